@@ -1,0 +1,37 @@
+using System;
+using System.Windows.Forms;
+using SAP.Copernicus.Core.GUI;
+using System.CodeDom.Compiler;
+
+using SAP.Copernicus.Model;
+
+using SAP.Copernicus.Model.BusinessObject;
+using SAP.Copernicus.Model.ExtensionAssemblies;
+
+using SAP.Copernicus.Core;
+using SAP.Copernicus.Core.GenerationEnvironment;
+
+using SAP.Copernicus.ApprovalStepNS.ApprovalTaskAPI;
+using SAP.Copernicus.Model.DesignTime.BusinessObject;
+using SAP.Copernicus.Model.DesignTime.Context.StructuredExpression;
+
+using SAP.Copernicus.ScreenUtil;
+using VSLangProj;
+
+using SAP.Copernicus.Util.Common;
+namespace SAP.Copernicus.ApprovalStepNS.MSBTMWizard
+{
+    /// <summary>
+    /// These event handler delegates have the same signature as EventHandler, but are separate
+    /// types and cannot be used in place of one another.
+    /// </summary>
+    public delegate void ChangedEventHandler(object sender, EventArgs e);
+
+    public delegate void TextChangedEventHandler(object sender, EventArgs e);
+}
+
+namespace SAP.Copernicus.ApprovalStepNS.Wizard
+{
+    public delegate void WLChangedEventHandler(object sender, EventArgs e);
+
+}

@@ -1,0 +1,9 @@
+namespace SAP.Veltetor.TaxDecisionTree.Model
+{
+    using System;
+
+    /// <summary>
+    /// Carries no details of which values changed; handlers re-read from the sender.
+    /// </summary>
+    public delegate void ValuesChangedEventHandler(object sender, System.EventArgs e);
+}

@@ -1,0 +1,17 @@
+using System.Runtime.Serialization;
+using com.sap.JSONConnector.Services.JSONConnector;
+
+namespace SAP.Copernicus.Core.Protocol.JSON.ProxyClasses
+{
+    /// <summary>
+    /// One request row naming a node by its business object and node name.
+    /// </summary>
+    [DataContract]
+    public class IT_BO_NODE
+    {        
+        [DataMember]
+        public string BO_NAME;
+        [DataMember]
+        public string BO_NODE_NAME;
+    }
+}

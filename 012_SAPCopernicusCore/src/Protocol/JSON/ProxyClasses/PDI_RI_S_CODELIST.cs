@@ -1,0 +1,28 @@
+namespace SAP.Copernicus.Core.Protocol.JSON.ProxyClasses {
+    using System.Runtime.Serialization;
+    using com.sap.JSONConnector.Services.JSONConnector;
+    
+    [DataContract()]
+    public class PDI_RI_S_CODELIST {
+        
+        [DataMember()]
+        public string CONTENT;
+        
+        [DataMember()]
+        public string LIST_ID;
+        
+        [DataMember()]
+        public string DESCRIPTION;
+        
+        [DataMember()]
+        public string DISABLED;
+        
+        /// <summary>
+        /// Controls that render items through ToString show DESCRIPTION, not LIST_ID or CONTENT.
+        /// </summary>
+        public override string ToString()
+        {
+            return DESCRIPTION;
+        }
+    }
+}

@@ -1,0 +1,33 @@
+using System.Runtime.Serialization;
+using com.sap.JSONConnector.Core;
+using com.sap.JSONConnector.Services.Sap.Mapping;
+using com.sap.JSONConnector.Services.JSONConnector;
+using SAP.Veltetor.Core.Protocol.JSON.Serialization;
+
+namespace SAP.Veltetor.Core.Protocol.JSON.ProxyClasses
+{
+	/// <summary>
+	/// One row of version history. All fields except SL_NO come back as strings, so TIMESTAMP and
+	/// the flag fields are not parsed here.
+	/// </summary>
+	[DataContract]
+	public class PDI_1O_S_VERSION
+	{
+		[DataMember]
+		public string TIMESTAMP;
+		[DataMember]
+		public string CHANGED_BY;
+		[DataMember]
+		public string CONT_ID;
+		[DataMember]
+		public string SOLUTION;
+		[DataMember]
+		public string BRANCH;
+		[DataMember]
+		public string ACTIVE;
+		[DataMember]
+		public string MODIFIED;
+		[DataMember]
+		public int SL_NO;
+	}
+}

@@ -1,0 +1,22 @@
+using System.Runtime.Serialization;
+using com.sap.JSONConnector.Core;
+using com.sap.JSONConnector.Services.Sap.Mapping;
+using com.sap.JSONConnector.Services.JSONConnector;
+using SAP.Veltetor.Core.Protocol.JSON.Serialization;
+
+namespace SAP.Veltetor.Core.Protocol.JSON.ProxyClasses
+{
+	/// <summary>
+	/// One repository file, made up of its path, its content as a string and its attribute list.
+	/// </summary>
+	[DataContract]
+	public class PDI_XREP_CONTENT
+	{
+		[DataMember]
+		public string FILE_PATH;
+		[DataMember]
+		public string CONTENT;
+		[DataMember]
+		public OSLS_XREP_FILE_ATTR[] FILE_ATTR;
+	}
+}

@@ -1,0 +1,2 @@
+using SAP.Veltetor.IntegrationScenario.IntegrationScenario;
+using Constants = SAP.Veltetor.IntegrationScenario.IntegrationScenario.Constants;

@@ -1,0 +1,77 @@
+using System.Collections.Generic;
+using System.ComponentModel.Composition;
+using System;
+
+namespace SAP.Copernicus.BOCompiler.Common.Annotations
+{
+    /// <summary>
+    /// This annotation applies only to node elements in business object files and takes no values.
+    /// </summary>
+    [AnnotationMetadata("AlternativeKey", Flavor.BusinessObject, Scope.BusinessObject_NodeElement, ParameterRange.Fix, false)]
+    [Export(typeof(IAnnotationProvider))]
+    internal class AlternativeKeyAnnotationProvider : IAnnotationProvider
+    {
+        public IAnnotationParserHelper GetParserHelper(string annotationName, Flavor flavor, string fileName)
+        {
+            if (annotationName != AlternativeKeyAnnotationService.ANNOTATION_NAME) return null;
+            if (flavor != Flavor.BusinessObject) return null;
+            return new AlternativeKeyAnnotationService();
+        }
+    }
+
+    /// <summary>
+    /// The class is internal, so instances come only from its provider.
+    /// </summary>
+    class AlternativeKeyAnnotationService : SAP.Copernicus.BOCompiler.Common.Annotations.IAnnotationParserHelper
+    {
+        // general constants
+        public const Scope SCOPE = Scope.BusinessObject_NodeElement;
+        public const Flavor FLAVOR = Flavor.BusinessObject;
+        public const ParameterRange PARAMETER_RANGE = ParameterRange.Fix;
+
+        // annotation properties
+        public const string ANNOTATION_NAME = "AlternativeKey";
+
+        // parameter properties
+        public const string PARAMETER_NAME = "Name";
+        public const int PARAMETER_COUNT = 0;
+
+        internal AlternativeKeyAnnotationService() { }
+
+        public string Name { get { return ANNOTATION_NAME; } }
+
+        public string Description { get { return "Specifies a node element as alternative key."; } }
+
+        public bool IsMandatoryFor(SAP.Copernicus.BOCompiler.Common.Annotations.AnnotatedElement annotatedElement)
+        { return false; }
+
+        public int ParameterCount { get { return PARAMETER_COUNT; } }
+
+        public Scope AnnotationScope { get { return SCOPE; } }
+
+        public ParameterRange AnnotationParameterRange { get { return PARAMETER_RANGE; } }
+
+        public AnnotationParameter GetParameter(int parameterIndex)
+        {
+            // PARAMETER_COUNT is 0, so every index throws.
+            if (parameterIndex >= PARAMETER_COUNT) throw new ArgumentException("parameter not supported");
+            return null;
+        }
+
+        public IEnumerable<AnnotationParameterValue> GetParameterValues(int parameterIndex, out int noParameters, AnnotatedElement annotatedElement)
+        {
+            noParameters = 0;
+            if (parameterIndex >= PARAMETER_COUNT) throw new ArgumentException("parameter not supported");
+            return null;
+        }
+
+        public bool Check(Annotation annotation, BOCompilerErrors errors, BOErrorLevel errorLevel, AnnotatedElement annotatedElement)
+        {
+            // Check throws if any value is present. Only the bare annotation passes.
+            if (annotation.Values == null || annotation.Values.Count != PARAMETER_COUNT) throw new ArgumentException("only one parameter supported");
+            return true;
+        }
+
+
+    }
+}

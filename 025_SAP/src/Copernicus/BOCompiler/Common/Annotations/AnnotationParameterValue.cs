@@ -1,0 +1,21 @@
+namespace SAP.Copernicus.BOCompiler.Common.Annotations
+{
+    /// <summary>
+    /// One value offered in annotation completion, with its description and icon.
+    /// </summary>
+    public class AnnotationParameterValue
+    {
+        public AnnotationParameterValue(string value, string description, EntityIconImageIndex icon)
+        {
+            this.Value = value;
+            this.Description = description;
+            this.Icon = icon;
+        }
+
+        public string Value { get; private set; }
+
+        public string Description { get; private set; }
+
+        public EntityIconImageIndex Icon { get; private set; }
+    }
+}

@@ -1,0 +1,30 @@
+using System.ComponentModel.Composition;
+
+namespace SAP.Copernicus.BOCompiler.Common
+{
+    /// <summary>
+    /// Describes one system message: its id, its text and the type names of up to four message
+    /// variables. The fields are readonly, so they are set only by the constructor.
+    /// </summary>
+    public class SystemMessageDescriptor
+    {
+        public readonly string id;
+        public readonly string text;
+        public readonly string firstVariableType;
+        public readonly string secondVariableType;
+        public readonly string thirdVariableType;
+        public readonly string fourthVariableType;
+        
+
+        public SystemMessageDescriptor(string id, string text, string firstVariableType,
+            string secondVariableType, string thirdVariableType, string fourthVariableType)
+        {
+            this.id = id;
+            this.text = text;
+            this.firstVariableType = firstVariableType;
+            this.secondVariableType = secondVariableType;
+            this.thirdVariableType = thirdVariableType;
+            this.fourthVariableType = fourthVariableType;
+        }
+    }
+}

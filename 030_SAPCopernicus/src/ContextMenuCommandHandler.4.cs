@@ -1,0 +1,450 @@
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using System.Windows.Forms;
+using System.Drawing;
+using EnvDTE80;
+using Microsoft.VisualStudio.Shell;
+using Microsoft.VisualStudio.Shell.Interop;
+using Microsoft.VisualStudio.Modeling;
+using Microsoft.VisualStudio.Project;
+
+using SAP.Copernicus.BusinessConfiguration.BusinessConfigurationNode;
+
+using SAP.Copernicus.Core.Automation;
+using SAP.Copernicus.Core.GUI;
+using SAP.Copernicus.Core.PDI;
+using SAP.Copernicus.Core.Project;
+using SAP.Copernicus.Core.Protocol;
+using SAP.Copernicus.Core.Protocol.JSON.Handlers;
+using SAP.Copernicus.Core.Repository;
+using SAP.Copernicus.Core.Repository.DataModel;
+using SAP.Copernicus.Core.Util;
+
+using SAP.Copernicus.CustomReuseLibrary.Utilities;
+using SAP.Copernicus.CustomReuseLibrary.Wizard;
+
+using CopernicusBusinessObjectBrowser;
+
+using SAP.Copernicus.Model;
+using SAP.Copernicus.Model.BusinessObject;
+
+using SAP.CopernicusProjectView;
+
+using SAP.CopernicusProjectView.XRepSynchronizer;
+using Resource = SAP.Copernicus.Core.UI.Resource;
+using BusinessObjectsRow = SAP.Copernicus.Core.Repository.DataModel.RepositoryDataSet.BusinessObjectsRow;
+using SAP.Copernicus.ProcessIntegration.ExternalWebServiceExtension.ReuseLibrary;
+
+namespace SAP.Copernicus
+{
+    internal partial class ContextMenuCommandHandler
+    {
+        public static bool background_mode_on = false;
+        public static SolutionHandler solutionHandler = new SolutionHandler();
+        
+            
+        private static bool isGenericTask = false;
+        private static String webServiceUrl = String.Empty;
+        private static String serviceXRepPath = String.Empty;
+        private static string IsDODOStatus = String.Empty;
+
+        private const uint RepositoryViewFindFlags = 0x00800000;
+
+        public static void ImplementationProjectTemplateCompleteHandler(object sender, EventArgs e)
+        {
+            HierarchyNode node = CopernicusProjectSystemUtil.getSelectedNode();
+            // The template ID is the caption up to its last dot, so "Foo.bar.xyz" gives "Foo.bar";
+            // a caption with no dot makes LastIndexOf return -1 and Substring throws.
+            String Id = node.Caption.Substring(0, node.Caption.LastIndexOf("."));
+            BusinessConfigurationHandler bcHandler = new BusinessConfigurationHandler();
+            bcHandler.getImplementationProjectTemplateID(CopernicusProjectSystemUtil.getSelectedProject().RuntimeNamespacePrefix, Id, ContextMenuCommandHandler.GetImplementationProjectTemplateType(node));
+            // The backend call runs before checkout; completion and the status change happen only
+            // when checkout succeeds, and check-in follows whether or not completion succeeded.
+            if (CopernicusProjectSystemUtil.getSelectedProject().CheckOutNode(node))
+            {
+                if (bcHandler.completeImplementationProjectTemplate(CopernicusProjectSystemUtil.getSelectedProject().RuntimeNamespacePrefix, Id, ContextMenuCommandHandler.GetImplementationProjectTemplateType(node)))
+                {
+                    ((ImplProjectTemplateNode)node).StatusSetCompleted();
+                }
+                CopernicusProjectSystemUtil.getSelectedProject().CheckInNode(node);
+            }
+        }
+
+        public static void SignToBackendHandler(Object sender, EventArgs e)
+        {
+            if (Connection.getInstance().isConnected())
+            {
+                return;
+            }
+            RepositoryViewControl repositoryViewControl = GetRepositoryViewControl();
+            repositoryViewControl.LogOn();
+        }
+
+        public static void SignOffBackendHandler(Object sender, EventArgs e)
+        {
+            if (!Connection.getInstance().isConnected())
+            {
+                return;
+            }
+            RepositoryViewControl repositoryViewControl = GetRepositoryViewControl(false);
+            repositoryViewControl.Logoff();
+        }
+
+
+        public static void OpenUIDesignerHandler(Object sender, EventArgs e)
+        {
+             SAP.Copernicus.Extension.UIDesignerHelper.UIComponentLoaderForUIDesigner.OpenUIFloorPlan_UIDesigner("", false);
+
+        }
+
+        public static void LogonToBrowserHandler(Object sender, EventArgs e)
+        {
+            ByDUIUtil.LaunchLogonUI(Connection.getInstance().ConnectedSystem);
+        }
+
+        public static void SaveActivateHandler(Object sender, EventArgs e)
+        {
+            DTE2 dte = DTEUtil.GetDTE();
+            if (dte.ActiveDocument == null)
+            {
+                return;
+            }
+            dte.ActiveDocument.ProjectItem.Save();
+            HierarchyNode node = dte.ActiveDocument.ProjectItem.Object as HierarchyNode;
+            if (node != null)
+            {
+                GenricNodeActions.GenericActivate(node);
+            }
+        }
+
+       public static void ExecuteQuery(Object sender, EventArgs e)
+        {
+                 HierarchyNode boNode = CopernicusProjectSystemUtil.getSelectedNode();
+            String caption;
+            caption = boNode.Caption;
+            BusinessObject_Query query = null;
+            if (caption.EndsWith(".bo"))
+            {
+                List<BusinessObjectsRow> Alr_BOS = getAllowedBOsInNamespace();
+                // A BO node's caption is its name plus ".bo"; Find returns null when no allowed BO
+                // in the namespace matches, and the ProxyName access below then throws.
+                BusinessObjectsRow bo = Alr_BOS.Find(delegate(BusinessObjectsRow item) { return item.Name == caption.Replace(".bo", ""); });
+
+
+                BusinessObject boDetail = loadBusinessObject(bo.ProxyName);
+                int count = ChooseQueryUI.getAllQueries(boDetail).Count;
+
+                // A count of exactly two selects the second query of the root node directly
+                // instead of asking the user; any other count, including zero, opens the chooser.
+                if (count == 2)
+                {
+                    query = boDetail.RootNode.Queries[1];
+                }
+                else
+                {
+                    ChooseQueryUI qry = new ChooseQueryUI(boDetail);
+                    query = qry.ShowDialog();
+                }
+
+            }
+            else if (caption.EndsWith(".qry"))
+            {
+                List<BusinessObjectsRow> Alr_BOS = getAllowedBOsInNamespace();
+                // A query node sits under its BO node, so the BO is looked up from the parent
+                // caption with ".bo" removed.
+                BusinessObjectsRow bo = Alr_BOS.Find(delegate(BusinessObjectsRow item) { return item.Name == boNode.Parent.Caption.Replace(".bo", ""); });
+
+
+                BusinessObject boDetail = loadBusinessObject(bo.ProxyName);
+                String qryName = boNode.Caption.Replace(".qry", "");
+                 // Only the query named "QueryByElements" on the node whose name matches the
+                 // caption without ".qry" is used; a missing node makes GetNodeByName's result
+                 // null and the Queries access throws.
+                 query = boDetail.GetNodeByName(qryName, "").Queries.Find(delegate(BusinessObject_Query item) { return item.Name == "QueryByElements"; } );
+            }
+            // A null query comes from a cancelled chooser, an unmatched ".qry" lookup, or a
+            // caption with neither extension, and the handler stops without showing anything.
+            if(query==null)
+            {
+                return;
+            }
+            QuerySelection1 queryselection = new QuerySelection1(query);
+            System.Collections.Generic.List<string[]> Result = queryselection.ShowDialog();
+            // An empty result only shows a notice; the result form below is still opened.
+            if (Result.Count == 0)
+            {
+                CopernicusMessageBox.Show("There are no Query results");
+            }
+            QueryResultView qrv = new QueryResultView(Result, query, queryselection);
+            // The result view is hosted in a fixed 800 by 600 modal form, so the handler blocks
+            // until it is closed.
+            Form f = new Form();
+            f.Size = new Size(800, 600);
+            f.Text = Resource.MsgBYD;
+            f.Controls.Add(qrv);
+            qrv.Dock = DockStyle.Fill;
+            qrv.Show();
+            f.ShowDialog();
+          
+        }
+
+        private static List<BusinessObjectsRow> getAllowedBOsInNamespace()
+        {   
+            String NSName = CopernicusProjectSystemUtil.GetNamespaceForSelectedProject();
+            // Single quotes are doubled because the name is placed inside a quoted
+            // DataTable.Select filter; "O'Neil" becomes "O''Neil".
+            String escapedNSName = String.IsNullOrEmpty(NSName) ? NSName : NSName.Replace("'", "''");
+            List<BusinessObjectsRow> alr_list = new List<BusinessObjectsRow>();
+            RepositoryDataSet rds = RepositoryDataCache.GetInstance().RepositoryDataSet;
+            BusinessObjectsRow[] boRows = (BusinessObjectsRow[])rds.BusinessObjects.Select("NSName='" + escapedNSName + "'");
+            foreach (BusinessObjectsRow boRow in boRows)
+            {
+                // Only BOs whose technical category is "1" or "5" are offered for queries; the
+                // others in the namespace are left out.
+                if (boRow.TechCategory == Convert.ToString(1) || boRow.TechCategory == Convert.ToString(5))
+                {
+                    alr_list.Add(boRow);
+
+                }
+            }
+            return alr_list;
+        }
+
+        public static BusinessObject loadBusinessObject(String boProxyName)
+        {
+            URLStore boStore = new URLStore();
+            // The load runs inside a store transaction that is committed before the model is
+            // returned; an exception inside it leaves the using block to dispose the transaction
+            // without committing.
+            using (Transaction transaction = boStore.TransactionManager.BeginTransaction("Read " + boProxyName))
+            {
+                SerializationResult result = new SerializationResult();
+                BusinessObject boNew =
+		       MetamodelSerializationHelper.Instance.LoadModelFromUrl<BusinessObject>(result, boStore, boProxyName, null);
+
+                transaction.Commit();
+                return boNew;
+            }
+
+        }
+
+        public static void ShowSolExpHandler(Object sender, EventArgs e)
+        {
+            IVsWindowFrame windowFrame = null;
+            IVsUIShell shell = Microsoft.VisualStudio.Shell.Package.GetGlobalService(typeof(SVsUIShell)) as IVsUIShell;
+            Guid slnID = new Guid("{3AE79031-E1BC-11D0-8F78-00A0C9110057}");
+
+            // FTW_fForceCreate creates the window if it does not exist yet, so the frame returned
+            // is used without a null check.
+            shell.FindToolWindow((uint)__VSFINDTOOLWIN.FTW_fForceCreate, ref slnID, out windowFrame);
+            windowFrame.Show();
+            string UnTranslatedString = "Solution Explorer";
+            // Property -3004 is given the fixed English caption on each call.
+            windowFrame.SetProperty(-3004, UnTranslatedString);
+
+        }
+        public static void ShowPartiallDeleteSolutionHandler(Object sender, EventArgs e)
+        {
+            IVsWindowFrame windowFrame = null;
+            IVsUIShell shell = Microsoft.VisualStudio.Shell.Package.GetGlobalService(typeof(SVsUIShell)) as IVsUIShell;
+            Guid pdsID = new Guid("189F4D4C-5ED4-426C-A0EB-B67160EBC4D9");
+           
+            shell.FindToolWindow((uint)__VSFINDTOOLWIN.FTW_fForceCreate, ref pdsID, out windowFrame);
+            windowFrame.Show();            
+            string UnTranslatedString = "Partially Deleted Solutions";
+            windowFrame.SetProperty(-3004, UnTranslatedString);
+        }
+
+
+
+        public static RepositoryViewControl GetRepositoryViewControl(bool loadRepositoryView = true)
+        {
+            if (loadRepositoryView)
+              {
+                  IVsWindowFrame windowFrame = null;
+                  IVsUIShell shell = Microsoft.VisualStudio.Shell.Package.GetGlobalService(typeof(SVsUIShell)) as IVsUIShell;
+                  Guid slnID = new Guid("0128a988-1402-4c49-a09b-df226597dc6c");
+
+                  // The first lookup uses the repository view flag without force-create; only if
+                  // that finds no frame is the window forced into existence.
+                  shell.FindToolWindow(RepositoryViewFindFlags, ref slnID, out windowFrame);
+
+                  if (windowFrame == null)
+                  {
+                      shell.FindToolWindow((uint)__VSFINDTOOLWIN.FTW_fForceCreate, ref slnID, out windowFrame);
+                  }
+                  
+                  // Show is called only when IsVisible returns a nonzero code, and a failing Show
+                  // throws through ThrowOnFailure.
+                  if (windowFrame.IsVisible() != 0)
+                  {
+                      Microsoft.VisualStudio.ErrorHandler.ThrowOnFailure(windowFrame.Show());
+                  }                  
+              }
+
+            CopernicusPackage CopernicusPackage = VSPackageUtil.ServiceProvider as CopernicusPackage;
+            // With loadRepositoryView false no window is created here, so signing off finds the
+            // pane only if it was opened before; otherwise NotSupportedException is thrown.
+            ToolWindowPane window = CopernicusPackage.FindToolWindow(typeof(RepositoryViewWindow), 0, false);
+
+            if (window == null)
+            {
+                throw new NotSupportedException(CopernicusResources.LoadRepositoryFailed);
+            }
+
+            RepositoryViewWindow repositoryViewWindow = window as RepositoryViewWindow;
+
+            // The result is null if the pane's content is not a RepositoryViewControl, and callers
+            // use it without checking.
+            RepositoryViewControl rvc = repositoryViewWindow.Window as RepositoryViewControl;
+            return rvc;
+
+        }
+
+
+
+        public static void GenericActivate(Object sender, EventArgs e)
+        {
+            HierarchyNode selectedNode = CopernicusProjectSystemUtil.getSelectedNode();
+            GenricNodeActions.GenericActivate(selectedNode);
+        }
+        public static void GenericCheck(Object sender, EventArgs e)
+        {
+            HierarchyNode selectedNode = CopernicusProjectSystemUtil.getSelectedNode();
+            GenricNodeActions.GenericCheck(selectedNode);
+        }
+        public static void GenericClean(Object sender, EventArgs e)
+        {
+            HierarchyNode selectedNode = CopernicusProjectSystemUtil.getSelectedNode();
+            GenricNodeActions.GenericClean(selectedNode);
+        }
+
+
+        private static void GetFileSpecFromNode(HierarchyNode node, out string filePath, out string xRepPath, out string contentType)
+        {
+            XRepMapper mapper = XRepMapper.GetInstance();
+            // The instance is created and discarded.
+            new XRepHandler();
+
+            filePath = node.Url;
+            xRepPath = mapper.GetXrepPathforLocalFile(filePath);
+            // The extension is everything after the last dot; with no dot LastIndexOf gives -1, so
+            // the whole path becomes the extension.
+            string fileExt = filePath.Substring(filePath.LastIndexOf(".") + 1);
+            contentType = (ContentTypeMapping.fromExtn(fileExt)).ToString();
+        }
+
+        public static void GenericActivateABSL(HierarchyNode selectedNode)
+        {
+            CopernicusProjectNode project = selectedNode.ProjectMgr as CopernicusProjectNode;
+            if (project == null)
+                return;
+
+            IEnumerable<HierarchyNode> children = project.GetAllChildrenNodes(selectedNode);
+            // Only descendants whose caption ends in ".absl" are activated, one at a time in
+            // enumeration order.
+            IEnumerable<HierarchyNode> enumerable = children.Where(child => child.Caption.EndsWith(".absl"));
+            foreach (HierarchyNode hNode in enumerable)
+            {
+                GenricNodeActions.GenericActivate(hNode);
+            }
+        }
+
+        internal static void getXrepPathRecursiveByExtension(HierarchyNode node, Dictionary<String, List<String>> dictionary)
+        {
+            List<String> xrepPaths = new List<String>();
+            // CollectXrepPath already recurses into the children of a node that has any, and
+            // getXrepPathRecursive then walks the same children again, so child paths can appear
+            // more than once in this list; the Contains check below drops those repeats per
+            // extension.
+            CollectXrepPath(node, xrepPaths);
+            getXrepPathRecursive(node, xrepPaths);
+            foreach(String xrepPath in xrepPaths)
+            {
+                // Paths are grouped by the text after their last dot, and the dictionary passed in
+                // is extended, not cleared, so several calls can add to one result.
+                String fileExt = xrepPath.Substring(xrepPath.LastIndexOf(".") + 1);
+                if (dictionary.ContainsKey(fileExt))
+                {
+                    List<String> pathList = dictionary[fileExt];
+                    if (!pathList.Contains(xrepPath))
+                    {
+                        pathList.Add(xrepPath);
+                    }                    
+                }
+                else
+                {
+                    List<String> pathList = new List<String>();
+                    pathList.Add(xrepPath);
+                    dictionary.Add(fileExt, pathList);
+                }
+            }
+        }
+
+        internal static void getXrepPathRecursive(HierarchyNode node, List<string> xrepPaths)
+        {
+            // Children are visited through FirstChild and NextSibling, and CollectXrepPath
+            // recurses into each child that has its own children, so the whole subtree is covered
+            // depth-first.
+            HierarchyNode currentChild = node.FirstChild;
+            if (currentChild != null)
+            {
+                CollectXrepPath(currentChild, xrepPaths);
+                while (currentChild.NextSibling != null)
+                {
+                    currentChild = currentChild.NextSibling;
+                    CollectXrepPath(currentChild, xrepPaths);
+                }
+            }
+        }
+
+        internal static void CollectXrepPath(HierarchyNode node, List<string> xrepPaths)
+        {
+            String filePath, xRepPath, contentType;
+            GetFileSpecFromNode(node, out filePath, out xRepPath, out contentType);
+            xrepPaths.Add(xRepPath);
+            
+            if (node.FirstChild != null)
+            {
+                getXrepPathRecursive(node, xrepPaths);
+            }
+        }
+
+        public static void AddCustomReuseFunction(Object sender, EventArgs e)
+        {
+			// Both edit commands stop here when the project is out of sync and the sync check does
+			// not clear it.
+			if( !CopernicusProjectSystemUtil.HandleProjectOutOfSync() )
+				return;
+	    
+            CRLUtils crlUtil = new CRLUtils();
+            String cusRuBuFunLibDotNetFilepath = CopernicusProjectSystemUtil.GetFilepathforSelectedNode();
+            // Unsaved edits are written first so the model read next matches the editor contents.
+            crlUtil.SaveDirtyModel(cusRuBuFunLibDotNetFilepath);
+            CustomReuseLibraryType crlModel = crlUtil.getModel(cusRuBuFunLibDotNetFilepath);
+            // The wizard opens only when a model could be read from the selected file.
+            if (crlModel != null)
+            {
+                CustomReuseFunctionWizard customReuseFunctionWizard = new CustomReuseFunctionWizard(crlModel);				
+                customReuseFunctionWizard.ShowDialog();
+            }
+        }
+
+        public static void CreateMappingScript(Object sender, EventArgs e)
+        {
+            if (!CopernicusProjectSystemUtil.HandleProjectOutOfSync())
+            {
+                return;
+            }
+            // The cast throws InvalidCastException if the selected node is not a
+            // CopernicusProjectFileNode.
+            CopernicusProjectFileNode stubFileNode =  (CopernicusProjectFileNode)CopernicusProjectSystemUtil.getSelectedNode();
+            ReuseLibraryGenerator.GenerateReuseLibrary(stubFileNode);
+            
+        }
+  
+
+        
+    }
+}

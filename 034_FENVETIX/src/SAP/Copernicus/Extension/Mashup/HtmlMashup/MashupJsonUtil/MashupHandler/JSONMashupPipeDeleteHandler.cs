@@ -1,0 +1,59 @@
+using System;
+using SAP.Copernicus.Core.Protocol.JSON;
+using FENVETIX.LS.UI.Core.Connector.Services.Mashup;
+using com.sap.JSONConnector;
+using com.sap.JSONConnector.Services.JSONConnector;
+
+namespace SAP.Copernicus.Extension.Mashup.HtmlMashup.MashupJsonUtil.MashupHandler
+{
+    /// <summary>
+    /// Deletes a mashup pipe by ID; the delete has already finished on the server when the callback
+    /// begins.
+    /// </summary>
+    public class JSONMashupPipeDeleteHandler : JSONHandler
+    {
+        Func<MashupPipeDeleteFunction, string, bool?> callback;
+
+        public IAsyncResult BeginInvokeMashupPipeDelete(Func<MashupPipeDeleteFunction, string, bool?> callback, string pipeID)
+        {
+            this.callback = callback;
+            IAsyncResult r = null;
+            try
+            {
+                JSONClient client = Client.getInstance().getJSONClient(false);
+                MashupPipeDeleteFunction function = new MashupPipeDeleteFunction()
+                {
+                    Importing = new MashupPipeDeleteFunction.ImportingType()
+                    {
+                        IV_PIPE_ID = pipeID
+                    }
+                };
+
+                client.callFunctionModule(function);
+                reportServerSideProtocolException(function);
+
+                
+                // Without a callback the deletion still takes place, but the return value is null
+                // and cannot be told apart from a failure.
+                if (callback != null)
+                {
+                    r = this.callback.BeginInvoke(function, pipeID, null, null);
+                }
+            }
+            catch (Exception ex)
+            {
+                reportClientSideProtocolException(ex);
+            }
+            return r;
+        }
+
+        public bool? EndInvokeMashupPipeDelete(IAsyncResult result)
+        {
+            if (callback == null || result == null)
+                return null;
+            return callback.EndInvoke(result);
+        }
+
+
+    }
+}

@@ -1,0 +1,41 @@
+using System;
+using SAP.Copernicus.Core.Protocol.JSON;
+using FENVETIX.LS.UI.Core.Connector.Services.Mashup;
+using com.sap.JSONConnector;
+using com.sap.JSONConnector.Services.JSONConnector;
+
+namespace SAP.Copernicus.Extension.Mashup.HtmlMashup.MashupJsonUtil.MashupHandler
+{
+    /// <summary>
+    /// Resolves a service ID to its repository file path; any client-side error is ignored without
+    /// being reported.
+    /// </summary>
+    public class JSONMashupServiceIdToXRepPathQueryHandler : JSONHandler
+    {
+        public string getXRepPathForServiceId(string strMashupServiceId)
+        {
+            MashupServiceQueryFunction function = new MashupServiceQueryFunction()
+            {
+                Importing = new MashupServiceQueryFunction.ImportingType()
+                {
+                    IT_SERVICE_ID_RANGE = new MashupServiceQueryFunction.FLX_MASH_S_SERVICE_ID_RANGE[] { new MashupServiceQueryFunction.FLX_MASH_S_SERVICE_ID_RANGE() { LOW = strMashupServiceId } }
+                }
+            };
+
+            try
+            {
+                JSONClient client = Client.getInstance().getJSONClient(false);
+                client.callFunctionModule(function);
+            }
+            catch (Exception)
+            {
+            }
+            // The ET_SERVICE array is not checked for null, so a response without it throws here,
+            // outside the try block.
+            if (function.Exporting == null || function.Exporting.ET_SERVICE.Length == 0)
+                return null;
+
+            return function.Exporting.ET_SERVICE[0].FILE_PATH;
+        }
+    }
+}

@@ -1,0 +1,59 @@
+using System;
+using SAP.Copernicus.Core.Protocol.JSON;
+using FENVETIX.LS.UI.Core.Connector.Services.Mashup;
+using com.sap.JSONConnector;
+using com.sap.JSONConnector.Services.JSONConnector;
+
+namespace SAP.Copernicus.Extension.Mashup.HtmlMashup.MashupJsonUtil.MashupHandler
+{
+    /// <summary>
+    /// Asynchronous where-used lookup for a mashup service; it follows the same Begin and End
+    /// pattern as the pipe handlers.
+    /// </summary>
+    public class JSONMashupServiceWhereUsedQueryHandler : JSONHandler
+    {
+        Func<MashupServiceWhereUsedQueryFunction, string, bool?> callback;
+
+        public IAsyncResult BeginInvokeMashupServiceWhereUsed(Func<MashupServiceWhereUsedQueryFunction, string, bool?> callback, string serviceID)
+        {
+            this.callback = callback;
+            IAsyncResult r = null;
+            try
+            {
+                JSONClient client = Client.getInstance().getJSONClient(false);
+                MashupServiceWhereUsedQueryFunction function = new MashupServiceWhereUsedQueryFunction()
+                {
+                    Importing = new MashupServiceWhereUsedQueryFunction.ImportingType()
+                    {
+                        IV_SERVICE_ID = serviceID
+                    }
+                };
+
+                client.callFunctionModule(function);
+                reportServerSideProtocolException(function);
+
+                if (callback != null)
+                {
+                    // The service ID is passed to the callback so results can be matched when
+                    // several lookups are running at once.
+                    r = this.callback.BeginInvoke(function, serviceID, null, null);
+                }
+            }
+            catch (Exception ex)
+            {
+                reportClientSideProtocolException(ex);
+            }
+            return r;
+        }
+
+        public bool? EndInvokeMashupServiceWhereUsed(IAsyncResult result)
+        {
+            // Null comes back when Begin had no callback or failed before starting one.
+            if (callback == null || result == null)
+                return null;
+            return callback.EndInvoke(result);
+        }
+
+
+    }
+}

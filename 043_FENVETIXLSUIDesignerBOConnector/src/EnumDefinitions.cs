@@ -1,0 +1,102 @@
+namespace FENVETIX.LS.UIDesigner.BOConnector
+{
+    /// <summary>
+    /// none is member 0, so it is the default of an unset DatetimeSubType.
+    /// </summary>
+    public enum DatetimeSubType
+    {
+        none,
+        Date,
+        Time,
+        GlobalDatetime,
+        LocalDatetime,
+        LocalNormalizedDatetime,
+        TimezoneIndependentDatetime,
+        LocalOffsetDatetime,
+        Datetime
+    }
+
+    public enum BOBrowserControlMode
+    {
+        /// <summary>
+        /// all is member 0 and so the default mode.
+        /// </summary>
+        all,
+        elements,
+        queries,
+        actions,
+        associations,
+        compositionNodes
+    }
+
+    public enum BOCodelistType
+    {
+        staticCodelist,
+        dynamicCodelist
+    }
+
+    public enum BOAssocationType
+    {
+        composition,
+        internalAssocation,
+        dependantObject,
+        crossBO,
+        text
+    }
+    public enum BODataSource
+    {
+        BO,
+        BC
+    }
+
+    public enum BOAssociationCardinality
+    {
+        zeroToOne,
+        oneToOne,
+        zeroToN,
+        oneToN,
+        /// <summary>
+        /// undefined is value 4; an unset cardinality defaults to zeroToOne.
+        /// </summary>
+        undefined
+    }
+    public enum BOActionCardinality
+    {
+        actionStatic,
+        actionSingle,
+        actionExactTwo,
+        actionMultiple,
+        actionStaticWithoutCreateWithRef
+    }
+
+    public enum CCTSTypeFilter
+    {
+        /// <summary>
+        /// all (0) and none (1) are distinct filters; all is the default.
+        /// </summary>
+        all,
+        none,
+        amount,
+        binaryObject,
+        code,
+        date,
+        datetime,
+        description,
+        duration,
+        identifier,
+        indicator,
+        measure,
+        name,
+        note,
+        numeric,
+        percent,
+        quantity,
+        ratio,
+        text,
+        time,
+        value ,
+        uri
+    }
+
+   
+}

@@ -1,0 +1,14 @@
+using FENVETIX.LS.UIDesigner.Connector.modelLayer.uiModel.Component;
+
+namespace FENVETIX.LS.UIDesigner.Connector
+{
+    /// <summary>
+    /// Result of an application component function call.
+    /// </summary>
+    public struct ApplicationComponentFunctionModulResult
+    {
+        public string appComponent;
+        public string errorGuid;
+        public string selectableAppComp;
+    }
+}

@@ -1,0 +1,16 @@
+using System;
+
+namespace FENVETIX.LS.UIDesigner.Connector.LoggingLayer
+{
+    /// <summary>
+    /// A differentiation of a log category which can be used to define the visibility, 
+    /// notification behaviour or filtering of log entries 
+    /// </summary>
+    public enum LogCategory { General, XRepository, ModelLayer, MetadataUpdate };
+
+    /// <summary>
+    /// This Delegate defines the signature of a function to update the Log window with new Log entries.
+    /// </summary>
+    public delegate void LogEntryAddedEventHandler(LoggerEventArgs e);
+
+}

@@ -1,0 +1,304 @@
+using System;
+
+using FENVETIX.LS.UI.Core.Model;
+using CctsTypes = FENVETIX.LS.UI.Core.Model.UXCCTSTypes;
+using FENVETIX.LS.UIDesigner.Model.Entities;
+
+namespace FENVETIX.LS.UIDesigner.Model
+{
+    /// <summary>
+    /// Static conversions between designer-side values and the stored model values.
+    /// </summary>
+    public class Converter
+    {
+        public static ESRTextCategoryType ToBackendTextCategory(TextCategoryType textCategory)
+        {
+            // Categories not listed below map to Dynamic. DataItemName and Label both map to
+            // Label, and Description maps to Title.
+            ESRTextCategoryType esrTextCategory = ESRTextCategoryType.Dynamic;
+            switch (textCategory)
+            {
+                case TextCategoryType.DataItemName:
+                    esrTextCategory = ESRTextCategoryType.Label;
+                    break;
+                case TextCategoryType.Tooltip:
+                    esrTextCategory = ESRTextCategoryType.Tooltip;
+                    break;
+                case TextCategoryType.ValueHelpSelectionName:
+                    esrTextCategory = ESRTextCategoryType.ValueHelp;
+                    break;
+                case TextCategoryType.Label:
+                    esrTextCategory = ESRTextCategoryType.Label;
+                    break;
+                case TextCategoryType.Description:
+                    esrTextCategory = ESRTextCategoryType.Title;
+                    break;
+            }
+            return esrTextCategory;
+        }
+
+        public static DependentPropertyType ToDependentPropertyType(DependentProperty dependentProperty)
+        {
+            // A null argument gives null, as does a model that is not a DependentPropertyType.
+            return dependentProperty == null ? null : dependentProperty.GetOberonModel() as DependentPropertyType;
+
+        }
+
+        public static DependentPropertyType ToDependentPropertyType(ObjectDependentProperty dependentProperty)
+        {
+            return dependentProperty == null ? null : dependentProperty.GetOberonModel() as DependentPropertyType;
+
+        }
+
+        public static DependentPropertyType ToDependentPropertyType(TextDependentProperty dependentProperty)
+        {
+            return dependentProperty == null ? null : dependentProperty.GetOberonModel() as DependentPropertyType;
+        }
+
+        public static DependentPropertyType ToDependentPropertyType(object value, DataFieldTypes dataType, String id)
+        {
+
+            DependentPropertyType dependentProperty = new DependentPropertyType();
+            // Boolean values are lower-cased, so true is stored as "true" rather than the "True"
+            // that Convert.ToString produces.
+            String strValue = (dataType == DataFieldTypes.BoolType) ? Convert.ToString(value).ToLower()
+                                                                            : Convert.ToString(value);
+            // Only the fallback value and its type are filled in. All other fields keep their
+            // defaults.
+            dependentProperty.id = id;
+            dependentProperty.fallbackValue = strValue;
+            dependentProperty.fallbackValueType = dataType;
+            dependentProperty.fallbackValueTypeSpecified = true;
+            return dependentProperty;
+        }
+
+        public static bool ToBoolean(DependentPropertyType dependentProperty, bool defaultValue)
+        {
+            bool retValue = defaultValue;
+            // Any exception, such as a null dependentProperty or text that does not parse as a
+            // boolean, leaves defaultValue.
+            try
+            {
+                retValue = Convert.ToBoolean(dependentProperty.fallbackValue);
+            }
+            catch { }
+            return retValue;
+        }
+
+        public static bool ToBoolean(DependentProperty dependentProperty, bool defaultValue)
+        {
+            bool retValue = defaultValue;
+            try
+            {
+                // Only the Dependent variant is read. Any other variant, or null, keeps
+                // defaultValue.
+                if ((dependentProperty != null) && (dependentProperty.SelectedVariant == DependentPropertyVariants.Dependent))
+                {
+                    retValue = Convert.ToBoolean(dependentProperty.FallbackValue);
+                }
+            }
+            catch { }
+            return retValue;
+        }
+
+        public static Int32 ToFieldWidthValue(string fieldWidth, Int32 defaultValue)
+        {
+            Int32 retValue = defaultValue;
+            try
+            {
+                // For "40%" the numeric part gives 40. If no integer can be parsed, the result is
+                // defaultValue.
+                string numericPart = Utilities.GetNumericPart(fieldWidth);
+                retValue = Convert.ToInt32(numericPart);
+            }
+            catch { }
+            return retValue;
+        }
+
+        public static FENVETIX.LS.UIDesigner.Model.Core.UnitOfMeasure ToFieldWidthUnit(string fieldWidth, FENVETIX.LS.UIDesigner.Model.Core.UnitOfMeasure defaultValue)
+        {
+            FENVETIX.LS.UIDesigner.Model.Core.UnitOfMeasure fieldWidthUnit = defaultValue;
+            try
+            {
+                string nonDigitPart = Utilities.GetNonDigitPart(fieldWidth);
+                // The non-digit part is parsed as an enum name, e.g. "12px" gives px. Any parse
+                // failure, including "%" from "40%", gives percentage.
+                fieldWidthUnit = (FENVETIX.LS.UIDesigner.Model.Core.UnitOfMeasure)Enum.Parse(typeof(FENVETIX.LS.UIDesigner.Model.Core.UnitOfMeasure), nonDigitPart);
+            }
+            catch
+            {
+                fieldWidthUnit = FENVETIX.LS.UIDesigner.Model.Core.UnitOfMeasure.percentage;
+            }
+            return fieldWidthUnit;
+        }
+
+        public static string ToFieldWidth(Int32 fieldWidthValue, FENVETIX.LS.UIDesigner.Model.Core.UnitOfMeasure fieldWidthUnit)
+        {
+            // Units without a case below produce the bare number, e.g. "40". ToFieldWidth(40,
+            // percentage) gives "40%", which ToFieldWidthUnit reads back as percentage.
+            string fieldWidth = (fieldWidthValue.ToString());
+            switch (fieldWidthUnit)
+            {
+                case FENVETIX.LS.UIDesigner.Model.Core.UnitOfMeasure.ex:
+                    fieldWidth = fieldWidthValue.ToString() + FENVETIX.LS.UIDesigner.Model.Core.UnitOfMeasure.ex.ToString();
+                    break;
+
+                case FENVETIX.LS.UIDesigner.Model.Core.UnitOfMeasure.px:
+                    fieldWidth = fieldWidthValue.ToString() + FENVETIX.LS.UIDesigner.Model.Core.UnitOfMeasure.px.ToString();
+                    break;
+                case FENVETIX.LS.UIDesigner.Model.Core.UnitOfMeasure.percentage:
+                    fieldWidth = fieldWidthValue.ToString() + "%";
+                    break;
+            }
+            return fieldWidth;
+        }
+
+
+        public static string ToString(CctsTypes cctsType)
+        {
+            // The strings are the enum member names. Any value not listed gives "None".
+            string strValue = "None";
+            switch (cctsType)
+            {
+                case CctsTypes.Amount:
+                    strValue = "Amount";
+                    break;
+                case CctsTypes.BinaryObject:
+                    strValue = "BinaryObject";
+                    break;
+                case CctsTypes.Code:
+                    strValue = "Code";
+                    break;
+                case CctsTypes.Date:
+                    strValue = "Date";
+                    break;
+                case CctsTypes.Datetime:
+                    strValue = "Datetime";
+                    break;
+                case CctsTypes.Description:
+                    strValue = "Description";
+                    break;
+                case CctsTypes.Duration:
+                    strValue = "Duration";
+                    break;
+                case CctsTypes.Identifier:
+                    strValue = "Identifier";
+                    break;
+                case CctsTypes.Indicator:
+                    strValue = "Indicator";
+                    break;
+                case CctsTypes.Measure:
+                    strValue = "Measure";
+                    break;
+                case CctsTypes.Name:
+                    strValue = "Name";
+                    break;
+                case CctsTypes.None:
+                    strValue = "None";
+                    break;
+                case CctsTypes.Note:
+                    strValue = "Note";
+                    break;
+                case CctsTypes.Numeric:
+                    strValue = "Numeric";
+                    break;
+                case CctsTypes.Percent:
+                    strValue = "Percent";
+                    break;
+                case CctsTypes.Quantity:
+                    strValue = "Quantity";
+                    break;
+                case CctsTypes.Ratio:
+                    strValue = "Ratio";
+                    break;
+                case CctsTypes.Text:
+                    strValue = "Text";
+                    break;
+                case CctsTypes.Time:
+                    strValue = "Time";
+                    break;
+                case CctsTypes.Uri:
+                    strValue = "Uri";
+                    break;
+                case CctsTypes.Value:
+                    strValue = "Value";
+                    break;
+            }
+            return strValue;
+        }
+
+        public static CctsTypes ToUXCCTSTypes(string cctsType)
+        {
+            // The match is exact and case-sensitive. Any other string, including null, gives None.
+            CctsTypes type = CctsTypes.None;
+            switch (cctsType)
+            {
+                case "Amount":
+                    type = CctsTypes.Amount;
+                    break;
+                case "BinaryObject":
+                    type = CctsTypes.BinaryObject;
+                    break;
+                case "Code":
+                    type = CctsTypes.Code;
+                    break;
+                case "Date":
+                    type = CctsTypes.Date;
+                    break;
+                case "Datetime":
+                    type = CctsTypes.Datetime;
+                    break;
+                case "Description":
+                    type = CctsTypes.Description;
+                    break;
+                case "Duration":
+                    type = CctsTypes.Duration;
+                    break;
+                case "Identifier":
+                    type = CctsTypes.Identifier;
+                    break;
+                case "Indicator":
+                    type = CctsTypes.Indicator;
+                    break;
+                case "Measure":
+                    type = CctsTypes.Measure;
+                    break;
+                case "Name":
+                    type = CctsTypes.Name;
+                    break;
+                case "None":
+                    type = CctsTypes.None;
+                    break;
+                case "Note":
+                    type = CctsTypes.Note;
+                    break;
+                case "Numeric":
+                    type = CctsTypes.Numeric;
+                    break;
+                case "Percent":
+                    type = CctsTypes.Percent;
+                    break;
+                case "Quantity":
+                    type = CctsTypes.Quantity;
+                    break;
+                case "Ratio":
+                    type = CctsTypes.Ratio;
+                    break;
+                case "Text":
+                    type = CctsTypes.Text;
+                    break;
+                case "Time":
+                    type = CctsTypes.Time;
+                    break;
+                case "Uri":
+                    type = CctsTypes.Uri;
+                    break;
+                case "Value":
+                    type = CctsTypes.Value;
+                    break;
+            }
+            return type;
+        }
+
+    }
+}

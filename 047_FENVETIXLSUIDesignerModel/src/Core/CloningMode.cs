@@ -1,0 +1,17 @@
+namespace FENVETIX.LS.UIDesigner.Model.Core
+{
+    /// <summary>
+    /// Model object cloning mode
+    /// </summary>
+    public enum CloningMode
+    {
+        /// <summary>
+        /// Editor mode
+        /// </summary>
+        EditorMode,
+        /// <summary>
+        /// Copy paste mode
+        /// </summary>
+        CopyPasteMode
+    }
+}

@@ -1,0 +1,182 @@
+namespace FENVETIX.LS.UIDesigner.Model.Entities.Floorplans
+{
+    using System;
+    using System.ComponentModel;
+    using FENVETIX.LS.UI.Core.Model;
+    using FENVETIX.LS.UIDesigner.Model.Core;
+    using FENVETIX.LS.UIDesigner.Model.ExceptionHandlingLayer;
+
+    /// <summary>
+    ///Component Type: Offline Component
+    /// </summary>
+    public class OfflineComponentModel : BaseComponent
+    {
+        #region Properties
+
+      
+        /// <summary>
+        /// Property for ComponentType
+        /// </summary>
+        [DisplayName("Component Type")]
+        [ReadOnly(true)]
+        [Category("Component Info")]
+        public override FloorplanType Type
+        {
+            get
+            {
+                return FloorplanType.OFFLINE_COMPONENT;
+            }
+        }
+        #endregion
+
+        #region Constructor
+
+        /// <summary>
+        /// Creates the instance of Offline Component.
+        /// </summary>
+        public OfflineComponentModel()
+            : base(Resource.OfflineComponentModel)
+        {
+           // Offline components opt into the UI controller, unlike the parameterised constructor,
+           // which leaves the base default.
+           this.UseUIController = true;
+        }
+
+        /// <summary>
+        /// Constructor for Offline Component.
+        /// </summary>
+        /// <param name="component">UxComponent.</param>
+        /// <param name="fp">Fpconfdetail.</param>
+        /// <param name="isDisplayOnly">displayfloorpanel only if entry in products.</param>
+        /// <param name="isLatestVersion">Islatestversion flag.</param>
+        /// <param name="versionNumber">Version Number.</param>
+        protected OfflineComponentModel(UXComponent component, Core.FloorplanInfo fp, bool isDisplayOnly, bool isLatestVersion, string versionNumber)
+            : base(component, fp, isDisplayOnly, isLatestVersion, versionNumber)
+        {
+        }
+        #endregion
+
+        #region Public Functions
+        /// <summary>
+        /// This static method is used to instantiate a new OfflineComponentModel Instance
+        /// </summary>
+        /// <param name="component">Object of UXComponent</param>
+        /// <param name="fp">Object of FPConfDetail</param>
+        /// <param name="isDisplayOnly">Bool variable, if set is true only list the loorpanel.</param>
+        /// <param name="isLatestVersion">Islatestversion flag.</param>
+        /// <param name="version">The version String</param>
+        /// <returns>An instance of OfflineComponentModel</returns>
+        public static OfflineComponentModel CreateInstance(UXComponent component, Core.FloorplanInfo fp, bool isDisplayOnly, bool isLatestVersion, String version)
+        {
+            OfflineComponentModel offlineComponent = null;
+            // A null component yields null, so callers must check the result.
+            if (component != null)
+            {
+                offlineComponent = new OfflineComponentModel(component, fp, isDisplayOnly, isLatestVersion, version);
+            }
+
+            return offlineComponent;
+        }
+        #endregion
+
+        #region methods
+
+        /// <summary>
+        /// This method is used to initialize the Floor Plan Model from Oberon's Model
+        /// </summary>
+        protected override void InitializeFromOberonModel()
+        {
+            // Kept as an override so GetOberonModel below stays paired with it, as the contract in
+            // its summary requires.
+            base.InitializeFromOberonModel();
+       }
+
+        /// <summary>
+        /// This method is used to get the underlying Oberon's model
+        /// The GetOberonModel function returns the underlying Oberon's model. This function must be overriden by the 
+        /// FloorplanModel if the FloorplanModel overrides the InitializeFromOberonModel method.
+        /// </summary>
+        /// <returns></returns>
+        public override ModelEntity GetOberonModel()
+        {
+            base.GetOberonModel();
+            // Always returns this component's UXComponent after the base call has run.
+            return this.UXComponent;
+        }
+        #endregion
+
+        #region IFloorplan override properties
+        /// <summary>
+        /// Property for AnchorImage.
+        /// </summary>
+        [Browsable(false)]
+        public override string AnchorImage
+        {
+            get { return "pack://application:,,,/sapLSUISkins;component/dt.images/PNG/OfflineComponentModel16x16.png"; }
+        }
+        #endregion
+
+        #region IModelObject Members
+        /// <summary>
+        /// Gets the identity field of the current FloorPlanModel object
+        /// This is required as while check in file the changes are needed to be done in the FPStatus.xml
+        /// using the floorplan name as the key.
+        /// The floorplan name is the value returned by the IdentityField property of the current Floorplan model
+        /// </summary>
+        [Browsable(false)]
+        public override string IdentityField
+        {
+            get
+            {
+                // A named component is keyed by its own name in FPStatus.xml; only unnamed ones
+                // fall back to the shared constant.
+                if (!string.IsNullOrEmpty(Name))
+                {
+                    return Name; 
+                  }
+
+                return "OfflineComponentModel";
+            }
+        }
+        #endregion
+
+        /// <summary>
+        /// This function returns the clone of the same model object.
+        /// </summary>
+        /// <param name="cloningMode">Clone mode satisfying copy - paste and SSF Name specification.</param>
+        /// <returns>The cloned model object.</returns>
+        public override IModelObject Clone(Core.CloningMode cloningMode)
+        {
+            OfflineComponentModel offlineViewCloned = null;
+
+            try
+            {
+                // The underlying model is cloned so the copy does not share model state with the
+                // source.
+                var oberonEntity = GetOberonModel() as UXComponent;
+                var clonedEntity = Utilities.GetClonedObject(
+                 oberonEntity,
+                  cloningMode) as UXComponent;
+                offlineViewCloned = new OfflineComponentModel(clonedEntity, null, false,m_IsLatestVersion, m_Version);
+                // Identity and repository data are copied so the clone maps to the same repository
+                // entry; attributes are shared by reference.
+                offlineViewCloned.m_UniqueId = m_UniqueId;
+                offlineViewCloned.m_RepositoryPath = m_RepositoryPath;
+                offlineViewCloned.m_Attributes = m_Attributes;
+                offlineViewCloned.Changeability = Changeability;
+                // This refreshes the source object, not the clone.
+                this.UpdatePropertiesFromFPInfoAttributes();
+                return offlineViewCloned;
+            }
+            catch (Exception ex)
+            {
+                var splMsg = new  ModelLayerException(ex);
+                // Failures are passed to the exception manager rather than thrown, so the method
+                // then returns null or a partly set up clone.
+                FENVETIX.LS.UIDesigner.Model.ExceptionHandlingLayer.ExceptionManager.GetInstance().HandleException(splMsg);
+            }
+
+            return offlineViewCloned;
+        }
+    }
+}

@@ -1,0 +1,111 @@
+using System;
+using System.ComponentModel;
+using FENVETIX.LS.UI.Core.Model;
+using FENVETIX.LS.UIDesigner.Model.Core;
+using System.Xml.Serialization;
+using System.Drawing.Design;
+using FENVETIX.LS.UIDesigner.Model.UIEditors;
+
+namespace FENVETIX.LS.UIDesigner.Model.Entities.SpecializedControls.CalendarViewElements.EntrylistElements
+{
+    /// <summary>
+    /// Entry-list column wrapper whose Value and Label are never filled from the stored entity by
+    /// the constructors shown.
+    /// </summary>
+    public class EntryListColumn : ModelObject
+    {
+        #region Constructors
+
+        public EntryListColumn(IModelObject parent)
+            : base(parent, typeof(EntryListColumnType))
+        {
+
+        }
+
+        public EntryListColumn(IModelObject parent, Type wrappedModelType)
+            : base(parent, wrappedModelType)
+        {
+
+        }
+
+        public EntryListColumn(IModelObject parent, ModelEntity modelEntity)
+            : base(parent, modelEntity)
+        {
+
+        }
+
+        #endregion
+        #region Properties
+
+        protected EntryListColumnType OberonEntryListColumn
+        {
+            get { return this.m_ModelEntity as EntryListColumnType; }
+        }
+
+        /// <summary>
+        /// Starts null and is only set through the property setter.
+        /// </summary>
+        private ObjectDependentProperty m_Value;
+        /// <summary>
+        /// Complies to the entry list column type object for the binding in the UI
+        /// </summary>
+        [Editor(typeof(UIDependentPropertyEditor), typeof(UITypeEditor))]
+        public ObjectDependentProperty Value
+        {
+            get { return this.m_Value; }
+            set
+            {
+                // The previous value is kept so listeners receive both values.
+                this.m_OldValue = this.m_Value;
+                this.m_Value = value;
+                this.RaisePropertyChanged("Value", this.m_OldValue, value);
+            }
+        }
+
+        private ObjectDependentProperty m_Label;
+        /// <summary>
+        /// Complies to the entry list column type object for the binding in the UI
+        /// </summary>
+        [XmlAttribute]
+        public ObjectDependentProperty Label
+        {
+            get { return this.m_Label; }
+            set
+            {
+                this.m_OldValue = this.m_Label;
+                this.m_Label = value;
+                this.RaisePropertyChanged("Label", this.m_OldValue, value);
+            }
+        }
+        #endregion
+
+        #region Factory method
+
+        /// <summary>
+        /// Creates an instance of the current class and loads it with
+        /// the properties of the Oberon entity as the method was called
+        /// </summary>
+        public static EntryListColumn CreateInstance(EntryListColumnType oberonEntryListColumn, IModelObject parent)
+        {
+            EntryListColumn newCalendarViewEntryListColumn = null;
+
+            if (oberonEntryListColumn != null)
+            {
+                newCalendarViewEntryListColumn = new EntryListColumn(parent, oberonEntryListColumn);
+            }
+
+            return newCalendarViewEntryListColumn;
+        }
+        #endregion
+
+        /// <summary>
+        /// Only the base write-back runs; Value and Label are not copied into the stored entity
+        /// here.
+        /// </summary>
+        public override ModelEntity GetOberonModel()
+        {
+            base.GetOberonModel();
+            return this.OberonEntryListColumn;
+        }
+    }
+}

@@ -1,0 +1,295 @@
+using System;
+using FENVETIX.LS.UI.Core.Model;
+using FENVETIX.LS.UIDesigner.Model.Core;
+using FENVETIX.LS.UIDesigner.Model.ExceptionHandlingLayer;
+
+
+namespace FENVETIX.LS.UIDesigner.Model.Oberon.Controller
+{
+    /// <summary>
+    /// Wraps an event-handler step that fires an outgoing port of the floorplan's controller
+    /// interface. The port is kept as an object and written back by name when the model is read.
+    /// </summary>
+    public class EventHandlerOperationTypeFireOutport : UXEventHandlerOperation
+    {
+
+        #region constants
+
+        public static readonly string FIREPLUG = "FirePlugOperation";
+        public static readonly string OUTPLUG = "OutPlug";
+        public static readonly string TAKEOVERMESSAGES = "TakeOverMessagesToNewWindow";
+
+        #endregion
+
+        #region private variables
+
+        private IOutPortType outport;
+
+
+        #endregion
+
+        #region properties
+
+        /// <summary>
+        /// OutPlug Property. 
+        /// The OutPlug of interface which gets fired on invoking this FirePlugOperation.
+        /// </summary>
+        public string OutPlug
+        {
+            get
+            {
+                if (outport != null)
+                {
+                    return outport.Name;
+                }
+
+                return null;
+            }
+            set
+            {
+                // An unknown name leaves the port null, yet the event still reports the requested
+                // name as the new value.
+                m_OldValue = outport != null ? outport.Name : null;
+                // The port is looked up on the floorplan's controller interface, so this wrapper
+                // must already sit under a floorplan.
+                IFloorplan floorplan = Utilities.GetFloorplanObject(this);
+                IInterface Controller = floorplan.ControllerInterface;
+                outport = Controller.OutPorts.Find(
+                    delegate(IOutPortType uxport)
+                    {
+                        return uxport.Name == value;
+                    });
+
+                RaisePropertyChanged(OUTPLUG, m_OldValue, value);
+            }
+        }
+
+        [System.ComponentModel.Browsable(true)]
+        public override string Name
+        {
+            get
+            {
+                // Unlike OutPlug, the name is read straight from the wrapped entity with no
+                // lookup.
+                return UXFirePlug.name;
+    }
+            set
+            {
+                // The character check comes first, then the parent's uniqueness check. If either
+                // fails, a message is shown and the name is left as it was.
+                if (Utilities.CheckName(value))
+                {
+                    if (Parent.ValidateName(typeof(EventHandlerOperationTypeFireOutport), value))
+                    {
+                        m_OldValue = UXFirePlug.name;
+                        UXFirePlug.name = value;
+                        RaisePropertyChanged("Name", m_OldValue, value);
+                    }
+                    else
+                    {
+                        Core.DisplayMessage.Show(Resource.DuplicateName
+                                               , System.Windows.Forms.MessageBoxButtons.OK
+                                               , System.Windows.Forms.MessageBoxIcon.Error);
+                    }
+                }
+                else
+                {
+                    Core.DisplayMessage.Show(Resource.OnlyAlphanumeric
+                                           , System.Windows.Forms.MessageBoxButtons.OK
+                                           , System.Windows.Forms.MessageBoxIcon.Error);
+                }
+
+            }
+        }
+
+
+
+
+        [System.ComponentModel.Description("true : To carry forward messages from the previous Save to the new window in Save & New scenarios")]
+       
+        public bool TakeOverMessagesToNewWindow
+       {
+            get
+            {
+                return UXFirePlug.takeOverMessagesToNewWindow;
+        }
+            set
+            {
+                m_OldValue = UXFirePlug.takeOverMessagesToNewWindow;
+                UXFirePlug.takeOverMessagesToNewWindow = value;
+                RaisePropertyChanged(TAKEOVERMESSAGES, m_OldValue, value);
+            }
+        }
+
+
+        public UXEventHandlerOperationTypeFirePlug UXFirePlug
+        {
+            get
+            {
+                return m_ModelEntity as UXEventHandlerOperationTypeFirePlug;
+            }
+        }
+        #endregion
+
+
+        #region constructor
+
+        /// <summary>
+        /// Constructor
+        /// </summary>
+        /// <param name="parent"></param>
+        public EventHandlerOperationTypeFireOutport(IModelObject parent)
+            : base(parent, typeof(UXEventHandlerOperationTypeFirePlug))
+        {
+            try
+            {
+                // A new operation gets a name generated by the parent for this type. A failure is
+                // logged through the exception manager and the object is still built.
+                UXFirePlug.name = parent.GenerateName(typeof(EventHandlerOperationTypeFireOutport));
+            }
+            catch (Exception ex)
+            {
+                ModelLayerException modelException =
+                    new ModelLayerException("Creation of fire plug operation failed.", ex);
+                ExceptionManager.GetInstance().HandleException(modelException);
+            }
+        }
+
+        /// <summary>
+        /// Constructor
+        /// </summary>
+        /// <param name="parent"></param>
+        /// <param name="wrappedModelType"></param>
+        public EventHandlerOperationTypeFireOutport(IModelObject parent, Type wrappedModelType)
+            : base(parent, wrappedModelType)
+        {
+            try
+            {
+                UXFirePlug.name = parent.GenerateName(typeof(EventHandlerOperationTypeFireOutport));
+            }
+            catch (Exception ex)
+            {
+                ModelLayerException modelException =
+                    new ModelLayerException("Creation of fire plug operation failed.", ex);
+                ExceptionManager.GetInstance().HandleException(modelException);
+            }
+        }
+
+
+        /// <summary>
+        /// Constructor
+        /// </summary>
+        /// <param name="uxFirePlug"></param>
+        /// <param name="parent"></param>
+        public EventHandlerOperationTypeFireOutport(UXEventHandlerOperationType uxFirePlug, IModelObject parent)
+            : base(parent, uxFirePlug)
+        {
+            try
+            {
+                // When an existing entity is wrapped, the stored port name is resolved to a port
+                // object. If no port matches, the field stays null.
+                if (UXFirePlug.outPlug != null)
+                {
+                    //To set Outport 
+                    IFloorplan floorplan = Utilities.GetFloorplanObject(this);
+                    IInterface Controller = floorplan.ControllerInterface;
+
+                    this.outport = Controller.OutPorts.Find(
+                        delegate(IOutPortType uxport)
+                        {
+                            return uxport.Name == UXFirePlug.outPlug;
+                        });
+                }
+
+            }
+            catch (Exception ex)
+            {
+                ModelLayerException modelException =
+                    new ModelLayerException("Creation of fire plug operation failed.", ex);
+                ExceptionManager.GetInstance().HandleException(modelException);
+
+            }
+        }
+        #endregion
+
+
+        public static EventHandlerOperationTypeFireOutport CreateInstance(
+            UXEventHandlerOperationTypeFirePlug uxFirePlug,
+            IModelObject objParent
+            )
+        {
+            EventHandlerOperationTypeFireOutport fireOutPortOpn = null;
+
+            if (uxFirePlug != null)
+            {
+                fireOutPortOpn = new EventHandlerOperationTypeFireOutport(
+                    uxFirePlug,
+                    objParent);
+            }
+
+            return fireOutPortOpn;
+        }
+
+        public override ModelEntity GetOberonModel()
+        {
+            //To get the updated Outport 
+            if (outport != null)
+            {
+                IFloorplan floorplan = Utilities.GetFloorplanObject(this);
+                IInterface Controller = floorplan.ControllerInterface;
+                outport = Controller.OutPorts.Find(
+                    delegate(IOutPortType uxport)
+                    {
+                        return uxport.Name == outport.Name;
+                    });
+            }
+
+            // Whatever the entity held before, the stored out plug always mirrors the resolved
+            // port, or is null.
+            UXFirePlug.outPlug = outport != null ? outport.Name : null;
+            return UXFirePlug;
+        }
+
+        public override void UpdateReferences(IImplementationController controller)
+        {
+            //To get the updated Outport 
+            IFloorplan floorplan = Utilities.GetFloorplanObject(this);
+            IInterface Controller = floorplan.ControllerInterface;
+            // This always re-resolves from the stored name, even when a port is already set, so
+            // the reference follows the interface's current port list.
+            outport = Controller.OutPorts.Find(
+                delegate(IOutPortType uxport)
+                {
+                    return uxport.Name == UXFirePlug.outPlug;
+                });
+
+           
+        }
+
+        public override IModelObject Clone(CloningMode cloningMode)
+        {
+            EventHandlerOperationTypeFireOutport objFirePlugOpnClone = null;
+            try
+            {
+                // GetOberonModel runs first so that the copied entity carries the current port
+                // name before it is cloned.
+                UXEventHandlerOperationTypeFirePlug uxOpn = GetOberonModel() as UXEventHandlerOperationTypeFirePlug;
+                UXEventHandlerOperationTypeFirePlug uxOpnClone = Utilities.GetClonedObject(uxOpn, cloningMode) as UXEventHandlerOperationTypeFirePlug;
+
+                objFirePlugOpnClone = new EventHandlerOperationTypeFireOutport(uxOpnClone, this.m_Parent);
+
+                objFirePlugOpnClone.outport = this.outport;
+                // Running the setter resolves the port again on the clone's own floorplan and
+                // raises a change event on the clone.
+                objFirePlugOpnClone.OutPlug = OutPlug;
+            }
+            catch (Exception ex)
+            {
+                ModelLayerException modelException = new ModelLayerException(ex);
+                ExceptionManager.GetInstance().HandleException(modelException);
+            }
+
+            return objFirePlugOpnClone;
+        }
+    }
+}

@@ -1,0 +1,139 @@
+using System.Windows;
+using System.Windows.Controls;
+
+
+namespace FENVETIX.LS.UIDesigner.Model.UIEditors
+{
+    using FENVETIX.LS.UIDesigner.Model.Converters;
+    using FENVETIX.LS.UIDesigner.Model.Core;
+    using FENVETIX.LS.UIDesigner.Model.Entities.Business;
+    using FENVETIX.LS.UIDesigner.Model.Entities.Components;
+    using FENVETIX.LS.UIDesigner.Model.Entities.Controls;
+    using FENVETIX.LS.UIDesigner.Model.Entities.Data;
+    using FENVETIX.LS.UIDesigner.Model.UI;
+    using FENVETIX.LS.UIDesigner.Model.ValidationLayer;
+    using FENVETIX.LS.UIDesigner.Model.ValidationLayer.CEFRules;
+    using FENVETIX.LS.UIDesigner.Model.ValidationLayer.CEFRules.Common;
+    using FENVETIX.LS.UIDesigner.Model.ValidationLayer.CEFRules.CX;
+    using FENVETIX.LS.UIDesigner.Model.ValidationLayer.CEFRules.FPM;
+    using FENVETIX.LS.UIDesigner.Model.ValidationLayer.Configuration;
+    using FENVETIX.LS.UIDesigner.Model.ValidationLayer.Descriptions;
+    using FENVETIX.LS.UIDesigner.Model.ValidationLayer.Helpers;
+    using FENVETIX.LS.UIDesigner.Model.ValidationLayer.LayoutValidator;
+    using FENVETIX.LS.UIDesigner.Model.ValidationLayer.Rules;
+    using FENVETIX.LS.UIDesigner.Model.Entities.Common;
+    using FENVETIX.LS.UI.Core.Model;
+
+    /// <summary>
+    /// Interaction logic for DeviceTypeEditor.xaml
+    /// </summary>
+    public partial class DeviceTypeEditor : UserControl
+    {
+        private SupportedDevices m_OldValue;
+        private IModelObject m_Parent;
+
+        /// <summary>
+        /// Builds a fresh object on every read, keeping the old Id, so the stored value is not
+        /// changed in place. Unlike the visualization editor, this never checks whether the
+        /// component may be edited.
+        /// </summary>
+        public SupportedDevices NewValue
+        {
+
+            get
+            {
+                SupportedDevices newValue = new SupportedDevices(m_Parent);
+                if (m_OldValue != null)
+                {
+                    newValue.Id = m_OldValue.Id;
+                }
+
+                // "All" wins: single devices still ticked are not written.
+                if (CheckBoxAll.IsChecked == true)
+                {
+                    newValue.SupportedDeviceTypes.DeviceType.Add(DeviceTypes.ALL);
+                }
+                else
+                {
+                    if (CheckBoxDesktop.IsChecked == true)
+                        newValue.SupportedDeviceTypes.DeviceType.Add(DeviceTypes.DESKTOP);
+                    if (CheckBoxTablet.IsChecked == true)
+                        newValue.SupportedDeviceTypes.DeviceType.Add(DeviceTypes.TABLET);
+                    if (CheckBoxMobile.IsChecked == true)
+                        newValue.SupportedDeviceTypes.DeviceType.Add(DeviceTypes.MOBILE);
+                }
+                return newValue;
+            }
+        }
+        public DeviceTypeEditor()
+        {
+            InitializeComponent();
+        }
+
+        public DeviceTypeEditor(SupportedDevices oldValue,IModelObject parent)
+        {
+            m_OldValue = oldValue;
+            m_Parent = parent;
+            InitializeComponent();
+            LoadEditor();
+        }
+
+        private void LoadEditor()
+        {
+            // No stored devices defaults to "All", so a new component reads back as supporting
+            // every device class.
+            if (m_OldValue != null && m_OldValue.SupportedDeviceTypes != null &&
+                m_OldValue.SupportedDeviceTypes.DeviceType.Count > 0)
+            {
+                foreach (DeviceTypes type in m_OldValue.SupportedDeviceTypes.DeviceType)
+                {
+                    // A stored ALL entry matches no branch and leaves "All" unticked, so it is
+                    // lost on the next read unless a single device is also stored.
+                    if (type == DeviceTypes.DESKTOP)
+                    {
+                        CheckBoxDesktop.IsChecked = true;
+                    }
+                    else if (type == DeviceTypes.TABLET) 
+                    {
+                        CheckBoxTablet.IsChecked = true;
+                    }
+                    else if (type == DeviceTypes.MOBILE)
+                    {
+                        CheckBoxMobile.IsChecked = true;
+                    }
+                }
+            }
+            else
+            {
+                CheckBoxAll.IsChecked = true;
+            }
+
+        }
+        /// <summary>
+        /// Ticking "All" clears the single devices; unticking it leaves them as they are.
+        /// </summary>
+        private void CheckBoxAll_Checked(object sender, RoutedEventArgs e)
+        {
+            if (CheckBoxAll.IsChecked == true)
+            {
+                CheckBoxDesktop.IsChecked = false;
+                CheckBoxMobile.IsChecked = false;
+                CheckBoxTablet.IsChecked = false;
+            }
+        }
+
+        /// <summary>
+        /// Any ticked device clears "All". Setting IsChecked to false raises Unchecked, not
+        /// Checked, so this and CheckBoxAll_Checked do not trigger each other.
+        /// </summary>
+        private void CheckBox_Checked(object sender, RoutedEventArgs e)
+        {
+            if (CheckBoxDesktop.IsChecked == true ||
+                CheckBoxTablet.IsChecked == true ||
+                CheckBoxMobile.IsChecked == true)
+            {
+                CheckBoxAll.IsChecked = false;
+            }
+        }
+    }
+}

@@ -1,0 +1,23 @@
+namespace FENVETIX.LS.UI.Core.Linq.UXController {
+    
+    
+    /// <summary>
+    /// Holds only the validator for the allowed action categories; the private constructor keeps it
+    /// from being instantiated.
+    /// </summary>
+    public sealed class ActionCategoryType {
+        
+        private ActionCategoryType() {
+        }
+        
+        /// <summary>
+        /// Accepts exactly these four strings, compared as given since whitespace is preserved.
+        /// </summary>
+        [System.Diagnostics.DebuggerBrowsableAttribute(System.Diagnostics.DebuggerBrowsableState.Never)]
+        public static Xml.Schema.Linq.SimpleTypeValidator TypeDefinition = new Xml.Schema.Linq.AtomicSimpleTypeValidator(System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(System.Xml.Schema.XmlTypeCode.String), new Xml.Schema.Linq.RestrictionFacets(Xml.Schema.Linq.RestrictionFlags.Enumeration, new object[] {
+                    "SingleInstance",
+                    "MultipleInstances",
+                    "Static",
+                    "CreateWithReference"}, 0, 0, null, null, 0, null, null, 0, null, 0, Xml.Schema.Linq.XmlSchemaWhiteSpace.Preserve));
+    }
+}

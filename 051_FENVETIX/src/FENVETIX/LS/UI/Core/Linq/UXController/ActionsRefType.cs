@@ -1,0 +1,140 @@
+using FENVETIX.LS.UI.Core.Linq.Base;
+using System;
+using System.Collections.Generic;
+using System.Diagnostics;
+using System.Diagnostics.CodeAnalysis;
+using System.Xml.Linq;
+using System.Xml.Schema;
+using Xml.Schema.Linq;
+namespace FENVETIX.LS.UI.Core.Linq.UXController
+{
+    /// <summary>
+    /// Typed wrapper over an element that holds a property bag followed by any number of Action
+    /// references, all in the uxcontroller namespace except the bag.
+    /// </summary>
+    public class ActionsRefType : ModelEntity, IXMetaData
+    {
+        [DebuggerBrowsable(DebuggerBrowsableState.Never)]
+  	    private XTypedList<ActionRefType> ActionField;
+        
+        [DebuggerBrowsable(DebuggerBrowsableState.Never)]
+        private static Dictionary<XName, Type> localElementDictionary;
+        
+        [DebuggerBrowsable(DebuggerBrowsableState.Never)]
+        private static ContentModelEntity contentModel;
+        
+        /// <summary>
+        /// Wraps an existing element rather than copying it, so edits through the typed object
+        /// change the source XML tree.
+        /// </summary>
+        public static explicit operator ActionsRefType(XElement xe)
+	{
+	   return XTypedServices.ToXTypedElement<ActionsRefType>(xe, UXComponent.LinqToXsdTypeManager.Instance);
+	}
+
+        /// <summary>
+        /// The dictionary must be filled before the content model is built and before any instance
+        /// resolves a child element to its typed class.
+        /// </summary>
+        static ActionsRefType()
+        {
+            localElementDictionary = new Dictionary<XName, Type>();
+            BuildElementDictionary();
+            // Child order here is the order used when new elements are inserted; PropertyBag
+            // always comes before Action.
+            contentModel = new SequenceContentModelEntity(
+               new ContentModelEntity[]
+               {
+                    new NamedContentModelEntity(XName.Get("PropertyBag", "http://www.sap.com/a1s/cd/oberon/base-1.0")),
+                    new NamedContentModelEntity(XName.Get("Action", "http://www.sap.com/a1s/cd/oberon/uxcontroller-1.0")),
+               });
+        }
+        public ActionsRefType() {
+        }	
+        
+        /// <summary>
+        /// The getter never returns null: an empty live list is created on first read, bound to
+        /// Action child elements of this node.
+        /// </summary>
+        public IList<ActionRefType> Action 
+        { 
+            get
+            {
+                if ((this.ActionField == null))
+                {
+                       this.ActionField = new XTypedList<ActionRefType>(
+                       this, UXComponent.LinqToXsdTypeManager.Instance, XName.Get("Action", "http://www.sap.com/a1s/cd/oberon/uxcontroller-1.0"));
+                }
+                return this.ActionField;
+            }
+            // Null only drops the cached list and leaves existing Action elements in the XML; a
+            // non-null value replaces the current Action children with the given items.
+            set 
+            {
+                if ((value == null))
+                {
+                        this.ActionField = null;
+                }
+                else
+                {
+                    if ((this.ActionField == null))
+                    {
+                        this.ActionField = XTypedList<ActionRefType>.Initialize(this, UXComponent.LinqToXsdTypeManager.Instance, value, XName.Get("Action", "http://www.sap.com/a1s/cd/oberon/uxcontroller-1.0"));
+                    }
+                    else
+                       	XTypedServices.SetList(this.ActionField, value);
+                }
+            }
+        }
+        
+        [DebuggerBrowsable(DebuggerBrowsableState.Never)]
+        Dictionary<XName, Type> IXMetaData.LocalElementsDictionary 
+        { 
+            get
+                {
+                    return localElementDictionary;
+                }
+        }
+        
+        [DebuggerBrowsable(DebuggerBrowsableState.Never)]
+        XName IXMetaData.SchemaName { 
+            get 
+                { 
+                    return XName.Get("ActionsRefType", "http://www.sap.com/a1s/cd/oberon/uxcontroller-1.0"); 
+                } 
+        }
+        
+        [DebuggerBrowsable(DebuggerBrowsableState.Never)]
+        SchemaOrigin IXMetaData.TypeOrigin { 
+            get 
+                { 
+                    return SchemaOrigin.LinqToXsd; 
+                } 
+        }
+        
+        [DebuggerBrowsable(DebuggerBrowsableState.Never)]
+        ILinqToXsdTypeManager IXMetaData.TypeManager { 
+            get 
+                { 
+                    return UXComponent.LinqToXsdTypeManager.Instance; 
+                } 
+        }
+        public override XTypedElement Clone() {
+                return XTypedServices.CloneXTypedElement(this);
+        }
+	/// <summary>
+	/// Each name may be added once; a duplicate key throws in the static constructor and makes the
+	/// type unusable.
+	/// </summary>
+	private static void BuildElementDictionary()
+	{
+            		localElementDictionary.Add(XName.Get("PropertyBag", "http://www.sap.com/a1s/cd/oberon/base-1.0"), typeof(PropertyBagType));
+            		localElementDictionary.Add(XName.Get("Action", "http://www.sap.com/a1s/cd/oberon/uxcontroller-1.0"), typeof(ActionRefType));
+	}       
+        
+        ContentModelEntity IXMetaData.GetContentModel()
+        {
+            return contentModel;
+        }
+    }
+}

@@ -1,0 +1,33 @@
+namespace FENVETIX.LS.UI.Core.Linq.UXView
+{
+    using Xml.Schema.Linq;
+
+    /// <summary>
+    /// Allowed format values; the class is static-only and never instantiated.
+    /// </summary>
+    public sealed class FormatType
+    {
+        static FormatType()
+        {
+            // SIMPLE DATA TYPE DEFINITION SETUP
+            TypeDefinition = new AtomicSimpleTypeValidator(global::System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(global::System.Xml.Schema.XmlTypeCode.String), new RestrictionFacets(
+                        RestrictionFlags.Enumeration, 
+                        new object[] { "standard", "emphasized", "ticket" }, 
+                        0, 
+                        0, 
+                        null, 
+                        null, 
+                        0, 
+                        null, 
+                        null, 
+                        0, 
+                        null, 
+                        0, 
+                        XmlSchemaWhiteSpace.Preserve));
+        }
+        private FormatType()
+        {}
+        [System.Diagnostics.DebuggerBrowsableAttribute(System.Diagnostics.DebuggerBrowsableState.Never)]
+        public static Xml.Schema.Linq.SimpleTypeValidator TypeDefinition;
+    }
+}

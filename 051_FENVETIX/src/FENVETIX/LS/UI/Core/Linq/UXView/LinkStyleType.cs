@@ -1,0 +1,24 @@
+namespace FENVETIX.LS.UI.Core.Linq.UXView {
+    using System.Diagnostics;
+    using System.Xml.Schema;
+    using System.Xml.Serialization;
+    using Xml.Schema.Linq;
+    
+    
+    /// <summary>
+    /// Allowed link style values. The match is exact and case-sensitive, and surrounding whitespace
+    /// is preserved, not trimmed.
+    /// </summary>
+    public sealed class LinkStyleType {
+        
+        [DebuggerBrowsable(DebuggerBrowsableState.Never)]
+        public static SimpleTypeValidator TypeDefinition = new AtomicSimpleTypeValidator(XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.String), new RestrictionFacets(RestrictionFlags.Enumeration, new object[] {
+                     "Standard",
+                     "Phone",
+                     "Web",
+                     "Email",
+                     "Groupware",
+                     "Address"}, 0, 0, null, null, 0, null, null, 0, null, 0, XmlSchemaWhiteSpace.Preserve));
+        private LinkStyleType() { }
+    }
+}

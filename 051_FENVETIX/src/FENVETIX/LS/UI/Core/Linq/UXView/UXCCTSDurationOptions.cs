@@ -1,0 +1,33 @@
+namespace FENVETIX.LS.UI.Core.Linq.UXView
+{
+    using Xml.Schema.Linq;
+
+    /// <summary>
+    /// Holds the allowed duration options; the class is static-only and never instantiated.
+    /// </summary>
+    public sealed class UXCCTSDurationOptions
+    {
+        static UXCCTSDurationOptions()
+        {
+            // SIMPLE DATA TYPE DEFINITION SETUP
+            TypeDefinition = new AtomicSimpleTypeValidator(global::System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(global::System.Xml.Schema.XmlTypeCode.String), new RestrictionFacets(
+                        RestrictionFlags.Enumeration, 
+                        new object[] { "Standard", "Combobox", "Full", "FixYear", "FixMonth", "FixDay", "FixHour", "FixMinute", "FixSecond" }, 
+                        0, 
+                        0, 
+                        null, 
+                        null, 
+                        0, 
+                        null, 
+                        null, 
+                        0, 
+                        null, 
+                        0, 
+                        XmlSchemaWhiteSpace.Preserve));
+        }
+        private UXCCTSDurationOptions()
+        {}
+        [System.Diagnostics.DebuggerBrowsableAttribute(System.Diagnostics.DebuggerBrowsableState.Never)]
+        public static Xml.Schema.Linq.SimpleTypeValidator TypeDefinition;
+    }
+}

@@ -1,0 +1,70 @@
+namespace www.sap.com.a1s.cd.oberon.uimodelchange.Item1.Item0 {
+    
+    
+    /// <summary>
+    /// Quick link tile as it appears inside a group; it adds an index attribute to the inherited
+    /// quick link members.
+    /// </summary>
+    public class FarcasterDataQuicklinkTileType : FarcasterQuicklinkTileType, Xml.Schema.Linq.IXMetaData {
+        
+        /// <summary>
+        /// The typed view uses this derived class, so the index property is available on it.
+        /// </summary>
+        public static explicit operator FarcasterDataQuicklinkTileType(System.Xml.Linq.XElement xe) {
+            return Xml.Schema.Linq.XTypedServices.ToXTypedElement<FarcasterDataQuicklinkTileType>(xe, FENVETIX.LS.UI.Core.Linq.UXComponent.LinqToXsdTypeManager.Instance);
+        }
+        
+        public FarcasterDataQuicklinkTileType() {
+        }
+        
+        /// <summary>
+        /// Order position of the tile within its group; it reads as null when the attribute is
+        /// missing.
+        /// </summary>
+        public System.Nullable<int> index {
+            get {
+                System.Xml.Linq.XAttribute attrToReturn = Attribute(System.Xml.Linq.XName.Get("index", ""));
+                if ((attrToReturn == null)) return new System.Nullable<int>();
+                // The text is parsed as xs:int, so "2" gives 2 and text that is not a valid int
+                // fails to parse.
+                return Xml.Schema.Linq.XTypedServices.ParseValue<int>(attrToReturn, System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(System.Xml.Schema.XmlTypeCode.Int).Datatype);
+            }
+            set {
+                SetAttribute(System.Xml.Linq.XName.Get("index", ""), value, System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(System.Xml.Schema.XmlTypeCode.Int).Datatype);
+            }
+        }
+        
+        [System.Diagnostics.DebuggerBrowsableAttribute(System.Diagnostics.DebuggerBrowsableState.Never)]
+        System.Xml.Linq.XName Xml.Schema.Linq.IXMetaData.SchemaName {
+            get {
+                // The schema name is this derived type's own, not the base quick link type's.
+                return System.Xml.Linq.XName.Get("FarcasterDataQuicklinkTileType", "http://www.sap.com/a1s/cd/oberon/uimodelchange-1.0");
+            }
+        }
+        
+        [System.Diagnostics.DebuggerBrowsableAttribute(System.Diagnostics.DebuggerBrowsableState.Never)]
+        Xml.Schema.Linq.SchemaOrigin Xml.Schema.Linq.IXMetaData.TypeOrigin {
+            get {
+                return Xml.Schema.Linq.SchemaOrigin.Local;
+            }
+        }
+        
+        [System.Diagnostics.DebuggerBrowsableAttribute(System.Diagnostics.DebuggerBrowsableState.Never)]
+        Xml.Schema.Linq.ILinqToXsdTypeManager Xml.Schema.Linq.IXMetaData.TypeManager {
+            get {
+                return FENVETIX.LS.UI.Core.Linq.UXComponent.LinqToXsdTypeManager.Instance;
+            }
+        }
+        
+        /// <summary>
+        /// Cloning keeps the derived type so the index property stays reachable on the copy.
+        /// </summary>
+        public override Xml.Schema.Linq.XTypedElement Clone() {
+            return Xml.Schema.Linq.XTypedServices.CloneXTypedElement<FarcasterDataQuicklinkTileType>(this);
+        }
+        
+        Xml.Schema.Linq.ContentModelEntity Xml.Schema.Linq.IXMetaData.GetContentModel() {
+            return Xml.Schema.Linq.ContentModelEntity.Default;
+        }
+    }
+}

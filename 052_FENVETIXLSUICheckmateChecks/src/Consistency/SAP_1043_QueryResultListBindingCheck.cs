@@ -1,0 +1,59 @@
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using FENVETIX.LS.UI.Checkmate.Core;
+using System.Xml.Linq;
+using FENVETIX.LS.UI.Checkmate.Core.Handlers;
+using FENVETIX.LS.UI.Checkmate.Core.ResultDetailProvider;
+using FENVETIX.LS.UI.Checkmate.Core.Result;
+using FENVETIX.LS.UI.Checkmate.Core.Libraries;
+
+
+namespace FENVETIX.LS.UI.Checkmate.Checks.Consistency
+{
+    /// <summary>
+    /// Flags event handlers whose AddRow or RemoveRow list operation targets a list that is also
+    /// some query's result list binding.
+    /// </summary>
+    public class SAP_1043_QueryResultListBindingCheck : Handler, IHandlerXDOM
+    {
+        public List<XElement> fetchEntities(XElement uiComponent)
+        {
+            List<XElement> entities = new List<XElement>(); //Entities fetched to test
+
+            // Result list paths are gathered once into a set, so each handler's target list check
+            // is a single lookup.
+            HashSet<string> ResultHashSet = new HashSet<string>(
+                from query in uiComponent.Descendants(Namespaces["cdc"] + "Query")
+                where query.Attribute("resultListBinding") != null
+                select query.Attribute("resultListBinding").Value);
+
+            // The operation check looks at every ListOperation of the handler, but the target list
+            // is taken only from the first one.
+            IEnumerable<XElement> AddRemoveRow =
+                 from eventhandler in uiComponent.Descendants(Namespaces["cdc"] + "EventHandler")
+                 where eventhandler.Element(Namespaces["cdc"] + "ListOperation") != null
+                 && eventhandler.Element(Namespaces["cdc"] + "ListOperation").Attribute("targetList").Value.Any()
+                 && (eventhandler.Elements(Namespaces["cdc"] + "ListOperation").Any(r => r.Attribute("operation").Value == "AddRow")
+                 || eventhandler.Elements(Namespaces["cdc"] + "ListOperation").Any(r => r.Attribute("operation").Value == "RemoveRow"))
+                 && ResultHashSet.Contains(eventhandler.Element(Namespaces["cdc"] + "ListOperation").Attribute("targetList").Value)
+                 select eventhandler;
+
+            
+
+            entities.AddRange(AddRemoveRow);
+            return entities;
+        }
+
+        public List<HandlerResult> handleEntity(XElement FinalEntityReturned)
+        {
+            List<HandlerResult> results = new List<HandlerResult>();
+
+            // The target list path is appended directly after "Query" in the message, with no
+            // space between them.
+            results.Add(new HandlerResult(HandlerResultCategory.Warning, 1, "Add/Remove Row Operation of mentioned Event Handler has the same Target List binding path as Result List binding path of modeled Query" + FinalEntityReturned.Element(Namespaces["cdc"] + "ListOperation").Attribute("targetList").Value));
+
+            return results;
+        }
+    }
+}

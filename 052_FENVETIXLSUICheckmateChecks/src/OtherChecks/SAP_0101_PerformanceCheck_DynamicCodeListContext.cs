@@ -1,0 +1,63 @@
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using System.Xml.Linq;
+using System.Xml.Schema.Linq;
+
+using FENVETIX.LS.UI.Checkmate.Core.Block;
+using FENVETIX.LS.UI.Checkmate.Core.Entities;
+
+using FENVETIX.LS.UI.Checkmate.Core.Handlers;
+using FENVETIX.LS.UI.Core.Linq.UXView;
+using FENVETIX.LS.UI.Core.Linq.UXController;
+using FENVETIX.LS.UI.Core.Extended.UXView;
+using FENVETIX.LS.UI.Checkmate.Core.Libraries;
+using FENVETIX.LS.UI.Checkmate.Core;
+using FENVETIX.LS.UI.Checkmate.Core.EntityTypes;
+using FENVETIX.LS.UI.Checkmate.Core.Block.HandlerResults;
+using FENVETIX.LS.UI.Checkmate.Core.Block.Map;
+using FENVETIX.LS.UI.Checkmate.Core.Executor;
+using FENVETIX.LS.UI.Checkmate.Core.Revision;
+using FENVETIX.LS.UI.Checkmate.Core.Utilities;
+
+namespace FENVETIX.LS.UI.Checkmate.Checks.OtherChecks
+{
+    /// <summary>
+    /// Reports dynamic code lists in the controller namespace that have no ContextMappping child.
+    /// </summary>
+    public class SAP_0101_PerformanceCheck_DynamicCodeListContext : Handler, IHandlerXDOM
+    {                
+        public List<XElement> fetchEntities(XElement uiComponent)
+        {
+            List<XElement> relevant = new List<XElement>();
+            // The element name ContextMappping must match the model exactly. Every Codelist is
+            // assumed to carry a type attribute.
+            IEnumerable<XElement> ddcs = uiComponent.Descendants().Where(e => e.Name.LocalName.Equals("Codelist") && e.Name.Namespace.Equals(ReuseXDOMLibrary.ns_uxc) && e.Attribute("type").Value.Equals("dynamic") && !e.Elements(ReuseXDOMLibrary.ns_uxc + "ContextMappping").Any());
+            ddcs.Attributes();
+            // Results are reported only when more than one such code list exists. A single
+            // unmapped dynamic code list produces nothing.
+            if (ddcs.Count() > 1)
+            {
+                relevant.AddRange(ddcs);
+            }
+            return relevant;
+        }
+                
+        /// <summary>
+        /// The parameter name does not describe what it holds: it receives one of the code list
+        /// elements selected above. The message is the same for every entity.
+        /// </summary>
+        public List<HandlerResult> handleEntity(XElement advancedListPane)
+        {
+            List<HandlerResult> handlerResult = new List<HandlerResult>();
+            
+            HandlerResult r1 = new HandlerResult(HandlerResultCategory.Optimization, 1, "Dynamic Codelist does not have a valid context mapping. This will degrade the performance.");
+            
+            handlerResult.Add(r1);
+
+            return handlerResult;
+        }
+                
+        
+    }
+}

@@ -1,0 +1,12 @@
+namespace FENVETIX.LS.UI.Core.API.Diagnostics.ContextCollector
+{
+    /// <summary>
+    /// Whether collected data is kept locally, always sent, or sent on request.
+    /// </summary>
+    public enum SendBehavior
+    {
+        DoNotSendDataJustStoreLocally,
+        AllwaysSendData,
+        SendDataOnRequest
+    }
+}

@@ -1,0 +1,756 @@
+using System.ComponentModel;
+using System.Xml.Serialization;
+
+
+namespace FENVETIX.LS.UI.Core.Model {
+    /// <remarks/>
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.sap.com/a1s/cd/oberon/uxmashup-1.0")]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.0.30319.1")]
+    public enum MashupRequestParameterContextType {
+        
+        /// <remarks/>
+        path,
+        
+        /// <remarks/>
+        query,
+        
+        /// <remarks/>
+        form,
+        
+        /// <remarks/>
+        body,
+    }
+    
+    /// <remarks/>
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.sap.com/a1s/cd/oberon/uxmashup-1.0")]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.0.30319.1")]
+    public enum MashupResponseContentType {
+        
+        /// <remarks/>
+        html,
+        
+        /// <remarks/>
+        rss,
+        
+        /// <remarks/>
+        xml,
+        
+        /// <remarks/>
+        json,
+        
+        /// <remarks/>
+        csv,
+        
+        /// <remarks/>
+        custom,
+    }
+    
+    /// <remarks/>
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.sap.com/a1s/cd/oberon/uxmashup-1.0")]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.0.30319.1")]
+    public enum MashupTypeCategories {
+        
+        /// <remarks/>
+        Url_Mashup,
+        
+        /// <remarks/>
+        Data_Mashup,
+        
+        /// <remarks/>
+        Html_Mashup,
+        
+        /// <remarks/>
+        Custom_Mashup,
+    }
+    
+    /// <remarks/>
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.sap.com/a1s/cd/oberon/uxmashup-1.0")]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.0.30319.1")]
+    public enum MashupViewStyleType {
+        
+        /// <remarks/>
+        newWindow,
+        
+        /// <remarks/>
+        newDialog,
+        
+        /// <remarks/>
+        inScreen,
+    }
+    
+    /// <remarks/>
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.sap.com/a1s/cd/oberon/uxview-1.0")]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.0.30319.1")]
+    public enum MatrixLayoutRowStyle {
+        
+        /// <remarks/>
+        Transparent,
+        
+        /// <remarks/>
+        Fill,
+        
+        /// <remarks/>
+        Alternate,
+    }
+    
+    /// <remarks/>
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.sap.com/a1s/cd/oberon/uxview-1.0")]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.0.30319.1")]
+    public enum MediaStretchType {
+        
+        /// <remarks/>
+        None,
+        
+        /// <remarks/>
+        Uniform,
+        
+        /// <remarks/>
+        Fill,
+        
+        /// <remarks/>
+        UniformToFill,
+    }
+    
+    /// <remarks/>
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.sap.com/a1s/cd/oberon/uxcontroller-1.0")]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.0.30319.1")]
+    public enum NavigateStyle {
+        
+        /// <remarks/>
+        newWindow,
+        
+        /// <remarks/>
+        newHostWindow,
+        
+        /// <remarks/>
+        inplace,
+        
+        /// <remarks/>
+        inplaceHandover,
+        
+        /// <remarks/>
+        inscreen_dataflow,
+    }
+    
+    /// <remarks/>
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.sap.com/a1s/cd/oberon/uxview-1.0")]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.0.30319.1")]
+    public enum NetworkChartGraphLayoutType {
+        
+        /// <remarks/>
+        vertical,
+        
+        /// <remarks/>
+        horizontal,
+        
+        /// <remarks/>
+        verticalToRight,
+        
+        /// <remarks/>
+        documentFlow,
+
+        /// <remarks/>
+        networkDiagram,
+    }
+    
+    /// <remarks/>
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.sap.com/a1s/cd/oberon/uxview-1.0")]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.0.30319.1")]
+    public enum NetworkRelationshipSuccessionTypeType {
+        
+        /// <remarks/>
+        startToStart,
+        
+        /// <remarks/>
+        finishToStart,
+
+        /// <remarks/>
+        finishToFinish,
+
+        /// <remarks/>
+        startToFinish,
+    }
+    
+    /// <remarks/>
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.sap.com/a1s/cd/oberon/uxview-1.0")]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.0.30319.1")]
+    public enum PaneBodyStyleType {
+        
+        /// <remarks/>
+        Transparent,
+        
+        /// <remarks/>
+        Fill,
+        
+        /// <remarks/>
+        Plain,
+        
+        /// <remarks/>
+        BorderTransparent,
+    }
+    
+    /// <remarks/>
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.sap.com/a1s/cd/oberon/uxview-1.0")]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.0.30319.1")]
+    public enum PaneHeaderStyleType {
+        
+        /// <remarks/>
+        Block,
+        
+        /// <remarks/>
+        Underline,
+        
+        /// <remarks/>
+        Transparent,
+    }
+    
+    /// <remarks/>
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.sap.com/a1s/cd/oberon/uxcontroller-1.0")]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.0.30319.1")]
+    public enum ParentDependencyType {
+        
+        /// <remarks/>
+        standard,
+        
+        /// <remarks/>
+        yes,
+        
+        /// <remarks/>
+        no,
+    }
+
+    /// <remarks/>
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.sap.com/a1s/cd/oberon/uxcomponent-1.0")]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.0.30319.1")]
+    public enum PersChangeRecordTypeType {
+        
+        /// <remarks/>
+        ChangeGroupTitle,
+        
+        /// <remarks/>
+        HideUnhideField,
+        
+        /// <remarks/>
+        HideUnhideGroup,
+        
+        /// <remarks/>
+        HideUnhideList,
+        
+        /// <remarks/>
+        MovePaneContainerElement,
+        
+        /// <remarks/>
+        InsertMashup,
+
+        /// <remarks/>
+        AddExtensionField,
+    }
+    
+    /// <remarks/>
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.sap.com/a1s/cd/oberon/uxcomponent-1.0")]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.0.30319.1")]
+    public enum PersonalizationStateType {
+        
+        /// <remarks/>
+        none,
+        
+        /// <remarks/>
+        keyuserinactive,
+        
+        /// <remarks/>
+        keyuseractive,
+        
+        /// <remarks/>
+        enduser,
+    }
+    
+    /// <remarks/>
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.sap.com/a1s/cd/oberon/uxview-1.0")]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.0.30319.1")]
+    public enum RatingItemStyles {
+        
+        /// <remarks/>
+        Star,
+        
+        /// <remarks/>
+        Tick,
+    }
+    
+    /// <remarks/>
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.sap.com/a1s/cd/oberon/uxmashup-1.0")]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.0.30319.1")]
+    public enum ServiceTypeCategories {
+        
+        /// <remarks/>
+        Url_Service,
+        
+        /// <remarks/>
+        Feed_Service,
+        
+        /// <remarks/>
+        Rest_Service,
+
+        /// <remarks/>
+        Wsdl_Service,
+    }
+    
+    /// <remarks/>
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.sap.com/a1s/cd/oberon/visualconfig-1.0")]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.0.30319.1")]
+    public enum StackPanelOrientationType {
+        
+        /// <remarks/>
+        Horizontal,
+        
+        /// <remarks/>
+        Vertical,
+    }
+    
+    /// <remarks/>
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.sap.com/a1s/cd/oberon/uxcontroller-1.0")]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.0.30319.1")]
+    public enum TaskOperationType {
+        
+        /// <remarks/>
+        Execute,
+        
+        /// <remarks/>
+        Monitor,
+    }
+    
+    /// <remarks/>
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.sap.com/a1s/cd/oberon/base-1.0")]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.0.30319.1")]
+    public enum TextCategoryType {
+        
+        /// <remarks/>
+        XTXT,
+        
+        /// <remarks/>
+        XBLI,
+        
+        /// <remarks/>
+        XBUT,
+        
+        /// <remarks/>
+        XCKL,
+        
+        /// <remarks/>
+        XCOL,
+        
+        /// <remarks/>
+        XFLD,
+        
+        /// <remarks/>
+        XGRP,
+        
+        /// <remarks/>
+        XLNK,
+        
+        /// <remarks/>
+        XLOG,
+        
+        /// <remarks/>
+        XLST,
+        
+        /// <remarks/>
+        XMEN,
+        
+        /// <remarks/>
+        XMIT,
+        
+        /// <remarks/>
+        XMSG,
+        
+        /// <remarks/>
+        XRBL,
+        
+        /// <remarks/>
+        XTBS,
+        
+        /// <remarks/>
+        XTIT,
+        
+        /// <remarks/>
+        XTOL,
+        
+        /// <remarks/>
+        XTND,
+        
+        /// <remarks/>
+        XGAF,
+        
+        /// <remarks/>
+        YBLI,
+        
+        /// <remarks/>
+        YDEF,
+        
+        /// <remarks/>
+        YDES,
+        
+        /// <remarks/>
+        YINS,
+        
+        /// <remarks/>
+        YTXT,
+        
+        /// <remarks/>
+        YLOG,
+        
+        /// <remarks/>
+        YTIC,
+        
+        /// <remarks/>
+        YMSG,
+        
+        /// <remarks/>
+        YINF,
+        
+        /// <remarks/>
+        YTEC,
+        
+        /// <remarks/>
+        YEXP,
+    }
+    
+    /// <remarks/>
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.sap.com/a1s/cd/oberon/base-1.0")]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.0.30319.1")]
+    public enum TimeFormatType {
+        
+        /// <remarks/>
+        None,
+        
+        /// <remarks/>
+        HoursAndMinutes,
+        
+        /// <remarks/>
+        HoursMinutesAndSeconds,
+    }
+    
+    /// <remarks/>
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.sap.com/a1s/cd/oberon/base-1.0")]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.0.30319.1")]
+    public enum TimeZoneFormatType {
+        
+        /// <remarks/>
+        None,
+        
+        /// <remarks/>
+        Code,
+        
+        /// <remarks/>
+        Description,
+    }
+    
+    /// <remarks/>
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.sap.com/a1s/cd/oberon/uxview-1.0")]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.0.30319.1")]
+    public enum TriStateCheckBoxStatesType {
+        
+        /// <remarks/>
+        Unchecked,
+        
+        /// <remarks/>
+        Checked,
+        
+        /// <remarks/>
+        Undefined,
+    }
+    
+    /// <remarks/>
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.sap.com/a1s/cd/oberon/uxcontroller-1.0")]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.0.30319.1")]
+    public enum UXBindingTypes {
+        
+        /// <remarks/>
+        FieldBinding,
+        
+        /// <remarks/>
+        StructureBinding,
+        
+        /// <remarks/>
+        ListBinding,
+    }
+    
+    /// <remarks/>
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.sap.com/a1s/cd/oberon/uxcontroller-1.0")]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.0.30319.1")]
+    public enum UXBoActionType {
+        
+        /// <remarks/>
+        single,
+        
+        /// <remarks/>
+        multiple,
+        
+        /// <remarks/>
+        @static,
+        
+        /// <remarks/>
+        staticWithoutCreateWithRef,
+    }
+    
+    /// <remarks/>
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.sap.com/a1s/cd/oberon/uxcontroller-1.0")]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.0.30319.1")]
+    public enum UXBoOperationType {
+        
+        /// <remarks/>
+        keyNavigation,
+        
+        /// <remarks/>
+        nodeId,
+        
+        /// <remarks/>
+        alternativeKey,
+        
+        /// <remarks/>
+        internalId,
+
+        /// <remarks/>
+        @void,
+    }
+    
+    /// <remarks/>
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.sap.com/a1s/cd/oberon/uxcontroller-1.0")]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.0.30319.1")]
+    public enum UXCCTSTypes {
+        
+        /// <remarks/>
+        none,
+        
+        /// <remarks/>
+        amount,
+        
+        /// <remarks/>
+        binaryObject,
+        
+        /// <remarks/>
+        code,
+        
+        /// <remarks/>
+        date,
+        
+        /// <remarks/>
+        datetime,
+        
+        /// <remarks/>
+        description,
+        
+        /// <remarks/>
+        duration,
+        
+        /// <remarks/>
+        identifier,
+        
+        /// <remarks/>
+        indicator,
+        
+        /// <remarks/>
+        measure,
+        
+        /// <remarks/>
+        name,
+        
+        /// <remarks/>
+        note,
+        
+        /// <remarks/>
+        numeric,
+        
+        /// <remarks/>
+        percent,
+        
+        /// <remarks/>
+        quantity,
+        
+        /// <remarks/>
+        ratio,
+        
+        /// <remarks/>
+        text,
+        
+        /// <remarks/>
+        time,
+        
+        /// <remarks/>
+        value,
+
+        /// <remarks/>
+        uri,
+    }
+    
+    /// <remarks/>
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.sap.com/a1s/cd/oberon/uxcontroller-1.0")]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.0.30319.1")]
+    public enum UXComponentType {
+        
+        /// <remarks/>
+        application,
+        
+        /// <remarks/>
+        workCenter,
+        
+        /// <remarks/>
+        controlCenter,
+        
+        /// <remarks/>
+        embedded,
+        
+        /// <remarks/>
+        ovs,
+        
+        /// <remarks/>
+        portTypePackage,
+        
+        /// <remarks/>
+        workCenterView,
+        
+        /// <remarks/>
+        mashupRegistry,
+        
+        /// <remarks/>
+        tasklistView,
+
+        /// <remarks/>
+        analytics,
+    }
+    
+    /// <remarks/>
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.sap.com/a1s/cd/oberon/uxcontroller-1.0")]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.0.30319.1")]
+    public enum UXInPortSignificance {
+        
+        /// <remarks/>
+        none,
+        
+        /// <remarks/>
+        QuickLink,
+        
+        /// <remarks/>
+        QuickLink_InitialShown,
+        
+        /// <remarks/>
+        QuickLink_Taskbased,
+        
+        /// <remarks/>
+        QuickLink_Taskbased_InitialShown,
+    }
+    
+    /// <remarks/>
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.sap.com/a1s/cd/oberon/uxcontroller-1.0")]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.0.30319.1")]
+    public enum UXListOperationType {
+        
+        /// <remarks/>
+        AddRow,
+        
+        /// <remarks/>
+        AddChild,
+        
+        /// <remarks/>
+        RemoveRow,
+        
+        /// <remarks/>
+        Refresh,
+        
+        /// <remarks/>
+        Expand,
+        
+        /// <remarks/>
+        ExpandSubTree,
+        
+        /// <remarks/>
+        ExpandAll,
+        
+        /// <remarks/>
+        Collapse,
+        
+        /// <remarks/>
+        CollapseAll,
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlEnumAttribute("Cut/Copy")]
+        CutCopy,
+
+        /// <remarks/>
+        Locate,
+    }
+    
+    /// <remarks/>
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.sap.com/a1s/cd/oberon/uxcontroller-1.0")]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.0.30319.1")]
+    public enum UXMessageBoxIcons {
+        
+        /// <remarks/>
+        Success,
+        
+        /// <remarks/>
+        Information,
+        
+        /// <remarks/>
+        Error,
+
+        /// <remarks/>
+        Warning,
+    }
+    
+    /// <remarks/>
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.sap.com/a1s/cd/oberon/uxcontroller-1.0")]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.0.30319.1")]
+    public enum UXParentBindingStrictnessType {
+        
+        /// <remarks/>
+        strict,
+        
+        /// <remarks/>
+        lax,
+    }
+    
+    /// <remarks/>
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.sap.com/a1s/cd/oberon/uxcontroller-1.0")]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.0.30319.1")]
+    public enum UXTakeOverMessageInCallingWindowType {
+        
+        /// <remarks/>
+        Default,
+        
+        /// <remarks/>
+        Yes,
+        
+        /// <remarks/>
+        No,
+    }
+    
+    /// <remarks/>
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.sap.com/a1s/cd/oberon/visualconfig-1.0")]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.0.30319.1")]
+    public enum ViewGridUnitType {
+        
+        /// <remarks/>
+        Auto,
+        
+        /// <remarks/>
+        Pixel,
+        
+        /// <remarks/>
+        Star,
+    }
+    
+    /// <remarks/>
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.sap.com/a1s/cd/oberon/uxview-1.0")]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.0.30319.1")]
+    public enum WrapType {
+        
+        /// <remarks/>
+        @true,
+        
+        /// <remarks/>
+        @false,
+        
+        /// <remarks/>
+        truncate,
+    }
+}

@@ -1,0 +1,20 @@
+namespace FENVETIX.LS.UI.Core.Model {
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.0.30319.1")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.sap.com/a1s/cd/oberon/uxview-1.0")]
+    public class TicketAreaType : ModelEntity {
+        
+        private System.Collections.Generic.List<ControlUsageType> itemField;
+        
+        [System.Xml.Serialization.XmlElementAttribute("Item")]
+        public System.Collections.Generic.List<ControlUsageType> Item {
+            get {
+                return this.itemField;
+            }
+            set {
+                this.itemField = value;
+            }
+        }
+    }
+}

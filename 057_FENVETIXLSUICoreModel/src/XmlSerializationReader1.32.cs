@@ -1,0 +1,467 @@
+namespace FENVETIX.LS.UI.Core.Model {
+    using System.Xml.Serialization;
+
+    public partial class XmlSerializationReader1 : System.Xml.Serialization.XmlSerializationReader {
+        /// <remarks/>
+        private FENVETIX.LS.UI.Core.Model.FlexTargetFileType Read80_FlexTargetFileType(bool isNullable, bool checkType) {
+            System.Xml.XmlQualifiedName xsiType = checkType ? this.GetXsiType() : null;
+            bool isNull = false;
+            if (isNullable) isNull = this.ReadNull();
+        
+            if (checkType)
+            {
+                // The reader matches names by reference against its own atomized strings, not by
+                // string equality. This only works because the reader's name table hands back the
+                // same instances. A missing xsi:type is accepted as the declared type.
+                if (xsiType == null || (((object)xsiType.Name == (object)this.id85_FlexTargetFileType) && ((object)xsiType.Namespace == (object)this.id634_Item))) {}
+                else
+                    throw this.CreateUnknownTypeException(xsiType);
+            }
+        
+            // Any xsi:nil element yields null only after the xsi:type check has passed. An element
+            // that is nil but carries a foreign type still throws.
+            if (isNull) return null;
+            FENVETIX.LS.UI.Core.Model.FlexTargetFileType a0 = new FENVETIX.LS.UI.Core.Model.FlexTargetFileType();
+            bool[] paramsRead = new bool[1];
+            while (this.Reader.MoveToNextAttribute()) {
+                // The paramsRead flag makes only the first matching xrepPath count. A repeated
+                // attribute falls through to UnknownNode instead of overwriting the value.
+                if (!paramsRead[0] && ((object)this.Reader.LocalName == (object)this.id757_xrepPath) && ((object)this.Reader.NamespaceURI == (object)this.id2_Item)) {
+                    a0.xrepPath = this.Reader.Value;
+                    paramsRead[0] = true;
+                }
+                else if (!this.IsXmlnsAttribute(this.Reader.Name)) {
+                    // Attributes that are neither recognized nor xmlns declarations go to
+                    // UnknownNode, together with the list of expected names. Namespace
+                    // declarations are ignored silently.
+                    UnknownNode((object)a0, ":xrepPath");
+                }
+            }
+
+            // The reader must return from the attribute axis to the element before IsEmptyElement
+            // and ReadStartElement can be used.
+            this.Reader.MoveToElement();
+            // A self-closing element has no end tag. Skip consumes it whole, and calling
+            // ReadEndElement here would read past the element.
+            if (this.Reader.IsEmptyElement) {
+                this.Reader.Skip();
+                return a0;
+            }
+            this.Reader.ReadStartElement();
+            this.Reader.MoveToContent();
+            int whileIterations66 = 0;
+            int readerCount66 = this.ReaderCount;
+            // Every child node is reported as unknown because this type declares no elements. The
+            // loop also stops at None, so a truncated document ends it instead of spinning.
+            while (this.Reader.NodeType != System.Xml.XmlNodeType.EndElement && this.Reader.NodeType != System.Xml.XmlNodeType.None) {
+                UnknownNode((object)a0, "");
+
+                this.Reader.MoveToContent();
+                // This guards against a loop where UnknownNode fails to advance the reader. It
+                // compares the reader's count against the value from the previous pass.
+                this.CheckReaderCount(ref whileIterations66, ref readerCount66);
+            }
+
+            this.ReadEndElement();
+
+            return a0;
+        }
+        
+        /// <remarks/>
+        private FENVETIX.LS.UI.Core.Model.FlexAnchorEnumType Read81_FlexAnchorEnumType(string s) {
+            switch (s) {
+                case  "QueryAnchor": return FENVETIX.LS.UI.Core.Model.FlexAnchorEnumType.QueryAnchor;
+                case  "uxvDefaultSetAnchor": return FENVETIX.LS.UI.Core.Model.FlexAnchorEnumType.uxvDefaultSetAnchor;
+                case  "FloorPlanAnchor": return FENVETIX.LS.UI.Core.Model.FlexAnchorEnumType.FloorPlanAnchor;
+                case  "OutPortAnchor": return FENVETIX.LS.UI.Core.Model.FlexAnchorEnumType.OutPortAnchor;
+                case  "InPortAnchor": return FENVETIX.LS.UI.Core.Model.FlexAnchorEnumType.InPortAnchor;
+                case  "PaneContainerAnchor": return FENVETIX.LS.UI.Core.Model.FlexAnchorEnumType.PaneContainerAnchor;
+                case  "SectionGroupAnchor": return FENVETIX.LS.UI.Core.Model.FlexAnchorEnumType.SectionGroupAnchor;
+                case  "ButtonGroupAnchor": return FENVETIX.LS.UI.Core.Model.FlexAnchorEnumType.ButtonGroupAnchor;
+                case  "ListAnchor": return FENVETIX.LS.UI.Core.Model.FlexAnchorEnumType.ListAnchor;
+                case  "MashupModelAnchor": return FENVETIX.LS.UI.Core.Model.FlexAnchorEnumType.MashupModelAnchor;
+                case  "WocViewSwitchAnchor": return FENVETIX.LS.UI.Core.Model.FlexAnchorEnumType.WocViewSwitchAnchor;
+                case  "WorkCenterAnchor": return FENVETIX.LS.UI.Core.Model.FlexAnchorEnumType.WorkCenterAnchor;
+                case  "WorkCenterListAnchor": return FENVETIX.LS.UI.Core.Model.FlexAnchorEnumType.WorkCenterListAnchor;
+                case  "AssignedObjectAnchor": return FENVETIX.LS.UI.Core.Model.FlexAnchorEnumType.AssignedObjectAnchor;
+                case  "QuickLinkAnchor": return FENVETIX.LS.UI.Core.Model.FlexAnchorEnumType.QuickLinkAnchor;
+                case  "GlobalSettingsAnchor": return FENVETIX.LS.UI.Core.Model.FlexAnchorEnumType.GlobalSettingsAnchor;
+                case  "ViewDependencyAnchor": return FENVETIX.LS.UI.Core.Model.FlexAnchorEnumType.ViewDependencyAnchor;
+                case  "RssUsageAnchor": return FENVETIX.LS.UI.Core.Model.FlexAnchorEnumType.RssUsageAnchor;
+                case  "OverviewPageAnchor": return FENVETIX.LS.UI.Core.Model.FlexAnchorEnumType.OverviewPageAnchor;
+                default: throw this.CreateUnknownConstantException(s, typeof(FENVETIX.LS.UI.Core.Model.FlexAnchorEnumType));
+            }
+        }
+        
+        /// <remarks/>
+        private FENVETIX.LS.UI.Core.Model.FlexStableAnchorType Read82_FlexStableAnchorType(bool isNullable, bool checkType) {
+            System.Xml.XmlQualifiedName xsiType = checkType ? this.GetXsiType() : null;
+            bool isNull = false;
+            if (isNullable) isNull = this.ReadNull();
+        
+            if (checkType)
+            {
+                if (xsiType == null || (((object)xsiType.Name == (object)this.id87_FlexStableAnchorType) && ((object)xsiType.Namespace == (object)this.id634_Item))) {}
+                else
+                    throw this.CreateUnknownTypeException(xsiType);
+            }
+        
+            if (isNull) return null;
+            FENVETIX.LS.UI.Core.Model.FlexStableAnchorType a0 = new FENVETIX.LS.UI.Core.Model.FlexStableAnchorType();
+            // The TargetFile list always exists on the result, even when the element has no
+            // TargetFile children. Callers can therefore enumerate it without a null check.
+            System.Collections.Generic.List<FENVETIX.LS.UI.Core.Model.FlexTargetFileType> a1_TargetFile = a0.TargetFile; if ((object)(a1_TargetFile) == null) a0.TargetFile = a1_TargetFile = new System.Collections.Generic.List<FENVETIX.LS.UI.Core.Model.FlexTargetFileType>();
+            // The slots follow member order. Slot 4 is Description, an element and not an
+            // attribute, which is why the attribute loop skips it. Slot 0 is never used here.
+            bool[] paramsRead = new bool[9];
+            while (this.Reader.MoveToNextAttribute()) {
+                if (!paramsRead[1] && ((object)this.Reader.LocalName == (object)this.id686_type) && ((object)this.Reader.NamespaceURI == (object)this.id2_Item)) {
+                    // An unknown anchor type throws from Read81 and aborts the whole read. It is
+                    // not reported through UnknownNode.
+                    a0.type = Read81_FlexAnchorEnumType(this.Reader.Value);
+                    paramsRead[1] = true;
+                }
+                else if (!paramsRead[2] && ((object)this.Reader.LocalName == (object)this.id757_xrepPath) && ((object)this.Reader.NamespaceURI == (object)this.id2_Item)) {
+                    a0.xrepPath = this.Reader.Value;
+                    paramsRead[2] = true;
+                }
+                else if (!paramsRead[3] && ((object)this.Reader.LocalName == (object)this.id1128_release) && ((object)this.Reader.NamespaceURI == (object)this.id2_Item)) {
+                    a0.release = this.Reader.Value;
+                    paramsRead[3] = true;
+                }
+                else if (!paramsRead[5] && ((object)this.Reader.LocalName == (object)this.id1129_dataFieldPath) && ((object)this.Reader.NamespaceURI == (object)this.id2_Item)) {
+                    a0.dataFieldPath = this.Reader.Value;
+                    paramsRead[5] = true;
+                }
+                else if (!paramsRead[6] && ((object)this.Reader.LocalName == (object)this.id1130_referenceFieldName) && ((object)this.Reader.NamespaceURI == (object)this.id2_Item)) {
+                    a0.referenceFieldName = this.Reader.Value;
+                    paramsRead[6] = true;
+                }
+                else if (!paramsRead[7] && ((object)this.Reader.LocalName == (object)this.id1131_referenceBundleKey) && ((object)this.Reader.NamespaceURI == (object)this.id2_Item)) {
+                    a0.referenceBundleKey = this.Reader.Value;
+                    paramsRead[7] = true;
+                }
+                else if (!paramsRead[8] && ((object)this.Reader.LocalName == (object)this.id1132_containerId) && ((object)this.Reader.NamespaceURI == (object)this.id2_Item)) {
+                    a0.containerId = this.Reader.Value;
+                    paramsRead[8] = true;
+                }
+                else if (!this.IsXmlnsAttribute(this.Reader.Name)) {
+                    UnknownNode((object)a0, ":type, :xrepPath, :release, :dataFieldPath, :referenceFieldName, :referenceBundleKey, :containerId");
+                }
+            }
+
+            this.Reader.MoveToElement();
+            if (this.Reader.IsEmptyElement) {
+                this.Reader.Skip();
+                return a0;
+            }
+            this.Reader.ReadStartElement();
+            this.Reader.MoveToContent();
+            int whileIterations68 = 0;
+            int readerCount68 = this.ReaderCount;
+            while (this.Reader.NodeType != System.Xml.XmlNodeType.EndElement && this.Reader.NodeType != System.Xml.XmlNodeType.None) {
+                if (this.Reader.NodeType == System.Xml.XmlNodeType.Element) {
+                    if (((object)this.Reader.LocalName == (object)this.id835_TargetFile) && ((object)this.Reader.NamespaceURI == (object)this.id634_Item)) {
+                        // TargetFile has no paramsRead guard, so every occurrence is appended in
+                        // document order. The Skip branch cannot run because the list was created
+                        // above.
+                        if ((object)(a1_TargetFile) == null) this.Reader.Skip(); else a1_TargetFile.Add(Read80_FlexTargetFileType(false, true));
+                    }
+                    else if (!paramsRead[4] && ((object)this.Reader.LocalName == (object)this.id998_Description) && ((object)this.Reader.NamespaceURI == (object)this.id634_Item)) {
+                        a0.Description = Read67_DependentPropertyType(false, true);
+                        paramsRead[4] = true;
+                    }
+                    else
+                        UnknownNode((object)a0, "http://www.sap.com/a1s/cd/oberon/uimodelchange-1.0:TargetFile, http://www.sap.com/a1s/cd/oberon/uimodelchange-1.0:Description");
+                }
+                else {
+                    UnknownNode((object)a0, "http://www.sap.com/a1s/cd/oberon/uimodelchange-1.0:TargetFile, http://www.sap.com/a1s/cd/oberon/uimodelchange-1.0:Description");
+                }
+
+                this.Reader.MoveToContent();
+                this.CheckReaderCount(ref whileIterations68, ref readerCount68);
+            }
+
+            this.ReadEndElement();
+
+            return a0;
+        }
+        
+        /// <remarks/>
+        private FENVETIX.LS.UI.Core.Model.AddQuickLinkGroupItemType Read531_AddQuickLinkGroupItemType(bool isNullable, bool checkType) {
+            System.Xml.XmlQualifiedName xsiType = checkType ? this.GetXsiType() : null;
+            bool isNull = false;
+            if (isNullable) isNull = this.ReadNull();
+        
+            if (checkType)
+            {
+                if (xsiType == null || (((object)xsiType.Name == (object)this.id545_AddQuickLinkGroupItemType) && ((object)xsiType.Namespace == (object)this.id634_Item))) {}
+                else
+                    throw this.CreateUnknownTypeException(xsiType);
+            }
+        
+            if (isNull) return null;
+            FENVETIX.LS.UI.Core.Model.AddQuickLinkGroupItemType a0 = new FENVETIX.LS.UI.Core.Model.AddQuickLinkGroupItemType();
+            bool[] paramsRead = new bool[1];
+            while (this.Reader.MoveToNextAttribute()) {
+                if (!IsXmlnsAttribute(this.Reader.Name)) {
+                    UnknownNode((object)a0);
+                }
+            }
+
+            this.Reader.MoveToElement();
+            if (this.Reader.IsEmptyElement) {
+                this.Reader.Skip();
+                return a0;
+            }
+            this.Reader.ReadStartElement();
+            this.Reader.MoveToContent();
+            int whileIterations71 = 0;
+            int readerCount71 = this.ReaderCount;
+            while (this.Reader.NodeType != System.Xml.XmlNodeType.EndElement && this.Reader.NodeType != System.Xml.XmlNodeType.None) {
+                if (this.Reader.NodeType == System.Xml.XmlNodeType.Element) {
+                    if (!paramsRead[0] && ((object)this.Reader.LocalName == (object)this.id1133_QuickLinkGroupItem) && ((object)this.Reader.NamespaceURI == (object)this.id634_Item)) {
+                        // The child is read as a QuickLinkGroupType, whose own xsi:type check
+                        // expects the uxview namespace, not the uimodelchange one.
+                        a0.QuickLinkGroupItem = Read386_QuickLinkGroupType(false, true);
+                        paramsRead[0] = true;
+                    }
+                    else
+                        UnknownNode((object)a0, "http://www.sap.com/a1s/cd/oberon/uimodelchange-1.0:QuickLinkGroupItem");
+                }
+                else {
+                    UnknownNode((object)a0, "http://www.sap.com/a1s/cd/oberon/uimodelchange-1.0:QuickLinkGroupItem");
+                }
+
+                this.Reader.MoveToContent();
+                this.CheckReaderCount(ref whileIterations71, ref readerCount71);
+            }
+
+            this.ReadEndElement();
+
+            return a0;
+        }
+        
+        /// <remarks/>
+        private FENVETIX.LS.UI.Core.Model.QuickLinkGroupType Read386_QuickLinkGroupType(bool isNullable, bool checkType) {
+            System.Xml.XmlQualifiedName xsiType = checkType ? this.GetXsiType() : null;
+            bool isNull = false;
+            if (isNullable) isNull = this.ReadNull();
+        
+            if (checkType)
+            {
+                if (xsiType == null || (((object)xsiType.Name == (object)this.id429_QuickLinkGroupType) && ((object)xsiType.Namespace == (object)this.id768_Item))) {}
+                else
+                    throw this.CreateUnknownTypeException(xsiType);
+            }
+        
+            if (isNull) return null;
+            FENVETIX.LS.UI.Core.Model.QuickLinkGroupType a0 = new FENVETIX.LS.UI.Core.Model.QuickLinkGroupType();
+            // Link always ends up non-null, so a group without links gives an empty list, not
+            // null.
+            System.Collections.Generic.List<FENVETIX.LS.UI.Core.Model.LinkType> a1_Link = a0.Link; if ((object)(a1_Link) == null) a0.Link = a1_Link = new System.Collections.Generic.List<FENVETIX.LS.UI.Core.Model.LinkType>();
+            bool[] paramsRead = new bool[8];
+            while (this.Reader.MoveToNextAttribute()) {
+                if (!paramsRead[1] && ((object)this.Reader.LocalName == (object)this.id681_id) && ((object)this.Reader.NamespaceURI == (object)this.id2_Item)) {
+                    a0.id = this.Reader.Value;
+                    paramsRead[1] = true;
+                }
+                else if (!paramsRead[5] && ((object)this.Reader.LocalName == (object)this.id1134_onTitleClick) && ((object)this.Reader.NamespaceURI == (object)this.id2_Item)) {
+                    a0.onTitleClick = this.Reader.Value;
+                    paramsRead[5] = true;
+                }
+                else if (!paramsRead[6] && ((object)this.Reader.LocalName == (object)this.id1135_persHidden) && ((object)this.Reader.NamespaceURI == (object)this.id2_Item)) {
+                    // XmlConvert.ToBoolean accepts only "true", "false", "1" and "0" after
+                    // trimming whitespace. Any other value throws a FormatException and stops the
+                    // read.
+                    a0.persHidden = System.Xml.XmlConvert.ToBoolean(this.Reader.Value);
+                    // persHiddenSpecified records whether the attribute was present, so that an
+                    // absent flag can be told apart from an explicit false.
+                    a0.persHiddenSpecified = true;
+                    paramsRead[6] = true;
+                }
+                else if (!paramsRead[7] && ((object)this.Reader.LocalName == (object)this.id1136_wocpersHidden) && ((object)this.Reader.NamespaceURI == (object)this.id2_Item)) {
+                    // wocpersHidden has no Specified flag to set, so an absent attribute cannot be
+                    // told apart from false.
+                    a0.wocpersHidden = System.Xml.XmlConvert.ToBoolean(this.Reader.Value);
+                    paramsRead[7] = true;
+                }
+                else if (!this.IsXmlnsAttribute(this.Reader.Name)) {
+                    UnknownNode((object)a0, ":id, :onTitleClick, :persHidden, :wocpersHidden");
+                }
+            }
+
+            this.Reader.MoveToElement();
+            if (this.Reader.IsEmptyElement) {
+                this.Reader.Skip();
+                return a0;
+            }
+            this.Reader.ReadStartElement();
+            this.Reader.MoveToContent();
+            int whileIterations73 = 0;
+            int readerCount73 = this.ReaderCount;
+            while (this.Reader.NodeType != System.Xml.XmlNodeType.EndElement && this.Reader.NodeType != System.Xml.XmlNodeType.None) {
+                if (this.Reader.NodeType == System.Xml.XmlNodeType.Element) {
+                    // PropertyBag belongs to the base namespace, while the other children belong
+                    // to uxview. A PropertyBag in the wrong namespace is reported as unknown.
+                    if (!paramsRead[0] && ((object)this.Reader.LocalName == (object)this.id742_PropertyBag) && ((object)this.Reader.NamespaceURI == (object)this.id743_Item)) {
+                        a0.PropertyBag = Read596_PropertyBagType(false, true);
+                        paramsRead[0] = true;
+                    }
+                    else if (!paramsRead[2] && ((object)this.Reader.LocalName == (object)this.id915_Title) && ((object)this.Reader.NamespaceURI == (object)this.id768_Item)) {
+                        a0.Title = Read67_DependentPropertyType(false, true);
+                        paramsRead[2] = true;
+                    }
+                    else if (((object)this.Reader.LocalName == (object)this.id1137_Link) && ((object)this.Reader.NamespaceURI == (object)this.id768_Item)) {
+                        // Links accumulate in document order with no duplicate check. Two links
+                        // with the same id are both kept.
+                        if ((object)(a1_Link) == null) this.Reader.Skip(); else a1_Link.Add(Read329_LinkType(false, true));
+                    }
+                    else if (!paramsRead[4] && ((object)this.Reader.LocalName == (object)this.id1138_LoadRules) && ((object)this.Reader.NamespaceURI == (object)this.id768_Item)) {
+                        a0.LoadRules = Read188_LoadRulesType(false, true);
+                        paramsRead[4] = true;
+                    }
+                    else UnknownNode((object)a0, "http://www.sap.com/a1s/cd/oberon/base-1.0:PropertyBag, http://www.sap.com/a1s/cd/oberon/uxview-1.0:Title, http://www.sap.com/a1s/cd/oberon/uxview-1.0:Link, http://www.sap.com/a1s/cd/oberon/uxview-1.0:LoadRules");
+                }
+                else {
+                    UnknownNode((object)a0, "http://www.sap.com/a1s/cd/oberon/base-1.0:PropertyBag, http://www.sap.com/a1s/cd/oberon/uxview-1.0:Title, http://www.sap.com/a1s/cd/oberon/uxview-1.0:Link, http://www.sap.com/a1s/cd/oberon/uxview-1.0:LoadRules");
+                }
+
+                this.Reader.MoveToContent();
+                this.CheckReaderCount(ref whileIterations73, ref readerCount73);
+            }
+
+            this.ReadEndElement();
+
+            return a0;
+        }
+        
+        /// <remarks/>
+        private FENVETIX.LS.UI.Core.Model.LoadRulesType Read188_LoadRulesType(bool isNullable, bool checkType) {
+            System.Xml.XmlQualifiedName xsiType = checkType ? this.GetXsiType() : null;
+            bool isNull = false;
+            if (isNullable) isNull = this.ReadNull();
+        
+            if (checkType)
+            {
+                if (xsiType == null || (((object)xsiType.Name == (object)this.id198_LoadRulesType) && ((object)xsiType.Namespace == (object)this.id820_Item))) {}
+                else
+                    throw this.CreateUnknownTypeException(xsiType);
+            }
+        
+            if (isNull) return null;
+            FENVETIX.LS.UI.Core.Model.LoadRulesType a0 = new FENVETIX.LS.UI.Core.Model.LoadRulesType();
+            // The LoadRule list is created up front, so an empty or self-closing LoadRules element
+            // still yields an empty list.
+            System.Collections.Generic.List<FENVETIX.LS.UI.Core.Model.LoadRuleType> a1_LoadRule = a0.LoadRule; if ((object)(a1_LoadRule) == null) a0.LoadRule = a1_LoadRule = new System.Collections.Generic.List<FENVETIX.LS.UI.Core.Model.LoadRuleType>();
+            bool[] paramsRead = new bool[3];
+            while (this.Reader.MoveToNextAttribute()) {
+                if (!paramsRead[1] && ((object)this.Reader.LocalName == (object)this.id681_id) && ((object)this.Reader.NamespaceURI == (object)this.id2_Item)) {
+                    a0.id = this.Reader.Value;
+                    paramsRead[1] = true;
+                }
+                else if (!this.IsXmlnsAttribute(this.Reader.Name)) {
+                    UnknownNode((object)a0, ":id");
+                }
+            }
+
+            this.Reader.MoveToElement();
+            if (this.Reader.IsEmptyElement) {
+                this.Reader.Skip();
+                return a0;
+            }
+            this.Reader.ReadStartElement();
+            this.Reader.MoveToContent();
+            int whileIterations75 = 0;
+            int readerCount75 = this.ReaderCount;
+            while (this.Reader.NodeType != System.Xml.XmlNodeType.EndElement && this.Reader.NodeType != System.Xml.XmlNodeType.None) {
+                if (this.Reader.NodeType == System.Xml.XmlNodeType.Element) {
+                    if (!paramsRead[0] && ((object)this.Reader.LocalName == (object)this.id742_PropertyBag) && ((object)this.Reader.NamespaceURI == (object)this.id743_Item)) {
+                        a0.PropertyBag = Read596_PropertyBagType(false, true);
+                        paramsRead[0] = true;
+                    }
+                    else if (((object)this.Reader.LocalName == (object)this.id1139_LoadRule) && ((object)this.Reader.NamespaceURI == (object)this.id820_Item)) {
+                        // Every LoadRule element is appended in document order. Repeated rules are
+                        // not merged.
+                        if ((object)(a1_LoadRule) == null) this.Reader.Skip(); else a1_LoadRule.Add(Read187_LoadRuleType(false, true));
+                    }
+                    else
+                        UnknownNode((object)a0, "http://www.sap.com/a1s/cd/oberon/base-1.0:PropertyBag, http://www.sap.com/a1s/cd/oberon/uxcontroller-1.0:LoadRule");
+                }
+                else {
+                    UnknownNode((object)a0, "http://www.sap.com/a1s/cd/oberon/base-1.0:PropertyBag, http://www.sap.com/a1s/cd/oberon/uxcontroller-1.0:LoadRule");
+                }
+
+                this.Reader.MoveToContent();
+                this.CheckReaderCount(ref whileIterations75, ref readerCount75);
+            }
+
+            this.ReadEndElement();
+
+            return a0;
+        }
+        
+        /// <remarks/>
+        private FENVETIX.LS.UI.Core.Model.LoadRuleType Read187_LoadRuleType(bool isNullable, bool checkType) {
+            System.Xml.XmlQualifiedName xsiType = checkType ? this.GetXsiType() : null;
+            bool isNull = false;
+            if (isNullable) isNull = this.ReadNull();
+        
+            if (checkType)
+            {
+                if (xsiType == null || (((object)xsiType.Name == (object)this.id199_LoadRuleType) && ((object)xsiType.Namespace == (object)this.id820_Item))) {}
+                else
+                    throw this.CreateUnknownTypeException(xsiType);
+            }
+        
+            if (isNull) return null;
+            FENVETIX.LS.UI.Core.Model.LoadRuleType a0 = new FENVETIX.LS.UI.Core.Model.LoadRuleType();
+            bool[] paramsRead = new bool[3];
+            while (this.Reader.MoveToNextAttribute()) {
+                if (!paramsRead[1] && ((object)this.Reader.LocalName == (object)this.id681_id) && ((object)this.Reader.NamespaceURI == (object)this.id2_Item)) {
+                    a0.id = this.Reader.Value;
+                    paramsRead[1] = true;
+                }
+                else if (!paramsRead[2] && ((object)this.Reader.LocalName == (object)this.id722_value) && ((object)this.Reader.NamespaceURI == (object)this.id2_Item)) {
+                    // An absent value attribute leaves the value as the type's default. It is not
+                    // set to an empty string.
+                    a0.value = this.Reader.Value;
+                    paramsRead[2] = true;
+                }
+                else if (!this.IsXmlnsAttribute(this.Reader.Name)) {
+                    UnknownNode((object)a0, ":id, :value");
+                }
+            }
+
+            this.Reader.MoveToElement();
+            if (this.Reader.IsEmptyElement) {
+                this.Reader.Skip();
+                return a0;
+            }
+            this.Reader.ReadStartElement();
+            this.Reader.MoveToContent();
+            int whileIterations77 = 0;
+            int readerCount77 = this.ReaderCount;
+            while (this.Reader.NodeType != System.Xml.XmlNodeType.EndElement && this.Reader.NodeType != System.Xml.XmlNodeType.None) {
+                if (this.Reader.NodeType == System.Xml.XmlNodeType.Element) {
+                    if (!paramsRead[0] && ((object)this.Reader.LocalName == (object)this.id742_PropertyBag) && ((object)this.Reader.NamespaceURI == (object)this.id743_Item)) {
+                        a0.PropertyBag = Read596_PropertyBagType(false, true);
+                        paramsRead[0] = true;
+                    }
+                    else
+                        UnknownNode((object)a0, "http://www.sap.com/a1s/cd/oberon/base-1.0:PropertyBag");
+                }
+                else {
+                    UnknownNode((object)a0, "http://www.sap.com/a1s/cd/oberon/base-1.0:PropertyBag");
+                }
+
+                this.Reader.MoveToContent();
+                this.CheckReaderCount(ref whileIterations77, ref readerCount77);
+            }
+
+            this.ReadEndElement();
+
+            return a0;
+        }
+    }
+}

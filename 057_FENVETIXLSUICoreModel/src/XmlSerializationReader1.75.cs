@@ -1,0 +1,782 @@
+namespace FENVETIX.LS.UI.Core.Model {
+    public partial class XmlSerializationReader1 : System.Xml.Serialization.XmlSerializationReader {
+
+        /// <summary>
+        /// Reads one chart series element: id, type and title from attributes, then an optional
+        /// PropertyBag and the X and Y axes from child elements. The children may come in any
+        /// order. Each single-valued member is taken only once, and a repeat goes to UnknownNode.
+        /// Returns null only when isNullable is set and the element carries xsi:nil.
+        /// </summary>
+        private MashupChartSeriesType Read228_MashupChartSeriesType(
+            bool isNullable,
+            bool checkType)
+        {
+            System.Xml.XmlQualifiedName xsiType;
+            if (checkType) xsiType = base.GetXsiType(); else xsiType = null;
+            bool isNull = false;
+            if (isNullable)
+            {
+                isNull = base.ReadNull();
+            }
+            if (checkType)
+            {
+                // Names are compared by reference, not by content, so the id fields must be the
+                // very string instances the reader's name table hands back. An equal string from
+                // elsewhere would never match. An absent xsi:type passes; any other type name,
+                // derived ones included, throws.
+                if ((xsiType != null) && ((((object)xsiType.Name != (object)
+                    this.id223_MashupChartSeriesType) || ((object)xsiType.Namespace
+                     != (object)this.id1697_Item))))
+                {
+                    throw base.CreateUnknownTypeException(xsiType);
+                }
+            }
+            // The nil check comes after the type check, so a nil element with a wrong xsi:type
+            // still throws instead of yielding null.
+            if (isNull)
+            {
+                return null;
+            }
+            MashupChartSeriesType o = new MashupChartSeriesType();
+            // One flag per single-valued member, indexed by member position: 0 PropertyBag, 1 id,
+            // 2 XAxis, 3 YAxis, 4 type, 5 title. A set flag makes a second occurrence fall through
+            // to UnknownNode, so the first value wins.
+            bool[] paramsRead = new bool[6];
+            while ((base.Reader.MoveToNextAttribute() == true))
+            {
+                if ((!paramsRead[1] && ((object)base.Reader.LocalName == (object)
+                    this.id681_id && (object)base.Reader.NamespaceURI == (object)
+                    this.id2_Item)))
+                {
+                    o.id = base.Reader.Value;
+                    paramsRead[1] = true;
+                }
+                else if ((!paramsRead[4] && ((object)base.Reader.LocalName == (
+                    object)this.id686_type && (object)base.Reader.NamespaceURI == 
+                    (object)this.id2_Item)))
+                {
+                    // The enum text must match a listed name exactly and case-sensitively. Any
+                    // other value, an empty one included, throws from Read227_Item.
+                    o.type = this.Read227_Item(base.Reader.Value);
+                    paramsRead[4] = true;
+                }
+                else if ((!paramsRead[5] && ((object)base.Reader.LocalName == (
+                    object)this.id900_title && (object)base.Reader.NamespaceURI == 
+                    (object)this.id2_Item)))
+                {
+                    o.title = base.Reader.Value;
+                    paramsRead[5] = true;
+                }
+                else if ((!base.IsXmlnsAttribute(base.Reader.Name) == true))
+                {
+                    base.UnknownNode(((object)(o)), ":id, :type, :title");
+                }
+            }
+            // The attribute loop leaves the reader on the last attribute. IsEmptyElement and
+            // ReadStartElement must see the element itself.
+            base.Reader.MoveToElement();
+            // A self-closing element has no end tag to consume. Skip moves past it, and the object
+            // returns with attributes only, its axes and PropertyBag left unset.
+            if ((base.Reader.IsEmptyElement == true))
+            {
+                base.Reader.Skip();
+                return o;
+            }
+            base.Reader.ReadStartElement();
+            // Skips whitespace, comments and processing instructions so the loop sees the first
+            // real child or the end tag.
+            base.Reader.MoveToContent();
+            int whileIterations17 = 0;
+            int readerCount17 = base.ReaderCount;
+            // None means the input ran out before the end tag. The loop stops, and ReadEndElement
+            // below then throws instead of looping forever.
+            while (((base.Reader.NodeType != System.Xml.XmlNodeType.EndElement) && (
+                base.Reader.NodeType != System.Xml.XmlNodeType.None)))
+            {
+                if ((base.Reader.NodeType == System.Xml.XmlNodeType.Element))
+                {
+                    // PropertyBag is matched against id743_Item, a different namespace from the
+                    // mashup elements (id1697_Item). Placing it in the mashup namespace would make
+                    // it unknown.
+                    if ((!paramsRead[0] && ((object)base.Reader.LocalName == (object)
+                        this.id742_PropertyBag && (object)base.Reader.NamespaceURI == 
+                        (object)this.id743_Item)))
+                    {
+                        o.PropertyBag = this.Read596_PropertyBagType(false, true);
+                        paramsRead[0] = true;
+                    }
+                    else if ((!paramsRead[2] && ((object)base.Reader.LocalName == (
+                        object)this.id1745_XAxis && (object)base.Reader.NamespaceURI == 
+                        (object)this.id1697_Item)))
+                    {
+                        o.XAxis = this.Read226_MashupAxisType(false, true);
+                        paramsRead[2] = true;
+                    }
+                    else if ((!paramsRead[3] && ((object)base.Reader.LocalName == (
+                        object)this.id1746_YAxis && (object)base.Reader.NamespaceURI == 
+                        (object)this.id1697_Item)))
+                    {
+                        // XAxis and YAxis share one reader, so both produce the same axis type and
+                        // differ only in which member receives it.
+                        o.YAxis = this.Read226_MashupAxisType(false, true);
+                        paramsRead[3] = true;
+                    }
+                    else
+                    {
+                        base.UnknownNode(((object)(o)), "http://www.sap.com/a1s/cd/oberon/base-1.0:PropertyBag, http://www.sap.com/a1s/cd/oberon/uxmashup-1.0:XAxis, http://www.sap.com/a1s/cd/oberon/uxmashup-1.0:YAxis");
+                    }
+                }
+                else
+                {
+                    // Text or CDATA directly inside the element is not part of the model and is
+                    // reported like an unknown element.
+                    base.UnknownNode(((object)(o)), "http://www.sap.com/a1s/cd/oberon/base-1.0:PropertyBag, http://www.sap.com/a1s/cd/oberon/uxmashup-1.0:XAxis, http://www.sap.com/a1s/cd/oberon/uxmashup-1.0:YAxis");
+                }
+                // Each branch must leave the reader past the node it handled. The count check
+                // throws if an iteration made no progress, which guards against an endless loop
+                // when a handler consumes nothing.
+                base.Reader.MoveToContent();
+                base.CheckReaderCount(ref whileIterations17, ref readerCount17);
+            }
+            base.ReadEndElement();
+            return o;
+        }
+
+        /// <summary>
+        /// Reads one axis: id, bind and label attributes plus an optional PropertyBag child. The
+        /// nullability, type-check, empty-element and end-of-input rules match those of the chart
+        /// series reader.
+        /// </summary>
+        private MashupAxisType Read226_MashupAxisType(bool isNullable, bool checkType) {
+            System.Xml.XmlQualifiedName xsiType; 
+            if (checkType) xsiType = base.GetXsiType(); 
+            else xsiType = null; 
+            bool isNull = false;
+            if ((isNullable == true)) {
+                isNull = base.ReadNull();
+            }
+            if ((checkType == true)) {
+                // Only the exact MashupAxisType name in the mashup namespace, or no xsi:type at
+                // all, is accepted.
+                if (((xsiType != null) 
+                            && ((((object)(xsiType.Name) != ((object)(this.id224_MashupAxisType))) 
+                            || ((object)(xsiType.Namespace) != ((object)(this.id1697_Item))))))) {
+                    throw base.CreateUnknownTypeException(xsiType);
+                }
+            }
+            if ((isNull == true)) {
+                return null;
+            }
+            MashupAxisType o = new MashupAxisType();
+            // Flags: 0 PropertyBag, 1 id, 2 bind, 3 label. Duplicates after the first are
+            // reported, not overwritten.
+            bool[] paramsRead = new bool[4];
+            while ((base.Reader.MoveToNextAttribute() == true)) {
+                if (((paramsRead[1] == false) 
+                            && (((object)(base.Reader.LocalName) == ((object)(this.id681_id))) 
+                            && ((object)(base.Reader.NamespaceURI) == ((object)(this.id2_Item)))))) {
+                    o.id = base.Reader.Value;
+                    paramsRead[1] = true;
+                }
+                else {
+                    if (((paramsRead[2] == false) 
+                                && (((object)(base.Reader.LocalName) == ((object)(this.id964_bind))) 
+                                && ((object)(base.Reader.NamespaceURI) == ((object)(this.id2_Item)))))) {
+                        o.bind = base.Reader.Value;
+                        paramsRead[2] = true;
+                    }
+                    else {
+                        if (((paramsRead[3] == false) 
+                                    && (((object)(base.Reader.LocalName) == ((object)(this.id1747_label))) 
+                                    && ((object)(base.Reader.NamespaceURI) == ((object)(this.id2_Item)))))) {
+                            o.label = base.Reader.Value;
+                            paramsRead[3] = true;
+                        } else{
+                            if ((base.IsXmlnsAttribute(base.Reader.Name) == false)) {
+                                base.UnknownNode(((object)(o)), ":id, :bind, :label");
+                            }
+                        }
+                    }            
+                }
+            }
+            // Must return from the attributes to the element before testing IsEmptyElement.
+            base.Reader.MoveToElement();
+            if ((base.Reader.IsEmptyElement == true)) {
+                base.Reader.Skip();
+                return o;
+            }
+            base.Reader.ReadStartElement();
+            base.Reader.MoveToContent();
+            int whileIterations17 = 0;
+            int readerCount17 = base.ReaderCount;
+            while (((base.Reader.NodeType != System.Xml.XmlNodeType.EndElement) 
+                        && (base.Reader.NodeType != System.Xml.XmlNodeType.None))) {
+                if ((base.Reader.NodeType == System.Xml.XmlNodeType.Element)) {
+                    if (((paramsRead[0] == false) 
+                                && (((object)(base.Reader.LocalName) == ((object)(this.id742_PropertyBag))) 
+                                && ((object)(base.Reader.NamespaceURI) == ((object)(this.id743_Item)))))) {
+                        o.PropertyBag = this.Read596_PropertyBagType(false, true);
+                        paramsRead[0] = true;
+                    }
+                    else {
+                        // Any child other than a single PropertyBag, including a second
+                        // PropertyBag, is reported.
+                        base.UnknownNode(((object)(o)), "http://www.sap.com/a1s/cd/oberon/base-1.0:PropertyBag");
+                    }
+                }
+                else {
+                    base.UnknownNode(((object)(o)), "http://www.sap.com/a1s/cd/oberon/base-1.0:PropertyBag");
+                }
+                base.Reader.MoveToContent();
+                base.CheckReaderCount(ref whileIterations17, ref readerCount17);
+            }
+            base.ReadEndElement();
+            return o;
+        }
+
+        /// <summary>
+        /// Maps the chart series type attribute text to the enum. Matching is exact and
+        /// case-sensitive, so "column" or " Column" is not accepted.
+        /// </summary>
+        private MashupChartSeriesTypeCategories Read227_Item(string s) {
+            switch (s) {
+                case "Column":
+                    return MashupChartSeriesTypeCategories.Column;
+                case "Line":
+                    return MashupChartSeriesTypeCategories.Line;
+                case "Pie":
+                    return MashupChartSeriesTypeCategories.Pie;
+                case "Bar":
+                    return MashupChartSeriesTypeCategories.Bar;
+                case "Bubble":
+                    return MashupChartSeriesTypeCategories.Bubble;
+                case "Area":
+                    return MashupChartSeriesTypeCategories.Area;
+            }
+            // Unknown or empty text throws rather than falling back to a default series type.
+            throw base.CreateUnknownConstantException(s, typeof(MashupChartSeriesTypeCategories));
+        }
+
+        /// <summary>
+        /// Reads a form view: id and viewType attributes, then PropertyBag, DisplayName,
+        /// Description, any number of Metadata entries, OnSelectRow and Columns. The children may
+        /// come in any order.
+        /// </summary>
+        private MashupFormViewType Read233_MashupFormViewType(bool isNullable, bool checkType) {
+            System.Xml.XmlQualifiedName xsiType; 
+            if (checkType) xsiType = base.GetXsiType(); 
+            else xsiType = null; 
+            bool isNull = false;
+            if ((isNullable == true)) {
+                isNull = base.ReadNull();
+            }
+            if ((checkType == true)) {
+                if (((xsiType != null) 
+                            && ((((object)(xsiType.Name) != ((object)(this.id226_MashupFormViewType))) 
+                            || ((object)(xsiType.Namespace) != ((object)(this.id1697_Item))))))) {
+                    throw base.CreateUnknownTypeException(xsiType);
+                }
+            }
+            if ((isNull == true)) {
+                return null;
+            }
+            MashupFormViewType o = new MashupFormViewType();
+            // The list is created before reading, so a form view without Metadata children, or a
+            // self-closing one, still yields an empty list rather than null.
+            if (o.Metadata == null) {
+                o.Metadata = new System.Collections.Generic.List<PropertyType>();
+            }
+            System.Collections.Generic.List<PropertyType> a_10_0 = o.Metadata;
+            // Flags: 0 PropertyBag, 1 id, 2 DisplayName, 3 Description, 5 viewType, 6 OnSelectRow,
+            // 7 Columns. Metadata has no flag because it repeats.
+            bool[] paramsRead = new bool[8];
+            while ((base.Reader.MoveToNextAttribute() == true)) {
+                if (((paramsRead[1] == false) 
+                            && (((object)(base.Reader.LocalName) == ((object)(this.id681_id))) 
+                            && ((object)(base.Reader.NamespaceURI) == ((object)(this.id2_Item)))))) {
+                    o.id = base.Reader.Value;
+                    paramsRead[1] = true;
+                }
+                else {
+                    if (((paramsRead[5] == false) 
+                                && (((object)(base.Reader.LocalName) == ((object)(this.id1722_viewType))) 
+                                && ((object)(base.Reader.NamespaceURI) == ((object)(this.id2_Item)))))) {
+                        o.viewType = base.Reader.Value;
+                        paramsRead[5] = true;
+                    }
+                    else {
+                        if ((base.IsXmlnsAttribute(base.Reader.Name) == false)) {
+                            base.UnknownNode(((object)(o)), ":id, :viewType");
+                        }
+                    }                        
+                }
+            }
+            // Returns the reader to the element after attributes, as IsEmptyElement requires.
+            base.Reader.MoveToElement();
+            if ((base.Reader.IsEmptyElement == true)) {
+                base.Reader.Skip();
+                return o;
+            }
+            base.Reader.ReadStartElement();
+            base.Reader.MoveToContent();
+            int whileIterations24 = 0;
+            int readerCount24 = base.ReaderCount;
+            while (((base.Reader.NodeType != System.Xml.XmlNodeType.EndElement) 
+                        && (base.Reader.NodeType != System.Xml.XmlNodeType.None))) {
+                if ((base.Reader.NodeType == System.Xml.XmlNodeType.Element)) {
+                    if (((paramsRead[0] == false) 
+                                && (((object)(base.Reader.LocalName) == ((object)(this.id742_PropertyBag))) 
+                                && ((object)(base.Reader.NamespaceURI) == ((object)(this.id743_Item)))))) {
+                        o.PropertyBag = this.Read596_PropertyBagType(false, true);
+                        paramsRead[0] = true;
+                    }
+                    else {
+                        if (((paramsRead[2] == false) 
+                                    && (((object)(base.Reader.LocalName) == ((object)(this.id1703_DisplayName))) 
+                                    && ((object)(base.Reader.NamespaceURI) == ((object)(this.id1697_Item)))))) {
+                            o.DisplayName = this.Read67_DependentPropertyType(false, true);
+                            paramsRead[2] = true;
+                        }
+                        else {
+                            if (((paramsRead[3] == false) 
+                                        && (((object)(base.Reader.LocalName) == ((object)(this.id998_Description))) 
+                                        && ((object)(base.Reader.NamespaceURI) == ((object)(this.id1697_Item)))))) {
+                                o.Description = this.Read67_DependentPropertyType(false, true);
+                                paramsRead[3] = true;
+                            }
+                            else {
+                                // Metadata carries no once-only flag. Every occurrence is appended
+                                // in document order, and duplicates are kept.
+                                if (((object)(base.Reader.LocalName) == ((object)(this.id1704_Metadata)) 
+                                            && ((object)(base.Reader.NamespaceURI) == ((object)(this.id1697_Item))))) {
+                                    if ((a_10_0 == null)) {
+                                        base.Reader.Skip();
+                                    }
+                                    else {
+                                        // Each entry is read non-nullable with a type check, so a
+                                        // foreign xsi:type on one entry aborts the whole read.
+                                        a_10_0.Add(this.Read595_PropertyType(false, true));
+                                    }
+                                }
+                                else {
+                                    if (((paramsRead[6] == false) 
+                                                && (((object)(base.Reader.LocalName) == ((object)(this.id1738_OnSelectRow))) 
+                                                && ((object)(base.Reader.NamespaceURI) == ((object)(this.id1697_Item)))))) {
+                                        // The row selection handler and the column set are each
+                                        // taken once. A second OnSelectRow or Columns element is
+                                        // reported, not merged.
+                                        o.OnSelectRow = this.Read231_MashupOnSelectResultType(false, true);
+                                        paramsRead[6] = true;
+                                    }
+                                    else {
+                                        if (((paramsRead[7] == false) 
+                                                    && (((object)(base.Reader.LocalName) == ((object)(this.id1739_Columns))) 
+                                                    && ((object)(base.Reader.NamespaceURI) == ((object)(this.id1697_Item)))))) {
+                                            o.Columns = this.Read232_MashupColumnsType(false, true);
+                                            paramsRead[7] = true;
+                                        } else {
+                                            base.UnknownNode(((object)(o)), "http://www.sap.com/a1s/cd/oberon/base-1.0:PropertyBag, http://www.sap.com/a1s/cd/oberon/uxmashup-1.0:DisplayName, http://www.sap.com/a1s/cd/oberon/uxmashup-1.0:Description, http://www.sap.com/a1s/cd/oberon/uxmashup-1.0:Metadata, http://www.sap.com/a1s/cd/oberon/uxmashup-1.0:OnSelectRow, http://www.sap.com/a1s/cd/oberon/uxmashup-1.0:Columns");
+                                        }
+                                    }
+                                }
+                            }
+                        }
+                    }
+                }
+                else {
+                    base.UnknownNode(((object)(o)), "http://www.sap.com/a1s/cd/oberon/base-1.0:PropertyBag, http://www.sap.com/a1s/cd/oberon/uxmashup-1.0:DisplayName, http://www.sap.com/a1s/cd/oberon/uxmashup-1.0:Description, http://www.sap.com/a1s/cd/oberon/uxmashup-1.0:Metadata, http://www.sap.com/a1s/cd/oberon/uxmashup-1.0:OnSelectRow, http://www.sap.com/a1s/cd/oberon/uxmashup-1.0:Columns");
+                }
+                // Progress check as in the other readers: a branch that does not move the reader
+                // causes a throw instead of a hang.
+                base.Reader.MoveToContent();
+                base.CheckReaderCount(ref whileIterations24, ref readerCount24);
+            }
+            // Consumes the form view's end tag. Reaching end of input instead makes this throw.
+            base.ReadEndElement();
+            return o;
+        }
+
+        /// <summary>
+        /// Reads a pipe collection: an id attribute, an optional PropertyBag, and any number of
+        /// Pipe and CustomPipe children in any mix.
+        /// </summary>
+        private MashupPipesType Read247_MashupPipesType(bool isNullable, bool checkType) {
+            System.Xml.XmlQualifiedName xsiType; 
+            if (checkType) xsiType = base.GetXsiType(); 
+            else xsiType = null; 
+            bool isNull = false;
+            if ((isNullable == true)) {
+                isNull = base.ReadNull();
+            }
+            if ((checkType == true)) {
+                if (((xsiType != null) 
+                            && ((((object)(xsiType.Name) != ((object)(this.id257_MashupPipesType))) 
+                            || ((object)(xsiType.Namespace) != ((object)(this.id1697_Item))))))) {
+                    throw base.CreateUnknownTypeException(xsiType);
+                }
+            }
+            if ((isNull == true)) {
+                return null;
+            }
+            MashupPipesType o = new MashupPipesType();
+            // Both lists exist before any child is read. An empty or self-closing collection
+            // therefore yields two empty lists, never null.
+            if (o.Pipe == null) {
+                o.Pipe = new System.Collections.Generic.List<MashupPipeType>();
+            }
+            System.Collections.Generic.List<MashupPipeType> a_12_0 = o.Pipe;
+            if (o.CustomPipe == null) {
+                o.CustomPipe = new System.Collections.Generic.List<MashupCustomPipeType>();
+            }
+            System.Collections.Generic.List<MashupCustomPipeType> a_13_0 = o.CustomPipe;
+            // Flags: 0 PropertyBag, 1 id. Pipe and CustomPipe repeat and carry no flag.
+            bool[] paramsRead = new bool[4];
+            while ((base.Reader.MoveToNextAttribute() == true)) {
+                if (((paramsRead[1] == false) 
+                            && (((object)(base.Reader.LocalName) == ((object)(this.id681_id))) 
+                            && ((object)(base.Reader.NamespaceURI) == ((object)(this.id2_Item)))))) {
+                    o.id = base.Reader.Value;
+                    paramsRead[1] = true;
+                }
+                else {
+                    if ((base.IsXmlnsAttribute(base.Reader.Name) == false)) {
+                        base.UnknownNode(((object)(o)), ":id");
+                    }
+                }
+            }
+            // Back to the element before the empty check.
+            base.Reader.MoveToElement();
+            if ((base.Reader.IsEmptyElement == true)) {
+                base.Reader.Skip();
+                return o;
+            }
+            base.Reader.ReadStartElement();
+            base.Reader.MoveToContent();
+            int whileIterations26 = 0;
+            int readerCount26 = base.ReaderCount;
+            while (((base.Reader.NodeType != System.Xml.XmlNodeType.EndElement) 
+                        && (base.Reader.NodeType != System.Xml.XmlNodeType.None))) {
+                if ((base.Reader.NodeType == System.Xml.XmlNodeType.Element)) {
+                    if (((paramsRead[0] == false) 
+                                && (((object)(base.Reader.LocalName) == ((object)(this.id742_PropertyBag))) 
+                                && ((object)(base.Reader.NamespaceURI) == ((object)(this.id743_Item)))))) {
+                        o.PropertyBag = this.Read596_PropertyBagType(false, true);
+                        paramsRead[0] = true;
+                    }
+                    else {
+                        // Pipe and CustomPipe entries may interleave. Each goes to its own list in
+                        // document order, so their order relative to each other is not kept.
+                        if (((object)(base.Reader.LocalName) == ((object)(this.id1748_Pipe)) 
+                                    && ((object)(base.Reader.NamespaceURI) == ((object)(this.id1697_Item))))) {
+                            if ((a_12_0 == null)) {
+                                base.Reader.Skip();
+                            }
+                            else {
+                                a_12_0.Add(this.Read202_MashupPipeType(false, true));
+                            }                            
+                        }
+                        else {
+                            if (((object)(base.Reader.LocalName) == ((object)(this.id1749_CustomPipe)) 
+                                        && ((object)(base.Reader.NamespaceURI) == ((object)(this.id1697_Item))))) {
+                                if ((a_13_0 == null)) {
+                                    base.Reader.Skip();
+                                }
+                                else {
+                                    a_13_0.Add(this.Read203_MashupCustomPipeType(false, true));
+                                }                                
+                            }
+                            else {
+                                base.UnknownNode(((object)(o)), "http://www.sap.com/a1s/cd/oberon/base-1.0:PropertyBag, http://www.sap.com/a1s/cd/oberon/uxmashup-1.0:Pipe, http://www.sap.com/a1s/cd/oberon/uxmashup-1.0:CustomPipe");
+                            }
+                        }
+                    }
+                }
+                else {
+                    // Text content inside the collection is reported, not stored.
+                    base.UnknownNode(((object)(o)), "http://www.sap.com/a1s/cd/oberon/base-1.0:PropertyBag, http://www.sap.com/a1s/cd/oberon/uxmashup-1.0:Pipe, http://www.sap.com/a1s/cd/oberon/uxmashup-1.0:CustomPipe");
+                }
+                base.Reader.MoveToContent();
+                base.CheckReaderCount(ref whileIterations26, ref readerCount26);
+            }
+            base.ReadEndElement();
+            return o;
+        }
+
+        /// <summary>
+        /// Reads one custom pipe with its audit and ownership attributes (created and last changed
+        /// on, by and by-name, flags, category, provider, tags, type and plugs), then PropertyBag,
+        /// DisplayName, Description, repeated Metadata and Keys children.
+        /// </summary>
+        private MashupCustomPipeType Read203_MashupCustomPipeType(bool isNullable, bool checkType) {
+            System.Xml.XmlQualifiedName xsiType; 
+            if (checkType) xsiType = base.GetXsiType(); 
+            else xsiType = null; 
+            bool isNull = false;
+            if ((isNullable == true)) {
+                isNull = base.ReadNull();
+            }
+            if ((checkType == true)) {
+                if (((xsiType != null) 
+                            && ((((object)(xsiType.Name) != ((object)(this.id243_MashupCustomPipeType))) 
+                            || ((object)(xsiType.Namespace) != ((object)(this.id1697_Item))))))) {
+                    throw base.CreateUnknownTypeException(xsiType);
+                }
+            }
+            if ((isNull == true)) {
+                return null;
+            }
+            MashupCustomPipeType o = new MashupCustomPipeType();
+            // Created up front so the pipe always has a Metadata list, empty when no entries are
+            // present.
+            if (o.Metadata == null) {
+                o.Metadata = new System.Collections.Generic.List<PropertyType>();
+            }
+            System.Collections.Generic.List<PropertyType> a_29_0 = o.Metadata;
+            // Attribute and element flags share one array by member position: for example 0
+            // PropertyBag, 2 DisplayName, 3 Description and 15 Keys are elements, while 1 and 5 to
+            // 22 are attributes.
+            bool[] paramsRead = new bool[23];
+            while ((base.Reader.MoveToNextAttribute() == true)) {
+                if (((paramsRead[1] == false) 
+                            && (((object)(base.Reader.LocalName) == ((object)(this.id681_id))) 
+                            && ((object)(base.Reader.NamespaceURI) == ((object)(this.id2_Item)))))) {
+                    o.id = base.Reader.Value;
+                    paramsRead[1] = true;
+                }
+                else {
+                    if (((paramsRead[5] == false) 
+                                && (((object)(base.Reader.LocalName) == ((object)(this.id1322_isActive))) 
+                                && ((object)(base.Reader.NamespaceURI) == ((object)(this.id2_Item)))))) {
+                        // XmlConvert.ToBoolean accepts "true", "false", "1" and "0", trimmed of
+                        // whitespace, and throws FormatException on anything else. isActive,
+                        // isModifiable and isRemovable have no Specified flag, so an absent
+                        // attribute reads the same as false.
+                        o.isActive = System.Xml.XmlConvert.ToBoolean(base.Reader.Value);
+                        paramsRead[5] = true;
+                    }
+                    else {
+                        if (((paramsRead[6] == false) 
+                                    && (((object)(base.Reader.LocalName) == ((object)(this.id1750_isModifiable))) 
+                                    && ((object)(base.Reader.NamespaceURI) == ((object)(this.id2_Item)))))) {
+                            o.isModifiable = System.Xml.XmlConvert.ToBoolean(base.Reader.Value);
+                            paramsRead[6] = true;
+                        }
+                        else {
+                            if (((paramsRead[7] == false) 
+                                        && (((object)(base.Reader.LocalName) == ((object)(this.id1751_isRemovable))) 
+                                        && ((object)(base.Reader.NamespaceURI) == ((object)(this.id2_Item)))))) {
+                                o.isRemovable = System.Xml.XmlConvert.ToBoolean(base.Reader.Value);
+                                paramsRead[7] = true;
+                            } else {
+                                if (((paramsRead[8] == false) 
+                                            && (((object)(base.Reader.LocalName) == ((object)(this.id1752_isManageable))) 
+                                            && ((object)(base.Reader.NamespaceURI) == ((object)(this.id2_Item)))))) {
+                                    o.isManageable = System.Xml.XmlConvert.ToBoolean(base.Reader.Value);
+                                    // isManageable has a Specified companion. Setting it records
+                                    // that the attribute was present, which lets an explicit false
+                                    // be told apart from an absent value.
+                                    o.isManageableSpecified = true;
+                                    paramsRead[8] = true;
+                                }
+                                else {
+                                    if (((paramsRead[9] == false) 
+                                                && (((object)(base.Reader.LocalName) == ((object)(this.id1753_createdOn))) 
+                                                && ((object)(base.Reader.NamespaceURI) == ((object)(this.id2_Item)))))) {
+                                        // Parsed as an XML Schema dateTime, and a malformed value
+                                        // throws. createdOnSpecified is set only here, so it stays
+                                        // false when the attribute is missing.
+                                        o.createdOn = System.Xml.Serialization.XmlSerializationReader.ToDateTime(base.Reader.Value);
+                                        o.createdOnSpecified = true;
+                                        paramsRead[9] = true;
+                                    }
+                                    else {
+                                        if (((paramsRead[10] == false) 
+                                                    && (((object)(base.Reader.LocalName) == ((object)(this.id1754_createdBy))) 
+                                                    && ((object)(base.Reader.NamespaceURI) == ((object)(this.id2_Item)))))) {
+                                            o.createdBy = base.Reader.Value;
+                                            paramsRead[10] = true;
+                                        } 
+                                        else {
+                                            if (((paramsRead[11] == false) 
+                                                        && (((object)(base.Reader.LocalName) == ((object)(this.id1755_createdByName))) 
+                                                        && ((object)(base.Reader.NamespaceURI) == ((object)(this.id2_Item)))))) {
+                                                o.createdByName = base.Reader.Value;
+                                                paramsRead[11] = true;
+                                            } else {
+                                                if (((paramsRead[12] == false)
+                                                            && (((object)(base.Reader.LocalName) == ((object)(this.id1756_lastChangedOn)))
+                                                            && ((object)(base.Reader.NamespaceURI) == ((object)(this.id2_Item)))))) {
+                                                    // Same rule as createdOn: lastChangedOnSpecified
+                                                    // marks presence, and a bad date aborts the read.
+                                                    o.lastChangedOn = System.Xml.Serialization.XmlSerializationReader.ToDateTime(base.Reader.Value);
+                                                    o.lastChangedOnSpecified = true;
+                                                    paramsRead[12] = true;
+                                                } else {
+                                                    if (((paramsRead[13] == false) 
+                                                                && (((object)(base.Reader.LocalName) == ((object)(this.id1757_lastChangedBy))) 
+                                                                && ((object)(base.Reader.NamespaceURI) == ((object)(this.id2_Item)))))) {
+                                                        o.lastChangedBy = base.Reader.Value;
+                                                        paramsRead[13] = true;
+                                                    } 
+                                                    else{
+                                                        if (((paramsRead[14] == false) 
+                                                                    && (((object)(base.Reader.LocalName) == ((object)(this.id1758_lastChangedByName))) 
+                                                                    && ((object)(base.Reader.NamespaceURI) == ((object)(this.id2_Item)))))) {
+                                                            o.lastChangedByName = base.Reader.Value;
+                                                            paramsRead[14] = true;
+                                                        } else {
+                                                            if (((paramsRead[16] == false) 
+                                                                        && (((object)(base.Reader.LocalName) == ((object)(this.id698_name))) 
+                                                                        && ((object)(base.Reader.NamespaceURI) == ((object)(this.id2_Item)))))) {
+                                                                o.name = base.Reader.Value;
+                                                                paramsRead[16] = true;
+                                                            }
+                                                            else {
+                                                                if (((paramsRead[17] == false) 
+                                                                            && (((object)(base.Reader.LocalName) == ((object)(this.id1759_mashupCategory))) 
+                                                                            && ((object)(base.Reader.NamespaceURI) == ((object)(this.id2_Item)))))) {
+                                                                    o.mashupCategory = base.Reader.Value;
+                                                                    paramsRead[17] = true;
+                                                                }
+                                                                else {
+                                                                    if (((paramsRead[18] == false) 
+                                                                                && (((object)(base.Reader.LocalName) == ((object)(this.id1760_serviceProvider))) 
+                                                                                && ((object)(base.Reader.NamespaceURI) == ((object)(this.id2_Item)))))) {
+                                                                        o.serviceProvider = base.Reader.Value;
+                                                                        paramsRead[18] = true;
+                                                                    } else {
+                                                                        if (((paramsRead[19] == false) 
+                                                                                    && (((object)(base.Reader.LocalName) == ((object)(this.id1761_tags))) 
+                                                                                    && ((object)(base.Reader.NamespaceURI) == ((object)(this.id2_Item)))))) {
+                                                                            o.tags = base.Reader.Value;
+                                                                            paramsRead[19] = true;
+                                                                        }
+                                                                        else {
+                                                                            if (((paramsRead[20] == false) 
+                                                                                        && (((object)(base.Reader.LocalName) == ((object)(this.id1762_mashupType))) 
+                                                                                        && ((object)(base.Reader.NamespaceURI) == ((object)(this.id2_Item)))))) {
+                                                                                // Read201_MashupTypeCategories converts the text to
+                                                                                // the enum, and the Specified flag records that the
+                                                                                // attribute was given.
+                                                                                o.mashupType = this.Read201_MashupTypeCategories(base.Reader.Value);
+                                                                                o.mashupTypeSpecified = true;
+                                                                                paramsRead[20] = true;
+                                                                            }
+                                                                            else {
+                                                                                if (((paramsRead[21] == false) 
+                                                                                            && (((object)(base.Reader.LocalName) == ((object)(this.id1763_sourcePlug))) 
+                                                                                            && ((object)(base.Reader.NamespaceURI) == ((object)(this.id2_Item)))))) {
+                                                                                    o.sourcePlug = base.Reader.Value;
+                                                                                    paramsRead[21] = true;
+                                                                                }
+                                                                                else {
+                                                                                    if (((paramsRead[22] == false) 
+                                                                                                && (((object)(base.Reader.LocalName) == ((object)(this.id1764_targetPlug))) 
+                                                                                                && ((object)(base.Reader.NamespaceURI) == ((object)(this.id2_Item)))))) {
+                                                                                        o.targetPlug = base.Reader.Value;
+                                                                                        paramsRead[22] = true;
+                                                                                    }
+                                                                                    else {
+                                                                                        // Namespace declarations are skipped; any other
+                                                                                        // unlisted attribute is reported with the full list
+                                                                                        // of expected attribute names.
+                                                                                        if ((base.IsXmlnsAttribute(base.Reader.Name) == false)) {
+                                                                                            base.UnknownNode(((object)(o)), ":id, :isActive, :isModifiable, :isRemovable, :isManageable, :createdOn, :createdBy, :createdByName, :lastChangedOn, :lastChangedBy, :lastChangedByName, :name, :mashupCategory, :serviceProvider, :tags, :mashupType, :sourcePlug, :targetPlug");
+                                                                                        }
+                                                                                    }
+                                                                                }
+                                                                            }
+                                                                        }
+                                                                    }
+                                                                }
+                                                            }
+                                                        }
+                                                    }
+                                                }
+                                            }
+                                        }
+                                    }
+                                }
+                            }
+                        }
+                    }
+                }
+            }
+            // Leaves the attribute list before testing for an empty element.
+            base.Reader.MoveToElement();
+            // A self-closing custom pipe keeps every attribute read above but has no display name,
+            // description, keys or PropertyBag, and an empty Metadata list.
+            if ((base.Reader.IsEmptyElement == true)) {
+                base.Reader.Skip();
+                return o;
+            }
+            base.Reader.ReadStartElement();
+            base.Reader.MoveToContent();
+            int whileIterations33 = 0;
+            int readerCount33 = base.ReaderCount;
+            while (((base.Reader.NodeType != System.Xml.XmlNodeType.EndElement) 
+                        && (base.Reader.NodeType != System.Xml.XmlNodeType.None))) {
+                if ((base.Reader.NodeType == System.Xml.XmlNodeType.Element)) {
+                    if (((paramsRead[0] == false) 
+                                && (((object)(base.Reader.LocalName) == ((object)(this.id742_PropertyBag))) 
+                                && ((object)(base.Reader.NamespaceURI) == ((object)(this.id743_Item)))))) {
+                        o.PropertyBag = this.Read596_PropertyBagType(false, true);
+                        paramsRead[0] = true;
+                    }
+                    else {
+                        if (((paramsRead[2] == false) 
+                                    && (((object)(base.Reader.LocalName) == ((object)(this.id1703_DisplayName))) 
+                                    && ((object)(base.Reader.NamespaceURI) == ((object)(this.id1697_Item)))))) {
+                            o.DisplayName = this.Read67_DependentPropertyType(false, true);
+                            paramsRead[2] = true;
+                        }
+                        else {
+                            if (((paramsRead[3] == false) 
+                                        && (((object)(base.Reader.LocalName) == ((object)(this.id998_Description))) 
+                                        && ((object)(base.Reader.NamespaceURI) == ((object)(this.id1697_Item)))))) {
+                                o.Description = this.Read67_DependentPropertyType(false, true);
+                                paramsRead[3] = true;
+                            }
+                            else {
+                                // Metadata entries append without limit, so several are allowed
+                                // and all are kept.
+                                if (((object)(base.Reader.LocalName) == ((object)(this.id1704_Metadata)) 
+                                            && ((object)(base.Reader.NamespaceURI) == ((object)(this.id1697_Item))))) {
+                                    if ((a_29_0 == null)) {
+                                        base.Reader.Skip();
+                                    }
+                                    else {
+                                        a_29_0.Add(this.Read595_PropertyType(false, true));
+                                    }
+                                }
+                                else {
+                                    // Keys is taken once. A second Keys element is reported and
+                                    // does not replace the first.
+                                    if (((paramsRead[15] == false) 
+                                                && (((object)(base.Reader.LocalName) == ((object)(this.id1320_Keys))) 
+                                                && ((object)(base.Reader.NamespaceURI) == ((object)(this.id1697_Item)))))) {
+                                        o.Keys = this.Read199_MashupKeysType(false, true);
+                                        paramsRead[15] = true;
+                                    }
+                                    else {
+                                        base.UnknownNode(((object)(o)), "http://www.sap.com/a1s/cd/oberon/base-1.0:PropertyBag, http://www.sap.com/a1s/cd/oberon/uxmashup-1.0:DisplayName, http://www.sap.com/a1s/cd/oberon/uxmashup-1.0:Description, http://www.sap.com/a1s/cd/oberon/uxmashup-1.0:Metadata, http://www.sap.com/a1s/cd/oberon/uxmashup-1.0:Keys");
+                                    }
+                                }
+                            }
+                        }
+                    }
+                }
+                else {
+                    base.UnknownNode(((object)(o)), "http://www.sap.com/a1s/cd/oberon/base-1.0:PropertyBag, http://www.sap.com/a1s/cd/oberon/uxmashup-1.0:DisplayName, http://www.sap.com/a1s/cd/oberon/uxmashup-1.0:Description, http://www.sap.com/a1s/cd/oberon/uxmashup-1.0:Metadata, http://www.sap.com/a1s/cd/oberon/uxmashup-1.0:Keys");
+                }
+                // Stops the loop with an exception if a child handler leaves the reader where it
+                // was.
+                base.Reader.MoveToContent();
+                base.CheckReaderCount(ref whileIterations33, ref readerCount33);
+            }
+            // Consumes the custom pipe's end tag. A truncated document throws here.
+            base.ReadEndElement();
+            return o;
+        }
+    }
+}

@@ -1,0 +1,706 @@
+using System;
+using System.Linq;
+using System.Xml.Serialization;
+
+namespace FENVETIX.LS.UI.Core.Model
+{
+    public partial class XmlSerializationReader1 : System.Xml.Serialization.XmlSerializationReader
+    {
+        /// <summary>
+        /// Reads one MashupActionTypeRound element; the reader sits on its start tag, and on return
+        /// it sits after the element's end tag (or after the empty element).
+        /// </summary>
+        private MashupActionTypeRound Read51_MashupActionTypeRound(bool isNullable, bool checkType)
+        {
+            // The xsi:type is read before ReadNull, because ReadNull may move the reader past the
+            // element when it finds xsi:nil.
+            System.Xml.XmlQualifiedName xsiType = checkType ? this.GetXsiType() : null;
+            bool isNull = false;
+            if (isNullable) isNull = this.ReadNull();
+            if (checkType)
+            {
+                if (!(xsiType == null))
+                {
+                    // Names are compared by reference, not by value. This only works because the
+                    // id fields hold strings atomized in the reader's name table, so a string
+                    // built any other way never matches.
+                    if ((object)(xsiType.Name) != (object)(id49_MashupActionTypeRound) || (object)(xsiType.Namespace) != (object)(id1697_Item))
+                    {
+                        // An xsi:type naming any other type is an error here, because nothing
+                        // derives from this type in this reader. This differs from the base-type
+                        // readers, which dispatch to subclasses.
+                        throw this.CreateUnknownTypeException(xsiType);
+                    }
+                }
+            }
+            // Returns null only for xsi:nil on a nullable call; a non-nullable call always builds
+            // an object.
+            if (isNull) return null;
+            MashupActionTypeRound o = new MashupActionTypeRound();
+            // Slot 0 is for the PropertyBag child element, and slots 1 to 7 are for the
+            // attributes. Each slot stops a repeated attribute or child from being taken twice: a
+            // second occurrence falls through to UnknownNode.
+            Boolean[] paramsRead = new Boolean[8];
+            // Attributes may come in any order. Each match checks the local name and also the
+            // empty namespace held in id2_Item, so a prefixed attribute with the same local name
+            // is not taken.
+            while (Reader.MoveToNextAttribute())
+            {
+                if (!paramsRead[1] && (object)(Reader.LocalName) == (object)(id681_id) && (object)(Reader.NamespaceURI) == (object)(id2_Item))
+                {
+                    o.id = Reader.Value;
+                    paramsRead[1] = true;
+                }
+                else if (!paramsRead[2] && (object)(Reader.LocalName) == (object)(id698_name) && (object)(Reader.NamespaceURI) == (object)(id2_Item))
+                {
+                    o.name = Reader.Value;
+                    paramsRead[2] = true;
+                }
+                else if (!paramsRead[3] && (object)(Reader.LocalName) == (object)(id1764_targetPlug) && (object)(Reader.NamespaceURI) == (object)(id2_Item))
+                {
+                    o.targetPlug = Reader.Value;
+                    paramsRead[3] = true;
+                }
+                else if (!paramsRead[4] && (object)(Reader.LocalName) == (object)(id1793_source) && (object)(Reader.NamespaceURI) == (object)(id2_Item))
+                {
+                    o.source = Reader.Value;
+                    paramsRead[4] = true;
+                }
+                else if (!paramsRead[5] && (object)(Reader.LocalName) == (object)(id1798_sourcePath) && (object)(Reader.NamespaceURI) == (object)(id2_Item))
+                {
+                    o.sourcePath = Reader.Value;
+                    paramsRead[5] = true;
+                }
+                else if (!paramsRead[6] && (object)(Reader.LocalName) == (object)(id1888_precision) && (object)(Reader.NamespaceURI) == (object)(id2_Item))
+                {
+                    // precision is the only attribute here that is converted. A value that is not
+                    // a valid xs:int makes XmlConvert throw a FormatException or
+                    // OverflowException, which aborts the whole read.
+                    o.precision = System.Xml.XmlConvert.ToInt32(Reader.Value);
+                    paramsRead[6] = true;
+                }
+                else if (!paramsRead[7] && (object)(Reader.LocalName) == (object)(id1796_targetPath) && (object)(Reader.NamespaceURI) == (object)(id2_Item))
+                {
+                    o.targetPath = Reader.Value;
+                    paramsRead[7] = true;
+                }
+                else if (!(IsXmlnsAttribute(Reader.Name)))
+                {
+                    UnknownNode((object)o, ":id, :name, :targetPlug, :source, :sourcePath, :precision, :targetPath");
+                }
+            }
+
+            // Moves the reader back from the last attribute to the element itself, so that
+            // IsEmptyElement and ReadStartElement look at the element.
+            Reader.MoveToElement();
+            // A self-closing element has no children or end tag to read, so the object is returned
+            // with only its attributes set.
+            if (Reader.IsEmptyElement)
+            {
+                Reader.Skip();
+                return o;
+            }
+
+            Reader.ReadStartElement();
+            Reader.MoveToContent();
+            // whileIterations5 and readerCount5 let CheckReaderCount detect a pass through the
+            // loop that does not advance the reader, which would otherwise loop forever.
+            int whileIterations5 = 0;
+            int readerCount5 = ReaderCount;
+            // Stopping on None as well as EndElement ends the loop on a truncated document, not
+            // only at this element's closing tag. ReadEndElement then fails on the missing end
+            // tag.
+            while (Reader.NodeType != System.Xml.XmlNodeType.EndElement && Reader.NodeType != System.Xml.XmlNodeType.None)
+            {
+
+                if (Reader.NodeType == System.Xml.XmlNodeType.Element)
+                {
+                    // PropertyBag is matched in the base namespace (id743_Item), not the namespace
+                    // of this action type. Only the first PropertyBag is kept.
+                    if (!paramsRead[0] && (object)(Reader.LocalName) == (object)(id742_PropertyBag) && (object)(Reader.NamespaceURI) == (object)(id743_Item))
+                    {
+                        o.PropertyBag = Read596_PropertyBagType(false, true);
+                        paramsRead[0] = true;
+                    }
+                    else
+                    {
+                        // The string lists the expected children for UnknownNode; it is not
+                        // compared against anything.
+                        UnknownNode((object)o, @"http://www.schemas.example/a1s/cd/oberon/base-1.0:PropertyBag");
+                    }
+                }
+                else
+                {
+                    // Text, comments and other non-element nodes between children are also passed
+                    // to UnknownNode rather than being treated as a value.
+                    UnknownNode((object)o, @"http://www.schemas.example/a1s/cd/oberon/base-1.0:PropertyBag");
+                }
+                Reader.MoveToContent();
+                // Must come after MoveToContent, so that the count it compares reflects whether
+                // this pass consumed any input.
+                CheckReaderCount(ref whileIterations5, ref readerCount5);
+            }
+            ReadEndElement();
+            return o;
+        }
+
+        /// <summary>
+        /// Reads an element declared as MashupBaseActionType. If xsi:type names a known derived
+        /// action, the derived reader takes over and builds that type.
+        /// </summary>
+        private MashupBaseActionType Read50_MashupBaseActionType(bool isNullable, bool checkType)
+        {
+            System.Xml.XmlQualifiedName xsiType = checkType ? this.GetXsiType() : null;
+            bool isNull = false;
+            if (isNullable) isNull = this.ReadNull();
+            if (checkType)
+            {
+                if (!(xsiType == null))
+                {
+                    // Dispatch happens only when xsi:type names something other than the base type
+                    // itself. A missing xsi:type, or one naming the base type, builds a plain
+                    // MashupBaseActionType below.
+                    if ((object)(xsiType.Name) != (object)(id48_MashupBaseActionType) || (object)(xsiType.Namespace) != (object)(id1697_Item))
+                    {
+                        if ((object)(xsiType.Name) == (object)(id49_MashupActionTypeRound) && (object)(xsiType.Namespace) == (object)(id1697_Item))
+                            return Read51_MashupActionTypeRound(isNullable, false);
+                        if ((object)(xsiType.Name) == (object)(id71_MashupActionFetchType) && (object)(xsiType.Namespace) == (object)(id1697_Item))
+                            return Read49_MashupActionFetchType(isNullable, false);
+                        if ((object)(xsiType.Name) == (object)(id81_MashupActionTypeFetchContent) && (object)(xsiType.Namespace) == (object)(id1697_Item))
+                            return Read48_MashupActionTypeFetchContent(isNullable, false);
+                        if ((object)(xsiType.Name) == (object)(id80_MashupActionTypeFetchFeed) && (object)(xsiType.Namespace) == (object)(id1697_Item))
+                            return Read47_MashupActionTypeFetchFeed(isNullable, false);
+                        if ((object)(xsiType.Name) == (object)(id77_MashupActionTypeDirectFetch) && (object)(xsiType.Namespace) == (object)(id1697_Item))
+                            return Read46_MashupActionTypeDirectFetch(isNullable, false);
+                        if ((object)(xsiType.Name) == (object)(id82_MashupActionTypeFetchLink) && (object)(xsiType.Namespace) == (object)(id1697_Item))
+                            return Read42_MashupActionTypeFetchLink(isNullable, false);
+                        if ((object)(xsiType.Name) == (object)(id70_MashupActionTypeOpenLink) && (object)(xsiType.Namespace) == (object)(id1697_Item))
+                            return Read36_MashupActionTypeOpenLink(isNullable, false);
+                        if ((object)(xsiType.Name) == (object)(id65_MashupActionTypeFilterFeed) && (object)(xsiType.Namespace) == (object)(id1697_Item))
+                            return Read35_MashupActionTypeFilterFeed(isNullable, false);
+                        if ((object)(xsiType.Name) == (object)(id63_MashupActionTypeJoinAction) && (object)(xsiType.Namespace) == (object)(id1697_Item))
+                            return Read32_MashupActionTypeJoinAction(isNullable, false);
+                        if ((object)(xsiType.Name) == (object)(id62_MashupActionTypeExtractAction) && (object)(xsiType.Namespace) == (object)(id1697_Item))
+                            return Read29_MashupActionTypeExtractAction(isNullable, false);
+                        if ((object)(xsiType.Name) == (object)(id61_MashupActionTypeAddField) && (object)(xsiType.Namespace) == (object)(id1697_Item))
+                            return Read27_MashupActionTypeAddField(isNullable, false);
+                        if ((object)(xsiType.Name) == (object)(id60_MashupActionTypeDeleteField) && (object)(xsiType.Namespace) == (object)(id1697_Item))
+                            return Read25_MashupActionTypeDeleteField(isNullable, false);
+                        if ((object)(xsiType.Name) == (object)(id59_MashupActionTypeRenameField) && (object)(xsiType.Namespace) == (object)(id1697_Item))
+                            return Read23_MashupActionTypeRenameField(isNullable, false);
+                        if ((object)(xsiType.Name) == (object)(id55_MashupActionTypeConvertText) && (object)(xsiType.Namespace) == (object)(id1697_Item))
+                            return Read21_MashupActionTypeConvertText(isNullable, false);
+                        if ((object)(xsiType.Name) == (object)(id54_Item) && (object)(xsiType.Namespace) == (object)(id1697_Item))
+                            return Read19_Item(isNullable, false);
+                        if ((object)(xsiType.Name) == (object)(id52_MashupActionTypeReplaceText) && (object)(xsiType.Namespace) == (object)(id1697_Item))
+                            return Read17_MashupActionTypeReplaceText(isNullable, false);
+                        if ((object)(xsiType.Name) == (object)(id51_MashupActionTypeArithmetic) && (object)(xsiType.Namespace) == (object)(id1697_Item))
+                            return Read15_MashupActionTypeArithmetic(isNullable, false);
+                        if ((object)(xsiType.Name) == (object)(id50_MashupActionTypeAverage) && (object)(xsiType.Namespace) == (object)(id1697_Item))
+                            return Read12_MashupActionTypeAverage(isNullable, false);
+                        if ((object)(xsiType.Name) == (object)(id68_MashupActionTypeSortFeed) && (object)(xsiType.Namespace) == (object)(id1697_Item))
+                            return Read10_MashupActionTypeSortFeed(isNullable, false);
+                        if ((object)(xsiType.Name) == (object)(id67_MashupActionTypeTruncateFeed) && (object)(xsiType.Namespace) == (object)(id1697_Item))
+                            return Read8_MashupActionTypeTruncateFeed(isNullable, false);
+                        if ((object)(xsiType.Name) == (object)(id69_MashupActionTypeMergeFeeds) && (object)(xsiType.Namespace) == (object)(id1697_Item))
+                            return Read7_MashupActionTypeMergeFeeds(isNullable, false);
+                        if ((object)(xsiType.Name) == (object)(id57_MashupActionTypeReplaceValue) && (object)(xsiType.Namespace) == (object)(id1697_Item))
+                            return Read5_MashupActionTypeReplaceValue(isNullable, false);
+                        // Any xsi:type outside this list fails, even one defined elsewhere in the
+                        // model, so a new action type must be added here to be readable through
+                        // the base type.
+                        throw CreateUnknownTypeException(xsiType);
+                    }
+                }
+            }
+            if (isNull) return null;
+            MashupBaseActionType o = new MashupBaseActionType();
+            // Only three attributes and PropertyBag are known at the base level. Attributes that
+            // belong to a derived type, such as precision, go to UnknownNode when no xsi:type
+            // selects that type.
+            Boolean[] paramsRead = new Boolean[4];
+            while (Reader.MoveToNextAttribute())
+            {
+                if (!paramsRead[1] && (object)(Reader.LocalName) == (object)(id681_id) && (object)(Reader.NamespaceURI) == (object)(id2_Item))
+                {
+                    o.id = Reader.Value;
+                    paramsRead[1] = true;
+                }
+                else if (!paramsRead[2] && (object)(Reader.LocalName) == (object)(id698_name) && (object)(Reader.NamespaceURI) == (object)(id2_Item))
+                {
+                    o.name = Reader.Value;
+                    paramsRead[2] = true;
+                }
+                else if (!paramsRead[3] && (object)(Reader.LocalName) == (object)(id1764_targetPlug) && (object)(Reader.NamespaceURI) == (object)(id2_Item))
+                {
+                    o.targetPlug = Reader.Value;
+                    paramsRead[3] = true;
+                }
+                else if (!(IsXmlnsAttribute(Reader.Name)))
+                {
+                    UnknownNode((object)o, ":id, :name, :targetPlug");
+                }
+            }
+
+            Reader.MoveToElement();
+            if (Reader.IsEmptyElement)
+            {
+                Reader.Skip();
+                return o;
+            }
+
+            Reader.ReadStartElement();
+            Reader.MoveToContent();
+            int whileIterations5 = 0;
+            int readerCount5 = ReaderCount;
+            while (Reader.NodeType != System.Xml.XmlNodeType.EndElement && Reader.NodeType != System.Xml.XmlNodeType.None)
+            {
+
+                if (Reader.NodeType == System.Xml.XmlNodeType.Element)
+                {
+                    if (!paramsRead[0] && (object)(Reader.LocalName) == (object)(id742_PropertyBag) && (object)(Reader.NamespaceURI) == (object)(id743_Item))
+                    {
+                        o.PropertyBag = Read596_PropertyBagType(false, true);
+                        paramsRead[0] = true;
+                    }
+                    else
+                    {
+                        UnknownNode((object)o, @"http://www.schemas.example/a1s/cd/oberon/base-1.0:PropertyBag");
+                    }
+                }
+                else
+                {
+                    UnknownNode((object)o, @"http://www.schemas.example/a1s/cd/oberon/base-1.0:PropertyBag");
+                }
+                Reader.MoveToContent();
+                CheckReaderCount(ref whileIterations5, ref readerCount5);
+            }
+            ReadEndElement();
+            return o;
+        }
+
+        /// <summary>
+        /// Reads the abstract core value type. Despite the name, a plain AbstractCCTSType is built
+        /// when no xsi:type, or the base type's own name, is given.
+        /// </summary>
+        private AbstractCCTSType Read294_AbstractCCTSType(bool isNullable, bool checkType)
+        {
+            System.Xml.XmlQualifiedName xsiType = checkType ? this.GetXsiType() : null;
+            bool isNull = false;
+            if (isNullable) isNull = this.ReadNull();
+            if (checkType)
+            {
+                if (!(xsiType == null))
+                {
+                    // The Base* variants are matched in the base namespace (id743_Item), while the
+                    // non-Base variants are matched in id768_Item. A type name given with the
+                    // other namespace fails.
+                    if ((object)(xsiType.Name) != (object)(id15_AbstractCCTSType) || (object)(xsiType.Namespace) != (object)(id743_Item))
+                    {
+                        if ((object)(xsiType.Name) == (object)(id317_BaseUnitCCTSType) && (object)(xsiType.Namespace) == (object)(id743_Item))
+                            return Read295_BaseUnitCCTSType(isNullable, false);
+                        if ((object)(xsiType.Name) == (object)(id318_UnitCCTSType) && (object)(xsiType.Namespace) == (object)(id768_Item))
+                            return Read296_UnitCCTSType(isNullable, false);
+                        if ((object)(xsiType.Name) == (object)(id16_BaseCodeCCTSType) && (object)(xsiType.Namespace) == (object)(id743_Item))
+                            return Read293_BaseCodeCCTSType(isNullable, false);
+                        if ((object)(xsiType.Name) == (object)(id299_CodeCCTSType) && (object)(xsiType.Namespace) == (object)(id768_Item))
+                            return Read292_CodeCCTSType(isNullable, false);
+                        if ((object)(xsiType.Name) == (object)(id312_BaseIdentifierCCTSType) && (object)(xsiType.Namespace) == (object)(id743_Item))
+                            return Read289_BaseIdentifierCCTSType(isNullable, false);
+                        if ((object)(xsiType.Name) == (object)(id313_IdentifierCCTSType) && (object)(xsiType.Namespace) == (object)(id768_Item))
+                            return Read288_IdentifierCCTSType(isNullable, false);
+                        if ((object)(xsiType.Name) == (object)(id304_BaseDateTimeCCTSType) && (object)(xsiType.Namespace) == (object)(id743_Item))
+                            return Read286_BaseDateTimeCCTSType(isNullable, false);
+                        if ((object)(xsiType.Name) == (object)(id305_DateTimeCCTSType) && (object)(xsiType.Namespace) == (object)(id768_Item))
+                            return Read285_DateTimeCCTSType(isNullable, false);
+                        if ((object)(xsiType.Name) == (object)(id308_BaseDurationCCTSType) && (object)(xsiType.Namespace) == (object)(id743_Item))
+                            return Read283_BaseDurationCCTSType(isNullable, false);
+                        if ((object)(xsiType.Name) == (object)(id309_DurationCCTSType) && (object)(xsiType.Namespace) == (object)(id768_Item))
+                            return Read282_DurationCCTSType(isNullable, false);
+                        if ((object)(xsiType.Name) == (object)(id315_BaseTimeCCTSType) && (object)(xsiType.Namespace) == (object)(id743_Item))
+                            return Read279_BaseTimeCCTSType(isNullable, false);
+                        if ((object)(xsiType.Name) == (object)(id316_TimeCCTSType) && (object)(xsiType.Namespace) == (object)(id768_Item))
+                            return Read278_TimeCCTSType(isNullable, false);
+                        if ((object)(xsiType.Name) == (object)(id301_BaseDateCCTSType) && (object)(xsiType.Namespace) == (object)(id743_Item))
+                            return Read276_BaseDateCCTSType(isNullable, false);
+                        if ((object)(xsiType.Name) == (object)(id302_DateCCTSType) && (object)(xsiType.Namespace) == (object)(id768_Item))
+                            return Read275_DateCCTSType(isNullable, false);
+                        throw CreateUnknownTypeException(xsiType);
+                    }
+                }
+            }
+            if (isNull) return null;
+            AbstractCCTSType o = new AbstractCCTSType();
+            // Slot 0 is for PropertyBag and slot 1 is for id; no other members are read at this
+            // level.
+            Boolean[] paramsRead = new Boolean[2];
+            while (Reader.MoveToNextAttribute())
+            {
+                if (!paramsRead[1] && (object)(Reader.LocalName) == (object)(id681_id) && (object)(Reader.NamespaceURI) == (object)(id2_Item))
+                {
+                    o.id = Reader.Value;
+                    paramsRead[1] = true;
+                }
+                else if (!(IsXmlnsAttribute(Reader.Name)))
+                {
+                    UnknownNode((object)o, ":id");
+                }
+            }
+
+            Reader.MoveToElement();
+            if (Reader.IsEmptyElement)
+            {
+                Reader.Skip();
+                return o;
+            }
+
+            Reader.ReadStartElement();
+            Reader.MoveToContent();
+            int whileIterations5 = 0;
+            int readerCount5 = ReaderCount;
+            while (Reader.NodeType != System.Xml.XmlNodeType.EndElement && Reader.NodeType != System.Xml.XmlNodeType.None)
+            {
+
+                if (Reader.NodeType == System.Xml.XmlNodeType.Element)
+                {
+                    if (!paramsRead[0] && (object)(Reader.LocalName) == (object)(id742_PropertyBag) && (object)(Reader.NamespaceURI) == (object)(id743_Item))
+                    {
+                        o.PropertyBag = Read596_PropertyBagType(false, true);
+                        paramsRead[0] = true;
+                    }
+                    else
+                    {
+                        UnknownNode((object)o, @"http://www.schemas.example/a1s/cd/oberon/base-1.0:PropertyBag");
+                    }
+                }
+                else
+                {
+                    UnknownNode((object)o, @"http://www.schemas.example/a1s/cd/oberon/base-1.0:PropertyBag");
+                }
+                Reader.MoveToContent();
+                CheckReaderCount(ref whileIterations5, ref readerCount5);
+            }
+            ReadEndElement();
+            return o;
+        }
+
+        /// <summary>
+        /// Reads a simple-content element: it has no attributes of its own, and its text becomes
+        /// Value.
+        /// </summary>
+        private ZZ_Deleted_CalculationRuleTypeSource Read630_Item(bool isNullable, bool checkType)
+        {
+            System.Xml.XmlQualifiedName xsiType = checkType ? this.GetXsiType() : null;
+            bool isNull = false;
+            if (isNullable) isNull = this.ReadNull();
+            if (checkType)
+            {
+                if (!(xsiType == null))
+                {
+                    if ((object)(xsiType.Name) != (object)(id11_Item) || (object)(xsiType.Namespace) != (object)(id820_Item))
+                    {
+                        throw this.CreateUnknownTypeException(xsiType);
+                    }
+                }
+            }
+            if (isNull) return null;
+            ZZ_Deleted_CalculationRuleTypeSource o = new ZZ_Deleted_CalculationRuleTypeSource();
+            // This type declares no attributes, so every attribute except xmlns declarations goes
+            // to UnknownNode.
+            while (Reader.MoveToNextAttribute())
+            {
+                if (!(IsXmlnsAttribute(Reader.Name)))
+                {
+                    UnknownNode((object)o);
+                }
+            }
+
+            Reader.MoveToElement();
+            if (Reader.IsEmptyElement)
+            {
+                Reader.Skip();
+                return o;
+            }
+
+            Reader.ReadStartElement();
+            Reader.MoveToContent();
+            int whileIterations5 = 0;
+            int readerCount5 = ReaderCount;
+            while (Reader.NodeType != System.Xml.XmlNodeType.EndElement && Reader.NodeType != System.Xml.XmlNodeType.None)
+            {
+                // Reset on each pass, so ReadString starts fresh and does not append to text from
+                // an earlier pass.
+                System.String tmpValue12 = null;
+                if (Reader.NodeType == System.Xml.XmlNodeType.Element)
+                {
+                    // Child elements are not allowed inside this simple-content element.
+                    UnknownNode((object)o, "");
+                }
+                else if (Reader.NodeType == System.Xml.XmlNodeType.Text || Reader.NodeType == System.Xml.XmlNodeType.CDATA || Reader.NodeType == System.Xml.XmlNodeType.Whitespace || Reader.NodeType == System.Xml.XmlNodeType.SignificantWhitespace)
+                {
+                    tmpValue12 = ReadString(tmpValue12, false);
+                    // Each text run overwrites Value, so text split by a comment or unknown node
+                    // keeps only its last run.
+                    o.Value = tmpValue12;
+                }
+                else
+                {
+                    UnknownNode((object)o, "");
+                }
+                Reader.MoveToContent();
+                CheckReaderCount(ref whileIterations5, ref readerCount5);
+            }
+            // For an empty element Value is left unset (null), because the early return above
+            // skips this loop.
+            ReadEndElement();
+            return o;
+        }
+
+        /// <summary>
+        /// Reads the identification region of a view. Title and WindowTitle share one reader, so
+        /// both hold the same dependent-property type.
+        /// </summary>
+        private IdentificationRegionType Read609_IdentificationRegionType(bool isNullable, bool checkType)
+        {
+            System.Xml.XmlQualifiedName xsiType = checkType ? this.GetXsiType() : null;
+            bool isNull = false;
+            if (isNullable) isNull = this.ReadNull();
+            if (checkType)
+            {
+                if (!(xsiType == null))
+                {
+                    if ((object)(xsiType.Name) != (object)(id8_IdentificationRegionType) || (object)(xsiType.Namespace) != (object)(id768_Item))
+                    {
+                        throw this.CreateUnknownTypeException(xsiType);
+                    }
+                }
+            }
+            if (isNull) return null;
+            IdentificationRegionType o = new IdentificationRegionType();
+            // Slot 1 is the id attribute, and slots 0 and 2 to 5 are the child elements.
+            Boolean[] paramsRead = new Boolean[6];
+            while (Reader.MoveToNextAttribute())
+            {
+                if (!paramsRead[1] && (object)(Reader.LocalName) == (object)(id681_id) && (object)(Reader.NamespaceURI) == (object)(id2_Item))
+                {
+                    o.id = Reader.Value;
+                    paramsRead[1] = true;
+                }
+                else if (!(IsXmlnsAttribute(Reader.Name)))
+                {
+                    UnknownNode((object)o, ":id");
+                }
+            }
+
+            Reader.MoveToElement();
+            if (Reader.IsEmptyElement)
+            {
+                Reader.Skip();
+                return o;
+            }
+
+            Reader.ReadStartElement();
+            Reader.MoveToContent();
+            int whileIterations5 = 0;
+            int readerCount5 = ReaderCount;
+            while (Reader.NodeType != System.Xml.XmlNodeType.EndElement && Reader.NodeType != System.Xml.XmlNodeType.None)
+            {
+
+                if (Reader.NodeType == System.Xml.XmlNodeType.Element)
+                {
+                    if (!paramsRead[0] && (object)(Reader.LocalName) == (object)(id742_PropertyBag) && (object)(Reader.NamespaceURI) == (object)(id743_Item))
+                    {
+                        o.PropertyBag = Read596_PropertyBagType(false, true);
+                        paramsRead[0] = true;
+                    }
+                    else if (!paramsRead[2] && (object)(Reader.LocalName) == (object)(id915_Title) && (object)(Reader.NamespaceURI) == (object)(id768_Item))
+                    {
+                        o.Title = Read67_DependentPropertyType(false, true);
+                        paramsRead[2] = true;
+                    }
+                    else if (!paramsRead[3] && (object)(Reader.LocalName) == (object)(id1889_WindowTitle) && (object)(Reader.NamespaceURI) == (object)(id768_Item))
+                    {
+                        o.WindowTitle = Read67_DependentPropertyType(false, true);
+                        paramsRead[3] = true;
+                    }
+                    else if (!paramsRead[4] && (object)(Reader.LocalName) == (object)(id1890_TicketArea) && (object)(Reader.NamespaceURI) == (object)(id768_Item))
+                    {
+                        o.TicketArea = Read607_TicketAreaType(false, true);
+                        paramsRead[4] = true;
+                    }
+                    else if (!paramsRead[5] && (object)(Reader.LocalName) == (object)(id1891_ExtendedIdentificationRegion) && (object)(Reader.NamespaceURI) == (object)(id768_Item))
+                    {
+                        // The extended region is read by Read608_Item, which this code calls by
+                        // that name.
+                        o.ExtendedIdentificationRegion = Read608_Item(false, true);
+                        paramsRead[5] = true;
+                    }
+                    else
+                    {
+                        UnknownNode((object)o, @"http://www.schemas.example/a1s/cd/oberon/base-1.0:PropertyBag, http://www.schemas.example/a1s/cd/oberon/uxview-1.0:Title, http://www.schemas.example/a1s/cd/oberon/uxview-1.0:WindowTitle, http://www.schemas.example/a1s/cd/oberon/uxview-1.0:TicketArea, http://www.schemas.example/a1s/cd/oberon/uxview-1.0:ExtendedIdentificationRegion");
+                    }
+                }
+                else
+                {
+                    UnknownNode((object)o, @"http://www.schemas.example/a1s/cd/oberon/base-1.0:PropertyBag, http://www.schemas.example/a1s/cd/oberon/uxview-1.0:Title, http://www.schemas.example/a1s/cd/oberon/uxview-1.0:WindowTitle, http://www.schemas.example/a1s/cd/oberon/uxview-1.0:TicketArea, http://www.schemas.example/a1s/cd/oberon/uxview-1.0:ExtendedIdentificationRegion");
+                }
+                Reader.MoveToContent();
+                CheckReaderCount(ref whileIterations5, ref readerCount5);
+            }
+            ReadEndElement();
+            return o;
+        }
+
+        /// <summary>
+        /// Reads the root view: its attributes for layout and checking, then its regions, dialogs,
+        /// panels and fields. Each of these is read at most once.
+        /// </summary>
+        private UXViewType Read615_UXViewType(bool isNullable, bool checkType)
+        {
+            System.Xml.XmlQualifiedName xsiType = checkType ? this.GetXsiType() : null;
+            bool isNull = false;
+            if (isNullable) isNull = this.ReadNull();
+            if (checkType)
+            {
+                if (!(xsiType == null))
+                {
+                    if ((object)(xsiType.Name) != (object)(id7_UXViewType) || (object)(xsiType.Namespace) != (object)(id768_Item))
+                    {
+                        throw this.CreateUnknownTypeException(xsiType);
+                    }
+                }
+            }
+            if (isNull) return null;
+            UXViewType o = new UXViewType();
+            // Slot 0 and slots 2 to 9 are the child elements, while slot 1 and slots 10 to 15 are
+            // the attributes. The index order does not follow the order in the document.
+            Boolean[] paramsRead = new Boolean[16];
+            while (Reader.MoveToNextAttribute())
+            {
+                if (!paramsRead[1] && (object)(Reader.LocalName) == (object)(id681_id) && (object)(Reader.NamespaceURI) == (object)(id2_Item))
+                {
+                    o.id = Reader.Value;
+                    paramsRead[1] = true;
+                }
+                else if (!paramsRead[10] && (object)(Reader.LocalName) == (object)(id1892_patternType) && (object)(Reader.NamespaceURI) == (object)(id2_Item))
+                {
+                    // patternType, checkClassification and checkMode are mapped from text to enums
+                    // by their own readers. A value they do not know makes the read fail there.
+                    o.patternType = Read612_PatternType(Reader.Value);
+                    paramsRead[10] = true;
+                }
+                else if (!paramsRead[11] && (object)(Reader.LocalName) == (object)(id1580_preferredWidth) && (object)(Reader.NamespaceURI) == (object)(id2_Item))
+                {
+                    // preferredWidth and preferredHeight stay strings, so no unit or number check
+                    // happens here.
+                    o.preferredWidth = Reader.Value;
+                    paramsRead[11] = true;
+                }
+                else if (!paramsRead[12] && (object)(Reader.LocalName) == (object)(id1581_preferredHeight) && (object)(Reader.NamespaceURI) == (object)(id2_Item))
+                {
+                    o.preferredHeight = Reader.Value;
+                    paramsRead[12] = true;
+                }
+                else if (!paramsRead[13] && (object)(Reader.LocalName) == (object)(id1601_checkClassification) && (object)(Reader.NamespaceURI) == (object)(id2_Item))
+                {
+                    o.checkClassification = Read613_CheckClassificationType(Reader.Value);
+                    paramsRead[13] = true;
+                }
+                else if (!paramsRead[14] && (object)(Reader.LocalName) == (object)(id1893_checkMode) && (object)(Reader.NamespaceURI) == (object)(id2_Item))
+                {
+                    o.checkMode = Read614_CheckModeType(Reader.Value);
+                    paramsRead[14] = true;
+                }
+                else if (!paramsRead[15] && (object)(Reader.LocalName) == (object)(id1582_hasMessageArea) && (object)(Reader.NamespaceURI) == (object)(id2_Item))
+                {
+                    // XmlConvert accepts only "true", "false", "1" or "0" here. Any other value
+                    // throws and aborts the whole read.
+                    o.hasMessageArea = System.Xml.XmlConvert.ToBoolean(Reader.Value);
+                    paramsRead[15] = true;
+                }
+                else if (!(IsXmlnsAttribute(Reader.Name)))
+                {
+                    UnknownNode((object)o, ":id, :patternType, :preferredWidth, :preferredHeight, :checkClassification, :checkMode, :hasMessageArea");
+                }
+            }
+
+            Reader.MoveToElement();
+            if (Reader.IsEmptyElement)
+            {
+                Reader.Skip();
+                return o;
+            }
+
+            Reader.ReadStartElement();
+            Reader.MoveToContent();
+            int whileIterations5 = 0;
+            int readerCount5 = ReaderCount;
+            while (Reader.NodeType != System.Xml.XmlNodeType.EndElement && Reader.NodeType != System.Xml.XmlNodeType.None)
+            {
+
+                if (Reader.NodeType == System.Xml.XmlNodeType.Element)
+                {
+                    if (!paramsRead[0] && (object)(Reader.LocalName) == (object)(id742_PropertyBag) && (object)(Reader.NamespaceURI) == (object)(id743_Item))
+                    {
+                        o.PropertyBag = Read596_PropertyBagType(false, true);
+                        paramsRead[0] = true;
+                    }
+                    else if (!paramsRead[2] && (object)(Reader.LocalName) == (object)(id1894_IdentificationRegion) && (object)(Reader.NamespaceURI) == (object)(id768_Item))
+                    {
+                        // A second IdentificationRegion is not merged; it goes to UnknownNode and
+                        // the first one is kept.
+                        o.IdentificationRegion = Read609_IdentificationRegionType(false, true);
+                        paramsRead[2] = true;
+                    }
+                    else if (!paramsRead[3] && (object)(Reader.LocalName) == (object)(id1895_ContextualNavigationRegion) && (object)(Reader.NamespaceURI) == (object)(id768_Item))
+                    {
+                        o.ContextualNavigationRegion = Read610_ContextualNavigationRegionType(false, true);
+                        paramsRead[3] = true;
+                    }
+                    else if (!paramsRead[4] && (object)(Reader.LocalName) == (object)(id1896_ViewContainerRegion) && (object)(Reader.NamespaceURI) == (object)(id768_Item))
+                    {
+                        o.ViewContainerRegion = Read611_ViewContainerRegionType(false, true);
+                        paramsRead[4] = true;
+                    }
+                    else if (!paramsRead[5] && (object)(Reader.LocalName) == (object)(id1897_ActionForms) && (object)(Reader.NamespaceURI) == (object)(id768_Item))
+                    {
+                        o.ActionForms = Read606_ActionFormsType(false, true);
+                        paramsRead[5] = true;
+                    }
+                    else if (!paramsRead[6] && (object)(Reader.LocalName) == (object)(id1898_ModalDialogs) && (object)(Reader.NamespaceURI) == (object)(id768_Item))
+                    {
+                        o.ModalDialogs = Read605_ModalDialogsType(false, true);
+                        paramsRead[6] = true;
+                    }
+                    else if (!paramsRead[7] && (object)(Reader.LocalName) == (object)(id1899_SideCarViewPanels) && (object)(Reader.NamespaceURI) == (object)(id768_Item))
+                    {
+                        o.SideCarViewPanels = Read604_SideCarViewPanelsType(false, true);
+                        paramsRead[7] = true;
+                    }
+                    else if (!paramsRead[8] && (object)(Reader.LocalName) == (object)(id610_GridLayoutSnippets) && (object)(Reader.NamespaceURI) == (object)(id768_Item))
+                    {
+                        o.GridLayoutSnippets = Read603_GridLayoutSnippets(false, true);
+                        paramsRead[8] = true;
+                    }
+                    else if (!paramsRead[9] && (object)(Reader.LocalName) == (object)(id1900_PlaceableFields) && (object)(Reader.NamespaceURI) == (object)(id768_Item))
+                    {
+                        o.PlaceableFields = Read602_PlaceableFieldsType(false, true);
+                        paramsRead[9] = true;
+                    }
+                    else
+                    {
+                        UnknownNode((object)o, @"http://www.schemas.example/a1s/cd/oberon/base-1.0:PropertyBag, http://www.schemas.example/a1s/cd/oberon/uxview-1.0:IdentificationRegion, http://www.schemas.example/a1s/cd/oberon/uxview-1.0:ContextualNavigationRegion, http://www.schemas.example/a1s/cd/oberon/uxview-1.0:ViewContainerRegion, http://www.schemas.example/a1s/cd/oberon/uxview-1.0:ActionForms, http://www.schemas.example/a1s/cd/oberon/uxview-1.0:ModalDialogs, http://www.schemas.example/a1s/cd/oberon/uxview-1.0:SideCarViewPanels, http://www.schemas.example/a1s/cd/oberon/uxview-1.0:GridLayoutSnippets, http://www.schemas.example/a1s/cd/oberon/uxview-1.0:PlaceableFields");
+                    }
+                }
+                else
+                {
+                    UnknownNode((object)o, @"http://www.schemas.example/a1s/cd/oberon/base-1.0:PropertyBag, http://www.schemas.example/a1s/cd/oberon/uxview-1.0:IdentificationRegion, http://www.schemas.example/a1s/cd/oberon/uxview-1.0:ContextualNavigationRegion, http://www.schemas.example/a1s/cd/oberon/uxview-1.0:ViewContainerRegion, http://www.schemas.example/a1s/cd/oberon/uxview-1.0:ActionForms, http://www.schemas.example/a1s/cd/oberon/uxview-1.0:ModalDialogs, http://www.schemas.example/a1s/cd/oberon/uxview-1.0:SideCarViewPanels, http://www.schemas.example/a1s/cd/oberon/uxview-1.0:GridLayoutSnippets, http://www.schemas.example/a1s/cd/oberon/uxview-1.0:PlaceableFields");
+                }
+                Reader.MoveToContent();
+                CheckReaderCount(ref whileIterations5, ref readerCount5);
+            }
+            ReadEndElement();
+            return o;
+        }
+    }
+}

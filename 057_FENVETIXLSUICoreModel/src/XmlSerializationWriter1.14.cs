@@ -1,0 +1,654 @@
+namespace FENVETIX.LS.UI.Core.Model {
+    using System;
+    using System.Xml;
+    using System.Xml.Serialization;
+    using System.Xml.Schema;
+    using System.Collections.Generic;
+    using System.Globalization;
+    using System.ComponentModel;
+    
+    
+    public partial class XmlSerializationWriter1 : System.Xml.Serialization.XmlSerializationWriter {
+        
+        /// <summary>
+        /// Maps each DataFieldCodelistTypeType member to its exact XML token. Any other numeric
+        /// value, such as an undefined cast, throws with the number formatted in the invariant
+        /// culture. A member added to the enum needs a case here, or writing it fails.
+        /// </summary>
+        private string Write125_DataFieldCodelistTypeType(FENVETIX.LS.UI.Core.Model.DataFieldCodelistTypeType v) {
+            string s = null;
+            switch (v) {
+                case FENVETIX.LS.UI.Core.Model.DataFieldCodelistTypeType.@static: s = @"static"; break;
+                case FENVETIX.LS.UI.Core.Model.DataFieldCodelistTypeType.@dynamic: s = @"dynamic"; break;
+                case FENVETIX.LS.UI.Core.Model.DataFieldCodelistTypeType.listBound: s = @"listBound"; break;
+                default: throw base.CreateInvalidEnumValueException(((long)v).ToString(System.Globalization.CultureInfo.InvariantCulture), @"FENVETIX.LS.UI.Core.Model.DataFieldCodelistTypeType");
+            }
+            return s;
+        }
+        
+        /// <summary>
+        /// Writes one DataFieldDependentType as an element with an id attribute, then a PropertyBag
+        /// child, then one DataFieldRef child per list entry. Only the exact type is accepted when
+        /// needType is false, because no derived types are dispatched here.
+        /// </summary>
+        private void Write123_DataFieldDependentType(string n, string ns, global::FENVETIX.LS.UI.Core.Model.DataFieldDependentType o, bool isNullable, bool needType) {
+            // A null object writes nothing unless isNullable is set. Every caller in this file
+            // passes false, so a null child element is simply omitted.
+            if ((object)o == null) {
+                if (isNullable) base.WriteNullTagLiteral(n, ns);
+                return;
+            }
+            System.Type t;
+            if (!needType) {
+                t = o.GetType();
+                if (t != typeof(global::FENVETIX.LS.UI.Core.Model.DataFieldDependentType)) throw base.CreateUnknownTypeException(o);
+            }
+            base.WriteStartElement(n, ns, o, false, null);
+            if (needType) WriteXsiType(@"DataFieldDependentType", @"http://www.sap.com/a1s/cd/oberon/uxcontroller-1.0");
+            base.WriteAttribute(@"id", @"", ((global::FENVETIX.LS.UI.Core.Model.DataFieldDependentType)o).id);
+            Write596_PropertyBagType(@"PropertyBag", @"http://www.sap.com/a1s/cd/oberon/base-1.0", ((global::FENVETIX.LS.UI.Core.Model.DataFieldDependentType)o).PropertyBag, false, false);
+            // A null list and an empty list both produce no DataFieldRef elements, so the two
+            // cannot be told apart in the output.
+            global::System.Collections.Generic.List<FENVETIX.LS.UI.Core.Model.DataFieldRefType> a = ((global::FENVETIX.LS.UI.Core.Model.DataFieldDependentType)o).DataFieldRef;
+            if (a != null) {
+                for (int ia = 0; ia < a.Count; ia++) {
+                    Write122_DataFieldRefType(@"DataFieldRef", @"http://www.sap.com/a1s/cd/oberon/uxcontroller-1.0", ((global::FENVETIX.LS.UI.Core.Model.DataFieldRefType)a[ia]), false, false);
+                }
+            }
+            base.WriteEndElement(o);
+        }
+        
+        /// <summary>
+        /// Writes a DataFieldRefType with id and ref attributes and an optional PropertyBag.
+        /// Subclasses are rejected rather than written.
+        /// </summary>
+        private void Write122_DataFieldRefType(string n, string ns, global::FENVETIX.LS.UI.Core.Model.DataFieldRefType o, bool isNullable, bool needType) {
+            if ((object)o == null) {
+                if (isNullable) base.WriteNullTagLiteral(n, ns);
+                return;
+            }
+            if (!needType) {
+                System.Type t = o.GetType();
+                if (t != typeof(global::FENVETIX.LS.UI.Core.Model.DataFieldRefType)) throw base.CreateUnknownTypeException(o);
+            }
+            base.WriteStartElement(n, ns, o, false, null);
+            if (needType) WriteXsiType(@"DataFieldRefType", @"http://www.sap.com/a1s/cd/oberon/uxcontroller-1.0");
+            // The base writer skips attributes whose string value is null, so unset ids and refs
+            // leave no attribute at all.
+            base.WriteAttribute(@"id", @"", ((global::FENVETIX.LS.UI.Core.Model.DataFieldRefType)o).id);
+            base.WriteAttribute(@"ref", @"", ((global::FENVETIX.LS.UI.Core.Model.DataFieldRefType)o).@ref);
+            Write596_PropertyBagType(@"PropertyBag", @"http://www.sap.com/a1s/cd/oberon/base-1.0", ((global::FENVETIX.LS.UI.Core.Model.DataFieldRefType)o).PropertyBag, false, false);
+            base.WriteEndElement(o);
+        }
+        
+        /// <summary>
+        /// Writes an ActionParameterBindType. The attribute order id, actionName, eventHandler,
+        /// parameterName is kept so the output stays stable.
+        /// </summary>
+        private void Write118_ActionParameterBindType(string n, string ns, global::FENVETIX.LS.UI.Core.Model.ActionParameterBindType o, bool isNullable, bool needType) {
+            if ((object)o == null) {
+                if (isNullable) base.WriteNullTagLiteral(n, ns);
+                return;
+            }
+            if (!needType) {
+                System.Type t = o.GetType();
+                if (t != typeof(global::FENVETIX.LS.UI.Core.Model.ActionParameterBindType)) throw base.CreateUnknownTypeException(o);
+            }
+            base.WriteStartElement(n, ns, o, false, null);
+            if (needType) WriteXsiType(@"ActionParameterBindType", @"http://www.sap.com/a1s/cd/oberon/uxcontroller-1.0");
+            base.WriteAttribute(@"id", @"", ((global::FENVETIX.LS.UI.Core.Model.ActionParameterBindType)o).id);
+            base.WriteAttribute(@"actionName", @"", ((global::FENVETIX.LS.UI.Core.Model.ActionParameterBindType)o).actionName);
+            base.WriteAttribute(@"eventHandler", @"", ((global::FENVETIX.LS.UI.Core.Model.ActionParameterBindType)o).eventHandler);
+            base.WriteAttribute(@"parameterName", @"", ((global::FENVETIX.LS.UI.Core.Model.ActionParameterBindType)o).parameterName);
+            Write596_PropertyBagType(@"PropertyBag", @"http://www.sap.com/a1s/cd/oberon/base-1.0", ((global::FENVETIX.LS.UI.Core.Model.ActionParameterBindType)o).PropertyBag, false, false);
+            base.WriteEndElement(o);
+        }
+        
+        /// <summary>
+        /// Writes a QueryParameterBindType with its id, queryName and parameterName attributes,
+        /// followed by a PropertyBag.
+        /// </summary>
+        private void Write117_QueryParameterBindType(string n, string ns, global::FENVETIX.LS.UI.Core.Model.QueryParameterBindType o, bool isNullable, bool needType) {
+            if ((object)o == null) {
+                if (isNullable) base.WriteNullTagLiteral(n, ns);
+                return;
+            }
+            if (!needType) {
+                System.Type t = o.GetType();
+                if (t != typeof(global::FENVETIX.LS.UI.Core.Model.QueryParameterBindType)) throw base.CreateUnknownTypeException(o);
+            }
+            base.WriteStartElement(n, ns, o, false, null);
+            if (needType) WriteXsiType(@"QueryParameterBindType", @"http://www.sap.com/a1s/cd/oberon/uxcontroller-1.0");
+            base.WriteAttribute(@"id", @"", ((global::FENVETIX.LS.UI.Core.Model.QueryParameterBindType)o).id);
+            base.WriteAttribute(@"queryName", @"", ((global::FENVETIX.LS.UI.Core.Model.QueryParameterBindType)o).queryName);
+            base.WriteAttribute(@"parameterName", @"", ((global::FENVETIX.LS.UI.Core.Model.QueryParameterBindType)o).parameterName);
+            Write596_PropertyBagType(@"PropertyBag", @"http://www.sap.com/a1s/cd/oberon/base-1.0", ((global::FENVETIX.LS.UI.Core.Model.QueryParameterBindType)o).PropertyBag, false, false);
+            base.WriteEndElement(o);
+        }
+        
+        /// <summary>
+        /// Writes a DataFieldBindType. A TransformationDataFieldBindType instance is handed to
+        /// Write115_Item with needType set to true, so the element keeps this name but carries an
+        /// xsi:type naming the derived type. Any other subclass throws.
+        /// </summary>
+        private void Write116_DataFieldBindType(string n, string ns, global::FENVETIX.LS.UI.Core.Model.DataFieldBindType o, bool isNullable, bool needType) {
+            if ((object)o == null) {
+                if (isNullable) base.WriteNullTagLiteral(n, ns);
+                return;
+            }
+            System.Type t;
+            if (!needType) {
+                t = o.GetType();
+                if (t != typeof(global::FENVETIX.LS.UI.Core.Model.DataFieldBindType)) {
+                    // This is an exact type comparison rather than an "is" check, so a further
+                    // subclass of TransformationDataFieldBindType is not accepted and falls
+                    // through to the exception.
+                    if (t == typeof(global::FENVETIX.LS.UI.Core.Model.TransformationDataFieldBindType)) {
+                        Write115_Item(n, ns, ((global::FENVETIX.LS.UI.Core.Model.TransformationDataFieldBindType)o), isNullable, true);
+                        return;
+                    }
+                    throw base.CreateUnknownTypeException(o);
+                }
+            }
+            base.WriteStartElement(n, ns, o, false, null);
+            if (needType) WriteXsiType(@"DataFieldBindType", @"http://www.sap.com/a1s/cd/oberon/uxcontroller-1.0");
+            base.WriteAttribute(@"id", @"", ((global::FENVETIX.LS.UI.Core.Model.DataFieldBindType)o).id);
+            base.WriteAttribute(@"proxyName", @"", ((global::FENVETIX.LS.UI.Core.Model.DataFieldBindType)o).proxyName);
+            base.WriteAttribute(@"field", @"", ((global::FENVETIX.LS.UI.Core.Model.DataFieldBindType)o).@field);
+            base.WriteAttribute(@"fieldEsrNameSpace", @"", ((global::FENVETIX.LS.UI.Core.Model.DataFieldBindType)o).fieldEsrNameSpace);
+            // BO is treated as the default and is not written. A reader must therefore assume BO
+            // when the type attribute is absent. For example, type BC writes type="BC", while type
+            // BO writes nothing.
+            if (((global::FENVETIX.LS.UI.Core.Model.DataFieldBindType)o).type != FENVETIX.LS.UI.Core.Model.DataSourceType.BO) {
+                base.WriteAttribute(@"type", @"", Write114_DataSourceType(((global::FENVETIX.LS.UI.Core.Model.DataFieldBindType)o).type));
+            }
+            base.WriteAttribute(@"esrNamespace", @"", ((global::FENVETIX.LS.UI.Core.Model.DataFieldBindType)o).esrNamespace);
+            base.WriteAttribute(@"typeName", @"", ((global::FENVETIX.LS.UI.Core.Model.DataFieldBindType)o).typeName);
+            base.WriteAttribute(@"typeNamespace", @"", ((global::FENVETIX.LS.UI.Core.Model.DataFieldBindType)o).typeNamespace);
+            Write596_PropertyBagType(@"PropertyBag", @"http://www.sap.com/a1s/cd/oberon/base-1.0", ((global::FENVETIX.LS.UI.Core.Model.DataFieldBindType)o).PropertyBag, false, false);
+            // AssocFilter children are written before LockSetting children. Element order follows
+            // this sequence, so swapping the two loops changes the document shape.
+            global::System.Collections.Generic.List<FENVETIX.LS.UI.Core.Model.AssocFilterType> a1 = ((global::FENVETIX.LS.UI.Core.Model.DataFieldBindType)o).AssocFilter;
+            if (a1 != null) {
+                for (int ia = 0; ia < a1.Count; ia++) {
+                    Write111_AssocFilterType(@"AssocFilter", @"http://www.sap.com/a1s/cd/oberon/uxcontroller-1.0", ((global::FENVETIX.LS.UI.Core.Model.AssocFilterType)a1[ia]), false, false);
+                }
+            }
+            global::System.Collections.Generic.List<FENVETIX.LS.UI.Core.Model.LockSettingType> a2 = ((global::FENVETIX.LS.UI.Core.Model.DataFieldBindType)o).LockSetting;
+            if (a2 != null) {
+                for (int ia = 0; ia < a2.Count; ia++) {
+                    Write113_LockSettingType(@"LockSetting", @"http://www.sap.com/a1s/cd/oberon/uxcontroller-1.0", ((global::FENVETIX.LS.UI.Core.Model.LockSettingType)a2[ia]), false, false);
+                }
+            }
+            base.WriteEndElement(o);
+        }
+        
+        /// <summary>
+        /// Writes a LockSettingType. Its behavior attribute is always written, even for Automatic,
+        /// unlike lockBehavior on UXDataListType, which omits that value.
+        /// </summary>
+        private void Write113_LockSettingType(string n, string ns, global::FENVETIX.LS.UI.Core.Model.LockSettingType o, bool isNullable, bool needType) {
+            if ((object)o == null) {
+                if (isNullable) base.WriteNullTagLiteral(n, ns);
+                return;
+            }
+            if (!needType) {
+                System.Type t = o.GetType();
+                if (t != typeof(global::FENVETIX.LS.UI.Core.Model.LockSettingType)) throw base.CreateUnknownTypeException(o);
+            }
+            base.WriteStartElement(n, ns, o, false, null);
+            if (needType) WriteXsiType(@"LockSettingType", @"http://www.sap.com/a1s/cd/oberon/uxcontroller-1.0");
+            base.WriteAttribute(@"id", @"", ((global::FENVETIX.LS.UI.Core.Model.LockSettingType)o).id);
+            base.WriteAttribute(@"path", @"", ((global::FENVETIX.LS.UI.Core.Model.LockSettingType)o).path);
+            // An undefined LockBehaviorType value throws from Write112_LockBehaviorType before any
+            // attribute text is emitted for it.
+            base.WriteAttribute(@"behavior", @"", Write112_LockBehaviorType(((global::FENVETIX.LS.UI.Core.Model.LockSettingType)o).behavior));
+            Write596_PropertyBagType(@"PropertyBag", @"http://www.sap.com/a1s/cd/oberon/base-1.0", ((global::FENVETIX.LS.UI.Core.Model.LockSettingType)o).PropertyBag, false, false);
+            base.WriteEndElement(o);
+        }
+        
+        /// <summary>
+        /// Translates a LockBehaviorType into its XML token. Values outside the four listed members
+        /// raise an invalid-enum exception.
+        /// </summary>
+        private string Write112_LockBehaviorType(FENVETIX.LS.UI.Core.Model.LockBehaviorType v) {
+            string s = null;
+            switch (v) {
+                case FENVETIX.LS.UI.Core.Model.LockBehaviorType.Automatic: s = @"Automatic"; break;
+                case FENVETIX.LS.UI.Core.Model.LockBehaviorType.ReadOnly: s = @"ReadOnly"; break;
+                case FENVETIX.LS.UI.Core.Model.LockBehaviorType.EditOptimistic: s = @"EditOptimistic"; break;
+                case FENVETIX.LS.UI.Core.Model.LockBehaviorType.EditExclusive: s = @"EditExclusive"; break;
+                default: throw base.CreateInvalidEnumValueException(((long)v).ToString(System.Globalization.CultureInfo.InvariantCulture), @"FENVETIX.LS.UI.Core.Model.LockBehaviorType");
+            }
+            return s;
+        }
+        
+        /// <summary>
+        /// Writes an AssocFilterType with id and path attributes, a PropertyBag, and then each
+        /// FilterParam entry in list order.
+        /// </summary>
+        private void Write111_AssocFilterType(string n, string ns, global::FENVETIX.LS.UI.Core.Model.AssocFilterType o, bool isNullable, bool needType) {
+            if ((object)o == null) {
+                if (isNullable) base.WriteNullTagLiteral(n, ns);
+                return;
+            }
+            System.Type t;
+            if (!needType) {
+                t = o.GetType();
+                if (t != typeof(global::FENVETIX.LS.UI.Core.Model.AssocFilterType)) throw base.CreateUnknownTypeException(o);
+            }
+            base.WriteStartElement(n, ns, o, false, null);
+            if (needType) WriteXsiType(@"AssocFilterType", @"http://www.sap.com/a1s/cd/oberon/uxcontroller-1.0");
+            base.WriteAttribute(@"id", @"", ((global::FENVETIX.LS.UI.Core.Model.AssocFilterType)o).id);
+            base.WriteAttribute(@"path", @"", ((global::FENVETIX.LS.UI.Core.Model.AssocFilterType)o).path);
+            Write596_PropertyBagType(@"PropertyBag", @"http://www.sap.com/a1s/cd/oberon/base-1.0", ((global::FENVETIX.LS.UI.Core.Model.AssocFilterType)o).PropertyBag, false, false);
+            global::System.Collections.Generic.List<FENVETIX.LS.UI.Core.Model.FilterParamContextType> a = ((global::FENVETIX.LS.UI.Core.Model.AssocFilterType)o).FilterParam;
+            if (a != null) {
+                for (int ia = 0; ia < a.Count; ia++) {
+                    Write110_FilterParamContextType(@"FilterParam", @"http://www.sap.com/a1s/cd/oberon/uxcontroller-1.0", ((global::FENVETIX.LS.UI.Core.Model.FilterParamContextType)a[ia]), false, false);
+                }
+            }
+            base.WriteEndElement(o);
+        }
+        
+        /// <summary>
+        /// Writes a FilterParamContextType. The bind and constant attributes are both written
+        /// whenever they are non-null; this method does not choose between them.
+        /// </summary>
+        private void Write110_FilterParamContextType(string n, string ns, global::FENVETIX.LS.UI.Core.Model.FilterParamContextType o, bool isNullable, bool needType) {
+            if ((object)o == null) {
+                if (isNullable) base.WriteNullTagLiteral(n, ns);
+                return;
+            }
+            if (!needType) {
+                System.Type t = o.GetType();
+                if (t != typeof(global::FENVETIX.LS.UI.Core.Model.FilterParamContextType)) throw base.CreateUnknownTypeException(o);
+            }
+            base.WriteStartElement(n, ns, o, false, null);
+            if (needType) WriteXsiType(@"FilterParamContextType", @"http://www.sap.com/a1s/cd/oberon/uxcontroller-1.0");
+            base.WriteAttribute(@"id", @"", ((global::FENVETIX.LS.UI.Core.Model.FilterParamContextType)o).id);
+            base.WriteAttribute(@"name", @"", ((global::FENVETIX.LS.UI.Core.Model.FilterParamContextType)o).name);
+            base.WriteAttribute(@"bind", @"", ((global::FENVETIX.LS.UI.Core.Model.FilterParamContextType)o).bind);
+            base.WriteAttribute(@"constant", @"", ((global::FENVETIX.LS.UI.Core.Model.FilterParamContextType)o).constant);
+            Write596_PropertyBagType(@"PropertyBag", @"http://www.sap.com/a1s/cd/oberon/base-1.0", ((global::FENVETIX.LS.UI.Core.Model.FilterParamContextType)o).PropertyBag, false, false);
+            base.WriteEndElement(o);
+        }
+        
+        /// <summary>
+        /// Translates a DataSourceType into its XML token. Callers skip this for BO, so here BO is
+        /// reached only when the value is written explicitly.
+        /// </summary>
+        private string Write114_DataSourceType(FENVETIX.LS.UI.Core.Model.DataSourceType v) {
+            string s = null;
+            switch (v) {
+                case FENVETIX.LS.UI.Core.Model.DataSourceType.BO: s = @"BO"; break;
+                case FENVETIX.LS.UI.Core.Model.DataSourceType.BC: s = @"BC"; break;
+                case FENVETIX.LS.UI.Core.Model.DataSourceType.SO: s = @"SO"; break;
+                default: throw base.CreateInvalidEnumValueException(((long)v).ToString(System.Globalization.CultureInfo.InvariantCulture), @"FENVETIX.LS.UI.Core.Model.DataSourceType");
+            }
+            return s;
+        }
+        
+        /// <summary>
+        /// Writes the derived TransformationDataFieldBindType. Inherited members are read through a
+        /// cast to DataFieldBindType. The attribute and child sequence mirrors
+        /// Write116_DataFieldBindType, with transformationParameterName inserted after
+        /// typeNamespace, so changes to either method must be made in both.
+        /// </summary>
+        private void Write115_Item(string n, string ns, global::FENVETIX.LS.UI.Core.Model.TransformationDataFieldBindType o, bool isNullable, bool needType) {
+            if ((object)o == null) {
+                if (isNullable) base.WriteNullTagLiteral(n, ns);
+                return;
+            }
+            System.Type t;
+            if (!needType) {
+                t = o.GetType();
+                if (t != typeof(global::FENVETIX.LS.UI.Core.Model.TransformationDataFieldBindType)) throw base.CreateUnknownTypeException(o);
+            }
+            base.WriteStartElement(n, ns, o, false, null);
+            if (needType) WriteXsiType(@"TransformationDataFieldBindType", @"http://www.sap.com/a1s/cd/oberon/uxcontroller-1.0");
+            base.WriteAttribute(@"id", @"", ((global::FENVETIX.LS.UI.Core.Model.DataFieldBindType)o).id);
+            base.WriteAttribute(@"proxyName", @"", ((global::FENVETIX.LS.UI.Core.Model.DataFieldBindType)o).proxyName);
+            base.WriteAttribute(@"field", @"", ((global::FENVETIX.LS.UI.Core.Model.DataFieldBindType)o).@field);
+            base.WriteAttribute(@"fieldEsrNameSpace", @"", ((global::FENVETIX.LS.UI.Core.Model.DataFieldBindType)o).fieldEsrNameSpace);
+            // The same rule as in the base writer applies: BO is omitted as the default.
+            if (((global::FENVETIX.LS.UI.Core.Model.DataFieldBindType)o).type != FENVETIX.LS.UI.Core.Model.DataSourceType.BO) {
+                base.WriteAttribute(@"type", @"", Write114_DataSourceType(((global::FENVETIX.LS.UI.Core.Model.DataFieldBindType)o).type));
+            }
+            base.WriteAttribute(@"esrNamespace", @"", ((global::FENVETIX.LS.UI.Core.Model.DataFieldBindType)o).esrNamespace);
+            base.WriteAttribute(@"typeName", @"", ((global::FENVETIX.LS.UI.Core.Model.DataFieldBindType)o).typeName);
+            base.WriteAttribute(@"typeNamespace", @"", ((global::FENVETIX.LS.UI.Core.Model.DataFieldBindType)o).typeNamespace);
+            // This is the only member added by the derived type. It comes after the inherited
+            // attributes and before the PropertyBag child.
+            base.WriteAttribute(@"transformationParameterName", @"", ((global::FENVETIX.LS.UI.Core.Model.TransformationDataFieldBindType)o).transformationParameterName);
+            Write596_PropertyBagType(@"PropertyBag", @"http://www.sap.com/a1s/cd/oberon/base-1.0", ((global::FENVETIX.LS.UI.Core.Model.DataFieldBindType)o).PropertyBag, false, false);
+            global::System.Collections.Generic.List<FENVETIX.LS.UI.Core.Model.AssocFilterType> a = ((global::FENVETIX.LS.UI.Core.Model.DataFieldBindType)o).AssocFilter;
+            if (a != null) {
+                for (int ia = 0; ia < a.Count; ia++) {
+                    Write111_AssocFilterType(@"AssocFilter", @"http://www.sap.com/a1s/cd/oberon/uxcontroller-1.0", ((global::FENVETIX.LS.UI.Core.Model.AssocFilterType)a[ia]), false, false);
+                }
+            }
+            global::System.Collections.Generic.List<FENVETIX.LS.UI.Core.Model.LockSettingType> a1 = ((global::FENVETIX.LS.UI.Core.Model.DataFieldBindType)o).LockSetting;
+            if (a1 != null) {
+                for (int ia = 0; ia < a1.Count; ia++) {
+                    Write113_LockSettingType(@"LockSetting", @"http://www.sap.com/a1s/cd/oberon/uxcontroller-1.0", ((global::FENVETIX.LS.UI.Core.Model.LockSettingType)a1[ia]), false, false);
+                }
+            }
+            base.WriteEndElement(o);
+        }
+        
+        /// <summary>
+        /// Translates a CreateBehaviorType into its XML token. Unknown numeric values throw.
+        /// </summary>
+        private string Write130_CreateBehaviorType(FENVETIX.LS.UI.Core.Model.CreateBehaviorType v) {
+            string s = null;
+            switch (v) {
+                case FENVETIX.LS.UI.Core.Model.CreateBehaviorType.Always: s = @"Always"; break;
+                case FENVETIX.LS.UI.Core.Model.CreateBehaviorType.Lazy: s = @"Lazy"; break;
+                case FENVETIX.LS.UI.Core.Model.CreateBehaviorType.Never: s = @"Never"; break;
+                default: throw base.CreateInvalidEnumValueException(((long)v).ToString(System.Globalization.CultureInfo.InvariantCulture), @"FENVETIX.LS.UI.Core.Model.CreateBehaviorType");
+            }
+            return s;
+        }
+        
+        /// <summary>
+        /// Translates a DataLoadingType into its XML token. Only standard and lazy are valid.
+        /// </summary>
+        private string Write119_DataLoadingType(FENVETIX.LS.UI.Core.Model.DataLoadingType v) {
+            string s = null;
+            switch (v) {
+                case FENVETIX.LS.UI.Core.Model.DataLoadingType.standard: s = @"standard"; break;
+                case FENVETIX.LS.UI.Core.Model.DataLoadingType.lazy: s = @"lazy"; break;
+                default: throw base.CreateInvalidEnumValueException(((long)v).ToString(System.Globalization.CultureInfo.InvariantCulture), @"FENVETIX.LS.UI.Core.Model.DataLoadingType");
+            }
+            return s;
+        }
+        
+        /// <summary>
+        /// Writes a UXDataListType. Several attributes are emitted only when they differ from their
+        /// defaults, and the children follow a fixed sequence: PropertyBag, Bind,
+        /// BindQueryParameter, BindActionParameter, ExitClass, the Items, then
+        /// HierarchicalExtension.
+        /// </summary>
+        private void Write121_UXDataListType(string n, string ns, global::FENVETIX.LS.UI.Core.Model.UXDataListType o, bool isNullable, bool needType) {
+            if ((object)o == null) {
+                if (isNullable) base.WriteNullTagLiteral(n, ns);
+                return;
+            }
+            System.Type t;
+            if (!needType) {
+                t = o.GetType();
+                if (t != typeof(global::FENVETIX.LS.UI.Core.Model.UXDataListType)) throw base.CreateUnknownTypeException(o);
+            }
+            base.WriteStartElement(n, ns, o, false, null);
+            if (needType) WriteXsiType(@"UXDataListType", @"http://www.sap.com/a1s/cd/oberon/uxcontroller-1.0");
+            base.WriteAttribute(@"id", @"", ((global::FENVETIX.LS.UI.Core.Model.UXDataListType)o).id);
+            base.WriteAttribute(@"name", @"", ((global::FENVETIX.LS.UI.Core.Model.UXDataListType)o).name);
+            // standard loading is the default and is left out. Only lazy produces a loading
+            // attribute.
+            if (((global::FENVETIX.LS.UI.Core.Model.UXDataListType)o).loading != FENVETIX.LS.UI.Core.Model.DataLoadingType.standard) {
+                base.WriteAttribute(@"loading", @"", Write119_DataLoadingType(((global::FENVETIX.LS.UI.Core.Model.UXDataListType)o).loading));
+            }
+            // Automatic is the default lock behavior and is omitted, so any other value appears as
+            // lockBehavior.
+            if (((global::FENVETIX.LS.UI.Core.Model.UXDataListType)o).lockBehavior != FENVETIX.LS.UI.Core.Model.LockBehaviorType.Automatic) {
+                base.WriteAttribute(@"lockBehavior", @"", Write112_LockBehaviorType(((global::FENVETIX.LS.UI.Core.Model.UXDataListType)o).lockBehavior));
+            }
+            // cctsType has no default value to compare against. The companion cctsTypeSpecified
+            // flag alone decides whether it is written, so setting cctsType without the flag
+            // writes nothing.
+            if (((global::FENVETIX.LS.UI.Core.Model.UXDataListType)o).cctsTypeSpecified) {
+                base.WriteAttribute(@"cctsType", @"", Write129_UXCCTSTypes(((global::FENVETIX.LS.UI.Core.Model.UXDataListType)o).cctsType));
+            }
+            base.WriteAttribute(@"fieldTransformationID", @"", ((global::FENVETIX.LS.UI.Core.Model.UXDataListType)o).fieldTransformationID);
+            base.WriteAttribute(@"guardConditionBinding", @"", ((global::FENVETIX.LS.UI.Core.Model.UXDataListType)o).guardConditionBinding);
+            base.WriteAttribute(@"guardCondition", @"", ((global::FENVETIX.LS.UI.Core.Model.UXDataListType)o).guardCondition);
+            base.WriteAttribute(@"onSelectionChange", @"", ((global::FENVETIX.LS.UI.Core.Model.UXDataListType)o).onSelectionChange);
+            base.WriteAttribute(@"onLeadSelectionChange", @"", ((global::FENVETIX.LS.UI.Core.Model.UXDataListType)o).onLeadSelectionChange);
+            base.WriteAttribute(@"onBeforeLazyLoad", @"", ((global::FENVETIX.LS.UI.Core.Model.UXDataListType)o).onBeforeLazyLoad);
+            base.WriteAttribute(@"onRowCountChange", @"", ((global::FENVETIX.LS.UI.Core.Model.UXDataListType)o).onRowCountChange);
+            // The boolean defaults differ per field. isWorkProtectRelevant and
+            // deltaSerializationEnabled default to true and appear only as "false".
+            // defaultLeadSelection and suppressFinalize default to false and appear only as
+            // "true". Changing a default here also changes how missing attributes must be read
+            // back.
+            if (((global::FENVETIX.LS.UI.Core.Model.UXDataListType)o).isWorkProtectRelevant != true) {
+                base.WriteAttribute(@"isWorkProtectRelevant", @"", System.Xml.XmlConvert.ToString(((global::FENVETIX.LS.UI.Core.Model.UXDataListType)o).isWorkProtectRelevant));
+            }
+            if (((global::FENVETIX.LS.UI.Core.Model.UXDataListType)o).defaultLeadSelection != false) {
+                base.WriteAttribute(@"defaultLeadSelection", @"", System.Xml.XmlConvert.ToString(((global::FENVETIX.LS.UI.Core.Model.UXDataListType)o).defaultLeadSelection));
+            }
+            if (((global::FENVETIX.LS.UI.Core.Model.UXDataListType)o).deltaSerializationEnabled != true) {
+                base.WriteAttribute(@"deltaSerializationEnabled", @"", System.Xml.XmlConvert.ToString(((global::FENVETIX.LS.UI.Core.Model.UXDataListType)o).deltaSerializationEnabled));
+            }
+            if (((global::FENVETIX.LS.UI.Core.Model.UXDataListType)o).suppressFinalize != false) {
+                base.WriteAttribute(@"suppressFinalize", @"", System.Xml.XmlConvert.ToString(((global::FENVETIX.LS.UI.Core.Model.UXDataListType)o).suppressFinalize));
+            }
+            Write596_PropertyBagType(@"PropertyBag", @"http://www.sap.com/a1s/cd/oberon/base-1.0", ((global::FENVETIX.LS.UI.Core.Model.UXDataListType)o).PropertyBag, false, false);
+            Write116_DataFieldBindType(@"Bind", @"http://www.sap.com/a1s/cd/oberon/uxcontroller-1.0", ((global::FENVETIX.LS.UI.Core.Model.UXDataListType)o).Bind, false, false);
+            Write117_QueryParameterBindType(@"BindQueryParameter", @"http://www.sap.com/a1s/cd/oberon/uxcontroller-1.0", ((global::FENVETIX.LS.UI.Core.Model.UXDataListType)o).BindQueryParameter, false, false);
+            Write118_ActionParameterBindType(@"BindActionParameter", @"http://www.sap.com/a1s/cd/oberon/uxcontroller-1.0", ((global::FENVETIX.LS.UI.Core.Model.UXDataListType)o).BindActionParameter, false, false);
+            Write133_CustomExitType(@"ExitClass", @"http://www.sap.com/a1s/cd/oberon/uxcontroller-1.0", ((global::FENVETIX.LS.UI.Core.Model.UXDataListType)o).ExitClass, false, false);
+            // Each item's element name comes from its runtime type: List, Structure or DataField.
+            // Null entries are skipped silently, and an item of any other type throws. Because
+            // these are "is" checks, the first matching branch wins, so reordering them could
+            // change the element name chosen for a type that derives from another.
+            global::System.Collections.Generic.List<FENVETIX.LS.UI.Core.Model.UXBaseDataElementType> a = ((global::FENVETIX.LS.UI.Core.Model.UXDataListType)o).Items;
+            if (a != null) {
+                for (int ia = 0; ia < a.Count; ia++) {
+                    FENVETIX.LS.UI.Core.Model.UXBaseDataElementType item = ((FENVETIX.LS.UI.Core.Model.UXBaseDataElementType)a[ia]);
+                    // The nested "if" means a null item bypasses the whole chain, including the
+                    // throwing else branch.
+                    if (item != null) if (item is FENVETIX.LS.UI.Core.Model.UXDataListType) {
+                        // A nested list recurses into this same method, so the depth of the output
+                        // equals the nesting depth of the model.
+                        Write121_UXDataListType(@"List", @"http://www.sap.com/a1s/cd/oberon/uxcontroller-1.0", ((global::FENVETIX.LS.UI.Core.Model.UXDataListType)item), false, false);
+                    }
+                    else if (item is FENVETIX.LS.UI.Core.Model.UXDataStructureType) {
+                        Write134_UXDataStructureType(@"Structure", @"http://www.sap.com/a1s/cd/oberon/uxcontroller-1.0", ((global::FENVETIX.LS.UI.Core.Model.UXDataStructureType)item), false, false);
+                    }
+                    else if (item is FENVETIX.LS.UI.Core.Model.UXDataFieldType) {
+                        Write131_UXDataFieldType(@"DataField", @"http://www.sap.com/a1s/cd/oberon/uxcontroller-1.0", ((global::FENVETIX.LS.UI.Core.Model.UXDataFieldType)item), false, false);
+                    }
+                    else {
+                        throw base.CreateUnknownTypeException(item);
+                    }
+                }
+            }
+            // HierarchicalExtension is written last, after all items. If it is null, nothing is
+            // emitted.
+            Write120_Item(@"HierarchicalExtension", @"http://www.sap.com/a1s/cd/oberon/uxcontroller-1.0", ((global::FENVETIX.LS.UI.Core.Model.UXDataListType)o).HierarchicalExtension, false, false);
+            base.WriteEndElement(o);
+        }
+        
+        /// <summary>
+        /// Writes the hierarchy extension of a list: id and optional loading, prefetchOneLevel only
+        /// when false, then three binding children, then an optional DefaultExpansionLevel element.
+        /// </summary>
+        private void Write120_Item(string n, string ns, global::FENVETIX.LS.UI.Core.Model.UXHierarchicalListExtensionType o, bool isNullable, bool needType) {
+            if ((object)o == null) {
+                if (isNullable) base.WriteNullTagLiteral(n, ns);
+                return;
+            }
+            if (!needType) {
+                System.Type t = o.GetType();
+                if (t != typeof(global::FENVETIX.LS.UI.Core.Model.UXHierarchicalListExtensionType)) throw base.CreateUnknownTypeException(o);
+            }
+            base.WriteStartElement(n, ns, o, false, null);
+            if (needType) WriteXsiType(@"UXHierarchicalListExtensionType", @"http://www.sap.com/a1s/cd/oberon/uxcontroller-1.0");
+            base.WriteAttribute(@"id", @"", ((global::FENVETIX.LS.UI.Core.Model.UXHierarchicalListExtensionType)o).id);
+            // Unlike UXDataListType.loading, this loading value is governed by a Specified flag
+            // rather than by a default. Lazy or standard is therefore written whenever the flag is
+            // set.
+            if (((global::FENVETIX.LS.UI.Core.Model.UXHierarchicalListExtensionType)o).loadingSpecified) {
+                base.WriteAttribute(@"loading", @"", Write119_DataLoadingType(((global::FENVETIX.LS.UI.Core.Model.UXHierarchicalListExtensionType)o).loading));
+            }
+            // prefetchOneLevel defaults to true and is written only as "false".
+            if (((global::FENVETIX.LS.UI.Core.Model.UXHierarchicalListExtensionType)o).prefetchOneLevel != true) {
+                base.WriteAttribute(@"prefetchOneLevel", @"", System.Xml.XmlConvert.ToString(((global::FENVETIX.LS.UI.Core.Model.UXHierarchicalListExtensionType)o).prefetchOneLevel));
+            }
+            Write596_PropertyBagType(@"PropertyBag", @"http://www.sap.com/a1s/cd/oberon/base-1.0", ((global::FENVETIX.LS.UI.Core.Model.UXHierarchicalListExtensionType)o).PropertyBag, false, false);
+            // RecursiveAssociation, ParentAssociation and ChildField reuse the DataFieldBindType
+            // writer under different element names. A TransformationDataFieldBindType value in any
+            // of them is written with an xsi:type.
+            Write116_DataFieldBindType(@"RecursiveAssociation", @"http://www.sap.com/a1s/cd/oberon/uxcontroller-1.0", ((global::FENVETIX.LS.UI.Core.Model.UXHierarchicalListExtensionType)o).RecursiveAssociation, false, false);
+            Write116_DataFieldBindType(@"ParentAssociation", @"http://www.sap.com/a1s/cd/oberon/uxcontroller-1.0", ((global::FENVETIX.LS.UI.Core.Model.UXHierarchicalListExtensionType)o).ParentAssociation, false, false);
+            Write116_DataFieldBindType(@"ChildField", @"http://www.sap.com/a1s/cd/oberon/uxcontroller-1.0", ((global::FENVETIX.LS.UI.Core.Model.UXHierarchicalListExtensionType)o).ChildField, false, false);
+            // DefaultExpansionLevel is a child element, not an attribute. It is written only when
+            // its Specified flag is set, and it is converted with XmlConvert, so it is culture
+            // independent.
+            if (((global::FENVETIX.LS.UI.Core.Model.UXHierarchicalListExtensionType)o).DefaultExpansionLevelSpecified) {
+                base.WriteElementStringRaw(@"DefaultExpansionLevel", @"http://www.sap.com/a1s/cd/oberon/uxcontroller-1.0", System.Xml.XmlConvert.ToString(((global::FENVETIX.LS.UI.Core.Model.UXHierarchicalListExtensionType)o).DefaultExpansionLevel));
+            }
+            base.WriteEndElement(o);
+        }
+        
+        /// <summary>
+        /// Writes a CustomExitType with id and exitClass attributes, then its PropertyBag and each
+        /// Parameter entry in order.
+        /// </summary>
+        private void Write133_CustomExitType(string n, string ns, global::FENVETIX.LS.UI.Core.Model.CustomExitType o, bool isNullable, bool needType) {
+            if ((object)o == null) {
+                if (isNullable) base.WriteNullTagLiteral(n, ns);
+                return;
+            }
+            System.Type t;
+            if (!needType) {
+                t = o.GetType();
+                if (t != typeof(global::FENVETIX.LS.UI.Core.Model.CustomExitType)) throw base.CreateUnknownTypeException(o);
+            }
+            base.WriteStartElement(n, ns, o, false, null);
+            if (needType) WriteXsiType(@"CustomExitType", @"http://www.sap.com/a1s/cd/oberon/uxcontroller-1.0");
+            base.WriteAttribute(@"id", @"", ((global::FENVETIX.LS.UI.Core.Model.CustomExitType)o).id);
+            base.WriteAttribute(@"exitClass", @"", ((global::FENVETIX.LS.UI.Core.Model.CustomExitType)o).exitClass);
+            Write596_PropertyBagType(@"PropertyBag", @"http://www.sap.com/a1s/cd/oberon/base-1.0", ((global::FENVETIX.LS.UI.Core.Model.CustomExitType)o).PropertyBag, false, false);
+            global::System.Collections.Generic.List<FENVETIX.LS.UI.Core.Model.UXParameterType> a = ((global::FENVETIX.LS.UI.Core.Model.CustomExitType)o).Parameter;
+            if (a != null) {
+                for (int ia = 0; ia < a.Count; ia++) {
+                    // Parameters may be UXParameterType or one of its two dispatched subclasses.
+                    // Each is still written under the Parameter element name.
+                    Write90_UXParameterType(@"Parameter", @"http://www.sap.com/a1s/cd/oberon/uxcontroller-1.0", ((global::FENVETIX.LS.UI.Core.Model.UXParameterType)a[ia]), false, false);
+                }
+            }
+            base.WriteEndElement(o);
+        }
+        
+        /// <summary>
+        /// Writes a UXParameterType. An exact UXOperationParameter or UXConfigParameter is
+        /// forwarded with needType set to true, so its element carries an xsi:type. Any other
+        /// subclass throws.
+        /// </summary>
+        private void Write90_UXParameterType(string n, string ns, global::FENVETIX.LS.UI.Core.Model.UXParameterType o, bool isNullable, bool needType) {
+            if ((object)o == null) {
+                if (isNullable) base.WriteNullTagLiteral(n, ns);
+                return;
+            }
+            if (!needType) {
+                System.Type t = o.GetType();
+                if (t != typeof(global::FENVETIX.LS.UI.Core.Model.UXParameterType)) {
+                    if (t == typeof(global::FENVETIX.LS.UI.Core.Model.UXOperationParameter)) {
+                        Write89_UXOperationParameter(n, ns, ((global::FENVETIX.LS.UI.Core.Model.UXOperationParameter)o), isNullable, true);
+                        return;
+                    }
+                    if (t == typeof(global::FENVETIX.LS.UI.Core.Model.UXConfigParameter)) {
+                        Write87_UXConfigParameter(n, ns, ((global::FENVETIX.LS.UI.Core.Model.UXConfigParameter)o), isNullable, true);
+                        return;
+                    }
+                    throw base.CreateUnknownTypeException(o);
+                }
+            }
+            base.WriteStartElement(n, ns, o, false, null);
+            if (needType) WriteXsiType(@"UXParameterType", @"http://www.sap.com/a1s/cd/oberon/uxcontroller-1.0");
+            base.WriteAttribute(@"id", @"", ((global::FENVETIX.LS.UI.Core.Model.UXParameterType)o).id);
+            base.WriteAttribute(@"name", @"", ((global::FENVETIX.LS.UI.Core.Model.UXParameterType)o).name);
+            base.WriteAttribute(@"constant", @"", ((global::FENVETIX.LS.UI.Core.Model.UXParameterType)o).constant);
+            base.WriteAttribute(@"bind", @"", ((global::FENVETIX.LS.UI.Core.Model.UXParameterType)o).bind);
+            // key is written only when true, so its absence means false.
+            if (((global::FENVETIX.LS.UI.Core.Model.UXParameterType)o).key) {
+                base.WriteAttribute(@"key", @"", System.Xml.XmlConvert.ToString(((global::FENVETIX.LS.UI.Core.Model.UXParameterType)o).key));
+            }
+            base.WriteAttribute(@"textPoolId", @"", ((global::FENVETIX.LS.UI.Core.Model.UXParameterType)o).textPoolId);
+            Write596_PropertyBagType(@"PropertyBag", @"http://www.sap.com/a1s/cd/oberon/base-1.0", ((global::FENVETIX.LS.UI.Core.Model.UXParameterType)o).PropertyBag, false, false);
+            // Description may hold a DependentPropertyType or one of its subclasses.
+            // Write67_DependentPropertyType picks the concrete writer.
+            Write67_DependentPropertyType(@"Description", @"http://www.sap.com/a1s/cd/oberon/uxcontroller-1.0", ((FENVETIX.LS.UI.Core.Model.UXParameterType)o).Description, false, false);
+            base.WriteEndElement(o);
+        }
+        
+        /// <summary>
+        /// Writes a DependentPropertyType. NamedDependentPropertyType and PaneHeaderType instances
+        /// are redirected to their own writers with an xsi:type. Other subclasses throw.
+        /// </summary>
+        private void Write67_DependentPropertyType(string n, string ns, global::FENVETIX.LS.UI.Core.Model.DependentPropertyType o, bool isNullable, bool needType) {
+            if ((object)o == null) {
+                if (isNullable) base.WriteNullTagLiteral(n, ns);
+                return;
+            }
+            if (!needType) {
+                System.Type t = o.GetType();
+                if (t != typeof(global::FENVETIX.LS.UI.Core.Model.DependentPropertyType)) {
+                    if (t == typeof(global::FENVETIX.LS.UI.Core.Model.NamedDependentPropertyType)) {
+                        Write68_NamedDependentPropertyType(n, ns, ((global::FENVETIX.LS.UI.Core.Model.NamedDependentPropertyType)o), isNullable, true);
+                        return;
+                    }
+                    if (t == typeof(global::FENVETIX.LS.UI.Core.Model.PaneHeaderType)) {
+                        Write66_PaneHeaderType(n, ns, ((global::FENVETIX.LS.UI.Core.Model.PaneHeaderType)o), isNullable, true);
+                        return;
+                    }
+                    throw base.CreateUnknownTypeException(o);
+                }
+            }
+            base.WriteStartElement(n, ns, o, false, null);
+            if (needType) WriteXsiType(@"DependentPropertyType", @"http://www.sap.com/a1s/cd/oberon/uxcontroller-1.0");
+            base.WriteAttribute(@"id", @"", ((global::FENVETIX.LS.UI.Core.Model.DependentPropertyType)o).id);
+            base.WriteAttribute(@"bindingExpression", @"", ((global::FENVETIX.LS.UI.Core.Model.DependentPropertyType)o).bindingExpression);
+            base.WriteAttribute(@"textPoolId", @"", ((global::FENVETIX.LS.UI.Core.Model.DependentPropertyType)o).textPoolId);
+            base.WriteAttribute(@"fallbackValue", @"", ((global::FENVETIX.LS.UI.Core.Model.DependentPropertyType)o).fallbackValue);
+            // fallbackValueType is emitted only when its Specified flag is set. fallbackValue
+            // itself is written whenever it is non-null, regardless of that flag.
+            if (((global::FENVETIX.LS.UI.Core.Model.DependentPropertyType)o).fallbackValueTypeSpecified) {
+                base.WriteAttribute(@"fallbackValueType", @"", Write57_DataFieldTypes(((global::FENVETIX.LS.UI.Core.Model.DependentPropertyType)o).fallbackValueType));
+            }
+            Write596_PropertyBagType(@"PropertyBag", @"http://www.sap.com/a1s/cd/oberon/base-1.0", ((global::FENVETIX.LS.UI.Core.Model.DependentPropertyType)o).PropertyBag, false, false);
+            Write56_CalculationRuleType(@"CalculationRule", @"http://www.sap.com/a1s/cd/oberon/uxcontroller-1.0", ((global::FENVETIX.LS.UI.Core.Model.DependentPropertyType)o).CalculationRule, false, false);
+            base.WriteEndElement(o);
+        }
+        
+        /// <summary>
+        /// Writes a PaneHeaderType. The attributes repeat those of DependentPropertyType, followed
+        /// by an optional style, then a CalculationRule and a Menu child.
+        /// </summary>
+        private void Write66_PaneHeaderType(string n, string ns, global::FENVETIX.LS.UI.Core.Model.PaneHeaderType o, bool isNullable, bool needType) {
+            if ((object)o == null) {
+                if (isNullable) base.WriteNullTagLiteral(n, ns);
+                return;
+            }
+            if (!needType) {
+                System.Type t = o.GetType();
+                if (t != typeof(global::FENVETIX.LS.UI.Core.Model.PaneHeaderType)) throw base.CreateUnknownTypeException(o);
+            }
+            base.WriteStartElement(n, ns, o, false, null);
+            // The xsi:type for this type uses the uxview namespace, not uxcontroller, even when it
+            // is reached through a uxcontroller element such as Description.
+            if (needType) WriteXsiType(@"PaneHeaderType", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0");
+            base.WriteAttribute(@"id", @"", ((global::FENVETIX.LS.UI.Core.Model.PaneHeaderType)o).id);
+            base.WriteAttribute(@"bindingExpression", @"", ((global::FENVETIX.LS.UI.Core.Model.PaneHeaderType)o).bindingExpression);
+            base.WriteAttribute(@"textPoolId", @"", ((global::FENVETIX.LS.UI.Core.Model.PaneHeaderType)o).textPoolId);
+            base.WriteAttribute(@"fallbackValue", @"", ((global::FENVETIX.LS.UI.Core.Model.PaneHeaderType)o).fallbackValue);
+            if (((global::FENVETIX.LS.UI.Core.Model.PaneHeaderType)o).fallbackValueTypeSpecified) {
+                base.WriteAttribute(@"fallbackValueType", @"", Write57_DataFieldTypes(((global::FENVETIX.LS.UI.Core.Model.PaneHeaderType)o).fallbackValueType));
+            }
+            // style is written only when styleSpecified is set. An undefined style value throws
+            // from its enum writer.
+            if (((global::FENVETIX.LS.UI.Core.Model.PaneHeaderType)o).styleSpecified) {
+                base.WriteAttribute(@"style", @"", Write65_PaneHeaderStyleType(((global::FENVETIX.LS.UI.Core.Model.PaneHeaderType)o).style));
+            }
+            Write596_PropertyBagType(@"PropertyBag", @"http://www.sap.com/a1s/cd/oberon/base-1.0", ((global::FENVETIX.LS.UI.Core.Model.PaneHeaderType)o).PropertyBag, false, false);
+            Write56_CalculationRuleType(@"CalculationRule", @"http://www.sap.com/a1s/cd/oberon/uxcontroller-1.0", ((global::FENVETIX.LS.UI.Core.Model.PaneHeaderType)o).CalculationRule, false, false);
+            // The Menu child is written last and in the uxview namespace, unlike CalculationRule,
+            // which is in the uxcontroller namespace.
+            Write64_NavigationType(@"Menu", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.PaneHeaderType)o).Menu, false, false);
+            base.WriteEndElement(o);
+        }
+    }
+}

@@ -1,0 +1,627 @@
+using System;
+using System.Xml.Serialization;
+using System.Xml;
+using System.Collections;
+using System.ComponentModel;
+using System.Collections.Generic;
+using System.Windows;
+using System.Security.Permissions;
+
+namespace FENVETIX.LS.UI.Core.Model {
+public partial class XmlSerializationWriter1 : System.Xml.Serialization.XmlSerializationWriter {
+        
+        /// <summary>
+        /// Writes a NavigationType element. With needType false it first sends the known subclasses
+        /// to their own writers. A null object gives an xsi:nil element only when isNullable is
+        /// true; otherwise it gives no output.
+        /// </summary>
+        void Write64_NavigationType(string n, string ns, global::FENVETIX.LS.UI.Core.Model.NavigationType o, bool isNullable, bool needType)
+        {
+            if ((object)o == null)
+            {
+                if (isNullable)  WriteNullTagLiteral(n, ns);
+                return;
+            }
+
+            if (!needType)
+            {
+                // GetType is compared exactly, not with `is`. A subclass that is not listed below
+                // is rejected rather than written as a plain NavigationType.
+                System.Type t = o.GetType();
+                if (t != typeof(global::FENVETIX.LS.UI.Core.Model.NavigationType))
+                {
+                    // Each known subclass is forwarded with needType true, so its element carries
+                    // an xsi:type that names the subclass. A reader needs that to rebuild the
+                    // right type under the shared element name.
+                    if (t == typeof(global::FENVETIX.LS.UI.Core.Model.TabNavigationType))
+                    {
+                        Write63_TabNavigationType(n, ns, (global::FENVETIX.LS.UI.Core.Model.TabNavigationType)o, isNullable, true);
+                        return;
+                    }
+                    if (t == typeof(global::FENVETIX.LS.UI.Core.Model.RoadmapNavigationType))
+                    {
+                        Write62_RoadmapNavigationType(n, ns, (global::FENVETIX.LS.UI.Core.Model.RoadmapNavigationType)o, isNullable, true);
+                        return;
+                    }
+                    if (t == typeof(global::FENVETIX.LS.UI.Core.Model.ViewSwitchNavigationType))
+                    {
+                        Write61_ViewSwitchNavigationType(n, ns, (global::FENVETIX.LS.UI.Core.Model.ViewSwitchNavigationType)o, isNullable, true);
+                        return;
+                    }
+                    // A NavigationType subclass that is not listed here cannot be saved. A new
+                    // subclass needs its own branch before this line.
+                    throw CreateUnknownTypeException(o);
+                }
+            }
+
+            // Everything before this point either wrote nothing, wrote a nil element, forwarded
+            // the object or threw. From here on, o is exactly NavigationType, or needType was
+            // requested.
+            WriteStartElement(n, ns, o, false, null);
+            // The xsi:type attribute has to be written right after the start tag, before any other
+            // attribute. Moving it later would put the attributes out of order.
+            if (needType) WriteXsiType(@"NavigationType", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0");
+            // The attributes must all be written before the first child element (PropertyBag),
+            // because an attribute cannot follow element content.
+            WriteAttribute(@"id", @"", ((global::System.String)o.@id));
+            WriteAttribute(@"listBinding", @"", ((global::System.String)o.@listBinding));
+            WriteAttribute(@"titleField", @"", ((global::System.String)o.@titleField));
+            WriteAttribute(@"enabledField", @"", ((global::System.String)o.@enabledField));
+            WriteAttribute(@"navigationItemIdField", @"", ((global::System.String)o.@navigationItemIdField));
+            WriteAttribute(@"onClick", @"", ((global::System.String)o.@onClick));
+            Write596_PropertyBagType(@"PropertyBag", @"http://www.sap.com/a1s/cd/oberon/base-1.0", ((global::FENVETIX.LS.UI.Core.Model.PropertyBagType)o.@PropertyBag), false, false);
+            {
+                // A null NavigationItem list writes no children. An empty list also writes none,
+                // so the two cannot be told apart after saving.
+                global::System.Collections.Generic.List<global::FENVETIX.LS.UI.Core.Model.NavigationItemType> a = (global::System.Collections.Generic.List<global::FENVETIX.LS.UI.Core.Model.NavigationItemType>)((global::System.Collections.Generic.List<global::FENVETIX.LS.UI.Core.Model.NavigationItemType>)o.@NavigationItem);
+                if (a != null)
+                {
+                    // Items are written in list order as repeated NavigationItem siblings, and
+                    // that order is kept in the XML.
+                    for (int ia = 0; ia < ((System.Collections.ICollection)a).Count; ia++)
+                    {
+                        Write60_NavigationItemType(@"NavigationItem", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.NavigationItemType)a[ia]), false, false);
+                    }
+                }
+            }
+            // SelectedNavigationItemId is written after the items. Child element order follows
+            // this call order, so reordering these calls changes the document layout.
+            Write67_DependentPropertyType(@"SelectedNavigationItemId", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.DependentPropertyType)o.@SelectedNavigationItemId), false, false);
+            WriteEndElement(o);
+        }
+        
+        /// <summary>
+        /// Writes one navigation item and, through ChildNavigationItem, its whole subtree by
+        /// recursion. Recursion depth equals nesting depth, and an item that contains itself would
+        /// never end.
+        /// </summary>
+        void Write60_NavigationItemType(string n, string ns, global::FENVETIX.LS.UI.Core.Model.NavigationItemType o, bool isNullable, bool needType) {
+            if ((object)o == null) {
+                if (isNullable) WriteNullTagLiteral(n, ns);
+                return;
+            }
+            if (!needType) {
+                System.Type t = o.GetType();
+                // Subclasses of NavigationItemType are not accepted here, because no forwarding
+                // table exists for this type.
+                if (t != typeof(global::FENVETIX.LS.UI.Core.Model.NavigationItemType))
+                    throw CreateUnknownTypeException(o);
+            }            WriteStartElement(n, ns, o, false, null);
+            if (needType) WriteXsiType(@"NavigationItemType", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0");
+            WriteAttribute(@"id", @"", ((global::System.String)o.@id));
+            WriteAttribute(@"onClick", @"", ((global::System.String)o.@onClick));
+            WriteAttribute(@"navigationItemId", @"", ((global::System.String)o.@navigationItemId));
+            // disableAllowed appears only when its Specified flag is set. This keeps an unset
+            // false apart from an explicit false.
+            if (((global::System.Boolean)o.@disableAllowedSpecified)) {
+                // XmlConvert gives the lowercase XML Schema forms "true" and "false" instead of
+                // Boolean.ToString's "True" and "False".
+                WriteAttribute(@"disableAllowed", @"", System.Xml.XmlConvert.ToString((global::System.Boolean)((global::System.Boolean)o.@disableAllowed)));
+            }
+            // designtimePosition is omitted unless it is flagged as specified, so a stored 0 is
+            // written only when the flag is true. For example, position 0 with the flag set gives
+            // designtimePosition="0".
+            if (((global::System.Boolean)o.@designtimePositionSpecified)) {
+                WriteAttribute(@"designtimePosition", @"", System.Xml.XmlConvert.ToString((global::System.Int32)((global::System.Int32)o.@designtimePosition)));
+            }
+            WriteAttribute(@"width", @"", ((global::System.String)o.@width));
+            Write596_PropertyBagType(@"PropertyBag", @"http://www.sap.com/a1s/cd/oberon/base-1.0", ((global::FENVETIX.LS.UI.Core.Model.PropertyBagType)o.@PropertyBag), false, false);
+            Write67_DependentPropertyType(@"Title", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.DependentPropertyType)o.@Title), false, false);
+            Write67_DependentPropertyType(@"Enabled", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.DependentPropertyType)o.@Enabled), false, false);
+            {
+                global::System.Collections.Generic.List<global::FENVETIX.LS.UI.Core.Model.NavigationItemType> a = (global::System.Collections.Generic.List<global::FENVETIX.LS.UI.Core.Model.NavigationItemType>)((global::System.Collections.Generic.List<global::FENVETIX.LS.UI.Core.Model.NavigationItemType>)o.@ChildNavigationItem);
+                if (a != null) {
+                    for (int ia = 0; ia < ((System.Collections.ICollection)a).Count; ia++) {
+                        // Nested items use the element name ChildNavigationItem, while the top
+                        // level uses NavigationItem. Both are written by the same method.
+                        Write60_NavigationItemType(@"ChildNavigationItem", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.NavigationItemType)a[ia]), false, false);
+                    }
+                }
+            }
+            Write67_DependentPropertyType(@"ToolTip", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.DependentPropertyType)o.@ToolTip), false, false);
+            Write67_DependentPropertyType(@"Explanation", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.DependentPropertyType)o.@Explanation), false, false);
+            Write67_DependentPropertyType(@"Visible", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.DependentPropertyType)o.@Visible), false, false);
+            // EventArguments is the last child, after the dependent properties. A null value
+            // writes nothing.
+            Write59_EventArgumentsType(@"EventArguments", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.EventArgumentsType)o.@EventArguments), false, false);
+            WriteEndElement(o);
+        }
+        
+        /// <summary>
+        /// Writes an event-arguments element with its id, property bag and EventArgument children,
+        /// in the uxcontroller namespace rather than uxview.
+        /// </summary>
+        void Write59_EventArgumentsType(string n, string ns, global::FENVETIX.LS.UI.Core.Model.EventArgumentsType o, bool isNullable, bool needType) {
+            if ((object)o == null) {
+                if (isNullable) WriteNullTagLiteral(n, ns);
+                return;
+            }
+            if (!needType) {
+                System.Type t = o.GetType();
+                if (t != typeof(global::FENVETIX.LS.UI.Core.Model.EventArgumentsType))
+                    throw CreateUnknownTypeException(o);
+            }            WriteStartElement(n, ns, o, false, null);
+            if (needType) WriteXsiType(@"EventArgumentsType", @"http://www.sap.com/a1s/cd/oberon/uxcontroller-1.0");
+            WriteAttribute(@"id", @"", ((global::System.String)o.@id));
+            Write596_PropertyBagType(@"PropertyBag", @"http://www.sap.com/a1s/cd/oberon/base-1.0", ((global::FENVETIX.LS.UI.Core.Model.PropertyBagType)o.@PropertyBag), false, false);
+            {
+                global::System.Collections.Generic.List<global::FENVETIX.LS.UI.Core.Model.EventArgumentType> a = (global::System.Collections.Generic.List<global::FENVETIX.LS.UI.Core.Model.EventArgumentType>)((global::System.Collections.Generic.List<global::FENVETIX.LS.UI.Core.Model.EventArgumentType>)o.@EventArgument);
+                if (a != null) {
+                    for (int ia = 0; ia < ((System.Collections.ICollection)a).Count; ia++) {
+                        Write58_EventArgumentType(@"EventArgument", @"http://www.sap.com/a1s/cd/oberon/uxcontroller-1.0", ((global::FENVETIX.LS.UI.Core.Model.EventArgumentType)a[ia]), false, false);
+                    }
+                }
+            }
+            WriteEndElement(o);
+        }
+        
+        /// <summary>
+        /// Writes a single event argument. bind and constant are both written as given; nothing
+        /// here checks that only one of them is set.
+        /// </summary>
+        void Write58_EventArgumentType(string n, string ns, global::FENVETIX.LS.UI.Core.Model.EventArgumentType o, bool isNullable, bool needType) {
+            if ((object)o == null) {
+                if (isNullable) WriteNullTagLiteral(n, ns);
+                return;
+            }
+            if (!needType) {
+                System.Type t = o.GetType();
+                if (t != typeof(global::FENVETIX.LS.UI.Core.Model.EventArgumentType))
+                    throw CreateUnknownTypeException(o);
+            }            WriteStartElement(n, ns, o, false, null);
+            if (needType) WriteXsiType(@"EventArgumentType", @"http://www.sap.com/a1s/cd/oberon/uxcontroller-1.0");
+            WriteAttribute(@"id", @"", ((global::System.String)o.@id));
+            WriteAttribute(@"argumentName", @"", ((global::System.String)o.@argumentName));
+            WriteAttribute(@"bind", @"", ((global::System.String)o.@bind));
+            WriteAttribute(@"constant", @"", ((global::System.String)o.@constant));
+            Write596_PropertyBagType(@"PropertyBag", @"http://www.sap.com/a1s/cd/oberon/base-1.0", ((global::FENVETIX.LS.UI.Core.Model.PropertyBagType)o.@PropertyBag), false, false);
+            WriteEndElement(o);
+        }
+        
+        /// <summary>
+        /// Has the same layout as the NavigationType writer but no subclass forwarding. With
+        /// needType false, only an exact ViewSwitchNavigationType is accepted.
+        /// </summary>
+        void Write61_ViewSwitchNavigationType(string n, string ns, global::FENVETIX.LS.UI.Core.Model.ViewSwitchNavigationType o, bool isNullable, bool needType) {
+            if ((object)o == null) {
+                if (isNullable) WriteNullTagLiteral(n, ns);
+                return;
+            }
+            if (!needType) {
+                System.Type t = o.GetType();
+                if (t != typeof(global::FENVETIX.LS.UI.Core.Model.ViewSwitchNavigationType))
+                    throw CreateUnknownTypeException(o);
+            }            WriteStartElement(n, ns, o, false, null);
+            if (needType) WriteXsiType(@"ViewSwitchNavigationType", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0");
+            WriteAttribute(@"id", @"", ((global::System.String)o.@id));
+            WriteAttribute(@"listBinding", @"", ((global::System.String)o.@listBinding));
+            WriteAttribute(@"titleField", @"", ((global::System.String)o.@titleField));
+            WriteAttribute(@"enabledField", @"", ((global::System.String)o.@enabledField));
+            WriteAttribute(@"navigationItemIdField", @"", ((global::System.String)o.@navigationItemIdField));
+            WriteAttribute(@"onClick", @"", ((global::System.String)o.@onClick));
+            Write596_PropertyBagType(@"PropertyBag", @"http://www.sap.com/a1s/cd/oberon/base-1.0", ((global::FENVETIX.LS.UI.Core.Model.PropertyBagType)o.@PropertyBag), false, false);
+            {
+                global::System.Collections.Generic.List<global::FENVETIX.LS.UI.Core.Model.NavigationItemType> a = (global::System.Collections.Generic.List<global::FENVETIX.LS.UI.Core.Model.NavigationItemType>)((global::System.Collections.Generic.List<global::FENVETIX.LS.UI.Core.Model.NavigationItemType>)o.@NavigationItem);
+                if (a != null) {
+                    for (int ia = 0; ia < ((System.Collections.ICollection)a).Count; ia++) {
+                        Write60_NavigationItemType(@"NavigationItem", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.NavigationItemType)a[ia]), false, false);
+                    }
+                }
+            }
+            Write67_DependentPropertyType(@"SelectedNavigationItemId", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.DependentPropertyType)o.@SelectedNavigationItemId), false, false);
+            WriteEndElement(o);
+        }
+        
+        /// <summary>
+        /// Has the same layout as the NavigationType writer, for the roadmap variant. It accepts
+        /// only the exact type when needType is false.
+        /// </summary>
+        void Write62_RoadmapNavigationType(string n, string ns, global::FENVETIX.LS.UI.Core.Model.RoadmapNavigationType o, bool isNullable, bool needType) {
+            if ((object)o == null) {
+                if (isNullable) WriteNullTagLiteral(n, ns);
+                return;
+            }
+            if (!needType) {
+                System.Type t = o.GetType();
+                if (t != typeof(global::FENVETIX.LS.UI.Core.Model.RoadmapNavigationType))
+                    throw CreateUnknownTypeException(o);
+            }            WriteStartElement(n, ns, o, false, null);
+            if (needType) WriteXsiType(@"RoadmapNavigationType", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0");
+            WriteAttribute(@"id", @"", ((global::System.String)o.@id));
+            WriteAttribute(@"listBinding", @"", ((global::System.String)o.@listBinding));
+            WriteAttribute(@"titleField", @"", ((global::System.String)o.@titleField));
+            WriteAttribute(@"enabledField", @"", ((global::System.String)o.@enabledField));
+            WriteAttribute(@"navigationItemIdField", @"", ((global::System.String)o.@navigationItemIdField));
+            WriteAttribute(@"onClick", @"", ((global::System.String)o.@onClick));
+            Write596_PropertyBagType(@"PropertyBag", @"http://www.sap.com/a1s/cd/oberon/base-1.0", ((global::FENVETIX.LS.UI.Core.Model.PropertyBagType)o.@PropertyBag), false, false);
+            {
+                global::System.Collections.Generic.List<global::FENVETIX.LS.UI.Core.Model.NavigationItemType> a = (global::System.Collections.Generic.List<global::FENVETIX.LS.UI.Core.Model.NavigationItemType>)((global::System.Collections.Generic.List<global::FENVETIX.LS.UI.Core.Model.NavigationItemType>)o.@NavigationItem);
+                if (a != null) {
+                    for (int ia = 0; ia < ((System.Collections.ICollection)a).Count; ia++) {
+                        Write60_NavigationItemType(@"NavigationItem", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.NavigationItemType)a[ia]), false, false);
+                    }
+                }
+            }
+            Write67_DependentPropertyType(@"SelectedNavigationItemId", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.DependentPropertyType)o.@SelectedNavigationItemId), false, false);
+            WriteEndElement(o);
+        }
+        
+        /// <summary>
+        /// Has the same layout as the NavigationType writer, for the tab variant. It accepts only
+        /// the exact type when needType is false.
+        /// </summary>
+        void Write63_TabNavigationType(string n, string ns, global::FENVETIX.LS.UI.Core.Model.TabNavigationType o, bool isNullable, bool needType) {
+            if ((object)o == null) {
+                if (isNullable) WriteNullTagLiteral(n, ns);
+                return;
+            }
+            if (!needType) {
+                System.Type t = o.GetType();
+                if (t != typeof(global::FENVETIX.LS.UI.Core.Model.TabNavigationType))
+                    throw CreateUnknownTypeException(o);
+            }            WriteStartElement(n, ns, o, false, null);
+            if (needType) WriteXsiType(@"TabNavigationType", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0");
+            WriteAttribute(@"id", @"", ((global::System.String)o.@id));
+            WriteAttribute(@"listBinding", @"", ((global::System.String)o.@listBinding));
+            WriteAttribute(@"titleField", @"", ((global::System.String)o.@titleField));
+            WriteAttribute(@"enabledField", @"", ((global::System.String)o.@enabledField));
+            WriteAttribute(@"navigationItemIdField", @"", ((global::System.String)o.@navigationItemIdField));
+            WriteAttribute(@"onClick", @"", ((global::System.String)o.@onClick));
+            Write596_PropertyBagType(@"PropertyBag", @"http://www.sap.com/a1s/cd/oberon/base-1.0", ((global::FENVETIX.LS.UI.Core.Model.PropertyBagType)o.@PropertyBag), false, false);
+            {
+                global::System.Collections.Generic.List<global::FENVETIX.LS.UI.Core.Model.NavigationItemType> a = (global::System.Collections.Generic.List<global::FENVETIX.LS.UI.Core.Model.NavigationItemType>)((global::System.Collections.Generic.List<global::FENVETIX.LS.UI.Core.Model.NavigationItemType>)o.@NavigationItem);
+                if (a != null) {
+                    for (int ia = 0; ia < ((System.Collections.ICollection)a).Count; ia++) {
+                        Write60_NavigationItemType(@"NavigationItem", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.NavigationItemType)a[ia]), false, false);
+                    }
+                }
+            }
+            Write67_DependentPropertyType(@"SelectedNavigationItemId", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.DependentPropertyType)o.@SelectedNavigationItemId), false, false);
+            WriteEndElement(o);
+        }
+        
+        /// <summary>
+        /// Writes a configuration parameter. The optional value attributes are left out when they
+        /// hold their default value, instead of using Specified flags.
+        /// </summary>
+        void Write87_UXConfigParameter(string n, string ns, global::FENVETIX.LS.UI.Core.Model.UXConfigParameter o, bool isNullable, bool needType) {
+            if ((object)o == null) {
+                if (isNullable) WriteNullTagLiteral(n, ns);
+                return;
+            }
+            if (!needType) {
+                System.Type t = o.GetType();
+                if (t != typeof(global::FENVETIX.LS.UI.Core.Model.UXConfigParameter))
+                    throw CreateUnknownTypeException(o);
+            }            WriteStartElement(n, ns, o, false, null);
+            if (needType) WriteXsiType(@"UXConfigParameter", @"http://www.sap.com/a1s/cd/oberon/uxcontroller-1.0");
+            WriteAttribute(@"id", @"", ((global::System.String)o.@id));
+            WriteAttribute(@"name", @"", ((global::System.String)o.@name));
+            WriteAttribute(@"constant", @"", ((global::System.String)o.@constant));
+            WriteAttribute(@"bind", @"", ((global::System.String)o.@bind));
+            // key is written only when true. A false key and a missing key therefore read back the
+            // same way.
+            if (((global::System.Boolean)o.@key)) {
+                WriteAttribute(@"key", @"", System.Xml.XmlConvert.ToString((global::System.Boolean)((global::System.Boolean)o.@key)));
+            }
+            WriteAttribute(@"textPoolId", @"", ((global::System.String)o.@textPoolId));
+            // A type equal to the enum's zero value is treated as the default and omitted.
+            // Whatever member has the value 0 is never written to the XML.
+            if (o.@type != 0) {
+                // Write57_DataFieldTypes turns the enum value into its XML text. It is called only
+                // for nonzero values here.
+                WriteAttribute(@"type", @"", Write57_DataFieldTypes(o.@type));
+            }
+            Write596_PropertyBagType(@"PropertyBag", @"http://www.sap.com/a1s/cd/oberon/base-1.0", ((global::FENVETIX.LS.UI.Core.Model.PropertyBagType)o.@PropertyBag), false, false);
+            Write67_DependentPropertyType(@"Description", @"http://www.sap.com/a1s/cd/oberon/uxcontroller-1.0", ((global::FENVETIX.LS.UI.Core.Model.DependentPropertyType)o.@Description), false, false);
+            {
+                global::System.Collections.Generic.List<global::FENVETIX.LS.UI.Core.Model.UXConfigParameterValueHelp> a = (global::System.Collections.Generic.List<global::FENVETIX.LS.UI.Core.Model.UXConfigParameterValueHelp>)((global::System.Collections.Generic.List<global::FENVETIX.LS.UI.Core.Model.UXConfigParameterValueHelp>)o.@ValueHelp);
+                if (a != null) {
+                    for (int ia = 0; ia < ((System.Collections.ICollection)a).Count; ia++) {
+                        Write86_UXConfigParameterValueHelp(@"ValueHelp", @"http://www.sap.com/a1s/cd/oberon/uxcontroller-1.0", ((global::FENVETIX.LS.UI.Core.Model.UXConfigParameterValueHelp)a[ia]), false, false);
+                    }
+                }
+            }
+            WriteEndElement(o);
+        }
+        
+        /// <summary>
+        /// Writes one value-help entry, with just an id, a value and a property bag.
+        /// </summary>
+        void Write86_UXConfigParameterValueHelp(string n, string ns, global::FENVETIX.LS.UI.Core.Model.UXConfigParameterValueHelp o, bool isNullable, bool needType) {
+            if ((object)o == null) {
+                if (isNullable) WriteNullTagLiteral(n, ns);
+                return;
+            }
+            if (!needType) {
+                System.Type t = o.GetType();
+                if (t != typeof(global::FENVETIX.LS.UI.Core.Model.UXConfigParameterValueHelp))
+                    throw CreateUnknownTypeException(o);
+            }            WriteStartElement(n, ns, o, false, null);
+            if (needType) WriteXsiType(@"UXConfigParameterValueHelp", @"http://www.sap.com/a1s/cd/oberon/uxcontroller-1.0");
+            WriteAttribute(@"id", @"", ((global::System.String)o.@id));
+            WriteAttribute(@"value", @"", ((global::System.String)o.@value));
+            Write596_PropertyBagType(@"PropertyBag", @"http://www.sap.com/a1s/cd/oberon/base-1.0", ((global::FENVETIX.LS.UI.Core.Model.PropertyBagType)o.@PropertyBag), false, false);
+            WriteEndElement(o);
+        }
+        
+        /// <summary>
+        /// Writes an operation parameter. Compared with the configuration parameter, it adds path
+        /// and bindList and uses the operation-type enum.
+        /// </summary>
+        void Write89_UXOperationParameter(string n, string ns, global::FENVETIX.LS.UI.Core.Model.UXOperationParameter o, bool isNullable, bool needType) {
+            if ((object)o == null) {
+                if (isNullable) WriteNullTagLiteral(n, ns);
+                return;
+            }
+            if (!needType) {
+                System.Type t = o.GetType();
+                if (t != typeof(global::FENVETIX.LS.UI.Core.Model.UXOperationParameter))
+                    throw CreateUnknownTypeException(o);
+            }            WriteStartElement(n, ns, o, false, null);
+            if (needType) WriteXsiType(@"UXOperationParameter", @"http://www.sap.com/a1s/cd/oberon/uxcontroller-1.0");
+            WriteAttribute(@"id", @"", ((global::System.String)o.@id));
+            WriteAttribute(@"name", @"", ((global::System.String)o.@name));
+            WriteAttribute(@"constant", @"", ((global::System.String)o.@constant));
+            WriteAttribute(@"bind", @"", ((global::System.String)o.@bind));
+            if (((global::System.Boolean)o.@key)) {
+                WriteAttribute(@"key", @"", System.Xml.XmlConvert.ToString((global::System.Boolean)((global::System.Boolean)o.@key)));
+            }
+            WriteAttribute(@"textPoolId", @"", ((global::System.String)o.@textPoolId));
+            // The void member is the default and is omitted. Any other member is written through
+            // the mapping below, which throws for values outside the enum.
+            if (((global::FENVETIX.LS.UI.Core.Model.UXBoOperationType)o.@type) != global::FENVETIX.LS.UI.Core.Model.UXBoOperationType.@void) {
+                WriteAttribute(@"type", @"", Write88_UXBoOperationType(((global::FENVETIX.LS.UI.Core.Model.UXBoOperationType)o.@type)));
+            }
+            WriteAttribute(@"path", @"", ((global::System.String)o.@path));
+            WriteAttribute(@"bindList", @"", ((global::System.String)o.@bindList));
+            Write596_PropertyBagType(@"PropertyBag", @"http://www.sap.com/a1s/cd/oberon/base-1.0", ((global::FENVETIX.LS.UI.Core.Model.PropertyBagType)o.@PropertyBag), false, false);
+            Write67_DependentPropertyType(@"Description", @"http://www.sap.com/a1s/cd/oberon/uxcontroller-1.0", ((global::FENVETIX.LS.UI.Core.Model.DependentPropertyType)o.@Description), false, false);
+            WriteEndElement(o);
+        }
+        
+        /// <summary>
+        /// Maps each UXBoOperationType member to its XML text. Every valid member gets a string, so
+        /// s is never null when the method returns.
+        /// </summary>
+        string Write88_UXBoOperationType(global::FENVETIX.LS.UI.Core.Model.UXBoOperationType v) {
+            string s = null;
+            switch (v) {
+                case global::FENVETIX.LS.UI.Core.Model.UXBoOperationType.@keyNavigation: s = @"keyNavigation"; break;
+                case global::FENVETIX.LS.UI.Core.Model.UXBoOperationType.@nodeId: s = @"nodeId"; break;
+                case global::FENVETIX.LS.UI.Core.Model.UXBoOperationType.@alternativeKey: s = @"alternativeKey"; break;
+                case global::FENVETIX.LS.UI.Core.Model.UXBoOperationType.@internalId: s = @"internalId"; break;
+                case global::FENVETIX.LS.UI.Core.Model.UXBoOperationType.@void: s = @"void"; break;
+                // An integer cast to the enum that matches no member is reported by its number in
+                // invariant culture. For example, (UXBoOperationType)99 reports "99".
+                default: throw CreateInvalidEnumValueException(((System.Int64)v).ToString(System.Globalization.CultureInfo.InvariantCulture), @"FENVETIX.LS.UI.Core.Model.UXBoOperationType");
+            }
+            return s;
+        }
+        
+        /// <summary>
+        /// Writes a data model: its attributes first, then its binding children, then the mixed
+        /// Items list, then the BO versions.
+        /// </summary>
+        void Write136_UXDataModelType(string n, string ns, global::FENVETIX.LS.UI.Core.Model.UXDataModelType o, bool isNullable, bool needType) {
+            if ((object)o == null) {
+                if (isNullable) WriteNullTagLiteral(n, ns);
+                return;
+            }
+            if (!needType) {
+                System.Type t = o.GetType();
+                if (t != typeof(global::FENVETIX.LS.UI.Core.Model.UXDataModelType))
+                    throw CreateUnknownTypeException(o);
+            }            WriteStartElement(n, ns, o, false, null);
+            if (needType) WriteXsiType(@"UXDataModelType", @"http://www.sap.com/a1s/cd/oberon/uxcontroller-1.0");
+            WriteAttribute(@"id", @"", ((global::System.String)o.@id));
+            WriteAttribute(@"name", @"", ((global::System.String)o.@name));
+            // loading and lockBehavior are omitted when they equal their enum's zero value. Their
+            // default is implied by absence, not written.
+            if (((global::FENVETIX.LS.UI.Core.Model.DataLoadingType)o.@loading) != 0) {
+                WriteAttribute(@"loading", @"", Write119_DataLoadingType(((global::FENVETIX.LS.UI.Core.Model.DataLoadingType)o.@loading)));
+            }
+            if (((global::FENVETIX.LS.UI.Core.Model.LockBehaviorType)o.@lockBehavior) != 0) {
+                WriteAttribute(@"lockBehavior", @"", Write112_LockBehaviorType(((global::FENVETIX.LS.UI.Core.Model.LockBehaviorType)o.@lockBehavior)));
+            }
+            // cctsType depends on its Specified flag, because any enum value, including 0, may be
+            // meaningful for it.
+            if (((global::System.Boolean)o.@cctsTypeSpecified)) {
+                WriteAttribute(@"cctsType", @"", Write129_UXCCTSTypes(((global::FENVETIX.LS.UI.Core.Model.UXCCTSTypes)o.@cctsType)));
+            }
+            WriteAttribute(@"fieldTransformationID", @"", ((global::System.String)o.@fieldTransformationID));
+            WriteAttribute(@"guardConditionBinding", @"", ((global::System.String)o.@guardConditionBinding));
+            WriteAttribute(@"guardCondition", @"", ((global::System.String)o.@guardCondition));
+            WriteAttribute(@"onInitialize", @"", ((global::System.String)o.@onInitialize));
+            WriteAttribute(@"designtimeMainBOProxyName", @"", ((global::System.String)o.@designtimeMainBOProxyName));
+            WriteAttribute(@"designtimeMainBOEsrNamespace", @"", ((global::System.String)o.@designtimeMainBOEsrNamespace));
+            WriteAttribute(@"designtimeMainBindingFlavor", @"", ((global::System.String)o.@designtimeMainBindingFlavor));
+            Write596_PropertyBagType(@"PropertyBag", @"http://www.sap.com/a1s/cd/oberon/base-1.0", ((global::FENVETIX.LS.UI.Core.Model.PropertyBagType)o.@PropertyBag), false, false);
+            // Bind, BindQueryParameter, BindActionParameter and ExitClass each appear at most
+            // once, and only when they are non-null.
+            Write116_DataFieldBindType(@"Bind", @"http://www.sap.com/a1s/cd/oberon/uxcontroller-1.0", ((global::FENVETIX.LS.UI.Core.Model.DataFieldBindType)o.@Bind), false, false);
+            Write117_QueryParameterBindType(@"BindQueryParameter", @"http://www.sap.com/a1s/cd/oberon/uxcontroller-1.0", ((global::FENVETIX.LS.UI.Core.Model.QueryParameterBindType)o.@BindQueryParameter), false, false);
+            Write118_ActionParameterBindType(@"BindActionParameter", @"http://www.sap.com/a1s/cd/oberon/uxcontroller-1.0", ((global::FENVETIX.LS.UI.Core.Model.ActionParameterBindType)o.@BindActionParameter), false, false);
+            Write133_CustomExitType(@"ExitClass", @"http://www.sap.com/a1s/cd/oberon/uxcontroller-1.0", ((global::FENVETIX.LS.UI.Core.Model.CustomExitType)o.@ExitClass), false, false);
+            {
+                // Items holds several element kinds under one base type. Each kind is written
+                // under its own element name, so the element name tells the reader the type and no
+                // xsi:type is needed.
+                global::System.Collections.Generic.List<global::FENVETIX.LS.UI.Core.Model.UXBaseDataElementType> a = (global::System.Collections.Generic.List<global::FENVETIX.LS.UI.Core.Model.UXBaseDataElementType>)((global::System.Collections.Generic.List<global::FENVETIX.LS.UI.Core.Model.UXBaseDataElementType>)o.@Items);
+                if (a != null) {
+                    for (int ia = 0; ia < ((System.Collections.ICollection)a).Count; ia++) {
+                        global::FENVETIX.LS.UI.Core.Model.UXBaseDataElementType ib = ((global::FENVETIX.LS.UI.Core.Model.UXBaseDataElementType)((global::FENVETIX.LS.UI.Core.Model.UXBaseDataElementType)a[ia]));
+                        // A null entry in Items is skipped without writing anything, while a null
+                        // entry in the other lists is handed to its writer, which also writes
+                        // nothing because isNullable is false there.
+                        if (ib == null) {
+                        }
+                        else if (ib is global::FENVETIX.LS.UI.Core.Model.UXDataListType) {
+                            Write121_UXDataListType(@"List", @"http://www.sap.com/a1s/cd/oberon/uxcontroller-1.0", ((global::FENVETIX.LS.UI.Core.Model.UXDataListType)ib), false, false);
+                        } else if (ib is global::FENVETIX.LS.UI.Core.Model.UXDataStructureType) {
+                            Write134_UXDataStructureType(@"Structure", @"http://www.sap.com/a1s/cd/oberon/uxcontroller-1.0", ((global::FENVETIX.LS.UI.Core.Model.UXDataStructureType)ib), false, false);
+                        } else if (ib is global::FENVETIX.LS.UI.Core.Model.UXDataFieldType) {
+                            Write131_UXDataFieldType(@"DataField", @"http://www.sap.com/a1s/cd/oberon/uxcontroller-1.0", ((global::FENVETIX.LS.UI.Core.Model.UXDataFieldType)ib), false, false);
+                        }
+                        else throw CreateUnknownTypeException(ib);
+                    }
+                }
+            }
+            {
+                // BO versions always follow all Items, whatever order the objects were added in.
+                global::System.Collections.Generic.List<global::FENVETIX.LS.UI.Core.Model.BOVersionType> a = (global::System.Collections.Generic.List<global::FENVETIX.LS.UI.Core.Model.BOVersionType>)((global::System.Collections.Generic.List<global::FENVETIX.LS.UI.Core.Model.BOVersionType>)o.@BOVersion);
+                if (a != null) {
+                    for (int ia = 0; ia < ((System.Collections.ICollection)a).Count; ia++) {
+                        Write135_BOVersionType(@"BOVersion", @"http://www.sap.com/a1s/cd/oberon/uxcontroller-1.0", ((global::FENVETIX.LS.UI.Core.Model.BOVersionType)a[ia]), false, false);
+                    }
+                }
+            }
+            WriteEndElement(o);
+        }
+        
+        /// <summary>
+        /// Writes one BO version reference. invalidationHash is written as a plain string and is
+        /// not computed or checked here.
+        /// </summary>
+        void Write135_BOVersionType(string n, string ns, global::FENVETIX.LS.UI.Core.Model.BOVersionType o, bool isNullable, bool needType) {
+            if ((object)o == null) {
+                if (isNullable) WriteNullTagLiteral(n, ns);
+                return;
+            }
+            if (!needType) {
+                System.Type t = o.GetType();
+                if (t != typeof(global::FENVETIX.LS.UI.Core.Model.BOVersionType))
+                    throw CreateUnknownTypeException(o);
+            }            WriteStartElement(n, ns, o, false, null);
+            if (needType) WriteXsiType(@"BOVersionType", @"http://www.sap.com/a1s/cd/oberon/uxcontroller-1.0");
+            WriteAttribute(@"id", @"", ((global::System.String)o.@id));
+            WriteAttribute(@"boName", @"", ((global::System.String)o.@boName));
+            WriteAttribute(@"boNS", @"", ((global::System.String)o.@boNS));
+            // A null invalidationHash gives no attribute, like every string attribute written with
+            // WriteAttribute.
+            WriteAttribute(@"invalidationHash", @"", ((global::System.String)o.@invalidationHash));
+            Write596_PropertyBagType(@"PropertyBag", @"http://www.sap.com/a1s/cd/oberon/base-1.0", ((global::FENVETIX.LS.UI.Core.Model.PropertyBagType)o.@PropertyBag), false, false);
+            WriteEndElement(o);
+        }
+        
+        /// <summary>
+        /// Writes a navigation event between two components, with its pass parameters, list
+        /// parameters and navigation context.
+        /// </summary>
+        void Write271_OnNavigateType(string n, string ns, global::FENVETIX.LS.UI.Core.Model.OnNavigateType o, bool isNullable, bool needType) {
+            if ((object)o == null) {
+                if (isNullable) WriteNullTagLiteral(n, ns);
+                return;
+            }
+            if (!needType) {
+                System.Type t = o.GetType();
+                if (t != typeof(global::FENVETIX.LS.UI.Core.Model.OnNavigateType))
+                    throw CreateUnknownTypeException(o);
+            }            WriteStartElement(n, ns, o, false, null);
+            if (needType) WriteXsiType(@"OnNavigateType", @"http://www.sap.com/a1s/cd/oberon/uxcontroller-1.0");
+            WriteAttribute(@"id", @"", ((global::System.String)o.@id));
+            WriteAttribute(@"sourceComponentID", @"", ((global::System.String)o.@sourceComponentID));
+            WriteAttribute(@"targetComponentID", @"", ((global::System.String)o.@targetComponentID));
+            WriteAttribute(@"outPlug", @"", ((global::System.String)o.@outPlug));
+            WriteAttribute(@"inPlug", @"", ((global::System.String)o.@inPlug));
+            // style is always written because it has no default check. A value outside
+            // NavigateStyle makes the whole write throw.
+            WriteAttribute(@"style", @"", Write270_NavigateStyle(((global::FENVETIX.LS.UI.Core.Model.NavigateStyle)o.@style)));
+            // dynamic is written only when true.
+            if (((global::System.Boolean)o.@dynamic)) {
+                WriteAttribute(@"dynamic", @"", System.Xml.XmlConvert.ToString((global::System.Boolean)((global::System.Boolean)o.@dynamic)));
+            }
+            Write596_PropertyBagType(@"PropertyBag", @"http://www.sap.com/a1s/cd/oberon/base-1.0", ((global::FENVETIX.LS.UI.Core.Model.PropertyBagType)o.@PropertyBag), false, false);
+            {
+                global::System.Collections.Generic.List<global::FENVETIX.LS.UI.Core.Model.PassParameterType> a = (global::System.Collections.Generic.List<global::FENVETIX.LS.UI.Core.Model.PassParameterType>)((global::System.Collections.Generic.List<global::FENVETIX.LS.UI.Core.Model.PassParameterType>)o.@PassParameter);
+                if (a != null) {
+                    for (int ia = 0; ia < ((System.Collections.ICollection)a).Count; ia++) {
+                        // Single-value parameters come before list parameters, and NavContext
+                        // comes last.
+                        Write268_PassParameterType(@"PassParameter", @"http://www.sap.com/a1s/cd/oberon/uxcontroller-1.0", ((global::FENVETIX.LS.UI.Core.Model.PassParameterType)a[ia]), false, false);
+                    }
+                }
+            }
+            {
+                global::System.Collections.Generic.List<global::FENVETIX.LS.UI.Core.Model.PassListParameterType> a = (global::System.Collections.Generic.List<global::FENVETIX.LS.UI.Core.Model.PassListParameterType>)((global::System.Collections.Generic.List<global::FENVETIX.LS.UI.Core.Model.PassListParameterType>)o.@PassListParameter);
+                if (a != null) {
+                    for (int ia = 0; ia < ((System.Collections.ICollection)a).Count; ia++) {
+                        Write269_PassListParameterType(@"PassListParameter", @"http://www.sap.com/a1s/cd/oberon/uxcontroller-1.0", ((global::FENVETIX.LS.UI.Core.Model.PassListParameterType)a[ia]), false, false);
+                    }
+                }
+            }
+            Write90_UXParameterType(@"NavContext", @"http://www.sap.com/a1s/cd/oberon/uxcontroller-1.0", ((global::FENVETIX.LS.UI.Core.Model.UXParameterType)o.@NavContext), false, false);
+            WriteEndElement(o);
+        }
+
+        /// <summary>
+        /// Writes a list parameter mapping, an out-list name to an in-list name, with per-field
+        /// PassParameter children.
+        /// </summary>
+        void Write269_PassListParameterType(string n, string ns, global::FENVETIX.LS.UI.Core.Model.PassListParameterType o, bool isNullable, bool needType) {
+            if ((object)o == null) {
+                if (isNullable) WriteNullTagLiteral(n, ns);
+                return;
+            }
+            if (!needType) {
+                System.Type t = o.GetType();
+                if (t != typeof(global::FENVETIX.LS.UI.Core.Model.PassListParameterType))
+                    throw CreateUnknownTypeException(o);
+            }            WriteStartElement(n, ns, o, false, null);
+            if (needType) WriteXsiType(@"PassListParameterType", @"http://www.sap.com/a1s/cd/oberon/uxcontroller-1.0");
+            WriteAttribute(@"id", @"", ((global::System.String)o.@id));
+            WriteAttribute(@"outListName", @"", ((global::System.String)o.@outListName));
+            WriteAttribute(@"inListName", @"", ((global::System.String)o.@inListName));
+            Write596_PropertyBagType(@"PropertyBag", @"http://www.sap.com/a1s/cd/oberon/base-1.0", ((global::FENVETIX.LS.UI.Core.Model.PropertyBagType)o.@PropertyBag), false, false);
+            {
+                global::System.Collections.Generic.List<global::FENVETIX.LS.UI.Core.Model.PassParameterType> a = (global::System.Collections.Generic.List<global::FENVETIX.LS.UI.Core.Model.PassParameterType>)((global::System.Collections.Generic.List<global::FENVETIX.LS.UI.Core.Model.PassParameterType>)o.@PassParameter);
+                if (a != null) {
+                    for (int ia = 0; ia < ((System.Collections.ICollection)a).Count; ia++) {
+                        Write268_PassParameterType(@"PassParameter", @"http://www.sap.com/a1s/cd/oberon/uxcontroller-1.0", ((global::FENVETIX.LS.UI.Core.Model.PassParameterType)a[ia]), false, false);
+                    }
+                }
+            }
+            WriteEndElement(o);
+        }
+
+        /// <summary>
+        /// Maps each NavigateStyle member to its XML text. The text keeps the member's spelling,
+        /// including the underscore in inscreen_dataflow.
+        /// </summary>
+        string Write270_NavigateStyle(global::FENVETIX.LS.UI.Core.Model.NavigateStyle v) {
+            string s = null;
+            switch (v) {
+                case global::FENVETIX.LS.UI.Core.Model.NavigateStyle.@newWindow: s = @"newWindow"; break;
+                case global::FENVETIX.LS.UI.Core.Model.NavigateStyle.@newHostWindow: s = @"newHostWindow"; break;
+                case global::FENVETIX.LS.UI.Core.Model.NavigateStyle.@inplace: s = @"inplace"; break;
+                case global::FENVETIX.LS.UI.Core.Model.NavigateStyle.@inplaceHandover: s = @"inplaceHandover"; break;
+                case global::FENVETIX.LS.UI.Core.Model.NavigateStyle.@inscreen_dataflow: s = @"inscreen_dataflow"; break;
+                // An undefined numeric value throws and is reported by its number in invariant
+                // culture.
+                default: throw CreateInvalidEnumValueException(((System.Int64)v).ToString(System.Globalization.CultureInfo.InvariantCulture), @"FENVETIX.LS.UI.Core.Model.NavigateStyle");
+            }
+            return s;
+        }
+
+    }
+}

@@ -1,0 +1,730 @@
+using System;
+using System.Collections;
+using System.Xml;
+using System.Xml.Serialization;
+using System.Collections.Generic;
+
+namespace FENVETIX.LS.UI.Core.Model {
+    /// <remarks/>
+    public partial class XmlSerializationWriter1 : System.Xml.Serialization.XmlSerializationWriter 
+    {
+        
+        /// <summary>
+        /// Writes one open-link event-handler operation. A null operation is written as an xsi:nil
+        /// element only when isNullable is set, and is skipped otherwise. With needType false, the
+        /// object must be exactly UXEventHandlerOperationTypeOpenLink. A subclass is not written as
+        /// its base and raises an unknown-type error.
+        /// </summary>
+        private void Write165_Item(string n, string ns, UXEventHandlerOperationTypeOpenLink o, bool isNullable, bool needType) {
+            if ((object)o == null) {
+                if (isNullable) this.WriteNullTagLiteral(n, ns);
+                return;
+            }
+            if (!needType) {
+                System.Type t = o.GetType();
+                if ((object)t != (object)typeof(UXEventHandlerOperationTypeOpenLink)) {
+                    throw base.CreateUnknownTypeException(o);
+                }
+            }
+            base.WriteStartElement(n, ns, ((object)(o)), false, null);
+            if (needType) WriteXsiType("UXEventHandlerOperationTypeOpenLink", "http://www.sap.com/a1s/cd/oberon/uxcontroller-1.0");
+            base.WriteAttribute("id", "", ((System.String)o.id));
+            base.WriteAttribute("name", "", ((System.String)o.name));
+            base.WriteAttribute("bind", "", ((System.String)o.bind));
+            base.WriteAttribute("uri", "", ((System.String)o.uri));
+            base.WriteAttribute("targetFeatures", "", ((System.String)o.targetFeatures));
+            // processProtocol defaults to true, so it is written only when false. A reader that
+            // sees no attribute must assume true.
+            if (((bool)o.processProtocol) != ((bool)true)) {
+                base.WriteAttribute("processProtocol", "", System.Xml.XmlConvert.ToString((bool)((bool)o.processProtocol)));
+            }
+            {
+                // Every caller in this file passes isNullable false. A null PropertyBag therefore
+                // leaves no element at all, not a nil element.
+                Write596_PropertyBagType("PropertyBag", @"http://www.sap.com/a1s/cd/oberon/base-1.0", ((FENVETIX.LS.UI.Core.Model.PropertyBagType)o.PropertyBag), false, false);
+            }
+            WriteEndElement(o);
+        }
+        
+        /// <summary>
+        /// Writes an outgoing port. The attributes come first and the child elements follow in a
+        /// fixed order. That order is PropertyBag, StableAnchor, ReferencedAnchor, Parameter,
+        /// ListParameter, Description, and reordering the calls changes the XML's element sequence.
+        /// </summary>
+        private void Write92_UXOutPortType(string n, string ns, UXOutPortType o, bool isNullable, bool needType) {
+            if ((object)o == null) {
+                if (isNullable) this.WriteNullTagLiteral(n, ns);
+                return;
+            }
+            if (!needType) {
+                System.Type t = o.GetType();
+                if ((object)t != (object)typeof(UXOutPortType)) {
+                    throw base.CreateUnknownTypeException(o);
+                }
+            }
+            base.WriteStartElement(n, ns, ((object)(o)), false, null);
+            if (needType) WriteXsiType("UXOutPortType", "http://www.sap.com/a1s/cd/oberon/uxcontroller-1.0");
+            base.WriteAttribute("id", "", ((System.String)o.id));
+            base.WriteAttribute("name", "", ((System.String)o.name));
+            base.WriteAttribute("portTypeReference", "", ((System.String)o.portTypeReference));
+            base.WriteAttribute("portTypePackage", "", ((System.String)o.portTypePackage));
+            base.WriteAttribute("localEventName", "", ((System.String)o.localEventName));
+            // broadcast defaults to false, so only a true value is written.
+            if (((bool)o.broadcast) != ((bool)false)) {
+                base.WriteAttribute("broadcast", "", System.Xml.XmlConvert.ToString((bool)((bool)o.broadcast)));
+            }
+            {
+                Write596_PropertyBagType("PropertyBag", @"http://www.sap.com/a1s/cd/oberon/base-1.0", ((FENVETIX.LS.UI.Core.Model.PropertyBagType)o.PropertyBag), false, false);
+                {
+                    // A null list and an empty list both produce no StableAnchor elements, so the
+                    // two cases cannot be told apart in the output.
+                    System.Collections.Generic.List<FENVETIX.LS.UI.Core.Model.FlexBaseAnchorType> a = (System.Collections.Generic.List<FENVETIX.LS.UI.Core.Model.FlexBaseAnchorType>)((System.Collections.Generic.List<FENVETIX.LS.UI.Core.Model.FlexBaseAnchorType>)o.StableAnchor);
+                    if ((object)(a) != null) {
+                        for (int ia = 0; ia < ((System.Collections.ICollection)a).Count; ia++) {
+                            // Each item goes through the FlexBaseAnchorType writer with needType
+                            // false. A FlexStableAnchorType item is therefore redirected there and
+                            // written with an xsi:type attribute.
+                            Write83_FlexBaseAnchorType("StableAnchor", @"http://www.sap.com/a1s/cd/oberon/uxcontroller-1.0", ((FENVETIX.LS.UI.Core.Model.FlexBaseAnchorType)a[ia]), false, false);
+                        }
+                    }
+                }
+                {
+                    System.Collections.Generic.List<FENVETIX.LS.UI.Core.Model.FlexBaseAnchorType> a = (System.Collections.Generic.List<FENVETIX.LS.UI.Core.Model.FlexBaseAnchorType>)((System.Collections.Generic.List<FENVETIX.LS.UI.Core.Model.FlexBaseAnchorType>)o.ReferencedAnchor);
+                    if ((object)(a) != null) {
+                        for (int ja = 0; ja < ((System.Collections.ICollection)a).Count; ja++) {
+                            // Referenced anchors use the same element type as stable anchors and
+                            // differ only in the element name.
+                            Write83_FlexBaseAnchorType("ReferencedAnchor", @"http://www.sap.com/a1s/cd/oberon/uxcontroller-1.0", ((FENVETIX.LS.UI.Core.Model.FlexBaseAnchorType)a[ja]), false, false);
+                        }
+                    }
+                }
+                {
+                    System.Collections.Generic.List<FENVETIX.LS.UI.Core.Model.UXParameterType> a = (System.Collections.Generic.List<FENVETIX.LS.UI.Core.Model.UXParameterType>)((System.Collections.Generic.List<FENVETIX.LS.UI.Core.Model.UXParameterType>)o.Parameter);
+                    if ((object)(a) != null) {
+                        for (int ka = 0; ka < ((System.Collections.ICollection)a).Count; ka++) {
+                            Write90_UXParameterType("Parameter", @"http://www.sap.com/a1s/cd/oberon/uxcontroller-1.0", ((FENVETIX.LS.UI.Core.Model.UXParameterType)a[ka]), false, false);
+                        }
+                    }
+                }
+                {
+                    System.Collections.Generic.List<FENVETIX.LS.UI.Core.Model.UXListParameterType> a = (System.Collections.Generic.List<FENVETIX.LS.UI.Core.Model.UXListParameterType>)((System.Collections.Generic.List<FENVETIX.LS.UI.Core.Model.UXListParameterType>)o.ListParameter);
+                    if ((object)(a) != null) {
+                        for (int la = 0; la < ((System.Collections.ICollection)a).Count; la++) {
+                            Write91_UXListParameterType("ListParameter", @"http://www.sap.com/a1s/cd/oberon/uxcontroller-1.0", ((FENVETIX.LS.UI.Core.Model.UXListParameterType)a[la]), false, false);
+                        }
+                    }
+                }
+                // Description is written after all four lists, whatever order the properties were
+                // set in.
+                Write67_DependentPropertyType("Description", @"http://www.sap.com/a1s/cd/oberon/uxcontroller-1.0", ((FENVETIX.LS.UI.Core.Model.DependentPropertyType)o.Description), false, false);
+            }
+            WriteEndElement(o);
+        }
+        
+        /// <summary>
+        /// Writes a list parameter. Its Parameter children are written after the PropertyBag.
+        /// </summary>
+        private void Write91_UXListParameterType(string n, string ns, UXListParameterType o, bool isNullable, bool needType) {
+            if ((object)o == null) {
+                if (isNullable) this.WriteNullTagLiteral(n, ns);
+                return;
+            }
+            if (!needType) {
+                System.Type t = o.GetType();
+                if ((object)t != (object)typeof(UXListParameterType)) {
+                    throw base.CreateUnknownTypeException(o);
+                }
+            }
+            base.WriteStartElement(n, ns, ((object)(o)), false, null);
+            if (needType) WriteXsiType("UXListParameterType", "http://www.sap.com/a1s/cd/oberon/uxcontroller-1.0");
+            base.WriteAttribute("id", "", ((System.String)o.id));
+            base.WriteAttribute("name", "", ((System.String)o.name));
+            base.WriteAttribute("listBinding", "", ((System.String)o.listBinding));
+            // selectedRowsOnly defaults to true, so it appears only when false. For example, a
+            // false value is written as selectedRowsOnly="false" and a true value leaves the
+            // attribute out.
+            if (((bool)o.selectedRowsOnly) != ((bool)true)) {
+                base.WriteAttribute("selectedRowsOnly", "", System.Xml.XmlConvert.ToString((bool)((bool)o.selectedRowsOnly)));
+            }
+            {
+                Write596_PropertyBagType("PropertyBag", @"http://www.sap.com/a1s/cd/oberon/base-1.0", ((FENVETIX.LS.UI.Core.Model.PropertyBagType)o.PropertyBag), false, false);
+                {
+                    System.Collections.Generic.List<FENVETIX.LS.UI.Core.Model.UXParameterType> a = (System.Collections.Generic.List<FENVETIX.LS.UI.Core.Model.UXParameterType>)((System.Collections.Generic.List<FENVETIX.LS.UI.Core.Model.UXParameterType>)o.Parameter);
+                    if ((object)(a) != null) {
+                        for (int ia = 0; ia < ((System.Collections.ICollection)a).Count; ia++) {
+                            Write90_UXParameterType("Parameter", @"http://www.sap.com/a1s/cd/oberon/uxcontroller-1.0", ((FENVETIX.LS.UI.Core.Model.UXParameterType)a[ia]), false, false);
+                        }
+                    }
+                }
+            }
+            WriteEndElement(o);
+        }
+        
+        /// <summary>
+        /// Writes an anchor that customer changes can point to. This writer is the entry point for
+        /// both anchor types: it writes the base type itself and hands a stable anchor on to its
+        /// own writer.
+        /// </summary>
+        private void Write83_FlexBaseAnchorType(string n, string ns, FlexBaseAnchorType o, bool isNullable, bool needType) {
+            if ((object)o == null) {
+                if (isNullable) this.WriteNullTagLiteral(n, ns);
+                return;
+            }
+            if (!needType) {
+                System.Type t = o.GetType();
+                // The type must match exactly. FlexStableAnchorType is the only subtype accepted,
+                // and any other derived type raises an unknown-type error.
+                if ((object)t != (object)typeof(FlexBaseAnchorType)) {
+                    if ((object)t == (object)typeof(FlexStableAnchorType)) {
+                        // needType is forced to true so that the element carries
+                        // xsi:type="FlexStableAnchorType". Without it, a reader would take the
+                        // element as the base type and drop the stable-anchor attributes.
+                        Write82_FlexStableAnchorType(n, ns, ((FENVETIX.LS.UI.Core.Model.FlexStableAnchorType)o), isNullable, true);
+                        return;
+                    }
+                    throw base.CreateUnknownTypeException(o);
+                }
+            }
+            base.WriteStartElement(n, ns, ((object)(o)), false, null);
+            if (needType) WriteXsiType("FlexBaseAnchorType", "http://www.sap.com/a1s/cd/oberon/uimodelchange-1.0");
+            // type is always written. An enum value without a case in the enum writer throws
+            // instead of producing an attribute.
+            base.WriteAttribute("type", "", Write81_FlexAnchorEnumType(((FENVETIX.LS.UI.Core.Model.FlexAnchorEnumType)o.type)));
+            base.WriteAttribute("xrepPath", "", ((System.String)o.xrepPath));
+            // "FP2.5" is the default release, and an element without a release attribute stands
+            // for it. Any other value, null included, is passed on to WriteAttribute. Changing
+            // this literal changes which documents omit the attribute.
+            if (((string)o.release) != ("FP2.5")) {
+                base.WriteAttribute("release", "", ((System.String)o.release));
+            }
+            {
+                System.Collections.Generic.List<FENVETIX.LS.UI.Core.Model.FlexTargetFileType> a = (System.Collections.Generic.List<FENVETIX.LS.UI.Core.Model.FlexTargetFileType>)((System.Collections.Generic.List<FENVETIX.LS.UI.Core.Model.FlexTargetFileType>)o.TargetFile);
+                if ((object)(a) != null) {
+                    // Target files are written in list order. A null list writes none.
+                    for (int ia = 0; ia < ((System.Collections.ICollection)a).Count; ia++) {
+                        Write80_FlexTargetFileType("TargetFile", @"http://www.sap.com/a1s/cd/oberon/uimodelchange-1.0", ((FENVETIX.LS.UI.Core.Model.FlexTargetFileType)a[ia]), false, false);
+                    }
+                }
+            }
+            WriteEndElement(o);
+        }
+        
+        /// <summary>
+        /// Writes a target file. The element has the single xrepPath attribute and no children.
+        /// </summary>
+        private void Write80_FlexTargetFileType(string n, string ns, FlexTargetFileType o, bool isNullable, bool needType) {
+            if ((object)o == null) {
+                if (isNullable) this.WriteNullTagLiteral(n, ns);
+                return;
+            }
+            if (!needType) {
+                System.Type t = o.GetType();
+                if ((object)t != (object)typeof(FlexTargetFileType)) {
+                    throw base.CreateUnknownTypeException(o);
+                }
+            }
+            base.WriteStartElement(n, ns, ((object)(o)), false, null);
+            if (needType) WriteXsiType("FlexTargetFileType", "http://www.sap.com/a1s/cd/oberon/uimodelchange-1.0");
+            base.WriteAttribute("xrepPath", "", ((System.String)o.xrepPath));
+            WriteEndElement(o);
+        }
+        
+        /// <summary>
+        /// Maps each anchor kind to its schema name, which here is the same as the member name. A
+        /// value with no case, such as one made by casting an integer, throws with its number
+        /// formatted in invariant culture. Adding a member to FlexAnchorEnumType requires a case
+        /// here, or writing that member will fail.
+        /// </summary>
+        private string Write81_FlexAnchorEnumType(FlexAnchorEnumType v) {
+            string s = null;
+            switch (v) {
+                case FlexAnchorEnumType.QueryAnchor: s = @"QueryAnchor"; break;
+                case FlexAnchorEnumType.uxvDefaultSetAnchor: s = @"uxvDefaultSetAnchor"; break;
+                case FlexAnchorEnumType.FloorPlanAnchor: s = @"FloorPlanAnchor"; break;
+                case FlexAnchorEnumType.OutPortAnchor: s = @"OutPortAnchor"; break;
+                case FlexAnchorEnumType.InPortAnchor: s = @"InPortAnchor"; break;
+                case FlexAnchorEnumType.PaneContainerAnchor: s = @"PaneContainerAnchor"; break;
+                case FlexAnchorEnumType.SectionGroupAnchor: s = @"SectionGroupAnchor"; break;
+                case FlexAnchorEnumType.ButtonGroupAnchor: s = @"ButtonGroupAnchor"; break;
+                case FlexAnchorEnumType.ListAnchor: s = @"ListAnchor"; break;
+                case FlexAnchorEnumType.MashupModelAnchor: s = @"MashupModelAnchor"; break;
+                case FlexAnchorEnumType.WocViewSwitchAnchor: s = @"WocViewSwitchAnchor"; break;
+                case FlexAnchorEnumType.WorkCenterAnchor: s = @"WorkCenterAnchor"; break;
+                case FlexAnchorEnumType.WorkCenterListAnchor: s = @"WorkCenterListAnchor"; break;
+                case FlexAnchorEnumType.AssignedObjectAnchor: s = @"AssignedObjectAnchor"; break;
+                case FlexAnchorEnumType.QuickLinkAnchor: s = @"QuickLinkAnchor"; break;
+                case FlexAnchorEnumType.GlobalSettingsAnchor: s = @"GlobalSettingsAnchor"; break;
+                case FlexAnchorEnumType.ViewDependencyAnchor: s = @"ViewDependencyAnchor"; break;
+                case FlexAnchorEnumType.RssUsageAnchor: s = @"RssUsageAnchor"; break;
+                case FlexAnchorEnumType.OverviewPageAnchor: s = @"OverviewPageAnchor"; break;
+                default: throw base.CreateInvalidEnumValueException(((long)(v)).ToString(System.Globalization.CultureInfo.InvariantCulture), @"FENVETIX.LS.UI.Core.Model.FlexAnchorEnumType");
+            }
+            return s;
+        }
+        
+        /// <summary>
+        /// Writes the stable anchor subtype. It repeats the base attributes type, xrepPath and
+        /// release in the same order, followed by its own four. The base writer does not write
+        /// these, so both must be kept in step when the base changes.
+        /// </summary>
+        private void Write82_FlexStableAnchorType(string n, string ns, FlexStableAnchorType o, bool isNullable, bool needType) {
+            if ((object)o == null) {
+                if (isNullable) this.WriteNullTagLiteral(n, ns);
+                return;
+            }
+            if (!needType) {
+                System.Type t = o.GetType();
+                if ((object)t != (object)typeof(FlexStableAnchorType)) {
+                    throw base.CreateUnknownTypeException(o);
+                }
+            }
+            base.WriteStartElement(n, ns, ((object)(o)), false, null);
+            if (needType) WriteXsiType("FlexStableAnchorType", "http://www.sap.com/a1s/cd/oberon/uimodelchange-1.0");
+            base.WriteAttribute("type", "", Write81_FlexAnchorEnumType(((FENVETIX.LS.UI.Core.Model.FlexAnchorEnumType)o.type)));
+            base.WriteAttribute("xrepPath", "", ((System.String)o.xrepPath));
+            // Same release default as in the base anchor writer. Keep the two literals identical.
+            if (((string)o.release) != ("FP2.5")) {
+                base.WriteAttribute("release", "", ((System.String)o.release));
+            }
+            base.WriteAttribute("dataFieldPath", "", ((System.String)o.dataFieldPath));
+            base.WriteAttribute("referenceFieldName", "", ((System.String)o.referenceFieldName));
+            base.WriteAttribute("referenceBundleKey", "", ((System.String)o.referenceBundleKey));
+            base.WriteAttribute("containerId", "", ((System.String)o.containerId));
+            {
+                System.Collections.Generic.List<FENVETIX.LS.UI.Core.Model.FlexTargetFileType> a = (System.Collections.Generic.List<FENVETIX.LS.UI.Core.Model.FlexTargetFileType>)((System.Collections.Generic.List<FENVETIX.LS.UI.Core.Model.FlexTargetFileType>)o.TargetFile);
+                if ((object)(a) != null) {
+                    for (int ia = 0; ia < ((System.Collections.ICollection)a).Count; ia++) {
+                        Write80_FlexTargetFileType("TargetFile", @"http://www.sap.com/a1s/cd/oberon/uimodelchange-1.0", ((FENVETIX.LS.UI.Core.Model.FlexTargetFileType)a[ia]), false, false);
+                    }
+                }
+            }
+            {
+                // In this type, Description belongs to the uimodelchange namespace, unlike the
+                // uxcontroller Description written for an outgoing port.
+                Write67_DependentPropertyType("Description", @"http://www.sap.com/a1s/cd/oberon/uimodelchange-1.0", ((FENVETIX.LS.UI.Core.Model.DependentPropertyType)o.Description), false, false);
+            }
+            WriteEndElement(o);
+        }
+        
+        /// <summary>
+        /// Wraps one quick-link group in a change document. A null group writes an empty wrapper
+        /// element.
+        /// </summary>
+        private void Write531_AddQuickLinkGroupItemType(string n, string ns, AddQuickLinkGroupItemType o, bool isNullable, bool needType) {
+            if ((object)o == null) {
+                if (isNullable) this.WriteNullTagLiteral(n, ns);
+                return;
+            }
+            if (!needType) {
+                System.Type t = o.GetType();
+                if ((object)t != (object)typeof(AddQuickLinkGroupItemType)) {
+                    throw base.CreateUnknownTypeException(o);
+                }
+            }
+            base.WriteStartElement(n, ns, ((object)(o)), false, null);
+            if (needType) WriteXsiType("AddQuickLinkGroupItemType", "http://www.sap.com/a1s/cd/oberon/uimodelchange-1.0");
+            {
+                // The group is written in the uimodelchange namespace, although its own xsi:type
+                // namespace is uxview.
+                Write386_QuickLinkGroupType("QuickLinkGroupItem", @"http://www.sap.com/a1s/cd/oberon/uimodelchange-1.0", ((FENVETIX.LS.UI.Core.Model.QuickLinkGroupType)o.QuickLinkGroupItem), false, false);
+            }
+            WriteEndElement(o);
+        }
+        
+        /// <summary>
+        /// Writes a quick-link group: attributes first, then PropertyBag, Title, the links and
+        /// LoadRules.
+        /// </summary>
+        private void Write386_QuickLinkGroupType(string n, string ns, QuickLinkGroupType o, bool isNullable, bool needType) {
+            if ((object)o == null) {
+                if (isNullable) this.WriteNullTagLiteral(n, ns);
+                return;
+            }
+            if (!needType) {
+                System.Type t = o.GetType();
+                if ((object)t != (object)typeof(QuickLinkGroupType)) {
+                    throw base.CreateUnknownTypeException(o);
+                }
+            }
+            base.WriteStartElement(n, ns, ((object)(o)), false, null);
+            if (needType) WriteXsiType("QuickLinkGroupType", "http://www.sap.com/a1s/cd/oberon/uxview-1.0");
+            base.WriteAttribute("id", "", ((System.String)o.id));
+            base.WriteAttribute("onTitleClick", "", ((System.String)o.onTitleClick));
+            // persHidden has no default value. It is governed by persHiddenSpecified, so a false
+            // value is still written when the flag is set, and a true value is dropped when the
+            // flag is clear.
+            if (o.persHiddenSpecified) {
+                base.WriteAttribute("persHidden", "", System.Xml.XmlConvert.ToString((bool)((bool)o.persHidden)));
+            }
+            // wocpersHidden defaults to false and appears only when true.
+            if (((bool)o.wocpersHidden) != ((bool)false)) {
+                base.WriteAttribute("wocpersHidden", "", System.Xml.XmlConvert.ToString((bool)((bool)o.wocpersHidden)));
+            }
+            {
+                Write596_PropertyBagType("PropertyBag", @"http://www.sap.com/a1s/cd/oberon/base-1.0", ((FENVETIX.LS.UI.Core.Model.PropertyBagType)o.PropertyBag), false, false);
+                Write67_DependentPropertyType("Title", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((FENVETIX.LS.UI.Core.Model.DependentPropertyType)o.Title), false, false);
+                {
+                    System.Collections.Generic.List<FENVETIX.LS.UI.Core.Model.LinkType> a = (System.Collections.Generic.List<FENVETIX.LS.UI.Core.Model.LinkType>)((System.Collections.Generic.List<FENVETIX.LS.UI.Core.Model.LinkType>)o.Link);
+                    if ((object)(a) != null) {
+                        for (int ia = 0; ia < ((System.Collections.ICollection)a).Count; ia++) {
+                            // Links are written in list order, each as a full LinkType element.
+                            Write329_LinkType("Link", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((FENVETIX.LS.UI.Core.Model.LinkType)a[ia]), false, false);
+                        }
+                    }
+                }
+                Write188_LoadRulesType("LoadRules", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((FENVETIX.LS.UI.Core.Model.LoadRulesType)o.LoadRules), false, false);
+            }
+            WriteEndElement(o);
+        }
+        
+        /// <summary>
+        /// Writes a set of load rules: an id, a PropertyBag, then each rule in list order.
+        /// </summary>
+        private void Write188_LoadRulesType(string n, string ns, LoadRulesType o, bool isNullable, bool needType) {
+            if ((object)o == null) {
+                if (isNullable) this.WriteNullTagLiteral(n, ns);
+                return;
+            }
+            if (!needType) {
+                System.Type t = o.GetType();
+                if ((object)t != (object)typeof(LoadRulesType)) {
+                    throw base.CreateUnknownTypeException(o);
+                }
+            }
+            base.WriteStartElement(n, ns, ((object)(o)), false, null);
+            if (needType) WriteXsiType("LoadRulesType", "http://www.sap.com/a1s/cd/oberon/uxcontroller-1.0");
+            base.WriteAttribute("id", "", ((System.String)o.id));
+            {
+                Write596_PropertyBagType("PropertyBag", @"http://www.sap.com/a1s/cd/oberon/base-1.0", ((FENVETIX.LS.UI.Core.Model.PropertyBagType)o.PropertyBag), false, false);
+                {
+                    System.Collections.Generic.List<FENVETIX.LS.UI.Core.Model.LoadRuleType> a = (System.Collections.Generic.List<FENVETIX.LS.UI.Core.Model.LoadRuleType>)((System.Collections.Generic.List<FENVETIX.LS.UI.Core.Model.LoadRuleType>)o.LoadRule);
+                    if ((object)(a) != null) {
+                        for (int ia = 0; ia < ((System.Collections.ICollection)a).Count; ia++) {
+                            Write187_LoadRuleType("LoadRule", @"http://www.sap.com/a1s/cd/oberon/uxcontroller-1.0", ((FENVETIX.LS.UI.Core.Model.LoadRuleType)a[ia]), false, false);
+                        }
+                    }
+                }
+            }
+            WriteEndElement(o);
+        }
+        
+        /// <summary>
+        /// Writes one load rule with its id and value attributes. Both are passed on as they are.
+        /// </summary>
+        private void Write187_LoadRuleType(string n, string ns, LoadRuleType o, bool isNullable, bool needType) {
+            if ((object)o == null) {
+                if (isNullable) this.WriteNullTagLiteral(n, ns);
+                return;
+            }
+            if (!needType) {
+                System.Type t = o.GetType();
+                if ((object)t != (object)typeof(LoadRuleType)) {
+                    throw base.CreateUnknownTypeException(o);
+                }
+            }
+            base.WriteStartElement(n, ns, ((object)(o)), false, null);
+            if (needType) WriteXsiType("LoadRuleType", "http://www.sap.com/a1s/cd/oberon/uxcontroller-1.0");
+            base.WriteAttribute("id", "", ((System.String)o.id));
+            base.WriteAttribute("value", "", ((System.String)o.value));
+            {
+                Write596_PropertyBagType("PropertyBag", @"http://www.sap.com/a1s/cd/oberon/base-1.0", ((FENVETIX.LS.UI.Core.Model.PropertyBagType)o.PropertyBag), false, false);
+            }
+            WriteEndElement(o);
+        }
+        
+        /// <summary>
+        /// Writes a link. The attributes are written first. Then come the property children, the
+        /// one CCTS configuration element and EventArguments, followed by Text, RawAddress, Menu,
+        /// ScopeRules and LoadRules. The split into two blocks does not change the output, which is
+        /// a single sequence.
+        /// </summary>
+        private void Write329_LinkType(string n, string ns, LinkType o, bool isNullable, bool needType) {
+            if ((object)o == null) {
+                if (isNullable) this.WriteNullTagLiteral(n, ns);
+                return;
+            }
+            if (!needType) {
+                System.Type t = o.GetType();
+                if ((object)t != (object)typeof(LinkType)) {
+                    throw base.CreateUnknownTypeException(o);
+                }
+            }
+            base.WriteStartElement(n, ns, ((object)(o)), false, null);
+            if (needType) WriteXsiType("LinkType", "http://www.sap.com/a1s/cd/oberon/uxview-1.0");
+            base.WriteAttribute("id", "", ((System.String)o.id));
+            base.WriteAttribute("name", "", ((System.String)o.name));
+            // cctsType is written only when cctsTypeSpecified is set, whatever the enum value.
+            if (o.cctsTypeSpecified) {
+                base.WriteAttribute("cctsType", "", Write129_UXCCTSTypes(((FENVETIX.LS.UI.Core.Model.UXCCTSTypes)o.cctsType)));
+            }
+            base.WriteAttribute("fieldWidth", "", ((System.String)o.fieldWidth));
+            base.WriteAttribute("onClick", "", ((System.String)o.onClick));
+            // Standard is the default link style and is omitted. Any other style goes through the
+            // enum writer, which throws on an undefined value.
+            if (((FENVETIX.LS.UI.Core.Model.LinkStyleType)o.LinkStyle) != (LinkStyleType.Standard)) {
+                base.WriteAttribute("LinkStyle", "", Write328_LinkStyleType(((FENVETIX.LS.UI.Core.Model.LinkStyleType)o.LinkStyle)));
+            }
+            // As for the open-link operation, processProtocol defaults to true and only false is
+            // written.
+            if (((bool)o.processProtocol) != ((bool)true)) {
+                base.WriteAttribute("processProtocol", "", System.Xml.XmlConvert.ToString((bool)((bool)o.processProtocol)));
+            }
+            // Here targetFeatures is left out when it is null or empty. The open-link operation
+            // above passes it to WriteAttribute in every case.
+            if (((System.String)o.targetFeatures) != (null) && ((System.String)o.targetFeatures).Length != 0) {
+                base.WriteAttribute("targetFeatures", "", ((System.String)o.targetFeatures));
+            }
+            // acquireLeadSelection defaults to false and appears only when true.
+            if (((bool)o.acquireLeadSelection) != ((bool)false)) {
+                base.WriteAttribute("acquireLeadSelection", "", System.Xml.XmlConvert.ToString((bool)((bool)o.acquireLeadSelection)));
+            }
+            // persHidden follows its specified flag, as in the quick-link group.
+            if (o.persHiddenSpecified) {
+                base.WriteAttribute("persHidden", "", System.Xml.XmlConvert.ToString((bool)((bool)o.persHidden)));
+            }
+            {
+                Write596_PropertyBagType("PropertyBag", @"http://www.sap.com/a1s/cd/oberon/base-1.0", ((FENVETIX.LS.UI.Core.Model.PropertyBagType)o.PropertyBag), false, false);
+                Write67_DependentPropertyType("Enabled", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((FENVETIX.LS.UI.Core.Model.DependentPropertyType)o.Enabled), false, false);
+                Write67_DependentPropertyType("Visible", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((FENVETIX.LS.UI.Core.Model.DependentPropertyType)o.Visible), false, false);
+                Write67_DependentPropertyType("ToolTip", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((FENVETIX.LS.UI.Core.Model.DependentPropertyType)o.ToolTip), false, false);
+                Write67_DependentPropertyType("Explanation", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((FENVETIX.LS.UI.Core.Model.DependentPropertyType)o.Explanation), false, false);
+                Write67_DependentPropertyType("BackgroundColor", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((FENVETIX.LS.UI.Core.Model.DependentPropertyType)o.BackgroundColor), false, false);
+                {
+                    // Item holds at most one CCTS configuration. The first matching type test
+                    // decides the element name, so the order of these tests matters if one of
+                    // these types derives from another.
+                    if (((object)(o.Item) is DateTimeCCTSType)) {
+                        Write285_DateTimeCCTSType("DateTimeCCTSConfig", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((FENVETIX.LS.UI.Core.Model.DateTimeCCTSType)o.Item), false, false);
+                    }
+                    else if (((object)(o.Item) is TimeCCTSType)) {
+                        Write278_TimeCCTSType("TimeCCTSConfig", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((FENVETIX.LS.UI.Core.Model.TimeCCTSType)o.Item), false, false);
+                    }
+                    else if (((object)(o.Item) is CodeCCTSType)) {
+                        Write292_CodeCCTSType("CodeCCTSConfig", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((FENVETIX.LS.UI.Core.Model.CodeCCTSType)o.Item), false, false);
+                    }
+                    else if (((object)(o.Item) is DateCCTSType)) {
+                        Write275_DateCCTSType("DateCCTSConfig", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((FENVETIX.LS.UI.Core.Model.DateCCTSType)o.Item), false, false);
+                    }
+                    else if (((object)(o.Item) is UnitCCTSType)) {
+                        Write296_UnitCCTSType("UnitCCTSConfig", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((FENVETIX.LS.UI.Core.Model.UnitCCTSType)o.Item), false, false);
+                    }
+                    else if (((object)(o.Item) is IdentifierCCTSType)) {
+                        Write288_IdentifierCCTSType("IdentifierCCTSConfig", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((FENVETIX.LS.UI.Core.Model.IdentifierCCTSType)o.Item), false, false);
+                    }
+                    else if (((object)(o.Item) is DurationCCTSType)) {
+                        Write282_DurationCCTSType("DurationCCTSConfig", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((FENVETIX.LS.UI.Core.Model.DurationCCTSType)o.Item), false, false);
+                    }
+                    else if (((object)(o.Item) != (null))) {
+                        throw base.CreateUnknownTypeException(((object)o.Item));
+                    }
+                }
+                Write59_EventArgumentsType("EventArguments", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((FENVETIX.LS.UI.Core.Model.EventArgumentsType)o.EventArguments), false, false);
+            }
+            {
+                Write67_DependentPropertyType("Text", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((FENVETIX.LS.UI.Core.Model.DependentPropertyType)o.Text), false, false);
+                Write67_DependentPropertyType("RawAddress", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((FENVETIX.LS.UI.Core.Model.DependentPropertyType)o.RawAddress), false, false);
+                Write64_NavigationType("Menu", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((FENVETIX.LS.UI.Core.Model.NavigationType)o.Menu), false, false);
+                Write186_ScopeRulesType("ScopeRules", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((FENVETIX.LS.UI.Core.Model.ScopeRulesType)o.ScopeRules), false, false);
+                Write188_LoadRulesType("LoadRules", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((FENVETIX.LS.UI.Core.Model.LoadRulesType)o.LoadRules), false, false);
+            }
+            WriteEndElement(o);
+        }
+        
+        /// <summary>
+        /// Writes a set of scope rules with the same layout as load rules: id, PropertyBag, then
+        /// each rule in list order.
+        /// </summary>
+        private void Write186_ScopeRulesType(string n, string ns, ScopeRulesType o, bool isNullable, bool needType) {
+            if ((object)o == null) {
+                if (isNullable) this.WriteNullTagLiteral(n, ns);
+                return;
+            }
+            if (!needType) {
+                System.Type t = o.GetType();
+                if ((object)t != (object)typeof(ScopeRulesType)) {
+                    throw base.CreateUnknownTypeException(o);
+                }
+            }
+            base.WriteStartElement(n, ns, ((object)(o)), false, null);
+            if (needType) WriteXsiType("ScopeRulesType", "http://www.sap.com/a1s/cd/oberon/uxcontroller-1.0");
+            base.WriteAttribute("id", "", ((System.String)o.id));
+            {
+                Write596_PropertyBagType("PropertyBag", @"http://www.sap.com/a1s/cd/oberon/base-1.0", ((FENVETIX.LS.UI.Core.Model.PropertyBagType)o.PropertyBag), false, false);
+                {
+                    System.Collections.Generic.List<FENVETIX.LS.UI.Core.Model.ScopeRuleType> a = (System.Collections.Generic.List<FENVETIX.LS.UI.Core.Model.ScopeRuleType>)((System.Collections.Generic.List<FENVETIX.LS.UI.Core.Model.ScopeRuleType>)o.ScopeRule);
+                    if ((object)(a) != null) {
+                        for (int ia = 0; ia < ((System.Collections.ICollection)a).Count; ia++) {
+                            Write185_ScopeRuleType("ScopeRule", @"http://www.sap.com/a1s/cd/oberon/uxcontroller-1.0", ((FENVETIX.LS.UI.Core.Model.ScopeRuleType)a[ia]), false, false);
+                        }
+                    }
+                }
+            }
+            WriteEndElement(o);
+        }
+        
+        /// <summary>
+        /// Writes one scope rule with its id and value attributes.
+        /// </summary>
+        private void Write185_ScopeRuleType(string n, string ns, ScopeRuleType o, bool isNullable, bool needType) {
+            if ((object)o == null) {
+                if (isNullable) this.WriteNullTagLiteral(n, ns);
+                return;
+            }
+            if (!needType) {
+                System.Type t = o.GetType();
+                if ((object)t != (object)typeof(ScopeRuleType)) {
+                    throw base.CreateUnknownTypeException(o);
+                }
+            }
+            base.WriteStartElement(n, ns, ((object)(o)), false, null);
+            if (needType) WriteXsiType("ScopeRuleType", "http://www.sap.com/a1s/cd/oberon/uxcontroller-1.0");
+            base.WriteAttribute("id", "", ((System.String)o.id));
+            base.WriteAttribute("value", "", ((System.String)o.value));
+            {
+                Write596_PropertyBagType("PropertyBag", @"http://www.sap.com/a1s/cd/oberon/base-1.0", ((FENVETIX.LS.UI.Core.Model.PropertyBagType)o.PropertyBag), false, false);
+            }
+            WriteEndElement(o);
+        }
+        
+        /// <summary>
+        /// Maps a link style to its schema name. An undefined value throws, and its number is
+        /// formatted in invariant culture. Standard has a case even though the link writer omits
+        /// it, so a caller that passes it directly still gets "Standard".
+        /// </summary>
+        private string Write328_LinkStyleType(LinkStyleType v) {
+            string s = null;
+            switch (v) {
+                case LinkStyleType.Standard: s = @"Standard"; break;
+                case LinkStyleType.Phone: s = @"Phone"; break;
+                case LinkStyleType.Web: s = @"Web"; break;
+                case LinkStyleType.Email: s = @"Email"; break;
+                case LinkStyleType.Groupware: s = @"Groupware"; break;
+                default: throw base.CreateInvalidEnumValueException(((long)(v)).ToString(System.Globalization.CultureInfo.InvariantCulture), @"FENVETIX.LS.UI.Core.Model.LinkStyleType");
+            }
+            return s;
+        }
+        
+        /// <summary>
+        /// Writes the removal of a quick link. It has two attributes and no children, so a null
+        /// targetCompId or outplug is handed to WriteAttribute as it is.
+        /// </summary>
+        private void Write530_FlexRemoveQuickLinkType(string n, string ns, FlexRemoveQuickLinkType o, bool isNullable, bool needType) {
+            if ((object)o == null) {
+                if (isNullable) this.WriteNullTagLiteral(n, ns);
+                return;
+            }
+            if (!needType) {
+                System.Type t = o.GetType();
+                if ((object)t != (object)typeof(FlexRemoveQuickLinkType)) {
+                    throw base.CreateUnknownTypeException(o);
+                }
+            }
+            base.WriteStartElement(n, ns, ((object)(o)), false, null);
+            if (needType) WriteXsiType("FlexRemoveQuickLinkType", "http://www.sap.com/a1s/cd/oberon/uimodelchange-1.0");
+            base.WriteAttribute("targetCompId", "", ((System.String)o.targetCompId));
+            base.WriteAttribute("outplug", "", ((System.String)o.outplug));
+            WriteEndElement(o);
+        }
+        
+        /// <summary>
+        /// Writes the addition of a quick link. Its parts follow in a fixed order: the link itself,
+        /// then the outgoing ports, event handlers and navigation entries to add, then the data
+        /// field.
+        /// </summary>
+        private void Write529_FlexAddQuickLinkType(string n, string ns, FlexAddQuickLinkType o, bool isNullable, bool needType) {
+            if ((object)o == null) {
+                if (isNullable) this.WriteNullTagLiteral(n, ns);
+                return;
+            }
+            if (!needType) {
+                System.Type t = o.GetType();
+                if ((object)t != (object)typeof(FlexAddQuickLinkType)) {
+                    throw base.CreateUnknownTypeException(o);
+                }
+            }
+            base.WriteStartElement(n, ns, ((object)(o)), false, null);
+            if (needType) WriteXsiType("FlexAddQuickLinkType", "http://www.sap.com/a1s/cd/oberon/uimodelchange-1.0");
+            base.WriteAttribute("id", "", ((System.String)o.id));
+            // wocname and wocid are both omitted when null or empty, so an empty string cannot be
+            // told apart from no value.
+            if (((System.String)o.wocname) != (null) && ((System.String)o.wocname).Length != 0) {
+                base.WriteAttribute("wocname", "", ((System.String)o.wocname));
+            }
+            // wocvisible defaults to false and is written only when true.
+            if (((bool)o.wocvisible) != ((bool)false)) {
+                base.WriteAttribute("wocvisible", "", System.Xml.XmlConvert.ToString((bool)((bool)o.wocvisible)));
+            }
+            if (((System.String)o.wocid) != (null) && ((System.String)o.wocid).Length != 0) {
+                base.WriteAttribute("wocid", "", ((System.String)o.wocid));
+            }
+            {
+                Write527_AddQuickLinkItemType("AddQuickLinkItem", @"http://www.sap.com/a1s/cd/oberon/uimodelchange-1.0", ((FENVETIX.LS.UI.Core.Model.AddQuickLinkItemType)o.AddQuickLinkItem), false, false);
+                {
+                    System.Collections.Generic.List<FENVETIX.LS.UI.Core.Model.UXOutPortType> a = (System.Collections.Generic.List<FENVETIX.LS.UI.Core.Model.UXOutPortType>)((System.Collections.Generic.List<FENVETIX.LS.UI.Core.Model.UXOutPortType>)o.AddOutportItem);
+                    // Unlike the plain lists above, these collections get a wrapper element. A
+                    // non-null empty list still writes an empty AddOutportItem element, while a
+                    // null list writes none. This keeps "no ports" apart from "not given".
+                    if ((object)(a) != null) {
+                        WriteStartElement("AddOutportItem", "http://www.sap.com/a1s/cd/oberon/uimodelchange-1.0", null, false);
+                        for (int ia = 0; ia < ((System.Collections.ICollection)a).Count; ia++) {
+                            // The ports are named Outport and written in the uimodelchange
+                            // namespace. Their own children stay in the uxcontroller namespace set
+                            // by the port writer.
+                            Write92_UXOutPortType("Outport", @"http://www.sap.com/a1s/cd/oberon/uimodelchange-1.0", ((FENVETIX.LS.UI.Core.Model.UXOutPortType)a[ia]), false, false);
+                        }
+                        WriteEndElement();
+                    }
+                }
+                {
+                    System.Collections.Generic.List<FENVETIX.LS.UI.Core.Model.UXEventHandlerType> a = (System.Collections.Generic.List<FENVETIX.LS.UI.Core.Model.UXEventHandlerType>)((System.Collections.Generic.List<FENVETIX.LS.UI.Core.Model.UXEventHandlerType>)o.AddEventHandlerItem);
+                    if ((object)(a) != null) {
+                        // Same wrapper rule as above: an empty list gives an empty
+                        // AddEventHandlerItem element, and a null list gives nothing.
+                        WriteStartElement("AddEventHandlerItem", "http://www.sap.com/a1s/cd/oberon/uimodelchange-1.0", null, false);
+                        for (int ia = 0; ia < ((System.Collections.ICollection)a).Count; ia++) {
+                            Write176_UXEventHandlerType("EventHandler", @"http://www.sap.com/a1s/cd/oberon/uimodelchange-1.0", ((FENVETIX.LS.UI.Core.Model.UXEventHandlerType)a[ia]), false, false);
+                        }
+                        WriteEndElement();
+                    }
+                }
+                {
+                    System.Collections.Generic.List<FENVETIX.LS.UI.Core.Model.OnNavigateType> a = (System.Collections.Generic.List<FENVETIX.LS.UI.Core.Model.OnNavigateType>)((System.Collections.Generic.List<FENVETIX.LS.UI.Core.Model.OnNavigateType>)o.AddNavigationItem);
+                    if ((object)(a) != null) {
+                        // Same wrapper rule: an empty list gives an empty AddNavigationItem
+                        // element, and a null list gives nothing.
+                        WriteStartElement("AddNavigationItem", "http://www.sap.com/a1s/cd/oberon/uimodelchange-1.0", null, false);
+                        for (int ia = 0; ia < ((System.Collections.ICollection)a).Count; ia++) {
+                            Write271_OnNavigateType("OnNavigate", @"http://www.sap.com/a1s/cd/oberon/uimodelchange-1.0", ((FENVETIX.LS.UI.Core.Model.OnNavigateType)a[ia]), false, false);
+                        }
+                        WriteEndElement();
+                    }
+                }
+                Write528_QuickLinkAddDataFieldType("AddDataField", @"http://www.sap.com/a1s/cd/oberon/uimodelchange-1.0", ((FENVETIX.LS.UI.Core.Model.QuickLinkAddDataFieldType)o.AddDataField), false, false);
+            }
+            WriteEndElement(o);
+        }
+        
+        /// <summary>
+        /// Wraps the link being added. It is written as a LinkType element named QuickLinkItem in
+        /// the uimodelchange namespace, and a null link leaves the wrapper empty.
+        /// </summary>
+        private void Write527_AddQuickLinkItemType(string n, string ns, AddQuickLinkItemType o, bool isNullable, bool needType) {
+            if ((object)o == null) {
+                if (isNullable) this.WriteNullTagLiteral(n, ns);
+                return;
+            }
+            if (!needType) {
+                System.Type t = o.GetType();
+                if ((object)t != (object)typeof(AddQuickLinkItemType)) {
+                    throw base.CreateUnknownTypeException(o);
+                }
+            }
+            base.WriteStartElement(n, ns, ((object)(o)), false, null);
+            if (needType) WriteXsiType("AddQuickLinkItemType", "http://www.sap.com/a1s/cd/oberon/uimodelchange-1.0");
+            {
+                Write329_LinkType("QuickLinkItem", @"http://www.sap.com/a1s/cd/oberon/uimodelchange-1.0", ((FENVETIX.LS.UI.Core.Model.LinkType)o.QuickLinkItem), false, false);
+            }
+            WriteEndElement(o);
+        }
+    }
+}

@@ -1,0 +1,512 @@
+namespace FENVETIX.LS.UI.Core.Model {
+    using System.Xml.Serialization;
+    public partial class XmlSerializationWriter1 : XmlSerializationWriter {
+        /// <summary>
+        /// Writes a CompoundFieldType as one XML element: attributes first, then PropertyBag, the
+        /// five dependent properties, the optional value-type config, EventArguments, and last the
+        /// nested controls. Element order here is the order a reader of this XML gets the children
+        /// in, so moving a call changes the document layout.
+        /// </summary>
+        private void Write331_CompoundFieldType(string n, string ns, global::FENVETIX.LS.UI.Core.Model.CompoundFieldType o, bool isNullable, bool needType) {
+            // A null object writes nothing at all unless isNullable is true, in which case an
+            // empty element marked as nil is written in its place. Every caller in this file
+            // passes false, so a null child simply drops out.
+            if ((object)o == null) {
+                if (isNullable) this.WriteNullTagLiteral(n, ns);
+                return;
+            }
+            System.Type t;
+            // When needType is false the caller has asked for this exact type, so a subclass
+            // instance is rejected here rather than written under the base element name and losing
+            // its extra members.
+            if (!needType) {
+                t = o.GetType();
+                // The check compares Type objects by reference, so it matches only the exact
+                // CompoundFieldType, never a type derived from it.
+                if ((object)(t) != (object)(typeof(global::FENVETIX.LS.UI.Core.Model.CompoundFieldType))) {
+                    throw this.CreateUnknownTypeException(((object)(o)));
+                }
+            }
+            this.WriteStartElement(n, ns, ((object)(o)), false, null);
+            // With needType set, the element carries an xsi:type naming CompoundFieldType in the
+            // uxview namespace so a reader can pick the concrete type.
+            if (needType) this.WriteXsiType("CompoundFieldType", "http://www.sap.com/a1s/cd/oberon/uxview-1.0");
+            // Attributes go out with an empty namespace, so they stay unqualified.
+            this.WriteAttribute("id", @"", ((global::System.String)o.@id));
+            this.WriteAttribute("name", @"", ((global::System.String)o.@name));
+            // cctsType is an enum and cannot be null, so its paired Specified flag decides whether
+            // the attribute appears; when the flag is false the value in cctsType is ignored.
+            if (o.@cctsTypeSpecified) {
+                this.WriteAttribute("cctsType", @"", Write129_UXCCTSTypes(((global::FENVETIX.LS.UI.Core.Model.UXCCTSTypes)o.@cctsType)));
+            }
+            // structureBinding is written only for compound fields; the other controls in this
+            // file have no such attribute.
+            this.WriteAttribute("fieldWidth", @"", ((global::System.String)o.@fieldWidth));
+            this.WriteAttribute("structureBinding", @"", ((global::System.String)o.@structureBinding));
+            // PropertyBag is the only child written in the base namespace; every other child uses
+            // the uxview namespace.
+            Write596_PropertyBagType("PropertyBag", "http://www.sap.com/a1s/cd/oberon/base-1.0", ((global::FENVETIX.LS.UI.Core.Model.PropertyBagType)o.@PropertyBag), false, false);
+            Write67_DependentPropertyType("Enabled", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.DependentPropertyType)o.@Enabled), false, false);
+            Write67_DependentPropertyType("Visible", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.DependentPropertyType)o.@Visible), false, false);
+            Write67_DependentPropertyType("ToolTip", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.DependentPropertyType)o.@ToolTip), false, false);
+            Write67_DependentPropertyType("Explanation", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.DependentPropertyType)o.@Explanation), false, false);
+            Write67_DependentPropertyType("BackgroundColor", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.DependentPropertyType)o.@BackgroundColor), false, false);
+            // Item holds at most one value-type config. Its runtime type picks the element name,
+            // for example a DateCCTSType is written as DateCCTSConfig.
+            if ((object)((global::FENVETIX.LS.UI.Core.Model.CompoundFieldType)o).@Item != null) {
+                // The tests run in this fixed order and the first match wins. If one of these
+                // config types derived from another, the earlier test would capture it, so a new
+                // type has to go before any base it derives from.
+                if ((object)((global::FENVETIX.LS.UI.Core.Model.CompoundFieldType)o).@Item is global::FENVETIX.LS.UI.Core.Model.DateTimeCCTSType) {
+                    Write285_DateTimeCCTSType("DateTimeCCTSConfig", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.DateTimeCCTSType)((global::FENVETIX.LS.UI.Core.Model.CompoundFieldType)o).@Item), false, false);
+                }
+                else if ((object)((global::FENVETIX.LS.UI.Core.Model.CompoundFieldType)o).@Item is global::FENVETIX.LS.UI.Core.Model.TimeCCTSType) {
+                    Write278_TimeCCTSType("TimeCCTSConfig", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.TimeCCTSType)((global::FENVETIX.LS.UI.Core.Model.CompoundFieldType)o).@Item), false, false);
+                }
+                else if ((object)((global::FENVETIX.LS.UI.Core.Model.CompoundFieldType)o).@Item is global::FENVETIX.LS.UI.Core.Model.CodeCCTSType) {
+                    Write292_CodeCCTSType("CodeCCTSConfig", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.CodeCCTSType)((global::FENVETIX.LS.UI.Core.Model.CompoundFieldType)o).@Item), false, false);
+                }
+                else if ((object)((global::FENVETIX.LS.UI.Core.Model.CompoundFieldType)o).@Item is global::FENVETIX.LS.UI.Core.Model.DateCCTSType) {
+                    Write275_DateCCTSType("DateCCTSConfig", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.DateCCTSType)((global::FENVETIX.LS.UI.Core.Model.CompoundFieldType)o).@Item), false, false);
+                }
+                else if ((object)((global::FENVETIX.LS.UI.Core.Model.CompoundFieldType)o).@Item is global::FENVETIX.LS.UI.Core.Model.UnitCCTSType) {
+                    Write296_UnitCCTSType("UnitCCTSConfig", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.UnitCCTSType)((global::FENVETIX.LS.UI.Core.Model.CompoundFieldType)o).@Item), false, false);
+                }
+                else if ((object)((global::FENVETIX.LS.UI.Core.Model.CompoundFieldType)o).@Item is global::FENVETIX.LS.UI.Core.Model.IdentifierCCTSType) {
+                    Write288_IdentifierCCTSType("IdentifierCCTSConfig", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.IdentifierCCTSType)((global::FENVETIX.LS.UI.Core.Model.CompoundFieldType)o).@Item), false, false);
+                }
+                else if ((object)((global::FENVETIX.LS.UI.Core.Model.CompoundFieldType)o).@Item is global::FENVETIX.LS.UI.Core.Model.DurationCCTSType) {
+                    Write282_DurationCCTSType("DurationCCTSConfig", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.DurationCCTSType)((global::FENVETIX.LS.UI.Core.Model.CompoundFieldType)o).@Item), false, false);
+                }
+                else {
+                    throw this.CreateUnknownTypeException(((object)(((global::FENVETIX.LS.UI.Core.Model.CompoundFieldType)o).@Item)));
+                }
+            }
+            Write59_EventArgumentsType("EventArguments", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.EventArgumentsType)o.@EventArguments), false, false);
+            // Nested controls come from Items. A null list writes no children, and so does an
+            // empty one.
+            System.Collections.Generic.List<global::FENVETIX.LS.UI.Core.Model.AbstractControlType> items = ((System.Collections.Generic.List<global::FENVETIX.LS.UI.Core.Model.AbstractControlType>)o.@Items);
+            if (((object)(items) != null)) {
+                for (int i = 0; i < ((global::System.Collections.ICollection)(items)).Count; i++) { global::FENVETIX.LS.UI.Core.Model.AbstractControlType item = ((global::FENVETIX.LS.UI.Core.Model.AbstractControlType)items[i]);
+                    // A null entry is skipped, so it leaves no empty or nil element behind and the
+                    // remaining entries keep their order.
+                    if ((object)((global::FENVETIX.LS.UI.Core.Model.AbstractControlType)item) == null) continue;
+                    // Each control is written under the element name of its concrete type, for
+                    // example a ButtonType becomes Button. Because the first matching test wins, a
+                    // derived control type has to be tested before its base type.
+                    if ((object)((global::FENVETIX.LS.UI.Core.Model.AbstractControlType)item) is global::FENVETIX.LS.UI.Core.Model.IconType) {
+                        Write326_IconType("Icon", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.IconType)((global::FENVETIX.LS.UI.Core.Model.AbstractControlType)item)), false, false);
+                    }
+                    else if ((object)((global::FENVETIX.LS.UI.Core.Model.AbstractControlType)item) is global::FENVETIX.LS.UI.Core.Model.InputFieldType) {
+                        Write317_InputFieldType("InputField", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.InputFieldType)((global::FENVETIX.LS.UI.Core.Model.AbstractControlType)item)), false, false);
+                    }
+                    else if ((object)((global::FENVETIX.LS.UI.Core.Model.AbstractControlType)item) is global::FENVETIX.LS.UI.Core.Model.FileUploadControlType) {
+                        Write318_FileUploadControlType("FileUpload", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.FileUploadControlType)((global::FENVETIX.LS.UI.Core.Model.AbstractControlType)item)), false, false);
+                    }
+                    else if ((object)((global::FENVETIX.LS.UI.Core.Model.AbstractControlType)item) is global::FENVETIX.LS.UI.Core.Model.RatingType) {
+                        Write309_RatingType("Rating", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.RatingType)((global::FENVETIX.LS.UI.Core.Model.AbstractControlType)item)), false, false);
+                    }
+                    else if ((object)((global::FENVETIX.LS.UI.Core.Model.AbstractControlType)item) is global::FENVETIX.LS.UI.Core.Model.FileDownloadControlType) {
+                        Write300_FileDownloadControlType("FileDownload", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.FileDownloadControlType)((global::FENVETIX.LS.UI.Core.Model.AbstractControlType)item)), false, false);
+                    }
+                    else if ((object)((global::FENVETIX.LS.UI.Core.Model.AbstractControlType)item) is global::FENVETIX.LS.UI.Core.Model.ProgressBarType) {
+                        Write330_ProgressBarType("ProgressBar", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.ProgressBarType)((global::FENVETIX.LS.UI.Core.Model.AbstractControlType)item)), false, false);
+                    }
+                    else if ((object)((global::FENVETIX.LS.UI.Core.Model.AbstractControlType)item) is global::FENVETIX.LS.UI.Core.Model.RadioButtonGroupType) {
+                        Write313_RadioButtonGroupType("RadioButtonGroup", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.RadioButtonGroupType)((global::FENVETIX.LS.UI.Core.Model.AbstractControlType)item)), false, false);
+                    }
+                    else if ((object)((global::FENVETIX.LS.UI.Core.Model.AbstractControlType)item) is global::FENVETIX.LS.UI.Core.Model.ObjectValueSelectorType) {
+                        Write306_ObjectValueSelectorType("ObjectValueSelector", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.ObjectValueSelectorType)((global::FENVETIX.LS.UI.Core.Model.AbstractControlType)item)), false, false);
+                    }
+                    else if ((object)((global::FENVETIX.LS.UI.Core.Model.AbstractControlType)item) is global::FENVETIX.LS.UI.Core.Model.LineSeparatorType) {
+                        Write327_LineSeparatorType("LineSeparator", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.LineSeparatorType)((global::FENVETIX.LS.UI.Core.Model.AbstractControlType)item)), false, false);
+                    }
+                    else if ((object)((global::FENVETIX.LS.UI.Core.Model.AbstractControlType)item) is global::FENVETIX.LS.UI.Core.Model.LinkType) {
+                        Write329_LinkType("Link", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.LinkType)((global::FENVETIX.LS.UI.Core.Model.AbstractControlType)item)), false, false);
+                    }
+                    else if ((object)((global::FENVETIX.LS.UI.Core.Model.AbstractControlType)item) is global::FENVETIX.LS.UI.Core.Model.CheckBoxType) {
+                        Write311_CheckBoxType("CheckBox", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.CheckBoxType)((global::FENVETIX.LS.UI.Core.Model.AbstractControlType)item)), false, false);
+                    }
+                    else if ((object)((global::FENVETIX.LS.UI.Core.Model.AbstractControlType)item) is global::FENVETIX.LS.UI.Core.Model.TriStateCheckBoxType) {
+                        Write316_TriStateCheckBoxType("TriStateCheckBox", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.TriStateCheckBoxType)((global::FENVETIX.LS.UI.Core.Model.AbstractControlType)item)), false, false);
+                    }
+                    else if ((object)((global::FENVETIX.LS.UI.Core.Model.AbstractControlType)item) is global::FENVETIX.LS.UI.Core.Model.TextEditControlType) {
+                        Write310_TextEditControlType("TextEdit", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.TextEditControlType)((global::FENVETIX.LS.UI.Core.Model.AbstractControlType)item)), false, false);
+                    }
+                    else if ((object)((global::FENVETIX.LS.UI.Core.Model.AbstractControlType)item) is global::FENVETIX.LS.UI.Core.Model.TreeViewControlType) {
+                        Write298_TreeViewControlType("TreeView", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.TreeViewControlType)((global::FENVETIX.LS.UI.Core.Model.AbstractControlType)item)), false, false);
+                    }
+                    else if ((object)((global::FENVETIX.LS.UI.Core.Model.AbstractControlType)item) is global::FENVETIX.LS.UI.Core.Model.StaticTextType) {
+                        Write322_StaticTextType("StaticText", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.StaticTextType)((global::FENVETIX.LS.UI.Core.Model.AbstractControlType)item)), false, false);
+                    }
+                    else if ((object)((global::FENVETIX.LS.UI.Core.Model.AbstractControlType)item) is global::FENVETIX.LS.UI.Core.Model.ButtonType) {
+                        Write340_ButtonType("Button", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.ButtonType)((global::FENVETIX.LS.UI.Core.Model.AbstractControlType)item)), false, false);
+                    }
+                    else if ((object)((global::FENVETIX.LS.UI.Core.Model.AbstractControlType)item) is global::FENVETIX.LS.UI.Core.Model.DropDownListBoxType) {
+                        Write320_DropDownListBoxType("DropDownListBox", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.DropDownListBoxType)((global::FENVETIX.LS.UI.Core.Model.AbstractControlType)item)), false, false);
+                    }
+                    else if ((object)((global::FENVETIX.LS.UI.Core.Model.AbstractControlType)item) is global::FENVETIX.LS.UI.Core.Model.CustomValueSelectorType) {
+                        Write303_CustomValueSelectorType("CustomValueSelector", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.CustomValueSelectorType)((global::FENVETIX.LS.UI.Core.Model.AbstractControlType)item)), false, false);
+                    }
+                    else if ((object)((global::FENVETIX.LS.UI.Core.Model.AbstractControlType)item) is global::FENVETIX.LS.UI.Core.Model.RichTextEditControlType) {
+                        Write301_RichTextEditControlType("RichTextEdit", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.RichTextEditControlType)((global::FENVETIX.LS.UI.Core.Model.AbstractControlType)item)), false, false);
+                    }
+                    else if ((object)((global::FENVETIX.LS.UI.Core.Model.AbstractControlType)item) is global::FENVETIX.LS.UI.Core.Model.ImageType) {
+                        Write324_ImageType("Image", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.ImageType)((global::FENVETIX.LS.UI.Core.Model.AbstractControlType)item)), false, false);
+                    }
+                    else if ((object)((global::FENVETIX.LS.UI.Core.Model.AbstractControlType)item) is global::FENVETIX.LS.UI.Core.Model.FieldSelectorType) {
+                        Write333_FieldSelectorType("FieldSelector", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.FieldSelectorType)((global::FENVETIX.LS.UI.Core.Model.AbstractControlType)item)), false, false);
+                    }
+                    else if ((object)((global::FENVETIX.LS.UI.Core.Model.AbstractControlType)item) is global::FENVETIX.LS.UI.Core.Model.CompoundFieldType) {
+                        Write331_CompoundFieldType("CompoundField", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.CompoundFieldType)((global::FENVETIX.LS.UI.Core.Model.AbstractControlType)item)), false, false);
+                    }
+                    else {
+                        throw this.CreateUnknownTypeException(((object)(((global::FENVETIX.LS.UI.Core.Model.AbstractControlType)item))));
+                    }
+                }
+            }
+            // Closes the element opened above; every exit that does not throw passes through here
+            // after all children have been written.
+            this.WriteEndElement(((object)(o)));
+        }
+        /// <summary>
+        /// Writes a FieldSelectorType. It shares the common control layout, then writes its
+        /// FieldVariant list and finally the SelectedVariant property. It has no structureBinding
+        /// and no nested Items.
+        /// </summary>
+        private void Write333_FieldSelectorType(string n, string ns, global::FENVETIX.LS.UI.Core.Model.FieldSelectorType o, bool isNullable, bool needType) {
+            if ((object)o == null) {
+                if (isNullable) this.WriteNullTagLiteral(n, ns);
+                return;
+            }
+            System.Type t;
+            // Only an instance of exactly FieldSelectorType passes when no xsi:type is being
+            // written; a derived instance throws.
+            if (!needType) {
+                t = o.GetType();
+                if ((object)(t) != (object)(typeof(global::FENVETIX.LS.UI.Core.Model.FieldSelectorType))) {
+                    throw this.CreateUnknownTypeException(((object)(o)));
+                }
+            }
+            this.WriteStartElement(n, ns, ((object)(o)), false, null);
+            if (needType) this.WriteXsiType("FieldSelectorType", "http://www.sap.com/a1s/cd/oberon/uxview-1.0");
+            this.WriteAttribute("id", @"", ((global::System.String)o.@id));
+            this.WriteAttribute("name", @"", ((global::System.String)o.@name));
+            // The cctsType attribute appears only when cctsTypeSpecified is true.
+            if (o.@cctsTypeSpecified) {
+                this.WriteAttribute("cctsType", @"", Write129_UXCCTSTypes(((global::FENVETIX.LS.UI.Core.Model.UXCCTSTypes)o.@cctsType)));
+            }
+            this.WriteAttribute("fieldWidth", @"", ((global::System.String)o.@fieldWidth));
+            Write596_PropertyBagType("PropertyBag", "http://www.sap.com/a1s/cd/oberon/base-1.0", ((global::FENVETIX.LS.UI.Core.Model.PropertyBagType)o.@PropertyBag), false, false);
+            Write67_DependentPropertyType("Enabled", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.DependentPropertyType)o.@Enabled), false, false);
+            Write67_DependentPropertyType("Visible", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.DependentPropertyType)o.@Visible), false, false);
+            Write67_DependentPropertyType("ToolTip", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.DependentPropertyType)o.@ToolTip), false, false);
+            Write67_DependentPropertyType("Explanation", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.DependentPropertyType)o.@Explanation), false, false);
+            Write67_DependentPropertyType("BackgroundColor", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.DependentPropertyType)o.@BackgroundColor), false, false);
+            // The value-type config follows the same first-match order and the same unknown-type
+            // exception as in the compound field writer.
+            if ((object)((global::FENVETIX.LS.UI.Core.Model.FieldSelectorType)o).@Item != null) {
+                if ((object)((global::FENVETIX.LS.UI.Core.Model.FieldSelectorType)o).@Item is global::FENVETIX.LS.UI.Core.Model.DateTimeCCTSType) {
+                    Write285_DateTimeCCTSType("DateTimeCCTSConfig", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.DateTimeCCTSType)((global::FENVETIX.LS.UI.Core.Model.FieldSelectorType)o).@Item), false, false);
+                }
+                else if ((object)((global::FENVETIX.LS.UI.Core.Model.FieldSelectorType)o).@Item is global::FENVETIX.LS.UI.Core.Model.TimeCCTSType) {
+                    Write278_TimeCCTSType("TimeCCTSConfig", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.TimeCCTSType)((global::FENVETIX.LS.UI.Core.Model.FieldSelectorType)o).@Item), false, false);
+                }
+                else if ((object)((global::FENVETIX.LS.UI.Core.Model.FieldSelectorType)o).@Item is global::FENVETIX.LS.UI.Core.Model.CodeCCTSType) {
+                    Write292_CodeCCTSType("CodeCCTSConfig", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.CodeCCTSType)((global::FENVETIX.LS.UI.Core.Model.FieldSelectorType)o).@Item), false, false);
+                }
+                else if ((object)((global::FENVETIX.LS.UI.Core.Model.FieldSelectorType)o).@Item is global::FENVETIX.LS.UI.Core.Model.DateCCTSType) {
+                    Write275_DateCCTSType("DateCCTSConfig", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.DateCCTSType)((global::FENVETIX.LS.UI.Core.Model.FieldSelectorType)o).@Item), false, false);
+                }
+                else if ((object)((global::FENVETIX.LS.UI.Core.Model.FieldSelectorType)o).@Item is global::FENVETIX.LS.UI.Core.Model.UnitCCTSType) {
+                    Write296_UnitCCTSType("UnitCCTSConfig", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.UnitCCTSType)((global::FENVETIX.LS.UI.Core.Model.FieldSelectorType)o).@Item), false, false);
+                }
+                else if ((object)((global::FENVETIX.LS.UI.Core.Model.FieldSelectorType)o).@Item is global::FENVETIX.LS.UI.Core.Model.IdentifierCCTSType) {
+                    Write288_IdentifierCCTSType("IdentifierCCTSConfig", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.IdentifierCCTSType)((global::FENVETIX.LS.UI.Core.Model.FieldSelectorType)o).@Item), false, false);
+                }
+                else if ((object)((global::FENVETIX.LS.UI.Core.Model.FieldSelectorType)o).@Item is global::FENVETIX.LS.UI.Core.Model.DurationCCTSType) {
+                    Write282_DurationCCTSType("DurationCCTSConfig", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.DurationCCTSType)((global::FENVETIX.LS.UI.Core.Model.FieldSelectorType)o).@Item), false, false);
+                }
+                else {
+                    throw this.CreateUnknownTypeException(((object)(((global::FENVETIX.LS.UI.Core.Model.FieldSelectorType)o).@Item)));
+                }
+            }
+            Write59_EventArgumentsType("EventArguments", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.EventArgumentsType)o.@EventArguments), false, false);
+            // Variants are written in list order. A null list writes none, and so does an empty
+            // one.
+            System.Collections.Generic.List<global::FENVETIX.LS.UI.Core.Model.FieldVariantType> variants = ((System.Collections.Generic.List<global::FENVETIX.LS.UI.Core.Model.FieldVariantType>)o.@FieldVariant);
+            if (((object)(variants) != null)) {
+                // Unlike the Items loop in the compound field writer, there is no separate null
+                // check here. A null entry reaches the variant writer, which writes nothing
+                // because isNullable is false, so the effect is the same.
+                for (int i = 0; i < ((global::System.Collections.ICollection)(variants)).Count; i++) { Write332_FieldVariantType("FieldVariant", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.FieldVariantType)variants[i]), false, false);
+                }
+            }
+            // SelectedVariant is written after all variants, so it comes last among the children
+            // of the field selector.
+            Write67_DependentPropertyType("SelectedVariant", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.DependentPropertyType)o.@SelectedVariant), false, false);
+            this.WriteEndElement(((object)(o)));
+        }
+        /// <summary>
+        /// Writes one FieldVariantType: the id, an optional isDefault, navigationItemId,
+        /// PropertyBag, and at most one control taken from Item.
+        /// </summary>
+        private void Write332_FieldVariantType(string n, string ns, global::FENVETIX.LS.UI.Core.Model.FieldVariantType o, bool isNullable, bool needType) {
+            if ((object)o == null) {
+                if (isNullable) this.WriteNullTagLiteral(n, ns);
+                return;
+            }
+            if (!needType) {
+                System.Type t = o.GetType();
+                if ((object)(t) != (object)(typeof(global::FENVETIX.LS.UI.Core.Model.FieldVariantType))) {
+                    throw this.CreateUnknownTypeException(((object)(o)));
+                }
+            }
+            this.WriteStartElement(n, ns, ((object)(o)), false, null);
+            if (needType) this.WriteXsiType("FieldVariantType", "http://www.sap.com/a1s/cd/oberon/uxview-1.0");
+            this.WriteAttribute("id", @"", ((global::System.String)o.@id));
+            // isDefault is a bool, so its paired Specified flag decides whether the attribute is
+            // present. When it is written, XmlConvert gives "true" or "false".
+            if (o.@isDefaultSpecified) {
+                this.WriteAttribute("isDefault", @"", System.Xml.XmlConvert.ToString((global::System.Boolean)((global::System.Boolean)o.@isDefault)));
+            }
+            // navigationItemId is written as given. Every string attribute in this file goes
+            // through WriteAttribute without a null check of its own.
+            this.WriteAttribute("navigationItemId", @"", ((global::System.String)o.@navigationItemId));
+            Write596_PropertyBagType("PropertyBag", "http://www.sap.com/a1s/cd/oberon/base-1.0", ((global::FENVETIX.LS.UI.Core.Model.PropertyBagType)o.@PropertyBag), false, false);
+            // A variant holds at most one control. The control list here does not include
+            // FieldSelectorType, so a field selector can never be placed directly in a variant,
+            // although a CompoundField placed in a variant can still contain one.
+            if ((object)((global::FENVETIX.LS.UI.Core.Model.FieldVariantType)o).@Item != null) {
+                if ((object)((global::FENVETIX.LS.UI.Core.Model.FieldVariantType)o).@Item is global::FENVETIX.LS.UI.Core.Model.ProgressBarType) {
+                    Write330_ProgressBarType("ProgressBar", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.ProgressBarType)((global::FENVETIX.LS.UI.Core.Model.FieldVariantType)o).@Item), false, false);
+                }
+                else if ((object)((global::FENVETIX.LS.UI.Core.Model.FieldVariantType)o).@Item is global::FENVETIX.LS.UI.Core.Model.RadioButtonGroupType) {
+                    Write313_RadioButtonGroupType("RadioButtonGroup", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.RadioButtonGroupType)((global::FENVETIX.LS.UI.Core.Model.FieldVariantType)o).@Item), false, false);
+                }
+                else if ((object)((global::FENVETIX.LS.UI.Core.Model.FieldVariantType)o).@Item is global::FENVETIX.LS.UI.Core.Model.ObjectValueSelectorType) {
+                    Write306_ObjectValueSelectorType("ObjectValueSelector", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.ObjectValueSelectorType)((global::FENVETIX.LS.UI.Core.Model.FieldVariantType)o).@Item), false, false);
+                }
+                else if ((object)((global::FENVETIX.LS.UI.Core.Model.FieldVariantType)o).@Item is global::FENVETIX.LS.UI.Core.Model.LineSeparatorType) {
+                    Write327_LineSeparatorType("LineSeparator", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.LineSeparatorType)((global::FENVETIX.LS.UI.Core.Model.FieldVariantType)o).@Item), false, false);
+                }
+                else if ((object)((global::FENVETIX.LS.UI.Core.Model.FieldVariantType)o).@Item is global::FENVETIX.LS.UI.Core.Model.LinkType) {
+                    Write329_LinkType("Link", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.LinkType)((global::FENVETIX.LS.UI.Core.Model.FieldVariantType)o).@Item), false, false);
+                }
+                else if ((object)((global::FENVETIX.LS.UI.Core.Model.FieldVariantType)o).@Item is global::FENVETIX.LS.UI.Core.Model.TextEditControlType) {
+                    Write310_TextEditControlType("TextEdit", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.TextEditControlType)((global::FENVETIX.LS.UI.Core.Model.FieldVariantType)o).@Item), false, false);
+                }
+                else if ((object)((global::FENVETIX.LS.UI.Core.Model.FieldVariantType)o).@Item is global::FENVETIX.LS.UI.Core.Model.TreeViewControlType) {
+                    Write298_TreeViewControlType("TreeView", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.TreeViewControlType)((global::FENVETIX.LS.UI.Core.Model.FieldVariantType)o).@Item), false, false);
+                }
+                else if ((object)((global::FENVETIX.LS.UI.Core.Model.FieldVariantType)o).@Item is global::FENVETIX.LS.UI.Core.Model.StaticTextType) {
+                    Write322_StaticTextType("StaticText", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.StaticTextType)((global::FENVETIX.LS.UI.Core.Model.FieldVariantType)o).@Item), false, false);
+                }
+                else if ((object)((global::FENVETIX.LS.UI.Core.Model.FieldVariantType)o).@Item is global::FENVETIX.LS.UI.Core.Model.RatingType) {
+                    Write309_RatingType("Rating", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.RatingType)((global::FENVETIX.LS.UI.Core.Model.FieldVariantType)o).@Item), false, false);
+                }
+                else if ((object)((global::FENVETIX.LS.UI.Core.Model.FieldVariantType)o).@Item is global::FENVETIX.LS.UI.Core.Model.RichTextEditControlType) {
+                    Write301_RichTextEditControlType("RichTextEdit", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.RichTextEditControlType)((global::FENVETIX.LS.UI.Core.Model.FieldVariantType)o).@Item), false, false);
+                }
+                else if ((object)((global::FENVETIX.LS.UI.Core.Model.FieldVariantType)o).@Item is global::FENVETIX.LS.UI.Core.Model.InputFieldType) {
+                    Write317_InputFieldType("InputField", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.InputFieldType)((global::FENVETIX.LS.UI.Core.Model.FieldVariantType)o).@Item), false, false);
+                }
+                else if ((object)((global::FENVETIX.LS.UI.Core.Model.FieldVariantType)o).@Item is global::FENVETIX.LS.UI.Core.Model.ButtonType) {
+                    Write340_ButtonType("Button", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.ButtonType)((global::FENVETIX.LS.UI.Core.Model.FieldVariantType)o).@Item), false, false);
+                }
+                else if ((object)((global::FENVETIX.LS.UI.Core.Model.FieldVariantType)o).@Item is global::FENVETIX.LS.UI.Core.Model.CheckBoxType) {
+                    Write311_CheckBoxType("CheckBox", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.CheckBoxType)((global::FENVETIX.LS.UI.Core.Model.FieldVariantType)o).@Item), false, false);
+                }
+                else if ((object)((global::FENVETIX.LS.UI.Core.Model.FieldVariantType)o).@Item is global::FENVETIX.LS.UI.Core.Model.DropDownListBoxType) {
+                    Write320_DropDownListBoxType("DropDownListBox", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.DropDownListBoxType)((global::FENVETIX.LS.UI.Core.Model.FieldVariantType)o).@Item), false, false);
+                }
+                else if ((object)((global::FENVETIX.LS.UI.Core.Model.FieldVariantType)o).@Item is global::FENVETIX.LS.UI.Core.Model.TriStateCheckBoxType) {
+                    Write316_TriStateCheckBoxType("TriStateCheckBox", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.TriStateCheckBoxType)((global::FENVETIX.LS.UI.Core.Model.FieldVariantType)o).@Item), false, false);
+                }
+                else if ((object)((global::FENVETIX.LS.UI.Core.Model.FieldVariantType)o).@Item is global::FENVETIX.LS.UI.Core.Model.CustomValueSelectorType) {
+                    Write303_CustomValueSelectorType("CustomValueSelector", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.CustomValueSelectorType)((global::FENVETIX.LS.UI.Core.Model.FieldVariantType)o).@Item), false, false);
+                }
+                else if ((object)((global::FENVETIX.LS.UI.Core.Model.FieldVariantType)o).@Item is global::FENVETIX.LS.UI.Core.Model.ImageType) {
+                    Write324_ImageType("Image", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.ImageType)((global::FENVETIX.LS.UI.Core.Model.FieldVariantType)o).@Item), false, false);
+                }
+                else if ((object)((global::FENVETIX.LS.UI.Core.Model.FieldVariantType)o).@Item is global::FENVETIX.LS.UI.Core.Model.IconType) {
+                    Write326_IconType("Icon", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.IconType)((global::FENVETIX.LS.UI.Core.Model.FieldVariantType)o).@Item), false, false);
+                }
+                else if ((object)((global::FENVETIX.LS.UI.Core.Model.FieldVariantType)o).@Item is global::FENVETIX.LS.UI.Core.Model.FileUploadControlType) {
+                    Write318_FileUploadControlType("FileUpload", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.FileUploadControlType)((global::FENVETIX.LS.UI.Core.Model.FieldVariantType)o).@Item), false, false);
+                }
+                else if ((object)((global::FENVETIX.LS.UI.Core.Model.FieldVariantType)o).@Item is global::FENVETIX.LS.UI.Core.Model.FileDownloadControlType) {
+                    Write300_FileDownloadControlType("FileDownload", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.FileDownloadControlType)((global::FENVETIX.LS.UI.Core.Model.FieldVariantType)o).@Item), false, false);
+                }
+                else if ((object)((global::FENVETIX.LS.UI.Core.Model.FieldVariantType)o).@Item is global::FENVETIX.LS.UI.Core.Model.CompoundFieldType) {
+                    Write331_CompoundFieldType("CompoundField", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.CompoundFieldType)((global::FENVETIX.LS.UI.Core.Model.FieldVariantType)o).@Item), false, false);
+                }
+                else {
+                    throw this.CreateUnknownTypeException(((object)(((global::FENVETIX.LS.UI.Core.Model.FieldVariantType)o).@Item)));
+                }
+            }
+            this.WriteEndElement(((object)(o)));
+        }
+        /// <summary>
+        /// Writes a FileDownloadControlType: the common attributes plus onClick and Style, the
+        /// common children, then Text, Content, FileName and Filter.
+        /// </summary>
+        private void Write300_FileDownloadControlType(string n, string ns, global::FENVETIX.LS.UI.Core.Model.FileDownloadControlType o, bool isNullable, bool needType) {
+            if ((object)o == null) {
+                if (isNullable) this.WriteNullTagLiteral(n, ns);
+                return;
+            }
+            if (!needType) {
+                System.Type t = o.GetType();
+                if ((object)(t) != (object)(typeof(global::FENVETIX.LS.UI.Core.Model.FileDownloadControlType))) {
+                    throw this.CreateUnknownTypeException(((object)(o)));
+                }
+            }
+            this.WriteStartElement(n, ns, ((object)(o)), false, null);
+            if (needType) this.WriteXsiType("FileDownloadControlType", "http://www.sap.com/a1s/cd/oberon/uxview-1.0");
+            this.WriteAttribute("id", @"", ((global::System.String)o.@id));
+            this.WriteAttribute("name", @"", ((global::System.String)o.@name));
+            if (o.@cctsTypeSpecified) {
+                this.WriteAttribute("cctsType", @"", Write129_UXCCTSTypes(((global::FENVETIX.LS.UI.Core.Model.UXCCTSTypes)o.@cctsType)));
+            }
+            this.WriteAttribute("fieldWidth", @"", ((global::System.String)o.@fieldWidth));
+            // onClick goes out as a plain string attribute; it is not checked or resolved here.
+            this.WriteAttribute("onClick", @"", ((global::System.String)o.@onClick));
+            // Button is the default Style, so the attribute is left out when Style is Button. A
+            // reader that falls back to Button gets the same value back, and only Link ever
+            // appears in the output.
+            if (((global::FENVETIX.LS.UI.Core.Model.FileDownloadControlStyleType)o.@Style) != FENVETIX.LS.UI.Core.Model.FileDownloadControlStyleType.@Button) {
+                this.WriteAttribute("Style", @"", Write299_FileDownloadControlStyleType(((global::FENVETIX.LS.UI.Core.Model.FileDownloadControlStyleType)o.@Style)));
+            }
+            Write596_PropertyBagType("PropertyBag", "http://www.sap.com/a1s/cd/oberon/base-1.0", ((global::FENVETIX.LS.UI.Core.Model.PropertyBagType)o.@PropertyBag), false, false);
+            Write67_DependentPropertyType("Enabled", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.DependentPropertyType)o.@Enabled), false, false);
+            Write67_DependentPropertyType("Visible", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.DependentPropertyType)o.@Visible), false, false);
+            Write67_DependentPropertyType("ToolTip", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.DependentPropertyType)o.@ToolTip), false, false);
+            Write67_DependentPropertyType("Explanation", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.DependentPropertyType)o.@Explanation), false, false);
+            Write67_DependentPropertyType("BackgroundColor", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.DependentPropertyType)o.@BackgroundColor), false, false);
+            if ((object)((global::FENVETIX.LS.UI.Core.Model.FileDownloadControlType)o).@Item != null) {
+                if ((object)((global::FENVETIX.LS.UI.Core.Model.FileDownloadControlType)o).@Item is global::FENVETIX.LS.UI.Core.Model.DateTimeCCTSType) {
+                    Write285_DateTimeCCTSType("DateTimeCCTSConfig", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.DateTimeCCTSType)((global::FENVETIX.LS.UI.Core.Model.FileDownloadControlType)o).@Item), false, false);
+                }
+                else if ((object)((global::FENVETIX.LS.UI.Core.Model.FileDownloadControlType)o).@Item is global::FENVETIX.LS.UI.Core.Model.TimeCCTSType) {
+                    Write278_TimeCCTSType("TimeCCTSConfig", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.TimeCCTSType)((global::FENVETIX.LS.UI.Core.Model.FileDownloadControlType)o).@Item), false, false);
+                }
+                else if ((object)((global::FENVETIX.LS.UI.Core.Model.FileDownloadControlType)o).@Item is global::FENVETIX.LS.UI.Core.Model.CodeCCTSType) {
+                    Write292_CodeCCTSType("CodeCCTSConfig", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.CodeCCTSType)((global::FENVETIX.LS.UI.Core.Model.FileDownloadControlType)o).@Item), false, false);
+                }
+                else if ((object)((global::FENVETIX.LS.UI.Core.Model.FileDownloadControlType)o).@Item is global::FENVETIX.LS.UI.Core.Model.DateCCTSType) {
+                    Write275_DateCCTSType("DateCCTSConfig", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.DateCCTSType)((global::FENVETIX.LS.UI.Core.Model.FileDownloadControlType)o).@Item), false, false);
+                }
+                else if ((object)((global::FENVETIX.LS.UI.Core.Model.FileDownloadControlType)o).@Item is global::FENVETIX.LS.UI.Core.Model.UnitCCTSType) {
+                    Write296_UnitCCTSType("UnitCCTSConfig", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.UnitCCTSType)((global::FENVETIX.LS.UI.Core.Model.FileDownloadControlType)o).@Item), false, false);
+                }
+                else if ((object)((global::FENVETIX.LS.UI.Core.Model.FileDownloadControlType)o).@Item is global::FENVETIX.LS.UI.Core.Model.IdentifierCCTSType) {
+                    Write288_IdentifierCCTSType("IdentifierCCTSConfig", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.IdentifierCCTSType)((global::FENVETIX.LS.UI.Core.Model.FileDownloadControlType)o).@Item), false, false);
+                }
+                else if ((object)((global::FENVETIX.LS.UI.Core.Model.FileDownloadControlType)o).@Item is global::FENVETIX.LS.UI.Core.Model.DurationCCTSType) {
+                    Write282_DurationCCTSType("DurationCCTSConfig", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.DurationCCTSType)((global::FENVETIX.LS.UI.Core.Model.FileDownloadControlType)o).@Item), false, false);
+                }
+                else {
+                    throw this.CreateUnknownTypeException(((object)(((global::FENVETIX.LS.UI.Core.Model.FileDownloadControlType)o).@Item)));
+                }
+            }
+            // After the common children come the download-specific properties, in the fixed order
+            // Text, Content, FileName, Filter.
+            Write59_EventArgumentsType("EventArguments", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.EventArgumentsType)o.@EventArguments), false, false);
+            Write67_DependentPropertyType("Text", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.DependentPropertyType)o.@Text), false, false);
+            Write67_DependentPropertyType("Content", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.DependentPropertyType)o.@Content), false, false);
+            Write67_DependentPropertyType("FileName", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.DependentPropertyType)o.@FileName), false, false);
+            Write67_DependentPropertyType("Filter", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.DependentPropertyType)o.@Filter), false, false);
+            this.WriteEndElement(((object)(o)));
+        }
+        /// <summary>
+        /// Maps a FileDownloadControlStyleType to its XML text. The names match the enum members
+        /// exactly, so Link is written as "Link".
+        /// </summary>
+        private System.String Write299_FileDownloadControlStyleType(global::FENVETIX.LS.UI.Core.Model.FileDownloadControlStyleType v) {
+            System.String s = null;
+            switch (v) {
+                case global::FENVETIX.LS.UI.Core.Model.FileDownloadControlStyleType.@Button: s = @"Button"; break;
+                case global::FENVETIX.LS.UI.Core.Model.FileDownloadControlStyleType.@Link: s = @"Link"; break;
+                // A value outside the two named members, for example one cast from an integer,
+                // throws an exception that carries the number formatted with the invariant
+                // culture, so the message does not change with the locale.
+                default: throw CreateInvalidEnumValueException(((System.Int64)v).ToString(System.Globalization.CultureInfo.InvariantCulture), @"FENVETIX.LS.UI.Core.Model.FileDownloadControlStyleType");
+            }
+            return s;
+        }
+        /// <summary>
+        /// Writes a FileUploadControlType: the common attributes plus onClick and useChunkedUpload,
+        /// the common children, then Value, Readonly, Mandatory, Text and Filter.
+        /// </summary>
+        private void Write318_FileUploadControlType(string n, string ns, global::FENVETIX.LS.UI.Core.Model.FileUploadControlType o, bool isNullable, bool needType) {
+            if ((object)o == null) {
+                if (isNullable) this.WriteNullTagLiteral(n, ns);
+                return;
+            }
+            if (!needType) {
+                System.Type t = o.GetType();
+                if ((object)(t) != (object)(typeof(global::FENVETIX.LS.UI.Core.Model.FileUploadControlType))) {
+                    throw this.CreateUnknownTypeException(((object)(o)));
+                }
+            }
+            this.WriteStartElement(n, ns, ((object)(o)), false, null);
+            if (needType) this.WriteXsiType("FileUploadControlType", "http://www.sap.com/a1s/cd/oberon/uxview-1.0");
+            this.WriteAttribute("id", @"", ((global::System.String)o.@id));
+            this.WriteAttribute("name", @"", ((global::System.String)o.@name));
+            if (o.@cctsTypeSpecified) {
+                this.WriteAttribute("cctsType", @"", Write129_UXCCTSTypes(((global::FENVETIX.LS.UI.Core.Model.UXCCTSTypes)o.@cctsType)));
+            }
+            this.WriteAttribute("fieldWidth", @"", ((global::System.String)o.@fieldWidth));
+            this.WriteAttribute("onClick", @"", ((global::System.String)o.@onClick));
+            // useChunkedUpload is written only when it is true. A false value leaves no attribute,
+            // so a reader sees the same thing as an unset flag.
+            if (o.@useChunkedUpload) {
+                this.WriteAttribute("useChunkedUpload", @"", System.Xml.XmlConvert.ToString((global::System.Boolean)((global::System.Boolean)o.@useChunkedUpload)));
+            }
+            Write596_PropertyBagType("PropertyBag", "http://www.sap.com/a1s/cd/oberon/base-1.0", ((global::FENVETIX.LS.UI.Core.Model.PropertyBagType)o.@PropertyBag), false, false);
+            Write67_DependentPropertyType("Enabled", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.DependentPropertyType)o.@Enabled), false, false);
+            Write67_DependentPropertyType("Visible", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.DependentPropertyType)o.@Visible), false, false);
+            Write67_DependentPropertyType("ToolTip", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.DependentPropertyType)o.@ToolTip), false, false);
+            Write67_DependentPropertyType("Explanation", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.DependentPropertyType)o.@Explanation), false, false);
+            Write67_DependentPropertyType("BackgroundColor", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.DependentPropertyType)o.@BackgroundColor), false, false);
+            // The value-type config uses the same first-match order and unknown-type exception as
+            // the other writers.
+            if ((object)((global::FENVETIX.LS.UI.Core.Model.FileUploadControlType)o).@Item != null) {
+                if ((object)((global::FENVETIX.LS.UI.Core.Model.FileUploadControlType)o).@Item is global::FENVETIX.LS.UI.Core.Model.DateTimeCCTSType) {
+                    Write285_DateTimeCCTSType("DateTimeCCTSConfig", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.DateTimeCCTSType)((global::FENVETIX.LS.UI.Core.Model.FileUploadControlType)o).@Item), false, false);
+                }
+                else if ((object)((global::FENVETIX.LS.UI.Core.Model.FileUploadControlType)o).@Item is global::FENVETIX.LS.UI.Core.Model.TimeCCTSType) {
+                    Write278_TimeCCTSType("TimeCCTSConfig", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.TimeCCTSType)((global::FENVETIX.LS.UI.Core.Model.FileUploadControlType)o).@Item), false, false);
+                }
+                else if ((object)((global::FENVETIX.LS.UI.Core.Model.FileUploadControlType)o).@Item is global::FENVETIX.LS.UI.Core.Model.CodeCCTSType) {
+                    Write292_CodeCCTSType("CodeCCTSConfig", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.CodeCCTSType)((global::FENVETIX.LS.UI.Core.Model.FileUploadControlType)o).@Item), false, false);
+                }
+                else if ((object)((global::FENVETIX.LS.UI.Core.Model.FileUploadControlType)o).@Item is global::FENVETIX.LS.UI.Core.Model.DateCCTSType) {
+                    Write275_DateCCTSType("DateCCTSConfig", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.DateCCTSType)((global::FENVETIX.LS.UI.Core.Model.FileUploadControlType)o).@Item), false, false);
+                }
+                else if ((object)((global::FENVETIX.LS.UI.Core.Model.FileUploadControlType)o).@Item is global::FENVETIX.LS.UI.Core.Model.UnitCCTSType) {
+                    Write296_UnitCCTSType("UnitCCTSConfig", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.UnitCCTSType)((global::FENVETIX.LS.UI.Core.Model.FileUploadControlType)o).@Item), false, false);
+                }
+                else if ((object)((global::FENVETIX.LS.UI.Core.Model.FileUploadControlType)o).@Item is global::FENVETIX.LS.UI.Core.Model.IdentifierCCTSType) {
+                    Write288_IdentifierCCTSType("IdentifierCCTSConfig", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.IdentifierCCTSType)((global::FENVETIX.LS.UI.Core.Model.FileUploadControlType)o).@Item), false, false);
+                }
+                else if ((object)((global::FENVETIX.LS.UI.Core.Model.FileUploadControlType)o).@Item is global::FENVETIX.LS.UI.Core.Model.DurationCCTSType) {
+                    Write282_DurationCCTSType("DurationCCTSConfig", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.DurationCCTSType)((global::FENVETIX.LS.UI.Core.Model.FileUploadControlType)o).@Item), false, false);
+                }
+                else {
+                    throw this.CreateUnknownTypeException(((object)(((global::FENVETIX.LS.UI.Core.Model.FileUploadControlType)o).@Item)));
+                }
+            }
+            Write59_EventArgumentsType("EventArguments", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.EventArgumentsType)o.@EventArguments), false, false);
+            // The upload-specific properties follow in the fixed order Value, Readonly, Mandatory,
+            // Text, Filter. Each null property is omitted, because isNullable is false.
+            Write67_DependentPropertyType("Value", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.DependentPropertyType)o.@Value), false, false);
+            Write67_DependentPropertyType("Readonly", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.DependentPropertyType)o.@Readonly), false, false);
+            Write67_DependentPropertyType("Mandatory", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.DependentPropertyType)o.@Mandatory), false, false);
+            Write67_DependentPropertyType("Text", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.DependentPropertyType)o.@Text), false, false);
+            Write67_DependentPropertyType("Filter", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.DependentPropertyType)o.@Filter), false, false);
+            this.WriteEndElement(((object)(o)));
+        }
+    }
+}

@@ -1,0 +1,632 @@
+namespace FENVETIX.LS.UI.Core.Model {
+    using System.Xml.Serialization;
+
+    public partial class XmlSerializationWriter1 : System.Xml.Serialization.XmlSerializationWriter {
+        /// <summary>
+        /// Writes one DataPagerType as an element named n in namespace ns. Attributes come first,
+        /// then child elements in a fixed order. Reordering the child calls changes the element
+        /// sequence in the output, so any reader that expects that sequence would stop matching.
+        /// </summary>
+        private void Write334_DataPagerType(string n, string ns, global::FENVETIX.LS.UI.Core.Model.DataPagerType o, bool isNullable, bool needType) {
+            // A null pager produces no output at all when isNullable is false. Every caller in
+            // this file passes false, so a null child property is simply left out rather than
+            // written as an xsi:nil element.
+            if ((object)o == null) {
+                if (isNullable) this.WriteNullTagLiteral(n, ns);
+                return;
+            }
+            // When no xsi:type is requested, the runtime type must be exactly DataPagerType. A
+            // derived instance is rejected here rather than written as a base element that would
+            // lose its extra data.
+            if (!needType) {
+                System.Type t = o.GetType();
+                if ((object)(t) != (object)(typeof(global::FENVETIX.LS.UI.Core.Model.DataPagerType))) throw this.CreateUnknownTypeException(o);
+            }
+
+            // Passing o here pairs with WriteEndElement(o) at the end of the method. Both calls
+            // must stay matched for every start that receives the object.
+            this.WriteStartElement(n, ns, o, false, null);
+            // The xsi:type is written only when the caller asks for it. That is the only path on
+            // which a runtime type other than the declared one gets past the check above.
+            if (needType) this.WriteXsiType(@"DataPagerType", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0");
+            // The string attributes are passed through unchanged. The base writer leaves out an
+            // attribute whose value is null, so unset ids and names produce no empty attribute.
+            this.WriteAttribute(@"id", @"", ((string)o.id));
+            this.WriteAttribute(@"name", @"", ((string)o.name));
+            // A value type cannot be null, so the Specified flag is what decides whether cctsType
+            // exists. When the flag is false the attribute is omitted, even if cctsType holds a
+            // real enum value.
+            if (o.@cctsTypeSpecified) {
+                this.WriteAttribute(@"cctsType", @"", Write129_UXCCTSTypes(((global::FENVETIX.LS.UI.Core.Model.UXCCTSTypes)o.@cctsType)));
+            }
+            this.WriteAttribute(@"fieldWidth", @"", ((string)o.@fieldWidth));
+            this.WriteAttribute(@"onClick", @"", ((string)o.@onClick));
+            // This follows the same Specified rule as cctsType. XmlConvert formats the int with
+            // invariant culture, so 1000 is written as "1000", never with a group separator, and
+            // -3 as "-3".
+            if (o.@numericButtonCountSpecified) {
+                this.WriteAttribute(@"numericButtonCount", @"", System.Xml.XmlConvert.ToString((int)((int)o.@numericButtonCount)));
+            }
+            // The PropertyBag element lives in the base-1.0 namespace, while the other children
+            // here use uxview-1.0. A namespace change on either side breaks round-tripping.
+            Write596_PropertyBagType(@"PropertyBag", @"http://www.sap.com/a1s/cd/oberon/base-1.0", ((global::FENVETIX.LS.UI.Core.Model.PropertyBagType)o.@PropertyBag), false, false);
+            Write67_DependentPropertyType(@"Enabled", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.DependentPropertyType)o.@Enabled), false, false);
+            Write67_DependentPropertyType(@"Visible", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.DependentPropertyType)o.@Visible), false, false);
+            Write67_DependentPropertyType(@"ToolTip", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.DependentPropertyType)o.@ToolTip), false, false);
+            Write67_DependentPropertyType(@"Explanation", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.DependentPropertyType)o.@Explanation), false, false);
+            Write67_DependentPropertyType(@"BackgroundColor", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.DependentPropertyType)o.@BackgroundColor), false, false);
+            // Item holds at most one CCTS configuration. The element name is chosen from its
+            // runtime type, so the type decides which of the seven config elements appears.
+            if (o.@Item != null) {
+                // The "is" tests also match subclasses, and the first match wins. If one of these
+                // config types ever derives from another, the derived check must come before its
+                // base.
+                if (o.@Item is global::FENVETIX.LS.UI.Core.Model.DateTimeCCTSType) {
+                    Write285_DateTimeCCTSType(@"DateTimeCCTSConfig", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.DateTimeCCTSType)o.@Item), false, false);
+                }
+                else if (o.@Item is global::FENVETIX.LS.UI.Core.Model.TimeCCTSType) {
+                    Write278_TimeCCTSType(@"TimeCCTSConfig", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.TimeCCTSType)o.@Item), false, false);
+                }
+                else if (o.@Item is global::FENVETIX.LS.UI.Core.Model.CodeCCTSType) {
+                    Write292_CodeCCTSType(@"CodeCCTSConfig", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.CodeCCTSType)o.@Item), false, false);
+                }
+                else if (o.@Item is global::FENVETIX.LS.UI.Core.Model.DateCCTSType) {
+                    Write275_DateCCTSType(@"DateCCTSConfig", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.DateCCTSType)o.@Item), false, false);
+                }
+                else if (o.@Item is global::FENVETIX.LS.UI.Core.Model.UnitCCTSType) {
+                    Write296_UnitCCTSType(@"UnitCCTSConfig", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.UnitCCTSType)o.@Item), false, false);
+                }
+                else if (o.@Item is global::FENVETIX.LS.UI.Core.Model.IdentifierCCTSType) {
+                    Write288_IdentifierCCTSType(@"IdentifierCCTSConfig", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.IdentifierCCTSType)o.@Item), false, false);
+                }
+                else if (o.@Item is global::FENVETIX.LS.UI.Core.Model.DurationCCTSType) {
+                    Write282_DurationCCTSType(@"DurationCCTSConfig", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.DurationCCTSType)o.@Item), false, false);
+                }
+                else {
+                    if (o.@Item != null) {
+                        throw this.CreateUnknownTypeException(((object)o.@Item));
+                    }
+                }
+            }
+            // EventArguments and Binding are written after the CCTS config. This keeps the same
+            // sequence as the element order shared with the other controls in this file.
+            Write59_EventArgumentsType(@"EventArguments", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.EventArgumentsType)o.@EventArguments), false, false);
+            Write67_DependentPropertyType(@"Binding", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.DependentPropertyType)o.@Binding), false, false);
+            this.WriteEndElement(o);
+        }
+
+        /// <summary>
+        /// Writes a CustomControlType. The common control part (id through Item and EventArguments)
+        /// matches DataPagerType. assemblyName, typeName, Value, Readonly, Mandatory and the
+        /// Parameter list are added to it.
+        /// </summary>
+        private void Write302_CustomControlType(string n, string ns, global::FENVETIX.LS.UI.Core.Model.CustomControlType o, bool isNullable, bool needType) {
+            // A null control produces no output unless isNullable is true. Every call in this file
+            // passes false.
+            if ((object)o == null) {
+                if (isNullable) this.WriteNullTagLiteral(n, ns);
+                return;
+            }
+            // Only the exact CustomControlType is accepted without xsi:type. Subclasses throw
+            // here.
+            if (!needType) {
+                System.Type t = o.GetType();
+                if ((object)(t) != (object)(typeof(global::FENVETIX.LS.UI.Core.Model.CustomControlType))) throw this.CreateUnknownTypeException(o);
+            }
+
+            this.WriteStartElement(n, ns, o, false, null);
+            if (needType) this.WriteXsiType(@"CustomControlType", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0");
+            this.WriteAttribute(@"id", @"", ((string)o.id));
+            this.WriteAttribute(@"name", @"", ((string)o.name));
+            if (o.@cctsTypeSpecified) {
+                this.WriteAttribute(@"cctsType", @"", Write129_UXCCTSTypes(((global::FENVETIX.LS.UI.Core.Model.UXCCTSTypes)o.@cctsType)));
+            }
+            this.WriteAttribute(@"fieldWidth", @"", ((string)o.@fieldWidth));
+            this.WriteAttribute(@"onClick", @"", ((string)o.@onClick));
+            // assemblyName and typeName are written only when not null, following the base
+            // writer's rule for null attribute values.
+            this.WriteAttribute(@"assemblyName", @"", ((string)o.@assemblyName));
+            this.WriteAttribute(@"typeName", @"", ((string)o.@typeName));
+            Write596_PropertyBagType(@"PropertyBag", @"http://www.sap.com/a1s/cd/oberon/base-1.0", ((global::FENVETIX.LS.UI.Core.Model.PropertyBagType)o.@PropertyBag), false, false);
+            Write67_DependentPropertyType(@"Enabled", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.DependentPropertyType)o.@Enabled), false, false);
+            Write67_DependentPropertyType(@"Visible", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.DependentPropertyType)o.@Visible), false, false);
+            Write67_DependentPropertyType(@"ToolTip", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.DependentPropertyType)o.@ToolTip), false, false);
+            Write67_DependentPropertyType(@"Explanation", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.DependentPropertyType)o.@Explanation), false, false);
+            Write67_DependentPropertyType(@"BackgroundColor", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.DependentPropertyType)o.@BackgroundColor), false, false);
+            // The CCTS config dispatch is identical to the one in DataPagerType. A new config type
+            // has to be added to every copy of this chain, or instances of it will throw.
+            if (o.@Item != null) {
+                if (o.@Item is global::FENVETIX.LS.UI.Core.Model.DateTimeCCTSType) {
+                    Write285_DateTimeCCTSType(@"DateTimeCCTSConfig", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.DateTimeCCTSType)o.@Item), false, false);
+                }
+                else if (o.@Item is global::FENVETIX.LS.UI.Core.Model.TimeCCTSType) {
+                    Write278_TimeCCTSType(@"TimeCCTSConfig", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.TimeCCTSType)o.@Item), false, false);
+                }
+                else if (o.@Item is global::FENVETIX.LS.UI.Core.Model.CodeCCTSType) {
+                    Write292_CodeCCTSType(@"CodeCCTSConfig", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.CodeCCTSType)o.@Item), false, false);
+                }
+                else if (o.@Item is global::FENVETIX.LS.UI.Core.Model.DateCCTSType) {
+                    Write275_DateCCTSType(@"DateCCTSConfig", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.DateCCTSType)o.@Item), false, false);
+                }
+                else if (o.@Item is global::FENVETIX.LS.UI.Core.Model.UnitCCTSType) {
+                    Write296_UnitCCTSType(@"UnitCCTSConfig", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.UnitCCTSType)o.@Item), false, false);
+                }
+                else if (o.@Item is global::FENVETIX.LS.UI.Core.Model.IdentifierCCTSType) {
+                    Write288_IdentifierCCTSType(@"IdentifierCCTSConfig", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.IdentifierCCTSType)o.@Item), false, false);
+                }
+                else if (o.@Item is global::FENVETIX.LS.UI.Core.Model.DurationCCTSType) {
+                    Write282_DurationCCTSType(@"DurationCCTSConfig", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.DurationCCTSType)o.@Item), false, false);
+                }
+                else {
+                    if (o.@Item != null) {
+                        throw this.CreateUnknownTypeException(((object)o.@Item));
+                    }
+                }
+            }
+            Write59_EventArgumentsType(@"EventArguments", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.EventArgumentsType)o.@EventArguments), false, false);
+            Write67_DependentPropertyType(@"Value", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.DependentPropertyType)o.@Value), false, false);
+            Write67_DependentPropertyType(@"Readonly", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.DependentPropertyType)o.@Readonly), false, false);
+            Write67_DependentPropertyType(@"Mandatory", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.DependentPropertyType)o.@Mandatory), false, false);
+            {
+                // The Parameter list has no wrapper element. Each entry is written as a sibling
+                // "Parameter" element directly under the control.
+                System.Collections.Generic.List<global::FENVETIX.LS.UI.Core.Model.ParameterType> a = ((global::System.Collections.Generic.List<global::FENVETIX.LS.UI.Core.Model.ParameterType>)o.@Parameter);
+                // A null list and an empty list produce the same output: no Parameter elements at
+                // all.
+                if (a != null) {
+                    // Entries are written in list order. A null entry writes nothing, because
+                    // isNullable is false, so nulls vanish from the output instead of leaving a
+                    // gap.
+                    for (int ia = 0; ia < ((int)((global::System.Collections.ICollection)(a)).Count); ia++) {
+                        Write191_ParameterType(@"Parameter", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0", a[ia], false, false);
+                    }
+                }
+            }
+            this.WriteEndElement(o);
+        }
+
+        /// <summary>
+        /// Writes one ParameterType: the id, name and value attributes plus an optional
+        /// PropertyBag. Its xsi:type belongs to the base-1.0 namespace, not uxview-1.0.
+        /// </summary>
+        private void Write191_ParameterType(string n, string ns, global::FENVETIX.LS.UI.Core.Model.ParameterType o, bool isNullable, bool needType) {
+            // A null parameter is skipped silently when isNullable is false, which is what the
+            // Parameter loop relies on.
+            if ((object)o == null) {
+                if (isNullable) this.WriteNullTagLiteral(n, ns);
+                return;
+            }
+            // Exact-type check. A subclass of ParameterType is rejected unless the caller requests
+            // xsi:type.
+            if (!needType) {
+                System.Type t = o.GetType();
+                if ((object)(t) != (object)(typeof(global::FENVETIX.LS.UI.Core.Model.ParameterType))) throw this.CreateUnknownTypeException(o);
+            }
+
+            this.WriteStartElement(n, ns, o, false, null);
+            if (needType) this.WriteXsiType(@"ParameterType", @"http://www.sap.com/a1s/cd/oberon/base-1.0");
+            this.WriteAttribute(@"id", @"", ((string)o.id));
+            this.WriteAttribute(@"name", @"", ((string)o.name));
+            // A null value leaves the attribute out entirely, so a reader cannot tell a null value
+            // from a missing one.
+            this.WriteAttribute(@"value", @"", ((string)o.value));
+            Write596_PropertyBagType(@"PropertyBag", @"http://www.sap.com/a1s/cd/oberon/base-1.0", ((global::FENVETIX.LS.UI.Core.Model.PropertyBagType)o.@PropertyBag), false, false);
+            this.WriteEndElement(o);
+        }
+
+        /// <summary>
+        /// Writes a MediaPlayerType. It has the same common control part as the other controls,
+        /// plus width, height, stretch and a Source binding.
+        /// </summary>
+        private void Write336_MediaPlayerType(string n, string ns, global::FENVETIX.LS.UI.Core.Model.MediaPlayerType o, bool isNullable, bool needType) {
+            // A null player writes nothing when isNullable is false.
+            if ((object)o == null) {
+                if (isNullable) this.WriteNullTagLiteral(n, ns);
+                return;
+            }
+            // Without xsi:type, only an exact MediaPlayerType instance is allowed.
+            if (!needType) {
+                System.Type t = o.GetType();
+                if ((object)(t) != (object)(typeof(global::FENVETIX.LS.UI.Core.Model.MediaPlayerType))) throw this.CreateUnknownTypeException(o);
+            }
+
+            this.WriteStartElement(n, ns, o, false, null);
+            if (needType) this.WriteXsiType(@"MediaPlayerType", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0");
+            this.WriteAttribute(@"id", @"", ((string)o.id));
+            this.WriteAttribute(@"name", @"", ((string)o.name));
+            if (o.@cctsTypeSpecified) {
+                this.WriteAttribute(@"cctsType", @"", Write129_UXCCTSTypes(((global::FENVETIX.LS.UI.Core.Model.UXCCTSTypes)o.@cctsType)));
+            }
+            this.WriteAttribute(@"fieldWidth", @"", ((string)o.@fieldWidth));
+            this.WriteAttribute(@"onClick", @"", ((string)o.@onClick));
+            // width and height are written only when their Specified flags are set. XmlConvert
+            // uses invariant formatting, so 12.5m is written as "12.5" regardless of the current
+            // culture.
+            if (o.@widthSpecified) {
+                this.WriteAttribute(@"width", @"", System.Xml.XmlConvert.ToString((decimal)((decimal)o.@width)));
+            }
+            if (o.@heightSpecified) {
+                this.WriteAttribute(@"height", @"", System.Xml.XmlConvert.ToString((decimal)((decimal)o.@height)));
+            }
+            // Uniform counts as the default and is never written. Any other stretch value is
+            // written by name, for example Fill as "Fill". A reader must therefore treat a missing
+            // stretch attribute as Uniform.
+            if (((global::FENVETIX.LS.UI.Core.Model.MediaStretchType)o.@stretch) != global::FENVETIX.LS.UI.Core.Model.MediaStretchType.Uniform) {
+                this.WriteAttribute(@"stretch", @"", Write335_MediaStretchType(((global::FENVETIX.LS.UI.Core.Model.MediaStretchType)o.@stretch)));
+            }
+            Write596_PropertyBagType(@"PropertyBag", @"http://www.sap.com/a1s/cd/oberon/base-1.0", ((global::FENVETIX.LS.UI.Core.Model.PropertyBagType)o.@PropertyBag), false, false);
+            Write67_DependentPropertyType(@"Enabled", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.DependentPropertyType)o.@Enabled), false, false);
+            Write67_DependentPropertyType(@"Visible", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.DependentPropertyType)o.@Visible), false, false);
+            Write67_DependentPropertyType(@"ToolTip", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.DependentPropertyType)o.@ToolTip), false, false);
+            Write67_DependentPropertyType(@"Explanation", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.DependentPropertyType)o.@Explanation), false, false);
+            Write67_DependentPropertyType(@"BackgroundColor", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.DependentPropertyType)o.@BackgroundColor), false, false);
+            // Same CCTS config dispatch as in the other controls. The first matching type wins.
+            if (o.@Item != null) {
+                if (o.@Item is global::FENVETIX.LS.UI.Core.Model.DateTimeCCTSType) {
+                    Write285_DateTimeCCTSType(@"DateTimeCCTSConfig", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.DateTimeCCTSType)o.@Item), false, false);
+                }
+                else if (o.@Item is global::FENVETIX.LS.UI.Core.Model.TimeCCTSType) {
+                    Write278_TimeCCTSType(@"TimeCCTSConfig", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.TimeCCTSType)o.@Item), false, false);
+                }
+                else if (o.@Item is global::FENVETIX.LS.UI.Core.Model.CodeCCTSType) {
+                    Write292_CodeCCTSType(@"CodeCCTSConfig", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.CodeCCTSType)o.@Item), false, false);
+                }
+                else if (o.@Item is global::FENVETIX.LS.UI.Core.Model.DateCCTSType) {
+                    Write275_DateCCTSType(@"DateCCTSConfig", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.DateCCTSType)o.@Item), false, false);
+                }
+                else if (o.@Item is global::FENVETIX.LS.UI.Core.Model.UnitCCTSType) {
+                    Write296_UnitCCTSType(@"UnitCCTSConfig", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.UnitCCTSType)o.@Item), false, false);
+                }
+                else if (o.@Item is global::FENVETIX.LS.UI.Core.Model.IdentifierCCTSType) {
+                    Write288_IdentifierCCTSType(@"IdentifierCCTSConfig", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.IdentifierCCTSType)o.@Item), false, false);
+                }
+                else if (o.@Item is global::FENVETIX.LS.UI.Core.Model.DurationCCTSType) {
+                    Write282_DurationCCTSType(@"DurationCCTSConfig", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.DurationCCTSType)o.@Item), false, false);
+                }
+                else {
+                    if (o.@Item != null) {
+                        throw this.CreateUnknownTypeException(((object)o.@Item));
+                    }
+                }
+            }
+            Write59_EventArgumentsType(@"EventArguments", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.EventArgumentsType)o.@EventArguments), false, false);
+            // Source comes after EventArguments, which keeps the element order the same as in the
+            // other control writers.
+            Write67_DependentPropertyType(@"Source", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.DependentPropertyType)o.@Source), false, false);
+            this.WriteEndElement(o);
+        }
+
+        /// <summary>
+        /// Maps a MediaStretchType to its XML name. The names match the member names exactly.
+        /// </summary>
+        private string Write335_MediaStretchType(global::FENVETIX.LS.UI.Core.Model.MediaStretchType v) {
+            string s = null;
+            switch (v) {
+                case global::FENVETIX.LS.UI.Core.Model.MediaStretchType.None: s = @"None"; break;
+                case global::FENVETIX.LS.UI.Core.Model.MediaStretchType.Uniform: s = @"Uniform"; break;
+                case global::FENVETIX.LS.UI.Core.Model.MediaStretchType.Fill: s = @"Fill"; break;
+                case global::FENVETIX.LS.UI.Core.Model.MediaStretchType.UniformToFill: s = @"UniformToFill"; break;
+                // A value outside the four named members, such as an int cast to the enum, throws.
+                // The message includes the number, formatted with invariant culture, so the text
+                // does not depend on the current culture.
+                default: throw this.CreateInvalidEnumValueException(((long)(v)).ToString(System.Globalization.CultureInfo.InvariantCulture), @"FENVETIX.LS.UI.Core.Model.MediaStretchType");
+            }
+            return s;
+        }
+
+        /// <summary>
+        /// Writes a FlexUsedDataFieldType as a wrapper holding a single DataField element in the
+        /// uimodelchange-1.0 namespace. If DataField is null, the wrapper is written empty.
+        /// </summary>
+        private void Write483_FlexUsedDataFieldType(string n, string ns, global::FENVETIX.LS.UI.Core.Model.FlexUsedDataFieldType o, bool isNullable, bool needType) {
+            // A null change writes nothing when isNullable is false.
+            if ((object)o == null) {
+                if (isNullable) this.WriteNullTagLiteral(n, ns);
+                return;
+            }
+            // Exact-type check. A subclass needs the xsi:type path.
+            if (!needType) {
+                System.Type t = o.GetType();
+                if ((object)(t) != (object)(typeof(global::FENVETIX.LS.UI.Core.Model.FlexUsedDataFieldType))) throw this.CreateUnknownTypeException(o);
+            }
+
+            this.WriteStartElement(n, ns, o, false, null);
+            if (needType) this.WriteXsiType(@"FlexUsedDataFieldType", @"http://www.sap.com/a1s/cd/oberon/uimodelchange-1.0");
+            Write131_UXDataFieldType(@"DataField", @"http://www.sap.com/a1s/cd/oberon/uimodelchange-1.0", ((global::FENVETIX.LS.UI.Core.Model.UXDataFieldType)o.@DataField), false, false);
+            this.WriteEndElement(o);
+        }
+
+        /// <summary>
+        /// Writes a FlexChangeFieldVisibilityType, which targets a field by fieldModelId and
+        /// optionally sets hidden.
+        /// </summary>
+        private void Write482_FlexChangeFieldVisibilityType(string n, string ns, global::FENVETIX.LS.UI.Core.Model.FlexChangeFieldVisibilityType o, bool isNullable, bool needType) {
+            // A null change writes nothing when isNullable is false.
+            if ((object)o == null) {
+                if (isNullable) this.WriteNullTagLiteral(n, ns);
+                return;
+            }
+            // Only an exact FlexChangeFieldVisibilityType passes without xsi:type.
+            if (!needType) {
+                System.Type t = o.GetType();
+                if ((object)(t) != (object)(typeof(global::FENVETIX.LS.UI.Core.Model.FlexChangeFieldVisibilityType))) throw this.CreateUnknownTypeException(o);
+            }
+
+            this.WriteStartElement(n, ns, o, false, null);
+            if (needType) this.WriteXsiType(@"FlexChangeFieldVisibilityType", @"http://www.sap.com/a1s/cd/oberon/uimodelchange-1.0");
+            this.WriteAttribute(@"fieldModelId", @"", ((string)o.@fieldModelId));
+            // hidden is written only when hiddenSpecified is set. A false hidden with the flag set
+            // becomes "false", which is different from omitting the attribute.
+            if (o.@hiddenSpecified) {
+                this.WriteAttribute(@"hidden", @"", System.Xml.XmlConvert.ToString((bool)((bool)o.@hidden)));
+            }
+            this.WriteEndElement(o);
+        }
+
+        /// <summary>
+        /// Writes an AddExtensionFieldType. Its child elements come in this order: AddDataField,
+        /// AddSectionGroupItem, the AddTextPoolEntry wrapper, the AddBoQueryParameter entries, then
+        /// AddListColumn.
+        /// </summary>
+        private void Write481_AddExtensionFieldType(string n, string ns, global::FENVETIX.LS.UI.Core.Model.AddExtensionFieldType o, bool isNullable, bool needType) {
+            // A null change writes nothing when isNullable is false.
+            if ((object)o == null) {
+                if (isNullable) this.WriteNullTagLiteral(n, ns);
+                return;
+            }
+            // Exact-type check. A subclass throws unless xsi:type is requested.
+            if (!needType) {
+                System.Type t = o.GetType();
+                if ((object)(t) != (object)(typeof(global::FENVETIX.LS.UI.Core.Model.AddExtensionFieldType))) throw this.CreateUnknownTypeException(o);
+            }
+
+            this.WriteStartElement(n, ns, o, false, null);
+            if (needType) this.WriteXsiType(@"AddExtensionFieldType", @"http://www.sap.com/a1s/cd/oberon/uimodelchange-1.0");
+            // esrNS and esrName are each written only when not null.
+            this.WriteAttribute(@"esrNS", @"", ((string)o.@esrNS));
+            this.WriteAttribute(@"esrName", @"", ((string)o.@esrName));
+            Write477_FlexAddDataFieldType(@"AddDataField", @"http://www.sap.com/a1s/cd/oberon/uimodelchange-1.0", ((global::FENVETIX.LS.UI.Core.Model.FlexAddDataFieldType)o.@AddDataField), false, false);
+            Write478_FlexAddSectionGroupItemType(@"AddSectionGroupItem", @"http://www.sap.com/a1s/cd/oberon/uimodelchange-1.0", ((global::FENVETIX.LS.UI.Core.Model.FlexAddSectionGroupItemType)o.@AddSectionGroupItem), false, false);
+            {
+                // Text pool entries, unlike the other lists here, sit inside one AddTextPoolEntry
+                // wrapper. The wrapper is written for an empty list and omitted only for a null
+                // list, so null and empty produce different XML.
+                System.Collections.Generic.List<global::FENVETIX.LS.UI.Core.Model.TextPoolEntryType> a = ((global::System.Collections.Generic.List<global::FENVETIX.LS.UI.Core.Model.TextPoolEntryType>)o.@AddTextPoolEntry);
+                if (a != null) {
+                    // Passing a null object here pairs with the argument-less WriteEndElement
+                    // below. That pairing must stay intact if this block is edited.
+                    this.WriteStartElement(@"AddTextPoolEntry", @"http://www.sap.com/a1s/cd/oberon/uimodelchange-1.0", null, false);
+                    for (int ia = 0; ia < ((int)((global::System.Collections.ICollection)(a)).Count); ia++) {
+                        // Each entry becomes a TextPoolEntry element. Null entries are dropped
+                        // because isNullable is false.
+                        Write465_TextPoolEntryType(@"TextPoolEntry", @"http://www.sap.com/a1s/cd/oberon/uimodelchange-1.0", a[ia], false, false);
+                    }
+                    this.WriteEndElement();
+                }
+            }
+            {
+                // The query parameters have no wrapper element. A null list and an empty list both
+                // produce nothing.
+                System.Collections.Generic.List<global::FENVETIX.LS.UI.Core.Model.AddBoQueryParameterType> a = ((global::System.Collections.Generic.List<global::FENVETIX.LS.UI.Core.Model.AddBoQueryParameterType>)o.@AddBoQueryParameter);
+                if (a != null) {
+                    for (int ia = 0; ia < ((int)((global::System.Collections.ICollection)(a)).Count); ia++) {
+                        // Null entries are skipped. The others are written as repeated
+                        // AddBoQueryParameter siblings, in list order.
+                        Write479_AddBoQueryParameterType(@"AddBoQueryParameter", @"http://www.sap.com/a1s/cd/oberon/uimodelchange-1.0", a[ia], false, false);
+                    }
+                }
+            }
+            // AddListColumn is written last, after all list entries.
+            Write480_FlexAddListColumnType(@"AddListColumn", @"http://www.sap.com/a1s/cd/oberon/uimodelchange-1.0", ((global::FENVETIX.LS.UI.Core.Model.FlexAddListColumnType)o.@AddListColumn), false, false);
+            this.WriteEndElement(o);
+        }
+
+        /// <summary>
+        /// Writes a FlexAddListColumnType as a wrapper around a single Column element in the
+        /// uimodelchange-1.0 namespace. The column itself is written by Write346_ListColumnType.
+        /// </summary>
+        private void Write480_FlexAddListColumnType(string n, string ns, global::FENVETIX.LS.UI.Core.Model.FlexAddListColumnType o, bool isNullable, bool needType) {
+            // A null change writes nothing when isNullable is false.
+            if ((object)o == null) {
+                if (isNullable) this.WriteNullTagLiteral(n, ns);
+                return;
+            }
+            // Exact-type check. A subclass throws unless xsi:type is requested.
+            if (!needType) {
+                System.Type t = o.GetType();
+                if ((object)(t) != (object)(typeof(global::FENVETIX.LS.UI.Core.Model.FlexAddListColumnType))) throw this.CreateUnknownTypeException(o);
+            }
+
+            this.WriteStartElement(n, ns, o, false, null);
+            if (needType) this.WriteXsiType(@"FlexAddListColumnType", @"http://www.sap.com/a1s/cd/oberon/uimodelchange-1.0");
+            Write346_ListColumnType(@"Column", @"http://www.sap.com/a1s/cd/oberon/uimodelchange-1.0", ((global::FENVETIX.LS.UI.Core.Model.ListColumnType)o.@Column), false, false);
+            this.WriteEndElement(o);
+        }
+
+        /// <summary>
+        /// Writes a ListColumnType. Several attributes are written only when they differ from an
+        /// implied default. A reader has to restore those defaults itself, because the attributes
+        /// are absent from the XML.
+        /// </summary>
+        private void Write346_ListColumnType(string n, string ns, global::FENVETIX.LS.UI.Core.Model.ListColumnType o, bool isNullable, bool needType) {
+            // A null column writes nothing when isNullable is false.
+            if ((object)o == null) {
+                if (isNullable) this.WriteNullTagLiteral(n, ns);
+                return;
+            }
+            // Without xsi:type, only an exact ListColumnType is accepted.
+            if (!needType) {
+                System.Type t = o.GetType();
+                if ((object)(t) != (object)(typeof(global::FENVETIX.LS.UI.Core.Model.ListColumnType))) throw this.CreateUnknownTypeException(o);
+            }
+
+            this.WriteStartElement(n, ns, o, false, null);
+            if (needType) this.WriteXsiType(@"ListColumnType", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0");
+            this.WriteAttribute(@"id", @"", ((string)o.@id));
+            // persHidden follows the Specified rule. A set-but-false value is written as "false".
+            if (o.@persHiddenSpecified) {
+                this.WriteAttribute(@"persHidden", @"", System.Xml.XmlConvert.ToString((bool)((bool)o.@persHidden)));
+            }
+            // dynamicBackendActivated is written only when true. A missing attribute therefore
+            // means false.
+            if (o.@dynamicBackendActivated) {
+                this.WriteAttribute(@"dynamicBackendActivated", @"", System.Xml.XmlConvert.ToString((bool)((bool)o.@dynamicBackendActivated)));
+            }
+            // labelVisible is written only when false. A missing attribute therefore means true.
+            if (!o.@labelVisible) {
+                this.WriteAttribute(@"labelVisible", @"", System.Xml.XmlConvert.ToString((bool)((bool)o.@labelVisible)));
+            }
+            this.WriteAttribute(@"extendedBy", @"", ((string)o.@extendedBy));
+            // headerTextWrap is likewise written only when false. A missing attribute means true.
+            if (!o.@headerTextWrap) {
+                this.WriteAttribute(@"headerTextWrap", @"", System.Xml.XmlConvert.ToString((bool)((bool)o.@headerTextWrap)));
+            }
+            // truncate is the implied default and is never written. Only true and false appear in
+            // the XML.
+            if (((global::FENVETIX.LS.UI.Core.Model.WrapType)o.@contentTextWrap) != global::FENVETIX.LS.UI.Core.Model.WrapType.truncate) {
+                this.WriteAttribute(@"contentTextWrap", @"", Write343_WrapType(((global::FENVETIX.LS.UI.Core.Model.WrapType)o.@contentTextWrap)));
+            }
+            if (o.@showPopupTriggerSpecified) {
+                this.WriteAttribute(@"showPopupTrigger", @"", System.Xml.XmlConvert.ToString((bool)((bool)o.@showPopupTrigger)));
+            }
+            if (o.@sortOptionSpecified) {
+                this.WriteAttribute(@"sortOption", @"", Write344_SortOptionType(((global::FENVETIX.LS.UI.Core.Model.SortOptionType)o.@sortOption)));
+            }
+            // sortSequence and groupSequence use Specified flags, so 0 can still be written
+            // explicitly as "0".
+            if (o.@sortSequenceSpecified) {
+                this.WriteAttribute(@"sortSequence", @"", System.Xml.XmlConvert.ToString((int)((int)o.@sortSequence)));
+            }
+            this.WriteAttribute(@"sortGroupBindingExpression", @"", ((string)o.@sortGroupBindingExpression));
+            // allowGrouping is written only when true. A missing attribute means false.
+            if (o.@allowGrouping) {
+                this.WriteAttribute(@"allowGrouping", @"", System.Xml.XmlConvert.ToString((bool)((bool)o.@allowGrouping)));
+            }
+            if (o.@groupSequenceSpecified) {
+                this.WriteAttribute(@"groupSequence", @"", System.Xml.XmlConvert.ToString((int)((int)o.@groupSequence)));
+            }
+            // The aggregate function is omitted when it equals
+            // default(GroupAggregateFunctionType), the enum member with value zero. Only non-zero
+            // members are written.
+            if (((global::FENVETIX.LS.UI.Core.Model.GroupAggregateFunctionType)o.@groupAggregateFunction) != default(global::FENVETIX.LS.UI.Core.Model.GroupAggregateFunctionType)) {
+                this.WriteAttribute(@"groupAggregateFunction", @"", Write345_GroupAggregateFunctionType(((global::FENVETIX.LS.UI.Core.Model.GroupAggregateFunctionType)o.@groupAggregateFunction)));
+            }
+            if (o.@groupShowSubTotalsSpecified) {
+                this.WriteAttribute(@"groupShowSubTotals", @"", System.Xml.XmlConvert.ToString((bool)((bool)o.@groupShowSubTotals)));
+            }
+            this.WriteAttribute(@"headerIcon", @"", ((string)o.@headerIcon));
+            this.WriteAttribute(@"columnWidth", @"", ((string)o.@columnWidth));
+            Write596_PropertyBagType(@"PropertyBag", @"http://www.sap.com/a1s/cd/oberon/base-1.0", ((global::FENVETIX.LS.UI.Core.Model.PropertyBagType)o.@PropertyBag), false, false);
+            Write67_DependentPropertyType(@"Label", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.DependentPropertyType)o.@Label), false, false);
+            // Item is the cell control of the column. The element name comes from its runtime
+            // type, and the first matching "is" test wins. A subclass of any listed type must
+            // therefore be placed above its base, or it will be written under the base's element
+            // name.
+            if (o.@Item != null) {
+                if (o.@Item is global::FENVETIX.LS.UI.Core.Model.MediaPlayerType) {
+                    Write336_MediaPlayerType(@"MediaPlayer", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.MediaPlayerType)o.@Item), false, false);
+                }
+                else if (o.@Item is global::FENVETIX.LS.UI.Core.Model.ObjectValueSelectorType) {
+                    Write306_ObjectValueSelectorType(@"ObjectValueSelector", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.ObjectValueSelectorType)o.@Item), false, false);
+                }
+                else if (o.@Item is global::FENVETIX.LS.UI.Core.Model.ProgressBarType) {
+                    Write330_ProgressBarType(@"ProgressBar", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.ProgressBarType)o.@Item), false, false);
+                }
+                else if (o.@Item is global::FENVETIX.LS.UI.Core.Model.TriStateCheckBoxType) {
+                    Write316_TriStateCheckBoxType(@"TriStateCheckBox", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.TriStateCheckBoxType)o.@Item), false, false);
+                }
+                else if (o.@Item is global::FENVETIX.LS.UI.Core.Model.LineSeparatorType) {
+                    Write327_LineSeparatorType(@"LineSeparator", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.LineSeparatorType)o.@Item), false, false);
+                }
+                else if (o.@Item is global::FENVETIX.LS.UI.Core.Model.LinkType) {
+                    Write329_LinkType(@"Link", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.LinkType)o.@Item), false, false);
+                }
+                else if (o.@Item is global::FENVETIX.LS.UI.Core.Model.StaticTextType) {
+                    Write322_StaticTextType(@"StaticText", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.StaticTextType)o.@Item), false, false);
+                }
+                else if (o.@Item is global::FENVETIX.LS.UI.Core.Model.TextEditControlType) {
+                    Write310_TextEditControlType(@"TextEdit", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.TextEditControlType)o.@Item), false, false);
+                }
+                else if (o.@Item is global::FENVETIX.LS.UI.Core.Model.TreeViewControlType) {
+                    Write298_TreeViewControlType(@"TreeView", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.TreeViewControlType)o.@Item), false, false);
+                }
+                else if (o.@Item is global::FENVETIX.LS.UI.Core.Model.RadioButtonGroupType) {
+                    Write313_RadioButtonGroupType(@"RadioButtonGroup", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.RadioButtonGroupType)o.@Item), false, false);
+                }
+                else if (o.@Item is global::FENVETIX.LS.UI.Core.Model.RatingType) {
+                    Write309_RatingType(@"Rating", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.RatingType)o.@Item), false, false);
+                }
+                else if (o.@Item is global::FENVETIX.LS.UI.Core.Model.RichTextEditControlType) {
+                    Write301_RichTextEditControlType(@"RichTextEdit", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.RichTextEditControlType)o.@Item), false, false);
+                }
+                else if (o.@Item is global::FENVETIX.LS.UI.Core.Model.CheckBoxType) {
+                    Write311_CheckBoxType(@"CheckBox", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.CheckBoxType)o.@Item), false, false);
+                }
+                else if (o.@Item is global::FENVETIX.LS.UI.Core.Model.CustomControlType) {
+                    Write302_CustomControlType(@"CustomControl", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.CustomControlType)o.@Item), false, false);
+                }
+                else if (o.@Item is global::FENVETIX.LS.UI.Core.Model.ButtonType) {
+                    Write340_ButtonType(@"Button", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.ButtonType)o.@Item), false, false);
+                }
+                else if (o.@Item is global::FENVETIX.LS.UI.Core.Model.InputFieldType) {
+                    Write317_InputFieldType(@"InputField", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.InputFieldType)o.@Item), false, false);
+                }
+                else if (o.@Item is global::FENVETIX.LS.UI.Core.Model.FileUploadControlType) {
+                    Write318_FileUploadControlType(@"FileUpload", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.FileUploadControlType)o.@Item), false, false);
+                }
+                else if (o.@Item is global::FENVETIX.LS.UI.Core.Model.CustomValueSelectorType) {
+                    Write303_CustomValueSelectorType(@"CustomValueSelector", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.CustomValueSelectorType)o.@Item), false, false);
+                }
+                else if (o.@Item is global::FENVETIX.LS.UI.Core.Model.FileDownloadControlType) {
+                    Write300_FileDownloadControlType(@"FileDownload", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.FileDownloadControlType)o.@Item), false, false);
+                }
+                else if (o.@Item is global::FENVETIX.LS.UI.Core.Model.IconType) {
+                    Write326_IconType(@"Icon", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.IconType)o.@Item), false, false);
+                }
+                else if (o.@Item is global::FENVETIX.LS.UI.Core.Model.ImageType) {
+                    Write324_ImageType(@"Image", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.ImageType)o.@Item), false, false);
+                }
+                else if (o.@Item is global::FENVETIX.LS.UI.Core.Model.DataPagerType) {
+                    Write334_DataPagerType(@"DataPager", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.DataPagerType)o.@Item), false, false);
+                }
+                else if (o.@Item is global::FENVETIX.LS.UI.Core.Model.DropDownListBoxType) {
+                    Write320_DropDownListBoxType(@"DropDownListBox", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.DropDownListBoxType)o.@Item), false, false);
+                }
+                else if (o.@Item is global::FENVETIX.LS.UI.Core.Model.FieldSelectorType) {
+                    Write333_FieldSelectorType(@"FieldSelector", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.FieldSelectorType)o.@Item), false, false);
+                }
+                else if (o.@Item is global::FENVETIX.LS.UI.Core.Model.CompoundFieldType) {
+                    Write331_CompoundFieldType(@"CompoundField", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.CompoundFieldType)o.@Item), false, false);
+                }
+                else {
+                    if (o.@Item != null) {
+                        throw this.CreateUnknownTypeException(((object)o.@Item));
+                    }
+                }
+            }
+            // Visible, HeaderTooltip and MergeField follow the cell control. This order must be
+            // kept for readers that expect it.
+            Write67_DependentPropertyType(@"Visible", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.DependentPropertyType)o.@Visible), false, false);
+            Write67_DependentPropertyType(@"HeaderTooltip", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.DependentPropertyType)o.@HeaderTooltip), false, false);
+            Write67_DependentPropertyType(@"MergeField", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.DependentPropertyType)o.@MergeField), false, false);
+            this.WriteEndElement(o);
+        }
+
+        /// <summary>
+        /// Maps WrapType to its XML text. The members are named with the @ prefix because true and
+        /// false are C# keywords. They are written as "true" and "false".
+        /// </summary>
+        private string Write343_WrapType(global::FENVETIX.LS.UI.Core.Model.WrapType v) {
+            string s = null;
+            switch (v) {
+                case global::FENVETIX.LS.UI.Core.Model.WrapType.@true: s = @"true"; break;
+                case global::FENVETIX.LS.UI.Core.Model.WrapType.@false: s = @"false"; break;
+                case global::FENVETIX.LS.UI.Core.Model.WrapType.truncate: s = @"truncate"; break;
+                // A value outside the three members throws, with the number in the message
+                // formatted with invariant culture.
+                default: throw this.CreateInvalidEnumValueException(((long)(v)).ToString(System.Globalization.CultureInfo.InvariantCulture), @"FENVETIX.LS.UI.Core.Model.WrapType");
+            }
+            return s;
+        }
+    }
+}

@@ -1,0 +1,579 @@
+using System;
+using System.Xml.Serialization;
+using System.Collections;
+using System.Xml;
+
+namespace FENVETIX.LS.UI.Core.Model {
+    public partial class XmlSerializationWriter1 : System.Xml.Serialization.XmlSerializationWriter {
+        
+        private void Write479_AddBoQueryParameterType(string n, string ns, global::FENVETIX.LS.UI.Core.Model.AddBoQueryParameterType o, bool isNullable, bool needType) {
+            // A null object writes an xsi:nil element only when the caller allows nulls. Every
+            // caller shown passes false, so a null child element is left out entirely.
+            if ((object)o == null) {
+                if (isNullable) WriteNullTagLiteral(n, ns);
+                return;
+            }
+            // When no xsi:type is written, the object must be exactly this class. A subclass
+            // instance throws here instead of being written as its base and losing its extra data.
+            if (!needType) {
+                System.Type t = o.GetType();
+                if (t != typeof(global::FENVETIX.LS.UI.Core.Model.AddBoQueryParameterType)) throw CreateUnknownTypeException(o);
+            }
+            WriteStartElement(n, ns, o, false, null);
+            // xsi:type is written only when the caller asks for it. Every call shown passes false,
+            // so the element name alone identifies the type.
+            if (needType) WriteXsiType(@"AddBoQueryParameterType", @"http://www.sap.com/a1s/cd/oberon/uimodelchange-1.0");
+            // An attribute whose string value is null is left out rather than written as empty, so
+            // null and empty string stay distinct.
+            WriteAttribute(@"queryID", @"", ((global::System.String) o.@queryID));
+            // The parameter is a child element. If it is null, nothing is written for it.
+            Write90_UXParameterType(@"BOQueryParameter", @"http://www.sap.com/a1s/cd/oberon/uimodelchange-1.0", ((global::FENVETIX.LS.UI.Core.Model.UXParameterType) o.@BOQueryParameter), false, false);
+            WriteEndElement(o);
+        }
+        
+        private void Write478_FlexAddSectionGroupItemType(string n, string ns, global::FENVETIX.LS.UI.Core.Model.FlexAddSectionGroupItemType o, bool isNullable, bool needType) {
+            if ((object)o == null) {
+                if (isNullable) WriteNullTagLiteral(n, ns);
+                return;
+            }
+            if (!needType) {
+                System.Type t = o.GetType();
+                if (t != typeof(global::FENVETIX.LS.UI.Core.Model.FlexAddSectionGroupItemType)) throw CreateUnknownTypeException(o);
+            }
+            WriteStartElement(n, ns, o, false, null);
+            if (needType) WriteXsiType(@"FlexAddSectionGroupItemType", @"http://www.sap.com/a1s/cd/oberon/uimodelchange-1.0");
+            // A null section group item leaves this element empty.
+            Write347_SectionGroupItemType(@"SectionGroupItem", @"http://www.sap.com/a1s/cd/oberon/uimodelchange-1.0", ((global::FENVETIX.LS.UI.Core.Model.SectionGroupItemType) o.@SectionGroupItem), false, false);
+            WriteEndElement(o);
+        }
+        
+        private void Write477_FlexAddDataFieldType(string n, string ns, global::FENVETIX.LS.UI.Core.Model.FlexAddDataFieldType o, bool isNullable, bool needType) {
+            if ((object)o == null) {
+                if (isNullable) WriteNullTagLiteral(n, ns);
+                return;
+            }
+            if (!needType) {
+                System.Type t = o.GetType();
+                if (t != typeof(global::FENVETIX.LS.UI.Core.Model.FlexAddDataFieldType)) throw CreateUnknownTypeException(o);
+            }
+            WriteStartElement(n, ns, o, false, null);
+            if (needType) WriteXsiType(@"FlexAddDataFieldType", @"http://www.sap.com/a1s/cd/oberon/uimodelchange-1.0");
+            if (((object) (o.@Item) != null)) {
+                // The first matching branch wins. If one of these item types derives from the
+                // other, the derived type has to be tested first, or it would be written under the
+                // base type's element name.
+                if ((((object) (o.@Item)) is global::FENVETIX.LS.UI.Core.Model.UXDataStructureType)) {
+                    Write134_UXDataStructureType(@"Structure", @"http://www.sap.com/a1s/cd/oberon/uimodelchange-1.0", ((global::FENVETIX.LS.UI.Core.Model.UXDataStructureType) (((object) (o.@Item)))), false, false);
+                }
+                else if ((((object) (o.@Item)) is global::FENVETIX.LS.UI.Core.Model.UXDataFieldType)) {
+                    Write131_UXDataFieldType(@"DataField", @"http://www.sap.com/a1s/cd/oberon/uimodelchange-1.0", ((global::FENVETIX.LS.UI.Core.Model.UXDataFieldType) (((object) (o.@Item)))), false, false);
+                }
+                else {
+                    if (((object) (o.@Item) != null)) {
+                        throw CreateUnknownTypeException(((object) (o.@Item)));
+                    }
+                }
+            }
+            WriteEndElement(o);
+        }
+        
+        private void Write476_FlexDeleteDefaultSetType(string n, string ns, global::FENVETIX.LS.UI.Core.Model.FlexDeleteDefaultSetType o, bool isNullable, bool needType) {
+            if ((object)o == null) {
+                if (isNullable) WriteNullTagLiteral(n, ns);
+                return;
+            }
+            if (!needType) {
+                System.Type t = o.GetType();
+                if (t != typeof(global::FENVETIX.LS.UI.Core.Model.FlexDeleteDefaultSetType)) throw CreateUnknownTypeException(o);
+            }
+            WriteStartElement(n, ns, o, false, null);
+            if (needType) WriteXsiType(@"FlexDeleteDefaultSetType", @"http://www.sap.com/a1s/cd/oberon/uimodelchange-1.0");
+            // Deleting a default set is written only as two attributes with no child content.
+            WriteAttribute(@"uxcDefaultSetName", @"", ((global::System.String) o.@uxcDefaultSetName));
+            WriteAttribute(@"advancedListPaneID", @"", ((global::System.String) o.@advancedListPaneID));
+            WriteEndElement(o);
+        }
+        
+        /// <summary>
+        /// This writes FlexChangeDefaultDefaultSetType even though the method name does not say so.
+        /// </summary>
+        private void Write475_Item(string n, string ns, global::FENVETIX.LS.UI.Core.Model.FlexChangeDefaultDefaultSetType o, bool isNullable, bool needType) {
+            if ((object)o == null) {
+                if (isNullable) WriteNullTagLiteral(n, ns);
+                return;
+            }
+            if (!needType) {
+                System.Type t = o.GetType();
+                if (t != typeof(global::FENVETIX.LS.UI.Core.Model.FlexChangeDefaultDefaultSetType)) throw CreateUnknownTypeException(o);
+            }
+            WriteStartElement(n, ns, o, false, null);
+            if (needType) WriteXsiType(@"FlexChangeDefaultDefaultSetType", @"http://www.sap.com/a1s/cd/oberon/uimodelchange-1.0");
+            // Both identifiers are optional attributes. A null value leaves the attribute out.
+            WriteAttribute(@"advancedListPaneID", @"", ((global::System.String) o.@advancedListPaneID));
+            WriteAttribute(@"defaultDefaultSetID", @"", ((global::System.String) o.@defaultDefaultSetID));
+            WriteEndElement(o);
+        }
+        
+        private void Write474_FlexModifyDefaultSetType(string n, string ns, global::FENVETIX.LS.UI.Core.Model.FlexModifyDefaultSetType o, bool isNullable, bool needType) {
+            if ((object)o == null) {
+                if (isNullable) WriteNullTagLiteral(n, ns);
+                return;
+            }
+            if (!needType) {
+                System.Type t = o.GetType();
+                if (t != typeof(global::FENVETIX.LS.UI.Core.Model.FlexModifyDefaultSetType)) throw CreateUnknownTypeException(o);
+            }
+            WriteStartElement(n, ns, o, false, null);
+            if (needType) WriteXsiType(@"FlexModifyDefaultSetType", @"http://www.sap.com/a1s/cd/oberon/uimodelchange-1.0");
+            WriteAttribute(@"uxcDefaultSetName", @"", ((global::System.String) o.@uxcDefaultSetName));
+            // The modified default set is written in full after its name attribute, using the same
+            // writer as an added set.
+            Write189_DefaultSetType(@"DefaultSet", @"http://www.sap.com/a1s/cd/oberon/uimodelchange-1.0", ((global::FENVETIX.LS.UI.Core.Model.DefaultSetType) o.@DefaultSet), false, false);
+            WriteEndElement(o);
+        }
+        
+        private void Write189_DefaultSetType(string n, string ns, global::FENVETIX.LS.UI.Core.Model.DefaultSetType o, bool isNullable, bool needType) {
+            if ((object)o == null) {
+                if (isNullable) WriteNullTagLiteral(n, ns);
+                return;
+            }
+            if (!needType) {
+                System.Type t = o.GetType();
+                if (t != typeof(global::FENVETIX.LS.UI.Core.Model.DefaultSetType)) throw CreateUnknownTypeException(o);
+            }
+            WriteStartElement(n, ns, o, false, null);
+            // The type name is tied to the uxcontroller namespace, while the DefaultSet element
+            // inside a change record is named in the uimodelchange namespace. Both namespaces must
+            // stay as they are for readers to match.
+            if (needType) WriteXsiType(@"DefaultSetType", @"http://www.sap.com/a1s/cd/oberon/uxcontroller-1.0");
+            WriteAttribute(@"id", @"", ((global::System.String) o.@id));
+            WriteAttribute(@"name", @"", ((global::System.String) o.@name));
+            WriteAttribute(@"queryName", @"", ((global::System.String) o.@queryName));
+            WriteAttribute(@"onSelect", @"", ((global::System.String) o.@onSelect));
+            // preventQueryExecution is written only when true. A reader has to treat a missing
+            // attribute as false, and false and absent cannot be told apart in the output.
+            if (o.@preventQueryExecution != false) {
+                WriteAttribute(@"preventQueryExecution", @"", System.Xml.XmlConvert.ToString((global::System.Boolean) ((global::System.Boolean) o.@preventQueryExecution)));
+            }
+            // Child elements are written in a fixed order: PropertyBag, Parameter, Title, Visible,
+            // ScopeRules, LoadRules. A reader that follows this sequence depends on that order.
+            Write596_PropertyBagType(@"PropertyBag", @"http://www.sap.com/a1s/cd/oberon/base-1.0", ((global::FENVETIX.LS.UI.Core.Model.PropertyBagType) o.@PropertyBag), false, false);
+            {
+                global::System.Collections.Generic.List<DefaultSetParameterType> a = (global::System.Collections.Generic.List<DefaultSetParameterType>)((global::System.Collections.Generic.List<DefaultSetParameterType>)o.@Parameter);
+                // Parameters are written as repeated sibling elements with no wrapper. A null list
+                // and an empty list both produce nothing, so the difference between them is not
+                // kept.
+                if (a != null) {
+                    for (int ia = 0; ia < ((global::System.Collections.ICollection) (a)).Count; ia++) {
+                        Write184_DefaultSetParameterType(@"Parameter", @"http://www.sap.com/a1s/cd/oberon/uxcontroller-1.0", ((global::FENVETIX.LS.UI.Core.Model.DefaultSetParameterType) ((global::FENVETIX.LS.UI.Core.Model.DefaultSetParameterType)a[ia])), false, false);
+                    }
+                }
+            }
+            // Title and Visible use the same writer and differ only by element name.
+            Write67_DependentPropertyType(@"Title", @"http://www.sap.com/a1s/cd/oberon/uxcontroller-1.0", ((global::FENVETIX.LS.UI.Core.Model.DependentPropertyType) o.@Title), false, false);
+            Write67_DependentPropertyType(@"Visible", @"http://www.sap.com/a1s/cd/oberon/uxcontroller-1.0", ((global::FENVETIX.LS.UI.Core.Model.DependentPropertyType) o.@Visible), false, false);
+            Write186_ScopeRulesType(@"ScopeRules", @"http://www.sap.com/a1s/cd/oberon/uxcontroller-1.0", ((global::FENVETIX.LS.UI.Core.Model.ScopeRulesType) o.@ScopeRules), false, false);
+            Write188_LoadRulesType(@"LoadRules", @"http://www.sap.com/a1s/cd/oberon/uxcontroller-1.0", ((global::FENVETIX.LS.UI.Core.Model.LoadRulesType) o.@LoadRules), false, false);
+            WriteEndElement(o);
+        }
+        
+        private void Write184_DefaultSetParameterType(string n, string ns, global::FENVETIX.LS.UI.Core.Model.DefaultSetParameterType o, bool isNullable, bool needType) {
+            if ((object)o == null) {
+                if (isNullable) WriteNullTagLiteral(n, ns);
+                return;
+            }
+            if (!needType) {
+                System.Type t = o.GetType();
+                if (t != typeof(global::FENVETIX.LS.UI.Core.Model.DefaultSetParameterType)) throw CreateUnknownTypeException(o);
+            }
+            WriteStartElement(n, ns, o, false, null);
+            if (needType) WriteXsiType(@"DefaultSetParameterType", @"http://www.sap.com/a1s/cd/oberon/uxcontroller-1.0");
+            WriteAttribute(@"id", @"", ((global::System.String) o.@id));
+            WriteAttribute(@"bindingExpression", @"", ((global::System.String) o.@bindingExpression));
+            // The PropertyBag comes before the Option elements. Keep this order when adding
+            // children.
+            Write596_PropertyBagType(@"PropertyBag", @"http://www.sap.com/a1s/cd/oberon/base-1.0", ((global::FENVETIX.LS.UI.Core.Model.PropertyBagType) o.@PropertyBag), false, false);
+            {
+                // Options are written as repeated Option elements directly under the parameter. A
+                // null list writes nothing.
+                global::System.Collections.Generic.List<SelectOptionType> a = (global::System.Collections.Generic.List<SelectOptionType>)((global::System.Collections.Generic.List<SelectOptionType>)o.@Option);
+                if (a != null) {
+                    for (int ia = 0; ia < ((global::System.Collections.ICollection) (a)).Count; ia++) {
+                        Write183_SelectOptionType(@"Option", @"http://www.sap.com/a1s/cd/oberon/uxcontroller-1.0", ((global::FENVETIX.LS.UI.Core.Model.SelectOptionType) ((global::FENVETIX.LS.UI.Core.Model.SelectOptionType)a[ia])), false, false);
+                    }
+                }
+            }
+            WriteEndElement(o);
+        }
+        
+        private void Write183_SelectOptionType(string n, string ns, global::FENVETIX.LS.UI.Core.Model.SelectOptionType o, bool isNullable, bool needType) {
+            if ((object)o == null) {
+                if (isNullable) WriteNullTagLiteral(n, ns);
+                return;
+            }
+            if (!needType) {
+                System.Type t = o.GetType();
+                if (t != typeof(global::FENVETIX.LS.UI.Core.Model.SelectOptionType)) throw CreateUnknownTypeException(o);
+            }
+            WriteStartElement(n, ns, o, false, null);
+            if (needType) WriteXsiType(@"SelectOptionType", @"http://www.sap.com/a1s/cd/oberon/uxcontroller-1.0");
+            WriteAttribute(@"id", @"", ((global::System.String) o.@id));
+            // containsPattern is the value that is not written. A missing option attribute
+            // therefore means containsPattern, and a reader must apply the same default or the
+            // filter changes meaning.
+            if (o.@option != global::FENVETIX.LS.UI.Core.Model.SelectOptionOptionType.containsPattern) {
+                WriteAttribute(@"option", @"", Write181_SelectOptionOptionType(((global::FENVETIX.LS.UI.Core.Model.SelectOptionOptionType) o.@option)));
+            }
+            // low and high are plain strings written as they are, with no check here of which ones
+            // a given option needs.
+            WriteAttribute(@"low", @"", ((global::System.String) o.@low));
+            WriteAttribute(@"high", @"", ((global::System.String) o.@high));
+            // A missing sign attribute means include. Only exclude ever appears in the XML.
+            if (o.@sign != global::FENVETIX.LS.UI.Core.Model.SelectOptionSignType.include) {
+                WriteAttribute(@"sign", @"", Write182_SelectOptionSignType(((global::FENVETIX.LS.UI.Core.Model.SelectOptionSignType) o.@sign)));
+            }
+            WriteAttribute(@"transformationId", @"", ((global::System.String) o.@transformationId));
+            Write596_PropertyBagType(@"PropertyBag", @"http://www.sap.com/a1s/cd/oberon/base-1.0", ((global::FENVETIX.LS.UI.Core.Model.PropertyBagType) o.@PropertyBag), false, false);
+            WriteEndElement(o);
+        }
+        
+        /// <summary>
+        /// This maps each sign value to its XML text. Any number outside the declared members, such
+        /// as an integer cast to the enum, throws instead of being written as a number.
+        /// </summary>
+        private string Write182_SelectOptionSignType(global::FENVETIX.LS.UI.Core.Model.SelectOptionSignType v) {
+            string s = null;
+            switch (v) {
+                case global::FENVETIX.LS.UI.Core.Model.SelectOptionSignType.include: s = @"include"; break;
+                case global::FENVETIX.LS.UI.Core.Model.SelectOptionSignType.exclude: s = @"exclude"; break;
+                default: throw CreateInvalidEnumValueException(((long)v).ToString(System.Globalization.CultureInfo.InvariantCulture), @"FENVETIX.LS.UI.Core.Model.SelectOptionSignType");
+            }
+            return s;
+        }
+        
+        /// <summary>
+        /// This maps all nine option values to their XML text. An undeclared numeric value throws,
+        /// so the output only ever contains names from this list.
+        /// </summary>
+        private string Write181_SelectOptionOptionType(global::FENVETIX.LS.UI.Core.Model.SelectOptionOptionType v) {
+            string s = null;
+            switch (v) {
+                case global::FENVETIX.LS.UI.Core.Model.SelectOptionOptionType.equals: s = @"equals"; break;
+                case global::FENVETIX.LS.UI.Core.Model.SelectOptionOptionType.notEquals: s = @"notEquals"; break;
+                case global::FENVETIX.LS.UI.Core.Model.SelectOptionOptionType.containsPattern: s = @"containsPattern"; break;
+                case global::FENVETIX.LS.UI.Core.Model.SelectOptionOptionType.greaterThan: s = @"greaterThan"; break;
+                case global::FENVETIX.LS.UI.Core.Model.SelectOptionOptionType.greaterOrEquals: s = @"greaterOrEquals"; break;
+                case global::FENVETIX.LS.UI.Core.Model.SelectOptionOptionType.lowerThan: s = @"lowerThan"; break;
+                case global::FENVETIX.LS.UI.Core.Model.SelectOptionOptionType.lowerOrEquals: s = @"lowerOrEquals"; break;
+                case global::FENVETIX.LS.UI.Core.Model.SelectOptionOptionType.between: s = @"between"; break;
+                case global::FENVETIX.LS.UI.Core.Model.SelectOptionOptionType.notBetween: s = @"notBetween"; break;
+                default: throw CreateInvalidEnumValueException(((long)v).ToString(System.Globalization.CultureInfo.InvariantCulture), @"FENVETIX.LS.UI.Core.Model.SelectOptionOptionType");
+            }
+            return s;
+        }
+        
+        private void Write473_FlexAddDefaultSetType(string n, string ns, global::FENVETIX.LS.UI.Core.Model.FlexAddDefaultSetType o, bool isNullable, bool needType) {
+            if ((object)o == null) {
+                if (isNullable) WriteNullTagLiteral(n, ns);
+                return;
+            }
+            if (!needType) {
+                System.Type t = o.GetType();
+                if (t != typeof(global::FENVETIX.LS.UI.Core.Model.FlexAddDefaultSetType)) throw CreateUnknownTypeException(o);
+            }
+            WriteStartElement(n, ns, o, false, null);
+            if (needType) WriteXsiType(@"FlexAddDefaultSetType", @"http://www.sap.com/a1s/cd/oberon/uimodelchange-1.0");
+            WriteAttribute(@"uxvDefaultSetIDRef", @"", ((global::System.String) o.@uxvDefaultSetIDRef));
+            WriteAttribute(@"advancedListPaneID", @"", ((global::System.String) o.@advancedListPaneID));
+            // isDefaultDefaultSet is controlled by its Specified flag, not by its value. When the
+            // flag is false the attribute is left out even if the bool is true. When the flag is
+            // true, false is written explicitly.
+            if (((bool)o.@isDefaultDefaultSetSpecified)) {
+                WriteAttribute(@"isDefaultDefaultSet", @"", System.Xml.XmlConvert.ToString((global::System.Boolean) ((global::System.Boolean) o.@isDefaultDefaultSet)));
+            }
+            // The complete default set follows the attributes, in the same form as in a modify
+            // record.
+            Write189_DefaultSetType(@"DefaultSet", @"http://www.sap.com/a1s/cd/oberon/uimodelchange-1.0", ((global::FENVETIX.LS.UI.Core.Model.DefaultSetType) o.@DefaultSet), false, false);
+            WriteEndElement(o);
+        }
+        
+        private void Write472_FlexConfigureMashupApiKeyType(string n, string ns, global::FENVETIX.LS.UI.Core.Model.FlexConfigureMashupApiKeyType o, bool isNullable, bool needType) {
+            if ((object)o == null) {
+                if (isNullable) WriteNullTagLiteral(n, ns);
+                return;
+            }
+            if (!needType) {
+                System.Type t = o.GetType();
+                if (t != typeof(global::FENVETIX.LS.UI.Core.Model.FlexConfigureMashupApiKeyType)) throw CreateUnknownTypeException(o);
+            }
+            WriteStartElement(n, ns, o, false, null);
+            // This record has no attributes. All of its content is the optional Keys list.
+            if (needType) WriteXsiType(@"FlexConfigureMashupApiKeyType", @"http://www.sap.com/a1s/cd/oberon/uimodelchange-1.0");
+            {
+                global::System.Collections.Generic.List<FlexMashupKeyType> a = (global::System.Collections.Generic.List<FlexMashupKeyType>)((global::System.Collections.Generic.List<FlexMashupKeyType>)o.@Keys);
+                if (a != null) {
+                    // The Keys wrapper is written whenever the list is non-null, so an empty list
+                    // gives an empty Keys element and a null list gives no wrapper. Those two
+                    // cases stay distinct in the XML.
+                    WriteStartElement(@"Keys", @"http://www.sap.com/a1s/cd/oberon/uimodelchange-1.0", null, false);
+                    for (int ia = 0; ia < ((global::System.Collections.ICollection) (a)).Count; ia++) {
+                        Write471_FlexMashupKeyType(@"Key", @"http://www.sap.com/a1s/cd/oberon/uimodelchange-1.0", ((global::FENVETIX.LS.UI.Core.Model.FlexMashupKeyType) ((global::FENVETIX.LS.UI.Core.Model.FlexMashupKeyType)a[ia])), false, false);
+                    }
+                    WriteEndElement();
+                }
+            }
+            WriteEndElement(o);
+        }
+        
+        private void Write471_FlexMashupKeyType(string n, string ns, global::FENVETIX.LS.UI.Core.Model.FlexMashupKeyType o, bool isNullable, bool needType) {
+            if ((object)o == null) {
+                if (isNullable) WriteNullTagLiteral(n, ns);
+                return;
+            }
+            if (!needType) {
+                System.Type t = o.GetType();
+                if (t != typeof(global::FENVETIX.LS.UI.Core.Model.FlexMashupKeyType)) throw CreateUnknownTypeException(o);
+            }
+            WriteStartElement(n, ns, o, false, null);
+            if (needType) WriteXsiType(@"FlexMashupKeyType", @"http://www.sap.com/a1s/cd/oberon/uimodelchange-1.0");
+            // name and value are plain strings. A null one leaves that attribute out.
+            WriteAttribute(@"name", @"", ((global::System.String) o.@name));
+            WriteAttribute(@"value", @"", ((global::System.String) o.@value));
+            WriteEndElement(o);
+        }
+        
+        private void Write470_FlexChangeMashupStatusType(string n, string ns, global::FENVETIX.LS.UI.Core.Model.FlexChangeMashupStatusType o, bool isNullable, bool needType) {
+            if ((object)o == null) {
+                if (isNullable) WriteNullTagLiteral(n, ns);
+                return;
+            }
+            if (!needType) {
+                System.Type t = o.GetType();
+                if (t != typeof(global::FENVETIX.LS.UI.Core.Model.FlexChangeMashupStatusType)) throw CreateUnknownTypeException(o);
+            }
+            WriteStartElement(n, ns, o, false, null);
+            if (needType) WriteXsiType(@"FlexChangeMashupStatusType", @"http://www.sap.com/a1s/cd/oberon/uimodelchange-1.0");
+            // isActive is written on every call, including when it is false, so the status is
+            // always explicit.
+            WriteAttribute(@"isActive", @"", System.Xml.XmlConvert.ToString((global::System.Boolean) ((global::System.Boolean) o.@isActive)));
+            WriteEndElement(o);
+        }
+        
+        private void Write469_FlexModifyMashupType(string n, string ns, global::FENVETIX.LS.UI.Core.Model.FlexModifyMashupType o, bool isNullable, bool needType) {
+            if ((object)o == null) {
+                if (isNullable) WriteNullTagLiteral(n, ns);
+                return;
+            }
+            if (!needType) {
+                System.Type t = o.GetType();
+                if (t != typeof(global::FENVETIX.LS.UI.Core.Model.FlexModifyMashupType)) throw CreateUnknownTypeException(o);
+            }
+            WriteStartElement(n, ns, o, false, null);
+            if (needType) WriteXsiType(@"FlexModifyMashupType", @"http://www.sap.com/a1s/cd/oberon/uimodelchange-1.0");
+            WriteAttribute(@"embedName", @"", ((global::System.String) o.@embedName));
+            // type is required here. It is always written, and a value outside the five declared
+            // members throws, so the whole record fails.
+            WriteAttribute(@"type", @"", Write467_FlexRevertMashupEnumType(((global::FENVETIX.LS.UI.Core.Model.FlexRevertMashupEnumType) o.@type)));
+            {
+                // Parameters are repeated NameValueEntity elements with no wrapper. A null list
+                // writes nothing.
+                global::System.Collections.Generic.List<NameValueEntity> a = (global::System.Collections.Generic.List<NameValueEntity>)((global::System.Collections.Generic.List<NameValueEntity>)o.@Parameter);
+                if (a != null) {
+                    for (int ia = 0; ia < ((global::System.Collections.ICollection) (a)).Count; ia++) {
+                        Write77_NameValueEntity(@"Parameter", @"http://www.sap.com/a1s/cd/oberon/uimodelchange-1.0", ((global::FENVETIX.LS.UI.Core.Model.NameValueEntity) ((global::FENVETIX.LS.UI.Core.Model.NameValueEntity)a[ia])), false, false);
+                    }
+                }
+            }
+            WriteEndElement(o);
+        }
+        
+        private void Write77_NameValueEntity(string n, string ns, global::FENVETIX.LS.UI.Core.Model.NameValueEntity o, bool isNullable, bool needType) {
+            if ((object)o == null) {
+                if (isNullable) WriteNullTagLiteral(n, ns);
+                return;
+            }
+            if (!needType) {
+                System.Type t = o.GetType();
+                if (t != typeof(global::FENVETIX.LS.UI.Core.Model.NameValueEntity)) throw CreateUnknownTypeException(o);
+            }
+            WriteStartElement(n, ns, o, false, null);
+            if (needType) WriteXsiType(@"NameValueEntity", @"http://www.sap.com/a1s/cd/oberon/uimodelchange-1.0");
+            // id, name and value are each optional attributes, followed by an optional
+            // PropertyBag.
+            WriteAttribute(@"id", @"", ((global::System.String) o.@id));
+            WriteAttribute(@"name", @"", ((global::System.String) o.@name));
+            WriteAttribute(@"value", @"", ((global::System.String) o.@value));
+            Write596_PropertyBagType(@"PropertyBag", @"http://www.sap.com/a1s/cd/oberon/base-1.0", ((global::FENVETIX.LS.UI.Core.Model.PropertyBagType) o.@PropertyBag), false, false);
+            WriteEndElement(o);
+        }
+        
+        /// <summary>
+        /// Both the modify and revert mashup records use this conversion, so adding an enum member
+        /// means adding a case here or both will throw on it.
+        /// </summary>
+        private string Write467_FlexRevertMashupEnumType(global::FENVETIX.LS.UI.Core.Model.FlexRevertMashupEnumType v) {
+            string s = null;
+            switch (v) {
+                case global::FENVETIX.LS.UI.Core.Model.FlexRevertMashupEnumType.MashupButtonFromFunctionBar: s = @"MashupButtonFromFunctionBar"; break;
+                case global::FENVETIX.LS.UI.Core.Model.FlexRevertMashupEnumType.MashupButtonFromListToolBar: s = @"MashupButtonFromListToolBar"; break;
+                case global::FENVETIX.LS.UI.Core.Model.FlexRevertMashupEnumType.MashupLinkFromSectionGroup: s = @"MashupLinkFromSectionGroup"; break;
+                case global::FENVETIX.LS.UI.Core.Model.FlexRevertMashupEnumType.MashupPaneWithPort: s = @"MashupPaneWithPort"; break;
+                case global::FENVETIX.LS.UI.Core.Model.FlexRevertMashupEnumType.MashupPaneWithoutPort: s = @"MashupPaneWithoutPort"; break;
+                default: throw CreateInvalidEnumValueException(((long)v).ToString(System.Globalization.CultureInfo.InvariantCulture), @"FENVETIX.LS.UI.Core.Model.FlexRevertMashupEnumType");
+            }
+            return s;
+        }
+        
+        private void Write468_FlexRevertMashupType(string n, string ns, global::FENVETIX.LS.UI.Core.Model.FlexRevertMashupType o, bool isNullable, bool needType) {
+            if ((object)o == null) {
+                if (isNullable) WriteNullTagLiteral(n, ns);
+                return;
+            }
+            if (!needType) {
+                System.Type t = o.GetType();
+                if (t != typeof(global::FENVETIX.LS.UI.Core.Model.FlexRevertMashupType)) throw CreateUnknownTypeException(o);
+            }
+            WriteStartElement(n, ns, o, false, null);
+            if (needType) WriteXsiType(@"FlexRevertMashupType", @"http://www.sap.com/a1s/cd/oberon/uimodelchange-1.0");
+            WriteAttribute(@"embedName", @"", ((global::System.String) o.@embedName));
+            // A revert record carries only the embed name and the mashup kind.
+            WriteAttribute(@"type", @"", Write467_FlexRevertMashupEnumType(((global::FENVETIX.LS.UI.Core.Model.FlexRevertMashupEnumType) o.@type)));
+            WriteEndElement(o);
+        }
+        
+        private void Write466_FlexAddMashupType(string n, string ns, global::FENVETIX.LS.UI.Core.Model.FlexAddMashupType o, bool isNullable, bool needType) {
+            if ((object)o == null) {
+                if (isNullable) WriteNullTagLiteral(n, ns);
+                return;
+            }
+            if (!needType) {
+                System.Type t = o.GetType();
+                if (t != typeof(global::FENVETIX.LS.UI.Core.Model.FlexAddMashupType)) throw CreateUnknownTypeException(o);
+            }
+            WriteStartElement(n, ns, o, false, null);
+            if (needType) WriteXsiType(@"FlexAddMashupType", @"http://www.sap.com/a1s/cd/oberon/uimodelchange-1.0");
+            WriteAttribute(@"mashupPipeID", @"", ((global::System.String) o.@mashupPipeID));
+            // The order of children is embedded component, navigation, event handler, the item
+            // choice, then text pool entries.
+            Write267_FlexAddEmbeddedComponentType(@"AddEmbeddedComponent", @"http://www.sap.com/a1s/cd/oberon/uimodelchange-1.0", ((global::FENVETIX.LS.UI.Core.Model.FlexAddEmbeddedComponentType) o.@AddEmbeddedComponent), false, false);
+            {
+                global::System.Collections.Generic.List<OnNavigateType> a = (global::System.Collections.Generic.List<OnNavigateType>)((global::System.Collections.Generic.List<OnNavigateType>)o.@AddNavigation);
+                if (a != null) {
+                    // AddNavigation wraps its OnNavigate entries. A non-null empty list still
+                    // writes an empty AddNavigation element.
+                    WriteStartElement(@"AddNavigation", @"http://www.sap.com/a1s/cd/oberon/uimodelchange-1.0", null, false);
+                    for (int ia = 0; ia < ((global::System.Collections.ICollection) (a)).Count; ia++) {
+                        Write271_OnNavigateType(@"OnNavigate", @"http://www.sap.com/a1s/cd/oberon/uimodelchange-1.0", ((global::FENVETIX.LS.UI.Core.Model.OnNavigateType) ((global::FENVETIX.LS.UI.Core.Model.OnNavigateType)a[ia])), false, false);
+                    }
+                    WriteEndElement();
+                }
+            }
+            Write272_FlexAddEventHandlerType(@"AddEventHandler", @"http://www.sap.com/a1s/cd/oberon/uimodelchange-1.0", ((global::FENVETIX.LS.UI.Core.Model.FlexAddEventHandlerType) o.@AddEventHandler), false, false);
+            // Item becomes exactly one of four child elements, and the element name follows the
+            // runtime type. If one of these types ever derives from another, the derived type must
+            // be tested before its base.
+            if (((object) (o.@Item) != null)) {
+                if ((((object) (o.@Item)) is global::FENVETIX.LS.UI.Core.Model.FlexAddButtonToListToolbarType)) {
+                    Write460_FlexAddButtonToListToolbarType(@"AddButtonToListToolbar", @"http://www.sap.com/a1s/cd/oberon/uimodelchange-1.0", ((global::FENVETIX.LS.UI.Core.Model.FlexAddButtonToListToolbarType) (((object) (o.@Item)))), false, false);
+                }
+                else if ((((object) (o.@Item)) is global::FENVETIX.LS.UI.Core.Model.FlexAddLinkToSectionGroupType)) {
+                    Write461_FlexAddLinkToSectionGroupType(@"AddLinkToSectionGroup", @"http://www.sap.com/a1s/cd/oberon/uimodelchange-1.0", ((global::FENVETIX.LS.UI.Core.Model.FlexAddLinkToSectionGroupType) (((object) (o.@Item)))), false, false);
+                }
+                else if ((((object) (o.@Item)) is global::FENVETIX.LS.UI.Core.Model.FlexAddPaneContainerType)) {
+                    Write458_FlexAddPaneContainerType(@"AddPaneContainer", @"http://www.sap.com/a1s/cd/oberon/uimodelchange-1.0", ((global::FENVETIX.LS.UI.Core.Model.FlexAddPaneContainerType) (((object) (o.@Item)))), false, false);
+                }
+                else if ((((object) (o.@Item)) is global::FENVETIX.LS.UI.Core.Model.FlexAddButtonToFunctionBarType)) {
+                    Write459_FlexAddButtonToFunctionBarType(@"AddButtonToFunctionBar", @"http://www.sap.com/a1s/cd/oberon/uimodelchange-1.0", ((global::FENVETIX.LS.UI.Core.Model.FlexAddButtonToFunctionBarType) (((object) (o.@Item)))), false, false);
+                }
+                else {
+                    if (((object) (o.@Item) != null)) {
+                        throw CreateUnknownTypeException(((object) (o.@Item)));
+                    }
+                }
+            }
+            {
+                global::System.Collections.Generic.List<TextPoolEntryType> a = (global::System.Collections.Generic.List<TextPoolEntryType>)((global::System.Collections.Generic.List<TextPoolEntryType>)o.@AddTextPoolEntry);
+                if (a != null) {
+                    // AddTextPoolEntry is also a wrapper. It is written for any non-null list,
+                    // including an empty one.
+                    WriteStartElement(@"AddTextPoolEntry", @"http://www.sap.com/a1s/cd/oberon/uimodelchange-1.0", null, false);
+                    for (int ia = 0; ia < ((global::System.Collections.ICollection) (a)).Count; ia++) {
+                        Write465_TextPoolEntryType(@"TextPoolEntry", @"http://www.sap.com/a1s/cd/oberon/uimodelchange-1.0", ((global::FENVETIX.LS.UI.Core.Model.TextPoolEntryType) ((global::FENVETIX.LS.UI.Core.Model.TextPoolEntryType)a[ia])), false, false);
+                    }
+                    WriteEndElement();
+                }
+            }
+            WriteEndElement(o);
+        }
+        
+        private void Write459_FlexAddButtonToFunctionBarType(string n, string ns, global::FENVETIX.LS.UI.Core.Model.FlexAddButtonToFunctionBarType o, bool isNullable, bool needType) {
+            if ((object)o == null) {
+                if (isNullable) WriteNullTagLiteral(n, ns);
+                return;
+            }
+            if (!needType) {
+                System.Type t = o.GetType();
+                if (t != typeof(global::FENVETIX.LS.UI.Core.Model.FlexAddButtonToFunctionBarType)) throw CreateUnknownTypeException(o);
+            }
+            WriteStartElement(n, ns, o, false, null);
+            if (needType) WriteXsiType(@"FlexAddButtonToFunctionBarType", @"http://www.sap.com/a1s/cd/oberon/uimodelchange-1.0");
+            // A null ButtonGroup gives an empty AddButtonToFunctionBar element.
+            Write341_ButtonGroupType(@"ButtonGroup", @"http://www.sap.com/a1s/cd/oberon/uimodelchange-1.0", ((global::FENVETIX.LS.UI.Core.Model.ButtonGroupType) o.@ButtonGroup), false, false);
+            WriteEndElement(o);
+        }
+        
+        private void Write341_ButtonGroupType(string n, string ns, global::FENVETIX.LS.UI.Core.Model.ButtonGroupType o, bool isNullable, bool needType) {
+            if ((object)o == null) {
+                if (isNullable) WriteNullTagLiteral(n, ns);
+                return;
+            }
+            if (!needType) {
+                System.Type t = o.GetType();
+                if (t != typeof(global::FENVETIX.LS.UI.Core.Model.ButtonGroupType)) throw CreateUnknownTypeException(o);
+            }
+            WriteStartElement(n, ns, o, false, null);
+            if (needType) WriteXsiType(@"ButtonGroupType", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0");
+            WriteAttribute(@"id", @"", ((global::System.String) o.@id));
+            WriteAttribute(@"name", @"", ((global::System.String) o.@name));
+            Write596_PropertyBagType(@"PropertyBag", @"http://www.sap.com/a1s/cd/oberon/base-1.0", ((global::FENVETIX.LS.UI.Core.Model.PropertyBagType) o.@PropertyBag), false, false);
+            {
+                // Stable anchors are written before the buttons. Each list is written as repeated
+                // elements, and a null list writes nothing.
+                global::System.Collections.Generic.List<FlexBaseAnchorType> a = (global::System.Collections.Generic.List<FlexBaseAnchorType>)((global::System.Collections.Generic.List<FlexBaseAnchorType>)o.@StableAnchor);
+                if (a != null) {
+                    for (int ia = 0; ia < ((global::System.Collections.ICollection) (a)).Count; ia++) {
+                        Write83_FlexBaseAnchorType(@"StableAnchor", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.FlexBaseAnchorType) ((global::FENVETIX.LS.UI.Core.Model.FlexBaseAnchorType)a[ia])), false, false);
+                    }
+                }
+            }
+            {
+                global::System.Collections.Generic.List<ButtonType> a = (global::System.Collections.Generic.List<ButtonType>)((global::System.Collections.Generic.List<ButtonType>)o.@Button);
+                if (a != null) {
+                    for (int ia = 0; ia < ((global::System.Collections.ICollection) (a)).Count; ia++) {
+                        Write340_ButtonType(@"Button", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.ButtonType) ((global::FENVETIX.LS.UI.Core.Model.ButtonType)a[ia])), false, false);
+                    }
+                }
+            }
+            WriteEndElement(o);
+        }
+        
+        private void Write458_FlexAddPaneContainerType(string n, string ns, global::FENVETIX.LS.UI.Core.Model.FlexAddPaneContainerType o, bool isNullable, bool needType) {
+            if ((object)o == null) {
+                if (isNullable) WriteNullTagLiteral(n, ns);
+                return;
+            }
+            if (!needType) {
+                System.Type t = o.GetType();
+                if (t != typeof(global::FENVETIX.LS.UI.Core.Model.FlexAddPaneContainerType)) throw CreateUnknownTypeException(o);
+            }
+            WriteStartElement(n, ns, o, false, null);
+            if (needType) WriteXsiType(@"FlexAddPaneContainerType", @"http://www.sap.com/a1s/cd/oberon/uimodelchange-1.0");
+            // parentID and refPaneContainerID come before the pane container child, and each one
+            // is left out when null.
+            WriteAttribute(@"parentID", @"", ((global::System.String) o.@parentID));
+            WriteAttribute(@"refPaneContainerID", @"", ((global::System.String) o.@refPaneContainerID));
+            Write457_PaneContainerType(@"PaneContainer", @"http://www.sap.com/a1s/cd/oberon/uimodelchange-1.0", ((global::FENVETIX.LS.UI.Core.Model.PaneContainerType) o.@PaneContainer), false, false);
+            WriteEndElement(o);
+        }
+    }
+}

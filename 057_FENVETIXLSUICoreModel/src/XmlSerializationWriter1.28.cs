@@ -1,0 +1,566 @@
+using System;
+using System.Xml.Serialization;
+using System.Collections;
+using System.Xml.Schema;
+using System.Globalization;
+
+
+namespace FENVETIX.LS.UI.Core.Model {
+    public partial class XmlSerializationWriter1 : System.Xml.Serialization.XmlSerializationWriter {
+        
+        
+        
+        /// <summary>
+        /// Writes a ControlUsageType as one element named n in namespace ns. A null object writes a
+        /// nil tag only when isNullable is set, and otherwise writes nothing. The three subclasses
+        /// below are passed on to their own writers so that their extra members are kept.
+        /// </summary>
+        private void Write348_ControlUsageType(string n, string ns, global::FENVETIX.LS.UI.Core.Model.ControlUsageType o, bool isNullable, bool needType) {
+            if ((o == null)) {
+                if (isNullable) this.WriteNullTagLiteral(n, ns);
+                return;
+            }
+            // When needType is false, the exact runtime type decides which writer runs. The check
+            // uses type equality rather than "is", so a subclass not listed here throws instead of
+            // being written as its base type.
+            if ((needType == false)) {
+                System.Type t = o.GetType();
+                if ((t == typeof(global::FENVETIX.LS.UI.Core.Model.ControlUsageType))) {
+                }
+                else if ((t == typeof(global::FENVETIX.LS.UI.Core.Model.SectionGroupItemType))) {
+                    // needType is passed as true so the subclass writer adds an xsi:type
+                    // attribute. Without it, a reader would expect the plain ControlUsageType that
+                    // the element name implies.
+                    this.Write347_SectionGroupItemType(n, ns, ((global::FENVETIX.LS.UI.Core.Model.SectionGroupItemType)(o)), isNullable, true);
+                    return;
+                }
+                else if ((t == typeof(global::FENVETIX.LS.UI.Core.Model.ListColumnType))) {
+                    this.Write346_ListColumnType(n, ns, ((global::FENVETIX.LS.UI.Core.Model.ListColumnType)(o)), isNullable, true);
+                    return;
+                }
+                else if ((t == typeof(global::FENVETIX.LS.UI.Core.Model.CellDataType))) {
+                    this.Write342_CellDataType(n, ns, ((global::FENVETIX.LS.UI.Core.Model.CellDataType)(o)), isNullable, true);
+                    return;
+                }
+                else {
+                    // Any runtime type not listed above fails here, so a new subclass of
+                    // ControlUsageType needs its own branch.
+                    throw this.CreateUnknownTypeException(o);
+                }
+            }
+            // All attributes must be written after the start tag and before the first child
+            // element, which is why PropertyBag and Label come after every WriteAttribute call.
+            this.WriteStartElement(n, ns, o, false, null);
+            if ((needType == true)) this.WriteXsiType("ControlUsageType", "http://www.sap.com/a1s/cd/oberon/uxview-1.0");
+            // WriteAttribute leaves out the attribute when the value is null, so a null id
+            // produces no id attribute at all.
+            this.WriteAttribute("id", @"", ((string)(o.id)));
+            // persHidden is written only when its Specified flag is set, whatever its value. A
+            // false value with the flag set still appears as persHidden="false".
+            if ((o.persHiddenSpecified == true)) {
+                this.WriteAttribute("persHidden", @"", System.Xml.XmlConvert.ToString(((bool)(o.persHidden))));
+            }
+            // Written only when true, because false is the default and is left out. A reader
+            // therefore has to treat a missing attribute as false.
+            if ((o.dynamicBackendActivated != default(bool))) {
+                this.WriteAttribute("dynamicBackendActivated", @"", System.Xml.XmlConvert.ToString(((bool)(o.dynamicBackendActivated))));
+            }
+            // labelVisible defaults to true, so it is written only when it is false. A missing
+            // attribute means the label is visible.
+            if ((o.labelVisible != true)) {
+                this.WriteAttribute("labelVisible", @"", System.Xml.XmlConvert.ToString(((bool)(o.labelVisible))));
+            }
+            // Child elements appear in this fixed order: PropertyBag, Label, then the single
+            // control. The order matches the schema sequence, and reordering them produces XML
+            // that does not follow it.
+            this.Write596_PropertyBagType("PropertyBag", @"http://www.sap.com/a1s/cd/oberon/base-1.0", ((global::FENVETIX.LS.UI.Core.Model.PropertyBagType)(o.PropertyBag)), false, false);
+            this.Write67_DependentPropertyType("Label", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.DependentPropertyType)(o.Label)), false, false);
+            // Item holds at most one control. A null Item writes no control element, which is
+            // valid output.
+            if ((o.Item != null)) {
+                // The first "is" test that matches wins. If one control type derives from another,
+                // the derived type has to be tested before its base, or it is written under the
+                // base element name.
+                if ((o.Item is global::FENVETIX.LS.UI.Core.Model.MediaPlayerType)) {
+                    // needType is false and the element name already states the type, so no
+                    // xsi:type is written. An Item that is a subclass of one of these types would
+                    // pass the "is" test here but then throw inside the called writer's exact-type
+                    // check.
+                    this.Write336_MediaPlayerType("MediaPlayer", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.MediaPlayerType)(o.Item)), false, false);
+                }
+                else if ((o.Item is global::FENVETIX.LS.UI.Core.Model.ObjectValueSelectorType)) {
+                    this.Write306_ObjectValueSelectorType("ObjectValueSelector", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.ObjectValueSelectorType)(o.Item)), false, false);
+                }
+                else if ((o.Item is global::FENVETIX.LS.UI.Core.Model.ProgressBarType)) {
+                    this.Write330_ProgressBarType("ProgressBar", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.ProgressBarType)(o.Item)), false, false);
+                }
+                else if ((o.Item is global::FENVETIX.LS.UI.Core.Model.TriStateCheckBoxType)) {
+                    this.Write316_TriStateCheckBoxType("TriStateCheckBox", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.TriStateCheckBoxType)(o.Item)), false, false);
+                }
+                else if ((o.Item is global::FENVETIX.LS.UI.Core.Model.LineSeparatorType)) {
+                    this.Write327_LineSeparatorType("LineSeparator", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.LineSeparatorType)(o.Item)), false, false);
+                }
+                else if ((o.Item is global::FENVETIX.LS.UI.Core.Model.LinkType)) {
+                    this.Write329_LinkType("Link", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.LinkType)(o.Item)), false, false);
+                }
+                else if ((o.Item is global::FENVETIX.LS.UI.Core.Model.StaticTextType)) {
+                    this.Write322_StaticTextType("StaticText", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.StaticTextType)(o.Item)), false, false);
+                }
+                else if ((o.Item is global::FENVETIX.LS.UI.Core.Model.TextEditControlType)) {
+                    this.Write310_TextEditControlType("TextEdit", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.TextEditControlType)(o.Item)), false, false);
+                }
+                else if ((o.Item is global::FENVETIX.LS.UI.Core.Model.TreeViewControlType)) {
+                    this.Write298_TreeViewControlType("TreeView", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.TreeViewControlType)(o.Item)), false, false);
+                }
+                else if ((o.Item is global::FENVETIX.LS.UI.Core.Model.RadioButtonGroupType)) {
+                    this.Write313_RadioButtonGroupType("RadioButtonGroup", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.RadioButtonGroupType)(o.Item)), false, false);
+                }
+                else if ((o.Item is global::FENVETIX.LS.UI.Core.Model.RatingType)) {
+                    this.Write309_RatingType("Rating", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.RatingType)(o.Item)), false, false);
+                }
+                else if ((o.Item is global::FENVETIX.LS.UI.Core.Model.RichTextEditControlType)) {
+                    this.Write301_RichTextEditControlType("RichTextEdit", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.RichTextEditControlType)(o.Item)), false, false);
+                }
+                else if ((o.Item is global::FENVETIX.LS.UI.Core.Model.CheckBoxType)) {
+                    this.Write311_CheckBoxType("CheckBox", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.CheckBoxType)(o.Item)), false, false);
+                }
+                else if ((o.Item is global::FENVETIX.LS.UI.Core.Model.CustomControlType)) {
+                    this.Write302_CustomControlType("CustomControl", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.CustomControlType)(o.Item)), false, false);
+                }
+                else if ((o.Item is global::FENVETIX.LS.UI.Core.Model.ButtonType)) {
+                    this.Write340_ButtonType("Button", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.ButtonType)(o.Item)), false, false);
+                }
+                else if ((o.Item is global::FENVETIX.LS.UI.Core.Model.InputFieldType)) {
+                    this.Write317_InputFieldType("InputField", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.InputFieldType)(o.Item)), false, false);
+                }
+                else if ((o.Item is global::FENVETIX.LS.UI.Core.Model.FileUploadControlType)) {
+                    this.Write318_FileUploadControlType("FileUpload", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.FileUploadControlType)(o.Item)), false, false);
+                }
+                else if ((o.Item is global::FENVETIX.LS.UI.Core.Model.CustomValueSelectorType)) {
+                    this.Write303_CustomValueSelectorType("CustomValueSelector", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.CustomValueSelectorType)(o.Item)), false, false);
+                }
+                else if ((o.Item is global::FENVETIX.LS.UI.Core.Model.FileDownloadControlType)) {
+                    this.Write300_FileDownloadControlType("FileDownload", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.FileDownloadControlType)(o.Item)), false, false);
+                }
+                else if ((o.Item is global::FENVETIX.LS.UI.Core.Model.IconType)) {
+                    this.Write326_IconType("Icon", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.IconType)(o.Item)), false, false);
+                }
+                else if ((o.Item is global::FENVETIX.LS.UI.Core.Model.ImageType)) {
+                    this.Write324_ImageType("Image", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.ImageType)(o.Item)), false, false);
+                }
+                else if ((o.Item is global::FENVETIX.LS.UI.Core.Model.DataPagerType)) {
+                    this.Write334_DataPagerType("DataPager", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.DataPagerType)(o.Item)), false, false);
+                }
+                else if ((o.Item is global::FENVETIX.LS.UI.Core.Model.DropDownListBoxType)) {
+                    this.Write320_DropDownListBoxType("DropDownListBox", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.DropDownListBoxType)(o.Item)), false, false);
+                }
+                else if ((o.Item is global::FENVETIX.LS.UI.Core.Model.FieldSelectorType)) {
+                    this.Write333_FieldSelectorType("FieldSelector", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.FieldSelectorType)(o.Item)), false, false);
+                }
+                else if ((o.Item is global::FENVETIX.LS.UI.Core.Model.CompoundFieldType)) {
+                    this.Write331_CompoundFieldType("CompoundField", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.CompoundFieldType)(o.Item)), false, false);
+                }
+                else {
+                    // Item is set to an object that is not one of the listed control types, so it
+                    // cannot be given an element name.
+                    throw this.CreateUnknownTypeException(((object)(o.Item)));
+                }
+            }
+            this.WriteEndElement(o);
+        }
+        
+        /// <summary>
+        /// Writes a CellDataType. It has the same attributes and children as ControlUsageType plus
+        /// a position attribute. Only the exact type is accepted because no subclasses are handled.
+        /// </summary>
+        private void Write342_CellDataType(string n, string ns, global::FENVETIX.LS.UI.Core.Model.CellDataType o, bool isNullable, bool needType) {
+            if ((o == null)) {
+                if (isNullable) this.WriteNullTagLiteral(n, ns);
+                return;
+            }
+            if ((needType == false)) {
+                System.Type t = o.GetType();
+                // The empty branch is the accepted case. Every other runtime type, including
+                // subclasses, is rejected.
+                if ((t == typeof(global::FENVETIX.LS.UI.Core.Model.CellDataType))) {
+                }
+                else {
+                    throw this.CreateUnknownTypeException(o);
+                }
+            }
+            this.WriteStartElement(n, ns, o, false, null);
+            if ((needType == true)) this.WriteXsiType("CellDataType", "http://www.sap.com/a1s/cd/oberon/uxview-1.0");
+            this.WriteAttribute("id", @"", ((string)(o.id)));
+            if ((o.persHiddenSpecified == true)) {
+                this.WriteAttribute("persHidden", @"", System.Xml.XmlConvert.ToString(((bool)(o.persHidden))));
+            }
+            if ((o.dynamicBackendActivated != default(bool))) {
+                this.WriteAttribute("dynamicBackendActivated", @"", System.Xml.XmlConvert.ToString(((bool)(o.dynamicBackendActivated))));
+            }
+            // As in ControlUsageType, only a false labelVisible is written, because true is the
+            // default.
+            if ((o.labelVisible != true)) {
+                this.WriteAttribute("labelVisible", @"", System.Xml.XmlConvert.ToString(((bool)(o.labelVisible))));
+            }
+            // position is always written, even when it is 0, because it has no Specified flag or
+            // default check. It must stay after labelVisible and before the child elements.
+            this.WriteAttribute("position", @"", System.Xml.XmlConvert.ToString(((int)(o.position))));
+            this.Write596_PropertyBagType("PropertyBag", @"http://www.sap.com/a1s/cd/oberon/base-1.0", ((global::FENVETIX.LS.UI.Core.Model.PropertyBagType)(o.PropertyBag)), false, false);
+            this.Write67_DependentPropertyType("Label", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.DependentPropertyType)(o.Label)), false, false);
+            if ((o.Item != null)) {
+                // The control chain and its order must be kept the same as in
+                // Write348_ControlUsageType so that both write identical control elements.
+                if ((o.Item is global::FENVETIX.LS.UI.Core.Model.MediaPlayerType)) {
+                    this.Write336_MediaPlayerType("MediaPlayer", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.MediaPlayerType)(o.Item)), false, false);
+                }
+                else if ((o.Item is global::FENVETIX.LS.UI.Core.Model.ObjectValueSelectorType)) {
+                    this.Write306_ObjectValueSelectorType("ObjectValueSelector", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.ObjectValueSelectorType)(o.Item)), false, false);
+                }
+                else if ((o.Item is global::FENVETIX.LS.UI.Core.Model.ProgressBarType)) {
+                    this.Write330_ProgressBarType("ProgressBar", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.ProgressBarType)(o.Item)), false, false);
+                }
+                else if ((o.Item is global::FENVETIX.LS.UI.Core.Model.TriStateCheckBoxType)) {
+                    this.Write316_TriStateCheckBoxType("TriStateCheckBox", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.TriStateCheckBoxType)(o.Item)), false, false);
+                }
+                else if ((o.Item is global::FENVETIX.LS.UI.Core.Model.LineSeparatorType)) {
+                    this.Write327_LineSeparatorType("LineSeparator", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.LineSeparatorType)(o.Item)), false, false);
+                }
+                else if ((o.Item is global::FENVETIX.LS.UI.Core.Model.LinkType)) {
+                    this.Write329_LinkType("Link", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.LinkType)(o.Item)), false, false);
+                }
+                else if ((o.Item is global::FENVETIX.LS.UI.Core.Model.StaticTextType)) {
+                    this.Write322_StaticTextType("StaticText", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.StaticTextType)(o.Item)), false, false);
+                }
+                else if ((o.Item is global::FENVETIX.LS.UI.Core.Model.TextEditControlType)) {
+                    this.Write310_TextEditControlType("TextEdit", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.TextEditControlType)(o.Item)), false, false);
+                }
+                else if ((o.Item is global::FENVETIX.LS.UI.Core.Model.TreeViewControlType)) {
+                    this.Write298_TreeViewControlType("TreeView", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.TreeViewControlType)(o.Item)), false, false);
+                }
+                else if ((o.Item is global::FENVETIX.LS.UI.Core.Model.RadioButtonGroupType)) {
+                    this.Write313_RadioButtonGroupType("RadioButtonGroup", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.RadioButtonGroupType)(o.Item)), false, false);
+                }
+                else if ((o.Item is global::FENVETIX.LS.UI.Core.Model.RatingType)) {
+                    this.Write309_RatingType("Rating", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.RatingType)(o.Item)), false, false);
+                }
+                else if ((o.Item is global::FENVETIX.LS.UI.Core.Model.RichTextEditControlType)) {
+                    this.Write301_RichTextEditControlType("RichTextEdit", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.RichTextEditControlType)(o.Item)), false, false);
+                }
+                else if ((o.Item is global::FENVETIX.LS.UI.Core.Model.CheckBoxType)) {
+                    this.Write311_CheckBoxType("CheckBox", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.CheckBoxType)(o.Item)), false, false);
+                }
+                else if ((o.Item is global::FENVETIX.LS.UI.Core.Model.CustomControlType)) {
+                    this.Write302_CustomControlType("CustomControl", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.CustomControlType)(o.Item)), false, false);
+                }
+                else if ((o.Item is global::FENVETIX.LS.UI.Core.Model.ButtonType)) {
+                    this.Write340_ButtonType("Button", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.ButtonType)(o.Item)), false, false);
+                }
+                else if ((o.Item is global::FENVETIX.LS.UI.Core.Model.InputFieldType)) {
+                    this.Write317_InputFieldType("InputField", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.InputFieldType)(o.Item)), false, false);
+                }
+                else if ((o.Item is global::FENVETIX.LS.UI.Core.Model.FileUploadControlType)) {
+                    this.Write318_FileUploadControlType("FileUpload", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.FileUploadControlType)(o.Item)), false, false);
+                }
+                else if ((o.Item is global::FENVETIX.LS.UI.Core.Model.CustomValueSelectorType)) {
+                    this.Write303_CustomValueSelectorType("CustomValueSelector", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.CustomValueSelectorType)(o.Item)), false, false);
+                }
+                else if ((o.Item is global::FENVETIX.LS.UI.Core.Model.FileDownloadControlType)) {
+                    this.Write300_FileDownloadControlType("FileDownload", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.FileDownloadControlType)(o.Item)), false, false);
+                }
+                else if ((o.Item is global::FENVETIX.LS.UI.Core.Model.IconType)) {
+                    this.Write326_IconType("Icon", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.IconType)(o.Item)), false, false);
+                }
+                else if ((o.Item is global::FENVETIX.LS.UI.Core.Model.ImageType)) {
+                    this.Write324_ImageType("Image", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.ImageType)(o.Item)), false, false);
+                }
+                else if ((o.Item is global::FENVETIX.LS.UI.Core.Model.DataPagerType)) {
+                    this.Write334_DataPagerType("DataPager", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.DataPagerType)(o.Item)), false, false);
+                }
+                else if ((o.Item is global::FENVETIX.LS.UI.Core.Model.DropDownListBoxType)) {
+                    this.Write320_DropDownListBoxType("DropDownListBox", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.DropDownListBoxType)(o.Item)), false, false);
+                }
+                else if ((o.Item is global::FENVETIX.LS.UI.Core.Model.FieldSelectorType)) {
+                    this.Write333_FieldSelectorType("FieldSelector", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.FieldSelectorType)(o.Item)), false, false);
+                }
+                else if ((o.Item is global::FENVETIX.LS.UI.Core.Model.CompoundFieldType)) {
+                    this.Write331_CompoundFieldType("CompoundField", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.CompoundFieldType)(o.Item)), false, false);
+                }
+                else {
+                    throw this.CreateUnknownTypeException(((object)(o.Item)));
+                }
+            }
+            this.WriteEndElement(o);
+        }
+        
+        /// <summary>
+        /// Turns a HorizontalAlignmentType into its schema text. A value outside the three named
+        /// members, for example one produced by casting 7, throws with "7" in the message instead
+        /// of writing an empty attribute.
+        /// </summary>
+        private string Write349_HorizontalAlignmentType(global::FENVETIX.LS.UI.Core.Model.HorizontalAlignmentType v) {
+            string s = null;
+            switch (v) {
+                case global::FENVETIX.LS.UI.Core.Model.HorizontalAlignmentType.left:
+                    s = @"left";
+                    break;
+                case global::FENVETIX.LS.UI.Core.Model.HorizontalAlignmentType.center:
+                    s = @"center";
+                    break;
+                case global::FENVETIX.LS.UI.Core.Model.HorizontalAlignmentType.right:
+                    s = @"right";
+                    break;
+                default:
+                    // The numeric value is formatted with InvariantCulture so the exception text
+                    // does not depend on the current culture.
+                    throw this.CreateInvalidEnumValueException(((long)(v)).ToString(System.Globalization.CultureInfo.InvariantCulture), "FENVETIX.LS.UI.Core.Model.HorizontalAlignmentType");
+            }
+            return s;
+        }
+        
+        /// <summary>
+        /// Only DropDownList has a schema name. Every other numeric value of the enum throws.
+        /// </summary>
+        private string Write408_CalendarViewSwitchType(global::FENVETIX.LS.UI.Core.Model.CalendarViewSwitchType v) {
+            string s = null;
+            switch (v) {
+                case global::FENVETIX.LS.UI.Core.Model.CalendarViewSwitchType.DropDownList:
+                    s = @"DropDownList";
+                    break;
+                default:
+                    throw this.CreateInvalidEnumValueException(((long)(v)).ToString(System.Globalization.CultureInfo.InvariantCulture), "FENVETIX.LS.UI.Core.Model.CalendarViewSwitchType");
+            }
+            return s;
+        }
+        
+        /// <summary>
+        /// Maps each PaneBodyStyleType member to its schema name. A new enum member needs a case
+        /// here, or writing it throws.
+        /// </summary>
+        private string Write273_PaneBodyStyleType(global::FENVETIX.LS.UI.Core.Model.PaneBodyStyleType v) {
+            string s = null;
+            switch (v) {
+                case global::FENVETIX.LS.UI.Core.Model.PaneBodyStyleType.Transparent:
+                    s = @"Transparent";
+                    break;
+                case global::FENVETIX.LS.UI.Core.Model.PaneBodyStyleType.Fill:
+                    s = @"Fill";
+                    break;
+                case global::FENVETIX.LS.UI.Core.Model.PaneBodyStyleType.Plain:
+                    s = @"Plain";
+                    break;
+                case global::FENVETIX.LS.UI.Core.Model.PaneBodyStyleType.BorderTransparent:
+                    s = @"BorderTransparent";
+                    break;
+                default:
+                    throw this.CreateInvalidEnumValueException(((long)(v)).ToString(System.Globalization.CultureInfo.InvariantCulture), "FENVETIX.LS.UI.Core.Model.PaneBodyStyleType");
+            }
+            return s;
+        }
+        
+        /// <summary>
+        /// Writes a FormPaneType, accepting only the exact type. The attribute block is shared with
+        /// BrowseAndCollectPaneType, so a change to the pane attributes should be made in both
+        /// methods.
+        /// </summary>
+        private void Write353_FormPaneType(string n, string ns, global::FENVETIX.LS.UI.Core.Model.FormPaneType o, bool isNullable, bool needType) {
+            if ((o == null)) {
+                if (isNullable) this.WriteNullTagLiteral(n, ns);
+                return;
+            }
+            if ((needType == false)) {
+                System.Type t = o.GetType();
+                if ((t == typeof(global::FENVETIX.LS.UI.Core.Model.FormPaneType))) {
+                }
+                else {
+                    throw this.CreateUnknownTypeException(o);
+                }
+            }
+            this.WriteStartElement(n, ns, o, false, null);
+            if ((needType == true)) this.WriteXsiType("FormPaneType", "http://www.sap.com/a1s/cd/oberon/uxview-1.0");
+            this.WriteAttribute("id", @"", ((string)(o.id)));
+            // Transparent is the default body style and is left out, so a reader must treat a
+            // missing bodyStyle as Transparent. This also means Transparent never reaches the
+            // converter.
+            if ((o.bodyStyle != global::FENVETIX.LS.UI.Core.Model.PaneBodyStyleType.Transparent)) {
+                this.WriteAttribute("bodyStyle", @"", this.Write273_PaneBodyStyleType(o.bodyStyle));
+            }
+            // fixedHeight is written only when its Specified flag is set. An unset height with a
+            // value of 0 therefore never appears as fixedHeight="0".
+            if ((o.fixedHeightSpecified == true)) {
+                this.WriteAttribute("fixedHeight", @"", System.Xml.XmlConvert.ToString(((int)(o.fixedHeight))));
+            }
+            if ((o.persDisabledSpecified == true)) {
+                this.WriteAttribute("persDisabled", @"", System.Xml.XmlConvert.ToString(((bool)(o.persDisabled))));
+            }
+            if ((o.isNewsPaper != default(bool))) {
+                this.WriteAttribute("isNewsPaper", @"", System.Xml.XmlConvert.ToString(((bool)(o.isNewsPaper))));
+            }
+            if ((o.alwaysShowPrimaryHelpExplanation != default(bool))) {
+                this.WriteAttribute("alwaysShowPrimaryHelpExplanation", @"", System.Xml.XmlConvert.ToString(((bool)(o.alwaysShowPrimaryHelpExplanation))));
+            }
+            this.Write596_PropertyBagType("PropertyBag", @"http://www.sap.com/a1s/cd/oberon/base-1.0", ((global::FENVETIX.LS.UI.Core.Model.PropertyBagType)(o.PropertyBag)), false, false);
+            this.Write66_PaneHeaderType("Header", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.PaneHeaderType)(o.Header)), false, false);
+            this.Write67_DependentPropertyType("PrimaryHelpExplanation", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.DependentPropertyType)(o.PrimaryHelpExplanation)), false, false);
+            this.Write67_DependentPropertyType("ReadOnly", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.DependentPropertyType)(o.ReadOnly)), false, false);
+            this.Write67_DependentPropertyType("Visible", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.DependentPropertyType)(o.Visible)), false, false);
+            this.Write351_ToolbarType("Toolbar", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.ToolbarType)(o.Toolbar)), false, false);
+            // A null list writes no SectionGroup elements, and an empty list writes none either.
+            // The two cases cannot be told apart in the output.
+            global::System.Collections.Generic.List<global::FENVETIX.LS.UI.Core.Model.SectionGroupType> sectionGroups = ((global::System.Collections.Generic.List<global::FENVETIX.LS.UI.Core.Model.SectionGroupType>)(o.SectionGroup));
+            if ((sectionGroups != null)) {
+                for (int i = 0; (i < ((global::System.Collections.ICollection)(sectionGroups)).Count); i = (i + 1)) {
+                    // Entries are written with isNullable false, so a null entry in the list is
+                    // skipped without a trace, and the element count can be lower than the list
+                    // count.
+                    this.Write352_SectionGroupType("SectionGroup", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.SectionGroupType)(sectionGroups[i])), false, false);
+                }
+            }
+            this.WriteEndElement(o);
+        }
+        
+        /// <summary>
+        /// Writes a SectionGroupType, accepting only the exact type. The child elements follow a
+        /// fixed schema sequence, from PropertyBag to LoadRules, and must not be reordered.
+        /// </summary>
+        private void Write352_SectionGroupType(string n, string ns, global::FENVETIX.LS.UI.Core.Model.SectionGroupType o, bool isNullable, bool needType) {
+            if ((o == null)) {
+                if (isNullable) this.WriteNullTagLiteral(n, ns);
+                return;
+            }
+            if ((needType == false)) {
+                System.Type t = o.GetType();
+                if ((t == typeof(global::FENVETIX.LS.UI.Core.Model.SectionGroupType))) {
+                }
+                else {
+                    throw this.CreateUnknownTypeException(o);
+                }
+            }
+            this.WriteStartElement(n, ns, o, false, null);
+            if ((needType == true)) this.WriteXsiType("SectionGroupType", "http://www.sap.com/a1s/cd/oberon/uxview-1.0");
+            this.WriteAttribute("id", @"", ((string)(o.id)));
+            // column and row are always written, so 0 is written as well. colSpan and rowSpan
+            // below are written only when their Specified flags are set.
+            this.WriteAttribute("column", @"", System.Xml.XmlConvert.ToString(((int)(o.column))));
+            this.WriteAttribute("row", @"", System.Xml.XmlConvert.ToString(((int)(o.row))));
+            if ((o.colSpanSpecified == true)) {
+                // colSpan and rowSpan are unsigned, so XmlConvert writes them as non-negative
+                // integers.
+                this.WriteAttribute("colSpan", @"", System.Xml.XmlConvert.ToString(((uint)(o.colSpan))));
+            }
+            if ((o.rowSpanSpecified == true)) {
+                this.WriteAttribute("rowSpan", @"", System.Xml.XmlConvert.ToString(((uint)(o.rowSpan))));
+            }
+            if ((o.showGroupNameSpecified == true)) {
+                this.WriteAttribute("showGroupName", @"", System.Xml.XmlConvert.ToString(((bool)(o.showGroupName))));
+            }
+            if ((o.forceNewLineSpecified == true)) {
+                this.WriteAttribute("forceNewLine", @"", System.Xml.XmlConvert.ToString(((bool)(o.forceNewLine))));
+            }
+            // The handler name is written only when it is not null.
+            this.WriteAttribute("onMoreLinkClick", @"", ((string)(o.onMoreLinkClick)));
+            if ((o.persHiddenSpecified == true)) {
+                this.WriteAttribute("persHidden", @"", System.Xml.XmlConvert.ToString(((bool)(o.persHidden))));
+            }
+            this.WriteAttribute("groupIconDefaultResource", @"", ((string)(o.groupIconDefaultResource)));
+            this.Write596_PropertyBagType("PropertyBag", @"http://www.sap.com/a1s/cd/oberon/base-1.0", ((global::FENVETIX.LS.UI.Core.Model.PropertyBagType)(o.PropertyBag)), false, false);
+            global::System.Collections.Generic.List<global::FENVETIX.LS.UI.Core.Model.FlexStableAnchorType> stableAnchors = ((global::System.Collections.Generic.List<global::FENVETIX.LS.UI.Core.Model.FlexStableAnchorType>)(o.StableAnchor));
+            if ((stableAnchors != null)) {
+                for (int i = 0; (i < ((global::System.Collections.ICollection)(stableAnchors)).Count); i = (i + 1)) {
+                    // StableAnchor elements come before SectionGroupName in the output. Null
+                    // entries in the list are skipped.
+                    this.Write82_FlexStableAnchorType("StableAnchor", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.FlexStableAnchorType)(stableAnchors[i])), false, false);
+                }
+            }
+            this.Write67_DependentPropertyType("SectionGroupName", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.DependentPropertyType)(o.SectionGroupName)), false, false);
+            this.Write67_DependentPropertyType("GroupIconValue", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.DependentPropertyType)(o.GroupIconValue)), false, false);
+            global::System.Collections.Generic.List<global::FENVETIX.LS.UI.Core.Model.IconMappingType> groupIconMappings = ((global::System.Collections.Generic.List<global::FENVETIX.LS.UI.Core.Model.IconMappingType>)(o.GroupIconMapping));
+            if ((groupIconMappings != null)) {
+                for (int i = 0; (i < ((global::System.Collections.ICollection)(groupIconMappings)).Count); i = (i + 1)) {
+                    this.Write325_IconMappingType("GroupIconMapping", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.IconMappingType)(groupIconMappings[i])), false, false);
+                }
+            }
+            this.Write67_DependentPropertyType("Visible", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.DependentPropertyType)(o.Visible)), false, false);
+            global::System.Collections.Generic.List<global::FENVETIX.LS.UI.Core.Model.SectionGroupItemType> sectionGroupItems = ((global::System.Collections.Generic.List<global::FENVETIX.LS.UI.Core.Model.SectionGroupItemType>)(o.SectionGroupItem));
+            if ((sectionGroupItems != null)) {
+                for (int i = 0; (i < ((global::System.Collections.ICollection)(sectionGroupItems)).Count); i = (i + 1)) {
+                    // Each item goes to the SectionGroupItemType writer with needType false, so
+                    // the item's exact runtime type must be SectionGroupItemType or the write
+                    // throws.
+                    this.Write347_SectionGroupItemType("SectionGroupItem", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.SectionGroupItemType)(sectionGroupItems[i])), false, false);
+                }
+            }
+            this.Write67_DependentPropertyType("ToolTip", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.DependentPropertyType)(o.ToolTip)), false, false);
+            this.Write67_DependentPropertyType("Explanation", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.DependentPropertyType)(o.Explanation)), false, false);
+            this.Write67_DependentPropertyType("ShowMoreLink", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.DependentPropertyType)(o.ShowMoreLink)), false, false);
+            this.Write67_DependentPropertyType("MoreLinkLabel", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.DependentPropertyType)(o.MoreLinkLabel)), false, false);
+            this.Write67_DependentPropertyType("ReadOnly", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.DependentPropertyType)(o.ReadOnly)), false, false);
+            this.Write67_DependentPropertyType("ShowGroupNameDynamic", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.DependentPropertyType)(o.ShowGroupNameDynamic)), false, false);
+            this.Write186_ScopeRulesType("ScopeRules", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.ScopeRulesType)(o.ScopeRules)), false, false);
+            this.Write188_LoadRulesType("LoadRules", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.LoadRulesType)(o.LoadRules)), false, false);
+            this.WriteEndElement(o);
+        }
+        
+        /// <summary>
+        /// Writes a BrowseAndCollectPaneType. It starts with the same pane attributes as
+        /// FormPaneType, followed by its own attributes.
+        /// </summary>
+        private void Write450_BrowseAndCollectPaneType(string n, string ns, global::FENVETIX.LS.UI.Core.Model.BrowseAndCollectPaneType o, bool isNullable, bool needType) {
+            if ((o == null)) {
+                if (isNullable) this.WriteNullTagLiteral(n, ns);
+                return;
+            }
+            if ((needType == false)) {
+                System.Type t = o.GetType();
+                if ((t == typeof(global::FENVETIX.LS.UI.Core.Model.BrowseAndCollectPaneType))) {
+                }
+                else {
+                    throw this.CreateUnknownTypeException(o);
+                }
+            }
+            this.WriteStartElement(n, ns, o, false, null);
+            if ((needType == true)) this.WriteXsiType("BrowseAndCollectPaneType", "http://www.sap.com/a1s/cd/oberon/uxview-1.0");
+            this.WriteAttribute("id", @"", ((string)(o.id)));
+            if ((o.bodyStyle != global::FENVETIX.LS.UI.Core.Model.PaneBodyStyleType.Transparent)) {
+                this.WriteAttribute("bodyStyle", @"", this.Write273_PaneBodyStyleType(o.bodyStyle));
+            }
+            if ((o.fixedHeightSpecified == true)) {
+                this.WriteAttribute("fixedHeight", @"", System.Xml.XmlConvert.ToString(((int)(o.fixedHeight))));
+            }
+            if ((o.persDisabledSpecified == true)) {
+                this.WriteAttribute("persDisabled", @"", System.Xml.XmlConvert.ToString(((bool)(o.persDisabled))));
+            }
+            if ((o.isNewsPaper != default(bool))) {
+                this.WriteAttribute("isNewsPaper", @"", System.Xml.XmlConvert.ToString(((bool)(o.isNewsPaper))));
+            }
+            if ((o.alwaysShowPrimaryHelpExplanation != default(bool))) {
+                this.WriteAttribute("alwaysShowPrimaryHelpExplanation", @"", System.Xml.XmlConvert.ToString(((bool)(o.alwaysShowPrimaryHelpExplanation))));
+            }
+            // orientation is written unconditionally, with no default check, so every element
+            // carries it.
+            this.WriteAttribute("orientation", @"", this.Write312_OrientationType(o.orientation));
+            // showAllSelectButtons defaults to true and is written only when it is false.
+            if ((o.showAllSelectButtons != true)) {
+                this.WriteAttribute("showAllSelectButtons", @"", System.Xml.XmlConvert.ToString(((bool)(o.showAllSelectButtons))));
+            }
+            // Each event handler attribute is written only when its string is not null.
+            this.WriteAttribute("onAdd", @"", ((string)(o.onAdd)));
+            this.WriteAttribute("onRemove", @"", ((string)(o.onRemove)));
+            this.WriteAttribute("onAddAll", @"", ((string)(o.onAddAll)));
+            this.WriteAttribute("onRemoveAll", @"", ((string)(o.onRemoveAll)));
+            if ((o.quickAccessMode != default(bool))) {
+                this.WriteAttribute("quickAccessMode", @"", System.Xml.XmlConvert.ToString(((bool)(o.quickAccessMode))));
+            }
+            this.Write596_PropertyBagType("PropertyBag", @"http://www.sap.com/a1s/cd/oberon/base-1.0", ((global::FENVETIX.LS.UI.Core.Model.PropertyBagType)(o.PropertyBag)), false, false);
+            this.Write66_PaneHeaderType("Header", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.PaneHeaderType)(o.Header)), false, false);
+            this.Write67_DependentPropertyType("PrimaryHelpExplanation", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.DependentPropertyType)(o.PrimaryHelpExplanation)), false, false);
+            this.Write67_DependentPropertyType("ReadOnly", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.DependentPropertyType)(o.ReadOnly)), false, false);
+            this.Write67_DependentPropertyType("Visible", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.DependentPropertyType)(o.Visible)), false, false);
+            // BrowseList and CollectList use the same writer and differ only in element name. The
+            // browse list must come first to match the schema sequence, and a null list writes no
+            // element.
+            this.Write449_AdvancedListPaneType("BrowseList", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.AdvancedListPaneType)(o.BrowseList)), false, false);
+            this.Write449_AdvancedListPaneType("CollectList", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.AdvancedListPaneType)(o.CollectList)), false, false);
+            this.WriteEndElement(o);
+        }
+    }
+}

@@ -1,0 +1,590 @@
+namespace FENVETIX.LS.UI.Core.Model {
+    public partial class XmlSerializationWriter1 : System.Xml.Serialization.XmlSerializationWriter {
+
+        /// <summary>
+        /// Writes one AdvancedListPaneType element named n in ns. A null o writes nothing, or a nil
+        /// element when isNullable is set. Child writers below are always called with isNullable
+        /// false, so a null child leaves no trace in the output.
+        /// </summary>
+        private void Write449_AdvancedListPaneType(string n, string ns, AdvancedListPaneType o, bool isNullable, bool needType) {
+            if (o == null) {
+                if (isNullable) {
+                    WriteNullTagLiteral(n, ns);
+                }
+                return;
+            }
+            // Unless an xsi:type is going to be written, o must be exactly AdvancedListPaneType. A
+            // derived instance throws here rather than being written under the base element name
+            // with its extra data silently dropped.
+            if (!needType && o.GetType() != typeof(AdvancedListPaneType)) {
+                throw CreateUnknownTypeException(o);
+            }
+            WriteStartElement(n, ns, o, false, null);
+            if (needType) {
+                WriteXsiType("AdvancedListPaneType", "http://www.sap.com/a1s/cd/oberon/uxview-1.0");
+            }
+            // All attributes must be written between WriteStartElement and the first child
+            // element, because an XmlWriter cannot add attributes once content has started. New
+            // attributes belong in this block, before PropertyBag. A null string passed to
+            // WriteAttribute adds no attribute, so unset ids and references are simply absent.
+            WriteAttribute("id", "", o.id);
+            // The zero value of PaneBodyStyleType is treated as the default and omitted. Any other
+            // value goes through the enum writer, which throws on numbers that have no named
+            // member.
+            if (o.bodyStyle != default(PaneBodyStyleType)) {
+                WriteAttribute("bodyStyle", "", Write273_PaneBodyStyleType(o.bodyStyle));
+            }
+            // fixedHeight is a value type, so only the companion Specified flag tells "unset"
+            // apart from 0. If the flag is false, even a nonzero height such as 40 is not written.
+            // If it is true, 40.5m becomes "40.5" through XmlConvert, independent of culture.
+            if (o.fixedHeightSpecified) {
+                WriteAttribute("fixedHeight", "", System.Xml.XmlConvert.ToString(o.fixedHeight));
+            }
+            // persDisabled and persHidden are three-state: absent, "true" or "false". Their
+            // Specified flags decide presence, so an explicit false survives the round trip.
+            if (o.persDisabledSpecified) {
+                WriteAttribute("persDisabled", "", System.Xml.XmlConvert.ToString(o.persDisabled));
+            }
+            // These flags default to false and are written only when true, as "true". A false
+            // value is represented by leaving the attribute out.
+            if (o.isNewsPaper) {
+                WriteAttribute("isNewsPaper", "", System.Xml.XmlConvert.ToString(o.isNewsPaper));
+            }
+            if (o.alwaysShowPrimaryHelpExplanation) {
+                WriteAttribute("alwaysShowPrimaryHelpExplanation", "", System.Xml.XmlConvert.ToString(o.alwaysShowPrimaryHelpExplanation));
+            }
+            WriteAttribute("defaultDefaultSet", "", o.defaultDefaultSet);
+            WriteAttribute("activeDefaultSetBinding", "", o.activeDefaultSetBinding);
+            // type is omitted when it equals its declared default, standard, so only "alternative"
+            // appears in the output.
+            if (o.type != ListPaneFlavourType.standard) {
+                WriteAttribute("type", "", Write383_ListPaneFlavourType(o.type));
+            }
+            if (o.forceNoShowDDLB) {
+                WriteAttribute("forceNoShowDDLB", "", System.Xml.XmlConvert.ToString(o.forceNoShowDDLB));
+            }
+            if (o.enableAnalyticalOWL) {
+                WriteAttribute("enableAnalyticalOWL", "", System.Xml.XmlConvert.ToString(o.enableAnalyticalOWL));
+            }
+            WriteAttribute("defaultSetSwitchWidth", "", o.defaultSetSwitchWidth);
+            WriteAttribute("layoutName", "", o.layoutName);
+            if (o.persHiddenSpecified) {
+                WriteAttribute("persHidden", "", System.Xml.XmlConvert.ToString(o.persHidden));
+            }
+            Write596_PropertyBagType("PropertyBag", "http://www.sap.com/a1s/cd/oberon/base-1.0", o.PropertyBag, false, false);
+            Write66_PaneHeaderType("Header", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", o.Header, false, false);
+            Write67_DependentPropertyType("PrimaryHelpExplanation", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", o.PrimaryHelpExplanation, false, false);
+            Write67_DependentPropertyType("ReadOnly", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", o.ReadOnly, false, false);
+            Write67_DependentPropertyType("Visible", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", o.Visible, false, false);
+            // Repeated child elements are written without a wrapper element. A null list and an
+            // empty list both produce no elements. Items keep the list order, and each null entry
+            // is skipped.
+            if (o.FindFormPane != null) {
+                foreach (FindFormPaneType findFormPane in o.FindFormPane) {
+                    Write376_FindFormPaneType("FindFormPane", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", findFormPane, false, false);
+                }
+            }
+            if (o.PaneVariant != null) {
+                foreach (AdvancedListPaneVariantType paneVariant in o.PaneVariant) {
+                    Write448_AdvancedListPaneVariantType("PaneVariant", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", paneVariant, false, false);
+                }
+            }
+            if (o.DefaultSet != null) {
+                foreach (AdvancedListPaneDefaultSetType defaultSet in o.DefaultSet) {
+                    Write435_AdvancedListPaneDefaultSetType("DefaultSet", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", defaultSet, false, false);
+                }
+            }
+            // AlternativeDefaultSetSelector comes after all DefaultSet elements. Child order here
+            // follows the schema sequence, so moving a call can produce XML that no longer
+            // validates or reads back.
+            Write436_Item("AlternativeDefaultSetSelector", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", o.AlternativeDefaultSetSelector, false, false);
+            WriteEndElement(o);
+        }
+
+        /// <summary>
+        /// Writes the AlternativeDefaultSetSelector element: two string attributes, then optional
+        /// PropertyBag and CodeCCTSConfig children. The same exact-type rule applies.
+        /// </summary>
+        private void Write436_Item(string n, string ns, AlternativeDefaultSetSelectorType o, bool isNullable, bool needType) {
+            if (o == null) {
+                if (isNullable) {
+                    WriteNullTagLiteral(n, ns);
+                }
+                return;
+            }
+            if (!needType && o.GetType() != typeof(AlternativeDefaultSetSelectorType)) {
+                throw CreateUnknownTypeException(o);
+            }
+            WriteStartElement(n, ns, o, false, null);
+            if (needType) {
+                WriteXsiType("AlternativeDefaultSetSelectorType", "http://www.sap.com/a1s/cd/oberon/uxview-1.0");
+            }
+            WriteAttribute("id", "", o.id);
+            WriteAttribute("bindingExpression", "", o.bindingExpression);
+            Write596_PropertyBagType("PropertyBag", "http://www.sap.com/a1s/cd/oberon/base-1.0", o.PropertyBag, false, false);
+            Write292_CodeCCTSType("CodeCCTSConfig", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", o.CodeCCTSConfig, false, false);
+            WriteEndElement(o);
+        }
+
+        /// <summary>
+        /// Writes one DefaultSet entry. The name and reference attributes are plain strings and
+        /// appear only when non-null. findFormPaneIsOpen is written only when true.
+        /// </summary>
+        private void Write435_AdvancedListPaneDefaultSetType(string n, string ns, AdvancedListPaneDefaultSetType o, bool isNullable, bool needType) {
+            if (o == null) {
+                if (isNullable) {
+                    WriteNullTagLiteral(n, ns);
+                }
+                return;
+            }
+            if (!needType && o.GetType() != typeof(AdvancedListPaneDefaultSetType)) {
+                throw CreateUnknownTypeException(o);
+            }
+            WriteStartElement(n, ns, o, false, null);
+            if (needType) {
+                WriteXsiType("AdvancedListPaneDefaultSetType", "http://www.sap.com/a1s/cd/oberon/uxview-1.0");
+            }
+            WriteAttribute("id", "", o.id);
+            WriteAttribute("variantName", "", o.variantName);
+            WriteAttribute("visualizationName", "", o.visualizationName);
+            WriteAttribute("defaultSetName", "", o.defaultSetName);
+            WriteAttribute("onExecute", "", o.onExecute);
+            WriteAttribute("findFormPaneRef", "", o.findFormPaneRef);
+            if (o.findFormPaneIsOpen) {
+                WriteAttribute("findFormPaneIsOpen", "", System.Xml.XmlConvert.ToString(o.findFormPaneIsOpen));
+            }
+            Write596_PropertyBagType("PropertyBag", "http://www.sap.com/a1s/cd/oberon/base-1.0", o.PropertyBag, false, false);
+            // Each StableAnchor is written as a FlexBaseAnchorType, whereas ListType writes its
+            // anchors as FlexStableAnchorType.
+            if (o.StableAnchor != null) {
+                foreach (FlexBaseAnchorType stableAnchor in o.StableAnchor) {
+                    Write83_FlexBaseAnchorType("StableAnchor", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", stableAnchor, false, false);
+                }
+            }
+            WriteEndElement(o);
+        }
+
+        /// <summary>
+        /// Writes one PaneVariant: its attributes, then Toolbar, ListDefintion, any alternative
+        /// visualizations, and PreviewArea, in that order.
+        /// </summary>
+        private void Write448_AdvancedListPaneVariantType(string n, string ns, AdvancedListPaneVariantType o, bool isNullable, bool needType) {
+            if (o == null) {
+                if (isNullable) {
+                    WriteNullTagLiteral(n, ns);
+                }
+                return;
+            }
+            if (!needType && o.GetType() != typeof(AdvancedListPaneVariantType)) {
+                throw CreateUnknownTypeException(o);
+            }
+            WriteStartElement(n, ns, o, false, null);
+            if (needType) {
+                WriteXsiType("AdvancedListPaneVariantType", "http://www.sap.com/a1s/cd/oberon/uxview-1.0");
+            }
+            WriteAttribute("id", "", o.id);
+            WriteAttribute("name", "", o.name);
+            WriteAttribute("activeVisualization", "", o.activeVisualization);
+            // presentationStyle defaults to dropdown, so only "icon" is ever written.
+            if (o.presentationStyle != AlternativeVisualizationPresentationStyleType.dropdown) {
+                WriteAttribute("presentationStyle", "", Write447_Item(o.presentationStyle));
+            }
+            Write596_PropertyBagType("PropertyBag", "http://www.sap.com/a1s/cd/oberon/base-1.0", o.PropertyBag, false, false);
+            Write351_ToolbarType("Toolbar", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", o.Toolbar, false, false);
+            // "ListDefintion" is the element name as spelled in the schema. Correcting the
+            // spelling here would break reading of existing documents.
+            Write385_ListType("ListDefintion", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", o.ListDefintion, false, false);
+            if (o.AlternativeVisualizations != null) {
+                foreach (AlternativeListVisualizationType visualization in o.AlternativeVisualizations) {
+                    Write446_Item("AlternativeVisualizations", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", visualization, false, false);
+                }
+            }
+            Write444_GridLayoutType("PreviewArea", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", o.PreviewArea, false, false);
+            WriteEndElement(o);
+        }
+
+        /// <summary>
+        /// Writes one AlternativeVisualizations element. Each list item becomes its own element
+        /// with this name.
+        /// </summary>
+        private void Write446_Item(string n, string ns, AlternativeListVisualizationType o, bool isNullable, bool needType) {
+            if (o == null) {
+                if (isNullable) {
+                    WriteNullTagLiteral(n, ns);
+                }
+                return;
+            }
+            if (!needType && o.GetType() != typeof(AlternativeListVisualizationType)) {
+                throw CreateUnknownTypeException(o);
+            }
+            WriteStartElement(n, ns, o, false, null);
+            if (needType) {
+                WriteXsiType("AlternativeListVisualizationType", "http://www.sap.com/a1s/cd/oberon/uxview-1.0");
+            }
+            WriteAttribute("id", "", o.id);
+            WriteAttribute("name", "", o.name);
+            // These two booleans have neither a default nor a Specified flag, so they are always
+            // written, and false appears as "false".
+            WriteAttribute("useStandardToolbar", "", System.Xml.XmlConvert.ToString(o.useStandardToolbar));
+            WriteAttribute("useStandardDetailsArea", "", System.Xml.XmlConvert.ToString(o.useStandardDetailsArea));
+            WriteAttribute("iconResource", "", o.iconResource);
+            Write596_PropertyBagType("PropertyBag", "http://www.sap.com/a1s/cd/oberon/base-1.0", o.PropertyBag, false, false);
+            Write67_DependentPropertyType("Title", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", o.Title, false, false);
+            Write445_MasterVisualizationType("MasterVisualization", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", o.MasterVisualization, false, false);
+            Write444_GridLayoutType("DetailVisualization", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", o.DetailVisualization, false, false);
+            WriteEndElement(o);
+        }
+
+        /// <summary>
+        /// Writes a MasterVisualization. columns and rows are gated by Specified flags.
+        /// transparent, isNewsPaper, alwaysShowPrimaryHelpExplanation and useAsCardView appear only
+        /// when true.
+        /// </summary>
+        private void Write445_MasterVisualizationType(string n, string ns, MasterVisualizationType o, bool isNullable, bool needType) {
+            if (o == null) {
+                if (isNullable) {
+                    WriteNullTagLiteral(n, ns);
+                }
+                return;
+            }
+            if (!needType && o.GetType() != typeof(MasterVisualizationType)) {
+                throw CreateUnknownTypeException(o);
+            }
+            WriteStartElement(n, ns, o, false, null);
+            if (needType) {
+                WriteXsiType("MasterVisualizationType", "http://www.sap.com/a1s/cd/oberon/uxview-1.0");
+            }
+            WriteAttribute("id", "", o.id);
+            if (o.columnsSpecified) {
+                WriteAttribute("columns", "", System.Xml.XmlConvert.ToString(o.columns));
+            }
+            if (o.rowsSpecified) {
+                WriteAttribute("rows", "", System.Xml.XmlConvert.ToString(o.rows));
+            }
+            if (o.transparent) {
+                WriteAttribute("transparent", "", System.Xml.XmlConvert.ToString(o.transparent));
+            }
+            if (o.bodyStyle != default(PaneBodyStyleType)) {
+                WriteAttribute("bodyStyle", "", Write273_PaneBodyStyleType(o.bodyStyle));
+            }
+            if (o.isNewsPaper) {
+                WriteAttribute("isNewsPaper", "", System.Xml.XmlConvert.ToString(o.isNewsPaper));
+            }
+            if (o.alwaysShowPrimaryHelpExplanation) {
+                WriteAttribute("alwaysShowPrimaryHelpExplanation", "", System.Xml.XmlConvert.ToString(o.alwaysShowPrimaryHelpExplanation));
+            }
+            WriteAttribute("snippetReference", "", o.snippetReference);
+            if (o.useAsCardView) {
+                WriteAttribute("useAsCardView", "", System.Xml.XmlConvert.ToString(o.useAsCardView));
+            }
+            // maxCardWitdh defaults to 0, so only a nonzero width is written, for example 320 as
+            // "320". The attribute name keeps the schema spelling.
+            if (o.maxCardWitdh != 0) {
+                WriteAttribute("maxCardWitdh", "", System.Xml.XmlConvert.ToString(o.maxCardWitdh));
+            }
+            Write596_PropertyBagType("PropertyBag", "http://www.sap.com/a1s/cd/oberon/base-1.0", o.PropertyBag, false, false);
+            Write66_PaneHeaderType("Header", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", o.Header, false, false);
+            Write67_DependentPropertyType("PrimaryHelpExplanation", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", o.PrimaryHelpExplanation, false, false);
+            // All PaneContainer elements are written before any NewsPaperLayoutElement, regardless
+            // of how they were interleaved in the source.
+            if (o.PaneContainer != null) {
+                foreach (PaneContainerType paneContainer in o.PaneContainer) {
+                    Write457_PaneContainerType("PaneContainer", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", paneContainer, false, false);
+                }
+            }
+            if (o.NewsPaperLayoutElement != null) {
+                foreach (NewsPaperLayoutElementType layoutElement in o.NewsPaperLayoutElement) {
+                    Write439_NewsPaperLayoutElementType("NewsPaperLayoutElement", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", layoutElement, false, false);
+                }
+            }
+            WriteEndElement(o);
+        }
+
+        /// <summary>
+        /// Writes a list definition. Most optional attributes depend on Specified flags, so 0,
+        /// false and the first enum member can each still be emitted when explicitly set.
+        /// </summary>
+        private void Write385_ListType(string n, string ns, ListType o, bool isNullable, bool needType) {
+            if (o == null) {
+                if (isNullable) {
+                    WriteNullTagLiteral(n, ns);
+                }
+                return;
+            }
+            if (!needType && o.GetType() != typeof(ListType)) {
+                throw CreateUnknownTypeException(o);
+            }
+            WriteStartElement(n, ns, o, false, null);
+            if (needType) {
+                WriteXsiType("ListType", "http://www.sap.com/a1s/cd/oberon/uxview-1.0");
+            }
+            WriteAttribute("id", "", o.id);
+            if (o.visibleRowsSpecified) {
+                WriteAttribute("visibleRows", "", System.Xml.XmlConvert.ToString(o.visibleRows));
+            }
+            if (o.selectOptionSpecified) {
+                // The selectOption, positionOfCalcFields, gridMode and tableDesign enum writers
+                // throw for numbers outside their named members, even when the Specified flag is
+                // set.
+                WriteAttribute("selectOption", "", Write379_ListSelectionOptionType(o.selectOption));
+            }
+            if (o.positionOfCalcFieldsSpecified) {
+                WriteAttribute("positionOfCalcFields", "", Write380_ListCalculationFieldPositions(o.positionOfCalcFields));
+            }
+            if (o.gridModeSpecified) {
+                WriteAttribute("gridMode", "", Write381_ListGridModeType(o.gridMode));
+            }
+            if (o.showFooterSpecified) {
+                WriteAttribute("showFooter", "", System.Xml.XmlConvert.ToString(o.showFooter));
+            }
+            if (o.tableDesignSpecified) {
+                WriteAttribute("tableDesign", "", Write382_ListDesignType(o.tableDesign));
+            }
+            if (o.showHeaderRowSpecified) {
+                WriteAttribute("showHeaderRow", "", System.Xml.XmlConvert.ToString(o.showHeaderRow));
+            }
+            if (o.showGroupCountSpecified) {
+                WriteAttribute("showGroupCount", "", System.Xml.XmlConvert.ToString(o.showGroupCount));
+            }
+            // groupSelectorWidth is a string rather than a number. Its text is passed through
+            // unchanged and omitted only when null.
+            WriteAttribute("groupSelectorWidth", "", o.groupSelectorWidth);
+            if (o.startGroupExpandedSpecified) {
+                WriteAttribute("startGroupExpanded", "", System.Xml.XmlConvert.ToString(o.startGroupExpanded));
+            }
+            if (o.showRowCreatorSpecified) {
+                WriteAttribute("showRowCreator", "", System.Xml.XmlConvert.ToString(o.showRowCreator));
+            }
+            if (o.visualization != ListPaneFlavourType.standard) {
+                WriteAttribute("visualization", "", Write383_ListPaneFlavourType(o.visualization));
+            }
+            if (o.isHierarchical) {
+                WriteAttribute("isHierarchical", "", System.Xml.XmlConvert.ToString(o.isHierarchical));
+            }
+            // groupLinesBeforeItems defaults to true, so the test is inverted: the attribute
+            // appears only as "false". Removing the negation would write the default value and
+            // drop the meaningful one.
+            if (!o.groupLinesBeforeItems) {
+                WriteAttribute("groupLinesBeforeItems", "", System.Xml.XmlConvert.ToString(o.groupLinesBeforeItems));
+            }
+            // checkClassification defaults to Undefined. Only the other four members are written.
+            if (o.checkClassification != CheckListStyleType.Undefined) {
+                WriteAttribute("checkClassification", "", Write384_CheckListStyleType(o.checkClassification));
+            }
+            // backendALV also defaults to true and, like groupLinesBeforeItems, is written only
+            // when false.
+            if (!o.backendALV) {
+                WriteAttribute("backendALV", "", System.Xml.XmlConvert.ToString(o.backendALV));
+            }
+            WriteAttribute("cutActionEvent", "", o.cutActionEvent);
+            if (o.countTableEntries) {
+                WriteAttribute("countTableEntries", "", System.Xml.XmlConvert.ToString(o.countTableEntries));
+            }
+            if (o.collapseToIntermediateResults) {
+                WriteAttribute("collapseToIntermediateResults", "", System.Xml.XmlConvert.ToString(o.collapseToIntermediateResults));
+            }
+            if (o.isCellMergingAllowedSpecified) {
+                WriteAttribute("isCellMergingAllowed", "", System.Xml.XmlConvert.ToString(o.isCellMergingAllowed));
+            }
+            if (o.scrollToSelectedRowEnabled) {
+                WriteAttribute("scrollToSelectedRowEnabled", "", System.Xml.XmlConvert.ToString(o.scrollToSelectedRowEnabled));
+            }
+            Write596_PropertyBagType("PropertyBag", "http://www.sap.com/a1s/cd/oberon/base-1.0", o.PropertyBag, false, false);
+            if (o.StableAnchor != null) {
+                foreach (FlexStableAnchorType stableAnchor in o.StableAnchor) {
+                    Write82_FlexStableAnchorType("StableAnchor", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", stableAnchor, false, false);
+                }
+            }
+            Write67_DependentPropertyType("Binding", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", o.Binding, false, false);
+            Write67_DependentPropertyType("ReadOnly", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", o.ReadOnly, false, false);
+            Write67_DependentPropertyType("EnableGrouping", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", o.EnableGrouping, false, false);
+            // AdditionalListHeader is a single optional element. It comes before the Column
+            // sequence, and ListHeader and EmptyTableText follow after it.
+            Write378_AddtionalListHeaderType("AdditionalListHeader", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", o.AdditionalListHeader, false, false);
+            if (o.Column != null) {
+                foreach (ListColumnType column in o.Column) {
+                    Write346_ListColumnType("Column", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", column, false, false);
+                }
+            }
+            Write67_DependentPropertyType("ListHeader", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", o.ListHeader, false, false);
+            Write67_DependentPropertyType("EmptyTableText", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", o.EmptyTableText, false, false);
+            WriteEndElement(o);
+        }
+
+        /// <summary>
+        /// Writes the additional header row: an id, an optional PropertyBag, then each HeaderColumn
+        /// in list order.
+        /// </summary>
+        private void Write378_AddtionalListHeaderType(string n, string ns, AddtionalListHeaderType o, bool isNullable, bool needType) {
+            if (o == null) {
+                if (isNullable) {
+                    WriteNullTagLiteral(n, ns);
+                }
+                return;
+            }
+            if (!needType && o.GetType() != typeof(AddtionalListHeaderType)) {
+                throw CreateUnknownTypeException(o);
+            }
+            WriteStartElement(n, ns, o, false, null);
+            if (needType) {
+                WriteXsiType("AddtionalListHeaderType", "http://www.sap.com/a1s/cd/oberon/uxview-1.0");
+            }
+            WriteAttribute("id", "", o.id);
+            Write596_PropertyBagType("PropertyBag", "http://www.sap.com/a1s/cd/oberon/base-1.0", o.PropertyBag, false, false);
+            if (o.HeaderColumn != null) {
+                foreach (ListHeaderColumnType headerColumn in o.HeaderColumn) {
+                    Write377_ListHeaderColumnType("HeaderColumn", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", headerColumn, false, false);
+                }
+            }
+            WriteEndElement(o);
+        }
+
+        /// <summary>
+        /// Writes one header column. colspan has no default and no Specified flag, so it is always
+        /// present. An unset int is therefore written as "0".
+        /// </summary>
+        private void Write377_ListHeaderColumnType(string n, string ns, ListHeaderColumnType o, bool isNullable, bool needType) {
+            if (o == null) {
+                if (isNullable) {
+                    WriteNullTagLiteral(n, ns);
+                }
+                return;
+            }
+            if (!needType && o.GetType() != typeof(ListHeaderColumnType)) {
+                throw CreateUnknownTypeException(o);
+            }
+            WriteStartElement(n, ns, o, false, null);
+            if (needType) {
+                WriteXsiType("ListHeaderColumnType", "http://www.sap.com/a1s/cd/oberon/uxview-1.0");
+            }
+            WriteAttribute("id", "", o.id);
+            WriteAttribute("colspan", "", System.Xml.XmlConvert.ToString(o.colspan));
+            Write596_PropertyBagType("PropertyBag", "http://www.sap.com/a1s/cd/oberon/base-1.0", o.PropertyBag, false, false);
+            Write67_DependentPropertyType("Label", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", o.Label, false, false);
+            WriteEndElement(o);
+        }
+
+        /// <summary>
+        /// Maps each member to its schema token, which matches the member name exactly. Renaming a
+        /// member without updating this switch changes the XML. A number with no named member, for
+        /// example 7, throws with the text "7" and the enum's full name.
+        /// </summary>
+        private string Write384_CheckListStyleType(CheckListStyleType v) {
+            switch (v) {
+                case CheckListStyleType.Undefined:
+                    return "Undefined";
+                case CheckListStyleType.Standard:
+                    return "Standard";
+                case CheckListStyleType.TOWL:
+                    return "TOWL";
+                case CheckListStyleType.MDRO:
+                    return "MDRO";
+                case CheckListStyleType.AdjustmentRun:
+                    return "AdjustmentRun";
+                default:
+                    throw CreateInvalidEnumValueException(((long)v).ToString(System.Globalization.CultureInfo.InvariantCulture), "FENVETIX.LS.UI.Core.Model.CheckListStyleType");
+            }
+        }
+
+        /// <summary>
+        /// Only standard and alternative are valid. The callers omit standard, so in practice this
+        /// is reached only with alternative or an invalid number.
+        /// </summary>
+        private string Write383_ListPaneFlavourType(ListPaneFlavourType v) {
+            switch (v) {
+                case ListPaneFlavourType.standard:
+                    return "standard";
+                case ListPaneFlavourType.alternative:
+                    return "alternative";
+                default:
+                    throw CreateInvalidEnumValueException(((long)v).ToString(System.Globalization.CultureInfo.InvariantCulture), "FENVETIX.LS.UI.Core.Model.ListPaneFlavourType");
+            }
+        }
+
+        /// <summary>
+        /// The tokens are case-sensitive camelCase, for example "multiSelectWithLeadSelection", and
+        /// must match the schema enumeration exactly.
+        /// </summary>
+        private string Write379_ListSelectionOptionType(ListSelectionOptionType v) {
+            switch (v) {
+                case ListSelectionOptionType.none:
+                    return "none";
+                case ListSelectionOptionType.singleSelect:
+                    return "singleSelect";
+                case ListSelectionOptionType.multiSelect:
+                    return "multiSelect";
+                case ListSelectionOptionType.multiSelectWithLeadSelection:
+                    return "multiSelectWithLeadSelection";
+                default:
+                    throw CreateInvalidEnumValueException(((long)v).ToString(System.Globalization.CultureInfo.InvariantCulture), "FENVETIX.LS.UI.Core.Model.ListSelectionOptionType");
+            }
+        }
+
+        /// <summary>
+        /// Converts the presentation style to its token. The AdvancedListPaneVariant writer calls
+        /// this only for values other than dropdown.
+        /// </summary>
+        private string Write447_Item(AlternativeVisualizationPresentationStyleType v) {
+            switch (v) {
+                case AlternativeVisualizationPresentationStyleType.dropdown:
+                    return "dropdown";
+                case AlternativeVisualizationPresentationStyleType.icon:
+                    return "icon";
+                default:
+                    throw CreateInvalidEnumValueException(((long)v).ToString(System.Globalization.CultureInfo.InvariantCulture), "FENVETIX.LS.UI.Core.Model.AlternativeVisualizationPresentationStyleType");
+            }
+        }
+
+        /// <summary>
+        /// Writes one FindFormPane. Its pane attributes follow the same omission rules as
+        /// AdvancedListPaneType, followed by name, searchTextBinding, the shared pane children and
+        /// the SectionGroup sequence.
+        /// </summary>
+        private void Write376_FindFormPaneType(string n, string ns, FindFormPaneType o, bool isNullable, bool needType) {
+            if (o == null) {
+                if (isNullable) {
+                    WriteNullTagLiteral(n, ns);
+                }
+                return;
+            }
+            if (!needType && o.GetType() != typeof(FindFormPaneType)) {
+                throw CreateUnknownTypeException(o);
+            }
+            WriteStartElement(n, ns, o, false, null);
+            if (needType) {
+                WriteXsiType("FindFormPaneType", "http://www.sap.com/a1s/cd/oberon/uxview-1.0");
+            }
+            WriteAttribute("id", "", o.id);
+            if (o.bodyStyle != default(PaneBodyStyleType)) {
+                WriteAttribute("bodyStyle", "", Write273_PaneBodyStyleType(o.bodyStyle));
+            }
+            if (o.fixedHeightSpecified) {
+                WriteAttribute("fixedHeight", "", System.Xml.XmlConvert.ToString(o.fixedHeight));
+            }
+            if (o.persDisabledSpecified) {
+                WriteAttribute("persDisabled", "", System.Xml.XmlConvert.ToString(o.persDisabled));
+            }
+            if (o.isNewsPaper) {
+                WriteAttribute("isNewsPaper", "", System.Xml.XmlConvert.ToString(o.isNewsPaper));
+            }
+            if (o.alwaysShowPrimaryHelpExplanation) {
+                WriteAttribute("alwaysShowPrimaryHelpExplanation", "", System.Xml.XmlConvert.ToString(o.alwaysShowPrimaryHelpExplanation));
+            }
+            WriteAttribute("name", "", o.name);
+            WriteAttribute("searchTextBinding", "", o.searchTextBinding);
+            Write596_PropertyBagType("PropertyBag", "http://www.sap.com/a1s/cd/oberon/base-1.0", o.PropertyBag, false, false);
+            Write66_PaneHeaderType("Header", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", o.Header, false, false);
+            Write67_DependentPropertyType("PrimaryHelpExplanation", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", o.PrimaryHelpExplanation, false, false);
+            Write67_DependentPropertyType("ReadOnly", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", o.ReadOnly, false, false);
+            Write67_DependentPropertyType("Visible", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", o.Visible, false, false);
+            // SectionGroup elements are written last, after Visible. A null or empty list ends the
+            // element with no groups.
+            if (o.SectionGroup != null) {
+                foreach (SectionGroupType sectionGroup in o.SectionGroup) {
+                    Write352_SectionGroupType("SectionGroup", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", sectionGroup, false, false);
+                }
+            }
+            WriteEndElement(o);
+        }
+    }
+}

@@ -1,0 +1,579 @@
+using System.Xml.Serialization;
+using System.Collections;
+using System.Xml;
+using System;
+using System.Globalization;
+using System.Collections.Generic;
+using System.ComponentModel;
+namespace FENVETIX.LS.UI.Core.Model {
+    public partial class XmlSerializationWriter1 : System.Xml.Serialization.XmlSerializationWriter {
+        
+        /// <summary>
+        /// Writes one HtmlPaneType as an element named n in namespace ns. Attributes come first,
+        /// then child elements, in a fixed order that sets the order in the output document.
+        /// Attributes that hold their default value are left out.
+        /// </summary>
+        private void Write388_HtmlPaneType(string n, string ns, global::FENVETIX.LS.UI.Core.Model.HtmlPaneType o, bool isNullable, bool needType) {
+            // A null pane writes nothing unless isNullable is set, in which case an empty element
+            // marked nil stands in for it. Every caller shown passes false, so a null child simply
+            // disappears from the output.
+            if ((object)o == null) {
+                if (isNullable) WriteNullTagLiteral(n, ns);
+                return;
+            }
+            // When no xsi:type is written, the runtime type must be exactly HtmlPaneType. A
+            // subclass would lose its extra members silently, so it throws instead of writing a
+            // partial element.
+            if (!needType) {
+                System.Type t = o.GetType();
+                if (t != typeof(global::FENVETIX.LS.UI.Core.Model.HtmlPaneType)) throw CreateUnknownTypeException(o);
+            }
+            
+            WriteStartElement(n, ns, o, false, null);
+            // The xsi:type tells a reader which derived type to build when the declared element
+            // type is a base type.
+            if (needType) WriteXsiType("HtmlPaneType", "http://www.sap.com/a1s/cd/oberon/uxview-1.0");
+            WriteAttribute("id", @"", ((global::System.String)o.@id));
+            {
+                // The bodyStyle attribute is written only when it differs from outlined. A reader
+                // that gets no attribute falls back to outlined, so the round trip is unchanged.
+                // If the schema default changes, this literal must change with it.
+                global::FENVETIX.LS.UI.Core.Model.PaneBodyStyleType v = ((global::FENVETIX.LS.UI.Core.Model.PaneBodyStyleType)o.@bodyStyle);
+                if (v != global::FENVETIX.LS.UI.Core.Model.PaneBodyStyleType.outlined) {
+                    WriteAttribute("bodyStyle", @"", Write273_PaneBodyStyleType(((global::FENVETIX.LS.UI.Core.Model.PaneBodyStyleType)o.@bodyStyle)));
+                }
+            }
+            // The fixedHeightSpecified flag alone decides whether fixedHeight is written. Without
+            // it, a fixedHeight of 0 could not be told apart from an unset value. Both operands
+            // read the same flag.
+            if (((global::System.Boolean)o.@fixedHeightSpecified) || ((global::FENVETIX.LS.UI.Core.Model.HtmlPaneType)o).@fixedHeightSpecified) {
+                // XmlConvert writes the integer in invariant form, for example 250 becomes "250"
+                // whatever the culture.
+                WriteAttribute("fixedHeight", @"", System.Xml.XmlConvert.ToString((global::System.Int32)o.@fixedHeight));
+            }
+            if (((global::System.Boolean)o.@persDisabledSpecified) || ((global::FENVETIX.LS.UI.Core.Model.HtmlPaneType)o).@persDisabledSpecified) {
+                WriteAttribute("persDisabled", @"", System.Xml.XmlConvert.ToString((global::System.Boolean)o.@persDisabled));
+            }
+            // The default for isNewsPaper is false, so the attribute only shows up when it is
+            // true.
+            if (((global::System.Boolean)o.@isNewsPaper) != ((global::System.Boolean)false)) {
+                WriteAttribute("isNewsPaper", @"", System.Xml.XmlConvert.ToString((global::System.Boolean)o.@isNewsPaper));
+            }
+            if (((global::System.Boolean)o.@alwaysShowPrimaryHelpExplanation) != ((global::System.Boolean)false)) {
+                WriteAttribute("alwaysShowPrimaryHelpExplanation", @"", System.Xml.XmlConvert.ToString((global::System.Boolean)o.@alwaysShowPrimaryHelpExplanation));
+            }
+            // A null event name leaves the attribute out, so unset handlers do not appear as empty
+            // attributes.
+            WriteAttribute("onContentUpdated", @"", ((global::System.String)o.@onContentUpdated));
+            WriteAttribute("onScrollToEnd", @"", ((global::System.String)o.@onScrollToEnd));
+            // The PropertyBag lives in the base-1.0 namespace, while the other children live in
+            // uxview-1.0. Mixing up the two namespaces would make the element unreadable to a
+            // schema-bound reader.
+            Write596_PropertyBagType("PropertyBag", "http://www.sap.com/a1s/cd/oberon/base-1.0", ((global::FENVETIX.LS.UI.Core.Model.PropertyBagType)o.@PropertyBag), false, false);
+            Write66_PaneHeaderType("Header", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.PaneHeaderType)o.@Header), false, false);
+            // These DependentPropertyType children share one writer. Only the element name tells
+            // them apart, so the name strings have to match the schema exactly.
+            Write67_DependentPropertyType("PrimaryHelpExplanation", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.DependentPropertyType)o.@PrimaryHelpExplanation), false, false);
+            Write67_DependentPropertyType("ReadOnly", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.DependentPropertyType)o.@ReadOnly), false, false);
+            Write67_DependentPropertyType("Visible", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.DependentPropertyType)o.@Visible), false, false);
+            Write67_DependentPropertyType("Data", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.DependentPropertyType)o.@Data), false, false);
+            WriteEndElement(o);
+        }
+        
+        /// <summary>
+        /// Writes a network chart pane. Its common pane attributes follow the same default rules as
+        /// HtmlPaneType, and it adds the layout, the event names and the node and template
+        /// definitions.
+        /// </summary>
+        private void Write366_NetworkChartPaneType(string n, string ns, global::FENVETIX.LS.UI.Core.Model.NetworkChartPaneType o, bool isNullable, bool needType) {
+            if ((object)o == null) {
+                if (isNullable) WriteNullTagLiteral(n, ns);
+                return;
+            }
+            if (!needType) {
+                System.Type t = o.GetType();
+                if (t != typeof(global::FENVETIX.LS.UI.Core.Model.NetworkChartPaneType)) throw CreateUnknownTypeException(o);
+            }
+            
+            WriteStartElement(n, ns, o, false, null);
+            if (needType) WriteXsiType("NetworkChartPaneType", "http://www.sap.com/a1s/cd/oberon/uxview-1.0");
+            WriteAttribute("id", @"", ((global::System.String)o.@id));
+            {
+                global::FENVETIX.LS.UI.Core.Model.PaneBodyStyleType v = ((global::FENVETIX.LS.UI.Core.Model.PaneBodyStyleType)o.@bodyStyle);
+                if (v != global::FENVETIX.LS.UI.Core.Model.PaneBodyStyleType.outlined) {
+                    WriteAttribute("bodyStyle", @"", Write273_PaneBodyStyleType(((global::FENVETIX.LS.UI.Core.Model.PaneBodyStyleType)o.@bodyStyle)));
+                }
+            }
+            if (((global::System.Boolean)o.@fixedHeightSpecified) || ((global::FENVETIX.LS.UI.Core.Model.NetworkChartPaneType)o).@fixedHeightSpecified) {
+                WriteAttribute("fixedHeight", @"", System.Xml.XmlConvert.ToString((global::System.Int32)o.@fixedHeight));
+            }
+            if (((global::System.Boolean)o.@persDisabledSpecified) || ((global::FENVETIX.LS.UI.Core.Model.NetworkChartPaneType)o).@persDisabledSpecified) {
+                WriteAttribute("persDisabled", @"", System.Xml.XmlConvert.ToString((global::System.Boolean)o.@persDisabled));
+            }
+            if (((global::System.Boolean)o.@isNewsPaper) != ((global::System.Boolean)false)) {
+                WriteAttribute("isNewsPaper", @"", System.Xml.XmlConvert.ToString((global::System.Boolean)o.@isNewsPaper));
+            }
+            if (((global::System.Boolean)o.@alwaysShowPrimaryHelpExplanation) != ((global::System.Boolean)false)) {
+                WriteAttribute("alwaysShowPrimaryHelpExplanation", @"", System.Xml.XmlConvert.ToString((global::System.Boolean)o.@alwaysShowPrimaryHelpExplanation));
+            }
+            // The graphLayout attribute has no default check and is always written. A value
+            // outside the declared enum members throws before the element is finished.
+            WriteAttribute("graphLayout", @"", Write365_NetworkChartGraphLayoutType(((global::FENVETIX.LS.UI.Core.Model.NetworkChartGraphLayoutType)o.@graphLayout)));
+            // The chart event attributes are plain strings, and each one is omitted when null.
+            WriteAttribute("expandAllEvent", @"", ((global::System.String)o.@expandAllEvent));
+            WriteAttribute("collapseAllEvent", @"", ((global::System.String)o.@collapseAllEvent));
+            WriteAttribute("startBirdViewEvent", @"", ((global::System.String)o.@startBirdViewEvent));
+            WriteAttribute("centerEvent", @"", ((global::System.String)o.@centerEvent));
+            WriteAttribute("findEvent", @"", ((global::System.String)o.@findEvent));
+            WriteAttribute("printEvent", @"", ((global::System.String)o.@printEvent));
+            WriteAttribute("stepInEvent", @"", ((global::System.String)o.@stepInEvent));
+            WriteAttribute("stepOutEvent", @"", ((global::System.String)o.@stepOutEvent));
+            WriteAttribute("onAddRelationship", @"", ((global::System.String)o.@onAddRelationship));
+            Write596_PropertyBagType("PropertyBag", "http://www.sap.com/a1s/cd/oberon/base-1.0", ((global::FENVETIX.LS.UI.Core.Model.PropertyBagType)o.@PropertyBag), false, false);
+            Write66_PaneHeaderType("Header", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.PaneHeaderType)o.@Header), false, false);
+            Write67_DependentPropertyType("PrimaryHelpExplanation", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.DependentPropertyType)o.@PrimaryHelpExplanation), false, false);
+            Write67_DependentPropertyType("ReadOnly", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.DependentPropertyType)o.@ReadOnly), false, false);
+            Write67_DependentPropertyType("Visible", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.DependentPropertyType)o.@Visible), false, false);
+            Write67_DependentPropertyType("SelectedListVariant", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.DependentPropertyType)o.@SelectedListVariant), false, false);
+            Write67_DependentPropertyType("ListVariantLabel", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.DependentPropertyType)o.@ListVariantLabel), false, false);
+            Write67_DependentPropertyType("ZoomFactor", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.DependentPropertyType)o.@ZoomFactor), false, false);
+            Write67_DependentPropertyType("Height", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.DependentPropertyType)o.@Height), false, false);
+            Write351_ToolbarType("Toolbar", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.ToolbarType)o.@Toolbar), false, false);
+            // The template definition comes before the node definition. Swapping them changes the
+            // child order in the document.
+            Write358_NetworkChartTemplateType("TemplateDefinition", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.NetworkChartTemplateType)o.@TemplateDefinition), false, false);
+            Write364_NetworkChartNodeType("NodeDefinition", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.NetworkChartNodeType)o.@NodeDefinition), false, false);
+            Write67_DependentPropertyType("SearchText", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.DependentPropertyType)o.@SearchText), false, false);
+            Write67_DependentPropertyType("PrintHeader", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.DependentPropertyType)o.@PrintHeader), false, false);
+            WriteEndElement(o);
+        }
+        
+        /// <summary>
+        /// Writes a network chart node definition. Its type mappings, relationship definition and
+        /// list variants are nested inside this element.
+        /// </summary>
+        private void Write364_NetworkChartNodeType(string n, string ns, global::FENVETIX.LS.UI.Core.Model.NetworkChartNodeType o, bool isNullable, bool needType) {
+            if ((object)o == null) {
+                if (isNullable) WriteNullTagLiteral(n, ns);
+                return;
+            }
+            if (!needType) {
+                System.Type t = o.GetType();
+                if (t != typeof(global::FENVETIX.LS.UI.Core.Model.NetworkChartNodeType)) throw CreateUnknownTypeException(o);
+            }
+            
+            WriteStartElement(n, ns, o, false, null);
+            if (needType) WriteXsiType("NetworkChartNodeType", "http://www.sap.com/a1s/cd/oberon/uxview-1.0");
+            WriteAttribute("id", @"", ((global::System.String)o.@id));
+            WriteAttribute("name", @"", ((global::System.String)o.@name));
+            WriteAttribute("width", @"", ((global::System.String)o.@width));
+            // The attribute name "heigth" is written exactly as spelled. Existing documents and
+            // readers match this spelling, so it cannot be renamed here alone.
+            WriteAttribute("heigth", @"", ((global::System.String)o.@heigth));
+            // The showControlArea attribute appears only when its Specified flag is set, so false
+            // is written only when it is explicitly requested.
+            if (((global::System.Boolean)o.@showControlAreaSpecified) || ((global::FENVETIX.LS.UI.Core.Model.NetworkChartNodeType)o).@showControlAreaSpecified) {
+                WriteAttribute("showControlArea", @"", System.Xml.XmlConvert.ToString((global::System.Boolean)o.@showControlArea));
+            }
+            WriteAttribute("onNodeDropped", @"", ((global::System.String)o.@onNodeDropped));
+            Write596_PropertyBagType("PropertyBag", "http://www.sap.com/a1s/cd/oberon/base-1.0", ((global::FENVETIX.LS.UI.Core.Model.PropertyBagType)o.@PropertyBag), false, false);
+            Write67_DependentPropertyType("Binding", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.DependentPropertyType)o.@Binding), false, false);
+            // Each mapping becomes its own sibling TypeMapping element, with no wrapping list
+            // element. A null list and an empty list both produce no elements at all.
+            global::System.Collections.Generic.List<global::FENVETIX.LS.UI.Core.Model.NetworkChartNodeTypeMappingType> typeMappings = ((global::System.Collections.Generic.List<global::FENVETIX.LS.UI.Core.Model.NetworkChartNodeTypeMappingType>)o.@TypeMapping);
+            if (typeMappings != null) {
+                for (int i = 0;i < ((global::System.Collections.ICollection)typeMappings).Count; i++) {
+                    // A null entry in the list is skipped without a trace, because isNullable is
+                    // passed as false.
+                    Write359_Item("TypeMapping", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.NetworkChartNodeTypeMappingType)typeMappings[i]), false, false);
+                }
+            }
+            // RelationshipDefinition sits between the TypeMapping and ListVariant elements, and
+            // that placement must be kept.
+            Write362_NetworkRelationshipType("RelationshipDefinition", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.NetworkRelationshipType)o.@RelationshipDefinition), false, false);
+            // The same rules as for the type mappings apply here: each variant is written as a
+            // repeated ListVariant element, and null lists and null entries are skipped.
+            global::System.Collections.Generic.List<global::FENVETIX.LS.UI.Core.Model.NetworkChartNodeVariantType> listVariants = ((global::System.Collections.Generic.List<global::FENVETIX.LS.UI.Core.Model.NetworkChartNodeVariantType>)o.@ListVariant);
+            if (listVariants != null) {
+                for (int i = 0;i < ((global::System.Collections.ICollection)listVariants).Count; i++) {
+                    Write363_NetworkChartNodeVariantType("ListVariant", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.NetworkChartNodeVariantType)listVariants[i]), false, false);
+                }
+            }
+            Write67_DependentPropertyType("Id", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.DependentPropertyType)o.@Id), false, false);
+            Write67_DependentPropertyType("ParentId", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.DependentPropertyType)o.@ParentId), false, false);
+            Write67_DependentPropertyType("Type", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.DependentPropertyType)o.@Type), false, false);
+            Write67_DependentPropertyType("RightNeighbourId", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.DependentPropertyType)o.@RightNeighbourId), false, false);
+            Write67_DependentPropertyType("IsLinkable", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.DependentPropertyType)o.@IsLinkable), false, false);
+            Write67_DependentPropertyType("Tooltip", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.DependentPropertyType)o.@Tooltip), false, false);
+            Write67_DependentPropertyType("IsCollapsed", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.DependentPropertyType)o.@IsCollapsed), false, false);
+            Write64_NavigationType("ContextMenu", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.NavigationType)o.@ContextMenu), false, false);
+            WriteEndElement(o);
+        }
+        
+        /// <summary>
+        /// Writes one list variant of a node, made up of its title and its cell definitions.
+        /// </summary>
+        private void Write363_NetworkChartNodeVariantType(string n, string ns, global::FENVETIX.LS.UI.Core.Model.NetworkChartNodeVariantType o, bool isNullable, bool needType) {
+            if ((object)o == null) {
+                if (isNullable) WriteNullTagLiteral(n, ns);
+                return;
+            }
+            if (!needType) {
+                System.Type t = o.GetType();
+                if (t != typeof(global::FENVETIX.LS.UI.Core.Model.NetworkChartNodeVariantType)) throw CreateUnknownTypeException(o);
+            }
+            
+            WriteStartElement(n, ns, o, false, null);
+            if (needType) WriteXsiType("NetworkChartNodeVariantType", "http://www.sap.com/a1s/cd/oberon/uxview-1.0");
+            WriteAttribute("id", @"", ((global::System.String)o.@id));
+            WriteAttribute("name", @"", ((global::System.String)o.@name));
+            Write596_PropertyBagType("PropertyBag", "http://www.sap.com/a1s/cd/oberon/base-1.0", ((global::FENVETIX.LS.UI.Core.Model.PropertyBagType)o.@PropertyBag), false, false);
+            Write67_DependentPropertyType("Title", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.DependentPropertyType)o.@Title), false, false);
+            // Each cell is written as a repeated CellDefinition element. When the list is null,
+            // nothing is written.
+            global::System.Collections.Generic.List<global::FENVETIX.LS.UI.Core.Model.NetworkChartCellType> cellDefinitions = ((global::System.Collections.Generic.List<global::FENVETIX.LS.UI.Core.Model.NetworkChartCellType>)o.@CellDefinition);
+            if (cellDefinitions != null) {
+                for (int i = 0;i < ((global::System.Collections.ICollection)cellDefinitions).Count; i++) {
+                    Write355_NetworkChartCellType("CellDefinition", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.NetworkChartCellType)cellDefinitions[i]), false, false);
+                }
+            }
+            WriteEndElement(o);
+        }
+        
+        /// <summary>
+        /// Writes one grid cell of a node or a template node. Its indexes and spans are strings,
+        /// and they are written as given.
+        /// </summary>
+        private void Write355_NetworkChartCellType(string n, string ns, global::FENVETIX.LS.UI.Core.Model.NetworkChartCellType o, bool isNullable, bool needType) {
+            if ((object)o == null) {
+                if (isNullable) WriteNullTagLiteral(n, ns);
+                return;
+            }
+            if (!needType) {
+                System.Type t = o.GetType();
+                if (t != typeof(global::FENVETIX.LS.UI.Core.Model.NetworkChartCellType)) throw CreateUnknownTypeException(o);
+            }
+            
+            WriteStartElement(n, ns, o, false, null);
+            if (needType) WriteXsiType("NetworkChartCellType", "http://www.sap.com/a1s/cd/oberon/uxview-1.0");
+            WriteAttribute("id", @"", ((global::System.String)o.@id));
+            WriteAttribute("name", @"", ((global::System.String)o.@name));
+            // The columnIndex and rowIndex attributes are passed through unchecked. A null value
+            // leaves the attribute out.
+            WriteAttribute("columnIndex", @"", ((global::System.String)o.@columnIndex));
+            WriteAttribute("rowIndex", @"", ((global::System.String)o.@rowIndex));
+            {
+                global::System.String v = ((global::System.String)o.@columnSpan);
+                // The spans default to the string "1", and the comparison is by string value. A
+                // span of "1" is therefore omitted, while "01" or " 1" would still be written as
+                // given.
+                if (v != ((global::System.String)"1")) {
+                    WriteAttribute("columnSpan", @"", ((global::System.String)o.@columnSpan));
+                }
+            }
+            {
+                global::System.String v = ((global::System.String)o.@rowSpan);
+                if (v != ((global::System.String)"1")) {
+                    WriteAttribute("rowSpan", @"", ((global::System.String)o.@rowSpan));
+                }
+            }
+            {
+                global::FENVETIX.LS.UI.Core.Model.HorizontalAlignmentType v = ((global::FENVETIX.LS.UI.Core.Model.HorizontalAlignmentType)o.@alignment);
+                // The alignment attribute is omitted when it is left, which is the schema default.
+                if (v != global::FENVETIX.LS.UI.Core.Model.HorizontalAlignmentType.left) {
+                    WriteAttribute("alignment", @"", Write349_HorizontalAlignmentType(((global::FENVETIX.LS.UI.Core.Model.HorizontalAlignmentType)o.@alignment)));
+                }
+            }
+            Write596_PropertyBagType("PropertyBag", "http://www.sap.com/a1s/cd/oberon/base-1.0", ((global::FENVETIX.LS.UI.Core.Model.PropertyBagType)o.@PropertyBag), false, false);
+            // The control placed in the cell is written as the Item child.
+            Write348_ControlUsageType("Item", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.ControlUsageType)o.@Item), false, false);
+            WriteEndElement(o);
+        }
+        
+        /// <summary>
+        /// Writes the relationship definition between nodes, including its succession type
+        /// mappings.
+        /// </summary>
+        private void Write362_NetworkRelationshipType(string n, string ns, global::FENVETIX.LS.UI.Core.Model.NetworkRelationshipType o, bool isNullable, bool needType) {
+            if ((object)o == null) {
+                if (isNullable) WriteNullTagLiteral(n, ns);
+                return;
+            }
+            if (!needType) {
+                System.Type t = o.GetType();
+                if (t != typeof(global::FENVETIX.LS.UI.Core.Model.NetworkRelationshipType)) throw CreateUnknownTypeException(o);
+            }
+            
+            WriteStartElement(n, ns, o, false, null);
+            if (needType) WriteXsiType("NetworkRelationshipType", "http://www.sap.com/a1s/cd/oberon/uxview-1.0");
+            WriteAttribute("id", @"", ((global::System.String)o.@id));
+            WriteAttribute("name", @"", ((global::System.String)o.@name));
+            Write596_PropertyBagType("PropertyBag", "http://www.sap.com/a1s/cd/oberon/base-1.0", ((global::FENVETIX.LS.UI.Core.Model.PropertyBagType)o.@PropertyBag), false, false);
+            Write67_DependentPropertyType("Binding", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.DependentPropertyType)o.@Binding), false, false);
+            Write67_DependentPropertyType("Id", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.DependentPropertyType)o.@Id), false, false);
+            Write67_DependentPropertyType("SuccessionType", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.DependentPropertyType)o.@SuccessionType), false, false);
+            // The succession type mappings are written as repeated SuccessionTypeMapping elements
+            // between SuccessionType and PredecessorId.
+            global::System.Collections.Generic.List<global::FENVETIX.LS.UI.Core.Model.NetworkRelationshipSuccessionTypeMappingType> successionTypeMappings = ((global::System.Collections.Generic.List<global::FENVETIX.LS.UI.Core.Model.NetworkRelationshipSuccessionTypeMappingType>)o.@SuccessionTypeMapping);
+            if (successionTypeMappings != null) {
+                for (int i = 0;i < ((global::System.Collections.ICollection)successionTypeMappings).Count; i++) {
+                    Write361_Item("SuccessionTypeMapping", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.NetworkRelationshipSuccessionTypeMappingType)successionTypeMappings[i]), false, false);
+                }
+            }
+            Write67_DependentPropertyType("PredecessorId", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.DependentPropertyType)o.@PredecessorId), false, false);
+            Write67_DependentPropertyType("SuccessorId", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.DependentPropertyType)o.@SuccessorId), false, false);
+            Write67_DependentPropertyType("IsChangeable", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.DependentPropertyType)o.@IsChangeable), false, false);
+            Write67_DependentPropertyType("Label", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.DependentPropertyType)o.@Label), false, false);
+            Write67_DependentPropertyType("Tooltip", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.DependentPropertyType)o.@Tooltip), false, false);
+            Write64_NavigationType("ContextMenu", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.NavigationType)o.@ContextMenu), false, false);
+            WriteEndElement(o);
+        }
+        
+        /// <summary>
+        /// Writes one mapping from a bound value to a succession type.
+        /// </summary>
+        private void Write361_Item(string n, string ns, global::FENVETIX.LS.UI.Core.Model.NetworkRelationshipSuccessionTypeMappingType o, bool isNullable, bool needType) {
+            if ((object)o == null) {
+                if (isNullable) WriteNullTagLiteral(n, ns);
+                return;
+            }
+            if (!needType) {
+                System.Type t = o.GetType();
+                if (t != typeof(global::FENVETIX.LS.UI.Core.Model.NetworkRelationshipSuccessionTypeMappingType)) throw CreateUnknownTypeException(o);
+            }
+            
+            WriteStartElement(n, ns, o, false, null);
+            if (needType) WriteXsiType("NetworkRelationshipSuccessionTypeMappingType", "http://www.sap.com/a1s/cd/oberon/uxview-1.0");
+            WriteAttribute("id", @"", ((global::System.String)o.@id));
+            WriteAttribute("value", @"", ((global::System.String)o.@value));
+            // The successionType attribute is always written. An undeclared enum value throws at
+            // this point.
+            WriteAttribute("successionType", @"", Write360_Item(((global::FENVETIX.LS.UI.Core.Model.NetworkRelationshipSuccessionTypeType)o.@successionType)));
+            Write596_PropertyBagType("PropertyBag", "http://www.sap.com/a1s/cd/oberon/base-1.0", ((global::FENVETIX.LS.UI.Core.Model.PropertyBagType)o.@PropertyBag), false, false);
+            WriteEndElement(o);
+        }
+        
+        /// <summary>
+        /// Turns the succession type into its schema literal. An integer cast to the enum that
+        /// matches no declared member throws. For example, a value of 7 is reported as "7" together
+        /// with the enum's full name.
+        /// </summary>
+        private string Write360_Item(global::FENVETIX.LS.UI.Core.Model.NetworkRelationshipSuccessionTypeType v) {
+            string s = null;
+            switch (v) {
+                case global::FENVETIX.LS.UI.Core.Model.NetworkRelationshipSuccessionTypeType.startToStart: s = @"startToStart"; break;
+                case global::FENVETIX.LS.UI.Core.Model.NetworkRelationshipSuccessionTypeType.finishToStart: s = @"finishToStart"; break;
+                case global::FENVETIX.LS.UI.Core.Model.NetworkRelationshipSuccessionTypeType.finishToFinish: s = @"finishToFinish"; break;
+                case global::FENVETIX.LS.UI.Core.Model.NetworkRelationshipSuccessionTypeType.startToFinish: s = @"startToFinish"; break;
+                // The number in the message is formatted with the invariant culture, so it reads
+                // the same on any machine.
+                default: throw CreateInvalidEnumValueException(((System.Int64)v).ToString(System.Globalization.CultureInfo.InvariantCulture), "FENVETIX.LS.UI.Core.Model.NetworkRelationshipSuccessionTypeType");
+            }
+            return s;
+        }
+        
+        /// <summary>
+        /// Writes one mapping from a bound value to a node type.
+        /// </summary>
+        private void Write359_Item(string n, string ns, global::FENVETIX.LS.UI.Core.Model.NetworkChartNodeTypeMappingType o, bool isNullable, bool needType) {
+            if ((object)o == null) {
+                if (isNullable) WriteNullTagLiteral(n, ns);
+                return;
+            }
+            if (!needType) {
+                System.Type t = o.GetType();
+                if (t != typeof(global::FENVETIX.LS.UI.Core.Model.NetworkChartNodeTypeMappingType)) throw CreateUnknownTypeException(o);
+            }
+            
+            WriteStartElement(n, ns, o, false, null);
+            if (needType) WriteXsiType("NetworkChartNodeTypeMappingType", "http://www.sap.com/a1s/cd/oberon/uxview-1.0");
+            WriteAttribute("id", @"", ((global::System.String)o.@id));
+            WriteAttribute("value", @"", ((global::System.String)o.@value));
+            WriteAttribute("nodeType", @"", Write356_NetworkChartPaneNodeType(((global::FENVETIX.LS.UI.Core.Model.NetworkChartPaneNodeType)o.@nodeType)));
+            Write596_PropertyBagType("PropertyBag", "http://www.sap.com/a1s/cd/oberon/base-1.0", ((global::FENVETIX.LS.UI.Core.Model.PropertyBagType)o.@PropertyBag), false, false);
+            WriteEndElement(o);
+        }
+        
+        /// <summary>
+        /// Turns a node type into its schema literal. The literals match the member names exactly,
+        /// so renaming a member needs a matching literal change here. Values that are not declared
+        /// members throw.
+        /// </summary>
+        private string Write356_NetworkChartPaneNodeType(global::FENVETIX.LS.UI.Core.Model.NetworkChartPaneNodeType v) {
+            string s = null;
+            switch (v) {
+                case global::FENVETIX.LS.UI.Core.Model.NetworkChartPaneNodeType.anchorBusinessDocument: s = @"anchorBusinessDocument"; break;
+                case global::FENVETIX.LS.UI.Core.Model.NetworkChartPaneNodeType.businessDocument: s = @"businessDocument"; break;
+                case global::FENVETIX.LS.UI.Core.Model.NetworkChartPaneNodeType.originBusinessDocument: s = @"originBusinessDocument"; break;
+                case global::FENVETIX.LS.UI.Core.Model.NetworkChartPaneNodeType.employee: s = @"employee"; break;
+                case global::FENVETIX.LS.UI.Core.Model.NetworkChartPaneNodeType.manager: s = @"manager"; break;
+                case global::FENVETIX.LS.UI.Core.Model.NetworkChartPaneNodeType.organisationalUnit: s = @"organisationalUnit"; break;
+                case global::FENVETIX.LS.UI.Core.Model.NetworkChartPaneNodeType.project: s = @"project"; break;
+                case global::FENVETIX.LS.UI.Core.Model.NetworkChartPaneNodeType.task: s = @"task"; break;
+                case global::FENVETIX.LS.UI.Core.Model.NetworkChartPaneNodeType.milestone: s = @"milestone"; break;
+                case global::FENVETIX.LS.UI.Core.Model.NetworkChartPaneNodeType.phase: s = @"phase"; break;
+                default: throw CreateInvalidEnumValueException(((System.Int64)v).ToString(System.Globalization.CultureInfo.InvariantCulture), "FENVETIX.LS.UI.Core.Model.NetworkChartPaneNodeType");
+            }
+            return s;
+        }
+        
+        /// <summary>
+        /// Writes a chart template. Each template node is written as a repeated
+        /// TemplateNodeDefinition element.
+        /// </summary>
+        private void Write358_NetworkChartTemplateType(string n, string ns, global::FENVETIX.LS.UI.Core.Model.NetworkChartTemplateType o, bool isNullable, bool needType) {
+            if ((object)o == null) {
+                if (isNullable) WriteNullTagLiteral(n, ns);
+                return;
+            }
+            if (!needType) {
+                System.Type t = o.GetType();
+                if (t != typeof(global::FENVETIX.LS.UI.Core.Model.NetworkChartTemplateType)) throw CreateUnknownTypeException(o);
+            }
+            
+            WriteStartElement(n, ns, o, false, null);
+            if (needType) WriteXsiType("NetworkChartTemplateType", "http://www.sap.com/a1s/cd/oberon/uxview-1.0");
+            WriteAttribute("id", @"", ((global::System.String)o.@id));
+            WriteAttribute("name", @"", ((global::System.String)o.@name));
+            WriteAttribute("width", @"", ((global::System.String)o.@width));
+            Write596_PropertyBagType("PropertyBag", "http://www.sap.com/a1s/cd/oberon/base-1.0", ((global::FENVETIX.LS.UI.Core.Model.PropertyBagType)o.@PropertyBag), false, false);
+            global::System.Collections.Generic.List<global::FENVETIX.LS.UI.Core.Model.NetworkChartTemplateNodeType> templateNodeDefinitions = ((global::System.Collections.Generic.List<global::FENVETIX.LS.UI.Core.Model.NetworkChartTemplateNodeType>)o.@TemplateNodeDefinition);
+            if (templateNodeDefinitions != null) {
+                for (int i = 0;i < ((global::System.Collections.ICollection)templateNodeDefinitions).Count; i++) {
+                    Write357_NetworkChartTemplateNodeType("TemplateNodeDefinition", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.NetworkChartTemplateNodeType)templateNodeDefinitions[i]), false, false);
+                }
+            }
+            WriteEndElement(o);
+        }
+        
+        /// <summary>
+        /// Writes one template node. Its type uses the same literal mapping as the node type
+        /// mappings, and its cells use the same writer as the variant cells.
+        /// </summary>
+        private void Write357_NetworkChartTemplateNodeType(string n, string ns, global::FENVETIX.LS.UI.Core.Model.NetworkChartTemplateNodeType o, bool isNullable, bool needType) {
+            if ((object)o == null) {
+                if (isNullable) WriteNullTagLiteral(n, ns);
+                return;
+            }
+            if (!needType) {
+                System.Type t = o.GetType();
+                if (t != typeof(global::FENVETIX.LS.UI.Core.Model.NetworkChartTemplateNodeType)) throw CreateUnknownTypeException(o);
+            }
+            
+            WriteStartElement(n, ns, o, false, null);
+            if (needType) WriteXsiType("NetworkChartTemplateNodeType", "http://www.sap.com/a1s/cd/oberon/uxview-1.0");
+            WriteAttribute("id", @"", ((global::System.String)o.@id));
+            WriteAttribute("name", @"", ((global::System.String)o.@name));
+            // The node type is always written, and an undeclared value throws before the element
+            // is closed.
+            WriteAttribute("type", @"", Write356_NetworkChartPaneNodeType(((global::FENVETIX.LS.UI.Core.Model.NetworkChartPaneNodeType)o.@type)));
+            WriteAttribute("templateDroppedEvent", @"", ((global::System.String)o.@templateDroppedEvent));
+            WriteAttribute("rowIndex", @"", ((global::System.String)o.@rowIndex));
+            Write596_PropertyBagType("PropertyBag", "http://www.sap.com/a1s/cd/oberon/base-1.0", ((global::FENVETIX.LS.UI.Core.Model.PropertyBagType)o.@PropertyBag), false, false);
+            global::System.Collections.Generic.List<global::FENVETIX.LS.UI.Core.Model.NetworkChartCellType> cellDefinitions = ((global::System.Collections.Generic.List<global::FENVETIX.LS.UI.Core.Model.NetworkChartCellType>)o.@CellDefinition);
+            if (cellDefinitions != null) {
+                for (int i = 0;i < ((global::System.Collections.ICollection)cellDefinitions).Count; i++) {
+                    Write355_NetworkChartCellType("CellDefinition", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.NetworkChartCellType)cellDefinitions[i]), false, false);
+                }
+            }
+            WriteEndElement(o);
+        }
+        
+        /// <summary>
+        /// Turns the graph layout into its schema literal. A value outside the five declared
+        /// members throws instead of writing an empty attribute.
+        /// </summary>
+        private string Write365_NetworkChartGraphLayoutType(global::FENVETIX.LS.UI.Core.Model.NetworkChartGraphLayoutType v) {
+            string s = null;
+            switch (v) {
+                case global::FENVETIX.LS.UI.Core.Model.NetworkChartGraphLayoutType.vertical: s = @"vertical"; break;
+                case global::FENVETIX.LS.UI.Core.Model.NetworkChartGraphLayoutType.horizontal: s = @"horizontal"; break;
+                case global::FENVETIX.LS.UI.Core.Model.NetworkChartGraphLayoutType.verticalToRight: s = @"verticalToRight"; break;
+                case global::FENVETIX.LS.UI.Core.Model.NetworkChartGraphLayoutType.documentFlow: s = @"documentFlow"; break;
+                case global::FENVETIX.LS.UI.Core.Model.NetworkChartGraphLayoutType.networkDiagram: s = @"networkDiagram"; break;
+                default: throw CreateInvalidEnumValueException(((System.Int64)v).ToString(System.Globalization.CultureInfo.InvariantCulture), "FENVETIX.LS.UI.Core.Model.NetworkChartGraphLayoutType");
+            }
+            return s;
+        }
+        
+        /// <summary>
+        /// Writes a hierarchical graph pane. It shares the common pane attributes and default
+        /// rules, then writes the toolbar, the graph and the template area, in that order.
+        /// </summary>
+        private void Write419_HierarchicalGraphPaneType(string n, string ns, global::FENVETIX.LS.UI.Core.Model.HierarchicalGraphPaneType o, bool isNullable, bool needType) {
+            if ((object)o == null) {
+                if (isNullable) WriteNullTagLiteral(n, ns);
+                return;
+            }
+            if (!needType) {
+                System.Type t = o.GetType();
+                if (t != typeof(global::FENVETIX.LS.UI.Core.Model.HierarchicalGraphPaneType)) throw CreateUnknownTypeException(o);
+            }
+            
+            WriteStartElement(n, ns, o, false, null);
+            if (needType) WriteXsiType("HierarchicalGraphPaneType", "http://www.sap.com/a1s/cd/oberon/uxview-1.0");
+            WriteAttribute("id", @"", ((global::System.String)o.@id));
+            {
+                global::FENVETIX.LS.UI.Core.Model.PaneBodyStyleType v = ((global::FENVETIX.LS.UI.Core.Model.PaneBodyStyleType)o.@bodyStyle);
+                if (v != global::FENVETIX.LS.UI.Core.Model.PaneBodyStyleType.outlined) {
+                    WriteAttribute("bodyStyle", @"", Write273_PaneBodyStyleType(((global::FENVETIX.LS.UI.Core.Model.PaneBodyStyleType)o.@bodyStyle)));
+                }
+            }
+            if (((global::System.Boolean)o.@fixedHeightSpecified) || ((global::FENVETIX.LS.UI.Core.Model.HierarchicalGraphPaneType)o).@fixedHeightSpecified) {
+                WriteAttribute("fixedHeight", @"", System.Xml.XmlConvert.ToString((global::System.Int32)o.@fixedHeight));
+            }
+            if (((global::System.Boolean)o.@persDisabledSpecified) || ((global::FENVETIX.LS.UI.Core.Model.HierarchicalGraphPaneType)o).@persDisabledSpecified) {
+                WriteAttribute("persDisabled", @"", System.Xml.XmlConvert.ToString((global::System.Boolean)o.@persDisabled));
+            }
+            if (((global::System.Boolean)o.@isNewsPaper) != ((global::System.Boolean)false)) {
+                WriteAttribute("isNewsPaper", @"", System.Xml.XmlConvert.ToString((global::System.Boolean)o.@isNewsPaper));
+            }
+            if (((global::System.Boolean)o.@alwaysShowPrimaryHelpExplanation) != ((global::System.Boolean)false)) {
+                WriteAttribute("alwaysShowPrimaryHelpExplanation", @"", System.Xml.XmlConvert.ToString((global::System.Boolean)o.@alwaysShowPrimaryHelpExplanation));
+            }
+            Write596_PropertyBagType("PropertyBag", "http://www.sap.com/a1s/cd/oberon/base-1.0", ((global::FENVETIX.LS.UI.Core.Model.PropertyBagType)o.@PropertyBag), false, false);
+            Write66_PaneHeaderType("Header", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.PaneHeaderType)o.@Header), false, false);
+            Write67_DependentPropertyType("PrimaryHelpExplanation", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.DependentPropertyType)o.@PrimaryHelpExplanation), false, false);
+            Write67_DependentPropertyType("ReadOnly", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.DependentPropertyType)o.@ReadOnly), false, false);
+            Write67_DependentPropertyType("Visible", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.DependentPropertyType)o.@Visible), false, false);
+            Write351_ToolbarType("Toolbar", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.ToolbarType)o.@Toolbar), false, false);
+            Write415_HierarchicalGraphType("HierarchicalGraph", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.HierarchicalGraphType)o.@HierarchicalGraph), false, false);
+            Write418_TemplateAreaType("TemplateArea", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.TemplateAreaType)o.@TemplateArea), false, false);
+            WriteEndElement(o);
+        }
+        
+        /// <summary>
+        /// Writes the template area of a hierarchical graph pane. It holds a binding, a template
+        /// binding and the static templates.
+        /// </summary>
+        private void Write418_TemplateAreaType(string n, string ns, global::FENVETIX.LS.UI.Core.Model.TemplateAreaType o, bool isNullable, bool needType) {
+            if ((object)o == null) {
+                if (isNullable) WriteNullTagLiteral(n, ns);
+                return;
+            }
+            if (!needType) {
+                System.Type t = o.GetType();
+                if (t != typeof(global::FENVETIX.LS.UI.Core.Model.TemplateAreaType)) throw CreateUnknownTypeException(o);
+            }
+            
+            WriteStartElement(n, ns, o, false, null);
+            if (needType) WriteXsiType("TemplateAreaType", "http://www.sap.com/a1s/cd/oberon/uxview-1.0");
+            WriteAttribute("id", @"", ((global::System.String)o.@id));
+            // The templateGroupField and defaultSet attributes are omitted when null.
+            WriteAttribute("templateGroupField", @"", ((global::System.String)o.@templateGroupField));
+            WriteAttribute("defaultSet", @"", ((global::System.String)o.@defaultSet));
+            Write596_PropertyBagType("PropertyBag", "http://www.sap.com/a1s/cd/oberon/base-1.0", ((global::FENVETIX.LS.UI.Core.Model.PropertyBagType)o.@PropertyBag), false, false);
+            Write67_DependentPropertyType("Binding", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.DependentPropertyType)o.@Binding), false, false);
+            Write416_TemplateType("TemplateBinding", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.TemplateType)o.@TemplateBinding), false, false);
+            // Each static template is written as a repeated StaticTemplate element, after
+            // TemplateBinding. A null list writes none.
+            global::System.Collections.Generic.List<global::FENVETIX.LS.UI.Core.Model.TemplateAccordianType> staticTemplates = ((global::System.Collections.Generic.List<global::FENVETIX.LS.UI.Core.Model.TemplateAccordianType>)o.@StaticTemplate);
+            if (staticTemplates != null) {
+                for (int i = 0;i < ((global::System.Collections.ICollection)staticTemplates).Count; i++) {
+                    Write417_TemplateAccordianType("StaticTemplate", "http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((global::FENVETIX.LS.UI.Core.Model.TemplateAccordianType)staticTemplates[i]), false, false);
+                }
+            }
+            WriteEndElement(o);
+        }
+    }
+}

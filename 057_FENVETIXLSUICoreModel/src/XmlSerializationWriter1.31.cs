@@ -1,0 +1,671 @@
+namespace FENVETIX.LS.UI.Core.Model {
+    using System.Xml.Serialization;
+    using System;
+    using System.Xml;
+    using System.Collections.Generic;
+    using System.Xml.Schema;
+    using System.Globalization;
+    
+    
+    public partial class XmlSerializationWriter1 : System.Xml.Serialization.XmlSerializationWriter {
+        
+        /// <summary>
+        /// Writes one accordion element: the id attribute, then PropertyBag, GroupTitle and each
+        /// Template in list order. A null object writes an xsi:nil element only if isNullable is
+        /// true; otherwise nothing is written.
+        /// </summary>
+        private void Write417_TemplateAccordianType(string n, string ns, FENVETIX.LS.UI.Core.Model.TemplateAccordianType o, bool isNullable, bool needType) {
+            if ((object)o == null) {
+                if (isNullable) {
+                    this.WriteNullTagLiteral(n, ns);
+                }
+                return;
+            }
+            // When no xsi:type is requested, the runtime type must be exactly this class. A
+            // derived instance throws here instead of being written without its type information.
+            if ((needType == false)) {
+                System.Type t = o.GetType();
+                if (((object)(t) == (object)(typeof(FENVETIX.LS.UI.Core.Model.TemplateAccordianType)))) {
+                }
+                else {
+                    throw this.CreateUnknownTypeException(o);
+                }
+            }
+            // All attributes must follow this call and come before the first child element.
+            // XmlWriter cannot add attributes once element content has started, so attribute
+            // writes stay grouped at the top.
+            this.WriteStartElement(n, ns, o, false, null);
+            if (needType) this.WriteXsiType("TemplateAccordianType", "http://www.vendor.example/a1s/cd/oberon/uxview-1.0");
+            // WriteAttribute with a null string writes no attribute, so an unset id or event name
+            // is simply absent rather than empty.
+            this.WriteAttribute("id", "", ((string)(o.id)));
+            // PropertyBag belongs to the base namespace while its siblings use the uxview
+            // namespace. Changing either URI changes the element's qualified name and breaks
+            // readers.
+            this.Write596_PropertyBagType("PropertyBag", "http://www.vendor.example/a1s/cd/oberon/base-1.0", ((FENVETIX.LS.UI.Core.Model.PropertyBagType)(o.PropertyBag)), false, false);
+            this.Write67_DependentPropertyType("GroupTitle", "http://www.vendor.example/a1s/cd/oberon/uxview-1.0", ((FENVETIX.LS.UI.Core.Model.DependentPropertyType)(o.GroupTitle)), false, false);
+            // A null Template list writes nothing, and an empty list also writes nothing. The XML
+            // does not tell the two apart.
+            System.Collections.Generic.List<FENVETIX.LS.UI.Core.Model.TemplateType> a6 = ((System.Collections.Generic.List<FENVETIX.LS.UI.Core.Model.TemplateType>)(o.Template));
+            if ((a6 != null)) {
+                for (int ab7 = 0; (ab7 < ((int)(a6.Count))); ab7 = (ab7 + 1)) {
+                    this.Write416_TemplateType("Template", "http://www.vendor.example/a1s/cd/oberon/uxview-1.0", ((FENVETIX.LS.UI.Core.Model.TemplateType)(a6[ab7])), false, false);
+                }
+            }
+            this.WriteEndElement(o);
+        }
+        
+        /// <summary>
+        /// Writes a template: id, PropertyBag, TemplateID, TemplateType, each TemplateCellData,
+        /// then ToolTip. The element order follows a schema sequence, so reordering these calls
+        /// produces XML a strict reader rejects.
+        /// </summary>
+        private void Write416_TemplateType(string n, string ns, FENVETIX.LS.UI.Core.Model.TemplateType o, bool isNullable, bool needType) {
+            if ((object)o == null) {
+                if (isNullable) {
+                    this.WriteNullTagLiteral(n, ns);
+                }
+                return;
+            }
+            if ((needType == false)) {
+                System.Type t = o.GetType();
+                if (((object)(t) == (object)(typeof(FENVETIX.LS.UI.Core.Model.TemplateType)))) {
+                }
+                else {
+                    throw this.CreateUnknownTypeException(o);
+                }
+            }
+            this.WriteStartElement(n, ns, o, false, null);
+            if (needType) this.WriteXsiType("TemplateType", "http://www.vendor.example/a1s/cd/oberon/uxview-1.0");
+            this.WriteAttribute("id", "", ((string)(o.id)));
+            this.Write596_PropertyBagType("PropertyBag", "http://www.vendor.example/a1s/cd/oberon/base-1.0", ((FENVETIX.LS.UI.Core.Model.PropertyBagType)(o.PropertyBag)), false, false);
+            this.Write67_DependentPropertyType("TemplateID", "http://www.vendor.example/a1s/cd/oberon/uxview-1.0", ((FENVETIX.LS.UI.Core.Model.DependentPropertyType)(o.TemplateID)), false, false);
+            // The element named TemplateType is filled from the TemplateType1 member. The member
+            // name differs from the class name to avoid a clash, while the XML name keeps the
+            // schema form.
+            this.Write67_DependentPropertyType("TemplateType", "http://www.vendor.example/a1s/cd/oberon/uxview-1.0", ((FENVETIX.LS.UI.Core.Model.DependentPropertyType)(o.TemplateType1)), false, false);
+            System.Collections.Generic.List<FENVETIX.LS.UI.Core.Model.CellDataType> a7 = ((System.Collections.Generic.List<FENVETIX.LS.UI.Core.Model.CellDataType>)(o.TemplateCellData));
+            if ((a7 != null)) {
+                for (int ab8 = 0; (ab8 < ((int)(a7.Count))); ab8 = (ab8 + 1)) {
+                    this.Write342_CellDataType("TemplateCellData", "http://www.vendor.example/a1s/cd/oberon/uxview-1.0", ((FENVETIX.LS.UI.Core.Model.CellDataType)(a7[ab8])), false, false);
+                }
+            }
+            this.Write67_DependentPropertyType("ToolTip", "http://www.vendor.example/a1s/cd/oberon/uxview-1.0", ((FENVETIX.LS.UI.Core.Model.DependentPropertyType)(o.ToolTip)), false, false);
+            this.WriteEndElement(o);
+        }
+        
+        /// <summary>
+        /// Writes a hierarchical graph. Nine optional event-name attributes come first, then
+        /// PropertyBag, the bound properties, node configurations, context menu and three drop
+        /// events.
+        /// </summary>
+        private void Write415_HierarchicalGraphType(string n, string ns, FENVETIX.LS.UI.Core.Model.HierarchicalGraphType o, bool isNullable, bool needType) {
+            if ((object)o == null) {
+                if (isNullable) {
+                    this.WriteNullTagLiteral(n, ns);
+                }
+                return;
+            }
+            if ((needType == false)) {
+                System.Type t = o.GetType();
+                if (((object)(t) == (object)(typeof(FENVETIX.LS.UI.Core.Model.HierarchicalGraphType)))) {
+                }
+                else {
+                    throw this.CreateUnknownTypeException(o);
+                }
+            }
+            this.WriteStartElement(n, ns, o, false, null);
+            if (needType) this.WriteXsiType("HierarchicalGraphType", "http://www.vendor.example/a1s/cd/oberon/uxview-1.0");
+            this.WriteAttribute("id", "", ((string)(o.id)));
+            // The layout attribute is left out when it equals vertical, so a reader must treat a
+            // missing layout as vertical. If the reader's default changes, this comparison must
+            // change with it, or stored vertical graphs will load differently.
+            if ((o.layout != FENVETIX.LS.UI.Core.Model.HierarchicalGraphLayoutType.vertical)) {
+                this.WriteAttribute("layout", "", this.Write414_HierarchicalGraphLayoutType(((FENVETIX.LS.UI.Core.Model.HierarchicalGraphLayoutType)(o.layout))));
+            }
+            // Each event attribute is written only when its string is non-null, so any subset of
+            // the nine can appear.
+            this.WriteAttribute("birdViewEvent", "", ((string)(o.birdViewEvent)));
+            this.WriteAttribute("stepInEvent", "", ((string)(o.stepInEvent)));
+            this.WriteAttribute("stepOutEvent", "", ((string)(o.stepOutEvent)));
+            this.WriteAttribute("centerEvent", "", ((string)(o.centerEvent)));
+            this.WriteAttribute("cutEvent", "", ((string)(o.cutEvent)));
+            this.WriteAttribute("fitToPageEvent", "", ((string)(o.fitToPageEvent)));
+            this.WriteAttribute("defaultSetEvent", "", ((string)(o.defaultSetEvent)));
+            this.WriteAttribute("printPreviewEvent", "", ((string)(o.printPreviewEvent)));
+            this.WriteAttribute("printEvent", "", ((string)(o.printEvent)));
+            this.Write596_PropertyBagType("PropertyBag", "http://www.vendor.example/a1s/cd/oberon/base-1.0", ((FENVETIX.LS.UI.Core.Model.PropertyBagType)(o.PropertyBag)), false, false);
+            this.Write67_DependentPropertyType("Binding", "http://www.vendor.example/a1s/cd/oberon/uxview-1.0", ((FENVETIX.LS.UI.Core.Model.DependentPropertyType)(o.Binding)), false, false);
+            this.Write67_DependentPropertyType("NodeType", "http://www.vendor.example/a1s/cd/oberon/uxview-1.0", ((FENVETIX.LS.UI.Core.Model.DependentPropertyType)(o.NodeType)), false, false);
+            this.Write67_DependentPropertyType("ZoomFactor", "http://www.vendor.example/a1s/cd/oberon/uxview-1.0", ((FENVETIX.LS.UI.Core.Model.DependentPropertyType)(o.ZoomFactor)), false, false);
+            this.Write67_DependentPropertyType("IsMarked", "http://www.vendor.example/a1s/cd/oberon/uxview-1.0", ((FENVETIX.LS.UI.Core.Model.DependentPropertyType)(o.IsMarked)), false, false);
+            // Node configurations are written in list order as repeated NodeConfiguration
+            // elements; null or empty lists add none.
+            System.Collections.Generic.List<FENVETIX.LS.UI.Core.Model.NodeConfigurationType> a8 = ((System.Collections.Generic.List<FENVETIX.LS.UI.Core.Model.NodeConfigurationType>)(o.NodeConfiguration));
+            if ((a8 != null)) {
+                for (int ab9 = 0; (ab9 < ((int)(a8.Count))); ab9 = (ab9 + 1)) {
+                    this.Write412_NodeConfigurationType("NodeConfiguration", "http://www.vendor.example/a1s/cd/oberon/uxview-1.0", ((FENVETIX.LS.UI.Core.Model.NodeConfigurationType)(a8[ab9])), false, false);
+                }
+            }
+            this.Write64_NavigationType("ContextMenu", "http://www.vendor.example/a1s/cd/oberon/uxview-1.0", ((FENVETIX.LS.UI.Core.Model.NavigationType)(o.ContextMenu)), false, false);
+            // The three drop events reuse the same writer under different element names. A null
+            // event omits its element.
+            this.Write413_DropEventType("OnNodeDrop", "http://www.vendor.example/a1s/cd/oberon/uxview-1.0", ((FENVETIX.LS.UI.Core.Model.DropEventType)(o.OnNodeDrop)), false, false);
+            this.Write413_DropEventType("OnTemplateDrop", "http://www.vendor.example/a1s/cd/oberon/uxview-1.0", ((FENVETIX.LS.UI.Core.Model.DropEventType)(o.OnTemplateDrop)), false, false);
+            this.Write413_DropEventType("OnTemplateDropEmptyArea", "http://www.vendor.example/a1s/cd/oberon/uxview-1.0", ((FENVETIX.LS.UI.Core.Model.DropEventType)(o.OnTemplateDropEmptyArea)), false, false);
+            this.WriteEndElement(o);
+        }
+        
+        /// <summary>
+        /// Writes a drop event: id and eventHandler attributes, then PropertyBag and
+        /// eventArguments. The lowercase element name eventArguments is part of the schema and is
+        /// kept as is.
+        /// </summary>
+        private void Write413_DropEventType(string n, string ns, FENVETIX.LS.UI.Core.Model.DropEventType o, bool isNullable, bool needType) {
+            if ((object)o == null) {
+                if (isNullable) {
+                    this.WriteNullTagLiteral(n, ns);
+                }
+                return;
+            }
+            if ((needType == false)) {
+                System.Type t = o.GetType();
+                if (((object)(t) == (object)(typeof(FENVETIX.LS.UI.Core.Model.DropEventType)))) {
+                }
+                else {
+                    throw this.CreateUnknownTypeException(o);
+                }
+            }
+            this.WriteStartElement(n, ns, o, false, null);
+            if (needType) this.WriteXsiType("DropEventType", "http://www.vendor.example/a1s/cd/oberon/uxview-1.0");
+            this.WriteAttribute("id", "", ((string)(o.id)));
+            this.WriteAttribute("eventHandler", "", ((string)(o.eventHandler)));
+            this.Write596_PropertyBagType("PropertyBag", "http://www.vendor.example/a1s/cd/oberon/base-1.0", ((FENVETIX.LS.UI.Core.Model.PropertyBagType)(o.PropertyBag)), false, false);
+            this.Write59_EventArgumentsType("eventArguments", "http://www.vendor.example/a1s/cd/oberon/uxview-1.0", ((FENVETIX.LS.UI.Core.Model.EventArgumentsType)(o.eventArguments)), false, false);
+            this.WriteEndElement(o);
+        }
+        
+        /// <summary>
+        /// Writes a node configuration. Type and Layout are plain string attributes, capitalised as
+        /// the schema names them, not enum-checked like the graph layout.
+        /// </summary>
+        private void Write412_NodeConfigurationType(string n, string ns, FENVETIX.LS.UI.Core.Model.NodeConfigurationType o, bool isNullable, bool needType) {
+            if ((object)o == null) {
+                if (isNullable) {
+                    this.WriteNullTagLiteral(n, ns);
+                }
+                return;
+            }
+            if ((needType == false)) {
+                System.Type t = o.GetType();
+                if (((object)(t) == (object)(typeof(FENVETIX.LS.UI.Core.Model.NodeConfigurationType)))) {
+                }
+                else {
+                    throw this.CreateUnknownTypeException(o);
+                }
+            }
+            this.WriteStartElement(n, ns, o, false, null);
+            if (needType) this.WriteXsiType("NodeConfigurationType", "http://www.vendor.example/a1s/cd/oberon/uxview-1.0");
+            this.WriteAttribute("id", "", ((string)(o.id)));
+            this.WriteAttribute("Type", "", ((string)(o.Type)));
+            this.WriteAttribute("Layout", "", ((string)(o.Layout)));
+            this.Write596_PropertyBagType("PropertyBag", "http://www.vendor.example/a1s/cd/oberon/base-1.0", ((FENVETIX.LS.UI.Core.Model.PropertyBagType)(o.PropertyBag)), false, false);
+            System.Collections.Generic.List<FENVETIX.LS.UI.Core.Model.CellDataType> a9 = ((System.Collections.Generic.List<FENVETIX.LS.UI.Core.Model.CellDataType>)(o.CellData));
+            if ((a9 != null)) {
+                for (int ac10 = 0; (ac10 < ((int)(a9.Count))); ac10 = (ac10 + 1)) {
+                    this.Write342_CellDataType("CellData", "http://www.vendor.example/a1s/cd/oberon/uxview-1.0", ((FENVETIX.LS.UI.Core.Model.CellDataType)(a9[ac10])), false, false);
+                }
+            }
+            this.Write67_DependentPropertyType("ToolTip", "http://www.vendor.example/a1s/cd/oberon/uxview-1.0", ((FENVETIX.LS.UI.Core.Model.DependentPropertyType)(o.ToolTip)), false, false);
+            this.WriteEndElement(o);
+        }
+        
+        /// <summary>
+        /// Maps each layout value to the exact token written to XML. The tokens are case-sensitive
+        /// and mixed in style (vertical vs VerticalToRight), so they must match the schema
+        /// character for character, not a naming rule.
+        /// </summary>
+        private string Write414_HierarchicalGraphLayoutType(FENVETIX.LS.UI.Core.Model.HierarchicalGraphLayoutType v) {
+            string s = null;
+            switch (v) {
+                case FENVETIX.LS.UI.Core.Model.HierarchicalGraphLayoutType.vertical:
+                    s = "vertical";
+                    break;
+                case FENVETIX.LS.UI.Core.Model.HierarchicalGraphLayoutType.horizontal:
+                    s = "horizontal";
+                    break;
+                case FENVETIX.LS.UI.Core.Model.HierarchicalGraphLayoutType.VerticalToRight:
+                    s = "VerticalToRight";
+                    break;
+                case FENVETIX.LS.UI.Core.Model.HierarchicalGraphLayoutType.DocumentFlow:
+                    s = "DocumentFlow";
+                    break;
+                case FENVETIX.LS.UI.Core.Model.HierarchicalGraphLayoutType.NetworkDiagram:
+                    s = "NetworkDiagram";
+                    break;
+                // A value outside the listed members, such as a cast
+                // (HierarchicalGraphLayoutType)99, throws an invalid-enum exception whose message
+                // carries "99". Adding an enum member without a case here makes serialization fail
+                // for that member.
+                default:
+                    throw this.CreateInvalidEnumValueException(((long)(v)).ToString(System.Globalization.CultureInfo.InvariantCulture), "FENVETIX.LS.UI.Core.Model.HierarchicalGraphLayoutType");
+            }
+            return s;
+        }
+        
+        /// <summary>
+        /// Writes a row repeater: pane attributes with defaults dropped, grid size, listBinding,
+        /// then header, bound properties and nested pane containers.
+        /// </summary>
+        private void Write411_RowRepeaterType(string n, string ns, FENVETIX.LS.UI.Core.Model.RowRepeaterType o, bool isNullable, bool needType) {
+            if ((object)o == null) {
+                if (isNullable) {
+                    this.WriteNullTagLiteral(n, ns);
+                }
+                return;
+            }
+            if ((needType == false)) {
+                System.Type t = o.GetType();
+                if (((object)(t) == (object)(typeof(FENVETIX.LS.UI.Core.Model.RowRepeaterType)))) {
+                }
+                else {
+                    throw this.CreateUnknownTypeException(o);
+                }
+            }
+            this.WriteStartElement(n, ns, o, false, null);
+            if (needType) this.WriteXsiType("RowRepeaterType", "http://www.vendor.example/a1s/cd/oberon/uxview-1.0");
+            this.WriteAttribute("id", "", ((string)(o.id)));
+            // The default white is not written. Only the other body styles appear as a bodyStyle
+            // attribute, so readers must fill in white when it is absent.
+            if ((o.bodyStyle != FENVETIX.LS.UI.Core.Model.PaneBodyStyleType.white)) {
+                this.WriteAttribute("bodyStyle", "", this.Write273_PaneBodyStyleType(((FENVETIX.LS.UI.Core.Model.PaneBodyStyleType)(o.bodyStyle))));
+            }
+            // fixedHeight is written only when its Specified flag is set. Then both true and false
+            // are emitted, so an explicit false differs from an absent attribute. Setting
+            // fixedHeight alone without the flag writes nothing.
+            if (((bool)(o.fixedHeightSpecified))) {
+                this.WriteAttribute("fixedHeight", "", System.Xml.XmlConvert.ToString(((bool)(o.fixedHeight))));
+            }
+            // Like fixedHeight, persDisabled depends on persDisabledSpecified rather than on its
+            // own value.
+            if (((bool)(o.persDisabledSpecified))) {
+                this.WriteAttribute("persDisabled", "", System.Xml.XmlConvert.ToString(((bool)(o.persDisabled))));
+            }
+            // Only true is written. False is the default and is dropped, so a reader sees either
+            // isNewsPaper="true" or no attribute.
+            if ((o.isNewsPaper != false)) {
+                this.WriteAttribute("isNewsPaper", "", System.Xml.XmlConvert.ToString(((bool)(o.isNewsPaper))));
+            }
+            if ((o.alwaysShowPrimaryHelpExplanation != false)) {
+                this.WriteAttribute("alwaysShowPrimaryHelpExplanation", "", System.Xml.XmlConvert.ToString(((bool)(o.alwaysShowPrimaryHelpExplanation))));
+            }
+            // Unlike on TabType, columns and rows here have no Specified flag or default check.
+            // They are always written, including 0, so an unset repeater still produces
+            // columns="0" rows="0".
+            this.WriteAttribute("columns", "", System.Xml.XmlConvert.ToString(((int)(o.columns))));
+            this.WriteAttribute("rows", "", System.Xml.XmlConvert.ToString(((int)(o.rows))));
+            // horizontal is the omitted default for orientation; any other value goes through the
+            // orientation mapper, which may throw for undefined values.
+            if ((o.orientation != FENVETIX.LS.UI.Core.Model.OrientationType.horizontal)) {
+                this.WriteAttribute("orientation", "", this.Write312_OrientationType(((FENVETIX.LS.UI.Core.Model.OrientationType)(o.orientation))));
+            }
+            // The default here is true, the reverse of the other flags. Only separator="false" is
+            // ever written.
+            if ((o.separator != true)) {
+                this.WriteAttribute("separator", "", System.Xml.XmlConvert.ToString(((bool)(o.separator))));
+            }
+            this.WriteAttribute("listBinding", "", ((string)(o.listBinding)));
+            this.Write596_PropertyBagType("PropertyBag", "http://www.vendor.example/a1s/cd/oberon/base-1.0", ((FENVETIX.LS.UI.Core.Model.PropertyBagType)(o.PropertyBag)), false, false);
+            this.Write66_PaneHeaderType("Header", "http://www.vendor.example/a1s/cd/oberon/uxview-1.0", ((FENVETIX.LS.UI.Core.Model.PaneHeaderType)(o.Header)), false, false);
+            this.Write67_DependentPropertyType("PrimaryHelpExplanation", "http://www.vendor.example/a1s/cd/oberon/uxview-1.0", ((FENVETIX.LS.UI.Core.Model.DependentPropertyType)(o.PrimaryHelpExplanation)), false, false);
+            this.Write67_DependentPropertyType("ReadOnly", "http://www.vendor.example/a1s/cd/oberon/uxview-1.0", ((FENVETIX.LS.UI.Core.Model.DependentPropertyType)(o.ReadOnly)), false, false);
+            this.Write67_DependentPropertyType("Visible", "http://www.vendor.example/a1s/cd/oberon/uxview-1.0", ((FENVETIX.LS.UI.Core.Model.DependentPropertyType)(o.Visible)), false, false);
+            if (((bool)(o.fixedHeightSpecified))) {
+            }
+            if (((bool)(o.persDisabledSpecified))) {
+            }
+            this.Write67_DependentPropertyType("RowVisible", "http://www.vendor.example/a1s/cd/oberon/uxview-1.0", ((FENVETIX.LS.UI.Core.Model.DependentPropertyType)(o.RowVisible)), false, false);
+            // Nested PaneContainer elements are written recursively through the pane container
+            // writer, so deep nesting grows the call stack.
+            System.Collections.Generic.List<FENVETIX.LS.UI.Core.Model.PaneContainerType> a10 = ((System.Collections.Generic.List<FENVETIX.LS.UI.Core.Model.PaneContainerType>)(o.PaneContainer));
+            if ((a10 != null)) {
+                for (int ac11 = 0; (ac11 < ((int)(a10.Count))); ac11 = (ac11 + 1)) {
+                    this.Write457_PaneContainerType("PaneContainer", "http://www.vendor.example/a1s/cd/oberon/uxview-1.0", ((FENVETIX.LS.UI.Core.Model.PaneContainerType)(a10[ac11])), false, false);
+                }
+            }
+            this.WriteEndElement(o);
+        }
+        
+        /// <summary>
+        /// Writes a tab strip pane. It shares the pane attributes of the row repeater but has no
+        /// grid size. The Toolbar and navigation come before the tabs.
+        /// </summary>
+        private void Write431_TabStripPaneType(string n, string ns, FENVETIX.LS.UI.Core.Model.TabStripPaneType o, bool isNullable, bool needType) {
+            if ((object)o == null) {
+                if (isNullable) {
+                    this.WriteNullTagLiteral(n, ns);
+                }
+                return;
+            }
+            if ((needType == false)) {
+                System.Type t = o.GetType();
+                if (((object)(t) == (object)(typeof(FENVETIX.LS.UI.Core.Model.TabStripPaneType)))) {
+                }
+                else {
+                    throw this.CreateUnknownTypeException(o);
+                }
+            }
+            this.WriteStartElement(n, ns, o, false, null);
+            if (needType) this.WriteXsiType("TabStripPaneType", "http://www.vendor.example/a1s/cd/oberon/uxview-1.0");
+            this.WriteAttribute("id", "", ((string)(o.id)));
+            if ((o.bodyStyle != FENVETIX.LS.UI.Core.Model.PaneBodyStyleType.white)) {
+                this.WriteAttribute("bodyStyle", "", this.Write273_PaneBodyStyleType(((FENVETIX.LS.UI.Core.Model.PaneBodyStyleType)(o.bodyStyle))));
+            }
+            if (((bool)(o.fixedHeightSpecified))) {
+                this.WriteAttribute("fixedHeight", "", System.Xml.XmlConvert.ToString(((bool)(o.fixedHeight))));
+            }
+            if (((bool)(o.persDisabledSpecified))) {
+                this.WriteAttribute("persDisabled", "", System.Xml.XmlConvert.ToString(((bool)(o.persDisabled))));
+            }
+            if ((o.isNewsPaper != false)) {
+                this.WriteAttribute("isNewsPaper", "", System.Xml.XmlConvert.ToString(((bool)(o.isNewsPaper))));
+            }
+            if ((o.alwaysShowPrimaryHelpExplanation != false)) {
+                this.WriteAttribute("alwaysShowPrimaryHelpExplanation", "", System.Xml.XmlConvert.ToString(((bool)(o.alwaysShowPrimaryHelpExplanation))));
+            }
+            this.Write596_PropertyBagType("PropertyBag", "http://www.vendor.example/a1s/cd/oberon/base-1.0", ((FENVETIX.LS.UI.Core.Model.PropertyBagType)(o.PropertyBag)), false, false);
+            this.Write66_PaneHeaderType("Header", "http://www.vendor.example/a1s/cd/oberon/uxview-1.0", ((FENVETIX.LS.UI.Core.Model.PaneHeaderType)(o.Header)), false, false);
+            this.Write67_DependentPropertyType("PrimaryHelpExplanation", "http://www.vendor.example/a1s/cd/oberon/uxview-1.0", ((FENVETIX.LS.UI.Core.Model.DependentPropertyType)(o.PrimaryHelpExplanation)), false, false);
+            this.Write67_DependentPropertyType("ReadOnly", "http://www.vendor.example/a1s/cd/oberon/uxview-1.0", ((FENVETIX.LS.UI.Core.Model.DependentPropertyType)(o.ReadOnly)), false, false);
+            this.Write67_DependentPropertyType("Visible", "http://www.vendor.example/a1s/cd/oberon/uxview-1.0", ((FENVETIX.LS.UI.Core.Model.DependentPropertyType)(o.Visible)), false, false);
+            if (((bool)(o.fixedHeightSpecified))) {
+            }
+            if (((bool)(o.persDisabledSpecified))) {
+            }
+            this.Write351_ToolbarType("Toolbar", "http://www.vendor.example/a1s/cd/oberon/uxview-1.0", ((FENVETIX.LS.UI.Core.Model.ToolbarType)(o.Toolbar)), false, false);
+            this.Write63_TabNavigationType("TabStripNavigation", "http://www.vendor.example/a1s/cd/oberon/uxview-1.0", ((FENVETIX.LS.UI.Core.Model.TabNavigationType)(o.TabStripNavigation)), false, false);
+            // Tabs are written in list order; their order in the list is their order in the XML.
+            System.Collections.Generic.List<FENVETIX.LS.UI.Core.Model.TabType> a11 = ((System.Collections.Generic.List<FENVETIX.LS.UI.Core.Model.TabType>)(o.Tab));
+            if ((a11 != null)) {
+                for (int ab12 = 0; (ab12 < ((int)(a11.Count))); ab12 = (ab12 + 1)) {
+                    this.Write430_TabType("Tab", "http://www.vendor.example/a1s/cd/oberon/uxview-1.0", ((FENVETIX.LS.UI.Core.Model.TabType)(a11[ab12])), false, false);
+                }
+            }
+            this.WriteEndElement(o);
+        }
+        
+        /// <summary>
+        /// Writes one tab. The optional grid size, flags and body style come first, then the
+        /// snippet and navigation references, then content lists and Visible.
+        /// </summary>
+        private void Write430_TabType(string n, string ns, FENVETIX.LS.UI.Core.Model.TabType o, bool isNullable, bool needType) {
+            if ((object)o == null) {
+                if (isNullable) {
+                    this.WriteNullTagLiteral(n, ns);
+                }
+                return;
+            }
+            if ((needType == false)) {
+                System.Type t = o.GetType();
+                if (((object)(t) == (object)(typeof(FENVETIX.LS.UI.Core.Model.TabType)))) {
+                }
+                else {
+                    throw this.CreateUnknownTypeException(o);
+                }
+            }
+            this.WriteStartElement(n, ns, o, false, null);
+            if (needType) this.WriteXsiType("TabType", "http://www.vendor.example/a1s/cd/oberon/uxview-1.0");
+            this.WriteAttribute("id", "", ((string)(o.id)));
+            // On a tab, columns and rows are optional. They are written only when their Specified
+            // flags are set, so a tab can inherit sizing, whereas the row repeater always fixes
+            // both.
+            if (((bool)(o.columnsSpecified))) {
+                this.WriteAttribute("columns", "", System.Xml.XmlConvert.ToString(((int)(o.columns))));
+            }
+            if (((bool)(o.rowsSpecified))) {
+                this.WriteAttribute("rows", "", System.Xml.XmlConvert.ToString(((int)(o.rows))));
+            }
+            // transparent is written only when true; false is the default and is omitted.
+            if ((o.transparent != false)) {
+                this.WriteAttribute("transparent", "", System.Xml.XmlConvert.ToString(((bool)(o.transparent))));
+            }
+            if ((o.bodyStyle != FENVETIX.LS.UI.Core.Model.PaneBodyStyleType.white)) {
+                this.WriteAttribute("bodyStyle", "", this.Write273_PaneBodyStyleType(((FENVETIX.LS.UI.Core.Model.PaneBodyStyleType)(o.bodyStyle))));
+            }
+            if ((o.isNewsPaper != false)) {
+                this.WriteAttribute("isNewsPaper", "", System.Xml.XmlConvert.ToString(((bool)(o.isNewsPaper))));
+            }
+            if ((o.alwaysShowPrimaryHelpExplanation != false)) {
+                this.WriteAttribute("alwaysShowPrimaryHelpExplanation", "", System.Xml.XmlConvert.ToString(((bool)(o.alwaysShowPrimaryHelpExplanation))));
+            }
+            // snippetReference and navigationItemId are omitted when null, like the other string
+            // attributes.
+            this.WriteAttribute("snippetReference", "", ((string)(o.snippetReference)));
+            this.WriteAttribute("navigationItemId", "", ((string)(o.navigationItemId)));
+            this.Write596_PropertyBagType("PropertyBag", "http://www.vendor.example/a1s/cd/oberon/base-1.0", ((FENVETIX.LS.UI.Core.Model.PropertyBagType)(o.PropertyBag)), false, false);
+            this.Write66_PaneHeaderType("Header", "http://www.vendor.example/a1s/cd/oberon/uxview-1.0", ((FENVETIX.LS.UI.Core.Model.PaneHeaderType)(o.Header)), false, false);
+            this.Write67_DependentPropertyType("PrimaryHelpExplanation", "http://www.vendor.example/a1s/cd/oberon/uxview-1.0", ((FENVETIX.LS.UI.Core.Model.DependentPropertyType)(o.PrimaryHelpExplanation)), false, false);
+            System.Collections.Generic.List<FENVETIX.LS.UI.Core.Model.PaneContainerType> a12 = ((System.Collections.Generic.List<FENVETIX.LS.UI.Core.Model.PaneContainerType>)(o.PaneContainer));
+            if ((a12 != null)) {
+                for (int ab13 = 0; (ab13 < ((int)(a12.Count))); ab13 = (ab13 + 1)) {
+                    this.Write457_PaneContainerType("PaneContainer", "http://www.vendor.example/a1s/cd/oberon/uxview-1.0", ((FENVETIX.LS.UI.Core.Model.PaneContainerType)(a12[ab13])), false, false);
+                }
+            }
+            // Newspaper layout elements follow all pane containers; the two lists are not
+            // interleaved.
+            System.Collections.Generic.List<FENVETIX.LS.UI.Core.Model.NewsPaperLayoutElementType> a13 = ((System.Collections.Generic.List<FENVETIX.LS.UI.Core.Model.NewsPaperLayoutElementType>)(o.NewsPaperLayoutElement));
+            if ((a13 != null)) {
+                for (int ab14 = 0; (ab14 < ((int)(a13.Count))); ab14 = (ab14 + 1)) {
+                    this.Write439_NewsPaperLayoutElementType("NewsPaperLayoutElement", "http://www.vendor.example/a1s/cd/oberon/uxview-1.0", ((FENVETIX.LS.UI.Core.Model.NewsPaperLayoutElementType)(a13[ab14])), false, false);
+                }
+            }
+            if (((bool)(o.columnsSpecified))) {
+            }
+            if (((bool)(o.rowsSpecified))) {
+            }
+            // Visible is the last child of a tab, unlike the pane types where it precedes the
+            // lists; this position follows the tab's schema sequence.
+            this.Write67_DependentPropertyType("Visible", "http://www.vendor.example/a1s/cd/oberon/uxview-1.0", ((FENVETIX.LS.UI.Core.Model.DependentPropertyType)(o.Visible)), false, false);
+            this.WriteEndElement(o);
+        }
+        
+        /// <summary>
+        /// Writes a group calendar pane: pane attributes, default-set attributes, then find forms,
+        /// the calendar view, default sets, the alternative selector and the legend, in that order.
+        /// </summary>
+        private void Write437_GroupCalendarPaneType(string n, string ns, FENVETIX.LS.UI.Core.Model.GroupCalendarPaneType o, bool isNullable, bool needType) {
+            if ((object)o == null) {
+                if (isNullable) {
+                    this.WriteNullTagLiteral(n, ns);
+                }
+                return;
+            }
+            if ((needType == false)) {
+                System.Type t = o.GetType();
+                if (((object)(t) == (object)(typeof(FENVETIX.LS.UI.Core.Model.GroupCalendarPaneType)))) {
+                }
+                else {
+                    throw this.CreateUnknownTypeException(o);
+                }
+            }
+            this.WriteStartElement(n, ns, o, false, null);
+            if (needType) this.WriteXsiType("GroupCalendarPaneType", "http://www.vendor.example/a1s/cd/oberon/uxview-1.0");
+            this.WriteAttribute("id", "", ((string)(o.id)));
+            if ((o.bodyStyle != FENVETIX.LS.UI.Core.Model.PaneBodyStyleType.white)) {
+                this.WriteAttribute("bodyStyle", "", this.Write273_PaneBodyStyleType(((FENVETIX.LS.UI.Core.Model.PaneBodyStyleType)(o.bodyStyle))));
+            }
+            if (((bool)(o.fixedHeightSpecified))) {
+                this.WriteAttribute("fixedHeight", "", System.Xml.XmlConvert.ToString(((bool)(o.fixedHeight))));
+            }
+            if (((bool)(o.persDisabledSpecified))) {
+                this.WriteAttribute("persDisabled", "", System.Xml.XmlConvert.ToString(((bool)(o.persDisabled))));
+            }
+            if ((o.isNewsPaper != false)) {
+                this.WriteAttribute("isNewsPaper", "", System.Xml.XmlConvert.ToString(((bool)(o.isNewsPaper))));
+            }
+            if ((o.alwaysShowPrimaryHelpExplanation != false)) {
+                this.WriteAttribute("alwaysShowPrimaryHelpExplanation", "", System.Xml.XmlConvert.ToString(((bool)(o.alwaysShowPrimaryHelpExplanation))));
+            }
+            // defaultDefaultSet and activeDefaultSetBinding are plain strings and appear only when
+            // non-null.
+            this.WriteAttribute("defaultDefaultSet", "", ((string)(o.defaultDefaultSet)));
+            this.WriteAttribute("activeDefaultSetBinding", "", ((string)(o.activeDefaultSetBinding)));
+            this.Write596_PropertyBagType("PropertyBag", "http://www.vendor.example/a1s/cd/oberon/base-1.0", ((FENVETIX.LS.UI.Core.Model.PropertyBagType)(o.PropertyBag)), false, false);
+            this.Write66_PaneHeaderType("Header", "http://www.vendor.example/a1s/cd/oberon/uxview-1.0", ((FENVETIX.LS.UI.Core.Model.PaneHeaderType)(o.Header)), false, false);
+            this.Write67_DependentPropertyType("PrimaryHelpExplanation", "http://www.vendor.example/a1s/cd/oberon/uxview-1.0", ((FENVETIX.LS.UI.Core.Model.DependentPropertyType)(o.PrimaryHelpExplanation)), false, false);
+            this.Write67_DependentPropertyType("ReadOnly", "http://www.vendor.example/a1s/cd/oberon/uxview-1.0", ((FENVETIX.LS.UI.Core.Model.DependentPropertyType)(o.ReadOnly)), false, false);
+            this.Write67_DependentPropertyType("Visible", "http://www.vendor.example/a1s/cd/oberon/uxview-1.0", ((FENVETIX.LS.UI.Core.Model.DependentPropertyType)(o.Visible)), false, false);
+            if (((bool)(o.fixedHeightSpecified))) {
+            }
+            if (((bool)(o.persDisabledSpecified))) {
+            }
+            System.Collections.Generic.List<FENVETIX.LS.UI.Core.Model.FindFormPaneType> a14 = ((System.Collections.Generic.List<FENVETIX.LS.UI.Core.Model.FindFormPaneType>)(o.FindFormPane));
+            if ((a14 != null)) {
+                for (int ab15 = 0; (ab15 < ((int)(a14.Count))); ab15 = (ab15 + 1)) {
+                    this.Write376_FindFormPaneType("FindFormPane", "http://www.vendor.example/a1s/cd/oberon/uxview-1.0", ((FENVETIX.LS.UI.Core.Model.FindFormPaneType)(a14[ab15])), false, false);
+                }
+            }
+            this.Write434_GroupCalendarViewType("GroupCalendarViewContainer", "http://www.vendor.example/a1s/cd/oberon/uxview-1.0", ((FENVETIX.LS.UI.Core.Model.GroupCalendarViewType)(o.GroupCalendarViewContainer)), false, false);
+            // Default sets share the advanced list pane's default-set type and writer.
+            System.Collections.Generic.List<FENVETIX.LS.UI.Core.Model.AdvancedListPaneDefaultSetType> a15 = ((System.Collections.Generic.List<FENVETIX.LS.UI.Core.Model.AdvancedListPaneDefaultSetType>)(o.DefaultSet));
+            if ((a15 != null)) {
+                for (int ab16 = 0; (ab16 < ((int)(a15.Count))); ab16 = (ab16 + 1)) {
+                    this.Write435_AdvancedListPaneDefaultSetType("DefaultSet", "http://www.vendor.example/a1s/cd/oberon/uxview-1.0", ((FENVETIX.LS.UI.Core.Model.AdvancedListPaneDefaultSetType)(a15[ab16])), false, false);
+                }
+            }
+            this.Write436_Item("AlternativeDefaultSetSelector", "http://www.vendor.example/a1s/cd/oberon/uxview-1.0", ((FENVETIX.LS.UI.Core.Model.Item)(o.AlternativeDefaultSetSelector)), false, false);
+            this.Write407_LegendType("CalendarLegend", "http://www.vendor.example/a1s/cd/oberon/uxview-1.0", ((FENVETIX.LS.UI.Core.Model.LegendType)(o.CalendarLegend)), false, false);
+            this.WriteEndElement(o);
+        }
+        
+        /// <summary>
+        /// Writes the calendar view container: id, showWorkingTime when false, then PropertyBag,
+        /// two date properties, Toolbar and the single GroupCalendarList.
+        /// </summary>
+        private void Write434_GroupCalendarViewType(string n, string ns, FENVETIX.LS.UI.Core.Model.GroupCalendarViewType o, bool isNullable, bool needType) {
+            if ((object)o == null) {
+                if (isNullable) {
+                    this.WriteNullTagLiteral(n, ns);
+                }
+                return;
+            }
+            if ((needType == false)) {
+                System.Type t = o.GetType();
+                if (((object)(t) == (object)(typeof(FENVETIX.LS.UI.Core.Model.GroupCalendarViewType)))) {
+                }
+                else {
+                    throw this.CreateUnknownTypeException(o);
+                }
+            }
+            this.WriteStartElement(n, ns, o, false, null);
+            if (needType) this.WriteXsiType("GroupCalendarViewType", "http://www.vendor.example/a1s/cd/oberon/uxview-1.0");
+            this.WriteAttribute("id", "", ((string)(o.id)));
+            // showWorkingTime defaults to true, so only an explicit false reaches the XML.
+            if ((o.showWorkingTime != true)) {
+                this.WriteAttribute("showWorkingTime", "", System.Xml.XmlConvert.ToString(((bool)(o.showWorkingTime))));
+            }
+            this.Write596_PropertyBagType("PropertyBag", "http://www.vendor.example/a1s/cd/oberon/base-1.0", ((FENVETIX.LS.UI.Core.Model.PropertyBagType)(o.PropertyBag)), false, false);
+            // firstVisibleDate and currentSelectedDateTime are written as dependent properties,
+            // not as date attributes, so no date formatting happens here.
+            this.Write67_DependentPropertyType("firstVisibleDate", "http://www.vendor.example/a1s/cd/oberon/uxview-1.0", ((FENVETIX.LS.UI.Core.Model.DependentPropertyType)(o.firstVisibleDate)), false, false);
+            this.Write67_DependentPropertyType("currentSelectedDateTime", "http://www.vendor.example/a1s/cd/oberon/uxview-1.0", ((FENVETIX.LS.UI.Core.Model.DependentPropertyType)(o.currentSelectedDateTime)), false, false);
+            this.Write351_ToolbarType("Toolbar", "http://www.vendor.example/a1s/cd/oberon/uxview-1.0", ((FENVETIX.LS.UI.Core.Model.ToolbarType)(o.Toolbar)), false, false);
+            this.Write433_GroupCalendarListType("GroupCalendarList", "http://www.vendor.example/a1s/cd/oberon/uxview-1.0", ((FENVETIX.LS.UI.Core.Model.GroupCalendarListType)(o.GroupCalendarList)), false, false);
+            this.WriteEndElement(o);
+        }
+        
+        /// <summary>
+        /// Writes the calendar list: id, optional visibleRows, isHierarchical when true, then bound
+        /// properties, columns, the entry template and the two day patterns.
+        /// </summary>
+        private void Write433_GroupCalendarListType(string n, string ns, FENVETIX.LS.UI.Core.Model.GroupCalendarListType o, bool isNullable, bool needType) {
+            if ((object)o == null) {
+                if (isNullable) {
+                    this.WriteNullTagLiteral(n, ns);
+                }
+                return;
+            }
+            if ((needType == false)) {
+                System.Type t = o.GetType();
+                if (((object)(t) == (object)(typeof(FENVETIX.LS.UI.Core.Model.GroupCalendarListType)))) {
+                }
+                else {
+                    throw this.CreateUnknownTypeException(o);
+                }
+            }
+            this.WriteStartElement(n, ns, o, false, null);
+            if (needType) this.WriteXsiType("GroupCalendarListType", "http://www.vendor.example/a1s/cd/oberon/uxview-1.0");
+            this.WriteAttribute("id", "", ((string)(o.id)));
+            // visibleRows is emitted only with visibleRowsSpecified set; a 0 without the flag is
+            // not written.
+            if (((bool)(o.visibleRowsSpecified))) {
+                this.WriteAttribute("visibleRows", "", System.Xml.XmlConvert.ToString(((int)(o.visibleRows))));
+            }
+            // isHierarchical appears only when true.
+            if ((o.isHierarchical != false)) {
+                this.WriteAttribute("isHierarchical", "", System.Xml.XmlConvert.ToString(((bool)(o.isHierarchical))));
+            }
+            this.Write596_PropertyBagType("PropertyBag", "http://www.vendor.example/a1s/cd/oberon/base-1.0", ((FENVETIX.LS.UI.Core.Model.PropertyBagType)(o.PropertyBag)), false, false);
+            this.Write67_DependentPropertyType("Binding", "http://www.vendor.example/a1s/cd/oberon/uxview-1.0", ((FENVETIX.LS.UI.Core.Model.DependentPropertyType)(o.Binding)), false, false);
+            this.Write67_DependentPropertyType("ReadOnly", "http://www.vendor.example/a1s/cd/oberon/uxview-1.0", ((FENVETIX.LS.UI.Core.Model.DependentPropertyType)(o.ReadOnly)), false, false);
+            this.Write67_DependentPropertyType("Key", "http://www.vendor.example/a1s/cd/oberon/uxview-1.0", ((FENVETIX.LS.UI.Core.Model.DependentPropertyType)(o.Key)), false, false);
+            System.Collections.Generic.List<FENVETIX.LS.UI.Core.Model.ListColumnType> a16 = ((System.Collections.Generic.List<FENVETIX.LS.UI.Core.Model.ListColumnType>)(o.Column));
+            if ((a16 != null)) {
+                for (int ab17 = 0; (ab17 < ((int)(a16.Count))); ab17 = (ab17 + 1)) {
+                    this.Write346_ListColumnType("Column", "http://www.vendor.example/a1s/cd/oberon/uxview-1.0", ((FENVETIX.LS.UI.Core.Model.ListColumnType)(a16[ab17])), false, false);
+                }
+            }
+            // GroupCalendarEntry is a single element, not a list, and describes how every entry is
+            // bound.
+            this.Write432_GroupCalendarEntryType("GroupCalendarEntry", "http://www.vendor.example/a1s/cd/oberon/uxview-1.0", ((FENVETIX.LS.UI.Core.Model.GroupCalendarEntryType)(o.GroupCalendarEntry)), false, false);
+            this.Write401_DayPatternType("DayPattern", "http://www.vendor.example/a1s/cd/oberon/uxview-1.0", ((FENVETIX.LS.UI.Core.Model.DayPatternType)(o.DayPattern)), false, false);
+            this.Write402_RecurrenceDayPatternType("RecurrenceDayPattern", "http://www.vendor.example/a1s/cd/oberon/uxview-1.0", ((FENVETIX.LS.UI.Core.Model.RecurrenceDayPatternType)(o.RecurrenceDayPattern)), false, false);
+            if (((bool)(o.visibleRowsSpecified))) {
+            }
+            this.WriteEndElement(o);
+        }
+        
+        /// <summary>
+        /// Writes the entry template: id and onClick attributes, then bound properties for key,
+        /// time range and display flags, then its own columns.
+        /// </summary>
+        private void Write432_GroupCalendarEntryType(string n, string ns, FENVETIX.LS.UI.Core.Model.GroupCalendarEntryType o, bool isNullable, bool needType) {
+            if ((object)o == null) {
+                if (isNullable) {
+                    this.WriteNullTagLiteral(n, ns);
+                }
+                return;
+            }
+            if ((needType == false)) {
+                System.Type t = o.GetType();
+                if (((object)(t) == (object)(typeof(FENVETIX.LS.UI.Core.Model.GroupCalendarEntryType)))) {
+                }
+                else {
+                    throw this.CreateUnknownTypeException(o);
+                }
+            }
+            this.WriteStartElement(n, ns, o, false, null);
+            if (needType) this.WriteXsiType("GroupCalendarEntryType", "http://www.vendor.example/a1s/cd/oberon/uxview-1.0");
+            this.WriteAttribute("id", "", ((string)(o.id)));
+            // onClick holds an event name and is omitted when null.
+            this.WriteAttribute("onClick", "", ((string)(o.onClick)));
+            this.Write596_PropertyBagType("PropertyBag", "http://www.vendor.example/a1s/cd/oberon/base-1.0", ((FENVETIX.LS.UI.Core.Model.PropertyBagType)(o.PropertyBag)), false, false);
+            this.Write67_DependentPropertyType("Binding", "http://www.vendor.example/a1s/cd/oberon/uxview-1.0", ((FENVETIX.LS.UI.Core.Model.DependentPropertyType)(o.Binding)), false, false);
+            this.Write67_DependentPropertyType("Key", "http://www.vendor.example/a1s/cd/oberon/uxview-1.0", ((FENVETIX.LS.UI.Core.Model.DependentPropertyType)(o.Key)), false, false);
+            this.Write67_DependentPropertyType("startDateTime", "http://www.vendor.example/a1s/cd/oberon/uxview-1.0", ((FENVETIX.LS.UI.Core.Model.DependentPropertyType)(o.startDateTime)), false, false);
+            this.Write67_DependentPropertyType("endDateTime", "http://www.vendor.example/a1s/cd/oberon/uxview-1.0", ((FENVETIX.LS.UI.Core.Model.DependentPropertyType)(o.endDateTime)), false, false);
+            this.Write67_DependentPropertyType("semantics", "http://www.vendor.example/a1s/cd/oberon/uxview-1.0", ((FENVETIX.LS.UI.Core.Model.DependentPropertyType)(o.semantics)), false, false);
+            this.Write67_DependentPropertyType("subject", "http://www.vendor.example/a1s/cd/oberon/uxview-1.0", ((FENVETIX.LS.UI.Core.Model.DependentPropertyType)(o.subject)), false, false);
+            this.Write67_DependentPropertyType("isFullDay", "http://www.vendor.example/a1s/cd/oberon/uxview-1.0", ((FENVETIX.LS.UI.Core.Model.DependentPropertyType)(o.isFullDay)), false, false);
+            this.Write67_DependentPropertyType("isRecurring", "http://www.vendor.example/a1s/cd/oberon/uxview-1.0", ((FENVETIX.LS.UI.Core.Model.DependentPropertyType)(o.isRecurring)), false, false);
+            this.Write67_DependentPropertyType("isStriped", "http://www.vendor.example/a1s/cd/oberon/uxview-1.0", ((FENVETIX.LS.UI.Core.Model.DependentPropertyType)(o.isStriped)), false, false);
+            System.Collections.Generic.List<FENVETIX.LS.UI.Core.Model.ListColumnType> a17 = ((System.Collections.Generic.List<FENVETIX.LS.UI.Core.Model.ListColumnType>)(o.Column));
+            if ((a17 != null)) {
+                for (int ab18 = 0; (ab18 < ((int)(a17.Count))); ab18 = (ab18 + 1)) {
+                    this.Write346_ListColumnType("Column", "http://www.vendor.example/a1s/cd/oberon/uxview-1.0", ((FENVETIX.LS.UI.Core.Model.ListColumnType)(a17[ab18])), false, false);
+                }
+            }
+            this.WriteEndElement(o);
+        }
+    }
+}

@@ -1,0 +1,599 @@
+namespace FENVETIX.LS.UI.Core.Model {
+    using System;
+    
+    
+    public partial class XmlSerializationWriter1 : System.Xml.Serialization.XmlSerializationWriter {
+        
+        /// <summary>
+        /// Writes one scheduling chart pane as an element named n in namespace ns. Attributes come
+        /// first, then child elements in a fixed sequence. All attributes have to be written before
+        /// the first child element, because an XmlWriter cannot add an attribute once element
+        /// content has started.
+        /// </summary>
+        private void Write375_GanttChartPaneType(string n, string ns, FENVETIX.LS.UI.Core.Model.GanttChartPaneType o, bool isNullable, bool needType) {
+            // A null pane writes an xsi:nil element only when isNullable is true. Every caller in
+            // this file passes false, so a null child is left out entirely.
+            if ((o == null)) {
+                if (isNullable) {
+                    this.WriteNullTagLiteral(n, ns);
+                }
+                return;
+            }
+            // When no xsi:type is emitted, the object must be exactly this class. A derived
+            // instance would otherwise be written as the base element and lose its extra data, so
+            // it throws instead.
+            if ((needType == false)) {
+                System.Type t = o.GetType();
+                if ((t != typeof(FENVETIX.LS.UI.Core.Model.GanttChartPaneType))) {
+                    throw this.CreateUnknownTypeException(o);
+                }
+            }
+            this.WriteStartElement(n, ns, o, false, null);
+            // With needType set, the element carries xsi:type so a reader can pick the concrete
+            // type. The exact-type check above is skipped in that case.
+            if (needType) {
+                this.WriteXsiType("GanttChartPaneType", "http://www.uimodel.example/a1s/cd/oberon/uxview-1.0");
+            }
+            // A null string attribute is not written at all, so a missing id simply produces no id
+            // attribute.
+            this.WriteAttribute("id", @"", ((string)(o.id)));
+            // light is the default body style and is left out. Only other values reach the
+            // enum-to-text mapper.
+            if ((o.bodyStyle != FENVETIX.LS.UI.Core.Model.PaneBodyStyleType.light)) {
+                this.WriteAttribute("bodyStyle", @"", this.Write273_PaneBodyStyleType(((FENVETIX.LS.UI.Core.Model.PaneBodyStyleType)(o.bodyStyle))));
+            }
+            // fixedHeight is written only when its Specified flag is set. A height of 0 with the
+            // flag set is still written as "0", and a nonzero height without the flag is dropped.
+            if ((o.fixedHeightSpecified == true)) {
+                this.WriteAttribute("fixedHeight", @"", System.Xml.XmlConvert.ToString(((int)(o.fixedHeight))));
+            }
+            // persDisabled follows the same Specified rule, so an explicit false is written when
+            // the flag is set.
+            if ((o.persDisabledSpecified == true)) {
+                this.WriteAttribute("persDisabled", @"", System.Xml.XmlConvert.ToString(((bool)(o.persDisabled))));
+            }
+            // These flags are written only when true. A reader is expected to treat a missing
+            // attribute as false, so false and absent mean the same thing.
+            if ((o.isNewsPaper == true)) {
+                this.WriteAttribute("isNewsPaper", @"", System.Xml.XmlConvert.ToString(((bool)(o.isNewsPaper))));
+            }
+            if ((o.alwaysShowPrimaryHelpExplanation == true)) {
+                this.WriteAttribute("alwaysShowPrimaryHelpExplanation", @"", System.Xml.XmlConvert.ToString(((bool)(o.alwaysShowPrimaryHelpExplanation))));
+            }
+            if ((o.hasTreeColumn == true)) {
+                this.WriteAttribute("hasTreeColumn", @"", System.Xml.XmlConvert.ToString(((bool)(o.hasTreeColumn))));
+            }
+            if ((o.hasTodayLine == true)) {
+                this.WriteAttribute("hasTodayLine", @"", System.Xml.XmlConvert.ToString(((bool)(o.hasTodayLine))));
+            }
+            // Event handler names are plain strings and are left out when null.
+            this.WriteAttribute("expandAllEvent", @"", ((string)(o.expandAllEvent)));
+            this.WriteAttribute("collapseAllEvent", @"", ((string)(o.collapseAllEvent)));
+            this.WriteAttribute("onAddBar", @"", ((string)(o.onAddBar)));
+            this.WriteAttribute("findEvent", @"", ((string)(o.findEvent)));
+            this.WriteAttribute("printEvent", @"", ((string)(o.printEvent)));
+            // The creation mode is optional. Without its Specified flag nothing is written, even
+            // if the enum holds a non-default value.
+            if ((o.graphicalBarCreationModeSpecified == true)) {
+                this.WriteAttribute("graphicalBarCreationMode", @"", this.Write374_Item(((FENVETIX.LS.UI.Core.Model.GanttChartGraphicalBarCreationMode)(o.graphicalBarCreationMode))));
+            }
+            this.WriteAttribute("onItemMoved", @"", ((string)(o.onItemMoved)));
+            this.WriteAttribute("onAddRelationship", @"", ((string)(o.onAddRelationship)));
+            // PropertyBag belongs to the base namespace, while every other child here uses the
+            // uxview namespace. Changing either namespace breaks round-tripping.
+            this.Write596_PropertyBagType("PropertyBag", "http://www.uimodel.example/a1s/cd/oberon/base-1.0", ((FENVETIX.LS.UI.Core.Model.PropertyBagType)(o.PropertyBag)), false, false);
+            // The child elements follow the schema sequence. Reordering these calls changes the
+            // document order, which a sequence-based reader may reject.
+            this.Write66_PaneHeaderType("Header", "http://www.uimodel.example/a1s/cd/oberon/uxview-1.0", ((FENVETIX.LS.UI.Core.Model.PaneHeaderType)(o.Header)), false, false);
+            this.Write67_DependentPropertyType("PrimaryHelpExplanation", "http://www.uimodel.example/a1s/cd/oberon/uxview-1.0", ((FENVETIX.LS.UI.Core.Model.DependentPropertyType)(o.PrimaryHelpExplanation)), false, false);
+            this.Write67_DependentPropertyType("ReadOnly", "http://www.uimodel.example/a1s/cd/oberon/uxview-1.0", ((FENVETIX.LS.UI.Core.Model.DependentPropertyType)(o.ReadOnly)), false, false);
+            this.Write67_DependentPropertyType("Visible", "http://www.uimodel.example/a1s/cd/oberon/uxview-1.0", ((FENVETIX.LS.UI.Core.Model.DependentPropertyType)(o.Visible)), false, false);
+            this.Write351_ToolbarType("Toolbar", "http://www.uimodel.example/a1s/cd/oberon/uxview-1.0", ((FENVETIX.LS.UI.Core.Model.ToolbarType)(o.Toolbar)), false, false);
+            // ItemDefinition holds the row layout, including list variants and the bar definition.
+            this.Write373_GanttChartItemType("ItemDefinition", "http://www.uimodel.example/a1s/cd/oberon/uxview-1.0", ((FENVETIX.LS.UI.Core.Model.GanttChartItemType)(o.ItemDefinition)), false, false);
+            this.Write67_DependentPropertyType("TimeZone", "http://www.uimodel.example/a1s/cd/oberon/uxview-1.0", ((FENVETIX.LS.UI.Core.Model.DependentPropertyType)(o.TimeZone)), false, false);
+            this.Write67_DependentPropertyType("ViewStartDateTime", "http://www.uimodel.example/a1s/cd/oberon/uxview-1.0", ((FENVETIX.LS.UI.Core.Model.DependentPropertyType)(o.ViewStartDateTime)), false, false);
+            this.Write67_DependentPropertyType("TimeScale", "http://www.uimodel.example/a1s/cd/oberon/uxview-1.0", ((FENVETIX.LS.UI.Core.Model.DependentPropertyType)(o.TimeScale)), false, false);
+            this.Write67_DependentPropertyType("SelectedListVariant", "http://www.uimodel.example/a1s/cd/oberon/uxview-1.0", ((FENVETIX.LS.UI.Core.Model.DependentPropertyType)(o.SelectedListVariant)), false, false);
+            this.Write67_DependentPropertyType("ListVariantLabel", "http://www.uimodel.example/a1s/cd/oberon/uxview-1.0", ((FENVETIX.LS.UI.Core.Model.DependentPropertyType)(o.ListVariantLabel)), false, false);
+            this.Write67_DependentPropertyType("VisibleRowCount", "http://www.uimodel.example/a1s/cd/oberon/uxview-1.0", ((FENVETIX.LS.UI.Core.Model.DependentPropertyType)(o.VisibleRowCount)), false, false);
+            this.Write67_DependentPropertyType("SearchText", "http://www.uimodel.example/a1s/cd/oberon/uxview-1.0", ((FENVETIX.LS.UI.Core.Model.DependentPropertyType)(o.SearchText)), false, false);
+            this.Write67_DependentPropertyType("PrintHeader", "http://www.uimodel.example/a1s/cd/oberon/uxview-1.0", ((FENVETIX.LS.UI.Core.Model.DependentPropertyType)(o.PrintHeader)), false, false);
+            this.WriteEndElement(o);
+        }
+        
+        /// <summary>
+        /// Writes the row definition of a scheduling chart. The order is id and name attributes,
+        /// PropertyBag, Binding, list variants, bar definition, then the dependent properties.
+        /// </summary>
+        private void Write373_GanttChartItemType(string n, string ns, FENVETIX.LS.UI.Core.Model.GanttChartItemType o, bool isNullable, bool needType) {
+            if ((o == null)) {
+                if (isNullable) {
+                    this.WriteNullTagLiteral(n, ns);
+                }
+                return;
+            }
+            if ((needType == false)) {
+                System.Type t = o.GetType();
+                if ((t != typeof(FENVETIX.LS.UI.Core.Model.GanttChartItemType))) {
+                    throw this.CreateUnknownTypeException(o);
+                }
+            }
+            this.WriteStartElement(n, ns, o, false, null);
+            if (needType) {
+                this.WriteXsiType("GanttChartItemType", "http://www.uimodel.example/a1s/cd/oberon/uxview-1.0");
+            }
+            this.WriteAttribute("id", @"", ((string)(o.id)));
+            this.WriteAttribute("name", @"", ((string)(o.name)));
+            this.Write596_PropertyBagType("PropertyBag", "http://www.uimodel.example/a1s/cd/oberon/base-1.0", ((FENVETIX.LS.UI.Core.Model.PropertyBagType)(o.PropertyBag)), false, false);
+            this.Write67_DependentPropertyType("Binding", "http://www.uimodel.example/a1s/cd/oberon/uxview-1.0", ((FENVETIX.LS.UI.Core.Model.DependentPropertyType)(o.Binding)), false, false);
+            // The list variants are written as repeated ListVariant elements without a wrapper. A
+            // null or empty list writes nothing, and null entries are skipped because isNullable
+            // is false.
+            System.Collections.Generic.List<FENVETIX.LS.UI.Core.Model.GanttChartItemListVariantType> listVariants = ((System.Collections.Generic.List<FENVETIX.LS.UI.Core.Model.GanttChartItemListVariantType>)(o.ListVariant));
+            if ((listVariants != null)) {
+                for (int index = 0; (index < listVariants.Count); index = (index + 1)) {
+                    this.Write367_GanttChartItemListVariantType("ListVariant", "http://www.uimodel.example/a1s/cd/oberon/uxview-1.0", ((FENVETIX.LS.UI.Core.Model.GanttChartItemListVariantType)(listVariants[index])), false, false);
+                }
+            }
+            // BarDefinition comes after the list variants. Moving it ahead of them changes the
+            // sequence a reader expects.
+            this.Write372_GanttChartBarType("BarDefinition", "http://www.uimodel.example/a1s/cd/oberon/uxview-1.0", ((FENVETIX.LS.UI.Core.Model.GanttChartBarType)(o.BarDefinition)), false, false);
+            this.Write67_DependentPropertyType("Id", "http://www.uimodel.example/a1s/cd/oberon/uxview-1.0", ((FENVETIX.LS.UI.Core.Model.DependentPropertyType)(o.Id)), false, false);
+            this.Write67_DependentPropertyType("ParentId", "http://www.uimodel.example/a1s/cd/oberon/uxview-1.0", ((FENVETIX.LS.UI.Core.Model.DependentPropertyType)(o.ParentId)), false, false);
+            this.Write67_DependentPropertyType("RightNeighbourId", "http://www.uimodel.example/a1s/cd/oberon/uxview-1.0", ((FENVETIX.LS.UI.Core.Model.DependentPropertyType)(o.RightNeighbourId)), false, false);
+            this.Write67_DependentPropertyType("IsCollapsed", "http://www.uimodel.example/a1s/cd/oberon/uxview-1.0", ((FENVETIX.LS.UI.Core.Model.DependentPropertyType)(o.IsCollapsed)), false, false);
+            this.Write67_DependentPropertyType("SortBy", "http://www.uimodel.example/a1s/cd/oberon/uxview-1.0", ((FENVETIX.LS.UI.Core.Model.DependentPropertyType)(o.SortBy)), false, false);
+            this.WriteEndElement(o);
+        }
+        
+        /// <summary>
+        /// Writes the bar definition. TypeMapping entries follow Type, and ConstraintMapping
+        /// entries follow Constraint, which keeps each mapping list next to the property it maps.
+        /// </summary>
+        private void Write372_GanttChartBarType(string n, string ns, FENVETIX.LS.UI.Core.Model.GanttChartBarType o, bool isNullable, bool needType) {
+            if ((o == null)) {
+                if (isNullable) {
+                    this.WriteNullTagLiteral(n, ns);
+                }
+                return;
+            }
+            if ((needType == false)) {
+                System.Type t = o.GetType();
+                if ((t != typeof(FENVETIX.LS.UI.Core.Model.GanttChartBarType))) {
+                    throw this.CreateUnknownTypeException(o);
+                }
+            }
+            this.WriteStartElement(n, ns, o, false, null);
+            if (needType) {
+                this.WriteXsiType("GanttChartBarType", "http://www.uimodel.example/a1s/cd/oberon/uxview-1.0");
+            }
+            this.WriteAttribute("id", @"", ((string)(o.id)));
+            this.WriteAttribute("name", @"", ((string)(o.name)));
+            this.Write596_PropertyBagType("PropertyBag", "http://www.uimodel.example/a1s/cd/oberon/base-1.0", ((FENVETIX.LS.UI.Core.Model.PropertyBagType)(o.PropertyBag)), false, false);
+            this.Write67_DependentPropertyType("Binding", "http://www.uimodel.example/a1s/cd/oberon/uxview-1.0", ((FENVETIX.LS.UI.Core.Model.DependentPropertyType)(o.Binding)), false, false);
+            // The relationship definition and tooltip format are single optional children, omitted
+            // when null.
+            this.Write362_NetworkRelationshipType("RelationshipDefinition", "http://www.uimodel.example/a1s/cd/oberon/uxview-1.0", ((FENVETIX.LS.UI.Core.Model.NetworkRelationshipType)(o.RelationshipDefinition)), false, false);
+            this.Write285_DateTimeCCTSType("TooltipDateTimeFormat", "http://www.uimodel.example/a1s/cd/oberon/uxview-1.0", ((FENVETIX.LS.UI.Core.Model.DateTimeCCTSType)(o.TooltipDateTimeFormat)), false, false);
+            this.Write67_DependentPropertyType("Id", "http://www.uimodel.example/a1s/cd/oberon/uxview-1.0", ((FENVETIX.LS.UI.Core.Model.DependentPropertyType)(o.Id)), false, false);
+            this.Write67_DependentPropertyType("IsMoveable", "http://www.uimodel.example/a1s/cd/oberon/uxview-1.0", ((FENVETIX.LS.UI.Core.Model.DependentPropertyType)(o.IsMoveable)), false, false);
+            this.Write67_DependentPropertyType("IsStartChangeable", "http://www.uimodel.example/a1s/cd/oberon/uxview-1.0", ((FENVETIX.LS.UI.Core.Model.DependentPropertyType)(o.IsStartChangeable)), false, false);
+            this.Write67_DependentPropertyType("IsEndChangeable", "http://www.uimodel.example/a1s/cd/oberon/uxview-1.0", ((FENVETIX.LS.UI.Core.Model.DependentPropertyType)(o.IsEndChangeable)), false, false);
+            this.Write67_DependentPropertyType("IsLinkable", "http://www.uimodel.example/a1s/cd/oberon/uxview-1.0", ((FENVETIX.LS.UI.Core.Model.DependentPropertyType)(o.IsLinkable)), false, false);
+            this.Write67_DependentPropertyType("Type", "http://www.uimodel.example/a1s/cd/oberon/uxview-1.0", ((FENVETIX.LS.UI.Core.Model.DependentPropertyType)(o.Type)), false, false);
+            // Each mapping becomes its own TypeMapping element, in list order. Duplicates are
+            // written as they are, with no merging.
+            System.Collections.Generic.List<FENVETIX.LS.UI.Core.Model.GanttChartBarTypeMappingType> typeMappings = ((System.Collections.Generic.List<FENVETIX.LS.UI.Core.Model.GanttChartBarTypeMappingType>)(o.TypeMapping));
+            if ((typeMappings != null)) {
+                for (int index = 0; (index < typeMappings.Count); index = (index + 1)) {
+                    this.Write369_GanttChartBarTypeMappingType("TypeMapping", "http://www.uimodel.example/a1s/cd/oberon/uxview-1.0", ((FENVETIX.LS.UI.Core.Model.GanttChartBarTypeMappingType)(typeMappings[index])), false, false);
+                }
+            }
+            this.Write67_DependentPropertyType("IsEmphasized", "http://www.uimodel.example/a1s/cd/oberon/uxview-1.0", ((FENVETIX.LS.UI.Core.Model.DependentPropertyType)(o.IsEmphasized)), false, false);
+            this.Write67_DependentPropertyType("Constraint", "http://www.uimodel.example/a1s/cd/oberon/uxview-1.0", ((FENVETIX.LS.UI.Core.Model.DependentPropertyType)(o.Constraint)), false, false);
+            // ConstraintMapping entries are written the same way. A null list and an empty list
+            // both produce no elements.
+            System.Collections.Generic.List<FENVETIX.LS.UI.Core.Model.GanttChartBarConstraintMappingType> constraintMappings = ((System.Collections.Generic.List<FENVETIX.LS.UI.Core.Model.GanttChartBarConstraintMappingType>)(o.ConstraintMapping));
+            if ((constraintMappings != null)) {
+                for (int index = 0; (index < constraintMappings.Count); index = (index + 1)) {
+                    this.Write371_Item("ConstraintMapping", "http://www.uimodel.example/a1s/cd/oberon/uxview-1.0", ((FENVETIX.LS.UI.Core.Model.GanttChartBarConstraintMappingType)(constraintMappings[index])), false, false);
+                }
+            }
+            this.Write67_DependentPropertyType("StartDateTime", "http://www.uimodel.example/a1s/cd/oberon/uxview-1.0", ((FENVETIX.LS.UI.Core.Model.DependentPropertyType)(o.StartDateTime)), false, false);
+            this.Write67_DependentPropertyType("EndDateTime", "http://www.uimodel.example/a1s/cd/oberon/uxview-1.0", ((FENVETIX.LS.UI.Core.Model.DependentPropertyType)(o.EndDateTime)), false, false);
+            this.Write67_DependentPropertyType("Progress", "http://www.uimodel.example/a1s/cd/oberon/uxview-1.0", ((FENVETIX.LS.UI.Core.Model.DependentPropertyType)(o.Progress)), false, false);
+            this.Write67_DependentPropertyType("Label", "http://www.uimodel.example/a1s/cd/oberon/uxview-1.0", ((FENVETIX.LS.UI.Core.Model.DependentPropertyType)(o.Label)), false, false);
+            this.Write67_DependentPropertyType("Tooltip", "http://www.uimodel.example/a1s/cd/oberon/uxview-1.0", ((FENVETIX.LS.UI.Core.Model.DependentPropertyType)(o.Tooltip)), false, false);
+            this.WriteEndElement(o);
+        }
+        
+        /// <summary>
+        /// Writes one constraint mapping, which pairs a value string with a bar constraint.
+        /// barConstraint has no default check, so it is always written, including none.
+        /// </summary>
+        private void Write371_Item(string n, string ns, FENVETIX.LS.UI.Core.Model.GanttChartBarConstraintMappingType o, bool isNullable, bool needType) {
+            if ((o == null)) {
+                if (isNullable) {
+                    this.WriteNullTagLiteral(n, ns);
+                }
+                return;
+            }
+            if ((needType == false)) {
+                System.Type t = o.GetType();
+                if ((t != typeof(FENVETIX.LS.UI.Core.Model.GanttChartBarConstraintMappingType))) {
+                    throw this.CreateUnknownTypeException(o);
+                }
+            }
+            this.WriteStartElement(n, ns, o, false, null);
+            if (needType) {
+                this.WriteXsiType("GanttChartBarConstraintMappingType", "http://www.uimodel.example/a1s/cd/oberon/uxview-1.0");
+            }
+            this.WriteAttribute("id", @"", ((string)(o.id)));
+            this.WriteAttribute("value", @"", ((string)(o.value)));
+            // The enum is turned into its schema token by the mapper below. An undefined numeric
+            // value throws rather than writing a number.
+            this.WriteAttribute("barConstraint", @"", this.Write370_GanttChartBarConstraintType(((FENVETIX.LS.UI.Core.Model.GanttChartBarConstraintType)(o.barConstraint))));
+            this.Write596_PropertyBagType("PropertyBag", "http://www.uimodel.example/a1s/cd/oberon/base-1.0", ((FENVETIX.LS.UI.Core.Model.PropertyBagType)(o.PropertyBag)), false, false);
+            this.WriteEndElement(o);
+        }
+        
+        /// <summary>
+        /// Maps each constraint member to the token of the same spelling. Any value that is not a
+        /// named member, such as (GanttChartBarConstraintType)9, throws with the text "9" and the
+        /// enum's type name. Renaming a member does not change the token, but adding a member needs
+        /// a new case here.
+        /// </summary>
+        private string Write370_GanttChartBarConstraintType(FENVETIX.LS.UI.Core.Model.GanttChartBarConstraintType v) {
+            string s = null;
+            switch (v) {
+                case FENVETIX.LS.UI.Core.Model.GanttChartBarConstraintType.none:
+                    s = @"none";
+                    break;
+                case FENVETIX.LS.UI.Core.Model.GanttChartBarConstraintType.start:
+                    s = @"start";
+                    break;
+                case FENVETIX.LS.UI.Core.Model.GanttChartBarConstraintType.end:
+                    s = @"end";
+                    break;
+                case FENVETIX.LS.UI.Core.Model.GanttChartBarConstraintType.startAndEnd:
+                    s = @"startAndEnd";
+                    break;
+                default:
+                    // The numeric value is formatted with the invariant culture, so the exception
+                    // text does not depend on the locale.
+                    throw this.CreateInvalidEnumValueException(((long)(v)).ToString(System.Globalization.CultureInfo.InvariantCulture), "FENVETIX.LS.UI.Core.Model.GanttChartBarConstraintType");
+            }
+            return s;
+        }
+        
+        /// <summary>
+        /// Writes one bar type mapping, which pairs a value string with a bar type. barType is
+        /// always written, because this class has no default to skip.
+        /// </summary>
+        private void Write369_GanttChartBarTypeMappingType(string n, string ns, FENVETIX.LS.UI.Core.Model.GanttChartBarTypeMappingType o, bool isNullable, bool needType) {
+            if ((o == null)) {
+                if (isNullable) {
+                    this.WriteNullTagLiteral(n, ns);
+                }
+                return;
+            }
+            if ((needType == false)) {
+                System.Type t = o.GetType();
+                if ((t != typeof(FENVETIX.LS.UI.Core.Model.GanttChartBarTypeMappingType))) {
+                    throw this.CreateUnknownTypeException(o);
+                }
+            }
+            this.WriteStartElement(n, ns, o, false, null);
+            if (needType) {
+                this.WriteXsiType("GanttChartBarTypeMappingType", "http://www.uimodel.example/a1s/cd/oberon/uxview-1.0");
+            }
+            this.WriteAttribute("id", @"", ((string)(o.id)));
+            this.WriteAttribute("value", @"", ((string)(o.value)));
+            this.WriteAttribute("barType", @"", this.Write368_GanttChartBarTypeType(((FENVETIX.LS.UI.Core.Model.GanttChartBarTypeType)(o.barType))));
+            this.Write596_PropertyBagType("PropertyBag", "http://www.uimodel.example/a1s/cd/oberon/base-1.0", ((FENVETIX.LS.UI.Core.Model.PropertyBagType)(o.PropertyBag)), false, false);
+            this.WriteEndElement(o);
+        }
+        
+        /// <summary>
+        /// Maps each bar type member to its token. Values outside the nine named members throw, so
+        /// a new member added to the enum fails here until a case is added.
+        /// </summary>
+        private string Write368_GanttChartBarTypeType(FENVETIX.LS.UI.Core.Model.GanttChartBarTypeType v) {
+            string s = null;
+            switch (v) {
+                case FENVETIX.LS.UI.Core.Model.GanttChartBarTypeType.project:
+                    s = @"project";
+                    break;
+                case FENVETIX.LS.UI.Core.Model.GanttChartBarTypeType.phase:
+                    s = @"phase";
+                    break;
+                case FENVETIX.LS.UI.Core.Model.GanttChartBarTypeType.task:
+                    s = @"task";
+                    break;
+                case FENVETIX.LS.UI.Core.Model.GanttChartBarTypeType.milestone:
+                    s = @"milestone";
+                    break;
+                case FENVETIX.LS.UI.Core.Model.GanttChartBarTypeType.demand:
+                    s = @"demand";
+                    break;
+                case FENVETIX.LS.UI.Core.Model.GanttChartBarTypeType.stock:
+                    s = @"stock";
+                    break;
+                case FENVETIX.LS.UI.Core.Model.GanttChartBarTypeType.production:
+                    s = @"production";
+                    break;
+                case FENVETIX.LS.UI.Core.Model.GanttChartBarTypeType.procurement:
+                    s = @"procurement";
+                    break;
+                case FENVETIX.LS.UI.Core.Model.GanttChartBarTypeType.confirmedProcurement:
+                    s = @"confirmedProcurement";
+                    break;
+                default:
+                    throw this.CreateInvalidEnumValueException(((long)(v)).ToString(System.Globalization.CultureInfo.InvariantCulture), "FENVETIX.LS.UI.Core.Model.GanttChartBarTypeType");
+            }
+            return s;
+        }
+        
+        /// <summary>
+        /// Writes one list variant: its Title, its tree column icon, then the columns in list
+        /// order. A null column list writes no Column elements.
+        /// </summary>
+        private void Write367_GanttChartItemListVariantType(string n, string ns, FENVETIX.LS.UI.Core.Model.GanttChartItemListVariantType o, bool isNullable, bool needType) {
+            if ((o == null)) {
+                if (isNullable) {
+                    this.WriteNullTagLiteral(n, ns);
+                }
+                return;
+            }
+            if ((needType == false)) {
+                System.Type t = o.GetType();
+                if ((t != typeof(FENVETIX.LS.UI.Core.Model.GanttChartItemListVariantType))) {
+                    throw this.CreateUnknownTypeException(o);
+                }
+            }
+            this.WriteStartElement(n, ns, o, false, null);
+            if (needType) {
+                this.WriteXsiType("GanttChartItemListVariantType", "http://www.uimodel.example/a1s/cd/oberon/uxview-1.0");
+            }
+            this.WriteAttribute("id", @"", ((string)(o.id)));
+            this.WriteAttribute("name", @"", ((string)(o.name)));
+            this.Write596_PropertyBagType("PropertyBag", "http://www.uimodel.example/a1s/cd/oberon/base-1.0", ((FENVETIX.LS.UI.Core.Model.PropertyBagType)(o.PropertyBag)), false, false);
+            this.Write67_DependentPropertyType("Title", "http://www.uimodel.example/a1s/cd/oberon/uxview-1.0", ((FENVETIX.LS.UI.Core.Model.DependentPropertyType)(o.Title)), false, false);
+            this.Write326_IconType("TreeColumnIcon", "http://www.uimodel.example/a1s/cd/oberon/uxview-1.0", ((FENVETIX.LS.UI.Core.Model.IconType)(o.TreeColumnIcon)), false, false);
+            System.Collections.Generic.List<FENVETIX.LS.UI.Core.Model.ListColumnType> columns = ((System.Collections.Generic.List<FENVETIX.LS.UI.Core.Model.ListColumnType>)(o.Column));
+            if ((columns != null)) {
+                for (int index = 0; (index < columns.Count); index = (index + 1)) {
+                    this.Write346_ListColumnType("Column", "http://www.uimodel.example/a1s/cd/oberon/uxview-1.0", ((FENVETIX.LS.UI.Core.Model.ListColumnType)(columns[index])), false, false);
+                }
+            }
+            this.WriteEndElement(o);
+        }
+        
+        /// <summary>
+        /// Maps the creation mode to its token. It is reached only when
+        /// graphicalBarCreationModeSpecified is true, and undefined values throw.
+        /// </summary>
+        private string Write374_Item(FENVETIX.LS.UI.Core.Model.GanttChartGraphicalBarCreationMode v) {
+            string s = null;
+            switch (v) {
+                case FENVETIX.LS.UI.Core.Model.GanttChartGraphicalBarCreationMode.on:
+                    s = @"on";
+                    break;
+                case FENVETIX.LS.UI.Core.Model.GanttChartGraphicalBarCreationMode.emptyRowsOnly:
+                    s = @"emptyRowsOnly";
+                    break;
+                case FENVETIX.LS.UI.Core.Model.GanttChartGraphicalBarCreationMode.firstEmptyRowOnly:
+                    s = @"firstEmptyRowOnly";
+                    break;
+                case FENVETIX.LS.UI.Core.Model.GanttChartGraphicalBarCreationMode.off:
+                    s = @"off";
+                    break;
+                default:
+                    throw this.CreateInvalidEnumValueException(((long)(v)).ToString(System.Globalization.CultureInfo.InvariantCulture), "FENVETIX.LS.UI.Core.Model.GanttChartGraphicalBarCreationMode");
+            }
+            return s;
+        }
+
+        /// <summary>
+        /// Writes a quick link pane. Its attributes repeat the common pane attributes, then add
+        /// collapse and refresh options and a column count.
+        /// </summary>
+        private void Write387_QuickLinkType(string n, string ns, FENVETIX.LS.UI.Core.Model.QuickLinkType o, bool isNullable, bool needType) {
+            if ((o == null)) {
+                if (isNullable) {
+                    this.WriteNullTagLiteral(n, ns);
+                }
+                return;
+            }
+            if ((needType == false)) {
+                System.Type t = o.GetType();
+                if ((t != typeof(FENVETIX.LS.UI.Core.Model.QuickLinkType))) {
+                    throw this.CreateUnknownTypeException(o);
+                }
+            }
+            this.WriteStartElement(n, ns, o, false, null);
+            if (needType) {
+                this.WriteXsiType("QuickLinkType", "http://www.uimodel.example/a1s/cd/oberon/uxview-1.0");
+            }
+            this.WriteAttribute("id", @"", ((string)(o.id)));
+            if ((o.bodyStyle != FENVETIX.LS.UI.Core.Model.PaneBodyStyleType.light)) {
+                this.WriteAttribute("bodyStyle", @"", this.Write273_PaneBodyStyleType(((FENVETIX.LS.UI.Core.Model.PaneBodyStyleType)(o.bodyStyle))));
+            }
+            if ((o.fixedHeightSpecified == true)) {
+                this.WriteAttribute("fixedHeight", @"", System.Xml.XmlConvert.ToString(((int)(o.fixedHeight))));
+            }
+            if ((o.persDisabledSpecified == true)) {
+                this.WriteAttribute("persDisabled", @"", System.Xml.XmlConvert.ToString(((bool)(o.persDisabled))));
+            }
+            if ((o.isNewsPaper == true)) {
+                this.WriteAttribute("isNewsPaper", @"", System.Xml.XmlConvert.ToString(((bool)(o.isNewsPaper))));
+            }
+            if ((o.alwaysShowPrimaryHelpExplanation == true)) {
+                this.WriteAttribute("alwaysShowPrimaryHelpExplanation", @"", System.Xml.XmlConvert.ToString(((bool)(o.alwaysShowPrimaryHelpExplanation))));
+            }
+            // The collapse and refresh flags appear only when true, so false is never written.
+            if ((o.collapseIconVisible == true)) {
+                this.WriteAttribute("collapseIconVisible", @"", System.Xml.XmlConvert.ToString(((bool)(o.collapseIconVisible))));
+            }
+            if ((o.isInitiallyCollapsed == true)) {
+                this.WriteAttribute("isInitiallyCollapsed", @"", System.Xml.XmlConvert.ToString(((bool)(o.isInitiallyCollapsed))));
+            }
+            if ((o.refreshIconVisible == true)) {
+                this.WriteAttribute("refreshIconVisible", @"", System.Xml.XmlConvert.ToString(((bool)(o.refreshIconVisible))));
+            }
+            this.WriteAttribute("onRefreshClick", @"", ((string)(o.onRefreshClick)));
+            // 4 is the default column count and is left out. For example, columns = 3 writes
+            // columns="3", while columns = 4 writes no attribute. A value of 0 or a negative
+            // number is written unchanged.
+            if ((o.columns != 4)) {
+                this.WriteAttribute("columns", @"", System.Xml.XmlConvert.ToString(((int)(o.columns))));
+            }
+            this.Write596_PropertyBagType("PropertyBag", "http://www.uimodel.example/a1s/cd/oberon/base-1.0", ((FENVETIX.LS.UI.Core.Model.PropertyBagType)(o.PropertyBag)), false, false);
+            this.Write66_PaneHeaderType("Header", "http://www.uimodel.example/a1s/cd/oberon/uxview-1.0", ((FENVETIX.LS.UI.Core.Model.PaneHeaderType)(o.Header)), false, false);
+            this.Write67_DependentPropertyType("PrimaryHelpExplanation", "http://www.uimodel.example/a1s/cd/oberon/uxview-1.0", ((FENVETIX.LS.UI.Core.Model.DependentPropertyType)(o.PrimaryHelpExplanation)), false, false);
+            this.Write67_DependentPropertyType("ReadOnly", "http://www.uimodel.example/a1s/cd/oberon/uxview-1.0", ((FENVETIX.LS.UI.Core.Model.DependentPropertyType)(o.ReadOnly)), false, false);
+            this.Write67_DependentPropertyType("Visible", "http://www.uimodel.example/a1s/cd/oberon/uxview-1.0", ((FENVETIX.LS.UI.Core.Model.DependentPropertyType)(o.Visible)), false, false);
+            // Quick link groups are repeated QuickLinkGroup elements after Visible. A null or
+            // empty list writes none.
+            System.Collections.Generic.List<FENVETIX.LS.UI.Core.Model.QuickLinkGroupType> quickLinkGroups = ((System.Collections.Generic.List<FENVETIX.LS.UI.Core.Model.QuickLinkGroupType>)(o.QuickLinkGroup));
+            if ((quickLinkGroups != null)) {
+                for (int index = 0; (index < quickLinkGroups.Count); index = (index + 1)) {
+                    this.Write386_QuickLinkGroupType("QuickLinkGroup", "http://www.uimodel.example/a1s/cd/oberon/uxview-1.0", ((FENVETIX.LS.UI.Core.Model.QuickLinkGroupType)(quickLinkGroups[index])), false, false);
+                }
+            }
+            this.WriteEndElement(o);
+        }
+        
+        /// <summary>
+        /// Writes a pane that embeds another component by embedName, which is written only when it
+        /// is not null.
+        /// </summary>
+        private void Write410_EmbedComponentPaneType(string n, string ns, FENVETIX.LS.UI.Core.Model.EmbedComponentPaneType o, bool isNullable, bool needType) {
+            if ((o == null)) {
+                if (isNullable) {
+                    this.WriteNullTagLiteral(n, ns);
+                }
+                return;
+            }
+            if ((needType == false)) {
+                System.Type t = o.GetType();
+                if ((t != typeof(FENVETIX.LS.UI.Core.Model.EmbedComponentPaneType))) {
+                    throw this.CreateUnknownTypeException(o);
+                }
+            }
+            this.WriteStartElement(n, ns, o, false, null);
+            if (needType) {
+                this.WriteXsiType("EmbedComponentPaneType", "http://www.uimodel.example/a1s/cd/oberon/uxview-1.0");
+            }
+            this.WriteAttribute("id", @"", ((string)(o.id)));
+            if ((o.bodyStyle != FENVETIX.LS.UI.Core.Model.PaneBodyStyleType.light)) {
+                this.WriteAttribute("bodyStyle", @"", this.Write273_PaneBodyStyleType(((FENVETIX.LS.UI.Core.Model.PaneBodyStyleType)(o.bodyStyle))));
+            }
+            if ((o.fixedHeightSpecified == true)) {
+                this.WriteAttribute("fixedHeight", @"", System.Xml.XmlConvert.ToString(((int)(o.fixedHeight))));
+            }
+            if ((o.persDisabledSpecified == true)) {
+                this.WriteAttribute("persDisabled", @"", System.Xml.XmlConvert.ToString(((bool)(o.persDisabled))));
+            }
+            if ((o.isNewsPaper == true)) {
+                this.WriteAttribute("isNewsPaper", @"", System.Xml.XmlConvert.ToString(((bool)(o.isNewsPaper))));
+            }
+            if ((o.alwaysShowPrimaryHelpExplanation == true)) {
+                this.WriteAttribute("alwaysShowPrimaryHelpExplanation", @"", System.Xml.XmlConvert.ToString(((bool)(o.alwaysShowPrimaryHelpExplanation))));
+            }
+            if ((o.collapseIconVisible == true)) {
+                this.WriteAttribute("collapseIconVisible", @"", System.Xml.XmlConvert.ToString(((bool)(o.collapseIconVisible))));
+            }
+            if ((o.isInitiallyCollapsed == true)) {
+                this.WriteAttribute("isInitiallyCollapsed", @"", System.Xml.XmlConvert.ToString(((bool)(o.isInitiallyCollapsed))));
+            }
+            if ((o.refreshIconVisible == true)) {
+                this.WriteAttribute("refreshIconVisible", @"", System.Xml.XmlConvert.ToString(((bool)(o.refreshIconVisible))));
+            }
+            this.WriteAttribute("onRefreshClick", @"", ((string)(o.onRefreshClick)));
+            this.WriteAttribute("embedName", @"", ((string)(o.embedName)));
+            // persHidden is written only when true. This comparison against false has the same
+            // effect as the == true checks elsewhere.
+            if ((o.persHidden != false)) {
+                this.WriteAttribute("persHidden", @"", System.Xml.XmlConvert.ToString(((bool)(o.persHidden))));
+            }
+            this.Write596_PropertyBagType("PropertyBag", "http://www.uimodel.example/a1s/cd/oberon/base-1.0", ((FENVETIX.LS.UI.Core.Model.PropertyBagType)(o.PropertyBag)), false, false);
+            this.Write66_PaneHeaderType("Header", "http://www.uimodel.example/a1s/cd/oberon/uxview-1.0", ((FENVETIX.LS.UI.Core.Model.PaneHeaderType)(o.Header)), false, false);
+            this.Write67_DependentPropertyType("PrimaryHelpExplanation", "http://www.uimodel.example/a1s/cd/oberon/uxview-1.0", ((FENVETIX.LS.UI.Core.Model.DependentPropertyType)(o.PrimaryHelpExplanation)), false, false);
+            this.Write67_DependentPropertyType("ReadOnly", "http://www.uimodel.example/a1s/cd/oberon/uxview-1.0", ((FENVETIX.LS.UI.Core.Model.DependentPropertyType)(o.ReadOnly)), false, false);
+            this.Write67_DependentPropertyType("Visible", "http://www.uimodel.example/a1s/cd/oberon/uxview-1.0", ((FENVETIX.LS.UI.Core.Model.DependentPropertyType)(o.Visible)), false, false);
+            this.WriteEndElement(o);
+        }
+        
+        /// <summary>
+        /// Writes a custom pane identified by assemblyName and typeName. Either one is left out
+        /// when null, and nothing here checks that they name a loadable type.
+        /// </summary>
+        private void Write354_CustomPaneType(string n, string ns, FENVETIX.LS.UI.Core.Model.CustomPaneType o, bool isNullable, bool needType) {
+            if ((o == null)) {
+                if (isNullable) {
+                    this.WriteNullTagLiteral(n, ns);
+                }
+                return;
+            }
+            if ((needType == false)) {
+                System.Type t = o.GetType();
+                if ((t != typeof(FENVETIX.LS.UI.Core.Model.CustomPaneType))) {
+                    throw this.CreateUnknownTypeException(o);
+                }
+            }
+            this.WriteStartElement(n, ns, o, false, null);
+            if (needType) {
+                this.WriteXsiType("CustomPaneType", "http://www.uimodel.example/a1s/cd/oberon/uxview-1.0");
+            }
+            this.WriteAttribute("id", @"", ((string)(o.id)));
+            if ((o.bodyStyle != FENVETIX.LS.UI.Core.Model.PaneBodyStyleType.light)) {
+                this.WriteAttribute("bodyStyle", @"", this.Write273_PaneBodyStyleType(((FENVETIX.LS.UI.Core.Model.PaneBodyStyleType)(o.bodyStyle))));
+            }
+            if ((o.fixedHeightSpecified == true)) {
+                this.WriteAttribute("fixedHeight", @"", System.Xml.XmlConvert.ToString(((int)(o.fixedHeight))));
+            }
+            if ((o.persDisabledSpecified == true)) {
+                this.WriteAttribute("persDisabled", @"", System.Xml.XmlConvert.ToString(((bool)(o.persDisabled))));
+            }
+            if ((o.isNewsPaper == true)) {
+                this.WriteAttribute("isNewsPaper", @"", System.Xml.XmlConvert.ToString(((bool)(o.isNewsPaper))));
+            }
+            if ((o.alwaysShowPrimaryHelpExplanation == true)) {
+                this.WriteAttribute("alwaysShowPrimaryHelpExplanation", @"", System.Xml.XmlConvert.ToString(((bool)(o.alwaysShowPrimaryHelpExplanation))));
+            }
+            if ((o.collapseIconVisible == true)) {
+                this.WriteAttribute("collapseIconVisible", @"", System.Xml.XmlConvert.ToString(((bool)(o.collapseIconVisible))));
+            }
+            if ((o.isInitiallyCollapsed == true)) {
+                this.WriteAttribute("isInitiallyCollapsed", @"", System.Xml.XmlConvert.ToString(((bool)(o.isInitiallyCollapsed))));
+            }
+            if ((o.refreshIconVisible == true)) {
+                this.WriteAttribute("refreshIconVisible", @"", System.Xml.XmlConvert.ToString(((bool)(o.refreshIconVisible))));
+            }
+            this.WriteAttribute("onRefreshClick", @"", ((string)(o.onRefreshClick)));
+            this.WriteAttribute("assemblyName", @"", ((string)(o.assemblyName)));
+            this.WriteAttribute("typeName", @"", ((string)(o.typeName)));
+            // xapExtensionMode appears only when true.
+            if ((o.xapExtensionMode == true)) {
+                this.WriteAttribute("xapExtensionMode", @"", System.Xml.XmlConvert.ToString(((bool)(o.xapExtensionMode))));
+            }
+            this.Write596_PropertyBagType("PropertyBag", "http://www.uimodel.example/a1s/cd/oberon/base-1.0", ((FENVETIX.LS.UI.Core.Model.PropertyBagType)(o.PropertyBag)), false, false);
+            this.Write66_PaneHeaderType("Header", "http://www.uimodel.example/a1s/cd/oberon/uxview-1.0", ((FENVETIX.LS.UI.Core.Model.PaneHeaderType)(o.Header)), false, false);
+            this.Write67_DependentPropertyType("PrimaryHelpExplanation", "http://www.uimodel.example/a1s/cd/oberon/uxview-1.0", ((FENVETIX.LS.UI.Core.Model.DependentPropertyType)(o.PrimaryHelpExplanation)), false, false);
+            this.Write67_DependentPropertyType("ReadOnly", "http://www.uimodel.example/a1s/cd/oberon/uxview-1.0", ((FENVETIX.LS.UI.Core.Model.DependentPropertyType)(o.ReadOnly)), false, false);
+            this.Write67_DependentPropertyType("Visible", "http://www.uimodel.example/a1s/cd/oberon/uxview-1.0", ((FENVETIX.LS.UI.Core.Model.DependentPropertyType)(o.Visible)), false, false);
+            this.Write351_ToolbarType("Toolbar", "http://www.uimodel.example/a1s/cd/oberon/uxview-1.0", ((FENVETIX.LS.UI.Core.Model.ToolbarType)(o.Toolbar)), false, false);
+            // Parameters are written last, as repeated Parameter elements in list order, after the
+            // Toolbar. Null entries are skipped.
+            System.Collections.Generic.List<FENVETIX.LS.UI.Core.Model.ParameterType> parameters = ((System.Collections.Generic.List<FENVETIX.LS.UI.Core.Model.ParameterType>)(o.Parameter));
+            if ((parameters != null)) {
+                for (int index = 0; (index < parameters.Count); index = (index + 1)) {
+                    this.Write191_ParameterType("Parameter", "http://www.uimodel.example/a1s/cd/oberon/uxview-1.0", ((FENVETIX.LS.UI.Core.Model.ParameterType)(parameters[index])), false, false);
+                }
+            }
+            this.WriteEndElement(o);
+        }
+    }
+}

@@ -1,0 +1,672 @@
+using System.Collections;
+using System.Globalization;
+using System.Xml.Serialization;
+using FENVETIX.LS.UI.Core.Model;
+using System.Xml;
+
+#pragma warning restore 1591
+
+namespace FENVETIX.LS.UI.Core.Model {
+    public partial class XmlSerializationWriter1 : System.Xml.Serialization.XmlSerializationWriter {
+        /// <summary>
+        /// Writes a column definitions element. Attributes come first, then the PropertyBag, then
+        /// each column in list order. Attributes must be written before any child element, because
+        /// the underlying XmlWriter cannot add attributes once element content has started.
+        /// </summary>
+        private void Write421_Item(string n, string ns, MatrixLayoutColumnDefinitionsType o, bool isNullable, bool needType) {
+            if ((object)o == null) {
+                if (isNullable) this.WriteNullTagLiteral(n, ns);
+                return;
+            }
+            // When no xsi:type will be written, only the exact declared type is accepted. A
+            // subclass would lose its extra data without a type marker, so it throws instead.
+            if (!needType)
+            {
+                System.Type t = o.GetType();
+                if (t != typeof(MatrixLayoutColumnDefinitionsType)) throw this.CreateUnknownTypeException(o);
+            }
+            this.WriteStartElement(n, ns, o, false, null);
+            // The xsi:type is needed only when the caller's declared type differs from the runtime
+            // type. Every call in this file passes false except the redirect in Write259.
+            if (needType) this.WriteXsiType(@"MatrixLayoutColumnDefinitionsType", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0");
+            // A null id leaves out the id attribute rather than writing an empty one. The other
+            // string attributes below work the same way.
+            this.WriteAttribute(@"id", @"", ((string)o.id));
+            // PropertyBag lives in the base namespace, while its parent element is in the uxview
+            // namespace. Both namespace strings must stay the same as the ones the reader expects.
+            this.Write596_PropertyBagType(@"PropertyBag", @"http://www.sap.com/a1s/cd/oberon/base-1.0", ((PropertyBagType)o.PropertyBag), false, false);
+            System.Collections.Generic.List<MatrixLayoutColumnDefinitionType> a_2 = ((System.Collections.Generic.List<MatrixLayoutColumnDefinitionType>)o.ColumnDefinition);
+            // A null column list writes no ColumnDefinition elements. An empty list gives the same
+            // output, so the two cannot be told apart after a round trip.
+            if ((object)a_2 != null) {
+                for (int ia = 0; ia < ((System.Collections.ICollection)a_2).Count; ia++) {
+                    this.Write420_Item(@"ColumnDefinition", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((MatrixLayoutColumnDefinitionType)a_2[ia]), false, false);
+                }
+            }
+            this.WriteEndElement(o);
+        }
+        
+        /// <summary>
+        /// Writes one column. width is copied as an unchecked string, so any unit or format is
+        /// passed through unchanged.
+        /// </summary>
+        private void Write420_Item(string n, string ns, MatrixLayoutColumnDefinitionType o, bool isNullable, bool needType) {
+            if ((object)o == null) {
+                if (isNullable) this.WriteNullTagLiteral(n, ns);
+                return;
+            }
+            if (!needType)
+            {
+                System.Type t = o.GetType();
+                if (t != typeof(MatrixLayoutColumnDefinitionType)) throw this.CreateUnknownTypeException(o);
+            }
+            this.WriteStartElement(n, ns, o, false, null);
+            if (needType) this.WriteXsiType(@"MatrixLayoutColumnDefinitionType", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0");
+            this.WriteAttribute(@"id", @"", ((string)o.id));
+            this.WriteAttribute(@"width", @"", ((string)o.width));
+            this.Write596_PropertyBagType(@"PropertyBag", @"http://www.sap.com/a1s/cd/oberon/base-1.0", ((PropertyBagType)o.PropertyBag), false, false);
+            this.WriteEndElement(o);
+        }
+        
+        /// <summary>
+        /// Writes a member collection. Members are written in list order, each as a Member element.
+        /// </summary>
+        private void Write456_Item(string n, string ns, PaneContainerMemberCollectionType o, bool isNullable, bool needType) {
+            if ((object)o == null) {
+                if (isNullable) this.WriteNullTagLiteral(n, ns);
+                return;
+            }
+            if (!needType)
+            {
+                System.Type t = o.GetType();
+                if (t != typeof(PaneContainerMemberCollectionType)) throw this.CreateUnknownTypeException(o);
+            }
+            this.WriteStartElement(n, ns, o, false, null);
+            if (needType) this.WriteXsiType(@"PaneContainerMemberCollectionType", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0");
+            this.WriteAttribute(@"id", @"", ((string)o.id));
+            // separator is left out when it is false, its default. Only true is written, as the
+            // XML boolean "true".
+            if (((bool)o.separator) != ((bool)new bool())) {
+                this.WriteAttribute(@"separator", @"", System.Xml.XmlConvert.ToString(((bool)o.separator)));
+            }
+            this.Write596_PropertyBagType(@"PropertyBag", @"http://www.sap.com/a1s/cd/oberon/base-1.0", ((PropertyBagType)o.PropertyBag), false, false);
+            System.Collections.Generic.List<PaneContainerMemberType> a_3 = ((System.Collections.Generic.List<PaneContainerMemberType>)o.Member);
+            if ((object)a_3 != null) {
+                for (int ib = 0; ib < ((System.Collections.ICollection)a_3).Count; ib++) {
+                    this.Write455_PaneContainerMemberType(@"Member", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((PaneContainerMemberType)a_3[ib]), false, false);
+                }
+            }
+            this.WriteEndElement(o);
+        }
+        
+        /// <summary>
+        /// Writes one pane container member. Its Items list mixes pane and layout types, and each
+        /// one becomes an element named for its runtime type.
+        /// </summary>
+        private void Write455_PaneContainerMemberType(string n, string ns, PaneContainerMemberType o, bool isNullable, bool needType) {
+            if ((object)o == null) {
+                if (isNullable) this.WriteNullTagLiteral(n, ns);
+                return;
+            }
+            if (!needType)
+            {
+                System.Type t = o.GetType();
+                if (t != typeof(PaneContainerMemberType)) throw this.CreateUnknownTypeException(o);
+            }
+            this.WriteStartElement(n, ns, o, false, null);
+            if (needType) this.WriteXsiType(@"PaneContainerMemberType", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0");
+            this.WriteAttribute(@"id", @"", ((string)o.id));
+            // hidden is written only when hiddenSpecified is set, so an explicit false survives a
+            // round trip. Unlike separator, its value alone does not decide whether the attribute
+            // appears.
+            if (o.hiddenSpecified) {
+                this.WriteAttribute(@"hidden", @"", System.Xml.XmlConvert.ToString(((bool)o.hidden)));
+            }
+            this.Write596_PropertyBagType(@"PropertyBag", @"http://www.sap.com/a1s/cd/oberon/base-1.0", ((PropertyBagType)o.PropertyBag), false, false);
+            System.Collections.Generic.List<ModelEntity> a_4 = ((System.Collections.Generic.List<ModelEntity>)o.Items);
+            if ((object)a_4 != null) {
+                for (int ic = 0; ic < ((System.Collections.ICollection)a_4).Count; ic++) {
+                    ModelEntity ai = (ModelEntity)a_4[ic];
+                    // Null entries in this mixed-type list are skipped and leave no element in the
+                    // output. In the single-type lists elsewhere, a null entry goes to the writer
+                    // with isNullable set to false, which also writes nothing.
+                    if (ai == null) continue;
+                    // The first "is" test that matches decides the element name. A new pane type
+                    // that derives from one already listed has to be placed above its base. A type
+                    // that matches no branch makes the whole write fail through the final throw,
+                    // rather than being skipped.
+                    if (ai is FENVETIX.LS.UI.Core.Model.ServiceMapType) {
+                        this.Write454_ServiceMapType(@"ServiceMap", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((FENVETIX.LS.UI.Core.Model.ServiceMapType)ai), false, false);
+                    }
+                    else if (ai is FENVETIX.LS.UI.Core.Model.CustomPaneType) {
+                        this.Write354_CustomPaneType(@"CustomPane", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((FENVETIX.LS.UI.Core.Model.CustomPaneType)ai), false, false);
+                    }
+                    else if (ai is FENVETIX.LS.UI.Core.Model.EmbedComponentPaneType) {
+                        this.Write410_EmbedComponentPaneType(@"EmbedComponentPane", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((FENVETIX.LS.UI.Core.Model.EmbedComponentPaneType)ai), false, false);
+                    }
+                    else if (ai is FENVETIX.LS.UI.Core.Model.QuickLinkType) {
+                        this.Write387_QuickLinkType(@"QuickLink", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((FENVETIX.LS.UI.Core.Model.QuickLinkType)ai), false, false);
+                    }
+                    else if (ai is FENVETIX.LS.UI.Core.Model.NetworkChartPaneType) {
+                        this.Write366_NetworkChartPaneType(@"NetworkChartPane", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((FENVETIX.LS.UI.Core.Model.NetworkChartPaneType)ai), false, false);
+                    }
+                    else if (ai is FENVETIX.LS.UI.Core.Model.MatrixLayoutType) {
+                        this.Write429_MatrixLayoutType(@"MatrixLayout", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((FENVETIX.LS.UI.Core.Model.MatrixLayoutType)ai), false, false);
+                    }
+                    else if (ai is FENVETIX.LS.UI.Core.Model.AdvancedListPaneType) {
+                        this.Write449_AdvancedListPaneType(@"AdvancedListPane", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((FENVETIX.LS.UI.Core.Model.AdvancedListPaneType)ai), false, false);
+                    }
+                    else if (ai is FENVETIX.LS.UI.Core.Model.GroupCalendarPaneType) {
+                        this.Write437_GroupCalendarPaneType(@"GroupCalendarPane", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((FENVETIX.LS.UI.Core.Model.GroupCalendarPaneType)ai), false, false);
+                    }
+                    else if (ai is FENVETIX.LS.UI.Core.Model.CalendarPaneType) {
+                        this.Write409_CalendarPaneType(@"CalendarPane", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((FENVETIX.LS.UI.Core.Model.CalendarPaneType)ai), false, false);
+                    }
+                    else if (ai is FENVETIX.LS.UI.Core.Model.BrowseAndCollectPaneType) {
+                        // The element name here is "BrowseAndCollect", not the type name with
+                        // "Pane". A reader must use this same name to recognise the element.
+                        this.Write450_BrowseAndCollectPaneType(@"BrowseAndCollect", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((FENVETIX.LS.UI.Core.Model.BrowseAndCollectPaneType)ai), false, false);
+                    }
+                    else if (ai is FENVETIX.LS.UI.Core.Model.HtmlPaneType) {
+                        this.Write388_HtmlPaneType(@"HtmlPane", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((FENVETIX.LS.UI.Core.Model.HtmlPaneType)ai), false, false);
+                    }
+                    else if (ai is FENVETIX.LS.UI.Core.Model.FormPaneType) {
+                        this.Write353_FormPaneType(@"FormPane", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((FENVETIX.LS.UI.Core.Model.FormPaneType)ai), false, false);
+                    }
+                    else if (ai is FENVETIX.LS.UI.Core.Model.TabStripPaneType) {
+                        this.Write431_TabStripPaneType(@"TabStripPane", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((FENVETIX.LS.UI.Core.Model.TabStripPaneType)ai), false, false);
+                    }
+                    else if (ai is FENVETIX.LS.UI.Core.Model.RowRepeaterType) {
+                        this.Write411_RowRepeaterType(@"RowRepeater", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((FENVETIX.LS.UI.Core.Model.RowRepeaterType)ai), false, false);
+                    }
+                    else if (ai is FENVETIX.LS.UI.Core.Model.GanttChartPaneType) {
+                        this.Write375_GanttChartPaneType(@"GanttChartPane", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((FENVETIX.LS.UI.Core.Model.GanttChartPaneType)ai), false, false);
+                    }
+                    else if (ai is FENVETIX.LS.UI.Core.Model.HierarchicalGraphPaneType) {
+                        this.Write419_HierarchicalGraphPaneType(@"HierarchicalGraphPane", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((FENVETIX.LS.UI.Core.Model.HierarchicalGraphPaneType)ai), false, false);
+                    }
+                    else if (ai is FENVETIX.LS.UI.Core.Model.PaneContainerVariantType) {
+                        this.Write438_PaneContainerVariantType(@"PaneContainerVariant", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((FENVETIX.LS.UI.Core.Model.PaneContainerVariantType)ai), false, false);
+                    }
+                    else if (ai is FENVETIX.LS.UI.Core.Model.GridLayoutType) {
+                        this.Write444_GridLayoutType(@"GridLayout", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((FENVETIX.LS.UI.Core.Model.GridLayoutType)ai), false, false);
+                    }
+                    else {
+                        throw this.CreateUnknownTypeException(ai);
+                    }
+                }
+            }
+            this.WriteEndElement(o);
+        }
+        
+        /// <summary>
+        /// Model change records use the uimodelchange namespace both for their own xsi:type and for
+        /// the child element they wrap.
+        /// </summary>
+        private void Write461_FlexAddLinkToSectionGroupType(string n, string ns, FlexAddLinkToSectionGroupType o, bool isNullable, bool needType) {
+            if ((object)o == null) {
+                if (isNullable) this.WriteNullTagLiteral(n, ns);
+                return;
+            }
+            if (!needType)
+            {
+                System.Type t = o.GetType();
+                if (t != typeof(FlexAddLinkToSectionGroupType)) throw this.CreateUnknownTypeException(o);
+            }
+            // A null SectionGroupItem gives an element that carries only the sectionGroupID
+            // attribute.
+            this.WriteStartElement(n, ns, o, false, null);
+            if (needType) this.WriteXsiType(@"FlexAddLinkToSectionGroupType", @"http://www.sap.com/a1s/cd/oberon/uimodelchange-1.0");
+            this.WriteAttribute(@"sectionGroupID", @"", ((string)o.sectionGroupID));
+            this.Write347_SectionGroupItemType(@"SectionGroupItem", @"http://www.sap.com/a1s/cd/oberon/uimodelchange-1.0", ((SectionGroupItemType)o.SectionGroupItem), false, false);
+            this.WriteEndElement(o);
+        }
+        
+        /// <summary>
+        /// Wraps a button group that is added to the toolbar named by toolbarID. A null ButtonGroup
+        /// writes no child element.
+        /// </summary>
+        private void Write460_FlexAddButtonToListToolbarType(string n, string ns, FlexAddButtonToListToolbarType o, bool isNullable, bool needType) {
+            if ((object)o == null) {
+                if (isNullable) this.WriteNullTagLiteral(n, ns);
+                return;
+            }
+            if (!needType)
+            {
+                System.Type t = o.GetType();
+                if (t != typeof(FlexAddButtonToListToolbarType)) throw this.CreateUnknownTypeException(o);
+            }
+            this.WriteStartElement(n, ns, o, false, null);
+            if (needType) this.WriteXsiType(@"FlexAddButtonToListToolbarType", @"http://www.sap.com/a1s/cd/oberon/uimodelchange-1.0");
+            this.WriteAttribute(@"toolbarID", @"", ((string)o.toolbarID));
+            this.Write341_ButtonGroupType(@"ButtonGroup", @"http://www.sap.com/a1s/cd/oberon/uimodelchange-1.0", ((ButtonGroupType)o.ButtonGroup), false, false);
+            this.WriteEndElement(o);
+        }
+        
+        /// <summary>
+        /// Wraps a single event handler. A null handler leaves an empty FlexAddEventHandler
+        /// element.
+        /// </summary>
+        private void Write272_FlexAddEventHandlerType(string n, string ns, FlexAddEventHandlerType o, bool isNullable, bool needType) {
+            if ((object)o == null) {
+                if (isNullable) this.WriteNullTagLiteral(n, ns);
+                return;
+            }
+            if (!needType)
+            {
+                System.Type t = o.GetType();
+                if (t != typeof(FlexAddEventHandlerType)) throw this.CreateUnknownTypeException(o);
+            }
+            this.WriteStartElement(n, ns, o, false, null);
+            if (needType) this.WriteXsiType(@"FlexAddEventHandlerType", @"http://www.sap.com/a1s/cd/oberon/uimodelchange-1.0");
+            this.Write176_UXEventHandlerType(@"EventHandler", @"http://www.sap.com/a1s/cd/oberon/uimodelchange-1.0", ((UXEventHandlerType)o.EventHandler), false, false);
+            this.WriteEndElement(o);
+        }
+        
+        /// <summary>
+        /// The wrapped EmbeddedComponent element takes the uimodelchange namespace here. Its
+        /// xsi:type, when written, uses the uxcontroller namespace instead.
+        /// </summary>
+        private void Write267_FlexAddEmbeddedComponentType(string n, string ns, FlexAddEmbeddedComponentType o, bool isNullable, bool needType) {
+            if ((object)o == null) {
+                if (isNullable) this.WriteNullTagLiteral(n, ns);
+                return;
+            }
+            if (!needType)
+            {
+                System.Type t = o.GetType();
+                if (t != typeof(FlexAddEmbeddedComponentType)) throw this.CreateUnknownTypeException(o);
+            }
+            this.WriteStartElement(n, ns, o, false, null);
+            if (needType) this.WriteXsiType(@"FlexAddEmbeddedComponentType", @"http://www.sap.com/a1s/cd/oberon/uimodelchange-1.0");
+            // A null EmbeddedComponent leaves the change record empty.
+            this.Write266_EmbeddedComponentType(@"EmbeddedComponent", @"http://www.sap.com/a1s/cd/oberon/uimodelchange-1.0", ((EmbeddedComponentType)o.EmbeddedComponent), false, false);
+            this.WriteEndElement(o);
+        }
+        
+        /// <summary>
+        /// Writes an embedded component. The child elements follow a fixed order: PropertyBag,
+        /// Binding, NodeReference, the Parameter list, the ConfigurationStructure list, then the
+        /// ConfigurationCollection list. Reordering these calls changes the document order that a
+        /// reader using the same schema expects.
+        /// </summary>
+        private void Write266_EmbeddedComponentType(string n, string ns, EmbeddedComponentType o, bool isNullable, bool needType) {
+            if ((object)o == null) {
+                if (isNullable) this.WriteNullTagLiteral(n, ns);
+                return;
+            }
+            if (!needType)
+            {
+                System.Type t = o.GetType();
+                if (t != typeof(EmbeddedComponentType)) throw this.CreateUnknownTypeException(o);
+            }
+            this.WriteStartElement(n, ns, o, false, null);
+            if (needType) this.WriteXsiType(@"EmbeddedComponentType", @"http://www.sap.com/a1s/cd/oberon/uxcontroller-1.0");
+            this.WriteAttribute(@"id", @"", ((string)o.id));
+            this.WriteAttribute(@"embedName", @"", ((string)o.embedName));
+            this.WriteAttribute(@"targetComponentID", @"", ((string)o.targetComponentID));
+            // new EmbeddingStyleType() is the enum's zero value. A style equal to that value
+            // writes no attribute at all, so a reader has to treat a missing embeddingStyle as
+            // that zero member. Changing the enum's member order would change which style is left
+            // out.
+            if (o.embeddingStyle != new FENVETIX.LS.UI.Core.Model.EmbeddingStyleType()) {
+                this.WriteAttribute(@"embeddingStyle", @"", this.Write264_EmbeddingStyleType(((FENVETIX.LS.UI.Core.Model.EmbeddingStyleType)o.embeddingStyle)));
+            }
+            this.WriteAttribute(@"onCloseEventHandlerName", @"", ((string)o.onCloseEventHandlerName));
+            // As with embeddingStyle, the zero value of ParentDependencyType is left out. Only
+            // other values are turned into text by Write265.
+            if (o.parentDependency != new FENVETIX.LS.UI.Core.Model.ParentDependencyType()) {
+                this.WriteAttribute(@"parentDependency", @"", this.Write265_ParentDependencyType(((FENVETIX.LS.UI.Core.Model.ParentDependencyType)o.parentDependency)));
+            }
+            // newSession is written only when it is true. A missing attribute means false.
+            if (((bool)o.newSession) != ((bool)new bool())) {
+                this.WriteAttribute(@"newSession", @"", System.Xml.XmlConvert.ToString(((bool)o.newSession)));
+            }
+            // persHidden is controlled by its Specified flag, not by its value. A false value is
+            // still written once the flag is set, and the attribute is left out whenever the flag
+            // is clear, whatever persHidden holds.
+            if (o.persHiddenSpecified) {
+                this.WriteAttribute(@"persHidden", @"", System.Xml.XmlConvert.ToString(((bool)o.persHidden)));
+            }
+            this.Write596_PropertyBagType(@"PropertyBag", @"http://www.sap.com/a1s/cd/oberon/base-1.0", ((PropertyBagType)o.PropertyBag), false, false);
+            this.Write260_ECBindingType(@"Binding", @"http://www.sap.com/a1s/cd/oberon/uxcontroller-1.0", ((ECBindingType)o.Binding), false, false);
+            this.Write261_UXNodeReferenceType(@"NodeReference", @"http://www.sap.com/a1s/cd/oberon/uxcontroller-1.0", ((FENVETIX.LS.UI.Core.Model.UXNodeReferenceType)o.NodeReference), false, false);
+            // Each list is written flat, straight after the preceding elements, with no wrapper
+            // element. A null list writes nothing.
+            System.Collections.Generic.List<FENVETIX.LS.UI.Core.Model.UXParameterType> a_4 = ((System.Collections.Generic.List<FENVETIX.LS.UI.Core.Model.UXParameterType>)o.Parameter);
+            if ((object)a_4 != null) {
+                for (int id = 0; id < ((System.Collections.ICollection)a_4).Count; id++) {
+                    this.Write90_UXParameterType(@"Parameter", @"http://www.sap.com/a1s/cd/oberon/uxcontroller-1.0", ((FENVETIX.LS.UI.Core.Model.UXParameterType)a_4[id]), false, false);
+                }
+            }
+            System.Collections.Generic.List<FENVETIX.LS.UI.Core.Model.UXEmbedParameterStructure> a_9 = ((System.Collections.Generic.List<FENVETIX.LS.UI.Core.Model.UXEmbedParameterStructure>)o.ConfigurationStructure);
+            if ((object)a_9 != null) {
+                for (int ie = 0; ie < ((System.Collections.ICollection)a_9).Count; ie++) {
+                    this.Write262_UXEmbedParameterStructure(@"ConfigurationStructure", @"http://www.sap.com/a1s/cd/oberon/uxcontroller-1.0", ((FENVETIX.LS.UI.Core.Model.UXEmbedParameterStructure)a_9[ie]), false, false);
+                }
+            }
+            // Each collection again holds structures, and each structure holds parameters, so
+            // configuration is nested two levels deep.
+            System.Collections.Generic.List<FENVETIX.LS.UI.Core.Model.UXConfigCollection> a_11 = ((System.Collections.Generic.List<FENVETIX.LS.UI.Core.Model.UXConfigCollection>)o.ConfigurationCollection);
+            if ((object)a_11 != null) {
+                for (int ifff = 0; ifff < ((System.Collections.ICollection)a_11).Count; ifff++) {
+                    this.Write263_UXConfigCollection(@"ConfigurationCollection", @"http://www.sap.com/a1s/cd/oberon/uxcontroller-1.0", ((FENVETIX.LS.UI.Core.Model.UXConfigCollection)a_11[ifff]), false, false);
+                }
+            }
+            this.WriteEndElement(o);
+        }
+        
+        /// <summary>
+        /// Writes a named group of configuration structures in list order, after the id and name
+        /// attributes and the PropertyBag.
+        /// </summary>
+        private void Write263_UXConfigCollection(string n, string ns, UXConfigCollection o, bool isNullable, bool needType) {
+            if ((object)o == null) {
+                if (isNullable) this.WriteNullTagLiteral(n, ns);
+                return;
+            }
+            if (!needType)
+            {
+                System.Type t = o.GetType();
+                if (t != typeof(UXConfigCollection)) throw this.CreateUnknownTypeException(o);
+            }
+            this.WriteStartElement(n, ns, o, false, null);
+            if (needType) this.WriteXsiType(@"UXConfigCollection", @"http://www.sap.com/a1s/cd/oberon/uxcontroller-1.0");
+            this.WriteAttribute(@"id", @"", ((string)o.id));
+            this.WriteAttribute(@"name", @"", ((string)o.name));
+            this.Write596_PropertyBagType(@"PropertyBag", @"http://www.sap.com/a1s/cd/oberon/base-1.0", ((PropertyBagType)o.PropertyBag), false, false);
+            System.Collections.Generic.List<UXEmbedParameterStructure> a_4 = ((System.Collections.Generic.List<UXEmbedParameterStructure>)o.ConfigurationStructure);
+            if ((object)a_4 != null) {
+                for (int ig = 0; ig < ((System.Collections.ICollection)a_4).Count; ig++) {
+                    this.Write262_UXEmbedParameterStructure(@"ConfigurationStructure", @"http://www.sap.com/a1s/cd/oberon/uxcontroller-1.0", ((UXEmbedParameterStructure)a_4[ig]), false, false);
+                }
+            }
+            this.WriteEndElement(o);
+        }
+        
+        /// <summary>
+        /// Writes one configuration structure. Its parameters go through the same Parameter writer
+        /// as the component's own parameters.
+        /// </summary>
+        private void Write262_UXEmbedParameterStructure(string n, string ns, UXEmbedParameterStructure o, bool isNullable, bool needType) {
+            if ((object)o == null) {
+                if (isNullable) this.WriteNullTagLiteral(n, ns);
+                return;
+            }
+            if (!needType)
+            {
+                System.Type t = o.GetType();
+                if (t != typeof(UXEmbedParameterStructure)) throw this.CreateUnknownTypeException(o);
+            }
+            this.WriteStartElement(n, ns, o, false, null);
+            if (needType) this.WriteXsiType(@"UXEmbedParameterStructure", @"http://www.sap.com/a1s/cd/oberon/uxcontroller-1.0");
+            this.WriteAttribute(@"id", @"", ((string)o.id));
+            this.WriteAttribute(@"name", @"", ((string)o.name));
+            this.Write596_PropertyBagType(@"PropertyBag", @"http://www.sap.com/a1s/cd/oberon/base-1.0", ((PropertyBagType)o.PropertyBag), false, false);
+            System.Collections.Generic.List<FENVETIX.LS.UI.Core.Model.UXParameterType> a_4 = ((System.Collections.Generic.List<FENVETIX.LS.UI.Core.Model.UXParameterType>)o.Parameter);
+            if ((object)a_4 != null) {
+                for (int ih = 0; ih < ((System.Collections.ICollection)a_4).Count; ih++) {
+                    this.Write90_UXParameterType(@"Parameter", @"http://www.sap.com/a1s/cd/oberon/uxcontroller-1.0", ((FENVETIX.LS.UI.Core.Model.UXParameterType)a_4[ih]), false, false);
+                }
+            }
+            this.WriteEndElement(o);
+        }
+        
+        /// <summary>
+        /// Writes a node reference. fieldBinding is copied as a plain string, and a null value
+        /// leaves the attribute out.
+        /// </summary>
+        private void Write261_UXNodeReferenceType(string n, string ns, UXNodeReferenceType o, bool isNullable, bool needType) {
+            if ((object)o == null) {
+                if (isNullable) this.WriteNullTagLiteral(n, ns);
+                return;
+            }
+            if (!needType)
+            {
+                System.Type t = o.GetType();
+                if (t != typeof(UXNodeReferenceType)) throw this.CreateUnknownTypeException(o);
+            }
+            this.WriteStartElement(n, ns, o, false, null);
+            if (needType) this.WriteXsiType(@"UXNodeReferenceType", @"http://www.sap.com/a1s/cd/oberon/uxcontroller-1.0");
+            this.WriteAttribute(@"id", @"", ((string)o.id));
+            this.WriteAttribute(@"fieldBinding", @"", ((string)o.fieldBinding));
+            this.Write596_PropertyBagType(@"PropertyBag", @"http://www.sap.com/a1s/cd/oberon/base-1.0", ((PropertyBagType)o.PropertyBag), false, false);
+            this.WriteEndElement(o);
+        }
+        
+        /// <summary>
+        /// Writes the component's binding root. Its Items may be list, structure or field bindings,
+        /// and each is written under the element name for its kind.
+        /// </summary>
+        private void Write260_ECBindingType(string n, string ns, ECBindingType o, bool isNullable, bool needType) {
+            if ((object)o == null) {
+                if (isNullable) this.WriteNullTagLiteral(n, ns);
+                return;
+            }
+            if (!needType)
+            {
+                System.Type t = o.GetType();
+                if (t != typeof(ECBindingType)) throw this.CreateUnknownTypeException(o);
+            }
+            this.WriteStartElement(n, ns, o, false, null);
+            if (needType) this.WriteXsiType(@"ECBindingType", @"http://www.sap.com/a1s/cd/oberon/uxcontroller-1.0");
+            this.WriteAttribute(@"id", @"", ((string)o.id));
+            this.Write596_PropertyBagType(@"PropertyBag", @"http://www.sap.com/a1s/cd/oberon/base-1.0", ((PropertyBagType)o.PropertyBag), false, false);
+            System.Collections.Generic.List<FENVETIX.LS.UI.Core.Model.NamedModelEntity> a_4 = ((System.Collections.Generic.List<FENVETIX.LS.UI.Core.Model.NamedModelEntity>)o.Items);
+            if ((object)a_4 != null) {
+                for (int ii = 0; ii < ((System.Collections.ICollection)a_4).Count; ii++) {
+                    FENVETIX.LS.UI.Core.Model.NamedModelEntity aj = (FENVETIX.LS.UI.Core.Model.NamedModelEntity)a_4[ii];
+                    if (aj == null) continue;
+                    // The order is list, then structure, then field. UXDataListBindingType derives
+                    // from UXDataStructureBindingType, so the list test must come before the
+                    // structure test, or list bindings would be written as StructureBinding
+                    // elements.
+                    if (aj is UXDataListBindingType) {
+                        this.Write257_UXDataListBindingType(@"ListBinding", @"http://www.sap.com/a1s/cd/oberon/uxcontroller-1.0", ((UXDataListBindingType)aj), false, false);
+                    }
+                    else if (aj is UXDataStructureBindingType) {
+                        this.Write259_UXDataStructureBindingType(@"StructureBinding", @"http://www.sap.com/a1s/cd/oberon/uxcontroller-1.0", ((UXDataStructureBindingType)aj), false, false);
+                    }
+                    else if (aj is UXDataFieldBindingType) {
+                        this.Write258_UXDataFieldBindingType(@"DataFieldBinding", @"http://www.sap.com/a1s/cd/oberon/uxcontroller-1.0", ((UXDataFieldBindingType)aj), false, false);
+                    }
+                    else {
+                        throw this.CreateUnknownTypeException(aj);
+                    }
+                }
+            }
+            this.WriteEndElement(o);
+        }
+        
+        /// <summary>
+        /// A field binding is a leaf. It has attributes and a PropertyBag but no Items.
+        /// </summary>
+        private void Write258_UXDataFieldBindingType(string n, string ns, UXDataFieldBindingType o, bool isNullable, bool needType) {
+            if ((object)o == null) {
+                if (isNullable) this.WriteNullTagLiteral(n, ns);
+                return;
+            }
+            if (!needType)
+            {
+                System.Type t = o.GetType();
+                if (t != typeof(UXDataFieldBindingType)) throw this.CreateUnknownTypeException(o);
+            }
+            this.WriteStartElement(n, ns, o, false, null);
+            if (needType) this.WriteXsiType(@"UXDataFieldBindingType", @"http://www.sap.com/a1s/cd/oberon/uxcontroller-1.0");
+            this.WriteAttribute(@"id", @"", ((string)o.id));
+            this.WriteAttribute(@"name", @"", ((string)o.name));
+            this.WriteAttribute(@"bindingExpression", @"", ((string)o.bindingExpression));
+            this.Write596_PropertyBagType(@"PropertyBag", @"http://www.sap.com/a1s/cd/oberon/base-1.0", ((PropertyBagType)o.PropertyBag), false, false);
+            this.WriteEndElement(o);
+        }
+        
+        private void Write259_UXDataStructureBindingType(string n, string ns, UXDataStructureBindingType o, bool isNullable, bool needType) {
+            if ((object)o == null) {
+                if (isNullable) this.WriteNullTagLiteral(n, ns);
+                return;
+            }
+            if (!needType)
+            {
+                System.Type t = o.GetType();
+                // The parameter type accepts subclasses, so a UXDataListBindingType can arrive
+                // here. It is handed to the list writer with needType set to true. That keeps the
+                // element name the caller chose and adds an xsi:type, so a reader can still
+                // rebuild the list binding. Any other subclass throws.
+                if (t != typeof(UXDataStructureBindingType)) {
+                    if (t == typeof(UXDataListBindingType)) {
+                        this.Write257_UXDataListBindingType(n, ns, ((UXDataListBindingType)o), isNullable, true);
+                        return;
+                    }
+                    throw this.CreateUnknownTypeException(o);
+                }
+            }
+            this.WriteStartElement(n, ns, o, false, null);
+            if (needType) this.WriteXsiType(@"UXDataStructureBindingType", @"http://www.sap.com/a1s/cd/oberon/uxcontroller-1.0");
+            this.WriteAttribute(@"id", @"", ((string)o.id));
+            this.WriteAttribute(@"name", @"", ((string)o.name));
+            this.WriteAttribute(@"bindingExpression", @"", ((string)o.bindingExpression));
+            this.Write596_PropertyBagType(@"PropertyBag", @"http://www.sap.com/a1s/cd/oberon/base-1.0", ((PropertyBagType)o.PropertyBag), false, false);
+            System.Collections.Generic.List<FENVETIX.LS.UI.Core.Model.NamedModelEntity> a_4 = ((System.Collections.Generic.List<FENVETIX.LS.UI.Core.Model.NamedModelEntity>)o.Items);
+            if ((object)a_4 != null) {
+                for (int ij = 0; ij < ((System.Collections.ICollection)a_4).Count; ij++) {
+                    FENVETIX.LS.UI.Core.Model.NamedModelEntity ak = (FENVETIX.LS.UI.Core.Model.NamedModelEntity)a_4[ij];
+                    if (ak == null) continue;
+                    // As in Write260, the list test must come before the structure test. Here
+                    // field bindings are also tested before structures. Any new binding subtype
+                    // needs its own branch above its base, or it will be written under the base
+                    // element name or rejected by the final throw.
+                    if (ak is UXDataListBindingType) {
+                        this.Write257_UXDataListBindingType(@"ListBinding", @"http://www.sap.com/a1s/cd/oberon/uxcontroller-1.0", ((UXDataListBindingType)ak), false, false);
+                    }
+                    else if (ak is UXDataFieldBindingType) {
+                        this.Write258_UXDataFieldBindingType(@"DataFieldBinding", @"http://www.sap.com/a1s/cd/oberon/uxcontroller-1.0", ((UXDataFieldBindingType)ak), false, false);
+                    }
+                    else if (ak is UXDataStructureBindingType) {
+                        this.Write259_UXDataStructureBindingType(@"StructureBinding", @"http://www.sap.com/a1s/cd/oberon/uxcontroller-1.0", ((UXDataStructureBindingType)ak), false, false);
+                    }
+                    else {
+                        throw this.CreateUnknownTypeException(ak);
+                    }
+                }
+            }
+            this.WriteEndElement(o);
+        }
+        
+        /// <summary>
+        /// Writes a list binding and then its nested bindings. The order of id, name and
+        /// bindingExpression matches the structure writer, since a list binding is a structure
+        /// binding.
+        /// </summary>
+        private void Write257_UXDataListBindingType(string n, string ns, UXDataListBindingType o, bool isNullable, bool needType) {
+            if ((object)o == null) {
+                if (isNullable) this.WriteNullTagLiteral(n, ns);
+                return;
+            }
+            if (!needType)
+            {
+                System.Type t = o.GetType();
+                if (t != typeof(UXDataListBindingType)) throw this.CreateUnknownTypeException(o);
+            }
+            this.WriteStartElement(n, ns, o, false, null);
+            if (needType) this.WriteXsiType(@"UXDataListBindingType", @"http://www.sap.com/a1s/cd/oberon/uxcontroller-1.0");
+            this.WriteAttribute(@"id", @"", ((string)o.id));
+            this.WriteAttribute(@"name", @"", ((string)o.name));
+            this.WriteAttribute(@"bindingExpression", @"", ((string)o.bindingExpression));
+            this.Write596_PropertyBagType(@"PropertyBag", @"http://www.sap.com/a1s/cd/oberon/base-1.0", ((PropertyBagType)o.PropertyBag), false, false);
+            System.Collections.Generic.List<FENVETIX.LS.UI.Core.Model.NamedModelEntity> a_4 = ((System.Collections.Generic.List<FENVETIX.LS.UI.Core.Model.NamedModelEntity>)o.Items);
+            if ((object)a_4 != null) {
+                for (int il = 0; il < ((System.Collections.ICollection)a_4).Count; il++) {
+                    FENVETIX.LS.UI.Core.Model.NamedModelEntity am = (FENVETIX.LS.UI.Core.Model.NamedModelEntity)a_4[il];
+                    if (am == null) continue;
+                    // Same dispatch as Write259, so bindings can nest to any depth: a list may
+                    // hold structures, which hold lists again. The recursion ends only where Items
+                    // is null or empty.
+                    if (am is UXDataListBindingType) {
+                        this.Write257_UXDataListBindingType(@"ListBinding", @"http://www.sap.com/a1s/cd/oberon/uxcontroller-1.0", ((UXDataListBindingType)am), false, false);
+                    }
+                    else if (am is UXDataFieldBindingType) {
+                        this.Write258_UXDataFieldBindingType(@"DataFieldBinding", @"http://www.sap.com/a1s/cd/oberon/uxcontroller-1.0", ((UXDataFieldBindingType)am), false, false);
+                    }
+                    else if (am is UXDataStructureBindingType) {
+                        this.Write259_UXDataStructureBindingType(@"StructureBinding", @"http://www.sap.com/a1s/cd/oberon/uxcontroller-1.0", ((UXDataStructureBindingType)am), false, false);
+                    }
+                    else {
+                        throw this.CreateUnknownTypeException(am);
+                    }
+                }
+            }
+            this.WriteEndElement(o);
+        }
+        
+        /// <summary>
+        /// Maps the enum to its XML text. Any value outside the three named members, such as an int
+        /// cast to the enum, throws. The error message shows the number as an invariant-culture
+        /// integer. When adding a member, add a case here as well.
+        /// </summary>
+        private string Write265_ParentDependencyType(FENVETIX.LS.UI.Core.Model.ParentDependencyType v) {
+            string s = null;
+            switch (v) {
+                case FENVETIX.LS.UI.Core.Model.ParentDependencyType.standard: s = @"standard"; break;
+                case FENVETIX.LS.UI.Core.Model.ParentDependencyType.yes: s = @"yes"; break;
+                case FENVETIX.LS.UI.Core.Model.ParentDependencyType.no: s = @"no"; break;
+                default: throw this.CreateInvalidEnumValueException(((long)(v)).ToString(System.Globalization.CultureInfo.InvariantCulture), @"FENVETIX.LS.UI.Core.Model.ParentDependencyType");
+            }
+            return s;
+        }
+        
+        /// <summary>
+        /// Only the six named styles can be written. A new enum member without a case here makes
+        /// every component that uses it fail to serialize.
+        /// </summary>
+        private string Write264_EmbeddingStyleType(FENVETIX.LS.UI.Core.Model.EmbeddingStyleType v) {
+            string s = null;
+            switch (v) {
+                case FENVETIX.LS.UI.Core.Model.EmbeddingStyleType.standard: s = @"standard"; break;
+                case FENVETIX.LS.UI.Core.Model.EmbeddingStyleType.popup: s = @"popup"; break;
+                case FENVETIX.LS.UI.Core.Model.EmbeddingStyleType.ovs: s = @"ovs"; break;
+                case FENVETIX.LS.UI.Core.Model.EmbeddingStyleType.workCenter: s = @"workCenter"; break;
+                case FENVETIX.LS.UI.Core.Model.EmbeddingStyleType.workCenterView: s = @"workCenterView"; break;
+                case FENVETIX.LS.UI.Core.Model.EmbeddingStyleType.mashup: s = @"mashup"; break;
+                default: throw this.CreateInvalidEnumValueException(((long)(v)).ToString(System.Globalization.CultureInfo.InvariantCulture), @"FENVETIX.LS.UI.Core.Model.EmbeddingStyleType");
+            }
+            return s;
+        }
+        
+        /// <summary>
+        /// A reference holds only an id. A null id gives an element with no attributes.
+        /// </summary>
+        private void Write255_FlexReferenceType(string n, string ns, FlexReferenceType o, bool isNullable, bool needType) {
+            if ((object)o == null) {
+                if (isNullable) this.WriteNullTagLiteral(n, ns);
+                return;
+            }
+            if (!needType)
+            {
+                System.Type t = o.GetType();
+                if (t != typeof(FlexReferenceType)) throw this.CreateUnknownTypeException(o);
+            }
+            this.WriteStartElement(n, ns, o, false, null);
+            if (needType) this.WriteXsiType(@"FlexReferenceType", @"http://www.sap.com/a1s/cd/oberon/uimodelchange-1.0");
+            this.WriteAttribute(@"id", @"", ((string)o.id));
+            this.WriteEndElement(o);
+        }
+        
+        /// <summary>
+        /// The text written is exactly the member name. Renaming a member without changing its
+        /// string here would break reading older data, and leaving out a case makes writes with
+        /// that value throw.
+        /// </summary>
+        private string Write553_FlexUserEnumType(FENVETIX.LS.UI.Core.Model.FlexUserEnumType v) {
+            string s = null;
+            switch (v) {
+                case FENVETIX.LS.UI.Core.Model.FlexUserEnumType.KeyUser: s = @"KeyUser"; break;
+                case FENVETIX.LS.UI.Core.Model.FlexUserEnumType.EndUser: s = @"EndUser"; break;
+                case FENVETIX.LS.UI.Core.Model.FlexUserEnumType.Partner: s = @"Partner"; break;
+                case FENVETIX.LS.UI.Core.Model.FlexUserEnumType.SAP: s = @"SAP"; break;
+                default: throw this.CreateInvalidEnumValueException(((long)(v)).ToString(System.Globalization.CultureInfo.InvariantCulture), @"FENVETIX.LS.UI.Core.Model.FlexUserEnumType");
+            }
+            return s;
+        }
+    }
+    
+}

@@ -1,0 +1,679 @@
+#pragma warning disable 1591
+
+namespace FENVETIX.LS.UI.Core.Model {
+    using System;
+    using System.ComponentModel;
+    using System.Xml.Serialization;
+    
+    
+    public partial class XmlSerializationWriter1 : System.Xml.Serialization.XmlSerializationWriter {
+        
+        /// <summary>
+        /// Maps each FlexChangeEnumType member to the exact text written in the XML. The text is a
+        /// literal, not the member's runtime name, so renaming a member leaves the output
+        /// unchanged. A new member needs its own case here, or writing it throws.
+        /// </summary>
+        private string Write552_FlexChangeEnumType(FlexChangeEnumType v) {
+            string s = null;
+            switch (v) {
+                case FlexChangeEnumType.AddMashupButtonIntoFunctionBar: s = @"AddMashupButtonIntoFunctionBar"; break;
+                case FlexChangeEnumType.AddMashupButtonIntoListToolBar: s = @"AddMashupButtonIntoListToolBar"; break;
+                case FlexChangeEnumType.AddMashupLinkIntoSectionGroup: s = @"AddMashupLinkIntoSectionGroup"; break;
+                case FlexChangeEnumType.AddMashupPaneWithPort: s = @"AddMashupPaneWithPort"; break;
+                case FlexChangeEnumType.AddMashupPaneWithoutPort: s = @"AddMashupPaneWithoutPort"; break;
+                case FlexChangeEnumType.RevertMashup: s = @"RevertMashup"; break;
+                case FlexChangeEnumType.ModifyMashup: s = @"ModifyMashup"; break;
+                case FlexChangeEnumType.ChangeMashupStatus: s = @"ChangeMashupStatus"; break;
+                case FlexChangeEnumType.ConfigureMashupApiKey: s = @"ConfigureMashupApiKey"; break;
+                case FlexChangeEnumType.AddDefaultSet: s = @"AddDefaultSet"; break;
+                case FlexChangeEnumType.ModifyDefaultSet: s = @"ModifyDefaultSet"; break;
+                case FlexChangeEnumType.ChangeDefaultDefaultSet: s = @"ChangeDefaultDefaultSet"; break;
+                case FlexChangeEnumType.DeleteDefaultSet: s = @"DeleteDefaultSet"; break;
+                case FlexChangeEnumType.AddExtensionField: s = @"AddExtensionField"; break;
+                case FlexChangeEnumType.ChangeFieldVisibility: s = @"ChangeFieldVisibility"; break;
+                case FlexChangeEnumType.SetMandatoryProperty: s = @"SetMandatoryProperty"; break;
+                case FlexChangeEnumType.SetReadOnlyProperty: s = @"SetReadOnlyProperty"; break;
+                case FlexChangeEnumType.ChangeSectionGroupVisibility: s = @"ChangeSectionGroupVisibility"; break;
+                case FlexChangeEnumType.ChangeFieldLabel: s = @"ChangeFieldLabel"; break;
+                case FlexChangeEnumType.ChangeGroupLabel: s = @"ChangeGroupLabel"; break;
+                case FlexChangeEnumType.GenericRemove: s = @"GenericRemove"; break;
+                case FlexChangeEnumType.AddRemoveWocView: s = @"AddRemoveWocView"; break;
+                case FlexChangeEnumType.MoveWocRef: s = @"MoveWocRef"; break;
+                case FlexChangeEnumType.MoveWocViewSwitch: s = @"MoveWocViewSwitch"; break;
+                case FlexChangeEnumType.AddRemoveAssignedObject: s = @"AddRemoveAssignedObject"; break;
+                case FlexChangeEnumType.SetBrandLogo: s = @"SetBrandLogo"; break;
+                case FlexChangeEnumType.HideShowQuickLink: s = @"HideShowQuickLink"; break;
+                case FlexChangeEnumType.AddRemoveViewDependency: s = @"AddRemoveViewDependency"; break;
+                case FlexChangeEnumType.ChangeColumnVisibility: s = @"ChangeColumnVisibility"; break;
+                case FlexChangeEnumType.ColumnReordered: s = @"ColumnReordered"; break;
+                case FlexChangeEnumType.ChangeDisplaySettings: s = @"ChangeDisplaySettings"; break;
+                case FlexChangeEnumType.ConfigureSorting: s = @"ConfigureSorting"; break;
+                case FlexChangeEnumType.ConfigureCalculation: s = @"ConfigureCalculation"; break;
+                case FlexChangeEnumType.ChangeOVCompVisibility: s = @"ChangeOVCompVisibility"; break;
+                case FlexChangeEnumType.PersonalizedRssFeed: s = @"PersonalizedRssFeed"; break;
+                case FlexChangeEnumType.AddICPCompOverview: s = @"AddICPCompOverview"; break;
+                case FlexChangeEnumType.ModifyICPCompOverview: s = @"ModifyICPCompOverview"; break;
+                case FlexChangeEnumType.ChangeColumnLabel: s = @"ChangeColumnLabel"; break;
+                case FlexChangeEnumType.RemoveCompOverview: s = @"RemoveCompOverview"; break;
+                case FlexChangeEnumType.LayoutCompOverview: s = @"LayoutCompOverview"; break;
+                case FlexChangeEnumType.ChangeGlobalSettings: s = @"ChangeGlobalSettings"; break;
+                case FlexChangeEnumType.CollapseExpandCompOverview: s = @"CollapseExpandCompOverview"; break;
+                case FlexChangeEnumType.HeaderTitleCompOverview: s = @"HeaderTitleCompOverview"; break;
+                case FlexChangeEnumType.ChangeControlType: s = @"ChangeControlType"; break;
+                case FlexChangeEnumType.WorkCenterList: s = @"WorkCenterList"; break;
+                case FlexChangeEnumType.ReplaceSectionGroupItemWithImage: s = @"ReplaceSectionGroupItemWithImage"; break;
+                case FlexChangeEnumType.AddRemoveECToScreen: s = @"AddRemoveECToScreen"; break;
+                case FlexChangeEnumType.AddRemoveECToFromCC: s = @"AddRemoveECToFromCC"; break;
+                // Any value with no case here is rejected, including numbers cast into the enum
+                // and combined flags. The message carries the raw number in invariant culture, so
+                // an unknown value 7 is reported as "7" whatever the thread culture is.
+                default: throw CreateInvalidEnumValueException(((System.Int64)(v)).ToString(System.Globalization.CultureInfo.InvariantCulture), @"FENVETIX.LS.UI.Core.Model.FlexChangeEnumType");
+            }
+            return s;
+        }
+        
+        /// <summary>
+        /// Writes one StableAnchor element in the uimodelchange namespace. A null anchor produces a
+        /// nil element only when isNullable is set; otherwise it produces nothing at all.
+        /// </summary>
+        private void Write640_StableAnchor(string n, string ns, StableAnchor o, bool isNullable, bool needType) {
+            if ((object)o == null) {
+                if (isNullable) WriteNullTagLiteral(n, ns);
+                return;
+            }
+            System.Type t;
+            // When no xsi:type is requested, the object must be exactly StableAnchor. A subclass
+            // instance throws here instead of being written as its base type.
+            if (!needType) {
+                t = o.GetType();
+                if (t == typeof(StableAnchor)) {
+                }
+                else {
+                    throw CreateUnknownTypeException(((object)o));
+                }
+            }
+            WriteStartElement(n, ns, o, false, null);
+            // Unlike the other writers in this class, this one passes a null type name with the
+            // namespace. The xsi:type it emits therefore carries no explicit StableAnchor name.
+            if (needType) WriteXsiType(null, @"http://www.sap.com/a1s/cd/oberon/uimodelchange-1.0");
+            // The anchor type goes through the FlexAnchorEnumType text mapping, so an unmapped
+            // anchor type throws before any later attribute is written.
+            WriteAttribute(@"type", @"", Write81_FlexAnchorEnumType(((StableAnchor)o).type));
+            WriteAttribute(@"xrepPath", @"", ((StableAnchor)o).xrepPath);
+            // "FP2.5" is treated as the default release and is left out of the output. Any other
+            // value is written as given. A reader that gets no release attribute has to assume
+            // "FP2.5" for the round trip to hold.
+            if (((StableAnchor)o).release != @"FP2.5") WriteAttribute(@"release", @"", ((StableAnchor)o).release);
+            WriteAttribute(@"dataFieldPath", @"", ((StableAnchor)o).dataFieldPath);
+            WriteAttribute(@"referenceFieldName", @"", ((StableAnchor)o).referenceFieldName);
+            WriteAttribute(@"referenceBundleKey", @"", ((StableAnchor)o).referenceBundleKey);
+            WriteAttribute(@"containerId", @"", ((StableAnchor)o).containerId);
+            {
+                // TargetFile elements come before Description, and each keeps its list position.
+                // Their order in the output follows the schema sequence, so swapping these blocks
+                // changes the document shape. A null list writes no TargetFile elements.
+                System.Collections.Generic.List<FlexTargetFileType> a = (System.Collections.Generic.List<FlexTargetFileType>)((StableAnchor)o).TargetFile;
+                if (a != null) {
+                    for (int i = 0; i < a.Count; i++) {
+                        Write80_FlexTargetFileType(@"TargetFile", @"http://www.sap.com/a1s/cd/oberon/uimodelchange-1.0", ((FlexTargetFileType)a[i]), false, false);
+                    }
+                }
+            }
+            Write67_DependentPropertyType(@"Description", @"http://www.sap.com/a1s/cd/oberon/uimodelchange-1.0", ((StableAnchor)o).Description, false, false);
+            WriteEndElement(o);
+        }
+        
+        /// <summary>
+        /// Schema text for the personalization state. The lowercase names are written exactly as
+        /// they appear here, and unknown values throw.
+        /// </summary>
+        private string Write628_PersonalizationStateType(PersonalizationStateType v) {
+            string s = null;
+            switch (v) {
+                case PersonalizationStateType.none: s = @"none"; break;
+                case PersonalizationStateType.keyuserinactive: s = @"keyuserinactive"; break;
+                case PersonalizationStateType.keyuseractive: s = @"keyuseractive"; break;
+                case PersonalizationStateType.enduser: s = @"enduser"; break;
+                default: throw CreateInvalidEnumValueException(((System.Int64)(v)).ToString(System.Globalization.CultureInfo.InvariantCulture), @"FENVETIX.LS.UI.Core.Model.PersonalizationStateType");
+            }
+            return s;
+        }
+        
+        /// <summary>
+        /// Schema text for the check mode. Undefined is a real member and is written as
+        /// "Undefined", not omitted.
+        /// </summary>
+        private string Write614_CheckModeType(CheckModeType v) {
+            string s = null;
+            switch (v) {
+                case CheckModeType.Undefined: s = @"Undefined"; break;
+                case CheckModeType.New: s = @"New"; break;
+                case CheckModeType.Edit: s = @"Edit"; break;
+                case CheckModeType.Both: s = @"Both"; break;
+                default: throw CreateInvalidEnumValueException(((System.Int64)(v)).ToString(System.Globalization.CultureInfo.InvariantCulture), @"FENVETIX.LS.UI.Core.Model.CheckModeType");
+            }
+            return s;
+        }
+        
+        /// <summary>
+        /// Schema text for the check classification. As with the check mode, Undefined is written
+        /// out explicitly.
+        /// </summary>
+        private string Write613_CheckClassificationType(CheckClassificationType v) {
+            string s = null;
+            switch (v) {
+                case CheckClassificationType.Undefined: s = @"Undefined"; break;
+                case CheckClassificationType.Standard: s = @"Standard"; break;
+                case CheckClassificationType.BCView: s = @"BCView"; break;
+                case CheckClassificationType.MDRO: s = @"MDRO"; break;
+                case CheckClassificationType.AdjustmentRun: s = @"AdjustmentRun"; break;
+                default: throw CreateInvalidEnumValueException(((System.Int64)(v)).ToString(System.Globalization.CultureInfo.InvariantCulture), @"FENVETIX.LS.UI.Core.Model.CheckClassificationType");
+            }
+            return s;
+        }
+        
+        /// <summary>
+        /// Schema text for the pattern type. The camel-case spellings such as "guidedActivity" must
+        /// match the schema's enumeration exactly.
+        /// </summary>
+        private string Write612_PatternType(PatternType v) {
+            string s = null;
+            switch (v) {
+                case PatternType.dialog: s = @"dialog"; break;
+                case PatternType.guidedActivity: s = @"guidedActivity"; break;
+                case PatternType.objectInstance: s = @"objectInstance"; break;
+                case PatternType.quickActivity: s = @"quickActivity"; break;
+                case PatternType.factsheet: s = @"factsheet"; break;
+                case PatternType.embedded: s = @"embedded"; break;
+                case PatternType.page: s = @"page"; break;
+                case PatternType.ovs: s = @"ovs"; break;
+                case PatternType.owl: s = @"owl"; break;
+                case PatternType.technical: s = @"technical"; break;
+                default: throw CreateInvalidEnumValueException(((System.Int64)(v)).ToString(System.Globalization.CultureInfo.InvariantCulture), @"FENVETIX.LS.UI.Core.Model.PatternType");
+            }
+            return s;
+        }
+        
+        /// <summary>
+        /// Schema text for a change record's type. AddExtensionField also exists in
+        /// FlexChangeEnumType, but the two enums are mapped separately.
+        /// </summary>
+        private string Write621_PersChangeRecordTypeType(PersChangeRecordTypeType v) {
+            string s = null;
+            switch (v) {
+                case PersChangeRecordTypeType.ChangeGroupTitle: s = @"ChangeGroupTitle"; break;
+                case PersChangeRecordTypeType.HideUnhideField: s = @"HideUnhideField"; break;
+                case PersChangeRecordTypeType.HideUnhideGroup: s = @"HideUnhideGroup"; break;
+                case PersChangeRecordTypeType.HideUnhideList: s = @"HideUnhideList"; break;
+                case PersChangeRecordTypeType.MovePaneContainerElement: s = @"MovePaneContainerElement"; break;
+                case PersChangeRecordTypeType.InsertMashup: s = @"InsertMashup"; break;
+                case PersChangeRecordTypeType.AddExtensionField: s = @"AddExtensionField"; break;
+                default: throw CreateInvalidEnumValueException(((System.Int64)(v)).ToString(System.Globalization.CultureInfo.InvariantCulture), @"FENVETIX.LS.UI.Core.Model.PersChangeRecordTypeType");
+            }
+            return s;
+        }
+        
+        /// <summary>
+        /// Insert record. Attributes are id, elementID and description from the base record,
+        /// followed by the insert position: the parent and the predecessor.
+        /// </summary>
+        private void Write620_PersInsertType(string n, string ns, PersInsertType o, bool isNullable, bool needType) {
+            if ((object)o == null) {
+                if (isNullable) WriteNullTagLiteral(n, ns);
+                return;
+            }
+            if (!needType) {
+                System.Type t = o.GetType();
+                if (t == typeof(PersInsertType)) {
+                }
+                else {
+                    throw CreateUnknownTypeException(((object)o));
+                }
+            }
+            WriteStartElement(n, ns, o, false, null);
+            // This writer is reached with needType true from the PersRecordType dispatch. The
+            // xsi:type it writes lets a reader rebuild the subtype even though the element name
+            // stays the caller's.
+            if (needType) WriteXsiType(@"PersInsertType", @"http://www.sap.com/a1s/cd/oberon/uxcomponent-1.0");
+            WriteAttribute(@"id", @"", ((PersInsertType)o).id);
+            WriteAttribute(@"elementID", @"", ((PersInsertType)o).elementID);
+            WriteAttribute(@"description", @"", ((PersInsertType)o).description);
+            WriteAttribute(@"parentID", @"", ((PersInsertType)o).parentID);
+            WriteAttribute(@"predecessorID", @"", ((PersInsertType)o).predecessorID);
+            Write596_PropertyBagType(@"PropertyBag", @"http://www.sap.com/a1s/cd/oberon/base-1.0", ((PersInsertType)o).PropertyBag, false, false);
+            WriteEndElement(o);
+        }
+        
+        /// <summary>
+        /// Move record. It stores the parent and predecessor both before and after the move, so the
+        /// move can be replayed or undone.
+        /// </summary>
+        private void Write618_PersMoveType(string n, string ns, PersMoveType o, bool isNullable, bool needType) {
+            if ((object)o == null) {
+                if (isNullable) WriteNullTagLiteral(n, ns);
+                return;
+            }
+            if (!needType) {
+                System.Type t = o.GetType();
+                if (t == typeof(PersMoveType)) {
+                }
+                else {
+                    throw CreateUnknownTypeException(((object)o));
+                }
+            }
+            WriteStartElement(n, ns, o, false, null);
+            if (needType) WriteXsiType(@"PersMoveType", @"http://www.sap.com/a1s/cd/oberon/uxcomponent-1.0");
+            WriteAttribute(@"id", @"", ((PersMoveType)o).id);
+            WriteAttribute(@"elementID", @"", ((PersMoveType)o).elementID);
+            WriteAttribute(@"description", @"", ((PersMoveType)o).description);
+            WriteAttribute(@"preParentID", @"", ((PersMoveType)o).preParentID);
+            WriteAttribute(@"postParentID", @"", ((PersMoveType)o).postParentID);
+            WriteAttribute(@"prePredecessorID", @"", ((PersMoveType)o).prePredecessorID);
+            WriteAttribute(@"postPredecessorID", @"", ((PersMoveType)o).postPredecessorID);
+            Write596_PropertyBagType(@"PropertyBag", @"http://www.sap.com/a1s/cd/oberon/base-1.0", ((PersMoveType)o).PropertyBag, false, false);
+            WriteEndElement(o);
+        }
+        
+        /// <summary>
+        /// Change record. It stores one attribute's name together with its value before and after
+        /// the change.
+        /// </summary>
+        private void Write617_PersChangeType(string n, string ns, PersChangeType o, bool isNullable, bool needType) {
+            if ((object)o == null) {
+                if (isNullable) WriteNullTagLiteral(n, ns);
+                return;
+            }
+            if (!needType) {
+                System.Type t = o.GetType();
+                if (t == typeof(PersChangeType)) {
+                }
+                else {
+                    throw CreateUnknownTypeException(((object)o));
+                }
+            }
+            WriteStartElement(n, ns, o, false, null);
+            if (needType) WriteXsiType(@"PersChangeType", @"http://www.sap.com/a1s/cd/oberon/uxcomponent-1.0");
+            WriteAttribute(@"id", @"", ((PersChangeType)o).id);
+            WriteAttribute(@"elementID", @"", ((PersChangeType)o).elementID);
+            WriteAttribute(@"description", @"", ((PersChangeType)o).description);
+            WriteAttribute(@"attributeName", @"", ((PersChangeType)o).attributeName);
+            WriteAttribute(@"preValue", @"", ((PersChangeType)o).preValue);
+            WriteAttribute(@"postValue", @"", ((PersChangeType)o).postValue);
+            Write596_PropertyBagType(@"PropertyBag", @"http://www.sap.com/a1s/cd/oberon/base-1.0", ((PersChangeType)o).PropertyBag, false, false);
+            WriteEndElement(o);
+        }
+        
+        /// <summary>
+        /// Writes a PersRecordType or one of its three subtypes under the same element name. Each
+        /// subtype is handed to its own writer with needType true, so xsi:type marks which record
+        /// it is. Any other subclass throws.
+        /// </summary>
+        private void Write619_PersRecordType(string n, string ns, PersRecordType o, bool isNullable, bool needType) {
+            if ((object)o == null) {
+                if (isNullable) WriteNullTagLiteral(n, ns);
+                return;
+            }
+            System.Type t;
+            // The dispatch runs only when needType is false. With needType true, the object is
+            // written with the base fields only, whatever its runtime type.
+            if (!needType) {
+                t = o.GetType();
+                if (t == typeof(PersRecordType)) {
+                }
+                else if (t == typeof(PersInsertType)) {
+                    Write620_PersInsertType(n, ns, ((PersInsertType)o), isNullable, true);
+                    return;
+                }
+                else if (t == typeof(PersMoveType)) {
+                    Write618_PersMoveType(n, ns, ((PersMoveType)o), isNullable, true);
+                    return;
+                }
+                else if (t == typeof(PersChangeType)) {
+                    Write617_PersChangeType(n, ns, ((PersChangeType)o), isNullable, true);
+                    return;
+                }
+                else {
+                    throw CreateUnknownTypeException(((object)o));
+                }
+            }
+            WriteStartElement(n, ns, o, false, null);
+            if (needType) WriteXsiType(@"PersRecordType", @"http://www.sap.com/a1s/cd/oberon/uxcomponent-1.0");
+            WriteAttribute(@"id", @"", ((PersRecordType)o).id);
+            WriteAttribute(@"elementID", @"", ((PersRecordType)o).elementID);
+            WriteAttribute(@"description", @"", ((PersRecordType)o).description);
+            Write596_PropertyBagType(@"PropertyBag", @"http://www.sap.com/a1s/cd/oberon/base-1.0", ((PersRecordType)o).PropertyBag, false, false);
+            WriteEndElement(o);
+        }
+        
+        /// <summary>
+        /// Writes one change record, including its mapped type and its mixed list of Change, Move
+        /// and Insert children.
+        /// </summary>
+        private void Write622_PersChangeRecordType(string n, string ns, PersChangeRecordType o, bool isNullable, bool needType) {
+            if ((object)o == null) {
+                if (isNullable) WriteNullTagLiteral(n, ns);
+                return;
+            }
+            if (!needType) {
+                System.Type t = o.GetType();
+                if (t == typeof(PersChangeRecordType)) {
+                }
+                else {
+                    throw CreateUnknownTypeException(((object)o));
+                }
+            }
+            WriteStartElement(n, ns, o, false, null);
+            if (needType) WriteXsiType(@"PersChangeRecordType", @"http://www.sap.com/a1s/cd/oberon/uxcomponent-1.0");
+            WriteAttribute(@"id", @"", ((PersChangeRecordType)o).id);
+            WriteAttribute(@"type", @"", Write621_PersChangeRecordTypeType(((PersChangeRecordType)o).type));
+            WriteAttribute(@"description", @"", ((PersChangeRecordType)o).description);
+            Write596_PropertyBagType(@"PropertyBag", @"http://www.sap.com/a1s/cd/oberon/base-1.0", ((PersChangeRecordType)o).PropertyBag, false, false);
+            {
+                // In this list the element name comes from the runtime type, so no xsi:type is
+                // written. Null entries are skipped without writing anything. A plain
+                // PersRecordType, or any other subclass, matches none of the branches and throws.
+                // For example, a list of [Change, null, Insert] writes two elements.
+                System.Collections.Generic.List<PersRecordType> a = (System.Collections.Generic.List<PersRecordType>)((PersChangeRecordType)o).Items;
+                if (a != null) {
+                    for (int i = 0; i < a.Count; i++) {
+                        PersRecordType e = (PersRecordType)a[i];
+                        if (e == null) {
+                        }
+                        else if (e is PersChangeType) {
+                            Write617_PersChangeType(@"Change", @"http://www.sap.com/a1s/cd/oberon/uxcomponent-1.0", ((PersChangeType)e), false, false);
+                        }
+                        else if (e is PersMoveType) {
+                            Write618_PersMoveType(@"Move", @"http://www.sap.com/a1s/cd/oberon/uxcomponent-1.0", ((PersMoveType)e), false, false);
+                        }
+                        else if (e is PersInsertType) {
+                            Write620_PersInsertType(@"Insert", @"http://www.sap.com/a1s/cd/oberon/uxcomponent-1.0", ((PersInsertType)e), false, false);
+                        }
+                        else {
+                            if (e != null) {
+                                throw CreateUnknownTypeException(((object)e));
+                            }
+                        }
+                    }
+                }
+            }
+            WriteEndElement(o);
+        }
+        
+        /// <summary>
+        /// Groups change records under one id, together with the date, user and plug-in description
+        /// as strings. Records are written in list order, and a null list writes none.
+        /// </summary>
+        private void Write623_PersChangeRecordListType(string n, string ns, PersChangeRecordListType o, bool isNullable, bool needType) {
+            if ((object)o == null) {
+                if (isNullable) WriteNullTagLiteral(n, ns);
+                return;
+            }
+            if (!needType) {
+                System.Type t = o.GetType();
+                if (t == typeof(PersChangeRecordListType)) {
+                }
+                else {
+                    throw CreateUnknownTypeException(((object)o));
+                }
+            }
+            WriteStartElement(n, ns, o, false, null);
+            if (needType) WriteXsiType(@"PersChangeRecordListType", @"http://www.sap.com/a1s/cd/oberon/uxcomponent-1.0");
+            WriteAttribute(@"id", @"", ((PersChangeRecordListType)o).id);
+            // The date is written verbatim as a string, with no formatting or culture conversion
+            // applied here.
+            WriteAttribute(@"date", @"", ((PersChangeRecordListType)o).date);
+            WriteAttribute(@"user", @"", ((PersChangeRecordListType)o).user);
+            WriteAttribute(@"plugInDescr", @"", ((PersChangeRecordListType)o).plugInDescr);
+            Write596_PropertyBagType(@"PropertyBag", @"http://www.sap.com/a1s/cd/oberon/base-1.0", ((PersChangeRecordListType)o).PropertyBag, false, false);
+            {
+                System.Collections.Generic.List<PersChangeRecordType> a = (System.Collections.Generic.List<PersChangeRecordType>)((PersChangeRecordListType)o).ChangeRecord;
+                if (a != null) {
+                    for (int i = 0; i < a.Count; i++) {
+                        Write622_PersChangeRecordType(@"ChangeRecord", @"http://www.sap.com/a1s/cd/oberon/uxcomponent-1.0", ((PersChangeRecordType)a[i]), false, false);
+                    }
+                }
+            }
+            WriteEndElement(o);
+        }
+        
+        /// <summary>
+        /// Root of a personalization. It holds its own property bag and any number of change record
+        /// lists, written in list order.
+        /// </summary>
+        private void Write624_PersType(string n, string ns, PersType o, bool isNullable, bool needType) {
+            if ((object)o == null) {
+                if (isNullable) WriteNullTagLiteral(n, ns);
+                return;
+            }
+            if (!needType) {
+                System.Type t = o.GetType();
+                if (t == typeof(PersType)) {
+                }
+                else {
+                    throw CreateUnknownTypeException(((object)o));
+                }
+            }
+            WriteStartElement(n, ns, o, false, null);
+            if (needType) WriteXsiType(@"PersType", @"http://www.sap.com/a1s/cd/oberon/uxcomponent-1.0");
+            WriteAttribute(@"id", @"", ((PersType)o).id);
+            // PropertyBag elements belong to the base-1.0 namespace, while the surrounding element
+            // is in uxcomponent-1.0. Moving the bag into the other namespace would break readers
+            // that expect it there.
+            Write596_PropertyBagType(@"PropertyBag", @"http://www.sap.com/a1s/cd/oberon/base-1.0", ((PersType)o).PropertyBag, false, false);
+            {
+                System.Collections.Generic.List<PersChangeRecordListType> a = (System.Collections.Generic.List<PersChangeRecordListType>)((PersType)o).ChangeRecordList;
+                if (a != null) {
+                    for (int i = 0; i < a.Count; i++) {
+                        Write623_PersChangeRecordListType(@"ChangeRecordList", @"http://www.sap.com/a1s/cd/oberon/uxcomponent-1.0", ((PersChangeRecordListType)a[i]), false, false);
+                    }
+                }
+            }
+            WriteEndElement(o);
+        }
+        
+        /// <summary>
+        /// Ticket area in the uxview namespace. Its controls are written as repeated Item elements
+        /// in list order.
+        /// </summary>
+        private void Write607_TicketAreaType(string n, string ns, TicketAreaType o, bool isNullable, bool needType) {
+            if ((object)o == null) {
+                if (isNullable) WriteNullTagLiteral(n, ns);
+                return;
+            }
+            if (!needType) {
+                System.Type t = o.GetType();
+                if (t == typeof(TicketAreaType)) {
+                }
+                else {
+                    throw CreateUnknownTypeException(((object)o));
+                }
+            }
+            WriteStartElement(n, ns, o, false, null);
+            if (needType) WriteXsiType(@"TicketAreaType", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0");
+            WriteAttribute(@"id", @"", ((TicketAreaType)o).id);
+            Write596_PropertyBagType(@"PropertyBag", @"http://www.sap.com/a1s/cd/oberon/base-1.0", ((TicketAreaType)o).PropertyBag, false, false);
+            {
+                System.Collections.Generic.List<ControlUsageType> a = (System.Collections.Generic.List<ControlUsageType>)((TicketAreaType)o).Item;
+                if (a != null) {
+                    for (int i = 0; i < a.Count; i++) {
+                        Write348_ControlUsageType(@"Item", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((ControlUsageType)a[i]), false, false);
+                    }
+                }
+            }
+            WriteEndElement(o);
+        }
+        
+        /// <summary>
+        /// Despite the writer's name, this writes an ExtendedIdentificationRegionType. Visible
+        /// comes before the Item list, matching the schema sequence.
+        /// </summary>
+        private void Write608_Item(string n, string ns, ExtendedIdentificationRegionType o, bool isNullable, bool needType) {
+            if ((object)o == null) {
+                if (isNullable) WriteNullTagLiteral(n, ns);
+                return;
+            }
+            if (!needType) {
+                System.Type t = o.GetType();
+                if (t == typeof(ExtendedIdentificationRegionType)) {
+                }
+                else {
+                    throw CreateUnknownTypeException(((object)o));
+                }
+            }
+            WriteStartElement(n, ns, o, false, null);
+            if (needType) WriteXsiType(@"ExtendedIdentificationRegionType", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0");
+            WriteAttribute(@"id", @"", ((ExtendedIdentificationRegionType)o).id);
+            Write596_PropertyBagType(@"PropertyBag", @"http://www.sap.com/a1s/cd/oberon/base-1.0", ((ExtendedIdentificationRegionType)o).PropertyBag, false, false);
+            Write67_DependentPropertyType(@"Visible", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((ExtendedIdentificationRegionType)o).Visible, false, false);
+            {
+                System.Collections.Generic.List<ControlUsageType> a = (System.Collections.Generic.List<ControlUsageType>)((ExtendedIdentificationRegionType)o).Item;
+                if (a != null) {
+                    for (int i = 0; i < a.Count; i++) {
+                        Write348_ControlUsageType(@"Item", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((ControlUsageType)a[i]), false, false);
+                    }
+                }
+            }
+            WriteEndElement(o);
+        }
+        
+        /// <summary>
+        /// Contextual navigation region. Item holds at most one navigation, and its element name
+        /// depends on whether it is a roadmap or a view switch. A null Item writes neither.
+        /// </summary>
+        private void Write610_ContextualNavigationRegionType(string n, string ns, ContextualNavigationRegionType o, bool isNullable, bool needType) {
+            if ((object)o == null) {
+                if (isNullable) WriteNullTagLiteral(n, ns);
+                return;
+            }
+            if (!needType) {
+                System.Type t = o.GetType();
+                if (t == typeof(ContextualNavigationRegionType)) {
+                }
+                else {
+                    throw CreateUnknownTypeException(((object)o));
+                }
+            }
+            WriteStartElement(n, ns, o, false, null);
+            if (needType) WriteXsiType(@"ContextualNavigationRegionType", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0");
+            WriteAttribute(@"id", @"", ((ContextualNavigationRegionType)o).id);
+            Write596_PropertyBagType(@"PropertyBag", @"http://www.sap.com/a1s/cd/oberon/base-1.0", ((ContextualNavigationRegionType)o).PropertyBag, false, false);
+            {
+                if (((ContextualNavigationRegionType)o).Item != null) {
+                    // RoadmapNavigationType is tested before ViewSwitchNavigationType. If one ever
+                    // derives from the other, this order decides which element name is used.
+                    if (((ContextualNavigationRegionType)o).Item is RoadmapNavigationType) {
+                        Write62_RoadmapNavigationType(@"RoadmapNavigation", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((RoadmapNavigationType)((ContextualNavigationRegionType)o).Item), false, false);
+                    }
+                    else if (((ContextualNavigationRegionType)o).Item is ViewSwitchNavigationType) {
+                        Write61_ViewSwitchNavigationType(@"ViewSwitchNavigation", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((ViewSwitchNavigationType)((ContextualNavigationRegionType)o).Item), false, false);
+                    }
+                    else {
+                        if (((ContextualNavigationRegionType)o).Item != null) {
+                            throw CreateUnknownTypeException(((object)((ContextualNavigationRegionType)o).Item)
+                                        );
+                        }
+                    }
+                }
+            }
+            // The function bar and the three button groups follow the navigation in this fixed
+            // order. A null entry writes nothing, because each call passes isNullable as false.
+            Write351_ToolbarType(@"FunctionBar", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((ContextualNavigationRegionType)o).FunctionBar, false, false);
+            Write340_ButtonType(@"YouCanAlsoNavigation", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((ContextualNavigationRegionType)o).YouCanAlsoNavigation, false, false);
+            Write340_ButtonType(@"RelatedLinks", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((ContextualNavigationRegionType)o).RelatedLinks, false, false);
+            Write340_ButtonType(@"ViewAll", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((ContextualNavigationRegionType)o).ViewAll, false, false);
+            WriteEndElement(o);
+        }
+        
+        /// <summary>
+        /// View container region. It writes its views in list order, then the dependent
+        /// SelectedVariant after all of them.
+        /// </summary>
+        private void Write611_ViewContainerRegionType(string n, string ns, ViewContainerRegionType o, bool isNullable, bool needType) {
+            if ((object)o == null) {
+                if (isNullable) WriteNullTagLiteral(n, ns);
+                return;
+            }
+            if (!needType) {
+                System.Type t = o.GetType();
+                if (t == typeof(ViewContainerRegionType)) {
+                }
+                else {
+                    throw CreateUnknownTypeException(((object)o));
+                }
+            }
+            WriteStartElement(n, ns, o, false, null);
+            if (needType) WriteXsiType(@"ViewContainerRegionType", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0");
+            WriteAttribute(@"id", @"", ((ViewContainerRegionType)o).id);
+            Write596_PropertyBagType(@"PropertyBag", @"http://www.sap.com/a1s/cd/oberon/base-1.0", ((ViewContainerRegionType)o).PropertyBag, false, false);
+            {
+                System.Collections.Generic.List<ViewType> a = (System.Collections.Generic.List<ViewType>)((ViewContainerRegionType)o).View;
+                if (a != null) {
+                    for (int i = 0; i < a.Count; i++) {
+                        Write443_ViewType(@"View", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((ViewType)a[i]), false, false);
+                    }
+                }
+            }
+            Write67_DependentPropertyType(@"SelectedVariant", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((ViewContainerRegionType)o).SelectedVariant, false, false);
+            WriteEndElement(o);
+        }
+        
+        /// <summary>
+        /// Icon shown in a cell. It carries a single value attribute alongside its id and property
+        /// bag.
+        /// </summary>
+        private void Write616_CellDataIconType(string n, string ns, CellDataIconType o, bool isNullable, bool needType) {
+            if ((object)o == null) {
+                if (isNullable) WriteNullTagLiteral(n, ns);
+                return;
+            }
+            if (!needType) {
+                System.Type t = o.GetType();
+                if (t == typeof(CellDataIconType)) {
+                }
+                else {
+                    throw CreateUnknownTypeException(((object)o));
+                }
+            }
+            WriteStartElement(n, ns, o, false, null);
+            if (needType) WriteXsiType(@"CellDataIconType", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0");
+            WriteAttribute(@"id", @"", ((CellDataIconType)o).id);
+            WriteAttribute(@"value", @"", ((CellDataIconType)o).value);
+            Write596_PropertyBagType(@"PropertyBag", @"http://www.sap.com/a1s/cd/oberon/base-1.0", ((CellDataIconType)o).PropertyBag, false, false);
+            WriteEndElement(o);
+        }
+        
+        /// <summary>
+        /// Container for action forms. Each form is written as an ActionForm element in list order,
+        /// and a null list writes none.
+        /// </summary>
+        private void Write606_ActionFormsType(string n, string ns, ActionFormsType o, bool isNullable, bool needType) {
+            if ((object)o == null) {
+                if (isNullable) WriteNullTagLiteral(n, ns);
+                return;
+            }
+            if (!needType) {
+                System.Type t = o.GetType();
+                if (t == typeof(ActionFormsType)) {
+                }
+                else {
+                    throw CreateUnknownTypeException(((object)o));
+                }
+            }
+            WriteStartElement(n, ns, o, false, null);
+            if (needType) WriteXsiType(@"ActionFormsType", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0");
+            WriteAttribute(@"id", @"", ((ActionFormsType)o).id);
+            Write596_PropertyBagType(@"PropertyBag", @"http://www.sap.com/a1s/cd/oberon/base-1.0", ((ActionFormsType)o).PropertyBag, false, false);
+            {
+                System.Collections.Generic.List<ActionFormType> a = (System.Collections.Generic.List<ActionFormType>)((ActionFormsType)o).ActionForm;
+                if (a != null) {
+                    for (int i = 0; i < a.Count; i++) {
+                        Write441_ActionFormType(@"ActionForm", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0", ((ActionFormType)a[i]), false, false);
+                    }
+                }
+            }
+            WriteEndElement(o);
+        }
+    }
+}
+
+#pragma warning restore 1591

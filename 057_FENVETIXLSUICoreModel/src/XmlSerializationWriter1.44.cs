@@ -1,0 +1,620 @@
+namespace FENVETIX.LS.UI.Core.Model {
+    public partial class XmlSerializationWriter1 : System.Xml.Serialization.XmlSerializationWriter {
+        /// <summary>
+        /// Writes one configuration structure: attributes first, then PropertyBag, then each
+        /// Parameter child in list order. A null object writes nothing unless isNullable, in which
+        /// case an xsi:nil element is emitted.
+        /// </summary>
+        private void Write103_UXConfigParameterStructure(string n, string ns, UXConfigParameterStructure o, bool isNullable, bool needType) {
+            if ((object)o == null) {
+                if (isNullable) this.WriteNullTagLiteral(n, ns);
+                return;
+            }
+            // Without an xsi:type marker a reader could only rebuild the declared type, so a
+            // derived instance is rejected instead of being written under the base name.
+            if (!needType) {
+                System.Type t = o.GetType();
+                if (t != typeof(UXConfigParameterStructure)) throw this.CreateUnknownTypeException(o);
+            }
+            // All attributes must be written before any child element, which is why PropertyBag
+            // and the lists come after them.
+            this.WriteStartElement(n, ns, o, false, null);
+            if (needType) this.WriteXsiType("UXConfigParameterStructure", "http://www.sap.com/a1s/cd/oberon/uxcontroller-1.0");
+            this.WriteAttribute("id", "", ((System.String)o.@id));
+            this.WriteAttribute("name", "", ((System.String)o.@name));
+            this.WriteAttribute("bindingExpression", "", ((System.String)o.@bindingExpression));
+            // minOccurs is left out when it equals "1" and maxOccurs when it equals "unbounded";
+            // these are treated as the defaults, so a reader must apply the same defaults when the
+            // attribute is absent. A null value differs from both and is passed on to
+            // WriteAttribute.
+            if (((System.String)o.@minOccurs) != (@"1")) {
+                this.WriteAttribute("minOccurs", "", ((System.String)o.@minOccurs));
+            }
+            if (((System.String)o.@maxOccurs) != (@"unbounded")) {
+                this.WriteAttribute("maxOccurs", "", ((System.String)o.@maxOccurs));
+            }
+            // isList is written only when true, formatted by XmlConvert as "true"; false is the
+            // omitted default.
+            if (((System.Boolean)o.@isList) != (System.Boolean)false) {
+                this.WriteAttribute("isList", "", System.Xml.XmlConvert.ToString((System.Boolean)((System.Boolean)o.@isList)));
+            }
+            // Child writers are called with isNullable false, so a null PropertyBag or null list
+            // item produces no element at all.
+            this.Write596_PropertyBagType("PropertyBag", "http://www.sap.com/a1s/cd/oberon/base-1.0", ((PropertyBagType)o.@PropertyBag), false, false);
+            System.Collections.Generic.List<UXConfigParameter> a1 = ((System.Collections.Generic.List<UXConfigParameter>)o.@Parameter);
+            // A null list and an empty list give the same output: no Parameter elements.
+            if (a1 != null) {
+                for (int ia = 0; ia < ((System.Collections.Generic.List<UXConfigParameter>)a1).Count; ia++) {
+                    this.Write87_UXConfigParameter("Parameter", "http://www.sap.com/a1s/cd/oberon/uxcontroller-1.0", ((UXConfigParameter)a1[ia]), false, false);
+                }
+            }
+            this.WriteEndElement(o);
+        }
+        
+        /// <summary>
+        /// Parameters are all written before structures, so in the XML every Parameter precedes
+        /// every ConfigurationStructure no matter how they were added.
+        /// </summary>
+        private void Write104_ConfigurationType(string n, string ns, ConfigurationType o, bool isNullable, bool needType) {
+            if ((object)o == null) {
+                if (isNullable) this.WriteNullTagLiteral(n, ns);
+                return;
+            }
+            if (!needType) {
+                System.Type t = o.GetType();
+                if (t != typeof(ConfigurationType)) throw this.CreateUnknownTypeException(o);
+            }
+            this.WriteStartElement(n, ns, o, false, null);
+            if (needType) this.WriteXsiType("ConfigurationType", "http://www.sap.com/a1s/cd/oberon/uxcontroller-1.0");
+            this.WriteAttribute("id", "", ((System.String)o.@id));
+            this.Write596_PropertyBagType("PropertyBag", "http://www.sap.com/a1s/cd/oberon/base-1.0", ((PropertyBagType)o.@PropertyBag), false, false);
+            System.Collections.Generic.List<UXConfigParameter> a3 = ((System.Collections.Generic.List<UXConfigParameter>)o.@Parameter);
+            if (a3 != null) {
+                for (int ia = 0; ia < ((System.Collections.Generic.List<UXConfigParameter>)a3).Count; ia++) {
+                    this.Write87_UXConfigParameter("Parameter", "http://www.sap.com/a1s/cd/oberon/uxcontroller-1.0", ((UXConfigParameter)a3[ia]), false, false);
+                }
+            }
+            System.Collections.Generic.List<UXConfigParameterStructure> a9 = ((System.Collections.Generic.List<UXConfigParameterStructure>)o.@ConfigurationStructure);
+            if (a9 != null) {
+                for (int ib = 0; ib < ((System.Collections.Generic.List<UXConfigParameterStructure>)a9).Count; ib++) {
+                    this.Write103_UXConfigParameterStructure("ConfigurationStructure", "http://www.sap.com/a1s/cd/oberon/uxcontroller-1.0", ((UXConfigParameterStructure)a9[ib]), false, false);
+                }
+            }
+            this.WriteEndElement(o);
+        }
+        
+        /// <summary>
+        /// Writes the target business-object name, namespace and node as attributes; no child
+        /// lists.
+        /// </summary>
+        private void Write102_NodeReferenceBindingType(string n, string ns, NodeReferenceBindingType o, bool isNullable, bool needType) {
+            if ((object)o == null) {
+                if (isNullable) this.WriteNullTagLiteral(n, ns);
+                return;
+            }
+            if (!needType) {
+                System.Type t = o.GetType();
+                if (t != typeof(NodeReferenceBindingType)) throw this.CreateUnknownTypeException(o);
+            }
+            this.WriteStartElement(n, ns, o, false, null);
+            if (needType) this.WriteXsiType("NodeReferenceBindingType", "http://www.sap.com/a1s/cd/oberon/uxcontroller-1.0");
+            this.WriteAttribute("id", "", ((System.String)o.@id));
+            this.WriteAttribute("targetBOName", "", ((System.String)o.@targetBOName));
+            this.WriteAttribute("targetBONamespace", "", ((System.String)o.@targetBONamespace));
+            this.WriteAttribute("targetBONodeName", "", ((System.String)o.@targetBONodeName));
+            this.Write596_PropertyBagType("PropertyBag", "http://www.sap.com/a1s/cd/oberon/base-1.0", ((PropertyBagType)o.@PropertyBag), false, false);
+            this.WriteEndElement(o);
+        }
+        
+        /// <summary>
+        /// Maps the enum to schema text; the returned names must match the schema's enumeration
+        /// exactly, including case.
+        /// </summary>
+        private string Write99_UXBindingTypes(UXBindingTypes v) {
+            string s = null;
+            switch (v) {
+                case UXBindingTypes.FieldBinding: s = @"FieldBinding"; break;
+                case UXBindingTypes.StructureBinding: s = @"StructureBinding"; break;
+                case UXBindingTypes.ListBinding: s = @"ListBinding"; break;
+                // The exception text carries the numeric value in invariant culture, e.g. a stray
+                // (UXBindingTypes)7 reports "7" along with the enum's full name.
+                default: throw this.CreateInvalidEnumValueException(((System.Int64)v).ToString(System.Globalization.CultureInfo.InvariantCulture), "FENVETIX.LS.UI.Core.Model.UXBindingTypes");
+            }
+            return s;
+        }
+        
+        /// <summary>
+        /// The lowercase text "strict" and "lax" is what appears in the XML.
+        /// </summary>
+        private string Write98_UXParentBindingStrictnessType(UXParentBindingStrictnessType v) {
+            string s = null;
+            switch (v) {
+                case UXParentBindingStrictnessType.strict: s = @"strict"; break;
+                case UXParentBindingStrictnessType.lax: s = @"lax"; break;
+                // Only strict and lax map to text; any other numeric value throws.
+                default: throw this.CreateInvalidEnumValueException(((System.Int64)v).ToString(System.Globalization.CultureInfo.InvariantCulture), "FENVETIX.LS.UI.Core.Model.UXParentBindingStrictnessType");
+            }
+            return s;
+        }
+        
+        private void Write100_UXParentBoundDataElementType(string n, string ns, UXParentBoundDataElementType o, bool isNullable, bool needType) {
+            if ((object)o == null) {
+                if (isNullable) this.WriteNullTagLiteral(n, ns);
+                return;
+            }
+            if (!needType) {
+                System.Type t = o.GetType();
+                if (t != typeof(UXParentBoundDataElementType)) throw this.CreateUnknownTypeException(o);
+            }
+            this.WriteStartElement(n, ns, o, false, null);
+            if (needType) this.WriteXsiType("UXParentBoundDataElementType", "http://www.sap.com/a1s/cd/oberon/uxcontroller-1.0");
+            this.WriteAttribute("id", "", ((System.String)o.@id));
+            this.WriteAttribute("name", "", ((System.String)o.@name));
+            this.WriteAttribute("bindingExpression", "", ((System.String)o.@bindingExpression));
+            // bindingStrictness is omitted when it is strict, so only "lax" ever appears in the
+            // output.
+            if (((UXParentBindingStrictnessType)o.@bindingStrictness) != ((UXParentBindingStrictnessType)UXParentBindingStrictnessType.strict)) {
+                this.WriteAttribute("bindingStrictness", "", this.Write98_UXParentBindingStrictnessType(((UXParentBindingStrictnessType)o.@bindingStrictness)));
+            }
+            // bindingType is always written; an enum value outside the three named members throws
+            // from Write99_UXBindingTypes instead of producing an attribute.
+            this.WriteAttribute("bindingType", "", this.Write99_UXBindingTypes(((UXBindingTypes)o.@bindingType)));
+            this.Write596_PropertyBagType("PropertyBag", "http://www.sap.com/a1s/cd/oberon/base-1.0", ((PropertyBagType)o.@PropertyBag), false, false);
+            this.WriteEndElement(o);
+        }
+        
+        /// <summary>
+        /// ParentBoundElement children are written in list order after PropertyBag.
+        /// </summary>
+        private void Write101_InterfaceBindingType(string n, string ns, InterfaceBindingType o, bool isNullable, bool needType) {
+            if ((object)o == null) {
+                if (isNullable) this.WriteNullTagLiteral(n, ns);
+                return;
+            }
+            if (!needType) {
+                System.Type t = o.GetType();
+                if (t != typeof(InterfaceBindingType)) throw this.CreateUnknownTypeException(o);
+            }
+            this.WriteStartElement(n, ns, o, false, null);
+            if (needType) this.WriteXsiType("InterfaceBindingType", "http://www.sap.com/a1s/cd/oberon/uxcontroller-1.0");
+            this.WriteAttribute("id", "", ((System.String)o.@id));
+            this.Write596_PropertyBagType("PropertyBag", "http://www.sap.com/a1s/cd/oberon/base-1.0", ((PropertyBagType)o.@PropertyBag), false, false);
+            System.Collections.Generic.List<UXParentBoundDataElementType> a23 = ((System.Collections.Generic.List<UXParentBoundDataElementType>)o.@ParentBoundElement);
+            if (a23 != null) {
+                for (int ia = 0; ia < ((System.Collections.Generic.List<UXParentBoundDataElementType>)a23).Count; ia++) {
+                    this.Write100_UXParentBoundDataElementType("ParentBoundElement", "http://www.sap.com/a1s/cd/oberon/uxcontroller-1.0", ((UXParentBoundDataElementType)a23[ia]), false, false);
+                }
+            }
+            this.WriteEndElement(o);
+        }
+        
+        private void Write97_OutPortsType(string n, string ns, OutPortsType o, bool isNullable, bool needType) {
+            if ((object)o == null) {
+                if (isNullable) this.WriteNullTagLiteral(n, ns);
+                return;
+            }
+            if (!needType) {
+                System.Type t = o.GetType();
+                if (t != typeof(OutPortsType)) throw this.CreateUnknownTypeException(o);
+            }
+            this.WriteStartElement(n, ns, o, false, null);
+            if (needType) this.WriteXsiType("OutPortsType", "http://www.sap.com/a1s/cd/oberon/uxcontroller-1.0");
+            this.WriteAttribute("id", "", ((System.String)o.@id));
+            this.Write596_PropertyBagType("PropertyBag", "http://www.sap.com/a1s/cd/oberon/base-1.0", ((PropertyBagType)o.@PropertyBag), false, false);
+            System.Collections.Generic.List<UXOutPortType> a26 = ((System.Collections.Generic.List<UXOutPortType>)o.@OutPort);
+            if (a26 != null) {
+                for (int ia = 0; ia < ((System.Collections.Generic.List<UXOutPortType>)a26).Count; ia++) {
+                    this.Write92_UXOutPortType("OutPort", "http://www.sap.com/a1s/cd/oberon/uxcontroller-1.0", ((UXOutPortType)a26[ia]), false, false);
+                }
+            }
+            this.WriteEndElement(o);
+        }
+        
+        private void Write96_InPortsType(string n, string ns, InPortsType o, bool isNullable, bool needType) {
+            if ((object)o == null) {
+                if (isNullable) this.WriteNullTagLiteral(n, ns);
+                return;
+            }
+            if (!needType) {
+                System.Type t = o.GetType();
+                if (t != typeof(InPortsType)) throw this.CreateUnknownTypeException(o);
+            }
+            this.WriteStartElement(n, ns, o, false, null);
+            if (needType) this.WriteXsiType("InPortsType", "http://www.sap.com/a1s/cd/oberon/uxcontroller-1.0");
+            this.WriteAttribute("id", "", ((System.String)o.@id));
+            this.Write596_PropertyBagType("PropertyBag", "http://www.sap.com/a1s/cd/oberon/base-1.0", ((PropertyBagType)o.@PropertyBag), false, false);
+            System.Collections.Generic.List<UXInPortType> a29 = ((System.Collections.Generic.List<UXInPortType>)o.@InPort);
+            if (a29 != null) {
+                for (int ia = 0; ia < ((System.Collections.Generic.List<UXInPortType>)a29).Count; ia++) {
+                    this.Write95_UXInPortType("InPort", "http://www.sap.com/a1s/cd/oberon/uxcontroller-1.0", ((UXInPortType)a29[ia]), false, false);
+                }
+            }
+            this.WriteEndElement(o);
+        }
+        
+        private void Write84_AssemblyType(string n, string ns, AssemblyType o, bool isNullable, bool needType) {
+            if ((object)o == null) {
+                if (isNullable) this.WriteNullTagLiteral(n, ns);
+                return;
+            }
+            if (!needType) {
+                System.Type t = o.GetType();
+                if (t != typeof(AssemblyType)) throw this.CreateUnknownTypeException(o);
+            }
+            this.WriteStartElement(n, ns, o, false, null);
+            if (needType) this.WriteXsiType("AssemblyType", "http://www.sap.com/a1s/cd/oberon/uxcontroller-1.0");
+            this.WriteAttribute("id", "", ((System.String)o.@id));
+            this.WriteAttribute("value", "", ((System.String)o.@value));
+            this.Write596_PropertyBagType("PropertyBag", "http://www.sap.com/a1s/cd/oberon/base-1.0", ((PropertyBagType)o.@PropertyBag), false, false);
+            this.WriteEndElement(o);
+        }
+        
+        /// <summary>
+        /// Both lists may be null; each is skipped on its own.
+        /// </summary>
+        private void Write85_RequiredAssembliesType(string n, string ns, RequiredAssembliesType o, bool isNullable, bool needType) {
+            if ((object)o == null) {
+                if (isNullable) this.WriteNullTagLiteral(n, ns);
+                return;
+            }
+            if (!needType) {
+                System.Type t = o.GetType();
+                if (t != typeof(RequiredAssembliesType)) throw this.CreateUnknownTypeException(o);
+            }
+            this.WriteStartElement(n, ns, o, false, null);
+            if (needType) this.WriteXsiType("RequiredAssembliesType", "http://www.sap.com/a1s/cd/oberon/uxcontroller-1.0");
+            this.WriteAttribute("id", "", ((System.String)o.@id));
+            this.Write596_PropertyBagType("PropertyBag", "http://www.sap.com/a1s/cd/oberon/base-1.0", ((PropertyBagType)o.@PropertyBag), false, false);
+            System.Collections.Generic.List<AssemblyType> a31 = ((System.Collections.Generic.List<AssemblyType>)o.@Assembly);
+            if (a31 != null) {
+                for (int ia = 0; ia < ((System.Collections.Generic.List<AssemblyType>)a31).Count; ia++) {
+                    this.Write84_AssemblyType("Assembly", "http://www.sap.com/a1s/cd/oberon/uxcontroller-1.0", ((AssemblyType)a31[ia]), false, false);
+                }
+            }
+            // Assembly and Xap entries share AssemblyType and one writer, with only the element
+            // name telling them apart; all Assembly elements come before all Xap elements.
+            System.Collections.Generic.List<AssemblyType> a36 = ((System.Collections.Generic.List<AssemblyType>)o.@Xap);
+            if (a36 != null) {
+                for (int ib = 0; ib < ((System.Collections.Generic.List<AssemblyType>)a36).Count; ib++) {
+                    this.Write84_AssemblyType("Xap", "http://www.sap.com/a1s/cd/oberon/uxcontroller-1.0", ((AssemblyType)a36[ib]), false, false);
+                }
+            }
+            this.WriteEndElement(o);
+        }
+        
+        /// <summary>
+        /// Child elements follow a fixed order that a reader keyed to the schema's sequence depends
+        /// on; reordering these calls changes the document layout. Null children are skipped.
+        /// </summary>
+        private void Write109_InterfaceType(string n, string ns, InterfaceType o, bool isNullable, bool needType) {
+            if ((object)o == null) {
+                if (isNullable) this.WriteNullTagLiteral(n, ns);
+                return;
+            }
+            if (!needType) {
+                System.Type t = o.GetType();
+                if (t != typeof(InterfaceType)) throw this.CreateUnknownTypeException(o);
+            }
+            this.WriteStartElement(n, ns, o, false, null);
+            if (needType) this.WriteXsiType("InterfaceType", "http://www.sap.com/a1s/cd/oberon/uxcontroller-1.0");
+            this.WriteAttribute("id", "", ((System.String)o.@id));
+            this.Write596_PropertyBagType("PropertyBag", "http://www.sap.com/a1s/cd/oberon/base-1.0", ((PropertyBagType)o.@PropertyBag), false, false);
+            this.Write85_RequiredAssembliesType("RequiredAssemblies", "http://www.sap.com/a1s/cd/oberon/uxcontroller-1.0", ((RequiredAssembliesType)o.@RequiredAssemblies), false, false);
+            this.Write96_InPortsType("InPorts", "http://www.sap.com/a1s/cd/oberon/uxcontroller-1.0", ((InPortsType)o.@InPorts), false, false);
+            this.Write97_OutPortsType("OutPorts", "http://www.sap.com/a1s/cd/oberon/uxcontroller-1.0", ((OutPortsType)o.@OutPorts), false, false);
+            this.Write101_InterfaceBindingType("Binding", "http://www.sap.com/a1s/cd/oberon/uxcontroller-1.0", ((InterfaceBindingType)o.@Binding), false, false);
+            this.Write102_NodeReferenceBindingType("NodeReferenceBinding", "http://www.sap.com/a1s/cd/oberon/uxcontroller-1.0", ((NodeReferenceBindingType)o.@NodeReferenceBinding), false, false);
+            this.Write104_ConfigurationType("Configuration", "http://www.sap.com/a1s/cd/oberon/uxcontroller-1.0", ((ConfigurationType)o.@Configuration), false, false);
+            this.Write105_PorTypesType("PortTypes", "http://www.sap.com/a1s/cd/oberon/uxcontroller-1.0", ((PorTypesType)o.@PortTypes), false, false);
+            this.Write108_AuthorizationObjectsType("AuthorizationObjects", "http://www.sap.com/a1s/cd/oberon/uxcontroller-1.0", ((AuthorizationObjectsType)o.@AuthorizationObjects), false, false);
+            this.WriteEndElement(o);
+        }
+        
+        /// <summary>
+        /// Writes a text-only element in the uxmashup namespace, with no attributes or child
+        /// elements.
+        /// </summary>
+        private void Write631_Item(string n, string ns, MashupActionTypeDirectFetchSource o, bool isNullable, bool needType) {
+            if ((object)o == null) {
+                if (isNullable) this.WriteNullTagLiteral(n, ns);
+                return;
+            }
+            if (!needType) {
+                System.Type t = o.GetType();
+                if (t != typeof(MashupActionTypeDirectFetchSource)) throw this.CreateUnknownTypeException(o);
+            }
+            this.WriteStartElement(n, ns, o, false, null);
+            if (needType) this.WriteXsiType("MashupActionTypeDirectFetchSource", "http://www.sap.com/a1s/cd/oberon/uxmashup-1.0");
+            // The text content is written only when Value is not null, so a null value gives an
+            // empty element.
+            if (((System.String)o.@Value) != null) {
+                this.WriteValue(((System.String)o.@Value));
+            }
+            this.WriteEndElement(o);
+        }
+        
+        /// <summary>
+        /// Fetch types share id, name, plugs and targetService; derived fetch classes are handed to
+        /// their own writers above.
+        /// </summary>
+        private void Write49_MashupActionFetchType(string n, string ns, MashupActionFetchType o, bool isNullable, bool needType) {
+            if ((object)o == null) {
+                if (isNullable) this.WriteNullTagLiteral(n, ns);
+                return;
+            }
+            if (!needType) {
+                System.Type t = o.GetType();
+                // Exact type tests run before the base-type check, so each listed subclass is
+                // written by its own writer with needType forced to true and gets an xsi:type
+                // marker; a subclass not listed here falls through to the check below and throws.
+                if (t == typeof(MashupActionTypeFetchContent)) {
+                    this.Write48_MashupActionTypeFetchContent(n, ns, ((MashupActionTypeFetchContent)o), isNullable, true);
+                    return;
+                }
+                if (t == typeof(MashupActionTypeFetchFeed)) {
+                    this.Write47_MashupActionTypeFetchFeed(n, ns, ((MashupActionTypeFetchFeed)o), isNullable, true);
+                    return;
+                }
+                if (t == typeof(MashupActionTypeDirectFetch)) {
+                    this.Write46_MashupActionTypeDirectFetch(n, ns, ((MashupActionTypeDirectFetch)o), isNullable, true);
+                    return;
+                }
+                if (t == typeof(MashupActionTypeFetchLink)) {
+                    this.Write42_MashupActionTypeFetchLink(n, ns, ((MashupActionTypeFetchLink)o), isNullable, true);
+                    return;
+                }
+                if (t != typeof(MashupActionFetchType)) throw this.CreateUnknownTypeException(o);
+            }
+            this.WriteStartElement(n, ns, o, false, null);
+            if (needType) this.WriteXsiType("MashupActionFetchType", "http://www.sap.com/a1s/cd/oberon/uxmashup-1.0");
+            this.WriteAttribute("id", "", ((System.String)o.@id));
+            this.WriteAttribute("name", "", ((System.String)o.@name));
+            this.WriteAttribute("targetPlug", "", ((System.String)o.@targetPlug));
+            this.WriteAttribute("sourcePlug", "", ((System.String)o.@sourcePlug));
+            this.WriteAttribute("targetService", "", ((System.String)o.@targetService));
+            this.Write596_PropertyBagType("PropertyBag", "http://www.sap.com/a1s/cd/oberon/base-1.0", ((PropertyBagType)o.@PropertyBag), false, false);
+            // OnInit is written after PropertyBag and is omitted when null.
+            this.Write41_MashupActionOnInitType("OnInit", "http://www.sap.com/a1s/cd/oberon/uxmashup-1.0", ((MashupActionOnInitType)o.@OnInit), false, false);
+            this.WriteEndElement(o);
+        }
+        
+        private void Write51_MashupActionTypeRound(string n, string ns, MashupActionTypeRound o, bool isNullable, bool needType) {
+            if ((object)o == null) {
+                if (isNullable) this.WriteNullTagLiteral(n, ns);
+                return;
+            }
+            if (!needType) {
+                System.Type t = o.GetType();
+                if (t != typeof(MashupActionTypeRound)) throw this.CreateUnknownTypeException(o);
+            }
+            this.WriteStartElement(n, ns, o, false, null);
+            if (needType) this.WriteXsiType("MashupActionTypeRound", "http://www.sap.com/a1s/cd/oberon/uxmashup-1.0");
+            this.WriteAttribute("id", "", ((System.String)o.@id));
+            this.WriteAttribute("name", "", ((System.String)o.@name));
+            this.WriteAttribute("targetPlug", "", ((System.String)o.@targetPlug));
+            this.WriteAttribute("source", "", ((System.String)o.@source));
+            this.WriteAttribute("sourcePath", "", ((System.String)o.@sourcePath));
+            // precision is a signed byte, so values run from -128 to 127 and are always written,
+            // e.g. 2 gives precision="2".
+            this.WriteAttribute("precision", "", System.Xml.XmlConvert.ToString((System.SByte)((System.SByte)o.@precision)));
+            this.WriteAttribute("targetPath", "", ((System.String)o.@targetPath));
+            this.Write596_PropertyBagType("PropertyBag", "http://www.sap.com/a1s/cd/oberon/base-1.0", ((PropertyBagType)o.@PropertyBag), false, false);
+            this.WriteEndElement(o);
+        }
+        
+        /// <summary>
+        /// Base action writer: only id, name, targetPlug and PropertyBag are written for an exact
+        /// MashupBaseActionType.
+        /// </summary>
+        private void Write50_MashupBaseActionType(string n, string ns, MashupBaseActionType o, bool isNullable, bool needType) {
+            if ((object)o == null) {
+                if (isNullable) this.WriteNullTagLiteral(n, ns);
+                return;
+            }
+            if (!needType) {
+                System.Type t = o.GetType();
+                // Only exact runtime types match, never "is" tests, so the order of these branches
+                // does not change which writer is chosen; a new derived action type must get its
+                // own branch here or serialization throws CreateUnknownTypeException.
+                if (t == typeof(MashupActionTypeRound)) {
+                    this.Write51_MashupActionTypeRound(n, ns, ((MashupActionTypeRound)o), isNullable, true);
+                    return;
+                }
+                if (t == typeof(MashupActionFetchType)) {
+                    this.Write49_MashupActionFetchType(n, ns, ((MashupActionFetchType)o), isNullable, true);
+                    return;
+                }
+                if (t == typeof(MashupActionTypeFetchContent)) {
+                    this.Write48_MashupActionTypeFetchContent(n, ns, ((MashupActionTypeFetchContent)o), isNullable, true);
+                    return;
+                }
+                if (t == typeof(MashupActionTypeFetchFeed)) {
+                    this.Write47_MashupActionTypeFetchFeed(n, ns, ((MashupActionTypeFetchFeed)o), isNullable, true);
+                    return;
+                }
+                if (t == typeof(MashupActionTypeDirectFetch)) {
+                    this.Write46_MashupActionTypeDirectFetch(n, ns, ((MashupActionTypeDirectFetch)o), isNullable, true);
+                    return;
+                }
+                if (t == typeof(MashupActionTypeFetchLink)) {
+                    this.Write42_MashupActionTypeFetchLink(n, ns, ((MashupActionTypeFetchLink)o), isNullable, true);
+                    return;
+                }
+                if (t == typeof(MashupActionTypeOpenLink)) {
+                    this.Write36_MashupActionTypeOpenLink(n, ns, ((MashupActionTypeOpenLink)o), isNullable, true);
+                    return;
+                }
+                if (t == typeof(MashupActionTypeFilterFeed)) {
+                    this.Write35_MashupActionTypeFilterFeed(n, ns, ((MashupActionTypeFilterFeed)o), isNullable, true);
+                    return;
+                }
+                if (t == typeof(MashupActionTypeJoinAction)) {
+                    this.Write32_MashupActionTypeJoinAction(n, ns, ((MashupActionTypeJoinAction)o), isNullable, true);
+                    return;
+                }
+                if (t == typeof(MashupActionTypeExtractAction)) {
+                    this.Write29_MashupActionTypeExtractAction(n, ns, ((MashupActionTypeExtractAction)o), isNullable, true);
+                    return;
+                }
+                if (t == typeof(MashupActionTypeAddField)) {
+                    this.Write27_MashupActionTypeAddField(n, ns, ((MashupActionTypeAddField)o), isNullable, true);
+                    return;
+                }
+                if (t == typeof(MashupActionTypeDeleteField)) {
+                    this.Write25_MashupActionTypeDeleteField(n, ns, ((MashupActionTypeDeleteField)o), isNullable, true);
+                    return;
+                }
+                if (t == typeof(MashupActionTypeRenameField)) {
+                    this.Write23_MashupActionTypeRenameField(n, ns, ((MashupActionTypeRenameField)o), isNullable, true);
+                    return;
+                }
+                if (t == typeof(MashupActionTypeConvertText)) {
+                    this.Write21_MashupActionTypeConvertText(n, ns, ((MashupActionTypeConvertText)o), isNullable, true);
+                    return;
+                }
+                if (t == typeof(MashupActionTypeConcatenateText)) {
+                    this.Write19_Item(n, ns, ((MashupActionTypeConcatenateText)o), isNullable, true);
+                    return;
+                }
+                if (t == typeof(MashupActionTypeReplaceText)) {
+                    this.Write17_MashupActionTypeReplaceText(n, ns, ((MashupActionTypeReplaceText)o), isNullable, true);
+                    return;
+                }
+                if (t == typeof(MashupActionTypeArithmetic)) {
+                    this.Write15_MashupActionTypeArithmetic(n, ns, ((MashupActionTypeArithmetic)o), isNullable, true);
+                    return;
+                }
+                if (t == typeof(MashupActionTypeAverage)) {
+                    this.Write12_MashupActionTypeAverage(n, ns, ((MashupActionTypeAverage)o), isNullable, true);
+                    return;
+                }
+                if (t == typeof(MashupActionTypeSortFeed)) {
+                    this.Write10_MashupActionTypeSortFeed(n, ns, ((MashupActionTypeSortFeed)o), isNullable, true);
+                    return;
+                }
+                if (t == typeof(MashupActionTypeTruncateFeed)) {
+                    this.Write8_MashupActionTypeTruncateFeed(n, ns, ((MashupActionTypeTruncateFeed)o), isNullable, true);
+                    return;
+                }
+                if (t == typeof(MashupActionTypeMergeFeeds)) {
+                    this.Write7_MashupActionTypeMergeFeeds(n, ns, ((MashupActionTypeMergeFeeds)o), isNullable, true);
+                    return;
+                }
+                if (t == typeof(MashupActionTypeReplaceValue)) {
+                    this.Write5_MashupActionTypeReplaceValue(n, ns, ((MashupActionTypeReplaceValue)o), isNullable, true);
+                    return;
+                }
+                // Reached only when no derived type matched: the object must be exactly
+                // MashupBaseActionType, otherwise writing fails rather than dropping the
+                // subclass's extra fields.
+                if (t != typeof(MashupBaseActionType)) throw this.CreateUnknownTypeException(o);
+            }
+            this.WriteStartElement(n, ns, o, false, null);
+            if (needType) this.WriteXsiType("MashupBaseActionType", "http://www.sap.com/a1s/cd/oberon/uxmashup-1.0");
+            this.WriteAttribute("id", "", ((System.String)o.@id));
+            this.WriteAttribute("name", "", ((System.String)o.@name));
+            this.WriteAttribute("targetPlug", "", ((System.String)o.@targetPlug));
+            this.Write596_PropertyBagType("PropertyBag", "http://www.sap.com/a1s/cd/oberon/base-1.0", ((PropertyBagType)o.@PropertyBag), false, false);
+            this.WriteEndElement(o);
+        }
+        
+        private void Write294_AbstractCCTSType(string n, string ns, AbstractCCTSType o, bool isNullable, bool needType) {
+            if ((object)o == null) {
+                if (isNullable) this.WriteNullTagLiteral(n, ns);
+                return;
+            }
+            if (!needType) {
+                System.Type t = o.GetType();
+                // Dispatches each concrete typed-value class to its own writer with needType true,
+                // so the element carries an xsi:type naming the derived type and a reader can
+                // rebuild the right class.
+                if (t == typeof(BaseUnitCCTSType)) {
+                    this.Write295_BaseUnitCCTSType(n, ns, ((BaseUnitCCTSType)o), isNullable, true);
+                    return;
+                }
+                if (t == typeof(UnitCCTSType)) {
+                    this.Write296_UnitCCTSType(n, ns, ((UnitCCTSType)o), isNullable, true);
+                    return;
+                }
+                if (t == typeof(BaseCodeCCTSType)) {
+                    this.Write293_BaseCodeCCTSType(n, ns, ((BaseCodeCCTSType)o), isNullable, true);
+                    return;
+                }
+                if (t == typeof(CodeCCTSType)) {
+                    this.Write292_CodeCCTSType(n, ns, ((CodeCCTSType)o), isNullable, true);
+                    return;
+                }
+                if (t == typeof(BaseIdentifierCCTSType)) {
+                    this.Write289_BaseIdentifierCCTSType(n, ns, ((BaseIdentifierCCTSType)o), isNullable, true);
+                    return;
+                }
+                if (t == typeof(IdentifierCCTSType)) {
+                    this.Write288_IdentifierCCTSType(n, ns, ((IdentifierCCTSType)o), isNullable, true);
+                    return;
+                }
+                if (t == typeof(BaseDateTimeCCTSType)) {
+                    this.Write286_BaseDateTimeCCTSType(n, ns, ((BaseDateTimeCCTSType)o), isNullable, true);
+                    return;
+                }
+                if (t == typeof(DateTimeCCTSType)) {
+                    this.Write285_DateTimeCCTSType(n, ns, ((DateTimeCCTSType)o), isNullable, true);
+                    return;
+                }
+                if (t == typeof(BaseDurationCCTSType)) {
+                    this.Write283_BaseDurationCCTSType(n, ns, ((BaseDurationCCTSType)o), isNullable, true);
+                    return;
+                }
+                if (t == typeof(DurationCCTSType)) {
+                    this.Write282_DurationCCTSType(n, ns, ((DurationCCTSType)o), isNullable, true);
+                    return;
+                }
+                if (t == typeof(BaseTimeCCTSType)) {
+                    this.Write279_BaseTimeCCTSType(n, ns, ((BaseTimeCCTSType)o), isNullable, true);
+                    return;
+                }
+                if (t == typeof(TimeCCTSType)) {
+                    this.Write278_TimeCCTSType(n, ns, ((TimeCCTSType)o), isNullable, true);
+                    return;
+                }
+                if (t == typeof(BaseDateCCTSType)) {
+                    this.Write276_BaseDateCCTSType(n, ns, ((BaseDateCCTSType)o), isNullable, true);
+                    return;
+                }
+                if (t == typeof(DateCCTSType)) {
+                    this.Write275_DateCCTSType(n, ns, ((DateCCTSType)o), isNullable, true);
+                    return;
+                }
+                // Any runtime type other than the listed ones and AbstractCCTSType itself is
+                // rejected here.
+                if (t != typeof(AbstractCCTSType)) throw this.CreateUnknownTypeException(o);
+            }
+            this.WriteStartElement(n, ns, o, false, null);
+            if (needType) this.WriteXsiType("AbstractCCTSType", "http://www.sap.com/a1s/cd/oberon/base-1.0");
+            this.WriteAttribute("id", "", ((System.String)o.@id));
+            this.Write596_PropertyBagType("PropertyBag", "http://www.sap.com/a1s/cd/oberon/base-1.0", ((PropertyBagType)o.@PropertyBag), false, false);
+            this.WriteEndElement(o);
+        }
+        
+        /// <summary>
+        /// Same text-only form as Write631_Item but in the uxcontroller namespace.
+        /// </summary>
+        private void Write630_Item(string n, string ns, ZZ_Deleted_CalculationRuleTypeSource o, bool isNullable, bool needType) {
+            if ((object)o == null) {
+                if (isNullable) this.WriteNullTagLiteral(n, ns);
+                return;
+            }
+            if (!needType) {
+                System.Type t = o.GetType();
+                if (t != typeof(ZZ_Deleted_CalculationRuleTypeSource)) throw this.CreateUnknownTypeException(o);
+            }
+            this.WriteStartElement(n, ns, o, false, null);
+            if (needType) this.WriteXsiType("ZZ_Deleted_CalculationRuleTypeSource", "http://www.sap.com/a1s/cd/oberon/uxcontroller-1.0");
+            // A null Value leaves the element empty; an empty string also gives no text, so the
+            // two cannot be told apart once read back.
+            if (((System.String)o.@Value) != null) {
+                this.WriteValue(((System.String)o.@Value));
+            }
+            this.WriteEndElement(o);
+        }
+    }
+}

@@ -1,0 +1,765 @@
+using System.Collections;
+using System.Xml.Serialization;
+using System;
+using System.Collections.Generic;
+using System.Xml;
+using System.Globalization;
+
+
+namespace FENVETIX.LS.UI.Core.Model {
+    public partial class XmlSerializationWriter1 : System.Xml.Serialization.XmlSerializationWriter {
+        /// <summary>
+        /// Each public Write13xx entry point writes one whole document whose root is the named
+        /// type. A null argument gives a root element marked as nil rather than an empty document.
+        /// TopLevelElement is called before the typed writer so the root is treated as the top of
+        /// the document.
+        /// </summary>
+        public void Write1347_AbstractALPPLayoutType(object o) {
+            WriteStartDocument();
+            if (o == null) {
+                WriteNullTagLiteral(@"AbstractALPPLayoutType", @"");
+                return;
+            }
+            TopLevelElement();
+            Write659_AbstractALPPLayoutType(@"AbstractALPPLayoutType", @"", ((AbstractALPPLayoutType)o), true, false);
+        }
+
+        public void Write1348_GridPanelType(object o) {
+            WriteStartDocument();
+            if (o == null) {
+                WriteNullTagLiteral(@"GridPanelType", @"");
+                return;
+            }
+            TopLevelElement();
+            Write665_GridPanelType(@"GridPanelType", @"", ((GridPanelType)o), true, false);
+        }
+
+        public void Write1349_GridPanelTypeRowDefinitions(object o) {
+            WriteStartDocument();
+            if (o == null) {
+                WriteNullTagLiteral(@"GridPanelTypeRowDefinitions", @"");
+                return;
+            }
+            TopLevelElement();
+            Write689_GridPanelTypeRowDefinitions(@"GridPanelTypeRowDefinitions", @"", ((GridPanelTypeRowDefinitions)o), true, false);
+        }
+
+        public void Write1350_GridPanelTypeColumDefinitions(object o) {
+            WriteStartDocument();
+            if (o == null) {
+                WriteNullTagLiteral(@"GridPanelTypeColumDefinitions", @"");
+                return;
+            }
+            TopLevelElement();
+            Write690_GridPanelTypeColumDefinitions(@"GridPanelTypeColumDefinitions", @"", ((GridPanelTypeColumDefinitions)o), true, false);
+        }
+
+        public void Write1351_GridPanelTypeCell(object o) {
+            WriteStartDocument();
+            if (o == null) {
+                WriteNullTagLiteral(@"GridPanelTypeCell", @"");
+                return;
+            }
+            TopLevelElement();
+            Write691_GridPanelTypeCell(@"GridPanelTypeCell", @"", ((GridPanelTypeCell)o), true, false);
+        }
+
+        public void Write1352_BuiltinShellControlType(object o) {
+            WriteStartDocument();
+            if (o == null) {
+                WriteNullTagLiteral(@"BuiltinShellControlType", @"");
+                return;
+            }
+            TopLevelElement();
+            Write663_BuiltinShellControlType(@"BuiltinShellControlType", @"", ((BuiltinShellControlType)o), true, false);
+        }
+
+        /// <summary>
+        /// Enum roots are written as plain text elements, so a null argument gives an empty element
+        /// rather than a nil-marked one. No TopLevelElement call is needed because no typed element
+        /// writer runs.
+        /// </summary>
+        public void Write1353_BuiltinShellControlsType(object o) {
+            WriteStartDocument();
+            if (o == null) {
+                WriteEmptyTag(@"BuiltinShellControlsType", @"");
+                return;
+            }
+            // The element text is the schema name of the enum value. An undefined numeric value
+            // throws from Write662 before any element is started.
+            WriteElementString(@"BuiltinShellControlsType", @"", Write662_BuiltinShellControlsType(((BuiltinShellControlsType)o)));
+        }
+
+        public void Write1354_StackPanelType(object o) {
+            WriteStartDocument();
+            if (o == null) {
+                WriteNullTagLiteral(@"StackPanelType", @"");
+                return;
+            }
+            TopLevelElement();
+            Write667_StackPanelType(@"StackPanelType", @"", ((StackPanelType)o), true, false);
+        }
+
+        public void Write1355_PanelType(object o) {
+            WriteStartDocument();
+            if (o == null) {
+                WriteNullTagLiteral(@"PanelType", @"");
+                return;
+            }
+            TopLevelElement();
+            Write671_PanelType(@"PanelType", @"", ((PanelType)o), true, false);
+        }
+
+        public void Write1356_AbstractViewLayoutType(object o) {
+            WriteStartDocument();
+            if (o == null) {
+                WriteNullTagLiteral(@"AbstractViewLayoutType", @"");
+                return;
+            }
+            TopLevelElement();
+            Write676_AbstractViewLayoutType(@"AbstractViewLayoutType", @"", ((AbstractViewLayoutType)o), true, false);
+        }
+
+        public void Write1357_ApplicationBorderType(object o) {
+            WriteStartDocument();
+            if (o == null) {
+                WriteNullTagLiteral(@"ApplicationBorderType", @"");
+                return;
+            }
+            TopLevelElement();
+            Write675_ApplicationBorderType(@"ApplicationBorderType", @"", ((ApplicationBorderType)o), true, false);
+        }
+
+        public void Write1358_Item(object o) {
+            WriteStartDocument();
+            if (o == null) {
+                WriteNullTagLiteral(@"ApplicationBorderControlContainerType", @"");
+                return;
+            }
+            TopLevelElement();
+            Write673_Item(@"ApplicationBorderControlContainerType", @"", ((ApplicationBorderControlContainerType)o), true, false);
+        }
+
+        /// <summary>
+        /// Same enum-root pattern as the other enum entry points: empty tag on null, text element
+        /// otherwise.
+        /// </summary>
+        public void Write1359_Item(object o) {
+            WriteStartDocument();
+            if (o == null) {
+                WriteEmptyTag(@"ApplicationBorderControlContainerLocationType", @"");
+                return;
+            }
+            WriteElementString(@"ApplicationBorderControlContainerLocationType", @"", Write672_Item(((ApplicationBorderControlContainerLocationType)o)));
+        }
+
+        public void Write1360_ApplicationBorderStyleType(object o) {
+            WriteStartDocument();
+            if (o == null) {
+                WriteEmptyTag(@"ApplicationBorderStyleType", @"");
+                return;
+            }
+            WriteElementString(@"ApplicationBorderStyleType", @"", Write674_ApplicationBorderStyleType(((ApplicationBorderStyleType)o)));
+        }
+
+        public void Write1361_OberonApplicationViewLayout(object o) {
+            WriteStartDocument();
+            if (o == null) {
+                WriteNullTagLiteral(@"OberonApplicationViewLayout", @"");
+                return;
+            }
+            TopLevelElement();
+            Write692_OberonApplicationViewLayout(@"OberonApplicationViewLayout", @"", ((OberonApplicationViewLayout)o), true, false);
+        }
+
+        public void Write1362_Item(object o) {
+            WriteStartDocument();
+            if (o == null) {
+                WriteNullTagLiteral(@"OberonApplicationApplicationIcons", @"");
+                return;
+            }
+            TopLevelElement();
+            Write693_Item(@"OberonApplicationApplicationIcons", @"", ((OberonApplicationApplicationIcons)o), true, false);
+        }
+
+        public void Write1363_ApplicationIconType(object o) {
+            WriteStartDocument();
+            if (o == null) {
+                WriteNullTagLiteral(@"ApplicationIconType", @"");
+                return;
+            }
+            TopLevelElement();
+            Write678_ApplicationIconType(@"ApplicationIconType", @"", ((ApplicationIconType)o), true, false);
+        }
+
+        public void Write1364_OberonApplicationSideCarPanels(object o) {
+            WriteStartDocument();
+            if (o == null) {
+                WriteNullTagLiteral(@"OberonApplicationSideCarPanels", @"");
+                return;
+            }
+            TopLevelElement();
+            Write694_OberonApplicationSideCarPanels(@"OberonApplicationSideCarPanels", @"", ((OberonApplicationSideCarPanels)o), true, false);
+        }
+
+        public void Write1365_AbstractSideCarPanelType(object o) {
+            WriteStartDocument();
+            if (o == null) {
+                WriteNullTagLiteral(@"AbstractSideCarPanelType", @"");
+                return;
+            }
+            TopLevelElement();
+            Write682_AbstractSideCarPanelType(@"AbstractSideCarPanelType", @"", ((AbstractSideCarPanelType)o), true, false);
+        }
+
+        public void Write1366_BuiltinSideCarPanelType(object o) {
+            WriteStartDocument();
+            if (o == null) {
+                WriteNullTagLiteral(@"BuiltinSideCarPanelType", @"");
+                return;
+            }
+            TopLevelElement();
+            Write681_BuiltinSideCarPanelType(@"BuiltinSideCarPanelType", @"", ((BuiltinSideCarPanelType)o), true, false);
+        }
+
+        public void Write1367_BuiltinSideCarTypeTypes(object o) {
+            WriteStartDocument();
+            if (o == null) {
+                WriteEmptyTag(@"BuiltinSideCarTypeTypes", @"");
+                return;
+            }
+            WriteElementString(@"BuiltinSideCarTypeTypes", @"", Write680_BuiltinSideCarTypeTypes(((BuiltinSideCarTypeTypes)o)));
+        }
+
+        public void Write1368_CustomSideCarPanelType(object o) {
+            WriteStartDocument();
+            if (o == null) {
+                WriteNullTagLiteral(@"CustomSideCarPanelType", @"");
+                return;
+            }
+            TopLevelElement();
+            Write683_CustomSideCarPanelType(@"CustomSideCarPanelType", @"", ((CustomSideCarPanelType)o), true, false);
+        }
+
+        /// <summary>
+        /// This root type writes its own content through IXmlSerializable. It is nullable, so null
+        /// becomes a nil-marked root, and it is wrapped, so the writer emits the outer element
+        /// around it.
+        /// </summary>
+        public void Write1369_Item(object o) {
+            WriteStartDocument();
+            if (o == null) {
+                WriteNullTagLiteral(@"UXEventHandlerOperationTypeScriptSource", @"");
+                return;
+            }
+            TopLevelElement();
+            WriteSerializable((IXmlSerializable)((UXEventHandlerOperationTypeScriptSource)o), @"UXEventHandlerOperationTypeScriptSource", @"", true, true);
+        }
+
+        /// <summary>
+        /// Same IXmlSerializable pattern as the script source root: nil on null, writer-supplied
+        /// wrapper element otherwise.
+        /// </summary>
+        public void Write1370_CalculationRuleTypeSource(object o) {
+            WriteStartDocument();
+            if (o == null) {
+                WriteNullTagLiteral(@"CalculationRuleTypeSource", @"");
+                return;
+            }
+            TopLevelElement();
+            WriteSerializable((IXmlSerializable)((CalculationRuleTypeSource)o), @"CalculationRuleTypeSource", @"", true, true);
+        }
+        
+        /// <summary>
+        /// In every typed writer, needType false means the caller named this exact element for this
+        /// exact class. Any subclass instance then throws instead of being written under the wrong
+        /// element name.
+        /// </summary>
+        void Write683_CustomSideCarPanelType(string n, string ns, CustomSideCarPanelType o, bool isNullable, bool needType) {
+            if ((object)o == null) {
+                if (isNullable) WriteNullTagLiteral(n, ns);
+                return;
+            }
+            if (!needType) {
+                System.Type t = o.GetType();
+                if (t != typeof(CustomSideCarPanelType)) throw CreateUnknownTypeException(o);
+            }
+            
+            // Attributes must all be written before the element's end. They follow the optional
+            // xsi:type, which is only added when a base-typed caller dispatched here.
+            WriteStartElement(n, ns, o, false, null);
+            if (needType) WriteXsiType(@"CustomSideCarPanelType", @"http://www.sap.com/a1s/cd/oberon/visualconfig-1.0");
+            WriteAttribute(@"id", @"", ((System.String)o.@id));
+            // supportOnly false is the default and is left out, so only true appears in the
+            // output.
+            if (o.@supportOnly) {
+                WriteAttribute(@"supportOnly", @"", System.Xml.XmlConvert.ToString((System.Boolean)((System.Boolean)o.@supportOnly)));
+            }
+            WriteAttribute(@"assemblyName", @"", ((System.String)o.@assemblyName));
+            WriteAttribute(@"typeName", @"", ((System.String)o.@typeName));
+            WriteAttribute(@"titleTextBundleKey", @"", ((System.String)o.@titleTextBundleKey));
+            WriteEndElement(o);
+        }
+        
+        /// <summary>
+        /// Maps each enum member to its schema spelling. A value outside the listed members, for
+        /// example an integer cast to the enum, throws. The exception reports the value as
+        /// invariant-culture Int64 text, so 7 is reported as "7" in any locale.
+        /// </summary>
+        string Write680_BuiltinSideCarTypeTypes(BuiltinSideCarTypeTypes v) {
+            string s = null;
+            switch (v) {
+                case BuiltinSideCarTypeTypes.@help: s = @"help"; break;
+                case BuiltinSideCarTypeTypes.@techinfo: s = @"techinfo"; break;
+                default: throw CreateInvalidEnumValueException(((System.Int64)v).ToString(System.Globalization.CultureInfo.InvariantCulture), @"FENVETIX.LS.UI.Core.Model.BuiltinSideCarTypeTypes");
+            }
+            return s;
+        }
+        
+        void Write681_BuiltinSideCarPanelType(string n, string ns, BuiltinSideCarPanelType o, bool isNullable, bool needType) {
+            if ((object)o == null) {
+                if (isNullable) WriteNullTagLiteral(n, ns);
+                return;
+            }
+            if (!needType) {
+                System.Type t = o.GetType();
+                if (t != typeof(BuiltinSideCarPanelType)) throw CreateUnknownTypeException(o);
+            }
+            
+            WriteStartElement(n, ns, o, false, null);
+            if (needType) WriteXsiType(@"BuiltinSideCarPanelType", @"http://www.sap.com/a1s/cd/oberon/visualconfig-1.0");
+            WriteAttribute(@"id", @"", ((System.String)o.@id));
+            // As in the custom panel, supportOnly is written only when true.
+            if (o.@supportOnly) {
+                WriteAttribute(@"supportOnly", @"", System.Xml.XmlConvert.ToString((System.Boolean)((System.Boolean)o.@supportOnly)));
+            }
+            // The type attribute is always written. An undefined enum value throws here, after the
+            // start tag has already been written.
+            WriteAttribute(@"type", @"", Write680_BuiltinSideCarTypeTypes(((BuiltinSideCarTypeTypes)o.@type)));
+            WriteEndElement(o);
+        }
+        
+        /// <summary>
+        /// Writer for the abstract side-car base type. A derived instance is forwarded with
+        /// needType true, so the output keeps the base element name and adds xsi:type naming the
+        /// concrete class. An instance whose runtime type is exactly the base writes no element at
+        /// all. Any other type throws.
+        /// </summary>
+        void Write682_AbstractSideCarPanelType(string n, string ns, AbstractSideCarPanelType o, bool isNullable, bool needType) {
+            if ((object)o == null) {
+                if (isNullable) WriteNullTagLiteral(n, ns);
+                return;
+            }
+            if (!needType) {
+                System.Type t = o.GetType();
+                if (t == typeof(AbstractSideCarPanelType)) return;
+                else if (t == typeof(CustomSideCarPanelType)) {
+                    Write683_CustomSideCarPanelType(n, ns, (CustomSideCarPanelType)o, isNullable, true);
+                    return;
+                }
+                else if (t == typeof(BuiltinSideCarPanelType)) {
+                    Write681_BuiltinSideCarPanelType(n, ns, (BuiltinSideCarPanelType)o, isNullable, true);
+                    return;
+                }
+                else throw CreateUnknownTypeException(o);
+            }
+        }
+        
+        /// <summary>
+        /// The Items list is written as a choice. Each entry's element name comes from its runtime
+        /// type: BuiltinSideCarPanel or CustomSideCarPanel. A null list writes no children, and
+        /// null entries are skipped without output.
+        /// </summary>
+        void Write694_OberonApplicationSideCarPanels(string n, string ns, OberonApplicationSideCarPanels o, bool isNullable, bool needType) {
+            if ((object)o == null) {
+                if (isNullable) WriteNullTagLiteral(n, ns);
+                return;
+            }
+            if (!needType) {
+                System.Type t = o.GetType();
+                if (t != typeof(OberonApplicationSideCarPanels)) throw CreateUnknownTypeException(o);
+            }
+            
+            WriteStartElement(n, ns, o, false, null);
+            if (needType) WriteXsiType(@"OberonApplicationSideCarPanels", @"http://www.sap.com/a1s/cd/oberon/visualconfig-1.0");
+            {
+                System.Collections.Generic.List<AbstractSideCarPanelType> a = (System.Collections.Generic.List<AbstractSideCarPanelType>)((System.Collections.Generic.List<AbstractSideCarPanelType>)o.@Items);
+                if (a != null) {
+                    {
+                        for (int ia = 0; ia < ((System.Collections.ICollection)a).Count; ia++) {
+                            AbstractSideCarPanelType ite = (AbstractSideCarPanelType)a[ia];
+                            if (ite == null) continue;
+                            // The element name comes from the runtime class here, not from the
+                            // list's declared type, so no xsi:type is written for these entries.
+                            if (ite is BuiltinSideCarPanelType) {
+                                Write681_BuiltinSideCarPanelType(@"BuiltinSideCarPanel", @"http://www.sap.com/a1s/cd/oberon/visualconfig-1.0", ((BuiltinSideCarPanelType)ite), false, false);
+                            }
+                            else if (ite is CustomSideCarPanelType) {
+                                Write683_CustomSideCarPanelType(@"CustomSideCarPanel", @"http://www.sap.com/a1s/cd/oberon/visualconfig-1.0", ((CustomSideCarPanelType)ite), false, false);
+                            }
+                            else {
+                                // An entry whose class is neither panel kind throws, leaving the
+                                // document partly written.
+                                if (ite != null) throw CreateUnknownTypeException(ite);
+                            }
+                        }
+                    }
+                }
+            }
+            WriteEndElement(o);
+        }
+        
+        /// <summary>
+        /// width and height are always written, including zero, because no default value is
+        /// declared for them.
+        /// </summary>
+        void Write678_ApplicationIconType(string n, string ns, ApplicationIconType o, bool isNullable, bool needType) {
+            if ((object)o == null) {
+                if (isNullable) WriteNullTagLiteral(n, ns);
+                return;
+            }
+            if (!needType) {
+                System.Type t = o.GetType();
+                if (t != typeof(ApplicationIconType)) throw CreateUnknownTypeException(o);
+            }
+            
+            WriteStartElement(n, ns, o, false, null);
+            if (needType) WriteXsiType(@"ApplicationIconType", @"http://www.sap.com/a1s/cd/oberon/visualconfig-1.0");
+            WriteAttribute(@"symbolicName", @"", ((System.String)o.@symbolicName));
+            WriteAttribute(@"resourceUri", @"", ((System.String)o.@resourceUri));
+            WriteAttribute(@"width", @"", System.Xml.XmlConvert.ToString((System.Int32)((System.Int32)o.@width)));
+            WriteAttribute(@"height", @"", System.Xml.XmlConvert.ToString((System.Int32)((System.Int32)o.@height)));
+            WriteEndElement(o);
+        }
+        
+        /// <summary>
+        /// Every Icon entry is passed with isNullable false, so a null entry produces no element.
+        /// The list order is kept in the output.
+        /// </summary>
+        void Write693_Item(string n, string ns, OberonApplicationApplicationIcons o, bool isNullable, bool needType) {
+            if ((object)o == null) {
+                if (isNullable) WriteNullTagLiteral(n, ns);
+                return;
+            }
+            if (!needType) {
+                System.Type t = o.GetType();
+                if (t != typeof(OberonApplicationApplicationIcons)) throw CreateUnknownTypeException(o);
+            }
+            
+            WriteStartElement(n, ns, o, false, null);
+            if (needType) WriteXsiType(@"OberonApplicationApplicationIcons", @"http://www.sap.com/a1s/cd/oberon/visualconfig-1.0");
+            
+            
+            {
+                System.Collections.Generic.List<ApplicationIconType> a = (System.Collections.Generic.List<ApplicationIconType>)((System.Collections.Generic.List<ApplicationIconType>)o.@Icon);
+                if (a != null) {
+                    {
+                        for (int ia = 0; ia < ((System.Collections.ICollection)a).Count; ia++) {
+                            Write678_ApplicationIconType(@"Icon", @"http://www.sap.com/a1s/cd/oberon/visualconfig-1.0", ((ApplicationIconType)a[ia]), false, false);
+                        }
+                    }
+                }
+            }
+            WriteEndElement(o);
+        }
+        
+        /// <summary>
+        /// Each content margin uses -1 as the "not set" default and is omitted when it has that
+        /// value. Zero is therefore written, for example contentMarginTop="0".
+        /// </summary>
+        void Write692_OberonApplicationViewLayout(string n, string ns, OberonApplicationViewLayout o, bool isNullable, bool needType) {
+            if ((object)o == null) {
+                if (isNullable) WriteNullTagLiteral(n, ns);
+                return;
+            }
+            if (!needType) {
+                System.Type t = o.GetType();
+                if (t != typeof(OberonApplicationViewLayout)) throw CreateUnknownTypeException(o);
+            }
+            
+            WriteStartElement(n, ns, o, false, null);
+            if (needType) WriteXsiType(@"OberonApplicationViewLayout", @"http://www.sap.com/a1s/cd/oberon/visualconfig-1.0");
+            if (o.@contentMarginTop != -1) {
+                WriteAttribute(@"contentMarginTop", @"", System.Xml.XmlConvert.ToString((System.Int32)((System.Int32)o.@contentMarginTop)));
+            }
+            if (o.@contentMarginLeft != -1) {
+                WriteAttribute(@"contentMarginLeft", @"", System.Xml.XmlConvert.ToString((System.Int32)((System.Int32)o.@contentMarginLeft)));
+            }
+            if (o.@contentMarginRight != -1) {
+                WriteAttribute(@"contentMarginRight", @"", System.Xml.XmlConvert.ToString((System.Int32)((System.Int32)o.@contentMarginRight)));
+            }
+            // sideCarInitiallyVisible is written only when true.
+            if (o.@sideCarInitiallyVisible) {
+                WriteAttribute(@"sideCarInitiallyVisible", @"", System.Xml.XmlConvert.ToString((System.Boolean)((System.Boolean)o.@sideCarInitiallyVisible)));
+            }
+            WriteAttribute(@"name", @"", ((System.String)o.@name));
+            // The layout root is a choice of Grid or StackPanel, named by the runtime class. A
+            // null Item writes nothing, and any other class throws.
+            if (o.@Item != null) {
+                if (o.@Item is GridPanelType) {
+                    Write665_GridPanelType(@"Grid", @"http://www.sap.com/a1s/cd/oberon/visualconfig-1.0", ((GridPanelType)o.@Item), false, false);
+                }
+                else if (o.@Item is StackPanelType) {
+                    Write667_StackPanelType(@"StackPanel", @"http://www.sap.com/a1s/cd/oberon/visualconfig-1.0", ((StackPanelType)o.@Item), false, false);
+                }
+                else {
+                    if (o.@Item != null) throw CreateUnknownTypeException(((System.Object)o.@Item));
+                }
+            }
+            // ApplicationBorder is written with isNullable false, so a null border is simply
+            // omitted. It always follows the layout root element, keeping the child order fixed.
+            Write675_ApplicationBorderType(@"ApplicationBorder", @"http://www.sap.com/a1s/cd/oberon/visualconfig-1.0", ((ApplicationBorderType)o.@ApplicationBorder), false, false);
+            WriteEndElement(o);
+        }
+        
+        void Write675_ApplicationBorderType(string n, string ns, ApplicationBorderType o, bool isNullable, bool needType) {
+            if ((object)o == null) {
+                if (isNullable) WriteNullTagLiteral(n, ns);
+                return;
+            }
+            if (!needType) {
+                System.Type t = o.GetType();
+                if (t != typeof(ApplicationBorderType)) throw CreateUnknownTypeException(o);
+            }
+            
+            WriteStartElement(n, ns, o, false, null);
+            if (needType) WriteXsiType(@"ApplicationBorderType", @"http://www.sap.com/a1s/cd/oberon/visualconfig-1.0");
+            // ByDApplication is the default style and is left out. Any other defined style is
+            // written by name.
+            if (o.@style != ApplicationBorderStyleType.@ByDApplication) {
+                WriteAttribute(@"style", @"", Write674_ApplicationBorderStyleType(((ApplicationBorderStyleType)o.@style)));
+            }
+            WriteAttribute(@"assembly", @"", ((System.String)o.@assembly));
+            WriteAttribute(@"typeName", @"", ((System.String)o.@typeName));
+            
+            {
+                // ControlContainer entries are written in list order. Null entries write nothing
+                // because they are passed as non-nullable.
+                System.Collections.Generic.List<ApplicationBorderControlContainerType> a = (System.Collections.Generic.List<ApplicationBorderControlContainerType>)((System.Collections.Generic.List<ApplicationBorderControlContainerType>)o.@ControlContainer);
+                if (a != null) {
+                    {
+                        for (int ia = 0; ia < ((System.Collections.ICollection)a).Count; ia++) {
+                            Write673_Item(@"ControlContainer", @"http://www.sap.com/a1s/cd/oberon/visualconfig-1.0", ((ApplicationBorderControlContainerType)a[ia]), false, false);
+                        }
+                    }
+                }
+            }
+            WriteEndElement(o);
+        }
+        
+        void Write673_Item(string n, string ns, ApplicationBorderControlContainerType o, bool isNullable, bool needType) {
+            if ((object)o == null) {
+                if (isNullable) WriteNullTagLiteral(n, ns);
+                return;
+            }
+            if (!needType) {
+                System.Type t = o.GetType();
+                if (t != typeof(ApplicationBorderControlContainerType)) throw CreateUnknownTypeException(o);
+            }
+            
+            WriteStartElement(n, ns, o, false, null);
+            if (needType) WriteXsiType(@"ApplicationBorderControlContainerType", @"http://www.sap.com/a1s/cd/oberon/visualconfig-1.0");
+            
+            // location has no default, so it is always written. A value outside Header, Footer,
+            // WestContent and EastContent throws.
+            WriteAttribute(@"location", @"", Write672_Item(((ApplicationBorderControlContainerLocationType)o.@location)));
+            
+            // The container holds at most one shell control. The element name CustomShellControl
+            // or BuiltinShellControl is chosen from its runtime class, a null Item writes no
+            // child, and any other class throws.
+            if (o.@Item != null) {
+                if (o.@Item is CustomShellControlType) {
+                    Write670_CustomShellControlType(@"CustomShellControl", @"http://www.sap.com/a1s/cd/oberon/visualconfig-1.0", ((CustomShellControlType)o.@Item), false, false);
+                }
+                else if (o.@Item is BuiltinShellControlType) {
+                    Write663_BuiltinShellControlType(@"BuiltinShellControl", @"http://www.sap.com/a1s/cd/oberon/visualconfig-1.0", ((BuiltinShellControlType)o.@Item), false, false);
+                }
+                else {
+                    if (o.@Item != null) throw CreateUnknownTypeException(((System.Object)o.@Item));
+                }
+            }
+            WriteEndElement(o);
+        }
+        
+        void Write663_BuiltinShellControlType(string n, string ns, BuiltinShellControlType o, bool isNullable, bool needType) {
+            if ((object)o == null) {
+                if (isNullable) WriteNullTagLiteral(n, ns);
+                return;
+            }
+            if (!needType) {
+                System.Type t = o.GetType();
+                if (t != typeof(BuiltinShellControlType)) throw CreateUnknownTypeException(o);
+            }
+            
+            WriteStartElement(n, ns, o, false, null);
+            if (needType) WriteXsiType(@"BuiltinShellControlType", @"http://www.sap.com/a1s/cd/oberon/visualconfig-1.0");
+            // The four margins default to 0 and are written only when non-zero. Negative values
+            // are written as they are.
+            if (o.@marginLeft != 0) {
+                WriteAttribute(@"marginLeft", @"", System.Xml.XmlConvert.ToString((System.Int32)((System.Int32)o.@marginLeft)));
+            }
+            if (o.@marginTop != 0) {
+                WriteAttribute(@"marginTop", @"", System.Xml.XmlConvert.ToString((System.Int32)((System.Int32)o.@marginTop)));
+            }
+            if (o.@marginRight != 0) {
+                WriteAttribute(@"marginRight", @"", System.Xml.XmlConvert.ToString((System.Int32)((System.Int32)o.@marginRight)));
+            }
+            if (o.@marginBottom != 0) {
+                WriteAttribute(@"marginBottom", @"", System.Xml.XmlConvert.ToString((System.Int32)((System.Int32)o.@marginBottom)));
+            }
+            // controlType is always written, and only the nine listed values are accepted.
+            WriteAttribute(@"controlType", @"", Write662_BuiltinShellControlsType(((BuiltinShellControlsType)o.@controlType)));
+            WriteEndElement(o);
+        }
+        
+        /// <summary>
+        /// Same mapping rule as the other enum writers: the listed members map to their schema
+        /// names, and anything else throws with the Int64 value in invariant text.
+        /// </summary>
+        string Write662_BuiltinShellControlsType(BuiltinShellControlsType v) {
+            string s = null;
+            switch (v) {
+                case BuiltinShellControlsType.@pageTitle: s = @"pageTitle"; break;
+                case BuiltinShellControlsType.@contentArea: s = @"contentArea"; break;
+                case BuiltinShellControlsType.@messages: s = @"messages"; break;
+                case BuiltinShellControlsType.@actions: s = @"actions"; break;
+                case BuiltinShellControlsType.@extendedIdentification: s = @"extendedIdentification"; break;
+                case BuiltinShellControlsType.@roadMap: s = @"roadMap"; break;
+                case BuiltinShellControlsType.@tasks: s = @"tasks"; break;
+                case BuiltinShellControlsType.@viewSwitch: s = @"viewSwitch"; break;
+                case BuiltinShellControlsType.@menubar: s = @"menubar"; break;
+                default: throw CreateInvalidEnumValueException(((System.Int64)v).ToString(System.Globalization.CultureInfo.InvariantCulture), @"FENVETIX.LS.UI.Core.Model.BuiltinShellControlsType");
+            }
+            return s;
+        }
+        
+        void Write670_CustomShellControlType(string n, string ns, CustomShellControlType o, bool isNullable, bool needType) {
+            if ((object)o == null) {
+                if (isNullable) WriteNullTagLiteral(n, ns);
+                return;
+            }
+            if (!needType) {
+                System.Type t = o.GetType();
+                if (t != typeof(CustomShellControlType)) throw CreateUnknownTypeException(o);
+            }
+            
+            WriteStartElement(n, ns, o, false, null);
+            if (needType) WriteXsiType(@"CustomShellControlType", @"http://www.sap.com/a1s/cd/oberon/visualconfig-1.0");
+            // The margins follow the same rule as the built-in shell control: 0 is left out.
+            if (o.@marginLeft != 0) {
+                WriteAttribute(@"marginLeft", @"", System.Xml.XmlConvert.ToString((System.Int32)((System.Int32)o.@marginLeft)));
+            }
+            if (o.@marginTop != 0) {
+                WriteAttribute(@"marginTop", @"", System.Xml.XmlConvert.ToString((System.Int32)((System.Int32)o.@marginTop)));
+            }
+            if (o.@marginRight != 0) {
+                WriteAttribute(@"marginRight", @"", System.Xml.XmlConvert.ToString((System.Int32)((System.Int32)o.@marginRight)));
+            }
+            if (o.@marginBottom != 0) {
+                WriteAttribute(@"marginBottom", @"", System.Xml.XmlConvert.ToString((System.Int32)((System.Int32)o.@marginBottom)));
+            }
+            WriteAttribute(@"assemblyName", @"", ((System.String)o.@assemblyName));
+            WriteAttribute(@"typeName", @"", ((System.String)o.@typeName));
+            WriteEndElement(o);
+        }
+        
+        /// <summary>
+        /// Location names are written with the same capitalisation as the enum members.
+        /// </summary>
+        string Write672_Item(ApplicationBorderControlContainerLocationType v) {
+            string s = null;
+            switch (v) {
+                case ApplicationBorderControlContainerLocationType.@Header: s = @"Header"; break;
+                case ApplicationBorderControlContainerLocationType.@Footer: s = @"Footer"; break;
+                case ApplicationBorderControlContainerLocationType.@WestContent: s = @"WestContent"; break;
+                case ApplicationBorderControlContainerLocationType.@EastContent: s = @"EastContent"; break;
+                default: throw CreateInvalidEnumValueException(((System.Int64)v).ToString(System.Globalization.CultureInfo.InvariantCulture), @"FENVETIX.LS.UI.Core.Model.ApplicationBorderControlContainerLocationType");
+            }
+            return s;
+        }
+        
+        /// <summary>
+        /// ByDApplication also appears here because the style writer can be called directly by the
+        /// enum root entry point, where no default is skipped.
+        /// </summary>
+        string Write674_ApplicationBorderStyleType(ApplicationBorderStyleType v) {
+            string s = null;
+            switch (v) {
+                case ApplicationBorderStyleType.@ByDApplication: s = @"ByDApplication"; break;
+                case ApplicationBorderStyleType.@ByDMain: s = @"ByDMain"; break;
+                case ApplicationBorderStyleType.@Simple: s = @"Simple"; break;
+                case ApplicationBorderStyleType.@Custom: s = @"Custom"; break;
+                default: throw CreateInvalidEnumValueException(((System.Int64)v).ToString(System.Globalization.CultureInfo.InvariantCulture), @"FENVETIX.LS.UI.Core.Model.ApplicationBorderStyleType");
+            }
+            return s;
+        }
+        
+        /// <summary>
+        /// The stack panel can contain nested stack panels, grids and shell controls, so this
+        /// writer can recurse through Write667 and Write665 to any depth the object graph has.
+        /// </summary>
+        void Write667_StackPanelType(string n, string ns, StackPanelType o, bool isNullable, bool needType) {
+            if ((object)o == null) {
+                if (isNullable) WriteNullTagLiteral(n, ns);
+                return;
+            }
+            if (!needType) {
+                System.Type t = o.GetType();
+                if (t != typeof(StackPanelType)) throw CreateUnknownTypeException(o);
+            }
+            
+            WriteStartElement(n, ns, o, false, null);
+            if (needType) WriteXsiType(@"StackPanelType", @"http://www.sap.com/a1s/cd/oberon/visualconfig-1.0");
+            if (o.@marginLeft != 0) {
+                WriteAttribute(@"marginLeft", @"", System.Xml.XmlConvert.ToString((System.Int32)((System.Int32)o.@marginLeft)));
+            }
+            if (o.@marginTop != 0) {
+                WriteAttribute(@"marginTop", @"", System.Xml.XmlConvert.ToString((System.Int32)((System.Int32)o.@marginTop)));
+            }
+            if (o.@marginRight != 0) {
+                WriteAttribute(@"marginRight", @"", System.Xml.XmlConvert.ToString((System.Int32)((System.Int32)o.@marginRight)));
+            }
+            if (o.@marginBottom != 0) {
+                WriteAttribute(@"marginBottom", @"", System.Xml.XmlConvert.ToString((System.Int32)((System.Int32)o.@marginBottom)));
+            }
+            // Vertical is the default orientation and is omitted. Only other orientations get an
+            // attribute.
+            if (o.@orientation != StackPanelOrientationType.@Vertical) {
+                WriteAttribute(@"orientation", @"", Write655_StackPanelOrientationType(((StackPanelOrientationType)o.@orientation)));
+            }
+            {
+                // Children are written in list order, and null entries are skipped. Each child's
+                // element name comes from its runtime class through the chain of type checks
+                // below.
+                System.Collections.Generic.List<AbstractLayoutableElement> a = (System.Collections.Generic.List<AbstractLayoutableElement>)((System.Collections.Generic.List<AbstractLayoutableElement>)o.@Items);
+                if (a != null) {
+                    {
+                        for (int ia = 0; ia < ((System.Collections.ICollection)a).Count; ia++) {
+                            AbstractLayoutableElement ite = (AbstractLayoutableElement)a[ia];
+                            if (ite == null) continue;
+                            if (ite is StackPanelType) {
+                                Write667_StackPanelType(@"StackPanel", @"http://www.sap.com/a1s/cd/oberon/visualconfig-1.0", ((StackPanelType)ite), false, false);
+                            }
+                            else if (ite is CustomShellControlType) {
+                                Write670_CustomShellControlType(@"CustomShellControl", @"http://www.sap.com/a1s/cd/oberon/visualconfig-1.0", ((CustomShellControlType)ite), false, false);
+                            }
+                            else if (ite is GridPanelType) {
+                                Write665_GridPanelType(@"Grid", @"http://www.sap.com/a1s/cd/oberon/visualconfig-1.0", ((GridPanelType)ite), false, false);
+                            }
+                            else if (ite is BuiltinShellControlType) {
+                                Write663_BuiltinShellControlType(@"BuiltinShellControl", @"http://www.sap.com/a1s/cd/oberon/visualconfig-1.0", ((BuiltinShellControlType)ite), false, false);
+                            }
+                            else {
+                                // A child class outside the four handled kinds throws, leaving the
+                                // document partly written.
+                                if (ite != null) throw CreateUnknownTypeException(ite);
+                            }
+                        }
+                    }
+                }
+            }
+            WriteEndElement(o);
+        }
+        
+    }
+}

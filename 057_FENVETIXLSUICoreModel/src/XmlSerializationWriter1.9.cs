@@ -1,0 +1,747 @@
+using System;
+using System.Collections;
+using System.ComponentModel;
+using System.Xml.Serialization;
+using System.Xml;
+
+namespace FENVETIX.LS.UI.Core.Model {
+
+
+    public partial class XmlSerializationWriter1 : System.Xml.Serialization.XmlSerializationWriter {
+
+        /// <summary>
+        /// Writes one TextPlaceholderType as an element named n. Attributes id, binding and
+        /// textPoolId come first, then an optional PropertyBag, then at most one CCTS configuration
+        /// element chosen by the runtime type of Item. A null object writes nothing unless
+        /// isNullable is set.
+        /// </summary>
+        private void Write462_TextPlaceholderType(string n, string ns, global::FENVETIX.LS.UI.Core.Model.TextPlaceholderType o, bool isNullable, bool needType) {
+            if ((object)o == null) {
+                if (isNullable) WriteNullTagLiteral(n, ns);
+                return;
+            }
+            // When needType is false, only the exact declared type is accepted and any subclass
+            // throws. This writer has no derived-type branch, so a subclass can never be written
+            // through it.
+            if (!needType) {
+                System.Type t = o.GetType();
+                if ((object)t == typeof(global::FENVETIX.LS.UI.Core.Model.TextPlaceholderType)) {
+                }
+                else {
+                    throw CreateUnknownTypeException((object)o);
+                }
+            }
+            // All attributes must be written after the start tag and before any child element, so
+            // the PropertyBag and Item children follow the attribute calls.
+            WriteStartElement(n, ns, (object)o, false, null);
+            if (needType) WriteXsiType(@"TextPlaceholderType", @"http://www.sap.com/a1s/cd/oberon/base-1.0");
+            // WriteAttribute leaves out an attribute whose string value is null, so a null id,
+            // binding or textPoolId produces no attribute rather than an empty one.
+            WriteAttribute(@"id", @"", ((global::System.String)o.id));
+            WriteAttribute(@"binding", @"", ((global::System.String)o.binding));
+            WriteAttribute(@"textPoolId", @"", ((global::System.String)o.textPoolId));
+            // The PropertyBag is written with isNullable false, so a null bag produces no element
+            // at all rather than an xsi:nil tag.
+            Write596_PropertyBagType(@"PropertyBag", @"http://www.sap.com/a1s/cd/oberon/base-1.0", ((global::FENVETIX.LS.UI.Core.Model.PropertyBagType)o.PropertyBag), false, false);
+            // Item is written as a choice. The element name (UnitCCTSConfig, CodeCCTSConfig and so
+            // on) is what tells a reader which type it holds, so each name must stay paired with
+            // its type.
+            if (o.Item != null) {
+                // The "is" tests run in order and the first match wins. If one of these types ever
+                // derived from another listed later, the later branch would never be reached, so a
+                // new type must be placed before any of its base types.
+                if (o.Item is global::FENVETIX.LS.UI.Core.Model.BaseUnitCCTSType) {
+                    Write295_BaseUnitCCTSType(@"UnitCCTSConfig", @"http://www.sap.com/a1s/cd/oberon/base-1.0", ((global::FENVETIX.LS.UI.Core.Model.BaseUnitCCTSType)o.Item), false, false);
+                }
+                else if (o.Item is global::FENVETIX.LS.UI.Core.Model.BaseCodeCCTSType) {
+                    Write293_BaseCodeCCTSType(@"CodeCCTSConfig", @"http://www.sap.com/a1s/cd/oberon/base-1.0", ((global::FENVETIX.LS.UI.Core.Model.BaseCodeCCTSType)o.Item), false, false);
+                }
+                else if (o.Item is global::FENVETIX.LS.UI.Core.Model.BaseDateCCTSType) {
+                    Write276_BaseDateCCTSType(@"DateCCTSConfig", @"http://www.sap.com/a1s/cd/oberon/base-1.0", ((global::FENVETIX.LS.UI.Core.Model.BaseDateCCTSType)o.Item), false, false);
+                }
+                else if (o.Item is global::FENVETIX.LS.UI.Core.Model.BaseTimeCCTSType) {
+                    Write279_BaseTimeCCTSType(@"TimeCCTSConfig", @"http://www.sap.com/a1s/cd/oberon/base-1.0", ((global::FENVETIX.LS.UI.Core.Model.BaseTimeCCTSType)o.Item), false, false);
+                }
+                else if (o.Item is global::FENVETIX.LS.UI.Core.Model.BaseIdentifierCCTSType) {
+                    Write289_BaseIdentifierCCTSType(@"IdentifierCCTSConfig", @"http://www.sap.com/a1s/cd/oberon/base-1.0", ((global::FENVETIX.LS.UI.Core.Model.BaseIdentifierCCTSType)o.Item), false, false);
+                }
+                else if (o.Item is global::FENVETIX.LS.UI.Core.Model.BaseDurationCCTSType) {
+                    Write283_BaseDurationCCTSType(@"DurationCCTSConfig", @"http://www.sap.com/a1s/cd/oberon/base-1.0", ((global::FENVETIX.LS.UI.Core.Model.BaseDurationCCTSType)o.Item), false, false);
+                }
+                else if (o.Item is global::FENVETIX.LS.UI.Core.Model.BaseDateTimeCCTSType) {
+                    Write286_BaseDateTimeCCTSType(@"DateTimeCCTSConfig", @"http://www.sap.com/a1s/cd/oberon/base-1.0", ((global::FENVETIX.LS.UI.Core.Model.BaseDateTimeCCTSType)o.Item), false, false);
+                }
+                else if (o.Item != null) {
+                    throw CreateUnknownTypeException((object)o.Item);
+                }
+            }
+            WriteEndElement((object)o);
+        }
+
+        /// <summary>
+        /// Writes a date-time configuration. Each enum or flag attribute is written only when it
+        /// differs from its default, so the reader must assume the same defaults: Numeric,
+        /// HoursAndMinutes, Code and false. Changing a default here without changing it on the
+        /// reading side changes the meaning of existing output.
+        /// </summary>
+        private void Write286_BaseDateTimeCCTSType(string n, string ns, global::FENVETIX.LS.UI.Core.Model.BaseDateTimeCCTSType o, bool isNullable, bool needType) {
+            if ((object)o == null) {
+                if (isNullable) WriteNullTagLiteral(n, ns);
+                return;
+            }
+            // A DateTimeCCTSType instance is handed to its own writer with needType true, so the
+            // element carries an xsi:type naming the derived type while keeping the same element
+            // name. Any other subclass throws.
+            if (!needType) {
+                System.Type t = o.GetType();
+                if ((object)t == typeof(global::FENVETIX.LS.UI.Core.Model.BaseDateTimeCCTSType)) {
+                }
+                else if ((object)t == typeof(global::FENVETIX.LS.UI.Core.Model.DateTimeCCTSType)) {
+                    Write285_DateTimeCCTSType(n, ns, (global::FENVETIX.LS.UI.Core.Model.DateTimeCCTSType)o, isNullable, true);
+                    return;
+                }
+                else {
+                    throw CreateUnknownTypeException((object)o);
+                }
+            }
+            WriteStartElement(n, ns, (object)o, false, null);
+            if (needType) WriteXsiType(@"BaseDateTimeCCTSType", @"http://www.sap.com/a1s/cd/oberon/base-1.0");
+            WriteAttribute(@"id", @"", ((global::System.String)o.id));
+            // Numeric is the default, so it is omitted. For example, UsingName writes
+            // dateFormat="UsingName", and Numeric writes no attribute.
+            if (((global::FENVETIX.LS.UI.Core.Model.DateFormatType)o.dateFormat) != global::FENVETIX.LS.UI.Core.Model.DateFormatType.Numeric) {
+                WriteAttribute(@"dateFormat", @"", Write274_DateFormatType(((global::FENVETIX.LS.UI.Core.Model.DateFormatType)o.dateFormat)));
+            }
+            if (((global::FENVETIX.LS.UI.Core.Model.TimeFormatType)o.timeFormat) != global::FENVETIX.LS.UI.Core.Model.TimeFormatType.HoursAndMinutes) {
+                WriteAttribute(@"timeFormat", @"", Write277_TimeFormatType(((global::FENVETIX.LS.UI.Core.Model.TimeFormatType)o.timeFormat)));
+            }
+            if (((global::FENVETIX.LS.UI.Core.Model.TimeZoneFormatType)o.timeZoneFormatType) != global::FENVETIX.LS.UI.Core.Model.TimeZoneFormatType.Code) {
+                WriteAttribute(@"timeZoneFormatType", @"", Write284_TimeZoneFormatType(((global::FENVETIX.LS.UI.Core.Model.TimeZoneFormatType)o.timeZoneFormatType)));
+            }
+            // Only true is written, as "true" via XmlConvert; false is the default and is left
+            // out.
+            if (((global::System.Boolean)o.isEndOfPeriod) != false) {
+                WriteAttribute(@"isEndOfPeriod", @"", System.Xml.XmlConvert.ToString((global::System.Boolean)((global::System.Boolean)o.isEndOfPeriod)));
+            }
+            Write596_PropertyBagType(@"PropertyBag", @"http://www.sap.com/a1s/cd/oberon/base-1.0", ((global::FENVETIX.LS.UI.Core.Model.PropertyBagType)o.PropertyBag), false, false);
+            WriteEndElement((object)o);
+        }
+
+        /// <summary>
+        /// Writes a property bag in this order: id and name attributes, an optional nested
+        /// PropertyBag, each Property, then each SubPropertyBag. Nesting is handled by recursion,
+        /// so the bag graph must be a tree. A bag reachable from itself would recurse without end,
+        /// and very deep nesting uses one stack frame per level.
+        /// </summary>
+        private void Write596_PropertyBagType(string n, string ns, global::FENVETIX.LS.UI.Core.Model.PropertyBagType o, bool isNullable, bool needType) {
+            if ((object)o == null) {
+                if (isNullable) WriteNullTagLiteral(n, ns);
+                return;
+            }
+            if (!needType) {
+                System.Type t = o.GetType();
+                if ((object)t == typeof(global::FENVETIX.LS.UI.Core.Model.PropertyBagType)) {
+                }
+                else {
+                    throw CreateUnknownTypeException((object)o);
+                }
+            }
+            WriteStartElement(n, ns, (object)o, false, null);
+            if (needType) WriteXsiType(@"PropertyBagType", @"http://www.sap.com/a1s/cd/oberon/base-1.0");
+            WriteAttribute(@"id", @"", ((global::System.String)o.id));
+            WriteAttribute(@"name", @"", ((global::System.String)o.name));
+            // A bag can carry its own single PropertyBag child, separate from the SubPropertyBag
+            // list. It is written before the lists so the element order stays fixed.
+            Write596_PropertyBagType(@"PropertyBag", @"http://www.sap.com/a1s/cd/oberon/base-1.0", ((global::FENVETIX.LS.UI.Core.Model.PropertyBagType)o.PropertyBag), false, false);
+            // A null Property list writes nothing, and an empty list also writes nothing. A null
+            // entry inside the list is skipped, because the element writer returns early on null
+            // when isNullable is false.
+            System.Collections.Generic.List<global::FENVETIX.LS.UI.Core.Model.PropertyType> a2 = (System.Collections.Generic.List<global::FENVETIX.LS.UI.Core.Model.PropertyType>)o.Property;
+            if (a2 != null) {
+                // Elements are written in list order. Duplicates are written once per occurrence,
+                // with no merging.
+                for (int ia2 = 0; ia2 < ((System.Collections.ICollection)a2).Count; ia2++) {
+                    Write595_PropertyType(@"Property", @"http://www.sap.com/a1s/cd/oberon/base-1.0", ((global::FENVETIX.LS.UI.Core.Model.PropertyType)a2[((int)ia2)]), false, false);
+                }
+            }
+            // SubPropertyBag entries reuse this same writer under a different element name, so
+            // each sub-bag may nest further bags of its own.
+            System.Collections.Generic.List<global::FENVETIX.LS.UI.Core.Model.PropertyBagType> a3 = (System.Collections.Generic.List<global::FENVETIX.LS.UI.Core.Model.PropertyBagType>)o.SubPropertyBag;
+            if (a3 != null) {
+                for (int ia3 = 0; ia3 < ((System.Collections.ICollection)a3).Count; ia3++) {
+                    Write596_PropertyBagType(@"SubPropertyBag", @"http://www.sap.com/a1s/cd/oberon/base-1.0", ((global::FENVETIX.LS.UI.Core.Model.PropertyBagType)a3[((int)ia3)]), false, false);
+                }
+            }
+            WriteEndElement((object)o);
+        }
+
+        /// <summary>
+        /// Writes one property as id, name and value attributes, followed by an optional nested
+        /// bag. A null value string omits the value attribute, so a reader cannot tell a null value
+        /// from a missing one.
+        /// </summary>
+        private void Write595_PropertyType(string n, string ns, global::FENVETIX.LS.UI.Core.Model.PropertyType o, bool isNullable, bool needType) {
+            if ((object)o == null) {
+                if (isNullable) WriteNullTagLiteral(n, ns);
+                return;
+            }
+            if (!needType) {
+                System.Type t = o.GetType();
+                if ((object)t == typeof(global::FENVETIX.LS.UI.Core.Model.PropertyType)) {
+                }
+                else {
+                    throw CreateUnknownTypeException((object)o);
+                }
+            }
+            WriteStartElement(n, ns, (object)o, false, null);
+            if (needType) WriteXsiType(@"PropertyType", @"http://www.sap.com/a1s/cd/oberon/base-1.0");
+            WriteAttribute(@"id", @"", ((global::System.String)o.id));
+            WriteAttribute(@"name", @"", ((global::System.String)o.name));
+            WriteAttribute(@"value", @"", ((global::System.String)o.value));
+            Write596_PropertyBagType(@"PropertyBag", @"http://www.sap.com/a1s/cd/oberon/base-1.0", ((global::FENVETIX.LS.UI.Core.Model.PropertyBagType)o.PropertyBag), false, false);
+            WriteEndElement((object)o);
+        }
+
+        /// <summary>
+        /// Maps each named time-zone format to its XML text. Any other numeric value, such as a
+        /// cast from an integer outside the enum, throws with that number in invariant-culture
+        /// form. This makes a bad value fail here instead of producing an unreadable document.
+        /// </summary>
+        private System.String Write284_TimeZoneFormatType(global::FENVETIX.LS.UI.Core.Model.TimeZoneFormatType v) {
+            System.String s = null;
+            switch (v) {
+                case global::FENVETIX.LS.UI.Core.Model.TimeZoneFormatType.None: s = @"None"; break;
+                case global::FENVETIX.LS.UI.Core.Model.TimeZoneFormatType.Code: s = @"Code"; break;
+                case global::FENVETIX.LS.UI.Core.Model.TimeZoneFormatType.Description: s = @"Description"; break;
+                default: throw CreateInvalidEnumValueException(((System.Int64)v).ToString(System.Globalization.CultureInfo.InvariantCulture), @"FENVETIX.LS.UI.Core.Model.TimeZoneFormatType");
+            }
+            return s;
+        }
+
+        /// <summary>
+        /// A new TimeFormatType member must also be added to this switch. Otherwise writing it
+        /// throws, even though the enum accepts it.
+        /// </summary>
+        private System.String Write277_TimeFormatType(global::FENVETIX.LS.UI.Core.Model.TimeFormatType v) {
+            System.String s = null;
+            switch (v) {
+                case global::FENVETIX.LS.UI.Core.Model.TimeFormatType.None: s = @"None"; break;
+                case global::FENVETIX.LS.UI.Core.Model.TimeFormatType.HoursAndMinutes: s = @"HoursAndMinutes"; break;
+                case global::FENVETIX.LS.UI.Core.Model.TimeFormatType.HoursMinutesAndSeconds: s = @"HoursMinutesAndSeconds"; break;
+                default: throw CreateInvalidEnumValueException(((System.Int64)v).ToString(System.Globalization.CultureInfo.InvariantCulture), @"FENVETIX.LS.UI.Core.Model.TimeFormatType");
+            }
+            return s;
+        }
+
+        /// <summary>
+        /// There are only two accepted values. Since Numeric is never emitted by the callers, in
+        /// practice this switch writes UsingName or throws.
+        /// </summary>
+        private System.String Write274_DateFormatType(global::FENVETIX.LS.UI.Core.Model.DateFormatType v) {
+            System.String s = null;
+            switch (v) {
+                case global::FENVETIX.LS.UI.Core.Model.DateFormatType.Numeric: s = @"Numeric"; break;
+                case global::FENVETIX.LS.UI.Core.Model.DateFormatType.UsingName: s = @"UsingName"; break;
+                default: throw CreateInvalidEnumValueException(((System.Int64)v).ToString(System.Globalization.CultureInfo.InvariantCulture), @"FENVETIX.LS.UI.Core.Model.DateFormatType");
+            }
+            return s;
+        }
+
+        /// <summary>
+        /// Reached directly, or from the base date-time writer with needType true. It writes the
+        /// same attributes and defaults as the base type. Only the xsi:type name and namespace
+        /// differ, while the child PropertyBag stays in the base namespace.
+        /// </summary>
+        private void Write285_DateTimeCCTSType(string n, string ns, global::FENVETIX.LS.UI.Core.Model.DateTimeCCTSType o, bool isNullable, bool needType) {
+            if ((object)o == null) {
+                if (isNullable) WriteNullTagLiteral(n, ns);
+                return;
+            }
+            if (!needType) {
+                System.Type t = o.GetType();
+                if ((object)t == typeof(global::FENVETIX.LS.UI.Core.Model.DateTimeCCTSType)) {
+                }
+                else {
+                    throw CreateUnknownTypeException((object)o);
+                }
+            }
+            WriteStartElement(n, ns, (object)o, false, null);
+            if (needType) WriteXsiType(@"DateTimeCCTSType", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0");
+            WriteAttribute(@"id", @"", ((global::System.String)o.id));
+            if (((global::FENVETIX.LS.UI.Core.Model.DateFormatType)o.dateFormat) != global::FENVETIX.LS.UI.Core.Model.DateFormatType.Numeric) {
+                WriteAttribute(@"dateFormat", @"", Write274_DateFormatType(((global::FENVETIX.LS.UI.Core.Model.DateFormatType)o.dateFormat)));
+            }
+            if (((global::FENVETIX.LS.UI.Core.Model.TimeFormatType)o.timeFormat) != global::FENVETIX.LS.UI.Core.Model.TimeFormatType.HoursAndMinutes) {
+                WriteAttribute(@"timeFormat", @"", Write277_TimeFormatType(((global::FENVETIX.LS.UI.Core.Model.TimeFormatType)o.timeFormat)));
+            }
+            if (((global::FENVETIX.LS.UI.Core.Model.TimeZoneFormatType)o.timeZoneFormatType) != global::FENVETIX.LS.UI.Core.Model.TimeZoneFormatType.Code) {
+                WriteAttribute(@"timeZoneFormatType", @"", Write284_TimeZoneFormatType(((global::FENVETIX.LS.UI.Core.Model.TimeZoneFormatType)o.timeZoneFormatType)));
+            }
+            if (((global::System.Boolean)o.isEndOfPeriod) != false) {
+                WriteAttribute(@"isEndOfPeriod", @"", System.Xml.XmlConvert.ToString((global::System.Boolean)((global::System.Boolean)o.isEndOfPeriod)));
+            }
+            Write596_PropertyBagType(@"PropertyBag", @"http://www.sap.com/a1s/cd/oberon/base-1.0", ((global::FENVETIX.LS.UI.Core.Model.PropertyBagType)o.PropertyBag), false, false);
+            WriteEndElement((object)o);
+        }
+
+        /// <summary>
+        /// Duration settings have no default values to compare against. Each attribute is written
+        /// only when its matching Specified flag is true, so a set value whose flag is false is
+        /// silently dropped.
+        /// </summary>
+        private void Write283_BaseDurationCCTSType(string n, string ns, global::FENVETIX.LS.UI.Core.Model.BaseDurationCCTSType o, bool isNullable, bool needType) {
+            if ((object)o == null) {
+                if (isNullable) WriteNullTagLiteral(n, ns);
+                return;
+            }
+            if (!needType) {
+                System.Type t = o.GetType();
+                if ((object)t == typeof(global::FENVETIX.LS.UI.Core.Model.BaseDurationCCTSType)) {
+                }
+                else if ((object)t == typeof(global::FENVETIX.LS.UI.Core.Model.DurationCCTSType)) {
+                    // The derived duration type goes to its own writer with needType true, so an
+                    // xsi:type is written for it.
+                    Write282_DurationCCTSType(n, ns, (global::FENVETIX.LS.UI.Core.Model.DurationCCTSType)o, isNullable, true);
+                    return;
+                }
+                else {
+                    throw CreateUnknownTypeException((object)o);
+                }
+            }
+            WriteStartElement(n, ns, (object)o, false, null);
+            if (needType) WriteXsiType(@"BaseDurationCCTSType", @"http://www.sap.com/a1s/cd/oberon/base-1.0");
+            WriteAttribute(@"id", @"", ((global::System.String)o.id));
+            // smallestVisibleUnitType is written only when smallestVisibleUnitTypeSpecified is
+            // true. The flag and the value must be set together.
+            if (o.smallestVisibleUnitTypeSpecified) {
+                WriteAttribute(@"smallestVisibleUnitType", @"", Write280_SmallestVisibleUnitType(((global::FENVETIX.LS.UI.Core.Model.SmallestVisibleUnitType)o.smallestVisibleUnitType)));
+            }
+            if (o.unitTypeSpecified) {
+                WriteAttribute(@"unitType", @"", Write281_DurationUnitType(((global::FENVETIX.LS.UI.Core.Model.DurationUnitType)o.unitType)));
+            }
+            Write596_PropertyBagType(@"PropertyBag", @"http://www.sap.com/a1s/cd/oberon/base-1.0", ((global::FENVETIX.LS.UI.Core.Model.PropertyBagType)o.PropertyBag), false, false);
+            {
+                var dummySmallestVisibleUnitTypeValueOnlyToAvoidWarning = o.smallestVisibleUnitTypeSpecified;
+                var dummyUnitTypeValueOnlyToAvoidWarning = o.unitTypeSpecified;
+            }
+            WriteEndElement((object)o);
+        }
+
+        /// <summary>
+        /// Maps duration units to XML text. Values outside the listed members throw instead of
+        /// being written as numbers.
+        /// </summary>
+        private System.String Write281_DurationUnitType(global::FENVETIX.LS.UI.Core.Model.DurationUnitType v) {
+            System.String s = null;
+            switch (v) {
+                case global::FENVETIX.LS.UI.Core.Model.DurationUnitType.Full: s = @"Full"; break;
+                case global::FENVETIX.LS.UI.Core.Model.DurationUnitType.Time: s = @"Time"; break;
+                case global::FENVETIX.LS.UI.Core.Model.DurationUnitType.Second: s = @"Second"; break;
+                case global::FENVETIX.LS.UI.Core.Model.DurationUnitType.Minute: s = @"Minute"; break;
+                case global::FENVETIX.LS.UI.Core.Model.DurationUnitType.Hour: s = @"Hour"; break;
+                case global::FENVETIX.LS.UI.Core.Model.DurationUnitType.Day: s = @"Day"; break;
+                case global::FENVETIX.LS.UI.Core.Model.DurationUnitType.Month: s = @"Month"; break;
+                case global::FENVETIX.LS.UI.Core.Model.DurationUnitType.Year: s = @"Year"; break;
+                default: throw CreateInvalidEnumValueException(((System.Int64)v).ToString(System.Globalization.CultureInfo.InvariantCulture), @"FENVETIX.LS.UI.Core.Model.DurationUnitType");
+            }
+            return s;
+        }
+
+        /// <summary>
+        /// This enum has no Full or Time member, unlike DurationUnitType, so the two enums cannot
+        /// be converted into each other by name.
+        /// </summary>
+        private System.String Write280_SmallestVisibleUnitType(global::FENVETIX.LS.UI.Core.Model.SmallestVisibleUnitType v) {
+            System.String s = null;
+            switch (v) {
+                case global::FENVETIX.LS.UI.Core.Model.SmallestVisibleUnitType.Second: s = @"Second"; break;
+                case global::FENVETIX.LS.UI.Core.Model.SmallestVisibleUnitType.Minute: s = @"Minute"; break;
+                case global::FENVETIX.LS.UI.Core.Model.SmallestVisibleUnitType.Hour: s = @"Hour"; break;
+                case global::FENVETIX.LS.UI.Core.Model.SmallestVisibleUnitType.Day: s = @"Day"; break;
+                case global::FENVETIX.LS.UI.Core.Model.SmallestVisibleUnitType.Month: s = @"Month"; break;
+                case global::FENVETIX.LS.UI.Core.Model.SmallestVisibleUnitType.Year: s = @"Year"; break;
+                default: throw CreateInvalidEnumValueException(((System.Int64)v).ToString(System.Globalization.CultureInfo.InvariantCulture), @"FENVETIX.LS.UI.Core.Model.SmallestVisibleUnitType");
+            }
+            return s;
+        }
+
+        /// <summary>
+        /// Same output rules as the base duration writer, including the Specified-flag gating. Only
+        /// the xsi:type differs.
+        /// </summary>
+        private void Write282_DurationCCTSType(string n, string ns, global::FENVETIX.LS.UI.Core.Model.DurationCCTSType o, bool isNullable, bool needType) {
+            if ((object)o == null) {
+                if (isNullable) WriteNullTagLiteral(n, ns);
+                return;
+            }
+            if (!needType) {
+                System.Type t = o.GetType();
+                if ((object)t == typeof(global::FENVETIX.LS.UI.Core.Model.DurationCCTSType)) {
+                }
+                else {
+                    throw CreateUnknownTypeException((object)o);
+                }
+            }
+            WriteStartElement(n, ns, (object)o, false, null);
+            if (needType) WriteXsiType(@"DurationCCTSType", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0");
+            WriteAttribute(@"id", @"", ((global::System.String)o.id));
+            if (o.smallestVisibleUnitTypeSpecified) {
+                WriteAttribute(@"smallestVisibleUnitType", @"", Write280_SmallestVisibleUnitType(((global::FENVETIX.LS.UI.Core.Model.SmallestVisibleUnitType)o.smallestVisibleUnitType)));
+            }
+            if (o.unitTypeSpecified) {
+                WriteAttribute(@"unitType", @"", Write281_DurationUnitType(((global::FENVETIX.LS.UI.Core.Model.DurationUnitType)o.unitType)));
+            }
+            Write596_PropertyBagType(@"PropertyBag", @"http://www.sap.com/a1s/cd/oberon/base-1.0", ((global::FENVETIX.LS.UI.Core.Model.PropertyBagType)o.PropertyBag), false, false);
+            {
+                var dummySmallestVisibleUnitTypeValueOnlyToAvoidWarning = o.smallestVisibleUnitTypeSpecified;
+                var dummyUnitTypeValueOnlyToAvoidWarning = o.unitTypeSpecified;
+            }
+            WriteEndElement((object)o);
+        }
+
+        /// <summary>
+        /// interpretAsInteger is written only when true, and presentationMode only when it is not
+        /// IDAndDescription. The reader must treat absent attributes as exactly those defaults.
+        /// </summary>
+        private void Write289_BaseIdentifierCCTSType(string n, string ns, global::FENVETIX.LS.UI.Core.Model.BaseIdentifierCCTSType o, bool isNullable, bool needType) {
+            if ((object)o == null) {
+                if (isNullable) WriteNullTagLiteral(n, ns);
+                return;
+            }
+            if (!needType) {
+                System.Type t = o.GetType();
+                if ((object)t == typeof(global::FENVETIX.LS.UI.Core.Model.BaseIdentifierCCTSType)) {
+                }
+                else if ((object)t == typeof(global::FENVETIX.LS.UI.Core.Model.IdentifierCCTSType)) {
+                    Write288_IdentifierCCTSType(n, ns, (global::FENVETIX.LS.UI.Core.Model.IdentifierCCTSType)o, isNullable, true);
+                    return;
+                }
+                else {
+                    throw CreateUnknownTypeException((object)o);
+                }
+            }
+            WriteStartElement(n, ns, (object)o, false, null);
+            if (needType) WriteXsiType(@"BaseIdentifierCCTSType", @"http://www.sap.com/a1s/cd/oberon/base-1.0");
+            WriteAttribute(@"id", @"", ((global::System.String)o.id));
+            if (((global::System.Boolean)o.interpretAsInteger) != false) {
+                WriteAttribute(@"interpretAsInteger", @"", System.Xml.XmlConvert.ToString((global::System.Boolean)((global::System.Boolean)o.interpretAsInteger)));
+            }
+            if (((global::FENVETIX.LS.UI.Core.Model.IdentifierPresentationModeType)o.presentationMode) != global::FENVETIX.LS.UI.Core.Model.IdentifierPresentationModeType.IDAndDescription) {
+                WriteAttribute(@"presentationMode", @"", Write287_IdentifierPresentationModeType(((global::FENVETIX.LS.UI.Core.Model.IdentifierPresentationModeType)o.presentationMode)));
+            }
+            Write596_PropertyBagType(@"PropertyBag", @"http://www.sap.com/a1s/cd/oberon/base-1.0", ((global::FENVETIX.LS.UI.Core.Model.PropertyBagType)o.PropertyBag), false, false);
+            WriteEndElement((object)o);
+        }
+
+        /// <summary>
+        /// An unlisted numeric value throws, carrying the number and the enum's full name.
+        /// </summary>
+        private System.String Write287_IdentifierPresentationModeType(global::FENVETIX.LS.UI.Core.Model.IdentifierPresentationModeType v) {
+            System.String s = null;
+            switch (v) {
+                case global::FENVETIX.LS.UI.Core.Model.IdentifierPresentationModeType.IDAndDescription: s = @"IDAndDescription"; break;
+                case global::FENVETIX.LS.UI.Core.Model.IdentifierPresentationModeType.IDOnly: s = @"IDOnly"; break;
+                case global::FENVETIX.LS.UI.Core.Model.IdentifierPresentationModeType.DescriptionOnly: s = @"DescriptionOnly"; break;
+                default: throw CreateInvalidEnumValueException(((System.Int64)v).ToString(System.Globalization.CultureInfo.InvariantCulture), @"FENVETIX.LS.UI.Core.Model.IdentifierPresentationModeType");
+            }
+            return s;
+        }
+
+        /// <summary>
+        /// Writes the derived identifier type with the same defaults as the base writer: false and
+        /// IDAndDescription.
+        /// </summary>
+        private void Write288_IdentifierCCTSType(string n, string ns, global::FENVETIX.LS.UI.Core.Model.IdentifierCCTSType o, bool isNullable, bool needType) {
+            if ((object)o == null) {
+                if (isNullable) WriteNullTagLiteral(n, ns);
+                return;
+            }
+            if (!needType) {
+                System.Type t = o.GetType();
+                if ((object)t == typeof(global::FENVETIX.LS.UI.Core.Model.IdentifierCCTSType)) {
+                }
+                else {
+                    throw CreateUnknownTypeException((object)o);
+                }
+            }
+            WriteStartElement(n, ns, (object)o, false, null);
+            if (needType) WriteXsiType(@"IdentifierCCTSType", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0");
+            WriteAttribute(@"id", @"", ((global::System.String)o.id));
+            if (((global::System.Boolean)o.interpretAsInteger) != false) {
+                WriteAttribute(@"interpretAsInteger", @"", System.Xml.XmlConvert.ToString((global::System.Boolean)((global::System.Boolean)o.interpretAsInteger)));
+            }
+            if (((global::FENVETIX.LS.UI.Core.Model.IdentifierPresentationModeType)o.presentationMode) != global::FENVETIX.LS.UI.Core.Model.IdentifierPresentationModeType.IDAndDescription) {
+                WriteAttribute(@"presentationMode", @"", Write287_IdentifierPresentationModeType(((global::FENVETIX.LS.UI.Core.Model.IdentifierPresentationModeType)o.presentationMode)));
+            }
+            Write596_PropertyBagType(@"PropertyBag", @"http://www.sap.com/a1s/cd/oberon/base-1.0", ((global::FENVETIX.LS.UI.Core.Model.PropertyBagType)o.PropertyBag), false, false);
+            WriteEndElement((object)o);
+        }
+
+        /// <summary>
+        /// Only timeFormat is written, and only when it is not HoursAndMinutes. Time configurations
+        /// carry no date or time-zone attributes.
+        /// </summary>
+        private void Write279_BaseTimeCCTSType(string n, string ns, global::FENVETIX.LS.UI.Core.Model.BaseTimeCCTSType o, bool isNullable, bool needType) {
+            if ((object)o == null) {
+                if (isNullable) WriteNullTagLiteral(n, ns);
+                return;
+            }
+            if (!needType) {
+                System.Type t = o.GetType();
+                if ((object)t == typeof(global::FENVETIX.LS.UI.Core.Model.BaseTimeCCTSType)) {
+                }
+                else if ((object)t == typeof(global::FENVETIX.LS.UI.Core.Model.TimeCCTSType)) {
+                    Write278_TimeCCTSType(n, ns, (global::FENVETIX.LS.UI.Core.Model.TimeCCTSType)o, isNullable, true);
+                    return;
+                }
+                else {
+                    throw CreateUnknownTypeException((object)o);
+                }
+            }
+            WriteStartElement(n, ns, (object)o, false, null);
+            if (needType) WriteXsiType(@"BaseTimeCCTSType", @"http://www.sap.com/a1s/cd/oberon/base-1.0");
+            WriteAttribute(@"id", @"", ((global::System.String)o.id));
+            if (((global::FENVETIX.LS.UI.Core.Model.TimeFormatType)o.timeFormat) != global::FENVETIX.LS.UI.Core.Model.TimeFormatType.HoursAndMinutes) {
+                WriteAttribute(@"timeFormat", @"", Write277_TimeFormatType(((global::FENVETIX.LS.UI.Core.Model.TimeFormatType)o.timeFormat)));
+            }
+            Write596_PropertyBagType(@"PropertyBag", @"http://www.sap.com/a1s/cd/oberon/base-1.0", ((global::FENVETIX.LS.UI.Core.Model.PropertyBagType)o.PropertyBag), false, false);
+            WriteEndElement((object)o);
+        }
+
+        /// <summary>
+        /// Writes the derived time type with the same single defaulted attribute as the base
+        /// writer.
+        /// </summary>
+        private void Write278_TimeCCTSType(string n, string ns, global::FENVETIX.LS.UI.Core.Model.TimeCCTSType o, bool isNullable, bool needType) {
+            if ((object)o == null) {
+                if (isNullable) WriteNullTagLiteral(n, ns);
+                return;
+            }
+            if (!needType) {
+                System.Type t = o.GetType();
+                if ((object)t == typeof(global::FENVETIX.LS.UI.Core.Model.TimeCCTSType)) {
+                }
+                else {
+                    throw CreateUnknownTypeException((object)o);
+                }
+            }
+            WriteStartElement(n, ns, (object)o, false, null);
+            if (needType) WriteXsiType(@"TimeCCTSType", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0");
+            WriteAttribute(@"id", @"", ((global::System.String)o.id));
+            if (((global::FENVETIX.LS.UI.Core.Model.TimeFormatType)o.timeFormat) != global::FENVETIX.LS.UI.Core.Model.TimeFormatType.HoursAndMinutes) {
+                WriteAttribute(@"timeFormat", @"", Write277_TimeFormatType(((global::FENVETIX.LS.UI.Core.Model.TimeFormatType)o.timeFormat)));
+            }
+            Write596_PropertyBagType(@"PropertyBag", @"http://www.sap.com/a1s/cd/oberon/base-1.0", ((global::FENVETIX.LS.UI.Core.Model.PropertyBagType)o.PropertyBag), false, false);
+            WriteEndElement((object)o);
+        }
+
+        /// <summary>
+        /// Only dateFormat is written, and only when it is not Numeric.
+        /// </summary>
+        private void Write276_BaseDateCCTSType(string n, string ns, global::FENVETIX.LS.UI.Core.Model.BaseDateCCTSType o, bool isNullable, bool needType) {
+            if ((object)o == null) {
+                if (isNullable) WriteNullTagLiteral(n, ns);
+                return;
+            }
+            if (!needType) {
+                System.Type t = o.GetType();
+                if ((object)t == typeof(global::FENVETIX.LS.UI.Core.Model.BaseDateCCTSType)) {
+                }
+                else if ((object)t == typeof(global::FENVETIX.LS.UI.Core.Model.DateCCTSType)) {
+                    Write275_DateCCTSType(n, ns, (global::FENVETIX.LS.UI.Core.Model.DateCCTSType)o, isNullable, true);
+                    return;
+                }
+                else {
+                    throw CreateUnknownTypeException((object)o);
+                }
+            }
+            WriteStartElement(n, ns, (object)o, false, null);
+            if (needType) WriteXsiType(@"BaseDateCCTSType", @"http://www.sap.com/a1s/cd/oberon/base-1.0");
+            WriteAttribute(@"id", @"", ((global::System.String)o.id));
+            if (((global::FENVETIX.LS.UI.Core.Model.DateFormatType)o.dateFormat) != global::FENVETIX.LS.UI.Core.Model.DateFormatType.Numeric) {
+                WriteAttribute(@"dateFormat", @"", Write274_DateFormatType(((global::FENVETIX.LS.UI.Core.Model.DateFormatType)o.dateFormat)));
+            }
+            Write596_PropertyBagType(@"PropertyBag", @"http://www.sap.com/a1s/cd/oberon/base-1.0", ((global::FENVETIX.LS.UI.Core.Model.PropertyBagType)o.PropertyBag), false, false);
+            WriteEndElement((object)o);
+        }
+
+        /// <summary>
+        /// Writes the derived date type with the same defaulted dateFormat rule as the base writer.
+        /// </summary>
+        private void Write275_DateCCTSType(string n, string ns, global::FENVETIX.LS.UI.Core.Model.DateCCTSType o, bool isNullable, bool needType) {
+            if ((object)o == null) {
+                if (isNullable) WriteNullTagLiteral(n, ns);
+                return;
+            }
+            if (!needType) {
+                System.Type t = o.GetType();
+                if ((object)t == typeof(global::FENVETIX.LS.UI.Core.Model.DateCCTSType)) {
+                }
+                else {
+                    throw CreateUnknownTypeException((object)o);
+                }
+            }
+            WriteStartElement(n, ns, (object)o, false, null);
+            if (needType) WriteXsiType(@"DateCCTSType", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0");
+            WriteAttribute(@"id", @"", ((global::System.String)o.id));
+            if (((global::FENVETIX.LS.UI.Core.Model.DateFormatType)o.dateFormat) != global::FENVETIX.LS.UI.Core.Model.DateFormatType.Numeric) {
+                WriteAttribute(@"dateFormat", @"", Write274_DateFormatType(((global::FENVETIX.LS.UI.Core.Model.DateFormatType)o.dateFormat)));
+            }
+            Write596_PropertyBagType(@"PropertyBag", @"http://www.sap.com/a1s/cd/oberon/base-1.0", ((global::FENVETIX.LS.UI.Core.Model.PropertyBagType)o.PropertyBag), false, false);
+            WriteEndElement((object)o);
+        }
+
+        /// <summary>
+        /// codePresentationMode is written only when it is not CodeAndValue. The derived
+        /// CodeCCTSType adds sort order and switch flags that this base writer never emits.
+        /// </summary>
+        private void Write293_BaseCodeCCTSType(string n, string ns, global::FENVETIX.LS.UI.Core.Model.BaseCodeCCTSType o, bool isNullable, bool needType) {
+            if ((object)o == null) {
+                if (isNullable) WriteNullTagLiteral(n, ns);
+                return;
+            }
+            if (!needType) {
+                System.Type t = o.GetType();
+                if ((object)t == typeof(global::FENVETIX.LS.UI.Core.Model.BaseCodeCCTSType)) {
+                }
+                else if ((object)t == typeof(global::FENVETIX.LS.UI.Core.Model.CodeCCTSType)) {
+                    Write292_CodeCCTSType(n, ns, (global::FENVETIX.LS.UI.Core.Model.CodeCCTSType)o, isNullable, true);
+                    return;
+                }
+                else {
+                    throw CreateUnknownTypeException((object)o);
+                }
+            }
+            WriteStartElement(n, ns, (object)o, false, null);
+            if (needType) WriteXsiType(@"BaseCodeCCTSType", @"http://www.sap.com/a1s/cd/oberon/base-1.0");
+            WriteAttribute(@"id", @"", ((global::System.String)o.id));
+            if (((global::FENVETIX.LS.UI.Core.Model.CodePresentationModeType)o.codePresentationMode) != global::FENVETIX.LS.UI.Core.Model.CodePresentationModeType.CodeAndValue) {
+                WriteAttribute(@"codePresentationMode", @"", Write290_CodePresentationModeType(((global::FENVETIX.LS.UI.Core.Model.CodePresentationModeType)o.codePresentationMode)));
+            }
+            Write596_PropertyBagType(@"PropertyBag", @"http://www.sap.com/a1s/cd/oberon/base-1.0", ((global::FENVETIX.LS.UI.Core.Model.PropertyBagType)o.PropertyBag), false, false);
+            WriteEndElement((object)o);
+        }
+
+        /// <summary>
+        /// Shared by the code and unit writers, so a change here affects both kinds of
+        /// configuration.
+        /// </summary>
+        private System.String Write290_CodePresentationModeType(global::FENVETIX.LS.UI.Core.Model.CodePresentationModeType v) {
+            System.String s = null;
+            switch (v) {
+                case global::FENVETIX.LS.UI.Core.Model.CodePresentationModeType.CodeAndValue: s = @"CodeAndValue"; break;
+                case global::FENVETIX.LS.UI.Core.Model.CodePresentationModeType.CodeOnly: s = @"CodeOnly"; break;
+                case global::FENVETIX.LS.UI.Core.Model.CodePresentationModeType.ValueOnly: s = @"ValueOnly"; break;
+                default: throw CreateInvalidEnumValueException(((System.Int64)v).ToString(System.Globalization.CultureInfo.InvariantCulture), @"FENVETIX.LS.UI.Core.Model.CodePresentationModeType");
+            }
+            return s;
+        }
+
+        /// <summary>
+        /// Adds valueHelpSortOrder, written only when not Standard, and switchToInputOnEmptyCodes,
+        /// written only when true, to the base code attributes.
+        /// </summary>
+        private void Write292_CodeCCTSType(string n, string ns, global::FENVETIX.LS.UI.Core.Model.CodeCCTSType o, bool isNullable, bool needType) {
+            if ((object)o == null) {
+                if (isNullable) WriteNullTagLiteral(n, ns);
+                return;
+            }
+            if (!needType) {
+                System.Type t = o.GetType();
+                if ((object)t == typeof(global::FENVETIX.LS.UI.Core.Model.CodeCCTSType)) {
+                }
+                else {
+                    throw CreateUnknownTypeException((object)o);
+                }
+            }
+            WriteStartElement(n, ns, (object)o, false, null);
+            if (needType) WriteXsiType(@"CodeCCTSType", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0");
+            WriteAttribute(@"id", @"", ((global::System.String)o.id));
+            if (((global::FENVETIX.LS.UI.Core.Model.CodePresentationModeType)o.codePresentationMode) != global::FENVETIX.LS.UI.Core.Model.CodePresentationModeType.CodeAndValue) {
+                WriteAttribute(@"codePresentationMode", @"", Write290_CodePresentationModeType(((global::FENVETIX.LS.UI.Core.Model.CodePresentationModeType)o.codePresentationMode)));
+            }
+            if (((global::FENVETIX.LS.UI.Core.Model.ValueHelpSortOrderType)o.valueHelpSortOrder) != global::FENVETIX.LS.UI.Core.Model.ValueHelpSortOrderType.Standard) {
+                WriteAttribute(@"valueHelpSortOrder", @"", Write291_ValueHelpSortOrderType(((global::FENVETIX.LS.UI.Core.Model.ValueHelpSortOrderType)o.valueHelpSortOrder)));
+            }
+            if (((global::System.Boolean)o.switchToInputOnEmptyCodes) != false) {
+                WriteAttribute(@"switchToInputOnEmptyCodes", @"", System.Xml.XmlConvert.ToString((global::System.Boolean)((global::System.Boolean)o.switchToInputOnEmptyCodes)));
+            }
+            Write596_PropertyBagType(@"PropertyBag", @"http://www.sap.com/a1s/cd/oberon/base-1.0", ((global::FENVETIX.LS.UI.Core.Model.PropertyBagType)o.PropertyBag), false, false);
+            WriteEndElement((object)o);
+        }
+
+        /// <summary>
+        /// Standard is the default and is never emitted by the caller. The other three values are
+        /// written by name.
+        /// </summary>
+        private System.String Write291_ValueHelpSortOrderType(global::FENVETIX.LS.UI.Core.Model.ValueHelpSortOrderType v) {
+            System.String s = null;
+            switch (v) {
+                case global::FENVETIX.LS.UI.Core.Model.ValueHelpSortOrderType.Standard: s = @"Standard"; break;
+                case global::FENVETIX.LS.UI.Core.Model.ValueHelpSortOrderType.Unsorted: s = @"Unsorted"; break;
+                case global::FENVETIX.LS.UI.Core.Model.ValueHelpSortOrderType.AscendingCode: s = @"AscendingCode"; break;
+                case global::FENVETIX.LS.UI.Core.Model.ValueHelpSortOrderType.AscendingDescription: s = @"AscendingDescription"; break;
+                default: throw CreateInvalidEnumValueException(((System.Int64)v).ToString(System.Globalization.CultureInfo.InvariantCulture), @"FENVETIX.LS.UI.Core.Model.ValueHelpSortOrderType");
+            }
+            return s;
+        }
+
+        /// <summary>
+        /// Unit configurations share the code presentation mode and its CodeAndValue default, but
+        /// have no sort order or switch flag.
+        /// </summary>
+        private void Write295_BaseUnitCCTSType(string n, string ns, global::FENVETIX.LS.UI.Core.Model.BaseUnitCCTSType o, bool isNullable, bool needType) {
+            if ((object)o == null) {
+                if (isNullable) WriteNullTagLiteral(n, ns);
+                return;
+            }
+            if (!needType) {
+                System.Type t = o.GetType();
+                if ((object)t == typeof(global::FENVETIX.LS.UI.Core.Model.BaseUnitCCTSType)) {
+                }
+                else if ((object)t == typeof(global::FENVETIX.LS.UI.Core.Model.UnitCCTSType)) {
+                    Write296_UnitCCTSType(n, ns, (global::FENVETIX.LS.UI.Core.Model.UnitCCTSType)o, isNullable, true);
+                    return;
+                }
+                else {
+                    throw CreateUnknownTypeException((object)o);
+                }
+            }
+            WriteStartElement(n, ns, (object)o, false, null);
+            if (needType) WriteXsiType(@"BaseUnitCCTSType", @"http://www.sap.com/a1s/cd/oberon/base-1.0");
+            WriteAttribute(@"id", @"", ((global::System.String)o.id));
+            if (((global::FENVETIX.LS.UI.Core.Model.CodePresentationModeType)o.codePresentationMode) != global::FENVETIX.LS.UI.Core.Model.CodePresentationModeType.CodeAndValue) {
+                WriteAttribute(@"codePresentationMode", @"", Write290_CodePresentationModeType(((global::FENVETIX.LS.UI.Core.Model.CodePresentationModeType)o.codePresentationMode)));
+            }
+            Write596_PropertyBagType(@"PropertyBag", @"http://www.sap.com/a1s/cd/oberon/base-1.0", ((global::FENVETIX.LS.UI.Core.Model.PropertyBagType)o.PropertyBag), false, false);
+            WriteEndElement((object)o);
+        }
+
+        /// <summary>
+        /// Writes the derived unit type with the same attributes as the base writer. Only the
+        /// xsi:type differs.
+        /// </summary>
+        private void Write296_UnitCCTSType(string n, string ns, global::FENVETIX.LS.UI.Core.Model.UnitCCTSType o, bool isNullable, bool needType) {
+            if ((object)o == null) {
+                if (isNullable) WriteNullTagLiteral(n, ns);
+                return;
+            }
+            if (!needType) {
+                System.Type t = o.GetType();
+                if ((object)t == typeof(global::FENVETIX.LS.UI.Core.Model.UnitCCTSType)) {
+                }
+                else {
+                    throw CreateUnknownTypeException((object)o);
+                }
+            }
+            WriteStartElement(n, ns, (object)o, false, null);
+            if (needType) WriteXsiType(@"UnitCCTSType", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0");
+            WriteAttribute(@"id", @"", ((global::System.String)o.id));
+            if (((global::FENVETIX.LS.UI.Core.Model.CodePresentationModeType)o.codePresentationMode) != global::FENVETIX.LS.UI.Core.Model.CodePresentationModeType.CodeAndValue) {
+                WriteAttribute(@"codePresentationMode", @"", Write290_CodePresentationModeType(((global::FENVETIX.LS.UI.Core.Model.CodePresentationModeType)o.codePresentationMode)));
+            }
+            Write596_PropertyBagType(@"PropertyBag", @"http://www.sap.com/a1s/cd/oberon/base-1.0", ((global::FENVETIX.LS.UI.Core.Model.PropertyBagType)o.PropertyBag), false, false);
+            WriteEndElement((object)o);
+        }
+    }
+}

@@ -1,0 +1,1408 @@
+using System;
+using System.Xml;
+using System.Xml.Serialization;
+
+namespace FENVETIX.LS.UI.Core.Model
+{
+    public partial class XmlSerializerContract : System.Xml.Serialization.XmlSerializerImplementation
+    {
+        /// <summary>
+        /// Tells the XML serialization layer whether this contract covers a given model type. It
+        /// answers true only for the exact types listed here and false for everything else,
+        /// including null. Each new model type that this contract should read or write needs its
+        /// own line here. A type that is left out is declined by this contract.
+        /// </summary>
+        public override bool CanSerialize(Type type)
+        {
+            // Each check compares with == on Type, so it matches one exact type only. A subclass
+            // of a listed type is not covered by its base's entry, so every derived type needs its
+            // own line. If type is null, every comparison is false, no exception is thrown, and
+            // the method ends at return false.
+            if (type == typeof(ModelEntity)) { return true; }
+
+            // All branches return the same value, so the order of the checks affects only how many
+            // comparisons run before a match. Any line can be moved without changing the result.
+            // The worst case is a type that is not listed, which is compared against every entry
+            // before false comes back.
+            if (type == typeof(NamedModelEntity)) { return true; }
+
+            if (type == typeof(UXControllerType)) { return true; }
+
+            if (type == typeof(UXComponent)) { return true; }
+
+            if (type == typeof(UXViewType)) { return true; }
+
+            if (type == typeof(IdentificationRegionType)) { return true; }
+
+            if (type == typeof(DependentPropertyType)) { return true; }
+
+            if (type == typeof(CalculationRuleType)) { return true; }
+
+            // Types whose names begin with ZZ_Deleted_ are still listed, so this contract still
+            // accepts them. Removing such a line would make it decline that type for both reading
+            // and writing.
+            if (type == typeof(ZZ_Deleted_CalculationRuleTypeSource)) { return true; }
+
+            if (type == typeof(TextBlockType)) { return true; }
+
+            if (type == typeof(TextPoolEntryType)) { return true; }
+
+            if (type == typeof(TextPlaceholderType)) { return true; }
+
+            // Abstract base types such as this one are listed next to their concrete subtypes.
+            // Listing the base does not cover the subtypes, and listing a subtype does not cover
+            // the base, because the match is exact.
+            if (type == typeof(AbstractCCTSType)) { return true; }
+
+            if (type == typeof(BaseCodeCCTSType)) { return true; }
+
+            if (type == typeof(CodePresentationModeType)) { return true; }
+
+            if (type == typeof(PropertyBagType)) { return true; }
+
+            if (type == typeof(PropertyType)) { return true; }
+
+            if (type == typeof(ControlType)) { return true; }
+
+            if (type == typeof(ResourceType)) { return true; }
+
+            if (type == typeof(ConfigType)) { return true; }
+
+            if (type == typeof(NamedDependentPropertyType)) { return true; }
+
+            if (type == typeof(SideCarPanelType)) { return true; }
+
+            if (type == typeof(ViewPartControlType)) { return true; }
+
+            if (type == typeof(ResourceCategoryType)) { return true; }
+
+            if (type == typeof(MenuServiceType)) { return true; }
+
+            if (type == typeof(ViewLayoutType)) { return true; }
+
+            if (type == typeof(SideCarPanelUsageType)) { return true; }
+
+            if (type == typeof(MenuServiceUsageType)) { return true; }
+
+            if (type == typeof(NameValueEntity)) { return true; }
+
+            if (type == typeof(MashupColumnType)) { return true; }
+
+            if (type == typeof(MashupActionAverageCriteriaType)) { return true; }
+
+            if (type == typeof(MashupActionArithmeticCriteriaType)) { return true; }
+
+            if (type == typeof(MashupActionValueType)) { return true; }
+
+            if (type == typeof(MashupActionArithmeticOperatorType)) { return true; }
+
+            if (type == typeof(MashupActionConcatenateTextCriteriaType)) { return true; }
+
+            if (type == typeof(MashupActionReplaceValueCriteriaType)) { return true; }
+
+            if (type == typeof(MashupActionFilterOptionType)) { return true; }
+
+            if (type == typeof(MashupActionRenameFieldCriteriaType)) { return true; }
+
+            if (type == typeof(MashupActionDeleteFieldCriteriaType)) { return true; }
+
+            if (type == typeof(MashupActionAddFieldCriteriaType)) { return true; }
+
+            if (type == typeof(MashupActionExtractCriteriaType)) { return true; }
+
+            if (type == typeof(MashupActionJoinCriteriaType)) { return true; }
+
+            if (type == typeof(MashupActionJoinOptionType)) { return true; }
+
+            if (type == typeof(MashupActionFilterFeedCriteriaType)) { return true; }
+
+            if (type == typeof(MashupActionSortFeedCriteriaType)) { return true; }
+
+            // MashupBaseActionType and the MashupActionType* types after it are separate entries.
+            // A new kind of mashup action has to be added here as well as being derived from the
+            // base.
+            if (type == typeof(MashupBaseActionType)) { return true; }
+
+            if (type == typeof(MashupActionTypeRound)) { return true; }
+
+            if (type == typeof(MashupActionTypeAverage)) { return true; }
+
+            if (type == typeof(MashupActionTypeArithmetic)) { return true; }
+
+            if (type == typeof(MashupActionTypeReplaceText)) { return true; }
+
+            if (type == typeof(MashupActionReplaceOptionType)) { return true; }
+
+            if (type == typeof(MashupActionTypeConcatenateText)) { return true; }
+
+            if (type == typeof(MashupActionTypeConvertText)) { return true; }
+
+            if (type == typeof(MashupActionConversionOptionType)) { return true; }
+
+            if (type == typeof(MashupActionTypeReplaceValue)) { return true; }
+
+            if (type == typeof(MashupActionCombineType)) { return true; }
+
+            if (type == typeof(MashupActionTypeRenameField)) { return true; }
+
+            if (type == typeof(MashupActionTypeDeleteField)) { return true; }
+
+            if (type == typeof(MashupActionTypeAddField)) { return true; }
+
+            if (type == typeof(MashupActionTypeExtractAction)) { return true; }
+
+            if (type == typeof(MashupActionTypeJoinAction)) { return true; }
+
+            if (type == typeof(MashupActionFeedType)) { return true; }
+
+            if (type == typeof(MashupActionTypeFilterFeed)) { return true; }
+
+            if (type == typeof(MashupActionFilterModeType)) { return true; }
+
+            if (type == typeof(MashupActionTypeTruncateFeed)) { return true; }
+
+            if (type == typeof(MashupActionTypeSortFeed)) { return true; }
+
+            if (type == typeof(MashupActionTypeMergeFeeds)) { return true; }
+
+            if (type == typeof(MashupActionTypeOpenLink)) { return true; }
+
+            if (type == typeof(MashupActionFetchType)) { return true; }
+
+            if (type == typeof(MashupActionOnInitType)) { return true; }
+
+            if (type == typeof(MashupActionPassParameterType)) { return true; }
+
+            if (type == typeof(MashupParameterOptionType)) { return true; }
+
+            if (type == typeof(MashupDefaultParameterOptions)) { return true; }
+
+            if (type == typeof(MashupActionListPassParameterType)) { return true; }
+
+            if (type == typeof(MashupActionTypeDirectFetch)) { return true; }
+
+            // A type and its Source counterpart, such as this one and MashupActionTypeDirectFetch
+            // above, are distinct types. Each needs its own entry.
+            if (type == typeof(MashupActionTypeDirectFetchSource)) { return true; }
+
+            if (type == typeof(MashupResponseContentType)) { return true; }
+
+            if (type == typeof(MashupActionTypeFetchFeed)) { return true; }
+
+            if (type == typeof(MashupActionTypeFetchContent)) { return true; }
+
+            if (type == typeof(MashupActionTypeFetchLink)) { return true; }
+
+            if (type == typeof(MashupDataStructureType)) { return true; }
+
+            if (type == typeof(FlexBaseAnchorType)) { return true; }
+
+            if (type == typeof(FlexTargetFileType)) { return true; }
+
+            if (type == typeof(FlexAnchorEnumType)) { return true; }
+
+            if (type == typeof(FlexStableAnchorType)) { return true; }
+
+            if (type == typeof(InterfaceType)) { return true; }
+
+            if (type == typeof(RequiredAssembliesType)) { return true; }
+
+            if (type == typeof(AssemblyType)) { return true; }
+
+            if (type == typeof(InPortsType)) { return true; }
+
+            if (type == typeof(UXPortType)) { return true; }
+
+            if (type == typeof(UXInPortType)) { return true; }
+
+            if (type == typeof(UXInPortSignificance)) { return true; }
+
+            if (type == typeof(UXParameterType)) { return true; }
+
+            if (type == typeof(UXConfigParameter)) { return true; }
+
+            if (type == typeof(UXConfigParameterValueHelp)) { return true; }
+
+            if (type == typeof(DataFieldTypes)) { return true; }
+
+            if (type == typeof(UXOperationParameter)) { return true; }
+
+            if (type == typeof(UXBoOperationType)) { return true; }
+
+            if (type == typeof(UXListParameterType)) { return true; }
+
+            if (type == typeof(UXOutPortType)) { return true; }
+
+            if (type == typeof(OutPortsType)) { return true; }
+
+            if (type == typeof(InterfaceBindingType)) { return true; }
+
+            if (type == typeof(UXParentBoundDataElementType)) { return true; }
+
+            if (type == typeof(UXParentBindingStrictnessType)) { return true; }
+
+            if (type == typeof(UXBindingTypes)) { return true; }
+
+            if (type == typeof(NodeReferenceBindingType)) { return true; }
+
+            if (type == typeof(ConfigurationType)) { return true; }
+
+            if (type == typeof(UXConfigParameterStructure)) { return true; }
+
+            if (type == typeof(PorTypesType)) { return true; }
+
+            if (type == typeof(AuthorizationObjectsType)) { return true; }
+
+            if (type == typeof(BusinessObjectType)) { return true; }
+
+            if (type == typeof(ServiceObjectRefType)) { return true; }
+
+            if (type == typeof(UXControllerTypeImplementation)) { return true; }
+
+            if (type == typeof(UXBaseDataElementType)) { return true; }
+
+            if (type == typeof(UXDataStructureType)) { return true; }
+
+            if (type == typeof(UXDataModelType)) { return true; }
+
+            if (type == typeof(BOVersionType)) { return true; }
+
+            if (type == typeof(CustomExitType)) { return true; }
+
+            if (type == typeof(UXDataFieldType)) { return true; }
+
+            if (type == typeof(DataFieldDependentType)) { return true; }
+
+            if (type == typeof(DataFieldRefType)) { return true; }
+
+            if (type == typeof(DataFieldCodelistType)) { return true; }
+
+            if (type == typeof(DataFieldCodelistContextType)) { return true; }
+
+            if (type == typeof(DataFieldCodelistTypeType)) { return true; }
+
+            if (type == typeof(DataFieldParametersType)) { return true; }
+
+            if (type == typeof(DataFieldParameterType)) { return true; }
+
+            // Type-classification types such as this one are listed the same way as the classes.
+            // Whether a listed type is a class or an enum, the check is the same exact identity
+            // test.
+            if (type == typeof(UXCCTSTypes)) { return true; }
+
+            if (type == typeof(CreateBehaviorType)) { return true; }
+
+            if (type == typeof(DataFieldBindType)) { return true; }
+
+            if (type == typeof(AssocFilterType)) { return true; }
+
+            if (type == typeof(FilterParamContextType)) { return true; }
+
+            if (type == typeof(LockSettingType)) { return true; }
+
+            if (type == typeof(LockBehaviorType)) { return true; }
+
+            if (type == typeof(DataSourceType)) { return true; }
+
+            if (type == typeof(TransformationDataFieldBindType)) { return true; }
+
+            if (type == typeof(QueryParameterBindType)) { return true; }
+
+            if (type == typeof(ActionParameterBindType)) { return true; }
+
+            if (type == typeof(DataLoadingType)) { return true; }
+
+            if (type == typeof(UXDataListType)) { return true; }
+
+            if (type == typeof(UXHierarchicalListExtensionType)) { return true; }
+
+            if (type == typeof(EventHandlersType)) { return true; }
+
+            if (type == typeof(UXEventHandlerType)) { return true; }
+
+            if (type == typeof(UXEventHandlerOperationType)) { return true; }
+
+            if (type == typeof(UXEventHandlerOperationTypeALVPaging)) { return true; }
+
+            if (type == typeof(UXEventHandlerOperationTypeMessageBox)) { return true; }
+
+            if (type == typeof(UXEventHandlerOperationTypeMessageBoxOnClickEventHandlerType)) { return true; }
+
+            if (type == typeof(UXEventHandlerOperationTypeMessageBoxButtonType)) { return true; }
+
+            if (type == typeof(UXMessageBoxTypes)) { return true; }
+
+            if (type == typeof(UXMessageBoxButtonStyles)) { return true; }
+
+            if (type == typeof(UXMessageBoxIcons)) { return true; }
+
+            if (type == typeof(UXEventHandlerOperationTypeCondition)) { return true; }
+
+            if (type == typeof(UXEventHandlerOperationTypeConditionSelect)) { return true; }
+
+            if (type == typeof(UXEventHandlerOperationTypeBoAction)) { return true; }
+
+            if (type == typeof(UXActionParameter)) { return true; }
+
+            if (type == typeof(UXBoActionType)) { return true; }
+
+            if (type == typeof(UXEventHandlerOperationTypeBoOperation)) { return true; }
+
+            if (type == typeof(BoOperation)) { return true; }
+
+            if (type == typeof(UXEventHandlerOperationCreateSupportRequest)) { return true; }
+
+            if (type == typeof(UXEventHandlerOperationTypeCustomControllerExtensionAction)) { return true; }
+
+            if (type == typeof(UXEventHandlerOperationTypeDataContainer)) { return true; }
+
+            if (type == typeof(UXDataContainerOperationType)) { return true; }
+
+            if (type == typeof(UXEventHandlerOperationDocumentOutput)) { return true; }
+
+            if (type == typeof(UXEventHandlerOperationContainerExit)) { return true; }
+
+            if (type == typeof(UXEventHandlerOperationTypeExecuteDefaultSet)) { return true; }
+
+            if (type == typeof(UXEventHandlerOperationFireEventHandler)) { return true; }
+
+            if (type == typeof(UXEventHandlerOperationTypeFirePlug)) { return true; }
+
+            if (type == typeof(UXEventHandlerOperationTypeList)) { return true; }
+
+            if (type == typeof(UXListOperationType)) { return true; }
+
+            if (type == typeof(UXEventHandlerOperationTypeOpenLink)) { return true; }
+
+            if (type == typeof(UXEventHandlerOperationTypeQueryOperation)) { return true; }
+
+            if (type == typeof(UXEventHandlerOperationTypeRestartClient)) { return true; }
+
+            if (type == typeof(UXEventHandlerOperationTypeScript)) { return true; }
+
+            // This is the ZZ_Deleted_ counterpart of UXEventHandlerOperationTypeScriptSource,
+            // which is listed separately near the end. Each of the two names is accepted only
+            // through its own line.
+            if (type == typeof(ZZ_Deleted_UXEventHandlerOperationTypeScriptSource)) { return true; }
+
+            if (type == typeof(InvalidationTriggerType)) { return true; }
+
+            if (type == typeof(ScriptLanguages)) { return true; }
+
+            if (type == typeof(UXEventHandlerOperationTypeShowModalDialog)) { return true; }
+
+            if (type == typeof(UXEventHandlerOperationTypeSyncDataContainer)) { return true; }
+
+            if (type == typeof(UXEventHandlerVCardInputOperation)) { return true; }
+
+            if (type == typeof(UXEventHandlerOperationTypeValueHelpOperation)) { return true; }
+
+            if (type == typeof(ValueHelpOperation)) { return true; }
+
+            if (type == typeof(UXEventHandlerOperationTypeWindowAction)) { return true; }
+
+            if (type == typeof(UXWindowActionType)) { return true; }
+
+            if (type == typeof(UXTakeOverMessageInCallingWindowType)) { return true; }
+
+            if (type == typeof(UXEventHandlerOperationNotificationType)) { return true; }
+
+            if (type == typeof(QueriesType)) { return true; }
+
+            if (type == typeof(UXQueryType)) { return true; }
+
+            if (type == typeof(UXQueryResultField)) { return true; }
+
+            if (type == typeof(DefaultSetsType)) { return true; }
+
+            if (type == typeof(DefaultSetType)) { return true; }
+
+            if (type == typeof(DefaultSetParameterType)) { return true; }
+
+            if (type == typeof(SelectOptionType)) { return true; }
+
+            if (type == typeof(SelectOptionOptionType)) { return true; }
+
+            if (type == typeof(SelectOptionSignType)) { return true; }
+
+            if (type == typeof(ScopeRulesType)) { return true; }
+
+            if (type == typeof(ScopeRuleType)) { return true; }
+
+            if (type == typeof(LoadRulesType)) { return true; }
+
+            if (type == typeof(LoadRuleType)) { return true; }
+
+            if (type == typeof(CustomExtensionsType)) { return true; }
+
+            if (type == typeof(CustomControllerExtensionType)) { return true; }
+
+            if (type == typeof(ParameterType)) { return true; }
+
+            if (type == typeof(MashupDescribedType)) { return true; }
+
+            if (type == typeof(MashupModelType)) { return true; }
+
+            if (type == typeof(MashupPreferencesType)) { return true; }
+
+            if (type == typeof(MashupBaseInputType)) { return true; }
+
+            if (type == typeof(MashupPreferenceType)) { return true; }
+
+            if (type == typeof(MashupValueEntity)) { return true; }
+
+            if (type == typeof(MashupCategoryType)) { return true; }
+
+            if (type == typeof(MashupTypeType)) { return true; }
+
+            if (type == typeof(MashupTypeCategories)) { return true; }
+
+            if (type == typeof(MashupServiceProviderType)) { return true; }
+
+            if (type == typeof(MashupBaseViewType)) { return true; }
+
+            if (type == typeof(MashupMapViewType)) { return true; }
+
+            if (type == typeof(MashupKeysType)) { return true; }
+
+            if (type == typeof(MashupKeyType)) { return true; }
+
+            if (type == typeof(MashupOnSelectResultType)) { return true; }
+
+            if (type == typeof(MashupOutPortParameterMappingType)) { return true; }
+
+            if (type == typeof(MashupMapMarkerType)) { return true; }
+
+            if (type == typeof(MashupMapPlaceHolderType)) { return true; }
+
+            if (type == typeof(MashupMapLineType)) { return true; }
+
+            if (type == typeof(MashupChartViewType)) { return true; }
+
+            if (type == typeof(MashupChartSeriesType)) { return true; }
+
+            if (type == typeof(MashupAxisType)) { return true; }
+
+            if (type == typeof(MashupChartSeriesTypeCategories)) { return true; }
+
+            if (type == typeof(MashupFormViewType)) { return true; }
+
+            if (type == typeof(MashupColumnsType)) { return true; }
+
+            if (type == typeof(MashupTableViewType)) { return true; }
+
+            if (type == typeof(MashupTreeViewType)) { return true; }
+
+            if (type == typeof(MashupTextViewType)) { return true; }
+
+            if (type == typeof(MashupRealTimeRssViewType)) { return true; }
+
+            if (type == typeof(MashupRssViewType)) { return true; }
+
+            if (type == typeof(MashupRssViewDisplayOptionType)) { return true; }
+
+            if (type == typeof(MashupRssViewSortByType)) { return true; }
+
+            if (type == typeof(MashupMediaRssViewType)) { return true; }
+
+            if (type == typeof(MashupResponseType)) { return true; }
+
+            if (type == typeof(MashupRequestListParameterType)) { return true; }
+
+            if (type == typeof(MashupRequestParameterType)) { return true; }
+
+            if (type == typeof(MashupRequestParameterContextType)) { return true; }
+
+            if (type == typeof(MashupCountryFormatType)) { return true; }
+
+            if (type == typeof(MashupEncodingType)) { return true; }
+
+            if (type == typeof(MashupAdminType)) { return true; }
+
+            if (type == typeof(MashupCustomPipeType)) { return true; }
+
+            if (type == typeof(MashupPipeType)) { return true; }
+
+            if (type == typeof(MashupActionsType)) { return true; }
+
+            if (type == typeof(MashupServiceType)) { return true; }
+
+            if (type == typeof(MashupEndpointType)) { return true; }
+
+            if (type == typeof(MashupRequestType)) { return true; }
+
+            if (type == typeof(MashupRequestTypeBodyTemplate)) { return true; }
+
+            if (type == typeof(MashupHttpMethodType)) { return true; }
+
+            if (type == typeof(MashupHttpContentTypeType)) { return true; }
+
+            if (type == typeof(MashupAuthenticationMethodEnum)) { return true; }
+
+            if (type == typeof(ServiceTypeCategories)) { return true; }
+
+            if (type == typeof(MashupInputType)) { return true; }
+
+            if (type == typeof(MashupInputsType)) { return true; }
+
+            if (type == typeof(MashupServicesType)) { return true; }
+
+            if (type == typeof(MashupPipesType)) { return true; }
+
+            if (type == typeof(MashupViewsType)) { return true; }
+
+            if (type == typeof(MashupViewStyleType)) { return true; }
+
+            if (type == typeof(MashupRegistryType)) { return true; }
+
+            if (type == typeof(MashupServiceProvidersType)) { return true; }
+
+            if (type == typeof(MashupTypesType)) { return true; }
+
+            if (type == typeof(MashupCategoriesType)) { return true; }
+
+            // The Flex* change types start here. Each kind of change has its own entry, so
+            // supporting a new kind of change means adding a line here.
+            if (type == typeof(FlexChangeTransactionType)) { return true; }
+
+            if (type == typeof(FlexReferenceType)) { return true; }
+
+            if (type == typeof(FlexLeadingBaseAnchorType)) { return true; }
+
+            if (type == typeof(FlexLeadingAnchorType)) { return true; }
+
+            if (type == typeof(FlexAddMashupType)) { return true; }
+
+            if (type == typeof(FlexAddEmbeddedComponentType)) { return true; }
+
+            if (type == typeof(EmbeddedComponentType)) { return true; }
+
+            if (type == typeof(ECBindingType)) { return true; }
+
+            if (type == typeof(UXDataFieldBindingType)) { return true; }
+
+            if (type == typeof(UXDataStructureBindingType)) { return true; }
+
+            if (type == typeof(UXDataListBindingType)) { return true; }
+
+            if (type == typeof(UXNodeReferenceType)) { return true; }
+
+            if (type == typeof(UXEmbedParameterStructure)) { return true; }
+
+            if (type == typeof(UXConfigCollection)) { return true; }
+
+            if (type == typeof(EmbeddingStyleType)) { return true; }
+
+            if (type == typeof(ParentDependencyType)) { return true; }
+
+            if (type == typeof(OnNavigateType)) { return true; }
+
+            if (type == typeof(PassParameterType)) { return true; }
+
+            if (type == typeof(PassListParameterType)) { return true; }
+
+            if (type == typeof(NavigateStyle)) { return true; }
+
+            if (type == typeof(FlexAddEventHandlerType)) { return true; }
+
+            if (type == typeof(FlexAddButtonToFunctionBarType)) { return true; }
+
+            if (type == typeof(ButtonGroupType)) { return true; }
+
+            if (type == typeof(AbstractControlType)) { return true; }
+
+            if (type == typeof(DisplayControlType)) { return true; }
+
+            if (type == typeof(ButtonType)) { return true; }
+
+            if (type == typeof(NavigationType)) { return true; }
+
+            if (type == typeof(NavigationItemType)) { return true; }
+
+            if (type == typeof(EventArgumentsType)) { return true; }
+
+            if (type == typeof(EventArgumentType)) { return true; }
+
+            if (type == typeof(TabNavigationType)) { return true; }
+
+            if (type == typeof(RoadmapNavigationType)) { return true; }
+
+            if (type == typeof(ViewSwitchNavigationType)) { return true; }
+
+            if (type == typeof(IconMappingType)) { return true; }
+
+            if (type == typeof(ButtonStyles)) { return true; }
+
+            if (type == typeof(CodeCCTSType)) { return true; }
+
+            if (type == typeof(ValueHelpSortOrderType)) { return true; }
+
+            if (type == typeof(BaseDateCCTSType)) { return true; }
+
+            if (type == typeof(DateCCTSType)) { return true; }
+
+            if (type == typeof(DateFormatType)) { return true; }
+
+            if (type == typeof(BaseDateTimeCCTSType)) { return true; }
+
+            if (type == typeof(DateTimeCCTSType)) { return true; }
+
+            if (type == typeof(TimeFormatType)) { return true; }
+
+            if (type == typeof(TimeZoneFormatType)) { return true; }
+
+            if (type == typeof(BaseDurationCCTSType)) { return true; }
+
+            if (type == typeof(DurationCCTSType)) { return true; }
+
+            if (type == typeof(SmallestVisibleUnitType)) { return true; }
+
+            if (type == typeof(DurationUnitType)) { return true; }
+
+            if (type == typeof(BaseIdentifierCCTSType)) { return true; }
+
+            if (type == typeof(IdentifierCCTSType)) { return true; }
+
+            if (type == typeof(IdentifierPresentationModeType)) { return true; }
+
+            if (type == typeof(BaseTimeCCTSType)) { return true; }
+
+            if (type == typeof(TimeCCTSType)) { return true; }
+
+            if (type == typeof(BaseUnitCCTSType)) { return true; }
+
+            if (type == typeof(UnitCCTSType)) { return true; }
+
+            if (type == typeof(CompoundFieldType)) { return true; }
+
+            if (type == typeof(EditControlType)) { return true; }
+
+            if (type == typeof(CheckBoxType)) { return true; }
+
+            if (type == typeof(CustomValueSelectorType)) { return true; }
+
+            if (type == typeof(ObjectValueSelectorType)) { return true; }
+
+            if (type == typeof(OVSComponentType)) { return true; }
+
+            if (type == typeof(ContextParameterType)) { return true; }
+
+            if (type == typeof(DropDownListBoxType)) { return true; }
+
+            if (type == typeof(RatingType)) { return true; }
+
+            if (type == typeof(RatingItemStyles)) { return true; }
+
+            if (type == typeof(RatingSelectionMode)) { return true; }
+
+            if (type == typeof(RichTextEditControlType)) { return true; }
+
+            if (type == typeof(TextEditControlType)) { return true; }
+
+            if (type == typeof(CustomControlType)) { return true; }
+
+            if (type == typeof(InputFieldType)) { return true; }
+
+            if (type == typeof(RadioButtonGroupType)) { return true; }
+
+            if (type == typeof(OrientationType)) { return true; }
+
+            if (type == typeof(TriStateCheckBoxType)) { return true; }
+
+            if (type == typeof(TriStateCheckBoxStateMappingType)) { return true; }
+
+            if (type == typeof(TriStateCheckBoxStatesType)) { return true; }
+
+            if (type == typeof(FileUploadControlType)) { return true; }
+
+            if (type == typeof(FieldSelectorType)) { return true; }
+
+            if (type == typeof(FieldVariantType)) { return true; }
+
+            if (type == typeof(FileDownloadControlType)) { return true; }
+
+            if (type == typeof(FileDownloadControlStyleType)) { return true; }
+
+            if (type == typeof(IconType)) { return true; }
+
+            if (type == typeof(ImageType)) { return true; }
+
+            if (type == typeof(StretchType)) { return true; }
+
+            if (type == typeof(LineSeparatorType)) { return true; }
+
+            if (type == typeof(LinkType)) { return true; }
+
+            if (type == typeof(LinkStyleType)) { return true; }
+
+            if (type == typeof(ProgressBarType)) { return true; }
+
+            if (type == typeof(StaticTextType)) { return true; }
+
+            if (type == typeof(FormatType)) { return true; }
+
+            if (type == typeof(ListControlType)) { return true; }
+
+            if (type == typeof(TreeViewControlType)) { return true; }
+
+            if (type == typeof(DataPagerType)) { return true; }
+
+            if (type == typeof(MediaPlayerType)) { return true; }
+
+            if (type == typeof(MediaStretchType)) { return true; }
+
+            if (type == typeof(FlexAddButtonToListToolbarType)) { return true; }
+
+            if (type == typeof(FlexAddLinkToSectionGroupType)) { return true; }
+
+            if (type == typeof(ControlUsageType)) { return true; }
+
+            if (type == typeof(SectionGroupItemType)) { return true; }
+
+            if (type == typeof(ListColumnType)) { return true; }
+
+            if (type == typeof(WrapType)) { return true; }
+
+            if (type == typeof(SortOptionType)) { return true; }
+
+            if (type == typeof(GroupAggregateFunctionType)) { return true; }
+
+            if (type == typeof(CellDataType)) { return true; }
+
+            if (type == typeof(FlexAddPaneContainerType)) { return true; }
+
+            if (type == typeof(PaneContainerType)) { return true; }
+
+            if (type == typeof(BasePaneType)) { return true; }
+
+            if (type == typeof(AdvancedListPaneType)) { return true; }
+
+            if (type == typeof(FindFormPaneType)) { return true; }
+
+            if (type == typeof(SectionGroupType)) { return true; }
+
+            if (type == typeof(PaneHeaderType)) { return true; }
+
+            if (type == typeof(PaneHeaderStyleType)) { return true; }
+
+            if (type == typeof(PaneBodyStyleType)) { return true; }
+
+            if (type == typeof(NetworkChartPaneType)) { return true; }
+
+            if (type == typeof(ToolbarType)) { return true; }
+
+            if (type == typeof(ItemGroupType)) { return true; }
+
+            if (type == typeof(HorizontalAlignmentType)) { return true; }
+
+            if (type == typeof(NetworkChartTemplateType)) { return true; }
+
+            if (type == typeof(NetworkChartTemplateNodeType)) { return true; }
+
+            if (type == typeof(NetworkChartCellType)) { return true; }
+
+            if (type == typeof(NetworkChartPaneNodeType)) { return true; }
+
+            if (type == typeof(NetworkChartNodeType)) { return true; }
+
+            if (type == typeof(NetworkChartNodeTypeMappingType)) { return true; }
+
+            if (type == typeof(NetworkRelationshipType)) { return true; }
+
+            if (type == typeof(NetworkRelationshipSuccessionTypeMappingType)) { return true; }
+
+            if (type == typeof(NetworkRelationshipSuccessionTypeType)) { return true; }
+
+            if (type == typeof(NetworkChartNodeVariantType)) { return true; }
+
+            if (type == typeof(NetworkChartGraphLayoutType)) { return true; }
+
+            if (type == typeof(GanttChartPaneType)) { return true; }
+
+            if (type == typeof(GanttChartItemType)) { return true; }
+
+            if (type == typeof(GanttChartItemListVariantType)) { return true; }
+
+            if (type == typeof(GanttChartBarType)) { return true; }
+
+            if (type == typeof(GanttChartBarTypeMappingType)) { return true; }
+
+            if (type == typeof(GanttChartBarTypeType)) { return true; }
+
+            if (type == typeof(GanttChartBarConstraintMappingType)) { return true; }
+
+            if (type == typeof(GanttChartBarConstraintType)) { return true; }
+
+            if (type == typeof(GanttChartGraphicalBarCreationMode)) { return true; }
+
+            if (type == typeof(BrowseAndCollectPaneType)) { return true; }
+
+            if (type == typeof(TabStripPaneType)) { return true; }
+
+            if (type == typeof(GridLayoutType)) { return true; }
+
+            if (type == typeof(TabType)) { return true; }
+
+            if (type == typeof(NewsPaperLayoutElementType)) { return true; }
+
+            if (type == typeof(CalendarPaneType)) { return true; }
+
+            if (type == typeof(CalendarViewType)) { return true; }
+
+            if (type == typeof(CalendarYearViewType)) { return true; }
+
+            if (type == typeof(CalendarEntryListType)) { return true; }
+
+            if (type == typeof(EntryListColumnType)) { return true; }
+
+            if (type == typeof(CalendarMoreNavigationType)) { return true; }
+
+            if (type == typeof(CalendarMonthViewType)) { return true; }
+
+            if (type == typeof(DayOfWeekType)) { return true; }
+
+            if (type == typeof(CalendarWeekViewType)) { return true; }
+
+            if (type == typeof(CalendarTimeScaleType)) { return true; }
+
+            if (type == typeof(CalendarWeekType)) { return true; }
+
+            if (type == typeof(CalendarDayViewType)) { return true; }
+
+            if (type == typeof(CalendarEntryType)) { return true; }
+
+            if (type == typeof(DayPatternType)) { return true; }
+
+            if (type == typeof(WorkingTimeType)) { return true; }
+
+            if (type == typeof(RecurrenceDayPatternType)) { return true; }
+
+            if (type == typeof(CalendarViewSelectionType)) { return true; }
+
+            if (type == typeof(LegendType)) { return true; }
+
+            if (type == typeof(SingleLegendItemType)) { return true; }
+
+            if (type == typeof(MultipleLegendItemType)) { return true; }
+
+            if (type == typeof(CalendarViewSwitchType)) { return true; }
+
+            if (type == typeof(TrayBasePaneType)) { return true; }
+
+            if (type == typeof(CustomPaneType)) { return true; }
+
+            if (type == typeof(QuickLinkType)) { return true; }
+
+            if (type == typeof(QuickLinkGroupType)) { return true; }
+
+            if (type == typeof(ServiceMapType)) { return true; }
+
+            if (type == typeof(ServiceMapGroupType)) { return true; }
+
+            if (type == typeof(EmbedComponentPaneType)) { return true; }
+
+            if (type == typeof(FormPaneType)) { return true; }
+
+            if (type == typeof(GroupCalendarPaneType)) { return true; }
+
+            if (type == typeof(GroupCalendarViewType)) { return true; }
+
+            if (type == typeof(GroupCalendarListType)) { return true; }
+
+            if (type == typeof(GroupCalendarEntryType)) { return true; }
+
+            if (type == typeof(AdvancedListPaneDefaultSetType)) { return true; }
+
+            if (type == typeof(AlternativeDefaultSetSelectorType)) { return true; }
+
+            if (type == typeof(HierarchicalGraphPaneType)) { return true; }
+
+            if (type == typeof(HierarchicalGraphType)) { return true; }
+
+            if (type == typeof(NodeConfigurationType)) { return true; }
+
+            if (type == typeof(DropEventType)) { return true; }
+
+            if (type == typeof(HierarchicalGraphLayoutType)) { return true; }
+
+            if (type == typeof(TemplateAreaType)) { return true; }
+
+            if (type == typeof(TemplateType)) { return true; }
+
+            if (type == typeof(TemplateAccordianType)) { return true; }
+
+            if (type == typeof(HtmlPaneType)) { return true; }
+
+            if (type == typeof(PaneContainerVariantType)) { return true; }
+
+            if (type == typeof(MatrixLayoutType)) { return true; }
+
+            if (type == typeof(MatrixLayoutColumnDefinitionsType)) { return true; }
+
+            if (type == typeof(MatrixLayoutColumnDefinitionType)) { return true; }
+
+            if (type == typeof(MatrixLayoutSectionsType)) { return true; }
+
+            if (type == typeof(MatrixLayoutSectionType)) { return true; }
+
+            if (type == typeof(AbstractMatrixLayoutSectionRowType)) { return true; }
+
+            if (type == typeof(MatrixLayoutSectionRowType)) { return true; }
+
+            if (type == typeof(MatrixLayoutCellType)) { return true; }
+
+            if (type == typeof(MatrixLayoutRowStyle)) { return true; }
+
+            if (type == typeof(MatrixLayoutSectionEmptyRowType)) { return true; }
+
+            if (type == typeof(RowRepeaterType)) { return true; }
+
+            if (type == typeof(ModalDialogType)) { return true; }
+
+            if (type == typeof(ActionFormType)) { return true; }
+
+            if (type == typeof(SideCarViewPanelType)) { return true; }
+
+            if (type == typeof(MasterVisualizationType)) { return true; }
+
+            if (type == typeof(ViewType)) { return true; }
+
+            if (type == typeof(AdvancedListPaneVariantType)) { return true; }
+
+            if (type == typeof(ListType)) { return true; }
+
+            if (type == typeof(AddtionalListHeaderType)) { return true; }
+
+            if (type == typeof(ListHeaderColumnType)) { return true; }
+
+            if (type == typeof(ListSelectionOptionType)) { return true; }
+
+            if (type == typeof(ListCalculationFieldPositions)) { return true; }
+
+            if (type == typeof(ListGridModeType)) { return true; }
+
+            if (type == typeof(ListDesignType)) { return true; }
+
+            if (type == typeof(ListPaneFlavourType)) { return true; }
+
+            if (type == typeof(CheckListStyleType)) { return true; }
+
+            if (type == typeof(AlternativeListVisualizationType)) { return true; }
+
+            if (type == typeof(AlternativeVisualizationPresentationStyleType)) { return true; }
+
+            if (type == typeof(PaneContainerMemberCollectionType)) { return true; }
+
+            if (type == typeof(PaneContainerMemberType)) { return true; }
+
+            if (type == typeof(FlexRevertMashupType)) { return true; }
+
+            if (type == typeof(FlexRevertMashupEnumType)) { return true; }
+
+            if (type == typeof(FlexModifyMashupType)) { return true; }
+
+            if (type == typeof(FlexChangeMashupStatusType)) { return true; }
+
+            if (type == typeof(FlexConfigureMashupApiKeyType)) { return true; }
+
+            if (type == typeof(FlexMashupKeyType)) { return true; }
+
+            if (type == typeof(FlexAddDefaultSetType)) { return true; }
+
+            if (type == typeof(FlexModifyDefaultSetType)) { return true; }
+
+            if (type == typeof(FlexChangeDefaultDefaultSetType)) { return true; }
+
+            if (type == typeof(FlexDeleteDefaultSetType)) { return true; }
+
+            if (type == typeof(AddExtensionFieldType)) { return true; }
+
+            if (type == typeof(FlexAddDataFieldType)) { return true; }
+
+            if (type == typeof(FlexAddSectionGroupItemType)) { return true; }
+
+            if (type == typeof(AddBoQueryParameterType)) { return true; }
+
+            if (type == typeof(FlexAddListColumnType)) { return true; }
+
+            if (type == typeof(FlexChangeFieldVisibilityType)) { return true; }
+
+            if (type == typeof(FlexMandatoryPropertyType)) { return true; }
+
+            if (type == typeof(FlexUsedDataFieldType)) { return true; }
+
+            if (type == typeof(FlexUsedSectionGroupItemType)) { return true; }
+
+            if (type == typeof(FlexChangeSectionGrpoupVisibilityType)) { return true; }
+
+            if (type == typeof(FlexAddWocViewType)) { return true; }
+
+            if (type == typeof(FlexPositionEnumType)) { return true; }
+
+            if (type == typeof(FlexMoveWocRefType)) { return true; }
+
+            if (type == typeof(FlexMoveWocViewSwitchType)) { return true; }
+
+            if (type == typeof(FlexRemoveWocViewType)) { return true; }
+
+            if (type == typeof(FlexChangeViewSwitchTitleType)) { return true; }
+
+            if (type == typeof(AssignedObjectType)) { return true; }
+
+            if (type == typeof(FlexAddAssignedObjType)) { return true; }
+
+            if (type == typeof(AssignedObjectTypes)) { return true; }
+
+            if (type == typeof(AssignedObjectPriorityTypes)) { return true; }
+
+            if (type == typeof(FlexRemoveAssignedObjType)) { return true; }
+
+            if (type == typeof(FlexSetBrandLogoType)) { return true; }
+
+            if (type == typeof(FlexHideQuickLinkType)) { return true; }
+
+            if (type == typeof(FlexShowQuickLinkType)) { return true; }
+
+            if (type == typeof(FlexHideQuickLinkGroupType)) { return true; }
+
+            if (type == typeof(FlexShowQuickLinkGroupType)) { return true; }
+
+            if (type == typeof(FlexAddViewDependencyType)) { return true; }
+
+            if (type == typeof(FlexViewDependencyEnumType)) { return true; }
+
+            if (type == typeof(FlexRemoveViewDependencyType)) { return true; }
+
+            if (type == typeof(FlexRemoveType)) { return true; }
+
+            if (type == typeof(FlexLabelBaseType)) { return true; }
+
+            if (type == typeof(FlexFieldLabelType)) { return true; }
+
+            if (type == typeof(FlexLabelBaseTypeChange)) { return true; }
+
+            if (type == typeof(FlexColumnLabelType)) { return true; }
+
+            if (type == typeof(FlexGroupLabelType)) { return true; }
+
+            if (type == typeof(FlexChangeColumnVisibilityType)) { return true; }
+
+            if (type == typeof(FlexReorderColumnType)) { return true; }
+
+            if (type == typeof(FlexChangeDisplaySettingsType)) { return true; }
+
+            if (type == typeof(FlexConfigureSortingType)) { return true; }
+
+            if (type == typeof(FlexConfigureSortingTypeSortedColumns)) { return true; }
+
+            if (type == typeof(FlexConfigureCalculationType)) { return true; }
+
+            if (type == typeof(FlexConfigureCalculationTypeCalculationColumn)) { return true; }
+
+            if (type == typeof(FlexConfigureCalculationTypeExceptionColumn)) { return true; }
+
+            if (type == typeof(FlexChangeOVCompVisibilityType)) { return true; }
+
+            if (type == typeof(PersonalizedRssFeedType)) { return true; }
+
+            if (type == typeof(RssFeedType)) { return true; }
+
+            if (type == typeof(FlexAddICPCompOverviewType)) { return true; }
+
+            if (type == typeof(FlexModifyICPCompOverviewType)) { return true; }
+
+            if (type == typeof(FlexRemoveCompOverviewType)) { return true; }
+
+            if (type == typeof(FlexLayoutCompOverviewType)) { return true; }
+
+            if (type == typeof(FlexAddQuickLinkType)) { return true; }
+
+            if (type == typeof(AddQuickLinkItemType)) { return true; }
+
+            if (type == typeof(QuickLinkAddDataFieldType)) { return true; }
+
+            if (type == typeof(FlexRemoveQuickLinkType)) { return true; }
+
+            if (type == typeof(FlexAddQuickLinkGroupType)) { return true; }
+
+            if (type == typeof(AddQuickLinkGroupItemType)) { return true; }
+
+            if (type == typeof(FlexRemoveQuickLinkGroupType)) { return true; }
+
+            if (type == typeof(SetOnScreenHelpType)) { return true; }
+
+            if (type == typeof(SetAccessibilityModeType)) { return true; }
+
+            if (type == typeof(SetCountryCodeType)) { return true; }
+
+            if (type == typeof(FlexCollapseExpandOVCompType)) { return true; }
+
+            if (type == typeof(FlexHeaderTitleOVCompType)) { return true; }
+
+            if (type == typeof(SetTabbedNavigationType)) { return true; }
+
+            if (type == typeof(FlexChangeControlType)) { return true; }
+
+            if (type == typeof(FlexControlType)) { return true; }
+
+            if (type == typeof(FlexWorkCenterListType)) { return true; }
+
+            if (type == typeof(FlexWorkCenterListTypeWorkCenterListItem)) { return true; }
+
+            if (type == typeof(ReplaceSectionGroupItemWithImageType)) { return true; }
+
+            if (type == typeof(FlexAddECType)) { return true; }
+
+            if (type == typeof(FlexRemoveECType)) { return true; }
+
+            if (type == typeof(FlexAddECToCCType)) { return true; }
+
+            if (type == typeof(FlexAlignmentEnumType)) { return true; }
+
+            if (type == typeof(FlexRemoveECFromCCType)) { return true; }
+
+            if (type == typeof(FlexChangeEnumType)) { return true; }
+
+            if (type == typeof(FlexUserEnumType)) { return true; }
+
+            if (type == typeof(FieldTransformationsType)) { return true; }
+
+            if (type == typeof(UXFieldTransformationType)) { return true; }
+
+            if (type == typeof(UXTransformationInboundConstantType)) { return true; }
+
+            if (type == typeof(TransformationTypeTypes)) { return true; }
+
+            if (type == typeof(ControllerNavigationType)) { return true; }
+
+            if (type == typeof(OBNType)) { return true; }
+
+            if (type == typeof(ErrorInfoOBNType)) { return true; }
+
+            if (type == typeof(ErrorOBNType)) { return true; }
+
+            if (type == typeof(CenterStructureType)) { return true; }
+
+            if (type == typeof(ViewSwitchesType)) { return true; }
+
+            if (type == typeof(ViewSwitchType)) { return true; }
+
+            if (type == typeof(SubViewSwitchesType)) { return true; }
+
+            if (type == typeof(ViewSwitchTypes)) { return true; }
+
+            if (type == typeof(NavigationListsType)) { return true; }
+
+            if (type == typeof(NavigationListType)) { return true; }
+
+            if (type == typeof(NavigationListItemsType)) { return true; }
+
+            if (type == typeof(NavigationListItemType)) { return true; }
+
+            if (type == typeof(NavigationListTypes)) { return true; }
+
+            if (type == typeof(AssignedObjectsType)) { return true; }
+
+            if (type == typeof(EnterpriseSearchObjectsType)) { return true; }
+
+            if (type == typeof(ExternalUIApplicationsType)) { return true; }
+
+            if (type == typeof(ExternalUIApplicationType)) { return true; }
+
+            if (type == typeof(ABAPRolesType)) { return true; }
+
+            if (type == typeof(ABAPRoleType)) { return true; }
+
+            if (type == typeof(TaskTypesType)) { return true; }
+
+            if (type == typeof(TaskTypeType)) { return true; }
+
+            if (type == typeof(TaskOperationType)) { return true; }
+
+            if (type == typeof(TaskAppearanceType)) { return true; }
+
+            if (type == typeof(GlobalSettingsType)) { return true; }
+
+            if (type == typeof(BrandLogoType)) { return true; }
+
+            if (type == typeof(WorkCenterReferencesType)) { return true; }
+
+            if (type == typeof(WorkCenterReferenceType)) { return true; }
+
+            if (type == typeof(EmbeddedComponentsType)) { return true; }
+
+            if (type == typeof(RBAMDataType)) { return true; }
+
+            if (type == typeof(AccessCheckModeType)) { return true; }
+
+            if (type == typeof(UXComponentType)) { return true; }
+
+            if (type == typeof(AuthorizationClassificationCodeType)) { return true; }
+
+            if (type == typeof(ControlDefaultWidthConfigurationType)) { return true; }
+
+            if (type == typeof(UsageType)) { return true; }
+
+            if (type == typeof(SkinType)) { return true; }
+
+            if (type == typeof(ViewLayoutMappingType)) { return true; }
+
+            if (type == typeof(CCTSDefaultWidthConfigurationType)) { return true; }
+
+            if (type == typeof(ControlParticleType)) { return true; }
+
+            if (type == typeof(WidthValueConfigurationType)) { return true; }
+
+            if (type == typeof(PlaceableFieldsType)) { return true; }
+
+            if (type == typeof(GridLayoutSnippets)) { return true; }
+
+            if (type == typeof(SideCarViewPanelsType)) { return true; }
+
+            if (type == typeof(ModalDialogsType)) { return true; }
+
+            if (type == typeof(ActionFormsType)) { return true; }
+
+            if (type == typeof(CellDataIconType)) { return true; }
+
+            if (type == typeof(ViewContainerRegionType)) { return true; }
+
+            if (type == typeof(ContextualNavigationRegionType)) { return true; }
+
+            if (type == typeof(ExtendedIdentificationRegionType)) { return true; }
+
+            if (type == typeof(TicketAreaType)) { return true; }
+
+            // The Pers* personalization record types are each listed on their own, including the
+            // nested move, insert and change kinds. A record is covered only if the runtime type
+            // of each object matches a listed entry.
+            if (type == typeof(PersType)) { return true; }
+
+            if (type == typeof(PersChangeRecordListType)) { return true; }
+
+            if (type == typeof(PersChangeRecordType)) { return true; }
+
+            if (type == typeof(PersRecordType)) { return true; }
+
+            if (type == typeof(PersChangeType)) { return true; }
+
+            if (type == typeof(PersMoveType)) { return true; }
+
+            if (type == typeof(PersInsertType)) { return true; }
+
+            if (type == typeof(PersChangeRecordTypeType)) { return true; }
+
+            if (type == typeof(ESRTextCategoryType)) { return true; }
+
+            if (type == typeof(TextCategoryType)) { return true; }
+
+            if (type == typeof(PatternType)) { return true; }
+
+            if (type == typeof(CheckClassificationType)) { return true; }
+
+            if (type == typeof(CheckModeType)) { return true; }
+
+            if (type == typeof(PersonalizationStateType)) { return true; }
+
+            if (type == typeof(StableAnchor)) { return true; }
+
+            if (type == typeof(ChangeTransaction)) { return true; }
+
+            if (type == typeof(VisualConfig)) { return true; }
+
+            if (type == typeof(VisualConfigSkins)) { return true; }
+
+            if (type == typeof(VisualConfigDefaultFieldWidths)) { return true; }
+
+            if (type == typeof(SkinConfig)) { return true; }
+
+            if (type == typeof(OberonApplication)) { return true; }
+
+            if (type == typeof(AbstractLayoutableElement)) { return true; }
+
+            if (type == typeof(AbstractShellControlType)) { return true; }
+
+            if (type == typeof(CustomShellControlType)) { return true; }
+
+            if (type == typeof(AbstractPanelType)) { return true; }
+
+            if (type == typeof(ALPPGridPanelType)) { return true; }
+
+            if (type == typeof(ALPPGridPanelTypeRowDefinitions)) { return true; }
+
+            if (type == typeof(ViewGridLengthType)) { return true; }
+
+            if (type == typeof(ViewGridUnitType)) { return true; }
+
+            if (type == typeof(ALPPGridPanelTypeColumDefinitions)) { return true; }
+
+            if (type == typeof(ALPPGridPanelTypeCell)) { return true; }
+
+            if (type == typeof(BuiltinALPPControlType)) { return true; }
+
+            if (type == typeof(BuiltinALPPControlsType)) { return true; }
+
+            if (type == typeof(CustomAlppControlType)) { return true; }
+
+            if (type == typeof(ALPPStackPanelType)) { return true; }
+
+            if (type == typeof(StackPanelOrientationType)) { return true; }
+
+            if (type == typeof(AbstractALPPLayoutType)) { return true; }
+
+            if (type == typeof(GridPanelType)) { return true; }
+
+            if (type == typeof(GridPanelTypeRowDefinitions)) { return true; }
+
+            if (type == typeof(GridPanelTypeColumDefinitions)) { return true; }
+
+            if (type == typeof(GridPanelTypeCell)) { return true; }
+
+            if (type == typeof(BuiltinShellControlType)) { return true; }
+
+            if (type == typeof(BuiltinShellControlsType)) { return true; }
+
+            if (type == typeof(StackPanelType)) { return true; }
+
+            if (type == typeof(PanelType)) { return true; }
+
+            if (type == typeof(AbstractViewLayoutType)) { return true; }
+
+            if (type == typeof(ApplicationBorderType)) { return true; }
+
+            if (type == typeof(ApplicationBorderControlContainerType)) { return true; }
+
+            if (type == typeof(ApplicationBorderControlContainerLocationType)) { return true; }
+
+            if (type == typeof(ApplicationBorderStyleType)) { return true; }
+
+            if (type == typeof(OberonApplicationViewLayout)) { return true; }
+
+            if (type == typeof(OberonApplicationApplicationIcons)) { return true; }
+
+            if (type == typeof(ApplicationIconType)) { return true; }
+
+            if (type == typeof(OberonApplicationSideCarPanels)) { return true; }
+
+            if (type == typeof(AbstractSideCarPanelType)) { return true; }
+
+            if (type == typeof(BuiltinSideCarPanelType)) { return true; }
+
+            if (type == typeof(BuiltinSideCarTypeTypes)) { return true; }
+
+            if (type == typeof(CustomSideCarPanelType)) { return true; }
+
+            // UXEventHandlerOperationTypeScriptSource and CalculationRuleTypeSource come last,
+            // apart from their ZZ_Deleted_ counterparts further up. Because the order is
+            // irrelevant, leaving them here has no effect on the result.
+            if (type == typeof(UXEventHandlerOperationTypeScriptSource)) { return true; }
+
+            if (type == typeof(CalculationRuleTypeSource)) { return true; }
+
+            // This is reached for null, for any type not listed, and for subclasses of listed
+            // types that are not listed themselves. A duplicate entry would be harmless, since the
+            // first match already returns true.
+            return false;
+        }
+    }
+}

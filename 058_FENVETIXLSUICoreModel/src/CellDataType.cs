@@ -1,0 +1,22 @@
+namespace FENVETIX.LS.UI.Core.Model {
+    using System.Xml.Serialization;
+    
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.6.1586.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.sap.com/a1s/cd/oberon/uxview-1.0")]
+    public class CellDataType : ControlUsageType {
+        
+        private int positionField;
+        
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public int position {
+            get {
+                return this.positionField;
+            }
+            set {
+                this.positionField = value;
+            }
+        }
+    }
+}

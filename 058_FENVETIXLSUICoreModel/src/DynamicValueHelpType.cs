@@ -1,0 +1,38 @@
+namespace FENVETIX.LS.UI.Core.Model
+{
+    using System.Xml.Serialization;
+    
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.6.1586.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.sap.com/a1s/cd/oberon/uxcontroller-1.0")]
+    public class DynamicValueHelpType : NamedModelEntity {
+        
+        private System.Collections.Generic.List<DynamicValueHelpTriggerType> triggerField;
+        
+        private string classNameField;
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute("Trigger")]
+        public System.Collections.Generic.List<DynamicValueHelpTriggerType> Trigger {
+            get {
+                return this.triggerField;
+            }
+            set {
+                this.triggerField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public string className {
+            get {
+                return this.classNameField;
+            }
+            set {
+                this.classNameField = value;
+            }
+        }
+    }
+}

@@ -1,0 +1,24 @@
+namespace FENVETIX.LS.UI.Core.Model
+{
+    using System.Xml.Serialization;
+    
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.6.1586.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.sap.com/a1s/cd/oberon/uxcontroller-1.0")]
+    public class DynamicValueHelpsType : ModelEntity {
+        
+        private DynamicValueHelpType dynamicValueHelpField;
+        
+        /// <remarks/>
+        public DynamicValueHelpType DynamicValueHelp {
+            get {
+                return this.dynamicValueHelpField;
+            }
+            set {
+                this.dynamicValueHelpField = value;
+            }
+        }
+    }
+}

@@ -1,0 +1,23 @@
+namespace FENVETIX.LS.UI.Core.Model
+{
+    using System.Xml.Serialization;
+    using System.Collections.Generic;
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.6.1586.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.sap.com/a1s/cd/oberon/uxcontroller-1.0")]
+    public class EnterpriseSearchObjectsType : ModelEntity {
+        
+        private List<BusinessObjectType> enterpriseSearchObjectField;
+        
+        [System.Xml.Serialization.XmlElementAttribute("EnterpriseSearchObject")]
+        public List<BusinessObjectType> EnterpriseSearchObject {
+            get {
+                return this.enterpriseSearchObjectField;
+            }
+            set {
+                this.enterpriseSearchObjectField = value;
+            }
+        }
+    }
+}

@@ -1,0 +1,24 @@
+namespace FENVETIX.LS.UI.Core.Model
+{
+    using System.Diagnostics;
+    using System.Xml.Serialization;
+    using System.Xml.Schema;
+    
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.6.1586.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.sap.com/a1s/cd/oberon/uimodelchange-1.0")]
+    public class FlexExpandedComponentsOverviewType {
+        private System.Collections.Generic.List<FlexExpandedComponentsOverviewTypeExpandedComponent> expandedComponentField;
+        
+        [System.Xml.Serialization.XmlElementAttribute("ExpandedComponent")]
+        public System.Collections.Generic.List<FlexExpandedComponentsOverviewTypeExpandedComponent> ExpandedComponent {
+            get {
+                return this.expandedComponentField;
+            }
+            set {
+                this.expandedComponentField = value;
+            }
+        }
+    }
+}

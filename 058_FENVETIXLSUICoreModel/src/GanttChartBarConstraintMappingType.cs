@@ -1,0 +1,34 @@
+namespace FENVETIX.LS.UI.Core.Model {
+    using System.Xml.Serialization;
+    
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.6.1586.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.sap.com/a1s/cd/oberon/uxview-1.0")]
+    public class GanttChartBarConstraintMappingType : ModelEntity {
+        
+        private string valueField;
+
+        private GanttChartBarConstraintType barConstraintField;
+
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public string value {
+            get {
+                return this.valueField;
+            }
+            set {
+                this.valueField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public GanttChartBarConstraintType barConstraint {
+            get {
+                return this.barConstraintField;
+            }
+            set {
+                this.barConstraintField = value;
+            }
+        }
+    }
+}

@@ -1,0 +1,33 @@
+namespace FENVETIX.LS.UI.Core.Model {
+    using System.Xml.Serialization;
+    
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.6.1586.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.sap.com/a1s/cd/oberon/uxview-1.0")]
+    public class LayoutControlType : LayoutElementType {
+        
+        private ControlUsageType contentField;
+        
+        private string extendedByField;
+        
+        public ControlUsageType Content {
+            get {
+                return this.contentField;
+            }
+            set {
+                this.contentField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public string extendedBy {
+            get {
+                return this.extendedByField;
+            }
+            set {
+                this.extendedByField = value;
+            }
+        }
+    }
+}

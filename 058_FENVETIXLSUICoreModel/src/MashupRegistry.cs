@@ -1,0 +1,536 @@
+using System;
+using System.Collections.Generic;
+using System.Xml.Serialization;
+using System.ComponentModel;
+
+namespace FENVETIX.LS.UI.Core.Model
+{
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "2.0.50727.5420")]
+    [System.SerializableAttribute()]
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType = true, Namespace = "http://www.sap.com/a1s/cd/oberon/uxmashup-1.0")]
+    public partial class MashupRegistryType {
+
+        private PropertyBagType propertyBagField;
+
+        private MashupServiceProvidersType serviceProvidersField;
+
+        private MashupTypesType mashupTypesField;
+
+        private MashupCategoriesType mashupCategoriesField;
+
+        private string idField;
+
+        private bool isOrphanField;
+
+        private bool isOrphanFieldSpecified;
+        
+        [System.Xml.Serialization.XmlElementAttribute(Namespace="http://www.sap.com/a1s/cd/oberon/base-1.0")]
+        public PropertyBagType PropertyBag {
+            get {
+                return this.propertyBagField;
+            }
+            set {
+                this.propertyBagField = value;
+            }
+        }
+        
+        public MashupServiceProvidersType ServiceProviders {
+            get {
+                return this.serviceProvidersField;
+            }
+            set {
+                this.serviceProvidersField = value;
+            }
+        }
+        
+        public MashupTypesType MashupTypes {
+            get {
+                return this.mashupTypesField;
+            }
+            set {
+                this.mashupTypesField = value;
+            }
+        }
+        
+        public MashupCategoriesType MashupCategories {
+            get {
+                return this.mashupCategoriesField;
+            }
+            set {
+                this.mashupCategoriesField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public string id {
+            get {
+                return this.idField;
+            }
+            set {
+                this.idField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public bool isOrphan {
+            get {
+                return this.isOrphanField;
+            }
+            set {
+                this.isOrphanField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool isOrphanSpecified {
+            get {
+                return this.isOrphanFieldSpecified;
+            }
+            set {
+                this.isOrphanFieldSpecified = value;
+            }
+        }
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "2.0.50727.5420")]
+    [System.SerializableAttribute()]
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://www.sap.com/a1s/cd/oberon/uxmashup-1.0")]
+    public partial class MashupCategoriesType {
+        
+        private PropertyBagType propertyBagField;
+        
+        private List<MashupCategoryType> mashupCategoryField;
+        
+        private string idField;
+        
+        private bool isOrphanField;
+        
+        private bool isOrphanFieldSpecified;
+        
+        [System.Xml.Serialization.XmlElementAttribute(Namespace="http://www.sap.com/a1s/cd/oberon/base-1.0")]
+        public PropertyBagType PropertyBag {
+            get {
+                return this.propertyBagField;
+            }
+            set {
+                this.propertyBagField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute("MashupCategory")]
+        public List<MashupCategoryType> MashupCategory {
+            get {
+                return this.mashupCategoryField;
+            }
+            set {
+                this.mashupCategoryField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public string id {
+            get {
+                return this.idField;
+            }
+            set {
+                this.idField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public bool isOrphan {
+            get {
+                return this.isOrphanField;
+            }
+            set {
+                this.isOrphanField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool isOrphanSpecified {
+            get {
+                return this.isOrphanFieldSpecified;
+            }
+            set {
+                this.isOrphanFieldSpecified = value;
+            }
+        }
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "2.0.50727.5420")]
+    [System.SerializableAttribute()]
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://www.sap.com/a1s/cd/oberon/uxmashup-1.0")]
+    public partial class MashupCategoryType {
+        
+        private PropertyBagType propertyBagField;
+        
+        private DependentPropertyType displayNameField;
+        
+        private DependentPropertyType descriptionField;
+        
+        private List<PropertyType> metadataField;
+        
+        private string idField;
+        
+        private bool isOrphanField;
+        
+        private bool isOrphanFieldSpecified;
+        
+        private string nameField;
+        
+        private string inPortTypePackageField;
+        
+        private string inPortTypeReferenceField;
+        
+        private string outPortTypePackageField;
+        
+        private string outPortTypeReferenceField;
+        
+        private bool internalField;
+        
+        private bool internalFieldSpecified;
+        
+        private string semanticCategoryField;
+        
+        [System.Xml.Serialization.XmlElementAttribute(Namespace="http://www.sap.com/a1s/cd/oberon/base-1.0")]
+        public PropertyBagType PropertyBag {
+            get {
+                return this.propertyBagField;
+            }
+            set {
+                this.propertyBagField = value;
+            }
+        }
+        
+        public DependentPropertyType DisplayName {
+            get {
+                return this.displayNameField;
+            }
+            set {
+                this.displayNameField = value;
+            }
+        }
+        
+        public DependentPropertyType Description {
+            get {
+                return this.descriptionField;
+            }
+            set {
+                this.descriptionField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute("Metadata")]
+        public List<PropertyType> Metadata {
+            get {
+                return this.metadataField;
+            }
+            set {
+                this.metadataField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public string id {
+            get {
+                return this.idField;
+            }
+            set {
+                this.idField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public bool isOrphan {
+            get {
+                return this.isOrphanField;
+            }
+            set {
+                this.isOrphanField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool isOrphanSpecified {
+            get {
+                return this.isOrphanFieldSpecified;
+            }
+            set {
+                this.isOrphanFieldSpecified = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public string name {
+            get {
+                return this.nameField;
+            }
+            set {
+                this.nameField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public string inPortTypePackage {
+            get {
+                return this.inPortTypePackageField;
+            }
+            set {
+                this.inPortTypePackageField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public string inPortTypeReference {
+            get {
+                return this.inPortTypeReferenceField;
+            }
+            set {
+                this.inPortTypeReferenceField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public string outPortTypePackage {
+            get {
+                return this.outPortTypePackageField;
+            }
+            set {
+                this.outPortTypePackageField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public string outPortTypeReference {
+            get {
+                return this.outPortTypeReferenceField;
+            }
+            set {
+                this.outPortTypeReferenceField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public bool @internal {
+            get {
+                return this.internalField;
+            }
+            set {
+                this.internalField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool internalSpecified {
+            get {
+                return this.internalFieldSpecified;
+            }
+            set {
+                this.internalFieldSpecified = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public string semanticCategory {
+            get {
+                return this.semanticCategoryField;
+            }
+            set {
+                this.semanticCategoryField = value;
+            }
+        }
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "2.0.50727.5420")]
+    [System.SerializableAttribute()]
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://www.sap.com/a1s/cd/oberon/uxmashup-1.0")]
+    public partial class MashupTypesType {
+        
+        private PropertyBagType propertyBagField;
+        
+        private List<MashupTypeType> mashupTypeField;
+        
+        private string idField;
+        
+        private bool isOrphanField;
+        
+        private bool isOrphanFieldSpecified;
+        
+        [System.Xml.Serialization.XmlElementAttribute(Namespace="http://www.sap.com/a1s/cd/oberon/base-1.0")]
+        public PropertyBagType PropertyBag {
+            get {
+                return this.propertyBagField;
+            }
+            set {
+                this.propertyBagField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute("MashupType")]
+        public List<MashupTypeType> MashupType {
+            get {
+                return this.mashupTypeField;
+            }
+            set {
+                this.mashupTypeField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public string id {
+            get {
+                return this.idField;
+            }
+            set {
+                this.idField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public bool isOrphan {
+            get {
+                return this.isOrphanField;
+            }
+            set {
+                this.isOrphanField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool isOrphanSpecified {
+            get {
+                return this.isOrphanFieldSpecified;
+            }
+            set {
+                this.isOrphanFieldSpecified = value;
+            }
+        }
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "2.0.50727.5420")]
+    [System.SerializableAttribute()]
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://www.sap.com/a1s/cd/oberon/uxmashup-1.0")]
+    public partial class MashupTypeType {
+        
+        private PropertyBagType propertyBagField;
+        
+        private DependentPropertyType displayNameField;
+        
+        private DependentPropertyType descriptionField;
+        
+        private List<PropertyType> metadataField;
+        
+        private string idField;
+        
+        private bool isOrphanField;
+        
+        private bool isOrphanFieldSpecified;
+        
+        private MashupTypeCategories nameField;
+        
+        private string templateComponentIDField;
+        
+        [System.Xml.Serialization.XmlElementAttribute(Namespace="http://www.sap.com/a1s/cd/oberon/base-1.0")]
+        public PropertyBagType PropertyBag {
+            get {
+                return this.propertyBagField;
+            }
+            set {
+                this.propertyBagField = value;
+            }
+        }
+        
+        public DependentPropertyType DisplayName {
+            get {
+                return this.displayNameField;
+            }
+            set {
+                this.displayNameField = value;
+            }
+        }
+        
+        public DependentPropertyType Description {
+            get {
+                return this.descriptionField;
+            }
+            set {
+                this.descriptionField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute("Metadata")]
+        public List<PropertyType> Metadata {
+            get {
+                return this.metadataField;
+            }
+            set {
+                this.metadataField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public string id {
+            get {
+                return this.idField;
+            }
+            set {
+                this.idField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public bool isOrphan {
+            get {
+                return this.isOrphanField;
+            }
+            set {
+                this.isOrphanField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool isOrphanSpecified {
+            get {
+                return this.isOrphanFieldSpecified;
+            }
+            set {
+                this.isOrphanFieldSpecified = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public MashupTypeCategories name {
+            get {
+                return this.nameField;
+            }
+            set {
+                this.nameField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public string templateComponentID {
+            get {
+                return this.templateComponentIDField;
+            }
+            set {
+                this.templateComponentIDField = value;
+            }
+        }
+    }
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "2.0.50727.5420")]
+    [System.SerializableAttribute()]
+    [System.Xml.Serialization.XmlTypeAttribute(IncludeInSchema=false, Namespace="http://www.sap.com/a1s/cd/oberon/uxmashup-1.0")]
+    public enum MashupTypeCategories {
+        
+        Url_Mashup,
+        
+        Data_Mashup,
+        
+        Html_Mashup,
+        
+        Custom_Mashup,
+    }
+}

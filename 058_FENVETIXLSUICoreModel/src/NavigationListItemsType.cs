@@ -1,0 +1,25 @@
+namespace FENVETIX.LS.UI.Core.Model
+{
+    using System.Xml.Serialization;
+    
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.6.1586.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.sap.com/a1s/cd/oberon/uxcontroller-1.0")]
+    public class NavigationListItemsType : ModelEntity {
+        
+        private System.Collections.Generic.List<NavigationListItemType> itemField;
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute("Item")]
+        public System.Collections.Generic.List<NavigationListItemType> Item {
+            get {
+                return this.itemField;
+            }
+            set {
+                this.itemField = value;
+            }
+        }
+    }
+}

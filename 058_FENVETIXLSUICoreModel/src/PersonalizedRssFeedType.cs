@@ -1,0 +1,28 @@
+using System.Xml.Serialization;
+
+namespace FENVETIX.LS.UI.Core.Model
+{
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.6.1586.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace = "http://www.sap.com/a1s/cd/oberon/uimodelchange-1.0")]
+    public class PersonalizedRssFeedType
+    {
+
+        private System.Collections.Generic.List<RssFeedType> rssFeedField;
+
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute("RssFeed")]
+        public System.Collections.Generic.List<RssFeedType> RssFeed
+        {
+            get
+            {
+                return this.rssFeedField;
+            }
+            set
+            {
+                this.rssFeedField = value;
+            }
+        }
+    }
+}

@@ -1,0 +1,24 @@
+namespace FENVETIX.LS.UI.Core.Model
+{
+    using System.CodeDom.Compiler;
+    using System.Diagnostics;
+    using System.Xml.Serialization;
+
+
+    [GeneratedCode("xsd", "4.6.1586.0")]
+    [DebuggerStepThrough]
+    [XmlType(Namespace="http://www.sap.com/a1s/cd/oberon/uxcontroller-1.0")]
+    public class PropertyBindingType : ModelEntity {
+        private System.Collections.Generic.List<PropertyRuleBindingType> bindField;
+
+        [XmlElement("Bind")]
+        public System.Collections.Generic.List<PropertyRuleBindingType> Bind {
+            get {
+                return this.bindField;
+            }
+            set {
+                this.bindField = value;
+            }
+        }
+    }
+}

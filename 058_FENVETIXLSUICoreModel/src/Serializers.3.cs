@@ -1,0 +1,848 @@
+using System.Xml;
+using System.Xml.Serialization;
+
+
+namespace FENVETIX.LS.UI.Core.Model {
+
+    /// <summary>
+    /// Reads and writes the ALPPStackPanelType root element. Every serializer in this file follows
+    /// the same pattern: CanDeserialize tests one element name, and Serialize and Deserialize
+    /// forward to the Write/Read pair with the same number on the shared writer and reader.
+    /// </summary>
+    public sealed class ALPPStackPanelTypeSerializer : XmlSerializer1 {
+        
+        /// <summary>
+        /// IsStartElement first moves past whitespace, comments and processing instructions, so
+        /// this check can advance the reader. The match is case-sensitive, and the element must be
+        /// in no namespace: the same local name under any namespace URI returns false.
+        /// </summary>
+        public override bool CanDeserialize(XmlReader xmlReader) {
+            return xmlReader.IsStartElement("ALPPStackPanelType", "");
+        }
+        
+        /// <summary>
+        /// The cast requires an XmlSerializationWriter1. Any other writer type throws
+        /// InvalidCastException. Errors raised while writing reach callers of the public
+        /// XmlSerializer.Serialize overloads wrapped in InvalidOperationException.
+        /// </summary>
+        protected override void Serialize(object objectToSerialize, XmlSerializationWriter writer) {
+            ((XmlSerializationWriter1)writer).Write2256_ALPPStackPanelType(objectToSerialize);
+        }
+        
+        /// <summary>
+        /// The result comes back typed as object, so callers cast it. The reader must be an
+        /// XmlSerializationReader1, or the cast throws. Read2256 has to stay paired with Write2256
+        /// so that what one writes the other reads back.
+        /// </summary>
+        protected override object Deserialize(XmlSerializationReader reader) {
+            return ((XmlSerializationReader1)reader).Read2256_ALPPStackPanelType();
+        }
+    }
+
+    /// <summary>
+    /// Handles the StackPanelOrientationType element through pair 2257.
+    /// </summary>
+    public sealed class StackPanelOrientationTypeSerializer : XmlSerializer1 {
+        
+        public override bool CanDeserialize(XmlReader xmlReader) {
+            return xmlReader.IsStartElement("StackPanelOrientationType", "");
+        }
+        
+        protected override void Serialize(object objectToSerialize, XmlSerializationWriter writer) {
+            ((XmlSerializationWriter1)writer).Write2257_StackPanelOrientationType(objectToSerialize);
+        }
+        
+        protected override object Deserialize(XmlSerializationReader reader) {
+            return ((XmlSerializationReader1)reader).Read2257_StackPanelOrientationType();
+        }
+    }
+
+    /// <summary>
+    /// Handles the AbstractALPPLayoutType element through pair 2258.
+    /// </summary>
+    public sealed class AbstractALPPLayoutTypeSerializer : XmlSerializer1 {
+        
+        public override bool CanDeserialize(XmlReader xmlReader) {
+            return xmlReader.IsStartElement("AbstractALPPLayoutType", "");
+        }
+        
+        protected override void Serialize(object objectToSerialize, XmlSerializationWriter writer) {
+            ((XmlSerializationWriter1)writer).Write2258_AbstractALPPLayoutType(objectToSerialize);
+        }
+        
+        protected override object Deserialize(XmlSerializationReader reader) {
+            return ((XmlSerializationReader1)reader).Read2258_AbstractALPPLayoutType();
+        }
+    }
+
+    /// <summary>
+    /// Handles the GridPanelType element through pair 2259.
+    /// </summary>
+    public sealed class GridPanelTypeSerializer : XmlSerializer1 {
+        
+        public override bool CanDeserialize(XmlReader xmlReader) {
+            return xmlReader.IsStartElement("GridPanelType", "");
+        }
+        
+        protected override void Serialize(object objectToSerialize, XmlSerializationWriter writer) {
+            ((XmlSerializationWriter1)writer).Write2259_GridPanelType(objectToSerialize);
+        }
+        
+        protected override object Deserialize(XmlSerializationReader reader) {
+            return ((XmlSerializationReader1)reader).Read2259_GridPanelType();
+        }
+    }
+
+    /// <summary>
+    /// Handles the GridPanelTypeRowDefinitions element through pair 2260.
+    /// </summary>
+    public sealed class GridPanelTypeRowDefinitionsSerializer : XmlSerializer1 {
+        
+        public override bool CanDeserialize(XmlReader xmlReader) {
+            return xmlReader.IsStartElement("GridPanelTypeRowDefinitions", "");
+        }
+        
+        protected override void Serialize(object objectToSerialize, XmlSerializationWriter writer) {
+            ((XmlSerializationWriter1)writer).Write2260_GridPanelTypeRowDefinitions(objectToSerialize);
+        }
+        
+        protected override object Deserialize(XmlSerializationReader reader) {
+            return ((XmlSerializationReader1)reader).Read2260_GridPanelTypeRowDefinitions();
+        }
+    }
+
+    /// <summary>
+    /// Handles the GridPanelTypeColumDefinitions element.
+    /// </summary>
+    public sealed class GridPanelTypeColumDefinitionsSerializer : XmlSerializer1 {
+        
+        public override bool CanDeserialize(XmlReader xmlReader) {
+            // The name is compared exactly as written here. It must equal the element name in
+            // stored XML character for character, or CanDeserialize returns false for those
+            // documents.
+            return xmlReader.IsStartElement("GridPanelTypeColumDefinitions", "");
+        }
+        
+        protected override void Serialize(object objectToSerialize, XmlSerializationWriter writer) {
+            ((XmlSerializationWriter1)writer).Write2261_GridPanelTypeColumDefinitions(objectToSerialize);
+        }
+        
+        protected override object Deserialize(XmlSerializationReader reader) {
+            return ((XmlSerializationReader1)reader).Read2261_GridPanelTypeColumDefinitions();
+        }
+    }
+
+    /// <summary>
+    /// Handles the GridPanelTypeCell element through pair 2262.
+    /// </summary>
+    public sealed class GridPanelTypeCellSerializer : XmlSerializer1 {
+        
+        public override bool CanDeserialize(XmlReader xmlReader) {
+            return xmlReader.IsStartElement("GridPanelTypeCell", "");
+        }
+        
+        protected override void Serialize(object objectToSerialize, XmlSerializationWriter writer) {
+            ((XmlSerializationWriter1)writer).Write2262_GridPanelTypeCell(objectToSerialize);
+        }
+        
+        protected override object Deserialize(XmlSerializationReader reader) {
+            return ((XmlSerializationReader1)reader).Read2262_GridPanelTypeCell();
+        }
+    }
+
+    /// <summary>
+    /// Handles the CustomShellControlType element through pair 2263.
+    /// </summary>
+    public sealed class CustomShellControlTypeSerializer : XmlSerializer1 {
+        
+        public override bool CanDeserialize(XmlReader xmlReader) {
+            return xmlReader.IsStartElement("CustomShellControlType", "");
+        }
+        
+        protected override void Serialize(object objectToSerialize, XmlSerializationWriter writer) {
+            ((XmlSerializationWriter1)writer).Write2263_CustomShellControlType(objectToSerialize);
+        }
+        
+        protected override object Deserialize(XmlSerializationReader reader) {
+            return ((XmlSerializationReader1)reader).Read2263_CustomShellControlType();
+        }
+    }
+
+    /// <summary>
+    /// Handles the StackPanelType element through pair 2264. This is a different element from
+    /// ALPPStackPanelType, and the two names do not match each other.
+    /// </summary>
+    public sealed class StackPanelTypeSerializer : XmlSerializer1 {
+        
+        public override bool CanDeserialize(XmlReader xmlReader) {
+            return xmlReader.IsStartElement("StackPanelType", "");
+        }
+        
+        protected override void Serialize(object objectToSerialize, XmlSerializationWriter writer) {
+            ((XmlSerializationWriter1)writer).Write2264_StackPanelType(objectToSerialize);
+        }
+        
+        protected override object Deserialize(XmlSerializationReader reader) {
+            return ((XmlSerializationReader1)reader).Read2264_StackPanelType();
+        }
+    }
+
+    /// <summary>
+    /// Handles the StackPanelStylesType element through pair 2265.
+    /// </summary>
+    public sealed class StackPanelStylesTypeSerializer : XmlSerializer1 {
+        
+        public override bool CanDeserialize(XmlReader xmlReader) {
+            return xmlReader.IsStartElement("StackPanelStylesType", "");
+        }
+        
+        protected override void Serialize(object objectToSerialize, XmlSerializationWriter writer) {
+            ((XmlSerializationWriter1)writer).Write2265_StackPanelStylesType(objectToSerialize);
+        }
+        
+        protected override object Deserialize(XmlSerializationReader reader) {
+            return ((XmlSerializationReader1)reader).Read2265_StackPanelStylesType();
+        }
+    }
+
+    /// <summary>
+    /// Handles the GridSplitterType element through pair 2266.
+    /// </summary>
+    public sealed class GridSplitterTypeSerializer : XmlSerializer1 {
+        
+        public override bool CanDeserialize(XmlReader xmlReader) {
+            return xmlReader.IsStartElement("GridSplitterType", "");
+        }
+        
+        protected override void Serialize(object objectToSerialize, XmlSerializationWriter writer) {
+            ((XmlSerializationWriter1)writer).Write2266_GridSplitterType(objectToSerialize);
+        }
+        
+        protected override object Deserialize(XmlSerializationReader reader) {
+            return ((XmlSerializationReader1)reader).Read2266_GridSplitterType();
+        }
+    }
+
+    /// <summary>
+    /// Handles the ApplicationBorderControlContainerLocationType element, whose Write/Read pair
+    /// carries the number 2267 and the name Item.
+    /// </summary>
+    public sealed class ApplicationBorderControlContainerLocationTypeSerializer : XmlSerializer1 {
+        
+        public override bool CanDeserialize(XmlReader xmlReader) {
+            return xmlReader.IsStartElement("ApplicationBorderControlContainerLocationType", "");
+        }
+        
+        /// <summary>
+        /// The method is called Write2267_Item, not after the type. The number, not the name, ties
+        /// it to Read2267_Item below, so change both or neither.
+        /// </summary>
+        protected override void Serialize(object objectToSerialize, XmlSerializationWriter writer) {
+            ((XmlSerializationWriter1)writer).Write2267_Item(objectToSerialize);
+        }
+        
+        /// <summary>
+        /// This must stay on the same number as the writer above, or documents written here will
+        /// not read back.
+        /// </summary>
+        protected override object Deserialize(XmlSerializationReader reader) {
+            return ((XmlSerializationReader1)reader).Read2267_Item();
+        }
+    }
+
+    /// <summary>
+    /// Handles the ApplicationBorderStyleType element through pair 2268.
+    /// </summary>
+    public sealed class ApplicationBorderStyleTypeSerializer : XmlSerializer1 {
+        
+        public override bool CanDeserialize(XmlReader xmlReader) {
+            return xmlReader.IsStartElement("ApplicationBorderStyleType", "");
+        }
+        
+        protected override void Serialize(object objectToSerialize, XmlSerializationWriter writer) {
+            ((XmlSerializationWriter1)writer).Write2268_ApplicationBorderStyleType(objectToSerialize);
+        }
+        
+        protected override object Deserialize(XmlSerializationReader reader) {
+            return ((XmlSerializationReader1)reader).Read2268_ApplicationBorderStyleType();
+        }
+    }
+
+    /// <summary>
+    /// Handles the AbstractViewLayoutType element through pair 2269.
+    /// </summary>
+    public sealed class AbstractViewLayoutTypeSerializer : XmlSerializer1 {
+        
+        public override bool CanDeserialize(XmlReader xmlReader) {
+            return xmlReader.IsStartElement("AbstractViewLayoutType", "");
+        }
+        
+        protected override void Serialize(object objectToSerialize, XmlSerializationWriter writer) {
+            ((XmlSerializationWriter1)writer).Write2269_AbstractViewLayoutType(objectToSerialize);
+        }
+        
+        protected override object Deserialize(XmlSerializationReader reader) {
+            return ((XmlSerializationReader1)reader).Read2269_AbstractViewLayoutType();
+        }
+    }
+
+    /// <summary>
+    /// Handles the PanelType element through pair 2270.
+    /// </summary>
+    public sealed class PanelTypeSerializer : XmlSerializer1 {
+        
+        public override bool CanDeserialize(XmlReader xmlReader) {
+            return xmlReader.IsStartElement("PanelType", "");
+        }
+        
+        protected override void Serialize(object objectToSerialize, XmlSerializationWriter writer) {
+            ((XmlSerializationWriter1)writer).Write2270_PanelType(objectToSerialize);
+        }
+        
+        protected override object Deserialize(XmlSerializationReader reader) {
+            return ((XmlSerializationReader1)reader).Read2270_PanelType();
+        }
+    }
+
+    /// <summary>
+    /// Handles the AbstractContentType element through pair 2271.
+    /// </summary>
+    public sealed class AbstractContentTypeSerializer : XmlSerializer1 {
+        
+        public override bool CanDeserialize(XmlReader xmlReader) {
+            return xmlReader.IsStartElement("AbstractContentType", "");
+        }
+        
+        protected override void Serialize(object objectToSerialize, XmlSerializationWriter writer) {
+            ((XmlSerializationWriter1)writer).Write2271_AbstractContentType(objectToSerialize);
+        }
+        
+        protected override object Deserialize(XmlSerializationReader reader) {
+            return ((XmlSerializationReader1)reader).Read2271_AbstractContentType();
+        }
+    }
+
+    /// <summary>
+    /// Handles the BuiltInThemeTypeSideCarPanels element through pair 2272.
+    /// </summary>
+    public sealed class BuiltInThemeTypeSideCarPanelsSerializer : XmlSerializer1 {
+        
+        public override bool CanDeserialize(XmlReader xmlReader) {
+            return xmlReader.IsStartElement("BuiltInThemeTypeSideCarPanels", "");
+        }
+        
+        protected override void Serialize(object objectToSerialize, XmlSerializationWriter writer) {
+            ((XmlSerializationWriter1)writer).Write2272_BuiltInThemeTypeSideCarPanels(objectToSerialize);
+        }
+        
+        protected override object Deserialize(XmlSerializationReader reader) {
+            return ((XmlSerializationReader1)reader).Read2272_BuiltInThemeTypeSideCarPanels();
+        }
+    }
+
+    /// <summary>
+    /// Handles the AbstractSideCarPanelType element through pair 2273.
+    /// </summary>
+    public sealed class AbstractSideCarPanelTypeSerializer : XmlSerializer1 {
+        
+        public override bool CanDeserialize(XmlReader xmlReader) {
+            return xmlReader.IsStartElement("AbstractSideCarPanelType", "");
+        }
+        
+        protected override void Serialize(object objectToSerialize, XmlSerializationWriter writer) {
+            ((XmlSerializationWriter1)writer).Write2273_AbstractSideCarPanelType(objectToSerialize);
+        }
+        
+        protected override object Deserialize(XmlSerializationReader reader) {
+            return ((XmlSerializationReader1)reader).Read2273_AbstractSideCarPanelType();
+        }
+    }
+
+    /// <summary>
+    /// Handles the BuiltinSideCarPanelType element through pair 2274. Note the lower-case "in",
+    /// unlike BuiltInThemeType names; matching is case-sensitive.
+    /// </summary>
+    public sealed class BuiltinSideCarPanelTypeSerializer : XmlSerializer1 {
+        
+        public override bool CanDeserialize(XmlReader xmlReader) {
+            return xmlReader.IsStartElement("BuiltinSideCarPanelType", "");
+        }
+        
+        protected override void Serialize(object objectToSerialize, XmlSerializationWriter writer) {
+            ((XmlSerializationWriter1)writer).Write2274_BuiltinSideCarPanelType(objectToSerialize);
+        }
+        
+        protected override object Deserialize(XmlSerializationReader reader) {
+            return ((XmlSerializationReader1)reader).Read2274_BuiltinSideCarPanelType();
+        }
+    }
+
+    /// <summary>
+    /// Handles the BuiltinSideCarTypeTypes element through pair 2275.
+    /// </summary>
+    public sealed class BuiltinSideCarTypeTypesSerializer : XmlSerializer1 {
+        
+        public override bool CanDeserialize(XmlReader xmlReader) {
+            return xmlReader.IsStartElement("BuiltinSideCarTypeTypes", "");
+        }
+        
+        protected override void Serialize(object objectToSerialize, XmlSerializationWriter writer) {
+            ((XmlSerializationWriter1)writer).Write2275_BuiltinSideCarTypeTypes(objectToSerialize);
+        }
+        
+        protected override object Deserialize(XmlSerializationReader reader) {
+            return ((XmlSerializationReader1)reader).Read2275_BuiltinSideCarTypeTypes();
+        }
+    }
+
+    /// <summary>
+    /// Handles the ControllerSideCarPanelType element through pair 2276.
+    /// </summary>
+    public sealed class ControllerSideCarPanelTypeSerializer : XmlSerializer1 {
+        
+        public override bool CanDeserialize(XmlReader xmlReader) {
+            return xmlReader.IsStartElement("ControllerSideCarPanelType", "");
+        }
+        
+        protected override void Serialize(object objectToSerialize, XmlSerializationWriter writer) {
+            ((XmlSerializationWriter1)writer).Write2276_ControllerSideCarPanelType(objectToSerialize);
+        }
+        
+        protected override object Deserialize(XmlSerializationReader reader) {
+            return ((XmlSerializationReader1)reader).Read2276_ControllerSideCarPanelType();
+        }
+    }
+
+    /// <summary>
+    /// Handles the BuiltInThemeTypeMenuItems element through pair 2277.
+    /// </summary>
+    public sealed class BuiltInThemeTypeMenuItemsSerializer : XmlSerializer1 {
+        
+        public override bool CanDeserialize(XmlReader xmlReader) {
+            return xmlReader.IsStartElement("BuiltInThemeTypeMenuItems", "");
+        }
+        
+        protected override void Serialize(object objectToSerialize, XmlSerializationWriter writer) {
+            ((XmlSerializationWriter1)writer).Write2277_BuiltInThemeTypeMenuItems(objectToSerialize);
+        }
+        
+        protected override object Deserialize(XmlSerializationReader reader) {
+            return ((XmlSerializationReader1)reader).Read2277_BuiltInThemeTypeMenuItems();
+        }
+    }
+
+    /// <summary>
+    /// Handles the AbstractMenuItemType element through pair 2278.
+    /// </summary>
+    public sealed class AbstractMenuItemTypeSerializer : XmlSerializer1 {
+        
+        public override bool CanDeserialize(XmlReader xmlReader) {
+            return xmlReader.IsStartElement("AbstractMenuItemType", "");
+        }
+        
+        protected override void Serialize(object objectToSerialize, XmlSerializationWriter writer) {
+            ((XmlSerializationWriter1)writer).Write2278_AbstractMenuItemType(objectToSerialize);
+        }
+        
+        protected override object Deserialize(XmlSerializationReader reader) {
+            return ((XmlSerializationReader1)reader).Read2278_AbstractMenuItemType();
+        }
+    }
+
+    /// <summary>
+    /// Handles the MenuItemType element through pair 2279.
+    /// </summary>
+    public sealed class MenuItemTypeSerializer : XmlSerializer1 {
+        
+        public override bool CanDeserialize(XmlReader xmlReader) {
+            return xmlReader.IsStartElement("MenuItemType", "");
+        }
+        
+        protected override void Serialize(object objectToSerialize, XmlSerializationWriter writer) {
+            ((XmlSerializationWriter1)writer).Write2279_MenuItemType(objectToSerialize);
+        }
+        
+        protected override object Deserialize(XmlSerializationReader reader) {
+            return ((XmlSerializationReader1)reader).Read2279_MenuItemType();
+        }
+    }
+
+    /// <summary>
+    /// Handles the BackgroundImageMenuItemType element through pair 2280.
+    /// </summary>
+    public sealed class BackgroundImageMenuItemTypeSerializer : XmlSerializer1 {
+        
+        public override bool CanDeserialize(XmlReader xmlReader) {
+            return xmlReader.IsStartElement("BackgroundImageMenuItemType", "");
+        }
+        
+        protected override void Serialize(object objectToSerialize, XmlSerializationWriter writer) {
+            ((XmlSerializationWriter1)writer).Write2280_BackgroundImageMenuItemType(objectToSerialize);
+        }
+        
+        protected override object Deserialize(XmlSerializationReader reader) {
+            return ((XmlSerializationReader1)reader).Read2280_BackgroundImageMenuItemType();
+        }
+    }
+
+    /// <summary>
+    /// Handles the BuiltinMenuItemType element through pair 2281.
+    /// </summary>
+    public sealed class BuiltinMenuItemTypeSerializer : XmlSerializer1 {
+        
+        public override bool CanDeserialize(XmlReader xmlReader) {
+            return xmlReader.IsStartElement("BuiltinMenuItemType", "");
+        }
+        
+        protected override void Serialize(object objectToSerialize, XmlSerializationWriter writer) {
+            ((XmlSerializationWriter1)writer).Write2281_BuiltinMenuItemType(objectToSerialize);
+        }
+        
+        protected override object Deserialize(XmlSerializationReader reader) {
+            return ((XmlSerializationReader1)reader).Read2281_BuiltinMenuItemType();
+        }
+    }
+
+    /// <summary>
+    /// Handles the BuiltinMenuItemTypeTypes element through pair 2282.
+    /// </summary>
+    public sealed class BuiltinMenuItemTypeTypesSerializer : XmlSerializer1 {
+        
+        public override bool CanDeserialize(XmlReader xmlReader) {
+            return xmlReader.IsStartElement("BuiltinMenuItemTypeTypes", "");
+        }
+        
+        protected override void Serialize(object objectToSerialize, XmlSerializationWriter writer) {
+            ((XmlSerializationWriter1)writer).Write2282_BuiltinMenuItemTypeTypes(objectToSerialize);
+        }
+        
+        protected override object Deserialize(XmlSerializationReader reader) {
+            return ((XmlSerializationReader1)reader).Read2282_BuiltinMenuItemTypeTypes();
+        }
+    }
+
+    /// <summary>
+    /// Handles the CustomMenuItemType element through pair 2283.
+    /// </summary>
+    public sealed class CustomMenuItemTypeSerializer : XmlSerializer1 {
+        
+        public override bool CanDeserialize(XmlReader xmlReader) {
+            return xmlReader.IsStartElement("CustomMenuItemType", "");
+        }
+        
+        protected override void Serialize(object objectToSerialize, XmlSerializationWriter writer) {
+            ((XmlSerializationWriter1)writer).Write2283_CustomMenuItemType(objectToSerialize);
+        }
+        
+        protected override object Deserialize(XmlSerializationReader reader) {
+            return ((XmlSerializationReader1)reader).Read2283_CustomMenuItemType();
+        }
+    }
+
+    /// <summary>
+    /// Handles the ExternalLinkMenuItemType element through pair 2284.
+    /// </summary>
+    public sealed class ExternalLinkMenuItemTypeSerializer : XmlSerializer1 {
+        
+        public override bool CanDeserialize(XmlReader xmlReader) {
+            return xmlReader.IsStartElement("ExternalLinkMenuItemType", "");
+        }
+        
+        protected override void Serialize(object objectToSerialize, XmlSerializationWriter writer) {
+            ((XmlSerializationWriter1)writer).Write2284_ExternalLinkMenuItemType(objectToSerialize);
+        }
+        
+        protected override object Deserialize(XmlSerializationReader reader) {
+            return ((XmlSerializationReader1)reader).Read2284_ExternalLinkMenuItemType();
+        }
+    }
+
+    /// <summary>
+    /// Handles the NavigationMenuItemType element through pair 2285.
+    /// </summary>
+    public sealed class NavigationMenuItemTypeSerializer : XmlSerializer1 {
+        
+        public override bool CanDeserialize(XmlReader xmlReader) {
+            return xmlReader.IsStartElement("NavigationMenuItemType", "");
+        }
+        
+        protected override void Serialize(object objectToSerialize, XmlSerializationWriter writer) {
+            ((XmlSerializationWriter1)writer).Write2285_NavigationMenuItemType(objectToSerialize);
+        }
+        
+        protected override object Deserialize(XmlSerializationReader reader) {
+            return ((XmlSerializationReader1)reader).Read2285_NavigationMenuItemType();
+        }
+    }
+
+    /// <summary>
+    /// Handles the MenuSeparatorItemType element through pair 2286.
+    /// </summary>
+    public sealed class MenuSeparatorItemTypeSerializer : XmlSerializer1 {
+        
+        public override bool CanDeserialize(XmlReader xmlReader) {
+            return xmlReader.IsStartElement("MenuSeparatorItemType", "");
+        }
+        
+        protected override void Serialize(object objectToSerialize, XmlSerializationWriter writer) {
+            ((XmlSerializationWriter1)writer).Write2286_MenuSeparatorItemType(objectToSerialize);
+        }
+        
+        protected override object Deserialize(XmlSerializationReader reader) {
+            return ((XmlSerializationReader1)reader).Read2286_MenuSeparatorItemType();
+        }
+    }
+
+    /// <summary>
+    /// Handles the Modes element through pair 2287. The short name only matches an element spelled
+    /// exactly "Modes" with no namespace.
+    /// </summary>
+    public sealed class ModesSerializer : XmlSerializer1 {
+        
+        public override bool CanDeserialize(XmlReader xmlReader) {
+            return xmlReader.IsStartElement("Modes", "");
+        }
+        
+        protected override void Serialize(object objectToSerialize, XmlSerializationWriter writer) {
+            ((XmlSerializationWriter1)writer).Write2287_Modes(objectToSerialize);
+        }
+        
+        protected override object Deserialize(XmlSerializationReader reader) {
+            return ((XmlSerializationReader1)reader).Read2287_Modes();
+        }
+    }
+
+    /// <summary>
+    /// Handles the BuiltInThemeTypeToolPaletteItems element through the pair numbered 2288 with the
+    /// name Item.
+    /// </summary>
+    public sealed class BuiltInThemeTypeToolPaletteItemsSerializer : XmlSerializer1 {
+        
+        public override bool CanDeserialize(XmlReader xmlReader) {
+            return xmlReader.IsStartElement("BuiltInThemeTypeToolPaletteItems", "");
+        }
+        
+        /// <summary>
+        /// Write2288_Item pairs with Read2288_Item by number. Keep the two in step if either
+        /// changes.
+        /// </summary>
+        protected override void Serialize(object objectToSerialize, XmlSerializationWriter writer) {
+            ((XmlSerializationWriter1)writer).Write2288_Item(objectToSerialize);
+        }
+        
+        /// <summary>
+        /// This must match the writer's number 2288 for a round trip to return the same content.
+        /// </summary>
+        protected override object Deserialize(XmlSerializationReader reader) {
+            return ((XmlSerializationReader1)reader).Read2288_Item();
+        }
+    }
+
+    /// <summary>
+    /// Handles the AbstractToolPaletteItemType element through pair 2289.
+    /// </summary>
+    public sealed class AbstractToolPaletteItemTypeSerializer : XmlSerializer1 {
+        
+        public override bool CanDeserialize(XmlReader xmlReader) {
+            return xmlReader.IsStartElement("AbstractToolPaletteItemType", "");
+        }
+        
+        protected override void Serialize(object objectToSerialize, XmlSerializationWriter writer) {
+            ((XmlSerializationWriter1)writer).Write2289_AbstractToolPaletteItemType(objectToSerialize);
+        }
+        
+        protected override object Deserialize(XmlSerializationReader reader) {
+            return ((XmlSerializationReader1)reader).Read2289_AbstractToolPaletteItemType();
+        }
+    }
+
+    /// <summary>
+    /// Handles the BuiltinToolPaletteItemType element through pair 2290.
+    /// </summary>
+    public sealed class BuiltinToolPaletteItemTypeSerializer : XmlSerializer1 {
+        
+        public override bool CanDeserialize(XmlReader xmlReader) {
+            return xmlReader.IsStartElement("BuiltinToolPaletteItemType", "");
+        }
+        
+        protected override void Serialize(object objectToSerialize, XmlSerializationWriter writer) {
+            ((XmlSerializationWriter1)writer).Write2290_BuiltinToolPaletteItemType(objectToSerialize);
+        }
+        
+        protected override object Deserialize(XmlSerializationReader reader) {
+            return ((XmlSerializationReader1)reader).Read2290_BuiltinToolPaletteItemType();
+        }
+    }
+
+    /// <summary>
+    /// Handles the BuiltinToolPaletteTypeTypes element through pair 2291.
+    /// </summary>
+    public sealed class BuiltinToolPaletteTypeTypesSerializer : XmlSerializer1 {
+        
+        public override bool CanDeserialize(XmlReader xmlReader) {
+            return xmlReader.IsStartElement("BuiltinToolPaletteTypeTypes", "");
+        }
+        
+        protected override void Serialize(object objectToSerialize, XmlSerializationWriter writer) {
+            ((XmlSerializationWriter1)writer).Write2291_BuiltinToolPaletteTypeTypes(objectToSerialize);
+        }
+        
+        protected override object Deserialize(XmlSerializationReader reader) {
+            return ((XmlSerializationReader1)reader).Read2291_BuiltinToolPaletteTypeTypes();
+        }
+    }
+
+    /// <summary>
+    /// Handles the NotificationCounterToolPaletteItemType element through the pair numbered 2292
+    /// with the name Item.
+    /// </summary>
+    public sealed class NotificationCounterToolPaletteItemTypeSerializer : XmlSerializer1 {
+        
+        public override bool CanDeserialize(XmlReader xmlReader) {
+            return xmlReader.IsStartElement("NotificationCounterToolPaletteItemType", "");
+        }
+        
+        /// <summary>
+        /// Write2292_Item pairs with Read2292_Item by number. Keep the two in step if either
+        /// changes.
+        /// </summary>
+        protected override void Serialize(object objectToSerialize, XmlSerializationWriter writer) {
+            ((XmlSerializationWriter1)writer).Write2292_Item(objectToSerialize);
+        }
+        
+        /// <summary>
+        /// This must match the writer's number 2292 for a round trip to return the same content.
+        /// </summary>
+        protected override object Deserialize(XmlSerializationReader reader) {
+            return ((XmlSerializationReader1)reader).Read2292_Item();
+        }
+    }
+
+    /// <summary>
+    /// Handles the CustomToolPaletteItemType element through pair 2293.
+    /// </summary>
+    public sealed class CustomToolPaletteItemTypeSerializer : XmlSerializer1 {
+        
+        public override bool CanDeserialize(XmlReader xmlReader) {
+            return xmlReader.IsStartElement("CustomToolPaletteItemType", "");
+        }
+        
+        protected override void Serialize(object objectToSerialize, XmlSerializationWriter writer) {
+            ((XmlSerializationWriter1)writer).Write2293_CustomToolPaletteItemType(objectToSerialize);
+        }
+        
+        protected override object Deserialize(XmlSerializationReader reader) {
+            return ((XmlSerializationReader1)reader).Read2293_CustomToolPaletteItemType();
+        }
+    }
+
+    /// <summary>
+    /// Handles the ToolPaletteSeparatorType element through pair 2294.
+    /// </summary>
+    public sealed class ToolPaletteSeparatorTypeSerializer : XmlSerializer1 {
+        
+        public override bool CanDeserialize(XmlReader xmlReader) {
+            return xmlReader.IsStartElement("ToolPaletteSeparatorType", "");
+        }
+        
+        protected override void Serialize(object objectToSerialize, XmlSerializationWriter writer) {
+            ((XmlSerializationWriter1)writer).Write2294_ToolPaletteSeparatorType(objectToSerialize);
+        }
+        
+        protected override object Deserialize(XmlSerializationReader reader) {
+            return ((XmlSerializationReader1)reader).Read2294_ToolPaletteSeparatorType();
+        }
+    }
+
+    /// <summary>
+    /// Handles the BuiltInThemeTypeResources element through pair 2295.
+    /// </summary>
+    public sealed class BuiltInThemeTypeResourcesSerializer : XmlSerializer1 {
+        
+        public override bool CanDeserialize(XmlReader xmlReader) {
+            return xmlReader.IsStartElement("BuiltInThemeTypeResources", "");
+        }
+        
+        protected override void Serialize(object objectToSerialize, XmlSerializationWriter writer) {
+            ((XmlSerializationWriter1)writer).Write2295_BuiltInThemeTypeResources(objectToSerialize);
+        }
+        
+        protected override object Deserialize(XmlSerializationReader reader) {
+            return ((XmlSerializationReader1)reader).Read2295_BuiltInThemeTypeResources();
+        }
+    }
+
+    /// <summary>
+    /// Handles the CalculatedResourceType element through pair 2296.
+    /// </summary>
+    public sealed class CalculatedResourceTypeSerializer : XmlSerializer1 {
+        
+        public override bool CanDeserialize(XmlReader xmlReader) {
+            return xmlReader.IsStartElement("CalculatedResourceType", "");
+        }
+        
+        protected override void Serialize(object objectToSerialize, XmlSerializationWriter writer) {
+            ((XmlSerializationWriter1)writer).Write2296_CalculatedResourceType(objectToSerialize);
+        }
+        
+        protected override object Deserialize(XmlSerializationReader reader) {
+            return ((XmlSerializationReader1)reader).Read2296_CalculatedResourceType();
+        }
+    }
+
+    /// <summary>
+    /// Handles the VisualConfigDefaultFieldWidths element through pair 2297.
+    /// </summary>
+    public sealed class VisualConfigDefaultFieldWidthsSerializer : XmlSerializer1 {
+        
+        public override bool CanDeserialize(XmlReader xmlReader) {
+            return xmlReader.IsStartElement("VisualConfigDefaultFieldWidths", "");
+        }
+        
+        protected override void Serialize(object objectToSerialize, XmlSerializationWriter writer) {
+            ((XmlSerializationWriter1)writer).Write2297_VisualConfigDefaultFieldWidths(objectToSerialize);
+        }
+        
+        protected override object Deserialize(XmlSerializationReader reader) {
+            return ((XmlSerializationReader1)reader).Read2297_VisualConfigDefaultFieldWidths();
+        }
+    }
+
+    /// <summary>
+    /// Handles the WhatsNew element through pair 2298. It does not accept WhatsNewLanguage, because
+    /// IsStartElement compares the whole local name, not a prefix.
+    /// </summary>
+    public sealed class WhatsNewSerializer : XmlSerializer1 {
+        
+        public override bool CanDeserialize(XmlReader xmlReader) {
+            return xmlReader.IsStartElement("WhatsNew", "");
+        }
+        
+        protected override void Serialize(object objectToSerialize, XmlSerializationWriter writer) {
+            ((XmlSerializationWriter1)writer).Write2298_WhatsNew(objectToSerialize);
+        }
+        
+        protected override object Deserialize(XmlSerializationReader reader) {
+            return ((XmlSerializationReader1)reader).Read2298_WhatsNew();
+        }
+    }
+
+    /// <summary>
+    /// Handles the WhatsNewLanguage element through pair 2299, the last number in this file.
+    /// </summary>
+    public sealed class WhatsNewLanguageSerializer : XmlSerializer1 {
+        
+        public override bool CanDeserialize(XmlReader xmlReader) {
+            return xmlReader.IsStartElement("WhatsNewLanguage", "");
+        }
+        
+        protected override void Serialize(object objectToSerialize, XmlSerializationWriter writer) {
+            ((XmlSerializationWriter1)writer).Write2299_WhatsNewLanguage(objectToSerialize);
+        }
+        
+        protected override object Deserialize(XmlSerializationReader reader) {
+            return ((XmlSerializationReader1)reader).Read2299_WhatsNewLanguage();
+        }
+    }
+
+}

@@ -1,0 +1,43 @@
+namespace FENVETIX.LS.UI.Core.Model {
+    using System.Xml.Serialization;
+    
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.6.1586.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.sap.com/a1s/cd/oberon/uxview-1.0")]
+    public class SplitPaneObjectStatusCodeType : DisplayControlType {
+        
+        private DependentPropertyType textField;
+        
+        private DependentPropertyType iconField;
+        
+        private DependentPropertyType stateField;
+        
+        public DependentPropertyType Text {
+            get {
+                return this.textField;
+            }
+            set {
+                this.textField = value;
+            }
+        }
+        
+        public DependentPropertyType Icon {
+            get {
+                return this.iconField;
+            }
+            set {
+                this.iconField = value;
+            }
+        }
+        
+        public DependentPropertyType State {
+            get {
+                return this.stateField;
+            }
+            set {
+                this.stateField = value;
+            }
+        }
+    }
+}

@@ -1,0 +1,4 @@
+namespace FENVETIX.LS.UI.Core.Model{
+    using System.Xml.Serialization;
+    using System.Xml.Schema;
+}

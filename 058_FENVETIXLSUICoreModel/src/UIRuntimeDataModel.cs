@@ -1,0 +1,234 @@
+#pragma warning disable 1591
+
+namespace FENVETIX.LS.UI.Core.Model {
+    using System.Xml.Serialization;
+    
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.6.1586.0")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://schemas.example/a1s/cd/oberon/uxcontroller-1.0")]
+    public enum UXMessageBoxIcons {
+        
+        Success,
+        
+        Information,
+        
+        Error,
+        
+        Warning,
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.6.1586.0")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://schemas.example/a1s/cd/oberon/uxcontroller-1.0")]
+    public enum UXMessageBoxTypes {
+        
+        DeletionTemplate,
+        
+        Custom,
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.6.1586.0")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://schemas.example/a1s/cd/oberon/uxcontroller-1.0")]
+    public enum UXParentBindingStrictnessType {
+        
+        strict,
+        
+        lax,
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.6.1586.0")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://schemas.example/a1s/cd/oberon/uxcontroller-1.0")]
+    public enum UXQCAfterSaveActionType {
+        
+        OpenThing,
+        
+        NewQC,
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.6.1586.0")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://schemas.example/a1s/cd/oberon/uxcontroller-1.0")]
+    public enum UXSideCarControlActionType {
+        
+        openPanel,
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.6.1586.0")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://schemas.example/a1s/cd/oberon/uxcontroller-1.0")]
+    public enum UXSystemMessageTypeMappingRules {
+        
+        Replace,
+        
+        Ignore,
+        
+        Original,
+        
+        Handler,
+        
+        Aggregate,
+        
+        NewText,
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.6.1586.0")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://schemas.example/a1s/cd/oberon/uxcontroller-1.0")]
+    public enum UXSystemMessageTypeMappingSeverities {
+        
+        Original,
+        
+        Info,
+        
+        Warning,
+        
+        Error,
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.6.1586.0")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://schemas.example/a1s/cd/oberon/uxcontroller-1.0")]
+    public enum UXTakeOverMessageInCallingWindowType {
+        
+        Default,
+        
+        Yes,
+        
+        No,
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.6.1586.0")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://schemas.example/a1s/cd/oberon/uxcontroller-1.0")]
+    public enum UXWebServiceDataOperationType {
+        
+        Fetch,
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.6.1586.0")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://schemas.example/a1s/cd/oberon/uxcontroller-1.0")]
+    public enum UXWindowActionType {
+        
+        Close,
+        
+        Save,
+        
+        SaveAndClose,
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.6.1586.0")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://schemas.example/a1s/cd/oberon/uxview-1.0")]
+    public enum UploadControlStyleType {
+        
+        Button,
+        
+        Link,
+        
+        Icon,
+        
+        Camera,
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.6.1586.0")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://schemas.example/a1s/cd/oberon/visualconfig-1.0")]
+    public enum UsageType {
+        
+        form,
+        
+        formReadonly,
+        
+        cellRenderer,
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.6.1586.0")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://schemas.example/a1s/cd/oberon/uxcontroller-1.0")]
+    public enum UserAttributeType {
+        
+        BusinessRole,
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.6.1586.0")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://schemas.example/a1s/cd/oberon/uxcontroller-1.0")]
+    public enum ValidationCategoryType {
+        
+        Consistency,
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.6.1586.0")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://schemas.example/a1s/cd/oberon/uxcontroller-1.0")]
+    public enum ValueHelpOperation {
+        
+        Get,
+        
+        Set,
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.6.1586.0")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://schemas.example/a1s/cd/oberon/base-1.0")]
+    public enum ValueHelpSortOrderType {
+        
+        Standard,
+        
+        Unsorted,
+        
+        AscendingCode,
+        
+        AscendingDescription,
+        
+        Custom,
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.6.1586.0")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://schemas.example/a1s/cd/oberon/uxview-1.0")]
+    public enum VerticalAlignmentType {
+        
+        top,
+        
+        center,
+        
+        bottom,
+        
+        stretch,
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.6.1586.0")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://schemas.example/a1s/cd/oberon/visualconfig-1.0")]
+    public enum ViewGridUnitType {
+        
+        Auto,
+        
+        Pixel,
+        
+        Star,
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.6.1586.0")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://schemas.example/a1s/cd/oberon/uxcontroller-1.0")]
+    public enum ViewSwitchTypes {
+        
+        Overview,
+        
+        MyTasks,
+        
+        Reports,
+        
+        Application,
+        
+        InvisibleApplication,
+        
+        IncludeView,
+        
+        Personalized,
+        
+        DeviceView,
+        
+        InvisibleDeviceView,
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.6.1586.0")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://schemas.example/a1s/cd/oberon/uxview-1.0")]
+    public enum WrapType {
+        
+        @true,
+        
+        @false,
+        
+        truncate,
+    }
+}
+
+#pragma warning restore 1591

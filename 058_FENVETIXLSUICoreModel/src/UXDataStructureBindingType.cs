@@ -1,0 +1,42 @@
+using System.CodeDom.Compiler;
+using System.Collections.Generic;
+using System.Diagnostics;
+using System.Xml.Serialization;
+namespace FENVETIX.LS.UI.Core.Model
+{
+	[DebuggerStepThrough]
+	[XmlType(Namespace = "http://www.sap.com/a1s/cd/oberon/uxcontroller-1.0")]
+	[GeneratedCode("xsd", "4.6.1586.0")]
+	[XmlInclude(typeof(UXDataListBindingType))]
+	public class UXDataStructureBindingType : NamedModelEntity
+	{
+		private List<NamedModelEntity> itemsField;
+		private string bindingExpressionField;
+		[XmlElement("ListBinding", typeof(UXDataListBindingType))]
+		[XmlElement("DataFieldBinding", typeof(UXDataFieldBindingType))]
+		[XmlElement("StructureBinding", typeof(UXDataStructureBindingType))]
+		public List<NamedModelEntity> Items
+		{
+			get
+			{
+				return this.itemsField;
+			}
+			set
+			{
+				this.itemsField = value;
+			}
+		}
+		[XmlAttribute]
+		public string bindingExpression
+		{
+			get
+			{
+				return this.bindingExpressionField;
+			}
+			set
+			{
+				this.bindingExpressionField = value;
+			}
+		}
+	}
+}

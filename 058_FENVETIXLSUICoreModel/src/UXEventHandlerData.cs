@@ -1,0 +1,428 @@
+namespace FENVETIX.LS.UI.Core.Model {
+    using System.Xml;
+    using System.Xml.Serialization;
+    
+    /// <summary>
+    /// Each serializer here links one root element name to one numbered writer method and one
+    /// numbered reader method. For this class both numbers are 1503. Serialize and Deserialize must
+    /// use the same number, or an object written as one contract type is read back as another.
+    /// </summary>
+    public sealed class UXEventHandlerOperationTypeQueryOperationSerializer : XmlSerializer1 {
+        public override bool CanDeserialize(XmlReader xmlReader) {
+            // IsStartElement first skips whitespace, comments and processing instructions, so this
+            // check can move the reader forward. It matches only a start tag with this exact,
+            // case-sensitive local name and an empty namespace URI. An element under a default
+            // xmlns, an end tag and end of input all give false. A null reader throws
+            // NullReferenceException.
+            return xmlReader.IsStartElement("UXEventHandlerOperationTypeQueryOperation", "");
+        }
+        
+        /// <summary>
+        /// The cast accepts only an XmlSerializationWriter1. Any other XmlSerializationWriter
+        /// throws InvalidCastException before anything is written.
+        /// </summary>
+        protected override void Serialize(object objectToSerialize, XmlSerializationWriter writer) {
+            ((XmlSerializationWriter1)writer).Write1503_Item(objectToSerialize);
+        }
+        
+        /// <summary>
+        /// The reader cast fails the same way as the writer cast. The result comes back typed as
+        /// object, so callers cast it to the contract type themselves.
+        /// </summary>
+        protected override object Deserialize(XmlSerializationReader reader) {
+            return ((XmlSerializationReader1)reader).Read1503_Item();
+        }
+    }
+    
+    /// <summary>
+    /// Methods ending in _Item differ only by their number, which is 1504 here. Copying a
+    /// neighbouring class without changing both numbers silently pairs this element with the wrong
+    /// type.
+    /// </summary>
+    public sealed class UXEventHandlerOperationTypeRestartClientSerializer : XmlSerializer1 {
+        public override bool CanDeserialize(XmlReader xmlReader) {
+            return xmlReader.IsStartElement("UXEventHandlerOperationTypeRestartClient", "");
+        }
+        
+        protected override void Serialize(object objectToSerialize, XmlSerializationWriter writer) {
+            ((XmlSerializationWriter1)writer).Write1504_Item(objectToSerialize);
+        }
+        
+        protected override object Deserialize(XmlSerializationReader reader) {
+            return ((XmlSerializationReader1)reader).Read1504_Item();
+        }
+    }
+    
+    /// <summary>
+    /// This element name is also the prefix of the ZZ_Deleted_ names below. Because the match is on
+    /// the whole local name, those elements are never accepted here.
+    /// </summary>
+    public sealed class UXEventHandlerOperationTypeScriptSerializer : XmlSerializer1 {
+        public override bool CanDeserialize(XmlReader xmlReader) {
+            return xmlReader.IsStartElement("UXEventHandlerOperationTypeScript", "");
+        }
+        
+        protected override void Serialize(object objectToSerialize, XmlSerializationWriter writer) {
+            ((XmlSerializationWriter1)writer).Write1505_Item(objectToSerialize);
+        }
+        
+        protected override object Deserialize(XmlSerializationReader reader) {
+            return ((XmlSerializationReader1)reader).Read1505_Item();
+        }
+    }
+    
+    /// <summary>
+    /// The ZZ_Deleted_ prefix is part of the element name. Only documents that spell it this way
+    /// are recognised, and the unprefixed name does not match this serializer.
+    /// </summary>
+    public sealed class ZZ_Deleted_UXEventHandlerOperationTypeScriptSourceSerializer : XmlSerializer1 {
+        public override bool CanDeserialize(XmlReader xmlReader) {
+            return xmlReader.IsStartElement("ZZ_Deleted_UXEventHandlerOperationTypeScriptSource", "");
+        }
+        
+        protected override void Serialize(object objectToSerialize, XmlSerializationWriter writer) {
+            ((XmlSerializationWriter1)writer).Write1506_Item(objectToSerialize);
+        }
+        
+        protected override object Deserialize(XmlSerializationReader reader) {
+            return ((XmlSerializationReader1)reader).Read1506_Item();
+        }
+    }
+    
+    /// <summary>
+    /// Same pattern as above, with pair number 1507.
+    /// </summary>
+    public sealed class ZZ_Deleted_UXEventHandlerOperationTypeScriptASTSerializer : XmlSerializer1 {
+        public override bool CanDeserialize(XmlReader xmlReader) {
+            return xmlReader.IsStartElement("ZZ_Deleted_UXEventHandlerOperationTypeScriptAST", "");
+        }
+        
+        protected override void Serialize(object objectToSerialize, XmlSerializationWriter writer) {
+            ((XmlSerializationWriter1)writer).Write1507_Item(objectToSerialize);
+        }
+        
+        protected override object Deserialize(XmlSerializationReader reader) {
+            return ((XmlSerializationReader1)reader).Read1507_Item();
+        }
+    }
+    
+    /// <summary>
+    /// Same pattern again, with pair number 1508.
+    /// </summary>
+    public sealed class ZZ_Deleted_UXEventHandlerOperationTypeScriptJScriptSourceSerializer : XmlSerializer1 {
+        public override bool CanDeserialize(XmlReader xmlReader) {
+            return xmlReader.IsStartElement("ZZ_Deleted_UXEventHandlerOperationTypeScriptJScriptSource", "");
+        }
+        
+        protected override void Serialize(object objectToSerialize, XmlSerializationWriter writer) {
+            ((XmlSerializationWriter1)writer).Write1508_Item(objectToSerialize);
+        }
+        
+        protected override object Deserialize(XmlSerializationReader reader) {
+            return ((XmlSerializationReader1)reader).Read1508_Item();
+        }
+    }
+    
+    /// <summary>
+    /// Here the method names carry the type name instead of _Item, but the 1509 on both sides still
+    /// has to agree.
+    /// </summary>
+    public sealed class InvalidationTriggerTypeSerializer : XmlSerializer1 {
+        public override bool CanDeserialize(XmlReader xmlReader) {
+            return xmlReader.IsStartElement("InvalidationTriggerType", "");
+        }
+        
+        protected override void Serialize(object objectToSerialize, XmlSerializationWriter writer) {
+            ((XmlSerializationWriter1)writer).Write1509_InvalidationTriggerType(objectToSerialize);
+        }
+        
+        protected override object Deserialize(XmlSerializationReader reader) {
+            return ((XmlSerializationReader1)reader).Read1509_InvalidationTriggerType();
+        }
+    }
+    
+    /// <summary>
+    /// ScriptLanguages is matched as its own root element, which is separate from the script
+    /// operation elements above.
+    /// </summary>
+    public sealed class ScriptLanguagesSerializer : XmlSerializer1 {
+        public override bool CanDeserialize(XmlReader xmlReader) {
+            return xmlReader.IsStartElement("ScriptLanguages", "");
+        }
+        
+        protected override void Serialize(object objectToSerialize, XmlSerializationWriter writer) {
+            ((XmlSerializationWriter1)writer).Write1510_ScriptLanguages(objectToSerialize);
+        }
+        
+        protected override object Deserialize(XmlSerializationReader reader) {
+            return ((XmlSerializationReader1)reader).Read1510_ScriptLanguages();
+        }
+    }
+    
+    /// <summary>
+    /// Pair number 1511 is used for both writing and reading.
+    /// </summary>
+    public sealed class UXEventHandlerOperationTypeShowModalDialogSerializer : XmlSerializer1 {
+        public override bool CanDeserialize(XmlReader xmlReader) {
+            return xmlReader.IsStartElement("UXEventHandlerOperationTypeShowModalDialog", "");
+        }
+        
+        protected override void Serialize(object objectToSerialize, XmlSerializationWriter writer) {
+            ((XmlSerializationWriter1)writer).Write1511_Item(objectToSerialize);
+        }
+        
+        protected override object Deserialize(XmlSerializationReader reader) {
+            return ((XmlSerializationReader1)reader).Read1511_Item();
+        }
+    }
+    
+    /// <summary>
+    /// The side car action operation (1512) and the side car control action type (1513) are
+    /// separate roots. Each one is accepted only by its own serializer.
+    /// </summary>
+    public sealed class UXEventHandlerOperationTypeSideCarActionSerializer : XmlSerializer1 {
+        public override bool CanDeserialize(XmlReader xmlReader) {
+            return xmlReader.IsStartElement("UXEventHandlerOperationTypeSideCarAction", "");
+        }
+        
+        protected override void Serialize(object objectToSerialize, XmlSerializationWriter writer) {
+            ((XmlSerializationWriter1)writer).Write1512_Item(objectToSerialize);
+        }
+        
+        protected override object Deserialize(XmlSerializationReader reader) {
+            return ((XmlSerializationReader1)reader).Read1512_Item();
+        }
+    }
+    
+    public sealed class UXSideCarControlActionTypeSerializer : XmlSerializer1 {
+        public override bool CanDeserialize(XmlReader xmlReader) {
+            return xmlReader.IsStartElement("UXSideCarControlActionType", "");
+        }
+        
+        protected override void Serialize(object objectToSerialize, XmlSerializationWriter writer) {
+            ((XmlSerializationWriter1)writer).Write1513_UXSideCarControlActionType(objectToSerialize);
+        }
+        
+        protected override object Deserialize(XmlSerializationReader reader) {
+            return ((XmlSerializationReader1)reader).Read1513_UXSideCarControlActionType();
+        }
+    }
+    
+    /// <summary>
+    /// Pair number 1514 is used for both writing and reading.
+    /// </summary>
+    public sealed class UXEventHandlerOperationTypeSyncDataContainerSerializer : XmlSerializer1 {
+        public override bool CanDeserialize(XmlReader xmlReader) {
+            return xmlReader.IsStartElement("UXEventHandlerOperationTypeSyncDataContainer", "");
+        }
+        
+        protected override void Serialize(object objectToSerialize, XmlSerializationWriter writer) {
+            ((XmlSerializationWriter1)writer).Write1514_Item(objectToSerialize);
+        }
+        
+        protected override object Deserialize(XmlSerializationReader reader) {
+            return ((XmlSerializationReader1)reader).Read1514_Item();
+        }
+    }
+    
+    /// <summary>
+    /// Pair number 1515 is used for both writing and reading.
+    /// </summary>
+    public sealed class UXEventHandlerOperationTypeTileDataLoadedSerializer : XmlSerializer1 {
+        public override bool CanDeserialize(XmlReader xmlReader) {
+            return xmlReader.IsStartElement("UXEventHandlerOperationTypeTileDataLoaded", "");
+        }
+        
+        protected override void Serialize(object objectToSerialize, XmlSerializationWriter writer) {
+            ((XmlSerializationWriter1)writer).Write1515_Item(objectToSerialize);
+        }
+        
+        protected override object Deserialize(XmlSerializationReader reader) {
+            return ((XmlSerializationReader1)reader).Read1515_Item();
+        }
+    }
+    
+    /// <summary>
+    /// The root is UXEventHandlerVCardInputOperation, with no "Type" in the element name, so a name
+    /// built by the pattern of its neighbours will not match.
+    /// </summary>
+    public sealed class UXEventHandlerVCardInputOperationSerializer : XmlSerializer1 {
+        public override bool CanDeserialize(XmlReader xmlReader) {
+            return xmlReader.IsStartElement("UXEventHandlerVCardInputOperation", "");
+        }
+        
+        protected override void Serialize(object objectToSerialize, XmlSerializationWriter writer) {
+            ((XmlSerializationWriter1)writer).Write1516_Item(objectToSerialize);
+        }
+        
+        protected override object Deserialize(XmlSerializationReader reader) {
+            return ((XmlSerializationReader1)reader).Read1516_Item();
+        }
+    }
+    
+    /// <summary>
+    /// The value help operation wrapper (1517) and ValueHelpOperation itself (1518) are distinct
+    /// roots with distinct pairs.
+    /// </summary>
+    public sealed class UXEventHandlerOperationTypeValueHelpOperationSerializer : XmlSerializer1 {
+        public override bool CanDeserialize(XmlReader xmlReader) {
+            return xmlReader.IsStartElement("UXEventHandlerOperationTypeValueHelpOperation", "");
+        }
+        
+        protected override void Serialize(object objectToSerialize, XmlSerializationWriter writer) {
+            ((XmlSerializationWriter1)writer).Write1517_Item(objectToSerialize);
+        }
+        
+        protected override object Deserialize(XmlSerializationReader reader) {
+            return ((XmlSerializationReader1)reader).Read1517_Item();
+        }
+    }
+    
+    public sealed class ValueHelpOperationSerializer : XmlSerializer1 {
+        public override bool CanDeserialize(XmlReader xmlReader) {
+            return xmlReader.IsStartElement("ValueHelpOperation", "");
+        }
+        
+        protected override void Serialize(object objectToSerialize, XmlSerializationWriter writer) {
+            ((XmlSerializationWriter1)writer).Write1518_ValueHelpOperation(objectToSerialize);
+        }
+        
+        protected override object Deserialize(XmlSerializationReader reader) {
+            return ((XmlSerializationReader1)reader).Read1518_ValueHelpOperation();
+        }
+    }
+    
+    /// <summary>
+    /// The web service data operation (1519) and UXWebServiceDataOperationType (1520) are separate
+    /// roots.
+    /// </summary>
+    public sealed class UXEventHandlerOperationTypeWebServiceDataSerializer : XmlSerializer1 {
+        public override bool CanDeserialize(XmlReader xmlReader) {
+            return xmlReader.IsStartElement("UXEventHandlerOperationTypeWebServiceData", "");
+        }
+        
+        protected override void Serialize(object objectToSerialize, XmlSerializationWriter writer) {
+            ((XmlSerializationWriter1)writer).Write1519_Item(objectToSerialize);
+        }
+        
+        protected override object Deserialize(XmlSerializationReader reader) {
+            return ((XmlSerializationReader1)reader).Read1519_Item();
+        }
+    }
+    
+    public sealed class UXWebServiceDataOperationTypeSerializer : XmlSerializer1 {
+        public override bool CanDeserialize(XmlReader xmlReader) {
+            return xmlReader.IsStartElement("UXWebServiceDataOperationType", "");
+        }
+        
+        protected override void Serialize(object objectToSerialize, XmlSerializationWriter writer) {
+            ((XmlSerializationWriter1)writer).Write1520_UXWebServiceDataOperationType(objectToSerialize);
+        }
+        
+        protected override object Deserialize(XmlSerializationReader reader) {
+            return ((XmlSerializationReader1)reader).Read1520_UXWebServiceDataOperationType();
+        }
+    }
+    
+    /// <summary>
+    /// The window action operation (1521) and UXWindowActionType (1522) are separate roots.
+    /// </summary>
+    public sealed class UXEventHandlerOperationTypeWindowActionSerializer : XmlSerializer1 {
+        public override bool CanDeserialize(XmlReader xmlReader) {
+            return xmlReader.IsStartElement("UXEventHandlerOperationTypeWindowAction", "");
+        }
+        
+        protected override void Serialize(object objectToSerialize, XmlSerializationWriter writer) {
+            ((XmlSerializationWriter1)writer).Write1521_Item(objectToSerialize);
+        }
+        
+        protected override object Deserialize(XmlSerializationReader reader) {
+            return ((XmlSerializationReader1)reader).Read1521_Item();
+        }
+    }
+    
+    public sealed class UXWindowActionTypeSerializer : XmlSerializer1 {
+        public override bool CanDeserialize(XmlReader xmlReader) {
+            return xmlReader.IsStartElement("UXWindowActionType", "");
+        }
+        
+        protected override void Serialize(object objectToSerialize, XmlSerializationWriter writer) {
+            ((XmlSerializationWriter1)writer).Write1522_UXWindowActionType(objectToSerialize);
+        }
+        
+        protected override object Deserialize(XmlSerializationReader reader) {
+            return ((XmlSerializationReader1)reader).Read1522_UXWindowActionType();
+        }
+    }
+    
+    /// <summary>
+    /// Pair number 1523 is used for both writing and reading.
+    /// </summary>
+    public sealed class UXTakeOverMessageInCallingWindowTypeSerializer : XmlSerializer1 {
+        public override bool CanDeserialize(XmlReader xmlReader) {
+            return xmlReader.IsStartElement("UXTakeOverMessageInCallingWindowType", "");
+        }
+        
+        protected override void Serialize(object objectToSerialize, XmlSerializationWriter writer) {
+            ((XmlSerializationWriter1)writer).Write1523_Item(objectToSerialize);
+        }
+        
+        protected override object Deserialize(XmlSerializationReader reader) {
+            return ((XmlSerializationReader1)reader).Read1523_Item();
+        }
+    }
+    
+    /// <summary>
+    /// In this element name, Notification comes after "Operation", unlike the other names in this
+    /// file that continue after "OperationType".
+    /// </summary>
+    public sealed class UXEventHandlerOperationNotificationTypeSerializer : XmlSerializer1 {
+        public override bool CanDeserialize(XmlReader xmlReader) {
+            return xmlReader.IsStartElement("UXEventHandlerOperationNotificationType", "");
+        }
+        
+        protected override void Serialize(object objectToSerialize, XmlSerializationWriter writer) {
+            ((XmlSerializationWriter1)writer).Write1524_Item(objectToSerialize);
+        }
+        
+        protected override object Deserialize(XmlSerializationReader reader) {
+            return ((XmlSerializationReader1)reader).Read1524_Item();
+        }
+    }
+    
+    /// <summary>
+    /// The root is FlexExpandCollapseSectionGroupType, while the next class reverses the order to
+    /// CollapseExpand. Each element name must be spelled exactly as written.
+    /// </summary>
+    public sealed class FlexExpandCollapseSectionGroupTypeSerializer : XmlSerializer1 {
+        public override bool CanDeserialize(XmlReader xmlReader) {
+            return xmlReader.IsStartElement("FlexExpandCollapseSectionGroupType", "");
+        }
+        
+        protected override void Serialize(object objectToSerialize, XmlSerializationWriter writer) {
+            ((XmlSerializationWriter1)writer).Write1525_Item(objectToSerialize);
+        }
+        
+        protected override object Deserialize(XmlSerializationReader reader) {
+            return ((XmlSerializationReader1)reader).Read1525_Item();
+        }
+    }
+    
+    /// <summary>
+    /// This class closes the run at 1526, and the tile serializers continue the numbering from
+    /// 1527.
+    /// </summary>
+    public sealed class FlexCollapseExpandBasePaneSerializer : XmlSerializer1 {
+        public override bool CanDeserialize(XmlReader xmlReader) {
+            return xmlReader.IsStartElement("FlexCollapseExpandBasePane", "");
+        }
+        
+        protected override void Serialize(object objectToSerialize, XmlSerializationWriter writer) {
+            ((XmlSerializationWriter1)writer).Write1526_FlexCollapseExpandBasePane(objectToSerialize);
+        }
+        
+        protected override object Deserialize(XmlSerializationReader reader) {
+            return ((XmlSerializationReader1)reader).Read1526_FlexCollapseExpandBasePane();
+        }
+    }
+}

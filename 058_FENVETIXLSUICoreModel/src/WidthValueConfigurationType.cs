@@ -1,0 +1,34 @@
+namespace FENVETIX.LS.UI.Core.Model
+{
+    using System.Xml.Serialization;
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.6.1586.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.sap.com/a1s/cd/oberon/visualconfig-1.0")]
+    public class WidthValueConfigurationType : ModelEntity {
+        
+        private string aliasField;
+        
+        private string defaultWidthField;
+        
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public string alias {
+            get {
+                return this.aliasField;
+            }
+            set {
+                this.aliasField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public string defaultWidth {
+            get {
+                return this.defaultWidthField;
+            }
+            set {
+                this.defaultWidthField = value;
+            }
+        }
+    }
+}

@@ -1,0 +1,10 @@
+namespace FENVETIX.LS.UI.Core.Model {
+    using System.Xml;
+    using System.Xml.Serialization;
+    
+    /// <summary>
+    /// Carries no members of its own; all behaviour comes from XmlSerializerImplementation.
+    /// </summary>
+    public class XmlSerializerContract : global::System.Xml.Serialization.XmlSerializerImplementation {
+    }
+}

@@ -1,0 +1,3 @@
+namespace FENVETIX.LS.UI.Core.Model{
+    using System.Xml.Serialization;
+}

@@ -1,0 +1,11 @@
+namespace FENVETIX.LS.UI.Core.Controller.Scripting.Ruby {
+	/// <summary>
+	/// Base for callable script entities that are executed as expressions.
+	/// </summary>
+	public abstract class RubyEntity : AbstractExpression {
+		
+		protected RubyEntity() : base() {
+			
+		}
+		}
+}
