@@ -1,2 +1,2 @@
-using SAP.Veltetor.IntegrationScenario.IntegrationScenario;
-using Constants = SAP.Veltetor.IntegrationScenario.IntegrationScenario.Constants;
+using SAP.Copernicus.IntegrationScenario.IntegrationScenario;
+using Constants = SAP.Copernicus.IntegrationScenario.IntegrationScenario.Constants;

@@ -1,6 +1,6 @@
 using System;
 
-namespace SAP.Veltetor.ASLanguage
+namespace SAP.Copernicus.ASLanguage
 {
     /// <summary>
     /// Identifiers for the package and its command set; these must match the values registered for

@@ -1,12 +1,12 @@
 using System.Collections.Generic;
 
-using SAP.Veltetor.BOSelectionTree;
-using SAP.Veltetor.QueryDefinition.Model;
-using SAP.Veltetor.Model.BusinessObject;
-using SAP.Veltetor.Mapping.Component;
-using SAP.Veltetor.Core.Protocol.JSON.ProxyClasses;
+using SAP.Copernicus.BOSelectionTree;
+using SAP.Copernicus.QueryDefinition.Model;
+using SAP.Copernicus.Model.BusinessObject;
+using SAP.Copernicus.Mapping.Component;
+using SAP.Copernicus.Core.Protocol.JSON.ProxyClasses;
 
-namespace SAP.Veltetor.QueryDefinition
+namespace SAP.Copernicus.QueryDefinition
 {
     /// <summary>
     /// Interface for IQueryDefinitionUtil

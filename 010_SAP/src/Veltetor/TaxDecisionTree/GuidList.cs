@@ -1,4 +1,4 @@
-namespace SAP.Veltetor.TaxDecisionTree {
+namespace SAP.Copernicus.TaxDecisionTree {
     using System;
 
     static class GuidList {

@@ -1,4 +1,4 @@
-namespace SAP.Veltetor.TaxDecisionTree
+namespace SAP.Copernicus.TaxDecisionTree
 {
     using System;
     using System.ComponentModel.Design;
@@ -7,7 +7,7 @@ namespace SAP.Veltetor.TaxDecisionTree
     using System.Runtime.InteropServices;
     using Microsoft.VisualStudio.Shell;
     using Microsoft.VisualStudio.Shell.Interop;
-    using SAP.VeltetorProjectView;
+    using SAP.CopernicusProjectView;
 
     /// <summary>
     /// This is the class that implements the package exposed by this assembly.
@@ -25,7 +25,7 @@ namespace SAP.Veltetor.TaxDecisionTree
     [ProvideEditorExtension(typeof(TaxDecisionTreeEditorFactory), ".bcctax", 50,
     ProjectGuid = "{00000000-0000-0000-0000-000000000000}", TemplateDir = @"..\..\Templates", DefaultName = "DecisionTree")]
     [Guid(GuidList.guidPelmeRioPkgString)]
-    [ProvideService(typeof(SAP.VeltetorProjectView.TaxDecisionTreeEditorFactory))]
+    [ProvideService(typeof(SAP.CopernicusProjectView.TaxDecisionTreeEditorFactory))]
     public sealed class PelmeRioPackage : Package
     {
         /// <summary>
@@ -47,7 +47,7 @@ namespace SAP.Veltetor.TaxDecisionTree
             // The callback defers creating the factory until the service is first requested, so
             // construction needs no shell services.
             ServiceCreatorCallback callback = new ServiceCreatorCallback(this.CreateService);
-            ((IServiceContainer)this).AddService(typeof(SAP.VeltetorProjectView.TaxDecisionTreeEditorFactory), callback, true);
+            ((IServiceContainer)this).AddService(typeof(SAP.CopernicusProjectView.TaxDecisionTreeEditorFactory), callback, true);
         }
 
         /// <summary>
@@ -56,7 +56,7 @@ namespace SAP.Veltetor.TaxDecisionTree
         /// </summary>
         private object CreateService(IServiceContainer container, Type serviceType)
         {
-            if (serviceType == typeof(SAP.VeltetorProjectView.TaxDecisionTreeEditorFactory))
+            if (serviceType == typeof(SAP.CopernicusProjectView.TaxDecisionTreeEditorFactory))
             {
                 return new TaxDecisionTreeEditorFactory();
             }

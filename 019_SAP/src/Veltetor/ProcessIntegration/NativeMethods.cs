@@ -1,7 +1,7 @@
 using System;
 using System.Runtime.InteropServices;
 
-namespace SAP.Veltetor.ProcessIntegration
+namespace SAP.Copernicus.ProcessIntegration
 {
     /// <summary>
     /// Holds Win32 left, right, middle and double-click mouse message identifiers, and a

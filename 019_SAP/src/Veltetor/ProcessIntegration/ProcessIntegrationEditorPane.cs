@@ -1,8 +1,8 @@
 using Microsoft.VisualStudio.Shell.Interop;
-using SAP.Veltetor.Core.CustomEditor;
-using SAP.Veltetor.Core.Automation;
+using SAP.Copernicus.Core.CustomEditor;
+using SAP.Copernicus.Core.Automation;
 
-namespace SAP.Veltetor.ProcessIntegration
+namespace SAP.Copernicus.ProcessIntegration
 {
     public sealed class ProcessIntegrationEditorPane : CustomEditorPane<ProcessIntegrationEditorFactory, ProcessIntegrationEditorControl>
     {

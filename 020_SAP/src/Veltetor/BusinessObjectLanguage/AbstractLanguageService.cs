@@ -14,30 +14,30 @@ using Microsoft.VisualStudio.TextManager.Interop;
 
 using Antlr.Runtime;
 using Antlr.Runtime.Tree;
-using SAP.Veltetor.Core.Protocol;
-using SAP.Veltetor.Core.GUI;
-using SAP.Veltetor.Core.Project;
-using SAP.Veltetor.Model;
-using SAP.Veltetor.Model.Serializer;
-using SAP.Veltetor.Core.SourceControlIntegration;
-using SAP.Veltetor.Core.Util;
-using SAP.Veltetor.Core.Service;
-using SAP.Veltetor.Core.Scripting;
-using SAP.Veltetor.Core.Scripting.SourceCodeBrowser;
-using SAP.Veltetor.Core.Protocol.JSON;
-using SAP.Veltetor.Core.Protocol.JSON.Handlers;
-using SAP.Veltetor.Core.Protocol.JSON.ProxyClasses;
+using SAP.Copernicus.Core.Protocol;
+using SAP.Copernicus.Core.GUI;
+using SAP.Copernicus.Core.Project;
+using SAP.Copernicus.Model;
+using SAP.Copernicus.Model.Serializer;
+using SAP.Copernicus.Core.SourceControlIntegration;
+using SAP.Copernicus.Core.Util;
+using SAP.Copernicus.Core.Service;
+using SAP.Copernicus.Core.Scripting;
+using SAP.Copernicus.Core.Scripting.SourceCodeBrowser;
+using SAP.Copernicus.Core.Protocol.JSON;
+using SAP.Copernicus.Core.Protocol.JSON.Handlers;
+using SAP.Copernicus.Core.Protocol.JSON.ProxyClasses;
 
-using SAP.Veltetor.BOCompiler.Common;
-using SAP.Veltetor.Model.GlobalTypes;
-using SAP.Veltetor.BOCompiler.Common.Annotations;
+using SAP.Copernicus.BOCompiler.Common;
+using SAP.Copernicus.Model.GlobalTypes;
+using SAP.Copernicus.BOCompiler.Common.Annotations;
 
-using SAP.VeltetorProjectView;
-using SAP.VeltetorProjectView.CompilerVersionDialog;
-using SAP.VeltetorProjectView.XRepSynchronizer;
+using SAP.CopernicusProjectView;
+using SAP.CopernicusProjectView.CompilerVersionDialog;
+using SAP.CopernicusProjectView.XRepSynchronizer;
 
 
-namespace SAP.Veltetor.BusinessObjectLanguage
+namespace SAP.Copernicus.BusinessObjectLanguage
 {
     /// <summary>
     /// Base class for BO Language Service
@@ -312,9 +312,9 @@ namespace SAP.Veltetor.BusinessObjectLanguage
                         // The request hash code tags the start and end measurement messages so
                         // that timings of overlapping requests can be matched.
                         var hash = req.GetHashCode();
-                        var timer = SAP.Veltetor.Core.Util.Util.startMeasurement(String.Format("BODL code completion starting request {0}", hash));
+                        var timer = SAP.Copernicus.Core.Util.Util.startMeasurement(String.Format("BODL code completion starting request {0}", hash));
                         SetCodeCompletionList(source, req.Line, req.Col, authScope, errorHandler, projectNameSpace, parser.BONamespace, parser.BOName, req.FileName);
-                        SAP.Veltetor.Core.Util.Util.endMeasurement(timer, String.Format("BODL code completion request {0} finished in (ms):", hash));
+                        SAP.Copernicus.Core.Util.Util.endMeasurement(timer, String.Format("BODL code completion request {0} finished in (ms):", hash));
                     }
                     // For the backend compiler path the error list was already refreshed right
                     // after compiling, so refreshing again here would overwrite those messages
@@ -1245,7 +1245,7 @@ namespace SAP.Veltetor.BusinessObjectLanguage
                         {
                             alternativeNodeDataType =
                                 string.Format(
-                                    SAP.Veltetor.BOCompiler.Common.Resources.
+                                    SAP.Copernicus.BOCompiler.Common.Resources.
                                         LEVEL1_BODLMSG_CODE_COMPLETION_FAILED_P1_ERMSG, alternativeNodeDataType);
                             codeCompletionParser.ErrorHandler.AddError(alternativeNodeDataType);
                         }

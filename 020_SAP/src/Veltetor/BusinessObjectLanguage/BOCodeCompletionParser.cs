@@ -5,10 +5,10 @@ using System.Linq;
 using Antlr.Runtime;
 using Microsoft.VisualStudio.Package;
 using Microsoft.VisualStudio.TextManager.Interop;
-using SAP.Veltetor.BOCompiler.Common;
-using SAP.Veltetor.BOCompiler.Common.Annotations;
+using SAP.Copernicus.BOCompiler.Common;
+using SAP.Copernicus.BOCompiler.Common.Annotations;
 
-namespace SAP.Veltetor.BusinessObjectLanguage
+namespace SAP.Copernicus.BusinessObjectLanguage
 {
     public class EOFReachedException : Exception
     {

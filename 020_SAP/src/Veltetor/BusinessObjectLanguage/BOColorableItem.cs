@@ -4,7 +4,7 @@ using System.Drawing;
 using Microsoft.VisualStudio;
 using Microsoft.VisualStudio.TextManager.Interop;
 
-namespace SAP.Veltetor.BusinessObjectLanguage
+namespace SAP.Copernicus.BusinessObjectLanguage
 {
 	/// <summary>
 	/// Implements a colourable item.

@@ -8,9 +8,9 @@ using Microsoft.VisualStudio.Shell.Interop;
 using Microsoft.VisualStudio;
 using Microsoft.VisualStudio.TextManager.Interop;
 using Microsoft.VisualStudio.Package;
-using SAP.Veltetor.BOCompiler;
+using SAP.Copernicus.BOCompiler;
 
-namespace SAP.Veltetor.BusinessObjectLanguage
+namespace SAP.Copernicus.BusinessObjectLanguage
 {
         /// <summary>
         /// Defines the colours used in the Editor pages for BO language

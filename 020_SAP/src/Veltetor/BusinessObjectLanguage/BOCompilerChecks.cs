@@ -1,9 +1,9 @@
-namespace SAP.Veltetor.BusinessObjectLanguage
+namespace SAP.Copernicus.BusinessObjectLanguage
 {
 	using System;
 	using System.ComponentModel.Composition;
 	using Microsoft.VisualStudio.Modeling.Validation;
-	using SAP.Veltetor.BOCompiler.Common;
+	using SAP.Copernicus.BOCompiler.Common;
 
 	/// <summary>
 	/// This runs at CompilerEnd with the value 100 given in the metadata attribute, after the

@@ -5,12 +5,12 @@ using System.Diagnostics;
 using System.ComponentModel.Composition;
 using System.ComponentModel.Composition.Primitives;
 using System.ComponentModel.Composition.Hosting;
-using SAP.Veltetor.BOCompiler.Common;
-using SAP.Veltetor.Core.Util;
-using SAP.Veltetor.Core;
-using SAP.Veltetor.QueryDefinition.ListQuery;
+using SAP.Copernicus.BOCompiler.Common;
+using SAP.Copernicus.Core.Util;
+using SAP.Copernicus.Core;
+using SAP.Copernicus.QueryDefinition.ListQuery;
 
-namespace SAP.Veltetor.BusinessObjectLanguage
+namespace SAP.Copernicus.BusinessObjectLanguage
 {
     /// <summary>
     /// This singleton class provides any plug-in to  BO file validation. 

@@ -1,8 +1,8 @@
-using SAP.Veltetor.BOCompiler.Common;
-using SAP.Veltetor.Core.GUI;
-using SAP.Veltetor.Model.BusinessObject;
+using SAP.Copernicus.BOCompiler.Common;
+using SAP.Copernicus.Core.GUI;
+using SAP.Copernicus.Model.BusinessObject;
 
-namespace SAP.Veltetor.BusinessObjectLanguage
+namespace SAP.Copernicus.BusinessObjectLanguage
 {
     /// <summary>
     /// BOCompilerResult return type for compiling accessors of BO and QE. It contains informations

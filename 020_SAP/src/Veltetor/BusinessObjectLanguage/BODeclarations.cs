@@ -1,4 +1,4 @@
-namespace SAP.Veltetor.BusinessObjectLanguage
+namespace SAP.Copernicus.BusinessObjectLanguage
 {
 	using System;
 	using System.Collections.Generic;
@@ -9,7 +9,7 @@ namespace SAP.Veltetor.BusinessObjectLanguage
 	using Microsoft.VisualStudio.TextManager.Interop;
 	using Microsoft.VisualStudio.Shell.Interop;
 
-	using SAP.Veltetor.BOCompiler.Common;
+	using SAP.Copernicus.BOCompiler.Common;
 
 	/// <summary>
 	/// Declarations in the Source Code

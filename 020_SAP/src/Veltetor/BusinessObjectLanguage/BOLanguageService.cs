@@ -7,17 +7,17 @@ using Microsoft.VisualStudio.Shell.Interop;
 using Microsoft.VisualStudio.TextManager.Interop;
 using Microsoft.VisualStudio.OLE.Interop;
 using Microsoft.VisualStudio.Package;
-using SAP.Veltetor.Core.Protocol.JSON.Client;
-using SAP.Veltetor.Core.Protocol.JSON.Handlers;
+using SAP.Copernicus.Core.Protocol.JSON.Client;
+using SAP.Copernicus.Core.Protocol.JSON.Handlers;
 using SAP.CodeCompletionUtility;
-using SAP.Veltetor.BOCompiler;
-using SAP.Veltetor.BOCompiler.Common;
-using SAP.Veltetor.BusinessObjectLanguage;
+using SAP.Copernicus.BOCompiler;
+using SAP.Copernicus.BOCompiler.Common;
+using SAP.Copernicus.BusinessObjectLanguage;
 using Antlr.Runtime;
 using Antlr.Runtime.Tree;
 using System.Windows.Forms;   
 
-namespace SAP.Veltetor.BusinessObjectLanguage
+namespace SAP.Copernicus.BusinessObjectLanguage
 {
     [Guid(GuidList.guidBusinessObjectLanguageServiceString)]
     public class BOLanguageService : AbstractLanguageService

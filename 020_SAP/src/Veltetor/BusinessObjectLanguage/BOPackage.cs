@@ -1,5 +1,5 @@
 // ReSharper disable once CheckNamespace
-namespace SAP.Veltetor.BusinessObjectLanguage
+namespace SAP.Copernicus.BusinessObjectLanguage
 {
 	using System;
 	using System.Diagnostics.CodeAnalysis;
@@ -11,8 +11,8 @@ namespace SAP.Veltetor.BusinessObjectLanguage
 	using Microsoft.VisualStudio.Shell.Interop;
 	using Microsoft.VisualStudio.OLE.Interop;
 	using Microsoft.VisualStudio;
-	using SAP.Veltetor.BOCompiler;
-	using SAP.Veltetor.BOCompiler.Common;
+	using SAP.Copernicus.BOCompiler;
+	using SAP.Copernicus.BOCompiler.Common;
 
 	/// <summary>
 	/// This is the class that implements the package exposed by this assembly.

@@ -1,10 +1,10 @@
-namespace SAP.Veltetor.BusinessObjectLanguage
+namespace SAP.Copernicus.BusinessObjectLanguage
 {
 	using System;
 	using System.Collections.Generic;
 	using System.Linq;
 	using System.Text.RegularExpressions;
-	using SAP.Veltetor.BOCompiler.Common.Annotations;
+	using SAP.Copernicus.BOCompiler.Common.Annotations;
 
 	using Microsoft.VisualStudio.Package;
 	using Microsoft.VisualStudio.TextManager.Interop;

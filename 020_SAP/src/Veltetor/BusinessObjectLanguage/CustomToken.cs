@@ -2,9 +2,9 @@ using System;
 using System.Collections.Generic;
 using Antlr.Runtime;
 using Antlr.Runtime.Tree;
-using SAP.Veltetor.BOCompiler.Common.Annotations;
+using SAP.Copernicus.BOCompiler.Common.Annotations;
 
-namespace SAP.Veltetor.BusinessObjectLanguage
+namespace SAP.Copernicus.BusinessObjectLanguage
 {
     /// <summary>
     /// This tree node reports ttype as its Type, not the token's own type, and carries the

@@ -1,6 +1,6 @@
 using System;
 
-namespace SAP.Veltetor.BusinessObjectLanguage
+namespace SAP.Copernicus.BusinessObjectLanguage
 {
     /// <summary>
     /// These values must match the GUIDs registered for the package, the command set and the

@@ -1,6 +1,6 @@
-using SAP.Veltetor.Core.GUI;
+using SAP.Copernicus.Core.GUI;
 
-namespace SAP.Veltetor.BOCompiler
+namespace SAP.Copernicus.BOCompiler
 {
   /// <summary>
   /// Specifies the options used by the business object compiler to compile a business object file.

@@ -1,9 +1,9 @@
 using System;
 using System.Collections.Generic;
 using System.Runtime.InteropServices;
-using SAP.Veltetor.Core.Project;
+using SAP.Copernicus.Core.Project;
 
-namespace SAP.Veltetor.BOCompiler
+namespace SAP.Copernicus.BOCompiler
 {
     /// <summary>
     /// The fixed GUID identifies this interface to COM and to the development environment's service

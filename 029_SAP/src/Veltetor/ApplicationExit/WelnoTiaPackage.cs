@@ -9,10 +9,10 @@ using Microsoft.VisualStudio.Shell.Interop;
 using Microsoft.VisualStudio.Shell;
 using System.Globalization ;
 using System.Windows.Forms;
-using SAP.Veltetor.ApplicationExit.SelectionUtil;
+using SAP.Copernicus.ApplicationExit.SelectionUtil;
 
 
-namespace SAP.Veltetor.ApplicationExit
+namespace SAP.Copernicus.ApplicationExit
 {
     /// <summary>
     /// Files ending in .enht open in the enhancement editor and files ending in .fltr open in the

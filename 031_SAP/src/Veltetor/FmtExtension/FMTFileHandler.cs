@@ -1,18 +1,18 @@
 using System;
 using System.Collections.Generic;
 using System.IO;
-using SAP.Veltetor.Core.Project.Util;
-using SAP.Veltetor.Core.ErrorList;
-using SAP.Veltetor.Core;
-using SAP.Veltetor.Core.Project;
-using SAP.Veltetor.FmtExtension.Compiler;
-using SAP.Veltetor.FmtExtension.DTDLGenerator;
-using SAP.Veltetor.FmtExtension.FMTExtensionDataCache;
-using SAP.Veltetor.FmtExtension.IntermediateXML;
-using SAP.Veltetor.Core.GUI;
-using SAP.Veltetor.Core.Repository;
+using SAP.Copernicus.Core.Project.Util;
+using SAP.Copernicus.Core.ErrorList;
+using SAP.Copernicus.Core;
+using SAP.Copernicus.Core.Project;
+using SAP.Copernicus.FmtExtension.Compiler;
+using SAP.Copernicus.FmtExtension.DTDLGenerator;
+using SAP.Copernicus.FmtExtension.FMTExtensionDataCache;
+using SAP.Copernicus.FmtExtension.IntermediateXML;
+using SAP.Copernicus.Core.GUI;
+using SAP.Copernicus.Core.Repository;
 
-namespace SAP.Veltetor.FmtExtension
+namespace SAP.Copernicus.FmtExtension
 {
     /// <summary>
     /// Singleton that reacts to save, delete, clean and activation events for form-template

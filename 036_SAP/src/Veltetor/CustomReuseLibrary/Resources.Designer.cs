@@ -1,4 +1,4 @@
-namespace SAP.Veltetor.CustomReuseLibrary {
+namespace SAP.Copernicus.CustomReuseLibrary {
     using System;
     
     
@@ -29,7 +29,7 @@ namespace SAP.Veltetor.CustomReuseLibrary {
         internal static global::System.Resources.ResourceManager ResourceManager {
             get {
                 if (object.ReferenceEquals(resourceMan, null)) {
-                    global::System.Resources.ResourceManager temp = new global::System.Resources.ResourceManager("SAP.Veltetor.CustomReuseLibrary.Resources", typeof(Resources).Assembly);
+                    global::System.Resources.ResourceManager temp = new global::System.Resources.ResourceManager("SAP.Copernicus.CustomReuseLibrary.Resources", typeof(Resources).Assembly);
                     resourceMan = temp;
                 }
                 return resourceMan;

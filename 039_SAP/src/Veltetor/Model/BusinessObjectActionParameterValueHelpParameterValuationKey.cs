@@ -1,4 +1,4 @@
-namespace SAP.Veltetor.Model
+namespace SAP.Copernicus.Model
 {
     using System;
     using System.CodeDom.Compiler;
@@ -18,8 +18,8 @@ namespace SAP.Veltetor.Model
     /// There are no comments for BusinessObjectActionParameterValueHelpParameterValuationKey in the schema.
     /// </summary>
     [CLSCompliant(true)]
-    [DescriptionResourceAttribute(typeof(MetamodelDomainModel), "SAP.Veltetor.Model.GeneratedCode.DomainModelResx", "SAP.Veltetor.Model.BusinessObjectActionParameterValueHelpParameterValuationKey.Description")]
-    [DisplayNameResourceAttribute(typeof(MetamodelDomainModel), "SAP.Veltetor.Model.GeneratedCode.DomainModelResx", "SAP.Veltetor.Model.BusinessObjectActionParameterValueHelpParameterValuationKey.DisplayName")]
+    [DescriptionResourceAttribute(typeof(MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx", "SAP.Copernicus.Model.BusinessObjectActionParameterValueHelpParameterValuationKey.Description")]
+    [DisplayNameResourceAttribute(typeof(MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx", "SAP.Copernicus.Model.BusinessObjectActionParameterValueHelpParameterValuationKey.DisplayName")]
     [DomainObjectId("74a7dd5e-ab77-4665-9d83-5e34e6da8ab7")]
     [DomainModelOwner(typeof(MetamodelDomainModel))]
     [Microsoft.VisualStudio.Modeling.Validation.ValidationState(Microsoft.VisualStudio.Modeling.Validation.ValidationState.Enabled)]
@@ -141,8 +141,8 @@ namespace SAP.Veltetor.Model
         /// <summary>
         /// This property stores name of target data type element path, string, default is @""
         /// </summary>
-        [DescriptionResourceAttribute(typeof(MetamodelDomainModel), "SAP.Veltetor.Model.GeneratedCode.DomainModelResx", "SAP.Veltetor.Model.BusinessObjectActionParameterValueHelpParameterValuationKey/TargetDataTypeElementPathProxyName.Description")]
-        [DisplayNameResourceAttribute(typeof(MetamodelDomainModel), "SAP.Veltetor.Model.GeneratedCode.DomainModelResx", "SAP.Veltetor.Model.BusinessObjectActionParameterValueHelpParameterValuationKey/TargetDataTypeElementPathProxyName.DisplayName")]
+        [DescriptionResourceAttribute(typeof(MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx", "SAP.Copernicus.Model.BusinessObjectActionParameterValueHelpParameterValuationKey/TargetDataTypeElementPathProxyName.Description")]
+        [DisplayNameResourceAttribute(typeof(MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx", "SAP.Copernicus.Model.BusinessObjectActionParameterValueHelpParameterValuationKey/TargetDataTypeElementPathProxyName.DisplayName")]
         [DomainObjectId("fd3d9a09-977e-49cf-83db-8695b4923903")]
         public string TargetDataTypeElementPathProxyName
         {

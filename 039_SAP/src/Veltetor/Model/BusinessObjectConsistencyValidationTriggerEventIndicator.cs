@@ -1,4 +1,4 @@
-namespace SAP.Veltetor.Model
+namespace SAP.Copernicus.Model
 {
 	using Microsoft.VisualStudio.Modeling;
 
@@ -6,11 +6,11 @@ namespace SAP.Veltetor.Model
 	/// DomainClass BusinessObjectConsistencyValidationTriggerEventIndicator
 	/// </summary>
 	[DomainObjectId("cd64b097-e7af-49ea-ac56-dc94333d8963")]
-	[global::Microsoft.VisualStudio.Modeling.Design.DisplayNameResource("SAP.Veltetor.Model.BusinessObjectConsistencyValidationTriggerEventIndicator.DisplayName", typeof(global::SAP.Veltetor.Model.MetamodelDomainModel), "SAP.Veltetor.Model.GeneratedCode.DomainModelResx")]
-	[global::Microsoft.VisualStudio.Modeling.Design.DescriptionResource("SAP.Veltetor.Model.BusinessObjectConsistencyValidationTriggerEventIndicator.Description", typeof(global::SAP.Veltetor.Model.MetamodelDomainModel), "SAP.Veltetor.Model.GeneratedCode.DomainModelResx")]
-	[global::Microsoft.VisualStudio.Modeling.DomainModelOwner(typeof(global::SAP.Veltetor.Model.MetamodelDomainModel))]
+	[global::Microsoft.VisualStudio.Modeling.Design.DisplayNameResource("SAP.Copernicus.Model.BusinessObjectConsistencyValidationTriggerEventIndicator.DisplayName", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+	[global::Microsoft.VisualStudio.Modeling.Design.DescriptionResource("SAP.Copernicus.Model.BusinessObjectConsistencyValidationTriggerEventIndicator.Description", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+	[global::Microsoft.VisualStudio.Modeling.DomainModelOwner(typeof(global::SAP.Copernicus.Model.MetamodelDomainModel))]
 	[global::System.CLSCompliant(true)]
-	public class BusinessObjectConsistencyValidationTriggerEventIndicator : global::SAP.Veltetor.Model.MetaDataType
+	public class BusinessObjectConsistencyValidationTriggerEventIndicator : global::SAP.Copernicus.Model.MetaDataType
 	{
 		/// <summary>
 		/// DomainClass Identifier
@@ -30,7 +30,7 @@ namespace SAP.Veltetor.Model
 		/// This method is used while creating elements direclty via constructor and is required to be compatible with the dynamic deserialization logic.
 		/// </remarks>
 		public BusinessObjectConsistencyValidationTriggerEventIndicator(global::Microsoft.VisualStudio.Modeling.Store store, params global::Microsoft.VisualStudio.Modeling.PropertyAssignment[] propertyAssignments)
-			: this((store == null ? null : store.DefaultPartitionForClass(global::SAP.Veltetor.Model.BusinessObjectConsistencyValidationTriggerEventIndicator.DomainClassId)), propertyAssignments)
+			: this((store == null ? null : store.DefaultPartitionForClass(global::SAP.Copernicus.Model.BusinessObjectConsistencyValidationTriggerEventIndicator.DomainClassId)), propertyAssignments)
 		{
 		}
 
@@ -73,8 +73,8 @@ namespace SAP.Veltetor.Model
 		/// step.
 		/// </summary>
 		[global::Microsoft.VisualStudio.Modeling.DomainObjectId("abca7cd5-ddce-46da-bc0b-e672b8a42f6b")]
-		[global::Microsoft.VisualStudio.Modeling.Design.DescriptionResource("SAP.Veltetor.Model.BusinessObjectConsistencyValidationTriggerEventIndicator/UpdateIndicator.Description", typeof(global::SAP.Veltetor.Model.MetamodelDomainModel), "SAP.Veltetor.Model.GeneratedCode.DomainModelResx")]
-		[global::Microsoft.VisualStudio.Modeling.Design.DisplayNameResource("SAP.Veltetor.Model.BusinessObjectConsistencyValidationTriggerEventIndicator/UpdateIndicator.DisplayName", typeof(global::SAP.Veltetor.Model.MetamodelDomainModel), "SAP.Veltetor.Model.GeneratedCode.DomainModelResx")]
+		[global::Microsoft.VisualStudio.Modeling.Design.DescriptionResource("SAP.Copernicus.Model.BusinessObjectConsistencyValidationTriggerEventIndicator/UpdateIndicator.Description", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+		[global::Microsoft.VisualStudio.Modeling.Design.DisplayNameResource("SAP.Copernicus.Model.BusinessObjectConsistencyValidationTriggerEventIndicator/UpdateIndicator.DisplayName", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
 		public bool UpdateIndicator
 		{
 			[global::System.Diagnostics.DebuggerStepThrough]
@@ -89,7 +89,7 @@ namespace SAP.Veltetor.Model
 			{
 				// The setter never writes the field directly; every change goes through the
 				// handler so it is tracked and undoable.
-				global::SAP.Veltetor.Model.BusinessObjectConsistencyValidationTriggerEventIndicator.UpdateIndicatorPropertyHandler.Instance.SetValue(this, value);
+				global::SAP.Copernicus.Model.BusinessObjectConsistencyValidationTriggerEventIndicator.UpdateIndicatorPropertyHandler.Instance.SetValue(this, value);
 			}
 		}
 
@@ -97,9 +97,9 @@ namespace SAP.Veltetor.Model
 		/// Storage for CreateIndicator
 		/// </summary>
 		private bool createIndicatorPropertyStorage;
-		[global::Microsoft.VisualStudio.Modeling.Design.DisplayNameResource("SAP.Veltetor.Model.BusinessObjectConsistencyValidationTriggerEventIndicator/CreateIndicator.DisplayName", typeof(global::SAP.Veltetor.Model.MetamodelDomainModel), "SAP.Veltetor.Model.GeneratedCode.DomainModelResx")]
+		[global::Microsoft.VisualStudio.Modeling.Design.DisplayNameResource("SAP.Copernicus.Model.BusinessObjectConsistencyValidationTriggerEventIndicator/CreateIndicator.DisplayName", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
 		[global::Microsoft.VisualStudio.Modeling.DomainObjectId("6af80fc5-e237-4606-824a-32d5aefbee6e")]
-		[global::Microsoft.VisualStudio.Modeling.Design.DescriptionResource("SAP.Veltetor.Model.BusinessObjectConsistencyValidationTriggerEventIndicator/CreateIndicator.Description", typeof(global::SAP.Veltetor.Model.MetamodelDomainModel), "SAP.Veltetor.Model.GeneratedCode.DomainModelResx")]
+		[global::Microsoft.VisualStudio.Modeling.Design.DescriptionResource("SAP.Copernicus.Model.BusinessObjectConsistencyValidationTriggerEventIndicator/CreateIndicator.Description", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
 		public bool CreateIndicator
 		{
 			[global::System.Diagnostics.DebuggerStepThrough]
@@ -111,7 +111,7 @@ namespace SAP.Veltetor.Model
 			set
 			{
 				// Routed through the handler so the change is tracked and undoable.
-				global::SAP.Veltetor.Model.BusinessObjectConsistencyValidationTriggerEventIndicator.CreateIndicatorPropertyHandler.Instance.SetValue(this, value);
+				global::SAP.Copernicus.Model.BusinessObjectConsistencyValidationTriggerEventIndicator.CreateIndicatorPropertyHandler.Instance.SetValue(this, value);
 			}
 		}
 
@@ -124,8 +124,8 @@ namespace SAP.Veltetor.Model
 		/// step.
 		/// </summary>
 		[global::Microsoft.VisualStudio.Modeling.DomainObjectId("87404f91-caf9-46d5-b057-88fdb6edb61e")]
-		[global::Microsoft.VisualStudio.Modeling.Design.DisplayNameResource("SAP.Veltetor.Model.BusinessObjectConsistencyValidationTriggerEventIndicator/DeleteIndicator.DisplayName", typeof(global::SAP.Veltetor.Model.MetamodelDomainModel), "SAP.Veltetor.Model.GeneratedCode.DomainModelResx")]
-		[global::Microsoft.VisualStudio.Modeling.Design.DescriptionResource("SAP.Veltetor.Model.BusinessObjectConsistencyValidationTriggerEventIndicator/DeleteIndicator.Description", typeof(global::SAP.Veltetor.Model.MetamodelDomainModel), "SAP.Veltetor.Model.GeneratedCode.DomainModelResx")]
+		[global::Microsoft.VisualStudio.Modeling.Design.DisplayNameResource("SAP.Copernicus.Model.BusinessObjectConsistencyValidationTriggerEventIndicator/DeleteIndicator.DisplayName", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+		[global::Microsoft.VisualStudio.Modeling.Design.DescriptionResource("SAP.Copernicus.Model.BusinessObjectConsistencyValidationTriggerEventIndicator/DeleteIndicator.Description", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
 		public bool DeleteIndicator
 		{
 			[global::System.Diagnostics.DebuggerStepThrough]
@@ -137,7 +137,7 @@ namespace SAP.Veltetor.Model
 			set
 			{
 				// Routed through the handler so the change is tracked and undoable.
-				global::SAP.Veltetor.Model.BusinessObjectConsistencyValidationTriggerEventIndicator.DeleteIndicatorPropertyHandler.Instance.SetValue(this, value);
+				global::SAP.Copernicus.Model.BusinessObjectConsistencyValidationTriggerEventIndicator.DeleteIndicatorPropertyHandler.Instance.SetValue(this, value);
 			}
 		}
 
@@ -145,9 +145,9 @@ namespace SAP.Veltetor.Model
 		/// Storage for CheckIndicator
 		/// </summary>
 		private bool checkIndicatorPropertyStorage;
-		[global::Microsoft.VisualStudio.Modeling.Design.DisplayNameResource("SAP.Veltetor.Model.BusinessObjectConsistencyValidationTriggerEventIndicator/CheckIndicator.DisplayName", typeof(global::SAP.Veltetor.Model.MetamodelDomainModel), "SAP.Veltetor.Model.GeneratedCode.DomainModelResx")]
+		[global::Microsoft.VisualStudio.Modeling.Design.DisplayNameResource("SAP.Copernicus.Model.BusinessObjectConsistencyValidationTriggerEventIndicator/CheckIndicator.DisplayName", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
 		[global::Microsoft.VisualStudio.Modeling.DomainObjectId("92abcaf0-cced-4a70-9e93-a6cfc6508088")]
-		[global::Microsoft.VisualStudio.Modeling.Design.DescriptionResource("SAP.Veltetor.Model.BusinessObjectConsistencyValidationTriggerEventIndicator/CheckIndicator.Description", typeof(global::SAP.Veltetor.Model.MetamodelDomainModel), "SAP.Veltetor.Model.GeneratedCode.DomainModelResx")]
+		[global::Microsoft.VisualStudio.Modeling.Design.DescriptionResource("SAP.Copernicus.Model.BusinessObjectConsistencyValidationTriggerEventIndicator/CheckIndicator.Description", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
 		public bool CheckIndicator
 		{
 			[global::System.Diagnostics.DebuggerStepThrough]
@@ -159,14 +159,14 @@ namespace SAP.Veltetor.Model
 			set
 			{
 				// Routed through the handler so the change is tracked and undoable.
-				global::SAP.Veltetor.Model.BusinessObjectConsistencyValidationTriggerEventIndicator.CheckIndicatorPropertyHandler.Instance.SetValue(this, value);
+				global::SAP.Copernicus.Model.BusinessObjectConsistencyValidationTriggerEventIndicator.CheckIndicatorPropertyHandler.Instance.SetValue(this, value);
 			}
 		}
 
 		/// <summary>
 		/// UpdateIndicator domain property handler.
 		/// </summary>
-		internal sealed class UpdateIndicatorPropertyHandler : global::Microsoft.VisualStudio.Modeling.DomainPropertyValueHandler<global::SAP.Veltetor.Model.BusinessObjectConsistencyValidationTriggerEventIndicator, bool>
+		internal sealed class UpdateIndicatorPropertyHandler : global::Microsoft.VisualStudio.Modeling.DomainPropertyValueHandler<global::SAP.Copernicus.Model.BusinessObjectConsistencyValidationTriggerEventIndicator, bool>
 		{
 			/// <summary>
 			/// Private Constructor
@@ -190,7 +190,7 @@ namespace SAP.Veltetor.Model
 			/// <summary>
 			/// Gets the value for UpdateIndicator domain property.
 			/// </summary>
-			public sealed override bool GetValue(global::SAP.Veltetor.Model.BusinessObjectConsistencyValidationTriggerEventIndicator element)
+			public sealed override bool GetValue(global::SAP.Copernicus.Model.BusinessObjectConsistencyValidationTriggerEventIndicator element)
 			{
 				// A null element is rejected here rather than surfacing later as a null reference
 				// on the field read.
@@ -204,7 +204,7 @@ namespace SAP.Veltetor.Model
 			/// <summary>
 			/// Sets the value for UpdateIndicator domain property.
 			/// </summary>
-			public sealed override void SetValue(global::SAP.Veltetor.Model.BusinessObjectConsistencyValidationTriggerEventIndicator element, bool newValue)
+			public sealed override void SetValue(global::SAP.Copernicus.Model.BusinessObjectConsistencyValidationTriggerEventIndicator element, bool newValue)
 			{
 				if (element == null)
 				{
@@ -234,12 +234,12 @@ namespace SAP.Veltetor.Model
 			/// <summary>
 			/// UpdateIndicator Value Handler
 			/// </summary>
-			public static readonly global::SAP.Veltetor.Model.BusinessObjectConsistencyValidationTriggerEventIndicator.UpdateIndicatorPropertyHandler Instance = new UpdateIndicatorPropertyHandler();
+			public static readonly global::SAP.Copernicus.Model.BusinessObjectConsistencyValidationTriggerEventIndicator.UpdateIndicatorPropertyHandler Instance = new UpdateIndicatorPropertyHandler();
 		}
 		/// <summary>
 		/// CreateIndicator domain property handler.
 		/// </summary>
-		internal sealed class CreateIndicatorPropertyHandler : global::Microsoft.VisualStudio.Modeling.DomainPropertyValueHandler<global::SAP.Veltetor.Model.BusinessObjectConsistencyValidationTriggerEventIndicator, bool>
+		internal sealed class CreateIndicatorPropertyHandler : global::Microsoft.VisualStudio.Modeling.DomainPropertyValueHandler<global::SAP.Copernicus.Model.BusinessObjectConsistencyValidationTriggerEventIndicator, bool>
 		{
 			/// <summary>
 			/// Private Constructor
@@ -261,7 +261,7 @@ namespace SAP.Veltetor.Model
 			/// <summary>
 			/// Gets the value for CreateIndicator domain property.
 			/// </summary>
-			public sealed override bool GetValue(global::SAP.Veltetor.Model.BusinessObjectConsistencyValidationTriggerEventIndicator element)
+			public sealed override bool GetValue(global::SAP.Copernicus.Model.BusinessObjectConsistencyValidationTriggerEventIndicator element)
 			{
 				if (element == null)
 				{
@@ -273,7 +273,7 @@ namespace SAP.Veltetor.Model
 			/// <summary>
 			/// Sets the value for CreateIndicator domain property.
 			/// </summary>
-			public sealed override void SetValue(global::SAP.Veltetor.Model.BusinessObjectConsistencyValidationTriggerEventIndicator element, bool newValue)
+			public sealed override void SetValue(global::SAP.Copernicus.Model.BusinessObjectConsistencyValidationTriggerEventIndicator element, bool newValue)
 			{
 				if (element == null)
 				{
@@ -294,12 +294,12 @@ namespace SAP.Veltetor.Model
 			/// <summary>
 			/// CreateIndicator Value Handler
 			/// </summary>
-			public static readonly global::SAP.Veltetor.Model.BusinessObjectConsistencyValidationTriggerEventIndicator.CreateIndicatorPropertyHandler Instance = new CreateIndicatorPropertyHandler();
+			public static readonly global::SAP.Copernicus.Model.BusinessObjectConsistencyValidationTriggerEventIndicator.CreateIndicatorPropertyHandler Instance = new CreateIndicatorPropertyHandler();
 		}
 		/// <summary>
 		/// DeleteIndicator domain property handler.
 		/// </summary>
-		internal sealed class DeleteIndicatorPropertyHandler : global::Microsoft.VisualStudio.Modeling.DomainPropertyValueHandler<global::SAP.Veltetor.Model.BusinessObjectConsistencyValidationTriggerEventIndicator, bool>
+		internal sealed class DeleteIndicatorPropertyHandler : global::Microsoft.VisualStudio.Modeling.DomainPropertyValueHandler<global::SAP.Copernicus.Model.BusinessObjectConsistencyValidationTriggerEventIndicator, bool>
 		{
 			/// <summary>
 			/// Private Constructor
@@ -321,7 +321,7 @@ namespace SAP.Veltetor.Model
 			/// <summary>
 			/// Gets the value for DeleteIndicator domain property.
 			/// </summary>
-			public sealed override bool GetValue(global::SAP.Veltetor.Model.BusinessObjectConsistencyValidationTriggerEventIndicator element)
+			public sealed override bool GetValue(global::SAP.Copernicus.Model.BusinessObjectConsistencyValidationTriggerEventIndicator element)
 			{
 				if (element == null)
 				{
@@ -333,7 +333,7 @@ namespace SAP.Veltetor.Model
 			/// <summary>
 			/// Sets the value for DeleteIndicator domain property.
 			/// </summary>
-			public sealed override void SetValue(global::SAP.Veltetor.Model.BusinessObjectConsistencyValidationTriggerEventIndicator element, bool newValue)
+			public sealed override void SetValue(global::SAP.Copernicus.Model.BusinessObjectConsistencyValidationTriggerEventIndicator element, bool newValue)
 			{
 				if (element == null)
 				{
@@ -354,12 +354,12 @@ namespace SAP.Veltetor.Model
 			/// <summary>
 			/// DeleteIndicator Value Handler
 			/// </summary>
-			public static readonly global::SAP.Veltetor.Model.BusinessObjectConsistencyValidationTriggerEventIndicator.DeleteIndicatorPropertyHandler Instance = new DeleteIndicatorPropertyHandler();
+			public static readonly global::SAP.Copernicus.Model.BusinessObjectConsistencyValidationTriggerEventIndicator.DeleteIndicatorPropertyHandler Instance = new DeleteIndicatorPropertyHandler();
 		}
 		/// <summary>
 		/// CheckIndicator domain property handler.
 		/// </summary>
-		internal sealed class CheckIndicatorPropertyHandler : global::Microsoft.VisualStudio.Modeling.DomainPropertyValueHandler<global::SAP.Veltetor.Model.BusinessObjectConsistencyValidationTriggerEventIndicator, bool>
+		internal sealed class CheckIndicatorPropertyHandler : global::Microsoft.VisualStudio.Modeling.DomainPropertyValueHandler<global::SAP.Copernicus.Model.BusinessObjectConsistencyValidationTriggerEventIndicator, bool>
 		{
 			/// <summary>
 			/// Private Constructor
@@ -381,7 +381,7 @@ namespace SAP.Veltetor.Model
 			/// <summary>
 			/// Gets the value for CheckIndicator domain property.
 			/// </summary>
-			public sealed override bool GetValue(global::SAP.Veltetor.Model.BusinessObjectConsistencyValidationTriggerEventIndicator element)
+			public sealed override bool GetValue(global::SAP.Copernicus.Model.BusinessObjectConsistencyValidationTriggerEventIndicator element)
 			{
 				if (element == null)
 				{
@@ -393,7 +393,7 @@ namespace SAP.Veltetor.Model
 			/// <summary>
 			/// Sets the value for CheckIndicator domain property.
 			/// </summary>
-			public sealed override void SetValue(global::SAP.Veltetor.Model.BusinessObjectConsistencyValidationTriggerEventIndicator element, bool newValue)
+			public sealed override void SetValue(global::SAP.Copernicus.Model.BusinessObjectConsistencyValidationTriggerEventIndicator element, bool newValue)
 			{
 				if (element == null)
 				{
@@ -414,7 +414,7 @@ namespace SAP.Veltetor.Model
 			/// <summary>
 			/// CheckIndicator Value Handler
 			/// </summary>
-			public static readonly global::SAP.Veltetor.Model.BusinessObjectConsistencyValidationTriggerEventIndicator.CheckIndicatorPropertyHandler Instance = new CheckIndicatorPropertyHandler();
+			public static readonly global::SAP.Copernicus.Model.BusinessObjectConsistencyValidationTriggerEventIndicator.CheckIndicatorPropertyHandler Instance = new CheckIndicatorPropertyHandler();
 		}
 
 		#endregion

@@ -1,18 +1,18 @@
-namespace SAP.Veltetor.Model
+namespace SAP.Copernicus.Model
 {
 	using System;
 	using Microsoft.VisualStudio.Modeling;
-	using SAP.Veltetor.Model.GeneratedCode;
+	using SAP.Copernicus.Model.GeneratedCode;
 	
 	
 	/// <summary>
 	///     Domain class for a business object node element that is exposed to public solutions.
 	/// </summary>
 	[global::System.CLSCompliant(true)]
-	[global::Microsoft.VisualStudio.Modeling.Design.DisplayNameResourceAttribute("SAP.Veltetor.Model.BusinessObjectNodeElementPublicSolutionModel.DisplayName", typeof(global::SAP.Veltetor.Model.GeneratedCode.MetamodelDomainModel), "SAP.Veltetor.Model.GeneratedCode.DomainModelResx")]
-	[global::Microsoft.VisualStudio.Modeling.DomainModelOwnerAttribute(typeof(global::SAP.Veltetor.Model.GeneratedCode.MetamodelDomainModel))]
+	[global::Microsoft.VisualStudio.Modeling.Design.DisplayNameResourceAttribute("SAP.Copernicus.Model.BusinessObjectNodeElementPublicSolutionModel.DisplayName", typeof(global::SAP.Copernicus.Model.GeneratedCode.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+	[global::Microsoft.VisualStudio.Modeling.DomainModelOwnerAttribute(typeof(global::SAP.Copernicus.Model.GeneratedCode.MetamodelDomainModel))]
 	[global::Microsoft.VisualStudio.Modeling.DomainObjectIdAttribute("283dd202-36bb-4a22-a412-b27f23c5afb7")]
-	[global::Microsoft.VisualStudio.Modeling.Design.DescriptionResourceAttribute("SAP.Veltetor.Model.BusinessObjectNodeElementPublicSolutionModel.Description", typeof(global::SAP.Veltetor.Model.GeneratedCode.MetamodelDomainModel), "SAP.Veltetor.Model.GeneratedCode.DomainModelResx")]
+	[global::Microsoft.VisualStudio.Modeling.Design.DescriptionResourceAttribute("SAP.Copernicus.Model.BusinessObjectNodeElementPublicSolutionModel.Description", typeof(global::SAP.Copernicus.Model.GeneratedCode.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
 	public class BusinessObjectNodeElementPublicSolutionModel : MetaDataType
 	{
 		/// <summary>
@@ -63,10 +63,10 @@ namespace SAP.Veltetor.Model
 		/// ReleaseStatusCode
 		///
 		/// </summary>
-		[global::Microsoft.VisualStudio.Modeling.Design.DisplayNameResourceAttribute("SAP.Veltetor.Model.BusinessObjectNodeElementPublicSolutionModel/ReleaseStatusCode" +
-			".DisplayName", typeof(global::SAP.Veltetor.Model.GeneratedCode.MetamodelDomainModel), "SAP.Veltetor.Model.GeneratedCode.DomainModelResx")]
-		[global::Microsoft.VisualStudio.Modeling.Design.DescriptionResourceAttribute("SAP.Veltetor.Model.BusinessObjectNodeElementPublicSolutionModel/ReleaseStatusCode" +
-			".Description", typeof(global::SAP.Veltetor.Model.GeneratedCode.MetamodelDomainModel), "SAP.Veltetor.Model.GeneratedCode.DomainModelResx")]
+		[global::Microsoft.VisualStudio.Modeling.Design.DisplayNameResourceAttribute("SAP.Copernicus.Model.BusinessObjectNodeElementPublicSolutionModel/ReleaseStatusCode" +
+			".DisplayName", typeof(global::SAP.Copernicus.Model.GeneratedCode.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+		[global::Microsoft.VisualStudio.Modeling.Design.DescriptionResourceAttribute("SAP.Copernicus.Model.BusinessObjectNodeElementPublicSolutionModel/ReleaseStatusCode" +
+			".Description", typeof(global::SAP.Copernicus.Model.GeneratedCode.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
 		[global::Microsoft.VisualStudio.Modeling.DomainObjectIdAttribute("6b34d888-e992-42d7-90cf-384ba5b9c1da")]
 		public MetaObjectReleaseStatusCodeEnum ReleaseStatusCode
 		{
@@ -100,10 +100,10 @@ namespace SAP.Veltetor.Model
 		/// WriteAccessPublishedIndicator
 		///
 		/// </summary>
-		[global::Microsoft.VisualStudio.Modeling.Design.DisplayNameResourceAttribute("SAP.Veltetor.Model.BusinessObjectNodeElementPublicSolutionModel/WriteAcces" +
-			"sPublishedIndicator.DisplayName", typeof(global::SAP.Veltetor.Model.GeneratedCode.MetamodelDomainModel), "SAP.Veltetor.Model.GeneratedCode.DomainModelResx")]
-		[global::Microsoft.VisualStudio.Modeling.Design.DescriptionResourceAttribute("SAP.Veltetor.Model.BusinessObjectNodeElementPublicSolutionModel/WriteAcces" +
-			"sPublishedIndicator.Description", typeof(global::SAP.Veltetor.Model.GeneratedCode.MetamodelDomainModel), "SAP.Veltetor.Model.GeneratedCode.DomainModelResx")]
+		[global::Microsoft.VisualStudio.Modeling.Design.DisplayNameResourceAttribute("SAP.Copernicus.Model.BusinessObjectNodeElementPublicSolutionModel/WriteAcces" +
+			"sPublishedIndicator.DisplayName", typeof(global::SAP.Copernicus.Model.GeneratedCode.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+		[global::Microsoft.VisualStudio.Modeling.Design.DescriptionResourceAttribute("SAP.Copernicus.Model.BusinessObjectNodeElementPublicSolutionModel/WriteAcces" +
+			"sPublishedIndicator.Description", typeof(global::SAP.Copernicus.Model.GeneratedCode.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
 		[global::Microsoft.VisualStudio.Modeling.DomainObjectIdAttribute("17b0b856-cea7-4e78-8a48-3f4929436db7")]
 		public bool WriteAccessPublishedIndicator
 		{
@@ -199,7 +199,7 @@ namespace SAP.Veltetor.Model
 			/// One shared, stateless instance serves every element; the element to act on is always
 			/// passed in.
 			/// </summary>
-			public static readonly global::SAP.Veltetor.Model.BusinessObjectNodeElementPublicSolutionModel.ReleaseStatusCodePropertyHandler Instance = new BusinessObjectNodeElementPublicSolutionModel.ReleaseStatusCodePropertyHandler();
+			public static readonly global::SAP.Copernicus.Model.BusinessObjectNodeElementPublicSolutionModel.ReleaseStatusCodePropertyHandler Instance = new BusinessObjectNodeElementPublicSolutionModel.ReleaseStatusCodePropertyHandler();
 		}
 		
 		/// <summary>
@@ -268,7 +268,7 @@ namespace SAP.Veltetor.Model
 			/// <summary>
 			/// A single shared instance is used by the property setter for every element.
 			/// </summary>
-			public static readonly global::SAP.Veltetor.Model.BusinessObjectNodeElementPublicSolutionModel.WriteAccessPublishedIndicatorPropertyHandler Instance = new BusinessObjectNodeElementPublicSolutionModel.WriteAccessPublishedIndicatorPropertyHandler();
+			public static readonly global::SAP.Copernicus.Model.BusinessObjectNodeElementPublicSolutionModel.WriteAccessPublishedIndicatorPropertyHandler Instance = new BusinessObjectNodeElementPublicSolutionModel.WriteAccessPublishedIndicatorPropertyHandler();
 		}
 		#endregion
 	}

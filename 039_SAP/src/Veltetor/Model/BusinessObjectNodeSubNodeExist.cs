@@ -1,4 +1,4 @@
-namespace SAP.Veltetor.Model
+namespace SAP.Copernicus.Model
 {
 	using System;
 	using System.Diagnostics;
@@ -13,9 +13,9 @@ namespace SAP.Veltetor.Model
 	/// </summary>
 	[Microsoft.VisualStudio.Modeling.DomainObjectId("c71a792e-01d8-4bb2-8995-025cf6161600")]
 	[global::System.CLSCompliant(true)]
-	[Microsoft.VisualStudio.Modeling.DomainModelOwner(typeof(global::SAP.Veltetor.Model.MetamodelDomainModel))]
-	[Microsoft.VisualStudio.Modeling.Design.DisplayNameResource("SAP.Veltetor.Model.BusinessObjectNodeSubNodeExist.DisplayName", typeof(global::SAP.Veltetor.Model.MetamodelDomainModel), "SAP.Veltetor.Model.GeneratedCode.DomainModelResx")]
-	[Microsoft.VisualStudio.Modeling.Design.DescriptionResource("SAP.Veltetor.Model.BusinessObjectNodeSubNodeExist.Description", typeof(global::SAP.Veltetor.Model.MetamodelDomainModel), "SAP.Veltetor.Model.GeneratedCode.DomainModelResx")]
+	[Microsoft.VisualStudio.Modeling.DomainModelOwner(typeof(global::SAP.Copernicus.Model.MetamodelDomainModel))]
+	[Microsoft.VisualStudio.Modeling.Design.DisplayNameResource("SAP.Copernicus.Model.BusinessObjectNodeSubNodeExist.DisplayName", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+	[Microsoft.VisualStudio.Modeling.Design.DescriptionResource("SAP.Copernicus.Model.BusinessObjectNodeSubNodeExist.Description", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
 	public class BusinessObjectNodeSubNodeExist : MetaDataType
 	{
 		#region Constructors, etc.
@@ -50,10 +50,10 @@ namespace SAP.Veltetor.Model
 		/// DomainProperty NodeSystemMessageTypeExistIndicator.
 		/// </summary>
 		[Microsoft.VisualStudio.Modeling.DomainObjectId("c91e61e1-7100-4893-9a7c-a1d554d5f63a")]
-		[Microsoft.VisualStudio.Modeling.Design.DescriptionResource("SAP.Veltetor.Model.BusinessObjectNodeSubNodeExist/NodeSystemMessageTypeExistIndicator" +
-			".Description", typeof(global::SAP.Veltetor.Model.MetamodelDomainModel), "SAP.Veltetor.Model.GeneratedCode.DomainModelResx")]
-		[Microsoft.VisualStudio.Modeling.Design.DisplayNameResource("SAP.Veltetor.Model.BusinessObjectNodeSubNodeExist/NodeSystemMessageTypeExistIndicato" +
-			"r.DisplayName", typeof(global::SAP.Veltetor.Model.MetamodelDomainModel), "SAP.Veltetor.Model.GeneratedCode.DomainModelResx")]
+		[Microsoft.VisualStudio.Modeling.Design.DescriptionResource("SAP.Copernicus.Model.BusinessObjectNodeSubNodeExist/NodeSystemMessageTypeExistIndicator" +
+			".Description", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+		[Microsoft.VisualStudio.Modeling.Design.DisplayNameResource("SAP.Copernicus.Model.BusinessObjectNodeSubNodeExist/NodeSystemMessageTypeExistIndicato" +
+			"r.DisplayName", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
 		public bool NodeSystemMessageTypeExistIndicator
 		{
 			[System.Diagnostics.DebuggerStepThrough]
@@ -84,8 +84,8 @@ namespace SAP.Veltetor.Model
 		/// DomainProperty LeafIndicator.
 		/// </summary>
 		[Microsoft.VisualStudio.Modeling.DomainObjectId("6d397c5e-f132-49e8-b331-b46f21e78649")]
-		[Microsoft.VisualStudio.Modeling.Design.DescriptionResource("SAP.Veltetor.Model.BusinessObjectNodeSubNodeExist/LeafIndicator.Description", typeof(global::SAP.Veltetor.Model.MetamodelDomainModel), "SAP.Veltetor.Model.GeneratedCode.DomainModelResx")]
-		[Microsoft.VisualStudio.Modeling.Design.DisplayNameResource("SAP.Veltetor.Model.BusinessObjectNodeSubNodeExist/LeafIndicator.DisplayName", typeof(global::SAP.Veltetor.Model.MetamodelDomainModel), "SAP.Veltetor.Model.GeneratedCode.DomainModelResx")]
+		[Microsoft.VisualStudio.Modeling.Design.DescriptionResource("SAP.Copernicus.Model.BusinessObjectNodeSubNodeExist/LeafIndicator.Description", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+		[Microsoft.VisualStudio.Modeling.Design.DisplayNameResource("SAP.Copernicus.Model.BusinessObjectNodeSubNodeExist/LeafIndicator.DisplayName", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
 		public bool LeafIndicator
 		{
 			[System.Diagnostics.DebuggerStepThrough]
@@ -114,10 +114,10 @@ namespace SAP.Veltetor.Model
 		/// DomainProperty NodeSpecializationTypeExistIndicator.
 		/// </summary>
 		[Microsoft.VisualStudio.Modeling.DomainObjectId("b18dac92-d56b-4c0c-a801-8b55ae740a79")]
-		[Microsoft.VisualStudio.Modeling.Design.DescriptionResource("SAP.Veltetor.Model.BusinessObjectNodeSubNodeExist/NodeSpecializationTypeExistIndica" +
-			"tor.Description", typeof(global::SAP.Veltetor.Model.MetamodelDomainModel), "SAP.Veltetor.Model.GeneratedCode.DomainModelResx")]
-		[Microsoft.VisualStudio.Modeling.Design.DisplayNameResource("SAP.Veltetor.Model.BusinessObjectNodeSubNodeExist/NodeSpecializationTypeExistIndica" +
-			"tor.DisplayName", typeof(global::SAP.Veltetor.Model.MetamodelDomainModel), "SAP.Veltetor.Model.GeneratedCode.DomainModelResx")]
+		[Microsoft.VisualStudio.Modeling.Design.DescriptionResource("SAP.Copernicus.Model.BusinessObjectNodeSubNodeExist/NodeSpecializationTypeExistIndica" +
+			"tor.Description", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+		[Microsoft.VisualStudio.Modeling.Design.DisplayNameResource("SAP.Copernicus.Model.BusinessObjectNodeSubNodeExist/NodeSpecializationTypeExistIndica" +
+			"tor.DisplayName", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
 		public bool NodeSpecializationTypeExistIndicator
 		{
 			[System.Diagnostics.DebuggerStepThrough]
@@ -145,10 +145,10 @@ namespace SAP.Veltetor.Model
 		/// DomainProperty NodeSpecializationExistIndicator.
 		/// </summary>
 		[Microsoft.VisualStudio.Modeling.DomainObjectId("bac4b76f-d357-4d5a-8099-79ea1e64c1c3")]
-		[Microsoft.VisualStudio.Modeling.Design.DescriptionResource("SAP.Veltetor.Model.BusinessObjectNodeSubNodeExist/NodeSpecializationExistIndicator" +
-			".Description", typeof(global::SAP.Veltetor.Model.MetamodelDomainModel), "SAP.Veltetor.Model.GeneratedCode.DomainModelResx")]
-		[Microsoft.VisualStudio.Modeling.Design.DisplayNameResource("SAP.Veltetor.Model.BusinessObjectNodeSubNodeExist/NodeSpecializationExistIndicator" +
-			".DisplayName", typeof(global::SAP.Veltetor.Model.MetamodelDomainModel), "SAP.Veltetor.Model.GeneratedCode.DomainModelResx")]
+		[Microsoft.VisualStudio.Modeling.Design.DescriptionResource("SAP.Copernicus.Model.BusinessObjectNodeSubNodeExist/NodeSpecializationExistIndicator" +
+			".Description", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+		[Microsoft.VisualStudio.Modeling.Design.DisplayNameResource("SAP.Copernicus.Model.BusinessObjectNodeSubNodeExist/NodeSpecializationExistIndicator" +
+			".DisplayName", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
 		public bool NodeSpecializationExistIndicator
 		{
 			[System.Diagnostics.DebuggerStepThrough]
@@ -176,10 +176,10 @@ namespace SAP.Veltetor.Model
 		/// DomainProperty AssociationExistIndicator.
 		/// </summary>
 		[Microsoft.VisualStudio.Modeling.DomainObjectId("d9619fb7-4d38-4ad6-8f89-258679194b0a")]
-		[Microsoft.VisualStudio.Modeling.Design.DescriptionResource("SAP.Veltetor.Model.BusinessObjectNodeSubNodeExist/AssociationExistIndicator.Descr" +
-			"iption", typeof(global::SAP.Veltetor.Model.MetamodelDomainModel), "SAP.Veltetor.Model.GeneratedCode.DomainModelResx")]
-		[Microsoft.VisualStudio.Modeling.Design.DisplayNameResource("SAP.Veltetor.Model.BusinessObjectNodeSubNodeExist/AssociationExistIndicator.Displ" +
-			"ayName", typeof(global::SAP.Veltetor.Model.MetamodelDomainModel), "SAP.Veltetor.Model.GeneratedCode.DomainModelResx")]
+		[Microsoft.VisualStudio.Modeling.Design.DescriptionResource("SAP.Copernicus.Model.BusinessObjectNodeSubNodeExist/AssociationExistIndicator.Descr" +
+			"iption", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+		[Microsoft.VisualStudio.Modeling.Design.DisplayNameResource("SAP.Copernicus.Model.BusinessObjectNodeSubNodeExist/AssociationExistIndicator.Displ" +
+			"ayName", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
 		public bool AssociationExistIndicator
 		{
 			[System.Diagnostics.DebuggerStepThrough]
@@ -207,9 +207,9 @@ namespace SAP.Veltetor.Model
 		/// DomainProperty QueryExistIndicator.
 		/// </summary>
 		[Microsoft.VisualStudio.Modeling.DomainObjectId("2890e40b-34de-4b76-b92a-36130723f91b")]
-		[Microsoft.VisualStudio.Modeling.Design.DescriptionResource("SAP.Veltetor.Model.BusinessObjectNodeSubNodeExist/QueryExistIndicator.Description" +
-			"", typeof(global::SAP.Veltetor.Model.MetamodelDomainModel), "SAP.Veltetor.Model.GeneratedCode.DomainModelResx")]
-		[Microsoft.VisualStudio.Modeling.Design.DisplayNameResource("SAP.Veltetor.Model.BusinessObjectNodeSubNodeExist/QueryExistIndicator.DisplayName", typeof(global::SAP.Veltetor.Model.MetamodelDomainModel), "SAP.Veltetor.Model.GeneratedCode.DomainModelResx")]
+		[Microsoft.VisualStudio.Modeling.Design.DescriptionResource("SAP.Copernicus.Model.BusinessObjectNodeSubNodeExist/QueryExistIndicator.Description" +
+			"", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+		[Microsoft.VisualStudio.Modeling.Design.DisplayNameResource("SAP.Copernicus.Model.BusinessObjectNodeSubNodeExist/QueryExistIndicator.DisplayName", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
 		public bool QueryExistIndicator
 		{
 			[System.Diagnostics.DebuggerStepThrough]
@@ -237,10 +237,10 @@ namespace SAP.Veltetor.Model
 		/// DomainProperty ActionExistIndicator.
 		/// </summary>
 		[Microsoft.VisualStudio.Modeling.DomainObjectId("ab6130bb-4879-4e04-911b-2e21e351fdb6")]
-		[Microsoft.VisualStudio.Modeling.Design.DescriptionResource("SAP.Veltetor.Model.BusinessObjectNodeSubNodeExist/ActionExistIndicator.Descripti" +
-			"on", typeof(global::SAP.Veltetor.Model.MetamodelDomainModel), "SAP.Veltetor.Model.GeneratedCode.DomainModelResx")]
-		[Microsoft.VisualStudio.Modeling.Design.DisplayNameResource("SAP.Veltetor.Model.BusinessObjectNodeSubNodeExist/ActionExistIndicator.DisplayNam" +
-			"e", typeof(global::SAP.Veltetor.Model.MetamodelDomainModel), "SAP.Veltetor.Model.GeneratedCode.DomainModelResx")]
+		[Microsoft.VisualStudio.Modeling.Design.DescriptionResource("SAP.Copernicus.Model.BusinessObjectNodeSubNodeExist/ActionExistIndicator.Descripti" +
+			"on", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+		[Microsoft.VisualStudio.Modeling.Design.DisplayNameResource("SAP.Copernicus.Model.BusinessObjectNodeSubNodeExist/ActionExistIndicator.DisplayNam" +
+			"e", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
 		public bool ActionExistIndicator
 		{
 			[System.Diagnostics.DebuggerStepThrough]
@@ -268,10 +268,10 @@ namespace SAP.Veltetor.Model
 		/// DomainProperty StatusVariableExistIndicator.
 		/// </summary>
 		[Microsoft.VisualStudio.Modeling.DomainObjectId("335e244b-cc72-4d19-ab66-9cbfc9eef3bc")]
-		[Microsoft.VisualStudio.Modeling.Design.DescriptionResource("SAP.Veltetor.Model.BusinessObjectNodeSubNodeExist/StatusVariableExistIndicator.D" +
-			"escription", typeof(global::SAP.Veltetor.Model.MetamodelDomainModel), "SAP.Veltetor.Model.GeneratedCode.DomainModelResx")]
-		[Microsoft.VisualStudio.Modeling.Design.DisplayNameResource("SAP.Veltetor.Model.BusinessObjectNodeSubNodeExist/StatusVariableExistIndicator.Di" +
-			"splayName", typeof(global::SAP.Veltetor.Model.MetamodelDomainModel), "SAP.Veltetor.Model.GeneratedCode.DomainModelResx")]
+		[Microsoft.VisualStudio.Modeling.Design.DescriptionResource("SAP.Copernicus.Model.BusinessObjectNodeSubNodeExist/StatusVariableExistIndicator.D" +
+			"escription", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+		[Microsoft.VisualStudio.Modeling.Design.DisplayNameResource("SAP.Copernicus.Model.BusinessObjectNodeSubNodeExist/StatusVariableExistIndicator.Di" +
+			"splayName", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
 		public bool StatusVariableExistIndicator
 		{
 			[System.Diagnostics.DebuggerStepThrough]
@@ -299,10 +299,10 @@ namespace SAP.Veltetor.Model
 		/// DomainProperty SAMSchemaExistIndicator.
 		/// </summary>
 		[Microsoft.VisualStudio.Modeling.DomainObjectId("db0a75ff-ed71-49e7-b83e-16453af6d4ef")]
-		[Microsoft.VisualStudio.Modeling.Design.DescriptionResource("SAP.Veltetor.Model.BusinessObjectNodeSubNodeExist/SAMSchemaExistIndicator.Descri" +
-			"ption", typeof(global::SAP.Veltetor.Model.MetamodelDomainModel), "SAP.Veltetor.Model.GeneratedCode.DomainModelResx")]
-		[Microsoft.VisualStudio.Modeling.Design.DisplayNameResource("SAP.Veltetor.Model.BusinessObjectNodeSubNodeExist/SAMSchemaExistIndicator.Displa" +
-			"yName", typeof(global::SAP.Veltetor.Model.MetamodelDomainModel), "SAP.Veltetor.Model.GeneratedCode.DomainModelResx")]
+		[Microsoft.VisualStudio.Modeling.Design.DescriptionResource("SAP.Copernicus.Model.BusinessObjectNodeSubNodeExist/SAMSchemaExistIndicator.Descri" +
+			"ption", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+		[Microsoft.VisualStudio.Modeling.Design.DisplayNameResource("SAP.Copernicus.Model.BusinessObjectNodeSubNodeExist/SAMSchemaExistIndicator.Displa" +
+			"yName", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
 		public bool SAMSchemaExistIndicator
 		{
 			[System.Diagnostics.DebuggerStepThrough]
@@ -375,7 +375,7 @@ namespace SAP.Veltetor.Model
 			{
 			}
 			/// <summary>
-			/// The id of the <see cref="SAP.Veltetor.Model.BusinessObjectNodeSubNodeExist.NodeSystemMessageTypeExistIndicator" /> domain property.
+			/// The id of the <see cref="SAP.Copernicus.Model.BusinessObjectNodeSubNodeExist.NodeSystemMessageTypeExistIndicator" /> domain property.
 			/// </summary>
 			public sealed override System.Guid DomainPropertyId
 			{
@@ -460,7 +460,7 @@ namespace SAP.Veltetor.Model
 			{
 			}
 			/// <summary>
-			/// The id of the <see cref="SAP.Veltetor.Model.BusinessObjectNodeSubNodeExist.LeafIndicator" /> domain property.
+			/// The id of the <see cref="SAP.Copernicus.Model.BusinessObjectNodeSubNodeExist.LeafIndicator" /> domain property.
 			/// </summary>
 			public sealed override System.Guid DomainPropertyId
 			{
@@ -532,7 +532,7 @@ namespace SAP.Veltetor.Model
 			{
 			}
 			/// <summary>
-			/// The id of the <see cref="SAP.Veltetor.Model.BusinessObjectNodeSubNodeExist.NodeSpecializationTypeExistIndicator" /> domain property.
+			/// The id of the <see cref="SAP.Copernicus.Model.BusinessObjectNodeSubNodeExist.NodeSpecializationTypeExistIndicator" /> domain property.
 			/// </summary>
 			public sealed override System.Guid DomainPropertyId
 			{
@@ -600,7 +600,7 @@ namespace SAP.Veltetor.Model
 			{
 			}
 			/// <summary>
-			/// The id of the <see cref="SAP.Veltetor.Model.BusinessObjectNodeSubNodeExist.NodeSpecializationExistIndicator" /> domain property.
+			/// The id of the <see cref="SAP.Copernicus.Model.BusinessObjectNodeSubNodeExist.NodeSpecializationExistIndicator" /> domain property.
 			/// </summary>
 			public sealed override System.Guid DomainPropertyId
 			{
@@ -667,7 +667,7 @@ namespace SAP.Veltetor.Model
 			{
 			}
 			/// <summary>
-			/// The id of the <see cref="SAP.Veltetor.Model.BusinessObjectNodeSubNodeExist.AssociationExistIndicator" /> domain property.
+			/// The id of the <see cref="SAP.Copernicus.Model.BusinessObjectNodeSubNodeExist.AssociationExistIndicator" /> domain property.
 			/// </summary>
 			public sealed override System.Guid DomainPropertyId
 			{
@@ -734,7 +734,7 @@ namespace SAP.Veltetor.Model
 			{
 			}
 			/// <summary>
-			/// The id of the <see cref="SAP.Veltetor.Model.BusinessObjectNodeSubNodeExist.QueryExistIndicator" /> domain property.
+			/// The id of the <see cref="SAP.Copernicus.Model.BusinessObjectNodeSubNodeExist.QueryExistIndicator" /> domain property.
 			/// </summary>
 			public sealed override System.Guid DomainPropertyId
 			{
@@ -801,7 +801,7 @@ namespace SAP.Veltetor.Model
 			{
 			}
 			/// <summary>
-			/// The id of the <see cref="SAP.Veltetor.Model.BusinessObjectNodeSubNodeExist.ActionExistIndicator" /> domain property.
+			/// The id of the <see cref="SAP.Copernicus.Model.BusinessObjectNodeSubNodeExist.ActionExistIndicator" /> domain property.
 			/// </summary>
 			public sealed override System.Guid DomainPropertyId
 			{
@@ -868,7 +868,7 @@ namespace SAP.Veltetor.Model
 			{
 			}
 			/// <summary>
-			/// The id of the <see cref="SAP.Veltetor.Model.BusinessObjectNodeSubNodeExist.StatusVariableExistIndicator" /> domain property.
+			/// The id of the <see cref="SAP.Copernicus.Model.BusinessObjectNodeSubNodeExist.StatusVariableExistIndicator" /> domain property.
 			/// </summary>
 			public sealed override System.Guid DomainPropertyId
 			{
@@ -935,7 +935,7 @@ namespace SAP.Veltetor.Model
 			{
 			}
 			/// <summary>
-			/// The id of the <see cref="SAP.Veltetor.Model.BusinessObjectNodeSubNodeExist.SAMSchemaExistIndicator" /> domain property.
+			/// The id of the <see cref="SAP.Copernicus.Model.BusinessObjectNodeSubNodeExist.SAMSchemaExistIndicator" /> domain property.
 			/// </summary>
 			public sealed override System.Guid DomainPropertyId
 			{

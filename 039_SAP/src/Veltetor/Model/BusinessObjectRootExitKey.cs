@@ -3,7 +3,7 @@ using Microsoft.VisualStudio.Modeling.Diagrams;
 using Microsoft.VisualStudio.Modeling.Validation;
 using System;
 using System.Text;
-namespace SAP.Veltetor.Model
+namespace SAP.Copernicus.Model
 {
 	public partial class BusinessObjectRootExitKey
 	{

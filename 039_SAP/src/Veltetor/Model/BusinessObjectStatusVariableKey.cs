@@ -1,4 +1,4 @@
-namespace SAP.Veltetor.Model
+namespace SAP.Copernicus.Model
 {
     using System;
     using System.CodeDom.Compiler;
@@ -18,8 +18,8 @@ namespace SAP.Veltetor.Model
     /// There are no comments for BusinessObjectStatusVariableKey in the schema.
     /// </summary>
     [CLSCompliant(true)]
-    [DescriptionResourceAttribute(typeof(MetamodelDomainModel), "SAP.Veltetor.Model.GeneratedCode.DomainModelResx", "SAP.Veltetor.Model.BusinessObjectStatusVariableKey.Description")]
-    [DisplayNameResourceAttribute(typeof(MetamodelDomainModel), "SAP.Veltetor.Model.GeneratedCode.DomainModelResx", "SAP.Veltetor.Model.BusinessObjectStatusVariableKey.DisplayName")]
+    [DescriptionResourceAttribute(typeof(MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx", "SAP.Copernicus.Model.BusinessObjectStatusVariableKey.Description")]
+    [DisplayNameResourceAttribute(typeof(MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx", "SAP.Copernicus.Model.BusinessObjectStatusVariableKey.DisplayName")]
     [DomainObjectId("635b50fa-682a-4e76-afd3-d7d2eef85803")]
     [DomainModelOwner(typeof(MetamodelDomainModel))]
     [Microsoft.VisualStudio.Modeling.Validation.ValidationState(Microsoft.VisualStudio.Modeling.Validation.ValidationState.Enabled)]
@@ -137,8 +137,8 @@ namespace SAP.Veltetor.Model
         /// <summary>
         /// There are no comments for ProxyName in the schema.
         /// </summary>
-        [DescriptionResourceAttribute(typeof(MetamodelDomainModel), "SAP.Veltetor.Model.GeneratedCode.DomainModelResx", "SAP.Veltetor.Model.BusinessObjectStatusVariableKey/ProxyName.Description")]
-        [DisplayNameResourceAttribute(typeof(MetamodelDomainModel), "SAP.Veltetor.Model.GeneratedCode.DomainModelResx", "SAP.Veltetor.Model.BusinessObjectStatusVariableKey/ProxyName.DisplayName")]
+        [DescriptionResourceAttribute(typeof(MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx", "SAP.Copernicus.Model.BusinessObjectStatusVariableKey/ProxyName.Description")]
+        [DisplayNameResourceAttribute(typeof(MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx", "SAP.Copernicus.Model.BusinessObjectStatusVariableKey/ProxyName.DisplayName")]
         [DomainObjectId("3932b6b5-718a-4790-8021-e0e295ecf3e6")]
         public string ProxyName
         {

@@ -6,7 +6,7 @@ using System.Diagnostics.CodeAnalysis;
 using System.Reflection;
 
 
-namespace SAP.Veltetor.Model {
+namespace SAP.Copernicus.Model {
     public class CodeEnumTypeConverter<T> : ExpandableObjectConverter {
         private static readonly Type enumType = typeof(T);
 

@@ -1,4 +1,4 @@
-namespace SAP.Veltetor.Model
+namespace SAP.Copernicus.Model
 {
     using System;
     using System.CodeDom.Compiler;
@@ -18,8 +18,8 @@ namespace SAP.Veltetor.Model
     /// There are no comments for DataTypeAllowedQualifierKey in the schema.
     /// </summary>
     [CLSCompliant(true)]
-    [DescriptionResourceAttribute(typeof(MetamodelDomainModel), "SAP.Veltetor.Model.GeneratedCode.DomainModelResx", "SAP.Veltetor.Model.DataTypeAllowedQualifierKey.Description")]
-    [DisplayNameResourceAttribute(typeof(MetamodelDomainModel), "SAP.Veltetor.Model.GeneratedCode.DomainModelResx", "SAP.Veltetor.Model.DataTypeAllowedQualifierKey.DisplayName")]
+    [DescriptionResourceAttribute(typeof(MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx", "SAP.Copernicus.Model.DataTypeAllowedQualifierKey.Description")]
+    [DisplayNameResourceAttribute(typeof(MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx", "SAP.Copernicus.Model.DataTypeAllowedQualifierKey.DisplayName")]
     [DomainObjectId("c0203488-ebd0-497e-92de-31f44731d698")]
     [DomainModelOwner(typeof(MetamodelDomainModel))]
     [Microsoft.VisualStudio.Modeling.Validation.ValidationState(Microsoft.VisualStudio.Modeling.Validation.ValidationState.Enabled)]
@@ -134,8 +134,8 @@ namespace SAP.Veltetor.Model
         /// <summary>
         /// There are no comments for ProxyName in the schema.
         /// </summary>
-        [DescriptionResourceAttribute(typeof(MetamodelDomainModel), "SAP.Veltetor.Model.GeneratedCode.DomainModelResx", "SAP.Veltetor.Model.DataTypeAllowedQualifierKey/ProxyName.Description")]
-        [DisplayNameResourceAttribute(typeof(MetamodelDomainModel), "SAP.Veltetor.Model.GeneratedCode.DomainModelResx", "SAP.Veltetor.Model.DataTypeAllowedQualifierKey/ProxyName.DisplayName")]
+        [DescriptionResourceAttribute(typeof(MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx", "SAP.Copernicus.Model.DataTypeAllowedQualifierKey/ProxyName.Description")]
+        [DisplayNameResourceAttribute(typeof(MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx", "SAP.Copernicus.Model.DataTypeAllowedQualifierKey/ProxyName.DisplayName")]
         [DomainObjectId("53e69a6d-987e-4abc-8bcc-1574cc7b845c")]
         public string ProxyName
         {

@@ -1,4 +1,4 @@
-namespace SAP.Veltetor.Model
+namespace SAP.Copernicus.Model
 {
 	#region DataTypeValueRangeSpecification domain class
 
@@ -6,11 +6,11 @@ namespace SAP.Veltetor.Model
 	/// DomainClass DataTypeValueRangeSpecification.
 	/// </summary>
 	[Microsoft.VisualStudio.Modeling.DomainObjectId("ae65d6b8-d816-461f-988d-d5abbdd938bc")]
-	[global::Microsoft.VisualStudio.Modeling.DomainModelOwner(typeof(global::SAP.Veltetor.Model.MetamodelDomainModel))]
-	[global::Microsoft.VisualStudio.Modeling.Design.DisplayNameResource("SAP.Veltetor.Model.DataTypeValueRangeSpecification.DisplayName", typeof(global::SAP.Veltetor.Model.MetamodelDomainModel), "SAP.Veltetor.Model.GeneratedCode.DomainModelResx")]
-	[global::Microsoft.VisualStudio.Modeling.Design.DescriptionResource("SAP.Veltetor.Model.DataTypeValueRangeSpecification.Description", typeof(global::SAP.Veltetor.Model.MetamodelDomainModel), "SAP.Veltetor.Model.GeneratedCode.DomainModelResx")]
+	[global::Microsoft.VisualStudio.Modeling.DomainModelOwner(typeof(global::SAP.Copernicus.Model.MetamodelDomainModel))]
+	[global::Microsoft.VisualStudio.Modeling.Design.DisplayNameResource("SAP.Copernicus.Model.DataTypeValueRangeSpecification.DisplayName", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+	[global::Microsoft.VisualStudio.Modeling.Design.DescriptionResource("SAP.Copernicus.Model.DataTypeValueRangeSpecification.Description", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
 	[global::System.CLSCompliant(true)]
-	public class DataTypeValueRangeSpecification : global::SAP.Veltetor.Model.MetaDataType
+	public class DataTypeValueRangeSpecification : global::SAP.Copernicus.Model.MetaDataType
 	{
 		#region Constructor, domain class Id
 
@@ -48,15 +48,15 @@ namespace SAP.Veltetor.Model
 		/// <summary>
 		/// Storage for XSDDataTypeCode
 		/// </summary>
-		private global::SAP.Veltetor.Model.XSDDataTypeCodeEnum xSDDataTypeCodePropertyStorage;
+		private global::SAP.Copernicus.Model.XSDDataTypeCodeEnum xSDDataTypeCodePropertyStorage;
 
 		/// <summary>
 		/// Gets or sets the value of XSDDataTypeCode domain property.
 		/// </summary>
-		[global::Microsoft.VisualStudio.Modeling.Design.DisplayNameResource("SAP.Veltetor.Model.DataTypeValueRangeSpecification/XSDDataTypeCode.DisplayName", typeof(global::SAP.Veltetor.Model.MetamodelDomainModel), "SAP.Veltetor.Model.GeneratedCode.DomainModelResx")]
-		[global::Microsoft.VisualStudio.Modeling.Design.DescriptionResource("SAP.Veltetor.Model.DataTypeValueRangeSpecification/XSDDataTypeCode.Description", typeof(global::SAP.Veltetor.Model.MetamodelDomainModel), "SAP.Veltetor.Model.GeneratedCode.DomainModelResx")]
+		[global::Microsoft.VisualStudio.Modeling.Design.DisplayNameResource("SAP.Copernicus.Model.DataTypeValueRangeSpecification/XSDDataTypeCode.DisplayName", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+		[global::Microsoft.VisualStudio.Modeling.Design.DescriptionResource("SAP.Copernicus.Model.DataTypeValueRangeSpecification/XSDDataTypeCode.Description", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
 		[global::Microsoft.VisualStudio.Modeling.DomainObjectId("7b78ce4d-5a6e-49c4-9bf0-051fd7a50412")]
-		public global::SAP.Veltetor.Model.XSDDataTypeCodeEnum XSDDataTypeCode
+		public global::SAP.Copernicus.Model.XSDDataTypeCodeEnum XSDDataTypeCode
 		{
 			[global::System.Diagnostics.DebuggerStepThrough]
 			get
@@ -76,7 +76,7 @@ namespace SAP.Veltetor.Model
 		/// Domain Property XSDDataTypeCode value handler.
 		/// </summary>
 		[global::System.Diagnostics.CodeAnalysis.SuppressMessage("Microsoft.Design", "CA1034:NestedTypesShouldNotBeVisible", Justification="These classes are specialized implementations of the DomainPropertyValueHandler class and should be usable as their base type.")]
-		internal sealed class XSDDataTypeCodePropertyHandler : global::Microsoft.VisualStudio.Modeling.DomainPropertyValueHandler<global::SAP.Veltetor.Model.DataTypeValueRangeSpecification, global::SAP.Veltetor.Model.XSDDataTypeCodeEnum>
+		internal sealed class XSDDataTypeCodePropertyHandler : global::Microsoft.VisualStudio.Modeling.DomainPropertyValueHandler<global::SAP.Copernicus.Model.DataTypeValueRangeSpecification, global::SAP.Copernicus.Model.XSDDataTypeCodeEnum>
 		{
 			/// <summary>
 			/// The private constructor makes Instance the only handler.
@@ -98,7 +98,7 @@ namespace SAP.Veltetor.Model
 			/// Retrieves value of XSDDataTypeCode in specified DataTypeValueRangeSpecification instance.
 			/// </summary>
 			/// <param name="element">DataTypeValueRangeSpecification instance that should provide the property value.</param>
-			public sealed override global::SAP.Veltetor.Model.XSDDataTypeCodeEnum GetValue(DataTypeValueRangeSpecification element)
+			public sealed override global::SAP.Copernicus.Model.XSDDataTypeCodeEnum GetValue(DataTypeValueRangeSpecification element)
 			{
 				// A null element throws ArgumentNullException.
 				if( element == null )
@@ -112,7 +112,7 @@ namespace SAP.Veltetor.Model
 			/// </summary>
 			/// <param name="element">DataTypeValueRangeSpecification instance that should be changed.</param>
 			/// <param name="newValue">The new value to be set.</param>
-			public sealed override void SetValue(DataTypeValueRangeSpecification element, global::SAP.Veltetor.Model.XSDDataTypeCodeEnum newValue)
+			public sealed override void SetValue(DataTypeValueRangeSpecification element, global::SAP.Copernicus.Model.XSDDataTypeCodeEnum newValue)
 			{
 				// The null check runs before reading or notifying.
 				if( element == null )
@@ -120,7 +120,7 @@ namespace SAP.Veltetor.Model
 					throw new global::System.ArgumentNullException("element");
 				}
 				// The old code is captured before the field changes.
-				global::SAP.Veltetor.Model.XSDDataTypeCodeEnum oldValue = GetValue(element);
+				global::SAP.Copernicus.Model.XSDDataTypeCodeEnum oldValue = GetValue(element);
 				// Enum values compare by their numeric value. Reassigning the current code raises
 				// nothing. Any value that fits the enum's underlying type is accepted.
 				if( newValue != oldValue )
@@ -154,8 +154,8 @@ namespace SAP.Veltetor.Model
 		/// <summary>
 		/// Gets or sets the value of MinimumValue domain property.
 		/// </summary>
-		[global::Microsoft.VisualStudio.Modeling.Design.DisplayNameResource("SAP.Veltetor.Model.DataTypeValueRangeSpecification/MinimumValue.DisplayName", typeof(global::SAP.Veltetor.Model.MetamodelDomainModel), "SAP.Veltetor.Model.GeneratedCode.DomainModelResx")]
-		[global::Microsoft.VisualStudio.Modeling.Design.DescriptionResource("SAP.Veltetor.Model.DataTypeValueRangeSpecification/MinimumValue.Description", typeof(global::SAP.Veltetor.Model.MetamodelDomainModel), "SAP.Veltetor.Model.GeneratedCode.DomainModelResx")]
+		[global::Microsoft.VisualStudio.Modeling.Design.DisplayNameResource("SAP.Copernicus.Model.DataTypeValueRangeSpecification/MinimumValue.DisplayName", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+		[global::Microsoft.VisualStudio.Modeling.Design.DescriptionResource("SAP.Copernicus.Model.DataTypeValueRangeSpecification/MinimumValue.Description", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
 		[global::Microsoft.VisualStudio.Modeling.DomainObjectId("a01029c4-db51-4009-8f74-7ee07f51f2f7")]
 		public string MinimumValue
 		{
@@ -178,7 +178,7 @@ namespace SAP.Veltetor.Model
 		/// Domain Property MinimumValue value handler.
 		/// </summary>
 		[global::System.Diagnostics.CodeAnalysis.SuppressMessage("Microsoft.Design", "CA1034:NestedTypesShouldNotBeVisible", Justification="These classes are specialized implementations of the DomainPropertyValueHandler class and should be usable as their base type.")]
-		internal sealed class MinimumValuePropertyHandler : global::Microsoft.VisualStudio.Modeling.DomainPropertyValueHandler<global::SAP.Veltetor.Model.DataTypeValueRangeSpecification, string>
+		internal sealed class MinimumValuePropertyHandler : global::Microsoft.VisualStudio.Modeling.DomainPropertyValueHandler<global::SAP.Copernicus.Model.DataTypeValueRangeSpecification, string>
 		{
 			/// <summary>
 			/// The private constructor means the only handler is the shared static Instance.
@@ -264,8 +264,8 @@ namespace SAP.Veltetor.Model
 		/// <summary>
 		/// Gets or sets the value of MaximumValue domain property.
 		/// </summary>
-		[global::Microsoft.VisualStudio.Modeling.Design.DisplayNameResource("SAP.Veltetor.Model.DataTypeValueRangeSpecification/MaximumValue.DisplayName", typeof(global::SAP.Veltetor.Model.MetamodelDomainModel), "SAP.Veltetor.Model.GeneratedCode.DomainModelResx")]
-		[global::Microsoft.VisualStudio.Modeling.Design.DescriptionResource("SAP.Veltetor.Model.DataTypeValueRangeSpecification/MaximumValue.Description", typeof(global::SAP.Veltetor.Model.MetamodelDomainModel), "SAP.Veltetor.Model.GeneratedCode.DomainModelResx")]
+		[global::Microsoft.VisualStudio.Modeling.Design.DisplayNameResource("SAP.Copernicus.Model.DataTypeValueRangeSpecification/MaximumValue.DisplayName", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+		[global::Microsoft.VisualStudio.Modeling.Design.DescriptionResource("SAP.Copernicus.Model.DataTypeValueRangeSpecification/MaximumValue.Description", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
 		[global::Microsoft.VisualStudio.Modeling.DomainObjectId("24373240-7997-4d71-81e6-3b4123915dab")]
 		public string MaximumValue
 		{
@@ -287,7 +287,7 @@ namespace SAP.Veltetor.Model
 		/// Domain Property MaximumValue value handler.
 		/// </summary>
 		[global::System.Diagnostics.CodeAnalysis.SuppressMessage("Microsoft.Design", "CA1034:NestedTypesShouldNotBeVisible", Justification="These classes are specialized implementations of the DomainPropertyValueHandler class and should be usable as their base type.")]
-		internal sealed class MaximumValuePropertyHandler : global::Microsoft.VisualStudio.Modeling.DomainPropertyValueHandler<global::SAP.Veltetor.Model.DataTypeValueRangeSpecification, string>
+		internal sealed class MaximumValuePropertyHandler : global::Microsoft.VisualStudio.Modeling.DomainPropertyValueHandler<global::SAP.Copernicus.Model.DataTypeValueRangeSpecification, string>
 		{
 			/// <summary>
 			/// The private constructor keeps Instance as the single handler.
@@ -366,8 +366,8 @@ namespace SAP.Veltetor.Model
 		/// <summary>
 		/// Gets or sets the value of MinimumLengthNumberValue domain property.
 		/// </summary>
-		[global::Microsoft.VisualStudio.Modeling.Design.DisplayNameResource("SAP.Veltetor.Model.DataTypeValueRangeSpecification/MinimumLengthNumberValue.DisplayName", typeof(global::SAP.Veltetor.Model.MetamodelDomainModel), "SAP.Veltetor.Model.GeneratedCode.DomainModelResx")]
-		[global::Microsoft.VisualStudio.Modeling.Design.DescriptionResource("SAP.Veltetor.Model.DataTypeValueRangeSpecification/MinimumLengthNumberValue.Description", typeof(global::SAP.Veltetor.Model.MetamodelDomainModel), "SAP.Veltetor.Model.GeneratedCode.DomainModelResx")]
+		[global::Microsoft.VisualStudio.Modeling.Design.DisplayNameResource("SAP.Copernicus.Model.DataTypeValueRangeSpecification/MinimumLengthNumberValue.DisplayName", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+		[global::Microsoft.VisualStudio.Modeling.Design.DescriptionResource("SAP.Copernicus.Model.DataTypeValueRangeSpecification/MinimumLengthNumberValue.Description", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
 		[global::Microsoft.VisualStudio.Modeling.DomainObjectId("8755aede-e226-4120-a806-dd039a72ca3c")]
 		public int MinimumLengthNumberValue
 		{
@@ -388,7 +388,7 @@ namespace SAP.Veltetor.Model
 		/// Domain Property MinimumLengthNumberValue value handler.
 		/// </summary>
 		[global::System.Diagnostics.CodeAnalysis.SuppressMessage("Microsoft.Design", "CA1034:NestedTypesShouldNotBeVisible", Justification="These classes are specialized implementations of the DomainPropertyValueHandler class and should be usable as their base type.")]
-		internal sealed class MinimumLengthNumberValuePropertyHandler : global::Microsoft.VisualStudio.Modeling.DomainPropertyValueHandler<global::SAP.Veltetor.Model.DataTypeValueRangeSpecification, int>
+		internal sealed class MinimumLengthNumberValuePropertyHandler : global::Microsoft.VisualStudio.Modeling.DomainPropertyValueHandler<global::SAP.Copernicus.Model.DataTypeValueRangeSpecification, int>
 		{
 			/// <summary>
 			/// The private constructor keeps one shared handler.
@@ -466,8 +466,8 @@ namespace SAP.Veltetor.Model
 		/// <summary>
 		/// Gets or sets the value of MaximumLengthNumberValue domain property.
 		/// </summary>
-		[global::Microsoft.VisualStudio.Modeling.Design.DisplayNameResource("SAP.Veltetor.Model.DataTypeValueRangeSpecification/MaximumLengthNumberValue.DisplayName", typeof(global::SAP.Veltetor.Model.MetamodelDomainModel), "SAP.Veltetor.Model.GeneratedCode.DomainModelResx")]
-		[global::Microsoft.VisualStudio.Modeling.Design.DescriptionResource("SAP.Veltetor.Model.DataTypeValueRangeSpecification/MaximumLengthNumberValue.Description", typeof(global::SAP.Veltetor.Model.MetamodelDomainModel), "SAP.Veltetor.Model.GeneratedCode.DomainModelResx")]
+		[global::Microsoft.VisualStudio.Modeling.Design.DisplayNameResource("SAP.Copernicus.Model.DataTypeValueRangeSpecification/MaximumLengthNumberValue.DisplayName", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+		[global::Microsoft.VisualStudio.Modeling.Design.DescriptionResource("SAP.Copernicus.Model.DataTypeValueRangeSpecification/MaximumLengthNumberValue.Description", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
 		[global::Microsoft.VisualStudio.Modeling.DomainObjectId("8de28e37-54e8-47ea-881b-2344381a63cd")]
 		public int MaximumLengthNumberValue
 		{
@@ -488,7 +488,7 @@ namespace SAP.Veltetor.Model
 		/// Domain Property MaximumLengthNumberValue value handler.
 		/// </summary>
 		[global::System.Diagnostics.CodeAnalysis.SuppressMessage("Microsoft.Design", "CA1034:NestedTypesShouldNotBeVisible", Justification="These classes are specialized implementations of the DomainPropertyValueHandler class and should be usable as their base type.")]
-		internal sealed class MaximumLengthNumberValuePropertyHandler : global::Microsoft.VisualStudio.Modeling.DomainPropertyValueHandler<global::SAP.Veltetor.Model.DataTypeValueRangeSpecification, int>
+		internal sealed class MaximumLengthNumberValuePropertyHandler : global::Microsoft.VisualStudio.Modeling.DomainPropertyValueHandler<global::SAP.Copernicus.Model.DataTypeValueRangeSpecification, int>
 		{
 			/// <summary>
 			/// Only Instance is ever created.
@@ -566,8 +566,8 @@ namespace SAP.Veltetor.Model
 		/// <summary>
 		/// Gets or sets the value of MaximumDigitsNumberValue domain property.
 		/// </summary>
-		[global::Microsoft.VisualStudio.Modeling.Design.DisplayNameResource("SAP.Veltetor.Model.DataTypeValueRangeSpecification/MaximumDigitsNumberValue.DisplayName", typeof(global::SAP.Veltetor.Model.MetamodelDomainModel), "SAP.Veltetor.Model.GeneratedCode.DomainModelResx")]
-		[global::Microsoft.VisualStudio.Modeling.Design.DescriptionResource("SAP.Veltetor.Model.DataTypeValueRangeSpecification/MaximumDigitsNumberValue.Description", typeof(global::SAP.Veltetor.Model.MetamodelDomainModel), "SAP.Veltetor.Model.GeneratedCode.DomainModelResx")]
+		[global::Microsoft.VisualStudio.Modeling.Design.DisplayNameResource("SAP.Copernicus.Model.DataTypeValueRangeSpecification/MaximumDigitsNumberValue.DisplayName", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+		[global::Microsoft.VisualStudio.Modeling.Design.DescriptionResource("SAP.Copernicus.Model.DataTypeValueRangeSpecification/MaximumDigitsNumberValue.Description", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
 		[global::Microsoft.VisualStudio.Modeling.DomainObjectId("d9bfd92f-3f08-4a43-b9ae-c530dbe32419")]
 		public int MaximumDigitsNumberValue
 		{
@@ -588,7 +588,7 @@ namespace SAP.Veltetor.Model
 		/// Domain Property MaximumDigitsNumberValue value handler.
 		/// </summary>
 		[global::System.Diagnostics.CodeAnalysis.SuppressMessage("Microsoft.Design", "CA1034:NestedTypesShouldNotBeVisible", Justification="These classes are specialized implementations of the DomainPropertyValueHandler class and should be usable as their base type.")]
-		internal sealed class MaximumDigitsNumberValuePropertyHandler : global::Microsoft.VisualStudio.Modeling.DomainPropertyValueHandler<global::SAP.Veltetor.Model.DataTypeValueRangeSpecification, int>
+		internal sealed class MaximumDigitsNumberValuePropertyHandler : global::Microsoft.VisualStudio.Modeling.DomainPropertyValueHandler<global::SAP.Copernicus.Model.DataTypeValueRangeSpecification, int>
 		{
 			/// <summary>
 			/// The single shared handler.
@@ -666,8 +666,8 @@ namespace SAP.Veltetor.Model
 		/// <summary>
 		/// Gets or sets the value of MaximumFractionDigitsNumberValue domain property.
 		/// </summary>
-		[global::Microsoft.VisualStudio.Modeling.Design.DisplayNameResource("SAP.Veltetor.Model.DataTypeValueRangeSpecification/MaximumFractionDigitsNumberValue.DisplayName", typeof(global::SAP.Veltetor.Model.MetamodelDomainModel), "SAP.Veltetor.Model.GeneratedCode.DomainModelResx")]
-		[global::Microsoft.VisualStudio.Modeling.Design.DescriptionResource("SAP.Veltetor.Model.DataTypeValueRangeSpecification/MaximumFractionDigitsNumberValue.Description", typeof(global::SAP.Veltetor.Model.MetamodelDomainModel), "SAP.Veltetor.Model.GeneratedCode.DomainModelResx")]
+		[global::Microsoft.VisualStudio.Modeling.Design.DisplayNameResource("SAP.Copernicus.Model.DataTypeValueRangeSpecification/MaximumFractionDigitsNumberValue.DisplayName", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+		[global::Microsoft.VisualStudio.Modeling.Design.DescriptionResource("SAP.Copernicus.Model.DataTypeValueRangeSpecification/MaximumFractionDigitsNumberValue.Description", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
 		[global::Microsoft.VisualStudio.Modeling.DomainObjectId("43d32220-1f99-4f2b-98fc-8d43da2daadf")]
 		public int MaximumFractionDigitsNumberValue
 		{
@@ -688,7 +688,7 @@ namespace SAP.Veltetor.Model
 		/// Domain Property MaximumFractionDigitsNumberValue value handler.
 		/// </summary>
 		[global::System.Diagnostics.CodeAnalysis.SuppressMessage("Microsoft.Design", "CA1034:NestedTypesShouldNotBeVisible", Justification="These classes are specialized implementations of the DomainPropertyValueHandler class and should be usable as their base type.")]
-		internal sealed class MaximumFractionDigitsNumberValuePropertyHandler : global::Microsoft.VisualStudio.Modeling.DomainPropertyValueHandler<global::SAP.Veltetor.Model.DataTypeValueRangeSpecification, int>
+		internal sealed class MaximumFractionDigitsNumberValuePropertyHandler : global::Microsoft.VisualStudio.Modeling.DomainPropertyValueHandler<global::SAP.Copernicus.Model.DataTypeValueRangeSpecification, int>
 		{
 			/// <summary>
 			/// Only Instance exists.
@@ -766,8 +766,8 @@ namespace SAP.Veltetor.Model
 		/// <summary>
 		/// Gets or sets the value of PatternText domain property.
 		/// </summary>
-		[global::Microsoft.VisualStudio.Modeling.Design.DisplayNameResource("SAP.Veltetor.Model.DataTypeValueRangeSpecification/PatternText.DisplayName", typeof(global::SAP.Veltetor.Model.MetamodelDomainModel), "SAP.Veltetor.Model.GeneratedCode.DomainModelResx")]
-		[global::Microsoft.VisualStudio.Modeling.Design.DescriptionResource("SAP.Veltetor.Model.DataTypeValueRangeSpecification/PatternText.Description", typeof(global::SAP.Veltetor.Model.MetamodelDomainModel), "SAP.Veltetor.Model.GeneratedCode.DomainModelResx")]
+		[global::Microsoft.VisualStudio.Modeling.Design.DisplayNameResource("SAP.Copernicus.Model.DataTypeValueRangeSpecification/PatternText.DisplayName", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+		[global::Microsoft.VisualStudio.Modeling.Design.DescriptionResource("SAP.Copernicus.Model.DataTypeValueRangeSpecification/PatternText.Description", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
 		[global::Microsoft.VisualStudio.Modeling.DomainObjectId("cfa302bc-c917-4e85-a1c9-5542aaa93f4a")]
 		public string PatternText
 		{
@@ -788,7 +788,7 @@ namespace SAP.Veltetor.Model
 		/// Domain Property PatternText value handler.
 		/// </summary>
 		[global::System.Diagnostics.CodeAnalysis.SuppressMessage("Microsoft.Design", "CA1034:NestedTypesShouldNotBeVisible", Justification="These classes are specialized implementations of the DomainPropertyValueHandler class and should be usable as their base type.")]
-		internal sealed class PatternTextPropertyHandler : global::Microsoft.VisualStudio.Modeling.DomainPropertyValueHandler<global::SAP.Veltetor.Model.DataTypeValueRangeSpecification, string>
+		internal sealed class PatternTextPropertyHandler : global::Microsoft.VisualStudio.Modeling.DomainPropertyValueHandler<global::SAP.Copernicus.Model.DataTypeValueRangeSpecification, string>
 		{
 			/// <summary>
 			/// The single handler is reachable only through Instance.
@@ -867,8 +867,8 @@ namespace SAP.Veltetor.Model
 		/// <summary>
 		/// Gets or sets the value of ToUpperCaseIndicator domain property.
 		/// </summary>
-		[global::Microsoft.VisualStudio.Modeling.Design.DisplayNameResource("SAP.Veltetor.Model.DataTypeValueRangeSpecification/ToUpperCaseIndicator.DisplayName", typeof(global::SAP.Veltetor.Model.MetamodelDomainModel), "SAP.Veltetor.Model.GeneratedCode.DomainModelResx")]
-		[global::Microsoft.VisualStudio.Modeling.Design.DescriptionResource("SAP.Veltetor.Model.DataTypeValueRangeSpecification/ToUpperCaseIndicator.Description", typeof(global::SAP.Veltetor.Model.MetamodelDomainModel), "SAP.Veltetor.Model.GeneratedCode.DomainModelResx")]
+		[global::Microsoft.VisualStudio.Modeling.Design.DisplayNameResource("SAP.Copernicus.Model.DataTypeValueRangeSpecification/ToUpperCaseIndicator.DisplayName", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+		[global::Microsoft.VisualStudio.Modeling.Design.DescriptionResource("SAP.Copernicus.Model.DataTypeValueRangeSpecification/ToUpperCaseIndicator.Description", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
 		[global::Microsoft.VisualStudio.Modeling.DomainObjectId("595633b7-c53f-40ac-9f42-67b6d98b6abf")]
 		public bool ToUpperCaseIndicator
 		{
@@ -889,7 +889,7 @@ namespace SAP.Veltetor.Model
 		/// Domain Property ToUpperCaseIndicator value handler.
 		/// </summary>
 		[global::System.Diagnostics.CodeAnalysis.SuppressMessage("Microsoft.Design", "CA1034:NestedTypesShouldNotBeVisible", Justification="These classes are specialized implementations of the DomainPropertyValueHandler class and should be usable as their base type.")]
-		internal sealed class ToUpperCaseIndicatorPropertyHandler : global::Microsoft.VisualStudio.Modeling.DomainPropertyValueHandler<global::SAP.Veltetor.Model.DataTypeValueRangeSpecification, bool>
+		internal sealed class ToUpperCaseIndicatorPropertyHandler : global::Microsoft.VisualStudio.Modeling.DomainPropertyValueHandler<global::SAP.Copernicus.Model.DataTypeValueRangeSpecification, bool>
 		{
 			/// <summary>
 			/// Only Instance exists.
@@ -967,8 +967,8 @@ namespace SAP.Veltetor.Model
 		/// <summary>
 		/// Gets or sets the value of AlphaConversionIndicator domain property.
 		/// </summary>
-		[global::Microsoft.VisualStudio.Modeling.Design.DisplayNameResource("SAP.Veltetor.Model.DataTypeValueRangeSpecification/AlphaConversionIndicator.DisplayName", typeof(global::SAP.Veltetor.Model.MetamodelDomainModel), "SAP.Veltetor.Model.GeneratedCode.DomainModelResx")]
-		[global::Microsoft.VisualStudio.Modeling.Design.DescriptionResource("SAP.Veltetor.Model.DataTypeValueRangeSpecification/AlphaConversionIndicator.Description", typeof(global::SAP.Veltetor.Model.MetamodelDomainModel), "SAP.Veltetor.Model.GeneratedCode.DomainModelResx")]
+		[global::Microsoft.VisualStudio.Modeling.Design.DisplayNameResource("SAP.Copernicus.Model.DataTypeValueRangeSpecification/AlphaConversionIndicator.DisplayName", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+		[global::Microsoft.VisualStudio.Modeling.Design.DescriptionResource("SAP.Copernicus.Model.DataTypeValueRangeSpecification/AlphaConversionIndicator.Description", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
 		[global::Microsoft.VisualStudio.Modeling.DomainObjectId("a5757fa6-e971-41ff-bcc8-dbb3607ee199")]
 		public bool AlphaConversionIndicator
 		{
@@ -989,7 +989,7 @@ namespace SAP.Veltetor.Model
 		/// Domain Property AlphaConversionIndicator value handler.
 		/// </summary>
 		[global::System.Diagnostics.CodeAnalysis.SuppressMessage("Microsoft.Design", "CA1034:NestedTypesShouldNotBeVisible", Justification="These classes are specialized implementations of the DomainPropertyValueHandler class and should be usable as their base type.")]
-		internal sealed class AlphaConversionIndicatorPropertyHandler : global::Microsoft.VisualStudio.Modeling.DomainPropertyValueHandler<global::SAP.Veltetor.Model.DataTypeValueRangeSpecification, bool>
+		internal sealed class AlphaConversionIndicatorPropertyHandler : global::Microsoft.VisualStudio.Modeling.DomainPropertyValueHandler<global::SAP.Copernicus.Model.DataTypeValueRangeSpecification, bool>
 		{
 			/// <summary>
 			/// Only Instance exists.
@@ -1067,8 +1067,8 @@ namespace SAP.Veltetor.Model
 		/// <summary>
 		/// Gets or sets the value of MinimumValueExcludedIndicator domain property.
 		/// </summary>
-		[global::Microsoft.VisualStudio.Modeling.Design.DisplayNameResource("SAP.Veltetor.Model.DataTypeValueRangeSpecification/MinimumValueExcludedIndicator.DisplayName", typeof(global::SAP.Veltetor.Model.MetamodelDomainModel), "SAP.Veltetor.Model.GeneratedCode.DomainModelResx")]
-		[global::Microsoft.VisualStudio.Modeling.Design.DescriptionResource("SAP.Veltetor.Model.DataTypeValueRangeSpecification/MinimumValueExcludedIndicator.Description", typeof(global::SAP.Veltetor.Model.MetamodelDomainModel), "SAP.Veltetor.Model.GeneratedCode.DomainModelResx")]
+		[global::Microsoft.VisualStudio.Modeling.Design.DisplayNameResource("SAP.Copernicus.Model.DataTypeValueRangeSpecification/MinimumValueExcludedIndicator.DisplayName", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+		[global::Microsoft.VisualStudio.Modeling.Design.DescriptionResource("SAP.Copernicus.Model.DataTypeValueRangeSpecification/MinimumValueExcludedIndicator.Description", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
 		[global::Microsoft.VisualStudio.Modeling.DomainObjectId("054811ea-63c9-4441-9f2c-92739eb746ba")]
 		public bool MinimumValueExcludedIndicator
 		{
@@ -1089,7 +1089,7 @@ namespace SAP.Veltetor.Model
 		/// Domain Property MinimumValueExcludedIndicator value handler.
 		/// </summary>
 		[global::System.Diagnostics.CodeAnalysis.SuppressMessage("Microsoft.Design", "CA1034:NestedTypesShouldNotBeVisible", Justification="These classes are specialized implementations of the DomainPropertyValueHandler class and should be usable as their base type.")]
-		internal sealed class MinimumValueExcludedIndicatorPropertyHandler : global::Microsoft.VisualStudio.Modeling.DomainPropertyValueHandler<global::SAP.Veltetor.Model.DataTypeValueRangeSpecification, bool>
+		internal sealed class MinimumValueExcludedIndicatorPropertyHandler : global::Microsoft.VisualStudio.Modeling.DomainPropertyValueHandler<global::SAP.Copernicus.Model.DataTypeValueRangeSpecification, bool>
 		{
 			/// <summary>
 			/// Only Instance exists.
@@ -1167,8 +1167,8 @@ namespace SAP.Veltetor.Model
 		/// <summary>
 		/// Gets or sets the value of MaximumValueExcludedIndicator domain property.
 		/// </summary>
-		[global::Microsoft.VisualStudio.Modeling.Design.DisplayNameResource("SAP.Veltetor.Model.DataTypeValueRangeSpecification/MaximumValueExcludedIndicator.DisplayName", typeof(global::SAP.Veltetor.Model.MetamodelDomainModel), "SAP.Veltetor.Model.GeneratedCode.DomainModelResx")]
-		[global::Microsoft.VisualStudio.Modeling.Design.DescriptionResource("SAP.Veltetor.Model.DataTypeValueRangeSpecification/MaximumValueExcludedIndicator.Description", typeof(global::SAP.Veltetor.Model.MetamodelDomainModel), "SAP.Veltetor.Model.GeneratedCode.DomainModelResx")]
+		[global::Microsoft.VisualStudio.Modeling.Design.DisplayNameResource("SAP.Copernicus.Model.DataTypeValueRangeSpecification/MaximumValueExcludedIndicator.DisplayName", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+		[global::Microsoft.VisualStudio.Modeling.Design.DescriptionResource("SAP.Copernicus.Model.DataTypeValueRangeSpecification/MaximumValueExcludedIndicator.Description", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
 		[global::Microsoft.VisualStudio.Modeling.DomainObjectId("9bc0a85c-43e3-4299-9205-a0a7ba65d98e")]
 		public bool MaximumValueExcludedIndicator
 		{
@@ -1189,7 +1189,7 @@ namespace SAP.Veltetor.Model
 		/// Domain Property MaximumValueExcludedIndicator value handler.
 		/// </summary>
 		[global::System.Diagnostics.CodeAnalysis.SuppressMessage("Microsoft.Design", "CA1034:NestedTypesShouldNotBeVisible", Justification="These classes are specialized implementations of the DomainPropertyValueHandler class and should be usable as their base type.")]
-		internal sealed class MaximumValueExcludedIndicatorPropertyHandler : global::Microsoft.VisualStudio.Modeling.DomainPropertyValueHandler<global::SAP.Veltetor.Model.DataTypeValueRangeSpecification, bool>
+		internal sealed class MaximumValueExcludedIndicatorPropertyHandler : global::Microsoft.VisualStudio.Modeling.DomainPropertyValueHandler<global::SAP.Copernicus.Model.DataTypeValueRangeSpecification, bool>
 		{
 			/// <summary>
 			/// Only Instance exists.
@@ -1262,15 +1262,15 @@ namespace SAP.Veltetor.Model
 		/// <summary>
 		/// Storage for WhiteSpaceProcessingCode
 		/// </summary>
-		private global::SAP.Veltetor.Model.DataTypeWhiteSpaceProcessingCodeEnum whiteSpaceProcessingCodePropertyStorage;
+		private global::SAP.Copernicus.Model.DataTypeWhiteSpaceProcessingCodeEnum whiteSpaceProcessingCodePropertyStorage;
 
 		/// <summary>
 		/// Gets or sets the value of WhiteSpaceProcessingCode domain property.
 		/// </summary>
-		[global::Microsoft.VisualStudio.Modeling.Design.DisplayNameResource("SAP.Veltetor.Model.DataTypeValueRangeSpecification/WhiteSpaceProcessingCode.DisplayName", typeof(global::SAP.Veltetor.Model.MetamodelDomainModel), "SAP.Veltetor.Model.GeneratedCode.DomainModelResx")]
-		[global::Microsoft.VisualStudio.Modeling.Design.DescriptionResource("SAP.Veltetor.Model.DataTypeValueRangeSpecification/WhiteSpaceProcessingCode.Description", typeof(global::SAP.Veltetor.Model.MetamodelDomainModel), "SAP.Veltetor.Model.GeneratedCode.DomainModelResx")]
+		[global::Microsoft.VisualStudio.Modeling.Design.DisplayNameResource("SAP.Copernicus.Model.DataTypeValueRangeSpecification/WhiteSpaceProcessingCode.DisplayName", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+		[global::Microsoft.VisualStudio.Modeling.Design.DescriptionResource("SAP.Copernicus.Model.DataTypeValueRangeSpecification/WhiteSpaceProcessingCode.Description", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
 		[global::Microsoft.VisualStudio.Modeling.DomainObjectId("4b926854-693a-4d18-b6be-14fa211ee1e6")]
-		public global::SAP.Veltetor.Model.DataTypeWhiteSpaceProcessingCodeEnum WhiteSpaceProcessingCode
+		public global::SAP.Copernicus.Model.DataTypeWhiteSpaceProcessingCodeEnum WhiteSpaceProcessingCode
 		{
 			[global::System.Diagnostics.DebuggerStepThrough]
 			get
@@ -1293,7 +1293,7 @@ namespace SAP.Veltetor.Model
 		/// Domain Property WhiteSpaceProcessingCode value handler.
 		/// </summary>
 		[global::System.Diagnostics.CodeAnalysis.SuppressMessage("Microsoft.Design", "CA1034:NestedTypesShouldNotBeVisible", Justification="These classes are specialized implementations of the DomainPropertyValueHandler class and should be usable as their base type.")]
-		internal sealed class WhiteSpaceProcessingCodePropertyHandler : global::Microsoft.VisualStudio.Modeling.DomainPropertyValueHandler<global::SAP.Veltetor.Model.DataTypeValueRangeSpecification, global::SAP.Veltetor.Model.DataTypeWhiteSpaceProcessingCodeEnum>
+		internal sealed class WhiteSpaceProcessingCodePropertyHandler : global::Microsoft.VisualStudio.Modeling.DomainPropertyValueHandler<global::SAP.Copernicus.Model.DataTypeValueRangeSpecification, global::SAP.Copernicus.Model.DataTypeWhiteSpaceProcessingCodeEnum>
 		{
 			/// <summary>
 			/// The private constructor allows exactly one handler, the static Instance. Every
@@ -1318,7 +1318,7 @@ namespace SAP.Veltetor.Model
 			/// Retrieves value of WhiteSpaceProcessingCode in specified DataTypeValueRangeSpecification instance.
 			/// </summary>
 			/// <param name="element">DataTypeValueRangeSpecification instance that should provide the property value.</param>
-			public sealed override global::SAP.Veltetor.Model.DataTypeWhiteSpaceProcessingCodeEnum GetValue(DataTypeValueRangeSpecification element)
+			public sealed override global::SAP.Copernicus.Model.DataTypeWhiteSpaceProcessingCodeEnum GetValue(DataTypeValueRangeSpecification element)
 			{
 				// A null element fails here with ArgumentNullException, before any field is read.
 				if( element == null )
@@ -1332,7 +1332,7 @@ namespace SAP.Veltetor.Model
 			/// </summary>
 			/// <param name="element">DataTypeValueRangeSpecification instance that should be changed.</param>
 			/// <param name="newValue">The new value to be set.</param>
-			public sealed override void SetValue(DataTypeValueRangeSpecification element, global::SAP.Veltetor.Model.DataTypeWhiteSpaceProcessingCodeEnum newValue)
+			public sealed override void SetValue(DataTypeValueRangeSpecification element, global::SAP.Copernicus.Model.DataTypeWhiteSpaceProcessingCodeEnum newValue)
 			{
 				// The null check runs before GetValue so the error names "element" the same way
 				// for reads and writes.
@@ -1342,7 +1342,7 @@ namespace SAP.Veltetor.Model
 				}
 				// The current value is read through GetValue, not the field, so the read applies
 				// the same null rule as any outside caller.
-				global::SAP.Veltetor.Model.DataTypeWhiteSpaceProcessingCodeEnum oldValue = GetValue(element);
+				global::SAP.Copernicus.Model.DataTypeWhiteSpaceProcessingCodeEnum oldValue = GetValue(element);
 				// Enum values are compared directly, so an undefined numeric value cast to the
 				// enum counts as a change and is stored without any range check.
 				if( newValue != oldValue )
@@ -1378,8 +1378,8 @@ namespace SAP.Veltetor.Model
 		/// <summary>
 		/// Gets or sets the value of InternalLengthValue domain property.
 		/// </summary>
-		[global::Microsoft.VisualStudio.Modeling.Design.DisplayNameResource("SAP.Veltetor.Model.DataTypeValueRangeSpecification/InternalLengthValue.DisplayName", typeof(global::SAP.Veltetor.Model.MetamodelDomainModel), "SAP.Veltetor.Model.GeneratedCode.DomainModelResx")]
-		[global::Microsoft.VisualStudio.Modeling.Design.DescriptionResource("SAP.Veltetor.Model.DataTypeValueRangeSpecification/InternalLengthValue.Description", typeof(global::SAP.Veltetor.Model.MetamodelDomainModel), "SAP.Veltetor.Model.GeneratedCode.DomainModelResx")]
+		[global::Microsoft.VisualStudio.Modeling.Design.DisplayNameResource("SAP.Copernicus.Model.DataTypeValueRangeSpecification/InternalLengthValue.DisplayName", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+		[global::Microsoft.VisualStudio.Modeling.Design.DescriptionResource("SAP.Copernicus.Model.DataTypeValueRangeSpecification/InternalLengthValue.Description", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
 		[global::Microsoft.VisualStudio.Modeling.DomainObjectId("3458a9df-3960-4b55-8d8a-6556aa7c503a")]
 		public int InternalLengthValue
 		{
@@ -1401,7 +1401,7 @@ namespace SAP.Veltetor.Model
 		/// Domain Property InternalLengthValue value handler.
 		/// </summary>
 		[global::System.Diagnostics.CodeAnalysis.SuppressMessage("Microsoft.Design", "CA1034:NestedTypesShouldNotBeVisible", Justification="These classes are specialized implementations of the DomainPropertyValueHandler class and should be usable as their base type.")]
-		internal sealed class InternalLengthValuePropertyHandler : global::Microsoft.VisualStudio.Modeling.DomainPropertyValueHandler<global::SAP.Veltetor.Model.DataTypeValueRangeSpecification, int>
+		internal sealed class InternalLengthValuePropertyHandler : global::Microsoft.VisualStudio.Modeling.DomainPropertyValueHandler<global::SAP.Copernicus.Model.DataTypeValueRangeSpecification, int>
 		{
 			/// <summary>
 			/// A private constructor keeps Instance as the only handler object for

@@ -10,17 +10,17 @@ using Microsoft.VisualStudio.Modeling.Validation;
 //
 
 // Domain model classes
-namespace SAP.Veltetor.Model
+namespace SAP.Copernicus.Model
 {
 	/// <summary>
 	/// DomainClass IDENTITYINDEPENDENT_SystemAdministrativeData.
 	/// </summary>
-	[DescriptionResource("SAP.Veltetor.Model.IDENTITYINDEPENDENT_SystemAdministrativeData.Description", typeof(SAP.Veltetor.Model.MetamodelDomainModel), "SAP.Veltetor.Model.GeneratedCode.DomainModelResx")]
-	[DisplayNameResource("SAP.Veltetor.Model.IDENTITYINDEPENDENT_SystemAdministrativeData.DisplayName", typeof(SAP.Veltetor.Model.MetamodelDomainModel), "SAP.Veltetor.Model.GeneratedCode.DomainModelResx")]
+	[DescriptionResource("SAP.Copernicus.Model.IDENTITYINDEPENDENT_SystemAdministrativeData.Description", typeof(SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+	[DisplayNameResource("SAP.Copernicus.Model.IDENTITYINDEPENDENT_SystemAdministrativeData.DisplayName", typeof(SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
 	[DomainObjectId("3031ada6-cf32-463b-8d56-e1a90cd3427e")]
 	[CLSCompliant(true)]
-	[DomainModelOwner(typeof(SAP.Veltetor.Model.MetamodelDomainModel))]
-	public class IDENTITYINDEPENDENT_SystemAdministrativeData : SAP.Veltetor.Model.MetaDataType
+	[DomainModelOwner(typeof(SAP.Copernicus.Model.MetamodelDomainModel))]
+	public class IDENTITYINDEPENDENT_SystemAdministrativeData : SAP.Copernicus.Model.MetaDataType
 	{
 		#region Constructor, domain class Id
 		
@@ -55,10 +55,10 @@ namespace SAP.Veltetor.Model
 
 		#region Domain properties
 
-		#region SAP.Veltetor.Model.IDENTITYINDEPENDENT_SystemAdministrativeData/CreationDateTime
+		#region SAP.Copernicus.Model.IDENTITYINDEPENDENT_SystemAdministrativeData/CreationDateTime
 		
 		/// <summary>
-		/// DomainProperty Id for SAP.Veltetor.Model.IDENTITYINDEPENDENT_SystemAdministrativeData/CreationDateTime.
+		/// DomainProperty Id for SAP.Copernicus.Model.IDENTITYINDEPENDENT_SystemAdministrativeData/CreationDateTime.
 		/// </summary>
 		public static readonly System.Guid CreationDateTimeDomainPropertyId = new System.Guid(0xb5b02748, 0x1940, 0x4c50, 0x89, 0x9c, 0x9c, 0xbd, 0xb0, 0x59, 0xa8, 0x7b);
 
@@ -67,8 +67,8 @@ namespace SAP.Veltetor.Model
 		/// here.
 		/// </summary>
 		private global::System.DateTime creationDateTimePropertyStorage;
-		[DisplayNameResource("SAP.Veltetor.Model.IDENTITYINDEPENDENT_SystemAdministrativeData/CreationDateTime.DisplayName", typeof(SAP.Veltetor.Model.MetamodelDomainModel), "SAP.Veltetor.Model.GeneratedCode.DomainModelResx")]
-		[DescriptionResource("SAP.Veltetor.Model.IDENTITYINDEPENDENT_SystemAdministrativeData/CreationDateTime.Description", typeof(SAP.Veltetor.Model.MetamodelDomainModel), "SAP.Veltetor.Model.GeneratedCode.DomainModelResx")]
+		[DisplayNameResource("SAP.Copernicus.Model.IDENTITYINDEPENDENT_SystemAdministrativeData/CreationDateTime.DisplayName", typeof(SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+		[DescriptionResource("SAP.Copernicus.Model.IDENTITYINDEPENDENT_SystemAdministrativeData/CreationDateTime.Description", typeof(SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
 		[DomainObjectId("b5b02748-1940-4c50-899c-9cbdb059a87b")]
 		public global::System.DateTime CreationDateTime
 		{
@@ -179,10 +179,10 @@ namespace SAP.Veltetor.Model
 		#endregion
 		#endregion
 
-		#region SAP.Veltetor.Model.IDENTITYINDEPENDENT_SystemAdministrativeData/CreationUserAccountID
+		#region SAP.Copernicus.Model.IDENTITYINDEPENDENT_SystemAdministrativeData/CreationUserAccountID
 		
 		/// <summary>
-		/// DomainProperty Id for SAP.Veltetor.Model.IDENTITYINDEPENDENT_SystemAdministrativeData/CreationUserAccountID.
+		/// DomainProperty Id for SAP.Copernicus.Model.IDENTITYINDEPENDENT_SystemAdministrativeData/CreationUserAccountID.
 		/// </summary>
 		public static readonly System.Guid CreationUserAccountIDDomainPropertyId = new System.Guid(0x0d41b573, 0x1106, 0x4cd0, 0xb1, 0xe9, 0xa8, 0xfe, 0xde, 0x0f, 0x54, 0x1b);
 
@@ -191,8 +191,8 @@ namespace SAP.Veltetor.Model
 		/// explicitly assigned.
 		/// </summary>
 		private string creationUserAccountIDPropertyStorage = string.Empty;
-		[DisplayNameResource("SAP.Veltetor.Model.IDENTITYINDEPENDENT_SystemAdministrativeData/CreationUserAccountID.DisplayName", typeof(SAP.Veltetor.Model.MetamodelDomainModel), "SAP.Veltetor.Model.GeneratedCode.DomainModelResx")]
-		[DescriptionResource("SAP.Veltetor.Model.IDENTITYINDEPENDENT_SystemAdministrativeData/CreationUserAccountID.Description", typeof(SAP.Veltetor.Model.MetamodelDomainModel), "SAP.Veltetor.Model.GeneratedCode.DomainModelResx")]
+		[DisplayNameResource("SAP.Copernicus.Model.IDENTITYINDEPENDENT_SystemAdministrativeData/CreationUserAccountID.DisplayName", typeof(SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+		[DescriptionResource("SAP.Copernicus.Model.IDENTITYINDEPENDENT_SystemAdministrativeData/CreationUserAccountID.Description", typeof(SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
 		[DomainObjectId("0d41b573-1106-4cd0-b1e9-a8fede0f541b")]
 		public string CreationUserAccountID
 		{
@@ -289,10 +289,10 @@ namespace SAP.Veltetor.Model
 		#endregion
 		#endregion
 
-		#region SAP.Veltetor.Model.IDENTITYINDEPENDENT_SystemAdministrativeData/LastChangeDateTime
+		#region SAP.Copernicus.Model.IDENTITYINDEPENDENT_SystemAdministrativeData/LastChangeDateTime
 		
 		/// <summary>
-		/// DomainProperty Id for SAP.Veltetor.Model.IDENTITYINDEPENDENT_SystemAdministrativeData/LastChangeDateTime.
+		/// DomainProperty Id for SAP.Copernicus.Model.IDENTITYINDEPENDENT_SystemAdministrativeData/LastChangeDateTime.
 		/// </summary>
 		public static readonly System.Guid LastChangeDateTimeDomainPropertyId = new System.Guid(0xd1c42a6c, 0x45e6, 0x4ede, 0x9d, 0x29, 0x13, 0xb9, 0xf6, 0x33, 0xd5, 0x9d);
 
@@ -300,8 +300,8 @@ namespace SAP.Veltetor.Model
 		/// The field defaults to DateTime.MinValue until set.
 		/// </summary>
 		private global::System.DateTime lastChangeDateTimePropertyStorage;
-		[DisplayNameResource("SAP.Veltetor.Model.IDENTITYINDEPENDENT_SystemAdministrativeData/LastChangeDateTime.DisplayName", typeof(SAP.Veltetor.Model.MetamodelDomainModel), "SAP.Veltetor.Model.GeneratedCode.DomainModelResx")]
-		[DescriptionResource("SAP.Veltetor.Model.IDENTITYINDEPENDENT_SystemAdministrativeData/LastChangeDateTime.Description", typeof(SAP.Veltetor.Model.MetamodelDomainModel), "SAP.Veltetor.Model.GeneratedCode.DomainModelResx")]
+		[DisplayNameResource("SAP.Copernicus.Model.IDENTITYINDEPENDENT_SystemAdministrativeData/LastChangeDateTime.DisplayName", typeof(SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+		[DescriptionResource("SAP.Copernicus.Model.IDENTITYINDEPENDENT_SystemAdministrativeData/LastChangeDateTime.Description", typeof(SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
 		[DomainObjectId("d1c42a6c-45e6-4ede-9d29-13b9f633d59d")]
 		public global::System.DateTime LastChangeDateTime
 		{
@@ -395,10 +395,10 @@ namespace SAP.Veltetor.Model
 		#endregion
 		#endregion
 
-		#region SAP.Veltetor.Model.IDENTITYINDEPENDENT_SystemAdministrativeData/LastChangeUserAccountID
+		#region SAP.Copernicus.Model.IDENTITYINDEPENDENT_SystemAdministrativeData/LastChangeUserAccountID
 		
 		/// <summary>
-		/// DomainProperty Id for SAP.Veltetor.Model.IDENTITYINDEPENDENT_SystemAdministrativeData/LastChangeUserAccountID.
+		/// DomainProperty Id for SAP.Copernicus.Model.IDENTITYINDEPENDENT_SystemAdministrativeData/LastChangeUserAccountID.
 		/// </summary>
 		public static readonly System.Guid LastChangeUserAccountIDDomainPropertyId = new System.Guid(0x710a8cbf, 0xa0ee, 0x40ac, 0xaf, 0xed, 0x60, 0xe3, 0x42, 0xd2, 0x10, 0x9b);
 
@@ -406,8 +406,8 @@ namespace SAP.Veltetor.Model
 		/// The field starts as the empty string, not null.
 		/// </summary>
 		private string lastChangeUserAccountIDPropertyStorage = string.Empty;
-		[DisplayNameResource("SAP.Veltetor.Model.IDENTITYINDEPENDENT_SystemAdministrativeData/LastChangeUserAccountID.DisplayName", typeof(SAP.Veltetor.Model.MetamodelDomainModel), "SAP.Veltetor.Model.GeneratedCode.DomainModelResx")]
-		[DescriptionResource("SAP.Veltetor.Model.IDENTITYINDEPENDENT_SystemAdministrativeData/LastChangeUserAccountID.Description", typeof(SAP.Veltetor.Model.MetamodelDomainModel), "SAP.Veltetor.Model.GeneratedCode.DomainModelResx")]
+		[DisplayNameResource("SAP.Copernicus.Model.IDENTITYINDEPENDENT_SystemAdministrativeData/LastChangeUserAccountID.DisplayName", typeof(SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+		[DescriptionResource("SAP.Copernicus.Model.IDENTITYINDEPENDENT_SystemAdministrativeData/LastChangeUserAccountID.Description", typeof(SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
 		[DomainObjectId("710a8cbf-a0ee-40ac-afed-60e342d2109b")]
 		public string LastChangeUserAccountID
 		{
@@ -502,16 +502,16 @@ namespace SAP.Veltetor.Model
 		#endregion
 	}
 }
-namespace SAP.Veltetor.Model
+namespace SAP.Copernicus.Model
 {
 	#region BusinessObjectPublicSolutionModel domain class
 	/// <summary>
 	/// DomainClass BusinessObjectPublicSolutionModel.
 	/// </summary>
 	[DomainObjectId("525650e8-dc20-4ef8-b0b3-05fd9a79200f")]
-	[DisplayNameResource("SAP.Veltetor.Model.BusinessObjectPublicSolutionModel.DisplayName", typeof(SAP.Veltetor.Model.MetamodelDomainModel), "SAP.Veltetor.Model.GeneratedCode.DomainModelResx")]
-	[DescriptionResource("SAP.Veltetor.Model.BusinessObjectPublicSolutionModel.Description", typeof(SAP.Veltetor.Model.MetamodelDomainModel), "SAP.Veltetor.Model.GeneratedCode.DomainModelResx")]
-	[DomainModelOwner(typeof(SAP.Veltetor.Model.MetamodelDomainModel))]
+	[DisplayNameResource("SAP.Copernicus.Model.BusinessObjectPublicSolutionModel.DisplayName", typeof(SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+	[DescriptionResource("SAP.Copernicus.Model.BusinessObjectPublicSolutionModel.Description", typeof(SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+	[DomainModelOwner(typeof(SAP.Copernicus.Model.MetamodelDomainModel))]
 	[CLSCompliant(true)]
 	public class BusinessObjectPublicSolutionModel : MetaDataType
 	{
@@ -559,8 +559,8 @@ namespace SAP.Veltetor.Model
 		/// assignment or the property is set.
 		/// </summary>
 		private MetaObjectReleaseStatusCodeEnum releaseStatusCodePropertyStorage;
-		[DisplayNameResource("SAP.Veltetor.Model.BusinessObjectPublicSolutionModel/ReleaseStatusCode.DisplayName", typeof(SAP.Veltetor.Model.MetamodelDomainModel), "SAP.Veltetor.Model.GeneratedCode.DomainModelResx")]
-		[DescriptionResource("SAP.Veltetor.Model.BusinessObjectPublicSolutionModel/ReleaseStatusCode.Description", typeof(SAP.Veltetor.Model.MetamodelDomainModel), "SAP.Veltetor.Model.GeneratedCode.DomainModelResx")]
+		[DisplayNameResource("SAP.Copernicus.Model.BusinessObjectPublicSolutionModel/ReleaseStatusCode.DisplayName", typeof(SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+		[DescriptionResource("SAP.Copernicus.Model.BusinessObjectPublicSolutionModel/ReleaseStatusCode.Description", typeof(SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
 		[DomainObjectId("fa263bd8-88fb-45cd-98a8-4a079e4c40de")]
 		public MetaObjectReleaseStatusCodeEnum ReleaseStatusCode
 		{
@@ -662,8 +662,8 @@ namespace SAP.Veltetor.Model
 		/// The field defaults to false on a new element.
 		/// </summary>
 		private bool writeAccessPublishedIndicatorPropertyStorage;
-		[DisplayNameResource("SAP.Veltetor.Model.BusinessObjectPublicSolutionModel/WriteAccessPublishedIndicator.DisplayName", typeof(SAP.Veltetor.Model.MetamodelDomainModel), "SAP.Veltetor.Model.GeneratedCode.DomainModelResx")]
-		[DescriptionResource("SAP.Veltetor.Model.BusinessObjectPublicSolutionModel/WriteAccessPublishedIndicator.Description", typeof(SAP.Veltetor.Model.MetamodelDomainModel), "SAP.Veltetor.Model.GeneratedCode.DomainModelResx")]
+		[DisplayNameResource("SAP.Copernicus.Model.BusinessObjectPublicSolutionModel/WriteAccessPublishedIndicator.DisplayName", typeof(SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+		[DescriptionResource("SAP.Copernicus.Model.BusinessObjectPublicSolutionModel/WriteAccessPublishedIndicator.Description", typeof(SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
 		[DomainObjectId("4c27ed58-6cfe-4ecb-a374-4ce7a7921173")]
 		public bool WriteAccessPublishedIndicator
 		{
@@ -759,16 +759,16 @@ namespace SAP.Veltetor.Model
 	}
 	#endregion
 }
-namespace SAP.Veltetor.Model
+namespace SAP.Copernicus.Model
 {
 	#region BusinessObjectProjectionCriterion domain class
 	/// <summary>
 	/// DomainClass BusinessObjectProjectionCriterion.
 	/// </summary>
 	[DomainObjectId("792c4a7e-8da8-468e-94c9-b87f9875b629")]
-	[DisplayNameResource("SAP.Veltetor.Model.BusinessObjectProjectionCriterion.DisplayName", typeof(SAP.Veltetor.Model.MetamodelDomainModel), "SAP.Veltetor.Model.GeneratedCode.DomainModelResx")]
-	[DescriptionResource("SAP.Veltetor.Model.BusinessObjectProjectionCriterion.Description", typeof(SAP.Veltetor.Model.MetamodelDomainModel), "SAP.Veltetor.Model.GeneratedCode.DomainModelResx")]
-	[DomainModelOwner(typeof(SAP.Veltetor.Model.MetamodelDomainModel))]
+	[DisplayNameResource("SAP.Copernicus.Model.BusinessObjectProjectionCriterion.DisplayName", typeof(SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+	[DescriptionResource("SAP.Copernicus.Model.BusinessObjectProjectionCriterion.Description", typeof(SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+	[DomainModelOwner(typeof(SAP.Copernicus.Model.MetamodelDomainModel))]
 	[CLSCompliant(true)]
 	public class BusinessObjectProjectionCriterion : MetaDataType
 	{
@@ -815,8 +815,8 @@ namespace SAP.Veltetor.Model
 		/// The field starts as the empty string, not null.
 		/// </summary>
 		private string nodeElementPathProxyNamePropertyStorage = string.Empty;
-		[DisplayNameResource("SAP.Veltetor.Model.BusinessObjectProjectionCriterion/NodeElementPathProxyName.DisplayName", typeof(SAP.Veltetor.Model.MetamodelDomainModel), "SAP.Veltetor.Model.GeneratedCode.DomainModelResx")]
-		[DescriptionResource("SAP.Veltetor.Model.BusinessObjectProjectionCriterion/NodeElementPathProxyName.Description", typeof(SAP.Veltetor.Model.MetamodelDomainModel), "SAP.Veltetor.Model.GeneratedCode.DomainModelResx")]
+		[DisplayNameResource("SAP.Copernicus.Model.BusinessObjectProjectionCriterion/NodeElementPathProxyName.DisplayName", typeof(SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+		[DescriptionResource("SAP.Copernicus.Model.BusinessObjectProjectionCriterion/NodeElementPathProxyName.Description", typeof(SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
 		[DomainObjectId("24190c71-4ac2-4a4f-9863-2d671b2e5563")]
 		public string NodeElementPathProxyName
 		{
@@ -918,8 +918,8 @@ namespace SAP.Veltetor.Model
 		/// The field starts as the empty string, not null.
 		/// </summary>
 		private string nodeElementCodePropertyStorage = string.Empty;
-		[DisplayNameResource("SAP.Veltetor.Model.BusinessObjectProjectionCriterion/NodeElementCode.DisplayName", typeof(SAP.Veltetor.Model.MetamodelDomainModel), "SAP.Veltetor.Model.GeneratedCode.DomainModelResx")]
-		[DescriptionResource("SAP.Veltetor.Model.BusinessObjectProjectionCriterion/NodeElementCode.Description", typeof(SAP.Veltetor.Model.MetamodelDomainModel), "SAP.Veltetor.Model.GeneratedCode.DomainModelResx")]
+		[DisplayNameResource("SAP.Copernicus.Model.BusinessObjectProjectionCriterion/NodeElementCode.DisplayName", typeof(SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+		[DescriptionResource("SAP.Copernicus.Model.BusinessObjectProjectionCriterion/NodeElementCode.Description", typeof(SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
 		[DomainObjectId("e964828a-4315-4f18-b43e-f1963e22c3bf")]
 		public string NodeElementCode
 		{

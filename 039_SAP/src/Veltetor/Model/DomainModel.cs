@@ -18,7 +18,7 @@ using global::Microsoft.VisualStudio.Modeling.Diagrams;
 using global::Microsoft.VisualStudio.Modeling.Validation;
 using global::System.Xml;
 
-namespace SAP.Veltetor.Model
+namespace SAP.Copernicus.Model
 {
 	// ***** 5D086F01-F210-41b7-A95F-DDA631C290FC DSL Classes Start *****
 
@@ -27,9 +27,9 @@ namespace SAP.Veltetor.Model
 	/// </summary>
 	[CLSCompliant(true)]
 	[DomainObjectId("8d335c82-3b27-4cb0-9b2d-befc094bd988")]
-	[DisplayNameResource("SAP.Veltetor.Model.BusinessObjectSAMSchemaModelingElementKey.DisplayName", typeof(global::SAP.Veltetor.Model.MetamodelDomainModel), "SAP.Veltetor.Model.GeneratedCode.DomainModelResx")]
-	[DescriptionResource("SAP.Veltetor.Model.BusinessObjectSAMSchemaModelingElementKey.Description", typeof(global::SAP.Veltetor.Model.MetamodelDomainModel), "SAP.Veltetor.Model.GeneratedCode.DomainModelResx")]
-	[DomainModelOwner(typeof(global::SAP.Veltetor.Model.MetamodelDomainModel))]
+	[DisplayNameResource("SAP.Copernicus.Model.BusinessObjectSAMSchemaModelingElementKey.DisplayName", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+	[DescriptionResource("SAP.Copernicus.Model.BusinessObjectSAMSchemaModelingElementKey.Description", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+	[DomainModelOwner(typeof(global::SAP.Copernicus.Model.MetamodelDomainModel))]
 	[ValidationState(ValidationState.Enabled)]
 	public class BusinessObjectSAMSchemaModelingElementKey : MetaDataType
 	{
@@ -50,7 +50,7 @@ namespace SAP.Veltetor.Model
 				// missing role name, in that order; changing the argument order changes the text
 				// shown to the user.
 				string message = string.Format(CultureInfo.CurrentCulture,
-					global::SAP.Veltetor.Model.MetamodelDomainModel.SingletonResourceManager.GetString("MinimumMultiplicityMissingLink"),
+					global::SAP.Copernicus.Model.MetamodelDomainModel.SingletonResourceManager.GetString("MinimumMultiplicityMissingLink"),
 					"BusinessObjectSAMSchemaModelingElementKey", "", "BusinessObjectSAMSchemaKey");
 				// DSL0001 is the error code shared by all three missing-link checks, so a report
 				// cannot tell which class raised it from the code alone.
@@ -102,8 +102,8 @@ namespace SAP.Veltetor.Model
 		/// <summary>
 		/// Gets or sets the value for domain property ProxyName.
 		/// </summary>
-		[DescriptionResource("SAP.Veltetor.Model.BusinessObjectSAMSchemaModelingElementKey/ProxyName.Description", typeof(global::SAP.Veltetor.Model.MetamodelDomainModel), "SAP.Veltetor.Model.GeneratedCode.DomainModelResx")]
-		[DisplayNameResource("SAP.Veltetor.Model.BusinessObjectSAMSchemaModelingElementKey/ProxyName.DisplayName", typeof(global::SAP.Veltetor.Model.MetamodelDomainModel), "SAP.Veltetor.Model.GeneratedCode.DomainModelResx")]
+		[DescriptionResource("SAP.Copernicus.Model.BusinessObjectSAMSchemaModelingElementKey/ProxyName.Description", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+		[DisplayNameResource("SAP.Copernicus.Model.BusinessObjectSAMSchemaModelingElementKey/ProxyName.DisplayName", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
 		[DomainObjectId("6b852d64-2dba-4ae1-bf33-d7cc34fc1af5")]
 		public string ProxyName
 		{
@@ -215,8 +215,8 @@ namespace SAP.Veltetor.Model
 		/// <summary>
 		/// Gets or sets the value for domain property Code.
 		/// </summary>
-		[DescriptionResource("SAP.Veltetor.Model.BusinessObjectSAMSchemaModelingElementKey/Code.Description", typeof(global::SAP.Veltetor.Model.MetamodelDomainModel), "SAP.Veltetor.Model.GeneratedCode.DomainModelResx")]
-		[DisplayNameResource("SAP.Veltetor.Model.BusinessObjectSAMSchemaModelingElementKey/Code.DisplayName", typeof(global::SAP.Veltetor.Model.MetamodelDomainModel), "SAP.Veltetor.Model.GeneratedCode.DomainModelResx")]
+		[DescriptionResource("SAP.Copernicus.Model.BusinessObjectSAMSchemaModelingElementKey/Code.Description", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+		[DisplayNameResource("SAP.Copernicus.Model.BusinessObjectSAMSchemaModelingElementKey/Code.DisplayName", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
 		[DomainObjectId("fec4ff41-a6da-45b3-8a79-a5fc4a695ae9")]
 		public string Code
 		{
@@ -305,7 +305,7 @@ namespace SAP.Veltetor.Model
 		/// <summary>
 		/// Storage for TypeCode.
 		/// </summary>
-		private global::SAP.Veltetor.Model.BusinessObjectSAMSchemaModelingElementTypeCodeEnum typeCodePropertyStorage;
+		private global::SAP.Copernicus.Model.BusinessObjectSAMSchemaModelingElementTypeCodeEnum typeCodePropertyStorage;
 
 		/// <summary>
 		/// TypeCode domain property id.
@@ -315,10 +315,10 @@ namespace SAP.Veltetor.Model
 		/// <summary>
 		/// Gets or sets the value for domain property TypeCode.
 		/// </summary>
-		[DescriptionResource("SAP.Veltetor.Model.BusinessObjectSAMSchemaModelingElementKey/TypeCode.Description", typeof(global::SAP.Veltetor.Model.MetamodelDomainModel), "SAP.Veltetor.Model.GeneratedCode.DomainModelResx")]
-		[DisplayNameResource("SAP.Veltetor.Model.BusinessObjectSAMSchemaModelingElementKey/TypeCode.DisplayName", typeof(global::SAP.Veltetor.Model.MetamodelDomainModel), "SAP.Veltetor.Model.GeneratedCode.DomainModelResx")]
+		[DescriptionResource("SAP.Copernicus.Model.BusinessObjectSAMSchemaModelingElementKey/TypeCode.Description", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+		[DisplayNameResource("SAP.Copernicus.Model.BusinessObjectSAMSchemaModelingElementKey/TypeCode.DisplayName", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
 		[DomainObjectId("83366bfe-a424-4f53-9a43-c8bcbe741448")]
-		public global::SAP.Veltetor.Model.BusinessObjectSAMSchemaModelingElementTypeCodeEnum TypeCode
+		public global::SAP.Copernicus.Model.BusinessObjectSAMSchemaModelingElementTypeCodeEnum TypeCode
 		{
 			[DebuggerStepThrough]
 			get
@@ -339,7 +339,7 @@ namespace SAP.Veltetor.Model
 		/// It is recommended that you change access modifier for handler class to 'internal' or 'private'
 		///  in order to avoid polluting your public API.
 		/// </summary>
-		internal sealed class TypeCodePropertyHandler : DomainPropertyValueHandler<BusinessObjectSAMSchemaModelingElementKey,global::SAP.Veltetor.Model.BusinessObjectSAMSchemaModelingElementTypeCodeEnum>
+		internal sealed class TypeCodePropertyHandler : DomainPropertyValueHandler<BusinessObjectSAMSchemaModelingElementKey,global::SAP.Copernicus.Model.BusinessObjectSAMSchemaModelingElementTypeCodeEnum>
 		{
 			/// <summary>
 			/// Constructor.
@@ -369,7 +369,7 @@ namespace SAP.Veltetor.Model
 			///Retrieves current value of TypeCode.
 			/// <param name="element">BusinessObjectSAMSchemaModelingElementKey instance whose property value is to be retrieved.</param>
 			/// </summary>
-			public sealed override global::SAP.Veltetor.Model.BusinessObjectSAMSchemaModelingElementTypeCodeEnum GetValue(BusinessObjectSAMSchemaModelingElementKey element)
+			public sealed override global::SAP.Copernicus.Model.BusinessObjectSAMSchemaModelingElementTypeCodeEnum GetValue(BusinessObjectSAMSchemaModelingElementKey element)
 			{
 				if (element == null)
 				{
@@ -383,13 +383,13 @@ namespace SAP.Veltetor.Model
 			/// <param name="element">BusinessObjectSAMSchemaModelingElementKey instance whose property value is to be set.</param>
 			/// <param name="newValue">Specified value.</param>
 			/// </summary>
-			public sealed override void SetValue(BusinessObjectSAMSchemaModelingElementKey element, global::SAP.Veltetor.Model.BusinessObjectSAMSchemaModelingElementTypeCodeEnum newValue)
+			public sealed override void SetValue(BusinessObjectSAMSchemaModelingElementKey element, global::SAP.Copernicus.Model.BusinessObjectSAMSchemaModelingElementTypeCodeEnum newValue)
 			{
 				if (element == null)
 				{
 					throw new global::System.ArgumentNullException("element");
 				}
-				global::SAP.Veltetor.Model.BusinessObjectSAMSchemaModelingElementTypeCodeEnum oldValue = this.GetValue(element);
+				global::SAP.Copernicus.Model.BusinessObjectSAMSchemaModelingElementTypeCodeEnum oldValue = this.GetValue(element);
 				// Enum values are compared by their underlying number, so two names sharing a
 				// value count as equal and fire no change.
 				if (newValue != oldValue)
@@ -410,7 +410,7 @@ namespace SAP.Veltetor.Model
 		/// Returns the linked element for role BusinessObjectSAMSchemaKeyDomainRole.
 		/// Corresponding source role is BusinessObjectSAMSchemaKey.BusinessObjectSAMSchemaModelingElementKeyDomainRole .
 		/// </summary>
-		public virtual global::SAP.Veltetor.Model.BusinessObjectSAMSchemaKey BusinessObjectSAMSchemaKey
+		public virtual global::SAP.Copernicus.Model.BusinessObjectSAMSchemaKey BusinessObjectSAMSchemaKey
 		{
 			[DebuggerStepThrough]
 			get		
@@ -418,7 +418,7 @@ namespace SAP.Veltetor.Model
 				// Returns null when no link exists, and also when the linked element is not a
 				// BusinessObjectSAMSchemaKey, because of the "as" cast; the validation above
 				// treats both cases as a missing link.
-				return DomainRoleInfo.GetLinkedElement(this, E__BusinessObjectSAMSchemaModelingElementKey__BusinessObjectSAMSchemaKey.SourceRoleDomainRoleId) as global::SAP.Veltetor.Model.BusinessObjectSAMSchemaKey;
+				return DomainRoleInfo.GetLinkedElement(this, E__BusinessObjectSAMSchemaModelingElementKey__BusinessObjectSAMSchemaKey.SourceRoleDomainRoleId) as global::SAP.Copernicus.Model.BusinessObjectSAMSchemaKey;
 			}
 			[DebuggerStepThrough]
 			set 		
@@ -440,9 +440,9 @@ namespace SAP.Veltetor.Model
 	/// </summary>
 	[CLSCompliant(true)]
 	[DomainObjectId("9dc53828-f8cb-4752-a627-fdaa94af49ab")]
-	[DisplayNameResource("SAP.Veltetor.Model.SystemMessageTypeGroupSystemMessageTypeKey.DisplayName", typeof(global::SAP.Veltetor.Model.MetamodelDomainModel), "SAP.Veltetor.Model.GeneratedCode.DomainModelResx")]
-	[DescriptionResource("SAP.Veltetor.Model.SystemMessageTypeGroupSystemMessageTypeKey.Description", typeof(global::SAP.Veltetor.Model.MetamodelDomainModel), "SAP.Veltetor.Model.GeneratedCode.DomainModelResx")]
-	[DomainModelOwner(typeof(global::SAP.Veltetor.Model.MetamodelDomainModel))]
+	[DisplayNameResource("SAP.Copernicus.Model.SystemMessageTypeGroupSystemMessageTypeKey.DisplayName", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+	[DescriptionResource("SAP.Copernicus.Model.SystemMessageTypeGroupSystemMessageTypeKey.Description", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+	[DomainModelOwner(typeof(global::SAP.Copernicus.Model.MetamodelDomainModel))]
 	[ValidationState(ValidationState.Enabled)]
 	public class SystemMessageTypeGroupSystemMessageTypeKey : MetaDataType
 	{
@@ -461,7 +461,7 @@ namespace SAP.Veltetor.Model
 				// The empty second argument fills the template's middle slot, the same as in the
 				// other missing-link checks.
 				string message = string.Format(CultureInfo.CurrentCulture,
-					global::SAP.Veltetor.Model.MetamodelDomainModel.SingletonResourceManager.GetString("MinimumMultiplicityMissingLink"),
+					global::SAP.Copernicus.Model.MetamodelDomainModel.SingletonResourceManager.GetString("MinimumMultiplicityMissingLink"),
 					"SystemMessageTypeGroupSystemMessageTypeKey", "", "SystemMessageTypeGroupKey");
 				// Logged as an error against this element so that the user can navigate to it from
 				// the error list.
@@ -513,8 +513,8 @@ namespace SAP.Veltetor.Model
 		/// <summary>
 		/// Gets or sets the value for domain property ProxyName.
 		/// </summary>
-		[DescriptionResource("SAP.Veltetor.Model.SystemMessageTypeGroupSystemMessageTypeKey/ProxyName.Description", typeof(global::SAP.Veltetor.Model.MetamodelDomainModel), "SAP.Veltetor.Model.GeneratedCode.DomainModelResx")]
-		[DisplayNameResource("SAP.Veltetor.Model.SystemMessageTypeGroupSystemMessageTypeKey/ProxyName.DisplayName", typeof(global::SAP.Veltetor.Model.MetamodelDomainModel), "SAP.Veltetor.Model.GeneratedCode.DomainModelResx")]
+		[DescriptionResource("SAP.Copernicus.Model.SystemMessageTypeGroupSystemMessageTypeKey/ProxyName.Description", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+		[DisplayNameResource("SAP.Copernicus.Model.SystemMessageTypeGroupSystemMessageTypeKey/ProxyName.DisplayName", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
 		[DomainObjectId("2f1ce8e1-bb4b-4fb3-add4-f1a00df62782")]
 		public string ProxyName
 		{
@@ -605,14 +605,14 @@ namespace SAP.Veltetor.Model
 		/// Returns the linked element for role SystemMessageTypeGroupKeyDomainRole.
 		/// Corresponding source role is MetaObjectKey.SystemMessageTypeGroupSystemMessageTypeKeyDomainRole .
 		/// </summary>
-		public virtual global::SAP.Veltetor.Model.MetaObjectKey SystemMessageTypeGroupKey
+		public virtual global::SAP.Copernicus.Model.MetaObjectKey SystemMessageTypeGroupKey
 		{
 			[DebuggerStepThrough]
 			get		
 			{
 				// The linked element is typed as MetaObjectKey; a link to any other element type
 				// reads as null here.
-				return DomainRoleInfo.GetLinkedElement(this, E__SystemMessageTypeGroupSystemMessageTypeKey__SystemMessageTypeGroupKey.SourceRoleDomainRoleId) as global::SAP.Veltetor.Model.MetaObjectKey;
+				return DomainRoleInfo.GetLinkedElement(this, E__SystemMessageTypeGroupSystemMessageTypeKey__SystemMessageTypeGroupKey.SourceRoleDomainRoleId) as global::SAP.Copernicus.Model.MetaObjectKey;
 			}
 			[DebuggerStepThrough]
 			set 		
@@ -634,9 +634,9 @@ namespace SAP.Veltetor.Model
 	/// </summary>
 	[CLSCompliant(true)]
 	[DomainObjectId("3407fe75-7002-4841-a811-2268ab2c2049")]
-	[DisplayNameResource("SAP.Veltetor.Model.BusinessObjectNodeElementValueHelpParameterValuationKey.DisplayName", typeof(global::SAP.Veltetor.Model.MetamodelDomainModel), "SAP.Veltetor.Model.GeneratedCode.DomainModelResx")]
-	[DescriptionResource("SAP.Veltetor.Model.BusinessObjectNodeElementValueHelpParameterValuationKey.Description", typeof(global::SAP.Veltetor.Model.MetamodelDomainModel), "SAP.Veltetor.Model.GeneratedCode.DomainModelResx")]
-	[DomainModelOwner(typeof(global::SAP.Veltetor.Model.MetamodelDomainModel))]
+	[DisplayNameResource("SAP.Copernicus.Model.BusinessObjectNodeElementValueHelpParameterValuationKey.DisplayName", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+	[DescriptionResource("SAP.Copernicus.Model.BusinessObjectNodeElementValueHelpParameterValuationKey.Description", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+	[DomainModelOwner(typeof(global::SAP.Copernicus.Model.MetamodelDomainModel))]
 	[ValidationState(ValidationState.Enabled)]
 	public class BusinessObjectNodeElementValueHelpParameterValuationKey : MetaDataType
 	{
@@ -654,7 +654,7 @@ namespace SAP.Veltetor.Model
 			{
 				// The template arguments are the class name, an empty slot and the role name.
 				string message = string.Format(CultureInfo.CurrentCulture,
-					global::SAP.Veltetor.Model.MetamodelDomainModel.SingletonResourceManager.GetString("MinimumMultiplicityMissingLink"),
+					global::SAP.Copernicus.Model.MetamodelDomainModel.SingletonResourceManager.GetString("MinimumMultiplicityMissingLink"),
 					"BusinessObjectNodeElementValueHelpParameterValuationKey", "", "BusinessObjectNodeElementKey");
 				// The same DSL0001 code as the other missing-link checks.
 				context.LogViolation(ViolationType.Error, message, "DSL0001", this);
@@ -705,8 +705,8 @@ namespace SAP.Veltetor.Model
 		/// <summary>
 		/// Gets or sets the value for domain property TargetDataTypeElementPathProxyName.
 		/// </summary>
-		[DescriptionResource("SAP.Veltetor.Model.BusinessObjectNodeElementValueHelpParameterValuationKey/TargetDataTypeElementPathProxyName.Description", typeof(global::SAP.Veltetor.Model.MetamodelDomainModel), "SAP.Veltetor.Model.GeneratedCode.DomainModelResx")]
-		[DisplayNameResource("SAP.Veltetor.Model.BusinessObjectNodeElementValueHelpParameterValuationKey/TargetDataTypeElementPathProxyName.DisplayName", typeof(global::SAP.Veltetor.Model.MetamodelDomainModel), "SAP.Veltetor.Model.GeneratedCode.DomainModelResx")]
+		[DescriptionResource("SAP.Copernicus.Model.BusinessObjectNodeElementValueHelpParameterValuationKey/TargetDataTypeElementPathProxyName.Description", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+		[DisplayNameResource("SAP.Copernicus.Model.BusinessObjectNodeElementValueHelpParameterValuationKey/TargetDataTypeElementPathProxyName.DisplayName", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
 		[DomainObjectId("f769e875-0d18-4c51-95cd-8f31f447a8f3")]
 		public string TargetDataTypeElementPathProxyName
 		{
@@ -799,14 +799,14 @@ namespace SAP.Veltetor.Model
 		/// Returns the linked element for role BusinessObjectNodeElementKeyDomainRole.
 		/// Corresponding source role is BusinessObjectNodeElementKey.BusinessObjectNodeElementValueHelpParameterValuationKeyDomainRole .
 		/// </summary>
-		public virtual global::SAP.Veltetor.Model.BusinessObjectNodeElementKey BusinessObjectNodeElementKey
+		public virtual global::SAP.Copernicus.Model.BusinessObjectNodeElementKey BusinessObjectNodeElementKey
 		{
 			[DebuggerStepThrough]
 			get		
 			{
 				// Null when the element is unlinked or when the linked element is not a
 				// BusinessObjectNodeElementKey.
-				return DomainRoleInfo.GetLinkedElement(this, E__BusinessObjectNodeElementValueHelpParameterValuationKey__BusinessObjectNodeElementKey.SourceRoleDomainRoleId) as global::SAP.Veltetor.Model.BusinessObjectNodeElementKey;
+				return DomainRoleInfo.GetLinkedElement(this, E__BusinessObjectNodeElementValueHelpParameterValuationKey__BusinessObjectNodeElementKey.SourceRoleDomainRoleId) as global::SAP.Copernicus.Model.BusinessObjectNodeElementKey;
 			}
 			[DebuggerStepThrough]
 			set 		

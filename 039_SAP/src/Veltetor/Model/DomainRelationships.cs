@@ -1,6 +1,6 @@
 #pragma warning disable 1591
 
-namespace SAP.Veltetor.Model
+namespace SAP.Copernicus.Model
 {
 	#region E__BusinessObject_SAMSchemaModelingElement__Key domain relationship
 
@@ -8,12 +8,12 @@ namespace SAP.Veltetor.Model
 	/// Represents the E__BusinessObject_SAMSchemaModelingElement__Key domain relationship.
 	/// </summary>
 	[Microsoft.VisualStudio.Modeling.DomainRelationshipAttribute(IsEmbedding = true)]
-	[global::Microsoft.VisualStudio.Modeling.DomainModelOwnerAttribute(typeof(global::SAP.Veltetor.Model.MetamodelDomainModel))]
+	[global::Microsoft.VisualStudio.Modeling.DomainModelOwnerAttribute(typeof(global::SAP.Copernicus.Model.MetamodelDomainModel))]
 	[global::Microsoft.VisualStudio.Modeling.DomainObjectIdAttribute("a602e7cc-cbf3-42ff-9c8c-dddb1668761d")]
-	[global::Microsoft.VisualStudio.Modeling.Design.DescriptionResourceAttribute("SAP.Veltetor.Model.E__BusinessObject_SAMSchemaModelingElement__Key.Description", typeof(global::SAP.Veltetor.Model.MetamodelDomainModel), "SAP.Veltetor.Model.GeneratedCode.DomainModelResx")]
-	[global::Microsoft.VisualStudio.Modeling.Design.DisplayNameResourceAttribute("SAP.Veltetor.Model.E__BusinessObject_SAMSchemaModelingElement__Key.DisplayName", typeof(global::SAP.Veltetor.Model.MetamodelDomainModel), "SAP.Veltetor.Model.GeneratedCode.DomainModelResx")]
+	[global::Microsoft.VisualStudio.Modeling.Design.DescriptionResourceAttribute("SAP.Copernicus.Model.E__BusinessObject_SAMSchemaModelingElement__Key.Description", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+	[global::Microsoft.VisualStudio.Modeling.Design.DisplayNameResourceAttribute("SAP.Copernicus.Model.E__BusinessObject_SAMSchemaModelingElement__Key.DisplayName", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
 	[global::System.CLSCompliant(true)]
-	public class E__BusinessObject_SAMSchemaModelingElement__Key : global::SAP.Veltetor.Model.MetaObjectNodeHasKey
+	public class E__BusinessObject_SAMSchemaModelingElement__Key : global::SAP.Copernicus.Model.MetaObjectNodeHasKey
 	{
 		#region Constructor, domain class Id
 
@@ -25,7 +25,7 @@ namespace SAP.Veltetor.Model
 		/// <summary>
 		/// Constructor.
 		/// </summary>
-		public E__BusinessObject_SAMSchemaModelingElement__Key(global::SAP.Veltetor.Model.BusinessObject.BusinessObject_SAMSchemaModelingElement source, global::SAP.Veltetor.Model.BusinessObjectSAMSchemaModelingElementKey target)
+		public E__BusinessObject_SAMSchemaModelingElement__Key(global::SAP.Copernicus.Model.BusinessObject.BusinessObject_SAMSchemaModelingElement source, global::SAP.Copernicus.Model.BusinessObjectSAMSchemaModelingElementKey target)
 			: base(source != null ? source.Partition : null,
 				new global::Microsoft.VisualStudio.Modeling.RoleAssignment[] {
 					new global::Microsoft.VisualStudio.Modeling.RoleAssignment(SourceRoleDomainRoleId, source), 
@@ -77,10 +77,10 @@ namespace SAP.Veltetor.Model
 		/// <summary>
 		/// Gets or sets SourceRole.
 		/// </summary>
-		[global::Microsoft.VisualStudio.Modeling.Design.DescriptionResourceAttribute("SAP.Veltetor.Model.E__BusinessObject_SAMSchemaModelingElement__Key/SourceRole.Description", typeof(global::SAP.Veltetor.Model.MetamodelDomainModel), "SAP.Veltetor.Model.GeneratedCode.DomainModelResx")]
-		[global::Microsoft.VisualStudio.Modeling.Design.DisplayNameResourceAttribute("SAP.Veltetor.Model.E__BusinessObject_SAMSchemaModelingElement__Key/SourceRole.DisplayName", typeof(global::SAP.Veltetor.Model.MetamodelDomainModel), "SAP.Veltetor.Model.GeneratedCode.DomainModelResx")]
+		[global::Microsoft.VisualStudio.Modeling.Design.DescriptionResourceAttribute("SAP.Copernicus.Model.E__BusinessObject_SAMSchemaModelingElement__Key/SourceRole.Description", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+		[global::Microsoft.VisualStudio.Modeling.Design.DisplayNameResourceAttribute("SAP.Copernicus.Model.E__BusinessObject_SAMSchemaModelingElement__Key/SourceRole.DisplayName", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
 		[global::Microsoft.VisualStudio.Modeling.DomainObjectIdAttribute("2f78a730-67ad-4db1-b224-f6c1ec80e3dd")]
-		public override global::SAP.Veltetor.Model.MetaObjectNode SourceRole
+		public override global::SAP.Copernicus.Model.MetaObjectNode SourceRole
 		{
 			[global::System.Diagnostics.DebuggerStepThrough]
 			get
@@ -89,7 +89,7 @@ namespace SAP.Veltetor.Model
 				// getters return null instead. The property is typed as MetaObjectNode because it
 				// overrides the base member, although the link is constructed with a
 				// BusinessObject_SAMSchemaModelingElement.
-				return (global::SAP.Veltetor.Model.MetaObjectNode)global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetRolePlayer(this, SourceRoleDomainRoleId);
+				return (global::SAP.Copernicus.Model.MetaObjectNode)global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetRolePlayer(this, SourceRoleDomainRoleId);
 			}
 			[global::System.Diagnostics.DebuggerStepThrough]
 			set
@@ -105,21 +105,21 @@ namespace SAP.Veltetor.Model
 		/// Gets SourceRole's role player from a linked element using the specified roleId.
 		/// </summary>
 		[global::System.Diagnostics.DebuggerStepThrough]
-		public static global::SAP.Veltetor.Model.BusinessObject.BusinessObject_SAMSchemaModelingElement GetSourceRole(global::SAP.Veltetor.Model.BusinessObjectSAMSchemaModelingElementKey element)
+		public static global::SAP.Copernicus.Model.BusinessObject.BusinessObject_SAMSchemaModelingElement GetSourceRole(global::SAP.Copernicus.Model.BusinessObjectSAMSchemaModelingElementKey element)
 		{
 			// The role id passed is the one the given element plays, not the one being fetched.
 			// The element is the key, so it plays the Key role, and GetLinkedElement returns the
 			// player at the opposite end, the source. Swapping the id for SourceRoleDomainRoleId
 			// would look on the wrong side and find nothing. "as" yields null when the element has
 			// no such link or the linked element is not a BusinessObject_SAMSchemaModelingElement.
-			return global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetLinkedElement(element, KeyDomainRoleId) as global::SAP.Veltetor.Model.BusinessObject.BusinessObject_SAMSchemaModelingElement;
+			return global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetLinkedElement(element, KeyDomainRoleId) as global::SAP.Copernicus.Model.BusinessObject.BusinessObject_SAMSchemaModelingElement;
 		}
 
 		/// <summary>
 		/// Sets SourceRole's role player on a linked element using the specified roleId.
 		/// </summary>
 		[global::System.Diagnostics.DebuggerStepThrough]
-		public static void SetSourceRole(global::SAP.Veltetor.Model.BusinessObjectSAMSchemaModelingElementKey element, global::SAP.Veltetor.Model.BusinessObject.BusinessObject_SAMSchemaModelingElement newSourceRole)
+		public static void SetSourceRole(global::SAP.Copernicus.Model.BusinessObjectSAMSchemaModelingElementKey element, global::SAP.Copernicus.Model.BusinessObject.BusinessObject_SAMSchemaModelingElement newSourceRole)
 		{
 			// As in GetSourceRole, the id names the role the key element itself plays.
 			// SetLinkedElement then replaces whatever source is linked at the opposite end with
@@ -138,11 +138,11 @@ namespace SAP.Veltetor.Model
 		/// <summary>
 		/// Gets or sets Key.
 		/// </summary>
-		[global::Microsoft.VisualStudio.Modeling.Design.DescriptionResourceAttribute("SAP.Veltetor.Model.E__BusinessObject_SAMSchemaModelingElement__Key/Key.Description", typeof(global::SAP.Veltetor.Model.MetamodelDomainModel), "SAP.Veltetor.Model.GeneratedCode.DomainModelResx")]
-		[global::Microsoft.VisualStudio.Modeling.Design.DisplayNameResourceAttribute("SAP.Veltetor.Model.E__BusinessObject_SAMSchemaModelingElement__Key/Key.DisplayName", typeof(global::SAP.Veltetor.Model.MetamodelDomainModel), "SAP.Veltetor.Model.GeneratedCode.DomainModelResx")]
+		[global::Microsoft.VisualStudio.Modeling.Design.DescriptionResourceAttribute("SAP.Copernicus.Model.E__BusinessObject_SAMSchemaModelingElement__Key/Key.Description", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+		[global::Microsoft.VisualStudio.Modeling.Design.DisplayNameResourceAttribute("SAP.Copernicus.Model.E__BusinessObject_SAMSchemaModelingElement__Key/Key.DisplayName", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
 		[global::System.ComponentModel.Browsable(false)]
 		[global::Microsoft.VisualStudio.Modeling.DomainObjectIdAttribute("b4e46041-7128-4f92-b4da-f9809e634f88")]
-		public override global::SAP.Veltetor.Model.MetaDataType Key
+		public override global::SAP.Copernicus.Model.MetaDataType Key
 		{
 			[global::System.Diagnostics.DebuggerStepThrough]
 			get
@@ -150,7 +150,7 @@ namespace SAP.Veltetor.Model
 				// This cast throws if the player is not a MetaDataType. The property is typed as
 				// MetaDataType because it overrides the base member, while the constructor takes a
 				// BusinessObjectSAMSchemaModelingElementKey.
-				return (global::SAP.Veltetor.Model.MetaDataType)global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetRolePlayer(this, KeyDomainRoleId);
+				return (global::SAP.Copernicus.Model.MetaDataType)global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetRolePlayer(this, KeyDomainRoleId);
 			}
 			[global::System.Diagnostics.DebuggerStepThrough]
 			set
@@ -165,19 +165,19 @@ namespace SAP.Veltetor.Model
 		/// Gets Key's role player from a linked element using the specified roleId.
 		/// </summary>
 		[global::System.Diagnostics.DebuggerStepThrough]
-		public static global::SAP.Veltetor.Model.BusinessObjectSAMSchemaModelingElementKey GetKey(global::SAP.Veltetor.Model.BusinessObject.BusinessObject_SAMSchemaModelingElement element)
+		public static global::SAP.Copernicus.Model.BusinessObjectSAMSchemaModelingElementKey GetKey(global::SAP.Copernicus.Model.BusinessObject.BusinessObject_SAMSchemaModelingElement element)
 		{
 			// The element passed is the source, so the Source role id is used and the Key player
 			// at the far end comes back. It is null when there is no link or the player is not a
 			// BusinessObjectSAMSchemaModelingElementKey.
-			return global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetLinkedElement(element, SourceRoleDomainRoleId) as global::SAP.Veltetor.Model.BusinessObjectSAMSchemaModelingElementKey;
+			return global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetLinkedElement(element, SourceRoleDomainRoleId) as global::SAP.Copernicus.Model.BusinessObjectSAMSchemaModelingElementKey;
 		}
 
 		/// <summary>
 		/// Sets Key's role player on a linked element using the specified roleId.
 		/// </summary>
 		[global::System.Diagnostics.DebuggerStepThrough]
-		public static void SetKey(global::SAP.Veltetor.Model.BusinessObject.BusinessObject_SAMSchemaModelingElement element, global::SAP.Veltetor.Model.BusinessObjectSAMSchemaModelingElementKey newKey)
+		public static void SetKey(global::SAP.Copernicus.Model.BusinessObject.BusinessObject_SAMSchemaModelingElement element, global::SAP.Copernicus.Model.BusinessObjectSAMSchemaModelingElementKey newKey)
 		{
 			// The Source role id locates the link from the source's side, and newKey becomes the
 			// player at the Key end.
@@ -189,10 +189,10 @@ namespace SAP.Veltetor.Model
 		/// GetLinkToKey.
 		/// </summary>
 		[global::System.Diagnostics.DebuggerStepThrough]
-		public static global::SAP.Veltetor.Model.E__BusinessObject_SAMSchemaModelingElement__Key GetLinkToKey(global::SAP.Veltetor.Model.BusinessObject.BusinessObject_SAMSchemaModelingElement sourceRoleInstance)
+		public static global::SAP.Copernicus.Model.E__BusinessObject_SAMSchemaModelingElement__Key GetLinkToKey(global::SAP.Copernicus.Model.BusinessObject.BusinessObject_SAMSchemaModelingElement sourceRoleInstance)
 		{
 			// The links are looked up from the source's side of the relationship.
-			global::System.Collections.Generic.IList<global::SAP.Veltetor.Model.E__BusinessObject_SAMSchemaModelingElement__Key> links = global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetElementLinks<global::SAP.Veltetor.Model.E__BusinessObject_SAMSchemaModelingElement__Key>(sourceRoleInstance, SourceRoleDomainRoleId);
+			global::System.Collections.Generic.IList<global::SAP.Copernicus.Model.E__BusinessObject_SAMSchemaModelingElement__Key> links = global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetElementLinks<global::SAP.Copernicus.Model.E__BusinessObject_SAMSchemaModelingElement__Key>(sourceRoleInstance, SourceRoleDomainRoleId);
 			// An empty list gives null. When there are several links, only the first is returned
 			// and the rest are ignored.
 			return links.Count == 0 ? null : links[0];
@@ -202,11 +202,11 @@ namespace SAP.Veltetor.Model
 		/// GetLinkToSourceRole.
 		/// </summary>
 		[global::System.Diagnostics.DebuggerStepThrough]
-		public static global::SAP.Veltetor.Model.E__BusinessObject_SAMSchemaModelingElement__Key GetLinkToSourceRole(global::SAP.Veltetor.Model.BusinessObjectSAMSchemaModelingElementKey keyInstance)
+		public static global::SAP.Copernicus.Model.E__BusinessObject_SAMSchemaModelingElement__Key GetLinkToSourceRole(global::SAP.Copernicus.Model.BusinessObjectSAMSchemaModelingElementKey keyInstance)
 		{
 			// The links are looked up from the key's side, so the link that embeds this key is
 			// found.
-			global::System.Collections.Generic.IList<global::SAP.Veltetor.Model.E__BusinessObject_SAMSchemaModelingElement__Key> links = global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetElementLinks<global::SAP.Veltetor.Model.E__BusinessObject_SAMSchemaModelingElement__Key>(keyInstance, KeyDomainRoleId);
+			global::System.Collections.Generic.IList<global::SAP.Copernicus.Model.E__BusinessObject_SAMSchemaModelingElement__Key> links = global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetElementLinks<global::SAP.Copernicus.Model.E__BusinessObject_SAMSchemaModelingElement__Key>(keyInstance, KeyDomainRoleId);
 			// An empty list gives null, and otherwise the first link is returned.
 			return links.Count == 0 ? null : links[0];
 		}
@@ -215,15 +215,15 @@ namespace SAP.Veltetor.Model
 		/// Gets a read-only collection of E__BusinessObject_SAMSchemaModelingElement__Key links relative to the specified source, target.
 		/// </summary>
 		[global::System.Diagnostics.DebuggerStepThrough]
-		public static global::System.Collections.ObjectModel.ReadOnlyCollection<global::SAP.Veltetor.Model.E__BusinessObject_SAMSchemaModelingElement__Key> GetLinks(global::SAP.Veltetor.Model.BusinessObject.BusinessObject_SAMSchemaModelingElement source, global::SAP.Veltetor.Model.BusinessObjectSAMSchemaModelingElementKey target)
+		public static global::System.Collections.ObjectModel.ReadOnlyCollection<global::SAP.Copernicus.Model.E__BusinessObject_SAMSchemaModelingElement__Key> GetLinks(global::SAP.Copernicus.Model.BusinessObject.BusinessObject_SAMSchemaModelingElement source, global::SAP.Copernicus.Model.BusinessObjectSAMSchemaModelingElementKey target)
 		{
 			// A new list is built on each call, so the collection returned is a snapshot and is
 			// not updated when links change later.
-			global::System.Collections.Generic.List<global::SAP.Veltetor.Model.E__BusinessObject_SAMSchemaModelingElement__Key> list = new global::System.Collections.Generic.List<global::SAP.Veltetor.Model.E__BusinessObject_SAMSchemaModelingElement__Key>();
+			global::System.Collections.Generic.List<global::SAP.Copernicus.Model.E__BusinessObject_SAMSchemaModelingElement__Key> list = new global::System.Collections.Generic.List<global::SAP.Copernicus.Model.E__BusinessObject_SAMSchemaModelingElement__Key>();
 			
 			// Only links starting at source are scanned; the target is matched afterwards.
-			global::System.Collections.Generic.IList<global::SAP.Veltetor.Model.E__BusinessObject_SAMSchemaModelingElement__Key> links = global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetElementLinks<global::SAP.Veltetor.Model.E__BusinessObject_SAMSchemaModelingElement__Key>(source, SourceRoleDomainRoleId);
-			foreach (global::SAP.Veltetor.Model.E__BusinessObject_SAMSchemaModelingElement__Key link in links)
+			global::System.Collections.Generic.IList<global::SAP.Copernicus.Model.E__BusinessObject_SAMSchemaModelingElement__Key> links = global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetElementLinks<global::SAP.Copernicus.Model.E__BusinessObject_SAMSchemaModelingElement__Key>(source, SourceRoleDomainRoleId);
+			foreach (global::SAP.Copernicus.Model.E__BusinessObject_SAMSchemaModelingElement__Key link in links)
 			{
 				// The call is made on target, so target must not be null or this line throws. The
 				// comparison uses target's Equals with the Key player of each link.
@@ -242,11 +242,11 @@ namespace SAP.Veltetor.Model
 		/// Gets an instance of E__BusinessObject_SAMSchemaModelingElement__Key link relative to the specified source, target.
 		/// </summary>
 		[global::System.Diagnostics.DebuggerStepThrough]
-		public static global::SAP.Veltetor.Model.E__BusinessObject_SAMSchemaModelingElement__Key GetLink(global::SAP.Veltetor.Model.BusinessObject.BusinessObject_SAMSchemaModelingElement source, global::SAP.Veltetor.Model.BusinessObjectSAMSchemaModelingElementKey target)
+		public static global::SAP.Copernicus.Model.E__BusinessObject_SAMSchemaModelingElement__Key GetLink(global::SAP.Copernicus.Model.BusinessObject.BusinessObject_SAMSchemaModelingElement source, global::SAP.Copernicus.Model.BusinessObjectSAMSchemaModelingElementKey target)
 		{
 			// This is the same scan as GetLinks, but it stops at the first match.
-			global::System.Collections.Generic.IList<global::SAP.Veltetor.Model.E__BusinessObject_SAMSchemaModelingElement__Key> links = global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetElementLinks<global::SAP.Veltetor.Model.E__BusinessObject_SAMSchemaModelingElement__Key>(source, SourceRoleDomainRoleId);
-			foreach (global::SAP.Veltetor.Model.E__BusinessObject_SAMSchemaModelingElement__Key link in links)
+			global::System.Collections.Generic.IList<global::SAP.Copernicus.Model.E__BusinessObject_SAMSchemaModelingElement__Key> links = global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetElementLinks<global::SAP.Copernicus.Model.E__BusinessObject_SAMSchemaModelingElement__Key>(source, SourceRoleDomainRoleId);
+			foreach (global::SAP.Copernicus.Model.E__BusinessObject_SAMSchemaModelingElement__Key link in links)
 			{
 				// As in GetLinks, a null target throws here.
 				if (target.Equals(link.Key))
@@ -262,7 +262,7 @@ namespace SAP.Veltetor.Model
 	}
 	#endregion
 }
-namespace SAP.Veltetor.Model.BusinessObject
+namespace SAP.Copernicus.Model.BusinessObject
 {
 	#region E__BusinessObject_SAMSchemaModelingElement__UUIDKey domain relationship
 
@@ -270,10 +270,10 @@ namespace SAP.Veltetor.Model.BusinessObject
 	/// Represents the E__BusinessObject_SAMSchemaModelingElement__UUIDKey domain relationship.
 	/// </summary>
 	[Microsoft.VisualStudio.Modeling.DomainRelationshipAttribute(IsEmbedding = true)]
-	[global::Microsoft.VisualStudio.Modeling.DomainModelOwnerAttribute(typeof(global::SAP.Veltetor.Model.MetamodelDomainModel))]
+	[global::Microsoft.VisualStudio.Modeling.DomainModelOwnerAttribute(typeof(global::SAP.Copernicus.Model.MetamodelDomainModel))]
 	[global::Microsoft.VisualStudio.Modeling.DomainObjectIdAttribute("be37354a-76d9-4d4e-a06a-2f40923dd122")]
-	[global::Microsoft.VisualStudio.Modeling.Design.DescriptionResourceAttribute("SAP.Veltetor.Model.BusinessObject.E__BusinessObject_SAMSchemaModelingElement__UUIDKey.Description", typeof(global::SAP.Veltetor.Model.MetamodelDomainModel), "SAP.Veltetor.Model.GeneratedCode.DomainModelResx")]
-	[global::Microsoft.VisualStudio.Modeling.Design.DisplayNameResourceAttribute("SAP.Veltetor.Model.BusinessObject.E__BusinessObject_SAMSchemaModelingElement__UUIDKey.DisplayName", typeof(global::SAP.Veltetor.Model.MetamodelDomainModel), "SAP.Veltetor.Model.GeneratedCode.DomainModelResx")]
+	[global::Microsoft.VisualStudio.Modeling.Design.DescriptionResourceAttribute("SAP.Copernicus.Model.BusinessObject.E__BusinessObject_SAMSchemaModelingElement__UUIDKey.Description", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+	[global::Microsoft.VisualStudio.Modeling.Design.DisplayNameResourceAttribute("SAP.Copernicus.Model.BusinessObject.E__BusinessObject_SAMSchemaModelingElement__UUIDKey.DisplayName", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
 	[global::System.CLSCompliant(true)]
 	public class E__BusinessObject_SAMSchemaModelingElement__UUIDKey : global::Microsoft.VisualStudio.Modeling.ElementLink
 	{
@@ -287,7 +287,7 @@ namespace SAP.Veltetor.Model.BusinessObject
 		/// <summary>
 		/// Constructor.
 		/// </summary>
-		public E__BusinessObject_SAMSchemaModelingElement__UUIDKey(global::SAP.Veltetor.Model.BusinessObject.BusinessObject_SAMSchemaModelingElement source, global::SAP.Veltetor.Model.MetaObjectUUIDKey target)
+		public E__BusinessObject_SAMSchemaModelingElement__UUIDKey(global::SAP.Copernicus.Model.BusinessObject.BusinessObject_SAMSchemaModelingElement source, global::SAP.Copernicus.Model.MetaObjectUUIDKey target)
 			: base(source != null ? source.Partition : null,
 				new global::Microsoft.VisualStudio.Modeling.RoleAssignment[] {
 					new global::Microsoft.VisualStudio.Modeling.RoleAssignment(SourceRoleDomainRoleId, source), 
@@ -339,17 +339,17 @@ namespace SAP.Veltetor.Model.BusinessObject
 		/// <summary>
 		/// Gets or sets SourceRole.
 		/// </summary>
-		[global::Microsoft.VisualStudio.Modeling.Design.DisplayNameResourceAttribute("SAP.Veltetor.Model.BusinessObject.E__BusinessObject_SAMSchemaModelingElement__UUIDKey/SourceRole.DisplayName", typeof(global::SAP.Veltetor.Model.MetamodelDomainModel), "SAP.Veltetor.Model.GeneratedCode.DomainModelResx")]
-		[global::Microsoft.VisualStudio.Modeling.Design.DescriptionResourceAttribute("SAP.Veltetor.Model.BusinessObject.E__BusinessObject_SAMSchemaModelingElement__UUIDKey/SourceRole.Description", typeof(global::SAP.Veltetor.Model.MetamodelDomainModel), "SAP.Veltetor.Model.GeneratedCode.DomainModelResx")]
+		[global::Microsoft.VisualStudio.Modeling.Design.DisplayNameResourceAttribute("SAP.Copernicus.Model.BusinessObject.E__BusinessObject_SAMSchemaModelingElement__UUIDKey/SourceRole.DisplayName", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+		[global::Microsoft.VisualStudio.Modeling.Design.DescriptionResourceAttribute("SAP.Copernicus.Model.BusinessObject.E__BusinessObject_SAMSchemaModelingElement__UUIDKey/SourceRole.Description", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
 		[global::Microsoft.VisualStudio.Modeling.DomainObjectIdAttribute("763252ba-7d34-4d2c-9bad-489ab396d777")]
-		public virtual global::SAP.Veltetor.Model.BusinessObject.BusinessObject_SAMSchemaModelingElement SourceRole
+		public virtual global::SAP.Copernicus.Model.BusinessObject.BusinessObject_SAMSchemaModelingElement SourceRole
 		{
 			[global::System.Diagnostics.DebuggerStepThrough]
 			get
 			{
 				// This direct cast throws if the player has another type. GetSourceRole, by
 				// contrast, returns null.
-				return (global::SAP.Veltetor.Model.BusinessObject.BusinessObject_SAMSchemaModelingElement)global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetRolePlayer(this, SourceRoleDomainRoleId);
+				return (global::SAP.Copernicus.Model.BusinessObject.BusinessObject_SAMSchemaModelingElement)global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetRolePlayer(this, SourceRoleDomainRoleId);
 			}
 			[global::System.Diagnostics.DebuggerStepThrough]
 			set
@@ -364,19 +364,19 @@ namespace SAP.Veltetor.Model.BusinessObject
 		/// Gets SourceRole's role player from a linked element using the specified roleId.
 		/// </summary>
 		[global::System.Diagnostics.DebuggerStepThrough]
-		public static global::SAP.Veltetor.Model.BusinessObject.BusinessObject_SAMSchemaModelingElement GetSourceRole(global::SAP.Veltetor.Model.MetaObjectUUIDKey element)
+		public static global::SAP.Copernicus.Model.BusinessObject.BusinessObject_SAMSchemaModelingElement GetSourceRole(global::SAP.Copernicus.Model.MetaObjectUUIDKey element)
 		{
 			// The id is the role the UUID key plays. GetLinkedElement returns the player at the
 			// opposite end, the source. The result is null if there is no link or the type does
 			// not match.
-			return global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetLinkedElement(element, UUIDKeyDomainRoleId) as global::SAP.Veltetor.Model.BusinessObject.BusinessObject_SAMSchemaModelingElement;
+			return global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetLinkedElement(element, UUIDKeyDomainRoleId) as global::SAP.Copernicus.Model.BusinessObject.BusinessObject_SAMSchemaModelingElement;
 		}
 
 		/// <summary>
 		/// Sets SourceRole's role player on a linked element using the specified roleId.
 		/// </summary>
 		[global::System.Diagnostics.DebuggerStepThrough]
-		public static void SetSourceRole(global::SAP.Veltetor.Model.MetaObjectUUIDKey element, global::SAP.Veltetor.Model.BusinessObject.BusinessObject_SAMSchemaModelingElement newSourceRole)
+		public static void SetSourceRole(global::SAP.Copernicus.Model.MetaObjectUUIDKey element, global::SAP.Copernicus.Model.BusinessObject.BusinessObject_SAMSchemaModelingElement newSourceRole)
 		{
 			// The link is located from the UUID key's side, and newSourceRole is set at the source
 			// end.
@@ -396,15 +396,15 @@ namespace SAP.Veltetor.Model.BusinessObject
 		/// </summary>
 		[global::System.ComponentModel.Browsable(false)]
 		[global::Microsoft.VisualStudio.Modeling.DomainObjectIdAttribute("effd7c98-833b-4fdb-9233-8c79a2ffb5f8")]
-		[global::Microsoft.VisualStudio.Modeling.Design.DescriptionResourceAttribute("SAP.Veltetor.Model.BusinessObject.E__BusinessObject_SAMSchemaModelingElement__UUIDKey/UUIDKey.Description", typeof(global::SAP.Veltetor.Model.MetamodelDomainModel), "SAP.Veltetor.Model.GeneratedCode.DomainModelResx")]
-		[global::Microsoft.VisualStudio.Modeling.Design.DisplayNameResourceAttribute("SAP.Veltetor.Model.BusinessObject.E__BusinessObject_SAMSchemaModelingElement__UUIDKey/UUIDKey.DisplayName", typeof(global::SAP.Veltetor.Model.MetamodelDomainModel), "SAP.Veltetor.Model.GeneratedCode.DomainModelResx")]
-		public virtual global::SAP.Veltetor.Model.MetaObjectUUIDKey UUIDKey
+		[global::Microsoft.VisualStudio.Modeling.Design.DescriptionResourceAttribute("SAP.Copernicus.Model.BusinessObject.E__BusinessObject_SAMSchemaModelingElement__UUIDKey/UUIDKey.Description", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+		[global::Microsoft.VisualStudio.Modeling.Design.DisplayNameResourceAttribute("SAP.Copernicus.Model.BusinessObject.E__BusinessObject_SAMSchemaModelingElement__UUIDKey/UUIDKey.DisplayName", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+		public virtual global::SAP.Copernicus.Model.MetaObjectUUIDKey UUIDKey
 		{
 			[global::System.Diagnostics.DebuggerStepThrough]
 			get
 			{
 				// This direct cast throws if the player is not a MetaObjectUUIDKey.
-				return (global::SAP.Veltetor.Model.MetaObjectUUIDKey)global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetRolePlayer(this, UUIDKeyDomainRoleId);
+				return (global::SAP.Copernicus.Model.MetaObjectUUIDKey)global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetRolePlayer(this, UUIDKeyDomainRoleId);
 			}
 			[global::System.Diagnostics.DebuggerStepThrough]
 			set
@@ -418,18 +418,18 @@ namespace SAP.Veltetor.Model.BusinessObject
 		/// Gets UUIDKey's role player from a linked element using the specified roleId.
 		/// </summary>
 		[global::System.Diagnostics.DebuggerStepThrough]
-		public static global::SAP.Veltetor.Model.MetaObjectUUIDKey GetUUIDKey(global::SAP.Veltetor.Model.BusinessObject.BusinessObject_SAMSchemaModelingElement element)
+		public static global::SAP.Copernicus.Model.MetaObjectUUIDKey GetUUIDKey(global::SAP.Copernicus.Model.BusinessObject.BusinessObject_SAMSchemaModelingElement element)
 		{
 			// The element is the source, so the Source role id fetches the UUID key at the other
 			// end. The result is null when the source has no such link.
-			return global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetLinkedElement(element, SourceRoleDomainRoleId) as global::SAP.Veltetor.Model.MetaObjectUUIDKey;
+			return global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetLinkedElement(element, SourceRoleDomainRoleId) as global::SAP.Copernicus.Model.MetaObjectUUIDKey;
 		}
 
 		/// <summary>
 		/// Sets UUIDKey's role player on a linked element using the specified roleId.
 		/// </summary>
 		[global::System.Diagnostics.DebuggerStepThrough]
-		public static void SetUUIDKey(global::SAP.Veltetor.Model.BusinessObject.BusinessObject_SAMSchemaModelingElement element, global::SAP.Veltetor.Model.MetaObjectUUIDKey newUUIDKey)
+		public static void SetUUIDKey(global::SAP.Copernicus.Model.BusinessObject.BusinessObject_SAMSchemaModelingElement element, global::SAP.Copernicus.Model.MetaObjectUUIDKey newUUIDKey)
 		{
 			// The Source role id finds the link from the source's side, and newUUIDKey is placed
 			// at the UUIDKey end.
@@ -441,10 +441,10 @@ namespace SAP.Veltetor.Model.BusinessObject
 		/// GetLinkToUUIDKey.
 		/// </summary>
 		[global::System.Diagnostics.DebuggerStepThrough]
-		public static global::SAP.Veltetor.Model.BusinessObject.E__BusinessObject_SAMSchemaModelingElement__UUIDKey GetLinkToUUIDKey(global::SAP.Veltetor.Model.BusinessObject.BusinessObject_SAMSchemaModelingElement sourceRoleInstance)
+		public static global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject_SAMSchemaModelingElement__UUIDKey GetLinkToUUIDKey(global::SAP.Copernicus.Model.BusinessObject.BusinessObject_SAMSchemaModelingElement sourceRoleInstance)
 		{
 			// The links are looked up from the source's side.
-			global::System.Collections.Generic.IList<global::SAP.Veltetor.Model.BusinessObject.E__BusinessObject_SAMSchemaModelingElement__UUIDKey> links = global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetElementLinks<global::SAP.Veltetor.Model.BusinessObject.E__BusinessObject_SAMSchemaModelingElement__UUIDKey>(sourceRoleInstance, SourceRoleDomainRoleId);
+			global::System.Collections.Generic.IList<global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject_SAMSchemaModelingElement__UUIDKey> links = global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetElementLinks<global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject_SAMSchemaModelingElement__UUIDKey>(sourceRoleInstance, SourceRoleDomainRoleId);
 			// An empty list gives null; otherwise only the first link is returned.
 			return links.Count == 0 ? null : links[0];
 		}
@@ -453,10 +453,10 @@ namespace SAP.Veltetor.Model.BusinessObject
 		/// GetLinkToSourceRole.
 		/// </summary>
 		[global::System.Diagnostics.DebuggerStepThrough]
-		public static global::SAP.Veltetor.Model.BusinessObject.E__BusinessObject_SAMSchemaModelingElement__UUIDKey GetLinkToSourceRole(global::SAP.Veltetor.Model.MetaObjectUUIDKey uUIDKeyInstance)
+		public static global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject_SAMSchemaModelingElement__UUIDKey GetLinkToSourceRole(global::SAP.Copernicus.Model.MetaObjectUUIDKey uUIDKeyInstance)
 		{
 			// The links are looked up from the UUID key's side.
-			global::System.Collections.Generic.IList<global::SAP.Veltetor.Model.BusinessObject.E__BusinessObject_SAMSchemaModelingElement__UUIDKey> links = global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetElementLinks<global::SAP.Veltetor.Model.BusinessObject.E__BusinessObject_SAMSchemaModelingElement__UUIDKey>(uUIDKeyInstance, UUIDKeyDomainRoleId);
+			global::System.Collections.Generic.IList<global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject_SAMSchemaModelingElement__UUIDKey> links = global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetElementLinks<global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject_SAMSchemaModelingElement__UUIDKey>(uUIDKeyInstance, UUIDKeyDomainRoleId);
 			// An empty list gives null; otherwise the first link is returned.
 			return links.Count == 0 ? null : links[0];
 		}
@@ -465,15 +465,15 @@ namespace SAP.Veltetor.Model.BusinessObject
 		/// Gets a read-only collection of E__BusinessObject_SAMSchemaModelingElement__UUIDKey links relative to the specified source, target.
 		/// </summary>
 		[global::System.Diagnostics.DebuggerStepThrough]
-		public static global::System.Collections.ObjectModel.ReadOnlyCollection<global::SAP.Veltetor.Model.BusinessObject.E__BusinessObject_SAMSchemaModelingElement__UUIDKey> GetLinks(global::SAP.Veltetor.Model.BusinessObject.BusinessObject_SAMSchemaModelingElement source, global::SAP.Veltetor.Model.MetaObjectUUIDKey target)
+		public static global::System.Collections.ObjectModel.ReadOnlyCollection<global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject_SAMSchemaModelingElement__UUIDKey> GetLinks(global::SAP.Copernicus.Model.BusinessObject.BusinessObject_SAMSchemaModelingElement source, global::SAP.Copernicus.Model.MetaObjectUUIDKey target)
 		{
 			// A fresh list is built per call, so the result is a snapshot of the links at this
 			// moment.
-			global::System.Collections.Generic.List<global::SAP.Veltetor.Model.BusinessObject.E__BusinessObject_SAMSchemaModelingElement__UUIDKey> list = new global::System.Collections.Generic.List<global::SAP.Veltetor.Model.BusinessObject.E__BusinessObject_SAMSchemaModelingElement__UUIDKey>();
+			global::System.Collections.Generic.List<global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject_SAMSchemaModelingElement__UUIDKey> list = new global::System.Collections.Generic.List<global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject_SAMSchemaModelingElement__UUIDKey>();
 			
 			// Only links from source are scanned, and the UUID key is then filtered below.
-			global::System.Collections.Generic.IList<global::SAP.Veltetor.Model.BusinessObject.E__BusinessObject_SAMSchemaModelingElement__UUIDKey> links = global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetElementLinks<global::SAP.Veltetor.Model.BusinessObject.E__BusinessObject_SAMSchemaModelingElement__UUIDKey>(source, SourceRoleDomainRoleId);
-			foreach (global::SAP.Veltetor.Model.BusinessObject.E__BusinessObject_SAMSchemaModelingElement__UUIDKey link in links)
+			global::System.Collections.Generic.IList<global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject_SAMSchemaModelingElement__UUIDKey> links = global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetElementLinks<global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject_SAMSchemaModelingElement__UUIDKey>(source, SourceRoleDomainRoleId);
+			foreach (global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject_SAMSchemaModelingElement__UUIDKey link in links)
 			{
 				// A null target throws here, because Equals is called on it.
 				if (target.Equals(link.UUIDKey))
@@ -490,11 +490,11 @@ namespace SAP.Veltetor.Model.BusinessObject
 		/// Gets an instance of E__BusinessObject_SAMSchemaModelingElement__UUIDKey link relative to the specified source, target.
 		/// </summary>
 		[global::System.Diagnostics.DebuggerStepThrough]
-		public static global::SAP.Veltetor.Model.BusinessObject.E__BusinessObject_SAMSchemaModelingElement__UUIDKey GetLink(global::SAP.Veltetor.Model.BusinessObject.BusinessObject_SAMSchemaModelingElement source, global::SAP.Veltetor.Model.MetaObjectUUIDKey target)
+		public static global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject_SAMSchemaModelingElement__UUIDKey GetLink(global::SAP.Copernicus.Model.BusinessObject.BusinessObject_SAMSchemaModelingElement source, global::SAP.Copernicus.Model.MetaObjectUUIDKey target)
 		{
 			// This is the same scan as GetLinks, but it returns on the first match.
-			global::System.Collections.Generic.IList<global::SAP.Veltetor.Model.BusinessObject.E__BusinessObject_SAMSchemaModelingElement__UUIDKey> links = global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetElementLinks<global::SAP.Veltetor.Model.BusinessObject.E__BusinessObject_SAMSchemaModelingElement__UUIDKey>(source, SourceRoleDomainRoleId);
-			foreach (global::SAP.Veltetor.Model.BusinessObject.E__BusinessObject_SAMSchemaModelingElement__UUIDKey link in links)
+			global::System.Collections.Generic.IList<global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject_SAMSchemaModelingElement__UUIDKey> links = global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetElementLinks<global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject_SAMSchemaModelingElement__UUIDKey>(source, SourceRoleDomainRoleId);
+			foreach (global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject_SAMSchemaModelingElement__UUIDKey link in links)
 			{
 				// A null target throws here as well.
 				if (target.Equals(link.UUIDKey))

@@ -1,4 +1,4 @@
-namespace SAP.Veltetor.Model {
+namespace SAP.Copernicus.Model {
 	using System;
 	using System.Collections.Generic;
 	using System.Collections.ObjectModel;
@@ -20,9 +20,9 @@ namespace SAP.Veltetor.Model {
 	[CLSCompliant(true)]
 	[DomainObjectId("17a7b979-f8ca-4790-b28d-874eb4b91f37")]
 	[DomainRelationship(IsEmbedding = true)]
-	[Microsoft.VisualStudio.Modeling.Design.DescriptionResource("SAP.Veltetor.Model.E__BusinessObjectAssociationValuationKey__BusinessObjectAssociationKey.Description", typeof(global::SAP.Veltetor.Model.MetamodelDomainModel), "SAP.Veltetor.Model.GeneratedCode.DomainModelResx")]
-	[Microsoft.VisualStudio.Modeling.Design.DisplayNameResource("SAP.Veltetor.Model.E__BusinessObjectAssociationValuationKey__BusinessObjectAssociationKey.DisplayName", typeof(global::SAP.Veltetor.Model.MetamodelDomainModel), "SAP.Veltetor.Model.GeneratedCode.DomainModelResx")]
-	[DomainModelOwner(typeof(global::SAP.Veltetor.Model.MetamodelDomainModel))]
+	[Microsoft.VisualStudio.Modeling.Design.DescriptionResource("SAP.Copernicus.Model.E__BusinessObjectAssociationValuationKey__BusinessObjectAssociationKey.Description", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+	[Microsoft.VisualStudio.Modeling.Design.DisplayNameResource("SAP.Copernicus.Model.E__BusinessObjectAssociationValuationKey__BusinessObjectAssociationKey.DisplayName", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+	[DomainModelOwner(typeof(global::SAP.Copernicus.Model.MetamodelDomainModel))]
 	public class E__BusinessObjectAssociationValuationKey__BusinessObjectAssociationKey : ElementLink {
 		/// <summary>Initializes a new instance of E__BusinessObjectAssociationValuationKey__BusinessObjectAssociationKey.</summary>
 		/// <param name="source">Source role player for SourceRole. Cannot be null.</param>
@@ -268,8 +268,8 @@ namespace SAP.Veltetor.Model {
 		
 		/// <summary>The name of the domain role SourceRole.</summary>
 		[DomainObjectId("88ba516e-3b80-4598-a8b7-a3a8c96153b7")]
-		[Microsoft.VisualStudio.Modeling.Design.DisplayNameResource("SAP.Veltetor.Model.E__BusinessObjectAssociationValuationKey__BusinessObjectAssociationKey/SourceRole.DisplayName", typeof(global::SAP.Veltetor.Model.MetamodelDomainModel), "SAP.Veltetor.Model.GeneratedCode.DomainModelResx")]
-		[Microsoft.VisualStudio.Modeling.Design.DescriptionResource("SAP.Veltetor.Model.E__BusinessObjectAssociationValuationKey__BusinessObjectAssociationKey/SourceRole.Description", typeof(global::SAP.Veltetor.Model.MetamodelDomainModel), "SAP.Veltetor.Model.GeneratedCode.DomainModelResx")]
+		[Microsoft.VisualStudio.Modeling.Design.DisplayNameResource("SAP.Copernicus.Model.E__BusinessObjectAssociationValuationKey__BusinessObjectAssociationKey/SourceRole.DisplayName", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+		[Microsoft.VisualStudio.Modeling.Design.DescriptionResource("SAP.Copernicus.Model.E__BusinessObjectAssociationValuationKey__BusinessObjectAssociationKey/SourceRole.Description", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
 		public virtual BusinessObjectAssociationValuationKey SourceRole {
 			// Unlike the first relationship, this class derives directly from ElementLink, so the
 			// role is declared virtual here and typed to the exact player class.
@@ -296,8 +296,8 @@ namespace SAP.Veltetor.Model {
 		/// <summary>The name of the domain role BusinessObjectAssociationKey.</summary>
 		[Browsable(false)]
 		[DomainObjectId("5734aae2-7d53-4ff2-b58e-6bedf9ef3802")]
-		[Microsoft.VisualStudio.Modeling.Design.DisplayNameResource("SAP.Veltetor.Model.E__BusinessObjectAssociationValuationKey__BusinessObjectAssociationKey/BusinessObjectAssociationKey.DisplayName", typeof(global::SAP.Veltetor.Model.MetamodelDomainModel), "SAP.Veltetor.Model.GeneratedCode.DomainModelResx")]
-		[Microsoft.VisualStudio.Modeling.Design.DescriptionResource("SAP.Veltetor.Model.E__BusinessObjectAssociationValuationKey__BusinessObjectAssociationKey/BusinessObjectAssociationKey.Description", typeof(global::SAP.Veltetor.Model.MetamodelDomainModel), "SAP.Veltetor.Model.GeneratedCode.DomainModelResx")]
+		[Microsoft.VisualStudio.Modeling.Design.DisplayNameResource("SAP.Copernicus.Model.E__BusinessObjectAssociationValuationKey__BusinessObjectAssociationKey/BusinessObjectAssociationKey.DisplayName", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+		[Microsoft.VisualStudio.Modeling.Design.DescriptionResource("SAP.Copernicus.Model.E__BusinessObjectAssociationValuationKey__BusinessObjectAssociationKey/BusinessObjectAssociationKey.Description", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
 		public virtual BusinessObjectAssociationKey BusinessObjectAssociationKey {
 			// The property shares its name with its type. Inside this class,
 			// BusinessObjectAssociationKey therefore refers to this member or to the type

@@ -1,4 +1,4 @@
-namespace SAP.Veltetor.Model {
+namespace SAP.Copernicus.Model {
 	using System;
 	using System.Collections.Generic;
 	using System.Collections.ObjectModel;
@@ -20,9 +20,9 @@ namespace SAP.Veltetor.Model {
 	[CLSCompliant(true)]
 	[DomainObjectId("74360600-497e-474b-a71d-5b475ca7cbe3")]
 	[DomainRelationship(IsEmbedding = true)]
-	[Microsoft.VisualStudio.Modeling.Design.DescriptionResource("SAP.Veltetor.Model.E__BusinessObject_AssociationFilterParameterValueHelpParameterValuation__Key.Description", typeof(global::SAP.Veltetor.Model.MetamodelDomainModel), "SAP.Veltetor.Model.GeneratedCode.DomainModelResx")]
-	[Microsoft.VisualStudio.Modeling.Design.DisplayNameResource("SAP.Veltetor.Model.E__BusinessObject_AssociationFilterParameterValueHelpParameterValuation__Key.DisplayName", typeof(global::SAP.Veltetor.Model.MetamodelDomainModel), "SAP.Veltetor.Model.GeneratedCode.DomainModelResx")]
-	[DomainModelOwner(typeof(global::SAP.Veltetor.Model.MetamodelDomainModel))]
+	[Microsoft.VisualStudio.Modeling.Design.DescriptionResource("SAP.Copernicus.Model.E__BusinessObject_AssociationFilterParameterValueHelpParameterValuation__Key.Description", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+	[Microsoft.VisualStudio.Modeling.Design.DisplayNameResource("SAP.Copernicus.Model.E__BusinessObject_AssociationFilterParameterValueHelpParameterValuation__Key.DisplayName", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+	[DomainModelOwner(typeof(global::SAP.Copernicus.Model.MetamodelDomainModel))]
 	public class E__BusinessObject_AssociationFilterParameterValueHelpParameterValuation__Key : MetaObjectNodeHasKey {
 		/// <summary>Initializes a new instance of E__BusinessObject_AssociationFilterParameterValueHelpParameterValuation__Key.</summary>
 		/// <param name="source">Source role player for Source. Cannot be null.</param>
@@ -32,7 +32,7 @@ namespace SAP.Veltetor.Model {
 		// <param name="source">Source role player for Source. Cannot be null.</param>
 		// <param name="target">Target role player for Key. Cannot be null.</param>
 		// </doc>
-		public E__BusinessObject_AssociationFilterParameterValueHelpParameterValuation__Key(global::SAP.Veltetor.Model.BusinessObject.BusinessObject_AssociationFilterParameterValueHelpParameterValuation source, BusinessObjectAssociationFilterParameterValueHelpParameterValuationKey target) : 
+		public E__BusinessObject_AssociationFilterParameterValueHelpParameterValuation__Key(global::SAP.Copernicus.Model.BusinessObject.BusinessObject_AssociationFilterParameterValueHelpParameterValuation source, BusinessObjectAssociationFilterParameterValueHelpParameterValuationKey target) : 
 				base((source != null) ? source.Partition : null, 
 				new Microsoft.VisualStudio.Modeling.RoleAssignment[] {
 				new Microsoft.VisualStudio.Modeling.RoleAssignment(SourceRoleDomainRoleId, source), 
@@ -101,14 +101,14 @@ namespace SAP.Veltetor.Model {
 		// <returns>Role player or null.</returns>
 		// </doc>
 		[DebuggerStepThrough()]
-		public static global::SAP.Veltetor.Model.BusinessObject.BusinessObject_AssociationFilterParameterValueHelpParameterValuation GetSourceRole(BusinessObjectAssociationFilterParameterValueHelpParameterValuationKey element) {
+		public static global::SAP.Copernicus.Model.BusinessObject.BusinessObject_AssociationFilterParameterValueHelpParameterValuation GetSourceRole(BusinessObjectAssociationFilterParameterValueHelpParameterValuationKey element) {
 			// The id passed is the role that the given element plays, here Key, and
 			// GetLinkedElement returns the player at the opposite end of the link, the source.
 			// That is why a getter for SourceRole uses KeyDomainRoleId. The "as" cast yields null
 			// when no link exists or when the linked element is not a
 			// BusinessObject_AssociationFilterParameterValueHelpParameterValuation. It does not
 			// throw in either case.
-			return DomainRoleInfo.GetLinkedElement(element, KeyDomainRoleId) as global::SAP.Veltetor.Model.BusinessObject.BusinessObject_AssociationFilterParameterValueHelpParameterValuation;
+			return DomainRoleInfo.GetLinkedElement(element, KeyDomainRoleId) as global::SAP.Copernicus.Model.BusinessObject.BusinessObject_AssociationFilterParameterValueHelpParameterValuation;
 		}
 
 		/// <summary>Sets the player for the role SourceRole.</summary>
@@ -120,7 +120,7 @@ namespace SAP.Veltetor.Model {
 		// <param name="newSourceRole">new value for the player of the role SourceRole.</param>
 		// </doc>
 		[DebuggerStepThrough()]
-		public static void SetSourceRole(BusinessObjectAssociationFilterParameterValueHelpParameterValuationKey element, global::SAP.Veltetor.Model.BusinessObject.BusinessObject_AssociationFilterParameterValueHelpParameterValuation newSourceRole) {
+		public static void SetSourceRole(BusinessObjectAssociationFilterParameterValueHelpParameterValuationKey element, global::SAP.Copernicus.Model.BusinessObject.BusinessObject_AssociationFilterParameterValueHelpParameterValuation newSourceRole) {
 			// The element is named by the role it plays (Key), and newSourceRole becomes the
 			// player at the other end. Swapping the role id here would make the new value the
 			// key's sibling instead of its source.
@@ -136,7 +136,7 @@ namespace SAP.Veltetor.Model {
 		// <returns>Role player or null.</returns>
 		// </doc>
 		[DebuggerStepThrough()]
-		public static BusinessObjectAssociationFilterParameterValueHelpParameterValuationKey GetKey(global::SAP.Veltetor.Model.BusinessObject.BusinessObject_AssociationFilterParameterValueHelpParameterValuation element) {
+		public static BusinessObjectAssociationFilterParameterValueHelpParameterValuationKey GetKey(global::SAP.Copernicus.Model.BusinessObject.BusinessObject_AssociationFilterParameterValueHelpParameterValuation element) {
 			// The given element plays the source role, so SourceRoleDomainRoleId is passed and the
 			// key at the other end is returned. The result is null when the source has no key link
 			// or the linked element is of another type.
@@ -152,7 +152,7 @@ namespace SAP.Veltetor.Model {
 		// <param name="newKey">new value for the player of the role Key.</param>
 		// </doc>
 		[DebuggerStepThrough()]
-		public static void SetKey(global::SAP.Veltetor.Model.BusinessObject.BusinessObject_AssociationFilterParameterValueHelpParameterValuation element, BusinessObjectAssociationFilterParameterValueHelpParameterValuationKey newKey) {
+		public static void SetKey(global::SAP.Copernicus.Model.BusinessObject.BusinessObject_AssociationFilterParameterValueHelpParameterValuation element, BusinessObjectAssociationFilterParameterValueHelpParameterValuationKey newKey) {
 			// The element plays the source role, and newKey becomes the player of the opposite Key
 			// role for that element.
 			DomainRoleInfo.SetLinkedElement(element, SourceRoleDomainRoleId, newKey);
@@ -167,7 +167,7 @@ namespace SAP.Veltetor.Model {
 		// <returns>link or null.</returns>
 		// </doc>
 		[DebuggerStepThrough()]
-		public static E__BusinessObject_AssociationFilterParameterValueHelpParameterValuation__Key GetLinkToKey(global::SAP.Veltetor.Model.BusinessObject.BusinessObject_AssociationFilterParameterValueHelpParameterValuation sourceRoleInstance) {
+		public static E__BusinessObject_AssociationFilterParameterValueHelpParameterValuation__Key GetLinkToKey(global::SAP.Copernicus.Model.BusinessObject.BusinessObject_AssociationFilterParameterValueHelpParameterValuation sourceRoleInstance) {
 			// Links are looked up from the source's side, so this finds every link of this
 			// relationship type in which sourceRoleInstance is the source.
 			IList<E__BusinessObject_AssociationFilterParameterValueHelpParameterValuation__Key> linksToKeyList = DomainRoleInfo.GetElementLinks<E__BusinessObject_AssociationFilterParameterValueHelpParameterValuation__Key>(sourceRoleInstance, SourceRoleDomainRoleId);
@@ -220,7 +220,7 @@ namespace SAP.Veltetor.Model {
 		// <returns>IList containing matching links or empty IList.</returns>
 		// </doc>
 		[DebuggerStepThrough()]
-		public static ReadOnlyCollection<E__BusinessObject_AssociationFilterParameterValueHelpParameterValuation__Key> GetLinks(global::SAP.Veltetor.Model.BusinessObject.BusinessObject_AssociationFilterParameterValueHelpParameterValuation source, BusinessObjectAssociationFilterParameterValueHelpParameterValuationKey target) {
+		public static ReadOnlyCollection<E__BusinessObject_AssociationFilterParameterValueHelpParameterValuation__Key> GetLinks(global::SAP.Copernicus.Model.BusinessObject.BusinessObject_AssociationFilterParameterValueHelpParameterValuation source, BusinessObjectAssociationFilterParameterValueHelpParameterValuationKey target) {
 			// A new list is built on every call, so the returned read-only view does not track
 			// later link changes in the store.
 			List<E__BusinessObject_AssociationFilterParameterValueHelpParameterValuation__Key> filteredIList = new List<E__BusinessObject_AssociationFilterParameterValueHelpParameterValuation__Key>();
@@ -252,7 +252,7 @@ namespace SAP.Veltetor.Model {
 		// <returns>Link or null.</returns>
 		// </doc>
 		[DebuggerStepThrough()]
-		public static E__BusinessObject_AssociationFilterParameterValueHelpParameterValuation__Key GetLink(global::SAP.Veltetor.Model.BusinessObject.BusinessObject_AssociationFilterParameterValueHelpParameterValuation source, BusinessObjectAssociationFilterParameterValueHelpParameterValuationKey target) {
+		public static E__BusinessObject_AssociationFilterParameterValueHelpParameterValuation__Key GetLink(global::SAP.Copernicus.Model.BusinessObject.BusinessObject_AssociationFilterParameterValueHelpParameterValuation source, BusinessObjectAssociationFilterParameterValueHelpParameterValuationKey target) {
 			// Same scan as GetLinks, but it stops at the first match instead of collecting all of
 			// them.
 			IList<E__BusinessObject_AssociationFilterParameterValueHelpParameterValuation__Key> links = DomainRoleInfo.GetElementLinks<E__BusinessObject_AssociationFilterParameterValueHelpParameterValuation__Key>(source, SourceRoleDomainRoleId);
@@ -276,8 +276,8 @@ namespace SAP.Veltetor.Model {
 		
 		/// <summary>The name of the domain role SourceRole.</summary>
 		[DomainObjectId("d99f4919-8fd8-43cb-8b8d-3ad42f97ed69")]
-		[Microsoft.VisualStudio.Modeling.Design.DisplayNameResource("SAP.Veltetor.Model.E__BusinessObject_AssociationFilterParameterValueHelpParameterValuation__Key/SourceRole.DisplayName", typeof(global::SAP.Veltetor.Model.MetamodelDomainModel), "SAP.Veltetor.Model.GeneratedCode.DomainModelResx")]
-		[Microsoft.VisualStudio.Modeling.Design.DescriptionResource("SAP.Veltetor.Model.E__BusinessObject_AssociationFilterParameterValueHelpParameterValuation__Key/SourceRole.Description", typeof(global::SAP.Veltetor.Model.MetamodelDomainModel), "SAP.Veltetor.Model.GeneratedCode.DomainModelResx")]
+		[Microsoft.VisualStudio.Modeling.Design.DisplayNameResource("SAP.Copernicus.Model.E__BusinessObject_AssociationFilterParameterValueHelpParameterValuation__Key/SourceRole.DisplayName", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+		[Microsoft.VisualStudio.Modeling.Design.DescriptionResource("SAP.Copernicus.Model.E__BusinessObject_AssociationFilterParameterValueHelpParameterValuation__Key/SourceRole.Description", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
 		public override MetaObjectNode SourceRole {
 			// This overrides the base MetaObjectNodeHasKey member, so code that holds the link as
 			// the base type also reads and writes the role through SourceRoleDomainRoleId here.
@@ -303,8 +303,8 @@ namespace SAP.Veltetor.Model {
 		
 		/// <summary>The name of the domain role Key.</summary>
 		[DomainObjectId("ad024a5d-1ec5-4456-b6ac-b8addc9182be")]
-		[Microsoft.VisualStudio.Modeling.Design.DisplayNameResource("SAP.Veltetor.Model.E__BusinessObject_AssociationFilterParameterValueHelpParameterValuation__Key/Key.DisplayName", typeof(global::SAP.Veltetor.Model.MetamodelDomainModel), "SAP.Veltetor.Model.GeneratedCode.DomainModelResx")]
-		[Microsoft.VisualStudio.Modeling.Design.DescriptionResource("SAP.Veltetor.Model.E__BusinessObject_AssociationFilterParameterValueHelpParameterValuation__Key/Key.Description", typeof(global::SAP.Veltetor.Model.MetamodelDomainModel), "SAP.Veltetor.Model.GeneratedCode.DomainModelResx")]
+		[Microsoft.VisualStudio.Modeling.Design.DisplayNameResource("SAP.Copernicus.Model.E__BusinessObject_AssociationFilterParameterValueHelpParameterValuation__Key/Key.DisplayName", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+		[Microsoft.VisualStudio.Modeling.Design.DescriptionResource("SAP.Copernicus.Model.E__BusinessObject_AssociationFilterParameterValueHelpParameterValuation__Key/Key.Description", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
 		[Browsable(false)]
 		public override MetaDataType Key {
 			// The property is typed MetaDataType because it overrides the base member. The player

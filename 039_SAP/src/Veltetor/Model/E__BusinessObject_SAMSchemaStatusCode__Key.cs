@@ -7,7 +7,7 @@ using System.Collections.ObjectModel;
 using Microsoft.VisualStudio.Modeling;
 using Microsoft.VisualStudio.Modeling.Diagrams;
 
-namespace SAP.Veltetor.Model
+namespace SAP.Copernicus.Model
 {
 	#region E__BusinessObject_SAMSchemaStatusCode__Key domain class
 
@@ -18,11 +18,11 @@ namespace SAP.Veltetor.Model
 	/// </summary>
 	[Microsoft.VisualStudio.Modeling.DomainObjectId("60e16d59-7775-4b94-a53f-5d92c642b1b5")]
 	[Microsoft.VisualStudio.Modeling.DomainRelationship(IsEmbedding = true)]
-	[Microsoft.VisualStudio.Modeling.Design.DisplayNameResource("SAP.Veltetor.Model.E__BusinessObject_SAMSchemaStatusCode__Key.DisplayName", typeof(global::SAP.Veltetor.Model.MetamodelDomainModel), "SAP.Veltetor.Model.GeneratedCode.DomainModelResx")]
-	[Microsoft.VisualStudio.Modeling.Design.DescriptionResource("SAP.Veltetor.Model.E__BusinessObject_SAMSchemaStatusCode__Key.Description", typeof(global::SAP.Veltetor.Model.MetamodelDomainModel), "SAP.Veltetor.Model.GeneratedCode.DomainModelResx")]
-    [Microsoft.VisualStudio.Modeling.DomainModelOwner(typeof(global::SAP.Veltetor.Model.MetamodelDomainModel))]
+	[Microsoft.VisualStudio.Modeling.Design.DisplayNameResource("SAP.Copernicus.Model.E__BusinessObject_SAMSchemaStatusCode__Key.DisplayName", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+	[Microsoft.VisualStudio.Modeling.Design.DescriptionResource("SAP.Copernicus.Model.E__BusinessObject_SAMSchemaStatusCode__Key.Description", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+    [Microsoft.VisualStudio.Modeling.DomainModelOwner(typeof(global::SAP.Copernicus.Model.MetamodelDomainModel))]
 	[global::System.CLSCompliant(true)]
-	public class E__BusinessObject_SAMSchemaStatusCode__Key : global::SAP.Veltetor.Model.MetaObjectNodeHasKey
+	public class E__BusinessObject_SAMSchemaStatusCode__Key : global::SAP.Copernicus.Model.MetaObjectNodeHasKey
 	{
 		#region Constructor, domain relationship static properties		
 
@@ -46,7 +46,7 @@ namespace SAP.Veltetor.Model
 		/// </summary>
 		/// <param name="source"> Source in the domain relationship initialized</param>
 		/// <param name="target"> Target in the domain relationship initialized</param>
-		public E__BusinessObject_SAMSchemaStatusCode__Key(global::SAP.Veltetor.Model.BusinessObject.BusinessObject_SAMSchemaStatusCode source, global::SAP.Veltetor.Model.BusinessObjectSAMSchemaStatusCodeKey target)
+		public E__BusinessObject_SAMSchemaStatusCode__Key(global::SAP.Copernicus.Model.BusinessObject.BusinessObject_SAMSchemaStatusCode source, global::SAP.Copernicus.Model.BusinessObjectSAMSchemaStatusCodeKey target)
 				: base((source!=null) ? source.Partition : null, new RoleAssignment[] { new RoleAssignment(SourceRoleDomainRoleId, source), new RoleAssignment(KeyDomainRoleId, target) }, null)
 		{
 		}
@@ -99,8 +99,8 @@ namespace SAP.Veltetor.Model
 		/// <summary>
 		/// Gets or sets link to  0..1 instances of SourceRole in role SourceRole.
 		/// </summary>
-		[Microsoft.VisualStudio.Modeling.Design.DescriptionResource("SAP.Veltetor.Model.E__BusinessObject_SAMSchemaStatusCode__Key/SourceRole.Description", typeof(global::SAP.Veltetor.Model.MetamodelDomainModel), "SAP.Veltetor.Model.GeneratedCode.DomainModelResx")]
-		[Microsoft.VisualStudio.Modeling.Design.DisplayNameResource("SAP.Veltetor.Model.E__BusinessObject_SAMSchemaStatusCode__Key/SourceRole.DisplayName", typeof(global::SAP.Veltetor.Model.MetamodelDomainModel), "SAP.Veltetor.Model.GeneratedCode.DomainModelResx")]
+		[Microsoft.VisualStudio.Modeling.Design.DescriptionResource("SAP.Copernicus.Model.E__BusinessObject_SAMSchemaStatusCode__Key/SourceRole.Description", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+		[Microsoft.VisualStudio.Modeling.Design.DisplayNameResource("SAP.Copernicus.Model.E__BusinessObject_SAMSchemaStatusCode__Key/SourceRole.DisplayName", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
 		[Microsoft.VisualStudio.Modeling.DomainObjectId("f07f7e4b-ab87-4565-b80c-5444bf5b982a")]
 		public override MetaObjectNode SourceRole
 		{
@@ -126,8 +126,8 @@ namespace SAP.Veltetor.Model
 		/// Gets or sets link to  0..1 instances of Key in role Key.
 		/// </summary>
 		[Microsoft.VisualStudio.Modeling.DomainObjectId("22d075e4-2a5e-4b07-b39d-c57e68f69d01")]
-		[Microsoft.VisualStudio.Modeling.Design.DescriptionResource("SAP.Veltetor.Model.E__BusinessObject_SAMSchemaStatusCode__Key/Key.Description", typeof(global::SAP.Veltetor.Model.MetamodelDomainModel), "SAP.Veltetor.Model.GeneratedCode.DomainModelResx")]
-		[Microsoft.VisualStudio.Modeling.Design.DisplayNameResource("SAP.Veltetor.Model.E__BusinessObject_SAMSchemaStatusCode__Key/Key.DisplayName", typeof(global::SAP.Veltetor.Model.MetamodelDomainModel), "SAP.Veltetor.Model.GeneratedCode.DomainModelResx")]
+		[Microsoft.VisualStudio.Modeling.Design.DescriptionResource("SAP.Copernicus.Model.E__BusinessObject_SAMSchemaStatusCode__Key/Key.Description", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+		[Microsoft.VisualStudio.Modeling.Design.DisplayNameResource("SAP.Copernicus.Model.E__BusinessObject_SAMSchemaStatusCode__Key/Key.DisplayName", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
         [Browsable(false)]
 		public override MetaDataType Key
 		{
@@ -158,12 +158,12 @@ namespace SAP.Veltetor.Model
 		/// The related BusinessObject_SAMSchemaStatusCode instance linked to the current E__BusinessObject_SAMSchemaStatusCode__Key instance through the SourceRole role, or a null reference if no link has been established.
 		/// </returns>
 		[global::System.Diagnostics.DebuggerStepThrough()]
-		public static global::SAP.Veltetor.Model.BusinessObject.BusinessObject_SAMSchemaStatusCode GetSourceRole(global::SAP.Veltetor.Model.BusinessObjectSAMSchemaStatusCodeKey element)
+		public static global::SAP.Copernicus.Model.BusinessObject.BusinessObject_SAMSchemaStatusCode GetSourceRole(global::SAP.Copernicus.Model.BusinessObjectSAMSchemaStatusCodeKey element)
 		{
 			// The key sits in the Key role, so the opposite end is reached by asking from the Key
 			// role id. The "as" cast gives null both when no link exists and when the linked
 			// element is of another type.
-			return DomainRoleInfo.GetLinkedElement(element, KeyDomainRoleId) as global::SAP.Veltetor.Model.BusinessObject.BusinessObject_SAMSchemaStatusCode;
+			return DomainRoleInfo.GetLinkedElement(element, KeyDomainRoleId) as global::SAP.Copernicus.Model.BusinessObject.BusinessObject_SAMSchemaStatusCode;
 		}
 		
 		/// <summary>
@@ -172,7 +172,7 @@ namespace SAP.Veltetor.Model
 		/// <param name="element">The BusinessObjectSAMSchemaStatusCodeKey instance related to the current link.</param>
 		/// <param name="newSourceRole">The new BusinessObject_SAMSchemaStatusCode instance to link to the related BusinessObjectSAMSchemaStatusCodeKey instance.</param>
 		[global::System.Diagnostics.DebuggerStepThrough()]
-		public static void SetSourceRole(global::SAP.Veltetor.Model.BusinessObjectSAMSchemaStatusCodeKey element, global::SAP.Veltetor.Model.BusinessObject.BusinessObject_SAMSchemaStatusCode newSourceRole)
+		public static void SetSourceRole(global::SAP.Copernicus.Model.BusinessObjectSAMSchemaStatusCodeKey element, global::SAP.Copernicus.Model.BusinessObject.BusinessObject_SAMSchemaStatusCode newSourceRole)
 		{
 			// Uses the Key role id because the element passed in is the key. Any existing link
 			// from this key is replaced, keeping at most one owner per key.
@@ -187,12 +187,12 @@ namespace SAP.Veltetor.Model
 		/// The related BusinessObjectSAMSchemaStatusCodeKey instance linked to the current E__BusinessObject_SAMSchemaStatusCode__Key instance through the Key role, or a null reference if no link has been established.
 		/// </returns>
 		[global::System.Diagnostics.DebuggerStepThrough()]
-		public static global::SAP.Veltetor.Model.BusinessObjectSAMSchemaStatusCodeKey GetKey(global::SAP.Veltetor.Model.BusinessObject.BusinessObject_SAMSchemaStatusCode element)
+		public static global::SAP.Copernicus.Model.BusinessObjectSAMSchemaStatusCodeKey GetKey(global::SAP.Copernicus.Model.BusinessObject.BusinessObject_SAMSchemaStatusCode element)
 		{
 			// Asked from the SourceRole role id because the element passed in is the business
 			// object. Null means no key is linked or the linked element is not a
 			// BusinessObjectSAMSchemaStatusCodeKey.
-			return DomainRoleInfo.GetLinkedElement(element, SourceRoleDomainRoleId) as global::SAP.Veltetor.Model.BusinessObjectSAMSchemaStatusCodeKey;
+			return DomainRoleInfo.GetLinkedElement(element, SourceRoleDomainRoleId) as global::SAP.Copernicus.Model.BusinessObjectSAMSchemaStatusCodeKey;
 		}
 		
 		/// <summary>
@@ -201,7 +201,7 @@ namespace SAP.Veltetor.Model
 		/// <param name="element">The BusinessObject_SAMSchemaStatusCode instance related to the current link.</param>
 		/// <param name="newKey">The new BusinessObjectSAMSchemaStatusCodeKey instance to link to the related BusinessObject_SAMSchemaStatusCode instance.</param>
 		[global::System.Diagnostics.DebuggerStepThrough()]
-		public static void SetKey(global::SAP.Veltetor.Model.BusinessObject.BusinessObject_SAMSchemaStatusCode element, global::SAP.Veltetor.Model.BusinessObjectSAMSchemaStatusCodeKey newKey)
+		public static void SetKey(global::SAP.Copernicus.Model.BusinessObject.BusinessObject_SAMSchemaStatusCode element, global::SAP.Copernicus.Model.BusinessObjectSAMSchemaStatusCodeKey newKey)
 		{
 			// Replaces any key already linked to this business object, so the old link is dropped
 			// and only one key stays attached.
@@ -214,11 +214,11 @@ namespace SAP.Veltetor.Model
 		/// <param name="sourceRoleInstance">The BusinessObject_SAMSchemaStatusCode instance related to the E__BusinessObject_SAMSchemaStatusCode__Key link being found.</param>
 		/// <returns>The related E__BusinessObject_SAMSchemaStatusCode__Key instance that has a link to the specified BusinessObject_SAMSchemaStatusCode instance. </returns>
 		[global::System.Diagnostics.DebuggerStepThrough()]
-		public static global::SAP.Veltetor.Model.E__BusinessObject_SAMSchemaStatusCode__Key GetLinkToKey(global::SAP.Veltetor.Model.BusinessObject.BusinessObject_SAMSchemaStatusCode sourceRoleInstance)
+		public static global::SAP.Copernicus.Model.E__BusinessObject_SAMSchemaStatusCode__Key GetLinkToKey(global::SAP.Copernicus.Model.BusinessObject.BusinessObject_SAMSchemaStatusCode sourceRoleInstance)
 		{
 			// Links are gathered from the business object's side, so only links where it plays
 			// SourceRole are counted.
-			global::System.Collections.Generic.IList<global::SAP.Veltetor.Model.E__BusinessObject_SAMSchemaStatusCode__Key> targetList = DomainRoleInfo.GetElementLinks<global::SAP.Veltetor.Model.E__BusinessObject_SAMSchemaStatusCode__Key>(sourceRoleInstance, SourceRoleDomainRoleId);
+			global::System.Collections.Generic.IList<global::SAP.Copernicus.Model.E__BusinessObject_SAMSchemaStatusCode__Key> targetList = DomainRoleInfo.GetElementLinks<global::SAP.Copernicus.Model.E__BusinessObject_SAMSchemaStatusCode__Key>(sourceRoleInstance, SourceRoleDomainRoleId);
 			// Only the first link is returned; an empty list gives null rather than an exception.
 			return (targetList.Count == 0) ? null : targetList[0];
 		}
@@ -229,10 +229,10 @@ namespace SAP.Veltetor.Model
 		/// <param name="keyInstance">The BusinessObjectSAMSchemaStatusCodeKey instance related to the E__BusinessObject_SAMSchemaStatusCode__Key link being found.</param>
 		/// <returns>The related E__BusinessObject_SAMSchemaStatusCode__Key instance that has a link to the specified BusinessObjectSAMSchemaStatusCodeKey instance. </returns>
 		[global::System.Diagnostics.DebuggerStepThrough()]
-		public static global::SAP.Veltetor.Model.E__BusinessObject_SAMSchemaStatusCode__Key GetLinkToSourceRole(global::SAP.Veltetor.Model.BusinessObjectSAMSchemaStatusCodeKey keyInstance)
+		public static global::SAP.Copernicus.Model.E__BusinessObject_SAMSchemaStatusCode__Key GetLinkToSourceRole(global::SAP.Copernicus.Model.BusinessObjectSAMSchemaStatusCodeKey keyInstance)
 		{
 			// Looked up from the key's side under the Key role id.
-			global::System.Collections.Generic.IList<global::SAP.Veltetor.Model.E__BusinessObject_SAMSchemaStatusCode__Key> targetList = DomainRoleInfo.GetElementLinks<global::SAP.Veltetor.Model.E__BusinessObject_SAMSchemaStatusCode__Key>(keyInstance, KeyDomainRoleId);
+			global::System.Collections.Generic.IList<global::SAP.Copernicus.Model.E__BusinessObject_SAMSchemaStatusCode__Key> targetList = DomainRoleInfo.GetElementLinks<global::SAP.Copernicus.Model.E__BusinessObject_SAMSchemaStatusCode__Key>(keyInstance, KeyDomainRoleId);
 			// With no link the result is null; if more than one were present only the first would
 			// be seen.
 			return (targetList.Count == 0) ? null : targetList[0];
@@ -245,13 +245,13 @@ namespace SAP.Veltetor.Model
 		/// <param name="target"><see cref="E__BusinessObject_SAMSchemaStatusCode__Key.Key">E__BusinessObject_SAMSchemaStatusCode__Key.Key</see> instance.</param>
 		/// <returns>A read-only filtered list of E__BusinessObject_SAMSchemaStatusCode__Key instances.</returns>
 		[global::System.Diagnostics.DebuggerStepThrough()]
-		public static global::System.Collections.ObjectModel.ReadOnlyCollection<E__BusinessObject_SAMSchemaStatusCode__Key> GetLinks(global::SAP.Veltetor.Model.BusinessObject.BusinessObject_SAMSchemaStatusCode source, global::SAP.Veltetor.Model.BusinessObjectSAMSchemaStatusCodeKey target)
+		public static global::System.Collections.ObjectModel.ReadOnlyCollection<E__BusinessObject_SAMSchemaStatusCode__Key> GetLinks(global::SAP.Copernicus.Model.BusinessObject.BusinessObject_SAMSchemaStatusCode source, global::SAP.Copernicus.Model.BusinessObjectSAMSchemaStatusCodeKey target)
 		{
 			global::System.Collections.Generic.List<E__BusinessObject_SAMSchemaStatusCode__Key> linkInstances = new global::System.Collections.Generic.List<E__BusinessObject_SAMSchemaStatusCode__Key>();
 			// Candidate links are all those leaving the source through SourceRole, and they are
 			// then filtered by target.
-			global::System.Collections.Generic.IList<global::SAP.Veltetor.Model.E__BusinessObject_SAMSchemaStatusCode__Key> links = DomainRoleInfo.GetElementLinks<global::SAP.Veltetor.Model.E__BusinessObject_SAMSchemaStatusCode__Key>(source, SourceRoleDomainRoleId);
-			foreach (global::SAP.Veltetor.Model.E__BusinessObject_SAMSchemaStatusCode__Key link in links)
+			global::System.Collections.Generic.IList<global::SAP.Copernicus.Model.E__BusinessObject_SAMSchemaStatusCode__Key> links = DomainRoleInfo.GetElementLinks<global::SAP.Copernicus.Model.E__BusinessObject_SAMSchemaStatusCode__Key>(source, SourceRoleDomainRoleId);
+			foreach (global::SAP.Copernicus.Model.E__BusinessObject_SAMSchemaStatusCode__Key link in links)
 			{
 				// Equals is called on target, so a null target throws here when the source has at
 				// least one link, and returns an empty result when it has none.
@@ -272,11 +272,11 @@ namespace SAP.Veltetor.Model
 		/// <param name="target"><see cref="E__BusinessObject_SAMSchemaStatusCode__Key.Key">E__BusinessObject_SAMSchemaStatusCode__Key.Key</see> instance.</param>
 		/// <returns>The first matching E__BusinessObject_SAMSchemaStatusCode__Key instance, or a null reference if none exists.</returns>
 		[global::System.Diagnostics.DebuggerStepThrough()]
-		public static global::SAP.Veltetor.Model.E__BusinessObject_SAMSchemaStatusCode__Key GetLink(global::SAP.Veltetor.Model.BusinessObject.BusinessObject_SAMSchemaStatusCode source, global::SAP.Veltetor.Model.BusinessObjectSAMSchemaStatusCodeKey target)
+		public static global::SAP.Copernicus.Model.E__BusinessObject_SAMSchemaStatusCode__Key GetLink(global::SAP.Copernicus.Model.BusinessObject.BusinessObject_SAMSchemaStatusCode source, global::SAP.Copernicus.Model.BusinessObjectSAMSchemaStatusCodeKey target)
 		{
 			// Same candidate set as GetLinks, but the search stops at the first match.
-			global::System.Collections.Generic.IList<global::SAP.Veltetor.Model.E__BusinessObject_SAMSchemaStatusCode__Key> links = DomainRoleInfo.GetElementLinks<global::SAP.Veltetor.Model.E__BusinessObject_SAMSchemaStatusCode__Key>(source, SourceRoleDomainRoleId);
-			foreach (global::SAP.Veltetor.Model.E__BusinessObject_SAMSchemaStatusCode__Key link in links)
+			global::System.Collections.Generic.IList<global::SAP.Copernicus.Model.E__BusinessObject_SAMSchemaStatusCode__Key> links = DomainRoleInfo.GetElementLinks<global::SAP.Copernicus.Model.E__BusinessObject_SAMSchemaStatusCode__Key>(source, SourceRoleDomainRoleId);
+			foreach (global::SAP.Copernicus.Model.E__BusinessObject_SAMSchemaStatusCode__Key link in links)
 			{
 				// A null target throws NullReferenceException as soon as the source has any link.
 				if(target.Equals(link.Key))

@@ -7,7 +7,7 @@ using System.Collections.ObjectModel;
 using Microsoft.VisualStudio.Modeling;
 using Microsoft.VisualStudio.Modeling.Diagrams;
 
-namespace SAP.Veltetor.Model
+namespace SAP.Copernicus.Model
 {
 	namespace BusinessObject
 	{
@@ -22,9 +22,9 @@ namespace SAP.Veltetor.Model
 		/// </summary>
 		[global::Microsoft.VisualStudio.Modeling.DomainObjectId("dea0c8c6-a2da-4ccd-a9e8-0225e221fae2")]
 		[global::Microsoft.VisualStudio.Modeling.DomainRelationship(IsEmbedding = true)]
-		[global::Microsoft.VisualStudio.Modeling.Design.DisplayNameResource("SAP.Veltetor.Model.BusinessObject.E__BusinessObject_SAMSchemaStatusCode__UUIDKey.DisplayName", typeof(global::SAP.Veltetor.Model.MetamodelDomainModel), "SAP.Veltetor.Model.GeneratedCode.DomainModelResx")]
-		[global::Microsoft.VisualStudio.Modeling.Design.DescriptionResource("SAP.Veltetor.Model.BusinessObject.E__BusinessObject_SAMSchemaStatusCode__UUIDKey.Description", typeof(global::SAP.Veltetor.Model.MetamodelDomainModel), "SAP.Veltetor.Model.GeneratedCode.DomainModelResx")]
-        [global::Microsoft.VisualStudio.Modeling.DomainModelOwner(typeof(global::SAP.Veltetor.Model.MetamodelDomainModel))]
+		[global::Microsoft.VisualStudio.Modeling.Design.DisplayNameResource("SAP.Copernicus.Model.BusinessObject.E__BusinessObject_SAMSchemaStatusCode__UUIDKey.DisplayName", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+		[global::Microsoft.VisualStudio.Modeling.Design.DescriptionResource("SAP.Copernicus.Model.BusinessObject.E__BusinessObject_SAMSchemaStatusCode__UUIDKey.Description", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+        [global::Microsoft.VisualStudio.Modeling.DomainModelOwner(typeof(global::SAP.Copernicus.Model.MetamodelDomainModel))]
 		[global::System.CLSCompliant(true)]
 		public class E__BusinessObject_SAMSchemaStatusCode__UUIDKey : global::Microsoft.VisualStudio.Modeling.ElementLink
 		{
@@ -50,7 +50,7 @@ namespace SAP.Veltetor.Model
 			/// </summary>
 			/// <param name="source">Source in the domain relationship initialized</param>
 			/// <param name="target">Target in the domain relationship initialized</param>
-			public E__BusinessObject_SAMSchemaStatusCode__UUIDKey(global::SAP.Veltetor.Model.BusinessObject.BusinessObject_SAMSchemaStatusCode source, global::SAP.Veltetor.Model.MetaObjectUUIDKey target)
+			public E__BusinessObject_SAMSchemaStatusCode__UUIDKey(global::SAP.Copernicus.Model.BusinessObject.BusinessObject_SAMSchemaStatusCode source, global::SAP.Copernicus.Model.MetaObjectUUIDKey target)
  				: base((source!=null) ? source.Partition : null, new RoleAssignment[] { new RoleAssignment(SourceRoleDomainRoleId, source), new RoleAssignment(UUIDKeyDomainRoleId, target) }, null)
 			{
 			}
@@ -103,10 +103,10 @@ namespace SAP.Veltetor.Model
 			/// <summary>
 			/// Gets or sets link to  0..1 instances of SourceRole in role SourceRole.
 			/// </summary>
-			[global::Microsoft.VisualStudio.Modeling.Design.DisplayNameResource("SAP.Veltetor.Model.BusinessObject.E__BusinessObject_SAMSchemaStatusCode__UUIDKey/SourceRole.DisplayName", typeof(global::SAP.Veltetor.Model.MetamodelDomainModel), "SAP.Veltetor.Model.GeneratedCode.DomainModelResx")]
-			[global::Microsoft.VisualStudio.Modeling.Design.DescriptionResource("SAP.Veltetor.Model.BusinessObject.E__BusinessObject_SAMSchemaStatusCode__UUIDKey/SourceRole.Description", typeof(global::SAP.Veltetor.Model.MetamodelDomainModel), "SAP.Veltetor.Model.GeneratedCode.DomainModelResx")]
+			[global::Microsoft.VisualStudio.Modeling.Design.DisplayNameResource("SAP.Copernicus.Model.BusinessObject.E__BusinessObject_SAMSchemaStatusCode__UUIDKey/SourceRole.DisplayName", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+			[global::Microsoft.VisualStudio.Modeling.Design.DescriptionResource("SAP.Copernicus.Model.BusinessObject.E__BusinessObject_SAMSchemaStatusCode__UUIDKey/SourceRole.Description", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
 			[global::Microsoft.VisualStudio.Modeling.DomainObjectId("433f590a-38e5-4f31-a86c-c98601ef8f75")]
-			public virtual global::SAP.Veltetor.Model.BusinessObject.BusinessObject_SAMSchemaStatusCode SourceRole
+			public virtual global::SAP.Copernicus.Model.BusinessObject.BusinessObject_SAMSchemaStatusCode SourceRole
 			{
 				[global::System.Diagnostics.DebuggerStepThrough()]
 				get
@@ -114,7 +114,7 @@ namespace SAP.Veltetor.Model
 					// The direct cast throws InvalidCastException if the stored player is not a
 					// BusinessObject_SAMSchemaStatusCode; when no player is set, null passes
 					// through unchanged.
-					return (global::SAP.Veltetor.Model.BusinessObject.BusinessObject_SAMSchemaStatusCode)DomainRoleInfo.GetRolePlayer(this, E__BusinessObject_SAMSchemaStatusCode__UUIDKey.SourceRoleDomainRoleId);
+					return (global::SAP.Copernicus.Model.BusinessObject.BusinessObject_SAMSchemaStatusCode)DomainRoleInfo.GetRolePlayer(this, E__BusinessObject_SAMSchemaStatusCode__UUIDKey.SourceRoleDomainRoleId);
 				}
 				[global::System.Diagnostics.DebuggerStepThrough()]
 				set
@@ -129,16 +129,16 @@ namespace SAP.Veltetor.Model
 			/// Gets or sets link to  0..1 instances of UUIDKey in role UUIDKey.
 			/// </summary>
 			[global::Microsoft.VisualStudio.Modeling.DomainObjectId("570ef64f-f335-4443-9a9f-d094f2573493")]
-			[global::Microsoft.VisualStudio.Modeling.Design.DisplayNameResource("SAP.Veltetor.Model.BusinessObject.E__BusinessObject_SAMSchemaStatusCode__UUIDKey/UUIDKey.DisplayName", typeof(global::SAP.Veltetor.Model.MetamodelDomainModel), "SAP.Veltetor.Model.GeneratedCode.DomainModelResx")]
-			[global::Microsoft.VisualStudio.Modeling.Design.DescriptionResource("SAP.Veltetor.Model.BusinessObject.E__BusinessObject_SAMSchemaStatusCode__UUIDKey/UUIDKey.Description", typeof(global::SAP.Veltetor.Model.MetamodelDomainModel), "SAP.Veltetor.Model.GeneratedCode.DomainModelResx")]
+			[global::Microsoft.VisualStudio.Modeling.Design.DisplayNameResource("SAP.Copernicus.Model.BusinessObject.E__BusinessObject_SAMSchemaStatusCode__UUIDKey/UUIDKey.DisplayName", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+			[global::Microsoft.VisualStudio.Modeling.Design.DescriptionResource("SAP.Copernicus.Model.BusinessObject.E__BusinessObject_SAMSchemaStatusCode__UUIDKey/UUIDKey.Description", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
             [Browsable(false)]
-			public virtual global::SAP.Veltetor.Model.MetaObjectUUIDKey UUIDKey
+			public virtual global::SAP.Copernicus.Model.MetaObjectUUIDKey UUIDKey
 			{
 				[global::System.Diagnostics.DebuggerStepThrough()]
 				get
 				{
 					// Typed to MetaObjectUUIDKey; an unset role gives null.
-					return (global::SAP.Veltetor.Model.MetaObjectUUIDKey)DomainRoleInfo.GetRolePlayer(this, E__BusinessObject_SAMSchemaStatusCode__UUIDKey.UUIDKeyDomainRoleId);
+					return (global::SAP.Copernicus.Model.MetaObjectUUIDKey)DomainRoleInfo.GetRolePlayer(this, E__BusinessObject_SAMSchemaStatusCode__UUIDKey.UUIDKeyDomainRoleId);
 				}
 				[global::System.Diagnostics.DebuggerStepThrough()]
 				set
@@ -160,12 +160,12 @@ namespace SAP.Veltetor.Model
 			/// The related BusinessObject_SAMSchemaStatusCode instance linked to the current E__BusinessObject_SAMSchemaStatusCode__UUIDKey instance through the SourceRole role, or a null reference if no link has been established.
 			/// </returns>
 			[global::System.Diagnostics.DebuggerStepThrough()]
-			public static global::SAP.Veltetor.Model.BusinessObject.BusinessObject_SAMSchemaStatusCode GetSourceRole(global::SAP.Veltetor.Model.MetaObjectUUIDKey element)
+			public static global::SAP.Copernicus.Model.BusinessObject.BusinessObject_SAMSchemaStatusCode GetSourceRole(global::SAP.Copernicus.Model.MetaObjectUUIDKey element)
 			{
 				// The element plays the UUIDKey role, so the owner is found from
 				// UUIDKeyDomainRoleId. The "as" cast gives null when there is no link or the owner
 				// is of another type.
-				return DomainRoleInfo.GetLinkedElement(element, UUIDKeyDomainRoleId) as global::SAP.Veltetor.Model.BusinessObject.BusinessObject_SAMSchemaStatusCode;
+				return DomainRoleInfo.GetLinkedElement(element, UUIDKeyDomainRoleId) as global::SAP.Copernicus.Model.BusinessObject.BusinessObject_SAMSchemaStatusCode;
 			}
 			
 			/// <summary>
@@ -174,7 +174,7 @@ namespace SAP.Veltetor.Model
 			/// <param name="element">The MetaObjectUUIDKey instance related to the current link.</param>
 			/// <param name="newSourceRole">The new BusinessObject_SAMSchemaStatusCode instance to link to the related MetaObjectUUIDKey instance.</param>
 			[global::System.Diagnostics.DebuggerStepThrough()]
-			public static void SetSourceRole(global::SAP.Veltetor.Model.MetaObjectUUIDKey element, global::SAP.Veltetor.Model.BusinessObject.BusinessObject_SAMSchemaStatusCode newSourceRole)
+			public static void SetSourceRole(global::SAP.Copernicus.Model.MetaObjectUUIDKey element, global::SAP.Copernicus.Model.BusinessObject.BusinessObject_SAMSchemaStatusCode newSourceRole)
 			{
 				// Setting from the key's end replaces the link it already has, so the key keeps at
 				// most one owning business object.
@@ -189,11 +189,11 @@ namespace SAP.Veltetor.Model
 			/// The related MetaObjectUUIDKey instance linked to the current E__BusinessObject_SAMSchemaStatusCode__UUIDKey instance through the UUIDKey role, or a null reference if no link has been established.
 			/// </returns>
 			[global::System.Diagnostics.DebuggerStepThrough()]
-			public static global::SAP.Veltetor.Model.MetaObjectUUIDKey GetUUIDKey(global::SAP.Veltetor.Model.BusinessObject.BusinessObject_SAMSchemaStatusCode element)
+			public static global::SAP.Copernicus.Model.MetaObjectUUIDKey GetUUIDKey(global::SAP.Copernicus.Model.BusinessObject.BusinessObject_SAMSchemaStatusCode element)
 			{
 				// Looked up from the SourceRole end because the element is the business object;
 				// null means no UUID key is attached.
-				return DomainRoleInfo.GetLinkedElement(element, SourceRoleDomainRoleId) as global::SAP.Veltetor.Model.MetaObjectUUIDKey;
+				return DomainRoleInfo.GetLinkedElement(element, SourceRoleDomainRoleId) as global::SAP.Copernicus.Model.MetaObjectUUIDKey;
 			}
 			
 			/// <summary>
@@ -202,7 +202,7 @@ namespace SAP.Veltetor.Model
 			/// <param name="element">The BusinessObject_SAMSchemaStatusCode instance related to the current link.</param>
 			/// <param name="newUUIDKey">The new MetaObjectUUIDKey instance to link to the related BusinessObject_SAMSchemaStatusCode instance.</param>
 			[global::System.Diagnostics.DebuggerStepThrough()]
-			public static void SetUUIDKey(global::SAP.Veltetor.Model.BusinessObject.BusinessObject_SAMSchemaStatusCode element, global::SAP.Veltetor.Model.MetaObjectUUIDKey newUUIDKey)
+			public static void SetUUIDKey(global::SAP.Copernicus.Model.BusinessObject.BusinessObject_SAMSchemaStatusCode element, global::SAP.Copernicus.Model.MetaObjectUUIDKey newUUIDKey)
 			{
 				// Replaces any UUID key already attached to this business object, and the old link
 				// is removed.
@@ -215,10 +215,10 @@ namespace SAP.Veltetor.Model
 			/// <param name="sourceRoleInstance">The BusinessObject_SAMSchemaStatusCode instance related to the E__BusinessObject_SAMSchemaStatusCode__UUIDKey link being found.</param>
 			/// <returns>The related E__BusinessObject_SAMSchemaStatusCode__UUIDKey instance that has a link to the specified BusinessObject_SAMSchemaStatusCode instance. </returns>
 			[global::System.Diagnostics.DebuggerStepThrough()]
-			public static global::SAP.Veltetor.Model.BusinessObject.E__BusinessObject_SAMSchemaStatusCode__UUIDKey GetLinkToUUIDKey(global::SAP.Veltetor.Model.BusinessObject.BusinessObject_SAMSchemaStatusCode sourceRoleInstance)
+			public static global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject_SAMSchemaStatusCode__UUIDKey GetLinkToUUIDKey(global::SAP.Copernicus.Model.BusinessObject.BusinessObject_SAMSchemaStatusCode sourceRoleInstance)
 			{
 				// Only links where the business object plays SourceRole are collected.
-				global::System.Collections.Generic.IList<global::SAP.Veltetor.Model.BusinessObject.E__BusinessObject_SAMSchemaStatusCode__UUIDKey> elements = DomainRoleInfo.GetElementLinks<global::SAP.Veltetor.Model.BusinessObject.E__BusinessObject_SAMSchemaStatusCode__UUIDKey>(sourceRoleInstance, SourceRoleDomainRoleId);
+				global::System.Collections.Generic.IList<global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject_SAMSchemaStatusCode__UUIDKey> elements = DomainRoleInfo.GetElementLinks<global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject_SAMSchemaStatusCode__UUIDKey>(sourceRoleInstance, SourceRoleDomainRoleId);
                 // An empty list gives null; otherwise only the first link is used.
                 return (elements.Count == 0) ? null : elements[0];
 			}
@@ -229,11 +229,11 @@ namespace SAP.Veltetor.Model
 			/// <param name="uUIDKeyInstance">The MetaObjectUUIDKey instance related to the E__BusinessObject_SAMSchemaStatusCode__UUIDKey link being found.</param>
 			/// <returns>The related E__BusinessObject_SAMSchemaStatusCode__UUIDKey instance that has a link to the specified MetaObjectUUIDKey instance. </returns>
 			[global::System.Diagnostics.DebuggerStepThrough()]
-			public static global::SAP.Veltetor.Model.BusinessObject.E__BusinessObject_SAMSchemaStatusCode__UUIDKey GetLinkToSourceRole(global::SAP.Veltetor.Model.MetaObjectUUIDKey uUIDKeyInstance)
+			public static global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject_SAMSchemaStatusCode__UUIDKey GetLinkToSourceRole(global::SAP.Copernicus.Model.MetaObjectUUIDKey uUIDKeyInstance)
 			{
 				// Collected from the key's UUIDKey role; the parameter name keeps the lower-cased
 				// first letter of UUIDKey.
-				global::System.Collections.Generic.IList<global::SAP.Veltetor.Model.BusinessObject.E__BusinessObject_SAMSchemaStatusCode__UUIDKey> elements = DomainRoleInfo.GetElementLinks<global::SAP.Veltetor.Model.BusinessObject.E__BusinessObject_SAMSchemaStatusCode__UUIDKey>(uUIDKeyInstance, UUIDKeyDomainRoleId);
+				global::System.Collections.Generic.IList<global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject_SAMSchemaStatusCode__UUIDKey> elements = DomainRoleInfo.GetElementLinks<global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject_SAMSchemaStatusCode__UUIDKey>(uUIDKeyInstance, UUIDKeyDomainRoleId);
                 // Null when the key has no owner; only the first link is considered.
                 return (elements.Count == 0) ? null : elements[0];
 			}
@@ -245,13 +245,13 @@ namespace SAP.Veltetor.Model
 			/// <param name="target"><see cref="UUIDKey">UUIDKey</see> instance.</param>
 			/// <returns>A read-only filtered list of E__BusinessObject_SAMSchemaStatusCode__UUIDKey instances.</returns>
 			[global::System.Diagnostics.DebuggerStepThrough()]
-			public static global::System.Collections.ObjectModel.ReadOnlyCollection<global::SAP.Veltetor.Model.BusinessObject.E__BusinessObject_SAMSchemaStatusCode__UUIDKey> GetLinks(global::SAP.Veltetor.Model.BusinessObject.BusinessObject_SAMSchemaStatusCode source, global::SAP.Veltetor.Model.MetaObjectUUIDKey target)
+			public static global::System.Collections.ObjectModel.ReadOnlyCollection<global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject_SAMSchemaStatusCode__UUIDKey> GetLinks(global::SAP.Copernicus.Model.BusinessObject.BusinessObject_SAMSchemaStatusCode source, global::SAP.Copernicus.Model.MetaObjectUUIDKey target)
 			{
 				global::System.Collections.Generic.List<E__BusinessObject_SAMSchemaStatusCode__UUIDKey> linkInstances = new global::System.Collections.Generic.List<E__BusinessObject_SAMSchemaStatusCode__UUIDKey>();
 				// Candidates are every link leaving source through SourceRole, and they are then
 				// filtered by target.
-				global::System.Collections.Generic.IList<global::SAP.Veltetor.Model.BusinessObject.E__BusinessObject_SAMSchemaStatusCode__UUIDKey> links = DomainRoleInfo.GetElementLinks<global::SAP.Veltetor.Model.BusinessObject.E__BusinessObject_SAMSchemaStatusCode__UUIDKey>(source, SourceRoleDomainRoleId);
-				foreach (global::SAP.Veltetor.Model.BusinessObject.E__BusinessObject_SAMSchemaStatusCode__UUIDKey link in links)
+				global::System.Collections.Generic.IList<global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject_SAMSchemaStatusCode__UUIDKey> links = DomainRoleInfo.GetElementLinks<global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject_SAMSchemaStatusCode__UUIDKey>(source, SourceRoleDomainRoleId);
+				foreach (global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject_SAMSchemaStatusCode__UUIDKey link in links)
 				{
 					// Equals is called on target, so a null target throws once the source has a
 					// link; with no links the method returns an empty list.
@@ -272,12 +272,12 @@ namespace SAP.Veltetor.Model
 			/// <param name="target"><see cref="UUIDKey">UUIDKey</see> instance.</param>
 			/// <returns>The first matching E__BusinessObject_SAMSchemaStatusCode__UUIDKey instance, or a null reference if none exists.</returns>
 			[global::System.Diagnostics.DebuggerStepThrough()]
-			public static global::SAP.Veltetor.Model.BusinessObject.E__BusinessObject_SAMSchemaStatusCode__UUIDKey GetLink(global::SAP.Veltetor.Model.BusinessObject.BusinessObject_SAMSchemaStatusCode source, global::SAP.Veltetor.Model.MetaObjectUUIDKey target)
+			public static global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject_SAMSchemaStatusCode__UUIDKey GetLink(global::SAP.Copernicus.Model.BusinessObject.BusinessObject_SAMSchemaStatusCode source, global::SAP.Copernicus.Model.MetaObjectUUIDKey target)
 			{
 				// Same scan as GetLinks, but it returns as soon as the first link matching target
 				// is found.
-				global::System.Collections.Generic.IList<global::SAP.Veltetor.Model.BusinessObject.E__BusinessObject_SAMSchemaStatusCode__UUIDKey> links = DomainRoleInfo.GetElementLinks<global::SAP.Veltetor.Model.BusinessObject.E__BusinessObject_SAMSchemaStatusCode__UUIDKey>(source, SourceRoleDomainRoleId);
-				foreach (global::SAP.Veltetor.Model.BusinessObject.E__BusinessObject_SAMSchemaStatusCode__UUIDKey link in links)
+				global::System.Collections.Generic.IList<global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject_SAMSchemaStatusCode__UUIDKey> links = DomainRoleInfo.GetElementLinks<global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject_SAMSchemaStatusCode__UUIDKey>(source, SourceRoleDomainRoleId);
+				foreach (global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject_SAMSchemaStatusCode__UUIDKey link in links)
 				{
 					// A null target throws NullReferenceException whenever the source has any
 					// link.

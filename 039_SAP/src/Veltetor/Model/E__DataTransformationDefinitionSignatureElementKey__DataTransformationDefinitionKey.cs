@@ -7,18 +7,18 @@ using Microsoft.VisualStudio.Modeling;
 using Microsoft.VisualStudio.Modeling.Design;
 using Design = global::Microsoft.VisualStudio.Modeling.Design;
 
-using SAP.Veltetor.Model;
-using SAP.Veltetor.Model.DataTransformationDefinition;
+using SAP.Copernicus.Model;
+using SAP.Copernicus.Model.DataTransformationDefinition;
 
-namespace SAP.Veltetor.Model
+namespace SAP.Copernicus.Model
 {
 	/// <summary>
 	/// ElementLink E__DataTransformationDefinitionSignatureElementKey__DataTransformationDefinitionKey.
     /// </summary>
 [DomainObjectId("52acf5b4-8bc2-43bc-bb06-15f625c110f9")]
-[Design::DisplayNameResource("SAP.Veltetor.Model.E__DataTransformationDefinitionSignatureElementKey__DataTransformationDefinitionKey.DisplayName", typeof(global::SAP.Veltetor.Model.MetamodelDomainModel), "SAP.Veltetor.Model.GeneratedCode.DomainModelResx")]
-[Design::DescriptionResource("SAP.Veltetor.Model.E__DataTransformationDefinitionSignatureElementKey__DataTransformationDefinitionKey.Description", typeof(global::SAP.Veltetor.Model.MetamodelDomainModel), "SAP.Veltetor.Model.GeneratedCode.DomainModelResx")]
-[global::Microsoft.VisualStudio.Modeling.DomainModelOwnerAttribute(typeof(global::SAP.Veltetor.Model.MetamodelDomainModel))]
+[Design::DisplayNameResource("SAP.Copernicus.Model.E__DataTransformationDefinitionSignatureElementKey__DataTransformationDefinitionKey.DisplayName", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+[Design::DescriptionResource("SAP.Copernicus.Model.E__DataTransformationDefinitionSignatureElementKey__DataTransformationDefinitionKey.Description", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+[global::Microsoft.VisualStudio.Modeling.DomainModelOwnerAttribute(typeof(global::SAP.Copernicus.Model.MetamodelDomainModel))]
 [global::System.CLSCompliant(true)]
 [DomainRelationship(IsEmbedding = true)]
 	public class E__DataTransformationDefinitionSignatureElementKey__DataTransformationDefinitionKey : ElementLink
@@ -82,8 +82,8 @@ namespace SAP.Veltetor.Model
 		/// Gets or sets SourceRole.
 		/// </summary>
 		[DomainObjectId("0bb49e03-174f-4368-9abf-4126ac4892ef")]
-		[Design::DisplayNameResource("SAP.Veltetor.Model.E__DataTransformationDefinitionSignatureElementKey__DataTransformationDefinitionKey/SourceRole.DisplayName", typeof(global::SAP.Veltetor.Model.MetamodelDomainModel), "SAP.Veltetor.Model.GeneratedCode.DomainModelResx")]
-		[Design::DescriptionResource("SAP.Veltetor.Model.E__DataTransformationDefinitionSignatureElementKey__DataTransformationDefinitionKey/SourceRole.Description", typeof(global::SAP.Veltetor.Model.MetamodelDomainModel), "SAP.Veltetor.Model.GeneratedCode.DomainModelResx")]
+		[Design::DisplayNameResource("SAP.Copernicus.Model.E__DataTransformationDefinitionSignatureElementKey__DataTransformationDefinitionKey/SourceRole.DisplayName", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+		[Design::DescriptionResource("SAP.Copernicus.Model.E__DataTransformationDefinitionSignatureElementKey__DataTransformationDefinitionKey/SourceRole.Description", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
 		public virtual DataTransformationDefinitionSignatureElementKey SourceRole
 		{
 			[DebuggerStepThrough]
@@ -130,8 +130,8 @@ namespace SAP.Veltetor.Model
 		/// Gets or sets DataTransformationDefinitionKey.
 		/// </summary>
 		[Browsable(false)]
-		[Design::DescriptionResource("SAP.Veltetor.Model.E__DataTransformationDefinitionSignatureElementKey__DataTransformationDefinitionKey/DataTransformationDefinitionKey.Description", typeof(global::SAP.Veltetor.Model.MetamodelDomainModel), "SAP.Veltetor.Model.GeneratedCode.DomainModelResx")]
-		[Design::DisplayNameResource("SAP.Veltetor.Model.E__DataTransformationDefinitionSignatureElementKey__DataTransformationDefinitionKey/DataTransformationDefinitionKey.DisplayName", typeof(global::SAP.Veltetor.Model.MetamodelDomainModel), "SAP.Veltetor.Model.GeneratedCode.DomainModelResx")]
+		[Design::DescriptionResource("SAP.Copernicus.Model.E__DataTransformationDefinitionSignatureElementKey__DataTransformationDefinitionKey/DataTransformationDefinitionKey.Description", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+		[Design::DisplayNameResource("SAP.Copernicus.Model.E__DataTransformationDefinitionSignatureElementKey__DataTransformationDefinitionKey/DataTransformationDefinitionKey.DisplayName", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
 		[DomainObjectId("9b9310c8-f5f3-428e-bb7d-639aa311d85a")]
 		public virtual MetaObjectKey DataTransformationDefinitionKey
 		{

@@ -1,9 +1,9 @@
-namespace SAP.Veltetor.Model {
-	using SAP.Veltetor.Model.Serialization;
+namespace SAP.Copernicus.Model {
+	using SAP.Copernicus.Model.Serialization;
 	using System.ComponentModel;
 	using Microsoft.VisualStudio.Modeling;
 	using Microsoft.VisualStudio.Modeling.Design;
-	using SAP.Veltetor.Model;
+	using SAP.Copernicus.Model;
 	
 	
 	/// <summary>
@@ -15,8 +15,8 @@ namespace SAP.Veltetor.Model {
 	[DomainObjectIdAttribute("9d64343d-8536-4b6e-8e94-024c47372199")]
 	[DomainModelOwner(typeof(MetamodelDomainModel))]
 	[DomainRelationship(IsEmbedding=true)]
-	[DisplayNameResource("SAP.Veltetor.Model.E__DataTransformationDefinition_SignatureElement__Key.DisplayName", typeof(global::SAP.Veltetor.Model.MetamodelDomainModel), "SAP.Veltetor.Model.GeneratedCode.DomainModelResx")]
-	[DescriptionResource("SAP.Veltetor.Model.E__DataTransformationDefinition_SignatureElement__Key.Description", typeof(global::SAP.Veltetor.Model.MetamodelDomainModel), "SAP.Veltetor.Model.GeneratedCode.DomainModelResx")]
+	[DisplayNameResource("SAP.Copernicus.Model.E__DataTransformationDefinition_SignatureElement__Key.DisplayName", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+	[DescriptionResource("SAP.Copernicus.Model.E__DataTransformationDefinition_SignatureElement__Key.Description", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
 	public class E__DataTransformationDefinition_SignatureElement__Key : MetaObjectNodeHasKey {
 		
 		/// <summary>
@@ -39,7 +39,7 @@ namespace SAP.Veltetor.Model {
 		/// </summary>
 		/// <param name="source">Role instance that will play the Source Role.</param>
 		/// <param name="target">Role instance that will play the Key Role.</param>
-		public E__DataTransformationDefinition_SignatureElement__Key(global::SAP.Veltetor.Model.DataTransformationDefinition.DataTransformationDefinition_SignatureElement source, DataTransformationDefinitionSignatureElementKey target) : 
+		public E__DataTransformationDefinition_SignatureElement__Key(global::SAP.Copernicus.Model.DataTransformationDefinition.DataTransformationDefinition_SignatureElement source, DataTransformationDefinitionSignatureElementKey target) : 
 				base((source != null) ? source.Partition : null, new global::Microsoft.VisualStudio.Modeling.RoleAssignment(SourceRoleDomainRoleId, source), new global::Microsoft.VisualStudio.Modeling.RoleAssignment(KeyDomainRoleId, target)) {
 		}
 		
@@ -76,17 +76,17 @@ namespace SAP.Veltetor.Model {
 		/// <summary>
 		/// Gets or sets the linked Source Role. This player plays the following roles: Source.
 		/// </summary>
-		[DisplayNameResource("SAP.Veltetor.Model.E__DataTransformationDefinition_SignatureElement__Key/SourceRole.DisplayName", typeof(global::SAP.Veltetor.Model.MetamodelDomainModel), "SAP.Veltetor.Model.GeneratedCode.DomainModelResx")]
-		[DescriptionResource("SAP.Veltetor.Model.E__DataTransformationDefinition_SignatureElement__Key/SourceRole.Description", typeof(global::SAP.Veltetor.Model.MetamodelDomainModel), "SAP.Veltetor.Model.GeneratedCode.DomainModelResx")]
+		[DisplayNameResource("SAP.Copernicus.Model.E__DataTransformationDefinition_SignatureElement__Key/SourceRole.DisplayName", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+		[DescriptionResource("SAP.Copernicus.Model.E__DataTransformationDefinition_SignatureElement__Key/SourceRole.Description", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
 		[DomainObjectIdAttribute("4c46c6e2-00f4-4adb-af19-d1771ffa4f51")]
-		public override global::SAP.Veltetor.Model.MetaObjectNode SourceRole {
+		public override global::SAP.Copernicus.Model.MetaObjectNode SourceRole {
 			// The getter is typed as the base MetaObjectNode, so callers receive the general node
 			// type. The static helpers below work with the narrower signature element type
 			// instead.
 			get {
 				// The cast only narrows to MetaObjectNode. A caller needing the signature element
 				// must cast further or use GetSourceRole.
-				return ((global::SAP.Veltetor.Model.MetaObjectNode)(global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetRolePlayer(this, SourceRoleDomainRoleId)));
+				return ((global::SAP.Copernicus.Model.MetaObjectNode)(global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetRolePlayer(this, SourceRoleDomainRoleId)));
 			}
 			// The setter accepts any MetaObjectNode, since the override has to keep the base
 			// signature.
@@ -98,17 +98,17 @@ namespace SAP.Veltetor.Model {
 		/// <summary>
 		/// Static helper method to get the linked SourceRole element. This element plays the following roles: Source.
 		/// </summary>
-		public static global::SAP.Veltetor.Model.DataTransformationDefinition.DataTransformationDefinition_SignatureElement GetSourceRole(DataTransformationDefinitionSignatureElementKey element) {
+		public static global::SAP.Copernicus.Model.DataTransformationDefinition.DataTransformationDefinition_SignatureElement GetSourceRole(DataTransformationDefinitionSignatureElementKey element) {
 			// The key plays the Key role, so KeyDomainRoleId is passed to reach the signature
 			// element on the Source end. The "as" cast yields null if the linked element is not a
 			// signature element.
-			return global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetLinkedElement(element, KeyDomainRoleId) as global::SAP.Veltetor.Model.DataTransformationDefinition.DataTransformationDefinition_SignatureElement;
+			return global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetLinkedElement(element, KeyDomainRoleId) as global::SAP.Copernicus.Model.DataTransformationDefinition.DataTransformationDefinition_SignatureElement;
 		}
 		
 		/// <summary>
 		/// Static helper method to set the linked SourceRole element. This element plays the following roles: Source.
 		/// </summary>
-		public static void SetSourceRole(DataTransformationDefinitionSignatureElementKey element, global::SAP.Veltetor.Model.DataTransformationDefinition.DataTransformationDefinition_SignatureElement newSourceRole) {
+		public static void SetSourceRole(DataTransformationDefinitionSignatureElementKey element, global::SAP.Copernicus.Model.DataTransformationDefinition.DataTransformationDefinition_SignatureElement newSourceRole) {
 			// This keys on the Key role the element plays and sets the Source end to
 			// newSourceRole.
 			global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.SetLinkedElement(element, KeyDomainRoleId, newSourceRole);
@@ -117,17 +117,17 @@ namespace SAP.Veltetor.Model {
 		/// <summary>
 		/// Gets or sets the linked Key Role. This player plays the following roles: Key.
 		/// </summary>
-		[DisplayNameResource("SAP.Veltetor.Model.E__DataTransformationDefinition_SignatureElement__Key/Key.DisplayName", typeof(global::SAP.Veltetor.Model.MetamodelDomainModel), "SAP.Veltetor.Model.GeneratedCode.DomainModelResx")]
+		[DisplayNameResource("SAP.Copernicus.Model.E__DataTransformationDefinition_SignatureElement__Key/Key.DisplayName", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
 		[Browsable(false)]
-		[DescriptionResource("SAP.Veltetor.Model.E__DataTransformationDefinition_SignatureElement__Key/Key.Description", typeof(global::SAP.Veltetor.Model.MetamodelDomainModel), "SAP.Veltetor.Model.GeneratedCode.DomainModelResx")]
+		[DescriptionResource("SAP.Copernicus.Model.E__DataTransformationDefinition_SignatureElement__Key/Key.Description", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
 		[DomainObjectIdAttribute("494b3a18-d341-4d82-86f9-175e9c50dc58")]
-		public override global::SAP.Veltetor.Model.MetaDataType Key {
+		public override global::SAP.Copernicus.Model.MetaDataType Key {
 			// The getter is typed as the base MetaDataType, not
 			// DataTransformationDefinitionSignatureElementKey. The narrower type is exposed only
 			// through GetKey.
 			get {
 				// The explicit cast assumes every Key player in the store is a MetaDataType.
-				return ((global::SAP.Veltetor.Model.MetaDataType)(global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetRolePlayer(this, KeyDomainRoleId)));
+				return ((global::SAP.Copernicus.Model.MetaDataType)(global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetRolePlayer(this, KeyDomainRoleId)));
 			}
 			// The setter re-points the Key end of this link and accepts any MetaDataType.
 			set {
@@ -138,7 +138,7 @@ namespace SAP.Veltetor.Model {
 		/// <summary>
 		/// Static helper method to get the linked Key element. This element plays the following roles: Key.
 		/// </summary>
-		public static DataTransformationDefinitionSignatureElementKey GetKey(global::SAP.Veltetor.Model.DataTransformationDefinition.DataTransformationDefinition_SignatureElement element) {
+		public static DataTransformationDefinitionSignatureElementKey GetKey(global::SAP.Copernicus.Model.DataTransformationDefinition.DataTransformationDefinition_SignatureElement element) {
 			// The signature element plays Source, so the Source role id reaches the key on the
 			// other end. The result is null when no key is linked or the linked element is not of
 			// the expected key type.
@@ -148,7 +148,7 @@ namespace SAP.Veltetor.Model {
 		/// <summary>
 		/// Static helper method to set the linked Key element. This element plays the following roles: Key.
 		/// </summary>
-		public static void SetKey(global::SAP.Veltetor.Model.DataTransformationDefinition.DataTransformationDefinition_SignatureElement element, DataTransformationDefinitionSignatureElementKey newKey) {
+		public static void SetKey(global::SAP.Copernicus.Model.DataTransformationDefinition.DataTransformationDefinition_SignatureElement element, DataTransformationDefinitionSignatureElementKey newKey) {
 			// The Source role id is passed because the element plays Source; newKey is placed on
 			// the opposite end.
 			global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.SetLinkedElement(element, SourceRoleDomainRoleId, newKey);
@@ -157,7 +157,7 @@ namespace SAP.Veltetor.Model {
 		/// <summary>
 		/// Returns E__DataTransformationDefinition_SignatureElement__Key instance for which this element plays the Source role.
 		/// </summary>
-		public static global::SAP.Veltetor.Model.E__DataTransformationDefinition_SignatureElement__Key GetLinkToKey(global::SAP.Veltetor.Model.DataTransformationDefinition.DataTransformationDefinition_SignatureElement sourceRoleInstance) {
+		public static global::SAP.Copernicus.Model.E__DataTransformationDefinition_SignatureElement__Key GetLinkToKey(global::SAP.Copernicus.Model.DataTransformationDefinition.DataTransformationDefinition_SignatureElement sourceRoleInstance) {
 			// This lists the links in which the signature element plays Source.
 			global::System.Collections.Generic.IList<E__DataTransformationDefinition_SignatureElement__Key> linksToParents = global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetElementLinks<E__DataTransformationDefinition_SignatureElement__Key>(sourceRoleInstance, SourceRoleDomainRoleId);
 			// If no key link exists, null is returned rather than throwing.
@@ -171,7 +171,7 @@ namespace SAP.Veltetor.Model {
 		/// <summary>
 		/// Returns E__DataTransformationDefinition_SignatureElement__Key instance for which this element plays the Key role.
 		/// </summary>
-		public static global::SAP.Veltetor.Model.E__DataTransformationDefinition_SignatureElement__Key GetLinkToSourceRole(DataTransformationDefinitionSignatureElementKey keyInstance) {
+		public static global::SAP.Copernicus.Model.E__DataTransformationDefinition_SignatureElement__Key GetLinkToSourceRole(DataTransformationDefinitionSignatureElementKey keyInstance) {
 			// This finds the link that embeds the given key, looked up from the Key end.
 			global::System.Collections.Generic.IList<E__DataTransformationDefinition_SignatureElement__Key> linksToParents = global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetElementLinks<E__DataTransformationDefinition_SignatureElement__Key>(keyInstance, KeyDomainRoleId);
 			// A key that no signature element embeds yields null.
@@ -185,7 +185,7 @@ namespace SAP.Veltetor.Model {
 		/// <summary>
 		/// Returns all links between a given source/target pair.
 		/// </summary>
-		public static global::System.Collections.ObjectModel.ReadOnlyCollection<E__DataTransformationDefinition_SignatureElement__Key> GetLinks(global::SAP.Veltetor.Model.DataTransformationDefinition.DataTransformationDefinition_SignatureElement source, DataTransformationDefinitionSignatureElementKey target) {
+		public static global::System.Collections.ObjectModel.ReadOnlyCollection<E__DataTransformationDefinition_SignatureElement__Key> GetLinks(global::SAP.Copernicus.Model.DataTransformationDefinition.DataTransformationDefinition_SignatureElement source, DataTransformationDefinitionSignatureElementKey target) {
 			// This result is returned read-only. It stays empty when source and target are not
 			// linked.
 			global::System.Collections.Generic.List<E__DataTransformationDefinition_SignatureElement__Key> result = new global::System.Collections.Generic.List<E__DataTransformationDefinition_SignatureElement__Key>();
@@ -206,7 +206,7 @@ namespace SAP.Veltetor.Model {
 		/// <summary>
 		/// Returns the first link between a given source/target pair.
 		/// </summary>
-		public static global::SAP.Veltetor.Model.E__DataTransformationDefinition_SignatureElement__Key GetLink(global::SAP.Veltetor.Model.DataTransformationDefinition.DataTransformationDefinition_SignatureElement source, DataTransformationDefinitionSignatureElementKey target) {
+		public static global::SAP.Copernicus.Model.E__DataTransformationDefinition_SignatureElement__Key GetLink(global::SAP.Copernicus.Model.DataTransformationDefinition.DataTransformationDefinition_SignatureElement source, DataTransformationDefinitionSignatureElementKey target) {
 			// This uses the same source-side scan as GetLinks, but returns early on the first
 			// match.
 			global::System.Collections.Generic.IList<E__DataTransformationDefinition_SignatureElement__Key> links = global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetElementLinks<E__DataTransformationDefinition_SignatureElement__Key>(source, SourceRoleDomainRoleId);

@@ -1,4 +1,4 @@
-namespace SAP.Veltetor.Model
+namespace SAP.Copernicus.Model
 {
 	#region E__SemanticContractInterfaceKey__SemanticContractProxyKey domain relationship
 	/// <summary>
@@ -6,8 +6,8 @@ namespace SAP.Veltetor.Model
 	/// Relationship between SemanticContractInterfaceKey (source role) and MetaObjectKey (target role)
 	/// </summary>
 	[Microsoft.VisualStudio.Modeling.DomainObjectId("cc690bfd-1501-49bd-adee-408f92da9da6")]
-	[Microsoft.VisualStudio.Modeling.Design.DisplayNameResource("SAP.Veltetor.Model.E__SemanticContractInterfaceKey__SemanticContractProxyKey.DisplayName", typeof(global::SAP.Veltetor.Model.MetamodelDomainModel), "SAP.Veltetor.Model.GeneratedCode.DomainModelResx")]    [Microsoft.VisualStudio.Modeling.Design.DescriptionResource("SAP.Veltetor.Model.E__SemanticContractInterfaceKey__SemanticContractProxyKey.Description", typeof(global::SAP.Veltetor.Model.MetamodelDomainModel), "SAP.Veltetor.Model.GeneratedCode.DomainModelResx")]
-	[Microsoft.VisualStudio.Modeling.DomainModelOwnerAttribute(typeof(global::SAP.Veltetor.Model.MetamodelDomainModel))]
+	[Microsoft.VisualStudio.Modeling.Design.DisplayNameResource("SAP.Copernicus.Model.E__SemanticContractInterfaceKey__SemanticContractProxyKey.DisplayName", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]    [Microsoft.VisualStudio.Modeling.Design.DescriptionResource("SAP.Copernicus.Model.E__SemanticContractInterfaceKey__SemanticContractProxyKey.Description", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+	[Microsoft.VisualStudio.Modeling.DomainModelOwnerAttribute(typeof(global::SAP.Copernicus.Model.MetamodelDomainModel))]
 	[global::System.CLSCompliant(true)]
 	[Microsoft.VisualStudio.Modeling.DomainRelationship(IsEmbedding=true)]
 	public class E__SemanticContractInterfaceKey__SemanticContractProxyKey : global::Microsoft.VisualStudio.Modeling.ElementLink
@@ -17,7 +17,7 @@ namespace SAP.Veltetor.Model
 		/// DomainRelationship E__SemanticContractInterfaceKey__SemanticContractProxyKey constructor
 		/// Relationship between SemanticContractInterfaceKey (source role) and MetaObjectKey (target role)
 		/// </summary>
-		public E__SemanticContractInterfaceKey__SemanticContractProxyKey(global::SAP.Veltetor.Model.SemanticContractInterfaceKey source, global::SAP.Veltetor.Model.MetaObjectKey target)
+		public E__SemanticContractInterfaceKey__SemanticContractProxyKey(global::SAP.Copernicus.Model.SemanticContractInterfaceKey source, global::SAP.Copernicus.Model.MetaObjectKey target)
 			: 
 			base(source != null ? source.Partition : null,
 			new global::Microsoft.VisualStudio.Modeling.RoleAssignment[]{
@@ -75,8 +75,8 @@ namespace SAP.Veltetor.Model
 		/// Derived rolePlayer property accessor for SemanticContractInterfaceKey.SemanticContractProxyKey
 		/// </summary>
 		[Microsoft.VisualStudio.Modeling.DomainObjectId("f8f61300-d127-46e1-bd0e-722bfaa5a5c9")]// SourceRoleDomainRoleId
-		[Microsoft.VisualStudio.Modeling.Design.DisplayNameResource("SAP.Veltetor.Model.E__SemanticContractInterfaceKey__SemanticContractProxyKey/SourceRole.DisplayName", typeof(global::SAP.Veltetor.Model.MetamodelDomainModel), "SAP.Veltetor.Model.GeneratedCode.DomainModelResx")]        [Microsoft.VisualStudio.Modeling.Design.DescriptionResource("SAP.Veltetor.Model.E__SemanticContractInterfaceKey__SemanticContractProxyKey/SourceRole.Description", typeof(global::SAP.Veltetor.Model.MetamodelDomainModel), "SAP.Veltetor.Model.GeneratedCode.DomainModelResx")]
-		public virtual global::SAP.Veltetor.Model.SemanticContractInterfaceKey SourceRole
+		[Microsoft.VisualStudio.Modeling.Design.DisplayNameResource("SAP.Copernicus.Model.E__SemanticContractInterfaceKey__SemanticContractProxyKey/SourceRole.DisplayName", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]        [Microsoft.VisualStudio.Modeling.Design.DescriptionResource("SAP.Copernicus.Model.E__SemanticContractInterfaceKey__SemanticContractProxyKey/SourceRole.Description", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+		public virtual global::SAP.Copernicus.Model.SemanticContractInterfaceKey SourceRole
 		{
 			[global::System.Diagnostics.DebuggerStepThrough]
 			get
@@ -85,7 +85,7 @@ namespace SAP.Veltetor.Model
 				// The cast is direct, not "as", so a role player of another type throws
 				// InvalidCastException here instead of yielding null as the static helpers below
 				// do.
-				return (global::SAP.Veltetor.Model.SemanticContractInterfaceKey)global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetRolePlayer(this, E__SemanticContractInterfaceKey__SemanticContractProxyKey.SourceRoleDomainRoleId);
+				return (global::SAP.Copernicus.Model.SemanticContractInterfaceKey)global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetRolePlayer(this, E__SemanticContractInterfaceKey__SemanticContractProxyKey.SourceRoleDomainRoleId);
 			}
 			[global::System.Diagnostics.DebuggerStepThrough]
 			set
@@ -102,13 +102,13 @@ namespace SAP.Veltetor.Model
 		/// <param name="element">Instance of the opposite role</param>
 		/// <returns>Instance of the SourceRole role</returns>
 		[global::System.Diagnostics.DebuggerStepThrough]
-		public static global::SAP.Veltetor.Model.SemanticContractInterfaceKey GetSourceRole(global::SAP.Veltetor.Model.MetaObjectKey element)
+		public static global::SAP.Copernicus.Model.SemanticContractInterfaceKey GetSourceRole(global::SAP.Copernicus.Model.MetaObjectKey element)
 		{
 			// The lookup starts at the proxy-key end, so it passes the proxy-key role id, not the
 			// source role id. The role id names the side the given element plays, and the library
 			// answers with the element at the other end. The "as" cast returns null both when no
 			// link exists and when the linked element is not a SemanticContractInterfaceKey.
-			return global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetLinkedElement(element, E__SemanticContractInterfaceKey__SemanticContractProxyKey.SemanticContractProxyKeyDomainRoleId) as global::SAP.Veltetor.Model.SemanticContractInterfaceKey;
+			return global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetLinkedElement(element, E__SemanticContractInterfaceKey__SemanticContractProxyKey.SemanticContractProxyKeyDomainRoleId) as global::SAP.Copernicus.Model.SemanticContractInterfaceKey;
 		}		/// <summary>
 		/// SetSourceRole is a convenience method to set the SourceRole role
 		/// directly from the DomainRelationship instance.
@@ -116,7 +116,7 @@ namespace SAP.Veltetor.Model
 		/// <param name="element">Instance of the opposite role</param>
 		/// <param name="newSourceRole">New instance of the SourceRole role</param>
 		[global::System.Diagnostics.DebuggerStepThrough]
-		public static void SetSourceRole(global::SAP.Veltetor.Model.MetaObjectKey element, global::SAP.Veltetor.Model.SemanticContractInterfaceKey newSourceRole)
+		public static void SetSourceRole(global::SAP.Copernicus.Model.MetaObjectKey element, global::SAP.Copernicus.Model.SemanticContractInterfaceKey newSourceRole)
 		{
 			// The same rule applies: the role id names the side that the given MetaObjectKey
 			// plays. Swapping it for SourceRoleDomainRoleId would treat the element as a source
@@ -128,8 +128,8 @@ namespace SAP.Veltetor.Model
 		/// </summary>
 		[global::System.ComponentModel.Browsable(false)]
 		[Microsoft.VisualStudio.Modeling.DomainObjectId("f6057d1c-09a9-4f3c-9f62-298a97011a5b")]// SemanticContractProxyKeyDomainRoleId
-		[Microsoft.VisualStudio.Modeling.Design.DisplayNameResource("SAP.Veltetor.Model.E__SemanticContractInterfaceKey__SemanticContractProxyKey/SemanticContractProxyKey.DisplayName", typeof(global::SAP.Veltetor.Model.MetamodelDomainModel), "SAP.Veltetor.Model.GeneratedCode.DomainModelResx")]        [Microsoft.VisualStudio.Modeling.Design.DescriptionResource("SAP.Veltetor.Model.E__SemanticContractInterfaceKey__SemanticContractProxyKey/SemanticContractProxyKey.Description", typeof(global::SAP.Veltetor.Model.MetamodelDomainModel), "SAP.Veltetor.Model.GeneratedCode.DomainModelResx")]
-		public virtual global::SAP.Veltetor.Model.MetaObjectKey SemanticContractProxyKey
+		[Microsoft.VisualStudio.Modeling.Design.DisplayNameResource("SAP.Copernicus.Model.E__SemanticContractInterfaceKey__SemanticContractProxyKey/SemanticContractProxyKey.DisplayName", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]        [Microsoft.VisualStudio.Modeling.Design.DescriptionResource("SAP.Copernicus.Model.E__SemanticContractInterfaceKey__SemanticContractProxyKey/SemanticContractProxyKey.Description", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+		public virtual global::SAP.Copernicus.Model.MetaObjectKey SemanticContractProxyKey
 		{
 			[global::System.Diagnostics.DebuggerStepThrough]
 			get
@@ -137,7 +137,7 @@ namespace SAP.Veltetor.Model
 				
 				// This getter mirrors the source getter: a direct cast over the proxy-key role id.
 				// A player of the wrong type throws here rather than returning null.
-				return (global::SAP.Veltetor.Model.MetaObjectKey)global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetRolePlayer(this, E__SemanticContractInterfaceKey__SemanticContractProxyKey.SemanticContractProxyKeyDomainRoleId);
+				return (global::SAP.Copernicus.Model.MetaObjectKey)global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetRolePlayer(this, E__SemanticContractInterfaceKey__SemanticContractProxyKey.SemanticContractProxyKeyDomainRoleId);
 			}
 			[global::System.Diagnostics.DebuggerStepThrough]
 			set
@@ -154,12 +154,12 @@ namespace SAP.Veltetor.Model
 		/// <param name="element">Instance of the opposite role</param>
 		/// <returns>Instance of the SemanticContractProxyKey role</returns>
 		[global::System.Diagnostics.DebuggerStepThrough]
-		public static global::SAP.Veltetor.Model.MetaObjectKey GetSemanticContractProxyKey(global::SAP.Veltetor.Model.SemanticContractInterfaceKey element)
+		public static global::SAP.Copernicus.Model.MetaObjectKey GetSemanticContractProxyKey(global::SAP.Copernicus.Model.SemanticContractInterfaceKey element)
 		{
 			// The lookup starts at the interface-key end, so the source role id is passed and the
 			// proxy key at the far end comes back. It returns null when there is no link or the
 			// far element is not a MetaObjectKey.
-			return global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetLinkedElement(element, E__SemanticContractInterfaceKey__SemanticContractProxyKey.SourceRoleDomainRoleId) as global::SAP.Veltetor.Model.MetaObjectKey;
+			return global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetLinkedElement(element, E__SemanticContractInterfaceKey__SemanticContractProxyKey.SourceRoleDomainRoleId) as global::SAP.Copernicus.Model.MetaObjectKey;
 		}		/// <summary>
 		/// SetSemanticContractProxyKey is a convenience method to set the SemanticContractProxyKey role
 		/// directly from the DomainRelationship instance.
@@ -167,7 +167,7 @@ namespace SAP.Veltetor.Model
 		/// <param name="element">Instance of the opposite role</param>
 		/// <param name="newSemanticContractProxyKey">New instance of the SemanticContractProxyKey role</param>
 		[global::System.Diagnostics.DebuggerStepThrough]
-		public static void SetSemanticContractProxyKey(global::SAP.Veltetor.Model.SemanticContractInterfaceKey element, global::SAP.Veltetor.Model.MetaObjectKey newSemanticContractProxyKey)
+		public static void SetSemanticContractProxyKey(global::SAP.Copernicus.Model.SemanticContractInterfaceKey element, global::SAP.Copernicus.Model.MetaObjectKey newSemanticContractProxyKey)
 		{
 			// The given element plays the source role, hence SourceRoleDomainRoleId. The library
 			// then sets the element at the proxy-key end of that element's link.
@@ -182,11 +182,11 @@ namespace SAP.Veltetor.Model
 		/// <param name="sourceRoleInstance">Element playing role SemanticContractInterfaceKey</param>
 		/// <returns>Link instance for the specified source element</returns>
 		[global::System.Diagnostics.DebuggerStepThrough]
-		public static global::SAP.Veltetor.Model.E__SemanticContractInterfaceKey__SemanticContractProxyKey GetLinkToSemanticContractProxyKey(global::SAP.Veltetor.Model.SemanticContractInterfaceKey sourceRoleInstance)
+		public static global::SAP.Copernicus.Model.E__SemanticContractInterfaceKey__SemanticContractProxyKey GetLinkToSemanticContractProxyKey(global::SAP.Copernicus.Model.SemanticContractInterfaceKey sourceRoleInstance)
 	{
 		// This collects every link of this relationship in which the given element plays the
 		// source role. The list may be empty but the code below reads only Count and index 0.
-		global::System.Collections.Generic.IList<global::SAP.Veltetor.Model.E__SemanticContractInterfaceKey__SemanticContractProxyKey> links = global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetElementLinks<global::SAP.Veltetor.Model.E__SemanticContractInterfaceKey__SemanticContractProxyKey>(sourceRoleInstance, E__SemanticContractInterfaceKey__SemanticContractProxyKey.SourceRoleDomainRoleId);
+		global::System.Collections.Generic.IList<global::SAP.Copernicus.Model.E__SemanticContractInterfaceKey__SemanticContractProxyKey> links = global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetElementLinks<global::SAP.Copernicus.Model.E__SemanticContractInterfaceKey__SemanticContractProxyKey>(sourceRoleInstance, E__SemanticContractInterfaceKey__SemanticContractProxyKey.SourceRoleDomainRoleId);
 		// No link yields null instead of throwing, so callers must test the result before use.
 		if (links.Count == 0)
 		{
@@ -203,11 +203,11 @@ namespace SAP.Veltetor.Model
 		/// <param name="semanticContractProxyKeyInstance">Element playing role MetaObjectKey</param>
 		/// <returns>Link instance to the specified semanticContractProxyKey element</returns>
 		[global::System.Diagnostics.DebuggerStepThrough]
-		public static global::SAP.Veltetor.Model.E__SemanticContractInterfaceKey__SemanticContractProxyKey GetLinkToSourceRole(global::SAP.Veltetor.Model.MetaObjectKey semanticContractProxyKeyInstance)
+		public static global::SAP.Copernicus.Model.E__SemanticContractInterfaceKey__SemanticContractProxyKey GetLinkToSourceRole(global::SAP.Copernicus.Model.MetaObjectKey semanticContractProxyKeyInstance)
 	{
 		// The search runs from the proxy-key side: the element is matched as the player of the
 		// proxy-key role, not the source role.
-		global::System.Collections.Generic.IList<global::SAP.Veltetor.Model.E__SemanticContractInterfaceKey__SemanticContractProxyKey> links = global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetElementLinks<global::SAP.Veltetor.Model.E__SemanticContractInterfaceKey__SemanticContractProxyKey>(semanticContractProxyKeyInstance, E__SemanticContractInterfaceKey__SemanticContractProxyKey.SemanticContractProxyKeyDomainRoleId);
+		global::System.Collections.Generic.IList<global::SAP.Copernicus.Model.E__SemanticContractInterfaceKey__SemanticContractProxyKey> links = global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetElementLinks<global::SAP.Copernicus.Model.E__SemanticContractInterfaceKey__SemanticContractProxyKey>(semanticContractProxyKeyInstance, E__SemanticContractInterfaceKey__SemanticContractProxyKey.SemanticContractProxyKeyDomainRoleId);
 		
 		// An unlinked proxy key gives null, the same empty-case rule as the source-side lookup.
 		if (links.Count == 0)
@@ -225,17 +225,17 @@ namespace SAP.Veltetor.Model
 		/// <param name="source">Element playing role SemanticContractInterfaceKey </param>
 		/// <param name="target">Element playing role MetaObjectKey </param>
 		[global::System.Diagnostics.DebuggerStepThrough]
-		public static global::System.Collections.ObjectModel.ReadOnlyCollection<global::SAP.Veltetor.Model.E__SemanticContractInterfaceKey__SemanticContractProxyKey> GetLinks(global::SAP.Veltetor.Model.SemanticContractInterfaceKey source, global::SAP.Veltetor.Model.MetaObjectKey target)
+		public static global::System.Collections.ObjectModel.ReadOnlyCollection<global::SAP.Copernicus.Model.E__SemanticContractInterfaceKey__SemanticContractProxyKey> GetLinks(global::SAP.Copernicus.Model.SemanticContractInterfaceKey source, global::SAP.Copernicus.Model.MetaObjectKey target)
 	{
 		// A fresh list is built for each call, so the read-only view handed back does not change
 		// with later edits to the model.
-		global::System.Collections.Generic.List<global::SAP.Veltetor.Model.E__SemanticContractInterfaceKey__SemanticContractProxyKey> returnLinks = new global::System.Collections.Generic.List<global::SAP.Veltetor.Model.E__SemanticContractInterfaceKey__SemanticContractProxyKey>();
+		global::System.Collections.Generic.List<global::SAP.Copernicus.Model.E__SemanticContractInterfaceKey__SemanticContractProxyKey> returnLinks = new global::System.Collections.Generic.List<global::SAP.Copernicus.Model.E__SemanticContractInterfaceKey__SemanticContractProxyKey>();
 		// The candidates are all links leaving the source. They are then filtered by target, so
 		// the cost grows with the number of links at the source.
-		global::System.Collections.Generic.IList<global::SAP.Veltetor.Model.E__SemanticContractInterfaceKey__SemanticContractProxyKey> links = global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetElementLinks<global::SAP.Veltetor.Model.E__SemanticContractInterfaceKey__SemanticContractProxyKey>(source, E__SemanticContractInterfaceKey__SemanticContractProxyKey.SourceRoleDomainRoleId);
+		global::System.Collections.Generic.IList<global::SAP.Copernicus.Model.E__SemanticContractInterfaceKey__SemanticContractProxyKey> links = global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetElementLinks<global::SAP.Copernicus.Model.E__SemanticContractInterfaceKey__SemanticContractProxyKey>(source, E__SemanticContractInterfaceKey__SemanticContractProxyKey.SourceRoleDomainRoleId);
 		// A null source reaches the library lookup as is; its behaviour there decides what
 		// happens.
-		foreach (global::SAP.Veltetor.Model.E__SemanticContractInterfaceKey__SemanticContractProxyKey link in links)
+		foreach (global::SAP.Copernicus.Model.E__SemanticContractInterfaceKey__SemanticContractProxyKey link in links)
 		{
 			// target must not be null, since Equals is called on it for every candidate; with no
 			// candidates the loop body never runs and a null target goes unnoticed. The comparison
@@ -257,12 +257,12 @@ namespace SAP.Veltetor.Model
 		/// <param name="source">Element playing role SemanticContractInterfaceKey</param>
 		/// <param name="target">Element playing role MetaObjectKey</param>
 		[global::System.Diagnostics.DebuggerStepThrough]
-		public static global::SAP.Veltetor.Model.E__SemanticContractInterfaceKey__SemanticContractProxyKey GetLink(global::SAP.Veltetor.Model.SemanticContractInterfaceKey source, global::SAP.Veltetor.Model.MetaObjectKey target)
+		public static global::SAP.Copernicus.Model.E__SemanticContractInterfaceKey__SemanticContractProxyKey GetLink(global::SAP.Copernicus.Model.SemanticContractInterfaceKey source, global::SAP.Copernicus.Model.MetaObjectKey target)
 	{
 		// This performs the same scan as GetLinks but stops at the first hit instead of gathering
 		// all of them.
-		global::System.Collections.Generic.IList<global::SAP.Veltetor.Model.E__SemanticContractInterfaceKey__SemanticContractProxyKey> links = global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetElementLinks<global::SAP.Veltetor.Model.E__SemanticContractInterfaceKey__SemanticContractProxyKey>(source, E__SemanticContractInterfaceKey__SemanticContractProxyKey.SourceRoleDomainRoleId);
-		foreach (global::SAP.Veltetor.Model.E__SemanticContractInterfaceKey__SemanticContractProxyKey link in links)
+		global::System.Collections.Generic.IList<global::SAP.Copernicus.Model.E__SemanticContractInterfaceKey__SemanticContractProxyKey> links = global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetElementLinks<global::SAP.Copernicus.Model.E__SemanticContractInterfaceKey__SemanticContractProxyKey>(source, E__SemanticContractInterfaceKey__SemanticContractProxyKey.SourceRoleDomainRoleId);
+		foreach (global::SAP.Copernicus.Model.E__SemanticContractInterfaceKey__SemanticContractProxyKey link in links)
 		{
 			// target must not be null here either; as in GetLinks, a null target throws only when
 			// the source has at least one link.

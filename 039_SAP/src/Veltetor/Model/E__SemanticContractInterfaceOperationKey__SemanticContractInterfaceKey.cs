@@ -1,4 +1,4 @@
-namespace SAP.Veltetor.Model
+namespace SAP.Copernicus.Model
 {
 	#region E__SemanticContractInterfaceOperationKey__SemanticContractInterfaceKey domain relationship
 	/// <summary>
@@ -7,8 +7,8 @@ namespace SAP.Veltetor.Model
 	/// </summary>
 	[Microsoft.VisualStudio.Modeling.DomainObjectId("3a85a5e7-e1a0-48b1-8ebf-a05a41278c85")]
 	[Microsoft.VisualStudio.Modeling.DomainRelationship(IsEmbedding=true)]
-	[Microsoft.VisualStudio.Modeling.Design.DisplayNameResource("SAP.Veltetor.Model.E__SemanticContractInterfaceOperationKey__SemanticContractInterfaceKey.DisplayName", typeof(global::SAP.Veltetor.Model.MetamodelDomainModel), "SAP.Veltetor.Model.GeneratedCode.DomainModelResx")]    [Microsoft.VisualStudio.Modeling.Design.DescriptionResource("SAP.Veltetor.Model.E__SemanticContractInterfaceOperationKey__SemanticContractInterfaceKey.Description", typeof(global::SAP.Veltetor.Model.MetamodelDomainModel), "SAP.Veltetor.Model.GeneratedCode.DomainModelResx")]
-	[Microsoft.VisualStudio.Modeling.DomainModelOwnerAttribute(typeof(global::SAP.Veltetor.Model.MetamodelDomainModel))]
+	[Microsoft.VisualStudio.Modeling.Design.DisplayNameResource("SAP.Copernicus.Model.E__SemanticContractInterfaceOperationKey__SemanticContractInterfaceKey.DisplayName", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]    [Microsoft.VisualStudio.Modeling.Design.DescriptionResource("SAP.Copernicus.Model.E__SemanticContractInterfaceOperationKey__SemanticContractInterfaceKey.Description", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+	[Microsoft.VisualStudio.Modeling.DomainModelOwnerAttribute(typeof(global::SAP.Copernicus.Model.MetamodelDomainModel))]
 	[global::System.CLSCompliant(true)]
 	public class E__SemanticContractInterfaceOperationKey__SemanticContractInterfaceKey : global::Microsoft.VisualStudio.Modeling.ElementLink
 	{
@@ -17,7 +17,7 @@ namespace SAP.Veltetor.Model
 		/// DomainRelationship E__SemanticContractInterfaceOperationKey__SemanticContractInterfaceKey constructor
 		/// Relationship between SemanticContractInterfaceOperationKey (source role) and SemanticContractInterfaceKey (target role)
 		/// </summary>
-		public E__SemanticContractInterfaceOperationKey__SemanticContractInterfaceKey(global::SAP.Veltetor.Model.SemanticContractInterfaceOperationKey source, global::SAP.Veltetor.Model.SemanticContractInterfaceKey target)
+		public E__SemanticContractInterfaceOperationKey__SemanticContractInterfaceKey(global::SAP.Copernicus.Model.SemanticContractInterfaceOperationKey source, global::SAP.Copernicus.Model.SemanticContractInterfaceKey target)
 			: 
 			base(source != null ? source.Partition : null,
 			new global::Microsoft.VisualStudio.Modeling.RoleAssignment[]{
@@ -75,8 +75,8 @@ namespace SAP.Veltetor.Model
 		/// Derived rolePlayer property accessor for SemanticContractInterfaceOperationKey.SemanticContractInterfaceKey
 		/// </summary>
 		[Microsoft.VisualStudio.Modeling.DomainObjectId("4ddc57df-ff51-49d3-b54f-7e90451ce937")]// SourceRoleDomainRoleId
-		[Microsoft.VisualStudio.Modeling.Design.DisplayNameResource("SAP.Veltetor.Model.E__SemanticContractInterfaceOperationKey__SemanticContractInterfaceKey/SourceRole.DisplayName", typeof(global::SAP.Veltetor.Model.MetamodelDomainModel), "SAP.Veltetor.Model.GeneratedCode.DomainModelResx")]        [Microsoft.VisualStudio.Modeling.Design.DescriptionResource("SAP.Veltetor.Model.E__SemanticContractInterfaceOperationKey__SemanticContractInterfaceKey/SourceRole.Description", typeof(global::SAP.Veltetor.Model.MetamodelDomainModel), "SAP.Veltetor.Model.GeneratedCode.DomainModelResx")]
-		public virtual global::SAP.Veltetor.Model.SemanticContractInterfaceOperationKey SourceRole
+		[Microsoft.VisualStudio.Modeling.Design.DisplayNameResource("SAP.Copernicus.Model.E__SemanticContractInterfaceOperationKey__SemanticContractInterfaceKey/SourceRole.DisplayName", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]        [Microsoft.VisualStudio.Modeling.Design.DescriptionResource("SAP.Copernicus.Model.E__SemanticContractInterfaceOperationKey__SemanticContractInterfaceKey/SourceRole.Description", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+		public virtual global::SAP.Copernicus.Model.SemanticContractInterfaceOperationKey SourceRole
 		{
 			[global::System.Diagnostics.DebuggerStepThrough]
 			get
@@ -84,7 +84,7 @@ namespace SAP.Veltetor.Model
 				
 				// The source end is read by casting directly; a player of another type throws
 				// InvalidCastException, unlike the "as" casts in the static helpers.
-				return (global::SAP.Veltetor.Model.SemanticContractInterfaceOperationKey)global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetRolePlayer(this, E__SemanticContractInterfaceOperationKey__SemanticContractInterfaceKey.SourceRoleDomainRoleId);
+				return (global::SAP.Copernicus.Model.SemanticContractInterfaceOperationKey)global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetRolePlayer(this, E__SemanticContractInterfaceOperationKey__SemanticContractInterfaceKey.SourceRoleDomainRoleId);
 			}
 			[global::System.Diagnostics.DebuggerStepThrough]
 			set
@@ -101,12 +101,12 @@ namespace SAP.Veltetor.Model
 		/// <param name="element">Instance of the opposite role</param>
 		/// <returns>Instance of the SourceRole role</returns>
 		[global::System.Diagnostics.DebuggerStepThrough]
-		public static global::SAP.Veltetor.Model.SemanticContractInterfaceOperationKey GetSourceRole(global::SAP.Veltetor.Model.SemanticContractInterfaceKey element)
+		public static global::SAP.Copernicus.Model.SemanticContractInterfaceOperationKey GetSourceRole(global::SAP.Copernicus.Model.SemanticContractInterfaceKey element)
 		{
 			// The starting element plays the interface-key role, so that role id is passed and the
 			// operation key at the other end comes back. The result is null when there is no link
 			// or when the far element is not a SemanticContractInterfaceOperationKey.
-			return global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetLinkedElement(element, E__SemanticContractInterfaceOperationKey__SemanticContractInterfaceKey.SemanticContractInterfaceKeyDomainRoleId) as global::SAP.Veltetor.Model.SemanticContractInterfaceOperationKey;
+			return global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetLinkedElement(element, E__SemanticContractInterfaceOperationKey__SemanticContractInterfaceKey.SemanticContractInterfaceKeyDomainRoleId) as global::SAP.Copernicus.Model.SemanticContractInterfaceOperationKey;
 		}		/// <summary>
 		/// SetSourceRole is a convenience method to set the SourceRole role
 		/// directly from the DomainRelationship instance.
@@ -114,7 +114,7 @@ namespace SAP.Veltetor.Model
 		/// <param name="element">Instance of the opposite role</param>
 		/// <param name="newSourceRole">New instance of the SourceRole role</param>
 		[global::System.Diagnostics.DebuggerStepThrough]
-		public static void SetSourceRole(global::SAP.Veltetor.Model.SemanticContractInterfaceKey element, global::SAP.Veltetor.Model.SemanticContractInterfaceOperationKey newSourceRole)
+		public static void SetSourceRole(global::SAP.Copernicus.Model.SemanticContractInterfaceKey element, global::SAP.Copernicus.Model.SemanticContractInterfaceOperationKey newSourceRole)
 		{
 			// The role id names the side the given SemanticContractInterfaceKey plays; the library
 			// sets the operation key at the far end. Passing the source role id instead would read
@@ -126,8 +126,8 @@ namespace SAP.Veltetor.Model
 		/// </summary>
 		[global::System.ComponentModel.Browsable(false)]
 		[Microsoft.VisualStudio.Modeling.DomainObjectId("a51b927d-8928-424c-aba9-21aa1d727130")]// SemanticContractInterfaceKeyDomainRoleId
-		[Microsoft.VisualStudio.Modeling.Design.DisplayNameResource("SAP.Veltetor.Model.E__SemanticContractInterfaceOperationKey__SemanticContractInterfaceKey/SemanticContractInterfaceKey.DisplayName", typeof(global::SAP.Veltetor.Model.MetamodelDomainModel), "SAP.Veltetor.Model.GeneratedCode.DomainModelResx")]        [Microsoft.VisualStudio.Modeling.Design.DescriptionResource("SAP.Veltetor.Model.E__SemanticContractInterfaceOperationKey__SemanticContractInterfaceKey/SemanticContractInterfaceKey.Description", typeof(global::SAP.Veltetor.Model.MetamodelDomainModel), "SAP.Veltetor.Model.GeneratedCode.DomainModelResx")]
-		public virtual global::SAP.Veltetor.Model.SemanticContractInterfaceKey SemanticContractInterfaceKey
+		[Microsoft.VisualStudio.Modeling.Design.DisplayNameResource("SAP.Copernicus.Model.E__SemanticContractInterfaceOperationKey__SemanticContractInterfaceKey/SemanticContractInterfaceKey.DisplayName", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]        [Microsoft.VisualStudio.Modeling.Design.DescriptionResource("SAP.Copernicus.Model.E__SemanticContractInterfaceOperationKey__SemanticContractInterfaceKey/SemanticContractInterfaceKey.Description", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+		public virtual global::SAP.Copernicus.Model.SemanticContractInterfaceKey SemanticContractInterfaceKey
 		{
 			[global::System.Diagnostics.DebuggerStepThrough]
 			get
@@ -135,7 +135,7 @@ namespace SAP.Veltetor.Model
 				
 				// The target end uses a direct cast, so a wrong player type throws rather than
 				// returning null.
-				return (global::SAP.Veltetor.Model.SemanticContractInterfaceKey)global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetRolePlayer(this, E__SemanticContractInterfaceOperationKey__SemanticContractInterfaceKey.SemanticContractInterfaceKeyDomainRoleId);
+				return (global::SAP.Copernicus.Model.SemanticContractInterfaceKey)global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetRolePlayer(this, E__SemanticContractInterfaceOperationKey__SemanticContractInterfaceKey.SemanticContractInterfaceKeyDomainRoleId);
 			}
 			[global::System.Diagnostics.DebuggerStepThrough]
 			set
@@ -152,12 +152,12 @@ namespace SAP.Veltetor.Model
 		/// <param name="element">Instance of the opposite role</param>
 		/// <returns>Instance of the SemanticContractInterfaceKey role</returns>
 		[global::System.Diagnostics.DebuggerStepThrough]
-		public static global::SAP.Veltetor.Model.SemanticContractInterfaceKey GetSemanticContractInterfaceKey(global::SAP.Veltetor.Model.SemanticContractInterfaceOperationKey element)
+		public static global::SAP.Copernicus.Model.SemanticContractInterfaceKey GetSemanticContractInterfaceKey(global::SAP.Copernicus.Model.SemanticContractInterfaceOperationKey element)
 		{
 			// The lookup starts at the operation-key end, so the source role id is passed and the
 			// interface key at the other end is returned. It returns null when there is no link or
 			// the type does not match.
-			return global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetLinkedElement(element, E__SemanticContractInterfaceOperationKey__SemanticContractInterfaceKey.SourceRoleDomainRoleId) as global::SAP.Veltetor.Model.SemanticContractInterfaceKey;
+			return global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetLinkedElement(element, E__SemanticContractInterfaceOperationKey__SemanticContractInterfaceKey.SourceRoleDomainRoleId) as global::SAP.Copernicus.Model.SemanticContractInterfaceKey;
 		}		/// <summary>
 		/// SetSemanticContractInterfaceKey is a convenience method to set the SemanticContractInterfaceKey role
 		/// directly from the DomainRelationship instance.
@@ -165,7 +165,7 @@ namespace SAP.Veltetor.Model
 		/// <param name="element">Instance of the opposite role</param>
 		/// <param name="newSemanticContractInterfaceKey">New instance of the SemanticContractInterfaceKey role</param>
 		[global::System.Diagnostics.DebuggerStepThrough]
-		public static void SetSemanticContractInterfaceKey(global::SAP.Veltetor.Model.SemanticContractInterfaceOperationKey element, global::SAP.Veltetor.Model.SemanticContractInterfaceKey newSemanticContractInterfaceKey)
+		public static void SetSemanticContractInterfaceKey(global::SAP.Copernicus.Model.SemanticContractInterfaceOperationKey element, global::SAP.Copernicus.Model.SemanticContractInterfaceKey newSemanticContractInterfaceKey)
 		{
 			// The operation key plays the source role, hence SourceRoleDomainRoleId. The library
 			// then sets the interface key at the far end of that element's link.
@@ -180,11 +180,11 @@ namespace SAP.Veltetor.Model
 		/// <param name="sourceRoleInstance">Element playing role SemanticContractInterfaceOperationKey</param>
 		/// <returns>Link instance for the specified source element</returns>
 		[global::System.Diagnostics.DebuggerStepThrough]
-		public static global::SAP.Veltetor.Model.E__SemanticContractInterfaceOperationKey__SemanticContractInterfaceKey GetLinkToSemanticContractInterfaceKey(global::SAP.Veltetor.Model.SemanticContractInterfaceOperationKey sourceRoleInstance)
+		public static global::SAP.Copernicus.Model.E__SemanticContractInterfaceOperationKey__SemanticContractInterfaceKey GetLinkToSemanticContractInterfaceKey(global::SAP.Copernicus.Model.SemanticContractInterfaceOperationKey sourceRoleInstance)
 	{
 		// This gathers the links where the operation key plays the source role; an empty list is
 		// handled just below.
-		global::System.Collections.Generic.IList<global::SAP.Veltetor.Model.E__SemanticContractInterfaceOperationKey__SemanticContractInterfaceKey> links = global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetElementLinks<global::SAP.Veltetor.Model.E__SemanticContractInterfaceOperationKey__SemanticContractInterfaceKey>(sourceRoleInstance, E__SemanticContractInterfaceOperationKey__SemanticContractInterfaceKey.SourceRoleDomainRoleId);
+		global::System.Collections.Generic.IList<global::SAP.Copernicus.Model.E__SemanticContractInterfaceOperationKey__SemanticContractInterfaceKey> links = global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetElementLinks<global::SAP.Copernicus.Model.E__SemanticContractInterfaceOperationKey__SemanticContractInterfaceKey>(sourceRoleInstance, E__SemanticContractInterfaceOperationKey__SemanticContractInterfaceKey.SourceRoleDomainRoleId);
 		// An operation key with no link returns null rather than throwing.
 		if (links.Count == 0)
 		{
@@ -201,11 +201,11 @@ namespace SAP.Veltetor.Model
 		/// <param name="semanticContractInterfaceKeyInstance">Element playing role SemanticContractInterfaceKey</param>
 		/// <returns>Link instance to the specified semanticContractInterfaceKey element</returns>
 		[global::System.Diagnostics.DebuggerStepThrough]
-		public static global::SAP.Veltetor.Model.E__SemanticContractInterfaceOperationKey__SemanticContractInterfaceKey GetLinkToSourceRole(global::SAP.Veltetor.Model.SemanticContractInterfaceKey semanticContractInterfaceKeyInstance)
+		public static global::SAP.Copernicus.Model.E__SemanticContractInterfaceOperationKey__SemanticContractInterfaceKey GetLinkToSourceRole(global::SAP.Copernicus.Model.SemanticContractInterfaceKey semanticContractInterfaceKeyInstance)
 	{
 		// The search runs from the interface-key side, matching the element as player of the
 		// interface-key role.
-		global::System.Collections.Generic.IList<global::SAP.Veltetor.Model.E__SemanticContractInterfaceOperationKey__SemanticContractInterfaceKey> links = global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetElementLinks<global::SAP.Veltetor.Model.E__SemanticContractInterfaceOperationKey__SemanticContractInterfaceKey>(semanticContractInterfaceKeyInstance, E__SemanticContractInterfaceOperationKey__SemanticContractInterfaceKey.SemanticContractInterfaceKeyDomainRoleId);
+		global::System.Collections.Generic.IList<global::SAP.Copernicus.Model.E__SemanticContractInterfaceOperationKey__SemanticContractInterfaceKey> links = global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetElementLinks<global::SAP.Copernicus.Model.E__SemanticContractInterfaceOperationKey__SemanticContractInterfaceKey>(semanticContractInterfaceKeyInstance, E__SemanticContractInterfaceOperationKey__SemanticContractInterfaceKey.SemanticContractInterfaceKeyDomainRoleId);
 		
 		// An interface key that no operation key points to gives null.
 		if (links.Count == 0)
@@ -224,15 +224,15 @@ namespace SAP.Veltetor.Model
 		/// <param name="source">Element playing role SemanticContractInterfaceOperationKey </param>
 		/// <param name="target">Element playing role SemanticContractInterfaceKey </param>
 		[global::System.Diagnostics.DebuggerStepThrough]
-		public static global::System.Collections.ObjectModel.ReadOnlyCollection<global::SAP.Veltetor.Model.E__SemanticContractInterfaceOperationKey__SemanticContractInterfaceKey> GetLinks(global::SAP.Veltetor.Model.SemanticContractInterfaceOperationKey source, global::SAP.Veltetor.Model.SemanticContractInterfaceKey target)
+		public static global::System.Collections.ObjectModel.ReadOnlyCollection<global::SAP.Copernicus.Model.E__SemanticContractInterfaceOperationKey__SemanticContractInterfaceKey> GetLinks(global::SAP.Copernicus.Model.SemanticContractInterfaceOperationKey source, global::SAP.Copernicus.Model.SemanticContractInterfaceKey target)
 	{
 		// A new list is built for each call, so the returned view is a snapshot and not a live
 		// view of the model.
-		global::System.Collections.Generic.List<global::SAP.Veltetor.Model.E__SemanticContractInterfaceOperationKey__SemanticContractInterfaceKey> returnLinks = new global::System.Collections.Generic.List<global::SAP.Veltetor.Model.E__SemanticContractInterfaceOperationKey__SemanticContractInterfaceKey>();
+		global::System.Collections.Generic.List<global::SAP.Copernicus.Model.E__SemanticContractInterfaceOperationKey__SemanticContractInterfaceKey> returnLinks = new global::System.Collections.Generic.List<global::SAP.Copernicus.Model.E__SemanticContractInterfaceOperationKey__SemanticContractInterfaceKey>();
 		// All links leaving the source are fetched first and filtered by target afterwards.
-		global::System.Collections.Generic.IList<global::SAP.Veltetor.Model.E__SemanticContractInterfaceOperationKey__SemanticContractInterfaceKey> links = global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetElementLinks<global::SAP.Veltetor.Model.E__SemanticContractInterfaceOperationKey__SemanticContractInterfaceKey>(source, E__SemanticContractInterfaceOperationKey__SemanticContractInterfaceKey.SourceRoleDomainRoleId);
+		global::System.Collections.Generic.IList<global::SAP.Copernicus.Model.E__SemanticContractInterfaceOperationKey__SemanticContractInterfaceKey> links = global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetElementLinks<global::SAP.Copernicus.Model.E__SemanticContractInterfaceOperationKey__SemanticContractInterfaceKey>(source, E__SemanticContractInterfaceOperationKey__SemanticContractInterfaceKey.SourceRoleDomainRoleId);
 		// If the source has no links the loop never runs and an empty collection is returned.
-		foreach (global::SAP.Veltetor.Model.E__SemanticContractInterfaceOperationKey__SemanticContractInterfaceKey link in links)
+		foreach (global::SAP.Copernicus.Model.E__SemanticContractInterfaceOperationKey__SemanticContractInterfaceKey link in links)
 		{
 			// Equals is called on target, so target must not be null whenever the source has any
 			// link. The matching follows any Equals override on SemanticContractInterfaceKey.
@@ -251,11 +251,11 @@ namespace SAP.Veltetor.Model
 		/// <param name="source">Element playing role SemanticContractInterfaceOperationKey</param>
 		/// <param name="target">Element playing role SemanticContractInterfaceKey</param>
 		[global::System.Diagnostics.DebuggerStepThrough]
-		public static global::SAP.Veltetor.Model.E__SemanticContractInterfaceOperationKey__SemanticContractInterfaceKey GetLink(global::SAP.Veltetor.Model.SemanticContractInterfaceOperationKey source, global::SAP.Veltetor.Model.SemanticContractInterfaceKey target)
+		public static global::SAP.Copernicus.Model.E__SemanticContractInterfaceOperationKey__SemanticContractInterfaceKey GetLink(global::SAP.Copernicus.Model.SemanticContractInterfaceOperationKey source, global::SAP.Copernicus.Model.SemanticContractInterfaceKey target)
 	{
 		// This performs the same scan as GetLinks but returns at the first match.
-		global::System.Collections.Generic.IList<global::SAP.Veltetor.Model.E__SemanticContractInterfaceOperationKey__SemanticContractInterfaceKey> links = global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetElementLinks<global::SAP.Veltetor.Model.E__SemanticContractInterfaceOperationKey__SemanticContractInterfaceKey>(source, E__SemanticContractInterfaceOperationKey__SemanticContractInterfaceKey.SourceRoleDomainRoleId);
-		foreach (global::SAP.Veltetor.Model.E__SemanticContractInterfaceOperationKey__SemanticContractInterfaceKey link in links)
+		global::System.Collections.Generic.IList<global::SAP.Copernicus.Model.E__SemanticContractInterfaceOperationKey__SemanticContractInterfaceKey> links = global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetElementLinks<global::SAP.Copernicus.Model.E__SemanticContractInterfaceOperationKey__SemanticContractInterfaceKey>(source, E__SemanticContractInterfaceOperationKey__SemanticContractInterfaceKey.SourceRoleDomainRoleId);
+		foreach (global::SAP.Copernicus.Model.E__SemanticContractInterfaceOperationKey__SemanticContractInterfaceKey link in links)
 		{
 			// A null target throws here as soon as the source has one link, since Equals is called
 			// on it.

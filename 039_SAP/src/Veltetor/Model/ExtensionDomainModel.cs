@@ -1,4 +1,4 @@
-namespace SAP.Veltetor.Model
+namespace SAP.Copernicus.Model
 {
 	using System;
 	using System.CodeDom.Compiler;
@@ -17,13 +17,13 @@ namespace SAP.Veltetor.Model
 	/// <summary>
 	/// BusinessObjectRootExitKey domain class.
 	/// </summary>
-	[DisplayNameResource("SAP.Veltetor.Model.BusinessObjectRootExitKey.DisplayName", typeof(global::SAP.Veltetor.Model.MetamodelDomainModel), "SAP.Veltetor.Model.GeneratedCode.DomainModelResx")]
-	[DescriptionResource("SAP.Veltetor.Model.BusinessObjectRootExitKey.Description", typeof(global::SAP.Veltetor.Model.MetamodelDomainModel), "SAP.Veltetor.Model.GeneratedCode.DomainModelResx")]
+	[DisplayNameResource("SAP.Copernicus.Model.BusinessObjectRootExitKey.DisplayName", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+	[DescriptionResource("SAP.Copernicus.Model.BusinessObjectRootExitKey.Description", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
 	[CLSCompliant(true)]
-	[DomainModelOwner(typeof(global::SAP.Veltetor.Model.MetamodelDomainModel))]
+	[DomainModelOwner(typeof(global::SAP.Copernicus.Model.MetamodelDomainModel))]
 	[DomainObjectId("4a00a9c0-1cf5-48d8-8363-d4021c208c26")]
 	[global::Microsoft.VisualStudio.Modeling.Validation.ValidationState(global::Microsoft.VisualStudio.Modeling.Validation.ValidationState.Enabled)]
-	public partial class BusinessObjectRootExitKey : global::SAP.Veltetor.Model.MetaDataType
+	public partial class BusinessObjectRootExitKey : global::SAP.Copernicus.Model.MetaDataType
 	{
 		#region Constructor, domain class Id
 		/// <summary>
@@ -64,18 +64,18 @@ namespace SAP.Veltetor.Model
 		#endregion // Fields
 		#region Properties
 
-		#region SAP.Veltetor.Model.BusinessObjectRootExitKey.BusinessObjectKey
+		#region SAP.Copernicus.Model.BusinessObjectRootExitKey.BusinessObjectKey
 		/// <summary>
 		/// Gets or sets the BusinessObjectKey property value. Gets or sets the BusinessObjectKey that has the BusinessObjectRootExitKey.
 		/// </summary> 
-		public virtual global::SAP.Veltetor.Model.MetaObjectKey BusinessObjectKey
+		public virtual global::SAP.Copernicus.Model.MetaObjectKey BusinessObjectKey
 		{
 			[DebuggerStepThrough]
 			get
 			{
 				// Returns null when no link exists; the as cast also gives null if the linked
 				// element is not a MetaObjectKey.
-				return DomainRoleInfo.GetLinkedElement(this, E__BusinessObjectRootExitKey__BusinessObjectKey.SourceRoleDomainRoleId) as global::SAP.Veltetor.Model.MetaObjectKey;
+				return DomainRoleInfo.GetLinkedElement(this, E__BusinessObjectRootExitKey__BusinessObjectKey.SourceRoleDomainRoleId) as global::SAP.Copernicus.Model.MetaObjectKey;
 			}
 			[DebuggerStepThrough]
 			set
@@ -85,13 +85,13 @@ namespace SAP.Veltetor.Model
 				DomainRoleInfo.SetLinkedElement(this, E__BusinessObjectRootExitKey__BusinessObjectKey.SourceRoleDomainRoleId, value);
 			}
 		}
-		#endregion // SAP.Veltetor.Model.BusinessObjectRootExitKey.BusinessObjectKey
+		#endregion // SAP.Copernicus.Model.BusinessObjectRootExitKey.BusinessObjectKey
 		#region DependentObjectPathPrefixName
 		/// <summary>
 		/// Gets or sets the DependentObjectPathPrefixName property value.
 		/// </summary>
-		[DescriptionResource("SAP.Veltetor.Model.BusinessObjectRootExitKey/DependentObjectPathPrefixName.Description", typeof(global::SAP.Veltetor.Model.MetamodelDomainModel), "SAP.Veltetor.Model.GeneratedCode.DomainModelResx")]
-		[DisplayNameResource("SAP.Veltetor.Model.BusinessObjectRootExitKey/DependentObjectPathPrefixName.DisplayName", typeof(global::SAP.Veltetor.Model.MetamodelDomainModel), "SAP.Veltetor.Model.GeneratedCode.DomainModelResx")]
+		[DescriptionResource("SAP.Copernicus.Model.BusinessObjectRootExitKey/DependentObjectPathPrefixName.Description", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+		[DisplayNameResource("SAP.Copernicus.Model.BusinessObjectRootExitKey/DependentObjectPathPrefixName.DisplayName", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
 		[DomainObjectId("9915ca21-36cd-4092-8571-21d02add674e")]
 		public string DependentObjectPathPrefixName
 		{
@@ -179,8 +179,8 @@ namespace SAP.Veltetor.Model
 		/// Gets or sets the OriginalBusinessObjectProxyName property value.
 		/// </summary>
 		[DomainObjectId("0d832320-407f-463f-9a25-b6e446a011b6")]
-		[DescriptionResource("SAP.Veltetor.Model.BusinessObjectRootExitKey/OriginalBusinessObjectProxyName.Description", typeof(global::SAP.Veltetor.Model.MetamodelDomainModel), "SAP.Veltetor.Model.GeneratedCode.DomainModelResx")]
-		[DisplayNameResource("SAP.Veltetor.Model.BusinessObjectRootExitKey/OriginalBusinessObjectProxyName.DisplayName", typeof(global::SAP.Veltetor.Model.MetamodelDomainModel), "SAP.Veltetor.Model.GeneratedCode.DomainModelResx")]
+		[DescriptionResource("SAP.Copernicus.Model.BusinessObjectRootExitKey/OriginalBusinessObjectProxyName.Description", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+		[DisplayNameResource("SAP.Copernicus.Model.BusinessObjectRootExitKey/OriginalBusinessObjectProxyName.DisplayName", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
 		public string OriginalBusinessObjectProxyName
 		{
 			[DebuggerStepThrough]
@@ -266,13 +266,13 @@ namespace SAP.Veltetor.Model
 	/// <summary>
 	/// BusinessObjectDeterminationKey domain class.
 	/// </summary>
-	[DisplayNameResource("SAP.Veltetor.Model.BusinessObjectDeterminationKey.DisplayName", typeof(global::SAP.Veltetor.Model.MetamodelDomainModel), "SAP.Veltetor.Model.GeneratedCode.DomainModelResx")]
-	[DescriptionResource("SAP.Veltetor.Model.BusinessObjectDeterminationKey.Description", typeof(global::SAP.Veltetor.Model.MetamodelDomainModel), "SAP.Veltetor.Model.GeneratedCode.DomainModelResx")]
+	[DisplayNameResource("SAP.Copernicus.Model.BusinessObjectDeterminationKey.DisplayName", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+	[DescriptionResource("SAP.Copernicus.Model.BusinessObjectDeterminationKey.Description", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
 	[CLSCompliant(true)]
-	[DomainModelOwner(typeof(global::SAP.Veltetor.Model.MetamodelDomainModel))]
+	[DomainModelOwner(typeof(global::SAP.Copernicus.Model.MetamodelDomainModel))]
 	[DomainObjectId("cb47a4c1-8ac7-4947-ba4f-a22180da3b7b")]
 	[global::Microsoft.VisualStudio.Modeling.Validation.ValidationState(global::Microsoft.VisualStudio.Modeling.Validation.ValidationState.Enabled)]
-	public partial class BusinessObjectDeterminationKey : global::SAP.Veltetor.Model.MetaDataType
+	public partial class BusinessObjectDeterminationKey : global::SAP.Copernicus.Model.MetaDataType
 	{
 		#region Validation
 		/// <summary>
@@ -336,8 +336,8 @@ namespace SAP.Veltetor.Model
 		/// Gets or sets the ProxyName property value.
 		/// </summary>
 		[DomainObjectId("4a5ff05b-a064-481c-bfbd-aed032a4c05e")]
-		[DescriptionResource("SAP.Veltetor.Model.BusinessObjectDeterminationKey/ProxyName.Description", typeof(global::SAP.Veltetor.Model.MetamodelDomainModel), "SAP.Veltetor.Model.GeneratedCode.DomainModelResx")]
-		[DisplayNameResource("SAP.Veltetor.Model.BusinessObjectDeterminationKey/ProxyName.DisplayName", typeof(global::SAP.Veltetor.Model.MetamodelDomainModel), "SAP.Veltetor.Model.GeneratedCode.DomainModelResx")]
+		[DescriptionResource("SAP.Copernicus.Model.BusinessObjectDeterminationKey/ProxyName.Description", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+		[DisplayNameResource("SAP.Copernicus.Model.BusinessObjectDeterminationKey/ProxyName.DisplayName", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
 		public string ProxyName
 		{
 			[DebuggerStepThrough]
@@ -416,18 +416,18 @@ namespace SAP.Veltetor.Model
 		#endregion // ProxyName
 		#endregion // Properties
 
-		#region SAP.Veltetor.Model.BusinessObjectDeterminationKey.BusinessObjectNodeKey
+		#region SAP.Copernicus.Model.BusinessObjectDeterminationKey.BusinessObjectNodeKey
 		/// <summary>
 		/// Gets or sets the BusinessObjectNodeKey property value. Gets or sets the BusinessObjectNodeKey that has the BusinessObjectDeterminationKey.
 		/// </summary> 
-		public virtual global::SAP.Veltetor.Model.BusinessObjectNodeKey BusinessObjectNodeKey
+		public virtual global::SAP.Copernicus.Model.BusinessObjectNodeKey BusinessObjectNodeKey
 		{
 			[DebuggerStepThrough]
 			get
 			{
 				// Null both when unlinked and when the linked element is not a
 				// BusinessObjectNodeKey.
-				return DomainRoleInfo.GetLinkedElement(this, E__BusinessObjectDeterminationKey__BusinessObjectNodeKey.SourceRoleDomainRoleId) as global::SAP.Veltetor.Model.BusinessObjectNodeKey;
+				return DomainRoleInfo.GetLinkedElement(this, E__BusinessObjectDeterminationKey__BusinessObjectNodeKey.SourceRoleDomainRoleId) as global::SAP.Copernicus.Model.BusinessObjectNodeKey;
 			}
 			[DebuggerStepThrough]
 			set
@@ -437,7 +437,7 @@ namespace SAP.Veltetor.Model
 				DomainRoleInfo.SetLinkedElement(this, E__BusinessObjectDeterminationKey__BusinessObjectNodeKey.SourceRoleDomainRoleId, value);
 			}
 		}
-		#endregion // SAP.Veltetor.Model.BusinessObjectDeterminationKey.BusinessObjectNodeKey
+		#endregion // SAP.Copernicus.Model.BusinessObjectDeterminationKey.BusinessObjectNodeKey
 	}
 	#endregion
 
@@ -445,13 +445,13 @@ namespace SAP.Veltetor.Model
 	/// <summary>
 	/// BusinessObjectSubProcessKey domain class.
 	/// </summary>
-	[DisplayNameResource("SAP.Veltetor.Model.BusinessObjectSubProcessKey.DisplayName", typeof(global::SAP.Veltetor.Model.MetamodelDomainModel), "SAP.Veltetor.Model.GeneratedCode.DomainModelResx")]
-	[DescriptionResource("SAP.Veltetor.Model.BusinessObjectSubProcessKey.Description", typeof(global::SAP.Veltetor.Model.MetamodelDomainModel), "SAP.Veltetor.Model.GeneratedCode.DomainModelResx")]
+	[DisplayNameResource("SAP.Copernicus.Model.BusinessObjectSubProcessKey.DisplayName", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+	[DescriptionResource("SAP.Copernicus.Model.BusinessObjectSubProcessKey.Description", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
 	[CLSCompliant(true)]
-	[DomainModelOwner(typeof(global::SAP.Veltetor.Model.MetamodelDomainModel))]
+	[DomainModelOwner(typeof(global::SAP.Copernicus.Model.MetamodelDomainModel))]
 	[DomainObjectId("1ce92530-dea6-419f-9631-ada0fe597cba")]
 	[global::Microsoft.VisualStudio.Modeling.Validation.ValidationState(global::Microsoft.VisualStudio.Modeling.Validation.ValidationState.Enabled)]
-	public partial class BusinessObjectSubProcessKey : global::SAP.Veltetor.Model.MetaDataType
+	public partial class BusinessObjectSubProcessKey : global::SAP.Copernicus.Model.MetaDataType
 	{
 		#region Validation
 		[ValidationMethod(ValidationCategories.Open | ValidationCategories.Save | ValidationCategories.Menu)]
@@ -504,17 +504,17 @@ namespace SAP.Veltetor.Model
 		#endregion // Fields
 		#region Properties
 
-		#region SAP.Veltetor.Model.BusinessObjectSubProcessKey.BusinessObjectKey
+		#region SAP.Copernicus.Model.BusinessObjectSubProcessKey.BusinessObjectKey
 		/// <summary>
 		/// Gets or sets the BusinessObjectKey property value. Gets or sets the BusinessObjectKey that has the BusinessObjectSubProcessKey.
 		/// </summary> 
-		public virtual global::SAP.Veltetor.Model.MetaObjectKey BusinessObjectKey
+		public virtual global::SAP.Copernicus.Model.MetaObjectKey BusinessObjectKey
 		{
 			[DebuggerStepThrough]
 			get
 			{
 				// Returns null if there is no link or the linked element is of another type.
-				return DomainRoleInfo.GetLinkedElement(this, E__BusinessObjectSubProcessKey__BusinessObjectKey.SourceRoleDomainRoleId) as global::SAP.Veltetor.Model.MetaObjectKey;
+				return DomainRoleInfo.GetLinkedElement(this, E__BusinessObjectSubProcessKey__BusinessObjectKey.SourceRoleDomainRoleId) as global::SAP.Copernicus.Model.MetaObjectKey;
 			}
 			[DebuggerStepThrough]
 			set
@@ -524,15 +524,15 @@ namespace SAP.Veltetor.Model
 				DomainRoleInfo.SetLinkedElement(this, E__BusinessObjectSubProcessKey__BusinessObjectKey.SourceRoleDomainRoleId, value);
 			}
 		}
-		#endregion // SAP.Veltetor.Model.BusinessObjectSubProcessKey.BusinessObjectKey
+		#endregion // SAP.Copernicus.Model.BusinessObjectSubProcessKey.BusinessObjectKey
 
 
 		#region ProxyName
 		/// <summary>
 		/// Gets or sets the ProxyName property value.
 		/// </summary>
-		[DescriptionResource("SAP.Veltetor.Model.BusinessObjectSubProcessKey/ProxyName.Description", typeof(global::SAP.Veltetor.Model.MetamodelDomainModel), "SAP.Veltetor.Model.GeneratedCode.DomainModelResx")]
-		[DisplayNameResource("SAP.Veltetor.Model.BusinessObjectSubProcessKey/ProxyName.DisplayName", typeof(global::SAP.Veltetor.Model.MetamodelDomainModel), "SAP.Veltetor.Model.GeneratedCode.DomainModelResx")]
+		[DescriptionResource("SAP.Copernicus.Model.BusinessObjectSubProcessKey/ProxyName.Description", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+		[DisplayNameResource("SAP.Copernicus.Model.BusinessObjectSubProcessKey/ProxyName.DisplayName", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
 		[DomainObjectId("05c86491-f0ef-46f5-8f81-207728dfed18")]
 		public string ProxyName
 		{
@@ -617,10 +617,10 @@ namespace SAP.Veltetor.Model
 	/// <summary>
 	/// MetaObjectNode domain class.
 	/// </summary>
-	[DescriptionResource("SAP.Veltetor.Model.MetaObjectNode.Description", typeof(global::SAP.Veltetor.Model.MetamodelDomainModel), "SAP.Veltetor.Model.GeneratedCode.DomainModelResx")]
-	[DisplayNameResource("SAP.Veltetor.Model.MetaObjectNode.DisplayName", typeof(global::SAP.Veltetor.Model.MetamodelDomainModel), "SAP.Veltetor.Model.GeneratedCode.DomainModelResx")]
+	[DescriptionResource("SAP.Copernicus.Model.MetaObjectNode.Description", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+	[DisplayNameResource("SAP.Copernicus.Model.MetaObjectNode.DisplayName", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
 	[CLSCompliant(true)]
-	[DomainModelOwner(typeof(global::SAP.Veltetor.Model.MetamodelDomainModel))]
+	[DomainModelOwner(typeof(global::SAP.Copernicus.Model.MetamodelDomainModel))]
 	[DomainObjectId("3f3b437d-7b0f-42f9-ac1e-16585eac9d67")]
 	public abstract partial class MetaObjectNode : global::Microsoft.VisualStudio.Modeling.ModelElement
 	{
@@ -644,14 +644,14 @@ namespace SAP.Veltetor.Model
 		/// <summary>
 		/// Gets Key, a model element that has a MetaObjectNodeHasKey relationship.Gets the MetaDataType that is the Key of a MetaObjectNode.
 		/// </summary> 
-		public virtual global::SAP.Veltetor.Model.MetaDataType Key
+		public virtual global::SAP.Copernicus.Model.MetaDataType Key
 		{
 			[DebuggerStepThrough]
 			get
 			{
 				// Read-only here: there is no setter, so the Key link has to be made through the
 				// MetaObjectNodeHasKey relationship itself. Returns null when no key is linked.
-				return DomainRoleInfo.GetLinkedElement(this, SAP.Veltetor.Model.MetaObjectNodeHasKey.SourceRoleDomainRoleId) as global::SAP.Veltetor.Model.MetaDataType;
+				return DomainRoleInfo.GetLinkedElement(this, SAP.Copernicus.Model.MetaObjectNodeHasKey.SourceRoleDomainRoleId) as global::SAP.Copernicus.Model.MetaDataType;
 			}
 		}
 		#endregion

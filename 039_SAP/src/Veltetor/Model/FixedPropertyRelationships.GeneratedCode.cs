@@ -1,19 +1,19 @@
 #pragma warning disable 1591
 
-namespace SAP.Veltetor.Model {
+namespace SAP.Copernicus.Model {
 	
 	/// <summary>
 	/// DomainRelationship E__BusinessObjectNodeSpecializationTypeKey__BusinessObjectNodeKey.
 	/// Relates BusinessObjectNodeSpecializationTypeKey to BusinessObjectNodeKey.
 	/// </summary>
-	[Microsoft.VisualStudio.Modeling.DomainModelOwnerAttribute(typeof(global::SAP.Veltetor.Model.MetamodelDomainModel))]
+	[Microsoft.VisualStudio.Modeling.DomainModelOwnerAttribute(typeof(global::SAP.Copernicus.Model.MetamodelDomainModel))]
 	[global::System.CLSCompliant(true)]
 	[Microsoft.VisualStudio.Modeling.DomainRelationshipAttribute(IsEmbedding=true)]
 	[Microsoft.VisualStudio.Modeling.DomainObjectIdAttribute("b2beec85-9c38-4e61-b550-2280d009c295")]
-	[Microsoft.VisualStudio.Modeling.Design.DescriptionResourceAttribute("SAP.Veltetor.Model.E__BusinessObjectNodeSpecializationTypeKey__BusinessObjectNodeKey.D" +
-		"escription", typeof(global::SAP.Veltetor.Model.MetamodelDomainModel), "SAP.Veltetor.Model.GeneratedCode.DomainModelResx")]
-	[Microsoft.VisualStudio.Modeling.Design.DisplayNameResourceAttribute("SAP.Veltetor.Model.E__BusinessObjectNodeSpecializationTypeKey__BusinessObjectNodeK" +
-		"ey.DisplayName", typeof(global::SAP.Veltetor.Model.MetamodelDomainModel), "SAP.Veltetor.Model.GeneratedCode.DomainModelResx")]
+	[Microsoft.VisualStudio.Modeling.Design.DescriptionResourceAttribute("SAP.Copernicus.Model.E__BusinessObjectNodeSpecializationTypeKey__BusinessObjectNodeKey.D" +
+		"escription", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+	[Microsoft.VisualStudio.Modeling.Design.DisplayNameResourceAttribute("SAP.Copernicus.Model.E__BusinessObjectNodeSpecializationTypeKey__BusinessObjectNodeK" +
+		"ey.DisplayName", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
 	public class E__BusinessObjectNodeSpecializationTypeKey__BusinessObjectNodeKey : global::Microsoft.VisualStudio.Modeling.ElementLink {
 		/// <summary>
 		/// DomainRelationship E__BusinessObjectNodeSpecializationTypeKey__BusinessObjectNodeKey.
@@ -22,7 +22,7 @@ namespace SAP.Veltetor.Model {
 		/// <param name="source">Role player for the 'SourceRole' role. May not be <see langword="null"/>.</param>
 		/// <param name="target">Role player for the 'BusinessObjectNodeKey' role. May not be <see langword="null"/>.</param>
 		[global::System.Diagnostics.DebuggerStepThrough()]
-		public E__BusinessObjectNodeSpecializationTypeKey__BusinessObjectNodeKey(global::SAP.Veltetor.Model.BusinessObjectNodeSpecializationTypeKey source, global::SAP.Veltetor.Model.BusinessObjectNodeKey target) : 
+		public E__BusinessObjectNodeSpecializationTypeKey__BusinessObjectNodeKey(global::SAP.Copernicus.Model.BusinessObjectNodeSpecializationTypeKey source, global::SAP.Copernicus.Model.BusinessObjectNodeKey target) : 
 				base(((source != null) ? ((global::Microsoft.VisualStudio.Modeling.ModelElement)(source)).Partition : null), new Microsoft.VisualStudio.Modeling.RoleAssignment[] {
 						new Microsoft.VisualStudio.Modeling.RoleAssignment(E__BusinessObjectNodeSpecializationTypeKey__BusinessObjectNodeKey.SourceRoleDomainRoleId, source),
 						new Microsoft.VisualStudio.Modeling.RoleAssignment(E__BusinessObjectNodeSpecializationTypeKey__BusinessObjectNodeKey.BusinessObjectNodeKeyDomainRoleId, target)}, null) {
@@ -80,19 +80,19 @@ namespace SAP.Veltetor.Model {
 		/// <summary>
 		/// Gets or sets the linked element playing the 'SourceRole' role.
 		/// </summary>
-		[Microsoft.VisualStudio.Modeling.Design.DescriptionResourceAttribute("SAP.Veltetor.Model.E__BusinessObjectNodeSpecializationTypeKey__BusinessObjectNod" +
-			"eKey/SourceRole.Description", typeof(global::SAP.Veltetor.Model.MetamodelDomainModel), "SAP.Veltetor.Model.GeneratedCode.DomainModelResx")]
+		[Microsoft.VisualStudio.Modeling.Design.DescriptionResourceAttribute("SAP.Copernicus.Model.E__BusinessObjectNodeSpecializationTypeKey__BusinessObjectNod" +
+			"eKey/SourceRole.Description", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
 		[Microsoft.VisualStudio.Modeling.DomainObjectIdAttribute("67d22227-55f5-4bd0-882a-e153f6593ef4")]
-		[Microsoft.VisualStudio.Modeling.DomainRoleAttribute(Microsoft.VisualStudio.Modeling.DomainRoleOrder.Source, PropertyName="BusinessObjectNodeKey", PropertyDisplayNameKey="SAP.Veltetor.Model.E__BusinessObjectNodeSpecializationTypeKey__BusinessObjectNod" +
+		[Microsoft.VisualStudio.Modeling.DomainRoleAttribute(Microsoft.VisualStudio.Modeling.DomainRoleOrder.Source, PropertyName="BusinessObjectNodeKey", PropertyDisplayNameKey="SAP.Copernicus.Model.E__BusinessObjectNodeSpecializationTypeKey__BusinessObjectNod" +
 			"eKey/SourceRole.PropertyDisplayName", PropagatesCopy=Microsoft.VisualStudio.Modeling.PropagatesCopyOption.DoNotPropagateCopy, Multiplicity=Microsoft.VisualStudio.Modeling.Multiplicity.One)]
-		[Microsoft.VisualStudio.Modeling.Design.DisplayNameResourceAttribute("SAP.Veltetor.Model.E__BusinessObjectNodeSpecializationTypeKey__BusinessObjectNod" +
-			"eKey/SourceRole.DisplayName", typeof(global::SAP.Veltetor.Model.MetamodelDomainModel), "SAP.Veltetor.Model.GeneratedCode.DomainModelResx")]
-		public virtual global::SAP.Veltetor.Model.BusinessObjectNodeSpecializationTypeKey SourceRole {
+		[Microsoft.VisualStudio.Modeling.Design.DisplayNameResourceAttribute("SAP.Copernicus.Model.E__BusinessObjectNodeSpecializationTypeKey__BusinessObjectNod" +
+			"eKey/SourceRole.DisplayName", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+		public virtual global::SAP.Copernicus.Model.BusinessObjectNodeSpecializationTypeKey SourceRole {
 			[global::System.Diagnostics.DebuggerStepThrough()]
 			get {
 				// Cast, not "as": a role player of another type throws InvalidCastException here
 				// instead of returning null.
-				return ((global::SAP.Veltetor.Model.BusinessObjectNodeSpecializationTypeKey)(global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetRolePlayer(this, E__BusinessObjectNodeSpecializationTypeKey__BusinessObjectNodeKey.SourceRoleDomainRoleId)));
+				return ((global::SAP.Copernicus.Model.BusinessObjectNodeSpecializationTypeKey)(global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetRolePlayer(this, E__BusinessObjectNodeSpecializationTypeKey__BusinessObjectNodeKey.SourceRoleDomainRoleId)));
 			}
 			[global::System.Diagnostics.DebuggerStepThrough()]
 			set {
@@ -108,17 +108,17 @@ namespace SAP.Veltetor.Model {
 		/// Gets the linked element playing the 'SourceRole' role.
 		/// </summary>
 		[global::System.Diagnostics.DebuggerStepThrough()]
-		public static global::SAP.Veltetor.Model.BusinessObjectNodeSpecializationTypeKey GetSourceRole(global::SAP.Veltetor.Model.BusinessObjectNodeKey element) {
+		public static global::SAP.Copernicus.Model.BusinessObjectNodeSpecializationTypeKey GetSourceRole(global::SAP.Copernicus.Model.BusinessObjectNodeKey element) {
 			// GetLinkedElement takes the role that the given element plays, so a key asks through
 			// the BusinessObjectNodeKey role and gets back the player at the other end, or null
 			// when no link exists.
-			return global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetLinkedElement(element, E__BusinessObjectNodeSpecializationTypeKey__BusinessObjectNodeKey.BusinessObjectNodeKeyDomainRoleId) as global::SAP.Veltetor.Model.BusinessObjectNodeSpecializationTypeKey;
+			return global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetLinkedElement(element, E__BusinessObjectNodeSpecializationTypeKey__BusinessObjectNodeKey.BusinessObjectNodeKeyDomainRoleId) as global::SAP.Copernicus.Model.BusinessObjectNodeSpecializationTypeKey;
 		}
 		/// <summary>
 		/// Sets the linked element playing the 'SourceRole' role.
 		/// </summary>
 		[global::System.Diagnostics.DebuggerStepThrough()]
-		public static void SetSourceRole(global::SAP.Veltetor.Model.BusinessObjectNodeKey element, global::SAP.Veltetor.Model.BusinessObjectNodeSpecializationTypeKey newSourceRole) {
+		public static void SetSourceRole(global::SAP.Copernicus.Model.BusinessObjectNodeKey element, global::SAP.Copernicus.Model.BusinessObjectNodeSpecializationTypeKey newSourceRole) {
 			// Uses the role that the given node key plays, so the call replaces whichever source
 			// the key is linked to.
 			global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.SetLinkedElement(element, E__BusinessObjectNodeSpecializationTypeKey__BusinessObjectNodeKey.BusinessObjectNodeKeyDomainRoleId, newSourceRole);
@@ -129,19 +129,19 @@ namespace SAP.Veltetor.Model {
 		/// <summary>
 		/// Gets or sets the linked element playing the 'BusinessObjectNodeKey' role.
 		/// </summary>
-		[Microsoft.VisualStudio.Modeling.Design.DescriptionResourceAttribute("SAP.Veltetor.Model.E__BusinessObjectNodeSpecializationTypeKey__BusinessObjectNod" +
-			"eKey/BusinessObjectNodeKey.Description", typeof(global::SAP.Veltetor.Model.MetamodelDomainModel), "SAP.Veltetor.Model.GeneratedCode.DomainModelResx")]
+		[Microsoft.VisualStudio.Modeling.Design.DescriptionResourceAttribute("SAP.Copernicus.Model.E__BusinessObjectNodeSpecializationTypeKey__BusinessObjectNod" +
+			"eKey/BusinessObjectNodeKey.Description", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
 		[Microsoft.VisualStudio.Modeling.DomainObjectIdAttribute("87e25885-1ac7-4b2e-9300-3de281292a7e")]
 		[global::System.ComponentModel.Browsable(false)]
-		[Microsoft.VisualStudio.Modeling.DomainRoleAttribute(Microsoft.VisualStudio.Modeling.DomainRoleOrder.Target, PropertyName="SourceRole", PropertyDisplayNameKey="SAP.Veltetor.Model.E__BusinessObjectNodeSpecializationTypeKey__BusinessObjectNod" +
+		[Microsoft.VisualStudio.Modeling.DomainRoleAttribute(Microsoft.VisualStudio.Modeling.DomainRoleOrder.Target, PropertyName="SourceRole", PropertyDisplayNameKey="SAP.Copernicus.Model.E__BusinessObjectNodeSpecializationTypeKey__BusinessObjectNod" +
 			"eKey/BusinessObjectNodeKey.PropertyDisplayName", PropagatesDelete=true, PropagatesCopy=Microsoft.VisualStudio.Modeling.PropagatesCopyOption.PropagatesCopyToLinkAndOppositeRolePlayer, Multiplicity=Microsoft.VisualStudio.Modeling.Multiplicity.ZeroOne)]
-		[Microsoft.VisualStudio.Modeling.Design.DisplayNameResourceAttribute("SAP.Veltetor.Model.E__BusinessObjectNodeSpecializationTypeKey__BusinessObjectNod" +
-			"eKey/BusinessObjectNodeKey.DisplayName", typeof(global::SAP.Veltetor.Model.MetamodelDomainModel), "SAP.Veltetor.Model.GeneratedCode.DomainModelResx")]
-		public virtual global::SAP.Veltetor.Model.BusinessObjectNodeKey BusinessObjectNodeKey {
+		[Microsoft.VisualStudio.Modeling.Design.DisplayNameResourceAttribute("SAP.Copernicus.Model.E__BusinessObjectNodeSpecializationTypeKey__BusinessObjectNod" +
+			"eKey/BusinessObjectNodeKey.DisplayName", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+		public virtual global::SAP.Copernicus.Model.BusinessObjectNodeKey BusinessObjectNodeKey {
 			[global::System.Diagnostics.DebuggerStepThrough()]
 			get {
 				// Cast, not "as", as with SourceRole: a role player of another type throws.
-				return ((global::SAP.Veltetor.Model.BusinessObjectNodeKey)(global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetRolePlayer(this, E__BusinessObjectNodeSpecializationTypeKey__BusinessObjectNodeKey.BusinessObjectNodeKeyDomainRoleId)));
+				return ((global::SAP.Copernicus.Model.BusinessObjectNodeKey)(global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetRolePlayer(this, E__BusinessObjectNodeSpecializationTypeKey__BusinessObjectNodeKey.BusinessObjectNodeKeyDomainRoleId)));
 			}
 			[global::System.Diagnostics.DebuggerStepThrough()]
 			set {
@@ -156,16 +156,16 @@ namespace SAP.Veltetor.Model {
 		/// Gets the linked element playing the 'BusinessObjectNodeKey' role.
 		/// </summary>
 		[global::System.Diagnostics.DebuggerStepThrough()]
-		public static global::SAP.Veltetor.Model.BusinessObjectNodeKey GetBusinessObjectNodeKey(global::SAP.Veltetor.Model.BusinessObjectNodeSpecializationTypeKey element) {
+		public static global::SAP.Copernicus.Model.BusinessObjectNodeKey GetBusinessObjectNodeKey(global::SAP.Copernicus.Model.BusinessObjectNodeSpecializationTypeKey element) {
 			// The specialization type key plays SourceRole, so its role id is passed and the node
 			// key at the far end comes back, or null when unlinked.
-			return global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetLinkedElement(element, E__BusinessObjectNodeSpecializationTypeKey__BusinessObjectNodeKey.SourceRoleDomainRoleId) as global::SAP.Veltetor.Model.BusinessObjectNodeKey;
+			return global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetLinkedElement(element, E__BusinessObjectNodeSpecializationTypeKey__BusinessObjectNodeKey.SourceRoleDomainRoleId) as global::SAP.Copernicus.Model.BusinessObjectNodeKey;
 		}
 		/// <summary>
 		/// Sets the linked element playing the 'BusinessObjectNodeKey' role.
 		/// </summary>
 		[global::System.Diagnostics.DebuggerStepThrough()]
-		public static void SetBusinessObjectNodeKey(global::SAP.Veltetor.Model.BusinessObjectNodeSpecializationTypeKey element, global::SAP.Veltetor.Model.BusinessObjectNodeKey newBusinessObjectNodeKey) {
+		public static void SetBusinessObjectNodeKey(global::SAP.Copernicus.Model.BusinessObjectNodeSpecializationTypeKey element, global::SAP.Copernicus.Model.BusinessObjectNodeKey newBusinessObjectNodeKey) {
 			// Keyed by the role that the given specialization type key plays, so it changes which
 			// node key hangs under it.
 			global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.SetLinkedElement(element, E__BusinessObjectNodeSpecializationTypeKey__BusinessObjectNodeKey.SourceRoleDomainRoleId, newBusinessObjectNodeKey);
@@ -176,9 +176,9 @@ namespace SAP.Veltetor.Model {
 		/// Gets the link to the 'SourceRole' role.
 		/// </summary>
 		[global::System.Diagnostics.DebuggerStepThrough()]
-		public static global::SAP.Veltetor.Model.E__BusinessObjectNodeSpecializationTypeKey__BusinessObjectNodeKey GetLinkToBusinessObjectNodeKey(global::SAP.Veltetor.Model.BusinessObjectNodeSpecializationTypeKey sourceRoleInstance) {
+		public static global::SAP.Copernicus.Model.E__BusinessObjectNodeSpecializationTypeKey__BusinessObjectNodeKey GetLinkToBusinessObjectNodeKey(global::SAP.Copernicus.Model.BusinessObjectNodeSpecializationTypeKey sourceRoleInstance) {
 			// All links in which the given element plays SourceRole.
-			global::System.Collections.Generic.IList<global::SAP.Veltetor.Model.E__BusinessObjectNodeSpecializationTypeKey__BusinessObjectNodeKey> links = global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetElementLinks<global::SAP.Veltetor.Model.E__BusinessObjectNodeSpecializationTypeKey__BusinessObjectNodeKey>(sourceRoleInstance, E__BusinessObjectNodeSpecializationTypeKey__BusinessObjectNodeKey.SourceRoleDomainRoleId);
+			global::System.Collections.Generic.IList<global::SAP.Copernicus.Model.E__BusinessObjectNodeSpecializationTypeKey__BusinessObjectNodeKey> links = global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetElementLinks<global::SAP.Copernicus.Model.E__BusinessObjectNodeSpecializationTypeKey__BusinessObjectNodeKey>(sourceRoleInstance, E__BusinessObjectNodeSpecializationTypeKey__BusinessObjectNodeKey.SourceRoleDomainRoleId);
 			// No link yields null rather than an exception.
 			if ((links.Count == 0)) {
 				return null;
@@ -190,10 +190,10 @@ namespace SAP.Veltetor.Model {
 		/// Gets the link to the 'BusinessObjectNodeKey' role.
 		/// </summary>
 		[global::System.Diagnostics.DebuggerStepThrough()]
-		public static global::SAP.Veltetor.Model.E__BusinessObjectNodeSpecializationTypeKey__BusinessObjectNodeKey GetLinkToSourceRole(global::SAP.Veltetor.Model.BusinessObjectNodeKey businessObjectNodeKeyInstance) {
+		public static global::SAP.Copernicus.Model.E__BusinessObjectNodeSpecializationTypeKey__BusinessObjectNodeKey GetLinkToSourceRole(global::SAP.Copernicus.Model.BusinessObjectNodeKey businessObjectNodeKeyInstance) {
 			// Same lookup from the other end: links in which the given node key plays the
 			// BusinessObjectNodeKey role.
-			global::System.Collections.Generic.IList<global::SAP.Veltetor.Model.E__BusinessObjectNodeSpecializationTypeKey__BusinessObjectNodeKey> links = global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetElementLinks<global::SAP.Veltetor.Model.E__BusinessObjectNodeSpecializationTypeKey__BusinessObjectNodeKey>(businessObjectNodeKeyInstance, E__BusinessObjectNodeSpecializationTypeKey__BusinessObjectNodeKey.BusinessObjectNodeKeyDomainRoleId);
+			global::System.Collections.Generic.IList<global::SAP.Copernicus.Model.E__BusinessObjectNodeSpecializationTypeKey__BusinessObjectNodeKey> links = global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetElementLinks<global::SAP.Copernicus.Model.E__BusinessObjectNodeSpecializationTypeKey__BusinessObjectNodeKey>(businessObjectNodeKeyInstance, E__BusinessObjectNodeSpecializationTypeKey__BusinessObjectNodeKey.BusinessObjectNodeKeyDomainRoleId);
 			if ((links.Count == 0)) {
 				return null;
 			}
@@ -206,14 +206,14 @@ namespace SAP.Veltetor.Model {
 		/// Gets all links that relate the given role.
 		/// </summary>
 		[global::System.Diagnostics.DebuggerStepThrough()]
-		public static global::System.Collections.ObjectModel.ReadOnlyCollection<global::SAP.Veltetor.Model.E__BusinessObjectNodeSpecializationTypeKey__BusinessObjectNodeKey> GetLinks(global::SAP.Veltetor.Model.BusinessObjectNodeSpecializationTypeKey source, global::SAP.Veltetor.Model.BusinessObjectNodeKey target) {
+		public static global::System.Collections.ObjectModel.ReadOnlyCollection<global::SAP.Copernicus.Model.E__BusinessObjectNodeSpecializationTypeKey__BusinessObjectNodeKey> GetLinks(global::SAP.Copernicus.Model.BusinessObjectNodeSpecializationTypeKey source, global::SAP.Copernicus.Model.BusinessObjectNodeKey target) {
 			// Always a fresh list, so the read-only result is empty, never null, when nothing
 			// matches.
-			global::System.Collections.Generic.List<global::SAP.Veltetor.Model.E__BusinessObjectNodeSpecializationTypeKey__BusinessObjectNodeKey> retVal = new global::System.Collections.Generic.List<global::SAP.Veltetor.Model.E__BusinessObjectNodeSpecializationTypeKey__BusinessObjectNodeKey>();
+			global::System.Collections.Generic.List<global::SAP.Copernicus.Model.E__BusinessObjectNodeSpecializationTypeKey__BusinessObjectNodeKey> retVal = new global::System.Collections.Generic.List<global::SAP.Copernicus.Model.E__BusinessObjectNodeSpecializationTypeKey__BusinessObjectNodeKey>();
 			// Only links starting at source are scanned, so the cost grows with the source's
 			// links, not the target's.
-			global::System.Collections.Generic.IList<global::SAP.Veltetor.Model.E__BusinessObjectNodeSpecializationTypeKey__BusinessObjectNodeKey> links = global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetElementLinks<global::SAP.Veltetor.Model.E__BusinessObjectNodeSpecializationTypeKey__BusinessObjectNodeKey>(source, E__BusinessObjectNodeSpecializationTypeKey__BusinessObjectNodeKey.SourceRoleDomainRoleId);
-			foreach (global::SAP.Veltetor.Model.E__BusinessObjectNodeSpecializationTypeKey__BusinessObjectNodeKey link in links) {
+			global::System.Collections.Generic.IList<global::SAP.Copernicus.Model.E__BusinessObjectNodeSpecializationTypeKey__BusinessObjectNodeKey> links = global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetElementLinks<global::SAP.Copernicus.Model.E__BusinessObjectNodeSpecializationTypeKey__BusinessObjectNodeKey>(source, E__BusinessObjectNodeSpecializationTypeKey__BusinessObjectNodeKey.SourceRoleDomainRoleId);
+			foreach (global::SAP.Copernicus.Model.E__BusinessObjectNodeSpecializationTypeKey__BusinessObjectNodeKey link in links) {
 				// target must not be null: Equals is called on it, so a null target throws
 				// NullReferenceException, and only when source has at least one link.
 				if (target.Equals(link.BusinessObjectNodeKey)) {
@@ -227,10 +227,10 @@ namespace SAP.Veltetor.Model {
 		/// Gets the link that relates the given role.
 		/// </summary>
 		[global::System.Diagnostics.DebuggerStepThrough()]
-		public static global::SAP.Veltetor.Model.E__BusinessObjectNodeSpecializationTypeKey__BusinessObjectNodeKey GetLink(global::SAP.Veltetor.Model.BusinessObjectNodeSpecializationTypeKey source, global::SAP.Veltetor.Model.BusinessObjectNodeKey target) {
+		public static global::SAP.Copernicus.Model.E__BusinessObjectNodeSpecializationTypeKey__BusinessObjectNodeKey GetLink(global::SAP.Copernicus.Model.BusinessObjectNodeSpecializationTypeKey source, global::SAP.Copernicus.Model.BusinessObjectNodeKey target) {
 			// Same scan as GetLinks but stops at the first match.
-			global::System.Collections.Generic.IList<global::SAP.Veltetor.Model.E__BusinessObjectNodeSpecializationTypeKey__BusinessObjectNodeKey> links = global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetElementLinks<global::SAP.Veltetor.Model.E__BusinessObjectNodeSpecializationTypeKey__BusinessObjectNodeKey>(source, E__BusinessObjectNodeSpecializationTypeKey__BusinessObjectNodeKey.SourceRoleDomainRoleId);
-			foreach (global::SAP.Veltetor.Model.E__BusinessObjectNodeSpecializationTypeKey__BusinessObjectNodeKey elem in links) {
+			global::System.Collections.Generic.IList<global::SAP.Copernicus.Model.E__BusinessObjectNodeSpecializationTypeKey__BusinessObjectNodeKey> links = global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetElementLinks<global::SAP.Copernicus.Model.E__BusinessObjectNodeSpecializationTypeKey__BusinessObjectNodeKey>(source, E__BusinessObjectNodeSpecializationTypeKey__BusinessObjectNodeKey.SourceRoleDomainRoleId);
+			foreach (global::SAP.Copernicus.Model.E__BusinessObjectNodeSpecializationTypeKey__BusinessObjectNodeKey elem in links) {
 				// As in GetLinks, a null target throws once any link is found.
 				if (target.Equals(elem.BusinessObjectNodeKey)) {
 					return elem;
@@ -246,13 +246,13 @@ namespace SAP.Veltetor.Model {
 	/// DomainRelationship E__BusinessObject_NodeSpecializationType__Key.
 	/// Source: BusinessObject_NodeSpecializationType is key of Target: BusinessObjectNodeSpecializationTypeKey.
 	/// </summary>
-	[Microsoft.VisualStudio.Modeling.Design.DisplayNameResourceAttribute("SAP.Veltetor.Model.E__BusinessObject_NodeSpecializationType__Key.DisplayName", typeof(global::SAP.Veltetor.Model.MetamodelDomainModel), "SAP.Veltetor.Model.GeneratedCode.DomainModelResx")]
-	[Microsoft.VisualStudio.Modeling.Design.DescriptionResourceAttribute("SAP.Veltetor.Model.E__BusinessObject_NodeSpecializationType__Key.Description", typeof(global::SAP.Veltetor.Model.MetamodelDomainModel), "SAP.Veltetor.Model.GeneratedCode.DomainModelResx")]
+	[Microsoft.VisualStudio.Modeling.Design.DisplayNameResourceAttribute("SAP.Copernicus.Model.E__BusinessObject_NodeSpecializationType__Key.DisplayName", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+	[Microsoft.VisualStudio.Modeling.Design.DescriptionResourceAttribute("SAP.Copernicus.Model.E__BusinessObject_NodeSpecializationType__Key.Description", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
 	[Microsoft.VisualStudio.Modeling.DomainRelationshipAttribute(IsEmbedding=true)]
 	[Microsoft.VisualStudio.Modeling.DomainObjectIdAttribute("6d328bfc-0279-45fe-9327-3edd578c5c5d")]
-	[Microsoft.VisualStudio.Modeling.DomainModelOwnerAttribute(typeof(global::SAP.Veltetor.Model.MetamodelDomainModel))]
+	[Microsoft.VisualStudio.Modeling.DomainModelOwnerAttribute(typeof(global::SAP.Copernicus.Model.MetamodelDomainModel))]
 	[global::System.CLSCompliant(true)]
-	public class E__BusinessObject_NodeSpecializationType__Key : global::SAP.Veltetor.Model.MetaObjectNodeHasKey {
+	public class E__BusinessObject_NodeSpecializationType__Key : global::SAP.Copernicus.Model.MetaObjectNodeHasKey {
 		/// <summary>
 		/// DomainRelationship E__BusinessObject_NodeSpecializationType__Key.
 		/// Explicit reference constructor. Initializes a new instance of the <see cref="E__BusinessObject_NodeSpecializationType__Key"/> class with a partition and role assignments
@@ -260,7 +260,7 @@ namespace SAP.Veltetor.Model {
 		/// <param name="source">Role player for the 'SourceRole' role. May not be <see langword="null"/>.</param>
 		/// <param name="target">Role player for the 'Key' role. May not be <see langword="null"/>.</param>
 		[global::System.Diagnostics.DebuggerStepThrough()]
-		public E__BusinessObject_NodeSpecializationType__Key(global::SAP.Veltetor.Model.BusinessObject.BusinessObject_NodeSpecializationType source, global::SAP.Veltetor.Model.BusinessObjectNodeSpecializationTypeKey target) : 
+		public E__BusinessObject_NodeSpecializationType__Key(global::SAP.Copernicus.Model.BusinessObject.BusinessObject_NodeSpecializationType source, global::SAP.Copernicus.Model.BusinessObjectNodeSpecializationTypeKey target) : 
 				base(((source != null) ? ((global::Microsoft.VisualStudio.Modeling.ModelElement)(source)).Partition : null), new Microsoft.VisualStudio.Modeling.RoleAssignment[] {
 						new Microsoft.VisualStudio.Modeling.RoleAssignment(E__BusinessObject_NodeSpecializationType__Key.SourceRoleDomainRoleId, source),
 						new Microsoft.VisualStudio.Modeling.RoleAssignment(E__BusinessObject_NodeSpecializationType__Key.KeyDomainRoleId, target)}, null) {
@@ -318,18 +318,18 @@ namespace SAP.Veltetor.Model {
 		/// <summary>
 		/// Gets or sets the linked element playing the 'SourceRole' role.
 		/// </summary>
-		[Microsoft.VisualStudio.Modeling.Design.DescriptionResourceAttribute("SAP.Veltetor.Model.E__BusinessObject_NodeSpecializationType__Key/SourceRole.Description", typeof(global::SAP.Veltetor.Model.MetamodelDomainModel), "SAP.Veltetor.Model.GeneratedCode.DomainModelResx")]
+		[Microsoft.VisualStudio.Modeling.Design.DescriptionResourceAttribute("SAP.Copernicus.Model.E__BusinessObject_NodeSpecializationType__Key/SourceRole.Description", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
 		[Microsoft.VisualStudio.Modeling.DomainObjectIdAttribute("6e256b29-c462-48e8-81fa-728ba23d4ef9")]
-		[Microsoft.VisualStudio.Modeling.DomainRoleAttribute(Microsoft.VisualStudio.Modeling.DomainRoleOrder.Source, RolePlayer=typeof(global::SAP.Veltetor.Model.BusinessObject.BusinessObject_NodeSpecializationType), PropertyName="Key", PropertyDisplayNameKey="SAP.Veltetor.Model.E__BusinessObject_NodeSpecializationType__Key/SourceRole.PropertyD" +
+		[Microsoft.VisualStudio.Modeling.DomainRoleAttribute(Microsoft.VisualStudio.Modeling.DomainRoleOrder.Source, RolePlayer=typeof(global::SAP.Copernicus.Model.BusinessObject.BusinessObject_NodeSpecializationType), PropertyName="Key", PropertyDisplayNameKey="SAP.Copernicus.Model.E__BusinessObject_NodeSpecializationType__Key/SourceRole.PropertyD" +
 			"isplayName", PropagatesCopy=Microsoft.VisualStudio.Modeling.PropagatesCopyOption.DoNotPropagateCopy, Multiplicity=Microsoft.VisualStudio.Modeling.Multiplicity.ZeroOne)]
-		[Microsoft.VisualStudio.Modeling.Design.DisplayNameResourceAttribute("SAP.Veltetor.Model.E__BusinessObject_NodeSpecializationType__Key/SourceRole." +
-			"DisplayName", typeof(global::SAP.Veltetor.Model.MetamodelDomainModel), "SAP.Veltetor.Model.GeneratedCode.DomainModelResx")]
-		public override global::SAP.Veltetor.Model.MetaObjectNode SourceRole {
+		[Microsoft.VisualStudio.Modeling.Design.DisplayNameResourceAttribute("SAP.Copernicus.Model.E__BusinessObject_NodeSpecializationType__Key/SourceRole." +
+			"DisplayName", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+		public override global::SAP.Copernicus.Model.MetaObjectNode SourceRole {
 			[global::System.Diagnostics.DebuggerStepThrough()]
 			get {
 				// The override keeps the base return type MetaObjectNode. The cast fails only if
 				// the role player is not a MetaObjectNode.
-				return ((global::SAP.Veltetor.Model.MetaObjectNode)(global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetRolePlayer(this, E__BusinessObject_NodeSpecializationType__Key.SourceRoleDomainRoleId)));
+				return ((global::SAP.Copernicus.Model.MetaObjectNode)(global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetRolePlayer(this, E__BusinessObject_NodeSpecializationType__Key.SourceRoleDomainRoleId)));
 			}
 			[global::System.Diagnostics.DebuggerStepThrough()]
 			set {
@@ -347,17 +347,17 @@ namespace SAP.Veltetor.Model {
 		/// Gets the linked element playing the 'SourceRole' role.
 		/// </summary>
 		[global::System.Diagnostics.DebuggerStepThrough()]
-		public static global::SAP.Veltetor.Model.BusinessObject.BusinessObject_NodeSpecializationType GetSourceRole(global::SAP.Veltetor.Model.BusinessObjectNodeSpecializationTypeKey element) {
+		public static global::SAP.Copernicus.Model.BusinessObject.BusinessObject_NodeSpecializationType GetSourceRole(global::SAP.Copernicus.Model.BusinessObjectNodeSpecializationTypeKey element) {
 			// The given specialization type key plays the Key role here, so its role id is passed
 			// and the source at the far end comes back. "as" gives null when unlinked or when the
 			// player has another type.
-			return global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetLinkedElement(element, E__BusinessObject_NodeSpecializationType__Key.KeyDomainRoleId) as global::SAP.Veltetor.Model.BusinessObject.BusinessObject_NodeSpecializationType;
+			return global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetLinkedElement(element, E__BusinessObject_NodeSpecializationType__Key.KeyDomainRoleId) as global::SAP.Copernicus.Model.BusinessObject.BusinessObject_NodeSpecializationType;
 		}
 		/// <summary>
 		/// Sets the linked element playing the 'SourceRole' role.
 		/// </summary>
 		[global::System.Diagnostics.DebuggerStepThrough()]
-		public static void SetSourceRole(global::SAP.Veltetor.Model.BusinessObjectNodeSpecializationTypeKey element, global::SAP.Veltetor.Model.BusinessObject.BusinessObject_NodeSpecializationType newSourceRole) {
+		public static void SetSourceRole(global::SAP.Copernicus.Model.BusinessObjectNodeSpecializationTypeKey element, global::SAP.Copernicus.Model.BusinessObject.BusinessObject_NodeSpecializationType newSourceRole) {
 			// Keyed by the Key role that the given element plays, so it replaces which source owns
 			// this key.
 			global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.SetLinkedElement(element, E__BusinessObject_NodeSpecializationType__Key.KeyDomainRoleId, newSourceRole);
@@ -368,20 +368,20 @@ namespace SAP.Veltetor.Model {
 		/// <summary>
 		/// Gets or sets the linked element playing the 'Key' role.
 		/// </summary>
-		[Microsoft.VisualStudio.Modeling.Design.DescriptionResourceAttribute("SAP.Veltetor.Model.E__BusinessObject_NodeSpecializationType__Key/Key.Description" +
-			"", typeof(global::SAP.Veltetor.Model.MetamodelDomainModel), "SAP.Veltetor.Model.GeneratedCode.DomainModelResx")]
+		[Microsoft.VisualStudio.Modeling.Design.DescriptionResourceAttribute("SAP.Copernicus.Model.E__BusinessObject_NodeSpecializationType__Key/Key.Description" +
+			"", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
 		[Microsoft.VisualStudio.Modeling.DomainObjectIdAttribute("16462042-31d3-41cb-9870-83ff2f9847aa")]
 		[global::System.ComponentModel.Browsable(false)]
-		[Microsoft.VisualStudio.Modeling.DomainRoleAttribute(Microsoft.VisualStudio.Modeling.DomainRoleOrder.Target, RolePlayer=typeof(global::SAP.Veltetor.Model.BusinessObjectNodeSpecializationTypeKey), PropertyName="SourceRole", PropertyDisplayNameKey="SAP.Veltetor.Model.E__BusinessObject_NodeSpecializationType__Key/Key.PropertyDisp" +
+		[Microsoft.VisualStudio.Modeling.DomainRoleAttribute(Microsoft.VisualStudio.Modeling.DomainRoleOrder.Target, RolePlayer=typeof(global::SAP.Copernicus.Model.BusinessObjectNodeSpecializationTypeKey), PropertyName="SourceRole", PropertyDisplayNameKey="SAP.Copernicus.Model.E__BusinessObject_NodeSpecializationType__Key/Key.PropertyDisp" +
 			"layName", PropagatesDelete=true, PropagatesCopy=Microsoft.VisualStudio.Modeling.PropagatesCopyOption.PropagatesCopyToLinkAndOppositeRolePlayer, Multiplicity=Microsoft.VisualStudio.Modeling.Multiplicity.ZeroOne)]
-		[Microsoft.VisualStudio.Modeling.Design.DisplayNameResourceAttribute("SAP.Veltetor.Model.E__BusinessObject_NodeSpecializationType__Key/Key.Displa" +
-			"yName", typeof(global::SAP.Veltetor.Model.MetamodelDomainModel), "SAP.Veltetor.Model.GeneratedCode.DomainModelResx")]
-		public override global::SAP.Veltetor.Model.MetaDataType Key {
+		[Microsoft.VisualStudio.Modeling.Design.DisplayNameResourceAttribute("SAP.Copernicus.Model.E__BusinessObject_NodeSpecializationType__Key/Key.Displa" +
+			"yName", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+		public override global::SAP.Copernicus.Model.MetaDataType Key {
 			[global::System.Diagnostics.DebuggerStepThrough()]
 			get {
 				// The return type is the base MetaDataType. Callers wanting
 				// BusinessObjectNodeSpecializationTypeKey must cast or use the static GetKey.
-				return ((global::SAP.Veltetor.Model.MetaDataType)(global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetRolePlayer(this, E__BusinessObject_NodeSpecializationType__Key.KeyDomainRoleId)));
+				return ((global::SAP.Copernicus.Model.MetaDataType)(global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetRolePlayer(this, E__BusinessObject_NodeSpecializationType__Key.KeyDomainRoleId)));
 			}
 			[global::System.Diagnostics.DebuggerStepThrough()]
 			set {
@@ -398,16 +398,16 @@ namespace SAP.Veltetor.Model {
 		/// Gets the linked element playing the 'Key' role.
 		/// </summary>
 		[global::System.Diagnostics.DebuggerStepThrough()]
-		public static global::SAP.Veltetor.Model.BusinessObjectNodeSpecializationTypeKey GetKey(global::SAP.Veltetor.Model.BusinessObject.BusinessObject_NodeSpecializationType element) {
+		public static global::SAP.Copernicus.Model.BusinessObjectNodeSpecializationTypeKey GetKey(global::SAP.Copernicus.Model.BusinessObject.BusinessObject_NodeSpecializationType element) {
 			// The given node specialization type plays SourceRole, so its role id is passed and
 			// its key at the far end comes back, or null when unlinked.
-			return global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetLinkedElement(element, E__BusinessObject_NodeSpecializationType__Key.SourceRoleDomainRoleId) as global::SAP.Veltetor.Model.BusinessObjectNodeSpecializationTypeKey;
+			return global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetLinkedElement(element, E__BusinessObject_NodeSpecializationType__Key.SourceRoleDomainRoleId) as global::SAP.Copernicus.Model.BusinessObjectNodeSpecializationTypeKey;
 		}
 		/// <summary>
 		/// Sets the linked element playing the 'Key' role.
 		/// </summary>
 		[global::System.Diagnostics.DebuggerStepThrough()]
-		public static void SetKey(global::SAP.Veltetor.Model.BusinessObject.BusinessObject_NodeSpecializationType element, global::SAP.Veltetor.Model.BusinessObjectNodeSpecializationTypeKey newKey) {
+		public static void SetKey(global::SAP.Copernicus.Model.BusinessObject.BusinessObject_NodeSpecializationType element, global::SAP.Copernicus.Model.BusinessObjectNodeSpecializationTypeKey newKey) {
 			// Keyed by SourceRole, which the given element plays, so it replaces that element's
 			// key link.
 			global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.SetLinkedElement(element, E__BusinessObject_NodeSpecializationType__Key.SourceRoleDomainRoleId, newKey);
@@ -418,9 +418,9 @@ namespace SAP.Veltetor.Model {
 		/// Gets the link to the 'SourceRole' role.
 		/// </summary>
 		[global::System.Diagnostics.DebuggerStepThrough()]
-		public static global::SAP.Veltetor.Model.E__BusinessObject_NodeSpecializationType__Key GetLinkToKey(global::SAP.Veltetor.Model.BusinessObject.BusinessObject_NodeSpecializationType sourceRoleInstance) {
+		public static global::SAP.Copernicus.Model.E__BusinessObject_NodeSpecializationType__Key GetLinkToKey(global::SAP.Copernicus.Model.BusinessObject.BusinessObject_NodeSpecializationType sourceRoleInstance) {
 			// All links in which the given node specialization type plays SourceRole.
-			global::System.Collections.Generic.IList<global::SAP.Veltetor.Model.E__BusinessObject_NodeSpecializationType__Key> links = global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetElementLinks<global::SAP.Veltetor.Model.E__BusinessObject_NodeSpecializationType__Key>(sourceRoleInstance, E__BusinessObject_NodeSpecializationType__Key.SourceRoleDomainRoleId);
+			global::System.Collections.Generic.IList<global::SAP.Copernicus.Model.E__BusinessObject_NodeSpecializationType__Key> links = global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetElementLinks<global::SAP.Copernicus.Model.E__BusinessObject_NodeSpecializationType__Key>(sourceRoleInstance, E__BusinessObject_NodeSpecializationType__Key.SourceRoleDomainRoleId);
 			// No link yields null rather than an exception.
 			if ((links.Count == 0)) {
 				return null;
@@ -432,9 +432,9 @@ namespace SAP.Veltetor.Model {
 		/// Gets the link to the 'Key' role.
 		/// </summary>
 		[global::System.Diagnostics.DebuggerStepThrough()]
-		public static global::SAP.Veltetor.Model.E__BusinessObject_NodeSpecializationType__Key GetLinkToSourceRole(global::SAP.Veltetor.Model.BusinessObjectNodeSpecializationTypeKey keyInstance) {
+		public static global::SAP.Copernicus.Model.E__BusinessObject_NodeSpecializationType__Key GetLinkToSourceRole(global::SAP.Copernicus.Model.BusinessObjectNodeSpecializationTypeKey keyInstance) {
 			// Links in which the given key plays the Key role.
-			global::System.Collections.Generic.IList<global::SAP.Veltetor.Model.E__BusinessObject_NodeSpecializationType__Key> links = global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetElementLinks<global::SAP.Veltetor.Model.E__BusinessObject_NodeSpecializationType__Key>(keyInstance, E__BusinessObject_NodeSpecializationType__Key.KeyDomainRoleId);
+			global::System.Collections.Generic.IList<global::SAP.Copernicus.Model.E__BusinessObject_NodeSpecializationType__Key> links = global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetElementLinks<global::SAP.Copernicus.Model.E__BusinessObject_NodeSpecializationType__Key>(keyInstance, E__BusinessObject_NodeSpecializationType__Key.KeyDomainRoleId);
 			if ((links.Count == 0)) {
 				return null;
 			}
@@ -447,11 +447,11 @@ namespace SAP.Veltetor.Model {
 		/// Gets all links that relate the given role.
 		/// </summary>
 		[global::System.Diagnostics.DebuggerStepThrough()]
-		public static global::System.Collections.ObjectModel.ReadOnlyCollection<global::SAP.Veltetor.Model.E__BusinessObject_NodeSpecializationType__Key> GetLinks(global::SAP.Veltetor.Model.BusinessObject.BusinessObject_NodeSpecializationType source, global::SAP.Veltetor.Model.BusinessObjectNodeSpecializationTypeKey target) {
+		public static global::System.Collections.ObjectModel.ReadOnlyCollection<global::SAP.Copernicus.Model.E__BusinessObject_NodeSpecializationType__Key> GetLinks(global::SAP.Copernicus.Model.BusinessObject.BusinessObject_NodeSpecializationType source, global::SAP.Copernicus.Model.BusinessObjectNodeSpecializationTypeKey target) {
 			// Always a fresh list, so the result is empty, never null, when nothing matches.
-			global::System.Collections.Generic.List<global::SAP.Veltetor.Model.E__BusinessObject_NodeSpecializationType__Key> retVal = new global::System.Collections.Generic.List<global::SAP.Veltetor.Model.E__BusinessObject_NodeSpecializationType__Key>();
-			global::System.Collections.Generic.IList<global::SAP.Veltetor.Model.E__BusinessObject_NodeSpecializationType__Key> links = global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetElementLinks<global::SAP.Veltetor.Model.E__BusinessObject_NodeSpecializationType__Key>(source, E__BusinessObject_NodeSpecializationType__Key.SourceRoleDomainRoleId);
-			foreach (global::SAP.Veltetor.Model.E__BusinessObject_NodeSpecializationType__Key link in links) {
+			global::System.Collections.Generic.List<global::SAP.Copernicus.Model.E__BusinessObject_NodeSpecializationType__Key> retVal = new global::System.Collections.Generic.List<global::SAP.Copernicus.Model.E__BusinessObject_NodeSpecializationType__Key>();
+			global::System.Collections.Generic.IList<global::SAP.Copernicus.Model.E__BusinessObject_NodeSpecializationType__Key> links = global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetElementLinks<global::SAP.Copernicus.Model.E__BusinessObject_NodeSpecializationType__Key>(source, E__BusinessObject_NodeSpecializationType__Key.SourceRoleDomainRoleId);
+			foreach (global::SAP.Copernicus.Model.E__BusinessObject_NodeSpecializationType__Key link in links) {
 				// The comparison goes through the overridden Key property. A null target throws
 				// NullReferenceException once source has any link.
 				if (target.Equals(link.Key)) {
@@ -465,9 +465,9 @@ namespace SAP.Veltetor.Model {
 		/// Gets the link that relates the given role.
 		/// </summary>
 		[global::System.Diagnostics.DebuggerStepThrough()]
-		public static global::SAP.Veltetor.Model.E__BusinessObject_NodeSpecializationType__Key GetLink(global::SAP.Veltetor.Model.BusinessObject.BusinessObject_NodeSpecializationType source, global::SAP.Veltetor.Model.BusinessObjectNodeSpecializationTypeKey target) {
-			global::System.Collections.Generic.IList<global::SAP.Veltetor.Model.E__BusinessObject_NodeSpecializationType__Key> links = global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetElementLinks<global::SAP.Veltetor.Model.E__BusinessObject_NodeSpecializationType__Key>(source, E__BusinessObject_NodeSpecializationType__Key.SourceRoleDomainRoleId);
-			foreach (global::SAP.Veltetor.Model.E__BusinessObject_NodeSpecializationType__Key elem in links) {
+		public static global::SAP.Copernicus.Model.E__BusinessObject_NodeSpecializationType__Key GetLink(global::SAP.Copernicus.Model.BusinessObject.BusinessObject_NodeSpecializationType source, global::SAP.Copernicus.Model.BusinessObjectNodeSpecializationTypeKey target) {
+			global::System.Collections.Generic.IList<global::SAP.Copernicus.Model.E__BusinessObject_NodeSpecializationType__Key> links = global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetElementLinks<global::SAP.Copernicus.Model.E__BusinessObject_NodeSpecializationType__Key>(source, E__BusinessObject_NodeSpecializationType__Key.SourceRoleDomainRoleId);
+			foreach (global::SAP.Copernicus.Model.E__BusinessObject_NodeSpecializationType__Key elem in links) {
 				// As in GetLinks, Equals is called on target, so a null target throws once any
 				// link is found.
 				if (target.Equals(elem.Key)) {

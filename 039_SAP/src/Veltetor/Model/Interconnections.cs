@@ -6,21 +6,21 @@ using Microsoft.VisualStudio.Modeling;
 using Microsoft.VisualStudio.Modeling.Design;
 using Microsoft.VisualStudio.Modeling.Diagrams;
 using DslDiagrams = global::Microsoft.VisualStudio.Modeling.Diagrams;
-using SAP.Veltetor.Model;
-namespace SAP.Veltetor.Model
+using SAP.Copernicus.Model;
+namespace SAP.Copernicus.Model
 {
 	#region E__SystemMessageTypeGroup_SystemMessageType__Key
 
 	/// <summary>
 	/// DomainRelationship E__SystemMessageTypeGroup_SystemMessageType__Key embedding SystemMessageTypeGroupSystemMessageTypeKey.
 	/// </summary>
-	[DisplayNameResource("SAP.Veltetor.Model.E__SystemMessageTypeGroup_SystemMessageType__Key.DisplayName", typeof(global::SAP.Veltetor.Model.MetamodelDomainModel), "SAP.Veltetor.Model.GeneratedCode.DomainModelResx")]
-	[DescriptionResource("SAP.Veltetor.Model.E__SystemMessageTypeGroup_SystemMessageType__Key.Description", typeof(global::SAP.Veltetor.Model.MetamodelDomainModel), "SAP.Veltetor.Model.GeneratedCode.DomainModelResx")]
+	[DisplayNameResource("SAP.Copernicus.Model.E__SystemMessageTypeGroup_SystemMessageType__Key.DisplayName", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+	[DescriptionResource("SAP.Copernicus.Model.E__SystemMessageTypeGroup_SystemMessageType__Key.Description", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
 	[global::System.CLSCompliant(true)]
 	[global::Microsoft.VisualStudio.Modeling.DomainObjectId("3c418a07-2e4c-43e6-ad41-2be0a7aae904")]
 	[global::Microsoft.VisualStudio.Modeling.DomainRelationshipAttribute(IsEmbedding = true)]
-	[global::Microsoft.VisualStudio.Modeling.DomainModelOwner(typeof(global::SAP.Veltetor.Model.MetamodelDomainModel))]
-	public class E__SystemMessageTypeGroup_SystemMessageType__Key : global::SAP.Veltetor.Model.MetaObjectNodeHasKey
+	[global::Microsoft.VisualStudio.Modeling.DomainModelOwner(typeof(global::SAP.Copernicus.Model.MetamodelDomainModel))]
+	public class E__SystemMessageTypeGroup_SystemMessageType__Key : global::SAP.Copernicus.Model.MetaObjectNodeHasKey
 	{
 		#region Constructors
 		
@@ -28,7 +28,7 @@ namespace SAP.Veltetor.Model
 		/// The link is created in the source's partition, so source and link live together. A null
 		/// source leaves the partition null for the base constructor to deal with.
 		/// </summary>
-		public E__SystemMessageTypeGroup_SystemMessageType__Key(global::SAP.Veltetor.Model.SystemMessageTypeGroup.SystemMessageTypeGroup_SystemMessageType source, global::SAP.Veltetor.Model.SystemMessageTypeGroupSystemMessageTypeKey target) :
+		public E__SystemMessageTypeGroup_SystemMessageType__Key(global::SAP.Copernicus.Model.SystemMessageTypeGroup.SystemMessageTypeGroup_SystemMessageType source, global::SAP.Copernicus.Model.SystemMessageTypeGroupSystemMessageTypeKey target) :
 			base((source != null) ? source.Partition : null, new RoleAssignment[]{new RoleAssignment(SourceRoleDomainRoleId, source), new RoleAssignment(KeyDomainRoleId, target)}, null)
 		{
 		}
@@ -82,9 +82,9 @@ namespace SAP.Veltetor.Model
 		/// Role player property for roleIndex=0
 		/// </summary>
 		[DomainObjectId("8d765d84-b2e3-4409-9481-317c020a8a62")]
-		[DisplayNameResource("SAP.Veltetor.Model.E__SystemMessageTypeGroup_SystemMessageType__Key/SourceRole.DisplayName", typeof(global::SAP.Veltetor.Model.MetamodelDomainModel), "SAP.Veltetor.Model.GeneratedCode.DomainModelResx")]
-		[DescriptionResource("SAP.Veltetor.Model.E__SystemMessageTypeGroup_SystemMessageType__Key/SourceRole.Description", typeof(global::SAP.Veltetor.Model.MetamodelDomainModel), "SAP.Veltetor.Model.GeneratedCode.DomainModelResx")]
-		public override global::SAP.Veltetor.Model.MetaObjectNode SourceRole
+		[DisplayNameResource("SAP.Copernicus.Model.E__SystemMessageTypeGroup_SystemMessageType__Key/SourceRole.DisplayName", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+		[DescriptionResource("SAP.Copernicus.Model.E__SystemMessageTypeGroup_SystemMessageType__Key/SourceRole.Description", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+		public override global::SAP.Copernicus.Model.MetaObjectNode SourceRole
 		{
 			[global::System.Diagnostics.DebuggerStepThrough]
 			get
@@ -92,7 +92,7 @@ namespace SAP.Veltetor.Model
 				// The cast to MetaObjectNode is needed because this overrides the base
 				// relationship's untyped SourceRole. A role player of another type throws
 				// InvalidCastException.
-				return (global::SAP.Veltetor.Model.MetaObjectNode)DomainRoleInfo.GetRolePlayer(this, SourceRoleDomainRoleId);
+				return (global::SAP.Copernicus.Model.MetaObjectNode)DomainRoleInfo.GetRolePlayer(this, SourceRoleDomainRoleId);
 			}
 			[global::System.Diagnostics.DebuggerStepThrough]
 			set
@@ -107,14 +107,14 @@ namespace SAP.Veltetor.Model
 		/// Retrieves value of the property SourceRole on the specified element.
 		/// </summary>
 		[global::System.Diagnostics.DebuggerStepThrough]
-		public static global::SAP.Veltetor.Model.SystemMessageTypeGroup.SystemMessageTypeGroup_SystemMessageType GetSourceRole(global::SAP.Veltetor.Model.SystemMessageTypeGroupSystemMessageTypeKey element)
+		public static global::SAP.Copernicus.Model.SystemMessageTypeGroup.SystemMessageTypeGroup_SystemMessageType GetSourceRole(global::SAP.Copernicus.Model.SystemMessageTypeGroupSystemMessageTypeKey element)
 		{
 			// The lookup starts from the key element and walks across the link to the opposite
 			// end, so the Key role id is passed here even though the source is what comes back.
 			global::Microsoft.VisualStudio.Modeling.ModelElement retVal = DomainRoleInfo.GetLinkedElement(element, KeyDomainRoleId);
 			// The cast uses "as", so a linked element of another type gives null rather than
 			// throwing, exactly as when there is no link at all.
-			global::SAP.Veltetor.Model.SystemMessageTypeGroup.SystemMessageTypeGroup_SystemMessageType x = retVal as global::SAP.Veltetor.Model.SystemMessageTypeGroup.SystemMessageTypeGroup_SystemMessageType;
+			global::SAP.Copernicus.Model.SystemMessageTypeGroup.SystemMessageTypeGroup_SystemMessageType x = retVal as global::SAP.Copernicus.Model.SystemMessageTypeGroup.SystemMessageTypeGroup_SystemMessageType;
 			return x;
 		}
 
@@ -123,7 +123,7 @@ namespace SAP.Veltetor.Model
 		/// Sets value of property SourceRole on the specified element.
 		/// </summary>
 		[global::System.Diagnostics.DebuggerStepThrough]
-		public static void SetSourceRole(global::SAP.Veltetor.Model.SystemMessageTypeGroupSystemMessageTypeKey element, global::SAP.Veltetor.Model.SystemMessageTypeGroup.SystemMessageTypeGroup_SystemMessageType newSourceRole)
+		public static void SetSourceRole(global::SAP.Copernicus.Model.SystemMessageTypeGroupSystemMessageTypeKey element, global::SAP.Copernicus.Model.SystemMessageTypeGroup.SystemMessageTypeGroup_SystemMessageType newSourceRole)
 		{
 			// Passes the Key role id because the given element plays the key end. The link store
 			// replaces any link the key already has at this end rather than adding another.
@@ -138,17 +138,17 @@ namespace SAP.Veltetor.Model
 		/// Role player property for roleIndex=1
 		/// </summary>
 		[DomainObjectId("2938842a-f6c1-4d69-ac42-342d8009cc41")]
-		[DisplayNameResource("SAP.Veltetor.Model.E__SystemMessageTypeGroup_SystemMessageType__Key/Key.DisplayName", typeof(global::SAP.Veltetor.Model.MetamodelDomainModel), "SAP.Veltetor.Model.GeneratedCode.DomainModelResx")]
-		[DescriptionResource("SAP.Veltetor.Model.E__SystemMessageTypeGroup_SystemMessageType__Key/Key.Description", typeof(global::SAP.Veltetor.Model.MetamodelDomainModel), "SAP.Veltetor.Model.GeneratedCode.DomainModelResx")]
+		[DisplayNameResource("SAP.Copernicus.Model.E__SystemMessageTypeGroup_SystemMessageType__Key/Key.DisplayName", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+		[DescriptionResource("SAP.Copernicus.Model.E__SystemMessageTypeGroup_SystemMessageType__Key/Key.Description", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
 		[global::System.ComponentModel.Browsable(false)]
-		public override global::SAP.Veltetor.Model.MetaDataType Key
+		public override global::SAP.Copernicus.Model.MetaDataType Key
 		{
 			[global::System.Diagnostics.DebuggerStepThrough]
 			get
 			{
 				// The direct cast throws if the key role player is not a MetaDataType. The getter
 				// returns null when no player is set.
-				return (global::SAP.Veltetor.Model.MetaDataType)DomainRoleInfo.GetRolePlayer(this, KeyDomainRoleId);
+				return (global::SAP.Copernicus.Model.MetaDataType)DomainRoleInfo.GetRolePlayer(this, KeyDomainRoleId);
 			}
 			[global::System.Diagnostics.DebuggerStepThrough]
 			set
@@ -163,14 +163,14 @@ namespace SAP.Veltetor.Model
 		/// Retrieves value of the property Key on the specified element.
 		/// </summary>
 		[global::System.Diagnostics.DebuggerStepThrough]
-		public static global::SAP.Veltetor.Model.SystemMessageTypeGroupSystemMessageTypeKey GetKey(global::SAP.Veltetor.Model.SystemMessageTypeGroup.SystemMessageTypeGroup_SystemMessageType element)
+		public static global::SAP.Copernicus.Model.SystemMessageTypeGroupSystemMessageTypeKey GetKey(global::SAP.Copernicus.Model.SystemMessageTypeGroup.SystemMessageTypeGroup_SystemMessageType element)
 		{
 			// The lookup starts from the source element and walks to the opposite end, so the
 			// SourceRole id is passed here even though the key is what comes back.
 			global::Microsoft.VisualStudio.Modeling.ModelElement retVal = DomainRoleInfo.GetLinkedElement(element, SourceRoleDomainRoleId);
 			// The cast uses "as", so the caller gets null both when no link exists and when the
 			// linked element is not a SystemMessageTypeGroupSystemMessageTypeKey.
-			global::SAP.Veltetor.Model.SystemMessageTypeGroupSystemMessageTypeKey x = retVal as global::SAP.Veltetor.Model.SystemMessageTypeGroupSystemMessageTypeKey;
+			global::SAP.Copernicus.Model.SystemMessageTypeGroupSystemMessageTypeKey x = retVal as global::SAP.Copernicus.Model.SystemMessageTypeGroupSystemMessageTypeKey;
 			return x;
 		}
 
@@ -179,7 +179,7 @@ namespace SAP.Veltetor.Model
 		/// Sets value of property Key on the specified element.
 		/// </summary>
 		[global::System.Diagnostics.DebuggerStepThrough]
-		public static void SetKey(global::SAP.Veltetor.Model.SystemMessageTypeGroup.SystemMessageTypeGroup_SystemMessageType element, global::SAP.Veltetor.Model.SystemMessageTypeGroupSystemMessageTypeKey newKey)
+		public static void SetKey(global::SAP.Copernicus.Model.SystemMessageTypeGroup.SystemMessageTypeGroup_SystemMessageType element, global::SAP.Copernicus.Model.SystemMessageTypeGroupSystemMessageTypeKey newKey)
 		{
 			// Passes the SourceRole id because the given element plays the source end, which keeps
 			// the source to at most one key through this relationship.
@@ -195,7 +195,7 @@ namespace SAP.Veltetor.Model
 		/// <param name="sourceRoleInstance">Instance playing the source role.</param>
 		/// <returns>Instance of the relationship, or null.</returns>
 		[global::System.Diagnostics.DebuggerStepThrough]
-		public static global::SAP.Veltetor.Model.E__SystemMessageTypeGroup_SystemMessageType__Key GetLinkToKey(global::SAP.Veltetor.Model.SystemMessageTypeGroup.SystemMessageTypeGroup_SystemMessageType sourceRoleInstance)
+		public static global::SAP.Copernicus.Model.E__SystemMessageTypeGroup_SystemMessageType__Key GetLinkToKey(global::SAP.Copernicus.Model.SystemMessageTypeGroup.SystemMessageTypeGroup_SystemMessageType sourceRoleInstance)
 		{
 			global::System.Collections.Generic.IList<E__SystemMessageTypeGroup_SystemMessageType__Key> linksToTarget = DomainRoleInfo.GetElementLinks<E__SystemMessageTypeGroup_SystemMessageType__Key>(sourceRoleInstance, SourceRoleDomainRoleId);
         	// Only the first link is returned. Any further links the store holds at this end are
@@ -209,7 +209,7 @@ namespace SAP.Veltetor.Model
 		/// <param name="keyInstance">Instance playing the Key role.</param>
 		/// <returns>Instance of the relationship, or null.</returns>
 		[global::System.Diagnostics.DebuggerStepThrough]
-		public static global::SAP.Veltetor.Model.E__SystemMessageTypeGroup_SystemMessageType__Key GetLinkToSourceRole(global::SAP.Veltetor.Model.SystemMessageTypeGroupSystemMessageTypeKey keyInstance)
+		public static global::SAP.Copernicus.Model.E__SystemMessageTypeGroup_SystemMessageType__Key GetLinkToSourceRole(global::SAP.Copernicus.Model.SystemMessageTypeGroupSystemMessageTypeKey keyInstance)
 		{
 			global::System.Collections.Generic.IList<E__SystemMessageTypeGroup_SystemMessageType__Key> linksToSource = DomainRoleInfo.GetElementLinks<E__SystemMessageTypeGroup_SystemMessageType__Key>(keyInstance, KeyDomainRoleId);
         	// Same as GetLinkToKey: only the first link is returned, and null means the key is not
@@ -222,7 +222,7 @@ namespace SAP.Veltetor.Model
 		/// </summary>
 		/// <returns>An instance of System.Collections.ObjectModel.ReadOnlyCollection&lt;E__SystemMessageTypeGroup_SystemMessageType__Key&gt; containing all the selected relationship instances.</returns>
 		[global::System.Diagnostics.DebuggerStepThrough]
-		public static global::System.Collections.ObjectModel.ReadOnlyCollection<E__SystemMessageTypeGroup_SystemMessageType__Key> GetLinks(global::SAP.Veltetor.Model.SystemMessageTypeGroup.SystemMessageTypeGroup_SystemMessageType source, global::SAP.Veltetor.Model.SystemMessageTypeGroupSystemMessageTypeKey target)
+		public static global::System.Collections.ObjectModel.ReadOnlyCollection<E__SystemMessageTypeGroup_SystemMessageType__Key> GetLinks(global::SAP.Copernicus.Model.SystemMessageTypeGroup.SystemMessageTypeGroup_SystemMessageType source, global::SAP.Copernicus.Model.SystemMessageTypeGroupSystemMessageTypeKey target)
 		{
 			System.Collections.Generic.List<E__SystemMessageTypeGroup_SystemMessageType__Key> retVal = new System.Collections.Generic.List<E__SystemMessageTypeGroup_SystemMessageType__Key>();
 			IList<E__SystemMessageTypeGroup_SystemMessageType__Key> linksToTargets = DomainRoleInfo.GetElementLinks<E__SystemMessageTypeGroup_SystemMessageType__Key>(source, SourceRoleDomainRoleId);
@@ -246,7 +246,7 @@ namespace SAP.Veltetor.Model
 		/// </summary>
 		/// <returns>Instance of link class E__SystemMessageTypeGroup_SystemMessageType__Key, or null.</returns>
 		[global::System.Diagnostics.DebuggerStepThrough]
-		public static global::SAP.Veltetor.Model.E__SystemMessageTypeGroup_SystemMessageType__Key GetLink(global::SAP.Veltetor.Model.SystemMessageTypeGroup.SystemMessageTypeGroup_SystemMessageType source, global::SAP.Veltetor.Model.SystemMessageTypeGroupSystemMessageTypeKey target)
+		public static global::SAP.Copernicus.Model.E__SystemMessageTypeGroup_SystemMessageType__Key GetLink(global::SAP.Copernicus.Model.SystemMessageTypeGroup.SystemMessageTypeGroup_SystemMessageType source, global::SAP.Copernicus.Model.SystemMessageTypeGroupSystemMessageTypeKey target)
 		{
 			IList<E__SystemMessageTypeGroup_SystemMessageType__Key> linksToTargets = DomainRoleInfo.GetElementLinks<E__SystemMessageTypeGroup_SystemMessageType__Key>(source, SourceRoleDomainRoleId);
 			foreach (E__SystemMessageTypeGroup_SystemMessageType__Key linkInstance in linksToTargets)
@@ -264,19 +264,19 @@ namespace SAP.Veltetor.Model
 	}
 	#endregion // E__SystemMessageTypeGroup_SystemMessageType__Key
 }
-namespace SAP.Veltetor.Model.SystemMessageTypeGroup
+namespace SAP.Copernicus.Model.SystemMessageTypeGroup
 {
 	#region E__SystemMessageTypeGroup_SystemMessageType__UUIDKey
 
 	/// <summary>
 	/// DomainRelationship E__SystemMessageTypeGroup_SystemMessageType__UUIDKey embedding MetaObjectUUIDKey.
 	/// </summary>
-	[DisplayNameResource("SAP.Veltetor.Model.SystemMessageTypeGroup.E__SystemMessageTypeGroup_SystemMessageType__UUIDKey.DisplayName", typeof(global::SAP.Veltetor.Model.MetamodelDomainModel), "SAP.Veltetor.Model.GeneratedCode.DomainModelResx")]
-	[DescriptionResource("SAP.Veltetor.Model.SystemMessageTypeGroup.E__SystemMessageTypeGroup_SystemMessageType__UUIDKey.Description", typeof(global::SAP.Veltetor.Model.MetamodelDomainModel), "SAP.Veltetor.Model.GeneratedCode.DomainModelResx")]
+	[DisplayNameResource("SAP.Copernicus.Model.SystemMessageTypeGroup.E__SystemMessageTypeGroup_SystemMessageType__UUIDKey.DisplayName", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+	[DescriptionResource("SAP.Copernicus.Model.SystemMessageTypeGroup.E__SystemMessageTypeGroup_SystemMessageType__UUIDKey.Description", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
 	[global::System.CLSCompliant(true)]
 	[global::Microsoft.VisualStudio.Modeling.DomainObjectId("ba23665f-f9b8-4b4b-9fa5-6225f548d95c")]
 	[global::Microsoft.VisualStudio.Modeling.DomainRelationshipAttribute(IsEmbedding = true)]
-	[global::Microsoft.VisualStudio.Modeling.DomainModelOwner(typeof(global::SAP.Veltetor.Model.MetamodelDomainModel))]
+	[global::Microsoft.VisualStudio.Modeling.DomainModelOwner(typeof(global::SAP.Copernicus.Model.MetamodelDomainModel))]
 	public class E__SystemMessageTypeGroup_SystemMessageType__UUIDKey : global::Microsoft.VisualStudio.Modeling.ElementLink
 	{
 		#region Constructors
@@ -285,7 +285,7 @@ namespace SAP.Veltetor.Model.SystemMessageTypeGroup
 		/// Like the Key link, the UUID key link is placed in the source's partition, and a null
 		/// source passes a null partition to ElementLink.
 		/// </summary>
-		public E__SystemMessageTypeGroup_SystemMessageType__UUIDKey(global::SAP.Veltetor.Model.SystemMessageTypeGroup.SystemMessageTypeGroup_SystemMessageType source, global::SAP.Veltetor.Model.MetaObjectUUIDKey target) :
+		public E__SystemMessageTypeGroup_SystemMessageType__UUIDKey(global::SAP.Copernicus.Model.SystemMessageTypeGroup.SystemMessageTypeGroup_SystemMessageType source, global::SAP.Copernicus.Model.MetaObjectUUIDKey target) :
 			base((source != null) ? source.Partition : null, new RoleAssignment[]{new RoleAssignment(SourceRoleDomainRoleId, source), new RoleAssignment(UUIDKeyDomainRoleId, target)}, null)
 		{
 		}
@@ -338,17 +338,17 @@ namespace SAP.Veltetor.Model.SystemMessageTypeGroup
 		/// DomainRole SourceRole
 		/// Role player property for roleIndex=0
 		/// </summary>
-		[DisplayNameResource("SAP.Veltetor.Model.SystemMessageTypeGroup.E__SystemMessageTypeGroup_SystemMessageType__UUIDKey/SourceRole.DisplayName", typeof(global::SAP.Veltetor.Model.MetamodelDomainModel), "SAP.Veltetor.Model.GeneratedCode.DomainModelResx")]
-		[DescriptionResource("SAP.Veltetor.Model.SystemMessageTypeGroup.E__SystemMessageTypeGroup_SystemMessageType__UUIDKey/SourceRole.Description", typeof(global::SAP.Veltetor.Model.MetamodelDomainModel), "SAP.Veltetor.Model.GeneratedCode.DomainModelResx")]
+		[DisplayNameResource("SAP.Copernicus.Model.SystemMessageTypeGroup.E__SystemMessageTypeGroup_SystemMessageType__UUIDKey/SourceRole.DisplayName", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+		[DescriptionResource("SAP.Copernicus.Model.SystemMessageTypeGroup.E__SystemMessageTypeGroup_SystemMessageType__UUIDKey/SourceRole.Description", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
 		[DomainObjectId("1e06d4d7-7390-4a15-a09f-002ff19edf9a")]
-		public virtual global::SAP.Veltetor.Model.SystemMessageTypeGroup.SystemMessageTypeGroup_SystemMessageType SourceRole
+		public virtual global::SAP.Copernicus.Model.SystemMessageTypeGroup.SystemMessageTypeGroup_SystemMessageType SourceRole
 		{
 			[global::System.Diagnostics.DebuggerStepThrough]
 			get
 			{
 				// A direct cast, so the getter throws if the source player is of another type and
 				// returns null when unset.
-				return (global::SAP.Veltetor.Model.SystemMessageTypeGroup.SystemMessageTypeGroup_SystemMessageType)DomainRoleInfo.GetRolePlayer(this, SourceRoleDomainRoleId);
+				return (global::SAP.Copernicus.Model.SystemMessageTypeGroup.SystemMessageTypeGroup_SystemMessageType)DomainRoleInfo.GetRolePlayer(this, SourceRoleDomainRoleId);
 			}
 			[global::System.Diagnostics.DebuggerStepThrough]
 			set
@@ -361,12 +361,12 @@ namespace SAP.Veltetor.Model.SystemMessageTypeGroup
 		/// Retrieves value of the property SourceRole on the specified element.
 		/// </summary>
 		[global::System.Diagnostics.DebuggerStepThrough]
-		public static global::SAP.Veltetor.Model.SystemMessageTypeGroup.SystemMessageTypeGroup_SystemMessageType GetSourceRole(global::SAP.Veltetor.Model.MetaObjectUUIDKey element)
+		public static global::SAP.Copernicus.Model.SystemMessageTypeGroup.SystemMessageTypeGroup_SystemMessageType GetSourceRole(global::SAP.Copernicus.Model.MetaObjectUUIDKey element)
 		{
 			// Walks from the UUID key across to the source, so the UUIDKey role id is passed here.
 			// A missing link or another type both give null.
 			global::Microsoft.VisualStudio.Modeling.ModelElement retVal = DomainRoleInfo.GetLinkedElement(element, UUIDKeyDomainRoleId);
-			global::SAP.Veltetor.Model.SystemMessageTypeGroup.SystemMessageTypeGroup_SystemMessageType x = retVal as global::SAP.Veltetor.Model.SystemMessageTypeGroup.SystemMessageTypeGroup_SystemMessageType;
+			global::SAP.Copernicus.Model.SystemMessageTypeGroup.SystemMessageTypeGroup_SystemMessageType x = retVal as global::SAP.Copernicus.Model.SystemMessageTypeGroup.SystemMessageTypeGroup_SystemMessageType;
 			return x;
 		}
 
@@ -375,7 +375,7 @@ namespace SAP.Veltetor.Model.SystemMessageTypeGroup
 		/// Sets value of property SourceRole on the specified element.
 		/// </summary>
 		[global::System.Diagnostics.DebuggerStepThrough]
-		public static void SetSourceRole(global::SAP.Veltetor.Model.MetaObjectUUIDKey element, global::SAP.Veltetor.Model.SystemMessageTypeGroup.SystemMessageTypeGroup_SystemMessageType newSourceRole)
+		public static void SetSourceRole(global::SAP.Copernicus.Model.MetaObjectUUIDKey element, global::SAP.Copernicus.Model.SystemMessageTypeGroup.SystemMessageTypeGroup_SystemMessageType newSourceRole)
 		{
 			// Uses the UUIDKey role id because the element given is the key end. Any existing link
 			// at that end is replaced.
@@ -389,17 +389,17 @@ namespace SAP.Veltetor.Model.SystemMessageTypeGroup
 		/// DomainRole UUIDKey
 		/// Role player property for roleIndex=1
 		/// </summary>
-		[DisplayNameResource("SAP.Veltetor.Model.SystemMessageTypeGroup.E__SystemMessageTypeGroup_SystemMessageType__UUIDKey/UUIDKey.DisplayName", typeof(global::SAP.Veltetor.Model.MetamodelDomainModel), "SAP.Veltetor.Model.GeneratedCode.DomainModelResx")]
-		[DescriptionResource("SAP.Veltetor.Model.SystemMessageTypeGroup.E__SystemMessageTypeGroup_SystemMessageType__UUIDKey/UUIDKey.Description", typeof(global::SAP.Veltetor.Model.MetamodelDomainModel), "SAP.Veltetor.Model.GeneratedCode.DomainModelResx")]
+		[DisplayNameResource("SAP.Copernicus.Model.SystemMessageTypeGroup.E__SystemMessageTypeGroup_SystemMessageType__UUIDKey/UUIDKey.DisplayName", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+		[DescriptionResource("SAP.Copernicus.Model.SystemMessageTypeGroup.E__SystemMessageTypeGroup_SystemMessageType__UUIDKey/UUIDKey.Description", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
 		[DomainObjectId("c37ca2fc-18c8-42b3-82a5-e59afee0158a")]
 		[global::System.ComponentModel.Browsable(false)]
-		public virtual global::SAP.Veltetor.Model.MetaObjectUUIDKey UUIDKey
+		public virtual global::SAP.Copernicus.Model.MetaObjectUUIDKey UUIDKey
 		{
 			[global::System.Diagnostics.DebuggerStepThrough]
 			get
 			{
 				// A direct cast, so the getter throws if the player is not a MetaObjectUUIDKey.
-				return (global::SAP.Veltetor.Model.MetaObjectUUIDKey)DomainRoleInfo.GetRolePlayer(this, UUIDKeyDomainRoleId);
+				return (global::SAP.Copernicus.Model.MetaObjectUUIDKey)DomainRoleInfo.GetRolePlayer(this, UUIDKeyDomainRoleId);
 			}
 			[global::System.Diagnostics.DebuggerStepThrough]
 			set
@@ -412,12 +412,12 @@ namespace SAP.Veltetor.Model.SystemMessageTypeGroup
 		/// Retrieves value of the property UUIDKey on the specified element.
 		/// </summary>
 		[global::System.Diagnostics.DebuggerStepThrough]
-		public static global::SAP.Veltetor.Model.MetaObjectUUIDKey GetUUIDKey(global::SAP.Veltetor.Model.SystemMessageTypeGroup.SystemMessageTypeGroup_SystemMessageType element)
+		public static global::SAP.Copernicus.Model.MetaObjectUUIDKey GetUUIDKey(global::SAP.Copernicus.Model.SystemMessageTypeGroup.SystemMessageTypeGroup_SystemMessageType element)
 		{
 			// Walks from the source across to its UUID key, so the SourceRole id is passed here.
 			// The result is null if there is no link or if the element is of another type.
 			global::Microsoft.VisualStudio.Modeling.ModelElement retVal = DomainRoleInfo.GetLinkedElement(element, SourceRoleDomainRoleId);
-			global::SAP.Veltetor.Model.MetaObjectUUIDKey x = retVal as global::SAP.Veltetor.Model.MetaObjectUUIDKey;
+			global::SAP.Copernicus.Model.MetaObjectUUIDKey x = retVal as global::SAP.Copernicus.Model.MetaObjectUUIDKey;
 			return x;
 		}
 
@@ -426,7 +426,7 @@ namespace SAP.Veltetor.Model.SystemMessageTypeGroup
 		/// Sets value of property UUIDKey on the specified element.
 		/// </summary>
 		[global::System.Diagnostics.DebuggerStepThrough]
-		public static void SetUUIDKey(global::SAP.Veltetor.Model.SystemMessageTypeGroup.SystemMessageTypeGroup_SystemMessageType element, global::SAP.Veltetor.Model.MetaObjectUUIDKey newUUIDKey)
+		public static void SetUUIDKey(global::SAP.Copernicus.Model.SystemMessageTypeGroup.SystemMessageTypeGroup_SystemMessageType element, global::SAP.Copernicus.Model.MetaObjectUUIDKey newUUIDKey)
 		{
 			// Uses the SourceRole id because the element given is the source end, which keeps the
 			// source to at most one UUID key through this relationship.
@@ -442,7 +442,7 @@ namespace SAP.Veltetor.Model.SystemMessageTypeGroup
 		/// <param name="sourceRoleInstance">Instance playing the source role.</param>
 		/// <returns>Instance of the relationship, or null.</returns>
 		[global::System.Diagnostics.DebuggerStepThrough]
-		public static global::SAP.Veltetor.Model.SystemMessageTypeGroup.E__SystemMessageTypeGroup_SystemMessageType__UUIDKey GetLinkToUUIDKey(global::SAP.Veltetor.Model.SystemMessageTypeGroup.SystemMessageTypeGroup_SystemMessageType sourceRoleInstance)
+		public static global::SAP.Copernicus.Model.SystemMessageTypeGroup.E__SystemMessageTypeGroup_SystemMessageType__UUIDKey GetLinkToUUIDKey(global::SAP.Copernicus.Model.SystemMessageTypeGroup.SystemMessageTypeGroup_SystemMessageType sourceRoleInstance)
 		{
 			global::System.Collections.Generic.IList<E__SystemMessageTypeGroup_SystemMessageType__UUIDKey> linksToTarget = DomainRoleInfo.GetElementLinks<E__SystemMessageTypeGroup_SystemMessageType__UUIDKey>(sourceRoleInstance, SourceRoleDomainRoleId);
         	// Only the first link is returned. An empty list gives null.
@@ -455,7 +455,7 @@ namespace SAP.Veltetor.Model.SystemMessageTypeGroup
 		/// <param name="uUIDKeyInstance">Instance playing the UUIDKey role.</param>
 		/// <returns>Instance of the relationship, or null.</returns>
 		[global::System.Diagnostics.DebuggerStepThrough]
-		public static global::SAP.Veltetor.Model.SystemMessageTypeGroup.E__SystemMessageTypeGroup_SystemMessageType__UUIDKey GetLinkToSourceRole(global::SAP.Veltetor.Model.MetaObjectUUIDKey uUIDKeyInstance)
+		public static global::SAP.Copernicus.Model.SystemMessageTypeGroup.E__SystemMessageTypeGroup_SystemMessageType__UUIDKey GetLinkToSourceRole(global::SAP.Copernicus.Model.MetaObjectUUIDKey uUIDKeyInstance)
 		{
 			global::System.Collections.Generic.IList<E__SystemMessageTypeGroup_SystemMessageType__UUIDKey> linksToSource = DomainRoleInfo.GetElementLinks<E__SystemMessageTypeGroup_SystemMessageType__UUIDKey>(uUIDKeyInstance, UUIDKeyDomainRoleId);
         	// Only the first link is returned. Null means the UUID key is not embedded by any
@@ -468,7 +468,7 @@ namespace SAP.Veltetor.Model.SystemMessageTypeGroup
 		/// </summary>
 		/// <returns>An instance of System.Collections.ObjectModel.ReadOnlyCollection&lt;E__SystemMessageTypeGroup_SystemMessageType__UUIDKey&gt; containing all the selected relationship instances.</returns>
 		[global::System.Diagnostics.DebuggerStepThrough]
-		public static global::System.Collections.ObjectModel.ReadOnlyCollection<E__SystemMessageTypeGroup_SystemMessageType__UUIDKey> GetLinks(global::SAP.Veltetor.Model.SystemMessageTypeGroup.SystemMessageTypeGroup_SystemMessageType source, global::SAP.Veltetor.Model.MetaObjectUUIDKey target)
+		public static global::System.Collections.ObjectModel.ReadOnlyCollection<E__SystemMessageTypeGroup_SystemMessageType__UUIDKey> GetLinks(global::SAP.Copernicus.Model.SystemMessageTypeGroup.SystemMessageTypeGroup_SystemMessageType source, global::SAP.Copernicus.Model.MetaObjectUUIDKey target)
 		{
 			System.Collections.Generic.List<E__SystemMessageTypeGroup_SystemMessageType__UUIDKey> retVal = new System.Collections.Generic.List<E__SystemMessageTypeGroup_SystemMessageType__UUIDKey>();
 			IList<E__SystemMessageTypeGroup_SystemMessageType__UUIDKey> linksToTargets = DomainRoleInfo.GetElementLinks<E__SystemMessageTypeGroup_SystemMessageType__UUIDKey>(source, SourceRoleDomainRoleId);
@@ -491,7 +491,7 @@ namespace SAP.Veltetor.Model.SystemMessageTypeGroup
 		/// </summary>
 		/// <returns>Instance of link class SystemMessageTypeGroup.E__SystemMessageTypeGroup_SystemMessageType__UUIDKey, or null.</returns>
 		[global::System.Diagnostics.DebuggerStepThrough]
-		public static global::SAP.Veltetor.Model.SystemMessageTypeGroup.E__SystemMessageTypeGroup_SystemMessageType__UUIDKey GetLink(global::SAP.Veltetor.Model.SystemMessageTypeGroup.SystemMessageTypeGroup_SystemMessageType source, global::SAP.Veltetor.Model.MetaObjectUUIDKey target)
+		public static global::SAP.Copernicus.Model.SystemMessageTypeGroup.E__SystemMessageTypeGroup_SystemMessageType__UUIDKey GetLink(global::SAP.Copernicus.Model.SystemMessageTypeGroup.SystemMessageTypeGroup_SystemMessageType source, global::SAP.Copernicus.Model.MetaObjectUUIDKey target)
 		{
 			IList<E__SystemMessageTypeGroup_SystemMessageType__UUIDKey> linksToTargets = DomainRoleInfo.GetElementLinks<E__SystemMessageTypeGroup_SystemMessageType__UUIDKey>(source, SourceRoleDomainRoleId);
 			foreach (E__SystemMessageTypeGroup_SystemMessageType__UUIDKey linkInstance in linksToTargets)

@@ -1,14 +1,14 @@
-namespace SAP.Veltetor.Model
+namespace SAP.Copernicus.Model
 {
 	/// <summary>
 	/// MetaClass: MetaObjectReference.
 	/// </summary>
 	[global::Microsoft.VisualStudio.Modeling.DomainObjectId("4d0ea143-a4db-4ad7-b93f-4b2e020e87a8")]
-	[global::Microsoft.VisualStudio.Modeling.DomainModelOwner(typeof(global::SAP.Veltetor.Model.MetamodelDomainModel))]
-	[global::Microsoft.VisualStudio.Modeling.Design.DisplayNameResource("SAP.Veltetor.Model.MetaObjectReference.DisplayName", typeof(global::SAP.Veltetor.Model.MetamodelDomainModel), "SAP.Veltetor.Model.GeneratedCode.DomainModelResx")]
-	[global::Microsoft.VisualStudio.Modeling.Design.DescriptionResource("SAP.Veltetor.Model.MetaObjectReference.Description", typeof(global::SAP.Veltetor.Model.MetamodelDomainModel), "SAP.Veltetor.Model.GeneratedCode.DomainModelResx")]
+	[global::Microsoft.VisualStudio.Modeling.DomainModelOwner(typeof(global::SAP.Copernicus.Model.MetamodelDomainModel))]
+	[global::Microsoft.VisualStudio.Modeling.Design.DisplayNameResource("SAP.Copernicus.Model.MetaObjectReference.DisplayName", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+	[global::Microsoft.VisualStudio.Modeling.Design.DescriptionResource("SAP.Copernicus.Model.MetaObjectReference.Description", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
 	[global::System.CLSCompliant(true)]
-	public class MetaObjectReference : global::SAP.Veltetor.Model.MetaDataType
+	public class MetaObjectReference : global::SAP.Copernicus.Model.MetaDataType
 	{
 		#region Constructor
 
@@ -32,9 +32,9 @@ namespace SAP.Veltetor.Model
 		/// DP: TypeCode
 		/// </summary>
 		[global::Microsoft.VisualStudio.Modeling.DomainObjectId("778ce4a4-3346-4370-b13d-8ed4570af7e4")]
-		[global::Microsoft.VisualStudio.Modeling.Design.DisplayNameResource("SAP.Veltetor.Model.MetaObjectReference/TypeCode.DisplayName", typeof(global::SAP.Veltetor.Model.MetamodelDomainModel), "SAP.Veltetor.Model.GeneratedCode.DomainModelResx")]
-		[global::Microsoft.VisualStudio.Modeling.Design.DescriptionResource("SAP.Veltetor.Model.MetaObjectReference/TypeCode.Description", typeof(global::SAP.Veltetor.Model.MetamodelDomainModel), "SAP.Veltetor.Model.GeneratedCode.DomainModelResx")]
-		public global::SAP.Veltetor.Model.MetaObjectTypeCodeEnum TypeCode
+		[global::Microsoft.VisualStudio.Modeling.Design.DisplayNameResource("SAP.Copernicus.Model.MetaObjectReference/TypeCode.DisplayName", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+		[global::Microsoft.VisualStudio.Modeling.Design.DescriptionResource("SAP.Copernicus.Model.MetaObjectReference/TypeCode.Description", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+		public global::SAP.Copernicus.Model.MetaObjectTypeCodeEnum TypeCode
 		{
 			// The getter reads the field directly. Before any assignment, it is the enum's
 			// default, which is the member whose value is zero.
@@ -59,8 +59,8 @@ namespace SAP.Veltetor.Model
 		/// DP: ProxyName
 		/// </summary>
 		[global::Microsoft.VisualStudio.Modeling.DomainObjectId("3b7a221f-5455-41ca-a910-94e44e5ed38a")]
-		[global::Microsoft.VisualStudio.Modeling.Design.DisplayNameResource("SAP.Veltetor.Model.MetaObjectReference/ProxyName.DisplayName", typeof(global::SAP.Veltetor.Model.MetamodelDomainModel), "SAP.Veltetor.Model.GeneratedCode.DomainModelResx")]
-		[global::Microsoft.VisualStudio.Modeling.Design.DescriptionResource("SAP.Veltetor.Model.MetaObjectReference/ProxyName.Description", typeof(global::SAP.Veltetor.Model.MetamodelDomainModel), "SAP.Veltetor.Model.GeneratedCode.DomainModelResx")]
+		[global::Microsoft.VisualStudio.Modeling.Design.DisplayNameResource("SAP.Copernicus.Model.MetaObjectReference/ProxyName.DisplayName", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+		[global::Microsoft.VisualStudio.Modeling.Design.DescriptionResource("SAP.Copernicus.Model.MetaObjectReference/ProxyName.Description", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
 		public string ProxyName
 		{
 			[global::System.Diagnostics.DebuggerStepThrough]
@@ -99,7 +99,7 @@ namespace SAP.Veltetor.Model
 		/// <summary>
 		/// This has no initializer, so the field starts at the enum's zero value.
 		/// </summary>
-		private global::SAP.Veltetor.Model.MetaObjectTypeCodeEnum typeCodePropertyStorage;
+		private global::SAP.Copernicus.Model.MetaObjectTypeCodeEnum typeCodePropertyStorage;
 		/// <summary>
 		/// This starts empty rather than null, so reads before any assignment do not return null.
 		/// </summary>
@@ -125,7 +125,7 @@ namespace SAP.Veltetor.Model
         /// <summary>
         /// This is a singleton handler for TypeCode, keyed by TypeCodeDomainPropertyId.
         /// </summary>
-        internal sealed class TypeCodePropertyHandler : global::Microsoft.VisualStudio.Modeling.DomainPropertyValueHandler<MetaObjectReference, global::SAP.Veltetor.Model.MetaObjectTypeCodeEnum>
+        internal sealed class TypeCodePropertyHandler : global::Microsoft.VisualStudio.Modeling.DomainPropertyValueHandler<MetaObjectReference, global::SAP.Copernicus.Model.MetaObjectTypeCodeEnum>
         {
             /// <summary>
             /// The private constructor leaves Instance as the only handler object.
@@ -150,7 +150,7 @@ namespace SAP.Veltetor.Model
             /// <summary>
             /// Gets the value for the domain property TypeCode on a specific instance.
             /// </summary>
-            public sealed override global::SAP.Veltetor.Model.MetaObjectTypeCodeEnum GetValue(MetaObjectReference element)
+            public sealed override global::SAP.Copernicus.Model.MetaObjectTypeCodeEnum GetValue(MetaObjectReference element)
             {
                 // A null element is rejected before its field is read.
                 if (null == element)
@@ -163,7 +163,7 @@ namespace SAP.Veltetor.Model
             /// <summary>
             /// Sets the value for the domain property TypeCode on a specific instance.
             /// </summary>
-            public sealed override void SetValue(MetaObjectReference element, global::SAP.Veltetor.Model.MetaObjectTypeCodeEnum newValue)
+            public sealed override void SetValue(MetaObjectReference element, global::SAP.Copernicus.Model.MetaObjectTypeCodeEnum newValue)
             {
                 // The null element check runs before GetValue so that the exception names the
                 // argument.
@@ -171,7 +171,7 @@ namespace SAP.Veltetor.Model
                 {
                     throw new global::System.ArgumentNullException("element");
                 }
-                global::SAP.Veltetor.Model.MetaObjectTypeCodeEnum oldValue = this.GetValue(element);
+                global::SAP.Copernicus.Model.MetaObjectTypeCodeEnum oldValue = this.GetValue(element);
                 // Enum values are compared numerically, and an equal code skips the change.
                 if (newValue != oldValue)
                 {

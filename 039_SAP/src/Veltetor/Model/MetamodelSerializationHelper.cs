@@ -7,10 +7,10 @@ using System.Collections.Generic;
 using Microsoft.VisualStudio.Modeling;
 using Microsoft.VisualStudio.Modeling.Diagrams;
 using Microsoft.VisualStudio.Modeling.Validation;
-using SAP.Veltetor.Core.Util;
-using SAP.Veltetor.Core.Project;
+using SAP.Copernicus.Core.Util;
+using SAP.Copernicus.Core.Project;
 
-namespace SAP.Veltetor.Model
+namespace SAP.Copernicus.Model
 {
    /// <summary>
    /// Provides a handle to a serializer for the domain model. The actual serializer object

@@ -1,4 +1,4 @@
-namespace SAP.Veltetor.Model
+namespace SAP.Copernicus.Model
 {
     using System;
     using System.CodeDom.Compiler;
@@ -18,8 +18,8 @@ namespace SAP.Veltetor.Model
     /// There are no comments for ProcessComponentBusinessProcessVariantTypeKey in the schema.
     /// </summary>
     [CLSCompliant(true)]
-    [DescriptionResourceAttribute(typeof(MetamodelDomainModel), "SAP.Veltetor.Model.GeneratedCode.DomainModelResx", "SAP.Veltetor.Model.ProcessComponentBusinessProcessVariantTypeKey.Description")]
-    [DisplayNameResourceAttribute(typeof(MetamodelDomainModel), "SAP.Veltetor.Model.GeneratedCode.DomainModelResx", "SAP.Veltetor.Model.ProcessComponentBusinessProcessVariantTypeKey.DisplayName")]
+    [DescriptionResourceAttribute(typeof(MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx", "SAP.Copernicus.Model.ProcessComponentBusinessProcessVariantTypeKey.Description")]
+    [DisplayNameResourceAttribute(typeof(MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx", "SAP.Copernicus.Model.ProcessComponentBusinessProcessVariantTypeKey.DisplayName")]
     [DomainObjectId("b3cec918-58fc-46c5-ba0d-ce36cc30394c")]
     [DomainModelOwner(typeof(MetamodelDomainModel))]
     [Microsoft.VisualStudio.Modeling.Validation.ValidationState(Microsoft.VisualStudio.Modeling.Validation.ValidationState.Enabled)]
@@ -134,8 +134,8 @@ namespace SAP.Veltetor.Model
         /// <summary>
         /// There are no comments for ProxyName in the schema.
         /// </summary>
-        [DescriptionResourceAttribute(typeof(MetamodelDomainModel), "SAP.Veltetor.Model.GeneratedCode.DomainModelResx", "SAP.Veltetor.Model.ProcessComponentBusinessProcessVariantTypeKey/ProxyName.Description")]
-        [DisplayNameResourceAttribute(typeof(MetamodelDomainModel), "SAP.Veltetor.Model.GeneratedCode.DomainModelResx", "SAP.Veltetor.Model.ProcessComponentBusinessProcessVariantTypeKey/ProxyName.DisplayName")]
+        [DescriptionResourceAttribute(typeof(MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx", "SAP.Copernicus.Model.ProcessComponentBusinessProcessVariantTypeKey/ProxyName.Description")]
+        [DisplayNameResourceAttribute(typeof(MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx", "SAP.Copernicus.Model.ProcessComponentBusinessProcessVariantTypeKey/ProxyName.DisplayName")]
         [DomainObjectId("e766e984-9883-4885-a4d9-3f0f718660c9")]
         public string ProxyName
         {

@@ -1,4 +1,4 @@
-namespace SAP.Veltetor.Model
+namespace SAP.Copernicus.Model
 {
 	using Microsoft.VisualStudio.Modeling;
 	using Microsoft.VisualStudio.Modeling.Design;
@@ -10,11 +10,11 @@ namespace SAP.Veltetor.Model
 	/// DomainClass UITextStatus.
 	/// </summary>
 	[Microsoft.VisualStudio.Modeling.DomainObjectId("d39ea99f-2cf2-4f35-8319-fce100885fb2")]
-	[DescriptionResource("SAP.Veltetor.Model.UITextStatus.Description", typeof(global::SAP.Veltetor.Model.MetamodelDomainModel), "SAP.Veltetor.Model.GeneratedCode.DomainModelResx")]
-	[DisplayNameResource("SAP.Veltetor.Model.UITextStatus.DisplayName", typeof(global::SAP.Veltetor.Model.MetamodelDomainModel), "SAP.Veltetor.Model.GeneratedCode.DomainModelResx")]
-	[Microsoft.VisualStudio.Modeling.DomainModelOwner(typeof(global::SAP.Veltetor.Model.MetamodelDomainModel))]
+	[DescriptionResource("SAP.Copernicus.Model.UITextStatus.Description", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+	[DisplayNameResource("SAP.Copernicus.Model.UITextStatus.DisplayName", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+	[Microsoft.VisualStudio.Modeling.DomainModelOwner(typeof(global::SAP.Copernicus.Model.MetamodelDomainModel))]
 	[global::System.CLSCompliant(true)]
-	public class UITextStatus : global::SAP.Veltetor.Model.MetaDataType
+	public class UITextStatus : global::SAP.Copernicus.Model.MetaDataType
 	{
 		/// <summary>
 		/// UITextStatus domain class Id.
@@ -55,8 +55,8 @@ namespace SAP.Veltetor.Model
 		/// <summary>
 		/// Gets or sets the value of LifeCycleStatusCode domain property.
 		/// </summary>
-		[DisplayNameResource("SAP.Veltetor.Model.UITextStatus/LifeCycleStatusCode.DisplayName", typeof(global::SAP.Veltetor.Model.MetamodelDomainModel), "SAP.Veltetor.Model.GeneratedCode.DomainModelResx")]
-		[DescriptionResource("SAP.Veltetor.Model.UITextStatus/LifeCycleStatusCode.Description", typeof(global::SAP.Veltetor.Model.MetamodelDomainModel), "SAP.Veltetor.Model.GeneratedCode.DomainModelResx")]
+		[DisplayNameResource("SAP.Copernicus.Model.UITextStatus/LifeCycleStatusCode.DisplayName", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+		[DescriptionResource("SAP.Copernicus.Model.UITextStatus/LifeCycleStatusCode.Description", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
 		[Microsoft.VisualStudio.Modeling.DomainObjectId("42d5138d-e683-4150-9017-247fe38849df")]
 		public MetaObjectLifeCycleStatusCodeEnum LifeCycleStatusCode
 		{

@@ -9,12 +9,12 @@ using com.sap.JSONConnector;
 using com.sap.JSONConnector.Services.JSONConnector;
 using System.Diagnostics;
 using System.Threading;
-using SAP.Veltetor.Core.Protocol;
-using SAP.Veltetor.Core.Protocol.JSON;
-using SAP.Veltetor.Core.Protocol.JSON.ProxyClasses;
+using SAP.Copernicus.Core.Protocol;
+using SAP.Copernicus.Core.Protocol.JSON;
+using SAP.Copernicus.Core.Protocol.JSON.ProxyClasses;
 using Microsoft.VisualStudio.Debugger.Interop.Integration;
 
-namespace SAP.Veltetor.ABAPScriptLanguage.Debugger
+namespace SAP.Copernicus.ABAPScriptLanguage.Debugger
 {
     /**
      * A Debug Connection encapsulates one instance of a DebugEngine. There
@@ -279,7 +279,7 @@ namespace SAP.Veltetor.ABAPScriptLanguage.Debugger
             {
                 breakPoints[i] = new PDI_ABSL_S_BREAKPOINT();
                 breakPoints[i].LINE = pendingBreakpoints[i].line;
-                breakPoints[i].XREP_FILE_PATH = SAP.VeltetorProjectView.XRepSynchronizer.XRepMapper.GetInstance().GetXrepPathforLocalFile(pendingBreakpoints[i].documentName);
+                breakPoints[i].XREP_FILE_PATH = SAP.CopernicusProjectView.XRepSynchronizer.XRepMapper.GetInstance().GetXrepPathforLocalFile(pendingBreakpoints[i].documentName);
                 breakPoints[i].SOURCE_HASH = EngineUtils.GetHashForABSLFile(pendingBreakpoints[i].documentName);
                 
                 pendingBreakpointToBPRequestMapping[i] = Tuple.Create(breakPoints[i], pendingBreakpoints[i]);
@@ -390,7 +390,7 @@ namespace SAP.Veltetor.ABAPScriptLanguage.Debugger
                     // Alternatively, we should store the BP response in PendingBreakpoint (e.g. as a dictionary from sessions to BP seen in that session)
                     var pdiBP = new PDI_ABSL_S_BREAKPOINT();
                     pdiBP.LINE = pendingBreakpoints[i].line;
-                    pdiBP.XREP_FILE_PATH = SAP.VeltetorProjectView.XRepSynchronizer.XRepMapper.GetInstance().GetXrepPathforLocalFile(pendingBreakpoints[i].documentName);
+                    pdiBP.XREP_FILE_PATH = SAP.CopernicusProjectView.XRepSynchronizer.XRepMapper.GetInstance().GetXrepPathforLocalFile(pendingBreakpoints[i].documentName);
                     pdiBP.ABAP_LINE = abapLine;
                     listOfBoundDebuggerBreakpoints.Add(pdiBP);
                 }
@@ -494,7 +494,7 @@ namespace SAP.Veltetor.ABAPScriptLanguage.Debugger
             }
 
             string xrepFileName =  abap_debugger.Exporting.EV_XREP_FILE_PATH;
-            string localFileName = SAP.VeltetorProjectView.XRepSynchronizer.XRepMapper.GetInstance().GetLocalPathforXRepProjectEntities(xrepFileName);
+            string localFileName = SAP.CopernicusProjectView.XRepSynchronizer.XRepMapper.GetInstance().GetLocalPathforXRepProjectEntities(xrepFileName);
             TextSpan textSpan = abap_debugger.Exporting.ES_BREAKPOINT_SPAN.textspan;
 
             // The ID is incremented before the thread is constructed, so IDs are unique and start

@@ -1,6 +1,6 @@
 using Microsoft.VisualStudio;
 using Microsoft.VisualStudio.Debugger.Interop;
-namespace SAP.Veltetor.ABAPScriptLanguage.Debugger
+namespace SAP.Copernicus.ABAPScriptLanguage.Debugger
 {
 	/// <summary>
 	/// ABSLBreakpoint class shows the breakpoint status. It represents breakpoint such as Complete, or Pending.
@@ -15,7 +15,7 @@ namespace SAP.Veltetor.ABAPScriptLanguage.Debugger
         private BreakpointResolution m_breakpointResolution;
         private uint m_hitCount;
 
-        public SAP.Veltetor.Core.Protocol.JSON.ProxyClasses.PDI_ABSL_S_ABAP_LINE abapBreakpointLocation = null;
+        public SAP.Copernicus.Core.Protocol.JSON.ProxyClasses.PDI_ABSL_S_ABAP_LINE abapBreakpointLocation = null;
 
         public ABSLBreakpoint(DebugEngine engine, PendingBreakpoint pendingBreakpoint, BreakpointResolution breakpointResolution, bool enabled)
         {

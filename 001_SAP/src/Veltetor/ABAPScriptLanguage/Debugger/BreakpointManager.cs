@@ -2,7 +2,7 @@ using Microsoft.VisualStudio.Debugger.Interop;
 using System;
 using System.Collections.Generic;
 
-namespace SAP.Veltetor.ABAPScriptLanguage.Debugger
+namespace SAP.Copernicus.ABAPScriptLanguage.Debugger
 {
 
     internal class BreakpointManager

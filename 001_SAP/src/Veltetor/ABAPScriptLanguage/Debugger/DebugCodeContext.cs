@@ -2,7 +2,7 @@ using Microsoft.VisualStudio;
 using Microsoft.VisualStudio.Debugger.Interop;
 using System;
 
-namespace SAP.Veltetor.ABAPScriptLanguage.Debugger
+namespace SAP.Copernicus.ABAPScriptLanguage.Debugger
 {
     /// <summary>
     /// Represents a code context on which breakpoint can be placed.

@@ -1,10 +1,10 @@
-namespace SAP.Veltetor.ABAPScriptLanguage.Debugger
+namespace SAP.Copernicus.ABAPScriptLanguage.Debugger
 {
     #region Using Directives
 
     using Microsoft.VisualStudio;
     using Microsoft.VisualStudio.Debugger.Interop;
-    using SAP.Veltetor.Core.Protocol.JSON.ProxyClasses;
+    using SAP.Copernicus.Core.Protocol.JSON.ProxyClasses;
     using System;
     using System.Collections.Generic;
     using System.Threading;
@@ -136,7 +136,7 @@ namespace SAP.Veltetor.ABAPScriptLanguage.Debugger
             }
             else if (remFunc.Exporting.EV_SUCCESS != "")
             {
-                string filePath = SAP.VeltetorProjectView.XRepSynchronizer.XRepMapper.GetInstance().GetLocalPathforXRepProjectEntities(remFunc.Exporting.EV_XREP_FILE_PATH);
+                string filePath = SAP.CopernicusProjectView.XRepSynchronizer.XRepMapper.GetInstance().GetLocalPathforXRepProjectEntities(remFunc.Exporting.EV_XREP_FILE_PATH);
                 // The context must be built before the break or step event is sent, because
                 // EnumFrameInfo reads threadContext.frameInfoEnum as soon as the IDE reacts.
                 threadContext = new ThreadContext(m_engine, this, filePath, remFunc.Exporting.ES_BREAKPOINT_SPAN.textspan, remFunc.Exporting.ET_VARIABLE, remFunc.Exporting.ET_CALLSTACK);
@@ -197,7 +197,7 @@ namespace SAP.Veltetor.ABAPScriptLanguage.Debugger
             {
                 DynamicBreakpoints[i] = new PDI_ABSL_S_BREAKPOINT();
                 DynamicBreakpoints[i].LINE = pendingBreakpoints[i].line;
-                DynamicBreakpoints[i].XREP_FILE_PATH = SAP.VeltetorProjectView.XRepSynchronizer.XRepMapper.GetInstance().GetXrepPathforLocalFile(pendingBreakpoints[i].documentName);
+                DynamicBreakpoints[i].XREP_FILE_PATH = SAP.CopernicusProjectView.XRepSynchronizer.XRepMapper.GetInstance().GetXrepPathforLocalFile(pendingBreakpoints[i].documentName);
                 DynamicBreakpoints[i].SOURCE_HASH = EngineUtils.GetHashForABSLFile(pendingBreakpoints[i].documentName);
                 PDI_ABSL_S_BREAKPOINT_PendingBreakpointMapping[i] = Tuple.Create(DynamicBreakpoints[i], pendingBreakpoints[i]);
             }
@@ -266,7 +266,7 @@ namespace SAP.Veltetor.ABAPScriptLanguage.Debugger
                 {
                     PDI_ABSL_S_BREAKPOINT currentBreakpoint = new PDI_ABSL_S_BREAKPOINT();
                     currentBreakpoint.LINE = pendingBreakpoints[i].line;
-                    currentBreakpoint.XREP_FILE_PATH = SAP.VeltetorProjectView.XRepSynchronizer.XRepMapper.GetInstance().GetXrepPathforLocalFile(pendingBreakpoints[i].documentName);
+                    currentBreakpoint.XREP_FILE_PATH = SAP.CopernicusProjectView.XRepSynchronizer.XRepMapper.GetInstance().GetXrepPathforLocalFile(pendingBreakpoints[i].documentName);
                     currentBreakpoint.ABAP_LINE = location;
                     DynamicBreakpoints.Add(currentBreakpoint);
                 }

@@ -2,16 +2,16 @@ using System;
 using Microsoft.VisualStudio;
 using Microsoft.VisualStudio.Debugger.Interop;
 using System.Runtime.InteropServices;
-using SAP.Veltetor.ASLanguage;
+using SAP.Copernicus.ASLanguage;
 using Microsoft.VisualStudio.Package;
-using SAP.Veltetor.Core.Protocol.JSON.ProxyClasses;
+using SAP.Copernicus.Core.Protocol.JSON.ProxyClasses;
 using System.Security.Cryptography;
 using System.Text;
 using System.IO;
-using SAP.VeltetorProjectView;
+using SAP.CopernicusProjectView;
 using System.Linq;
 
-namespace SAP.Veltetor.ABAPScriptLanguage.Debugger
+namespace SAP.Copernicus.ABAPScriptLanguage.Debugger
 {
     public static class EngineUtils
     {

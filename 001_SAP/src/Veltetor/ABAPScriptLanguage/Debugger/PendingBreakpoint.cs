@@ -6,10 +6,10 @@ using System.Runtime.InteropServices;
 using Microsoft.VisualStudio;
 using Microsoft.VisualStudio.Debugger.Interop;
 using Microsoft.VisualStudio.Package;
-using SAP.VeltetorProjectView.XRepSynchronizer;
-using SAP.Veltetor.Core.Protocol.JSON.ProxyClasses;
+using SAP.CopernicusProjectView.XRepSynchronizer;
+using SAP.Copernicus.Core.Protocol.JSON.ProxyClasses;
 
-namespace SAP.Veltetor.ABAPScriptLanguage.Debugger
+namespace SAP.Copernicus.ABAPScriptLanguage.Debugger
 {
 	// This class manages breakpoints for the ABAP Engine.
 

@@ -4,10 +4,10 @@ using System.Threading;
 using Microsoft.VisualStudio;
 using Microsoft.VisualStudio.Debugger.Interop;
 using Microsoft.VisualStudio.TextManager.Interop;
-using SAP.Veltetor.Core.Protocol.JSON.ProxyClasses;
-using SAP.VeltetorProjectView.XRepSynchronizer;
+using SAP.Copernicus.Core.Protocol.JSON.ProxyClasses;
+using SAP.CopernicusProjectView.XRepSynchronizer;
 
-namespace SAP.Veltetor.ABAPScriptLanguage.Debugger
+namespace SAP.Copernicus.ABAPScriptLanguage.Debugger
 {
     /// <summary>
     /// One debugger stack frame. It also acts as its own expression context and as the root

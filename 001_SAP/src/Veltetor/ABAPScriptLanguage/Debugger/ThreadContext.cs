@@ -1,9 +1,9 @@
 using System.Linq;
 using Microsoft.VisualStudio.TextManager.Interop;
 using Microsoft.VisualStudio.Debugger.Interop;
-using SAP.Veltetor.Core.Protocol.JSON.ProxyClasses;
+using SAP.Copernicus.Core.Protocol.JSON.ProxyClasses;
 
-namespace SAP.Veltetor.ABAPScriptLanguage.Debugger
+namespace SAP.Copernicus.ABAPScriptLanguage.Debugger
 {
     // A thread context combines a debug thread, a debug document context (file) and call stack
     // from the back end

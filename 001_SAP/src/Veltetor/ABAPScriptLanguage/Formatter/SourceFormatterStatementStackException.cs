@@ -1,6 +1,6 @@
 using System;
 
-namespace SAP.Veltetor.ABAPScriptLanguage.Formatter
+namespace SAP.Copernicus.ABAPScriptLanguage.Formatter
 {
     /// <summary>
     /// Its message always begins with a fixed header, then a blank line, then the given detail.

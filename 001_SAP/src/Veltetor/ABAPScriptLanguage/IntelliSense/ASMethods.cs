@@ -3,7 +3,7 @@ using System.Collections.Generic;
 using Microsoft.VisualStudio.Package;
 using ASUtilLib;
 
-namespace SAP.Veltetor.ABAPScriptLanguage.IntelliSense
+namespace SAP.Copernicus.ABAPScriptLanguage.IntelliSense
 {
 	/// <summary>
 	/// One overload of a method for signature help: its name, description, result type and ordered

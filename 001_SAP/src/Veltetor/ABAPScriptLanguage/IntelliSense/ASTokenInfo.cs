@@ -1,8 +1,8 @@
 using System;
-using SAP.Veltetor.ABAPScriptLanguage.Language;
+using SAP.Copernicus.ABAPScriptLanguage.Language;
 using Microsoft.VisualStudio.Package;
 
-namespace SAP.Veltetor.ABAPScriptLanguage.IntelliSense
+namespace SAP.Copernicus.ABAPScriptLanguage.IntelliSense
 {
     /// <summary>
     /// Token info that also records whether the completion list is active for this token.

@@ -6,9 +6,9 @@ using Microsoft.VisualStudio.Package;
 using Microsoft.VisualStudio.Shell.Interop;
 using Microsoft.VisualStudio.Text.Adornments;
 using Microsoft.VisualStudio.TextManager.Interop;
-using SAP.Veltetor.ASLanguage;
+using SAP.Copernicus.ASLanguage;
 
-namespace SAP.Veltetor.ABAPScriptLanguage.IntelliSense
+namespace SAP.Copernicus.ABAPScriptLanguage.IntelliSense
 {
     /// <summary>
     /// Shows debugger values in the hover tip; outside break mode the tip falls back to the plain

@@ -1,14 +1,14 @@
 using System;
 using System.Threading;
-using SAP.Veltetor.ABAPScriptLanguage.Debugger;
-using SAP.Veltetor.Core.Protocol.JSON;
-using SAP.Veltetor.Core.Protocol.JSON.ProxyClasses;
-using SAP.Veltetor.Core.Util;
+using SAP.Copernicus.ABAPScriptLanguage.Debugger;
+using SAP.Copernicus.Core.Protocol.JSON;
+using SAP.Copernicus.Core.Protocol.JSON.ProxyClasses;
+using SAP.Copernicus.Core.Util;
 using System.Collections.Generic;
 using Microsoft.VisualStudio;
 using Microsoft.VisualStudio.Shell.Interop;
 
-namespace SAP.Veltetor.ABAPScriptLanguage.Tracing
+namespace SAP.Copernicus.ABAPScriptLanguage.Tracing
 {
     /// <summary>
     /// Singleton that polls the server trace every few seconds while a debug session runs and

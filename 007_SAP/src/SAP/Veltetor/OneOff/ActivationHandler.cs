@@ -1,16 +1,16 @@
-using SAP.Veltetor.Core;
-using SAP.Veltetor.Core.GUI;
-using SAP.Veltetor.Core.Protocol;
-using SAP.Veltetor.Core.Protocol.JSON.Handlers;
-using SAP.Veltetor.Core.Protocol.JSON.ProxyClasses;
-using SAP.Veltetor.Core.Services;
-using SAP.Veltetor.OneOff.TextResources;
+using SAP.Copernicus.Core;
+using SAP.Copernicus.Core.GUI;
+using SAP.Copernicus.Core.Protocol;
+using SAP.Copernicus.Core.Protocol.JSON.Handlers;
+using SAP.Copernicus.Core.Protocol.JSON.ProxyClasses;
+using SAP.Copernicus.Core.Services;
+using SAP.Copernicus.OneOff.TextResources;
 using System;
 using System.Collections.Generic;
 using System.Windows.Forms;
-using SAP.VeltetorProjectView;
+using SAP.CopernicusProjectView;
 
-namespace SAP.Veltetor.OneOff
+namespace SAP.Copernicus.OneOff
 {
     /// <summary>
     /// Runs one-off back-end operations for a single solution name and writes every outcome to the

@@ -7,16 +7,16 @@ using Microsoft.VisualStudio.Project;
 using Microsoft.VisualStudio.Shell;
 using System.Runtime.InteropServices;
 
-using SAP.Veltetor.Core.Protocol;
-using SAP.Veltetor.Core.Protocol.JSON;
-using SAP.Veltetor.Core.Protocol.JSON.Handlers;
-using SAP.Veltetor.Core.Protocol.JSON.ProxyClasses;
-using SAP.VeltetorProjectView;
-using SAP.VeltetorProjectView.XRepSynchronizer;
+using SAP.Copernicus.Core.Protocol;
+using SAP.Copernicus.Core.Protocol.JSON;
+using SAP.Copernicus.Core.Protocol.JSON.Handlers;
+using SAP.Copernicus.Core.Protocol.JSON.ProxyClasses;
+using SAP.CopernicusProjectView;
+using SAP.CopernicusProjectView.XRepSynchronizer;
 
-using SAP.Veltetor.Core.GUI;
+using SAP.Copernicus.Core.GUI;
 
-namespace SAP.Veltetor.OneOff
+namespace SAP.Copernicus.OneOff
 {
 
     /// <summary>

@@ -1,5 +1,5 @@
-using SAP.Veltetor.Core.GUI;
-using SAP.Veltetor.OneOff.TextResources;
+using SAP.Copernicus.Core.GUI;
+using SAP.Copernicus.OneOff.TextResources;
 using System;
 using System.Data;
 using System.IO;
@@ -7,9 +7,9 @@ using System.Security.AccessControl;
 using System.Security.Principal;
 using System.Text;
 using System.Windows.Forms;
-using SAP.Veltetor.Core.Util;
+using SAP.Copernicus.Core.Util;
 
-namespace SAP.Veltetor.OneOff
+namespace SAP.Copernicus.OneOff
 {
     /// <summary>
     /// Wraps the file dialogs and base64 conversion for solution ZIP files. An empty path returned

@@ -1,16 +1,16 @@
-using SAP.Veltetor.Core.Automation;
-using SAP.Veltetor.Core.GUI;
-using SAP.Veltetor.Core.Protocol.JSON.Handlers;
-using SAP.Veltetor.Core.Protocol.JSON.ProxyClasses;
-using SAP.Veltetor.Core.Services;
-using SAP.Veltetor.Core.Util;
-using SAP.Veltetor.OneOff.TextResources;
+using SAP.Copernicus.Core.Automation;
+using SAP.Copernicus.Core.GUI;
+using SAP.Copernicus.Core.Protocol.JSON.Handlers;
+using SAP.Copernicus.Core.Protocol.JSON.ProxyClasses;
+using SAP.Copernicus.Core.Services;
+using SAP.Copernicus.Core.Util;
+using SAP.Copernicus.OneOff.TextResources;
 using System;
 using System.Collections.Generic;
 using System.Text;
 using System.Windows.Forms;
 
-namespace SAP.Veltetor.OneOff
+namespace SAP.Copernicus.OneOff
 {
     /// <summary>
     /// Stateless helper for converting, mapping and logging back-end values. Each call creates its

@@ -1,9 +1,9 @@
-using SAP.Veltetor.Core.Automation;
-using SAP.Veltetor.OneOff.PartiallyDeleteSolution;
+using SAP.Copernicus.Core.Automation;
+using SAP.Copernicus.OneOff.PartiallyDeleteSolution;
 using System;
 using System.Runtime.InteropServices;
 
-namespace SAP.Veltetor.OneOff
+namespace SAP.Copernicus.OneOff
 {
     /// <summary>
     /// This fixed GUID identifies the tool window type to Visual Studio. Changing it makes the

@@ -3,15 +3,15 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Text;
 
-using SAP.VeltetorProjectView;
-using SAP.Veltetor.Core.GUI;
+using SAP.CopernicusProjectView;
+using SAP.Copernicus.Core.GUI;
 
-using SAP.Veltetor.Core.Protocol;
+using SAP.Copernicus.Core.Protocol;
 using Microsoft.CSharp;
 
-namespace SAP.Veltetor.OneOff
+namespace SAP.Copernicus.OneOff
 {
-    using SAP.Veltetor.Core.Protocol.JSON.Handlers;
+    using SAP.Copernicus.Core.Protocol.JSON.Handlers;
     /// <summary>
     /// Maps the solution statuses and phases, fetched from PDI-Service into a human readable text
     /// </summary>

@@ -1,4 +1,4 @@
-namespace SAP.Veltetor.QueryDefinition.Model {
+namespace SAP.Copernicus.QueryDefinition.Model {
 	using System;
 
 	/// <remarks/>

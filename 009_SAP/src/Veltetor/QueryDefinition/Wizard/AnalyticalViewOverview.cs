@@ -4,7 +4,7 @@ using System.Data;
 using System.Drawing;
 using System.Windows.Forms;
 
-namespace SAP.Veltetor.QueryDefinition.Wizard
+namespace SAP.Copernicus.QueryDefinition.Wizard
 {
     /// <summary>
     /// Read-only overview of one analytical view. The labels and group box keep their placeholder

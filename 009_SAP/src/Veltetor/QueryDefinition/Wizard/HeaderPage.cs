@@ -2,28 +2,28 @@ using System;
 using System.Collections.Generic;
 using System.Windows.Forms;
 
-namespace SAP.Veltetor.QueryDefinition.Wizard
+namespace SAP.Copernicus.QueryDefinition.Wizard
 {
-    internal class HeaderPage : SAP.Veltetor.Core.Wizard.InternalWizardPage
+    internal class HeaderPage : SAP.Copernicus.Core.Wizard.InternalWizardPage
     {
         #region private fields
 
         private System.Windows.Forms.Label label1;
-        private SAP.Veltetor.QueryDefinition.Wizard.QueryDefinitionWizard WizardSheet;
-        private SAP.Veltetor.QueryDefinition.Model.QueryDefinitionModel DataModel;
+        private SAP.Copernicus.QueryDefinition.Wizard.QueryDefinitionWizard WizardSheet;
+        private SAP.Copernicus.QueryDefinition.Model.QueryDefinitionModel DataModel;
         private System.ComponentModel.IContainer components;
         /// <summary>
         /// QueryType_Tooltip contains all tooltips for the Application Type RadioButtons
         /// </summary>
         private System.Windows.Forms.ToolTip QueryType_Tooltip;
-        private SAP.Veltetor.QueryDefinition.Controls.HeaderControl headerControl1;
+        private SAP.Copernicus.QueryDefinition.Controls.HeaderControl headerControl1;
         private System.Windows.Forms.ImageList imageList1;
 
         #endregion
 
         #region public HeaderPage
 
-        public HeaderPage(QueryDefinitionWizard parent, SAP.Veltetor.QueryDefinition.Model.QueryDefinitionModel dataModel) :
+        public HeaderPage(QueryDefinitionWizard parent, SAP.Copernicus.QueryDefinition.Model.QueryDefinitionModel dataModel) :
             base(dataModel.HelpID) 
         {
             InitializeComponent();
@@ -41,7 +41,7 @@ namespace SAP.Veltetor.QueryDefinition.Wizard
 
             // Only analytical queries get the data-source subtitle; other types keep the designer
             // subtitle.
-            if (WizardSheet.queryType == SAP.Veltetor.QueryDefinition.Wizard.QueryDefinitionWizard.QueryTypes.Query_Analytical)
+            if (WizardSheet.queryType == SAP.Copernicus.QueryDefinition.Wizard.QueryDefinitionWizard.QueryTypes.Query_Analytical)
             {
                 Banner.Subtitle = Resources.HEADER_SUBTITLE_DS;
             }
@@ -75,7 +75,7 @@ namespace SAP.Veltetor.QueryDefinition.Wizard
             this.label1 = new System.Windows.Forms.Label();
             this.imageList1 = new System.Windows.Forms.ImageList(this.components);
             this.QueryType_Tooltip = new System.Windows.Forms.ToolTip(this.components);
-            this.headerControl1 = new SAP.Veltetor.QueryDefinition.Controls.HeaderControl(null);
+            this.headerControl1 = new SAP.Copernicus.QueryDefinition.Controls.HeaderControl(null);
             this.SuspendLayout();
             // 
             // Banner
@@ -131,7 +131,7 @@ namespace SAP.Veltetor.QueryDefinition.Wizard
             this.Size = new System.Drawing.Size(1137, 1040);
             this.QueryType_Tooltip.SetToolTip(this, "Analytical queries can be used as data source for analytical reports\r\nWorklist Queries can be used to optimize performance when accessing business object data for example for OWLs");
             this.SetActive += new System.ComponentModel.CancelEventHandler(this.Page_SetActive);
-            this.WizardNext += new SAP.Veltetor.Core.Wizard.WizardPageEventHandler(this.OnWizardNext);
+            this.WizardNext += new SAP.Copernicus.Core.Wizard.WizardPageEventHandler(this.OnWizardNext);
             this.Controls.SetChildIndex(this.headerControl1, 0);
             this.Controls.SetChildIndex(this.label1, 0);
             this.Controls.SetChildIndex(this.Banner, 0);
@@ -146,7 +146,7 @@ namespace SAP.Veltetor.QueryDefinition.Wizard
         private void Page_SetActive(object sender, System.ComponentModel.CancelEventArgs e)
         {
             //initialize query name
-            if (DataModel.QueryType == SAP.Veltetor.QueryDefinition.Model.QueryDefinitionModel.QueryTypes.ListQuery)
+            if (DataModel.QueryType == SAP.Copernicus.QueryDefinition.Model.QueryDefinitionModel.QueryTypes.ListQuery)
             {
                 Banner.Title = Resources.HEADER_BANNER + " (1/4)";
             }
@@ -170,7 +170,7 @@ namespace SAP.Veltetor.QueryDefinition.Wizard
 
         #region private void OnWizardNext(object sender, Wizard.VeltetorWizardPageEventArgs e)
 
-        private void OnWizardNext(object sender, SAP.Veltetor.Core.Wizard.VeltetorWizardPageEventArgs e)
+        private void OnWizardNext(object sender, SAP.Copernicus.Core.Wizard.VeltetorWizardPageEventArgs e)
         {
             // Any message returned blocks the move to the next page; all messages are shown
             // together in one dialog, one per line.
@@ -215,11 +215,11 @@ namespace SAP.Veltetor.QueryDefinition.Wizard
             {
                 if (!headerControl1.QueryName.Text.Equals(""))
                 {
-                    SetWizardButtons(SAP.Veltetor.Core.Wizard.WizardPageType.Partial);
+                    SetWizardButtons(SAP.Copernicus.Core.Wizard.WizardPageType.Partial);
                     return;
                 }
             }
-            SetWizardButtons(SAP.Veltetor.Core.Wizard.WizardPageType.Partial);
+            SetWizardButtons(SAP.Copernicus.Core.Wizard.WizardPageType.Partial);
             EnableNextButton(false);
         }
 

@@ -3,16 +3,16 @@ using System.Collections.Generic;
 using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
-using SAP.Veltetor.BusinessConfiguration.Model;
-using SAP.Veltetor.Core.Protocol.JSON.ProxyClasses;
-using SAP.Veltetor.Core.Protocol.JSON.ProxyClasses.TTE_DT_TREE_GET_PDI;
-using SAP.Veltetor.Core.Protocol.JSON.Handlers;
-using SAP.Veltetor.Core.Wizard;
-using SAP.Veltetor.TaxDecisionTree.Properties;
-using SAP.Veltetor.TaxDecisionTree.Wizard;
+using SAP.Copernicus.BusinessConfiguration.Model;
+using SAP.Copernicus.Core.Protocol.JSON.ProxyClasses;
+using SAP.Copernicus.Core.Protocol.JSON.ProxyClasses.TTE_DT_TREE_GET_PDI;
+using SAP.Copernicus.Core.Protocol.JSON.Handlers;
+using SAP.Copernicus.Core.Wizard;
+using SAP.Copernicus.TaxDecisionTree.Properties;
+using SAP.Copernicus.TaxDecisionTree.Wizard;
 using System.Linq;
 
-namespace SAP.Veltetor.TaxDecisionTree.Model
+namespace SAP.Copernicus.TaxDecisionTree.Model
 {
     /// <summary>
     /// Wizard page that edits a tax decision tree. Each tree node's Tag holds a QuestionForm, and

@@ -1,4 +1,4 @@
-namespace SAP.Veltetor.TaxDecisionTree.Model
+namespace SAP.Copernicus.TaxDecisionTree.Model
 {
     using System;
 

@@ -1,4 +1,4 @@
-namespace SAP.Veltetor.TaxDecisionTree.Wizard
+namespace SAP.Copernicus.TaxDecisionTree.Wizard
 {
     /// <summary>
     /// Type indicating whether the current selection in the tree view

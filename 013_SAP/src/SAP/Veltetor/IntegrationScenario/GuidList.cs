@@ -1,6 +1,6 @@
 using System;
 
-namespace SAP.Veltetor.IntegrationScenario
+namespace SAP.Copernicus.IntegrationScenario
 {
     /// <summary>
     /// The package and command-set identifiers must stay fixed; changing them breaks registration

@@ -2,12 +2,12 @@ using System;
 using System.Xml.Serialization;
 
 
-namespace SAP.Veltetor.IntegrationScenario
+namespace SAP.Copernicus.IntegrationScenario
 {
     public delegate void ChangedEventHandler(IntegrationScenario.WebServiceTypeCode WSType);
 }
 
-namespace SAP.Veltetor.IntegrationScenario.IntegrationScenario
+namespace SAP.Copernicus.IntegrationScenario.IntegrationScenario
 {
     public struct siTag
     {

@@ -1,4 +1,4 @@
-namespace SAP.Veltetor.ProcessIntegration.B2B_WebService_Integration
+namespace SAP.Copernicus.ProcessIntegration.B2B_WebService_Integration
 {
     class Constants
     {

@@ -1,12 +1,12 @@
 using System;
 using System.Windows.Forms;
-using SAP.Veltetor.Core.Automation;
-using SAP.Veltetor.Core.GUI;
-using SAP.Veltetor.Core.Wizard;
-using SAP.Veltetor.Resource;
+using SAP.Copernicus.Core.Automation;
+using SAP.Copernicus.Core.GUI;
+using SAP.Copernicus.Core.Wizard;
+using SAP.Copernicus.Resource;
 using EnvDTE;
 
-namespace SAP.Veltetor.ProcessIntegration.B2B_WebService_Integration
+namespace SAP.Copernicus.ProcessIntegration.B2B_WebService_Integration
 {
     public partial class WizardPageScenarioName : InternalWizardPage
     {

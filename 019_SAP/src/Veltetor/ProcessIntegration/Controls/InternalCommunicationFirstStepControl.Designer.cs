@@ -1,4 +1,4 @@
-namespace SAP.Veltetor.ProcessIntegration.Controls
+namespace SAP.Copernicus.ProcessIntegration.Controls
 {
     partial class InternalCommunicationFirstStepControl
     {
@@ -26,9 +26,9 @@ namespace SAP.Veltetor.ProcessIntegration.Controls
             this.labelTextBoxNameAsterisk = new System.Windows.Forms.Label();
             this.comboBoxSendingBONode = new System.Windows.Forms.ComboBox();
             this.comboBoxReceivingBONode = new System.Windows.Forms.ComboBox();
-            this.boSelectComboBoxReceivingBO = new SAP.Veltetor.Core.Repository.UserInterface.BOSelectComboBox();
+            this.boSelectComboBoxReceivingBO = new SAP.Copernicus.Core.Repository.UserInterface.BOSelectComboBox();
             this.labelSendingBONode = new System.Windows.Forms.Label();
-            this.boSelectComboBoxSendingBO = new SAP.Veltetor.Core.Repository.UserInterface.BOSelectComboBox();
+            this.boSelectComboBoxSendingBO = new SAP.Copernicus.Core.Repository.UserInterface.BOSelectComboBox();
             this.labelComboBoxReceivingBONode = new System.Windows.Forms.Label();
             this.labelBOSelectComboBoxReceivingBO = new System.Windows.Forms.Label();
             this.labelBOSelectComboBoxSendingBO = new System.Windows.Forms.Label();
@@ -295,8 +295,8 @@ namespace SAP.Veltetor.ProcessIntegration.Controls
         private System.Windows.Forms.Label labelBOSelectComboBoxSendingBO;
         private System.Windows.Forms.TextBox textBoxName;
         private System.Windows.Forms.Label labelTextBoxName;
-        private SAP.Veltetor.Core.Repository.UserInterface.BOSelectComboBox boSelectComboBoxReceivingBO;
-        private SAP.Veltetor.Core.Repository.UserInterface.BOSelectComboBox boSelectComboBoxSendingBO;
+        private SAP.Copernicus.Core.Repository.UserInterface.BOSelectComboBox boSelectComboBoxReceivingBO;
+        private SAP.Copernicus.Core.Repository.UserInterface.BOSelectComboBox boSelectComboBoxSendingBO;
         private System.Windows.Forms.Label labelComboBoxReceivingBONode;
         private System.Windows.Forms.ComboBox comboBoxReceivingBONode;
         private System.Windows.Forms.Label labelComboBoxReceivingBONodeAsterisk;

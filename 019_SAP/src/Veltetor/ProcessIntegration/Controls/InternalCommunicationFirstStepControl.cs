@@ -3,14 +3,14 @@ using System.Collections.Generic;
 using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
-using SAP.Veltetor.ProcessIntegration.Wizard;
-using SAP.Veltetor.Core.Repository;
-using SAP.Veltetor.Core.Repository.UserInterface;
-using SAP.VeltetorProjectView;
-using SAP.Veltetor.Model;
+using SAP.Copernicus.ProcessIntegration.Wizard;
+using SAP.Copernicus.Core.Repository;
+using SAP.Copernicus.Core.Repository.UserInterface;
+using SAP.CopernicusProjectView;
+using SAP.Copernicus.Model;
 
 
-namespace SAP.Veltetor.ProcessIntegration.Controls
+namespace SAP.Copernicus.ProcessIntegration.Controls
 {
     public partial class InternalCommunicationFirstStepControl : UserControl
     {
@@ -258,7 +258,7 @@ namespace SAP.Veltetor.ProcessIntegration.Controls
 
             if (!Services.PIConstants.CheckNamePattern(textBoxName.Text))
             {
-                SetError(SAP.Veltetor.ProcessIntegration.Resource.MsgInvalidNameCharsUpper, textBoxName, errors);
+                SetError(SAP.Copernicus.ProcessIntegration.Resource.MsgInvalidNameCharsUpper, textBoxName, errors);
             }
 
             string curNameSapce = VeltetorProjectSystemUtil.GetNamespaceForSelectedProject();

@@ -1,12 +1,12 @@
 using System.Collections.Generic;
-using SAP.Veltetor.Model.DataTransformationDefinition;
-using SAP.Veltetor.Model;
-using SAP.Veltetor.Core.Automation;
-using SAP.Veltetor.Core.Protocol.JSON.Handlers;
+using SAP.Copernicus.Model.DataTransformationDefinition;
+using SAP.Copernicus.Model;
+using SAP.Copernicus.Core.Automation;
+using SAP.Copernicus.Core.Protocol.JSON.Handlers;
 using System.Xml.Linq;
 using Microsoft.VisualStudio.Modeling;
 
-namespace SAP.Veltetor.ProcessIntegration.ExternalWebServiceExtension
+namespace SAP.Copernicus.ProcessIntegration.ExternalWebServiceExtension
 {
     public class XWebserviceQueryHandler
     {

@@ -2,21 +2,21 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using System.Xml.Linq;
-using SAP.Veltetor.VeltetorLib.Core.Sadl;
-using SAP.Veltetor.ProcessIntegration.Services;
-using SAP.Veltetor.ProcessIntegration.Wizard.Forms;
-using SAP.Veltetor.ProcessIntegration.Model;
-using SAP.Veltetor.ProcessIntegration.Exceptions;
-using SAP.Veltetor.Model.BusinessObject;
-using SAP.Veltetor.ProcessIntegration.Wizard.Models;
+using SAP.Copernicus.VeltetorLib.Core.Sadl;
+using SAP.Copernicus.ProcessIntegration.Services;
+using SAP.Copernicus.ProcessIntegration.Wizard.Forms;
+using SAP.Copernicus.ProcessIntegration.Model;
+using SAP.Copernicus.ProcessIntegration.Exceptions;
+using SAP.Copernicus.Model.BusinessObject;
+using SAP.Copernicus.ProcessIntegration.Wizard.Models;
 using System.Xml.Serialization;
 using System.Diagnostics;
-using SAP.Veltetor.ProcessIntegration;
+using SAP.Copernicus.ProcessIntegration;
 using Microsoft.VisualStudio.Project;             
-using SAP.VeltetorProjectView;                
-using SAP.Veltetor.VeltetorLib.Util;
+using SAP.CopernicusProjectView;                
+using SAP.Copernicus.VeltetorLib.Util;
 
-namespace SAP.Veltetor.ProcessIntegration.Wizard
+namespace SAP.Copernicus.ProcessIntegration.Wizard
 {
     ///<summary> 
     /// Implementation of the final page. Displays selections from former pages.
@@ -492,15 +492,15 @@ namespace SAP.Veltetor.ProcessIntegration.Wizard
                     }
                     
                     // message structures and their bindings
-                    SAP.Veltetor.VeltetorLib.Core.Sadl.ResultSet[] resultSets = uiModel.MessageMappingSADL.ResultSet.ToArray();
+                    SAP.Copernicus.VeltetorLib.Core.Sadl.ResultSet[] resultSets = uiModel.MessageMappingSADL.ResultSet.ToArray();
 
                     // GridRowIdx is shared with processSADLStructures across all result sets. It
                     // must be reset here, together with the cleared rows above, so that it equals
                     // the row count before each Add.
                     GridRowIdx = 0;
-                    foreach (SAP.Veltetor.VeltetorLib.Core.Sadl.ResultSet rs in resultSets)
+                    foreach (SAP.Copernicus.VeltetorLib.Core.Sadl.ResultSet rs in resultSets)
                     {
-                        SAP.Veltetor.VeltetorLib.Core.Sadl.Structure[] structures = rs.Structure.ToArray();
+                        SAP.Copernicus.VeltetorLib.Core.Sadl.Structure[] structures = rs.Structure.ToArray();
 
                         processSADLStructures(structures);
                     }
@@ -625,9 +625,9 @@ namespace SAP.Veltetor.ProcessIntegration.Wizard
         /// Processes list of structures (recursive). Displays Message Mapping.
         /// </summary>
         /// <param name="structures">Array of root message structures(avoid interactive message) as provided by class parsing interactive message's sadl file</param>
-        private void processSADLStructures(SAP.Veltetor.VeltetorLib.Core.Sadl.Structure[] structures)
+        private void processSADLStructures(SAP.Copernicus.VeltetorLib.Core.Sadl.Structure[] structures)
         {
-            foreach (SAP.Veltetor.VeltetorLib.Core.Sadl.Structure s in structures)
+            foreach (SAP.Copernicus.VeltetorLib.Core.Sadl.Structure s in structures)
             {
                 dataGridViewMessageMapping.Rows.Add();
                 // The new row is addressed by GridRowIdx, so the index must match the number of
@@ -644,8 +644,8 @@ namespace SAP.Veltetor.ProcessIntegration.Wizard
                 dataGridViewMessageMapping.Rows[GridRowIdx].DefaultCellStyle.BackColor = System.Drawing.Color.LightGray;
                 GridRowIdx++;
 
-                SAP.Veltetor.VeltetorLib.Core.Sadl.StructureAttribute[] attributes = s.Attribute.ToArray();
-                foreach (SAP.Veltetor.VeltetorLib.Core.Sadl.StructureAttribute a in attributes)
+                SAP.Copernicus.VeltetorLib.Core.Sadl.StructureAttribute[] attributes = s.Attribute.ToArray();
+                foreach (SAP.Copernicus.VeltetorLib.Core.Sadl.StructureAttribute a in attributes)
                 {
                     dataGridViewMessageMapping.Rows.Add();
                     dataGridViewMessageMapping[0, GridRowIdx].Value = a.mdrsName;
@@ -654,7 +654,7 @@ namespace SAP.Veltetor.ProcessIntegration.Wizard
                 }
 
                 // determine and process sub structures
-                SAP.Veltetor.VeltetorLib.Core.Sadl.Structure[] subStructures = s.subStructure.ToArray();
+                SAP.Copernicus.VeltetorLib.Core.Sadl.Structure[] subStructures = s.subStructure.ToArray();
                 // Substructures are listed right after their parent's attributes, depth first. For
                 // example, structure A with attributes a1, a2 and substructure B with attribute b1
                 // gives the rows A, a1, a2, B, b1.

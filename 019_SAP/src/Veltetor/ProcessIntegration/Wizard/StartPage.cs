@@ -2,13 +2,13 @@ using System;
 using System.Collections.Generic;
 using System.ComponentModel;
 using System.Windows.Forms;
-using SAP.Veltetor.ProcessIntegration.Services;
-using SAP.Veltetor.Core.Wizard;
-using SAP.Veltetor.ModelServices.Exception;
-using SAP.Veltetor.BOXSGeneration.BO_Service;
+using SAP.Copernicus.ProcessIntegration.Services;
+using SAP.Copernicus.Core.Wizard;
+using SAP.Copernicus.ModelServices.Exception;
+using SAP.Copernicus.BOXSGeneration.BO_Service;
 using Microsoft.VisualStudio.Project;
 
-namespace SAP.Veltetor.ProcessIntegration.Wizard
+namespace SAP.Copernicus.ProcessIntegration.Wizard
 {
     public class StartPage : AValidatingWizardPage
     {
@@ -142,7 +142,7 @@ namespace SAP.Veltetor.ProcessIntegration.Wizard
                     if (!(string.IsNullOrEmpty(this.uiModel.OfferingActorBOName) && string.IsNullOrEmpty(this.uiModel.ConsumingActorBOName)))
                     {
                         DialogResult dialogResult = MessageBox.Show(PIResources.MsgChangeInvalidatesEntries,
-                            SAP.VeltetorProjectView.Resources.MsgBYD, 
+                            SAP.CopernicusProjectView.Resources.MsgBYD, 
                             MessageBoxButtons.YesNo, MessageBoxIcon.Warning);
                         // Re-checking the old button re-enters this handler with the recorded use
                         // case, which skips the prompt and writes the same use case back; the
@@ -211,9 +211,9 @@ namespace SAP.Veltetor.ProcessIntegration.Wizard
             System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(StartPage));
             this.panel1 = new System.Windows.Forms.Panel();
             this.groupBox1 = new System.Windows.Forms.GroupBox();
-            this.xmlFileInputHelpIcon = new SAP.Veltetor.Core.GUI.InfoButton();
-            this.wsHelpIcon = new SAP.Veltetor.Core.GUI.InfoButton();
-            this.a2aHelpIcon = new SAP.Veltetor.Core.GUI.InfoButton();
+            this.xmlFileInputHelpIcon = new SAP.Copernicus.Core.GUI.InfoButton();
+            this.wsHelpIcon = new SAP.Copernicus.Core.GUI.InfoButton();
+            this.a2aHelpIcon = new SAP.Copernicus.Core.GUI.InfoButton();
             this.useCaseXMLFileInput = new System.Windows.Forms.RadioButton();
             this.useCaseWSProv = new System.Windows.Forms.RadioButton();
             this.useCaseA2A = new System.Windows.Forms.RadioButton();

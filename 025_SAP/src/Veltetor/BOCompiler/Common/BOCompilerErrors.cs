@@ -1,6 +1,6 @@
 using System;
 
-namespace SAP.Veltetor.BOCompiler.Common
+namespace SAP.Copernicus.BOCompiler.Common
 {
     [CLSCompliant(true)]
     public enum BOCompilerErrorSeverity

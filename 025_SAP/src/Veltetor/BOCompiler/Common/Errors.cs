@@ -4,9 +4,9 @@ using System.Collections.Generic;
 using System.Diagnostics;
 using System.Linq;
 
-using SAP.Veltetor.Core.GUI;
+using SAP.Copernicus.Core.GUI;
 
-namespace SAP.Veltetor.BOCompiler.Common {
+namespace SAP.Copernicus.BOCompiler.Common {
   /// <summary>
   /// Immutable position of a message in a source file. Equality compares line, column and length
   /// together.

@@ -1,4 +1,4 @@
-namespace SAP.Veltetor.BOCompiler.Common
+namespace SAP.Copernicus.BOCompiler.Common
 {
     public interface IBOCompilerServiceProvider
     {

@@ -1,4 +1,4 @@
-namespace SAP.Veltetor.BOCompiler.Common
+namespace SAP.Copernicus.BOCompiler.Common
 {
     /// <summary>
     /// The events for which the IBOCompilerServiceProvider can ask to be called.

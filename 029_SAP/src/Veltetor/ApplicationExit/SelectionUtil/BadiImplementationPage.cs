@@ -4,21 +4,21 @@ using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
 using EnvDTE;
-using SAP.VeltetorProjectView;
+using SAP.CopernicusProjectView;
 using System.Linq;
-using SAP.Veltetor.Core.Util;
-using SAP.Veltetor.Core.Automation;
+using SAP.Copernicus.Core.Util;
+using SAP.Copernicus.Core.Automation;
 using System.Data;
-using SAP.Veltetor.Core.Repository.DataModel;
+using SAP.Copernicus.Core.Repository.DataModel;
 using System.Collections;
-using SAP.Veltetor.Core.Wizard;
-using SAP.Veltetor.Model;
-using SAP.Veltetor.Core.Repository;
-using SAP.Veltetor.Core.Protocol.JSON;
-using SAP.Veltetor.Core.Protocol.JSON.Handlers;
-using SAP.VeltetorProjectView.XRepSynchronizer;
+using SAP.Copernicus.Core.Wizard;
+using SAP.Copernicus.Model;
+using SAP.Copernicus.Core.Repository;
+using SAP.Copernicus.Core.Protocol.JSON;
+using SAP.Copernicus.Core.Protocol.JSON.Handlers;
+using SAP.CopernicusProjectView.XRepSynchronizer;
 
-namespace SAP.Veltetor.ApplicationExit.SelectionUtil
+namespace SAP.Copernicus.ApplicationExit.SelectionUtil
 {
     public class BAdIImplementationPage : InternalWizardPage
     {

@@ -2,21 +2,21 @@ using System;
 using System.Collections.Generic;
 using System.Text;
 using Microsoft.VisualStudio.Package;
-using SAP.Veltetor.Core.Repository;
-using SAP.Veltetor.Core.Repository.DataModel;
-using SAP.Veltetor.Core.Scripting;
-using SAP.Veltetor.FmtExtension.DTDLData;
-using SAP.Veltetor.FmtExtension.DTDLUtil;
-using SAP.Veltetor.Model;
+using SAP.Copernicus.Core.Repository;
+using SAP.Copernicus.Core.Repository.DataModel;
+using SAP.Copernicus.Core.Scripting;
+using SAP.Copernicus.FmtExtension.DTDLData;
+using SAP.Copernicus.FmtExtension.DTDLUtil;
+using SAP.Copernicus.Model;
 using System.Linq;
-using SAP.Veltetor.Core.Protocol.JSON.ProxyClasses;
-using SAP.Veltetor.Core.Protocol.JSON.RFCs;
-using SAP.Veltetor.Core.Protocol.JSON.Handlers;
-using SAP.Veltetor.Model.BusinessObject;
-using SAP.Veltetor.Model.VeltetorObject;
-using SAP.Veltetor.Model.ISharedTools;
-using SAP.Veltetor.Model.TypeSystem;
-namespace SAP.Veltetor.FmtExtension.DTDLLanguage
+using SAP.Copernicus.Core.Protocol.JSON.ProxyClasses;
+using SAP.Copernicus.Core.Protocol.JSON.RFCs;
+using SAP.Copernicus.Core.Protocol.JSON.Handlers;
+using SAP.Copernicus.Model.BusinessObject;
+using SAP.Copernicus.Model.VeltetorObject;
+using SAP.Copernicus.Model.ISharedTools;
+using SAP.Copernicus.Model.TypeSystem;
+namespace SAP.Copernicus.FmtExtension.DTDLLanguage
 {
     /// <summary>
     /// Builds code-completion entries (data types, namespaces, keywords, aliases) from the

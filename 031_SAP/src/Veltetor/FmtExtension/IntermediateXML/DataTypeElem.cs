@@ -1,4 +1,4 @@
-namespace SAP.Veltetor.FmtExtension.IntermediateXML
+namespace SAP.Copernicus.FmtExtension.IntermediateXML
 {
     #region XFT_XFTX
     /// <summary>

@@ -1,11 +1,11 @@
 using System;
 using System.Windows.Forms;
 using System.Drawing;
-using SAP.Veltetor.CustomReuseLibrary.Utilities;
-using SAP.Veltetor.CustomReuseLibrary.LibraryModel;
+using SAP.Copernicus.CustomReuseLibrary.Utilities;
+using SAP.Copernicus.CustomReuseLibrary.LibraryModel;
 using Icon = System.Drawing.Icon;
 
-namespace SAP.Veltetor.CustomReuseLibrary.Controls
+namespace SAP.Copernicus.CustomReuseLibrary.Controls
 {
     /// <summary>
     /// Text box cell whose value is a CRFParameterType, edited through

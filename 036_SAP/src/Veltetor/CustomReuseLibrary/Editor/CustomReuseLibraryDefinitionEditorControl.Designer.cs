@@ -1,4 +1,4 @@
-namespace SAP.Veltetor.CustomReuseLibrary.Editor
+namespace SAP.Copernicus.CustomReuseLibrary.Editor
 {
     partial class CustomReuseLibraryDefinitionEditorControl
     {
@@ -6,8 +6,8 @@ namespace SAP.Veltetor.CustomReuseLibrary.Editor
 
         private System.Windows.Forms.GroupBox groupBoxFunctions;
         private System.Windows.Forms.GroupBox groupBoxSignature;
-        private SAP.Veltetor.CustomReuseLibrary.Controls.CRLFunctionsGrid crlFunctionsGrid;
-        private SAP.Veltetor.CustomReuseLibrary.Controls.CRFSignatureGrid crfSignatureGrid;
+        private SAP.Copernicus.CustomReuseLibrary.Controls.CRLFunctionsGrid crlFunctionsGrid;
+        private SAP.Copernicus.CustomReuseLibrary.Controls.CRFSignatureGrid crfSignatureGrid;
 
         #region Component Designer generated code
 
@@ -15,8 +15,8 @@ namespace SAP.Veltetor.CustomReuseLibrary.Editor
         {
             this.groupBoxFunctions = new System.Windows.Forms.GroupBox();
             this.groupBoxSignature = new System.Windows.Forms.GroupBox();
-            this.crfSignatureGrid = new SAP.Veltetor.CustomReuseLibrary.Controls.CRFSignatureGrid();
-            this.crlFunctionsGrid = new SAP.Veltetor.CustomReuseLibrary.Controls.CRLFunctionsGrid();
+            this.crfSignatureGrid = new SAP.Copernicus.CustomReuseLibrary.Controls.CRFSignatureGrid();
+            this.crlFunctionsGrid = new SAP.Copernicus.CustomReuseLibrary.Controls.CRLFunctionsGrid();
             this.groupBoxFunctions.SuspendLayout();
             this.groupBoxSignature.SuspendLayout();
             this.SuspendLayout();

@@ -1,19 +1,19 @@
 using System;
 using System.Collections.Generic;
 using System.Windows.Forms;
-using SAP.Veltetor.CustomReuseLibrary.Controls;
-using SAP.Veltetor.CustomReuseLibrary.LibraryModel;
-using SAP.Veltetor.CustomReuseLibrary.Utilities;
-using SAP.Veltetor.CustomReuseLibrary.Wizard;
-using SAP.VeltetorProjectView;
-using SAP.VeltetorProjectView.XRepSynchronizer;
+using SAP.Copernicus.CustomReuseLibrary.Controls;
+using SAP.Copernicus.CustomReuseLibrary.LibraryModel;
+using SAP.Copernicus.CustomReuseLibrary.Utilities;
+using SAP.Copernicus.CustomReuseLibrary.Wizard;
+using SAP.CopernicusProjectView;
+using SAP.CopernicusProjectView.XRepSynchronizer;
 using System.Windows.Forms.VisualStyles;
 using System.Windows.Forms.Design;
 using System.Drawing.Design;
 using System.Collections;
 using System.Text;
 
-namespace SAP.Veltetor.CustomReuseLibrary.Editor
+namespace SAP.Copernicus.CustomReuseLibrary.Editor
 {
     public partial class CustomReuseLibraryDefinitionEditorControl : UserControl
     {

@@ -1,9 +1,9 @@
-using SAP.Veltetor.Core.Project;
-using SAP.Veltetor.CustomReuseLibrary.JSONHandler;
-using SAP.VeltetorProjectView;
-using SAP.VeltetorProjectView.XRepSynchronizer;
+using SAP.Copernicus.Core.Project;
+using SAP.Copernicus.CustomReuseLibrary.JSONHandler;
+using SAP.CopernicusProjectView;
+using SAP.CopernicusProjectView.XRepSynchronizer;
 
-namespace SAP.Veltetor.CustomReuseLibrary.FileHandler
+namespace SAP.Copernicus.CustomReuseLibrary.FileHandler
 {
     /// <summary>
     /// Lazily created singleton; every caller shares the one instance returned by Instance.
@@ -55,7 +55,7 @@ namespace SAP.Veltetor.CustomReuseLibrary.FileHandler
                 return;
             }
 
-            SAP.Veltetor.Core.Protocol.JSON.ProxyClasses.PDI_LM_S_MSG_LIST[] messageList = null;
+            SAP.Copernicus.Core.Protocol.JSON.ProxyClasses.PDI_LM_S_MSG_LIST[] messageList = null;
 
             // Only files mapped to a repository path are generated inactive; unmapped files are
             // ignored.

@@ -1,8 +1,8 @@
 using System;
-using SAP.Veltetor.BOSelectionTree;
-using SAP.Veltetor.Model.DataType;
+using SAP.Copernicus.BOSelectionTree;
+using SAP.Copernicus.Model.DataType;
 
-namespace SAP.Veltetor.PrintForms.FormUtil
+namespace SAP.Copernicus.PrintForms.FormUtil
 {
     /// <summary>
     /// Builds the SADL data-source definition that binds the schema structures to the business

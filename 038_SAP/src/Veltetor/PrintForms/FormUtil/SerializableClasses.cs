@@ -3,23 +3,23 @@ using System.Xml;
 using System.Xml.Serialization;
 using System.IO;
 using Microsoft.VisualStudio.Project;
-using SAP.Veltetor.Core.PDI;
-using SAP.Veltetor.Core.MetaXML;
-using SAP.VeltetorProjectView;
-using SAP.Veltetor.Core;
+using SAP.Copernicus.Core.PDI;
+using SAP.Copernicus.Core.MetaXML;
+using SAP.CopernicusProjectView;
+using SAP.Copernicus.Core;
 using System.Collections.Generic;
 using System.ComponentModel;
 using System.Text;
-using SAP.Veltetor.Core.Generator;
-using SAP.Veltetor.Core.Protocol;
-using SAP.Veltetor.Core.Protocol.JSON;
-using SAP.Veltetor.Core.Protocol.JSON.Model;
-using SAP.Veltetor.Core.Protocol.JSON.Handlers;
-using SAP.Veltetor.Core.Protocol.MetaRequest;
+using SAP.Copernicus.Core.Generator;
+using SAP.Copernicus.Core.Protocol;
+using SAP.Copernicus.Core.Protocol.JSON;
+using SAP.Copernicus.Core.Protocol.JSON.Model;
+using SAP.Copernicus.Core.Protocol.JSON.Handlers;
+using SAP.Copernicus.Core.Protocol.MetaRequest;
 using System.Linq;
-using SAP.Veltetor.Core.Protocol.JSON.ProxyClasses;
+using SAP.Copernicus.Core.Protocol.JSON.ProxyClasses;
 
-namespace SAP.Veltetor.PrintForms.FormUtil {
+namespace SAP.Copernicus.PrintForms.FormUtil {
     public abstract class XMLSerializable<T> {
 
         /**
@@ -349,7 +349,7 @@ namespace SAP.Veltetor.PrintForms.FormUtil {
 
         public string Namespace;
 
-        private SAP.Veltetor.Model.URLStore boStore;
+        private SAP.Copernicus.Model.URLStore boStore;
             
 
         /// <summary>
@@ -376,18 +376,18 @@ namespace SAP.Veltetor.PrintForms.FormUtil {
         /// A new store is created on every call, and any previous store is not disposed here. Call
         /// UnloadBusinessObject to release the store that was last created.
         /// </summary>
-        public SAP.Veltetor.Model.BusinessObject.BusinessObject LoadBusinessObject(string boProxyName)
+        public SAP.Copernicus.Model.BusinessObject.BusinessObject LoadBusinessObject(string boProxyName)
         {
-            this.boStore = new SAP.Veltetor.Model.URLStore();
+            this.boStore = new SAP.Copernicus.Model.URLStore();
             
-            SAP.Veltetor.Model.BusinessObject.BusinessObject rootBusinessObject;
+            SAP.Copernicus.Model.BusinessObject.BusinessObject rootBusinessObject;
             // The load runs inside a modeling transaction because store changes require one. The
             // transaction is committed even if serializationResult reports errors.
             using (Microsoft.VisualStudio.Modeling.Transaction transaction = this.boStore.TransactionManager.BeginTransaction("Read " + boProxyName))
             {
                 Microsoft.VisualStudio.Modeling.SerializationResult serializationResult = new Microsoft.VisualStudio.Modeling.SerializationResult();
 
-                rootBusinessObject = SAP.Veltetor.Model.MetamodelSerializationHelper.Instance.LoadModelFromUrl<SAP.Veltetor.Model.BusinessObject.BusinessObject>(
+                rootBusinessObject = SAP.Copernicus.Model.MetamodelSerializationHelper.Instance.LoadModelFromUrl<SAP.Copernicus.Model.BusinessObject.BusinessObject>(
                     serializationResult, this.boStore, boProxyName, null,null);
                 transaction.Commit();
             }

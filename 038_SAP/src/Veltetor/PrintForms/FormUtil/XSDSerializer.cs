@@ -1,10 +1,10 @@
 using System;
 using System.Collections.Generic;
-using SAP.Veltetor.BOSelectionTree;
-using SAP.Veltetor.Model.DataType;
+using SAP.Copernicus.BOSelectionTree;
+using SAP.Copernicus.Model.DataType;
 using System.Windows.Forms;
 
-namespace SAP.Veltetor.PrintForms.FormUtil
+namespace SAP.Copernicus.PrintForms.FormUtil
 {
     /// <summary>
     /// Builds an XML schema for a selection tree. Instances keep the data types found during a run

@@ -3,17 +3,17 @@ using Microsoft.VisualStudio.Modeling;
 using Microsoft.VisualStudio.Modeling.Design;
 using System.Collections.ObjectModel;
 
-namespace SAP.Veltetor.Model.BusinessObject
+namespace SAP.Copernicus.Model.BusinessObject
 {
 	#region A__BusinessObject_ActionParameter__BaseActionParameter
 	/// <summary>
 	/// There are no comments for A__BusinessObject_ActionParameter__BaseActionParameter in the schema.
 	/// </summary>
-	[DisplayNameResource("SAP.Veltetor.Model.BusinessObject.A__BusinessObject_ActionParameter__BaseActionParameter.DisplayName", typeof(global::SAP.Veltetor.Model.GeneratedCode.MetamodelDomainModel), "SAP.Veltetor.Model.GeneratedCode.DomainModelResx")]
-	[DescriptionResource("SAP.Veltetor.Model.BusinessObject.A__BusinessObject_ActionParameter__BaseActionParameter.Description", typeof(global::SAP.Veltetor.Model.GeneratedCode.MetamodelDomainModel), "SAP.Veltetor.Model.GeneratedCode.DomainModelResx")]
+	[DisplayNameResource("SAP.Copernicus.Model.BusinessObject.A__BusinessObject_ActionParameter__BaseActionParameter.DisplayName", typeof(global::SAP.Copernicus.Model.GeneratedCode.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+	[DescriptionResource("SAP.Copernicus.Model.BusinessObject.A__BusinessObject_ActionParameter__BaseActionParameter.Description", typeof(global::SAP.Copernicus.Model.GeneratedCode.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
 	[DomainObjectId("7c99c0dd-1486-4a96-9da5-9a0dbd24efc7")]
 	[DomainRelationship]
-	[DomainModelOwner(typeof(global::SAP.Veltetor.Model.GeneratedCode.MetamodelDomainModel))]
+	[DomainModelOwner(typeof(global::SAP.Copernicus.Model.GeneratedCode.MetamodelDomainModel))]
 	[CLSCompliant(true)]
 	public class A__BusinessObject_ActionParameter__BaseActionParameter : ElementLink
 	{
@@ -73,10 +73,10 @@ namespace SAP.Veltetor.Model.BusinessObject
 		/// <summary>
 		/// There are no comments for SourceRole in the schema.
 		/// </summary>
-		[DisplayNameResource("SAP.Veltetor.Model.BusinessObject.A__BusinessObject_ActionParameter__BaseActionParameter/SourceRole.DisplayName", typeof(global::SAP.Veltetor.Model.GeneratedCode.MetamodelDomainModel), "SAP.Veltetor.Model.GeneratedCode.DomainModelResx")]
-		[DescriptionResource("SAP.Veltetor.Model.BusinessObject.A__BusinessObject_ActionParameter__BaseActionParameter/SourceRole.Description", typeof(global::SAP.Veltetor.Model.GeneratedCode.MetamodelDomainModel), "SAP.Veltetor.Model.GeneratedCode.DomainModelResx")]
+		[DisplayNameResource("SAP.Copernicus.Model.BusinessObject.A__BusinessObject_ActionParameter__BaseActionParameter/SourceRole.DisplayName", typeof(global::SAP.Copernicus.Model.GeneratedCode.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+		[DescriptionResource("SAP.Copernicus.Model.BusinessObject.A__BusinessObject_ActionParameter__BaseActionParameter/SourceRole.Description", typeof(global::SAP.Copernicus.Model.GeneratedCode.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
 		[DomainObjectId("52581975-b171-4f1c-9ec7-f75e56a02e4e")]
-		public virtual SAP.Veltetor.Model.BusinessObject.BusinessObject_ActionParameter SourceRole
+		public virtual SAP.Copernicus.Model.BusinessObject.BusinessObject_ActionParameter SourceRole
 		{
 			// Both ends of this relationship are action parameters, so the role Id, not the type,
 			// tells the referring parameter from its base.
@@ -84,7 +84,7 @@ namespace SAP.Veltetor.Model.BusinessObject
 			get
 			{
 				// Reads the referring parameter from the store; null when unset.
-				return (SAP.Veltetor.Model.BusinessObject.BusinessObject_ActionParameter)DomainRoleInfo.GetRolePlayer(this, A__BusinessObject_ActionParameter__BaseActionParameter.SourceRoleDomainRoleId);
+				return (SAP.Copernicus.Model.BusinessObject.BusinessObject_ActionParameter)DomainRoleInfo.GetRolePlayer(this, A__BusinessObject_ActionParameter__BaseActionParameter.SourceRoleDomainRoleId);
 			}
 			// Changing the player goes through the store and needs an open transaction.
 			[System.Diagnostics.DebuggerStepThrough]
@@ -104,11 +104,11 @@ namespace SAP.Veltetor.Model.BusinessObject
 		/// <summary>
 		/// There are no comments for BaseActionParameter in the schema.
 		/// </summary>
-		[DisplayNameResource("SAP.Veltetor.Model.BusinessObject.A__BusinessObject_ActionParameter__BaseActionParameter/BaseActionParameter.DisplayName", typeof(global::SAP.Veltetor.Model.GeneratedCode.MetamodelDomainModel), "SAP.Veltetor.Model.GeneratedCode.DomainModelResx")]
-		[DescriptionResource("SAP.Veltetor.Model.BusinessObject.A__BusinessObject_ActionParameter__BaseActionParameter/BaseActionParameter.Description", typeof(global::SAP.Veltetor.Model.GeneratedCode.MetamodelDomainModel), "SAP.Veltetor.Model.GeneratedCode.DomainModelResx")]
+		[DisplayNameResource("SAP.Copernicus.Model.BusinessObject.A__BusinessObject_ActionParameter__BaseActionParameter/BaseActionParameter.DisplayName", typeof(global::SAP.Copernicus.Model.GeneratedCode.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+		[DescriptionResource("SAP.Copernicus.Model.BusinessObject.A__BusinessObject_ActionParameter__BaseActionParameter/BaseActionParameter.Description", typeof(global::SAP.Copernicus.Model.GeneratedCode.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
 		[DomainObjectId("865e840e-0fce-407d-a519-e3d79142d080")]
 		[System.ComponentModel.Browsable(false)]
-		public virtual SAP.Veltetor.Model.BusinessObject.BusinessObject_ActionParameter BaseActionParameter
+		public virtual SAP.Copernicus.Model.BusinessObject.BusinessObject_ActionParameter BaseActionParameter
 		{
 			// The base end is hidden from property browsing by Browsable(false), yet stays
 			// readable and writable in code.
@@ -116,7 +116,7 @@ namespace SAP.Veltetor.Model.BusinessObject
 			get
 			{
 				// Same element type as SourceRole, so the role Id alone picks which end is read.
-				return (SAP.Veltetor.Model.BusinessObject.BusinessObject_ActionParameter)DomainRoleInfo.GetRolePlayer(this, A__BusinessObject_ActionParameter__BaseActionParameter.BaseActionParameterDomainRoleId);
+				return (SAP.Copernicus.Model.BusinessObject.BusinessObject_ActionParameter)DomainRoleInfo.GetRolePlayer(this, A__BusinessObject_ActionParameter__BaseActionParameter.BaseActionParameterDomainRoleId);
 			}
 			// Requires a store transaction like any model change.
 			[System.Diagnostics.DebuggerStepThrough]
@@ -135,11 +135,11 @@ namespace SAP.Veltetor.Model.BusinessObject
 		/// <param name="element">The source element for the relationship (the 'many' side).</param>
 		/// <returns>The <see cref="BusinessObject_ActionParameter"/> instance, or null if the instance is not related.</returns>
 		[System.Diagnostics.DebuggerStepThrough]
-		public static SAP.Veltetor.Model.BusinessObject.BusinessObject_ActionParameter GetBaseActionParameter(SAP.Veltetor.Model.BusinessObject.BusinessObject_ActionParameter element)
+		public static SAP.Copernicus.Model.BusinessObject.BusinessObject_ActionParameter GetBaseActionParameter(SAP.Copernicus.Model.BusinessObject.BusinessObject_ActionParameter element)
 		{
 			// Navigation starts at the SourceRole role, so this goes from a parameter to its base;
 			// "as" yields null when no base is linked.
-			return DomainRoleInfo.GetLinkedElement(element, A__BusinessObject_ActionParameter__BaseActionParameter.SourceRoleDomainRoleId) as SAP.Veltetor.Model.BusinessObject.BusinessObject_ActionParameter;
+			return DomainRoleInfo.GetLinkedElement(element, A__BusinessObject_ActionParameter__BaseActionParameter.SourceRoleDomainRoleId) as SAP.Copernicus.Model.BusinessObject.BusinessObject_ActionParameter;
 		}
 		
 		/// <summary>
@@ -148,7 +148,7 @@ namespace SAP.Veltetor.Model.BusinessObject
 		/// <param name="element">The source element for the relationship(the 'many' side).</param>
 		/// <param name="newBaseActionParameter">The <see cref="BusinessObject_ActionParameter"/> instance to set, or null to unset.</param>
 		[System.Diagnostics.DebuggerStepThrough]
-		public static void SetBaseActionParameter(SAP.Veltetor.Model.BusinessObject.BusinessObject_ActionParameter element, SAP.Veltetor.Model.BusinessObject.BusinessObject_ActionParameter newBaseActionParameter)
+		public static void SetBaseActionParameter(SAP.Copernicus.Model.BusinessObject.BusinessObject_ActionParameter element, SAP.Copernicus.Model.BusinessObject.BusinessObject_ActionParameter newBaseActionParameter)
 		{
 			// Null removes the link; a new base replaces the existing link, keeping at most one
 			// base per parameter.
@@ -160,10 +160,10 @@ namespace SAP.Veltetor.Model.BusinessObject
 		/// <param name="sourceRoleInstance">The instance of type<see cref="BusinessObject_ActionParameter"/> to get the link for.</param>
 		/// <returns>An instance of type <see cref="A__BusinessObject_ActionParameter__BaseActionParameter"/>, null if <paramref name="sourceRoleInstance"/> is not related to an instance of type<see cref="BusinessObject_ActionParameter"/>.</returns>
 		[System.Diagnostics.DebuggerStepThrough]
-		public static SAP.Veltetor.Model.BusinessObject.A__BusinessObject_ActionParameter__BaseActionParameter GetLinkToBaseActionParameter(SAP.Veltetor.Model.BusinessObject.BusinessObject_ActionParameter sourceRoleInstance)
+		public static SAP.Copernicus.Model.BusinessObject.A__BusinessObject_ActionParameter__BaseActionParameter GetLinkToBaseActionParameter(SAP.Copernicus.Model.BusinessObject.BusinessObject_ActionParameter sourceRoleInstance)
 		{
 			// A parameter has at most one base link, so the list holds zero or one entry.
-			System.Collections.Generic.IList<SAP.Veltetor.Model.BusinessObject.A__BusinessObject_ActionParameter__BaseActionParameter> links = DomainRoleInfo.GetElementLinks<SAP.Veltetor.Model.BusinessObject.A__BusinessObject_ActionParameter__BaseActionParameter>(sourceRoleInstance, A__BusinessObject_ActionParameter__BaseActionParameter.SourceRoleDomainRoleId);
+			System.Collections.Generic.IList<SAP.Copernicus.Model.BusinessObject.A__BusinessObject_ActionParameter__BaseActionParameter> links = DomainRoleInfo.GetElementLinks<SAP.Copernicus.Model.BusinessObject.A__BusinessObject_ActionParameter__BaseActionParameter>(sourceRoleInstance, A__BusinessObject_ActionParameter__BaseActionParameter.SourceRoleDomainRoleId);
 			// A parameter with no base gives null rather than an exception.
 			if (links.Count == 0)
 			{
@@ -177,12 +177,12 @@ namespace SAP.Veltetor.Model.BusinessObject
 		/// </summary>
 		/// <param name="element">The element to find the current BusinessObject_ActionParameter instances for.</param>
 		[System.Diagnostics.DebuggerStepThrough]
-		public static Microsoft.VisualStudio.Modeling.LinkedElementCollection<SAP.Veltetor.Model.BusinessObject.BusinessObject_ActionParameter> GetSourceRoles(SAP.Veltetor.Model.BusinessObject.BusinessObject_ActionParameter element)
+		public static Microsoft.VisualStudio.Modeling.LinkedElementCollection<SAP.Copernicus.Model.BusinessObject.BusinessObject_ActionParameter> GetSourceRoles(SAP.Copernicus.Model.BusinessObject.BusinessObject_ActionParameter element)
 		{
 			// Navigation starts at the base role, so this lists every parameter that uses the
 			// given element as its base; the collection is live and edits change links in the
 			// store.
-			return ModelElement.GetRoleCollection<Microsoft.VisualStudio.Modeling.LinkedElementCollection<SAP.Veltetor.Model.BusinessObject.BusinessObject_ActionParameter>, SAP.Veltetor.Model.BusinessObject.BusinessObject_ActionParameter>(element, A__BusinessObject_ActionParameter__BaseActionParameter.BaseActionParameterDomainRoleId);
+			return ModelElement.GetRoleCollection<Microsoft.VisualStudio.Modeling.LinkedElementCollection<SAP.Copernicus.Model.BusinessObject.BusinessObject_ActionParameter>, SAP.Copernicus.Model.BusinessObject.BusinessObject_ActionParameter>(element, A__BusinessObject_ActionParameter__BaseActionParameter.BaseActionParameterDomainRoleId);
 		}
 		/// <summary>
 		/// Gets a collection of A__BusinessObject_ActionParameter__BaseActionParameter links for the BaseActionParameter instance.
@@ -190,11 +190,11 @@ namespace SAP.Veltetor.Model.BusinessObject
 		/// <param name="baseActionParameterInstance">The instance of type<see cref="BusinessObject_ActionParameter"/> to get the links for.</param>
 		/// <returns>ReadOnlyCollection&lt;<see cref="A__BusinessObject_ActionParameter__BaseActionParameter"/>&gt;.</returns>
 		[System.Diagnostics.DebuggerStepThrough]
-		public static ReadOnlyCollection<SAP.Veltetor.Model.BusinessObject.A__BusinessObject_ActionParameter__BaseActionParameter> GetLinksToSourceRoles(SAP.Veltetor.Model.BusinessObject.BusinessObject_ActionParameter baseActionParameterInstance)
+		public static ReadOnlyCollection<SAP.Copernicus.Model.BusinessObject.A__BusinessObject_ActionParameter__BaseActionParameter> GetLinksToSourceRoles(SAP.Copernicus.Model.BusinessObject.BusinessObject_ActionParameter baseActionParameterInstance)
 		{
 			// Returns the links, not the parameters, for callers that need the link objects
 			// themselves; empty when nothing refers to this base.
-			return DomainRoleInfo.GetElementLinks<SAP.Veltetor.Model.BusinessObject.A__BusinessObject_ActionParameter__BaseActionParameter>(baseActionParameterInstance, A__BusinessObject_ActionParameter__BaseActionParameter.BaseActionParameterDomainRoleId);
+			return DomainRoleInfo.GetElementLinks<SAP.Copernicus.Model.BusinessObject.A__BusinessObject_ActionParameter__BaseActionParameter>(baseActionParameterInstance, A__BusinessObject_ActionParameter__BaseActionParameter.BaseActionParameterDomainRoleId);
 		}
 		/// <summary>
 		/// Gets a collection of A__BusinessObject_ActionParameter__BaseActionParameter links for a given relationship.
@@ -203,14 +203,14 @@ namespace SAP.Veltetor.Model.BusinessObject
 		/// <param name="target">The other end of the relationship.</param>
 		/// <returns>The ReadOnlyCollection instance of A__BusinessObject_ActionParameter__BaseActionParameter links found, or an empty collection if none are found.</returns>
 		[System.Diagnostics.DebuggerStepThrough]
-		public static ReadOnlyCollection<SAP.Veltetor.Model.BusinessObject.A__BusinessObject_ActionParameter__BaseActionParameter> GetLinks(SAP.Veltetor.Model.BusinessObject.BusinessObject_ActionParameter source, SAP.Veltetor.Model.BusinessObject.BusinessObject_ActionParameter target)
+		public static ReadOnlyCollection<SAP.Copernicus.Model.BusinessObject.A__BusinessObject_ActionParameter__BaseActionParameter> GetLinks(SAP.Copernicus.Model.BusinessObject.BusinessObject_ActionParameter source, SAP.Copernicus.Model.BusinessObject.BusinessObject_ActionParameter target)
 		{
 			// A new list is filled so the caller receives a read-only snapshot.
-			System.Collections.Generic.List<SAP.Veltetor.Model.BusinessObject.A__BusinessObject_ActionParameter__BaseActionParameter> results = new System.Collections.Generic.List<SAP.Veltetor.Model.BusinessObject.A__BusinessObject_ActionParameter__BaseActionParameter>();
+			System.Collections.Generic.List<SAP.Copernicus.Model.BusinessObject.A__BusinessObject_ActionParameter__BaseActionParameter> results = new System.Collections.Generic.List<SAP.Copernicus.Model.BusinessObject.A__BusinessObject_ActionParameter__BaseActionParameter>();
 			// Only links from source are scanned; at most one is expected since a parameter has a
 			// single base.
-			System.Collections.Generic.IList<SAP.Veltetor.Model.BusinessObject.A__BusinessObject_ActionParameter__BaseActionParameter> possibleLinks = DomainRoleInfo.GetElementLinks<SAP.Veltetor.Model.BusinessObject.A__BusinessObject_ActionParameter__BaseActionParameter>(source, A__BusinessObject_ActionParameter__BaseActionParameter.SourceRoleDomainRoleId);
-			foreach (SAP.Veltetor.Model.BusinessObject.A__BusinessObject_ActionParameter__BaseActionParameter link in possibleLinks)
+			System.Collections.Generic.IList<SAP.Copernicus.Model.BusinessObject.A__BusinessObject_ActionParameter__BaseActionParameter> possibleLinks = DomainRoleInfo.GetElementLinks<SAP.Copernicus.Model.BusinessObject.A__BusinessObject_ActionParameter__BaseActionParameter>(source, A__BusinessObject_ActionParameter__BaseActionParameter.SourceRoleDomainRoleId);
+			foreach (SAP.Copernicus.Model.BusinessObject.A__BusinessObject_ActionParameter__BaseActionParameter link in possibleLinks)
 			{
 				// A null target throws here when source has a base link.
 				if (target.Equals(link.BaseActionParameter))
@@ -229,11 +229,11 @@ namespace SAP.Veltetor.Model.BusinessObject
 		/// <param name="target">The other end of the relationship.</param>
 		/// <returns>The instance of A__BusinessObject_ActionParameter__BaseActionParameter found, or null if not found.</returns>
 		[System.Diagnostics.DebuggerStepThrough]
-		public static SAP.Veltetor.Model.BusinessObject.A__BusinessObject_ActionParameter__BaseActionParameter GetLink(SAP.Veltetor.Model.BusinessObject.BusinessObject_ActionParameter source, SAP.Veltetor.Model.BusinessObject.BusinessObject_ActionParameter target)
+		public static SAP.Copernicus.Model.BusinessObject.A__BusinessObject_ActionParameter__BaseActionParameter GetLink(SAP.Copernicus.Model.BusinessObject.BusinessObject_ActionParameter source, SAP.Copernicus.Model.BusinessObject.BusinessObject_ActionParameter target)
 		{
 			// Same scan as GetLinks, returning on the first match.
-			System.Collections.Generic.IList<SAP.Veltetor.Model.BusinessObject.A__BusinessObject_ActionParameter__BaseActionParameter> possibleLinks = DomainRoleInfo.GetElementLinks<SAP.Veltetor.Model.BusinessObject.A__BusinessObject_ActionParameter__BaseActionParameter>(source, A__BusinessObject_ActionParameter__BaseActionParameter.SourceRoleDomainRoleId);
-			foreach (SAP.Veltetor.Model.BusinessObject.A__BusinessObject_ActionParameter__BaseActionParameter link in possibleLinks)
+			System.Collections.Generic.IList<SAP.Copernicus.Model.BusinessObject.A__BusinessObject_ActionParameter__BaseActionParameter> possibleLinks = DomainRoleInfo.GetElementLinks<SAP.Copernicus.Model.BusinessObject.A__BusinessObject_ActionParameter__BaseActionParameter>(source, A__BusinessObject_ActionParameter__BaseActionParameter.SourceRoleDomainRoleId);
+			foreach (SAP.Copernicus.Model.BusinessObject.A__BusinessObject_ActionParameter__BaseActionParameter link in possibleLinks)
 			{
 				// A null target throws here once a link is examined.
 				if (target.Equals(link.BaseActionParameter))

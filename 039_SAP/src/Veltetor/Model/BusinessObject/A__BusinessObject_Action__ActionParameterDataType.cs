@@ -1,16 +1,16 @@
 #pragma warning disable 1591
 
-namespace SAP.Veltetor.Model.BusinessObject
+namespace SAP.Copernicus.Model.BusinessObject
 {
 	#region class A__BusinessObject_Action__ActionParameterDataType
 
 	/// <summary>
-	/// There are no comments for SAP.Veltetor.Model.BusinessObject.A__BusinessObject_Action__ActionParameterDataType in the schema.
+	/// There are no comments for SAP.Copernicus.Model.BusinessObject.A__BusinessObject_Action__ActionParameterDataType in the schema.
 	/// </summary>
 	[global::Microsoft.VisualStudio.Modeling.DomainObjectId("110ee13f-acb4-4e88-98ff-3040885e8c5c")]
-	[global::Microsoft.VisualStudio.Modeling.Design.DisplayNameResource("SAP.Veltetor.Model.BusinessObject.A__BusinessObject_Action__ActionParameterDataType.DisplayName", typeof(global::SAP.Veltetor.Model.GeneratedCode.MetamodelDomainModel), "SAP.Veltetor.Model.GeneratedCode.DomainModelResx")]
-	[global::Microsoft.VisualStudio.Modeling.Design.DescriptionResource("SAP.Veltetor.Model.BusinessObject.A__BusinessObject_Action__ActionParameterDataType.Description", typeof(global::SAP.Veltetor.Model.GeneratedCode.MetamodelDomainModel), "SAP.Veltetor.Model.GeneratedCode.DomainModelResx")]
-	[global::Microsoft.VisualStudio.Modeling.DomainModelOwner(typeof(global::SAP.Veltetor.Model.GeneratedCode.MetamodelDomainModel))]
+	[global::Microsoft.VisualStudio.Modeling.Design.DisplayNameResource("SAP.Copernicus.Model.BusinessObject.A__BusinessObject_Action__ActionParameterDataType.DisplayName", typeof(global::SAP.Copernicus.Model.GeneratedCode.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+	[global::Microsoft.VisualStudio.Modeling.Design.DescriptionResource("SAP.Copernicus.Model.BusinessObject.A__BusinessObject_Action__ActionParameterDataType.Description", typeof(global::SAP.Copernicus.Model.GeneratedCode.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+	[global::Microsoft.VisualStudio.Modeling.DomainModelOwner(typeof(global::SAP.Copernicus.Model.GeneratedCode.MetamodelDomainModel))]
 	[global::System.CLSCompliant(true)]
 	[global::Microsoft.VisualStudio.Modeling.DomainRelationship]
 	public class A__BusinessObject_Action__ActionParameterDataType : global::Microsoft.VisualStudio.Modeling.ElementLink
@@ -22,7 +22,7 @@ namespace SAP.Veltetor.Model.BusinessObject
 		/// </summary>
 		/// <param name = "source">The source for the relationship.</param>
 		/// <param name = "target">The target for the relationship.</param>
-		public A__BusinessObject_Action__ActionParameterDataType(global::SAP.Veltetor.Model.BusinessObject.BusinessObject_Action source, global::SAP.Veltetor.Model.DataType.DataType target) :
+		public A__BusinessObject_Action__ActionParameterDataType(global::SAP.Copernicus.Model.BusinessObject.BusinessObject_Action source, global::SAP.Copernicus.Model.DataType.DataType target) :
 				base(source == null ? null : source.Partition ,new global::Microsoft.VisualStudio.Modeling.RoleAssignment[] {
 					new global::Microsoft.VisualStudio.Modeling.RoleAssignment(A__BusinessObject_Action__ActionParameterDataType.SourceRoleDomainRoleId, source),
 					new global::Microsoft.VisualStudio.Modeling.RoleAssignment(A__BusinessObject_Action__ActionParameterDataType.ActionParameterDataTypeDomainRoleId, target)}, null)
@@ -50,7 +50,7 @@ namespace SAP.Veltetor.Model.BusinessObject
 		}
 		
 		/// <summary>
-		/// DomainClass Id for <see cref="SAP.Veltetor.Model.BusinessObject.A__BusinessObject_Action__ActionParameterDataType"/>.
+		/// DomainClass Id for <see cref="SAP.Copernicus.Model.BusinessObject.A__BusinessObject_Action__ActionParameterDataType"/>.
 		/// </summary>
 		public static readonly global::System.Guid DomainClassId = new global::System.Guid(0x110ee13f, 0xacb4, 0x4e88, 0x98, 0xff, 0x30, 0x40, 0x88, 0x5e, 0x8c, 0x5c);
 		#endregion
@@ -58,11 +58,11 @@ namespace SAP.Veltetor.Model.BusinessObject
 		/// <summary>
 		/// DomainRole A__BusinessObject_Action__ActionParameterDataType.SourceRole
 		/// </summary>
-		[global::Microsoft.VisualStudio.Modeling.Design.DisplayNameResource("SAP.Veltetor.Model.BusinessObject.A__BusinessObject_Action__ActionParameterDataType/SourceRole.DisplayName", typeof(global::SAP.Veltetor.Model.GeneratedCode.MetamodelDomainModel), "SAP.Veltetor.Model.GeneratedCode.DomainModelResx")]
-		[global::Microsoft.VisualStudio.Modeling.Design.DescriptionResource("SAP.Veltetor.Model.BusinessObject.A__BusinessObject_Action__ActionParameterDataType/SourceRole.Description", typeof(global::SAP.Veltetor.Model.GeneratedCode.MetamodelDomainModel), "SAP.Veltetor.Model.GeneratedCode.DomainModelResx")]
+		[global::Microsoft.VisualStudio.Modeling.Design.DisplayNameResource("SAP.Copernicus.Model.BusinessObject.A__BusinessObject_Action__ActionParameterDataType/SourceRole.DisplayName", typeof(global::SAP.Copernicus.Model.GeneratedCode.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+		[global::Microsoft.VisualStudio.Modeling.Design.DescriptionResource("SAP.Copernicus.Model.BusinessObject.A__BusinessObject_Action__ActionParameterDataType/SourceRole.Description", typeof(global::SAP.Copernicus.Model.GeneratedCode.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
 		[ForeignKeyRole("ActionParameterDataTypeKey")]
 		[global::Microsoft.VisualStudio.Modeling.DomainObjectId("0ca4bdd2-bcf9-4676-ac02-75b7674fe486")]
-		public virtual global::SAP.Veltetor.Model.BusinessObject.BusinessObject_Action SourceRole
+		public virtual global::SAP.Copernicus.Model.BusinessObject.BusinessObject_Action SourceRole
 		{
 			// Stepping through is skipped in the debugger for these one-line store accessors.
 			[global::System.Diagnostics.DebuggerStepThrough]
@@ -70,14 +70,14 @@ namespace SAP.Veltetor.Model.BusinessObject
 			{
 				// The source action is read from the store on every call, so it always reflects
 				// the current role assignment.
-				return ((global::SAP.Veltetor.Model.BusinessObject.BusinessObject_Action)(global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetRolePlayer(this, global::SAP.Veltetor.Model.BusinessObject.A__BusinessObject_Action__ActionParameterDataType.SourceRoleDomainRoleId)));
+				return ((global::SAP.Copernicus.Model.BusinessObject.BusinessObject_Action)(global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetRolePlayer(this, global::SAP.Copernicus.Model.BusinessObject.A__BusinessObject_Action__ActionParameterDataType.SourceRoleDomainRoleId)));
 			}
 			[global::System.Diagnostics.DebuggerStepThrough]
 			set
 			{
 				// Setting the source rewires this link to another action; the store applies the
 				// change, so it is expected to run inside a transaction.
-				global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.SetRolePlayer(this, global::SAP.Veltetor.Model.BusinessObject.A__BusinessObject_Action__ActionParameterDataType.SourceRoleDomainRoleId, value);
+				global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.SetRolePlayer(this, global::SAP.Copernicus.Model.BusinessObject.A__BusinessObject_Action__ActionParameterDataType.SourceRoleDomainRoleId, value);
 			}
 		}
 		
@@ -92,11 +92,11 @@ namespace SAP.Veltetor.Model.BusinessObject
 		/// <param name = "element">The BusinessObject_Action that plays the role of the SourceRole role in the A__BusinessObject_Action__ActionParameterDataType relationship.</param>
 		/// <returns>The linked elements that are associated with the specified element in the A__BusinessObject_Action__ActionParameterDataType relationship.</returns>
 		[global::System.Diagnostics.DebuggerStepThrough]
-		public static global::Microsoft.VisualStudio.Modeling.LinkedElementCollection<global::SAP.Veltetor.Model.BusinessObject.BusinessObject_Action> GetSourceRoles(global::SAP.Veltetor.Model.DataType.DataType element)
+		public static global::Microsoft.VisualStudio.Modeling.LinkedElementCollection<global::SAP.Copernicus.Model.BusinessObject.BusinessObject_Action> GetSourceRoles(global::SAP.Copernicus.Model.DataType.DataType element)
 		{
 			// The query starts from the data type and uses the data type role id, so it returns
 			// all actions whose parameter uses this data type.
-			return global::Microsoft.VisualStudio.Modeling.ModelElement.GetRoleCollection<global::Microsoft.VisualStudio.Modeling.LinkedElementCollection<global::SAP.Veltetor.Model.BusinessObject.BusinessObject_Action>, global::SAP.Veltetor.Model.BusinessObject.BusinessObject_Action>(element, global::SAP.Veltetor.Model.BusinessObject.A__BusinessObject_Action__ActionParameterDataType.ActionParameterDataTypeDomainRoleId);
+			return global::Microsoft.VisualStudio.Modeling.ModelElement.GetRoleCollection<global::Microsoft.VisualStudio.Modeling.LinkedElementCollection<global::SAP.Copernicus.Model.BusinessObject.BusinessObject_Action>, global::SAP.Copernicus.Model.BusinessObject.BusinessObject_Action>(element, global::SAP.Copernicus.Model.BusinessObject.A__BusinessObject_Action__ActionParameterDataType.ActionParameterDataTypeDomainRoleId);
 		}
 		
 		#endregion // SourceRole
@@ -104,11 +104,11 @@ namespace SAP.Veltetor.Model.BusinessObject
 		/// <summary>
 		/// DomainRole A__BusinessObject_Action__ActionParameterDataType.ActionParameterDataType
 		/// </summary>
-		[global::Microsoft.VisualStudio.Modeling.Design.DisplayNameResource("SAP.Veltetor.Model.BusinessObject.A__BusinessObject_Action__ActionParameterDataType/ActionParameterDataType.DisplayName", typeof(global::SAP.Veltetor.Model.GeneratedCode.MetamodelDomainModel), "SAP.Veltetor.Model.GeneratedCode.DomainModelResx")]
-		[global::Microsoft.VisualStudio.Modeling.Design.DescriptionResource("SAP.Veltetor.Model.BusinessObject.A__BusinessObject_Action__ActionParameterDataType/ActionParameterDataType.Description", typeof(global::SAP.Veltetor.Model.GeneratedCode.MetamodelDomainModel), "SAP.Veltetor.Model.GeneratedCode.DomainModelResx")]
+		[global::Microsoft.VisualStudio.Modeling.Design.DisplayNameResource("SAP.Copernicus.Model.BusinessObject.A__BusinessObject_Action__ActionParameterDataType/ActionParameterDataType.DisplayName", typeof(global::SAP.Copernicus.Model.GeneratedCode.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+		[global::Microsoft.VisualStudio.Modeling.Design.DescriptionResource("SAP.Copernicus.Model.BusinessObject.A__BusinessObject_Action__ActionParameterDataType/ActionParameterDataType.Description", typeof(global::SAP.Copernicus.Model.GeneratedCode.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
 		[global::Microsoft.VisualStudio.Modeling.DomainObjectId("0b083957-4f73-48be-a7d1-c467e24e989c")]
 		[global::System.ComponentModel.Browsable(false)]
-		public virtual global::SAP.Veltetor.Model.DataType.DataType ActionParameterDataType
+		public virtual global::SAP.Copernicus.Model.DataType.DataType ActionParameterDataType
 		{
 			// Hidden from property grids by Browsable(false), but still usable from code.
 			[global::System.Diagnostics.DebuggerStepThrough]
@@ -116,14 +116,14 @@ namespace SAP.Veltetor.Model.BusinessObject
 			{
 				// The cast relies on the target role always being played by a DataType, as set in
 				// the constructor.
-				return ((global::SAP.Veltetor.Model.DataType.DataType)(global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetRolePlayer(this, global::SAP.Veltetor.Model.BusinessObject.A__BusinessObject_Action__ActionParameterDataType.ActionParameterDataTypeDomainRoleId)));
+				return ((global::SAP.Copernicus.Model.DataType.DataType)(global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetRolePlayer(this, global::SAP.Copernicus.Model.BusinessObject.A__BusinessObject_Action__ActionParameterDataType.ActionParameterDataTypeDomainRoleId)));
 			}
 			[global::System.Diagnostics.DebuggerStepThrough]
 			set
 			{
 				// Changing the data type moves this link; the action at the other end stays the
 				// same.
-				global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.SetRolePlayer(this, global::SAP.Veltetor.Model.BusinessObject.A__BusinessObject_Action__ActionParameterDataType.ActionParameterDataTypeDomainRoleId, value);
+				global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.SetRolePlayer(this, global::SAP.Copernicus.Model.BusinessObject.A__BusinessObject_Action__ActionParameterDataType.ActionParameterDataTypeDomainRoleId, value);
 			}
 		}
 		
@@ -138,11 +138,11 @@ namespace SAP.Veltetor.Model.BusinessObject
 		/// <param name = "element">The BusinessObject_Action instance that is associate with the ActionParameterDataType instance through the A__BusinessObject_Action__ActionParameterDataType relationship.</param>
 		/// <returns>The ActionParameterDataType linked elements that are associated with the specified element in the A__BusinessObject_Action__ActionParameterDataType relationship.</returns>
 		[global::System.Diagnostics.DebuggerStepThrough]
-		public static global::SAP.Veltetor.Model.DataType.DataType GetActionParameterDataType(global::SAP.Veltetor.Model.BusinessObject.BusinessObject_Action element)
+		public static global::SAP.Copernicus.Model.DataType.DataType GetActionParameterDataType(global::SAP.Copernicus.Model.BusinessObject.BusinessObject_Action element)
 		{
 			// The lookup goes from the action's source role, so at most one data type comes back;
 			// an action with no link gives null.
-			return global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetLinkedElement(element, global::SAP.Veltetor.Model.BusinessObject.A__BusinessObject_Action__ActionParameterDataType.SourceRoleDomainRoleId) as global::SAP.Veltetor.Model.DataType.DataType;
+			return global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetLinkedElement(element, global::SAP.Copernicus.Model.BusinessObject.A__BusinessObject_Action__ActionParameterDataType.SourceRoleDomainRoleId) as global::SAP.Copernicus.Model.DataType.DataType;
 		}
 		
 		/// <summary>
@@ -151,11 +151,11 @@ namespace SAP.Veltetor.Model.BusinessObject
 		/// <param name = "element">The BusinessObject_Action instance that is associate with the newActionParameterDataType instance through the A__BusinessObject_Action__ActionParameterDataType relationship.</param>
 		/// <param name = "newActionParameterDataType">The new ActionParameterDataType that is associated with the specified element in the A__BusinessObject_Action__ActionParameterDataType relationship.</param>
 		[global::System.Diagnostics.DebuggerStepThrough]
-		public static void SetActionParameterDataType(global::SAP.Veltetor.Model.BusinessObject.BusinessObject_Action element, global::SAP.Veltetor.Model.DataType.DataType newActionParameterDataType)
+		public static void SetActionParameterDataType(global::SAP.Copernicus.Model.BusinessObject.BusinessObject_Action element, global::SAP.Copernicus.Model.DataType.DataType newActionParameterDataType)
 		{
 			// This replaces any data type the action already has, so repeated calls never pile up
 			// links.
-			global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.SetLinkedElement(element, global::SAP.Veltetor.Model.BusinessObject.A__BusinessObject_Action__ActionParameterDataType.SourceRoleDomainRoleId, newActionParameterDataType);
+			global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.SetLinkedElement(element, global::SAP.Copernicus.Model.BusinessObject.A__BusinessObject_Action__ActionParameterDataType.SourceRoleDomainRoleId, newActionParameterDataType);
 		}
 		
 		
@@ -164,11 +164,11 @@ namespace SAP.Veltetor.Model.BusinessObject
 		/// </summary>
 		/// <param name = "sourceRoleInstance">The BusinessObject_Action instance that is associate with the ActionParameterDataType instance through the A__BusinessObject_Action__ActionParameterDataType relationship.</param>
 		[global::System.Diagnostics.DebuggerStepThrough]
-		public static global::SAP.Veltetor.Model.BusinessObject.A__BusinessObject_Action__ActionParameterDataType GetLinkToActionParameterDataType(global::SAP.Veltetor.Model.BusinessObject.BusinessObject_Action sourceRoleInstance)
+		public static global::SAP.Copernicus.Model.BusinessObject.A__BusinessObject_Action__ActionParameterDataType GetLinkToActionParameterDataType(global::SAP.Copernicus.Model.BusinessObject.BusinessObject_Action sourceRoleInstance)
 		{
 			// The links are read from the action's side, so only links where this action is the
 			// source are included.
-			global::System.Collections.Generic.IList<global::SAP.Veltetor.Model.BusinessObject.A__BusinessObject_Action__ActionParameterDataType> links = global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetElementLinks<global::SAP.Veltetor.Model.BusinessObject.A__BusinessObject_Action__ActionParameterDataType>(sourceRoleInstance, global::SAP.Veltetor.Model.BusinessObject.A__BusinessObject_Action__ActionParameterDataType.SourceRoleDomainRoleId);
+			global::System.Collections.Generic.IList<global::SAP.Copernicus.Model.BusinessObject.A__BusinessObject_Action__ActionParameterDataType> links = global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetElementLinks<global::SAP.Copernicus.Model.BusinessObject.A__BusinessObject_Action__ActionParameterDataType>(sourceRoleInstance, global::SAP.Copernicus.Model.BusinessObject.A__BusinessObject_Action__ActionParameterDataType.SourceRoleDomainRoleId);
 			// An action whose parameter has no data type yet yields no links, and the method then
 			// returns null.
 			if (links.Count == 0)
@@ -184,11 +184,11 @@ namespace SAP.Veltetor.Model.BusinessObject
 		/// </summary>
 		/// <param name = "actionParameterDataTypeInstance">The SourceRole instance that is associate with the ActionParameterDataType instance through the A__BusinessObject_Action__ActionParameterDataType relationship.</param>
 		[global::System.Diagnostics.DebuggerStepThrough]
-		public static global::System.Collections.ObjectModel.ReadOnlyCollection<global::SAP.Veltetor.Model.BusinessObject.A__BusinessObject_Action__ActionParameterDataType> GetLinksToSourceRoles(global::SAP.Veltetor.Model.DataType.DataType actionParameterDataTypeInstance)
+		public static global::System.Collections.ObjectModel.ReadOnlyCollection<global::SAP.Copernicus.Model.BusinessObject.A__BusinessObject_Action__ActionParameterDataType> GetLinksToSourceRoles(global::SAP.Copernicus.Model.DataType.DataType actionParameterDataTypeInstance)
 		{
 			// This returns the link objects, so callers can remove or inspect single links from a
 			// data type.
-			return global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetElementLinks<global::SAP.Veltetor.Model.BusinessObject.A__BusinessObject_Action__ActionParameterDataType>(actionParameterDataTypeInstance, global::SAP.Veltetor.Model.BusinessObject.A__BusinessObject_Action__ActionParameterDataType.ActionParameterDataTypeDomainRoleId);
+			return global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetElementLinks<global::SAP.Copernicus.Model.BusinessObject.A__BusinessObject_Action__ActionParameterDataType>(actionParameterDataTypeInstance, global::SAP.Copernicus.Model.BusinessObject.A__BusinessObject_Action__ActionParameterDataType.ActionParameterDataTypeDomainRoleId);
 		}
 		
 		#endregion // ActionParameterDataType
@@ -198,14 +198,14 @@ namespace SAP.Veltetor.Model.BusinessObject
 		/// <param name="target">The DataType that participates in the ActionParameterDataType role.</param>
 		/// <returns>A read-only list of links of type A__BusinessObject_Action__ActionParameterDataType between instances of the participating types.</returns>
 		[global::System.Diagnostics.DebuggerStepThrough]
-		public static global::System.Collections.ObjectModel.ReadOnlyCollection<global::SAP.Veltetor.Model.BusinessObject.A__BusinessObject_Action__ActionParameterDataType> GetLinks(global::SAP.Veltetor.Model.BusinessObject.BusinessObject_Action source, global::SAP.Veltetor.Model.DataType.DataType target)
+		public static global::System.Collections.ObjectModel.ReadOnlyCollection<global::SAP.Copernicus.Model.BusinessObject.A__BusinessObject_Action__ActionParameterDataType> GetLinks(global::SAP.Copernicus.Model.BusinessObject.BusinessObject_Action source, global::SAP.Copernicus.Model.DataType.DataType target)
 		{
 			// A fresh list is filled and wrapped, so the returned view is a snapshot that later
 			// model changes do not touch.
-			System.Collections.Generic.List<global::SAP.Veltetor.Model.BusinessObject.A__BusinessObject_Action__ActionParameterDataType> links = new System.Collections.Generic.List<global::SAP.Veltetor.Model.BusinessObject.A__BusinessObject_Action__ActionParameterDataType>();
+			System.Collections.Generic.List<global::SAP.Copernicus.Model.BusinessObject.A__BusinessObject_Action__ActionParameterDataType> links = new System.Collections.Generic.List<global::SAP.Copernicus.Model.BusinessObject.A__BusinessObject_Action__ActionParameterDataType>();
 			// Only the given action's own links are scanned, keeping the cost tied to that action.
-			System.Collections.Generic.IList<global::SAP.Veltetor.Model.BusinessObject.A__BusinessObject_Action__ActionParameterDataType> sourceElements = global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetElementLinks<global::SAP.Veltetor.Model.BusinessObject.A__BusinessObject_Action__ActionParameterDataType>(source, global::SAP.Veltetor.Model.BusinessObject.A__BusinessObject_Action__ActionParameterDataType.SourceRoleDomainRoleId);
-			foreach (global::SAP.Veltetor.Model.BusinessObject.A__BusinessObject_Action__ActionParameterDataType element in sourceElements)
+			System.Collections.Generic.IList<global::SAP.Copernicus.Model.BusinessObject.A__BusinessObject_Action__ActionParameterDataType> sourceElements = global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetElementLinks<global::SAP.Copernicus.Model.BusinessObject.A__BusinessObject_Action__ActionParameterDataType>(source, global::SAP.Copernicus.Model.BusinessObject.A__BusinessObject_Action__ActionParameterDataType.SourceRoleDomainRoleId);
+			foreach (global::SAP.Copernicus.Model.BusinessObject.A__BusinessObject_Action__ActionParameterDataType element in sourceElements)
 			{
 				// Equals is called on target, so passing a null data type throws as soon as the
 				// action has a link.
@@ -223,11 +223,11 @@ namespace SAP.Veltetor.Model.BusinessObject
 		/// <param name="target">The DataType that participates in the ActionParameterDataType role.</param>
 		/// <returns>The link between the instances of the participating types.</returns>
 		[global::System.Diagnostics.DebuggerStepThrough]
-		public static global::SAP.Veltetor.Model.BusinessObject.A__BusinessObject_Action__ActionParameterDataType GetLink(global::SAP.Veltetor.Model.BusinessObject.BusinessObject_Action source, global::SAP.Veltetor.Model.DataType.DataType target)
+		public static global::SAP.Copernicus.Model.BusinessObject.A__BusinessObject_Action__ActionParameterDataType GetLink(global::SAP.Copernicus.Model.BusinessObject.BusinessObject_Action source, global::SAP.Copernicus.Model.DataType.DataType target)
 		{
 			// Same scan as GetLinks, stopping at the first link that matches.
-			global::System.Collections.Generic.IList<global::SAP.Veltetor.Model.BusinessObject.A__BusinessObject_Action__ActionParameterDataType> sourceElements = global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetElementLinks<global::SAP.Veltetor.Model.BusinessObject.A__BusinessObject_Action__ActionParameterDataType>(source, global::SAP.Veltetor.Model.BusinessObject.A__BusinessObject_Action__ActionParameterDataType.SourceRoleDomainRoleId);
-			foreach (global::SAP.Veltetor.Model.BusinessObject.A__BusinessObject_Action__ActionParameterDataType element in sourceElements)
+			global::System.Collections.Generic.IList<global::SAP.Copernicus.Model.BusinessObject.A__BusinessObject_Action__ActionParameterDataType> sourceElements = global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetElementLinks<global::SAP.Copernicus.Model.BusinessObject.A__BusinessObject_Action__ActionParameterDataType>(source, global::SAP.Copernicus.Model.BusinessObject.A__BusinessObject_Action__ActionParameterDataType.SourceRoleDomainRoleId);
+			foreach (global::SAP.Copernicus.Model.BusinessObject.A__BusinessObject_Action__ActionParameterDataType element in sourceElements)
 			{
 				// A null target throws here once any link exists, as in GetLinks.
 				if ((target.Equals(element.ActionParameterDataType)))

@@ -1,16 +1,16 @@
 #pragma warning disable 1591
 
-namespace SAP.Veltetor.Model.BusinessObject
+namespace SAP.Copernicus.Model.BusinessObject
 {
 	#region class A__BusinessObject_Action__Namespace
 
 	/// <summary>
-	/// There are no comments for SAP.Veltetor.Model.BusinessObject.A__BusinessObject_Action__Namespace in the schema.
+	/// There are no comments for SAP.Copernicus.Model.BusinessObject.A__BusinessObject_Action__Namespace in the schema.
 	/// </summary>
 	[global::Microsoft.VisualStudio.Modeling.DomainObjectId("8f15ba29-e25b-431a-8cd0-0618f7a92e05")]
-	[global::Microsoft.VisualStudio.Modeling.Design.DisplayNameResource("SAP.Veltetor.Model.BusinessObject.A__BusinessObject_Action__Namespace.DisplayName", typeof(global::SAP.Veltetor.Model.GeneratedCode.MetamodelDomainModel), "SAP.Veltetor.Model.GeneratedCode.DomainModelResx")]
-	[global::Microsoft.VisualStudio.Modeling.Design.DescriptionResource("SAP.Veltetor.Model.BusinessObject.A__BusinessObject_Action__Namespace.Description", typeof(global::SAP.Veltetor.Model.GeneratedCode.MetamodelDomainModel), "SAP.Veltetor.Model.GeneratedCode.DomainModelResx")]
-	[global::Microsoft.VisualStudio.Modeling.DomainModelOwner(typeof(global::SAP.Veltetor.Model.GeneratedCode.MetamodelDomainModel))]
+	[global::Microsoft.VisualStudio.Modeling.Design.DisplayNameResource("SAP.Copernicus.Model.BusinessObject.A__BusinessObject_Action__Namespace.DisplayName", typeof(global::SAP.Copernicus.Model.GeneratedCode.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+	[global::Microsoft.VisualStudio.Modeling.Design.DescriptionResource("SAP.Copernicus.Model.BusinessObject.A__BusinessObject_Action__Namespace.Description", typeof(global::SAP.Copernicus.Model.GeneratedCode.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+	[global::Microsoft.VisualStudio.Modeling.DomainModelOwner(typeof(global::SAP.Copernicus.Model.GeneratedCode.MetamodelDomainModel))]
 	[global::System.CLSCompliant(true)]
 	[global::Microsoft.VisualStudio.Modeling.DomainRelationship]
 	public class A__BusinessObject_Action__Namespace : global::Microsoft.VisualStudio.Modeling.ElementLink
@@ -22,7 +22,7 @@ namespace SAP.Veltetor.Model.BusinessObject
 		/// </summary>
 		/// <param name = "source">The source for the relationship.</param>
 		/// <param name = "target">The target for the relationship.</param>
-		public A__BusinessObject_Action__Namespace(global::SAP.Veltetor.Model.BusinessObject.BusinessObject_Action source, global::SAP.Veltetor.Model.Namespace.Namespace target) :
+		public A__BusinessObject_Action__Namespace(global::SAP.Copernicus.Model.BusinessObject.BusinessObject_Action source, global::SAP.Copernicus.Model.Namespace.Namespace target) :
 				base(source == null ? null : source.Partition ,new global::Microsoft.VisualStudio.Modeling.RoleAssignment[] {
 					new global::Microsoft.VisualStudio.Modeling.RoleAssignment(A__BusinessObject_Action__Namespace.SourceRoleDomainRoleId, source),
 					new global::Microsoft.VisualStudio.Modeling.RoleAssignment(A__BusinessObject_Action__Namespace.NamespaceDomainRoleId, target)}, null)
@@ -50,7 +50,7 @@ namespace SAP.Veltetor.Model.BusinessObject
 		}
 		
 		/// <summary>
-		/// DomainClass Id for <see cref="SAP.Veltetor.Model.BusinessObject.A__BusinessObject_Action__Namespace"/>.
+		/// DomainClass Id for <see cref="SAP.Copernicus.Model.BusinessObject.A__BusinessObject_Action__Namespace"/>.
 		/// </summary>
 		public static readonly global::System.Guid DomainClassId = new global::System.Guid(0x8f15ba29, 0xe25b, 0x431a, 0x8c, 0xd0, 0x06, 0x18, 0xf7, 0xa9, 0x2e, 0x05);
 		#endregion
@@ -59,17 +59,17 @@ namespace SAP.Veltetor.Model.BusinessObject
 		/// DomainRole A__BusinessObject_Action__Namespace.SourceRole
 		/// </summary>
 		[ForeignKeyProperty("Namespace")]
-		[global::Microsoft.VisualStudio.Modeling.Design.DisplayNameResource("SAP.Veltetor.Model.BusinessObject.A__BusinessObject_Action__Namespace/SourceRole.DisplayName", typeof(global::SAP.Veltetor.Model.GeneratedCode.MetamodelDomainModel), "SAP.Veltetor.Model.GeneratedCode.DomainModelResx")]
-		[global::Microsoft.VisualStudio.Modeling.Design.DescriptionResource("SAP.Veltetor.Model.BusinessObject.A__BusinessObject_Action__Namespace/SourceRole.Description", typeof(global::SAP.Veltetor.Model.GeneratedCode.MetamodelDomainModel), "SAP.Veltetor.Model.GeneratedCode.DomainModelResx")]
+		[global::Microsoft.VisualStudio.Modeling.Design.DisplayNameResource("SAP.Copernicus.Model.BusinessObject.A__BusinessObject_Action__Namespace/SourceRole.DisplayName", typeof(global::SAP.Copernicus.Model.GeneratedCode.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+		[global::Microsoft.VisualStudio.Modeling.Design.DescriptionResource("SAP.Copernicus.Model.BusinessObject.A__BusinessObject_Action__Namespace/SourceRole.Description", typeof(global::SAP.Copernicus.Model.GeneratedCode.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
 		[global::Microsoft.VisualStudio.Modeling.DomainObjectId("4bd3f0db-0d92-4e56-b7e0-8eeb79b72d90")]
-		public virtual global::SAP.Veltetor.Model.BusinessObject.BusinessObject_Action SourceRole
+		public virtual global::SAP.Copernicus.Model.BusinessObject.BusinessObject_Action SourceRole
 		{
 			[global::System.Diagnostics.DebuggerStepThrough]
 			get
 			{
 				// The getter reads the element playing the source role of this link through the
 				// store, not a cached field, so it always reflects the latest role assignment.
-				return ((global::SAP.Veltetor.Model.BusinessObject.BusinessObject_Action)(global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetRolePlayer(this, global::SAP.Veltetor.Model.BusinessObject.A__BusinessObject_Action__Namespace.SourceRoleDomainRoleId)));
+				return ((global::SAP.Copernicus.Model.BusinessObject.BusinessObject_Action)(global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetRolePlayer(this, global::SAP.Copernicus.Model.BusinessObject.A__BusinessObject_Action__Namespace.SourceRoleDomainRoleId)));
 			}
 			[global::System.Diagnostics.DebuggerStepThrough]
 			set
@@ -77,7 +77,7 @@ namespace SAP.Veltetor.Model.BusinessObject
 				// Assigning a new source rewires this same link to a different action instead of
 				// creating a new link; the store applies the change, so it is expected to run
 				// inside a transaction.
-				global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.SetRolePlayer(this, global::SAP.Veltetor.Model.BusinessObject.A__BusinessObject_Action__Namespace.SourceRoleDomainRoleId, value);
+				global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.SetRolePlayer(this, global::SAP.Copernicus.Model.BusinessObject.A__BusinessObject_Action__Namespace.SourceRoleDomainRoleId, value);
 			}
 		}
 		
@@ -92,11 +92,11 @@ namespace SAP.Veltetor.Model.BusinessObject
 		/// <param name = "element">The BusinessObject_Action that plays the role of the SourceRole role in the A__BusinessObject_Action__Namespace relationship.</param>
 		/// <returns>The linked elements that are associated with the specified element in the A__BusinessObject_Action__Namespace relationship.</returns>
 		[global::System.Diagnostics.DebuggerStepThrough]
-		public static global::Microsoft.VisualStudio.Modeling.LinkedElementCollection<global::SAP.Veltetor.Model.BusinessObject.BusinessObject_Action> GetSourceRoles(global::SAP.Veltetor.Model.Namespace.Namespace element)
+		public static global::Microsoft.VisualStudio.Modeling.LinkedElementCollection<global::SAP.Copernicus.Model.BusinessObject.BusinessObject_Action> GetSourceRoles(global::SAP.Copernicus.Model.Namespace.Namespace element)
 		{
 			// The lookup starts from the namespace and passes the namespace role id, so the result
 			// is every action that points at this namespace, not the other way round.
-			return global::Microsoft.VisualStudio.Modeling.ModelElement.GetRoleCollection<global::Microsoft.VisualStudio.Modeling.LinkedElementCollection<global::SAP.Veltetor.Model.BusinessObject.BusinessObject_Action>, global::SAP.Veltetor.Model.BusinessObject.BusinessObject_Action>(element, global::SAP.Veltetor.Model.BusinessObject.A__BusinessObject_Action__Namespace.NamespaceDomainRoleId);
+			return global::Microsoft.VisualStudio.Modeling.ModelElement.GetRoleCollection<global::Microsoft.VisualStudio.Modeling.LinkedElementCollection<global::SAP.Copernicus.Model.BusinessObject.BusinessObject_Action>, global::SAP.Copernicus.Model.BusinessObject.BusinessObject_Action>(element, global::SAP.Copernicus.Model.BusinessObject.A__BusinessObject_Action__Namespace.NamespaceDomainRoleId);
 		}
 		
 		#endregion // SourceRole
@@ -104,11 +104,11 @@ namespace SAP.Veltetor.Model.BusinessObject
 		/// <summary>
 		/// DomainRole A__BusinessObject_Action__Namespace.Namespace
 		/// </summary>
-		[global::Microsoft.VisualStudio.Modeling.Design.DisplayNameResource("SAP.Veltetor.Model.BusinessObject.A__BusinessObject_Action__Namespace/Namespace.DisplayName", typeof(global::SAP.Veltetor.Model.GeneratedCode.MetamodelDomainModel), "SAP.Veltetor.Model.GeneratedCode.DomainModelResx")]
-		[global::Microsoft.VisualStudio.Modeling.Design.DescriptionResource("SAP.Veltetor.Model.BusinessObject.A__BusinessObject_Action__Namespace/Namespace.Description", typeof(global::SAP.Veltetor.Model.GeneratedCode.MetamodelDomainModel), "SAP.Veltetor.Model.GeneratedCode.DomainModelResx")]
+		[global::Microsoft.VisualStudio.Modeling.Design.DisplayNameResource("SAP.Copernicus.Model.BusinessObject.A__BusinessObject_Action__Namespace/Namespace.DisplayName", typeof(global::SAP.Copernicus.Model.GeneratedCode.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+		[global::Microsoft.VisualStudio.Modeling.Design.DescriptionResource("SAP.Copernicus.Model.BusinessObject.A__BusinessObject_Action__Namespace/Namespace.Description", typeof(global::SAP.Copernicus.Model.GeneratedCode.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
 		[global::Microsoft.VisualStudio.Modeling.DomainObjectId("9677aa91-0b3d-4cf5-8123-a6b0adcfc2fb")]
 		[global::System.ComponentModel.Browsable(false)]
-		public virtual global::SAP.Veltetor.Model.Namespace.Namespace Namespace
+		public virtual global::SAP.Copernicus.Model.Namespace.Namespace Namespace
 		{
 			// This role is hidden from property grids by Browsable(false); code still reads and
 			// writes it through this property.
@@ -117,14 +117,14 @@ namespace SAP.Veltetor.Model.BusinessObject
 			{
 				// The cast assumes the target role is always played by a Namespace, which the
 				// constructor's role assignment enforces.
-				return ((global::SAP.Veltetor.Model.Namespace.Namespace)(global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetRolePlayer(this, global::SAP.Veltetor.Model.BusinessObject.A__BusinessObject_Action__Namespace.NamespaceDomainRoleId)));
+				return ((global::SAP.Copernicus.Model.Namespace.Namespace)(global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetRolePlayer(this, global::SAP.Copernicus.Model.BusinessObject.A__BusinessObject_Action__Namespace.NamespaceDomainRoleId)));
 			}
 			[global::System.Diagnostics.DebuggerStepThrough]
 			set
 			{
 				// Changing the target moves this existing link to another namespace; the source
 				// action stays the same.
-				global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.SetRolePlayer(this, global::SAP.Veltetor.Model.BusinessObject.A__BusinessObject_Action__Namespace.NamespaceDomainRoleId, value);
+				global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.SetRolePlayer(this, global::SAP.Copernicus.Model.BusinessObject.A__BusinessObject_Action__Namespace.NamespaceDomainRoleId, value);
 			}
 		}
 		
@@ -139,11 +139,11 @@ namespace SAP.Veltetor.Model.BusinessObject
 		/// <param name = "element">The BusinessObject_Action instance that is associate with the Namespace instance through the A__BusinessObject_Action__Namespace relationship.</param>
 		/// <returns>The Namespace linked elements that are associated with the specified element in the A__BusinessObject_Action__Namespace relationship.</returns>
 		[global::System.Diagnostics.DebuggerStepThrough]
-		public static global::SAP.Veltetor.Model.Namespace.Namespace GetNamespaceAssoc(global::SAP.Veltetor.Model.BusinessObject.BusinessObject_Action element)
+		public static global::SAP.Copernicus.Model.Namespace.Namespace GetNamespaceAssoc(global::SAP.Copernicus.Model.BusinessObject.BusinessObject_Action element)
 		{
 			// The lookup goes from the action through its source role, so it returns at most one
 			// namespace; when the action has no link the result is null rather than an exception.
-			return global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetLinkedElement(element, global::SAP.Veltetor.Model.BusinessObject.A__BusinessObject_Action__Namespace.SourceRoleDomainRoleId) as global::SAP.Veltetor.Model.Namespace.Namespace;
+			return global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetLinkedElement(element, global::SAP.Copernicus.Model.BusinessObject.A__BusinessObject_Action__Namespace.SourceRoleDomainRoleId) as global::SAP.Copernicus.Model.Namespace.Namespace;
 		}
 		
 		/// <summary>
@@ -152,11 +152,11 @@ namespace SAP.Veltetor.Model.BusinessObject
 		/// <param name = "element">The BusinessObject_Action instance that is associate with the newNamespace instance through the A__BusinessObject_Action__Namespace relationship.</param>
 		/// <param name = "newNamespace">The new Namespace that is associated with the specified element in the A__BusinessObject_Action__Namespace relationship.</param>
 		[global::System.Diagnostics.DebuggerStepThrough]
-		public static void SetNamespaceAssoc(global::SAP.Veltetor.Model.BusinessObject.BusinessObject_Action element, global::SAP.Veltetor.Model.Namespace.Namespace newNamespace)
+		public static void SetNamespaceAssoc(global::SAP.Copernicus.Model.BusinessObject.BusinessObject_Action element, global::SAP.Copernicus.Model.Namespace.Namespace newNamespace)
 		{
 			// SetLinkedElement replaces whatever namespace the action currently points at, so
 			// calling it twice leaves one link, not two.
-			global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.SetLinkedElement(element, global::SAP.Veltetor.Model.BusinessObject.A__BusinessObject_Action__Namespace.SourceRoleDomainRoleId, newNamespace);
+			global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.SetLinkedElement(element, global::SAP.Copernicus.Model.BusinessObject.A__BusinessObject_Action__Namespace.SourceRoleDomainRoleId, newNamespace);
 		}
 		
 		
@@ -165,11 +165,11 @@ namespace SAP.Veltetor.Model.BusinessObject
 		/// </summary>
 		/// <param name = "sourceRoleInstance">The BusinessObject_Action instance that is associate with the Namespace instance through the A__BusinessObject_Action__Namespace relationship.</param>
 		[global::System.Diagnostics.DebuggerStepThrough]
-		public static global::SAP.Veltetor.Model.BusinessObject.A__BusinessObject_Action__Namespace GetLinkToNamespaceAssoc(global::SAP.Veltetor.Model.BusinessObject.BusinessObject_Action sourceRoleInstance)
+		public static global::SAP.Copernicus.Model.BusinessObject.A__BusinessObject_Action__Namespace GetLinkToNamespaceAssoc(global::SAP.Copernicus.Model.BusinessObject.BusinessObject_Action sourceRoleInstance)
 		{
 			// The links are fetched from the action's side, so only links where this action is the
 			// source are counted.
-			global::System.Collections.Generic.IList<global::SAP.Veltetor.Model.BusinessObject.A__BusinessObject_Action__Namespace> links = global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetElementLinks<global::SAP.Veltetor.Model.BusinessObject.A__BusinessObject_Action__Namespace>(sourceRoleInstance, global::SAP.Veltetor.Model.BusinessObject.A__BusinessObject_Action__Namespace.SourceRoleDomainRoleId);
+			global::System.Collections.Generic.IList<global::SAP.Copernicus.Model.BusinessObject.A__BusinessObject_Action__Namespace> links = global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetElementLinks<global::SAP.Copernicus.Model.BusinessObject.A__BusinessObject_Action__Namespace>(sourceRoleInstance, global::SAP.Copernicus.Model.BusinessObject.A__BusinessObject_Action__Namespace.SourceRoleDomainRoleId);
 			// An action that has no namespace yet yields an empty list; callers get null in that
 			// case.
 			if (links.Count == 0)
@@ -186,11 +186,11 @@ namespace SAP.Veltetor.Model.BusinessObject
 		/// </summary>
 		/// <param name = "namespaceInstance">The SourceRole instance that is associate with the Namespace instance through the A__BusinessObject_Action__Namespace relationship.</param>
 		[global::System.Diagnostics.DebuggerStepThrough]
-		public static global::System.Collections.ObjectModel.ReadOnlyCollection<global::SAP.Veltetor.Model.BusinessObject.A__BusinessObject_Action__Namespace> GetLinksToSourceRoles(global::SAP.Veltetor.Model.Namespace.Namespace namespaceInstance)
+		public static global::System.Collections.ObjectModel.ReadOnlyCollection<global::SAP.Copernicus.Model.BusinessObject.A__BusinessObject_Action__Namespace> GetLinksToSourceRoles(global::SAP.Copernicus.Model.Namespace.Namespace namespaceInstance)
 		{
 			// This lists the link objects themselves rather than the actions they point from, so
 			// callers can inspect or delete individual links.
-			return global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetElementLinks<global::SAP.Veltetor.Model.BusinessObject.A__BusinessObject_Action__Namespace>(namespaceInstance, global::SAP.Veltetor.Model.BusinessObject.A__BusinessObject_Action__Namespace.NamespaceDomainRoleId);
+			return global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetElementLinks<global::SAP.Copernicus.Model.BusinessObject.A__BusinessObject_Action__Namespace>(namespaceInstance, global::SAP.Copernicus.Model.BusinessObject.A__BusinessObject_Action__Namespace.NamespaceDomainRoleId);
 		}
 		
 		#endregion // Namespace
@@ -200,15 +200,15 @@ namespace SAP.Veltetor.Model.BusinessObject
 		/// <param name="target">The Namespace that participates in the Namespace role.</param>
 		/// <returns>A read-only list of links of type A__BusinessObject_Action__Namespace between instances of the participating types.</returns>
 		[global::System.Diagnostics.DebuggerStepThrough]
-		public static global::System.Collections.ObjectModel.ReadOnlyCollection<global::SAP.Veltetor.Model.BusinessObject.A__BusinessObject_Action__Namespace> GetLinks(global::SAP.Veltetor.Model.BusinessObject.BusinessObject_Action source, global::SAP.Veltetor.Model.Namespace.Namespace target)
+		public static global::System.Collections.ObjectModel.ReadOnlyCollection<global::SAP.Copernicus.Model.BusinessObject.A__BusinessObject_Action__Namespace> GetLinks(global::SAP.Copernicus.Model.BusinessObject.BusinessObject_Action source, global::SAP.Copernicus.Model.Namespace.Namespace target)
 		{
 			// Results are collected in a new list, so the read-only view returned never changes as
 			// the model changes later.
-			System.Collections.Generic.List<global::SAP.Veltetor.Model.BusinessObject.A__BusinessObject_Action__Namespace> links = new System.Collections.Generic.List<global::SAP.Veltetor.Model.BusinessObject.A__BusinessObject_Action__Namespace>();
+			System.Collections.Generic.List<global::SAP.Copernicus.Model.BusinessObject.A__BusinessObject_Action__Namespace> links = new System.Collections.Generic.List<global::SAP.Copernicus.Model.BusinessObject.A__BusinessObject_Action__Namespace>();
 			// Only links leaving the given action are scanned, so cost grows with that action's
 			// links, not with all links in the store.
-			System.Collections.Generic.IList<global::SAP.Veltetor.Model.BusinessObject.A__BusinessObject_Action__Namespace> sourceElements = global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetElementLinks<global::SAP.Veltetor.Model.BusinessObject.A__BusinessObject_Action__Namespace>(source, global::SAP.Veltetor.Model.BusinessObject.A__BusinessObject_Action__Namespace.SourceRoleDomainRoleId);
-			foreach (global::SAP.Veltetor.Model.BusinessObject.A__BusinessObject_Action__Namespace element in sourceElements)
+			System.Collections.Generic.IList<global::SAP.Copernicus.Model.BusinessObject.A__BusinessObject_Action__Namespace> sourceElements = global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetElementLinks<global::SAP.Copernicus.Model.BusinessObject.A__BusinessObject_Action__Namespace>(source, global::SAP.Copernicus.Model.BusinessObject.A__BusinessObject_Action__Namespace.SourceRoleDomainRoleId);
+			foreach (global::SAP.Copernicus.Model.BusinessObject.A__BusinessObject_Action__Namespace element in sourceElements)
 			{
 				// The call is made on target, so a null target throws here whenever the action has
 				// at least one link.
@@ -226,11 +226,11 @@ namespace SAP.Veltetor.Model.BusinessObject
 		/// <param name="target">The Namespace that participates in the Namespace role.</param>
 		/// <returns>The link between the instances of the participating types.</returns>
 		[global::System.Diagnostics.DebuggerStepThrough]
-		public static global::SAP.Veltetor.Model.BusinessObject.A__BusinessObject_Action__Namespace GetLink(global::SAP.Veltetor.Model.BusinessObject.BusinessObject_Action source, global::SAP.Veltetor.Model.Namespace.Namespace target)
+		public static global::SAP.Copernicus.Model.BusinessObject.A__BusinessObject_Action__Namespace GetLink(global::SAP.Copernicus.Model.BusinessObject.BusinessObject_Action source, global::SAP.Copernicus.Model.Namespace.Namespace target)
 		{
 			// Same scan as GetLinks, but it stops at the first match.
-			global::System.Collections.Generic.IList<global::SAP.Veltetor.Model.BusinessObject.A__BusinessObject_Action__Namespace> sourceElements = global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetElementLinks<global::SAP.Veltetor.Model.BusinessObject.A__BusinessObject_Action__Namespace>(source, global::SAP.Veltetor.Model.BusinessObject.A__BusinessObject_Action__Namespace.SourceRoleDomainRoleId);
-			foreach (global::SAP.Veltetor.Model.BusinessObject.A__BusinessObject_Action__Namespace element in sourceElements)
+			global::System.Collections.Generic.IList<global::SAP.Copernicus.Model.BusinessObject.A__BusinessObject_Action__Namespace> sourceElements = global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetElementLinks<global::SAP.Copernicus.Model.BusinessObject.A__BusinessObject_Action__Namespace>(source, global::SAP.Copernicus.Model.BusinessObject.A__BusinessObject_Action__Namespace.SourceRoleDomainRoleId);
+			foreach (global::SAP.Copernicus.Model.BusinessObject.A__BusinessObject_Action__Namespace element in sourceElements)
 			{
 				// As in GetLinks, target must not be null once any link exists.
 				if ((target.Equals(element.Namespace)))

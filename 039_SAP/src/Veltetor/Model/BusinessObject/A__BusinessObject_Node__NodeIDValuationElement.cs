@@ -10,7 +10,7 @@ using Microsoft.VisualStudio.Modeling;
 using Microsoft.VisualStudio.Modeling.Design;
 using Microsoft.VisualStudio.Modeling.Validation;
 
-namespace SAP.Veltetor.Model.BusinessObject
+namespace SAP.Copernicus.Model.BusinessObject
 {
 	#region A__BusinessObject_Node__NodeIDValuationElement domain relationship class
 
@@ -19,9 +19,9 @@ namespace SAP.Veltetor.Model.BusinessObject
 	/// </summary>
 	[CLSCompliantAttribute(true)]
 	[DomainObjectId("7563dfe2-c849-469e-b3f7-49f8d1994b60")]
-	[DisplayNameResource("SAP.Veltetor.Model.BusinessObject.A__BusinessObject_Node__NodeIDValuationElement.DisplayName", typeof(global::SAP.Veltetor.Model.MetamodelDomainModel), "SAP.Veltetor.Model.GeneratedCode.DomainModelResx")]
-	[DescriptionResource("SAP.Veltetor.Model.BusinessObject.A__BusinessObject_Node__NodeIDValuationElement.Description", typeof(global::SAP.Veltetor.Model.MetamodelDomainModel), "SAP.Veltetor.Model.GeneratedCode.DomainModelResx")]
-	[DomainModelOwner(typeof(global::SAP.Veltetor.Model.MetamodelDomainModel))]
+	[DisplayNameResource("SAP.Copernicus.Model.BusinessObject.A__BusinessObject_Node__NodeIDValuationElement.DisplayName", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+	[DescriptionResource("SAP.Copernicus.Model.BusinessObject.A__BusinessObject_Node__NodeIDValuationElement.Description", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+	[DomainModelOwner(typeof(global::SAP.Copernicus.Model.MetamodelDomainModel))]
 	[DomainRelationship]
 	public class A__BusinessObject_Node__NodeIDValuationElement : ElementLink
 	{
@@ -114,17 +114,17 @@ namespace SAP.Veltetor.Model.BusinessObject
 		/// <summary>
 		/// SourceRole domain role property accessor.
 		/// </summary>
-		[DisplayNameResource("SAP.Veltetor.Model.BusinessObject.A__BusinessObject_Node__NodeIDValuationElement/SourceRole.DisplayName", typeof(global::SAP.Veltetor.Model.MetamodelDomainModel), "SAP.Veltetor.Model.GeneratedCode.DomainModelResx")]
-		[DescriptionResource("SAP.Veltetor.Model.BusinessObject.A__BusinessObject_Node__NodeIDValuationElement/SourceRole.Description", typeof(global::SAP.Veltetor.Model.MetamodelDomainModel), "SAP.Veltetor.Model.GeneratedCode.DomainModelResx")]
+		[DisplayNameResource("SAP.Copernicus.Model.BusinessObject.A__BusinessObject_Node__NodeIDValuationElement/SourceRole.DisplayName", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+		[DescriptionResource("SAP.Copernicus.Model.BusinessObject.A__BusinessObject_Node__NodeIDValuationElement/SourceRole.Description", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
 		[DomainObjectId("1fb8b210-5d0c-41d1-82ad-96cf29f61875")]
-		public virtual global::SAP.Veltetor.Model.BusinessObject.BusinessObject_Node SourceRole
+		public virtual global::SAP.Copernicus.Model.BusinessObject.BusinessObject_Node SourceRole
 		{
 			[DebuggerStepThrough()]
 			get
 			{
 				// The role player is stored as a ModelElement, so this cast throws if another type
 				// was put into the SourceRole slot by a caller that bypassed this typed setter.
-				return (global::SAP.Veltetor.Model.BusinessObject.BusinessObject_Node)DomainRoleInfo.GetRolePlayer(this, A__BusinessObject_Node__NodeIDValuationElement.SourceRoleDomainRoleId);
+				return (global::SAP.Copernicus.Model.BusinessObject.BusinessObject_Node)DomainRoleInfo.GetRolePlayer(this, A__BusinessObject_Node__NodeIDValuationElement.SourceRoleDomainRoleId);
 			}
 			[DebuggerStepThrough()]
 			set
@@ -137,15 +137,15 @@ namespace SAP.Veltetor.Model.BusinessObject
 		}
 
 		/// <summary>
-		/// Enumerates all <see cref="global::SAP.Veltetor.Model.BusinessObject.BusinessObject_Node"/> elements linked to <paramref name="element"/> through <see global::cref="global::SAP.Veltetor.Model.BusinessObject.A__BusinessObject_Node__NodeIDValuationElement"/>.
+		/// Enumerates all <see cref="global::SAP.Copernicus.Model.BusinessObject.BusinessObject_Node"/> elements linked to <paramref name="element"/> through <see global::cref="global::SAP.Copernicus.Model.BusinessObject.A__BusinessObject_Node__NodeIDValuationElement"/>.
 		/// </summary>
 		/// <param name="element">An element playing the <see cref="NodeIDValuationElement"/> role</param>
 		[DebuggerStepThrough()]
-		public static LinkedElementCollection<global::SAP.Veltetor.Model.BusinessObject.BusinessObject_Node> GetSourceRoles(global::SAP.Veltetor.Model.BusinessObject.BusinessObject_NodeElement element)
+		public static LinkedElementCollection<global::SAP.Copernicus.Model.BusinessObject.BusinessObject_Node> GetSourceRoles(global::SAP.Copernicus.Model.BusinessObject.BusinessObject_NodeElement element)
 		{
 			// The returned collection is live and tied to the store: adding a node to it creates a
 			// new link of this relationship, and removing one deletes that link.
-			return ModelElement.GetRoleCollection<LinkedElementCollection<global::SAP.Veltetor.Model.BusinessObject.BusinessObject_Node>, global::SAP.Veltetor.Model.BusinessObject.BusinessObject_Node>(element, NodeIDValuationElementDomainRoleId);
+			return ModelElement.GetRoleCollection<LinkedElementCollection<global::SAP.Copernicus.Model.BusinessObject.BusinessObject_Node>, global::SAP.Copernicus.Model.BusinessObject.BusinessObject_Node>(element, NodeIDValuationElementDomainRoleId);
 		}
 
 		#endregion
@@ -155,18 +155,18 @@ namespace SAP.Veltetor.Model.BusinessObject
 		/// <summary>
 		/// NodeIDValuationElement domain role property accessor.
 		/// </summary>
-		[DisplayNameResource("SAP.Veltetor.Model.BusinessObject.A__BusinessObject_Node__NodeIDValuationElement/NodeIDValuationElement.DisplayName", typeof(global::SAP.Veltetor.Model.MetamodelDomainModel), "SAP.Veltetor.Model.GeneratedCode.DomainModelResx")]
-		[DescriptionResource("SAP.Veltetor.Model.BusinessObject.A__BusinessObject_Node__NodeIDValuationElement/NodeIDValuationElement.Description", typeof(global::SAP.Veltetor.Model.MetamodelDomainModel), "SAP.Veltetor.Model.GeneratedCode.DomainModelResx")]
+		[DisplayNameResource("SAP.Copernicus.Model.BusinessObject.A__BusinessObject_Node__NodeIDValuationElement/NodeIDValuationElement.DisplayName", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+		[DescriptionResource("SAP.Copernicus.Model.BusinessObject.A__BusinessObject_Node__NodeIDValuationElement/NodeIDValuationElement.Description", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
 		[DomainObjectId("75169a41-d26a-49b0-8f4c-581621a7ae73")]
 		[global::System.ComponentModel.Browsable(false)]
-		public virtual global::SAP.Veltetor.Model.BusinessObject.BusinessObject_NodeElement NodeIDValuationElement
+		public virtual global::SAP.Copernicus.Model.BusinessObject.BusinessObject_NodeElement NodeIDValuationElement
 		{
 			[DebuggerStepThrough()]
 			get
 			{
 				// The cast can fail only if the target slot holds an element that is not a
 				// BusinessObject_NodeElement; a null role player returns null instead of throwing.
-				return (global::SAP.Veltetor.Model.BusinessObject.BusinessObject_NodeElement)DomainRoleInfo.GetRolePlayer(this, A__BusinessObject_Node__NodeIDValuationElement.NodeIDValuationElementDomainRoleId);
+				return (global::SAP.Copernicus.Model.BusinessObject.BusinessObject_NodeElement)DomainRoleInfo.GetRolePlayer(this, A__BusinessObject_Node__NodeIDValuationElement.NodeIDValuationElementDomainRoleId);
 			}
 			[DebuggerStepThrough()]
 			set
@@ -183,11 +183,11 @@ namespace SAP.Veltetor.Model.BusinessObject
 		/// <param name="element"><see cref="BusinessObject_Node"/></param>
 		/// <returns>Linked <see cref="BusinessObject_NodeElement"/> element or null.</returns>
 		[System.Diagnostics.DebuggerStepThrough()]
-		public static global::SAP.Veltetor.Model.BusinessObject.BusinessObject_NodeElement GetNodeIDValuationElement(global::SAP.Veltetor.Model.BusinessObject.BusinessObject_Node element)
+		public static global::SAP.Copernicus.Model.BusinessObject.BusinessObject_NodeElement GetNodeIDValuationElement(global::SAP.Copernicus.Model.BusinessObject.BusinessObject_Node element)
 		{
 			// The lookup starts from the source role, so it yields the target of the node's link;
 			// "as" turns a missing link or a target of another type into null.
-			return DomainRoleInfo.GetLinkedElement(element, A__BusinessObject_Node__NodeIDValuationElement.SourceRoleDomainRoleId) as global::SAP.Veltetor.Model.BusinessObject.BusinessObject_NodeElement;
+			return DomainRoleInfo.GetLinkedElement(element, A__BusinessObject_Node__NodeIDValuationElement.SourceRoleDomainRoleId) as global::SAP.Copernicus.Model.BusinessObject.BusinessObject_NodeElement;
 		}
 
 		/// <summary>
@@ -196,7 +196,7 @@ namespace SAP.Veltetor.Model.BusinessObject
 		/// <param name="element"><see cref="BusinessObject_Node"/></param>
 		/// <param name="newNodeIDValuationElement"><see cref="BusinessObject_NodeElement"/></param>
 		[DebuggerStepThrough()]
-		public static void SetNodeIDValuationElement(global::SAP.Veltetor.Model.BusinessObject.BusinessObject_Node element, global::SAP.Veltetor.Model.BusinessObject.BusinessObject_NodeElement newNodeIDValuationElement)
+		public static void SetNodeIDValuationElement(global::SAP.Copernicus.Model.BusinessObject.BusinessObject_Node element, global::SAP.Copernicus.Model.BusinessObject.BusinessObject_NodeElement newNodeIDValuationElement)
 		{
 			// This replaces whatever target the node currently links to; the helper treats the
 			// source side as holding at most one link of this relationship.
@@ -208,11 +208,11 @@ namespace SAP.Veltetor.Model.BusinessObject
 		/// </summary>
 		/// <param name="sourceRoleInstance"><see cref="BusinessObject_Node"/> instance fulfilling the <see cref="SourceRole"/> domain role.</param>
 		[DebuggerStepThrough()]
-		public static A__BusinessObject_Node__NodeIDValuationElement GetLinkToNodeIDValuationElement(global::SAP.Veltetor.Model.BusinessObject.BusinessObject_Node sourceRoleInstance)
+		public static A__BusinessObject_Node__NodeIDValuationElement GetLinkToNodeIDValuationElement(global::SAP.Copernicus.Model.BusinessObject.BusinessObject_Node sourceRoleInstance)
 		{
 			// Links are found from the node's side of the relationship, so only links in which the
 			// node plays SourceRole are counted.
-			IList<global::SAP.Veltetor.Model.BusinessObject.A__BusinessObject_Node__NodeIDValuationElement> elements = DomainRoleInfo.GetElementLinks<global::SAP.Veltetor.Model.BusinessObject.A__BusinessObject_Node__NodeIDValuationElement>(sourceRoleInstance, global::SAP.Veltetor.Model.BusinessObject.A__BusinessObject_Node__NodeIDValuationElement.SourceRoleDomainRoleId
+			IList<global::SAP.Copernicus.Model.BusinessObject.A__BusinessObject_Node__NodeIDValuationElement> elements = DomainRoleInfo.GetElementLinks<global::SAP.Copernicus.Model.BusinessObject.A__BusinessObject_Node__NodeIDValuationElement>(sourceRoleInstance, global::SAP.Copernicus.Model.BusinessObject.A__BusinessObject_Node__NodeIDValuationElement.SourceRoleDomainRoleId
 				);
 			// A node with no link of this kind is an ordinary state and gives null, not an
 			// exception.
@@ -230,24 +230,24 @@ namespace SAP.Veltetor.Model.BusinessObject
 		/// </summary>
 		/// <param name="nodeIDValuationElementInstance"><see cref="BusinessObject_NodeElement"/> instance fulfilling the <see cref="NodeIDValuationElement"/> domain role.</param>
 		[DebuggerStepThrough()]
-		public static ReadOnlyCollection<global::SAP.Veltetor.Model.BusinessObject.A__BusinessObject_Node__NodeIDValuationElement> GetLinksToSourceRoles(global::SAP.Veltetor.Model.BusinessObject.BusinessObject_NodeElement nodeIDValuationElementInstance)
+		public static ReadOnlyCollection<global::SAP.Copernicus.Model.BusinessObject.A__BusinessObject_Node__NodeIDValuationElement> GetLinksToSourceRoles(global::SAP.Copernicus.Model.BusinessObject.BusinessObject_NodeElement nodeIDValuationElementInstance)
 		{
 			// A single element may supply the ID value for many nodes, so this returns every link
 			// in which the element plays the target role, possibly an empty collection.
-			return DomainRoleInfo.GetElementLinks<global::SAP.Veltetor.Model.BusinessObject.A__BusinessObject_Node__NodeIDValuationElement>(nodeIDValuationElementInstance, global::SAP.Veltetor.Model.BusinessObject.A__BusinessObject_Node__NodeIDValuationElement.NodeIDValuationElementDomainRoleId);
+			return DomainRoleInfo.GetElementLinks<global::SAP.Copernicus.Model.BusinessObject.A__BusinessObject_Node__NodeIDValuationElement>(nodeIDValuationElementInstance, global::SAP.Copernicus.Model.BusinessObject.A__BusinessObject_Node__NodeIDValuationElement.NodeIDValuationElementDomainRoleId);
 		}
 
 		/// <summary>
 		/// Enumerates <see cref="A__BusinessObject_Node__NodeIDValuationElement"/> instances relating the specified element instances.
 		/// </summary>
 		[DebuggerStepThrough()]
-		public static ReadOnlyCollection<global::SAP.Veltetor.Model.BusinessObject.A__BusinessObject_Node__NodeIDValuationElement> GetLinks(global::SAP.Veltetor.Model.BusinessObject.BusinessObject_Node source, global::SAP.Veltetor.Model.BusinessObject.BusinessObject_NodeElement target)
+		public static ReadOnlyCollection<global::SAP.Copernicus.Model.BusinessObject.A__BusinessObject_Node__NodeIDValuationElement> GetLinks(global::SAP.Copernicus.Model.BusinessObject.BusinessObject_Node source, global::SAP.Copernicus.Model.BusinessObject.BusinessObject_NodeElement target)
 		{
 			// Results are gathered into a fresh list so that callers receive a read-only snapshot
 			// that later link changes do not alter.
-			List<global::SAP.Veltetor.Model.BusinessObject.A__BusinessObject_Node__NodeIDValuationElement> result = new List<global::SAP.Veltetor.Model.BusinessObject.A__BusinessObject_Node__NodeIDValuationElement>();
-			IList<global::SAP.Veltetor.Model.BusinessObject.A__BusinessObject_Node__NodeIDValuationElement> links = DomainRoleInfo.GetElementLinks<global::SAP.Veltetor.Model.BusinessObject.A__BusinessObject_Node__NodeIDValuationElement>(source, global::SAP.Veltetor.Model.BusinessObject.A__BusinessObject_Node__NodeIDValuationElement.SourceRoleDomainRoleId);
-			foreach (global::SAP.Veltetor.Model.BusinessObject.A__BusinessObject_Node__NodeIDValuationElement link in links)
+			List<global::SAP.Copernicus.Model.BusinessObject.A__BusinessObject_Node__NodeIDValuationElement> result = new List<global::SAP.Copernicus.Model.BusinessObject.A__BusinessObject_Node__NodeIDValuationElement>();
+			IList<global::SAP.Copernicus.Model.BusinessObject.A__BusinessObject_Node__NodeIDValuationElement> links = DomainRoleInfo.GetElementLinks<global::SAP.Copernicus.Model.BusinessObject.A__BusinessObject_Node__NodeIDValuationElement>(source, global::SAP.Copernicus.Model.BusinessObject.A__BusinessObject_Node__NodeIDValuationElement.SourceRoleDomainRoleId);
+			foreach (global::SAP.Copernicus.Model.BusinessObject.A__BusinessObject_Node__NodeIDValuationElement link in links)
 			{
 				// Calling Equals on target means a null target throws here whenever the source has
 				// at least one link; with no links, an empty result comes back.
@@ -265,10 +265,10 @@ namespace SAP.Veltetor.Model.BusinessObject
 		/// Gets <see cref="A__BusinessObject_Node__NodeIDValuationElement"/> instance relating the specified element instances.
 		/// </summary>
 		[DebuggerStepThrough()]
-		public static global::SAP.Veltetor.Model.BusinessObject.A__BusinessObject_Node__NodeIDValuationElement GetLink(global::SAP.Veltetor.Model.BusinessObject.BusinessObject_Node source, global::SAP.Veltetor.Model.BusinessObject.BusinessObject_NodeElement target)
+		public static global::SAP.Copernicus.Model.BusinessObject.A__BusinessObject_Node__NodeIDValuationElement GetLink(global::SAP.Copernicus.Model.BusinessObject.BusinessObject_Node source, global::SAP.Copernicus.Model.BusinessObject.BusinessObject_NodeElement target)
 		{
-			IList<global::SAP.Veltetor.Model.BusinessObject.A__BusinessObject_Node__NodeIDValuationElement> links = DomainRoleInfo.GetElementLinks<global::SAP.Veltetor.Model.BusinessObject.A__BusinessObject_Node__NodeIDValuationElement>(source, global::SAP.Veltetor.Model.BusinessObject.A__BusinessObject_Node__NodeIDValuationElement.SourceRoleDomainRoleId);
-			foreach (global::SAP.Veltetor.Model.BusinessObject.A__BusinessObject_Node__NodeIDValuationElement link in links)
+			IList<global::SAP.Copernicus.Model.BusinessObject.A__BusinessObject_Node__NodeIDValuationElement> links = DomainRoleInfo.GetElementLinks<global::SAP.Copernicus.Model.BusinessObject.A__BusinessObject_Node__NodeIDValuationElement>(source, global::SAP.Copernicus.Model.BusinessObject.A__BusinessObject_Node__NodeIDValuationElement.SourceRoleDomainRoleId);
+			foreach (global::SAP.Copernicus.Model.BusinessObject.A__BusinessObject_Node__NodeIDValuationElement link in links)
 			{
 				// Comparing from the target side means a null target throws as soon as one link is
 				// examined.

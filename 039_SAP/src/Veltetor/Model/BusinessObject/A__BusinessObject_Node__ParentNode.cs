@@ -10,7 +10,7 @@ using Microsoft.VisualStudio.Modeling;
 using Microsoft.VisualStudio.Modeling.Design;
 using Microsoft.VisualStudio.Modeling.Validation;
 
-namespace SAP.Veltetor.Model.BusinessObject
+namespace SAP.Copernicus.Model.BusinessObject
 {
 	#region A__BusinessObject_Node__ParentNode domain relationship class
 
@@ -19,9 +19,9 @@ namespace SAP.Veltetor.Model.BusinessObject
 	/// </summary>
 	[CLSCompliantAttribute(true)]
 	[DomainObjectId("8a51c4d9-3ab7-476e-b557-321c640b8f4c")]
-	[DisplayNameResource("SAP.Veltetor.Model.BusinessObject.A__BusinessObject_Node__ParentNode.DisplayName", typeof(global::SAP.Veltetor.Model.MetamodelDomainModel), "SAP.Veltetor.Model.GeneratedCode.DomainModelResx")]
-	[DescriptionResource("SAP.Veltetor.Model.BusinessObject.A__BusinessObject_Node__ParentNode.Description", typeof(global::SAP.Veltetor.Model.MetamodelDomainModel), "SAP.Veltetor.Model.GeneratedCode.DomainModelResx")]
-	[DomainModelOwner(typeof(global::SAP.Veltetor.Model.MetamodelDomainModel))]
+	[DisplayNameResource("SAP.Copernicus.Model.BusinessObject.A__BusinessObject_Node__ParentNode.DisplayName", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+	[DescriptionResource("SAP.Copernicus.Model.BusinessObject.A__BusinessObject_Node__ParentNode.Description", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+	[DomainModelOwner(typeof(global::SAP.Copernicus.Model.MetamodelDomainModel))]
 	[DomainRelationship]
 	public class A__BusinessObject_Node__ParentNode : ElementLink
 	{
@@ -114,18 +114,18 @@ namespace SAP.Veltetor.Model.BusinessObject
 		/// <summary>
 		/// SourceRole domain role property accessor.
 		/// </summary>
-		[DisplayNameResource("SAP.Veltetor.Model.BusinessObject.A__BusinessObject_Node__ParentNode/SourceRole.DisplayName", typeof(global::SAP.Veltetor.Model.MetamodelDomainModel), "SAP.Veltetor.Model.GeneratedCode.DomainModelResx")]
-		[DescriptionResource("SAP.Veltetor.Model.BusinessObject.A__BusinessObject_Node__ParentNode/SourceRole.Description", typeof(global::SAP.Veltetor.Model.MetamodelDomainModel), "SAP.Veltetor.Model.GeneratedCode.DomainModelResx")]
+		[DisplayNameResource("SAP.Copernicus.Model.BusinessObject.A__BusinessObject_Node__ParentNode/SourceRole.DisplayName", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+		[DescriptionResource("SAP.Copernicus.Model.BusinessObject.A__BusinessObject_Node__ParentNode/SourceRole.Description", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
 		[DomainObjectId("ed9c14ef-ca6a-487d-a8b2-a3a8ca134342")]
 		[ForeignKeyRole("ParentBusinessObjectNodeKey")]
-		public virtual global::SAP.Veltetor.Model.BusinessObject.BusinessObject_Node SourceRole
+		public virtual global::SAP.Copernicus.Model.BusinessObject.BusinessObject_Node SourceRole
 		{
 			[DebuggerStepThrough()]
 			get
 			{
 				// Both roles are played by BusinessObject_Node, so the role id, not the type,
 				// decides whether this returns the child or the parent end.
-				return (global::SAP.Veltetor.Model.BusinessObject.BusinessObject_Node)DomainRoleInfo.GetRolePlayer(this, A__BusinessObject_Node__ParentNode.SourceRoleDomainRoleId);
+				return (global::SAP.Copernicus.Model.BusinessObject.BusinessObject_Node)DomainRoleInfo.GetRolePlayer(this, A__BusinessObject_Node__ParentNode.SourceRoleDomainRoleId);
 			}
 			[DebuggerStepThrough()]
 			set
@@ -137,16 +137,16 @@ namespace SAP.Veltetor.Model.BusinessObject
 		}
 
 		/// <summary>
-		/// Enumerates all <see cref="global::SAP.Veltetor.Model.BusinessObject.BusinessObject_Node"/> elements linked to <paramref name="element"/> through <see global::cref="global::SAP.Veltetor.Model.BusinessObject.A__BusinessObject_Node__ParentNode"/>.
+		/// Enumerates all <see cref="global::SAP.Copernicus.Model.BusinessObject.BusinessObject_Node"/> elements linked to <paramref name="element"/> through <see global::cref="global::SAP.Copernicus.Model.BusinessObject.A__BusinessObject_Node__ParentNode"/>.
 		/// </summary>
 		/// <param name="element">An element playing the <see cref="ParentNode"/> role</param>
 		[DebuggerStepThrough()]
-		public static LinkedElementCollection<global::SAP.Veltetor.Model.BusinessObject.BusinessObject_Node> GetSourceRoles(global::SAP.Veltetor.Model.BusinessObject.BusinessObject_Node element)
+		public static LinkedElementCollection<global::SAP.Copernicus.Model.BusinessObject.BusinessObject_Node> GetSourceRoles(global::SAP.Copernicus.Model.BusinessObject.BusinessObject_Node element)
 		{
 			// The role id used here is ParentNode, so the element passed in is treated as the
 			// parent and its child nodes are returned; the collection is live, and editing it
 			// creates or deletes links.
-			return ModelElement.GetRoleCollection<LinkedElementCollection<global::SAP.Veltetor.Model.BusinessObject.BusinessObject_Node>, global::SAP.Veltetor.Model.BusinessObject.BusinessObject_Node>(element, ParentNodeDomainRoleId);
+			return ModelElement.GetRoleCollection<LinkedElementCollection<global::SAP.Copernicus.Model.BusinessObject.BusinessObject_Node>, global::SAP.Copernicus.Model.BusinessObject.BusinessObject_Node>(element, ParentNodeDomainRoleId);
 		}
 
 		#endregion
@@ -156,11 +156,11 @@ namespace SAP.Veltetor.Model.BusinessObject
 		/// <summary>
 		/// ParentNode domain role property accessor.
 		/// </summary>
-		[DisplayNameResource("SAP.Veltetor.Model.BusinessObject.A__BusinessObject_Node__ParentNode/ParentNode.DisplayName", typeof(global::SAP.Veltetor.Model.MetamodelDomainModel), "SAP.Veltetor.Model.GeneratedCode.DomainModelResx")]
-		[DescriptionResource("SAP.Veltetor.Model.BusinessObject.A__BusinessObject_Node__ParentNode/ParentNode.Description", typeof(global::SAP.Veltetor.Model.MetamodelDomainModel), "SAP.Veltetor.Model.GeneratedCode.DomainModelResx")]
+		[DisplayNameResource("SAP.Copernicus.Model.BusinessObject.A__BusinessObject_Node__ParentNode/ParentNode.DisplayName", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+		[DescriptionResource("SAP.Copernicus.Model.BusinessObject.A__BusinessObject_Node__ParentNode/ParentNode.Description", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
 		[DomainObjectId("1382eb41-acb4-4c34-bd2e-16af54a4312f")]
 		[global::System.ComponentModel.Browsable(false)]
-		public virtual global::SAP.Veltetor.Model.BusinessObject.BusinessObject_Node ParentNode
+		public virtual global::SAP.Copernicus.Model.BusinessObject.BusinessObject_Node ParentNode
 		{
 			[DebuggerStepThrough()]
 			get
@@ -168,7 +168,7 @@ namespace SAP.Veltetor.Model.BusinessObject
 				// This reads the parent end of the link; because both ends share one type,
 				// swapping the two role ids anywhere in this class would silently reverse child
 				// and parent.
-				return (global::SAP.Veltetor.Model.BusinessObject.BusinessObject_Node)DomainRoleInfo.GetRolePlayer(this, A__BusinessObject_Node__ParentNode.ParentNodeDomainRoleId);
+				return (global::SAP.Copernicus.Model.BusinessObject.BusinessObject_Node)DomainRoleInfo.GetRolePlayer(this, A__BusinessObject_Node__ParentNode.ParentNodeDomainRoleId);
 			}
 			[DebuggerStepThrough()]
 			set
@@ -185,11 +185,11 @@ namespace SAP.Veltetor.Model.BusinessObject
 		/// <param name="element"><see cref="BusinessObject_Node"/></param>
 		/// <returns>Linked <see cref="BusinessObject_Node"/> element or null.</returns>
 		[System.Diagnostics.DebuggerStepThrough()]
-		public static global::SAP.Veltetor.Model.BusinessObject.BusinessObject_Node GetParentNode(global::SAP.Veltetor.Model.BusinessObject.BusinessObject_Node element)
+		public static global::SAP.Copernicus.Model.BusinessObject.BusinessObject_Node GetParentNode(global::SAP.Copernicus.Model.BusinessObject.BusinessObject_Node element)
 		{
 			// Starting from SourceRole returns the node's parent; a node with no parent link gives
 			// null.
-			return DomainRoleInfo.GetLinkedElement(element, A__BusinessObject_Node__ParentNode.SourceRoleDomainRoleId) as global::SAP.Veltetor.Model.BusinessObject.BusinessObject_Node;
+			return DomainRoleInfo.GetLinkedElement(element, A__BusinessObject_Node__ParentNode.SourceRoleDomainRoleId) as global::SAP.Copernicus.Model.BusinessObject.BusinessObject_Node;
 		}
 
 		/// <summary>
@@ -198,7 +198,7 @@ namespace SAP.Veltetor.Model.BusinessObject
 		/// <param name="element"><see cref="BusinessObject_Node"/></param>
 		/// <param name="newParentNode"><see cref="BusinessObject_Node"/></param>
 		[DebuggerStepThrough()]
-		public static void SetParentNode(global::SAP.Veltetor.Model.BusinessObject.BusinessObject_Node element, global::SAP.Veltetor.Model.BusinessObject.BusinessObject_Node newParentNode)
+		public static void SetParentNode(global::SAP.Copernicus.Model.BusinessObject.BusinessObject_Node element, global::SAP.Copernicus.Model.BusinessObject.BusinessObject_Node newParentNode)
 		{
 			// The node's current parent is replaced, so each node is treated as having at most one
 			// parent through this relationship.
@@ -210,11 +210,11 @@ namespace SAP.Veltetor.Model.BusinessObject
 		/// </summary>
 		/// <param name="sourceRoleInstance"><see cref="BusinessObject_Node"/> instance fulfilling the <see cref="SourceRole"/> domain role.</param>
 		[DebuggerStepThrough()]
-		public static A__BusinessObject_Node__ParentNode GetLinkToParentNode(global::SAP.Veltetor.Model.BusinessObject.BusinessObject_Node sourceRoleInstance)
+		public static A__BusinessObject_Node__ParentNode GetLinkToParentNode(global::SAP.Copernicus.Model.BusinessObject.BusinessObject_Node sourceRoleInstance)
 		{
 			// Only links where the node is the child (SourceRole) are looked up, not links where
 			// it is the parent of others.
-			IList<global::SAP.Veltetor.Model.BusinessObject.A__BusinessObject_Node__ParentNode> elements = DomainRoleInfo.GetElementLinks<global::SAP.Veltetor.Model.BusinessObject.A__BusinessObject_Node__ParentNode>(sourceRoleInstance, global::SAP.Veltetor.Model.BusinessObject.A__BusinessObject_Node__ParentNode.SourceRoleDomainRoleId
+			IList<global::SAP.Copernicus.Model.BusinessObject.A__BusinessObject_Node__ParentNode> elements = DomainRoleInfo.GetElementLinks<global::SAP.Copernicus.Model.BusinessObject.A__BusinessObject_Node__ParentNode>(sourceRoleInstance, global::SAP.Copernicus.Model.BusinessObject.A__BusinessObject_Node__ParentNode.SourceRoleDomainRoleId
 				);
 			// A root node with no parent link yields null here.
 			if (elements.Count == 0)
@@ -230,24 +230,24 @@ namespace SAP.Veltetor.Model.BusinessObject
 		/// </summary>
 		/// <param name="parentNodeInstance"><see cref="BusinessObject_Node"/> instance fulfilling the <see cref="ParentNode"/> domain role.</param>
 		[DebuggerStepThrough()]
-		public static ReadOnlyCollection<global::SAP.Veltetor.Model.BusinessObject.A__BusinessObject_Node__ParentNode> GetLinksToSourceRoles(global::SAP.Veltetor.Model.BusinessObject.BusinessObject_Node parentNodeInstance)
+		public static ReadOnlyCollection<global::SAP.Copernicus.Model.BusinessObject.A__BusinessObject_Node__ParentNode> GetLinksToSourceRoles(global::SAP.Copernicus.Model.BusinessObject.BusinessObject_Node parentNodeInstance)
 		{
 			// A parent may have many children, so this returns every link in which the node plays
 			// ParentNode, which is empty for a node with no children.
-			return DomainRoleInfo.GetElementLinks<global::SAP.Veltetor.Model.BusinessObject.A__BusinessObject_Node__ParentNode>(parentNodeInstance, global::SAP.Veltetor.Model.BusinessObject.A__BusinessObject_Node__ParentNode.ParentNodeDomainRoleId);
+			return DomainRoleInfo.GetElementLinks<global::SAP.Copernicus.Model.BusinessObject.A__BusinessObject_Node__ParentNode>(parentNodeInstance, global::SAP.Copernicus.Model.BusinessObject.A__BusinessObject_Node__ParentNode.ParentNodeDomainRoleId);
 		}
 
 		/// <summary>
 		/// Enumerates <see cref="A__BusinessObject_Node__ParentNode"/> instances relating the specified element instances.
 		/// </summary>
 		[DebuggerStepThrough()]
-		public static ReadOnlyCollection<global::SAP.Veltetor.Model.BusinessObject.A__BusinessObject_Node__ParentNode> GetLinks(global::SAP.Veltetor.Model.BusinessObject.BusinessObject_Node source, global::SAP.Veltetor.Model.BusinessObject.BusinessObject_Node target)
+		public static ReadOnlyCollection<global::SAP.Copernicus.Model.BusinessObject.A__BusinessObject_Node__ParentNode> GetLinks(global::SAP.Copernicus.Model.BusinessObject.BusinessObject_Node source, global::SAP.Copernicus.Model.BusinessObject.BusinessObject_Node target)
 		{
 			// A new list is built so that the returned read-only collection is a snapshot rather
 			// than a view of the store.
-			List<global::SAP.Veltetor.Model.BusinessObject.A__BusinessObject_Node__ParentNode> result = new List<global::SAP.Veltetor.Model.BusinessObject.A__BusinessObject_Node__ParentNode>();
-			IList<global::SAP.Veltetor.Model.BusinessObject.A__BusinessObject_Node__ParentNode> links = DomainRoleInfo.GetElementLinks<global::SAP.Veltetor.Model.BusinessObject.A__BusinessObject_Node__ParentNode>(source, global::SAP.Veltetor.Model.BusinessObject.A__BusinessObject_Node__ParentNode.SourceRoleDomainRoleId);
-			foreach (global::SAP.Veltetor.Model.BusinessObject.A__BusinessObject_Node__ParentNode link in links)
+			List<global::SAP.Copernicus.Model.BusinessObject.A__BusinessObject_Node__ParentNode> result = new List<global::SAP.Copernicus.Model.BusinessObject.A__BusinessObject_Node__ParentNode>();
+			IList<global::SAP.Copernicus.Model.BusinessObject.A__BusinessObject_Node__ParentNode> links = DomainRoleInfo.GetElementLinks<global::SAP.Copernicus.Model.BusinessObject.A__BusinessObject_Node__ParentNode>(source, global::SAP.Copernicus.Model.BusinessObject.A__BusinessObject_Node__ParentNode.SourceRoleDomainRoleId);
+			foreach (global::SAP.Copernicus.Model.BusinessObject.A__BusinessObject_Node__ParentNode link in links)
 			{
 				// A null target throws once the source has at least one parent link; Equals
 				// compares against the parent end only.
@@ -263,12 +263,12 @@ namespace SAP.Veltetor.Model.BusinessObject
 		/// Gets <see cref="A__BusinessObject_Node__ParentNode"/> instance relating the specified element instances.
 		/// </summary>
 		[DebuggerStepThrough()]
-		public static global::SAP.Veltetor.Model.BusinessObject.A__BusinessObject_Node__ParentNode GetLink(global::SAP.Veltetor.Model.BusinessObject.BusinessObject_Node source, global::SAP.Veltetor.Model.BusinessObject.BusinessObject_Node target)
+		public static global::SAP.Copernicus.Model.BusinessObject.A__BusinessObject_Node__ParentNode GetLink(global::SAP.Copernicus.Model.BusinessObject.BusinessObject_Node source, global::SAP.Copernicus.Model.BusinessObject.BusinessObject_Node target)
 		{
 			// The search runs over the source's own parent links, which are normally few, rather
 			// than over every child of the target.
-			IList<global::SAP.Veltetor.Model.BusinessObject.A__BusinessObject_Node__ParentNode> links = DomainRoleInfo.GetElementLinks<global::SAP.Veltetor.Model.BusinessObject.A__BusinessObject_Node__ParentNode>(source, global::SAP.Veltetor.Model.BusinessObject.A__BusinessObject_Node__ParentNode.SourceRoleDomainRoleId);
-			foreach (global::SAP.Veltetor.Model.BusinessObject.A__BusinessObject_Node__ParentNode link in links)
+			IList<global::SAP.Copernicus.Model.BusinessObject.A__BusinessObject_Node__ParentNode> links = DomainRoleInfo.GetElementLinks<global::SAP.Copernicus.Model.BusinessObject.A__BusinessObject_Node__ParentNode>(source, global::SAP.Copernicus.Model.BusinessObject.A__BusinessObject_Node__ParentNode.SourceRoleDomainRoleId);
+			foreach (global::SAP.Copernicus.Model.BusinessObject.A__BusinessObject_Node__ParentNode link in links)
 			{
 				// Comparison uses the parent end, so asking for (parent, child) in reverse order
 				// finds nothing.

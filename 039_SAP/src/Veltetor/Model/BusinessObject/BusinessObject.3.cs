@@ -1,7 +1,7 @@
 using Microsoft.VisualStudio.Modeling;
 using Microsoft.VisualStudio.Modeling.Design;
 
-namespace SAP.Veltetor.Model.BusinessObject
+namespace SAP.Copernicus.Model.BusinessObject
 {
 	#region Relationships
 
@@ -14,16 +14,16 @@ namespace SAP.Veltetor.Model.BusinessObject
 	/// </para>
 	/// </summary>
     [DomainObjectId("1670f61d-3fda-4b23-9610-5150c6c69eb3")]
-    [DisplayNameResource("SAP.Veltetor.Model.BusinessObject.A__BusinessObject_AssociationFilterParameter__ReferencingDataTypeElement.DisplayName", typeof(global::SAP.Veltetor.Model.MetamodelDomainModel), "SAP.Veltetor.Model.GeneratedCode.DomainModelResx")]
-    [DescriptionResource("SAP.Veltetor.Model.BusinessObject.A__BusinessObject_AssociationFilterParameter__ReferencingDataTypeElement.Description", typeof(global::SAP.Veltetor.Model.MetamodelDomainModel), "SAP.Veltetor.Model.GeneratedCode.DomainModelResx")]
+    [DisplayNameResource("SAP.Copernicus.Model.BusinessObject.A__BusinessObject_AssociationFilterParameter__ReferencingDataTypeElement.DisplayName", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+    [DescriptionResource("SAP.Copernicus.Model.BusinessObject.A__BusinessObject_AssociationFilterParameter__ReferencingDataTypeElement.Description", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
 	[System.CLSCompliant(true)]
-    [DomainModelOwner(typeof(global::SAP.Veltetor.Model.MetamodelDomainModel))]
+    [DomainModelOwner(typeof(global::SAP.Copernicus.Model.MetamodelDomainModel))]
     [DomainRelationship]
 	public class A__BusinessObject_AssociationFilterParameter__ReferencingDataTypeElement : ElementLink
 	{
 
 		/// <summary>
-		/// DomainClass Id for link SAP.Veltetor.Model.BusinessObject.A__BusinessObject_AssociationFilterParameter__ReferencingDataTypeElement.
+		/// DomainClass Id for link SAP.Copernicus.Model.BusinessObject.A__BusinessObject_AssociationFilterParameter__ReferencingDataTypeElement.
 		/// </summary>
 		public static readonly System.Guid DomainClassId = new System.Guid(0x1670f61d, 0x3fda, 0x4b23, new byte[] { 0x96, 0x10, 0x51, 0x50, 0xc6, 0xc6, 0x9e, 0xb3 });
 
@@ -54,7 +54,7 @@ namespace SAP.Veltetor.Model.BusinessObject
 		/// &lt;para xml:lang="en-us">  is the source endpoint for the new link because it plays the role of source. &lt;seealso cref="SourceRole"/&gt;. &lt;br /&gt;</param>
 		/// <param name="target">Target ModelElement.&lt;br /&gt;
 		/// &lt;para xml:lang="en-us">  is the target endpoint for the new link because it plays the role of target. &lt;seealso cref="ReferencingDataTypeElement"/&gt;.</param>
-        public A__BusinessObject_AssociationFilterParameter__ReferencingDataTypeElement(BusinessObject_AssociationFilterParameter source, global::SAP.Veltetor.Model.DataType.DataType_Element target) : base (source == null ? null : source.Partition, new RoleAssignment[] { new RoleAssignment(SourceRoleDomainRoleId, source), new RoleAssignment(ReferencingDataTypeElementDomainRoleId, target) }, null) {}
+        public A__BusinessObject_AssociationFilterParameter__ReferencingDataTypeElement(BusinessObject_AssociationFilterParameter source, global::SAP.Copernicus.Model.DataType.DataType_Element target) : base (source == null ? null : source.Partition, new RoleAssignment[] { new RoleAssignment(SourceRoleDomainRoleId, source), new RoleAssignment(ReferencingDataTypeElementDomainRoleId, target) }, null) {}
 
 		/// <summary>
 		/// Relationship A__BusinessObject_AssociationFilterParameter__ReferencingDataTypeElement generic constructor.
@@ -96,8 +96,8 @@ namespace SAP.Veltetor.Model.BusinessObject
 		/// </summary>
         [DomainObjectId("697e2699-cbf1-4d6f-86dd-ff418a3d5354")]
         [ForeignKeyRole("ReferencingDataTypeElementKey")]
-        [DisplayNameResource("SAP.Veltetor.Model.BusinessObject.A__BusinessObject_AssociationFilterParameter__ReferencingDataTypeElement/SourceRole.DisplayName", typeof(global::SAP.Veltetor.Model.MetamodelDomainModel), "SAP.Veltetor.Model.GeneratedCode.DomainModelResx")]
-        [DescriptionResource("SAP.Veltetor.Model.BusinessObject.A__BusinessObject_AssociationFilterParameter__ReferencingDataTypeElement/SourceRole.Description", typeof(global::SAP.Veltetor.Model.MetamodelDomainModel), "SAP.Veltetor.Model.GeneratedCode.DomainModelResx")]
+        [DisplayNameResource("SAP.Copernicus.Model.BusinessObject.A__BusinessObject_AssociationFilterParameter__ReferencingDataTypeElement/SourceRole.DisplayName", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+        [DescriptionResource("SAP.Copernicus.Model.BusinessObject.A__BusinessObject_AssociationFilterParameter__ReferencingDataTypeElement/SourceRole.Description", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
 		public virtual BusinessObject_AssociationFilterParameter SourceRole
 		{
 			// DebuggerStepThrough makes the debugger step over these one-line accessors, so
@@ -122,12 +122,12 @@ namespace SAP.Veltetor.Model.BusinessObject
 		}
 
 		/// <summary>
-		/// Static helper method for getting the role 'Source role' of <see cref="SAP.Veltetor.Model.DataType.DataType_Element"/> instance in relationship A__BusinessObject_AssociationFilterParameter__ReferencingDataTypeElement  (Id: 697e2699-cbf1-4d6f-86dd-ff418a3d5354).
+		/// Static helper method for getting the role 'Source role' of <see cref="SAP.Copernicus.Model.DataType.DataType_Element"/> instance in relationship A__BusinessObject_AssociationFilterParameter__ReferencingDataTypeElement  (Id: 697e2699-cbf1-4d6f-86dd-ff418a3d5354).
 		/// </summary>
-		/// <param name="element"><see cref="SAP.Veltetor.Model.DataType.DataType_Element"/> instance having the role.</param>
+		/// <param name="element"><see cref="SAP.Copernicus.Model.DataType.DataType_Element"/> instance having the role.</param>
 		/// <returns><see cref="BusinessObject_AssociationFilterParameter"/> instances playing the role.</returns>
 		[System.Diagnostics.DebuggerStepThrough]
-		public static LinkedElementCollection<BusinessObject_AssociationFilterParameter> GetSourceRoles(global::SAP.Veltetor.Model.DataType.DataType_Element element)
+		public static LinkedElementCollection<BusinessObject_AssociationFilterParameter> GetSourceRoles(global::SAP.Copernicus.Model.DataType.DataType_Element element)
 		{
 			// The target role id is passed because the collection is read from the data type
 			// element's side. Each entry is a filter parameter on the other end of a link. The
@@ -140,10 +140,10 @@ namespace SAP.Veltetor.Model.BusinessObject
 		/// Provides access to the role played by 'Referencing DataType Element' in relationship A__BusinessObject_AssociationFilterParameter__ReferencingDataTypeElement  (Id: be78af2f-3f78-4248-96f2-0cc2ccbb4c90).
 		/// </summary>
         [DomainObjectId("be78af2f-3f78-4248-96f2-0cc2ccbb4c90")]
-        [DisplayNameResource("SAP.Veltetor.Model.BusinessObject.A__BusinessObject_AssociationFilterParameter__ReferencingDataTypeElement/ReferencingDataTypeElement.DisplayName", typeof(global::SAP.Veltetor.Model.MetamodelDomainModel), "SAP.Veltetor.Model.GeneratedCode.DomainModelResx")]
-        [DescriptionResource("SAP.Veltetor.Model.BusinessObject.A__BusinessObject_AssociationFilterParameter__ReferencingDataTypeElement/ReferencingDataTypeElement.Description", typeof(global::SAP.Veltetor.Model.MetamodelDomainModel), "SAP.Veltetor.Model.GeneratedCode.DomainModelResx")]
+        [DisplayNameResource("SAP.Copernicus.Model.BusinessObject.A__BusinessObject_AssociationFilterParameter__ReferencingDataTypeElement/ReferencingDataTypeElement.DisplayName", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+        [DescriptionResource("SAP.Copernicus.Model.BusinessObject.A__BusinessObject_AssociationFilterParameter__ReferencingDataTypeElement/ReferencingDataTypeElement.Description", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
         [System.ComponentModel.Browsable(false)]
-		public virtual global::SAP.Veltetor.Model.DataType.DataType_Element ReferencingDataTypeElement
+		public virtual global::SAP.Copernicus.Model.DataType.DataType_Element ReferencingDataTypeElement
 		{
 			// The Browsable(false) on this property hides it from the property grid. Code can
 			// still get and set the role player here.
@@ -152,7 +152,7 @@ namespace SAP.Veltetor.Model.BusinessObject
 			{
 				// Returns the element that plays the target role of this link instance. The cast
 				// throws if a generic constructor placed an element of another class in this role.
-				return (global::SAP.Veltetor.Model.DataType.DataType_Element)DomainRoleInfo.GetRolePlayer(this, A__BusinessObject_AssociationFilterParameter__ReferencingDataTypeElement.ReferencingDataTypeElementDomainRoleId);
+				return (global::SAP.Copernicus.Model.DataType.DataType_Element)DomainRoleInfo.GetRolePlayer(this, A__BusinessObject_AssociationFilterParameter__ReferencingDataTypeElement.ReferencingDataTypeElementDomainRoleId);
 			}
 			// Like every role setter, this must run within a store transaction.
 			[System.Diagnostics.DebuggerStepThrough]
@@ -165,28 +165,28 @@ namespace SAP.Veltetor.Model.BusinessObject
 		}
 
 		/// <summary>
-		/// Static helper method for getting the role 'Referencing DataType Element' of <see cref="SAP.Veltetor.Model.BusinessObject.BusinessObject_AssociationFilterParameter"/> instance in relationship A__BusinessObject_AssociationFilterParameter__ReferencingDataTypeElement  (Id: be78af2f-3f78-4248-96f2-0cc2ccbb4c90).
+		/// Static helper method for getting the role 'Referencing DataType Element' of <see cref="SAP.Copernicus.Model.BusinessObject.BusinessObject_AssociationFilterParameter"/> instance in relationship A__BusinessObject_AssociationFilterParameter__ReferencingDataTypeElement  (Id: be78af2f-3f78-4248-96f2-0cc2ccbb4c90).
 		/// </summary>
-		/// <param name="element"><see cref="SAP.Veltetor.Model.BusinessObject.BusinessObject_AssociationFilterParameter"/> instance having the role.</param>
-		/// <returns><see cref="SAP.Veltetor.Model.DataType.DataType_Element"/> instance playing the role.</returns>
+		/// <param name="element"><see cref="SAP.Copernicus.Model.BusinessObject.BusinessObject_AssociationFilterParameter"/> instance having the role.</param>
+		/// <returns><see cref="SAP.Copernicus.Model.DataType.DataType_Element"/> instance playing the role.</returns>
 		[System.Diagnostics.DebuggerStepThrough]
-		public static global::SAP.Veltetor.Model.DataType.DataType_Element GetReferencingDataTypeElement(BusinessObject_AssociationFilterParameter element)
+		public static global::SAP.Copernicus.Model.DataType.DataType_Element GetReferencingDataTypeElement(BusinessObject_AssociationFilterParameter element)
 		{
 			// Passing the source role id is deliberate: GetLinkedElement takes the role that the
 			// given element plays and returns the player at the opposite end. The filter parameter
 			// plays the source role, so this yields its data type element. The "as" cast yields
 			// null when there is no link, and also when the linked player is not a
 			// DataType_Element.
-			return DomainRoleInfo.GetLinkedElement(element, A__BusinessObject_AssociationFilterParameter__ReferencingDataTypeElement.SourceRoleDomainRoleId) as global::SAP.Veltetor.Model.DataType.DataType_Element;
+			return DomainRoleInfo.GetLinkedElement(element, A__BusinessObject_AssociationFilterParameter__ReferencingDataTypeElement.SourceRoleDomainRoleId) as global::SAP.Copernicus.Model.DataType.DataType_Element;
 		}
 
 		/// <summary>
-		/// Static helper method for setting the role 'Referencing DataType Element' of <see cref="SAP.Veltetor.Model.BusinessObject.BusinessObject_AssociationFilterParameter"/> instance in relationship A__BusinessObject_AssociationFilterParameter__ReferencingDataTypeElement  (Id: be78af2f-3f78-4248-96f2-0cc2ccbb4c90).
+		/// Static helper method for setting the role 'Referencing DataType Element' of <see cref="SAP.Copernicus.Model.BusinessObject.BusinessObject_AssociationFilterParameter"/> instance in relationship A__BusinessObject_AssociationFilterParameter__ReferencingDataTypeElement  (Id: be78af2f-3f78-4248-96f2-0cc2ccbb4c90).
 		/// </summary>
-		/// <param name="element"><see cref="SAP.Veltetor.Model.BusinessObject.BusinessObject_AssociationFilterParameter"/> instance to which the role has to be set.</param>
-		/// <param name="newReferencingDataTypeElement">Role player instance that has to playe the role. Cannot be null. <see cref="SAP.Veltetor.Model.DataType.DataType_Element"/> instance.</param>
+		/// <param name="element"><see cref="SAP.Copernicus.Model.BusinessObject.BusinessObject_AssociationFilterParameter"/> instance to which the role has to be set.</param>
+		/// <param name="newReferencingDataTypeElement">Role player instance that has to playe the role. Cannot be null. <see cref="SAP.Copernicus.Model.DataType.DataType_Element"/> instance.</param>
 		[System.Diagnostics.DebuggerStepThrough]
-		public static void SetReferencingDataTypeElement(BusinessObject_AssociationFilterParameter element, global::SAP.Veltetor.Model.DataType.DataType_Element newReferencingDataTypeElement)
+		public static void SetReferencingDataTypeElement(BusinessObject_AssociationFilterParameter element, global::SAP.Copernicus.Model.DataType.DataType_Element newReferencingDataTypeElement)
 		{
 			// The source role id identifies the end that the filter parameter plays.
 			// SetLinkedElement then puts the new player at the opposite end, which is the
@@ -208,7 +208,7 @@ namespace SAP.Veltetor.Model.BusinessObject
 		{
 			// Collects every link of this relationship whose source role is played by the given
 			// filter parameter.
-			System.Collections.Generic.IList<A__BusinessObject_AssociationFilterParameter__ReferencingDataTypeElement> links = DomainRoleInfo.GetElementLinks<SAP.Veltetor.Model.BusinessObject.A__BusinessObject_AssociationFilterParameter__ReferencingDataTypeElement>(sourceRoleInstance, A__BusinessObject_AssociationFilterParameter__ReferencingDataTypeElement.SourceRoleDomainRoleId);
+			System.Collections.Generic.IList<A__BusinessObject_AssociationFilterParameter__ReferencingDataTypeElement> links = DomainRoleInfo.GetElementLinks<SAP.Copernicus.Model.BusinessObject.A__BusinessObject_AssociationFilterParameter__ReferencingDataTypeElement>(sourceRoleInstance, A__BusinessObject_AssociationFilterParameter__ReferencingDataTypeElement.SourceRoleDomainRoleId);
 			// Only the first link is returned. If the store holds several links for one filter
 			// parameter, the others are not seen here. An empty list yields null rather than
 			// throwing.
@@ -218,14 +218,14 @@ namespace SAP.Veltetor.Model.BusinessObject
 		/// <summary>
 		/// Gets all link instances in A__BusinessObject_AssociationFilterParameter__ReferencingDataTypeElement relationship for the <paramref name="referencingDataTypeElementInstance"/>. <seealso cref="ReferencingDataTypeElement"/>
 		/// </summary>
-		/// <param name="referencingDataTypeElementInstance">Instance of <see cref="SAP.Veltetor.Model.DataType.DataType_Element"/> which plays the role.</param>
+		/// <param name="referencingDataTypeElementInstance">Instance of <see cref="SAP.Copernicus.Model.DataType.DataType_Element"/> which plays the role.</param>
 		/// <returns>Read-only list of <see cref="A__BusinessObject_AssociationFilterParameter__ReferencingDataTypeElement"/> instances</returns>
 		[System.Diagnostics.DebuggerStepThrough]
-		public static System.Collections.ObjectModel.ReadOnlyCollection<A__BusinessObject_AssociationFilterParameter__ReferencingDataTypeElement> GetLinksToSourceRoles(global::SAP.Veltetor.Model.DataType.DataType_Element referencingDataTypeElementInstance)
+		public static System.Collections.ObjectModel.ReadOnlyCollection<A__BusinessObject_AssociationFilterParameter__ReferencingDataTypeElement> GetLinksToSourceRoles(global::SAP.Copernicus.Model.DataType.DataType_Element referencingDataTypeElementInstance)
 		{
 			// Seen from the data type element's side, one element may type many filter parameters,
 			// so all links are returned. The list is empty when none exist.
-			return DomainRoleInfo.GetElementLinks<SAP.Veltetor.Model.BusinessObject.A__BusinessObject_AssociationFilterParameter__ReferencingDataTypeElement>(referencingDataTypeElementInstance, A__BusinessObject_AssociationFilterParameter__ReferencingDataTypeElement.ReferencingDataTypeElementDomainRoleId);
+			return DomainRoleInfo.GetElementLinks<SAP.Copernicus.Model.BusinessObject.A__BusinessObject_AssociationFilterParameter__ReferencingDataTypeElement>(referencingDataTypeElementInstance, A__BusinessObject_AssociationFilterParameter__ReferencingDataTypeElement.ReferencingDataTypeElementDomainRoleId);
 		}
 
 		/// <summary>
@@ -235,7 +235,7 @@ namespace SAP.Veltetor.Model.BusinessObject
 		/// <param name="target">Instance of Element which plays the role of target.</param>
 		/// <returns>List of all links of type A__BusinessObject_AssociationFilterParameter__ReferencingDataTypeElement for the given role players.</returns>
 		[System.Diagnostics.DebuggerStepThrough]
-		public static System.Collections.ObjectModel.ReadOnlyCollection<A__BusinessObject_AssociationFilterParameter__ReferencingDataTypeElement> GetLinks(BusinessObject_AssociationFilterParameter source, global::SAP.Veltetor.Model.DataType.DataType_Element target)
+		public static System.Collections.ObjectModel.ReadOnlyCollection<A__BusinessObject_AssociationFilterParameter__ReferencingDataTypeElement> GetLinks(BusinessObject_AssociationFilterParameter source, global::SAP.Copernicus.Model.DataType.DataType_Element target)
 		{
 			// A new list is built here, so the read-only view returned below belongs to the caller
 			// and does not track later changes in the store.
@@ -243,7 +243,7 @@ namespace SAP.Veltetor.Model.BusinessObject
 			// Only the links that start at the source are enumerated. Each one is then filtered by
 			// its target, so the cost grows with the number of links on the source, not with the
 			// number on the target.
-			System.Collections.Generic.IList<A__BusinessObject_AssociationFilterParameter__ReferencingDataTypeElement> links = DomainRoleInfo.GetElementLinks<SAP.Veltetor.Model.BusinessObject.A__BusinessObject_AssociationFilterParameter__ReferencingDataTypeElement>(source, A__BusinessObject_AssociationFilterParameter__ReferencingDataTypeElement.SourceRoleDomainRoleId);
+			System.Collections.Generic.IList<A__BusinessObject_AssociationFilterParameter__ReferencingDataTypeElement> links = DomainRoleInfo.GetElementLinks<SAP.Copernicus.Model.BusinessObject.A__BusinessObject_AssociationFilterParameter__ReferencingDataTypeElement>(source, A__BusinessObject_AssociationFilterParameter__ReferencingDataTypeElement.SourceRoleDomainRoleId);
 			// The comparison calls Equals on target, so target must not be null, or the loop
 			// throws as soon as there is at least one link. With no links, a null target passes
 			// and an empty list comes back.
@@ -262,11 +262,11 @@ namespace SAP.Veltetor.Model.BusinessObject
 		/// <param name="target">Instance of Element which plays the role of target.</param>
 		/// <returns>An existing A__BusinessObject_AssociationFilterParameter__ReferencingDataTypeElement link between the give role players., null otherwise.</returns>
 		[System.Diagnostics.DebuggerStepThrough]
-		public static A__BusinessObject_AssociationFilterParameter__ReferencingDataTypeElement GetLink(BusinessObject_AssociationFilterParameter source, global::SAP.Veltetor.Model.DataType.DataType_Element target)
+		public static A__BusinessObject_AssociationFilterParameter__ReferencingDataTypeElement GetLink(BusinessObject_AssociationFilterParameter source, global::SAP.Copernicus.Model.DataType.DataType_Element target)
 		{
 			// This is the same lookup as GetLinks, but it stops at the first match instead of
 			// collecting all of them.
-			System.Collections.Generic.IList<A__BusinessObject_AssociationFilterParameter__ReferencingDataTypeElement> links = DomainRoleInfo.GetElementLinks<SAP.Veltetor.Model.BusinessObject.A__BusinessObject_AssociationFilterParameter__ReferencingDataTypeElement>(source, A__BusinessObject_AssociationFilterParameter__ReferencingDataTypeElement.SourceRoleDomainRoleId);
+			System.Collections.Generic.IList<A__BusinessObject_AssociationFilterParameter__ReferencingDataTypeElement> links = DomainRoleInfo.GetElementLinks<SAP.Copernicus.Model.BusinessObject.A__BusinessObject_AssociationFilterParameter__ReferencingDataTypeElement>(source, A__BusinessObject_AssociationFilterParameter__ReferencingDataTypeElement.SourceRoleDomainRoleId);
 			// As in GetLinks, target must not be null whenever the source has any link.
 			foreach (A__BusinessObject_AssociationFilterParameter__ReferencingDataTypeElement link in links)
 				if (target.Equals(link.ReferencingDataTypeElement))
@@ -287,16 +287,16 @@ namespace SAP.Veltetor.Model.BusinessObject
 	/// </para>
 	/// </summary>
     [DomainObjectId("98b07b47-b22b-4c00-9809-25cd9c153e3b")]
-    [DisplayNameResource("SAP.Veltetor.Model.BusinessObject.A__BusinessObject_AssociationFilterParameter__TypingDataType.DisplayName", typeof(global::SAP.Veltetor.Model.MetamodelDomainModel), "SAP.Veltetor.Model.GeneratedCode.DomainModelResx")]
-    [DescriptionResource("SAP.Veltetor.Model.BusinessObject.A__BusinessObject_AssociationFilterParameter__TypingDataType.Description", typeof(global::SAP.Veltetor.Model.MetamodelDomainModel), "SAP.Veltetor.Model.GeneratedCode.DomainModelResx")]
+    [DisplayNameResource("SAP.Copernicus.Model.BusinessObject.A__BusinessObject_AssociationFilterParameter__TypingDataType.DisplayName", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+    [DescriptionResource("SAP.Copernicus.Model.BusinessObject.A__BusinessObject_AssociationFilterParameter__TypingDataType.Description", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
 	[System.CLSCompliant(true)]
-    [DomainModelOwner(typeof(global::SAP.Veltetor.Model.MetamodelDomainModel))]
+    [DomainModelOwner(typeof(global::SAP.Copernicus.Model.MetamodelDomainModel))]
     [DomainRelationship]
 	public class A__BusinessObject_AssociationFilterParameter__TypingDataType : ElementLink
 	{
 
 		/// <summary>
-		/// DomainClass Id for link SAP.Veltetor.Model.BusinessObject.A__BusinessObject_AssociationFilterParameter__TypingDataType.
+		/// DomainClass Id for link SAP.Copernicus.Model.BusinessObject.A__BusinessObject_AssociationFilterParameter__TypingDataType.
 		/// </summary>
 		public static readonly System.Guid DomainClassId = new System.Guid(0x98b07b47, 0xb22b, 0x4c00, 0x98, 0x9, 0x25, 0xcd, 0x9c, 0x15, 0x3e, 0x3b);
 
@@ -327,7 +327,7 @@ namespace SAP.Veltetor.Model.BusinessObject
 		/// &lt;para xml:lang="en-us">  is the source endpoint for the new link because it plays the role of source. &lt;seealso cref="SourceRole"/&gt;. &lt;br /&gt;</param>
 		/// <param name="target">Target ModelElement.&lt;br /&gt;
 		/// &lt;para xml:lang="en-us">  is the target endpoint for the new link because it plays the role of target. &lt;seealso cref="TypingDataType"/&gt;.</param>
-        public A__BusinessObject_AssociationFilterParameter__TypingDataType(BusinessObject_AssociationFilterParameter source, global::SAP.Veltetor.Model.DataType.DataType target) : base (source == null ? null : source.Partition, new RoleAssignment[] { new RoleAssignment(SourceRoleDomainRoleId, source), new RoleAssignment(TypingDataTypeDomainRoleId, target) }, null) {}
+        public A__BusinessObject_AssociationFilterParameter__TypingDataType(BusinessObject_AssociationFilterParameter source, global::SAP.Copernicus.Model.DataType.DataType target) : base (source == null ? null : source.Partition, new RoleAssignment[] { new RoleAssignment(SourceRoleDomainRoleId, source), new RoleAssignment(TypingDataTypeDomainRoleId, target) }, null) {}
 
 		/// <summary>
 		/// Relationship A__BusinessObject_AssociationFilterParameter__TypingDataType generic constructor.
@@ -369,8 +369,8 @@ namespace SAP.Veltetor.Model.BusinessObject
 		/// </summary>
         [DomainObjectId("7f8aeedf-bd83-447c-8347-f846b053f9b2")]
         [ForeignKeyRole("TypingDataTypeKey")]
-        [DisplayNameResource("SAP.Veltetor.Model.BusinessObject.A__BusinessObject_AssociationFilterParameter__TypingDataType/SourceRole.DisplayName", typeof(global::SAP.Veltetor.Model.MetamodelDomainModel), "SAP.Veltetor.Model.GeneratedCode.DomainModelResx")]
-        [DescriptionResource("SAP.Veltetor.Model.BusinessObject.A__BusinessObject_AssociationFilterParameter__TypingDataType/SourceRole.Description", typeof(global::SAP.Veltetor.Model.MetamodelDomainModel), "SAP.Veltetor.Model.GeneratedCode.DomainModelResx")]
+        [DisplayNameResource("SAP.Copernicus.Model.BusinessObject.A__BusinessObject_AssociationFilterParameter__TypingDataType/SourceRole.DisplayName", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+        [DescriptionResource("SAP.Copernicus.Model.BusinessObject.A__BusinessObject_AssociationFilterParameter__TypingDataType/SourceRole.Description", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
 		public virtual BusinessObject_AssociationFilterParameter SourceRole
 		{
 			// The ForeignKeyRole attribute on this property names TypingDataTypeKey. That ties
@@ -393,12 +393,12 @@ namespace SAP.Veltetor.Model.BusinessObject
 		}
 
 		/// <summary>
-		/// Static helper method for getting the role 'Source role' of <see cref="SAP.Veltetor.Model.DataType.DataType"/> instance in relationship A__BusinessObject_AssociationFilterParameter__TypingDataType  (Id: 7f8aeedf-bd83-447c-8347-f846b053f9b2).
+		/// Static helper method for getting the role 'Source role' of <see cref="SAP.Copernicus.Model.DataType.DataType"/> instance in relationship A__BusinessObject_AssociationFilterParameter__TypingDataType  (Id: 7f8aeedf-bd83-447c-8347-f846b053f9b2).
 		/// </summary>
-		/// <param name="element"><see cref="SAP.Veltetor.Model.DataType.DataType"/> instance having the role.</param>
+		/// <param name="element"><see cref="SAP.Copernicus.Model.DataType.DataType"/> instance having the role.</param>
 		/// <returns><see cref="BusinessObject_AssociationFilterParameter"/> instances playing the role.</returns>
 		[System.Diagnostics.DebuggerStepThrough]
-		public static LinkedElementCollection<BusinessObject_AssociationFilterParameter> GetSourceRoles(global::SAP.Veltetor.Model.DataType.DataType element)
+		public static LinkedElementCollection<BusinessObject_AssociationFilterParameter> GetSourceRoles(global::SAP.Copernicus.Model.DataType.DataType element)
 		{
 			// Read from the data type's side using the TypingDataType role id. Each entry is a
 			// filter parameter typed by this data type. The collection is live, so changing it
@@ -410,10 +410,10 @@ namespace SAP.Veltetor.Model.BusinessObject
 		/// Provides access to the role played by 'TypingDataType' in relationship A__BusinessObject_AssociationFilterParameter__TypingDataType  (Id: a8270a1f-7f22-49ec-8a41-da4aebee74e2).
 		/// </summary>
         [DomainObjectId("a8270a1f-7f22-49ec-8a41-da4aebee74e2")]
-        [DisplayNameResource("SAP.Veltetor.Model.BusinessObject.A__BusinessObject_AssociationFilterParameter__TypingDataType/TypingDataType.DisplayName", typeof(global::SAP.Veltetor.Model.MetamodelDomainModel), "SAP.Veltetor.Model.GeneratedCode.DomainModelResx")]
-        [DescriptionResource("SAP.Veltetor.Model.BusinessObject.A__BusinessObject_AssociationFilterParameter__TypingDataType/TypingDataType.Description", typeof(global::SAP.Veltetor.Model.MetamodelDomainModel), "SAP.Veltetor.Model.GeneratedCode.DomainModelResx")]
+        [DisplayNameResource("SAP.Copernicus.Model.BusinessObject.A__BusinessObject_AssociationFilterParameter__TypingDataType/TypingDataType.DisplayName", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+        [DescriptionResource("SAP.Copernicus.Model.BusinessObject.A__BusinessObject_AssociationFilterParameter__TypingDataType/TypingDataType.Description", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
         [System.ComponentModel.Browsable(false)]
-		public virtual global::SAP.Veltetor.Model.DataType.DataType TypingDataType
+		public virtual global::SAP.Copernicus.Model.DataType.DataType TypingDataType
 		{
 			// This property is also hidden from the property grid by Browsable(false). The role
 			// can still be changed through this setter or through SetTypingDataType.
@@ -421,7 +421,7 @@ namespace SAP.Veltetor.Model.BusinessObject
 			get
 			{
 				// Returns the data type that plays the target role of this link instance.
-				return (global::SAP.Veltetor.Model.DataType.DataType)DomainRoleInfo.GetRolePlayer(this, A__BusinessObject_AssociationFilterParameter__TypingDataType.TypingDataTypeDomainRoleId);
+				return (global::SAP.Copernicus.Model.DataType.DataType)DomainRoleInfo.GetRolePlayer(this, A__BusinessObject_AssociationFilterParameter__TypingDataType.TypingDataTypeDomainRoleId);
 			}
 			// Like every role setter, this must run within a store transaction.
 			[System.Diagnostics.DebuggerStepThrough]
@@ -433,26 +433,26 @@ namespace SAP.Veltetor.Model.BusinessObject
 		}
 
 		/// <summary>
-		/// Static helper method for getting the role 'TypingDataType' of <see cref="SAP.Veltetor.Model.BusinessObject.BusinessObject_AssociationFilterParameter"/> instance in relationship A__BusinessObject_AssociationFilterParameter__TypingDataType  (Id: a8270a1f-7f22-49ec-8a41-da4aebee74e2).
+		/// Static helper method for getting the role 'TypingDataType' of <see cref="SAP.Copernicus.Model.BusinessObject.BusinessObject_AssociationFilterParameter"/> instance in relationship A__BusinessObject_AssociationFilterParameter__TypingDataType  (Id: a8270a1f-7f22-49ec-8a41-da4aebee74e2).
 		/// </summary>
-		/// <param name="element"><see cref="SAP.Veltetor.Model.BusinessObject.BusinessObject_AssociationFilterParameter"/> instance having the role.</param>
-		/// <returns><see cref="SAP.Veltetor.Model.DataType.DataType"/> instance playing the role.</returns>
+		/// <param name="element"><see cref="SAP.Copernicus.Model.BusinessObject.BusinessObject_AssociationFilterParameter"/> instance having the role.</param>
+		/// <returns><see cref="SAP.Copernicus.Model.DataType.DataType"/> instance playing the role.</returns>
 		[System.Diagnostics.DebuggerStepThrough]
-		public static global::SAP.Veltetor.Model.DataType.DataType GetTypingDataType(BusinessObject_AssociationFilterParameter element)
+		public static global::SAP.Copernicus.Model.DataType.DataType GetTypingDataType(BusinessObject_AssociationFilterParameter element)
 		{
 			// The source role id names the end that the filter parameter plays, and the call
 			// returns the player at the other end, the typing data type. The "as" cast turns a
 			// missing link, or a player of another class, into null.
-			return DomainRoleInfo.GetLinkedElement(element, A__BusinessObject_AssociationFilterParameter__TypingDataType.SourceRoleDomainRoleId) as global::SAP.Veltetor.Model.DataType.DataType;
+			return DomainRoleInfo.GetLinkedElement(element, A__BusinessObject_AssociationFilterParameter__TypingDataType.SourceRoleDomainRoleId) as global::SAP.Copernicus.Model.DataType.DataType;
 		}
 
 		/// <summary>
-		/// Static helper method for setting the role 'TypingDataType' of <see cref="SAP.Veltetor.Model.BusinessObject.BusinessObject_AssociationFilterParameter"/> instance in relationship A__BusinessObject_AssociationFilterParameter__TypingDataType  (Id: a8270a1f-7f22-49ec-8a41-da4aebee74e2).
+		/// Static helper method for setting the role 'TypingDataType' of <see cref="SAP.Copernicus.Model.BusinessObject.BusinessObject_AssociationFilterParameter"/> instance in relationship A__BusinessObject_AssociationFilterParameter__TypingDataType  (Id: a8270a1f-7f22-49ec-8a41-da4aebee74e2).
 		/// </summary>
-		/// <param name="element"><see cref="SAP.Veltetor.Model.BusinessObject.BusinessObject_AssociationFilterParameter"/> instance to which the role has to be set.</param>
-		/// <param name="newTypingDataType">Role player instance that has to playe the role. Cannot be null. <see cref="SAP.Veltetor.Model.DataType.DataType"/> instance.</param>
+		/// <param name="element"><see cref="SAP.Copernicus.Model.BusinessObject.BusinessObject_AssociationFilterParameter"/> instance to which the role has to be set.</param>
+		/// <param name="newTypingDataType">Role player instance that has to playe the role. Cannot be null. <see cref="SAP.Copernicus.Model.DataType.DataType"/> instance.</param>
 		[System.Diagnostics.DebuggerStepThrough]
-		public static void SetTypingDataType(BusinessObject_AssociationFilterParameter element, global::SAP.Veltetor.Model.DataType.DataType newTypingDataType)
+		public static void SetTypingDataType(BusinessObject_AssociationFilterParameter element, global::SAP.Copernicus.Model.DataType.DataType newTypingDataType)
 		{
 			// Passing the source role id means the filter parameter stays where it is and
 			// newTypingDataType becomes the player at the opposite end. The parameter notes say
@@ -472,7 +472,7 @@ namespace SAP.Veltetor.Model.BusinessObject
 		public static A__BusinessObject_AssociationFilterParameter__TypingDataType GetLinkToTypingDataType(BusinessObject_AssociationFilterParameter sourceRoleInstance)
 		{
 			// Gathers the links of this relationship that start at the given filter parameter.
-			System.Collections.Generic.IList<A__BusinessObject_AssociationFilterParameter__TypingDataType> links = DomainRoleInfo.GetElementLinks<SAP.Veltetor.Model.BusinessObject.A__BusinessObject_AssociationFilterParameter__TypingDataType>(sourceRoleInstance, A__BusinessObject_AssociationFilterParameter__TypingDataType.SourceRoleDomainRoleId);
+			System.Collections.Generic.IList<A__BusinessObject_AssociationFilterParameter__TypingDataType> links = DomainRoleInfo.GetElementLinks<SAP.Copernicus.Model.BusinessObject.A__BusinessObject_AssociationFilterParameter__TypingDataType>(sourceRoleInstance, A__BusinessObject_AssociationFilterParameter__TypingDataType.SourceRoleDomainRoleId);
 			// Only the first link is returned, and null when there are none. Any further links on
 			// the same filter parameter are ignored.
 			return links.Count == 0 ? null : links[0];
@@ -481,14 +481,14 @@ namespace SAP.Veltetor.Model.BusinessObject
 		/// <summary>
 		/// Gets all link instances in A__BusinessObject_AssociationFilterParameter__TypingDataType relationship for the <paramref name="typingDataTypeInstance"/>. <seealso cref="TypingDataType"/>
 		/// </summary>
-		/// <param name="typingDataTypeInstance">Instance of <see cref="SAP.Veltetor.Model.DataType.DataType"/> which plays the role.</param>
+		/// <param name="typingDataTypeInstance">Instance of <see cref="SAP.Copernicus.Model.DataType.DataType"/> which plays the role.</param>
 		/// <returns>Read-only list of <see cref="A__BusinessObject_AssociationFilterParameter__TypingDataType"/> instances</returns>
 		[System.Diagnostics.DebuggerStepThrough]
-		public static System.Collections.ObjectModel.ReadOnlyCollection<A__BusinessObject_AssociationFilterParameter__TypingDataType> GetLinksToSourceRoles(global::SAP.Veltetor.Model.DataType.DataType typingDataTypeInstance)
+		public static System.Collections.ObjectModel.ReadOnlyCollection<A__BusinessObject_AssociationFilterParameter__TypingDataType> GetLinksToSourceRoles(global::SAP.Copernicus.Model.DataType.DataType typingDataTypeInstance)
 		{
 			// Returns every link in which this data type types a filter parameter. The list is
 			// empty when the data type types none.
-			return DomainRoleInfo.GetElementLinks<SAP.Veltetor.Model.BusinessObject.A__BusinessObject_AssociationFilterParameter__TypingDataType>(typingDataTypeInstance, A__BusinessObject_AssociationFilterParameter__TypingDataType.TypingDataTypeDomainRoleId);
+			return DomainRoleInfo.GetElementLinks<SAP.Copernicus.Model.BusinessObject.A__BusinessObject_AssociationFilterParameter__TypingDataType>(typingDataTypeInstance, A__BusinessObject_AssociationFilterParameter__TypingDataType.TypingDataTypeDomainRoleId);
 		}
 
 		/// <summary>
@@ -498,14 +498,14 @@ namespace SAP.Veltetor.Model.BusinessObject
 		/// <param name="target">Instance of Element which plays the role of target.</param>
 		/// <returns>List of all links of type A__BusinessObject_AssociationFilterParameter__TypingDataType for the given role players.</returns>
 		[System.Diagnostics.DebuggerStepThrough]
-		public static System.Collections.ObjectModel.ReadOnlyCollection<A__BusinessObject_AssociationFilterParameter__TypingDataType> GetLinks(BusinessObject_AssociationFilterParameter source, global::SAP.Veltetor.Model.DataType.DataType target)
+		public static System.Collections.ObjectModel.ReadOnlyCollection<A__BusinessObject_AssociationFilterParameter__TypingDataType> GetLinks(BusinessObject_AssociationFilterParameter source, global::SAP.Copernicus.Model.DataType.DataType target)
 		{
 			// The result is copied into a new list before it is wrapped, so later changes in the
 			// store do not show up in the returned collection.
 			System.Collections.Generic.List<A__BusinessObject_AssociationFilterParameter__TypingDataType> result = new System.Collections.Generic.List<A__BusinessObject_AssociationFilterParameter__TypingDataType>();
 			// Enumerates the links starting at the source and then filters them by target. This
 			// assumes the source has few links.
-			System.Collections.Generic.IList<A__BusinessObject_AssociationFilterParameter__TypingDataType> links = DomainRoleInfo.GetElementLinks<SAP.Veltetor.Model.BusinessObject.A__BusinessObject_AssociationFilterParameter__TypingDataType>(source, A__BusinessObject_AssociationFilterParameter__TypingDataType.SourceRoleDomainRoleId);
+			System.Collections.Generic.IList<A__BusinessObject_AssociationFilterParameter__TypingDataType> links = DomainRoleInfo.GetElementLinks<SAP.Copernicus.Model.BusinessObject.A__BusinessObject_AssociationFilterParameter__TypingDataType>(source, A__BusinessObject_AssociationFilterParameter__TypingDataType.SourceRoleDomainRoleId);
 			// target.Equals is called on every link, so a null target throws once the source has
 			// any link of this type.
 			foreach (A__BusinessObject_AssociationFilterParameter__TypingDataType link in links)
@@ -523,10 +523,10 @@ namespace SAP.Veltetor.Model.BusinessObject
 		/// <param name="target">Instance of Element which plays the role of target.</param>
 		/// <returns>An existing A__BusinessObject_AssociationFilterParameter__TypingDataType link between the give role players., null otherwise.</returns>
 		[System.Diagnostics.DebuggerStepThrough]
-		public static A__BusinessObject_AssociationFilterParameter__TypingDataType GetLink(BusinessObject_AssociationFilterParameter source, global::SAP.Veltetor.Model.DataType.DataType target)
+		public static A__BusinessObject_AssociationFilterParameter__TypingDataType GetLink(BusinessObject_AssociationFilterParameter source, global::SAP.Copernicus.Model.DataType.DataType target)
 		{
 			// Same search as GetLinks, stopping at the first link whose target matches.
-			System.Collections.Generic.IList<A__BusinessObject_AssociationFilterParameter__TypingDataType> links = DomainRoleInfo.GetElementLinks<SAP.Veltetor.Model.BusinessObject.A__BusinessObject_AssociationFilterParameter__TypingDataType>(source, A__BusinessObject_AssociationFilterParameter__TypingDataType.SourceRoleDomainRoleId);
+			System.Collections.Generic.IList<A__BusinessObject_AssociationFilterParameter__TypingDataType> links = DomainRoleInfo.GetElementLinks<SAP.Copernicus.Model.BusinessObject.A__BusinessObject_AssociationFilterParameter__TypingDataType>(source, A__BusinessObject_AssociationFilterParameter__TypingDataType.SourceRoleDomainRoleId);
 			// target must not be null whenever the source has links, because Equals is called on
 			// it.
 			foreach (A__BusinessObject_AssociationFilterParameter__TypingDataType link in links)

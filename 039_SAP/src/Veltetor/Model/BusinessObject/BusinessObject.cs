@@ -1,4 +1,4 @@
-namespace SAP.Veltetor.Model.BusinessObject
+namespace SAP.Copernicus.Model.BusinessObject
 {
 	using System;
 	using System.ComponentModel;
@@ -7,13 +7,13 @@ namespace SAP.Veltetor.Model.BusinessObject
 	using Microsoft.VisualStudio.Modeling;
 	using Microsoft.VisualStudio.Modeling.Validation;
 	using Microsoft.VisualStudio.Modeling.Diagrams;
-	using SAP.Veltetor.Model;
+	using SAP.Copernicus.Model;
 	
 	/// <summary>
 	/// DomainRelationship E__BusinessObject__SubNodeExist.
 	/// </summary>
-	[DescriptionResource("SAP.Veltetor.Model.BusinessObject.E__BusinessObject__SubNodeExist.Description", typeof(global::SAP.Veltetor.Model.MetamodelDomainModel), "SAP.Veltetor.Model.GeneratedCode.DomainModelResx")]
-	[DisplayNameResource("SAP.Veltetor.Model.BusinessObject.E__BusinessObject__SubNodeExist.DisplayName", typeof(global::SAP.Veltetor.Model.MetamodelDomainModel), "SAP.Veltetor.Model.GeneratedCode.DomainModelResx")]
+	[DescriptionResource("SAP.Copernicus.Model.BusinessObject.E__BusinessObject__SubNodeExist.Description", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+	[DisplayNameResource("SAP.Copernicus.Model.BusinessObject.E__BusinessObject__SubNodeExist.DisplayName", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
 	[CLSCompliant(true)]
 	[DomainObjectId("9a0224e7-e5c9-486d-9310-e21b57d88c8c")]
 	[DomainRelationship(IsEmbedding=true)]
@@ -26,7 +26,7 @@ namespace SAP.Veltetor.Model.BusinessObject
 		/// </summary> 
 		/// <param name="source">ModelElement to which ModelElement to target will relate.</param>
 		/// <param name="target">ModelElement that will relate to ModelElement source.</param>
-		public E__BusinessObject__SubNodeExist(global::SAP.Veltetor.Model.BusinessObject.BusinessObject source, global::SAP.Veltetor.Model.BusinessObject.BusinessObjectRootSubNodeExist target)
+		public E__BusinessObject__SubNodeExist(global::SAP.Copernicus.Model.BusinessObject.BusinessObject source, global::SAP.Copernicus.Model.BusinessObject.BusinessObjectRootSubNodeExist target)
 			: 
 				base(((source == null) ? null : source.Partition), new global::Microsoft.VisualStudio.Modeling.RoleAssignment[]
 					{
@@ -86,18 +86,18 @@ namespace SAP.Veltetor.Model.BusinessObject
 		/// <summary>
 		/// Gets or sets the value for SourceRole.
 		/// </summary>
-		[DescriptionResource("SAP.Veltetor.Model.BusinessObject.E__BusinessObject__SubNodeExist/SourceRole.Description", typeof(global::SAP.Veltetor.Model.MetamodelDomainModel), "SAP.Veltetor.Model.GeneratedCode.DomainModelResx")]
-		[DisplayNameResource("SAP.Veltetor.Model.BusinessObject.E__BusinessObject__SubNodeExist/SourceRole.DisplayName", typeof(global::SAP.Veltetor.Model.MetamodelDomainModel), "SAP.Veltetor.Model.GeneratedCode.DomainModelResx")]
-		[DomainRole(DomainRoleOrder.Source, PropertyName = "SubNodeExist", PropertyDisplayNameKey = "SAP.Veltetor.Model.BusinessObject.E__BusinessObject__SubNodeExist/SourceRole.PropertyDisplayName", PropagatesCopy = PropagatesCopyOption.DoNotPropagateCopy, Multiplicity = Multiplicity.ZeroOne)]
+		[DescriptionResource("SAP.Copernicus.Model.BusinessObject.E__BusinessObject__SubNodeExist/SourceRole.Description", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+		[DisplayNameResource("SAP.Copernicus.Model.BusinessObject.E__BusinessObject__SubNodeExist/SourceRole.DisplayName", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+		[DomainRole(DomainRoleOrder.Source, PropertyName = "SubNodeExist", PropertyDisplayNameKey = "SAP.Copernicus.Model.BusinessObject.E__BusinessObject__SubNodeExist/SourceRole.PropertyDisplayName", PropagatesCopy = PropagatesCopyOption.DoNotPropagateCopy, Multiplicity = Multiplicity.ZeroOne)]
 		[DomainObjectId("8d072022-721c-48b9-b270-2d18799214d3")]
-		public virtual global::SAP.Veltetor.Model.BusinessObject.BusinessObject SourceRole
+		public virtual global::SAP.Copernicus.Model.BusinessObject.BusinessObject SourceRole
 		{
 			[DebuggerStepThrough]
 			get
 			{
 				// Reads the player in the source role of this link; the cast assumes the role only
 				// ever holds a BusinessObject, which the DomainRole attribute above declares.
-				return ((global::SAP.Veltetor.Model.BusinessObject.BusinessObject)(DomainRoleInfo.GetRolePlayer(this, global::SAP.Veltetor.Model.BusinessObject.E__BusinessObject__SubNodeExist.SourceRoleDomainRoleId)));
+				return ((global::SAP.Copernicus.Model.BusinessObject.BusinessObject)(DomainRoleInfo.GetRolePlayer(this, global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject__SubNodeExist.SourceRoleDomainRoleId)));
 			}
 			[DebuggerStepThrough]
 			set
@@ -105,50 +105,50 @@ namespace SAP.Veltetor.Model.BusinessObject
 				// Setting a role player moves this existing link to a new element rather than
 				// creating a new link; with ZeroOne multiplicity on that side, the new player must
 				// not already own a link of this kind.
-				DomainRoleInfo.SetRolePlayer(this, global::SAP.Veltetor.Model.BusinessObject.E__BusinessObject__SubNodeExist.SourceRoleDomainRoleId, value);
+				DomainRoleInfo.SetRolePlayer(this, global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject__SubNodeExist.SourceRoleDomainRoleId, value);
 			}
 		}
 		/// <summary> 
 		/// Static method to get the linked element from the source role in an instance of the one-to-one relationship E__BusinessObject__SubNodeExist. 
 		/// </summary> 
 		[DebuggerStepThrough]
-		public static global::SAP.Veltetor.Model.BusinessObject.BusinessObject GetSourceRole(global::SAP.Veltetor.Model.BusinessObject.BusinessObjectRootSubNodeExist element)
+		public static global::SAP.Copernicus.Model.BusinessObject.BusinessObject GetSourceRole(global::SAP.Copernicus.Model.BusinessObject.BusinessObjectRootSubNodeExist element)
 		{
 			// The lookup starts from the sub-node's own role (SubNodeExistDomainRoleId) and
 			// returns the element at the opposite end, so passing the target role id here is what
 			// yields the parent. Returns null when the sub-node is not embedded in any business
 			// object.
-			return DomainRoleInfo.GetLinkedElement(element, global::SAP.Veltetor.Model.BusinessObject.E__BusinessObject__SubNodeExist.SubNodeExistDomainRoleId) as global::SAP.Veltetor.Model.BusinessObject.BusinessObject;
+			return DomainRoleInfo.GetLinkedElement(element, global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject__SubNodeExist.SubNodeExistDomainRoleId) as global::SAP.Copernicus.Model.BusinessObject.BusinessObject;
 		}
 		/// <summary> 
 		/// Static method to set the linked element to set the source role in an instance of the one-to-one relationship E__BusinessObject__SubNodeExist. 
 		/// </summary> 
 		[DebuggerStepThrough]
-		public static void SetSourceRole(global::SAP.Veltetor.Model.BusinessObject.BusinessObjectRootSubNodeExist element, global::SAP.Veltetor.Model.BusinessObject.BusinessObject newSourceRole)
+		public static void SetSourceRole(global::SAP.Copernicus.Model.BusinessObject.BusinessObjectRootSubNodeExist element, global::SAP.Copernicus.Model.BusinessObject.BusinessObject newSourceRole)
 		{
 			// Links the sub-node to a new parent through the sub-node's role; because the
 			// relationship is embedding and ZeroOne on both ends, an existing link from the
 			// sub-node is replaced rather than a second one added.
-			DomainRoleInfo.SetLinkedElement(element, global::SAP.Veltetor.Model.BusinessObject.E__BusinessObject__SubNodeExist.SubNodeExistDomainRoleId, newSourceRole);
+			DomainRoleInfo.SetLinkedElement(element, global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject__SubNodeExist.SubNodeExistDomainRoleId, newSourceRole);
 		}
 		#endregion
 		#region SubNodeExist
 		/// <summary>
 		/// Gets or sets the value for SubNodeExist.
 		/// </summary>
-		[DisplayNameResource("SAP.Veltetor.Model.BusinessObject.E__BusinessObject__SubNodeExist/SubNodeExist.DisplayName", typeof(global::SAP.Veltetor.Model.MetamodelDomainModel), "SAP.Veltetor.Model.GeneratedCode.DomainModelResx")]
+		[DisplayNameResource("SAP.Copernicus.Model.BusinessObject.E__BusinessObject__SubNodeExist/SubNodeExist.DisplayName", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
 		[Browsable(false)]
-		[DomainRole(DomainRoleOrder.Target, PropertyName = "SourceRole", PropertyDisplayNameKey = "SAP.Veltetor.Model.BusinessObject.E__BusinessObject__SubNodeExist/SubNodeExist.PropertyDisplayName", PropagatesDelete = true, PropagatesCopy = PropagatesCopyOption.PropagatesCopyToLinkAndOppositeRolePlayer, Multiplicity = Multiplicity.ZeroOne)]
-		[DescriptionResource("SAP.Veltetor.Model.BusinessObject.E__BusinessObject__SubNodeExist/SubNodeExist.Description", typeof(global::SAP.Veltetor.Model.MetamodelDomainModel), "SAP.Veltetor.Model.GeneratedCode.DomainModelResx")]
+		[DomainRole(DomainRoleOrder.Target, PropertyName = "SourceRole", PropertyDisplayNameKey = "SAP.Copernicus.Model.BusinessObject.E__BusinessObject__SubNodeExist/SubNodeExist.PropertyDisplayName", PropagatesDelete = true, PropagatesCopy = PropagatesCopyOption.PropagatesCopyToLinkAndOppositeRolePlayer, Multiplicity = Multiplicity.ZeroOne)]
+		[DescriptionResource("SAP.Copernicus.Model.BusinessObject.E__BusinessObject__SubNodeExist/SubNodeExist.Description", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
 		[DomainObjectId("e277dbb4-d9ac-4ee8-bb33-a2c61be0f4a8")]
-		public virtual global::SAP.Veltetor.Model.BusinessObject.BusinessObjectRootSubNodeExist SubNodeExist
+		public virtual global::SAP.Copernicus.Model.BusinessObject.BusinessObjectRootSubNodeExist SubNodeExist
 		{
 			[DebuggerStepThrough]
 			get
 			{
 				// Reads the embedded sub-node end of this link; the cast relies on the target role
 				// being typed as BusinessObjectRootSubNodeExist.
-				return ((global::SAP.Veltetor.Model.BusinessObject.BusinessObjectRootSubNodeExist)(DomainRoleInfo.GetRolePlayer(this, global::SAP.Veltetor.Model.BusinessObject.E__BusinessObject__SubNodeExist.SubNodeExistDomainRoleId)));
+				return ((global::SAP.Copernicus.Model.BusinessObject.BusinessObjectRootSubNodeExist)(DomainRoleInfo.GetRolePlayer(this, global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject__SubNodeExist.SubNodeExistDomainRoleId)));
 			}
 			[DebuggerStepThrough]
 			set
@@ -156,29 +156,29 @@ namespace SAP.Veltetor.Model.BusinessObject
 				// Changing the target of an embedding link re-parents that child; the previous
 				// child is left without this link, which the delete propagation below does not
 				// reach.
-				DomainRoleInfo.SetRolePlayer(this, global::SAP.Veltetor.Model.BusinessObject.E__BusinessObject__SubNodeExist.SubNodeExistDomainRoleId, value);
+				DomainRoleInfo.SetRolePlayer(this, global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject__SubNodeExist.SubNodeExistDomainRoleId, value);
 			}
 		}
 		/// <summary> 
 		/// Static method to get the linked element from the target role in an instance of the one-to-one relationship E__BusinessObject__SubNodeExist. 
 		/// </summary> 
 		[DebuggerStepThrough]
-		public static global::SAP.Veltetor.Model.BusinessObject.BusinessObjectRootSubNodeExist GetSubNodeExist(global::SAP.Veltetor.Model.BusinessObject.BusinessObject element)
+		public static global::SAP.Copernicus.Model.BusinessObject.BusinessObjectRootSubNodeExist GetSubNodeExist(global::SAP.Copernicus.Model.BusinessObject.BusinessObject element)
 		{
 			// The navigation starts from the parent's role id and returns the opposite end, so the
 			// source role id here is what yields the child. Returns null when the business object
 			// has no root sub-node.
-			return DomainRoleInfo.GetLinkedElement(element, global::SAP.Veltetor.Model.BusinessObject.E__BusinessObject__SubNodeExist.SourceRoleDomainRoleId) as global::SAP.Veltetor.Model.BusinessObject.BusinessObjectRootSubNodeExist;
+			return DomainRoleInfo.GetLinkedElement(element, global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject__SubNodeExist.SourceRoleDomainRoleId) as global::SAP.Copernicus.Model.BusinessObject.BusinessObjectRootSubNodeExist;
 		}
 		/// <summary> 
 		/// Static method to set the linked element to set the target role in an instance of the one-to-one relationship E__BusinessObject__SubNodeExist. 
 		/// </summary> 
 		[DebuggerStepThrough]
-		public static void SetSubNodeExist(global::SAP.Veltetor.Model.BusinessObject.BusinessObject element, global::SAP.Veltetor.Model.BusinessObject.BusinessObjectRootSubNodeExist newSubNodeExist)
+		public static void SetSubNodeExist(global::SAP.Copernicus.Model.BusinessObject.BusinessObject element, global::SAP.Copernicus.Model.BusinessObject.BusinessObjectRootSubNodeExist newSubNodeExist)
 		{
 			// Replaces the business object's root sub-node link; the multiplicity of ZeroOne on
 			// the source side allows at most one link per business object.
-			DomainRoleInfo.SetLinkedElement(element, global::SAP.Veltetor.Model.BusinessObject.E__BusinessObject__SubNodeExist.SourceRoleDomainRoleId, newSubNodeExist);
+			DomainRoleInfo.SetLinkedElement(element, global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject__SubNodeExist.SourceRoleDomainRoleId, newSubNodeExist);
 		}
 		#endregion
 		#endregion
@@ -191,11 +191,11 @@ namespace SAP.Veltetor.Model.BusinessObject
 		/// Warning! If two relationship instances reference the same role elements, only the first instance found will be returned.
 		/// </remarks>
 		[DebuggerStepThrough]
-		public static global::SAP.Veltetor.Model.BusinessObject.E__BusinessObject__SubNodeExist GetLinkToSubNodeExist(global::SAP.Veltetor.Model.BusinessObject.BusinessObject sourceRoleInstance)
+		public static global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject__SubNodeExist GetLinkToSubNodeExist(global::SAP.Copernicus.Model.BusinessObject.BusinessObject sourceRoleInstance)
 		{
 			// The list should hold zero or one entry under the ZeroOne multiplicity of the source
 			// role; if more are found, only the first is returned.
-			System.Collections.Generic.IList<global::SAP.Veltetor.Model.BusinessObject.E__BusinessObject__SubNodeExist> linksToTargets = DomainRoleInfo.GetElementLinks<global::SAP.Veltetor.Model.BusinessObject.E__BusinessObject__SubNodeExist>(sourceRoleInstance, global::SAP.Veltetor.Model.BusinessObject.E__BusinessObject__SubNodeExist.SourceRoleDomainRoleId);
+			System.Collections.Generic.IList<global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject__SubNodeExist> linksToTargets = DomainRoleInfo.GetElementLinks<global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject__SubNodeExist>(sourceRoleInstance, global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject__SubNodeExist.SourceRoleDomainRoleId);
 			// An empty list means the business object has no root sub-node yet, and null is
 			// returned instead of throwing on index 0.
 			if ((linksToTargets.Count == 0))
@@ -213,11 +213,11 @@ namespace SAP.Veltetor.Model.BusinessObject
 		/// Warning! If two relationship instances reference the same role elements, only the first instance found will be returned.
 		/// </remarks>
 		[DebuggerStepThrough]
-		public static global::SAP.Veltetor.Model.BusinessObject.E__BusinessObject__SubNodeExist GetLinkToSourceRole(global::SAP.Veltetor.Model.BusinessObject.BusinessObjectRootSubNodeExist subNodeExistInstance)
+		public static global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject__SubNodeExist GetLinkToSourceRole(global::SAP.Copernicus.Model.BusinessObject.BusinessObjectRootSubNodeExist subNodeExistInstance)
 		{
 			// Links are gathered from the sub-node's side, so this finds the link that embeds it
 			// in its parent.
-			System.Collections.Generic.IList<global::SAP.Veltetor.Model.BusinessObject.E__BusinessObject__SubNodeExist> linksToSources = DomainRoleInfo.GetElementLinks<global::SAP.Veltetor.Model.BusinessObject.E__BusinessObject__SubNodeExist>(subNodeExistInstance, global::SAP.Veltetor.Model.BusinessObject.E__BusinessObject__SubNodeExist.SubNodeExistDomainRoleId);
+			System.Collections.Generic.IList<global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject__SubNodeExist> linksToSources = DomainRoleInfo.GetElementLinks<global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject__SubNodeExist>(subNodeExistInstance, global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject__SubNodeExist.SubNodeExistDomainRoleId);
 			// A sub-node without a parent has no link, and null is returned.
 			if ((linksToSources.Count == 0))
 			{
@@ -231,13 +231,13 @@ namespace SAP.Veltetor.Model.BusinessObject
 		/// Static method to get all links of the relationship E__BusinessObject__SubNodeExist between the given source and target. 
 		/// </summary>
 		[DebuggerStepThrough]
-		public static global::System.Collections.ObjectModel.ReadOnlyCollection<global::SAP.Veltetor.Model.BusinessObject.E__BusinessObject__SubNodeExist> GetLinks(global::SAP.Veltetor.Model.BusinessObject.BusinessObject source, global::SAP.Veltetor.Model.BusinessObject.BusinessObjectRootSubNodeExist target)
+		public static global::System.Collections.ObjectModel.ReadOnlyCollection<global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject__SubNodeExist> GetLinks(global::SAP.Copernicus.Model.BusinessObject.BusinessObject source, global::SAP.Copernicus.Model.BusinessObject.BusinessObjectRootSubNodeExist target)
 		{
 			// This collects every matching link instead of stopping at the first, so duplicates,
 			// if the store ever held them, all show up in the result.
-			System.Collections.Generic.List<global::SAP.Veltetor.Model.BusinessObject.E__BusinessObject__SubNodeExist> links = new System.Collections.Generic.List<global::SAP.Veltetor.Model.BusinessObject.E__BusinessObject__SubNodeExist>();
-			System.Collections.Generic.IList<global::SAP.Veltetor.Model.BusinessObject.E__BusinessObject__SubNodeExist> allLinks = DomainRoleInfo.GetElementLinks<global::SAP.Veltetor.Model.BusinessObject.E__BusinessObject__SubNodeExist>(source, global::SAP.Veltetor.Model.BusinessObject.E__BusinessObject__SubNodeExist.SourceRoleDomainRoleId);
-			foreach (global::SAP.Veltetor.Model.BusinessObject.E__BusinessObject__SubNodeExist link in allLinks)
+			System.Collections.Generic.List<global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject__SubNodeExist> links = new System.Collections.Generic.List<global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject__SubNodeExist>();
+			System.Collections.Generic.IList<global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject__SubNodeExist> allLinks = DomainRoleInfo.GetElementLinks<global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject__SubNodeExist>(source, global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject__SubNodeExist.SourceRoleDomainRoleId);
+			foreach (global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject__SubNodeExist link in allLinks)
 			{
 				// Calls Equals on target, so a null target throws NullReferenceException as soon
 				// as any link exists; with no links, the result is an empty collection.
@@ -254,11 +254,11 @@ namespace SAP.Veltetor.Model.BusinessObject
 		/// Static method to get the first link of the relationship E__BusinessObject__SubNodeExist between the given source and target. 
 		/// </summary> 
 		[DebuggerStepThrough]
-		public static global::SAP.Veltetor.Model.BusinessObject.E__BusinessObject__SubNodeExist GetLink(global::SAP.Veltetor.Model.BusinessObject.BusinessObject source, global::SAP.Veltetor.Model.BusinessObject.BusinessObjectRootSubNodeExist target)
+		public static global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject__SubNodeExist GetLink(global::SAP.Copernicus.Model.BusinessObject.BusinessObject source, global::SAP.Copernicus.Model.BusinessObject.BusinessObjectRootSubNodeExist target)
 		{
 			// Same search as GetLinks, but it stops at the first match and does not build a list.
-			System.Collections.Generic.IList<global::SAP.Veltetor.Model.BusinessObject.E__BusinessObject__SubNodeExist> allLinks = DomainRoleInfo.GetElementLinks<global::SAP.Veltetor.Model.BusinessObject.E__BusinessObject__SubNodeExist>(source, global::SAP.Veltetor.Model.BusinessObject.E__BusinessObject__SubNodeExist.SourceRoleDomainRoleId);
-			foreach (global::SAP.Veltetor.Model.BusinessObject.E__BusinessObject__SubNodeExist l in allLinks)
+			System.Collections.Generic.IList<global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject__SubNodeExist> allLinks = DomainRoleInfo.GetElementLinks<global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject__SubNodeExist>(source, global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject__SubNodeExist.SourceRoleDomainRoleId);
+			foreach (global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject__SubNodeExist l in allLinks)
 			{
 				// As in GetLinks, a null target throws once there is a link to test.
 				if (target.Equals(l.SubNodeExist))
@@ -290,8 +290,8 @@ namespace SAP.Veltetor.Model.BusinessObject
 	/// <summary>
 	/// DomainRelationship E__BusinessObject__Status.
 	/// </summary>
-	[DescriptionResource("SAP.Veltetor.Model.BusinessObject.E__BusinessObject__Status.Description", typeof(global::SAP.Veltetor.Model.MetamodelDomainModel), "SAP.Veltetor.Model.GeneratedCode.DomainModelResx")]
-	[DisplayNameResource("SAP.Veltetor.Model.BusinessObject.E__BusinessObject__Status.DisplayName", typeof(global::SAP.Veltetor.Model.MetamodelDomainModel), "SAP.Veltetor.Model.GeneratedCode.DomainModelResx")]
+	[DescriptionResource("SAP.Copernicus.Model.BusinessObject.E__BusinessObject__Status.Description", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+	[DisplayNameResource("SAP.Copernicus.Model.BusinessObject.E__BusinessObject__Status.DisplayName", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
 	[CLSCompliant(true)]
 	[DomainObjectId("ef32649e-1520-4f76-b8b6-0da943c9ce2e")]
 	[DomainRelationship(IsEmbedding=true)]
@@ -304,7 +304,7 @@ namespace SAP.Veltetor.Model.BusinessObject
 		/// </summary> 
 		/// <param name="source">ModelElement to which ModelElement to target will relate.</param>
 		/// <param name="target">ModelElement that will relate to ModelElement source.</param>
-		public E__BusinessObject__Status(global::SAP.Veltetor.Model.BusinessObject.BusinessObject source, global::SAP.Veltetor.Model.BusinessObject.BusinessObjectStatus target)
+		public E__BusinessObject__Status(global::SAP.Copernicus.Model.BusinessObject.BusinessObject source, global::SAP.Copernicus.Model.BusinessObject.BusinessObjectStatus target)
 			: 
 				base(((source == null) ? null : source.Partition), new global::Microsoft.VisualStudio.Modeling.RoleAssignment[]
 					{
@@ -364,93 +364,93 @@ namespace SAP.Veltetor.Model.BusinessObject
 		/// <summary>
 		/// Gets or sets the value for SourceRole.
 		/// </summary>
-		[DescriptionResource("SAP.Veltetor.Model.BusinessObject.E__BusinessObject__Status/SourceRole.Description", typeof(global::SAP.Veltetor.Model.MetamodelDomainModel), "SAP.Veltetor.Model.GeneratedCode.DomainModelResx")]
-		[DisplayNameResource("SAP.Veltetor.Model.BusinessObject.E__BusinessObject__Status/SourceRole.DisplayName", typeof(global::SAP.Veltetor.Model.MetamodelDomainModel), "SAP.Veltetor.Model.GeneratedCode.DomainModelResx")]
-		[DomainRole(DomainRoleOrder.Source, PropertyName = "Status", PropertyDisplayNameKey = "SAP.Veltetor.Model.BusinessObject.E__BusinessObject__Status/SourceRole.PropertyDisplayName", PropagatesCopy = PropagatesCopyOption.DoNotPropagateCopy, Multiplicity = Multiplicity.ZeroOne)]
+		[DescriptionResource("SAP.Copernicus.Model.BusinessObject.E__BusinessObject__Status/SourceRole.Description", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+		[DisplayNameResource("SAP.Copernicus.Model.BusinessObject.E__BusinessObject__Status/SourceRole.DisplayName", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+		[DomainRole(DomainRoleOrder.Source, PropertyName = "Status", PropertyDisplayNameKey = "SAP.Copernicus.Model.BusinessObject.E__BusinessObject__Status/SourceRole.PropertyDisplayName", PropagatesCopy = PropagatesCopyOption.DoNotPropagateCopy, Multiplicity = Multiplicity.ZeroOne)]
 		[DomainObjectId("b9981fd5-2ede-42ec-82c7-8c90eab15d42")]
-		public virtual global::SAP.Veltetor.Model.BusinessObject.BusinessObject SourceRole
+		public virtual global::SAP.Copernicus.Model.BusinessObject.BusinessObject SourceRole
 		{
 			[DebuggerStepThrough]
 			get
 			{
 				// Reads the source role of this link; the cast assumes the player is a
 				// BusinessObject, as declared by the DomainRole attribute above.
-				return ((global::SAP.Veltetor.Model.BusinessObject.BusinessObject)(DomainRoleInfo.GetRolePlayer(this, global::SAP.Veltetor.Model.BusinessObject.E__BusinessObject__Status.SourceRoleDomainRoleId)));
+				return ((global::SAP.Copernicus.Model.BusinessObject.BusinessObject)(DomainRoleInfo.GetRolePlayer(this, global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject__Status.SourceRoleDomainRoleId)));
 			}
 			[DebuggerStepThrough]
 			set
 			{
 				// Moving the source end re-parents the status under another business object, which
 				// may hold only one status because of ZeroOne multiplicity.
-				DomainRoleInfo.SetRolePlayer(this, global::SAP.Veltetor.Model.BusinessObject.E__BusinessObject__Status.SourceRoleDomainRoleId, value);
+				DomainRoleInfo.SetRolePlayer(this, global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject__Status.SourceRoleDomainRoleId, value);
 			}
 		}
 		/// <summary> 
 		/// Static method to get the linked element from the source role in an instance of the one-to-one relationship E__BusinessObject__Status. 
 		/// </summary> 
 		[DebuggerStepThrough]
-		public static global::SAP.Veltetor.Model.BusinessObject.BusinessObject GetSourceRole(global::SAP.Veltetor.Model.BusinessObject.BusinessObjectStatus element)
+		public static global::SAP.Copernicus.Model.BusinessObject.BusinessObject GetSourceRole(global::SAP.Copernicus.Model.BusinessObject.BusinessObjectStatus element)
 		{
 			// Navigates from the status through StatusDomainRoleId to the opposite end, which is
 			// the owning business object; returns null for a status with no parent.
-			return DomainRoleInfo.GetLinkedElement(element, global::SAP.Veltetor.Model.BusinessObject.E__BusinessObject__Status.StatusDomainRoleId) as global::SAP.Veltetor.Model.BusinessObject.BusinessObject;
+			return DomainRoleInfo.GetLinkedElement(element, global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject__Status.StatusDomainRoleId) as global::SAP.Copernicus.Model.BusinessObject.BusinessObject;
 		}
 		/// <summary> 
 		/// Static method to set the linked element to set the source role in an instance of the one-to-one relationship E__BusinessObject__Status. 
 		/// </summary> 
 		[DebuggerStepThrough]
-		public static void SetSourceRole(global::SAP.Veltetor.Model.BusinessObject.BusinessObjectStatus element, global::SAP.Veltetor.Model.BusinessObject.BusinessObject newSourceRole)
+		public static void SetSourceRole(global::SAP.Copernicus.Model.BusinessObject.BusinessObjectStatus element, global::SAP.Copernicus.Model.BusinessObject.BusinessObject newSourceRole)
 		{
 			// Replaces the parent of the status; only one parent link can exist because both ends
 			// are ZeroOne.
-			DomainRoleInfo.SetLinkedElement(element, global::SAP.Veltetor.Model.BusinessObject.E__BusinessObject__Status.StatusDomainRoleId, newSourceRole);
+			DomainRoleInfo.SetLinkedElement(element, global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject__Status.StatusDomainRoleId, newSourceRole);
 		}
 		#endregion
 		#region Status
 		/// <summary>
 		/// Gets or sets the value for Status.
 		/// </summary>
-		[DisplayNameResource("SAP.Veltetor.Model.BusinessObject.E__BusinessObject__Status/Status.DisplayName", typeof(global::SAP.Veltetor.Model.MetamodelDomainModel), "SAP.Veltetor.Model.GeneratedCode.DomainModelResx")]
+		[DisplayNameResource("SAP.Copernicus.Model.BusinessObject.E__BusinessObject__Status/Status.DisplayName", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
 		[Browsable(false)]
-		[DomainRole(DomainRoleOrder.Target, PropertyName = "SourceRole", PropertyDisplayNameKey = "SAP.Veltetor.Model.BusinessObject.E__BusinessObject__Status/Status.PropertyDisplayName", PropagatesDelete = true, PropagatesCopy = PropagatesCopyOption.PropagatesCopyToLinkAndOppositeRolePlayer, Multiplicity = Multiplicity.ZeroOne)]
-		[DescriptionResource("SAP.Veltetor.Model.BusinessObject.E__BusinessObject__Status/Status.Description", typeof(global::SAP.Veltetor.Model.MetamodelDomainModel), "SAP.Veltetor.Model.GeneratedCode.DomainModelResx")]
+		[DomainRole(DomainRoleOrder.Target, PropertyName = "SourceRole", PropertyDisplayNameKey = "SAP.Copernicus.Model.BusinessObject.E__BusinessObject__Status/Status.PropertyDisplayName", PropagatesDelete = true, PropagatesCopy = PropagatesCopyOption.PropagatesCopyToLinkAndOppositeRolePlayer, Multiplicity = Multiplicity.ZeroOne)]
+		[DescriptionResource("SAP.Copernicus.Model.BusinessObject.E__BusinessObject__Status/Status.Description", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
 		[DomainObjectId("6326897c-ca6b-45ea-831c-db3933a591c6")]
-		public virtual global::SAP.Veltetor.Model.BusinessObject.BusinessObjectStatus Status
+		public virtual global::SAP.Copernicus.Model.BusinessObject.BusinessObjectStatus Status
 		{
 			[DebuggerStepThrough]
 			get
 			{
 				// Reads the embedded status end; it is deleted along with the parent and copied
 				// with it, as PropagatesDelete and PropagatesCopy state in the role attribute.
-				return ((global::SAP.Veltetor.Model.BusinessObject.BusinessObjectStatus)(DomainRoleInfo.GetRolePlayer(this, global::SAP.Veltetor.Model.BusinessObject.E__BusinessObject__Status.StatusDomainRoleId)));
+				return ((global::SAP.Copernicus.Model.BusinessObject.BusinessObjectStatus)(DomainRoleInfo.GetRolePlayer(this, global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject__Status.StatusDomainRoleId)));
 			}
 			[DebuggerStepThrough]
 			set
 			{
 				// Re-targeting the link swaps which status is embedded; the old status loses its
 				// parent link.
-				DomainRoleInfo.SetRolePlayer(this, global::SAP.Veltetor.Model.BusinessObject.E__BusinessObject__Status.StatusDomainRoleId, value);
+				DomainRoleInfo.SetRolePlayer(this, global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject__Status.StatusDomainRoleId, value);
 			}
 		}
 		/// <summary> 
 		/// Static method to get the linked element from the target role in an instance of the one-to-one relationship E__BusinessObject__Status. 
 		/// </summary> 
 		[DebuggerStepThrough]
-		public static global::SAP.Veltetor.Model.BusinessObject.BusinessObjectStatus GetStatus(global::SAP.Veltetor.Model.BusinessObject.BusinessObject element)
+		public static global::SAP.Copernicus.Model.BusinessObject.BusinessObjectStatus GetStatus(global::SAP.Copernicus.Model.BusinessObject.BusinessObject element)
 		{
 			// Navigates from the business object through the source role id to its status; returns
 			// null when no status is attached.
-			return DomainRoleInfo.GetLinkedElement(element, global::SAP.Veltetor.Model.BusinessObject.E__BusinessObject__Status.SourceRoleDomainRoleId) as global::SAP.Veltetor.Model.BusinessObject.BusinessObjectStatus;
+			return DomainRoleInfo.GetLinkedElement(element, global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject__Status.SourceRoleDomainRoleId) as global::SAP.Copernicus.Model.BusinessObject.BusinessObjectStatus;
 		}
 		/// <summary> 
 		/// Static method to set the linked element to set the target role in an instance of the one-to-one relationship E__BusinessObject__Status. 
 		/// </summary> 
 		[DebuggerStepThrough]
-		public static void SetStatus(global::SAP.Veltetor.Model.BusinessObject.BusinessObject element, global::SAP.Veltetor.Model.BusinessObject.BusinessObjectStatus newStatus)
+		public static void SetStatus(global::SAP.Copernicus.Model.BusinessObject.BusinessObject element, global::SAP.Copernicus.Model.BusinessObject.BusinessObjectStatus newStatus)
 		{
 			// Sets the single status of the business object; an existing status link is replaced
 			// because the source end is ZeroOne.
-			DomainRoleInfo.SetLinkedElement(element, global::SAP.Veltetor.Model.BusinessObject.E__BusinessObject__Status.SourceRoleDomainRoleId, newStatus);
+			DomainRoleInfo.SetLinkedElement(element, global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject__Status.SourceRoleDomainRoleId, newStatus);
 		}
 		#endregion
 		#endregion
@@ -463,10 +463,10 @@ namespace SAP.Veltetor.Model.BusinessObject
 		/// Warning! If two relationship instances reference the same role elements, only the first instance found will be returned.
 		/// </remarks>
 		[DebuggerStepThrough]
-		public static global::SAP.Veltetor.Model.BusinessObject.E__BusinessObject__Status GetLinkToStatus(global::SAP.Veltetor.Model.BusinessObject.BusinessObject sourceRoleInstance)
+		public static global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject__Status GetLinkToStatus(global::SAP.Copernicus.Model.BusinessObject.BusinessObject sourceRoleInstance)
 		{
 			// Expected to hold zero or one link; if more exist, only the first is used.
-			System.Collections.Generic.IList<global::SAP.Veltetor.Model.BusinessObject.E__BusinessObject__Status> linksToTargets = DomainRoleInfo.GetElementLinks<global::SAP.Veltetor.Model.BusinessObject.E__BusinessObject__Status>(sourceRoleInstance, global::SAP.Veltetor.Model.BusinessObject.E__BusinessObject__Status.SourceRoleDomainRoleId);
+			System.Collections.Generic.IList<global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject__Status> linksToTargets = DomainRoleInfo.GetElementLinks<global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject__Status>(sourceRoleInstance, global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject__Status.SourceRoleDomainRoleId);
 			// Returns null when the business object has no status, instead of indexing an empty
 			// list.
 			if ((linksToTargets.Count == 0))
@@ -484,11 +484,11 @@ namespace SAP.Veltetor.Model.BusinessObject
 		/// Warning! If two relationship instances reference the same role elements, only the first instance found will be returned.
 		/// </remarks>
 		[DebuggerStepThrough]
-		public static global::SAP.Veltetor.Model.BusinessObject.E__BusinessObject__Status GetLinkToSourceRole(global::SAP.Veltetor.Model.BusinessObject.BusinessObjectStatus statusInstance)
+		public static global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject__Status GetLinkToSourceRole(global::SAP.Copernicus.Model.BusinessObject.BusinessObjectStatus statusInstance)
 		{
 			// Links are gathered from the status's side, to find the link to the business object
 			// that owns it.
-			System.Collections.Generic.IList<global::SAP.Veltetor.Model.BusinessObject.E__BusinessObject__Status> linksToSources = DomainRoleInfo.GetElementLinks<global::SAP.Veltetor.Model.BusinessObject.E__BusinessObject__Status>(statusInstance, global::SAP.Veltetor.Model.BusinessObject.E__BusinessObject__Status.StatusDomainRoleId);
+			System.Collections.Generic.IList<global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject__Status> linksToSources = DomainRoleInfo.GetElementLinks<global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject__Status>(statusInstance, global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject__Status.StatusDomainRoleId);
 			// Returns null for a status that has no parent.
 			if ((linksToSources.Count == 0))
 			{
@@ -502,12 +502,12 @@ namespace SAP.Veltetor.Model.BusinessObject
 		/// Static method to get all links of the relationship E__BusinessObject__Status between the given source and target. 
 		/// </summary>
 		[DebuggerStepThrough]
-		public static global::System.Collections.ObjectModel.ReadOnlyCollection<global::SAP.Veltetor.Model.BusinessObject.E__BusinessObject__Status> GetLinks(global::SAP.Veltetor.Model.BusinessObject.BusinessObject source, global::SAP.Veltetor.Model.BusinessObject.BusinessObjectStatus target)
+		public static global::System.Collections.ObjectModel.ReadOnlyCollection<global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject__Status> GetLinks(global::SAP.Copernicus.Model.BusinessObject.BusinessObject source, global::SAP.Copernicus.Model.BusinessObject.BusinessObjectStatus target)
 		{
 			// Every link to the given target is gathered, so duplicates would all be included.
-			System.Collections.Generic.List<global::SAP.Veltetor.Model.BusinessObject.E__BusinessObject__Status> links = new System.Collections.Generic.List<global::SAP.Veltetor.Model.BusinessObject.E__BusinessObject__Status>();
-			System.Collections.Generic.IList<global::SAP.Veltetor.Model.BusinessObject.E__BusinessObject__Status> allLinks = DomainRoleInfo.GetElementLinks<global::SAP.Veltetor.Model.BusinessObject.E__BusinessObject__Status>(source, global::SAP.Veltetor.Model.BusinessObject.E__BusinessObject__Status.SourceRoleDomainRoleId);
-			foreach (global::SAP.Veltetor.Model.BusinessObject.E__BusinessObject__Status link in allLinks)
+			System.Collections.Generic.List<global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject__Status> links = new System.Collections.Generic.List<global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject__Status>();
+			System.Collections.Generic.IList<global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject__Status> allLinks = DomainRoleInfo.GetElementLinks<global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject__Status>(source, global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject__Status.SourceRoleDomainRoleId);
+			foreach (global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject__Status link in allLinks)
 			{
 				// A null target throws as soon as a link exists; with no links, an empty
 				// collection comes back.
@@ -523,11 +523,11 @@ namespace SAP.Veltetor.Model.BusinessObject
 		/// Static method to get the first link of the relationship E__BusinessObject__Status between the given source and target. 
 		/// </summary> 
 		[DebuggerStepThrough]
-		public static global::SAP.Veltetor.Model.BusinessObject.E__BusinessObject__Status GetLink(global::SAP.Veltetor.Model.BusinessObject.BusinessObject source, global::SAP.Veltetor.Model.BusinessObject.BusinessObjectStatus target)
+		public static global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject__Status GetLink(global::SAP.Copernicus.Model.BusinessObject.BusinessObject source, global::SAP.Copernicus.Model.BusinessObject.BusinessObjectStatus target)
 		{
 			// Same as GetLinks but returns early at the first match.
-			System.Collections.Generic.IList<global::SAP.Veltetor.Model.BusinessObject.E__BusinessObject__Status> allLinks = DomainRoleInfo.GetElementLinks<global::SAP.Veltetor.Model.BusinessObject.E__BusinessObject__Status>(source, global::SAP.Veltetor.Model.BusinessObject.E__BusinessObject__Status.SourceRoleDomainRoleId);
-			foreach (global::SAP.Veltetor.Model.BusinessObject.E__BusinessObject__Status l in allLinks)
+			System.Collections.Generic.IList<global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject__Status> allLinks = DomainRoleInfo.GetElementLinks<global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject__Status>(source, global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject__Status.SourceRoleDomainRoleId);
+			foreach (global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject__Status l in allLinks)
 			{
 				// As in GetLinks, a null target throws once there is a link to compare.
 				if (target.Equals(l.Status))

@@ -6,19 +6,19 @@ using Microsoft.VisualStudio.Modeling.Design;
 using Microsoft.VisualStudio.Modeling.Diagrams;
 using Microsoft.VisualStudio.Modeling.Validation;
 
-namespace SAP.Veltetor.Model.BusinessObject
+namespace SAP.Copernicus.Model.BusinessObject
 {
 	#region C__BusinessObject_Node__Query relationship
 
 	/// <summary>
 	/// Relationship: C__BusinessObject_Node__Query
 	/// </summary>
-	[DescriptionResourceAttribute("SAP.Veltetor.Model.BusinessObject.C__BusinessObject_Node__Query.Description", typeof(global::SAP.Veltetor.Model.MetamodelDomainModel), "SAP.Veltetor.Model.GeneratedCode.DomainModelResx")]
-	[DisplayNameResourceAttribute("SAP.Veltetor.Model.BusinessObject.C__BusinessObject_Node__Query.DisplayName", typeof(global::SAP.Veltetor.Model.MetamodelDomainModel), "SAP.Veltetor.Model.GeneratedCode.DomainModelResx")]
+	[DescriptionResourceAttribute("SAP.Copernicus.Model.BusinessObject.C__BusinessObject_Node__Query.Description", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+	[DisplayNameResourceAttribute("SAP.Copernicus.Model.BusinessObject.C__BusinessObject_Node__Query.DisplayName", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
 	[DomainRelationship(IsEmbedding=true)]	
 	[global::System.CLSCompliant(true)]
 	[DomainObjectId("d484c48b-c180-49a9-9f60-dd6dc2cf2873")]
-	[DomainModelOwner(typeof(global::SAP.Veltetor.Model.MetamodelDomainModel))]
+	[DomainModelOwner(typeof(global::SAP.Copernicus.Model.MetamodelDomainModel))]
 	public class C__BusinessObject_Node__Query : ElementLink
 	{
 		#region Constructor, domain-class and domain-relationship Ids
@@ -106,10 +106,10 @@ namespace SAP.Veltetor.Model.BusinessObject
 		/// </summary>
 		/// <remarks>Type: <see cref="BusinessObject_Node"/>. 
 		/// <para>Source multiplicity is ZeroOne.</para></remarks>
-		[DescriptionResourceAttribute("SAP.Veltetor.Model.BusinessObject.C__BusinessObject_Node__Query/SourceRole.Description", typeof(global::SAP.Veltetor.Model.MetamodelDomainModel), "SAP.Veltetor.Model.GeneratedCode.DomainModelResx")]
-		[DisplayNameResourceAttribute("SAP.Veltetor.Model.BusinessObject.C__BusinessObject_Node__Query/SourceRole.DisplayName", typeof(global::SAP.Veltetor.Model.MetamodelDomainModel), "SAP.Veltetor.Model.GeneratedCode.DomainModelResx")]
+		[DescriptionResourceAttribute("SAP.Copernicus.Model.BusinessObject.C__BusinessObject_Node__Query/SourceRole.Description", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+		[DisplayNameResourceAttribute("SAP.Copernicus.Model.BusinessObject.C__BusinessObject_Node__Query/SourceRole.DisplayName", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
 		[DomainObjectId("d5c74bcb-6806-44a1-a1c7-041e9009c501")]
-		public virtual SAP.Veltetor.Model.BusinessObject.BusinessObject_Node SourceRole
+		public virtual SAP.Copernicus.Model.BusinessObject.BusinessObject_Node SourceRole
 		{
 			[global::System.Diagnostics.DebuggerStepThrough]
 			get
@@ -164,10 +164,10 @@ namespace SAP.Veltetor.Model.BusinessObject
 		/// </summary>
 		/// <remarks>Type: <see cref="BusinessObject_Query"/>. 
 		/// <para>Target multiplicity is One.</para></remarks>
-		[DescriptionResourceAttribute("SAP.Veltetor.Model.BusinessObject.C__BusinessObject_Node__Query/Query.Description", typeof(global::SAP.Veltetor.Model.MetamodelDomainModel), "SAP.Veltetor.Model.GeneratedCode.DomainModelResx")]
-		[DisplayNameResourceAttribute("SAP.Veltetor.Model.BusinessObject.C__BusinessObject_Node__Query/Query.DisplayName", typeof(global::SAP.Veltetor.Model.MetamodelDomainModel), "SAP.Veltetor.Model.GeneratedCode.DomainModelResx")]
+		[DescriptionResourceAttribute("SAP.Copernicus.Model.BusinessObject.C__BusinessObject_Node__Query/Query.Description", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+		[DisplayNameResourceAttribute("SAP.Copernicus.Model.BusinessObject.C__BusinessObject_Node__Query/Query.DisplayName", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
 		[DomainObjectId("313bd269-c399-449f-bc56-527d9a0bec11")]
-		public virtual SAP.Veltetor.Model.BusinessObject.BusinessObject_Query Query
+		public virtual SAP.Copernicus.Model.BusinessObject.BusinessObject_Query Query
 		{
 			[global::System.Diagnostics.DebuggerStepThrough]
 			get
@@ -292,12 +292,12 @@ namespace SAP.Veltetor.Model.BusinessObject
 	/// <summary>
 	/// Relationship: C__BusinessObject_Node__NodeSpecializationType
 	/// </summary>
-	[DescriptionResourceAttribute("SAP.Veltetor.Model.BusinessObject.C__BusinessObject_Node__NodeSpecializationType.Description", typeof(global::SAP.Veltetor.Model.MetamodelDomainModel), "SAP.Veltetor.Model.GeneratedCode.DomainModelResx")]
-	[DisplayNameResourceAttribute("SAP.Veltetor.Model.BusinessObject.C__BusinessObject_Node__NodeSpecializationType.DisplayName", typeof(global::SAP.Veltetor.Model.MetamodelDomainModel), "SAP.Veltetor.Model.GeneratedCode.DomainModelResx")]
+	[DescriptionResourceAttribute("SAP.Copernicus.Model.BusinessObject.C__BusinessObject_Node__NodeSpecializationType.Description", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+	[DisplayNameResourceAttribute("SAP.Copernicus.Model.BusinessObject.C__BusinessObject_Node__NodeSpecializationType.DisplayName", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
 	[DomainRelationship(IsEmbedding=true)]	
 	[global::System.CLSCompliant(true)]
 	[DomainObjectId("999e9806-cef6-43a3-b203-f4e3b6b35012")]
-	[DomainModelOwner(typeof(global::SAP.Veltetor.Model.MetamodelDomainModel))]
+	[DomainModelOwner(typeof(global::SAP.Copernicus.Model.MetamodelDomainModel))]
 	public class C__BusinessObject_Node__NodeSpecializationType : ElementLink
 	{
 		#region Constructor, domain-class and domain-relationship Ids
@@ -385,10 +385,10 @@ namespace SAP.Veltetor.Model.BusinessObject
 		/// </summary>
 		/// <remarks>Type: <see cref="BusinessObject_Node"/>. 
 		/// <para>Source multiplicity is ZeroOne.</para></remarks>
-		[DescriptionResourceAttribute("SAP.Veltetor.Model.BusinessObject.C__BusinessObject_Node__NodeSpecializationType/SourceRole.Description", typeof(global::SAP.Veltetor.Model.MetamodelDomainModel), "SAP.Veltetor.Model.GeneratedCode.DomainModelResx")]
-		[DisplayNameResourceAttribute("SAP.Veltetor.Model.BusinessObject.C__BusinessObject_Node__NodeSpecializationType/SourceRole.DisplayName", typeof(global::SAP.Veltetor.Model.MetamodelDomainModel), "SAP.Veltetor.Model.GeneratedCode.DomainModelResx")]
+		[DescriptionResourceAttribute("SAP.Copernicus.Model.BusinessObject.C__BusinessObject_Node__NodeSpecializationType/SourceRole.Description", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+		[DisplayNameResourceAttribute("SAP.Copernicus.Model.BusinessObject.C__BusinessObject_Node__NodeSpecializationType/SourceRole.DisplayName", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
 		[DomainObjectId("2b23dcaa-dace-4c80-b214-cdd660b42524")]
-		public virtual SAP.Veltetor.Model.BusinessObject.BusinessObject_Node SourceRole
+		public virtual SAP.Copernicus.Model.BusinessObject.BusinessObject_Node SourceRole
 		{
 			[global::System.Diagnostics.DebuggerStepThrough]
 			get
@@ -443,10 +443,10 @@ namespace SAP.Veltetor.Model.BusinessObject
 		/// </summary>
 		/// <remarks>Type: <see cref="BusinessObject_NodeSpecializationType"/>. 
 		/// <para>Target multiplicity is One.</para></remarks>
-		[DescriptionResourceAttribute("SAP.Veltetor.Model.BusinessObject.C__BusinessObject_Node__NodeSpecializationType/NodeSpecializationType.Description", typeof(global::SAP.Veltetor.Model.MetamodelDomainModel), "SAP.Veltetor.Model.GeneratedCode.DomainModelResx")]
-		[DisplayNameResourceAttribute("SAP.Veltetor.Model.BusinessObject.C__BusinessObject_Node__NodeSpecializationType/NodeSpecializationType.DisplayName", typeof(global::SAP.Veltetor.Model.MetamodelDomainModel), "SAP.Veltetor.Model.GeneratedCode.DomainModelResx")]
+		[DescriptionResourceAttribute("SAP.Copernicus.Model.BusinessObject.C__BusinessObject_Node__NodeSpecializationType/NodeSpecializationType.Description", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+		[DisplayNameResourceAttribute("SAP.Copernicus.Model.BusinessObject.C__BusinessObject_Node__NodeSpecializationType/NodeSpecializationType.DisplayName", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
 		[DomainObjectId("5250bee5-3376-4298-a3a9-5961e58313e9")]
-		public virtual SAP.Veltetor.Model.BusinessObject.BusinessObject_NodeSpecializationType NodeSpecializationType
+		public virtual SAP.Copernicus.Model.BusinessObject.BusinessObject_NodeSpecializationType NodeSpecializationType
 		{
 			[global::System.Diagnostics.DebuggerStepThrough]
 			get

@@ -1,4 +1,4 @@
-namespace SAP.Veltetor.Model.BusinessObject
+namespace SAP.Copernicus.Model.BusinessObject
 {
 	using System;
 	using System.Diagnostics;
@@ -9,7 +9,7 @@ namespace SAP.Veltetor.Model.BusinessObject
 	using Microsoft.VisualStudio.Modeling.Design;
 	using Microsoft.VisualStudio.Modeling.Validation;
 	using System.ComponentModel.Design;
-	using SAP.Veltetor.Model.BusinessObject;
+	using SAP.Copernicus.Model.BusinessObject;
 using System.Runtime;
 using System.Linq;
 
@@ -18,10 +18,10 @@ using System.Linq;
 	/// </summary>
 	[CLSCompliant(true)]
 	[DomainObjectId("4c8f9ad5-4374-464e-8e8f-ba7bc99ffd23")]
-	[EnclosingMetaObjectPartition("SAP.Veltetor.Model.BusinessObject.BusinessObject_Node")]
-	[DisplayNameResource("SAP.Veltetor.Model.BusinessObject.BusinessObject_ActionParameter.DisplayName", typeof(global::SAP.Veltetor.Model.MetamodelDomainModel), "SAP.Veltetor.Model.GeneratedCode.DomainModelResx")]
-	[DescriptionResource("SAP.Veltetor.Model.BusinessObject.BusinessObject_ActionParameter.Description", typeof(global::SAP.Veltetor.Model.MetamodelDomainModel), "SAP.Veltetor.Model.GeneratedCode.DomainModelResx")]
-	[DomainModelOwner(typeof(global::SAP.Veltetor.Model.MetamodelDomainModel))]
+	[EnclosingMetaObjectPartition("SAP.Copernicus.Model.BusinessObject.BusinessObject_Node")]
+	[DisplayNameResource("SAP.Copernicus.Model.BusinessObject.BusinessObject_ActionParameter.DisplayName", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+	[DescriptionResource("SAP.Copernicus.Model.BusinessObject.BusinessObject_ActionParameter.Description", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+	[DomainModelOwner(typeof(global::SAP.Copernicus.Model.MetamodelDomainModel))]
 	public partial class BusinessObject_ActionParameter : MetaObjectNode
 	{
 		#region Constructor, domain class Id
@@ -140,8 +140,8 @@ using System.Linq;
 		/// DomainObjectId attribute on the properties below.
 		/// </summary>
 		[DomainObjectId("6ade0b72-6adb-4d2f-9fec-14ed4d659308")]
-		[DisplayNameResource("SAP.Veltetor.Model.BusinessObject.BusinessObject_ActionParameter/NodeID.DisplayName", typeof(global::SAP.Veltetor.Model.MetamodelDomainModel), "SAP.Veltetor.Model.GeneratedCode.DomainModelResx")]
-		[DescriptionResource("SAP.Veltetor.Model.BusinessObject.BusinessObject_ActionParameter/NodeID.Description", typeof(global::SAP.Veltetor.Model.MetamodelDomainModel), "SAP.Veltetor.Model.GeneratedCode.DomainModelResx")]
+		[DisplayNameResource("SAP.Copernicus.Model.BusinessObject.BusinessObject_ActionParameter/NodeID.DisplayName", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+		[DescriptionResource("SAP.Copernicus.Model.BusinessObject.BusinessObject_ActionParameter/NodeID.Description", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
 		public string NodeID
 		{
 			[DebuggerStepThrough]
@@ -230,8 +230,8 @@ using System.Linq;
 		public static readonly Guid ParentNodeIDDomainPropertyId = new Guid(0x9a5dc8fe, 0x1935, 0x44f1, 0xb9, 0x19, 0xb6, 0xec, 0x8, 0x48, 0x69, 0x18);
 
 		[DomainObjectId("9a5dc8fe-1935-44f1-b919-b6ec08486918")]
-		[DisplayNameResource("SAP.Veltetor.Model.BusinessObject.BusinessObject_ActionParameter/ParentNodeID.DisplayName", typeof(global::SAP.Veltetor.Model.MetamodelDomainModel), "SAP.Veltetor.Model.GeneratedCode.DomainModelResx")]
-		[DescriptionResource("SAP.Veltetor.Model.BusinessObject.BusinessObject_ActionParameter/ParentNodeID.Description", typeof(global::SAP.Veltetor.Model.MetamodelDomainModel), "SAP.Veltetor.Model.GeneratedCode.DomainModelResx")]
+		[DisplayNameResource("SAP.Copernicus.Model.BusinessObject.BusinessObject_ActionParameter/ParentNodeID.DisplayName", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+		[DescriptionResource("SAP.Copernicus.Model.BusinessObject.BusinessObject_ActionParameter/ParentNodeID.Description", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
 		public string ParentNodeID
 		{
 			[DebuggerStepThrough]
@@ -320,8 +320,8 @@ using System.Linq;
 		public static readonly Guid NameDomainPropertyId = new Guid(0x1af2e0be, 0xfa93, 0x4133, 0xb1, 0xeb, 0x46, 0xcc, 0x7b, 0x7d, 0x4f, 0x5);
 
 		[DomainObjectId("1af2e0be-fa93-4133-b1eb-46cc7b7d4f05")]
-		[DisplayNameResource("SAP.Veltetor.Model.BusinessObject.BusinessObject_ActionParameter/Name.DisplayName", typeof(global::SAP.Veltetor.Model.MetamodelDomainModel), "SAP.Veltetor.Model.GeneratedCode.DomainModelResx")]
-		[DescriptionResource("SAP.Veltetor.Model.BusinessObject.BusinessObject_ActionParameter/Name.Description", typeof(global::SAP.Veltetor.Model.MetamodelDomainModel), "SAP.Veltetor.Model.GeneratedCode.DomainModelResx")]
+		[DisplayNameResource("SAP.Copernicus.Model.BusinessObject.BusinessObject_ActionParameter/Name.DisplayName", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+		[DescriptionResource("SAP.Copernicus.Model.BusinessObject.BusinessObject_ActionParameter/Name.Description", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
 		public string Name
 		{
 			[DebuggerStepThrough]
@@ -410,8 +410,8 @@ using System.Linq;
 		public static readonly Guid NamespaceDomainPropertyId = new Guid(0x896a04ed, 0x7ccb, 0x4b4c, 0xba, 0xd, 0xcb, 0x31, 0x22, 0x3b, 0xb6, 0x20);
 
 		[DomainObjectId("896a04ed-7ccb-4b4c-ba0d-cb31223bb620")]
-		[DisplayNameResource("SAP.Veltetor.Model.BusinessObject.BusinessObject_ActionParameter/Namespace.DisplayName", typeof(global::SAP.Veltetor.Model.MetamodelDomainModel), "SAP.Veltetor.Model.GeneratedCode.DomainModelResx")]
-		[DescriptionResource("SAP.Veltetor.Model.BusinessObject.BusinessObject_ActionParameter/Namespace.Description", typeof(global::SAP.Veltetor.Model.MetamodelDomainModel), "SAP.Veltetor.Model.GeneratedCode.DomainModelResx")]
+		[DisplayNameResource("SAP.Copernicus.Model.BusinessObject.BusinessObject_ActionParameter/Namespace.DisplayName", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+		[DescriptionResource("SAP.Copernicus.Model.BusinessObject.BusinessObject_ActionParameter/Namespace.Description", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
 		public string Namespace
 		{
 			[DebuggerStepThrough]
@@ -500,8 +500,8 @@ using System.Linq;
 		public static readonly Guid ValueHelpRedefinedIndicatorDomainPropertyId = new Guid(0xf975fadd, 0x35af, 0x4071, 0xad, 0xaa, 0x48, 0xb7, 0x6, 0x56, 0x0, 0x60);
 
 		[DomainObjectId("f975fadd-35af-4071-adaa-48b706560060")]
-		[DisplayNameResource("SAP.Veltetor.Model.BusinessObject.BusinessObject_ActionParameter/ValueHelpRedefinedIndicator.DisplayName", typeof(global::SAP.Veltetor.Model.MetamodelDomainModel), "SAP.Veltetor.Model.GeneratedCode.DomainModelResx")]
-		[DescriptionResource("SAP.Veltetor.Model.BusinessObject.BusinessObject_ActionParameter/ValueHelpRedefinedIndicator.Description", typeof(global::SAP.Veltetor.Model.MetamodelDomainModel), "SAP.Veltetor.Model.GeneratedCode.DomainModelResx")]
+		[DisplayNameResource("SAP.Copernicus.Model.BusinessObject.BusinessObject_ActionParameter/ValueHelpRedefinedIndicator.DisplayName", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+		[DescriptionResource("SAP.Copernicus.Model.BusinessObject.BusinessObject_ActionParameter/ValueHelpRedefinedIndicator.Description", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
 		public bool ValueHelpRedefinedIndicator
 		{
 			[DebuggerStepThrough]
@@ -589,8 +589,8 @@ using System.Linq;
 		/// </summary>
 		public static readonly Guid UITextRedefinedIndicatorDomainPropertyId = new Guid(0x198b1dbc, 0x46ba, 0x4161, 0x83, 0x12, 0x67, 0xcd, 0xe7, 0xc2, 0x32, 0xa1);
 
-		[DescriptionResource("SAP.Veltetor.Model.BusinessObject.BusinessObject_ActionParameter/UITextRedefinedIndicator.Description", typeof(global::SAP.Veltetor.Model.MetamodelDomainModel), "SAP.Veltetor.Model.GeneratedCode.DomainModelResx")]
-		[DisplayNameResource("SAP.Veltetor.Model.BusinessObject.BusinessObject_ActionParameter/UITextRedefinedIndicator.DisplayName", typeof(global::SAP.Veltetor.Model.MetamodelDomainModel), "SAP.Veltetor.Model.GeneratedCode.DomainModelResx")]
+		[DescriptionResource("SAP.Copernicus.Model.BusinessObject.BusinessObject_ActionParameter/UITextRedefinedIndicator.Description", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+		[DisplayNameResource("SAP.Copernicus.Model.BusinessObject.BusinessObject_ActionParameter/UITextRedefinedIndicator.DisplayName", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
 		[DomainObjectId("198b1dbc-46ba-4161-8312-67cde7c232a1")]
 		public bool UITextRedefinedIndicator
 		{
@@ -679,8 +679,8 @@ using System.Linq;
 		/// </summary>
 		public static readonly Guid OrdinalNumberValueDomainPropertyId = new Guid(0x267f7055, 0xbe99, 0x40c6, 0x97, 0x50, 0xe8, 0x14, 0x85, 0x69, 0x42, 0x93);
 
-		[DisplayNameResource("SAP.Veltetor.Model.BusinessObject.BusinessObject_ActionParameter/OrdinalNumberValue.DisplayName", typeof(global::SAP.Veltetor.Model.MetamodelDomainModel), "SAP.Veltetor.Model.GeneratedCode.DomainModelResx")]
-		[DescriptionResource("SAP.Veltetor.Model.BusinessObject.BusinessObject_ActionParameter/OrdinalNumberValue.Description", typeof(global::SAP.Veltetor.Model.MetamodelDomainModel), "SAP.Veltetor.Model.GeneratedCode.DomainModelResx")]
+		[DisplayNameResource("SAP.Copernicus.Model.BusinessObject.BusinessObject_ActionParameter/OrdinalNumberValue.DisplayName", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+		[DescriptionResource("SAP.Copernicus.Model.BusinessObject.BusinessObject_ActionParameter/OrdinalNumberValue.Description", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
 		[DomainObjectId("267f7055-be99-40c6-9750-e81485694293")]
 		public int OrdinalNumberValue
 		{
@@ -769,8 +769,8 @@ using System.Linq;
 		/// </summary>
 		public static readonly Guid LeafIndicatorDomainPropertyId = new Guid(0x183ca64e, 0x30, 0x40f7, 0x91, 0xd3, 0xc1, 0x1b, 0x7, 0xf0, 0x7, 0x2c);
 
-		[DisplayNameResource("SAP.Veltetor.Model.BusinessObject.BusinessObject_ActionParameter/LeafIndicator.DisplayName", typeof(global::SAP.Veltetor.Model.MetamodelDomainModel), "SAP.Veltetor.Model.GeneratedCode.DomainModelResx")]
-		[DescriptionResource("SAP.Veltetor.Model.BusinessObject.BusinessObject_ActionParameter/LeafIndicator.Description", typeof(global::SAP.Veltetor.Model.MetamodelDomainModel), "SAP.Veltetor.Model.GeneratedCode.DomainModelResx")]
+		[DisplayNameResource("SAP.Copernicus.Model.BusinessObject.BusinessObject_ActionParameter/LeafIndicator.DisplayName", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+		[DescriptionResource("SAP.Copernicus.Model.BusinessObject.BusinessObject_ActionParameter/LeafIndicator.Description", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
 		[DomainObjectId("183ca64e-0030-40f7-91d3-c11b07f0072c")]
 		public bool LeafIndicator
 		{
@@ -861,8 +861,8 @@ using System.Linq;
 		public static readonly Guid ParentBusinessObjectActionParameterPathProxyNameDomainPropertyId = new Guid(0x574e3112, 0x2f7f, 0x425d, 0xb2, 0xf8, 0xd7, 0xf8, 0xdc, 0x40, 0xc0, 0x9c);
 
 		[DomainObjectId("574e3112-2f7f-425d-b2f8-d7f8dc40c09c")]
-		[DisplayNameResource("SAP.Veltetor.Model.BusinessObject.BusinessObject_ActionParameter/ParentBusinessObjectActionParameterPathProxyName.DisplayName", typeof(global::SAP.Veltetor.Model.MetamodelDomainModel), "SAP.Veltetor.Model.GeneratedCode.DomainModelResx")]
-		[DescriptionResource("SAP.Veltetor.Model.BusinessObject.BusinessObject_ActionParameter/ParentBusinessObjectActionParameterPathProxyName.Description", typeof(global::SAP.Veltetor.Model.MetamodelDomainModel), "SAP.Veltetor.Model.GeneratedCode.DomainModelResx")]
+		[DisplayNameResource("SAP.Copernicus.Model.BusinessObject.BusinessObject_ActionParameter/ParentBusinessObjectActionParameterPathProxyName.DisplayName", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+		[DescriptionResource("SAP.Copernicus.Model.BusinessObject.BusinessObject_ActionParameter/ParentBusinessObjectActionParameterPathProxyName.Description", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
 		public string ParentBusinessObjectActionParameterPathProxyName
 		{
 			[DebuggerStepThrough]
@@ -950,8 +950,8 @@ using System.Linq;
 		/// </summary>
 		public static readonly Guid TypingDataTypeQualifierProxyNameDomainPropertyId = new Guid(0x80d80345, 0x4f38, 0x44a5, 0x87, 0xa2, 0x72, 0xe4, 0xba, 0x22, 0x6c, 0x3f);
 
-		[DisplayNameResource("SAP.Veltetor.Model.BusinessObject.BusinessObject_ActionParameter/TypingDataTypeQualifierProxyName.DisplayName", typeof(global::SAP.Veltetor.Model.MetamodelDomainModel), "SAP.Veltetor.Model.GeneratedCode.DomainModelResx")]
-		[DescriptionResource("SAP.Veltetor.Model.BusinessObject.BusinessObject_ActionParameter/TypingDataTypeQualifierProxyName.Description", typeof(global::SAP.Veltetor.Model.MetamodelDomainModel), "SAP.Veltetor.Model.GeneratedCode.DomainModelResx")]
+		[DisplayNameResource("SAP.Copernicus.Model.BusinessObject.BusinessObject_ActionParameter/TypingDataTypeQualifierProxyName.DisplayName", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+		[DescriptionResource("SAP.Copernicus.Model.BusinessObject.BusinessObject_ActionParameter/TypingDataTypeQualifierProxyName.Description", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
 		[DomainObjectId("80d80345-4f38-44a5-87a2-72e4ba226c3f")]
 		public string TypingDataTypeQualifierProxyName
 		{
@@ -1040,9 +1040,9 @@ using System.Linq;
 		/// </summary>
 		public static readonly Guid RootNodeIDDomainPropertyId = new Guid(0xee8a59c1, 0x3192, 0x4b20, 0x9d, 0x42, 0xa3, 0xfc, 0xbe, 0x65, 0x9f, 0xfd);
 
-		[DescriptionResource("SAP.Veltetor.Model.BusinessObject.BusinessObject_ActionParameter/RootNodeID.Description", typeof(global::SAP.Veltetor.Model.MetamodelDomainModel), "SAP.Veltetor.Model.GeneratedCode.DomainModelResx")]
+		[DescriptionResource("SAP.Copernicus.Model.BusinessObject.BusinessObject_ActionParameter/RootNodeID.Description", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
 		[DomainObjectId("ee8a59c1-3192-4b20-9d42-a3fcbe659ffd")]
-		[DisplayNameResource("SAP.Veltetor.Model.BusinessObject.BusinessObject_ActionParameter/RootNodeID.DisplayName", typeof(global::SAP.Veltetor.Model.MetamodelDomainModel), "SAP.Veltetor.Model.GeneratedCode.DomainModelResx")]
+		[DisplayNameResource("SAP.Copernicus.Model.BusinessObject.BusinessObject_ActionParameter/RootNodeID.DisplayName", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
 		public string RootNodeID
 		{
 			[DebuggerStepThrough]
@@ -1431,14 +1431,14 @@ using System.Linq;
 		/// <summary>
 		/// Returns the tool-specific information for the relationship role 'NamespaceAssoc' (read-only).
 		/// </summary>
-		public virtual SAP.Veltetor.Model.Namespace.Namespace NamespaceAssoc
+		public virtual SAP.Copernicus.Model.Namespace.Namespace NamespaceAssoc
 		{
 			[DebuggerStepThrough]
 			get
 			{
 				// This returns the linked namespace element, which is separate from the Namespace
 				// string property.
-				return DomainRoleInfo.GetLinkedElement(this, A__BusinessObject_ActionParameter__Namespace.SourceRoleDomainRoleId) as SAP.Veltetor.Model.Namespace.Namespace;
+				return DomainRoleInfo.GetLinkedElement(this, A__BusinessObject_ActionParameter__Namespace.SourceRoleDomainRoleId) as SAP.Copernicus.Model.Namespace.Namespace;
 			}
 			[DebuggerStepThrough]
 			set
@@ -1453,12 +1453,12 @@ using System.Linq;
 		/// <summary>
 		/// Returns the tool-specific information for the relationship role 'ReferencingDataTypeElement' (read-only).
 		/// </summary>
-		public virtual SAP.Veltetor.Model.DataType.DataType_Element ReferencingDataTypeElement
+		public virtual SAP.Copernicus.Model.DataType.DataType_Element ReferencingDataTypeElement
 		{
 			[DebuggerStepThrough]
 			get
 			{
-				return DomainRoleInfo.GetLinkedElement(this, A__BusinessObject_ActionParameter__ReferencingDataTypeElement.SourceRoleDomainRoleId) as SAP.Veltetor.Model.DataType.DataType_Element;
+				return DomainRoleInfo.GetLinkedElement(this, A__BusinessObject_ActionParameter__ReferencingDataTypeElement.SourceRoleDomainRoleId) as SAP.Copernicus.Model.DataType.DataType_Element;
 			}
 			[DebuggerStepThrough]
 			set
@@ -1473,14 +1473,14 @@ using System.Linq;
 		/// <summary>
 		/// Returns the tool-specific information for the relationship role 'TypingDataType' (read-only).
 		/// </summary>
-		public virtual SAP.Veltetor.Model.DataType.DataType TypingDataType
+		public virtual SAP.Copernicus.Model.DataType.DataType TypingDataType
 		{
 			[DebuggerStepThrough]
 			get
 			{
 				// This is the linked data type element. TypingDataTypeQualifierProxyName holds a
 				// separate string, and the two are not synchronized here.
-				return DomainRoleInfo.GetLinkedElement(this, A__BusinessObject_ActionParameter__TypingDataType.SourceRoleDomainRoleId) as SAP.Veltetor.Model.DataType.DataType;
+				return DomainRoleInfo.GetLinkedElement(this, A__BusinessObject_ActionParameter__TypingDataType.SourceRoleDomainRoleId) as SAP.Copernicus.Model.DataType.DataType;
 			}
 			[DebuggerStepThrough]
 			set
@@ -1495,12 +1495,12 @@ using System.Linq;
 		/// <summary>
 		/// Returns the tool-specific information for the relationship role 'UIText' (read-only).
 		/// </summary>
-		public virtual SAP.Veltetor.Model.UIText.UIText UIText
+		public virtual SAP.Copernicus.Model.UIText.UIText UIText
 		{
 			[DebuggerStepThrough]
 			get
 			{
-				return DomainRoleInfo.GetLinkedElement(this, A__BusinessObject_ActionParameter__UIText.SourceRoleDomainRoleId) as SAP.Veltetor.Model.UIText.UIText;
+				return DomainRoleInfo.GetLinkedElement(this, A__BusinessObject_ActionParameter__UIText.SourceRoleDomainRoleId) as SAP.Copernicus.Model.UIText.UIText;
 			}
 			[DebuggerStepThrough]
 			set

@@ -3,17 +3,17 @@ using Microsoft.VisualStudio.Modeling;
 using Microsoft.VisualStudio.Modeling.Design;
 using Microsoft.VisualStudio.Modeling.Diagrams;
 
-namespace SAP.Veltetor.Model.BusinessObject
+namespace SAP.Copernicus.Model.BusinessObject
 {
 	/// <summary>
 	/// DomainClass BusinessObject_AssociationFilterParameter.
 	/// </summary>
 	[CLSCompliant(true)]
 	[DomainObjectId("11336e27-9a11-4e5a-bf2d-f0b41304f140")]
-	[EnclosingMetaObjectPartition("SAP.Veltetor.Model.BusinessObject.BusinessObject_Node")]
-	[DescriptionResource(@"SAP.Veltetor.Model.BusinessObject.BusinessObject_AssociationFilterParameter.Description", typeof(MetamodelDomainModel), @"SAP.Veltetor.Model.GeneratedCode.DomainModelResx")]
+	[EnclosingMetaObjectPartition("SAP.Copernicus.Model.BusinessObject.BusinessObject_Node")]
+	[DescriptionResource(@"SAP.Copernicus.Model.BusinessObject.BusinessObject_AssociationFilterParameter.Description", typeof(MetamodelDomainModel), @"SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
 	[DomainModelOwner(typeof(MetamodelDomainModel))]
-	[DisplayNameResource(@"SAP.Veltetor.Model.BusinessObject.BusinessObject_AssociationFilterParameter.DisplayName", typeof(MetamodelDomainModel), @"SAP.Veltetor.Model.GeneratedCode.DomainModelResx")]
+	[DisplayNameResource(@"SAP.Copernicus.Model.BusinessObject.BusinessObject_AssociationFilterParameter.DisplayName", typeof(MetamodelDomainModel), @"SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
 	public class BusinessObject_AssociationFilterParameter : MetaObjectNode
 	{
 		#region Constructor, domain class Id
@@ -62,8 +62,8 @@ namespace SAP.Veltetor.Model.BusinessObject
 		/// <summary>
 		/// NodeID domain property 'NodeID'.
 		/// </summary>
-		[DescriptionResource(@"SAP.Veltetor.Model.BusinessObject.BusinessObject_AssociationFilterParameter/NodeID.Description", typeof(MetamodelDomainModel), @"SAP.Veltetor.Model.GeneratedCode.DomainModelResx")]
-		[DisplayNameResource(@"SAP.Veltetor.Model.BusinessObject.BusinessObject_AssociationFilterParameter/NodeID.DisplayName", typeof(MetamodelDomainModel), @"SAP.Veltetor.Model.GeneratedCode.DomainModelResx")]
+		[DescriptionResource(@"SAP.Copernicus.Model.BusinessObject.BusinessObject_AssociationFilterParameter/NodeID.Description", typeof(MetamodelDomainModel), @"SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+		[DisplayNameResource(@"SAP.Copernicus.Model.BusinessObject.BusinessObject_AssociationFilterParameter/NodeID.DisplayName", typeof(MetamodelDomainModel), @"SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
 		[DomainObjectId(@"4be6a6d7-c9a4-4c66-9bb4-15b256188498")]
 		public string NodeID
 		{
@@ -163,8 +163,8 @@ namespace SAP.Veltetor.Model.BusinessObject
 		/// <summary>
 		/// ParentNodeID domain property 'ParentNodeID'.
 		/// </summary>
-		[DescriptionResource(@"SAP.Veltetor.Model.BusinessObject.BusinessObject_AssociationFilterParameter/ParentNodeID.Description", typeof(MetamodelDomainModel), @"SAP.Veltetor.Model.GeneratedCode.DomainModelResx")]
-		[DisplayNameResource(@"SAP.Veltetor.Model.BusinessObject.BusinessObject_AssociationFilterParameter/ParentNodeID.DisplayName", typeof(MetamodelDomainModel), @"SAP.Veltetor.Model.GeneratedCode.DomainModelResx")]
+		[DescriptionResource(@"SAP.Copernicus.Model.BusinessObject.BusinessObject_AssociationFilterParameter/ParentNodeID.Description", typeof(MetamodelDomainModel), @"SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+		[DisplayNameResource(@"SAP.Copernicus.Model.BusinessObject.BusinessObject_AssociationFilterParameter/ParentNodeID.DisplayName", typeof(MetamodelDomainModel), @"SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
 		[DomainObjectId(@"598bda57-67cc-4ed3-a765-9b51ee0e04ec")]
 		public string ParentNodeID
 		{
@@ -242,8 +242,8 @@ namespace SAP.Veltetor.Model.BusinessObject
 		/// <summary>
 		/// Name domain property 'Name'.
 		/// </summary>
-		[DescriptionResource(@"SAP.Veltetor.Model.BusinessObject.BusinessObject_AssociationFilterParameter/Name.Description", typeof(MetamodelDomainModel), @"SAP.Veltetor.Model.GeneratedCode.DomainModelResx")]
-		[DisplayNameResource(@"SAP.Veltetor.Model.BusinessObject.BusinessObject_AssociationFilterParameter/Name.DisplayName", typeof(MetamodelDomainModel), @"SAP.Veltetor.Model.GeneratedCode.DomainModelResx")]
+		[DescriptionResource(@"SAP.Copernicus.Model.BusinessObject.BusinessObject_AssociationFilterParameter/Name.Description", typeof(MetamodelDomainModel), @"SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+		[DisplayNameResource(@"SAP.Copernicus.Model.BusinessObject.BusinessObject_AssociationFilterParameter/Name.DisplayName", typeof(MetamodelDomainModel), @"SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
 		[DomainObjectId(@"ce604245-6ab8-4fa3-8856-ae9face54ca6")]
 		public string Name
 		{
@@ -321,8 +321,8 @@ namespace SAP.Veltetor.Model.BusinessObject
 		/// <summary>
 		/// Namespace domain property 'Namespace'.
 		/// </summary>
-		[DescriptionResource(@"SAP.Veltetor.Model.BusinessObject.BusinessObject_AssociationFilterParameter/Namespace.Description", typeof(MetamodelDomainModel), @"SAP.Veltetor.Model.GeneratedCode.DomainModelResx")]
-		[DisplayNameResource(@"SAP.Veltetor.Model.BusinessObject.BusinessObject_AssociationFilterParameter/Namespace.DisplayName", typeof(MetamodelDomainModel), @"SAP.Veltetor.Model.GeneratedCode.DomainModelResx")]
+		[DescriptionResource(@"SAP.Copernicus.Model.BusinessObject.BusinessObject_AssociationFilterParameter/Namespace.Description", typeof(MetamodelDomainModel), @"SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+		[DisplayNameResource(@"SAP.Copernicus.Model.BusinessObject.BusinessObject_AssociationFilterParameter/Namespace.DisplayName", typeof(MetamodelDomainModel), @"SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
 		[DomainObjectId(@"b0ae1fcb-1952-4f90-8bd0-b4451cd9e194")]
 		public string Namespace
 		{
@@ -396,8 +396,8 @@ namespace SAP.Veltetor.Model.BusinessObject
 		/// <summary>
 		/// ValueHelpRedefinedIndicator domain property 'ValueHelpRedefinedIndicator'.
 		/// </summary>
-		[DescriptionResource(@"SAP.Veltetor.Model.BusinessObject.BusinessObject_AssociationFilterParameter/ValueHelpRedefinedIndicator.Description", typeof(MetamodelDomainModel), @"SAP.Veltetor.Model.GeneratedCode.DomainModelResx")]
-		[DisplayNameResource(@"SAP.Veltetor.Model.BusinessObject.BusinessObject_AssociationFilterParameter/ValueHelpRedefinedIndicator.DisplayName", typeof(MetamodelDomainModel), @"SAP.Veltetor.Model.GeneratedCode.DomainModelResx")]
+		[DescriptionResource(@"SAP.Copernicus.Model.BusinessObject.BusinessObject_AssociationFilterParameter/ValueHelpRedefinedIndicator.Description", typeof(MetamodelDomainModel), @"SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+		[DisplayNameResource(@"SAP.Copernicus.Model.BusinessObject.BusinessObject_AssociationFilterParameter/ValueHelpRedefinedIndicator.DisplayName", typeof(MetamodelDomainModel), @"SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
 		[DomainObjectId(@"821bfd67-67c0-4590-bba6-478b8e37118e")]
 		public bool ValueHelpRedefinedIndicator
 		{
@@ -472,8 +472,8 @@ namespace SAP.Veltetor.Model.BusinessObject
 		/// <summary>
 		/// UITextRedefinedIndicator domain property 'UITextRedefinedIndicator'.
 		/// </summary>
-		[DescriptionResource(@"SAP.Veltetor.Model.BusinessObject.BusinessObject_AssociationFilterParameter/UITextRedefinedIndicator.Description", typeof(MetamodelDomainModel), @"SAP.Veltetor.Model.GeneratedCode.DomainModelResx")]
-		[DisplayNameResource(@"SAP.Veltetor.Model.BusinessObject.BusinessObject_AssociationFilterParameter/UITextRedefinedIndicator.DisplayName", typeof(MetamodelDomainModel), @"SAP.Veltetor.Model.GeneratedCode.DomainModelResx")]
+		[DescriptionResource(@"SAP.Copernicus.Model.BusinessObject.BusinessObject_AssociationFilterParameter/UITextRedefinedIndicator.Description", typeof(MetamodelDomainModel), @"SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+		[DisplayNameResource(@"SAP.Copernicus.Model.BusinessObject.BusinessObject_AssociationFilterParameter/UITextRedefinedIndicator.DisplayName", typeof(MetamodelDomainModel), @"SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
 		[DomainObjectId(@"bffe878b-07c2-40ff-b3f8-0cccaeb141a2")]
 		public bool UITextRedefinedIndicator
 		{
@@ -548,8 +548,8 @@ namespace SAP.Veltetor.Model.BusinessObject
 		/// <summary>
 		/// OrdinalNumberValue domain property 'OrdinalNumberValue'.
 		/// </summary>
-		[DescriptionResource(@"SAP.Veltetor.Model.BusinessObject.BusinessObject_AssociationFilterParameter/OrdinalNumberValue.Description", typeof(MetamodelDomainModel), @"SAP.Veltetor.Model.GeneratedCode.DomainModelResx")]
-		[DisplayNameResource(@"SAP.Veltetor.Model.BusinessObject.BusinessObject_AssociationFilterParameter/OrdinalNumberValue.DisplayName", typeof(MetamodelDomainModel), @"SAP.Veltetor.Model.GeneratedCode.DomainModelResx")]
+		[DescriptionResource(@"SAP.Copernicus.Model.BusinessObject.BusinessObject_AssociationFilterParameter/OrdinalNumberValue.Description", typeof(MetamodelDomainModel), @"SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+		[DisplayNameResource(@"SAP.Copernicus.Model.BusinessObject.BusinessObject_AssociationFilterParameter/OrdinalNumberValue.DisplayName", typeof(MetamodelDomainModel), @"SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
 		[DomainObjectId(@"47f7ef96-84df-490d-a0ed-5bc52e9432c6")]
 		public int OrdinalNumberValue
 		{
@@ -626,8 +626,8 @@ namespace SAP.Veltetor.Model.BusinessObject
 		/// <summary>
 		/// LeafIndicator domain property 'LeafIndicator'.
 		/// </summary>
-		[DescriptionResource(@"SAP.Veltetor.Model.BusinessObject.BusinessObject_AssociationFilterParameter/LeafIndicator.Description", typeof(MetamodelDomainModel), @"SAP.Veltetor.Model.GeneratedCode.DomainModelResx")]
-		[DisplayNameResource(@"SAP.Veltetor.Model.BusinessObject.BusinessObject_AssociationFilterParameter/LeafIndicator.DisplayName", typeof(MetamodelDomainModel), @"SAP.Veltetor.Model.GeneratedCode.DomainModelResx")]
+		[DescriptionResource(@"SAP.Copernicus.Model.BusinessObject.BusinessObject_AssociationFilterParameter/LeafIndicator.Description", typeof(MetamodelDomainModel), @"SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+		[DisplayNameResource(@"SAP.Copernicus.Model.BusinessObject.BusinessObject_AssociationFilterParameter/LeafIndicator.DisplayName", typeof(MetamodelDomainModel), @"SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
 		[DomainObjectId(@"709ec526-187b-4325-82ed-8fc76ab7ca6d")]
 		public bool LeafIndicator
 		{
@@ -702,8 +702,8 @@ namespace SAP.Veltetor.Model.BusinessObject
 		/// <summary>
 		/// ParentBusinessObjectAssociationFilterParameterPathProxyName domain property 'ParentBusinessObjectAssociationFilterParameterPathProxyName'.
 		/// </summary>
-		[DescriptionResource(@"SAP.Veltetor.Model.BusinessObject.BusinessObject_AssociationFilterParameter/ParentBusinessObjectAssociationFilterParameterPathProxyName.Description", typeof(MetamodelDomainModel), @"SAP.Veltetor.Model.GeneratedCode.DomainModelResx")]
-		[DisplayNameResource(@"SAP.Veltetor.Model.BusinessObject.BusinessObject_AssociationFilterParameter/ParentBusinessObjectAssociationFilterParameterPathProxyName.DisplayName", typeof(MetamodelDomainModel), @"SAP.Veltetor.Model.GeneratedCode.DomainModelResx")]
+		[DescriptionResource(@"SAP.Copernicus.Model.BusinessObject.BusinessObject_AssociationFilterParameter/ParentBusinessObjectAssociationFilterParameterPathProxyName.Description", typeof(MetamodelDomainModel), @"SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+		[DisplayNameResource(@"SAP.Copernicus.Model.BusinessObject.BusinessObject_AssociationFilterParameter/ParentBusinessObjectAssociationFilterParameterPathProxyName.DisplayName", typeof(MetamodelDomainModel), @"SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
 		[DomainObjectId(@"4d26b5fe-bc02-4d17-97fd-b604f230ca35")]
 		public string ParentBusinessObjectAssociationFilterParameterPathProxyName
 		{
@@ -778,8 +778,8 @@ namespace SAP.Veltetor.Model.BusinessObject
 		/// <summary>
 		/// TargetBusinessObjectNodeElementPathProxyName domain property 'TargetBusinessObjectNodeElementPathProxyName'.
 		/// </summary>
-		[DescriptionResource(@"SAP.Veltetor.Model.BusinessObject.BusinessObject_AssociationFilterParameter/TargetBusinessObjectNodeElementPathProxyName.Description", typeof(MetamodelDomainModel), @"SAP.Veltetor.Model.GeneratedCode.DomainModelResx")]
-		[DisplayNameResource(@"SAP.Veltetor.Model.BusinessObject.BusinessObject_AssociationFilterParameter/TargetBusinessObjectNodeElementPathProxyName.DisplayName", typeof(MetamodelDomainModel), @"SAP.Veltetor.Model.GeneratedCode.DomainModelResx")]
+		[DescriptionResource(@"SAP.Copernicus.Model.BusinessObject.BusinessObject_AssociationFilterParameter/TargetBusinessObjectNodeElementPathProxyName.Description", typeof(MetamodelDomainModel), @"SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+		[DisplayNameResource(@"SAP.Copernicus.Model.BusinessObject.BusinessObject_AssociationFilterParameter/TargetBusinessObjectNodeElementPathProxyName.DisplayName", typeof(MetamodelDomainModel), @"SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
 		[DomainObjectId(@"07cfc916-15a8-4c40-b7b0-a8ef93f79793")]
 		public string TargetBusinessObjectNodeElementPathProxyName
 		{
@@ -853,8 +853,8 @@ namespace SAP.Veltetor.Model.BusinessObject
 		/// <summary>
 		/// CompareOperatorCode domain property 'CompareOperatorCode'.
 		/// </summary>
-		[DescriptionResource(@"SAP.Veltetor.Model.BusinessObject.BusinessObject_AssociationFilterParameter/CompareOperatorCode.Description", typeof(MetamodelDomainModel), @"SAP.Veltetor.Model.GeneratedCode.DomainModelResx")]
-		[DisplayNameResource(@"SAP.Veltetor.Model.BusinessObject.BusinessObject_AssociationFilterParameter/CompareOperatorCode.DisplayName", typeof(MetamodelDomainModel), @"SAP.Veltetor.Model.GeneratedCode.DomainModelResx")]
+		[DescriptionResource(@"SAP.Copernicus.Model.BusinessObject.BusinessObject_AssociationFilterParameter/CompareOperatorCode.Description", typeof(MetamodelDomainModel), @"SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+		[DisplayNameResource(@"SAP.Copernicus.Model.BusinessObject.BusinessObject_AssociationFilterParameter/CompareOperatorCode.DisplayName", typeof(MetamodelDomainModel), @"SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
 		[DomainObjectId(@"42eb8e46-0e9b-4c9a-b6d8-fd17fcaf8666")]
 		public CompareOperatorCodeEnum CompareOperatorCode
 		{
@@ -931,8 +931,8 @@ namespace SAP.Veltetor.Model.BusinessObject
 		/// <summary>
 		/// UpperBoundaryTargetBusinessObjectNodeElementPathProxyName domain property 'UpperBoundaryTargetBusinessObjectNodeElementPathProxyName'.
 		/// </summary>
-		[DescriptionResource(@"SAP.Veltetor.Model.BusinessObject.BusinessObject_AssociationFilterParameter/UpperBoundaryTargetBusinessObjectNodeElementPathProxyName.Description", typeof(MetamodelDomainModel), @"SAP.Veltetor.Model.GeneratedCode.DomainModelResx")]
-		[DisplayNameResource(@"SAP.Veltetor.Model.BusinessObject.BusinessObject_AssociationFilterParameter/UpperBoundaryTargetBusinessObjectNodeElementPathProxyName.DisplayName", typeof(MetamodelDomainModel), @"SAP.Veltetor.Model.GeneratedCode.DomainModelResx")]
+		[DescriptionResource(@"SAP.Copernicus.Model.BusinessObject.BusinessObject_AssociationFilterParameter/UpperBoundaryTargetBusinessObjectNodeElementPathProxyName.Description", typeof(MetamodelDomainModel), @"SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+		[DisplayNameResource(@"SAP.Copernicus.Model.BusinessObject.BusinessObject_AssociationFilterParameter/UpperBoundaryTargetBusinessObjectNodeElementPathProxyName.DisplayName", typeof(MetamodelDomainModel), @"SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
 		[DomainObjectId(@"674a7d85-f40d-484f-8f40-55051f14d13e")]
 		public string UpperBoundaryTargetBusinessObjectNodeElementPathProxyName
 		{
@@ -1007,8 +1007,8 @@ namespace SAP.Veltetor.Model.BusinessObject
 		/// <summary>
 		/// UpperBoundaryCompareOperatorCode domain property 'UpperBoundaryCompareOperatorCode'.
 		/// </summary>
-		[DescriptionResource(@"SAP.Veltetor.Model.BusinessObject.BusinessObject_AssociationFilterParameter/UpperBoundaryCompareOperatorCode.Description", typeof(MetamodelDomainModel), @"SAP.Veltetor.Model.GeneratedCode.DomainModelResx")]
-		[DisplayNameResource(@"SAP.Veltetor.Model.BusinessObject.BusinessObject_AssociationFilterParameter/UpperBoundaryCompareOperatorCode.DisplayName", typeof(MetamodelDomainModel), @"SAP.Veltetor.Model.GeneratedCode.DomainModelResx")]
+		[DescriptionResource(@"SAP.Copernicus.Model.BusinessObject.BusinessObject_AssociationFilterParameter/UpperBoundaryCompareOperatorCode.Description", typeof(MetamodelDomainModel), @"SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+		[DisplayNameResource(@"SAP.Copernicus.Model.BusinessObject.BusinessObject_AssociationFilterParameter/UpperBoundaryCompareOperatorCode.DisplayName", typeof(MetamodelDomainModel), @"SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
 		[DomainObjectId(@"5b2ec1e6-4342-4afd-a786-a0d3e5d164b6")]
 		public CompareOperatorCodeEnum UpperBoundaryCompareOperatorCode
 		{
@@ -1082,8 +1082,8 @@ namespace SAP.Veltetor.Model.BusinessObject
 		/// <summary>
 		/// TypingDataTypeQualifierProxyName domain property 'TypingDataTypeQualifierProxyName'.
 		/// </summary>
-		[DescriptionResource(@"SAP.Veltetor.Model.BusinessObject.BusinessObject_AssociationFilterParameter/TypingDataTypeQualifierProxyName.Description", typeof(MetamodelDomainModel), @"SAP.Veltetor.Model.GeneratedCode.DomainModelResx")]
-		[DisplayNameResource(@"SAP.Veltetor.Model.BusinessObject.BusinessObject_AssociationFilterParameter/TypingDataTypeQualifierProxyName.DisplayName", typeof(MetamodelDomainModel), @"SAP.Veltetor.Model.GeneratedCode.DomainModelResx")]
+		[DescriptionResource(@"SAP.Copernicus.Model.BusinessObject.BusinessObject_AssociationFilterParameter/TypingDataTypeQualifierProxyName.Description", typeof(MetamodelDomainModel), @"SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+		[DisplayNameResource(@"SAP.Copernicus.Model.BusinessObject.BusinessObject_AssociationFilterParameter/TypingDataTypeQualifierProxyName.DisplayName", typeof(MetamodelDomainModel), @"SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
 		[DomainObjectId(@"51831391-c79f-48fb-b66b-31a9b9435c57")]
 		public string TypingDataTypeQualifierProxyName
 		{
@@ -1157,8 +1157,8 @@ namespace SAP.Veltetor.Model.BusinessObject
 		/// <summary>
 		/// RootNodeID domain property 'RootNodeID'.
 		/// </summary>
-		[DescriptionResource(@"SAP.Veltetor.Model.BusinessObject.BusinessObject_AssociationFilterParameter/RootNodeID.Description", typeof(MetamodelDomainModel), @"SAP.Veltetor.Model.GeneratedCode.DomainModelResx")]
-		[DisplayNameResource(@"SAP.Veltetor.Model.BusinessObject.BusinessObject_AssociationFilterParameter/RootNodeID.DisplayName", typeof(MetamodelDomainModel), @"SAP.Veltetor.Model.GeneratedCode.DomainModelResx")]
+		[DescriptionResource(@"SAP.Copernicus.Model.BusinessObject.BusinessObject_AssociationFilterParameter/RootNodeID.Description", typeof(MetamodelDomainModel), @"SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+		[DisplayNameResource(@"SAP.Copernicus.Model.BusinessObject.BusinessObject_AssociationFilterParameter/RootNodeID.DisplayName", typeof(MetamodelDomainModel), @"SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
 		[DomainObjectId(@"59ffc6ae-1223-4ef3-a0ca-bcd60b7d6d49")]
 		public string RootNodeID
 		{
@@ -1593,14 +1593,14 @@ namespace SAP.Veltetor.Model.BusinessObject
 		/// <summary>
 		/// Linked element NamespaceAssoc.
 		/// </summary>
-		public virtual SAP.Veltetor.Model.Namespace.Namespace NamespaceAssoc
+		public virtual SAP.Copernicus.Model.Namespace.Namespace NamespaceAssoc
 		{
 			[System.Diagnostics.DebuggerStepThrough]
 			get
 			{
 				// The fully qualified type name keeps this reference apart from the string
 				// property Namespace declared on this class.
-				return DomainRoleInfo.GetLinkedElement(this, A__BusinessObject_AssociationFilterParameter__Namespace.SourceRoleDomainRoleId) as SAP.Veltetor.Model.Namespace.Namespace;
+				return DomainRoleInfo.GetLinkedElement(this, A__BusinessObject_AssociationFilterParameter__Namespace.SourceRoleDomainRoleId) as SAP.Copernicus.Model.Namespace.Namespace;
 			}
 			[System.Diagnostics.DebuggerStepThrough]
 			set
@@ -1614,12 +1614,12 @@ namespace SAP.Veltetor.Model.BusinessObject
 		/// <summary>
 		/// Linked element ReferencingDataTypeElement.
 		/// </summary>
-		public virtual SAP.Veltetor.Model.DataType.DataType_Element ReferencingDataTypeElement
+		public virtual SAP.Copernicus.Model.DataType.DataType_Element ReferencingDataTypeElement
 		{
 			[System.Diagnostics.DebuggerStepThrough]
 			get
 			{
-				return DomainRoleInfo.GetLinkedElement(this, A__BusinessObject_AssociationFilterParameter__ReferencingDataTypeElement.SourceRoleDomainRoleId) as SAP.Veltetor.Model.DataType.DataType_Element;
+				return DomainRoleInfo.GetLinkedElement(this, A__BusinessObject_AssociationFilterParameter__ReferencingDataTypeElement.SourceRoleDomainRoleId) as SAP.Copernicus.Model.DataType.DataType_Element;
 			}
 			[System.Diagnostics.DebuggerStepThrough]
 			set
@@ -1633,12 +1633,12 @@ namespace SAP.Veltetor.Model.BusinessObject
 		/// <summary>
 		/// Linked element TypingDataType.
 		/// </summary>
-		public virtual SAP.Veltetor.Model.DataType.DataType TypingDataType
+		public virtual SAP.Copernicus.Model.DataType.DataType TypingDataType
 		{
 			[System.Diagnostics.DebuggerStepThrough]
 			get
 			{
-				return DomainRoleInfo.GetLinkedElement(this, A__BusinessObject_AssociationFilterParameter__TypingDataType.SourceRoleDomainRoleId) as SAP.Veltetor.Model.DataType.DataType;
+				return DomainRoleInfo.GetLinkedElement(this, A__BusinessObject_AssociationFilterParameter__TypingDataType.SourceRoleDomainRoleId) as SAP.Copernicus.Model.DataType.DataType;
 			}
 			[System.Diagnostics.DebuggerStepThrough]
 			set
@@ -1652,12 +1652,12 @@ namespace SAP.Veltetor.Model.BusinessObject
 		/// <summary>
 		/// Linked element UIText.
 		/// </summary>
-		public virtual SAP.Veltetor.Model.UIText.UIText UIText
+		public virtual SAP.Copernicus.Model.UIText.UIText UIText
 		{
 			[System.Diagnostics.DebuggerStepThrough]
 			get
 			{
-				return DomainRoleInfo.GetLinkedElement(this, A__BusinessObject_AssociationFilterParameter__UIText.SourceRoleDomainRoleId) as SAP.Veltetor.Model.UIText.UIText;
+				return DomainRoleInfo.GetLinkedElement(this, A__BusinessObject_AssociationFilterParameter__UIText.SourceRoleDomainRoleId) as SAP.Copernicus.Model.UIText.UIText;
 			}
 			[System.Diagnostics.DebuggerStepThrough]
 			set

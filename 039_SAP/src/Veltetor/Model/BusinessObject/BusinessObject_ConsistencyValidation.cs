@@ -1,4 +1,4 @@
-namespace SAP.Veltetor.Model.BusinessObject
+namespace SAP.Copernicus.Model.BusinessObject
 {
 	using System;
 	using System.Diagnostics;
@@ -8,12 +8,12 @@ namespace SAP.Veltetor.Model.BusinessObject
 	/// <summary>
 	/// ConsistencyValidation is defined as meta object node as it is a child node of Business Object.
 	/// </summary>
-	[DescriptionResource("SAP.Veltetor.Model.BusinessObject.BusinessObject_ConsistencyValidation.Description", typeof(MetamodelDomainModel), "SAP.Veltetor.Model.GeneratedCode.DomainModelResx")]
+	[DescriptionResource("SAP.Copernicus.Model.BusinessObject.BusinessObject_ConsistencyValidation.Description", typeof(MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
 	[CLSCompliant(true)]
-	[DisplayNameResource("SAP.Veltetor.Model.BusinessObject.BusinessObject_ConsistencyValidation.DisplayName", typeof(MetamodelDomainModel), "SAP.Veltetor.Model.GeneratedCode.DomainModelResx")]
+	[DisplayNameResource("SAP.Copernicus.Model.BusinessObject.BusinessObject_ConsistencyValidation.DisplayName", typeof(MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
 	[DomainObjectId("1f182137-c05b-4b80-b1c9-b4864e5f02c2")]
 	[DomainModelOwner(typeof(MetamodelDomainModel))]
-	[EnclosingMetaObjectPartition("SAP.Veltetor.Model.BusinessObject.BusinessObject_Node")]
+	[EnclosingMetaObjectPartition("SAP.Copernicus.Model.BusinessObject.BusinessObject_Node")]
 	public class BusinessObject_ConsistencyValidation : MetaObjectNode
 	{
 		#region Constructor
@@ -64,8 +64,8 @@ namespace SAP.Veltetor.Model.BusinessObject
 		/// <summary>
 		/// Gets or sets the value for ordinal number value.
 		/// </summary>	
-		[DescriptionResource("SAP.Veltetor.Model.BusinessObject.BusinessObject_ConsistencyValidation/OrdinalNumberValue.Description", typeof(MetamodelDomainModel), "SAP.Veltetor.Model.GeneratedCode.DomainModelResx")]
-		[DisplayNameResource("SAP.Veltetor.Model.BusinessObject.BusinessObject_ConsistencyValidation/OrdinalNumberValue.DisplayName", typeof(MetamodelDomainModel), "SAP.Veltetor.Model.GeneratedCode.DomainModelResx")]
+		[DescriptionResource("SAP.Copernicus.Model.BusinessObject.BusinessObject_ConsistencyValidation/OrdinalNumberValue.Description", typeof(MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+		[DisplayNameResource("SAP.Copernicus.Model.BusinessObject.BusinessObject_ConsistencyValidation/OrdinalNumberValue.DisplayName", typeof(MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
 		[DomainObjectId("06dba806-0c61-42e9-a910-8d1cb195c8a8")]
 		public int OrdinalNumberValue
 		{
@@ -156,8 +156,8 @@ namespace SAP.Veltetor.Model.BusinessObject
 		/// Gets or sets the value for ImplementationABAPClassName.
 		/// </summary>	
 		[DomainObjectId("53763b62-8dd8-44cd-8bec-b4878477e4ec")]
-		[DisplayNameResource("SAP.Veltetor.Model.BusinessObject.BusinessObject_ConsistencyValidation/ImplementationABAPClassName.DisplayName", typeof(MetamodelDomainModel), "SAP.Veltetor.Model.GeneratedCode.DomainModelResx")]
-		[DescriptionResource("SAP.Veltetor.Model.BusinessObject.BusinessObject_ConsistencyValidation/ImplementationABAPClassName.Description", typeof(MetamodelDomainModel), "SAP.Veltetor.Model.GeneratedCode.DomainModelResx")]
+		[DisplayNameResource("SAP.Copernicus.Model.BusinessObject.BusinessObject_ConsistencyValidation/ImplementationABAPClassName.DisplayName", typeof(MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+		[DescriptionResource("SAP.Copernicus.Model.BusinessObject.BusinessObject_ConsistencyValidation/ImplementationABAPClassName.Description", typeof(MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
 		public string ImplementationABAPClassName
 		{
 			[DebuggerStepThrough]
@@ -246,9 +246,9 @@ namespace SAP.Veltetor.Model.BusinessObject
 		/// <summary>
 		/// Gets or sets the value for NodeID.
 		/// </summary>
-		[DisplayNameResource("SAP.Veltetor.Model.BusinessObject.BusinessObject_ConsistencyValidation/NodeID.DisplayName", typeof(MetamodelDomainModel), "SAP.Veltetor.Model.GeneratedCode.DomainModelResx")]
+		[DisplayNameResource("SAP.Copernicus.Model.BusinessObject.BusinessObject_ConsistencyValidation/NodeID.DisplayName", typeof(MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
 		[DomainObjectId("32fe1ac0-46df-467d-be94-8aa9f559795e")]
-		[DescriptionResource("SAP.Veltetor.Model.BusinessObject.BusinessObject_ConsistencyValidation/NodeID.Description", typeof(MetamodelDomainModel), "SAP.Veltetor.Model.GeneratedCode.DomainModelResx")]
+		[DescriptionResource("SAP.Copernicus.Model.BusinessObject.BusinessObject_ConsistencyValidation/NodeID.Description", typeof(MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
 		public string NodeID
 		{
 			[DebuggerStepThrough]
@@ -338,8 +338,8 @@ namespace SAP.Veltetor.Model.BusinessObject
 		/// Gets or sets the value for ParentNodeID.
 		/// </summary>	
 		[DomainObjectId("0ee44dd3-2560-421b-8052-350866dbaf14")]
-		[DescriptionResource("SAP.Veltetor.Model.BusinessObject.BusinessObject_ConsistencyValidation/ParentNodeID.Description", typeof(MetamodelDomainModel), "SAP.Veltetor.Model.GeneratedCode.DomainModelResx")]
-		[DisplayNameResource("SAP.Veltetor.Model.BusinessObject.BusinessObject_ConsistencyValidation/ParentNodeID.DisplayName", typeof(MetamodelDomainModel), "SAP.Veltetor.Model.GeneratedCode.DomainModelResx")]
+		[DescriptionResource("SAP.Copernicus.Model.BusinessObject.BusinessObject_ConsistencyValidation/ParentNodeID.Description", typeof(MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+		[DisplayNameResource("SAP.Copernicus.Model.BusinessObject.BusinessObject_ConsistencyValidation/ParentNodeID.DisplayName", typeof(MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
 		public string ParentNodeID
 		{
 			[DebuggerStepThrough]
@@ -428,8 +428,8 @@ namespace SAP.Veltetor.Model.BusinessObject
 		/// <summary>
 		/// Gets or sets the value for RootNodeID.
 		/// </summary>
-		[DisplayNameResource("SAP.Veltetor.Model.BusinessObject.BusinessObject_ConsistencyValidation/RootNodeID.DisplayName", typeof(MetamodelDomainModel), "SAP.Veltetor.Model.GeneratedCode.DomainModelResx")]
-		[DescriptionResource("SAP.Veltetor.Model.BusinessObject.BusinessObject_ConsistencyValidation/RootNodeID.Description", typeof(MetamodelDomainModel), "SAP.Veltetor.Model.GeneratedCode.DomainModelResx")]
+		[DisplayNameResource("SAP.Copernicus.Model.BusinessObject.BusinessObject_ConsistencyValidation/RootNodeID.DisplayName", typeof(MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+		[DescriptionResource("SAP.Copernicus.Model.BusinessObject.BusinessObject_ConsistencyValidation/RootNodeID.Description", typeof(MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
 		[DomainObjectId("8434a0dd-6624-40ce-9b24-472e6ff839f2")]
 		public string RootNodeID
 		{
@@ -519,8 +519,8 @@ namespace SAP.Veltetor.Model.BusinessObject
 		/// <summary>
 		/// Gets or sets the value for CheckBeforeSaveIndicator.
 		/// </summary>
-		[DisplayNameResource("SAP.Veltetor.Model.BusinessObject.BusinessObject_ConsistencyValidation/CheckBeforeSaveIndicator.DisplayName", typeof(MetamodelDomainModel), "SAP.Veltetor.Model.GeneratedCode.DomainModelResx")]
-		[DescriptionResource("SAP.Veltetor.Model.BusinessObject.BusinessObject_ConsistencyValidation/CheckBeforeSaveIndicator.Description", typeof(MetamodelDomainModel), "SAP.Veltetor.Model.GeneratedCode.DomainModelResx")]
+		[DisplayNameResource("SAP.Copernicus.Model.BusinessObject.BusinessObject_ConsistencyValidation/CheckBeforeSaveIndicator.DisplayName", typeof(MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+		[DescriptionResource("SAP.Copernicus.Model.BusinessObject.BusinessObject_ConsistencyValidation/CheckBeforeSaveIndicator.Description", typeof(MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
 		[DomainObjectId("3e62bc3c-0071-4d54-8439-ba501330cb37")]
 		public bool CheckBeforeSaveIndicator
 		{
@@ -610,9 +610,9 @@ namespace SAP.Veltetor.Model.BusinessObject
 		/// <summary>
 		/// Gets or sets the value for CategoryCode.
 		/// </summary>
-		[DisplayNameResource("SAP.Veltetor.Model.BusinessObject.BusinessObject_ConsistencyValidation/CategoryCode.DisplayName", typeof(MetamodelDomainModel), "SAP.Veltetor.Model.GeneratedCode.DomainModelResx")]
+		[DisplayNameResource("SAP.Copernicus.Model.BusinessObject.BusinessObject_ConsistencyValidation/CategoryCode.DisplayName", typeof(MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
 		[DomainObjectId("e25d879c-94b6-43fb-a5be-66f0f827bcc9")]
-		[DescriptionResource("SAP.Veltetor.Model.BusinessObject.BusinessObject_ConsistencyValidation/CategoryCode.Description", typeof(MetamodelDomainModel), "SAP.Veltetor.Model.GeneratedCode.DomainModelResx")]
+		[DescriptionResource("SAP.Copernicus.Model.BusinessObject.BusinessObject_ConsistencyValidation/CategoryCode.Description", typeof(MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
 		public BusinessObjectConsistencyValidationCategoryCodeEnum CategoryCode
 		{
 			[DebuggerStepThrough]

@@ -1,4 +1,4 @@
-namespace SAP.Veltetor.Model.BusinessObject
+namespace SAP.Copernicus.Model.BusinessObject
 {
 	using System;
 	using System.ComponentModel;
@@ -15,11 +15,11 @@ namespace SAP.Veltetor.Model.BusinessObject
 	/// </summary>
 	[CLSCompliant(true)]
 	[DomainObjectId("b1169b23-c82c-4c32-8370-6ca09fc2532f")]
-	[EnclosingMetaObjectPartition("SAP.Veltetor.Model.BusinessObject.BusinessObject_Node")]
-	[DisplayNameResource("SAP.Veltetor.Model.BusinessObject.BusinessObject_ConsistencyValidationTriggerEvent.DisplayName", typeof(global::SAP.Veltetor.Model.MetamodelDomainModel), "SAP.Veltetor.Model.GeneratedCode.DomainModelResx")]
-	[DescriptionResource("SAP.Veltetor.Model.BusinessObject.BusinessObject_ConsistencyValidationTriggerEvent.Description", typeof(global::SAP.Veltetor.Model.MetamodelDomainModel), "SAP.Veltetor.Model.GeneratedCode.DomainModelResx")]
-	[DomainModelOwner(typeof(global::SAP.Veltetor.Model.MetamodelDomainModel))]
-	public class BusinessObject_ConsistencyValidationTriggerEvent : global::SAP.Veltetor.Model.MetaObjectNode
+	[EnclosingMetaObjectPartition("SAP.Copernicus.Model.BusinessObject.BusinessObject_Node")]
+	[DisplayNameResource("SAP.Copernicus.Model.BusinessObject.BusinessObject_ConsistencyValidationTriggerEvent.DisplayName", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+	[DescriptionResource("SAP.Copernicus.Model.BusinessObject.BusinessObject_ConsistencyValidationTriggerEvent.Description", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+	[DomainModelOwner(typeof(global::SAP.Copernicus.Model.MetamodelDomainModel))]
+	public class BusinessObject_ConsistencyValidationTriggerEvent : global::SAP.Copernicus.Model.MetaObjectNode
 	{
 		/// <summary>
 		/// Initializes a new instance of BusinessObject_ConsistencyValidationTriggerEvent.
@@ -87,9 +87,9 @@ namespace SAP.Veltetor.Model.BusinessObject
 		/// The ID of the current BusinessObject Node or the node where the trigger point is defined
 		/// </summary>
 		/// </domainproperty>
-		[DisplayNameResource("SAP.Veltetor.Model.BusinessObject.BusinessObject_ConsistencyValidationTriggerEvent/NodeID.DisplayName", typeof(global::SAP.Veltetor.Model.MetamodelDomainModel), "SAP.Veltetor.Model.GeneratedCode.DomainModelResx")]
+		[DisplayNameResource("SAP.Copernicus.Model.BusinessObject.BusinessObject_ConsistencyValidationTriggerEvent/NodeID.DisplayName", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
 		[DomainObjectId("9f8a3d1f-fd96-4093-8348-ec4fcb4d65cc")]
-		[DescriptionResource("SAP.Veltetor.Model.BusinessObject.BusinessObject_ConsistencyValidationTriggerEvent/NodeID.Description", typeof(global::SAP.Veltetor.Model.MetamodelDomainModel), "SAP.Veltetor.Model.GeneratedCode.DomainModelResx")]
+		[DescriptionResource("SAP.Copernicus.Model.BusinessObject.BusinessObject_ConsistencyValidationTriggerEvent/NodeID.Description", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
 		public string NodeID
 		{
 			[DebuggerStepThrough]
@@ -201,8 +201,8 @@ namespace SAP.Veltetor.Model.BusinessObject
 		/// </summary>
 		/// </domainproperty>
 		[DomainObjectId("a6e55c60-1c9e-4be8-b048-8176b2246ed3")]
-		[DisplayNameResource("SAP.Veltetor.Model.BusinessObject.BusinessObject_ConsistencyValidationTriggerEvent/ParentNodeID.DisplayName", typeof(global::SAP.Veltetor.Model.MetamodelDomainModel), "SAP.Veltetor.Model.GeneratedCode.DomainModelResx")]
-		[DescriptionResource("SAP.Veltetor.Model.BusinessObject.BusinessObject_ConsistencyValidationTriggerEvent/ParentNodeID.Description", typeof(global::SAP.Veltetor.Model.MetamodelDomainModel), "SAP.Veltetor.Model.GeneratedCode.DomainModelResx")]
+		[DisplayNameResource("SAP.Copernicus.Model.BusinessObject.BusinessObject_ConsistencyValidationTriggerEvent/ParentNodeID.DisplayName", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+		[DescriptionResource("SAP.Copernicus.Model.BusinessObject.BusinessObject_ConsistencyValidationTriggerEvent/ParentNodeID.Description", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
 		public string ParentNodeID
 		{
 			[DebuggerStepThrough]
@@ -301,8 +301,8 @@ namespace SAP.Veltetor.Model.BusinessObject
 		/// The Id of the Root Node of the Node tree where the tigger point is defined
 		/// </summary>
 		/// </domainproperty>
-		[DescriptionResource("SAP.Veltetor.Model.BusinessObject.BusinessObject_ConsistencyValidationTriggerEvent/RootNodeID.Description", typeof(global::SAP.Veltetor.Model.MetamodelDomainModel), "SAP.Veltetor.Model.GeneratedCode.DomainModelResx")]
-		[DisplayNameResource("SAP.Veltetor.Model.BusinessObject.BusinessObject_ConsistencyValidationTriggerEvent/RootNodeID.DisplayName", typeof(global::SAP.Veltetor.Model.MetamodelDomainModel), "SAP.Veltetor.Model.GeneratedCode.DomainModelResx")]
+		[DescriptionResource("SAP.Copernicus.Model.BusinessObject.BusinessObject_ConsistencyValidationTriggerEvent/RootNodeID.Description", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+		[DisplayNameResource("SAP.Copernicus.Model.BusinessObject.BusinessObject_ConsistencyValidationTriggerEvent/RootNodeID.DisplayName", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
 		[DomainObjectId("b5283f3e-836f-4d8c-95db-761e4f6aaaa3")]
 		public string RootNodeID
 		{
@@ -399,8 +399,8 @@ namespace SAP.Veltetor.Model.BusinessObject
 		/// The proxy name of the Node where the trigger point is defined
 		/// </summary>
 		/// </domainproperty>
-		[DisplayNameResource("SAP.Veltetor.Model.BusinessObject.BusinessObject_ConsistencyValidationTriggerEvent/TriggerBusinessObjectNodeProxyName.DisplayName", typeof(global::SAP.Veltetor.Model.MetamodelDomainModel), "SAP.Veltetor.Model.GeneratedCode.DomainModelResx")]
-		[DescriptionResource("SAP.Veltetor.Model.BusinessObject.BusinessObject_ConsistencyValidationTriggerEvent/TriggerBusinessObjectNodeProxyName.Description", typeof(global::SAP.Veltetor.Model.MetamodelDomainModel), "SAP.Veltetor.Model.GeneratedCode.DomainModelResx")]
+		[DisplayNameResource("SAP.Copernicus.Model.BusinessObject.BusinessObject_ConsistencyValidationTriggerEvent/TriggerBusinessObjectNodeProxyName.DisplayName", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+		[DescriptionResource("SAP.Copernicus.Model.BusinessObject.BusinessObject_ConsistencyValidationTriggerEvent/TriggerBusinessObjectNodeProxyName.Description", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
 		[DomainObjectId("68fcd919-3537-4671-86ac-85fa9348eec8")]
 		public string TriggerBusinessObjectNodeProxyName
 		{
@@ -498,8 +498,8 @@ namespace SAP.Veltetor.Model.BusinessObject
 		/// The Node Dependent Object Path of the Node where the trigger point is defined
 		/// </summary>
 		/// </domainproperty>
-		[DisplayNameResource("SAP.Veltetor.Model.BusinessObject.BusinessObject_ConsistencyValidationTriggerEvent/TriggerBusinessObjectNodeDependentObjectPathPrefixName.DisplayName", typeof(global::SAP.Veltetor.Model.MetamodelDomainModel), "SAP.Veltetor.Model.GeneratedCode.DomainModelResx")]
-		[DescriptionResource("SAP.Veltetor.Model.BusinessObject.BusinessObject_ConsistencyValidationTriggerEvent/TriggerBusinessObjectNodeDependentObjectPathPrefixName.Description", typeof(global::SAP.Veltetor.Model.MetamodelDomainModel), "SAP.Veltetor.Model.GeneratedCode.DomainModelResx")]
+		[DisplayNameResource("SAP.Copernicus.Model.BusinessObject.BusinessObject_ConsistencyValidationTriggerEvent/TriggerBusinessObjectNodeDependentObjectPathPrefixName.DisplayName", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+		[DescriptionResource("SAP.Copernicus.Model.BusinessObject.BusinessObject_ConsistencyValidationTriggerEvent/TriggerBusinessObjectNodeDependentObjectPathPrefixName.Description", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
 		[DomainObjectId("96f5fe3d-e9f4-4020-84c8-4684d68a1b42")]
 		public string TriggerBusinessObjectNodeDependentObjectPathPrefixName
 		{
@@ -598,8 +598,8 @@ namespace SAP.Veltetor.Model.BusinessObject
 		/// The name of the Association defined in the Node where the trigger point is defined
 		/// </summary>
 		/// </domainproperty>
-		[DescriptionResource("SAP.Veltetor.Model.BusinessObject.BusinessObject_ConsistencyValidationTriggerEvent/TriggerBusinessObjectAssociationProxyName.Description", typeof(global::SAP.Veltetor.Model.MetamodelDomainModel), "SAP.Veltetor.Model.GeneratedCode.DomainModelResx")]
-		[DisplayNameResource("SAP.Veltetor.Model.BusinessObject.BusinessObject_ConsistencyValidationTriggerEvent/TriggerBusinessObjectAssociationProxyName.DisplayName", typeof(global::SAP.Veltetor.Model.MetamodelDomainModel), "SAP.Veltetor.Model.GeneratedCode.DomainModelResx")]
+		[DescriptionResource("SAP.Copernicus.Model.BusinessObject.BusinessObject_ConsistencyValidationTriggerEvent/TriggerBusinessObjectAssociationProxyName.Description", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+		[DisplayNameResource("SAP.Copernicus.Model.BusinessObject.BusinessObject_ConsistencyValidationTriggerEvent/TriggerBusinessObjectAssociationProxyName.DisplayName", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
 		[DomainObjectId("0c28e458-95bc-4f2f-b1a9-0b1728ea60e4")]
 		public string TriggerBusinessObjectAssociationProxyName
 		{
@@ -698,8 +698,8 @@ namespace SAP.Veltetor.Model.BusinessObject
 		/// same as bo name
 		/// </summary>
 		/// </domainproperty>
-		[DescriptionResource("SAP.Veltetor.Model.BusinessObject.BusinessObject_ConsistencyValidationTriggerEvent/MetaObjectProxyName.Description", typeof(global::SAP.Veltetor.Model.MetamodelDomainModel), "SAP.Veltetor.Model.GeneratedCode.DomainModelResx")]
-		[DisplayNameResource("SAP.Veltetor.Model.BusinessObject.BusinessObject_ConsistencyValidationTriggerEvent/MetaObjectProxyName.DisplayName", typeof(global::SAP.Veltetor.Model.MetamodelDomainModel), "SAP.Veltetor.Model.GeneratedCode.DomainModelResx")]
+		[DescriptionResource("SAP.Copernicus.Model.BusinessObject.BusinessObject_ConsistencyValidationTriggerEvent/MetaObjectProxyName.Description", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+		[DisplayNameResource("SAP.Copernicus.Model.BusinessObject.BusinessObject_ConsistencyValidationTriggerEvent/MetaObjectProxyName.DisplayName", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
 		[DomainObjectId("7b1f9379-1736-45a2-bdc0-958bb695b829")]
 		public string MetaObjectProxyName
 		{
@@ -787,7 +787,7 @@ namespace SAP.Veltetor.Model.BusinessObject
 		/// <summary>
 		/// Gets the value of the TriggerEventIndicator opposite role.
 		/// </summary>
-		public virtual global::SAP.Veltetor.Model.BusinessObject.BusinessObjectConsistencyValidationTriggerEventIndicator TriggerEventIndicator
+		public virtual global::SAP.Copernicus.Model.BusinessObject.BusinessObjectConsistencyValidationTriggerEventIndicator TriggerEventIndicator
 		{
 			[DebuggerStepThrough]
 			get
@@ -795,7 +795,7 @@ namespace SAP.Veltetor.Model.BusinessObject
 				// This returns null when no link exists in this role, and also when the linked
 				// element is not a BusinessObjectConsistencyValidationTriggerEventIndicator,
 				// because of the "as" cast.
-				return DomainRoleInfo.GetLinkedElement(this, E__BusinessObject_ConsistencyValidationTriggerEvent__TriggerEventIndicator.SourceRoleDomainRoleId) as global::SAP.Veltetor.Model.BusinessObject.BusinessObjectConsistencyValidationTriggerEventIndicator;
+				return DomainRoleInfo.GetLinkedElement(this, E__BusinessObject_ConsistencyValidationTriggerEvent__TriggerEventIndicator.SourceRoleDomainRoleId) as global::SAP.Copernicus.Model.BusinessObject.BusinessObjectConsistencyValidationTriggerEventIndicator;
 			}
 			[DebuggerStepThrough]
 			set
@@ -808,14 +808,14 @@ namespace SAP.Veltetor.Model.BusinessObject
 		/// <summary>
 		/// Gets the value of the UUIDKey opposite role.
 		/// </summary>
-		public virtual global::SAP.Veltetor.Model.MetaObjectUUIDKey UUIDKey
+		public virtual global::SAP.Copernicus.Model.MetaObjectUUIDKey UUIDKey
 		{
 			[DebuggerStepThrough]
 			get
 			{
 				// This returns null when no UUIDKey link exists or when the linked element is not
 				// a MetaObjectUUIDKey.
-				return DomainRoleInfo.GetLinkedElement(this, E__BusinessObject_ConsistencyValidationTriggerEvent__UUIDKey.SourceRoleDomainRoleId) as global::SAP.Veltetor.Model.MetaObjectUUIDKey;
+				return DomainRoleInfo.GetLinkedElement(this, E__BusinessObject_ConsistencyValidationTriggerEvent__UUIDKey.SourceRoleDomainRoleId) as global::SAP.Copernicus.Model.MetaObjectUUIDKey;
 			}
 			[DebuggerStepThrough]
 			set
@@ -827,7 +827,7 @@ namespace SAP.Veltetor.Model.BusinessObject
 		/// <summary>
 		/// Gets the value of the ToParent opposite role.
 		/// </summary>
-		public virtual global::SAP.Veltetor.Model.BusinessObject.BusinessObject_ConsistencyValidation ToParent
+		public virtual global::SAP.Copernicus.Model.BusinessObject.BusinessObject_ConsistencyValidation ToParent
 		{
 			[DebuggerStepThrough]
 			get
@@ -836,25 +836,25 @@ namespace SAP.Veltetor.Model.BusinessObject
 				// the trigger-event role, unlike the two E__ links above, which use
 				// SourceRoleDomainRoleId. This returns null when the element has no parent check
 				// yet.
-				return DomainRoleInfo.GetLinkedElement(this, global::SAP.Veltetor.Model.BusinessObject.C__BusinessObject_ConsistencyValidation__ConsistencyValidationTriggerEvent.ConsistencyValidationTriggerEventDomainRoleId) as global::SAP.Veltetor.Model.BusinessObject.BusinessObject_ConsistencyValidation;
+				return DomainRoleInfo.GetLinkedElement(this, global::SAP.Copernicus.Model.BusinessObject.C__BusinessObject_ConsistencyValidation__ConsistencyValidationTriggerEvent.ConsistencyValidationTriggerEventDomainRoleId) as global::SAP.Copernicus.Model.BusinessObject.BusinessObject_ConsistencyValidation;
 			}
 			[DebuggerStepThrough]
 			set
 			{
 				// Setting the parent relinks this element under the given check. Null detaches it.
-				DomainRoleInfo.SetLinkedElement(this, global::SAP.Veltetor.Model.BusinessObject.C__BusinessObject_ConsistencyValidation__ConsistencyValidationTriggerEvent.ConsistencyValidationTriggerEventDomainRoleId, value);
+				DomainRoleInfo.SetLinkedElement(this, global::SAP.Copernicus.Model.BusinessObject.C__BusinessObject_ConsistencyValidation__ConsistencyValidationTriggerEvent.ConsistencyValidationTriggerEventDomainRoleId, value);
 			}
 		}
 		/// <summary>
 		/// Gets the root BusinessObject element of the enclosing metaobject model.
 		/// </summary>
-		public global::SAP.Veltetor.Model.BusinessObject.BusinessObject ToRoot
+		public global::SAP.Copernicus.Model.BusinessObject.BusinessObject ToRoot
 		{
 			get
 			{
 				// The search for the root is done by the shared extension method and not here. The
 				// result is typed as the root BusinessObject for this model.
-				return global::SAP.Veltetor.Model.MetamodelExtensions.ToRoot<global::SAP.Veltetor.Model.BusinessObject.BusinessObject>(this);
+				return global::SAP.Copernicus.Model.MetamodelExtensions.ToRoot<global::SAP.Copernicus.Model.BusinessObject.BusinessObject>(this);
 			}
 		}
 	}

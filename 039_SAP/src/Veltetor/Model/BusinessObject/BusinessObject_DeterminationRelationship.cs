@@ -2,23 +2,23 @@ using System;
 using System.ComponentModel;
 using System.Diagnostics;
 using System.Xml.Serialization;
-using SAP.Veltetor.Roundtrip.XmlTraceability;
+using SAP.Copernicus.Roundtrip.XmlTraceability;
 using Microsoft.VisualStudio.Modeling;
 using Microsoft.VisualStudio.Modeling.Diagrams;
 
-namespace SAP.Veltetor.Model.BusinessObject {
+namespace SAP.Copernicus.Model.BusinessObject {
 	/// <summary>
 	/// Domain class for a determination relationship under a business object node. It is a DSL
 	/// Tools element, so property changes go through the store's value handlers, and links to keys,
 	/// parent and sequence items are stored as relationship links rather than as fields.
 	/// </summary>
 	[CLSCompliant(true)]
-	[EnclosingMetaObjectPartition("SAP.Veltetor.Model.BusinessObject.BusinessObject_Node")]
-	[global::Microsoft.VisualStudio.Modeling.DomainModelOwnerAttribute(typeof(global::SAP.Veltetor.Model.BusinessObject.MetamodelDomainModel))]
-	[global::Microsoft.VisualStudio.Modeling.Design.DescriptionResourceAttribute("SAP.Veltetor.Model.BusinessObject.BusinessObject_DeterminationRelationship.Description", typeof(global::SAP.Veltetor.Model.BusinessObject.MetamodelDomainModel), "SAP.Veltetor.Model.GeneratedCode.DomainModelResx")]
-	[global::Microsoft.VisualStudio.Modeling.Design.DisplayNameResourceAttribute("SAP.Veltetor.Model.BusinessObject.BusinessObject_DeterminationRelationship.DisplayName", typeof(global::SAP.Veltetor.Model.BusinessObject.MetamodelDomainModel), "SAP.Veltetor.Model.GeneratedCode.DomainModelResx")]
+	[EnclosingMetaObjectPartition("SAP.Copernicus.Model.BusinessObject.BusinessObject_Node")]
+	[global::Microsoft.VisualStudio.Modeling.DomainModelOwnerAttribute(typeof(global::SAP.Copernicus.Model.BusinessObject.MetamodelDomainModel))]
+	[global::Microsoft.VisualStudio.Modeling.Design.DescriptionResourceAttribute("SAP.Copernicus.Model.BusinessObject.BusinessObject_DeterminationRelationship.Description", typeof(global::SAP.Copernicus.Model.BusinessObject.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+	[global::Microsoft.VisualStudio.Modeling.Design.DisplayNameResourceAttribute("SAP.Copernicus.Model.BusinessObject.BusinessObject_DeterminationRelationship.DisplayName", typeof(global::SAP.Copernicus.Model.BusinessObject.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
 	[global::Microsoft.VisualStudio.Modeling.DomainObjectIdAttribute("2ea74dc7-af98-401f-94f6-9d6312b19683")]
-	public class BusinessObject_DeterminationRelationship : global::SAP.Veltetor.Model.BusinessObject.MetaObjectNode {
+	public class BusinessObject_DeterminationRelationship : global::SAP.Copernicus.Model.BusinessObject.MetaObjectNode {
 		/// <summary>
 		/// Resolves the partition from the store by this class's DomainClassId. A null store passes
 		/// a null partition on to the base constructor rather than failing here.
@@ -51,8 +51,8 @@ namespace SAP.Veltetor.Model.BusinessObject {
 		/// </summary>
 		private string metaObjectProxyNamePropertyStorage = string.Empty;
 		
-		[global::Microsoft.VisualStudio.Modeling.Design.DescriptionResourceAttribute("SAP.Veltetor.Model.BusinessObject.BusinessObject_DeterminationRelationship/MetaObjectProxyName.Description", typeof(global::SAP.Veltetor.Model.BusinessObject.MetamodelDomainModel), "SAP.Veltetor.Model.GeneratedCode.DomainModelResx")]
-		[global::Microsoft.VisualStudio.Modeling.Design.DisplayNameResourceAttribute("SAP.Veltetor.Model.BusinessObject.BusinessObject_DeterminationRelationship/MetaObjectProxyName.DisplayName", typeof(global::SAP.Veltetor.Model.BusinessObject.MetamodelDomainModel), "SAP.Veltetor.Model.GeneratedCode.DomainModelResx")]
+		[global::Microsoft.VisualStudio.Modeling.Design.DescriptionResourceAttribute("SAP.Copernicus.Model.BusinessObject.BusinessObject_DeterminationRelationship/MetaObjectProxyName.Description", typeof(global::SAP.Copernicus.Model.BusinessObject.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+		[global::Microsoft.VisualStudio.Modeling.Design.DisplayNameResourceAttribute("SAP.Copernicus.Model.BusinessObject.BusinessObject_DeterminationRelationship/MetaObjectProxyName.DisplayName", typeof(global::SAP.Copernicus.Model.BusinessObject.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
 		[global::Microsoft.VisualStudio.Modeling.DomainObjectIdAttribute("5c6b1375-275a-4a36-8a4d-bb32508e24cc")]
 		public string MetaObjectProxyName {
 			[global::System.Diagnostics.DebuggerStepThrough]
@@ -64,7 +64,7 @@ namespace SAP.Veltetor.Model.BusinessObject {
 				// Setting goes through the value handler rather than the field, so the store sees
 				// ValueChanging and ValueChanged for this property. Writing the field directly
 				// would bypass both.
-				global::SAP.Veltetor.Model.BusinessObject.BusinessObject_DeterminationRelationship.MetaObjectProxyNamePropertyHandler.Instance.SetValue(this, value);
+				global::SAP.Copernicus.Model.BusinessObject.BusinessObject_DeterminationRelationship.MetaObjectProxyNamePropertyHandler.Instance.SetValue(this, value);
 			}
 		}
 		
@@ -78,8 +78,8 @@ namespace SAP.Veltetor.Model.BusinessObject {
 		/// </summary>
 		private string nodeIDPropertyStorage = string.Empty;
 		
-		[global::Microsoft.VisualStudio.Modeling.Design.DescriptionResourceAttribute("SAP.Veltetor.Model.BusinessObject.BusinessObject_DeterminationRelationship/NodeID.Description", typeof(global::SAP.Veltetor.Model.BusinessObject.MetamodelDomainModel), "SAP.Veltetor.Model.GeneratedCode.DomainModelResx")]
-		[global::Microsoft.VisualStudio.Modeling.Design.DisplayNameResourceAttribute("SAP.Veltetor.Model.BusinessObject.BusinessObject_DeterminationRelationship/NodeID.DisplayName", typeof(global::SAP.Veltetor.Model.BusinessObject.MetamodelDomainModel), "SAP.Veltetor.Model.GeneratedCode.DomainModelResx")]
+		[global::Microsoft.VisualStudio.Modeling.Design.DescriptionResourceAttribute("SAP.Copernicus.Model.BusinessObject.BusinessObject_DeterminationRelationship/NodeID.Description", typeof(global::SAP.Copernicus.Model.BusinessObject.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+		[global::Microsoft.VisualStudio.Modeling.Design.DisplayNameResourceAttribute("SAP.Copernicus.Model.BusinessObject.BusinessObject_DeterminationRelationship/NodeID.DisplayName", typeof(global::SAP.Copernicus.Model.BusinessObject.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
 		[global::Microsoft.VisualStudio.Modeling.DomainObjectIdAttribute("0ab4ce61-e584-4c24-b215-128caaf75aa3")]
 		public string NodeID {
 			[global::System.Diagnostics.DebuggerStepThrough]
@@ -89,7 +89,7 @@ namespace SAP.Veltetor.Model.BusinessObject {
 			[global::System.Diagnostics.DebuggerStepThrough]
 			set {
 				// Routed through the handler so that a change is observed by the store.
-				global::SAP.Veltetor.Model.BusinessObject.BusinessObject_DeterminationRelationship.NodeIDPropertyHandler.Instance.SetValue(this, value);
+				global::SAP.Copernicus.Model.BusinessObject.BusinessObject_DeterminationRelationship.NodeIDPropertyHandler.Instance.SetValue(this, value);
 			}
 		}
 		
@@ -100,8 +100,8 @@ namespace SAP.Veltetor.Model.BusinessObject {
 		
 		private string parentNodeIDPropertyStorage = string.Empty;
 		
-		[global::Microsoft.VisualStudio.Modeling.Design.DescriptionResourceAttribute("SAP.Veltetor.Model.BusinessObject.BusinessObject_DeterminationRelationship/ParentNodeID.Description", typeof(global::SAP.Veltetor.Model.BusinessObject.MetamodelDomainModel), "SAP.Veltetor.Model.GeneratedCode.DomainModelResx")]
-		[global::Microsoft.VisualStudio.Modeling.Design.DisplayNameResourceAttribute("SAP.Veltetor.Model.BusinessObject.BusinessObject_DeterminationRelationship/ParentNodeID.DisplayName", typeof(global::SAP.Veltetor.Model.BusinessObject.MetamodelDomainModel), "SAP.Veltetor.Model.GeneratedCode.DomainModelResx")]
+		[global::Microsoft.VisualStudio.Modeling.Design.DescriptionResourceAttribute("SAP.Copernicus.Model.BusinessObject.BusinessObject_DeterminationRelationship/ParentNodeID.Description", typeof(global::SAP.Copernicus.Model.BusinessObject.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+		[global::Microsoft.VisualStudio.Modeling.Design.DisplayNameResourceAttribute("SAP.Copernicus.Model.BusinessObject.BusinessObject_DeterminationRelationship/ParentNodeID.DisplayName", typeof(global::SAP.Copernicus.Model.BusinessObject.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
 		[global::Microsoft.VisualStudio.Modeling.DomainObjectIdAttribute("ce12e4e9-5641-4dc2-9d4a-26bf9b6cc733")]
 		public string ParentNodeID {
 			[global::System.Diagnostics.DebuggerStepThrough]
@@ -111,7 +111,7 @@ namespace SAP.Veltetor.Model.BusinessObject {
 			[global::System.Diagnostics.DebuggerStepThrough]
 			set {
 				// Routed through the handler so that a change is observed by the store.
-				global::SAP.Veltetor.Model.BusinessObject.BusinessObject_DeterminationRelationship.ParentNodeIDPropertyHandler.Instance.SetValue(this, value);
+				global::SAP.Copernicus.Model.BusinessObject.BusinessObject_DeterminationRelationship.ParentNodeIDPropertyHandler.Instance.SetValue(this, value);
 			}
 		}
 		
@@ -122,8 +122,8 @@ namespace SAP.Veltetor.Model.BusinessObject {
 		
 		private string rootNodeIDPropertyStorage = string.Empty;
 		
-		[global::Microsoft.VisualStudio.Modeling.Design.DescriptionResourceAttribute("SAP.Veltetor.Model.BusinessObject.BusinessObject_DeterminationRelationship/RootNodeID.Description", typeof(global::SAP.Veltetor.Model.BusinessObject.MetamodelDomainModel), "SAP.Veltetor.Model.GeneratedCode.DomainModelResx")]
-		[global::Microsoft.VisualStudio.Modeling.Design.DisplayNameResourceAttribute("SAP.Veltetor.Model.BusinessObject.BusinessObject_DeterminationRelationship/RootNodeID.DisplayName", typeof(global::SAP.Veltetor.Model.BusinessObject.MetamodelDomainModel), "SAP.Veltetor.Model.GeneratedCode.DomainModelResx")]
+		[global::Microsoft.VisualStudio.Modeling.Design.DescriptionResourceAttribute("SAP.Copernicus.Model.BusinessObject.BusinessObject_DeterminationRelationship/RootNodeID.Description", typeof(global::SAP.Copernicus.Model.BusinessObject.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+		[global::Microsoft.VisualStudio.Modeling.Design.DisplayNameResourceAttribute("SAP.Copernicus.Model.BusinessObject.BusinessObject_DeterminationRelationship/RootNodeID.DisplayName", typeof(global::SAP.Copernicus.Model.BusinessObject.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
 		[global::Microsoft.VisualStudio.Modeling.DomainObjectIdAttribute("a1b7fc43-ce00-41ae-a6cb-60e5540877c3")]
 		public string RootNodeID {
 			[global::System.Diagnostics.DebuggerStepThrough]
@@ -133,7 +133,7 @@ namespace SAP.Veltetor.Model.BusinessObject {
 			[global::System.Diagnostics.DebuggerStepThrough]
 			set {
 				// Routed through the handler so that a change is observed by the store.
-				global::SAP.Veltetor.Model.BusinessObject.BusinessObject_DeterminationRelationship.RootNodeIDPropertyHandler.Instance.SetValue(this, value);
+				global::SAP.Copernicus.Model.BusinessObject.BusinessObject_DeterminationRelationship.RootNodeIDPropertyHandler.Instance.SetValue(this, value);
 			}
 		}
 		
@@ -148,8 +148,8 @@ namespace SAP.Veltetor.Model.BusinessObject {
 		/// </summary>
 		private PredecessorSuccessorTypeCodeEnum predecessorSuccessorTypeCodePropertyStorage;
 		
-		[global::Microsoft.VisualStudio.Modeling.Design.DescriptionResourceAttribute("SAP.Veltetor.Model.BusinessObject.BusinessObject_DeterminationRelationship/PredecessorSuccessorTypeCode.Description", typeof(global::SAP.Veltetor.Model.BusinessObject.MetamodelDomainModel), "SAP.Veltetor.Model.GeneratedCode.DomainModelResx")]
-		[global::Microsoft.VisualStudio.Modeling.Design.DisplayNameResourceAttribute("SAP.Veltetor.Model.BusinessObject.BusinessObject_DeterminationRelationship/PredecessorSuccessorTypeCode.DisplayName", typeof(global::SAP.Veltetor.Model.BusinessObject.MetamodelDomainModel), "SAP.Veltetor.Model.GeneratedCode.DomainModelResx")]
+		[global::Microsoft.VisualStudio.Modeling.Design.DescriptionResourceAttribute("SAP.Copernicus.Model.BusinessObject.BusinessObject_DeterminationRelationship/PredecessorSuccessorTypeCode.Description", typeof(global::SAP.Copernicus.Model.BusinessObject.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+		[global::Microsoft.VisualStudio.Modeling.Design.DisplayNameResourceAttribute("SAP.Copernicus.Model.BusinessObject.BusinessObject_DeterminationRelationship/PredecessorSuccessorTypeCode.DisplayName", typeof(global::SAP.Copernicus.Model.BusinessObject.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
 		[global::Microsoft.VisualStudio.Modeling.DomainObjectIdAttribute("d6bf4b23-bed9-40ee-b2ed-39aea08e8ea9")]
 		public PredecessorSuccessorTypeCodeEnum PredecessorSuccessorTypeCode {
 			[global::System.Diagnostics.DebuggerStepThrough]
@@ -160,81 +160,81 @@ namespace SAP.Veltetor.Model.BusinessObject {
 			set {
 				// Routed through the handler so that a change is observed by the store; assigning
 				// the current value raises no events.
-				global::SAP.Veltetor.Model.BusinessObject.BusinessObject_DeterminationRelationship.PredecessorSuccessorTypeCodePropertyHandler.Instance.SetValue(this, value);
+				global::SAP.Copernicus.Model.BusinessObject.BusinessObject_DeterminationRelationship.PredecessorSuccessorTypeCodePropertyHandler.Instance.SetValue(this, value);
 			}
 		}
 		
 		/// <summary>
 		/// DomainRole E__BusinessObject_DeterminationRelationship__BusinessObjectDeterminationKey.
 		/// </summary>
-		public virtual global::SAP.Veltetor.Model.BusinessObject.BusinessObjectDeterminationKey BusinessObjectDeterminationKey {
+		public virtual global::SAP.Copernicus.Model.BusinessObject.BusinessObjectDeterminationKey BusinessObjectDeterminationKey {
 			[global::System.Diagnostics.DebuggerStepThrough]
 			get {
 				// Reads the element linked in this role. The result is null when no link exists or
 				// when the linked element is not a BusinessObjectDeterminationKey.
-				return global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetLinkedElement(this, global::SAP.Veltetor.Model.BusinessObject.E__BusinessObject_DeterminationRelationship__BusinessObjectDeterminationKey.SourceRoleDomainRoleId) as global::SAP.Veltetor.Model.BusinessObject.BusinessObjectDeterminationKey;
+				return global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetLinkedElement(this, global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject_DeterminationRelationship__BusinessObjectDeterminationKey.SourceRoleDomainRoleId) as global::SAP.Copernicus.Model.BusinessObject.BusinessObjectDeterminationKey;
 			}
 			[global::System.Diagnostics.DebuggerStepThrough]
 			set {
 				// Replaces the link in this role with one to the value. A null value leaves no
 				// linked key.
-				global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.SetLinkedElement(this, global::SAP.Veltetor.Model.BusinessObject.E__BusinessObject_DeterminationRelationship__BusinessObjectDeterminationKey.SourceRoleDomainRoleId, value);
+				global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.SetLinkedElement(this, global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject_DeterminationRelationship__BusinessObjectDeterminationKey.SourceRoleDomainRoleId, value);
 			}
 		}
 
 		/// <summary>
 		/// DomainRole E__BusinessObject_DeterminationRelationship__UUIDKey.
 		/// </summary>
-		public virtual global::SAP.Veltetor.Model.BusinessObject.MetaObjectUUIDKey UUIDKey {
+		public virtual global::SAP.Copernicus.Model.BusinessObject.MetaObjectUUIDKey UUIDKey {
 			[global::System.Diagnostics.DebuggerStepThrough]
 			get {
 				// The result is null when no link exists or when the linked element is not a
 				// MetaObjectUUIDKey.
-				return global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetLinkedElement(this, global::SAP.Veltetor.Model.BusinessObject.E__BusinessObject_DeterminationRelationship__UUIDKey.SourceRoleDomainRoleId) as global::SAP.Veltetor.Model.BusinessObject.MetaObjectUUIDKey;
+				return global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetLinkedElement(this, global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject_DeterminationRelationship__UUIDKey.SourceRoleDomainRoleId) as global::SAP.Copernicus.Model.BusinessObject.MetaObjectUUIDKey;
 			}
 			[global::System.Diagnostics.DebuggerStepThrough]
 			set {
-				global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.SetLinkedElement(this, global::SAP.Veltetor.Model.BusinessObject.E__BusinessObject_DeterminationRelationship__UUIDKey.SourceRoleDomainRoleId, value);
+				global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.SetLinkedElement(this, global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject_DeterminationRelationship__UUIDKey.SourceRoleDomainRoleId, value);
 			}
 		}
 
 		/// <summary>
 		/// DomainRole C__BusinessObject_Determination__DeterminationRelationship.
 		/// </summary>
-		public virtual global::SAP.Veltetor.Model.BusinessObject.BusinessObject_Determination ToParent {
+		public virtual global::SAP.Copernicus.Model.BusinessObject.BusinessObject_Determination ToParent {
 			[global::System.Diagnostics.DebuggerStepThrough]
 			get {
 				// The parent is found through the role that this element plays in the
 				// determination relationship. It is null while the element is unattached.
-				return global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetLinkedElement(this, global::SAP.Veltetor.Model.BusinessObject.C__BusinessObject_Determination__DeterminationRelationship.DeterminationRelationshipDomainRoleId) as global::SAP.Veltetor.Model.BusinessObject.BusinessObject_Determination;
+				return global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetLinkedElement(this, global::SAP.Copernicus.Model.BusinessObject.C__BusinessObject_Determination__DeterminationRelationship.DeterminationRelationshipDomainRoleId) as global::SAP.Copernicus.Model.BusinessObject.BusinessObject_Determination;
 			}
 			[global::System.Diagnostics.DebuggerStepThrough]
 			set {
 				// Assigning a parent re-links this element under that determination, and null
 				// detaches it.
-				global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.SetLinkedElement(this, global::SAP.Veltetor.Model.BusinessObject.C__BusinessObject_Determination__DeterminationRelationship.DeterminationRelationshipDomainRoleId, value);
+				global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.SetLinkedElement(this, global::SAP.Copernicus.Model.BusinessObject.C__BusinessObject_Determination__DeterminationRelationship.DeterminationRelationshipDomainRoleId, value);
 			}
 		}
 
 		/// <summary>
 		/// DomainRole A__BusinessObject_DeterminationRelationship__DeterminationSequenceItem.
 		/// </summary>
-		public virtual global::Microsoft.VisualStudio.Modeling.LinkedElementCollection<global::SAP.Veltetor.Model.BusinessObject.BusinessObject_DeterminationSequenceItem> DeterminationSequenceItems {
+		public virtual global::Microsoft.VisualStudio.Modeling.LinkedElementCollection<global::SAP.Copernicus.Model.BusinessObject.BusinessObject_DeterminationSequenceItem> DeterminationSequenceItems {
 			[global::System.Diagnostics.DebuggerStepThrough]
 			get {
 				// Returns a live collection of linked sequence items. There is no setter, so items
 				// are added to or removed from this collection instead of being replaced as a
 				// whole.
-				return GetRoleCollection<global::Microsoft.VisualStudio.Modeling.LinkedElementCollection<global::SAP.Veltetor.Model.BusinessObject.BusinessObject_DeterminationSequenceItem>, global::SAP.Veltetor.Model.BusinessObject.BusinessObject_DeterminationSequenceItem>(global::SAP.Veltetor.Model.BusinessObject.A__BusinessObject_DeterminationRelationship__DeterminationSequenceItem.SourceRoleDomainRoleId);
+				return GetRoleCollection<global::Microsoft.VisualStudio.Modeling.LinkedElementCollection<global::SAP.Copernicus.Model.BusinessObject.BusinessObject_DeterminationSequenceItem>, global::SAP.Copernicus.Model.BusinessObject.BusinessObject_DeterminationSequenceItem>(global::SAP.Copernicus.Model.BusinessObject.A__BusinessObject_DeterminationRelationship__DeterminationSequenceItem.SourceRoleDomainRoleId);
 			}
 		}
 		/// <summary>
 		/// Walks up to the owning business object through the shared extension helper. The result
 		/// depends on the helper, not on the RootNodeID string.
 		/// </summary>
-		public global::SAP.Veltetor.Model.BusinessObject.BusinessObject ToRoot {
+		public global::SAP.Copernicus.Model.BusinessObject.BusinessObject ToRoot {
 			get {
-				return MetamodelExtensions.ToRoot<global::SAP.Veltetor.Model.BusinessObject.BusinessObject>(this);
+				return MetamodelExtensions.ToRoot<global::SAP.Copernicus.Model.BusinessObject.BusinessObject>(this);
 			}
 		}
 		
@@ -243,7 +243,7 @@ namespace SAP.Veltetor.Model.BusinessObject {
 		/// Singleton value handler for MetaObjectProxyName. The store uses it to read and write the
 		/// property and to raise change notifications.
 		/// </summary>
-		internal sealed class MetaObjectProxyNamePropertyHandler : global::Microsoft.VisualStudio.Modeling.DomainPropertyValueHandler<global::SAP.Veltetor.Model.BusinessObject.BusinessObject_DeterminationRelationship, string> {
+		internal sealed class MetaObjectProxyNamePropertyHandler : global::Microsoft.VisualStudio.Modeling.DomainPropertyValueHandler<global::SAP.Copernicus.Model.BusinessObject.BusinessObject_DeterminationRelationship, string> {
 			
 			/// <summary>
 			/// Private so that Instance stays the only handler.
@@ -254,7 +254,7 @@ namespace SAP.Veltetor.Model.BusinessObject {
 			/// <summary>
 			/// Singleton instance of the value handler.
 			/// </summary>
-			public static readonly global::SAP.Veltetor.Model.BusinessObject.BusinessObject_DeterminationRelationship.MetaObjectProxyNamePropertyHandler Instance = new global::SAP.Veltetor.Model.BusinessObject.BusinessObject_DeterminationRelationship.MetaObjectProxyNamePropertyHandler();
+			public static readonly global::SAP.Copernicus.Model.BusinessObject.BusinessObject_DeterminationRelationship.MetaObjectProxyNamePropertyHandler Instance = new global::SAP.Copernicus.Model.BusinessObject.BusinessObject_DeterminationRelationship.MetaObjectProxyNamePropertyHandler();
 			#region Property Value Handler Methods
 			
 			/// <summary>
@@ -264,14 +264,14 @@ namespace SAP.Veltetor.Model.BusinessObject {
 			public sealed override global::System.Guid DomainPropertyId {
 				[global::System.Diagnostics.DebuggerStepThrough]
 				get {
-					return global::SAP.Veltetor.Model.BusinessObject.BusinessObject_DeterminationRelationship.MetaObjectProxyNameDomainPropertyId;
+					return global::SAP.Copernicus.Model.BusinessObject.BusinessObject_DeterminationRelationship.MetaObjectProxyNameDomainPropertyId;
 				}
 			}
 			
 			/// <summary>
 			/// Reads the field directly. A null element throws ArgumentNullException.
 			/// </summary>
-			public sealed override string GetValue(global::SAP.Veltetor.Model.BusinessObject.BusinessObject_DeterminationRelationship element) {
+			public sealed override string GetValue(global::SAP.Copernicus.Model.BusinessObject.BusinessObject_DeterminationRelationship element) {
 				if ((element == null)) {
 					throw new global::System.ArgumentNullException("element");
 				}
@@ -282,7 +282,7 @@ namespace SAP.Veltetor.Model.BusinessObject {
 			/// Raises ValueChanging before the write and ValueChanged after it. This order lets
 			/// listeners see the old value first and the stored value second.
 			/// </summary>
-			public sealed override void SetValue(global::SAP.Veltetor.Model.BusinessObject.BusinessObject_DeterminationRelationship element, string newValue) {
+			public sealed override void SetValue(global::SAP.Copernicus.Model.BusinessObject.BusinessObject_DeterminationRelationship element, string newValue) {
 				if ((element == null)) {
 					throw new global::System.ArgumentNullException("element");
 				}
@@ -302,7 +302,7 @@ namespace SAP.Veltetor.Model.BusinessObject {
 		/// <summary>
 		/// Singleton value handler for NodeID, built the same way as the proxy-name handler.
 		/// </summary>
-		internal sealed class NodeIDPropertyHandler : global::Microsoft.VisualStudio.Modeling.DomainPropertyValueHandler<global::SAP.Veltetor.Model.BusinessObject.BusinessObject_DeterminationRelationship, string> {
+		internal sealed class NodeIDPropertyHandler : global::Microsoft.VisualStudio.Modeling.DomainPropertyValueHandler<global::SAP.Copernicus.Model.BusinessObject.BusinessObject_DeterminationRelationship, string> {
 			
 			private NodeIDPropertyHandler() {
 			}
@@ -310,17 +310,17 @@ namespace SAP.Veltetor.Model.BusinessObject {
 			/// <summary>
 			/// Singleton instance of the value handler.
 			/// </summary>
-			public static readonly global::SAP.Veltetor.Model.BusinessObject.BusinessObject_DeterminationRelationship.NodeIDPropertyHandler Instance = new global::SAP.Veltetor.Model.BusinessObject.BusinessObject_DeterminationRelationship.NodeIDPropertyHandler();
+			public static readonly global::SAP.Copernicus.Model.BusinessObject.BusinessObject_DeterminationRelationship.NodeIDPropertyHandler Instance = new global::SAP.Copernicus.Model.BusinessObject.BusinessObject_DeterminationRelationship.NodeIDPropertyHandler();
 			#region Property Value Handler Methods
 			
 			public sealed override global::System.Guid DomainPropertyId {
 				[global::System.Diagnostics.DebuggerStepThrough]
 				get {
-					return global::SAP.Veltetor.Model.BusinessObject.BusinessObject_DeterminationRelationship.NodeIDDomainPropertyId;
+					return global::SAP.Copernicus.Model.BusinessObject.BusinessObject_DeterminationRelationship.NodeIDDomainPropertyId;
 				}
 			}
 			
-			public sealed override string GetValue(global::SAP.Veltetor.Model.BusinessObject.BusinessObject_DeterminationRelationship element) {
+			public sealed override string GetValue(global::SAP.Copernicus.Model.BusinessObject.BusinessObject_DeterminationRelationship element) {
 				if ((element == null)) {
 					throw new global::System.ArgumentNullException("element");
 				}
@@ -331,7 +331,7 @@ namespace SAP.Veltetor.Model.BusinessObject {
 			/// Compares, then raises ValueChanging, writes and raises ValueChanged in that order.
 			/// An unchanged value raises nothing.
 			/// </summary>
-			public sealed override void SetValue(global::SAP.Veltetor.Model.BusinessObject.BusinessObject_DeterminationRelationship element, string newValue) {
+			public sealed override void SetValue(global::SAP.Copernicus.Model.BusinessObject.BusinessObject_DeterminationRelationship element, string newValue) {
 				if ((element == null)) {
 					throw new global::System.ArgumentNullException("element");
 				}
@@ -349,7 +349,7 @@ namespace SAP.Veltetor.Model.BusinessObject {
 		/// <summary>
 		/// Singleton value handler for ParentNodeID.
 		/// </summary>
-		internal sealed class ParentNodeIDPropertyHandler : global::Microsoft.VisualStudio.Modeling.DomainPropertyValueHandler<global::SAP.Veltetor.Model.BusinessObject.BusinessObject_DeterminationRelationship, string> {
+		internal sealed class ParentNodeIDPropertyHandler : global::Microsoft.VisualStudio.Modeling.DomainPropertyValueHandler<global::SAP.Copernicus.Model.BusinessObject.BusinessObject_DeterminationRelationship, string> {
 			
 			private ParentNodeIDPropertyHandler() {
 			}
@@ -357,17 +357,17 @@ namespace SAP.Veltetor.Model.BusinessObject {
 			/// <summary>
 			/// Singleton instance of the value handler.
 			/// </summary>
-			public static readonly global::SAP.Veltetor.Model.BusinessObject.BusinessObject_DeterminationRelationship.ParentNodeIDPropertyHandler Instance = new global::SAP.Veltetor.Model.BusinessObject.BusinessObject_DeterminationRelationship.ParentNodeIDPropertyHandler();
+			public static readonly global::SAP.Copernicus.Model.BusinessObject.BusinessObject_DeterminationRelationship.ParentNodeIDPropertyHandler Instance = new global::SAP.Copernicus.Model.BusinessObject.BusinessObject_DeterminationRelationship.ParentNodeIDPropertyHandler();
 			#region Property Value Handler Methods
 			
 			public sealed override global::System.Guid DomainPropertyId {
 				[global::System.Diagnostics.DebuggerStepThrough]
 				get {
-					return global::SAP.Veltetor.Model.BusinessObject.BusinessObject_DeterminationRelationship.ParentNodeIDDomainPropertyId;
+					return global::SAP.Copernicus.Model.BusinessObject.BusinessObject_DeterminationRelationship.ParentNodeIDDomainPropertyId;
 				}
 			}
 			
-			public sealed override string GetValue(global::SAP.Veltetor.Model.BusinessObject.BusinessObject_DeterminationRelationship element) {
+			public sealed override string GetValue(global::SAP.Copernicus.Model.BusinessObject.BusinessObject_DeterminationRelationship element) {
 				if ((element == null)) {
 					throw new global::System.ArgumentNullException("element");
 				}
@@ -378,7 +378,7 @@ namespace SAP.Veltetor.Model.BusinessObject {
 			/// Same protocol as the other setters: an equal value is ignored, and otherwise the
 			/// changing, store and changed steps run in order.
 			/// </summary>
-			public sealed override void SetValue(global::SAP.Veltetor.Model.BusinessObject.BusinessObject_DeterminationRelationship element, string newValue) {
+			public sealed override void SetValue(global::SAP.Copernicus.Model.BusinessObject.BusinessObject_DeterminationRelationship element, string newValue) {
 				if ((element == null)) {
 					throw new global::System.ArgumentNullException("element");
 				}
@@ -397,7 +397,7 @@ namespace SAP.Veltetor.Model.BusinessObject {
 		/// Singleton value handler for RootNodeID. This string is stored independently of the
 		/// ToRoot navigation.
 		/// </summary>
-		internal sealed class RootNodeIDPropertyHandler : global::Microsoft.VisualStudio.Modeling.DomainPropertyValueHandler<global::SAP.Veltetor.Model.BusinessObject.BusinessObject_DeterminationRelationship, string> {
+		internal sealed class RootNodeIDPropertyHandler : global::Microsoft.VisualStudio.Modeling.DomainPropertyValueHandler<global::SAP.Copernicus.Model.BusinessObject.BusinessObject_DeterminationRelationship, string> {
 			
 			private RootNodeIDPropertyHandler() {
 			}
@@ -405,17 +405,17 @@ namespace SAP.Veltetor.Model.BusinessObject {
 			/// <summary>
 			/// Singleton instance of the value handler.
 			/// </summary>
-			public static readonly global::SAP.Veltetor.Model.BusinessObject.BusinessObject_DeterminationRelationship.RootNodeIDPropertyHandler Instance = new global::SAP.Veltetor.Model.BusinessObject.BusinessObject_DeterminationRelationship.RootNodeIDPropertyHandler();
+			public static readonly global::SAP.Copernicus.Model.BusinessObject.BusinessObject_DeterminationRelationship.RootNodeIDPropertyHandler Instance = new global::SAP.Copernicus.Model.BusinessObject.BusinessObject_DeterminationRelationship.RootNodeIDPropertyHandler();
 			#region Property Value Handler Methods
 			
 			public sealed override global::System.Guid DomainPropertyId {
 				[global::System.Diagnostics.DebuggerStepThrough]
 				get {
-					return global::SAP.Veltetor.Model.BusinessObject.BusinessObject_DeterminationRelationship.RootNodeIDDomainPropertyId;
+					return global::SAP.Copernicus.Model.BusinessObject.BusinessObject_DeterminationRelationship.RootNodeIDDomainPropertyId;
 				}
 			}
 			
-			public sealed override string GetValue(global::SAP.Veltetor.Model.BusinessObject.BusinessObject_DeterminationRelationship element) {
+			public sealed override string GetValue(global::SAP.Copernicus.Model.BusinessObject.BusinessObject_DeterminationRelationship element) {
 				if ((element == null)) {
 					throw new global::System.ArgumentNullException("element");
 				}
@@ -426,7 +426,7 @@ namespace SAP.Veltetor.Model.BusinessObject {
 			/// Same protocol as the other setters: an equal value is ignored, and otherwise the
 			/// changing, store and changed steps run in order.
 			/// </summary>
-			public sealed override void SetValue(global::SAP.Veltetor.Model.BusinessObject.BusinessObject_DeterminationRelationship element, string newValue) {
+			public sealed override void SetValue(global::SAP.Copernicus.Model.BusinessObject.BusinessObject_DeterminationRelationship element, string newValue) {
 				if ((element == null)) {
 					throw new global::System.ArgumentNullException("element");
 				}
@@ -444,7 +444,7 @@ namespace SAP.Veltetor.Model.BusinessObject {
 		/// <summary>
 		/// Singleton value handler for the enum property PredecessorSuccessorTypeCode.
 		/// </summary>
-		internal sealed class PredecessorSuccessorTypeCodePropertyHandler : global::Microsoft.VisualStudio.Modeling.DomainPropertyValueHandler<global::SAP.Veltetor.Model.BusinessObject.BusinessObject_DeterminationRelationship, global::SAP.Veltetor.Model.BusinessObject.PredecessorSuccessorTypeCodeEnum> {
+		internal sealed class PredecessorSuccessorTypeCodePropertyHandler : global::Microsoft.VisualStudio.Modeling.DomainPropertyValueHandler<global::SAP.Copernicus.Model.BusinessObject.BusinessObject_DeterminationRelationship, global::SAP.Copernicus.Model.BusinessObject.PredecessorSuccessorTypeCodeEnum> {
 			
 			private PredecessorSuccessorTypeCodePropertyHandler() {
 			}
@@ -452,17 +452,17 @@ namespace SAP.Veltetor.Model.BusinessObject {
 			/// <summary>
 			/// Singleton instance of the value handler.
 			/// </summary>
-			public static readonly global::SAP.Veltetor.Model.BusinessObject.BusinessObject_DeterminationRelationship.PredecessorSuccessorTypeCodePropertyHandler Instance = new global::SAP.Veltetor.Model.BusinessObject.BusinessObject_DeterminationRelationship.PredecessorSuccessorTypeCodePropertyHandler();
+			public static readonly global::SAP.Copernicus.Model.BusinessObject.BusinessObject_DeterminationRelationship.PredecessorSuccessorTypeCodePropertyHandler Instance = new global::SAP.Copernicus.Model.BusinessObject.BusinessObject_DeterminationRelationship.PredecessorSuccessorTypeCodePropertyHandler();
 			#region Property Value Handler Methods
 			
 			public sealed override global::System.Guid DomainPropertyId {
 				[global::System.Diagnostics.DebuggerStepThrough]
 				get {
-					return global::SAP.Veltetor.Model.BusinessObject.BusinessObject_DeterminationRelationship.PredecessorSuccessorTypeCodeDomainPropertyId;
+					return global::SAP.Copernicus.Model.BusinessObject.BusinessObject_DeterminationRelationship.PredecessorSuccessorTypeCodeDomainPropertyId;
 				}
 			}
 			
-			public sealed override global::SAP.Veltetor.Model.BusinessObject.PredecessorSuccessorTypeCodeEnum GetValue(global::SAP.Veltetor.Model.BusinessObject.BusinessObject_DeterminationRelationship element) {
+			public sealed override global::SAP.Copernicus.Model.BusinessObject.PredecessorSuccessorTypeCodeEnum GetValue(global::SAP.Copernicus.Model.BusinessObject.BusinessObject_DeterminationRelationship element) {
 				if ((element == null)) {
 					throw new global::System.ArgumentNullException("element");
 				}
@@ -472,11 +472,11 @@ namespace SAP.Veltetor.Model.BusinessObject {
 			/// <summary>
 			/// Enum values are compared by value, so assigning the current code raises no events.
 			/// </summary>
-			public sealed override void SetValue(global::SAP.Veltetor.Model.BusinessObject.BusinessObject_DeterminationRelationship element, global::SAP.Veltetor.Model.BusinessObject.PredecessorSuccessorTypeCodeEnum newValue) {
+			public sealed override void SetValue(global::SAP.Copernicus.Model.BusinessObject.BusinessObject_DeterminationRelationship element, global::SAP.Copernicus.Model.BusinessObject.PredecessorSuccessorTypeCodeEnum newValue) {
 				if ((element == null)) {
 					throw new global::System.ArgumentNullException("element");
 				}
-				global::SAP.Veltetor.Model.BusinessObject.PredecessorSuccessorTypeCodeEnum oldValue = this.GetValue(element);
+				global::SAP.Copernicus.Model.BusinessObject.PredecessorSuccessorTypeCodeEnum oldValue = this.GetValue(element);
 				if ((newValue != oldValue)) {
 					this.ValueChanging(element, oldValue, newValue);
 					element.predecessorSuccessorTypeCodePropertyStorage = newValue;

@@ -2,23 +2,23 @@ using System;
 using System.ComponentModel;
 using System.Diagnostics;
 using System.Xml.Serialization;
-using SAP.Veltetor.Roundtrip.XmlTraceability;
+using SAP.Copernicus.Roundtrip.XmlTraceability;
 using Microsoft.VisualStudio.Modeling;
 using Microsoft.VisualStudio.Modeling.Diagrams;
 
-namespace SAP.Veltetor.Model.BusinessObject {
+namespace SAP.Copernicus.Model.BusinessObject {
 	/// <summary>
 	/// Domain class for a determination system message type under a business object node. It has
 	/// the same id, key, parent and root pattern as the determination relationship, but no
 	/// predecessor/successor code and no sequence items.
 	/// </summary>
 	[CLSCompliant(true)]
-	[EnclosingMetaObjectPartition("SAP.Veltetor.Model.BusinessObject.BusinessObject_Node")]
-	[global::Microsoft.VisualStudio.Modeling.DomainModelOwnerAttribute(typeof(global::SAP.Veltetor.Model.BusinessObject.MetamodelDomainModel))]
-	[global::Microsoft.VisualStudio.Modeling.Design.DescriptionResourceAttribute("SAP.Veltetor.Model.BusinessObject.BusinessObject_DeterminationSystemMessageType.Description", typeof(global::SAP.Veltetor.Model.BusinessObject.MetamodelDomainModel), "SAP.Veltetor.Model.GeneratedCode.DomainModelResx")]
-	[global::Microsoft.VisualStudio.Modeling.Design.DisplayNameResourceAttribute("SAP.Veltetor.Model.BusinessObject.BusinessObject_DeterminationSystemMessageType.DisplayName", typeof(global::SAP.Veltetor.Model.BusinessObject.MetamodelDomainModel), "SAP.Veltetor.Model.GeneratedCode.DomainModelResx")]
+	[EnclosingMetaObjectPartition("SAP.Copernicus.Model.BusinessObject.BusinessObject_Node")]
+	[global::Microsoft.VisualStudio.Modeling.DomainModelOwnerAttribute(typeof(global::SAP.Copernicus.Model.BusinessObject.MetamodelDomainModel))]
+	[global::Microsoft.VisualStudio.Modeling.Design.DescriptionResourceAttribute("SAP.Copernicus.Model.BusinessObject.BusinessObject_DeterminationSystemMessageType.Description", typeof(global::SAP.Copernicus.Model.BusinessObject.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+	[global::Microsoft.VisualStudio.Modeling.Design.DisplayNameResourceAttribute("SAP.Copernicus.Model.BusinessObject.BusinessObject_DeterminationSystemMessageType.DisplayName", typeof(global::SAP.Copernicus.Model.BusinessObject.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
 	[global::Microsoft.VisualStudio.Modeling.DomainObjectIdAttribute("aad07d70-78ea-4a92-9418-43e6c90106db")]
-	public class BusinessObject_DeterminationSystemMessageType : global::SAP.Veltetor.Model.BusinessObject.MetaObjectNode {
+	public class BusinessObject_DeterminationSystemMessageType : global::SAP.Copernicus.Model.BusinessObject.MetaObjectNode {
 		/// <summary>
 		/// Resolves the partition from the store by DomainClassId. A null store passes a null
 		/// partition on.
@@ -47,8 +47,8 @@ namespace SAP.Veltetor.Model.BusinessObject {
 		/// </summary>
 		private string nodeIDPropertyStorage = string.Empty;
 		
-		[global::Microsoft.VisualStudio.Modeling.Design.DescriptionResourceAttribute("SAP.Veltetor.Model.BusinessObject.BusinessObject_DeterminationSystemMessageType/NodeID.Description", typeof(global::SAP.Veltetor.Model.BusinessObject.MetamodelDomainModel), "SAP.Veltetor.Model.GeneratedCode.DomainModelResx")]
-		[global::Microsoft.VisualStudio.Modeling.Design.DisplayNameResourceAttribute("SAP.Veltetor.Model.BusinessObject.BusinessObject_DeterminationSystemMessageType/NodeID.DisplayName", typeof(global::SAP.Veltetor.Model.BusinessObject.MetamodelDomainModel), "SAP.Veltetor.Model.GeneratedCode.DomainModelResx")]
+		[global::Microsoft.VisualStudio.Modeling.Design.DescriptionResourceAttribute("SAP.Copernicus.Model.BusinessObject.BusinessObject_DeterminationSystemMessageType/NodeID.Description", typeof(global::SAP.Copernicus.Model.BusinessObject.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+		[global::Microsoft.VisualStudio.Modeling.Design.DisplayNameResourceAttribute("SAP.Copernicus.Model.BusinessObject.BusinessObject_DeterminationSystemMessageType/NodeID.DisplayName", typeof(global::SAP.Copernicus.Model.BusinessObject.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
 		[global::Microsoft.VisualStudio.Modeling.DomainObjectIdAttribute("862353f6-9c06-418d-90d8-9ec6b582ebf2")]
 		public string NodeID {
 			[global::System.Diagnostics.DebuggerStepThrough]
@@ -58,7 +58,7 @@ namespace SAP.Veltetor.Model.BusinessObject {
 			[global::System.Diagnostics.DebuggerStepThrough]
 			set {
 				// Routed through the handler so that the store gets change notifications.
-				global::SAP.Veltetor.Model.BusinessObject.BusinessObject_DeterminationSystemMessageType.NodeIDPropertyHandler.Instance.SetValue(this, value);
+				global::SAP.Copernicus.Model.BusinessObject.BusinessObject_DeterminationSystemMessageType.NodeIDPropertyHandler.Instance.SetValue(this, value);
 			}
 		}
 		
@@ -70,8 +70,8 @@ namespace SAP.Veltetor.Model.BusinessObject {
 		
 		private string parentNodeIDPropertyStorage = string.Empty;
 		
-		[global::Microsoft.VisualStudio.Modeling.Design.DescriptionResourceAttribute("SAP.Veltetor.Model.BusinessObject.BusinessObject_DeterminationSystemMessageType/ParentNodeID.Description", typeof(global::SAP.Veltetor.Model.BusinessObject.MetamodelDomainModel), "SAP.Veltetor.Model.GeneratedCode.DomainModelResx")]
-		[global::Microsoft.VisualStudio.Modeling.Design.DisplayNameResourceAttribute("SAP.Veltetor.Model.BusinessObject.BusinessObject_DeterminationSystemMessageType/ParentNodeID.DisplayName", typeof(global::SAP.Veltetor.Model.BusinessObject.MetamodelDomainModel), "SAP.Veltetor.Model.GeneratedCode.DomainModelResx")]
+		[global::Microsoft.VisualStudio.Modeling.Design.DescriptionResourceAttribute("SAP.Copernicus.Model.BusinessObject.BusinessObject_DeterminationSystemMessageType/ParentNodeID.Description", typeof(global::SAP.Copernicus.Model.BusinessObject.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+		[global::Microsoft.VisualStudio.Modeling.Design.DisplayNameResourceAttribute("SAP.Copernicus.Model.BusinessObject.BusinessObject_DeterminationSystemMessageType/ParentNodeID.DisplayName", typeof(global::SAP.Copernicus.Model.BusinessObject.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
 		[global::Microsoft.VisualStudio.Modeling.DomainObjectIdAttribute("c5312f50-cf14-4a95-957a-3f32cddc7b43")]
 		public string ParentNodeID {
 			[global::System.Diagnostics.DebuggerStepThrough]
@@ -81,7 +81,7 @@ namespace SAP.Veltetor.Model.BusinessObject {
 			[global::System.Diagnostics.DebuggerStepThrough]
 			set {
 				// Routed through the handler so that the store gets change notifications.
-				global::SAP.Veltetor.Model.BusinessObject.BusinessObject_DeterminationSystemMessageType.ParentNodeIDPropertyHandler.Instance.SetValue(this, value);
+				global::SAP.Copernicus.Model.BusinessObject.BusinessObject_DeterminationSystemMessageType.ParentNodeIDPropertyHandler.Instance.SetValue(this, value);
 			}
 		}
 		
@@ -93,8 +93,8 @@ namespace SAP.Veltetor.Model.BusinessObject {
 		
 		private string rootNodeIDPropertyStorage = string.Empty;
 		
-		[global::Microsoft.VisualStudio.Modeling.Design.DescriptionResourceAttribute("SAP.Veltetor.Model.BusinessObject.BusinessObject_DeterminationSystemMessageType/RootNodeID.Description", typeof(global::SAP.Veltetor.Model.BusinessObject.MetamodelDomainModel), "SAP.Veltetor.Model.GeneratedCode.DomainModelResx")]
-		[global::Microsoft.VisualStudio.Modeling.Design.DisplayNameResourceAttribute("SAP.Veltetor.Model.BusinessObject.BusinessObject_DeterminationSystemMessageType/RootNodeID.DisplayName", typeof(global::SAP.Veltetor.Model.BusinessObject.MetamodelDomainModel), "SAP.Veltetor.Model.GeneratedCode.DomainModelResx")]
+		[global::Microsoft.VisualStudio.Modeling.Design.DescriptionResourceAttribute("SAP.Copernicus.Model.BusinessObject.BusinessObject_DeterminationSystemMessageType/RootNodeID.Description", typeof(global::SAP.Copernicus.Model.BusinessObject.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+		[global::Microsoft.VisualStudio.Modeling.Design.DisplayNameResourceAttribute("SAP.Copernicus.Model.BusinessObject.BusinessObject_DeterminationSystemMessageType/RootNodeID.DisplayName", typeof(global::SAP.Copernicus.Model.BusinessObject.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
 		[global::Microsoft.VisualStudio.Modeling.DomainObjectIdAttribute("34c437db-e04b-4599-ab3c-d754e51493b9")]
 		public string RootNodeID {
 			[global::System.Diagnostics.DebuggerStepThrough]
@@ -104,65 +104,65 @@ namespace SAP.Veltetor.Model.BusinessObject {
 			[global::System.Diagnostics.DebuggerStepThrough]
 			set {
 				// Routed through the handler so that the store gets change notifications.
-				global::SAP.Veltetor.Model.BusinessObject.BusinessObject_DeterminationSystemMessageType.RootNodeIDPropertyHandler.Instance.SetValue(this, value);
+				global::SAP.Copernicus.Model.BusinessObject.BusinessObject_DeterminationSystemMessageType.RootNodeIDPropertyHandler.Instance.SetValue(this, value);
 			}
 		}
 		
 		/// <summary>
 		/// DomainRole E__BusinessObject_DeterminationSystemMessageType__Key.
 		/// </summary>
-		public virtual global::SAP.Veltetor.Model.BusinessObject.BusinessObjectDeterminationSystemMessageTypeKey Key {
+		public virtual global::SAP.Copernicus.Model.BusinessObject.BusinessObjectDeterminationSystemMessageTypeKey Key {
 			[global::System.Diagnostics.DebuggerStepThrough]
 			get {
 				// The result is null when nothing is linked or when the linked element is not a
 				// BusinessObjectDeterminationSystemMessageTypeKey.
-				return global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetLinkedElement(this, global::SAP.Veltetor.Model.BusinessObject.E__BusinessObject_DeterminationSystemMessageType__Key.SourceRoleDomainRoleId) as global::SAP.Veltetor.Model.BusinessObject.BusinessObjectDeterminationSystemMessageTypeKey;
+				return global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetLinkedElement(this, global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject_DeterminationSystemMessageType__Key.SourceRoleDomainRoleId) as global::SAP.Copernicus.Model.BusinessObject.BusinessObjectDeterminationSystemMessageTypeKey;
 			}
 			[global::System.Diagnostics.DebuggerStepThrough]
 			set {
-				global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.SetLinkedElement(this, global::SAP.Veltetor.Model.BusinessObject.E__BusinessObject_DeterminationSystemMessageType__Key.SourceRoleDomainRoleId, value);
+				global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.SetLinkedElement(this, global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject_DeterminationSystemMessageType__Key.SourceRoleDomainRoleId, value);
 			}
 		}
 
 		/// <summary>
 		/// DomainRole E__BusinessObject_DeterminationSystemMessageType__UUIDKey.
 		/// </summary>
-		public virtual global::SAP.Veltetor.Model.BusinessObject.MetaObjectUUIDKey UUIDKey {
+		public virtual global::SAP.Copernicus.Model.BusinessObject.MetaObjectUUIDKey UUIDKey {
 			[global::System.Diagnostics.DebuggerStepThrough]
 			get {
 				// The result is null when nothing is linked or when the linked element is not a
 				// MetaObjectUUIDKey.
-				return global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetLinkedElement(this, global::SAP.Veltetor.Model.BusinessObject.E__BusinessObject_DeterminationSystemMessageType__UUIDKey.SourceRoleDomainRoleId) as global::SAP.Veltetor.Model.BusinessObject.MetaObjectUUIDKey;
+				return global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetLinkedElement(this, global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject_DeterminationSystemMessageType__UUIDKey.SourceRoleDomainRoleId) as global::SAP.Copernicus.Model.BusinessObject.MetaObjectUUIDKey;
 			}
 			[global::System.Diagnostics.DebuggerStepThrough]
 			set {
-				global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.SetLinkedElement(this, global::SAP.Veltetor.Model.BusinessObject.E__BusinessObject_DeterminationSystemMessageType__UUIDKey.SourceRoleDomainRoleId, value);
+				global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.SetLinkedElement(this, global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject_DeterminationSystemMessageType__UUIDKey.SourceRoleDomainRoleId, value);
 			}
 		}
 
 		/// <summary>
 		/// DomainRole C__BusinessObject_Determination__DeterminationSystemMessageType.
 		/// </summary>
-		public virtual global::SAP.Veltetor.Model.BusinessObject.BusinessObject_Determination ToParent {
+		public virtual global::SAP.Copernicus.Model.BusinessObject.BusinessObject_Determination ToParent {
 			[global::System.Diagnostics.DebuggerStepThrough]
 			get {
 				// Null while this message type is not attached to a determination.
-				return global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetLinkedElement(this, global::SAP.Veltetor.Model.BusinessObject.C__BusinessObject_Determination__DeterminationSystemMessageType.DeterminationSystemMessageTypeDomainRoleId) as global::SAP.Veltetor.Model.BusinessObject.BusinessObject_Determination;
+				return global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetLinkedElement(this, global::SAP.Copernicus.Model.BusinessObject.C__BusinessObject_Determination__DeterminationSystemMessageType.DeterminationSystemMessageTypeDomainRoleId) as global::SAP.Copernicus.Model.BusinessObject.BusinessObject_Determination;
 			}
 			[global::System.Diagnostics.DebuggerStepThrough]
 			set {
 				// Assigning a parent re-links this element under that determination, and null
 				// detaches it.
-				global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.SetLinkedElement(this, global::SAP.Veltetor.Model.BusinessObject.C__BusinessObject_Determination__DeterminationSystemMessageType.DeterminationSystemMessageTypeDomainRoleId, value);
+				global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.SetLinkedElement(this, global::SAP.Copernicus.Model.BusinessObject.C__BusinessObject_Determination__DeterminationSystemMessageType.DeterminationSystemMessageTypeDomainRoleId, value);
 			}
 		}
 		/// <summary>
 		/// Navigates to the owning business object through the extension helper, independent of the
 		/// RootNodeID string.
 		/// </summary>
-		public global::SAP.Veltetor.Model.BusinessObject.BusinessObject ToRoot {
+		public global::SAP.Copernicus.Model.BusinessObject.BusinessObject ToRoot {
 			get {
-				return MetamodelExtensions.ToRoot<global::SAP.Veltetor.Model.BusinessObject.BusinessObject>(this);
+				return MetamodelExtensions.ToRoot<global::SAP.Copernicus.Model.BusinessObject.BusinessObject>(this);
 			}
 		}
 		
@@ -171,7 +171,7 @@ namespace SAP.Veltetor.Model.BusinessObject {
 		/// Singleton value handler for NodeID. Its private constructor keeps Instance as the only
 		/// handler.
 		/// </summary>
-		internal sealed class NodeIDPropertyHandler : global::Microsoft.VisualStudio.Modeling.DomainPropertyValueHandler<global::SAP.Veltetor.Model.BusinessObject.BusinessObject_DeterminationSystemMessageType, string> {
+		internal sealed class NodeIDPropertyHandler : global::Microsoft.VisualStudio.Modeling.DomainPropertyValueHandler<global::SAP.Copernicus.Model.BusinessObject.BusinessObject_DeterminationSystemMessageType, string> {
 			
 			private NodeIDPropertyHandler() {
 			}
@@ -179,17 +179,17 @@ namespace SAP.Veltetor.Model.BusinessObject {
 			/// <summary>
 			/// Singleton instance of the value handler.
 			/// </summary>
-			public static readonly global::SAP.Veltetor.Model.BusinessObject.BusinessObject_DeterminationSystemMessageType.NodeIDPropertyHandler Instance = new global::SAP.Veltetor.Model.BusinessObject.BusinessObject_DeterminationSystemMessageType.NodeIDPropertyHandler();
+			public static readonly global::SAP.Copernicus.Model.BusinessObject.BusinessObject_DeterminationSystemMessageType.NodeIDPropertyHandler Instance = new global::SAP.Copernicus.Model.BusinessObject.BusinessObject_DeterminationSystemMessageType.NodeIDPropertyHandler();
 			#region Property Value Handler Methods
 			
 			public sealed override global::System.Guid DomainPropertyId {
 				[global::System.Diagnostics.DebuggerStepThrough]
 				get {
-					return global::SAP.Veltetor.Model.BusinessObject.BusinessObject_DeterminationSystemMessageType.NodeIDDomainPropertyId;
+					return global::SAP.Copernicus.Model.BusinessObject.BusinessObject_DeterminationSystemMessageType.NodeIDDomainPropertyId;
 				}
 			}
 			
-			public sealed override string GetValue(global::SAP.Veltetor.Model.BusinessObject.BusinessObject_DeterminationSystemMessageType element) {
+			public sealed override string GetValue(global::SAP.Copernicus.Model.BusinessObject.BusinessObject_DeterminationSystemMessageType element) {
 				if ((element == null)) {
 					throw new global::System.ArgumentNullException("element");
 				}
@@ -200,7 +200,7 @@ namespace SAP.Veltetor.Model.BusinessObject {
 			/// Raises ValueChanging before the write and ValueChanged after it. A value equal by
 			/// ordinal comparison raises nothing.
 			/// </summary>
-			public sealed override void SetValue(global::SAP.Veltetor.Model.BusinessObject.BusinessObject_DeterminationSystemMessageType element, string newValue) {
+			public sealed override void SetValue(global::SAP.Copernicus.Model.BusinessObject.BusinessObject_DeterminationSystemMessageType element, string newValue) {
 				if ((element == null)) {
 					throw new global::System.ArgumentNullException("element");
 				}
@@ -215,7 +215,7 @@ namespace SAP.Veltetor.Model.BusinessObject {
 		}
 		#endregion
 		#region ParentNodeIDPropertyHandler
-		internal sealed class ParentNodeIDPropertyHandler : global::Microsoft.VisualStudio.Modeling.DomainPropertyValueHandler<global::SAP.Veltetor.Model.BusinessObject.BusinessObject_DeterminationSystemMessageType, string> {
+		internal sealed class ParentNodeIDPropertyHandler : global::Microsoft.VisualStudio.Modeling.DomainPropertyValueHandler<global::SAP.Copernicus.Model.BusinessObject.BusinessObject_DeterminationSystemMessageType, string> {
 			
 			private ParentNodeIDPropertyHandler() {
 			}
@@ -223,17 +223,17 @@ namespace SAP.Veltetor.Model.BusinessObject {
 			/// <summary>
 			/// Singleton instance of the value handler.
 			/// </summary>
-			public static readonly global::SAP.Veltetor.Model.BusinessObject.BusinessObject_DeterminationSystemMessageType.ParentNodeIDPropertyHandler Instance = new global::SAP.Veltetor.Model.BusinessObject.BusinessObject_DeterminationSystemMessageType.ParentNodeIDPropertyHandler();
+			public static readonly global::SAP.Copernicus.Model.BusinessObject.BusinessObject_DeterminationSystemMessageType.ParentNodeIDPropertyHandler Instance = new global::SAP.Copernicus.Model.BusinessObject.BusinessObject_DeterminationSystemMessageType.ParentNodeIDPropertyHandler();
 			#region Property Value Handler Methods
 			
 			public sealed override global::System.Guid DomainPropertyId {
 				[global::System.Diagnostics.DebuggerStepThrough]
 				get {
-					return global::SAP.Veltetor.Model.BusinessObject.BusinessObject_DeterminationSystemMessageType.ParentNodeIDDomainPropertyId;
+					return global::SAP.Copernicus.Model.BusinessObject.BusinessObject_DeterminationSystemMessageType.ParentNodeIDDomainPropertyId;
 				}
 			}
 			
-			public sealed override string GetValue(global::SAP.Veltetor.Model.BusinessObject.BusinessObject_DeterminationSystemMessageType element) {
+			public sealed override string GetValue(global::SAP.Copernicus.Model.BusinessObject.BusinessObject_DeterminationSystemMessageType element) {
 				if ((element == null)) {
 					throw new global::System.ArgumentNullException("element");
 				}
@@ -244,7 +244,7 @@ namespace SAP.Veltetor.Model.BusinessObject {
 			/// Same protocol as the other setters: a null element throws, and an unchanged value is
 			/// skipped.
 			/// </summary>
-			public sealed override void SetValue(global::SAP.Veltetor.Model.BusinessObject.BusinessObject_DeterminationSystemMessageType element, string newValue) {
+			public sealed override void SetValue(global::SAP.Copernicus.Model.BusinessObject.BusinessObject_DeterminationSystemMessageType element, string newValue) {
 				if ((element == null)) {
 					throw new global::System.ArgumentNullException("element");
 				}
@@ -259,7 +259,7 @@ namespace SAP.Veltetor.Model.BusinessObject {
 		}
 		#endregion
 		#region RootNodeIDPropertyHandler
-		internal sealed class RootNodeIDPropertyHandler : global::Microsoft.VisualStudio.Modeling.DomainPropertyValueHandler<global::SAP.Veltetor.Model.BusinessObject.BusinessObject_DeterminationSystemMessageType, string> {
+		internal sealed class RootNodeIDPropertyHandler : global::Microsoft.VisualStudio.Modeling.DomainPropertyValueHandler<global::SAP.Copernicus.Model.BusinessObject.BusinessObject_DeterminationSystemMessageType, string> {
 			
 			private RootNodeIDPropertyHandler() {
 			}
@@ -267,17 +267,17 @@ namespace SAP.Veltetor.Model.BusinessObject {
 			/// <summary>
 			/// Singleton instance of the value handler.
 			/// </summary>
-			public static readonly global::SAP.Veltetor.Model.BusinessObject.BusinessObject_DeterminationSystemMessageType.RootNodeIDPropertyHandler Instance = new global::SAP.Veltetor.Model.BusinessObject.BusinessObject_DeterminationSystemMessageType.RootNodeIDPropertyHandler();
+			public static readonly global::SAP.Copernicus.Model.BusinessObject.BusinessObject_DeterminationSystemMessageType.RootNodeIDPropertyHandler Instance = new global::SAP.Copernicus.Model.BusinessObject.BusinessObject_DeterminationSystemMessageType.RootNodeIDPropertyHandler();
 			#region Property Value Handler Methods
 			
 			public sealed override global::System.Guid DomainPropertyId {
 				[global::System.Diagnostics.DebuggerStepThrough]
 				get {
-					return global::SAP.Veltetor.Model.BusinessObject.BusinessObject_DeterminationSystemMessageType.RootNodeIDDomainPropertyId;
+					return global::SAP.Copernicus.Model.BusinessObject.BusinessObject_DeterminationSystemMessageType.RootNodeIDDomainPropertyId;
 				}
 			}
 			
-			public sealed override string GetValue(global::SAP.Veltetor.Model.BusinessObject.BusinessObject_DeterminationSystemMessageType element) {
+			public sealed override string GetValue(global::SAP.Copernicus.Model.BusinessObject.BusinessObject_DeterminationSystemMessageType element) {
 				if ((element == null)) {
 					throw new global::System.ArgumentNullException("element");
 				}
@@ -288,7 +288,7 @@ namespace SAP.Veltetor.Model.BusinessObject {
 			/// Same protocol as the other setters: a null element throws, and an unchanged value is
 			/// skipped.
 			/// </summary>
-			public sealed override void SetValue(global::SAP.Veltetor.Model.BusinessObject.BusinessObject_DeterminationSystemMessageType element, string newValue) {
+			public sealed override void SetValue(global::SAP.Copernicus.Model.BusinessObject.BusinessObject_DeterminationSystemMessageType element, string newValue) {
 				if ((element == null)) {
 					throw new global::System.ArgumentNullException("element");
 				}

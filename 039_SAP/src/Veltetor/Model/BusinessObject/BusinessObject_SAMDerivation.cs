@@ -1,14 +1,14 @@
-namespace SAP.Veltetor.Model.BusinessObject
+namespace SAP.Copernicus.Model.BusinessObject
 {
 	/// <summary>
 	/// DomainStructure BusinessObject_SAMDerivation
 	/// </summary>
 	[Microsoft.VisualStudio.Modeling.DomainObjectId("f7329322-7a1e-4fd4-8bb2-0225105c0fdc")]
-	[Microsoft.VisualStudio.Modeling.DomainModelOwner(typeof(global::SAP.Veltetor.Model.MetamodelDomainModel))]
-	[Microsoft.VisualStudio.Modeling.Design.DescriptionResource("SAP.Veltetor.Model.BusinessObject.BusinessObject_SAMDerivation.Description", typeof(global::SAP.Veltetor.Model.MetamodelDomainModel), "SAP.Veltetor.Model.GeneratedCode.DomainModelResx")]
-	[Microsoft.VisualStudio.Modeling.Design.DisplayNameResource("SAP.Veltetor.Model.BusinessObject.BusinessObject_SAMDerivation.DisplayName", typeof(global::SAP.Veltetor.Model.MetamodelDomainModel), "SAP.Veltetor.Model.GeneratedCode.DomainModelResx")]
+	[Microsoft.VisualStudio.Modeling.DomainModelOwner(typeof(global::SAP.Copernicus.Model.MetamodelDomainModel))]
+	[Microsoft.VisualStudio.Modeling.Design.DescriptionResource("SAP.Copernicus.Model.BusinessObject.BusinessObject_SAMDerivation.Description", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+	[Microsoft.VisualStudio.Modeling.Design.DisplayNameResource("SAP.Copernicus.Model.BusinessObject.BusinessObject_SAMDerivation.DisplayName", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
 	[global::System.CLSCompliant(true)]
-	[global::SAP.Veltetor.Core.Model.EnclosingMetaObjectPartition("SAP.Veltetor.Model.BusinessObject.BusinessObject")]
+	[global::SAP.Copernicus.Core.Model.EnclosingMetaObjectPartition("SAP.Copernicus.Model.BusinessObject.BusinessObject")]
 	public class BusinessObject_SAMDerivation : MetaObjectNode
 	{
 		#region Constructor, domain class Id
@@ -117,8 +117,8 @@ namespace SAP.Veltetor.Model.BusinessObject
 		/// Value storage for NodeID.
 		/// </summary>
 		private string nodeIDPropertyStorage = string.Empty;
-		[global::Microsoft.VisualStudio.Modeling.Design.DisplayNameResource("SAP.Veltetor.Model.BusinessObject.BusinessObject_SAMDerivation/NodeID.DisplayName", typeof(global::SAP.Veltetor.Model.MetamodelDomainModel), "SAP.Veltetor.Model.GeneratedCode.DomainModelResx")]
-		[Microsoft.VisualStudio.Modeling.Design.DescriptionResource("SAP.Veltetor.Model.BusinessObject.BusinessObject_SAMDerivation/NodeID.Description", typeof(global::SAP.Veltetor.Model.MetamodelDomainModel), "SAP.Veltetor.Model.GeneratedCode.DomainModelResx")]
+		[global::Microsoft.VisualStudio.Modeling.Design.DisplayNameResource("SAP.Copernicus.Model.BusinessObject.BusinessObject_SAMDerivation/NodeID.DisplayName", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+		[Microsoft.VisualStudio.Modeling.Design.DescriptionResource("SAP.Copernicus.Model.BusinessObject.BusinessObject_SAMDerivation/NodeID.Description", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
 		[Microsoft.VisualStudio.Modeling.DomainObjectId("4b5c05d5-f1f0-4cdd-b8f6-d70d0f454b69")]
 		public string NodeID
 		{
@@ -204,8 +204,8 @@ namespace SAP.Veltetor.Model.BusinessObject
 		/// </summary>
 		private string parentNodeIDPropertyStorage = string.Empty;
 		[Microsoft.VisualStudio.Modeling.DomainObjectId("204ce00c-c179-4660-8c97-3538f7ceb3b3")]
-		[global::Microsoft.VisualStudio.Modeling.Design.DisplayNameResource("SAP.Veltetor.Model.BusinessObject.BusinessObject_SAMDerivation/ParentNodeID.DisplayName", typeof(global::SAP.Veltetor.Model.MetamodelDomainModel), "SAP.Veltetor.Model.GeneratedCode.DomainModelResx")]
-		[Microsoft.VisualStudio.Modeling.Design.DescriptionResource("SAP.Veltetor.Model.BusinessObject.BusinessObject_SAMDerivation/ParentNodeID.Description", typeof(global::SAP.Veltetor.Model.MetamodelDomainModel), "SAP.Veltetor.Model.GeneratedCode.DomainModelResx")]
+		[global::Microsoft.VisualStudio.Modeling.Design.DisplayNameResource("SAP.Copernicus.Model.BusinessObject.BusinessObject_SAMDerivation/ParentNodeID.DisplayName", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+		[Microsoft.VisualStudio.Modeling.Design.DescriptionResource("SAP.Copernicus.Model.BusinessObject.BusinessObject_SAMDerivation/ParentNodeID.Description", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
 		public string ParentNodeID
 		{
 			[global::System.Diagnostics.DebuggerStepThrough]
@@ -289,8 +289,8 @@ namespace SAP.Veltetor.Model.BusinessObject
 		/// </summary>
 		private string namePropertyStorage = string.Empty;
 		[Microsoft.VisualStudio.Modeling.DomainObjectId("d24116fa-5acc-4a2b-bcc5-1a637f50cd11")]
-		[global::Microsoft.VisualStudio.Modeling.Design.DisplayNameResource("SAP.Veltetor.Model.BusinessObject.BusinessObject_SAMDerivation/Name.DisplayName", typeof(global::SAP.Veltetor.Model.MetamodelDomainModel), "SAP.Veltetor.Model.GeneratedCode.DomainModelResx")]
-		[Microsoft.VisualStudio.Modeling.Design.DescriptionResource("SAP.Veltetor.Model.BusinessObject.BusinessObject_SAMDerivation/Name.Description", typeof(global::SAP.Veltetor.Model.MetamodelDomainModel), "SAP.Veltetor.Model.GeneratedCode.DomainModelResx")]
+		[global::Microsoft.VisualStudio.Modeling.Design.DisplayNameResource("SAP.Copernicus.Model.BusinessObject.BusinessObject_SAMDerivation/Name.DisplayName", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+		[Microsoft.VisualStudio.Modeling.Design.DescriptionResource("SAP.Copernicus.Model.BusinessObject.BusinessObject_SAMDerivation/Name.Description", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
 		public string Name
 		{
 			[global::System.Diagnostics.DebuggerStepThrough]
@@ -372,8 +372,8 @@ namespace SAP.Veltetor.Model.BusinessObject
 		/// </summary>
 		private string namespacePropertyStorage = string.Empty;
 		[Microsoft.VisualStudio.Modeling.DomainObjectId("690be8d1-14a1-426e-839f-85be3997d1a2")]
-		[global::Microsoft.VisualStudio.Modeling.Design.DisplayNameResource("SAP.Veltetor.Model.BusinessObject.BusinessObject_SAMDerivation/Namespace.DisplayName", typeof(global::SAP.Veltetor.Model.MetamodelDomainModel), "SAP.Veltetor.Model.GeneratedCode.DomainModelResx")]
-		[Microsoft.VisualStudio.Modeling.Design.DescriptionResource("SAP.Veltetor.Model.BusinessObject.BusinessObject_SAMDerivation/Namespace.Description", typeof(global::SAP.Veltetor.Model.MetamodelDomainModel), "SAP.Veltetor.Model.GeneratedCode.DomainModelResx")]
+		[global::Microsoft.VisualStudio.Modeling.Design.DisplayNameResource("SAP.Copernicus.Model.BusinessObject.BusinessObject_SAMDerivation/Namespace.DisplayName", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+		[Microsoft.VisualStudio.Modeling.Design.DescriptionResource("SAP.Copernicus.Model.BusinessObject.BusinessObject_SAMDerivation/Namespace.Description", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
 		public string Namespace
 		{
 			[global::System.Diagnostics.DebuggerStepThrough]
@@ -398,7 +398,7 @@ namespace SAP.Veltetor.Model.BusinessObject
 		/// <summary>
 		/// TypeCode domain property handler.
 		/// </summary>
-		internal sealed class TypeCodePropertyHandler : global::Microsoft.VisualStudio.Modeling.DomainPropertyValueHandler<BusinessObject_SAMDerivation, global::SAP.Veltetor.Model.BusinessObject.BusinessObjectSAMDerivationTypeCodeEnum>
+		internal sealed class TypeCodePropertyHandler : global::Microsoft.VisualStudio.Modeling.DomainPropertyValueHandler<BusinessObject_SAMDerivation, global::SAP.Copernicus.Model.BusinessObject.BusinessObjectSAMDerivationTypeCodeEnum>
 		{
 			private TypeCodePropertyHandler()
 			{
@@ -421,7 +421,7 @@ namespace SAP.Veltetor.Model.BusinessObject
 			/// <summary>
 			/// TypeCode domain property value getter.
 			/// </summary>
-			public sealed override global::SAP.Veltetor.Model.BusinessObject.BusinessObjectSAMDerivationTypeCodeEnum GetValue(BusinessObject_SAMDerivation element)
+			public sealed override global::SAP.Copernicus.Model.BusinessObject.BusinessObjectSAMDerivationTypeCodeEnum GetValue(BusinessObject_SAMDerivation element)
 			{
 				if (element == null)
 					throw new global::System.ArgumentNullException("element");
@@ -431,12 +431,12 @@ namespace SAP.Veltetor.Model.BusinessObject
 			/// <summary>
 			/// TypeCode domain property value setter.
 			/// </summary>
-			public sealed override void SetValue(BusinessObject_SAMDerivation element, global::SAP.Veltetor.Model.BusinessObject.BusinessObjectSAMDerivationTypeCodeEnum newValue)
+			public sealed override void SetValue(BusinessObject_SAMDerivation element, global::SAP.Copernicus.Model.BusinessObject.BusinessObjectSAMDerivationTypeCodeEnum newValue)
 			{
 				if (element == null)
 					throw new global::System.ArgumentNullException("element");
 
-				global::SAP.Veltetor.Model.BusinessObject.BusinessObjectSAMDerivationTypeCodeEnum oldValue = GetValue(element);
+				global::SAP.Copernicus.Model.BusinessObject.BusinessObjectSAMDerivationTypeCodeEnum oldValue = GetValue(element);
 				// Enum values compare by their underlying number, so only a different member value
 				// triggers the notifications.
 				if (newValue != oldValue)
@@ -453,11 +453,11 @@ namespace SAP.Veltetor.Model.BusinessObject
 		/// <summary>
 		/// Value storage for TypeCode.
 		/// </summary>
-		private global::SAP.Veltetor.Model.BusinessObject.BusinessObjectSAMDerivationTypeCodeEnum typeCodePropertyStorage;
-		[global::Microsoft.VisualStudio.Modeling.Design.DisplayNameResource("SAP.Veltetor.Model.BusinessObject.BusinessObject_SAMDerivation/TypeCode.DisplayName", typeof(global::SAP.Veltetor.Model.MetamodelDomainModel), "SAP.Veltetor.Model.GeneratedCode.DomainModelResx")]
-		[Microsoft.VisualStudio.Modeling.Design.DescriptionResource("SAP.Veltetor.Model.BusinessObject.BusinessObject_SAMDerivation/TypeCode.Description", typeof(global::SAP.Veltetor.Model.MetamodelDomainModel), "SAP.Veltetor.Model.GeneratedCode.DomainModelResx")]
+		private global::SAP.Copernicus.Model.BusinessObject.BusinessObjectSAMDerivationTypeCodeEnum typeCodePropertyStorage;
+		[global::Microsoft.VisualStudio.Modeling.Design.DisplayNameResource("SAP.Copernicus.Model.BusinessObject.BusinessObject_SAMDerivation/TypeCode.DisplayName", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+		[Microsoft.VisualStudio.Modeling.Design.DescriptionResource("SAP.Copernicus.Model.BusinessObject.BusinessObject_SAMDerivation/TypeCode.Description", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
 		[Microsoft.VisualStudio.Modeling.DomainObjectId("f86c5051-9de6-4fe6-832b-f41378c8b1a9")]
-		public global::SAP.Veltetor.Model.BusinessObject.BusinessObjectSAMDerivationTypeCodeEnum TypeCode
+		public global::SAP.Copernicus.Model.BusinessObject.BusinessObjectSAMDerivationTypeCodeEnum TypeCode
 		{
 			[global::System.Diagnostics.DebuggerStepThrough]
 			get
@@ -540,8 +540,8 @@ namespace SAP.Veltetor.Model.BusinessObject
 		/// </summary>
 		private string subProcessProxyNamePropertyStorage = string.Empty;
 		[Microsoft.VisualStudio.Modeling.DomainObjectId("371fc52e-1be5-41bb-878f-94fffbe9077f")]
-		[global::Microsoft.VisualStudio.Modeling.Design.DisplayNameResource("SAP.Veltetor.Model.BusinessObject.BusinessObject_SAMDerivation/SubProcessProxyName.DisplayName", typeof(global::SAP.Veltetor.Model.MetamodelDomainModel), "SAP.Veltetor.Model.GeneratedCode.DomainModelResx")]
-		[Microsoft.VisualStudio.Modeling.Design.DescriptionResource("SAP.Veltetor.Model.BusinessObject.BusinessObject_SAMDerivation/SubProcessProxyName.Description", typeof(global::SAP.Veltetor.Model.MetamodelDomainModel), "SAP.Veltetor.Model.GeneratedCode.DomainModelResx")]
+		[global::Microsoft.VisualStudio.Modeling.Design.DisplayNameResource("SAP.Copernicus.Model.BusinessObject.BusinessObject_SAMDerivation/SubProcessProxyName.DisplayName", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+		[Microsoft.VisualStudio.Modeling.Design.DescriptionResource("SAP.Copernicus.Model.BusinessObject.BusinessObject_SAMDerivation/SubProcessProxyName.Description", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
 		public string SubProcessProxyName
 		{
 			[global::System.Diagnostics.DebuggerStepThrough]
@@ -564,14 +564,14 @@ namespace SAP.Veltetor.Model.BusinessObject
 		/// (Role 'Source' of the 'E__BusinessObject_SAMDerivation__Key' domain  
 		///  relationship).
 		/// </summary>
-		public virtual global::SAP.Veltetor.Model.BusinessObject.BusinessObjectSAMDerivationKey Key
+		public virtual global::SAP.Copernicus.Model.BusinessObject.BusinessObjectSAMDerivationKey Key
 		{
 			[global::System.Diagnostics.DebuggerStepThrough]
 			get
 			{
 				// The as-cast yields null both when no link exists and when the linked element is
 				// of another type, so callers must handle null.
-				return global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetLinkedElement(this, E__BusinessObject_SAMDerivation__Key.SourceRoleDomainRoleId) as global::SAP.Veltetor.Model.BusinessObject.BusinessObjectSAMDerivationKey;
+				return global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetLinkedElement(this, E__BusinessObject_SAMDerivation__Key.SourceRoleDomainRoleId) as global::SAP.Copernicus.Model.BusinessObject.BusinessObjectSAMDerivationKey;
 			}
 			[global::System.Diagnostics.DebuggerStepThrough]
 			set
@@ -668,14 +668,14 @@ namespace SAP.Veltetor.Model.BusinessObject
 		/// (Role 'Source' of the 'C__BusinessObject_SAMDerivation__SAMDerivationInputDataType' domain  
 		///  relationship).
 		/// </summary>
-		public virtual global::Microsoft.VisualStudio.Modeling.LinkedElementCollection<global::SAP.Veltetor.Model.BusinessObject.BusinessObject_SAMDerivationInputDataType> SAMDerivationInputDataTypes
+		public virtual global::Microsoft.VisualStudio.Modeling.LinkedElementCollection<global::SAP.Copernicus.Model.BusinessObject.BusinessObject_SAMDerivationInputDataType> SAMDerivationInputDataTypes
 		{
 			[global::System.Diagnostics.DebuggerStepThrough]
 			get
 			{
 				// The collection is live over the relationship links: adding or removing from it
 				// changes links in the store. It is never null; with no links it is simply empty.
-				return base.GetRoleCollection<global::Microsoft.VisualStudio.Modeling.LinkedElementCollection<global::SAP.Veltetor.Model.BusinessObject.BusinessObject_SAMDerivationInputDataType>, global::SAP.Veltetor.Model.BusinessObject.BusinessObject_SAMDerivationInputDataType>(C__BusinessObject_SAMDerivation__SAMDerivationInputDataType.SourceRoleDomainRoleId);
+				return base.GetRoleCollection<global::Microsoft.VisualStudio.Modeling.LinkedElementCollection<global::SAP.Copernicus.Model.BusinessObject.BusinessObject_SAMDerivationInputDataType>, global::SAP.Copernicus.Model.BusinessObject.BusinessObject_SAMDerivationInputDataType>(C__BusinessObject_SAMDerivation__SAMDerivationInputDataType.SourceRoleDomainRoleId);
 			}
 		}
 		/// <summary>
@@ -683,13 +683,13 @@ namespace SAP.Veltetor.Model.BusinessObject
 		/// (Role 'Source' of the 'A__BusinessObject_SAMDerivation__InputDataType' domain  
 		///  relationship).
 		/// </summary>
-		public virtual global::Microsoft.VisualStudio.Modeling.LinkedElementCollection<global::SAP.Veltetor.Model.DataType.DataType> InputDataTypes
+		public virtual global::Microsoft.VisualStudio.Modeling.LinkedElementCollection<global::SAP.Copernicus.Model.DataType.DataType> InputDataTypes
 		{
 			[global::System.Diagnostics.DebuggerStepThrough]
 			get
 			{
 				// A live collection of linked data types; empty, not null, when none are linked.
-				return base.GetRoleCollection<global::Microsoft.VisualStudio.Modeling.LinkedElementCollection<global::SAP.Veltetor.Model.DataType.DataType>, global::SAP.Veltetor.Model.DataType.DataType>(A__BusinessObject_SAMDerivation__InputDataType.SourceRoleDomainRoleId);
+				return base.GetRoleCollection<global::Microsoft.VisualStudio.Modeling.LinkedElementCollection<global::SAP.Copernicus.Model.DataType.DataType>, global::SAP.Copernicus.Model.DataType.DataType>(A__BusinessObject_SAMDerivation__InputDataType.SourceRoleDomainRoleId);
 			}
 		}
 		/// <summary>
@@ -697,14 +697,14 @@ namespace SAP.Veltetor.Model.BusinessObject
 		/// (Role 'Source' of the 'A__BusinessObject_SAMDerivation__Namespace' domain  
 		/// relationship).
 		/// </summary>
-		public virtual global::SAP.Veltetor.Model.Namespace.Namespace NamespaceAssoc
+		public virtual global::SAP.Copernicus.Model.Namespace.Namespace NamespaceAssoc
 		{
 			[global::System.Diagnostics.DebuggerStepThrough]
 			get
 			{
 				// Null when no namespace element is linked; this link is separate from the
 				// Namespace string property and the two are not kept in step by this class.
-				return global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetLinkedElement(this, A__BusinessObject_SAMDerivation__Namespace.SourceRoleDomainRoleId) as global::SAP.Veltetor.Model.Namespace.Namespace;
+				return global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetLinkedElement(this, A__BusinessObject_SAMDerivation__Namespace.SourceRoleDomainRoleId) as global::SAP.Copernicus.Model.Namespace.Namespace;
 			}
 			[global::System.Diagnostics.DebuggerStepThrough]
 			set
@@ -717,13 +717,13 @@ namespace SAP.Veltetor.Model.BusinessObject
 		/// (Role 'Source' of the 'A__BusinessObject_SAMDerivation__OutputDataType' domain  
 		/// relationship).
 		/// </summary>
-		public virtual global::SAP.Veltetor.Model.DataType.DataType OutputDataType
+		public virtual global::SAP.Copernicus.Model.DataType.DataType OutputDataType
 		{
 			[global::System.Diagnostics.DebuggerStepThrough]
 			get
 			{
 				// Null when no output data type is linked or the element is not a DataType.
-				return global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetLinkedElement(this, A__BusinessObject_SAMDerivation__OutputDataType.SourceRoleDomainRoleId) as global::SAP.Veltetor.Model.DataType.DataType;
+				return global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetLinkedElement(this, A__BusinessObject_SAMDerivation__OutputDataType.SourceRoleDomainRoleId) as global::SAP.Copernicus.Model.DataType.DataType;
 			}
 			[global::System.Diagnostics.DebuggerStepThrough]
 			set

@@ -1,4 +1,4 @@
-namespace SAP.Veltetor.Model.BusinessObject
+namespace SAP.Copernicus.Model.BusinessObject
 {
 	using System;
 	using Microsoft.VisualStudio.Modeling;
@@ -7,15 +7,15 @@ namespace SAP.Veltetor.Model.BusinessObject
 	
 	/// <summary>
 	/// DomainClass BusinessObject_SAMSchemaOperator
-	/// Description for SAP.Veltetor.Model.BusinessObject.BusinessObject_SAMSchemaOperator
+	/// Description for SAP.Copernicus.Model.BusinessObject.BusinessObject_SAMSchemaOperator
 	/// </summary>
 	[Microsoft.VisualStudio.Modeling.DomainObjectIdAttribute("456070a0-85c7-4543-8299-7a3e5b112155")]
-	[Microsoft.VisualStudio.Modeling.DomainModelOwnerAttribute(typeof(global::SAP.Veltetor.Model.MetamodelDomainModel))]
+	[Microsoft.VisualStudio.Modeling.DomainModelOwnerAttribute(typeof(global::SAP.Copernicus.Model.MetamodelDomainModel))]
 	[global::System.CLSCompliant(true)]
-	[global::Microsoft.VisualStudio.Modeling.Design.DisplayNameResourceAttribute("SAP.Veltetor.Model.BusinessObject.BusinessObject_SAMSchemaOperator.DisplayName", typeof(global::SAP.Veltetor.Model.MetamodelDomainModel), "SAP.Veltetor.Model.GeneratedCode.DomainModelResx")]
-	[global::Microsoft.VisualStudio.Modeling.Design.DescriptionResourceAttribute("SAP.Veltetor.Model.BusinessObject.BusinessObject_SAMSchemaOperator.Description", typeof(global::SAP.Veltetor.Model.MetamodelDomainModel), "SAP.Veltetor.Model.GeneratedCode.DomainModelResx")]
-	[EnclosingMetaObjectPartition("SAP.Veltetor.Model.BusinessObject.BusinessObject_Node")]
-	public class BusinessObject_SAMSchemaOperator : global::SAP.Veltetor.Model.BusinessObject.MetaObjectNode
+	[global::Microsoft.VisualStudio.Modeling.Design.DisplayNameResourceAttribute("SAP.Copernicus.Model.BusinessObject.BusinessObject_SAMSchemaOperator.DisplayName", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+	[global::Microsoft.VisualStudio.Modeling.Design.DescriptionResourceAttribute("SAP.Copernicus.Model.BusinessObject.BusinessObject_SAMSchemaOperator.Description", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+	[EnclosingMetaObjectPartition("SAP.Copernicus.Model.BusinessObject.BusinessObject_Node")]
+	public class BusinessObject_SAMSchemaOperator : global::SAP.Copernicus.Model.BusinessObject.MetaObjectNode
 	{
 		#region Constructor, domain class Id
 		
@@ -145,9 +145,9 @@ namespace SAP.Veltetor.Model.BusinessObject
 		/// <summary>
 		/// Gets or sets the value of NodeID domain property.
 		/// </summary>
-		[Microsoft.VisualStudio.Modeling.Design.DisplayNameResourceAttribute("SAP.Veltetor.Model.BusinessObject.BusinessObject_SAMSchemaOperator/NodeID.DisplayName", typeof(global::SAP.Veltetor.Model.MetamodelDomainModel), "SAP.Veltetor.Model.GeneratedCode.DomainModelResx")]
+		[Microsoft.VisualStudio.Modeling.Design.DisplayNameResourceAttribute("SAP.Copernicus.Model.BusinessObject.BusinessObject_SAMSchemaOperator/NodeID.DisplayName", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
 		[Microsoft.VisualStudio.Modeling.DomainObjectIdAttribute("7ddb4570-1fa0-412c-bf1a-b2299ca1330c")]
-		[global::Microsoft.VisualStudio.Modeling.Design.DescriptionResourceAttribute("SAP.Veltetor.Model.BusinessObject.BusinessObject_SAMSchemaOperator/NodeID.Description", typeof(global::SAP.Veltetor.Model.MetamodelDomainModel), "SAP.Veltetor.Model.GeneratedCode.DomainModelResx")]
+		[global::Microsoft.VisualStudio.Modeling.Design.DescriptionResourceAttribute("SAP.Copernicus.Model.BusinessObject.BusinessObject_SAMSchemaOperator/NodeID.Description", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
 		public string NodeID
 		{
 			// Marked so the debugger steps over the plain field read.
@@ -165,7 +165,7 @@ namespace SAP.Veltetor.Model.BusinessObject
 				// Every write goes through the handler singleton so that change notification and
 				// tracking happen. Assigning nodeIDPropertyStorage directly would skip
 				// ValueChanging and ValueChanged.
-				global::SAP.Veltetor.Model.BusinessObject.BusinessObject_SAMSchemaOperator.NodeIDPropertyHandler.Instance.SetValue(this, value);
+				global::SAP.Copernicus.Model.BusinessObject.BusinessObject_SAMSchemaOperator.NodeIDPropertyHandler.Instance.SetValue(this, value);
 			}
 		}
 		#endregion
@@ -260,8 +260,8 @@ namespace SAP.Veltetor.Model.BusinessObject
 		/// Gets or sets the value of ParentNodeID domain property.
 		/// </summary>
 		[Microsoft.VisualStudio.Modeling.DomainObjectIdAttribute("78200590-fc83-481f-828a-ee87847fb715")]
-		[Microsoft.VisualStudio.Modeling.Design.DisplayNameResourceAttribute("SAP.Veltetor.Model.BusinessObject.BusinessObject_SAMSchemaOperator/ParentNodeID.DisplayName", typeof(global::SAP.Veltetor.Model.MetamodelDomainModel), "SAP.Veltetor.Model.GeneratedCode.DomainModelResx")]
-		[global::Microsoft.VisualStudio.Modeling.Design.DescriptionResourceAttribute("SAP.Veltetor.Model.BusinessObject.BusinessObject_SAMSchemaOperator/ParentNodeID.Description", typeof(global::SAP.Veltetor.Model.MetamodelDomainModel), "SAP.Veltetor.Model.GeneratedCode.DomainModelResx")]
+		[Microsoft.VisualStudio.Modeling.Design.DisplayNameResourceAttribute("SAP.Copernicus.Model.BusinessObject.BusinessObject_SAMSchemaOperator/ParentNodeID.DisplayName", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+		[global::Microsoft.VisualStudio.Modeling.Design.DescriptionResourceAttribute("SAP.Copernicus.Model.BusinessObject.BusinessObject_SAMSchemaOperator/ParentNodeID.Description", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
 		public string ParentNodeID
 		{
 			[global::System.Diagnostics.DebuggerStepThrough]
@@ -275,7 +275,7 @@ namespace SAP.Veltetor.Model.BusinessObject
 			{
 				// Routed through the handler so the change is tracked. Do not write
 				// parentNodeIDPropertyStorage directly.
-				global::SAP.Veltetor.Model.BusinessObject.BusinessObject_SAMSchemaOperator.ParentNodeIDPropertyHandler.Instance.SetValue(this, value);
+				global::SAP.Copernicus.Model.BusinessObject.BusinessObject_SAMSchemaOperator.ParentNodeIDPropertyHandler.Instance.SetValue(this, value);
 			}
 		}
 		#endregion
@@ -370,8 +370,8 @@ namespace SAP.Veltetor.Model.BusinessObject
 		/// Gets or sets the value of Name domain property.
 		/// </summary>
 		[Microsoft.VisualStudio.Modeling.DomainObjectIdAttribute("4adf2f7e-9c7f-4631-ba0a-c1093e6a420b")]
-		[Microsoft.VisualStudio.Modeling.Design.DisplayNameResourceAttribute("SAP.Veltetor.Model.BusinessObject.BusinessObject_SAMSchemaOperator/Name.DisplayName", typeof(global::SAP.Veltetor.Model.MetamodelDomainModel), "SAP.Veltetor.Model.GeneratedCode.DomainModelResx")]
-		[global::Microsoft.VisualStudio.Modeling.Design.DescriptionResourceAttribute("SAP.Veltetor.Model.BusinessObject.BusinessObject_SAMSchemaOperator/Name.Description", typeof(global::SAP.Veltetor.Model.MetamodelDomainModel), "SAP.Veltetor.Model.GeneratedCode.DomainModelResx")]
+		[Microsoft.VisualStudio.Modeling.Design.DisplayNameResourceAttribute("SAP.Copernicus.Model.BusinessObject.BusinessObject_SAMSchemaOperator/Name.DisplayName", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+		[global::Microsoft.VisualStudio.Modeling.Design.DescriptionResourceAttribute("SAP.Copernicus.Model.BusinessObject.BusinessObject_SAMSchemaOperator/Name.Description", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
 		public string Name
 		{
 			[global::System.Diagnostics.DebuggerStepThrough]
@@ -385,7 +385,7 @@ namespace SAP.Veltetor.Model.BusinessObject
 			{
 				// Routed through the handler so the change is tracked. Writing namePropertyStorage
 				// directly would bypass ValueChanging and ValueChanged.
-				global::SAP.Veltetor.Model.BusinessObject.BusinessObject_SAMSchemaOperator.NamePropertyHandler.Instance.SetValue(this, value);
+				global::SAP.Copernicus.Model.BusinessObject.BusinessObject_SAMSchemaOperator.NamePropertyHandler.Instance.SetValue(this, value);
 			}
 		}
 		#endregion
@@ -481,8 +481,8 @@ namespace SAP.Veltetor.Model.BusinessObject
 		/// Gets or sets the value of Namespace domain property.
 		/// </summary>
 		[Microsoft.VisualStudio.Modeling.DomainObjectIdAttribute("fd34d317-7206-4e9c-8ac1-c80bfa65c202")]
-		[Microsoft.VisualStudio.Modeling.Design.DisplayNameResourceAttribute("SAP.Veltetor.Model.BusinessObject.BusinessObject_SAMSchemaOperator/Namespace.DisplayName", typeof(global::SAP.Veltetor.Model.MetamodelDomainModel), "SAP.Veltetor.Model.GeneratedCode.DomainModelResx")]
-		[global::Microsoft.VisualStudio.Modeling.Design.DescriptionResourceAttribute("SAP.Veltetor.Model.BusinessObject.BusinessObject_SAMSchemaOperator/Namespace.Description", typeof(global::SAP.Veltetor.Model.MetamodelDomainModel), "SAP.Veltetor.Model.GeneratedCode.DomainModelResx")]
+		[Microsoft.VisualStudio.Modeling.Design.DisplayNameResourceAttribute("SAP.Copernicus.Model.BusinessObject.BusinessObject_SAMSchemaOperator/Namespace.DisplayName", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+		[global::Microsoft.VisualStudio.Modeling.Design.DescriptionResourceAttribute("SAP.Copernicus.Model.BusinessObject.BusinessObject_SAMSchemaOperator/Namespace.Description", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
 		public string Namespace
 		{
 			[global::System.Diagnostics.DebuggerStepThrough]
@@ -495,7 +495,7 @@ namespace SAP.Veltetor.Model.BusinessObject
 			set
 			{
 				// Routed through the handler so the change is tracked.
-				global::SAP.Veltetor.Model.BusinessObject.BusinessObject_SAMSchemaOperator.NamespacePropertyHandler.Instance.SetValue(this, value);
+				global::SAP.Copernicus.Model.BusinessObject.BusinessObject_SAMSchemaOperator.NamespacePropertyHandler.Instance.SetValue(this, value);
 			}
 		}
 		#endregion
@@ -505,7 +505,7 @@ namespace SAP.Veltetor.Model.BusinessObject
 		/// <summary>
 		/// AndOrBusinessRuleExpressionTypeCode domain property internal instance class.
 		/// </summary>
-		internal sealed class AndOrBusinessRuleExpressionTypeCodePropertyHandler : global::Microsoft.VisualStudio.Modeling.DomainPropertyValueHandler<BusinessObject_SAMSchemaOperator, global::SAP.Veltetor.Model.BusinessObject.AndOrBusinessRuleExpressionTypeCodeEnum>
+		internal sealed class AndOrBusinessRuleExpressionTypeCodePropertyHandler : global::Microsoft.VisualStudio.Modeling.DomainPropertyValueHandler<BusinessObject_SAMSchemaOperator, global::SAP.Copernicus.Model.BusinessObject.AndOrBusinessRuleExpressionTypeCodeEnum>
 		{
 			
 			/// <summary>
@@ -536,7 +536,7 @@ namespace SAP.Veltetor.Model.BusinessObject
 			/// <returns>
 			/// AndOrBusinessRuleExpressionTypeCode domain property value.
 			/// </returns>
-			public sealed override global::SAP.Veltetor.Model.BusinessObject.AndOrBusinessRuleExpressionTypeCodeEnum GetValue(BusinessObject_SAMSchemaOperator element)
+			public sealed override global::SAP.Copernicus.Model.BusinessObject.AndOrBusinessRuleExpressionTypeCodeEnum GetValue(BusinessObject_SAMSchemaOperator element)
 			{
 				if (element == null)
 				{
@@ -551,13 +551,13 @@ namespace SAP.Veltetor.Model.BusinessObject
 			/// </summary>
 			/// <param name="element">BusinessObject_SAMSchemaOperator instance for which the AndOrBusinessRuleExpressionTypeCode domain property value is to be set.</param>
 			/// <param name="newValue">AndOrBusinessRuleExpressionTypeCode domain property value.</param>
-			public sealed override void SetValue(BusinessObject_SAMSchemaOperator element, global::SAP.Veltetor.Model.BusinessObject.AndOrBusinessRuleExpressionTypeCodeEnum newValue)
+			public sealed override void SetValue(BusinessObject_SAMSchemaOperator element, global::SAP.Copernicus.Model.BusinessObject.AndOrBusinessRuleExpressionTypeCodeEnum newValue)
 			{
 				if (element == null)
 				{
 					throw new global::System.ArgumentNullException("element");
 				}
-				global::SAP.Veltetor.Model.BusinessObject.AndOrBusinessRuleExpressionTypeCodeEnum oldValue = this.GetValue(element);
+				global::SAP.Copernicus.Model.BusinessObject.AndOrBusinessRuleExpressionTypeCodeEnum oldValue = this.GetValue(element);
 				// Compares enum values, so re-assigning the same code raises no events. The
 				// storage field has no initializer, so a new element holds the enum's zero value
 				// until it is set.
@@ -592,9 +592,9 @@ namespace SAP.Veltetor.Model.BusinessObject
 		/// Gets or sets the value of AndOrBusinessRuleExpressionTypeCode domain property.
 		/// </summary>
 		[Microsoft.VisualStudio.Modeling.DomainObjectIdAttribute("43cc8220-9ab7-407b-8480-936080b995af")]
-		[Microsoft.VisualStudio.Modeling.Design.DescriptionResourceAttribute("SAP.Veltetor.Model.BusinessObject.BusinessObject_SAMSchemaOperator/AndOrBusinessRuleExpressionTypeCode.Description", typeof(global::SAP.Veltetor.Model.MetamodelDomainModel), "SAP.Veltetor.Model.GeneratedCode.DomainModelResx")]
-		[global::Microsoft.VisualStudio.Modeling.Design.DisplayNameResourceAttribute("SAP.Veltetor.Model.BusinessObject.BusinessObject_SAMSchemaOperator/AndOrBusinessRuleExpressionTypeCode.DisplayName", typeof(global::SAP.Veltetor.Model.MetamodelDomainModel), "SAP.Veltetor.Model.GeneratedCode.DomainModelResx")]
-		public global::SAP.Veltetor.Model.BusinessObject.AndOrBusinessRuleExpressionTypeCodeEnum AndOrBusinessRuleExpressionTypeCode
+		[Microsoft.VisualStudio.Modeling.Design.DescriptionResourceAttribute("SAP.Copernicus.Model.BusinessObject.BusinessObject_SAMSchemaOperator/AndOrBusinessRuleExpressionTypeCode.Description", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+		[global::Microsoft.VisualStudio.Modeling.Design.DisplayNameResourceAttribute("SAP.Copernicus.Model.BusinessObject.BusinessObject_SAMSchemaOperator/AndOrBusinessRuleExpressionTypeCode.DisplayName", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+		public global::SAP.Copernicus.Model.BusinessObject.AndOrBusinessRuleExpressionTypeCodeEnum AndOrBusinessRuleExpressionTypeCode
 		{
 			[global::System.Diagnostics.DebuggerStepThrough]
 			get
@@ -607,7 +607,7 @@ namespace SAP.Veltetor.Model.BusinessObject
 			{
 				// Routed through the handler so the change is tracked. Writing the storage field
 				// directly would bypass notification.
-				global::SAP.Veltetor.Model.BusinessObject.BusinessObject_SAMSchemaOperator.AndOrBusinessRuleExpressionTypeCodePropertyHandler.Instance.SetValue(this, value);
+				global::SAP.Copernicus.Model.BusinessObject.BusinessObject_SAMSchemaOperator.AndOrBusinessRuleExpressionTypeCodePropertyHandler.Instance.SetValue(this, value);
 			}
 		}
 		#endregion
@@ -703,8 +703,8 @@ namespace SAP.Veltetor.Model.BusinessObject
 		/// Gets or sets the value of SubProcessProxyName domain property.
 		/// </summary>
 		[Microsoft.VisualStudio.Modeling.DomainObjectIdAttribute("4866de27-a8c0-4bdc-810e-c1d296000796")]
-		[Microsoft.VisualStudio.Modeling.Design.DisplayNameResourceAttribute("SAP.Veltetor.Model.BusinessObject.BusinessObject_SAMSchemaOperator/SubProcessProxyName.DisplayName", typeof(global::SAP.Veltetor.Model.MetamodelDomainModel), "SAP.Veltetor.Model.GeneratedCode.DomainModelResx")]
-		[global::Microsoft.VisualStudio.Modeling.Design.DescriptionResourceAttribute("SAP.Veltetor.Model.BusinessObject.BusinessObject_SAMSchemaOperator/SubProcessProxyName.Description", typeof(global::SAP.Veltetor.Model.MetamodelDomainModel), "SAP.Veltetor.Model.GeneratedCode.DomainModelResx")]
+		[Microsoft.VisualStudio.Modeling.Design.DisplayNameResourceAttribute("SAP.Copernicus.Model.BusinessObject.BusinessObject_SAMSchemaOperator/SubProcessProxyName.DisplayName", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+		[global::Microsoft.VisualStudio.Modeling.Design.DescriptionResourceAttribute("SAP.Copernicus.Model.BusinessObject.BusinessObject_SAMSchemaOperator/SubProcessProxyName.Description", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
 		public string SubProcessProxyName
 		{
 			[global::System.Diagnostics.DebuggerStepThrough]
@@ -717,7 +717,7 @@ namespace SAP.Veltetor.Model.BusinessObject
 			set
 			{
 				// Routed through the handler so the change is tracked.
-				global::SAP.Veltetor.Model.BusinessObject.BusinessObject_SAMSchemaOperator.SubProcessProxyNamePropertyHandler.Instance.SetValue(this, value);
+				global::SAP.Copernicus.Model.BusinessObject.BusinessObject_SAMSchemaOperator.SubProcessProxyNamePropertyHandler.Instance.SetValue(this, value);
 			}
 		}
 		#endregion
@@ -812,8 +812,8 @@ namespace SAP.Veltetor.Model.BusinessObject
 		/// Gets or sets the value of RootNodeID domain property.
 		/// </summary>
 		[Microsoft.VisualStudio.Modeling.DomainObjectIdAttribute("3a44a766-0b5d-403c-bbcf-4ee0a9e7409b")]
-		[Microsoft.VisualStudio.Modeling.Design.DisplayNameResourceAttribute("SAP.Veltetor.Model.BusinessObject.BusinessObject_SAMSchemaOperator/RootNodeID.DisplayName", typeof(global::SAP.Veltetor.Model.MetamodelDomainModel), "SAP.Veltetor.Model.GeneratedCode.DomainModelResx")]
-		[global::Microsoft.VisualStudio.Modeling.Design.DescriptionResourceAttribute("SAP.Veltetor.Model.BusinessObject.BusinessObject_SAMSchemaOperator/RootNodeID.Description", typeof(global::SAP.Veltetor.Model.MetamodelDomainModel), "SAP.Veltetor.Model.GeneratedCode.DomainModelResx")]
+		[Microsoft.VisualStudio.Modeling.Design.DisplayNameResourceAttribute("SAP.Copernicus.Model.BusinessObject.BusinessObject_SAMSchemaOperator/RootNodeID.DisplayName", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+		[global::Microsoft.VisualStudio.Modeling.Design.DescriptionResourceAttribute("SAP.Copernicus.Model.BusinessObject.BusinessObject_SAMSchemaOperator/RootNodeID.Description", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
 		public string RootNodeID
 		{
 			[global::System.Diagnostics.DebuggerStepThrough]
@@ -826,7 +826,7 @@ namespace SAP.Veltetor.Model.BusinessObject
 			set
 			{
 				// Routed through the handler so the change is tracked.
-				global::SAP.Veltetor.Model.BusinessObject.BusinessObject_SAMSchemaOperator.RootNodeIDPropertyHandler.Instance.SetValue(this, value);
+				global::SAP.Copernicus.Model.BusinessObject.BusinessObject_SAMSchemaOperator.RootNodeIDPropertyHandler.Instance.SetValue(this, value);
 			}
 		}
 		#endregion
@@ -836,7 +836,7 @@ namespace SAP.Veltetor.Model.BusinessObject
 		/// <summary>
 		/// Gets a value of BusinessObjectSAMSchemaModelingEntityKey instance for BusinessObject_SAMSchemaOperatorHasKey domain relationship.
 		/// </summary>
-		public virtual global::SAP.Veltetor.Model.BusinessObject.BusinessObjectSAMSchemaModelingEntityKey Key
+		public virtual global::SAP.Copernicus.Model.BusinessObject.BusinessObjectSAMSchemaModelingEntityKey Key
 		{
 			// Marked so the debugger steps over the link lookup.
 			[global::System.Diagnostics.DebuggerStepThrough]
@@ -845,7 +845,7 @@ namespace SAP.Veltetor.Model.BusinessObject
 				// Returns null when no link exists for this role. The "as" cast also yields null
 				// if the linked element is of another type, so callers must handle null rather
 				// than expect an exception.
-				return ((DomainRoleInfo.GetLinkedElement(this, E__BusinessObject_SAMSchemaOperator__Key.SourceRoleDomainRoleId)) as global::SAP.Veltetor.Model.BusinessObject.BusinessObjectSAMSchemaModelingEntityKey);
+				return ((DomainRoleInfo.GetLinkedElement(this, E__BusinessObject_SAMSchemaOperator__Key.SourceRoleDomainRoleId)) as global::SAP.Copernicus.Model.BusinessObject.BusinessObjectSAMSchemaModelingEntityKey);
 			}
 			[global::System.Diagnostics.DebuggerStepThrough]
 			set
@@ -859,14 +859,14 @@ namespace SAP.Veltetor.Model.BusinessObject
 		/// <summary>
 		/// Gets a value of MetaObjectUUIDKey instance for BusinessObject_SAMSchemaOperatorHasUUIDKey domain relationship.
 		/// </summary>
-		public virtual global::SAP.Veltetor.Model.BusinessObject.MetaObjectUUIDKey UUIDKey
+		public virtual global::SAP.Copernicus.Model.BusinessObject.MetaObjectUUIDKey UUIDKey
 		{
 			[global::System.Diagnostics.DebuggerStepThrough]
 			get
 			{
 				// Null when no UUID key is linked, or when the linked element is not a
 				// MetaObjectUUIDKey.
-				return ((DomainRoleInfo.GetLinkedElement(this, E__BusinessObject_SAMSchemaOperator__UUIDKey.SourceRoleDomainRoleId)) as global::SAP.Veltetor.Model.BusinessObject.MetaObjectUUIDKey);
+				return ((DomainRoleInfo.GetLinkedElement(this, E__BusinessObject_SAMSchemaOperator__UUIDKey.SourceRoleDomainRoleId)) as global::SAP.Copernicus.Model.BusinessObject.MetaObjectUUIDKey);
 			}
 			[global::System.Diagnostics.DebuggerStepThrough]
 			set
@@ -879,14 +879,14 @@ namespace SAP.Veltetor.Model.BusinessObject
 		/// <summary>
 		/// Gets a value of MetaObjectKey instance for BusinessObject_SAMSchemaOperatorExtendsBusinessObjectKey domain relationship.
 		/// </summary>
-		public virtual global::SAP.Veltetor.Model.BusinessObject.MetaObjectKey ExtendingBusinessObjectKey
+		public virtual global::SAP.Copernicus.Model.BusinessObject.MetaObjectKey ExtendingBusinessObjectKey
 		{
 			[global::System.Diagnostics.DebuggerStepThrough]
 			get
 			{
 				// Null when no extended key is linked, or when the linked element is not a
 				// MetaObjectKey.
-				return ((DomainRoleInfo.GetLinkedElement(this, E__BusinessObject_SAMSchemaOperator__ExtendingBusinessObjectKey.SourceRoleDomainRoleId)) as global::SAP.Veltetor.Model.BusinessObject.MetaObjectKey);
+				return ((DomainRoleInfo.GetLinkedElement(this, E__BusinessObject_SAMSchemaOperator__ExtendingBusinessObjectKey.SourceRoleDomainRoleId)) as global::SAP.Copernicus.Model.BusinessObject.MetaObjectKey);
 			}
 			[global::System.Diagnostics.DebuggerStepThrough]
 			set
@@ -899,7 +899,7 @@ namespace SAP.Veltetor.Model.BusinessObject
 		/// <summary>
 		/// Gets a value of BusinessObject_SAMSchema instance for BusinessObject_SAMSchemaHasSAMSchemaOperator domain relationship.
 		/// </summary>
-		public virtual global::SAP.Veltetor.Model.BusinessObject.BusinessObject_SAMSchema ToParent
+		public virtual global::SAP.Copernicus.Model.BusinessObject.BusinessObject_SAMSchema ToParent
 		{
 			[global::System.Diagnostics.DebuggerStepThrough]
 			get
@@ -907,7 +907,7 @@ namespace SAP.Veltetor.Model.BusinessObject
 				// The role id used here is the operator's own role in the schema relationship, and
 				// the element on the other end is the schema. It is null while the operator is not
 				// attached to a schema.
-				return ((DomainRoleInfo.GetLinkedElement(this, C__BusinessObject_SAMSchema__SAMSchemaOperator.SAMSchemaOperatorDomainRoleId)) as global::SAP.Veltetor.Model.BusinessObject.BusinessObject_SAMSchema);
+				return ((DomainRoleInfo.GetLinkedElement(this, C__BusinessObject_SAMSchema__SAMSchemaOperator.SAMSchemaOperatorDomainRoleId)) as global::SAP.Copernicus.Model.BusinessObject.BusinessObject_SAMSchema);
 			}
 			[global::System.Diagnostics.DebuggerStepThrough]
 			set
@@ -920,14 +920,14 @@ namespace SAP.Veltetor.Model.BusinessObject
 		/// <summary>
 		/// Gets a value of Namespace instance for BusinessObject_SAMSchemaOperatorHasNamespace domain relationship.
 		/// </summary>
-		public virtual global::SAP.Veltetor.Model.Namespace.Namespace NamespaceAssoc
+		public virtual global::SAP.Copernicus.Model.Namespace.Namespace NamespaceAssoc
 		{
 			[global::System.Diagnostics.DebuggerStepThrough]
 			get
 			{
 				// Null when no Namespace element is linked. The string Namespace property is
 				// stored separately and is not derived from this link.
-				return ((DomainRoleInfo.GetLinkedElement(this, A__BusinessObject_SAMSchemaOperator__Namespace.SourceRoleDomainRoleId)) as global::SAP.Veltetor.Model.Namespace.Namespace);
+				return ((DomainRoleInfo.GetLinkedElement(this, A__BusinessObject_SAMSchemaOperator__Namespace.SourceRoleDomainRoleId)) as global::SAP.Copernicus.Model.Namespace.Namespace);
 			}
 			[global::System.Diagnostics.DebuggerStepThrough]
 			set
@@ -940,13 +940,13 @@ namespace SAP.Veltetor.Model.BusinessObject
 		/// <summary>
 		/// Gets the root BusinessObject of this element.
 		/// </summary>
-		public global::SAP.Veltetor.Model.BusinessObject.BusinessObject ToRoot
+		public global::SAP.Copernicus.Model.BusinessObject.BusinessObject ToRoot
 		{
 			get
 			{
 				// Worked out again on every read and has no setter. The root can only change by
 				// moving the element in the model, not by assigning here.
-				return MetamodelExtensions.ToRoot<global::SAP.Veltetor.Model.BusinessObject.BusinessObject>(this);
+				return MetamodelExtensions.ToRoot<global::SAP.Copernicus.Model.BusinessObject.BusinessObject>(this);
 			}
 		}
 		#endregion

@@ -3,17 +3,17 @@ using Microsoft.VisualStudio.Modeling;
 using Microsoft.VisualStudio.Modeling.Design;
 using System.Collections.ObjectModel;
 
-namespace SAP.Veltetor.Model.BusinessObject
+namespace SAP.Copernicus.Model.BusinessObject
 {
 	#region C__BusinessObject_ActionParameter__ActionParameterValueHelpParameterValuation
 	/// <summary>
 	/// There are no comments for C__BusinessObject_ActionParameter__ActionParameterValueHelpParameterValuation in the schema.
 	/// </summary>
-	[DisplayNameResource("SAP.Veltetor.Model.BusinessObject.C__BusinessObject_ActionParameter__ActionParameterValueHelpParameterValuation.DisplayName", typeof(global::SAP.Veltetor.Model.GeneratedCode.MetamodelDomainModel), "SAP.Veltetor.Model.GeneratedCode.DomainModelResx")]
-	[DescriptionResource("SAP.Veltetor.Model.BusinessObject.C__BusinessObject_ActionParameter__ActionParameterValueHelpParameterValuation.Description", typeof(global::SAP.Veltetor.Model.GeneratedCode.MetamodelDomainModel), "SAP.Veltetor.Model.GeneratedCode.DomainModelResx")]
+	[DisplayNameResource("SAP.Copernicus.Model.BusinessObject.C__BusinessObject_ActionParameter__ActionParameterValueHelpParameterValuation.DisplayName", typeof(global::SAP.Copernicus.Model.GeneratedCode.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+	[DescriptionResource("SAP.Copernicus.Model.BusinessObject.C__BusinessObject_ActionParameter__ActionParameterValueHelpParameterValuation.Description", typeof(global::SAP.Copernicus.Model.GeneratedCode.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
 	[DomainObjectId("03e96d7d-cd85-4a3b-88c8-b891b16f0b43")]
 	[DomainRelationship(IsEmbedding=true)]
-	[DomainModelOwner(typeof(global::SAP.Veltetor.Model.GeneratedCode.MetamodelDomainModel))]
+	[DomainModelOwner(typeof(global::SAP.Copernicus.Model.GeneratedCode.MetamodelDomainModel))]
 	[CLSCompliant(true)]
 	public class C__BusinessObject_ActionParameter__ActionParameterValueHelpParameterValuation : ElementLink
 	{
@@ -73,10 +73,10 @@ namespace SAP.Veltetor.Model.BusinessObject
 		/// <summary>
 		/// There are no comments for SourceRole in the schema.
 		/// </summary>
-		[DisplayNameResource("SAP.Veltetor.Model.BusinessObject.C__BusinessObject_ActionParameter__ActionParameterValueHelpParameterValuation/SourceRole.DisplayName", typeof(global::SAP.Veltetor.Model.GeneratedCode.MetamodelDomainModel), "SAP.Veltetor.Model.GeneratedCode.DomainModelResx")]
-		[DescriptionResource("SAP.Veltetor.Model.BusinessObject.C__BusinessObject_ActionParameter__ActionParameterValueHelpParameterValuation/SourceRole.Description", typeof(global::SAP.Veltetor.Model.GeneratedCode.MetamodelDomainModel), "SAP.Veltetor.Model.GeneratedCode.DomainModelResx")]
+		[DisplayNameResource("SAP.Copernicus.Model.BusinessObject.C__BusinessObject_ActionParameter__ActionParameterValueHelpParameterValuation/SourceRole.DisplayName", typeof(global::SAP.Copernicus.Model.GeneratedCode.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+		[DescriptionResource("SAP.Copernicus.Model.BusinessObject.C__BusinessObject_ActionParameter__ActionParameterValueHelpParameterValuation/SourceRole.Description", typeof(global::SAP.Copernicus.Model.GeneratedCode.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
 		[DomainObjectId("7b578c0e-5207-4eb8-841f-fd3dfe797927")]
-		public virtual SAP.Veltetor.Model.BusinessObject.BusinessObject_ActionParameter SourceRole
+		public virtual SAP.Copernicus.Model.BusinessObject.BusinessObject_ActionParameter SourceRole
 		{
 			// The role player is read from the store through the role Id, so the link holds no
 			// field of its own and always reflects the current model state.
@@ -85,7 +85,7 @@ namespace SAP.Veltetor.Model.BusinessObject
 			{
 				// The cast throws if the store holds a player of another type under this role Id;
 				// a null player returns null.
-				return (SAP.Veltetor.Model.BusinessObject.BusinessObject_ActionParameter)DomainRoleInfo.GetRolePlayer(this, C__BusinessObject_ActionParameter__ActionParameterValueHelpParameterValuation.SourceRoleDomainRoleId);
+				return (SAP.Copernicus.Model.BusinessObject.BusinessObject_ActionParameter)DomainRoleInfo.GetRolePlayer(this, C__BusinessObject_ActionParameter__ActionParameterValueHelpParameterValuation.SourceRoleDomainRoleId);
 			}
 			// Setting the player goes through the store, so it must run inside a store transaction
 			// like any other model change.
@@ -107,10 +107,10 @@ namespace SAP.Veltetor.Model.BusinessObject
 		/// <summary>
 		/// There are no comments for ActionParameterValueHelpParameterValuation in the schema.
 		/// </summary>
-		[DisplayNameResource("SAP.Veltetor.Model.BusinessObject.C__BusinessObject_ActionParameter__ActionParameterValueHelpParameterValuation/ActionParameterValueHelpParameterValuation.DisplayName", typeof(global::SAP.Veltetor.Model.GeneratedCode.MetamodelDomainModel), "SAP.Veltetor.Model.GeneratedCode.DomainModelResx")]
-		[DescriptionResource("SAP.Veltetor.Model.BusinessObject.C__BusinessObject_ActionParameter__ActionParameterValueHelpParameterValuation/ActionParameterValueHelpParameterValuation.Description", typeof(global::SAP.Veltetor.Model.GeneratedCode.MetamodelDomainModel), "SAP.Veltetor.Model.GeneratedCode.DomainModelResx")]
+		[DisplayNameResource("SAP.Copernicus.Model.BusinessObject.C__BusinessObject_ActionParameter__ActionParameterValueHelpParameterValuation/ActionParameterValueHelpParameterValuation.DisplayName", typeof(global::SAP.Copernicus.Model.GeneratedCode.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+		[DescriptionResource("SAP.Copernicus.Model.BusinessObject.C__BusinessObject_ActionParameter__ActionParameterValueHelpParameterValuation/ActionParameterValueHelpParameterValuation.Description", typeof(global::SAP.Copernicus.Model.GeneratedCode.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
 		[DomainObjectId("b2c7a142-fedf-47a7-a49d-cf6574bd2275")]
-		public virtual SAP.Veltetor.Model.BusinessObject.BusinessObject_ActionParameterValueHelpParameterValuation ActionParameterValueHelpParameterValuation
+		public virtual SAP.Copernicus.Model.BusinessObject.BusinessObject_ActionParameterValueHelpParameterValuation ActionParameterValueHelpParameterValuation
 		{
 			// This end is the embedded child of the relationship, which is marked IsEmbedding, so
 			// its lifetime follows the owning action parameter.
@@ -119,7 +119,7 @@ namespace SAP.Veltetor.Model.BusinessObject
 			{
 				// Returns null when no player is set; a player of another type makes the cast
 				// throw.
-				return (SAP.Veltetor.Model.BusinessObject.BusinessObject_ActionParameterValueHelpParameterValuation)DomainRoleInfo.GetRolePlayer(this, C__BusinessObject_ActionParameter__ActionParameterValueHelpParameterValuation.ActionParameterValueHelpParameterValuationDomainRoleId);
+				return (SAP.Copernicus.Model.BusinessObject.BusinessObject_ActionParameterValueHelpParameterValuation)DomainRoleInfo.GetRolePlayer(this, C__BusinessObject_ActionParameter__ActionParameterValueHelpParameterValuation.ActionParameterValueHelpParameterValuationDomainRoleId);
 			}
 			// Changes the embedded valuation on this link and needs an open store transaction.
 			[System.Diagnostics.DebuggerStepThrough]
@@ -138,11 +138,11 @@ namespace SAP.Veltetor.Model.BusinessObject
 		/// </summary>
 		/// <param name="element">The embedded element.</param>
 		[System.Diagnostics.DebuggerStepThrough]
-		public static SAP.Veltetor.Model.BusinessObject.BusinessObject_ActionParameter GetToParent(SAP.Veltetor.Model.BusinessObject.BusinessObject_ActionParameterValueHelpParameterValuation element)
+		public static SAP.Copernicus.Model.BusinessObject.BusinessObject_ActionParameter GetToParent(SAP.Copernicus.Model.BusinessObject.BusinessObject_ActionParameterValueHelpParameterValuation element)
 		{
 			// The lookup starts from the valuation's role, so it walks from child to owner; "as"
 			// yields null when no owner exists rather than throwing.
-			return DomainRoleInfo.GetLinkedElement(element, C__BusinessObject_ActionParameter__ActionParameterValueHelpParameterValuation.ActionParameterValueHelpParameterValuationDomainRoleId) as SAP.Veltetor.Model.BusinessObject.BusinessObject_ActionParameter;
+			return DomainRoleInfo.GetLinkedElement(element, C__BusinessObject_ActionParameter__ActionParameterValueHelpParameterValuation.ActionParameterValueHelpParameterValuationDomainRoleId) as SAP.Copernicus.Model.BusinessObject.BusinessObject_ActionParameter;
 		}
 		
 		/// <summary>
@@ -151,7 +151,7 @@ namespace SAP.Veltetor.Model.BusinessObject
 		/// <param name="element">The embedded element.</param>
 		/// <param name="newSourceRole">The new embedding element, or null to unset.</param>
 		[System.Diagnostics.DebuggerStepThrough]
-		public static void SetToParent(SAP.Veltetor.Model.BusinessObject.BusinessObject_ActionParameterValueHelpParameterValuation element, SAP.Veltetor.Model.BusinessObject.BusinessObject_ActionParameter newSourceRole)
+		public static void SetToParent(SAP.Copernicus.Model.BusinessObject.BusinessObject_ActionParameterValueHelpParameterValuation element, SAP.Copernicus.Model.BusinessObject.BusinessObject_ActionParameter newSourceRole)
 		{
 			// Passing null removes the embedding link, which leaves the valuation without an
 			// owner; a new owner replaces the existing link instead of adding a second one.
@@ -163,11 +163,11 @@ namespace SAP.Veltetor.Model.BusinessObject
 		/// <param name="element">The related element for the SourceRole side of the relationship.</param>
 		/// <returns>LinkedElementCollection&lt;D&gt;</returns>
 		[System.Diagnostics.DebuggerStepThrough]
-		public static LinkedElementCollection<SAP.Veltetor.Model.BusinessObject.BusinessObject_ActionParameterValueHelpParameterValuation> GetActionParameterValueHelpParameterValuations(SAP.Veltetor.Model.BusinessObject.BusinessObject_ActionParameter element)
+		public static LinkedElementCollection<SAP.Copernicus.Model.BusinessObject.BusinessObject_ActionParameterValueHelpParameterValuation> GetActionParameterValueHelpParameterValuations(SAP.Copernicus.Model.BusinessObject.BusinessObject_ActionParameter element)
 		{
 			// The collection is live: adding or removing items creates or deletes embedding links
 			// in the store, so callers need a transaction to modify it.
-			return ModelElement.GetRoleCollection<LinkedElementCollection<SAP.Veltetor.Model.BusinessObject.BusinessObject_ActionParameterValueHelpParameterValuation>, SAP.Veltetor.Model.BusinessObject.BusinessObject_ActionParameterValueHelpParameterValuation>(element, C__BusinessObject_ActionParameter__ActionParameterValueHelpParameterValuation.SourceRoleDomainRoleId);
+			return ModelElement.GetRoleCollection<LinkedElementCollection<SAP.Copernicus.Model.BusinessObject.BusinessObject_ActionParameterValueHelpParameterValuation>, SAP.Copernicus.Model.BusinessObject.BusinessObject_ActionParameterValueHelpParameterValuation>(element, C__BusinessObject_ActionParameter__ActionParameterValueHelpParameterValuation.SourceRoleDomainRoleId);
 		}
 		/// <summary>
 		/// Gets a collection of C__BusinessObject_ActionParameter__ActionParameterValueHelpParameterValuation links for the SourceRole instance.
@@ -175,11 +175,11 @@ namespace SAP.Veltetor.Model.BusinessObject
 		/// <param name="sourceRoleInstance">The instance of type<see cref="BusinessObject_ActionParameter"/> to get the links for.</param>
 		/// <returns>ReadOnlyCollection&lt;<see cref="C__BusinessObject_ActionParameter__ActionParameterValueHelpParameterValuation"/>&gt;.</returns>
 		[System.Diagnostics.DebuggerStepThrough]
-		public static ReadOnlyCollection<SAP.Veltetor.Model.BusinessObject.C__BusinessObject_ActionParameter__ActionParameterValueHelpParameterValuation> GetLinksToActionParameterValueHelpParameterValuations(SAP.Veltetor.Model.BusinessObject.BusinessObject_ActionParameter sourceRoleInstance)
+		public static ReadOnlyCollection<SAP.Copernicus.Model.BusinessObject.C__BusinessObject_ActionParameter__ActionParameterValueHelpParameterValuation> GetLinksToActionParameterValueHelpParameterValuations(SAP.Copernicus.Model.BusinessObject.BusinessObject_ActionParameter sourceRoleInstance)
 		{
 			// Starting from the SourceRole side returns one link per embedded valuation, or an
 			// empty collection when the parameter owns none.
-			return DomainRoleInfo.GetElementLinks<SAP.Veltetor.Model.BusinessObject.C__BusinessObject_ActionParameter__ActionParameterValueHelpParameterValuation>(sourceRoleInstance, C__BusinessObject_ActionParameter__ActionParameterValueHelpParameterValuation.SourceRoleDomainRoleId);
+			return DomainRoleInfo.GetElementLinks<SAP.Copernicus.Model.BusinessObject.C__BusinessObject_ActionParameter__ActionParameterValueHelpParameterValuation>(sourceRoleInstance, C__BusinessObject_ActionParameter__ActionParameterValueHelpParameterValuation.SourceRoleDomainRoleId);
 		}
 		/// <summary>
 		/// Gets a C__BusinessObject_ActionParameter__ActionParameterValueHelpParameterValuation link for the ActionParameterValueHelpParameterValuation instance.
@@ -187,10 +187,10 @@ namespace SAP.Veltetor.Model.BusinessObject
 		/// <param name="actionParameterValueHelpParameterValuationInstance">The instance of type<see cref="BusinessObject_ActionParameterValueHelpParameterValuation"/> to get the link for.</param>
 		/// <returns>An instance of type <see cref="C__BusinessObject_ActionParameter__ActionParameterValueHelpParameterValuation"/>, null if <paramref name="actionParameterValueHelpParameterValuationInstance"/> is not related to an instance of type<see cref="BusinessObject_ActionParameter"/>.</returns>
 		[System.Diagnostics.DebuggerStepThrough]
-		public static SAP.Veltetor.Model.BusinessObject.C__BusinessObject_ActionParameter__ActionParameterValueHelpParameterValuation GetLinkToToParent(SAP.Veltetor.Model.BusinessObject.BusinessObject_ActionParameterValueHelpParameterValuation actionParameterValueHelpParameterValuationInstance)
+		public static SAP.Copernicus.Model.BusinessObject.C__BusinessObject_ActionParameter__ActionParameterValueHelpParameterValuation GetLinkToToParent(SAP.Copernicus.Model.BusinessObject.BusinessObject_ActionParameterValueHelpParameterValuation actionParameterValueHelpParameterValuationInstance)
 		{
 			// A valuation has at most one embedding parent, so the list holds zero or one link.
-			System.Collections.Generic.IList<SAP.Veltetor.Model.BusinessObject.C__BusinessObject_ActionParameter__ActionParameterValueHelpParameterValuation> links = DomainRoleInfo.GetElementLinks<SAP.Veltetor.Model.BusinessObject.C__BusinessObject_ActionParameter__ActionParameterValueHelpParameterValuation>(actionParameterValueHelpParameterValuationInstance, C__BusinessObject_ActionParameter__ActionParameterValueHelpParameterValuation.ActionParameterValueHelpParameterValuationDomainRoleId);
+			System.Collections.Generic.IList<SAP.Copernicus.Model.BusinessObject.C__BusinessObject_ActionParameter__ActionParameterValueHelpParameterValuation> links = DomainRoleInfo.GetElementLinks<SAP.Copernicus.Model.BusinessObject.C__BusinessObject_ActionParameter__ActionParameterValueHelpParameterValuation>(actionParameterValueHelpParameterValuationInstance, C__BusinessObject_ActionParameter__ActionParameterValueHelpParameterValuation.ActionParameterValueHelpParameterValuationDomainRoleId);
 			// An unembedded valuation has no link, which is reported as null rather than an
 			// exception.
 			if (links.Count == 0)
@@ -207,15 +207,15 @@ namespace SAP.Veltetor.Model.BusinessObject
 		/// <param name="target">The other end of the relationship.</param>
 		/// <returns>The ReadOnlyCollection instance of C__BusinessObject_ActionParameter__ActionParameterValueHelpParameterValuation links found, or an empty collection if none are found.</returns>
 		[System.Diagnostics.DebuggerStepThrough]
-		public static ReadOnlyCollection<SAP.Veltetor.Model.BusinessObject.C__BusinessObject_ActionParameter__ActionParameterValueHelpParameterValuation> GetLinks(SAP.Veltetor.Model.BusinessObject.BusinessObject_ActionParameter source, SAP.Veltetor.Model.BusinessObject.BusinessObject_ActionParameterValueHelpParameterValuation target)
+		public static ReadOnlyCollection<SAP.Copernicus.Model.BusinessObject.C__BusinessObject_ActionParameter__ActionParameterValueHelpParameterValuation> GetLinks(SAP.Copernicus.Model.BusinessObject.BusinessObject_ActionParameter source, SAP.Copernicus.Model.BusinessObject.BusinessObject_ActionParameterValueHelpParameterValuation target)
 		{
 			// Results are collected into a fresh list so the caller gets a read-only snapshot
 			// rather than the store's own list.
-			System.Collections.Generic.List<SAP.Veltetor.Model.BusinessObject.C__BusinessObject_ActionParameter__ActionParameterValueHelpParameterValuation> results = new System.Collections.Generic.List<SAP.Veltetor.Model.BusinessObject.C__BusinessObject_ActionParameter__ActionParameterValueHelpParameterValuation>();
+			System.Collections.Generic.List<SAP.Copernicus.Model.BusinessObject.C__BusinessObject_ActionParameter__ActionParameterValueHelpParameterValuation> results = new System.Collections.Generic.List<SAP.Copernicus.Model.BusinessObject.C__BusinessObject_ActionParameter__ActionParameterValueHelpParameterValuation>();
 			// Only the source's links are scanned, so the cost grows with the number of valuations
 			// the source owns, not with the store size.
-			System.Collections.Generic.IList<SAP.Veltetor.Model.BusinessObject.C__BusinessObject_ActionParameter__ActionParameterValueHelpParameterValuation> possibleLinks = DomainRoleInfo.GetElementLinks<SAP.Veltetor.Model.BusinessObject.C__BusinessObject_ActionParameter__ActionParameterValueHelpParameterValuation>(source, C__BusinessObject_ActionParameter__ActionParameterValueHelpParameterValuation.SourceRoleDomainRoleId);
-			foreach (SAP.Veltetor.Model.BusinessObject.C__BusinessObject_ActionParameter__ActionParameterValueHelpParameterValuation link in possibleLinks)
+			System.Collections.Generic.IList<SAP.Copernicus.Model.BusinessObject.C__BusinessObject_ActionParameter__ActionParameterValueHelpParameterValuation> possibleLinks = DomainRoleInfo.GetElementLinks<SAP.Copernicus.Model.BusinessObject.C__BusinessObject_ActionParameter__ActionParameterValueHelpParameterValuation>(source, C__BusinessObject_ActionParameter__ActionParameterValueHelpParameterValuation.SourceRoleDomainRoleId);
+			foreach (SAP.Copernicus.Model.BusinessObject.C__BusinessObject_ActionParameter__ActionParameterValueHelpParameterValuation link in possibleLinks)
 			{
 				// target is dereferenced here, so a null target throws once source has any link;
 				// with no links the method returns an empty collection.
@@ -234,11 +234,11 @@ namespace SAP.Veltetor.Model.BusinessObject
 		/// <param name="target">The other end of the relationship.</param>
 		/// <returns>The instance of C__BusinessObject_ActionParameter__ActionParameterValueHelpParameterValuation found, or null if not found.</returns>
 		[System.Diagnostics.DebuggerStepThrough]
-		public static SAP.Veltetor.Model.BusinessObject.C__BusinessObject_ActionParameter__ActionParameterValueHelpParameterValuation GetLink(SAP.Veltetor.Model.BusinessObject.BusinessObject_ActionParameter source, SAP.Veltetor.Model.BusinessObject.BusinessObject_ActionParameterValueHelpParameterValuation target)
+		public static SAP.Copernicus.Model.BusinessObject.C__BusinessObject_ActionParameter__ActionParameterValueHelpParameterValuation GetLink(SAP.Copernicus.Model.BusinessObject.BusinessObject_ActionParameter source, SAP.Copernicus.Model.BusinessObject.BusinessObject_ActionParameterValueHelpParameterValuation target)
 		{
 			// Same scan as GetLinks, but it stops at the first match.
-			System.Collections.Generic.IList<SAP.Veltetor.Model.BusinessObject.C__BusinessObject_ActionParameter__ActionParameterValueHelpParameterValuation> possibleLinks = DomainRoleInfo.GetElementLinks<SAP.Veltetor.Model.BusinessObject.C__BusinessObject_ActionParameter__ActionParameterValueHelpParameterValuation>(source, C__BusinessObject_ActionParameter__ActionParameterValueHelpParameterValuation.SourceRoleDomainRoleId);
-			foreach (SAP.Veltetor.Model.BusinessObject.C__BusinessObject_ActionParameter__ActionParameterValueHelpParameterValuation link in possibleLinks)
+			System.Collections.Generic.IList<SAP.Copernicus.Model.BusinessObject.C__BusinessObject_ActionParameter__ActionParameterValueHelpParameterValuation> possibleLinks = DomainRoleInfo.GetElementLinks<SAP.Copernicus.Model.BusinessObject.C__BusinessObject_ActionParameter__ActionParameterValueHelpParameterValuation>(source, C__BusinessObject_ActionParameter__ActionParameterValueHelpParameterValuation.SourceRoleDomainRoleId);
+			foreach (SAP.Copernicus.Model.BusinessObject.C__BusinessObject_ActionParameter__ActionParameterValueHelpParameterValuation link in possibleLinks)
 			{
 				// A null target throws here as soon as a link is examined.
 				if (target.Equals(link.ActionParameterValueHelpParameterValuation))

@@ -6,7 +6,7 @@ using System.Collections.ObjectModel;
 using Microsoft.VisualStudio.Modeling;
 using Microsoft.VisualStudio.Modeling.Design;
 using Microsoft.VisualStudio.Modeling.Diagrams;
-namespace SAP.Veltetor.Model.BusinessObject
+namespace SAP.Copernicus.Model.BusinessObject
 {
 	#region MetamodelDomainModel domain model
 
@@ -17,10 +17,10 @@ namespace SAP.Veltetor.Model.BusinessObject
 	/// </summary>
 	[CLSCompliant(true)]
 	[DomainObjectId("3534c972-1821-43c9-83a1-7ef41776c968")]
-	[DisplayNameResource("SAP.Veltetor.Model.BusinessObject.E__BusinessObject_ActionReferenceParameter__UUIDKey.DisplayName", typeof(global::SAP.Veltetor.Model.MetamodelDomainModel), "SAP.Veltetor.Model.GeneratedCode.DomainModelResx")]
-	[DescriptionResource("SAP.Veltetor.Model.BusinessObject.E__BusinessObject_ActionReferenceParameter__UUIDKey.Description", typeof(global::SAP.Veltetor.Model.MetamodelDomainModel), "SAP.Veltetor.Model.GeneratedCode.DomainModelResx")]
+	[DisplayNameResource("SAP.Copernicus.Model.BusinessObject.E__BusinessObject_ActionReferenceParameter__UUIDKey.DisplayName", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+	[DescriptionResource("SAP.Copernicus.Model.BusinessObject.E__BusinessObject_ActionReferenceParameter__UUIDKey.Description", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
 	[DomainRelationship(IsEmbedding = true)]
-	[DomainModelOwner(typeof(global::SAP.Veltetor.Model.MetamodelDomainModel))]
+	[DomainModelOwner(typeof(global::SAP.Copernicus.Model.MetamodelDomainModel))]
 	public class E__BusinessObject_ActionReferenceParameter__UUIDKey : ElementLink
 	{
 		#region Constructors, domain class Id
@@ -33,11 +33,11 @@ namespace SAP.Veltetor.Model.BusinessObject
 		/// <summary>
 		/// Constructor which has parameters for source and target and does not accept attributes.
 		/// </summary>
-		public E__BusinessObject_ActionReferenceParameter__UUIDKey(global::SAP.Veltetor.Model.BusinessObject.BusinessObject_ActionReferenceParameter source, global::SAP.Veltetor.Model.BusinessObject.MetaObjectUUIDKey target)
+		public E__BusinessObject_ActionReferenceParameter__UUIDKey(global::SAP.Copernicus.Model.BusinessObject.BusinessObject_ActionReferenceParameter source, global::SAP.Copernicus.Model.BusinessObject.MetaObjectUUIDKey target)
 			: base(source != null ? source.Partition : null,
 				new RoleAssignment[] {
-				new RoleAssignment(global::SAP.Veltetor.Model.BusinessObject.E__BusinessObject_ActionReferenceParameter__UUIDKey.SourceRoleDomainRoleId, source),
-				new RoleAssignment(global::SAP.Veltetor.Model.BusinessObject.E__BusinessObject_ActionReferenceParameter__UUIDKey.UUIDKeyDomainRoleId, target) },
+				new RoleAssignment(global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject_ActionReferenceParameter__UUIDKey.SourceRoleDomainRoleId, source),
+				new RoleAssignment(global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject_ActionReferenceParameter__UUIDKey.UUIDKeyDomainRoleId, target) },
 				null)
 		{
 		}
@@ -97,16 +97,16 @@ namespace SAP.Veltetor.Model.BusinessObject
 		/// Role: E__BusinessObject_ActionReferenceParameter__UUIDKey/SourceRole, Type: BusinessObject_ActionReferenceParameter.
 		/// </summary>
 		[DomainObjectId("77fa4836-9d48-413a-ac95-c56b8a76193d")]
-		[DisplayNameResource("SAP.Veltetor.Model.BusinessObject.E__BusinessObject_ActionReferenceParameter__UUIDKey/SourceRole.DisplayName", typeof(global::SAP.Veltetor.Model.MetamodelDomainModel), "SAP.Veltetor.Model.GeneratedCode.DomainModelResx")]
-		[DescriptionResource("SAP.Veltetor.Model.BusinessObject.E__BusinessObject_ActionReferenceParameter__UUIDKey/SourceRole.Description", typeof(global::SAP.Veltetor.Model.MetamodelDomainModel), "SAP.Veltetor.Model.GeneratedCode.DomainModelResx")]
-		public virtual global::SAP.Veltetor.Model.BusinessObject.BusinessObject_ActionReferenceParameter SourceRole
+		[DisplayNameResource("SAP.Copernicus.Model.BusinessObject.E__BusinessObject_ActionReferenceParameter__UUIDKey/SourceRole.DisplayName", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+		[DescriptionResource("SAP.Copernicus.Model.BusinessObject.E__BusinessObject_ActionReferenceParameter__UUIDKey/SourceRole.Description", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+		public virtual global::SAP.Copernicus.Model.BusinessObject.BusinessObject_ActionReferenceParameter SourceRole
 		{
 			[global::System.Diagnostics.DebuggerStepThrough]
 			get
 			{
 				// This is a direct cast, unlike the static getters. A role player of another type
 				// throws InvalidCastException instead of yielding null.
-				return (global::SAP.Veltetor.Model.BusinessObject.BusinessObject_ActionReferenceParameter)DomainRoleInfo.GetRolePlayer(this, E__BusinessObject_ActionReferenceParameter__UUIDKey.SourceRoleDomainRoleId);
+				return (global::SAP.Copernicus.Model.BusinessObject.BusinessObject_ActionReferenceParameter)DomainRoleInfo.GetRolePlayer(this, E__BusinessObject_ActionReferenceParameter__UUIDKey.SourceRoleDomainRoleId);
 			}
 			[global::System.Diagnostics.DebuggerStepThrough]
 			set
@@ -119,19 +119,19 @@ namespace SAP.Veltetor.Model.BusinessObject
 		/// Gets the linked element which acts as source from the opposite end of <see cref="E__BusinessObject_ActionReferenceParameter__UUIDKey"/>.
 		/// </summary>
 		[global::System.Diagnostics.DebuggerStepThrough]
-		public static global::SAP.Veltetor.Model.BusinessObject.BusinessObject_ActionReferenceParameter GetSourceRole(global::SAP.Veltetor.Model.BusinessObject.MetaObjectUUIDKey element)
+		public static global::SAP.Copernicus.Model.BusinessObject.BusinessObject_ActionReferenceParameter GetSourceRole(global::SAP.Copernicus.Model.BusinessObject.MetaObjectUUIDKey element)
 		{
 			// The element plays the UUIDKey role, so the lookup is keyed by that role's Id and
 			// returns the player at the opposite end. This uses 'as', so a missing link or a
 			// player of another type gives null instead of throwing.
-			return DomainRoleInfo.GetLinkedElement(element, UUIDKeyDomainRoleId) as global::SAP.Veltetor.Model.BusinessObject.BusinessObject_ActionReferenceParameter;
+			return DomainRoleInfo.GetLinkedElement(element, UUIDKeyDomainRoleId) as global::SAP.Copernicus.Model.BusinessObject.BusinessObject_ActionReferenceParameter;
 		}
 
 		/// <summary>
 		/// Sets the linked element which acts as source from the opposite end of <see cref="E__BusinessObject_ActionReferenceParameter__UUIDKey"/>.
 		/// </summary>
 		[global::System.Diagnostics.DebuggerStepThrough]
-		public static void SetSourceRole(global::SAP.Veltetor.Model.BusinessObject.MetaObjectUUIDKey element, global::SAP.Veltetor.Model.BusinessObject.BusinessObject_ActionReferenceParameter newSourceRole)
+		public static void SetSourceRole(global::SAP.Copernicus.Model.BusinessObject.MetaObjectUUIDKey element, global::SAP.Copernicus.Model.BusinessObject.BusinessObject_ActionReferenceParameter newSourceRole)
 		{
 			// Keyed by the UUIDKey role Id because the given element plays that role. The new
 			// source is attached at the opposite end of this relationship.
@@ -148,17 +148,17 @@ namespace SAP.Veltetor.Model.BusinessObject
 		/// Role: E__BusinessObject_ActionReferenceParameter__UUIDKey/UUIDKey, Type: MetaObjectUUIDKey.
 		/// </summary>
 		[DomainObjectId("418e2ff4-d365-4df1-8c0e-57cfa7844833")]
-		[DisplayNameResource("SAP.Veltetor.Model.BusinessObject.E__BusinessObject_ActionReferenceParameter__UUIDKey/UUIDKey.DisplayName", typeof(global::SAP.Veltetor.Model.MetamodelDomainModel), "SAP.Veltetor.Model.GeneratedCode.DomainModelResx")]
-		[DescriptionResource("SAP.Veltetor.Model.BusinessObject.E__BusinessObject_ActionReferenceParameter__UUIDKey/UUIDKey.Description", typeof(global::SAP.Veltetor.Model.MetamodelDomainModel), "SAP.Veltetor.Model.GeneratedCode.DomainModelResx")]
+		[DisplayNameResource("SAP.Copernicus.Model.BusinessObject.E__BusinessObject_ActionReferenceParameter__UUIDKey/UUIDKey.DisplayName", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+		[DescriptionResource("SAP.Copernicus.Model.BusinessObject.E__BusinessObject_ActionReferenceParameter__UUIDKey/UUIDKey.Description", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
 		[Browsable(false)]
-		public virtual global::SAP.Veltetor.Model.BusinessObject.MetaObjectUUIDKey UUIDKey
+		public virtual global::SAP.Copernicus.Model.BusinessObject.MetaObjectUUIDKey UUIDKey
 		{
 			[global::System.Diagnostics.DebuggerStepThrough]
 			get
 			{
 				// This is a direct cast, so a player that is not a MetaObjectUUIDKey throws
 				// instead of returning null.
-				return (global::SAP.Veltetor.Model.BusinessObject.MetaObjectUUIDKey)DomainRoleInfo.GetRolePlayer(this, E__BusinessObject_ActionReferenceParameter__UUIDKey.UUIDKeyDomainRoleId);
+				return (global::SAP.Copernicus.Model.BusinessObject.MetaObjectUUIDKey)DomainRoleInfo.GetRolePlayer(this, E__BusinessObject_ActionReferenceParameter__UUIDKey.UUIDKeyDomainRoleId);
 			}
 			[global::System.Diagnostics.DebuggerStepThrough]
 			set
@@ -171,18 +171,18 @@ namespace SAP.Veltetor.Model.BusinessObject
 		/// Gets the linked element which acts as UUIDKey from the opposite end of <see cref="E__BusinessObject_ActionReferenceParameter__UUIDKey"/>.
 		/// </summary>
 		[global::System.Diagnostics.DebuggerStepThrough]
-		public static global::SAP.Veltetor.Model.BusinessObject.MetaObjectUUIDKey GetUUIDKey(global::SAP.Veltetor.Model.BusinessObject.BusinessObject_ActionReferenceParameter element)
+		public static global::SAP.Copernicus.Model.BusinessObject.MetaObjectUUIDKey GetUUIDKey(global::SAP.Copernicus.Model.BusinessObject.BusinessObject_ActionReferenceParameter element)
 		{
 			// The element plays the source role, so the lookup is keyed by SourceRoleDomainRoleId
 			// even though the result is the UUIDKey end. This yields null when no link exists.
-			return DomainRoleInfo.GetLinkedElement(element, SourceRoleDomainRoleId) as global::SAP.Veltetor.Model.BusinessObject.MetaObjectUUIDKey;
+			return DomainRoleInfo.GetLinkedElement(element, SourceRoleDomainRoleId) as global::SAP.Copernicus.Model.BusinessObject.MetaObjectUUIDKey;
 		}
 
 		/// <summary>
 		/// Sets the linked element which acts as UUIDKey from the opposite end of <see cref="E__BusinessObject_ActionReferenceParameter__UUIDKey"/>.
 		/// </summary>
 		[global::System.Diagnostics.DebuggerStepThrough]
-		public static void SetUUIDKey(global::SAP.Veltetor.Model.BusinessObject.BusinessObject_ActionReferenceParameter element, global::SAP.Veltetor.Model.BusinessObject.MetaObjectUUIDKey newUUIDKey)
+		public static void SetUUIDKey(global::SAP.Copernicus.Model.BusinessObject.BusinessObject_ActionReferenceParameter element, global::SAP.Copernicus.Model.BusinessObject.MetaObjectUUIDKey newUUIDKey)
 		{
 			// Keyed by the source role Id because the given element is the source. The new key is
 			// attached at the opposite end.
@@ -193,45 +193,45 @@ namespace SAP.Veltetor.Model.BusinessObject
 		#region Static methods
 
 		/// <summary>
-		/// Gets a link to a specified <see cref="global::SAP.Veltetor.Model.BusinessObject.E__BusinessObject_ActionReferenceParameter__UUIDKey"/> instance.
+		/// Gets a link to a specified <see cref="global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject_ActionReferenceParameter__UUIDKey"/> instance.
 		/// </summary>
 		/// <param name="sourceRoleInstance">An instance of the source.</param>
 		/// <returns>Returns null if no instance could be found.</returns>
 		[global::System.Diagnostics.DebuggerStepThrough]
-		public static global::SAP.Veltetor.Model.BusinessObject.E__BusinessObject_ActionReferenceParameter__UUIDKey GetLinkToUUIDKey(global::SAP.Veltetor.Model.BusinessObject.BusinessObject_ActionReferenceParameter sourceRoleInstance)
+		public static global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject_ActionReferenceParameter__UUIDKey GetLinkToUUIDKey(global::SAP.Copernicus.Model.BusinessObject.BusinessObject_ActionReferenceParameter sourceRoleInstance)
 		{
-			IList<global::SAP.Veltetor.Model.BusinessObject.E__BusinessObject_ActionReferenceParameter__UUIDKey> links = DomainRoleInfo.GetElementLinks<global::SAP.Veltetor.Model.BusinessObject.E__BusinessObject_ActionReferenceParameter__UUIDKey>(sourceRoleInstance, E__BusinessObject_ActionReferenceParameter__UUIDKey.SourceRoleDomainRoleId);
+			IList<global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject_ActionReferenceParameter__UUIDKey> links = DomainRoleInfo.GetElementLinks<global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject_ActionReferenceParameter__UUIDKey>(sourceRoleInstance, E__BusinessObject_ActionReferenceParameter__UUIDKey.SourceRoleDomainRoleId);
 			// Only the first link is returned. Any further links from the same source are ignored,
 			// and an empty list gives null.
 			return links.Count == 0 ? null : links[0];
 		}
 
 		/// <summary>
-		/// Gets a link to a specified <see cref="global::SAP.Veltetor.Model.BusinessObject.E__BusinessObject_ActionReferenceParameter__UUIDKey"/> instance.
+		/// Gets a link to a specified <see cref="global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject_ActionReferenceParameter__UUIDKey"/> instance.
 		/// </summary>
 		/// <param name="uUIDKeyInstance">An instance of the target.</param>
 		/// <returns>Returns null if no instance could be found.</returns>
 		[global::System.Diagnostics.DebuggerStepThrough]
-		public static global::SAP.Veltetor.Model.BusinessObject.E__BusinessObject_ActionReferenceParameter__UUIDKey GetLinkToSourceRole(global::SAP.Veltetor.Model.BusinessObject.MetaObjectUUIDKey uUIDKeyInstance)
+		public static global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject_ActionReferenceParameter__UUIDKey GetLinkToSourceRole(global::SAP.Copernicus.Model.BusinessObject.MetaObjectUUIDKey uUIDKeyInstance)
 		{
-			IList<global::SAP.Veltetor.Model.BusinessObject.E__BusinessObject_ActionReferenceParameter__UUIDKey> links = DomainRoleInfo.GetElementLinks<global::SAP.Veltetor.Model.BusinessObject.E__BusinessObject_ActionReferenceParameter__UUIDKey>(uUIDKeyInstance, E__BusinessObject_ActionReferenceParameter__UUIDKey.UUIDKeyDomainRoleId);
+			IList<global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject_ActionReferenceParameter__UUIDKey> links = DomainRoleInfo.GetElementLinks<global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject_ActionReferenceParameter__UUIDKey>(uUIDKeyInstance, E__BusinessObject_ActionReferenceParameter__UUIDKey.UUIDKeyDomainRoleId);
 			// Only the first link found from the key side is returned, and an empty list gives
 			// null.
 			return links.Count == 0 ? null : links[0];
 		}
 
 		/// <summary>
-		/// Gets all links to a specified <see cref="global::SAP.Veltetor.Model.BusinessObject.E__BusinessObject_ActionReferenceParameter__UUIDKey"/> instance.
+		/// Gets all links to a specified <see cref="global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject_ActionReferenceParameter__UUIDKey"/> instance.
 		/// </summary>
 		/// <param name="source">Link source</param>
 		/// <param name="target">Link target</param>
 		/// <returns>The found links.</returns>
 		[global::System.Diagnostics.DebuggerStepThrough]
-		public static ReadOnlyCollection<global::SAP.Veltetor.Model.BusinessObject.E__BusinessObject_ActionReferenceParameter__UUIDKey> GetLinks(global::SAP.Veltetor.Model.BusinessObject.BusinessObject_ActionReferenceParameter source, global::SAP.Veltetor.Model.BusinessObject.MetaObjectUUIDKey target)
+		public static ReadOnlyCollection<global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject_ActionReferenceParameter__UUIDKey> GetLinks(global::SAP.Copernicus.Model.BusinessObject.BusinessObject_ActionReferenceParameter source, global::SAP.Copernicus.Model.BusinessObject.MetaObjectUUIDKey target)
 		{
-			List<global::SAP.Veltetor.Model.BusinessObject.E__BusinessObject_ActionReferenceParameter__UUIDKey> foundLinks = new List<global::SAP.Veltetor.Model.BusinessObject.E__BusinessObject_ActionReferenceParameter__UUIDKey>();
-			IList<global::SAP.Veltetor.Model.BusinessObject.E__BusinessObject_ActionReferenceParameter__UUIDKey> links = DomainRoleInfo.GetElementLinks<global::SAP.Veltetor.Model.BusinessObject.E__BusinessObject_ActionReferenceParameter__UUIDKey>(source, E__BusinessObject_ActionReferenceParameter__UUIDKey.SourceRoleDomainRoleId);
-			foreach (global::SAP.Veltetor.Model.BusinessObject.E__BusinessObject_ActionReferenceParameter__UUIDKey link in links)
+			List<global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject_ActionReferenceParameter__UUIDKey> foundLinks = new List<global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject_ActionReferenceParameter__UUIDKey>();
+			IList<global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject_ActionReferenceParameter__UUIDKey> links = DomainRoleInfo.GetElementLinks<global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject_ActionReferenceParameter__UUIDKey>(source, E__BusinessObject_ActionReferenceParameter__UUIDKey.SourceRoleDomainRoleId);
+			foreach (global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject_ActionReferenceParameter__UUIDKey link in links)
 			{
 				// Equals is called on target, so a null target throws NullReferenceException as
 				// soon as the source has any link. With no links, a null target returns an empty
@@ -247,16 +247,16 @@ namespace SAP.Veltetor.Model.BusinessObject
 		}
 
 		/// <summary>
-		/// Gets a specified <see cref="global::SAP.Veltetor.Model.BusinessObject.E__BusinessObject_ActionReferenceParameter__UUIDKey"/> instance.
+		/// Gets a specified <see cref="global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject_ActionReferenceParameter__UUIDKey"/> instance.
 		/// </summary>
 		/// <param name="source">Link source</param>
 		/// <param name="target">Link target</param>
 		/// <returns>The found link. Returns null if no link could be found</returns>
 		[global::System.Diagnostics.DebuggerStepThrough]
-		public static global::SAP.Veltetor.Model.BusinessObject.E__BusinessObject_ActionReferenceParameter__UUIDKey GetLink(global::SAP.Veltetor.Model.BusinessObject.BusinessObject_ActionReferenceParameter source, global::SAP.Veltetor.Model.BusinessObject.MetaObjectUUIDKey target)
+		public static global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject_ActionReferenceParameter__UUIDKey GetLink(global::SAP.Copernicus.Model.BusinessObject.BusinessObject_ActionReferenceParameter source, global::SAP.Copernicus.Model.BusinessObject.MetaObjectUUIDKey target)
 		{
-			IList<global::SAP.Veltetor.Model.BusinessObject.E__BusinessObject_ActionReferenceParameter__UUIDKey> links = DomainRoleInfo.GetElementLinks<global::SAP.Veltetor.Model.BusinessObject.E__BusinessObject_ActionReferenceParameter__UUIDKey>(source, E__BusinessObject_ActionReferenceParameter__UUIDKey.SourceRoleDomainRoleId);
-			foreach (global::SAP.Veltetor.Model.BusinessObject.E__BusinessObject_ActionReferenceParameter__UUIDKey link in links)
+			IList<global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject_ActionReferenceParameter__UUIDKey> links = DomainRoleInfo.GetElementLinks<global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject_ActionReferenceParameter__UUIDKey>(source, E__BusinessObject_ActionReferenceParameter__UUIDKey.SourceRoleDomainRoleId);
+			foreach (global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject_ActionReferenceParameter__UUIDKey link in links)
 			{
 				// A null target throws here once any link exists. The first match in store order
 				// wins.
@@ -279,10 +279,10 @@ namespace SAP.Veltetor.Model.BusinessObject
 	/// </summary>
 	[CLSCompliant(true)]
 	[DomainObjectId("44046501-a4f6-41d0-8d4a-17cb91d3437d")]
-	[DisplayNameResource("SAP.Veltetor.Model.BusinessObject.E__BusinessObject_ActionReferenceParameter__ReferencingBusinessObjectNodeKey.DisplayName", typeof(global::SAP.Veltetor.Model.MetamodelDomainModel), "SAP.Veltetor.Model.GeneratedCode.DomainModelResx")]
-	[DescriptionResource("SAP.Veltetor.Model.BusinessObject.E__BusinessObject_ActionReferenceParameter__ReferencingBusinessObjectNodeKey.Description", typeof(global::SAP.Veltetor.Model.MetamodelDomainModel), "SAP.Veltetor.Model.GeneratedCode.DomainModelResx")]
+	[DisplayNameResource("SAP.Copernicus.Model.BusinessObject.E__BusinessObject_ActionReferenceParameter__ReferencingBusinessObjectNodeKey.DisplayName", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+	[DescriptionResource("SAP.Copernicus.Model.BusinessObject.E__BusinessObject_ActionReferenceParameter__ReferencingBusinessObjectNodeKey.Description", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
 	[DomainRelationship(IsEmbedding = true)]
-	[DomainModelOwner(typeof(global::SAP.Veltetor.Model.MetamodelDomainModel))]
+	[DomainModelOwner(typeof(global::SAP.Copernicus.Model.MetamodelDomainModel))]
 	public class E__BusinessObject_ActionReferenceParameter__ReferencingBusinessObjectNodeKey : ElementLink
 	{
 		#region Constructors, domain class Id
@@ -295,11 +295,11 @@ namespace SAP.Veltetor.Model.BusinessObject
 		/// <summary>
 		/// Constructor which has parameters for source and target and does not accept attributes.
 		/// </summary>
-		public E__BusinessObject_ActionReferenceParameter__ReferencingBusinessObjectNodeKey(global::SAP.Veltetor.Model.BusinessObject.BusinessObject_ActionReferenceParameter source, global::SAP.Veltetor.Model.BusinessObject.BusinessObjectNodeKey target)
+		public E__BusinessObject_ActionReferenceParameter__ReferencingBusinessObjectNodeKey(global::SAP.Copernicus.Model.BusinessObject.BusinessObject_ActionReferenceParameter source, global::SAP.Copernicus.Model.BusinessObject.BusinessObjectNodeKey target)
 			: base(source != null ? source.Partition : null,
 				new RoleAssignment[] {
-				new RoleAssignment(global::SAP.Veltetor.Model.BusinessObject.E__BusinessObject_ActionReferenceParameter__ReferencingBusinessObjectNodeKey.SourceRoleDomainRoleId, source),
-				new RoleAssignment(global::SAP.Veltetor.Model.BusinessObject.E__BusinessObject_ActionReferenceParameter__ReferencingBusinessObjectNodeKey.ReferencingBusinessObjectNodeKeyDomainRoleId, target) },
+				new RoleAssignment(global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject_ActionReferenceParameter__ReferencingBusinessObjectNodeKey.SourceRoleDomainRoleId, source),
+				new RoleAssignment(global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject_ActionReferenceParameter__ReferencingBusinessObjectNodeKey.ReferencingBusinessObjectNodeKeyDomainRoleId, target) },
 				null)
 		{
 		}
@@ -359,17 +359,17 @@ namespace SAP.Veltetor.Model.BusinessObject
 		/// Role: E__BusinessObject_ActionReferenceParameter__ReferencingBusinessObjectNodeKey/SourceRole, Type: BusinessObject_ActionReferenceParameter.
 		/// </summary>
 		[DomainObjectId("8b8d9279-f0ba-4592-9fac-4b0228113326")]
-		[DisplayNameResource("SAP.Veltetor.Model.BusinessObject.E__BusinessObject_ActionReferenceParameter__ReferencingBusinessObjectNodeKey/SourceRole.DisplayName", typeof(global::SAP.Veltetor.Model.MetamodelDomainModel), "SAP.Veltetor.Model.GeneratedCode.DomainModelResx")]
-		[DescriptionResource("SAP.Veltetor.Model.BusinessObject.E__BusinessObject_ActionReferenceParameter__ReferencingBusinessObjectNodeKey/SourceRole.Description", typeof(global::SAP.Veltetor.Model.MetamodelDomainModel), "SAP.Veltetor.Model.GeneratedCode.DomainModelResx")]
+		[DisplayNameResource("SAP.Copernicus.Model.BusinessObject.E__BusinessObject_ActionReferenceParameter__ReferencingBusinessObjectNodeKey/SourceRole.DisplayName", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+		[DescriptionResource("SAP.Copernicus.Model.BusinessObject.E__BusinessObject_ActionReferenceParameter__ReferencingBusinessObjectNodeKey/SourceRole.Description", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
 		[Transient]
-		public virtual global::SAP.Veltetor.Model.BusinessObject.BusinessObject_ActionReferenceParameter SourceRole
+		public virtual global::SAP.Copernicus.Model.BusinessObject.BusinessObject_ActionReferenceParameter SourceRole
 		{
 			[global::System.Diagnostics.DebuggerStepThrough]
 			get
 			{
 				// This role is marked Transient, so this end is not written out when the model is
 				// saved. The direct cast throws if the player has another type.
-				return (global::SAP.Veltetor.Model.BusinessObject.BusinessObject_ActionReferenceParameter)DomainRoleInfo.GetRolePlayer(this, E__BusinessObject_ActionReferenceParameter__ReferencingBusinessObjectNodeKey.SourceRoleDomainRoleId);
+				return (global::SAP.Copernicus.Model.BusinessObject.BusinessObject_ActionReferenceParameter)DomainRoleInfo.GetRolePlayer(this, E__BusinessObject_ActionReferenceParameter__ReferencingBusinessObjectNodeKey.SourceRoleDomainRoleId);
 			}
 			[global::System.Diagnostics.DebuggerStepThrough]
 			set
@@ -382,18 +382,18 @@ namespace SAP.Veltetor.Model.BusinessObject
 		/// Gets the linked element which acts as source from the opposite end of <see cref="E__BusinessObject_ActionReferenceParameter__ReferencingBusinessObjectNodeKey"/>.
 		/// </summary>
 		[global::System.Diagnostics.DebuggerStepThrough]
-		public static global::SAP.Veltetor.Model.BusinessObject.BusinessObject_ActionReferenceParameter GetSourceRole(global::SAP.Veltetor.Model.BusinessObject.BusinessObjectNodeKey element)
+		public static global::SAP.Copernicus.Model.BusinessObject.BusinessObject_ActionReferenceParameter GetSourceRole(global::SAP.Copernicus.Model.BusinessObject.BusinessObjectNodeKey element)
 		{
 			// The element plays the ReferencingBusinessObjectNodeKey role, so that role's Id is
 			// the key. The parameter on the opposite end is returned, or null if there is none.
-			return DomainRoleInfo.GetLinkedElement(element, ReferencingBusinessObjectNodeKeyDomainRoleId) as global::SAP.Veltetor.Model.BusinessObject.BusinessObject_ActionReferenceParameter;
+			return DomainRoleInfo.GetLinkedElement(element, ReferencingBusinessObjectNodeKeyDomainRoleId) as global::SAP.Copernicus.Model.BusinessObject.BusinessObject_ActionReferenceParameter;
 		}
 
 		/// <summary>
 		/// Sets the linked element which acts as source from the opposite end of <see cref="E__BusinessObject_ActionReferenceParameter__ReferencingBusinessObjectNodeKey"/>.
 		/// </summary>
 		[global::System.Diagnostics.DebuggerStepThrough]
-		public static void SetSourceRole(global::SAP.Veltetor.Model.BusinessObject.BusinessObjectNodeKey element, global::SAP.Veltetor.Model.BusinessObject.BusinessObject_ActionReferenceParameter newSourceRole)
+		public static void SetSourceRole(global::SAP.Copernicus.Model.BusinessObject.BusinessObjectNodeKey element, global::SAP.Copernicus.Model.BusinessObject.BusinessObject_ActionReferenceParameter newSourceRole)
 		{
 			// Keyed by the node-key role Id because the given element plays that role. The new
 			// source is attached at the opposite end.
@@ -410,17 +410,17 @@ namespace SAP.Veltetor.Model.BusinessObject
 		/// Role: E__BusinessObject_ActionReferenceParameter__ReferencingBusinessObjectNodeKey/ReferencingBusinessObjectNodeKey, Type: BusinessObjectNodeKey.
 		/// </summary>
 		[DomainObjectId("7886fb4e-45b9-4337-88ca-9bdb292646b1")]
-		[DisplayNameResource("SAP.Veltetor.Model.BusinessObject.E__BusinessObject_ActionReferenceParameter__ReferencingBusinessObjectNodeKey/ReferencingBusinessObjectNodeKey.DisplayName", typeof(global::SAP.Veltetor.Model.MetamodelDomainModel), "SAP.Veltetor.Model.GeneratedCode.DomainModelResx")]
-		[DescriptionResource("SAP.Veltetor.Model.BusinessObject.E__BusinessObject_ActionReferenceParameter__ReferencingBusinessObjectNodeKey/ReferencingBusinessObjectNodeKey.Description", typeof(global::SAP.Veltetor.Model.MetamodelDomainModel), "SAP.Veltetor.Model.GeneratedCode.DomainModelResx")]
+		[DisplayNameResource("SAP.Copernicus.Model.BusinessObject.E__BusinessObject_ActionReferenceParameter__ReferencingBusinessObjectNodeKey/ReferencingBusinessObjectNodeKey.DisplayName", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+		[DescriptionResource("SAP.Copernicus.Model.BusinessObject.E__BusinessObject_ActionReferenceParameter__ReferencingBusinessObjectNodeKey/ReferencingBusinessObjectNodeKey.Description", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
 		[Browsable(false)]
-		public virtual global::SAP.Veltetor.Model.BusinessObject.BusinessObjectNodeKey ReferencingBusinessObjectNodeKey
+		public virtual global::SAP.Copernicus.Model.BusinessObject.BusinessObjectNodeKey ReferencingBusinessObjectNodeKey
 		{
 			[global::System.Diagnostics.DebuggerStepThrough]
 			get
 			{
 				// This is a direct cast, so a player that is not a BusinessObjectNodeKey throws
 				// instead of returning null.
-				return (global::SAP.Veltetor.Model.BusinessObject.BusinessObjectNodeKey)DomainRoleInfo.GetRolePlayer(this, E__BusinessObject_ActionReferenceParameter__ReferencingBusinessObjectNodeKey.ReferencingBusinessObjectNodeKeyDomainRoleId);
+				return (global::SAP.Copernicus.Model.BusinessObject.BusinessObjectNodeKey)DomainRoleInfo.GetRolePlayer(this, E__BusinessObject_ActionReferenceParameter__ReferencingBusinessObjectNodeKey.ReferencingBusinessObjectNodeKeyDomainRoleId);
 			}
 			[global::System.Diagnostics.DebuggerStepThrough]
 			set
@@ -433,18 +433,18 @@ namespace SAP.Veltetor.Model.BusinessObject
 		/// Gets the linked element which acts as ReferencingBusinessObjectNodeKey from the opposite end of <see cref="E__BusinessObject_ActionReferenceParameter__ReferencingBusinessObjectNodeKey"/>.
 		/// </summary>
 		[global::System.Diagnostics.DebuggerStepThrough]
-		public static global::SAP.Veltetor.Model.BusinessObject.BusinessObjectNodeKey GetReferencingBusinessObjectNodeKey(global::SAP.Veltetor.Model.BusinessObject.BusinessObject_ActionReferenceParameter element)
+		public static global::SAP.Copernicus.Model.BusinessObject.BusinessObjectNodeKey GetReferencingBusinessObjectNodeKey(global::SAP.Copernicus.Model.BusinessObject.BusinessObject_ActionReferenceParameter element)
 		{
 			// The element is the source, so the lookup uses SourceRoleDomainRoleId to reach the
 			// node key on the opposite end. The result is null when unlinked.
-			return DomainRoleInfo.GetLinkedElement(element, SourceRoleDomainRoleId) as global::SAP.Veltetor.Model.BusinessObject.BusinessObjectNodeKey;
+			return DomainRoleInfo.GetLinkedElement(element, SourceRoleDomainRoleId) as global::SAP.Copernicus.Model.BusinessObject.BusinessObjectNodeKey;
 		}
 
 		/// <summary>
 		/// Sets the linked element which acts as ReferencingBusinessObjectNodeKey from the opposite end of <see cref="E__BusinessObject_ActionReferenceParameter__ReferencingBusinessObjectNodeKey"/>.
 		/// </summary>
 		[global::System.Diagnostics.DebuggerStepThrough]
-		public static void SetReferencingBusinessObjectNodeKey(global::SAP.Veltetor.Model.BusinessObject.BusinessObject_ActionReferenceParameter element, global::SAP.Veltetor.Model.BusinessObject.BusinessObjectNodeKey newReferencingBusinessObjectNodeKey)
+		public static void SetReferencingBusinessObjectNodeKey(global::SAP.Copernicus.Model.BusinessObject.BusinessObject_ActionReferenceParameter element, global::SAP.Copernicus.Model.BusinessObject.BusinessObjectNodeKey newReferencingBusinessObjectNodeKey)
 		{
 			// Keyed by the source role Id because the given element is the source. The node key is
 			// set on the opposite end.
@@ -455,45 +455,45 @@ namespace SAP.Veltetor.Model.BusinessObject
 		#region Static methods
 
 		/// <summary>
-		/// Gets a link to a specified <see cref="global::SAP.Veltetor.Model.BusinessObject.E__BusinessObject_ActionReferenceParameter__ReferencingBusinessObjectNodeKey"/> instance.
+		/// Gets a link to a specified <see cref="global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject_ActionReferenceParameter__ReferencingBusinessObjectNodeKey"/> instance.
 		/// </summary>
 		/// <param name="sourceRoleInstance">An instance of the source.</param>
 		/// <returns>Returns null if no instance could be found.</returns>
 		[global::System.Diagnostics.DebuggerStepThrough]
-		public static global::SAP.Veltetor.Model.BusinessObject.E__BusinessObject_ActionReferenceParameter__ReferencingBusinessObjectNodeKey GetLinkToReferencingBusinessObjectNodeKey(global::SAP.Veltetor.Model.BusinessObject.BusinessObject_ActionReferenceParameter sourceRoleInstance)
+		public static global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject_ActionReferenceParameter__ReferencingBusinessObjectNodeKey GetLinkToReferencingBusinessObjectNodeKey(global::SAP.Copernicus.Model.BusinessObject.BusinessObject_ActionReferenceParameter sourceRoleInstance)
 		{
-			IList<global::SAP.Veltetor.Model.BusinessObject.E__BusinessObject_ActionReferenceParameter__ReferencingBusinessObjectNodeKey> links = DomainRoleInfo.GetElementLinks<global::SAP.Veltetor.Model.BusinessObject.E__BusinessObject_ActionReferenceParameter__ReferencingBusinessObjectNodeKey>(sourceRoleInstance, E__BusinessObject_ActionReferenceParameter__ReferencingBusinessObjectNodeKey.SourceRoleDomainRoleId);
+			IList<global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject_ActionReferenceParameter__ReferencingBusinessObjectNodeKey> links = DomainRoleInfo.GetElementLinks<global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject_ActionReferenceParameter__ReferencingBusinessObjectNodeKey>(sourceRoleInstance, E__BusinessObject_ActionReferenceParameter__ReferencingBusinessObjectNodeKey.SourceRoleDomainRoleId);
 			// Only the first link is returned, and further links are ignored. An empty list gives
 			// null.
 			return links.Count == 0 ? null : links[0];
 		}
 
 		/// <summary>
-		/// Gets a link to a specified <see cref="global::SAP.Veltetor.Model.BusinessObject.E__BusinessObject_ActionReferenceParameter__ReferencingBusinessObjectNodeKey"/> instance.
+		/// Gets a link to a specified <see cref="global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject_ActionReferenceParameter__ReferencingBusinessObjectNodeKey"/> instance.
 		/// </summary>
 		/// <param name="referencingBusinessObjectNodeKeyInstance">An instance of the target.</param>
 		/// <returns>Returns null if no instance could be found.</returns>
 		[global::System.Diagnostics.DebuggerStepThrough]
-		public static global::SAP.Veltetor.Model.BusinessObject.E__BusinessObject_ActionReferenceParameter__ReferencingBusinessObjectNodeKey GetLinkToSourceRole(global::SAP.Veltetor.Model.BusinessObject.BusinessObjectNodeKey referencingBusinessObjectNodeKeyInstance)
+		public static global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject_ActionReferenceParameter__ReferencingBusinessObjectNodeKey GetLinkToSourceRole(global::SAP.Copernicus.Model.BusinessObject.BusinessObjectNodeKey referencingBusinessObjectNodeKeyInstance)
 		{
-			IList<global::SAP.Veltetor.Model.BusinessObject.E__BusinessObject_ActionReferenceParameter__ReferencingBusinessObjectNodeKey> links = DomainRoleInfo.GetElementLinks<global::SAP.Veltetor.Model.BusinessObject.E__BusinessObject_ActionReferenceParameter__ReferencingBusinessObjectNodeKey>(referencingBusinessObjectNodeKeyInstance, E__BusinessObject_ActionReferenceParameter__ReferencingBusinessObjectNodeKey.ReferencingBusinessObjectNodeKeyDomainRoleId);
+			IList<global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject_ActionReferenceParameter__ReferencingBusinessObjectNodeKey> links = DomainRoleInfo.GetElementLinks<global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject_ActionReferenceParameter__ReferencingBusinessObjectNodeKey>(referencingBusinessObjectNodeKeyInstance, E__BusinessObject_ActionReferenceParameter__ReferencingBusinessObjectNodeKey.ReferencingBusinessObjectNodeKeyDomainRoleId);
 			// Only the first link found from the node-key side is returned. An empty list gives
 			// null.
 			return links.Count == 0 ? null : links[0];
 		}
 
 		/// <summary>
-		/// Gets all links to a specified <see cref="global::SAP.Veltetor.Model.BusinessObject.E__BusinessObject_ActionReferenceParameter__ReferencingBusinessObjectNodeKey"/> instance.
+		/// Gets all links to a specified <see cref="global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject_ActionReferenceParameter__ReferencingBusinessObjectNodeKey"/> instance.
 		/// </summary>
 		/// <param name="source">Link source</param>
 		/// <param name="target">Link target</param>
 		/// <returns>The found links.</returns>
 		[global::System.Diagnostics.DebuggerStepThrough]
-		public static ReadOnlyCollection<global::SAP.Veltetor.Model.BusinessObject.E__BusinessObject_ActionReferenceParameter__ReferencingBusinessObjectNodeKey> GetLinks(global::SAP.Veltetor.Model.BusinessObject.BusinessObject_ActionReferenceParameter source, global::SAP.Veltetor.Model.BusinessObject.BusinessObjectNodeKey target)
+		public static ReadOnlyCollection<global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject_ActionReferenceParameter__ReferencingBusinessObjectNodeKey> GetLinks(global::SAP.Copernicus.Model.BusinessObject.BusinessObject_ActionReferenceParameter source, global::SAP.Copernicus.Model.BusinessObject.BusinessObjectNodeKey target)
 		{
-			List<global::SAP.Veltetor.Model.BusinessObject.E__BusinessObject_ActionReferenceParameter__ReferencingBusinessObjectNodeKey> foundLinks = new List<global::SAP.Veltetor.Model.BusinessObject.E__BusinessObject_ActionReferenceParameter__ReferencingBusinessObjectNodeKey>();
-			IList<global::SAP.Veltetor.Model.BusinessObject.E__BusinessObject_ActionReferenceParameter__ReferencingBusinessObjectNodeKey> links = DomainRoleInfo.GetElementLinks<global::SAP.Veltetor.Model.BusinessObject.E__BusinessObject_ActionReferenceParameter__ReferencingBusinessObjectNodeKey>(source, E__BusinessObject_ActionReferenceParameter__ReferencingBusinessObjectNodeKey.SourceRoleDomainRoleId);
-			foreach (global::SAP.Veltetor.Model.BusinessObject.E__BusinessObject_ActionReferenceParameter__ReferencingBusinessObjectNodeKey link in links)
+			List<global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject_ActionReferenceParameter__ReferencingBusinessObjectNodeKey> foundLinks = new List<global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject_ActionReferenceParameter__ReferencingBusinessObjectNodeKey>();
+			IList<global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject_ActionReferenceParameter__ReferencingBusinessObjectNodeKey> links = DomainRoleInfo.GetElementLinks<global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject_ActionReferenceParameter__ReferencingBusinessObjectNodeKey>(source, E__BusinessObject_ActionReferenceParameter__ReferencingBusinessObjectNodeKey.SourceRoleDomainRoleId);
+			foreach (global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject_ActionReferenceParameter__ReferencingBusinessObjectNodeKey link in links)
 			{
 				// A null target throws NullReferenceException when the source has any link,
 				// because Equals is called on target.
@@ -507,16 +507,16 @@ namespace SAP.Veltetor.Model.BusinessObject
 		}
 
 		/// <summary>
-		/// Gets a specified <see cref="global::SAP.Veltetor.Model.BusinessObject.E__BusinessObject_ActionReferenceParameter__ReferencingBusinessObjectNodeKey"/> instance.
+		/// Gets a specified <see cref="global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject_ActionReferenceParameter__ReferencingBusinessObjectNodeKey"/> instance.
 		/// </summary>
 		/// <param name="source">Link source</param>
 		/// <param name="target">Link target</param>
 		/// <returns>The found link. Returns null if no link could be found</returns>
 		[global::System.Diagnostics.DebuggerStepThrough]
-		public static global::SAP.Veltetor.Model.BusinessObject.E__BusinessObject_ActionReferenceParameter__ReferencingBusinessObjectNodeKey GetLink(global::SAP.Veltetor.Model.BusinessObject.BusinessObject_ActionReferenceParameter source, global::SAP.Veltetor.Model.BusinessObject.BusinessObjectNodeKey target)
+		public static global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject_ActionReferenceParameter__ReferencingBusinessObjectNodeKey GetLink(global::SAP.Copernicus.Model.BusinessObject.BusinessObject_ActionReferenceParameter source, global::SAP.Copernicus.Model.BusinessObject.BusinessObjectNodeKey target)
 		{
-			IList<global::SAP.Veltetor.Model.BusinessObject.E__BusinessObject_ActionReferenceParameter__ReferencingBusinessObjectNodeKey> links = DomainRoleInfo.GetElementLinks<global::SAP.Veltetor.Model.BusinessObject.E__BusinessObject_ActionReferenceParameter__ReferencingBusinessObjectNodeKey>(source, E__BusinessObject_ActionReferenceParameter__ReferencingBusinessObjectNodeKey.SourceRoleDomainRoleId);
-			foreach (global::SAP.Veltetor.Model.BusinessObject.E__BusinessObject_ActionReferenceParameter__ReferencingBusinessObjectNodeKey link in links)
+			IList<global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject_ActionReferenceParameter__ReferencingBusinessObjectNodeKey> links = DomainRoleInfo.GetElementLinks<global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject_ActionReferenceParameter__ReferencingBusinessObjectNodeKey>(source, E__BusinessObject_ActionReferenceParameter__ReferencingBusinessObjectNodeKey.SourceRoleDomainRoleId);
+			foreach (global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject_ActionReferenceParameter__ReferencingBusinessObjectNodeKey link in links)
 			{
 				// A null target throws here once a link exists. The first match in store order is
 				// returned.

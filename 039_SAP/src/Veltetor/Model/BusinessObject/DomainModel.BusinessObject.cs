@@ -2,7 +2,7 @@
 
 using System.Diagnostics;
 
-namespace SAP.Veltetor.Model.BusinessObject
+namespace SAP.Copernicus.Model.BusinessObject
 {
 	#region BusinessObject_NodeKeyElement
 
@@ -11,12 +11,12 @@ namespace SAP.Veltetor.Model.BusinessObject
 	/// between this class and its domain class in the store.
 	/// </summary>
 	[Microsoft.VisualStudio.Modeling.DomainObjectIdAttribute("13fff62d-4c90-4615-8433-46f9ba0dcbd8")]
-	[Microsoft.VisualStudio.Modeling.Design.DescriptionResourceAttribute("SAP.Veltetor.Model.BusinessObject.BusinessObject_NodeKeyElement.Description", typeof(global::SAP.Veltetor.Model.MetamodelDomainModel), "SAP.Veltetor.Model.GeneratedCode.DomainModelResx")]
-	[Microsoft.VisualStudio.Modeling.Design.DisplayNameResourceAttribute("SAP.Veltetor.Model.BusinessObject.BusinessObject_NodeKeyElement.DisplayName", typeof(global::SAP.Veltetor.Model.MetamodelDomainModel), "SAP.Veltetor.Model.GeneratedCode.DomainModelResx")]
-	[Microsoft.VisualStudio.Modeling.DomainModelOwnerAttribute(typeof(global::SAP.Veltetor.Model.MetamodelDomainModel))]
+	[Microsoft.VisualStudio.Modeling.Design.DescriptionResourceAttribute("SAP.Copernicus.Model.BusinessObject.BusinessObject_NodeKeyElement.Description", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+	[Microsoft.VisualStudio.Modeling.Design.DisplayNameResourceAttribute("SAP.Copernicus.Model.BusinessObject.BusinessObject_NodeKeyElement.DisplayName", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+	[Microsoft.VisualStudio.Modeling.DomainModelOwnerAttribute(typeof(global::SAP.Copernicus.Model.MetamodelDomainModel))]
 	[global::System.CLSCompliant(true)]
-	[EnclosingMetaObjectPartition("SAP.Veltetor.Model.BusinessObject.BusinessObject_Node")]
-	public class BusinessObject_NodeKeyElement : global::SAP.Veltetor.Model.BusinessObject.MetaObjectNode
+	[EnclosingMetaObjectPartition("SAP.Copernicus.Model.BusinessObject.BusinessObject_Node")]
+	public class BusinessObject_NodeKeyElement : global::SAP.Copernicus.Model.BusinessObject.MetaObjectNode
 	{
 		#region Constructor
 
@@ -53,8 +53,8 @@ namespace SAP.Veltetor.Model.BusinessObject
 		#region NodeID
 
 		[Microsoft.VisualStudio.Modeling.DomainObjectIdAttribute("57100f92-66ea-4199-a955-a63fb6d16b74")]
-		[Microsoft.VisualStudio.Modeling.Design.DescriptionResourceAttribute("SAP.Veltetor.Model.BusinessObject.BusinessObject_NodeKeyElement/NodeID.Description", typeof(global::SAP.Veltetor.Model.MetamodelDomainModel), "SAP.Veltetor.Model.GeneratedCode.DomainModelResx")]
-		[Microsoft.VisualStudio.Modeling.Design.DisplayNameResourceAttribute("SAP.Veltetor.Model.BusinessObject.BusinessObject_NodeKeyElement/NodeID.DisplayName", typeof(global::SAP.Veltetor.Model.MetamodelDomainModel), "SAP.Veltetor.Model.GeneratedCode.DomainModelResx")]
+		[Microsoft.VisualStudio.Modeling.Design.DescriptionResourceAttribute("SAP.Copernicus.Model.BusinessObject.BusinessObject_NodeKeyElement/NodeID.Description", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+		[Microsoft.VisualStudio.Modeling.Design.DisplayNameResourceAttribute("SAP.Copernicus.Model.BusinessObject.BusinessObject_NodeKeyElement/NodeID.DisplayName", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
 		public global::System.String NodeID
 		{
 			[DebuggerStepThrough]
@@ -159,8 +159,8 @@ namespace SAP.Veltetor.Model.BusinessObject
 		#region ParentNodeID
 
 		[Microsoft.VisualStudio.Modeling.DomainObjectIdAttribute("fdab7e1a-ace0-4286-b487-5a0380bb4402")]
-		[Microsoft.VisualStudio.Modeling.Design.DescriptionResourceAttribute("SAP.Veltetor.Model.BusinessObject.BusinessObject_NodeKeyElement/ParentNodeID.Description", typeof(global::SAP.Veltetor.Model.MetamodelDomainModel), "SAP.Veltetor.Model.GeneratedCode.DomainModelResx")]
-		[Microsoft.VisualStudio.Modeling.Design.DisplayNameResourceAttribute("SAP.Veltetor.Model.BusinessObject.BusinessObject_NodeKeyElement/ParentNodeID.DisplayName", typeof(global::SAP.Veltetor.Model.MetamodelDomainModel), "SAP.Veltetor.Model.GeneratedCode.DomainModelResx")]
+		[Microsoft.VisualStudio.Modeling.Design.DescriptionResourceAttribute("SAP.Copernicus.Model.BusinessObject.BusinessObject_NodeKeyElement/ParentNodeID.Description", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+		[Microsoft.VisualStudio.Modeling.Design.DisplayNameResourceAttribute("SAP.Copernicus.Model.BusinessObject.BusinessObject_NodeKeyElement/ParentNodeID.DisplayName", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
 		public global::System.String ParentNodeID
 		{
 			[DebuggerStepThrough]
@@ -237,8 +237,8 @@ namespace SAP.Veltetor.Model.BusinessObject
 		#region RootNodeID
 
 		[Microsoft.VisualStudio.Modeling.DomainObjectIdAttribute("08e73c31-fc1a-47e8-b3dd-4986cb592f33")]
-		[Microsoft.VisualStudio.Modeling.Design.DescriptionResourceAttribute("SAP.Veltetor.Model.BusinessObject.BusinessObject_NodeKeyElement/RootNodeID.Description", typeof(global::SAP.Veltetor.Model.MetamodelDomainModel), "SAP.Veltetor.Model.GeneratedCode.DomainModelResx")]
-		[Microsoft.VisualStudio.Modeling.Design.DisplayNameResourceAttribute("SAP.Veltetor.Model.BusinessObject.BusinessObject_NodeKeyElement/RootNodeID.DisplayName", typeof(global::SAP.Veltetor.Model.MetamodelDomainModel), "SAP.Veltetor.Model.GeneratedCode.DomainModelResx")]
+		[Microsoft.VisualStudio.Modeling.Design.DescriptionResourceAttribute("SAP.Copernicus.Model.BusinessObject.BusinessObject_NodeKeyElement/RootNodeID.Description", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+		[Microsoft.VisualStudio.Modeling.Design.DisplayNameResourceAttribute("SAP.Copernicus.Model.BusinessObject.BusinessObject_NodeKeyElement/RootNodeID.DisplayName", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
 		public global::System.String RootNodeID
 		{
 			[DebuggerStepThrough]
@@ -315,8 +315,8 @@ namespace SAP.Veltetor.Model.BusinessObject
 		#region OrdinalNumberValue
 
 		[Microsoft.VisualStudio.Modeling.DomainObjectIdAttribute("f1da31d1-0cee-4c72-81ea-ee7db9765e0a")]
-		[Microsoft.VisualStudio.Modeling.Design.DescriptionResourceAttribute("SAP.Veltetor.Model.BusinessObject.BusinessObject_NodeKeyElement/OrdinalNumberValue.Description", typeof(global::SAP.Veltetor.Model.MetamodelDomainModel), "SAP.Veltetor.Model.GeneratedCode.DomainModelResx")]
-		[Microsoft.VisualStudio.Modeling.Design.DisplayNameResourceAttribute("SAP.Veltetor.Model.BusinessObject.BusinessObject_NodeKeyElement/OrdinalNumberValue.DisplayName", typeof(global::SAP.Veltetor.Model.MetamodelDomainModel), "SAP.Veltetor.Model.GeneratedCode.DomainModelResx")]
+		[Microsoft.VisualStudio.Modeling.Design.DescriptionResourceAttribute("SAP.Copernicus.Model.BusinessObject.BusinessObject_NodeKeyElement/OrdinalNumberValue.Description", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+		[Microsoft.VisualStudio.Modeling.Design.DisplayNameResourceAttribute("SAP.Copernicus.Model.BusinessObject.BusinessObject_NodeKeyElement/OrdinalNumberValue.DisplayName", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
 		public global::System.Int32 OrdinalNumberValue
 		{
 			[DebuggerStepThrough]
@@ -398,8 +398,8 @@ namespace SAP.Veltetor.Model.BusinessObject
 		#region NodeElementPathProxyName
 
 		[Microsoft.VisualStudio.Modeling.DomainObjectIdAttribute("bbeeefa4-3f4b-4ae6-9c7e-8dab9d871528")]
-		[Microsoft.VisualStudio.Modeling.Design.DescriptionResourceAttribute("SAP.Veltetor.Model.BusinessObject.BusinessObject_NodeKeyElement/NodeElementPathProxyName.Description", typeof(global::SAP.Veltetor.Model.MetamodelDomainModel), "SAP.Veltetor.Model.GeneratedCode.DomainModelResx")]
-		[Microsoft.VisualStudio.Modeling.Design.DisplayNameResourceAttribute("SAP.Veltetor.Model.BusinessObject.BusinessObject_NodeKeyElement/NodeElementPathProxyName.DisplayName", typeof(global::SAP.Veltetor.Model.MetamodelDomainModel), "SAP.Veltetor.Model.GeneratedCode.DomainModelResx")]
+		[Microsoft.VisualStudio.Modeling.Design.DescriptionResourceAttribute("SAP.Copernicus.Model.BusinessObject.BusinessObject_NodeKeyElement/NodeElementPathProxyName.Description", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+		[Microsoft.VisualStudio.Modeling.Design.DisplayNameResourceAttribute("SAP.Copernicus.Model.BusinessObject.BusinessObject_NodeKeyElement/NodeElementPathProxyName.DisplayName", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
 		public global::System.String NodeElementPathProxyName
 		{
 			[DebuggerStepThrough]
@@ -476,8 +476,8 @@ namespace SAP.Veltetor.Model.BusinessObject
 		#region MetaObjectProxyName
 
 		[Microsoft.VisualStudio.Modeling.DomainObjectIdAttribute("c7a5ce3d-0598-4a4c-a223-8faa0b708b90")]
-		[Microsoft.VisualStudio.Modeling.Design.DescriptionResourceAttribute("SAP.Veltetor.Model.BusinessObject.BusinessObject_NodeKeyElement/MetaObjectProxyName.Description", typeof(global::SAP.Veltetor.Model.MetamodelDomainModel), "SAP.Veltetor.Model.GeneratedCode.DomainModelResx")]
-		[Microsoft.VisualStudio.Modeling.Design.DisplayNameResourceAttribute("SAP.Veltetor.Model.BusinessObject.BusinessObject_NodeKeyElement/MetaObjectProxyName.DisplayName", typeof(global::SAP.Veltetor.Model.MetamodelDomainModel), "SAP.Veltetor.Model.GeneratedCode.DomainModelResx")]
+		[Microsoft.VisualStudio.Modeling.Design.DescriptionResourceAttribute("SAP.Copernicus.Model.BusinessObject.BusinessObject_NodeKeyElement/MetaObjectProxyName.Description", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+		[Microsoft.VisualStudio.Modeling.Design.DisplayNameResourceAttribute("SAP.Copernicus.Model.BusinessObject.BusinessObject_NodeKeyElement/MetaObjectProxyName.DisplayName", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
 		public global::System.String MetaObjectProxyName
 		{
 			[DebuggerStepThrough]
@@ -554,8 +554,8 @@ namespace SAP.Veltetor.Model.BusinessObject
 		#region KeyDataTypeElementProxyName
 
 		[Microsoft.VisualStudio.Modeling.DomainObjectIdAttribute("81809e2f-77e9-440a-8bd5-c996d6c3d775")]
-		[Microsoft.VisualStudio.Modeling.Design.DescriptionResourceAttribute("SAP.Veltetor.Model.BusinessObject.BusinessObject_NodeKeyElement/KeyDataTypeElementProxyName.Description", typeof(global::SAP.Veltetor.Model.MetamodelDomainModel), "SAP.Veltetor.Model.GeneratedCode.DomainModelResx")]
-		[Microsoft.VisualStudio.Modeling.Design.DisplayNameResourceAttribute("SAP.Veltetor.Model.BusinessObject.BusinessObject_NodeKeyElement/KeyDataTypeElementProxyName.DisplayName", typeof(global::SAP.Veltetor.Model.MetamodelDomainModel), "SAP.Veltetor.Model.GeneratedCode.DomainModelResx")]
+		[Microsoft.VisualStudio.Modeling.Design.DescriptionResourceAttribute("SAP.Copernicus.Model.BusinessObject.BusinessObject_NodeKeyElement/KeyDataTypeElementProxyName.Description", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+		[Microsoft.VisualStudio.Modeling.Design.DisplayNameResourceAttribute("SAP.Copernicus.Model.BusinessObject.BusinessObject_NodeKeyElement/KeyDataTypeElementProxyName.DisplayName", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
 		public global::System.String KeyDataTypeElementProxyName
 		{
 			[DebuggerStepThrough]
@@ -640,14 +640,14 @@ namespace SAP.Veltetor.Model.BusinessObject
 		/// The value comes from the link held in the store, not from a field. It is null when no
 		/// link exists or when the linked element is not a MetaObjectUUIDKey.
 		/// </summary>
-		public virtual global::SAP.Veltetor.Model.BusinessObject.MetaObjectUUIDKey UUIDKey
+		public virtual global::SAP.Copernicus.Model.BusinessObject.MetaObjectUUIDKey UUIDKey
 		{
 			[DebuggerStepThrough]
-			get { return global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetLinkedElement(this, global::SAP.Veltetor.Model.BusinessObject.E__BusinessObject_NodeKeyElement__UUIDKey.SourceRoleDomainRoleId) as global::SAP.Veltetor.Model.BusinessObject.MetaObjectUUIDKey; }
+			get { return global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetLinkedElement(this, global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject_NodeKeyElement__UUIDKey.SourceRoleDomainRoleId) as global::SAP.Copernicus.Model.BusinessObject.MetaObjectUUIDKey; }
 			// Setting this creates or replaces the link in the store, so the change is tracked
 			// just like a property write.
 			[DebuggerStepThrough]
-			set { global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.SetLinkedElement(this, global::SAP.Veltetor.Model.BusinessObject.E__BusinessObject_NodeKeyElement__UUIDKey.SourceRoleDomainRoleId, value); }
+			set { global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.SetLinkedElement(this, global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject_NodeKeyElement__UUIDKey.SourceRoleDomainRoleId, value); }
 		}
 		#endregion
 		#region ToParent DomainRole
@@ -656,14 +656,14 @@ namespace SAP.Veltetor.Model.BusinessObject
 		/// This reads the key that holds this element through the NodeKeyElement role. It returns
 		/// null when the element is not attached to any key.
 		/// </summary>
-		public virtual global::SAP.Veltetor.Model.BusinessObject.BusinessObject_NodeKey ToParent
+		public virtual global::SAP.Copernicus.Model.BusinessObject.BusinessObject_NodeKey ToParent
 		{
 			[DebuggerStepThrough]
-			get { return global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetLinkedElement(this, global::SAP.Veltetor.Model.BusinessObject.C__BusinessObject_NodeKey__NodeKeyElement.NodeKeyElementDomainRoleId) as global::SAP.Veltetor.Model.BusinessObject.BusinessObject_NodeKey; }
+			get { return global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetLinkedElement(this, global::SAP.Copernicus.Model.BusinessObject.C__BusinessObject_NodeKey__NodeKeyElement.NodeKeyElementDomainRoleId) as global::SAP.Copernicus.Model.BusinessObject.BusinessObject_NodeKey; }
 			// Assigning a different key moves this element to it. The link is changed in the
 			// store, not in a field here.
 			[DebuggerStepThrough]
-			set { global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.SetLinkedElement(this, global::SAP.Veltetor.Model.BusinessObject.C__BusinessObject_NodeKey__NodeKeyElement.NodeKeyElementDomainRoleId, value); }
+			set { global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.SetLinkedElement(this, global::SAP.Copernicus.Model.BusinessObject.C__BusinessObject_NodeKey__NodeKeyElement.NodeKeyElementDomainRoleId, value); }
 		}
 		#endregion
 
@@ -676,11 +676,11 @@ namespace SAP.Veltetor.Model.BusinessObject
 		/// Has no setter, because the root is found from the element's links each time it is read.
 		/// The result is only as current as those links when the property is read.
 		/// </summary>
-		public global::SAP.Veltetor.Model.BusinessObject.BusinessObject ToRoot
+		public global::SAP.Copernicus.Model.BusinessObject.BusinessObject ToRoot
 		{
 			get
 			{
-				return MetamodelExtensions.ToRoot<global::SAP.Veltetor.Model.BusinessObject.BusinessObject>(this);
+				return MetamodelExtensions.ToRoot<global::SAP.Copernicus.Model.BusinessObject.BusinessObject>(this);
 			}
 		}
 		#endregion

@@ -1,4 +1,4 @@
-namespace SAP.Veltetor.Model.BusinessObject
+namespace SAP.Copernicus.Model.BusinessObject
 {
 	#region BusinessObject_SAMSchemaAction edge for UUIDKey
 	/// <summary>
@@ -6,9 +6,9 @@ namespace SAP.Veltetor.Model.BusinessObject
 	/// </summary>
 	[Microsoft.VisualStudio.Modeling.DomainRelationshipAttribute(IsEmbedding = true)]
 	[Microsoft.VisualStudio.Modeling.DomainObjectIdAttribute("5430055d-17eb-445d-a914-2f8aaf7b4fa2")]
-	[Microsoft.VisualStudio.Modeling.DomainModelOwnerAttribute(typeof(global::SAP.Veltetor.Model.BusinessObject.MetamodelDomainModel))]
-	[Microsoft.VisualStudio.Modeling.Design.DisplayNameResource("SAP.Veltetor.Model.BusinessObject.E__BusinessObject_SAMSchemaAction__UUIDKey.DisplayName", typeof(global::SAP.Veltetor.Model.BusinessObject.MetamodelDomainModel), "SAP.Veltetor.Model.GeneratedCode.DomainModelResx")]
-	[Microsoft.VisualStudio.Modeling.Design.DescriptionResource("SAP.Veltetor.Model.BusinessObject.E__BusinessObject_SAMSchemaAction__UUIDKey.Description", typeof(global::SAP.Veltetor.Model.BusinessObject.MetamodelDomainModel), "SAP.Veltetor.Model.GeneratedCode.DomainModelResx")]
+	[Microsoft.VisualStudio.Modeling.DomainModelOwnerAttribute(typeof(global::SAP.Copernicus.Model.BusinessObject.MetamodelDomainModel))]
+	[Microsoft.VisualStudio.Modeling.Design.DisplayNameResource("SAP.Copernicus.Model.BusinessObject.E__BusinessObject_SAMSchemaAction__UUIDKey.DisplayName", typeof(global::SAP.Copernicus.Model.BusinessObject.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+	[Microsoft.VisualStudio.Modeling.Design.DescriptionResource("SAP.Copernicus.Model.BusinessObject.E__BusinessObject_SAMSchemaAction__UUIDKey.Description", typeof(global::SAP.Copernicus.Model.BusinessObject.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
 	[global::System.CLSCompliant(true)]
 	public class E__BusinessObject_SAMSchemaAction__UUIDKey : global::Microsoft.VisualStudio.Modeling.ElementLink
 	{
@@ -16,9 +16,9 @@ namespace SAP.Veltetor.Model.BusinessObject
 		/// <summary>
 		/// Creates an instance of the <see cref="E__BusinessObject_SAMSchemaAction__UUIDKey"/>
 		/// </summary>
-		/// <param name="source">The Source<see cref="global::SAP.Veltetor.Model.BusinessObject.BusinessObject_SAMSchemaAction"/>objectthat the link will reference.</param>
-		/// <param name="target">The Target<see cref="global::SAP.Veltetor.Model.BusinessObject.MetaObjectUUIDKey"/>objectthat the link will reference.</param>
-		public E__BusinessObject_SAMSchemaAction__UUIDKey(global::SAP.Veltetor.Model.BusinessObject.BusinessObject_SAMSchemaAction source, global::SAP.Veltetor.Model.BusinessObject.MetaObjectUUIDKey target)
+		/// <param name="source">The Source<see cref="global::SAP.Copernicus.Model.BusinessObject.BusinessObject_SAMSchemaAction"/>objectthat the link will reference.</param>
+		/// <param name="target">The Target<see cref="global::SAP.Copernicus.Model.BusinessObject.MetaObjectUUIDKey"/>objectthat the link will reference.</param>
+		public E__BusinessObject_SAMSchemaAction__UUIDKey(global::SAP.Copernicus.Model.BusinessObject.BusinessObject_SAMSchemaAction source, global::SAP.Copernicus.Model.BusinessObject.MetaObjectUUIDKey target)
 			:
 				base(source != null ? source.Partition : null, new global::Microsoft.VisualStudio.Modeling.RoleAssignment[]{new global::Microsoft.VisualStudio.Modeling.RoleAssignment(SourceRoleDomainRoleId, source), new global::Microsoft.VisualStudio.Modeling.RoleAssignment(UUIDKeyDomainRoleId, target)}, null)
 		{
@@ -89,16 +89,16 @@ namespace SAP.Veltetor.Model.BusinessObject
 		/// </summary>
 		/// <value>An instance of class BusinessObject_SAMSchemaAction</value>
 		[Microsoft.VisualStudio.Modeling.DomainObjectIdAttribute("3509e17a-c362-45e4-9a4c-d9d25ed134c4")]
-		[Microsoft.VisualStudio.Modeling.Design.DisplayNameResource("SAP.Veltetor.Model.BusinessObject.E__BusinessObject_SAMSchemaAction__UUIDKey/SourceRole.DisplayName", typeof(global::SAP.Veltetor.Model.BusinessObject.MetamodelDomainModel), "SAP.Veltetor.Model.GeneratedCode.DomainModelResx")]
-		[Microsoft.VisualStudio.Modeling.Design.DescriptionResource("SAP.Veltetor.Model.BusinessObject.E__BusinessObject_SAMSchemaAction__UUIDKey/SourceRole.Description", typeof(global::SAP.Veltetor.Model.BusinessObject.MetamodelDomainModel), "SAP.Veltetor.Model.GeneratedCode.DomainModelResx")]
-		public virtual global::SAP.Veltetor.Model.BusinessObject.BusinessObject_SAMSchemaAction SourceRole
+		[Microsoft.VisualStudio.Modeling.Design.DisplayNameResource("SAP.Copernicus.Model.BusinessObject.E__BusinessObject_SAMSchemaAction__UUIDKey/SourceRole.DisplayName", typeof(global::SAP.Copernicus.Model.BusinessObject.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+		[Microsoft.VisualStudio.Modeling.Design.DescriptionResource("SAP.Copernicus.Model.BusinessObject.E__BusinessObject_SAMSchemaAction__UUIDKey/SourceRole.Description", typeof(global::SAP.Copernicus.Model.BusinessObject.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+		public virtual global::SAP.Copernicus.Model.BusinessObject.BusinessObject_SAMSchemaAction SourceRole
 		{
 			// This getter uses a direct cast, so a role player of another type throws
 			// InvalidCastException. The static getters use "as" and return null in that case
 			// instead.
 			[global::System.Diagnostics.DebuggerStepThrough]
 			get
-			{ return ((global::SAP.Veltetor.Model.BusinessObject.BusinessObject_SAMSchemaAction)(Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetRolePlayer(this, SourceRoleDomainRoleId))); }
+			{ return ((global::SAP.Copernicus.Model.BusinessObject.BusinessObject_SAMSchemaAction)(Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetRolePlayer(this, SourceRoleDomainRoleId))); }
 			// This replaces the SourceRole player of this existing link in place. The link object
 			// itself is kept and is not deleted and recreated.
 			[global::System.Diagnostics.DebuggerStepThrough]
@@ -113,13 +113,13 @@ namespace SAP.Veltetor.Model.BusinessObject
 		/// </summary>
 		/// <returns>Instance of BusinessObject_SAMSchemaAction connected by this link.</returns>
 		[global::System.Diagnostics.DebuggerStepThrough]
-		public static global::SAP.Veltetor.Model.BusinessObject.BusinessObject_SAMSchemaAction GetSourceRole(global::SAP.Veltetor.Model.BusinessObject.MetaObjectUUIDKey element)
+		public static global::SAP.Copernicus.Model.BusinessObject.BusinessObject_SAMSchemaAction GetSourceRole(global::SAP.Copernicus.Model.BusinessObject.MetaObjectUUIDKey element)
 		{
 			// The element passed in plays the UUIDKey role, so the lookup goes by
 			// UUIDKeyDomainRoleId and yields the element at the opposite end. The "as" cast
 			// returns null both when no link exists and when the linked element is not a
 			// BusinessObject_SAMSchemaAction.
-			return Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetLinkedElement(element, UUIDKeyDomainRoleId) as global::SAP.Veltetor.Model.BusinessObject.BusinessObject_SAMSchemaAction;
+			return Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetLinkedElement(element, UUIDKeyDomainRoleId) as global::SAP.Copernicus.Model.BusinessObject.BusinessObject_SAMSchemaAction;
 		}
 
 		/// <summary>
@@ -129,7 +129,7 @@ namespace SAP.Veltetor.Model.BusinessObject
 		/// <param name="newSourceRole">The new SourceRole</param>
 		/// <remark><para>Links as non-null null,</para><para>Unlinks if newSourceRole is null</para></remark>
 		[global::System.Diagnostics.DebuggerStepThrough]
-		public static void SetSourceRole(global::SAP.Veltetor.Model.BusinessObject.MetaObjectUUIDKey element, global::SAP.Veltetor.Model.BusinessObject.BusinessObject_SAMSchemaAction newSourceRole)
+		public static void SetSourceRole(global::SAP.Copernicus.Model.BusinessObject.MetaObjectUUIDKey element, global::SAP.Copernicus.Model.BusinessObject.BusinessObject_SAMSchemaAction newSourceRole)
 		{
 			 // The role id names the role that element plays on this link, not the role of
 			 // newSourceRole. Swapping it for SourceRoleDomainRoleId would treat element as the
@@ -151,15 +151,15 @@ namespace SAP.Veltetor.Model.BusinessObject
 		/// <value>An instance of class MetaObjectUUIDKey</value>
 		[Microsoft.VisualStudio.Modeling.DomainObjectIdAttribute("2b8c88f1-afee-481f-9a91-54956edde876")]
 		[global::System.ComponentModel.Browsable(false)]
-		[Microsoft.VisualStudio.Modeling.Design.DisplayNameResource("SAP.Veltetor.Model.BusinessObject.E__BusinessObject_SAMSchemaAction__UUIDKey/UUIDKey.DisplayName", typeof(global::SAP.Veltetor.Model.BusinessObject.MetamodelDomainModel), "SAP.Veltetor.Model.GeneratedCode.DomainModelResx")]
-		[Microsoft.VisualStudio.Modeling.Design.DescriptionResource("SAP.Veltetor.Model.BusinessObject.E__BusinessObject_SAMSchemaAction__UUIDKey/UUIDKey.Description", typeof(global::SAP.Veltetor.Model.BusinessObject.MetamodelDomainModel), "SAP.Veltetor.Model.GeneratedCode.DomainModelResx")]
-		public virtual global::SAP.Veltetor.Model.BusinessObject.MetaObjectUUIDKey UUIDKey
+		[Microsoft.VisualStudio.Modeling.Design.DisplayNameResource("SAP.Copernicus.Model.BusinessObject.E__BusinessObject_SAMSchemaAction__UUIDKey/UUIDKey.DisplayName", typeof(global::SAP.Copernicus.Model.BusinessObject.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+		[Microsoft.VisualStudio.Modeling.Design.DescriptionResource("SAP.Copernicus.Model.BusinessObject.E__BusinessObject_SAMSchemaAction__UUIDKey/UUIDKey.Description", typeof(global::SAP.Copernicus.Model.BusinessObject.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+		public virtual global::SAP.Copernicus.Model.BusinessObject.MetaObjectUUIDKey UUIDKey
 		{
 			// The getter uses a direct cast, so an unexpected player type throws rather than
 			// yielding null.
 			[global::System.Diagnostics.DebuggerStepThrough]
 			get
-			{ return ((global::SAP.Veltetor.Model.BusinessObject.MetaObjectUUIDKey)(Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetRolePlayer(this, UUIDKeyDomainRoleId))); }
+			{ return ((global::SAP.Copernicus.Model.BusinessObject.MetaObjectUUIDKey)(Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetRolePlayer(this, UUIDKeyDomainRoleId))); }
 			// This changes which key this same link instance points to. Since the relationship is
 			// embedding, the key that is set becomes the embedded child.
 			[global::System.Diagnostics.DebuggerStepThrough]
@@ -174,13 +174,13 @@ namespace SAP.Veltetor.Model.BusinessObject
 		/// </summary>
 		/// <returns>Instance of MetaObjectUUIDKey connected by this link.</returns>
 		[global::System.Diagnostics.DebuggerStepThrough]
-		public static global::SAP.Veltetor.Model.BusinessObject.MetaObjectUUIDKey GetUUIDKey(global::SAP.Veltetor.Model.BusinessObject.BusinessObject_SAMSchemaAction element)
+		public static global::SAP.Copernicus.Model.BusinessObject.MetaObjectUUIDKey GetUUIDKey(global::SAP.Copernicus.Model.BusinessObject.BusinessObject_SAMSchemaAction element)
 		{
 			// The element passed in plays SourceRole, so the lookup goes by
 			// SourceRoleDomainRoleId, the role of the given element and not the role being
 			// fetched. The "as" cast returns null when there is no link or the other end is not a
 			// MetaObjectUUIDKey.
-			return Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetLinkedElement(element, SourceRoleDomainRoleId) as global::SAP.Veltetor.Model.BusinessObject.MetaObjectUUIDKey;
+			return Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetLinkedElement(element, SourceRoleDomainRoleId) as global::SAP.Copernicus.Model.BusinessObject.MetaObjectUUIDKey;
 		}
 
 		/// <summary>
@@ -190,7 +190,7 @@ namespace SAP.Veltetor.Model.BusinessObject
 		/// <param name="newUUIDKey">The new UUIDKey</param>
 		/// <remark><para>Links as non-null null,</para><para>Unlinks if newUUIDKey is null</para></remark>
 		[global::System.Diagnostics.DebuggerStepThrough]
-		public static void SetUUIDKey(global::SAP.Veltetor.Model.BusinessObject.BusinessObject_SAMSchemaAction element, global::SAP.Veltetor.Model.BusinessObject.MetaObjectUUIDKey newUUIDKey)
+		public static void SetUUIDKey(global::SAP.Copernicus.Model.BusinessObject.BusinessObject_SAMSchemaAction element, global::SAP.Copernicus.Model.BusinessObject.MetaObjectUUIDKey newUUIDKey)
 		{
 			 // As in SetSourceRole, the id is the role that element plays, here SourceRole, while
 			 // the value given goes to the opposite UUIDKey end.
@@ -202,38 +202,38 @@ namespace SAP.Veltetor.Model.BusinessObject
 
 		#region Static methods
 		/// <summary>
-		/// Provide strongly typed access to link instances where <see cref="global::SAP.Veltetor.Model.BusinessObject.BusinessObject_SAMSchemaAction"/> plays the role of SourceRole.
+		/// Provide strongly typed access to link instances where <see cref="global::SAP.Copernicus.Model.BusinessObject.BusinessObject_SAMSchemaAction"/> plays the role of SourceRole.
 		/// </summary>
-		/// <param name="sourceRoleInstance"><see cref="global::SAP.Veltetor.Model.BusinessObject.BusinessObject_SAMSchemaAction"/> that plays the role of SourceRole.</param>
+		/// <param name="sourceRoleInstance"><see cref="global::SAP.Copernicus.Model.BusinessObject.BusinessObject_SAMSchemaAction"/> that plays the role of SourceRole.</param>
 		/// <returns>
-		/// <see cref="global::SAP.Veltetor.Model.BusinessObject.E__BusinessObject_SAMSchemaAction__UUIDKey"/> Link instance where SourceRole plays the role
+		/// <see cref="global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject_SAMSchemaAction__UUIDKey"/> Link instance where SourceRole plays the role
 		/// of the source.
 		/// </returns>
 		[global::System.Diagnostics.DebuggerStepThrough]
-		public static global::SAP.Veltetor.Model.BusinessObject.E__BusinessObject_SAMSchemaAction__UUIDKey GetLinkToUUIDKey(global::SAP.Veltetor.Model.BusinessObject.BusinessObject_SAMSchemaAction sourceRoleInstance)
+		public static global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject_SAMSchemaAction__UUIDKey GetLinkToUUIDKey(global::SAP.Copernicus.Model.BusinessObject.BusinessObject_SAMSchemaAction sourceRoleInstance)
 		{
 			// These are the links where sourceRoleInstance plays SourceRole, read from the store
 			// in its own order.
-			global::System.Collections.Generic.IList<E__BusinessObject_SAMSchemaAction__UUIDKey> links = Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetElementLinks<global::SAP.Veltetor.Model.BusinessObject.E__BusinessObject_SAMSchemaAction__UUIDKey>(sourceRoleInstance, SourceRoleDomainRoleId);
+			global::System.Collections.Generic.IList<E__BusinessObject_SAMSchemaAction__UUIDKey> links = Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetElementLinks<global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject_SAMSchemaAction__UUIDKey>(sourceRoleInstance, SourceRoleDomainRoleId);
 			// Only the first link is returned, and any further links are ignored. An empty list
 			// gives null.
 			return (links.Count == 0)? null :  links[0];
 		}
 
 		/// <summary>
-		/// Provide strongly typed access to link instances where <see cref="global::SAP.Veltetor.Model.BusinessObject.MetaObjectUUIDKey"/> plays the role of UUIDKey.
+		/// Provide strongly typed access to link instances where <see cref="global::SAP.Copernicus.Model.BusinessObject.MetaObjectUUIDKey"/> plays the role of UUIDKey.
 		/// </summary>
-		/// <param name="uUIDKeyInstance"><see cref="global::SAP.Veltetor.Model.BusinessObject.MetaObjectUUIDKey"/> that plays the role of UUIDKey.</param>
+		/// <param name="uUIDKeyInstance"><see cref="global::SAP.Copernicus.Model.BusinessObject.MetaObjectUUIDKey"/> that plays the role of UUIDKey.</param>
 		/// <returns>
-		/// <see cref="global::SAP.Veltetor.Model.BusinessObject.E__BusinessObject_SAMSchemaAction__UUIDKey"/> Link instance where UUIDKey plays the role
+		/// <see cref="global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject_SAMSchemaAction__UUIDKey"/> Link instance where UUIDKey plays the role
 		/// of the target.
 		/// </returns>
 		[global::System.Diagnostics.DebuggerStepThrough]
-		public static global::SAP.Veltetor.Model.BusinessObject.E__BusinessObject_SAMSchemaAction__UUIDKey GetLinkToSourceRole(global::SAP.Veltetor.Model.BusinessObject.MetaObjectUUIDKey uUIDKeyInstance)
+		public static global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject_SAMSchemaAction__UUIDKey GetLinkToSourceRole(global::SAP.Copernicus.Model.BusinessObject.MetaObjectUUIDKey uUIDKeyInstance)
 		{
 			// These are the links where the key plays UUIDKey, so this walks the relationship from
 			// the target end.
-			global::System.Collections.Generic.IList<E__BusinessObject_SAMSchemaAction__UUIDKey> links = Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetElementLinks<global::SAP.Veltetor.Model.BusinessObject.E__BusinessObject_SAMSchemaAction__UUIDKey>(uUIDKeyInstance, UUIDKeyDomainRoleId);
+			global::System.Collections.Generic.IList<E__BusinessObject_SAMSchemaAction__UUIDKey> links = Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetElementLinks<global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject_SAMSchemaAction__UUIDKey>(uUIDKeyInstance, UUIDKeyDomainRoleId);
 			// The first link wins and null means the key is not linked. Callers cannot tell here
 			// whether more than one link exists.
 			return (links.Count == 0)? null :  links[0];
@@ -244,11 +244,11 @@ namespace SAP.Veltetor.Model.BusinessObject
 		/// </summary>
 		/// <returns>A list of links where the source and target elements match the parameters</returns>
 		[global::System.Diagnostics.DebuggerStepThrough]
-		public static global::System.Collections.ObjectModel.ReadOnlyCollection<global::SAP.Veltetor.Model.BusinessObject.E__BusinessObject_SAMSchemaAction__UUIDKey> GetLinks(global::SAP.Veltetor.Model.BusinessObject.BusinessObject_SAMSchemaAction source, global::SAP.Veltetor.Model.BusinessObject.MetaObjectUUIDKey target)
+		public static global::System.Collections.ObjectModel.ReadOnlyCollection<global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject_SAMSchemaAction__UUIDKey> GetLinks(global::SAP.Copernicus.Model.BusinessObject.BusinessObject_SAMSchemaAction source, global::SAP.Copernicus.Model.BusinessObject.MetaObjectUUIDKey target)
 		{
 			// A fresh list is built on each call, so changes in the store afterwards are not
 			// reflected in the result.
-			System.Collections.Generic.List<global::SAP.Veltetor.Model.BusinessObject.E__BusinessObject_SAMSchemaAction__UUIDKey> retVal = new System.Collections.Generic.List<E__BusinessObject_SAMSchemaAction__UUIDKey>();
+			System.Collections.Generic.List<global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject_SAMSchemaAction__UUIDKey> retVal = new System.Collections.Generic.List<E__BusinessObject_SAMSchemaAction__UUIDKey>();
 
 			// Only links from source are scanned, and target is matched in the loop below. The
 			// cost grows with the number of links on source, not on target.
@@ -276,7 +276,7 @@ namespace SAP.Veltetor.Model.BusinessObject
 		/// </summary>
 		/// <returns>A list of links where the source and target elements match the parameters</returns>
 		[global::System.Diagnostics.DebuggerStepThrough]
-		public static global::SAP.Veltetor.Model.BusinessObject.E__BusinessObject_SAMSchemaAction__UUIDKey GetLink(global::SAP.Veltetor.Model.BusinessObject.BusinessObject_SAMSchemaAction source, global::SAP.Veltetor.Model.BusinessObject.MetaObjectUUIDKey target)
+		public static global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject_SAMSchemaAction__UUIDKey GetLink(global::SAP.Copernicus.Model.BusinessObject.BusinessObject_SAMSchemaAction source, global::SAP.Copernicus.Model.BusinessObject.MetaObjectUUIDKey target)
 		{
 			// Same scan as GetLinks, but it stops at the first hit instead of collecting every
 			// match.
@@ -304,9 +304,9 @@ namespace SAP.Veltetor.Model.BusinessObject
 	/// </summary>
 	[Microsoft.VisualStudio.Modeling.DomainRelationshipAttribute(IsEmbedding = true)]
 	[Microsoft.VisualStudio.Modeling.DomainObjectIdAttribute("8595d225-6a73-4336-91b6-20b7e7139e07")]
-	[Microsoft.VisualStudio.Modeling.DomainModelOwnerAttribute(typeof(global::SAP.Veltetor.Model.BusinessObject.MetamodelDomainModel))]
-	[Microsoft.VisualStudio.Modeling.Design.DisplayNameResource("SAP.Veltetor.Model.BusinessObject.E__BusinessObject_SAMSchemaAction__ExtendingBusinessObjectKey.DisplayName", typeof(global::SAP.Veltetor.Model.BusinessObject.MetamodelDomainModel), "SAP.Veltetor.Model.GeneratedCode.DomainModelResx")]
-	[Microsoft.VisualStudio.Modeling.Design.DescriptionResource("SAP.Veltetor.Model.BusinessObject.E__BusinessObject_SAMSchemaAction__ExtendingBusinessObjectKey.Description", typeof(global::SAP.Veltetor.Model.BusinessObject.MetamodelDomainModel), "SAP.Veltetor.Model.GeneratedCode.DomainModelResx")]
+	[Microsoft.VisualStudio.Modeling.DomainModelOwnerAttribute(typeof(global::SAP.Copernicus.Model.BusinessObject.MetamodelDomainModel))]
+	[Microsoft.VisualStudio.Modeling.Design.DisplayNameResource("SAP.Copernicus.Model.BusinessObject.E__BusinessObject_SAMSchemaAction__ExtendingBusinessObjectKey.DisplayName", typeof(global::SAP.Copernicus.Model.BusinessObject.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+	[Microsoft.VisualStudio.Modeling.Design.DescriptionResource("SAP.Copernicus.Model.BusinessObject.E__BusinessObject_SAMSchemaAction__ExtendingBusinessObjectKey.Description", typeof(global::SAP.Copernicus.Model.BusinessObject.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
 	[global::System.CLSCompliant(true)]
 	public class E__BusinessObject_SAMSchemaAction__ExtendingBusinessObjectKey : global::Microsoft.VisualStudio.Modeling.ElementLink
 	{
@@ -314,9 +314,9 @@ namespace SAP.Veltetor.Model.BusinessObject
 		/// <summary>
 		/// Creates an instance of the <see cref="E__BusinessObject_SAMSchemaAction__ExtendingBusinessObjectKey"/>
 		/// </summary>
-		/// <param name="source">The Source<see cref="global::SAP.Veltetor.Model.BusinessObject.BusinessObject_SAMSchemaAction"/>objectthat the link will reference.</param>
-		/// <param name="target">The Target<see cref="global::SAP.Veltetor.Model.BusinessObject.MetaObjectKey"/>objectthat the link will reference.</param>
-		public E__BusinessObject_SAMSchemaAction__ExtendingBusinessObjectKey(global::SAP.Veltetor.Model.BusinessObject.BusinessObject_SAMSchemaAction source, global::SAP.Veltetor.Model.BusinessObject.MetaObjectKey target)
+		/// <param name="source">The Source<see cref="global::SAP.Copernicus.Model.BusinessObject.BusinessObject_SAMSchemaAction"/>objectthat the link will reference.</param>
+		/// <param name="target">The Target<see cref="global::SAP.Copernicus.Model.BusinessObject.MetaObjectKey"/>objectthat the link will reference.</param>
+		public E__BusinessObject_SAMSchemaAction__ExtendingBusinessObjectKey(global::SAP.Copernicus.Model.BusinessObject.BusinessObject_SAMSchemaAction source, global::SAP.Copernicus.Model.BusinessObject.MetaObjectKey target)
 			:
 				base(source != null ? source.Partition : null, new global::Microsoft.VisualStudio.Modeling.RoleAssignment[]{new global::Microsoft.VisualStudio.Modeling.RoleAssignment(SourceRoleDomainRoleId, source), new global::Microsoft.VisualStudio.Modeling.RoleAssignment(ExtendingBusinessObjectKeyDomainRoleId, target)}, null)
 		{
@@ -387,15 +387,15 @@ namespace SAP.Veltetor.Model.BusinessObject
 		/// </summary>
 		/// <value>An instance of class BusinessObject_SAMSchemaAction</value>
 		[Microsoft.VisualStudio.Modeling.DomainObjectIdAttribute("52af1502-ab73-4702-9d88-3348ef8baca7")]
-		[Microsoft.VisualStudio.Modeling.Design.DisplayNameResource("SAP.Veltetor.Model.BusinessObject.E__BusinessObject_SAMSchemaAction__ExtendingBusinessObjectKey/SourceRole.DisplayName", typeof(global::SAP.Veltetor.Model.BusinessObject.MetamodelDomainModel), "SAP.Veltetor.Model.GeneratedCode.DomainModelResx")]
-		[Microsoft.VisualStudio.Modeling.Design.DescriptionResource("SAP.Veltetor.Model.BusinessObject.E__BusinessObject_SAMSchemaAction__ExtendingBusinessObjectKey/SourceRole.Description", typeof(global::SAP.Veltetor.Model.BusinessObject.MetamodelDomainModel), "SAP.Veltetor.Model.GeneratedCode.DomainModelResx")]
-		public virtual global::SAP.Veltetor.Model.BusinessObject.BusinessObject_SAMSchemaAction SourceRole
+		[Microsoft.VisualStudio.Modeling.Design.DisplayNameResource("SAP.Copernicus.Model.BusinessObject.E__BusinessObject_SAMSchemaAction__ExtendingBusinessObjectKey/SourceRole.DisplayName", typeof(global::SAP.Copernicus.Model.BusinessObject.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+		[Microsoft.VisualStudio.Modeling.Design.DescriptionResource("SAP.Copernicus.Model.BusinessObject.E__BusinessObject_SAMSchemaAction__ExtendingBusinessObjectKey/SourceRole.Description", typeof(global::SAP.Copernicus.Model.BusinessObject.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+		public virtual global::SAP.Copernicus.Model.BusinessObject.BusinessObject_SAMSchemaAction SourceRole
 		{
 			// A direct cast is used here, so a player of the wrong type throws instead of
 			// returning null.
 			[global::System.Diagnostics.DebuggerStepThrough]
 			get
-			{ return ((global::SAP.Veltetor.Model.BusinessObject.BusinessObject_SAMSchemaAction)(Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetRolePlayer(this, SourceRoleDomainRoleId))); }
+			{ return ((global::SAP.Copernicus.Model.BusinessObject.BusinessObject_SAMSchemaAction)(Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetRolePlayer(this, SourceRoleDomainRoleId))); }
 			// This replaces the SourceRole player on this existing link instance.
 			[global::System.Diagnostics.DebuggerStepThrough]
 			set
@@ -409,12 +409,12 @@ namespace SAP.Veltetor.Model.BusinessObject
 		/// </summary>
 		/// <returns>Instance of BusinessObject_SAMSchemaAction connected by this link.</returns>
 		[global::System.Diagnostics.DebuggerStepThrough]
-		public static global::SAP.Veltetor.Model.BusinessObject.BusinessObject_SAMSchemaAction GetSourceRole(global::SAP.Veltetor.Model.BusinessObject.MetaObjectKey element)
+		public static global::SAP.Copernicus.Model.BusinessObject.BusinessObject_SAMSchemaAction GetSourceRole(global::SAP.Copernicus.Model.BusinessObject.MetaObjectKey element)
 		{
 			// The element passed in plays ExtendingBusinessObjectKey, so that role id is used and
 			// the SourceRole end is returned. The "as" cast yields null when unlinked or when the
 			// type differs.
-			return Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetLinkedElement(element, ExtendingBusinessObjectKeyDomainRoleId) as global::SAP.Veltetor.Model.BusinessObject.BusinessObject_SAMSchemaAction;
+			return Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetLinkedElement(element, ExtendingBusinessObjectKeyDomainRoleId) as global::SAP.Copernicus.Model.BusinessObject.BusinessObject_SAMSchemaAction;
 		}
 
 		/// <summary>
@@ -424,7 +424,7 @@ namespace SAP.Veltetor.Model.BusinessObject
 		/// <param name="newSourceRole">The new SourceRole</param>
 		/// <remark><para>Links as non-null null,</para><para>Unlinks if newSourceRole is null</para></remark>
 		[global::System.Diagnostics.DebuggerStepThrough]
-		public static void SetSourceRole(global::SAP.Veltetor.Model.BusinessObject.MetaObjectKey element, global::SAP.Veltetor.Model.BusinessObject.BusinessObject_SAMSchemaAction newSourceRole)
+		public static void SetSourceRole(global::SAP.Copernicus.Model.BusinessObject.MetaObjectKey element, global::SAP.Copernicus.Model.BusinessObject.BusinessObject_SAMSchemaAction newSourceRole)
 		{
 			 // The id names the role that element plays, not the role of the new value.
 			 Microsoft.VisualStudio.Modeling.DomainRoleInfo.SetLinkedElement(element, ExtendingBusinessObjectKeyDomainRoleId, newSourceRole);
@@ -444,14 +444,14 @@ namespace SAP.Veltetor.Model.BusinessObject
 		/// <value>An instance of class MetaObjectKey</value>
 		[Microsoft.VisualStudio.Modeling.DomainObjectIdAttribute("6177ec3a-70b3-446b-9b57-2994992c5688")]
 		[global::System.ComponentModel.Browsable(false)]
-		[Microsoft.VisualStudio.Modeling.Design.DisplayNameResource("SAP.Veltetor.Model.BusinessObject.E__BusinessObject_SAMSchemaAction__ExtendingBusinessObjectKey/ExtendingBusinessObjectKey.DisplayName", typeof(global::SAP.Veltetor.Model.BusinessObject.MetamodelDomainModel), "SAP.Veltetor.Model.GeneratedCode.DomainModelResx")]
-		[Microsoft.VisualStudio.Modeling.Design.DescriptionResource("SAP.Veltetor.Model.BusinessObject.E__BusinessObject_SAMSchemaAction__ExtendingBusinessObjectKey/ExtendingBusinessObjectKey.Description", typeof(global::SAP.Veltetor.Model.BusinessObject.MetamodelDomainModel), "SAP.Veltetor.Model.GeneratedCode.DomainModelResx")]
-		public virtual global::SAP.Veltetor.Model.BusinessObject.MetaObjectKey ExtendingBusinessObjectKey
+		[Microsoft.VisualStudio.Modeling.Design.DisplayNameResource("SAP.Copernicus.Model.BusinessObject.E__BusinessObject_SAMSchemaAction__ExtendingBusinessObjectKey/ExtendingBusinessObjectKey.DisplayName", typeof(global::SAP.Copernicus.Model.BusinessObject.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+		[Microsoft.VisualStudio.Modeling.Design.DescriptionResource("SAP.Copernicus.Model.BusinessObject.E__BusinessObject_SAMSchemaAction__ExtendingBusinessObjectKey/ExtendingBusinessObjectKey.Description", typeof(global::SAP.Copernicus.Model.BusinessObject.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+		public virtual global::SAP.Copernicus.Model.BusinessObject.MetaObjectKey ExtendingBusinessObjectKey
 		{
 			// A direct cast is used here, so a player that is not a MetaObjectKey throws.
 			[global::System.Diagnostics.DebuggerStepThrough]
 			get
-			{ return ((global::SAP.Veltetor.Model.BusinessObject.MetaObjectKey)(Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetRolePlayer(this, ExtendingBusinessObjectKeyDomainRoleId))); }
+			{ return ((global::SAP.Copernicus.Model.BusinessObject.MetaObjectKey)(Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetRolePlayer(this, ExtendingBusinessObjectKeyDomainRoleId))); }
 			// This repoints this link to another key. Under the embedding relationship, that key
 			// becomes the embedded child.
 			[global::System.Diagnostics.DebuggerStepThrough]
@@ -466,11 +466,11 @@ namespace SAP.Veltetor.Model.BusinessObject
 		/// </summary>
 		/// <returns>Instance of MetaObjectKey connected by this link.</returns>
 		[global::System.Diagnostics.DebuggerStepThrough]
-		public static global::SAP.Veltetor.Model.BusinessObject.MetaObjectKey GetExtendingBusinessObjectKey(global::SAP.Veltetor.Model.BusinessObject.BusinessObject_SAMSchemaAction element)
+		public static global::SAP.Copernicus.Model.BusinessObject.MetaObjectKey GetExtendingBusinessObjectKey(global::SAP.Copernicus.Model.BusinessObject.BusinessObject_SAMSchemaAction element)
 		{
 			// The element passed in plays SourceRole, so the lookup goes by
 			// SourceRoleDomainRoleId. The "as" cast yields null when there is no link.
-			return Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetLinkedElement(element, SourceRoleDomainRoleId) as global::SAP.Veltetor.Model.BusinessObject.MetaObjectKey;
+			return Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetLinkedElement(element, SourceRoleDomainRoleId) as global::SAP.Copernicus.Model.BusinessObject.MetaObjectKey;
 		}
 
 		/// <summary>
@@ -480,7 +480,7 @@ namespace SAP.Veltetor.Model.BusinessObject
 		/// <param name="newExtendingBusinessObjectKey">The new ExtendingBusinessObjectKey</param>
 		/// <remark><para>Links as non-null null,</para><para>Unlinks if newExtendingBusinessObjectKey is null</para></remark>
 		[global::System.Diagnostics.DebuggerStepThrough]
-		public static void SetExtendingBusinessObjectKey(global::SAP.Veltetor.Model.BusinessObject.BusinessObject_SAMSchemaAction element, global::SAP.Veltetor.Model.BusinessObject.MetaObjectKey newExtendingBusinessObjectKey)
+		public static void SetExtendingBusinessObjectKey(global::SAP.Copernicus.Model.BusinessObject.BusinessObject_SAMSchemaAction element, global::SAP.Copernicus.Model.BusinessObject.MetaObjectKey newExtendingBusinessObjectKey)
 		{
 			 // The id is SourceRole because element is the action, and the new key goes to the
 			 // opposite end.
@@ -492,35 +492,35 @@ namespace SAP.Veltetor.Model.BusinessObject
 
 		#region Static methods
 		/// <summary>
-		/// Provide strongly typed access to link instances where <see cref="global::SAP.Veltetor.Model.BusinessObject.BusinessObject_SAMSchemaAction"/> plays the role of SourceRole.
+		/// Provide strongly typed access to link instances where <see cref="global::SAP.Copernicus.Model.BusinessObject.BusinessObject_SAMSchemaAction"/> plays the role of SourceRole.
 		/// </summary>
-		/// <param name="sourceRoleInstance"><see cref="global::SAP.Veltetor.Model.BusinessObject.BusinessObject_SAMSchemaAction"/> that plays the role of SourceRole.</param>
+		/// <param name="sourceRoleInstance"><see cref="global::SAP.Copernicus.Model.BusinessObject.BusinessObject_SAMSchemaAction"/> that plays the role of SourceRole.</param>
 		/// <returns>
-		/// <see cref="global::SAP.Veltetor.Model.BusinessObject.E__BusinessObject_SAMSchemaAction__ExtendingBusinessObjectKey"/> Link instance where SourceRole plays the role
+		/// <see cref="global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject_SAMSchemaAction__ExtendingBusinessObjectKey"/> Link instance where SourceRole plays the role
 		/// of the source.
 		/// </returns>
 		[global::System.Diagnostics.DebuggerStepThrough]
-		public static global::SAP.Veltetor.Model.BusinessObject.E__BusinessObject_SAMSchemaAction__ExtendingBusinessObjectKey GetLinkToExtendingBusinessObjectKey(global::SAP.Veltetor.Model.BusinessObject.BusinessObject_SAMSchemaAction sourceRoleInstance)
+		public static global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject_SAMSchemaAction__ExtendingBusinessObjectKey GetLinkToExtendingBusinessObjectKey(global::SAP.Copernicus.Model.BusinessObject.BusinessObject_SAMSchemaAction sourceRoleInstance)
 		{
 			// These are the links where sourceRoleInstance plays SourceRole, in store order.
-			global::System.Collections.Generic.IList<E__BusinessObject_SAMSchemaAction__ExtendingBusinessObjectKey> links = Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetElementLinks<global::SAP.Veltetor.Model.BusinessObject.E__BusinessObject_SAMSchemaAction__ExtendingBusinessObjectKey>(sourceRoleInstance, SourceRoleDomainRoleId);
+			global::System.Collections.Generic.IList<E__BusinessObject_SAMSchemaAction__ExtendingBusinessObjectKey> links = Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetElementLinks<global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject_SAMSchemaAction__ExtendingBusinessObjectKey>(sourceRoleInstance, SourceRoleDomainRoleId);
 			// Only the first link is returned, and null is returned when there is none.
 			return (links.Count == 0)? null :  links[0];
 		}
 
 		/// <summary>
-		/// Provide strongly typed access to link instances where <see cref="global::SAP.Veltetor.Model.BusinessObject.MetaObjectKey"/> plays the role of ExtendingBusinessObjectKey.
+		/// Provide strongly typed access to link instances where <see cref="global::SAP.Copernicus.Model.BusinessObject.MetaObjectKey"/> plays the role of ExtendingBusinessObjectKey.
 		/// </summary>
-		/// <param name="extendingBusinessObjectKeyInstance"><see cref="global::SAP.Veltetor.Model.BusinessObject.MetaObjectKey"/> that plays the role of ExtendingBusinessObjectKey.</param>
+		/// <param name="extendingBusinessObjectKeyInstance"><see cref="global::SAP.Copernicus.Model.BusinessObject.MetaObjectKey"/> that plays the role of ExtendingBusinessObjectKey.</param>
 		/// <returns>
-		/// <see cref="global::SAP.Veltetor.Model.BusinessObject.E__BusinessObject_SAMSchemaAction__ExtendingBusinessObjectKey"/> Link instance where ExtendingBusinessObjectKey plays the role
+		/// <see cref="global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject_SAMSchemaAction__ExtendingBusinessObjectKey"/> Link instance where ExtendingBusinessObjectKey plays the role
 		/// of the target.
 		/// </returns>
 		[global::System.Diagnostics.DebuggerStepThrough]
-		public static global::SAP.Veltetor.Model.BusinessObject.E__BusinessObject_SAMSchemaAction__ExtendingBusinessObjectKey GetLinkToSourceRole(global::SAP.Veltetor.Model.BusinessObject.MetaObjectKey extendingBusinessObjectKeyInstance)
+		public static global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject_SAMSchemaAction__ExtendingBusinessObjectKey GetLinkToSourceRole(global::SAP.Copernicus.Model.BusinessObject.MetaObjectKey extendingBusinessObjectKeyInstance)
 		{
 			// This walks the relationship from the key end using its own role id.
-			global::System.Collections.Generic.IList<E__BusinessObject_SAMSchemaAction__ExtendingBusinessObjectKey> links = Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetElementLinks<global::SAP.Veltetor.Model.BusinessObject.E__BusinessObject_SAMSchemaAction__ExtendingBusinessObjectKey>(extendingBusinessObjectKeyInstance, ExtendingBusinessObjectKeyDomainRoleId);
+			global::System.Collections.Generic.IList<E__BusinessObject_SAMSchemaAction__ExtendingBusinessObjectKey> links = Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetElementLinks<global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject_SAMSchemaAction__ExtendingBusinessObjectKey>(extendingBusinessObjectKeyInstance, ExtendingBusinessObjectKeyDomainRoleId);
 			// The first link wins and an empty list gives null.
 			return (links.Count == 0)? null :  links[0];
 		}
@@ -530,10 +530,10 @@ namespace SAP.Veltetor.Model.BusinessObject
 		/// </summary>
 		/// <returns>A list of links where the source and target elements match the parameters</returns>
 		[global::System.Diagnostics.DebuggerStepThrough]
-		public static global::System.Collections.ObjectModel.ReadOnlyCollection<global::SAP.Veltetor.Model.BusinessObject.E__BusinessObject_SAMSchemaAction__ExtendingBusinessObjectKey> GetLinks(global::SAP.Veltetor.Model.BusinessObject.BusinessObject_SAMSchemaAction source, global::SAP.Veltetor.Model.BusinessObject.MetaObjectKey target)
+		public static global::System.Collections.ObjectModel.ReadOnlyCollection<global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject_SAMSchemaAction__ExtendingBusinessObjectKey> GetLinks(global::SAP.Copernicus.Model.BusinessObject.BusinessObject_SAMSchemaAction source, global::SAP.Copernicus.Model.BusinessObject.MetaObjectKey target)
 		{
 			// A new list is built per call, so the result is a snapshot and not a live view.
-			System.Collections.Generic.List<global::SAP.Veltetor.Model.BusinessObject.E__BusinessObject_SAMSchemaAction__ExtendingBusinessObjectKey> retVal = new System.Collections.Generic.List<E__BusinessObject_SAMSchemaAction__ExtendingBusinessObjectKey>();
+			System.Collections.Generic.List<global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject_SAMSchemaAction__ExtendingBusinessObjectKey> retVal = new System.Collections.Generic.List<E__BusinessObject_SAMSchemaAction__ExtendingBusinessObjectKey>();
 
 			// Only links from source are scanned, and target is filtered in the loop.
 			System.Collections.Generic.IList<E__BusinessObject_SAMSchemaAction__ExtendingBusinessObjectKey> links = Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetElementLinks<E__BusinessObject_SAMSchemaAction__ExtendingBusinessObjectKey>(source, SourceRoleDomainRoleId);
@@ -556,7 +556,7 @@ namespace SAP.Veltetor.Model.BusinessObject
 		/// </summary>
 		/// <returns>A list of links where the source and target elements match the parameters</returns>
 		[global::System.Diagnostics.DebuggerStepThrough]
-		public static global::SAP.Veltetor.Model.BusinessObject.E__BusinessObject_SAMSchemaAction__ExtendingBusinessObjectKey GetLink(global::SAP.Veltetor.Model.BusinessObject.BusinessObject_SAMSchemaAction source, global::SAP.Veltetor.Model.BusinessObject.MetaObjectKey target)
+		public static global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject_SAMSchemaAction__ExtendingBusinessObjectKey GetLink(global::SAP.Copernicus.Model.BusinessObject.BusinessObject_SAMSchemaAction source, global::SAP.Copernicus.Model.BusinessObject.MetaObjectKey target)
 		{
 			// Same scan as GetLinks, but it returns on the first hit.
 			System.Collections.Generic.IList<E__BusinessObject_SAMSchemaAction__ExtendingBusinessObjectKey> links = Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetElementLinks<E__BusinessObject_SAMSchemaAction__ExtendingBusinessObjectKey>(source, SourceRoleDomainRoleId);

@@ -1,4 +1,4 @@
-namespace SAP.Veltetor.Model.BusinessObject
+namespace SAP.Copernicus.Model.BusinessObject
 {
 	using System;
 	using System.ComponentModel;
@@ -15,11 +15,11 @@ namespace SAP.Veltetor.Model.BusinessObject
 	/// <summary>
 	/// MetaClass for domain relationship A__BusinessObject_StatusVariable__Namespace.
 	/// </summary>
-	[DisplayNameResource("SAP.Veltetor.Model.BusinessObject.A__BusinessObject_StatusVariable__Namespace.DisplayName", typeof(global::SAP.Veltetor.Model.MetamodelDomainModel), "SAP.Veltetor.Model.GeneratedCode.DomainModelResx")]
-	[DescriptionResource("SAP.Veltetor.Model.BusinessObject.A__BusinessObject_StatusVariable__Namespace.Description", typeof(global::SAP.Veltetor.Model.MetamodelDomainModel), "SAP.Veltetor.Model.GeneratedCode.DomainModelResx")]
+	[DisplayNameResource("SAP.Copernicus.Model.BusinessObject.A__BusinessObject_StatusVariable__Namespace.DisplayName", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+	[DescriptionResource("SAP.Copernicus.Model.BusinessObject.A__BusinessObject_StatusVariable__Namespace.Description", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
 	[DomainObjectId("109610d5-bae7-478e-95d3-cbe7fb573be9")]
 	[DomainRelationship]
-	[DomainModelOwner(typeof(global::SAP.Veltetor.Model.MetamodelDomainModel))]
+	[DomainModelOwner(typeof(global::SAP.Copernicus.Model.MetamodelDomainModel))]
 	[global::System.CLSCompliant(true)]
 	public class A__BusinessObject_StatusVariable__Namespace : global::Microsoft.VisualStudio.Modeling.ElementLink
 	{
@@ -34,8 +34,8 @@ namespace SAP.Veltetor.Model.BusinessObject
 		/// A__BusinessObject_StatusVariable__Namespace domain relationship constructor.
 		/// </summary>
 		/// <param name="source">BusinessObject_StatusVariable instance that fills the Source role.</param>
-		/// <param name="target">SAP.Veltetor.Model.Namespace.Namespace instance that fills the Namespace role.</param>
-		public A__BusinessObject_StatusVariable__Namespace(global::SAP.Veltetor.Model.BusinessObject.BusinessObject_StatusVariable source, global::SAP.Veltetor.Model.Namespace.Namespace target) 
+		/// <param name="target">SAP.Copernicus.Model.Namespace.Namespace instance that fills the Namespace role.</param>
+		public A__BusinessObject_StatusVariable__Namespace(global::SAP.Copernicus.Model.BusinessObject.BusinessObject_StatusVariable source, global::SAP.Copernicus.Model.Namespace.Namespace target) 
 			: base(
 				source != null ? source.Partition : null,
 				new RoleAssignment[] { new RoleAssignment(SourceRoleDomainRoleId, source), new RoleAssignment(NamespaceDomainRoleId, target) },
@@ -98,11 +98,11 @@ namespace SAP.Veltetor.Model.BusinessObject
 		/// BusinessObject_StatusVariable plays the Source role in the A__BusinessObject_StatusVariable__Namespace relationship.
 		/// </para>
 		/// </summary>
-		[DisplayNameResource("SAP.Veltetor.Model.BusinessObject.A__BusinessObject_StatusVariable__Namespace/SourceRole.DisplayName", typeof(global::SAP.Veltetor.Model.MetamodelDomainModel), "SAP.Veltetor.Model.GeneratedCode.DomainModelResx")]
-		[DescriptionResource("SAP.Veltetor.Model.BusinessObject.A__BusinessObject_StatusVariable__Namespace/SourceRole.Description", typeof(global::SAP.Veltetor.Model.MetamodelDomainModel), "SAP.Veltetor.Model.GeneratedCode.DomainModelResx")]
+		[DisplayNameResource("SAP.Copernicus.Model.BusinessObject.A__BusinessObject_StatusVariable__Namespace/SourceRole.DisplayName", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+		[DescriptionResource("SAP.Copernicus.Model.BusinessObject.A__BusinessObject_StatusVariable__Namespace/SourceRole.Description", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
 		[DomainObjectId("00f0b078-e8f4-47e8-b54d-be23a30fb4ce")]
 		[ForeignKeyProperty("Namespace")]
-		public virtual global::SAP.Veltetor.Model.BusinessObject.BusinessObject_StatusVariable SourceRole
+		public virtual global::SAP.Copernicus.Model.BusinessObject.BusinessObject_StatusVariable SourceRole
 		{
 			// DebuggerStepThrough lets the debugger step over this accessor, so breakpoints inside
 			// it are not hit when stepping.
@@ -111,7 +111,7 @@ namespace SAP.Veltetor.Model.BusinessObject
 			{
 				// The cast fails with InvalidCastException if the store holds a Source role player
 				// that is not a BusinessObject_StatusVariable.
-				return (global::SAP.Veltetor.Model.BusinessObject.BusinessObject_StatusVariable)DomainRoleInfo.GetRolePlayer(this, A__BusinessObject_StatusVariable__Namespace.SourceRoleDomainRoleId);
+				return (global::SAP.Copernicus.Model.BusinessObject.BusinessObject_StatusVariable)DomainRoleInfo.GetRolePlayer(this, A__BusinessObject_StatusVariable__Namespace.SourceRoleDomainRoleId);
 			}
 			[global::System.Diagnostics.DebuggerStepThrough]
 			set
@@ -125,10 +125,10 @@ namespace SAP.Veltetor.Model.BusinessObject
 		/// <summary>
 		/// Static accessor to get role instances from within the passed instance.
 		/// </summary>
-		/// <param name="element">Instance of role SAP.Veltetor.Model.Namespace.Namespace from where the role instances are to be retrieved.</param>
+		/// <param name="element">Instance of role SAP.Copernicus.Model.Namespace.Namespace from where the role instances are to be retrieved.</param>
 		/// <returns>LinkedElementCollection&lt;BusinessObject_StatusVariable&gt;.</returns>
 		[global::System.Diagnostics.DebuggerStepThrough]
-		public static global::Microsoft.VisualStudio.Modeling.LinkedElementCollection<global::SAP.Veltetor.Model.BusinessObject.BusinessObject_StatusVariable> GetSourceRoles(global::SAP.Veltetor.Model.Namespace.Namespace element)
+		public static global::Microsoft.VisualStudio.Modeling.LinkedElementCollection<global::SAP.Copernicus.Model.BusinessObject.BusinessObject_StatusVariable> GetSourceRoles(global::SAP.Copernicus.Model.Namespace.Namespace element)
 		{
 			// The collection is built from the Namespace role id, because element plays the
 			// Namespace role and the status variables are found at the opposite end of each link.
@@ -147,14 +147,14 @@ namespace SAP.Veltetor.Model.BusinessObject
 		/// <summary>
 		/// Namespace
 		/// <para>
-		/// SAP.Veltetor.Model.Namespace.Namespace plays the Namespace role in the A__BusinessObject_StatusVariable__Namespace relationship.
+		/// SAP.Copernicus.Model.Namespace.Namespace plays the Namespace role in the A__BusinessObject_StatusVariable__Namespace relationship.
 		/// </para>
 		/// </summary>
-		[DisplayNameResource("SAP.Veltetor.Model.BusinessObject.A__BusinessObject_StatusVariable__Namespace/Namespace.DisplayName", typeof(global::SAP.Veltetor.Model.MetamodelDomainModel), "SAP.Veltetor.Model.GeneratedCode.DomainModelResx")]
-		[DescriptionResource("SAP.Veltetor.Model.BusinessObject.A__BusinessObject_StatusVariable__Namespace/Namespace.Description", typeof(global::SAP.Veltetor.Model.MetamodelDomainModel), "SAP.Veltetor.Model.GeneratedCode.DomainModelResx")]
+		[DisplayNameResource("SAP.Copernicus.Model.BusinessObject.A__BusinessObject_StatusVariable__Namespace/Namespace.DisplayName", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+		[DescriptionResource("SAP.Copernicus.Model.BusinessObject.A__BusinessObject_StatusVariable__Namespace/Namespace.Description", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
 		[DomainObjectId("466610a0-b5d3-469f-8033-085e63de7bf8")]
 		[Browsable(false)]
-		public virtual global::SAP.Veltetor.Model.Namespace.Namespace Namespace
+		public virtual global::SAP.Copernicus.Model.Namespace.Namespace Namespace
 		{
 			// DebuggerStepThrough lets the debugger step over this accessor when stepping.
 			[global::System.Diagnostics.DebuggerStepThrough]
@@ -162,7 +162,7 @@ namespace SAP.Veltetor.Model.BusinessObject
 			{
 				// The cast fails with InvalidCastException if the Namespace role player is of any
 				// other type.
-				return (global::SAP.Veltetor.Model.Namespace.Namespace)DomainRoleInfo.GetRolePlayer(this, A__BusinessObject_StatusVariable__Namespace.NamespaceDomainRoleId);
+				return (global::SAP.Copernicus.Model.Namespace.Namespace)DomainRoleInfo.GetRolePlayer(this, A__BusinessObject_StatusVariable__Namespace.NamespaceDomainRoleId);
 			}
 			[global::System.Diagnostics.DebuggerStepThrough]
 			set
@@ -177,22 +177,22 @@ namespace SAP.Veltetor.Model.BusinessObject
 		/// Gets linked element that plays opposite role.
 		/// </summary>
 		/// <param name="element">Instance that should be passed to DomainRoleInfo.GetLinkedElement</param>
-		/// <returns>global::SAP.Veltetor.Model.Namespace.Namespace</returns>
+		/// <returns>global::SAP.Copernicus.Model.Namespace.Namespace</returns>
 		[global::System.Diagnostics.DebuggerStepThrough]
-		public static global::SAP.Veltetor.Model.Namespace.Namespace GetNamespaceAssoc(BusinessObject_StatusVariable element)
+		public static global::SAP.Copernicus.Model.Namespace.Namespace GetNamespaceAssoc(BusinessObject_StatusVariable element)
 		{
 			// The lookup walks from the status variable's SourceRole side to the opposite end, and
 			// the "as" cast turns a role player of any other type into null instead of throwing.
-			return DomainRoleInfo.GetLinkedElement(element, SourceRoleDomainRoleId) as global::SAP.Veltetor.Model.Namespace.Namespace;
+			return DomainRoleInfo.GetLinkedElement(element, SourceRoleDomainRoleId) as global::SAP.Copernicus.Model.Namespace.Namespace;
 		}
 		
 		/// <summary>
 		/// Links element that plays opposite role in this relationship.
 		/// </summary>
 		/// <param name="element">Instance that should be passed to DomainRoleInfo.SetLinkedElement.</param>
-		/// <param name="newNamespace">Instance of global::SAP.Veltetor.Model.Namespace.Namespace.</param>
+		/// <param name="newNamespace">Instance of global::SAP.Copernicus.Model.Namespace.Namespace.</param>
 		[global::System.Diagnostics.DebuggerStepThrough]
-		public static void SetNamespaceAssoc(BusinessObject_StatusVariable element, global::SAP.Veltetor.Model.Namespace.Namespace newNamespace)
+		public static void SetNamespaceAssoc(BusinessObject_StatusVariable element, global::SAP.Copernicus.Model.Namespace.Namespace newNamespace)
 		{
 			// SetLinkedElement replaces the link on the SourceRole side of element, which matches
 			// how GetLinkToNamespaceAssoc treats that side as holding at most one link.
@@ -218,7 +218,7 @@ namespace SAP.Veltetor.Model.BusinessObject
 		/// </summary>
 		/// <param name="namespaceInstance">Namespace of A__BusinessObject_StatusVariable__Namespace relationship.</param>
 		[global::System.Diagnostics.DebuggerStepThrough]
-		public static global::System.Collections.ObjectModel.ReadOnlyCollection<A__BusinessObject_StatusVariable__Namespace> GetLinksToSourceRoles(global::SAP.Veltetor.Model.Namespace.Namespace namespaceInstance)
+		public static global::System.Collections.ObjectModel.ReadOnlyCollection<A__BusinessObject_StatusVariable__Namespace> GetLinksToSourceRoles(global::SAP.Copernicus.Model.Namespace.Namespace namespaceInstance)
 		{
 			// Keyed by NamespaceDomainRoleId because namespaceInstance plays the Namespace role,
 			// so every status variable link into that namespace is returned, or an empty
@@ -234,7 +234,7 @@ namespace SAP.Veltetor.Model.BusinessObject
 		/// <param name="source">Source of A__BusinessObject_StatusVariable__Namespace relationship.</param>
 		/// <param name="target">Target of A__BusinessObject_StatusVariable__Namespace relationship.</param>
 		[global::System.Diagnostics.DebuggerStepThrough]
-		public static global::System.Collections.ObjectModel.ReadOnlyCollection<A__BusinessObject_StatusVariable__Namespace> GetLinks(BusinessObject_StatusVariable source, global::SAP.Veltetor.Model.Namespace.Namespace target)
+		public static global::System.Collections.ObjectModel.ReadOnlyCollection<A__BusinessObject_StatusVariable__Namespace> GetLinks(BusinessObject_StatusVariable source, global::SAP.Copernicus.Model.Namespace.Namespace target)
 		{
 			// A fresh list is filled here so that only links reaching target are collected and
 			// returned; the store's own link list is left unchanged.
@@ -263,7 +263,7 @@ namespace SAP.Veltetor.Model.BusinessObject
 		/// <param name="source">Source of A__BusinessObject_StatusVariable__Namespace relationship.</param>
 		/// <param name="target">Target of A__BusinessObject_StatusVariable__Namespace relationship.</param>
 		[global::System.Diagnostics.DebuggerStepThrough]
-		public static A__BusinessObject_StatusVariable__Namespace GetLink(BusinessObject_StatusVariable source, global::SAP.Veltetor.Model.Namespace.Namespace target)
+		public static A__BusinessObject_StatusVariable__Namespace GetLink(BusinessObject_StatusVariable source, global::SAP.Copernicus.Model.Namespace.Namespace target)
 		{
 			// No list is allocated, because the loop stops at the first match; if several links
 			// join the same pair, the remaining ones are never visited.
@@ -287,7 +287,7 @@ namespace SAP.Veltetor.Model.BusinessObject
 	
 	#endregion // A__BusinessObject_StatusVariable__Namespace domain relationship class
 }
-namespace SAP.Veltetor.Model.BusinessObject
+namespace SAP.Copernicus.Model.BusinessObject
 {
 	using System;
 	using System.ComponentModel;
@@ -304,11 +304,11 @@ namespace SAP.Veltetor.Model.BusinessObject
 	/// <summary>
 	/// MetaClass for domain relationship A__BusinessObject_StatusVariable__SAMSchemaSubProcessModelingElement.
 	/// </summary>
-	[DisplayNameResource("SAP.Veltetor.Model.BusinessObject.A__BusinessObject_StatusVariable__SAMSchemaSubProcessModelingElement.DisplayName", typeof(global::SAP.Veltetor.Model.MetamodelDomainModel), "SAP.Veltetor.Model.GeneratedCode.DomainModelResx")]
-	[DescriptionResource("SAP.Veltetor.Model.BusinessObject.A__BusinessObject_StatusVariable__SAMSchemaSubProcessModelingElement.Description", typeof(global::SAP.Veltetor.Model.MetamodelDomainModel), "SAP.Veltetor.Model.GeneratedCode.DomainModelResx")]
+	[DisplayNameResource("SAP.Copernicus.Model.BusinessObject.A__BusinessObject_StatusVariable__SAMSchemaSubProcessModelingElement.DisplayName", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+	[DescriptionResource("SAP.Copernicus.Model.BusinessObject.A__BusinessObject_StatusVariable__SAMSchemaSubProcessModelingElement.Description", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
 	[DomainObjectId("242995be-e19e-48e6-a2ff-62bd41cafc1f")]
 	[DomainRelationship]
-	[DomainModelOwner(typeof(global::SAP.Veltetor.Model.MetamodelDomainModel))]
+	[DomainModelOwner(typeof(global::SAP.Copernicus.Model.MetamodelDomainModel))]
 	[global::System.CLSCompliant(true)]
 	public class A__BusinessObject_StatusVariable__SAMSchemaSubProcessModelingElement : global::Microsoft.VisualStudio.Modeling.ElementLink
 	{
@@ -324,7 +324,7 @@ namespace SAP.Veltetor.Model.BusinessObject
 		/// </summary>
 		/// <param name="source">BusinessObject_StatusVariable instance that fills the Source role.</param>
 		/// <param name="target">BusinessObject_SAMSchemaSubProcessModelingElement instance that fills the SAMSchemaSubProcessModelingElement role.</param>
-		public A__BusinessObject_StatusVariable__SAMSchemaSubProcessModelingElement(global::SAP.Veltetor.Model.BusinessObject.BusinessObject_StatusVariable source, global::SAP.Veltetor.Model.BusinessObject.BusinessObject_SAMSchemaSubProcessModelingElement target) 
+		public A__BusinessObject_StatusVariable__SAMSchemaSubProcessModelingElement(global::SAP.Copernicus.Model.BusinessObject.BusinessObject_StatusVariable source, global::SAP.Copernicus.Model.BusinessObject.BusinessObject_SAMSchemaSubProcessModelingElement target) 
 			: base(
 				source != null ? source.Partition : null,
 				new RoleAssignment[] { new RoleAssignment(SourceRoleDomainRoleId, source), new RoleAssignment(SAMSchemaSubProcessModelingElementDomainRoleId, target) },
@@ -387,10 +387,10 @@ namespace SAP.Veltetor.Model.BusinessObject
 		/// BusinessObject_StatusVariable plays the Source role in the A__BusinessObject_StatusVariable__SAMSchemaSubProcessModelingElement relationship.
 		/// </para>
 		/// </summary>
-		[DisplayNameResource("SAP.Veltetor.Model.BusinessObject.A__BusinessObject_StatusVariable__SAMSchemaSubProcessModelingElement/SourceRole.DisplayName", typeof(global::SAP.Veltetor.Model.MetamodelDomainModel), "SAP.Veltetor.Model.GeneratedCode.DomainModelResx")]
-		[DescriptionResource("SAP.Veltetor.Model.BusinessObject.A__BusinessObject_StatusVariable__SAMSchemaSubProcessModelingElement/SourceRole.Description", typeof(global::SAP.Veltetor.Model.MetamodelDomainModel), "SAP.Veltetor.Model.GeneratedCode.DomainModelResx")]
+		[DisplayNameResource("SAP.Copernicus.Model.BusinessObject.A__BusinessObject_StatusVariable__SAMSchemaSubProcessModelingElement/SourceRole.DisplayName", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+		[DescriptionResource("SAP.Copernicus.Model.BusinessObject.A__BusinessObject_StatusVariable__SAMSchemaSubProcessModelingElement/SourceRole.Description", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
 		[DomainObjectId("d672d578-24f7-496f-9ea3-2e0ff9902807")]
-		public virtual global::SAP.Veltetor.Model.BusinessObject.BusinessObject_StatusVariable SourceRole
+		public virtual global::SAP.Copernicus.Model.BusinessObject.BusinessObject_StatusVariable SourceRole
 		{
 			// DebuggerStepThrough lets the debugger step over this accessor when stepping.
 			[global::System.Diagnostics.DebuggerStepThrough]
@@ -398,7 +398,7 @@ namespace SAP.Veltetor.Model.BusinessObject
 			{
 				// The cast fails with InvalidCastException if the Source role player in this link
 				// is of any other type.
-				return (global::SAP.Veltetor.Model.BusinessObject.BusinessObject_StatusVariable)DomainRoleInfo.GetRolePlayer(this, A__BusinessObject_StatusVariable__SAMSchemaSubProcessModelingElement.SourceRoleDomainRoleId);
+				return (global::SAP.Copernicus.Model.BusinessObject.BusinessObject_StatusVariable)DomainRoleInfo.GetRolePlayer(this, A__BusinessObject_StatusVariable__SAMSchemaSubProcessModelingElement.SourceRoleDomainRoleId);
 			}
 			[global::System.Diagnostics.DebuggerStepThrough]
 			set
@@ -415,7 +415,7 @@ namespace SAP.Veltetor.Model.BusinessObject
 		/// <param name="element">Instance of role BusinessObject_SAMSchemaSubProcessModelingElement from where the role instances are to be retrieved.</param>
 		/// <returns>LinkedElementCollection&lt;BusinessObject_StatusVariable&gt;.</returns>
 		[global::System.Diagnostics.DebuggerStepThrough]
-		public static global::Microsoft.VisualStudio.Modeling.LinkedElementCollection<global::SAP.Veltetor.Model.BusinessObject.BusinessObject_StatusVariable> GetSourceRoles(global::SAP.Veltetor.Model.BusinessObject.BusinessObject_SAMSchemaSubProcessModelingElement element)
+		public static global::Microsoft.VisualStudio.Modeling.LinkedElementCollection<global::SAP.Copernicus.Model.BusinessObject.BusinessObject_StatusVariable> GetSourceRoles(global::SAP.Copernicus.Model.BusinessObject.BusinessObject_SAMSchemaSubProcessModelingElement element)
 		{
 			// The collection is built from the SAMSchemaSubProcessModelingElement role id, because
 			// element plays that role and the status variables are the opposite role players.
@@ -462,11 +462,11 @@ namespace SAP.Veltetor.Model.BusinessObject
 		/// BusinessObject_SAMSchemaSubProcessModelingElement plays the SAMSchemaSubProcessModelingElement role in the A__BusinessObject_StatusVariable__SAMSchemaSubProcessModelingElement relationship.
 		/// </para>
 		/// </summary>
-		[DisplayNameResource("SAP.Veltetor.Model.BusinessObject.A__BusinessObject_StatusVariable__SAMSchemaSubProcessModelingElement/SAMSchemaSubProcessModelingElement.DisplayName", typeof(global::SAP.Veltetor.Model.MetamodelDomainModel), "SAP.Veltetor.Model.GeneratedCode.DomainModelResx")]
-		[DescriptionResource("SAP.Veltetor.Model.BusinessObject.A__BusinessObject_StatusVariable__SAMSchemaSubProcessModelingElement/SAMSchemaSubProcessModelingElement.Description", typeof(global::SAP.Veltetor.Model.MetamodelDomainModel), "SAP.Veltetor.Model.GeneratedCode.DomainModelResx")]
+		[DisplayNameResource("SAP.Copernicus.Model.BusinessObject.A__BusinessObject_StatusVariable__SAMSchemaSubProcessModelingElement/SAMSchemaSubProcessModelingElement.DisplayName", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+		[DescriptionResource("SAP.Copernicus.Model.BusinessObject.A__BusinessObject_StatusVariable__SAMSchemaSubProcessModelingElement/SAMSchemaSubProcessModelingElement.Description", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
 		[DomainObjectId("fd9fd6d6-95ba-48b6-983f-089bf4719e02")]
 		[Browsable(false)]
-		public virtual global::SAP.Veltetor.Model.BusinessObject.BusinessObject_SAMSchemaSubProcessModelingElement SAMSchemaSubProcessModelingElement
+		public virtual global::SAP.Copernicus.Model.BusinessObject.BusinessObject_SAMSchemaSubProcessModelingElement SAMSchemaSubProcessModelingElement
 		{
 			// DebuggerStepThrough lets the debugger step over this accessor when stepping.
 			[global::System.Diagnostics.DebuggerStepThrough]
@@ -474,7 +474,7 @@ namespace SAP.Veltetor.Model.BusinessObject
 			{
 				// The cast fails with InvalidCastException if the role player is not a
 				// BusinessObject_SAMSchemaSubProcessModelingElement.
-				return (global::SAP.Veltetor.Model.BusinessObject.BusinessObject_SAMSchemaSubProcessModelingElement)DomainRoleInfo.GetRolePlayer(this, A__BusinessObject_StatusVariable__SAMSchemaSubProcessModelingElement.SAMSchemaSubProcessModelingElementDomainRoleId);
+				return (global::SAP.Copernicus.Model.BusinessObject.BusinessObject_SAMSchemaSubProcessModelingElement)DomainRoleInfo.GetRolePlayer(this, A__BusinessObject_StatusVariable__SAMSchemaSubProcessModelingElement.SAMSchemaSubProcessModelingElementDomainRoleId);
 			}
 			[global::System.Diagnostics.DebuggerStepThrough]
 			set

@@ -1,6 +1,6 @@
 using System.Collections.Generic;
 
-namespace SAP.Veltetor.Model.BusinessObject
+namespace SAP.Copernicus.Model.BusinessObject
 {
 	#region E__BusinessObject_Node__DeleteEnabledIndicator domain relationship class
 
@@ -11,9 +11,9 @@ namespace SAP.Veltetor.Model.BusinessObject
 	[Microsoft.VisualStudio.Modeling.DomainRelationshipAttribute(IsEmbedding = true)]
 	[global::System.CLSCompliant(true)]
 	[global::Microsoft.VisualStudio.Modeling.DomainObjectId("2e6d910c-6898-4241-8acd-012b86c3a744")]
-	[global::Microsoft.VisualStudio.Modeling.DomainModelOwnerAttribute(typeof(global::SAP.Veltetor.Model.BusinessObject.MetamodelDomainModel))]
-	[global::Microsoft.VisualStudio.Modeling.Design.DescriptionResourceAttribute("SAP.Veltetor.Model.BusinessObject.E__BusinessObject_Node__DeleteEnabledIndicator.Description", typeof(global::SAP.Veltetor.Model.BusinessObject.MetamodelDomainModel), "SAP.Veltetor.Model.GeneratedCode.DomainModelResx")]
-	[global::Microsoft.VisualStudio.Modeling.Design.DisplayNameResourceAttribute("SAP.Veltetor.Model.BusinessObject.E__BusinessObject_Node__DeleteEnabledIndicator.DisplayName", typeof(global::SAP.Veltetor.Model.BusinessObject.MetamodelDomainModel), "SAP.Veltetor.Model.GeneratedCode.DomainModelResx")]
+	[global::Microsoft.VisualStudio.Modeling.DomainModelOwnerAttribute(typeof(global::SAP.Copernicus.Model.BusinessObject.MetamodelDomainModel))]
+	[global::Microsoft.VisualStudio.Modeling.Design.DescriptionResourceAttribute("SAP.Copernicus.Model.BusinessObject.E__BusinessObject_Node__DeleteEnabledIndicator.Description", typeof(global::SAP.Copernicus.Model.BusinessObject.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+	[global::Microsoft.VisualStudio.Modeling.Design.DisplayNameResourceAttribute("SAP.Copernicus.Model.BusinessObject.E__BusinessObject_Node__DeleteEnabledIndicator.DisplayName", typeof(global::SAP.Copernicus.Model.BusinessObject.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
 	public class E__BusinessObject_Node__DeleteEnabledIndicator : global::Microsoft.VisualStudio.Modeling.ElementLink
 	{
 		/// <summary>
@@ -24,7 +24,7 @@ namespace SAP.Veltetor.Model.BusinessObject
 		/// <summary>
 		/// Constructor.
 		/// </summary>
-		public E__BusinessObject_Node__DeleteEnabledIndicator(global::SAP.Veltetor.Model.BusinessObject.BusinessObject_Node source, global::SAP.Veltetor.Model.BusinessObject.FINALIZABLE_Indicator target)
+		public E__BusinessObject_Node__DeleteEnabledIndicator(global::SAP.Copernicus.Model.BusinessObject.BusinessObject_Node source, global::SAP.Copernicus.Model.BusinessObject.FINALIZABLE_Indicator target)
 			: base(source != null ? source.Partition : null, new global::Microsoft.VisualStudio.Modeling.RoleAssignment[] {
 					new global::Microsoft.VisualStudio.Modeling.RoleAssignment(E__BusinessObject_Node__DeleteEnabledIndicator.SourceRoleDomainRoleId, source),
 					new global::Microsoft.VisualStudio.Modeling.RoleAssignment(E__BusinessObject_Node__DeleteEnabledIndicator.DeleteEnabledIndicatorDomainRoleId, target)}, null)
@@ -67,11 +67,11 @@ namespace SAP.Veltetor.Model.BusinessObject
 		/// Gets or sets the role played by the source element in the E__BusinessObject_Node__DeleteEnabledIndicator relationship.
 		/// The role uses Multiplicity.ZeroOne.
 		/// </summary>
-		[global::Microsoft.VisualStudio.Modeling.DomainRoleAttribute(global::Microsoft.VisualStudio.Modeling.DomainRoleOrder.Source, PropertyName = "DeleteEnabledIndicator", PropertyDisplayNameKey = "SAP.Veltetor.Model.BusinessObject.E__BusinessObject_Node__DeleteEnabledIndicator/SourceRole.PropertyDisplayName", PropagatesCopy = global::Microsoft.VisualStudio.Modeling.PropagatesCopyOption.DoNotPropagateCopy, Multiplicity=Microsoft.VisualStudio.Modeling.Multiplicity.ZeroOne)]
+		[global::Microsoft.VisualStudio.Modeling.DomainRoleAttribute(global::Microsoft.VisualStudio.Modeling.DomainRoleOrder.Source, PropertyName = "DeleteEnabledIndicator", PropertyDisplayNameKey = "SAP.Copernicus.Model.BusinessObject.E__BusinessObject_Node__DeleteEnabledIndicator/SourceRole.PropertyDisplayName", PropagatesCopy = global::Microsoft.VisualStudio.Modeling.PropagatesCopyOption.DoNotPropagateCopy, Multiplicity=Microsoft.VisualStudio.Modeling.Multiplicity.ZeroOne)]
 		[global::Microsoft.VisualStudio.Modeling.DomainObjectId("5ce144d8-0c94-440f-9318-5522ed9ba39d")]
-		[global::Microsoft.VisualStudio.Modeling.Design.DescriptionResourceAttribute("SAP.Veltetor.Model.BusinessObject.E__BusinessObject_Node__DeleteEnabledIndicator/SourceRole.Description", typeof(global::SAP.Veltetor.Model.BusinessObject.MetamodelDomainModel), "SAP.Veltetor.Model.GeneratedCode.DomainModelResx")]
-		[global::Microsoft.VisualStudio.Modeling.Design.DisplayNameResourceAttribute("SAP.Veltetor.Model.BusinessObject.E__BusinessObject_Node__DeleteEnabledIndicator/SourceRole.DisplayName", typeof(global::SAP.Veltetor.Model.BusinessObject.MetamodelDomainModel), "SAP.Veltetor.Model.GeneratedCode.DomainModelResx")]
-		public virtual global::SAP.Veltetor.Model.BusinessObject.BusinessObject_Node SourceRole
+		[global::Microsoft.VisualStudio.Modeling.Design.DescriptionResourceAttribute("SAP.Copernicus.Model.BusinessObject.E__BusinessObject_Node__DeleteEnabledIndicator/SourceRole.Description", typeof(global::SAP.Copernicus.Model.BusinessObject.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+		[global::Microsoft.VisualStudio.Modeling.Design.DisplayNameResourceAttribute("SAP.Copernicus.Model.BusinessObject.E__BusinessObject_Node__DeleteEnabledIndicator/SourceRole.DisplayName", typeof(global::SAP.Copernicus.Model.BusinessObject.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+		public virtual global::SAP.Copernicus.Model.BusinessObject.BusinessObject_Node SourceRole
 		{
 			// DebuggerStepThrough keeps the debugger from stepping into these one-line role
 			// accessors.
@@ -80,7 +80,7 @@ namespace SAP.Veltetor.Model.BusinessObject
 			{
 				// The cast is direct, so a role player of another type throws instead of returning
 				// null. The getter returns null when the role has no player.
-				return (global::SAP.Veltetor.Model.BusinessObject.BusinessObject_Node)global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetRolePlayer(this, SourceRoleDomainRoleId);
+				return (global::SAP.Copernicus.Model.BusinessObject.BusinessObject_Node)global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetRolePlayer(this, SourceRoleDomainRoleId);
 			}
 			// The role is reassigned through the framework, which updates the opposite ends.
 			[global::System.Diagnostics.DebuggerStepThrough]
@@ -96,21 +96,21 @@ namespace SAP.Veltetor.Model.BusinessObject
 		/// Gets the BusinessObject_Node linked by an E__BusinessObject_Node__DeleteEnabledIndicator relationship to the specified FINALIZABLE_Indicator.
 		/// </summary>
 		[global::System.Diagnostics.DebuggerStepThrough]
-		public static global::SAP.Veltetor.Model.BusinessObject.BusinessObject_Node GetSourceRole(global::SAP.Veltetor.Model.BusinessObject.FINALIZABLE_Indicator element)
+		public static global::SAP.Copernicus.Model.BusinessObject.BusinessObject_Node GetSourceRole(global::SAP.Copernicus.Model.BusinessObject.FINALIZABLE_Indicator element)
 		{
 			// The lookup passes the role the indicator itself plays,
 			// DeleteEnabledIndicatorDomainRoleId, and the framework returns the player of the
 			// opposite role. That player is the owning node, or null when the indicator has no
 			// link. Passing SourceRoleDomainRoleId here would look the indicator up as if it were
 			// a node.
-			return global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetLinkedElement(element, DeleteEnabledIndicatorDomainRoleId) as global::SAP.Veltetor.Model.BusinessObject.BusinessObject_Node;
+			return global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetLinkedElement(element, DeleteEnabledIndicatorDomainRoleId) as global::SAP.Copernicus.Model.BusinessObject.BusinessObject_Node;
 		}
 
 		/// <summary>
 		/// Sets the role played by the FINALIZABLE_Indicator in the first E__BusinessObject_Node__DeleteEnabledIndicator. involving the specified role of type BusinessObject_Node.
 		/// </summary>
 		[global::System.Diagnostics.DebuggerStepThrough]
-		public static void SetSourceRole(global::SAP.Veltetor.Model.BusinessObject.FINALIZABLE_Indicator element, global::SAP.Veltetor.Model.BusinessObject.BusinessObject_Node newSourceRole)
+		public static void SetSourceRole(global::SAP.Copernicus.Model.BusinessObject.FINALIZABLE_Indicator element, global::SAP.Copernicus.Model.BusinessObject.BusinessObject_Node newSourceRole)
 		{
 			// The indicator's own role id is passed, so this moves the indicator under
 			// newSourceRole. Each side allows at most one link, so the indicator ends up owned by
@@ -124,12 +124,12 @@ namespace SAP.Veltetor.Model.BusinessObject
 		/// Gets or sets the role played by the target element in the E__BusinessObject_Node__DeleteEnabledIndicator relationship.
 		/// The role uses Multiplicity.ZeroOne.
 		/// </summary>
-		[global::Microsoft.VisualStudio.Modeling.DomainRoleAttribute(global::Microsoft.VisualStudio.Modeling.DomainRoleOrder.Target, PropertyName = "SourceRole", PropertyDisplayNameKey = "SAP.Veltetor.Model.BusinessObject.E__BusinessObject_Node__DeleteEnabledIndicator/DeleteEnabledIndicator.PropertyDisplayName", PropagatesDelete=true, PropagatesCopy = global::Microsoft.VisualStudio.Modeling.PropagatesCopyOption.PropagateCopyToLinkAndOppositeRolePlayer, Multiplicity=Microsoft.VisualStudio.Modeling.Multiplicity.ZeroOne)]
+		[global::Microsoft.VisualStudio.Modeling.DomainRoleAttribute(global::Microsoft.VisualStudio.Modeling.DomainRoleOrder.Target, PropertyName = "SourceRole", PropertyDisplayNameKey = "SAP.Copernicus.Model.BusinessObject.E__BusinessObject_Node__DeleteEnabledIndicator/DeleteEnabledIndicator.PropertyDisplayName", PropagatesDelete=true, PropagatesCopy = global::Microsoft.VisualStudio.Modeling.PropagatesCopyOption.PropagateCopyToLinkAndOppositeRolePlayer, Multiplicity=Microsoft.VisualStudio.Modeling.Multiplicity.ZeroOne)]
 		[global::System.ComponentModel.Browsable(false)]
 		[global::Microsoft.VisualStudio.Modeling.DomainObjectId("2cea7a46-5733-42da-bce7-0cec74c55057")]
-		[global::Microsoft.VisualStudio.Modeling.Design.DescriptionResourceAttribute("SAP.Veltetor.Model.BusinessObject.E__BusinessObject_Node__DeleteEnabledIndicator/DeleteEnabledIndicator.Description", typeof(global::SAP.Veltetor.Model.BusinessObject.MetamodelDomainModel), "SAP.Veltetor.Model.GeneratedCode.DomainModelResx")]
-		[global::Microsoft.VisualStudio.Modeling.Design.DisplayNameResourceAttribute("SAP.Veltetor.Model.BusinessObject.E__BusinessObject_Node__DeleteEnabledIndicator/DeleteEnabledIndicator.DisplayName", typeof(global::SAP.Veltetor.Model.BusinessObject.MetamodelDomainModel), "SAP.Veltetor.Model.GeneratedCode.DomainModelResx")]
-		public virtual global::SAP.Veltetor.Model.BusinessObject.FINALIZABLE_Indicator DeleteEnabledIndicator
+		[global::Microsoft.VisualStudio.Modeling.Design.DescriptionResourceAttribute("SAP.Copernicus.Model.BusinessObject.E__BusinessObject_Node__DeleteEnabledIndicator/DeleteEnabledIndicator.Description", typeof(global::SAP.Copernicus.Model.BusinessObject.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+		[global::Microsoft.VisualStudio.Modeling.Design.DisplayNameResourceAttribute("SAP.Copernicus.Model.BusinessObject.E__BusinessObject_Node__DeleteEnabledIndicator/DeleteEnabledIndicator.DisplayName", typeof(global::SAP.Copernicus.Model.BusinessObject.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+		public virtual global::SAP.Copernicus.Model.BusinessObject.FINALIZABLE_Indicator DeleteEnabledIndicator
 		{
 			// DebuggerStepThrough is applied here as on the source accessor. The Browsable(false)
 			// on the property keeps the indicator end out of property grids.
@@ -140,7 +140,7 @@ namespace SAP.Veltetor.Model.BusinessObject
 				// PropagateCopyToLinkAndOppositeRolePlayer. Copying the node therefore copies this
 				// link and the indicator, while copying the indicator alone does not copy its
 				// node.
-				return (global::SAP.Veltetor.Model.BusinessObject.FINALIZABLE_Indicator)global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetRolePlayer(this, DeleteEnabledIndicatorDomainRoleId);
+				return (global::SAP.Copernicus.Model.BusinessObject.FINALIZABLE_Indicator)global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetRolePlayer(this, DeleteEnabledIndicatorDomainRoleId);
 			}
 			// The role is reassigned through the framework on the indicator end.
 			[global::System.Diagnostics.DebuggerStepThrough]
@@ -156,19 +156,19 @@ namespace SAP.Veltetor.Model.BusinessObject
 		/// Gets the FINALIZABLE_Indicator linked by an E__BusinessObject_Node__DeleteEnabledIndicator relationship to the specified BusinessObject_Node.
 		/// </summary>
 		[global::System.Diagnostics.DebuggerStepThrough]
-		public static global::SAP.Veltetor.Model.BusinessObject.FINALIZABLE_Indicator GetDeleteEnabledIndicator(global::SAP.Veltetor.Model.BusinessObject.BusinessObject_Node element)
+		public static global::SAP.Copernicus.Model.BusinessObject.FINALIZABLE_Indicator GetDeleteEnabledIndicator(global::SAP.Copernicus.Model.BusinessObject.BusinessObject_Node element)
 		{
 			// The node is passed with the role it plays, SourceRoleDomainRoleId, so the result is
 			// the indicator at the other end. The "as" cast yields null both when there is no link
 			// and when the linked element is not a FINALIZABLE_Indicator.
-			return global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetLinkedElement(element, SourceRoleDomainRoleId) as global::SAP.Veltetor.Model.BusinessObject.FINALIZABLE_Indicator;
+			return global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetLinkedElement(element, SourceRoleDomainRoleId) as global::SAP.Copernicus.Model.BusinessObject.FINALIZABLE_Indicator;
 		}
 
 		/// <summary>
 		/// Sets the role played by the BusinessObject_Node in the first E__BusinessObject_Node__DeleteEnabledIndicator. involving the specified role of type FINALIZABLE_Indicator.
 		/// </summary>
 		[global::System.Diagnostics.DebuggerStepThrough]
-		public static void SetDeleteEnabledIndicator(global::SAP.Veltetor.Model.BusinessObject.BusinessObject_Node element, global::SAP.Veltetor.Model.BusinessObject.FINALIZABLE_Indicator newDeleteEnabledIndicator)
+		public static void SetDeleteEnabledIndicator(global::SAP.Copernicus.Model.BusinessObject.BusinessObject_Node element, global::SAP.Copernicus.Model.BusinessObject.FINALIZABLE_Indicator newDeleteEnabledIndicator)
 		{
 			// The node's own role id is passed, so the framework replaces the indicator at the
 			// opposite end. Because both roles are ZeroOne, this re-points the single link rather
@@ -184,11 +184,11 @@ namespace SAP.Veltetor.Model.BusinessObject
 		/// Gets the instance of E__BusinessObject_Node__DeleteEnabledIndicator. involving the specified role of type BusinessObject_Node.
 		/// </summary>
 		[global::System.Diagnostics.DebuggerStepThrough]
-		public static global::SAP.Veltetor.Model.BusinessObject.E__BusinessObject_Node__DeleteEnabledIndicator GetLinkToDeleteEnabledIndicator(global::SAP.Veltetor.Model.BusinessObject.BusinessObject_Node sourceRoleInstance)
+		public static global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject_Node__DeleteEnabledIndicator GetLinkToDeleteEnabledIndicator(global::SAP.Copernicus.Model.BusinessObject.BusinessObject_Node sourceRoleInstance)
 		{
 			// The source role is ZeroOne, so this list holds zero or one link. Taking element 0
 			// returns that link, and an empty list gives null instead of throwing.
-			IList<E__BusinessObject_Node__DeleteEnabledIndicator> links = global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetElementLinks<global::SAP.Veltetor.Model.BusinessObject.E__BusinessObject_Node__DeleteEnabledIndicator>(sourceRoleInstance, SourceRoleDomainRoleId);
+			IList<E__BusinessObject_Node__DeleteEnabledIndicator> links = global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetElementLinks<global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject_Node__DeleteEnabledIndicator>(sourceRoleInstance, SourceRoleDomainRoleId);
 			// An empty list gives null rather than an index error.
 			return (links.Count == 0) ? null : (links[0]);
 		}
@@ -197,11 +197,11 @@ namespace SAP.Veltetor.Model.BusinessObject
 		/// Gets the instance of E__BusinessObject_Node__DeleteEnabledIndicator. involving the specified role of type FINALIZABLE_Indicator.
 		/// </summary>
 		[global::System.Diagnostics.DebuggerStepThrough]
-		public static global::SAP.Veltetor.Model.BusinessObject.E__BusinessObject_Node__DeleteEnabledIndicator GetLinkToSourceRole(global::SAP.Veltetor.Model.BusinessObject.FINALIZABLE_Indicator deleteEnabledIndicatorInstance)
+		public static global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject_Node__DeleteEnabledIndicator GetLinkToSourceRole(global::SAP.Copernicus.Model.BusinessObject.FINALIZABLE_Indicator deleteEnabledIndicatorInstance)
 		{
 			// The indicator side is also ZeroOne, so at most one link owns a given indicator. Null
 			// means the indicator is not embedded under any node through this relationship.
-			IList<E__BusinessObject_Node__DeleteEnabledIndicator> links = global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetElementLinks<global::SAP.Veltetor.Model.BusinessObject.E__BusinessObject_Node__DeleteEnabledIndicator>(deleteEnabledIndicatorInstance, DeleteEnabledIndicatorDomainRoleId);
+			IList<E__BusinessObject_Node__DeleteEnabledIndicator> links = global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetElementLinks<global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject_Node__DeleteEnabledIndicator>(deleteEnabledIndicatorInstance, DeleteEnabledIndicatorDomainRoleId);
 			// An empty list gives null rather than an index error.
 			return (links.Count == 0) ? null : (links[0]);
 		}
@@ -213,14 +213,14 @@ namespace SAP.Veltetor.Model.BusinessObject
 		/// Gets a ReadOnlyCollection of E__BusinessObject_Node__DeleteEnabledIndicator instances between the specified source and target.
 		/// </summary>
 		[global::System.Diagnostics.DebuggerStepThrough]
-		public static global::System.Collections.ObjectModel.ReadOnlyCollection<E__BusinessObject_Node__DeleteEnabledIndicator> GetLinks(global::SAP.Veltetor.Model.BusinessObject.BusinessObject_Node source, global::SAP.Veltetor.Model.BusinessObject.FINALIZABLE_Indicator target)
+		public static global::System.Collections.ObjectModel.ReadOnlyCollection<E__BusinessObject_Node__DeleteEnabledIndicator> GetLinks(global::SAP.Copernicus.Model.BusinessObject.BusinessObject_Node source, global::SAP.Copernicus.Model.BusinessObject.FINALIZABLE_Indicator target)
 		{
 			// A new list is built on every call, so callers never share the result.
 			List<E__BusinessObject_Node__DeleteEnabledIndicator> result = new List<E__BusinessObject_Node__DeleteEnabledIndicator>();
 			// Only links of this relationship reached from the node's source role are scanned. The
 			// same indicator type linked through the transient-ID relationship is not matched,
 			// because that relationship uses different role ids.
-			IList<E__BusinessObject_Node__DeleteEnabledIndicator> links = global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetElementLinks<global::SAP.Veltetor.Model.BusinessObject.E__BusinessObject_Node__DeleteEnabledIndicator>(source, SourceRoleDomainRoleId);
+			IList<E__BusinessObject_Node__DeleteEnabledIndicator> links = global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetElementLinks<global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject_Node__DeleteEnabledIndicator>(source, SourceRoleDomainRoleId);
 			// The scan is linear over the node's links of this relationship, which is at most one
 			// under ZeroOne.
 			foreach (E__BusinessObject_Node__DeleteEnabledIndicator link in links)
@@ -245,12 +245,12 @@ namespace SAP.Veltetor.Model.BusinessObject
 		/// Gets an E__BusinessObject_Node__DeleteEnabledIndicator instance between the specified source and target.
 		/// </summary>
 		[global::System.Diagnostics.DebuggerStepThrough]
-		public static global::SAP.Veltetor.Model.BusinessObject.E__BusinessObject_Node__DeleteEnabledIndicator GetLink(global::SAP.Veltetor.Model.BusinessObject.BusinessObject_Node source, global::SAP.Veltetor.Model.BusinessObject.FINALIZABLE_Indicator target)
+		public static global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject_Node__DeleteEnabledIndicator GetLink(global::SAP.Copernicus.Model.BusinessObject.BusinessObject_Node source, global::SAP.Copernicus.Model.BusinessObject.FINALIZABLE_Indicator target)
 		{
 			// This is the same scan as GetLinks, but it stops at the first match. It returns null
 			// when no link from this node reaches the given target, and the target must again be
 			// non-null.
-			IList<E__BusinessObject_Node__DeleteEnabledIndicator> links = global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetElementLinks<global::SAP.Veltetor.Model.BusinessObject.E__BusinessObject_Node__DeleteEnabledIndicator>(source, SourceRoleDomainRoleId);
+			IList<E__BusinessObject_Node__DeleteEnabledIndicator> links = global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetElementLinks<global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject_Node__DeleteEnabledIndicator>(source, SourceRoleDomainRoleId);
 			// The scan returns early on the first match.
 			foreach (E__BusinessObject_Node__DeleteEnabledIndicator link in links)
 			{
@@ -292,9 +292,9 @@ namespace SAP.Veltetor.Model.BusinessObject
 	[Microsoft.VisualStudio.Modeling.DomainRelationshipAttribute(IsEmbedding = true)]
 	[global::System.CLSCompliant(true)]
 	[global::Microsoft.VisualStudio.Modeling.DomainObjectId("120ff2d5-65d1-4e5c-b675-9c9ca1175fe1")]
-	[global::Microsoft.VisualStudio.Modeling.DomainModelOwnerAttribute(typeof(global::SAP.Veltetor.Model.BusinessObject.MetamodelDomainModel))]
-	[global::Microsoft.VisualStudio.Modeling.Design.DescriptionResourceAttribute("SAP.Veltetor.Model.BusinessObject.E__BusinessObject_Node__TransientNodeIDIndicator.Description", typeof(global::SAP.Veltetor.Model.BusinessObject.MetamodelDomainModel), "SAP.Veltetor.Model.GeneratedCode.DomainModelResx")]
-	[global::Microsoft.VisualStudio.Modeling.Design.DisplayNameResourceAttribute("SAP.Veltetor.Model.BusinessObject.E__BusinessObject_Node__TransientNodeIDIndicator.DisplayName", typeof(global::SAP.Veltetor.Model.BusinessObject.MetamodelDomainModel), "SAP.Veltetor.Model.GeneratedCode.DomainModelResx")]
+	[global::Microsoft.VisualStudio.Modeling.DomainModelOwnerAttribute(typeof(global::SAP.Copernicus.Model.BusinessObject.MetamodelDomainModel))]
+	[global::Microsoft.VisualStudio.Modeling.Design.DescriptionResourceAttribute("SAP.Copernicus.Model.BusinessObject.E__BusinessObject_Node__TransientNodeIDIndicator.Description", typeof(global::SAP.Copernicus.Model.BusinessObject.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+	[global::Microsoft.VisualStudio.Modeling.Design.DisplayNameResourceAttribute("SAP.Copernicus.Model.BusinessObject.E__BusinessObject_Node__TransientNodeIDIndicator.DisplayName", typeof(global::SAP.Copernicus.Model.BusinessObject.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
 	public class E__BusinessObject_Node__TransientNodeIDIndicator : global::Microsoft.VisualStudio.Modeling.ElementLink
 	{
 		/// <summary>
@@ -305,7 +305,7 @@ namespace SAP.Veltetor.Model.BusinessObject
 		/// <summary>
 		/// Constructor.
 		/// </summary>
-		public E__BusinessObject_Node__TransientNodeIDIndicator(global::SAP.Veltetor.Model.BusinessObject.BusinessObject_Node source, global::SAP.Veltetor.Model.BusinessObject.FINALIZABLE_Indicator target)
+		public E__BusinessObject_Node__TransientNodeIDIndicator(global::SAP.Copernicus.Model.BusinessObject.BusinessObject_Node source, global::SAP.Copernicus.Model.BusinessObject.FINALIZABLE_Indicator target)
 			: base(source != null ? source.Partition : null, new global::Microsoft.VisualStudio.Modeling.RoleAssignment[] {
 					new global::Microsoft.VisualStudio.Modeling.RoleAssignment(E__BusinessObject_Node__TransientNodeIDIndicator.SourceRoleDomainRoleId, source),
 					new global::Microsoft.VisualStudio.Modeling.RoleAssignment(E__BusinessObject_Node__TransientNodeIDIndicator.TransientNodeIDIndicatorDomainRoleId, target)}, null)
@@ -348,11 +348,11 @@ namespace SAP.Veltetor.Model.BusinessObject
 		/// Gets or sets the role played by the source element in the E__BusinessObject_Node__TransientNodeIDIndicator relationship.
 		/// The role uses Multiplicity.ZeroOne.
 		/// </summary>
-		[global::Microsoft.VisualStudio.Modeling.DomainRoleAttribute(global::Microsoft.VisualStudio.Modeling.DomainRoleOrder.Source, PropertyName = "TransientNodeIDIndicator", PropertyDisplayNameKey = "SAP.Veltetor.Model.BusinessObject.E__BusinessObject_Node__TransientNodeIDIndicator/SourceRole.PropertyDisplayName", PropagatesCopy = global::Microsoft.VisualStudio.Modeling.PropagatesCopyOption.DoNotPropagateCopy, Multiplicity=Microsoft.VisualStudio.Modeling.Multiplicity.ZeroOne)]
+		[global::Microsoft.VisualStudio.Modeling.DomainRoleAttribute(global::Microsoft.VisualStudio.Modeling.DomainRoleOrder.Source, PropertyName = "TransientNodeIDIndicator", PropertyDisplayNameKey = "SAP.Copernicus.Model.BusinessObject.E__BusinessObject_Node__TransientNodeIDIndicator/SourceRole.PropertyDisplayName", PropagatesCopy = global::Microsoft.VisualStudio.Modeling.PropagatesCopyOption.DoNotPropagateCopy, Multiplicity=Microsoft.VisualStudio.Modeling.Multiplicity.ZeroOne)]
 		[global::Microsoft.VisualStudio.Modeling.DomainObjectId("c8e1f2b9-bfbe-4e23-8e1a-093b51f95e0e")]
-		[global::Microsoft.VisualStudio.Modeling.Design.DescriptionResourceAttribute("SAP.Veltetor.Model.BusinessObject.E__BusinessObject_Node__TransientNodeIDIndicator/SourceRole.Description", typeof(global::SAP.Veltetor.Model.BusinessObject.MetamodelDomainModel), "SAP.Veltetor.Model.GeneratedCode.DomainModelResx")]
-		[global::Microsoft.VisualStudio.Modeling.Design.DisplayNameResourceAttribute("SAP.Veltetor.Model.BusinessObject.E__BusinessObject_Node__TransientNodeIDIndicator/SourceRole.DisplayName", typeof(global::SAP.Veltetor.Model.BusinessObject.MetamodelDomainModel), "SAP.Veltetor.Model.GeneratedCode.DomainModelResx")]
-		public virtual global::SAP.Veltetor.Model.BusinessObject.BusinessObject_Node SourceRole
+		[global::Microsoft.VisualStudio.Modeling.Design.DescriptionResourceAttribute("SAP.Copernicus.Model.BusinessObject.E__BusinessObject_Node__TransientNodeIDIndicator/SourceRole.Description", typeof(global::SAP.Copernicus.Model.BusinessObject.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+		[global::Microsoft.VisualStudio.Modeling.Design.DisplayNameResourceAttribute("SAP.Copernicus.Model.BusinessObject.E__BusinessObject_Node__TransientNodeIDIndicator/SourceRole.DisplayName", typeof(global::SAP.Copernicus.Model.BusinessObject.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+		public virtual global::SAP.Copernicus.Model.BusinessObject.BusinessObject_Node SourceRole
 		{
 			// DebuggerStepThrough keeps the debugger from stepping into this role accessor.
 			[global::System.Diagnostics.DebuggerStepThrough]
@@ -360,7 +360,7 @@ namespace SAP.Veltetor.Model.BusinessObject
 			{
 				// The cast is direct, so a role player of an unexpected type throws, while a
 				// missing player gives null.
-				return (global::SAP.Veltetor.Model.BusinessObject.BusinessObject_Node)global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetRolePlayer(this, SourceRoleDomainRoleId);
+				return (global::SAP.Copernicus.Model.BusinessObject.BusinessObject_Node)global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetRolePlayer(this, SourceRoleDomainRoleId);
 			}
 			// The role is reassigned through the framework on the source end.
 			[global::System.Diagnostics.DebuggerStepThrough]
@@ -376,19 +376,19 @@ namespace SAP.Veltetor.Model.BusinessObject
 		/// Gets the BusinessObject_Node linked by an E__BusinessObject_Node__TransientNodeIDIndicator relationship to the specified FINALIZABLE_Indicator.
 		/// </summary>
 		[global::System.Diagnostics.DebuggerStepThrough]
-		public static global::SAP.Veltetor.Model.BusinessObject.BusinessObject_Node GetSourceRole(global::SAP.Veltetor.Model.BusinessObject.FINALIZABLE_Indicator element)
+		public static global::SAP.Copernicus.Model.BusinessObject.BusinessObject_Node GetSourceRole(global::SAP.Copernicus.Model.BusinessObject.FINALIZABLE_Indicator element)
 		{
 			// The indicator's own role id, TransientNodeIDIndicatorDomainRoleId, is used so that
 			// the opposite end, the node, is returned. A FINALIZABLE_Indicator owned through the
 			// delete-enabled relationship is not found here and gives null.
-			return global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetLinkedElement(element, TransientNodeIDIndicatorDomainRoleId) as global::SAP.Veltetor.Model.BusinessObject.BusinessObject_Node;
+			return global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetLinkedElement(element, TransientNodeIDIndicatorDomainRoleId) as global::SAP.Copernicus.Model.BusinessObject.BusinessObject_Node;
 		}
 
 		/// <summary>
 		/// Sets the role played by the FINALIZABLE_Indicator in the first E__BusinessObject_Node__TransientNodeIDIndicator. involving the specified role of type BusinessObject_Node.
 		/// </summary>
 		[global::System.Diagnostics.DebuggerStepThrough]
-		public static void SetSourceRole(global::SAP.Veltetor.Model.BusinessObject.FINALIZABLE_Indicator element, global::SAP.Veltetor.Model.BusinessObject.BusinessObject_Node newSourceRole)
+		public static void SetSourceRole(global::SAP.Copernicus.Model.BusinessObject.FINALIZABLE_Indicator element, global::SAP.Copernicus.Model.BusinessObject.BusinessObject_Node newSourceRole)
 		{
 			// This moves the indicator under newSourceRole within this relationship only. The
 			// DeleteEnabledIndicator link is kept separately and is not touched.
@@ -401,12 +401,12 @@ namespace SAP.Veltetor.Model.BusinessObject
 		/// Gets or sets the role played by the target element in the E__BusinessObject_Node__TransientNodeIDIndicator relationship.
 		/// The role uses Multiplicity.ZeroOne.
 		/// </summary>
-		[global::Microsoft.VisualStudio.Modeling.DomainRoleAttribute(global::Microsoft.VisualStudio.Modeling.DomainRoleOrder.Target, PropertyName = "SourceRole", PropertyDisplayNameKey = "SAP.Veltetor.Model.BusinessObject.E__BusinessObject_Node__TransientNodeIDIndicator/TransientNodeIDIndicator.PropertyDisplayName", PropagatesDelete=true, PropagatesCopy = global::Microsoft.VisualStudio.Modeling.PropagatesCopyOption.PropagateCopyToLinkAndOppositeRolePlayer, Multiplicity=Microsoft.VisualStudio.Modeling.Multiplicity.ZeroOne)]
+		[global::Microsoft.VisualStudio.Modeling.DomainRoleAttribute(global::Microsoft.VisualStudio.Modeling.DomainRoleOrder.Target, PropertyName = "SourceRole", PropertyDisplayNameKey = "SAP.Copernicus.Model.BusinessObject.E__BusinessObject_Node__TransientNodeIDIndicator/TransientNodeIDIndicator.PropertyDisplayName", PropagatesDelete=true, PropagatesCopy = global::Microsoft.VisualStudio.Modeling.PropagatesCopyOption.PropagateCopyToLinkAndOppositeRolePlayer, Multiplicity=Microsoft.VisualStudio.Modeling.Multiplicity.ZeroOne)]
 		[global::System.ComponentModel.Browsable(false)]
 		[global::Microsoft.VisualStudio.Modeling.DomainObjectId("a95d8f0a-8c3d-4a6e-a9d8-6996f66bee5f")]
-		[global::Microsoft.VisualStudio.Modeling.Design.DescriptionResourceAttribute("SAP.Veltetor.Model.BusinessObject.E__BusinessObject_Node__TransientNodeIDIndicator/TransientNodeIDIndicator.Description", typeof(global::SAP.Veltetor.Model.BusinessObject.MetamodelDomainModel), "SAP.Veltetor.Model.GeneratedCode.DomainModelResx")]
-		[global::Microsoft.VisualStudio.Modeling.Design.DisplayNameResourceAttribute("SAP.Veltetor.Model.BusinessObject.E__BusinessObject_Node__TransientNodeIDIndicator/TransientNodeIDIndicator.DisplayName", typeof(global::SAP.Veltetor.Model.BusinessObject.MetamodelDomainModel), "SAP.Veltetor.Model.GeneratedCode.DomainModelResx")]
-		public virtual global::SAP.Veltetor.Model.BusinessObject.FINALIZABLE_Indicator TransientNodeIDIndicator
+		[global::Microsoft.VisualStudio.Modeling.Design.DescriptionResourceAttribute("SAP.Copernicus.Model.BusinessObject.E__BusinessObject_Node__TransientNodeIDIndicator/TransientNodeIDIndicator.Description", typeof(global::SAP.Copernicus.Model.BusinessObject.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+		[global::Microsoft.VisualStudio.Modeling.Design.DisplayNameResourceAttribute("SAP.Copernicus.Model.BusinessObject.E__BusinessObject_Node__TransientNodeIDIndicator/TransientNodeIDIndicator.DisplayName", typeof(global::SAP.Copernicus.Model.BusinessObject.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+		public virtual global::SAP.Copernicus.Model.BusinessObject.FINALIZABLE_Indicator TransientNodeIDIndicator
 		{
 			// DebuggerStepThrough is applied here as well. The property is hidden from property
 			// grids by Browsable(false).
@@ -415,7 +415,7 @@ namespace SAP.Veltetor.Model.BusinessObject
 			{
 				// The target end propagates delete and copies to the link and the opposite player.
 				// Copying the node therefore carries this indicator with it.
-				return (global::SAP.Veltetor.Model.BusinessObject.FINALIZABLE_Indicator)global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetRolePlayer(this, TransientNodeIDIndicatorDomainRoleId);
+				return (global::SAP.Copernicus.Model.BusinessObject.FINALIZABLE_Indicator)global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetRolePlayer(this, TransientNodeIDIndicatorDomainRoleId);
 			}
 			// The role is reassigned through the framework on the indicator end.
 			[global::System.Diagnostics.DebuggerStepThrough]
@@ -430,19 +430,19 @@ namespace SAP.Veltetor.Model.BusinessObject
 		/// Gets the FINALIZABLE_Indicator linked by an E__BusinessObject_Node__TransientNodeIDIndicator relationship to the specified BusinessObject_Node.
 		/// </summary>
 		[global::System.Diagnostics.DebuggerStepThrough]
-		public static global::SAP.Veltetor.Model.BusinessObject.FINALIZABLE_Indicator GetTransientNodeIDIndicator(global::SAP.Veltetor.Model.BusinessObject.BusinessObject_Node element)
+		public static global::SAP.Copernicus.Model.BusinessObject.FINALIZABLE_Indicator GetTransientNodeIDIndicator(global::SAP.Copernicus.Model.BusinessObject.BusinessObject_Node element)
 		{
 			// The node's role id is passed so that the indicator at the opposite end is returned.
 			// A node may hold one indicator here and another through the delete-enabled
 			// relationship, and the two never mix because the role ids differ.
-			return global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetLinkedElement(element, SourceRoleDomainRoleId) as global::SAP.Veltetor.Model.BusinessObject.FINALIZABLE_Indicator;
+			return global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetLinkedElement(element, SourceRoleDomainRoleId) as global::SAP.Copernicus.Model.BusinessObject.FINALIZABLE_Indicator;
 		}
 
 		/// <summary>
 		/// Sets the role played by the BusinessObject_Node in the first E__BusinessObject_Node__TransientNodeIDIndicator. involving the specified role of type FINALIZABLE_Indicator.
 		/// </summary>
 		[global::System.Diagnostics.DebuggerStepThrough]
-		public static void SetTransientNodeIDIndicator(global::SAP.Veltetor.Model.BusinessObject.BusinessObject_Node element, global::SAP.Veltetor.Model.BusinessObject.FINALIZABLE_Indicator newTransientNodeIDIndicator)
+		public static void SetTransientNodeIDIndicator(global::SAP.Copernicus.Model.BusinessObject.BusinessObject_Node element, global::SAP.Copernicus.Model.BusinessObject.FINALIZABLE_Indicator newTransientNodeIDIndicator)
 		{
 			// Both ends are ZeroOne, so this replaces the node's single transient-ID indicator.
 			// Because the relationship is embedding with delete propagation, the indicator's
@@ -457,11 +457,11 @@ namespace SAP.Veltetor.Model.BusinessObject
 		/// Gets the instance of E__BusinessObject_Node__TransientNodeIDIndicator. involving the specified role of type BusinessObject_Node.
 		/// </summary>
 		[global::System.Diagnostics.DebuggerStepThrough]
-		public static global::SAP.Veltetor.Model.BusinessObject.E__BusinessObject_Node__TransientNodeIDIndicator GetLinkToTransientNodeIDIndicator(global::SAP.Veltetor.Model.BusinessObject.BusinessObject_Node sourceRoleInstance)
+		public static global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject_Node__TransientNodeIDIndicator GetLinkToTransientNodeIDIndicator(global::SAP.Copernicus.Model.BusinessObject.BusinessObject_Node sourceRoleInstance)
 		{
 			// There is at most one element because of the ZeroOne source role. An empty list gives
 			// null.
-			IList<E__BusinessObject_Node__TransientNodeIDIndicator> links = global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetElementLinks<global::SAP.Veltetor.Model.BusinessObject.E__BusinessObject_Node__TransientNodeIDIndicator>(sourceRoleInstance, SourceRoleDomainRoleId);
+			IList<E__BusinessObject_Node__TransientNodeIDIndicator> links = global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetElementLinks<global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject_Node__TransientNodeIDIndicator>(sourceRoleInstance, SourceRoleDomainRoleId);
 			// An empty list gives null rather than an index error.
 			return (links.Count == 0) ? null : (links[0]);
 		}
@@ -470,11 +470,11 @@ namespace SAP.Veltetor.Model.BusinessObject
 		/// Gets the instance of E__BusinessObject_Node__TransientNodeIDIndicator. involving the specified role of type FINALIZABLE_Indicator.
 		/// </summary>
 		[global::System.Diagnostics.DebuggerStepThrough]
-		public static global::SAP.Veltetor.Model.BusinessObject.E__BusinessObject_Node__TransientNodeIDIndicator GetLinkToSourceRole(global::SAP.Veltetor.Model.BusinessObject.FINALIZABLE_Indicator transientNodeIDIndicatorInstance)
+		public static global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject_Node__TransientNodeIDIndicator GetLinkToSourceRole(global::SAP.Copernicus.Model.BusinessObject.FINALIZABLE_Indicator transientNodeIDIndicatorInstance)
 		{
 			// There is at most one owning link per indicator. Null means the indicator is not
 			// embedded through this relationship.
-			IList<E__BusinessObject_Node__TransientNodeIDIndicator> links = global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetElementLinks<global::SAP.Veltetor.Model.BusinessObject.E__BusinessObject_Node__TransientNodeIDIndicator>(transientNodeIDIndicatorInstance, TransientNodeIDIndicatorDomainRoleId);
+			IList<E__BusinessObject_Node__TransientNodeIDIndicator> links = global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetElementLinks<global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject_Node__TransientNodeIDIndicator>(transientNodeIDIndicatorInstance, TransientNodeIDIndicatorDomainRoleId);
 			// An empty list gives null rather than an index error.
 			return (links.Count == 0) ? null : (links[0]);
 		}
@@ -486,13 +486,13 @@ namespace SAP.Veltetor.Model.BusinessObject
 		/// Gets a ReadOnlyCollection of E__BusinessObject_Node__TransientNodeIDIndicator instances between the specified source and target.
 		/// </summary>
 		[global::System.Diagnostics.DebuggerStepThrough]
-		public static global::System.Collections.ObjectModel.ReadOnlyCollection<E__BusinessObject_Node__TransientNodeIDIndicator> GetLinks(global::SAP.Veltetor.Model.BusinessObject.BusinessObject_Node source, global::SAP.Veltetor.Model.BusinessObject.FINALIZABLE_Indicator target)
+		public static global::System.Collections.ObjectModel.ReadOnlyCollection<E__BusinessObject_Node__TransientNodeIDIndicator> GetLinks(global::SAP.Copernicus.Model.BusinessObject.BusinessObject_Node source, global::SAP.Copernicus.Model.BusinessObject.FINALIZABLE_Indicator target)
 		{
 			// A new list is built on every call.
 			List<E__BusinessObject_Node__TransientNodeIDIndicator> result = new List<E__BusinessObject_Node__TransientNodeIDIndicator>();
 			// Only this relationship's links from the node are scanned. The target must be
 			// non-null because Equals is called on it.
-			IList<E__BusinessObject_Node__TransientNodeIDIndicator> links = global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetElementLinks<global::SAP.Veltetor.Model.BusinessObject.E__BusinessObject_Node__TransientNodeIDIndicator>(source, SourceRoleDomainRoleId);
+			IList<E__BusinessObject_Node__TransientNodeIDIndicator> links = global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetElementLinks<global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject_Node__TransientNodeIDIndicator>(source, SourceRoleDomainRoleId);
 			// The loop covers at most one link under ZeroOne.
 			foreach (E__BusinessObject_Node__TransientNodeIDIndicator link in links)
 			{
@@ -513,11 +513,11 @@ namespace SAP.Veltetor.Model.BusinessObject
 		/// Gets an E__BusinessObject_Node__TransientNodeIDIndicator instance between the specified source and target.
 		/// </summary>
 		[global::System.Diagnostics.DebuggerStepThrough]
-		public static global::SAP.Veltetor.Model.BusinessObject.E__BusinessObject_Node__TransientNodeIDIndicator GetLink(global::SAP.Veltetor.Model.BusinessObject.BusinessObject_Node source, global::SAP.Veltetor.Model.BusinessObject.FINALIZABLE_Indicator target)
+		public static global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject_Node__TransientNodeIDIndicator GetLink(global::SAP.Copernicus.Model.BusinessObject.BusinessObject_Node source, global::SAP.Copernicus.Model.BusinessObject.FINALIZABLE_Indicator target)
 		{
 			// This returns the first link whose indicator equals the target, or null if there is
 			// none. The target must be non-null.
-			IList<E__BusinessObject_Node__TransientNodeIDIndicator> links = global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetElementLinks<global::SAP.Veltetor.Model.BusinessObject.E__BusinessObject_Node__TransientNodeIDIndicator>(source, SourceRoleDomainRoleId);
+			IList<E__BusinessObject_Node__TransientNodeIDIndicator> links = global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetElementLinks<global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject_Node__TransientNodeIDIndicator>(source, SourceRoleDomainRoleId);
 			// The scan returns on the first match.
 			foreach (E__BusinessObject_Node__TransientNodeIDIndicator link in links)
 			{

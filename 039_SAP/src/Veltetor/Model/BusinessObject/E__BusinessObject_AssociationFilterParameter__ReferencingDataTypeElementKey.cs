@@ -5,7 +5,7 @@ using System.Diagnostics;
 using Microsoft.VisualStudio.Modeling;
 using Microsoft.VisualStudio.Modeling.Design;
 
-namespace SAP.Veltetor.Model.BusinessObject
+namespace SAP.Copernicus.Model.BusinessObject
 {
 	/// <summary>
 	/// ElementLink class: E__BusinessObject_AssociationFilterParameter__ReferencingDataTypeElementKey.
@@ -13,8 +13,8 @@ namespace SAP.Veltetor.Model.BusinessObject
 	[CLSCompliant(true)]
 	[DomainObjectId("c9d27834-fef0-482d-bfec-eb46df1568d7")]
 	[DomainRelationship(IsEmbedding = true)]
-	[DisplayNameResource("SAP.Veltetor.Model.BusinessObject.E__BusinessObject_AssociationFilterParameter__ReferencingDataTypeElementKey.DisplayName", typeof(MetamodelDomainModel), "SAP.Veltetor.Model.GeneratedCode.DomainModelResx")]
-	[DescriptionResource("SAP.Veltetor.Model.BusinessObject.E__BusinessObject_AssociationFilterParameter__ReferencingDataTypeElementKey.Description", typeof(MetamodelDomainModel), "SAP.Veltetor.Model.GeneratedCode.DomainModelResx")]
+	[DisplayNameResource("SAP.Copernicus.Model.BusinessObject.E__BusinessObject_AssociationFilterParameter__ReferencingDataTypeElementKey.DisplayName", typeof(MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+	[DescriptionResource("SAP.Copernicus.Model.BusinessObject.E__BusinessObject_AssociationFilterParameter__ReferencingDataTypeElementKey.Description", typeof(MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
 	[DomainModelOwner(typeof(MetamodelDomainModel))]
 	public class E__BusinessObject_AssociationFilterParameter__ReferencingDataTypeElementKey : ElementLink
 	{
@@ -25,7 +25,7 @@ namespace SAP.Veltetor.Model.BusinessObject
 		/// </summary>
 		/// <param name="source">The source role player.</param>
 		/// <param name="target">The target role player.</param>
-		public E__BusinessObject_AssociationFilterParameter__ReferencingDataTypeElementKey(global::SAP.Veltetor.Model.BusinessObject.BusinessObject_AssociationFilterParameter source, global::SAP.Veltetor.Model.BusinessObject.DataTypeElementKey target)
+		public E__BusinessObject_AssociationFilterParameter__ReferencingDataTypeElementKey(global::SAP.Copernicus.Model.BusinessObject.BusinessObject_AssociationFilterParameter source, global::SAP.Copernicus.Model.BusinessObject.DataTypeElementKey target)
 			: this((source != null ? source.Partition : null), new RoleAssignment[] { new RoleAssignment(SourceRoleDomainRoleId, source), new RoleAssignment(ReferencingDataTypeElementKeyDomainRoleId, target) }, (PropertyAssignment[])null)
 		{
 		}
@@ -91,13 +91,13 @@ namespace SAP.Veltetor.Model.BusinessObject
 		/// <param name="element">A link instance.</param>
 		/// <returns>Instance related to the link.</returns>
 		[DebuggerStepThrough()]
-		public static global::SAP.Veltetor.Model.BusinessObject.BusinessObject_AssociationFilterParameter GetSourceRole(global::SAP.Veltetor.Model.BusinessObject.DataTypeElementKey element)
+		public static global::SAP.Copernicus.Model.BusinessObject.BusinessObject_AssociationFilterParameter GetSourceRole(global::SAP.Copernicus.Model.BusinessObject.DataTypeElementKey element)
 		{
 			// The id given is the role the data type element key plays,
 			// ReferencingDataTypeElementKeyDomainRoleId. The framework returns the opposite end,
 			// the filter parameter. The "as" cast gives null both for no link and for an element
 			// of another type.
-			return DomainRoleInfo.GetLinkedElement(element, global::SAP.Veltetor.Model.BusinessObject.E__BusinessObject_AssociationFilterParameter__ReferencingDataTypeElementKey.ReferencingDataTypeElementKeyDomainRoleId) as global::SAP.Veltetor.Model.BusinessObject.BusinessObject_AssociationFilterParameter;
+			return DomainRoleInfo.GetLinkedElement(element, global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject_AssociationFilterParameter__ReferencingDataTypeElementKey.ReferencingDataTypeElementKeyDomainRoleId) as global::SAP.Copernicus.Model.BusinessObject.BusinessObject_AssociationFilterParameter;
 		}
 
 		/// <summary>
@@ -106,36 +106,36 @@ namespace SAP.Veltetor.Model.BusinessObject
 		/// <param name="element">A link instance.</param>
 		/// <param name="newSourceRole">Instance related to the link.</param>
 		[DebuggerStepThrough()]
-		public static void SetSourceRole(global::SAP.Veltetor.Model.BusinessObject.DataTypeElementKey element, global::SAP.Veltetor.Model.BusinessObject.BusinessObject_AssociationFilterParameter newSourceRole)
+		public static void SetSourceRole(global::SAP.Copernicus.Model.BusinessObject.DataTypeElementKey element, global::SAP.Copernicus.Model.BusinessObject.BusinessObject_AssociationFilterParameter newSourceRole)
 		{
 			// The key is addressed through its own role. The parameter is set at the opposite end,
 			// replacing any link the key already has, so through this call a key has at most one
 			// source.
-			DomainRoleInfo.SetLinkedElement(element, global::SAP.Veltetor.Model.BusinessObject.E__BusinessObject_AssociationFilterParameter__ReferencingDataTypeElementKey.ReferencingDataTypeElementKeyDomainRoleId, newSourceRole);
+			DomainRoleInfo.SetLinkedElement(element, global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject_AssociationFilterParameter__ReferencingDataTypeElementKey.ReferencingDataTypeElementKeyDomainRoleId, newSourceRole);
 		}
 
 		/// <summary>
 		/// Returns a strongly-typed role instance corresponding to the source role player of the relationship represented by this link.
 		/// </summary>
-		[DisplayNameResource("SAP.Veltetor.Model.BusinessObject.E__BusinessObject_AssociationFilterParameter__ReferencingDataTypeElementKey/SourceRole.DisplayName", typeof(MetamodelDomainModel), "SAP.Veltetor.Model.GeneratedCode.DomainModelResx")]
-		[DescriptionResource("SAP.Veltetor.Model.BusinessObject.E__BusinessObject_AssociationFilterParameter__ReferencingDataTypeElementKey/SourceRole.Description", typeof(MetamodelDomainModel), "SAP.Veltetor.Model.GeneratedCode.DomainModelResx")]
+		[DisplayNameResource("SAP.Copernicus.Model.BusinessObject.E__BusinessObject_AssociationFilterParameter__ReferencingDataTypeElementKey/SourceRole.DisplayName", typeof(MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+		[DescriptionResource("SAP.Copernicus.Model.BusinessObject.E__BusinessObject_AssociationFilterParameter__ReferencingDataTypeElementKey/SourceRole.Description", typeof(MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
 		[DomainObjectId("fadbc902-5e7a-4c50-9681-b689b02f18b1")]
 		[Transient()]
-		public virtual global::SAP.Veltetor.Model.BusinessObject.BusinessObject_AssociationFilterParameter SourceRole
+		public virtual global::SAP.Copernicus.Model.BusinessObject.BusinessObject_AssociationFilterParameter SourceRole
 		{
 			// This getter uses a direct cast, unlike the static GetSourceRole. An unexpected
 			// player type therefore throws instead of yielding null.
 			[DebuggerStepThrough()]
 			get
 			{
-				return (global::SAP.Veltetor.Model.BusinessObject.BusinessObject_AssociationFilterParameter)DomainRoleInfo.GetRolePlayer(this, global::SAP.Veltetor.Model.BusinessObject.E__BusinessObject_AssociationFilterParameter__ReferencingDataTypeElementKey.SourceRoleDomainRoleId);
+				return (global::SAP.Copernicus.Model.BusinessObject.BusinessObject_AssociationFilterParameter)DomainRoleInfo.GetRolePlayer(this, global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject_AssociationFilterParameter__ReferencingDataTypeElementKey.SourceRoleDomainRoleId);
 			}
 			[DebuggerStepThrough()]
 			set
 			{
 				// Setting a new source moves this link to that parameter. The referenced key stays
 				// on the link.
-				DomainRoleInfo.SetRolePlayer(this, global::SAP.Veltetor.Model.BusinessObject.E__BusinessObject_AssociationFilterParameter__ReferencingDataTypeElementKey.SourceRoleDomainRoleId, value);
+				DomainRoleInfo.SetRolePlayer(this, global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject_AssociationFilterParameter__ReferencingDataTypeElementKey.SourceRoleDomainRoleId, value);
 			}
 		}
 
@@ -150,11 +150,11 @@ namespace SAP.Veltetor.Model.BusinessObject
 		/// <param name="element">A link instance.</param>
 		/// <returns>Instance related to the link.</returns>
 		[DebuggerStepThrough()]
-		public static global::SAP.Veltetor.Model.BusinessObject.DataTypeElementKey GetReferencingDataTypeElementKey(global::SAP.Veltetor.Model.BusinessObject.BusinessObject_AssociationFilterParameter element)
+		public static global::SAP.Copernicus.Model.BusinessObject.DataTypeElementKey GetReferencingDataTypeElementKey(global::SAP.Copernicus.Model.BusinessObject.BusinessObject_AssociationFilterParameter element)
 		{
 			// The parameter plays SourceRoleDomainRoleId, so that role id is passed and the key at
 			// the other end comes back. The result is null when the parameter has no such link.
-			return DomainRoleInfo.GetLinkedElement(element, global::SAP.Veltetor.Model.BusinessObject.E__BusinessObject_AssociationFilterParameter__ReferencingDataTypeElementKey.SourceRoleDomainRoleId) as global::SAP.Veltetor.Model.BusinessObject.DataTypeElementKey;
+			return DomainRoleInfo.GetLinkedElement(element, global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject_AssociationFilterParameter__ReferencingDataTypeElementKey.SourceRoleDomainRoleId) as global::SAP.Copernicus.Model.BusinessObject.DataTypeElementKey;
 		}
 
 		/// <summary>
@@ -163,21 +163,21 @@ namespace SAP.Veltetor.Model.BusinessObject
 		/// <param name="element">A link instance.</param>
 		/// <param name="newReferencingDataTypeElementKey">Instance related to the link.</param>
 		[DebuggerStepThrough()]
-		public static void SetReferencingDataTypeElementKey(global::SAP.Veltetor.Model.BusinessObject.BusinessObject_AssociationFilterParameter element, global::SAP.Veltetor.Model.BusinessObject.DataTypeElementKey newReferencingDataTypeElementKey)
+		public static void SetReferencingDataTypeElementKey(global::SAP.Copernicus.Model.BusinessObject.BusinessObject_AssociationFilterParameter element, global::SAP.Copernicus.Model.BusinessObject.DataTypeElementKey newReferencingDataTypeElementKey)
 		{
 			// The parameter is named by its own role, and the new key replaces any existing link.
 			// Because the relationship is embedding, the key is the child owned by the parameter.
-			DomainRoleInfo.SetLinkedElement(element, global::SAP.Veltetor.Model.BusinessObject.E__BusinessObject_AssociationFilterParameter__ReferencingDataTypeElementKey.SourceRoleDomainRoleId, newReferencingDataTypeElementKey);
+			DomainRoleInfo.SetLinkedElement(element, global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject_AssociationFilterParameter__ReferencingDataTypeElementKey.SourceRoleDomainRoleId, newReferencingDataTypeElementKey);
 		}
 
 		/// <summary>
 		/// Returns a strongly-typed role instance corresponding to the target role player of the relationship represented by this link.
 		/// </summary>
-		[DisplayNameResource("SAP.Veltetor.Model.BusinessObject.E__BusinessObject_AssociationFilterParameter__ReferencingDataTypeElementKey/ReferencingDataTypeElementKey.DisplayName", typeof(MetamodelDomainModel), "SAP.Veltetor.Model.GeneratedCode.DomainModelResx")]
-		[DescriptionResource("SAP.Veltetor.Model.BusinessObject.E__BusinessObject_AssociationFilterParameter__ReferencingDataTypeElementKey/ReferencingDataTypeElementKey.Description", typeof(MetamodelDomainModel), "SAP.Veltetor.Model.GeneratedCode.DomainModelResx")]
+		[DisplayNameResource("SAP.Copernicus.Model.BusinessObject.E__BusinessObject_AssociationFilterParameter__ReferencingDataTypeElementKey/ReferencingDataTypeElementKey.DisplayName", typeof(MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+		[DescriptionResource("SAP.Copernicus.Model.BusinessObject.E__BusinessObject_AssociationFilterParameter__ReferencingDataTypeElementKey/ReferencingDataTypeElementKey.Description", typeof(MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
 		[DomainObjectId("e41cd094-b61c-4899-8a7b-bb32d39ecc5b")]
 		[System.ComponentModel.Browsable(false)]
-		public virtual global::SAP.Veltetor.Model.BusinessObject.DataTypeElementKey ReferencingDataTypeElementKey
+		public virtual global::SAP.Copernicus.Model.BusinessObject.DataTypeElementKey ReferencingDataTypeElementKey
 		{
 			// Browsable(false) hides this from the property grid. Code can still read and write
 			// it.
@@ -186,14 +186,14 @@ namespace SAP.Veltetor.Model.BusinessObject
 			{
 				// This is a direct cast, so it throws if the target player is not a
 				// DataTypeElementKey.
-				return (global::SAP.Veltetor.Model.BusinessObject.DataTypeElementKey)DomainRoleInfo.GetRolePlayer(this, global::SAP.Veltetor.Model.BusinessObject.E__BusinessObject_AssociationFilterParameter__ReferencingDataTypeElementKey.ReferencingDataTypeElementKeyDomainRoleId);
+				return (global::SAP.Copernicus.Model.BusinessObject.DataTypeElementKey)DomainRoleInfo.GetRolePlayer(this, global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject_AssociationFilterParameter__ReferencingDataTypeElementKey.ReferencingDataTypeElementKeyDomainRoleId);
 			}
 			[DebuggerStepThrough()]
 			set
 			{
 				// Reassigning moves this link to a different key. The link and its source are
 				// kept.
-				DomainRoleInfo.SetRolePlayer(this, global::SAP.Veltetor.Model.BusinessObject.E__BusinessObject_AssociationFilterParameter__ReferencingDataTypeElementKey.ReferencingDataTypeElementKeyDomainRoleId, value);
+				DomainRoleInfo.SetRolePlayer(this, global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject_AssociationFilterParameter__ReferencingDataTypeElementKey.ReferencingDataTypeElementKeyDomainRoleId, value);
 			}
 		}
 
@@ -201,10 +201,10 @@ namespace SAP.Veltetor.Model.BusinessObject
 		/// Gets the related link instance (strongly-typed) for the "ReferencingDataTypeElementKey" given the "SourceRole".
 		/// </summary>
 		[DebuggerStepThrough()]
-		public static E__BusinessObject_AssociationFilterParameter__ReferencingDataTypeElementKey GetLinkToReferencingDataTypeElementKey(global::SAP.Veltetor.Model.BusinessObject.BusinessObject_AssociationFilterParameter sourceRoleInstance)
+		public static E__BusinessObject_AssociationFilterParameter__ReferencingDataTypeElementKey GetLinkToReferencingDataTypeElementKey(global::SAP.Copernicus.Model.BusinessObject.BusinessObject_AssociationFilterParameter sourceRoleInstance)
 		{
 			// This gathers all links of this type where the parameter is the source.
-			IList<E__BusinessObject_AssociationFilterParameter__ReferencingDataTypeElementKey> links = DomainRoleInfo.GetElementLinks<E__BusinessObject_AssociationFilterParameter__ReferencingDataTypeElementKey>(sourceRoleInstance, global::SAP.Veltetor.Model.BusinessObject.E__BusinessObject_AssociationFilterParameter__ReferencingDataTypeElementKey.SourceRoleDomainRoleId);
+			IList<E__BusinessObject_AssociationFilterParameter__ReferencingDataTypeElementKey> links = DomainRoleInfo.GetElementLinks<E__BusinessObject_AssociationFilterParameter__ReferencingDataTypeElementKey>(sourceRoleInstance, global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject_AssociationFilterParameter__ReferencingDataTypeElementKey.SourceRoleDomainRoleId);
 			if (links.Count == 0)
 			{
 				// A parameter without a referenced key yields null. Callers must check for it.
@@ -218,10 +218,10 @@ namespace SAP.Veltetor.Model.BusinessObject
 		/// Gets the related link instance (strongly-typed) for the "SourceRole" given the "ReferencingDataTypeElementKey".
 		/// </summary>
 		[DebuggerStepThrough()]
-		public static E__BusinessObject_AssociationFilterParameter__ReferencingDataTypeElementKey GetLinkToSourceRole(global::SAP.Veltetor.Model.BusinessObject.DataTypeElementKey referencingDataTypeElementKeyInstance)
+		public static E__BusinessObject_AssociationFilterParameter__ReferencingDataTypeElementKey GetLinkToSourceRole(global::SAP.Copernicus.Model.BusinessObject.DataTypeElementKey referencingDataTypeElementKeyInstance)
 		{
 			// The lookup runs from the target side, using the role the key plays.
-			IList<E__BusinessObject_AssociationFilterParameter__ReferencingDataTypeElementKey> links = DomainRoleInfo.GetElementLinks<E__BusinessObject_AssociationFilterParameter__ReferencingDataTypeElementKey>(referencingDataTypeElementKeyInstance, global::SAP.Veltetor.Model.BusinessObject.E__BusinessObject_AssociationFilterParameter__ReferencingDataTypeElementKey.ReferencingDataTypeElementKeyDomainRoleId);
+			IList<E__BusinessObject_AssociationFilterParameter__ReferencingDataTypeElementKey> links = DomainRoleInfo.GetElementLinks<E__BusinessObject_AssociationFilterParameter__ReferencingDataTypeElementKey>(referencingDataTypeElementKeyInstance, global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject_AssociationFilterParameter__ReferencingDataTypeElementKey.ReferencingDataTypeElementKeyDomainRoleId);
 			if (links.Count == 0)
 			{
 				// A key that no parameter references yields null.
@@ -235,18 +235,18 @@ namespace SAP.Veltetor.Model.BusinessObject
 		/// Gets all links (strongly-typed) among a given source and target role player.
 		/// </summary>
 		[DebuggerStepThrough()]
-		public static ReadOnlyCollection<E__BusinessObject_AssociationFilterParameter__ReferencingDataTypeElementKey> GetLinks(global::SAP.Veltetor.Model.BusinessObject.BusinessObject_AssociationFilterParameter source, global::SAP.Veltetor.Model.BusinessObject.DataTypeElementKey target)
+		public static ReadOnlyCollection<E__BusinessObject_AssociationFilterParameter__ReferencingDataTypeElementKey> GetLinks(global::SAP.Copernicus.Model.BusinessObject.BusinessObject_AssociationFilterParameter source, global::SAP.Copernicus.Model.BusinessObject.DataTypeElementKey target)
 		{
 			// A fresh list is built, so the returned read-only view is a snapshot. Later link
 			// changes do not show in it.
 			List<E__BusinessObject_AssociationFilterParameter__ReferencingDataTypeElementKey> tmpLinks = new List<E__BusinessObject_AssociationFilterParameter__ReferencingDataTypeElementKey>();
 			// Only source-side links are fetched. The target is then matched in memory.
-			IList<E__BusinessObject_AssociationFilterParameter__ReferencingDataTypeElementKey> links = DomainRoleInfo.GetElementLinks<E__BusinessObject_AssociationFilterParameter__ReferencingDataTypeElementKey>(source, global::SAP.Veltetor.Model.BusinessObject.E__BusinessObject_AssociationFilterParameter__ReferencingDataTypeElementKey.SourceRoleDomainRoleId);
+			IList<E__BusinessObject_AssociationFilterParameter__ReferencingDataTypeElementKey> links = DomainRoleInfo.GetElementLinks<E__BusinessObject_AssociationFilterParameter__ReferencingDataTypeElementKey>(source, global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject_AssociationFilterParameter__ReferencingDataTypeElementKey.SourceRoleDomainRoleId);
 			foreach (E__BusinessObject_AssociationFilterParameter__ReferencingDataTypeElementKey link in links)
 			{	// Filter links to only those that are in the passed role.
 				// Matching calls target.Equals, so the target argument must not be null whenever
 				// the source has links.
-				if (target.Equals((global::SAP.Veltetor.Model.BusinessObject.DataTypeElementKey)link.ReferencingDataTypeElementKey))
+				if (target.Equals((global::SAP.Copernicus.Model.BusinessObject.DataTypeElementKey)link.ReferencingDataTypeElementKey))
 				{
 					tmpLinks.Add(link);
 				}
@@ -260,16 +260,16 @@ namespace SAP.Veltetor.Model.BusinessObject
 		/// Gets the unique link (strongly-typed) between a given source and target role player.
 		/// </summary>
 		[DebuggerStepThrough()]
-		public static E__BusinessObject_AssociationFilterParameter__ReferencingDataTypeElementKey GetLink(global::SAP.Veltetor.Model.BusinessObject.BusinessObject_AssociationFilterParameter source, global::SAP.Veltetor.Model.BusinessObject.DataTypeElementKey target)
+		public static E__BusinessObject_AssociationFilterParameter__ReferencingDataTypeElementKey GetLink(global::SAP.Copernicus.Model.BusinessObject.BusinessObject_AssociationFilterParameter source, global::SAP.Copernicus.Model.BusinessObject.DataTypeElementKey target)
 		{
 			// This uses the same lookup as GetLinks but returns at the first match. Any further
 			// duplicates are not seen.
-			IList<E__BusinessObject_AssociationFilterParameter__ReferencingDataTypeElementKey> links = DomainRoleInfo.GetElementLinks<E__BusinessObject_AssociationFilterParameter__ReferencingDataTypeElementKey>(source, global::SAP.Veltetor.Model.BusinessObject.E__BusinessObject_AssociationFilterParameter__ReferencingDataTypeElementKey.SourceRoleDomainRoleId);
+			IList<E__BusinessObject_AssociationFilterParameter__ReferencingDataTypeElementKey> links = DomainRoleInfo.GetElementLinks<E__BusinessObject_AssociationFilterParameter__ReferencingDataTypeElementKey>(source, global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject_AssociationFilterParameter__ReferencingDataTypeElementKey.SourceRoleDomainRoleId);
 			foreach (E__BusinessObject_AssociationFilterParameter__ReferencingDataTypeElementKey link in links)
 			{	// Filter links to only those that are in the passed role.
 				// Matching calls target.Equals, so the target argument must not be null when the
 				// source has links.
-				if (target.Equals((global::SAP.Veltetor.Model.BusinessObject.DataTypeElementKey)link.ReferencingDataTypeElementKey))
+				if (target.Equals((global::SAP.Copernicus.Model.BusinessObject.DataTypeElementKey)link.ReferencingDataTypeElementKey))
 				{
 					return link;
 				}

@@ -1,4 +1,4 @@
-namespace SAP.Veltetor.Model.BusinessObject
+namespace SAP.Copernicus.Model.BusinessObject
 {
 	using System;
 	using System.ComponentModel;
@@ -14,11 +14,11 @@ namespace SAP.Veltetor.Model.BusinessObject
 	/// </summary>
 	[Microsoft.VisualStudio.Modeling.DomainObjectIdAttribute("13A82B1F-5FE2-431f-820E-8A4E7091BE39")]
 	[Microsoft.VisualStudio.Modeling.DomainRelationshipAttribute(IsEmbedding=true)]
-	[Microsoft.VisualStudio.Modeling.Design.DescriptionResourceAttribute("SAP.Veltetor.Model.BusinessObject.E__BusinessObject_AssociationFilterParameter__Va" +
-	        "lueHelpBusinessObjectQueryKey.Description", typeof(global::SAP.Veltetor.Model.MetamodelDomainModel), "SAP.Veltetor.Model.GeneratedCode.DomainModelResx")]
-	[Microsoft.VisualStudio.Modeling.DomainModelOwnerAttribute(typeof(global::SAP.Veltetor.Model.MetamodelDomainModel))]
-	[Microsoft.VisualStudio.Modeling.Design.DisplayNameResourceAttribute("SAP.Veltetor.Model.BusinessObject.E__BusinessObject_AssociationFilterParameter__Va" +
-	        "lueHelpBusinessObjectQueryKey.DisplayName", typeof(global::SAP.Veltetor.Model.MetamodelDomainModel), "SAP.Veltetor.Model.GeneratedCode.DomainModelResx")]
+	[Microsoft.VisualStudio.Modeling.Design.DescriptionResourceAttribute("SAP.Copernicus.Model.BusinessObject.E__BusinessObject_AssociationFilterParameter__Va" +
+	        "lueHelpBusinessObjectQueryKey.Description", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+	[Microsoft.VisualStudio.Modeling.DomainModelOwnerAttribute(typeof(global::SAP.Copernicus.Model.MetamodelDomainModel))]
+	[Microsoft.VisualStudio.Modeling.Design.DisplayNameResourceAttribute("SAP.Copernicus.Model.BusinessObject.E__BusinessObject_AssociationFilterParameter__Va" +
+	        "lueHelpBusinessObjectQueryKey.DisplayName", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
 	[CLSCompliant(true)]
 	public class E__BusinessObject_AssociationFilterParameter__ValueHelpBusinessObjectQueryKey : Microsoft.VisualStudio.Modeling.ElementLink
 	{
@@ -101,10 +101,10 @@ namespace SAP.Veltetor.Model.BusinessObject
 		/// </summary>
 		[Transient()]
 		[Microsoft.VisualStudio.Modeling.DomainObjectIdAttribute("F0B6CDB0-7158-41c5-805C-37BEB3B515C0")]
-		[Microsoft.VisualStudio.Modeling.Design.DescriptionResourceAttribute("SAP.Veltetor.Model.BusinessObject.E__BusinessObject_AssociationFilterParameter__Va" +
-		        "lueHelpBusinessObjectQueryKey/SourceRole.Description", typeof(global::SAP.Veltetor.Model.MetamodelDomainModel), "SAP.Veltetor.Model.GeneratedCode.DomainModelResx")]
-		[Microsoft.VisualStudio.Modeling.Design.DisplayNameResourceAttribute("SAP.Veltetor.Model.BusinessObject.E__BusinessObject_AssociationFilterParameter__Va" +
-		        "lueHelpBusinessObjectQueryKey/SourceRole.DisplayName", typeof(global::SAP.Veltetor.Model.MetamodelDomainModel), "SAP.Veltetor.Model.GeneratedCode.DomainModelResx")]
+		[Microsoft.VisualStudio.Modeling.Design.DescriptionResourceAttribute("SAP.Copernicus.Model.BusinessObject.E__BusinessObject_AssociationFilterParameter__Va" +
+		        "lueHelpBusinessObjectQueryKey/SourceRole.Description", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+		[Microsoft.VisualStudio.Modeling.Design.DisplayNameResourceAttribute("SAP.Copernicus.Model.BusinessObject.E__BusinessObject_AssociationFilterParameter__Va" +
+		        "lueHelpBusinessObjectQueryKey/SourceRole.DisplayName", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
 		public virtual BusinessObject_AssociationFilterParameter SourceRole
 		{
 			// The source role is marked Transient, so it is not serialized as a property of the
@@ -159,10 +159,10 @@ namespace SAP.Veltetor.Model.BusinessObject
 		/// </summary>
 		[Browsable(false)]
 		[Microsoft.VisualStudio.Modeling.DomainObjectIdAttribute("FD047FFC-1CA7-4581-B668-98776F857D80")]
-		[Microsoft.VisualStudio.Modeling.Design.DescriptionResourceAttribute("SAP.Veltetor.Model.BusinessObject.E__BusinessObject_AssociationFilterParameter__Va" +
-		        "lueHelpBusinessObjectQueryKey/ValueHelpBusinessObjectQueryKey.Description", typeof(global::SAP.Veltetor.Model.MetamodelDomainModel), "SAP.Veltetor.Model.GeneratedCode.DomainModelResx")]
-		[Microsoft.VisualStudio.Modeling.Design.DisplayNameResourceAttribute("SAP.Veltetor.Model.BusinessObject.E__BusinessObject_AssociationFilterParameter__Va" +
-		        "lueHelpBusinessObjectQueryKey/ValueHelpBusinessObjectQueryKey.DisplayName", typeof(global::SAP.Veltetor.Model.MetamodelDomainModel), "SAP.Veltetor.Model.GeneratedCode.DomainModelResx")]
+		[Microsoft.VisualStudio.Modeling.Design.DescriptionResourceAttribute("SAP.Copernicus.Model.BusinessObject.E__BusinessObject_AssociationFilterParameter__Va" +
+		        "lueHelpBusinessObjectQueryKey/ValueHelpBusinessObjectQueryKey.Description", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+		[Microsoft.VisualStudio.Modeling.Design.DisplayNameResourceAttribute("SAP.Copernicus.Model.BusinessObject.E__BusinessObject_AssociationFilterParameter__Va" +
+		        "lueHelpBusinessObjectQueryKey/ValueHelpBusinessObjectQueryKey.DisplayName", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
 		public virtual BusinessObjectQueryKey ValueHelpBusinessObjectQueryKey
 		{
 			// The target role is Browsable(false), so the query key end is hidden from property

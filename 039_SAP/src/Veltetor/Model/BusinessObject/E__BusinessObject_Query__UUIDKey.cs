@@ -3,7 +3,7 @@ using System.ComponentModel;
 using Microsoft.VisualStudio.Modeling;
 using Microsoft.VisualStudio.Modeling.Design;
 
-namespace SAP.Veltetor.Model.BusinessObject
+namespace SAP.Copernicus.Model.BusinessObject
 {
 	/// <summary>
 	/// DomainRelationship E__BusinessObject_Query__UUIDKey.
@@ -11,11 +11,11 @@ namespace SAP.Veltetor.Model.BusinessObject
 	/// 
 	/// This element link is in the embedding direction in an aggregation association.
 	/// </summary>
-	[DescriptionResource(@"SAP.Veltetor.Model.BusinessObject.E__BusinessObject_Query__UUIDKey.Description", typeof(global::SAP.Veltetor.Model.MetamodelDomainModel), @"SAP.Veltetor.Model.GeneratedCode.DomainModelResx")]
-	[DisplayNameResource(@"SAP.Veltetor.Model.BusinessObject.E__BusinessObject_Query__UUIDKey.DisplayName", typeof(global::SAP.Veltetor.Model.MetamodelDomainModel), @"SAP.Veltetor.Model.GeneratedCode.DomainModelResx")]
+	[DescriptionResource(@"SAP.Copernicus.Model.BusinessObject.E__BusinessObject_Query__UUIDKey.Description", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), @"SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+	[DisplayNameResource(@"SAP.Copernicus.Model.BusinessObject.E__BusinessObject_Query__UUIDKey.DisplayName", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), @"SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
 	[DomainObjectId("9bff4fcf-d462-4edc-9ee7-56de98a26802")]
 	[global::Microsoft.VisualStudio.Modeling.DomainRelationship(IsEmbedding = true)]
-	[global::Microsoft.VisualStudio.Modeling.DomainModelOwner(typeof(global::SAP.Veltetor.Model.MetamodelDomainModel))]
+	[global::Microsoft.VisualStudio.Modeling.DomainModelOwner(typeof(global::SAP.Copernicus.Model.MetamodelDomainModel))]
 	[global::System.CLSCompliant(true)]
 	public class E__BusinessObject_Query__UUIDKey : ElementLink
 	{
@@ -30,7 +30,7 @@ namespace SAP.Veltetor.Model.BusinessObject
 		/// <param name="target">
 		/// Role played by MetaObjectUUIDKey in target domain role.
 		/// </param>
-		public E__BusinessObject_Query__UUIDKey(global::SAP.Veltetor.Model.BusinessObject.BusinessObject_Query source, global::SAP.Veltetor.Model.MetaObjectUUIDKey target)
+		public E__BusinessObject_Query__UUIDKey(global::SAP.Copernicus.Model.BusinessObject.BusinessObject_Query source, global::SAP.Copernicus.Model.MetaObjectUUIDKey target)
 			: base((source != null ? source.Partition : null), new RoleAssignment[] { new RoleAssignment(SourceRoleDomainRoleId, source), new RoleAssignment(UUIDKeyDomainRoleId, target) }, null)
 		{
 		}
@@ -85,18 +85,18 @@ namespace SAP.Veltetor.Model.BusinessObject
 		/// <summary>
 		/// Gets or sets the value of domain role SourceRole.
 		/// </summary>
-		[DescriptionResource(@"SAP.Veltetor.Model.BusinessObject.E__BusinessObject_Query__UUIDKey/SourceRole.Description", typeof(global::SAP.Veltetor.Model.MetamodelDomainModel), @"SAP.Veltetor.Model.GeneratedCode.DomainModelResx")]
-		[DisplayNameResource(@"SAP.Veltetor.Model.BusinessObject.E__BusinessObject_Query__UUIDKey/SourceRole.DisplayName", typeof(global::SAP.Veltetor.Model.MetamodelDomainModel), @"SAP.Veltetor.Model.GeneratedCode.DomainModelResx")]
+		[DescriptionResource(@"SAP.Copernicus.Model.BusinessObject.E__BusinessObject_Query__UUIDKey/SourceRole.Description", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), @"SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+		[DisplayNameResource(@"SAP.Copernicus.Model.BusinessObject.E__BusinessObject_Query__UUIDKey/SourceRole.DisplayName", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), @"SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
 		[DomainObjectId("16e3e81d-4e30-4d1d-9fd9-d664e35334e1")]
-		[DomainRole(DomainRoleOrder.Source, PropertyName = "UUIDKey", PropertyDisplayNameKey = @"SAP.Veltetor.Model.BusinessObject.E__BusinessObject_Query__UUIDKey/SourceRole.PropertyDisplayName", PropagatesCopy = PropagatesCopyOption.DoNotPropagateCopy, Multiplicity = Multiplicity.One)]
-		public virtual global::SAP.Veltetor.Model.BusinessObject.BusinessObject_Query SourceRole
+		[DomainRole(DomainRoleOrder.Source, PropertyName = "UUIDKey", PropertyDisplayNameKey = @"SAP.Copernicus.Model.BusinessObject.E__BusinessObject_Query__UUIDKey/SourceRole.PropertyDisplayName", PropagatesCopy = PropagatesCopyOption.DoNotPropagateCopy, Multiplicity = Multiplicity.One)]
+		public virtual global::SAP.Copernicus.Model.BusinessObject.BusinessObject_Query SourceRole
 		{
 			[global::System.Diagnostics.DebuggerStepThrough]
 			get
 			{
 				// This class derives directly from ElementLink, so the role is typed as
 				// BusinessObject_Query without going through a base-class override.
-				return (global::SAP.Veltetor.Model.BusinessObject.BusinessObject_Query)DomainRoleInfo.GetRolePlayer(this, SourceRoleDomainRoleId);
+				return (global::SAP.Copernicus.Model.BusinessObject.BusinessObject_Query)DomainRoleInfo.GetRolePlayer(this, SourceRoleDomainRoleId);
 			}
 			[global::System.Diagnostics.DebuggerStepThrough]
 			set
@@ -111,17 +111,17 @@ namespace SAP.Veltetor.Model.BusinessObject
 		/// Gets the value of domain role SourceRole.
 		/// </summary>
 		[global::System.Diagnostics.DebuggerStepThrough]
-		public static global::SAP.Veltetor.Model.BusinessObject.BusinessObject_Query GetSourceRole(global::SAP.Veltetor.Model.MetaObjectUUIDKey element)
+		public static global::SAP.Copernicus.Model.BusinessObject.BusinessObject_Query GetSourceRole(global::SAP.Copernicus.Model.MetaObjectUUIDKey element)
 		{
 			// Looking up by UUIDKeyDomainRoleId starts from the key's side and returns the owning
 			// query. The result is null when the key is not embedded in a query.
-			return DomainRoleInfo.GetLinkedElement(element, UUIDKeyDomainRoleId) as global::SAP.Veltetor.Model.BusinessObject.BusinessObject_Query;
+			return DomainRoleInfo.GetLinkedElement(element, UUIDKeyDomainRoleId) as global::SAP.Copernicus.Model.BusinessObject.BusinessObject_Query;
 		}
 		/// <summary>
 		/// Sets the value of domain role SourceRole.
 		/// </summary>
 		[global::System.Diagnostics.DebuggerStepThrough]
-		public static void SetSourceRole(global::SAP.Veltetor.Model.MetaObjectUUIDKey element, global::SAP.Veltetor.Model.BusinessObject.BusinessObject_Query newSourceRole)
+		public static void SetSourceRole(global::SAP.Copernicus.Model.MetaObjectUUIDKey element, global::SAP.Copernicus.Model.BusinessObject.BusinessObject_Query newSourceRole)
 		{
 			// This embeds the key under newSourceRole. Because the UUIDKey role propagates delete,
 			// the key's lifetime then follows that query.
@@ -132,19 +132,19 @@ namespace SAP.Veltetor.Model.BusinessObject
 		/// <summary>
 		/// Gets or sets the value of domain role UUIDKey.
 		/// </summary>
-		[DescriptionResource(@"SAP.Veltetor.Model.BusinessObject.E__BusinessObject_Query__UUIDKey/UUIDKey.Description", typeof(global::SAP.Veltetor.Model.MetamodelDomainModel), @"SAP.Veltetor.Model.GeneratedCode.DomainModelResx")]
-		[DisplayNameResource(@"SAP.Veltetor.Model.BusinessObject.E__BusinessObject_Query__UUIDKey/UUIDKey.DisplayName", typeof(global::SAP.Veltetor.Model.MetamodelDomainModel), @"SAP.Veltetor.Model.GeneratedCode.DomainModelResx")]
+		[DescriptionResource(@"SAP.Copernicus.Model.BusinessObject.E__BusinessObject_Query__UUIDKey/UUIDKey.Description", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), @"SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+		[DisplayNameResource(@"SAP.Copernicus.Model.BusinessObject.E__BusinessObject_Query__UUIDKey/UUIDKey.DisplayName", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), @"SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
 		[DomainObjectId("92d4085e-0c3f-4887-8495-75f649a19cdd")]
-		[DomainRole(DomainRoleOrder.Target, PropertyName = "SourceRole", PropertyDisplayNameKey = @"SAP.Veltetor.Model.BusinessObject.E__BusinessObject_Query__UUIDKey/UUIDKey.PropertyDisplayName", PropagatesDelete = true, PropagatesCopy = PropagatesCopyOption.PropagatesCopyToLinkAndOppositeRolePlayer, Multiplicity = Multiplicity.One)]
+		[DomainRole(DomainRoleOrder.Target, PropertyName = "SourceRole", PropertyDisplayNameKey = @"SAP.Copernicus.Model.BusinessObject.E__BusinessObject_Query__UUIDKey/UUIDKey.PropertyDisplayName", PropagatesDelete = true, PropagatesCopy = PropagatesCopyOption.PropagatesCopyToLinkAndOppositeRolePlayer, Multiplicity = Multiplicity.One)]
 		[Browsable(false)]
-		public virtual global::SAP.Veltetor.Model.MetaObjectUUIDKey UUIDKey
+		public virtual global::SAP.Copernicus.Model.MetaObjectUUIDKey UUIDKey
 		{
 			[global::System.Diagnostics.DebuggerStepThrough]
 			get
 			{
 				// The UUIDKey role declares no RolePlayer type in its attribute, so the player's
 				// type comes from this property's declared type, MetaObjectUUIDKey.
-				return (global::SAP.Veltetor.Model.MetaObjectUUIDKey)DomainRoleInfo.GetRolePlayer(this, UUIDKeyDomainRoleId);
+				return (global::SAP.Copernicus.Model.MetaObjectUUIDKey)DomainRoleInfo.GetRolePlayer(this, UUIDKeyDomainRoleId);
 			}
 			[global::System.Diagnostics.DebuggerStepThrough]
 			set
@@ -159,17 +159,17 @@ namespace SAP.Veltetor.Model.BusinessObject
 		/// Gets the value of domain role UUIDKey.
 		/// </summary>
 		[global::System.Diagnostics.DebuggerStepThrough]
-		public static global::SAP.Veltetor.Model.MetaObjectUUIDKey GetUUIDKey(global::SAP.Veltetor.Model.BusinessObject.BusinessObject_Query element)
+		public static global::SAP.Copernicus.Model.MetaObjectUUIDKey GetUUIDKey(global::SAP.Copernicus.Model.BusinessObject.BusinessObject_Query element)
 		{
 			// The lookup starts from the query's side. The "as" cast gives null when no UUID key
 			// is linked.
-			return DomainRoleInfo.GetLinkedElement(element, SourceRoleDomainRoleId) as global::SAP.Veltetor.Model.MetaObjectUUIDKey;
+			return DomainRoleInfo.GetLinkedElement(element, SourceRoleDomainRoleId) as global::SAP.Copernicus.Model.MetaObjectUUIDKey;
 		}
 		/// <summary>
 		/// Sets the value of domain role UUIDKey.
 		/// </summary>
 		[global::System.Diagnostics.DebuggerStepThrough]
-		public static void SetUUIDKey(global::SAP.Veltetor.Model.BusinessObject.BusinessObject_Query element, global::SAP.Veltetor.Model.MetaObjectUUIDKey newUUIDKey)
+		public static void SetUUIDKey(global::SAP.Copernicus.Model.BusinessObject.BusinessObject_Query element, global::SAP.Copernicus.Model.MetaObjectUUIDKey newUUIDKey)
 		{
 			// Copying a query copies this link and its key, as set by
 			// PropagatesCopyToLinkAndOppositeRolePlayer on the UUIDKey role. Copying a key does
@@ -179,49 +179,49 @@ namespace SAP.Veltetor.Model.BusinessObject
 		#endregion
 		#region ElementLink Methods
 		/// <summary>
-		/// Gets the <see cref="global::SAP.Veltetor.Model.BusinessObject.E__BusinessObject_Query__UUIDKey">element link</see> to <see cref="global::SAP.Veltetor.Model.MetaObjectUUIDKey"/>.
+		/// Gets the <see cref="global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject_Query__UUIDKey">element link</see> to <see cref="global::SAP.Copernicus.Model.MetaObjectUUIDKey"/>.
 		/// </summary>
 		/// <param name="sourceRoleInstance">Role played by BusinessObject_Query in source domain role.</param>
-		/// <returns>An instance of <see cref="global::SAP.Veltetor.Model.BusinessObject.E__BusinessObject_Query__UUIDKey">element link</see> or null.</returns>
+		/// <returns>An instance of <see cref="global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject_Query__UUIDKey">element link</see> or null.</returns>
 		[global::System.Diagnostics.DebuggerStepThrough]
-		public static global::SAP.Veltetor.Model.BusinessObject.E__BusinessObject_Query__UUIDKey GetLinkToUUIDKey(global::SAP.Veltetor.Model.BusinessObject.BusinessObject_Query sourceRoleInstance)
+		public static global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject_Query__UUIDKey GetLinkToUUIDKey(global::SAP.Copernicus.Model.BusinessObject.BusinessObject_Query sourceRoleInstance)
 		{
-			global::System.Collections.Generic.IList<global::SAP.Veltetor.Model.BusinessObject.E__BusinessObject_Query__UUIDKey> links = DomainRoleInfo.GetElementLinks<global::SAP.Veltetor.Model.BusinessObject.E__BusinessObject_Query__UUIDKey>(sourceRoleInstance, E__BusinessObject_Query__UUIDKey.SourceRoleDomainRoleId);
+			global::System.Collections.Generic.IList<global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject_Query__UUIDKey> links = DomainRoleInfo.GetElementLinks<global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject_Query__UUIDKey>(sourceRoleInstance, E__BusinessObject_Query__UUIDKey.SourceRoleDomainRoleId);
 			// Multiplicity One allows at most one link per query, so the first entry is the link,
 			// and an empty list means there is none.
 			return (links.Count == 0) ? null : links[0];
 		}
 		/// <summary>
-		/// Gets the <see cref="global::SAP.Veltetor.Model.BusinessObject.E__BusinessObject_Query__UUIDKey">element link</see> to to BusinessObject_Query.
+		/// Gets the <see cref="global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject_Query__UUIDKey">element link</see> to to BusinessObject_Query.
 		/// </summary>
 		/// <param name="uUIDKeyInstance">Role played by MetaObjectUUIDKey in target domain role.</param>
-		/// <returns>An instance of <see cref="global::SAP.Veltetor.Model.BusinessObject.E__BusinessObject_Query__UUIDKey">element link</see> or null.</returns>
+		/// <returns>An instance of <see cref="global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject_Query__UUIDKey">element link</see> or null.</returns>
 		[global::System.Diagnostics.DebuggerStepThrough]
-		public static global::SAP.Veltetor.Model.BusinessObject.E__BusinessObject_Query__UUIDKey GetLinkToSourceRole(global::SAP.Veltetor.Model.MetaObjectUUIDKey uUIDKeyInstance)
+		public static global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject_Query__UUIDKey GetLinkToSourceRole(global::SAP.Copernicus.Model.MetaObjectUUIDKey uUIDKeyInstance)
 		{
-			global::System.Collections.Generic.IList<global::SAP.Veltetor.Model.BusinessObject.E__BusinessObject_Query__UUIDKey> links = DomainRoleInfo.GetElementLinks<global::SAP.Veltetor.Model.BusinessObject.E__BusinessObject_Query__UUIDKey>(uUIDKeyInstance, E__BusinessObject_Query__UUIDKey.UUIDKeyDomainRoleId);
+			global::System.Collections.Generic.IList<global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject_Query__UUIDKey> links = DomainRoleInfo.GetElementLinks<global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject_Query__UUIDKey>(uUIDKeyInstance, E__BusinessObject_Query__UUIDKey.UUIDKeyDomainRoleId);
 			// The search starts from the key's role. It returns null when the key has no owning
 			// query.
 			return (links.Count == 0) ? null : links[0];
 		}
 		/// <summary>
-		/// Gets a list of <see cref="global::SAP.Veltetor.Model.BusinessObject.E__BusinessObject_Query__UUIDKey">element links</see>
+		/// Gets a list of <see cref="global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject_Query__UUIDKey">element links</see>
 		/// This can return a mixed list.
 		/// To access the source or target use <see cref="global::System.Collections.Generic.List{E__BusinessObject_Query__UUIDKey}">List</see>[i].source or <see cref="global::System.Collections.Generic.List{E__BusinessObject_Query__UUIDKey}">List</see>[i].target respectively.
 		/// </summary>
 		/// <param name="source">Role played by BusinessObject_Query in source domain role.</param>
 		/// <param name="target">Role played by MetaObjectUUIDKey in target domain role.</param>
-		/// <returns>List of <see cref="global::SAP.Veltetor.Model.BusinessObject.E__BusinessObject_Query__UUIDKey">element links</see>.</returns>
+		/// <returns>List of <see cref="global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject_Query__UUIDKey">element links</see>.</returns>
 		[global::System.Diagnostics.DebuggerStepThrough]
-		public static global::System.Collections.ObjectModel.ReadOnlyCollection<global::SAP.Veltetor.Model.BusinessObject.E__BusinessObject_Query__UUIDKey> GetLinks(global::SAP.Veltetor.Model.BusinessObject.BusinessObject_Query source, global::SAP.Veltetor.Model.MetaObjectUUIDKey target)
+		public static global::System.Collections.ObjectModel.ReadOnlyCollection<global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject_Query__UUIDKey> GetLinks(global::SAP.Copernicus.Model.BusinessObject.BusinessObject_Query source, global::SAP.Copernicus.Model.MetaObjectUUIDKey target)
 		{
 			// A new list is built on each call, so the returned read-only view does not track
 			// later changes to the model.
-			global::System.Collections.Generic.List<global::SAP.Veltetor.Model.BusinessObject.E__BusinessObject_Query__UUIDKey> matches = new global::System.Collections.Generic.List<global::SAP.Veltetor.Model.BusinessObject.E__BusinessObject_Query__UUIDKey>();
+			global::System.Collections.Generic.List<global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject_Query__UUIDKey> matches = new global::System.Collections.Generic.List<global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject_Query__UUIDKey>();
 			// Only the source's own links are searched. Matches are limited to links that start at
 			// this query.
-			global::System.Collections.Generic.IList<global::SAP.Veltetor.Model.BusinessObject.E__BusinessObject_Query__UUIDKey> links = DomainRoleInfo.GetElementLinks<global::SAP.Veltetor.Model.BusinessObject.E__BusinessObject_Query__UUIDKey>(source, E__BusinessObject_Query__UUIDKey.SourceRoleDomainRoleId);
-			foreach (global::SAP.Veltetor.Model.BusinessObject.E__BusinessObject_Query__UUIDKey link in links)
+			global::System.Collections.Generic.IList<global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject_Query__UUIDKey> links = DomainRoleInfo.GetElementLinks<global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject_Query__UUIDKey>(source, E__BusinessObject_Query__UUIDKey.SourceRoleDomainRoleId);
+			foreach (global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject_Query__UUIDKey link in links)
 			{
 				// Calling Equals on target means a null target throws as soon as a link exists. If
 				// the source has no links, the result is an empty list instead.
@@ -234,17 +234,17 @@ namespace SAP.Veltetor.Model.BusinessObject
 			return matches.AsReadOnly();
 		}
 		/// <summary>
-		/// Gets the <see cref="global::SAP.Veltetor.Model.BusinessObject.E__BusinessObject_Query__UUIDKey">element link</see> based on <see cref="global::SAP.Veltetor.Model.BusinessObject.BusinessObject_Query">source</see> and <see cref="global::SAP.Veltetor.Model.MetaObjectUUIDKey">target</see> critiera.
+		/// Gets the <see cref="global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject_Query__UUIDKey">element link</see> based on <see cref="global::SAP.Copernicus.Model.BusinessObject.BusinessObject_Query">source</see> and <see cref="global::SAP.Copernicus.Model.MetaObjectUUIDKey">target</see> critiera.
 		/// </summary>
 		/// <param name="source">Role played by BusinessObject_Query in source domain role.</param>
 		/// <param name="target">Role played by MetaObjectUUIDKey in target domain role.</param>
-		/// <returns>An instance of <see cref="global::SAP.Veltetor.Model.BusinessObject.E__BusinessObject_Query__UUIDKey">element link</see> or null.</returns>
+		/// <returns>An instance of <see cref="global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject_Query__UUIDKey">element link</see> or null.</returns>
 		[global::System.Diagnostics.DebuggerStepThrough]
-		public static global::SAP.Veltetor.Model.BusinessObject.E__BusinessObject_Query__UUIDKey GetLink(global::SAP.Veltetor.Model.BusinessObject.BusinessObject_Query source, global::SAP.Veltetor.Model.MetaObjectUUIDKey target)
+		public static global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject_Query__UUIDKey GetLink(global::SAP.Copernicus.Model.BusinessObject.BusinessObject_Query source, global::SAP.Copernicus.Model.MetaObjectUUIDKey target)
 		{
 			// This is the same scan as in GetLinks, but it returns on the first hit.
-			global::System.Collections.Generic.IList<global::SAP.Veltetor.Model.BusinessObject.E__BusinessObject_Query__UUIDKey> links = DomainRoleInfo.GetElementLinks<global::SAP.Veltetor.Model.BusinessObject.E__BusinessObject_Query__UUIDKey>(source, E__BusinessObject_Query__UUIDKey.SourceRoleDomainRoleId);
-			foreach (global::SAP.Veltetor.Model.BusinessObject.E__BusinessObject_Query__UUIDKey link in links)
+			global::System.Collections.Generic.IList<global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject_Query__UUIDKey> links = DomainRoleInfo.GetElementLinks<global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject_Query__UUIDKey>(source, E__BusinessObject_Query__UUIDKey.SourceRoleDomainRoleId);
+			foreach (global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject_Query__UUIDKey link in links)
 			{
 				// A null target throws here when the source has any link.
 				if (target.Equals(link.UUIDKey))

@@ -5,7 +5,7 @@ using System.Collections.ObjectModel;
 using Microsoft.VisualStudio.Modeling;
 using Microsoft.VisualStudio.Modeling.Design;
 using Microsoft.VisualStudio.Modeling.Diagrams;
-namespace SAP.Veltetor.Model.BusinessObject
+namespace SAP.Copernicus.Model.BusinessObject
 {
 	#region Relationships
 	#region BusinessObject_SAMDerivationInputDataType host domain class
@@ -15,8 +15,8 @@ namespace SAP.Veltetor.Model.BusinessObject
 	/// </summary>
 	[DomainRelationshipAttribute(IsEmbedding = true)]
 	[DomainObjectId("384449bd-fb23-4f6f-9046-afad1220f99e")]
-	[DisplayNameResourceAttribute("SAP.Veltetor.Model.BusinessObject.E__BusinessObject_SAMDerivationInputDataType__UUIDKey.DisplayName", typeof(MetamodelDomainModel), "SAP.Veltetor.Model.GeneratedCode.DomainModelResx")]
-	[DescriptionResourceAttribute("SAP.Veltetor.Model.BusinessObject.E__BusinessObject_SAMDerivationInputDataType__UUIDKey.Description", typeof(MetamodelDomainModel), "SAP.Veltetor.Model.GeneratedCode.DomainModelResx")]
+	[DisplayNameResourceAttribute("SAP.Copernicus.Model.BusinessObject.E__BusinessObject_SAMDerivationInputDataType__UUIDKey.DisplayName", typeof(MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+	[DescriptionResourceAttribute("SAP.Copernicus.Model.BusinessObject.E__BusinessObject_SAMDerivationInputDataType__UUIDKey.Description", typeof(MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
 	[DomainModelOwnerAttribute(typeof(MetamodelDomainModel))]
 	[CLSCompliant(true)]
 	public class E__BusinessObject_SAMDerivationInputDataType__UUIDKey : ElementLink
@@ -25,8 +25,8 @@ namespace SAP.Veltetor.Model.BusinessObject
 		/// <summary>
 		/// Relationship constructor.
 		/// </summary>
-		public E__BusinessObject_SAMDerivationInputDataType__UUIDKey(global::SAP.Veltetor.Model.BusinessObject.BusinessObject_SAMDerivationInputDataType source, global::SAP.Veltetor.Model.BusinessObject.MetaObjectUUIDKey target)
-			: base((source != null) ? source.Partition : null, new RoleAssignment[] { new RoleAssignment(global::SAP.Veltetor.Model.BusinessObject.E__BusinessObject_SAMDerivationInputDataType__UUIDKey.SourceRoleDomainRoleId, source), new RoleAssignment(global::SAP.Veltetor.Model.BusinessObject.E__BusinessObject_SAMDerivationInputDataType__UUIDKey.UUIDKeyDomainRoleId, target) }, null)
+		public E__BusinessObject_SAMDerivationInputDataType__UUIDKey(global::SAP.Copernicus.Model.BusinessObject.BusinessObject_SAMDerivationInputDataType source, global::SAP.Copernicus.Model.BusinessObject.MetaObjectUUIDKey target)
+			: base((source != null) ? source.Partition : null, new RoleAssignment[] { new RoleAssignment(global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject_SAMDerivationInputDataType__UUIDKey.SourceRoleDomainRoleId, source), new RoleAssignment(global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject_SAMDerivationInputDataType__UUIDKey.UUIDKeyDomainRoleId, target) }, null)
 		{
 		}
 		/// <summary>
@@ -62,24 +62,24 @@ namespace SAP.Veltetor.Model.BusinessObject
 		/// <summary>
 		/// Source role 'SourceRole'.
 		/// </summary>
-		[DescriptionResourceAttribute("SAP.Veltetor.Model.BusinessObject.E__BusinessObject_SAMDerivationInputDataType__UUIDKey/SourceRole.Description", typeof(MetamodelDomainModel), "SAP.Veltetor.Model.GeneratedCode.DomainModelResx")]
+		[DescriptionResourceAttribute("SAP.Copernicus.Model.BusinessObject.E__BusinessObject_SAMDerivationInputDataType__UUIDKey/SourceRole.Description", typeof(MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
 		[DomainObjectId("7e095184-4ae6-4497-9014-5a800f52e403")]
-		[DisplayNameResourceAttribute("SAP.Veltetor.Model.BusinessObject.E__BusinessObject_SAMDerivationInputDataType__UUIDKey/SourceRole.DisplayName", typeof(MetamodelDomainModel), "SAP.Veltetor.Model.GeneratedCode.DomainModelResx")]
-		[DomainRoleAttribute(DomainRoleOrder.Source, PropertyName = "UUIDKey", PropertyDisplayNameKey = "SAP.Veltetor.Model.BusinessObject.E__BusinessObject_SAMDerivationInputDataType__UUIDKey/SourceRole.PropertyDisplayName", PropagatesCopy = PropagatesCopyOption.DoNotPropagateCopy, Multiplicity = Multiplicity.One)]
-		public virtual global::SAP.Veltetor.Model.BusinessObject.BusinessObject_SAMDerivationInputDataType SourceRole
+		[DisplayNameResourceAttribute("SAP.Copernicus.Model.BusinessObject.E__BusinessObject_SAMDerivationInputDataType__UUIDKey/SourceRole.DisplayName", typeof(MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+		[DomainRoleAttribute(DomainRoleOrder.Source, PropertyName = "UUIDKey", PropertyDisplayNameKey = "SAP.Copernicus.Model.BusinessObject.E__BusinessObject_SAMDerivationInputDataType__UUIDKey/SourceRole.PropertyDisplayName", PropagatesCopy = PropagatesCopyOption.DoNotPropagateCopy, Multiplicity = Multiplicity.One)]
+		public virtual global::SAP.Copernicus.Model.BusinessObject.BusinessObject_SAMDerivationInputDataType SourceRole
 		{
 			// Unchecked cast: a player of another class throws, while an unset role gives null.
 			[System.Diagnostics.DebuggerStepThrough]
 			get
 			{
-				return ((global::SAP.Veltetor.Model.BusinessObject.BusinessObject_SAMDerivationInputDataType)(global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetRolePlayer(this, global::SAP.Veltetor.Model.BusinessObject.E__BusinessObject_SAMDerivationInputDataType__UUIDKey.SourceRoleDomainRoleId)));
+				return ((global::SAP.Copernicus.Model.BusinessObject.BusinessObject_SAMDerivationInputDataType)(global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetRolePlayer(this, global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject_SAMDerivationInputDataType__UUIDKey.SourceRoleDomainRoleId)));
 			}
 			// Setting another input data type moves this same link to it, so the key changes
 			// owner.
 			[System.Diagnostics.DebuggerStepThrough]
 			set
 			{
-				global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.SetRolePlayer(this, global::SAP.Veltetor.Model.BusinessObject.E__BusinessObject_SAMDerivationInputDataType__UUIDKey.SourceRoleDomainRoleId, value);
+				global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.SetRolePlayer(this, global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject_SAMDerivationInputDataType__UUIDKey.SourceRoleDomainRoleId, value);
 			}
 		}
 		/// <summary>
@@ -87,63 +87,63 @@ namespace SAP.Veltetor.Model.BusinessObject
 		/// owning input data type.
 		/// </summary>
 		[System.Diagnostics.DebuggerStepThrough]
-		public static global::SAP.Veltetor.Model.BusinessObject.BusinessObject_SAMDerivationInputDataType GetSourceRole(global::SAP.Veltetor.Model.BusinessObject.MetaObjectUUIDKey element)
+		public static global::SAP.Copernicus.Model.BusinessObject.BusinessObject_SAMDerivationInputDataType GetSourceRole(global::SAP.Copernicus.Model.BusinessObject.MetaObjectUUIDKey element)
 		{
 			// Null both when the key has no owner and when the owner is not this class.
-			return global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetLinkedElement(element, global::SAP.Veltetor.Model.BusinessObject.E__BusinessObject_SAMDerivationInputDataType__UUIDKey.UUIDKeyDomainRoleId) as global::SAP.Veltetor.Model.BusinessObject.BusinessObject_SAMDerivationInputDataType;
+			return global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetLinkedElement(element, global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject_SAMDerivationInputDataType__UUIDKey.UUIDKeyDomainRoleId) as global::SAP.Copernicus.Model.BusinessObject.BusinessObject_SAMDerivationInputDataType;
 		}
 		/// <summary>
 		/// Takes the key as its first argument, and newSourceRole becomes the key's owner.
 		/// </summary>
 		[System.Diagnostics.DebuggerStepThrough]
-		public static void SetSourceRole(global::SAP.Veltetor.Model.BusinessObject.MetaObjectUUIDKey element, global::SAP.Veltetor.Model.BusinessObject.BusinessObject_SAMDerivationInputDataType newSourceRole)
+		public static void SetSourceRole(global::SAP.Copernicus.Model.BusinessObject.MetaObjectUUIDKey element, global::SAP.Copernicus.Model.BusinessObject.BusinessObject_SAMDerivationInputDataType newSourceRole)
 		{
 			// Target multiplicity One, so any earlier owner link of the key is replaced, not
 			// duplicated.
-			global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.SetLinkedElement(element, global::SAP.Veltetor.Model.BusinessObject.E__BusinessObject_SAMDerivationInputDataType__UUIDKey.UUIDKeyDomainRoleId, newSourceRole);
+			global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.SetLinkedElement(element, global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject_SAMDerivationInputDataType__UUIDKey.UUIDKeyDomainRoleId, newSourceRole);
 		}
 		#endregion
 		#region Accessor: UUIDKey
 		/// <summary>
 		/// Target role 'UUIDKey'.
 		/// </summary>
-		[DescriptionResourceAttribute("SAP.Veltetor.Model.BusinessObject.E__BusinessObject_SAMDerivationInputDataType__UUIDKey/UUIDKey.Description", typeof(MetamodelDomainModel), "SAP.Veltetor.Model.GeneratedCode.DomainModelResx")]
+		[DescriptionResourceAttribute("SAP.Copernicus.Model.BusinessObject.E__BusinessObject_SAMDerivationInputDataType__UUIDKey/UUIDKey.Description", typeof(MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
 		[DomainObjectId("6f810c3a-4eea-4761-a995-e155c9a91a05")]
-		[DomainRoleAttribute(DomainRoleOrder.Target, PropertyName = "SourceRole", PropertyDisplayNameKey = "SAP.Veltetor.Model.BusinessObject.E__BusinessObject_SAMDerivationInputDataType__UUIDKey/UUIDKey.PropertyDisplayName", PropagatesDelete = true, PropagatesCopy = PropagatesCopyOption.PropagateCopyToLinkAndOppositeRolePlayer, Multiplicity = Multiplicity.One)]
-		[DisplayNameResourceAttribute("SAP.Veltetor.Model.BusinessObject.E__BusinessObject_SAMDerivationInputDataType__UUIDKey/UUIDKey.DisplayName", typeof(MetamodelDomainModel), "SAP.Veltetor.Model.GeneratedCode.DomainModelResx")]
+		[DomainRoleAttribute(DomainRoleOrder.Target, PropertyName = "SourceRole", PropertyDisplayNameKey = "SAP.Copernicus.Model.BusinessObject.E__BusinessObject_SAMDerivationInputDataType__UUIDKey/UUIDKey.PropertyDisplayName", PropagatesDelete = true, PropagatesCopy = PropagatesCopyOption.PropagateCopyToLinkAndOppositeRolePlayer, Multiplicity = Multiplicity.One)]
+		[DisplayNameResourceAttribute("SAP.Copernicus.Model.BusinessObject.E__BusinessObject_SAMDerivationInputDataType__UUIDKey/UUIDKey.DisplayName", typeof(MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
 		[System.ComponentModel.Browsable(false)]
-		public virtual global::SAP.Veltetor.Model.BusinessObject.MetaObjectUUIDKey UUIDKey
+		public virtual global::SAP.Copernicus.Model.BusinessObject.MetaObjectUUIDKey UUIDKey
 		{
 			// Unchecked cast, as for SourceRole.
 			[System.Diagnostics.DebuggerStepThrough]
 			get
 			{
-				return ((global::SAP.Veltetor.Model.BusinessObject.MetaObjectUUIDKey)(global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetRolePlayer(this, global::SAP.Veltetor.Model.BusinessObject.E__BusinessObject_SAMDerivationInputDataType__UUIDKey.UUIDKeyDomainRoleId)));
+				return ((global::SAP.Copernicus.Model.BusinessObject.MetaObjectUUIDKey)(global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetRolePlayer(this, global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject_SAMDerivationInputDataType__UUIDKey.UUIDKeyDomainRoleId)));
 			}
 			// Reassigning the key keeps the link; the old key is not deleted by this setter.
 			[System.Diagnostics.DebuggerStepThrough]
 			set
 			{
-				global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.SetRolePlayer(this, global::SAP.Veltetor.Model.BusinessObject.E__BusinessObject_SAMDerivationInputDataType__UUIDKey.UUIDKeyDomainRoleId, value);
+				global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.SetRolePlayer(this, global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject_SAMDerivationInputDataType__UUIDKey.UUIDKeyDomainRoleId, value);
 			}
 		}
 		/// <summary>
 		/// Passing the source role id returns the far end, the embedded UUID key.
 		/// </summary>
 		[System.Diagnostics.DebuggerStepThrough]
-		public static global::SAP.Veltetor.Model.BusinessObject.MetaObjectUUIDKey GetUUIDKey(global::SAP.Veltetor.Model.BusinessObject.BusinessObject_SAMDerivationInputDataType element)
+		public static global::SAP.Copernicus.Model.BusinessObject.MetaObjectUUIDKey GetUUIDKey(global::SAP.Copernicus.Model.BusinessObject.BusinessObject_SAMDerivationInputDataType element)
 		{
 			// Null when no UUID key is attached yet.
-			return global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetLinkedElement(element, global::SAP.Veltetor.Model.BusinessObject.E__BusinessObject_SAMDerivationInputDataType__UUIDKey.SourceRoleDomainRoleId) as global::SAP.Veltetor.Model.BusinessObject.MetaObjectUUIDKey;
+			return global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetLinkedElement(element, global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject_SAMDerivationInputDataType__UUIDKey.SourceRoleDomainRoleId) as global::SAP.Copernicus.Model.BusinessObject.MetaObjectUUIDKey;
 		}
 		/// <summary>
 		/// Source multiplicity One, so this replaces the existing key link rather than adding
 		/// another.
 		/// </summary>
 		[System.Diagnostics.DebuggerStepThrough]
-		public static void SetUUIDKey(global::SAP.Veltetor.Model.BusinessObject.BusinessObject_SAMDerivationInputDataType element, global::SAP.Veltetor.Model.BusinessObject.MetaObjectUUIDKey newUUIDKey)
+		public static void SetUUIDKey(global::SAP.Copernicus.Model.BusinessObject.BusinessObject_SAMDerivationInputDataType element, global::SAP.Copernicus.Model.BusinessObject.MetaObjectUUIDKey newUUIDKey)
 		{
-			global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.SetLinkedElement(element, global::SAP.Veltetor.Model.BusinessObject.E__BusinessObject_SAMDerivationInputDataType__UUIDKey.SourceRoleDomainRoleId, newUUIDKey);
+			global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.SetLinkedElement(element, global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject_SAMDerivationInputDataType__UUIDKey.SourceRoleDomainRoleId, newUUIDKey);
 		}
 		#endregion
 		#region Link accessors
@@ -151,10 +151,10 @@ namespace SAP.Veltetor.Model.BusinessObject
 		/// Gets link to UUIDKey in role SourceRole instance.
 		/// </summary>
 		[System.Diagnostics.DebuggerStepThrough]
-		public static global::SAP.Veltetor.Model.BusinessObject.E__BusinessObject_SAMDerivationInputDataType__UUIDKey GetLinkToUUIDKey(BusinessObject_SAMDerivationInputDataType sourceRoleInstance)
+		public static global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject_SAMDerivationInputDataType__UUIDKey GetLinkToUUIDKey(BusinessObject_SAMDerivationInputDataType sourceRoleInstance)
 		{
 			// At most one link exists on the source side, so result[0] is the whole answer.
-			System.Collections.Generic.IList<global::SAP.Veltetor.Model.BusinessObject.E__BusinessObject_SAMDerivationInputDataType__UUIDKey> result = DomainRoleInfo.GetElementLinks<global::SAP.Veltetor.Model.BusinessObject.E__BusinessObject_SAMDerivationInputDataType__UUIDKey>(sourceRoleInstance, global::SAP.Veltetor.Model.BusinessObject.E__BusinessObject_SAMDerivationInputDataType__UUIDKey.SourceRoleDomainRoleId);
+			System.Collections.Generic.IList<global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject_SAMDerivationInputDataType__UUIDKey> result = DomainRoleInfo.GetElementLinks<global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject_SAMDerivationInputDataType__UUIDKey>(sourceRoleInstance, global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject_SAMDerivationInputDataType__UUIDKey.SourceRoleDomainRoleId);
 			// No link gives null, not an exception.
 			if (result.Count == 0) return null;
 			return result[0];
@@ -163,10 +163,10 @@ namespace SAP.Veltetor.Model.BusinessObject
 		/// Gets link to SourceRole in role UUIDKey instance.
 		/// </summary>
 		[System.Diagnostics.DebuggerStepThrough]
-		public static global::SAP.Veltetor.Model.BusinessObject.E__BusinessObject_SAMDerivationInputDataType__UUIDKey GetLinkToSourceRole(MetaObjectUUIDKey uUIDKeyInstance)
+		public static global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject_SAMDerivationInputDataType__UUIDKey GetLinkToSourceRole(MetaObjectUUIDKey uUIDKeyInstance)
 		{
 			// A UUID key has at most one owner, so the first link is the owning one.
-			System.Collections.Generic.IList<global::SAP.Veltetor.Model.BusinessObject.E__BusinessObject_SAMDerivationInputDataType__UUIDKey> result = DomainRoleInfo.GetElementLinks<global::SAP.Veltetor.Model.BusinessObject.E__BusinessObject_SAMDerivationInputDataType__UUIDKey>(uUIDKeyInstance, global::SAP.Veltetor.Model.BusinessObject.E__BusinessObject_SAMDerivationInputDataType__UUIDKey.UUIDKeyDomainRoleId);
+			System.Collections.Generic.IList<global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject_SAMDerivationInputDataType__UUIDKey> result = DomainRoleInfo.GetElementLinks<global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject_SAMDerivationInputDataType__UUIDKey>(uUIDKeyInstance, global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject_SAMDerivationInputDataType__UUIDKey.UUIDKeyDomainRoleId);
 			if (result.Count == 0) return null;
 			return result[0];
 		}
@@ -174,13 +174,13 @@ namespace SAP.Veltetor.Model.BusinessObject
 		/// Returns collection of links for 'E__BusinessObject_SAMDerivationInputDataType__UUIDKey' relationship where 'SourceRole' plays 'source' role and 'UUIDKey' plays 'target' role.
 		/// </summary>
 		[System.Diagnostics.DebuggerStepThrough]
-		public static ReadOnlyCollection<global::SAP.Veltetor.Model.BusinessObject.E__BusinessObject_SAMDerivationInputDataType__UUIDKey> GetLinks(global::SAP.Veltetor.Model.BusinessObject.BusinessObject_SAMDerivationInputDataType source, MetaObjectUUIDKey target)
+		public static ReadOnlyCollection<global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject_SAMDerivationInputDataType__UUIDKey> GetLinks(global::SAP.Copernicus.Model.BusinessObject.BusinessObject_SAMDerivationInputDataType source, MetaObjectUUIDKey target)
 		{
 			// Holds zero or one link in practice, because the source multiplicity is One.
-			List<global::SAP.Veltetor.Model.BusinessObject.E__BusinessObject_SAMDerivationInputDataType__UUIDKey> links = new List<global::SAP.Veltetor.Model.BusinessObject.E__BusinessObject_SAMDerivationInputDataType__UUIDKey>();
-			System.Collections.Generic.IList<global::SAP.Veltetor.Model.BusinessObject.E__BusinessObject_SAMDerivationInputDataType__UUIDKey> elementLinks = DomainRoleInfo.GetElementLinks<global::SAP.Veltetor.Model.BusinessObject.E__BusinessObject_SAMDerivationInputDataType__UUIDKey>(source, global::SAP.Veltetor.Model.BusinessObject.E__BusinessObject_SAMDerivationInputDataType__UUIDKey.SourceRoleDomainRoleId);
+			List<global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject_SAMDerivationInputDataType__UUIDKey> links = new List<global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject_SAMDerivationInputDataType__UUIDKey>();
+			System.Collections.Generic.IList<global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject_SAMDerivationInputDataType__UUIDKey> elementLinks = DomainRoleInfo.GetElementLinks<global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject_SAMDerivationInputDataType__UUIDKey>(source, global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject_SAMDerivationInputDataType__UUIDKey.SourceRoleDomainRoleId);
 			// Only the source's own links are scanned; the target's links are never read.
-			foreach (global::SAP.Veltetor.Model.BusinessObject.E__BusinessObject_SAMDerivationInputDataType__UUIDKey elementLink in elementLinks)
+			foreach (global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject_SAMDerivationInputDataType__UUIDKey elementLink in elementLinks)
 			{
 				// target is dereferenced here, so a null target throws as soon as the source has
 				// any link.
@@ -197,11 +197,11 @@ namespace SAP.Veltetor.Model.BusinessObject
 		/// Returns special link for 'E__BusinessObject_SAMDerivationInputDataType__UUIDKey' relationship where 'SourceRole' plays 'source' role and 'UUIDKey' plays 'target' role.
 		/// </summary>
 		[System.Diagnostics.DebuggerStepThrough]
-		public static global::SAP.Veltetor.Model.BusinessObject.E__BusinessObject_SAMDerivationInputDataType__UUIDKey GetLink(global::SAP.Veltetor.Model.BusinessObject.BusinessObject_SAMDerivationInputDataType source, MetaObjectUUIDKey target)
+		public static global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject_SAMDerivationInputDataType__UUIDKey GetLink(global::SAP.Copernicus.Model.BusinessObject.BusinessObject_SAMDerivationInputDataType source, MetaObjectUUIDKey target)
 		{
 			// Same scan as GetLinks, stopping at the first link whose key equals target.
-			System.Collections.Generic.IList<global::SAP.Veltetor.Model.BusinessObject.E__BusinessObject_SAMDerivationInputDataType__UUIDKey> elementLinks = DomainRoleInfo.GetElementLinks<global::SAP.Veltetor.Model.BusinessObject.E__BusinessObject_SAMDerivationInputDataType__UUIDKey>(source, global::SAP.Veltetor.Model.BusinessObject.E__BusinessObject_SAMDerivationInputDataType__UUIDKey.SourceRoleDomainRoleId);
-			foreach (global::SAP.Veltetor.Model.BusinessObject.E__BusinessObject_SAMDerivationInputDataType__UUIDKey elementLink in elementLinks)
+			System.Collections.Generic.IList<global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject_SAMDerivationInputDataType__UUIDKey> elementLinks = DomainRoleInfo.GetElementLinks<global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject_SAMDerivationInputDataType__UUIDKey>(source, global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject_SAMDerivationInputDataType__UUIDKey.SourceRoleDomainRoleId);
+			foreach (global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject_SAMDerivationInputDataType__UUIDKey elementLink in elementLinks)
 			{
 				// A null target throws here once the source has any link.
 				if (target.Equals(elementLink.UUIDKey))

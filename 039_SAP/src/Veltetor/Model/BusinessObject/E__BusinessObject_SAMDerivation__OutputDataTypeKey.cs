@@ -5,7 +5,7 @@ using System.Collections.ObjectModel;
 using Microsoft.VisualStudio.Modeling;
 using Microsoft.VisualStudio.Modeling.Design;
 using Microsoft.VisualStudio.Modeling.Diagrams;
-namespace SAP.Veltetor.Model.BusinessObject
+namespace SAP.Copernicus.Model.BusinessObject
 {
 	#region Relationships
 	#region BusinessObject_SAMDerivation host domain class
@@ -13,8 +13,8 @@ namespace SAP.Veltetor.Model.BusinessObject
 	/// <summary>
 	/// Embedding relationship: 'E__BusinessObject_SAMDerivation__OutputDataTypeKey'.
 	/// </summary>
-	[DescriptionResourceAttribute("SAP.Veltetor.Model.BusinessObject.E__BusinessObject_SAMDerivation__OutputDataTypeKey.Description", typeof(MetamodelDomainModel), "SAP.Veltetor.Model.GeneratedCode.DomainModelResx")]
-	[DisplayNameResourceAttribute("SAP.Veltetor.Model.BusinessObject.E__BusinessObject_SAMDerivation__OutputDataTypeKey.DisplayName", typeof(MetamodelDomainModel), "SAP.Veltetor.Model.GeneratedCode.DomainModelResx")]
+	[DescriptionResourceAttribute("SAP.Copernicus.Model.BusinessObject.E__BusinessObject_SAMDerivation__OutputDataTypeKey.Description", typeof(MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+	[DisplayNameResourceAttribute("SAP.Copernicus.Model.BusinessObject.E__BusinessObject_SAMDerivation__OutputDataTypeKey.DisplayName", typeof(MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
 	[DomainObjectId("ba4d6c44-a244-4cd8-9432-86f8ec5649fc")]
 	[DomainModelOwnerAttribute(typeof(MetamodelDomainModel))]
 	[DomainRelationshipAttribute(IsEmbedding = true)]
@@ -25,8 +25,8 @@ namespace SAP.Veltetor.Model.BusinessObject
 		/// <summary>
 		/// Relationship constructor.
 		/// </summary>
-		public E__BusinessObject_SAMDerivation__OutputDataTypeKey(global::SAP.Veltetor.Model.BusinessObject.BusinessObject_SAMDerivation source, global::SAP.Veltetor.Model.BusinessObject.MetaObjectKey target)
-			: base((source != null) ? source.Partition : null, new RoleAssignment[] { new RoleAssignment(global::SAP.Veltetor.Model.BusinessObject.E__BusinessObject_SAMDerivation__OutputDataTypeKey.SourceRoleDomainRoleId, source), new RoleAssignment(global::SAP.Veltetor.Model.BusinessObject.E__BusinessObject_SAMDerivation__OutputDataTypeKey.OutputDataTypeKeyDomainRoleId, target) }, null)
+		public E__BusinessObject_SAMDerivation__OutputDataTypeKey(global::SAP.Copernicus.Model.BusinessObject.BusinessObject_SAMDerivation source, global::SAP.Copernicus.Model.BusinessObject.MetaObjectKey target)
+			: base((source != null) ? source.Partition : null, new RoleAssignment[] { new RoleAssignment(global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject_SAMDerivation__OutputDataTypeKey.SourceRoleDomainRoleId, source), new RoleAssignment(global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject_SAMDerivation__OutputDataTypeKey.OutputDataTypeKeyDomainRoleId, target) }, null)
 		{
 		}
 		/// <summary>
@@ -63,25 +63,25 @@ namespace SAP.Veltetor.Model.BusinessObject
 		/// Source role 'SourceRole'.
 		/// </summary>
 		[DomainObjectId("b67a9499-8b96-49a2-af9f-30da5fab1417")]
-		[DomainRoleAttribute(DomainRoleOrder.Source, PropertyName = "OutputDataTypeKey", PropertyDisplayNameKey = "SAP.Veltetor.Model.BusinessObject.E__BusinessObject_SAMDerivation__OutputDataTypeKey/SourceRole.PropertyDisplayName", PropagatesCopy = PropagatesCopyOption.DoNotPropagateCopy, Multiplicity = Multiplicity.One)]
+		[DomainRoleAttribute(DomainRoleOrder.Source, PropertyName = "OutputDataTypeKey", PropertyDisplayNameKey = "SAP.Copernicus.Model.BusinessObject.E__BusinessObject_SAMDerivation__OutputDataTypeKey/SourceRole.PropertyDisplayName", PropagatesCopy = PropagatesCopyOption.DoNotPropagateCopy, Multiplicity = Multiplicity.One)]
 		[Transient()]
-		[DisplayNameResourceAttribute("SAP.Veltetor.Model.BusinessObject.E__BusinessObject_SAMDerivation__OutputDataTypeKey/SourceRole.DisplayName", typeof(MetamodelDomainModel), "SAP.Veltetor.Model.GeneratedCode.DomainModelResx")]
-		[DescriptionResourceAttribute("SAP.Veltetor.Model.BusinessObject.E__BusinessObject_SAMDerivation__OutputDataTypeKey/SourceRole.Description", typeof(MetamodelDomainModel), "SAP.Veltetor.Model.GeneratedCode.DomainModelResx")]
-		public virtual global::SAP.Veltetor.Model.BusinessObject.BusinessObject_SAMDerivation SourceRole
+		[DisplayNameResourceAttribute("SAP.Copernicus.Model.BusinessObject.E__BusinessObject_SAMDerivation__OutputDataTypeKey/SourceRole.DisplayName", typeof(MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+		[DescriptionResourceAttribute("SAP.Copernicus.Model.BusinessObject.E__BusinessObject_SAMDerivation__OutputDataTypeKey/SourceRole.Description", typeof(MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+		public virtual global::SAP.Copernicus.Model.BusinessObject.BusinessObject_SAMDerivation SourceRole
 		{
 			[System.Diagnostics.DebuggerStepThrough]
 			get
 			{
 				// The cast is unchecked, so a role player of another class throws here; an unset
 				// role yields null.
-				return ((global::SAP.Veltetor.Model.BusinessObject.BusinessObject_SAMDerivation)(global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetRolePlayer(this, global::SAP.Veltetor.Model.BusinessObject.E__BusinessObject_SAMDerivation__OutputDataTypeKey.SourceRoleDomainRoleId)));
+				return ((global::SAP.Copernicus.Model.BusinessObject.BusinessObject_SAMDerivation)(global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetRolePlayer(this, global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject_SAMDerivation__OutputDataTypeKey.SourceRoleDomainRoleId)));
 			}
 			[System.Diagnostics.DebuggerStepThrough]
 			set
 			{
 				// Replacing the role player moves this link to the new derivation rather than
 				// creating a second link.
-				global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.SetRolePlayer(this, global::SAP.Veltetor.Model.BusinessObject.E__BusinessObject_SAMDerivation__OutputDataTypeKey.SourceRoleDomainRoleId, value);
+				global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.SetRolePlayer(this, global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject_SAMDerivation__OutputDataTypeKey.SourceRoleDomainRoleId, value);
 			}
 		}
 		/// <summary>
@@ -89,66 +89,66 @@ namespace SAP.Veltetor.Model.BusinessObject
 		/// owning derivation.
 		/// </summary>
 		[System.Diagnostics.DebuggerStepThrough]
-		public static global::SAP.Veltetor.Model.BusinessObject.BusinessObject_SAMDerivation GetSourceRole(global::SAP.Veltetor.Model.BusinessObject.MetaObjectKey element)
+		public static global::SAP.Copernicus.Model.BusinessObject.BusinessObject_SAMDerivation GetSourceRole(global::SAP.Copernicus.Model.BusinessObject.MetaObjectKey element)
 		{
 			// The "as" cast returns null both when the key has no owner and when the owner is of
 			// another class.
-			return global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetLinkedElement(element, global::SAP.Veltetor.Model.BusinessObject.E__BusinessObject_SAMDerivation__OutputDataTypeKey.OutputDataTypeKeyDomainRoleId) as global::SAP.Veltetor.Model.BusinessObject.BusinessObject_SAMDerivation;
+			return global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetLinkedElement(element, global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject_SAMDerivation__OutputDataTypeKey.OutputDataTypeKeyDomainRoleId) as global::SAP.Copernicus.Model.BusinessObject.BusinessObject_SAMDerivation;
 		}
 		/// <summary>
 		/// Called with the key, not the derivation; the target role id tells the store which end
 		/// the element plays.
 		/// </summary>
 		[System.Diagnostics.DebuggerStepThrough]
-		public static void SetSourceRole(global::SAP.Veltetor.Model.BusinessObject.MetaObjectKey element, global::SAP.Veltetor.Model.BusinessObject.BusinessObject_SAMDerivation newSourceRole)
+		public static void SetSourceRole(global::SAP.Copernicus.Model.BusinessObject.MetaObjectKey element, global::SAP.Copernicus.Model.BusinessObject.BusinessObject_SAMDerivation newSourceRole)
 		{
 			// With target multiplicity One, this replaces any existing owner link of the key
 			// instead of adding one.
-			global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.SetLinkedElement(element, global::SAP.Veltetor.Model.BusinessObject.E__BusinessObject_SAMDerivation__OutputDataTypeKey.OutputDataTypeKeyDomainRoleId, newSourceRole);
+			global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.SetLinkedElement(element, global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject_SAMDerivation__OutputDataTypeKey.OutputDataTypeKeyDomainRoleId, newSourceRole);
 		}
 		#endregion
 		#region Accessor: OutputDataTypeKey
 		/// <summary>
 		/// Target role 'OutputDataTypeKey'.
 		/// </summary>
-		[DisplayNameResourceAttribute("SAP.Veltetor.Model.BusinessObject.E__BusinessObject_SAMDerivation__OutputDataTypeKey/OutputDataTypeKey.DisplayName", typeof(MetamodelDomainModel), "SAP.Veltetor.Model.GeneratedCode.DomainModelResx")]
-		[DomainRoleAttribute(DomainRoleOrder.Target, PropertyName = "SourceRole", PropertyDisplayNameKey = "SAP.Veltetor.Model.BusinessObject.E__BusinessObject_SAMDerivation__OutputDataTypeKey/OutputDataTypeKey.PropertyDisplayName", PropagatesDelete = true, PropagatesCopy = PropagatesCopyOption.PropagateCopyToLinkAndOppositeRolePlayer, Multiplicity = Multiplicity.One)]
+		[DisplayNameResourceAttribute("SAP.Copernicus.Model.BusinessObject.E__BusinessObject_SAMDerivation__OutputDataTypeKey/OutputDataTypeKey.DisplayName", typeof(MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+		[DomainRoleAttribute(DomainRoleOrder.Target, PropertyName = "SourceRole", PropertyDisplayNameKey = "SAP.Copernicus.Model.BusinessObject.E__BusinessObject_SAMDerivation__OutputDataTypeKey/OutputDataTypeKey.PropertyDisplayName", PropagatesDelete = true, PropagatesCopy = PropagatesCopyOption.PropagateCopyToLinkAndOppositeRolePlayer, Multiplicity = Multiplicity.One)]
 		[System.ComponentModel.Browsable(false)]
-		[DescriptionResourceAttribute("SAP.Veltetor.Model.BusinessObject.E__BusinessObject_SAMDerivation__OutputDataTypeKey/OutputDataTypeKey.Description", typeof(MetamodelDomainModel), "SAP.Veltetor.Model.GeneratedCode.DomainModelResx")]
+		[DescriptionResourceAttribute("SAP.Copernicus.Model.BusinessObject.E__BusinessObject_SAMDerivation__OutputDataTypeKey/OutputDataTypeKey.Description", typeof(MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
 		[DomainObjectId("9e16952c-fdc7-4f6f-84b3-10f522410dc8")]
-		public virtual global::SAP.Veltetor.Model.BusinessObject.MetaObjectKey OutputDataTypeKey
+		public virtual global::SAP.Copernicus.Model.BusinessObject.MetaObjectKey OutputDataTypeKey
 		{
 			// Unchecked cast: a player of another class throws instead of returning null.
 			[System.Diagnostics.DebuggerStepThrough]
 			get
 			{
-				return ((global::SAP.Veltetor.Model.BusinessObject.MetaObjectKey)(global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetRolePlayer(this, global::SAP.Veltetor.Model.BusinessObject.E__BusinessObject_SAMDerivation__OutputDataTypeKey.OutputDataTypeKeyDomainRoleId)));
+				return ((global::SAP.Copernicus.Model.BusinessObject.MetaObjectKey)(global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetRolePlayer(this, global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject_SAMDerivation__OutputDataTypeKey.OutputDataTypeKeyDomainRoleId)));
 			}
 			// Reassigning the embedded key keeps this link instance; the previous key stays in the
 			// store unless deleted separately.
 			[System.Diagnostics.DebuggerStepThrough]
 			set
 			{
-				global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.SetRolePlayer(this, global::SAP.Veltetor.Model.BusinessObject.E__BusinessObject_SAMDerivation__OutputDataTypeKey.OutputDataTypeKeyDomainRoleId, value);
+				global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.SetRolePlayer(this, global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject_SAMDerivation__OutputDataTypeKey.OutputDataTypeKeyDomainRoleId, value);
 			}
 		}
 		/// <summary>
 		/// Passing the source role id returns the element at the far end, the embedded key.
 		/// </summary>
 		[System.Diagnostics.DebuggerStepThrough]
-		public static global::SAP.Veltetor.Model.BusinessObject.MetaObjectKey GetOutputDataTypeKey(global::SAP.Veltetor.Model.BusinessObject.BusinessObject_SAMDerivation element)
+		public static global::SAP.Copernicus.Model.BusinessObject.MetaObjectKey GetOutputDataTypeKey(global::SAP.Copernicus.Model.BusinessObject.BusinessObject_SAMDerivation element)
 		{
 			// Null when the derivation has no key yet, since the relationship alone does not force
 			// one to exist.
-			return global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetLinkedElement(element, global::SAP.Veltetor.Model.BusinessObject.E__BusinessObject_SAMDerivation__OutputDataTypeKey.SourceRoleDomainRoleId) as global::SAP.Veltetor.Model.BusinessObject.MetaObjectKey;
+			return global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetLinkedElement(element, global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject_SAMDerivation__OutputDataTypeKey.SourceRoleDomainRoleId) as global::SAP.Copernicus.Model.BusinessObject.MetaObjectKey;
 		}
 		/// <summary>
 		/// Source multiplicity is One, so setting replaces the derivation's existing key link.
 		/// </summary>
 		[System.Diagnostics.DebuggerStepThrough]
-		public static void SetOutputDataTypeKey(global::SAP.Veltetor.Model.BusinessObject.BusinessObject_SAMDerivation element, global::SAP.Veltetor.Model.BusinessObject.MetaObjectKey newOutputDataTypeKey)
+		public static void SetOutputDataTypeKey(global::SAP.Copernicus.Model.BusinessObject.BusinessObject_SAMDerivation element, global::SAP.Copernicus.Model.BusinessObject.MetaObjectKey newOutputDataTypeKey)
 		{
-			global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.SetLinkedElement(element, global::SAP.Veltetor.Model.BusinessObject.E__BusinessObject_SAMDerivation__OutputDataTypeKey.SourceRoleDomainRoleId, newOutputDataTypeKey);
+			global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.SetLinkedElement(element, global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject_SAMDerivation__OutputDataTypeKey.SourceRoleDomainRoleId, newOutputDataTypeKey);
 		}
 		#endregion
 		#region Link accessors
@@ -156,11 +156,11 @@ namespace SAP.Veltetor.Model.BusinessObject
 		/// Gets link to OutputDataTypeKey in role SourceRole instance.
 		/// </summary>
 		[System.Diagnostics.DebuggerStepThrough]
-		public static global::SAP.Veltetor.Model.BusinessObject.E__BusinessObject_SAMDerivation__OutputDataTypeKey GetLinkToOutputDataTypeKey(BusinessObject_SAMDerivation sourceRoleInstance)
+		public static global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject_SAMDerivation__OutputDataTypeKey GetLinkToOutputDataTypeKey(BusinessObject_SAMDerivation sourceRoleInstance)
 		{
 			// The source role allows at most one link, so the first entry is the only one; an
 			// empty list means no key is attached.
-			System.Collections.Generic.IList<global::SAP.Veltetor.Model.BusinessObject.E__BusinessObject_SAMDerivation__OutputDataTypeKey> result = DomainRoleInfo.GetElementLinks<global::SAP.Veltetor.Model.BusinessObject.E__BusinessObject_SAMDerivation__OutputDataTypeKey>(sourceRoleInstance, global::SAP.Veltetor.Model.BusinessObject.E__BusinessObject_SAMDerivation__OutputDataTypeKey.SourceRoleDomainRoleId);
+			System.Collections.Generic.IList<global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject_SAMDerivation__OutputDataTypeKey> result = DomainRoleInfo.GetElementLinks<global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject_SAMDerivation__OutputDataTypeKey>(sourceRoleInstance, global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject_SAMDerivation__OutputDataTypeKey.SourceRoleDomainRoleId);
 			// An empty list gives null instead of an index error.
 			if (result.Count == 0) return null;
 			return result[0];
@@ -169,10 +169,10 @@ namespace SAP.Veltetor.Model.BusinessObject
 		/// Gets link to SourceRole in role OutputDataTypeKey instance.
 		/// </summary>
 		[System.Diagnostics.DebuggerStepThrough]
-		public static global::SAP.Veltetor.Model.BusinessObject.E__BusinessObject_SAMDerivation__OutputDataTypeKey GetLinkToSourceRole(MetaObjectKey outputDataTypeKeyInstance)
+		public static global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject_SAMDerivation__OutputDataTypeKey GetLinkToSourceRole(MetaObjectKey outputDataTypeKeyInstance)
 		{
 			// A key is embedded by at most one derivation, so index 0 is the owner link if any.
-			System.Collections.Generic.IList<global::SAP.Veltetor.Model.BusinessObject.E__BusinessObject_SAMDerivation__OutputDataTypeKey> result = DomainRoleInfo.GetElementLinks<global::SAP.Veltetor.Model.BusinessObject.E__BusinessObject_SAMDerivation__OutputDataTypeKey>(outputDataTypeKeyInstance, global::SAP.Veltetor.Model.BusinessObject.E__BusinessObject_SAMDerivation__OutputDataTypeKey.OutputDataTypeKeyDomainRoleId);
+			System.Collections.Generic.IList<global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject_SAMDerivation__OutputDataTypeKey> result = DomainRoleInfo.GetElementLinks<global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject_SAMDerivation__OutputDataTypeKey>(outputDataTypeKeyInstance, global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject_SAMDerivation__OutputDataTypeKey.OutputDataTypeKeyDomainRoleId);
 			if (result.Count == 0) return null;
 			return result[0];
 		}
@@ -180,13 +180,13 @@ namespace SAP.Veltetor.Model.BusinessObject
 		/// Returns collection of links for 'E__BusinessObject_SAMDerivation__OutputDataTypeKey' relationship where 'SourceRole' plays 'source' role and 'OutputDataTypeKey' plays 'target' role.
 		/// </summary>
 		[System.Diagnostics.DebuggerStepThrough]
-		public static ReadOnlyCollection<global::SAP.Veltetor.Model.BusinessObject.E__BusinessObject_SAMDerivation__OutputDataTypeKey> GetLinks(global::SAP.Veltetor.Model.BusinessObject.BusinessObject_SAMDerivation source, MetaObjectKey target)
+		public static ReadOnlyCollection<global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject_SAMDerivation__OutputDataTypeKey> GetLinks(global::SAP.Copernicus.Model.BusinessObject.BusinessObject_SAMDerivation source, MetaObjectKey target)
 		{
 			// Normally holds zero or one link because the source side has multiplicity One.
-			List<global::SAP.Veltetor.Model.BusinessObject.E__BusinessObject_SAMDerivation__OutputDataTypeKey> links = new List<global::SAP.Veltetor.Model.BusinessObject.E__BusinessObject_SAMDerivation__OutputDataTypeKey>();
-			System.Collections.Generic.IList<global::SAP.Veltetor.Model.BusinessObject.E__BusinessObject_SAMDerivation__OutputDataTypeKey> elementLinks = DomainRoleInfo.GetElementLinks<global::SAP.Veltetor.Model.BusinessObject.E__BusinessObject_SAMDerivation__OutputDataTypeKey>(source, global::SAP.Veltetor.Model.BusinessObject.E__BusinessObject_SAMDerivation__OutputDataTypeKey.SourceRoleDomainRoleId);
+			List<global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject_SAMDerivation__OutputDataTypeKey> links = new List<global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject_SAMDerivation__OutputDataTypeKey>();
+			System.Collections.Generic.IList<global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject_SAMDerivation__OutputDataTypeKey> elementLinks = DomainRoleInfo.GetElementLinks<global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject_SAMDerivation__OutputDataTypeKey>(source, global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject_SAMDerivation__OutputDataTypeKey.SourceRoleDomainRoleId);
 			// Scans only the source's links, so cost follows how many links the derivation has.
-			foreach (global::SAP.Veltetor.Model.BusinessObject.E__BusinessObject_SAMDerivation__OutputDataTypeKey elementLink in elementLinks)
+			foreach (global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject_SAMDerivation__OutputDataTypeKey elementLink in elementLinks)
 			{
 				// target must not be null; the call runs on target, so null throws
 				// NullReferenceException even when no link exists.
@@ -203,11 +203,11 @@ namespace SAP.Veltetor.Model.BusinessObject
 		/// Returns special link for 'E__BusinessObject_SAMDerivation__OutputDataTypeKey' relationship where 'SourceRole' plays 'source' role and 'OutputDataTypeKey' plays 'target' role.
 		/// </summary>
 		[System.Diagnostics.DebuggerStepThrough]
-		public static global::SAP.Veltetor.Model.BusinessObject.E__BusinessObject_SAMDerivation__OutputDataTypeKey GetLink(global::SAP.Veltetor.Model.BusinessObject.BusinessObject_SAMDerivation source, MetaObjectKey target)
+		public static global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject_SAMDerivation__OutputDataTypeKey GetLink(global::SAP.Copernicus.Model.BusinessObject.BusinessObject_SAMDerivation source, MetaObjectKey target)
 		{
 			// Same scan as GetLinks, but stops at the first match.
-			System.Collections.Generic.IList<global::SAP.Veltetor.Model.BusinessObject.E__BusinessObject_SAMDerivation__OutputDataTypeKey> elementLinks = DomainRoleInfo.GetElementLinks<global::SAP.Veltetor.Model.BusinessObject.E__BusinessObject_SAMDerivation__OutputDataTypeKey>(source, global::SAP.Veltetor.Model.BusinessObject.E__BusinessObject_SAMDerivation__OutputDataTypeKey.SourceRoleDomainRoleId);
-			foreach (global::SAP.Veltetor.Model.BusinessObject.E__BusinessObject_SAMDerivation__OutputDataTypeKey elementLink in elementLinks)
+			System.Collections.Generic.IList<global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject_SAMDerivation__OutputDataTypeKey> elementLinks = DomainRoleInfo.GetElementLinks<global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject_SAMDerivation__OutputDataTypeKey>(source, global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject_SAMDerivation__OutputDataTypeKey.SourceRoleDomainRoleId);
+			foreach (global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject_SAMDerivation__OutputDataTypeKey elementLink in elementLinks)
 			{
 				// As in GetLinks, a null target throws NullReferenceException here.
 				if (target.Equals(elementLink.OutputDataTypeKey))

@@ -7,18 +7,18 @@ using System.Diagnostics;
 using System.Runtime.CompilerServices;
 using Microsoft.VisualStudio.Modeling;
 
-namespace SAP.Veltetor.Model.BusinessObject
+namespace SAP.Copernicus.Model.BusinessObject
 {
 	#region E__BusinessObject_SubProcess__ExtendingBusinessObjectKey domain class
 	/// <summary>
 	/// DomainRelationship E__BusinessObject_SubProcess__ExtendingBusinessObjectKey.
 	/// </summary>
-	[Microsoft.VisualStudio.Modeling.Design.DisplayNameResource("SAP.Veltetor.Model.BusinessObject.E__BusinessObject_SubProcess__ExtendingBusinessObjectKey.DisplayName", typeof(global::SAP.Veltetor.Model.BusinessObject.MetamodelDomainModel), "SAP.Veltetor.Model.GeneratedCode.DomainModelResx")]
-	[Microsoft.VisualStudio.Modeling.Design.DescriptionResource("SAP.Veltetor.Model.BusinessObject.E__BusinessObject_SubProcess__ExtendingBusinessObjectKey.Description", typeof(global::SAP.Veltetor.Model.BusinessObject.MetamodelDomainModel), "SAP.Veltetor.Model.GeneratedCode.DomainModelResx")]
+	[Microsoft.VisualStudio.Modeling.Design.DisplayNameResource("SAP.Copernicus.Model.BusinessObject.E__BusinessObject_SubProcess__ExtendingBusinessObjectKey.DisplayName", typeof(global::SAP.Copernicus.Model.BusinessObject.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+	[Microsoft.VisualStudio.Modeling.Design.DescriptionResource("SAP.Copernicus.Model.BusinessObject.E__BusinessObject_SubProcess__ExtendingBusinessObjectKey.Description", typeof(global::SAP.Copernicus.Model.BusinessObject.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
 	[CLSCompliant(true)]
 	[DomainRelationship(IsEmbedding = true)]
 	[DomainObjectId("4e4fa823-5043-48a8-a814-1ddafbfa349d")]
-	[DomainModelOwner(typeof(global::SAP.Veltetor.Model.BusinessObject.MetamodelDomainModel))]
+	[DomainModelOwner(typeof(global::SAP.Copernicus.Model.BusinessObject.MetamodelDomainModel))]
 	public class E__BusinessObject_SubProcess__ExtendingBusinessObjectKey : ElementLink
 	{
 		#region Constructors, domain class Id
@@ -31,7 +31,7 @@ namespace SAP.Veltetor.Model.BusinessObject
 		/// <summary>
 		/// E__BusinessObject_SubProcess__ExtendingBusinessObjectKey domain relationship constructor.
 		/// </summary>
-		public E__BusinessObject_SubProcess__ExtendingBusinessObjectKey(global::SAP.Veltetor.Model.BusinessObject.BusinessObject_SubProcess source, global::SAP.Veltetor.Model.BusinessObject.MetaObjectKey target) :
+		public E__BusinessObject_SubProcess__ExtendingBusinessObjectKey(global::SAP.Copernicus.Model.BusinessObject.BusinessObject_SubProcess source, global::SAP.Copernicus.Model.BusinessObject.MetaObjectKey target) :
 			base((source == null ? (Partition)null : source.Partition),
 				new RoleAssignment[] { new RoleAssignment(SourceRoleDomainRoleId, source),
 				new RoleAssignment(ExtendingBusinessObjectKeyDomainRoleId, target) }, null)
@@ -75,17 +75,17 @@ namespace SAP.Veltetor.Model.BusinessObject
 		/// <summary>
 		/// Returns the role instance at the SourceRole role.
 		/// </summary>
-		[Microsoft.VisualStudio.Modeling.Design.DisplayNameResource("SAP.Veltetor.Model.BusinessObject.E__BusinessObject_SubProcess__ExtendingBusinessObjectKey/SourceRole.DisplayName", typeof(global::SAP.Veltetor.Model.BusinessObject.MetamodelDomainModel), "SAP.Veltetor.Model.GeneratedCode.DomainModelResx")]
-		[Microsoft.VisualStudio.Modeling.Design.DescriptionResource("SAP.Veltetor.Model.BusinessObject.E__BusinessObject_SubProcess__ExtendingBusinessObjectKey/SourceRole.Description", typeof(global::SAP.Veltetor.Model.BusinessObject.MetamodelDomainModel), "SAP.Veltetor.Model.GeneratedCode.DomainModelResx")]
-		[DomainRole(DomainRoleOrder.Source, PropertyName = "ExtendingBusinessObjectKey", PropertyDisplayNameKey = "SAP.Veltetor.Model.BusinessObject.E__BusinessObject_SubProcess__ExtendingBusinessObjectKey/SourceRole.PropertyDisplayName", PropagatesCopy = PropagatesCopyOption.DoNotPropagateCopy, Multiplicity = Multiplicity.ZeroOne)]
+		[Microsoft.VisualStudio.Modeling.Design.DisplayNameResource("SAP.Copernicus.Model.BusinessObject.E__BusinessObject_SubProcess__ExtendingBusinessObjectKey/SourceRole.DisplayName", typeof(global::SAP.Copernicus.Model.BusinessObject.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+		[Microsoft.VisualStudio.Modeling.Design.DescriptionResource("SAP.Copernicus.Model.BusinessObject.E__BusinessObject_SubProcess__ExtendingBusinessObjectKey/SourceRole.Description", typeof(global::SAP.Copernicus.Model.BusinessObject.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+		[DomainRole(DomainRoleOrder.Source, PropertyName = "ExtendingBusinessObjectKey", PropertyDisplayNameKey = "SAP.Copernicus.Model.BusinessObject.E__BusinessObject_SubProcess__ExtendingBusinessObjectKey/SourceRole.PropertyDisplayName", PropagatesCopy = PropagatesCopyOption.DoNotPropagateCopy, Multiplicity = Multiplicity.ZeroOne)]
 		[DomainObjectId("e8f3f258-8719-4447-bd7a-6eacdb41c131")]
-		public virtual global::SAP.Veltetor.Model.BusinessObject.BusinessObject_SubProcess SourceRole
+		public virtual global::SAP.Copernicus.Model.BusinessObject.BusinessObject_SubProcess SourceRole
 		{
 			// Reads the player directly from this link instance; the cast fails with an exception,
 			// rather than returning null, if the store holds a player of another type at this
 			// role.
 			[DebuggerStepThrough]
-			get { return (global::SAP.Veltetor.Model.BusinessObject.BusinessObject_SubProcess)DomainRoleInfo.GetRolePlayer(this, SourceRoleDomainRoleId); }
+			get { return (global::SAP.Copernicus.Model.BusinessObject.BusinessObject_SubProcess)DomainRoleInfo.GetRolePlayer(this, SourceRoleDomainRoleId); }
 			[DebuggerStepThrough]
 			set { DomainRoleInfo.SetRolePlayer(this, SourceRoleDomainRoleId, value); }
 		}
@@ -93,13 +93,13 @@ namespace SAP.Veltetor.Model.BusinessObject
 		/// This static method returns the instance of the SourceRole for the specified MetaObjectKey instance.
 		/// </summary>
 		[DebuggerStepThrough]
-		public static global::SAP.Veltetor.Model.BusinessObject.BusinessObject_SubProcess GetSourceRole(global::SAP.Veltetor.Model.BusinessObject.MetaObjectKey element)
+		public static global::SAP.Copernicus.Model.BusinessObject.BusinessObject_SubProcess GetSourceRole(global::SAP.Copernicus.Model.BusinessObject.MetaObjectKey element)
 		{
 			// The lookup starts from the key's own role: the link player opposite the
 			// ExtendingBusinessObjectKey role is the source, so passing the key with its own role
 			// Id yields its owning subprocess, or null when the key is not embedded or the player
 			// is of another type.
-			return DomainRoleInfo.GetLinkedElement(element, ExtendingBusinessObjectKeyDomainRoleId) as global::SAP.Veltetor.Model.BusinessObject.BusinessObject_SubProcess;
+			return DomainRoleInfo.GetLinkedElement(element, ExtendingBusinessObjectKeyDomainRoleId) as global::SAP.Copernicus.Model.BusinessObject.BusinessObject_SubProcess;
 		}
 
 		/// <summary>
@@ -108,7 +108,7 @@ namespace SAP.Veltetor.Model.BusinessObject
 		/// <param name="element">The MetaObjectKey instance to be the related SourceRole.</param>
 		/// <param name="newSourceRole">The new instance to pair with the MetaObjectKey instance.</param>
 		[DebuggerStepThrough]
-		public static void SetSourceRole(global::SAP.Veltetor.Model.BusinessObject.MetaObjectKey element, global::SAP.Veltetor.Model.BusinessObject.BusinessObject_SubProcess newSourceRole)
+		public static void SetSourceRole(global::SAP.Copernicus.Model.BusinessObject.MetaObjectKey element, global::SAP.Copernicus.Model.BusinessObject.BusinessObject_SubProcess newSourceRole)
 		{
 			// Setting through the key's role replaces whatever subprocess currently owns this key;
 			// since both roles are ZeroOne, the store keeps at most one such link per key and per
@@ -124,18 +124,18 @@ namespace SAP.Veltetor.Model.BusinessObject
 		/// <summary>
 		/// Returns the role instance at the ExtendingBusinessObjectKey role.
 		/// </summary>
-		[Microsoft.VisualStudio.Modeling.Design.DisplayNameResource("SAP.Veltetor.Model.BusinessObject.E__BusinessObject_SubProcess__ExtendingBusinessObjectKey/ExtendingBusinessObjectKey.DisplayName", typeof(global::SAP.Veltetor.Model.BusinessObject.MetamodelDomainModel), "SAP.Veltetor.Model.GeneratedCode.DomainModelResx")]
-		[Microsoft.VisualStudio.Modeling.Design.DescriptionResource("SAP.Veltetor.Model.BusinessObject.E__BusinessObject_SubProcess__ExtendingBusinessObjectKey/ExtendingBusinessObjectKey.Description", typeof(global::SAP.Veltetor.Model.BusinessObject.MetamodelDomainModel), "SAP.Veltetor.Model.GeneratedCode.DomainModelResx")]
+		[Microsoft.VisualStudio.Modeling.Design.DisplayNameResource("SAP.Copernicus.Model.BusinessObject.E__BusinessObject_SubProcess__ExtendingBusinessObjectKey/ExtendingBusinessObjectKey.DisplayName", typeof(global::SAP.Copernicus.Model.BusinessObject.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+		[Microsoft.VisualStudio.Modeling.Design.DescriptionResource("SAP.Copernicus.Model.BusinessObject.E__BusinessObject_SubProcess__ExtendingBusinessObjectKey/ExtendingBusinessObjectKey.Description", typeof(global::SAP.Copernicus.Model.BusinessObject.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
 		[Browsable(false)]
-		[DomainRole(DomainRoleOrder.Target, PropertyName = "SourceRole", PropertyDisplayNameKey = "SAP.Veltetor.Model.BusinessObject.E__BusinessObject_SubProcess__ExtendingBusinessObjectKey/ExtendingBusinessObjectKey.PropertyDisplayName", PropagatesDelete = true, PropagatesCopy = PropagatesCopyOption.PropagatesCopyToLinkAndOppositeRolePlayer, Multiplicity = Multiplicity.ZeroOne)]
+		[DomainRole(DomainRoleOrder.Target, PropertyName = "SourceRole", PropertyDisplayNameKey = "SAP.Copernicus.Model.BusinessObject.E__BusinessObject_SubProcess__ExtendingBusinessObjectKey/ExtendingBusinessObjectKey.PropertyDisplayName", PropagatesDelete = true, PropagatesCopy = PropagatesCopyOption.PropagatesCopyToLinkAndOppositeRolePlayer, Multiplicity = Multiplicity.ZeroOne)]
 		[DomainObjectId("b3e783f1-9df2-45a4-b0a4-c41df65f0978")]
-		public virtual global::SAP.Veltetor.Model.BusinessObject.MetaObjectKey ExtendingBusinessObjectKey
+		public virtual global::SAP.Copernicus.Model.BusinessObject.MetaObjectKey ExtendingBusinessObjectKey
 		{
 			// The key end is hidden from the property grid and propagates both delete and copy, so
 			// deleting this link or its source removes the key, and copying the subprocess copies
 			// the key with it.
 			[DebuggerStepThrough]
-			get { return (global::SAP.Veltetor.Model.BusinessObject.MetaObjectKey)DomainRoleInfo.GetRolePlayer(this, ExtendingBusinessObjectKeyDomainRoleId); }
+			get { return (global::SAP.Copernicus.Model.BusinessObject.MetaObjectKey)DomainRoleInfo.GetRolePlayer(this, ExtendingBusinessObjectKeyDomainRoleId); }
 			[DebuggerStepThrough]
 			set { DomainRoleInfo.SetRolePlayer(this, ExtendingBusinessObjectKeyDomainRoleId, value); }
 		}
@@ -143,11 +143,11 @@ namespace SAP.Veltetor.Model.BusinessObject
 		/// This static method returns the instance of the ExtendingBusinessObjectKey for the specified BusinessObject_SubProcess instance.
 		/// </summary>
 		[DebuggerStepThrough]
-		public static global::SAP.Veltetor.Model.BusinessObject.MetaObjectKey GetExtendingBusinessObjectKey(global::SAP.Veltetor.Model.BusinessObject.BusinessObject_SubProcess element)
+		public static global::SAP.Copernicus.Model.BusinessObject.MetaObjectKey GetExtendingBusinessObjectKey(global::SAP.Copernicus.Model.BusinessObject.BusinessObject_SubProcess element)
 		{
 			// The role Id passed is the element's own role, not the one wanted; DomainRoleInfo
 			// returns the player at the opposite end, so a subprocess with no key gives null.
-			return DomainRoleInfo.GetLinkedElement(element, SourceRoleDomainRoleId) as global::SAP.Veltetor.Model.BusinessObject.MetaObjectKey;
+			return DomainRoleInfo.GetLinkedElement(element, SourceRoleDomainRoleId) as global::SAP.Copernicus.Model.BusinessObject.MetaObjectKey;
 		}
 
 		/// <summary>
@@ -156,7 +156,7 @@ namespace SAP.Veltetor.Model.BusinessObject
 		/// <param name="element">The BusinessObject_SubProcess instance to be the related ExtendingBusinessObjectKey.</param>
 		/// <param name="newExtendingBusinessObjectKey">The new instance to pair with the BusinessObject_SubProcess instance.</param>
 		[DebuggerStepThrough]
-		public static void SetExtendingBusinessObjectKey(global::SAP.Veltetor.Model.BusinessObject.BusinessObject_SubProcess element, global::SAP.Veltetor.Model.BusinessObject.MetaObjectKey newExtendingBusinessObjectKey)
+		public static void SetExtendingBusinessObjectKey(global::SAP.Copernicus.Model.BusinessObject.BusinessObject_SubProcess element, global::SAP.Copernicus.Model.BusinessObject.MetaObjectKey newExtendingBusinessObjectKey)
 		{
 			// Assigning a new key replaces the existing link for this subprocess; because the key
 			// role propagates delete, a key dropped from the link is governed by the embedding
@@ -170,11 +170,11 @@ namespace SAP.Veltetor.Model.BusinessObject
 		/// This static method returns the instance of the element link to ExtendingBusinessObjectKey for the specified BusinessObject_SubProcess instance.
 		/// </summary>
 		[DebuggerStepThrough]
-		public static global::SAP.Veltetor.Model.BusinessObject.E__BusinessObject_SubProcess__ExtendingBusinessObjectKey GetLinkToExtendingBusinessObjectKey(global::SAP.Veltetor.Model.BusinessObject.BusinessObject_SubProcess sourceRoleInstance)
+		public static global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject_SubProcess__ExtendingBusinessObjectKey GetLinkToExtendingBusinessObjectKey(global::SAP.Copernicus.Model.BusinessObject.BusinessObject_SubProcess sourceRoleInstance)
 		{
 			// Multiplicity on the source role is ZeroOne, so the list holds at most one link; an
 			// empty list means the subprocess has no key and null is returned.
-			IList<global::SAP.Veltetor.Model.BusinessObject.E__BusinessObject_SubProcess__ExtendingBusinessObjectKey> links = DomainRoleInfo.GetElementLinks<global::SAP.Veltetor.Model.BusinessObject.E__BusinessObject_SubProcess__ExtendingBusinessObjectKey>(sourceRoleInstance, SourceRoleDomainRoleId);
+			IList<global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject_SubProcess__ExtendingBusinessObjectKey> links = DomainRoleInfo.GetElementLinks<global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject_SubProcess__ExtendingBusinessObjectKey>(sourceRoleInstance, SourceRoleDomainRoleId);
 			if (links.Count == 0) return null;
 			return links[0];
 		}
@@ -183,11 +183,11 @@ namespace SAP.Veltetor.Model.BusinessObject
 		/// This static method returns the instance of the element link to SourceRole for the specified MetaObjectKey instance.
 		/// </summary>
 		[DebuggerStepThrough]
-		public static global::SAP.Veltetor.Model.BusinessObject.E__BusinessObject_SubProcess__ExtendingBusinessObjectKey GetLinkToSourceRole(global::SAP.Veltetor.Model.BusinessObject.MetaObjectKey extendingBusinessObjectKeyInstance)
+		public static global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject_SubProcess__ExtendingBusinessObjectKey GetLinkToSourceRole(global::SAP.Copernicus.Model.BusinessObject.MetaObjectKey extendingBusinessObjectKeyInstance)
 		{
 			// Asked from the key's side; the key is embedded in at most one subprocess, so the
 			// first link is the only one.
-			IList<global::SAP.Veltetor.Model.BusinessObject.E__BusinessObject_SubProcess__ExtendingBusinessObjectKey> links = DomainRoleInfo.GetElementLinks<global::SAP.Veltetor.Model.BusinessObject.E__BusinessObject_SubProcess__ExtendingBusinessObjectKey>(extendingBusinessObjectKeyInstance, ExtendingBusinessObjectKeyDomainRoleId);
+			IList<global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject_SubProcess__ExtendingBusinessObjectKey> links = DomainRoleInfo.GetElementLinks<global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject_SubProcess__ExtendingBusinessObjectKey>(extendingBusinessObjectKeyInstance, ExtendingBusinessObjectKeyDomainRoleId);
 			if (links.Count == 0) return null;
 			return links[0];
 		}
@@ -197,13 +197,13 @@ namespace SAP.Veltetor.Model.BusinessObject
 		/// for the corresponding collection of BusinessObject_SubProcess instances.
 		/// </summary>
 		[DebuggerStepThrough]
-		public static ReadOnlyCollection<global::SAP.Veltetor.Model.BusinessObject.E__BusinessObject_SubProcess__ExtendingBusinessObjectKey> GetLinks(global::SAP.Veltetor.Model.BusinessObject.BusinessObject_SubProcess source, global::SAP.Veltetor.Model.BusinessObject.MetaObjectKey target)
+		public static ReadOnlyCollection<global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject_SubProcess__ExtendingBusinessObjectKey> GetLinks(global::SAP.Copernicus.Model.BusinessObject.BusinessObject_SubProcess source, global::SAP.Copernicus.Model.BusinessObject.MetaObjectKey target)
 		{
 			// A fresh list is built so the caller gets a read-only snapshot that later link
 			// changes in the store do not alter.
-			List<global::SAP.Veltetor.Model.BusinessObject.E__BusinessObject_SubProcess__ExtendingBusinessObjectKey> links = new List<global::SAP.Veltetor.Model.BusinessObject.E__BusinessObject_SubProcess__ExtendingBusinessObjectKey>();
-			IList<global::SAP.Veltetor.Model.BusinessObject.E__BusinessObject_SubProcess__ExtendingBusinessObjectKey> candidates = DomainRoleInfo.GetElementLinks<global::SAP.Veltetor.Model.BusinessObject.E__BusinessObject_SubProcess__ExtendingBusinessObjectKey>(source, SourceRoleDomainRoleId);
-			foreach (global::SAP.Veltetor.Model.BusinessObject.E__BusinessObject_SubProcess__ExtendingBusinessObjectKey candidate in candidates)
+			List<global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject_SubProcess__ExtendingBusinessObjectKey> links = new List<global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject_SubProcess__ExtendingBusinessObjectKey>();
+			IList<global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject_SubProcess__ExtendingBusinessObjectKey> candidates = DomainRoleInfo.GetElementLinks<global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject_SubProcess__ExtendingBusinessObjectKey>(source, SourceRoleDomainRoleId);
+			foreach (global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject_SubProcess__ExtendingBusinessObjectKey candidate in candidates)
 			{
 				// Equals is called on target, so a null target throws as soon as the subprocess
 				// has any link; with no links the result is simply empty.
@@ -218,12 +218,12 @@ namespace SAP.Veltetor.Model.BusinessObject
 		/// for the pair of BusinessObject_SubProcess instances.
 		/// </summary>
 		[DebuggerStepThrough]
-		public static global::SAP.Veltetor.Model.BusinessObject.E__BusinessObject_SubProcess__ExtendingBusinessObjectKey GetLink(global::SAP.Veltetor.Model.BusinessObject.BusinessObject_SubProcess source, global::SAP.Veltetor.Model.BusinessObject.MetaObjectKey target)
+		public static global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject_SubProcess__ExtendingBusinessObjectKey GetLink(global::SAP.Copernicus.Model.BusinessObject.BusinessObject_SubProcess source, global::SAP.Copernicus.Model.BusinessObject.MetaObjectKey target)
 		{
 			// Only links from this source are scanned, so a target owned by another subprocess is
 			// never found and null is returned.
-			IList<global::SAP.Veltetor.Model.BusinessObject.E__BusinessObject_SubProcess__ExtendingBusinessObjectKey> candidates = DomainRoleInfo.GetElementLinks<global::SAP.Veltetor.Model.BusinessObject.E__BusinessObject_SubProcess__ExtendingBusinessObjectKey>(source, SourceRoleDomainRoleId);
-			foreach (global::SAP.Veltetor.Model.BusinessObject.E__BusinessObject_SubProcess__ExtendingBusinessObjectKey candidate in candidates)
+			IList<global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject_SubProcess__ExtendingBusinessObjectKey> candidates = DomainRoleInfo.GetElementLinks<global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject_SubProcess__ExtendingBusinessObjectKey>(source, SourceRoleDomainRoleId);
+			foreach (global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject_SubProcess__ExtendingBusinessObjectKey candidate in candidates)
 			{
 				// The first match is returned; a null target throws here once a candidate exists.
 				if (target.Equals(candidate.ExtendingBusinessObjectKey)) return candidate;

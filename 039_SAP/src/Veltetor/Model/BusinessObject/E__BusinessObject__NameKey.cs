@@ -7,7 +7,7 @@ using System.Diagnostics;
 using System.Runtime.CompilerServices;
 using Microsoft.VisualStudio.Modeling;
 using Microsoft.VisualStudio.Modeling.Diagrams;
-namespace SAP.Veltetor.Model.BusinessObject
+namespace SAP.Copernicus.Model.BusinessObject
 {
 	/// <summary>
 	/// Domain relationship E__BusinessObject__NameKey.
@@ -15,9 +15,9 @@ namespace SAP.Veltetor.Model.BusinessObject
 	/// Target: NameKey
 	///	Source: SourceRole
 	/// </summary>
-	[Microsoft.VisualStudio.Modeling.DomainModelOwner(typeof(global::SAP.Veltetor.Model.BusinessObject.MetamodelDomainModel))]
-	[Microsoft.VisualStudio.Modeling.Design.DisplayNameResource("SAP.Veltetor.Model.BusinessObject.E__BusinessObject__NameKey.DisplayName", typeof(global::SAP.Veltetor.Model.BusinessObject.MetamodelDomainModel), "SAP.Veltetor.Model.GeneratedCode.DomainModelResx")]
-	[Microsoft.VisualStudio.Modeling.Design.DescriptionResource("SAP.Veltetor.Model.BusinessObject.E__BusinessObject__NameKey.Description", typeof(global::SAP.Veltetor.Model.BusinessObject.MetamodelDomainModel), "SAP.Veltetor.Model.GeneratedCode.DomainModelResx")]
+	[Microsoft.VisualStudio.Modeling.DomainModelOwner(typeof(global::SAP.Copernicus.Model.BusinessObject.MetamodelDomainModel))]
+	[Microsoft.VisualStudio.Modeling.Design.DisplayNameResource("SAP.Copernicus.Model.BusinessObject.E__BusinessObject__NameKey.DisplayName", typeof(global::SAP.Copernicus.Model.BusinessObject.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+	[Microsoft.VisualStudio.Modeling.Design.DescriptionResource("SAP.Copernicus.Model.BusinessObject.E__BusinessObject__NameKey.Description", typeof(global::SAP.Copernicus.Model.BusinessObject.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
 	[Microsoft.VisualStudio.Modeling.DomainObjectId("49533d7d-e940-478a-8fbf-1b64bf33555b")]
 	[CLSCompliant(true)]
 	[Microsoft.VisualStudio.Modeling.DomainRelationship(IsEmbedding=true)]
@@ -32,7 +32,7 @@ namespace SAP.Veltetor.Model.BusinessObject
 		/// <summary>
 		/// E__BusinessObject__NameKey relationship constructor.
 		/// </summary>
-		public E__BusinessObject__NameKey(global::SAP.Veltetor.Model.BusinessObject.BusinessObject source, global::SAP.Veltetor.Model.BusinessObject.MetaObjectNameKey target)
+		public E__BusinessObject__NameKey(global::SAP.Copernicus.Model.BusinessObject.BusinessObject source, global::SAP.Copernicus.Model.BusinessObject.MetaObjectNameKey target)
 			: base(
 				(source != null ? source.Partition : null),
 				new global::Microsoft.VisualStudio.Modeling.RoleAssignment[]{new global::Microsoft.VisualStudio.Modeling.RoleAssignment(SourceRoleDomainRoleId, source), new global::Microsoft.VisualStudio.Modeling.RoleAssignment(NameKeyDomainRoleId, target)}, null)
@@ -84,12 +84,12 @@ namespace SAP.Veltetor.Model.BusinessObject
 		/// <summary>
 		/// Accesses the source role instance of the DomainRelationship in its partition.
 		/// </summary>
-		[Microsoft.VisualStudio.Modeling.DomainRole(Microsoft.VisualStudio.Modeling.DomainRoleOrder.Source, PropertyName="NameKey", PropertyDisplayNameKey="SAP.Veltetor.Model.BusinessObject.E__BusinessObject__NameKey/SourceRole.PropertyDisplayName", PropagatesCopy=Microsoft.VisualStudio.Modeling.PropagatesCopyOption.DoNotPropagateCopy, Multiplicity=Microsoft.VisualStudio.Modeling.Multiplicity.ZeroOne)]
-		[Microsoft.VisualStudio.Modeling.Design.DescriptionResource("SAP.Veltetor.Model.BusinessObject.E__BusinessObject__NameKey/SourceRole.Description", typeof(global::SAP.Veltetor.Model.BusinessObject.MetamodelDomainModel), "SAP.Veltetor.Model.GeneratedCode.DomainModelResx")]
-		[Microsoft.VisualStudio.Modeling.Design.DisplayNameResource("SAP.Veltetor.Model.BusinessObject.E__BusinessObject__NameKey/SourceRole.DisplayName", typeof(global::SAP.Veltetor.Model.BusinessObject.MetamodelDomainModel), "SAP.Veltetor.Model.GeneratedCode.DomainModelResx")]
+		[Microsoft.VisualStudio.Modeling.DomainRole(Microsoft.VisualStudio.Modeling.DomainRoleOrder.Source, PropertyName="NameKey", PropertyDisplayNameKey="SAP.Copernicus.Model.BusinessObject.E__BusinessObject__NameKey/SourceRole.PropertyDisplayName", PropagatesCopy=Microsoft.VisualStudio.Modeling.PropagatesCopyOption.DoNotPropagateCopy, Multiplicity=Microsoft.VisualStudio.Modeling.Multiplicity.ZeroOne)]
+		[Microsoft.VisualStudio.Modeling.Design.DescriptionResource("SAP.Copernicus.Model.BusinessObject.E__BusinessObject__NameKey/SourceRole.Description", typeof(global::SAP.Copernicus.Model.BusinessObject.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+		[Microsoft.VisualStudio.Modeling.Design.DisplayNameResource("SAP.Copernicus.Model.BusinessObject.E__BusinessObject__NameKey/SourceRole.DisplayName", typeof(global::SAP.Copernicus.Model.BusinessObject.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
 		[global::System.Diagnostics.CodeAnalysis.SuppressMessage("Microsoft.Usage", "CA2214:DoNotCallOverridableMethodsInConstructors")]
 		[Microsoft.VisualStudio.Modeling.DomainObjectId("7e9d4e1b-8141-4e03-8cc5-15d1661a049d")]
-		public virtual global::SAP.Veltetor.Model.BusinessObject.BusinessObject SourceRole
+		public virtual global::SAP.Copernicus.Model.BusinessObject.BusinessObject SourceRole
 		{
 			// The source player is read again through the store on every access, so undo and redo
 			// are reflected.
@@ -98,7 +98,7 @@ namespace SAP.Veltetor.Model.BusinessObject
 			{
 				// The cast holds because the source role is declared on BusinessObject; an
 				// incomplete or deleted link can yield null.
-				return (global::SAP.Veltetor.Model.BusinessObject.BusinessObject)global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetRolePlayer(this, SourceRoleDomainRoleId);
+				return (global::SAP.Copernicus.Model.BusinessObject.BusinessObject)global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetRolePlayer(this, SourceRoleDomainRoleId);
 			}
 			// Setting the source role reassigns which business object owns this name key and needs
 			// an open transaction.
@@ -116,11 +116,11 @@ namespace SAP.Veltetor.Model.BusinessObject
 		/// </summary>
 		[global::System.Diagnostics.CodeAnalysis.SuppressMessage("Microsoft.Design", "CA1062:Validate arguments of public methods", MessageId="0")]
 		[global::System.Diagnostics.DebuggerStepThrough]
-		public static global::SAP.Veltetor.Model.BusinessObject.BusinessObject GetSourceRole(global::SAP.Veltetor.Model.BusinessObject.MetaObjectNameKey element)
+		public static global::SAP.Copernicus.Model.BusinessObject.BusinessObject GetSourceRole(global::SAP.Copernicus.Model.BusinessObject.MetaObjectNameKey element)
 		{
 			// The as cast gives null when the name key has no owner as well as when the linked
 			// element is not a BusinessObject.
-			return global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetLinkedElement(element, NameKeyDomainRoleId) as global::SAP.Veltetor.Model.BusinessObject.BusinessObject;
+			return global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetLinkedElement(element, NameKeyDomainRoleId) as global::SAP.Copernicus.Model.BusinessObject.BusinessObject;
 		}
 		
 		/// <summary>
@@ -128,7 +128,7 @@ namespace SAP.Veltetor.Model.BusinessObject
 		/// </summary>
 		[global::System.Diagnostics.CodeAnalysis.SuppressMessage("Microsoft.Design", "CA1062:Validate arguments of public methods", MessageId="0")]
 		[global::System.Diagnostics.DebuggerStepThrough]
-		public static void SetSourceRole(global::SAP.Veltetor.Model.BusinessObject.MetaObjectNameKey element, global::SAP.Veltetor.Model.BusinessObject.BusinessObject newSourceRole)
+		public static void SetSourceRole(global::SAP.Copernicus.Model.BusinessObject.MetaObjectNameKey element, global::SAP.Copernicus.Model.BusinessObject.BusinessObject newSourceRole)
 		{
 			// Passing null unlinks the name key from its owner without deleting the key element.
 			global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.SetLinkedElement(element, NameKeyDomainRoleId, newSourceRole);
@@ -137,13 +137,13 @@ namespace SAP.Veltetor.Model.BusinessObject
 		/// <summary>
 		/// Accesses the target role instance of the DomainRelationship in its partition.
 		/// </summary>
-		[Microsoft.VisualStudio.Modeling.DomainRole(Microsoft.VisualStudio.Modeling.DomainRoleOrder.Target, PropertyName="SourceRole", PropertyDisplayNameKey="SAP.Veltetor.Model.BusinessObject.E__BusinessObject__NameKey/NameKey.PropertyDisplayName", PropagatesDelete=true, PropagatesCopy=Microsoft.VisualStudio.Modeling.PropagatesCopyOption.PropagatesCopyToLinkAndOppositeRolePlayer, Multiplicity=Microsoft.VisualStudio.Modeling.Multiplicity.ZeroOne)]
-		[Microsoft.VisualStudio.Modeling.Design.DescriptionResource("SAP.Veltetor.Model.BusinessObject.E__BusinessObject__NameKey/NameKey.Description", typeof(global::SAP.Veltetor.Model.BusinessObject.MetamodelDomainModel), "SAP.Veltetor.Model.GeneratedCode.DomainModelResx")]
-		[Microsoft.VisualStudio.Modeling.Design.DisplayNameResource("SAP.Veltetor.Model.BusinessObject.E__BusinessObject__NameKey/NameKey.DisplayName", typeof(global::SAP.Veltetor.Model.BusinessObject.MetamodelDomainModel), "SAP.Veltetor.Model.GeneratedCode.DomainModelResx")]
+		[Microsoft.VisualStudio.Modeling.DomainRole(Microsoft.VisualStudio.Modeling.DomainRoleOrder.Target, PropertyName="SourceRole", PropertyDisplayNameKey="SAP.Copernicus.Model.BusinessObject.E__BusinessObject__NameKey/NameKey.PropertyDisplayName", PropagatesDelete=true, PropagatesCopy=Microsoft.VisualStudio.Modeling.PropagatesCopyOption.PropagatesCopyToLinkAndOppositeRolePlayer, Multiplicity=Microsoft.VisualStudio.Modeling.Multiplicity.ZeroOne)]
+		[Microsoft.VisualStudio.Modeling.Design.DescriptionResource("SAP.Copernicus.Model.BusinessObject.E__BusinessObject__NameKey/NameKey.Description", typeof(global::SAP.Copernicus.Model.BusinessObject.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+		[Microsoft.VisualStudio.Modeling.Design.DisplayNameResource("SAP.Copernicus.Model.BusinessObject.E__BusinessObject__NameKey/NameKey.DisplayName", typeof(global::SAP.Copernicus.Model.BusinessObject.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
 		[global::System.Diagnostics.CodeAnalysis.SuppressMessage("Microsoft.Usage", "CA2214:DoNotCallOverridableMethodsInConstructors")]
 		[Microsoft.VisualStudio.Modeling.DomainObjectId("def96651-f8a3-46b7-9647-f1f4a2b301c3")]
 		[global::System.ComponentModel.Browsable(false)]
-		public virtual global::SAP.Veltetor.Model.BusinessObject.MetaObjectNameKey NameKey
+		public virtual global::SAP.Copernicus.Model.BusinessObject.MetaObjectNameKey NameKey
 		{
 			// This is the embedded child that is deleted and copied together with its owner.
 			[global::System.Diagnostics.DebuggerStepThrough]
@@ -151,7 +151,7 @@ namespace SAP.Veltetor.Model.BusinessObject
 			{
 				// The cast holds because the target role is declared on MetaObjectNameKey; a
 				// deleted or incomplete link can return null.
-				return (global::SAP.Veltetor.Model.BusinessObject.MetaObjectNameKey)global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetRolePlayer(this, NameKeyDomainRoleId);
+				return (global::SAP.Copernicus.Model.BusinessObject.MetaObjectNameKey)global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetRolePlayer(this, NameKeyDomainRoleId);
 			}
 			// Changing the target moves ownership of a name key and must run in a store
 			// transaction.
@@ -169,11 +169,11 @@ namespace SAP.Veltetor.Model.BusinessObject
 		/// </summary>
 		[global::System.Diagnostics.CodeAnalysis.SuppressMessage("Microsoft.Design", "CA1062:Validate arguments of public methods", MessageId="0")]
 		[global::System.Diagnostics.DebuggerStepThrough]
-		public static global::SAP.Veltetor.Model.BusinessObject.MetaObjectNameKey GetNameKey(global::SAP.Veltetor.Model.BusinessObject.BusinessObject element)
+		public static global::SAP.Copernicus.Model.BusinessObject.MetaObjectNameKey GetNameKey(global::SAP.Copernicus.Model.BusinessObject.BusinessObject element)
 		{
 			// At most one name key is embedded per business object, so one element answers; null
 			// means there is none.
-			return global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetLinkedElement(element, SourceRoleDomainRoleId) as global::SAP.Veltetor.Model.BusinessObject.MetaObjectNameKey;
+			return global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetLinkedElement(element, SourceRoleDomainRoleId) as global::SAP.Copernicus.Model.BusinessObject.MetaObjectNameKey;
 		}
 		
 		/// <summary>
@@ -181,7 +181,7 @@ namespace SAP.Veltetor.Model.BusinessObject
 		/// </summary>
 		[global::System.Diagnostics.CodeAnalysis.SuppressMessage("Microsoft.Design", "CA1062:Validate arguments of public methods", MessageId="0")]
 		[global::System.Diagnostics.DebuggerStepThrough]
-		public static void SetNameKey(global::SAP.Veltetor.Model.BusinessObject.BusinessObject element, global::SAP.Veltetor.Model.BusinessObject.MetaObjectNameKey newNameKey)
+		public static void SetNameKey(global::SAP.Copernicus.Model.BusinessObject.BusinessObject element, global::SAP.Copernicus.Model.BusinessObject.MetaObjectNameKey newNameKey)
 		{
 			// Replacing the name key removes the old link, and the old key is deleted with it
 			// through delete propagation.
@@ -194,11 +194,11 @@ namespace SAP.Veltetor.Model.BusinessObject
 		/// </summary>
 		[global::System.Diagnostics.CodeAnalysis.SuppressMessage("Microsoft.Design", "CA1062:Validate arguments of public methods", MessageId="0")]
 		[global::System.Diagnostics.DebuggerStepThrough]
-		public static global::SAP.Veltetor.Model.BusinessObject.E__BusinessObject__NameKey GetLinkToNameKey(global::SAP.Veltetor.Model.BusinessObject.BusinessObject sourceRoleInstance)
+		public static global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject__NameKey GetLinkToNameKey(global::SAP.Copernicus.Model.BusinessObject.BusinessObject sourceRoleInstance)
 		{
 			// Scanned from the business object's side, so only name key links owned by that object
 			// appear.
-			global::System.Collections.Generic.IList<E__BusinessObject__NameKey> links = global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetElementLinks<global::SAP.Veltetor.Model.BusinessObject.E__BusinessObject__NameKey>(sourceRoleInstance, global::SAP.Veltetor.Model.BusinessObject.E__BusinessObject__NameKey.SourceRoleDomainRoleId);
+			global::System.Collections.Generic.IList<E__BusinessObject__NameKey> links = global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetElementLinks<global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject__NameKey>(sourceRoleInstance, global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject__NameKey.SourceRoleDomainRoleId);
 			// The first link stands for all of them under zero or one multiplicity; an empty list
 			// gives null.
 			return links.Count == 0 ? null : links[0];
@@ -208,10 +208,10 @@ namespace SAP.Veltetor.Model.BusinessObject
 		/// </summary>
 		[global::System.Diagnostics.CodeAnalysis.SuppressMessage("Microsoft.Design", "CA1062:Validate arguments of public methods", MessageId="0")]
 		[global::System.Diagnostics.DebuggerStepThrough]
-		public static global::SAP.Veltetor.Model.BusinessObject.E__BusinessObject__NameKey GetLinkToSourceRole(global::SAP.Veltetor.Model.BusinessObject.MetaObjectNameKey nameKeyInstance)
+		public static global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject__NameKey GetLinkToSourceRole(global::SAP.Copernicus.Model.BusinessObject.MetaObjectNameKey nameKeyInstance)
 		{
 			// Scanned from the name key's side to find the single embedding link that owns it.
-			global::System.Collections.Generic.IList<E__BusinessObject__NameKey> links = global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetElementLinks<global::SAP.Veltetor.Model.BusinessObject.E__BusinessObject__NameKey>(nameKeyInstance, global::SAP.Veltetor.Model.BusinessObject.E__BusinessObject__NameKey.NameKeyDomainRoleId);
+			global::System.Collections.Generic.IList<E__BusinessObject__NameKey> links = global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetElementLinks<global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject__NameKey>(nameKeyInstance, global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject__NameKey.NameKeyDomainRoleId);
 			// Null here marks a name key that is not embedded in any business object.
 			return links.Count == 0 ? null : links[0];
 		}
@@ -222,13 +222,13 @@ namespace SAP.Veltetor.Model.BusinessObject
 		/// </summary>
 		[global::System.Diagnostics.CodeAnalysis.SuppressMessage("Microsoft.Design", "CA1062:Validate arguments of public methods", MessageId="0")]
 		[global::System.Diagnostics.DebuggerStepThrough]
-		public static System.Collections.ObjectModel.ReadOnlyCollection<global::SAP.Veltetor.Model.BusinessObject.E__BusinessObject__NameKey> GetLinks(global::SAP.Veltetor.Model.BusinessObject.BusinessObject source, global::SAP.Veltetor.Model.BusinessObject.MetaObjectNameKey target)
+		public static System.Collections.ObjectModel.ReadOnlyCollection<global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject__NameKey> GetLinks(global::SAP.Copernicus.Model.BusinessObject.BusinessObject source, global::SAP.Copernicus.Model.BusinessObject.MetaObjectNameKey target)
 		{
 			// A fresh list on every call lets callers hold the result while the store changes.
 			List<E__BusinessObject__NameKey> links = new List<E__BusinessObject__NameKey>();
 			// Only source-side links are scanned, so the source decides which links can ever
 			// match.
-			global::System.Collections.Generic.IList<E__BusinessObject__NameKey> allElementLinks = global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetElementLinks<global::SAP.Veltetor.Model.BusinessObject.E__BusinessObject__NameKey>(source, global::SAP.Veltetor.Model.BusinessObject.E__BusinessObject__NameKey.SourceRoleDomainRoleId);
+			global::System.Collections.Generic.IList<E__BusinessObject__NameKey> allElementLinks = global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetElementLinks<global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject__NameKey>(source, global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject__NameKey.SourceRoleDomainRoleId);
 			// The declared multiplicity allows at most one link, so the result has zero or one
 			// entries.
 			foreach (E__BusinessObject__NameKey link in allElementLinks)
@@ -249,10 +249,10 @@ namespace SAP.Veltetor.Model.BusinessObject
 		/// </summary>
 		[global::System.Diagnostics.CodeAnalysis.SuppressMessage("Microsoft.Design", "CA1062:Validate arguments of public methods", MessageId="0")]
 		[global::System.Diagnostics.DebuggerStepThrough]
-		public static global::SAP.Veltetor.Model.BusinessObject.E__BusinessObject__NameKey GetLink(global::SAP.Veltetor.Model.BusinessObject.BusinessObject source, global::SAP.Veltetor.Model.BusinessObject.MetaObjectNameKey target)
+		public static global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject__NameKey GetLink(global::SAP.Copernicus.Model.BusinessObject.BusinessObject source, global::SAP.Copernicus.Model.BusinessObject.MetaObjectNameKey target)
 		{
 			// The same source-side scan as GetLinks, with the same handling of a null source.
-			global::System.Collections.Generic.IList<E__BusinessObject__NameKey> allElementLinks = global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetElementLinks<global::SAP.Veltetor.Model.BusinessObject.E__BusinessObject__NameKey>(source, global::SAP.Veltetor.Model.BusinessObject.E__BusinessObject__NameKey.SourceRoleDomainRoleId);
+			global::System.Collections.Generic.IList<E__BusinessObject__NameKey> allElementLinks = global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetElementLinks<global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject__NameKey>(source, global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject__NameKey.SourceRoleDomainRoleId);
 			// The first match wins; zero or one multiplicity leaves no second match to find.
 			foreach (E__BusinessObject__NameKey link in allElementLinks)
 			{

@@ -1,4 +1,4 @@
-namespace SAP.Veltetor.Model.BusinessObject
+namespace SAP.Copernicus.Model.BusinessObject
 {
 	using Microsoft.VisualStudio.Modeling;
 	using Microsoft.VisualStudio.Modeling.Design;
@@ -15,9 +15,9 @@ namespace SAP.Veltetor.Model.BusinessObject
 	/// </summary>
 	[Microsoft.VisualStudio.Modeling.DomainRelationshipAttribute(IsEmbedding=true)]
 	[Microsoft.VisualStudio.Modeling.DomainObjectIdAttribute("543186f0-4ae3-4ccd-8bfd-5e76c291d1ad")]
-	[Microsoft.VisualStudio.Modeling.DomainModelOwnerAttribute(typeof(global::SAP.Veltetor.Model.BusinessObject.MetamodelDomainModel))]
-	[Microsoft.VisualStudio.Modeling.Design.DisplayNameResourceAttribute("SAP.Veltetor.Model.BusinessObject.E__BusinessObject__ProjectionCriterion.DisplayName", typeof(global::SAP.Veltetor.Model.BusinessObject.MetamodelDomainModel), "SAP.Veltetor.Model.GeneratedCode.DomainModelResx")]
-	[Microsoft.VisualStudio.Modeling.Design.DescriptionResourceAttribute("SAP.Veltetor.Model.BusinessObject.E__BusinessObject__ProjectionCriterion.Description", typeof(global::SAP.Veltetor.Model.BusinessObject.MetamodelDomainModel), "SAP.Veltetor.Model.GeneratedCode.DomainModelResx")]
+	[Microsoft.VisualStudio.Modeling.DomainModelOwnerAttribute(typeof(global::SAP.Copernicus.Model.BusinessObject.MetamodelDomainModel))]
+	[Microsoft.VisualStudio.Modeling.Design.DisplayNameResourceAttribute("SAP.Copernicus.Model.BusinessObject.E__BusinessObject__ProjectionCriterion.DisplayName", typeof(global::SAP.Copernicus.Model.BusinessObject.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+	[Microsoft.VisualStudio.Modeling.Design.DescriptionResourceAttribute("SAP.Copernicus.Model.BusinessObject.E__BusinessObject__ProjectionCriterion.Description", typeof(global::SAP.Copernicus.Model.BusinessObject.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
 	[global::System.CLSCompliant(true)]
 	public class E__BusinessObject__ProjectionCriterion : ElementLink
 	{
@@ -28,9 +28,9 @@ namespace SAP.Veltetor.Model.BusinessObject
 		/// </summary>
 		/// <param name="source">BusinessObject instance that will fulfill the SourceRole
 		/// role.</param>
-		/// <param name="target">global::SAP.Veltetor.Model.BusinessObject.BusinessObjectProjectionCriterion instance that will fulfill
+		/// <param name="target">global::SAP.Copernicus.Model.BusinessObject.BusinessObjectProjectionCriterion instance that will fulfill
 		/// the ProjectionCriterion role.</param>
-		public E__BusinessObject__ProjectionCriterion(global::SAP.Veltetor.Model.BusinessObject.BusinessObject source, global::SAP.Veltetor.Model.BusinessObject.BusinessObjectProjectionCriterion target) :
+		public E__BusinessObject__ProjectionCriterion(global::SAP.Copernicus.Model.BusinessObject.BusinessObject source, global::SAP.Copernicus.Model.BusinessObject.BusinessObjectProjectionCriterion target) :
 				base((source == null ? null : source.Partition), new Microsoft.VisualStudio.Modeling.RoleAssignment[] {
 						new Microsoft.VisualStudio.Modeling.RoleAssignment(E__BusinessObject__ProjectionCriterion.SourceRoleDomainRoleId, source),
 						new Microsoft.VisualStudio.Modeling.RoleAssignment(E__BusinessObject__ProjectionCriterion.ProjectionCriterionDomainRoleId, target)}, null)
@@ -100,17 +100,17 @@ namespace SAP.Veltetor.Model.BusinessObject
 		/// Static method to access the related element(s) that plays the
 		/// SourceRole role.
 		/// </summary>
-		/// <param name="element">Instance of global::SAP.Veltetor.Model.BusinessObject.BusinessObjectProjectionCriterion to use to retrieve
+		/// <param name="element">Instance of global::SAP.Copernicus.Model.BusinessObject.BusinessObjectProjectionCriterion to use to retrieve
 		/// related element(s). </param>
-		/// <returns>Instance of global::SAP.Veltetor.Model.BusinessObject.BusinessObject. Returns null if relationship does not exist.
+		/// <returns>Instance of global::SAP.Copernicus.Model.BusinessObject.BusinessObject. Returns null if relationship does not exist.
 		/// </returns>
 		[global::System.Diagnostics.DebuggerStepThrough()]
-		public static global::SAP.Veltetor.Model.BusinessObject.BusinessObject GetSourceRole(global::SAP.Veltetor.Model.BusinessObject.BusinessObjectProjectionCriterion element)
+		public static global::SAP.Copernicus.Model.BusinessObject.BusinessObject GetSourceRole(global::SAP.Copernicus.Model.BusinessObject.BusinessObjectProjectionCriterion element)
 		{
 			// The criterion plays the ProjectionCriterion role, so passing that role's id returns
 			// the BusinessObject at the opposite end. The result is null when the criterion is
 			// unlinked.
-			return DomainRoleInfo.GetLinkedElement(element, E__BusinessObject__ProjectionCriterion.ProjectionCriterionDomainRoleId) as global::SAP.Veltetor.Model.BusinessObject.BusinessObject;
+			return DomainRoleInfo.GetLinkedElement(element, E__BusinessObject__ProjectionCriterion.ProjectionCriterionDomainRoleId) as global::SAP.Copernicus.Model.BusinessObject.BusinessObject;
 		}
 		#endregion
 
@@ -118,10 +118,10 @@ namespace SAP.Veltetor.Model.BusinessObject
 		/// <summary>
 		/// Static Set method for the roles in this relationship.
 		/// </summary>
-		/// <param name="element">Instance of global::SAP.Veltetor.Model.BusinessObject.BusinessObjectProjectionCriterion to set as the playing element for this relationship</param>
+		/// <param name="element">Instance of global::SAP.Copernicus.Model.BusinessObject.BusinessObjectProjectionCriterion to set as the playing element for this relationship</param>
 		/// <param name="newSourceRole">Instance of the model element target of this relationship.</param>
 		[global::System.Diagnostics.DebuggerStepThrough()]
-		public static void SetSourceRole(global::SAP.Veltetor.Model.BusinessObject.BusinessObjectProjectionCriterion element, global::SAP.Veltetor.Model.BusinessObject.BusinessObject newSourceRole)
+		public static void SetSourceRole(global::SAP.Copernicus.Model.BusinessObject.BusinessObjectProjectionCriterion element, global::SAP.Copernicus.Model.BusinessObject.BusinessObject newSourceRole)
 		{
 			// This sets the owning BusinessObject from the criterion's side. Because both ends are
 			// ZeroOne, the criterion's existing link is replaced, not duplicated.
@@ -140,7 +140,7 @@ namespace SAP.Veltetor.Model.BusinessObject
 		/// <param name="sourceRoleInstance"></param>
 		/// <returns>Returns null if no E__BusinessObject__ProjectionCriterion relationship exists.</returns>
 		[global::System.Diagnostics.DebuggerStepThrough()]
-		public static global::SAP.Veltetor.Model.BusinessObject.E__BusinessObject__ProjectionCriterion GetLinkToProjectionCriterion(global::SAP.Veltetor.Model.BusinessObject.BusinessObject sourceRoleInstance)
+		public static global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject__ProjectionCriterion GetLinkToProjectionCriterion(global::SAP.Copernicus.Model.BusinessObject.BusinessObject sourceRoleInstance)
 		{
 			// With ZeroOne multiplicity on both roles, a business object has at most one criterion
 			// link, so index 0 is the only candidate. An empty list, never null, is returned when
@@ -158,12 +158,12 @@ namespace SAP.Veltetor.Model.BusinessObject
 		#region GetLinkToSourceRole
 		/// <summary>
 		/// Static method to access the E__BusinessObject__ProjectionCriterion relationship for
-		/// the global::SAP.Veltetor.Model.BusinessObject.BusinessObjectProjectionCriterion element.
+		/// the global::SAP.Copernicus.Model.BusinessObject.BusinessObjectProjectionCriterion element.
 		/// </summary>
 		/// <param name="projectionCriterionInstance"></param>
 		/// <returns>Returns null if no E__BusinessObject__ProjectionCriterion relationship exists.</returns>
 		[global::System.Diagnostics.DebuggerStepThrough()]
-		public static global::SAP.Veltetor.Model.BusinessObject.E__BusinessObject__ProjectionCriterion GetLinkToSourceRole(global::SAP.Veltetor.Model.BusinessObject.BusinessObjectProjectionCriterion projectionCriterionInstance)
+		public static global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject__ProjectionCriterion GetLinkToSourceRole(global::SAP.Copernicus.Model.BusinessObject.BusinessObjectProjectionCriterion projectionCriterionInstance)
 		{
 			// This is the reverse lookup from the criterion's end, so it uses
 			// ProjectionCriterionDomainRoleId. At most one link can exist.
@@ -181,10 +181,10 @@ namespace SAP.Veltetor.Model.BusinessObject
 		#region GetLinks
 		/// <summary>
 		/// Returns a read-only collection of E__BusinessObject__ProjectionCriterion relationships between the BusinessObject and
-		/// global::SAP.Veltetor.Model.BusinessObject.BusinessObjectProjectionCriterion.
+		/// global::SAP.Copernicus.Model.BusinessObject.BusinessObjectProjectionCriterion.
 		/// </summary>
 		[global::System.Diagnostics.DebuggerStepThrough()]
-		public static ReadOnlyCollection<E__BusinessObject__ProjectionCriterion> GetLinks(global::SAP.Veltetor.Model.BusinessObject.BusinessObject source, global::SAP.Veltetor.Model.BusinessObject.BusinessObjectProjectionCriterion target)
+		public static ReadOnlyCollection<E__BusinessObject__ProjectionCriterion> GetLinks(global::SAP.Copernicus.Model.BusinessObject.BusinessObject source, global::SAP.Copernicus.Model.BusinessObject.BusinessObjectProjectionCriterion target)
 		{
 			// The collection is exposed read-only. Under ZeroOne multiplicity it holds zero or one
 			// link.
@@ -206,10 +206,10 @@ namespace SAP.Veltetor.Model.BusinessObject
 		
 		/// <summary>
 		/// Returns the first E__BusinessObject__ProjectionCriterion relationship between BusinessObject and
-		/// global::SAP.Veltetor.Model.BusinessObject.BusinessObjectProjectionCriterion, or null if there is none.
+		/// global::SAP.Copernicus.Model.BusinessObject.BusinessObjectProjectionCriterion, or null if there is none.
 		/// </summary>
 		[global::System.Diagnostics.DebuggerStepThrough()]
-		public static global::SAP.Veltetor.Model.BusinessObject.E__BusinessObject__ProjectionCriterion GetLink(global::SAP.Veltetor.Model.BusinessObject.BusinessObject source, global::SAP.Veltetor.Model.BusinessObject.BusinessObjectProjectionCriterion target)
+		public static global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject__ProjectionCriterion GetLink(global::SAP.Copernicus.Model.BusinessObject.BusinessObject source, global::SAP.Copernicus.Model.BusinessObject.BusinessObjectProjectionCriterion target)
 		{
 			// This is the same scan as GetLinks, returning at the first matching link.
 			System.Collections.Generic.IList<E__BusinessObject__ProjectionCriterion> links = DomainRoleInfo.GetElementLinks<E__BusinessObject__ProjectionCriterion>(source, E__BusinessObject__ProjectionCriterion.SourceRoleDomainRoleId);
@@ -256,18 +256,18 @@ namespace SAP.Veltetor.Model.BusinessObject
 		/// Retrieves the related element(s) that plays the SourceRole role.
 		/// </summary>
 		/// <value>Instance of model element that plays the role.</value>
-		[Microsoft.VisualStudio.Modeling.DomainRoleAttribute(Microsoft.VisualStudio.Modeling.DomainRoleOrder.Source, PropertyName="ProjectionCriterion", PropertyDisplayNameKey="SAP.Veltetor.Model.BusinessObject.E__BusinessObject__ProjectionCriterion/SourceRole.PropertyDisplayName", Multiplicity=Microsoft.VisualStudio.Modeling.Multiplicity.ZeroOne, PropagatesCopy=Microsoft.VisualStudio.Modeling.PropagatesCopyOption.DoNotPropagateCopy)]
+		[Microsoft.VisualStudio.Modeling.DomainRoleAttribute(Microsoft.VisualStudio.Modeling.DomainRoleOrder.Source, PropertyName="ProjectionCriterion", PropertyDisplayNameKey="SAP.Copernicus.Model.BusinessObject.E__BusinessObject__ProjectionCriterion/SourceRole.PropertyDisplayName", Multiplicity=Microsoft.VisualStudio.Modeling.Multiplicity.ZeroOne, PropagatesCopy=Microsoft.VisualStudio.Modeling.PropagatesCopyOption.DoNotPropagateCopy)]
 		[Microsoft.VisualStudio.Modeling.DomainObjectId("b45844af-c586-4edb-8cff-c747941e45f9")]
-		[Microsoft.VisualStudio.Modeling.Design.DisplayNameResourceAttribute("SAP.Veltetor.Model.BusinessObject.E__BusinessObject__ProjectionCriterion/SourceRole.DisplayName", typeof(global::SAP.Veltetor.Model.BusinessObject.MetamodelDomainModel), "SAP.Veltetor.Model.GeneratedCode.DomainModelResx")]
-		[Microsoft.VisualStudio.Modeling.Design.DescriptionResourceAttribute("SAP.Veltetor.Model.BusinessObject.E__BusinessObject__ProjectionCriterion/SourceRole.Description", typeof(global::SAP.Veltetor.Model.BusinessObject.MetamodelDomainModel), "SAP.Veltetor.Model.GeneratedCode.DomainModelResx")]
-		public virtual global::SAP.Veltetor.Model.BusinessObject.BusinessObject SourceRole
+		[Microsoft.VisualStudio.Modeling.Design.DisplayNameResourceAttribute("SAP.Copernicus.Model.BusinessObject.E__BusinessObject__ProjectionCriterion/SourceRole.DisplayName", typeof(global::SAP.Copernicus.Model.BusinessObject.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+		[Microsoft.VisualStudio.Modeling.Design.DescriptionResourceAttribute("SAP.Copernicus.Model.BusinessObject.E__BusinessObject__ProjectionCriterion/SourceRole.Description", typeof(global::SAP.Copernicus.Model.BusinessObject.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+		public virtual global::SAP.Copernicus.Model.BusinessObject.BusinessObject SourceRole
 		{
 			[global::System.Diagnostics.DebuggerStepThrough()]
 			get
 			{
 				// The cast relies on the SourceRole declaration, which admits only BusinessObject
 				// players.
-				return ((global::SAP.Veltetor.Model.BusinessObject.BusinessObject)(DomainRoleInfo.GetRolePlayer(this, E__BusinessObject__ProjectionCriterion.SourceRoleDomainRoleId)));
+				return ((global::SAP.Copernicus.Model.BusinessObject.BusinessObject)(DomainRoleInfo.GetRolePlayer(this, E__BusinessObject__ProjectionCriterion.SourceRoleDomainRoleId)));
 			}
 			
 			[global::System.Diagnostics.DebuggerStepThrough()]
@@ -288,12 +288,12 @@ namespace SAP.Veltetor.Model.BusinessObject
 		/// Retrieves the related element(s) that plays the ProjectionCriterion role.
 		/// </summary>
 		/// <value>Instance of model element that plays the role.</value>
-		[Microsoft.VisualStudio.Modeling.DomainRoleAttribute(Microsoft.VisualStudio.Modeling.DomainRoleOrder.Target, PropertyName="SourceRole", PropertyDisplayNameKey="SAP.Veltetor.Model.BusinessObject.E__BusinessObject__ProjectionCriterion/ProjectionCriterion.PropertyDisplayName", Multiplicity=Microsoft.VisualStudio.Modeling.Multiplicity.ZeroOne, PropagatesDelete=true, PropagatesCopy=Microsoft.VisualStudio.Modeling.PropagatesCopyOption.PropagateCopyToLinkAndOppositeRolePlayer)]
+		[Microsoft.VisualStudio.Modeling.DomainRoleAttribute(Microsoft.VisualStudio.Modeling.DomainRoleOrder.Target, PropertyName="SourceRole", PropertyDisplayNameKey="SAP.Copernicus.Model.BusinessObject.E__BusinessObject__ProjectionCriterion/ProjectionCriterion.PropertyDisplayName", Multiplicity=Microsoft.VisualStudio.Modeling.Multiplicity.ZeroOne, PropagatesDelete=true, PropagatesCopy=Microsoft.VisualStudio.Modeling.PropagatesCopyOption.PropagateCopyToLinkAndOppositeRolePlayer)]
 		[Microsoft.VisualStudio.Modeling.DomainObjectId("5aeaf98b-0412-4928-a1d8-b60c531fa84a")]
 		[System.ComponentModel.Browsable(false)]
-		[Microsoft.VisualStudio.Modeling.Design.DisplayNameResourceAttribute("SAP.Veltetor.Model.BusinessObject.E__BusinessObject__ProjectionCriterion/ProjectionCriterion.DisplayName", typeof(global::SAP.Veltetor.Model.BusinessObject.MetamodelDomainModel), "SAP.Veltetor.Model.GeneratedCode.DomainModelResx")]
-		[Microsoft.VisualStudio.Modeling.Design.DescriptionResourceAttribute("SAP.Veltetor.Model.BusinessObject.E__BusinessObject__ProjectionCriterion/ProjectionCriterion.Description", typeof(global::SAP.Veltetor.Model.BusinessObject.MetamodelDomainModel), "SAP.Veltetor.Model.GeneratedCode.DomainModelResx")]
-		public virtual global::SAP.Veltetor.Model.BusinessObject.BusinessObjectProjectionCriterion ProjectionCriterion
+		[Microsoft.VisualStudio.Modeling.Design.DisplayNameResourceAttribute("SAP.Copernicus.Model.BusinessObject.E__BusinessObject__ProjectionCriterion/ProjectionCriterion.DisplayName", typeof(global::SAP.Copernicus.Model.BusinessObject.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+		[Microsoft.VisualStudio.Modeling.Design.DescriptionResourceAttribute("SAP.Copernicus.Model.BusinessObject.E__BusinessObject__ProjectionCriterion/ProjectionCriterion.Description", typeof(global::SAP.Copernicus.Model.BusinessObject.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+		public virtual global::SAP.Copernicus.Model.BusinessObject.BusinessObjectProjectionCriterion ProjectionCriterion
 		{
 			[global::System.Diagnostics.DebuggerStepThrough()]
 			get
@@ -301,7 +301,7 @@ namespace SAP.Veltetor.Model.BusinessObject
 				// PropagatesDelete on this role cascades deletion through this link to the
 				// criterion. Copies of the link follow this end to the link and its opposite
 				// player.
-				return ((global::SAP.Veltetor.Model.BusinessObject.BusinessObjectProjectionCriterion)(DomainRoleInfo.GetRolePlayer(this, E__BusinessObject__ProjectionCriterion.ProjectionCriterionDomainRoleId)));
+				return ((global::SAP.Copernicus.Model.BusinessObject.BusinessObjectProjectionCriterion)(DomainRoleInfo.GetRolePlayer(this, E__BusinessObject__ProjectionCriterion.ProjectionCriterionDomainRoleId)));
 			}
 			
 			[global::System.Diagnostics.DebuggerStepThrough()]
@@ -322,11 +322,11 @@ namespace SAP.Veltetor.Model.BusinessObject
         /// <param name="element">BusinessObject instance.</param>
         /// <returns>BusinessObjectProjectionCriterion instance for the relationship. If none is found, returns null.</returns>
 		[global::System.Diagnostics.DebuggerStepThrough()]
-		public static global::SAP.Veltetor.Model.BusinessObject.BusinessObjectProjectionCriterion GetProjectionCriterion(global::SAP.Veltetor.Model.BusinessObject.BusinessObject element)
+		public static global::SAP.Copernicus.Model.BusinessObject.BusinessObjectProjectionCriterion GetProjectionCriterion(global::SAP.Copernicus.Model.BusinessObject.BusinessObject element)
 		{
 			// The business object plays SourceRole, so its role id returns the embedded criterion.
 			// The 'as' cast gives null when there is no link.
-			return Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetLinkedElement(element, E__BusinessObject__ProjectionCriterion.SourceRoleDomainRoleId) as global::SAP.Veltetor.Model.BusinessObject.BusinessObjectProjectionCriterion;
+			return Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetLinkedElement(element, E__BusinessObject__ProjectionCriterion.SourceRoleDomainRoleId) as global::SAP.Copernicus.Model.BusinessObject.BusinessObjectProjectionCriterion;
 		}
 		#endregion
 		#region SetProjectionCriterion
@@ -337,7 +337,7 @@ namespace SAP.Veltetor.Model.BusinessObject
         /// <param name="element">BusinessObject instance.</param>
         /// <param name="newProjectionCriterion">BusinessObjectProjectionCriterion instance that fulfills the role.</param>
 		[global::System.Diagnostics.DebuggerStepThrough()]
-		public static void SetProjectionCriterion(global::SAP.Veltetor.Model.BusinessObject.BusinessObject element, global::SAP.Veltetor.Model.BusinessObject.BusinessObjectProjectionCriterion newProjectionCriterion)
+		public static void SetProjectionCriterion(global::SAP.Copernicus.Model.BusinessObject.BusinessObject element, global::SAP.Copernicus.Model.BusinessObject.BusinessObjectProjectionCriterion newProjectionCriterion)
 		{
 			// This replaces the single criterion link of the business object. Following the SDK's
 			// SetLinkedElement behaviour, null removes the link, and delete propagation then

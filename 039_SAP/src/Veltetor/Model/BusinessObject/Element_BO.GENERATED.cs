@@ -4,7 +4,7 @@ using System.Diagnostics;
 using Microsoft.VisualStudio.Modeling;
 using Microsoft.VisualStudio.Modeling.Design;
 
-namespace SAP.Veltetor.Model.BusinessObject
+namespace SAP.Copernicus.Model.BusinessObject
 {
 	#region E__BusinessObject_ActionParameter__PublicSolutionModel
 
@@ -14,9 +14,9 @@ namespace SAP.Veltetor.Model.BusinessObject
 	[CLSCompliant(true)]
 	[DomainObjectId("9aa14ed8-5888-450d-b5cb-aa72fad210e3")]
 	[DomainRelationship(IsEmbedding = true)]
-	[DisplayNameResource("SAP.Veltetor.Model.BusinessObject.E__BusinessObject_ActionParameter__PublicSolutionModel.DisplayName", typeof(global::SAP.Veltetor.Model.MetamodelDomainModel), "SAP.Veltetor.Model.GeneratedCode.DomainModelResx")]
-	[DescriptionResource("SAP.Veltetor.Model.BusinessObject.E__BusinessObject_ActionParameter__PublicSolutionModel.Description", typeof(global::SAP.Veltetor.Model.MetamodelDomainModel), "SAP.Veltetor.Model.GeneratedCode.DomainModelResx")]
-	[DomainModelOwner(typeof(global::SAP.Veltetor.Model.MetamodelDomainModel))]
+	[DisplayNameResource("SAP.Copernicus.Model.BusinessObject.E__BusinessObject_ActionParameter__PublicSolutionModel.DisplayName", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+	[DescriptionResource("SAP.Copernicus.Model.BusinessObject.E__BusinessObject_ActionParameter__PublicSolutionModel.Description", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+	[DomainModelOwner(typeof(global::SAP.Copernicus.Model.MetamodelDomainModel))]
 	public class E__BusinessObject_ActionParameter__PublicSolutionModel : global::Microsoft.VisualStudio.Modeling.ElementLink
 	{
 	
@@ -30,7 +30,7 @@ namespace SAP.Veltetor.Model.BusinessObject
 		/// <summary>
 		/// Initializes a new instance of E__BusinessObject_ActionParameter__PublicSolutionModel.
 		/// </summary>
-		public E__BusinessObject_ActionParameter__PublicSolutionModel(BusinessObject_ActionParameter source, global::SAP.Veltetor.Model.BusinessObject.BusinessObjectActionParameterPublicSolutionModel target) : 
+		public E__BusinessObject_ActionParameter__PublicSolutionModel(BusinessObject_ActionParameter source, global::SAP.Copernicus.Model.BusinessObject.BusinessObjectActionParameterPublicSolutionModel target) : 
 				base((source != null ? source.Partition : (global::Microsoft.VisualStudio.Modeling.Partition) null), new global::Microsoft.VisualStudio.Modeling.RoleAssignment[] { new global::Microsoft.VisualStudio.Modeling.RoleAssignment(E__BusinessObject_ActionParameter__PublicSolutionModel.SourceRoleDomainRoleId, source), new global::Microsoft.VisualStudio.Modeling.RoleAssignment(E__BusinessObject_ActionParameter__PublicSolutionModel.PublicSolutionModelDomainRoleId, target) }, ((global::Microsoft.VisualStudio.Modeling.PropertyAssignment[]) (null)))
 		{
 		}
@@ -77,13 +77,13 @@ namespace SAP.Veltetor.Model.BusinessObject
 		/// <param name="element">BusinessObjectActionParameterPublicSolutionModel instance.</param>
 		/// <returns>BusinessObject_ActionParameter instance.</returns>
 		[DebuggerStepThrough]
-		public static global::SAP.Veltetor.Model.BusinessObject.BusinessObject_ActionParameter GetSourceRole(global::SAP.Veltetor.Model.BusinessObject.BusinessObjectActionParameterPublicSolutionModel element)
+		public static global::SAP.Copernicus.Model.BusinessObject.BusinessObject_ActionParameter GetSourceRole(global::SAP.Copernicus.Model.BusinessObject.BusinessObjectActionParameterPublicSolutionModel element)
 		{
 			// The static getter takes the target element, so it asks the store for the element
 			// linked to it through the target role; the role Id passed names the role this element
 			// plays, not the role being fetched. Returns null when no link exists or the linked
 			// element is not a BusinessObject_ActionParameter.
-			return global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetLinkedElement(element, PublicSolutionModelDomainRoleId)	as global::SAP.Veltetor.Model.BusinessObject.BusinessObject_ActionParameter;
+			return global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetLinkedElement(element, PublicSolutionModelDomainRoleId)	as global::SAP.Copernicus.Model.BusinessObject.BusinessObject_ActionParameter;
 		}
    
 		/// <summary>
@@ -92,7 +92,7 @@ namespace SAP.Veltetor.Model.BusinessObject
 		/// <param name="element">BusinessObjectActionParameterPublicSolutionModel instance.</param>
 		/// <param name="newSourceRole">The new Role value.</param>
 		[DebuggerStepThrough]
-		public static void SetSourceRole(global::SAP.Veltetor.Model.BusinessObject.BusinessObjectActionParameterPublicSolutionModel element, global::SAP.Veltetor.Model.BusinessObject.BusinessObject_ActionParameter newSourceRole)
+		public static void SetSourceRole(global::SAP.Copernicus.Model.BusinessObject.BusinessObjectActionParameterPublicSolutionModel element, global::SAP.Copernicus.Model.BusinessObject.BusinessObject_ActionParameter newSourceRole)
 		{
 			// The role Id passed is the one this element plays in the link. Swapping it for
 			// SourceRoleDomainRoleId would treat the target as a source and link the wrong way
@@ -103,10 +103,10 @@ namespace SAP.Veltetor.Model.BusinessObject
 		/// Domain Role 'SourceRole'. 
 		/// </summary>
 		/// <value>BusinessObject_ActionParameter instance.</value>
-		[DisplayNameResource("SAP.Veltetor.Model.BusinessObject.E__BusinessObject_ActionParameter__PublicSolutionModel/SourceRole.DisplayName", typeof(global::SAP.Veltetor.Model.MetamodelDomainModel), "SAP.Veltetor.Model.GeneratedCode.DomainModelResx")]
-		[DescriptionResource("SAP.Veltetor.Model.BusinessObject.E__BusinessObject_ActionParameter__PublicSolutionModel/SourceRole.Description", typeof(global::SAP.Veltetor.Model.MetamodelDomainModel), "SAP.Veltetor.Model.GeneratedCode.DomainModelResx")]
+		[DisplayNameResource("SAP.Copernicus.Model.BusinessObject.E__BusinessObject_ActionParameter__PublicSolutionModel/SourceRole.DisplayName", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+		[DescriptionResource("SAP.Copernicus.Model.BusinessObject.E__BusinessObject_ActionParameter__PublicSolutionModel/SourceRole.Description", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
 		[DomainObjectId("fd3608e4-7cfd-4d5f-ad03-033dc5f2d18e")]
-		public virtual global::SAP.Veltetor.Model.BusinessObject.BusinessObject_ActionParameter SourceRole
+		public virtual global::SAP.Copernicus.Model.BusinessObject.BusinessObject_ActionParameter SourceRole
 		{
 			// DebuggerStepThrough on each accessor lets a debugger step over these one-line store
 			// calls into the caller.
@@ -115,7 +115,7 @@ namespace SAP.Veltetor.Model.BusinessObject
 			{
 				// The cast uses "as", so a role player of another type reads as null rather than
 				// throwing.
-				return global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetRolePlayer(this, SourceRoleDomainRoleId) as global::SAP.Veltetor.Model.BusinessObject.BusinessObject_ActionParameter;
+				return global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetRolePlayer(this, SourceRoleDomainRoleId) as global::SAP.Copernicus.Model.BusinessObject.BusinessObject_ActionParameter;
 			}
 			[DebuggerStepThrough]
 			set
@@ -137,12 +137,12 @@ namespace SAP.Veltetor.Model.BusinessObject
 		/// <param name="element">BusinessObject_ActionParameter instance.</param>
 		/// <returns>BusinessObjectActionParameterPublicSolutionModel instance.</returns>
 		[DebuggerStepThrough]
-		public static global::SAP.Veltetor.Model.BusinessObject.BusinessObjectActionParameterPublicSolutionModel GetPublicSolutionModel(global::SAP.Veltetor.Model.BusinessObject.BusinessObject_ActionParameter element)
+		public static global::SAP.Copernicus.Model.BusinessObject.BusinessObjectActionParameterPublicSolutionModel GetPublicSolutionModel(global::SAP.Copernicus.Model.BusinessObject.BusinessObject_ActionParameter element)
 		{
 			// Mirror of GetSourceRole. The element given plays the source role, so the source role
 			// Id is passed to reach the element at the other end. Null when the parameter has no
 			// public solution model.
-			return global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetLinkedElement(element, SourceRoleDomainRoleId)	as global::SAP.Veltetor.Model.BusinessObject.BusinessObjectActionParameterPublicSolutionModel;
+			return global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetLinkedElement(element, SourceRoleDomainRoleId)	as global::SAP.Copernicus.Model.BusinessObject.BusinessObjectActionParameterPublicSolutionModel;
 		}
    
 		/// <summary>
@@ -151,7 +151,7 @@ namespace SAP.Veltetor.Model.BusinessObject
 		/// <param name="element">BusinessObject_ActionParameter instance.</param>
 		/// <param name="newPublicSolutionModel">The new Role value.</param>
 		[DebuggerStepThrough]
-		public static void SetPublicSolutionModel(global::SAP.Veltetor.Model.BusinessObject.BusinessObject_ActionParameter element, global::SAP.Veltetor.Model.BusinessObject.BusinessObjectActionParameterPublicSolutionModel newPublicSolutionModel)
+		public static void SetPublicSolutionModel(global::SAP.Copernicus.Model.BusinessObject.BusinessObject_ActionParameter element, global::SAP.Copernicus.Model.BusinessObject.BusinessObjectActionParameterPublicSolutionModel newPublicSolutionModel)
 		{
 			// Passes the source role Id because the element passed in plays the source role. The
 			// relationship is embedding, so which end a call treats as source decides which
@@ -162,11 +162,11 @@ namespace SAP.Veltetor.Model.BusinessObject
 		/// Domain Role 'PublicSolutionModel'. 
 		/// </summary>
 		/// <value>BusinessObjectActionParameterPublicSolutionModel instance.</value>
-		[DisplayNameResource("SAP.Veltetor.Model.BusinessObject.E__BusinessObject_ActionParameter__PublicSolutionModel/PublicSolutionModel.DisplayName", typeof(global::SAP.Veltetor.Model.MetamodelDomainModel), "SAP.Veltetor.Model.GeneratedCode.DomainModelResx")]
-		[DescriptionResource("SAP.Veltetor.Model.BusinessObject.E__BusinessObject_ActionParameter__PublicSolutionModel/PublicSolutionModel.Description", typeof(global::SAP.Veltetor.Model.MetamodelDomainModel), "SAP.Veltetor.Model.GeneratedCode.DomainModelResx")]
+		[DisplayNameResource("SAP.Copernicus.Model.BusinessObject.E__BusinessObject_ActionParameter__PublicSolutionModel/PublicSolutionModel.DisplayName", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+		[DescriptionResource("SAP.Copernicus.Model.BusinessObject.E__BusinessObject_ActionParameter__PublicSolutionModel/PublicSolutionModel.Description", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
 		[Browsable(false)]
 		[DomainObjectId("fd7b78ee-60e9-4da6-a8f8-14e0cb4f8805")]
-		public virtual global::SAP.Veltetor.Model.BusinessObject.BusinessObjectActionParameterPublicSolutionModel PublicSolutionModel
+		public virtual global::SAP.Copernicus.Model.BusinessObject.BusinessObjectActionParameterPublicSolutionModel PublicSolutionModel
 		{
 			// This property is hidden from the property grid by Browsable(false), but code can
 			// still read and write it.
@@ -175,7 +175,7 @@ namespace SAP.Veltetor.Model.BusinessObject
 			{
 				// Returns null if the target is not a
 				// BusinessObjectActionParameterPublicSolutionModel.
-				return global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetRolePlayer(this, PublicSolutionModelDomainRoleId) as global::SAP.Veltetor.Model.BusinessObject.BusinessObjectActionParameterPublicSolutionModel;
+				return global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetRolePlayer(this, PublicSolutionModelDomainRoleId) as global::SAP.Copernicus.Model.BusinessObject.BusinessObjectActionParameterPublicSolutionModel;
 			}
 			[DebuggerStepThrough]
 			set
@@ -198,7 +198,7 @@ namespace SAP.Veltetor.Model.BusinessObject
 		/// <param name="sourceRoleInstance">Source role played that is used to navigate to link instance.</param>
 		/// <returns>E__BusinessObject_ActionParameter__PublicSolutionModel instance.</returns>
 		[DebuggerStepThrough]
-		public static E__BusinessObject_ActionParameter__PublicSolutionModel GetLinkToPublicSolutionModel(global::SAP.Veltetor.Model.BusinessObject.BusinessObject_ActionParameter sourceRoleInstance)
+		public static E__BusinessObject_ActionParameter__PublicSolutionModel GetLinkToPublicSolutionModel(global::SAP.Copernicus.Model.BusinessObject.BusinessObject_ActionParameter sourceRoleInstance)
 		{
 			// Only the first link is returned. If the store holds more than one link for this
 			// source, the rest are silently ignored.
@@ -214,7 +214,7 @@ namespace SAP.Veltetor.Model.BusinessObject
 		/// <param name="target">Target role played that is used to navigate to link instance.</param>
 		/// <returns>E__BusinessObject_ActionParameter__PublicSolutionModel instance.</returns>
 		[DebuggerStepThrough]
-		public static global::System.Collections.ObjectModel.ReadOnlyCollection<E__BusinessObject_ActionParameter__PublicSolutionModel> GetLinks(global::SAP.Veltetor.Model.BusinessObject.BusinessObject_ActionParameter source, global::SAP.Veltetor.Model.BusinessObject.BusinessObjectActionParameterPublicSolutionModel target)
+		public static global::System.Collections.ObjectModel.ReadOnlyCollection<E__BusinessObject_ActionParameter__PublicSolutionModel> GetLinks(global::SAP.Copernicus.Model.BusinessObject.BusinessObject_ActionParameter source, global::SAP.Copernicus.Model.BusinessObject.BusinessObjectActionParameterPublicSolutionModel target)
 		{
 			// Collects every link between the two ends. The result is empty rather than null when
 			// none match.
@@ -243,7 +243,7 @@ namespace SAP.Veltetor.Model.BusinessObject
 		/// <param name="publicSolutionModelInstance">Target role played that is used to navigate to link instance.</param>
 		/// <returns>E__BusinessObject_ActionParameter__PublicSolutionModel instance.</returns>
 		[DebuggerStepThrough]
-		public static E__BusinessObject_ActionParameter__PublicSolutionModel GetLinkToSourceRole(global::SAP.Veltetor.Model.BusinessObject.BusinessObjectActionParameterPublicSolutionModel publicSolutionModelInstance)
+		public static E__BusinessObject_ActionParameter__PublicSolutionModel GetLinkToSourceRole(global::SAP.Copernicus.Model.BusinessObject.BusinessObjectActionParameterPublicSolutionModel publicSolutionModelInstance)
 		{
 			// Navigates from the target end using the target role Id. Only the first link is
 			// returned, and null is returned when there is none.
@@ -258,7 +258,7 @@ namespace SAP.Veltetor.Model.BusinessObject
 		/// <param name="target">Target end.</param>
 		/// <returns>E__BusinessObject_ActionParameter__PublicSolutionModel instance.</returns>
 		[DebuggerStepThrough]
-		public static E__BusinessObject_ActionParameter__PublicSolutionModel GetLink(global::SAP.Veltetor.Model.BusinessObject.BusinessObject_ActionParameter source, global::SAP.Veltetor.Model.BusinessObject.BusinessObjectActionParameterPublicSolutionModel target)
+		public static E__BusinessObject_ActionParameter__PublicSolutionModel GetLink(global::SAP.Copernicus.Model.BusinessObject.BusinessObject_ActionParameter source, global::SAP.Copernicus.Model.BusinessObject.BusinessObjectActionParameterPublicSolutionModel target)
 		{
 			// Same search as GetLinks, but it stops at the first match.
 			global::System.Collections.Generic.IList<E__BusinessObject_ActionParameter__PublicSolutionModel> links = global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetElementLinks<E__BusinessObject_ActionParameter__PublicSolutionModel>(source, SourceRoleDomainRoleId);
@@ -289,9 +289,9 @@ namespace SAP.Veltetor.Model.BusinessObject
 	[CLSCompliant(true)]
 	[DomainObjectId("e23f2868-4044-482b-ba4d-ab37a7f0cf78")]
 	[DomainRelationship(IsEmbedding = true)]
-	[DisplayNameResource("SAP.Veltetor.Model.BusinessObject.E__BusinessObject_ActionParameterValueHelpParameterValuation__UUIDKey.DisplayName", typeof(global::SAP.Veltetor.Model.MetamodelDomainModel), "SAP.Veltetor.Model.GeneratedCode.DomainModelResx")]
-	[DescriptionResource("SAP.Veltetor.Model.BusinessObject.E__BusinessObject_ActionParameterValueHelpParameterValuation__UUIDKey.Description", typeof(global::SAP.Veltetor.Model.MetamodelDomainModel), "SAP.Veltetor.Model.GeneratedCode.DomainModelResx")]
-	[DomainModelOwner(typeof(global::SAP.Veltetor.Model.MetamodelDomainModel))]
+	[DisplayNameResource("SAP.Copernicus.Model.BusinessObject.E__BusinessObject_ActionParameterValueHelpParameterValuation__UUIDKey.DisplayName", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+	[DescriptionResource("SAP.Copernicus.Model.BusinessObject.E__BusinessObject_ActionParameterValueHelpParameterValuation__UUIDKey.Description", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+	[DomainModelOwner(typeof(global::SAP.Copernicus.Model.MetamodelDomainModel))]
 	public class E__BusinessObject_ActionParameterValueHelpParameterValuation__UUIDKey : global::Microsoft.VisualStudio.Modeling.ElementLink
 	{
 	
@@ -305,7 +305,7 @@ namespace SAP.Veltetor.Model.BusinessObject
 		/// <summary>
 		/// Initializes a new instance of E__BusinessObject_ActionParameterValueHelpParameterValuation__UUIDKey.
 		/// </summary>
-		public E__BusinessObject_ActionParameterValueHelpParameterValuation__UUIDKey(BusinessObject_ActionParameterValueHelpParameterValuation source, global::SAP.Veltetor.Model.BusinessObject.MetaObjectUUIDKey target) : 
+		public E__BusinessObject_ActionParameterValueHelpParameterValuation__UUIDKey(BusinessObject_ActionParameterValueHelpParameterValuation source, global::SAP.Copernicus.Model.BusinessObject.MetaObjectUUIDKey target) : 
 				base((source != null ? source.Partition : (global::Microsoft.VisualStudio.Modeling.Partition) null), new global::Microsoft.VisualStudio.Modeling.RoleAssignment[] { new global::Microsoft.VisualStudio.Modeling.RoleAssignment(E__BusinessObject_ActionParameterValueHelpParameterValuation__UUIDKey.SourceRoleDomainRoleId, source), new global::Microsoft.VisualStudio.Modeling.RoleAssignment(E__BusinessObject_ActionParameterValueHelpParameterValuation__UUIDKey.UUIDKeyDomainRoleId, target) }, ((global::Microsoft.VisualStudio.Modeling.PropertyAssignment[]) (null)))
 		{
 		}
@@ -352,12 +352,12 @@ namespace SAP.Veltetor.Model.BusinessObject
 		/// <param name="element">MetaObjectUUIDKey instance.</param>
 		/// <returns>BusinessObject_ActionParameterValueHelpParameterValuation instance.</returns>
 		[DebuggerStepThrough]
-		public static global::SAP.Veltetor.Model.BusinessObject.BusinessObject_ActionParameterValueHelpParameterValuation GetSourceRole(global::SAP.Veltetor.Model.BusinessObject.MetaObjectUUIDKey element)
+		public static global::SAP.Copernicus.Model.BusinessObject.BusinessObject_ActionParameterValueHelpParameterValuation GetSourceRole(global::SAP.Copernicus.Model.BusinessObject.MetaObjectUUIDKey element)
 		{
 			// The element is the UUID key, so the UUID key role Id is passed to reach its
 			// valuation at the other end. Returns null if there is no link or the type does not
 			// match.
-			return global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetLinkedElement(element, UUIDKeyDomainRoleId)	as global::SAP.Veltetor.Model.BusinessObject.BusinessObject_ActionParameterValueHelpParameterValuation;
+			return global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetLinkedElement(element, UUIDKeyDomainRoleId)	as global::SAP.Copernicus.Model.BusinessObject.BusinessObject_ActionParameterValueHelpParameterValuation;
 		}
    
 		/// <summary>
@@ -366,7 +366,7 @@ namespace SAP.Veltetor.Model.BusinessObject
 		/// <param name="element">MetaObjectUUIDKey instance.</param>
 		/// <param name="newSourceRole">The new Role value.</param>
 		[DebuggerStepThrough]
-		public static void SetSourceRole(global::SAP.Veltetor.Model.BusinessObject.MetaObjectUUIDKey element, global::SAP.Veltetor.Model.BusinessObject.BusinessObject_ActionParameterValueHelpParameterValuation newSourceRole)
+		public static void SetSourceRole(global::SAP.Copernicus.Model.BusinessObject.MetaObjectUUIDKey element, global::SAP.Copernicus.Model.BusinessObject.BusinessObject_ActionParameterValueHelpParameterValuation newSourceRole)
 		{
 			// Passes the role this element plays. Using SourceRoleDomainRoleId here would reverse
 			// the ownership of the embedding link.
@@ -376,17 +376,17 @@ namespace SAP.Veltetor.Model.BusinessObject
 		/// Domain Role 'SourceRole'. 
 		/// </summary>
 		/// <value>BusinessObject_ActionParameterValueHelpParameterValuation instance.</value>
-		[DisplayNameResource("SAP.Veltetor.Model.BusinessObject.E__BusinessObject_ActionParameterValueHelpParameterValuation__UUIDKey/SourceRole.DisplayName", typeof(global::SAP.Veltetor.Model.MetamodelDomainModel), "SAP.Veltetor.Model.GeneratedCode.DomainModelResx")]
-		[DescriptionResource("SAP.Veltetor.Model.BusinessObject.E__BusinessObject_ActionParameterValueHelpParameterValuation__UUIDKey/SourceRole.Description", typeof(global::SAP.Veltetor.Model.MetamodelDomainModel), "SAP.Veltetor.Model.GeneratedCode.DomainModelResx")]
+		[DisplayNameResource("SAP.Copernicus.Model.BusinessObject.E__BusinessObject_ActionParameterValueHelpParameterValuation__UUIDKey/SourceRole.DisplayName", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+		[DescriptionResource("SAP.Copernicus.Model.BusinessObject.E__BusinessObject_ActionParameterValueHelpParameterValuation__UUIDKey/SourceRole.Description", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
 		[DomainObjectId("a0e1b7c6-dfdc-4c85-aae0-188dde1be6f7")]
-		public virtual global::SAP.Veltetor.Model.BusinessObject.BusinessObject_ActionParameterValueHelpParameterValuation SourceRole
+		public virtual global::SAP.Copernicus.Model.BusinessObject.BusinessObject_ActionParameterValueHelpParameterValuation SourceRole
 		{
 			// The debugger skips these accessors because of DebuggerStepThrough.
 			[DebuggerStepThrough]
 			get
 			{
 				// The "as" cast yields null for a missing player or one of the wrong type.
-				return global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetRolePlayer(this, SourceRoleDomainRoleId) as global::SAP.Veltetor.Model.BusinessObject.BusinessObject_ActionParameterValueHelpParameterValuation;
+				return global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetRolePlayer(this, SourceRoleDomainRoleId) as global::SAP.Copernicus.Model.BusinessObject.BusinessObject_ActionParameterValueHelpParameterValuation;
 			}
 			[DebuggerStepThrough]
 			set
@@ -408,11 +408,11 @@ namespace SAP.Veltetor.Model.BusinessObject
 		/// <param name="element">BusinessObject_ActionParameterValueHelpParameterValuation instance.</param>
 		/// <returns>MetaObjectUUIDKey instance.</returns>
 		[DebuggerStepThrough]
-		public static global::SAP.Veltetor.Model.BusinessObject.MetaObjectUUIDKey GetUUIDKey(global::SAP.Veltetor.Model.BusinessObject.BusinessObject_ActionParameterValueHelpParameterValuation element)
+		public static global::SAP.Copernicus.Model.BusinessObject.MetaObjectUUIDKey GetUUIDKey(global::SAP.Copernicus.Model.BusinessObject.BusinessObject_ActionParameterValueHelpParameterValuation element)
 		{
 			// The valuation plays the source role, so the source role Id is passed to fetch its
 			// key. Null when no key is linked.
-			return global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetLinkedElement(element, SourceRoleDomainRoleId)	as global::SAP.Veltetor.Model.BusinessObject.MetaObjectUUIDKey;
+			return global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetLinkedElement(element, SourceRoleDomainRoleId)	as global::SAP.Copernicus.Model.BusinessObject.MetaObjectUUIDKey;
 		}
    
 		/// <summary>
@@ -421,7 +421,7 @@ namespace SAP.Veltetor.Model.BusinessObject
 		/// <param name="element">BusinessObject_ActionParameterValueHelpParameterValuation instance.</param>
 		/// <param name="newUUIDKey">The new Role value.</param>
 		[DebuggerStepThrough]
-		public static void SetUUIDKey(global::SAP.Veltetor.Model.BusinessObject.BusinessObject_ActionParameterValueHelpParameterValuation element, global::SAP.Veltetor.Model.BusinessObject.MetaObjectUUIDKey newUUIDKey)
+		public static void SetUUIDKey(global::SAP.Copernicus.Model.BusinessObject.BusinessObject_ActionParameterValueHelpParameterValuation element, global::SAP.Copernicus.Model.BusinessObject.MetaObjectUUIDKey newUUIDKey)
 		{
 			// Links the valuation to the new key through the source role the valuation plays.
 			global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.SetLinkedElement(element, SourceRoleDomainRoleId, newUUIDKey);
@@ -430,18 +430,18 @@ namespace SAP.Veltetor.Model.BusinessObject
 		/// Domain Role 'UUIDKey'. 
 		/// </summary>
 		/// <value>MetaObjectUUIDKey instance.</value>
-		[DisplayNameResource("SAP.Veltetor.Model.BusinessObject.E__BusinessObject_ActionParameterValueHelpParameterValuation__UUIDKey/UUIDKey.DisplayName", typeof(global::SAP.Veltetor.Model.MetamodelDomainModel), "SAP.Veltetor.Model.GeneratedCode.DomainModelResx")]
-		[DescriptionResource("SAP.Veltetor.Model.BusinessObject.E__BusinessObject_ActionParameterValueHelpParameterValuation__UUIDKey/UUIDKey.Description", typeof(global::SAP.Veltetor.Model.MetamodelDomainModel), "SAP.Veltetor.Model.GeneratedCode.DomainModelResx")]
+		[DisplayNameResource("SAP.Copernicus.Model.BusinessObject.E__BusinessObject_ActionParameterValueHelpParameterValuation__UUIDKey/UUIDKey.DisplayName", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+		[DescriptionResource("SAP.Copernicus.Model.BusinessObject.E__BusinessObject_ActionParameterValueHelpParameterValuation__UUIDKey/UUIDKey.Description", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
 		[Browsable(false)]
 		[DomainObjectId("a4f44473-9914-4de1-b9ac-32b59313ff00")]
-		public virtual global::SAP.Veltetor.Model.BusinessObject.MetaObjectUUIDKey UUIDKey
+		public virtual global::SAP.Copernicus.Model.BusinessObject.MetaObjectUUIDKey UUIDKey
 		{
 			// Hidden from the property grid by Browsable(false); it remains settable in code.
 			[DebuggerStepThrough]
 			get
 			{
 				// Null if the player is not a MetaObjectUUIDKey.
-				return global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetRolePlayer(this, UUIDKeyDomainRoleId) as global::SAP.Veltetor.Model.BusinessObject.MetaObjectUUIDKey;
+				return global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetRolePlayer(this, UUIDKeyDomainRoleId) as global::SAP.Copernicus.Model.BusinessObject.MetaObjectUUIDKey;
 			}
 			[DebuggerStepThrough]
 			set
@@ -463,7 +463,7 @@ namespace SAP.Veltetor.Model.BusinessObject
 		/// <param name="sourceRoleInstance">Source role played that is used to navigate to link instance.</param>
 		/// <returns>E__BusinessObject_ActionParameterValueHelpParameterValuation__UUIDKey instance.</returns>
 		[DebuggerStepThrough]
-		public static E__BusinessObject_ActionParameterValueHelpParameterValuation__UUIDKey GetLinkToUUIDKey(global::SAP.Veltetor.Model.BusinessObject.BusinessObject_ActionParameterValueHelpParameterValuation sourceRoleInstance)
+		public static E__BusinessObject_ActionParameterValueHelpParameterValuation__UUIDKey GetLinkToUUIDKey(global::SAP.Copernicus.Model.BusinessObject.BusinessObject_ActionParameterValueHelpParameterValuation sourceRoleInstance)
 		{
 			// Returns only the first of any links from this valuation.
 			global::System.Collections.Generic.IList<E__BusinessObject_ActionParameterValueHelpParameterValuation__UUIDKey> relationshipList = global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetElementLinks<E__BusinessObject_ActionParameterValueHelpParameterValuation__UUIDKey>(sourceRoleInstance, SourceRoleDomainRoleId);
@@ -478,7 +478,7 @@ namespace SAP.Veltetor.Model.BusinessObject
 		/// <param name="target">Target role played that is used to navigate to link instance.</param>
 		/// <returns>E__BusinessObject_ActionParameterValueHelpParameterValuation__UUIDKey instance.</returns>
 		[DebuggerStepThrough]
-		public static global::System.Collections.ObjectModel.ReadOnlyCollection<E__BusinessObject_ActionParameterValueHelpParameterValuation__UUIDKey> GetLinks(global::SAP.Veltetor.Model.BusinessObject.BusinessObject_ActionParameterValueHelpParameterValuation source, global::SAP.Veltetor.Model.BusinessObject.MetaObjectUUIDKey target)
+		public static global::System.Collections.ObjectModel.ReadOnlyCollection<E__BusinessObject_ActionParameterValueHelpParameterValuation__UUIDKey> GetLinks(global::SAP.Copernicus.Model.BusinessObject.BusinessObject_ActionParameterValueHelpParameterValuation source, global::SAP.Copernicus.Model.BusinessObject.MetaObjectUUIDKey target)
 		{
 			// Returns an empty collection rather than null when nothing matches.
 			global::System.Collections.Generic.List<E__BusinessObject_ActionParameterValueHelpParameterValuation__UUIDKey> result = new global::System.Collections.Generic.List<E__BusinessObject_ActionParameterValueHelpParameterValuation__UUIDKey>();
@@ -504,7 +504,7 @@ namespace SAP.Veltetor.Model.BusinessObject
 		/// <param name="uUIDKeyInstance">Target role played that is used to navigate to link instance.</param>
 		/// <returns>E__BusinessObject_ActionParameterValueHelpParameterValuation__UUIDKey instance.</returns>
 		[DebuggerStepThrough]
-		public static E__BusinessObject_ActionParameterValueHelpParameterValuation__UUIDKey GetLinkToSourceRole(global::SAP.Veltetor.Model.BusinessObject.MetaObjectUUIDKey uUIDKeyInstance)
+		public static E__BusinessObject_ActionParameterValueHelpParameterValuation__UUIDKey GetLinkToSourceRole(global::SAP.Copernicus.Model.BusinessObject.MetaObjectUUIDKey uUIDKeyInstance)
 		{
 			// Looks up from the key end. Only the first link is returned, and null is returned
 			// when there is none.
@@ -519,7 +519,7 @@ namespace SAP.Veltetor.Model.BusinessObject
 		/// <param name="target">Target end.</param>
 		/// <returns>E__BusinessObject_ActionParameterValueHelpParameterValuation__UUIDKey instance.</returns>
 		[DebuggerStepThrough]
-		public static E__BusinessObject_ActionParameterValueHelpParameterValuation__UUIDKey GetLink(global::SAP.Veltetor.Model.BusinessObject.BusinessObject_ActionParameterValueHelpParameterValuation source, global::SAP.Veltetor.Model.BusinessObject.MetaObjectUUIDKey target)
+		public static E__BusinessObject_ActionParameterValueHelpParameterValuation__UUIDKey GetLink(global::SAP.Copernicus.Model.BusinessObject.BusinessObject_ActionParameterValueHelpParameterValuation source, global::SAP.Copernicus.Model.BusinessObject.MetaObjectUUIDKey target)
 		{
 			// Same scan as GetLinks, but it returns on the first match.
 			global::System.Collections.Generic.IList<E__BusinessObject_ActionParameterValueHelpParameterValuation__UUIDKey> links = global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetElementLinks<E__BusinessObject_ActionParameterValueHelpParameterValuation__UUIDKey>(source, SourceRoleDomainRoleId);

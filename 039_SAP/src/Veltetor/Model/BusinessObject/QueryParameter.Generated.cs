@@ -1,13 +1,13 @@
 #pragma warning disable 1591
 
-namespace SAP.Veltetor.Model.BusinessObject
+namespace SAP.Copernicus.Model.BusinessObject
 {
 	/// <summary>
 	/// Embedding ElementLink between BusinessObject_QueryParameter (SourceRole) and MetaObjectKey (ExtendingBusinessObjectKey).
 	/// </summary>
-	[global::Microsoft.VisualStudio.Modeling.Design.DisplayNameResource("SAP.Veltetor.Model.BusinessObject.E__BusinessObject_QueryParameter__ExtendingBusinessObjectKey.DisplayName", typeof(global::SAP.Veltetor.Model.BusinessObject.MetamodelDomainModel), "SAP.Veltetor.Model.GeneratedCode.DomainModelResx")]
-	[global::Microsoft.VisualStudio.Modeling.Design.DescriptionResource("SAP.Veltetor.Model.BusinessObject.E__BusinessObject_QueryParameter__ExtendingBusinessObjectKey.Description", typeof(global::SAP.Veltetor.Model.BusinessObject.MetamodelDomainModel), "SAP.Veltetor.Model.GeneratedCode.DomainModelResx")]
-	[global::Microsoft.VisualStudio.Modeling.DomainModelOwner(typeof(global::SAP.Veltetor.Model.BusinessObject.MetamodelDomainModel))]
+	[global::Microsoft.VisualStudio.Modeling.Design.DisplayNameResource("SAP.Copernicus.Model.BusinessObject.E__BusinessObject_QueryParameter__ExtendingBusinessObjectKey.DisplayName", typeof(global::SAP.Copernicus.Model.BusinessObject.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+	[global::Microsoft.VisualStudio.Modeling.Design.DescriptionResource("SAP.Copernicus.Model.BusinessObject.E__BusinessObject_QueryParameter__ExtendingBusinessObjectKey.Description", typeof(global::SAP.Copernicus.Model.BusinessObject.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+	[global::Microsoft.VisualStudio.Modeling.DomainModelOwner(typeof(global::SAP.Copernicus.Model.BusinessObject.MetamodelDomainModel))]
 	[global::Microsoft.VisualStudio.Modeling.DomainObjectId("93ba35e5-2393-4643-9c25-c5a8c914fcca")]
 	[global::System.CLSCompliant(true)]
 	[global::Microsoft.VisualStudio.Modeling.DomainRelationship(IsEmbedding = true)]
@@ -16,7 +16,7 @@ namespace SAP.Veltetor.Model.BusinessObject
 		/// <summary>
 		/// Creates a link between the specified source and target in the partition of the source.
 		/// </summary>
-		public E__BusinessObject_QueryParameter__ExtendingBusinessObjectKey(global::SAP.Veltetor.Model.BusinessObject.BusinessObject_QueryParameter source, global::SAP.Veltetor.Model.BusinessObject.MetaObjectKey target)
+		public E__BusinessObject_QueryParameter__ExtendingBusinessObjectKey(global::SAP.Copernicus.Model.BusinessObject.BusinessObject_QueryParameter source, global::SAP.Copernicus.Model.BusinessObject.MetaObjectKey target)
 			: base(((object)source)== null ? null : source.Partition, new global::Microsoft.VisualStudio.Modeling.RoleAssignment[]{new global::Microsoft.VisualStudio.Modeling.RoleAssignment(SourceRoleDomainRoleId, ((global::Microsoft.VisualStudio.Modeling.ModelElement)(source))), new global::Microsoft.VisualStudio.Modeling.RoleAssignment(ExtendingBusinessObjectKeyDomainRoleId, ((global::Microsoft.VisualStudio.Modeling.ModelElement)(target)))}, null)
 		{
 		}
@@ -73,10 +73,10 @@ namespace SAP.Veltetor.Model.BusinessObject
 		/// </list>
 		/// </summary>
 		[global::Microsoft.VisualStudio.Modeling.DomainObjectId("ca9e23df-ba49-4c32-9894-9f2e9ff1559c")]
-		[global::Microsoft.VisualStudio.Modeling.Design.DisplayNameResource("SAP.Veltetor.Model.BusinessObject.E__BusinessObject_QueryParameter__ExtendingBusinessObjectKey/SourceRole.DisplayName", typeof(global::SAP.Veltetor.Model.BusinessObject.MetamodelDomainModel), "SAP.Veltetor.Model.GeneratedCode.DomainModelResx")]
-		[global::Microsoft.VisualStudio.Modeling.Design.DescriptionResource("SAP.Veltetor.Model.BusinessObject.E__BusinessObject_QueryParameter__ExtendingBusinessObjectKey/SourceRole.Description", typeof(global::SAP.Veltetor.Model.BusinessObject.MetamodelDomainModel), "SAP.Veltetor.Model.GeneratedCode.DomainModelResx")]
-		[global::Microsoft.VisualStudio.Modeling.DomainRole(global::Microsoft.VisualStudio.Modeling.DomainRoleOrder.Source, PropertyName = "ExtendingBusinessObjectKey", PropertyDisplayNameKey = "SAP.Veltetor.Model.BusinessObject.E__BusinessObject_QueryParameter__ExtendingBusinessObjectKey/SourceRole.PropertyDisplayName", PropagatesCopy = global::Microsoft.VisualStudio.Modeling.PropagatesCopyOption.DoNotPropagateCopy, Multiplicity = global::Microsoft.VisualStudio.Modeling.Multiplicity.One)]
-		public virtual global::SAP.Veltetor.Model.BusinessObject.BusinessObject_QueryParameter SourceRole
+		[global::Microsoft.VisualStudio.Modeling.Design.DisplayNameResource("SAP.Copernicus.Model.BusinessObject.E__BusinessObject_QueryParameter__ExtendingBusinessObjectKey/SourceRole.DisplayName", typeof(global::SAP.Copernicus.Model.BusinessObject.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+		[global::Microsoft.VisualStudio.Modeling.Design.DescriptionResource("SAP.Copernicus.Model.BusinessObject.E__BusinessObject_QueryParameter__ExtendingBusinessObjectKey/SourceRole.Description", typeof(global::SAP.Copernicus.Model.BusinessObject.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+		[global::Microsoft.VisualStudio.Modeling.DomainRole(global::Microsoft.VisualStudio.Modeling.DomainRoleOrder.Source, PropertyName = "ExtendingBusinessObjectKey", PropertyDisplayNameKey = "SAP.Copernicus.Model.BusinessObject.E__BusinessObject_QueryParameter__ExtendingBusinessObjectKey/SourceRole.PropertyDisplayName", PropagatesCopy = global::Microsoft.VisualStudio.Modeling.PropagatesCopyOption.DoNotPropagateCopy, Multiplicity = global::Microsoft.VisualStudio.Modeling.Multiplicity.One)]
+		public virtual global::SAP.Copernicus.Model.BusinessObject.BusinessObject_QueryParameter SourceRole
 		{
 			// DebuggerStepThrough keeps the debugger from stopping inside these accessors.
 			[global::System.Diagnostics.DebuggerStepThrough]
@@ -84,7 +84,7 @@ namespace SAP.Veltetor.Model.BusinessObject
 			{
 				// The direct cast throws on a role player of the wrong type. The static
 				// GetSourceRole uses "as" and returns null instead.
-				return (global::SAP.Veltetor.Model.BusinessObject.BusinessObject_QueryParameter) global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetRolePlayer(this, SourceRoleDomainRoleId);
+				return (global::SAP.Copernicus.Model.BusinessObject.BusinessObject_QueryParameter) global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetRolePlayer(this, SourceRoleDomainRoleId);
 			}
 			[global::System.Diagnostics.DebuggerStepThrough]
 			set
@@ -97,18 +97,18 @@ namespace SAP.Veltetor.Model.BusinessObject
 		/// Static accessor method to retrieve the corresponding play role 'SourceRole' from role 'ExtendingBusinessObjectKey'.
 		/// </summary>
 		[global::System.Diagnostics.DebuggerStepThrough]
-		public static global::SAP.Veltetor.Model.BusinessObject.BusinessObject_QueryParameter GetSourceRole(global::SAP.Veltetor.Model.BusinessObject.MetaObjectKey element)
+		public static global::SAP.Copernicus.Model.BusinessObject.BusinessObject_QueryParameter GetSourceRole(global::SAP.Copernicus.Model.BusinessObject.MetaObjectKey element)
 		{
 			// The lookup starts from the key element, so it passes the key-side role id
 			// ExtendingBusinessObjectKeyDomainRoleId. Returns null when the key is unowned or the
 			// player is another type.
-			return global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetLinkedElement(((global::Microsoft.VisualStudio.Modeling.ModelElement)(element)), ExtendingBusinessObjectKeyDomainRoleId) as global::SAP.Veltetor.Model.BusinessObject.BusinessObject_QueryParameter;
+			return global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetLinkedElement(((global::Microsoft.VisualStudio.Modeling.ModelElement)(element)), ExtendingBusinessObjectKeyDomainRoleId) as global::SAP.Copernicus.Model.BusinessObject.BusinessObject_QueryParameter;
 		}
 		/// <summary>
 		/// Static setter method to establish a link from role 'ExtendingBusinessObjectKey' to plays role 'SourceRole' on instance 'element'.
 		/// </summary>
 		[global::System.Diagnostics.DebuggerStepThrough]
-		public static void SetSourceRole(global::SAP.Veltetor.Model.BusinessObject.MetaObjectKey element, global::SAP.Veltetor.Model.BusinessObject.BusinessObject_QueryParameter newSourceRole)
+		public static void SetSourceRole(global::SAP.Copernicus.Model.BusinessObject.MetaObjectKey element, global::SAP.Copernicus.Model.BusinessObject.BusinessObject_QueryParameter newSourceRole)
 		{
 			 // Sets the owner from the key side. Any current link on that role is replaced,
 			 // because its multiplicity is One.
@@ -126,19 +126,19 @@ namespace SAP.Veltetor.Model.BusinessObject
 		/// <item><description>Static Method: GetLinkToSourceRole</description></item>
 		/// </list>
 		/// </summary>
-		[global::Microsoft.VisualStudio.Modeling.Design.DisplayNameResource("SAP.Veltetor.Model.BusinessObject.E__BusinessObject_QueryParameter__ExtendingBusinessObjectKey/ExtendingBusinessObjectKey.DisplayName", typeof(global::SAP.Veltetor.Model.BusinessObject.MetamodelDomainModel), "SAP.Veltetor.Model.GeneratedCode.DomainModelResx")]
-		[global::Microsoft.VisualStudio.Modeling.Design.DescriptionResource("SAP.Veltetor.Model.BusinessObject.E__BusinessObject_QueryParameter__ExtendingBusinessObjectKey/ExtendingBusinessObjectKey.Description", typeof(global::SAP.Veltetor.Model.BusinessObject.MetamodelDomainModel), "SAP.Veltetor.Model.GeneratedCode.DomainModelResx")]
+		[global::Microsoft.VisualStudio.Modeling.Design.DisplayNameResource("SAP.Copernicus.Model.BusinessObject.E__BusinessObject_QueryParameter__ExtendingBusinessObjectKey/ExtendingBusinessObjectKey.DisplayName", typeof(global::SAP.Copernicus.Model.BusinessObject.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+		[global::Microsoft.VisualStudio.Modeling.Design.DescriptionResource("SAP.Copernicus.Model.BusinessObject.E__BusinessObject_QueryParameter__ExtendingBusinessObjectKey/ExtendingBusinessObjectKey.Description", typeof(global::SAP.Copernicus.Model.BusinessObject.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
 		[global::System.ComponentModel.Browsable(false)]
-		[global::Microsoft.VisualStudio.Modeling.DomainRole(global::Microsoft.VisualStudio.Modeling.DomainRoleOrder.Target, PropertyName = "SourceRole", PropertyDisplayNameKey = "SAP.Veltetor.Model.BusinessObject.E__BusinessObject_QueryParameter__ExtendingBusinessObjectKey/ExtendingBusinessObjectKey.PropertyDisplayName", PropagatesDelete = true, PropagatesCopy = global::Microsoft.VisualStudio.Modeling.PropagatesCopyOption.PropagatesCopyToLinkAndOppositeRolePlayer, Multiplicity = global::Microsoft.VisualStudio.Modeling.Multiplicity.One)]
+		[global::Microsoft.VisualStudio.Modeling.DomainRole(global::Microsoft.VisualStudio.Modeling.DomainRoleOrder.Target, PropertyName = "SourceRole", PropertyDisplayNameKey = "SAP.Copernicus.Model.BusinessObject.E__BusinessObject_QueryParameter__ExtendingBusinessObjectKey/ExtendingBusinessObjectKey.PropertyDisplayName", PropagatesDelete = true, PropagatesCopy = global::Microsoft.VisualStudio.Modeling.PropagatesCopyOption.PropagatesCopyToLinkAndOppositeRolePlayer, Multiplicity = global::Microsoft.VisualStudio.Modeling.Multiplicity.One)]
 		[global::Microsoft.VisualStudio.Modeling.DomainObjectId("d2300a36-8de0-4d40-ad42-f777ff781daf")]
-		public virtual global::SAP.Veltetor.Model.BusinessObject.MetaObjectKey ExtendingBusinessObjectKey
+		public virtual global::SAP.Copernicus.Model.BusinessObject.MetaObjectKey ExtendingBusinessObjectKey
 		{
 			[global::System.Diagnostics.DebuggerStepThrough]
 			get
 			{
 				// The direct cast throws if the player is not a MetaObjectKey.
 				// GetExtendingBusinessObjectKey uses "as" and returns null instead.
-				return (global::SAP.Veltetor.Model.BusinessObject.MetaObjectKey) global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetRolePlayer(this, ExtendingBusinessObjectKeyDomainRoleId);
+				return (global::SAP.Copernicus.Model.BusinessObject.MetaObjectKey) global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetRolePlayer(this, ExtendingBusinessObjectKeyDomainRoleId);
 			}
 			[global::System.Diagnostics.DebuggerStepThrough]
 			set
@@ -152,17 +152,17 @@ namespace SAP.Veltetor.Model.BusinessObject
 		/// Static accessor method to retrieve the corresponding play role 'ExtendingBusinessObjectKey' from role 'SourceRole'.
 		/// </summary>
 		[global::System.Diagnostics.DebuggerStepThrough]
-		public static global::SAP.Veltetor.Model.BusinessObject.MetaObjectKey GetExtendingBusinessObjectKey(global::SAP.Veltetor.Model.BusinessObject.BusinessObject_QueryParameter element)
+		public static global::SAP.Copernicus.Model.BusinessObject.MetaObjectKey GetExtendingBusinessObjectKey(global::SAP.Copernicus.Model.BusinessObject.BusinessObject_QueryParameter element)
 		{
 			// Navigates from the query parameter, so it passes the source-side role id. Returns
 			// null when no key is linked.
-			return global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetLinkedElement(((global::Microsoft.VisualStudio.Modeling.ModelElement)(element)), SourceRoleDomainRoleId) as global::SAP.Veltetor.Model.BusinessObject.MetaObjectKey;
+			return global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetLinkedElement(((global::Microsoft.VisualStudio.Modeling.ModelElement)(element)), SourceRoleDomainRoleId) as global::SAP.Copernicus.Model.BusinessObject.MetaObjectKey;
 		}
 		/// <summary>
 		/// Static setter method to establish a link from role 'SourceRole' to plays role 'ExtendingBusinessObjectKey' on instance 'element'.
 		/// </summary>
 		[global::System.Diagnostics.DebuggerStepThrough]
-		public static void SetExtendingBusinessObjectKey(global::SAP.Veltetor.Model.BusinessObject.BusinessObject_QueryParameter element, global::SAP.Veltetor.Model.BusinessObject.MetaObjectKey newExtendingBusinessObjectKey)
+		public static void SetExtendingBusinessObjectKey(global::SAP.Copernicus.Model.BusinessObject.BusinessObject_QueryParameter element, global::SAP.Copernicus.Model.BusinessObject.MetaObjectKey newExtendingBusinessObjectKey)
 		{
 			 // Only one key link is allowed per query parameter, so the existing link is replaced.
 			 // Deleting it also removes the previously embedded key, because the key role
@@ -173,11 +173,11 @@ namespace SAP.Veltetor.Model.BusinessObject
 		/// Static accessor method to get a link instance for relationship by traversing all incoming relationship instances from the specified role
 		/// </summary>
 		[global::System.Diagnostics.DebuggerStepThrough]
-		public static global::SAP.Veltetor.Model.BusinessObject.E__BusinessObject_QueryParameter__ExtendingBusinessObjectKey GetLinkToExtendingBusinessObjectKey(global::SAP.Veltetor.Model.BusinessObject.BusinessObject_QueryParameter sourceRoleInstance)
+		public static global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject_QueryParameter__ExtendingBusinessObjectKey GetLinkToExtendingBusinessObjectKey(global::SAP.Copernicus.Model.BusinessObject.BusinessObject_QueryParameter sourceRoleInstance)
 		{
 			// Multiplicity One on both roles keeps this list at zero or one link in a consistent
 			// model.
-			global::System.Collections.Generic.IList<global::SAP.Veltetor.Model.BusinessObject.E__BusinessObject_QueryParameter__ExtendingBusinessObjectKey> elementLinks = global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetElementLinks<global::SAP.Veltetor.Model.BusinessObject.E__BusinessObject_QueryParameter__ExtendingBusinessObjectKey>(((global::Microsoft.VisualStudio.Modeling.ModelElement)(sourceRoleInstance)), SourceRoleDomainRoleId);
+			global::System.Collections.Generic.IList<global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject_QueryParameter__ExtendingBusinessObjectKey> elementLinks = global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetElementLinks<global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject_QueryParameter__ExtendingBusinessObjectKey>(((global::Microsoft.VisualStudio.Modeling.ModelElement)(sourceRoleInstance)), SourceRoleDomainRoleId);
 			// An unlinked query parameter gives null instead of an exception.
 			if (elementLinks.Count == 0)
 			{
@@ -193,10 +193,10 @@ namespace SAP.Veltetor.Model.BusinessObject
 		/// Static accessor method to get a link instance for relationship by traversing all incoming relationship instances from the specified role
 		/// </summary>
 		[global::System.Diagnostics.DebuggerStepThrough]
-		public static global::SAP.Veltetor.Model.BusinessObject.E__BusinessObject_QueryParameter__ExtendingBusinessObjectKey GetLinkToSourceRole(global::SAP.Veltetor.Model.BusinessObject.MetaObjectKey extendingBusinessObjectKeyInstance)
+		public static global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject_QueryParameter__ExtendingBusinessObjectKey GetLinkToSourceRole(global::SAP.Copernicus.Model.BusinessObject.MetaObjectKey extendingBusinessObjectKeyInstance)
 		{
 			// Reads links from the key's own role to find the query parameter that embeds it.
-			global::System.Collections.Generic.IList<global::SAP.Veltetor.Model.BusinessObject.E__BusinessObject_QueryParameter__ExtendingBusinessObjectKey> elementLinks = global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetElementLinks<global::SAP.Veltetor.Model.BusinessObject.E__BusinessObject_QueryParameter__ExtendingBusinessObjectKey>(((global::Microsoft.VisualStudio.Modeling.ModelElement)(extendingBusinessObjectKeyInstance)), ExtendingBusinessObjectKeyDomainRoleId);
+			global::System.Collections.Generic.IList<global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject_QueryParameter__ExtendingBusinessObjectKey> elementLinks = global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetElementLinks<global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject_QueryParameter__ExtendingBusinessObjectKey>(((global::Microsoft.VisualStudio.Modeling.ModelElement)(extendingBusinessObjectKeyInstance)), ExtendingBusinessObjectKeyDomainRoleId);
 			// A key that is not embedded gives null.
 			if (elementLinks.Count == 0)
 			{
@@ -214,14 +214,14 @@ namespace SAP.Veltetor.Model.BusinessObject
 		/// Returns all links of E__BusinessObject_QueryParameter__ExtendingBusinessObjectKey which associate a specific instance of 'SourceRole' and 'ExtendingBusinessObjectKey'.
 		/// </summary>
 		[global::System.Diagnostics.DebuggerStepThrough]
-		public static global::System.Collections.ObjectModel.ReadOnlyCollection<global::SAP.Veltetor.Model.BusinessObject.E__BusinessObject_QueryParameter__ExtendingBusinessObjectKey> GetLinks(global::SAP.Veltetor.Model.BusinessObject.BusinessObject_QueryParameter source, global::SAP.Veltetor.Model.BusinessObject.MetaObjectKey target)
+		public static global::System.Collections.ObjectModel.ReadOnlyCollection<global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject_QueryParameter__ExtendingBusinessObjectKey> GetLinks(global::SAP.Copernicus.Model.BusinessObject.BusinessObject_QueryParameter source, global::SAP.Copernicus.Model.BusinessObject.MetaObjectKey target)
 		{
-			global::System.Collections.Generic.List<global::SAP.Veltetor.Model.BusinessObject.E__BusinessObject_QueryParameter__ExtendingBusinessObjectKey> linkList = new global::System.Collections.Generic.List<global::SAP.Veltetor.Model.BusinessObject.E__BusinessObject_QueryParameter__ExtendingBusinessObjectKey>();
+			global::System.Collections.Generic.List<global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject_QueryParameter__ExtendingBusinessObjectKey> linkList = new global::System.Collections.Generic.List<global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject_QueryParameter__ExtendingBusinessObjectKey>();
 
 			// Only links leaving source are scanned. A null source or, once links exist, a null
 			// target fails in these calls.
-			global::System.Collections.Generic.IList<global::SAP.Veltetor.Model.BusinessObject.E__BusinessObject_QueryParameter__ExtendingBusinessObjectKey> toLinks = global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetElementLinks<global::SAP.Veltetor.Model.BusinessObject.E__BusinessObject_QueryParameter__ExtendingBusinessObjectKey>(((global::Microsoft.VisualStudio.Modeling.ModelElement)(source)), SourceRoleDomainRoleId);
-			foreach (global::SAP.Veltetor.Model.BusinessObject.E__BusinessObject_QueryParameter__ExtendingBusinessObjectKey link in toLinks)
+			global::System.Collections.Generic.IList<global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject_QueryParameter__ExtendingBusinessObjectKey> toLinks = global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetElementLinks<global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject_QueryParameter__ExtendingBusinessObjectKey>(((global::Microsoft.VisualStudio.Modeling.ModelElement)(source)), SourceRoleDomainRoleId);
+			foreach (global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject_QueryParameter__ExtendingBusinessObjectKey link in toLinks)
 			{
 				// Equals is invoked on target, so target must be non-null whenever source has at
 				// least one link.
@@ -240,11 +240,11 @@ namespace SAP.Veltetor.Model.BusinessObject
 		/// Returns an instance of E__BusinessObject_QueryParameter__ExtendingBusinessObjectKey if there is a link which associates a specific instance of 'SourceRole' and 'ExtendingBusinessObjectKey'; otherwise a null reference.
 		/// </summary>
 		[global::System.Diagnostics.DebuggerStepThrough]
-		public static global::SAP.Veltetor.Model.BusinessObject.E__BusinessObject_QueryParameter__ExtendingBusinessObjectKey GetLink(global::SAP.Veltetor.Model.BusinessObject.BusinessObject_QueryParameter source, global::SAP.Veltetor.Model.BusinessObject.MetaObjectKey target)
+		public static global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject_QueryParameter__ExtendingBusinessObjectKey GetLink(global::SAP.Copernicus.Model.BusinessObject.BusinessObject_QueryParameter source, global::SAP.Copernicus.Model.BusinessObject.MetaObjectKey target)
 		{
 			// The same scan as GetLinks, except it returns at the first match.
-			global::System.Collections.Generic.IList<global::SAP.Veltetor.Model.BusinessObject.E__BusinessObject_QueryParameter__ExtendingBusinessObjectKey> toLinks = global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetElementLinks<global::SAP.Veltetor.Model.BusinessObject.E__BusinessObject_QueryParameter__ExtendingBusinessObjectKey>(((global::Microsoft.VisualStudio.Modeling.ModelElement)(source)), SourceRoleDomainRoleId);
-			foreach (global::SAP.Veltetor.Model.BusinessObject.E__BusinessObject_QueryParameter__ExtendingBusinessObjectKey link in toLinks)
+			global::System.Collections.Generic.IList<global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject_QueryParameter__ExtendingBusinessObjectKey> toLinks = global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetElementLinks<global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject_QueryParameter__ExtendingBusinessObjectKey>(((global::Microsoft.VisualStudio.Modeling.ModelElement)(source)), SourceRoleDomainRoleId);
+			foreach (global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject_QueryParameter__ExtendingBusinessObjectKey link in toLinks)
 			{
 				// target must not be null once source has links, because Equals is called on it.
 				if (target.Equals(link.ExtendingBusinessObjectKey))

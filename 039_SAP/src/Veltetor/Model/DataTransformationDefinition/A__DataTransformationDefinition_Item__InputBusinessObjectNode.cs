@@ -1,7 +1,7 @@
 using System;
 using Microsoft.VisualStudio.Modeling;
 
-namespace SAP.Veltetor.Model.DataTransformationDefinition
+namespace SAP.Copernicus.Model.DataTransformationDefinition
 {
 	
 	/// <summary>
@@ -9,18 +9,18 @@ namespace SAP.Veltetor.Model.DataTransformationDefinition
 	/// Relationship between a DataTransformationDefinition_Item and its referenced BusinessObject_Node. This relationship is referenced by its foreign key role.
 	/// </summary>
 	[Microsoft.VisualStudio.Modeling.DomainObjectIdAttribute("e9f0a50e-254d-40bc-a094-930c26e95cfc")]
-	[Microsoft.VisualStudio.Modeling.Design.DescriptionResourceAttribute("SAP.Veltetor.Model.DataTransformationDefinition.A__DataTransformationDefinition_Item__InputBusinessObjectNode.Description", typeof(global::SAP.Veltetor.Model.DataTransformationDefinition.MetamodelDomainModel), "SAP.Veltetor.Model.GeneratedCode.DomainModelResx")]
-	[Microsoft.VisualStudio.Modeling.Design.DisplayNameResourceAttribute("SAP.Veltetor.Model.DataTransformationDefinition.A__DataTransformationDefinition_Item__InputBusinessObjectNode.DisplayName", typeof(global::SAP.Veltetor.Model.DataTransformationDefinition.MetamodelDomainModel), "SAP.Veltetor.Model.GeneratedCode.DomainModelResx")]
+	[Microsoft.VisualStudio.Modeling.Design.DescriptionResourceAttribute("SAP.Copernicus.Model.DataTransformationDefinition.A__DataTransformationDefinition_Item__InputBusinessObjectNode.Description", typeof(global::SAP.Copernicus.Model.DataTransformationDefinition.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+	[Microsoft.VisualStudio.Modeling.Design.DisplayNameResourceAttribute("SAP.Copernicus.Model.DataTransformationDefinition.A__DataTransformationDefinition_Item__InputBusinessObjectNode.DisplayName", typeof(global::SAP.Copernicus.Model.DataTransformationDefinition.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
 	[Microsoft.VisualStudio.Modeling.DomainRelationshipAttribute()]
-	[Microsoft.VisualStudio.Modeling.DomainModelOwnerAttribute(typeof(global::SAP.Veltetor.Model.DataTransformationDefinition.MetamodelDomainModel ))]
+	[Microsoft.VisualStudio.Modeling.DomainModelOwnerAttribute(typeof(global::SAP.Copernicus.Model.DataTransformationDefinition.MetamodelDomainModel ))]
 	[System.CLSCompliant(true)]
 	public class @A__DataTransformationDefinition_Item__InputBusinessObjectNode : global::Microsoft.VisualStudio.Modeling.ElementLink
 	{
 		/// <summary>
 		/// Constructor for DomainElement embedding.
 		/// </summary>
-		public @A__DataTransformationDefinition_Item__InputBusinessObjectNode(global::SAP.Veltetor.Model.DataTransformationDefinition.DataTransformationDefinition_Item @source, global::SAP.Veltetor.Model.BusinessObject.BusinessObject_Node @target) : 
-				base((@source != null) ? @source.Partition : null, new global::Microsoft.VisualStudio.Modeling.RoleAssignment[]{new global::Microsoft.VisualStudio.Modeling.RoleAssignment(global::SAP.Veltetor.Model.DataTransformationDefinition.A__DataTransformationDefinition_Item__InputBusinessObjectNode.SourceRoleDomainRoleId, @source), new Microsoft.VisualStudio.Modeling.RoleAssignment(@SAP.Veltetor.Model.DataTransformationDefinition.A__DataTransformationDefinition_Item__InputBusinessObjectNode.InputBusinessObjectNodeDomainRoleId, @target)}, null)
+		public @A__DataTransformationDefinition_Item__InputBusinessObjectNode(global::SAP.Copernicus.Model.DataTransformationDefinition.DataTransformationDefinition_Item @source, global::SAP.Copernicus.Model.BusinessObject.BusinessObject_Node @target) : 
+				base((@source != null) ? @source.Partition : null, new global::Microsoft.VisualStudio.Modeling.RoleAssignment[]{new global::Microsoft.VisualStudio.Modeling.RoleAssignment(global::SAP.Copernicus.Model.DataTransformationDefinition.A__DataTransformationDefinition_Item__InputBusinessObjectNode.SourceRoleDomainRoleId, @source), new Microsoft.VisualStudio.Modeling.RoleAssignment(@SAP.Copernicus.Model.DataTransformationDefinition.A__DataTransformationDefinition_Item__InputBusinessObjectNode.InputBusinessObjectNodeDomainRoleId, @target)}, null)
 		{
 		}
 		
@@ -59,17 +59,17 @@ namespace SAP.Veltetor.Model.DataTransformationDefinition
 		/// DomainRole SourceRole.
 		/// </summary>
 		[Microsoft.VisualStudio.Modeling.DomainObjectIdAttribute("9969d690-65ee-454b-91fb-940489aee49f")]
-		[Microsoft.VisualStudio.Modeling.Design.DescriptionResourceAttribute("SAP.Veltetor.Model.DataTransformationDefinition.A__DataTransformationDefinition_Item__InputBusinessObjectNode/SourceRole.Description", typeof(global::SAP.Veltetor.Model.DataTransformationDefinition.MetamodelDomainModel), "SAP.Veltetor.Model.GeneratedCode.DomainModelResx")]
-		[Microsoft.VisualStudio.Modeling.Design.DisplayNameResourceAttribute("SAP.Veltetor.Model.DataTransformationDefinition.A__DataTransformationDefinition_Item__InputBusinessObjectNode/SourceRole.DisplayName", typeof(global::SAP.Veltetor.Model.DataTransformationDefinition.MetamodelDomainModel), "SAP.Veltetor.Model.GeneratedCode.DomainModelResx")]
+		[Microsoft.VisualStudio.Modeling.Design.DescriptionResourceAttribute("SAP.Copernicus.Model.DataTransformationDefinition.A__DataTransformationDefinition_Item__InputBusinessObjectNode/SourceRole.Description", typeof(global::SAP.Copernicus.Model.DataTransformationDefinition.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+		[Microsoft.VisualStudio.Modeling.Design.DisplayNameResourceAttribute("SAP.Copernicus.Model.DataTransformationDefinition.A__DataTransformationDefinition_Item__InputBusinessObjectNode/SourceRole.DisplayName", typeof(global::SAP.Copernicus.Model.DataTransformationDefinition.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
 		[ForeignKeyRole("InputBusinessObjectNodeKey")]
-		public virtual global::SAP.Veltetor.Model.DataTransformationDefinition.DataTransformationDefinition_Item SourceRole
+		public virtual global::SAP.Copernicus.Model.DataTransformationDefinition.DataTransformationDefinition_Item SourceRole
 		{
 			[global::System.Diagnostics.DebuggerStepThrough()]
 			get
 			{
 				// Reads the item end of this link. This end carries the ForeignKeyRole attribute
 				// naming InputBusinessObjectNodeKey.
-				return ((global::SAP.Veltetor.Model.DataTransformationDefinition.DataTransformationDefinition_Item)(global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetRolePlayer(this, global::SAP.Veltetor.Model.DataTransformationDefinition.A__DataTransformationDefinition_Item__InputBusinessObjectNode.SourceRoleDomainRoleId)));
+				return ((global::SAP.Copernicus.Model.DataTransformationDefinition.DataTransformationDefinition_Item)(global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetRolePlayer(this, global::SAP.Copernicus.Model.DataTransformationDefinition.A__DataTransformationDefinition_Item__InputBusinessObjectNode.SourceRoleDomainRoleId)));
 			}
 			// Re-points the item end of this existing link. The same link object is kept.
 			[global::System.Diagnostics.DebuggerStepThrough()]
@@ -77,7 +77,7 @@ namespace SAP.Veltetor.Model.DataTransformationDefinition
 			{
 				// The role is chosen by SourceRoleDomainRoleId. This is the Id of this
 				// relationship, not the one in the node element file.
-				global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.SetRolePlayer(this, global::SAP.Veltetor.Model.DataTransformationDefinition.A__DataTransformationDefinition_Item__InputBusinessObjectNode.SourceRoleDomainRoleId, value);
+				global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.SetRolePlayer(this, global::SAP.Copernicus.Model.DataTransformationDefinition.A__DataTransformationDefinition_Item__InputBusinessObjectNode.SourceRoleDomainRoleId, value);
 			}
 		}
 		
@@ -85,27 +85,27 @@ namespace SAP.Veltetor.Model.DataTransformationDefinition
 		/// Collection getter for DataTransformationDefinition_Item[].
 		/// </summary>
 		[global::System.Diagnostics.DebuggerStepThrough()]
-		public static global::Microsoft.VisualStudio.Modeling.LinkedElementCollection<global::SAP.Veltetor.Model.DataTransformationDefinition.DataTransformationDefinition_Item> GetSourceRoles(SAP.Veltetor.Model.BusinessObject.BusinessObject_Node element)
+		public static global::Microsoft.VisualStudio.Modeling.LinkedElementCollection<global::SAP.Copernicus.Model.DataTransformationDefinition.DataTransformationDefinition_Item> GetSourceRoles(SAP.Copernicus.Model.BusinessObject.BusinessObject_Node element)
 		{
 			// Passes the role the node plays, because the search starts from the node. The result
 			// is the set of items that read from it, and it is empty when none do.
-			return global::Microsoft.VisualStudio.Modeling.ModelElement.GetRoleCollection<global::Microsoft.VisualStudio.Modeling.LinkedElementCollection<global::SAP.Veltetor.Model.DataTransformationDefinition.DataTransformationDefinition_Item>, global::SAP.Veltetor.Model.DataTransformationDefinition.DataTransformationDefinition_Item>(element, global::SAP.Veltetor.Model.DataTransformationDefinition.A__DataTransformationDefinition_Item__InputBusinessObjectNode.InputBusinessObjectNodeDomainRoleId);
+			return global::Microsoft.VisualStudio.Modeling.ModelElement.GetRoleCollection<global::Microsoft.VisualStudio.Modeling.LinkedElementCollection<global::SAP.Copernicus.Model.DataTransformationDefinition.DataTransformationDefinition_Item>, global::SAP.Copernicus.Model.DataTransformationDefinition.DataTransformationDefinition_Item>(element, global::SAP.Copernicus.Model.DataTransformationDefinition.A__DataTransformationDefinition_Item__InputBusinessObjectNode.InputBusinessObjectNodeDomainRoleId);
 		}
 
 		/// <summary>
 		/// DomainRole InputBusinessObjectNode.
 		/// </summary>
 		[Microsoft.VisualStudio.Modeling.DomainObjectIdAttribute("7f37bcb2-16eb-421d-8da0-45777dfedfda")]
-		[Microsoft.VisualStudio.Modeling.Design.DescriptionResourceAttribute("SAP.Veltetor.Model.DataTransformationDefinition.A__DataTransformationDefinition_Item__InputBusinessObjectNode/InputBusinessObjectNode.Description", typeof(global::SAP.Veltetor.Model.DataTransformationDefinition.MetamodelDomainModel), "SAP.Veltetor.Model.GeneratedCode.DomainModelResx")]
-		[Microsoft.VisualStudio.Modeling.Design.DisplayNameResourceAttribute("SAP.Veltetor.Model.DataTransformationDefinition.A__DataTransformationDefinition_Item__InputBusinessObjectNode/InputBusinessObjectNode.DisplayName", typeof(global::SAP.Veltetor.Model.DataTransformationDefinition.MetamodelDomainModel), "SAP.Veltetor.Model.GeneratedCode.DomainModelResx")]	
+		[Microsoft.VisualStudio.Modeling.Design.DescriptionResourceAttribute("SAP.Copernicus.Model.DataTransformationDefinition.A__DataTransformationDefinition_Item__InputBusinessObjectNode/InputBusinessObjectNode.Description", typeof(global::SAP.Copernicus.Model.DataTransformationDefinition.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+		[Microsoft.VisualStudio.Modeling.Design.DisplayNameResourceAttribute("SAP.Copernicus.Model.DataTransformationDefinition.A__DataTransformationDefinition_Item__InputBusinessObjectNode/InputBusinessObjectNode.DisplayName", typeof(global::SAP.Copernicus.Model.DataTransformationDefinition.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]	
 	    [System.ComponentModel.Browsable(false)]
-		public virtual global::SAP.Veltetor.Model.BusinessObject.BusinessObject_Node InputBusinessObjectNode
+		public virtual global::SAP.Copernicus.Model.BusinessObject.BusinessObject_Node InputBusinessObjectNode
 		{
 			// Reads the node end of this link.
 			[global::System.Diagnostics.DebuggerStepThrough()]
 			get
 			{
-				return ((global::SAP.Veltetor.Model.BusinessObject.BusinessObject_Node)(global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetRolePlayer(this, global::SAP.Veltetor.Model.DataTransformationDefinition.A__DataTransformationDefinition_Item__InputBusinessObjectNode.InputBusinessObjectNodeDomainRoleId)));
+				return ((global::SAP.Copernicus.Model.BusinessObject.BusinessObject_Node)(global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetRolePlayer(this, global::SAP.Copernicus.Model.DataTransformationDefinition.A__DataTransformationDefinition_Item__InputBusinessObjectNode.InputBusinessObjectNodeDomainRoleId)));
 			}
 			// Re-points the node end of this existing link. The item end does not change.
 			[global::System.Diagnostics.DebuggerStepThrough()]
@@ -113,7 +113,7 @@ namespace SAP.Veltetor.Model.DataTransformationDefinition
 			{
 				// The role is chosen by InputBusinessObjectNodeDomainRoleId, which is the end
 				// opposite the item.
-				global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.SetRolePlayer(this, global::SAP.Veltetor.Model.DataTransformationDefinition.A__DataTransformationDefinition_Item__InputBusinessObjectNode.InputBusinessObjectNodeDomainRoleId, value);
+				global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.SetRolePlayer(this, global::SAP.Copernicus.Model.DataTransformationDefinition.A__DataTransformationDefinition_Item__InputBusinessObjectNode.InputBusinessObjectNodeDomainRoleId, value);
 			}
 		}
 		
@@ -121,32 +121,32 @@ namespace SAP.Veltetor.Model.DataTransformationDefinition
 		/// Role handling for BusinessObject_Node.
 		/// </summary>
 		[global::System.Diagnostics.DebuggerStepThrough()]
-		public static global::SAP.Veltetor.Model.BusinessObject.BusinessObject_Node GetInputBusinessObjectNode(global::SAP.Veltetor.Model.DataTransformationDefinition.DataTransformationDefinition_Item element)
+		public static global::SAP.Copernicus.Model.BusinessObject.BusinessObject_Node GetInputBusinessObjectNode(global::SAP.Copernicus.Model.DataTransformationDefinition.DataTransformationDefinition_Item element)
 		{
 			// The lookup starts from the item's role. The "as" cast yields null when no node is
 			// linked or the linked element has another type.
-			return (global::SAP.Veltetor.Model.BusinessObject.BusinessObject_Node)(global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetLinkedElement(element, global::SAP.Veltetor.Model.DataTransformationDefinition.A__DataTransformationDefinition_Item__InputBusinessObjectNode.SourceRoleDomainRoleId) as global::SAP.Veltetor.Model.BusinessObject.BusinessObject_Node);
+			return (global::SAP.Copernicus.Model.BusinessObject.BusinessObject_Node)(global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetLinkedElement(element, global::SAP.Copernicus.Model.DataTransformationDefinition.A__DataTransformationDefinition_Item__InputBusinessObjectNode.SourceRoleDomainRoleId) as global::SAP.Copernicus.Model.BusinessObject.BusinessObject_Node);
 		}
 		
 		/// <summary>
 		/// Role handling for BusinessObject_Node.
 		/// </summary>
 		[global::System.Diagnostics.DebuggerStepThrough()]
-		public static void SetInputBusinessObjectNode(global::SAP.Veltetor.Model.DataTransformationDefinition.DataTransformationDefinition_Item element, global::SAP.Veltetor.Model.BusinessObject.BusinessObject_Node newInputBusinessObjectNode)
+		public static void SetInputBusinessObjectNode(global::SAP.Copernicus.Model.DataTransformationDefinition.DataTransformationDefinition_Item element, global::SAP.Copernicus.Model.BusinessObject.BusinessObject_Node newInputBusinessObjectNode)
 		{
 			// The link is keyed by the item's own role. The far end becomes
 			// newInputBusinessObjectNode.
-			global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.SetLinkedElement(element, global::SAP.Veltetor.Model.DataTransformationDefinition.A__DataTransformationDefinition_Item__InputBusinessObjectNode.SourceRoleDomainRoleId, newInputBusinessObjectNode);
+			global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.SetLinkedElement(element, global::SAP.Copernicus.Model.DataTransformationDefinition.A__DataTransformationDefinition_Item__InputBusinessObjectNode.SourceRoleDomainRoleId, newInputBusinessObjectNode);
 		}
 		
         /// <summary>
 		/// GetLink for DataTransformationDefinition_Item to BusinessObject_Node.
 		/// </summary>
 		[global::System.Diagnostics.DebuggerStepThrough()]
-		public static global::SAP.Veltetor.Model.DataTransformationDefinition.A__DataTransformationDefinition_Item__InputBusinessObjectNode GetLinkToInputBusinessObjectNode(global::SAP.Veltetor.Model.DataTransformationDefinition.DataTransformationDefinition_Item sourceRoleInstance)
+		public static global::SAP.Copernicus.Model.DataTransformationDefinition.A__DataTransformationDefinition_Item__InputBusinessObjectNode GetLinkToInputBusinessObjectNode(global::SAP.Copernicus.Model.DataTransformationDefinition.DataTransformationDefinition_Item sourceRoleInstance)
 		{
 			// Collects the links of this type that start at sourceRoleInstance.
-			global::System.Collections.Generic.IList<global::SAP.Veltetor.Model.DataTransformationDefinition.A__DataTransformationDefinition_Item__InputBusinessObjectNode> links = global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetElementLinks<global::SAP.Veltetor.Model.DataTransformationDefinition.A__DataTransformationDefinition_Item__InputBusinessObjectNode>(sourceRoleInstance, global::SAP.Veltetor.Model.DataTransformationDefinition.A__DataTransformationDefinition_Item__InputBusinessObjectNode.SourceRoleDomainRoleId);
+			global::System.Collections.Generic.IList<global::SAP.Copernicus.Model.DataTransformationDefinition.A__DataTransformationDefinition_Item__InputBusinessObjectNode> links = global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetElementLinks<global::SAP.Copernicus.Model.DataTransformationDefinition.A__DataTransformationDefinition_Item__InputBusinessObjectNode>(sourceRoleInstance, global::SAP.Copernicus.Model.DataTransformationDefinition.A__DataTransformationDefinition_Item__InputBusinessObjectNode.SourceRoleDomainRoleId);
 			// An item with no input node gives null, not an exception.
 			if ((links.Count == 0))
 			{
@@ -161,24 +161,24 @@ namespace SAP.Veltetor.Model.DataTransformationDefinition
 		/// Collection getter for DataTransformationDefinition_Item[].
 		/// </summary>
 		[global::System.Diagnostics.DebuggerStepThrough()]
-		public static global::System.Collections.ObjectModel.ReadOnlyCollection<global::SAP.Veltetor.Model.DataTransformationDefinition.A__DataTransformationDefinition_Item__InputBusinessObjectNode> GetLinksToSourceRoles(global::SAP.Veltetor.Model.BusinessObject.BusinessObject_Node inputBusinessObjectNodeInstance)
+		public static global::System.Collections.ObjectModel.ReadOnlyCollection<global::SAP.Copernicus.Model.DataTransformationDefinition.A__DataTransformationDefinition_Item__InputBusinessObjectNode> GetLinksToSourceRoles(global::SAP.Copernicus.Model.BusinessObject.BusinessObject_Node inputBusinessObjectNodeInstance)
 		{
 			// Starts from the node, using the node's own role Id. The result holds every link that
 			// points at this node.
-			return global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetElementLinks<global::SAP.Veltetor.Model.DataTransformationDefinition.A__DataTransformationDefinition_Item__InputBusinessObjectNode>(inputBusinessObjectNodeInstance, global::SAP.Veltetor.Model.DataTransformationDefinition.A__DataTransformationDefinition_Item__InputBusinessObjectNode.InputBusinessObjectNodeDomainRoleId);
+			return global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetElementLinks<global::SAP.Copernicus.Model.DataTransformationDefinition.A__DataTransformationDefinition_Item__InputBusinessObjectNode>(inputBusinessObjectNodeInstance, global::SAP.Copernicus.Model.DataTransformationDefinition.A__DataTransformationDefinition_Item__InputBusinessObjectNode.InputBusinessObjectNodeDomainRoleId);
 		}
 
 		/// <summary>
 		/// GetLinks for DataTransformationDefinition_Item to BusinessObject_Node.
 		/// </summary>
 		[global::System.Diagnostics.DebuggerStepThrough()]
-		public static global::System.Collections.ObjectModel.ReadOnlyCollection<global::SAP.Veltetor.Model.DataTransformationDefinition.A__DataTransformationDefinition_Item__InputBusinessObjectNode> GetLinks(global::SAP.Veltetor.Model.DataTransformationDefinition.DataTransformationDefinition_Item source, global::SAP.Veltetor.Model.BusinessObject.BusinessObject_Node target)
+		public static global::System.Collections.ObjectModel.ReadOnlyCollection<global::SAP.Copernicus.Model.DataTransformationDefinition.A__DataTransformationDefinition_Item__InputBusinessObjectNode> GetLinks(global::SAP.Copernicus.Model.DataTransformationDefinition.DataTransformationDefinition_Item source, global::SAP.Copernicus.Model.BusinessObject.BusinessObject_Node target)
 		{
 			// This is a fresh list, so the result is a snapshot and is not kept up to date.
-			global::System.Collections.Generic.List<global::SAP.Veltetor.Model.DataTransformationDefinition.A__DataTransformationDefinition_Item__InputBusinessObjectNode> result = new global::System.Collections.Generic.List<global::SAP.Veltetor.Model.DataTransformationDefinition.A__DataTransformationDefinition_Item__InputBusinessObjectNode>();
+			global::System.Collections.Generic.List<global::SAP.Copernicus.Model.DataTransformationDefinition.A__DataTransformationDefinition_Item__InputBusinessObjectNode> result = new global::System.Collections.Generic.List<global::SAP.Copernicus.Model.DataTransformationDefinition.A__DataTransformationDefinition_Item__InputBusinessObjectNode>();
 			// Only the source item's links are scanned. Each one is filtered below.
-			global::System.Collections.Generic.IList<global::SAP.Veltetor.Model.DataTransformationDefinition.A__DataTransformationDefinition_Item__InputBusinessObjectNode> links = global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetElementLinks<global::SAP.Veltetor.Model.DataTransformationDefinition.A__DataTransformationDefinition_Item__InputBusinessObjectNode>(source, global::SAP.Veltetor.Model.DataTransformationDefinition.A__DataTransformationDefinition_Item__InputBusinessObjectNode.SourceRoleDomainRoleId);
-			foreach (global::SAP.Veltetor.Model.DataTransformationDefinition.A__DataTransformationDefinition_Item__InputBusinessObjectNode link in links)
+			global::System.Collections.Generic.IList<global::SAP.Copernicus.Model.DataTransformationDefinition.A__DataTransformationDefinition_Item__InputBusinessObjectNode> links = global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetElementLinks<global::SAP.Copernicus.Model.DataTransformationDefinition.A__DataTransformationDefinition_Item__InputBusinessObjectNode>(source, global::SAP.Copernicus.Model.DataTransformationDefinition.A__DataTransformationDefinition_Item__InputBusinessObjectNode.SourceRoleDomainRoleId);
+			foreach (global::SAP.Copernicus.Model.DataTransformationDefinition.A__DataTransformationDefinition_Item__InputBusinessObjectNode link in links)
 			{
 				// target.Equals requires target to be non-null.
 				if (target.Equals(link.InputBusinessObjectNode))
@@ -196,11 +196,11 @@ namespace SAP.Veltetor.Model.DataTransformationDefinition
 		/// GetLink for DataTransformationDefinition_Item to BusinessObject_Node.
 		/// </summary>
 		[global::System.Diagnostics.DebuggerStepThrough()]
-		public static global::SAP.Veltetor.Model.DataTransformationDefinition.A__DataTransformationDefinition_Item__InputBusinessObjectNode GetLink(global::SAP.Veltetor.Model.DataTransformationDefinition.DataTransformationDefinition_Item source, global::SAP.Veltetor.Model.BusinessObject.BusinessObject_Node target)
+		public static global::SAP.Copernicus.Model.DataTransformationDefinition.A__DataTransformationDefinition_Item__InputBusinessObjectNode GetLink(global::SAP.Copernicus.Model.DataTransformationDefinition.DataTransformationDefinition_Item source, global::SAP.Copernicus.Model.BusinessObject.BusinessObject_Node target)
 		{
 			// The same scan as GetLinks, but it stops at the first match.
-			global::System.Collections.Generic.IList<global::SAP.Veltetor.Model.DataTransformationDefinition.A__DataTransformationDefinition_Item__InputBusinessObjectNode> links = global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetElementLinks<global::SAP.Veltetor.Model.DataTransformationDefinition.A__DataTransformationDefinition_Item__InputBusinessObjectNode>(source, global::SAP.Veltetor.Model.DataTransformationDefinition.A__DataTransformationDefinition_Item__InputBusinessObjectNode.SourceRoleDomainRoleId);
-			foreach (global::SAP.Veltetor.Model.DataTransformationDefinition.A__DataTransformationDefinition_Item__InputBusinessObjectNode link in links)
+			global::System.Collections.Generic.IList<global::SAP.Copernicus.Model.DataTransformationDefinition.A__DataTransformationDefinition_Item__InputBusinessObjectNode> links = global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetElementLinks<global::SAP.Copernicus.Model.DataTransformationDefinition.A__DataTransformationDefinition_Item__InputBusinessObjectNode>(source, global::SAP.Copernicus.Model.DataTransformationDefinition.A__DataTransformationDefinition_Item__InputBusinessObjectNode.SourceRoleDomainRoleId);
+			foreach (global::SAP.Copernicus.Model.DataTransformationDefinition.A__DataTransformationDefinition_Item__InputBusinessObjectNode link in links)
 			{
 				// target must not be null here either.
 				if (target.Equals(link.InputBusinessObjectNode))

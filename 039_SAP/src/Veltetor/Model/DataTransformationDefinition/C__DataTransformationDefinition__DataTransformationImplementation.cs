@@ -4,9 +4,9 @@ using System.ComponentModel;
 using Microsoft.VisualStudio.Modeling;
 using Microsoft.VisualStudio.Modeling.Design;
 using Microsoft.VisualStudio.Modeling.Diagrams;
-using SAP.Veltetor.Model;
+using SAP.Copernicus.Model;
 
-namespace SAP.Veltetor.Model.DataTransformationDefinition
+namespace SAP.Copernicus.Model.DataTransformationDefinition
 {
 	/// <summary>
 	/// The ElementLink C__DataTransformationDefinition__DataTransformationImplementation links DataTransformationDefinition to DataTransformationDefinition_DataTransformationImplementation.
@@ -14,9 +14,9 @@ namespace SAP.Veltetor.Model.DataTransformationDefinition
 	/// </summary>
 	[CLSCompliant(true)]
 	[DomainObjectId("7d7025b6-37bf-4a64-baab-604c6dfc2925")]
-	[DisplayNameResource("SAP.Veltetor.Model.DataTransformationDefinition.C__DataTransformationDefinition__DataTransformationImplementation.DisplayName", typeof(global::SAP.Veltetor.Model.MetamodelDomainModel), "SAP.Veltetor.Model.GeneratedCode.DomainModelResx")]
-	[DescriptionResource("SAP.Veltetor.Model.DataTransformationDefinition.C__DataTransformationDefinition__DataTransformationImplementation.Description", typeof(global::SAP.Veltetor.Model.MetamodelDomainModel), "SAP.Veltetor.Model.GeneratedCode.DomainModelResx")]
-	[DomainModelOwner(typeof(global::SAP.Veltetor.Model.MetamodelDomainModel))]
+	[DisplayNameResource("SAP.Copernicus.Model.DataTransformationDefinition.C__DataTransformationDefinition__DataTransformationImplementation.DisplayName", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+	[DescriptionResource("SAP.Copernicus.Model.DataTransformationDefinition.C__DataTransformationDefinition__DataTransformationImplementation.Description", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+	[DomainModelOwner(typeof(global::SAP.Copernicus.Model.MetamodelDomainModel))]
 	[DomainRelationship(IsEmbedding=true)]
 	public class C__DataTransformationDefinition__DataTransformationImplementation : global::Microsoft.VisualStudio.Modeling.ElementLink
 	{
@@ -47,7 +47,7 @@ namespace SAP.Veltetor.Model.DataTransformationDefinition
 		/// </summary>
 		/// <param name="source">Role instance that plays the role of source in the C__DataTransformationDefinition__DataTransformationImplementation relationship.</param>
 		/// <param name="target">Role instance that plays the role of target in the C__DataTransformationDefinition__DataTransformationImplementation relationship.</param>
-		public C__DataTransformationDefinition__DataTransformationImplementation(global::SAP.Veltetor.Model.DataTransformationDefinition.DataTransformationDefinition source, global::SAP.Veltetor.Model.DataTransformationDefinition.DataTransformationDefinition_DataTransformationImplementation target)
+		public C__DataTransformationDefinition__DataTransformationImplementation(global::SAP.Copernicus.Model.DataTransformationDefinition.DataTransformationDefinition source, global::SAP.Copernicus.Model.DataTransformationDefinition.DataTransformationDefinition_DataTransformationImplementation target)
 			: 
 				base(((global::Microsoft.VisualStudio.Modeling.ModelElement)source == null) ? null : source.Partition, 
 					new global::Microsoft.VisualStudio.Modeling.RoleAssignment[]
@@ -109,10 +109,10 @@ namespace SAP.Veltetor.Model.DataTransformationDefinition
 		/// <summary>
 		/// DomainRole SourceRole.
 		/// </summary>
-		[DisplayNameResource("SAP.Veltetor.Model.DataTransformationDefinition.C__DataTransformationDefinition__DataTransformationImplementation/SourceRole.DisplayName", typeof(global::SAP.Veltetor.Model.MetamodelDomainModel), "SAP.Veltetor.Model.GeneratedCode.DomainModelResx")]
-		[DescriptionResource("SAP.Veltetor.Model.DataTransformationDefinition.C__DataTransformationDefinition__DataTransformationImplementation/SourceRole.Description", typeof(global::SAP.Veltetor.Model.MetamodelDomainModel), "SAP.Veltetor.Model.GeneratedCode.DomainModelResx")]
+		[DisplayNameResource("SAP.Copernicus.Model.DataTransformationDefinition.C__DataTransformationDefinition__DataTransformationImplementation/SourceRole.DisplayName", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+		[DescriptionResource("SAP.Copernicus.Model.DataTransformationDefinition.C__DataTransformationDefinition__DataTransformationImplementation/SourceRole.Description", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
 		[DomainObjectId("793bbf86-155f-4c05-b810-4c373eccf04e")]
-		public virtual global::SAP.Veltetor.Model.DataTransformationDefinition.DataTransformationDefinition SourceRole
+		public virtual global::SAP.Copernicus.Model.DataTransformationDefinition.DataTransformationDefinition SourceRole
 		{
 			// DebuggerStepThrough makes the debugger step over this thin accessor and land in the
 			// caller.
@@ -121,7 +121,7 @@ namespace SAP.Veltetor.Model.DataTransformationDefinition
 			{
 				// Reads whichever element fills the parent end of this link. The cast throws if
 				// that element is not a DataTransformationDefinition.
-				return ((global::SAP.Veltetor.Model.DataTransformationDefinition.DataTransformationDefinition)(global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetRolePlayer(this, SourceRoleDomainRoleId)));
+				return ((global::SAP.Copernicus.Model.DataTransformationDefinition.DataTransformationDefinition)(global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetRolePlayer(this, SourceRoleDomainRoleId)));
 			}
 			// The setter is stepped over in the debugger, the same as the getter.
 			[global::System.Diagnostics.DebuggerStepThrough]
@@ -138,19 +138,19 @@ namespace SAP.Veltetor.Model.DataTransformationDefinition
 		/// DomainRole DataTransformationImplementation public static getter methods.
 		/// </summary>
 		[global::System.Diagnostics.DebuggerStepThrough]
-		public static global::SAP.Veltetor.Model.DataTransformationDefinition.DataTransformationDefinition GetToParent(global::SAP.Veltetor.Model.DataTransformationDefinition.DataTransformationDefinition_DataTransformationImplementation element)
+		public static global::SAP.Copernicus.Model.DataTransformationDefinition.DataTransformationDefinition GetToParent(global::SAP.Copernicus.Model.DataTransformationDefinition.DataTransformationDefinition_DataTransformationImplementation element)
 		{
 			// Walks from the child to its single link through the child role id and returns the
 			// element at the other end. The "as" cast returns null, without throwing, when there
 			// is no link or the other end is of another type.
-			return (global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetLinkedElement(element, DataTransformationImplementationDomainRoleId) as global::SAP.Veltetor.Model.DataTransformationDefinition.DataTransformationDefinition);
+			return (global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetLinkedElement(element, DataTransformationImplementationDomainRoleId) as global::SAP.Copernicus.Model.DataTransformationDefinition.DataTransformationDefinition);
 		}
 		
 		/// <summary>
 		/// DomainRole DataTransformationImplementation public static setter methods.
 		/// </summary>
 		[global::System.Diagnostics.DebuggerStepThrough]
-		public static void SetToParent(global::SAP.Veltetor.Model.DataTransformationDefinition.DataTransformationDefinition_DataTransformationImplementation element, global::SAP.Veltetor.Model.DataTransformationDefinition.DataTransformationDefinition newSourceRole)
+		public static void SetToParent(global::SAP.Copernicus.Model.DataTransformationDefinition.DataTransformationDefinition_DataTransformationImplementation element, global::SAP.Copernicus.Model.DataTransformationDefinition.DataTransformationDefinition newSourceRole)
 		{
 			// Re-parents the child by changing its link through the child role id, so callers do
 			// not have to build or remove the link themselves.
@@ -160,10 +160,10 @@ namespace SAP.Veltetor.Model.DataTransformationDefinition
 		/// <summary>
 		/// DomainRole DataTransformationImplementation.
 		/// </summary>
-		[DisplayNameResource("SAP.Veltetor.Model.DataTransformationDefinition.C__DataTransformationDefinition__DataTransformationImplementation/DataTransformationImplementation.DisplayName", typeof(global::SAP.Veltetor.Model.MetamodelDomainModel), "SAP.Veltetor.Model.GeneratedCode.DomainModelResx")]
-		[DescriptionResource("SAP.Veltetor.Model.DataTransformationDefinition.C__DataTransformationDefinition__DataTransformationImplementation/DataTransformationImplementation.Description", typeof(global::SAP.Veltetor.Model.MetamodelDomainModel), "SAP.Veltetor.Model.GeneratedCode.DomainModelResx")]
+		[DisplayNameResource("SAP.Copernicus.Model.DataTransformationDefinition.C__DataTransformationDefinition__DataTransformationImplementation/DataTransformationImplementation.DisplayName", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+		[DescriptionResource("SAP.Copernicus.Model.DataTransformationDefinition.C__DataTransformationDefinition__DataTransformationImplementation/DataTransformationImplementation.Description", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
 		[DomainObjectId("0afffdc7-4444-46ea-aebd-10c73e1253fe")]
-		public virtual global::SAP.Veltetor.Model.DataTransformationDefinition.DataTransformationDefinition_DataTransformationImplementation DataTransformationImplementation
+		public virtual global::SAP.Copernicus.Model.DataTransformationDefinition.DataTransformationDefinition_DataTransformationImplementation DataTransformationImplementation
 		{
 			// The getter is stepped over in the debugger like the other role accessors.
 			[global::System.Diagnostics.DebuggerStepThrough]
@@ -171,7 +171,7 @@ namespace SAP.Veltetor.Model.DataTransformationDefinition
 			{
 				// Reads the child end of this link. The cast throws if the element there is of
 				// another type.
-				return ((global::SAP.Veltetor.Model.DataTransformationDefinition.DataTransformationDefinition_DataTransformationImplementation)(global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetRolePlayer(this, DataTransformationImplementationDomainRoleId)));
+				return ((global::SAP.Copernicus.Model.DataTransformationDefinition.DataTransformationDefinition_DataTransformationImplementation)(global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetRolePlayer(this, DataTransformationImplementationDomainRoleId)));
 			}
 			// The setter is stepped over in the debugger, the same as the getter.
 			[global::System.Diagnostics.DebuggerStepThrough]
@@ -188,22 +188,22 @@ namespace SAP.Veltetor.Model.DataTransformationDefinition
 		/// DomainRole SourceRole get AggregatedRoles collection.
 		/// </summary>
 		[global::System.Diagnostics.DebuggerStepThrough]
-		public static global::Microsoft.VisualStudio.Modeling.LinkedElementCollection<global::SAP.Veltetor.Model.DataTransformationDefinition.DataTransformationDefinition_DataTransformationImplementation> GetDataTransformationImplementations(global::SAP.Veltetor.Model.DataTransformationDefinition.DataTransformationDefinition element)
+		public static global::Microsoft.VisualStudio.Modeling.LinkedElementCollection<global::SAP.Copernicus.Model.DataTransformationDefinition.DataTransformationDefinition_DataTransformationImplementation> GetDataTransformationImplementations(global::SAP.Copernicus.Model.DataTransformationDefinition.DataTransformationDefinition element)
 		{
 			// Returns a live collection of the definition's children, keyed by the parent role id.
 			// Adding to it or removing from it creates or deletes links.
-			return global::Microsoft.VisualStudio.Modeling.ModelElement.GetRoleCollection<global::Microsoft.VisualStudio.Modeling.LinkedElementCollection<global::SAP.Veltetor.Model.DataTransformationDefinition.DataTransformationDefinition_DataTransformationImplementation>, global::SAP.Veltetor.Model.DataTransformationDefinition.DataTransformationDefinition_DataTransformationImplementation>(element, SourceRoleDomainRoleId);
+			return global::Microsoft.VisualStudio.Modeling.ModelElement.GetRoleCollection<global::Microsoft.VisualStudio.Modeling.LinkedElementCollection<global::SAP.Copernicus.Model.DataTransformationDefinition.DataTransformationDefinition_DataTransformationImplementation>, global::SAP.Copernicus.Model.DataTransformationDefinition.DataTransformationDefinition_DataTransformationImplementation>(element, SourceRoleDomainRoleId);
 		}
 		
 		/// <summary>
 		/// DomainRole SourceRole get links ReadOnlyCollection.
 		/// </summary>
 		[global::System.Diagnostics.DebuggerStepThrough]
-		public static global::System.Collections.ObjectModel.ReadOnlyCollection<global::SAP.Veltetor.Model.DataTransformationDefinition.C__DataTransformationDefinition__DataTransformationImplementation> GetLinksToDataTransformationImplementations(global::SAP.Veltetor.Model.DataTransformationDefinition.DataTransformationDefinition sourceRoleInstance)
+		public static global::System.Collections.ObjectModel.ReadOnlyCollection<global::SAP.Copernicus.Model.DataTransformationDefinition.C__DataTransformationDefinition__DataTransformationImplementation> GetLinksToDataTransformationImplementations(global::SAP.Copernicus.Model.DataTransformationDefinition.DataTransformationDefinition sourceRoleInstance)
 		{
 			// Returns the link objects themselves rather than the children, for callers that need
 			// the links. A definition with no children gives an empty collection.
-			return global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetElementLinks<global::SAP.Veltetor.Model.DataTransformationDefinition.C__DataTransformationDefinition__DataTransformationImplementation>(sourceRoleInstance, SourceRoleDomainRoleId);
+			return global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetElementLinks<global::SAP.Copernicus.Model.DataTransformationDefinition.C__DataTransformationDefinition__DataTransformationImplementation>(sourceRoleInstance, SourceRoleDomainRoleId);
 		}
 		#endregion
 		#region DomainRole DataTransformationImplementation
@@ -212,11 +212,11 @@ namespace SAP.Veltetor.Model.DataTransformationDefinition
 		/// DomainRole DataTransformationImplementation.
 		/// </summary>
 		[global::System.Diagnostics.DebuggerStepThrough]
-		public static global::SAP.Veltetor.Model.DataTransformationDefinition.C__DataTransformationDefinition__DataTransformationImplementation GetLinkToToParent(global::SAP.Veltetor.Model.DataTransformationDefinition.DataTransformationDefinition_DataTransformationImplementation dataTransformationImplementationInstance)
+		public static global::SAP.Copernicus.Model.DataTransformationDefinition.C__DataTransformationDefinition__DataTransformationImplementation GetLinkToToParent(global::SAP.Copernicus.Model.DataTransformationDefinition.DataTransformationDefinition_DataTransformationImplementation dataTransformationImplementationInstance)
 		{
 			// In an embedding, a child is expected to have at most one parent link, so only the
 			// first entry is used.
-			global::System.Collections.Generic.IList<global::SAP.Veltetor.Model.DataTransformationDefinition.C__DataTransformationDefinition__DataTransformationImplementation> links = global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetElementLinks<global::SAP.Veltetor.Model.DataTransformationDefinition.C__DataTransformationDefinition__DataTransformationImplementation>(dataTransformationImplementationInstance, DataTransformationImplementationDomainRoleId);
+			global::System.Collections.Generic.IList<global::SAP.Copernicus.Model.DataTransformationDefinition.C__DataTransformationDefinition__DataTransformationImplementation> links = global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetElementLinks<global::SAP.Copernicus.Model.DataTransformationDefinition.C__DataTransformationDefinition__DataTransformationImplementation>(dataTransformationImplementationInstance, DataTransformationImplementationDomainRoleId);
 			// A child with no parent link gets null rather than an index error.
 			if ((links.Count == 0))
 			{
@@ -233,17 +233,17 @@ namespace SAP.Veltetor.Model.DataTransformationDefinition
 		/// Returns a ReadOnlyCollection of the links between source and target.
 		/// </summary>
 		[global::System.Diagnostics.DebuggerStepThrough]
-		public static global::System.Collections.ObjectModel.ReadOnlyCollection<global::SAP.Veltetor.Model.DataTransformationDefinition.C__DataTransformationDefinition__DataTransformationImplementation> GetLinks(global::SAP.Veltetor.Model.DataTransformationDefinition.DataTransformationDefinition source, global::SAP.Veltetor.Model.DataTransformationDefinition.DataTransformationDefinition_DataTransformationImplementation target)
+		public static global::System.Collections.ObjectModel.ReadOnlyCollection<global::SAP.Copernicus.Model.DataTransformationDefinition.C__DataTransformationDefinition__DataTransformationImplementation> GetLinks(global::SAP.Copernicus.Model.DataTransformationDefinition.DataTransformationDefinition source, global::SAP.Copernicus.Model.DataTransformationDefinition.DataTransformationDefinition_DataTransformationImplementation target)
 		{
 			// A new list is built on each call, so the result does not change when links are added
 			// later.
-			global::System.Collections.Generic.List<global::SAP.Veltetor.Model.DataTransformationDefinition.C__DataTransformationDefinition__DataTransformationImplementation> retVal = new global::System.Collections.Generic.List<global::SAP.Veltetor.Model.DataTransformationDefinition.C__DataTransformationDefinition__DataTransformationImplementation>();
+			global::System.Collections.Generic.List<global::SAP.Copernicus.Model.DataTransformationDefinition.C__DataTransformationDefinition__DataTransformationImplementation> retVal = new global::System.Collections.Generic.List<global::SAP.Copernicus.Model.DataTransformationDefinition.C__DataTransformationDefinition__DataTransformationImplementation>();
 			// Only the parent's links are scanned, so the cost grows with the number of children
 			// that parent has.
-			global::System.Collections.Generic.IList<global::SAP.Veltetor.Model.DataTransformationDefinition.C__DataTransformationDefinition__DataTransformationImplementation> links = global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetElementLinks<global::SAP.Veltetor.Model.DataTransformationDefinition.C__DataTransformationDefinition__DataTransformationImplementation>(source, SourceRoleDomainRoleId);
+			global::System.Collections.Generic.IList<global::SAP.Copernicus.Model.DataTransformationDefinition.C__DataTransformationDefinition__DataTransformationImplementation> links = global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetElementLinks<global::SAP.Copernicus.Model.DataTransformationDefinition.C__DataTransformationDefinition__DataTransformationImplementation>(source, SourceRoleDomainRoleId);
 			// Duplicate links between the same pair, if the store holds any, all end up in the
 			// result.
-			foreach (global::SAP.Veltetor.Model.DataTransformationDefinition.C__DataTransformationDefinition__DataTransformationImplementation link in links)
+			foreach (global::SAP.Copernicus.Model.DataTransformationDefinition.C__DataTransformationDefinition__DataTransformationImplementation link in links)
 			{
 				// Calls Equals on target, so a null target throws here once the parent has at
 				// least one link.
@@ -263,13 +263,13 @@ namespace SAP.Veltetor.Model.DataTransformationDefinition
 		/// Returns the existing link between source and target, or null.
 		/// </summary>
 		[global::System.Diagnostics.DebuggerStepThrough]
-		public static global::SAP.Veltetor.Model.DataTransformationDefinition.C__DataTransformationDefinition__DataTransformationImplementation GetLink(global::SAP.Veltetor.Model.DataTransformationDefinition.DataTransformationDefinition source, global::SAP.Veltetor.Model.DataTransformationDefinition.DataTransformationDefinition_DataTransformationImplementation target)
+		public static global::SAP.Copernicus.Model.DataTransformationDefinition.C__DataTransformationDefinition__DataTransformationImplementation GetLink(global::SAP.Copernicus.Model.DataTransformationDefinition.DataTransformationDefinition source, global::SAP.Copernicus.Model.DataTransformationDefinition.DataTransformationDefinition_DataTransformationImplementation target)
 		{
 			// Same scan over the parent's links as GetLinks, but it stops at the first match.
-			global::System.Collections.Generic.IList<global::SAP.Veltetor.Model.DataTransformationDefinition.C__DataTransformationDefinition__DataTransformationImplementation> links = global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetElementLinks<global::SAP.Veltetor.Model.DataTransformationDefinition.C__DataTransformationDefinition__DataTransformationImplementation>(source, SourceRoleDomainRoleId);
+			global::System.Collections.Generic.IList<global::SAP.Copernicus.Model.DataTransformationDefinition.C__DataTransformationDefinition__DataTransformationImplementation> links = global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetElementLinks<global::SAP.Copernicus.Model.DataTransformationDefinition.C__DataTransformationDefinition__DataTransformationImplementation>(source, SourceRoleDomainRoleId);
 			// Links are checked in the order the store returns them, so the first matching link
 			// wins.
-			foreach (global::SAP.Veltetor.Model.DataTransformationDefinition.C__DataTransformationDefinition__DataTransformationImplementation link in links)
+			foreach (global::SAP.Copernicus.Model.DataTransformationDefinition.C__DataTransformationDefinition__DataTransformationImplementation link in links)
 			{
 				// Equals is called on target, so a null target throws once the parent has links.
 				if (target.Equals(link.DataTransformationImplementation))

@@ -4,9 +4,9 @@ using System.ComponentModel;
 using Microsoft.VisualStudio.Modeling;
 using Microsoft.VisualStudio.Modeling.Design;
 using Microsoft.VisualStudio.Modeling.Diagrams;
-using SAP.Veltetor.Model;
+using SAP.Copernicus.Model;
 
-namespace SAP.Veltetor.Model.DataTransformationDefinition
+namespace SAP.Copernicus.Model.DataTransformationDefinition
 {
 	/// <summary>
 	/// The ElementLink C__DataTransformationDefinition__Item links DataTransformationDefinition to DataTransformationDefinition_Item.
@@ -14,9 +14,9 @@ namespace SAP.Veltetor.Model.DataTransformationDefinition
 	/// </summary>
 	[CLSCompliant(true)]
 	[DomainObjectId("a55ef34f-c945-4113-972d-552f918c9cb3")]
-	[DisplayNameResource("SAP.Veltetor.Model.DataTransformationDefinition.C__DataTransformationDefinition__Item.DisplayName", typeof(global::SAP.Veltetor.Model.MetamodelDomainModel), "SAP.Veltetor.Model.GeneratedCode.DomainModelResx")]
-	[DescriptionResource("SAP.Veltetor.Model.DataTransformationDefinition.C__DataTransformationDefinition__Item.Description", typeof(global::SAP.Veltetor.Model.MetamodelDomainModel), "SAP.Veltetor.Model.GeneratedCode.DomainModelResx")]
-	[DomainModelOwner(typeof(global::SAP.Veltetor.Model.MetamodelDomainModel))]
+	[DisplayNameResource("SAP.Copernicus.Model.DataTransformationDefinition.C__DataTransformationDefinition__Item.DisplayName", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+	[DescriptionResource("SAP.Copernicus.Model.DataTransformationDefinition.C__DataTransformationDefinition__Item.Description", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+	[DomainModelOwner(typeof(global::SAP.Copernicus.Model.MetamodelDomainModel))]
 	[DomainRelationship(IsEmbedding=true)]
 	public class C__DataTransformationDefinition__Item : global::Microsoft.VisualStudio.Modeling.ElementLink
 	{
@@ -44,7 +44,7 @@ namespace SAP.Veltetor.Model.DataTransformationDefinition
 		/// </summary>
 		/// <param name="source">Role instance that plays the role of source in the C__DataTransformationDefinition__Item relationship.</param>
 		/// <param name="target">Role instance that plays the role of target in the C__DataTransformationDefinition__Item relationship.</param>
-		public C__DataTransformationDefinition__Item(global::SAP.Veltetor.Model.DataTransformationDefinition.DataTransformationDefinition source, global::SAP.Veltetor.Model.DataTransformationDefinition.DataTransformationDefinition_Item target)
+		public C__DataTransformationDefinition__Item(global::SAP.Copernicus.Model.DataTransformationDefinition.DataTransformationDefinition source, global::SAP.Copernicus.Model.DataTransformationDefinition.DataTransformationDefinition_Item target)
 			: 
 				base(((source == null) ? null : source.Partition), 
 					new Microsoft.VisualStudio.Modeling.RoleAssignment[]
@@ -106,10 +106,10 @@ namespace SAP.Veltetor.Model.DataTransformationDefinition
 		/// <summary>
 		/// DomainRole SourceRole.
 		/// </summary>
-		[DisplayNameResource("SAP.Veltetor.Model.DataTransformationDefinition.C__DataTransformationDefinition__Item/SourceRole.DisplayName", typeof(global::SAP.Veltetor.Model.MetamodelDomainModel), "SAP.Veltetor.Model.GeneratedCode.DomainModelResx")]
-		[DescriptionResource("SAP.Veltetor.Model.DataTransformationDefinition.C__DataTransformationDefinition__Item/SourceRole.Description", typeof(global::SAP.Veltetor.Model.MetamodelDomainModel), "SAP.Veltetor.Model.GeneratedCode.DomainModelResx")]
+		[DisplayNameResource("SAP.Copernicus.Model.DataTransformationDefinition.C__DataTransformationDefinition__Item/SourceRole.DisplayName", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+		[DescriptionResource("SAP.Copernicus.Model.DataTransformationDefinition.C__DataTransformationDefinition__Item/SourceRole.Description", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
 		[DomainObjectId("62aa0ae4-98a6-470f-b57d-584ed26bad2c")]
-		public virtual global::SAP.Veltetor.Model.DataTransformationDefinition.DataTransformationDefinition SourceRole
+		public virtual global::SAP.Copernicus.Model.DataTransformationDefinition.DataTransformationDefinition SourceRole
 		{
 			// The getter is stepped over in the debugger so stepping does not stop in this
 			// accessor.
@@ -118,7 +118,7 @@ namespace SAP.Veltetor.Model.DataTransformationDefinition
 			{
 				// Returns the parent at this end of the link. The cast throws if that element is
 				// of another type.
-				return ((global::SAP.Veltetor.Model.DataTransformationDefinition.DataTransformationDefinition)(global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetRolePlayer(this, SourceRoleDomainRoleId)));
+				return ((global::SAP.Copernicus.Model.DataTransformationDefinition.DataTransformationDefinition)(global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetRolePlayer(this, SourceRoleDomainRoleId)));
 			}
 			// The setter is stepped over in the debugger, the same as the getter.
 			[System.Diagnostics.DebuggerStepThrough]
@@ -135,18 +135,18 @@ namespace SAP.Veltetor.Model.DataTransformationDefinition
 		/// DomainRole Item public static getter methods.
 		/// </summary>
 		[global::System.Diagnostics.DebuggerStepThrough]
-		public static global::SAP.Veltetor.Model.DataTransformationDefinition.DataTransformationDefinition GetToParent(global::SAP.Veltetor.Model.DataTransformationDefinition.DataTransformationDefinition_Item element)
+		public static global::SAP.Copernicus.Model.DataTransformationDefinition.DataTransformationDefinition GetToParent(global::SAP.Copernicus.Model.DataTransformationDefinition.DataTransformationDefinition_Item element)
 		{
 			// Follows the child's link through the item role id to reach its parent. The "as" cast
 			// yields null when the child is unlinked.
-			return (global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetLinkedElement(element, ItemDomainRoleId) as global::SAP.Veltetor.Model.DataTransformationDefinition.DataTransformationDefinition);
+			return (global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetLinkedElement(element, ItemDomainRoleId) as global::SAP.Copernicus.Model.DataTransformationDefinition.DataTransformationDefinition);
 		}
 		
 		/// <summary>
 		/// DomainRole Item public static setter methods.
 		/// </summary>
 		[global::System.Diagnostics.DebuggerStepThrough]
-		public static void SetToParent(global::SAP.Veltetor.Model.DataTransformationDefinition.DataTransformationDefinition_Item element, global::SAP.Veltetor.Model.DataTransformationDefinition.DataTransformationDefinition newSourceRole)
+		public static void SetToParent(global::SAP.Copernicus.Model.DataTransformationDefinition.DataTransformationDefinition_Item element, global::SAP.Copernicus.Model.DataTransformationDefinition.DataTransformationDefinition newSourceRole)
 		{
 			// Re-parents the item through its link, so callers do not build or delete links by
 			// hand.
@@ -156,10 +156,10 @@ namespace SAP.Veltetor.Model.DataTransformationDefinition
 		/// <summary>
 		/// DomainRole Item.
 		/// </summary>
-		[DisplayNameResource("SAP.Veltetor.Model.DataTransformationDefinition.C__DataTransformationDefinition__Item/Item.DisplayName", typeof(global::SAP.Veltetor.Model.MetamodelDomainModel), "SAP.Veltetor.Model.GeneratedCode.DomainModelResx")]
-		[DescriptionResource("SAP.Veltetor.Model.DataTransformationDefinition.C__DataTransformationDefinition__Item/Item.Description", typeof(global::SAP.Veltetor.Model.MetamodelDomainModel), "SAP.Veltetor.Model.GeneratedCode.DomainModelResx")]
+		[DisplayNameResource("SAP.Copernicus.Model.DataTransformationDefinition.C__DataTransformationDefinition__Item/Item.DisplayName", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+		[DescriptionResource("SAP.Copernicus.Model.DataTransformationDefinition.C__DataTransformationDefinition__Item/Item.Description", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
 		[DomainObjectId("2fecc2fa-f36e-4948-9e52-504e2fe89ac1")]
-		public virtual global::SAP.Veltetor.Model.DataTransformationDefinition.DataTransformationDefinition_Item Item
+		public virtual global::SAP.Copernicus.Model.DataTransformationDefinition.DataTransformationDefinition_Item Item
 		{
 			// The getter is stepped over in the debugger like the other role accessors.
 			[global::System.Diagnostics.DebuggerStepThrough]
@@ -167,7 +167,7 @@ namespace SAP.Veltetor.Model.DataTransformationDefinition
 			{
 				// Returns the child at this end of the link. The cast throws if that element is of
 				// another type.
-				return ((global::SAP.Veltetor.Model.DataTransformationDefinition.DataTransformationDefinition_Item)(global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetRolePlayer(this, ItemDomainRoleId)));
+				return ((global::SAP.Copernicus.Model.DataTransformationDefinition.DataTransformationDefinition_Item)(global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetRolePlayer(this, ItemDomainRoleId)));
 			}
 			// The setter is stepped over in the debugger, the same as the getter.
 			[global::System.Diagnostics.DebuggerStepThrough]
@@ -184,22 +184,22 @@ namespace SAP.Veltetor.Model.DataTransformationDefinition
 		/// DomainRole SourceRole get AggregatedRoles collection.
 		/// </summary>
 		[global::System.Diagnostics.DebuggerStepThrough]
-		public static global::Microsoft.VisualStudio.Modeling.LinkedElementCollection<global::SAP.Veltetor.Model.DataTransformationDefinition.DataTransformationDefinition_Item> GetItems(global::SAP.Veltetor.Model.DataTransformationDefinition.DataTransformationDefinition element)
+		public static global::Microsoft.VisualStudio.Modeling.LinkedElementCollection<global::SAP.Copernicus.Model.DataTransformationDefinition.DataTransformationDefinition_Item> GetItems(global::SAP.Copernicus.Model.DataTransformationDefinition.DataTransformationDefinition element)
 		{
 			// Returns a live collection of the definition's items. Adding to it or removing from
 			// it creates or deletes links.
-			return global::Microsoft.VisualStudio.Modeling.ModelElement.GetRoleCollection<global::Microsoft.VisualStudio.Modeling.LinkedElementCollection<global::SAP.Veltetor.Model.DataTransformationDefinition.DataTransformationDefinition_Item>, global::SAP.Veltetor.Model.DataTransformationDefinition.DataTransformationDefinition_Item>(element, SourceRoleDomainRoleId);
+			return global::Microsoft.VisualStudio.Modeling.ModelElement.GetRoleCollection<global::Microsoft.VisualStudio.Modeling.LinkedElementCollection<global::SAP.Copernicus.Model.DataTransformationDefinition.DataTransformationDefinition_Item>, global::SAP.Copernicus.Model.DataTransformationDefinition.DataTransformationDefinition_Item>(element, SourceRoleDomainRoleId);
 		}
 		
 		/// <summary>
 		/// DomainRole SourceRole get links ReadOnlyCollection.
 		/// </summary>
 		[global::System.Diagnostics.DebuggerStepThrough]
-		public static global::System.Collections.ObjectModel.ReadOnlyCollection<global::SAP.Veltetor.Model.DataTransformationDefinition.C__DataTransformationDefinition__Item> GetLinksToItems(global::SAP.Veltetor.Model.DataTransformationDefinition.DataTransformationDefinition sourceRoleInstance)
+		public static global::System.Collections.ObjectModel.ReadOnlyCollection<global::SAP.Copernicus.Model.DataTransformationDefinition.C__DataTransformationDefinition__Item> GetLinksToItems(global::SAP.Copernicus.Model.DataTransformationDefinition.DataTransformationDefinition sourceRoleInstance)
 		{
 			// Returns the link objects rather than the items. A definition with no items gives an
 			// empty collection.
-			return global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetElementLinks<global::SAP.Veltetor.Model.DataTransformationDefinition.C__DataTransformationDefinition__Item>(sourceRoleInstance, SourceRoleDomainRoleId);
+			return global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetElementLinks<global::SAP.Copernicus.Model.DataTransformationDefinition.C__DataTransformationDefinition__Item>(sourceRoleInstance, SourceRoleDomainRoleId);
 		}
 		#endregion
 		#region DomainRole Item
@@ -208,10 +208,10 @@ namespace SAP.Veltetor.Model.DataTransformationDefinition
 		/// DomainRole Item.
 		/// </summary>
 		[global::System.Diagnostics.DebuggerStepThrough]
-		public static global::SAP.Veltetor.Model.DataTransformationDefinition.C__DataTransformationDefinition__Item GetLinkToToParent(global::SAP.Veltetor.Model.DataTransformationDefinition.DataTransformationDefinition_Item itemInstance)
+		public static global::SAP.Copernicus.Model.DataTransformationDefinition.C__DataTransformationDefinition__Item GetLinkToToParent(global::SAP.Copernicus.Model.DataTransformationDefinition.DataTransformationDefinition_Item itemInstance)
 		{
 			// In an embedding, an item is expected to have at most one parent link.
-			global::System.Collections.Generic.IList<global::SAP.Veltetor.Model.DataTransformationDefinition.C__DataTransformationDefinition__Item> links = global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetElementLinks<global::SAP.Veltetor.Model.DataTransformationDefinition.C__DataTransformationDefinition__Item>(itemInstance, ItemDomainRoleId);
+			global::System.Collections.Generic.IList<global::SAP.Copernicus.Model.DataTransformationDefinition.C__DataTransformationDefinition__Item> links = global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetElementLinks<global::SAP.Copernicus.Model.DataTransformationDefinition.C__DataTransformationDefinition__Item>(itemInstance, ItemDomainRoleId);
 			// An unparented item gets null rather than an index error.
 			if ((links.Count == 0))
 			{
@@ -227,14 +227,14 @@ namespace SAP.Veltetor.Model.DataTransformationDefinition
 		/// Returns a ReadOnlyCollection of the links between source and target.
 		/// </summary>
 		[global::System.Diagnostics.DebuggerStepThrough]
-		public static global::System.Collections.ObjectModel.ReadOnlyCollection<global::SAP.Veltetor.Model.DataTransformationDefinition.C__DataTransformationDefinition__Item> GetLinks(global::SAP.Veltetor.Model.DataTransformationDefinition.DataTransformationDefinition source, global::SAP.Veltetor.Model.DataTransformationDefinition.DataTransformationDefinition_Item target)
+		public static global::System.Collections.ObjectModel.ReadOnlyCollection<global::SAP.Copernicus.Model.DataTransformationDefinition.C__DataTransformationDefinition__Item> GetLinks(global::SAP.Copernicus.Model.DataTransformationDefinition.DataTransformationDefinition source, global::SAP.Copernicus.Model.DataTransformationDefinition.DataTransformationDefinition_Item target)
 		{
 			// A fresh list is built on every call, so the result is a snapshot.
-			global::System.Collections.Generic.List<global::SAP.Veltetor.Model.DataTransformationDefinition.C__DataTransformationDefinition__Item> retVal = new global::System.Collections.Generic.List<global::SAP.Veltetor.Model.DataTransformationDefinition.C__DataTransformationDefinition__Item>();
+			global::System.Collections.Generic.List<global::SAP.Copernicus.Model.DataTransformationDefinition.C__DataTransformationDefinition__Item> retVal = new global::System.Collections.Generic.List<global::SAP.Copernicus.Model.DataTransformationDefinition.C__DataTransformationDefinition__Item>();
 			// Only the parent's links are scanned, so the cost grows with that parent's item
 			// count.
-			global::System.Collections.Generic.IList<global::SAP.Veltetor.Model.DataTransformationDefinition.C__DataTransformationDefinition__Item> links = global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetElementLinks<global::SAP.Veltetor.Model.DataTransformationDefinition.C__DataTransformationDefinition__Item>(source, SourceRoleDomainRoleId);
-			foreach (global::SAP.Veltetor.Model.DataTransformationDefinition.C__DataTransformationDefinition__Item link in links)
+			global::System.Collections.Generic.IList<global::SAP.Copernicus.Model.DataTransformationDefinition.C__DataTransformationDefinition__Item> links = global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetElementLinks<global::SAP.Copernicus.Model.DataTransformationDefinition.C__DataTransformationDefinition__Item>(source, SourceRoleDomainRoleId);
+			foreach (global::SAP.Copernicus.Model.DataTransformationDefinition.C__DataTransformationDefinition__Item link in links)
 			{
 				// A null target throws here once the parent has links.
 				if (target.Equals(link.Item))
@@ -252,11 +252,11 @@ namespace SAP.Veltetor.Model.DataTransformationDefinition
 		/// Returns the existing link between source and target, or null.
 		/// </summary>
 		[global::System.Diagnostics.DebuggerStepThrough]
-		public static global::SAP.Veltetor.Model.DataTransformationDefinition.C__DataTransformationDefinition__Item GetLink(global::SAP.Veltetor.Model.DataTransformationDefinition.DataTransformationDefinition source, global::SAP.Veltetor.Model.DataTransformationDefinition.DataTransformationDefinition_Item target)
+		public static global::SAP.Copernicus.Model.DataTransformationDefinition.C__DataTransformationDefinition__Item GetLink(global::SAP.Copernicus.Model.DataTransformationDefinition.DataTransformationDefinition source, global::SAP.Copernicus.Model.DataTransformationDefinition.DataTransformationDefinition_Item target)
 		{
 			// Same scan as GetLinks, but it returns as soon as it finds a match.
-			global::System.Collections.Generic.IList<global::SAP.Veltetor.Model.DataTransformationDefinition.C__DataTransformationDefinition__Item> links = global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetElementLinks<global::SAP.Veltetor.Model.DataTransformationDefinition.C__DataTransformationDefinition__Item>(source, SourceRoleDomainRoleId);
-			foreach (global::SAP.Veltetor.Model.DataTransformationDefinition.C__DataTransformationDefinition__Item link in links)
+			global::System.Collections.Generic.IList<global::SAP.Copernicus.Model.DataTransformationDefinition.C__DataTransformationDefinition__Item> links = global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetElementLinks<global::SAP.Copernicus.Model.DataTransformationDefinition.C__DataTransformationDefinition__Item>(source, SourceRoleDomainRoleId);
+			foreach (global::SAP.Copernicus.Model.DataTransformationDefinition.C__DataTransformationDefinition__Item link in links)
 			{
 				// A null target throws here as soon as one link is examined.
 				if (target.Equals(link.Item))

@@ -5,18 +5,18 @@ using System.Diagnostics;
 using Microsoft.VisualStudio.Modeling;
 using Microsoft.VisualStudio.Modeling.Design;
 
-namespace SAP.Veltetor.Model.DataTransformationDefinition
+namespace SAP.Copernicus.Model.DataTransformationDefinition
 {
 	#region Domain Classes
 	/// <summary>
 	/// Metaclass DataTransformationDefinition_DataTransformationImplementation
 	/// </summary>
 	[System.CLSCompliant(true)]
-	[DomainModelOwner(typeof(global::SAP.Veltetor.Model.MetamodelDomainModel))]
+	[DomainModelOwner(typeof(global::SAP.Copernicus.Model.MetamodelDomainModel))]
 	[DomainObjectId("e0a5d8da-34f5-4452-b069-385dd5c0ab94")]
-	[EnclosingMetaObjectPartition("SAP.Veltetor.Model.DataTransformationDefinition.DataTransformationDefinition")]
-	[DescriptionResource("SAP.Veltetor.Model.DataTransformationDefinition.DataTransformationDefinition_DataTransformationImplementation.Description", typeof(global::SAP.Veltetor.Model.MetamodelDomainModel), "SAP.Veltetor.Model.GeneratedCode.DomainModelResx")]
-	[DisplayNameResource("SAP.Veltetor.Model.DataTransformationDefinition.DataTransformationDefinition_DataTransformationImplementation.DisplayName", typeof(global::SAP.Veltetor.Model.MetamodelDomainModel), "SAP.Veltetor.Model.GeneratedCode.DomainModelResx")]
+	[EnclosingMetaObjectPartition("SAP.Copernicus.Model.DataTransformationDefinition.DataTransformationDefinition")]
+	[DescriptionResource("SAP.Copernicus.Model.DataTransformationDefinition.DataTransformationDefinition_DataTransformationImplementation.Description", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+	[DisplayNameResource("SAP.Copernicus.Model.DataTransformationDefinition.DataTransformationDefinition_DataTransformationImplementation.DisplayName", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
 	public class DataTransformationDefinition_DataTransformationImplementation : MetaObjectNode
 	{
 		#region Constructor, domain model and domain class Id
@@ -81,7 +81,7 @@ namespace SAP.Veltetor.Model.DataTransformationDefinition
 		/// <summary>
 		/// Left at the enum's default until assigned, because this field has no initializer.
 		/// </summary>
-		private global::SAP.Veltetor.Model.DataTransformationDefinition.DataTransformationImplementationTypeCodeEnum typeCodePropertyStorage;
+		private global::SAP.Copernicus.Model.DataTransformationDefinition.DataTransformationImplementationTypeCodeEnum typeCodePropertyStorage;
 		/// <summary>
 		/// ABAPClassNameDomainPropertyId, DataTransformationDefinition Property.ABAPClassName
 		/// </summary>
@@ -99,8 +99,8 @@ namespace SAP.Veltetor.Model.DataTransformationDefinition
 		/// <summary>
 		/// DomainProperty DataTransformationDefinitionDomainModel.DataTransformationDefinition_DataTransformationImplementation.LastChangeDateTime
 		/// </summary>
-		[DisplayNameResource("SAP.Veltetor.Model.DataTransformationDefinition.DataTransformationDefinition_DataTransformationImplementation/LastChangeDateTime.DisplayName", typeof(global::SAP.Veltetor.Model.MetamodelDomainModel), "SAP.Veltetor.Model.GeneratedCode.DomainModelResx")]
-		[DescriptionResource("SAP.Veltetor.Model.DataTransformationDefinition.DataTransformationDefinition_DataTransformationImplementation/LastChangeDateTime.Description", typeof(global::SAP.Veltetor.Model.MetamodelDomainModel), "SAP.Veltetor.Model.GeneratedCode.DomainModelResx")]
+		[DisplayNameResource("SAP.Copernicus.Model.DataTransformationDefinition.DataTransformationDefinition_DataTransformationImplementation/LastChangeDateTime.DisplayName", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+		[DescriptionResource("SAP.Copernicus.Model.DataTransformationDefinition.DataTransformationDefinition_DataTransformationImplementation/LastChangeDateTime.Description", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
 		[DomainObjectId("edc597b9-97b3-4fdc-aee5-a1e0f5a9dd12")]
 		public System.DateTime LastChangeDateTime
 		{
@@ -121,8 +121,8 @@ namespace SAP.Veltetor.Model.DataTransformationDefinition
 		/// <summary>
 		/// DomainProperty DataTransformationDefinitionDomainModel.DataTransformationDefinition_DataTransformationImplementation.NodeID
 		/// </summary>
-		[DisplayNameResource("SAP.Veltetor.Model.DataTransformationDefinition.DataTransformationDefinition_DataTransformationImplementation/NodeID.DisplayName", typeof(global::SAP.Veltetor.Model.MetamodelDomainModel), "SAP.Veltetor.Model.GeneratedCode.DomainModelResx")]
-		[DescriptionResource("SAP.Veltetor.Model.DataTransformationDefinition.DataTransformationDefinition_DataTransformationImplementation/NodeID.Description", typeof(global::SAP.Veltetor.Model.MetamodelDomainModel), "SAP.Veltetor.Model.GeneratedCode.DomainModelResx")]
+		[DisplayNameResource("SAP.Copernicus.Model.DataTransformationDefinition.DataTransformationDefinition_DataTransformationImplementation/NodeID.DisplayName", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+		[DescriptionResource("SAP.Copernicus.Model.DataTransformationDefinition.DataTransformationDefinition_DataTransformationImplementation/NodeID.Description", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
 		[DomainObjectId("816300a0-7332-4720-b721-ca678f0ac4a1")]
 		public string NodeID
 		{
@@ -140,8 +140,8 @@ namespace SAP.Veltetor.Model.DataTransformationDefinition
 		/// <summary>
 		/// DomainProperty DataTransformationDefinitionDomainModel.DataTransformationDefinition_DataTransformationImplementation.ParentNodeID
 		/// </summary>
-		[DisplayNameResource("SAP.Veltetor.Model.DataTransformationDefinition.DataTransformationDefinition_DataTransformationImplementation/ParentNodeID.DisplayName", typeof(global::SAP.Veltetor.Model.MetamodelDomainModel), "SAP.Veltetor.Model.GeneratedCode.DomainModelResx")]
-		[DescriptionResource("SAP.Veltetor.Model.DataTransformationDefinition.DataTransformationDefinition_DataTransformationImplementation/ParentNodeID.Description", typeof(global::SAP.Veltetor.Model.MetamodelDomainModel), "SAP.Veltetor.Model.GeneratedCode.DomainModelResx")]
+		[DisplayNameResource("SAP.Copernicus.Model.DataTransformationDefinition.DataTransformationDefinition_DataTransformationImplementation/ParentNodeID.DisplayName", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+		[DescriptionResource("SAP.Copernicus.Model.DataTransformationDefinition.DataTransformationDefinition_DataTransformationImplementation/ParentNodeID.Description", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
 		[DomainObjectId("8336689e-a02e-49db-a8b7-42b89f34f54a")]
 		public string ParentNodeID
 		{
@@ -159,10 +159,10 @@ namespace SAP.Veltetor.Model.DataTransformationDefinition
 		/// <summary>
 		/// DomainProperty DataTransformationDefinitionDomainModel.DataTransformationDefinition_DataTransformationImplementation.TypeCode
 		/// </summary>
-		[DisplayNameResource("SAP.Veltetor.Model.DataTransformationDefinition.DataTransformationDefinition_DataTransformationImplementation/TypeCode.DisplayName", typeof(global::SAP.Veltetor.Model.MetamodelDomainModel), "SAP.Veltetor.Model.GeneratedCode.DomainModelResx")]
-		[DescriptionResource("SAP.Veltetor.Model.DataTransformationDefinition.DataTransformationDefinition_DataTransformationImplementation/TypeCode.Description", typeof(global::SAP.Veltetor.Model.MetamodelDomainModel), "SAP.Veltetor.Model.GeneratedCode.DomainModelResx")]
+		[DisplayNameResource("SAP.Copernicus.Model.DataTransformationDefinition.DataTransformationDefinition_DataTransformationImplementation/TypeCode.DisplayName", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+		[DescriptionResource("SAP.Copernicus.Model.DataTransformationDefinition.DataTransformationDefinition_DataTransformationImplementation/TypeCode.Description", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
 		[DomainObjectId("1ae94682-e517-46f6-9b2b-a1bd62e24e2a")]
-		public global::SAP.Veltetor.Model.DataTransformationDefinition.DataTransformationImplementationTypeCodeEnum TypeCode
+		public global::SAP.Copernicus.Model.DataTransformationDefinition.DataTransformationImplementationTypeCodeEnum TypeCode
 		{
 			[DebuggerStepThrough]
 			get
@@ -178,8 +178,8 @@ namespace SAP.Veltetor.Model.DataTransformationDefinition
 		/// <summary>
 		/// DomainProperty DataTransformationDefinitionDomainModel.DataTransformationDefinition_DataTransformationImplementation.ABAPClassName
 		/// </summary>
-		[DisplayNameResource("SAP.Veltetor.Model.DataTransformationDefinition.DataTransformationDefinition_DataTransformationImplementation/ABAPClassName.DisplayName", typeof(global::SAP.Veltetor.Model.MetamodelDomainModel), "SAP.Veltetor.Model.GeneratedCode.DomainModelResx")]
-		[DescriptionResource("SAP.Veltetor.Model.DataTransformationDefinition.DataTransformationDefinition_DataTransformationImplementation/ABAPClassName.Description", typeof(global::SAP.Veltetor.Model.MetamodelDomainModel), "SAP.Veltetor.Model.GeneratedCode.DomainModelResx")]
+		[DisplayNameResource("SAP.Copernicus.Model.DataTransformationDefinition.DataTransformationDefinition_DataTransformationImplementation/ABAPClassName.DisplayName", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+		[DescriptionResource("SAP.Copernicus.Model.DataTransformationDefinition.DataTransformationDefinition_DataTransformationImplementation/ABAPClassName.Description", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
 		[DomainObjectId("f79ede96-28d9-4b74-ba09-ba52dd1e0b94")]
 		public string ABAPClassName
 		{
@@ -197,8 +197,8 @@ namespace SAP.Veltetor.Model.DataTransformationDefinition
 		/// <summary>
 		/// DomainProperty DataTransformationDefinitionDomainModel.DataTransformationDefinition_DataTransformationImplementation.SourceCodeText
 		/// </summary>
-		[DisplayNameResource("SAP.Veltetor.Model.DataTransformationDefinition.DataTransformationDefinition_DataTransformationImplementation/SourceCodeText.DisplayName", typeof(global::SAP.Veltetor.Model.MetamodelDomainModel), "SAP.Veltetor.Model.GeneratedCode.DomainModelResx")]
-		[DescriptionResource("SAP.Veltetor.Model.DataTransformationDefinition.DataTransformationDefinition_DataTransformationImplementation/SourceCodeText.Description", typeof(global::SAP.Veltetor.Model.MetamodelDomainModel), "SAP.Veltetor.Model.GeneratedCode.DomainModelResx")]
+		[DisplayNameResource("SAP.Copernicus.Model.DataTransformationDefinition.DataTransformationDefinition_DataTransformationImplementation/SourceCodeText.DisplayName", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+		[DescriptionResource("SAP.Copernicus.Model.DataTransformationDefinition.DataTransformationDefinition_DataTransformationImplementation/SourceCodeText.Description", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
 		[DomainObjectId("fb24ca97-a7cf-44a3-8345-25c192862012")]
 		public string SourceCodeText
 		{
@@ -218,86 +218,86 @@ namespace SAP.Veltetor.Model.DataTransformationDefinition
 		/// <summary>
 		/// DomainProperty DataTransformationDefinitionDomainModel.DataTransformationDefinition_DataTransformationImplementation.UUIDKey
 		/// </summary>
-		public virtual global::SAP.Veltetor.Model.MetaObjectUUIDKey UUIDKey
+		public virtual global::SAP.Copernicus.Model.MetaObjectUUIDKey UUIDKey
 		{
 			[DebuggerStepThrough]
 			get
 			{
 				// The cast with "as" yields null both when no link exists and when the linked
 				// element is of another type, so callers must handle null.
-				return DomainRoleInfo.GetLinkedElement(this, global::SAP.Veltetor.Model.DataTransformationDefinition.E__DataTransformationDefinition_DataTransformationImplementation__UUIDKey.SourceRoleDomainRoleId) as global::SAP.Veltetor.Model.MetaObjectUUIDKey;
+				return DomainRoleInfo.GetLinkedElement(this, global::SAP.Copernicus.Model.DataTransformationDefinition.E__DataTransformationDefinition_DataTransformationImplementation__UUIDKey.SourceRoleDomainRoleId) as global::SAP.Copernicus.Model.MetaObjectUUIDKey;
 			}
 			[DebuggerStepThrough]
 			set
 			{
 				// Assigning through the role replaces any existing link in this role; assigning
 				// null removes it.
-				DomainRoleInfo.SetLinkedElement(this, global::SAP.Veltetor.Model.DataTransformationDefinition.E__DataTransformationDefinition_DataTransformationImplementation__UUIDKey.SourceRoleDomainRoleId, value);
+				DomainRoleInfo.SetLinkedElement(this, global::SAP.Copernicus.Model.DataTransformationDefinition.E__DataTransformationDefinition_DataTransformationImplementation__UUIDKey.SourceRoleDomainRoleId, value);
 			}
 		}
 		/// <summary>
 		/// DomainProperty DataTransformationDefinitionDomainModel.DataTransformationDefinition_DataTransformationImplementation.ExtendingDataTransformationDefinitionKey
 		/// </summary>
-		public virtual global::SAP.Veltetor.Model.MetaObjectKey ExtendingDataTransformationDefinitionKey
+		public virtual global::SAP.Copernicus.Model.MetaObjectKey ExtendingDataTransformationDefinitionKey
 		{
 			[DebuggerStepThrough]
 			get
 			{
-				return DomainRoleInfo.GetLinkedElement(this, global::SAP.Veltetor.Model.DataTransformationDefinition.E__DataTransformationDefinition_DataTransformationImplementation__ExtendingDataTransformationDefinitionKey.SourceRoleDomainRoleId) as global::SAP.Veltetor.Model.MetaObjectKey;
+				return DomainRoleInfo.GetLinkedElement(this, global::SAP.Copernicus.Model.DataTransformationDefinition.E__DataTransformationDefinition_DataTransformationImplementation__ExtendingDataTransformationDefinitionKey.SourceRoleDomainRoleId) as global::SAP.Copernicus.Model.MetaObjectKey;
 			}
 			[DebuggerStepThrough]
 			set
 			{
-				DomainRoleInfo.SetLinkedElement(this, global::SAP.Veltetor.Model.DataTransformationDefinition.E__DataTransformationDefinition_DataTransformationImplementation__ExtendingDataTransformationDefinitionKey.SourceRoleDomainRoleId, value);
+				DomainRoleInfo.SetLinkedElement(this, global::SAP.Copernicus.Model.DataTransformationDefinition.E__DataTransformationDefinition_DataTransformationImplementation__ExtendingDataTransformationDefinitionKey.SourceRoleDomainRoleId, value);
 			}
 		}
 		/// <summary>
 		/// DomainProperty DataTransformationDefinitionDomainModel.DataTransformationDefinition_DataTransformationImplementation.ToParent
 		/// </summary>
-		public virtual global::SAP.Veltetor.Model.DataTransformationDefinition.DataTransformationDefinition ToParent
+		public virtual global::SAP.Copernicus.Model.DataTransformationDefinition.DataTransformationDefinition ToParent
 		{
 			[DebuggerStepThrough]
 			get
 			{
 				// Reads the parent through the containing relationship, from the role this element
 				// plays on the child side.
-				return DomainRoleInfo.GetLinkedElement(this, global::SAP.Veltetor.Model.DataTransformationDefinition.C__DataTransformationDefinition__DataTransformationImplementation.DataTransformationImplementationDomainRoleId) as global::SAP.Veltetor.Model.DataTransformationDefinition.DataTransformationDefinition;
+				return DomainRoleInfo.GetLinkedElement(this, global::SAP.Copernicus.Model.DataTransformationDefinition.C__DataTransformationDefinition__DataTransformationImplementation.DataTransformationImplementationDomainRoleId) as global::SAP.Copernicus.Model.DataTransformationDefinition.DataTransformationDefinition;
 			}
 			[DebuggerStepThrough]
 			set
 			{
 				// Setting a new parent moves this element under that parent by relinking it; null
 				// detaches it from its parent.
-				DomainRoleInfo.SetLinkedElement(this, global::SAP.Veltetor.Model.DataTransformationDefinition.C__DataTransformationDefinition__DataTransformationImplementation.DataTransformationImplementationDomainRoleId, value);
+				DomainRoleInfo.SetLinkedElement(this, global::SAP.Copernicus.Model.DataTransformationDefinition.C__DataTransformationDefinition__DataTransformationImplementation.DataTransformationImplementationDomainRoleId, value);
 			}
 		}
 		/// <summary>
 		/// DomainProperty DataTransformationDefinitionDomainModel.DataTransformationDefinition_DataTransformationImplementation.DataTransformationImplementationSystemMessageType
 		/// </summary>
-		public virtual global::Microsoft.VisualStudio.Modeling.LinkedElementCollection<global::SAP.Veltetor.Model.DataTransformationDefinition.DataTransformationDefinition_DataTransformationImplementationSystemMessageType> DataTransformationImplementationSystemMessageTypes
+		public virtual global::Microsoft.VisualStudio.Modeling.LinkedElementCollection<global::SAP.Copernicus.Model.DataTransformationDefinition.DataTransformationDefinition_DataTransformationImplementationSystemMessageType> DataTransformationImplementationSystemMessageTypes
 		{
 			[DebuggerStepThrough]
 			get
 			{
 				// This is a live collection: adding to or removing from it creates or deletes
 				// links in the store, which is why no setter is exposed.
-				return base.GetRoleCollection<global::Microsoft.VisualStudio.Modeling.LinkedElementCollection<global::SAP.Veltetor.Model.DataTransformationDefinition.DataTransformationDefinition_DataTransformationImplementationSystemMessageType>, global::SAP.Veltetor.Model.DataTransformationDefinition.DataTransformationDefinition_DataTransformationImplementationSystemMessageType>(global::SAP.Veltetor.Model.DataTransformationDefinition.C__DataTransformationDefinition_DataTransformationImplementation__DataTransformationImplementationSystemMessageType.SourceRoleDomainRoleId);
+				return base.GetRoleCollection<global::Microsoft.VisualStudio.Modeling.LinkedElementCollection<global::SAP.Copernicus.Model.DataTransformationDefinition.DataTransformationDefinition_DataTransformationImplementationSystemMessageType>, global::SAP.Copernicus.Model.DataTransformationDefinition.DataTransformationDefinition_DataTransformationImplementationSystemMessageType>(global::SAP.Copernicus.Model.DataTransformationDefinition.C__DataTransformationDefinition_DataTransformationImplementation__DataTransformationImplementationSystemMessageType.SourceRoleDomainRoleId);
 			}
 		}
 		/// <summary>
 		/// DomainProperty DataTransformationDefinitionDomainModel.DataTransformationDefinition_DataTransformationImplementation.ExtendingDataTransformationDefinition
 		/// </summary>
-		public virtual global::SAP.Veltetor.Model.DataTransformationDefinition.DataTransformationDefinition ExtendingDataTransformationDefinition
+		public virtual global::SAP.Copernicus.Model.DataTransformationDefinition.DataTransformationDefinition ExtendingDataTransformationDefinition
 		{
 			[DebuggerStepThrough]
 			get
 			{
-				return DomainRoleInfo.GetLinkedElement(this, global::SAP.Veltetor.Model.DataTransformationDefinition.A__DataTransformationDefinition_DataTransformationImplementation__ExtendingDataTransformationDefinition.SourceRoleDomainRoleId) as global::SAP.Veltetor.Model.DataTransformationDefinition.DataTransformationDefinition;
+				return DomainRoleInfo.GetLinkedElement(this, global::SAP.Copernicus.Model.DataTransformationDefinition.A__DataTransformationDefinition_DataTransformationImplementation__ExtendingDataTransformationDefinition.SourceRoleDomainRoleId) as global::SAP.Copernicus.Model.DataTransformationDefinition.DataTransformationDefinition;
 			}
 			[DebuggerStepThrough]
 			set
 			{
-				DomainRoleInfo.SetLinkedElement(this, global::SAP.Veltetor.Model.DataTransformationDefinition.A__DataTransformationDefinition_DataTransformationImplementation__ExtendingDataTransformationDefinition.SourceRoleDomainRoleId, value);
+				DomainRoleInfo.SetLinkedElement(this, global::SAP.Copernicus.Model.DataTransformationDefinition.A__DataTransformationDefinition_DataTransformationImplementation__ExtendingDataTransformationDefinition.SourceRoleDomainRoleId, value);
 			}
 		}
 		#endregion
@@ -305,13 +305,13 @@ namespace SAP.Veltetor.Model.DataTransformationDefinition
 		/// <summary>
 		/// DomainProperty DataTransformationDefinitionDomainModel.DataTransformationDefinition_DataTransformationImplementation.ToRoot
 		/// </summary>
-		public global::SAP.Veltetor.Model.DataTransformationDefinition.DataTransformationDefinition ToRoot
+		public global::SAP.Copernicus.Model.DataTransformationDefinition.DataTransformationDefinition ToRoot
 		{
 			get
 			{
 				// Computed on each access by walking up from this element to the root
 				// DataTransformationDefinition; it stores nothing.
-				return global::SAP.Veltetor.Model.MetamodelExtensions.ToRoot<global::SAP.Veltetor.Model.DataTransformationDefinition.DataTransformationDefinition>(this);
+				return global::SAP.Copernicus.Model.MetamodelExtensions.ToRoot<global::SAP.Copernicus.Model.DataTransformationDefinition.DataTransformationDefinition>(this);
 			}
 		}
 		#endregion

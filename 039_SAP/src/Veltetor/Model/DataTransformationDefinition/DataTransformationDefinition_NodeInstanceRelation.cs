@@ -1,4 +1,4 @@
-namespace SAP.Veltetor.Model.DataTransformationDefinition
+namespace SAP.Copernicus.Model.DataTransformationDefinition
 {
 	using System;
 	using System.Collections.Generic;
@@ -8,18 +8,18 @@ namespace SAP.Veltetor.Model.DataTransformationDefinition
 	using Microsoft.VisualStudio.Modeling.Design;
 	using Microsoft.VisualStudio.Modeling.Diagrams;
 	using VeltetorUtilLib;
-	using SAP.Veltetor.Model.BusinessObject;
+	using SAP.Copernicus.Model.BusinessObject;
 
 	/// <summary>
 	/// DomainClass DataTransformationDefinition_NodeInstanceRelation.
 	/// </summary>
 	[CLSCompliant(true)]
 	[DomainObjectId("e8af5588-2be3-465f-a8f9-24d9ae0fe773")]
-	[EnclosingMetaObjectPartition("SAP.Veltetor.Model.DataTransformationDefinition.DataTransformationDefinition")]
-	[DisplayNameResource("SAP.Veltetor.Model.DataTransformationDefinition.DataTransformationDefinition_NodeInstanceRelation.DisplayName", typeof(global::SAP.Veltetor.Model.DataTransformationDefinition.MetamodelDomainModel), "SAP.Veltetor.Model.GeneratedCode.DomainModelResx")]
-	[DescriptionResource("SAP.Veltetor.Model.DataTransformationDefinition.DataTransformationDefinition_NodeInstanceRelation.Description", typeof(global::SAP.Veltetor.Model.DataTransformationDefinition.MetamodelDomainModel), "SAP.Veltetor.Model.GeneratedCode.DomainModelResx")]
-	[DomainModelOwner(typeof(global::SAP.Veltetor.Model.DataTransformationDefinition.MetamodelDomainModel))]
-	public class DataTransformationDefinition_NodeInstanceRelation : global::SAP.Veltetor.Model.DataTransformationDefinition.MetaObjectNode
+	[EnclosingMetaObjectPartition("SAP.Copernicus.Model.DataTransformationDefinition.DataTransformationDefinition")]
+	[DisplayNameResource("SAP.Copernicus.Model.DataTransformationDefinition.DataTransformationDefinition_NodeInstanceRelation.DisplayName", typeof(global::SAP.Copernicus.Model.DataTransformationDefinition.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+	[DescriptionResource("SAP.Copernicus.Model.DataTransformationDefinition.DataTransformationDefinition_NodeInstanceRelation.Description", typeof(global::SAP.Copernicus.Model.DataTransformationDefinition.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+	[DomainModelOwner(typeof(global::SAP.Copernicus.Model.DataTransformationDefinition.MetamodelDomainModel))]
+	public class DataTransformationDefinition_NodeInstanceRelation : global::SAP.Copernicus.Model.DataTransformationDefinition.MetaObjectNode
 	{
 		#region Constructor, domain class Id
 
@@ -35,7 +35,7 @@ namespace SAP.Veltetor.Model.DataTransformationDefinition
 		/// <param name="propertyAssignments">List of domain properties and their corresponding values.</param>
 		[global::System.Diagnostics.DebuggerStepThrough]
 		public DataTransformationDefinition_NodeInstanceRelation(global::Microsoft.VisualStudio.Modeling.Store store, params global::Microsoft.VisualStudio.Modeling.PropertyAssignment[] propertyAssignments)
-			: this((store == null ? null : store.DefaultPartitionForClass(global::SAP.Veltetor.Model.DataTransformationDefinition.DataTransformationDefinition_NodeInstanceRelation.DomainClassId)), propertyAssignments)
+			: this((store == null ? null : store.DefaultPartitionForClass(global::SAP.Copernicus.Model.DataTransformationDefinition.DataTransformationDefinition_NodeInstanceRelation.DomainClassId)), propertyAssignments)
 		{
 		}
 
@@ -65,8 +65,8 @@ namespace SAP.Veltetor.Model.DataTransformationDefinition
 		/// </summary>
 		private string nodeIDPropertyStorage = string.Empty;
 		
-		[DisplayNameResource("SAP.Veltetor.Model.DataTransformationDefinition.DataTransformationDefinition_NodeInstanceRelation/NodeID.DisplayName", typeof(global::SAP.Veltetor.Model.DataTransformationDefinition.MetamodelDomainModel), "SAP.Veltetor.Model.GeneratedCode.DomainModelResx")]
-		[DescriptionResource("SAP.Veltetor.Model.DataTransformationDefinition.DataTransformationDefinition_NodeInstanceRelation/NodeID.Description", typeof(global::SAP.Veltetor.Model.DataTransformationDefinition.MetamodelDomainModel), "SAP.Veltetor.Model.GeneratedCode.DomainModelResx")]
+		[DisplayNameResource("SAP.Copernicus.Model.DataTransformationDefinition.DataTransformationDefinition_NodeInstanceRelation/NodeID.DisplayName", typeof(global::SAP.Copernicus.Model.DataTransformationDefinition.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+		[DescriptionResource("SAP.Copernicus.Model.DataTransformationDefinition.DataTransformationDefinition_NodeInstanceRelation/NodeID.Description", typeof(global::SAP.Copernicus.Model.DataTransformationDefinition.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
 		[DomainObjectId("dcdd85ac-f9d0-41a2-b3ac-4e5c045758b0")]
 		public string NodeID
 		{
@@ -83,14 +83,14 @@ namespace SAP.Veltetor.Model.DataTransformationDefinition
 				// The setter goes through the handler rather than the field, so every assignment
 				// gets the same-value check and the change notifications of the modelling store.
 				// Changes made this way follow the store's transaction rules.
-				global::SAP.Veltetor.Model.DataTransformationDefinition.DataTransformationDefinition_NodeInstanceRelation.NodeIDPropertyHandler.Instance.SetValue(this, value);
+				global::SAP.Copernicus.Model.DataTransformationDefinition.DataTransformationDefinition_NodeInstanceRelation.NodeIDPropertyHandler.Instance.SetValue(this, value);
 			}
 		}
 		
 		/// <summary>
 		/// NodeIDPropertyHandler.
 		/// </summary>
-		internal sealed class NodeIDPropertyHandler : global::Microsoft.VisualStudio.Modeling.DomainPropertyValueHandler<global::SAP.Veltetor.Model.DataTransformationDefinition.DataTransformationDefinition_NodeInstanceRelation, string>
+		internal sealed class NodeIDPropertyHandler : global::Microsoft.VisualStudio.Modeling.DomainPropertyValueHandler<global::SAP.Copernicus.Model.DataTransformationDefinition.DataTransformationDefinition_NodeInstanceRelation, string>
 		{
 			/// <summary>
 			/// Private constructor.
@@ -102,7 +102,7 @@ namespace SAP.Veltetor.Model.DataTransformationDefinition
 			/// <summary>
 			/// NodeIDPropertyHandler singleton.
 			/// </summary>
-			public static readonly global::SAP.Veltetor.Model.DataTransformationDefinition.DataTransformationDefinition_NodeInstanceRelation.NodeIDPropertyHandler Instance = new global::SAP.Veltetor.Model.DataTransformationDefinition.DataTransformationDefinition_NodeInstanceRelation.NodeIDPropertyHandler();
+			public static readonly global::SAP.Copernicus.Model.DataTransformationDefinition.DataTransformationDefinition_NodeInstanceRelation.NodeIDPropertyHandler Instance = new global::SAP.Copernicus.Model.DataTransformationDefinition.DataTransformationDefinition_NodeInstanceRelation.NodeIDPropertyHandler();
 
 			/// <summary>
 			/// NodeID domain property ID.
@@ -112,7 +112,7 @@ namespace SAP.Veltetor.Model.DataTransformationDefinition
 				[DebuggerStepThrough]
 				get
 				{
-					return global::SAP.Veltetor.Model.DataTransformationDefinition.DataTransformationDefinition_NodeInstanceRelation.NodeIDDomainPropertyId;
+					return global::SAP.Copernicus.Model.DataTransformationDefinition.DataTransformationDefinition_NodeInstanceRelation.NodeIDDomainPropertyId;
 				}
 			}
 
@@ -121,7 +121,7 @@ namespace SAP.Veltetor.Model.DataTransformationDefinition
 			/// </summary>
 			/// <param name="element">Element whose property value is being requested.</param>
 			/// <returns>current property value.</returns>
-			public sealed override string GetValue(global::SAP.Veltetor.Model.DataTransformationDefinition.DataTransformationDefinition_NodeInstanceRelation element)
+			public sealed override string GetValue(global::SAP.Copernicus.Model.DataTransformationDefinition.DataTransformationDefinition_NodeInstanceRelation element)
 			{
 				if (element == null)
 				{
@@ -135,7 +135,7 @@ namespace SAP.Veltetor.Model.DataTransformationDefinition
 			/// </summary>
 			/// <param name="element">Element whose property value is being set.</param>
 			/// <param name="newValue">New value.</param>
-			public sealed override void SetValue(global::SAP.Veltetor.Model.DataTransformationDefinition.DataTransformationDefinition_NodeInstanceRelation element, string newValue)
+			public sealed override void SetValue(global::SAP.Copernicus.Model.DataTransformationDefinition.DataTransformationDefinition_NodeInstanceRelation element, string newValue)
 			{
 				if (element == null)
 				{
@@ -174,8 +174,8 @@ namespace SAP.Veltetor.Model.DataTransformationDefinition
 		/// </summary>
 		private string parentNodeIDPropertyStorage = string.Empty;
 		
-		[DisplayNameResource("SAP.Veltetor.Model.DataTransformationDefinition.DataTransformationDefinition_NodeInstanceRelation/ParentNodeID.DisplayName", typeof(global::SAP.Veltetor.Model.DataTransformationDefinition.MetamodelDomainModel), "SAP.Veltetor.Model.GeneratedCode.DomainModelResx")]
-		[DescriptionResource("SAP.Veltetor.Model.DataTransformationDefinition.DataTransformationDefinition_NodeInstanceRelation/ParentNodeID.Description", typeof(global::SAP.Veltetor.Model.DataTransformationDefinition.MetamodelDomainModel), "SAP.Veltetor.Model.GeneratedCode.DomainModelResx")]
+		[DisplayNameResource("SAP.Copernicus.Model.DataTransformationDefinition.DataTransformationDefinition_NodeInstanceRelation/ParentNodeID.DisplayName", typeof(global::SAP.Copernicus.Model.DataTransformationDefinition.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+		[DescriptionResource("SAP.Copernicus.Model.DataTransformationDefinition.DataTransformationDefinition_NodeInstanceRelation/ParentNodeID.Description", typeof(global::SAP.Copernicus.Model.DataTransformationDefinition.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
 		[DomainObjectId("4b5fee17-c522-4cbb-bbba-e404c25f0fae")]
 		public string ParentNodeID
 		{
@@ -189,14 +189,14 @@ namespace SAP.Veltetor.Model.DataTransformationDefinition
 			{
 				// Routed through the handler so equal values are skipped and changes are announced
 				// to the store.
-				global::SAP.Veltetor.Model.DataTransformationDefinition.DataTransformationDefinition_NodeInstanceRelation.ParentNodeIDPropertyHandler.Instance.SetValue(this, value);
+				global::SAP.Copernicus.Model.DataTransformationDefinition.DataTransformationDefinition_NodeInstanceRelation.ParentNodeIDPropertyHandler.Instance.SetValue(this, value);
 			}
 		}
 		
 		/// <summary>
 		/// ParentNodeIDPropertyHandler.
 		/// </summary>
-		internal sealed class ParentNodeIDPropertyHandler : global::Microsoft.VisualStudio.Modeling.DomainPropertyValueHandler<global::SAP.Veltetor.Model.DataTransformationDefinition.DataTransformationDefinition_NodeInstanceRelation, string>
+		internal sealed class ParentNodeIDPropertyHandler : global::Microsoft.VisualStudio.Modeling.DomainPropertyValueHandler<global::SAP.Copernicus.Model.DataTransformationDefinition.DataTransformationDefinition_NodeInstanceRelation, string>
 		{
 			/// <summary>
 			/// Private constructor.
@@ -208,7 +208,7 @@ namespace SAP.Veltetor.Model.DataTransformationDefinition
 			/// <summary>
 			/// ParentNodeIDPropertyHandler singleton.
 			/// </summary>
-			public static readonly global::SAP.Veltetor.Model.DataTransformationDefinition.DataTransformationDefinition_NodeInstanceRelation.ParentNodeIDPropertyHandler Instance = new global::SAP.Veltetor.Model.DataTransformationDefinition.DataTransformationDefinition_NodeInstanceRelation.ParentNodeIDPropertyHandler();
+			public static readonly global::SAP.Copernicus.Model.DataTransformationDefinition.DataTransformationDefinition_NodeInstanceRelation.ParentNodeIDPropertyHandler Instance = new global::SAP.Copernicus.Model.DataTransformationDefinition.DataTransformationDefinition_NodeInstanceRelation.ParentNodeIDPropertyHandler();
 
 			/// <summary>
 			/// ParentNodeID domain property ID.
@@ -218,7 +218,7 @@ namespace SAP.Veltetor.Model.DataTransformationDefinition
 				[DebuggerStepThrough]
 				get
 				{
-					return global::SAP.Veltetor.Model.DataTransformationDefinition.DataTransformationDefinition_NodeInstanceRelation.ParentNodeIDDomainPropertyId;
+					return global::SAP.Copernicus.Model.DataTransformationDefinition.DataTransformationDefinition_NodeInstanceRelation.ParentNodeIDDomainPropertyId;
 				}
 			}
 
@@ -227,7 +227,7 @@ namespace SAP.Veltetor.Model.DataTransformationDefinition
 			/// </summary>
 			/// <param name="element">Element whose property value is being requested.</param>
 			/// <returns>current property value.</returns>
-			public sealed override string GetValue(global::SAP.Veltetor.Model.DataTransformationDefinition.DataTransformationDefinition_NodeInstanceRelation element)
+			public sealed override string GetValue(global::SAP.Copernicus.Model.DataTransformationDefinition.DataTransformationDefinition_NodeInstanceRelation element)
 			{
 				if (element == null)
 				{
@@ -241,7 +241,7 @@ namespace SAP.Veltetor.Model.DataTransformationDefinition
 			/// </summary>
 			/// <param name="element">Element whose property value is being set.</param>
 			/// <param name="newValue">New value.</param>
-			public sealed override void SetValue(global::SAP.Veltetor.Model.DataTransformationDefinition.DataTransformationDefinition_NodeInstanceRelation element, string newValue)
+			public sealed override void SetValue(global::SAP.Copernicus.Model.DataTransformationDefinition.DataTransformationDefinition_NodeInstanceRelation element, string newValue)
 			{
 				if (element == null)
 				{
@@ -270,12 +270,12 @@ namespace SAP.Veltetor.Model.DataTransformationDefinition
 		/// No initializer, so a new element holds the enum's zero value (default of the enum type)
 		/// until TypeCode is assigned.
 		/// </summary>
-		private global::SAP.Veltetor.Model.DataTransformationDefinition.DataTransformationDefinitionNodeInstanceRelationTypeCodeEnum typeCodePropertyStorage;
+		private global::SAP.Copernicus.Model.DataTransformationDefinition.DataTransformationDefinitionNodeInstanceRelationTypeCodeEnum typeCodePropertyStorage;
 		
-		[DisplayNameResource("SAP.Veltetor.Model.DataTransformationDefinition.DataTransformationDefinition_NodeInstanceRelation/TypeCode.DisplayName", typeof(global::SAP.Veltetor.Model.DataTransformationDefinition.MetamodelDomainModel), "SAP.Veltetor.Model.GeneratedCode.DomainModelResx")]
-		[DescriptionResource("SAP.Veltetor.Model.DataTransformationDefinition.DataTransformationDefinition_NodeInstanceRelation/TypeCode.Description", typeof(global::SAP.Veltetor.Model.DataTransformationDefinition.MetamodelDomainModel), "SAP.Veltetor.Model.GeneratedCode.DomainModelResx")]
+		[DisplayNameResource("SAP.Copernicus.Model.DataTransformationDefinition.DataTransformationDefinition_NodeInstanceRelation/TypeCode.DisplayName", typeof(global::SAP.Copernicus.Model.DataTransformationDefinition.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+		[DescriptionResource("SAP.Copernicus.Model.DataTransformationDefinition.DataTransformationDefinition_NodeInstanceRelation/TypeCode.Description", typeof(global::SAP.Copernicus.Model.DataTransformationDefinition.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
 		[DomainObjectId("510f1432-7658-449e-8d62-7d6d53c6d523")]
-		public global::SAP.Veltetor.Model.DataTransformationDefinition.DataTransformationDefinitionNodeInstanceRelationTypeCodeEnum TypeCode
+		public global::SAP.Copernicus.Model.DataTransformationDefinition.DataTransformationDefinitionNodeInstanceRelationTypeCodeEnum TypeCode
 		{
 			[DebuggerStepThrough]
 			get
@@ -287,14 +287,14 @@ namespace SAP.Veltetor.Model.DataTransformationDefinition
 			{
 				// Routed through the handler so unchanged codes are skipped and real changes are
 				// announced.
-				global::SAP.Veltetor.Model.DataTransformationDefinition.DataTransformationDefinition_NodeInstanceRelation.TypeCodePropertyHandler.Instance.SetValue(this, value);
+				global::SAP.Copernicus.Model.DataTransformationDefinition.DataTransformationDefinition_NodeInstanceRelation.TypeCodePropertyHandler.Instance.SetValue(this, value);
 			}
 		}
 		
 		/// <summary>
 		/// TypeCodePropertyHandler.
 		/// </summary>
-		internal sealed class TypeCodePropertyHandler : global::Microsoft.VisualStudio.Modeling.DomainPropertyValueHandler<global::SAP.Veltetor.Model.DataTransformationDefinition.DataTransformationDefinition_NodeInstanceRelation, global::SAP.Veltetor.Model.DataTransformationDefinition.DataTransformationDefinitionNodeInstanceRelationTypeCodeEnum>
+		internal sealed class TypeCodePropertyHandler : global::Microsoft.VisualStudio.Modeling.DomainPropertyValueHandler<global::SAP.Copernicus.Model.DataTransformationDefinition.DataTransformationDefinition_NodeInstanceRelation, global::SAP.Copernicus.Model.DataTransformationDefinition.DataTransformationDefinitionNodeInstanceRelationTypeCodeEnum>
 		{
 			/// <summary>
 			/// Private constructor.
@@ -306,7 +306,7 @@ namespace SAP.Veltetor.Model.DataTransformationDefinition
 			/// <summary>
 			/// TypeCodePropertyHandler singleton.
 			/// </summary>
-			public static readonly global::SAP.Veltetor.Model.DataTransformationDefinition.DataTransformationDefinition_NodeInstanceRelation.TypeCodePropertyHandler Instance = new global::SAP.Veltetor.Model.DataTransformationDefinition.DataTransformationDefinition_NodeInstanceRelation.TypeCodePropertyHandler();
+			public static readonly global::SAP.Copernicus.Model.DataTransformationDefinition.DataTransformationDefinition_NodeInstanceRelation.TypeCodePropertyHandler Instance = new global::SAP.Copernicus.Model.DataTransformationDefinition.DataTransformationDefinition_NodeInstanceRelation.TypeCodePropertyHandler();
 
 			/// <summary>
 			/// TypeCode domain property ID.
@@ -316,7 +316,7 @@ namespace SAP.Veltetor.Model.DataTransformationDefinition
 				[DebuggerStepThrough]
 				get
 				{
-					return global::SAP.Veltetor.Model.DataTransformationDefinition.DataTransformationDefinition_NodeInstanceRelation.TypeCodeDomainPropertyId;
+					return global::SAP.Copernicus.Model.DataTransformationDefinition.DataTransformationDefinition_NodeInstanceRelation.TypeCodeDomainPropertyId;
 				}
 			}
 
@@ -325,7 +325,7 @@ namespace SAP.Veltetor.Model.DataTransformationDefinition
 			/// </summary>
 			/// <param name="element">Element whose property value is being requested.</param>
 			/// <returns>current property value.</returns>
-			public sealed override global::SAP.Veltetor.Model.DataTransformationDefinition.DataTransformationDefinitionNodeInstanceRelationTypeCodeEnum GetValue(global::SAP.Veltetor.Model.DataTransformationDefinition.DataTransformationDefinition_NodeInstanceRelation element)
+			public sealed override global::SAP.Copernicus.Model.DataTransformationDefinition.DataTransformationDefinitionNodeInstanceRelationTypeCodeEnum GetValue(global::SAP.Copernicus.Model.DataTransformationDefinition.DataTransformationDefinition_NodeInstanceRelation element)
 			{
 				if (element == null)
 				{
@@ -339,13 +339,13 @@ namespace SAP.Veltetor.Model.DataTransformationDefinition
 			/// </summary>
 			/// <param name="element">Element whose property value is being set.</param>
 			/// <param name="newValue">New value.</param>
-			public sealed override void SetValue(global::SAP.Veltetor.Model.DataTransformationDefinition.DataTransformationDefinition_NodeInstanceRelation element, global::SAP.Veltetor.Model.DataTransformationDefinition.DataTransformationDefinitionNodeInstanceRelationTypeCodeEnum newValue)
+			public sealed override void SetValue(global::SAP.Copernicus.Model.DataTransformationDefinition.DataTransformationDefinition_NodeInstanceRelation element, global::SAP.Copernicus.Model.DataTransformationDefinition.DataTransformationDefinitionNodeInstanceRelationTypeCodeEnum newValue)
 			{
 				if (element == null)
 				{
 					throw new global::System.ArgumentNullException("element");
 				}
-				global::SAP.Veltetor.Model.DataTransformationDefinition.DataTransformationDefinitionNodeInstanceRelationTypeCodeEnum oldValue = this.GetValue(element);
+				global::SAP.Copernicus.Model.DataTransformationDefinition.DataTransformationDefinitionNodeInstanceRelationTypeCodeEnum oldValue = this.GetValue(element);
 				// Enum values compare by their underlying number, so setting the same code again
 				// raises no events.
 				if (newValue != oldValue)
@@ -370,8 +370,8 @@ namespace SAP.Veltetor.Model.DataTransformationDefinition
 		/// </summary>
 		private string sourceABAPDataTypeNamePropertyStorage = string.Empty;
 		
-		[DisplayNameResource("SAP.Veltetor.Model.DataTransformationDefinition.DataTransformationDefinition_NodeInstanceRelation/SourceABAPDataTypeName.DisplayName", typeof(global::SAP.Veltetor.Model.DataTransformationDefinition.MetamodelDomainModel), "SAP.Veltetor.Model.GeneratedCode.DomainModelResx")]
-		[DescriptionResource("SAP.Veltetor.Model.DataTransformationDefinition.DataTransformationDefinition_NodeInstanceRelation/SourceABAPDataTypeName.Description", typeof(global::SAP.Veltetor.Model.DataTransformationDefinition.MetamodelDomainModel), "SAP.Veltetor.Model.GeneratedCode.DomainModelResx")]
+		[DisplayNameResource("SAP.Copernicus.Model.DataTransformationDefinition.DataTransformationDefinition_NodeInstanceRelation/SourceABAPDataTypeName.DisplayName", typeof(global::SAP.Copernicus.Model.DataTransformationDefinition.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+		[DescriptionResource("SAP.Copernicus.Model.DataTransformationDefinition.DataTransformationDefinition_NodeInstanceRelation/SourceABAPDataTypeName.Description", typeof(global::SAP.Copernicus.Model.DataTransformationDefinition.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
 		[DomainObjectId("2574f01d-2b28-4483-97b5-c8e3322da1ca")]
 		public string SourceABAPDataTypeName
 		{
@@ -383,14 +383,14 @@ namespace SAP.Veltetor.Model.DataTransformationDefinition
 			[DebuggerStepThrough]
 			set
 			{
-				global::SAP.Veltetor.Model.DataTransformationDefinition.DataTransformationDefinition_NodeInstanceRelation.SourceABAPDataTypeNamePropertyHandler.Instance.SetValue(this, value);
+				global::SAP.Copernicus.Model.DataTransformationDefinition.DataTransformationDefinition_NodeInstanceRelation.SourceABAPDataTypeNamePropertyHandler.Instance.SetValue(this, value);
 			}
 		}
 		
 		/// <summary>
 		/// SourceABAPDataTypeNamePropertyHandler.
 		/// </summary>
-		internal sealed class SourceABAPDataTypeNamePropertyHandler : global::Microsoft.VisualStudio.Modeling.DomainPropertyValueHandler<global::SAP.Veltetor.Model.DataTransformationDefinition.DataTransformationDefinition_NodeInstanceRelation, string>
+		internal sealed class SourceABAPDataTypeNamePropertyHandler : global::Microsoft.VisualStudio.Modeling.DomainPropertyValueHandler<global::SAP.Copernicus.Model.DataTransformationDefinition.DataTransformationDefinition_NodeInstanceRelation, string>
 		{
 			/// <summary>
 			/// Private constructor.
@@ -402,7 +402,7 @@ namespace SAP.Veltetor.Model.DataTransformationDefinition
 			/// <summary>
 			/// SourceABAPDataTypeNamePropertyHandler singleton.
 			/// </summary>
-			public static readonly global::SAP.Veltetor.Model.DataTransformationDefinition.DataTransformationDefinition_NodeInstanceRelation.SourceABAPDataTypeNamePropertyHandler Instance = new global::SAP.Veltetor.Model.DataTransformationDefinition.DataTransformationDefinition_NodeInstanceRelation.SourceABAPDataTypeNamePropertyHandler();
+			public static readonly global::SAP.Copernicus.Model.DataTransformationDefinition.DataTransformationDefinition_NodeInstanceRelation.SourceABAPDataTypeNamePropertyHandler Instance = new global::SAP.Copernicus.Model.DataTransformationDefinition.DataTransformationDefinition_NodeInstanceRelation.SourceABAPDataTypeNamePropertyHandler();
 
 			/// <summary>
 			/// SourceABAPDataTypeName domain property ID.
@@ -412,7 +412,7 @@ namespace SAP.Veltetor.Model.DataTransformationDefinition
 				[DebuggerStepThrough]
 				get
 				{
-					return global::SAP.Veltetor.Model.DataTransformationDefinition.DataTransformationDefinition_NodeInstanceRelation.SourceABAPDataTypeNameDomainPropertyId;
+					return global::SAP.Copernicus.Model.DataTransformationDefinition.DataTransformationDefinition_NodeInstanceRelation.SourceABAPDataTypeNameDomainPropertyId;
 				}
 			}
 
@@ -421,7 +421,7 @@ namespace SAP.Veltetor.Model.DataTransformationDefinition
 			/// </summary>
 			/// <param name="element">Element whose property value is being requested.</param>
 			/// <returns>current property value.</returns>
-			public sealed override string GetValue(global::SAP.Veltetor.Model.DataTransformationDefinition.DataTransformationDefinition_NodeInstanceRelation element)
+			public sealed override string GetValue(global::SAP.Copernicus.Model.DataTransformationDefinition.DataTransformationDefinition_NodeInstanceRelation element)
 			{
 				if (element == null)
 				{
@@ -435,7 +435,7 @@ namespace SAP.Veltetor.Model.DataTransformationDefinition
 			/// </summary>
 			/// <param name="element">Element whose property value is being set.</param>
 			/// <param name="newValue">New value.</param>
-			public sealed override void SetValue(global::SAP.Veltetor.Model.DataTransformationDefinition.DataTransformationDefinition_NodeInstanceRelation element, string newValue)
+			public sealed override void SetValue(global::SAP.Copernicus.Model.DataTransformationDefinition.DataTransformationDefinition_NodeInstanceRelation element, string newValue)
 			{
 				if (element == null)
 				{
@@ -465,8 +465,8 @@ namespace SAP.Veltetor.Model.DataTransformationDefinition
 		/// </summary>
 		private string targetABAPDataTypeNamePropertyStorage = string.Empty;
 		
-		[DisplayNameResource("SAP.Veltetor.Model.DataTransformationDefinition.DataTransformationDefinition_NodeInstanceRelation/TargetABAPDataTypeName.DisplayName", typeof(global::SAP.Veltetor.Model.DataTransformationDefinition.MetamodelDomainModel), "SAP.Veltetor.Model.GeneratedCode.DomainModelResx")]
-		[DescriptionResource("SAP.Veltetor.Model.DataTransformationDefinition.DataTransformationDefinition_NodeInstanceRelation/TargetABAPDataTypeName.Description", typeof(global::SAP.Veltetor.Model.DataTransformationDefinition.MetamodelDomainModel), "SAP.Veltetor.Model.GeneratedCode.DomainModelResx")]
+		[DisplayNameResource("SAP.Copernicus.Model.DataTransformationDefinition.DataTransformationDefinition_NodeInstanceRelation/TargetABAPDataTypeName.DisplayName", typeof(global::SAP.Copernicus.Model.DataTransformationDefinition.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+		[DescriptionResource("SAP.Copernicus.Model.DataTransformationDefinition.DataTransformationDefinition_NodeInstanceRelation/TargetABAPDataTypeName.Description", typeof(global::SAP.Copernicus.Model.DataTransformationDefinition.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
 		[DomainObjectId("ddb8aa26-14ab-4840-83b6-76b5f6805408")]
 		public string TargetABAPDataTypeName
 		{
@@ -478,14 +478,14 @@ namespace SAP.Veltetor.Model.DataTransformationDefinition
 			[DebuggerStepThrough]
 			set
 			{
-				global::SAP.Veltetor.Model.DataTransformationDefinition.DataTransformationDefinition_NodeInstanceRelation.TargetABAPDataTypeNamePropertyHandler.Instance.SetValue(this, value);
+				global::SAP.Copernicus.Model.DataTransformationDefinition.DataTransformationDefinition_NodeInstanceRelation.TargetABAPDataTypeNamePropertyHandler.Instance.SetValue(this, value);
 			}
 		}
 		
 		/// <summary>
 		/// TargetABAPDataTypeNamePropertyHandler.
 		/// </summary>
-		internal sealed class TargetABAPDataTypeNamePropertyHandler : global::Microsoft.VisualStudio.Modeling.DomainPropertyValueHandler<global::SAP.Veltetor.Model.DataTransformationDefinition.DataTransformationDefinition_NodeInstanceRelation, string>
+		internal sealed class TargetABAPDataTypeNamePropertyHandler : global::Microsoft.VisualStudio.Modeling.DomainPropertyValueHandler<global::SAP.Copernicus.Model.DataTransformationDefinition.DataTransformationDefinition_NodeInstanceRelation, string>
 		{
 			/// <summary>
 			/// Private constructor.
@@ -497,7 +497,7 @@ namespace SAP.Veltetor.Model.DataTransformationDefinition
 			/// <summary>
 			/// TargetABAPDataTypeNamePropertyHandler singleton.
 			/// </summary>
-			public static readonly global::SAP.Veltetor.Model.DataTransformationDefinition.DataTransformationDefinition_NodeInstanceRelation.TargetABAPDataTypeNamePropertyHandler Instance = new global::SAP.Veltetor.Model.DataTransformationDefinition.DataTransformationDefinition_NodeInstanceRelation.TargetABAPDataTypeNamePropertyHandler();
+			public static readonly global::SAP.Copernicus.Model.DataTransformationDefinition.DataTransformationDefinition_NodeInstanceRelation.TargetABAPDataTypeNamePropertyHandler Instance = new global::SAP.Copernicus.Model.DataTransformationDefinition.DataTransformationDefinition_NodeInstanceRelation.TargetABAPDataTypeNamePropertyHandler();
 
 			/// <summary>
 			/// TargetABAPDataTypeName domain property ID.
@@ -507,7 +507,7 @@ namespace SAP.Veltetor.Model.DataTransformationDefinition
 				[DebuggerStepThrough]
 				get
 				{
-					return global::SAP.Veltetor.Model.DataTransformationDefinition.DataTransformationDefinition_NodeInstanceRelation.TargetABAPDataTypeNameDomainPropertyId;
+					return global::SAP.Copernicus.Model.DataTransformationDefinition.DataTransformationDefinition_NodeInstanceRelation.TargetABAPDataTypeNameDomainPropertyId;
 				}
 			}
 
@@ -516,7 +516,7 @@ namespace SAP.Veltetor.Model.DataTransformationDefinition
 			/// </summary>
 			/// <param name="element">Element whose property value is being requested.</param>
 			/// <returns>current property value.</returns>
-			public sealed override string GetValue(global::SAP.Veltetor.Model.DataTransformationDefinition.DataTransformationDefinition_NodeInstanceRelation element)
+			public sealed override string GetValue(global::SAP.Copernicus.Model.DataTransformationDefinition.DataTransformationDefinition_NodeInstanceRelation element)
 			{
 				if (element == null)
 				{
@@ -530,7 +530,7 @@ namespace SAP.Veltetor.Model.DataTransformationDefinition
 			/// </summary>
 			/// <param name="element">Element whose property value is being set.</param>
 			/// <param name="newValue">New value.</param>
-			public sealed override void SetValue(global::SAP.Veltetor.Model.DataTransformationDefinition.DataTransformationDefinition_NodeInstanceRelation element, string newValue)
+			public sealed override void SetValue(global::SAP.Copernicus.Model.DataTransformationDefinition.DataTransformationDefinition_NodeInstanceRelation element, string newValue)
 			{
 				if (element == null)
 				{
@@ -554,7 +554,7 @@ namespace SAP.Veltetor.Model.DataTransformationDefinition
 		
 		#region Domain Roles
 
-		public virtual global::SAP.Veltetor.Model.DataTransformationDefinition.DataTransformationDefinitionNodeInstanceRelationKey Key
+		public virtual global::SAP.Copernicus.Model.DataTransformationDefinition.DataTransformationDefinitionNodeInstanceRelationKey Key
 		{
 			[DebuggerStepThrough]
 			get
@@ -562,30 +562,30 @@ namespace SAP.Veltetor.Model.DataTransformationDefinition
 				// GetLinkedElement yields null when no link exists. The "as" cast also yields null
 				// rather than throwing if the linked element is of another type, so callers must
 				// handle null.
-				return global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetLinkedElement(this, global::SAP.Veltetor.Model.DataTransformationDefinition.E__DataTransformationDefinition_NodeInstanceRelation__Key.SourceRoleDomainRoleId) as global::SAP.Veltetor.Model.DataTransformationDefinition.DataTransformationDefinitionNodeInstanceRelationKey;
+				return global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetLinkedElement(this, global::SAP.Copernicus.Model.DataTransformationDefinition.E__DataTransformationDefinition_NodeInstanceRelation__Key.SourceRoleDomainRoleId) as global::SAP.Copernicus.Model.DataTransformationDefinition.DataTransformationDefinitionNodeInstanceRelationKey;
 			}
 			[DebuggerStepThrough]
 			set
 			{
 				// SetLinkedElement replaces any existing link for this role; assigning null
 				// removes the link.
-				global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.SetLinkedElement(this, global::SAP.Veltetor.Model.DataTransformationDefinition.E__DataTransformationDefinition_NodeInstanceRelation__Key.SourceRoleDomainRoleId, value);
+				global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.SetLinkedElement(this, global::SAP.Copernicus.Model.DataTransformationDefinition.E__DataTransformationDefinition_NodeInstanceRelation__Key.SourceRoleDomainRoleId, value);
 			}
 		}
 		
-		public virtual global::SAP.Veltetor.Model.DataTransformationDefinition.MetaObjectUUIDKey UUIDKey
+		public virtual global::SAP.Copernicus.Model.DataTransformationDefinition.MetaObjectUUIDKey UUIDKey
 		{
 			[DebuggerStepThrough]
 			get
 			{
 				// Returns null when no UUID key is linked or the linked element is not a
 				// MetaObjectUUIDKey.
-				return global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetLinkedElement(this, global::SAP.Veltetor.Model.DataTransformationDefinition.E__DataTransformationDefinition_NodeInstanceRelation__UUIDKey.SourceRoleDomainRoleId) as global::SAP.Veltetor.Model.DataTransformationDefinition.MetaObjectUUIDKey;
+				return global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetLinkedElement(this, global::SAP.Copernicus.Model.DataTransformationDefinition.E__DataTransformationDefinition_NodeInstanceRelation__UUIDKey.SourceRoleDomainRoleId) as global::SAP.Copernicus.Model.DataTransformationDefinition.MetaObjectUUIDKey;
 			}
 			[DebuggerStepThrough]
 			set
 			{
-				global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.SetLinkedElement(this, global::SAP.Veltetor.Model.DataTransformationDefinition.E__DataTransformationDefinition_NodeInstanceRelation__UUIDKey.SourceRoleDomainRoleId, value);
+				global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.SetLinkedElement(this, global::SAP.Copernicus.Model.DataTransformationDefinition.E__DataTransformationDefinition_NodeInstanceRelation__UUIDKey.SourceRoleDomainRoleId, value);
 			}
 		}
 		
@@ -593,33 +593,33 @@ namespace SAP.Veltetor.Model.DataTransformationDefinition
 		/// Has the same type as Key but uses its own role, so the two links are independent and may
 		/// point to different elements.
 		/// </summary>
-		public virtual global::SAP.Veltetor.Model.DataTransformationDefinition.DataTransformationDefinitionNodeInstanceRelationKey PredecessorDataTransformationDefinitionNodeInstanceRelationKey
+		public virtual global::SAP.Copernicus.Model.DataTransformationDefinition.DataTransformationDefinitionNodeInstanceRelationKey PredecessorDataTransformationDefinitionNodeInstanceRelationKey
 		{
 			[DebuggerStepThrough]
 			get
 			{
 				// Returns null when no predecessor key is linked.
-				return global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetLinkedElement(this, global::SAP.Veltetor.Model.DataTransformationDefinition.E__DataTransformationDefinition_NodeInstanceRelation__PredecessorDataTransformationDefinitionNodeInstanceRelationKey.SourceRoleDomainRoleId) as global::SAP.Veltetor.Model.DataTransformationDefinition.DataTransformationDefinitionNodeInstanceRelationKey;
+				return global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetLinkedElement(this, global::SAP.Copernicus.Model.DataTransformationDefinition.E__DataTransformationDefinition_NodeInstanceRelation__PredecessorDataTransformationDefinitionNodeInstanceRelationKey.SourceRoleDomainRoleId) as global::SAP.Copernicus.Model.DataTransformationDefinition.DataTransformationDefinitionNodeInstanceRelationKey;
 			}
 			[DebuggerStepThrough]
 			set
 			{
-				global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.SetLinkedElement(this, global::SAP.Veltetor.Model.DataTransformationDefinition.E__DataTransformationDefinition_NodeInstanceRelation__PredecessorDataTransformationDefinitionNodeInstanceRelationKey.SourceRoleDomainRoleId, value);
+				global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.SetLinkedElement(this, global::SAP.Copernicus.Model.DataTransformationDefinition.E__DataTransformationDefinition_NodeInstanceRelation__PredecessorDataTransformationDefinitionNodeInstanceRelationKey.SourceRoleDomainRoleId, value);
 			}
 		}
 		
-		public virtual global::SAP.Veltetor.Model.DataTransformationDefinition.BusinessObjectAssociationKey BusinessObjectAssociationKey
+		public virtual global::SAP.Copernicus.Model.DataTransformationDefinition.BusinessObjectAssociationKey BusinessObjectAssociationKey
 		{
 			[DebuggerStepThrough]
 			get
 			{
 				// Returns null when no association key is linked.
-				return global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetLinkedElement(this, global::SAP.Veltetor.Model.DataTransformationDefinition.E__DataTransformationDefinition_NodeInstanceRelation__BusinessObjectAssociationKey.SourceRoleDomainRoleId) as global::SAP.Veltetor.Model.DataTransformationDefinition.BusinessObjectAssociationKey;
+				return global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetLinkedElement(this, global::SAP.Copernicus.Model.DataTransformationDefinition.E__DataTransformationDefinition_NodeInstanceRelation__BusinessObjectAssociationKey.SourceRoleDomainRoleId) as global::SAP.Copernicus.Model.DataTransformationDefinition.BusinessObjectAssociationKey;
 			}
 			[DebuggerStepThrough]
 			set
 			{
-				global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.SetLinkedElement(this, global::SAP.Veltetor.Model.DataTransformationDefinition.E__DataTransformationDefinition_NodeInstanceRelation__BusinessObjectAssociationKey.SourceRoleDomainRoleId, value);
+				global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.SetLinkedElement(this, global::SAP.Copernicus.Model.DataTransformationDefinition.E__DataTransformationDefinition_NodeInstanceRelation__BusinessObjectAssociationKey.SourceRoleDomainRoleId, value);
 			}
 		}
 		
@@ -627,33 +627,33 @@ namespace SAP.Veltetor.Model.DataTransformationDefinition
 		/// The target and source node keys share a type but use separate roles; assigning one never
 		/// changes the other.
 		/// </summary>
-		public virtual global::SAP.Veltetor.Model.DataTransformationDefinition.BusinessObjectNodeKey TargetBusinessObjectNodeKey
+		public virtual global::SAP.Copernicus.Model.DataTransformationDefinition.BusinessObjectNodeKey TargetBusinessObjectNodeKey
 		{
 			[DebuggerStepThrough]
 			get
 			{
 				// Returns null when no target node key is linked.
-				return global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetLinkedElement(this, global::SAP.Veltetor.Model.DataTransformationDefinition.E__DataTransformationDefinition_NodeInstanceRelation__TargetBusinessObjectNodeKey.SourceRoleDomainRoleId) as global::SAP.Veltetor.Model.DataTransformationDefinition.BusinessObjectNodeKey;
+				return global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetLinkedElement(this, global::SAP.Copernicus.Model.DataTransformationDefinition.E__DataTransformationDefinition_NodeInstanceRelation__TargetBusinessObjectNodeKey.SourceRoleDomainRoleId) as global::SAP.Copernicus.Model.DataTransformationDefinition.BusinessObjectNodeKey;
 			}
 			[DebuggerStepThrough]
 			set
 			{
-				global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.SetLinkedElement(this, global::SAP.Veltetor.Model.DataTransformationDefinition.E__DataTransformationDefinition_NodeInstanceRelation__TargetBusinessObjectNodeKey.SourceRoleDomainRoleId, value);
+				global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.SetLinkedElement(this, global::SAP.Copernicus.Model.DataTransformationDefinition.E__DataTransformationDefinition_NodeInstanceRelation__TargetBusinessObjectNodeKey.SourceRoleDomainRoleId, value);
 			}
 		}
 		
-		public virtual global::SAP.Veltetor.Model.DataTransformationDefinition.BusinessObjectNodeKey SourceBusinessObjectNodeKey
+		public virtual global::SAP.Copernicus.Model.DataTransformationDefinition.BusinessObjectNodeKey SourceBusinessObjectNodeKey
 		{
 			[DebuggerStepThrough]
 			get
 			{
 				// Returns null when no source node key is linked.
-				return global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetLinkedElement(this, global::SAP.Veltetor.Model.DataTransformationDefinition.E__DataTransformationDefinition_NodeInstanceRelation__SourceBusinessObjectNodeKey.SourceRoleDomainRoleId) as global::SAP.Veltetor.Model.DataTransformationDefinition.BusinessObjectNodeKey;
+				return global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetLinkedElement(this, global::SAP.Copernicus.Model.DataTransformationDefinition.E__DataTransformationDefinition_NodeInstanceRelation__SourceBusinessObjectNodeKey.SourceRoleDomainRoleId) as global::SAP.Copernicus.Model.DataTransformationDefinition.BusinessObjectNodeKey;
 			}
 			[DebuggerStepThrough]
 			set
 			{
-				global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.SetLinkedElement(this, global::SAP.Veltetor.Model.DataTransformationDefinition.E__DataTransformationDefinition_NodeInstanceRelation__SourceBusinessObjectNodeKey.SourceRoleDomainRoleId, value);
+				global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.SetLinkedElement(this, global::SAP.Copernicus.Model.DataTransformationDefinition.E__DataTransformationDefinition_NodeInstanceRelation__SourceBusinessObjectNodeKey.SourceRoleDomainRoleId, value);
 			}
 		}
 		
@@ -662,26 +662,26 @@ namespace SAP.Veltetor.Model.DataTransformationDefinition
 		/// relation's own role id, so it is null for an element that has not been placed under a
 		/// definition.
 		/// </summary>
-		public virtual global::SAP.Veltetor.Model.DataTransformationDefinition.DataTransformationDefinition ToParent
+		public virtual global::SAP.Copernicus.Model.DataTransformationDefinition.DataTransformationDefinition ToParent
 		{
 			[DebuggerStepThrough]
 			get
 			{
-				return global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetLinkedElement(this, global::SAP.Veltetor.Model.DataTransformationDefinition.C__DataTransformationDefinition__NodeInstanceRelation.NodeInstanceRelationDomainRoleId) as global::SAP.Veltetor.Model.DataTransformationDefinition.DataTransformationDefinition;
+				return global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetLinkedElement(this, global::SAP.Copernicus.Model.DataTransformationDefinition.C__DataTransformationDefinition__NodeInstanceRelation.NodeInstanceRelationDomainRoleId) as global::SAP.Copernicus.Model.DataTransformationDefinition.DataTransformationDefinition;
 			}
 			[DebuggerStepThrough]
 			set
 			{
 				// Assigning another definition moves the element under it; assigning null detaches
 				// it from its owner.
-				global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.SetLinkedElement(this, global::SAP.Veltetor.Model.DataTransformationDefinition.C__DataTransformationDefinition__NodeInstanceRelation.NodeInstanceRelationDomainRoleId, value);
+				global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.SetLinkedElement(this, global::SAP.Copernicus.Model.DataTransformationDefinition.C__DataTransformationDefinition__NodeInstanceRelation.NodeInstanceRelationDomainRoleId, value);
 			}
 		}
 		
 		/// <summary>
 		/// No setter is offered; membership changes only through the returned collection.
 		/// </summary>
-		public virtual global::Microsoft.VisualStudio.Modeling.LinkedElementCollection<global::SAP.Veltetor.Model.DataTransformationDefinition.DataTransformationDefinition_NodeInstanceRelationRestriction> NodeInstanceRelationRestrictions
+		public virtual global::Microsoft.VisualStudio.Modeling.LinkedElementCollection<global::SAP.Copernicus.Model.DataTransformationDefinition.DataTransformationDefinition_NodeInstanceRelationRestriction> NodeInstanceRelationRestrictions
 		{
 			[DebuggerStepThrough]
 			get
@@ -689,18 +689,18 @@ namespace SAP.Veltetor.Model.DataTransformationDefinition
 				// The collection is a live view of the links in the store, so adding or removing
 				// items creates or deletes links and needs the same transaction context as any
 				// other change.
-				return base.GetRoleCollection<global::Microsoft.VisualStudio.Modeling.LinkedElementCollection<global::SAP.Veltetor.Model.DataTransformationDefinition.DataTransformationDefinition_NodeInstanceRelationRestriction>, global::SAP.Veltetor.Model.DataTransformationDefinition.DataTransformationDefinition_NodeInstanceRelationRestriction>(global::SAP.Veltetor.Model.DataTransformationDefinition.C__DataTransformationDefinition_NodeInstanceRelation__NodeInstanceRelationRestriction.SourceRoleDomainRoleId);
+				return base.GetRoleCollection<global::Microsoft.VisualStudio.Modeling.LinkedElementCollection<global::SAP.Copernicus.Model.DataTransformationDefinition.DataTransformationDefinition_NodeInstanceRelationRestriction>, global::SAP.Copernicus.Model.DataTransformationDefinition.DataTransformationDefinition_NodeInstanceRelationRestriction>(global::SAP.Copernicus.Model.DataTransformationDefinition.C__DataTransformationDefinition_NodeInstanceRelation__NodeInstanceRelationRestriction.SourceRoleDomainRoleId);
 			}
 		}
 		
-		public virtual global::Microsoft.VisualStudio.Modeling.LinkedElementCollection<global::SAP.Veltetor.Model.DataTransformationDefinition.DataTransformationDefinition_NodeInstanceRelationAssociationFilterParameterValuation> NodeInstanceRelationAssociationFilterParameterValuations
+		public virtual global::Microsoft.VisualStudio.Modeling.LinkedElementCollection<global::SAP.Copernicus.Model.DataTransformationDefinition.DataTransformationDefinition_NodeInstanceRelationAssociationFilterParameterValuation> NodeInstanceRelationAssociationFilterParameterValuations
 		{
 			[DebuggerStepThrough]
 			get
 			{
 				// A live view of the links, like the restrictions collection; it may be empty but
 				// is not rebuilt by hand.
-				return base.GetRoleCollection<global::Microsoft.VisualStudio.Modeling.LinkedElementCollection<global::SAP.Veltetor.Model.DataTransformationDefinition.DataTransformationDefinition_NodeInstanceRelationAssociationFilterParameterValuation>, global::SAP.Veltetor.Model.DataTransformationDefinition.DataTransformationDefinition_NodeInstanceRelationAssociationFilterParameterValuation>(global::SAP.Veltetor.Model.DataTransformationDefinition.C__DataTransformationDefinition_NodeInstanceRelation__NodeInstanceRelationAssociationFilterParameterValuation.SourceRoleDomainRoleId);
+				return base.GetRoleCollection<global::Microsoft.VisualStudio.Modeling.LinkedElementCollection<global::SAP.Copernicus.Model.DataTransformationDefinition.DataTransformationDefinition_NodeInstanceRelationAssociationFilterParameterValuation>, global::SAP.Copernicus.Model.DataTransformationDefinition.DataTransformationDefinition_NodeInstanceRelationAssociationFilterParameterValuation>(global::SAP.Copernicus.Model.DataTransformationDefinition.C__DataTransformationDefinition_NodeInstanceRelation__NodeInstanceRelationAssociationFilterParameterValuation.SourceRoleDomainRoleId);
 			}
 		}
 		
@@ -708,49 +708,49 @@ namespace SAP.Veltetor.Model.DataTransformationDefinition
 		/// The linked node is referenced alongside TargetBusinessObjectNodeKey. The two roles are
 		/// independent, and nothing here keeps them consistent.
 		/// </summary>
-		public virtual global::SAP.Veltetor.Model.BusinessObject.BusinessObject_Node TargetBusinessObjectNode
+		public virtual global::SAP.Copernicus.Model.BusinessObject.BusinessObject_Node TargetBusinessObjectNode
 		{
 			[DebuggerStepThrough]
 			get
 			{
 				// Returns null when no target node is linked or the element is not a
 				// BusinessObject_Node.
-				return global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetLinkedElement(this, global::SAP.Veltetor.Model.DataTransformationDefinition.A__DataTransformationDefinition_NodeInstanceRelation__TargetBusinessObjectNode.SourceRoleDomainRoleId) as global::SAP.Veltetor.Model.BusinessObject.BusinessObject_Node;
+				return global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetLinkedElement(this, global::SAP.Copernicus.Model.DataTransformationDefinition.A__DataTransformationDefinition_NodeInstanceRelation__TargetBusinessObjectNode.SourceRoleDomainRoleId) as global::SAP.Copernicus.Model.BusinessObject.BusinessObject_Node;
 			}
 			[DebuggerStepThrough]
 			set
 			{
-				global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.SetLinkedElement(this, global::SAP.Veltetor.Model.DataTransformationDefinition.A__DataTransformationDefinition_NodeInstanceRelation__TargetBusinessObjectNode.SourceRoleDomainRoleId, value);
+				global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.SetLinkedElement(this, global::SAP.Copernicus.Model.DataTransformationDefinition.A__DataTransformationDefinition_NodeInstanceRelation__TargetBusinessObjectNode.SourceRoleDomainRoleId, value);
 			}
 		}
 		
-		public virtual global::SAP.Veltetor.Model.BusinessObject.BusinessObject_Node SourceBusinessObjectNode
+		public virtual global::SAP.Copernicus.Model.BusinessObject.BusinessObject_Node SourceBusinessObjectNode
 		{
 			[DebuggerStepThrough]
 			get
 			{
 				// Returns null when no source node is linked.
-				return global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetLinkedElement(this, global::SAP.Veltetor.Model.DataTransformationDefinition.A__DataTransformationDefinition_NodeInstanceRelation__SourceBusinessObjectNode.SourceRoleDomainRoleId) as global::SAP.Veltetor.Model.BusinessObject.BusinessObject_Node;
+				return global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetLinkedElement(this, global::SAP.Copernicus.Model.DataTransformationDefinition.A__DataTransformationDefinition_NodeInstanceRelation__SourceBusinessObjectNode.SourceRoleDomainRoleId) as global::SAP.Copernicus.Model.BusinessObject.BusinessObject_Node;
 			}
 			[DebuggerStepThrough]
 			set
 			{
-				global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.SetLinkedElement(this, global::SAP.Veltetor.Model.DataTransformationDefinition.A__DataTransformationDefinition_NodeInstanceRelation__SourceBusinessObjectNode.SourceRoleDomainRoleId, value);
+				global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.SetLinkedElement(this, global::SAP.Copernicus.Model.DataTransformationDefinition.A__DataTransformationDefinition_NodeInstanceRelation__SourceBusinessObjectNode.SourceRoleDomainRoleId, value);
 			}
 		}
 		
-		public virtual global::SAP.Veltetor.Model.BusinessObject.BusinessObject_Association BusinessObjectAssociation
+		public virtual global::SAP.Copernicus.Model.BusinessObject.BusinessObject_Association BusinessObjectAssociation
 		{
 			[DebuggerStepThrough]
 			get
 			{
 				// Returns null when no association is linked.
-				return global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetLinkedElement(this, global::SAP.Veltetor.Model.DataTransformationDefinition.A__DataTransformationDefinition_NodeInstanceRelation__BusinessObjectAssociation.SourceRoleDomainRoleId) as global::SAP.Veltetor.Model.BusinessObject.BusinessObject_Association;
+				return global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetLinkedElement(this, global::SAP.Copernicus.Model.DataTransformationDefinition.A__DataTransformationDefinition_NodeInstanceRelation__BusinessObjectAssociation.SourceRoleDomainRoleId) as global::SAP.Copernicus.Model.BusinessObject.BusinessObject_Association;
 			}
 			[DebuggerStepThrough]
 			set
 			{
-				global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.SetLinkedElement(this, global::SAP.Veltetor.Model.DataTransformationDefinition.A__DataTransformationDefinition_NodeInstanceRelation__BusinessObjectAssociation.SourceRoleDomainRoleId, value);
+				global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.SetLinkedElement(this, global::SAP.Copernicus.Model.DataTransformationDefinition.A__DataTransformationDefinition_NodeInstanceRelation__BusinessObjectAssociation.SourceRoleDomainRoleId, value);
 			}
 		}
 		
@@ -759,18 +759,18 @@ namespace SAP.Veltetor.Model.DataTransformationDefinition
 		/// naming itself or forming a cycle, so code that walks predecessors should guard against
 		/// loops.
 		/// </summary>
-		public virtual global::SAP.Veltetor.Model.DataTransformationDefinition.DataTransformationDefinition_NodeInstanceRelation PredecessorNodeInstanceRelation
+		public virtual global::SAP.Copernicus.Model.DataTransformationDefinition.DataTransformationDefinition_NodeInstanceRelation PredecessorNodeInstanceRelation
 		{
 			[DebuggerStepThrough]
 			get
 			{
 				// Returns null for the first relation in a chain or when no predecessor is linked.
-				return global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetLinkedElement(this, global::SAP.Veltetor.Model.DataTransformationDefinition.A__DataTransformationDefinition_NodeInstanceRelation__PredecessorNodeInstanceRelation.SourceRoleDomainRoleId) as global::SAP.Veltetor.Model.DataTransformationDefinition.DataTransformationDefinition_NodeInstanceRelation;
+				return global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetLinkedElement(this, global::SAP.Copernicus.Model.DataTransformationDefinition.A__DataTransformationDefinition_NodeInstanceRelation__PredecessorNodeInstanceRelation.SourceRoleDomainRoleId) as global::SAP.Copernicus.Model.DataTransformationDefinition.DataTransformationDefinition_NodeInstanceRelation;
 			}
 			[DebuggerStepThrough]
 			set
 			{
-				global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.SetLinkedElement(this, global::SAP.Veltetor.Model.DataTransformationDefinition.A__DataTransformationDefinition_NodeInstanceRelation__PredecessorNodeInstanceRelation.SourceRoleDomainRoleId, value);
+				global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.SetLinkedElement(this, global::SAP.Copernicus.Model.DataTransformationDefinition.A__DataTransformationDefinition_NodeInstanceRelation__PredecessorNodeInstanceRelation.SourceRoleDomainRoleId, value);
 			}
 		}
 		#endregion

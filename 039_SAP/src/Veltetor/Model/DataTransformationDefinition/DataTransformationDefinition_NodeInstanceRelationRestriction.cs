@@ -6,7 +6,7 @@ using Microsoft.VisualStudio.Modeling;
 using Microsoft.VisualStudio.Modeling.Diagrams;
 using Microsoft.VisualStudio.Modeling.Validation;
 
-namespace SAP.Veltetor.Model.DataTransformationDefinition
+namespace SAP.Copernicus.Model.DataTransformationDefinition
 {
 	#region Domain Model Definition
 
@@ -15,11 +15,11 @@ namespace SAP.Veltetor.Model.DataTransformationDefinition
 	/// </summary>
 	[Microsoft.VisualStudio.Modeling.DomainObjectId("91929150-779b-4812-a82e-f9e75f5ded2b")]
 	[System.CLSCompliant(true)]
-	[EnclosingMetaObjectPartition("SAP.Veltetor.Model.DataTransformationDefinition.DataTransformationDefinition")]
-	[Microsoft.VisualStudio.Modeling.Design.DisplayNameResource("SAP.Veltetor.Model.DataTransformationDefinition.DataTransformationDefinition_NodeInstanceRelationRestriction.DisplayName", typeof(global::SAP.Veltetor.Model.MetamodelDomainModel), "SAP.Veltetor.Model.GeneratedCode.DomainModelResx")]
-	[Microsoft.VisualStudio.Modeling.Design.DescriptionResource("SAP.Veltetor.Model.DataTransformationDefinition.DataTransformationDefinition_NodeInstanceRelationRestriction.Description", typeof(global::SAP.Veltetor.Model.MetamodelDomainModel), "SAP.Veltetor.Model.GeneratedCode.DomainModelResx")]
-	[Microsoft.VisualStudio.Modeling.DomainModelOwner(typeof(global::SAP.Veltetor.Model.MetamodelDomainModel))]
-	public class DataTransformationDefinition_NodeInstanceRelationRestriction : global::SAP.Veltetor.Model.MetaObjectNode
+	[EnclosingMetaObjectPartition("SAP.Copernicus.Model.DataTransformationDefinition.DataTransformationDefinition")]
+	[Microsoft.VisualStudio.Modeling.Design.DisplayNameResource("SAP.Copernicus.Model.DataTransformationDefinition.DataTransformationDefinition_NodeInstanceRelationRestriction.DisplayName", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+	[Microsoft.VisualStudio.Modeling.Design.DescriptionResource("SAP.Copernicus.Model.DataTransformationDefinition.DataTransformationDefinition_NodeInstanceRelationRestriction.Description", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+	[Microsoft.VisualStudio.Modeling.DomainModelOwner(typeof(global::SAP.Copernicus.Model.MetamodelDomainModel))]
+	public class DataTransformationDefinition_NodeInstanceRelationRestriction : global::SAP.Copernicus.Model.MetaObjectNode
 	{
 		#region Constructor, domain class Id
 
@@ -62,8 +62,8 @@ namespace SAP.Veltetor.Model.DataTransformationDefinition
 		/// DomainProperty NodeID.
 		/// </summary>
 		[Microsoft.VisualStudio.Modeling.DomainObjectId("1282d2f9-35bc-4a63-8f45-c0a68bb83f37")]
-		[Microsoft.VisualStudio.Modeling.Design.DisplayNameResource("SAP.Veltetor.Model.DataTransformationDefinition.DataTransformationDefinition_NodeInstanceRelationRestriction/NodeID.DisplayName", typeof(global::SAP.Veltetor.Model.MetamodelDomainModel), "SAP.Veltetor.Model.GeneratedCode.DomainModelResx")]
-		[Microsoft.VisualStudio.Modeling.Design.DescriptionResource("SAP.Veltetor.Model.DataTransformationDefinition.DataTransformationDefinition_NodeInstanceRelationRestriction/NodeID.Description", typeof(global::SAP.Veltetor.Model.MetamodelDomainModel), "SAP.Veltetor.Model.GeneratedCode.DomainModelResx")]
+		[Microsoft.VisualStudio.Modeling.Design.DisplayNameResource("SAP.Copernicus.Model.DataTransformationDefinition.DataTransformationDefinition_NodeInstanceRelationRestriction/NodeID.DisplayName", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+		[Microsoft.VisualStudio.Modeling.Design.DescriptionResource("SAP.Copernicus.Model.DataTransformationDefinition.DataTransformationDefinition_NodeInstanceRelationRestriction/NodeID.Description", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
 		public string NodeID
 		{
 			// The debugger steps over this trivial getter.
@@ -79,7 +79,7 @@ namespace SAP.Veltetor.Model.DataTransformationDefinition
 				// The setter goes through the handler so that every change is routed through the
 				// store's change notifications. Assigning nodeIDPropertyStorage directly would not
 				// raise them.
-				global::SAP.Veltetor.Model.DataTransformationDefinition.DataTransformationDefinition_NodeInstanceRelationRestriction.NodeIDPropertyHandler.Instance.SetValue(this, value);
+				global::SAP.Copernicus.Model.DataTransformationDefinition.DataTransformationDefinition_NodeInstanceRelationRestriction.NodeIDPropertyHandler.Instance.SetValue(this, value);
 			}
 		}
 
@@ -177,8 +177,8 @@ namespace SAP.Veltetor.Model.DataTransformationDefinition
 		/// DomainProperty ParentNodeID.
 		/// </summary>
 		[Microsoft.VisualStudio.Modeling.DomainObjectId("5c974225-78b4-485e-93aa-45b515411d11")]
-		[Microsoft.VisualStudio.Modeling.Design.DisplayNameResource("SAP.Veltetor.Model.DataTransformationDefinition.DataTransformationDefinition_NodeInstanceRelationRestriction/ParentNodeID.DisplayName", typeof(global::SAP.Veltetor.Model.MetamodelDomainModel), "SAP.Veltetor.Model.GeneratedCode.DomainModelResx")]
-		[Microsoft.VisualStudio.Modeling.Design.DescriptionResource("SAP.Veltetor.Model.DataTransformationDefinition.DataTransformationDefinition_NodeInstanceRelationRestriction/ParentNodeID.Description", typeof(global::SAP.Veltetor.Model.MetamodelDomainModel), "SAP.Veltetor.Model.GeneratedCode.DomainModelResx")]
+		[Microsoft.VisualStudio.Modeling.Design.DisplayNameResource("SAP.Copernicus.Model.DataTransformationDefinition.DataTransformationDefinition_NodeInstanceRelationRestriction/ParentNodeID.DisplayName", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+		[Microsoft.VisualStudio.Modeling.Design.DescriptionResource("SAP.Copernicus.Model.DataTransformationDefinition.DataTransformationDefinition_NodeInstanceRelationRestriction/ParentNodeID.Description", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
 		public string ParentNodeID
 		{
 			[global::System.Diagnostics.DebuggerStepThrough]
@@ -190,7 +190,7 @@ namespace SAP.Veltetor.Model.DataTransformationDefinition
 			set
 			{
 				// The setter routes through the handler so the store sees the change.
-				global::SAP.Veltetor.Model.DataTransformationDefinition.DataTransformationDefinition_NodeInstanceRelationRestriction.ParentNodeIDPropertyHandler.Instance.SetValue(this, value);
+				global::SAP.Copernicus.Model.DataTransformationDefinition.DataTransformationDefinition_NodeInstanceRelationRestriction.ParentNodeIDPropertyHandler.Instance.SetValue(this, value);
 			}
 		}
 
@@ -267,8 +267,8 @@ namespace SAP.Veltetor.Model.DataTransformationDefinition
 		/// <summary>
 		/// DomainProperty SourceDataTypeElementPathProxyName.
 		/// </summary>
-		[Microsoft.VisualStudio.Modeling.Design.DescriptionResource("SAP.Veltetor.Model.DataTransformationDefinition.DataTransformationDefinition_NodeInstanceRelationRestriction/SourceDataTypeElementPathProxyName.Description", typeof(global::SAP.Veltetor.Model.MetamodelDomainModel), "SAP.Veltetor.Model.GeneratedCode.DomainModelResx")]
-		[Microsoft.VisualStudio.Modeling.Design.DisplayNameResource("SAP.Veltetor.Model.DataTransformationDefinition.DataTransformationDefinition_NodeInstanceRelationRestriction/SourceDataTypeElementPathProxyName.DisplayName", typeof(global::SAP.Veltetor.Model.MetamodelDomainModel), "SAP.Veltetor.Model.GeneratedCode.DomainModelResx")]
+		[Microsoft.VisualStudio.Modeling.Design.DescriptionResource("SAP.Copernicus.Model.DataTransformationDefinition.DataTransformationDefinition_NodeInstanceRelationRestriction/SourceDataTypeElementPathProxyName.Description", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+		[Microsoft.VisualStudio.Modeling.Design.DisplayNameResource("SAP.Copernicus.Model.DataTransformationDefinition.DataTransformationDefinition_NodeInstanceRelationRestriction/SourceDataTypeElementPathProxyName.DisplayName", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
 		[Microsoft.VisualStudio.Modeling.DomainObjectId("5d455312-06ba-4d6d-af27-110843ca096b")]
 		public string SourceDataTypeElementPathProxyName
 		{
@@ -281,7 +281,7 @@ namespace SAP.Veltetor.Model.DataTransformationDefinition
 			set
 			{
 				// The setter goes through the handler so the store records the change.
-				global::SAP.Veltetor.Model.DataTransformationDefinition.DataTransformationDefinition_NodeInstanceRelationRestriction.SourceDataTypeElementPathProxyNamePropertyHandler.Instance.SetValue(this, value);
+				global::SAP.Copernicus.Model.DataTransformationDefinition.DataTransformationDefinition_NodeInstanceRelationRestriction.SourceDataTypeElementPathProxyNamePropertyHandler.Instance.SetValue(this, value);
 			}
 		}
 
@@ -360,8 +360,8 @@ namespace SAP.Veltetor.Model.DataTransformationDefinition
 		/// DomainProperty TargetDataTypeElementPathProxyName.
 		/// </summary>
 		[Microsoft.VisualStudio.Modeling.DomainObjectId("86102277-602f-4b07-b463-9b4732b1b864")]
-		[Microsoft.VisualStudio.Modeling.Design.DisplayNameResource("SAP.Veltetor.Model.DataTransformationDefinition.DataTransformationDefinition_NodeInstanceRelationRestriction/TargetDataTypeElementPathProxyName.DisplayName", typeof(global::SAP.Veltetor.Model.MetamodelDomainModel), "SAP.Veltetor.Model.GeneratedCode.DomainModelResx")]
-		[Microsoft.VisualStudio.Modeling.Design.DescriptionResource("SAP.Veltetor.Model.DataTransformationDefinition.DataTransformationDefinition_NodeInstanceRelationRestriction/TargetDataTypeElementPathProxyName.Description", typeof(global::SAP.Veltetor.Model.MetamodelDomainModel), "SAP.Veltetor.Model.GeneratedCode.DomainModelResx")]
+		[Microsoft.VisualStudio.Modeling.Design.DisplayNameResource("SAP.Copernicus.Model.DataTransformationDefinition.DataTransformationDefinition_NodeInstanceRelationRestriction/TargetDataTypeElementPathProxyName.DisplayName", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+		[Microsoft.VisualStudio.Modeling.Design.DescriptionResource("SAP.Copernicus.Model.DataTransformationDefinition.DataTransformationDefinition_NodeInstanceRelationRestriction/TargetDataTypeElementPathProxyName.Description", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
 		public string TargetDataTypeElementPathProxyName
 		{
 			[global::System.Diagnostics.DebuggerStepThrough]
@@ -373,7 +373,7 @@ namespace SAP.Veltetor.Model.DataTransformationDefinition
 			set
 			{
 				// The setter goes through the handler so the store records the change.
-				global::SAP.Veltetor.Model.DataTransformationDefinition.DataTransformationDefinition_NodeInstanceRelationRestriction.TargetDataTypeElementPathProxyNamePropertyHandler.Instance.SetValue(this, value);
+				global::SAP.Copernicus.Model.DataTransformationDefinition.DataTransformationDefinition_NodeInstanceRelationRestriction.TargetDataTypeElementPathProxyNamePropertyHandler.Instance.SetValue(this, value);
 			}
 		}
 
@@ -452,8 +452,8 @@ namespace SAP.Veltetor.Model.DataTransformationDefinition
 		/// DomainProperty ValueText.
 		/// </summary>
 		[Microsoft.VisualStudio.Modeling.DomainObjectId("6c7a9b4e-16e6-4208-8379-e94ca58f07c7")]
-		[Microsoft.VisualStudio.Modeling.Design.DescriptionResource("SAP.Veltetor.Model.DataTransformationDefinition.DataTransformationDefinition_NodeInstanceRelationRestriction/ValueText.Description", typeof(global::SAP.Veltetor.Model.MetamodelDomainModel), "SAP.Veltetor.Model.GeneratedCode.DomainModelResx")]
-		[Microsoft.VisualStudio.Modeling.Design.DisplayNameResource("SAP.Veltetor.Model.DataTransformationDefinition.DataTransformationDefinition_NodeInstanceRelationRestriction/ValueText.DisplayName", typeof(global::SAP.Veltetor.Model.MetamodelDomainModel), "SAP.Veltetor.Model.GeneratedCode.DomainModelResx")]
+		[Microsoft.VisualStudio.Modeling.Design.DescriptionResource("SAP.Copernicus.Model.DataTransformationDefinition.DataTransformationDefinition_NodeInstanceRelationRestriction/ValueText.Description", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+		[Microsoft.VisualStudio.Modeling.Design.DisplayNameResource("SAP.Copernicus.Model.DataTransformationDefinition.DataTransformationDefinition_NodeInstanceRelationRestriction/ValueText.DisplayName", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
 		public string ValueText
 		{
 			[global::System.Diagnostics.DebuggerStepThrough]
@@ -465,7 +465,7 @@ namespace SAP.Veltetor.Model.DataTransformationDefinition
 			set
 			{
 				// The setter routes through the handler so the store sees the change.
-				global::SAP.Veltetor.Model.DataTransformationDefinition.DataTransformationDefinition_NodeInstanceRelationRestriction.ValueTextPropertyHandler.Instance.SetValue(this, value);
+				global::SAP.Copernicus.Model.DataTransformationDefinition.DataTransformationDefinition_NodeInstanceRelationRestriction.ValueTextPropertyHandler.Instance.SetValue(this, value);
 			}
 		}
 
@@ -545,9 +545,9 @@ namespace SAP.Veltetor.Model.DataTransformationDefinition
 		/// DomainProperty DataTransformationDefinitionOperatorCode.
 		/// </summary>
 		[Microsoft.VisualStudio.Modeling.DomainObjectId("dbfb2a21-03a3-4487-b089-271711f6aea0")]
-		[Microsoft.VisualStudio.Modeling.Design.DescriptionResource("SAP.Veltetor.Model.DataTransformationDefinition.DataTransformationDefinition_NodeInstanceRelationRestriction/DataTransformationDefinitionOperatorCode.Description", typeof(global::SAP.Veltetor.Model.MetamodelDomainModel), "SAP.Veltetor.Model.GeneratedCode.DomainModelResx")]
-		[Microsoft.VisualStudio.Modeling.Design.DisplayNameResource("SAP.Veltetor.Model.DataTransformationDefinition.DataTransformationDefinition_NodeInstanceRelationRestriction/DataTransformationDefinitionOperatorCode.DisplayName", typeof(global::SAP.Veltetor.Model.MetamodelDomainModel), "SAP.Veltetor.Model.GeneratedCode.DomainModelResx")]
-		public global::SAP.Veltetor.Model.DataTransformationDefinition.DataTransformationDefinitionOperatorCodeEnum DataTransformationDefinitionOperatorCode
+		[Microsoft.VisualStudio.Modeling.Design.DescriptionResource("SAP.Copernicus.Model.DataTransformationDefinition.DataTransformationDefinition_NodeInstanceRelationRestriction/DataTransformationDefinitionOperatorCode.Description", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+		[Microsoft.VisualStudio.Modeling.Design.DisplayNameResource("SAP.Copernicus.Model.DataTransformationDefinition.DataTransformationDefinition_NodeInstanceRelationRestriction/DataTransformationDefinitionOperatorCode.DisplayName", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+		public global::SAP.Copernicus.Model.DataTransformationDefinition.DataTransformationDefinitionOperatorCodeEnum DataTransformationDefinitionOperatorCode
 		{
 			[global::System.Diagnostics.DebuggerStepThrough]
 			get
@@ -559,7 +559,7 @@ namespace SAP.Veltetor.Model.DataTransformationDefinition
 			{
 				// Changes must go through the handler so the store records them. Writing the
 				// backing field directly skips that.
-				global::SAP.Veltetor.Model.DataTransformationDefinition.DataTransformationDefinition_NodeInstanceRelationRestriction.DataTransformationDefinitionOperatorCodePropertyHandler.Instance.SetValue(this, value);
+				global::SAP.Copernicus.Model.DataTransformationDefinition.DataTransformationDefinition_NodeInstanceRelationRestriction.DataTransformationDefinitionOperatorCodePropertyHandler.Instance.SetValue(this, value);
 			}
 		}
 
@@ -572,7 +572,7 @@ namespace SAP.Veltetor.Model.DataTransformationDefinition
 		/// DomainPropertyValueHandler DataTransformationDefinitionOperatorCodePropertyHandler.
 		/// Handles value changes for property DataTransformationDefinitionOperatorCode on class DataTransformationDefinition_NodeInstanceRelationRestriction.
 		/// </summary>
-		internal sealed class DataTransformationDefinitionOperatorCodePropertyHandler : Microsoft.VisualStudio.Modeling.DomainPropertyValueHandler<DataTransformationDefinition_NodeInstanceRelationRestriction, global::SAP.Veltetor.Model.DataTransformationDefinition.DataTransformationDefinitionOperatorCodeEnum>
+		internal sealed class DataTransformationDefinitionOperatorCodePropertyHandler : Microsoft.VisualStudio.Modeling.DomainPropertyValueHandler<DataTransformationDefinition_NodeInstanceRelationRestriction, global::SAP.Copernicus.Model.DataTransformationDefinition.DataTransformationDefinitionOperatorCodeEnum>
 		{
 			/// <summary>Private constructor. Use DataTransformationDefinitionOperatorCodePropertyHandler.Instance.</summary>
 			private DataTransformationDefinitionOperatorCodePropertyHandler()
@@ -592,7 +592,7 @@ namespace SAP.Veltetor.Model.DataTransformationDefinition
 			/// </summary>
 			/// <param name="element">DataTransformationDefinition_NodeInstanceRelationRestriction instance.</param>
 			/// <returns>Current property value.</returns>
-			public sealed override global::SAP.Veltetor.Model.DataTransformationDefinition.DataTransformationDefinitionOperatorCodeEnum GetValue(DataTransformationDefinition_NodeInstanceRelationRestriction element)
+			public sealed override global::SAP.Copernicus.Model.DataTransformationDefinition.DataTransformationDefinitionOperatorCodeEnum GetValue(DataTransformationDefinition_NodeInstanceRelationRestriction element)
 			{
 				if (element == null) {
 					throw new global::System.ArgumentNullException("element");
@@ -605,12 +605,12 @@ namespace SAP.Veltetor.Model.DataTransformationDefinition
 			/// </summary>
 			/// <param name="element">DataTransformationDefinition_NodeInstanceRelationRestriction instance.</param>
 			/// <param name="newValue">New property value.</param>
-			public sealed override void SetValue(DataTransformationDefinition_NodeInstanceRelationRestriction element, global::SAP.Veltetor.Model.DataTransformationDefinition.DataTransformationDefinitionOperatorCodeEnum newValue)
+			public sealed override void SetValue(DataTransformationDefinition_NodeInstanceRelationRestriction element, global::SAP.Copernicus.Model.DataTransformationDefinition.DataTransformationDefinitionOperatorCodeEnum newValue)
 			{
 				if (element == null) {
 					throw new global::System.ArgumentNullException("element");
 				}
-				global::SAP.Veltetor.Model.DataTransformationDefinition.DataTransformationDefinitionOperatorCodeEnum oldValue = this.GetValue(element);
+				global::SAP.Copernicus.Model.DataTransformationDefinition.DataTransformationDefinitionOperatorCodeEnum oldValue = this.GetValue(element);
 				// Enum values are compared numerically. Assigning the value the property already
 				// holds raises no notifications.
 				if (newValue != oldValue) {
@@ -638,8 +638,8 @@ namespace SAP.Veltetor.Model.DataTransformationDefinition
 		/// <summary>
 		/// DomainProperty SourceABAPDataTypeElementPathName.
 		/// </summary>
-		[Microsoft.VisualStudio.Modeling.Design.DescriptionResource("SAP.Veltetor.Model.DataTransformationDefinition.DataTransformationDefinition_NodeInstanceRelationRestriction/SourceABAPDataTypeElementPathName.Description", typeof(global::SAP.Veltetor.Model.MetamodelDomainModel), "SAP.Veltetor.Model.GeneratedCode.DomainModelResx")]
-		[Microsoft.VisualStudio.Modeling.Design.DisplayNameResource("SAP.Veltetor.Model.DataTransformationDefinition.DataTransformationDefinition_NodeInstanceRelationRestriction/SourceABAPDataTypeElementPathName.DisplayName", typeof(global::SAP.Veltetor.Model.MetamodelDomainModel), "SAP.Veltetor.Model.GeneratedCode.DomainModelResx")]
+		[Microsoft.VisualStudio.Modeling.Design.DescriptionResource("SAP.Copernicus.Model.DataTransformationDefinition.DataTransformationDefinition_NodeInstanceRelationRestriction/SourceABAPDataTypeElementPathName.Description", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+		[Microsoft.VisualStudio.Modeling.Design.DisplayNameResource("SAP.Copernicus.Model.DataTransformationDefinition.DataTransformationDefinition_NodeInstanceRelationRestriction/SourceABAPDataTypeElementPathName.DisplayName", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
 		[Microsoft.VisualStudio.Modeling.DomainObjectId("16f959b7-eadb-4f66-9792-29a71a3753cb")]
 		public string SourceABAPDataTypeElementPathName
 		{
@@ -652,7 +652,7 @@ namespace SAP.Veltetor.Model.DataTransformationDefinition
 			set
 			{
 				// The setter goes through the handler so the store records the change.
-				global::SAP.Veltetor.Model.DataTransformationDefinition.DataTransformationDefinition_NodeInstanceRelationRestriction.SourceABAPDataTypeElementPathNamePropertyHandler.Instance.SetValue(this, value);
+				global::SAP.Copernicus.Model.DataTransformationDefinition.DataTransformationDefinition_NodeInstanceRelationRestriction.SourceABAPDataTypeElementPathNamePropertyHandler.Instance.SetValue(this, value);
 			}
 		}
 
@@ -730,8 +730,8 @@ namespace SAP.Veltetor.Model.DataTransformationDefinition
 		/// <summary>
 		/// DomainProperty TargetABAPDataTypeElementPathName.
 		/// </summary>
-		[Microsoft.VisualStudio.Modeling.Design.DisplayNameResource("SAP.Veltetor.Model.DataTransformationDefinition.DataTransformationDefinition_NodeInstanceRelationRestriction/TargetABAPDataTypeElementPathName.DisplayName", typeof(global::SAP.Veltetor.Model.MetamodelDomainModel), "SAP.Veltetor.Model.GeneratedCode.DomainModelResx")]
-		[Microsoft.VisualStudio.Modeling.Design.DescriptionResource("SAP.Veltetor.Model.DataTransformationDefinition.DataTransformationDefinition_NodeInstanceRelationRestriction/TargetABAPDataTypeElementPathName.Description", typeof(global::SAP.Veltetor.Model.MetamodelDomainModel), "SAP.Veltetor.Model.GeneratedCode.DomainModelResx")]
+		[Microsoft.VisualStudio.Modeling.Design.DisplayNameResource("SAP.Copernicus.Model.DataTransformationDefinition.DataTransformationDefinition_NodeInstanceRelationRestriction/TargetABAPDataTypeElementPathName.DisplayName", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+		[Microsoft.VisualStudio.Modeling.Design.DescriptionResource("SAP.Copernicus.Model.DataTransformationDefinition.DataTransformationDefinition_NodeInstanceRelationRestriction/TargetABAPDataTypeElementPathName.Description", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
 		[Microsoft.VisualStudio.Modeling.DomainObjectId("e7ba5245-44ba-48b3-b1d2-715a189288d3")]
 		public string TargetABAPDataTypeElementPathName
 		{
@@ -744,7 +744,7 @@ namespace SAP.Veltetor.Model.DataTransformationDefinition
 			set
 			{
 				// The setter goes through the handler so the store records the change.
-				global::SAP.Veltetor.Model.DataTransformationDefinition.DataTransformationDefinition_NodeInstanceRelationRestriction.TargetABAPDataTypeElementPathNamePropertyHandler.Instance.SetValue(this, value);
+				global::SAP.Copernicus.Model.DataTransformationDefinition.DataTransformationDefinition_NodeInstanceRelationRestriction.TargetABAPDataTypeElementPathNamePropertyHandler.Instance.SetValue(this, value);
 			}
 		}
 
@@ -824,8 +824,8 @@ namespace SAP.Veltetor.Model.DataTransformationDefinition
 		/// DomainProperty RootNodeID.
 		/// </summary>
 		[Microsoft.VisualStudio.Modeling.DomainObjectId("a23c6f42-e57e-42c3-949a-ed5440c4735c")]
-		[Microsoft.VisualStudio.Modeling.Design.DescriptionResource("SAP.Veltetor.Model.DataTransformationDefinition.DataTransformationDefinition_NodeInstanceRelationRestriction/RootNodeID.Description", typeof(global::SAP.Veltetor.Model.MetamodelDomainModel), "SAP.Veltetor.Model.GeneratedCode.DomainModelResx")]
-		[Microsoft.VisualStudio.Modeling.Design.DisplayNameResource("SAP.Veltetor.Model.DataTransformationDefinition.DataTransformationDefinition_NodeInstanceRelationRestriction/RootNodeID.DisplayName", typeof(global::SAP.Veltetor.Model.MetamodelDomainModel), "SAP.Veltetor.Model.GeneratedCode.DomainModelResx")]
+		[Microsoft.VisualStudio.Modeling.Design.DescriptionResource("SAP.Copernicus.Model.DataTransformationDefinition.DataTransformationDefinition_NodeInstanceRelationRestriction/RootNodeID.Description", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+		[Microsoft.VisualStudio.Modeling.Design.DisplayNameResource("SAP.Copernicus.Model.DataTransformationDefinition.DataTransformationDefinition_NodeInstanceRelationRestriction/RootNodeID.DisplayName", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
 		public string RootNodeID
 		{
 			[global::System.Diagnostics.DebuggerStepThrough]
@@ -837,7 +837,7 @@ namespace SAP.Veltetor.Model.DataTransformationDefinition
 			set
 			{
 				// The setter routes through the handler so the store sees the change.
-				global::SAP.Veltetor.Model.DataTransformationDefinition.DataTransformationDefinition_NodeInstanceRelationRestriction.RootNodeIDPropertyHandler.Instance.SetValue(this, value);
+				global::SAP.Copernicus.Model.DataTransformationDefinition.DataTransformationDefinition_NodeInstanceRelationRestriction.RootNodeIDPropertyHandler.Instance.SetValue(this, value);
 			}
 		}
 
@@ -913,13 +913,13 @@ namespace SAP.Veltetor.Model.DataTransformationDefinition
 		/// <summary>
 		/// Gets or sets the MetaObjectUUIDKey instance linked to this element.
 		/// </summary>
-		public virtual global::SAP.Veltetor.Model.MetaObjectUUIDKey UUIDKey
+		public virtual global::SAP.Copernicus.Model.MetaObjectUUIDKey UUIDKey
 		{
 			[System.Diagnostics.DebuggerStepThrough] get
 			{
 				// This returns null when no UUID key link exists, or when the linked element is
 				// not a MetaObjectUUIDKey, because of the `as` cast.
-				return Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetLinkedElement(this, E__DataTransformationDefinition_NodeInstanceRelationRestriction__UUIDKey.SourceRoleDomainRoleId) as global::SAP.Veltetor.Model.MetaObjectUUIDKey;
+				return Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetLinkedElement(this, E__DataTransformationDefinition_NodeInstanceRelationRestriction__UUIDKey.SourceRoleDomainRoleId) as global::SAP.Copernicus.Model.MetaObjectUUIDKey;
 			}
 			[System.Diagnostics.DebuggerStepThrough] set
 			{
@@ -936,13 +936,13 @@ namespace SAP.Veltetor.Model.DataTransformationDefinition
 		/// <summary>
 		/// Gets or sets the node instance relation that holds this element.
 		/// </summary>
-		public virtual global::SAP.Veltetor.Model.DataTransformationDefinition.DataTransformationDefinition_NodeInstanceRelation ToParent
+		public virtual global::SAP.Copernicus.Model.DataTransformationDefinition.DataTransformationDefinition_NodeInstanceRelation ToParent
 		{
 			[System.Diagnostics.DebuggerStepThrough] get
 			{
 				// This returns null while the element is not yet attached to a node instance
 				// relation.
-				return Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetLinkedElement(this, C__DataTransformationDefinition_NodeInstanceRelation__NodeInstanceRelationRestriction.NodeInstanceRelationRestrictionDomainRoleId) as global::SAP.Veltetor.Model.DataTransformationDefinition.DataTransformationDefinition_NodeInstanceRelation;
+				return Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetLinkedElement(this, C__DataTransformationDefinition_NodeInstanceRelation__NodeInstanceRelationRestriction.NodeInstanceRelationRestrictionDomainRoleId) as global::SAP.Copernicus.Model.DataTransformationDefinition.DataTransformationDefinition_NodeInstanceRelation;
 			}
 			[System.Diagnostics.DebuggerStepThrough] set
 			{
@@ -958,7 +958,7 @@ namespace SAP.Veltetor.Model.DataTransformationDefinition
 		/// <summary>
 		/// Gets the DataTransformationDefinition at the top of the hierarchy in which this element is located.
 		/// </summary>
-		public global::SAP.Veltetor.Model.DataTransformationDefinition.DataTransformationDefinition ToRoot
+		public global::SAP.Copernicus.Model.DataTransformationDefinition.DataTransformationDefinition ToRoot
 		{
 			// A detached element may have no DataTransformationDefinition above it. What is
 			// returned then depends on MetamodelExtensions.ToRoot.
@@ -967,7 +967,7 @@ namespace SAP.Veltetor.Model.DataTransformationDefinition
 				// The root is computed on every read by walking up the hierarchy; nothing is
 				// cached. It has no setter, so the root can change only by re-parenting the
 				// element.
-				return global::SAP.Veltetor.Model.MetamodelExtensions.ToRoot<global::SAP.Veltetor.Model.DataTransformationDefinition.DataTransformationDefinition>(this);
+				return global::SAP.Copernicus.Model.MetamodelExtensions.ToRoot<global::SAP.Copernicus.Model.DataTransformationDefinition.DataTransformationDefinition>(this);
 			}
 		}
 		#endregion

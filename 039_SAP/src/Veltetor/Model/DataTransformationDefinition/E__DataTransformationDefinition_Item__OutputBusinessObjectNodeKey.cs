@@ -7,18 +7,18 @@ using Microsoft.VisualStudio.Modeling;
 using Microsoft.VisualStudio.Modeling.Design;
 using Design = global::Microsoft.VisualStudio.Modeling.Design;
 
-using SAP.Veltetor.Model;
-using SAP.Veltetor.Model.DataTransformationDefinition;
+using SAP.Copernicus.Model;
+using SAP.Copernicus.Model.DataTransformationDefinition;
 
-namespace SAP.Veltetor.Model.DataTransformationDefinition
+namespace SAP.Copernicus.Model.DataTransformationDefinition
 {
 	/// <summary>
 	/// ElementLink E__DataTransformationDefinition_Item__OutputBusinessObjectNodeKey.
     /// </summary>
-[Design::DisplayNameResource("SAP.Veltetor.Model.DataTransformationDefinition.E__DataTransformationDefinition_Item__OutputBusinessObjectNodeKey.DisplayName", typeof(global::SAP.Veltetor.Model.MetamodelDomainModel), "SAP.Veltetor.Model.GeneratedCode.DomainModelResx")]
+[Design::DisplayNameResource("SAP.Copernicus.Model.DataTransformationDefinition.E__DataTransformationDefinition_Item__OutputBusinessObjectNodeKey.DisplayName", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
 [DomainObjectId("f130eff9-a7c2-43a4-9793-40f52c566a17")]
-[Design::DescriptionResource("SAP.Veltetor.Model.DataTransformationDefinition.E__DataTransformationDefinition_Item__OutputBusinessObjectNodeKey.Description", typeof(global::SAP.Veltetor.Model.MetamodelDomainModel), "SAP.Veltetor.Model.GeneratedCode.DomainModelResx")]
-[global::Microsoft.VisualStudio.Modeling.DomainModelOwnerAttribute(typeof(global::SAP.Veltetor.Model.MetamodelDomainModel))]
+[Design::DescriptionResource("SAP.Copernicus.Model.DataTransformationDefinition.E__DataTransformationDefinition_Item__OutputBusinessObjectNodeKey.Description", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+[global::Microsoft.VisualStudio.Modeling.DomainModelOwnerAttribute(typeof(global::SAP.Copernicus.Model.MetamodelDomainModel))]
 [global::System.CLSCompliant(true)]
 [DomainRelationship(IsEmbedding = true)]
 	public class E__DataTransformationDefinition_Item__OutputBusinessObjectNodeKey : ElementLink
@@ -81,8 +81,8 @@ namespace SAP.Veltetor.Model.DataTransformationDefinition
 		/// <summary>
 		/// Gets or sets SourceRole.
 		/// </summary>
-		[Design::DescriptionResource("SAP.Veltetor.Model.DataTransformationDefinition.E__DataTransformationDefinition_Item__OutputBusinessObjectNodeKey/SourceRole.Description", typeof(global::SAP.Veltetor.Model.MetamodelDomainModel), "SAP.Veltetor.Model.GeneratedCode.DomainModelResx")]
-		[Design::DisplayNameResource("SAP.Veltetor.Model.DataTransformationDefinition.E__DataTransformationDefinition_Item__OutputBusinessObjectNodeKey/SourceRole.DisplayName", typeof(global::SAP.Veltetor.Model.MetamodelDomainModel), "SAP.Veltetor.Model.GeneratedCode.DomainModelResx")]
+		[Design::DescriptionResource("SAP.Copernicus.Model.DataTransformationDefinition.E__DataTransformationDefinition_Item__OutputBusinessObjectNodeKey/SourceRole.Description", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+		[Design::DisplayNameResource("SAP.Copernicus.Model.DataTransformationDefinition.E__DataTransformationDefinition_Item__OutputBusinessObjectNodeKey/SourceRole.DisplayName", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
 		[Transient]
 		[DomainObjectId("10e215cd-c6da-4322-933e-973cfb3278b5")]
 		public virtual DataTransformationDefinition_Item SourceRole
@@ -130,8 +130,8 @@ namespace SAP.Veltetor.Model.DataTransformationDefinition
 		/// <summary>
 		/// Gets or sets OutputBusinessObjectNodeKey.
 		/// </summary>
-		[Design::DescriptionResource("SAP.Veltetor.Model.DataTransformationDefinition.E__DataTransformationDefinition_Item__OutputBusinessObjectNodeKey/OutputBusinessObjectNodeKey.Description", typeof(global::SAP.Veltetor.Model.MetamodelDomainModel), "SAP.Veltetor.Model.GeneratedCode.DomainModelResx")]
-		[Design::DisplayNameResource("SAP.Veltetor.Model.DataTransformationDefinition.E__DataTransformationDefinition_Item__OutputBusinessObjectNodeKey/OutputBusinessObjectNodeKey.DisplayName", typeof(global::SAP.Veltetor.Model.MetamodelDomainModel), "SAP.Veltetor.Model.GeneratedCode.DomainModelResx")]
+		[Design::DescriptionResource("SAP.Copernicus.Model.DataTransformationDefinition.E__DataTransformationDefinition_Item__OutputBusinessObjectNodeKey/OutputBusinessObjectNodeKey.Description", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+		[Design::DisplayNameResource("SAP.Copernicus.Model.DataTransformationDefinition.E__DataTransformationDefinition_Item__OutputBusinessObjectNodeKey/OutputBusinessObjectNodeKey.DisplayName", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
 		[Browsable(false)]
 		[DomainObjectId("fb631be8-2771-4d91-8d6b-bff6dde38cb2")]
 		public virtual BusinessObjectNodeKey OutputBusinessObjectNodeKey

@@ -1,4 +1,4 @@
-namespace SAP.Veltetor.Model.DataTransformationDefinition
+namespace SAP.Copernicus.Model.DataTransformationDefinition
 {
 	using Microsoft.VisualStudio.Modeling;
 	using Microsoft.VisualStudio.Modeling.Design;
@@ -15,13 +15,13 @@ namespace SAP.Veltetor.Model.DataTransformationDefinition
 	/// </summary>
 	[Microsoft.VisualStudio.Modeling.DomainObjectIdAttribute("2ec54ec0-0040-46bf-99d0-79dad4db6c7b")]
 	[Microsoft.VisualStudio.Modeling.DomainRelationshipAttribute(IsEmbedding=true)]
-	[Microsoft.VisualStudio.Modeling.Design.DisplayNameResourceAttribute("SAP.Veltetor.Model.DataTransformationDefinition.E__DataTransformationDefinition_" +
+	[Microsoft.VisualStudio.Modeling.Design.DisplayNameResourceAttribute("SAP.Copernicus.Model.DataTransformationDefinition.E__DataTransformationDefinition_" +
 		"DataTransformationImplementationSystemMessageType__SystemMessageTypeGroupKey.Dis" +
-		"playName", typeof(global::SAP.Veltetor.Model.MetamodelDomainModel), "SAP.Veltetor.Model.GeneratedCode.DomainModelResx")]
-	[Microsoft.VisualStudio.Modeling.Design.DescriptionResourceAttribute("SAP.Veltetor.Model.DataTransformationDefinition.E__DataTransformationDefinition_" +
+		"playName", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+	[Microsoft.VisualStudio.Modeling.Design.DescriptionResourceAttribute("SAP.Copernicus.Model.DataTransformationDefinition.E__DataTransformationDefinition_" +
 		"DataTransformationImplementationSystemMessageType__SystemMessageTypeGroupKey.Des" +
-		"cription", typeof(global::SAP.Veltetor.Model.MetamodelDomainModel), "SAP.Veltetor.Model.GeneratedCode.DomainModelResx")]
-	[Microsoft.VisualStudio.Modeling.DomainModelOwnerAttribute(typeof(global::SAP.Veltetor.Model.MetamodelDomainModel))]
+		"cription", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+	[Microsoft.VisualStudio.Modeling.DomainModelOwnerAttribute(typeof(global::SAP.Copernicus.Model.MetamodelDomainModel))]
 	[System.CLSCompliant(true)]
 	public class E__DataTransformationDefinition_DataTransformationImplementationSystemMessageType__SystemMessageTypeGroupKey : Microsoft.VisualStudio.Modeling.ElementLink
 	{
@@ -44,7 +44,7 @@ namespace SAP.Veltetor.Model.DataTransformationDefinition
 		/// <summary>
 		/// Creates new instance of relationship DataTransformationDefinition/DataTransformationImplementationSystemMessageType.E__DataTransformationDefinition_DataTransformationImplementationSystemMessageType__SystemMessageTypeGroupKey.
 		/// </summary>
-		public E__DataTransformationDefinition_DataTransformationImplementationSystemMessageType__SystemMessageTypeGroupKey(global::SAP.Veltetor.Model.DataTransformationDefinition.DataTransformationDefinition_DataTransformationImplementationSystemMessageType source, global::SAP.Veltetor.Model.MetaObjectKey target) : 
+		public E__DataTransformationDefinition_DataTransformationImplementationSystemMessageType__SystemMessageTypeGroupKey(global::SAP.Copernicus.Model.DataTransformationDefinition.DataTransformationDefinition_DataTransformationImplementationSystemMessageType source, global::SAP.Copernicus.Model.MetaObjectKey target) : 
 				base((source != null) ? source.Partition : null, new Microsoft.VisualStudio.Modeling.RoleAssignment[]{new Microsoft.VisualStudio.Modeling.RoleAssignment(SourceRoleDomainRoleId, source), new Microsoft.VisualStudio.Modeling.RoleAssignment(SystemMessageTypeGroupKeyDomainRoleId, target)}, null)
 		{
 		}
@@ -86,14 +86,14 @@ namespace SAP.Veltetor.Model.DataTransformationDefinition
 		/// player up by that field and not by the attribute.
 		/// </summary>
 		[Microsoft.VisualStudio.Modeling.DomainObjectIdAttribute("d912b8a1-776b-415d-963d-f220fb3502ab")]
-		[Microsoft.VisualStudio.Modeling.Design.DescriptionResourceAttribute("SAP.Veltetor.Model.DataTransformationDefinition.E__DataTransformationDefinition_" +
+		[Microsoft.VisualStudio.Modeling.Design.DescriptionResourceAttribute("SAP.Copernicus.Model.DataTransformationDefinition.E__DataTransformationDefinition_" +
 			"DataTransformationImplementationSystemMessageType__SystemMessageTypeGroupKey/So" +
-			"urceRole.Description", typeof(global::SAP.Veltetor.Model.MetamodelDomainModel), "SAP.Veltetor.Model.GeneratedCode.DomainModelResx")]
-		[Microsoft.VisualStudio.Modeling.Design.DisplayNameResourceAttribute("SAP.Veltetor.Model.DataTransformationDefinition.E__DataTransformationDefinition_" +
+			"urceRole.Description", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+		[Microsoft.VisualStudio.Modeling.Design.DisplayNameResourceAttribute("SAP.Copernicus.Model.DataTransformationDefinition.E__DataTransformationDefinition_" +
 			"DataTransformationImplementationSystemMessageType__SystemMessageTypeGroupKey/So" +
-			"urceRole.DisplayName", typeof(global::SAP.Veltetor.Model.MetamodelDomainModel), "SAP.Veltetor.Model.GeneratedCode.DomainModelResx")]
+			"urceRole.DisplayName", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
 		[global::Microsoft.VisualStudio.Modeling.Transient()]
-		public virtual global::SAP.Veltetor.Model.DataTransformationDefinition.DataTransformationDefinition_DataTransformationImplementationSystemMessageType SourceRole
+		public virtual global::SAP.Copernicus.Model.DataTransformationDefinition.DataTransformationDefinition_DataTransformationImplementationSystemMessageType SourceRole
 		{
 			// Reads the current player of the source role straight from the store. The cast throws
 			// if the store holds an element of another type in this role.
@@ -102,7 +102,7 @@ namespace SAP.Veltetor.Model.DataTransformationDefinition
 			{
 				// Returns null while no element plays the role, for example on a link that is
 				// still being built or has been deleted.
-				return ((global::SAP.Veltetor.Model.DataTransformationDefinition.DataTransformationDefinition_DataTransformationImplementationSystemMessageType)(global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetRolePlayer(this, global::SAP.Veltetor.Model.DataTransformationDefinition.E__DataTransformationDefinition_DataTransformationImplementationSystemMessageType__SystemMessageTypeGroupKey.SourceRoleDomainRoleId)));
+				return ((global::SAP.Copernicus.Model.DataTransformationDefinition.DataTransformationDefinition_DataTransformationImplementationSystemMessageType)(global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetRolePlayer(this, global::SAP.Copernicus.Model.DataTransformationDefinition.E__DataTransformationDefinition_DataTransformationImplementationSystemMessageType__SystemMessageTypeGroupKey.SourceRoleDomainRoleId)));
 			}
 			// Assigning through this setter reconnects the existing link to another element
 			// instead of creating a new link. The store applies this, so it needs an open
@@ -112,36 +112,36 @@ namespace SAP.Veltetor.Model.DataTransformationDefinition
 			{
 				// Goes through the store, so the change takes part in the transaction, undo and
 				// rules like any other model change.
-				global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.SetRolePlayer(this, global::SAP.Veltetor.Model.DataTransformationDefinition.E__DataTransformationDefinition_DataTransformationImplementationSystemMessageType__SystemMessageTypeGroupKey.SourceRoleDomainRoleId, value);
+				global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.SetRolePlayer(this, global::SAP.Copernicus.Model.DataTransformationDefinition.E__DataTransformationDefinition_DataTransformationImplementationSystemMessageType__SystemMessageTypeGroupKey.SourceRoleDomainRoleId, value);
 			}
 		}
 		
 		/// <summary>
 		/// Returns the element linked to the 'SourceRole' role.
 		/// 
-		/// Target role Role 'SystemMessageTypeGroupKey' of type SAP.Veltetor.Model.MetaObjectKey
+		/// Target role Role 'SystemMessageTypeGroupKey' of type SAP.Copernicus.Model.MetaObjectKey
 		/// </summary>
 		[global::System.Diagnostics.DebuggerStepThrough()]
-		public static global::SAP.Veltetor.Model.DataTransformationDefinition.DataTransformationDefinition_DataTransformationImplementationSystemMessageType GetSourceRole(global::SAP.Veltetor.Model.MetaObjectKey element)
+		public static global::SAP.Copernicus.Model.DataTransformationDefinition.DataTransformationDefinition_DataTransformationImplementationSystemMessageType GetSourceRole(global::SAP.Copernicus.Model.MetaObjectKey element)
 		{
 			// Starts from the key's side, so the role passed in is the target role, and the call
 			// returns the element on the opposite end. The "as" cast gives null when no link
 			// exists and also when the linked element is of another type.
-			return global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetLinkedElement(element, global::SAP.Veltetor.Model.DataTransformationDefinition.E__DataTransformationDefinition_DataTransformationImplementationSystemMessageType__SystemMessageTypeGroupKey.SystemMessageTypeGroupKeyDomainRoleId) as global::SAP.Veltetor.Model.DataTransformationDefinition.DataTransformationDefinition_DataTransformationImplementationSystemMessageType;
+			return global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetLinkedElement(element, global::SAP.Copernicus.Model.DataTransformationDefinition.E__DataTransformationDefinition_DataTransformationImplementationSystemMessageType__SystemMessageTypeGroupKey.SystemMessageTypeGroupKeyDomainRoleId) as global::SAP.Copernicus.Model.DataTransformationDefinition.DataTransformationDefinition_DataTransformationImplementationSystemMessageType;
 		}
 		
 		/// <summary>
 		/// Sets the element to which the 'SourceRole' role is linked.
 		/// 
-		/// Target role Role 'SystemMessageTypeGroupKey' of type SAP.Veltetor.Model.MetaObjectKey
+		/// Target role Role 'SystemMessageTypeGroupKey' of type SAP.Copernicus.Model.MetaObjectKey
 		/// </summary>
 		/// <param name="newSourceRole">The element to which the 'SourceRole' role should be linked. Specify null to unset the role.</param>
 		[global::System.Diagnostics.DebuggerStepThrough()]
-		public static void SetSourceRole(global::SAP.Veltetor.Model.MetaObjectKey element, global::SAP.Veltetor.Model.DataTransformationDefinition.DataTransformationDefinition_DataTransformationImplementationSystemMessageType newSourceRole)
+		public static void SetSourceRole(global::SAP.Copernicus.Model.MetaObjectKey element, global::SAP.Copernicus.Model.DataTransformationDefinition.DataTransformationDefinition_DataTransformationImplementationSystemMessageType newSourceRole)
 		{
 			// Replaces the link that currently ends at the key. Passing null removes that link,
 			// and because the link is embedding, the key loses its parent.
-			global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.SetLinkedElement(element, global::SAP.Veltetor.Model.DataTransformationDefinition.E__DataTransformationDefinition_DataTransformationImplementationSystemMessageType__SystemMessageTypeGroupKey.SystemMessageTypeGroupKeyDomainRoleId, newSourceRole);
+			global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.SetLinkedElement(element, global::SAP.Copernicus.Model.DataTransformationDefinition.E__DataTransformationDefinition_DataTransformationImplementationSystemMessageType__SystemMessageTypeGroupKey.SystemMessageTypeGroupKeyDomainRoleId, newSourceRole);
 		}
 		
 		/// <summary>
@@ -150,20 +150,20 @@ namespace SAP.Veltetor.Model.DataTransformationDefinition
 		/// </summary>
 		[global::Microsoft.VisualStudio.Modeling.DomainObjectIdAttribute("61b25ca3-55c9-4e5c-aebc-06f3ae1138c4")]
 		[global::System.ComponentModel.Browsable(false)]
-		[Microsoft.VisualStudio.Modeling.Design.DescriptionResourceAttribute("SAP.Veltetor.Model.DataTransformationDefinition.E__DataTransformationDefinition_" +
+		[Microsoft.VisualStudio.Modeling.Design.DescriptionResourceAttribute("SAP.Copernicus.Model.DataTransformationDefinition.E__DataTransformationDefinition_" +
 			"DataTransformationImplementationSystemMessageType__SystemMessageTypeGroupKey/Sy" +
-			"stemMessageTypeGroupKey.Description", typeof(global::SAP.Veltetor.Model.MetamodelDomainModel), "SAP.Veltetor.Model.GeneratedCode.DomainModelResx")]
-		[Microsoft.VisualStudio.Modeling.Design.DisplayNameResourceAttribute("SAP.Veltetor.Model.DataTransformationDefinition.E__DataTransformationDefinition_" +
+			"stemMessageTypeGroupKey.Description", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+		[Microsoft.VisualStudio.Modeling.Design.DisplayNameResourceAttribute("SAP.Copernicus.Model.DataTransformationDefinition.E__DataTransformationDefinition_" +
 			"DataTransformationImplementationSystemMessageType__SystemMessageTypeGroupKey/Sy" +
-			"stemMessageTypeGroupKey.DisplayName", typeof(global::SAP.Veltetor.Model.MetamodelDomainModel), "SAP.Veltetor.Model.GeneratedCode.DomainModelResx")]
-		public virtual global::SAP.Veltetor.Model.MetaObjectKey SystemMessageTypeGroupKey
+			"stemMessageTypeGroupKey.DisplayName", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+		public virtual global::SAP.Copernicus.Model.MetaObjectKey SystemMessageTypeGroupKey
 		{
 			// Reads the embedded key that this link points to.
 			[global::System.Diagnostics.DebuggerStepThrough()]
 			get
 			{
 				// Returns null when the target role has no player.
-				return ((global::SAP.Veltetor.Model.MetaObjectKey)(global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetRolePlayer(this, global::SAP.Veltetor.Model.DataTransformationDefinition.E__DataTransformationDefinition_DataTransformationImplementationSystemMessageType__SystemMessageTypeGroupKey.SystemMessageTypeGroupKeyDomainRoleId)));
+				return ((global::SAP.Copernicus.Model.MetaObjectKey)(global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetRolePlayer(this, global::SAP.Copernicus.Model.DataTransformationDefinition.E__DataTransformationDefinition_DataTransformationImplementationSystemMessageType__SystemMessageTypeGroupKey.SystemMessageTypeGroupKeyDomainRoleId)));
 			}
 			// Moving the target to another key through this setter re-parents that key under this
 			// link's source.
@@ -172,48 +172,48 @@ namespace SAP.Veltetor.Model.DataTransformationDefinition
 			{
 				// The store checks the multiplicity of the target role here, so a key that already
 				// has an embedding parent may be rejected.
-				global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.SetRolePlayer(this, global::SAP.Veltetor.Model.DataTransformationDefinition.E__DataTransformationDefinition_DataTransformationImplementationSystemMessageType__SystemMessageTypeGroupKey.SystemMessageTypeGroupKeyDomainRoleId, value);
+				global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.SetRolePlayer(this, global::SAP.Copernicus.Model.DataTransformationDefinition.E__DataTransformationDefinition_DataTransformationImplementationSystemMessageType__SystemMessageTypeGroupKey.SystemMessageTypeGroupKeyDomainRoleId, value);
 			}
 		}
 		
 		/// <summary>
 		/// Returns the element linked to the 'SystemMessageTypeGroupKey' role.
 		/// 
-		/// Source role Role 'SourceRole' of type SAP.Veltetor.Model.DataTransformationDefinition.DataTransformationDefinition_DataTransformationImplementationSystemMessageType
+		/// Source role Role 'SourceRole' of type SAP.Copernicus.Model.DataTransformationDefinition.DataTransformationDefinition_DataTransformationImplementationSystemMessageType
 		/// </summary>
 		[global::System.Diagnostics.DebuggerStepThrough()]
-		public static global::SAP.Veltetor.Model.MetaObjectKey GetSystemMessageTypeGroupKey(global::SAP.Veltetor.Model.DataTransformationDefinition.DataTransformationDefinition_DataTransformationImplementationSystemMessageType element)
+		public static global::SAP.Copernicus.Model.MetaObjectKey GetSystemMessageTypeGroupKey(global::SAP.Copernicus.Model.DataTransformationDefinition.DataTransformationDefinition_DataTransformationImplementationSystemMessageType element)
 		{
 			// Looks from the source side, so the source role ID finds the key at the other end.
 			// Returns null when no key is linked.
-			return global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetLinkedElement(element, global::SAP.Veltetor.Model.DataTransformationDefinition.E__DataTransformationDefinition_DataTransformationImplementationSystemMessageType__SystemMessageTypeGroupKey.SourceRoleDomainRoleId) as global::SAP.Veltetor.Model.MetaObjectKey;
+			return global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetLinkedElement(element, global::SAP.Copernicus.Model.DataTransformationDefinition.E__DataTransformationDefinition_DataTransformationImplementationSystemMessageType__SystemMessageTypeGroupKey.SourceRoleDomainRoleId) as global::SAP.Copernicus.Model.MetaObjectKey;
 		}
 		
 		/// <summary>
 		/// Sets the element to which the 'SystemMessageTypeGroupKey' role is linked.
 		/// 
-		/// Source role Role 'SourceRole' of type SAP.Veltetor.Model.DataTransformationDefinition.DataTransformationDefinition_DataTransformationImplementationSystemMessageType
+		/// Source role Role 'SourceRole' of type SAP.Copernicus.Model.DataTransformationDefinition.DataTransformationDefinition_DataTransformationImplementationSystemMessageType
 		/// </summary>
 		/// <param name="newSystemMessageTypeGroupKey">The element to which the 'SystemMessageTypeGroupKey' role should be linked. Specify null to unset the role.</param>
 		[global::System.Diagnostics.DebuggerStepThrough()]
-		public static void SetSystemMessageTypeGroupKey(global::SAP.Veltetor.Model.DataTransformationDefinition.DataTransformationDefinition_DataTransformationImplementationSystemMessageType element, global::SAP.Veltetor.Model.MetaObjectKey newSystemMessageTypeGroupKey)
+		public static void SetSystemMessageTypeGroupKey(global::SAP.Copernicus.Model.DataTransformationDefinition.DataTransformationDefinition_DataTransformationImplementationSystemMessageType element, global::SAP.Copernicus.Model.MetaObjectKey newSystemMessageTypeGroupKey)
 		{
 			// Creates, replaces or, given null, removes the source's link to its key. Removing the
 			// embedding link of the old key leaves that key without a parent.
-			global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.SetLinkedElement(element, global::SAP.Veltetor.Model.DataTransformationDefinition.E__DataTransformationDefinition_DataTransformationImplementationSystemMessageType__SystemMessageTypeGroupKey.SourceRoleDomainRoleId, newSystemMessageTypeGroupKey);
+			global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.SetLinkedElement(element, global::SAP.Copernicus.Model.DataTransformationDefinition.E__DataTransformationDefinition_DataTransformationImplementationSystemMessageType__SystemMessageTypeGroupKey.SourceRoleDomainRoleId, newSystemMessageTypeGroupKey);
 		}
 		
 		/// <summary>
 		/// Returns the link the element plays the role of source for.
 		/// 
-		/// Source role Role 'SourceRole' of type SAP.Veltetor.Model.DataTransformationDefinition.DataTransformationDefinition_DataTransformationImplementationSystemMessageType
+		/// Source role Role 'SourceRole' of type SAP.Copernicus.Model.DataTransformationDefinition.DataTransformationDefinition_DataTransformationImplementationSystemMessageType
 		/// </summary>
 		[global::System.Diagnostics.DebuggerStepThrough()]
-		public static global::SAP.Veltetor.Model.DataTransformationDefinition.E__DataTransformationDefinition_DataTransformationImplementationSystemMessageType__SystemMessageTypeGroupKey GetLinkToSystemMessageTypeGroupKey(global::SAP.Veltetor.Model.DataTransformationDefinition.DataTransformationDefinition_DataTransformationImplementationSystemMessageType sourceRoleInstance)
+		public static global::SAP.Copernicus.Model.DataTransformationDefinition.E__DataTransformationDefinition_DataTransformationImplementationSystemMessageType__SystemMessageTypeGroupKey GetLinkToSystemMessageTypeGroupKey(global::SAP.Copernicus.Model.DataTransformationDefinition.DataTransformationDefinition_DataTransformationImplementationSystemMessageType sourceRoleInstance)
 		{
 			// Gets every link of this relationship in which the element plays the source role. The
 			// code uses only the first one, so it assumes a source has at most one key.
-			global::System.Collections.Generic.IList<SAP.Veltetor.Model.DataTransformationDefinition.E__DataTransformationDefinition_DataTransformationImplementationSystemMessageType__SystemMessageTypeGroupKey> links = global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetElementLinks<global::SAP.Veltetor.Model.DataTransformationDefinition.E__DataTransformationDefinition_DataTransformationImplementationSystemMessageType__SystemMessageTypeGroupKey>(sourceRoleInstance, global::SAP.Veltetor.Model.DataTransformationDefinition.E__DataTransformationDefinition_DataTransformationImplementationSystemMessageType__SystemMessageTypeGroupKey.SourceRoleDomainRoleId);
+			global::System.Collections.Generic.IList<SAP.Copernicus.Model.DataTransformationDefinition.E__DataTransformationDefinition_DataTransformationImplementationSystemMessageType__SystemMessageTypeGroupKey> links = global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetElementLinks<global::SAP.Copernicus.Model.DataTransformationDefinition.E__DataTransformationDefinition_DataTransformationImplementationSystemMessageType__SystemMessageTypeGroupKey>(sourceRoleInstance, global::SAP.Copernicus.Model.DataTransformationDefinition.E__DataTransformationDefinition_DataTransformationImplementationSystemMessageType__SystemMessageTypeGroupKey.SourceRoleDomainRoleId);
 			// An element with no link gives an empty list rather than null, so this check alone
 			// covers the missing case.
 			if ((links.Count == 0))
@@ -227,14 +227,14 @@ namespace SAP.Veltetor.Model.DataTransformationDefinition
 		/// <summary>
 		/// Returns the link the element plays the role of target for.
 		/// 
-		/// Target role Role 'SystemMessageTypeGroupKey' of type SAP.Veltetor.Model.MetaObjectKey
+		/// Target role Role 'SystemMessageTypeGroupKey' of type SAP.Copernicus.Model.MetaObjectKey
 		/// </summary>
 		[global::System.Diagnostics.DebuggerStepThrough()]
-		public static global::SAP.Veltetor.Model.DataTransformationDefinition.E__DataTransformationDefinition_DataTransformationImplementationSystemMessageType__SystemMessageTypeGroupKey GetLinkToSourceRole(global::SAP.Veltetor.Model.MetaObjectKey systemMessageTypeGroupKeyInstance)
+		public static global::SAP.Copernicus.Model.DataTransformationDefinition.E__DataTransformationDefinition_DataTransformationImplementationSystemMessageType__SystemMessageTypeGroupKey GetLinkToSourceRole(global::SAP.Copernicus.Model.MetaObjectKey systemMessageTypeGroupKeyInstance)
 		{
 			// Same lookup as above but from the key's side. Embedding allows a key only one
 			// parent, so taking the first link is enough.
-			global::System.Collections.Generic.IList<SAP.Veltetor.Model.DataTransformationDefinition.E__DataTransformationDefinition_DataTransformationImplementationSystemMessageType__SystemMessageTypeGroupKey> links = global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetElementLinks<global::SAP.Veltetor.Model.DataTransformationDefinition.E__DataTransformationDefinition_DataTransformationImplementationSystemMessageType__SystemMessageTypeGroupKey>(systemMessageTypeGroupKeyInstance, global::SAP.Veltetor.Model.DataTransformationDefinition.E__DataTransformationDefinition_DataTransformationImplementationSystemMessageType__SystemMessageTypeGroupKey.SystemMessageTypeGroupKeyDomainRoleId);
+			global::System.Collections.Generic.IList<SAP.Copernicus.Model.DataTransformationDefinition.E__DataTransformationDefinition_DataTransformationImplementationSystemMessageType__SystemMessageTypeGroupKey> links = global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetElementLinks<global::SAP.Copernicus.Model.DataTransformationDefinition.E__DataTransformationDefinition_DataTransformationImplementationSystemMessageType__SystemMessageTypeGroupKey>(systemMessageTypeGroupKeyInstance, global::SAP.Copernicus.Model.DataTransformationDefinition.E__DataTransformationDefinition_DataTransformationImplementationSystemMessageType__SystemMessageTypeGroupKey.SystemMessageTypeGroupKeyDomainRoleId);
 			if ((links.Count == 0))
 			{
 				return null;
@@ -245,17 +245,17 @@ namespace SAP.Veltetor.Model.DataTransformationDefinition
 		/// <summary>
 		/// Returns an enumerable of links for which the specified elements play roles in this relationship type.
 		/// </summary>
-		/// <param name="source">The element to play the role of Role 'SourceRole' of type SAP.Veltetor.Model.DataTransformationDefinition.DataTransformationDefinition_DataTransformationImplementationSystemMessageType.</param>
-		/// <param name="target">The element to play the role of Role 'SystemMessageTypeGroupKey' of type SAP.Veltetor.Model.MetaObjectKey.</param>
-		/// <returns>ReadOnlyCollection<see cref="SAP.Veltetor.Model.DataTransformationDefinition.E__DataTransformationDefinition_DataTransformationImplementationSystemMessageType__SystemMessageTypeGroupKey"/>.</returns>
+		/// <param name="source">The element to play the role of Role 'SourceRole' of type SAP.Copernicus.Model.DataTransformationDefinition.DataTransformationDefinition_DataTransformationImplementationSystemMessageType.</param>
+		/// <param name="target">The element to play the role of Role 'SystemMessageTypeGroupKey' of type SAP.Copernicus.Model.MetaObjectKey.</param>
+		/// <returns>ReadOnlyCollection<see cref="SAP.Copernicus.Model.DataTransformationDefinition.E__DataTransformationDefinition_DataTransformationImplementationSystemMessageType__SystemMessageTypeGroupKey"/>.</returns>
 		[global::System.Diagnostics.DebuggerStepThrough()]
-		public static global::System.Collections.ObjectModel.ReadOnlyCollection<SAP.Veltetor.Model.DataTransformationDefinition.E__DataTransformationDefinition_DataTransformationImplementationSystemMessageType__SystemMessageTypeGroupKey> GetLinks(global::SAP.Veltetor.Model.DataTransformationDefinition.DataTransformationDefinition_DataTransformationImplementationSystemMessageType source, global::SAP.Veltetor.Model.MetaObjectKey target)
+		public static global::System.Collections.ObjectModel.ReadOnlyCollection<SAP.Copernicus.Model.DataTransformationDefinition.E__DataTransformationDefinition_DataTransformationImplementationSystemMessageType__SystemMessageTypeGroupKey> GetLinks(global::SAP.Copernicus.Model.DataTransformationDefinition.DataTransformationDefinition_DataTransformationImplementationSystemMessageType source, global::SAP.Copernicus.Model.MetaObjectKey target)
 		{
 			// Collects the links of the source, then keeps those whose target equals the given
 			// key. The source must not be null, because it is the starting point of the lookup.
-			global::System.Collections.Generic.IList<SAP.Veltetor.Model.DataTransformationDefinition.E__DataTransformationDefinition_DataTransformationImplementationSystemMessageType__SystemMessageTypeGroupKey> links = global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetElementLinks<global::SAP.Veltetor.Model.DataTransformationDefinition.E__DataTransformationDefinition_DataTransformationImplementationSystemMessageType__SystemMessageTypeGroupKey>(source, global::SAP.Veltetor.Model.DataTransformationDefinition.E__DataTransformationDefinition_DataTransformationImplementationSystemMessageType__SystemMessageTypeGroupKey.SourceRoleDomainRoleId);
-			global::System.Collections.Generic.List<SAP.Veltetor.Model.DataTransformationDefinition.E__DataTransformationDefinition_DataTransformationImplementationSystemMessageType__SystemMessageTypeGroupKey> filteredLinks = new global::System.Collections.Generic.List<SAP.Veltetor.Model.DataTransformationDefinition.E__DataTransformationDefinition_DataTransformationImplementationSystemMessageType__SystemMessageTypeGroupKey>();
-			foreach (SAP.Veltetor.Model.DataTransformationDefinition.E__DataTransformationDefinition_DataTransformationImplementationSystemMessageType__SystemMessageTypeGroupKey link in links)
+			global::System.Collections.Generic.IList<SAP.Copernicus.Model.DataTransformationDefinition.E__DataTransformationDefinition_DataTransformationImplementationSystemMessageType__SystemMessageTypeGroupKey> links = global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetElementLinks<global::SAP.Copernicus.Model.DataTransformationDefinition.E__DataTransformationDefinition_DataTransformationImplementationSystemMessageType__SystemMessageTypeGroupKey>(source, global::SAP.Copernicus.Model.DataTransformationDefinition.E__DataTransformationDefinition_DataTransformationImplementationSystemMessageType__SystemMessageTypeGroupKey.SourceRoleDomainRoleId);
+			global::System.Collections.Generic.List<SAP.Copernicus.Model.DataTransformationDefinition.E__DataTransformationDefinition_DataTransformationImplementationSystemMessageType__SystemMessageTypeGroupKey> filteredLinks = new global::System.Collections.Generic.List<SAP.Copernicus.Model.DataTransformationDefinition.E__DataTransformationDefinition_DataTransformationImplementationSystemMessageType__SystemMessageTypeGroupKey>();
+			foreach (SAP.Copernicus.Model.DataTransformationDefinition.E__DataTransformationDefinition_DataTransformationImplementationSystemMessageType__SystemMessageTypeGroupKey link in links)
 			{
 				// The comparison calls Equals on the target, so a null target throws as soon as
 				// the source has at least one link. With no links, it returns an empty collection
@@ -273,16 +273,16 @@ namespace SAP.Veltetor.Model.DataTransformationDefinition
 		/// <summary>
 		/// Returns the link for which the specified elements play roles in this relationship type.
 		/// </summary>
-		/// <param name="source">The element to play the role of Role 'SourceRole' of type SAP.Veltetor.Model.DataTransformationDefinition.DataTransformationDefinition_DataTransformationImplementationSystemMessageType.</param>
-		/// <param name="target">The element to play the role of Role 'SystemMessageTypeGroupKey' of type SAP.Veltetor.Model.MetaObjectKey.</param>
-		/// <returns><see cref="SAP.Veltetor.Model.DataTransformationDefinition.E__DataTransformationDefinition_DataTransformationImplementationSystemMessageType__SystemMessageTypeGroupKey"/> that links the specified elements or null if there is no such link.</returns>
+		/// <param name="source">The element to play the role of Role 'SourceRole' of type SAP.Copernicus.Model.DataTransformationDefinition.DataTransformationDefinition_DataTransformationImplementationSystemMessageType.</param>
+		/// <param name="target">The element to play the role of Role 'SystemMessageTypeGroupKey' of type SAP.Copernicus.Model.MetaObjectKey.</param>
+		/// <returns><see cref="SAP.Copernicus.Model.DataTransformationDefinition.E__DataTransformationDefinition_DataTransformationImplementationSystemMessageType__SystemMessageTypeGroupKey"/> that links the specified elements or null if there is no such link.</returns>
 		[global::System.Diagnostics.DebuggerStepThrough()]
-		public static global::SAP.Veltetor.Model.DataTransformationDefinition.E__DataTransformationDefinition_DataTransformationImplementationSystemMessageType__SystemMessageTypeGroupKey GetLink(global::SAP.Veltetor.Model.DataTransformationDefinition.DataTransformationDefinition_DataTransformationImplementationSystemMessageType source, global::SAP.Veltetor.Model.MetaObjectKey target)
+		public static global::SAP.Copernicus.Model.DataTransformationDefinition.E__DataTransformationDefinition_DataTransformationImplementationSystemMessageType__SystemMessageTypeGroupKey GetLink(global::SAP.Copernicus.Model.DataTransformationDefinition.DataTransformationDefinition_DataTransformationImplementationSystemMessageType source, global::SAP.Copernicus.Model.MetaObjectKey target)
 		{
 			// Same filter as GetLinks, but it stops at the first match and returns null when
 			// nothing matches.
-			global::System.Collections.Generic.IList<SAP.Veltetor.Model.DataTransformationDefinition.E__DataTransformationDefinition_DataTransformationImplementationSystemMessageType__SystemMessageTypeGroupKey> links = global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetElementLinks<global::SAP.Veltetor.Model.DataTransformationDefinition.E__DataTransformationDefinition_DataTransformationImplementationSystemMessageType__SystemMessageTypeGroupKey>(source, global::SAP.Veltetor.Model.DataTransformationDefinition.E__DataTransformationDefinition_DataTransformationImplementationSystemMessageType__SystemMessageTypeGroupKey.SourceRoleDomainRoleId);
-			foreach (SAP.Veltetor.Model.DataTransformationDefinition.E__DataTransformationDefinition_DataTransformationImplementationSystemMessageType__SystemMessageTypeGroupKey link in links)
+			global::System.Collections.Generic.IList<SAP.Copernicus.Model.DataTransformationDefinition.E__DataTransformationDefinition_DataTransformationImplementationSystemMessageType__SystemMessageTypeGroupKey> links = global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetElementLinks<global::SAP.Copernicus.Model.DataTransformationDefinition.E__DataTransformationDefinition_DataTransformationImplementationSystemMessageType__SystemMessageTypeGroupKey>(source, global::SAP.Copernicus.Model.DataTransformationDefinition.E__DataTransformationDefinition_DataTransformationImplementationSystemMessageType__SystemMessageTypeGroupKey.SourceRoleDomainRoleId);
+			foreach (SAP.Copernicus.Model.DataTransformationDefinition.E__DataTransformationDefinition_DataTransformationImplementationSystemMessageType__SystemMessageTypeGroupKey link in links)
 			{
 				// A null target throws here in the same way as in GetLinks.
 				if (target.Equals(link.SystemMessageTypeGroupKey))

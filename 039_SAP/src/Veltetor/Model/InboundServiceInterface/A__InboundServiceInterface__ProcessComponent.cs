@@ -1,4 +1,4 @@
-namespace SAP.Veltetor.Model.InboundServiceInterface
+namespace SAP.Copernicus.Model.InboundServiceInterface
 {
 	using System;
 	using System.Collections;
@@ -20,9 +20,9 @@ namespace SAP.Veltetor.Model.InboundServiceInterface
 	/// </summary>
 	[CLSCompliant(true)]
 	[DomainObjectId("ea863b60-abb7-48d7-8e9c-1752d3cbfb67")]
-	[DisplayNameResource("SAP.Veltetor.Model.InboundServiceInterface.A__InboundServiceInterface__ProcessComponent.DisplayName", typeof(global::SAP.Veltetor.Model.MetamodelDomainModel), "SAP.Veltetor.Model.GeneratedCode.DomainModelResx")]
-	[DescriptionResource("SAP.Veltetor.Model.InboundServiceInterface.A__InboundServiceInterface__ProcessComponent.Description", typeof(global::SAP.Veltetor.Model.MetamodelDomainModel), "SAP.Veltetor.Model.GeneratedCode.DomainModelResx")]
-	[DomainModelOwner(typeof(global::SAP.Veltetor.Model.MetamodelDomainModel))]
+	[DisplayNameResource("SAP.Copernicus.Model.InboundServiceInterface.A__InboundServiceInterface__ProcessComponent.DisplayName", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+	[DescriptionResource("SAP.Copernicus.Model.InboundServiceInterface.A__InboundServiceInterface__ProcessComponent.Description", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+	[DomainModelOwner(typeof(global::SAP.Copernicus.Model.MetamodelDomainModel))]
 	[DomainRelationship]
 	public class A__InboundServiceInterface__ProcessComponent : ElementLink
 	{
@@ -33,7 +33,7 @@ namespace SAP.Veltetor.Model.InboundServiceInterface
 	    /// </summary>              
 		/// <param name="source">The A__InboundServiceInterface__ProcessComponent source role referenced element.</param>              
 		/// <param name="target">The A__InboundServiceInterface__ProcessComponent target role referenced element.</param>              
-		public A__InboundServiceInterface__ProcessComponent(global::SAP.Veltetor.Model.InboundServiceInterface.InboundServiceInterface source, global::SAP.Veltetor.Model.ProcessComponent.ProcessComponent target) :
+		public A__InboundServiceInterface__ProcessComponent(global::SAP.Copernicus.Model.InboundServiceInterface.InboundServiceInterface source, global::SAP.Copernicus.Model.ProcessComponent.ProcessComponent target) :
 				base(source != null ? source.Partition : null,
 					new RoleAssignment[] {
 						new RoleAssignment(A__InboundServiceInterface__ProcessComponent.SourceRoleDomainRoleId, source),
@@ -111,11 +111,11 @@ namespace SAP.Veltetor.Model.InboundServiceInterface
 		/// <summary>
         /// Gets the SourceRole target. Throws if the element is not of type InboundServiceInterface.
 		/// </summary>
-		[DisplayNameResource("SAP.Veltetor.Model.InboundServiceInterface.A__InboundServiceInterface__ProcessComponent/SourceRole.DisplayName", typeof(global::SAP.Veltetor.Model.MetamodelDomainModel), "SAP.Veltetor.Model.GeneratedCode.DomainModelResx")]
-		[DescriptionResource("SAP.Veltetor.Model.InboundServiceInterface.A__InboundServiceInterface__ProcessComponent/SourceRole.Description", typeof(global::SAP.Veltetor.Model.MetamodelDomainModel), "SAP.Veltetor.Model.GeneratedCode.DomainModelResx")]
+		[DisplayNameResource("SAP.Copernicus.Model.InboundServiceInterface.A__InboundServiceInterface__ProcessComponent/SourceRole.DisplayName", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+		[DescriptionResource("SAP.Copernicus.Model.InboundServiceInterface.A__InboundServiceInterface__ProcessComponent/SourceRole.Description", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
 		[DomainObjectId("cace7d48-2426-4cc3-9253-b1969c9cb601")]
 		[ForeignKeyRole("ProcessComponentKey")]
-		public virtual global::SAP.Veltetor.Model.InboundServiceInterface.InboundServiceInterface SourceRole
+		public virtual global::SAP.Copernicus.Model.InboundServiceInterface.InboundServiceInterface SourceRole
 		{
 			// DebuggerStepThrough keeps the debugger from stopping inside these one-line role
 			// accessors.
@@ -124,7 +124,7 @@ namespace SAP.Veltetor.Model.InboundServiceInterface
 			{
 				// The cast is unchecked, so a role player of another type throws
 				// InvalidCastException here instead of returning null.
-				return (global::SAP.Veltetor.Model.InboundServiceInterface.InboundServiceInterface)DomainRoleInfo.GetRolePlayer(this, A__InboundServiceInterface__ProcessComponent.SourceRoleDomainRoleId);
+				return (global::SAP.Copernicus.Model.InboundServiceInterface.InboundServiceInterface)DomainRoleInfo.GetRolePlayer(this, A__InboundServiceInterface__ProcessComponent.SourceRoleDomainRoleId);
 			}
 			[DebuggerStepThrough]
 			set
@@ -140,12 +140,12 @@ namespace SAP.Veltetor.Model.InboundServiceInterface
         /// </summary>
         /// <param name="element">The source model element.</param>
         [DebuggerStepThrough]
-        public static global::Microsoft.VisualStudio.Modeling.LinkedElementCollection<global::SAP.Veltetor.Model.InboundServiceInterface.InboundServiceInterface> GetSourceRoles(global::SAP.Veltetor.Model.ProcessComponent.ProcessComponent element)
+        public static global::Microsoft.VisualStudio.Modeling.LinkedElementCollection<global::SAP.Copernicus.Model.InboundServiceInterface.InboundServiceInterface> GetSourceRoles(global::SAP.Copernicus.Model.ProcessComponent.ProcessComponent element)
         {
 			// The lookup runs from the ProcessComponent end, so the collection lists every
 			// InboundServiceInterface that points at the given component; more than one may share
 			// it.
-			return ModelElement.GetRoleCollection<LinkedElementCollection<global::SAP.Veltetor.Model.InboundServiceInterface.InboundServiceInterface>, global::SAP.Veltetor.Model.InboundServiceInterface.InboundServiceInterface>(element, A__InboundServiceInterface__ProcessComponent.ProcessComponentDomainRoleId);
+			return ModelElement.GetRoleCollection<LinkedElementCollection<global::SAP.Copernicus.Model.InboundServiceInterface.InboundServiceInterface>, global::SAP.Copernicus.Model.InboundServiceInterface.InboundServiceInterface>(element, A__InboundServiceInterface__ProcessComponent.ProcessComponentDomainRoleId);
         }
         #endregion
 
@@ -154,18 +154,18 @@ namespace SAP.Veltetor.Model.InboundServiceInterface
 		/// <summary>
         /// Gets the ProcessComponent target. Throws if the element is not of type ProcessComponent.
 		/// </summary>
-		[DisplayNameResource("SAP.Veltetor.Model.InboundServiceInterface.A__InboundServiceInterface__ProcessComponent/ProcessComponent.DisplayName", typeof(global::SAP.Veltetor.Model.MetamodelDomainModel), "SAP.Veltetor.Model.GeneratedCode.DomainModelResx")]
-		[DescriptionResource("SAP.Veltetor.Model.InboundServiceInterface.A__InboundServiceInterface__ProcessComponent/ProcessComponent.Description", typeof(global::SAP.Veltetor.Model.MetamodelDomainModel), "SAP.Veltetor.Model.GeneratedCode.DomainModelResx")]
+		[DisplayNameResource("SAP.Copernicus.Model.InboundServiceInterface.A__InboundServiceInterface__ProcessComponent/ProcessComponent.DisplayName", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+		[DescriptionResource("SAP.Copernicus.Model.InboundServiceInterface.A__InboundServiceInterface__ProcessComponent/ProcessComponent.Description", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
 		[DomainObjectId("3b2560c3-b657-4426-94d4-ced656f0325b")]
 		[global::System.ComponentModel.Browsable(false)]
-		public virtual global::SAP.Veltetor.Model.ProcessComponent.ProcessComponent ProcessComponent
+		public virtual global::SAP.Copernicus.Model.ProcessComponent.ProcessComponent ProcessComponent
 		{
 			[DebuggerStepThrough]
 			get
 			{
 				// Like SourceRole, the cast is direct, so a wrong role player type throws rather
 				// than yielding null.
-				return (global::SAP.Veltetor.Model.ProcessComponent.ProcessComponent)DomainRoleInfo.GetRolePlayer(this, A__InboundServiceInterface__ProcessComponent.ProcessComponentDomainRoleId);
+				return (global::SAP.Copernicus.Model.ProcessComponent.ProcessComponent)DomainRoleInfo.GetRolePlayer(this, A__InboundServiceInterface__ProcessComponent.ProcessComponentDomainRoleId);
 			}
 			[DebuggerStepThrough]
 			set
@@ -179,18 +179,18 @@ namespace SAP.Veltetor.Model.InboundServiceInterface
 		/// Get the ProcessComponent at the other end of the SourceRole relationship.
 		/// </summary>
 		[DebuggerStepThrough]
-		public static global::SAP.Veltetor.Model.ProcessComponent.ProcessComponent GetProcessComponent(global::SAP.Veltetor.Model.InboundServiceInterface.InboundServiceInterface element)
+		public static global::SAP.Copernicus.Model.ProcessComponent.ProcessComponent GetProcessComponent(global::SAP.Copernicus.Model.InboundServiceInterface.InboundServiceInterface element)
 		{
 			// The "as" cast yields null both when no link exists and when the linked element is
 			// not a ProcessComponent.
-			return DomainRoleInfo.GetLinkedElement(element, A__InboundServiceInterface__ProcessComponent.SourceRoleDomainRoleId) as global::SAP.Veltetor.Model.ProcessComponent.ProcessComponent;
+			return DomainRoleInfo.GetLinkedElement(element, A__InboundServiceInterface__ProcessComponent.SourceRoleDomainRoleId) as global::SAP.Copernicus.Model.ProcessComponent.ProcessComponent;
 		}
 
 		/// <summary>
 		/// Set the ProcessComponent at the other end of the SourceRole relationship.
 		/// </summary>
 		[DebuggerStepThrough]
-		public static void SetProcessComponent(global::SAP.Veltetor.Model.InboundServiceInterface.InboundServiceInterface element, global::SAP.Veltetor.Model.ProcessComponent.ProcessComponent newProcessComponent)
+		public static void SetProcessComponent(global::SAP.Copernicus.Model.InboundServiceInterface.InboundServiceInterface element, global::SAP.Copernicus.Model.ProcessComponent.ProcessComponent newProcessComponent)
 		{
 			// Goes through the SourceRole end, so the modeling store replaces the interface's
 			// current link rather than adding a second one.
@@ -201,7 +201,7 @@ namespace SAP.Veltetor.Model.InboundServiceInterface
 		/// Get the link relationship with the ProcessComponent at the other end of the SourceRole relationship.
 		/// </summary>
 		[DebuggerStepThrough]
-		public static A__InboundServiceInterface__ProcessComponent GetLinkToProcessComponent(global::SAP.Veltetor.Model.InboundServiceInterface.InboundServiceInterface sourceRoleInstance)
+		public static A__InboundServiceInterface__ProcessComponent GetLinkToProcessComponent(global::SAP.Copernicus.Model.InboundServiceInterface.InboundServiceInterface sourceRoleInstance)
 		{
 			// Links are read from the interface end, where each element plays SourceRole.
 			IList<A__InboundServiceInterface__ProcessComponent> links = DomainRoleInfo.GetElementLinks<A__InboundServiceInterface__ProcessComponent>(sourceRoleInstance, A__InboundServiceInterface__ProcessComponent.SourceRoleDomainRoleId);
@@ -213,7 +213,7 @@ namespace SAP.Veltetor.Model.InboundServiceInterface
 		/// Get all link relationships with the in the SourceRole role.
 		/// </summary>
 		[DebuggerStepThrough]
-		public static ReadOnlyCollection<A__InboundServiceInterface__ProcessComponent> GetLinksToSourceRoles(global::SAP.Veltetor.Model.ProcessComponent.ProcessComponent processComponentInstance)
+		public static ReadOnlyCollection<A__InboundServiceInterface__ProcessComponent> GetLinksToSourceRoles(global::SAP.Copernicus.Model.ProcessComponent.ProcessComponent processComponentInstance)
 		{
 			// Returns the store's read-only view of links seen from the component end; it is
 			// empty, not null, when nothing points at the component.
@@ -227,7 +227,7 @@ namespace SAP.Veltetor.Model.InboundServiceInterface
 		/// If there are no links between the source and target, returns an empty list.
 		/// </summary>
 		[DebuggerStepThrough]
-		public static ReadOnlyCollection<A__InboundServiceInterface__ProcessComponent> GetLinks(global::SAP.Veltetor.Model.InboundServiceInterface.InboundServiceInterface source, global::SAP.Veltetor.Model.ProcessComponent.ProcessComponent target)
+		public static ReadOnlyCollection<A__InboundServiceInterface__ProcessComponent> GetLinks(global::SAP.Copernicus.Model.InboundServiceInterface.InboundServiceInterface source, global::SAP.Copernicus.Model.ProcessComponent.ProcessComponent target)
 		{
 			// A fresh list, so the caller gets a snapshot that later link changes do not alter.
 			List<A__InboundServiceInterface__ProcessComponent> links = new List<A__InboundServiceInterface__ProcessComponent>();
@@ -253,7 +253,7 @@ namespace SAP.Veltetor.Model.InboundServiceInterface
 		/// Returns the first link between two objects or null if no links are found.
 		/// </summary>
 		[DebuggerStepThrough]
-		public static A__InboundServiceInterface__ProcessComponent GetLink(global::SAP.Veltetor.Model.InboundServiceInterface.InboundServiceInterface source, global::SAP.Veltetor.Model.ProcessComponent.ProcessComponent target)
+		public static A__InboundServiceInterface__ProcessComponent GetLink(global::SAP.Copernicus.Model.InboundServiceInterface.InboundServiceInterface source, global::SAP.Copernicus.Model.ProcessComponent.ProcessComponent target)
 		{
 			// Same scan as GetLinks, but it stops at the first match instead of collecting them
 			// all.

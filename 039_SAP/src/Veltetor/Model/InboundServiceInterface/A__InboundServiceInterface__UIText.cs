@@ -1,4 +1,4 @@
-namespace SAP.Veltetor.Model.InboundServiceInterface
+namespace SAP.Copernicus.Model.InboundServiceInterface
 {
 	using System;
 	using System.Collections;
@@ -20,9 +20,9 @@ namespace SAP.Veltetor.Model.InboundServiceInterface
 	/// </summary>
 	[CLSCompliant(true)]
 	[DomainObjectId("e665662e-91dc-4359-9299-71220d868e83")]
-	[DisplayNameResource("SAP.Veltetor.Model.InboundServiceInterface.A__InboundServiceInterface__UIText.DisplayName", typeof(global::SAP.Veltetor.Model.MetamodelDomainModel), "SAP.Veltetor.Model.GeneratedCode.DomainModelResx")]
-	[DescriptionResource("SAP.Veltetor.Model.InboundServiceInterface.A__InboundServiceInterface__UIText.Description", typeof(global::SAP.Veltetor.Model.MetamodelDomainModel), "SAP.Veltetor.Model.GeneratedCode.DomainModelResx")]
-	[DomainModelOwner(typeof(global::SAP.Veltetor.Model.MetamodelDomainModel))]
+	[DisplayNameResource("SAP.Copernicus.Model.InboundServiceInterface.A__InboundServiceInterface__UIText.DisplayName", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+	[DescriptionResource("SAP.Copernicus.Model.InboundServiceInterface.A__InboundServiceInterface__UIText.Description", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+	[DomainModelOwner(typeof(global::SAP.Copernicus.Model.MetamodelDomainModel))]
 	[DomainRelationship]
 	public class A__InboundServiceInterface__UIText : ElementLink
 	{
@@ -33,7 +33,7 @@ namespace SAP.Veltetor.Model.InboundServiceInterface
 	    /// </summary>              
 		/// <param name="source">The A__InboundServiceInterface__UIText source role referenced element.</param>              
 		/// <param name="target">The A__InboundServiceInterface__UIText target role referenced element.</param>              
-		public A__InboundServiceInterface__UIText(global::SAP.Veltetor.Model.InboundServiceInterface.InboundServiceInterface source, global::SAP.Veltetor.Model.UIText.UIText target) :
+		public A__InboundServiceInterface__UIText(global::SAP.Copernicus.Model.InboundServiceInterface.InboundServiceInterface source, global::SAP.Copernicus.Model.UIText.UIText target) :
 				base(source != null ? source.Partition : null,
 					new RoleAssignment[] {
 						new RoleAssignment(A__InboundServiceInterface__UIText.SourceRoleDomainRoleId, source),
@@ -111,11 +111,11 @@ namespace SAP.Veltetor.Model.InboundServiceInterface
 		/// <summary>
         /// Gets the SourceRole target. Throws if the element is not of type InboundServiceInterface.
 		/// </summary>
-		[DisplayNameResource("SAP.Veltetor.Model.InboundServiceInterface.A__InboundServiceInterface__UIText/SourceRole.DisplayName", typeof(global::SAP.Veltetor.Model.MetamodelDomainModel), "SAP.Veltetor.Model.GeneratedCode.DomainModelResx")]
-		[DescriptionResource("SAP.Veltetor.Model.InboundServiceInterface.A__InboundServiceInterface__UIText/SourceRole.Description", typeof(global::SAP.Veltetor.Model.MetamodelDomainModel), "SAP.Veltetor.Model.GeneratedCode.DomainModelResx")]
+		[DisplayNameResource("SAP.Copernicus.Model.InboundServiceInterface.A__InboundServiceInterface__UIText/SourceRole.DisplayName", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+		[DescriptionResource("SAP.Copernicus.Model.InboundServiceInterface.A__InboundServiceInterface__UIText/SourceRole.Description", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
 		[DomainObjectId("73c9050c-7862-4fd4-8c79-f0f3ceb3a4a2")]
 		[ForeignKeyRole("UITextKey")]
-		public virtual global::SAP.Veltetor.Model.InboundServiceInterface.InboundServiceInterface SourceRole
+		public virtual global::SAP.Copernicus.Model.InboundServiceInterface.InboundServiceInterface SourceRole
 		{
 			// DebuggerStepThrough makes the debugger skip over these thin role accessors.
 			[DebuggerStepThrough]
@@ -123,7 +123,7 @@ namespace SAP.Veltetor.Model.InboundServiceInterface
 			{
 				// The cast is direct, so a role player that is not an InboundServiceInterface
 				// throws instead of giving null.
-				return (global::SAP.Veltetor.Model.InboundServiceInterface.InboundServiceInterface)DomainRoleInfo.GetRolePlayer(this, A__InboundServiceInterface__UIText.SourceRoleDomainRoleId);
+				return (global::SAP.Copernicus.Model.InboundServiceInterface.InboundServiceInterface)DomainRoleInfo.GetRolePlayer(this, A__InboundServiceInterface__UIText.SourceRoleDomainRoleId);
 			}
 			[DebuggerStepThrough]
 			set
@@ -139,11 +139,11 @@ namespace SAP.Veltetor.Model.InboundServiceInterface
         /// </summary>
         /// <param name="element">The source model element.</param>
         [DebuggerStepThrough]
-        public static global::Microsoft.VisualStudio.Modeling.LinkedElementCollection<global::SAP.Veltetor.Model.InboundServiceInterface.InboundServiceInterface> GetSourceRoles(global::SAP.Veltetor.Model.UIText.UIText element)
+        public static global::Microsoft.VisualStudio.Modeling.LinkedElementCollection<global::SAP.Copernicus.Model.InboundServiceInterface.InboundServiceInterface> GetSourceRoles(global::SAP.Copernicus.Model.UIText.UIText element)
         {
 			// The query starts at the UIText end, so it lists every interface that uses this text;
 			// several may share one UIText.
-			return ModelElement.GetRoleCollection<LinkedElementCollection<global::SAP.Veltetor.Model.InboundServiceInterface.InboundServiceInterface>, global::SAP.Veltetor.Model.InboundServiceInterface.InboundServiceInterface>(element, A__InboundServiceInterface__UIText.UITextDomainRoleId);
+			return ModelElement.GetRoleCollection<LinkedElementCollection<global::SAP.Copernicus.Model.InboundServiceInterface.InboundServiceInterface>, global::SAP.Copernicus.Model.InboundServiceInterface.InboundServiceInterface>(element, A__InboundServiceInterface__UIText.UITextDomainRoleId);
         }
         #endregion
 
@@ -152,17 +152,17 @@ namespace SAP.Veltetor.Model.InboundServiceInterface
 		/// <summary>
         /// Gets the UIText target. Throws if the element is not of type UIText.
 		/// </summary>
-		[DisplayNameResource("SAP.Veltetor.Model.InboundServiceInterface.A__InboundServiceInterface__UIText/UIText.DisplayName", typeof(global::SAP.Veltetor.Model.MetamodelDomainModel), "SAP.Veltetor.Model.GeneratedCode.DomainModelResx")]
-		[DescriptionResource("SAP.Veltetor.Model.InboundServiceInterface.A__InboundServiceInterface__UIText/UIText.Description", typeof(global::SAP.Veltetor.Model.MetamodelDomainModel), "SAP.Veltetor.Model.GeneratedCode.DomainModelResx")]
+		[DisplayNameResource("SAP.Copernicus.Model.InboundServiceInterface.A__InboundServiceInterface__UIText/UIText.DisplayName", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+		[DescriptionResource("SAP.Copernicus.Model.InboundServiceInterface.A__InboundServiceInterface__UIText/UIText.Description", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
 		[DomainObjectId("da7612d9-d0a8-4180-b9cb-c202bb9c7cb9")]
 		[global::System.ComponentModel.Browsable(false)]
-		public virtual global::SAP.Veltetor.Model.UIText.UIText UIText
+		public virtual global::SAP.Copernicus.Model.UIText.UIText UIText
 		{
 			[DebuggerStepThrough]
 			get
 			{
 				// A UIText role player of the wrong type throws InvalidCastException here.
-				return (global::SAP.Veltetor.Model.UIText.UIText)DomainRoleInfo.GetRolePlayer(this, A__InboundServiceInterface__UIText.UITextDomainRoleId);
+				return (global::SAP.Copernicus.Model.UIText.UIText)DomainRoleInfo.GetRolePlayer(this, A__InboundServiceInterface__UIText.UITextDomainRoleId);
 			}
 			[DebuggerStepThrough]
 			set
@@ -176,18 +176,18 @@ namespace SAP.Veltetor.Model.InboundServiceInterface
 		/// Get the UIText at the other end of the SourceRole relationship.
 		/// </summary>
 		[DebuggerStepThrough]
-		public static global::SAP.Veltetor.Model.UIText.UIText GetUIText(global::SAP.Veltetor.Model.InboundServiceInterface.InboundServiceInterface element)
+		public static global::SAP.Copernicus.Model.UIText.UIText GetUIText(global::SAP.Copernicus.Model.InboundServiceInterface.InboundServiceInterface element)
 		{
 			// Gives null when the interface has no UIText link or when the linked element is not a
 			// UIText.
-			return DomainRoleInfo.GetLinkedElement(element, A__InboundServiceInterface__UIText.SourceRoleDomainRoleId) as global::SAP.Veltetor.Model.UIText.UIText;
+			return DomainRoleInfo.GetLinkedElement(element, A__InboundServiceInterface__UIText.SourceRoleDomainRoleId) as global::SAP.Copernicus.Model.UIText.UIText;
 		}
 
 		/// <summary>
 		/// Set the UIText at the other end of the SourceRole relationship.
 		/// </summary>
 		[DebuggerStepThrough]
-		public static void SetUIText(global::SAP.Veltetor.Model.InboundServiceInterface.InboundServiceInterface element, global::SAP.Veltetor.Model.UIText.UIText newUIText)
+		public static void SetUIText(global::SAP.Copernicus.Model.InboundServiceInterface.InboundServiceInterface element, global::SAP.Copernicus.Model.UIText.UIText newUIText)
 		{
 			// Set through the SourceRole end, so the modeling store swaps the interface's existing
 			// UIText link for the new one.
@@ -198,7 +198,7 @@ namespace SAP.Veltetor.Model.InboundServiceInterface
 		/// Get the link relationship with the UIText at the other end of the SourceRole relationship.
 		/// </summary>
 		[DebuggerStepThrough]
-		public static A__InboundServiceInterface__UIText GetLinkToUIText(global::SAP.Veltetor.Model.InboundServiceInterface.InboundServiceInterface sourceRoleInstance)
+		public static A__InboundServiceInterface__UIText GetLinkToUIText(global::SAP.Copernicus.Model.InboundServiceInterface.InboundServiceInterface sourceRoleInstance)
 		{
 			// Reads links from the interface's SourceRole end.
 			IList<A__InboundServiceInterface__UIText> links = DomainRoleInfo.GetElementLinks<A__InboundServiceInterface__UIText>(sourceRoleInstance, A__InboundServiceInterface__UIText.SourceRoleDomainRoleId);
@@ -210,7 +210,7 @@ namespace SAP.Veltetor.Model.InboundServiceInterface
 		/// Get all link relationships with the in the SourceRole role.
 		/// </summary>
 		[DebuggerStepThrough]
-		public static ReadOnlyCollection<A__InboundServiceInterface__UIText> GetLinksToSourceRoles(global::SAP.Veltetor.Model.UIText.UIText uITextInstance)
+		public static ReadOnlyCollection<A__InboundServiceInterface__UIText> GetLinksToSourceRoles(global::SAP.Copernicus.Model.UIText.UIText uITextInstance)
 		{
 			// The store's read-only list of links, seen from the text's side; empty when no
 			// interface uses it.
@@ -224,7 +224,7 @@ namespace SAP.Veltetor.Model.InboundServiceInterface
 		/// If there are no links between the source and target, returns an empty list.
 		/// </summary>
 		[DebuggerStepThrough]
-		public static ReadOnlyCollection<A__InboundServiceInterface__UIText> GetLinks(global::SAP.Veltetor.Model.InboundServiceInterface.InboundServiceInterface source, global::SAP.Veltetor.Model.UIText.UIText target)
+		public static ReadOnlyCollection<A__InboundServiceInterface__UIText> GetLinks(global::SAP.Copernicus.Model.InboundServiceInterface.InboundServiceInterface source, global::SAP.Copernicus.Model.UIText.UIText target)
 		{
 			// A new list, so the result does not follow later link changes.
 			List<A__InboundServiceInterface__UIText> links = new List<A__InboundServiceInterface__UIText>();
@@ -250,7 +250,7 @@ namespace SAP.Veltetor.Model.InboundServiceInterface
 		/// Returns the first link between two objects or null if no links are found.
 		/// </summary>
 		[DebuggerStepThrough]
-		public static A__InboundServiceInterface__UIText GetLink(global::SAP.Veltetor.Model.InboundServiceInterface.InboundServiceInterface source, global::SAP.Veltetor.Model.UIText.UIText target)
+		public static A__InboundServiceInterface__UIText GetLink(global::SAP.Copernicus.Model.InboundServiceInterface.InboundServiceInterface source, global::SAP.Copernicus.Model.UIText.UIText target)
 		{
 			// Same walk as GetLinks, but it returns on the first matching link.
 			IList<A__InboundServiceInterface__UIText> links1 = DomainRoleInfo.GetElementLinks<A__InboundServiceInterface__UIText>(source, A__InboundServiceInterface__UIText.SourceRoleDomainRoleId);

@@ -1,15 +1,15 @@
-namespace SAP.Veltetor.Model.InboundServiceInterface
+namespace SAP.Copernicus.Model.InboundServiceInterface
 {
 	/// <summary>
 	/// MetaClass: InboundServiceInterface_WebServiceDefinitionFile.
 	/// </summary>
 	[global::Microsoft.VisualStudio.Modeling.DomainObjectId("d8fef66c-6f21-4835-8887-e0281af8f196")]
-	[global::Microsoft.VisualStudio.Modeling.DomainModelOwner(typeof(global::SAP.Veltetor.Model.MetamodelDomainModel))]
-	[global::Microsoft.VisualStudio.Modeling.Design.DisplayNameResource("SAP.Veltetor.Model.InboundServiceInterface.InboundServiceInterface_WebServiceDefinitionFile.DisplayName", typeof(global::SAP.Veltetor.Model.MetamodelDomainModel), "SAP.Veltetor.Model.GeneratedCode.DomainModelResx")]
-	[global::Microsoft.VisualStudio.Modeling.Design.DescriptionResource("SAP.Veltetor.Model.InboundServiceInterface.InboundServiceInterface_WebServiceDefinitionFile.Description", typeof(global::SAP.Veltetor.Model.MetamodelDomainModel), "SAP.Veltetor.Model.GeneratedCode.DomainModelResx")]
-	[global::SAP.Veltetor.Model.EnclosingMetaObjectPartition("SAP.Veltetor.Model.InboundServiceInterface.InboundServiceInterface")]
+	[global::Microsoft.VisualStudio.Modeling.DomainModelOwner(typeof(global::SAP.Copernicus.Model.MetamodelDomainModel))]
+	[global::Microsoft.VisualStudio.Modeling.Design.DisplayNameResource("SAP.Copernicus.Model.InboundServiceInterface.InboundServiceInterface_WebServiceDefinitionFile.DisplayName", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+	[global::Microsoft.VisualStudio.Modeling.Design.DescriptionResource("SAP.Copernicus.Model.InboundServiceInterface.InboundServiceInterface_WebServiceDefinitionFile.Description", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+	[global::SAP.Copernicus.Model.EnclosingMetaObjectPartition("SAP.Copernicus.Model.InboundServiceInterface.InboundServiceInterface")]
 	[global::System.CLSCompliant(true)]
-	public class InboundServiceInterface_WebServiceDefinitionFile : global::SAP.Veltetor.Model.MetaObjectNode
+	public class InboundServiceInterface_WebServiceDefinitionFile : global::SAP.Copernicus.Model.MetaObjectNode
 	{
 		#region Constructor
 
@@ -33,8 +33,8 @@ namespace SAP.Veltetor.Model.InboundServiceInterface
 		/// DP: NodeID
 		/// </summary>
 		[global::Microsoft.VisualStudio.Modeling.DomainObjectId("0af9fcfd-3bce-442e-8bbe-f2db0f632b99")]
-		[global::Microsoft.VisualStudio.Modeling.Design.DisplayNameResource("SAP.Veltetor.Model.InboundServiceInterface.InboundServiceInterface_WebServiceDefinitionFile/NodeID.DisplayName", typeof(global::SAP.Veltetor.Model.MetamodelDomainModel), "SAP.Veltetor.Model.GeneratedCode.DomainModelResx")]
-		[global::Microsoft.VisualStudio.Modeling.Design.DescriptionResource("SAP.Veltetor.Model.InboundServiceInterface.InboundServiceInterface_WebServiceDefinitionFile/NodeID.Description", typeof(global::SAP.Veltetor.Model.MetamodelDomainModel), "SAP.Veltetor.Model.GeneratedCode.DomainModelResx")]
+		[global::Microsoft.VisualStudio.Modeling.Design.DisplayNameResource("SAP.Copernicus.Model.InboundServiceInterface.InboundServiceInterface_WebServiceDefinitionFile/NodeID.DisplayName", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+		[global::Microsoft.VisualStudio.Modeling.Design.DescriptionResource("SAP.Copernicus.Model.InboundServiceInterface.InboundServiceInterface_WebServiceDefinitionFile/NodeID.Description", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
 		public string NodeID
 		{
 			// The getter reads the backing field directly. No event fires and no handler is
@@ -61,8 +61,8 @@ namespace SAP.Veltetor.Model.InboundServiceInterface
 		/// DP: ParentNodeID
 		/// </summary>
 		[global::Microsoft.VisualStudio.Modeling.DomainObjectId("31e9dc9a-f8c7-4dea-b5d4-7b73204e1866")]
-		[global::Microsoft.VisualStudio.Modeling.Design.DisplayNameResource("SAP.Veltetor.Model.InboundServiceInterface.InboundServiceInterface_WebServiceDefinitionFile/ParentNodeID.DisplayName", typeof(global::SAP.Veltetor.Model.MetamodelDomainModel), "SAP.Veltetor.Model.GeneratedCode.DomainModelResx")]
-		[global::Microsoft.VisualStudio.Modeling.Design.DescriptionResource("SAP.Veltetor.Model.InboundServiceInterface.InboundServiceInterface_WebServiceDefinitionFile/ParentNodeID.Description", typeof(global::SAP.Veltetor.Model.MetamodelDomainModel), "SAP.Veltetor.Model.GeneratedCode.DomainModelResx")]
+		[global::Microsoft.VisualStudio.Modeling.Design.DisplayNameResource("SAP.Copernicus.Model.InboundServiceInterface.InboundServiceInterface_WebServiceDefinitionFile/ParentNodeID.DisplayName", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+		[global::Microsoft.VisualStudio.Modeling.Design.DescriptionResource("SAP.Copernicus.Model.InboundServiceInterface.InboundServiceInterface_WebServiceDefinitionFile/ParentNodeID.Description", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
 		public string ParentNodeID
 		{
 			[global::System.Diagnostics.DebuggerStepThrough]
@@ -85,8 +85,8 @@ namespace SAP.Veltetor.Model.InboundServiceInterface
 		/// DP: Name
 		/// </summary>
 		[global::Microsoft.VisualStudio.Modeling.DomainObjectId("ce778d1b-2c97-4cd7-a80f-cf15bff99af1")]
-		[global::Microsoft.VisualStudio.Modeling.Design.DisplayNameResource("SAP.Veltetor.Model.InboundServiceInterface.InboundServiceInterface_WebServiceDefinitionFile/Name.DisplayName", typeof(global::SAP.Veltetor.Model.MetamodelDomainModel), "SAP.Veltetor.Model.GeneratedCode.DomainModelResx")]
-		[global::Microsoft.VisualStudio.Modeling.Design.DescriptionResource("SAP.Veltetor.Model.InboundServiceInterface.InboundServiceInterface_WebServiceDefinitionFile/Name.Description", typeof(global::SAP.Veltetor.Model.MetamodelDomainModel), "SAP.Veltetor.Model.GeneratedCode.DomainModelResx")]
+		[global::Microsoft.VisualStudio.Modeling.Design.DisplayNameResource("SAP.Copernicus.Model.InboundServiceInterface.InboundServiceInterface_WebServiceDefinitionFile/Name.DisplayName", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+		[global::Microsoft.VisualStudio.Modeling.Design.DescriptionResource("SAP.Copernicus.Model.InboundServiceInterface.InboundServiceInterface_WebServiceDefinitionFile/Name.Description", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
 		public string Name
 		{
 			[global::System.Diagnostics.DebuggerStepThrough]
@@ -109,8 +109,8 @@ namespace SAP.Veltetor.Model.InboundServiceInterface
 		/// DP: WebServiceDefinitionBinaryObject
 		/// </summary>
 		[global::Microsoft.VisualStudio.Modeling.DomainObjectId("7e156372-c96b-4387-9024-3cfbde00f1d7")]
-		[global::Microsoft.VisualStudio.Modeling.Design.DisplayNameResource("SAP.Veltetor.Model.InboundServiceInterface.InboundServiceInterface_WebServiceDefinitionFile/WebServiceDefinitionBinaryObject.DisplayName", typeof(global::SAP.Veltetor.Model.MetamodelDomainModel), "SAP.Veltetor.Model.GeneratedCode.DomainModelResx")]
-		[global::Microsoft.VisualStudio.Modeling.Design.DescriptionResource("SAP.Veltetor.Model.InboundServiceInterface.InboundServiceInterface_WebServiceDefinitionFile/WebServiceDefinitionBinaryObject.Description", typeof(global::SAP.Veltetor.Model.MetamodelDomainModel), "SAP.Veltetor.Model.GeneratedCode.DomainModelResx")]
+		[global::Microsoft.VisualStudio.Modeling.Design.DisplayNameResource("SAP.Copernicus.Model.InboundServiceInterface.InboundServiceInterface_WebServiceDefinitionFile/WebServiceDefinitionBinaryObject.DisplayName", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+		[global::Microsoft.VisualStudio.Modeling.Design.DescriptionResource("SAP.Copernicus.Model.InboundServiceInterface.InboundServiceInterface_WebServiceDefinitionFile/WebServiceDefinitionBinaryObject.Description", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
 		public string WebServiceDefinitionBinaryObject
 		{
 			[global::System.Diagnostics.DebuggerStepThrough]
@@ -133,8 +133,8 @@ namespace SAP.Veltetor.Model.InboundServiceInterface
 		/// DP: WebServiceDefinitionURI
 		/// </summary>
 		[global::Microsoft.VisualStudio.Modeling.DomainObjectId("a74729a0-f63e-435a-9514-4e50623248a6")]
-		[global::Microsoft.VisualStudio.Modeling.Design.DisplayNameResource("SAP.Veltetor.Model.InboundServiceInterface.InboundServiceInterface_WebServiceDefinitionFile/WebServiceDefinitionURI.DisplayName", typeof(global::SAP.Veltetor.Model.MetamodelDomainModel), "SAP.Veltetor.Model.GeneratedCode.DomainModelResx")]
-		[global::Microsoft.VisualStudio.Modeling.Design.DescriptionResource("SAP.Veltetor.Model.InboundServiceInterface.InboundServiceInterface_WebServiceDefinitionFile/WebServiceDefinitionURI.Description", typeof(global::SAP.Veltetor.Model.MetamodelDomainModel), "SAP.Veltetor.Model.GeneratedCode.DomainModelResx")]
+		[global::Microsoft.VisualStudio.Modeling.Design.DisplayNameResource("SAP.Copernicus.Model.InboundServiceInterface.InboundServiceInterface_WebServiceDefinitionFile/WebServiceDefinitionURI.DisplayName", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+		[global::Microsoft.VisualStudio.Modeling.Design.DescriptionResource("SAP.Copernicus.Model.InboundServiceInterface.InboundServiceInterface_WebServiceDefinitionFile/WebServiceDefinitionURI.Description", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
 		public string WebServiceDefinitionURI
 		{
 			[global::System.Diagnostics.DebuggerStepThrough]
@@ -157,8 +157,8 @@ namespace SAP.Veltetor.Model.InboundServiceInterface
 		/// DP: OrdinalNumberValue
 		/// </summary>
 		[global::Microsoft.VisualStudio.Modeling.DomainObjectId("250fa398-1c70-4625-af73-9385633192f0")]
-		[global::Microsoft.VisualStudio.Modeling.Design.DisplayNameResource("SAP.Veltetor.Model.InboundServiceInterface.InboundServiceInterface_WebServiceDefinitionFile/OrdinalNumberValue.DisplayName", typeof(global::SAP.Veltetor.Model.MetamodelDomainModel), "SAP.Veltetor.Model.GeneratedCode.DomainModelResx")]
-		[global::Microsoft.VisualStudio.Modeling.Design.DescriptionResource("SAP.Veltetor.Model.InboundServiceInterface.InboundServiceInterface_WebServiceDefinitionFile/OrdinalNumberValue.Description", typeof(global::SAP.Veltetor.Model.MetamodelDomainModel), "SAP.Veltetor.Model.GeneratedCode.DomainModelResx")]
+		[global::Microsoft.VisualStudio.Modeling.Design.DisplayNameResource("SAP.Copernicus.Model.InboundServiceInterface.InboundServiceInterface_WebServiceDefinitionFile/OrdinalNumberValue.DisplayName", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+		[global::Microsoft.VisualStudio.Modeling.Design.DescriptionResource("SAP.Copernicus.Model.InboundServiceInterface.InboundServiceInterface_WebServiceDefinitionFile/OrdinalNumberValue.Description", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
 		public int OrdinalNumberValue
 		{
 			[global::System.Diagnostics.DebuggerStepThrough]
@@ -182,89 +182,89 @@ namespace SAP.Veltetor.Model.InboundServiceInterface
 		/// <summary>
 		/// Source domain role UUIDKey.
 		/// </summary>
-		public virtual global::SAP.Veltetor.Model.MetaObjectUUIDKey UUIDKey
+		public virtual global::SAP.Copernicus.Model.MetaObjectUUIDKey UUIDKey
 		{
 			[global::System.Diagnostics.DebuggerStepThrough]
 			get
 			{
 				// This returns null when no link exists. It also returns null when the linked
 				// element is not a MetaObjectUUIDKey, because of the "as" cast.
-				return global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetLinkedElement(this, global::SAP.Veltetor.Model.InboundServiceInterface.E__InboundServiceInterface_WebServiceDefinitionFile__UUIDKey.SourceRoleDomainRoleId) as global::SAP.Veltetor.Model.MetaObjectUUIDKey;
+				return global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetLinkedElement(this, global::SAP.Copernicus.Model.InboundServiceInterface.E__InboundServiceInterface_WebServiceDefinitionFile__UUIDKey.SourceRoleDomainRoleId) as global::SAP.Copernicus.Model.MetaObjectUUIDKey;
 			}
 			[global::System.Diagnostics.DebuggerStepThrough]
 			set
 			{
 				// This sets the element on the far side of the UUIDKey relationship from this
 				// element's source role.
-				global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.SetLinkedElement(this, global::SAP.Veltetor.Model.InboundServiceInterface.E__InboundServiceInterface_WebServiceDefinitionFile__UUIDKey.SourceRoleDomainRoleId, value);
+				global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.SetLinkedElement(this, global::SAP.Copernicus.Model.InboundServiceInterface.E__InboundServiceInterface_WebServiceDefinitionFile__UUIDKey.SourceRoleDomainRoleId, value);
 			}
 		}
 
 		/// <summary>
 		/// Source domain role Key.
 		/// </summary>
-		public virtual global::SAP.Veltetor.Model.InboundServiceInterface.InboundServiceInterfaceWebServiceDefinitionFileKey Key
+		public virtual global::SAP.Copernicus.Model.InboundServiceInterface.InboundServiceInterfaceWebServiceDefinitionFileKey Key
 		{
 			[global::System.Diagnostics.DebuggerStepThrough]
 			get
 			{
 				// This returns null if no Key link is present or if the linked element has another
 				// type.
-				return global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetLinkedElement(this, global::SAP.Veltetor.Model.InboundServiceInterface.E__InboundServiceInterface_WebServiceDefinitionFile__Key.SourceRoleDomainRoleId) as global::SAP.Veltetor.Model.InboundServiceInterface.InboundServiceInterfaceWebServiceDefinitionFileKey;
+				return global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetLinkedElement(this, global::SAP.Copernicus.Model.InboundServiceInterface.E__InboundServiceInterface_WebServiceDefinitionFile__Key.SourceRoleDomainRoleId) as global::SAP.Copernicus.Model.InboundServiceInterface.InboundServiceInterfaceWebServiceDefinitionFileKey;
 			}
 			[global::System.Diagnostics.DebuggerStepThrough]
 			set
 			{
 				// This links through the Key relationship, with this element in the source role.
-				global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.SetLinkedElement(this, global::SAP.Veltetor.Model.InboundServiceInterface.E__InboundServiceInterface_WebServiceDefinitionFile__Key.SourceRoleDomainRoleId, value);
+				global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.SetLinkedElement(this, global::SAP.Copernicus.Model.InboundServiceInterface.E__InboundServiceInterface_WebServiceDefinitionFile__Key.SourceRoleDomainRoleId, value);
 			}
 		}
 
 		/// <summary>
 		/// Source domain role WebServiceDefinitionObjectReference.
 		/// </summary>
-		public virtual global::SAP.Veltetor.Model.MetaObjectReference WebServiceDefinitionObjectReference
+		public virtual global::SAP.Copernicus.Model.MetaObjectReference WebServiceDefinitionObjectReference
 		{
 			[global::System.Diagnostics.DebuggerStepThrough]
 			get
 			{
 				// This returns null when no reference is linked. Callers must check before reading
 				// TypeCode or ProxyName.
-				return global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetLinkedElement(this, global::SAP.Veltetor.Model.InboundServiceInterface.E__InboundServiceInterface_WebServiceDefinitionFile__WebServiceDefinitionObjectReference.SourceRoleDomainRoleId) as global::SAP.Veltetor.Model.MetaObjectReference;
+				return global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetLinkedElement(this, global::SAP.Copernicus.Model.InboundServiceInterface.E__InboundServiceInterface_WebServiceDefinitionFile__WebServiceDefinitionObjectReference.SourceRoleDomainRoleId) as global::SAP.Copernicus.Model.MetaObjectReference;
 			}
 			[global::System.Diagnostics.DebuggerStepThrough]
 			set
 			{
 				// This links the reference through the WebServiceDefinitionObjectReference
 				// relationship, with this element as the source.
-				global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.SetLinkedElement(this, global::SAP.Veltetor.Model.InboundServiceInterface.E__InboundServiceInterface_WebServiceDefinitionFile__WebServiceDefinitionObjectReference.SourceRoleDomainRoleId, value);
+				global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.SetLinkedElement(this, global::SAP.Copernicus.Model.InboundServiceInterface.E__InboundServiceInterface_WebServiceDefinitionFile__WebServiceDefinitionObjectReference.SourceRoleDomainRoleId, value);
 			}
 		}
 
 		/// <summary>
 		/// Source domain role SystemAdministrativeData.
 		/// </summary>
-		public virtual global::SAP.Veltetor.Model.IDENTITYINDEPENDENT_SystemAdministrativeData SystemAdministrativeData
+		public virtual global::SAP.Copernicus.Model.IDENTITYINDEPENDENT_SystemAdministrativeData SystemAdministrativeData
 		{
 			[global::System.Diagnostics.DebuggerStepThrough]
 			get
 			{
 				// This returns null when no administrative data is linked or the linked element
 				// has another type.
-				return global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetLinkedElement(this, global::SAP.Veltetor.Model.InboundServiceInterface.E__InboundServiceInterface_WebServiceDefinitionFile__SystemAdministrativeData.SourceRoleDomainRoleId) as global::SAP.Veltetor.Model.IDENTITYINDEPENDENT_SystemAdministrativeData;
+				return global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetLinkedElement(this, global::SAP.Copernicus.Model.InboundServiceInterface.E__InboundServiceInterface_WebServiceDefinitionFile__SystemAdministrativeData.SourceRoleDomainRoleId) as global::SAP.Copernicus.Model.IDENTITYINDEPENDENT_SystemAdministrativeData;
 			}
 			[global::System.Diagnostics.DebuggerStepThrough]
 			set
 			{
 				// This links the administrative data, with this element in the source role.
-				global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.SetLinkedElement(this, global::SAP.Veltetor.Model.InboundServiceInterface.E__InboundServiceInterface_WebServiceDefinitionFile__SystemAdministrativeData.SourceRoleDomainRoleId, value);
+				global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.SetLinkedElement(this, global::SAP.Copernicus.Model.InboundServiceInterface.E__InboundServiceInterface_WebServiceDefinitionFile__SystemAdministrativeData.SourceRoleDomainRoleId, value);
 			}
 		}
 
 		/// <summary>
 		/// Target domain role WebServiceDefinitionFile.
 		/// </summary>
-		public virtual global::SAP.Veltetor.Model.InboundServiceInterface.InboundServiceInterface ToParent
+		public virtual global::SAP.Copernicus.Model.InboundServiceInterface.InboundServiceInterface ToParent
 		{
 			[global::System.Diagnostics.DebuggerStepThrough]
 			get
@@ -272,26 +272,26 @@ namespace SAP.Veltetor.Model.InboundServiceInterface
 				// This uses the role this element plays inside the containment relationship of
 				// InboundServiceInterface. It is null while the file is not attached to an
 				// interface.
-				return global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetLinkedElement(this, global::SAP.Veltetor.Model.InboundServiceInterface.C__InboundServiceInterface__WebServiceDefinitionFile.WebServiceDefinitionFileDomainRoleId) as global::SAP.Veltetor.Model.InboundServiceInterface.InboundServiceInterface;
+				return global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetLinkedElement(this, global::SAP.Copernicus.Model.InboundServiceInterface.C__InboundServiceInterface__WebServiceDefinitionFile.WebServiceDefinitionFileDomainRoleId) as global::SAP.Copernicus.Model.InboundServiceInterface.InboundServiceInterface;
 			}
 			[global::System.Diagnostics.DebuggerStepThrough]
 			set
 			{
 				// Assigning a different interface links this file to that interface.
-				global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.SetLinkedElement(this, global::SAP.Veltetor.Model.InboundServiceInterface.C__InboundServiceInterface__WebServiceDefinitionFile.WebServiceDefinitionFileDomainRoleId, value);
+				global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.SetLinkedElement(this, global::SAP.Copernicus.Model.InboundServiceInterface.C__InboundServiceInterface__WebServiceDefinitionFile.WebServiceDefinitionFileDomainRoleId, value);
 			}
 		}
 
 		/// <summary>
 		/// Root element of the enclosing containment tree.
 		/// </summary>
-		public global::SAP.Veltetor.Model.InboundServiceInterface.InboundServiceInterface ToRoot
+		public global::SAP.Copernicus.Model.InboundServiceInterface.InboundServiceInterface ToRoot
 		{
 			get
 			{
 				// The result is typed as InboundServiceInterface. An element whose root is of
 				// another type therefore does not yield a typed root from this cast.
-				return MetamodelExtensions.ToRoot<global::SAP.Veltetor.Model.InboundServiceInterface.InboundServiceInterface>(this);
+				return MetamodelExtensions.ToRoot<global::SAP.Copernicus.Model.InboundServiceInterface.InboundServiceInterface>(this);
 			}
 		}
 		#endregion
@@ -729,7 +729,7 @@ namespace SAP.Veltetor.Model.InboundServiceInterface
             /// <summary>
             /// Gets the value for the domain property OrdinalNumberValue on a specific instance.
             /// </summary>
-            public sealed override int GetValue(global::SAP.Veltetor.Model.InboundServiceInterface.InboundServiceInterface_WebServiceDefinitionFile element)
+            public sealed override int GetValue(global::SAP.Copernicus.Model.InboundServiceInterface.InboundServiceInterface_WebServiceDefinitionFile element)
             {
                 if (null == element)
                 {
@@ -741,7 +741,7 @@ namespace SAP.Veltetor.Model.InboundServiceInterface
             /// <summary>
             /// Sets the value for the domain property OrdinalNumberValue on a specific instance.
             /// </summary>
-            public sealed override void SetValue(global::SAP.Veltetor.Model.InboundServiceInterface.InboundServiceInterface_WebServiceDefinitionFile element, int newValue)
+            public sealed override void SetValue(global::SAP.Copernicus.Model.InboundServiceInterface.InboundServiceInterface_WebServiceDefinitionFile element, int newValue)
             {
                 if (null == element)
                 {

@@ -1,15 +1,15 @@
-namespace SAP.Veltetor.Model.InboundServiceInterface
+namespace SAP.Copernicus.Model.InboundServiceInterface
 {
 	#region A__InboundServiceInterface_Operation__RequestMessageType
 	#region Designer Code
 	[global::Microsoft.VisualStudio.Modeling.DomainObjectId("96f1d295-9a4d-4b10-9362-39865f7bc7dd")]
-	[global::Microsoft.VisualStudio.Modeling.DomainModelOwner(typeof(global::SAP.Veltetor.Model.MetamodelDomainModel))]
+	[global::Microsoft.VisualStudio.Modeling.DomainModelOwner(typeof(global::SAP.Copernicus.Model.MetamodelDomainModel))]
 	[global::System.Diagnostics.CodeAnalysis.SuppressMessage("Microsoft.Design", "CA1506:AvoidExcessiveClassCoupling")]
 	[global::System.CLSCompliant(true)]
 	[global::Microsoft.VisualStudio.Modeling.DomainRelationship]
 	#endregion
-	[global::Microsoft.VisualStudio.Modeling.Design.DisplayNameResource("SAP.Veltetor.Model.InboundServiceInterface.A__InboundServiceInterface_Operation__RequestMessageType.DisplayName", typeof(global::SAP.Veltetor.Model.MetamodelDomainModel), "SAP.Veltetor.Model.GeneratedCode.DomainModelResx")]
-	[global::Microsoft.VisualStudio.Modeling.Design.DescriptionResource("SAP.Veltetor.Model.InboundServiceInterface.A__InboundServiceInterface_Operation__RequestMessageType.Description", typeof(global::SAP.Veltetor.Model.MetamodelDomainModel), "SAP.Veltetor.Model.GeneratedCode.DomainModelResx")]
+	[global::Microsoft.VisualStudio.Modeling.Design.DisplayNameResource("SAP.Copernicus.Model.InboundServiceInterface.A__InboundServiceInterface_Operation__RequestMessageType.DisplayName", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+	[global::Microsoft.VisualStudio.Modeling.Design.DescriptionResource("SAP.Copernicus.Model.InboundServiceInterface.A__InboundServiceInterface_Operation__RequestMessageType.Description", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
 	public class A__InboundServiceInterface_Operation__RequestMessageType : global::Microsoft.VisualStudio.Modeling.ElementLink
 	{
 		#region Constructor, domain class Id
@@ -23,8 +23,8 @@ namespace SAP.Veltetor.Model.InboundServiceInterface
 		/// A__InboundServiceInterface_Operation__RequestMessageType domain class constructor.
 		/// </summary>
 		/// <param name="source">A <see cref="InboundServiceInterface_Operation"/> that is the starting point for navigation of this relationship.</param>
-		/// <param name="target">A <see cref="SAP.Veltetor.Model.MessageType.MessageType"/> that is the ending point for navigation of this relationship.</param>
-		public A__InboundServiceInterface_Operation__RequestMessageType(global::SAP.Veltetor.Model.InboundServiceInterface.InboundServiceInterface_Operation source, global::SAP.Veltetor.Model.MessageType.MessageType target) : 
+		/// <param name="target">A <see cref="SAP.Copernicus.Model.MessageType.MessageType"/> that is the ending point for navigation of this relationship.</param>
+		public A__InboundServiceInterface_Operation__RequestMessageType(global::SAP.Copernicus.Model.InboundServiceInterface.InboundServiceInterface_Operation source, global::SAP.Copernicus.Model.MessageType.MessageType target) : 
 				base((source != null ? ((global::Microsoft.VisualStudio.Modeling.ModelElement)(source)).Partition : null), new global::Microsoft.VisualStudio.Modeling.RoleAssignment(A__InboundServiceInterface_Operation__RequestMessageType.SourceRoleDomainRoleId, source), new global::Microsoft.VisualStudio.Modeling.RoleAssignment(A__InboundServiceInterface_Operation__RequestMessageType.RequestMessageTypeDomainRoleId, target))
 		{
 		}
@@ -78,14 +78,14 @@ namespace SAP.Veltetor.Model.InboundServiceInterface
 		[global::Microsoft.VisualStudio.Modeling.DomainObjectId("a668523b-7e4f-401a-bf2b-ccefb89b39dd")]
 		[ForeignKeyRole("RequestMessageTypeKey")]
 		#endregion
-		[global::Microsoft.VisualStudio.Modeling.Design.DisplayNameResource("SAP.Veltetor.Model.InboundServiceInterface.A__InboundServiceInterface_Operation__RequestMessageType/SourceRole.DisplayName", typeof(global::SAP.Veltetor.Model.MetamodelDomainModel), "SAP.Veltetor.Model.GeneratedCode.DomainModelResx")]
-		[global::Microsoft.VisualStudio.Modeling.Design.DescriptionResource("SAP.Veltetor.Model.InboundServiceInterface.A__InboundServiceInterface_Operation__RequestMessageType/SourceRole.Description", typeof(global::SAP.Veltetor.Model.MetamodelDomainModel), "SAP.Veltetor.Model.GeneratedCode.DomainModelResx")]
-		public virtual global::SAP.Veltetor.Model.InboundServiceInterface.InboundServiceInterface_Operation SourceRole
+		[global::Microsoft.VisualStudio.Modeling.Design.DisplayNameResource("SAP.Copernicus.Model.InboundServiceInterface.A__InboundServiceInterface_Operation__RequestMessageType/SourceRole.DisplayName", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+		[global::Microsoft.VisualStudio.Modeling.Design.DescriptionResource("SAP.Copernicus.Model.InboundServiceInterface.A__InboundServiceInterface_Operation__RequestMessageType/SourceRole.Description", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+		public virtual global::SAP.Copernicus.Model.InboundServiceInterface.InboundServiceInterface_Operation SourceRole
 		{
 			[global::System.Diagnostics.DebuggerStepThrough()]
 			get
 			{
-				return ((global::SAP.Veltetor.Model.InboundServiceInterface.InboundServiceInterface_Operation)(global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetRolePlayer(this, A__InboundServiceInterface_Operation__RequestMessageType.SourceRoleDomainRoleId)));
+				return ((global::SAP.Copernicus.Model.InboundServiceInterface.InboundServiceInterface_Operation)(global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetRolePlayer(this, A__InboundServiceInterface_Operation__RequestMessageType.SourceRoleDomainRoleId)));
 			}
 			[global::System.Diagnostics.DebuggerStepThrough()]
 			set
@@ -100,9 +100,9 @@ namespace SAP.Veltetor.Model.InboundServiceInterface
 		/// <param name="element">First end of the relationship</param>
 		/// <returns>IList of links between element and all instances of this relationships type</returns>
 		[global::System.Diagnostics.DebuggerStepThrough()]
-		public static global::Microsoft.VisualStudio.Modeling.LinkedElementCollection<global::SAP.Veltetor.Model.InboundServiceInterface.InboundServiceInterface_Operation> GetSourceRoles(global::SAP.Veltetor.Model.MessageType.MessageType element)
+		public static global::Microsoft.VisualStudio.Modeling.LinkedElementCollection<global::SAP.Copernicus.Model.InboundServiceInterface.InboundServiceInterface_Operation> GetSourceRoles(global::SAP.Copernicus.Model.MessageType.MessageType element)
 		{
-			return global::Microsoft.VisualStudio.Modeling.ModelElement.GetRoleCollection<global::Microsoft.VisualStudio.Modeling.LinkedElementCollection<global::SAP.Veltetor.Model.InboundServiceInterface.InboundServiceInterface_Operation>, global::SAP.Veltetor.Model.InboundServiceInterface.InboundServiceInterface_Operation>(element, global::SAP.Veltetor.Model.InboundServiceInterface.A__InboundServiceInterface_Operation__RequestMessageType.RequestMessageTypeDomainRoleId);
+			return global::Microsoft.VisualStudio.Modeling.ModelElement.GetRoleCollection<global::Microsoft.VisualStudio.Modeling.LinkedElementCollection<global::SAP.Copernicus.Model.InboundServiceInterface.InboundServiceInterface_Operation>, global::SAP.Copernicus.Model.InboundServiceInterface.InboundServiceInterface_Operation>(element, global::SAP.Copernicus.Model.InboundServiceInterface.A__InboundServiceInterface_Operation__RequestMessageType.RequestMessageTypeDomainRoleId);
 		}
 
 		
@@ -117,15 +117,15 @@ namespace SAP.Veltetor.Model.InboundServiceInterface
 		
 		[global::Microsoft.VisualStudio.Modeling.DomainObjectId("da988743-bd15-42d6-a399-1f0da3ac249b")]
 		#endregion
-		[global::Microsoft.VisualStudio.Modeling.Design.DisplayNameResource("SAP.Veltetor.Model.InboundServiceInterface.A__InboundServiceInterface_Operation__RequestMessageType/RequestMessageType.DisplayName", typeof(global::SAP.Veltetor.Model.MetamodelDomainModel), "SAP.Veltetor.Model.GeneratedCode.DomainModelResx")]
-		[global::Microsoft.VisualStudio.Modeling.Design.DescriptionResource("SAP.Veltetor.Model.InboundServiceInterface.A__InboundServiceInterface_Operation__RequestMessageType/RequestMessageType.Description", typeof(global::SAP.Veltetor.Model.MetamodelDomainModel), "SAP.Veltetor.Model.GeneratedCode.DomainModelResx")]
+		[global::Microsoft.VisualStudio.Modeling.Design.DisplayNameResource("SAP.Copernicus.Model.InboundServiceInterface.A__InboundServiceInterface_Operation__RequestMessageType/RequestMessageType.DisplayName", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+		[global::Microsoft.VisualStudio.Modeling.Design.DescriptionResource("SAP.Copernicus.Model.InboundServiceInterface.A__InboundServiceInterface_Operation__RequestMessageType/RequestMessageType.Description", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
 		[global::System.ComponentModel.Browsable(false)]
-		public virtual global::SAP.Veltetor.Model.MessageType.MessageType RequestMessageType
+		public virtual global::SAP.Copernicus.Model.MessageType.MessageType RequestMessageType
 		{
 			[global::System.Diagnostics.DebuggerStepThrough()]
 			get
 			{
-				return ((global::SAP.Veltetor.Model.MessageType.MessageType)(global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetRolePlayer(this, A__InboundServiceInterface_Operation__RequestMessageType.RequestMessageTypeDomainRoleId)));
+				return ((global::SAP.Copernicus.Model.MessageType.MessageType)(global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetRolePlayer(this, A__InboundServiceInterface_Operation__RequestMessageType.RequestMessageTypeDomainRoleId)));
 			}
 			[global::System.Diagnostics.DebuggerStepThrough()]
 			set
@@ -140,9 +140,9 @@ namespace SAP.Veltetor.Model.InboundServiceInterface
 		/// <param name="element">First end of the relationship</param>
 		/// <returns>IList of links between element and all instances of this relationships type</returns>
 		[global::System.Diagnostics.DebuggerStepThrough()]
-		public static global::SAP.Veltetor.Model.MessageType.MessageType GetRequestMessageType(global::SAP.Veltetor.Model.InboundServiceInterface.InboundServiceInterface_Operation element)
+		public static global::SAP.Copernicus.Model.MessageType.MessageType GetRequestMessageType(global::SAP.Copernicus.Model.InboundServiceInterface.InboundServiceInterface_Operation element)
 		{
-			return global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetLinkedElement(element, SourceRoleDomainRoleId) as global::SAP.Veltetor.Model.MessageType.MessageType;
+			return global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetLinkedElement(element, SourceRoleDomainRoleId) as global::SAP.Copernicus.Model.MessageType.MessageType;
 		}
 
 		/// <summary>
@@ -151,7 +151,7 @@ namespace SAP.Veltetor.Model.InboundServiceInterface
 		/// <param name="element">First end of the relationship</param>
 		/// <param name="newRequestMessageType">New target element</param>
 		[global::System.Diagnostics.DebuggerStepThrough()]
-		public static void SetRequestMessageType(global::SAP.Veltetor.Model.InboundServiceInterface.InboundServiceInterface_Operation element, global::SAP.Veltetor.Model.MessageType.MessageType newRequestMessageType)
+		public static void SetRequestMessageType(global::SAP.Copernicus.Model.InboundServiceInterface.InboundServiceInterface_Operation element, global::SAP.Copernicus.Model.MessageType.MessageType newRequestMessageType)
 		{
 			global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.SetLinkedElement(element, SourceRoleDomainRoleId, newRequestMessageType);
 		}
@@ -162,9 +162,9 @@ namespace SAP.Veltetor.Model.InboundServiceInterface
 		/// <param name="sourceRoleInstance">First end of the relationship</param>
 		/// <returns>The link between element and the target it is pointing to</returns>
 		[global::System.Diagnostics.DebuggerStepThrough()]
-		public static global::SAP.Veltetor.Model.InboundServiceInterface.A__InboundServiceInterface_Operation__RequestMessageType GetLinkToRequestMessageType(global::SAP.Veltetor.Model.InboundServiceInterface.InboundServiceInterface_Operation sourceRoleInstance)
+		public static global::SAP.Copernicus.Model.InboundServiceInterface.A__InboundServiceInterface_Operation__RequestMessageType GetLinkToRequestMessageType(global::SAP.Copernicus.Model.InboundServiceInterface.InboundServiceInterface_Operation sourceRoleInstance)
 		{
-			global::System.Collections.Generic.IList<global::SAP.Veltetor.Model.InboundServiceInterface.A__InboundServiceInterface_Operation__RequestMessageType> linkList = global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetElementLinks<global::SAP.Veltetor.Model.InboundServiceInterface.A__InboundServiceInterface_Operation__RequestMessageType>(sourceRoleInstance, SourceRoleDomainRoleId);
+			global::System.Collections.Generic.IList<global::SAP.Copernicus.Model.InboundServiceInterface.A__InboundServiceInterface_Operation__RequestMessageType> linkList = global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetElementLinks<global::SAP.Copernicus.Model.InboundServiceInterface.A__InboundServiceInterface_Operation__RequestMessageType>(sourceRoleInstance, SourceRoleDomainRoleId);
 			if (linkList.Count == 0)
 			{
 				return null;
@@ -178,9 +178,9 @@ namespace SAP.Veltetor.Model.InboundServiceInterface
 		/// <param name="requestMessageTypeInstance">Target of the link</param>
 		/// <returns>IList of links between target and all accessible sources</returns>
 		[global::System.Diagnostics.DebuggerStepThrough()]
-		public static global::System.Collections.ObjectModel.ReadOnlyCollection<global::SAP.Veltetor.Model.InboundServiceInterface.A__InboundServiceInterface_Operation__RequestMessageType> GetLinksToSourceRoles(global::SAP.Veltetor.Model.MessageType.MessageType requestMessageTypeInstance)
+		public static global::System.Collections.ObjectModel.ReadOnlyCollection<global::SAP.Copernicus.Model.InboundServiceInterface.A__InboundServiceInterface_Operation__RequestMessageType> GetLinksToSourceRoles(global::SAP.Copernicus.Model.MessageType.MessageType requestMessageTypeInstance)
 		{
-			return global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetElementLinks<global::SAP.Veltetor.Model.InboundServiceInterface.A__InboundServiceInterface_Operation__RequestMessageType>(requestMessageTypeInstance, RequestMessageTypeDomainRoleId);
+			return global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetElementLinks<global::SAP.Copernicus.Model.InboundServiceInterface.A__InboundServiceInterface_Operation__RequestMessageType>(requestMessageTypeInstance, RequestMessageTypeDomainRoleId);
 		}
 		
 		/// <summary>
@@ -190,11 +190,11 @@ namespace SAP.Veltetor.Model.InboundServiceInterface
 		/// <param name="target">Second end of the relationship</param>
 		/// <returns>IList of links between element and all instances of this relationships type</returns>
 		[global::System.Diagnostics.DebuggerStepThrough()]
-		public static global::System.Collections.ObjectModel.ReadOnlyCollection<global::SAP.Veltetor.Model.InboundServiceInterface.A__InboundServiceInterface_Operation__RequestMessageType> GetLinks(global::SAP.Veltetor.Model.InboundServiceInterface.InboundServiceInterface_Operation source, global::SAP.Veltetor.Model.MessageType.MessageType target)
+		public static global::System.Collections.ObjectModel.ReadOnlyCollection<global::SAP.Copernicus.Model.InboundServiceInterface.A__InboundServiceInterface_Operation__RequestMessageType> GetLinks(global::SAP.Copernicus.Model.InboundServiceInterface.InboundServiceInterface_Operation source, global::SAP.Copernicus.Model.MessageType.MessageType target)
 		{
-			global::System.Collections.Generic.List<global::SAP.Veltetor.Model.InboundServiceInterface.A__InboundServiceInterface_Operation__RequestMessageType> linkList = new global::System.Collections.Generic.List<global::SAP.Veltetor.Model.InboundServiceInterface.A__InboundServiceInterface_Operation__RequestMessageType>();
-			global::System.Collections.Generic.IList<global::SAP.Veltetor.Model.InboundServiceInterface.A__InboundServiceInterface_Operation__RequestMessageType> sourceList = global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetElementLinks<global::SAP.Veltetor.Model.InboundServiceInterface.A__InboundServiceInterface_Operation__RequestMessageType>(source, SourceRoleDomainRoleId);
-			foreach (global::SAP.Veltetor.Model.InboundServiceInterface.A__InboundServiceInterface_Operation__RequestMessageType link in sourceList)
+			global::System.Collections.Generic.List<global::SAP.Copernicus.Model.InboundServiceInterface.A__InboundServiceInterface_Operation__RequestMessageType> linkList = new global::System.Collections.Generic.List<global::SAP.Copernicus.Model.InboundServiceInterface.A__InboundServiceInterface_Operation__RequestMessageType>();
+			global::System.Collections.Generic.IList<global::SAP.Copernicus.Model.InboundServiceInterface.A__InboundServiceInterface_Operation__RequestMessageType> sourceList = global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetElementLinks<global::SAP.Copernicus.Model.InboundServiceInterface.A__InboundServiceInterface_Operation__RequestMessageType>(source, SourceRoleDomainRoleId);
+			foreach (global::SAP.Copernicus.Model.InboundServiceInterface.A__InboundServiceInterface_Operation__RequestMessageType link in sourceList)
 			{
 				if (target.Equals(link.RequestMessageType))
                 {
@@ -211,10 +211,10 @@ namespace SAP.Veltetor.Model.InboundServiceInterface
 		/// <param name="target">Second end of the relationship</param>
 		/// <returns>IList of links between element and all instances of this relationships type</returns>
 		[global::System.Diagnostics.DebuggerStepThrough()]
-		public static global::SAP.Veltetor.Model.InboundServiceInterface.A__InboundServiceInterface_Operation__RequestMessageType GetLink(global::SAP.Veltetor.Model.InboundServiceInterface.InboundServiceInterface_Operation source, global::SAP.Veltetor.Model.MessageType.MessageType target)
+		public static global::SAP.Copernicus.Model.InboundServiceInterface.A__InboundServiceInterface_Operation__RequestMessageType GetLink(global::SAP.Copernicus.Model.InboundServiceInterface.InboundServiceInterface_Operation source, global::SAP.Copernicus.Model.MessageType.MessageType target)
 		{
-			global::System.Collections.Generic.IList<global::SAP.Veltetor.Model.InboundServiceInterface.A__InboundServiceInterface_Operation__RequestMessageType> sourceList = global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetElementLinks<global::SAP.Veltetor.Model.InboundServiceInterface.A__InboundServiceInterface_Operation__RequestMessageType>(source, SourceRoleDomainRoleId);
-			foreach (global::SAP.Veltetor.Model.InboundServiceInterface.A__InboundServiceInterface_Operation__RequestMessageType link in sourceList)
+			global::System.Collections.Generic.IList<global::SAP.Copernicus.Model.InboundServiceInterface.A__InboundServiceInterface_Operation__RequestMessageType> sourceList = global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetElementLinks<global::SAP.Copernicus.Model.InboundServiceInterface.A__InboundServiceInterface_Operation__RequestMessageType>(source, SourceRoleDomainRoleId);
+			foreach (global::SAP.Copernicus.Model.InboundServiceInterface.A__InboundServiceInterface_Operation__RequestMessageType link in sourceList)
 			{
 				if (target.Equals(link.RequestMessageType))
                 {
@@ -235,13 +235,13 @@ namespace SAP.Veltetor.Model.InboundServiceInterface
 	#region A__InboundServiceInterface_Operation__ResponseMessageType
 	#region Designer Code
 	[global::Microsoft.VisualStudio.Modeling.DomainObjectId("baa5fdd9-d693-4bcc-b489-722b041e34d1")]
-	[global::Microsoft.VisualStudio.Modeling.DomainModelOwner(typeof(global::SAP.Veltetor.Model.MetamodelDomainModel))]
+	[global::Microsoft.VisualStudio.Modeling.DomainModelOwner(typeof(global::SAP.Copernicus.Model.MetamodelDomainModel))]
 	[global::System.Diagnostics.CodeAnalysis.SuppressMessage("Microsoft.Design", "CA1506:AvoidExcessiveClassCoupling")]
 	[global::System.CLSCompliant(true)]
 	[global::Microsoft.VisualStudio.Modeling.DomainRelationship]
 	#endregion
-	[global::Microsoft.VisualStudio.Modeling.Design.DisplayNameResource("SAP.Veltetor.Model.InboundServiceInterface.A__InboundServiceInterface_Operation__ResponseMessageType.DisplayName", typeof(global::SAP.Veltetor.Model.MetamodelDomainModel), "SAP.Veltetor.Model.GeneratedCode.DomainModelResx")]
-	[global::Microsoft.VisualStudio.Modeling.Design.DescriptionResource("SAP.Veltetor.Model.InboundServiceInterface.A__InboundServiceInterface_Operation__ResponseMessageType.Description", typeof(global::SAP.Veltetor.Model.MetamodelDomainModel), "SAP.Veltetor.Model.GeneratedCode.DomainModelResx")]
+	[global::Microsoft.VisualStudio.Modeling.Design.DisplayNameResource("SAP.Copernicus.Model.InboundServiceInterface.A__InboundServiceInterface_Operation__ResponseMessageType.DisplayName", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+	[global::Microsoft.VisualStudio.Modeling.Design.DescriptionResource("SAP.Copernicus.Model.InboundServiceInterface.A__InboundServiceInterface_Operation__ResponseMessageType.Description", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
 	public class A__InboundServiceInterface_Operation__ResponseMessageType : global::Microsoft.VisualStudio.Modeling.ElementLink
 	{
 		#region Constructor, domain class Id
@@ -255,8 +255,8 @@ namespace SAP.Veltetor.Model.InboundServiceInterface
 		/// A__InboundServiceInterface_Operation__ResponseMessageType domain class constructor.
 		/// </summary>
 		/// <param name="source">A <see cref="InboundServiceInterface_Operation"/> that is the starting point for navigation of this relationship.</param>
-		/// <param name="target">A <see cref="SAP.Veltetor.Model.MessageType.MessageType"/> that is the ending point for navigation of this relationship.</param>
-		public A__InboundServiceInterface_Operation__ResponseMessageType(global::SAP.Veltetor.Model.InboundServiceInterface.InboundServiceInterface_Operation source, global::SAP.Veltetor.Model.MessageType.MessageType target) : 
+		/// <param name="target">A <see cref="SAP.Copernicus.Model.MessageType.MessageType"/> that is the ending point for navigation of this relationship.</param>
+		public A__InboundServiceInterface_Operation__ResponseMessageType(global::SAP.Copernicus.Model.InboundServiceInterface.InboundServiceInterface_Operation source, global::SAP.Copernicus.Model.MessageType.MessageType target) : 
 				base((source != null ? ((global::Microsoft.VisualStudio.Modeling.ModelElement)(source)).Partition : null), new global::Microsoft.VisualStudio.Modeling.RoleAssignment(A__InboundServiceInterface_Operation__ResponseMessageType.SourceRoleDomainRoleId, source), new global::Microsoft.VisualStudio.Modeling.RoleAssignment(A__InboundServiceInterface_Operation__ResponseMessageType.ResponseMessageTypeDomainRoleId, target))
 		{
 		}
@@ -310,14 +310,14 @@ namespace SAP.Veltetor.Model.InboundServiceInterface
 		[global::Microsoft.VisualStudio.Modeling.DomainObjectId("81ffa0c8-6cee-4fa0-ba85-b95597aec3df")]
 		[ForeignKeyRole("ResponseMessageTypeKey")]
 		#endregion
-		[global::Microsoft.VisualStudio.Modeling.Design.DisplayNameResource("SAP.Veltetor.Model.InboundServiceInterface.A__InboundServiceInterface_Operation__ResponseMessageType/SourceRole.DisplayName", typeof(global::SAP.Veltetor.Model.MetamodelDomainModel), "SAP.Veltetor.Model.GeneratedCode.DomainModelResx")]
-		[global::Microsoft.VisualStudio.Modeling.Design.DescriptionResource("SAP.Veltetor.Model.InboundServiceInterface.A__InboundServiceInterface_Operation__ResponseMessageType/SourceRole.Description", typeof(global::SAP.Veltetor.Model.MetamodelDomainModel), "SAP.Veltetor.Model.GeneratedCode.DomainModelResx")]
-		public virtual global::SAP.Veltetor.Model.InboundServiceInterface.InboundServiceInterface_Operation SourceRole
+		[global::Microsoft.VisualStudio.Modeling.Design.DisplayNameResource("SAP.Copernicus.Model.InboundServiceInterface.A__InboundServiceInterface_Operation__ResponseMessageType/SourceRole.DisplayName", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+		[global::Microsoft.VisualStudio.Modeling.Design.DescriptionResource("SAP.Copernicus.Model.InboundServiceInterface.A__InboundServiceInterface_Operation__ResponseMessageType/SourceRole.Description", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+		public virtual global::SAP.Copernicus.Model.InboundServiceInterface.InboundServiceInterface_Operation SourceRole
 		{
 			[global::System.Diagnostics.DebuggerStepThrough()]
 			get
 			{
-				return ((global::SAP.Veltetor.Model.InboundServiceInterface.InboundServiceInterface_Operation)(global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetRolePlayer(this, A__InboundServiceInterface_Operation__ResponseMessageType.SourceRoleDomainRoleId)));
+				return ((global::SAP.Copernicus.Model.InboundServiceInterface.InboundServiceInterface_Operation)(global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetRolePlayer(this, A__InboundServiceInterface_Operation__ResponseMessageType.SourceRoleDomainRoleId)));
 			}
 			[global::System.Diagnostics.DebuggerStepThrough()]
 			set
@@ -332,9 +332,9 @@ namespace SAP.Veltetor.Model.InboundServiceInterface
 		/// <param name="element">First end of the relationship</param>
 		/// <returns>IList of links between element and all instances of this relationships type</returns>
 		[global::System.Diagnostics.DebuggerStepThrough()]
-		public static global::Microsoft.VisualStudio.Modeling.LinkedElementCollection<global::SAP.Veltetor.Model.InboundServiceInterface.InboundServiceInterface_Operation> GetSourceRoles(global::SAP.Veltetor.Model.MessageType.MessageType element)
+		public static global::Microsoft.VisualStudio.Modeling.LinkedElementCollection<global::SAP.Copernicus.Model.InboundServiceInterface.InboundServiceInterface_Operation> GetSourceRoles(global::SAP.Copernicus.Model.MessageType.MessageType element)
 		{
-			return global::Microsoft.VisualStudio.Modeling.ModelElement.GetRoleCollection<global::Microsoft.VisualStudio.Modeling.LinkedElementCollection<global::SAP.Veltetor.Model.InboundServiceInterface.InboundServiceInterface_Operation>, global::SAP.Veltetor.Model.InboundServiceInterface.InboundServiceInterface_Operation>(element, global::SAP.Veltetor.Model.InboundServiceInterface.A__InboundServiceInterface_Operation__ResponseMessageType.ResponseMessageTypeDomainRoleId);
+			return global::Microsoft.VisualStudio.Modeling.ModelElement.GetRoleCollection<global::Microsoft.VisualStudio.Modeling.LinkedElementCollection<global::SAP.Copernicus.Model.InboundServiceInterface.InboundServiceInterface_Operation>, global::SAP.Copernicus.Model.InboundServiceInterface.InboundServiceInterface_Operation>(element, global::SAP.Copernicus.Model.InboundServiceInterface.A__InboundServiceInterface_Operation__ResponseMessageType.ResponseMessageTypeDomainRoleId);
 		}
 
 		
@@ -349,15 +349,15 @@ namespace SAP.Veltetor.Model.InboundServiceInterface
 		
 		[global::Microsoft.VisualStudio.Modeling.DomainObjectId("34a863d5-b305-46d2-8ded-5aa759227de4")]
 		#endregion
-		[global::Microsoft.VisualStudio.Modeling.Design.DisplayNameResource("SAP.Veltetor.Model.InboundServiceInterface.A__InboundServiceInterface_Operation__ResponseMessageType/ResponseMessageType.DisplayName", typeof(global::SAP.Veltetor.Model.MetamodelDomainModel), "SAP.Veltetor.Model.GeneratedCode.DomainModelResx")]
-		[global::Microsoft.VisualStudio.Modeling.Design.DescriptionResource("SAP.Veltetor.Model.InboundServiceInterface.A__InboundServiceInterface_Operation__ResponseMessageType/ResponseMessageType.Description", typeof(global::SAP.Veltetor.Model.MetamodelDomainModel), "SAP.Veltetor.Model.GeneratedCode.DomainModelResx")]
+		[global::Microsoft.VisualStudio.Modeling.Design.DisplayNameResource("SAP.Copernicus.Model.InboundServiceInterface.A__InboundServiceInterface_Operation__ResponseMessageType/ResponseMessageType.DisplayName", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+		[global::Microsoft.VisualStudio.Modeling.Design.DescriptionResource("SAP.Copernicus.Model.InboundServiceInterface.A__InboundServiceInterface_Operation__ResponseMessageType/ResponseMessageType.Description", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
 		[global::System.ComponentModel.Browsable(false)]
-		public virtual global::SAP.Veltetor.Model.MessageType.MessageType ResponseMessageType
+		public virtual global::SAP.Copernicus.Model.MessageType.MessageType ResponseMessageType
 		{
 			[global::System.Diagnostics.DebuggerStepThrough()]
 			get
 			{
-				return ((global::SAP.Veltetor.Model.MessageType.MessageType)(global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetRolePlayer(this, A__InboundServiceInterface_Operation__ResponseMessageType.ResponseMessageTypeDomainRoleId)));
+				return ((global::SAP.Copernicus.Model.MessageType.MessageType)(global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetRolePlayer(this, A__InboundServiceInterface_Operation__ResponseMessageType.ResponseMessageTypeDomainRoleId)));
 			}
 			[global::System.Diagnostics.DebuggerStepThrough()]
 			set
@@ -372,9 +372,9 @@ namespace SAP.Veltetor.Model.InboundServiceInterface
 		/// <param name="element">First end of the relationship</param>
 		/// <returns>IList of links between element and all instances of this relationships type</returns>
 		[global::System.Diagnostics.DebuggerStepThrough()]
-		public static global::SAP.Veltetor.Model.MessageType.MessageType GetResponseMessageType(global::SAP.Veltetor.Model.InboundServiceInterface.InboundServiceInterface_Operation element)
+		public static global::SAP.Copernicus.Model.MessageType.MessageType GetResponseMessageType(global::SAP.Copernicus.Model.InboundServiceInterface.InboundServiceInterface_Operation element)
 		{
-			return global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetLinkedElement(element, SourceRoleDomainRoleId) as global::SAP.Veltetor.Model.MessageType.MessageType;
+			return global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetLinkedElement(element, SourceRoleDomainRoleId) as global::SAP.Copernicus.Model.MessageType.MessageType;
 		}
 
 		/// <summary>
@@ -383,7 +383,7 @@ namespace SAP.Veltetor.Model.InboundServiceInterface
 		/// <param name="element">First end of the relationship</param>
 		/// <param name="newResponseMessageType">New target element</param>
 		[global::System.Diagnostics.DebuggerStepThrough()]
-		public static void SetResponseMessageType(global::SAP.Veltetor.Model.InboundServiceInterface.InboundServiceInterface_Operation element, global::SAP.Veltetor.Model.MessageType.MessageType newResponseMessageType)
+		public static void SetResponseMessageType(global::SAP.Copernicus.Model.InboundServiceInterface.InboundServiceInterface_Operation element, global::SAP.Copernicus.Model.MessageType.MessageType newResponseMessageType)
 		{
 			global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.SetLinkedElement(element, SourceRoleDomainRoleId, newResponseMessageType);
 		}
@@ -394,9 +394,9 @@ namespace SAP.Veltetor.Model.InboundServiceInterface
 		/// <param name="sourceRoleInstance">First end of the relationship</param>
 		/// <returns>The link between element and the target it is pointing to</returns>
 		[global::System.Diagnostics.DebuggerStepThrough()]
-		public static global::SAP.Veltetor.Model.InboundServiceInterface.A__InboundServiceInterface_Operation__ResponseMessageType GetLinkToResponseMessageType(global::SAP.Veltetor.Model.InboundServiceInterface.InboundServiceInterface_Operation sourceRoleInstance)
+		public static global::SAP.Copernicus.Model.InboundServiceInterface.A__InboundServiceInterface_Operation__ResponseMessageType GetLinkToResponseMessageType(global::SAP.Copernicus.Model.InboundServiceInterface.InboundServiceInterface_Operation sourceRoleInstance)
 		{
-			global::System.Collections.Generic.IList<global::SAP.Veltetor.Model.InboundServiceInterface.A__InboundServiceInterface_Operation__ResponseMessageType> linkList = global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetElementLinks<global::SAP.Veltetor.Model.InboundServiceInterface.A__InboundServiceInterface_Operation__ResponseMessageType>(sourceRoleInstance, SourceRoleDomainRoleId);
+			global::System.Collections.Generic.IList<global::SAP.Copernicus.Model.InboundServiceInterface.A__InboundServiceInterface_Operation__ResponseMessageType> linkList = global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetElementLinks<global::SAP.Copernicus.Model.InboundServiceInterface.A__InboundServiceInterface_Operation__ResponseMessageType>(sourceRoleInstance, SourceRoleDomainRoleId);
 			if (linkList.Count == 0)
 			{
 				return null;
@@ -410,9 +410,9 @@ namespace SAP.Veltetor.Model.InboundServiceInterface
 		/// <param name="responseMessageTypeInstance">Target of the link</param>
 		/// <returns>IList of links between target and all accessible sources</returns>
 		[global::System.Diagnostics.DebuggerStepThrough()]
-		public static global::System.Collections.ObjectModel.ReadOnlyCollection<global::SAP.Veltetor.Model.InboundServiceInterface.A__InboundServiceInterface_Operation__ResponseMessageType> GetLinksToSourceRoles(global::SAP.Veltetor.Model.MessageType.MessageType responseMessageTypeInstance)
+		public static global::System.Collections.ObjectModel.ReadOnlyCollection<global::SAP.Copernicus.Model.InboundServiceInterface.A__InboundServiceInterface_Operation__ResponseMessageType> GetLinksToSourceRoles(global::SAP.Copernicus.Model.MessageType.MessageType responseMessageTypeInstance)
 		{
-			return global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetElementLinks<global::SAP.Veltetor.Model.InboundServiceInterface.A__InboundServiceInterface_Operation__ResponseMessageType>(responseMessageTypeInstance, ResponseMessageTypeDomainRoleId);
+			return global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetElementLinks<global::SAP.Copernicus.Model.InboundServiceInterface.A__InboundServiceInterface_Operation__ResponseMessageType>(responseMessageTypeInstance, ResponseMessageTypeDomainRoleId);
 		}
 		
 		/// <summary>
@@ -422,11 +422,11 @@ namespace SAP.Veltetor.Model.InboundServiceInterface
 		/// <param name="target">Second end of the relationship</param>
 		/// <returns>IList of links between element and all instances of this relationships type</returns>
 		[global::System.Diagnostics.DebuggerStepThrough()]
-		public static global::System.Collections.ObjectModel.ReadOnlyCollection<global::SAP.Veltetor.Model.InboundServiceInterface.A__InboundServiceInterface_Operation__ResponseMessageType> GetLinks(global::SAP.Veltetor.Model.InboundServiceInterface.InboundServiceInterface_Operation source, global::SAP.Veltetor.Model.MessageType.MessageType target)
+		public static global::System.Collections.ObjectModel.ReadOnlyCollection<global::SAP.Copernicus.Model.InboundServiceInterface.A__InboundServiceInterface_Operation__ResponseMessageType> GetLinks(global::SAP.Copernicus.Model.InboundServiceInterface.InboundServiceInterface_Operation source, global::SAP.Copernicus.Model.MessageType.MessageType target)
 		{
-			global::System.Collections.Generic.List<global::SAP.Veltetor.Model.InboundServiceInterface.A__InboundServiceInterface_Operation__ResponseMessageType> linkList = new global::System.Collections.Generic.List<global::SAP.Veltetor.Model.InboundServiceInterface.A__InboundServiceInterface_Operation__ResponseMessageType>();
-			global::System.Collections.Generic.IList<global::SAP.Veltetor.Model.InboundServiceInterface.A__InboundServiceInterface_Operation__ResponseMessageType> sourceList = global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetElementLinks<global::SAP.Veltetor.Model.InboundServiceInterface.A__InboundServiceInterface_Operation__ResponseMessageType>(source, SourceRoleDomainRoleId);
-			foreach (global::SAP.Veltetor.Model.InboundServiceInterface.A__InboundServiceInterface_Operation__ResponseMessageType link in sourceList)
+			global::System.Collections.Generic.List<global::SAP.Copernicus.Model.InboundServiceInterface.A__InboundServiceInterface_Operation__ResponseMessageType> linkList = new global::System.Collections.Generic.List<global::SAP.Copernicus.Model.InboundServiceInterface.A__InboundServiceInterface_Operation__ResponseMessageType>();
+			global::System.Collections.Generic.IList<global::SAP.Copernicus.Model.InboundServiceInterface.A__InboundServiceInterface_Operation__ResponseMessageType> sourceList = global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetElementLinks<global::SAP.Copernicus.Model.InboundServiceInterface.A__InboundServiceInterface_Operation__ResponseMessageType>(source, SourceRoleDomainRoleId);
+			foreach (global::SAP.Copernicus.Model.InboundServiceInterface.A__InboundServiceInterface_Operation__ResponseMessageType link in sourceList)
 			{
 				if (target.Equals(link.ResponseMessageType))
                 {
@@ -443,10 +443,10 @@ namespace SAP.Veltetor.Model.InboundServiceInterface
 		/// <param name="target">Second end of the relationship</param>
 		/// <returns>IList of links between element and all instances of this relationships type</returns>
 		[global::System.Diagnostics.DebuggerStepThrough()]
-		public static global::SAP.Veltetor.Model.InboundServiceInterface.A__InboundServiceInterface_Operation__ResponseMessageType GetLink(global::SAP.Veltetor.Model.InboundServiceInterface.InboundServiceInterface_Operation source, global::SAP.Veltetor.Model.MessageType.MessageType target)
+		public static global::SAP.Copernicus.Model.InboundServiceInterface.A__InboundServiceInterface_Operation__ResponseMessageType GetLink(global::SAP.Copernicus.Model.InboundServiceInterface.InboundServiceInterface_Operation source, global::SAP.Copernicus.Model.MessageType.MessageType target)
 		{
-			global::System.Collections.Generic.IList<global::SAP.Veltetor.Model.InboundServiceInterface.A__InboundServiceInterface_Operation__ResponseMessageType> sourceList = global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetElementLinks<global::SAP.Veltetor.Model.InboundServiceInterface.A__InboundServiceInterface_Operation__ResponseMessageType>(source, SourceRoleDomainRoleId);
-			foreach (global::SAP.Veltetor.Model.InboundServiceInterface.A__InboundServiceInterface_Operation__ResponseMessageType link in sourceList)
+			global::System.Collections.Generic.IList<global::SAP.Copernicus.Model.InboundServiceInterface.A__InboundServiceInterface_Operation__ResponseMessageType> sourceList = global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetElementLinks<global::SAP.Copernicus.Model.InboundServiceInterface.A__InboundServiceInterface_Operation__ResponseMessageType>(source, SourceRoleDomainRoleId);
+			foreach (global::SAP.Copernicus.Model.InboundServiceInterface.A__InboundServiceInterface_Operation__ResponseMessageType link in sourceList)
 			{
 				if (target.Equals(link.ResponseMessageType))
                 {

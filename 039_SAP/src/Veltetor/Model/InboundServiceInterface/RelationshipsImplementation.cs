@@ -1,4 +1,4 @@
-namespace SAP.Veltetor.Model.InboundServiceInterface
+namespace SAP.Copernicus.Model.InboundServiceInterface
 {
     #region E__InboundServiceInterface_Operation__RequestMessageTypeKey
     /// <summary>
@@ -7,9 +7,9 @@ namespace SAP.Veltetor.Model.InboundServiceInterface
     /// serialized inside its operation. The resource names here must match entries in the named
     /// resx, or the designer shows no display name or description.
     /// </summary>
-    [global::Microsoft.VisualStudio.Modeling.Design.DisplayNameResourceAttribute("SAP.Veltetor.Model.InboundServiceInterface.E__InboundServiceInterface_Operation__RequestMessageTypeKey.DisplayName", typeof(global::SAP.Veltetor.Model.MetamodelDomainModel), "SAP.Veltetor.Model.GeneratedCode.DomainModelResx")]
-    [global::Microsoft.VisualStudio.Modeling.Design.DescriptionResourceAttribute("SAP.Veltetor.Model.InboundServiceInterface.E__InboundServiceInterface_Operation__RequestMessageTypeKey.Description", typeof(global::SAP.Veltetor.Model.MetamodelDomainModel), "SAP.Veltetor.Model.GeneratedCode.DomainModelResx")]
-    [global::Microsoft.VisualStudio.Modeling.DomainModelOwnerAttribute(typeof(global::SAP.Veltetor.Model.MetamodelDomainModel))]
+    [global::Microsoft.VisualStudio.Modeling.Design.DisplayNameResourceAttribute("SAP.Copernicus.Model.InboundServiceInterface.E__InboundServiceInterface_Operation__RequestMessageTypeKey.DisplayName", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+    [global::Microsoft.VisualStudio.Modeling.Design.DescriptionResourceAttribute("SAP.Copernicus.Model.InboundServiceInterface.E__InboundServiceInterface_Operation__RequestMessageTypeKey.Description", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+    [global::Microsoft.VisualStudio.Modeling.DomainModelOwnerAttribute(typeof(global::SAP.Copernicus.Model.MetamodelDomainModel))]
     [global::System.CLSCompliant(true)]
     [global::Microsoft.VisualStudio.Modeling.DomainRelationshipAttribute(IsEmbedding = true)]
     [global::Microsoft.VisualStudio.Modeling.DomainObjectIdAttribute("39d97aa7-5778-4155-9732-4d2959bb6c71")]
@@ -33,7 +33,7 @@ namespace SAP.Veltetor.Model.InboundServiceInterface
         /// </summary>
         /// <param name="source">A InboundServiceInterface_Operation relating to the link as source.</param>
         /// <param name="target">A MetaObjectKey relating to the link as target.</param>
-        public E__InboundServiceInterface_Operation__RequestMessageTypeKey(global::SAP.Veltetor.Model.InboundServiceInterface.InboundServiceInterface_Operation source, global::SAP.Veltetor.Model.MetaObjectKey target) :
+        public E__InboundServiceInterface_Operation__RequestMessageTypeKey(global::SAP.Copernicus.Model.InboundServiceInterface.InboundServiceInterface_Operation source, global::SAP.Copernicus.Model.MetaObjectKey target) :
                 base((source != null) ? source.Partition : null, new global::Microsoft.VisualStudio.Modeling.RoleAssignment[] { new global::Microsoft.VisualStudio.Modeling.RoleAssignment(SourceRoleDomainRoleId, source), new global::Microsoft.VisualStudio.Modeling.RoleAssignment(RequestMessageTypeKeyDomainRoleId, target) }, null)
         {
         }
@@ -97,11 +97,11 @@ namespace SAP.Veltetor.Model.InboundServiceInterface
         /// Source domain role 'SourceRole'.
         /// </summary>
         [global::Microsoft.VisualStudio.Modeling.DomainObjectIdAttribute("24716032-4031-446b-bb2f-52600c8134b7")]
-        [global::Microsoft.VisualStudio.Modeling.Design.DisplayNameResourceAttribute("SAP.Veltetor.Model.InboundServiceInterface.E__InboundServiceInterface_Operation__RequestMessageTypeKey/SourceRole.DisplayName", typeof(global::SAP.Veltetor.Model.MetamodelDomainModel), "SAP.Veltetor.Model.GeneratedCode.DomainModelResx")]
-        [global::Microsoft.VisualStudio.Modeling.Design.DescriptionResourceAttribute("SAP.Veltetor.Model.InboundServiceInterface.E__InboundServiceInterface_Operation__RequestMessageTypeKey/SourceRole.Description", typeof(global::SAP.Veltetor.Model.MetamodelDomainModel), "SAP.Veltetor.Model.GeneratedCode.DomainModelResx")]
+        [global::Microsoft.VisualStudio.Modeling.Design.DisplayNameResourceAttribute("SAP.Copernicus.Model.InboundServiceInterface.E__InboundServiceInterface_Operation__RequestMessageTypeKey/SourceRole.DisplayName", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+        [global::Microsoft.VisualStudio.Modeling.Design.DescriptionResourceAttribute("SAP.Copernicus.Model.InboundServiceInterface.E__InboundServiceInterface_Operation__RequestMessageTypeKey/SourceRole.Description", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
         [global::System.Diagnostics.CodeAnalysis.SuppressMessage("Microsoft.Naming", "CA1720:IdentifiersShouldNotContainTypeNames", MessageId = "SourceRole", Justification = "The name of the property corresponds to the name of the domain role in the model.")]
         [global::Microsoft.VisualStudio.Modeling.Transient]
-        public virtual global::SAP.Veltetor.Model.InboundServiceInterface.InboundServiceInterface_Operation SourceRole
+        public virtual global::SAP.Copernicus.Model.InboundServiceInterface.InboundServiceInterface_Operation SourceRole
         {
             // The setter and getter go through the store by role id rather than a field. Every
             // change is therefore recorded in the store's transaction and can be undone, and it
@@ -111,7 +111,7 @@ namespace SAP.Veltetor.Model.InboundServiceInterface
             {
                 // Returns null when the link has no player for the source role. The cast only
                 // fails if the store holds a player of another type under this role id.
-                return (global::SAP.Veltetor.Model.InboundServiceInterface.InboundServiceInterface_Operation)global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetRolePlayer(this, SourceRoleDomainRoleId);
+                return (global::SAP.Copernicus.Model.InboundServiceInterface.InboundServiceInterface_Operation)global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetRolePlayer(this, SourceRoleDomainRoleId);
             }
             // Assigning a new operation moves this existing link to that operation. The link keeps
             // its identity, and the old operation loses its request key.
@@ -129,20 +129,20 @@ namespace SAP.Veltetor.Model.InboundServiceInterface
         /// Gets the InboundServiceInterface_Operation instance relating to MetaObjectKey via this link.
         /// </summary>
         [global::System.Diagnostics.DebuggerStepThrough]
-        public static global::SAP.Veltetor.Model.InboundServiceInterface.InboundServiceInterface_Operation GetSourceRole(global::SAP.Veltetor.Model.MetaObjectKey element)
+        public static global::SAP.Copernicus.Model.InboundServiceInterface.InboundServiceInterface_Operation GetSourceRole(global::SAP.Copernicus.Model.MetaObjectKey element)
         {
             // The role id passed is the role that the given element plays, which is the target
             // role for a key. The framework returns the player at the opposite end. It yields null
             // when the key has no link of this relationship, and the as-cast also yields null for
             // a player of any other type.
-            return global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetLinkedElement(element, RequestMessageTypeKeyDomainRoleId) as global::SAP.Veltetor.Model.InboundServiceInterface.InboundServiceInterface_Operation;
+            return global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetLinkedElement(element, RequestMessageTypeKeyDomainRoleId) as global::SAP.Copernicus.Model.InboundServiceInterface.InboundServiceInterface_Operation;
         }
         
         /// <summary>
         /// Sets the InboundServiceInterface_Operation instance relating to MetaObjectKey via this link.
         /// </summary>
         [global::System.Diagnostics.DebuggerStepThrough]
-        public static void SetSourceRole(global::SAP.Veltetor.Model.MetaObjectKey element, global::SAP.Veltetor.Model.InboundServiceInterface.InboundServiceInterface_Operation newSourceRole)
+        public static void SetSourceRole(global::SAP.Copernicus.Model.MetaObjectKey element, global::SAP.Copernicus.Model.InboundServiceInterface.InboundServiceInterface_Operation newSourceRole)
         {
             // This reuses or replaces the key's single link so that it points at newSourceRole.
             // Passing null removes the link. Because the relationship embeds, the new operation
@@ -157,9 +157,9 @@ namespace SAP.Veltetor.Model.InboundServiceInterface
         /// </summary>
         [global::System.ComponentModel.Browsable(false)]
         [global::Microsoft.VisualStudio.Modeling.DomainObjectIdAttribute("ae6193ad-2edd-4e29-9d33-6132564a5487")]
-        [global::Microsoft.VisualStudio.Modeling.Design.DisplayNameResourceAttribute("SAP.Veltetor.Model.InboundServiceInterface.E__InboundServiceInterface_Operation__RequestMessageTypeKey/RequestMessageTypeKey.DisplayName", typeof(global::SAP.Veltetor.Model.MetamodelDomainModel), "SAP.Veltetor.Model.GeneratedCode.DomainModelResx")]
-        [global::Microsoft.VisualStudio.Modeling.Design.DescriptionResourceAttribute("SAP.Veltetor.Model.InboundServiceInterface.E__InboundServiceInterface_Operation__RequestMessageTypeKey/RequestMessageTypeKey.Description", typeof(global::SAP.Veltetor.Model.MetamodelDomainModel), "SAP.Veltetor.Model.GeneratedCode.DomainModelResx")]
-        public virtual global::SAP.Veltetor.Model.MetaObjectKey RequestMessageTypeKey
+        [global::Microsoft.VisualStudio.Modeling.Design.DisplayNameResourceAttribute("SAP.Copernicus.Model.InboundServiceInterface.E__InboundServiceInterface_Operation__RequestMessageTypeKey/RequestMessageTypeKey.DisplayName", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+        [global::Microsoft.VisualStudio.Modeling.Design.DescriptionResourceAttribute("SAP.Copernicus.Model.InboundServiceInterface.E__InboundServiceInterface_Operation__RequestMessageTypeKey/RequestMessageTypeKey.Description", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+        public virtual global::SAP.Copernicus.Model.MetaObjectKey RequestMessageTypeKey
         {
             // The property is hidden from the property grid by Browsable(false). It stays readable
             // and writable from code.
@@ -167,7 +167,7 @@ namespace SAP.Veltetor.Model.InboundServiceInterface
             get
             {
                 // Returns null when no key is attached at the target end.
-                return (global::SAP.Veltetor.Model.MetaObjectKey)global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetRolePlayer(this, RequestMessageTypeKeyDomainRoleId);
+                return (global::SAP.Copernicus.Model.MetaObjectKey)global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetRolePlayer(this, RequestMessageTypeKeyDomainRoleId);
             }
             // Replacing the key here re-points this link. The previously linked key is no longer
             // reached through it.
@@ -184,19 +184,19 @@ namespace SAP.Veltetor.Model.InboundServiceInterface
         /// Gets the MetaObjectKey instance relating to InboundServiceInterface_Operation via this link.
         /// </summary>
         [global::System.Diagnostics.DebuggerStepThrough]
-        public static global::SAP.Veltetor.Model.MetaObjectKey GetRequestMessageTypeKey(global::SAP.Veltetor.Model.InboundServiceInterface.InboundServiceInterface_Operation element)
+        public static global::SAP.Copernicus.Model.MetaObjectKey GetRequestMessageTypeKey(global::SAP.Copernicus.Model.InboundServiceInterface.InboundServiceInterface_Operation element)
         {
             // The role id passed is SourceRoleDomainRoleId because the operation plays the source
             // role. Passing the target role id would look on the wrong end and return null. The
             // result is null when the operation has no request key.
-            return global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetLinkedElement(element, SourceRoleDomainRoleId) as global::SAP.Veltetor.Model.MetaObjectKey;
+            return global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetLinkedElement(element, SourceRoleDomainRoleId) as global::SAP.Copernicus.Model.MetaObjectKey;
         }
         
         /// <summary>
         /// Sets the MetaObjectKey instance relating to InboundServiceInterface_Operation via this link.
         /// </summary>
         [global::System.Diagnostics.DebuggerStepThrough]
-        public static void SetRequestMessageTypeKey(global::SAP.Veltetor.Model.InboundServiceInterface.InboundServiceInterface_Operation element, global::SAP.Veltetor.Model.MetaObjectKey newRequestMessageTypeKey)
+        public static void SetRequestMessageTypeKey(global::SAP.Copernicus.Model.InboundServiceInterface.InboundServiceInterface_Operation element, global::SAP.Copernicus.Model.MetaObjectKey newRequestMessageTypeKey)
         {
             // This sets the operation's single request key, creating or replacing the link as
             // needed. Passing null deletes the existing link, and because it is an embedding, the
@@ -210,12 +210,12 @@ namespace SAP.Veltetor.Model.InboundServiceInterface
         /// Gets the E__InboundServiceInterface_Operation__RequestMessageTypeKey relating to InboundServiceInterface_Operation via SourceRole.
         /// </summary>
         [global::System.Diagnostics.DebuggerStepThrough]
-        public static global::SAP.Veltetor.Model.InboundServiceInterface.E__InboundServiceInterface_Operation__RequestMessageTypeKey GetLinkToRequestMessageTypeKey(global::SAP.Veltetor.Model.InboundServiceInterface.InboundServiceInterface_Operation sourceRoleInstance)
+        public static global::SAP.Copernicus.Model.InboundServiceInterface.E__InboundServiceInterface_Operation__RequestMessageTypeKey GetLinkToRequestMessageTypeKey(global::SAP.Copernicus.Model.InboundServiceInterface.InboundServiceInterface_Operation sourceRoleInstance)
         {
            // Only the first link is returned. If several links of this relationship were ever
            // attached to one operation, the rest are ignored here. GetLinks can be used to see all
            // of them.
-           global::System.Collections.Generic.IList<global::SAP.Veltetor.Model.InboundServiceInterface.E__InboundServiceInterface_Operation__RequestMessageTypeKey> relationships = global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetElementLinks<global::SAP.Veltetor.Model.InboundServiceInterface.E__InboundServiceInterface_Operation__RequestMessageTypeKey>(sourceRoleInstance, SourceRoleDomainRoleId);
+           global::System.Collections.Generic.IList<global::SAP.Copernicus.Model.InboundServiceInterface.E__InboundServiceInterface_Operation__RequestMessageTypeKey> relationships = global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetElementLinks<global::SAP.Copernicus.Model.InboundServiceInterface.E__InboundServiceInterface_Operation__RequestMessageTypeKey>(sourceRoleInstance, SourceRoleDomainRoleId);
            // For an operation with no request key this returns null rather than throwing.
            if (relationships.Count == 0) return null;
            return relationships[0];
@@ -225,11 +225,11 @@ namespace SAP.Veltetor.Model.InboundServiceInterface
         /// Gets the E__InboundServiceInterface_Operation__RequestMessageTypeKey relating to MetaObjectKey via RequestMessageTypeKey.
         /// </summary>
         [global::System.Diagnostics.DebuggerStepThrough]
-        public static global::SAP.Veltetor.Model.InboundServiceInterface.E__InboundServiceInterface_Operation__RequestMessageTypeKey GetLinkToSourceRole(global::SAP.Veltetor.Model.MetaObjectKey requestMessageTypeKeyInstance)
+        public static global::SAP.Copernicus.Model.InboundServiceInterface.E__InboundServiceInterface_Operation__RequestMessageTypeKey GetLinkToSourceRole(global::SAP.Copernicus.Model.MetaObjectKey requestMessageTypeKeyInstance)
         {
            // This looks from the key's side, using the target role id, to find the link that
            // embeds the key.
-           global::System.Collections.Generic.IList<global::SAP.Veltetor.Model.InboundServiceInterface.E__InboundServiceInterface_Operation__RequestMessageTypeKey> relationships = global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetElementLinks<global::SAP.Veltetor.Model.InboundServiceInterface.E__InboundServiceInterface_Operation__RequestMessageTypeKey>(requestMessageTypeKeyInstance, RequestMessageTypeKeyDomainRoleId);
+           global::System.Collections.Generic.IList<global::SAP.Copernicus.Model.InboundServiceInterface.E__InboundServiceInterface_Operation__RequestMessageTypeKey> relationships = global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetElementLinks<global::SAP.Copernicus.Model.InboundServiceInterface.E__InboundServiceInterface_Operation__RequestMessageTypeKey>(requestMessageTypeKeyInstance, RequestMessageTypeKeyDomainRoleId);
            // A key that is not embedded by any operation through this relationship gives null.
            if (relationships.Count == 0) return null;
            return relationships[0];
@@ -241,15 +241,15 @@ namespace SAP.Veltetor.Model.InboundServiceInterface
         /// <param name="source">A InboundServiceInterface_Operation instance.</param>
         /// <returns>Collection of linked(E__InboundServiceInterface_Operation__RequestMessageTypeKey) instances.</returns>
         [global::System.Diagnostics.DebuggerStepThrough]
-        public static global::System.Collections.ObjectModel.ReadOnlyCollection<global::SAP.Veltetor.Model.InboundServiceInterface.E__InboundServiceInterface_Operation__RequestMessageTypeKey> GetLinks(global::SAP.Veltetor.Model.InboundServiceInterface.InboundServiceInterface_Operation source, global::SAP.Veltetor.Model.MetaObjectKey target)
+        public static global::System.Collections.ObjectModel.ReadOnlyCollection<global::SAP.Copernicus.Model.InboundServiceInterface.E__InboundServiceInterface_Operation__RequestMessageTypeKey> GetLinks(global::SAP.Copernicus.Model.InboundServiceInterface.InboundServiceInterface_Operation source, global::SAP.Copernicus.Model.MetaObjectKey target)
         {
             // A new list is built on each call, so the returned collection is a snapshot. Links
             // added or removed later are not reflected in it.
-            global::System.Collections.Generic.List<global::SAP.Veltetor.Model.InboundServiceInterface.E__InboundServiceInterface_Operation__RequestMessageTypeKey> links = new global::System.Collections.Generic.List<global::SAP.Veltetor.Model.InboundServiceInterface.E__InboundServiceInterface_Operation__RequestMessageTypeKey>();
+            global::System.Collections.Generic.List<global::SAP.Copernicus.Model.InboundServiceInterface.E__InboundServiceInterface_Operation__RequestMessageTypeKey> links = new global::System.Collections.Generic.List<global::SAP.Copernicus.Model.InboundServiceInterface.E__InboundServiceInterface_Operation__RequestMessageTypeKey>();
             // Candidates are all links whose source is the given operation. The filter on the
             // target follows below.
-            global::System.Collections.Generic.IList<global::SAP.Veltetor.Model.InboundServiceInterface.E__InboundServiceInterface_Operation__RequestMessageTypeKey> localLinks = global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetElementLinks<global::SAP.Veltetor.Model.InboundServiceInterface.E__InboundServiceInterface_Operation__RequestMessageTypeKey>(source, SourceRoleDomainRoleId);
-            foreach (global::SAP.Veltetor.Model.InboundServiceInterface.E__InboundServiceInterface_Operation__RequestMessageTypeKey localLink in localLinks)
+            global::System.Collections.Generic.IList<global::SAP.Copernicus.Model.InboundServiceInterface.E__InboundServiceInterface_Operation__RequestMessageTypeKey> localLinks = global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetElementLinks<global::SAP.Copernicus.Model.InboundServiceInterface.E__InboundServiceInterface_Operation__RequestMessageTypeKey>(source, SourceRoleDomainRoleId);
+            foreach (global::SAP.Copernicus.Model.InboundServiceInterface.E__InboundServiceInterface_Operation__RequestMessageTypeKey localLink in localLinks)
             {
               // target must not be null whenever the operation has at least one link, because
               // Equals is called on it. The comparison uses MetaObjectKey's Equals, so a key type
@@ -270,11 +270,11 @@ namespace SAP.Veltetor.Model.InboundServiceInterface
         /// <param name="source">A InboundServiceInterface_Operation instance.</param>
         /// <returns>Linked(E__InboundServiceInterface_Operation__RequestMessageTypeKey) instance.</returns>
         [global::System.Diagnostics.DebuggerStepThrough]
-        public static global::SAP.Veltetor.Model.InboundServiceInterface.E__InboundServiceInterface_Operation__RequestMessageTypeKey GetLink(global::SAP.Veltetor.Model.InboundServiceInterface.InboundServiceInterface_Operation source, global::SAP.Veltetor.Model.MetaObjectKey target)
+        public static global::SAP.Copernicus.Model.InboundServiceInterface.E__InboundServiceInterface_Operation__RequestMessageTypeKey GetLink(global::SAP.Copernicus.Model.InboundServiceInterface.InboundServiceInterface_Operation source, global::SAP.Copernicus.Model.MetaObjectKey target)
         {
             // This is the same scan as GetLinks, but it stops at the first match.
-            global::System.Collections.Generic.IList<global::SAP.Veltetor.Model.InboundServiceInterface.E__InboundServiceInterface_Operation__RequestMessageTypeKey> links = global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetElementLinks<global::SAP.Veltetor.Model.InboundServiceInterface.E__InboundServiceInterface_Operation__RequestMessageTypeKey>(source, SourceRoleDomainRoleId);
-            foreach (global::SAP.Veltetor.Model.InboundServiceInterface.E__InboundServiceInterface_Operation__RequestMessageTypeKey link in links)
+            global::System.Collections.Generic.IList<global::SAP.Copernicus.Model.InboundServiceInterface.E__InboundServiceInterface_Operation__RequestMessageTypeKey> links = global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetElementLinks<global::SAP.Copernicus.Model.InboundServiceInterface.E__InboundServiceInterface_Operation__RequestMessageTypeKey>(source, SourceRoleDomainRoleId);
+            foreach (global::SAP.Copernicus.Model.InboundServiceInterface.E__InboundServiceInterface_Operation__RequestMessageTypeKey link in links)
             {
               // As in GetLinks, a null target throws once any link exists, and matching follows
               // MetaObjectKey's Equals.
@@ -296,9 +296,9 @@ namespace SAP.Veltetor.Model.InboundServiceInterface
     /// and the same embedding rule: the operation owns its response key, and deleting the operation
     /// deletes the key.
     /// </summary>
-    [global::Microsoft.VisualStudio.Modeling.Design.DisplayNameResourceAttribute("SAP.Veltetor.Model.InboundServiceInterface.E__InboundServiceInterface_Operation__ResponseMessageTypeKey.DisplayName", typeof(global::SAP.Veltetor.Model.MetamodelDomainModel), "SAP.Veltetor.Model.GeneratedCode.DomainModelResx")]
-    [global::Microsoft.VisualStudio.Modeling.Design.DescriptionResourceAttribute("SAP.Veltetor.Model.InboundServiceInterface.E__InboundServiceInterface_Operation__ResponseMessageTypeKey.Description", typeof(global::SAP.Veltetor.Model.MetamodelDomainModel), "SAP.Veltetor.Model.GeneratedCode.DomainModelResx")]
-    [global::Microsoft.VisualStudio.Modeling.DomainModelOwnerAttribute(typeof(global::SAP.Veltetor.Model.MetamodelDomainModel))]
+    [global::Microsoft.VisualStudio.Modeling.Design.DisplayNameResourceAttribute("SAP.Copernicus.Model.InboundServiceInterface.E__InboundServiceInterface_Operation__ResponseMessageTypeKey.DisplayName", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+    [global::Microsoft.VisualStudio.Modeling.Design.DescriptionResourceAttribute("SAP.Copernicus.Model.InboundServiceInterface.E__InboundServiceInterface_Operation__ResponseMessageTypeKey.Description", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+    [global::Microsoft.VisualStudio.Modeling.DomainModelOwnerAttribute(typeof(global::SAP.Copernicus.Model.MetamodelDomainModel))]
     [global::Microsoft.VisualStudio.Modeling.DomainObjectIdAttribute("5088e6df-e2dc-47ed-adb6-3219e434699f")]
     [global::System.CLSCompliant(true)]
     [global::Microsoft.VisualStudio.Modeling.DomainRelationshipAttribute(IsEmbedding = true)]
@@ -322,7 +322,7 @@ namespace SAP.Veltetor.Model.InboundServiceInterface
         /// </summary>
         /// <param name="source">A InboundServiceInterface_Operation relating to the link as source.</param>
         /// <param name="target">A MetaObjectKey relating to the link as target.</param>
-        public E__InboundServiceInterface_Operation__ResponseMessageTypeKey(global::SAP.Veltetor.Model.InboundServiceInterface.InboundServiceInterface_Operation source, global::SAP.Veltetor.Model.MetaObjectKey target) :
+        public E__InboundServiceInterface_Operation__ResponseMessageTypeKey(global::SAP.Copernicus.Model.InboundServiceInterface.InboundServiceInterface_Operation source, global::SAP.Copernicus.Model.MetaObjectKey target) :
                 base((source != null) ? source.Partition : null, new global::Microsoft.VisualStudio.Modeling.RoleAssignment[] { new global::Microsoft.VisualStudio.Modeling.RoleAssignment(SourceRoleDomainRoleId, source), new global::Microsoft.VisualStudio.Modeling.RoleAssignment(ResponseMessageTypeKeyDomainRoleId, target) }, null)
         {
         }
@@ -386,11 +386,11 @@ namespace SAP.Veltetor.Model.InboundServiceInterface
         /// Source domain role 'SourceRole'.
         /// </summary>
         [global::Microsoft.VisualStudio.Modeling.DomainObjectIdAttribute("2d61f722-8079-4554-bde1-f78817f01687")]
-        [global::Microsoft.VisualStudio.Modeling.Design.DisplayNameResourceAttribute("SAP.Veltetor.Model.InboundServiceInterface.E__InboundServiceInterface_Operation__ResponseMessageTypeKey/SourceRole.DisplayName", typeof(global::SAP.Veltetor.Model.MetamodelDomainModel), "SAP.Veltetor.Model.GeneratedCode.DomainModelResx")]
-        [global::Microsoft.VisualStudio.Modeling.Design.DescriptionResourceAttribute("SAP.Veltetor.Model.InboundServiceInterface.E__InboundServiceInterface_Operation__ResponseMessageTypeKey/SourceRole.Description", typeof(global::SAP.Veltetor.Model.MetamodelDomainModel), "SAP.Veltetor.Model.GeneratedCode.DomainModelResx")]
+        [global::Microsoft.VisualStudio.Modeling.Design.DisplayNameResourceAttribute("SAP.Copernicus.Model.InboundServiceInterface.E__InboundServiceInterface_Operation__ResponseMessageTypeKey/SourceRole.DisplayName", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+        [global::Microsoft.VisualStudio.Modeling.Design.DescriptionResourceAttribute("SAP.Copernicus.Model.InboundServiceInterface.E__InboundServiceInterface_Operation__ResponseMessageTypeKey/SourceRole.Description", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
         [global::System.Diagnostics.CodeAnalysis.SuppressMessage("Microsoft.Naming", "CA1720:IdentifiersShouldNotContainTypeNames", MessageId = "SourceRole", Justification = "The name of the property corresponds to the name of the domain role in the model.")]
         [global::Microsoft.VisualStudio.Modeling.Transient]
-        public virtual global::SAP.Veltetor.Model.InboundServiceInterface.InboundServiceInterface_Operation SourceRole
+        public virtual global::SAP.Copernicus.Model.InboundServiceInterface.InboundServiceInterface_Operation SourceRole
         {
             // This accessor goes through the store by role id, so every change is part of the
             // current transaction and can be undone.
@@ -398,7 +398,7 @@ namespace SAP.Veltetor.Model.InboundServiceInterface
             get
             {
                 // Returns null when the source end has no player.
-                return (global::SAP.Veltetor.Model.InboundServiceInterface.InboundServiceInterface_Operation)global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetRolePlayer(this, SourceRoleDomainRoleId);
+                return (global::SAP.Copernicus.Model.InboundServiceInterface.InboundServiceInterface_Operation)global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetRolePlayer(this, SourceRoleDomainRoleId);
             }
             // Assigning a new operation moves this link, and its embedded response key, to that
             // operation.
@@ -415,18 +415,18 @@ namespace SAP.Veltetor.Model.InboundServiceInterface
         /// Gets the InboundServiceInterface_Operation instance relating to MetaObjectKey via this link.
         /// </summary>
         [global::System.Diagnostics.DebuggerStepThrough]
-        public static global::SAP.Veltetor.Model.InboundServiceInterface.InboundServiceInterface_Operation GetSourceRole(global::SAP.Veltetor.Model.MetaObjectKey element)
+        public static global::SAP.Copernicus.Model.InboundServiceInterface.InboundServiceInterface_Operation GetSourceRole(global::SAP.Copernicus.Model.MetaObjectKey element)
         {
             // The role id is the target role because the given key plays the target role. The
             // result is null when the key is not embedded through this relationship.
-            return global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetLinkedElement(element, ResponseMessageTypeKeyDomainRoleId) as global::SAP.Veltetor.Model.InboundServiceInterface.InboundServiceInterface_Operation;
+            return global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetLinkedElement(element, ResponseMessageTypeKeyDomainRoleId) as global::SAP.Copernicus.Model.InboundServiceInterface.InboundServiceInterface_Operation;
         }
         
         /// <summary>
         /// Sets the InboundServiceInterface_Operation instance relating to MetaObjectKey via this link.
         /// </summary>
         [global::System.Diagnostics.DebuggerStepThrough]
-        public static void SetSourceRole(global::SAP.Veltetor.Model.MetaObjectKey element, global::SAP.Veltetor.Model.InboundServiceInterface.InboundServiceInterface_Operation newSourceRole)
+        public static void SetSourceRole(global::SAP.Copernicus.Model.MetaObjectKey element, global::SAP.Copernicus.Model.InboundServiceInterface.InboundServiceInterface_Operation newSourceRole)
         {
             // Passing null unlinks the key from its operation.
             global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.SetLinkedElement(element, ResponseMessageTypeKeyDomainRoleId, newSourceRole);
@@ -438,10 +438,10 @@ namespace SAP.Veltetor.Model.InboundServiceInterface
         /// Target domain role 'ResponseMessageTypeKey'.
         /// </summary>
         [global::Microsoft.VisualStudio.Modeling.DomainObjectIdAttribute("9264f3d6-fcce-48ca-948d-e70aa8abfa53")]
-        [global::Microsoft.VisualStudio.Modeling.Design.DisplayNameResourceAttribute("SAP.Veltetor.Model.InboundServiceInterface.E__InboundServiceInterface_Operation__ResponseMessageTypeKey/ResponseMessageTypeKey.DisplayName", typeof(global::SAP.Veltetor.Model.MetamodelDomainModel), "SAP.Veltetor.Model.GeneratedCode.DomainModelResx")]
-        [global::Microsoft.VisualStudio.Modeling.Design.DescriptionResourceAttribute("SAP.Veltetor.Model.InboundServiceInterface.E__InboundServiceInterface_Operation__ResponseMessageTypeKey/ResponseMessageTypeKey.Description", typeof(global::SAP.Veltetor.Model.MetamodelDomainModel), "SAP.Veltetor.Model.GeneratedCode.DomainModelResx")]
+        [global::Microsoft.VisualStudio.Modeling.Design.DisplayNameResourceAttribute("SAP.Copernicus.Model.InboundServiceInterface.E__InboundServiceInterface_Operation__ResponseMessageTypeKey/ResponseMessageTypeKey.DisplayName", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+        [global::Microsoft.VisualStudio.Modeling.Design.DescriptionResourceAttribute("SAP.Copernicus.Model.InboundServiceInterface.E__InboundServiceInterface_Operation__ResponseMessageTypeKey/ResponseMessageTypeKey.Description", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
         [global::System.ComponentModel.Browsable(false)]
-        public virtual global::SAP.Veltetor.Model.MetaObjectKey ResponseMessageTypeKey
+        public virtual global::SAP.Copernicus.Model.MetaObjectKey ResponseMessageTypeKey
         {
             // The property is hidden from the property grid by Browsable(false), but code can
             // still read and write it.
@@ -449,7 +449,7 @@ namespace SAP.Veltetor.Model.InboundServiceInterface
             get
             {
                 // Returns null when no response key is attached.
-                return (global::SAP.Veltetor.Model.MetaObjectKey)global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetRolePlayer(this, ResponseMessageTypeKeyDomainRoleId);
+                return (global::SAP.Copernicus.Model.MetaObjectKey)global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetRolePlayer(this, ResponseMessageTypeKeyDomainRoleId);
             }
             // Replacing the key re-points this link rather than creating a new one.
             [global::System.Diagnostics.DebuggerStepThrough]
@@ -464,18 +464,18 @@ namespace SAP.Veltetor.Model.InboundServiceInterface
         /// Gets the MetaObjectKey instance relating to InboundServiceInterface_Operation via this link.
         /// </summary>
         [global::System.Diagnostics.DebuggerStepThrough]
-        public static global::SAP.Veltetor.Model.MetaObjectKey GetResponseMessageTypeKey(global::SAP.Veltetor.Model.InboundServiceInterface.InboundServiceInterface_Operation element)
+        public static global::SAP.Copernicus.Model.MetaObjectKey GetResponseMessageTypeKey(global::SAP.Copernicus.Model.InboundServiceInterface.InboundServiceInterface_Operation element)
         {
             // The source role id is used because the operation plays the source role. The result
             // is null when the operation has no response key.
-            return global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetLinkedElement(element, SourceRoleDomainRoleId) as global::SAP.Veltetor.Model.MetaObjectKey;
+            return global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetLinkedElement(element, SourceRoleDomainRoleId) as global::SAP.Copernicus.Model.MetaObjectKey;
         }
         
         /// <summary>
         /// Sets the MetaObjectKey instance relating to InboundServiceInterface_Operation via this link.
         /// </summary>
         [global::System.Diagnostics.DebuggerStepThrough]
-        public static void SetResponseMessageTypeKey(global::SAP.Veltetor.Model.InboundServiceInterface.InboundServiceInterface_Operation element, global::SAP.Veltetor.Model.MetaObjectKey newResponseMessageTypeKey)
+        public static void SetResponseMessageTypeKey(global::SAP.Copernicus.Model.InboundServiceInterface.InboundServiceInterface_Operation element, global::SAP.Copernicus.Model.MetaObjectKey newResponseMessageTypeKey)
         {
             // Passing null deletes the link, and with it the embedded key that was previously
             // owned.
@@ -488,11 +488,11 @@ namespace SAP.Veltetor.Model.InboundServiceInterface
         /// Gets the E__InboundServiceInterface_Operation__ResponseMessageTypeKey relating to InboundServiceInterface_Operation via SourceRole.
         /// </summary>
         [global::System.Diagnostics.DebuggerStepThrough]
-        public static global::SAP.Veltetor.Model.InboundServiceInterface.E__InboundServiceInterface_Operation__ResponseMessageTypeKey GetLinkToResponseMessageTypeKey(global::SAP.Veltetor.Model.InboundServiceInterface.InboundServiceInterface_Operation sourceRoleInstance)
+        public static global::SAP.Copernicus.Model.InboundServiceInterface.E__InboundServiceInterface_Operation__ResponseMessageTypeKey GetLinkToResponseMessageTypeKey(global::SAP.Copernicus.Model.InboundServiceInterface.InboundServiceInterface_Operation sourceRoleInstance)
         {
            // Only the first link is returned, and any extra links are ignored. GetLinks lists them
            // all.
-           global::System.Collections.Generic.IList<global::SAP.Veltetor.Model.InboundServiceInterface.E__InboundServiceInterface_Operation__ResponseMessageTypeKey> relationships = global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetElementLinks<global::SAP.Veltetor.Model.InboundServiceInterface.E__InboundServiceInterface_Operation__ResponseMessageTypeKey>(sourceRoleInstance, SourceRoleDomainRoleId);
+           global::System.Collections.Generic.IList<global::SAP.Copernicus.Model.InboundServiceInterface.E__InboundServiceInterface_Operation__ResponseMessageTypeKey> relationships = global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetElementLinks<global::SAP.Copernicus.Model.InboundServiceInterface.E__InboundServiceInterface_Operation__ResponseMessageTypeKey>(sourceRoleInstance, SourceRoleDomainRoleId);
            // An operation without a response key gives null.
            if (relationships.Count == 0) return null;
            return relationships[0];
@@ -502,10 +502,10 @@ namespace SAP.Veltetor.Model.InboundServiceInterface
         /// Gets the E__InboundServiceInterface_Operation__ResponseMessageTypeKey relating to MetaObjectKey via ResponseMessageTypeKey.
         /// </summary>
         [global::System.Diagnostics.DebuggerStepThrough]
-        public static global::SAP.Veltetor.Model.InboundServiceInterface.E__InboundServiceInterface_Operation__ResponseMessageTypeKey GetLinkToSourceRole(global::SAP.Veltetor.Model.MetaObjectKey responseMessageTypeKeyInstance)
+        public static global::SAP.Copernicus.Model.InboundServiceInterface.E__InboundServiceInterface_Operation__ResponseMessageTypeKey GetLinkToSourceRole(global::SAP.Copernicus.Model.MetaObjectKey responseMessageTypeKeyInstance)
         {
            // This looks from the key's side to find the link that embeds it.
-           global::System.Collections.Generic.IList<global::SAP.Veltetor.Model.InboundServiceInterface.E__InboundServiceInterface_Operation__ResponseMessageTypeKey> relationships = global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetElementLinks<global::SAP.Veltetor.Model.InboundServiceInterface.E__InboundServiceInterface_Operation__ResponseMessageTypeKey>(responseMessageTypeKeyInstance, ResponseMessageTypeKeyDomainRoleId);
+           global::System.Collections.Generic.IList<global::SAP.Copernicus.Model.InboundServiceInterface.E__InboundServiceInterface_Operation__ResponseMessageTypeKey> relationships = global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetElementLinks<global::SAP.Copernicus.Model.InboundServiceInterface.E__InboundServiceInterface_Operation__ResponseMessageTypeKey>(responseMessageTypeKeyInstance, ResponseMessageTypeKeyDomainRoleId);
            // A key that is not owned through this relationship gives null.
            if (relationships.Count == 0) return null;
            return relationships[0];
@@ -517,13 +517,13 @@ namespace SAP.Veltetor.Model.InboundServiceInterface
         /// <param name="source">A InboundServiceInterface_Operation instance.</param>
         /// <returns>Collection of linked(E__InboundServiceInterface_Operation__ResponseMessageTypeKey) instances.</returns>
         [global::System.Diagnostics.DebuggerStepThrough]
-        public static global::System.Collections.ObjectModel.ReadOnlyCollection<global::SAP.Veltetor.Model.InboundServiceInterface.E__InboundServiceInterface_Operation__ResponseMessageTypeKey> GetLinks(global::SAP.Veltetor.Model.InboundServiceInterface.InboundServiceInterface_Operation source, global::SAP.Veltetor.Model.MetaObjectKey target)
+        public static global::System.Collections.ObjectModel.ReadOnlyCollection<global::SAP.Copernicus.Model.InboundServiceInterface.E__InboundServiceInterface_Operation__ResponseMessageTypeKey> GetLinks(global::SAP.Copernicus.Model.InboundServiceInterface.InboundServiceInterface_Operation source, global::SAP.Copernicus.Model.MetaObjectKey target)
         {
             // A fresh list is built per call, so later model changes do not show in the returned
             // collection.
-            global::System.Collections.Generic.List<global::SAP.Veltetor.Model.InboundServiceInterface.E__InboundServiceInterface_Operation__ResponseMessageTypeKey> links = new global::System.Collections.Generic.List<global::SAP.Veltetor.Model.InboundServiceInterface.E__InboundServiceInterface_Operation__ResponseMessageTypeKey>();
-            global::System.Collections.Generic.IList<global::SAP.Veltetor.Model.InboundServiceInterface.E__InboundServiceInterface_Operation__ResponseMessageTypeKey> localLinks = global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetElementLinks<global::SAP.Veltetor.Model.InboundServiceInterface.E__InboundServiceInterface_Operation__ResponseMessageTypeKey>(source, SourceRoleDomainRoleId);
-            foreach (global::SAP.Veltetor.Model.InboundServiceInterface.E__InboundServiceInterface_Operation__ResponseMessageTypeKey localLink in localLinks)
+            global::System.Collections.Generic.List<global::SAP.Copernicus.Model.InboundServiceInterface.E__InboundServiceInterface_Operation__ResponseMessageTypeKey> links = new global::System.Collections.Generic.List<global::SAP.Copernicus.Model.InboundServiceInterface.E__InboundServiceInterface_Operation__ResponseMessageTypeKey>();
+            global::System.Collections.Generic.IList<global::SAP.Copernicus.Model.InboundServiceInterface.E__InboundServiceInterface_Operation__ResponseMessageTypeKey> localLinks = global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetElementLinks<global::SAP.Copernicus.Model.InboundServiceInterface.E__InboundServiceInterface_Operation__ResponseMessageTypeKey>(source, SourceRoleDomainRoleId);
+            foreach (global::SAP.Copernicus.Model.InboundServiceInterface.E__InboundServiceInterface_Operation__ResponseMessageTypeKey localLink in localLinks)
             {
               // target must be non-null whenever the operation has any link. Equality is decided
               // by MetaObjectKey's Equals, not by reference alone, if that method is overridden.
@@ -542,11 +542,11 @@ namespace SAP.Veltetor.Model.InboundServiceInterface
         /// <param name="source">A InboundServiceInterface_Operation instance.</param>
         /// <returns>Linked(E__InboundServiceInterface_Operation__ResponseMessageTypeKey) instance.</returns>
         [global::System.Diagnostics.DebuggerStepThrough]
-        public static global::SAP.Veltetor.Model.InboundServiceInterface.E__InboundServiceInterface_Operation__ResponseMessageTypeKey GetLink(global::SAP.Veltetor.Model.InboundServiceInterface.InboundServiceInterface_Operation source, global::SAP.Veltetor.Model.MetaObjectKey target)
+        public static global::SAP.Copernicus.Model.InboundServiceInterface.E__InboundServiceInterface_Operation__ResponseMessageTypeKey GetLink(global::SAP.Copernicus.Model.InboundServiceInterface.InboundServiceInterface_Operation source, global::SAP.Copernicus.Model.MetaObjectKey target)
         {
             // This is the same scan as GetLinks, ending at the first match.
-            global::System.Collections.Generic.IList<global::SAP.Veltetor.Model.InboundServiceInterface.E__InboundServiceInterface_Operation__ResponseMessageTypeKey> links = global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetElementLinks<global::SAP.Veltetor.Model.InboundServiceInterface.E__InboundServiceInterface_Operation__ResponseMessageTypeKey>(source, SourceRoleDomainRoleId);
-            foreach (global::SAP.Veltetor.Model.InboundServiceInterface.E__InboundServiceInterface_Operation__ResponseMessageTypeKey link in links)
+            global::System.Collections.Generic.IList<global::SAP.Copernicus.Model.InboundServiceInterface.E__InboundServiceInterface_Operation__ResponseMessageTypeKey> links = global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetElementLinks<global::SAP.Copernicus.Model.InboundServiceInterface.E__InboundServiceInterface_Operation__ResponseMessageTypeKey>(source, SourceRoleDomainRoleId);
+            foreach (global::SAP.Copernicus.Model.InboundServiceInterface.E__InboundServiceInterface_Operation__ResponseMessageTypeKey link in links)
             {
               // A null target throws here once any link exists.
               if ((target.Equals(link.ResponseMessageTypeKey)))

@@ -5,16 +5,16 @@ using System.Security.Permissions;
 using Microsoft.VisualStudio.Modeling;
 using Microsoft.VisualStudio.Modeling.Design;
 #pragma warning disable 1591
-namespace SAP.Veltetor.Model.InboundServiceInterface
+namespace SAP.Copernicus.Model.InboundServiceInterface
 {
 	/// <summary>
 	/// DomainRelationship 'PublicSolutionModel'
-	/// Description for SAP.Veltetor.Model.InboundServiceInterface.PublicSolutionModel
+	/// Description for SAP.Copernicus.Model.InboundServiceInterface.PublicSolutionModel
 	/// </summary>
-	[DisplayNameResource("SAP.Veltetor.Model.InboundServiceInterface.E__InboundServiceInterface__PublicSolutionModel.DisplayName", typeof(global::SAP.Veltetor.Model.MetamodelDomainModel), "SAP.Veltetor.Model.GeneratedCode.DomainModelResx")]
-	[DescriptionResource("SAP.Veltetor.Model.InboundServiceInterface.E__InboundServiceInterface__PublicSolutionModel.Description", typeof(global::SAP.Veltetor.Model.MetamodelDomainModel), "SAP.Veltetor.Model.GeneratedCode.DomainModelResx")]
+	[DisplayNameResource("SAP.Copernicus.Model.InboundServiceInterface.E__InboundServiceInterface__PublicSolutionModel.DisplayName", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+	[DescriptionResource("SAP.Copernicus.Model.InboundServiceInterface.E__InboundServiceInterface__PublicSolutionModel.Description", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
 	[DomainObjectId("57b01766-baf9-4065-a7b6-e81e8c7a95a4")]
-	[DomainModelOwner(typeof(global::SAP.Veltetor.Model.MetamodelDomainModel))]
+	[DomainModelOwner(typeof(global::SAP.Copernicus.Model.MetamodelDomainModel))]
 	[CLSCompliant(true)]
 	[DomainRelationship(IsEmbedding=true)]
 	public class E__InboundServiceInterface__PublicSolutionModel : ElementLink
@@ -27,19 +27,19 @@ namespace SAP.Veltetor.Model.InboundServiceInterface
 		
 		/// <summary>
 		/// DomainRelationship InboundServiceInterface domain role 'SourceRole'.
-		/// Description for SAP.Veltetor.Model.InboundServiceInterface.E__InboundServiceInterface__PublicSolutionModel.SourceRole
+		/// Description for SAP.Copernicus.Model.InboundServiceInterface.E__InboundServiceInterface__PublicSolutionModel.SourceRole
 		/// </summary>
-		[DisplayNameResource("SAP.Veltetor.Model.InboundServiceInterface.E__InboundServiceInterface__PublicSolutionModel/SourceRole.DisplayName", typeof(global::SAP.Veltetor.Model.MetamodelDomainModel), "SAP.Veltetor.Model.GeneratedCode.DomainModelResx")]
-		[DescriptionResource("SAP.Veltetor.Model.InboundServiceInterface.E__InboundServiceInterface__PublicSolutionModel/SourceRole.Description", typeof(global::SAP.Veltetor.Model.MetamodelDomainModel), "SAP.Veltetor.Model.GeneratedCode.DomainModelResx")]
+		[DisplayNameResource("SAP.Copernicus.Model.InboundServiceInterface.E__InboundServiceInterface__PublicSolutionModel/SourceRole.DisplayName", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+		[DescriptionResource("SAP.Copernicus.Model.InboundServiceInterface.E__InboundServiceInterface__PublicSolutionModel/SourceRole.Description", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
 		[DomainObjectId("baf416af-1cbd-4f87-91a4-f65dcf225e04")]
-		public virtual global::SAP.Veltetor.Model.InboundServiceInterface.InboundServiceInterface SourceRole
+		public virtual global::SAP.Copernicus.Model.InboundServiceInterface.InboundServiceInterface SourceRole
 		{
 			[DebuggerStepThrough]
 			get
 			{
 				// The cast is direct, not 'as', so a role player of an unexpected type throws
 				// InvalidCastException instead of returning null.
-				return ((global::SAP.Veltetor.Model.InboundServiceInterface.InboundServiceInterface)(DomainRoleInfo.GetRolePlayer(this, E__InboundServiceInterface__PublicSolutionModel.SourceRoleDomainRoleId)));
+				return ((global::SAP.Copernicus.Model.InboundServiceInterface.InboundServiceInterface)(DomainRoleInfo.GetRolePlayer(this, E__InboundServiceInterface__PublicSolutionModel.SourceRoleDomainRoleId)));
 			}
 			[DebuggerStepThrough]
 			set
@@ -59,19 +59,19 @@ namespace SAP.Veltetor.Model.InboundServiceInterface
 		/// Static method for accessing the DomainRole 'SourceRole' along an instance of the role 'PublicSolutionModel'
 		/// </summary>
 		[DebuggerStepThrough]
-		public static global::SAP.Veltetor.Model.InboundServiceInterface.InboundServiceInterface GetSourceRole(global::SAP.Veltetor.Model.InboundServiceInterface.InboundServiceInterfacePublicSolutionModel element)
+		public static global::SAP.Copernicus.Model.InboundServiceInterface.InboundServiceInterface GetSourceRole(global::SAP.Copernicus.Model.InboundServiceInterface.InboundServiceInterfacePublicSolutionModel element)
 		{
 			// The lookup goes through the PublicSolutionModel role id, because the element passed
 			// in plays that role and the element on the other end is returned. Swapping the two
 			// role ids would return the wrong end or nothing.
-			return DomainRoleInfo.GetLinkedElement(element, E__InboundServiceInterface__PublicSolutionModel.PublicSolutionModelDomainRoleId) as global::SAP.Veltetor.Model.InboundServiceInterface.InboundServiceInterface;
+			return DomainRoleInfo.GetLinkedElement(element, E__InboundServiceInterface__PublicSolutionModel.PublicSolutionModelDomainRoleId) as global::SAP.Copernicus.Model.InboundServiceInterface.InboundServiceInterface;
 		}
 		
 		/// <summary>
 		/// Static method for setting the DomainRole 'SourceRole' along an instance of the role 'PublicSolutionModel'
 		/// </summary>
 		[DebuggerStepThrough]
-		public static void SetSourceRole(global::SAP.Veltetor.Model.InboundServiceInterface.InboundServiceInterfacePublicSolutionModel element, global::SAP.Veltetor.Model.InboundServiceInterface.InboundServiceInterface newSourceRole)
+		public static void SetSourceRole(global::SAP.Copernicus.Model.InboundServiceInterface.InboundServiceInterfacePublicSolutionModel element, global::SAP.Copernicus.Model.InboundServiceInterface.InboundServiceInterface newSourceRole)
 		{
 			// The link is found from the PublicSolutionModel end, so the element passed in keeps
 			// its role and only the source end is set to newSourceRole.
@@ -80,20 +80,20 @@ namespace SAP.Veltetor.Model.InboundServiceInterface
 		
 		/// <summary>
 		/// DomainRole InboundServiceInterface domain role 'PublicSolutionModel'.
-		/// Description for SAP.Veltetor.Model.InboundServiceInterface.E__InboundServiceInterface__PublicSolutionModel.PublicSolutionModel
+		/// Description for SAP.Copernicus.Model.InboundServiceInterface.E__InboundServiceInterface__PublicSolutionModel.PublicSolutionModel
 		/// </summary>
 		[Browsable(false)]
-		[DisplayNameResource("SAP.Veltetor.Model.InboundServiceInterface.E__InboundServiceInterface__PublicSolutionModel/PublicSolutionModel.DisplayName", typeof(global::SAP.Veltetor.Model.MetamodelDomainModel), "SAP.Veltetor.Model.GeneratedCode.DomainModelResx")]
-		[DescriptionResource("SAP.Veltetor.Model.InboundServiceInterface.E__InboundServiceInterface__PublicSolutionModel/PublicSolutionModel.Description", typeof(global::SAP.Veltetor.Model.MetamodelDomainModel), "SAP.Veltetor.Model.GeneratedCode.DomainModelResx")]
+		[DisplayNameResource("SAP.Copernicus.Model.InboundServiceInterface.E__InboundServiceInterface__PublicSolutionModel/PublicSolutionModel.DisplayName", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+		[DescriptionResource("SAP.Copernicus.Model.InboundServiceInterface.E__InboundServiceInterface__PublicSolutionModel/PublicSolutionModel.Description", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
 		[DomainObjectId("120975cc-16c7-4776-8cf7-bb43f33fcf9c")]
-		public virtual global::SAP.Veltetor.Model.InboundServiceInterface.InboundServiceInterfacePublicSolutionModel PublicSolutionModel
+		public virtual global::SAP.Copernicus.Model.InboundServiceInterface.InboundServiceInterfacePublicSolutionModel PublicSolutionModel
 		{
 			[DebuggerStepThrough]
 			get
 			{
 				// The cast is direct, so a role player of another type throws instead of returning
 				// null.
-				return ((global::SAP.Veltetor.Model.InboundServiceInterface.InboundServiceInterfacePublicSolutionModel)(DomainRoleInfo.GetRolePlayer(this, E__InboundServiceInterface__PublicSolutionModel.PublicSolutionModelDomainRoleId)));
+				return ((global::SAP.Copernicus.Model.InboundServiceInterface.InboundServiceInterfacePublicSolutionModel)(DomainRoleInfo.GetRolePlayer(this, E__InboundServiceInterface__PublicSolutionModel.PublicSolutionModelDomainRoleId)));
 			}
 			[DebuggerStepThrough]
 			set
@@ -113,19 +113,19 @@ namespace SAP.Veltetor.Model.InboundServiceInterface
 		/// Static method for accessing the DomainRole 'PublicSolutionModel' along an instance of the role 'SourceRole'
 		/// </summary>
 		[DebuggerStepThrough]
-		public static global::SAP.Veltetor.Model.InboundServiceInterface.InboundServiceInterfacePublicSolutionModel GetPublicSolutionModel(global::SAP.Veltetor.Model.InboundServiceInterface.InboundServiceInterface element)
+		public static global::SAP.Copernicus.Model.InboundServiceInterface.InboundServiceInterfacePublicSolutionModel GetPublicSolutionModel(global::SAP.Copernicus.Model.InboundServiceInterface.InboundServiceInterface element)
 		{
 			// The lookup goes through the SourceRole role id, because the element passed in is the
 			// interface, which plays the source role. The 'as' cast yields null, not an exception,
 			// when nothing is linked or the linked element is of another type.
-			return DomainRoleInfo.GetLinkedElement(element, E__InboundServiceInterface__PublicSolutionModel.SourceRoleDomainRoleId) as global::SAP.Veltetor.Model.InboundServiceInterface.InboundServiceInterfacePublicSolutionModel;
+			return DomainRoleInfo.GetLinkedElement(element, E__InboundServiceInterface__PublicSolutionModel.SourceRoleDomainRoleId) as global::SAP.Copernicus.Model.InboundServiceInterface.InboundServiceInterfacePublicSolutionModel;
 		}
 		
 		/// <summary>
 		/// Static method for setting the DomainRole 'PublicSolutionModel' along an instance of the role 'SourceRole'
 		/// </summary>
 		[DebuggerStepThrough]
-		public static void SetPublicSolutionModel(global::SAP.Veltetor.Model.InboundServiceInterface.InboundServiceInterface element, global::SAP.Veltetor.Model.InboundServiceInterface.InboundServiceInterfacePublicSolutionModel newPublicSolutionModel)
+		public static void SetPublicSolutionModel(global::SAP.Copernicus.Model.InboundServiceInterface.InboundServiceInterface element, global::SAP.Copernicus.Model.InboundServiceInterface.InboundServiceInterfacePublicSolutionModel newPublicSolutionModel)
 		{
 			// The link is found from the SourceRole end, so the interface keeps its role and only
 			// the public solution model end is set to newPublicSolutionModel.
@@ -138,11 +138,11 @@ namespace SAP.Veltetor.Model.InboundServiceInterface
 		/// else it returns null
 		/// </summary>
 		[DebuggerStepThrough]
-		public static global::SAP.Veltetor.Model.InboundServiceInterface.E__InboundServiceInterface__PublicSolutionModel GetLinkToPublicSolutionModel(global::SAP.Veltetor.Model.InboundServiceInterface.InboundServiceInterface sourceRoleInstance)
+		public static global::SAP.Copernicus.Model.InboundServiceInterface.E__InboundServiceInterface__PublicSolutionModel GetLinkToPublicSolutionModel(global::SAP.Copernicus.Model.InboundServiceInterface.InboundServiceInterface sourceRoleInstance)
 		{
 			// Only links of this relationship type that the instance plays as source are listed.
 			// If several exist, the first in the list is returned and the others are ignored.
-			global::System.Collections.Generic.IList<global::SAP.Veltetor.Model.InboundServiceInterface.E__InboundServiceInterface__PublicSolutionModel> linksToTargets = DomainRoleInfo.GetElementLinks<global::SAP.Veltetor.Model.InboundServiceInterface.E__InboundServiceInterface__PublicSolutionModel>(sourceRoleInstance, E__InboundServiceInterface__PublicSolutionModel.SourceRoleDomainRoleId);
+			global::System.Collections.Generic.IList<global::SAP.Copernicus.Model.InboundServiceInterface.E__InboundServiceInterface__PublicSolutionModel> linksToTargets = DomainRoleInfo.GetElementLinks<global::SAP.Copernicus.Model.InboundServiceInterface.E__InboundServiceInterface__PublicSolutionModel>(sourceRoleInstance, E__InboundServiceInterface__PublicSolutionModel.SourceRoleDomainRoleId);
 			// An empty list yields null rather than an exception, so callers must check for null.
 			if (linksToTargets.Count == 0)
 			{
@@ -157,11 +157,11 @@ namespace SAP.Veltetor.Model.InboundServiceInterface
 		/// else it returns null
 		/// </summary>
 		[DebuggerStepThrough]
-		public static global::SAP.Veltetor.Model.InboundServiceInterface.E__InboundServiceInterface__PublicSolutionModel GetLinkToSourceRole(global::SAP.Veltetor.Model.InboundServiceInterface.InboundServiceInterfacePublicSolutionModel publicSolutionModelInstance)
+		public static global::SAP.Copernicus.Model.InboundServiceInterface.E__InboundServiceInterface__PublicSolutionModel GetLinkToSourceRole(global::SAP.Copernicus.Model.InboundServiceInterface.InboundServiceInterfacePublicSolutionModel publicSolutionModelInstance)
 		{
 			// Only links in which the instance plays the PublicSolutionModel role are listed. The
 			// relationship is embedding, so the first entry is taken as the one parent link.
-			global::System.Collections.Generic.IList<global::SAP.Veltetor.Model.InboundServiceInterface.E__InboundServiceInterface__PublicSolutionModel> linksToSources = DomainRoleInfo.GetElementLinks<global::SAP.Veltetor.Model.InboundServiceInterface.E__InboundServiceInterface__PublicSolutionModel>(publicSolutionModelInstance, E__InboundServiceInterface__PublicSolutionModel.PublicSolutionModelDomainRoleId);
+			global::System.Collections.Generic.IList<global::SAP.Copernicus.Model.InboundServiceInterface.E__InboundServiceInterface__PublicSolutionModel> linksToSources = DomainRoleInfo.GetElementLinks<global::SAP.Copernicus.Model.InboundServiceInterface.E__InboundServiceInterface__PublicSolutionModel>(publicSolutionModelInstance, E__InboundServiceInterface__PublicSolutionModel.PublicSolutionModelDomainRoleId);
 			// With no parent link the result is null, for example for an element that is not yet
 			// embedded.
 			if (linksToSources.Count == 0)
@@ -176,13 +176,13 @@ namespace SAP.Veltetor.Model.InboundServiceInterface
 		/// <param name="source"/> and <param name="target"/> connected by an instance of the relationship
 		/// </summary>
 		[DebuggerStepThrough]
-		public static global::System.Collections.ObjectModel.ReadOnlyCollection<E__InboundServiceInterface__PublicSolutionModel> GetLinks(global::SAP.Veltetor.Model.InboundServiceInterface.InboundServiceInterface source, global::SAP.Veltetor.Model.InboundServiceInterface.InboundServiceInterfacePublicSolutionModel target)
+		public static global::System.Collections.ObjectModel.ReadOnlyCollection<E__InboundServiceInterface__PublicSolutionModel> GetLinks(global::SAP.Copernicus.Model.InboundServiceInterface.InboundServiceInterface source, global::SAP.Copernicus.Model.InboundServiceInterface.InboundServiceInterfacePublicSolutionModel target)
 		{
 			global::System.Collections.Generic.List<E__InboundServiceInterface__PublicSolutionModel> links = new global::System.Collections.Generic.List<E__InboundServiceInterface__PublicSolutionModel>();
 			// The search starts from the source's links only and then filters by target, so the
 			// cost grows with the number of links the source has, not with the size of the store.
-			global::System.Collections.Generic.IList<global::SAP.Veltetor.Model.InboundServiceInterface.E__InboundServiceInterface__PublicSolutionModel> linksToTargets = DomainRoleInfo.GetElementLinks<global::SAP.Veltetor.Model.InboundServiceInterface.E__InboundServiceInterface__PublicSolutionModel>(source, E__InboundServiceInterface__PublicSolutionModel.SourceRoleDomainRoleId);
-			foreach (global::SAP.Veltetor.Model.InboundServiceInterface.E__InboundServiceInterface__PublicSolutionModel candidateLink in linksToTargets)
+			global::System.Collections.Generic.IList<global::SAP.Copernicus.Model.InboundServiceInterface.E__InboundServiceInterface__PublicSolutionModel> linksToTargets = DomainRoleInfo.GetElementLinks<global::SAP.Copernicus.Model.InboundServiceInterface.E__InboundServiceInterface__PublicSolutionModel>(source, E__InboundServiceInterface__PublicSolutionModel.SourceRoleDomainRoleId);
+			foreach (global::SAP.Copernicus.Model.InboundServiceInterface.E__InboundServiceInterface__PublicSolutionModel candidateLink in linksToTargets)
 			{
 				// Targets are compared with Equals on the caller's target, so a null target throws
 				// here even when the source has no links.
@@ -200,12 +200,12 @@ namespace SAP.Veltetor.Model.InboundServiceInterface
 		/// <param name="source"/> and <param name="target"/> connected by an instance of the relationship
 		/// </summary>
 		[DebuggerStepThrough]
-		public static global::SAP.Veltetor.Model.InboundServiceInterface.E__InboundServiceInterface__PublicSolutionModel GetLink(global::SAP.Veltetor.Model.InboundServiceInterface.InboundServiceInterface source, global::SAP.Veltetor.Model.InboundServiceInterface.InboundServiceInterfacePublicSolutionModel target)
+		public static global::SAP.Copernicus.Model.InboundServiceInterface.E__InboundServiceInterface__PublicSolutionModel GetLink(global::SAP.Copernicus.Model.InboundServiceInterface.InboundServiceInterface source, global::SAP.Copernicus.Model.InboundServiceInterface.InboundServiceInterfacePublicSolutionModel target)
 		{
 			// This runs the same scan as GetLinks but stops at the first match. With duplicates,
 			// which link it returns depends on the order of the role's link list.
-			global::System.Collections.Generic.IList<global::SAP.Veltetor.Model.InboundServiceInterface.E__InboundServiceInterface__PublicSolutionModel> linksToTargets = DomainRoleInfo.GetElementLinks<global::SAP.Veltetor.Model.InboundServiceInterface.E__InboundServiceInterface__PublicSolutionModel>(source, E__InboundServiceInterface__PublicSolutionModel.SourceRoleDomainRoleId);
-			foreach (global::SAP.Veltetor.Model.InboundServiceInterface.E__InboundServiceInterface__PublicSolutionModel candidateLink in linksToTargets)
+			global::System.Collections.Generic.IList<global::SAP.Copernicus.Model.InboundServiceInterface.E__InboundServiceInterface__PublicSolutionModel> linksToTargets = DomainRoleInfo.GetElementLinks<global::SAP.Copernicus.Model.InboundServiceInterface.E__InboundServiceInterface__PublicSolutionModel>(source, E__InboundServiceInterface__PublicSolutionModel.SourceRoleDomainRoleId);
+			foreach (global::SAP.Copernicus.Model.InboundServiceInterface.E__InboundServiceInterface__PublicSolutionModel candidateLink in linksToTargets)
 			{
 				if (target.Equals(candidateLink.PublicSolutionModel))
 				{
@@ -220,7 +220,7 @@ namespace SAP.Veltetor.Model.InboundServiceInterface
 		/// <summary>
 		/// Constructor that takes a partition and a list of role players to initialize the relationship
 		/// </summary>
-		public E__InboundServiceInterface__PublicSolutionModel(global::SAP.Veltetor.Model.InboundServiceInterface.InboundServiceInterface source, global::SAP.Veltetor.Model.InboundServiceInterface.InboundServiceInterfacePublicSolutionModel target) : 
+		public E__InboundServiceInterface__PublicSolutionModel(global::SAP.Copernicus.Model.InboundServiceInterface.InboundServiceInterface source, global::SAP.Copernicus.Model.InboundServiceInterface.InboundServiceInterfacePublicSolutionModel target) : 
 				base((source != null ? source.Partition : null), new RoleAssignment[] { new RoleAssignment(E__InboundServiceInterface__PublicSolutionModel.SourceRoleDomainRoleId, source), new RoleAssignment(E__InboundServiceInterface__PublicSolutionModel.PublicSolutionModelDomainRoleId, target) }, null)
 		{
 		}
@@ -256,15 +256,15 @@ namespace SAP.Veltetor.Model.InboundServiceInterface
 		#endregion
 	}
 }
-namespace SAP.Veltetor.Model.FaultMessageType
+namespace SAP.Copernicus.Model.FaultMessageType
 {
 	/// <summary>
 	/// DomainRelationship 'Status'
 	/// </summary>
-	[DisplayNameResource("SAP.Veltetor.Model.FaultMessageType.E__FaultMessageType__Status.DisplayName", typeof(global::SAP.Veltetor.Model.MetamodelDomainModel), "SAP.Veltetor.Model.GeneratedCode.DomainModelResx")]
-	[DescriptionResource("SAP.Veltetor.Model.FaultMessageType.E__FaultMessageType__Status.Description", typeof(global::SAP.Veltetor.Model.MetamodelDomainModel), "SAP.Veltetor.Model.GeneratedCode.DomainModelResx")]
+	[DisplayNameResource("SAP.Copernicus.Model.FaultMessageType.E__FaultMessageType__Status.DisplayName", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+	[DescriptionResource("SAP.Copernicus.Model.FaultMessageType.E__FaultMessageType__Status.Description", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
 	[DomainObjectId("7210a0d1-56e0-491c-8c4f-3e7df561099b")]
-	[DomainModelOwner(typeof(global::SAP.Veltetor.Model.MetamodelDomainModel))]
+	[DomainModelOwner(typeof(global::SAP.Copernicus.Model.MetamodelDomainModel))]
 	[CLSCompliant(true)]
 	[DomainRelationship(IsEmbedding=true)]
 	public class E__FaultMessageType__Status : ElementLink
@@ -278,17 +278,17 @@ namespace SAP.Veltetor.Model.FaultMessageType
 		/// <summary>
 		/// DomainRelationship FaultMessageType domain role 'SourceRole'.
 		/// </summary>
-		[DisplayNameResource("SAP.Veltetor.Model.FaultMessageType.E__FaultMessageType__Status/SourceRole.DisplayName", typeof(global::SAP.Veltetor.Model.MetamodelDomainModel), "SAP.Veltetor.Model.GeneratedCode.DomainModelResx")]
-		[DescriptionResource("SAP.Veltetor.Model.FaultMessageType.E__FaultMessageType__Status/SourceRole.Description", typeof(global::SAP.Veltetor.Model.MetamodelDomainModel), "SAP.Veltetor.Model.GeneratedCode.DomainModelResx")]
+		[DisplayNameResource("SAP.Copernicus.Model.FaultMessageType.E__FaultMessageType__Status/SourceRole.DisplayName", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+		[DescriptionResource("SAP.Copernicus.Model.FaultMessageType.E__FaultMessageType__Status/SourceRole.Description", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
 		[DomainObjectId("767f241e-76c2-4615-aa2f-d7eb395bdf0a")]
-		public virtual global::SAP.Veltetor.Model.FaultMessageType.FaultMessageType SourceRole
+		public virtual global::SAP.Copernicus.Model.FaultMessageType.FaultMessageType SourceRole
 		{
 			[DebuggerStepThrough]
 			get
 			{
 				// The cast is direct, so a mismatched role player throws instead of returning
 				// null.
-				return ((global::SAP.Veltetor.Model.FaultMessageType.FaultMessageType)(DomainRoleInfo.GetRolePlayer(this, E__FaultMessageType__Status.SourceRoleDomainRoleId)));
+				return ((global::SAP.Copernicus.Model.FaultMessageType.FaultMessageType)(DomainRoleInfo.GetRolePlayer(this, E__FaultMessageType__Status.SourceRoleDomainRoleId)));
 			}
 			[DebuggerStepThrough]
 			set
@@ -307,18 +307,18 @@ namespace SAP.Veltetor.Model.FaultMessageType
 		/// Static method for accessing the DomainRole 'SourceRole' along an instance of the role 'Status'
 		/// </summary>
 		[DebuggerStepThrough]
-		public static global::SAP.Veltetor.Model.FaultMessageType.FaultMessageType GetSourceRole(global::SAP.Veltetor.Model.FaultMessageType.FaultMessageTypeStatus element)
+		public static global::SAP.Copernicus.Model.FaultMessageType.FaultMessageType GetSourceRole(global::SAP.Copernicus.Model.FaultMessageType.FaultMessageTypeStatus element)
 		{
 			// The lookup goes through StatusDomainRoleId, because the element passed in plays the
 			// Status role and the fault message type on the opposite end is returned.
-			return DomainRoleInfo.GetLinkedElement(element, E__FaultMessageType__Status.StatusDomainRoleId) as global::SAP.Veltetor.Model.FaultMessageType.FaultMessageType;
+			return DomainRoleInfo.GetLinkedElement(element, E__FaultMessageType__Status.StatusDomainRoleId) as global::SAP.Copernicus.Model.FaultMessageType.FaultMessageType;
 		}
 		
 		/// <summary>
 		/// Static method for setting the DomainRole 'SourceRole' along an instance of the role 'Status'
 		/// </summary>
 		[DebuggerStepThrough]
-		public static void SetSourceRole(global::SAP.Veltetor.Model.FaultMessageType.FaultMessageTypeStatus element, global::SAP.Veltetor.Model.FaultMessageType.FaultMessageType newSourceRole)
+		public static void SetSourceRole(global::SAP.Copernicus.Model.FaultMessageType.FaultMessageTypeStatus element, global::SAP.Copernicus.Model.FaultMessageType.FaultMessageType newSourceRole)
 		{
 			// The link is found from the Status end, so the status element keeps its role and only
 			// the fault message type end is set to newSourceRole.
@@ -329,17 +329,17 @@ namespace SAP.Veltetor.Model.FaultMessageType
 		/// DomainRole FaultMessageType domain role 'Status'.
 		/// </summary>
 		[Browsable(false)]
-		[DisplayNameResource("SAP.Veltetor.Model.FaultMessageType.E__FaultMessageType__Status/Status.DisplayName", typeof(global::SAP.Veltetor.Model.MetamodelDomainModel), "SAP.Veltetor.Model.GeneratedCode.DomainModelResx")]
-		[DescriptionResource("SAP.Veltetor.Model.FaultMessageType.E__FaultMessageType__Status/Status.Description", typeof(global::SAP.Veltetor.Model.MetamodelDomainModel), "SAP.Veltetor.Model.GeneratedCode.DomainModelResx")]
+		[DisplayNameResource("SAP.Copernicus.Model.FaultMessageType.E__FaultMessageType__Status/Status.DisplayName", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+		[DescriptionResource("SAP.Copernicus.Model.FaultMessageType.E__FaultMessageType__Status/Status.Description", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
 		[DomainObjectId("6d539039-3304-4859-8100-0f81d6019440")]
-		public virtual global::SAP.Veltetor.Model.FaultMessageType.FaultMessageTypeStatus Status
+		public virtual global::SAP.Copernicus.Model.FaultMessageType.FaultMessageTypeStatus Status
 		{
 			[DebuggerStepThrough]
 			get
 			{
 				// The cast is direct, so a mismatched role player throws instead of returning
 				// null.
-				return ((global::SAP.Veltetor.Model.FaultMessageType.FaultMessageTypeStatus)(DomainRoleInfo.GetRolePlayer(this, E__FaultMessageType__Status.StatusDomainRoleId)));
+				return ((global::SAP.Copernicus.Model.FaultMessageType.FaultMessageTypeStatus)(DomainRoleInfo.GetRolePlayer(this, E__FaultMessageType__Status.StatusDomainRoleId)));
 			}
 			[DebuggerStepThrough]
 			set
@@ -359,18 +359,18 @@ namespace SAP.Veltetor.Model.FaultMessageType
 		/// Static method for accessing the DomainRole 'Status' along an instance of the role 'SourceRole'
 		/// </summary>
 		[DebuggerStepThrough]
-		public static global::SAP.Veltetor.Model.FaultMessageType.FaultMessageTypeStatus GetStatus(global::SAP.Veltetor.Model.FaultMessageType.FaultMessageType element)
+		public static global::SAP.Copernicus.Model.FaultMessageType.FaultMessageTypeStatus GetStatus(global::SAP.Copernicus.Model.FaultMessageType.FaultMessageType element)
 		{
 			// The lookup goes through SourceRoleDomainRoleId, because the element passed in plays
 			// the source role. The 'as' cast turns a missing link or a mismatched type into null.
-			return DomainRoleInfo.GetLinkedElement(element, E__FaultMessageType__Status.SourceRoleDomainRoleId) as global::SAP.Veltetor.Model.FaultMessageType.FaultMessageTypeStatus;
+			return DomainRoleInfo.GetLinkedElement(element, E__FaultMessageType__Status.SourceRoleDomainRoleId) as global::SAP.Copernicus.Model.FaultMessageType.FaultMessageTypeStatus;
 		}
 		
 		/// <summary>
 		/// Static method for setting the DomainRole 'Status' along an instance of the role 'SourceRole'
 		/// </summary>
 		[DebuggerStepThrough]
-		public static void SetStatus(global::SAP.Veltetor.Model.FaultMessageType.FaultMessageType element, global::SAP.Veltetor.Model.FaultMessageType.FaultMessageTypeStatus newStatus)
+		public static void SetStatus(global::SAP.Copernicus.Model.FaultMessageType.FaultMessageType element, global::SAP.Copernicus.Model.FaultMessageType.FaultMessageTypeStatus newStatus)
 		{
 			// The link is found from the SourceRole end, so the fault message type keeps its role
 			// and only the status end is set to newStatus.
@@ -383,11 +383,11 @@ namespace SAP.Veltetor.Model.FaultMessageType
 		/// else it returns null
 		/// </summary>
 		[DebuggerStepThrough]
-		public static global::SAP.Veltetor.Model.FaultMessageType.E__FaultMessageType__Status GetLinkToStatus(global::SAP.Veltetor.Model.FaultMessageType.FaultMessageType sourceRoleInstance)
+		public static global::SAP.Copernicus.Model.FaultMessageType.E__FaultMessageType__Status GetLinkToStatus(global::SAP.Copernicus.Model.FaultMessageType.FaultMessageType sourceRoleInstance)
 		{
 			// Only links of this relationship type in which the instance is the source are listed.
 			// When more than one exists, the first one wins.
-			global::System.Collections.Generic.IList<global::SAP.Veltetor.Model.FaultMessageType.E__FaultMessageType__Status> linksToTargets = DomainRoleInfo.GetElementLinks<global::SAP.Veltetor.Model.FaultMessageType.E__FaultMessageType__Status>(sourceRoleInstance, E__FaultMessageType__Status.SourceRoleDomainRoleId);
+			global::System.Collections.Generic.IList<global::SAP.Copernicus.Model.FaultMessageType.E__FaultMessageType__Status> linksToTargets = DomainRoleInfo.GetElementLinks<global::SAP.Copernicus.Model.FaultMessageType.E__FaultMessageType__Status>(sourceRoleInstance, E__FaultMessageType__Status.SourceRoleDomainRoleId);
 			// An empty list yields null, so callers must check for null before using the link.
 			if (linksToTargets.Count == 0)
 			{
@@ -402,11 +402,11 @@ namespace SAP.Veltetor.Model.FaultMessageType
 		/// else it returns null
 		/// </summary>
 		[DebuggerStepThrough]
-		public static global::SAP.Veltetor.Model.FaultMessageType.E__FaultMessageType__Status GetLinkToSourceRole(global::SAP.Veltetor.Model.FaultMessageType.FaultMessageTypeStatus statusInstance)
+		public static global::SAP.Copernicus.Model.FaultMessageType.E__FaultMessageType__Status GetLinkToSourceRole(global::SAP.Copernicus.Model.FaultMessageType.FaultMessageTypeStatus statusInstance)
 		{
 			// Only links in which the instance plays the Status role are listed. The relationship
 			// is embedding, so the first entry is taken as the owning link.
-			global::System.Collections.Generic.IList<global::SAP.Veltetor.Model.FaultMessageType.E__FaultMessageType__Status> linksToSources = DomainRoleInfo.GetElementLinks<global::SAP.Veltetor.Model.FaultMessageType.E__FaultMessageType__Status>(statusInstance, E__FaultMessageType__Status.StatusDomainRoleId);
+			global::System.Collections.Generic.IList<global::SAP.Copernicus.Model.FaultMessageType.E__FaultMessageType__Status> linksToSources = DomainRoleInfo.GetElementLinks<global::SAP.Copernicus.Model.FaultMessageType.E__FaultMessageType__Status>(statusInstance, E__FaultMessageType__Status.StatusDomainRoleId);
 			// A status element with no owning link gives null here.
 			if (linksToSources.Count == 0)
 			{
@@ -420,13 +420,13 @@ namespace SAP.Veltetor.Model.FaultMessageType
 		/// <param name="source"/> and <param name="target"/> connected by an instance of the relationship
 		/// </summary>
 		[DebuggerStepThrough]
-		public static global::System.Collections.ObjectModel.ReadOnlyCollection<E__FaultMessageType__Status> GetLinks(global::SAP.Veltetor.Model.FaultMessageType.FaultMessageType source, global::SAP.Veltetor.Model.FaultMessageType.FaultMessageTypeStatus target)
+		public static global::System.Collections.ObjectModel.ReadOnlyCollection<E__FaultMessageType__Status> GetLinks(global::SAP.Copernicus.Model.FaultMessageType.FaultMessageType source, global::SAP.Copernicus.Model.FaultMessageType.FaultMessageTypeStatus target)
 		{
 			global::System.Collections.Generic.List<E__FaultMessageType__Status> links = new global::System.Collections.Generic.List<E__FaultMessageType__Status>();
 			// The search starts from the source's links and then filters them by target. Duplicate
 			// links between the same pair all land in the result.
-			global::System.Collections.Generic.IList<global::SAP.Veltetor.Model.FaultMessageType.E__FaultMessageType__Status> linksToTargets = DomainRoleInfo.GetElementLinks<global::SAP.Veltetor.Model.FaultMessageType.E__FaultMessageType__Status>(source, E__FaultMessageType__Status.SourceRoleDomainRoleId);
-			foreach (global::SAP.Veltetor.Model.FaultMessageType.E__FaultMessageType__Status candidateLink in linksToTargets)
+			global::System.Collections.Generic.IList<global::SAP.Copernicus.Model.FaultMessageType.E__FaultMessageType__Status> linksToTargets = DomainRoleInfo.GetElementLinks<global::SAP.Copernicus.Model.FaultMessageType.E__FaultMessageType__Status>(source, E__FaultMessageType__Status.SourceRoleDomainRoleId);
+			foreach (global::SAP.Copernicus.Model.FaultMessageType.E__FaultMessageType__Status candidateLink in linksToTargets)
 			{
 				// A null target throws here, but only when the source has at least one link.
 				if (target.Equals(candidateLink.Status))
@@ -442,11 +442,11 @@ namespace SAP.Veltetor.Model.FaultMessageType
 		/// <param name="source"/> and <param name="target"/> connected by an instance of the relationship
 		/// </summary>
 		[DebuggerStepThrough]
-		public static global::SAP.Veltetor.Model.FaultMessageType.E__FaultMessageType__Status GetLink(global::SAP.Veltetor.Model.FaultMessageType.FaultMessageType source, global::SAP.Veltetor.Model.FaultMessageType.FaultMessageTypeStatus target)
+		public static global::SAP.Copernicus.Model.FaultMessageType.E__FaultMessageType__Status GetLink(global::SAP.Copernicus.Model.FaultMessageType.FaultMessageType source, global::SAP.Copernicus.Model.FaultMessageType.FaultMessageTypeStatus target)
 		{
 			// This runs the same scan as GetLinks but returns as soon as it finds the first match.
-			global::System.Collections.Generic.IList<global::SAP.Veltetor.Model.FaultMessageType.E__FaultMessageType__Status> linksToTargets = DomainRoleInfo.GetElementLinks<global::SAP.Veltetor.Model.FaultMessageType.E__FaultMessageType__Status>(source, E__FaultMessageType__Status.SourceRoleDomainRoleId);
-			foreach (global::SAP.Veltetor.Model.FaultMessageType.E__FaultMessageType__Status candidateLink in linksToTargets)
+			global::System.Collections.Generic.IList<global::SAP.Copernicus.Model.FaultMessageType.E__FaultMessageType__Status> linksToTargets = DomainRoleInfo.GetElementLinks<global::SAP.Copernicus.Model.FaultMessageType.E__FaultMessageType__Status>(source, E__FaultMessageType__Status.SourceRoleDomainRoleId);
+			foreach (global::SAP.Copernicus.Model.FaultMessageType.E__FaultMessageType__Status candidateLink in linksToTargets)
 			{
 				// A null target throws here, but only when the source has at least one link.
 				if (target.Equals(candidateLink.Status))
@@ -460,7 +460,7 @@ namespace SAP.Veltetor.Model.FaultMessageType
 		/// <summary>
 		/// Constructor that takes a partition and a list of role players to initialize the relationship
 		/// </summary>
-		public E__FaultMessageType__Status(global::SAP.Veltetor.Model.FaultMessageType.FaultMessageType source, global::SAP.Veltetor.Model.FaultMessageType.FaultMessageTypeStatus target) : 
+		public E__FaultMessageType__Status(global::SAP.Copernicus.Model.FaultMessageType.FaultMessageType source, global::SAP.Copernicus.Model.FaultMessageType.FaultMessageTypeStatus target) : 
 				base((source != null ? source.Partition : null), new RoleAssignment[] { new RoleAssignment(E__FaultMessageType__Status.SourceRoleDomainRoleId, source), new RoleAssignment(E__FaultMessageType__Status.StatusDomainRoleId, target) }, null)
 		{
 		}

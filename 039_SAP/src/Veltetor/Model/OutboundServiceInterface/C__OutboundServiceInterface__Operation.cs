@@ -1,4 +1,4 @@
-namespace SAP.Veltetor.Model.OutboundServiceInterface
+namespace SAP.Copernicus.Model.OutboundServiceInterface
 {
 	using System;
 	using System.ComponentModel;
@@ -17,9 +17,9 @@ namespace SAP.Veltetor.Model.OutboundServiceInterface
 	/// </summary>
 	[DomainRelationship(IsEmbedding = true)]
 	[DomainObjectId("d8ecdb03-7113-422c-a7b0-72e10570c0f8")]
-	[DisplayNameResource("SAP.Veltetor.Model.OutboundServiceInterface.C__OutboundServiceInterface__Operation.DisplayName", typeof(global::SAP.Veltetor.Model.MetamodelDomainModel), "SAP.Veltetor.Model.GeneratedCode.DomainModelResx")]
-	[DescriptionResource("SAP.Veltetor.Model.OutboundServiceInterface.C__OutboundServiceInterface__Operation.Description", typeof(global::SAP.Veltetor.Model.MetamodelDomainModel), "SAP.Veltetor.Model.GeneratedCode.DomainModelResx")]
-	[DomainModelOwner(typeof(global::SAP.Veltetor.Model.MetamodelDomainModel))]
+	[DisplayNameResource("SAP.Copernicus.Model.OutboundServiceInterface.C__OutboundServiceInterface__Operation.DisplayName", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+	[DescriptionResource("SAP.Copernicus.Model.OutboundServiceInterface.C__OutboundServiceInterface__Operation.Description", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+	[DomainModelOwner(typeof(global::SAP.Copernicus.Model.MetamodelDomainModel))]
 	[CLSCompliant(true)]
 	public class C__OutboundServiceInterface__Operation : ElementLink
 	{
@@ -35,7 +35,7 @@ namespace SAP.Veltetor.Model.OutboundServiceInterface
 		/// </summary>
 		/// <param name="source">Source Role for SourceRole.</param>
 		/// <param name="target">Target Role for Operation.</param>
-		public C__OutboundServiceInterface__Operation(OutboundServiceInterface source, global::SAP.Veltetor.Model.OutboundServiceInterface.OutboundServiceInterface_Operation target) : 
+		public C__OutboundServiceInterface__Operation(OutboundServiceInterface source, global::SAP.Copernicus.Model.OutboundServiceInterface.OutboundServiceInterface_Operation target) : 
 				base(
 				(source == null) ? null : source.Partition, 
 				new RoleAssignment[] {
@@ -103,16 +103,16 @@ namespace SAP.Veltetor.Model.OutboundServiceInterface
 		/// SourceRole domain role is the OutboundServiceInterface that contains the operations.
 		/// </summary>
 		[DomainObjectId("41e28d97-5373-4785-904c-75f52551e0cb")]
-		[DisplayNameResource("SAP.Veltetor.Model.OutboundServiceInterface.C__OutboundServiceInterface__Operation/SourceRole.DisplayName", typeof(global::SAP.Veltetor.Model.MetamodelDomainModel), "SAP.Veltetor.Model.GeneratedCode.DomainModelResx")]
-		[DescriptionResource("SAP.Veltetor.Model.OutboundServiceInterface.C__OutboundServiceInterface__Operation/SourceRole.Description", typeof(global::SAP.Veltetor.Model.MetamodelDomainModel), "SAP.Veltetor.Model.GeneratedCode.DomainModelResx")]
-		public virtual global::SAP.Veltetor.Model.OutboundServiceInterface.OutboundServiceInterface SourceRole
+		[DisplayNameResource("SAP.Copernicus.Model.OutboundServiceInterface.C__OutboundServiceInterface__Operation/SourceRole.DisplayName", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+		[DescriptionResource("SAP.Copernicus.Model.OutboundServiceInterface.C__OutboundServiceInterface__Operation/SourceRole.Description", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+		public virtual global::SAP.Copernicus.Model.OutboundServiceInterface.OutboundServiceInterface SourceRole
 		{
 			[DebuggerStepThrough]
 			get
 			{
 				// This is an explicit cast, so a role player of another type throws
 				// InvalidCastException. GetToParent uses "as" and returns null instead.
-				return (global::SAP.Veltetor.Model.OutboundServiceInterface.OutboundServiceInterface)DomainRoleInfo.GetRolePlayer(this, C__OutboundServiceInterface__Operation.SourceRoleDomainRoleId);
+				return (global::SAP.Copernicus.Model.OutboundServiceInterface.OutboundServiceInterface)DomainRoleInfo.GetRolePlayer(this, C__OutboundServiceInterface__Operation.SourceRoleDomainRoleId);
 			}
 			[DebuggerStepThrough]
 			set
@@ -128,12 +128,12 @@ namespace SAP.Veltetor.Model.OutboundServiceInterface
 		/// <param name="element">Element at target end of link.</param>
 		/// <returns>OutboundServiceInterface.</returns>
 		[DebuggerStepThrough]
-		public static global::SAP.Veltetor.Model.OutboundServiceInterface.OutboundServiceInterface GetToParent(OutboundServiceInterface_Operation element)
+		public static global::SAP.Copernicus.Model.OutboundServiceInterface.OutboundServiceInterface GetToParent(OutboundServiceInterface_Operation element)
 		{
 			// The lookup starts from the operation's own role ID and returns the opposite end.
 			// Because of "as", an operation with no link gives null.
 			return 
-				DomainRoleInfo.GetLinkedElement(element, C__OutboundServiceInterface__Operation.OperationDomainRoleId) as global::SAP.Veltetor.Model.OutboundServiceInterface.OutboundServiceInterface;
+				DomainRoleInfo.GetLinkedElement(element, C__OutboundServiceInterface__Operation.OperationDomainRoleId) as global::SAP.Copernicus.Model.OutboundServiceInterface.OutboundServiceInterface;
 		}
 
 		/// <summary>
@@ -142,7 +142,7 @@ namespace SAP.Veltetor.Model.OutboundServiceInterface
 		/// <param name="element">Element at target end of link.</param>
 		/// <param name="newSourceRole">OutboundServiceInterface.</param>
 		[DebuggerStepThrough]
-		public static void SetToParent(OutboundServiceInterface_Operation element, global::SAP.Veltetor.Model.OutboundServiceInterface.OutboundServiceInterface newSourceRole)
+		public static void SetToParent(OutboundServiceInterface_Operation element, global::SAP.Copernicus.Model.OutboundServiceInterface.OutboundServiceInterface newSourceRole)
 		{
 			// The role ID passed is the operation's own end, so the store replaces the operation's
 			// link to its parent.
@@ -163,15 +163,15 @@ namespace SAP.Veltetor.Model.OutboundServiceInterface
 		/// Operation domain role is the operation contained by the OutboundServiceInterface.
 		/// </summary>
 		[DomainObjectId("568fa0d4-f038-4177-9762-06923e25732b")]
-		[DisplayNameResource("SAP.Veltetor.Model.OutboundServiceInterface.C__OutboundServiceInterface__Operation/Operation.DisplayName", typeof(global::SAP.Veltetor.Model.MetamodelDomainModel), "SAP.Veltetor.Model.GeneratedCode.DomainModelResx")]
-		[DescriptionResource("SAP.Veltetor.Model.OutboundServiceInterface.C__OutboundServiceInterface__Operation/Operation.Description", typeof(global::SAP.Veltetor.Model.MetamodelDomainModel), "SAP.Veltetor.Model.GeneratedCode.DomainModelResx")]
-		public virtual global::SAP.Veltetor.Model.OutboundServiceInterface.OutboundServiceInterface_Operation Operation
+		[DisplayNameResource("SAP.Copernicus.Model.OutboundServiceInterface.C__OutboundServiceInterface__Operation/Operation.DisplayName", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+		[DescriptionResource("SAP.Copernicus.Model.OutboundServiceInterface.C__OutboundServiceInterface__Operation/Operation.Description", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+		public virtual global::SAP.Copernicus.Model.OutboundServiceInterface.OutboundServiceInterface_Operation Operation
 		{
 			[DebuggerStepThrough]
 			get
 			{
 				// The explicit cast throws on an unexpected role player type.
-				return (global::SAP.Veltetor.Model.OutboundServiceInterface.OutboundServiceInterface_Operation)DomainRoleInfo.GetRolePlayer(this, C__OutboundServiceInterface__Operation.OperationDomainRoleId);
+				return (global::SAP.Copernicus.Model.OutboundServiceInterface.OutboundServiceInterface_Operation)DomainRoleInfo.GetRolePlayer(this, C__OutboundServiceInterface__Operation.OperationDomainRoleId);
 			}
 			[DebuggerStepThrough]
 			set
@@ -187,10 +187,10 @@ namespace SAP.Veltetor.Model.OutboundServiceInterface
 		/// <param name="element">Element at source end of link.</param>
 		/// <returns>LinkedElementCollection<OutboundServiceInterface_Operation>.</returns>
 		[DebuggerStepThrough]
-		public static LinkedElementCollection<global::SAP.Veltetor.Model.OutboundServiceInterface.OutboundServiceInterface_Operation> GetOperations(global::SAP.Veltetor.Model.OutboundServiceInterface.OutboundServiceInterface element)
+		public static LinkedElementCollection<global::SAP.Copernicus.Model.OutboundServiceInterface.OutboundServiceInterface_Operation> GetOperations(global::SAP.Copernicus.Model.OutboundServiceInterface.OutboundServiceInterface element)
 		{
 			// The source's role ID gives the collection of operations at the opposite end.
-			return GetRoleCollection<LinkedElementCollection<global::SAP.Veltetor.Model.OutboundServiceInterface.OutboundServiceInterface_Operation>, global::SAP.Veltetor.Model.OutboundServiceInterface.OutboundServiceInterface_Operation>(element, C__OutboundServiceInterface__Operation.SourceRoleDomainRoleId);
+			return GetRoleCollection<LinkedElementCollection<global::SAP.Copernicus.Model.OutboundServiceInterface.OutboundServiceInterface_Operation>, global::SAP.Copernicus.Model.OutboundServiceInterface.OutboundServiceInterface_Operation>(element, C__OutboundServiceInterface__Operation.SourceRoleDomainRoleId);
 		}
 
 		/// <summary>
@@ -199,10 +199,10 @@ namespace SAP.Veltetor.Model.OutboundServiceInterface
 		/// <param name="sourceRoleInstance">Source domain model element.</param>
 		/// <returns>A list of all related C__OutboundServiceInterface__Operation instances.</returns>
 		[DebuggerStepThrough]
-		public static ReadOnlyCollection<global::SAP.Veltetor.Model.OutboundServiceInterface.C__OutboundServiceInterface__Operation> GetLinksToOperations(global::SAP.Veltetor.Model.OutboundServiceInterface.OutboundServiceInterface sourceRoleInstance)
+		public static ReadOnlyCollection<global::SAP.Copernicus.Model.OutboundServiceInterface.C__OutboundServiceInterface__Operation> GetLinksToOperations(global::SAP.Copernicus.Model.OutboundServiceInterface.OutboundServiceInterface sourceRoleInstance)
 		{
 			// Returns the link objects themselves, not the operations.
-			return DomainRoleInfo.GetElementLinks<global::SAP.Veltetor.Model.OutboundServiceInterface.C__OutboundServiceInterface__Operation>(sourceRoleInstance, C__OutboundServiceInterface__Operation.SourceRoleDomainRoleId);
+			return DomainRoleInfo.GetElementLinks<global::SAP.Copernicus.Model.OutboundServiceInterface.C__OutboundServiceInterface__Operation>(sourceRoleInstance, C__OutboundServiceInterface__Operation.SourceRoleDomainRoleId);
 		}
 
 		/// <summary>
@@ -211,7 +211,7 @@ namespace SAP.Veltetor.Model.OutboundServiceInterface
 		/// <param name="operationInstance">Operation domain element.</param>
 		/// <returns>A C__OutboundServiceInterface__Operation instance.</returns>
 		[DebuggerStepThrough]
-		public static global::SAP.Veltetor.Model.OutboundServiceInterface.C__OutboundServiceInterface__Operation GetLinkToToParent(global::SAP.Veltetor.Model.OutboundServiceInterface.OutboundServiceInterface_Operation operationInstance)
+		public static global::SAP.Copernicus.Model.OutboundServiceInterface.C__OutboundServiceInterface__Operation GetLinkToToParent(global::SAP.Copernicus.Model.OutboundServiceInterface.OutboundServiceInterface_Operation operationInstance)
 		{
 			IList<C__OutboundServiceInterface__Operation> links = DomainRoleInfo.GetElementLinks<C__OutboundServiceInterface__Operation>(operationInstance, C__OutboundServiceInterface__Operation.OperationDomainRoleId);
 			// An operation that is not embedded, or has been removed, has no link.
@@ -230,7 +230,7 @@ namespace SAP.Veltetor.Model.OutboundServiceInterface
 		/// <param name="target">Target OutboundServiceInterface_Operation.</param>
 		/// <returns>A list of matching C__OutboundServiceInterface__Operation instances.</returns>
 		[DebuggerStepThrough]
-		public static ReadOnlyCollection<global::SAP.Veltetor.Model.OutboundServiceInterface.C__OutboundServiceInterface__Operation> GetLinks(global::SAP.Veltetor.Model.OutboundServiceInterface.OutboundServiceInterface source, global::SAP.Veltetor.Model.OutboundServiceInterface.OutboundServiceInterface_Operation target)
+		public static ReadOnlyCollection<global::SAP.Copernicus.Model.OutboundServiceInterface.C__OutboundServiceInterface__Operation> GetLinks(global::SAP.Copernicus.Model.OutboundServiceInterface.OutboundServiceInterface source, global::SAP.Copernicus.Model.OutboundServiceInterface.OutboundServiceInterface_Operation target)
 		{
 			// A fresh list is built per call, so the result is a snapshot and does not follow
 			// later changes to the links.
@@ -255,7 +255,7 @@ namespace SAP.Veltetor.Model.OutboundServiceInterface
 		/// <param name="target">Target OutboundServiceInterface_Operation.</param>
 		/// <returns>A matching C__OutboundServiceInterface__Operation instance, or null if not found.</returns>
 		[DebuggerStepThrough]
-		public static global::SAP.Veltetor.Model.OutboundServiceInterface.C__OutboundServiceInterface__Operation GetLink(global::SAP.Veltetor.Model.OutboundServiceInterface.OutboundServiceInterface source, global::SAP.Veltetor.Model.OutboundServiceInterface.OutboundServiceInterface_Operation target)
+		public static global::SAP.Copernicus.Model.OutboundServiceInterface.C__OutboundServiceInterface__Operation GetLink(global::SAP.Copernicus.Model.OutboundServiceInterface.OutboundServiceInterface source, global::SAP.Copernicus.Model.OutboundServiceInterface.OutboundServiceInterface_Operation target)
 		{
 			IList<C__OutboundServiceInterface__Operation> links = DomainRoleInfo.GetElementLinks<C__OutboundServiceInterface__Operation>(source, C__OutboundServiceInterface__Operation.SourceRoleDomainRoleId);
 			foreach(C__OutboundServiceInterface__Operation link in links)

@@ -1,4 +1,4 @@
-namespace SAP.Veltetor.Model.OutboundServiceInterface
+namespace SAP.Copernicus.Model.OutboundServiceInterface
 {
 	using System;
 	using System.ComponentModel;
@@ -17,9 +17,9 @@ namespace SAP.Veltetor.Model.OutboundServiceInterface
 	/// </summary>
 	[DomainRelationship(IsEmbedding = true)]
 	[DomainObjectId("634eec31-ccc1-4ffe-bc67-49cd34483fb1")]
-	[DisplayNameResource("SAP.Veltetor.Model.OutboundServiceInterface.C__OutboundServiceInterface__SupportedInteractionRole.DisplayName", typeof(global::SAP.Veltetor.Model.MetamodelDomainModel), "SAP.Veltetor.Model.GeneratedCode.DomainModelResx")]
-	[DescriptionResource("SAP.Veltetor.Model.OutboundServiceInterface.C__OutboundServiceInterface__SupportedInteractionRole.Description", typeof(global::SAP.Veltetor.Model.MetamodelDomainModel), "SAP.Veltetor.Model.GeneratedCode.DomainModelResx")]
-	[DomainModelOwner(typeof(global::SAP.Veltetor.Model.MetamodelDomainModel))]
+	[DisplayNameResource("SAP.Copernicus.Model.OutboundServiceInterface.C__OutboundServiceInterface__SupportedInteractionRole.DisplayName", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+	[DescriptionResource("SAP.Copernicus.Model.OutboundServiceInterface.C__OutboundServiceInterface__SupportedInteractionRole.Description", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+	[DomainModelOwner(typeof(global::SAP.Copernicus.Model.MetamodelDomainModel))]
 	[CLSCompliant(true)]
 	public class C__OutboundServiceInterface__SupportedInteractionRole : ElementLink
 	{
@@ -35,7 +35,7 @@ namespace SAP.Veltetor.Model.OutboundServiceInterface
 		/// </summary>
 		/// <param name="source">Source Role for SourceRole.</param>
 		/// <param name="target">Target Role for SupportedInteractionRole.</param>
-		public C__OutboundServiceInterface__SupportedInteractionRole(OutboundServiceInterface source, global::SAP.Veltetor.Model.OutboundServiceInterface.OutboundServiceInterface_SupportedInteractionRole target) : 
+		public C__OutboundServiceInterface__SupportedInteractionRole(OutboundServiceInterface source, global::SAP.Copernicus.Model.OutboundServiceInterface.OutboundServiceInterface_SupportedInteractionRole target) : 
 				base(
 				(source == null) ? null : source.Partition, 
 				new RoleAssignment[] {
@@ -103,9 +103,9 @@ namespace SAP.Veltetor.Model.OutboundServiceInterface
 		/// SourceRole domain role is the OutboundServiceInterface that is supporting the interaction roles.
 		/// </summary>
 		[DomainObjectId("a9b31066-2e40-46b1-a0d7-ced28c597e6b")]
-		[DisplayNameResource("SAP.Veltetor.Model.OutboundServiceInterface.C__OutboundServiceInterface__SupportedInteractionRole/SourceRole.DisplayName", typeof(global::SAP.Veltetor.Model.MetamodelDomainModel), "SAP.Veltetor.Model.GeneratedCode.DomainModelResx")]
-		[DescriptionResource("SAP.Veltetor.Model.OutboundServiceInterface.C__OutboundServiceInterface__SupportedInteractionRole/SourceRole.Description", typeof(global::SAP.Veltetor.Model.MetamodelDomainModel), "SAP.Veltetor.Model.GeneratedCode.DomainModelResx")]
-		public virtual global::SAP.Veltetor.Model.OutboundServiceInterface.OutboundServiceInterface SourceRole
+		[DisplayNameResource("SAP.Copernicus.Model.OutboundServiceInterface.C__OutboundServiceInterface__SupportedInteractionRole/SourceRole.DisplayName", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+		[DescriptionResource("SAP.Copernicus.Model.OutboundServiceInterface.C__OutboundServiceInterface__SupportedInteractionRole/SourceRole.Description", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+		public virtual global::SAP.Copernicus.Model.OutboundServiceInterface.OutboundServiceInterface SourceRole
 		{
 			[DebuggerStepThrough]
 			get
@@ -113,7 +113,7 @@ namespace SAP.Veltetor.Model.OutboundServiceInterface
 				// This is an explicit cast, so a role player that is not an
 				// OutboundServiceInterface throws InvalidCastException here. GetToParent uses "as"
 				// and returns null in the same case.
-				return (global::SAP.Veltetor.Model.OutboundServiceInterface.OutboundServiceInterface)DomainRoleInfo.GetRolePlayer(this, C__OutboundServiceInterface__SupportedInteractionRole.SourceRoleDomainRoleId);
+				return (global::SAP.Copernicus.Model.OutboundServiceInterface.OutboundServiceInterface)DomainRoleInfo.GetRolePlayer(this, C__OutboundServiceInterface__SupportedInteractionRole.SourceRoleDomainRoleId);
 			}
 			[DebuggerStepThrough]
 			set
@@ -130,13 +130,13 @@ namespace SAP.Veltetor.Model.OutboundServiceInterface
 		/// <param name="element">Element at target end of link.</param>
 		/// <returns>OutboundServiceInterface.</returns>
 		[DebuggerStepThrough]
-		public static global::SAP.Veltetor.Model.OutboundServiceInterface.OutboundServiceInterface GetToParent(global::SAP.Veltetor.Model.OutboundServiceInterface.OutboundServiceInterface_SupportedInteractionRole element)
+		public static global::SAP.Copernicus.Model.OutboundServiceInterface.OutboundServiceInterface GetToParent(global::SAP.Copernicus.Model.OutboundServiceInterface.OutboundServiceInterface_SupportedInteractionRole element)
 		{
 			// The lookup starts from the child's own role ID, and the opposite end is returned.
 			// Because of "as", a missing link or a role player of another type gives null instead
 			// of an exception.
 			return 
-				DomainRoleInfo.GetLinkedElement(element, C__OutboundServiceInterface__SupportedInteractionRole.SupportedInteractionRoleDomainRoleId) as global::SAP.Veltetor.Model.OutboundServiceInterface.OutboundServiceInterface;
+				DomainRoleInfo.GetLinkedElement(element, C__OutboundServiceInterface__SupportedInteractionRole.SupportedInteractionRoleDomainRoleId) as global::SAP.Copernicus.Model.OutboundServiceInterface.OutboundServiceInterface;
 		}
 
 		/// <summary>
@@ -145,7 +145,7 @@ namespace SAP.Veltetor.Model.OutboundServiceInterface
 		/// <param name="element">Element at target end of link.</param>
 		/// <param name="newSourceRole">OutboundServiceInterface.</param>
 		[DebuggerStepThrough]
-		public static void SetToParent(global::SAP.Veltetor.Model.OutboundServiceInterface.OutboundServiceInterface_SupportedInteractionRole element, global::SAP.Veltetor.Model.OutboundServiceInterface.OutboundServiceInterface newSourceRole)
+		public static void SetToParent(global::SAP.Copernicus.Model.OutboundServiceInterface.OutboundServiceInterface_SupportedInteractionRole element, global::SAP.Copernicus.Model.OutboundServiceInterface.OutboundServiceInterface newSourceRole)
 		{
 			// The role ID passed is the element's own end (SupportedInteractionRole), so the store
 			// replaces that element's link to its parent; the parent is not passed as the role to
@@ -167,15 +167,15 @@ namespace SAP.Veltetor.Model.OutboundServiceInterface
 		/// SupportedInteractionRole domain role is the interaction roles supported by the OutboundServiceInterface.
 		/// </summary>
 		[DomainObjectId("b1b69529-051c-4256-a036-ddba3035f4c3")]
-		[DisplayNameResource("SAP.Veltetor.Model.OutboundServiceInterface.C__OutboundServiceInterface__SupportedInteractionRole/SupportedInteractionRole.DisplayName", typeof(global::SAP.Veltetor.Model.MetamodelDomainModel), "SAP.Veltetor.Model.GeneratedCode.DomainModelResx")]
-		[DescriptionResource("SAP.Veltetor.Model.OutboundServiceInterface.C__OutboundServiceInterface__SupportedInteractionRole/SupportedInteractionRole.Description", typeof(global::SAP.Veltetor.Model.MetamodelDomainModel), "SAP.Veltetor.Model.GeneratedCode.DomainModelResx")]
-		public virtual global::SAP.Veltetor.Model.OutboundServiceInterface.OutboundServiceInterface_SupportedInteractionRole SupportedInteractionRole
+		[DisplayNameResource("SAP.Copernicus.Model.OutboundServiceInterface.C__OutboundServiceInterface__SupportedInteractionRole/SupportedInteractionRole.DisplayName", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+		[DescriptionResource("SAP.Copernicus.Model.OutboundServiceInterface.C__OutboundServiceInterface__SupportedInteractionRole/SupportedInteractionRole.Description", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+		public virtual global::SAP.Copernicus.Model.OutboundServiceInterface.OutboundServiceInterface_SupportedInteractionRole SupportedInteractionRole
 		{
 			[DebuggerStepThrough]
 			get
 			{
 				// The explicit cast throws if the role player is of an unexpected type.
-				return (global::SAP.Veltetor.Model.OutboundServiceInterface.OutboundServiceInterface_SupportedInteractionRole)DomainRoleInfo.GetRolePlayer(this, C__OutboundServiceInterface__SupportedInteractionRole.SupportedInteractionRoleDomainRoleId);
+				return (global::SAP.Copernicus.Model.OutboundServiceInterface.OutboundServiceInterface_SupportedInteractionRole)DomainRoleInfo.GetRolePlayer(this, C__OutboundServiceInterface__SupportedInteractionRole.SupportedInteractionRoleDomainRoleId);
 			}
 			[DebuggerStepThrough]
 			set
@@ -191,11 +191,11 @@ namespace SAP.Veltetor.Model.OutboundServiceInterface
 		/// <param name="element">Element at source end of link.</param>
 		/// <returns>LinkedElementCollection<OutboundServiceInterface_SupportedInteractionRole>.</returns>
 		[DebuggerStepThrough]
-		public static LinkedElementCollection<global::SAP.Veltetor.Model.OutboundServiceInterface.OutboundServiceInterface_SupportedInteractionRole> GetSupportedInteractionRoles(global::SAP.Veltetor.Model.OutboundServiceInterface.OutboundServiceInterface element)
+		public static LinkedElementCollection<global::SAP.Copernicus.Model.OutboundServiceInterface.OutboundServiceInterface_SupportedInteractionRole> GetSupportedInteractionRoles(global::SAP.Copernicus.Model.OutboundServiceInterface.OutboundServiceInterface element)
 		{
 			// The source's own role ID selects the collection of elements at the opposite end,
 			// which here are the supported interaction roles.
-			return GetRoleCollection<LinkedElementCollection<global::SAP.Veltetor.Model.OutboundServiceInterface.OutboundServiceInterface_SupportedInteractionRole>, global::SAP.Veltetor.Model.OutboundServiceInterface.OutboundServiceInterface_SupportedInteractionRole>(element, C__OutboundServiceInterface__SupportedInteractionRole.SourceRoleDomainRoleId);
+			return GetRoleCollection<LinkedElementCollection<global::SAP.Copernicus.Model.OutboundServiceInterface.OutboundServiceInterface_SupportedInteractionRole>, global::SAP.Copernicus.Model.OutboundServiceInterface.OutboundServiceInterface_SupportedInteractionRole>(element, C__OutboundServiceInterface__SupportedInteractionRole.SourceRoleDomainRoleId);
 		}
 
 		/// <summary>
@@ -204,11 +204,11 @@ namespace SAP.Veltetor.Model.OutboundServiceInterface
 		/// <param name="sourceRoleInstance">Source domain model element.</param>
 		/// <returns>A list of all related C__OutboundServiceInterface__SupportedInteractionRole instances.</returns>
 		[DebuggerStepThrough]
-		public static ReadOnlyCollection<global::SAP.Veltetor.Model.OutboundServiceInterface.C__OutboundServiceInterface__SupportedInteractionRole> GetLinksToSupportedInteractionRoles(global::SAP.Veltetor.Model.OutboundServiceInterface.OutboundServiceInterface sourceRoleInstance)
+		public static ReadOnlyCollection<global::SAP.Copernicus.Model.OutboundServiceInterface.C__OutboundServiceInterface__SupportedInteractionRole> GetLinksToSupportedInteractionRoles(global::SAP.Copernicus.Model.OutboundServiceInterface.OutboundServiceInterface sourceRoleInstance)
 		{
 			// Returns the link objects themselves, which expose SourceRole and
 			// SupportedInteractionRole, rather than the child elements.
-			return DomainRoleInfo.GetElementLinks<global::SAP.Veltetor.Model.OutboundServiceInterface.C__OutboundServiceInterface__SupportedInteractionRole>(sourceRoleInstance, C__OutboundServiceInterface__SupportedInteractionRole.SourceRoleDomainRoleId);
+			return DomainRoleInfo.GetElementLinks<global::SAP.Copernicus.Model.OutboundServiceInterface.C__OutboundServiceInterface__SupportedInteractionRole>(sourceRoleInstance, C__OutboundServiceInterface__SupportedInteractionRole.SourceRoleDomainRoleId);
 		}
 
 		/// <summary>
@@ -217,7 +217,7 @@ namespace SAP.Veltetor.Model.OutboundServiceInterface
 		/// <param name="supportedInteractionRoleInstance">SupportedInteractionRole domain element.</param>
 		/// <returns>A C__OutboundServiceInterface__SupportedInteractionRole instance.</returns>
 		[DebuggerStepThrough]
-		public static global::SAP.Veltetor.Model.OutboundServiceInterface.C__OutboundServiceInterface__SupportedInteractionRole GetLinkToToParent(global::SAP.Veltetor.Model.OutboundServiceInterface.OutboundServiceInterface_SupportedInteractionRole supportedInteractionRoleInstance)
+		public static global::SAP.Copernicus.Model.OutboundServiceInterface.C__OutboundServiceInterface__SupportedInteractionRole GetLinkToToParent(global::SAP.Copernicus.Model.OutboundServiceInterface.OutboundServiceInterface_SupportedInteractionRole supportedInteractionRoleInstance)
 		{
 			IList<C__OutboundServiceInterface__SupportedInteractionRole> links = DomainRoleInfo.GetElementLinks<C__OutboundServiceInterface__SupportedInteractionRole>(supportedInteractionRoleInstance, C__OutboundServiceInterface__SupportedInteractionRole.SupportedInteractionRoleDomainRoleId);
 			// An element not yet embedded, or already removed from its parent, has no link, so the
@@ -238,7 +238,7 @@ namespace SAP.Veltetor.Model.OutboundServiceInterface
 		/// <param name="target">Target OutboundServiceInterface_SupportedInteractionRole.</param>
 		/// <returns>A list of matching C__OutboundServiceInterface__SupportedInteractionRole instances.</returns>
 		[DebuggerStepThrough]
-		public static ReadOnlyCollection<global::SAP.Veltetor.Model.OutboundServiceInterface.C__OutboundServiceInterface__SupportedInteractionRole> GetLinks(global::SAP.Veltetor.Model.OutboundServiceInterface.OutboundServiceInterface source, global::SAP.Veltetor.Model.OutboundServiceInterface.OutboundServiceInterface_SupportedInteractionRole target)
+		public static ReadOnlyCollection<global::SAP.Copernicus.Model.OutboundServiceInterface.C__OutboundServiceInterface__SupportedInteractionRole> GetLinks(global::SAP.Copernicus.Model.OutboundServiceInterface.OutboundServiceInterface source, global::SAP.Copernicus.Model.OutboundServiceInterface.OutboundServiceInterface_SupportedInteractionRole target)
 		{
 			// A new list is built on every call, so the read-only result never changes when links
 			// are added or removed later. Duplicate links to the same target all appear in it.
@@ -264,7 +264,7 @@ namespace SAP.Veltetor.Model.OutboundServiceInterface
 		/// <param name="target">Target OutboundServiceInterface_SupportedInteractionRole.</param>
 		/// <returns>A matching C__OutboundServiceInterface__SupportedInteractionRole instance, or null if not found.</returns>
 		[DebuggerStepThrough]
-		public static global::SAP.Veltetor.Model.OutboundServiceInterface.C__OutboundServiceInterface__SupportedInteractionRole GetLink(global::SAP.Veltetor.Model.OutboundServiceInterface.OutboundServiceInterface source, global::SAP.Veltetor.Model.OutboundServiceInterface.OutboundServiceInterface_SupportedInteractionRole target)
+		public static global::SAP.Copernicus.Model.OutboundServiceInterface.C__OutboundServiceInterface__SupportedInteractionRole GetLink(global::SAP.Copernicus.Model.OutboundServiceInterface.OutboundServiceInterface source, global::SAP.Copernicus.Model.OutboundServiceInterface.OutboundServiceInterface_SupportedInteractionRole target)
 		{
 			IList<C__OutboundServiceInterface__SupportedInteractionRole> links = DomainRoleInfo.GetElementLinks<C__OutboundServiceInterface__SupportedInteractionRole>(source, C__OutboundServiceInterface__SupportedInteractionRole.SourceRoleDomainRoleId);
 			foreach(C__OutboundServiceInterface__SupportedInteractionRole link in links)

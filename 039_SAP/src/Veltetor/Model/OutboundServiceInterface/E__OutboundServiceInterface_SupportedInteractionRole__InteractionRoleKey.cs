@@ -1,4 +1,4 @@
-namespace SAP.Veltetor.Model.OutboundServiceInterface
+namespace SAP.Copernicus.Model.OutboundServiceInterface
 {
 	using System;
 	using System.Collections;
@@ -14,9 +14,9 @@ namespace SAP.Veltetor.Model.OutboundServiceInterface
 	/// </summary>
 	[Microsoft.VisualStudio.Modeling.DomainObjectIdAttribute("ed3df2f3-d7f5-49bf-a0f4-eea6a5a91205")]
 	[Microsoft.VisualStudio.Modeling.DomainRelationshipAttribute(IsEmbedding=true)]
-	[Microsoft.VisualStudio.Modeling.Design.DisplayNameResourceAttribute("SAP.Veltetor.Model.OutboundServiceInterface.E__OutboundServiceInterface_SupportedInteractionRole__InteractionRoleKey.DisplayName", typeof(global::SAP.Veltetor.Model.MetamodelDomainModel), "SAP.Veltetor.Model.GeneratedCode.DomainModelResx")]
-	[Microsoft.VisualStudio.Modeling.Design.DescriptionResourceAttribute("SAP.Veltetor.Model.OutboundServiceInterface.E__OutboundServiceInterface_SupportedInteractionRole__InteractionRoleKey.Description", typeof(global::SAP.Veltetor.Model.MetamodelDomainModel), "SAP.Veltetor.Model.GeneratedCode.DomainModelResx")]
-	[Microsoft.VisualStudio.Modeling.DomainModelOwnerAttribute(typeof(global::SAP.Veltetor.Model.MetamodelDomainModel))]
+	[Microsoft.VisualStudio.Modeling.Design.DisplayNameResourceAttribute("SAP.Copernicus.Model.OutboundServiceInterface.E__OutboundServiceInterface_SupportedInteractionRole__InteractionRoleKey.DisplayName", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+	[Microsoft.VisualStudio.Modeling.Design.DescriptionResourceAttribute("SAP.Copernicus.Model.OutboundServiceInterface.E__OutboundServiceInterface_SupportedInteractionRole__InteractionRoleKey.Description", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+	[Microsoft.VisualStudio.Modeling.DomainModelOwnerAttribute(typeof(global::SAP.Copernicus.Model.MetamodelDomainModel))]
 	[CLSCompliant(true)]
 	public class E__OutboundServiceInterface_SupportedInteractionRole__InteractionRoleKey : Microsoft.VisualStudio.Modeling.ElementLink
 	{
@@ -111,10 +111,10 @@ namespace SAP.Veltetor.Model.OutboundServiceInterface
 		/// Role Display Format  : False
 		/// </summary>
 		[Microsoft.VisualStudio.Modeling.DomainObjectIdAttribute("dd6c4031-f904-4aca-b30d-0ce71e48ed92")]
-		[Microsoft.VisualStudio.Modeling.Design.DisplayNameResourceAttribute("SAP.Veltetor.Model.OutboundServiceInterface.E__OutboundServiceInterface_SupportedInteractionRole__InteractionRoleKey/SourceRole.DisplayName", typeof(global::SAP.Veltetor.Model.MetamodelDomainModel), "SAP.Veltetor.Model.GeneratedCode.DomainModelResx")]
-		[Microsoft.VisualStudio.Modeling.Design.DescriptionResourceAttribute("SAP.Veltetor.Model.OutboundServiceInterface.E__OutboundServiceInterface_SupportedInteractionRole__InteractionRoleKey/SourceRole.Description", typeof(global::SAP.Veltetor.Model.MetamodelDomainModel), "SAP.Veltetor.Model.GeneratedCode.DomainModelResx")]
+		[Microsoft.VisualStudio.Modeling.Design.DisplayNameResourceAttribute("SAP.Copernicus.Model.OutboundServiceInterface.E__OutboundServiceInterface_SupportedInteractionRole__InteractionRoleKey/SourceRole.DisplayName", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+		[Microsoft.VisualStudio.Modeling.Design.DescriptionResourceAttribute("SAP.Copernicus.Model.OutboundServiceInterface.E__OutboundServiceInterface_SupportedInteractionRole__InteractionRoleKey/SourceRole.Description", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
 		[Transient()]
-		public virtual global::SAP.Veltetor.Model.OutboundServiceInterface.OutboundServiceInterface_SupportedInteractionRole SourceRole
+		public virtual global::SAP.Copernicus.Model.OutboundServiceInterface.OutboundServiceInterface_SupportedInteractionRole SourceRole
 		{
 			// The SourceRole property is marked Transient, so this end is not part of the
 			// serialized property set. It is still resolved live from the store here.
@@ -123,7 +123,7 @@ namespace SAP.Veltetor.Model.OutboundServiceInterface
 			{
 				// The getter returns null when no player is set. It throws if the player is not an
 				// OutboundServiceInterface_SupportedInteractionRole.
-				return ((global::SAP.Veltetor.Model.OutboundServiceInterface.OutboundServiceInterface_SupportedInteractionRole)(Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetRolePlayer(this, SourceRoleDomainRoleId)));
+				return ((global::SAP.Copernicus.Model.OutboundServiceInterface.OutboundServiceInterface_SupportedInteractionRole)(Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetRolePlayer(this, SourceRoleDomainRoleId)));
 			}
             [DebuggerStepThrough()]
 			set
@@ -143,11 +143,11 @@ namespace SAP.Veltetor.Model.OutboundServiceInterface
 		/// SourceRole (value of the inverse relationship) instance.</param>
 		/// <returns>The SourceRole element instance.</returns>
 		[DebuggerStepThrough()]
-		public static global::SAP.Veltetor.Model.OutboundServiceInterface.OutboundServiceInterface_SupportedInteractionRole GetSourceRole(global::SAP.Veltetor.Model.MetaObjectKey element)
+		public static global::SAP.Copernicus.Model.OutboundServiceInterface.OutboundServiceInterface_SupportedInteractionRole GetSourceRole(global::SAP.Copernicus.Model.MetaObjectKey element)
 		{
 			// Navigation starts from the MetaObjectKey end, using InteractionRoleKeyDomainRoleId.
 			// The "as" cast turns a missing link or a foreign player type into null.
-			return DomainRoleInfo.GetLinkedElement(element, InteractionRoleKeyDomainRoleId) as global::SAP.Veltetor.Model.OutboundServiceInterface.OutboundServiceInterface_SupportedInteractionRole;
+			return DomainRoleInfo.GetLinkedElement(element, InteractionRoleKeyDomainRoleId) as global::SAP.Copernicus.Model.OutboundServiceInterface.OutboundServiceInterface_SupportedInteractionRole;
 
 		}
 		
@@ -158,7 +158,7 @@ namespace SAP.Veltetor.Model.OutboundServiceInterface
 		/// SourceRole instance.</param>
 		/// <param name="newSourceRole">The new SourceRole instance.</param>
 		[DebuggerStepThrough()]
-		public static void SetSourceRole(global::SAP.Veltetor.Model.MetaObjectKey element, global::SAP.Veltetor.Model.OutboundServiceInterface.OutboundServiceInterface_SupportedInteractionRole newSourceRole)
+		public static void SetSourceRole(global::SAP.Copernicus.Model.MetaObjectKey element, global::SAP.Copernicus.Model.OutboundServiceInterface.OutboundServiceInterface_SupportedInteractionRole newSourceRole)
 		{
 			// Replaces the source of the existing link, or creates a new link. A null
 			// newSourceRole removes the link. A transaction is required.
@@ -182,16 +182,16 @@ namespace SAP.Veltetor.Model.OutboundServiceInterface
 		/// </summary>
 		[Microsoft.VisualStudio.Modeling.DomainObjectIdAttribute("846f3e1a-bb31-4612-8656-2d26f70ebedf")]
 		[System.ComponentModel.Browsable(false)]
-		[Microsoft.VisualStudio.Modeling.Design.DisplayNameResourceAttribute("SAP.Veltetor.Model.OutboundServiceInterface.E__OutboundServiceInterface_SupportedInteractionRole__InteractionRoleKey/InteractionRoleKey.DisplayName", typeof(global::SAP.Veltetor.Model.MetamodelDomainModel), "SAP.Veltetor.Model.GeneratedCode.DomainModelResx")]
-		[Microsoft.VisualStudio.Modeling.Design.DescriptionResourceAttribute("SAP.Veltetor.Model.OutboundServiceInterface.E__OutboundServiceInterface_SupportedInteractionRole__InteractionRoleKey/InteractionRoleKey.Description", typeof(global::SAP.Veltetor.Model.MetamodelDomainModel), "SAP.Veltetor.Model.GeneratedCode.DomainModelResx")]
-		public virtual global::SAP.Veltetor.Model.MetaObjectKey InteractionRoleKey
+		[Microsoft.VisualStudio.Modeling.Design.DisplayNameResourceAttribute("SAP.Copernicus.Model.OutboundServiceInterface.E__OutboundServiceInterface_SupportedInteractionRole__InteractionRoleKey/InteractionRoleKey.DisplayName", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+		[Microsoft.VisualStudio.Modeling.Design.DescriptionResourceAttribute("SAP.Copernicus.Model.OutboundServiceInterface.E__OutboundServiceInterface_SupportedInteractionRole__InteractionRoleKey/InteractionRoleKey.Description", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+		public virtual global::SAP.Copernicus.Model.MetaObjectKey InteractionRoleKey
 		{
 			[DebuggerStepThrough()]
 			get
 			{
 				// The target type is MetaObjectKey, not MetaObjectUUIDKey as in the UUID key
 				// relationship. The cast throws for any other player.
-				return ((global::SAP.Veltetor.Model.MetaObjectKey)(Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetRolePlayer(this, InteractionRoleKeyDomainRoleId)));
+				return ((global::SAP.Copernicus.Model.MetaObjectKey)(Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetRolePlayer(this, InteractionRoleKeyDomainRoleId)));
 			}
             [DebuggerStepThrough()]
 			set
@@ -210,11 +210,11 @@ namespace SAP.Veltetor.Model.OutboundServiceInterface
 		/// InteractionRoleKey (value of the inverse relationship) instance.</param>
 		/// <returns>The InteractionRoleKey element instance.</returns>
 		[DebuggerStepThrough()]
-		public static global::SAP.Veltetor.Model.MetaObjectKey GetInteractionRoleKey(global::SAP.Veltetor.Model.OutboundServiceInterface.OutboundServiceInterface_SupportedInteractionRole element)
+		public static global::SAP.Copernicus.Model.MetaObjectKey GetInteractionRoleKey(global::SAP.Copernicus.Model.OutboundServiceInterface.OutboundServiceInterface_SupportedInteractionRole element)
 		{
 			// The element plays the source role, so the id passed is SourceRoleDomainRoleId. The
 			// result is the embedded key, or null.
-			return DomainRoleInfo.GetLinkedElement(element, SourceRoleDomainRoleId) as global::SAP.Veltetor.Model.MetaObjectKey;
+			return DomainRoleInfo.GetLinkedElement(element, SourceRoleDomainRoleId) as global::SAP.Copernicus.Model.MetaObjectKey;
 
 		}
 		
@@ -225,7 +225,7 @@ namespace SAP.Veltetor.Model.OutboundServiceInterface
 		/// InteractionRoleKey instance.</param>
 		/// <param name="newInteractionRoleKey">The new InteractionRoleKey instance.</param>
 		[DebuggerStepThrough()]
-		public static void SetInteractionRoleKey(global::SAP.Veltetor.Model.OutboundServiceInterface.OutboundServiceInterface_SupportedInteractionRole element, global::SAP.Veltetor.Model.MetaObjectKey newInteractionRoleKey)
+		public static void SetInteractionRoleKey(global::SAP.Copernicus.Model.OutboundServiceInterface.OutboundServiceInterface_SupportedInteractionRole element, global::SAP.Copernicus.Model.MetaObjectKey newInteractionRoleKey)
 		{
 			// Passing null deletes the link. Because the link is embedding, this may also
 			// cascade-delete the key it held.
@@ -246,7 +246,7 @@ namespace SAP.Veltetor.Model.OutboundServiceInterface
 		/// The first element of the list of E__OutboundServiceInterface_SupportedInteractionRole__InteractionRoleKey links is returned, 
 		/// assuming multiplicity zero to one.	</returns>
 		[DebuggerStepThrough]
-		public static E__OutboundServiceInterface_SupportedInteractionRole__InteractionRoleKey GetLinkToInteractionRoleKey(SAP.Veltetor.Model.OutboundServiceInterface.OutboundServiceInterface_SupportedInteractionRole sourceRoleInstance)
+		public static E__OutboundServiceInterface_SupportedInteractionRole__InteractionRoleKey GetLinkToInteractionRoleKey(SAP.Copernicus.Model.OutboundServiceInterface.OutboundServiceInterface_SupportedInteractionRole sourceRoleInstance)
 		{
 			// Returns the first link only. This relies on the source having at most one
 			// interaction role key.
@@ -264,7 +264,7 @@ namespace SAP.Veltetor.Model.OutboundServiceInterface
 		/// The first element of the list of E__OutboundServiceInterface_SupportedInteractionRole__InteractionRoleKey links is returned, 
 		/// assuming multiplicity zero to one.	</returns>
 		[DebuggerStepThrough]
-		public static E__OutboundServiceInterface_SupportedInteractionRole__InteractionRoleKey GetLinkToSourceRole(SAP.Veltetor.Model.MetaObjectKey interactionRoleKeyInstance)
+		public static E__OutboundServiceInterface_SupportedInteractionRole__InteractionRoleKey GetLinkToSourceRole(SAP.Copernicus.Model.MetaObjectKey interactionRoleKeyInstance)
 		{
 			// Finds the link that owns the given key by starting from the embedded end.
 			System.Collections.Generic.IList<E__OutboundServiceInterface_SupportedInteractionRole__InteractionRoleKey> links = DomainRoleInfo.GetElementLinks<E__OutboundServiceInterface_SupportedInteractionRole__InteractionRoleKey>(interactionRoleKeyInstance, InteractionRoleKeyDomainRoleId);
@@ -281,7 +281,7 @@ namespace SAP.Veltetor.Model.OutboundServiceInterface
 		/// <param name="target">ModelElement that plays as a target role in the link.</param>
 		/// <returns>Filtered list of user links.</returns>
 		[DebuggerStepThrough]
-		public static System.Collections.ObjectModel.ReadOnlyCollection<E__OutboundServiceInterface_SupportedInteractionRole__InteractionRoleKey> GetLinks(global::SAP.Veltetor.Model.OutboundServiceInterface.OutboundServiceInterface_SupportedInteractionRole source, global::SAP.Veltetor.Model.MetaObjectKey target)
+		public static System.Collections.ObjectModel.ReadOnlyCollection<E__OutboundServiceInterface_SupportedInteractionRole__InteractionRoleKey> GetLinks(global::SAP.Copernicus.Model.OutboundServiceInterface.OutboundServiceInterface_SupportedInteractionRole source, global::SAP.Copernicus.Model.MetaObjectKey target)
 		{
 			System.Collections.Generic.List<E__OutboundServiceInterface_SupportedInteractionRole__InteractionRoleKey> links = new System.Collections.Generic.List<E__OutboundServiceInterface_SupportedInteractionRole__InteractionRoleKey>();
 			// The filter runs after fetching every link from the source. The result is a snapshot
@@ -309,7 +309,7 @@ namespace SAP.Veltetor.Model.OutboundServiceInterface
 		/// <returns>A link instance.</returns>
 		/// <remarks>If there are multiple such links, only the first one is returned.</remarks>
 		[DebuggerStepThrough]
-		public static E__OutboundServiceInterface_SupportedInteractionRole__InteractionRoleKey GetLink(global::SAP.Veltetor.Model.OutboundServiceInterface.OutboundServiceInterface_SupportedInteractionRole source, global::SAP.Veltetor.Model.MetaObjectKey target)
+		public static E__OutboundServiceInterface_SupportedInteractionRole__InteractionRoleKey GetLink(global::SAP.Copernicus.Model.OutboundServiceInterface.OutboundServiceInterface_SupportedInteractionRole source, global::SAP.Copernicus.Model.MetaObjectKey target)
 		{
 			System.Collections.Generic.IList<E__OutboundServiceInterface_SupportedInteractionRole__InteractionRoleKey> links = DomainRoleInfo.GetElementLinks<E__OutboundServiceInterface_SupportedInteractionRole__InteractionRoleKey>(source, SourceRoleDomainRoleId);
             // This is only a guard. The other navigation helpers assume the list is non-null.

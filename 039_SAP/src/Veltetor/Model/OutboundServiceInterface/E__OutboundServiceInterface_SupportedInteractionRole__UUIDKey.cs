@@ -1,4 +1,4 @@
-namespace SAP.Veltetor.Model.OutboundServiceInterface
+namespace SAP.Copernicus.Model.OutboundServiceInterface
 {
 	using System;
 	using System.Collections;
@@ -14,9 +14,9 @@ namespace SAP.Veltetor.Model.OutboundServiceInterface
 	/// </summary>
 	[Microsoft.VisualStudio.Modeling.DomainObjectIdAttribute("4de59c14-eaee-4da8-8d6d-c8168c9c3e84")]
 	[Microsoft.VisualStudio.Modeling.DomainRelationshipAttribute(IsEmbedding=true)]
-	[Microsoft.VisualStudio.Modeling.Design.DisplayNameResourceAttribute("SAP.Veltetor.Model.OutboundServiceInterface.E__OutboundServiceInterface_SupportedInteractionRole__UUIDKey.DisplayName", typeof(global::SAP.Veltetor.Model.MetamodelDomainModel), "SAP.Veltetor.Model.GeneratedCode.DomainModelResx")]
-	[Microsoft.VisualStudio.Modeling.Design.DescriptionResourceAttribute("SAP.Veltetor.Model.OutboundServiceInterface.E__OutboundServiceInterface_SupportedInteractionRole__UUIDKey.Description", typeof(global::SAP.Veltetor.Model.MetamodelDomainModel), "SAP.Veltetor.Model.GeneratedCode.DomainModelResx")]
-	[Microsoft.VisualStudio.Modeling.DomainModelOwnerAttribute(typeof(global::SAP.Veltetor.Model.MetamodelDomainModel))]
+	[Microsoft.VisualStudio.Modeling.Design.DisplayNameResourceAttribute("SAP.Copernicus.Model.OutboundServiceInterface.E__OutboundServiceInterface_SupportedInteractionRole__UUIDKey.DisplayName", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+	[Microsoft.VisualStudio.Modeling.Design.DescriptionResourceAttribute("SAP.Copernicus.Model.OutboundServiceInterface.E__OutboundServiceInterface_SupportedInteractionRole__UUIDKey.Description", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+	[Microsoft.VisualStudio.Modeling.DomainModelOwnerAttribute(typeof(global::SAP.Copernicus.Model.MetamodelDomainModel))]
 	[CLSCompliant(true)]
 	public class E__OutboundServiceInterface_SupportedInteractionRole__UUIDKey : Microsoft.VisualStudio.Modeling.ElementLink
 	{
@@ -113,9 +113,9 @@ namespace SAP.Veltetor.Model.OutboundServiceInterface
 		/// Role Display Format  : False
 		/// </summary>
 		[Microsoft.VisualStudio.Modeling.DomainObjectIdAttribute("18cda7af-d353-4828-9bd8-c7357f77ab05")]
-		[Microsoft.VisualStudio.Modeling.Design.DisplayNameResourceAttribute("SAP.Veltetor.Model.OutboundServiceInterface.E__OutboundServiceInterface_SupportedInteractionRole__UUIDKey/SourceRole.DisplayName", typeof(global::SAP.Veltetor.Model.MetamodelDomainModel), "SAP.Veltetor.Model.GeneratedCode.DomainModelResx")]
-		[Microsoft.VisualStudio.Modeling.Design.DescriptionResourceAttribute("SAP.Veltetor.Model.OutboundServiceInterface.E__OutboundServiceInterface_SupportedInteractionRole__UUIDKey/SourceRole.Description", typeof(global::SAP.Veltetor.Model.MetamodelDomainModel), "SAP.Veltetor.Model.GeneratedCode.DomainModelResx")]
-		public virtual global::SAP.Veltetor.Model.OutboundServiceInterface.OutboundServiceInterface_SupportedInteractionRole SourceRole
+		[Microsoft.VisualStudio.Modeling.Design.DisplayNameResourceAttribute("SAP.Copernicus.Model.OutboundServiceInterface.E__OutboundServiceInterface_SupportedInteractionRole__UUIDKey/SourceRole.DisplayName", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+		[Microsoft.VisualStudio.Modeling.Design.DescriptionResourceAttribute("SAP.Copernicus.Model.OutboundServiceInterface.E__OutboundServiceInterface_SupportedInteractionRole__UUIDKey/SourceRole.Description", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+		public virtual global::SAP.Copernicus.Model.OutboundServiceInterface.OutboundServiceInterface_SupportedInteractionRole SourceRole
 		{
 			[DebuggerStepThrough()]
 			get
@@ -123,7 +123,7 @@ namespace SAP.Veltetor.Model.OutboundServiceInterface
 				// Reads the player of the SourceRole end through the store by role id. The cast
 				// throws InvalidCastException if some other element type holds that role, and it
 				// yields null while no player is assigned.
-				return ((global::SAP.Veltetor.Model.OutboundServiceInterface.OutboundServiceInterface_SupportedInteractionRole)(Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetRolePlayer(this, SourceRoleDomainRoleId)));
+				return ((global::SAP.Copernicus.Model.OutboundServiceInterface.OutboundServiceInterface_SupportedInteractionRole)(Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetRolePlayer(this, SourceRoleDomainRoleId)));
 			}
             [DebuggerStepThrough()]
 			set
@@ -143,12 +143,12 @@ namespace SAP.Veltetor.Model.OutboundServiceInterface
 		/// SourceRole (value of the inverse relationship) instance.</param>
 		/// <returns>The SourceRole element instance.</returns>
 		[DebuggerStepThrough()]
-		public static global::SAP.Veltetor.Model.OutboundServiceInterface.OutboundServiceInterface_SupportedInteractionRole GetSourceRole(global::SAP.Veltetor.Model.MetaObjectUUIDKey element)
+		public static global::SAP.Copernicus.Model.OutboundServiceInterface.OutboundServiceInterface_SupportedInteractionRole GetSourceRole(global::SAP.Copernicus.Model.MetaObjectUUIDKey element)
 		{
 			// The lookup starts at the UUIDKey element and steps across UUIDKeyDomainRoleId to the
 			// opposite end. The "as" cast returns null both when no link exists and when the
 			// opposite player is of another type.
-			return DomainRoleInfo.GetLinkedElement(element, UUIDKeyDomainRoleId) as global::SAP.Veltetor.Model.OutboundServiceInterface.OutboundServiceInterface_SupportedInteractionRole;
+			return DomainRoleInfo.GetLinkedElement(element, UUIDKeyDomainRoleId) as global::SAP.Copernicus.Model.OutboundServiceInterface.OutboundServiceInterface_SupportedInteractionRole;
 
 		}
 		
@@ -159,7 +159,7 @@ namespace SAP.Veltetor.Model.OutboundServiceInterface
 		/// SourceRole instance.</param>
 		/// <param name="newSourceRole">The new SourceRole instance.</param>
 		[DebuggerStepThrough()]
-		public static void SetSourceRole(global::SAP.Veltetor.Model.MetaObjectUUIDKey element, global::SAP.Veltetor.Model.OutboundServiceInterface.OutboundServiceInterface_SupportedInteractionRole newSourceRole)
+		public static void SetSourceRole(global::SAP.Copernicus.Model.MetaObjectUUIDKey element, global::SAP.Copernicus.Model.OutboundServiceInterface.OutboundServiceInterface_SupportedInteractionRole newSourceRole)
 		{
 			// Navigates from the UUIDKey end. If a link already exists, its SourceRole is
 			// replaced. If newSourceRole is null, the link is removed. Either way the store
@@ -185,16 +185,16 @@ namespace SAP.Veltetor.Model.OutboundServiceInterface
 		/// </summary>
 		[Microsoft.VisualStudio.Modeling.DomainObjectIdAttribute("c3057d36-5530-4a7e-8f15-d3d6222ca8dd")]
 		[System.ComponentModel.Browsable(false)]
-		[Microsoft.VisualStudio.Modeling.Design.DisplayNameResourceAttribute("SAP.Veltetor.Model.OutboundServiceInterface.E__OutboundServiceInterface_SupportedInteractionRole__UUIDKey/UUIDKey.DisplayName", typeof(global::SAP.Veltetor.Model.MetamodelDomainModel), "SAP.Veltetor.Model.GeneratedCode.DomainModelResx")]
-		[Microsoft.VisualStudio.Modeling.Design.DescriptionResourceAttribute("SAP.Veltetor.Model.OutboundServiceInterface.E__OutboundServiceInterface_SupportedInteractionRole__UUIDKey/UUIDKey.Description", typeof(global::SAP.Veltetor.Model.MetamodelDomainModel), "SAP.Veltetor.Model.GeneratedCode.DomainModelResx")]
-		public virtual global::SAP.Veltetor.Model.MetaObjectUUIDKey UUIDKey
+		[Microsoft.VisualStudio.Modeling.Design.DisplayNameResourceAttribute("SAP.Copernicus.Model.OutboundServiceInterface.E__OutboundServiceInterface_SupportedInteractionRole__UUIDKey/UUIDKey.DisplayName", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+		[Microsoft.VisualStudio.Modeling.Design.DescriptionResourceAttribute("SAP.Copernicus.Model.OutboundServiceInterface.E__OutboundServiceInterface_SupportedInteractionRole__UUIDKey/UUIDKey.Description", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+		public virtual global::SAP.Copernicus.Model.MetaObjectUUIDKey UUIDKey
 		{
 			[DebuggerStepThrough()]
 			get
 			{
 				// The cast assumes the UUIDKey role is only ever played by a MetaObjectUUIDKey.
 				// Any other player type makes this throw instead of returning null.
-				return ((global::SAP.Veltetor.Model.MetaObjectUUIDKey)(Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetRolePlayer(this, UUIDKeyDomainRoleId)));
+				return ((global::SAP.Copernicus.Model.MetaObjectUUIDKey)(Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetRolePlayer(this, UUIDKeyDomainRoleId)));
 			}
             [DebuggerStepThrough()]
 			set
@@ -214,12 +214,12 @@ namespace SAP.Veltetor.Model.OutboundServiceInterface
 		/// UUIDKey (value of the inverse relationship) instance.</param>
 		/// <returns>The UUIDKey element instance.</returns>
 		[DebuggerStepThrough()]
-		public static global::SAP.Veltetor.Model.MetaObjectUUIDKey GetUUIDKey(global::SAP.Veltetor.Model.OutboundServiceInterface.OutboundServiceInterface_SupportedInteractionRole element)
+		public static global::SAP.Copernicus.Model.MetaObjectUUIDKey GetUUIDKey(global::SAP.Copernicus.Model.OutboundServiceInterface.OutboundServiceInterface_SupportedInteractionRole element)
 		{
 			// Both role ids look alike, so the order matters here. The code passes
 			// SourceRoleDomainRoleId because the element plays the source role; the result is the
 			// element at the UUIDKey end.
-			return DomainRoleInfo.GetLinkedElement(element, SourceRoleDomainRoleId) as global::SAP.Veltetor.Model.MetaObjectUUIDKey;
+			return DomainRoleInfo.GetLinkedElement(element, SourceRoleDomainRoleId) as global::SAP.Copernicus.Model.MetaObjectUUIDKey;
 
 		}
 		
@@ -230,7 +230,7 @@ namespace SAP.Veltetor.Model.OutboundServiceInterface
 		/// UUIDKey instance.</param>
 		/// <param name="newUUIDKey">The new UUIDKey instance.</param>
 		[DebuggerStepThrough()]
-		public static void SetUUIDKey(global::SAP.Veltetor.Model.OutboundServiceInterface.OutboundServiceInterface_SupportedInteractionRole element, global::SAP.Veltetor.Model.MetaObjectUUIDKey newUUIDKey)
+		public static void SetUUIDKey(global::SAP.Copernicus.Model.OutboundServiceInterface.OutboundServiceInterface_SupportedInteractionRole element, global::SAP.Copernicus.Model.MetaObjectUUIDKey newUUIDKey)
 		{
 			// Sets or replaces the single UUIDKey linked from this source. Passing null removes
 			// the existing link. Since the link is embedding, deleting it can also delete the
@@ -253,7 +253,7 @@ namespace SAP.Veltetor.Model.OutboundServiceInterface
 		/// The first element of the list of E__OutboundServiceInterface_SupportedInteractionRole__UUIDKey links is returned, 
 		/// assuming multiplicity zero to one.	</returns>
 		[DebuggerStepThrough]
-		public static E__OutboundServiceInterface_SupportedInteractionRole__UUIDKey GetLinkToUUIDKey(global::SAP.Veltetor.Model.OutboundServiceInterface.OutboundServiceInterface_SupportedInteractionRole sourceRoleInstance)
+		public static E__OutboundServiceInterface_SupportedInteractionRole__UUIDKey GetLinkToUUIDKey(global::SAP.Copernicus.Model.OutboundServiceInterface.OutboundServiceInterface_SupportedInteractionRole sourceRoleInstance)
 		{
 			// Only the first link is returned. Any further links, if the store holds any, are
 			// silently ignored. A null sourceRoleInstance goes straight to the store without a
@@ -272,7 +272,7 @@ namespace SAP.Veltetor.Model.OutboundServiceInterface
 		/// The first element of the list of E__OutboundServiceInterface_SupportedInteractionRole__UUIDKey links is returned, 
 		/// assuming multiplicity zero to one.	</returns>
 		[DebuggerStepThrough]
-		public static E__OutboundServiceInterface_SupportedInteractionRole__UUIDKey GetLinkToSourceRole(global::SAP.Veltetor.Model.MetaObjectUUIDKey uUIDKeyInstance)
+		public static E__OutboundServiceInterface_SupportedInteractionRole__UUIDKey GetLinkToSourceRole(global::SAP.Copernicus.Model.MetaObjectUUIDKey uUIDKeyInstance)
 		{
 			// The lookup runs from the target end, so this finds the link that embeds the given
 			// key.
@@ -291,7 +291,7 @@ namespace SAP.Veltetor.Model.OutboundServiceInterface
 		/// <param name="target">ModelElement that plays as a target role in the link.</param>
 		/// <returns>Filtered list of user links.</returns>
 		[DebuggerStepThrough]
-		public static System.Collections.ObjectModel.ReadOnlyCollection<E__OutboundServiceInterface_SupportedInteractionRole__UUIDKey> GetLinks(global::SAP.Veltetor.Model.OutboundServiceInterface.OutboundServiceInterface_SupportedInteractionRole source, global::SAP.Veltetor.Model.MetaObjectUUIDKey target)
+		public static System.Collections.ObjectModel.ReadOnlyCollection<E__OutboundServiceInterface_SupportedInteractionRole__UUIDKey> GetLinks(global::SAP.Copernicus.Model.OutboundServiceInterface.OutboundServiceInterface_SupportedInteractionRole source, global::SAP.Copernicus.Model.MetaObjectUUIDKey target)
 		{
 			// A fresh list is built on each call. Callers get a read-only view of a snapshot, not
 			// a live collection.
@@ -323,7 +323,7 @@ namespace SAP.Veltetor.Model.OutboundServiceInterface
 		/// <returns>A link instance.</returns>
 		/// <remarks>If there are multiple such links, only the first one is returned.</remarks>
 		[DebuggerStepThrough]
-		public static E__OutboundServiceInterface_SupportedInteractionRole__UUIDKey GetLink(global::SAP.Veltetor.Model.OutboundServiceInterface.OutboundServiceInterface_SupportedInteractionRole source, global::SAP.Veltetor.Model.MetaObjectUUIDKey target)
+		public static E__OutboundServiceInterface_SupportedInteractionRole__UUIDKey GetLink(global::SAP.Copernicus.Model.OutboundServiceInterface.OutboundServiceInterface_SupportedInteractionRole source, global::SAP.Copernicus.Model.MetaObjectUUIDKey target)
 		{
 			System.Collections.Generic.IList<E__OutboundServiceInterface_SupportedInteractionRole__UUIDKey> links = DomainRoleInfo.GetElementLinks<E__OutboundServiceInterface_SupportedInteractionRole__UUIDKey>(source, SourceRoleDomainRoleId);
             // The null check here is defensive only. GetLinks above indexes the same kind of list

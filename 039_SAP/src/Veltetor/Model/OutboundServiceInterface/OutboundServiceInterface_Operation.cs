@@ -1,17 +1,17 @@
 #pragma warning disable 1591
 
-namespace SAP.Veltetor.Model.OutboundServiceInterface
+namespace SAP.Copernicus.Model.OutboundServiceInterface
 {
 	/// <summary>
 	/// There are no comments for OutboundServiceInterface_Operation in the schema.
 	/// </summary>
 	[Microsoft.VisualStudio.Modeling.DomainObjectId("3dbce489-12eb-4825-9538-1a294ad1317b")]
-	[Microsoft.VisualStudio.Modeling.DomainModelOwner(typeof(global::SAP.Veltetor.Model.MetamodelDomainModel))]
+	[Microsoft.VisualStudio.Modeling.DomainModelOwner(typeof(global::SAP.Copernicus.Model.MetamodelDomainModel))]
 	[System.CLSCompliantAttribute(true)]
-	[Microsoft.VisualStudio.Modeling.Design.DisplayNameResource("SAP.Veltetor.Model.OutboundServiceInterface.OutboundServiceInterface_Operation.DisplayName", typeof(global::SAP.Veltetor.Model.MetamodelDomainModel), "SAP.Veltetor.Model.GeneratedCode.DomainModelResx")]
-	[EnclosingMetaObjectPartition("SAP.Veltetor.Model.OutboundServiceInterface.OutboundServiceInterface")]
-	[Microsoft.VisualStudio.Modeling.Design.DescriptionResource("SAP.Veltetor.Model.OutboundServiceInterface.OutboundServiceInterface_Operation.Description", typeof(global::SAP.Veltetor.Model.MetamodelDomainModel), "SAP.Veltetor.Model.GeneratedCode.DomainModelResx")]
-	public class OutboundServiceInterface_Operation : global::SAP.Veltetor.Model.MetaObjectNode
+	[Microsoft.VisualStudio.Modeling.Design.DisplayNameResource("SAP.Copernicus.Model.OutboundServiceInterface.OutboundServiceInterface_Operation.DisplayName", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+	[EnclosingMetaObjectPartition("SAP.Copernicus.Model.OutboundServiceInterface.OutboundServiceInterface")]
+	[Microsoft.VisualStudio.Modeling.Design.DescriptionResource("SAP.Copernicus.Model.OutboundServiceInterface.OutboundServiceInterface_Operation.Description", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+	public class OutboundServiceInterface_Operation : global::SAP.Copernicus.Model.MetaObjectNode
 	{
 		#region Constructor, domain class Id
 
@@ -54,8 +54,8 @@ namespace SAP.Veltetor.Model.OutboundServiceInterface
 		/// </summary>
 		/// <param name="element"><see cref="OutboundServiceInterface_Operation"/> that contains the property.</param>
 		/// <returns>Value of the NodeID property.</returns>
-		[Microsoft.VisualStudio.Modeling.Design.DisplayNameResource("SAP.Veltetor.Model.OutboundServiceInterface.OutboundServiceInterface_Operation/NodeID.DisplayName", typeof(global::SAP.Veltetor.Model.MetamodelDomainModel), "SAP.Veltetor.Model.GeneratedCode.DomainModelResx")]
-		[Microsoft.VisualStudio.Modeling.Design.DescriptionResource("SAP.Veltetor.Model.OutboundServiceInterface.OutboundServiceInterface_Operation/NodeID.Description", typeof(global::SAP.Veltetor.Model.MetamodelDomainModel), "SAP.Veltetor.Model.GeneratedCode.DomainModelResx")]
+		[Microsoft.VisualStudio.Modeling.Design.DisplayNameResource("SAP.Copernicus.Model.OutboundServiceInterface.OutboundServiceInterface_Operation/NodeID.DisplayName", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+		[Microsoft.VisualStudio.Modeling.Design.DescriptionResource("SAP.Copernicus.Model.OutboundServiceInterface.OutboundServiceInterface_Operation/NodeID.Description", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
 		[Microsoft.VisualStudio.Modeling.DomainObjectId("8dfaeafd-b6b8-44e7-b2df-baf295c85a4c")]
 		public string NodeID
 		{
@@ -164,8 +164,8 @@ namespace SAP.Veltetor.Model.OutboundServiceInterface
 		/// </summary>
 		/// <param name="element"><see cref="OutboundServiceInterface_Operation"/> that contains the property.</param>
 		/// <returns>Value of the ParentNodeID property.</returns>
-		[Microsoft.VisualStudio.Modeling.Design.DisplayNameResource("SAP.Veltetor.Model.OutboundServiceInterface.OutboundServiceInterface_Operation/ParentNodeID.DisplayName", typeof(global::SAP.Veltetor.Model.MetamodelDomainModel), "SAP.Veltetor.Model.GeneratedCode.DomainModelResx")]
-		[Microsoft.VisualStudio.Modeling.Design.DescriptionResource("SAP.Veltetor.Model.OutboundServiceInterface.OutboundServiceInterface_Operation/ParentNodeID.Description", typeof(global::SAP.Veltetor.Model.MetamodelDomainModel), "SAP.Veltetor.Model.GeneratedCode.DomainModelResx")]
+		[Microsoft.VisualStudio.Modeling.Design.DisplayNameResource("SAP.Copernicus.Model.OutboundServiceInterface.OutboundServiceInterface_Operation/ParentNodeID.DisplayName", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+		[Microsoft.VisualStudio.Modeling.Design.DescriptionResource("SAP.Copernicus.Model.OutboundServiceInterface.OutboundServiceInterface_Operation/ParentNodeID.Description", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
 		[Microsoft.VisualStudio.Modeling.DomainObjectId("47617658-b07f-460c-95e0-1a93db1312b7")]
 		public string ParentNodeID
 		{
@@ -253,8 +253,8 @@ namespace SAP.Veltetor.Model.OutboundServiceInterface
 		/// </summary>
 		/// <param name="element"><see cref="OutboundServiceInterface_Operation"/> that contains the property.</param>
 		/// <returns>Value of the Name property.</returns>
-		[Microsoft.VisualStudio.Modeling.Design.DisplayNameResource("SAP.Veltetor.Model.OutboundServiceInterface.OutboundServiceInterface_Operation/Name.DisplayName", typeof(global::SAP.Veltetor.Model.MetamodelDomainModel), "SAP.Veltetor.Model.GeneratedCode.DomainModelResx")]
-		[Microsoft.VisualStudio.Modeling.Design.DescriptionResource("SAP.Veltetor.Model.OutboundServiceInterface.OutboundServiceInterface_Operation/Name.Description", typeof(global::SAP.Veltetor.Model.MetamodelDomainModel), "SAP.Veltetor.Model.GeneratedCode.DomainModelResx")]
+		[Microsoft.VisualStudio.Modeling.Design.DisplayNameResource("SAP.Copernicus.Model.OutboundServiceInterface.OutboundServiceInterface_Operation/Name.DisplayName", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+		[Microsoft.VisualStudio.Modeling.Design.DescriptionResource("SAP.Copernicus.Model.OutboundServiceInterface.OutboundServiceInterface_Operation/Name.Description", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
 		[Microsoft.VisualStudio.Modeling.DomainObjectId("80777e32-0e6e-4ccb-82db-d32ca3957eb0")]
 		public string Name
 		{
@@ -336,8 +336,8 @@ namespace SAP.Veltetor.Model.OutboundServiceInterface
 		/// </summary>
 		/// <param name="element"><see cref="OutboundServiceInterface_Operation"/> that contains the property.</param>
 		/// <returns>Value of the SemanticalName property.</returns>
-		[Microsoft.VisualStudio.Modeling.Design.DisplayNameResource("SAP.Veltetor.Model.OutboundServiceInterface.OutboundServiceInterface_Operation/SemanticalName.DisplayName", typeof(global::SAP.Veltetor.Model.MetamodelDomainModel), "SAP.Veltetor.Model.GeneratedCode.DomainModelResx")]
-		[Microsoft.VisualStudio.Modeling.Design.DescriptionResource("SAP.Veltetor.Model.OutboundServiceInterface.OutboundServiceInterface_Operation/SemanticalName.Description", typeof(global::SAP.Veltetor.Model.MetamodelDomainModel), "SAP.Veltetor.Model.GeneratedCode.DomainModelResx")]
+		[Microsoft.VisualStudio.Modeling.Design.DisplayNameResource("SAP.Copernicus.Model.OutboundServiceInterface.OutboundServiceInterface_Operation/SemanticalName.DisplayName", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+		[Microsoft.VisualStudio.Modeling.Design.DescriptionResource("SAP.Copernicus.Model.OutboundServiceInterface.OutboundServiceInterface_Operation/SemanticalName.Description", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
 		[Microsoft.VisualStudio.Modeling.DomainObjectId("0a6241c7-651d-441c-b319-954df8b1d443")]
 		public string SemanticalName
 		{
@@ -411,8 +411,8 @@ namespace SAP.Veltetor.Model.OutboundServiceInterface
 		/// </summary>
 		/// <param name="element"><see cref="OutboundServiceInterface_Operation"/> that contains the property.</param>
 		/// <returns>Value of the Code property.</returns>
-		[Microsoft.VisualStudio.Modeling.Design.DisplayNameResource("SAP.Veltetor.Model.OutboundServiceInterface.OutboundServiceInterface_Operation/Code.DisplayName", typeof(global::SAP.Veltetor.Model.MetamodelDomainModel), "SAP.Veltetor.Model.GeneratedCode.DomainModelResx")]
-		[Microsoft.VisualStudio.Modeling.Design.DescriptionResource("SAP.Veltetor.Model.OutboundServiceInterface.OutboundServiceInterface_Operation/Code.Description", typeof(global::SAP.Veltetor.Model.MetamodelDomainModel), "SAP.Veltetor.Model.GeneratedCode.DomainModelResx")]
+		[Microsoft.VisualStudio.Modeling.Design.DisplayNameResource("SAP.Copernicus.Model.OutboundServiceInterface.OutboundServiceInterface_Operation/Code.DisplayName", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+		[Microsoft.VisualStudio.Modeling.Design.DescriptionResource("SAP.Copernicus.Model.OutboundServiceInterface.OutboundServiceInterface_Operation/Code.Description", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
 		[Microsoft.VisualStudio.Modeling.DomainObjectId("e7700b41-d5e0-4e7f-bdf2-65f460efe717")]
 		public string Code
 		{
@@ -491,8 +491,8 @@ namespace SAP.Veltetor.Model.OutboundServiceInterface
 		/// </summary>
 		/// <param name="element"><see cref="OutboundServiceInterface_Operation"/> that contains the property.</param>
 		/// <returns>Value of the TUCCProtocolOperationRoleCode property.</returns>
-		[Microsoft.VisualStudio.Modeling.Design.DisplayNameResource("SAP.Veltetor.Model.OutboundServiceInterface.OutboundServiceInterface_Operation/TUCCProtocolOperationRoleCode.DisplayName", typeof(global::SAP.Veltetor.Model.MetamodelDomainModel), "SAP.Veltetor.Model.GeneratedCode.DomainModelResx")]
-		[Microsoft.VisualStudio.Modeling.Design.DescriptionResource("SAP.Veltetor.Model.OutboundServiceInterface.OutboundServiceInterface_Operation/TUCCProtocolOperationRoleCode.Description", typeof(global::SAP.Veltetor.Model.MetamodelDomainModel), "SAP.Veltetor.Model.GeneratedCode.DomainModelResx")]
+		[Microsoft.VisualStudio.Modeling.Design.DisplayNameResource("SAP.Copernicus.Model.OutboundServiceInterface.OutboundServiceInterface_Operation/TUCCProtocolOperationRoleCode.DisplayName", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+		[Microsoft.VisualStudio.Modeling.Design.DescriptionResource("SAP.Copernicus.Model.OutboundServiceInterface.OutboundServiceInterface_Operation/TUCCProtocolOperationRoleCode.Description", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
 		[Microsoft.VisualStudio.Modeling.DomainObjectId("3545512f-f8cb-4ab0-b2ff-581e6ea29eef")]
 		public TUCCProtocolOperationRoleCodeEnum TUCCProtocolOperationRoleCode
 		{
@@ -576,8 +576,8 @@ namespace SAP.Veltetor.Model.OutboundServiceInterface
 		/// </summary>
 		/// <param name="element"><see cref="OutboundServiceInterface_Operation"/> that contains the property.</param>
 		/// <returns>Value of the CompleteTransmissionMandatoryIndicator property.</returns>
-		[Microsoft.VisualStudio.Modeling.Design.DisplayNameResource("SAP.Veltetor.Model.OutboundServiceInterface.OutboundServiceInterface_Operation/CompleteTransmissionMandatoryIndicator.DisplayName", typeof(global::SAP.Veltetor.Model.MetamodelDomainModel), "SAP.Veltetor.Model.GeneratedCode.DomainModelResx")]
-		[Microsoft.VisualStudio.Modeling.Design.DescriptionResource("SAP.Veltetor.Model.OutboundServiceInterface.OutboundServiceInterface_Operation/CompleteTransmissionMandatoryIndicator.Description", typeof(global::SAP.Veltetor.Model.MetamodelDomainModel), "SAP.Veltetor.Model.GeneratedCode.DomainModelResx")]
+		[Microsoft.VisualStudio.Modeling.Design.DisplayNameResource("SAP.Copernicus.Model.OutboundServiceInterface.OutboundServiceInterface_Operation/CompleteTransmissionMandatoryIndicator.DisplayName", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+		[Microsoft.VisualStudio.Modeling.Design.DescriptionResource("SAP.Copernicus.Model.OutboundServiceInterface.OutboundServiceInterface_Operation/CompleteTransmissionMandatoryIndicator.Description", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
 		[Microsoft.VisualStudio.Modeling.DomainObjectId("a84b5745-e21e-43e7-a8a5-8ecd9f8ead18")]
 		public bool CompleteTransmissionMandatoryIndicator
 		{
@@ -656,8 +656,8 @@ namespace SAP.Veltetor.Model.OutboundServiceInterface
 		/// </summary>
 		/// <param name="element"><see cref="OutboundServiceInterface_Operation"/> that contains the property.</param>
 		/// <returns>Value of the ReconciliationSupportedIndicator property.</returns>
-		[Microsoft.VisualStudio.Modeling.Design.DisplayNameResource("SAP.Veltetor.Model.OutboundServiceInterface.OutboundServiceInterface_Operation/ReconciliationSupportedIndicator.DisplayName", typeof(global::SAP.Veltetor.Model.MetamodelDomainModel), "SAP.Veltetor.Model.GeneratedCode.DomainModelResx")]
-		[Microsoft.VisualStudio.Modeling.Design.DescriptionResource("SAP.Veltetor.Model.OutboundServiceInterface.OutboundServiceInterface_Operation/ReconciliationSupportedIndicator.Description", typeof(global::SAP.Veltetor.Model.MetamodelDomainModel), "SAP.Veltetor.Model.GeneratedCode.DomainModelResx")]
+		[Microsoft.VisualStudio.Modeling.Design.DisplayNameResource("SAP.Copernicus.Model.OutboundServiceInterface.OutboundServiceInterface_Operation/ReconciliationSupportedIndicator.DisplayName", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+		[Microsoft.VisualStudio.Modeling.Design.DescriptionResource("SAP.Copernicus.Model.OutboundServiceInterface.OutboundServiceInterface_Operation/ReconciliationSupportedIndicator.Description", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
 		[Microsoft.VisualStudio.Modeling.DomainObjectId("f6040716-c954-4306-89b5-a9201568a33a")]
 		public bool ReconciliationSupportedIndicator
 		{
@@ -734,8 +734,8 @@ namespace SAP.Veltetor.Model.OutboundServiceInterface
 		/// </summary>
 		/// <param name="element"><see cref="OutboundServiceInterface_Operation"/> that contains the property.</param>
 		/// <returns>Value of the SynchronousIndicator property.</returns>
-		[Microsoft.VisualStudio.Modeling.Design.DisplayNameResource("SAP.Veltetor.Model.OutboundServiceInterface.OutboundServiceInterface_Operation/SynchronousIndicator.DisplayName", typeof(global::SAP.Veltetor.Model.MetamodelDomainModel), "SAP.Veltetor.Model.GeneratedCode.DomainModelResx")]
-		[Microsoft.VisualStudio.Modeling.Design.DescriptionResource("SAP.Veltetor.Model.OutboundServiceInterface.OutboundServiceInterface_Operation/SynchronousIndicator.Description", typeof(global::SAP.Veltetor.Model.MetamodelDomainModel), "SAP.Veltetor.Model.GeneratedCode.DomainModelResx")]
+		[Microsoft.VisualStudio.Modeling.Design.DisplayNameResource("SAP.Copernicus.Model.OutboundServiceInterface.OutboundServiceInterface_Operation/SynchronousIndicator.DisplayName", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+		[Microsoft.VisualStudio.Modeling.Design.DescriptionResource("SAP.Copernicus.Model.OutboundServiceInterface.OutboundServiceInterface_Operation/SynchronousIndicator.Description", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
 		[Microsoft.VisualStudio.Modeling.DomainObjectId("cd2336ab-7c5a-47be-9af0-fcb2e2ea1dbd")]
 		public bool SynchronousIndicator
 		{
@@ -809,8 +809,8 @@ namespace SAP.Veltetor.Model.OutboundServiceInterface
 		/// </summary>
 		/// <param name="element"><see cref="OutboundServiceInterface_Operation"/> that contains the property.</param>
 		/// <returns>Value of the SequenceContextCode property.</returns>
-		[Microsoft.VisualStudio.Modeling.Design.DisplayNameResource("SAP.Veltetor.Model.OutboundServiceInterface.OutboundServiceInterface_Operation/SequenceContextCode.DisplayName", typeof(global::SAP.Veltetor.Model.MetamodelDomainModel), "SAP.Veltetor.Model.GeneratedCode.DomainModelResx")]
-		[Microsoft.VisualStudio.Modeling.Design.DescriptionResource("SAP.Veltetor.Model.OutboundServiceInterface.OutboundServiceInterface_Operation/SequenceContextCode.Description", typeof(global::SAP.Veltetor.Model.MetamodelDomainModel), "SAP.Veltetor.Model.GeneratedCode.DomainModelResx")]
+		[Microsoft.VisualStudio.Modeling.Design.DisplayNameResource("SAP.Copernicus.Model.OutboundServiceInterface.OutboundServiceInterface_Operation/SequenceContextCode.DisplayName", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+		[Microsoft.VisualStudio.Modeling.Design.DescriptionResource("SAP.Copernicus.Model.OutboundServiceInterface.OutboundServiceInterface_Operation/SequenceContextCode.Description", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
 		[Microsoft.VisualStudio.Modeling.DomainObjectId("c25f75db-5964-49c0-96e5-8189c9a9f754")]
 		public string SequenceContextCode
 		{
@@ -889,8 +889,8 @@ namespace SAP.Veltetor.Model.OutboundServiceInterface
 		/// </summary>
 		/// <param name="element"><see cref="OutboundServiceInterface_Operation"/> that contains the property.</param>
 		/// <returns>Value of the OrdinalNumberValue property.</returns>
-		[Microsoft.VisualStudio.Modeling.Design.DisplayNameResource("SAP.Veltetor.Model.OutboundServiceInterface.OutboundServiceInterface_Operation/OrdinalNumberValue.DisplayName", typeof(global::SAP.Veltetor.Model.MetamodelDomainModel), "SAP.Veltetor.Model.GeneratedCode.DomainModelResx")]
-		[Microsoft.VisualStudio.Modeling.Design.DescriptionResource("SAP.Veltetor.Model.OutboundServiceInterface.OutboundServiceInterface_Operation/OrdinalNumberValue.Description", typeof(global::SAP.Veltetor.Model.MetamodelDomainModel), "SAP.Veltetor.Model.GeneratedCode.DomainModelResx")]
+		[Microsoft.VisualStudio.Modeling.Design.DisplayNameResource("SAP.Copernicus.Model.OutboundServiceInterface.OutboundServiceInterface_Operation/OrdinalNumberValue.DisplayName", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+		[Microsoft.VisualStudio.Modeling.Design.DescriptionResource("SAP.Copernicus.Model.OutboundServiceInterface.OutboundServiceInterface_Operation/OrdinalNumberValue.Description", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
 		[Microsoft.VisualStudio.Modeling.DomainObjectId("3a9b44dd-535a-46b2-9b1d-c4b29946e2cb")]
 		public int OrdinalNumberValue
 		{
@@ -974,8 +974,8 @@ namespace SAP.Veltetor.Model.OutboundServiceInterface
 		/// </summary>
 		/// <param name="element"><see cref="OutboundServiceInterface_Operation"/> that contains the property.</param>
 		/// <returns>Value of the ABAPRequestMessageTypeFieldName property.</returns>
-		[Microsoft.VisualStudio.Modeling.Design.DisplayNameResource("SAP.Veltetor.Model.OutboundServiceInterface.OutboundServiceInterface_Operation/ABAPRequestMessageTypeFieldName.DisplayName", typeof(global::SAP.Veltetor.Model.MetamodelDomainModel), "SAP.Veltetor.Model.GeneratedCode.DomainModelResx")]
-		[Microsoft.VisualStudio.Modeling.Design.DescriptionResource("SAP.Veltetor.Model.OutboundServiceInterface.OutboundServiceInterface_Operation/ABAPRequestMessageTypeFieldName.Description", typeof(global::SAP.Veltetor.Model.MetamodelDomainModel), "SAP.Veltetor.Model.GeneratedCode.DomainModelResx")]
+		[Microsoft.VisualStudio.Modeling.Design.DisplayNameResource("SAP.Copernicus.Model.OutboundServiceInterface.OutboundServiceInterface_Operation/ABAPRequestMessageTypeFieldName.DisplayName", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+		[Microsoft.VisualStudio.Modeling.Design.DescriptionResource("SAP.Copernicus.Model.OutboundServiceInterface.OutboundServiceInterface_Operation/ABAPRequestMessageTypeFieldName.Description", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
 		[Microsoft.VisualStudio.Modeling.DomainObjectId("c7a86bd0-e30f-4705-acc7-89e6c6b49771")]
 		public string ABAPRequestMessageTypeFieldName
 		{
@@ -1053,8 +1053,8 @@ namespace SAP.Veltetor.Model.OutboundServiceInterface
 		/// </summary>
 		/// <param name="element"><see cref="OutboundServiceInterface_Operation"/> that contains the property.</param>
 		/// <returns>Value of the ABAPResponseMessageTypeFieldName property.</returns>
-		[Microsoft.VisualStudio.Modeling.Design.DisplayNameResource("SAP.Veltetor.Model.OutboundServiceInterface.OutboundServiceInterface_Operation/ABAPResponseMessageTypeFieldName.DisplayName", typeof(global::SAP.Veltetor.Model.MetamodelDomainModel), "SAP.Veltetor.Model.GeneratedCode.DomainModelResx")]
-		[Microsoft.VisualStudio.Modeling.Design.DescriptionResource("SAP.Veltetor.Model.OutboundServiceInterface.OutboundServiceInterface_Operation/ABAPResponseMessageTypeFieldName.Description", typeof(global::SAP.Veltetor.Model.MetamodelDomainModel), "SAP.Veltetor.Model.GeneratedCode.DomainModelResx")]
+		[Microsoft.VisualStudio.Modeling.Design.DisplayNameResource("SAP.Copernicus.Model.OutboundServiceInterface.OutboundServiceInterface_Operation/ABAPResponseMessageTypeFieldName.DisplayName", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+		[Microsoft.VisualStudio.Modeling.Design.DescriptionResource("SAP.Copernicus.Model.OutboundServiceInterface.OutboundServiceInterface_Operation/ABAPResponseMessageTypeFieldName.Description", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
 		[Microsoft.VisualStudio.Modeling.DomainObjectId("d843d6d1-bae8-49c2-b94c-29b9734c3f73")]
 		public string ABAPResponseMessageTypeFieldName
 		{
@@ -1133,8 +1133,8 @@ namespace SAP.Veltetor.Model.OutboundServiceInterface
 		/// </summary>
 		/// <param name="element"><see cref="OutboundServiceInterface_Operation"/> that contains the property.</param>
 		/// <returns>Value of the SequenceProcessingRequirementCode property.</returns>
-		[Microsoft.VisualStudio.Modeling.Design.DisplayNameResource("SAP.Veltetor.Model.OutboundServiceInterface.OutboundServiceInterface_Operation/SequenceProcessingRequirementCode.DisplayName", typeof(global::SAP.Veltetor.Model.MetamodelDomainModel), "SAP.Veltetor.Model.GeneratedCode.DomainModelResx")]
-		[Microsoft.VisualStudio.Modeling.Design.DescriptionResource("SAP.Veltetor.Model.OutboundServiceInterface.OutboundServiceInterface_Operation/SequenceProcessingRequirementCode.Description", typeof(global::SAP.Veltetor.Model.MetamodelDomainModel), "SAP.Veltetor.Model.GeneratedCode.DomainModelResx")]
+		[Microsoft.VisualStudio.Modeling.Design.DisplayNameResource("SAP.Copernicus.Model.OutboundServiceInterface.OutboundServiceInterface_Operation/SequenceProcessingRequirementCode.DisplayName", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+		[Microsoft.VisualStudio.Modeling.Design.DescriptionResource("SAP.Copernicus.Model.OutboundServiceInterface.OutboundServiceInterface_Operation/SequenceProcessingRequirementCode.Description", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
 		[Microsoft.VisualStudio.Modeling.DomainObjectId("f80f68cd-ce51-4448-9ec7-0970a51edfce")]
 		public SequenceProcessingRequirementCodeEnum SequenceProcessingRequirementCode
 		{
@@ -1216,8 +1216,8 @@ namespace SAP.Veltetor.Model.OutboundServiceInterface
 		/// </summary>
 		/// <param name="element"><see cref="OutboundServiceInterface_Operation"/> that contains the property.</param>
 		/// <returns>Value of the NonReliableAllowedIndicator property.</returns>
-		[Microsoft.VisualStudio.Modeling.Design.DisplayNameResource("SAP.Veltetor.Model.OutboundServiceInterface.OutboundServiceInterface_Operation/NonReliableAllowedIndicator.DisplayName", typeof(global::SAP.Veltetor.Model.MetamodelDomainModel), "SAP.Veltetor.Model.GeneratedCode.DomainModelResx")]
-		[Microsoft.VisualStudio.Modeling.Design.DescriptionResource("SAP.Veltetor.Model.OutboundServiceInterface.OutboundServiceInterface_Operation/NonReliableAllowedIndicator.Description", typeof(global::SAP.Veltetor.Model.MetamodelDomainModel), "SAP.Veltetor.Model.GeneratedCode.DomainModelResx")]
+		[Microsoft.VisualStudio.Modeling.Design.DisplayNameResource("SAP.Copernicus.Model.OutboundServiceInterface.OutboundServiceInterface_Operation/NonReliableAllowedIndicator.DisplayName", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+		[Microsoft.VisualStudio.Modeling.Design.DescriptionResource("SAP.Copernicus.Model.OutboundServiceInterface.OutboundServiceInterface_Operation/NonReliableAllowedIndicator.Description", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
 		[Microsoft.VisualStudio.Modeling.DomainObjectId("cb74c888-e9ff-42e3-9c78-539991981c29")]
 		public bool NonReliableAllowedIndicator
 		{
@@ -1285,16 +1285,16 @@ namespace SAP.Veltetor.Model.OutboundServiceInterface
 		#region Role source role AssociationSource
 
 		/// <summary>
-		/// Provides navigation to the target within the <see cref="global::SAP.Veltetor.Model.OutboundServiceInterface.OutboundServiceInterface_Operation.PublicSolutionModel "/>association.
+		/// Provides navigation to the target within the <see cref="global::SAP.Copernicus.Model.OutboundServiceInterface.OutboundServiceInterface_Operation.PublicSolutionModel "/>association.
 		/// </summary>
-		public virtual global::SAP.Veltetor.Model.OutboundServiceInterface.OutboundServiceInterfacePublicSolutionModel PublicSolutionModel
+		public virtual global::SAP.Copernicus.Model.OutboundServiceInterface.OutboundServiceInterfacePublicSolutionModel PublicSolutionModel
 		{
 			[System.Diagnostics.DebuggerStepThrough]
 			get
 			{
 				// The as cast yields null both when no link exists for this role and when the
 				// linked element is of another type. Callers must handle null.
-				return Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetLinkedElement(this, E__OutboundServiceInterface_Operation__PublicSolutionModel.SourceRoleDomainRoleId) as global::SAP.Veltetor.Model.OutboundServiceInterface.OutboundServiceInterfacePublicSolutionModel;
+				return Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetLinkedElement(this, E__OutboundServiceInterface_Operation__PublicSolutionModel.SourceRoleDomainRoleId) as global::SAP.Copernicus.Model.OutboundServiceInterface.OutboundServiceInterfacePublicSolutionModel;
 			}
 			[System.Diagnostics.DebuggerStepThrough]
 			set
@@ -1308,15 +1308,15 @@ namespace SAP.Veltetor.Model.OutboundServiceInterface
 		#region Role source role AssociationSource
 
 		/// <summary>
-		/// Provides navigation to the target within the <see cref="global::SAP.Veltetor.Model.OutboundServiceInterface.OutboundServiceInterface_Operation.UUIDKey "/>association.
+		/// Provides navigation to the target within the <see cref="global::SAP.Copernicus.Model.OutboundServiceInterface.OutboundServiceInterface_Operation.UUIDKey "/>association.
 		/// </summary>
-		public virtual global::SAP.Veltetor.Model.MetaObjectUUIDKey UUIDKey
+		public virtual global::SAP.Copernicus.Model.MetaObjectUUIDKey UUIDKey
 		{
 			[System.Diagnostics.DebuggerStepThrough]
 			get
 			{
 				// Yields null when no UUID key link exists.
-				return Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetLinkedElement(this, E__OutboundServiceInterface_Operation__UUIDKey.SourceRoleDomainRoleId) as global::SAP.Veltetor.Model.MetaObjectUUIDKey;
+				return Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetLinkedElement(this, E__OutboundServiceInterface_Operation__UUIDKey.SourceRoleDomainRoleId) as global::SAP.Copernicus.Model.MetaObjectUUIDKey;
 			}
 			[System.Diagnostics.DebuggerStepThrough]
 			set
@@ -1328,9 +1328,9 @@ namespace SAP.Veltetor.Model.OutboundServiceInterface
 		#region Role source role AssociationSource
 
 		/// <summary>
-		/// Provides navigation to the target within the <see cref="global::SAP.Veltetor.Model.OutboundServiceInterface.OutboundServiceInterface_Operation.Key "/>association.
+		/// Provides navigation to the target within the <see cref="global::SAP.Copernicus.Model.OutboundServiceInterface.OutboundServiceInterface_Operation.Key "/>association.
 		/// </summary>
-		public virtual global::SAP.Veltetor.Model.OutboundServiceInterface.OutboundServiceInterfaceOperationKey Key
+		public virtual global::SAP.Copernicus.Model.OutboundServiceInterface.OutboundServiceInterfaceOperationKey Key
 		{
 			[System.Diagnostics.DebuggerStepThrough]
 			get
@@ -1338,7 +1338,7 @@ namespace SAP.Veltetor.Model.OutboundServiceInterface
 				// Yields null when no Key link exists. The result is typed as
 				// OutboundServiceInterfaceOperationKey, so a link to a different element type also
 				// reads as null.
-				return Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetLinkedElement(this, E__OutboundServiceInterface_Operation__Key.SourceRoleDomainRoleId) as global::SAP.Veltetor.Model.OutboundServiceInterface.OutboundServiceInterfaceOperationKey;
+				return Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetLinkedElement(this, E__OutboundServiceInterface_Operation__Key.SourceRoleDomainRoleId) as global::SAP.Copernicus.Model.OutboundServiceInterface.OutboundServiceInterfaceOperationKey;
 			}
 			[System.Diagnostics.DebuggerStepThrough]
 			set
@@ -1350,16 +1350,16 @@ namespace SAP.Veltetor.Model.OutboundServiceInterface
 		#region Role source role AssociationSource
 
 		/// <summary>
-		/// Provides navigation to the target within the <see cref="global::SAP.Veltetor.Model.OutboundServiceInterface.OutboundServiceInterface_Operation.RequestMessageTypeKey "/>association.
+		/// Provides navigation to the target within the <see cref="global::SAP.Copernicus.Model.OutboundServiceInterface.OutboundServiceInterface_Operation.RequestMessageTypeKey "/>association.
 		/// </summary>
-		public virtual global::SAP.Veltetor.Model.MetaObjectKey RequestMessageTypeKey
+		public virtual global::SAP.Copernicus.Model.MetaObjectKey RequestMessageTypeKey
 		{
 			[System.Diagnostics.DebuggerStepThrough]
 			get
 			{
 				// The request, response and fault key properties each use their own relationship
 				// role. Setting one never affects the others.
-				return Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetLinkedElement(this, E__OutboundServiceInterface_Operation__RequestMessageTypeKey.SourceRoleDomainRoleId) as global::SAP.Veltetor.Model.MetaObjectKey;
+				return Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetLinkedElement(this, E__OutboundServiceInterface_Operation__RequestMessageTypeKey.SourceRoleDomainRoleId) as global::SAP.Copernicus.Model.MetaObjectKey;
 			}
 			[System.Diagnostics.DebuggerStepThrough]
 			set
@@ -1371,14 +1371,14 @@ namespace SAP.Veltetor.Model.OutboundServiceInterface
 		#region Role source role AssociationSource
 
 		/// <summary>
-		/// Provides navigation to the target within the <see cref="global::SAP.Veltetor.Model.OutboundServiceInterface.OutboundServiceInterface_Operation.ResponseMessageTypeKey "/>association.
+		/// Provides navigation to the target within the <see cref="global::SAP.Copernicus.Model.OutboundServiceInterface.OutboundServiceInterface_Operation.ResponseMessageTypeKey "/>association.
 		/// </summary>
-		public virtual global::SAP.Veltetor.Model.MetaObjectKey ResponseMessageTypeKey
+		public virtual global::SAP.Copernicus.Model.MetaObjectKey ResponseMessageTypeKey
 		{
 			[System.Diagnostics.DebuggerStepThrough]
 			get
 			{
-				return Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetLinkedElement(this, E__OutboundServiceInterface_Operation__ResponseMessageTypeKey.SourceRoleDomainRoleId) as global::SAP.Veltetor.Model.MetaObjectKey;
+				return Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetLinkedElement(this, E__OutboundServiceInterface_Operation__ResponseMessageTypeKey.SourceRoleDomainRoleId) as global::SAP.Copernicus.Model.MetaObjectKey;
 			}
 			[System.Diagnostics.DebuggerStepThrough]
 			set
@@ -1390,16 +1390,16 @@ namespace SAP.Veltetor.Model.OutboundServiceInterface
 		#region Role source role AssociationSource
 
 		/// <summary>
-		/// Provides navigation to the target within the <see cref="global::SAP.Veltetor.Model.OutboundServiceInterface.OutboundServiceInterface_Operation.FaultMessageTypeKey "/>association.
+		/// Provides navigation to the target within the <see cref="global::SAP.Copernicus.Model.OutboundServiceInterface.OutboundServiceInterface_Operation.FaultMessageTypeKey "/>association.
 		/// </summary>
-		public virtual global::SAP.Veltetor.Model.MetaObjectKey FaultMessageTypeKey
+		public virtual global::SAP.Copernicus.Model.MetaObjectKey FaultMessageTypeKey
 		{
 			[System.Diagnostics.DebuggerStepThrough]
 			get
 			{
 				// This is the key link for the fault message type. It is separate from the
 				// FaultMessageType link below, and changing one does not change the other here.
-				return Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetLinkedElement(this, E__OutboundServiceInterface_Operation__FaultMessageTypeKey.SourceRoleDomainRoleId) as global::SAP.Veltetor.Model.MetaObjectKey;
+				return Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetLinkedElement(this, E__OutboundServiceInterface_Operation__FaultMessageTypeKey.SourceRoleDomainRoleId) as global::SAP.Copernicus.Model.MetaObjectKey;
 			}
 			[System.Diagnostics.DebuggerStepThrough]
 			set
@@ -1411,14 +1411,14 @@ namespace SAP.Veltetor.Model.OutboundServiceInterface
 		#region Role source role AssociationSource
 
 		/// <summary>
-		/// Provides navigation to the target within the <see cref="global::SAP.Veltetor.Model.OutboundServiceInterface.OutboundServiceInterface_Operation.UITextKey "/>association.
+		/// Provides navigation to the target within the <see cref="global::SAP.Copernicus.Model.OutboundServiceInterface.OutboundServiceInterface_Operation.UITextKey "/>association.
 		/// </summary>
-		public virtual global::SAP.Veltetor.Model.MetaObjectKey UITextKey
+		public virtual global::SAP.Copernicus.Model.MetaObjectKey UITextKey
 		{
 			[System.Diagnostics.DebuggerStepThrough]
 			get
 			{
-				return Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetLinkedElement(this, E__OutboundServiceInterface_Operation__UITextKey.SourceRoleDomainRoleId) as global::SAP.Veltetor.Model.MetaObjectKey;
+				return Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetLinkedElement(this, E__OutboundServiceInterface_Operation__UITextKey.SourceRoleDomainRoleId) as global::SAP.Copernicus.Model.MetaObjectKey;
 			}
 			[System.Diagnostics.DebuggerStepThrough]
 			set
@@ -1432,7 +1432,7 @@ namespace SAP.Veltetor.Model.OutboundServiceInterface
 		/// <summary>
 		/// Provides navigation to the parent OutboundServiceInterface within the C_OutboundServiceInterface_Operation association.
 		/// </summary>
-		public virtual global::SAP.Veltetor.Model.OutboundServiceInterface.OutboundServiceInterface ToParent
+		public virtual global::SAP.Copernicus.Model.OutboundServiceInterface.OutboundServiceInterface ToParent
 		{
 			[System.Diagnostics.DebuggerStepThrough]
 			get
@@ -1441,7 +1441,7 @@ namespace SAP.Veltetor.Model.OutboundServiceInterface
 				// C__OutboundServiceInterface__Operation, the relationship that owns it under its
 				// interface. A null result means the element is not, or not yet, attached to a
 				// parent.
-				return Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetLinkedElement(this, C__OutboundServiceInterface__Operation.OperationDomainRoleId) as global::SAP.Veltetor.Model.OutboundServiceInterface.OutboundServiceInterface;
+				return Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetLinkedElement(this, C__OutboundServiceInterface__Operation.OperationDomainRoleId) as global::SAP.Copernicus.Model.OutboundServiceInterface.OutboundServiceInterface;
 			}
 			[System.Diagnostics.DebuggerStepThrough]
 			set
@@ -1457,7 +1457,7 @@ namespace SAP.Veltetor.Model.OutboundServiceInterface
 		/// <summary>
 		/// Provides navigation to the children OutboundServiceInterface_OperationFormMessageType within the C_OutboundServiceInterface_Operation__OperationFormMessageType association.
 		/// </summary>
-		public virtual Microsoft.VisualStudio.Modeling.LinkedElementCollection<global::SAP.Veltetor.Model.OutboundServiceInterface.OutboundServiceInterface_OperationFormMessageType> OperationFormMessageTypes
+		public virtual Microsoft.VisualStudio.Modeling.LinkedElementCollection<global::SAP.Copernicus.Model.OutboundServiceInterface.OutboundServiceInterface_OperationFormMessageType> OperationFormMessageTypes
 		{
 			[System.Diagnostics.DebuggerStepThrough]
 			get
@@ -1465,7 +1465,7 @@ namespace SAP.Veltetor.Model.OutboundServiceInterface
 				// This property has no setter. Children are added or removed through the returned
 				// LinkedElementCollection, whose changes go to the model store. When there are no
 				// children the collection is empty rather than null.
-				return GetRoleCollection<Microsoft.VisualStudio.Modeling.LinkedElementCollection<global::SAP.Veltetor.Model.OutboundServiceInterface.OutboundServiceInterface_OperationFormMessageType>, global::SAP.Veltetor.Model.OutboundServiceInterface.OutboundServiceInterface_OperationFormMessageType>(C__OutboundServiceInterface_Operation__OperationFormMessageType.SourceRoleDomainRoleId);
+				return GetRoleCollection<Microsoft.VisualStudio.Modeling.LinkedElementCollection<global::SAP.Copernicus.Model.OutboundServiceInterface.OutboundServiceInterface_OperationFormMessageType>, global::SAP.Copernicus.Model.OutboundServiceInterface.OutboundServiceInterface_OperationFormMessageType>(C__OutboundServiceInterface_Operation__OperationFormMessageType.SourceRoleDomainRoleId);
 			}
 		}
 		#endregion
@@ -1474,7 +1474,7 @@ namespace SAP.Veltetor.Model.OutboundServiceInterface
 		/// <summary>
 		/// Provides navigation to the children OutboundServiceInterface_SemanticOperation within the C_OutboundServiceInterface_Operation__SemanticOperation association.
 		/// </summary>
-		public virtual Microsoft.VisualStudio.Modeling.LinkedElementCollection<global::SAP.Veltetor.Model.OutboundServiceInterface.OutboundServiceInterface_SemanticOperation> SemanticOperations
+		public virtual Microsoft.VisualStudio.Modeling.LinkedElementCollection<global::SAP.Copernicus.Model.OutboundServiceInterface.OutboundServiceInterface_SemanticOperation> SemanticOperations
 		{
 			[System.Diagnostics.DebuggerStepThrough]
 			get
@@ -1482,23 +1482,23 @@ namespace SAP.Veltetor.Model.OutboundServiceInterface
 				// The collection is read-only as a property but editable through its contents, as
 				// with OperationFormMessageTypes. It is empty when there are no semantic
 				// operations.
-				return GetRoleCollection<Microsoft.VisualStudio.Modeling.LinkedElementCollection<global::SAP.Veltetor.Model.OutboundServiceInterface.OutboundServiceInterface_SemanticOperation>, global::SAP.Veltetor.Model.OutboundServiceInterface.OutboundServiceInterface_SemanticOperation>(C__OutboundServiceInterface_Operation__SemanticOperation.SourceRoleDomainRoleId);
+				return GetRoleCollection<Microsoft.VisualStudio.Modeling.LinkedElementCollection<global::SAP.Copernicus.Model.OutboundServiceInterface.OutboundServiceInterface_SemanticOperation>, global::SAP.Copernicus.Model.OutboundServiceInterface.OutboundServiceInterface_SemanticOperation>(C__OutboundServiceInterface_Operation__SemanticOperation.SourceRoleDomainRoleId);
 			}
 		}
 		#endregion
 		#region Role source role AssociationSource
 
 		/// <summary>
-		/// Provides navigation to the target within the <see cref="global::SAP.Veltetor.Model.OutboundServiceInterface.OutboundServiceInterface_Operation.FaultMessageType "/>association.
+		/// Provides navigation to the target within the <see cref="global::SAP.Copernicus.Model.OutboundServiceInterface.OutboundServiceInterface_Operation.FaultMessageType "/>association.
 		/// </summary>
-		public virtual global::SAP.Veltetor.Model.FaultMessageType.FaultMessageType FaultMessageType
+		public virtual global::SAP.Copernicus.Model.FaultMessageType.FaultMessageType FaultMessageType
 		{
 			[System.Diagnostics.DebuggerStepThrough]
 			get
 			{
 				// The FaultMessageType link comes from an A__ relationship. Reading it returns
 				// null when nothing is linked.
-				return Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetLinkedElement(this, A__OutboundServiceInterface_Operation__FaultMessageType.SourceRoleDomainRoleId) as global::SAP.Veltetor.Model.FaultMessageType.FaultMessageType;
+				return Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetLinkedElement(this, A__OutboundServiceInterface_Operation__FaultMessageType.SourceRoleDomainRoleId) as global::SAP.Copernicus.Model.FaultMessageType.FaultMessageType;
 			}
 			[System.Diagnostics.DebuggerStepThrough]
 			set
@@ -1510,16 +1510,16 @@ namespace SAP.Veltetor.Model.OutboundServiceInterface
 		#region Role source role AssociationSource
 
 		/// <summary>
-		/// Provides navigation to the target within the <see cref="global::SAP.Veltetor.Model.OutboundServiceInterface.OutboundServiceInterface_Operation.RequestMessageType "/>association.
+		/// Provides navigation to the target within the <see cref="global::SAP.Copernicus.Model.OutboundServiceInterface.OutboundServiceInterface_Operation.RequestMessageType "/>association.
 		/// </summary>
-		public virtual global::SAP.Veltetor.Model.MessageType.MessageType RequestMessageType
+		public virtual global::SAP.Copernicus.Model.MessageType.MessageType RequestMessageType
 		{
 			[System.Diagnostics.DebuggerStepThrough]
 			get
 			{
 				// Returns null when no request message type is linked. RequestMessageTypeKey is
 				// kept in a separate relationship and is not derived from this.
-				return Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetLinkedElement(this, A__OutboundServiceInterface_Operation__RequestMessageType.SourceRoleDomainRoleId) as global::SAP.Veltetor.Model.MessageType.MessageType;
+				return Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetLinkedElement(this, A__OutboundServiceInterface_Operation__RequestMessageType.SourceRoleDomainRoleId) as global::SAP.Copernicus.Model.MessageType.MessageType;
 			}
 			[System.Diagnostics.DebuggerStepThrough]
 			set
@@ -1531,15 +1531,15 @@ namespace SAP.Veltetor.Model.OutboundServiceInterface
 		#region Role source role AssociationSource
 
 		/// <summary>
-		/// Provides navigation to the target within the <see cref="global::SAP.Veltetor.Model.OutboundServiceInterface.OutboundServiceInterface_Operation.ResponseMessageType "/>association.
+		/// Provides navigation to the target within the <see cref="global::SAP.Copernicus.Model.OutboundServiceInterface.OutboundServiceInterface_Operation.ResponseMessageType "/>association.
 		/// </summary>
-		public virtual global::SAP.Veltetor.Model.MessageType.MessageType ResponseMessageType
+		public virtual global::SAP.Copernicus.Model.MessageType.MessageType ResponseMessageType
 		{
 			[System.Diagnostics.DebuggerStepThrough]
 			get
 			{
 				// Returns null when no response message type is linked.
-				return Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetLinkedElement(this, A__OutboundServiceInterface_Operation__ResponseMessageType.SourceRoleDomainRoleId) as global::SAP.Veltetor.Model.MessageType.MessageType;
+				return Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetLinkedElement(this, A__OutboundServiceInterface_Operation__ResponseMessageType.SourceRoleDomainRoleId) as global::SAP.Copernicus.Model.MessageType.MessageType;
 			}
 			[System.Diagnostics.DebuggerStepThrough]
 			set
@@ -1551,16 +1551,16 @@ namespace SAP.Veltetor.Model.OutboundServiceInterface
 		#region Role source role AssociationSource
 
 		/// <summary>
-		/// Provides navigation to the target within the <see cref="global::SAP.Veltetor.Model.OutboundServiceInterface.OutboundServiceInterface_Operation.UIText "/>association.
+		/// Provides navigation to the target within the <see cref="global::SAP.Copernicus.Model.OutboundServiceInterface.OutboundServiceInterface_Operation.UIText "/>association.
 		/// </summary>
-		public virtual global::SAP.Veltetor.Model.UIText.UIText UIText
+		public virtual global::SAP.Copernicus.Model.UIText.UIText UIText
 		{
 			[System.Diagnostics.DebuggerStepThrough]
 			get
 			{
 				// Returns null when no UIText is linked. UITextKey is read and written
 				// independently of this link.
-				return Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetLinkedElement(this, A__OutboundServiceInterface_Operation__UIText.SourceRoleDomainRoleId) as global::SAP.Veltetor.Model.UIText.UIText;
+				return Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetLinkedElement(this, A__OutboundServiceInterface_Operation__UIText.SourceRoleDomainRoleId) as global::SAP.Copernicus.Model.UIText.UIText;
 			}
 			[System.Diagnostics.DebuggerStepThrough]
 			set
@@ -1576,7 +1576,7 @@ namespace SAP.Veltetor.Model.OutboundServiceInterface
 		/// <see cref="OutboundServiceInterface_Operation"/>
 		/// instances.
 		/// </summary>
-		public global::SAP.Veltetor.Model.OutboundServiceInterface.OutboundServiceInterface ToRoot
+		public global::SAP.Copernicus.Model.OutboundServiceInterface.OutboundServiceInterface ToRoot
 		{
 			// There is no DebuggerStepThrough here, unlike the generated accessors, so the
 			// debugger will step into the root lookup.
@@ -1585,7 +1585,7 @@ namespace SAP.Veltetor.Model.OutboundServiceInterface
 				// Unlike ToParent, which goes up only one level, this walks up to the topmost
 				// OutboundServiceInterface through the shared MetamodelExtensions helper. It has
 				// no setter, so the root can only change by re-parenting.
-				return global::SAP.Veltetor.Model.MetamodelExtensions.ToRoot<global::SAP.Veltetor.Model.OutboundServiceInterface.OutboundServiceInterface>(this);
+				return global::SAP.Copernicus.Model.MetamodelExtensions.ToRoot<global::SAP.Copernicus.Model.OutboundServiceInterface.OutboundServiceInterface>(this);
 			}
 		}
 		#endregion

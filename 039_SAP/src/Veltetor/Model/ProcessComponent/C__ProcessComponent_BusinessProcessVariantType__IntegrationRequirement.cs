@@ -1,14 +1,14 @@
 #pragma warning disable 1591
 
-namespace SAP.Veltetor.Model.ProcessComponent
+namespace SAP.Copernicus.Model.ProcessComponent
 {
 	/// <summary>
 	/// DomainRelationship 'C__ProcessComponent_BusinessProcessVariantType__IntegrationRequirement'.
 	/// </summary>
 	[Microsoft.VisualStudio.Modeling.DomainObjectId("a0a1ab46-3da9-4c13-8f99-e9f5fb6bc0ed")]
-	[Microsoft.VisualStudio.Modeling.Design.DisplayNameResource("SAP.Veltetor.Model.ProcessComponent.C__ProcessComponent_BusinessProcessVariantType__IntegrationRequirement.DisplayName", typeof(global::SAP.Veltetor.Model.ProcessComponent.MetamodelDomainModel), "SAP.Veltetor.Model.GeneratedCode.DomainModelResx")]
-	[Microsoft.VisualStudio.Modeling.Design.DescriptionResource("SAP.Veltetor.Model.ProcessComponent.C__ProcessComponent_BusinessProcessVariantType__IntegrationRequirement.Description", typeof(global::SAP.Veltetor.Model.ProcessComponent.MetamodelDomainModel), "SAP.Veltetor.Model.GeneratedCode.DomainModelResx")]
-	[Microsoft.VisualStudio.Modeling.DomainModelOwner(typeof(global::SAP.Veltetor.Model.ProcessComponent.MetamodelDomainModel))]
+	[Microsoft.VisualStudio.Modeling.Design.DisplayNameResource("SAP.Copernicus.Model.ProcessComponent.C__ProcessComponent_BusinessProcessVariantType__IntegrationRequirement.DisplayName", typeof(global::SAP.Copernicus.Model.ProcessComponent.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+	[Microsoft.VisualStudio.Modeling.Design.DescriptionResource("SAP.Copernicus.Model.ProcessComponent.C__ProcessComponent_BusinessProcessVariantType__IntegrationRequirement.Description", typeof(global::SAP.Copernicus.Model.ProcessComponent.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+	[Microsoft.VisualStudio.Modeling.DomainModelOwner(typeof(global::SAP.Copernicus.Model.ProcessComponent.MetamodelDomainModel))]
 	[System.CLSCompliant(true)]
 	[Microsoft.VisualStudio.Modeling.DomainRelationship(IsEmbedding=true)]
 	public class C__ProcessComponent_BusinessProcessVariantType__IntegrationRequirement : global::Microsoft.VisualStudio.Modeling.ElementLink
@@ -33,7 +33,7 @@ namespace SAP.Veltetor.Model.ProcessComponent
 		/// <summary>
 		/// Initializes a new instance of <see cref="C__ProcessComponent_BusinessProcessVariantType__IntegrationRequirement"/>.
 		/// </summary>
-		public C__ProcessComponent_BusinessProcessVariantType__IntegrationRequirement(global::SAP.Veltetor.Model.ProcessComponent.ProcessComponent_BusinessProcessVariantType source, global::SAP.Veltetor.Model.ProcessComponent.ProcessComponent_IntegrationRequirement target) : 
+		public C__ProcessComponent_BusinessProcessVariantType__IntegrationRequirement(global::SAP.Copernicus.Model.ProcessComponent.ProcessComponent_BusinessProcessVariantType source, global::SAP.Copernicus.Model.ProcessComponent.ProcessComponent_IntegrationRequirement target) : 
 				base((source != null ? source.Partition : null), new Microsoft.VisualStudio.Modeling.RoleAssignment(SourceRoleDomainRoleId, source), new Microsoft.VisualStudio.Modeling.RoleAssignment(IntegrationRequirementDomainRoleId, target))
 		{
 
@@ -86,12 +86,12 @@ namespace SAP.Veltetor.Model.ProcessComponent
 		#region Rolemethod
 
 		/// <summary>
-		/// Returns the <see cref="global::SAP.Veltetor.Model.ProcessComponent.ProcessComponent_BusinessProcessVariantType"/> playing the <see cref="SourceRole"/> role.
+		/// Returns the <see cref="global::SAP.Copernicus.Model.ProcessComponent.ProcessComponent_BusinessProcessVariantType"/> playing the <see cref="SourceRole"/> role.
 		/// </summary>
-		[Microsoft.VisualStudio.Modeling.Design.DescriptionResource("SAP.Veltetor.Model.ProcessComponent.C__ProcessComponent_BusinessProcessVariantType__IntegrationRequirement/SourceRole.Description", typeof(global::SAP.Veltetor.Model.ProcessComponent.MetamodelDomainModel), "SAP.Veltetor.Model.GeneratedCode.DomainModelResx")]
-		[Microsoft.VisualStudio.Modeling.Design.DisplayNameResource("SAP.Veltetor.Model.ProcessComponent.C__ProcessComponent_BusinessProcessVariantType__IntegrationRequirement/SourceRole.DisplayName", typeof(global::SAP.Veltetor.Model.ProcessComponent.MetamodelDomainModel), "SAP.Veltetor.Model.GeneratedCode.DomainModelResx")]
+		[Microsoft.VisualStudio.Modeling.Design.DescriptionResource("SAP.Copernicus.Model.ProcessComponent.C__ProcessComponent_BusinessProcessVariantType__IntegrationRequirement/SourceRole.Description", typeof(global::SAP.Copernicus.Model.ProcessComponent.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+		[Microsoft.VisualStudio.Modeling.Design.DisplayNameResource("SAP.Copernicus.Model.ProcessComponent.C__ProcessComponent_BusinessProcessVariantType__IntegrationRequirement/SourceRole.DisplayName", typeof(global::SAP.Copernicus.Model.ProcessComponent.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
 		[Microsoft.VisualStudio.Modeling.DomainObjectId("fe95fdf1-7f12-4ef2-9c1f-7eaf30bff0f0")]
-		public virtual global::SAP.Veltetor.Model.ProcessComponent.ProcessComponent_BusinessProcessVariantType SourceRole
+		public virtual global::SAP.Copernicus.Model.ProcessComponent.ProcessComponent_BusinessProcessVariantType SourceRole
 		{
 			// Read and write through the store by role id rather than a field, so the value always
 			// reflects the current link and a set is recorded in the store's transaction and undo
@@ -101,7 +101,7 @@ namespace SAP.Veltetor.Model.ProcessComponent
 			{
 				// Returns the element at the source end of this link; the cast fails if the role
 				// player is not a ProcessComponent_BusinessProcessVariantType.
-				return ((global::SAP.Veltetor.Model.ProcessComponent.ProcessComponent_BusinessProcessVariantType)((Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetRolePlayer(this, SourceRoleDomainRoleId))));
+				return ((global::SAP.Copernicus.Model.ProcessComponent.ProcessComponent_BusinessProcessVariantType)((Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetRolePlayer(this, SourceRoleDomainRoleId))));
 			}
 			[System.Diagnostics.DebuggerStepThrough]
 			set
@@ -113,26 +113,26 @@ namespace SAP.Veltetor.Model.ProcessComponent
 		}
 
 		/// <summary>
-		/// Gets the <see cref="global::SAP.Veltetor.Model.ProcessComponent.ProcessComponent_BusinessProcessVariantType"/> playing the parent role of the role.
+		/// Gets the <see cref="global::SAP.Copernicus.Model.ProcessComponent.ProcessComponent_BusinessProcessVariantType"/> playing the parent role of the role.
 		/// </summary>
-		/// <param name="element"><see cref="global::SAP.Veltetor.Model.ProcessComponent.ProcessComponent_IntegrationRequirement"/> instance from which the 'SourceRole' is to be retrieved.</param>
-		/// <returns><see cref="global::SAP.Veltetor.Model.ProcessComponent.ProcessComponent_BusinessProcessVariantType"/> instance.</returns>
+		/// <param name="element"><see cref="global::SAP.Copernicus.Model.ProcessComponent.ProcessComponent_IntegrationRequirement"/> instance from which the 'SourceRole' is to be retrieved.</param>
+		/// <returns><see cref="global::SAP.Copernicus.Model.ProcessComponent.ProcessComponent_BusinessProcessVariantType"/> instance.</returns>
 		[System.Diagnostics.DebuggerStepThrough]
-		public static global::SAP.Veltetor.Model.ProcessComponent.ProcessComponent_BusinessProcessVariantType GetToParent(global::SAP.Veltetor.Model.ProcessComponent.ProcessComponent_IntegrationRequirement element)
+		public static global::SAP.Copernicus.Model.ProcessComponent.ProcessComponent_BusinessProcessVariantType GetToParent(global::SAP.Copernicus.Model.ProcessComponent.ProcessComponent_IntegrationRequirement element)
 		{
 			// Navigation starts from the child end, so the lookup uses the IntegrationRequirement
 			// role id and returns the element on the opposite end. The "as" cast gives null when
 			// there is no parent or the linked element has another type.
-			return Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetLinkedElement(element, IntegrationRequirementDomainRoleId) as global::SAP.Veltetor.Model.ProcessComponent.ProcessComponent_BusinessProcessVariantType;
+			return Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetLinkedElement(element, IntegrationRequirementDomainRoleId) as global::SAP.Copernicus.Model.ProcessComponent.ProcessComponent_BusinessProcessVariantType;
 		}
 
 		/// <summary>
-		/// Sets the <see cref="global::SAP.Veltetor.Model.ProcessComponent.ProcessComponent_BusinessProcessVariantType"/> playing the parent role of the role.
+		/// Sets the <see cref="global::SAP.Copernicus.Model.ProcessComponent.ProcessComponent_BusinessProcessVariantType"/> playing the parent role of the role.
 		/// </summary>
-		/// <param name="element"><see cref="global::SAP.Veltetor.Model.ProcessComponent.ProcessComponent_IntegrationRequirement"/> instance in which the 'SourceRole' is to be set.</param>
-		/// <param name="newSourceRole"><see cref="global::SAP.Veltetor.Model.ProcessComponent.ProcessComponent_BusinessProcessVariantType"/> instance that needs to be set as the role.</param>
+		/// <param name="element"><see cref="global::SAP.Copernicus.Model.ProcessComponent.ProcessComponent_IntegrationRequirement"/> instance in which the 'SourceRole' is to be set.</param>
+		/// <param name="newSourceRole"><see cref="global::SAP.Copernicus.Model.ProcessComponent.ProcessComponent_BusinessProcessVariantType"/> instance that needs to be set as the role.</param>
 		[System.Diagnostics.DebuggerStepThrough]
-		public static void SetToParent(global::SAP.Veltetor.Model.ProcessComponent.ProcessComponent_IntegrationRequirement element, global::SAP.Veltetor.Model.ProcessComponent.ProcessComponent_BusinessProcessVariantType newSourceRole)
+		public static void SetToParent(global::SAP.Copernicus.Model.ProcessComponent.ProcessComponent_IntegrationRequirement element, global::SAP.Copernicus.Model.ProcessComponent.ProcessComponent_BusinessProcessVariantType newSourceRole)
 		{
 			// Looked up by the child's role id, so this replaces or creates the single parent link
 			// of the requirement; passing null removes the link.
@@ -140,12 +140,12 @@ namespace SAP.Veltetor.Model.ProcessComponent
 		}
 
 		/// <summary>
-		/// Returns the <see cref="global::SAP.Veltetor.Model.ProcessComponent.ProcessComponent_IntegrationRequirement"/> playing the <see cref="IntegrationRequirement"/> role.
+		/// Returns the <see cref="global::SAP.Copernicus.Model.ProcessComponent.ProcessComponent_IntegrationRequirement"/> playing the <see cref="IntegrationRequirement"/> role.
 		/// </summary>
-		[Microsoft.VisualStudio.Modeling.Design.DescriptionResource("SAP.Veltetor.Model.ProcessComponent.C__ProcessComponent_BusinessProcessVariantType__IntegrationRequirement/IntegrationRequirement.Description", typeof(global::SAP.Veltetor.Model.ProcessComponent.MetamodelDomainModel), "SAP.Veltetor.Model.GeneratedCode.DomainModelResx")]
-		[Microsoft.VisualStudio.Modeling.Design.DisplayNameResource("SAP.Veltetor.Model.ProcessComponent.C__ProcessComponent_BusinessProcessVariantType__IntegrationRequirement/IntegrationRequirement.DisplayName", typeof(global::SAP.Veltetor.Model.ProcessComponent.MetamodelDomainModel), "SAP.Veltetor.Model.GeneratedCode.DomainModelResx")]
+		[Microsoft.VisualStudio.Modeling.Design.DescriptionResource("SAP.Copernicus.Model.ProcessComponent.C__ProcessComponent_BusinessProcessVariantType__IntegrationRequirement/IntegrationRequirement.Description", typeof(global::SAP.Copernicus.Model.ProcessComponent.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+		[Microsoft.VisualStudio.Modeling.Design.DisplayNameResource("SAP.Copernicus.Model.ProcessComponent.C__ProcessComponent_BusinessProcessVariantType__IntegrationRequirement/IntegrationRequirement.DisplayName", typeof(global::SAP.Copernicus.Model.ProcessComponent.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
 		[Microsoft.VisualStudio.Modeling.DomainObjectId("353d33ee-ac7e-47ea-800b-4e2a046f35b3")]
-		public virtual global::SAP.Veltetor.Model.ProcessComponent.ProcessComponent_IntegrationRequirement IntegrationRequirement
+		public virtual global::SAP.Copernicus.Model.ProcessComponent.ProcessComponent_IntegrationRequirement IntegrationRequirement
 		{
 			// Same store-backed access as SourceRole, keyed by the child role id.
 			[System.Diagnostics.DebuggerStepThrough]
@@ -153,7 +153,7 @@ namespace SAP.Veltetor.Model.ProcessComponent
 			{
 				// The cast fails if the element at the target end is not a
 				// ProcessComponent_IntegrationRequirement.
-				return ((global::SAP.Veltetor.Model.ProcessComponent.ProcessComponent_IntegrationRequirement)((Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetRolePlayer(this, IntegrationRequirementDomainRoleId))));
+				return ((global::SAP.Copernicus.Model.ProcessComponent.ProcessComponent_IntegrationRequirement)((Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetRolePlayer(this, IntegrationRequirementDomainRoleId))));
 			}
 			[System.Diagnostics.DebuggerStepThrough]
 			set
@@ -165,27 +165,27 @@ namespace SAP.Veltetor.Model.ProcessComponent
 		}
 
 		/// <summary>
-		/// Returns a collection of <see cref="global::SAP.Veltetor.Model.ProcessComponent.ProcessComponent_IntegrationRequirement"/> instances playing the <see cref="IntegrationRequirement"/> roles. 
+		/// Returns a collection of <see cref="global::SAP.Copernicus.Model.ProcessComponent.ProcessComponent_IntegrationRequirement"/> instances playing the <see cref="IntegrationRequirement"/> roles. 
 		/// </summary>
-		/// <param name="element"><see cref="global::SAP.Veltetor.Model.ProcessComponent.ProcessComponent_BusinessProcessVariantType"/> instance playing the opposite role.</param>
-		/// <returns><see cref="T:Microsoft.VisualStudio.Modeling.LinkedElementCollection&lt;global::SAP.Veltetor.Model.ProcessComponent.ProcessComponent_IntegrationRequirement&gt;"/>.</returns>
+		/// <param name="element"><see cref="global::SAP.Copernicus.Model.ProcessComponent.ProcessComponent_BusinessProcessVariantType"/> instance playing the opposite role.</param>
+		/// <returns><see cref="T:Microsoft.VisualStudio.Modeling.LinkedElementCollection&lt;global::SAP.Copernicus.Model.ProcessComponent.ProcessComponent_IntegrationRequirement&gt;"/>.</returns>
 		[System.Diagnostics.DebuggerStepThrough]
-		public static Microsoft.VisualStudio.Modeling.LinkedElementCollection<global::SAP.Veltetor.Model.ProcessComponent.ProcessComponent_IntegrationRequirement> GetIntegrationRequirements(global::SAP.Veltetor.Model.ProcessComponent.ProcessComponent_BusinessProcessVariantType element)
+		public static Microsoft.VisualStudio.Modeling.LinkedElementCollection<global::SAP.Copernicus.Model.ProcessComponent.ProcessComponent_IntegrationRequirement> GetIntegrationRequirements(global::SAP.Copernicus.Model.ProcessComponent.ProcessComponent_BusinessProcessVariantType element)
 		{
 			// Keyed by the parent's role id, so the collection lists every requirement linked to
 			// the element. It is a live view in the store: adding to or removing from it creates
 			// or deletes links.
-			return Microsoft.VisualStudio.Modeling.ModelElement.GetRoleCollection<Microsoft.VisualStudio.Modeling.LinkedElementCollection<global::SAP.Veltetor.Model.ProcessComponent.ProcessComponent_IntegrationRequirement>, global::SAP.Veltetor.Model.ProcessComponent.ProcessComponent_IntegrationRequirement>(element, SourceRoleDomainRoleId);
+			return Microsoft.VisualStudio.Modeling.ModelElement.GetRoleCollection<Microsoft.VisualStudio.Modeling.LinkedElementCollection<global::SAP.Copernicus.Model.ProcessComponent.ProcessComponent_IntegrationRequirement>, global::SAP.Copernicus.Model.ProcessComponent.ProcessComponent_IntegrationRequirement>(element, SourceRoleDomainRoleId);
 		}
 
 
 		/// <summary>
-		/// Returns a collection of <see cref="C__ProcessComponent_BusinessProcessVariantType__IntegrationRequirement"/> instances from <see cref="global::SAP.Veltetor.Model.ProcessComponent.ProcessComponent_BusinessProcessVariantType.IntegrationRequirements">global::SAP.Veltetor.Model.ProcessComponent.ProcessComponent_BusinessProcessVariantType.IntegrationRequirements</see> relationship
+		/// Returns a collection of <see cref="C__ProcessComponent_BusinessProcessVariantType__IntegrationRequirement"/> instances from <see cref="global::SAP.Copernicus.Model.ProcessComponent.ProcessComponent_BusinessProcessVariantType.IntegrationRequirements">global::SAP.Copernicus.Model.ProcessComponent.ProcessComponent_BusinessProcessVariantType.IntegrationRequirements</see> relationship
 		/// </summary>
-		/// <param name="sourceRoleInstance"><see cref="global::SAP.Veltetor.Model.ProcessComponent.ProcessComponent_BusinessProcessVariantType"/> instance from which the relationships are to be retrieved.</param>
+		/// <param name="sourceRoleInstance"><see cref="global::SAP.Copernicus.Model.ProcessComponent.ProcessComponent_BusinessProcessVariantType"/> instance from which the relationships are to be retrieved.</param>
 		/// <returns>Collection of relationship instances.</returns>
 		[System.Diagnostics.DebuggerStepThrough]
-		public static global::System.Collections.ObjectModel.ReadOnlyCollection<C__ProcessComponent_BusinessProcessVariantType__IntegrationRequirement> GetLinksToIntegrationRequirements(global::SAP.Veltetor.Model.ProcessComponent.ProcessComponent_BusinessProcessVariantType sourceRoleInstance)
+		public static global::System.Collections.ObjectModel.ReadOnlyCollection<C__ProcessComponent_BusinessProcessVariantType__IntegrationRequirement> GetLinksToIntegrationRequirements(global::SAP.Copernicus.Model.ProcessComponent.ProcessComponent_BusinessProcessVariantType sourceRoleInstance)
 		{
 			// Returns the link objects themselves, not the requirements, so callers can read or
 			// delete individual links.
@@ -194,12 +194,12 @@ namespace SAP.Veltetor.Model.ProcessComponent
 
 
 		/// <summary>
-		/// Returns a single <see cref="C__ProcessComponent_BusinessProcessVariantType__IntegrationRequirement"/> instance from <see cref="global::SAP.Veltetor.Model.ProcessComponent.ProcessComponent_IntegrationRequirement.ToParent">global::SAP.Veltetor.Model.ProcessComponent.ProcessComponent_IntegrationRequirement.ToParent</see> relationship
+		/// Returns a single <see cref="C__ProcessComponent_BusinessProcessVariantType__IntegrationRequirement"/> instance from <see cref="global::SAP.Copernicus.Model.ProcessComponent.ProcessComponent_IntegrationRequirement.ToParent">global::SAP.Copernicus.Model.ProcessComponent.ProcessComponent_IntegrationRequirement.ToParent</see> relationship
 		/// </summary>
-		/// <param name="integrationRequirementInstance"><see cref="global::SAP.Veltetor.Model.ProcessComponent.ProcessComponent_IntegrationRequirement"/> instance from which the relationship is to be retrieved.</param>
+		/// <param name="integrationRequirementInstance"><see cref="global::SAP.Copernicus.Model.ProcessComponent.ProcessComponent_IntegrationRequirement"/> instance from which the relationship is to be retrieved.</param>
 		/// <returns>Relationship instance.</returns>
 		[System.Diagnostics.DebuggerStepThrough]
-		public static C__ProcessComponent_BusinessProcessVariantType__IntegrationRequirement GetLinkToToParent(global::SAP.Veltetor.Model.ProcessComponent.ProcessComponent_IntegrationRequirement integrationRequirementInstance)
+		public static C__ProcessComponent_BusinessProcessVariantType__IntegrationRequirement GetLinkToToParent(global::SAP.Copernicus.Model.ProcessComponent.ProcessComponent_IntegrationRequirement integrationRequirementInstance)
 		{
 			// An embedded element has at most one embedding parent, so only the first link is
 			// used.
@@ -218,13 +218,13 @@ namespace SAP.Veltetor.Model.ProcessComponent
 		}
 
 		/// <summary>
-		/// Returns a collection of <see cref="C__ProcessComponent_BusinessProcessVariantType__IntegrationRequirement"/> instances from <see cref="global::SAP.Veltetor.Model.ProcessComponent.ProcessComponent_BusinessProcessVariantType.IntegrationRequirements">global::SAP.Veltetor.Model.ProcessComponent.ProcessComponent_BusinessProcessVariantType.IntegrationRequirements</see> and <see cref="global::SAP.Veltetor.Model.ProcessComponent.ProcessComponent_IntegrationRequirement.ToParent">global::SAP.Veltetor.Model.ProcessComponent.ProcessComponent_IntegrationRequirement.ToParent</see> relationship
+		/// Returns a collection of <see cref="C__ProcessComponent_BusinessProcessVariantType__IntegrationRequirement"/> instances from <see cref="global::SAP.Copernicus.Model.ProcessComponent.ProcessComponent_BusinessProcessVariantType.IntegrationRequirements">global::SAP.Copernicus.Model.ProcessComponent.ProcessComponent_BusinessProcessVariantType.IntegrationRequirements</see> and <see cref="global::SAP.Copernicus.Model.ProcessComponent.ProcessComponent_IntegrationRequirement.ToParent">global::SAP.Copernicus.Model.ProcessComponent.ProcessComponent_IntegrationRequirement.ToParent</see> relationship
 		/// </summary>
-		/// <param name="source"><see cref="global::SAP.Veltetor.Model.ProcessComponent.ProcessComponent_BusinessProcessVariantType"/> instance from which the relationship is to be retrieved.</param>
-		/// <param name="target"><see cref="global::SAP.Veltetor.Model.ProcessComponent.ProcessComponent_IntegrationRequirement"/> instance from which the relationship is to be retrieved.</param>
+		/// <param name="source"><see cref="global::SAP.Copernicus.Model.ProcessComponent.ProcessComponent_BusinessProcessVariantType"/> instance from which the relationship is to be retrieved.</param>
+		/// <param name="target"><see cref="global::SAP.Copernicus.Model.ProcessComponent.ProcessComponent_IntegrationRequirement"/> instance from which the relationship is to be retrieved.</param>
 		/// <returns>Collection of relationship instances.</returns>
 		[System.Diagnostics.DebuggerStepThrough]
-		public static global::System.Collections.ObjectModel.ReadOnlyCollection<C__ProcessComponent_BusinessProcessVariantType__IntegrationRequirement> GetLinks(global::SAP.Veltetor.Model.ProcessComponent.ProcessComponent_BusinessProcessVariantType source, global::SAP.Veltetor.Model.ProcessComponent.ProcessComponent_IntegrationRequirement target)
+		public static global::System.Collections.ObjectModel.ReadOnlyCollection<C__ProcessComponent_BusinessProcessVariantType__IntegrationRequirement> GetLinks(global::SAP.Copernicus.Model.ProcessComponent.ProcessComponent_BusinessProcessVariantType source, global::SAP.Copernicus.Model.ProcessComponent.ProcessComponent_IntegrationRequirement target)
 		{
 			// Links found are gathered in a fresh list, so the result does not change when the
 			// store changes later.
@@ -251,11 +251,11 @@ namespace SAP.Veltetor.Model.ProcessComponent
 		/// <summary>
 		/// Returns the <see cref="C__ProcessComponent_BusinessProcessVariantType__IntegrationRequirement"/> instance from the source and target role passed.
 		/// </summary>
-		/// <param name="source"><see cref="global::SAP.Veltetor.Model.ProcessComponent.ProcessComponent_BusinessProcessVariantType"/> instance from which the relationship is to be retrieved.</param>
-		/// <param name="target"><see cref="global::SAP.Veltetor.Model.ProcessComponent.ProcessComponent_IntegrationRequirement"/> instance from which the relationship is to be retrieved.</param>
+		/// <param name="source"><see cref="global::SAP.Copernicus.Model.ProcessComponent.ProcessComponent_BusinessProcessVariantType"/> instance from which the relationship is to be retrieved.</param>
+		/// <param name="target"><see cref="global::SAP.Copernicus.Model.ProcessComponent.ProcessComponent_IntegrationRequirement"/> instance from which the relationship is to be retrieved.</param>
 		/// <returns>relationship instances</returns>
 		[System.Diagnostics.DebuggerStepThrough]
-		public static C__ProcessComponent_BusinessProcessVariantType__IntegrationRequirement GetLink(global::SAP.Veltetor.Model.ProcessComponent.ProcessComponent_BusinessProcessVariantType source, global::SAP.Veltetor.Model.ProcessComponent.ProcessComponent_IntegrationRequirement target)
+		public static C__ProcessComponent_BusinessProcessVariantType__IntegrationRequirement GetLink(global::SAP.Copernicus.Model.ProcessComponent.ProcessComponent_BusinessProcessVariantType source, global::SAP.Copernicus.Model.ProcessComponent.ProcessComponent_IntegrationRequirement target)
 		{
 			// Same scan as GetLinks, but it stops at the first match.
 			global::System.Collections.Generic.IList<C__ProcessComponent_BusinessProcessVariantType__IntegrationRequirement> relationships = Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetElementLinks<C__ProcessComponent_BusinessProcessVariantType__IntegrationRequirement>(source, SourceRoleDomainRoleId);

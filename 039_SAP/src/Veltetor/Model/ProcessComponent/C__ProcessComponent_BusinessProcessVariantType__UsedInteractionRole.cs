@@ -1,14 +1,14 @@
 #pragma warning disable 1591
 
-namespace SAP.Veltetor.Model.ProcessComponent
+namespace SAP.Copernicus.Model.ProcessComponent
 {
 	/// <summary>
 	/// DomainRelationship 'C__ProcessComponent_BusinessProcessVariantType__UsedInteractionRole'.
 	/// </summary>
 	[Microsoft.VisualStudio.Modeling.DomainObjectId("0996df3b-ac9d-4ff6-b6f1-609b760fd40e")]
-	[Microsoft.VisualStudio.Modeling.Design.DisplayNameResource("SAP.Veltetor.Model.ProcessComponent.C__ProcessComponent_BusinessProcessVariantType__UsedInteractionRole.DisplayName", typeof(global::SAP.Veltetor.Model.ProcessComponent.MetamodelDomainModel), "SAP.Veltetor.Model.GeneratedCode.DomainModelResx")]
-	[Microsoft.VisualStudio.Modeling.Design.DescriptionResource("SAP.Veltetor.Model.ProcessComponent.C__ProcessComponent_BusinessProcessVariantType__UsedInteractionRole.Description", typeof(global::SAP.Veltetor.Model.ProcessComponent.MetamodelDomainModel), "SAP.Veltetor.Model.GeneratedCode.DomainModelResx")]
-	[Microsoft.VisualStudio.Modeling.DomainModelOwner(typeof(global::SAP.Veltetor.Model.ProcessComponent.MetamodelDomainModel))]
+	[Microsoft.VisualStudio.Modeling.Design.DisplayNameResource("SAP.Copernicus.Model.ProcessComponent.C__ProcessComponent_BusinessProcessVariantType__UsedInteractionRole.DisplayName", typeof(global::SAP.Copernicus.Model.ProcessComponent.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+	[Microsoft.VisualStudio.Modeling.Design.DescriptionResource("SAP.Copernicus.Model.ProcessComponent.C__ProcessComponent_BusinessProcessVariantType__UsedInteractionRole.Description", typeof(global::SAP.Copernicus.Model.ProcessComponent.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+	[Microsoft.VisualStudio.Modeling.DomainModelOwner(typeof(global::SAP.Copernicus.Model.ProcessComponent.MetamodelDomainModel))]
 	[System.CLSCompliant(true)]
 	[Microsoft.VisualStudio.Modeling.DomainRelationship(IsEmbedding=true)]
 	public class C__ProcessComponent_BusinessProcessVariantType__UsedInteractionRole : global::Microsoft.VisualStudio.Modeling.ElementLink
@@ -33,7 +33,7 @@ namespace SAP.Veltetor.Model.ProcessComponent
 		/// <summary>
 		/// Initializes a new instance of <see cref="C__ProcessComponent_BusinessProcessVariantType__UsedInteractionRole"/>.
 		/// </summary>
-		public C__ProcessComponent_BusinessProcessVariantType__UsedInteractionRole(global::SAP.Veltetor.Model.ProcessComponent.ProcessComponent_BusinessProcessVariantType source, global::SAP.Veltetor.Model.ProcessComponent.ProcessComponent_UsedInteractionRole target) : 
+		public C__ProcessComponent_BusinessProcessVariantType__UsedInteractionRole(global::SAP.Copernicus.Model.ProcessComponent.ProcessComponent_BusinessProcessVariantType source, global::SAP.Copernicus.Model.ProcessComponent.ProcessComponent_UsedInteractionRole target) : 
 				base((source != null ? source.Partition : null), new Microsoft.VisualStudio.Modeling.RoleAssignment(SourceRoleDomainRoleId, source), new Microsoft.VisualStudio.Modeling.RoleAssignment(UsedInteractionRoleDomainRoleId, target))
 		{
 
@@ -86,12 +86,12 @@ namespace SAP.Veltetor.Model.ProcessComponent
 		#region Rolemethod
 
 		/// <summary>
-		/// Returns the <see cref="global::SAP.Veltetor.Model.ProcessComponent.ProcessComponent_BusinessProcessVariantType"/> playing the <see cref="SourceRole"/> role.
+		/// Returns the <see cref="global::SAP.Copernicus.Model.ProcessComponent.ProcessComponent_BusinessProcessVariantType"/> playing the <see cref="SourceRole"/> role.
 		/// </summary>
-		[Microsoft.VisualStudio.Modeling.Design.DescriptionResource("SAP.Veltetor.Model.ProcessComponent.C__ProcessComponent_BusinessProcessVariantType__UsedInteractionRole/SourceRole.Description", typeof(global::SAP.Veltetor.Model.ProcessComponent.MetamodelDomainModel), "SAP.Veltetor.Model.GeneratedCode.DomainModelResx")]
-		[Microsoft.VisualStudio.Modeling.Design.DisplayNameResource("SAP.Veltetor.Model.ProcessComponent.C__ProcessComponent_BusinessProcessVariantType__UsedInteractionRole/SourceRole.DisplayName", typeof(global::SAP.Veltetor.Model.ProcessComponent.MetamodelDomainModel), "SAP.Veltetor.Model.GeneratedCode.DomainModelResx")]
+		[Microsoft.VisualStudio.Modeling.Design.DescriptionResource("SAP.Copernicus.Model.ProcessComponent.C__ProcessComponent_BusinessProcessVariantType__UsedInteractionRole/SourceRole.Description", typeof(global::SAP.Copernicus.Model.ProcessComponent.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+		[Microsoft.VisualStudio.Modeling.Design.DisplayNameResource("SAP.Copernicus.Model.ProcessComponent.C__ProcessComponent_BusinessProcessVariantType__UsedInteractionRole/SourceRole.DisplayName", typeof(global::SAP.Copernicus.Model.ProcessComponent.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
 		[Microsoft.VisualStudio.Modeling.DomainObjectId("80d23ebc-8e02-4f7f-afb0-512eb082bfee")]
-		public virtual global::SAP.Veltetor.Model.ProcessComponent.ProcessComponent_BusinessProcessVariantType SourceRole
+		public virtual global::SAP.Copernicus.Model.ProcessComponent.ProcessComponent_BusinessProcessVariantType SourceRole
 		{
 			// Read and write through the store by role id rather than a field, so the value always
 			// reflects the current link and a set is recorded in the store's transaction and undo
@@ -101,7 +101,7 @@ namespace SAP.Veltetor.Model.ProcessComponent
 			{
 				// Returns the element at the source end of this link; the cast fails if the role
 				// player is not a ProcessComponent_BusinessProcessVariantType.
-				return ((global::SAP.Veltetor.Model.ProcessComponent.ProcessComponent_BusinessProcessVariantType)((Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetRolePlayer(this, SourceRoleDomainRoleId))));
+				return ((global::SAP.Copernicus.Model.ProcessComponent.ProcessComponent_BusinessProcessVariantType)((Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetRolePlayer(this, SourceRoleDomainRoleId))));
 			}
 			[System.Diagnostics.DebuggerStepThrough]
 			set
@@ -113,26 +113,26 @@ namespace SAP.Veltetor.Model.ProcessComponent
 		}
 
 		/// <summary>
-		/// Gets the <see cref="global::SAP.Veltetor.Model.ProcessComponent.ProcessComponent_BusinessProcessVariantType"/> playing the parent role of the role.
+		/// Gets the <see cref="global::SAP.Copernicus.Model.ProcessComponent.ProcessComponent_BusinessProcessVariantType"/> playing the parent role of the role.
 		/// </summary>
-		/// <param name="element"><see cref="global::SAP.Veltetor.Model.ProcessComponent.ProcessComponent_UsedInteractionRole"/> instance from which the 'SourceRole' is to be retrieved.</param>
-		/// <returns><see cref="global::SAP.Veltetor.Model.ProcessComponent.ProcessComponent_BusinessProcessVariantType"/> instance.</returns>
+		/// <param name="element"><see cref="global::SAP.Copernicus.Model.ProcessComponent.ProcessComponent_UsedInteractionRole"/> instance from which the 'SourceRole' is to be retrieved.</param>
+		/// <returns><see cref="global::SAP.Copernicus.Model.ProcessComponent.ProcessComponent_BusinessProcessVariantType"/> instance.</returns>
 		[System.Diagnostics.DebuggerStepThrough]
-		public static global::SAP.Veltetor.Model.ProcessComponent.ProcessComponent_BusinessProcessVariantType GetToParent(global::SAP.Veltetor.Model.ProcessComponent.ProcessComponent_UsedInteractionRole element)
+		public static global::SAP.Copernicus.Model.ProcessComponent.ProcessComponent_BusinessProcessVariantType GetToParent(global::SAP.Copernicus.Model.ProcessComponent.ProcessComponent_UsedInteractionRole element)
 		{
 			// Navigation starts from the child end, so the lookup uses the UsedInteractionRole
 			// role id and returns the element on the opposite end. The "as" cast gives null when
 			// there is no parent or the linked element has another type.
-			return Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetLinkedElement(element, UsedInteractionRoleDomainRoleId) as global::SAP.Veltetor.Model.ProcessComponent.ProcessComponent_BusinessProcessVariantType;
+			return Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetLinkedElement(element, UsedInteractionRoleDomainRoleId) as global::SAP.Copernicus.Model.ProcessComponent.ProcessComponent_BusinessProcessVariantType;
 		}
 
 		/// <summary>
-		/// Sets the <see cref="global::SAP.Veltetor.Model.ProcessComponent.ProcessComponent_BusinessProcessVariantType"/> playing the parent role of the role.
+		/// Sets the <see cref="global::SAP.Copernicus.Model.ProcessComponent.ProcessComponent_BusinessProcessVariantType"/> playing the parent role of the role.
 		/// </summary>
-		/// <param name="element"><see cref="global::SAP.Veltetor.Model.ProcessComponent.ProcessComponent_UsedInteractionRole"/> instance in which the 'SourceRole' is to be set.</param>
-		/// <param name="newSourceRole"><see cref="global::SAP.Veltetor.Model.ProcessComponent.ProcessComponent_BusinessProcessVariantType"/> instance that needs to be set as the role.</param>
+		/// <param name="element"><see cref="global::SAP.Copernicus.Model.ProcessComponent.ProcessComponent_UsedInteractionRole"/> instance in which the 'SourceRole' is to be set.</param>
+		/// <param name="newSourceRole"><see cref="global::SAP.Copernicus.Model.ProcessComponent.ProcessComponent_BusinessProcessVariantType"/> instance that needs to be set as the role.</param>
 		[System.Diagnostics.DebuggerStepThrough]
-		public static void SetToParent(global::SAP.Veltetor.Model.ProcessComponent.ProcessComponent_UsedInteractionRole element, global::SAP.Veltetor.Model.ProcessComponent.ProcessComponent_BusinessProcessVariantType newSourceRole)
+		public static void SetToParent(global::SAP.Copernicus.Model.ProcessComponent.ProcessComponent_UsedInteractionRole element, global::SAP.Copernicus.Model.ProcessComponent.ProcessComponent_BusinessProcessVariantType newSourceRole)
 		{
 			// Looked up by the child's role id, so this replaces or creates the single parent link
 			// of the element; passing null removes the link.
@@ -140,12 +140,12 @@ namespace SAP.Veltetor.Model.ProcessComponent
 		}
 
 		/// <summary>
-		/// Returns the <see cref="global::SAP.Veltetor.Model.ProcessComponent.ProcessComponent_UsedInteractionRole"/> playing the <see cref="UsedInteractionRole"/> role.
+		/// Returns the <see cref="global::SAP.Copernicus.Model.ProcessComponent.ProcessComponent_UsedInteractionRole"/> playing the <see cref="UsedInteractionRole"/> role.
 		/// </summary>
 		[Microsoft.VisualStudio.Modeling.DomainObjectId("d0264b54-fb2c-4b02-b06e-0a8b2bc44e32")]
-		[Microsoft.VisualStudio.Modeling.Design.DescriptionResource("SAP.Veltetor.Model.ProcessComponent.C__ProcessComponent_BusinessProcessVariantType__UsedInteractionRole/UsedInteractionRole.Description", typeof(global::SAP.Veltetor.Model.ProcessComponent.MetamodelDomainModel), "SAP.Veltetor.Model.GeneratedCode.DomainModelResx")]
-		[Microsoft.VisualStudio.Modeling.Design.DisplayNameResource("SAP.Veltetor.Model.ProcessComponent.C__ProcessComponent_BusinessProcessVariantType__UsedInteractionRole/UsedInteractionRole.DisplayName", typeof(global::SAP.Veltetor.Model.ProcessComponent.MetamodelDomainModel), "SAP.Veltetor.Model.GeneratedCode.DomainModelResx")]
-		public virtual global::SAP.Veltetor.Model.ProcessComponent.ProcessComponent_UsedInteractionRole UsedInteractionRole
+		[Microsoft.VisualStudio.Modeling.Design.DescriptionResource("SAP.Copernicus.Model.ProcessComponent.C__ProcessComponent_BusinessProcessVariantType__UsedInteractionRole/UsedInteractionRole.Description", typeof(global::SAP.Copernicus.Model.ProcessComponent.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+		[Microsoft.VisualStudio.Modeling.Design.DisplayNameResource("SAP.Copernicus.Model.ProcessComponent.C__ProcessComponent_BusinessProcessVariantType__UsedInteractionRole/UsedInteractionRole.DisplayName", typeof(global::SAP.Copernicus.Model.ProcessComponent.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+		public virtual global::SAP.Copernicus.Model.ProcessComponent.ProcessComponent_UsedInteractionRole UsedInteractionRole
 		{
 			// Same store-backed access as SourceRole, keyed by the child role id.
 			[System.Diagnostics.DebuggerStepThrough]
@@ -153,7 +153,7 @@ namespace SAP.Veltetor.Model.ProcessComponent
 			{
 				// The cast fails if the element at the target end is not a
 				// ProcessComponent_UsedInteractionRole.
-				return ((global::SAP.Veltetor.Model.ProcessComponent.ProcessComponent_UsedInteractionRole)((Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetRolePlayer(this, UsedInteractionRoleDomainRoleId))));
+				return ((global::SAP.Copernicus.Model.ProcessComponent.ProcessComponent_UsedInteractionRole)((Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetRolePlayer(this, UsedInteractionRoleDomainRoleId))));
 			}
 			[System.Diagnostics.DebuggerStepThrough]
 			set
@@ -165,27 +165,27 @@ namespace SAP.Veltetor.Model.ProcessComponent
 		}
 
 		/// <summary>
-		/// Returns a collection of <see cref="global::SAP.Veltetor.Model.ProcessComponent.ProcessComponent_UsedInteractionRole"/> instances playing the <see cref="UsedInteractionRole"/> roles. 
+		/// Returns a collection of <see cref="global::SAP.Copernicus.Model.ProcessComponent.ProcessComponent_UsedInteractionRole"/> instances playing the <see cref="UsedInteractionRole"/> roles. 
 		/// </summary>
-		/// <param name="element"><see cref="global::SAP.Veltetor.Model.ProcessComponent.ProcessComponent_BusinessProcessVariantType"/> instance playing the opposite role.</param>
-		/// <returns><see cref="T:Microsoft.VisualStudio.Modeling.LinkedElementCollection&lt;global::SAP.Veltetor.Model.ProcessComponent.ProcessComponent_UsedInteractionRole&gt;"/>.</returns>
+		/// <param name="element"><see cref="global::SAP.Copernicus.Model.ProcessComponent.ProcessComponent_BusinessProcessVariantType"/> instance playing the opposite role.</param>
+		/// <returns><see cref="T:Microsoft.VisualStudio.Modeling.LinkedElementCollection&lt;global::SAP.Copernicus.Model.ProcessComponent.ProcessComponent_UsedInteractionRole&gt;"/>.</returns>
 		[System.Diagnostics.DebuggerStepThrough]
-		public static Microsoft.VisualStudio.Modeling.LinkedElementCollection<global::SAP.Veltetor.Model.ProcessComponent.ProcessComponent_UsedInteractionRole> GetUsedInteractionRoles(global::SAP.Veltetor.Model.ProcessComponent.ProcessComponent_BusinessProcessVariantType element)
+		public static Microsoft.VisualStudio.Modeling.LinkedElementCollection<global::SAP.Copernicus.Model.ProcessComponent.ProcessComponent_UsedInteractionRole> GetUsedInteractionRoles(global::SAP.Copernicus.Model.ProcessComponent.ProcessComponent_BusinessProcessVariantType element)
 		{
 			// Keyed by the parent's role id, so the collection lists every child linked to the
 			// element. It is a live view in the store: adding to or removing from it creates or
 			// deletes links.
-			return Microsoft.VisualStudio.Modeling.ModelElement.GetRoleCollection<Microsoft.VisualStudio.Modeling.LinkedElementCollection<global::SAP.Veltetor.Model.ProcessComponent.ProcessComponent_UsedInteractionRole>, global::SAP.Veltetor.Model.ProcessComponent.ProcessComponent_UsedInteractionRole>(element, SourceRoleDomainRoleId);
+			return Microsoft.VisualStudio.Modeling.ModelElement.GetRoleCollection<Microsoft.VisualStudio.Modeling.LinkedElementCollection<global::SAP.Copernicus.Model.ProcessComponent.ProcessComponent_UsedInteractionRole>, global::SAP.Copernicus.Model.ProcessComponent.ProcessComponent_UsedInteractionRole>(element, SourceRoleDomainRoleId);
 		}
 
 
 		/// <summary>
-		/// Returns a collection of <see cref="C__ProcessComponent_BusinessProcessVariantType__UsedInteractionRole"/> instances from <see cref="global::SAP.Veltetor.Model.ProcessComponent.ProcessComponent_BusinessProcessVariantType.UsedInteractionRoles">global::SAP.Veltetor.Model.ProcessComponent.ProcessComponent_BusinessProcessVariantType.UsedInteractionRoles</see> relationship
+		/// Returns a collection of <see cref="C__ProcessComponent_BusinessProcessVariantType__UsedInteractionRole"/> instances from <see cref="global::SAP.Copernicus.Model.ProcessComponent.ProcessComponent_BusinessProcessVariantType.UsedInteractionRoles">global::SAP.Copernicus.Model.ProcessComponent.ProcessComponent_BusinessProcessVariantType.UsedInteractionRoles</see> relationship
 		/// </summary>
-		/// <param name="sourceRoleInstance"><see cref="global::SAP.Veltetor.Model.ProcessComponent.ProcessComponent_BusinessProcessVariantType"/> instance from which the relationships are to be retrieved.</param>
+		/// <param name="sourceRoleInstance"><see cref="global::SAP.Copernicus.Model.ProcessComponent.ProcessComponent_BusinessProcessVariantType"/> instance from which the relationships are to be retrieved.</param>
 		/// <returns>Collection of relationship instances.</returns>
 		[System.Diagnostics.DebuggerStepThrough]
-		public static global::System.Collections.ObjectModel.ReadOnlyCollection<C__ProcessComponent_BusinessProcessVariantType__UsedInteractionRole> GetLinksToUsedInteractionRoles(global::SAP.Veltetor.Model.ProcessComponent.ProcessComponent_BusinessProcessVariantType sourceRoleInstance)
+		public static global::System.Collections.ObjectModel.ReadOnlyCollection<C__ProcessComponent_BusinessProcessVariantType__UsedInteractionRole> GetLinksToUsedInteractionRoles(global::SAP.Copernicus.Model.ProcessComponent.ProcessComponent_BusinessProcessVariantType sourceRoleInstance)
 		{
 			// Returns the link objects themselves, not the children, so callers can read or delete
 			// individual links.
@@ -194,12 +194,12 @@ namespace SAP.Veltetor.Model.ProcessComponent
 
 
 		/// <summary>
-		/// Returns a single <see cref="C__ProcessComponent_BusinessProcessVariantType__UsedInteractionRole"/> instance from <see cref="global::SAP.Veltetor.Model.ProcessComponent.ProcessComponent_UsedInteractionRole.ToParent">global::SAP.Veltetor.Model.ProcessComponent.ProcessComponent_UsedInteractionRole.ToParent</see> relationship
+		/// Returns a single <see cref="C__ProcessComponent_BusinessProcessVariantType__UsedInteractionRole"/> instance from <see cref="global::SAP.Copernicus.Model.ProcessComponent.ProcessComponent_UsedInteractionRole.ToParent">global::SAP.Copernicus.Model.ProcessComponent.ProcessComponent_UsedInteractionRole.ToParent</see> relationship
 		/// </summary>
-		/// <param name="usedInteractionRoleInstance"><see cref="global::SAP.Veltetor.Model.ProcessComponent.ProcessComponent_UsedInteractionRole"/> instance from which the relationship is to be retrieved.</param>
+		/// <param name="usedInteractionRoleInstance"><see cref="global::SAP.Copernicus.Model.ProcessComponent.ProcessComponent_UsedInteractionRole"/> instance from which the relationship is to be retrieved.</param>
 		/// <returns>Relationship instance.</returns>
 		[System.Diagnostics.DebuggerStepThrough]
-		public static C__ProcessComponent_BusinessProcessVariantType__UsedInteractionRole GetLinkToToParent(global::SAP.Veltetor.Model.ProcessComponent.ProcessComponent_UsedInteractionRole usedInteractionRoleInstance)
+		public static C__ProcessComponent_BusinessProcessVariantType__UsedInteractionRole GetLinkToToParent(global::SAP.Copernicus.Model.ProcessComponent.ProcessComponent_UsedInteractionRole usedInteractionRoleInstance)
 		{
 			// An embedded element has at most one embedding parent, so only the first link is
 			// used.
@@ -218,13 +218,13 @@ namespace SAP.Veltetor.Model.ProcessComponent
 		}
 
 		/// <summary>
-		/// Returns a collection of <see cref="C__ProcessComponent_BusinessProcessVariantType__UsedInteractionRole"/> instances from <see cref="global::SAP.Veltetor.Model.ProcessComponent.ProcessComponent_BusinessProcessVariantType.UsedInteractionRoles">global::SAP.Veltetor.Model.ProcessComponent.ProcessComponent_BusinessProcessVariantType.UsedInteractionRoles</see> and <see cref="global::SAP.Veltetor.Model.ProcessComponent.ProcessComponent_UsedInteractionRole.ToParent">global::SAP.Veltetor.Model.ProcessComponent.ProcessComponent_UsedInteractionRole.ToParent</see> relationship
+		/// Returns a collection of <see cref="C__ProcessComponent_BusinessProcessVariantType__UsedInteractionRole"/> instances from <see cref="global::SAP.Copernicus.Model.ProcessComponent.ProcessComponent_BusinessProcessVariantType.UsedInteractionRoles">global::SAP.Copernicus.Model.ProcessComponent.ProcessComponent_BusinessProcessVariantType.UsedInteractionRoles</see> and <see cref="global::SAP.Copernicus.Model.ProcessComponent.ProcessComponent_UsedInteractionRole.ToParent">global::SAP.Copernicus.Model.ProcessComponent.ProcessComponent_UsedInteractionRole.ToParent</see> relationship
 		/// </summary>
-		/// <param name="source"><see cref="global::SAP.Veltetor.Model.ProcessComponent.ProcessComponent_BusinessProcessVariantType"/> instance from which the relationship is to be retrieved.</param>
-		/// <param name="target"><see cref="global::SAP.Veltetor.Model.ProcessComponent.ProcessComponent_UsedInteractionRole"/> instance from which the relationship is to be retrieved.</param>
+		/// <param name="source"><see cref="global::SAP.Copernicus.Model.ProcessComponent.ProcessComponent_BusinessProcessVariantType"/> instance from which the relationship is to be retrieved.</param>
+		/// <param name="target"><see cref="global::SAP.Copernicus.Model.ProcessComponent.ProcessComponent_UsedInteractionRole"/> instance from which the relationship is to be retrieved.</param>
 		/// <returns>Collection of relationship instances.</returns>
 		[System.Diagnostics.DebuggerStepThrough]
-		public static global::System.Collections.ObjectModel.ReadOnlyCollection<C__ProcessComponent_BusinessProcessVariantType__UsedInteractionRole> GetLinks(global::SAP.Veltetor.Model.ProcessComponent.ProcessComponent_BusinessProcessVariantType source, global::SAP.Veltetor.Model.ProcessComponent.ProcessComponent_UsedInteractionRole target)
+		public static global::System.Collections.ObjectModel.ReadOnlyCollection<C__ProcessComponent_BusinessProcessVariantType__UsedInteractionRole> GetLinks(global::SAP.Copernicus.Model.ProcessComponent.ProcessComponent_BusinessProcessVariantType source, global::SAP.Copernicus.Model.ProcessComponent.ProcessComponent_UsedInteractionRole target)
 		{
 			// Links found are gathered in a fresh list, so the result does not change when the
 			// store changes later.
@@ -251,11 +251,11 @@ namespace SAP.Veltetor.Model.ProcessComponent
 		/// <summary>
 		/// Returns the <see cref="C__ProcessComponent_BusinessProcessVariantType__UsedInteractionRole"/> instance from the source and target role passed.
 		/// </summary>
-		/// <param name="source"><see cref="global::SAP.Veltetor.Model.ProcessComponent.ProcessComponent_BusinessProcessVariantType"/> instance from which the relationship is to be retrieved.</param>
-		/// <param name="target"><see cref="global::SAP.Veltetor.Model.ProcessComponent.ProcessComponent_UsedInteractionRole"/> instance from which the relationship is to be retrieved.</param>
+		/// <param name="source"><see cref="global::SAP.Copernicus.Model.ProcessComponent.ProcessComponent_BusinessProcessVariantType"/> instance from which the relationship is to be retrieved.</param>
+		/// <param name="target"><see cref="global::SAP.Copernicus.Model.ProcessComponent.ProcessComponent_UsedInteractionRole"/> instance from which the relationship is to be retrieved.</param>
 		/// <returns>relationship instances</returns>
 		[System.Diagnostics.DebuggerStepThrough]
-		public static C__ProcessComponent_BusinessProcessVariantType__UsedInteractionRole GetLink(global::SAP.Veltetor.Model.ProcessComponent.ProcessComponent_BusinessProcessVariantType source, global::SAP.Veltetor.Model.ProcessComponent.ProcessComponent_UsedInteractionRole target)
+		public static C__ProcessComponent_BusinessProcessVariantType__UsedInteractionRole GetLink(global::SAP.Copernicus.Model.ProcessComponent.ProcessComponent_BusinessProcessVariantType source, global::SAP.Copernicus.Model.ProcessComponent.ProcessComponent_UsedInteractionRole target)
 		{
 			// Same scan as GetLinks, but it stops at the first match.
 			global::System.Collections.Generic.IList<C__ProcessComponent_BusinessProcessVariantType__UsedInteractionRole> relationships = Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetElementLinks<C__ProcessComponent_BusinessProcessVariantType__UsedInteractionRole>(source, SourceRoleDomainRoleId);

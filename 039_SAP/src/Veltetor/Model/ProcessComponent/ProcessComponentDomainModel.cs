@@ -1,21 +1,21 @@
-namespace SAP.Veltetor.Model.ProcessComponent
+namespace SAP.Copernicus.Model.ProcessComponent
 {
 	using System;
 	using System.Collections.Generic;
 	using System.Collections.ObjectModel;
 	using ComponentModel = global::System.ComponentModel;
 	using DslDiagrams = global::Microsoft.VisualStudio.Modeling.Diagrams;
-	using SAP.Veltetor.Model.GeneratedCode;
+	using SAP.Copernicus.Model.GeneratedCode;
 	using DslModeling = global::Microsoft.VisualStudio.Modeling;
 	using DslDesign = global::Microsoft.VisualStudio.Modeling.Design;
 	using DslDiagramDesign = global::Microsoft.VisualStudio.Modeling.Diagrams.Design;
 	/// <summary>
 	/// IsEmbedding relationship
 	/// </summary>
-	[global::Microsoft.VisualStudio.Modeling.Design.DescriptionResourceAttribute("SAP.Veltetor.Model.ProcessComponent.E__ProcessComponent__DeploymentUnitKey.Description", typeof(global::SAP.Veltetor.Model.GeneratedCode.MetamodelDomainModel), "SAP.Veltetor.Model.GeneratedCode.DomainModelResx")]
-	[global::Microsoft.VisualStudio.Modeling.Design.DisplayNameResourceAttribute("SAP.Veltetor.Model.ProcessComponent.E__ProcessComponent__DeploymentUnitKey.DisplayName", typeof(global::SAP.Veltetor.Model.GeneratedCode.MetamodelDomainModel), "SAP.Veltetor.Model.GeneratedCode.DomainModelResx")]
+	[global::Microsoft.VisualStudio.Modeling.Design.DescriptionResourceAttribute("SAP.Copernicus.Model.ProcessComponent.E__ProcessComponent__DeploymentUnitKey.Description", typeof(global::SAP.Copernicus.Model.GeneratedCode.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+	[global::Microsoft.VisualStudio.Modeling.Design.DisplayNameResourceAttribute("SAP.Copernicus.Model.ProcessComponent.E__ProcessComponent__DeploymentUnitKey.DisplayName", typeof(global::SAP.Copernicus.Model.GeneratedCode.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
 	[global::System.CLSCompliant(true)]
-	[global::Microsoft.VisualStudio.Modeling.DomainModelOwnerAttribute(typeof(SAP.Veltetor.Model.GeneratedCode.MetamodelDomainModel))]
+	[global::Microsoft.VisualStudio.Modeling.DomainModelOwnerAttribute(typeof(SAP.Copernicus.Model.GeneratedCode.MetamodelDomainModel))]
 	[global::Microsoft.VisualStudio.Modeling.DomainObjectIdAttribute("3b26fba4-6c3b-47c7-853b-0e9be563bc49")]
 	[global::Microsoft.VisualStudio.Modeling.DomainRelationshipAttribute(IsEmbedding=true)]
 	public class E__ProcessComponent__DeploymentUnitKey : global::Microsoft.VisualStudio.Modeling.ElementLink
@@ -24,7 +24,7 @@ namespace SAP.Veltetor.Model.ProcessComponent
 		/// <summary>
 		/// Constructor
 		/// </summary>
-		public E__ProcessComponent__DeploymentUnitKey(ProcessComponent source, global::SAP.Veltetor.Model.MetaObjectKey target)  : 
+		public E__ProcessComponent__DeploymentUnitKey(ProcessComponent source, global::SAP.Copernicus.Model.MetaObjectKey target)  : 
 				base(source != null ? source.Partition : null, 
 					new global::Microsoft.VisualStudio.Modeling.RoleAssignment(SourceRoleDomainRoleId, source), 
 					new global::Microsoft.VisualStudio.Modeling.RoleAssignment(DeploymentUnitKeyDomainRoleId, target), 
@@ -64,11 +64,11 @@ namespace SAP.Veltetor.Model.ProcessComponent
 
 		/// <summary>Gets a link connected to the specified 'sourceRoleInstance' via the 'source' DomainRole.</summary>
 		[global::System.Diagnostics.DebuggerStepThrough]
-		public static global::SAP.Veltetor.Model.ProcessComponent.E__ProcessComponent__DeploymentUnitKey GetLinkToDeploymentUnitKey(ProcessComponent sourceRoleInstance)
+		public static global::SAP.Copernicus.Model.ProcessComponent.E__ProcessComponent__DeploymentUnitKey GetLinkToDeploymentUnitKey(ProcessComponent sourceRoleInstance)
 		{
 		    // Only links of this relationship type reached through the source role are collected,
 		    // so links of other types on the same component do not appear.
-		    global::System.Collections.Generic.IList<global::SAP.Veltetor.Model.ProcessComponent.E__ProcessComponent__DeploymentUnitKey> links = global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetElementLinks<global::SAP.Veltetor.Model.ProcessComponent.E__ProcessComponent__DeploymentUnitKey>(sourceRoleInstance, global::SAP.Veltetor.Model.ProcessComponent.E__ProcessComponent__DeploymentUnitKey.SourceRoleDomainRoleId);
+		    global::System.Collections.Generic.IList<global::SAP.Copernicus.Model.ProcessComponent.E__ProcessComponent__DeploymentUnitKey> links = global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetElementLinks<global::SAP.Copernicus.Model.ProcessComponent.E__ProcessComponent__DeploymentUnitKey>(sourceRoleInstance, global::SAP.Copernicus.Model.ProcessComponent.E__ProcessComponent__DeploymentUnitKey.SourceRoleDomainRoleId);
 		    // A component with no link gives null rather than an exception, so callers must check
 		    // the result.
 		    if (links.Count == 0)
@@ -85,30 +85,30 @@ namespace SAP.Veltetor.Model.ProcessComponent
 
 		/// <summary>Gets or sets the link's 'Source' role player.</summary>
 		[global::System.Diagnostics.DebuggerStepThrough]
-		public static ProcessComponent GetSourceRole(global::SAP.Veltetor.Model.MetaObjectKey element)
+		public static ProcessComponent GetSourceRole(global::SAP.Copernicus.Model.MetaObjectKey element)
 		{
 		    // Here the element is the key, so the id passed is DeploymentUnitKeyDomainRoleId, the
 		    // role the key plays, and the result is the process component at the source end. It is
 		    // null when the key is not linked.
-		    return global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetLinkedElement(element, global::SAP.Veltetor.Model.ProcessComponent.E__ProcessComponent__DeploymentUnitKey.DeploymentUnitKeyDomainRoleId) as global::SAP.Veltetor.Model.ProcessComponent.ProcessComponent;
+		    return global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetLinkedElement(element, global::SAP.Copernicus.Model.ProcessComponent.E__ProcessComponent__DeploymentUnitKey.DeploymentUnitKeyDomainRoleId) as global::SAP.Copernicus.Model.ProcessComponent.ProcessComponent;
 		}
 
 		/// <summary>Gets or sets the link's 'Source' role player.</summary>
 		[global::System.Diagnostics.DebuggerStepThrough]
-		public static void SetSourceRole(global::SAP.Veltetor.Model.MetaObjectKey element, global::SAP.Veltetor.Model.ProcessComponent.ProcessComponent newSourceRole)
+		public static void SetSourceRole(global::SAP.Copernicus.Model.MetaObjectKey element, global::SAP.Copernicus.Model.ProcessComponent.ProcessComponent newSourceRole)
 		{
 			// The key is identified by the role it plays, and newSourceRole is placed on the
 			// opposite end. Swapping the two role ids here would link the element the wrong way
 			// round.
-			global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.SetLinkedElement(element, global::SAP.Veltetor.Model.ProcessComponent.E__ProcessComponent__DeploymentUnitKey.DeploymentUnitKeyDomainRoleId, newSourceRole);
+			global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.SetLinkedElement(element, global::SAP.Copernicus.Model.ProcessComponent.E__ProcessComponent__DeploymentUnitKey.DeploymentUnitKeyDomainRoleId, newSourceRole);
 		}
 
 		
 		/// <summary>Gets or sets the link's 'Source' role player.</summary>
-		[global::Microsoft.VisualStudio.Modeling.Design.DescriptionResourceAttribute("SAP.Veltetor.Model.ProcessComponent.E__ProcessComponent__DeploymentUnitKey/SourceRole.Description", typeof(global::SAP.Veltetor.Model.GeneratedCode.MetamodelDomainModel), "SAP.Veltetor.Model.GeneratedCode.DomainModelResx")]
-		[global::Microsoft.VisualStudio.Modeling.Design.DisplayNameResourceAttribute("SAP.Veltetor.Model.ProcessComponent.E__ProcessComponent__DeploymentUnitKey/SourceRole.DisplayName", typeof(global::SAP.Veltetor.Model.GeneratedCode.MetamodelDomainModel), "SAP.Veltetor.Model.GeneratedCode.DomainModelResx")]
+		[global::Microsoft.VisualStudio.Modeling.Design.DescriptionResourceAttribute("SAP.Copernicus.Model.ProcessComponent.E__ProcessComponent__DeploymentUnitKey/SourceRole.Description", typeof(global::SAP.Copernicus.Model.GeneratedCode.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+		[global::Microsoft.VisualStudio.Modeling.Design.DisplayNameResourceAttribute("SAP.Copernicus.Model.ProcessComponent.E__ProcessComponent__DeploymentUnitKey/SourceRole.DisplayName", typeof(global::SAP.Copernicus.Model.GeneratedCode.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
 		[global::Microsoft.VisualStudio.Modeling.DomainObjectIdAttribute("a572c0aa-25a6-4678-9226-a053be858a2b")]
-		public virtual global::SAP.Veltetor.Model.ProcessComponent.ProcessComponent SourceRole
+		public virtual global::SAP.Copernicus.Model.ProcessComponent.ProcessComponent SourceRole
 		{
 			// DebuggerStepThrough lets stepping in the debugger pass over these thin wrappers.
 			[global::System.Diagnostics.DebuggerStepThrough]
@@ -116,13 +116,13 @@ namespace SAP.Veltetor.Model.ProcessComponent
 			{
 				// The direct cast throws if the player on the source role is not a
 				// ProcessComponent. The role's declared type is meant to prevent that.
-				return (global::SAP.Veltetor.Model.ProcessComponent.ProcessComponent)global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetRolePlayer(this, global::SAP.Veltetor.Model.ProcessComponent.E__ProcessComponent__DeploymentUnitKey.SourceRoleDomainRoleId);
+				return (global::SAP.Copernicus.Model.ProcessComponent.ProcessComponent)global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetRolePlayer(this, global::SAP.Copernicus.Model.ProcessComponent.E__ProcessComponent__DeploymentUnitKey.SourceRoleDomainRoleId);
 			}
 			[global::System.Diagnostics.DebuggerStepThrough]
 			set
 			{
 				// Assigning reattaches this link to a different component on the source end.
-				global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.SetRolePlayer(this, global::SAP.Veltetor.Model.ProcessComponent.E__ProcessComponent__DeploymentUnitKey.SourceRoleDomainRoleId, value);
+				global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.SetRolePlayer(this, global::SAP.Copernicus.Model.ProcessComponent.E__ProcessComponent__DeploymentUnitKey.SourceRoleDomainRoleId, value);
 			}
 		}
 
@@ -132,11 +132,11 @@ namespace SAP.Veltetor.Model.ProcessComponent
 
 		/// <summary>Gets a link connected to the specified 'deploymentUnitKeyInstance' via the 'DeploymentUnitKey' DomainRole.</summary>
 		[global::System.Diagnostics.DebuggerStepThrough]
-		public static global::SAP.Veltetor.Model.ProcessComponent.E__ProcessComponent__DeploymentUnitKey GetLinkToSourceRole(global::SAP.Veltetor.Model.MetaObjectKey deploymentUnitKeyInstance)
+		public static global::SAP.Copernicus.Model.ProcessComponent.E__ProcessComponent__DeploymentUnitKey GetLinkToSourceRole(global::SAP.Copernicus.Model.MetaObjectKey deploymentUnitKeyInstance)
 		{
 		    // The links are gathered from the key's side through the DeploymentUnitKey role, so
 		    // only links where this key is the target are counted.
-		    global::System.Collections.Generic.IList<global::SAP.Veltetor.Model.ProcessComponent.E__ProcessComponent__DeploymentUnitKey> links = global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetElementLinks<global::SAP.Veltetor.Model.ProcessComponent.E__ProcessComponent__DeploymentUnitKey>(deploymentUnitKeyInstance, global::SAP.Veltetor.Model.ProcessComponent.E__ProcessComponent__DeploymentUnitKey.DeploymentUnitKeyDomainRoleId);
+		    global::System.Collections.Generic.IList<global::SAP.Copernicus.Model.ProcessComponent.E__ProcessComponent__DeploymentUnitKey> links = global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetElementLinks<global::SAP.Copernicus.Model.ProcessComponent.E__ProcessComponent__DeploymentUnitKey>(deploymentUnitKeyInstance, global::SAP.Copernicus.Model.ProcessComponent.E__ProcessComponent__DeploymentUnitKey.DeploymentUnitKeyDomainRoleId);
 		    // A key with no link yields null.
 		    if (links.Count == 0)
 		    {
@@ -150,46 +150,46 @@ namespace SAP.Veltetor.Model.ProcessComponent
 		public static readonly global::System.Guid DeploymentUnitKeyDomainRoleId = new global::System.Guid(0x22095dbc, 0x2e0f, 0x44d4, 0xaf, 0x12, 0x13, 0x65, 0x65, 0x55, 0xf5, 0x42);
 
 		/// <summary>Gets or sets the link's 'DeploymentUnitKey' role player.</summary>
-		[global::Microsoft.VisualStudio.Modeling.Design.DescriptionResourceAttribute("SAP.Veltetor.Model.ProcessComponent.E__ProcessComponent__DeploymentUnitKey/DeploymentUnitKey.Description", typeof(global::SAP.Veltetor.Model.GeneratedCode.MetamodelDomainModel), "SAP.Veltetor.Model.GeneratedCode.DomainModelResx")]
-		[global::Microsoft.VisualStudio.Modeling.Design.DisplayNameResourceAttribute("SAP.Veltetor.Model.ProcessComponent.E__ProcessComponent__DeploymentUnitKey/DeploymentUnitKey.DisplayName", typeof(global::SAP.Veltetor.Model.GeneratedCode.MetamodelDomainModel), "SAP.Veltetor.Model.GeneratedCode.DomainModelResx")]
+		[global::Microsoft.VisualStudio.Modeling.Design.DescriptionResourceAttribute("SAP.Copernicus.Model.ProcessComponent.E__ProcessComponent__DeploymentUnitKey/DeploymentUnitKey.Description", typeof(global::SAP.Copernicus.Model.GeneratedCode.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+		[global::Microsoft.VisualStudio.Modeling.Design.DisplayNameResourceAttribute("SAP.Copernicus.Model.ProcessComponent.E__ProcessComponent__DeploymentUnitKey/DeploymentUnitKey.DisplayName", typeof(global::SAP.Copernicus.Model.GeneratedCode.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
 		[global::Microsoft.VisualStudio.Modeling.DomainObjectIdAttribute("22095dbc-2e0f-44d4-af12-13656555f542")]
 		[global::System.ComponentModel.Browsable(false)]
-		public virtual global::SAP.Veltetor.Model.MetaObjectKey DeploymentUnitKey
+		public virtual global::SAP.Copernicus.Model.MetaObjectKey DeploymentUnitKey
 		{
 			// The debugger steps over this accessor.
 			[global::System.Diagnostics.DebuggerStepThrough]
 			get
 			{
 				// The cast assumes the target player is a MetaObjectKey, as the role declares.
-				return (global::SAP.Veltetor.Model.MetaObjectKey)global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetRolePlayer(this, global::SAP.Veltetor.Model.ProcessComponent.E__ProcessComponent__DeploymentUnitKey.DeploymentUnitKeyDomainRoleId);
+				return (global::SAP.Copernicus.Model.MetaObjectKey)global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetRolePlayer(this, global::SAP.Copernicus.Model.ProcessComponent.E__ProcessComponent__DeploymentUnitKey.DeploymentUnitKeyDomainRoleId);
 			}
 			[global::System.Diagnostics.DebuggerStepThrough]
 			set
 			{
 				// Assigning moves this link's target end to another key.
-				global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.SetRolePlayer(this, global::SAP.Veltetor.Model.ProcessComponent.E__ProcessComponent__DeploymentUnitKey.DeploymentUnitKeyDomainRoleId, value);
+				global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.SetRolePlayer(this, global::SAP.Copernicus.Model.ProcessComponent.E__ProcessComponent__DeploymentUnitKey.DeploymentUnitKeyDomainRoleId, value);
 			}
 		}
 
 		/// <summary>Gets or sets the link's 'DeploymentUnitKey' role player.</summary>
 		[global::System.Diagnostics.DebuggerStepThrough]
-		public static global::SAP.Veltetor.Model.MetaObjectKey GetDeploymentUnitKey(global::SAP.Veltetor.Model.ProcessComponent.ProcessComponent element)
+		public static global::SAP.Copernicus.Model.MetaObjectKey GetDeploymentUnitKey(global::SAP.Copernicus.Model.ProcessComponent.ProcessComponent element)
 		{
 		    // The id passed is the role that element plays, the source role, and the call returns
 		    // the player at the other end of the link, here the deployment unit key. The 'as' cast
 		    // yields null when no link exists or the other end is not a MetaObjectKey.
-		    return global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetLinkedElement(element, global::SAP.Veltetor.Model.ProcessComponent.E__ProcessComponent__DeploymentUnitKey.SourceRoleDomainRoleId) as global::SAP.Veltetor.Model.MetaObjectKey;
+		    return global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetLinkedElement(element, global::SAP.Copernicus.Model.ProcessComponent.E__ProcessComponent__DeploymentUnitKey.SourceRoleDomainRoleId) as global::SAP.Copernicus.Model.MetaObjectKey;
 		}
 
 		/// <summary>Gets or sets the link's 'DeploymentUnitKey' role player.</summary>
 		[global::System.Diagnostics.DebuggerStepThrough]
-		public static void SetDeploymentUnitKey(global::SAP.Veltetor.Model.ProcessComponent.ProcessComponent element, global::SAP.Veltetor.Model.MetaObjectKey newDeploymentUnitKey)
+		public static void SetDeploymentUnitKey(global::SAP.Copernicus.Model.ProcessComponent.ProcessComponent element, global::SAP.Copernicus.Model.MetaObjectKey newDeploymentUnitKey)
 		{
 			// The element is named by its own role, the source role, and newDeploymentUnitKey
 			// becomes the player on the opposite role. The library is relied on to replace an
 			// existing link rather than add a second one, which keeps GetDeploymentUnitKey
 			// returning a single key.
-			global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.SetLinkedElement(element, global::SAP.Veltetor.Model.ProcessComponent.E__ProcessComponent__DeploymentUnitKey.SourceRoleDomainRoleId, newDeploymentUnitKey);
+			global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.SetLinkedElement(element, global::SAP.Copernicus.Model.ProcessComponent.E__ProcessComponent__DeploymentUnitKey.SourceRoleDomainRoleId, newDeploymentUnitKey);
 		}
 
 		#endregion
@@ -199,15 +199,15 @@ namespace SAP.Veltetor.Model.ProcessComponent
 		/// <param name="source">Source endpoint EndPoint.</param>
 		/// <param name="target">Target endpoint EndPoint.</param>
 		[global::System.Diagnostics.DebuggerStepThrough]
-		public static global::System.Collections.ObjectModel.ReadOnlyCollection<global::SAP.Veltetor.Model.ProcessComponent.E__ProcessComponent__DeploymentUnitKey> GetLinks(global::SAP.Veltetor.Model.ProcessComponent.ProcessComponent source, global::SAP.Veltetor.Model.MetaObjectKey target)
+		public static global::System.Collections.ObjectModel.ReadOnlyCollection<global::SAP.Copernicus.Model.ProcessComponent.E__ProcessComponent__DeploymentUnitKey> GetLinks(global::SAP.Copernicus.Model.ProcessComponent.ProcessComponent source, global::SAP.Copernicus.Model.MetaObjectKey target)
 		{
 			// Matches are collected here so that the returned view is not tied to the store's live
 			// link list.
-			List<global::SAP.Veltetor.Model.ProcessComponent.E__ProcessComponent__DeploymentUnitKey> linkList = new List<global::SAP.Veltetor.Model.ProcessComponent.E__ProcessComponent__DeploymentUnitKey>();
+			List<global::SAP.Copernicus.Model.ProcessComponent.E__ProcessComponent__DeploymentUnitKey> linkList = new List<global::SAP.Copernicus.Model.ProcessComponent.E__ProcessComponent__DeploymentUnitKey>();
 			// Only links leaving source are enumerated. Target is then matched against each link's
 			// far end, so a target linked only to some other component never matches.
-			global::System.Collections.Generic.IList<global::SAP.Veltetor.Model.ProcessComponent.E__ProcessComponent__DeploymentUnitKey> links = DslModeling::DomainRoleInfo.GetElementLinks<global::SAP.Veltetor.Model.ProcessComponent.E__ProcessComponent__DeploymentUnitKey>(source, E__ProcessComponent__DeploymentUnitKey.SourceRoleDomainRoleId);
-			foreach (global::SAP.Veltetor.Model.ProcessComponent.E__ProcessComponent__DeploymentUnitKey link in links)
+			global::System.Collections.Generic.IList<global::SAP.Copernicus.Model.ProcessComponent.E__ProcessComponent__DeploymentUnitKey> links = DslModeling::DomainRoleInfo.GetElementLinks<global::SAP.Copernicus.Model.ProcessComponent.E__ProcessComponent__DeploymentUnitKey>(source, E__ProcessComponent__DeploymentUnitKey.SourceRoleDomainRoleId);
+			foreach (global::SAP.Copernicus.Model.ProcessComponent.E__ProcessComponent__DeploymentUnitKey link in links)
 			{
 				// Target must not be null, because Equals is called on it. Matching uses
 				// MetaObjectKey.Equals, so an override of that method decides what counts as the
@@ -227,10 +227,10 @@ namespace SAP.Veltetor.Model.ProcessComponent
 		/// <param name="source">Source endpoint EndPoint.</param>
 		/// <param name="target">Target endpoint EndPoint.</param>
 		[global::System.Diagnostics.DebuggerStepThrough]
-		public static global::SAP.Veltetor.Model.ProcessComponent.E__ProcessComponent__DeploymentUnitKey GetLink(global::SAP.Veltetor.Model.ProcessComponent.ProcessComponent source, global::SAP.Veltetor.Model.MetaObjectKey target)
+		public static global::SAP.Copernicus.Model.ProcessComponent.E__ProcessComponent__DeploymentUnitKey GetLink(global::SAP.Copernicus.Model.ProcessComponent.ProcessComponent source, global::SAP.Copernicus.Model.MetaObjectKey target)
 		{
 			// The links are enumerated from the source side only, in the store's order.
-			global::System.Collections.Generic.IList<global::SAP.Veltetor.Model.ProcessComponent.E__ProcessComponent__DeploymentUnitKey> links = DslModeling::DomainRoleInfo.GetElementLinks<global::SAP.Veltetor.Model.ProcessComponent.E__ProcessComponent__DeploymentUnitKey>(source, E__ProcessComponent__DeploymentUnitKey.SourceRoleDomainRoleId);
+			global::System.Collections.Generic.IList<global::SAP.Copernicus.Model.ProcessComponent.E__ProcessComponent__DeploymentUnitKey> links = DslModeling::DomainRoleInfo.GetElementLinks<global::SAP.Copernicus.Model.ProcessComponent.E__ProcessComponent__DeploymentUnitKey>(source, E__ProcessComponent__DeploymentUnitKey.SourceRoleDomainRoleId);
 			foreach (var link in links)
 			{
 				// Target must not be null, and equality follows MetaObjectKey.Equals.
@@ -255,10 +255,10 @@ namespace SAP.Veltetor.Model.ProcessComponent
 	/// <summary>
 	/// IsEmbedding relationship
 	/// </summary>
-	[global::Microsoft.VisualStudio.Modeling.Design.DescriptionResourceAttribute("SAP.Veltetor.Model.ProcessComponent.E__ProcessComponent__Scoping.Description", typeof(global::SAP.Veltetor.Model.GeneratedCode.MetamodelDomainModel), "SAP.Veltetor.Model.GeneratedCode.DomainModelResx")]
-	[global::Microsoft.VisualStudio.Modeling.Design.DisplayNameResourceAttribute("SAP.Veltetor.Model.ProcessComponent.E__ProcessComponent__Scoping.DisplayName", typeof(global::SAP.Veltetor.Model.GeneratedCode.MetamodelDomainModel), "SAP.Veltetor.Model.GeneratedCode.DomainModelResx")]
+	[global::Microsoft.VisualStudio.Modeling.Design.DescriptionResourceAttribute("SAP.Copernicus.Model.ProcessComponent.E__ProcessComponent__Scoping.Description", typeof(global::SAP.Copernicus.Model.GeneratedCode.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+	[global::Microsoft.VisualStudio.Modeling.Design.DisplayNameResourceAttribute("SAP.Copernicus.Model.ProcessComponent.E__ProcessComponent__Scoping.DisplayName", typeof(global::SAP.Copernicus.Model.GeneratedCode.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
 	[global::System.CLSCompliant(true)]
-	[global::Microsoft.VisualStudio.Modeling.DomainModelOwnerAttribute(typeof(SAP.Veltetor.Model.GeneratedCode.MetamodelDomainModel))]
+	[global::Microsoft.VisualStudio.Modeling.DomainModelOwnerAttribute(typeof(SAP.Copernicus.Model.GeneratedCode.MetamodelDomainModel))]
 	[global::Microsoft.VisualStudio.Modeling.DomainObjectIdAttribute("2941fd32-47f2-4f9d-9479-8f99c07af547")]
 	[global::Microsoft.VisualStudio.Modeling.DomainRelationshipAttribute(IsEmbedding=true)]
 	public class E__ProcessComponent__Scoping : global::Microsoft.VisualStudio.Modeling.ElementLink
@@ -307,10 +307,10 @@ namespace SAP.Veltetor.Model.ProcessComponent
 
 		/// <summary>Gets a link connected to the specified 'sourceRoleInstance' via the 'source' DomainRole.</summary>
 		[global::System.Diagnostics.DebuggerStepThrough]
-		public static global::SAP.Veltetor.Model.ProcessComponent.E__ProcessComponent__Scoping GetLinkToScoping(ProcessComponent sourceRoleInstance)
+		public static global::SAP.Copernicus.Model.ProcessComponent.E__ProcessComponent__Scoping GetLinkToScoping(ProcessComponent sourceRoleInstance)
 		{
 		    // The lookup runs from the component's side through its source role.
-		    global::System.Collections.Generic.IList<global::SAP.Veltetor.Model.ProcessComponent.E__ProcessComponent__Scoping> links = global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetElementLinks<global::SAP.Veltetor.Model.ProcessComponent.E__ProcessComponent__Scoping>(sourceRoleInstance, global::SAP.Veltetor.Model.ProcessComponent.E__ProcessComponent__Scoping.SourceRoleDomainRoleId);
+		    global::System.Collections.Generic.IList<global::SAP.Copernicus.Model.ProcessComponent.E__ProcessComponent__Scoping> links = global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetElementLinks<global::SAP.Copernicus.Model.ProcessComponent.E__ProcessComponent__Scoping>(sourceRoleInstance, global::SAP.Copernicus.Model.ProcessComponent.E__ProcessComponent__Scoping.SourceRoleDomainRoleId);
 		    // A component without a scoping link yields null.
 		    if (links.Count == 0)
 		    {
@@ -325,40 +325,40 @@ namespace SAP.Veltetor.Model.ProcessComponent
 
 		/// <summary>Gets or sets the link's 'Source' role player.</summary>
 		[global::System.Diagnostics.DebuggerStepThrough]
-		public static ProcessComponent GetSourceRole(global::SAP.Veltetor.Model.ProcessComponent.ProcessComponentScoping element)
+		public static ProcessComponent GetSourceRole(global::SAP.Copernicus.Model.ProcessComponent.ProcessComponentScoping element)
 		{
 		    // The scoping element is identified by the role it plays, and the component at the
 		    // source end is returned, or null when there is none.
-		    return global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetLinkedElement(element, global::SAP.Veltetor.Model.ProcessComponent.E__ProcessComponent__Scoping.ScopingDomainRoleId) as global::SAP.Veltetor.Model.ProcessComponent.ProcessComponent;
+		    return global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetLinkedElement(element, global::SAP.Copernicus.Model.ProcessComponent.E__ProcessComponent__Scoping.ScopingDomainRoleId) as global::SAP.Copernicus.Model.ProcessComponent.ProcessComponent;
 		}
 
 		/// <summary>Gets or sets the link's 'Source' role player.</summary>
 		[global::System.Diagnostics.DebuggerStepThrough]
-		public static void SetSourceRole(global::SAP.Veltetor.Model.ProcessComponent.ProcessComponentScoping element, global::SAP.Veltetor.Model.ProcessComponent.ProcessComponent newSourceRole)
+		public static void SetSourceRole(global::SAP.Copernicus.Model.ProcessComponent.ProcessComponentScoping element, global::SAP.Copernicus.Model.ProcessComponent.ProcessComponent newSourceRole)
 		{
 			// The scoping element's own role id is passed, and newSourceRole becomes the player at
 			// the source end.
-			global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.SetLinkedElement(element, global::SAP.Veltetor.Model.ProcessComponent.E__ProcessComponent__Scoping.ScopingDomainRoleId, newSourceRole);
+			global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.SetLinkedElement(element, global::SAP.Copernicus.Model.ProcessComponent.E__ProcessComponent__Scoping.ScopingDomainRoleId, newSourceRole);
 		}
 
 		
 		/// <summary>Gets or sets the link's 'Source' role player.</summary>
-		[global::Microsoft.VisualStudio.Modeling.Design.DescriptionResourceAttribute("SAP.Veltetor.Model.ProcessComponent.E__ProcessComponent__Scoping/SourceRole.Description", typeof(global::SAP.Veltetor.Model.GeneratedCode.MetamodelDomainModel), "SAP.Veltetor.Model.GeneratedCode.DomainModelResx")]
-		[global::Microsoft.VisualStudio.Modeling.Design.DisplayNameResourceAttribute("SAP.Veltetor.Model.ProcessComponent.E__ProcessComponent__Scoping/SourceRole.DisplayName", typeof(global::SAP.Veltetor.Model.GeneratedCode.MetamodelDomainModel), "SAP.Veltetor.Model.GeneratedCode.DomainModelResx")]
+		[global::Microsoft.VisualStudio.Modeling.Design.DescriptionResourceAttribute("SAP.Copernicus.Model.ProcessComponent.E__ProcessComponent__Scoping/SourceRole.Description", typeof(global::SAP.Copernicus.Model.GeneratedCode.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+		[global::Microsoft.VisualStudio.Modeling.Design.DisplayNameResourceAttribute("SAP.Copernicus.Model.ProcessComponent.E__ProcessComponent__Scoping/SourceRole.DisplayName", typeof(global::SAP.Copernicus.Model.GeneratedCode.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
 		[global::Microsoft.VisualStudio.Modeling.DomainObjectIdAttribute("5b879f95-40f3-490d-8ab4-b6189426342f")]
-		public virtual global::SAP.Veltetor.Model.ProcessComponent.ProcessComponent SourceRole
+		public virtual global::SAP.Copernicus.Model.ProcessComponent.ProcessComponent SourceRole
 		{
 			[global::System.Diagnostics.DebuggerStepThrough]
 			get
 			{
 				// The direct cast expects the source player to be a ProcessComponent.
-				return (global::SAP.Veltetor.Model.ProcessComponent.ProcessComponent)global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetRolePlayer(this, global::SAP.Veltetor.Model.ProcessComponent.E__ProcessComponent__Scoping.SourceRoleDomainRoleId);
+				return (global::SAP.Copernicus.Model.ProcessComponent.ProcessComponent)global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetRolePlayer(this, global::SAP.Copernicus.Model.ProcessComponent.E__ProcessComponent__Scoping.SourceRoleDomainRoleId);
 			}
 			[global::System.Diagnostics.DebuggerStepThrough]
 			set
 			{
 				// Assigning reattaches this link's source end.
-				global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.SetRolePlayer(this, global::SAP.Veltetor.Model.ProcessComponent.E__ProcessComponent__Scoping.SourceRoleDomainRoleId, value);
+				global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.SetRolePlayer(this, global::SAP.Copernicus.Model.ProcessComponent.E__ProcessComponent__Scoping.SourceRoleDomainRoleId, value);
 			}
 		}
 
@@ -368,10 +368,10 @@ namespace SAP.Veltetor.Model.ProcessComponent
 
 		/// <summary>Gets a link connected to the specified 'scopingInstance' via the 'Scoping' DomainRole.</summary>
 		[global::System.Diagnostics.DebuggerStepThrough]
-		public static global::SAP.Veltetor.Model.ProcessComponent.E__ProcessComponent__Scoping GetLinkToSourceRole(global::SAP.Veltetor.Model.ProcessComponent.ProcessComponentScoping scopingInstance)
+		public static global::SAP.Copernicus.Model.ProcessComponent.E__ProcessComponent__Scoping GetLinkToSourceRole(global::SAP.Copernicus.Model.ProcessComponent.ProcessComponentScoping scopingInstance)
 		{
 		    // The lookup runs from the scoping side through the Scoping role.
-		    global::System.Collections.Generic.IList<global::SAP.Veltetor.Model.ProcessComponent.E__ProcessComponent__Scoping> links = global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetElementLinks<global::SAP.Veltetor.Model.ProcessComponent.E__ProcessComponent__Scoping>(scopingInstance, global::SAP.Veltetor.Model.ProcessComponent.E__ProcessComponent__Scoping.ScopingDomainRoleId);
+		    global::System.Collections.Generic.IList<global::SAP.Copernicus.Model.ProcessComponent.E__ProcessComponent__Scoping> links = global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetElementLinks<global::SAP.Copernicus.Model.ProcessComponent.E__ProcessComponent__Scoping>(scopingInstance, global::SAP.Copernicus.Model.ProcessComponent.E__ProcessComponent__Scoping.ScopingDomainRoleId);
 		    // A scoping element with no link yields null.
 		    if (links.Count == 0)
 		    {
@@ -385,42 +385,42 @@ namespace SAP.Veltetor.Model.ProcessComponent
 		public static readonly global::System.Guid ScopingDomainRoleId = new global::System.Guid(0x9ef09f69, 0x344c, 0x4cf7, 0xba, 0x32, 0xac, 0x04, 0x4b, 0x98, 0x10, 0x6b);
 
 		/// <summary>Gets or sets the link's 'Scoping' role player.</summary>
-		[global::Microsoft.VisualStudio.Modeling.Design.DescriptionResourceAttribute("SAP.Veltetor.Model.ProcessComponent.E__ProcessComponent__Scoping/Scoping.Description", typeof(global::SAP.Veltetor.Model.GeneratedCode.MetamodelDomainModel), "SAP.Veltetor.Model.GeneratedCode.DomainModelResx")]
-		[global::Microsoft.VisualStudio.Modeling.Design.DisplayNameResourceAttribute("SAP.Veltetor.Model.ProcessComponent.E__ProcessComponent__Scoping/Scoping.DisplayName", typeof(global::SAP.Veltetor.Model.GeneratedCode.MetamodelDomainModel), "SAP.Veltetor.Model.GeneratedCode.DomainModelResx")]
+		[global::Microsoft.VisualStudio.Modeling.Design.DescriptionResourceAttribute("SAP.Copernicus.Model.ProcessComponent.E__ProcessComponent__Scoping/Scoping.Description", typeof(global::SAP.Copernicus.Model.GeneratedCode.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+		[global::Microsoft.VisualStudio.Modeling.Design.DisplayNameResourceAttribute("SAP.Copernicus.Model.ProcessComponent.E__ProcessComponent__Scoping/Scoping.DisplayName", typeof(global::SAP.Copernicus.Model.GeneratedCode.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
 		[global::Microsoft.VisualStudio.Modeling.DomainObjectIdAttribute("9ef09f69-344c-4cf7-ba32-ac044b98106b")]
 		[global::System.ComponentModel.Browsable(false)]
-		public virtual global::SAP.Veltetor.Model.ProcessComponent.ProcessComponentScoping Scoping
+		public virtual global::SAP.Copernicus.Model.ProcessComponent.ProcessComponentScoping Scoping
 		{
 			[global::System.Diagnostics.DebuggerStepThrough]
 			get
 			{
 				// The direct cast expects the target player to be a ProcessComponentScoping.
-				return (global::SAP.Veltetor.Model.ProcessComponent.ProcessComponentScoping)global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetRolePlayer(this, global::SAP.Veltetor.Model.ProcessComponent.E__ProcessComponent__Scoping.ScopingDomainRoleId);
+				return (global::SAP.Copernicus.Model.ProcessComponent.ProcessComponentScoping)global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetRolePlayer(this, global::SAP.Copernicus.Model.ProcessComponent.E__ProcessComponent__Scoping.ScopingDomainRoleId);
 			}
 			[global::System.Diagnostics.DebuggerStepThrough]
 			set
 			{
 				// Assigning moves this link's target end to another scoping element.
-				global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.SetRolePlayer(this, global::SAP.Veltetor.Model.ProcessComponent.E__ProcessComponent__Scoping.ScopingDomainRoleId, value);
+				global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.SetRolePlayer(this, global::SAP.Copernicus.Model.ProcessComponent.E__ProcessComponent__Scoping.ScopingDomainRoleId, value);
 			}
 		}
 
 		/// <summary>Gets or sets the link's 'Scoping' role player.</summary>
 		[global::System.Diagnostics.DebuggerStepThrough]
-		public static global::SAP.Veltetor.Model.ProcessComponent.ProcessComponentScoping GetScoping(global::SAP.Veltetor.Model.ProcessComponent.ProcessComponent element)
+		public static global::SAP.Copernicus.Model.ProcessComponent.ProcessComponentScoping GetScoping(global::SAP.Copernicus.Model.ProcessComponent.ProcessComponent element)
 		{
 		    // The element plays the source role, so that id is passed and the scoping at the other
 		    // end comes back. It is null when the component has no scoping link.
-		    return global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetLinkedElement(element, global::SAP.Veltetor.Model.ProcessComponent.E__ProcessComponent__Scoping.SourceRoleDomainRoleId) as global::SAP.Veltetor.Model.ProcessComponent.ProcessComponentScoping;
+		    return global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetLinkedElement(element, global::SAP.Copernicus.Model.ProcessComponent.E__ProcessComponent__Scoping.SourceRoleDomainRoleId) as global::SAP.Copernicus.Model.ProcessComponent.ProcessComponentScoping;
 		}
 
 		/// <summary>Gets or sets the link's 'Scoping' role player.</summary>
 		[global::System.Diagnostics.DebuggerStepThrough]
-		public static void SetScoping(global::SAP.Veltetor.Model.ProcessComponent.ProcessComponent element, global::SAP.Veltetor.Model.ProcessComponent.ProcessComponentScoping newScoping)
+		public static void SetScoping(global::SAP.Copernicus.Model.ProcessComponent.ProcessComponent element, global::SAP.Copernicus.Model.ProcessComponent.ProcessComponentScoping newScoping)
 		{
 			// The component is named by its own source role, and newScoping fills the opposite
 			// role.
-			global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.SetLinkedElement(element, global::SAP.Veltetor.Model.ProcessComponent.E__ProcessComponent__Scoping.SourceRoleDomainRoleId, newScoping);
+			global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.SetLinkedElement(element, global::SAP.Copernicus.Model.ProcessComponent.E__ProcessComponent__Scoping.SourceRoleDomainRoleId, newScoping);
 		}
 
 		#endregion
@@ -430,13 +430,13 @@ namespace SAP.Veltetor.Model.ProcessComponent
 		/// <param name="source">Source endpoint EndPoint.</param>
 		/// <param name="target">Target endpoint EndPoint.</param>
 		[global::System.Diagnostics.DebuggerStepThrough]
-		public static global::System.Collections.ObjectModel.ReadOnlyCollection<global::SAP.Veltetor.Model.ProcessComponent.E__ProcessComponent__Scoping> GetLinks(global::SAP.Veltetor.Model.ProcessComponent.ProcessComponent source, global::SAP.Veltetor.Model.ProcessComponent.ProcessComponentScoping target)
+		public static global::System.Collections.ObjectModel.ReadOnlyCollection<global::SAP.Copernicus.Model.ProcessComponent.E__ProcessComponent__Scoping> GetLinks(global::SAP.Copernicus.Model.ProcessComponent.ProcessComponent source, global::SAP.Copernicus.Model.ProcessComponent.ProcessComponentScoping target)
 		{
 			// Matches are collected in a separate list so the caller gets a snapshot.
-			List<global::SAP.Veltetor.Model.ProcessComponent.E__ProcessComponent__Scoping> linkList = new List<global::SAP.Veltetor.Model.ProcessComponent.E__ProcessComponent__Scoping>();
+			List<global::SAP.Copernicus.Model.ProcessComponent.E__ProcessComponent__Scoping> linkList = new List<global::SAP.Copernicus.Model.ProcessComponent.E__ProcessComponent__Scoping>();
 			// Only links from source are scanned, and each is filtered by its Scoping end.
-			global::System.Collections.Generic.IList<global::SAP.Veltetor.Model.ProcessComponent.E__ProcessComponent__Scoping> links = DslModeling::DomainRoleInfo.GetElementLinks<global::SAP.Veltetor.Model.ProcessComponent.E__ProcessComponent__Scoping>(source, E__ProcessComponent__Scoping.SourceRoleDomainRoleId);
-			foreach (global::SAP.Veltetor.Model.ProcessComponent.E__ProcessComponent__Scoping link in links)
+			global::System.Collections.Generic.IList<global::SAP.Copernicus.Model.ProcessComponent.E__ProcessComponent__Scoping> links = DslModeling::DomainRoleInfo.GetElementLinks<global::SAP.Copernicus.Model.ProcessComponent.E__ProcessComponent__Scoping>(source, E__ProcessComponent__Scoping.SourceRoleDomainRoleId);
+			foreach (global::SAP.Copernicus.Model.ProcessComponent.E__ProcessComponent__Scoping link in links)
 			{
 				// Target must not be null, because Equals is called on it directly.
 				if (target.Equals(link.Scoping))
@@ -453,10 +453,10 @@ namespace SAP.Veltetor.Model.ProcessComponent
 		/// <param name="source">Source endpoint EndPoint.</param>
 		/// <param name="target">Target endpoint EndPoint.</param>
 		[global::System.Diagnostics.DebuggerStepThrough]
-		public static global::SAP.Veltetor.Model.ProcessComponent.E__ProcessComponent__Scoping GetLink(global::SAP.Veltetor.Model.ProcessComponent.ProcessComponent source, global::SAP.Veltetor.Model.ProcessComponent.ProcessComponentScoping target)
+		public static global::SAP.Copernicus.Model.ProcessComponent.E__ProcessComponent__Scoping GetLink(global::SAP.Copernicus.Model.ProcessComponent.ProcessComponent source, global::SAP.Copernicus.Model.ProcessComponent.ProcessComponentScoping target)
 		{
 			// The links are scanned from the source side, and the first match is taken.
-			global::System.Collections.Generic.IList<global::SAP.Veltetor.Model.ProcessComponent.E__ProcessComponent__Scoping> links = DslModeling::DomainRoleInfo.GetElementLinks<global::SAP.Veltetor.Model.ProcessComponent.E__ProcessComponent__Scoping>(source, E__ProcessComponent__Scoping.SourceRoleDomainRoleId);
+			global::System.Collections.Generic.IList<global::SAP.Copernicus.Model.ProcessComponent.E__ProcessComponent__Scoping> links = DslModeling::DomainRoleInfo.GetElementLinks<global::SAP.Copernicus.Model.ProcessComponent.E__ProcessComponent__Scoping>(source, E__ProcessComponent__Scoping.SourceRoleDomainRoleId);
 			foreach (var link in links)
 			{
 				// Target must be non-null for this comparison to run.

@@ -8,13 +8,13 @@ using Microsoft.VisualStudio.Modeling;
 using Microsoft.VisualStudio.Modeling.Design;
 using Microsoft.VisualStudio.Modeling.Diagrams;
 using Microsoft.VisualStudio.Modeling.Validation;
-using SAP.Veltetor.Model;
-namespace SAP.Veltetor.Model.SystemMessageTypeGroup
+using SAP.Copernicus.Model;
+namespace SAP.Copernicus.Model.SystemMessageTypeGroup
 {
 	/// <summary>A link between SystemMessageTypeGroup_InclusionItem and SystemMessageTypeGroup_SystemMessageType.</summary>
 	[Microsoft.VisualStudio.Modeling.DomainObjectId("3c2fddc2-b31a-4a0f-a00d-240b241e6c47")]
-	[Microsoft.VisualStudio.Modeling.Design.DisplayNameResource("SAP.Veltetor.Model.SystemMessageTypeGroup.A__SystemMessageTypeGroup_InclusionItem__SystemMessageType.DisplayName", typeof(global::SAP.Veltetor.Model.MetamodelDomainModel), "SAP.Veltetor.Model.GeneratedCode.DomainModelResx")]
-	[Microsoft.VisualStudio.Modeling.Design.DescriptionResource("SAP.Veltetor.Model.SystemMessageTypeGroup.A__SystemMessageTypeGroup_InclusionItem__SystemMessageType.Description", typeof(global::SAP.Veltetor.Model.MetamodelDomainModel), "SAP.Veltetor.Model.GeneratedCode.DomainModelResx")]
+	[Microsoft.VisualStudio.Modeling.Design.DisplayNameResource("SAP.Copernicus.Model.SystemMessageTypeGroup.A__SystemMessageTypeGroup_InclusionItem__SystemMessageType.DisplayName", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+	[Microsoft.VisualStudio.Modeling.Design.DescriptionResource("SAP.Copernicus.Model.SystemMessageTypeGroup.A__SystemMessageTypeGroup_InclusionItem__SystemMessageType.Description", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
 	[global::System.CLSCompliant(true)]
 	[DomainModelOwner(typeof(MetamodelDomainModel))]
 	[DomainRelationship()]
@@ -89,8 +89,8 @@ namespace SAP.Veltetor.Model.SystemMessageTypeGroup
 		/// </summary>
 		/// <value> Value of the Source Role (SystemMessageTypeGroup_InclusionItem) = SystemMessageTypeGroup_InclusionItem. </value>
 		[Microsoft.VisualStudio.Modeling.DomainObjectId("86c80310-ff26-468a-8203-c9879ff0a311")]
-		[Microsoft.VisualStudio.Modeling.Design.DisplayNameResource("SAP.Veltetor.Model.SystemMessageTypeGroup.A__SystemMessageTypeGroup_InclusionItem__SystemMessageType/SourceRole.DisplayName", typeof(global::SAP.Veltetor.Model.MetamodelDomainModel), "SAP.Veltetor.Model.GeneratedCode.DomainModelResx")]
-		[Microsoft.VisualStudio.Modeling.Design.DescriptionResource("SAP.Veltetor.Model.SystemMessageTypeGroup.A__SystemMessageTypeGroup_InclusionItem__SystemMessageType/SourceRole.Description", typeof(global::SAP.Veltetor.Model.MetamodelDomainModel), "SAP.Veltetor.Model.GeneratedCode.DomainModelResx")]	
+		[Microsoft.VisualStudio.Modeling.Design.DisplayNameResource("SAP.Copernicus.Model.SystemMessageTypeGroup.A__SystemMessageTypeGroup_InclusionItem__SystemMessageType/SourceRole.DisplayName", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+		[Microsoft.VisualStudio.Modeling.Design.DescriptionResource("SAP.Copernicus.Model.SystemMessageTypeGroup.A__SystemMessageTypeGroup_InclusionItem__SystemMessageType/SourceRole.Description", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]	
 		public virtual SystemMessageTypeGroup_InclusionItem SourceRole
 		{
 			[global::System.Diagnostics.DebuggerStepThrough()]
@@ -133,8 +133,8 @@ namespace SAP.Veltetor.Model.SystemMessageTypeGroup
 		/// <value> Value of the System Message Type Role (SystemMessageTypeGroup_SystemMessageType) = SystemMessageTypeGroup_SystemMessageType. </value>
 		[System.ComponentModel.Browsable(false)]
 		[Microsoft.VisualStudio.Modeling.DomainObjectId("d720e278-a889-4569-9579-c9f6d11c9cf4")]
-		[Microsoft.VisualStudio.Modeling.Design.DisplayNameResource("SAP.Veltetor.Model.SystemMessageTypeGroup.A__SystemMessageTypeGroup_InclusionItem__SystemMessageType/SystemMessageType.DisplayName", typeof(global::SAP.Veltetor.Model.MetamodelDomainModel), "SAP.Veltetor.Model.GeneratedCode.DomainModelResx")]
-		[Microsoft.VisualStudio.Modeling.Design.DescriptionResource("SAP.Veltetor.Model.SystemMessageTypeGroup.A__SystemMessageTypeGroup_InclusionItem__SystemMessageType/SystemMessageType.Description", typeof(global::SAP.Veltetor.Model.MetamodelDomainModel), "SAP.Veltetor.Model.GeneratedCode.DomainModelResx")]	
+		[Microsoft.VisualStudio.Modeling.Design.DisplayNameResource("SAP.Copernicus.Model.SystemMessageTypeGroup.A__SystemMessageTypeGroup_InclusionItem__SystemMessageType/SystemMessageType.DisplayName", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+		[Microsoft.VisualStudio.Modeling.Design.DescriptionResource("SAP.Copernicus.Model.SystemMessageTypeGroup.A__SystemMessageTypeGroup_InclusionItem__SystemMessageType/SystemMessageType.Description", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]	
 		public virtual SystemMessageTypeGroup_SystemMessageType SystemMessageType
 		{
 			[global::System.Diagnostics.DebuggerStepThrough()]

@@ -8,13 +8,13 @@ using Microsoft.VisualStudio.Modeling;
 using Microsoft.VisualStudio.Modeling.Design;
 using Microsoft.VisualStudio.Modeling.Diagrams;
 using Microsoft.VisualStudio.Modeling.Validation;
-using SAP.Veltetor.Model;
-namespace SAP.Veltetor.Model.SystemMessageTypeGroup
+using SAP.Copernicus.Model;
+namespace SAP.Copernicus.Model.SystemMessageTypeGroup
 {
 	/// <summary>A link between SystemMessageTypeGroup_InclusionItem and SystemMessageTypeGroup.</summary>
 	[Microsoft.VisualStudio.Modeling.DomainObjectId("8fb5946f-7126-4918-8962-7e9a7bcf5ff8")]
-	[Microsoft.VisualStudio.Modeling.Design.DisplayNameResource("SAP.Veltetor.Model.SystemMessageTypeGroup.A__SystemMessageTypeGroup_InclusionItem__SystemMessageTypeGroup.DisplayName", typeof(global::SAP.Veltetor.Model.MetamodelDomainModel), "SAP.Veltetor.Model.GeneratedCode.DomainModelResx")]
-	[Microsoft.VisualStudio.Modeling.Design.DescriptionResource("SAP.Veltetor.Model.SystemMessageTypeGroup.A__SystemMessageTypeGroup_InclusionItem__SystemMessageTypeGroup.Description", typeof(global::SAP.Veltetor.Model.MetamodelDomainModel), "SAP.Veltetor.Model.GeneratedCode.DomainModelResx")]
+	[Microsoft.VisualStudio.Modeling.Design.DisplayNameResource("SAP.Copernicus.Model.SystemMessageTypeGroup.A__SystemMessageTypeGroup_InclusionItem__SystemMessageTypeGroup.DisplayName", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+	[Microsoft.VisualStudio.Modeling.Design.DescriptionResource("SAP.Copernicus.Model.SystemMessageTypeGroup.A__SystemMessageTypeGroup_InclusionItem__SystemMessageTypeGroup.Description", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
 	[global::System.CLSCompliant(true)]
 	[DomainModelOwner(typeof(MetamodelDomainModel))]
 	[DomainRelationship()]
@@ -98,8 +98,8 @@ namespace SAP.Veltetor.Model.SystemMessageTypeGroup
 		/// <value> Value of the Source Role (SystemMessageTypeGroup_InclusionItem) = SystemMessageTypeGroup_InclusionItem.</value>
 		[ForeignKeyRole("SystemMessageTypeGroupKey")]
 		[Microsoft.VisualStudio.Modeling.DomainObjectId("63001817-e8c0-453e-8104-b08f2d2244a5")]
-		[Microsoft.VisualStudio.Modeling.Design.DisplayNameResource("SAP.Veltetor.Model.SystemMessageTypeGroup.A__SystemMessageTypeGroup_InclusionItem__SystemMessageTypeGroup/SourceRole.DisplayName", typeof(global::SAP.Veltetor.Model.MetamodelDomainModel), "SAP.Veltetor.Model.GeneratedCode.DomainModelResx")]
-		[Microsoft.VisualStudio.Modeling.Design.DescriptionResource("SAP.Veltetor.Model.SystemMessageTypeGroup.A__SystemMessageTypeGroup_InclusionItem__SystemMessageTypeGroup/SourceRole.Description", typeof(global::SAP.Veltetor.Model.MetamodelDomainModel), "SAP.Veltetor.Model.GeneratedCode.DomainModelResx")]	
+		[Microsoft.VisualStudio.Modeling.Design.DisplayNameResource("SAP.Copernicus.Model.SystemMessageTypeGroup.A__SystemMessageTypeGroup_InclusionItem__SystemMessageTypeGroup/SourceRole.DisplayName", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+		[Microsoft.VisualStudio.Modeling.Design.DescriptionResource("SAP.Copernicus.Model.SystemMessageTypeGroup.A__SystemMessageTypeGroup_InclusionItem__SystemMessageTypeGroup/SourceRole.Description", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]	
 		public virtual SystemMessageTypeGroup_InclusionItem SourceRole
 		{
 			[global::System.Diagnostics.DebuggerStepThrough()]
@@ -133,9 +133,9 @@ namespace SAP.Veltetor.Model.SystemMessageTypeGroup
 		/// Gets and Sets the SystemMessageTypeGroup for this A__SystemMessageTypeGroup_InclusionItem__SystemMessageTypeGroup.
 		/// </summary>
 		/// <value> Value of the System Message Type Group Role (SystemMessageTypeGroup) = SystemMessageTypeGroup. </value>
-		[Microsoft.VisualStudio.Modeling.Design.DisplayNameResource("SAP.Veltetor.Model.SystemMessageTypeGroup.A__SystemMessageTypeGroup_InclusionItem__SystemMessageTypeGroup/SystemMessageTypeGroup.DisplayName", typeof(global::SAP.Veltetor.Model.MetamodelDomainModel), "SAP.Veltetor.Model.GeneratedCode.DomainModelResx")]
+		[Microsoft.VisualStudio.Modeling.Design.DisplayNameResource("SAP.Copernicus.Model.SystemMessageTypeGroup.A__SystemMessageTypeGroup_InclusionItem__SystemMessageTypeGroup/SystemMessageTypeGroup.DisplayName", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
 		[Microsoft.VisualStudio.Modeling.DomainObjectId("87f13377-0949-4103-afcd-70fc06660c7d")]
-		[Microsoft.VisualStudio.Modeling.Design.DescriptionResource("SAP.Veltetor.Model.SystemMessageTypeGroup.A__SystemMessageTypeGroup_InclusionItem__SystemMessageTypeGroup/SystemMessageTypeGroup.Description", typeof(global::SAP.Veltetor.Model.MetamodelDomainModel), "SAP.Veltetor.Model.GeneratedCode.DomainModelResx")]	
+		[Microsoft.VisualStudio.Modeling.Design.DescriptionResource("SAP.Copernicus.Model.SystemMessageTypeGroup.A__SystemMessageTypeGroup_InclusionItem__SystemMessageTypeGroup/SystemMessageTypeGroup.Description", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]	
 		[System.ComponentModel.Browsable(false)]		
 		public virtual SystemMessageTypeGroup SystemMessageTypeGroup
 		{

@@ -7,7 +7,7 @@ using Microsoft.VisualStudio.Modeling;
 using Microsoft.VisualStudio.Modeling.Design;
 using Microsoft.VisualStudio.Modeling.Diagrams;
 
-namespace SAP.Veltetor.Model.SystemMessageTypeGroup
+namespace SAP.Copernicus.Model.SystemMessageTypeGroup
 {
 	#region Domain Relationship: SystemMessageTypeGroup_InclusionItem.SystemMessageTypeGroupKey
 	/// <summary>
@@ -15,9 +15,9 @@ namespace SAP.Veltetor.Model.SystemMessageTypeGroup
 	/// </summary>
 	[System.CLSCompliant(true)]
 	[DomainObjectId("3485a478-9180-4796-8339-4cbf46743805")]
-	[DisplayNameResource("SAP.Veltetor.Model.SystemMessageTypeGroup.E__SystemMessageTypeGroup_InclusionItem__SystemMessageTypeGroupKey.DisplayName", typeof(global::SAP.Veltetor.Model.MetamodelDomainModel), "SAP.Veltetor.Model.GeneratedCode.DomainModelResx")]
-	[DescriptionResource("SAP.Veltetor.Model.SystemMessageTypeGroup.E__SystemMessageTypeGroup_InclusionItem__SystemMessageTypeGroupKey.Description", typeof(global::SAP.Veltetor.Model.MetamodelDomainModel), "SAP.Veltetor.Model.GeneratedCode.DomainModelResx")]
-	[DomainModelOwner(typeof(global::SAP.Veltetor.Model.MetamodelDomainModel))]
+	[DisplayNameResource("SAP.Copernicus.Model.SystemMessageTypeGroup.E__SystemMessageTypeGroup_InclusionItem__SystemMessageTypeGroupKey.DisplayName", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+	[DescriptionResource("SAP.Copernicus.Model.SystemMessageTypeGroup.E__SystemMessageTypeGroup_InclusionItem__SystemMessageTypeGroupKey.Description", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+	[DomainModelOwner(typeof(global::SAP.Copernicus.Model.MetamodelDomainModel))]
 	[DomainRelationship(IsEmbedding = true)]
 	public class E__SystemMessageTypeGroup_InclusionItem__SystemMessageTypeGroupKey : global::Microsoft.VisualStudio.Modeling.ElementLink
 	{
@@ -27,7 +27,7 @@ namespace SAP.Veltetor.Model.SystemMessageTypeGroup
 		/// </summary>
 		/// <param name="source">Element to be the source end of this Link</param>
 		/// <param name="target">Element to be the target end of this Link</param>
-		public E__SystemMessageTypeGroup_InclusionItem__SystemMessageTypeGroupKey(SystemMessageTypeGroup_InclusionItem source, global::SAP.Veltetor.Model.MetaObjectKey target) :
+		public E__SystemMessageTypeGroup_InclusionItem__SystemMessageTypeGroupKey(SystemMessageTypeGroup_InclusionItem source, global::SAP.Copernicus.Model.MetaObjectKey target) :
 				base((source != null) ? source.Partition : null, new RoleAssignment[] { new RoleAssignment(SourceRoleDomainRoleId, source), new RoleAssignment(SystemMessageTypeGroupKeyDomainRoleId, target) }, (PropertyAssignment[])null)
 		{
 		}
@@ -81,19 +81,19 @@ namespace SAP.Veltetor.Model.SystemMessageTypeGroup
 		/// Static method to get the opposite role player, given one role player
 		/// </summary>
 		[DebuggerStepThrough]
-		public static global::SAP.Veltetor.Model.SystemMessageTypeGroup.SystemMessageTypeGroup_InclusionItem GetSourceRole(global::SAP.Veltetor.Model.MetaObjectKey element)
+		public static global::SAP.Copernicus.Model.SystemMessageTypeGroup.SystemMessageTypeGroup_InclusionItem GetSourceRole(global::SAP.Copernicus.Model.MetaObjectKey element)
 		{
 			// Given the key element, this reads the element linked across the key role, which is
 			// the inclusion item at the source end. The cast returns null when no link exists or
 			// when the linked element is not an inclusion item.
-			return global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetLinkedElement(element, SystemMessageTypeGroupKeyDomainRoleId) as global::SAP.Veltetor.Model.SystemMessageTypeGroup.SystemMessageTypeGroup_InclusionItem;
+			return global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetLinkedElement(element, SystemMessageTypeGroupKeyDomainRoleId) as global::SAP.Copernicus.Model.SystemMessageTypeGroup.SystemMessageTypeGroup_InclusionItem;
 		}
 
 		/// <summary>
 		/// Static method to set the opposite role player, given one role player
 		/// </summary>
 		[DebuggerStepThrough]
-		public static void SetSourceRole(global::SAP.Veltetor.Model.MetaObjectKey element, global::SAP.Veltetor.Model.SystemMessageTypeGroup.SystemMessageTypeGroup_InclusionItem newSourceRole)
+		public static void SetSourceRole(global::SAP.Copernicus.Model.MetaObjectKey element, global::SAP.Copernicus.Model.SystemMessageTypeGroup.SystemMessageTypeGroup_InclusionItem newSourceRole)
 		{
 			// Passing the key element with the key role's id replaces the source end linked to
 			// that key. Because the key role is the target of an embedding link, the key has at
@@ -104,11 +104,11 @@ namespace SAP.Veltetor.Model.SystemMessageTypeGroup
 		/// <summary>
 		/// Gets SourceRole.
 		/// </summary>
-		[DisplayNameResource("SAP.Veltetor.Model.SystemMessageTypeGroup.E__SystemMessageTypeGroup_InclusionItem__SystemMessageTypeGroupKey/SourceRole.DisplayName", typeof(global::SAP.Veltetor.Model.MetamodelDomainModel), "SAP.Veltetor.Model.GeneratedCode.DomainModelResx")]
-		[DescriptionResource("SAP.Veltetor.Model.SystemMessageTypeGroup.E__SystemMessageTypeGroup_InclusionItem__SystemMessageTypeGroupKey/SourceRole.Description", typeof(global::SAP.Veltetor.Model.MetamodelDomainModel), "SAP.Veltetor.Model.GeneratedCode.DomainModelResx")]
+		[DisplayNameResource("SAP.Copernicus.Model.SystemMessageTypeGroup.E__SystemMessageTypeGroup_InclusionItem__SystemMessageTypeGroupKey/SourceRole.DisplayName", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+		[DescriptionResource("SAP.Copernicus.Model.SystemMessageTypeGroup.E__SystemMessageTypeGroup_InclusionItem__SystemMessageTypeGroupKey/SourceRole.Description", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
 		[Transient]
 		[DomainObjectId("4dd322a8-af3a-4c5d-bbe5-1e40c5e0d07f")]
-		public virtual global::SAP.Veltetor.Model.SystemMessageTypeGroup.SystemMessageTypeGroup_InclusionItem SourceRole
+		public virtual global::SAP.Copernicus.Model.SystemMessageTypeGroup.SystemMessageTypeGroup_InclusionItem SourceRole
 		{
 			// The source role is marked Transient, so it is not written out when the model is
 			// serialized. It is rebuilt from the embedding when the model is loaded.
@@ -117,7 +117,7 @@ namespace SAP.Veltetor.Model.SystemMessageTypeGroup
 			{
 				// This is a direct cast rather than "as", so a role player of another type throws
 				// InvalidCastException instead of returning null.
-				return (global::SAP.Veltetor.Model.SystemMessageTypeGroup.SystemMessageTypeGroup_InclusionItem)DomainRoleInfo.GetRolePlayer(this, SourceRoleDomainRoleId);
+				return (global::SAP.Copernicus.Model.SystemMessageTypeGroup.SystemMessageTypeGroup_InclusionItem)DomainRoleInfo.GetRolePlayer(this, SourceRoleDomainRoleId);
 			}
 			[DebuggerStepThrough]
 			set
@@ -132,18 +132,18 @@ namespace SAP.Veltetor.Model.SystemMessageTypeGroup
 		/// Static method to get the opposite role player, given one role player
 		/// </summary>
 		[DebuggerStepThrough]
-		public static global::SAP.Veltetor.Model.MetaObjectKey GetSystemMessageTypeGroupKey(global::SAP.Veltetor.Model.SystemMessageTypeGroup.SystemMessageTypeGroup_InclusionItem element)
+		public static global::SAP.Copernicus.Model.MetaObjectKey GetSystemMessageTypeGroupKey(global::SAP.Copernicus.Model.SystemMessageTypeGroup.SystemMessageTypeGroup_InclusionItem element)
 		{
 			// The lookup starts from the inclusion item and follows the source role to the key at
 			// the other end. The result is null if the item has no key link.
-			return global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetLinkedElement(element, SourceRoleDomainRoleId) as global::SAP.Veltetor.Model.MetaObjectKey;
+			return global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetLinkedElement(element, SourceRoleDomainRoleId) as global::SAP.Copernicus.Model.MetaObjectKey;
 		}
 
 		/// <summary>
 		/// Static method to set the opposite role player, given one role player
 		/// </summary>
 		[DebuggerStepThrough]
-		public static void SetSystemMessageTypeGroupKey(global::SAP.Veltetor.Model.SystemMessageTypeGroup.SystemMessageTypeGroup_InclusionItem element, global::SAP.Veltetor.Model.MetaObjectKey newSystemMessageTypeGroupKey)
+		public static void SetSystemMessageTypeGroupKey(global::SAP.Copernicus.Model.SystemMessageTypeGroup.SystemMessageTypeGroup_InclusionItem element, global::SAP.Copernicus.Model.MetaObjectKey newSystemMessageTypeGroupKey)
 		{
 			// This replaces the key embedded under this inclusion item. The ids are mirrored from
 			// SetSourceRole because the role passed in is the one the given element plays.
@@ -153,11 +153,11 @@ namespace SAP.Veltetor.Model.SystemMessageTypeGroup
 		/// <summary>
 		/// Gets SystemMessageTypeGroupKey.
 		/// </summary>
-		[DisplayNameResource("SAP.Veltetor.Model.SystemMessageTypeGroup.E__SystemMessageTypeGroup_InclusionItem__SystemMessageTypeGroupKey/SystemMessageTypeGroupKey.DisplayName", typeof(global::SAP.Veltetor.Model.MetamodelDomainModel), "SAP.Veltetor.Model.GeneratedCode.DomainModelResx")]
-		[DescriptionResource("SAP.Veltetor.Model.SystemMessageTypeGroup.E__SystemMessageTypeGroup_InclusionItem__SystemMessageTypeGroupKey/SystemMessageTypeGroupKey.Description", typeof(global::SAP.Veltetor.Model.MetamodelDomainModel), "SAP.Veltetor.Model.GeneratedCode.DomainModelResx")]
+		[DisplayNameResource("SAP.Copernicus.Model.SystemMessageTypeGroup.E__SystemMessageTypeGroup_InclusionItem__SystemMessageTypeGroupKey/SystemMessageTypeGroupKey.DisplayName", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+		[DescriptionResource("SAP.Copernicus.Model.SystemMessageTypeGroup.E__SystemMessageTypeGroup_InclusionItem__SystemMessageTypeGroupKey/SystemMessageTypeGroupKey.Description", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
 		[Browsable(false)]
 		[DomainObjectId("4690dfed-afdb-44a7-87ef-56b641fe8e8a")]
-		public virtual global::SAP.Veltetor.Model.MetaObjectKey SystemMessageTypeGroupKey
+		public virtual global::SAP.Copernicus.Model.MetaObjectKey SystemMessageTypeGroupKey
 		{
 			// The key role is hidden from property grids by Browsable(false), but unlike the
 			// source role it is not Transient.
@@ -165,7 +165,7 @@ namespace SAP.Veltetor.Model.SystemMessageTypeGroup
 			get
 			{
 				// The direct cast throws if the target role player is not a MetaObjectKey.
-				return (global::SAP.Veltetor.Model.MetaObjectKey)DomainRoleInfo.GetRolePlayer(this, SystemMessageTypeGroupKeyDomainRoleId);
+				return (global::SAP.Copernicus.Model.MetaObjectKey)DomainRoleInfo.GetRolePlayer(this, SystemMessageTypeGroupKeyDomainRoleId);
 			}
 			[DebuggerStepThrough]
 			set
@@ -200,7 +200,7 @@ namespace SAP.Veltetor.Model.SystemMessageTypeGroup
 		/// <param name="systemMessageTypeGroupKeyInstance"></param>
 		/// <returns>E__SystemMessageTypeGroup_InclusionItem__SystemMessageTypeGroupKey</returns>
 		[DebuggerStepThrough]
-		public static E__SystemMessageTypeGroup_InclusionItem__SystemMessageTypeGroupKey GetLinkToSourceRole(global::SAP.Veltetor.Model.MetaObjectKey systemMessageTypeGroupKeyInstance)
+		public static E__SystemMessageTypeGroup_InclusionItem__SystemMessageTypeGroupKey GetLinkToSourceRole(global::SAP.Copernicus.Model.MetaObjectKey systemMessageTypeGroupKeyInstance)
 		{
 			// An embedded key has at most one parent link, so taking the first element covers
 			// every valid model. The result is null when the key is not embedded here.
@@ -212,7 +212,7 @@ namespace SAP.Veltetor.Model.SystemMessageTypeGroup
 		/// Gets List of all links of type E__SystemMessageTypeGroup_InclusionItem__SystemMessageTypeGroupKey filtered by (SystemMessageTypeGroupKey == target)
 		/// </summary>
 		[DebuggerStepThrough]
-		public static ReadOnlyCollection<E__SystemMessageTypeGroup_InclusionItem__SystemMessageTypeGroupKey> GetLinks(SystemMessageTypeGroup_InclusionItem source, global::SAP.Veltetor.Model.MetaObjectKey target)
+		public static ReadOnlyCollection<E__SystemMessageTypeGroup_InclusionItem__SystemMessageTypeGroupKey> GetLinks(SystemMessageTypeGroup_InclusionItem source, global::SAP.Copernicus.Model.MetaObjectKey target)
 		{
 			// A new list is built on each call, so the returned read-only view never changes when
 			// links are later added to the store.
@@ -238,7 +238,7 @@ namespace SAP.Veltetor.Model.SystemMessageTypeGroup
 		/// Gets single instance of type E__SystemMessageTypeGroup_InclusionItem__SystemMessageTypeGroupKey which references both the instances
 		/// </summary>
 		[DebuggerStepThrough]
-		public static E__SystemMessageTypeGroup_InclusionItem__SystemMessageTypeGroupKey GetLink(SystemMessageTypeGroup_InclusionItem source, global::SAP.Veltetor.Model.MetaObjectKey target)
+		public static E__SystemMessageTypeGroup_InclusionItem__SystemMessageTypeGroupKey GetLink(SystemMessageTypeGroup_InclusionItem source, global::SAP.Copernicus.Model.MetaObjectKey target)
 		{
 			// This does the same source-side search as GetLinks but stops at the first match. It
 			// needs no list allocation.

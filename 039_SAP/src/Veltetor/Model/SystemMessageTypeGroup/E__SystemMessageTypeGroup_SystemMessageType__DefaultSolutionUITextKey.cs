@@ -7,7 +7,7 @@ using Microsoft.VisualStudio.Modeling;
 using Microsoft.VisualStudio.Modeling.Design;
 using Microsoft.VisualStudio.Modeling.Diagrams;
 
-namespace SAP.Veltetor.Model.SystemMessageTypeGroup
+namespace SAP.Copernicus.Model.SystemMessageTypeGroup
 {
 	#region Domain Relationship: SystemMessageTypeGroup_SystemMessageType.DefaultSolutionUITextKey
 	/// <summary>
@@ -15,9 +15,9 @@ namespace SAP.Veltetor.Model.SystemMessageTypeGroup
 	/// </summary>
 	[System.CLSCompliant(true)]
 	[DomainObjectId("515ab60d-a172-4e77-816a-bb3bae9e4855")]
-	[DisplayNameResource("SAP.Veltetor.Model.SystemMessageTypeGroup.E__SystemMessageTypeGroup_SystemMessageType__DefaultSolutionUITextKey.DisplayName", typeof(global::SAP.Veltetor.Model.MetamodelDomainModel), "SAP.Veltetor.Model.GeneratedCode.DomainModelResx")]
-	[DescriptionResource("SAP.Veltetor.Model.SystemMessageTypeGroup.E__SystemMessageTypeGroup_SystemMessageType__DefaultSolutionUITextKey.Description", typeof(global::SAP.Veltetor.Model.MetamodelDomainModel), "SAP.Veltetor.Model.GeneratedCode.DomainModelResx")]
-	[DomainModelOwner(typeof(global::SAP.Veltetor.Model.MetamodelDomainModel))]
+	[DisplayNameResource("SAP.Copernicus.Model.SystemMessageTypeGroup.E__SystemMessageTypeGroup_SystemMessageType__DefaultSolutionUITextKey.DisplayName", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+	[DescriptionResource("SAP.Copernicus.Model.SystemMessageTypeGroup.E__SystemMessageTypeGroup_SystemMessageType__DefaultSolutionUITextKey.Description", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+	[DomainModelOwner(typeof(global::SAP.Copernicus.Model.MetamodelDomainModel))]
 	[DomainRelationship(IsEmbedding = true)]
 	public class E__SystemMessageTypeGroup_SystemMessageType__DefaultSolutionUITextKey : global::Microsoft.VisualStudio.Modeling.ElementLink
 	{
@@ -27,7 +27,7 @@ namespace SAP.Veltetor.Model.SystemMessageTypeGroup
 		/// </summary>
 		/// <param name="source">Element to be the source end of this Link</param>
 		/// <param name="target">Element to be the target end of this Link</param>
-		public E__SystemMessageTypeGroup_SystemMessageType__DefaultSolutionUITextKey(SystemMessageTypeGroup_SystemMessageType source, global::SAP.Veltetor.Model.MetaObjectKey target) :
+		public E__SystemMessageTypeGroup_SystemMessageType__DefaultSolutionUITextKey(SystemMessageTypeGroup_SystemMessageType source, global::SAP.Copernicus.Model.MetaObjectKey target) :
 				base((source != null) ? source.Partition : null, new RoleAssignment[] { new RoleAssignment(SourceRoleDomainRoleId, source), new RoleAssignment(DefaultSolutionUITextKeyDomainRoleId, target) }, (PropertyAssignment[])null)
 		{
 		}
@@ -81,19 +81,19 @@ namespace SAP.Veltetor.Model.SystemMessageTypeGroup
 		/// Static method to get the opposite role player, given one role player
 		/// </summary>
 		[DebuggerStepThrough]
-		public static global::SAP.Veltetor.Model.SystemMessageTypeGroup.SystemMessageTypeGroup_SystemMessageType GetSourceRole(global::SAP.Veltetor.Model.MetaObjectKey element)
+		public static global::SAP.Copernicus.Model.SystemMessageTypeGroup.SystemMessageTypeGroup_SystemMessageType GetSourceRole(global::SAP.Copernicus.Model.MetaObjectKey element)
 		{
 			// Given a key, this follows the default-solution-text-key role back to the owning
 			// message type. The "as" cast gives null when the key is unlinked or its parent is
 			// another type.
-			return global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetLinkedElement(element, DefaultSolutionUITextKeyDomainRoleId) as global::SAP.Veltetor.Model.SystemMessageTypeGroup.SystemMessageTypeGroup_SystemMessageType;
+			return global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetLinkedElement(element, DefaultSolutionUITextKeyDomainRoleId) as global::SAP.Copernicus.Model.SystemMessageTypeGroup.SystemMessageTypeGroup_SystemMessageType;
 		}
 
 		/// <summary>
 		/// Static method to set the opposite role player, given one role player
 		/// </summary>
 		[DebuggerStepThrough]
-		public static void SetSourceRole(global::SAP.Veltetor.Model.MetaObjectKey element, global::SAP.Veltetor.Model.SystemMessageTypeGroup.SystemMessageTypeGroup_SystemMessageType newSourceRole)
+		public static void SetSourceRole(global::SAP.Copernicus.Model.MetaObjectKey element, global::SAP.Copernicus.Model.SystemMessageTypeGroup.SystemMessageTypeGroup_SystemMessageType newSourceRole)
 		{
 			// This re-parents the key under a different message type. Since the relationship is
 			// embedding, the key keeps a single parent.
@@ -103,11 +103,11 @@ namespace SAP.Veltetor.Model.SystemMessageTypeGroup
 		/// <summary>
 		/// Gets SourceRole.
 		/// </summary>
-		[DisplayNameResource("SAP.Veltetor.Model.SystemMessageTypeGroup.E__SystemMessageTypeGroup_SystemMessageType__DefaultSolutionUITextKey/SourceRole.DisplayName", typeof(global::SAP.Veltetor.Model.MetamodelDomainModel), "SAP.Veltetor.Model.GeneratedCode.DomainModelResx")]
-		[DescriptionResource("SAP.Veltetor.Model.SystemMessageTypeGroup.E__SystemMessageTypeGroup_SystemMessageType__DefaultSolutionUITextKey/SourceRole.Description", typeof(global::SAP.Veltetor.Model.MetamodelDomainModel), "SAP.Veltetor.Model.GeneratedCode.DomainModelResx")]
+		[DisplayNameResource("SAP.Copernicus.Model.SystemMessageTypeGroup.E__SystemMessageTypeGroup_SystemMessageType__DefaultSolutionUITextKey/SourceRole.DisplayName", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+		[DescriptionResource("SAP.Copernicus.Model.SystemMessageTypeGroup.E__SystemMessageTypeGroup_SystemMessageType__DefaultSolutionUITextKey/SourceRole.Description", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
 		[Transient]
 		[DomainObjectId("d5284a03-f3f3-4701-b3bb-a9658f1dcc96")]
-		public virtual global::SAP.Veltetor.Model.SystemMessageTypeGroup.SystemMessageTypeGroup_SystemMessageType SourceRole
+		public virtual global::SAP.Copernicus.Model.SystemMessageTypeGroup.SystemMessageTypeGroup_SystemMessageType SourceRole
 		{
 			// The source role is Transient and so is not serialized. The embedding parent is
 			// restored from the model structure when it is loaded.
@@ -116,7 +116,7 @@ namespace SAP.Veltetor.Model.SystemMessageTypeGroup
 			{
 				// The direct cast throws InvalidCastException if the source player is not a
 				// SystemMessageTypeGroup_SystemMessageType.
-				return (global::SAP.Veltetor.Model.SystemMessageTypeGroup.SystemMessageTypeGroup_SystemMessageType)DomainRoleInfo.GetRolePlayer(this, SourceRoleDomainRoleId);
+				return (global::SAP.Copernicus.Model.SystemMessageTypeGroup.SystemMessageTypeGroup_SystemMessageType)DomainRoleInfo.GetRolePlayer(this, SourceRoleDomainRoleId);
 			}
 			[DebuggerStepThrough]
 			set
@@ -131,18 +131,18 @@ namespace SAP.Veltetor.Model.SystemMessageTypeGroup
 		/// Static method to get the opposite role player, given one role player
 		/// </summary>
 		[DebuggerStepThrough]
-		public static global::SAP.Veltetor.Model.MetaObjectKey GetDefaultSolutionUITextKey(global::SAP.Veltetor.Model.SystemMessageTypeGroup.SystemMessageTypeGroup_SystemMessageType element)
+		public static global::SAP.Copernicus.Model.MetaObjectKey GetDefaultSolutionUITextKey(global::SAP.Copernicus.Model.SystemMessageTypeGroup.SystemMessageTypeGroup_SystemMessageType element)
 		{
 			// The lookup goes from the message type across its source role to the embedded text
 			// key. The result is null if none is linked.
-			return global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetLinkedElement(element, SourceRoleDomainRoleId) as global::SAP.Veltetor.Model.MetaObjectKey;
+			return global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetLinkedElement(element, SourceRoleDomainRoleId) as global::SAP.Copernicus.Model.MetaObjectKey;
 		}
 
 		/// <summary>
 		/// Static method to set the opposite role player, given one role player
 		/// </summary>
 		[DebuggerStepThrough]
-		public static void SetDefaultSolutionUITextKey(global::SAP.Veltetor.Model.SystemMessageTypeGroup.SystemMessageTypeGroup_SystemMessageType element, global::SAP.Veltetor.Model.MetaObjectKey newDefaultSolutionUITextKey)
+		public static void SetDefaultSolutionUITextKey(global::SAP.Copernicus.Model.SystemMessageTypeGroup.SystemMessageTypeGroup_SystemMessageType element, global::SAP.Copernicus.Model.MetaObjectKey newDefaultSolutionUITextKey)
 		{
 			// This replaces the text key that the message type embeds, using the role played by
 			// the given element.
@@ -153,10 +153,10 @@ namespace SAP.Veltetor.Model.SystemMessageTypeGroup
 		/// Gets DefaultSolutionUITextKey.
 		/// </summary>
 		[Browsable(false)]
-		[DisplayNameResource("SAP.Veltetor.Model.SystemMessageTypeGroup.E__SystemMessageTypeGroup_SystemMessageType__DefaultSolutionUITextKey/DefaultSolutionUITextKey.DisplayName", typeof(global::SAP.Veltetor.Model.MetamodelDomainModel), "SAP.Veltetor.Model.GeneratedCode.DomainModelResx")]
-		[DescriptionResource("SAP.Veltetor.Model.SystemMessageTypeGroup.E__SystemMessageTypeGroup_SystemMessageType__DefaultSolutionUITextKey/DefaultSolutionUITextKey.Description", typeof(global::SAP.Veltetor.Model.MetamodelDomainModel), "SAP.Veltetor.Model.GeneratedCode.DomainModelResx")]
+		[DisplayNameResource("SAP.Copernicus.Model.SystemMessageTypeGroup.E__SystemMessageTypeGroup_SystemMessageType__DefaultSolutionUITextKey/DefaultSolutionUITextKey.DisplayName", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+		[DescriptionResource("SAP.Copernicus.Model.SystemMessageTypeGroup.E__SystemMessageTypeGroup_SystemMessageType__DefaultSolutionUITextKey/DefaultSolutionUITextKey.Description", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
 		[DomainObjectId("a1e1594a-38cb-41de-adf6-65add69f791f")]
-		public virtual global::SAP.Veltetor.Model.MetaObjectKey DefaultSolutionUITextKey
+		public virtual global::SAP.Copernicus.Model.MetaObjectKey DefaultSolutionUITextKey
 		{
 			// Browsable(false) hides this role in the property grid. It is persisted, unlike the
 			// source role.
@@ -164,7 +164,7 @@ namespace SAP.Veltetor.Model.SystemMessageTypeGroup
 			get
 			{
 				// The direct cast throws if the target player is not a MetaObjectKey.
-				return (global::SAP.Veltetor.Model.MetaObjectKey)DomainRoleInfo.GetRolePlayer(this, DefaultSolutionUITextKeyDomainRoleId);
+				return (global::SAP.Copernicus.Model.MetaObjectKey)DomainRoleInfo.GetRolePlayer(this, DefaultSolutionUITextKeyDomainRoleId);
 			}
 			// The setter swaps the key on an existing link without creating a new link.
 			[DebuggerStepThrough]
@@ -199,7 +199,7 @@ namespace SAP.Veltetor.Model.SystemMessageTypeGroup
 		/// <param name="defaultSolutionUITextKeyInstance"></param>
 		/// <returns>E__SystemMessageTypeGroup_SystemMessageType__DefaultSolutionUITextKey</returns>
 		[DebuggerStepThrough]
-		public static E__SystemMessageTypeGroup_SystemMessageType__DefaultSolutionUITextKey GetLinkToSourceRole(global::SAP.Veltetor.Model.MetaObjectKey defaultSolutionUITextKeyInstance)
+		public static E__SystemMessageTypeGroup_SystemMessageType__DefaultSolutionUITextKey GetLinkToSourceRole(global::SAP.Copernicus.Model.MetaObjectKey defaultSolutionUITextKeyInstance)
 		{
 			// A key embedded by this relationship has at most one parent, so links[0] is the only
 			// candidate. The result is null when the key is not embedded here.
@@ -211,7 +211,7 @@ namespace SAP.Veltetor.Model.SystemMessageTypeGroup
 		/// Gets List of all links of type E__SystemMessageTypeGroup_SystemMessageType__DefaultSolutionUITextKey filtered by (DefaultSolutionUITextKey == target)
 		/// </summary>
 		[DebuggerStepThrough]
-		public static ReadOnlyCollection<E__SystemMessageTypeGroup_SystemMessageType__DefaultSolutionUITextKey> GetLinks(SystemMessageTypeGroup_SystemMessageType source, global::SAP.Veltetor.Model.MetaObjectKey target)
+		public static ReadOnlyCollection<E__SystemMessageTypeGroup_SystemMessageType__DefaultSolutionUITextKey> GetLinks(SystemMessageTypeGroup_SystemMessageType source, global::SAP.Copernicus.Model.MetaObjectKey target)
 		{
 			// A fresh list is made on every call, so the result is a snapshot that later changes
 			// in the store do not affect.
@@ -236,7 +236,7 @@ namespace SAP.Veltetor.Model.SystemMessageTypeGroup
 		/// Gets single instance of type E__SystemMessageTypeGroup_SystemMessageType__DefaultSolutionUITextKey which references both the instances
 		/// </summary>
 		[DebuggerStepThrough]
-		public static E__SystemMessageTypeGroup_SystemMessageType__DefaultSolutionUITextKey GetLink(SystemMessageTypeGroup_SystemMessageType source, global::SAP.Veltetor.Model.MetaObjectKey target)
+		public static E__SystemMessageTypeGroup_SystemMessageType__DefaultSolutionUITextKey GetLink(SystemMessageTypeGroup_SystemMessageType source, global::SAP.Copernicus.Model.MetaObjectKey target)
 		{
 			// The search is the same as in GetLinks but returns the first match without allocating
 			// a list.

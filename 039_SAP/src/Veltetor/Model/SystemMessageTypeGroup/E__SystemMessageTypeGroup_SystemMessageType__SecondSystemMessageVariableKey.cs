@@ -5,7 +5,7 @@ using System.Diagnostics;
 using Microsoft.VisualStudio.Modeling;
 using Microsoft.VisualStudio.Modeling.Design;
 using System.ComponentModel;
-namespace SAP.Veltetor.Model.SystemMessageTypeGroup
+namespace SAP.Copernicus.Model.SystemMessageTypeGroup
 {
 	#region E__SystemMessageTypeGroup_SystemMessageType__SecondSystemMessageVariableKey class
 
@@ -17,9 +17,9 @@ namespace SAP.Veltetor.Model.SystemMessageTypeGroup
 	[CLSCompliant(true)]
 	[DomainObjectId("1d0fb01f-c887-4edb-b767-9c5387b8f714")]
 	[DomainRelationship(IsEmbedding=true)]
-	[DisplayNameResource("SAP.Veltetor.Model.SystemMessageTypeGroup.E__SystemMessageTypeGroup_SystemMessageType__SecondSystemMessageVariableKey.DisplayName", typeof(global::SAP.Veltetor.Model.MetamodelDomainModel), "SAP.Veltetor.Model.GeneratedCode.DomainModelResx")]
-	[DescriptionResource("SAP.Veltetor.Model.SystemMessageTypeGroup.E__SystemMessageTypeGroup_SystemMessageType__SecondSystemMessageVariableKey.Description", typeof(global::SAP.Veltetor.Model.MetamodelDomainModel), "SAP.Veltetor.Model.GeneratedCode.DomainModelResx")]
-	[DomainModelOwner(typeof(global::SAP.Veltetor.Model.MetamodelDomainModel))]
+	[DisplayNameResource("SAP.Copernicus.Model.SystemMessageTypeGroup.E__SystemMessageTypeGroup_SystemMessageType__SecondSystemMessageVariableKey.DisplayName", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+	[DescriptionResource("SAP.Copernicus.Model.SystemMessageTypeGroup.E__SystemMessageTypeGroup_SystemMessageType__SecondSystemMessageVariableKey.Description", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+	[DomainModelOwner(typeof(global::SAP.Copernicus.Model.MetamodelDomainModel))]
 	
 	public class E__SystemMessageTypeGroup_SystemMessageType__SecondSystemMessageVariableKey : global::Microsoft.VisualStudio.Modeling.ElementLink
 	{
@@ -30,7 +30,7 @@ namespace SAP.Veltetor.Model.SystemMessageTypeGroup
 		/// Initializes a new instance of <see cref="E__SystemMessageTypeGroup_SystemMessageType__SecondSystemMessageVariableKey"/> for the provided
 		/// source and target role instances.
 		/// </summary>
-		public E__SystemMessageTypeGroup_SystemMessageType__SecondSystemMessageVariableKey(global::SAP.Veltetor.Model.SystemMessageTypeGroup.SystemMessageTypeGroup_SystemMessageType source, global::SAP.Veltetor.Model.SystemMessageTypeGroup.SystemMessageTypeGroupSystemMessageVariableKey target)
+		public E__SystemMessageTypeGroup_SystemMessageType__SecondSystemMessageVariableKey(global::SAP.Copernicus.Model.SystemMessageTypeGroup.SystemMessageTypeGroup_SystemMessageType source, global::SAP.Copernicus.Model.SystemMessageTypeGroup.SystemMessageTypeGroupSystemMessageVariableKey target)
 			: base((source!=null ? source.Partition : null), new global::Microsoft.VisualStudio.Modeling.RoleAssignment[] { new global::Microsoft.VisualStudio.Modeling.RoleAssignment(SourceRoleDomainRoleId, source), new global::Microsoft.VisualStudio.Modeling.RoleAssignment(SecondSystemMessageVariableKeyDomainRoleId, target) }, null)
 		{
 		}
@@ -98,12 +98,12 @@ namespace SAP.Veltetor.Model.SystemMessageTypeGroup
 		/// <summary>
 		/// Gets or sets the source role instance.
 		/// </summary>
-		/// <value>Instance of <see cref="SAP.Veltetor.Model.SystemMessageTypeGroup.SystemMessageTypeGroup_SystemMessageType" /></value>
+		/// <value>Instance of <see cref="SAP.Copernicus.Model.SystemMessageTypeGroup.SystemMessageTypeGroup_SystemMessageType" /></value>
 		[DomainObjectId("abcc82c3-3f09-44bf-8eb9-9794027b2585")]
-		[DescriptionResource("SAP.Veltetor.Model.SystemMessageTypeGroup.E__SystemMessageTypeGroup_SystemMessageType__SecondSystemMessageVariableKey/SourceRole.Description", typeof(global::SAP.Veltetor.Model.MetamodelDomainModel), "SAP.Veltetor.Model.GeneratedCode.DomainModelResx")]
-		[DisplayNameResource("SAP.Veltetor.Model.SystemMessageTypeGroup.E__SystemMessageTypeGroup_SystemMessageType__SecondSystemMessageVariableKey/SourceRole.DisplayName", typeof(global::SAP.Veltetor.Model.MetamodelDomainModel), "SAP.Veltetor.Model.GeneratedCode.DomainModelResx")]
+		[DescriptionResource("SAP.Copernicus.Model.SystemMessageTypeGroup.E__SystemMessageTypeGroup_SystemMessageType__SecondSystemMessageVariableKey/SourceRole.Description", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+		[DisplayNameResource("SAP.Copernicus.Model.SystemMessageTypeGroup.E__SystemMessageTypeGroup_SystemMessageType__SecondSystemMessageVariableKey/SourceRole.DisplayName", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
 		[Transient]
-		public virtual global::SAP.Veltetor.Model.SystemMessageTypeGroup.SystemMessageTypeGroup_SystemMessageType SourceRole
+		public virtual global::SAP.Copernicus.Model.SystemMessageTypeGroup.SystemMessageTypeGroup_SystemMessageType SourceRole
 		{
 			// DebuggerStepThrough on these accessors makes the debugger step over the role lookup
 			// rather than into it.
@@ -113,7 +113,7 @@ namespace SAP.Veltetor.Model.SystemMessageTypeGroup
 				// Reads the element playing the source role of this link. The cast assumes the
 				// role player is a SystemMessageTypeGroup_SystemMessageType, which is what the
 				// source role id is declared for.
-				return (global::SAP.Veltetor.Model.SystemMessageTypeGroup.SystemMessageTypeGroup_SystemMessageType)DomainRoleInfo.GetRolePlayer(this, SourceRoleDomainRoleId);
+				return (global::SAP.Copernicus.Model.SystemMessageTypeGroup.SystemMessageTypeGroup_SystemMessageType)DomainRoleInfo.GetRolePlayer(this, SourceRoleDomainRoleId);
 			}
 			// Assigning a new source moves this link to that element. Because the link embeds its
 			// target, moving it also changes which element owns the key.
@@ -127,27 +127,27 @@ namespace SAP.Veltetor.Model.SystemMessageTypeGroup
 		}
 
 		/// <summary>
-		/// Helper method to return linked instance for given <see cref="SAP.Veltetor.Model.SystemMessageTypeGroup.SystemMessageTypeGroup_SystemMessageType" />.
+		/// Helper method to return linked instance for given <see cref="SAP.Copernicus.Model.SystemMessageTypeGroup.SystemMessageTypeGroup_SystemMessageType" />.
 		/// </summary>
-		/// <param name="element">Instance of <see cref="SAP.Veltetor.Model.SystemMessageTypeGroup.SystemMessageTypeGroup_SystemMessageType" /></param>
+		/// <param name="element">Instance of <see cref="SAP.Copernicus.Model.SystemMessageTypeGroup.SystemMessageTypeGroup_SystemMessageType" /></param>
 		/// <returns>SourceRole instance.</returns>
 		[global::System.Diagnostics.DebuggerStepThrough]
-		public static global::SAP.Veltetor.Model.SystemMessageTypeGroup.SystemMessageTypeGroup_SystemMessageType GetSourceRole(global::SAP.Veltetor.Model.SystemMessageTypeGroup.SystemMessageTypeGroupSystemMessageVariableKey element)
+		public static global::SAP.Copernicus.Model.SystemMessageTypeGroup.SystemMessageTypeGroup_SystemMessageType GetSourceRole(global::SAP.Copernicus.Model.SystemMessageTypeGroup.SystemMessageTypeGroupSystemMessageVariableKey element)
 		{
 			// The id passed is the target role's, not the source's. GetLinkedElement starts at the
 			// given element playing that role and returns the element at the opposite end, which
 			// is the owning source. The result is null when the key is not embedded through this
 			// relationship.
-			return DomainRoleInfo.GetLinkedElement(element, SecondSystemMessageVariableKeyDomainRoleId) as global::SAP.Veltetor.Model.SystemMessageTypeGroup.SystemMessageTypeGroup_SystemMessageType;
+			return DomainRoleInfo.GetLinkedElement(element, SecondSystemMessageVariableKeyDomainRoleId) as global::SAP.Copernicus.Model.SystemMessageTypeGroup.SystemMessageTypeGroup_SystemMessageType;
 		}
 
 		/// <summary>
-		/// Helper method to set the link for given instance of <see cref="SAP.Veltetor.Model.SystemMessageTypeGroup.SystemMessageTypeGroup_SystemMessageType" />.
+		/// Helper method to set the link for given instance of <see cref="SAP.Copernicus.Model.SystemMessageTypeGroup.SystemMessageTypeGroup_SystemMessageType" />.
 		/// </summary>
-		/// <param name="element">Instance of <see cref="SAP.Veltetor.Model.SystemMessageTypeGroup.SystemMessageTypeGroup_SystemMessageType" /></param>
-		/// <param name="newSourceRole">Instance of <see cref="SAP.Veltetor.Model.SystemMessageTypeGroup.SystemMessageTypeGroup_SystemMessageType" /> to be linked.</param>
+		/// <param name="element">Instance of <see cref="SAP.Copernicus.Model.SystemMessageTypeGroup.SystemMessageTypeGroup_SystemMessageType" /></param>
+		/// <param name="newSourceRole">Instance of <see cref="SAP.Copernicus.Model.SystemMessageTypeGroup.SystemMessageTypeGroup_SystemMessageType" /> to be linked.</param>
 		[global::System.Diagnostics.DebuggerStepThrough]
-		public static void SetSourceRole(global::SAP.Veltetor.Model.SystemMessageTypeGroup.SystemMessageTypeGroupSystemMessageVariableKey element, global::SAP.Veltetor.Model.SystemMessageTypeGroup.SystemMessageTypeGroup_SystemMessageType newSourceRole)
+		public static void SetSourceRole(global::SAP.Copernicus.Model.SystemMessageTypeGroup.SystemMessageTypeGroupSystemMessageVariableKey element, global::SAP.Copernicus.Model.SystemMessageTypeGroup.SystemMessageTypeGroup_SystemMessageType newSourceRole)
 		{
 			// Uses the target role id, as the getter does, so the element is treated as the key
 			// end of the link and newSourceRole becomes its owner.
@@ -166,12 +166,12 @@ namespace SAP.Veltetor.Model.SystemMessageTypeGroup
 		/// <summary>
 		/// Gets or sets the target role instance.
 		/// </summary>
-		/// <value>Instance of <see cref="SAP.Veltetor.Model.SystemMessageTypeGroup.SystemMessageTypeGroupSystemMessageVariableKey" /></value>
+		/// <value>Instance of <see cref="SAP.Copernicus.Model.SystemMessageTypeGroup.SystemMessageTypeGroupSystemMessageVariableKey" /></value>
 		[DomainObjectId("ce33a678-f54d-4be6-8584-6c85f17c20bc")]
 		[Browsable(false)]
-		[DescriptionResource("SAP.Veltetor.Model.SystemMessageTypeGroup.E__SystemMessageTypeGroup_SystemMessageType__SecondSystemMessageVariableKey/SecondSystemMessageVariableKey.Description", typeof(global::SAP.Veltetor.Model.MetamodelDomainModel), "SAP.Veltetor.Model.GeneratedCode.DomainModelResx")]
-		[DisplayNameResource("SAP.Veltetor.Model.SystemMessageTypeGroup.E__SystemMessageTypeGroup_SystemMessageType__SecondSystemMessageVariableKey/SecondSystemMessageVariableKey.DisplayName", typeof(global::SAP.Veltetor.Model.MetamodelDomainModel), "SAP.Veltetor.Model.GeneratedCode.DomainModelResx")]
-		public virtual global::SAP.Veltetor.Model.SystemMessageTypeGroup.SystemMessageTypeGroupSystemMessageVariableKey SecondSystemMessageVariableKey
+		[DescriptionResource("SAP.Copernicus.Model.SystemMessageTypeGroup.E__SystemMessageTypeGroup_SystemMessageType__SecondSystemMessageVariableKey/SecondSystemMessageVariableKey.Description", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+		[DisplayNameResource("SAP.Copernicus.Model.SystemMessageTypeGroup.E__SystemMessageTypeGroup_SystemMessageType__SecondSystemMessageVariableKey/SecondSystemMessageVariableKey.DisplayName", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+		public virtual global::SAP.Copernicus.Model.SystemMessageTypeGroup.SystemMessageTypeGroupSystemMessageVariableKey SecondSystemMessageVariableKey
 		{
 			// Accessor for the embedded key end of the link. It is hidden from the property grid
 			// by Browsable(false).
@@ -180,7 +180,7 @@ namespace SAP.Veltetor.Model.SystemMessageTypeGroup
 			{
 				// The cast expects a SystemMessageTypeGroupSystemMessageVariableKey; any other
 				// type in this role would throw an InvalidCastException.
-				return (global::SAP.Veltetor.Model.SystemMessageTypeGroup.SystemMessageTypeGroupSystemMessageVariableKey)DomainRoleInfo.GetRolePlayer(this, SecondSystemMessageVariableKeyDomainRoleId);
+				return (global::SAP.Copernicus.Model.SystemMessageTypeGroup.SystemMessageTypeGroupSystemMessageVariableKey)DomainRoleInfo.GetRolePlayer(this, SecondSystemMessageVariableKeyDomainRoleId);
 			}
 			// Swapping the target re-points this same link instance at another key. No new link is
 			// created.
@@ -194,25 +194,25 @@ namespace SAP.Veltetor.Model.SystemMessageTypeGroup
 		}
 
 		/// <summary>
-		/// Helper method to return linked instance for given <see cref="SAP.Veltetor.Model.SystemMessageTypeGroup.SystemMessageTypeGroupSystemMessageVariableKey" /> .
+		/// Helper method to return linked instance for given <see cref="SAP.Copernicus.Model.SystemMessageTypeGroup.SystemMessageTypeGroupSystemMessageVariableKey" /> .
 		/// </summary>
-		/// <param name="element">Instance of <see cref="SAP.Veltetor.Model.SystemMessageTypeGroup.SystemMessageTypeGroupSystemMessageVariableKey" /> </param>
-		/// <returns>Instance of <see cref="SAP.Veltetor.Model.SystemMessageTypeGroup.SystemMessageTypeGroupSystemMessageVariableKey" /></returns>
+		/// <param name="element">Instance of <see cref="SAP.Copernicus.Model.SystemMessageTypeGroup.SystemMessageTypeGroupSystemMessageVariableKey" /> </param>
+		/// <returns>Instance of <see cref="SAP.Copernicus.Model.SystemMessageTypeGroup.SystemMessageTypeGroupSystemMessageVariableKey" /></returns>
 		[global::System.Diagnostics.DebuggerStepThrough]
-		public static global::SAP.Veltetor.Model.SystemMessageTypeGroup.SystemMessageTypeGroupSystemMessageVariableKey GetSecondSystemMessageVariableKey(global::SAP.Veltetor.Model.SystemMessageTypeGroup.SystemMessageTypeGroup_SystemMessageType element)
+		public static global::SAP.Copernicus.Model.SystemMessageTypeGroup.SystemMessageTypeGroupSystemMessageVariableKey GetSecondSystemMessageVariableKey(global::SAP.Copernicus.Model.SystemMessageTypeGroup.SystemMessageTypeGroup_SystemMessageType element)
 		{
 			// Passes the source role id so the lookup starts at the message type and yields its
 			// second key. The as-cast returns null when no link exists rather than throwing.
-			return DomainRoleInfo.GetLinkedElement(element, SourceRoleDomainRoleId) as global::SAP.Veltetor.Model.SystemMessageTypeGroup.SystemMessageTypeGroupSystemMessageVariableKey;
+			return DomainRoleInfo.GetLinkedElement(element, SourceRoleDomainRoleId) as global::SAP.Copernicus.Model.SystemMessageTypeGroup.SystemMessageTypeGroupSystemMessageVariableKey;
 		}
 
 		/// <summary>
-		/// Helper method to set the link for given <see cref="SAP.Veltetor.Model.SystemMessageTypeGroup.SystemMessageTypeGroupSystemMessageVariableKey" /> .
+		/// Helper method to set the link for given <see cref="SAP.Copernicus.Model.SystemMessageTypeGroup.SystemMessageTypeGroupSystemMessageVariableKey" /> .
 		/// </summary>
-		/// <param name="element">Instance of <see cref="SAP.Veltetor.Model.SystemMessageTypeGroup.SystemMessageTypeGroupSystemMessageVariableKey" /></param>
-		/// <param name="newSecondSystemMessageVariableKey">Instance of <see cref="SAP.Veltetor.Model.SystemMessageTypeGroup.SystemMessageTypeGroupSystemMessageVariableKey" />  to be linked.</param>
+		/// <param name="element">Instance of <see cref="SAP.Copernicus.Model.SystemMessageTypeGroup.SystemMessageTypeGroupSystemMessageVariableKey" /></param>
+		/// <param name="newSecondSystemMessageVariableKey">Instance of <see cref="SAP.Copernicus.Model.SystemMessageTypeGroup.SystemMessageTypeGroupSystemMessageVariableKey" />  to be linked.</param>
 		[global::System.Diagnostics.DebuggerStepThrough]
-		public static void SetSecondSystemMessageVariableKey(global::SAP.Veltetor.Model.SystemMessageTypeGroup.SystemMessageTypeGroup_SystemMessageType element, global::SAP.Veltetor.Model.SystemMessageTypeGroup.SystemMessageTypeGroupSystemMessageVariableKey newSecondSystemMessageVariableKey)
+		public static void SetSecondSystemMessageVariableKey(global::SAP.Copernicus.Model.SystemMessageTypeGroup.SystemMessageTypeGroup_SystemMessageType element, global::SAP.Copernicus.Model.SystemMessageTypeGroup.SystemMessageTypeGroupSystemMessageVariableKey newSecondSystemMessageVariableKey)
 		{
 			// Uses the source role id, so element is the owner and
 			// newSecondSystemMessageVariableKey becomes the key it embeds through this
@@ -227,13 +227,13 @@ namespace SAP.Veltetor.Model.SystemMessageTypeGroup
 		/// <summary>
 		/// Helper method to get link instance for given source instance.
 		/// </summary>
-		/// <param name="sourceRoleInstance">Instance of <see cref="SAP.Veltetor.Model.SystemMessageTypeGroup.SystemMessageTypeGroup_SystemMessageType" /> </param>
-		/// <returns>Instance of <see cref="SAP.Veltetor.Model.SystemMessageTypeGroup.E__SystemMessageTypeGroup_SystemMessageType__SecondSystemMessageVariableKey" /></returns>
+		/// <param name="sourceRoleInstance">Instance of <see cref="SAP.Copernicus.Model.SystemMessageTypeGroup.SystemMessageTypeGroup_SystemMessageType" /> </param>
+		/// <returns>Instance of <see cref="SAP.Copernicus.Model.SystemMessageTypeGroup.E__SystemMessageTypeGroup_SystemMessageType__SecondSystemMessageVariableKey" /></returns>
 		[global::System.Diagnostics.DebuggerStepThrough]
-		public static global::SAP.Veltetor.Model.SystemMessageTypeGroup.E__SystemMessageTypeGroup_SystemMessageType__SecondSystemMessageVariableKey GetLinkToSecondSystemMessageVariableKey(global::SAP.Veltetor.Model.SystemMessageTypeGroup.SystemMessageTypeGroup_SystemMessageType sourceRoleInstance)
+		public static global::SAP.Copernicus.Model.SystemMessageTypeGroup.E__SystemMessageTypeGroup_SystemMessageType__SecondSystemMessageVariableKey GetLinkToSecondSystemMessageVariableKey(global::SAP.Copernicus.Model.SystemMessageTypeGroup.SystemMessageTypeGroup_SystemMessageType sourceRoleInstance)
 		{
 			// Fetches every link of this type in which sourceRoleInstance plays the source role.
-			IList<global::SAP.Veltetor.Model.SystemMessageTypeGroup.E__SystemMessageTypeGroup_SystemMessageType__SecondSystemMessageVariableKey> extLinks = DomainRoleInfo.GetElementLinks< global::SAP.Veltetor.Model.SystemMessageTypeGroup.E__SystemMessageTypeGroup_SystemMessageType__SecondSystemMessageVariableKey>(sourceRoleInstance, SourceRoleDomainRoleId);
+			IList<global::SAP.Copernicus.Model.SystemMessageTypeGroup.E__SystemMessageTypeGroup_SystemMessageType__SecondSystemMessageVariableKey> extLinks = DomainRoleInfo.GetElementLinks< global::SAP.Copernicus.Model.SystemMessageTypeGroup.E__SystemMessageTypeGroup_SystemMessageType__SecondSystemMessageVariableKey>(sourceRoleInstance, SourceRoleDomainRoleId);
 			// An empty list means the source has no second key, so null is returned. When several
 			// links exist, only the first in store order is returned.
 			if(extLinks.Count == 0)
@@ -245,13 +245,13 @@ namespace SAP.Veltetor.Model.SystemMessageTypeGroup
 		/// <summary>
 		/// Helper method to get link instance for given target instance.
 		/// </summary>
-		/// <param name="secondSystemMessageVariableKeyInstance">Instance of <see cref="SAP.Veltetor.Model.SystemMessageTypeGroup.SystemMessageTypeGroupSystemMessageVariableKey" /> </param>
-		/// <returns>Instance of <see cref="SAP.Veltetor.Model.SystemMessageTypeGroup.E__SystemMessageTypeGroup_SystemMessageType__SecondSystemMessageVariableKey" /></returns>
+		/// <param name="secondSystemMessageVariableKeyInstance">Instance of <see cref="SAP.Copernicus.Model.SystemMessageTypeGroup.SystemMessageTypeGroupSystemMessageVariableKey" /> </param>
+		/// <returns>Instance of <see cref="SAP.Copernicus.Model.SystemMessageTypeGroup.E__SystemMessageTypeGroup_SystemMessageType__SecondSystemMessageVariableKey" /></returns>
 		[global::System.Diagnostics.DebuggerStepThrough]
-		public static global::SAP.Veltetor.Model.SystemMessageTypeGroup.E__SystemMessageTypeGroup_SystemMessageType__SecondSystemMessageVariableKey GetLinkToSourceRole(global::SAP.Veltetor.Model.SystemMessageTypeGroup.SystemMessageTypeGroupSystemMessageVariableKey secondSystemMessageVariableKeyInstance)
+		public static global::SAP.Copernicus.Model.SystemMessageTypeGroup.E__SystemMessageTypeGroup_SystemMessageType__SecondSystemMessageVariableKey GetLinkToSourceRole(global::SAP.Copernicus.Model.SystemMessageTypeGroup.SystemMessageTypeGroupSystemMessageVariableKey secondSystemMessageVariableKeyInstance)
 		{
 			// Looks up links from the key's side, using the target role id.
-			IList<global::SAP.Veltetor.Model.SystemMessageTypeGroup.E__SystemMessageTypeGroup_SystemMessageType__SecondSystemMessageVariableKey> extLinks = DomainRoleInfo.GetElementLinks< global::SAP.Veltetor.Model.SystemMessageTypeGroup.E__SystemMessageTypeGroup_SystemMessageType__SecondSystemMessageVariableKey>(secondSystemMessageVariableKeyInstance, SecondSystemMessageVariableKeyDomainRoleId);
+			IList<global::SAP.Copernicus.Model.SystemMessageTypeGroup.E__SystemMessageTypeGroup_SystemMessageType__SecondSystemMessageVariableKey> extLinks = DomainRoleInfo.GetElementLinks< global::SAP.Copernicus.Model.SystemMessageTypeGroup.E__SystemMessageTypeGroup_SystemMessageType__SecondSystemMessageVariableKey>(secondSystemMessageVariableKeyInstance, SecondSystemMessageVariableKeyDomainRoleId);
 			// Null when the key is not embedded by this relationship. Otherwise the first link
 			// found is returned.
 			if(extLinks.Count == 0)
@@ -263,21 +263,21 @@ namespace SAP.Veltetor.Model.SystemMessageTypeGroup
 		/// <summary>
 		/// Helper method to get list of links for given source and target instances.
 		/// </summary>
-		/// <param name="source">Instance of <see cref="SAP.Veltetor.Model.SystemMessageTypeGroup.SystemMessageTypeGroup_SystemMessageType" /></param>
-		/// <param name="target">Instance of <see cref="SAP.Veltetor.Model.SystemMessageTypeGroup.SystemMessageTypeGroupSystemMessageVariableKey" /></param>
-		/// <returns>List of instance of <see cref="SAP.Veltetor.Model.SystemMessageTypeGroup.E__SystemMessageTypeGroup_SystemMessageType__SecondSystemMessageVariableKey" /></returns>
+		/// <param name="source">Instance of <see cref="SAP.Copernicus.Model.SystemMessageTypeGroup.SystemMessageTypeGroup_SystemMessageType" /></param>
+		/// <param name="target">Instance of <see cref="SAP.Copernicus.Model.SystemMessageTypeGroup.SystemMessageTypeGroupSystemMessageVariableKey" /></param>
+		/// <returns>List of instance of <see cref="SAP.Copernicus.Model.SystemMessageTypeGroup.E__SystemMessageTypeGroup_SystemMessageType__SecondSystemMessageVariableKey" /></returns>
 		[global::System.Diagnostics.DebuggerStepThrough]
-		public static global::System.Collections.ObjectModel.ReadOnlyCollection<global::SAP.Veltetor.Model.SystemMessageTypeGroup.E__SystemMessageTypeGroup_SystemMessageType__SecondSystemMessageVariableKey> GetLinks(global::SAP.Veltetor.Model.SystemMessageTypeGroup.SystemMessageTypeGroup_SystemMessageType source, global::SAP.Veltetor.Model.SystemMessageTypeGroup.SystemMessageTypeGroupSystemMessageVariableKey target)
+		public static global::System.Collections.ObjectModel.ReadOnlyCollection<global::SAP.Copernicus.Model.SystemMessageTypeGroup.E__SystemMessageTypeGroup_SystemMessageType__SecondSystemMessageVariableKey> GetLinks(global::SAP.Copernicus.Model.SystemMessageTypeGroup.SystemMessageTypeGroup_SystemMessageType source, global::SAP.Copernicus.Model.SystemMessageTypeGroup.SystemMessageTypeGroupSystemMessageVariableKey target)
 		{
 			// Collects every link between the given pair, so the result is never null. It is empty
 			// when no link joins them.
-			List<global::SAP.Veltetor.Model.SystemMessageTypeGroup.E__SystemMessageTypeGroup_SystemMessageType__SecondSystemMessageVariableKey> list = new List<global::SAP.Veltetor.Model.SystemMessageTypeGroup.E__SystemMessageTypeGroup_SystemMessageType__SecondSystemMessageVariableKey>();
+			List<global::SAP.Copernicus.Model.SystemMessageTypeGroup.E__SystemMessageTypeGroup_SystemMessageType__SecondSystemMessageVariableKey> list = new List<global::SAP.Copernicus.Model.SystemMessageTypeGroup.E__SystemMessageTypeGroup_SystemMessageType__SecondSystemMessageVariableKey>();
 
 			// Only links starting at source are scanned, so the cost grows with the source's links
 			// of this type and not with the whole model.
-			IList<global::SAP.Veltetor.Model.SystemMessageTypeGroup.E__SystemMessageTypeGroup_SystemMessageType__SecondSystemMessageVariableKey> extLinks = DomainRoleInfo.GetElementLinks< global::SAP.Veltetor.Model.SystemMessageTypeGroup.E__SystemMessageTypeGroup_SystemMessageType__SecondSystemMessageVariableKey>(source, SourceRoleDomainRoleId);
+			IList<global::SAP.Copernicus.Model.SystemMessageTypeGroup.E__SystemMessageTypeGroup_SystemMessageType__SecondSystemMessageVariableKey> extLinks = DomainRoleInfo.GetElementLinks< global::SAP.Copernicus.Model.SystemMessageTypeGroup.E__SystemMessageTypeGroup_SystemMessageType__SecondSystemMessageVariableKey>(source, SourceRoleDomainRoleId);
 
-			foreach (global::SAP.Veltetor.Model.SystemMessageTypeGroup.E__SystemMessageTypeGroup_SystemMessageType__SecondSystemMessageVariableKey link in extLinks)
+			foreach (global::SAP.Copernicus.Model.SystemMessageTypeGroup.E__SystemMessageTypeGroup_SystemMessageType__SecondSystemMessageVariableKey link in extLinks)
 			{
 				// Calling Equals on target means a null target throws a NullReferenceException
 				// here whenever source has at least one link.
@@ -295,17 +295,17 @@ namespace SAP.Veltetor.Model.SystemMessageTypeGroup
 		/// <summary>
 		/// Helper method to get link instance for given source and target instances.
 		/// </summary>
-		/// <param name="source">Instance of <see cref="SAP.Veltetor.Model.SystemMessageTypeGroup.SystemMessageTypeGroup_SystemMessageType" /></param>
-		/// <param name="target">Instance of <see cref="SAP.Veltetor.Model.SystemMessageTypeGroup.SystemMessageTypeGroupSystemMessageVariableKey" /></param>
-		/// <returns>Instance of <see cref="SAP.Veltetor.Model.SystemMessageTypeGroup.E__SystemMessageTypeGroup_SystemMessageType__SecondSystemMessageVariableKey" /></returns>
+		/// <param name="source">Instance of <see cref="SAP.Copernicus.Model.SystemMessageTypeGroup.SystemMessageTypeGroup_SystemMessageType" /></param>
+		/// <param name="target">Instance of <see cref="SAP.Copernicus.Model.SystemMessageTypeGroup.SystemMessageTypeGroupSystemMessageVariableKey" /></param>
+		/// <returns>Instance of <see cref="SAP.Copernicus.Model.SystemMessageTypeGroup.E__SystemMessageTypeGroup_SystemMessageType__SecondSystemMessageVariableKey" /></returns>
 		[global::System.Diagnostics.DebuggerStepThrough]
-		public static global::SAP.Veltetor.Model.SystemMessageTypeGroup.E__SystemMessageTypeGroup_SystemMessageType__SecondSystemMessageVariableKey GetLink(global::SAP.Veltetor.Model.SystemMessageTypeGroup.SystemMessageTypeGroup_SystemMessageType source, global::SAP.Veltetor.Model.SystemMessageTypeGroup.SystemMessageTypeGroupSystemMessageVariableKey target)
+		public static global::SAP.Copernicus.Model.SystemMessageTypeGroup.E__SystemMessageTypeGroup_SystemMessageType__SecondSystemMessageVariableKey GetLink(global::SAP.Copernicus.Model.SystemMessageTypeGroup.SystemMessageTypeGroup_SystemMessageType source, global::SAP.Copernicus.Model.SystemMessageTypeGroup.SystemMessageTypeGroupSystemMessageVariableKey target)
 		{
 			// Same scan as in GetLinks, but it stops at the first match instead of collecting all
 			// of them.
-			IList<global::SAP.Veltetor.Model.SystemMessageTypeGroup.E__SystemMessageTypeGroup_SystemMessageType__SecondSystemMessageVariableKey> extLinks = DomainRoleInfo.GetElementLinks< global::SAP.Veltetor.Model.SystemMessageTypeGroup.E__SystemMessageTypeGroup_SystemMessageType__SecondSystemMessageVariableKey>(source, SourceRoleDomainRoleId);
+			IList<global::SAP.Copernicus.Model.SystemMessageTypeGroup.E__SystemMessageTypeGroup_SystemMessageType__SecondSystemMessageVariableKey> extLinks = DomainRoleInfo.GetElementLinks< global::SAP.Copernicus.Model.SystemMessageTypeGroup.E__SystemMessageTypeGroup_SystemMessageType__SecondSystemMessageVariableKey>(source, SourceRoleDomainRoleId);
 
-			foreach (global::SAP.Veltetor.Model.SystemMessageTypeGroup.E__SystemMessageTypeGroup_SystemMessageType__SecondSystemMessageVariableKey link in extLinks)
+			foreach (global::SAP.Copernicus.Model.SystemMessageTypeGroup.E__SystemMessageTypeGroup_SystemMessageType__SecondSystemMessageVariableKey link in extLinks)
 			{
 				// Matching uses target's Equals, so a null target throws once any link is visited.
 				if (target.Equals(link.SecondSystemMessageVariableKey))

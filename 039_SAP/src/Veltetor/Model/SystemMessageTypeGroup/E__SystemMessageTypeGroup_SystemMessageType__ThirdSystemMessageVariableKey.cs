@@ -5,7 +5,7 @@ using System.Diagnostics;
 using Microsoft.VisualStudio.Modeling;
 using Microsoft.VisualStudio.Modeling.Design;
 using System.ComponentModel;
-namespace SAP.Veltetor.Model.SystemMessageTypeGroup
+namespace SAP.Copernicus.Model.SystemMessageTypeGroup
 {
 	#region E__SystemMessageTypeGroup_SystemMessageType__ThirdSystemMessageVariableKey class
 
@@ -17,9 +17,9 @@ namespace SAP.Veltetor.Model.SystemMessageTypeGroup
 	[CLSCompliant(true)]
 	[DomainObjectId("fcc6cbfe-1cef-49c7-bbdd-0006b345a55e")]
 	[DomainRelationship(IsEmbedding=true)]
-	[DisplayNameResource("SAP.Veltetor.Model.SystemMessageTypeGroup.E__SystemMessageTypeGroup_SystemMessageType__ThirdSystemMessageVariableKey.DisplayName", typeof(global::SAP.Veltetor.Model.MetamodelDomainModel), "SAP.Veltetor.Model.GeneratedCode.DomainModelResx")]
-	[DescriptionResource("SAP.Veltetor.Model.SystemMessageTypeGroup.E__SystemMessageTypeGroup_SystemMessageType__ThirdSystemMessageVariableKey.Description", typeof(global::SAP.Veltetor.Model.MetamodelDomainModel), "SAP.Veltetor.Model.GeneratedCode.DomainModelResx")]
-	[DomainModelOwner(typeof(global::SAP.Veltetor.Model.MetamodelDomainModel))]
+	[DisplayNameResource("SAP.Copernicus.Model.SystemMessageTypeGroup.E__SystemMessageTypeGroup_SystemMessageType__ThirdSystemMessageVariableKey.DisplayName", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+	[DescriptionResource("SAP.Copernicus.Model.SystemMessageTypeGroup.E__SystemMessageTypeGroup_SystemMessageType__ThirdSystemMessageVariableKey.Description", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+	[DomainModelOwner(typeof(global::SAP.Copernicus.Model.MetamodelDomainModel))]
 	
 	public class E__SystemMessageTypeGroup_SystemMessageType__ThirdSystemMessageVariableKey : global::Microsoft.VisualStudio.Modeling.ElementLink
 	{
@@ -30,7 +30,7 @@ namespace SAP.Veltetor.Model.SystemMessageTypeGroup
 		/// Initializes a new instance of <see cref="E__SystemMessageTypeGroup_SystemMessageType__ThirdSystemMessageVariableKey"/> for the provided
 		/// source and target role instances.
 		/// </summary>
-		public E__SystemMessageTypeGroup_SystemMessageType__ThirdSystemMessageVariableKey(global::SAP.Veltetor.Model.SystemMessageTypeGroup.SystemMessageTypeGroup_SystemMessageType source, global::SAP.Veltetor.Model.SystemMessageTypeGroup.SystemMessageTypeGroupSystemMessageVariableKey target)
+		public E__SystemMessageTypeGroup_SystemMessageType__ThirdSystemMessageVariableKey(global::SAP.Copernicus.Model.SystemMessageTypeGroup.SystemMessageTypeGroup_SystemMessageType source, global::SAP.Copernicus.Model.SystemMessageTypeGroup.SystemMessageTypeGroupSystemMessageVariableKey target)
 			: base((source!=null ? source.Partition : null), new global::Microsoft.VisualStudio.Modeling.RoleAssignment[] { new global::Microsoft.VisualStudio.Modeling.RoleAssignment(SourceRoleDomainRoleId, source), new global::Microsoft.VisualStudio.Modeling.RoleAssignment(ThirdSystemMessageVariableKeyDomainRoleId, target) }, null)
 		{
 		}
@@ -98,12 +98,12 @@ namespace SAP.Veltetor.Model.SystemMessageTypeGroup
 		/// <summary>
 		/// Gets or sets the source role instance.
 		/// </summary>
-		/// <value>Instance of <see cref="SAP.Veltetor.Model.SystemMessageTypeGroup.SystemMessageTypeGroup_SystemMessageType" /></value>
+		/// <value>Instance of <see cref="SAP.Copernicus.Model.SystemMessageTypeGroup.SystemMessageTypeGroup_SystemMessageType" /></value>
 		[DomainObjectId("081e1067-2679-4c8f-afd9-42546697f682")]
-		[DescriptionResource("SAP.Veltetor.Model.SystemMessageTypeGroup.E__SystemMessageTypeGroup_SystemMessageType__ThirdSystemMessageVariableKey/SourceRole.Description", typeof(global::SAP.Veltetor.Model.MetamodelDomainModel), "SAP.Veltetor.Model.GeneratedCode.DomainModelResx")]
-		[DisplayNameResource("SAP.Veltetor.Model.SystemMessageTypeGroup.E__SystemMessageTypeGroup_SystemMessageType__ThirdSystemMessageVariableKey/SourceRole.DisplayName", typeof(global::SAP.Veltetor.Model.MetamodelDomainModel), "SAP.Veltetor.Model.GeneratedCode.DomainModelResx")]
+		[DescriptionResource("SAP.Copernicus.Model.SystemMessageTypeGroup.E__SystemMessageTypeGroup_SystemMessageType__ThirdSystemMessageVariableKey/SourceRole.Description", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+		[DisplayNameResource("SAP.Copernicus.Model.SystemMessageTypeGroup.E__SystemMessageTypeGroup_SystemMessageType__ThirdSystemMessageVariableKey/SourceRole.DisplayName", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
 		[Transient]
-		public virtual global::SAP.Veltetor.Model.SystemMessageTypeGroup.SystemMessageTypeGroup_SystemMessageType SourceRole
+		public virtual global::SAP.Copernicus.Model.SystemMessageTypeGroup.SystemMessageTypeGroup_SystemMessageType SourceRole
 		{
 			// The debugger steps over this getter rather than into the role lookup.
 			[global::System.Diagnostics.DebuggerStepThrough]
@@ -111,7 +111,7 @@ namespace SAP.Veltetor.Model.SystemMessageTypeGroup
 			{
 				// Returns the owner of this link. The cast assumes the source role holds a
 				// SystemMessageTypeGroup_SystemMessageType.
-				return (global::SAP.Veltetor.Model.SystemMessageTypeGroup.SystemMessageTypeGroup_SystemMessageType)DomainRoleInfo.GetRolePlayer(this, SourceRoleDomainRoleId);
+				return (global::SAP.Copernicus.Model.SystemMessageTypeGroup.SystemMessageTypeGroup_SystemMessageType)DomainRoleInfo.GetRolePlayer(this, SourceRoleDomainRoleId);
 			}
 			// Setting a new source moves the embedded key under a different owner.
 			[global::System.Diagnostics.DebuggerStepThrough]
@@ -124,25 +124,25 @@ namespace SAP.Veltetor.Model.SystemMessageTypeGroup
 		}
 
 		/// <summary>
-		/// Helper method to return linked instance for given <see cref="SAP.Veltetor.Model.SystemMessageTypeGroup.SystemMessageTypeGroup_SystemMessageType" />.
+		/// Helper method to return linked instance for given <see cref="SAP.Copernicus.Model.SystemMessageTypeGroup.SystemMessageTypeGroup_SystemMessageType" />.
 		/// </summary>
-		/// <param name="element">Instance of <see cref="SAP.Veltetor.Model.SystemMessageTypeGroup.SystemMessageTypeGroup_SystemMessageType" /></param>
+		/// <param name="element">Instance of <see cref="SAP.Copernicus.Model.SystemMessageTypeGroup.SystemMessageTypeGroup_SystemMessageType" /></param>
 		/// <returns>SourceRole instance.</returns>
 		[global::System.Diagnostics.DebuggerStepThrough]
-		public static global::SAP.Veltetor.Model.SystemMessageTypeGroup.SystemMessageTypeGroup_SystemMessageType GetSourceRole(global::SAP.Veltetor.Model.SystemMessageTypeGroup.SystemMessageTypeGroupSystemMessageVariableKey element)
+		public static global::SAP.Copernicus.Model.SystemMessageTypeGroup.SystemMessageTypeGroup_SystemMessageType GetSourceRole(global::SAP.Copernicus.Model.SystemMessageTypeGroup.SystemMessageTypeGroupSystemMessageVariableKey element)
 		{
 			// Passes the third-key role id, so the lookup starts at the key and returns its owning
 			// source, or null when the key is not embedded by this relationship.
-			return DomainRoleInfo.GetLinkedElement(element, ThirdSystemMessageVariableKeyDomainRoleId) as global::SAP.Veltetor.Model.SystemMessageTypeGroup.SystemMessageTypeGroup_SystemMessageType;
+			return DomainRoleInfo.GetLinkedElement(element, ThirdSystemMessageVariableKeyDomainRoleId) as global::SAP.Copernicus.Model.SystemMessageTypeGroup.SystemMessageTypeGroup_SystemMessageType;
 		}
 
 		/// <summary>
-		/// Helper method to set the link for given instance of <see cref="SAP.Veltetor.Model.SystemMessageTypeGroup.SystemMessageTypeGroup_SystemMessageType" />.
+		/// Helper method to set the link for given instance of <see cref="SAP.Copernicus.Model.SystemMessageTypeGroup.SystemMessageTypeGroup_SystemMessageType" />.
 		/// </summary>
-		/// <param name="element">Instance of <see cref="SAP.Veltetor.Model.SystemMessageTypeGroup.SystemMessageTypeGroup_SystemMessageType" /></param>
-		/// <param name="newSourceRole">Instance of <see cref="SAP.Veltetor.Model.SystemMessageTypeGroup.SystemMessageTypeGroup_SystemMessageType" /> to be linked.</param>
+		/// <param name="element">Instance of <see cref="SAP.Copernicus.Model.SystemMessageTypeGroup.SystemMessageTypeGroup_SystemMessageType" /></param>
+		/// <param name="newSourceRole">Instance of <see cref="SAP.Copernicus.Model.SystemMessageTypeGroup.SystemMessageTypeGroup_SystemMessageType" /> to be linked.</param>
 		[global::System.Diagnostics.DebuggerStepThrough]
-		public static void SetSourceRole(global::SAP.Veltetor.Model.SystemMessageTypeGroup.SystemMessageTypeGroupSystemMessageVariableKey element, global::SAP.Veltetor.Model.SystemMessageTypeGroup.SystemMessageTypeGroup_SystemMessageType newSourceRole)
+		public static void SetSourceRole(global::SAP.Copernicus.Model.SystemMessageTypeGroup.SystemMessageTypeGroupSystemMessageVariableKey element, global::SAP.Copernicus.Model.SystemMessageTypeGroup.SystemMessageTypeGroup_SystemMessageType newSourceRole)
 		{
 			// Treats element as the key end of the link and makes newSourceRole its owner through
 			// this relationship.
@@ -161,12 +161,12 @@ namespace SAP.Veltetor.Model.SystemMessageTypeGroup
 		/// <summary>
 		/// Gets or sets the target role instance.
 		/// </summary>
-		/// <value>Instance of <see cref="SAP.Veltetor.Model.SystemMessageTypeGroup.SystemMessageTypeGroupSystemMessageVariableKey" /></value>
+		/// <value>Instance of <see cref="SAP.Copernicus.Model.SystemMessageTypeGroup.SystemMessageTypeGroupSystemMessageVariableKey" /></value>
 		[DomainObjectId("eec7c6f9-02e2-4f62-b2a6-d87d40abb05a")]
 		[Browsable(false)]
-		[DescriptionResource("SAP.Veltetor.Model.SystemMessageTypeGroup.E__SystemMessageTypeGroup_SystemMessageType__ThirdSystemMessageVariableKey/ThirdSystemMessageVariableKey.Description", typeof(global::SAP.Veltetor.Model.MetamodelDomainModel), "SAP.Veltetor.Model.GeneratedCode.DomainModelResx")]
-		[DisplayNameResource("SAP.Veltetor.Model.SystemMessageTypeGroup.E__SystemMessageTypeGroup_SystemMessageType__ThirdSystemMessageVariableKey/ThirdSystemMessageVariableKey.DisplayName", typeof(global::SAP.Veltetor.Model.MetamodelDomainModel), "SAP.Veltetor.Model.GeneratedCode.DomainModelResx")]
-		public virtual global::SAP.Veltetor.Model.SystemMessageTypeGroup.SystemMessageTypeGroupSystemMessageVariableKey ThirdSystemMessageVariableKey
+		[DescriptionResource("SAP.Copernicus.Model.SystemMessageTypeGroup.E__SystemMessageTypeGroup_SystemMessageType__ThirdSystemMessageVariableKey/ThirdSystemMessageVariableKey.Description", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+		[DisplayNameResource("SAP.Copernicus.Model.SystemMessageTypeGroup.E__SystemMessageTypeGroup_SystemMessageType__ThirdSystemMessageVariableKey/ThirdSystemMessageVariableKey.DisplayName", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+		public virtual global::SAP.Copernicus.Model.SystemMessageTypeGroup.SystemMessageTypeGroupSystemMessageVariableKey ThirdSystemMessageVariableKey
 		{
 			// Accessor for the embedded third key. It is hidden from the property grid.
 			[global::System.Diagnostics.DebuggerStepThrough]
@@ -174,7 +174,7 @@ namespace SAP.Veltetor.Model.SystemMessageTypeGroup
 			{
 				// The cast expects a SystemMessageTypeGroupSystemMessageVariableKey in the target
 				// role.
-				return (global::SAP.Veltetor.Model.SystemMessageTypeGroup.SystemMessageTypeGroupSystemMessageVariableKey)DomainRoleInfo.GetRolePlayer(this, ThirdSystemMessageVariableKeyDomainRoleId);
+				return (global::SAP.Copernicus.Model.SystemMessageTypeGroup.SystemMessageTypeGroupSystemMessageVariableKey)DomainRoleInfo.GetRolePlayer(this, ThirdSystemMessageVariableKeyDomainRoleId);
 			}
 			// Re-points this existing link at another key instead of creating a new link.
 			[global::System.Diagnostics.DebuggerStepThrough]
@@ -186,25 +186,25 @@ namespace SAP.Veltetor.Model.SystemMessageTypeGroup
 		}
 
 		/// <summary>
-		/// Helper method to return linked instance for given <see cref="SAP.Veltetor.Model.SystemMessageTypeGroup.SystemMessageTypeGroupSystemMessageVariableKey" /> .
+		/// Helper method to return linked instance for given <see cref="SAP.Copernicus.Model.SystemMessageTypeGroup.SystemMessageTypeGroupSystemMessageVariableKey" /> .
 		/// </summary>
-		/// <param name="element">Instance of <see cref="SAP.Veltetor.Model.SystemMessageTypeGroup.SystemMessageTypeGroupSystemMessageVariableKey" /> </param>
-		/// <returns>Instance of <see cref="SAP.Veltetor.Model.SystemMessageTypeGroup.SystemMessageTypeGroupSystemMessageVariableKey" /></returns>
+		/// <param name="element">Instance of <see cref="SAP.Copernicus.Model.SystemMessageTypeGroup.SystemMessageTypeGroupSystemMessageVariableKey" /> </param>
+		/// <returns>Instance of <see cref="SAP.Copernicus.Model.SystemMessageTypeGroup.SystemMessageTypeGroupSystemMessageVariableKey" /></returns>
 		[global::System.Diagnostics.DebuggerStepThrough]
-		public static global::SAP.Veltetor.Model.SystemMessageTypeGroup.SystemMessageTypeGroupSystemMessageVariableKey GetThirdSystemMessageVariableKey(global::SAP.Veltetor.Model.SystemMessageTypeGroup.SystemMessageTypeGroup_SystemMessageType element)
+		public static global::SAP.Copernicus.Model.SystemMessageTypeGroup.SystemMessageTypeGroupSystemMessageVariableKey GetThirdSystemMessageVariableKey(global::SAP.Copernicus.Model.SystemMessageTypeGroup.SystemMessageTypeGroup_SystemMessageType element)
 		{
 			// Passes the source role id so the lookup starts at the message type and returns its
 			// third key, or null when there is none.
-			return DomainRoleInfo.GetLinkedElement(element, SourceRoleDomainRoleId) as global::SAP.Veltetor.Model.SystemMessageTypeGroup.SystemMessageTypeGroupSystemMessageVariableKey;
+			return DomainRoleInfo.GetLinkedElement(element, SourceRoleDomainRoleId) as global::SAP.Copernicus.Model.SystemMessageTypeGroup.SystemMessageTypeGroupSystemMessageVariableKey;
 		}
 
 		/// <summary>
-		/// Helper method to set the link for given <see cref="SAP.Veltetor.Model.SystemMessageTypeGroup.SystemMessageTypeGroupSystemMessageVariableKey" /> .
+		/// Helper method to set the link for given <see cref="SAP.Copernicus.Model.SystemMessageTypeGroup.SystemMessageTypeGroupSystemMessageVariableKey" /> .
 		/// </summary>
-		/// <param name="element">Instance of <see cref="SAP.Veltetor.Model.SystemMessageTypeGroup.SystemMessageTypeGroupSystemMessageVariableKey" /></param>
-		/// <param name="newThirdSystemMessageVariableKey">Instance of <see cref="SAP.Veltetor.Model.SystemMessageTypeGroup.SystemMessageTypeGroupSystemMessageVariableKey" />  to be linked.</param>
+		/// <param name="element">Instance of <see cref="SAP.Copernicus.Model.SystemMessageTypeGroup.SystemMessageTypeGroupSystemMessageVariableKey" /></param>
+		/// <param name="newThirdSystemMessageVariableKey">Instance of <see cref="SAP.Copernicus.Model.SystemMessageTypeGroup.SystemMessageTypeGroupSystemMessageVariableKey" />  to be linked.</param>
 		[global::System.Diagnostics.DebuggerStepThrough]
-		public static void SetThirdSystemMessageVariableKey(global::SAP.Veltetor.Model.SystemMessageTypeGroup.SystemMessageTypeGroup_SystemMessageType element, global::SAP.Veltetor.Model.SystemMessageTypeGroup.SystemMessageTypeGroupSystemMessageVariableKey newThirdSystemMessageVariableKey)
+		public static void SetThirdSystemMessageVariableKey(global::SAP.Copernicus.Model.SystemMessageTypeGroup.SystemMessageTypeGroup_SystemMessageType element, global::SAP.Copernicus.Model.SystemMessageTypeGroup.SystemMessageTypeGroupSystemMessageVariableKey newThirdSystemMessageVariableKey)
 		{
 			// Makes newThirdSystemMessageVariableKey the key that element embeds through this
 			// relationship.
@@ -218,13 +218,13 @@ namespace SAP.Veltetor.Model.SystemMessageTypeGroup
 		/// <summary>
 		/// Helper method to get link instance for given source instance.
 		/// </summary>
-		/// <param name="sourceRoleInstance">Instance of <see cref="SAP.Veltetor.Model.SystemMessageTypeGroup.SystemMessageTypeGroup_SystemMessageType" /> </param>
-		/// <returns>Instance of <see cref="SAP.Veltetor.Model.SystemMessageTypeGroup.E__SystemMessageTypeGroup_SystemMessageType__ThirdSystemMessageVariableKey" /></returns>
+		/// <param name="sourceRoleInstance">Instance of <see cref="SAP.Copernicus.Model.SystemMessageTypeGroup.SystemMessageTypeGroup_SystemMessageType" /> </param>
+		/// <returns>Instance of <see cref="SAP.Copernicus.Model.SystemMessageTypeGroup.E__SystemMessageTypeGroup_SystemMessageType__ThirdSystemMessageVariableKey" /></returns>
 		[global::System.Diagnostics.DebuggerStepThrough]
-		public static global::SAP.Veltetor.Model.SystemMessageTypeGroup.E__SystemMessageTypeGroup_SystemMessageType__ThirdSystemMessageVariableKey GetLinkToThirdSystemMessageVariableKey(global::SAP.Veltetor.Model.SystemMessageTypeGroup.SystemMessageTypeGroup_SystemMessageType sourceRoleInstance)
+		public static global::SAP.Copernicus.Model.SystemMessageTypeGroup.E__SystemMessageTypeGroup_SystemMessageType__ThirdSystemMessageVariableKey GetLinkToThirdSystemMessageVariableKey(global::SAP.Copernicus.Model.SystemMessageTypeGroup.SystemMessageTypeGroup_SystemMessageType sourceRoleInstance)
 		{
 			// Lists the links of this type whose source role is played by sourceRoleInstance.
-			IList<global::SAP.Veltetor.Model.SystemMessageTypeGroup.E__SystemMessageTypeGroup_SystemMessageType__ThirdSystemMessageVariableKey> extLinks = DomainRoleInfo.GetElementLinks< global::SAP.Veltetor.Model.SystemMessageTypeGroup.E__SystemMessageTypeGroup_SystemMessageType__ThirdSystemMessageVariableKey>(sourceRoleInstance, SourceRoleDomainRoleId);
+			IList<global::SAP.Copernicus.Model.SystemMessageTypeGroup.E__SystemMessageTypeGroup_SystemMessageType__ThirdSystemMessageVariableKey> extLinks = DomainRoleInfo.GetElementLinks< global::SAP.Copernicus.Model.SystemMessageTypeGroup.E__SystemMessageTypeGroup_SystemMessageType__ThirdSystemMessageVariableKey>(sourceRoleInstance, SourceRoleDomainRoleId);
 			// Null when the source has no third key. Otherwise only the first link is returned.
 			if(extLinks.Count == 0)
 				return null;
@@ -235,13 +235,13 @@ namespace SAP.Veltetor.Model.SystemMessageTypeGroup
 		/// <summary>
 		/// Helper method to get link instance for given target instance.
 		/// </summary>
-		/// <param name="thirdSystemMessageVariableKeyInstance">Instance of <see cref="SAP.Veltetor.Model.SystemMessageTypeGroup.SystemMessageTypeGroupSystemMessageVariableKey" /> </param>
-		/// <returns>Instance of <see cref="SAP.Veltetor.Model.SystemMessageTypeGroup.E__SystemMessageTypeGroup_SystemMessageType__ThirdSystemMessageVariableKey" /></returns>
+		/// <param name="thirdSystemMessageVariableKeyInstance">Instance of <see cref="SAP.Copernicus.Model.SystemMessageTypeGroup.SystemMessageTypeGroupSystemMessageVariableKey" /> </param>
+		/// <returns>Instance of <see cref="SAP.Copernicus.Model.SystemMessageTypeGroup.E__SystemMessageTypeGroup_SystemMessageType__ThirdSystemMessageVariableKey" /></returns>
 		[global::System.Diagnostics.DebuggerStepThrough]
-		public static global::SAP.Veltetor.Model.SystemMessageTypeGroup.E__SystemMessageTypeGroup_SystemMessageType__ThirdSystemMessageVariableKey GetLinkToSourceRole(global::SAP.Veltetor.Model.SystemMessageTypeGroup.SystemMessageTypeGroupSystemMessageVariableKey thirdSystemMessageVariableKeyInstance)
+		public static global::SAP.Copernicus.Model.SystemMessageTypeGroup.E__SystemMessageTypeGroup_SystemMessageType__ThirdSystemMessageVariableKey GetLinkToSourceRole(global::SAP.Copernicus.Model.SystemMessageTypeGroup.SystemMessageTypeGroupSystemMessageVariableKey thirdSystemMessageVariableKeyInstance)
 		{
 			// Looks up the link from the key's side, using the third-key role id.
-			IList<global::SAP.Veltetor.Model.SystemMessageTypeGroup.E__SystemMessageTypeGroup_SystemMessageType__ThirdSystemMessageVariableKey> extLinks = DomainRoleInfo.GetElementLinks< global::SAP.Veltetor.Model.SystemMessageTypeGroup.E__SystemMessageTypeGroup_SystemMessageType__ThirdSystemMessageVariableKey>(thirdSystemMessageVariableKeyInstance, ThirdSystemMessageVariableKeyDomainRoleId);
+			IList<global::SAP.Copernicus.Model.SystemMessageTypeGroup.E__SystemMessageTypeGroup_SystemMessageType__ThirdSystemMessageVariableKey> extLinks = DomainRoleInfo.GetElementLinks< global::SAP.Copernicus.Model.SystemMessageTypeGroup.E__SystemMessageTypeGroup_SystemMessageType__ThirdSystemMessageVariableKey>(thirdSystemMessageVariableKeyInstance, ThirdSystemMessageVariableKeyDomainRoleId);
 			// Null when the key is not embedded here. Otherwise the first link found is returned.
 			if(extLinks.Count == 0)
 				return null;
@@ -252,20 +252,20 @@ namespace SAP.Veltetor.Model.SystemMessageTypeGroup
 		/// <summary>
 		/// Helper method to get list of links for given source and target instances.
 		/// </summary>
-		/// <param name="source">Instance of <see cref="SAP.Veltetor.Model.SystemMessageTypeGroup.SystemMessageTypeGroup_SystemMessageType" /></param>
-		/// <param name="target">Instance of <see cref="SAP.Veltetor.Model.SystemMessageTypeGroup.SystemMessageTypeGroupSystemMessageVariableKey" /></param>
-		/// <returns>List of instance of <see cref="SAP.Veltetor.Model.SystemMessageTypeGroup.E__SystemMessageTypeGroup_SystemMessageType__ThirdSystemMessageVariableKey" /></returns>
+		/// <param name="source">Instance of <see cref="SAP.Copernicus.Model.SystemMessageTypeGroup.SystemMessageTypeGroup_SystemMessageType" /></param>
+		/// <param name="target">Instance of <see cref="SAP.Copernicus.Model.SystemMessageTypeGroup.SystemMessageTypeGroupSystemMessageVariableKey" /></param>
+		/// <returns>List of instance of <see cref="SAP.Copernicus.Model.SystemMessageTypeGroup.E__SystemMessageTypeGroup_SystemMessageType__ThirdSystemMessageVariableKey" /></returns>
 		[global::System.Diagnostics.DebuggerStepThrough]
-		public static global::System.Collections.ObjectModel.ReadOnlyCollection<global::SAP.Veltetor.Model.SystemMessageTypeGroup.E__SystemMessageTypeGroup_SystemMessageType__ThirdSystemMessageVariableKey> GetLinks(global::SAP.Veltetor.Model.SystemMessageTypeGroup.SystemMessageTypeGroup_SystemMessageType source, global::SAP.Veltetor.Model.SystemMessageTypeGroup.SystemMessageTypeGroupSystemMessageVariableKey target)
+		public static global::System.Collections.ObjectModel.ReadOnlyCollection<global::SAP.Copernicus.Model.SystemMessageTypeGroup.E__SystemMessageTypeGroup_SystemMessageType__ThirdSystemMessageVariableKey> GetLinks(global::SAP.Copernicus.Model.SystemMessageTypeGroup.SystemMessageTypeGroup_SystemMessageType source, global::SAP.Copernicus.Model.SystemMessageTypeGroup.SystemMessageTypeGroupSystemMessageVariableKey target)
 		{
 			// The result list starts empty, so an unmatched pair gives an empty collection rather
 			// than null.
-			List<global::SAP.Veltetor.Model.SystemMessageTypeGroup.E__SystemMessageTypeGroup_SystemMessageType__ThirdSystemMessageVariableKey> list = new List<global::SAP.Veltetor.Model.SystemMessageTypeGroup.E__SystemMessageTypeGroup_SystemMessageType__ThirdSystemMessageVariableKey>();
+			List<global::SAP.Copernicus.Model.SystemMessageTypeGroup.E__SystemMessageTypeGroup_SystemMessageType__ThirdSystemMessageVariableKey> list = new List<global::SAP.Copernicus.Model.SystemMessageTypeGroup.E__SystemMessageTypeGroup_SystemMessageType__ThirdSystemMessageVariableKey>();
 
 			// Only the given source's links are scanned.
-			IList<global::SAP.Veltetor.Model.SystemMessageTypeGroup.E__SystemMessageTypeGroup_SystemMessageType__ThirdSystemMessageVariableKey> extLinks = DomainRoleInfo.GetElementLinks< global::SAP.Veltetor.Model.SystemMessageTypeGroup.E__SystemMessageTypeGroup_SystemMessageType__ThirdSystemMessageVariableKey>(source, SourceRoleDomainRoleId);
+			IList<global::SAP.Copernicus.Model.SystemMessageTypeGroup.E__SystemMessageTypeGroup_SystemMessageType__ThirdSystemMessageVariableKey> extLinks = DomainRoleInfo.GetElementLinks< global::SAP.Copernicus.Model.SystemMessageTypeGroup.E__SystemMessageTypeGroup_SystemMessageType__ThirdSystemMessageVariableKey>(source, SourceRoleDomainRoleId);
 
-			foreach (global::SAP.Veltetor.Model.SystemMessageTypeGroup.E__SystemMessageTypeGroup_SystemMessageType__ThirdSystemMessageVariableKey link in extLinks)
+			foreach (global::SAP.Copernicus.Model.SystemMessageTypeGroup.E__SystemMessageTypeGroup_SystemMessageType__ThirdSystemMessageVariableKey link in extLinks)
 			{
 				// A null target throws here as soon as any link is visited.
 				if (target.Equals(link.ThirdSystemMessageVariableKey))
@@ -281,16 +281,16 @@ namespace SAP.Veltetor.Model.SystemMessageTypeGroup
 		/// <summary>
 		/// Helper method to get link instance for given source and target instances.
 		/// </summary>
-		/// <param name="source">Instance of <see cref="SAP.Veltetor.Model.SystemMessageTypeGroup.SystemMessageTypeGroup_SystemMessageType" /></param>
-		/// <param name="target">Instance of <see cref="SAP.Veltetor.Model.SystemMessageTypeGroup.SystemMessageTypeGroupSystemMessageVariableKey" /></param>
-		/// <returns>Instance of <see cref="SAP.Veltetor.Model.SystemMessageTypeGroup.E__SystemMessageTypeGroup_SystemMessageType__ThirdSystemMessageVariableKey" /></returns>
+		/// <param name="source">Instance of <see cref="SAP.Copernicus.Model.SystemMessageTypeGroup.SystemMessageTypeGroup_SystemMessageType" /></param>
+		/// <param name="target">Instance of <see cref="SAP.Copernicus.Model.SystemMessageTypeGroup.SystemMessageTypeGroupSystemMessageVariableKey" /></param>
+		/// <returns>Instance of <see cref="SAP.Copernicus.Model.SystemMessageTypeGroup.E__SystemMessageTypeGroup_SystemMessageType__ThirdSystemMessageVariableKey" /></returns>
 		[global::System.Diagnostics.DebuggerStepThrough]
-		public static global::SAP.Veltetor.Model.SystemMessageTypeGroup.E__SystemMessageTypeGroup_SystemMessageType__ThirdSystemMessageVariableKey GetLink(global::SAP.Veltetor.Model.SystemMessageTypeGroup.SystemMessageTypeGroup_SystemMessageType source, global::SAP.Veltetor.Model.SystemMessageTypeGroup.SystemMessageTypeGroupSystemMessageVariableKey target)
+		public static global::SAP.Copernicus.Model.SystemMessageTypeGroup.E__SystemMessageTypeGroup_SystemMessageType__ThirdSystemMessageVariableKey GetLink(global::SAP.Copernicus.Model.SystemMessageTypeGroup.SystemMessageTypeGroup_SystemMessageType source, global::SAP.Copernicus.Model.SystemMessageTypeGroup.SystemMessageTypeGroupSystemMessageVariableKey target)
 		{
 			// Same scan as in GetLinks, ending at the first match.
-			IList<global::SAP.Veltetor.Model.SystemMessageTypeGroup.E__SystemMessageTypeGroup_SystemMessageType__ThirdSystemMessageVariableKey> extLinks = DomainRoleInfo.GetElementLinks< global::SAP.Veltetor.Model.SystemMessageTypeGroup.E__SystemMessageTypeGroup_SystemMessageType__ThirdSystemMessageVariableKey>(source, SourceRoleDomainRoleId);
+			IList<global::SAP.Copernicus.Model.SystemMessageTypeGroup.E__SystemMessageTypeGroup_SystemMessageType__ThirdSystemMessageVariableKey> extLinks = DomainRoleInfo.GetElementLinks< global::SAP.Copernicus.Model.SystemMessageTypeGroup.E__SystemMessageTypeGroup_SystemMessageType__ThirdSystemMessageVariableKey>(source, SourceRoleDomainRoleId);
 
-			foreach (global::SAP.Veltetor.Model.SystemMessageTypeGroup.E__SystemMessageTypeGroup_SystemMessageType__ThirdSystemMessageVariableKey link in extLinks)
+			foreach (global::SAP.Copernicus.Model.SystemMessageTypeGroup.E__SystemMessageTypeGroup_SystemMessageType__ThirdSystemMessageVariableKey link in extLinks)
 			{
 				// Matching depends on target's Equals, so target must not be null.
 				if (target.Equals(link.ThirdSystemMessageVariableKey))

@@ -4,17 +4,17 @@ using System.Collections.ObjectModel;
 using System.ComponentModel;
 using Microsoft.VisualStudio.Modeling;
 using Microsoft.VisualStudio.Modeling.Design;
-using SAP.Veltetor.Model.SystemMessageTypeGroup;
+using SAP.Copernicus.Model.SystemMessageTypeGroup;
 
-namespace SAP.Veltetor.Model.SystemMessageTypeGroup
+namespace SAP.Copernicus.Model.SystemMessageTypeGroup
 {
 	/// <summary>
 	/// Relationship E__SystemMessageTypeGroup__Status.
 	/// </summary>
 	[CLSCompliant(true)]
 	[DomainObjectId("e0bdcc92-8a28-479e-8d96-e1cb4124d06b")]
-	[DisplayNameResource("SAP.Veltetor.Model.SystemMessageTypeGroup.E__SystemMessageTypeGroup__Status.DisplayName", typeof(MetamodelDomainModel), "SAP.Veltetor.Model.GeneratedCode.DomainModelResx")]
-	[DescriptionResource("SAP.Veltetor.Model.SystemMessageTypeGroup.E__SystemMessageTypeGroup__Status.Description", typeof(MetamodelDomainModel), "SAP.Veltetor.Model.GeneratedCode.DomainModelResx")]
+	[DisplayNameResource("SAP.Copernicus.Model.SystemMessageTypeGroup.E__SystemMessageTypeGroup__Status.DisplayName", typeof(MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+	[DescriptionResource("SAP.Copernicus.Model.SystemMessageTypeGroup.E__SystemMessageTypeGroup__Status.Description", typeof(MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
 	[DomainRelationship(IsEmbedding = true)]
 	[DomainModelOwner(typeof(MetamodelDomainModel))]
 	public class E__SystemMessageTypeGroup__Status : ElementLink
@@ -81,8 +81,8 @@ namespace SAP.Veltetor.Model.SystemMessageTypeGroup
 		/// Property to gain access to the source role of type SystemMessageTypeGroup.
 		/// </summary>
 		[DomainObjectId("4fdde384-3c0c-4733-902f-8f7408ee5554")]
-		[DisplayNameResource("SAP.Veltetor.Model.SystemMessageTypeGroup.E__SystemMessageTypeGroup__Status/SourceRole.DisplayName", typeof(MetamodelDomainModel), "SAP.Veltetor.Model.GeneratedCode.DomainModelResx")]
-		[DescriptionResource("SAP.Veltetor.Model.SystemMessageTypeGroup.E__SystemMessageTypeGroup__Status/SourceRole.Description", typeof(MetamodelDomainModel), "SAP.Veltetor.Model.GeneratedCode.DomainModelResx")]
+		[DisplayNameResource("SAP.Copernicus.Model.SystemMessageTypeGroup.E__SystemMessageTypeGroup__Status/SourceRole.DisplayName", typeof(MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+		[DescriptionResource("SAP.Copernicus.Model.SystemMessageTypeGroup.E__SystemMessageTypeGroup__Status/SourceRole.Description", typeof(MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
 		public virtual SystemMessageTypeGroup SourceRole
 		{
 			[global::System.Diagnostics.DebuggerStepThrough()]
@@ -101,7 +101,7 @@ namespace SAP.Veltetor.Model.SystemMessageTypeGroup
 			}
 		}
 		/// <summary>
-		/// Gets the source role targeting a instance of type SAP.Veltetor.Model.SystemMessageTypeGroup.SystemMessageTypeGroupStatus that is the target linked for a specific instance.
+		/// Gets the source role targeting a instance of type SAP.Copernicus.Model.SystemMessageTypeGroup.SystemMessageTypeGroupStatus that is the target linked for a specific instance.
 		/// </summary>
 		[global::System.Diagnostics.DebuggerStepThrough()]
 		public static SystemMessageTypeGroup GetSourceRole(SystemMessageTypeGroupStatus element)
@@ -112,7 +112,7 @@ namespace SAP.Veltetor.Model.SystemMessageTypeGroup
 			return DomainRoleInfo.GetLinkedElement(element, E__SystemMessageTypeGroup__Status.StatusDomainRoleId) as SystemMessageTypeGroup;
 		}
 		/// <summary>
-		/// Sets the source role targeting a instance of type SAP.Veltetor.Model.SystemMessageTypeGroup.SystemMessageTypeGroupStatus that is the target linked for a specific instance.
+		/// Sets the source role targeting a instance of type SAP.Copernicus.Model.SystemMessageTypeGroup.SystemMessageTypeGroupStatus that is the target linked for a specific instance.
 		/// </summary>
 		[global::System.Diagnostics.DebuggerStepThrough()]
 		public static void SetSourceRole(SystemMessageTypeGroupStatus element, SystemMessageTypeGroup newSourceRole)
@@ -130,8 +130,8 @@ namespace SAP.Veltetor.Model.SystemMessageTypeGroup
 		/// Property to gain access to the target role of type SystemMessageTypeGroupStatus.
 		/// </summary>
 		[DomainObjectId("a9c426ba-73ca-4a12-8960-c093d7722bb3")]
-		[DisplayNameResource("SAP.Veltetor.Model.SystemMessageTypeGroup.E__SystemMessageTypeGroup__Status/Status.DisplayName", typeof(MetamodelDomainModel), "SAP.Veltetor.Model.GeneratedCode.DomainModelResx")]
-		[DescriptionResource("SAP.Veltetor.Model.SystemMessageTypeGroup.E__SystemMessageTypeGroup__Status/Status.Description", typeof(MetamodelDomainModel), "SAP.Veltetor.Model.GeneratedCode.DomainModelResx")]
+		[DisplayNameResource("SAP.Copernicus.Model.SystemMessageTypeGroup.E__SystemMessageTypeGroup__Status/Status.DisplayName", typeof(MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+		[DescriptionResource("SAP.Copernicus.Model.SystemMessageTypeGroup.E__SystemMessageTypeGroup__Status/Status.Description", typeof(MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
 		[Browsable(false)]
 		public virtual SystemMessageTypeGroupStatus Status
 		{
@@ -151,7 +151,7 @@ namespace SAP.Veltetor.Model.SystemMessageTypeGroup
 			}
 		}
 		/// <summary>
-		/// Gets the status targeting a instance of type SAP.Veltetor.Model.SystemMessageTypeGroup.SystemMessageTypeGroup that is the target linked for a specific instance.
+		/// Gets the status targeting a instance of type SAP.Copernicus.Model.SystemMessageTypeGroup.SystemMessageTypeGroup that is the target linked for a specific instance.
 		/// </summary>
 		[global::System.Diagnostics.DebuggerStepThrough()]
 		public static SystemMessageTypeGroupStatus GetStatus(SystemMessageTypeGroup element)
@@ -161,7 +161,7 @@ namespace SAP.Veltetor.Model.SystemMessageTypeGroup
 			return DomainRoleInfo.GetLinkedElement(element, E__SystemMessageTypeGroup__Status.SourceRoleDomainRoleId) as SystemMessageTypeGroupStatus;
 		}
 		/// <summary>
-		/// Sets the status targeting a instance of type SAP.Veltetor.Model.SystemMessageTypeGroup.SystemMessageTypeGroup that is the target linked for a specific instance.
+		/// Sets the status targeting a instance of type SAP.Copernicus.Model.SystemMessageTypeGroup.SystemMessageTypeGroup that is the target linked for a specific instance.
 		/// </summary>
 		[global::System.Diagnostics.DebuggerStepThrough()]
 		public static void SetStatus(SystemMessageTypeGroup element, SystemMessageTypeGroupStatus newStatus)
@@ -178,7 +178,7 @@ namespace SAP.Veltetor.Model.SystemMessageTypeGroup
 		#region Domain model reflection
 
 		/// <summary>
-		/// Domain Class Id for relationship SAP.Veltetor.Model.SystemMessageTypeGroup.E__SystemMessageTypeGroup__Status.
+		/// Domain Class Id for relationship SAP.Copernicus.Model.SystemMessageTypeGroup.E__SystemMessageTypeGroup__Status.
 		/// </summary>
 		public static readonly System.Guid DomainClassId = new System.Guid(0xe0bdcc92, 0x8a28, 0x479e, 0x8d, 0x96, 0xe1, 0xcb, 0x41, 0x24, 0xd0, 0x6b);
 
@@ -194,7 +194,7 @@ namespace SAP.Veltetor.Model.SystemMessageTypeGroup
 		#region Locator
 
 		/// <summary>
-		/// Gets the E__SystemMessageTypeGroup__Status instance that links an instance of type SAP.Veltetor.Model.SystemMessageTypeGroup.SystemMessageTypeGroup as the source and an instance of type SAP.Veltetor.Model.SystemMessageTypeGroup.SystemMessageTypeGroupStatus as the target.
+		/// Gets the E__SystemMessageTypeGroup__Status instance that links an instance of type SAP.Copernicus.Model.SystemMessageTypeGroup.SystemMessageTypeGroup as the source and an instance of type SAP.Copernicus.Model.SystemMessageTypeGroup.SystemMessageTypeGroupStatus as the target.
 		/// </summary>
 		/// <param name="sourceRoleInstance"></param>
 		/// <returns></returns>
@@ -212,7 +212,7 @@ namespace SAP.Veltetor.Model.SystemMessageTypeGroup
 			return links[0];
 		}
 		/// <summary>
-		/// Gets the E__SystemMessageTypeGroup__Status instance that links an instance of type SAP.Veltetor.Model.SystemMessageTypeGroup.SystemMessageTypeGroup as the source and an instance of type SAP.Veltetor.Model.SystemMessageTypeGroup.SystemMessageTypeGroupStatus as the target.
+		/// Gets the E__SystemMessageTypeGroup__Status instance that links an instance of type SAP.Copernicus.Model.SystemMessageTypeGroup.SystemMessageTypeGroup as the source and an instance of type SAP.Copernicus.Model.SystemMessageTypeGroup.SystemMessageTypeGroupStatus as the target.
 		/// </summary>
 		[global::System.Diagnostics.DebuggerStepThrough()]
 		public static E__SystemMessageTypeGroup__Status GetLinkToSourceRole(SystemMessageTypeGroupStatus statusInstance)
@@ -227,7 +227,7 @@ namespace SAP.Veltetor.Model.SystemMessageTypeGroup
 			return links[0];
 		}
 		/// <summary>
-		/// Gets a collection of E__SystemMessageTypeGroup__Status instances that link an instance of type SAP.Veltetor.Model.SystemMessageTypeGroup.SystemMessageTypeGroup as source and an instance of type SAP.Veltetor.Model.SystemMessageTypeGroup.SystemMessageTypeGroupStatus as the target.
+		/// Gets a collection of E__SystemMessageTypeGroup__Status instances that link an instance of type SAP.Copernicus.Model.SystemMessageTypeGroup.SystemMessageTypeGroup as source and an instance of type SAP.Copernicus.Model.SystemMessageTypeGroup.SystemMessageTypeGroupStatus as the target.
 		/// </summary>
 		[global::System.Diagnostics.DebuggerStepThrough()]
 		public static ReadOnlyCollection<E__SystemMessageTypeGroup__Status> GetLinks(SystemMessageTypeGroup source, SystemMessageTypeGroupStatus target)
@@ -249,7 +249,7 @@ namespace SAP.Veltetor.Model.SystemMessageTypeGroup
 			return retrievedLinks.AsReadOnly();
 		}
 		/// <summary>
-		/// Gets the E__SystemMessageTypeGroup__Status instance that links an instance of type SAP.Veltetor.Model.SystemMessageTypeGroup.SystemMessageTypeGroup as the source and an instance of type SAP.Veltetor.Model.SystemMessageTypeGroup.SystemMessageTypeGroupStatus as the target.
+		/// Gets the E__SystemMessageTypeGroup__Status instance that links an instance of type SAP.Copernicus.Model.SystemMessageTypeGroup.SystemMessageTypeGroup as the source and an instance of type SAP.Copernicus.Model.SystemMessageTypeGroup.SystemMessageTypeGroupStatus as the target.
 		/// </summary>
 		[global::System.Diagnostics.DebuggerStepThrough()]
 		public static E__SystemMessageTypeGroup__Status GetLink(SystemMessageTypeGroup source, SystemMessageTypeGroupStatus target)

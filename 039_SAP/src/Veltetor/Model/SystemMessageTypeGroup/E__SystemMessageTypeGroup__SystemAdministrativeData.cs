@@ -4,17 +4,17 @@ using System.Collections.ObjectModel;
 using System.ComponentModel;
 using Microsoft.VisualStudio.Modeling;
 using Microsoft.VisualStudio.Modeling.Design;
-using SAP.Veltetor.Model.SystemMessageTypeGroup;
+using SAP.Copernicus.Model.SystemMessageTypeGroup;
 
-namespace SAP.Veltetor.Model.SystemMessageTypeGroup
+namespace SAP.Copernicus.Model.SystemMessageTypeGroup
 {
 	/// <summary>
 	/// Relationship E__SystemMessageTypeGroup__SystemAdministrativeData.
 	/// </summary>
 	[CLSCompliant(true)]
 	[DomainObjectId("aa20d9e5-f6a7-485b-8d9b-555720e9780b")]
-	[DisplayNameResource("SAP.Veltetor.Model.SystemMessageTypeGroup.E__SystemMessageTypeGroup__SystemAdministrativeData.DisplayName", typeof(MetamodelDomainModel), "SAP.Veltetor.Model.GeneratedCode.DomainModelResx")]
-	[DescriptionResource("SAP.Veltetor.Model.SystemMessageTypeGroup.E__SystemMessageTypeGroup__SystemAdministrativeData.Description", typeof(MetamodelDomainModel), "SAP.Veltetor.Model.GeneratedCode.DomainModelResx")]
+	[DisplayNameResource("SAP.Copernicus.Model.SystemMessageTypeGroup.E__SystemMessageTypeGroup__SystemAdministrativeData.DisplayName", typeof(MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+	[DescriptionResource("SAP.Copernicus.Model.SystemMessageTypeGroup.E__SystemMessageTypeGroup__SystemAdministrativeData.Description", typeof(MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
 	[DomainRelationship(IsEmbedding = true)]
 	[DomainModelOwner(typeof(MetamodelDomainModel))]
 	public class E__SystemMessageTypeGroup__SystemAdministrativeData : ElementLink
@@ -80,8 +80,8 @@ namespace SAP.Veltetor.Model.SystemMessageTypeGroup
 		/// DomainRole SourceRole
 		/// Property to gain access to the source role of type SystemMessageTypeGroup.
 		/// </summary>
-		[DescriptionResource("SAP.Veltetor.Model.SystemMessageTypeGroup.E__SystemMessageTypeGroup__SystemAdministrativeData/SourceRole.Description", typeof(MetamodelDomainModel), "SAP.Veltetor.Model.GeneratedCode.DomainModelResx")]
-		[DisplayNameResource("SAP.Veltetor.Model.SystemMessageTypeGroup.E__SystemMessageTypeGroup__SystemAdministrativeData/SourceRole.DisplayName", typeof(MetamodelDomainModel), "SAP.Veltetor.Model.GeneratedCode.DomainModelResx")]
+		[DescriptionResource("SAP.Copernicus.Model.SystemMessageTypeGroup.E__SystemMessageTypeGroup__SystemAdministrativeData/SourceRole.Description", typeof(MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+		[DisplayNameResource("SAP.Copernicus.Model.SystemMessageTypeGroup.E__SystemMessageTypeGroup__SystemAdministrativeData/SourceRole.DisplayName", typeof(MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
 		[DomainObjectId("a7d98452-4bb6-4004-ad64-fc96d2112ec8")]
 		public virtual SystemMessageTypeGroup SourceRole
 		{
@@ -101,7 +101,7 @@ namespace SAP.Veltetor.Model.SystemMessageTypeGroup
 			}
 		}
 		/// <summary>
-		/// Gets the source role targeting a instance of type SAP.Veltetor.Model.SystemMessageTypeGroup.IDENTITYINDEPENDENT_SystemAdministrativeData that is the target linked for a specific instance.
+		/// Gets the source role targeting a instance of type SAP.Copernicus.Model.SystemMessageTypeGroup.IDENTITYINDEPENDENT_SystemAdministrativeData that is the target linked for a specific instance.
 		/// </summary>
 		[global::System.Diagnostics.DebuggerStepThrough()]
 		public static SystemMessageTypeGroup GetSourceRole(IDENTITYINDEPENDENT_SystemAdministrativeData element)
@@ -111,7 +111,7 @@ namespace SAP.Veltetor.Model.SystemMessageTypeGroup
 			return DomainRoleInfo.GetLinkedElement(element, E__SystemMessageTypeGroup__SystemAdministrativeData.SystemAdministrativeDataDomainRoleId) as SystemMessageTypeGroup;
 		}
 		/// <summary>
-		/// Sets the source role targeting a instance of type SAP.Veltetor.Model.SystemMessageTypeGroup.IDENTITYINDEPENDENT_SystemAdministrativeData that is the target linked for a specific instance.
+		/// Sets the source role targeting a instance of type SAP.Copernicus.Model.SystemMessageTypeGroup.IDENTITYINDEPENDENT_SystemAdministrativeData that is the target linked for a specific instance.
 		/// </summary>
 		[global::System.Diagnostics.DebuggerStepThrough()]
 		public static void SetSourceRole(IDENTITYINDEPENDENT_SystemAdministrativeData element, SystemMessageTypeGroup newSourceRole)
@@ -128,8 +128,8 @@ namespace SAP.Veltetor.Model.SystemMessageTypeGroup
 		/// DomainRole SystemAdministrativeData
 		/// Property to gain access to the target role of type IDENTITYINDEPENDENT_SystemAdministrativeData.
 		/// </summary>
-		[DescriptionResource("SAP.Veltetor.Model.SystemMessageTypeGroup.E__SystemMessageTypeGroup__SystemAdministrativeData/SystemAdministrativeData.Description", typeof(MetamodelDomainModel), "SAP.Veltetor.Model.GeneratedCode.DomainModelResx")]
-		[DisplayNameResource("SAP.Veltetor.Model.SystemMessageTypeGroup.E__SystemMessageTypeGroup__SystemAdministrativeData/SystemAdministrativeData.DisplayName", typeof(MetamodelDomainModel), "SAP.Veltetor.Model.GeneratedCode.DomainModelResx")]
+		[DescriptionResource("SAP.Copernicus.Model.SystemMessageTypeGroup.E__SystemMessageTypeGroup__SystemAdministrativeData/SystemAdministrativeData.Description", typeof(MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+		[DisplayNameResource("SAP.Copernicus.Model.SystemMessageTypeGroup.E__SystemMessageTypeGroup__SystemAdministrativeData/SystemAdministrativeData.DisplayName", typeof(MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
 		[DomainObjectId("e29ed34b-3c85-4fab-b5c9-a3ab512b3f10")]
 		[Browsable(false)]
 		public virtual IDENTITYINDEPENDENT_SystemAdministrativeData SystemAdministrativeData
@@ -150,7 +150,7 @@ namespace SAP.Veltetor.Model.SystemMessageTypeGroup
 			}
 		}
 		/// <summary>
-		/// Gets the systemAdministrativeData targeting a instance of type SAP.Veltetor.Model.SystemMessageTypeGroup.SystemMessageTypeGroup that is the target linked for a specific instance.
+		/// Gets the systemAdministrativeData targeting a instance of type SAP.Copernicus.Model.SystemMessageTypeGroup.SystemMessageTypeGroup that is the target linked for a specific instance.
 		/// </summary>
 		[global::System.Diagnostics.DebuggerStepThrough()]
 		public static IDENTITYINDEPENDENT_SystemAdministrativeData GetSystemAdministrativeData(SystemMessageTypeGroup element)
@@ -160,7 +160,7 @@ namespace SAP.Veltetor.Model.SystemMessageTypeGroup
 			return DomainRoleInfo.GetLinkedElement(element, E__SystemMessageTypeGroup__SystemAdministrativeData.SourceRoleDomainRoleId) as IDENTITYINDEPENDENT_SystemAdministrativeData;
 		}
 		/// <summary>
-		/// Sets the systemAdministrativeData targeting a instance of type SAP.Veltetor.Model.SystemMessageTypeGroup.SystemMessageTypeGroup that is the target linked for a specific instance.
+		/// Sets the systemAdministrativeData targeting a instance of type SAP.Copernicus.Model.SystemMessageTypeGroup.SystemMessageTypeGroup that is the target linked for a specific instance.
 		/// </summary>
 		[global::System.Diagnostics.DebuggerStepThrough()]
 		public static void SetSystemAdministrativeData(SystemMessageTypeGroup element, IDENTITYINDEPENDENT_SystemAdministrativeData newSystemAdministrativeData)
@@ -177,7 +177,7 @@ namespace SAP.Veltetor.Model.SystemMessageTypeGroup
 		#region Domain model reflection
 
 		/// <summary>
-		/// Domain Class Id for relationship SAP.Veltetor.Model.SystemMessageTypeGroup.E__SystemMessageTypeGroup__SystemAdministrativeData.
+		/// Domain Class Id for relationship SAP.Copernicus.Model.SystemMessageTypeGroup.E__SystemMessageTypeGroup__SystemAdministrativeData.
 		/// </summary>
 		public static readonly System.Guid DomainClassId = new System.Guid(0xaa20d9e5, 0xf6a7, 0x485b, 0x8d, 0x9b, 0x55, 0x57, 0x20, 0xe9, 0x78, 0x0b);
 
@@ -193,7 +193,7 @@ namespace SAP.Veltetor.Model.SystemMessageTypeGroup
 		#region Locator
 
 		/// <summary>
-		/// Gets the E__SystemMessageTypeGroup__SystemAdministrativeData instance that links an instance of type SAP.Veltetor.Model.SystemMessageTypeGroup.SystemMessageTypeGroup as the source and an instance of type SAP.Veltetor.Model.SystemMessageTypeGroup.IDENTITYINDEPENDENT_SystemAdministrativeData as the target.
+		/// Gets the E__SystemMessageTypeGroup__SystemAdministrativeData instance that links an instance of type SAP.Copernicus.Model.SystemMessageTypeGroup.SystemMessageTypeGroup as the source and an instance of type SAP.Copernicus.Model.SystemMessageTypeGroup.IDENTITYINDEPENDENT_SystemAdministrativeData as the target.
 		/// </summary>
 		/// <param name="sourceRoleInstance"></param>
 		/// <returns></returns>
@@ -211,7 +211,7 @@ namespace SAP.Veltetor.Model.SystemMessageTypeGroup
 			return links[0];
 		}
 		/// <summary>
-		/// Gets the E__SystemMessageTypeGroup__SystemAdministrativeData instance that links an instance of type SAP.Veltetor.Model.SystemMessageTypeGroup.SystemMessageTypeGroup as the source and an instance of type SAP.Veltetor.Model.SystemMessageTypeGroup.IDENTITYINDEPENDENT_SystemAdministrativeData as the target.
+		/// Gets the E__SystemMessageTypeGroup__SystemAdministrativeData instance that links an instance of type SAP.Copernicus.Model.SystemMessageTypeGroup.SystemMessageTypeGroup as the source and an instance of type SAP.Copernicus.Model.SystemMessageTypeGroup.IDENTITYINDEPENDENT_SystemAdministrativeData as the target.
 		/// </summary>
 		[global::System.Diagnostics.DebuggerStepThrough()]
 		public static E__SystemMessageTypeGroup__SystemAdministrativeData GetLinkToSourceRole(IDENTITYINDEPENDENT_SystemAdministrativeData systemAdministrativeDataInstance)
@@ -226,7 +226,7 @@ namespace SAP.Veltetor.Model.SystemMessageTypeGroup
 			return links[0];
 		}
 		/// <summary>
-		/// Gets a collection of E__SystemMessageTypeGroup__SystemAdministrativeData instances that link an instance of type SAP.Veltetor.Model.SystemMessageTypeGroup.SystemMessageTypeGroup as source and an instance of type SAP.Veltetor.Model.SystemMessageTypeGroup.IDENTITYINDEPENDENT_SystemAdministrativeData as the target.
+		/// Gets a collection of E__SystemMessageTypeGroup__SystemAdministrativeData instances that link an instance of type SAP.Copernicus.Model.SystemMessageTypeGroup.SystemMessageTypeGroup as source and an instance of type SAP.Copernicus.Model.SystemMessageTypeGroup.IDENTITYINDEPENDENT_SystemAdministrativeData as the target.
 		/// </summary>
 		[global::System.Diagnostics.DebuggerStepThrough()]
 		public static ReadOnlyCollection<E__SystemMessageTypeGroup__SystemAdministrativeData> GetLinks(SystemMessageTypeGroup source, IDENTITYINDEPENDENT_SystemAdministrativeData target)
@@ -248,7 +248,7 @@ namespace SAP.Veltetor.Model.SystemMessageTypeGroup
 			return retrievedLinks.AsReadOnly();
 		}
 		/// <summary>
-		/// Gets the E__SystemMessageTypeGroup__SystemAdministrativeData instance that links an instance of type SAP.Veltetor.Model.SystemMessageTypeGroup.SystemMessageTypeGroup as the source and an instance of type SAP.Veltetor.Model.SystemMessageTypeGroup.IDENTITYINDEPENDENT_SystemAdministrativeData as the target.
+		/// Gets the E__SystemMessageTypeGroup__SystemAdministrativeData instance that links an instance of type SAP.Copernicus.Model.SystemMessageTypeGroup.SystemMessageTypeGroup as the source and an instance of type SAP.Copernicus.Model.SystemMessageTypeGroup.IDENTITYINDEPENDENT_SystemAdministrativeData as the target.
 		/// </summary>
 		[global::System.Diagnostics.DebuggerStepThrough()]
 		public static E__SystemMessageTypeGroup__SystemAdministrativeData GetLink(SystemMessageTypeGroup source, IDENTITYINDEPENDENT_SystemAdministrativeData target)

@@ -1,4 +1,4 @@
-namespace SAP.Veltetor.Model.SystemMessageTypeGroup
+namespace SAP.Copernicus.Model.SystemMessageTypeGroup
 {
 	#region Domain-specific code
 
@@ -9,10 +9,10 @@ namespace SAP.Veltetor.Model.SystemMessageTypeGroup
 	/// </summary>
 	[global::System.CLSCompliant(true)]
 	[global::Microsoft.VisualStudio.Modeling.DomainObjectId("448d5a42-cde1-447b-ac7e-5d3a1c94443e")]
-	[global::Microsoft.VisualStudio.Modeling.DomainModelOwner(typeof(global::SAP.Veltetor.Model.MetamodelDomainModel))]
-	[global::Microsoft.VisualStudio.Modeling.Design.DisplayNameResource("SAP.Veltetor.Model.SystemMessageTypeGroup.SystemMessageTypeGroup_SystemMessageType.DisplayName", typeof(global::SAP.Veltetor.Model.MetamodelDomainModel), "SAP.Veltetor.Model.GeneratedCode.DomainModelResx")]
-	[global::Microsoft.VisualStudio.Modeling.Design.DescriptionResource("SAP.Veltetor.Model.SystemMessageTypeGroup.SystemMessageTypeGroup_SystemMessageType.Description", typeof(global::SAP.Veltetor.Model.MetamodelDomainModel), "SAP.Veltetor.Model.GeneratedCode.DomainModelResx")]
-	[EnclosingMetaObjectPartition("SAP.Veltetor.Model.SystemMessageTypeGroup.SystemMessageTypeGroup")]
+	[global::Microsoft.VisualStudio.Modeling.DomainModelOwner(typeof(global::SAP.Copernicus.Model.MetamodelDomainModel))]
+	[global::Microsoft.VisualStudio.Modeling.Design.DisplayNameResource("SAP.Copernicus.Model.SystemMessageTypeGroup.SystemMessageTypeGroup_SystemMessageType.DisplayName", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+	[global::Microsoft.VisualStudio.Modeling.Design.DescriptionResource("SAP.Copernicus.Model.SystemMessageTypeGroup.SystemMessageTypeGroup_SystemMessageType.Description", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+	[EnclosingMetaObjectPartition("SAP.Copernicus.Model.SystemMessageTypeGroup.SystemMessageTypeGroup")]
 	public class SystemMessageTypeGroup_SystemMessageType : MetaObjectNode
 	{
 		#region Constructor, domain class Id
@@ -59,8 +59,8 @@ namespace SAP.Veltetor.Model.SystemMessageTypeGroup
 		/// Gets or sets the value of the Name domain property.
 		/// </summary>
 		[global::Microsoft.VisualStudio.Modeling.DomainObjectId("8f7f14a7-8da0-4390-afc6-502976d6fe77")]
-		[global::Microsoft.VisualStudio.Modeling.Design.DisplayNameResource("SAP.Veltetor.Model.SystemMessageTypeGroup.SystemMessageTypeGroup_SystemMessageType/Name.DisplayName", typeof(global::SAP.Veltetor.Model.MetamodelDomainModel), "SAP.Veltetor.Model.GeneratedCode.DomainModelResx")]
-		[global::Microsoft.VisualStudio.Modeling.Design.DescriptionResource("SAP.Veltetor.Model.SystemMessageTypeGroup.SystemMessageTypeGroup_SystemMessageType/Name.Description", typeof(global::SAP.Veltetor.Model.MetamodelDomainModel), "SAP.Veltetor.Model.GeneratedCode.DomainModelResx")]
+		[global::Microsoft.VisualStudio.Modeling.Design.DisplayNameResource("SAP.Copernicus.Model.SystemMessageTypeGroup.SystemMessageTypeGroup_SystemMessageType/Name.DisplayName", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+		[global::Microsoft.VisualStudio.Modeling.Design.DescriptionResource("SAP.Copernicus.Model.SystemMessageTypeGroup.SystemMessageTypeGroup_SystemMessageType/Name.Description", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
 		public string Name
 		{
 			[global::System.Diagnostics.DebuggerStepThrough]
@@ -76,7 +76,7 @@ namespace SAP.Veltetor.Model.SystemMessageTypeGroup
 			{
 				// Every write goes through the singleton handler, so change notifications always
 				// fire for real changes. Writing namePropertyStorage directly would bypass them.
-				global::SAP.Veltetor.Model.SystemMessageTypeGroup.SystemMessageTypeGroup_SystemMessageType.NamePropertyHandler.Instance.SetValue(this, value);
+				global::SAP.Copernicus.Model.SystemMessageTypeGroup.SystemMessageTypeGroup_SystemMessageType.NamePropertyHandler.Instance.SetValue(this, value);
 			}
 		}
 
@@ -169,8 +169,8 @@ namespace SAP.Veltetor.Model.SystemMessageTypeGroup
 		/// Gets or sets the value of the NodeID domain property.
 		/// </summary>
 		[global::Microsoft.VisualStudio.Modeling.DomainObjectId("9b29f5d8-cd0f-4c8d-98e5-5ca55ba8ef82")]
-		[global::Microsoft.VisualStudio.Modeling.Design.DisplayNameResource("SAP.Veltetor.Model.SystemMessageTypeGroup.SystemMessageTypeGroup_SystemMessageType/NodeID.DisplayName", typeof(global::SAP.Veltetor.Model.MetamodelDomainModel), "SAP.Veltetor.Model.GeneratedCode.DomainModelResx")]
-		[global::Microsoft.VisualStudio.Modeling.Design.DescriptionResource("SAP.Veltetor.Model.SystemMessageTypeGroup.SystemMessageTypeGroup_SystemMessageType/NodeID.Description", typeof(global::SAP.Veltetor.Model.MetamodelDomainModel), "SAP.Veltetor.Model.GeneratedCode.DomainModelResx")]
+		[global::Microsoft.VisualStudio.Modeling.Design.DisplayNameResource("SAP.Copernicus.Model.SystemMessageTypeGroup.SystemMessageTypeGroup_SystemMessageType/NodeID.DisplayName", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+		[global::Microsoft.VisualStudio.Modeling.Design.DescriptionResource("SAP.Copernicus.Model.SystemMessageTypeGroup.SystemMessageTypeGroup_SystemMessageType/NodeID.Description", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
 		public string NodeID
 		{
 			[global::System.Diagnostics.DebuggerStepThrough]
@@ -184,7 +184,7 @@ namespace SAP.Veltetor.Model.SystemMessageTypeGroup
 			{
 				// NodeID is routed through its handler like Name, so equal assignments are ignored
 				// and real changes are bracketed by changing and changed notifications.
-				global::SAP.Veltetor.Model.SystemMessageTypeGroup.SystemMessageTypeGroup_SystemMessageType.NodeIDPropertyHandler.Instance.SetValue(this, value);
+				global::SAP.Copernicus.Model.SystemMessageTypeGroup.SystemMessageTypeGroup_SystemMessageType.NodeIDPropertyHandler.Instance.SetValue(this, value);
 			}
 		}
 
@@ -270,8 +270,8 @@ namespace SAP.Veltetor.Model.SystemMessageTypeGroup
 		/// Gets or sets the value of the ParentNodeID domain property.
 		/// </summary>
 		[global::Microsoft.VisualStudio.Modeling.DomainObjectId("91c5839d-1530-4aaf-95ff-73367e6669e0")]
-		[global::Microsoft.VisualStudio.Modeling.Design.DisplayNameResource("SAP.Veltetor.Model.SystemMessageTypeGroup.SystemMessageTypeGroup_SystemMessageType/ParentNodeID.DisplayName", typeof(global::SAP.Veltetor.Model.MetamodelDomainModel), "SAP.Veltetor.Model.GeneratedCode.DomainModelResx")]
-		[global::Microsoft.VisualStudio.Modeling.Design.DescriptionResource("SAP.Veltetor.Model.SystemMessageTypeGroup.SystemMessageTypeGroup_SystemMessageType/ParentNodeID.Description", typeof(global::SAP.Veltetor.Model.MetamodelDomainModel), "SAP.Veltetor.Model.GeneratedCode.DomainModelResx")]
+		[global::Microsoft.VisualStudio.Modeling.Design.DisplayNameResource("SAP.Copernicus.Model.SystemMessageTypeGroup.SystemMessageTypeGroup_SystemMessageType/ParentNodeID.DisplayName", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+		[global::Microsoft.VisualStudio.Modeling.Design.DescriptionResource("SAP.Copernicus.Model.SystemMessageTypeGroup.SystemMessageTypeGroup_SystemMessageType/ParentNodeID.Description", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
 		public string ParentNodeID
 		{
 			[global::System.Diagnostics.DebuggerStepThrough]
@@ -285,7 +285,7 @@ namespace SAP.Veltetor.Model.SystemMessageTypeGroup
 			{
 				// ParentNodeID is set through its handler. It is a plain string and is not kept in
 				// step with the ToParent link by any code in this class.
-				global::SAP.Veltetor.Model.SystemMessageTypeGroup.SystemMessageTypeGroup_SystemMessageType.ParentNodeIDPropertyHandler.Instance.SetValue(this, value);
+				global::SAP.Copernicus.Model.SystemMessageTypeGroup.SystemMessageTypeGroup_SystemMessageType.ParentNodeIDPropertyHandler.Instance.SetValue(this, value);
 			}
 		}
 
@@ -367,8 +367,8 @@ namespace SAP.Veltetor.Model.SystemMessageTypeGroup
 		/// Gets or sets the value of the OrdinalNumberValue domain property.
 		/// </summary>
 		[global::Microsoft.VisualStudio.Modeling.DomainObjectId("3808b51d-b5a4-4b05-a882-a7447c54280e")]
-		[global::Microsoft.VisualStudio.Modeling.Design.DisplayNameResource("SAP.Veltetor.Model.SystemMessageTypeGroup.SystemMessageTypeGroup_SystemMessageType/OrdinalNumberValue.DisplayName", typeof(global::SAP.Veltetor.Model.MetamodelDomainModel), "SAP.Veltetor.Model.GeneratedCode.DomainModelResx")]
-		[global::Microsoft.VisualStudio.Modeling.Design.DescriptionResource("SAP.Veltetor.Model.SystemMessageTypeGroup.SystemMessageTypeGroup_SystemMessageType/OrdinalNumberValue.Description", typeof(global::SAP.Veltetor.Model.MetamodelDomainModel), "SAP.Veltetor.Model.GeneratedCode.DomainModelResx")]
+		[global::Microsoft.VisualStudio.Modeling.Design.DisplayNameResource("SAP.Copernicus.Model.SystemMessageTypeGroup.SystemMessageTypeGroup_SystemMessageType/OrdinalNumberValue.DisplayName", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+		[global::Microsoft.VisualStudio.Modeling.Design.DescriptionResource("SAP.Copernicus.Model.SystemMessageTypeGroup.SystemMessageTypeGroup_SystemMessageType/OrdinalNumberValue.Description", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
 		public int OrdinalNumberValue
 		{
 			[global::System.Diagnostics.DebuggerStepThrough]
@@ -384,7 +384,7 @@ namespace SAP.Veltetor.Model.SystemMessageTypeGroup
 				// OrdinalNumberValue is set through its handler. Any int is accepted; no range or
 				// uniqueness among siblings is checked here, so negative or duplicate ordinals
 				// pass.
-				global::SAP.Veltetor.Model.SystemMessageTypeGroup.SystemMessageTypeGroup_SystemMessageType.OrdinalNumberValuePropertyHandler.Instance.SetValue(this, value);
+				global::SAP.Copernicus.Model.SystemMessageTypeGroup.SystemMessageTypeGroup_SystemMessageType.OrdinalNumberValuePropertyHandler.Instance.SetValue(this, value);
 			}
 		}
 
@@ -469,8 +469,8 @@ namespace SAP.Veltetor.Model.SystemMessageTypeGroup
 		/// Gets or sets the value of the ErrorMessageUseIndicator domain property.
 		/// </summary>
 		[global::Microsoft.VisualStudio.Modeling.DomainObjectId("4c25af0c-098c-4350-b8ad-fe6a73345b2e")]
-		[global::Microsoft.VisualStudio.Modeling.Design.DisplayNameResource("SAP.Veltetor.Model.SystemMessageTypeGroup.SystemMessageTypeGroup_SystemMessageType/ErrorMessageUseIndicator.DisplayName", typeof(global::SAP.Veltetor.Model.MetamodelDomainModel), "SAP.Veltetor.Model.GeneratedCode.DomainModelResx")]
-		[global::Microsoft.VisualStudio.Modeling.Design.DescriptionResource("SAP.Veltetor.Model.SystemMessageTypeGroup.SystemMessageTypeGroup_SystemMessageType/ErrorMessageUseIndicator.Description", typeof(global::SAP.Veltetor.Model.MetamodelDomainModel), "SAP.Veltetor.Model.GeneratedCode.DomainModelResx")]
+		[global::Microsoft.VisualStudio.Modeling.Design.DisplayNameResource("SAP.Copernicus.Model.SystemMessageTypeGroup.SystemMessageTypeGroup_SystemMessageType/ErrorMessageUseIndicator.DisplayName", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+		[global::Microsoft.VisualStudio.Modeling.Design.DescriptionResource("SAP.Copernicus.Model.SystemMessageTypeGroup.SystemMessageTypeGroup_SystemMessageType/ErrorMessageUseIndicator.Description", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
 		public bool ErrorMessageUseIndicator
 		{
 			[global::System.Diagnostics.DebuggerStepThrough]
@@ -484,7 +484,7 @@ namespace SAP.Veltetor.Model.SystemMessageTypeGroup
 			{
 				// The four severity flags are independent bools. Nothing here forces at least one
 				// of them to be true, nor makes them exclusive.
-				global::SAP.Veltetor.Model.SystemMessageTypeGroup.SystemMessageTypeGroup_SystemMessageType.ErrorMessageUseIndicatorPropertyHandler.Instance.SetValue(this, value);
+				global::SAP.Copernicus.Model.SystemMessageTypeGroup.SystemMessageTypeGroup_SystemMessageType.ErrorMessageUseIndicatorPropertyHandler.Instance.SetValue(this, value);
 			}
 		}
 
@@ -567,8 +567,8 @@ namespace SAP.Veltetor.Model.SystemMessageTypeGroup
 		/// Gets or sets the value of the WarningMessageUseIndicator domain property.
 		/// </summary>
 		[global::Microsoft.VisualStudio.Modeling.DomainObjectId("72ffac0d-14f3-4bc0-b68c-8893668d5267")]
-		[global::Microsoft.VisualStudio.Modeling.Design.DisplayNameResource("SAP.Veltetor.Model.SystemMessageTypeGroup.SystemMessageTypeGroup_SystemMessageType/WarningMessageUseIndicator.DisplayName", typeof(global::SAP.Veltetor.Model.MetamodelDomainModel), "SAP.Veltetor.Model.GeneratedCode.DomainModelResx")]
-		[global::Microsoft.VisualStudio.Modeling.Design.DescriptionResource("SAP.Veltetor.Model.SystemMessageTypeGroup.SystemMessageTypeGroup_SystemMessageType/WarningMessageUseIndicator.Description", typeof(global::SAP.Veltetor.Model.MetamodelDomainModel), "SAP.Veltetor.Model.GeneratedCode.DomainModelResx")]
+		[global::Microsoft.VisualStudio.Modeling.Design.DisplayNameResource("SAP.Copernicus.Model.SystemMessageTypeGroup.SystemMessageTypeGroup_SystemMessageType/WarningMessageUseIndicator.DisplayName", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+		[global::Microsoft.VisualStudio.Modeling.Design.DescriptionResource("SAP.Copernicus.Model.SystemMessageTypeGroup.SystemMessageTypeGroup_SystemMessageType/WarningMessageUseIndicator.Description", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
 		public bool WarningMessageUseIndicator
 		{
 			[global::System.Diagnostics.DebuggerStepThrough]
@@ -581,7 +581,7 @@ namespace SAP.Veltetor.Model.SystemMessageTypeGroup
 			set
 			{
 				// Set through the handler; independent of the other severity flags.
-				global::SAP.Veltetor.Model.SystemMessageTypeGroup.SystemMessageTypeGroup_SystemMessageType.WarningMessageUseIndicatorPropertyHandler.Instance.SetValue(this, value);
+				global::SAP.Copernicus.Model.SystemMessageTypeGroup.SystemMessageTypeGroup_SystemMessageType.WarningMessageUseIndicatorPropertyHandler.Instance.SetValue(this, value);
 			}
 		}
 
@@ -663,8 +663,8 @@ namespace SAP.Veltetor.Model.SystemMessageTypeGroup
 		/// Gets or sets the value of the InformationMessageUseIndicator domain property.
 		/// </summary>
 		[global::Microsoft.VisualStudio.Modeling.DomainObjectId("ffc9ec2a-90ae-46fe-a1f0-8e5796af6432")]
-		[global::Microsoft.VisualStudio.Modeling.Design.DisplayNameResource("SAP.Veltetor.Model.SystemMessageTypeGroup.SystemMessageTypeGroup_SystemMessageType/InformationMessageUseIndicator.DisplayName", typeof(global::SAP.Veltetor.Model.MetamodelDomainModel), "SAP.Veltetor.Model.GeneratedCode.DomainModelResx")]
-		[global::Microsoft.VisualStudio.Modeling.Design.DescriptionResource("SAP.Veltetor.Model.SystemMessageTypeGroup.SystemMessageTypeGroup_SystemMessageType/InformationMessageUseIndicator.Description", typeof(global::SAP.Veltetor.Model.MetamodelDomainModel), "SAP.Veltetor.Model.GeneratedCode.DomainModelResx")]
+		[global::Microsoft.VisualStudio.Modeling.Design.DisplayNameResource("SAP.Copernicus.Model.SystemMessageTypeGroup.SystemMessageTypeGroup_SystemMessageType/InformationMessageUseIndicator.DisplayName", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+		[global::Microsoft.VisualStudio.Modeling.Design.DescriptionResource("SAP.Copernicus.Model.SystemMessageTypeGroup.SystemMessageTypeGroup_SystemMessageType/InformationMessageUseIndicator.Description", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
 		public bool InformationMessageUseIndicator
 		{
 			[global::System.Diagnostics.DebuggerStepThrough]
@@ -677,7 +677,7 @@ namespace SAP.Veltetor.Model.SystemMessageTypeGroup
 			set
 			{
 				// Set through the handler; independent of the other severity flags.
-				global::SAP.Veltetor.Model.SystemMessageTypeGroup.SystemMessageTypeGroup_SystemMessageType.InformationMessageUseIndicatorPropertyHandler.Instance.SetValue(this, value);
+				global::SAP.Copernicus.Model.SystemMessageTypeGroup.SystemMessageTypeGroup_SystemMessageType.InformationMessageUseIndicatorPropertyHandler.Instance.SetValue(this, value);
 			}
 		}
 
@@ -759,8 +759,8 @@ namespace SAP.Veltetor.Model.SystemMessageTypeGroup
 		/// Gets or sets the value of the SuccessMessageUseIndicator domain property.
 		/// </summary>
 		[global::Microsoft.VisualStudio.Modeling.DomainObjectId("82837e39-1ce4-4b54-ae39-8c212737c6d2")]
-		[global::Microsoft.VisualStudio.Modeling.Design.DisplayNameResource("SAP.Veltetor.Model.SystemMessageTypeGroup.SystemMessageTypeGroup_SystemMessageType/SuccessMessageUseIndicator.DisplayName", typeof(global::SAP.Veltetor.Model.MetamodelDomainModel), "SAP.Veltetor.Model.GeneratedCode.DomainModelResx")]
-		[global::Microsoft.VisualStudio.Modeling.Design.DescriptionResource("SAP.Veltetor.Model.SystemMessageTypeGroup.SystemMessageTypeGroup_SystemMessageType/SuccessMessageUseIndicator.Description", typeof(global::SAP.Veltetor.Model.MetamodelDomainModel), "SAP.Veltetor.Model.GeneratedCode.DomainModelResx")]
+		[global::Microsoft.VisualStudio.Modeling.Design.DisplayNameResource("SAP.Copernicus.Model.SystemMessageTypeGroup.SystemMessageTypeGroup_SystemMessageType/SuccessMessageUseIndicator.DisplayName", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+		[global::Microsoft.VisualStudio.Modeling.Design.DescriptionResource("SAP.Copernicus.Model.SystemMessageTypeGroup.SystemMessageTypeGroup_SystemMessageType/SuccessMessageUseIndicator.Description", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
 		public bool SuccessMessageUseIndicator
 		{
 			[global::System.Diagnostics.DebuggerStepThrough]
@@ -773,7 +773,7 @@ namespace SAP.Veltetor.Model.SystemMessageTypeGroup
 			set
 			{
 				// Set through the handler; independent of the other severity flags.
-				global::SAP.Veltetor.Model.SystemMessageTypeGroup.SystemMessageTypeGroup_SystemMessageType.SuccessMessageUseIndicatorPropertyHandler.Instance.SetValue(this, value);
+				global::SAP.Copernicus.Model.SystemMessageTypeGroup.SystemMessageTypeGroup_SystemMessageType.SuccessMessageUseIndicatorPropertyHandler.Instance.SetValue(this, value);
 			}
 		}
 
@@ -855,8 +855,8 @@ namespace SAP.Veltetor.Model.SystemMessageTypeGroup
 		/// Gets or sets the value of the DetailMessagesAllowedIndicator domain property.
 		/// </summary>
 		[global::Microsoft.VisualStudio.Modeling.DomainObjectId("46753102-68dd-4f93-9b81-477a241c28dc")]
-		[global::Microsoft.VisualStudio.Modeling.Design.DisplayNameResource("SAP.Veltetor.Model.SystemMessageTypeGroup.SystemMessageTypeGroup_SystemMessageType/DetailMessagesAllowedIndicator.DisplayName", typeof(global::SAP.Veltetor.Model.MetamodelDomainModel), "SAP.Veltetor.Model.GeneratedCode.DomainModelResx")]
-		[global::Microsoft.VisualStudio.Modeling.Design.DescriptionResource("SAP.Veltetor.Model.SystemMessageTypeGroup.SystemMessageTypeGroup_SystemMessageType/DetailMessagesAllowedIndicator.Description", typeof(global::SAP.Veltetor.Model.MetamodelDomainModel), "SAP.Veltetor.Model.GeneratedCode.DomainModelResx")]
+		[global::Microsoft.VisualStudio.Modeling.Design.DisplayNameResource("SAP.Copernicus.Model.SystemMessageTypeGroup.SystemMessageTypeGroup_SystemMessageType/DetailMessagesAllowedIndicator.DisplayName", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+		[global::Microsoft.VisualStudio.Modeling.Design.DescriptionResource("SAP.Copernicus.Model.SystemMessageTypeGroup.SystemMessageTypeGroup_SystemMessageType/DetailMessagesAllowedIndicator.Description", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
 		public bool DetailMessagesAllowedIndicator
 		{
 			[global::System.Diagnostics.DebuggerStepThrough]
@@ -870,7 +870,7 @@ namespace SAP.Veltetor.Model.SystemMessageTypeGroup
 			{
 				// Set through the handler. This flag is not tied to
 				// DetailMessagesHierarchyTypeCode here; either can change without the other.
-				global::SAP.Veltetor.Model.SystemMessageTypeGroup.SystemMessageTypeGroup_SystemMessageType.DetailMessagesAllowedIndicatorPropertyHandler.Instance.SetValue(this, value);
+				global::SAP.Copernicus.Model.SystemMessageTypeGroup.SystemMessageTypeGroup_SystemMessageType.DetailMessagesAllowedIndicatorPropertyHandler.Instance.SetValue(this, value);
 			}
 		}
 
@@ -946,15 +946,15 @@ namespace SAP.Veltetor.Model.SystemMessageTypeGroup
 		/// <summary>
 		/// Property storage for DetailMessagesHierarchyTypeCode.
 		/// </summary>
-		private global::SAP.Veltetor.Model.SystemMessageTypeGroup.SystemMessageTypeDetailMessagesHierarchyTypeCodeEnum detailMessagesHierarchyTypeCodePropertyStorage;
+		private global::SAP.Copernicus.Model.SystemMessageTypeGroup.SystemMessageTypeDetailMessagesHierarchyTypeCodeEnum detailMessagesHierarchyTypeCodePropertyStorage;
 
 		/// <summary>
 		/// Gets or sets the value of the DetailMessagesHierarchyTypeCode domain property.
 		/// </summary>
 		[global::Microsoft.VisualStudio.Modeling.DomainObjectId("ea2ba900-3e6c-4a27-851e-53ec39b38150")]
-		[global::Microsoft.VisualStudio.Modeling.Design.DisplayNameResource("SAP.Veltetor.Model.SystemMessageTypeGroup.SystemMessageTypeGroup_SystemMessageType/DetailMessagesHierarchyTypeCode.DisplayName", typeof(global::SAP.Veltetor.Model.MetamodelDomainModel), "SAP.Veltetor.Model.GeneratedCode.DomainModelResx")]
-		[global::Microsoft.VisualStudio.Modeling.Design.DescriptionResource("SAP.Veltetor.Model.SystemMessageTypeGroup.SystemMessageTypeGroup_SystemMessageType/DetailMessagesHierarchyTypeCode.Description", typeof(global::SAP.Veltetor.Model.MetamodelDomainModel), "SAP.Veltetor.Model.GeneratedCode.DomainModelResx")]
-		public global::SAP.Veltetor.Model.SystemMessageTypeGroup.SystemMessageTypeDetailMessagesHierarchyTypeCodeEnum DetailMessagesHierarchyTypeCode
+		[global::Microsoft.VisualStudio.Modeling.Design.DisplayNameResource("SAP.Copernicus.Model.SystemMessageTypeGroup.SystemMessageTypeGroup_SystemMessageType/DetailMessagesHierarchyTypeCode.DisplayName", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+		[global::Microsoft.VisualStudio.Modeling.Design.DescriptionResource("SAP.Copernicus.Model.SystemMessageTypeGroup.SystemMessageTypeGroup_SystemMessageType/DetailMessagesHierarchyTypeCode.Description", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+		public global::SAP.Copernicus.Model.SystemMessageTypeGroup.SystemMessageTypeDetailMessagesHierarchyTypeCodeEnum DetailMessagesHierarchyTypeCode
 		{
 			[global::System.Diagnostics.DebuggerStepThrough]
 			get
@@ -968,14 +968,14 @@ namespace SAP.Veltetor.Model.SystemMessageTypeGroup
 			{
 				// Set through the handler. The value is not checked against the defined enum
 				// members, so any cast integer is stored.
-				global::SAP.Veltetor.Model.SystemMessageTypeGroup.SystemMessageTypeGroup_SystemMessageType.DetailMessagesHierarchyTypeCodePropertyHandler.Instance.SetValue(this, value);
+				global::SAP.Copernicus.Model.SystemMessageTypeGroup.SystemMessageTypeGroup_SystemMessageType.DetailMessagesHierarchyTypeCodePropertyHandler.Instance.SetValue(this, value);
 			}
 		}
 
 		/// <summary>
 		/// Responsible for providing implementation of "changing" and "changed" methods for DetailMessagesHierarchyTypeCode domain property.
 		/// </summary>
-		internal sealed class DetailMessagesHierarchyTypeCodePropertyHandler : global::Microsoft.VisualStudio.Modeling.DomainPropertyValueHandler<SystemMessageTypeGroup_SystemMessageType, global::SAP.Veltetor.Model.SystemMessageTypeGroup.SystemMessageTypeDetailMessagesHierarchyTypeCodeEnum> 
+		internal sealed class DetailMessagesHierarchyTypeCodePropertyHandler : global::Microsoft.VisualStudio.Modeling.DomainPropertyValueHandler<SystemMessageTypeGroup_SystemMessageType, global::SAP.Copernicus.Model.SystemMessageTypeGroup.SystemMessageTypeDetailMessagesHierarchyTypeCodeEnum> 
 		{
 			/// <summary>
 			/// Private constructor - only the singleton instance is created.
@@ -998,7 +998,7 @@ namespace SAP.Veltetor.Model.SystemMessageTypeGroup
 			/// Returns the value of the DetailMessagesHierarchyTypeCode domain property.
 			/// </summary>
 			/// <param name="element">The instance of the model element having this property. In all generated code, the actual type of this parameter is known, but this interface requires a generic type.</param>
-			public sealed override global::SAP.Veltetor.Model.SystemMessageTypeGroup.SystemMessageTypeDetailMessagesHierarchyTypeCodeEnum GetValue(SystemMessageTypeGroup_SystemMessageType element)
+			public sealed override global::SAP.Copernicus.Model.SystemMessageTypeGroup.SystemMessageTypeDetailMessagesHierarchyTypeCodeEnum GetValue(SystemMessageTypeGroup_SystemMessageType element)
 			{
 				if (element == null) { throw new global::System.ArgumentNullException("element"); }
 
@@ -1010,11 +1010,11 @@ namespace SAP.Veltetor.Model.SystemMessageTypeGroup
 			/// </summary>
 			/// <param name="element">The instance of the model element having this property. In all generated code, the actual type of this parameter is known, but this interface requires a generic type.</param>
 			/// <param name="newValue">The new value.</param>
-			public sealed override void SetValue(SystemMessageTypeGroup_SystemMessageType element, global::SAP.Veltetor.Model.SystemMessageTypeGroup.SystemMessageTypeDetailMessagesHierarchyTypeCodeEnum newValue)
+			public sealed override void SetValue(SystemMessageTypeGroup_SystemMessageType element, global::SAP.Copernicus.Model.SystemMessageTypeGroup.SystemMessageTypeDetailMessagesHierarchyTypeCodeEnum newValue)
 			{
 				if (element == null) { throw new global::System.ArgumentNullException("element"); }
 
-				global::SAP.Veltetor.Model.SystemMessageTypeGroup.SystemMessageTypeDetailMessagesHierarchyTypeCodeEnum oldValue = this.GetValue(element);
+				global::SAP.Copernicus.Model.SystemMessageTypeGroup.SystemMessageTypeDetailMessagesHierarchyTypeCodeEnum oldValue = this.GetValue(element);
 				// Enum values are compared by their underlying numbers.
 				if (newValue != oldValue)
 				{
@@ -1050,8 +1050,8 @@ namespace SAP.Veltetor.Model.SystemMessageTypeGroup
 		/// Gets or sets the value of the DocumentationID domain property.
 		/// </summary>
 		[global::Microsoft.VisualStudio.Modeling.DomainObjectId("7e2ed4b2-13da-4c05-9945-d2af0c4e6f87")]
-		[global::Microsoft.VisualStudio.Modeling.Design.DisplayNameResource("SAP.Veltetor.Model.SystemMessageTypeGroup.SystemMessageTypeGroup_SystemMessageType/DocumentationID.DisplayName", typeof(global::SAP.Veltetor.Model.MetamodelDomainModel), "SAP.Veltetor.Model.GeneratedCode.DomainModelResx")]
-		[global::Microsoft.VisualStudio.Modeling.Design.DescriptionResource("SAP.Veltetor.Model.SystemMessageTypeGroup.SystemMessageTypeGroup_SystemMessageType/DocumentationID.Description", typeof(global::SAP.Veltetor.Model.MetamodelDomainModel), "SAP.Veltetor.Model.GeneratedCode.DomainModelResx")]
+		[global::Microsoft.VisualStudio.Modeling.Design.DisplayNameResource("SAP.Copernicus.Model.SystemMessageTypeGroup.SystemMessageTypeGroup_SystemMessageType/DocumentationID.DisplayName", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+		[global::Microsoft.VisualStudio.Modeling.Design.DescriptionResource("SAP.Copernicus.Model.SystemMessageTypeGroup.SystemMessageTypeGroup_SystemMessageType/DocumentationID.Description", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
 		public string DocumentationID
 		{
 			[global::System.Diagnostics.DebuggerStepThrough]
@@ -1064,7 +1064,7 @@ namespace SAP.Veltetor.Model.SystemMessageTypeGroup
 			set
 			{
 				// Set through the handler. The string format is not validated here.
-				global::SAP.Veltetor.Model.SystemMessageTypeGroup.SystemMessageTypeGroup_SystemMessageType.DocumentationIDPropertyHandler.Instance.SetValue(this, value);
+				global::SAP.Copernicus.Model.SystemMessageTypeGroup.SystemMessageTypeGroup_SystemMessageType.DocumentationIDPropertyHandler.Instance.SetValue(this, value);
 			}
 		}
 
@@ -1140,15 +1140,15 @@ namespace SAP.Veltetor.Model.SystemMessageTypeGroup
 		/// <summary>
 		/// Property storage for SystemMessageTypeLifeCycleStatusCode.
 		/// </summary>
-		private global::SAP.Veltetor.Model.SystemMessageTypeGroup.SystemMessageTypeLifeCycleStatusCodeEnum systemMessageTypeLifeCycleStatusCodePropertyStorage;
+		private global::SAP.Copernicus.Model.SystemMessageTypeGroup.SystemMessageTypeLifeCycleStatusCodeEnum systemMessageTypeLifeCycleStatusCodePropertyStorage;
 
 		/// <summary>
 		/// Gets or sets the value of the SystemMessageTypeLifeCycleStatusCode domain property.
 		/// </summary>
 		[global::Microsoft.VisualStudio.Modeling.DomainObjectId("73693943-3f33-47e8-9eba-3525b1179cce")]
-		[global::Microsoft.VisualStudio.Modeling.Design.DisplayNameResource("SAP.Veltetor.Model.SystemMessageTypeGroup.SystemMessageTypeGroup_SystemMessageType/SystemMessageTypeLifeCycleStatusCode.DisplayName", typeof(global::SAP.Veltetor.Model.MetamodelDomainModel), "SAP.Veltetor.Model.GeneratedCode.DomainModelResx")]
-		[global::Microsoft.VisualStudio.Modeling.Design.DescriptionResource("SAP.Veltetor.Model.SystemMessageTypeGroup.SystemMessageTypeGroup_SystemMessageType/SystemMessageTypeLifeCycleStatusCode.Description", typeof(global::SAP.Veltetor.Model.MetamodelDomainModel), "SAP.Veltetor.Model.GeneratedCode.DomainModelResx")]
-		public global::SAP.Veltetor.Model.SystemMessageTypeGroup.SystemMessageTypeLifeCycleStatusCodeEnum SystemMessageTypeLifeCycleStatusCode
+		[global::Microsoft.VisualStudio.Modeling.Design.DisplayNameResource("SAP.Copernicus.Model.SystemMessageTypeGroup.SystemMessageTypeGroup_SystemMessageType/SystemMessageTypeLifeCycleStatusCode.DisplayName", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+		[global::Microsoft.VisualStudio.Modeling.Design.DescriptionResource("SAP.Copernicus.Model.SystemMessageTypeGroup.SystemMessageTypeGroup_SystemMessageType/SystemMessageTypeLifeCycleStatusCode.Description", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+		public global::SAP.Copernicus.Model.SystemMessageTypeGroup.SystemMessageTypeLifeCycleStatusCodeEnum SystemMessageTypeLifeCycleStatusCode
 		{
 			[global::System.Diagnostics.DebuggerStepThrough]
 			get
@@ -1161,14 +1161,14 @@ namespace SAP.Veltetor.Model.SystemMessageTypeGroup
 			{
 				// Set through the handler. No transition order between lifecycle statuses is
 				// enforced here; any value may follow any other.
-				global::SAP.Veltetor.Model.SystemMessageTypeGroup.SystemMessageTypeGroup_SystemMessageType.SystemMessageTypeLifeCycleStatusCodePropertyHandler.Instance.SetValue(this, value);
+				global::SAP.Copernicus.Model.SystemMessageTypeGroup.SystemMessageTypeGroup_SystemMessageType.SystemMessageTypeLifeCycleStatusCodePropertyHandler.Instance.SetValue(this, value);
 			}
 		}
 
 		/// <summary>
 		/// Responsible for providing implementation of "changing" and "changed" methods for SystemMessageTypeLifeCycleStatusCode domain property.
 		/// </summary>
-		internal sealed class SystemMessageTypeLifeCycleStatusCodePropertyHandler : global::Microsoft.VisualStudio.Modeling.DomainPropertyValueHandler<SystemMessageTypeGroup_SystemMessageType, global::SAP.Veltetor.Model.SystemMessageTypeGroup.SystemMessageTypeLifeCycleStatusCodeEnum> 
+		internal sealed class SystemMessageTypeLifeCycleStatusCodePropertyHandler : global::Microsoft.VisualStudio.Modeling.DomainPropertyValueHandler<SystemMessageTypeGroup_SystemMessageType, global::SAP.Copernicus.Model.SystemMessageTypeGroup.SystemMessageTypeLifeCycleStatusCodeEnum> 
 		{
 			/// <summary>
 			/// Private constructor - only the singleton instance is created.
@@ -1191,7 +1191,7 @@ namespace SAP.Veltetor.Model.SystemMessageTypeGroup
 			/// Returns the value of the SystemMessageTypeLifeCycleStatusCode domain property.
 			/// </summary>
 			/// <param name="element">The instance of the model element having this property. In all generated code, the actual type of this parameter is known, but this interface requires a generic type.</param>
-			public sealed override global::SAP.Veltetor.Model.SystemMessageTypeGroup.SystemMessageTypeLifeCycleStatusCodeEnum GetValue(SystemMessageTypeGroup_SystemMessageType element)
+			public sealed override global::SAP.Copernicus.Model.SystemMessageTypeGroup.SystemMessageTypeLifeCycleStatusCodeEnum GetValue(SystemMessageTypeGroup_SystemMessageType element)
 			{
 				if (element == null) { throw new global::System.ArgumentNullException("element"); }
 
@@ -1203,11 +1203,11 @@ namespace SAP.Veltetor.Model.SystemMessageTypeGroup
 			/// </summary>
 			/// <param name="element">The instance of the model element having this property. In all generated code, the actual type of this parameter is known, but this interface requires a generic type.</param>
 			/// <param name="newValue">The new value.</param>
-			public sealed override void SetValue(SystemMessageTypeGroup_SystemMessageType element, global::SAP.Veltetor.Model.SystemMessageTypeGroup.SystemMessageTypeLifeCycleStatusCodeEnum newValue)
+			public sealed override void SetValue(SystemMessageTypeGroup_SystemMessageType element, global::SAP.Copernicus.Model.SystemMessageTypeGroup.SystemMessageTypeLifeCycleStatusCodeEnum newValue)
 			{
 				if (element == null) { throw new global::System.ArgumentNullException("element"); }
 
-				global::SAP.Veltetor.Model.SystemMessageTypeGroup.SystemMessageTypeLifeCycleStatusCodeEnum oldValue = this.GetValue(element);
+				global::SAP.Copernicus.Model.SystemMessageTypeGroup.SystemMessageTypeLifeCycleStatusCodeEnum oldValue = this.GetValue(element);
 				// Comparison is on the underlying enum value.
 				if (newValue != oldValue)
 				{
@@ -1244,8 +1244,8 @@ namespace SAP.Veltetor.Model.SystemMessageTypeGroup
 		/// Gets or sets the value of the MessageText domain property.
 		/// </summary>
 		[global::Microsoft.VisualStudio.Modeling.DomainObjectId("fcb7fc1b-9d40-4e65-9702-53afeff90be8")]
-		[global::Microsoft.VisualStudio.Modeling.Design.DisplayNameResource("SAP.Veltetor.Model.SystemMessageTypeGroup.SystemMessageTypeGroup_SystemMessageType/MessageText.DisplayName", typeof(global::SAP.Veltetor.Model.MetamodelDomainModel), "SAP.Veltetor.Model.GeneratedCode.DomainModelResx")]
-		[global::Microsoft.VisualStudio.Modeling.Design.DescriptionResource("SAP.Veltetor.Model.SystemMessageTypeGroup.SystemMessageTypeGroup_SystemMessageType/MessageText.Description", typeof(global::SAP.Veltetor.Model.MetamodelDomainModel), "SAP.Veltetor.Model.GeneratedCode.DomainModelResx")]
+		[global::Microsoft.VisualStudio.Modeling.Design.DisplayNameResource("SAP.Copernicus.Model.SystemMessageTypeGroup.SystemMessageTypeGroup_SystemMessageType/MessageText.DisplayName", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+		[global::Microsoft.VisualStudio.Modeling.Design.DescriptionResource("SAP.Copernicus.Model.SystemMessageTypeGroup.SystemMessageTypeGroup_SystemMessageType/MessageText.Description", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
 		public string MessageText
 		{
 			[global::System.Diagnostics.DebuggerStepThrough]
@@ -1259,7 +1259,7 @@ namespace SAP.Veltetor.Model.SystemMessageTypeGroup
 			{
 				// Set through the handler. Text of any length, including empty or null, is
 				// accepted.
-				global::SAP.Veltetor.Model.SystemMessageTypeGroup.SystemMessageTypeGroup_SystemMessageType.MessageTextPropertyHandler.Instance.SetValue(this, value);
+				global::SAP.Copernicus.Model.SystemMessageTypeGroup.SystemMessageTypeGroup_SystemMessageType.MessageTextPropertyHandler.Instance.SetValue(this, value);
 			}
 		}
 
@@ -1354,13 +1354,13 @@ namespace SAP.Veltetor.Model.SystemMessageTypeGroup
 		/// <summary>
 		/// Returns the element linked to the current element by the <see cref="SystemMessageTypeGroup_SystemMessageType.Key"/> target role.
 		/// </summary>
-		public virtual global::SAP.Veltetor.Model.SystemMessageTypeGroup.SystemMessageTypeGroupSystemMessageTypeKey Key
+		public virtual global::SAP.Copernicus.Model.SystemMessageTypeGroup.SystemMessageTypeGroupSystemMessageTypeKey Key
 		{
 			[global::System.Diagnostics.DebuggerStepThrough]
 			get
 			{
 				// Returns null when there is no link or the linked element is not of the Key type.
-				return global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetLinkedElement(this, E__SystemMessageTypeGroup_SystemMessageType__Key.SourceRoleDomainRoleId) as global::SAP.Veltetor.Model.SystemMessageTypeGroup.SystemMessageTypeGroupSystemMessageTypeKey;
+				return global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetLinkedElement(this, E__SystemMessageTypeGroup_SystemMessageType__Key.SourceRoleDomainRoleId) as global::SAP.Copernicus.Model.SystemMessageTypeGroup.SystemMessageTypeGroupSystemMessageTypeKey;
 			}
 			[global::System.Diagnostics.DebuggerStepThrough]
 			set
@@ -1422,7 +1422,7 @@ namespace SAP.Veltetor.Model.SystemMessageTypeGroup
 		/// <summary>
 		/// Returns the element linked to the current element by the <see cref="SystemMessageTypeGroup_SystemMessageType.FirstSystemMessageVariableKey"/> target role.
 		/// </summary>
-		public virtual global::SAP.Veltetor.Model.SystemMessageTypeGroup.SystemMessageTypeGroupSystemMessageVariableKey FirstSystemMessageVariableKey
+		public virtual global::SAP.Copernicus.Model.SystemMessageTypeGroup.SystemMessageTypeGroupSystemMessageVariableKey FirstSystemMessageVariableKey
 		{
 			[global::System.Diagnostics.DebuggerStepThrough]
 			get
@@ -1430,7 +1430,7 @@ namespace SAP.Veltetor.Model.SystemMessageTypeGroup
 				// The four variable key roles are separate relationships. Filling the first slot
 				// does not affect the others, and nothing stops one key element from being linked
 				// in more than one slot.
-				return global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetLinkedElement(this, E__SystemMessageTypeGroup_SystemMessageType__FirstSystemMessageVariableKey.SourceRoleDomainRoleId) as global::SAP.Veltetor.Model.SystemMessageTypeGroup.SystemMessageTypeGroupSystemMessageVariableKey;
+				return global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetLinkedElement(this, E__SystemMessageTypeGroup_SystemMessageType__FirstSystemMessageVariableKey.SourceRoleDomainRoleId) as global::SAP.Copernicus.Model.SystemMessageTypeGroup.SystemMessageTypeGroupSystemMessageVariableKey;
 			}
 			[global::System.Diagnostics.DebuggerStepThrough]
 			set
@@ -1446,13 +1446,13 @@ namespace SAP.Veltetor.Model.SystemMessageTypeGroup
 		/// <summary>
 		/// Returns the element linked to the current element by the <see cref="SystemMessageTypeGroup_SystemMessageType.SecondSystemMessageVariableKey"/> target role.
 		/// </summary>
-		public virtual global::SAP.Veltetor.Model.SystemMessageTypeGroup.SystemMessageTypeGroupSystemMessageVariableKey SecondSystemMessageVariableKey
+		public virtual global::SAP.Copernicus.Model.SystemMessageTypeGroup.SystemMessageTypeGroupSystemMessageVariableKey SecondSystemMessageVariableKey
 		{
 			[global::System.Diagnostics.DebuggerStepThrough]
 			get
 			{
 				// Returns null if the second slot is empty.
-				return global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetLinkedElement(this, E__SystemMessageTypeGroup_SystemMessageType__SecondSystemMessageVariableKey.SourceRoleDomainRoleId) as global::SAP.Veltetor.Model.SystemMessageTypeGroup.SystemMessageTypeGroupSystemMessageVariableKey;
+				return global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetLinkedElement(this, E__SystemMessageTypeGroup_SystemMessageType__SecondSystemMessageVariableKey.SourceRoleDomainRoleId) as global::SAP.Copernicus.Model.SystemMessageTypeGroup.SystemMessageTypeGroupSystemMessageVariableKey;
 			}
 			[global::System.Diagnostics.DebuggerStepThrough]
 			set
@@ -1468,13 +1468,13 @@ namespace SAP.Veltetor.Model.SystemMessageTypeGroup
 		/// <summary>
 		/// Returns the element linked to the current element by the <see cref="SystemMessageTypeGroup_SystemMessageType.ThirdSystemMessageVariableKey"/> target role.
 		/// </summary>
-		public virtual global::SAP.Veltetor.Model.SystemMessageTypeGroup.SystemMessageTypeGroupSystemMessageVariableKey ThirdSystemMessageVariableKey
+		public virtual global::SAP.Copernicus.Model.SystemMessageTypeGroup.SystemMessageTypeGroupSystemMessageVariableKey ThirdSystemMessageVariableKey
 		{
 			[global::System.Diagnostics.DebuggerStepThrough]
 			get
 			{
 				// Returns null if the third slot is empty.
-				return global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetLinkedElement(this, E__SystemMessageTypeGroup_SystemMessageType__ThirdSystemMessageVariableKey.SourceRoleDomainRoleId) as global::SAP.Veltetor.Model.SystemMessageTypeGroup.SystemMessageTypeGroupSystemMessageVariableKey;
+				return global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetLinkedElement(this, E__SystemMessageTypeGroup_SystemMessageType__ThirdSystemMessageVariableKey.SourceRoleDomainRoleId) as global::SAP.Copernicus.Model.SystemMessageTypeGroup.SystemMessageTypeGroupSystemMessageVariableKey;
 			}
 			[global::System.Diagnostics.DebuggerStepThrough]
 			set
@@ -1490,13 +1490,13 @@ namespace SAP.Veltetor.Model.SystemMessageTypeGroup
 		/// <summary>
 		/// Returns the element linked to the current element by the <see cref="SystemMessageTypeGroup_SystemMessageType.FourthSystemMessageVariableKey"/> target role.
 		/// </summary>
-		public virtual global::SAP.Veltetor.Model.SystemMessageTypeGroup.SystemMessageTypeGroupSystemMessageVariableKey FourthSystemMessageVariableKey
+		public virtual global::SAP.Copernicus.Model.SystemMessageTypeGroup.SystemMessageTypeGroupSystemMessageVariableKey FourthSystemMessageVariableKey
 		{
 			[global::System.Diagnostics.DebuggerStepThrough]
 			get
 			{
 				// Returns null if the fourth slot is empty.
-				return global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetLinkedElement(this, E__SystemMessageTypeGroup_SystemMessageType__FourthSystemMessageVariableKey.SourceRoleDomainRoleId) as global::SAP.Veltetor.Model.SystemMessageTypeGroup.SystemMessageTypeGroupSystemMessageVariableKey;
+				return global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetLinkedElement(this, E__SystemMessageTypeGroup_SystemMessageType__FourthSystemMessageVariableKey.SourceRoleDomainRoleId) as global::SAP.Copernicus.Model.SystemMessageTypeGroup.SystemMessageTypeGroupSystemMessageVariableKey;
 			}
 			[global::System.Diagnostics.DebuggerStepThrough]
 			set
@@ -1512,14 +1512,14 @@ namespace SAP.Veltetor.Model.SystemMessageTypeGroup
 		/// <summary>
 		/// Returns the element linked to the current element by the <see cref="SystemMessageTypeGroup_SystemMessageType.ToParent"/> source role.
 		/// </summary>
-		public virtual global::SAP.Veltetor.Model.SystemMessageTypeGroup.SystemMessageTypeGroup ToParent
+		public virtual global::SAP.Copernicus.Model.SystemMessageTypeGroup.SystemMessageTypeGroup ToParent
 		{
 			[global::System.Diagnostics.DebuggerStepThrough]
 			get
 			{
 				// The owning group is reached through the embedding relationship from this
 				// element's side. It is null for an element not yet placed in a group.
-				return global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetLinkedElement(this, C__SystemMessageTypeGroup__SystemMessageType.SystemMessageTypeDomainRoleId) as global::SAP.Veltetor.Model.SystemMessageTypeGroup.SystemMessageTypeGroup;
+				return global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetLinkedElement(this, C__SystemMessageTypeGroup__SystemMessageType.SystemMessageTypeDomainRoleId) as global::SAP.Copernicus.Model.SystemMessageTypeGroup.SystemMessageTypeGroup;
 			}
 			[global::System.Diagnostics.DebuggerStepThrough]
 			set
@@ -1536,14 +1536,14 @@ namespace SAP.Veltetor.Model.SystemMessageTypeGroup
 		/// <summary>
 		/// Returns the element linked to the current element by the <see cref="SystemMessageTypeGroup_SystemMessageType.FirstSystemMessageVariable"/> target role.
 		/// </summary>
-		public virtual global::SAP.Veltetor.Model.SystemMessageTypeGroup.SystemMessageTypeGroup_SystemMessageVariable FirstSystemMessageVariable
+		public virtual global::SAP.Copernicus.Model.SystemMessageTypeGroup.SystemMessageTypeGroup_SystemMessageVariable FirstSystemMessageVariable
 		{
 			[global::System.Diagnostics.DebuggerStepThrough]
 			get
 			{
 				// The variable links are independent of the matching variable key roles. A
 				// variable may be linked without its key and the reverse.
-				return global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetLinkedElement(this, A__SystemMessageTypeGroup_SystemMessageType__FirstSystemMessageVariable.SourceRoleDomainRoleId) as global::SAP.Veltetor.Model.SystemMessageTypeGroup.SystemMessageTypeGroup_SystemMessageVariable;
+				return global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetLinkedElement(this, A__SystemMessageTypeGroup_SystemMessageType__FirstSystemMessageVariable.SourceRoleDomainRoleId) as global::SAP.Copernicus.Model.SystemMessageTypeGroup.SystemMessageTypeGroup_SystemMessageVariable;
 			}
 			[global::System.Diagnostics.DebuggerStepThrough]
 			set
@@ -1559,13 +1559,13 @@ namespace SAP.Veltetor.Model.SystemMessageTypeGroup
 		/// <summary>
 		/// Returns the element linked to the current element by the <see cref="SystemMessageTypeGroup_SystemMessageType.FourthSystemMessageVariable"/> target role.
 		/// </summary>
-		public virtual global::SAP.Veltetor.Model.SystemMessageTypeGroup.SystemMessageTypeGroup_SystemMessageVariable FourthSystemMessageVariable
+		public virtual global::SAP.Copernicus.Model.SystemMessageTypeGroup.SystemMessageTypeGroup_SystemMessageVariable FourthSystemMessageVariable
 		{
 			[global::System.Diagnostics.DebuggerStepThrough]
 			get
 			{
 				// Returns null if no fourth variable is linked.
-				return global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetLinkedElement(this, A__SystemMessageTypeGroup_SystemMessageType__FourthSystemMessageVariable.SourceRoleDomainRoleId) as global::SAP.Veltetor.Model.SystemMessageTypeGroup.SystemMessageTypeGroup_SystemMessageVariable;
+				return global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetLinkedElement(this, A__SystemMessageTypeGroup_SystemMessageType__FourthSystemMessageVariable.SourceRoleDomainRoleId) as global::SAP.Copernicus.Model.SystemMessageTypeGroup.SystemMessageTypeGroup_SystemMessageVariable;
 			}
 			[global::System.Diagnostics.DebuggerStepThrough]
 			set
@@ -1581,13 +1581,13 @@ namespace SAP.Veltetor.Model.SystemMessageTypeGroup
 		/// <summary>
 		/// Returns the element linked to the current element by the <see cref="SystemMessageTypeGroup_SystemMessageType.SecondSystemMessageVariable"/> target role.
 		/// </summary>
-		public virtual global::SAP.Veltetor.Model.SystemMessageTypeGroup.SystemMessageTypeGroup_SystemMessageVariable SecondSystemMessageVariable
+		public virtual global::SAP.Copernicus.Model.SystemMessageTypeGroup.SystemMessageTypeGroup_SystemMessageVariable SecondSystemMessageVariable
 		{
 			[global::System.Diagnostics.DebuggerStepThrough]
 			get
 			{
 				// Returns null if no second variable is linked.
-				return global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetLinkedElement(this, A__SystemMessageTypeGroup_SystemMessageType__SecondSystemMessageVariable.SourceRoleDomainRoleId) as global::SAP.Veltetor.Model.SystemMessageTypeGroup.SystemMessageTypeGroup_SystemMessageVariable;
+				return global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetLinkedElement(this, A__SystemMessageTypeGroup_SystemMessageType__SecondSystemMessageVariable.SourceRoleDomainRoleId) as global::SAP.Copernicus.Model.SystemMessageTypeGroup.SystemMessageTypeGroup_SystemMessageVariable;
 			}
 			[global::System.Diagnostics.DebuggerStepThrough]
 			set
@@ -1603,13 +1603,13 @@ namespace SAP.Veltetor.Model.SystemMessageTypeGroup
 		/// <summary>
 		/// Returns the element linked to the current element by the <see cref="SystemMessageTypeGroup_SystemMessageType.ThirdSystemMessageVariable"/> target role.
 		/// </summary>
-		public virtual global::SAP.Veltetor.Model.SystemMessageTypeGroup.SystemMessageTypeGroup_SystemMessageVariable ThirdSystemMessageVariable
+		public virtual global::SAP.Copernicus.Model.SystemMessageTypeGroup.SystemMessageTypeGroup_SystemMessageVariable ThirdSystemMessageVariable
 		{
 			[global::System.Diagnostics.DebuggerStepThrough]
 			get
 			{
 				// Returns null if no third variable is linked.
-				return global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetLinkedElement(this, A__SystemMessageTypeGroup_SystemMessageType__ThirdSystemMessageVariable.SourceRoleDomainRoleId) as global::SAP.Veltetor.Model.SystemMessageTypeGroup.SystemMessageTypeGroup_SystemMessageVariable;
+				return global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetLinkedElement(this, A__SystemMessageTypeGroup_SystemMessageType__ThirdSystemMessageVariable.SourceRoleDomainRoleId) as global::SAP.Copernicus.Model.SystemMessageTypeGroup.SystemMessageTypeGroup_SystemMessageVariable;
 			}
 			[global::System.Diagnostics.DebuggerStepThrough]
 			set
@@ -1625,14 +1625,14 @@ namespace SAP.Veltetor.Model.SystemMessageTypeGroup
 		/// <summary>
 		/// Returns the element linked to the current element by the <see cref="SystemMessageTypeGroup_SystemMessageType.DefaultSolutionUIText"/> target role.
 		/// </summary>
-		public virtual global::SAP.Veltetor.Model.UIText.UIText DefaultSolutionUIText
+		public virtual global::SAP.Copernicus.Model.UIText.UIText DefaultSolutionUIText
 		{
 			[global::System.Diagnostics.DebuggerStepThrough]
 			get
 			{
 				// Returns null when no text is linked or the linked element is not a UIText. It is
 				// separate from DefaultSolutionUITextKey.
-				return global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetLinkedElement(this, A__SystemMessageTypeGroup_SystemMessageType__DefaultSolutionUIText.SourceRoleDomainRoleId) as global::SAP.Veltetor.Model.UIText.UIText;
+				return global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetLinkedElement(this, A__SystemMessageTypeGroup_SystemMessageType__DefaultSolutionUIText.SourceRoleDomainRoleId) as global::SAP.Copernicus.Model.UIText.UIText;
 			}
 			[global::System.Diagnostics.DebuggerStepThrough]
 			set
@@ -1649,14 +1649,14 @@ namespace SAP.Veltetor.Model.SystemMessageTypeGroup
 		/// <summary>
 		/// Returns the root element of this element.
 		/// </summary>
-		public global::SAP.Veltetor.Model.SystemMessageTypeGroup.SystemMessageTypeGroup ToRoot
+		public global::SAP.Copernicus.Model.SystemMessageTypeGroup.SystemMessageTypeGroup ToRoot
 		{
 			get
 			{
 				// The result is computed on every read and is not cached, so it follows any
 				// re-parenting immediately. It is read-only, so the root can only change through
 				// ToParent.
-				return global::SAP.Veltetor.Model.MetamodelExtensions.ToRoot<global::SAP.Veltetor.Model.SystemMessageTypeGroup.SystemMessageTypeGroup>(this);
+				return global::SAP.Copernicus.Model.MetamodelExtensions.ToRoot<global::SAP.Copernicus.Model.SystemMessageTypeGroup.SystemMessageTypeGroup>(this);
 			}
 		}
 

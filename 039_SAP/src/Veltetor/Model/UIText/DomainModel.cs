@@ -5,7 +5,7 @@ using Microsoft.VisualStudio.Modeling;
 using Microsoft.VisualStudio.Modeling.Design;
 
 #pragma warning disable 1591 // Disable warnings about missing XML documentation
-namespace SAP.Veltetor.Model.UIText
+namespace SAP.Copernicus.Model.UIText
 {
 	#region Domain relationship '{3aab7241-0800-4311-a99d-62eae8f4403b}' (Embedding relationship)
 	/// <summary>
@@ -13,8 +13,8 @@ namespace SAP.Veltetor.Model.UIText
 	/// </summary>
 	[DomainRelationship(IsEmbedding=true)]
 	[DomainObjectId("3aab7241-0800-4311-a99d-62eae8f4403b")]
-	[DisplayNameResource("SAP.Veltetor.Model.UIText.E__UIText__UUIDKey.DisplayName", typeof(global::SAP.Veltetor.Model.MetamodelDomainModel), "SAP.Veltetor.Model.GeneratedCode.DomainModelResx")]
-	[DescriptionResource("SAP.Veltetor.Model.UIText.E__UIText__UUIDKey.Description", typeof(global::SAP.Veltetor.Model.MetamodelDomainModel), "SAP.Veltetor.Model.GeneratedCode.DomainModelResx")]
+	[DisplayNameResource("SAP.Copernicus.Model.UIText.E__UIText__UUIDKey.DisplayName", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+	[DescriptionResource("SAP.Copernicus.Model.UIText.E__UIText__UUIDKey.Description", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
 	[CLSCompliant(true)]
 	[DomainModelOwner(typeof(MetamodelDomainModel))]
 	public class E__UIText__UUIDKey : ElementLink
@@ -78,17 +78,17 @@ namespace SAP.Veltetor.Model.UIText
 		/// <summary>
 		/// DomainRole SourceRole: Get the 'SourceRole' role player.
 		/// </summary>
-		[DisplayNameResource("SAP.Veltetor.Model.UIText.E__UIText__UUIDKey/SourceRole.DisplayName", typeof(global::SAP.Veltetor.Model.MetamodelDomainModel), "SAP.Veltetor.Model.GeneratedCode.DomainModelResx")]
-		[DescriptionResource("SAP.Veltetor.Model.UIText.E__UIText__UUIDKey/SourceRole.Description", typeof(global::SAP.Veltetor.Model.MetamodelDomainModel), "SAP.Veltetor.Model.GeneratedCode.DomainModelResx")]
+		[DisplayNameResource("SAP.Copernicus.Model.UIText.E__UIText__UUIDKey/SourceRole.DisplayName", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+		[DescriptionResource("SAP.Copernicus.Model.UIText.E__UIText__UUIDKey/SourceRole.Description", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
 		[DomainObjectId("0ab1f0f8-b386-42af-8815-81a90e242c96")]
-		public virtual global::SAP.Veltetor.Model.UIText.UIText SourceRole
+		public virtual global::SAP.Copernicus.Model.UIText.UIText SourceRole
 		{
 			[DebuggerStepThrough]
 			get
 			{
 				// The direct cast throws InvalidCastException if the player has another type,
 				// unlike the static getters, which return null.
-				return (global::SAP.Veltetor.Model.UIText.UIText)DomainRoleInfo.GetRolePlayer(this, SourceRoleDomainRoleId);
+				return (global::SAP.Copernicus.Model.UIText.UIText)DomainRoleInfo.GetRolePlayer(this, SourceRoleDomainRoleId);
 			}
 			[DebuggerStepThrough]
 			set
@@ -102,19 +102,19 @@ namespace SAP.Veltetor.Model.UIText
 		/// Get function for SourceRole ('SourceRole' role player property).
 		/// </summary>
 		[DebuggerStepThrough]
-		public static global::SAP.Veltetor.Model.UIText.UIText GetSourceRole(global::SAP.Veltetor.Model.UIText.MetaObjectUUIDKey element)
+		public static global::SAP.Copernicus.Model.UIText.UIText GetSourceRole(global::SAP.Copernicus.Model.UIText.MetaObjectUUIDKey element)
 		{
 			// The element is a MetaObjectUUIDKey, so the lookup starts from the UUIDKey role and
 			// yields the UIText at the other end. The "as" cast returns null, not an exception,
 			// when no link exists or the player has another type.
-			return DomainRoleInfo.GetLinkedElement(element, UUIDKeyDomainRoleId) as global::SAP.Veltetor.Model.UIText.UIText;
+			return DomainRoleInfo.GetLinkedElement(element, UUIDKeyDomainRoleId) as global::SAP.Copernicus.Model.UIText.UIText;
 		}
 		
 		/// <summary>
 		/// Set function for SourceRole ('SourceRole' role player property).
 		/// </summary>
 		[DebuggerStepThrough]
-		public static void SetSourceRole(global::SAP.Veltetor.Model.UIText.MetaObjectUUIDKey element, global::SAP.Veltetor.Model.UIText.UIText newSourceRole)
+		public static void SetSourceRole(global::SAP.Copernicus.Model.UIText.MetaObjectUUIDKey element, global::SAP.Copernicus.Model.UIText.UIText newSourceRole)
 		{
 			// Keyed by the UUIDKey role the element plays; this re-parents the key under
 			// newSourceRole.
@@ -127,16 +127,16 @@ namespace SAP.Veltetor.Model.UIText
 		/// DomainRole UUIDKey: Get the 'UUIDKey' role player.
 		/// </summary>
 		[Browsable(false)]
-		[DisplayNameResource("SAP.Veltetor.Model.UIText.E__UIText__UUIDKey/UUIDKey.DisplayName", typeof(global::SAP.Veltetor.Model.MetamodelDomainModel), "SAP.Veltetor.Model.GeneratedCode.DomainModelResx")]
-		[DescriptionResource("SAP.Veltetor.Model.UIText.E__UIText__UUIDKey/UUIDKey.Description", typeof(global::SAP.Veltetor.Model.MetamodelDomainModel), "SAP.Veltetor.Model.GeneratedCode.DomainModelResx")]
+		[DisplayNameResource("SAP.Copernicus.Model.UIText.E__UIText__UUIDKey/UUIDKey.DisplayName", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+		[DescriptionResource("SAP.Copernicus.Model.UIText.E__UIText__UUIDKey/UUIDKey.Description", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
 		[DomainObjectId("75117acd-3afb-4fcb-a18b-c3661cb9533c")]
-		public virtual global::SAP.Veltetor.Model.UIText.MetaObjectUUIDKey UUIDKey
+		public virtual global::SAP.Copernicus.Model.UIText.MetaObjectUUIDKey UUIDKey
 		{
 			[DebuggerStepThrough]
 			get
 			{
 				// Direct cast: a player of another type throws rather than giving null.
-				return (global::SAP.Veltetor.Model.UIText.MetaObjectUUIDKey)DomainRoleInfo.GetRolePlayer(this, UUIDKeyDomainRoleId);
+				return (global::SAP.Copernicus.Model.UIText.MetaObjectUUIDKey)DomainRoleInfo.GetRolePlayer(this, UUIDKeyDomainRoleId);
 			}
 			[DebuggerStepThrough]
 			set
@@ -150,20 +150,20 @@ namespace SAP.Veltetor.Model.UIText
 		/// Get function for UUIDKey ('UUIDKey' role player property).
 		/// </summary>
 		[DebuggerStepThrough]
-		public static global::SAP.Veltetor.Model.UIText.MetaObjectUUIDKey GetUUIDKey(global::SAP.Veltetor.Model.UIText.UIText element)
+		public static global::SAP.Copernicus.Model.UIText.MetaObjectUUIDKey GetUUIDKey(global::SAP.Copernicus.Model.UIText.UIText element)
 		{
 			// The role id passed is the one the given element plays, not the one wanted back:
 			// GetLinkedElement starts from the UIText in its SourceRole and returns the player at
 			// the opposite end, the MetaObjectUUIDKey. Swapping in UUIDKeyDomainRoleId would ask
 			// for the UIText's own parent instead.
-			return DomainRoleInfo.GetLinkedElement(element, SourceRoleDomainRoleId) as global::SAP.Veltetor.Model.UIText.MetaObjectUUIDKey;
+			return DomainRoleInfo.GetLinkedElement(element, SourceRoleDomainRoleId) as global::SAP.Copernicus.Model.UIText.MetaObjectUUIDKey;
 		}
 		
 		/// <summary>
 		/// Set function for UUIDKey ('UUIDKey' role player property).
 		/// </summary>
 		[DebuggerStepThrough]
-		public static void SetUUIDKey(global::SAP.Veltetor.Model.UIText.UIText element, global::SAP.Veltetor.Model.UIText.MetaObjectUUIDKey newUUIDKey)
+		public static void SetUUIDKey(global::SAP.Copernicus.Model.UIText.UIText element, global::SAP.Copernicus.Model.UIText.MetaObjectUUIDKey newUUIDKey)
 		{
 			// Starts from the UIText's SourceRole, so the new key replaces whatever key sits at
 			// the opposite end for this text.
@@ -177,9 +177,9 @@ namespace SAP.Veltetor.Model.UIText
 		/// Gets a <see cref="E__UIText__UUIDKey"/> instance representing a link between the provided <see cref="UIText"/> instance and any <see cref="MetaObjectUUIDKey"/> instance.
 		/// </summary>
 		[DebuggerStepThrough]
-		public static global::SAP.Veltetor.Model.UIText.E__UIText__UUIDKey GetLinkToUUIDKey(global::SAP.Veltetor.Model.UIText.UIText sourceRoleInstance)
+		public static global::SAP.Copernicus.Model.UIText.E__UIText__UUIDKey GetLinkToUUIDKey(global::SAP.Copernicus.Model.UIText.UIText sourceRoleInstance)
 		{
-			System.Collections.Generic.IList<global::SAP.Veltetor.Model.UIText.E__UIText__UUIDKey> links = DomainRoleInfo.GetElementLinks<global::SAP.Veltetor.Model.UIText.E__UIText__UUIDKey>(sourceRoleInstance, global::SAP.Veltetor.Model.UIText.E__UIText__UUIDKey.SourceRoleDomainRoleId);
+			System.Collections.Generic.IList<global::SAP.Copernicus.Model.UIText.E__UIText__UUIDKey> links = DomainRoleInfo.GetElementLinks<global::SAP.Copernicus.Model.UIText.E__UIText__UUIDKey>(sourceRoleInstance, global::SAP.Copernicus.Model.UIText.E__UIText__UUIDKey.SourceRoleDomainRoleId);
 			// Only the first link is returned even if more exist; an empty list gives null instead
 			// of an index exception.
 			return (links.Count > 0) ? links[0] : null;
@@ -189,9 +189,9 @@ namespace SAP.Veltetor.Model.UIText
 		/// Gets a <see cref="E__UIText__UUIDKey"/> instance representing a link between the provided <see cref="MetaObjectUUIDKey"/> instance and any <see cref="UIText"/> instance.
 		/// </summary>
 		[DebuggerStepThrough]
-		public static global::SAP.Veltetor.Model.UIText.E__UIText__UUIDKey GetLinkToSourceRole(global::SAP.Veltetor.Model.UIText.MetaObjectUUIDKey uUIDKeyInstance)
+		public static global::SAP.Copernicus.Model.UIText.E__UIText__UUIDKey GetLinkToSourceRole(global::SAP.Copernicus.Model.UIText.MetaObjectUUIDKey uUIDKeyInstance)
 		{
-			System.Collections.Generic.IList<global::SAP.Veltetor.Model.UIText.E__UIText__UUIDKey> links = DomainRoleInfo.GetElementLinks<global::SAP.Veltetor.Model.UIText.E__UIText__UUIDKey>(uUIDKeyInstance, global::SAP.Veltetor.Model.UIText.E__UIText__UUIDKey.UUIDKeyDomainRoleId);
+			System.Collections.Generic.IList<global::SAP.Copernicus.Model.UIText.E__UIText__UUIDKey> links = DomainRoleInfo.GetElementLinks<global::SAP.Copernicus.Model.UIText.E__UIText__UUIDKey>(uUIDKeyInstance, global::SAP.Copernicus.Model.UIText.E__UIText__UUIDKey.UUIDKeyDomainRoleId);
 			// Looks from the key's side, so at most the owning text's link is expected; null when
 			// the key is unowned.
 			return (links.Count > 0) ? links[0] : null;
@@ -201,14 +201,14 @@ namespace SAP.Veltetor.Model.UIText
 		/// Gets a <see cref="System.Collections.ObjectModel.ReadOnlyCollection{E__UIText__UUIDKey}"/> representing all links between the provided <see cref="UIText"/> and <see cref="MetaObjectUUIDKey"/> instances.
 		/// </summary>
 		[DebuggerStepThrough]
-		public static System.Collections.ObjectModel.ReadOnlyCollection<global::SAP.Veltetor.Model.UIText.E__UIText__UUIDKey> GetLinks(global::SAP.Veltetor.Model.UIText.UIText source, global::SAP.Veltetor.Model.UIText.MetaObjectUUIDKey target)
+		public static System.Collections.ObjectModel.ReadOnlyCollection<global::SAP.Copernicus.Model.UIText.E__UIText__UUIDKey> GetLinks(global::SAP.Copernicus.Model.UIText.UIText source, global::SAP.Copernicus.Model.UIText.MetaObjectUUIDKey target)
 		{
 			// Filled only with links whose key equals target, in the order the store returns them.
-			System.Collections.Generic.List<global::SAP.Veltetor.Model.UIText.E__UIText__UUIDKey> linksList = new System.Collections.Generic.List<global::SAP.Veltetor.Model.UIText.E__UIText__UUIDKey>();
+			System.Collections.Generic.List<global::SAP.Copernicus.Model.UIText.E__UIText__UUIDKey> linksList = new System.Collections.Generic.List<global::SAP.Copernicus.Model.UIText.E__UIText__UUIDKey>();
 			// Links are read from the source's side only; links where the source plays no role are
 			// never seen.
-			System.Collections.Generic.IList<global::SAP.Veltetor.Model.UIText.E__UIText__UUIDKey> links = DomainRoleInfo.GetElementLinks<global::SAP.Veltetor.Model.UIText.E__UIText__UUIDKey>(source, global::SAP.Veltetor.Model.UIText.E__UIText__UUIDKey.SourceRoleDomainRoleId);
-			foreach (global::SAP.Veltetor.Model.UIText.E__UIText__UUIDKey link in links)
+			System.Collections.Generic.IList<global::SAP.Copernicus.Model.UIText.E__UIText__UUIDKey> links = DomainRoleInfo.GetElementLinks<global::SAP.Copernicus.Model.UIText.E__UIText__UUIDKey>(source, global::SAP.Copernicus.Model.UIText.E__UIText__UUIDKey.SourceRoleDomainRoleId);
+			foreach (global::SAP.Copernicus.Model.UIText.E__UIText__UUIDKey link in links)
 			{
 				// target must not be null: Equals is called on it, so a null target throws before
 				// any link is checked. A link whose UUIDKey is null simply fails the comparison.
@@ -224,10 +224,10 @@ namespace SAP.Veltetor.Model.UIText
 		/// Gets the first <see cref="E__UIText__UUIDKey"/> instance representing a link between the provided <see cref="UIText"/> and <see cref="MetaObjectUUIDKey"/> instance if one exists, or returns a null reference (<span class="keyword">Nothing</span> in Visual Basic) if none exists.
 		/// </summary>
 		[DebuggerStepThrough]
-		public static global::SAP.Veltetor.Model.UIText.E__UIText__UUIDKey GetLink(global::SAP.Veltetor.Model.UIText.UIText source, global::SAP.Veltetor.Model.UIText.MetaObjectUUIDKey target)
+		public static global::SAP.Copernicus.Model.UIText.E__UIText__UUIDKey GetLink(global::SAP.Copernicus.Model.UIText.UIText source, global::SAP.Copernicus.Model.UIText.MetaObjectUUIDKey target)
 		{
-			System.Collections.Generic.IList<global::SAP.Veltetor.Model.UIText.E__UIText__UUIDKey> links = DomainRoleInfo.GetElementLinks<global::SAP.Veltetor.Model.UIText.E__UIText__UUIDKey>(source, global::SAP.Veltetor.Model.UIText.E__UIText__UUIDKey.SourceRoleDomainRoleId);
-			foreach (global::SAP.Veltetor.Model.UIText.E__UIText__UUIDKey link in links)
+			System.Collections.Generic.IList<global::SAP.Copernicus.Model.UIText.E__UIText__UUIDKey> links = DomainRoleInfo.GetElementLinks<global::SAP.Copernicus.Model.UIText.E__UIText__UUIDKey>(source, global::SAP.Copernicus.Model.UIText.E__UIText__UUIDKey.SourceRoleDomainRoleId);
+			foreach (global::SAP.Copernicus.Model.UIText.E__UIText__UUIDKey link in links)
 			{
 				// Same rule as GetLinks: a null target throws here, and the first matching link in
 				// store order wins.
@@ -260,15 +260,15 @@ namespace SAP.Veltetor.Model.UIText
 	
 }
 	#region Domain relationship '{4b414a6a-f898-4e92-8f10-60785f66f437}' (Embedding relationship)
-	namespace SAP.Veltetor.Model.UIText
+	namespace SAP.Copernicus.Model.UIText
 	{
 	/// <summary>
 	/// <para>Represents the embedding relationship from 'UIText' to 'MetaObjectNameKey'.</para>
 	/// </summary>
 	[DomainRelationship(IsEmbedding=true)]
 	[DomainObjectId("4b414a6a-f898-4e92-8f10-60785f66f437")]
-	[DisplayNameResource("SAP.Veltetor.Model.UIText.E__UIText__NameKey.DisplayName", typeof(global::SAP.Veltetor.Model.MetamodelDomainModel), "SAP.Veltetor.Model.GeneratedCode.DomainModelResx")]
-	[DescriptionResource("SAP.Veltetor.Model.UIText.E__UIText__NameKey.Description", typeof(global::SAP.Veltetor.Model.MetamodelDomainModel), "SAP.Veltetor.Model.GeneratedCode.DomainModelResx")]
+	[DisplayNameResource("SAP.Copernicus.Model.UIText.E__UIText__NameKey.DisplayName", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+	[DescriptionResource("SAP.Copernicus.Model.UIText.E__UIText__NameKey.Description", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
 	[CLSCompliant(true)]
 	[DomainModelOwner(typeof(MetamodelDomainModel))]
 	public class E__UIText__NameKey : ElementLink
@@ -332,16 +332,16 @@ namespace SAP.Veltetor.Model.UIText
 		/// <summary>
 		/// DomainRole SourceRole: Get the 'SourceRole' role player.
 		/// </summary>
-		[DisplayNameResource("SAP.Veltetor.Model.UIText.E__UIText__NameKey/SourceRole.DisplayName", typeof(global::SAP.Veltetor.Model.MetamodelDomainModel), "SAP.Veltetor.Model.GeneratedCode.DomainModelResx")]
-		[DescriptionResource("SAP.Veltetor.Model.UIText.E__UIText__NameKey/SourceRole.Description", typeof(global::SAP.Veltetor.Model.MetamodelDomainModel), "SAP.Veltetor.Model.GeneratedCode.DomainModelResx")]
+		[DisplayNameResource("SAP.Copernicus.Model.UIText.E__UIText__NameKey/SourceRole.DisplayName", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+		[DescriptionResource("SAP.Copernicus.Model.UIText.E__UIText__NameKey/SourceRole.Description", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
 		[DomainObjectId("bdc568ac-9249-41b5-b6a6-d870aaacfb66")]
-		public virtual global::SAP.Veltetor.Model.UIText.UIText SourceRole
+		public virtual global::SAP.Copernicus.Model.UIText.UIText SourceRole
 		{
 			[DebuggerStepThrough]
 			get
 			{
 				// Direct cast throws if the player is not a UIText.
-				return (global::SAP.Veltetor.Model.UIText.UIText)DomainRoleInfo.GetRolePlayer(this, SourceRoleDomainRoleId);
+				return (global::SAP.Copernicus.Model.UIText.UIText)DomainRoleInfo.GetRolePlayer(this, SourceRoleDomainRoleId);
 			}
 			[DebuggerStepThrough]
 			set
@@ -355,18 +355,18 @@ namespace SAP.Veltetor.Model.UIText
 		/// Get function for SourceRole ('SourceRole' role player property).
 		/// </summary>
 		[DebuggerStepThrough]
-		public static global::SAP.Veltetor.Model.UIText.UIText GetSourceRole(global::SAP.Veltetor.Model.UIText.MetaObjectNameKey element)
+		public static global::SAP.Copernicus.Model.UIText.UIText GetSourceRole(global::SAP.Copernicus.Model.UIText.MetaObjectNameKey element)
 		{
 			// Starts from the key's NameKey role to reach the owning UIText; null when the key is
 			// not embedded.
-			return DomainRoleInfo.GetLinkedElement(element, NameKeyDomainRoleId) as global::SAP.Veltetor.Model.UIText.UIText;
+			return DomainRoleInfo.GetLinkedElement(element, NameKeyDomainRoleId) as global::SAP.Copernicus.Model.UIText.UIText;
 		}
 		
 		/// <summary>
 		/// Set function for SourceRole ('SourceRole' role player property).
 		/// </summary>
 		[DebuggerStepThrough]
-		public static void SetSourceRole(global::SAP.Veltetor.Model.UIText.MetaObjectNameKey element, global::SAP.Veltetor.Model.UIText.UIText newSourceRole)
+		public static void SetSourceRole(global::SAP.Copernicus.Model.UIText.MetaObjectNameKey element, global::SAP.Copernicus.Model.UIText.UIText newSourceRole)
 		{
 			// Keyed by the role the name key plays; moves the key under newSourceRole.
 			DomainRoleInfo.SetLinkedElement(element, NameKeyDomainRoleId, newSourceRole);
@@ -378,16 +378,16 @@ namespace SAP.Veltetor.Model.UIText
 		/// DomainRole NameKey: Get the 'NameKey' role player.
 		/// </summary>
 		[Browsable(false)]
-		[DisplayNameResource("SAP.Veltetor.Model.UIText.E__UIText__NameKey/NameKey.DisplayName", typeof(global::SAP.Veltetor.Model.MetamodelDomainModel), "SAP.Veltetor.Model.GeneratedCode.DomainModelResx")]
-		[DescriptionResource("SAP.Veltetor.Model.UIText.E__UIText__NameKey/NameKey.Description", typeof(global::SAP.Veltetor.Model.MetamodelDomainModel), "SAP.Veltetor.Model.GeneratedCode.DomainModelResx")]
+		[DisplayNameResource("SAP.Copernicus.Model.UIText.E__UIText__NameKey/NameKey.DisplayName", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+		[DescriptionResource("SAP.Copernicus.Model.UIText.E__UIText__NameKey/NameKey.Description", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
 		[DomainObjectId("7d0de5e4-55c3-4f83-8c42-1abee6672d1b")]
-		public virtual global::SAP.Veltetor.Model.UIText.MetaObjectNameKey NameKey
+		public virtual global::SAP.Copernicus.Model.UIText.MetaObjectNameKey NameKey
 		{
 			[DebuggerStepThrough]
 			get
 			{
 				// Direct cast throws if the player is not a MetaObjectNameKey.
-				return (global::SAP.Veltetor.Model.UIText.MetaObjectNameKey)DomainRoleInfo.GetRolePlayer(this, NameKeyDomainRoleId);
+				return (global::SAP.Copernicus.Model.UIText.MetaObjectNameKey)DomainRoleInfo.GetRolePlayer(this, NameKeyDomainRoleId);
 			}
 			[DebuggerStepThrough]
 			set
@@ -401,18 +401,18 @@ namespace SAP.Veltetor.Model.UIText
 		/// Get function for NameKey ('NameKey' role player property).
 		/// </summary>
 		[DebuggerStepThrough]
-		public static global::SAP.Veltetor.Model.UIText.MetaObjectNameKey GetNameKey(global::SAP.Veltetor.Model.UIText.UIText element)
+		public static global::SAP.Copernicus.Model.UIText.MetaObjectNameKey GetNameKey(global::SAP.Copernicus.Model.UIText.UIText element)
 		{
 			// The UIText plays SourceRole, so this role id is passed and the MetaObjectNameKey at
 			// the opposite end comes back. The "as" cast gives null when the text has no name key.
-			return DomainRoleInfo.GetLinkedElement(element, SourceRoleDomainRoleId) as global::SAP.Veltetor.Model.UIText.MetaObjectNameKey;
+			return DomainRoleInfo.GetLinkedElement(element, SourceRoleDomainRoleId) as global::SAP.Copernicus.Model.UIText.MetaObjectNameKey;
 		}
 		
 		/// <summary>
 		/// Set function for NameKey ('NameKey' role player property).
 		/// </summary>
 		[DebuggerStepThrough]
-		public static void SetNameKey(global::SAP.Veltetor.Model.UIText.UIText element, global::SAP.Veltetor.Model.UIText.MetaObjectNameKey newNameKey)
+		public static void SetNameKey(global::SAP.Copernicus.Model.UIText.UIText element, global::SAP.Copernicus.Model.UIText.MetaObjectNameKey newNameKey)
 		{
 			// Role id is the one the UIText plays, not the NameKey role, since the call starts
 			// from the text.
@@ -426,9 +426,9 @@ namespace SAP.Veltetor.Model.UIText
 		/// Gets a <see cref="E__UIText__NameKey"/> instance representing a link between the provided <see cref="UIText"/> instance and any <see cref="MetaObjectNameKey"/> instance.
 		/// </summary>
 		[DebuggerStepThrough]
-		public static global::SAP.Veltetor.Model.UIText.E__UIText__NameKey GetLinkToNameKey(global::SAP.Veltetor.Model.UIText.UIText sourceRoleInstance)
+		public static global::SAP.Copernicus.Model.UIText.E__UIText__NameKey GetLinkToNameKey(global::SAP.Copernicus.Model.UIText.UIText sourceRoleInstance)
 		{
-			System.Collections.Generic.IList<global::SAP.Veltetor.Model.UIText.E__UIText__NameKey> links = DomainRoleInfo.GetElementLinks<global::SAP.Veltetor.Model.UIText.E__UIText__NameKey>(sourceRoleInstance, global::SAP.Veltetor.Model.UIText.E__UIText__NameKey.SourceRoleDomainRoleId);
+			System.Collections.Generic.IList<global::SAP.Copernicus.Model.UIText.E__UIText__NameKey> links = DomainRoleInfo.GetElementLinks<global::SAP.Copernicus.Model.UIText.E__UIText__NameKey>(sourceRoleInstance, global::SAP.Copernicus.Model.UIText.E__UIText__NameKey.SourceRoleDomainRoleId);
 			// Only the first link is returned; an empty list gives null.
 			return (links.Count > 0) ? links[0] : null;
 		}
@@ -437,9 +437,9 @@ namespace SAP.Veltetor.Model.UIText
 		/// Gets a <see cref="E__UIText__NameKey"/> instance representing a link between the provided <see cref="MetaObjectNameKey"/> instance and any <see cref="UIText"/> instance.
 		/// </summary>
 		[DebuggerStepThrough]
-		public static global::SAP.Veltetor.Model.UIText.E__UIText__NameKey GetLinkToSourceRole(global::SAP.Veltetor.Model.UIText.MetaObjectNameKey nameKeyInstance)
+		public static global::SAP.Copernicus.Model.UIText.E__UIText__NameKey GetLinkToSourceRole(global::SAP.Copernicus.Model.UIText.MetaObjectNameKey nameKeyInstance)
 		{
-			System.Collections.Generic.IList<global::SAP.Veltetor.Model.UIText.E__UIText__NameKey> links = DomainRoleInfo.GetElementLinks<global::SAP.Veltetor.Model.UIText.E__UIText__NameKey>(nameKeyInstance, global::SAP.Veltetor.Model.UIText.E__UIText__NameKey.NameKeyDomainRoleId);
+			System.Collections.Generic.IList<global::SAP.Copernicus.Model.UIText.E__UIText__NameKey> links = DomainRoleInfo.GetElementLinks<global::SAP.Copernicus.Model.UIText.E__UIText__NameKey>(nameKeyInstance, global::SAP.Copernicus.Model.UIText.E__UIText__NameKey.NameKeyDomainRoleId);
 			// Looks up from the name key's role; null when no UIText embeds it.
 			return (links.Count > 0) ? links[0] : null;
 		}
@@ -448,11 +448,11 @@ namespace SAP.Veltetor.Model.UIText
 		/// Gets a <see cref="System.Collections.ObjectModel.ReadOnlyCollection{E__UIText__NameKey}"/> representing all links between the provided <see cref="UIText"/> and <see cref="MetaObjectNameKey"/> instances.
 		/// </summary>
 		[DebuggerStepThrough]
-		public static System.Collections.ObjectModel.ReadOnlyCollection<global::SAP.Veltetor.Model.UIText.E__UIText__NameKey> GetLinks(global::SAP.Veltetor.Model.UIText.UIText source, global::SAP.Veltetor.Model.UIText.MetaObjectNameKey target)
+		public static System.Collections.ObjectModel.ReadOnlyCollection<global::SAP.Copernicus.Model.UIText.E__UIText__NameKey> GetLinks(global::SAP.Copernicus.Model.UIText.UIText source, global::SAP.Copernicus.Model.UIText.MetaObjectNameKey target)
 		{
-			System.Collections.Generic.List<global::SAP.Veltetor.Model.UIText.E__UIText__NameKey> linksList = new System.Collections.Generic.List<global::SAP.Veltetor.Model.UIText.E__UIText__NameKey>();
-			System.Collections.Generic.IList<global::SAP.Veltetor.Model.UIText.E__UIText__NameKey> links = DomainRoleInfo.GetElementLinks<global::SAP.Veltetor.Model.UIText.E__UIText__NameKey>(source, global::SAP.Veltetor.Model.UIText.E__UIText__NameKey.SourceRoleDomainRoleId);
-			foreach (global::SAP.Veltetor.Model.UIText.E__UIText__NameKey link in links)
+			System.Collections.Generic.List<global::SAP.Copernicus.Model.UIText.E__UIText__NameKey> linksList = new System.Collections.Generic.List<global::SAP.Copernicus.Model.UIText.E__UIText__NameKey>();
+			System.Collections.Generic.IList<global::SAP.Copernicus.Model.UIText.E__UIText__NameKey> links = DomainRoleInfo.GetElementLinks<global::SAP.Copernicus.Model.UIText.E__UIText__NameKey>(source, global::SAP.Copernicus.Model.UIText.E__UIText__NameKey.SourceRoleDomainRoleId);
+			foreach (global::SAP.Copernicus.Model.UIText.E__UIText__NameKey link in links)
 			{
 				// target must not be null, since Equals is called on it; links with a null NameKey
 				// just do not match.
@@ -467,10 +467,10 @@ namespace SAP.Veltetor.Model.UIText
 		/// Gets the first <see cref="E__UIText__NameKey"/> instance representing a link between the provided <see cref="UIText"/> and <see cref="MetaObjectNameKey"/> instance if one exists, or returns a null reference (<span class="keyword">Nothing</span> in Visual Basic) if none exists.
 		/// </summary>
 		[DebuggerStepThrough]
-		public static global::SAP.Veltetor.Model.UIText.E__UIText__NameKey GetLink(global::SAP.Veltetor.Model.UIText.UIText source, global::SAP.Veltetor.Model.UIText.MetaObjectNameKey target)
+		public static global::SAP.Copernicus.Model.UIText.E__UIText__NameKey GetLink(global::SAP.Copernicus.Model.UIText.UIText source, global::SAP.Copernicus.Model.UIText.MetaObjectNameKey target)
 		{
-			System.Collections.Generic.IList<global::SAP.Veltetor.Model.UIText.E__UIText__NameKey> links = DomainRoleInfo.GetElementLinks<global::SAP.Veltetor.Model.UIText.E__UIText__NameKey>(source, global::SAP.Veltetor.Model.UIText.E__UIText__NameKey.SourceRoleDomainRoleId);
-			foreach (global::SAP.Veltetor.Model.UIText.E__UIText__NameKey link in links)
+			System.Collections.Generic.IList<global::SAP.Copernicus.Model.UIText.E__UIText__NameKey> links = DomainRoleInfo.GetElementLinks<global::SAP.Copernicus.Model.UIText.E__UIText__NameKey>(source, global::SAP.Copernicus.Model.UIText.E__UIText__NameKey.SourceRoleDomainRoleId);
+			foreach (global::SAP.Copernicus.Model.UIText.E__UIText__NameKey link in links)
 			{
 				// Returns the first match in the order the store lists the source's links; a null
 				// target throws.
@@ -503,15 +503,15 @@ namespace SAP.Veltetor.Model.UIText
 	
 }
 	#region Domain relationship '{0a216c04-f113-4af0-9236-614857ec266b}' (Embedding relationship)
-	namespace SAP.Veltetor.Model.UIText
+	namespace SAP.Copernicus.Model.UIText
 	{
 	/// <summary>
 	/// <para>Represents the embedding relationship from 'UIText' to 'UITextStatus'.</para>
 	/// </summary>
 	[DomainRelationship(IsEmbedding=true)]
 	[DomainObjectId("0a216c04-f113-4af0-9236-614857ec266b")]
-	[DisplayNameResource("SAP.Veltetor.Model.UIText.E__UIText__Status.DisplayName", typeof(global::SAP.Veltetor.Model.MetamodelDomainModel), "SAP.Veltetor.Model.GeneratedCode.DomainModelResx")]
-	[DescriptionResource("SAP.Veltetor.Model.UIText.E__UIText__Status.Description", typeof(global::SAP.Veltetor.Model.MetamodelDomainModel), "SAP.Veltetor.Model.GeneratedCode.DomainModelResx")]
+	[DisplayNameResource("SAP.Copernicus.Model.UIText.E__UIText__Status.DisplayName", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+	[DescriptionResource("SAP.Copernicus.Model.UIText.E__UIText__Status.Description", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
 	[CLSCompliant(true)]
 	[DomainModelOwner(typeof(MetamodelDomainModel))]
 	public class E__UIText__Status : ElementLink
@@ -575,16 +575,16 @@ namespace SAP.Veltetor.Model.UIText
 		/// <summary>
 		/// DomainRole SourceRole: Get the 'SourceRole' role player.
 		/// </summary>
-		[DisplayNameResource("SAP.Veltetor.Model.UIText.E__UIText__Status/SourceRole.DisplayName", typeof(global::SAP.Veltetor.Model.MetamodelDomainModel), "SAP.Veltetor.Model.GeneratedCode.DomainModelResx")]
-		[DescriptionResource("SAP.Veltetor.Model.UIText.E__UIText__Status/SourceRole.Description", typeof(global::SAP.Veltetor.Model.MetamodelDomainModel), "SAP.Veltetor.Model.GeneratedCode.DomainModelResx")]
+		[DisplayNameResource("SAP.Copernicus.Model.UIText.E__UIText__Status/SourceRole.DisplayName", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+		[DescriptionResource("SAP.Copernicus.Model.UIText.E__UIText__Status/SourceRole.Description", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
 		[DomainObjectId("835f540c-616f-4ae5-b8da-1e458f778314")]
-		public virtual global::SAP.Veltetor.Model.UIText.UIText SourceRole
+		public virtual global::SAP.Copernicus.Model.UIText.UIText SourceRole
 		{
 			[DebuggerStepThrough]
 			get
 			{
 				// Direct cast throws if the player is not a UIText.
-				return (global::SAP.Veltetor.Model.UIText.UIText)DomainRoleInfo.GetRolePlayer(this, SourceRoleDomainRoleId);
+				return (global::SAP.Copernicus.Model.UIText.UIText)DomainRoleInfo.GetRolePlayer(this, SourceRoleDomainRoleId);
 			}
 			[DebuggerStepThrough]
 			set
@@ -598,17 +598,17 @@ namespace SAP.Veltetor.Model.UIText
 		/// Get function for SourceRole ('SourceRole' role player property).
 		/// </summary>
 		[DebuggerStepThrough]
-		public static global::SAP.Veltetor.Model.UIText.UIText GetSourceRole(global::SAP.Veltetor.Model.UIText.UITextStatus element)
+		public static global::SAP.Copernicus.Model.UIText.UIText GetSourceRole(global::SAP.Copernicus.Model.UIText.UITextStatus element)
 		{
 			// Starts from the status's own role to reach its owning UIText; null when unlinked.
-			return DomainRoleInfo.GetLinkedElement(element, StatusDomainRoleId) as global::SAP.Veltetor.Model.UIText.UIText;
+			return DomainRoleInfo.GetLinkedElement(element, StatusDomainRoleId) as global::SAP.Copernicus.Model.UIText.UIText;
 		}
 		
 		/// <summary>
 		/// Set function for SourceRole ('SourceRole' role player property).
 		/// </summary>
 		[DebuggerStepThrough]
-		public static void SetSourceRole(global::SAP.Veltetor.Model.UIText.UITextStatus element, global::SAP.Veltetor.Model.UIText.UIText newSourceRole)
+		public static void SetSourceRole(global::SAP.Copernicus.Model.UIText.UITextStatus element, global::SAP.Copernicus.Model.UIText.UIText newSourceRole)
 		{
 			// Keyed by the Status role the element plays; re-parents the status under
 			// newSourceRole.
@@ -621,16 +621,16 @@ namespace SAP.Veltetor.Model.UIText
 		/// DomainRole Status: Get the 'Status' role player.
 		/// </summary>
 		[Browsable(false)]
-		[DisplayNameResource("SAP.Veltetor.Model.UIText.E__UIText__Status/Status.DisplayName", typeof(global::SAP.Veltetor.Model.MetamodelDomainModel), "SAP.Veltetor.Model.GeneratedCode.DomainModelResx")]
-		[DescriptionResource("SAP.Veltetor.Model.UIText.E__UIText__Status/Status.Description", typeof(global::SAP.Veltetor.Model.MetamodelDomainModel), "SAP.Veltetor.Model.GeneratedCode.DomainModelResx")]
+		[DisplayNameResource("SAP.Copernicus.Model.UIText.E__UIText__Status/Status.DisplayName", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+		[DescriptionResource("SAP.Copernicus.Model.UIText.E__UIText__Status/Status.Description", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
 		[DomainObjectId("9bdc92f1-f496-4f70-a545-d299d3cc0883")]
-		public virtual global::SAP.Veltetor.Model.UIText.UITextStatus Status
+		public virtual global::SAP.Copernicus.Model.UIText.UITextStatus Status
 		{
 			[DebuggerStepThrough]
 			get
 			{
 				// Direct cast throws if the player is not a UITextStatus.
-				return (global::SAP.Veltetor.Model.UIText.UITextStatus)DomainRoleInfo.GetRolePlayer(this, StatusDomainRoleId);
+				return (global::SAP.Copernicus.Model.UIText.UITextStatus)DomainRoleInfo.GetRolePlayer(this, StatusDomainRoleId);
 			}
 			[DebuggerStepThrough]
 			set
@@ -644,18 +644,18 @@ namespace SAP.Veltetor.Model.UIText
 		/// Get function for Status ('Status' role player property).
 		/// </summary>
 		[DebuggerStepThrough]
-		public static global::SAP.Veltetor.Model.UIText.UITextStatus GetStatus(global::SAP.Veltetor.Model.UIText.UIText element)
+		public static global::SAP.Copernicus.Model.UIText.UITextStatus GetStatus(global::SAP.Copernicus.Model.UIText.UIText element)
 		{
 			// Starts from the UIText in SourceRole and returns the status at the other end; the
 			// "as" cast yields null when no status link exists.
-			return DomainRoleInfo.GetLinkedElement(element, SourceRoleDomainRoleId) as global::SAP.Veltetor.Model.UIText.UITextStatus;
+			return DomainRoleInfo.GetLinkedElement(element, SourceRoleDomainRoleId) as global::SAP.Copernicus.Model.UIText.UITextStatus;
 		}
 		
 		/// <summary>
 		/// Set function for Status ('Status' role player property).
 		/// </summary>
 		[DebuggerStepThrough]
-		public static void SetStatus(global::SAP.Veltetor.Model.UIText.UIText element, global::SAP.Veltetor.Model.UIText.UITextStatus newStatus)
+		public static void SetStatus(global::SAP.Copernicus.Model.UIText.UIText element, global::SAP.Copernicus.Model.UIText.UITextStatus newStatus)
 		{
 			// The UIText plays SourceRole, so that id is passed to replace the linked status.
 			DomainRoleInfo.SetLinkedElement(element, SourceRoleDomainRoleId, newStatus);
@@ -668,9 +668,9 @@ namespace SAP.Veltetor.Model.UIText
 		/// Gets a <see cref="E__UIText__Status"/> instance representing a link between the provided <see cref="UIText"/> instance and any <see cref="UITextStatus"/> instance.
 		/// </summary>
 		[DebuggerStepThrough]
-		public static global::SAP.Veltetor.Model.UIText.E__UIText__Status GetLinkToStatus(global::SAP.Veltetor.Model.UIText.UIText sourceRoleInstance)
+		public static global::SAP.Copernicus.Model.UIText.E__UIText__Status GetLinkToStatus(global::SAP.Copernicus.Model.UIText.UIText sourceRoleInstance)
 		{
-			System.Collections.Generic.IList<global::SAP.Veltetor.Model.UIText.E__UIText__Status> links = DomainRoleInfo.GetElementLinks<global::SAP.Veltetor.Model.UIText.E__UIText__Status>(sourceRoleInstance, global::SAP.Veltetor.Model.UIText.E__UIText__Status.SourceRoleDomainRoleId);
+			System.Collections.Generic.IList<global::SAP.Copernicus.Model.UIText.E__UIText__Status> links = DomainRoleInfo.GetElementLinks<global::SAP.Copernicus.Model.UIText.E__UIText__Status>(sourceRoleInstance, global::SAP.Copernicus.Model.UIText.E__UIText__Status.SourceRoleDomainRoleId);
 			// First link only; null when the text has no status link.
 			return (links.Count > 0) ? links[0] : null;
 		}
@@ -679,9 +679,9 @@ namespace SAP.Veltetor.Model.UIText
 		/// Gets a <see cref="E__UIText__Status"/> instance representing a link between the provided <see cref="UITextStatus"/> instance and any <see cref="UIText"/> instance.
 		/// </summary>
 		[DebuggerStepThrough]
-		public static global::SAP.Veltetor.Model.UIText.E__UIText__Status GetLinkToSourceRole(global::SAP.Veltetor.Model.UIText.UITextStatus statusInstance)
+		public static global::SAP.Copernicus.Model.UIText.E__UIText__Status GetLinkToSourceRole(global::SAP.Copernicus.Model.UIText.UITextStatus statusInstance)
 		{
-			System.Collections.Generic.IList<global::SAP.Veltetor.Model.UIText.E__UIText__Status> links = DomainRoleInfo.GetElementLinks<global::SAP.Veltetor.Model.UIText.E__UIText__Status>(statusInstance, global::SAP.Veltetor.Model.UIText.E__UIText__Status.StatusDomainRoleId);
+			System.Collections.Generic.IList<global::SAP.Copernicus.Model.UIText.E__UIText__Status> links = DomainRoleInfo.GetElementLinks<global::SAP.Copernicus.Model.UIText.E__UIText__Status>(statusInstance, global::SAP.Copernicus.Model.UIText.E__UIText__Status.StatusDomainRoleId);
 			// Looks up from the status's role; null when no UIText owns it.
 			return (links.Count > 0) ? links[0] : null;
 		}
@@ -690,11 +690,11 @@ namespace SAP.Veltetor.Model.UIText
 		/// Gets a <see cref="System.Collections.ObjectModel.ReadOnlyCollection{E__UIText__Status}"/> representing all links between the provided <see cref="UIText"/> and <see cref="UITextStatus"/> instances.
 		/// </summary>
 		[DebuggerStepThrough]
-		public static System.Collections.ObjectModel.ReadOnlyCollection<global::SAP.Veltetor.Model.UIText.E__UIText__Status> GetLinks(global::SAP.Veltetor.Model.UIText.UIText source, global::SAP.Veltetor.Model.UIText.UITextStatus target)
+		public static System.Collections.ObjectModel.ReadOnlyCollection<global::SAP.Copernicus.Model.UIText.E__UIText__Status> GetLinks(global::SAP.Copernicus.Model.UIText.UIText source, global::SAP.Copernicus.Model.UIText.UITextStatus target)
 		{
-			System.Collections.Generic.List<global::SAP.Veltetor.Model.UIText.E__UIText__Status> linksList = new System.Collections.Generic.List<global::SAP.Veltetor.Model.UIText.E__UIText__Status>();
-			System.Collections.Generic.IList<global::SAP.Veltetor.Model.UIText.E__UIText__Status> links = DomainRoleInfo.GetElementLinks<global::SAP.Veltetor.Model.UIText.E__UIText__Status>(source, global::SAP.Veltetor.Model.UIText.E__UIText__Status.SourceRoleDomainRoleId);
-			foreach (global::SAP.Veltetor.Model.UIText.E__UIText__Status link in links)
+			System.Collections.Generic.List<global::SAP.Copernicus.Model.UIText.E__UIText__Status> linksList = new System.Collections.Generic.List<global::SAP.Copernicus.Model.UIText.E__UIText__Status>();
+			System.Collections.Generic.IList<global::SAP.Copernicus.Model.UIText.E__UIText__Status> links = DomainRoleInfo.GetElementLinks<global::SAP.Copernicus.Model.UIText.E__UIText__Status>(source, global::SAP.Copernicus.Model.UIText.E__UIText__Status.SourceRoleDomainRoleId);
+			foreach (global::SAP.Copernicus.Model.UIText.E__UIText__Status link in links)
 			{
 				// target must not be null, since Equals is called on it; a link with no status
 				// does not match.
@@ -709,10 +709,10 @@ namespace SAP.Veltetor.Model.UIText
 		/// Gets the first <see cref="E__UIText__Status"/> instance representing a link between the provided <see cref="UIText"/> and <see cref="UITextStatus"/> instance if one exists, or returns a null reference (<span class="keyword">Nothing</span> in Visual Basic) if none exists.
 		/// </summary>
 		[DebuggerStepThrough]
-		public static global::SAP.Veltetor.Model.UIText.E__UIText__Status GetLink(global::SAP.Veltetor.Model.UIText.UIText source, global::SAP.Veltetor.Model.UIText.UITextStatus target)
+		public static global::SAP.Copernicus.Model.UIText.E__UIText__Status GetLink(global::SAP.Copernicus.Model.UIText.UIText source, global::SAP.Copernicus.Model.UIText.UITextStatus target)
 		{
-			System.Collections.Generic.IList<global::SAP.Veltetor.Model.UIText.E__UIText__Status> links = DomainRoleInfo.GetElementLinks<global::SAP.Veltetor.Model.UIText.E__UIText__Status>(source, global::SAP.Veltetor.Model.UIText.E__UIText__Status.SourceRoleDomainRoleId);
-			foreach (global::SAP.Veltetor.Model.UIText.E__UIText__Status link in links)
+			System.Collections.Generic.IList<global::SAP.Copernicus.Model.UIText.E__UIText__Status> links = DomainRoleInfo.GetElementLinks<global::SAP.Copernicus.Model.UIText.E__UIText__Status>(source, global::SAP.Copernicus.Model.UIText.E__UIText__Status.SourceRoleDomainRoleId);
+			foreach (global::SAP.Copernicus.Model.UIText.E__UIText__Status link in links)
 			{
 				// First match in store order is returned; a null target throws.
 				if (target.Equals(link.Status))

@@ -1,4 +1,4 @@
-namespace SAP.Veltetor.Model.UIText
+namespace SAP.Copernicus.Model.UIText
 {
 	using Microsoft.VisualStudio.Modeling;
 	using Microsoft.VisualStudio.Modeling.Design;
@@ -10,11 +10,11 @@ namespace SAP.Veltetor.Model.UIText
 	/// DomainClass UIText.
 	/// </summary>
 	[Microsoft.VisualStudio.Modeling.DomainObjectId("ebcc9a27-563b-4e6a-b615-c152585915ef")]
-	[DescriptionResource("SAP.Veltetor.Model.UIText.UIText.Description", typeof(global::SAP.Veltetor.Model.MetamodelDomainModel), "SAP.Veltetor.Model.GeneratedCode.DomainModelResx")]
-	[DisplayNameResource("SAP.Veltetor.Model.UIText.UIText.DisplayName", typeof(global::SAP.Veltetor.Model.MetamodelDomainModel), "SAP.Veltetor.Model.GeneratedCode.DomainModelResx")]
-	[Microsoft.VisualStudio.Modeling.DomainModelOwner(typeof(global::SAP.Veltetor.Model.MetamodelDomainModel))]
+	[DescriptionResource("SAP.Copernicus.Model.UIText.UIText.Description", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+	[DisplayNameResource("SAP.Copernicus.Model.UIText.UIText.DisplayName", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+	[Microsoft.VisualStudio.Modeling.DomainModelOwner(typeof(global::SAP.Copernicus.Model.MetamodelDomainModel))]
 	[global::System.CLSCompliant(true)]
-	public class UIText : global::SAP.Veltetor.Model.MetaObject
+	public class UIText : global::SAP.Copernicus.Model.MetaObject
 	{
 		/// <summary>
 		/// UIText domain class Id.
@@ -83,8 +83,8 @@ namespace SAP.Veltetor.Model.UIText
 		/// <summary>
 		/// Gets or sets the value of NodeID domain property.
 		/// </summary>
-		[DisplayNameResource("SAP.Veltetor.Model.UIText.UIText/NodeID.DisplayName", typeof(global::SAP.Veltetor.Model.MetamodelDomainModel), "SAP.Veltetor.Model.GeneratedCode.DomainModelResx")]
-		[DescriptionResource("SAP.Veltetor.Model.UIText.UIText/NodeID.Description", typeof(global::SAP.Veltetor.Model.MetamodelDomainModel), "SAP.Veltetor.Model.GeneratedCode.DomainModelResx")]
+		[DisplayNameResource("SAP.Copernicus.Model.UIText.UIText/NodeID.DisplayName", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+		[DescriptionResource("SAP.Copernicus.Model.UIText.UIText/NodeID.Description", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
 		[Microsoft.VisualStudio.Modeling.DomainObjectId("3baae9a9-cc95-49c0-b9c2-a0443ab86391")]
 		public string NodeID
 		{
@@ -108,8 +108,8 @@ namespace SAP.Veltetor.Model.UIText
 		/// <summary>
 		/// Gets or sets the value of CategoryCode domain property.
 		/// </summary>
-		[DisplayNameResource("SAP.Veltetor.Model.UIText.UIText/CategoryCode.DisplayName", typeof(global::SAP.Veltetor.Model.MetamodelDomainModel), "SAP.Veltetor.Model.GeneratedCode.DomainModelResx")]
-		[DescriptionResource("SAP.Veltetor.Model.UIText.UIText/CategoryCode.Description", typeof(global::SAP.Veltetor.Model.MetamodelDomainModel), "SAP.Veltetor.Model.GeneratedCode.DomainModelResx")]
+		[DisplayNameResource("SAP.Copernicus.Model.UIText.UIText/CategoryCode.DisplayName", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+		[DescriptionResource("SAP.Copernicus.Model.UIText.UIText/CategoryCode.Description", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
 		[Microsoft.VisualStudio.Modeling.DomainObjectId("87964443-d1bb-4fb5-8c3d-f779e5a658a0")]
 		public UITextCategoryCodeEnum CategoryCode
 		{
@@ -130,8 +130,8 @@ namespace SAP.Veltetor.Model.UIText
 		/// <summary>
 		/// Gets or sets the value of ABAPPackageName domain property.
 		/// </summary>
-		[DisplayNameResource("SAP.Veltetor.Model.UIText.UIText/ABAPPackageName.DisplayName", typeof(global::SAP.Veltetor.Model.MetamodelDomainModel), "SAP.Veltetor.Model.GeneratedCode.DomainModelResx")]
-		[DescriptionResource("SAP.Veltetor.Model.UIText.UIText/ABAPPackageName.Description", typeof(global::SAP.Veltetor.Model.MetamodelDomainModel), "SAP.Veltetor.Model.GeneratedCode.DomainModelResx")]
+		[DisplayNameResource("SAP.Copernicus.Model.UIText.UIText/ABAPPackageName.DisplayName", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+		[DescriptionResource("SAP.Copernicus.Model.UIText.UIText/ABAPPackageName.Description", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
 		[Microsoft.VisualStudio.Modeling.DomainObjectId("3e8fbd3a-d11a-4696-b2ba-8e80f9a81db9")]
 		public string ABAPPackageName
 		{
@@ -150,8 +150,8 @@ namespace SAP.Veltetor.Model.UIText
 		/// <summary>
 		/// Gets or sets the value of OriginalLanguageCode domain property.
 		/// </summary>
-		[DisplayNameResource("SAP.Veltetor.Model.UIText.UIText/OriginalLanguageCode.DisplayName", typeof(global::SAP.Veltetor.Model.MetamodelDomainModel), "SAP.Veltetor.Model.GeneratedCode.DomainModelResx")]
-		[DescriptionResource("SAP.Veltetor.Model.UIText.UIText/OriginalLanguageCode.Description", typeof(global::SAP.Veltetor.Model.MetamodelDomainModel), "SAP.Veltetor.Model.GeneratedCode.DomainModelResx")]
+		[DisplayNameResource("SAP.Copernicus.Model.UIText.UIText/OriginalLanguageCode.DisplayName", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+		[DescriptionResource("SAP.Copernicus.Model.UIText.UIText/OriginalLanguageCode.Description", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
 		[Microsoft.VisualStudio.Modeling.DomainObjectId("cfd6dd16-337f-4864-a890-6d55078c97cd")]
 		public string OriginalLanguageCode
 		{
@@ -170,8 +170,8 @@ namespace SAP.Veltetor.Model.UIText
 		/// <summary>
 		/// Gets or sets the value of UITextDescriptionFormatCode domain property.
 		/// </summary>
-		[DisplayNameResource("SAP.Veltetor.Model.UIText.UIText/UITextDescriptionFormatCode.DisplayName", typeof(global::SAP.Veltetor.Model.MetamodelDomainModel), "SAP.Veltetor.Model.GeneratedCode.DomainModelResx")]
-		[DescriptionResource("SAP.Veltetor.Model.UIText.UIText/UITextDescriptionFormatCode.Description", typeof(global::SAP.Veltetor.Model.MetamodelDomainModel), "SAP.Veltetor.Model.GeneratedCode.DomainModelResx")]
+		[DisplayNameResource("SAP.Copernicus.Model.UIText.UIText/UITextDescriptionFormatCode.DisplayName", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+		[DescriptionResource("SAP.Copernicus.Model.UIText.UIText/UITextDescriptionFormatCode.Description", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
 		[Microsoft.VisualStudio.Modeling.DomainObjectId("e494dd14-056f-4c41-b5e7-ef34b5b119b6")]
 		public string UITextDescriptionFormatCode
 		{
@@ -190,14 +190,14 @@ namespace SAP.Veltetor.Model.UIText
 		/// <summary>
 		/// Gets or sets the linked UUIDKey.
 		/// </summary>
-		public virtual global::SAP.Veltetor.Model.MetaObjectUUIDKey UUIDKey
+		public virtual global::SAP.Copernicus.Model.MetaObjectUUIDKey UUIDKey
 		{
 			[global::System.Diagnostics.DebuggerStepThrough]
 			get
 			{
 				// Returns null when no link exists, and also when the linked element is not a
 				// MetaObjectUUIDKey, because of the "as" cast.
-				return DomainRoleInfo.GetLinkedElement(this, E__UIText__UUIDKey.SourceRoleDomainRoleId) as global::SAP.Veltetor.Model.MetaObjectUUIDKey;
+				return DomainRoleInfo.GetLinkedElement(this, E__UIText__UUIDKey.SourceRoleDomainRoleId) as global::SAP.Copernicus.Model.MetaObjectUUIDKey;
 			}
 			[global::System.Diagnostics.DebuggerStepThrough]
 			set
@@ -210,12 +210,12 @@ namespace SAP.Veltetor.Model.UIText
 		/// <summary>
 		/// Gets or sets the linked NameKey.
 		/// </summary>
-		public virtual global::SAP.Veltetor.Model.MetaObjectNameKey NameKey
+		public virtual global::SAP.Copernicus.Model.MetaObjectNameKey NameKey
 		{
 			[global::System.Diagnostics.DebuggerStepThrough]
 			get
 			{
-				return DomainRoleInfo.GetLinkedElement(this, E__UIText__NameKey.SourceRoleDomainRoleId) as global::SAP.Veltetor.Model.MetaObjectNameKey;
+				return DomainRoleInfo.GetLinkedElement(this, E__UIText__NameKey.SourceRoleDomainRoleId) as global::SAP.Copernicus.Model.MetaObjectNameKey;
 			}
 			[global::System.Diagnostics.DebuggerStepThrough]
 			set
@@ -226,14 +226,14 @@ namespace SAP.Veltetor.Model.UIText
 		/// <summary>
 		/// Gets or sets the linked Status.
 		/// </summary>
-		public virtual global::SAP.Veltetor.Model.UITextStatus Status
+		public virtual global::SAP.Copernicus.Model.UITextStatus Status
 		{
 			[global::System.Diagnostics.DebuggerStepThrough]
 			get
 			{
 				// Null means this text has no status linked yet, so callers reading
 				// LifeCycleStatusCode must check for it first.
-				return DomainRoleInfo.GetLinkedElement(this, E__UIText__Status.SourceRoleDomainRoleId) as global::SAP.Veltetor.Model.UITextStatus;
+				return DomainRoleInfo.GetLinkedElement(this, E__UIText__Status.SourceRoleDomainRoleId) as global::SAP.Copernicus.Model.UITextStatus;
 			}
 			[global::System.Diagnostics.DebuggerStepThrough]
 			set
@@ -244,12 +244,12 @@ namespace SAP.Veltetor.Model.UIText
 		/// <summary>
 		/// Gets or sets the linked SystemAdministrativeData.
 		/// </summary>
-		public virtual global::SAP.Veltetor.Model.IDENTITYINDEPENDENT_SystemAdministrativeData SystemAdministrativeData
+		public virtual global::SAP.Copernicus.Model.IDENTITYINDEPENDENT_SystemAdministrativeData SystemAdministrativeData
 		{
 			[global::System.Diagnostics.DebuggerStepThrough]
 			get
 			{
-				return DomainRoleInfo.GetLinkedElement(this, E__UIText__SystemAdministrativeData.SourceRoleDomainRoleId) as global::SAP.Veltetor.Model.IDENTITYINDEPENDENT_SystemAdministrativeData;
+				return DomainRoleInfo.GetLinkedElement(this, E__UIText__SystemAdministrativeData.SourceRoleDomainRoleId) as global::SAP.Copernicus.Model.IDENTITYINDEPENDENT_SystemAdministrativeData;
 			}
 			[global::System.Diagnostics.DebuggerStepThrough]
 			set

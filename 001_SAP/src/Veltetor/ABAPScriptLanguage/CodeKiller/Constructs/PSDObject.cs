@@ -1,7 +1,7 @@
-using SAP.Veltetor.ABAPScriptLanguage.CodeKiller.RuleParsing;
+using SAP.Copernicus.ABAPScriptLanguage.CodeKiller.RuleParsing;
 
 
-namespace SAP.Veltetor.ABAPScriptLanguage.CodeKiller.Constructs
+namespace SAP.Copernicus.ABAPScriptLanguage.CodeKiller.Constructs
 {
     /// <summary>
     /// Holds the variable, function name, channel code, sensitive field count and channel-context

@@ -3,7 +3,7 @@ using System.Collections;
 using System.Xml;
 using System.Xml.Serialization;
 
-namespace SAP.Veltetor.ApprovalStepNS.ApprovalTaskAPI
+namespace SAP.Copernicus.ApprovalStepNS.ApprovalTaskAPI
 {
     public class TaskParameters
     {

@@ -1,4 +1,4 @@
-namespace SAP.Veltetor.ApprovalStepNS.Wizard
+namespace SAP.Copernicus.ApprovalStepNS.Wizard
 {
     partial class BTMWizardPage2Responsibles
     {

@@ -1,15 +1,15 @@
 using System;
 using System.ComponentModel;
 using System.Windows.Forms;
-using SAP.Veltetor.Core.Wizard;
-using SAP.Veltetor.Model.BusinessObject;
-using SAP.Veltetor.Core.GUI;
-using SAP.Veltetor.ApprovalStepNS.ApprovalTaskAPI;
-using SAP.Veltetor.BOAttributeSelection;
+using SAP.Copernicus.Core.Wizard;
+using SAP.Copernicus.Model.BusinessObject;
+using SAP.Copernicus.Core.GUI;
+using SAP.Copernicus.ApprovalStepNS.ApprovalTaskAPI;
+using SAP.Copernicus.BOAttributeSelection;
 using System.Xml.Serialization;
-using SAP.Veltetor.Model.Solution;
+using SAP.Copernicus.Model.Solution;
 
-namespace SAP.Veltetor.ApprovalStepNS.Wizard
+namespace SAP.Copernicus.ApprovalStepNS.Wizard
 {
     public partial class BTMWizardPage2Responsibles : InternalWizardPage
     {

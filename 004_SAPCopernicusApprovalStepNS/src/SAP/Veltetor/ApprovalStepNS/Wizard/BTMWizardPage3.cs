@@ -7,14 +7,14 @@ using System.Linq;
 using System.Text;
 using System.Threading.Tasks;
 using System.Windows.Forms;
-using SAP.Veltetor.ApprovalStepNS.Wizard;
-using SAP.Veltetor.ApprovalStepNS.ApprovalTaskAPI;
-using SAP.Veltetor.Core.GUI;
-using SAP.Veltetor.Core.Wizard;
-using SAP.Veltetor.Model;
-using SAP.Veltetor.Model.BusinessObject;
+using SAP.Copernicus.ApprovalStepNS.Wizard;
+using SAP.Copernicus.ApprovalStepNS.ApprovalTaskAPI;
+using SAP.Copernicus.Core.GUI;
+using SAP.Copernicus.Core.Wizard;
+using SAP.Copernicus.Model;
+using SAP.Copernicus.Model.BusinessObject;
 
-namespace SAP.Veltetor.ApprovalStepNS.Wizard
+namespace SAP.Copernicus.ApprovalStepNS.Wizard
 {
     public class BTMWizardPage3 : InternalWizardPage
     {

@@ -1,4 +1,4 @@
-namespace SAP.Veltetor.ApprovalStepNS.Wizard
+namespace SAP.Copernicus.ApprovalStepNS.Wizard
 {
     partial class MSBTMEditorControl
     {
@@ -62,11 +62,11 @@ namespace SAP.Veltetor.ApprovalStepNS.Wizard
             this.EditorTabControl = new System.Windows.Forms.TabControl();
             this.HeaderTab = new System.Windows.Forms.TabPage();
             this.TaskTextTab = new System.Windows.Forms.TabPage();
-            this.taskText1 = new SAP.Veltetor.ApprovalStepNS.MSBTMWizard.TaskText();
+            this.taskText1 = new SAP.Copernicus.ApprovalStepNS.MSBTMWizard.TaskText();
             this.WLTab = new System.Windows.Forms.TabPage();
             this.worklistDistribution1 = new WorklistDistribution();
             this.ConditionTab = new System.Windows.Forms.TabPage();
-            this.selectionCondition1 = new SAP.Veltetor.ApprovalStepNS.MSBTMWizard.SelectionCondition();
+            this.selectionCondition1 = new SAP.Copernicus.ApprovalStepNS.MSBTMWizard.SelectionCondition();
             this.panel1.SuspendLayout();
             this.group_taskproperties.SuspendLayout();
             this.taskTypesInfo.SuspendLayout();

@@ -2,13 +2,13 @@ using System;
 using System.Collections;
 using System.Collections.Generic;
 using System.Windows.Forms;
-using SAP.Veltetor.ApprovalStepNS.ApprovalTaskAPI;
-using SAP.Veltetor.Core.Util;
-using SAP.Veltetor.Core.Util.Forms;
-using SAP.VeltetorProjectView.XRepSynchronizer;
-using SAP.Veltetor.Model.BusinessObject;
+using SAP.Copernicus.ApprovalStepNS.ApprovalTaskAPI;
+using SAP.Copernicus.Core.Util;
+using SAP.Copernicus.Core.Util.Forms;
+using SAP.CopernicusProjectView.XRepSynchronizer;
+using SAP.Copernicus.Model.BusinessObject;
 
-namespace SAP.Veltetor.ApprovalStepNS.Wizard
+namespace SAP.Copernicus.ApprovalStepNS.Wizard
 {
     public partial class MSBTMEditorControl : UserControl
     {

@@ -1,4 +1,4 @@
-namespace SAP.Veltetor.MassDataRun.MDRO
+namespace SAP.Copernicus.MassDataRun.MDRO
 {
     partial class ParamValueRange
     {

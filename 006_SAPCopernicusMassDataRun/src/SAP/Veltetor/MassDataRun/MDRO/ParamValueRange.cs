@@ -1,9 +1,9 @@
 using System;
 using System.Collections.Generic;
 using System.Windows.Forms;
-using SAP.Veltetor.Model.BusinessObject;
+using SAP.Copernicus.Model.BusinessObject;
 
-namespace SAP.Veltetor.MassDataRun.MDRO
+namespace SAP.Copernicus.MassDataRun.MDRO
 {
     public partial class ParamValueRange : UserControl
     {

@@ -1,4 +1,4 @@
-namespace SAP.Veltetor.IntegrationScenario.UI
+namespace SAP.Copernicus.IntegrationScenario.UI
 {
     /// <summary>
     /// Raised with the newly selected web service type.

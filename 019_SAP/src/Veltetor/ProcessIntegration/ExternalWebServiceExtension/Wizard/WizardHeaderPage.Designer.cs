@@ -1,4 +1,4 @@
-namespace SAP.Veltetor.ProcessIntegration.ExternalWebServiceExtension.Wizard
+namespace SAP.Copernicus.ProcessIntegration.ExternalWebServiceExtension.Wizard
 {
     partial class WizardHeaderPage
     {
@@ -27,7 +27,7 @@ namespace SAP.Veltetor.ProcessIntegration.ExternalWebServiceExtension.Wizard
         /// </summary>
         private void InitializeComponent()
         {
-            this.ExternalWSExtension_HeaderControl = new SAP.Veltetor.ProcessIntegration.ExternalWebServiceExtension.Controls.ExternalWSExtension_HeaderControl();
+            this.ExternalWSExtension_HeaderControl = new SAP.Copernicus.ProcessIntegration.ExternalWebServiceExtension.Controls.ExternalWSExtension_HeaderControl();
             this.SuspendLayout();
             // 
             // Banner
@@ -65,6 +65,6 @@ namespace SAP.Veltetor.ProcessIntegration.ExternalWebServiceExtension.Wizard
 
         #endregion
 
-        private SAP.Veltetor.ProcessIntegration.ExternalWebServiceExtension.Controls.ExternalWSExtension_HeaderControl ExternalWSExtension_HeaderControl;
+        private SAP.Copernicus.ProcessIntegration.ExternalWebServiceExtension.Controls.ExternalWSExtension_HeaderControl ExternalWSExtension_HeaderControl;
     }
 }

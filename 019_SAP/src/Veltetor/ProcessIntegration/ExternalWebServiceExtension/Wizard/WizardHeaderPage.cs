@@ -1,11 +1,11 @@
 using System;
 using System.Windows.Forms;
 using System.ComponentModel;
-using SAP.Veltetor.Core.Wizard;
-using SAP.Veltetor.ProcessIntegration.ExternalWebServiceExtension.Controls;
-using SAP.VeltetorProjectView;
+using SAP.Copernicus.Core.Wizard;
+using SAP.Copernicus.ProcessIntegration.ExternalWebServiceExtension.Controls;
+using SAP.CopernicusProjectView;
 
-namespace SAP.Veltetor.ProcessIntegration.ExternalWebServiceExtension.Wizard
+namespace SAP.Copernicus.ProcessIntegration.ExternalWebServiceExtension.Wizard
 {
     /// <summary>
     /// Wizard for display header of the Wizard.
@@ -28,7 +28,7 @@ namespace SAP.Veltetor.ProcessIntegration.ExternalWebServiceExtension.Wizard
         /// OnWizardNext is called when the wizard should try to progress to the next page.
         /// </summary>
         /// <param name="e">Arguments for generating new wizard page.</param>
-        public override void OnWizardNext(SAP.Veltetor.Core.Wizard.VeltetorWizardPageEventArgs e)
+        public override void OnWizardNext(SAP.Copernicus.Core.Wizard.VeltetorWizardPageEventArgs e)
         {
             // Stays on this page whenever the control's LeavePage check returns false.
             e.Cancel = !this.ExternalWSExtension_HeaderControl.LeavePage(false);

@@ -3,9 +3,9 @@ using System.Windows.Controls;
 using System.Windows.Media;
 using EnvDTE;
 using EnvDTE80;
-using SAP.Veltetor.Core.Automation;
+using SAP.Copernicus.Core.Automation;
 
-namespace SAP.Veltetor.ABAPScriptLanguage.SignatureAdornment 
+namespace SAP.Copernicus.ABAPScriptLanguage.SignatureAdornment 
 {
     /// <summary>
     /// Interaction logic for SignatureAdornmentControl.xaml

@@ -7,7 +7,7 @@ using Microsoft.VisualStudio.Utilities;
 using System.ComponentModel.Composition;
 
 
-namespace SAP.Veltetor.ABAPScriptLanguage.SignatureAdornment 
+namespace SAP.Copernicus.ABAPScriptLanguage.SignatureAdornment 
 {
     [Export(typeof(ILineTransformSourceProvider))]
     [TextViewRole(PredefinedTextViewRoles.Document)]

@@ -1,7 +1,7 @@
 using System.ComponentModel.Composition;
-using SAP.Veltetor.BOCompiler.Common.Annotations;
+using SAP.Copernicus.BOCompiler.Common.Annotations;
 
-namespace SAP.Veltetor.BOCompiler.Common.Annotations
+namespace SAP.Copernicus.BOCompiler.Common.Annotations
 {
     /// <summary>
     /// Provide metadata information about an annotation service.

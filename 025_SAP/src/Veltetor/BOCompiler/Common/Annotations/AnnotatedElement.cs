@@ -2,9 +2,9 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 
-using SAP.Veltetor.Model;
+using SAP.Copernicus.Model;
 
-namespace SAP.Veltetor.BOCompiler.Common.Annotations {
+namespace SAP.Copernicus.BOCompiler.Common.Annotations {
 
   /// <summary>
   /// Represents an element annoted with a list of annotations of type Annotation.

@@ -1,7 +1,7 @@
 using System;
 using System.Collections.Generic;
 
-namespace SAP.Veltetor.BOCompiler.Common.Annotations {
+namespace SAP.Copernicus.BOCompiler.Common.Annotations {
   /// <summary>
   /// Represents a parsed annotation.
   /// </summary>

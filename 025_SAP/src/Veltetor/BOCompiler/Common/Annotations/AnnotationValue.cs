@@ -1,6 +1,6 @@
 using System;
 
-namespace SAP.Veltetor.BOCompiler.Common.Annotations {
+namespace SAP.Copernicus.BOCompiler.Common.Annotations {
   /// <summary>
   /// Represents a textual value of an annotation
   /// </summary>

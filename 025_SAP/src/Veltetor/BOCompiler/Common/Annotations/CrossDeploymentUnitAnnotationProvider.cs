@@ -3,7 +3,7 @@ using System.Collections.Generic;
 using System.ComponentModel.Composition;
 
 
-namespace SAP.Veltetor.BOCompiler.Common.Annotations
+namespace SAP.Copernicus.BOCompiler.Common.Annotations
 {
   /// <summary>
   /// Exported through MEF. The metadata limits this provider to business object associations.

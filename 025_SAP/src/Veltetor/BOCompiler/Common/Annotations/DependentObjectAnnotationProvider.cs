@@ -2,9 +2,9 @@ using System;
 using System.Collections.Generic;
 using System.ComponentModel.Composition;
 
-using SAP.Veltetor.Core.GUI;
+using SAP.Copernicus.Core.GUI;
 
-namespace SAP.Veltetor.BOCompiler.Common.Annotations
+namespace SAP.Copernicus.BOCompiler.Common.Annotations
 {
   /// <summary>
   /// Exported through MEF. The metadata limits this provider to dependent object nodes in business

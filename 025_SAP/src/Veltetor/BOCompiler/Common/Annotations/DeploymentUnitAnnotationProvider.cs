@@ -1,10 +1,10 @@
 using System.ComponentModel.Composition;
 
-using SAP.Veltetor.Core.GUI;
-using SAP.Veltetor.Core.Project;
-using SAP.Veltetor.Core.Util;
+using SAP.Copernicus.Core.GUI;
+using SAP.Copernicus.Core.Project;
+using SAP.Copernicus.Core.Util;
 
-namespace SAP.Veltetor.BOCompiler.Common.Annotations {
+namespace SAP.Copernicus.BOCompiler.Common.Annotations {
 
   [Export(typeof(IAnnotationProvider))]
   [AnnotationMetadata(DeploymentUnitAnnotationService.ANNOTATION_NAME, DeploymentUnitAnnotationService.FLAVOR, DeploymentUnitAnnotationService.SCOPE, DeploymentUnitAnnotationService.PARAMETER_RANGE, false)]

@@ -2,7 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.ComponentModel.Composition;
 
-namespace SAP.Veltetor.BOCompiler.Common.Annotations
+namespace SAP.Copernicus.BOCompiler.Common.Annotations
 {
     /// <summary>
     /// Values are single bits, so scopes can be combined; Any (0xFF) covers all eight bits defined

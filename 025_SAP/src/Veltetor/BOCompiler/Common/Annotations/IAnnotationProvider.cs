@@ -1,4 +1,4 @@
-namespace SAP.Veltetor.BOCompiler.Common.Annotations
+namespace SAP.Copernicus.BOCompiler.Common.Annotations
 {
     public interface IAnnotationProvider
     {

@@ -2,7 +2,7 @@ using System;
 using System.ComponentModel.Composition;
 
 
-namespace SAP.Veltetor.BOCompiler.Common.Annotations
+namespace SAP.Copernicus.BOCompiler.Common.Annotations
 {
   /// <summary>
   /// The metadata here uses ParameterRange.Any, while the service below reports Fix.

@@ -1,9 +1,9 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
-using SAP.Veltetor.BOCompiler.Common;
+using SAP.Copernicus.BOCompiler.Common;
 
-namespace SAP.Veltetor.BOCompiler.Common.Annotations
+namespace SAP.Copernicus.BOCompiler.Common.Annotations
 {
     /// <summary>
     /// Represents the annotation  service supporting a Relation.

@@ -1,6 +1,6 @@
 using System.ComponentModel.Composition;
 
-namespace SAP.Veltetor.BOCompiler.Common.Annotations {
+namespace SAP.Copernicus.BOCompiler.Common.Annotations {
   
   /// <summary>
   /// Exported through MEF. The metadata lets the host choose a provider by name, flavor, scope and

@@ -7,7 +7,7 @@ using System.IO;
 using System.Reflection;
 using Microsoft.VisualStudio.Project;
 
-namespace SAP.Veltetor.IntegrationScenario.UI.TreeControl
+namespace SAP.Copernicus.IntegrationScenario.UI.TreeControl
 {
     /// <summary>
     /// Inherited TreeView class that has three states of TreeNotes.
@@ -88,7 +88,7 @@ namespace SAP.Veltetor.IntegrationScenario.UI.TreeControl
             // The resource name must match the embedded image's namespace path in this assembly,
             // or no stream is found.
             Assembly Asm = Assembly.GetExecutingAssembly();
-            Stream bitmapStream = Asm.GetManifestResourceStream("SAP.Veltetor.IntegrationScenario.Images.StateImageList.png");
+            Stream bitmapStream = Asm.GetManifestResourceStream("SAP.Copernicus.IntegrationScenario.Images.StateImageList.png");
             StateImageList = new ImageHandler(bitmapStream).ImageList;
         }
 

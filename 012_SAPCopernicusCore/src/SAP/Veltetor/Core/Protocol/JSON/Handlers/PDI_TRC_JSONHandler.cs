@@ -1,14 +1,14 @@
 using System;
-using SAP.Veltetor.Core.Protocol.JSON.ProxyClasses;
+using SAP.Copernicus.Core.Protocol.JSON.ProxyClasses;
 using System.Diagnostics;
 using EnvDTE80;
 using EnvDTE;
 using Microsoft.VisualStudio.Shell;
 using System.Windows.Forms;
-using SAP.Veltetor.Core.ActiveObjectModel.ProjectSolutionAccess;
-using SAP.Veltetor.Core.ActiveObjectModel.ModelReflection;
+using SAP.Copernicus.Core.ActiveObjectModel.ProjectSolutionAccess;
+using SAP.Copernicus.Core.ActiveObjectModel.ModelReflection;
 
-namespace SAP.Veltetor.Core.Protocol.JSON.Handlers {
+namespace SAP.Copernicus.Core.Protocol.JSON.Handlers {
     /// <summary>
     /// Client-side wrappers for the trace function modules. Each method builds one remote call,
     /// sends it through the shared JSON client and copies the exported fields into its out

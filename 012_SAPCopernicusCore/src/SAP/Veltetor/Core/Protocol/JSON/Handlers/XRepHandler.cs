@@ -5,15 +5,15 @@ using System.Reflection;
 using System.Text;
 using System.Windows.Forms;
 using com.sap.JSONConnector.Services.JSONConnector;
-using SAP.Veltetor.Core.ErrorList;
+using SAP.Copernicus.Core.ErrorList;
 using System.Linq;
-using SAP.Veltetor.Core.GUI;
-using SAP.Veltetor.Core.Protocol.JSON.ProxyClasses;
-using SAP.Veltetor.Core.Protocol.JSON.XRep.ProxyClasses;
-using SAP.Veltetor.Core.Project;
+using SAP.Copernicus.Core.GUI;
+using SAP.Copernicus.Core.Protocol.JSON.ProxyClasses;
+using SAP.Copernicus.Core.Protocol.JSON.XRep.ProxyClasses;
+using SAP.Copernicus.Core.Project;
 using System.Collections;
 
-namespace SAP.Veltetor.Core.Protocol.JSON.Handlers
+namespace SAP.Copernicus.Core.Protocol.JSON.Handlers
 {
     /// <summary>
     /// Client-side wrapper around the repository function modules. Each method fills a proxy's

@@ -2,9 +2,9 @@ using System.Runtime.Serialization;
 using com.sap.JSONConnector.Core;
 using com.sap.JSONConnector.Services.Sap.Mapping;
 using com.sap.JSONConnector.Services.JSONConnector;
-using SAP.Veltetor.Core.Protocol.JSON.Serialization;
+using SAP.Copernicus.Core.Protocol.JSON.Serialization;
 
-namespace SAP.Veltetor.Core.Protocol.JSON.ProxyClasses
+namespace SAP.Copernicus.Core.Protocol.JSON.ProxyClasses
 {
 	/// <summary>
 	/// One row of version history. All fields except SL_NO come back as strings, so TIMESTAMP and
