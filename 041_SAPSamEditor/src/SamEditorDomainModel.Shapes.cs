@@ -9,7 +9,6 @@ namespace SAP.SamEditor
 	using System.Collections.Generic;
 	using Microsoft.VisualStudio.Modeling;
 	using Microsoft.VisualStudio.Modeling.Design;
-	using Microsoft.VisualStudio.Modeling.Design.Diagrams;
 	using Microsoft.VisualStudio.Modeling.Diagrams;
 
 	/// <summary>

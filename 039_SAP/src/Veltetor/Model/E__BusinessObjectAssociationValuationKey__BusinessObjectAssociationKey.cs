@@ -6,7 +6,6 @@ namespace SAP.Copernicus.Model {
 	using System.Diagnostics;
 	using System.Resources;
 	using Microsoft.VisualStudio.Modeling;
-	using Microsoft.VisualStudio.Modeling.CodeGeneration;
 	using Microsoft.VisualStudio.Modeling.Design;
 	using Microsoft.VisualStudio.Modeling.Validation;
 	

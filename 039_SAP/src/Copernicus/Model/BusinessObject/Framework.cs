@@ -8,9 +8,7 @@ namespace SAP.Copernicus.Model.BusinessObject
     using System.Collections.ObjectModel;
     using System.Resources;
     using Microsoft.VisualStudio.Modeling;
-    using Microsoft.VisualStudio.Modeling.Design.CustomControls;
     using Microsoft.VisualStudio.Modeling.Design;
-    using Microsoft.VisualStudio.Modeling.DslDesign;
     
     #region SAP.Copernicus.Model.BusinessObject.E__BusinessObject_AssociationFilterParameter__TypingDataTypeKey
     /// <summary>

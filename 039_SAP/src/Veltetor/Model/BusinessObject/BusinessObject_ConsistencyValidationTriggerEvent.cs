@@ -5,7 +5,6 @@ namespace SAP.Copernicus.Model.BusinessObject
 	using System.Diagnostics;
 	using System.Diagnostics.CodeAnalysis;
 	using Microsoft.VisualStudio.Modeling;
-	using Microsoft.VisualStudio.Modeling.DiagramRules;
 	using Microsoft.VisualStudio.Modeling.Validation;
 	using Microsoft.VisualStudio.Modeling.Design;
 	using Microsoft.VisualStudio.Modeling.Diagrams;

@@ -8,7 +8,6 @@ namespace SAP.Copernicus.Model.ProcessComponent
 	using SAP.Copernicus.Model.GeneratedCode;
 	using DslModeling = global::Microsoft.VisualStudio.Modeling;
 	using DslDesign = global::Microsoft.VisualStudio.Modeling.Design;
-	using DslDiagramDesign = global::Microsoft.VisualStudio.Modeling.Diagrams.Design;
 	/// <summary>
 	/// IsEmbedding relationship
 	/// </summary>

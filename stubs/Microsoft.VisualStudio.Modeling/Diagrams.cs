@@ -1,0 +1,518 @@
+// Stand-in for the DSL modeling runtime's diagrams (Microsoft.VisualStudio.Modeling.Diagrams and
+// .Diagrams.GraphObject): shapes, connectors and diagrams are store elements that keep their
+// bounds, nesting and subject (through the PresentationViewsSubject link); styles, fields and
+// decorators are kept as given. Nothing is drawn.
+using System;
+using System.Collections;
+using System.Collections.Generic;
+using System.Drawing;
+using System.Linq;
+
+namespace Microsoft.VisualStudio.Modeling.Diagrams
+{
+	public struct SizeD
+	{
+		public SizeD(double width, double height) { Width = width; Height = height; }
+		public double Width { get; set; }
+		public double Height { get; set; }
+		public static readonly SizeD Empty = new SizeD(0, 0);
+	}
+
+	public struct PointD
+	{
+		public PointD(double x, double y) { X = x; Y = y; }
+		public double X { get; set; }
+		public double Y { get; set; }
+		public static readonly PointD Empty = new PointD(0, 0);
+	}
+
+	public struct RectangleD
+	{
+		public RectangleD(PointD location, SizeD size) : this(location.X, location.Y, size.Width, size.Height) { }
+		public RectangleD(double x, double y, double width, double height) { X = x; Y = y; Width = width; Height = height; }
+		public double X { get; set; }
+		public double Y { get; set; }
+		public double Width { get; set; }
+		public double Height { get; set; }
+		public double Left => X;
+		public double Top => Y;
+		public double Right => X + Width;
+		public double Bottom => Y + Height;
+		public PointD Location => new PointD(X, Y);
+		public SizeD Size => new SizeD(Width, Height);
+		public PointD Center => new PointD(X + Width / 2, Y + Height / 2);
+		public bool Contains(PointD p) => p.X >= X && p.X <= Right && p.Y >= Y && p.Y <= Bottom;
+		public static readonly RectangleD Empty = new RectangleD(0, 0, 0, 0);
+	}
+
+	public enum BoundsFixupState { Invalid, ViewFixup, NestedFixup, NestedChildShapeAdded }
+
+	public enum ShapeDecoratorPosition
+	{
+		Center, InnerTopLeft, InnerTopCenter, InnerTopRight, InnerMiddleLeft, InnerMiddleRight,
+		InnerBottomLeft, InnerBottomCenter, InnerBottomRight, OuterTopLeft, OuterTopCenter, OuterTopRight,
+		OuterMiddleLeft, OuterMiddleRight, OuterBottomLeft, OuterBottomCenter, OuterBottomRight
+	}
+
+	public enum ConnectorDecoratorPosition { SourceTop, SourceBottom, TargetTop, TargetBottom, CenterTop, CenterBottom }
+
+	public class StyleSetResourceId
+	{
+		public StyleSetResourceId(string resourceNamespace, string resourceName) { Namespace = resourceNamespace; Name = resourceName; }
+		public string Namespace { get; }
+		public string Name { get; }
+		public override bool Equals(object obj) => obj is StyleSetResourceId o && o.Namespace == Namespace && o.Name == Name;
+		public override int GetHashCode() => (Namespace + "/" + Name).GetHashCode();
+	}
+
+	public static class DiagramPens
+	{
+		public static readonly StyleSetResourceId ShapeOutline = new StyleSetResourceId(string.Empty, "ShapeOutline");
+		public static readonly StyleSetResourceId ConnectionLine = new StyleSetResourceId(string.Empty, "ConnectionLine");
+		public static readonly StyleSetResourceId ConnectionLineDecorator = new StyleSetResourceId(string.Empty, "ConnectionLineDecorator");
+	}
+
+	public static class DiagramBrushes
+	{
+		public static readonly StyleSetResourceId ShapeBackground = new StyleSetResourceId(string.Empty, "ShapeBackground");
+		public static readonly StyleSetResourceId ConnectionLineDecorator = new StyleSetResourceId(string.Empty, "ConnectionLineDecorator");
+		public static readonly StyleSetResourceId DiagramBackground = new StyleSetResourceId(string.Empty, "DiagramBackground");
+	}
+
+	public static class DiagramFonts
+	{
+		public static readonly StyleSetResourceId ShapeText = new StyleSetResourceId(string.Empty, "ShapeText");
+	}
+
+	public class PenSettings
+	{
+		public Color Color { get; set; }
+		public float Width { get; set; }
+		public System.Drawing.Drawing2D.DashStyle DashStyle { get; set; }
+	}
+
+	public class BrushSettings
+	{
+		public Color Color { get; set; }
+	}
+
+	public class FontSettings
+	{
+		public string Name { get; set; }
+		public float Size { get; set; }
+		public FontStyle Style { get; set; }
+	}
+
+	/// <summary>The pens, brushes and fonts a shape class overrides.</summary>
+	public class StyleSet
+	{
+		private readonly Dictionary<StyleSetResourceId, PenSettings> pens = new Dictionary<StyleSetResourceId, PenSettings>();
+		private readonly Dictionary<StyleSetResourceId, BrushSettings> brushes = new Dictionary<StyleSetResourceId, BrushSettings>();
+		private readonly Dictionary<StyleSetResourceId, FontSettings> fonts = new Dictionary<StyleSetResourceId, FontSettings>();
+
+		public StyleSet() { }
+		public StyleSet(StyleSet parent)
+		{
+			if (parent == null) return;
+			foreach (var p in parent.pens) pens[p.Key] = p.Value;
+			foreach (var b in parent.brushes) brushes[b.Key] = b.Value;
+			foreach (var f in parent.fonts) fonts[f.Key] = f.Value;
+		}
+
+		public void OverridePen(StyleSetResourceId id, PenSettings settings) => pens[id] = settings;
+		public void OverrideBrush(StyleSetResourceId id, BrushSettings settings) => brushes[id] = settings;
+		public void OverrideFont(StyleSetResourceId id, FontSettings settings) => fonts[id] = settings;
+		public PenSettings GetPenSettings(StyleSetResourceId id) { PenSettings s; return pens.TryGetValue(id, out s) ? s : null; }
+		public BrushSettings GetBrushSettings(StyleSetResourceId id) { BrushSettings s; return brushes.TryGetValue(id, out s) ? s : null; }
+		public FontSettings GetFontSettings(StyleSetResourceId id) { FontSettings s; return fonts.TryGetValue(id, out s) ? s : null; }
+	}
+
+	/// <summary>How a text field keeps to the edges of its shape.</summary>
+	public class AnchoringBehavior
+	{
+		public enum Edge { Left, Top, Right, Bottom }
+
+		private readonly Dictionary<string, KeyValuePair<Edge, double>> anchors = new Dictionary<string, KeyValuePair<Edge, double>>();
+
+		public double MinimumHeightInLines { get; set; }
+		public double MinimumWidthInCharacters { get; set; }
+		public IDictionary<string, KeyValuePair<Edge, double>> Anchors => anchors;
+
+		public void Clear() => anchors.Clear();
+		public void SetLeftAnchor(Edge edge, double offset) => anchors["Left"] = new KeyValuePair<Edge, double>(edge, offset);
+		public void SetRightAnchor(Edge edge, double offset) => anchors["Right"] = new KeyValuePair<Edge, double>(edge, offset);
+		public void SetTopAnchor(Edge edge, double offset) => anchors["Top"] = new KeyValuePair<Edge, double>(edge, offset);
+		public void SetBottomAnchor(Edge edge, double offset) => anchors["Bottom"] = new KeyValuePair<Edge, double>(edge, offset);
+		public void CenterHorizontally() => anchors["CenterHorizontally"] = new KeyValuePair<Edge, double>(Edge.Left, 0);
+		public void CenterVertically() => anchors["CenterVertically"] = new KeyValuePair<Edge, double>(Edge.Top, 0);
+	}
+
+	public class ShapeField
+	{
+		public ShapeField(string fieldName) { Name = fieldName; AnchoringBehavior = new AnchoringBehavior(); }
+		public string Name { get; }
+		public AnchoringBehavior AnchoringBehavior { get; }
+		public bool DefaultFocusable { get; set; }
+		public bool DefaultSelectable { get; set; }
+		public bool DefaultVisibility { get; set; } = true;
+		public System.Windows.Forms.AccessibleStates DefaultAccessibleState { get; set; }
+		public virtual object GetDisplayValue(ShapeElement parentShape) => null;
+	}
+
+	public class TextField : ShapeField
+	{
+		public TextField(string fieldName) : base(fieldName) { }
+		public string DefaultText { get; set; }
+		public bool DefaultAutoSize { get; set; }
+		public bool DefaultMultipleLine { get; set; }
+		public StyleSetResourceId DefaultFontId { get; set; }
+		public override object GetDisplayValue(ShapeElement parentShape) => DefaultText;
+	}
+
+	public class ImageField : ShapeField
+	{
+		public ImageField(string fieldName) : base(fieldName) { }
+		public ImageField(string fieldName, Image image) : base(fieldName) { DefaultImage = image; }
+		public Image DefaultImage { get; set; }
+		public override object GetDisplayValue(ShapeElement parentShape) => DefaultImage;
+	}
+
+	public abstract class Decorator
+	{
+		protected Decorator(ShapeField field) { Field = field; }
+		public ShapeField Field { get; }
+		public virtual bool RequiresHost => false;
+		public virtual void ConfigureHostShape(ShapeElement shape) { }
+		public virtual ShapeElement GetHostShape(ShapeElement shape) => shape;
+		public virtual void RepositionHostShape(ShapeElement hostShape) { }
+	}
+
+	public class ShapeDecorator : Decorator
+	{
+		public ShapeDecorator(ShapeField field, ShapeDecoratorPosition position, PointD offset) : base(field) { Position = position; Offset = offset; }
+		public ShapeDecoratorPosition Position { get; }
+		public PointD Offset { get; }
+	}
+
+	public class ConnectorDecorator : Decorator
+	{
+		public ConnectorDecorator(ShapeField field, ConnectorDecoratorPosition position, PointD offset) : base(field) { Position = position; Offset = offset; }
+		public ConnectorDecoratorPosition Position { get; }
+		public PointD Offset { get; }
+	}
+
+	public abstract class ShapeGeometry { }
+
+	public class RectangleShapeGeometry : ShapeGeometry { }
+
+	public class RoundedRectangleShapeGeometry : ShapeGeometry { }
+
+	public class EllipseShapeGeometry : ShapeGeometry { }
+
+	public static class ShapeGeometries
+	{
+		public static readonly ShapeGeometry Rectangle = new RectangleShapeGeometry();
+		public static readonly ShapeGeometry RoundedRectangle = new RoundedRectangleShapeGeometry();
+		public static readonly ShapeGeometry Ellipse = new EllipseShapeGeometry();
+	}
+
+	public static class ImageHelper
+	{
+		/// <summary>The image stored under the resource name; a blank placeholder when it is missing.</summary>
+		public static Image GetImage(object resource)
+		{
+			if (resource is Image image) return image;
+			return new Bitmap(16, 16);
+		}
+	}
+
+	/// <summary>An element that shows a subject element; the link between the two is PresentationViewsSubject.</summary>
+	public abstract class PresentationElement : ModelElement
+	{
+		protected PresentationElement(Partition partition, params PropertyAssignment[] propertyAssignments) : base(partition, propertyAssignments) { }
+
+		public ModelElement Subject
+		{
+			get => DomainRoleInfo.GetLinkedElement(this, PresentationViewsSubject.PresentationDomainRoleId);
+			set => DomainRoleInfo.SetLinkedElement(this, PresentationViewsSubject.PresentationDomainRoleId, value);
+		}
+
+		public ModelElement ModelElement => Subject;
+
+		public virtual void Associate(ModelElement subject) => Subject = subject;
+	}
+
+	[DomainObjectId("6d1a4a3e-0f55-4d0c-9f2a-7f7e3f1b6e01")]
+	public sealed class PresentationViewsSubject : ElementLink
+	{
+		public static readonly Guid DomainClassId = new Guid("6d1a4a3e-0f55-4d0c-9f2a-7f7e3f1b6e01");
+		public static readonly Guid SubjectDomainRoleId = new Guid("6d1a4a3e-0f55-4d0c-9f2a-7f7e3f1b6e02");
+		public static readonly Guid PresentationDomainRoleId = new Guid("6d1a4a3e-0f55-4d0c-9f2a-7f7e3f1b6e03");
+
+		public PresentationViewsSubject(Partition partition, RoleAssignment[] roleAssignments, PropertyAssignment[] propertyAssignments)
+			: base(partition, roleAssignments, propertyAssignments) { }
+
+		[DomainRole(DomainRoleOrder.Source, Multiplicity = Multiplicity.ZeroMany)]
+		public ModelElement Subject => GetRolePlayer(SubjectDomainRoleId);
+
+		[DomainRole(DomainRoleOrder.Target, Multiplicity = Multiplicity.ZeroOne)]
+		public PresentationElement Presentation => (PresentationElement)GetRolePlayer(PresentationDomainRoleId);
+
+		public static ReadOnlyLinkedElementCollection<PresentationElement> GetPresentation(ModelElement subject)
+			=> new ReadOnlyLinkedElementCollection<PresentationElement>(subject, SubjectDomainRoleId);
+
+		public static System.Collections.ObjectModel.ReadOnlyCollection<PresentationViewsSubject> GetLinksToPresentation(ModelElement subject)
+			=> DomainRoleInfo.GetElementLinks<PresentationViewsSubject>(subject, SubjectDomainRoleId);
+
+		public static ModelElement GetSubject(PresentationElement presentation)
+			=> DomainRoleInfo.GetLinkedElement(presentation, PresentationDomainRoleId);
+	}
+
+	[DomainObjectId("6d1a4a3e-0f55-4d0c-9f2a-7f7e3f1b6e10")]
+	public sealed class ParentShapeContainsNestedChildShapes : ElementLink
+	{
+		public static readonly Guid ParentShapeDomainRoleId = new Guid("6d1a4a3e-0f55-4d0c-9f2a-7f7e3f1b6e11");
+		public static readonly Guid NestedChildShapesDomainRoleId = new Guid("6d1a4a3e-0f55-4d0c-9f2a-7f7e3f1b6e12");
+
+		public ParentShapeContainsNestedChildShapes(Partition partition, RoleAssignment[] roleAssignments, PropertyAssignment[] propertyAssignments)
+			: base(partition, roleAssignments, propertyAssignments) { }
+
+		[DomainRole(DomainRoleOrder.Source, Multiplicity = Multiplicity.ZeroMany, PropagatesDelete = false)]
+		public ShapeElement ParentShape => (ShapeElement)GetRolePlayer(ParentShapeDomainRoleId);
+
+		[DomainRole(DomainRoleOrder.Target, Multiplicity = Multiplicity.ZeroOne, PropagatesDelete = true)]
+		public ShapeElement NestedChildShapes => (ShapeElement)GetRolePlayer(NestedChildShapesDomainRoleId);
+	}
+
+	/// <summary>A shape: bounds, nesting under a parent shape, fields, decorators and styles.</summary>
+	public abstract class ShapeElement : PresentationElement
+	{
+		private RectangleD bounds;
+
+		protected ShapeElement(Partition partition, params PropertyAssignment[] propertyAssignments) : base(partition, propertyAssignments)
+		{
+			bounds = new RectangleD(PointD.Empty, DefaultSize);
+		}
+
+		public virtual SizeD DefaultSize => new SizeD(1, 1);
+		public virtual bool HasBackgroundGradient => false;
+		public virtual ShapeGeometry ShapeGeometry => ShapeGeometries.Rectangle;
+		public virtual bool ShouldAutoPlaceChildShapes => false;
+		public virtual ICollection TargetToolboxItemFilterAttributes => new object[0];
+
+		public RectangleD Bounds
+		{
+			get => bounds;
+			set
+			{
+				RectangleD old = bounds;
+				bounds = value;
+				Store.TransactionManager.Record(() => bounds = old);
+			}
+		}
+		public RectangleD AbsoluteBounds
+		{
+			get
+			{
+				ShapeElement parent = ParentShape;
+				if (parent == null || parent is Diagram) return bounds;
+				RectangleD p = parent.AbsoluteBounds;
+				return new RectangleD(p.X + bounds.X, p.Y + bounds.Y, bounds.Width, bounds.Height);
+			}
+			set
+			{
+				ShapeElement parent = ParentShape;
+				RectangleD p = parent == null || parent is Diagram ? RectangleD.Empty : parent.AbsoluteBounds;
+				Bounds = new RectangleD(value.X - p.X, value.Y - p.Y, value.Width, value.Height);
+			}
+		}
+		public RectangleD AbsoluteBoundingBox => AbsoluteBounds;
+		public SizeD Size
+		{
+			get => bounds.Size;
+			set => Bounds = new RectangleD(bounds.Location, value);
+		}
+		public PointD Location
+		{
+			get => bounds.Location;
+			set => Bounds = new RectangleD(value, bounds.Size);
+		}
+
+		public ShapeElement ParentShape
+		{
+			get => DomainRoleInfo.GetLinkedElement(this, ParentShapeContainsNestedChildShapes.NestedChildShapesDomainRoleId) as ShapeElement;
+			set => DomainRoleInfo.SetLinkedElement(this, ParentShapeContainsNestedChildShapes.NestedChildShapesDomainRoleId, value);
+		}
+
+		public LinkedElementCollection<ShapeElement> NestedChildShapes
+			=> new LinkedElementCollection<ShapeElement>(this, ParentShapeContainsNestedChildShapes.ParentShapeDomainRoleId);
+
+		public virtual Diagram Diagram
+		{
+			get
+			{
+				for (ShapeElement shape = this; shape != null; shape = shape.ParentShape)
+					if (shape is Diagram diagram) return diagram;
+				return null;
+			}
+		}
+
+		// Styles, fields and decorators of the shape class.
+		protected virtual StyleSet ClassStyleSet => CreateClassStyleSet();
+		public StyleSet StyleSet => ClassStyleSet;
+		public virtual IList<ShapeField> ShapeFields => CreateShapeFields();
+		public virtual IList<Decorator> Decorators => CreateDecorators();
+
+		protected StyleSet CreateClassStyleSet()
+		{
+			StyleSet styleSet = new StyleSet();
+			InitializeResources(styleSet);
+			return styleSet;
+		}
+
+		protected IList<ShapeField> CreateShapeFields()
+		{
+			List<ShapeField> fields = new List<ShapeField>();
+			InitializeShapeFields(fields);
+			return fields;
+		}
+
+		protected IList<Decorator> CreateDecorators()
+		{
+			List<Decorator> decorators = new List<Decorator>();
+			InitializeDecorators(ShapeFields, decorators);
+			return decorators;
+		}
+
+		protected virtual void InitializeResources(StyleSet classStyleSet) { }
+		protected virtual void InitializeShapeFields(IList<ShapeField> shapeFields) { }
+		protected virtual void InitializeDecorators(IList<ShapeField> shapeFields, IList<Decorator> decorators) { }
+
+		public static ShapeField FindShapeField(IList<ShapeField> shapeFields, string fieldName) => shapeFields?.FirstOrDefault(f => f.Name == fieldName);
+
+		public static Decorator FindDecorator(IList<Decorator> decorators, string fieldName) => decorators?.FirstOrDefault(d => d.Field != null && d.Field.Name == fieldName);
+
+		public virtual void OnInitialize() { }
+		public virtual void OnBoundsFixup(BoundsFixupState fixupState, int iteration, bool createdDuringViewFixup) { }
+		public virtual void OnAssociatedPropertyChanged(PropertyChangedEventArgs e) { }
+		public virtual void Invalidate() { }
+		public virtual void Invalidate(bool refreshBitmap) { }
+	}
+
+	public class PropertyChangedEventArgs : EventArgs
+	{
+		public PropertyChangedEventArgs(ModelElement element, string propertyName, object oldValue, object newValue)
+		{
+			ModelElement = element;
+			PropertyName = propertyName;
+			OldValue = oldValue;
+			NewValue = newValue;
+		}
+		public ModelElement ModelElement { get; }
+		public string PropertyName { get; }
+		public object OldValue { get; }
+		public object NewValue { get; }
+	}
+
+	public abstract class NodeShape : ShapeElement
+	{
+		protected NodeShape(Partition partition, params PropertyAssignment[] propertyAssignments) : base(partition, propertyAssignments) { }
+	}
+
+	public abstract class ImageShape : NodeShape
+	{
+		protected ImageShape(Partition partition, params PropertyAssignment[] propertyAssignments) : base(partition, propertyAssignments) { }
+		public virtual Image Image => null;
+	}
+
+	public abstract class LinkShape : ShapeElement
+	{
+		protected LinkShape(Partition partition, params PropertyAssignment[] propertyAssignments) : base(partition, propertyAssignments) { }
+	}
+
+	/// <summary>A connector between two node shapes.</summary>
+	public abstract class BinaryLinkShape : LinkShape
+	{
+		private NodeShape fromShape;
+		private NodeShape toShape;
+
+		protected BinaryLinkShape(Partition partition, params PropertyAssignment[] propertyAssignments) : base(partition, propertyAssignments) { }
+
+		public NodeShape FromShape
+		{
+			get => fromShape;
+			set { NodeShape old = fromShape; fromShape = value; Store.TransactionManager.Record(() => fromShape = old); }
+		}
+
+		public NodeShape ToShape
+		{
+			get => toShape;
+			set { NodeShape old = toShape; toShape = value; Store.TransactionManager.Record(() => toShape = old); }
+		}
+
+		public virtual void Connect(NodeShape from, NodeShape to)
+		{
+			FromShape = from;
+			ToShape = to;
+		}
+	}
+
+	/// <summary>A diagram: the top shape the others nest in.</summary>
+	public abstract class Diagram : NodeShape
+	{
+		protected Diagram(Partition partition, params PropertyAssignment[] propertyAssignments) : base(partition, propertyAssignments) { }
+
+		public string Name { get; set; }
+
+		public static void FixUpDiagram(ModelElement existingParent, ModelElement newChild)
+		{
+			foreach (PresentationElement presentation in PresentationViewsSubject.GetPresentation(existingParent))
+			{
+				ShapeElement parentShape = presentation as ShapeElement;
+				if (parentShape == null) continue;
+				if (PresentationViewsSubject.GetPresentation(newChild).OfType<ShapeElement>().Any(s => s.Diagram == parentShape.Diagram)) continue;
+				ShapeElement child = parentShape.Diagram?.CreateChildShape(newChild);
+				if (child == null) continue;
+				child.Associate(newChild);
+				parentShape.NestedChildShapes.Add(child);
+				child.OnInitialize();
+			}
+		}
+
+		protected virtual ShapeElement CreateChildShape(ModelElement element) => null;
+	}
+
+	public class DiagramEventArgs : EventArgs
+	{
+		public DiagramEventArgs(Diagram diagram) { Diagram = diagram; }
+		public Diagram Diagram { get; }
+	}
+
+	public class DiagramPointEventArgs : DiagramEventArgs
+	{
+		public DiagramPointEventArgs(Diagram diagram, PointD point) : base(diagram) { MousePosition = point; }
+		public PointD MousePosition { get; }
+	}
+
+	/// <summary>The core design-surface domain model: the shape classes and their links.</summary>
+	public class CoreDesignSurfaceDomainModel : DomainModel
+	{
+		public static readonly Guid DomainModelId = new Guid("6d1a4a3e-0f55-4d0c-9f2a-7f7e3f1b6e00");
+
+		public CoreDesignSurfaceDomainModel(Store store) : base(store, DomainModelId) { }
+
+		protected override Type[] GetGeneratedDomainModelTypes() => new[] { typeof(PresentationViewsSubject), typeof(ParentShapeContainsNestedChildShapes) };
+	}
+
+	public class CoreDesignSurfaceCopyClosure : CopyClosureFilter { }
+
+	public class CoreDesignSurfaceDeleteClosure : DeleteClosureFilter { }
+}
+
+namespace Microsoft.VisualStudio.Modeling.Diagrams.GraphObject
+{
+	/// <summary>How connectors are routed between shapes (kept as a setting; nothing is routed).</summary>
+	public enum VGRoutingStyle { VGRouteStraight, VGRouteOrgChartNS, VGRouteRightAngle, VGRouteNetwork, VGRouteTreeNS }
+
+	public enum PlacementValueStyle { VGPlaceSN, VGPlaceNS, VGPlaceWE, VGPlaceEW, VGPlaceRadial, VGPlaceCircular, VGPlaceUndirected }
+}
