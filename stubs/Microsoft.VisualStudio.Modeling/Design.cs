@@ -1,5 +1,6 @@
 // Stand-in for the DSL modeling runtime's design-time attributes (Microsoft.VisualStudio.Modeling.Design):
-// display name, description and category taken from the domain model's resources.
+// display name, description and category taken from the domain model's resources, and the toolbox
+// item of a DSL designer.
 using System;
 using System.ComponentModel;
 using System.Resources;
@@ -69,4 +70,32 @@ namespace Microsoft.VisualStudio.Modeling.Design
 		public string ResourceBaseName { get; }
 		protected override string GetLocalizedString(string value) => ResourceText.Get(value, ResourceType, ResourceBaseName);
 	}
+
+	/// <summary>A toolbox item that makes an element group prototype when dropped.</summary>
+	public class ModelingToolboxItem : System.Drawing.Design.ToolboxItem
+	{
+		public ModelingToolboxItem(string id, int position, string displayName, System.Drawing.Bitmap bitmap, string tabNameId, string tabName,
+			string f1Keyword, string tooltip, ElementGroupPrototype prototype, System.Collections.ICollection filter)
+		{
+			Id = id;
+			Position = position;
+			DisplayName = displayName;
+			Bitmap = bitmap;
+			TabNameId = tabNameId;
+			TabName = tabName;
+			F1Keyword = f1Keyword;
+			Tooltip = tooltip;
+			Prototype = prototype;
+			Filter = filter;
+		}
+		public string Id { get; }
+		public int Position { get; }
+		public string TabNameId { get; }
+		public string TabName { get; }
+		public string F1Keyword { get; }
+		public string Tooltip { get; }
+		public ElementGroupPrototype Prototype { get; }
+		public new System.Collections.ICollection Filter { get; }
+	}
+
 }

@@ -393,8 +393,23 @@ namespace Microsoft.VisualStudio.Modeling.Diagrams
 		public static Decorator FindDecorator(IList<Decorator> decorators, string fieldName) => decorators?.FirstOrDefault(d => d.Field != null && d.Field.Name == fieldName);
 
 		public virtual void OnInitialize() { }
+		protected virtual bool ShouldAddShapeForElement(ModelElement element) => true;
+		protected virtual void OnChildConfiguring(ShapeElement child, bool createdDuringViewFixup) { }
+
+		/// <summary>Makes the shape for an element added under this one, when one is wanted.</summary>
+		internal ShapeElement AddChildShapeFor(ModelElement element)
+		{
+			if (!ShouldAddShapeForElement(element)) return null;
+			ShapeElement child = Diagram?.CreateChildShape(element);
+			if (child == null) return null;
+			child.Associate(element);
+			NestedChildShapes.Add(child);
+			OnChildConfiguring(child, false);
+			child.OnInitialize();
+			return child;
+		}
 		public virtual void OnBoundsFixup(BoundsFixupState fixupState, int iteration, bool createdDuringViewFixup) { }
-		public virtual void OnAssociatedPropertyChanged(PropertyChangedEventArgs e) { }
+		protected virtual void OnAssociatedPropertyChanged(PropertyChangedEventArgs e) { }
 		public virtual void Invalidate() { }
 		public virtual void Invalidate(bool refreshBitmap) { }
 	}
@@ -422,7 +437,7 @@ namespace Microsoft.VisualStudio.Modeling.Diagrams
 	public abstract class ImageShape : NodeShape
 	{
 		protected ImageShape(Partition partition, params PropertyAssignment[] propertyAssignments) : base(partition, propertyAssignments) { }
-		public virtual Image Image => null;
+		protected virtual Image Image => null;
 	}
 
 	public abstract class LinkShape : ShapeElement
@@ -458,9 +473,15 @@ namespace Microsoft.VisualStudio.Modeling.Diagrams
 	}
 
 	/// <summary>A diagram: the top shape the others nest in.</summary>
-	public abstract class Diagram : NodeShape
+	public abstract class Diagram : NodeShape, IDisposable
 	{
 		protected Diagram(Partition partition, params PropertyAssignment[] propertyAssignments) : base(partition, propertyAssignments) { }
+
+		/// <summary>The view the diagram is shown in (none: nothing is shown here).</summary>
+		public DiagramView ActiveDiagramView { get; set; }
+		public virtual void OnViewMouseEnter(DiagramPointEventArgs pointArgs) { }
+		public void Dispose() => Dispose(true);
+		protected virtual void Dispose(bool disposing) { }
 
 		public string Name { get; set; }
 
@@ -471,15 +492,11 @@ namespace Microsoft.VisualStudio.Modeling.Diagrams
 				ShapeElement parentShape = presentation as ShapeElement;
 				if (parentShape == null) continue;
 				if (PresentationViewsSubject.GetPresentation(newChild).OfType<ShapeElement>().Any(s => s.Diagram == parentShape.Diagram)) continue;
-				ShapeElement child = parentShape.Diagram?.CreateChildShape(newChild);
-				if (child == null) continue;
-				child.Associate(newChild);
-				parentShape.NestedChildShapes.Add(child);
-				child.OnInitialize();
+				parentShape.AddChildShapeFor(newChild);
 			}
 		}
 
-		protected virtual ShapeElement CreateChildShape(ModelElement element) => null;
+		protected internal virtual ShapeElement CreateChildShape(ModelElement element) => null;
 	}
 
 	public class DiagramEventArgs : EventArgs
@@ -490,9 +507,83 @@ namespace Microsoft.VisualStudio.Modeling.Diagrams
 
 	public class DiagramPointEventArgs : DiagramEventArgs
 	{
-		public DiagramPointEventArgs(Diagram diagram, PointD point) : base(diagram) { MousePosition = point; }
+		public DiagramPointEventArgs(Diagram diagram, PointD point, DiagramClientView clientView) : base(diagram) { MousePosition = point; DiagramClientView = clientView; }
 		public PointD MousePosition { get; }
+		public DiagramClientView DiagramClientView { get; }
 	}
+
+	/// <summary>A mouse gesture on a diagram (such as drawing a connector).</summary>
+	public abstract class MouseAction : IDisposable
+	{
+		public delegate void MouseActionDeactivatedEventHandler(object sender, DiagramEventArgs e);
+
+		protected MouseAction(Diagram diagram) { Diagram = diagram; }
+		public Diagram Diagram { get; }
+		public event MouseActionDeactivatedEventHandler MouseActionDeactivated;
+		protected void OnMouseActionDeactivated() => MouseActionDeactivated?.Invoke(this, new DiagramEventArgs(Diagram));
+		public void Dispose() => Dispose(true);
+		protected virtual void Dispose(bool disposing) { }
+	}
+
+	public class DiagramClientView
+	{
+		public DiagramClientView(DiagramView view) { DiagramView = view; }
+		public DiagramView DiagramView { get; }
+		public MouseAction ActiveMouseAction { get; set; }
+	}
+
+	/// <summary>The toolbox as a diagram view sees it: the selected item and its filters.</summary>
+	public class DiagramToolbox
+	{
+		public System.Drawing.Design.ToolboxItem SelectedToolboxItem { get; set; }
+		public void SelectedToolboxItemUsed() => SelectedToolboxItem = null;
+	}
+
+	/// <summary>A view of a diagram; keeps the toolbox selection.</summary>
+	public class DiagramView
+	{
+		public DiagramView(Diagram diagram)
+		{
+			Diagram = diagram;
+			DiagramClientView = new DiagramClientView(this);
+		}
+		public Diagram Diagram { get; }
+		public DiagramClientView DiagramClientView { get; }
+		public DiagramToolbox Toolbox { get; } = new DiagramToolbox();
+
+		/// <summary>Whether the selected toolbox item carries a filter attribute with the given string.</summary>
+		public bool SelectedToolboxItemSupportsFilterString(string filter)
+			=> Toolbox.SelectedToolboxItem != null && Toolbox.SelectedToolboxItem.Filter.Cast<System.ComponentModel.ToolboxItemFilterAttribute>().Any(f => f.FilterString == filter);
+	}
+
+	/// <summary>Writes and reads a shape (its bounds) along with its domain properties.</summary>
+	public class ShapeElementXmlSerializer : DomainClassXmlSerializer
+	{
+		protected override void WritePropertiesAsAttributes(SerializationContext serializationContext, ModelElement element, System.Xml.XmlWriter writer)
+		{
+			base.WritePropertiesAsAttributes(serializationContext, element, writer);
+			if (element is ShapeElement shape)
+			{
+				RectangleD b = shape.AbsoluteBounds;
+				writer.WriteAttributeString("absoluteBounds", string.Join(", ", new[] { b.X, b.Y, b.Width, b.Height }.Select(v => v.ToString(System.Globalization.CultureInfo.InvariantCulture))));
+			}
+		}
+
+		protected override void ReadPropertiesFromAttributes(SerializationContext serializationContext, ModelElement element, System.Xml.XmlReader reader)
+		{
+			base.ReadPropertiesFromAttributes(serializationContext, element, reader);
+			string text = reader.GetAttribute("absoluteBounds");
+			if (element is ShapeElement shape && text != null)
+			{
+				double[] v = text.Split(',').Select(p => double.Parse(p.Trim(), System.Globalization.CultureInfo.InvariantCulture)).ToArray();
+				if (v.Length == 4) shape.AbsoluteBounds = new RectangleD(v[0], v[1], v[2], v[3]);
+			}
+		}
+	}
+
+	public class NodeShapeSerializer : ShapeElementXmlSerializer { }
+
+	public class ImageShapeSerializer : NodeShapeSerializer { }
 
 	/// <summary>The core design-surface domain model: the shape classes and their links.</summary>
 	public class CoreDesignSurfaceDomainModel : DomainModel

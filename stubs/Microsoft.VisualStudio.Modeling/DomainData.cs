@@ -195,7 +195,11 @@ namespace Microsoft.VisualStudio.Modeling
 		public ReadOnlyCollection<DomainRoleInfo> LocalDomainRolesPlayed
 			=> Directory.DomainRoles.Where(r => r.RolePlayer == this).ToList().AsReadOnly();
 
-		public DomainPropertyInfo NameDomainProperty => AllDomainProperties.FirstOrDefault(p => p.Name == "Name" && p.PropertyType == typeof(string));
+		/// <summary>The property marked [ElementName] (or [DomainProperty(IsElementName = true)]), else a string property called Name.</summary>
+		public DomainPropertyInfo NameDomainProperty
+			=> AllDomainProperties.FirstOrDefault(p => p.PropertyInfo != null && (p.PropertyInfo.IsDefined(typeof(ElementNameAttribute), true)
+					|| p.PropertyInfo.GetCustomAttributes(typeof(DomainPropertyAttribute), true).Cast<DomainPropertyAttribute>().Any(a => a.IsElementName)))
+				?? AllDomainProperties.FirstOrDefault(p => p.Name == "Name" && p.PropertyType == typeof(string));
 
 		public bool IsDerivedFrom(DomainClassInfo domainClass) => domainClass != null && domainClass.ImplementationClass.IsAssignableFrom(ImplementationClass);
 
@@ -658,7 +662,7 @@ namespace Microsoft.VisualStudio.Modeling
 				PropertyInfo property = type.GetProperty(name, BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly);
 				DomainRoleAttribute attribute = property == null ? null : (DomainRoleAttribute)property.GetCustomAttributes(typeof(DomainRoleAttribute), false).FirstOrDefault();
 				DomainRoleInfo baseRole = baseRelationship?.DomainRoles.FirstOrDefault(r => r.Name == name && r.Id != id);
-				bool isSource = attribute != null ? attribute.Order == DomainRoleOrder.Source : baseRole != null ? baseRole.IsSource : index == 0;
+				bool isSource = attribute != null && attribute.OrderSet ? attribute.Order == DomainRoleOrder.Source : baseRole != null ? baseRole.IsSource : index == 0;
 				Type playerType = attribute?.RolePlayer ?? (property != null && typeof(ModelElement).IsAssignableFrom(property.PropertyType) ? property.PropertyType : null)
 					?? baseRole?.RolePlayer?.ImplementationClass ?? typeof(ModelElement);
 				Multiplicity multiplicity = attribute != null && attribute.MultiplicitySet ? attribute.Multiplicity : baseRole?.Multiplicity ?? (isSource ? Multiplicity.ZeroMany : Multiplicity.ZeroOne);
@@ -701,6 +705,8 @@ namespace Microsoft.VisualStudio.Modeling
 	[AttributeUsage(AttributeTargets.Class, AllowMultiple = false, Inherited = false)]
 	public sealed class DomainRelationshipAttribute : Attribute
 	{
+		public DomainRelationshipAttribute() { }
+		public DomainRelationshipAttribute(bool isEmbedding) { IsEmbedding = isEmbedding; }
 		public bool IsEmbedding { get; set; }
 		public bool AllowsDuplicates { get; set; }
 	}
@@ -711,8 +717,10 @@ namespace Microsoft.VisualStudio.Modeling
 		private Multiplicity multiplicity;
 		private bool propagatesDelete;
 
-		public DomainRoleAttribute(DomainRoleOrder order) { Order = order; }
+		public DomainRoleAttribute() { }
+		public DomainRoleAttribute(DomainRoleOrder order) { Order = order; OrderSet = true; }
 		public DomainRoleOrder Order { get; }
+		internal bool OrderSet { get; }
 		public Type RolePlayer { get; set; }
 		public string PropertyName { get; set; }
 		public string PropertyDisplayNameKey { get; set; }
@@ -736,8 +744,4 @@ namespace Microsoft.VisualStudio.Modeling
 
 	public enum DomainPropertyKind { Normal, Calculated, CustomStorage }
 
-	/// <summary>Marks a domain class or property whose values are not saved. (Named without the
-	/// Attribute suffix: the callers' own Transient attribute stands beside it.)</summary>
-	[AttributeUsage(AttributeTargets.All, AllowMultiple = false, Inherited = true)]
-	public sealed class Transient : Attribute { }
 }

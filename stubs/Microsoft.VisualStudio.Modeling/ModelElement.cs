@@ -75,6 +75,8 @@ namespace Microsoft.VisualStudio.Modeling
 
 		public DomainClassInfo GetDomainClass() => Store.DomainDataDirectory.GetDomainClass(GetType());
 
+		public virtual Guid GetDomainClassId() => GetDomainClass().Id;
+
 		public virtual void Delete() => Delete(new Guid[0]);
 
 		public virtual void Delete(params Guid[] domainRolesToNotPropagate)

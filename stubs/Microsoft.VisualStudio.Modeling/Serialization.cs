@@ -448,7 +448,6 @@ namespace Microsoft.VisualStudio.Modeling
 		{
 			foreach (DomainPropertyInfo property in element.GetDomainClass().AllDomainProperties)
 			{
-				if (property.PropertyInfo != null && property.PropertyInfo.IsDefined(typeof(Transient), true)) continue;
 				object value = property.GetValue(element);
 				if (value == null) continue;
 				object defaultValue = property.PropertyType.IsValueType ? Activator.CreateInstance(property.PropertyType) : null;

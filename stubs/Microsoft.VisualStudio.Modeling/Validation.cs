@@ -109,10 +109,11 @@ namespace Microsoft.VisualStudio.Modeling.Validation
 		public ValidationController() { }
 
 		public ReadOnlyCollection<ValidationMessage> ValidationMessages => messages.AsReadOnly();
-		public IEnumerable<ValidationMessage> FatalMessages => messages.Where(m => m.Type == ViolationType.Fatal);
-		public IEnumerable<ValidationMessage> ErrorMessages => messages.Where(m => m.Type == ViolationType.Error);
-		public IEnumerable<ValidationMessage> WarningMessages => messages.Where(m => m.Type == ViolationType.Warning);
-		public IEnumerable<ValidationMessage> InformationalMessages => messages.Where(m => m.Type == ViolationType.Message);
+		public ReadOnlyCollection<ValidationMessage> FatalMessages => Of(ViolationType.Fatal);
+		public ReadOnlyCollection<ValidationMessage> ErrorMessages => Of(ViolationType.Error);
+		public ReadOnlyCollection<ValidationMessage> WarningMessages => Of(ViolationType.Warning);
+		public ReadOnlyCollection<ValidationMessage> InformationalMessages => Of(ViolationType.Message);
+		private ReadOnlyCollection<ValidationMessage> Of(ViolationType type) => messages.Where(m => m.Type == type).ToList().AsReadOnly();
 		public bool ErrorsOrFatals => messages.Any(m => m.Type == ViolationType.Error || m.Type == ViolationType.Fatal);
 
 		public event EventHandler<EventArgs> ValidationEnded;
