@@ -389,7 +389,7 @@ namespace SAP.Copernicus.Model
         {
 			// The key is queried in its target role. The "as" cast gives null when there is no
 			// link and when the source is some other MetaObjectNode.
-			return DomainRoleInfo.GetLinkedElement(element, E__BusinessObject_StatusVariable__Key.KeyDomainRoleId) as BusinessObject.BusinessObject_StatusVariable;
+			return DomainRoleInfo.GetLinkedElement(element, E__BusinessObject_StatusVariable__Key.KeyDomainRoleId) as global::SAP.Copernicus.Model.BusinessObject.BusinessObject_StatusVariable;
 		}
         
 		/// <summary>

@@ -22,7 +22,7 @@ namespace SAP.Copernicus.Model
 		/// </summary>
 		/// <param name="source">The source model element of this element link.</param>
 		/// <param name="target">The target model element of this element link.</param>
-		public E__BusinessObject_SubProcess__Key(BusinessObject.BusinessObject_SubProcess source, BusinessObjectSubProcessKey target) : 
+		public E__BusinessObject_SubProcess__Key(global::SAP.Copernicus.Model.BusinessObject.BusinessObject_SubProcess source, BusinessObjectSubProcessKey target) : 
 				base((source != null) ? source.Partition : null, new global::Microsoft.VisualStudio.Modeling.RoleAssignment[] {
 						new global::Microsoft.VisualStudio.Modeling.RoleAssignment(global::SAP.Copernicus.Model.E__BusinessObject_SubProcess__Key.SourceRoleDomainRoleId, source),
 						new global::Microsoft.VisualStudio.Modeling.RoleAssignment(global::SAP.Copernicus.Model.E__BusinessObject_SubProcess__Key.KeyDomainRoleId, target)}, null)
@@ -331,7 +331,7 @@ namespace SAP.Copernicus.Model.BusinessObject
 		/// </summary>
 		/// <param name="source">The source model element of this element link.</param>
 		/// <param name="target">The target model element of this element link.</param>
-		public E__BusinessObject_SubProcess__UUIDKey(global::SAP.Copernicus.Model.BusinessObject.BusinessObject_SubProcess source, global::SAP.Copernicus.Model.BusinessObject.MetaObjectUUIDKey target) : 
+		public E__BusinessObject_SubProcess__UUIDKey(global::SAP.Copernicus.Model.BusinessObject.BusinessObject_SubProcess source, global::SAP.Copernicus.Model.MetaObjectUUIDKey target) : 
 				base((source != null) ? source.Partition : null, new global::Microsoft.VisualStudio.Modeling.RoleAssignment[] {
 						new global::Microsoft.VisualStudio.Modeling.RoleAssignment(global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject_SubProcess__UUIDKey.SourceRoleDomainRoleId, source),
 						new global::Microsoft.VisualStudio.Modeling.RoleAssignment(global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject_SubProcess__UUIDKey.UUIDKeyDomainRoleId, target)}, null)
@@ -422,7 +422,7 @@ namespace SAP.Copernicus.Model.BusinessObject
 		/// The matching <see cref="global::SAP.Copernicus.Model.BusinessObject.BusinessObject_SubProcess"/>.
 		/// </returns>
 		[DebuggerStepThrough()]
-		public static global::SAP.Copernicus.Model.BusinessObject.BusinessObject_SubProcess GetSourceRole(global::SAP.Copernicus.Model.BusinessObject.MetaObjectUUIDKey element)
+		public static global::SAP.Copernicus.Model.BusinessObject.BusinessObject_SubProcess GetSourceRole(global::SAP.Copernicus.Model.MetaObjectUUIDKey element)
 		{
 			// The search starts at the UUID key with UUIDKeyDomainRoleId. "as" yields null for a
 			// linked element that is not a BusinessObject_SubProcess.
@@ -435,7 +435,7 @@ namespace SAP.Copernicus.Model.BusinessObject
 		/// <param name="element">The instance of <see cref="global::SAP.Copernicus.Model.BusinessObject.MetaObjectUUIDKey" />whose related 'MetaGenLifeCycleTool.BusinessObject.BusinessObject_SubProcess' instances are to be set.</param>
 		/// <param name="newSourceRole">The new <see cref="global::SAP.Copernicus.Model.BusinessObject.BusinessObject_SubProcess" />to be set.</param>
 		[DebuggerStepThrough()]
-		public static void SetSourceRole(global::SAP.Copernicus.Model.BusinessObject.MetaObjectUUIDKey element, global::SAP.Copernicus.Model.BusinessObject.BusinessObject_SubProcess newSourceRole)
+		public static void SetSourceRole(global::SAP.Copernicus.Model.MetaObjectUUIDKey element, global::SAP.Copernicus.Model.BusinessObject.BusinessObject_SubProcess newSourceRole)
 		{
 			// The key end is named with UUIDKeyDomainRoleId. newSourceRole is placed at the
 			// opposite end.
@@ -456,7 +456,7 @@ namespace SAP.Copernicus.Model.BusinessObject
 			Multiplicity = Microsoft.VisualStudio.Modeling.Multiplicity.ZeroMany)]
 		[Browsable(false)]
 		[DomainObjectId("ec383894-c523-4a1f-9829-5a2db7859d13")]
-		public virtual global::SAP.Copernicus.Model.BusinessObject.MetaObjectUUIDKey UUIDKey
+		public virtual global::SAP.Copernicus.Model.MetaObjectUUIDKey UUIDKey
 		{
 			// DebuggerStepThrough keeps the debugger from stepping into these store accessors.
 			[DebuggerStepThrough()]
@@ -465,7 +465,7 @@ namespace SAP.Copernicus.Model.BusinessObject
 				// The UUIDKey role is marked PropagatesDelete, so removing the link also removes
 				// the embedded MetaObjectUUIDKey. Copying the key carries the link and the
 				// sub-process with it.
-				return ((global::SAP.Copernicus.Model.BusinessObject.MetaObjectUUIDKey)(global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetRolePlayer(this, global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject_SubProcess__UUIDKey.UUIDKeyDomainRoleId)));
+				return ((global::SAP.Copernicus.Model.MetaObjectUUIDKey)(global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetRolePlayer(this, global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject_SubProcess__UUIDKey.UUIDKeyDomainRoleId)));
 			}
 			// DebuggerStepThrough keeps the debugger from stepping into this store setter.
 			[DebuggerStepThrough()]
@@ -486,11 +486,11 @@ namespace SAP.Copernicus.Model.BusinessObject
 		/// The matching <see cref="global::SAP.Copernicus.Model.BusinessObject.MetaObjectUUIDKey"/>.
 		/// </returns>
 		[DebuggerStepThrough()]
-		public static global::SAP.Copernicus.Model.BusinessObject.MetaObjectUUIDKey GetUUIDKey(global::SAP.Copernicus.Model.BusinessObject.BusinessObject_SubProcess element)
+		public static global::SAP.Copernicus.Model.MetaObjectUUIDKey GetUUIDKey(global::SAP.Copernicus.Model.BusinessObject.BusinessObject_SubProcess element)
 		{
 			// The search starts at the sub-process with SourceRoleDomainRoleId. A non-matching
 			// type gives null through "as".
-			return (global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetLinkedElement(element, global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject_SubProcess__UUIDKey.SourceRoleDomainRoleId) as global::SAP.Copernicus.Model.BusinessObject.MetaObjectUUIDKey);
+			return (global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetLinkedElement(element, global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject_SubProcess__UUIDKey.SourceRoleDomainRoleId) as global::SAP.Copernicus.Model.MetaObjectUUIDKey);
 		}
 		
 		/// <summary>
@@ -499,7 +499,7 @@ namespace SAP.Copernicus.Model.BusinessObject
 		/// <param name="element">The instance of <see cref="global::SAP.Copernicus.Model.BusinessObject.BusinessObject_SubProcess" />whose related 'MetaGenLifeCycleTool.BusinessObject.MetaObjectUUIDKey' instances are to be set.</param>
 		/// <param name="newUUIDKey">The new <see cref="global::SAP.Copernicus.Model.BusinessObject.MetaObjectUUIDKey" />to be set.</param>
 		[DebuggerStepThrough()]
-		public static void SetUUIDKey(global::SAP.Copernicus.Model.BusinessObject.BusinessObject_SubProcess element, global::SAP.Copernicus.Model.BusinessObject.MetaObjectUUIDKey newUUIDKey)
+		public static void SetUUIDKey(global::SAP.Copernicus.Model.BusinessObject.BusinessObject_SubProcess element, global::SAP.Copernicus.Model.MetaObjectUUIDKey newUUIDKey)
 		{
 			// The link is reached from the sub-process end, and newUUIDKey becomes the UUIDKey
 			// player.
@@ -527,7 +527,7 @@ namespace SAP.Copernicus.Model.BusinessObject
 		/// </summary>
 		/// <param name="uUIDKeyInstance">The instance of <see cref="global::SAP.Copernicus.Model.BusinessObject.MetaObjectUUIDKey" />for which to find the linking instance.</param>
 		[DebuggerStepThrough()]
-		public static global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject_SubProcess__UUIDKey GetLinkToSourceRole(global::SAP.Copernicus.Model.BusinessObject.MetaObjectUUIDKey uUIDKeyInstance)
+		public static global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject_SubProcess__UUIDKey GetLinkToSourceRole(global::SAP.Copernicus.Model.MetaObjectUUIDKey uUIDKeyInstance)
 		{
 			// The search starts at the key, using UUIDKeyDomainRoleId.
 			global::System.Collections.Generic.IList<global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject_SubProcess__UUIDKey> linksToInstances = global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetElementLinks<global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject_SubProcess__UUIDKey>(uUIDKeyInstance, global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject_SubProcess__UUIDKey.UUIDKeyDomainRoleId);
@@ -542,7 +542,7 @@ namespace SAP.Copernicus.Model.BusinessObject
 		/// <param name="source">The source instance for which to seek instances of <see cref="global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject_SubProcess__UUIDKey" />.</param>
 		/// <param name="target">The target instance for which to seek instances of <see cref="global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject_SubProcess__UUIDKey" />.</param>
 		[DebuggerStepThrough()]
-		public static global::System.Collections.ObjectModel.ReadOnlyCollection<global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject_SubProcess__UUIDKey> GetLinks(global::SAP.Copernicus.Model.BusinessObject.BusinessObject_SubProcess source, global::SAP.Copernicus.Model.BusinessObject.MetaObjectUUIDKey target)
+		public static global::System.Collections.ObjectModel.ReadOnlyCollection<global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject_SubProcess__UUIDKey> GetLinks(global::SAP.Copernicus.Model.BusinessObject.BusinessObject_SubProcess source, global::SAP.Copernicus.Model.MetaObjectUUIDKey target)
 		{
 			// The list is built in store order, and duplicate links between the same pair are all
 			// kept.
@@ -569,7 +569,7 @@ namespace SAP.Copernicus.Model.BusinessObject
 		/// <param name="source">The 'MetaGenLifeCycleTool.BusinessObject.BusinessObject_SubProcess' instance for which to seek a link.</param>
 		/// <param name="target">The 'MetaGenLifeCycleTool.BusinessObject.MetaObjectUUIDKey' instance for which to seek a link.</param>
 		[DebuggerStepThrough()]
-		public static global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject_SubProcess__UUIDKey GetLink(global::SAP.Copernicus.Model.BusinessObject.BusinessObject_SubProcess source, global::SAP.Copernicus.Model.BusinessObject.MetaObjectUUIDKey target)
+		public static global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject_SubProcess__UUIDKey GetLink(global::SAP.Copernicus.Model.BusinessObject.BusinessObject_SubProcess source, global::SAP.Copernicus.Model.MetaObjectUUIDKey target)
 		{
 			global::System.Collections.Generic.IList<global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject_SubProcess__UUIDKey> linksToTarget = global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetElementLinks<global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject_SubProcess__UUIDKey>(source, global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject_SubProcess__UUIDKey.SourceRoleDomainRoleId);
 			foreach (global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject_SubProcess__UUIDKey linkToTarget in linksToTarget)

@@ -5,7 +5,6 @@ using System.Xml.Serialization;
 using Microsoft.VisualStudio.Modeling;
 using Microsoft.VisualStudio.Modeling.Design;
 using Microsoft.VisualStudio.Modeling.Diagrams;
-using SAP.Copernicus.Util;
 
 namespace SAP.Copernicus.Model
 {

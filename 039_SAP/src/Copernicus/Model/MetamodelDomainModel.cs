@@ -36,7 +36,7 @@ namespace SAP.Copernicus.Model
 		/// from the source, so a null source passes a null partition to the base constructor, and
 		/// both role assignments are built here in the order source, then key.
 		/// </summary>
-		public E__BusinessObject_AssociationValuation__Key(BusinessObject.BusinessObject_AssociationValuation source, BusinessObjectAssociationValuationKey target)
+		public E__BusinessObject_AssociationValuation__Key(global::SAP.Copernicus.Model.BusinessObject.BusinessObject_AssociationValuation source, BusinessObjectAssociationValuationKey target)
 			 : base((source == null ? null : source.Partition), new RoleAssignment[]{new RoleAssignment(E__BusinessObject_AssociationValuation__Key.SourceRoleDomainRoleId, source), new RoleAssignment(E__BusinessObject_AssociationValuation__Key.KeyDomainRoleId, target)}, null){}
 		/// <summary>
 		/// With a store, the link goes into the partition the store picks for this class id; a null

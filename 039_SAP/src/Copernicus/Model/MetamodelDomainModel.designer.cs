@@ -14,12 +14,6 @@ namespace SAP.Copernicus.Model
 	/// DslDefinition::DomainModel MetamodelDomainModel.
 	/// Referenced domain models: CoreDesignSurfaceDomainModel
 	/// </summary>
-	[DependsOnDomainModel(typeof(global::Microsoft.VisualStudio.Modeling.Diagrams.CoreDesignSurfaceDomainModel))]
-	[DomainObjectId("3dd5f350-0487-4e6a-a2a6-dc2a793ad506")]
-	[DisplayNameResource("SAP.Copernicus.Model.MetamodelDomainModel.DisplayName", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
-	[DescriptionResource("SAP.Copernicus.Model.MetamodelDomainModel.Description", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
-	[CLSCompliant(true)]
-	[DependsOnDomainModel(typeof(global::Microsoft.VisualStudio.Modeling.CoreDomainModel))]
 	public partial class MetamodelDomainModel : DslModeling::DomainModel
 	{
 		#region Constructor, domain model Id

@@ -34,21 +34,21 @@ namespace SAP.Copernicus.Model
         /// </summary>
         internal static IList<NodeName> GetNodeNames(MetaObjectPartition modelElement)
         {
-            BusinessObject.BusinessObject boParent;
-            if (modelElement is BusinessObject.BusinessObject_Node)
+            global::SAP.Copernicus.Model.BusinessObject.BusinessObject boParent;
+            if (modelElement is global::SAP.Copernicus.Model.BusinessObject.BusinessObject_Node)
             {
-                boParent = ((BusinessObject.BusinessObject_Node)modelElement).ToParent;
+                boParent = ((global::SAP.Copernicus.Model.BusinessObject.BusinessObject_Node)modelElement).ToParent;
             }
             else
             {
-                boParent = modelElement as BusinessObject.BusinessObject;
+                boParent = modelElement as global::SAP.Copernicus.Model.BusinessObject.BusinessObject;
             }
 
             // An input that is neither a node nor a business object, or a node without a parent,
             // yields an empty list rather than null.
             List<NodeName> nodeNames = new List<NodeName>();
             if (boParent != null)
-                foreach (BusinessObject.BusinessObject_Node bon in boParent.Nodes)
+                foreach (global::SAP.Copernicus.Model.BusinessObject.BusinessObject_Node bon in boParent.Nodes)
                 {
                     nodeNames.Add(new NodeName(bon.QualifiedName, bon.Key.ProxyName));
                 }

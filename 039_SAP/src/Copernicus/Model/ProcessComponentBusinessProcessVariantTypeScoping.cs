@@ -9,14 +9,6 @@ using Microsoft.VisualStudio.Modeling.Diagrams;
 using Microsoft.VisualStudio.Modeling.Serialization;
 using Microsoft.VisualStudio.Modeling.Validation;
 using CollectionChangeAction = Microsoft.VisualStudio.Modeling.CollectionChangeAction;
-using SAP.Copernicus.Framework;
-using SAP.Copernicus.Framework.Metamodel;
-using SAP.Copernicus.Framework.Common.Distribution;
-using SAP.Copernicus.Framework.Common.Addresses;
-using SAP.Copernicus.Framework.Common.Locations;
-using SAP.Copernicus.Framework.Common.Currencies;
-using SAP.Copernicus.Framework.Common.Quantities;
-using SAP.Copernicus.Framework.Common;
 
 namespace SAP.Copernicus.Model
 {
@@ -26,7 +18,7 @@ namespace SAP.Copernicus.Model
 	[Microsoft.VisualStudio.Modeling.Design.DescriptionResource("SAP.Copernicus.Model.ProcessComponentBusinessProcessVariantTypeScoping.Description", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
 	[global::Microsoft.VisualStudio.Modeling.DomainModelOwnerAttribute(typeof(global::SAP.Copernicus.Model.MetamodelDomainModel))]
 	[CLSCompliant(true)]
-	public class ProcessComponentBusinessProcessVariantTypeScoping : global::SAP.Copernicus.Framework.Metamodel.MetaDataType
+	public class ProcessComponentBusinessProcessVariantTypeScoping : global::SAP.Copernicus.Model.MetaDataType
 	{
 		#region Constructor, domain class Id
 		

@@ -43,9 +43,9 @@ namespace SAP.Copernicus.Model
 			// are saved with no attributes.
 			IDictionary<string, string> moAttributes = new Dictionary<string, string>();
 			// set attributes ...
-			if (modelRoot is BusinessObject.BusinessObject)
+			if (modelRoot is global::SAP.Copernicus.Model.BusinessObject.BusinessObject)
 			{
-				BusinessObject.BusinessObject bo = (BusinessObject.BusinessObject)modelRoot;
+				global::SAP.Copernicus.Model.BusinessObject.BusinessObject bo = (global::SAP.Copernicus.Model.BusinessObject.BusinessObject)modelRoot;
 				moAttributes.Add("ObjectCategory", bo.CategoryCode.GetCodeValue());
 				moAttributes.Add("TechCategory", bo.TechnicalCategoryCode.GetCodeValue());
 				moAttributes.Add("LifeCycleStatusCode", bo.Status.LifeCycleStatusCode.GetCodeValue());				
@@ -59,9 +59,9 @@ namespace SAP.Copernicus.Model
 					moAttributes.Add("WriteAccess", bo.PublicSolutionModel.WriteAccessPublishedIndicator.ToString()); //@UserDesigntimeRepository138
 				}
 			}
-			else if (modelRoot is DataType.DataType)
+			else if (modelRoot is global::SAP.Copernicus.Model.DataType.DataType)
 			{
-				DataType.DataType dt = (DataType.DataType)modelRoot;
+				global::SAP.Copernicus.Model.DataType.DataType dt = (global::SAP.Copernicus.Model.DataType.DataType)modelRoot;
 				moAttributes.Add("UsageCategory", dt.UsageCategoryCode.ToString());
 				if (dt.BaseDataTypeKey != null)
 				{

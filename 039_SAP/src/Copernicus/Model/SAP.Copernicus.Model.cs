@@ -6,9 +6,9 @@ namespace SAP.Copernicus.Model
 	/// Embedding relationship E__BusinessObjectQueryKey__BusinessObjectNodeKey.
 	/// </summary>
 	[global::Microsoft.VisualStudio.Modeling.DomainObjectId("64087499-4681-43da-9423-717707f32a07")]
-	[global::Microsoft.VisualStudio.Modeling.Design.DescriptionResource("SAP.Copernicus.Model.E__BusinessObjectQueryKey__BusinessObjectNodeKey.Description", typeof(global::MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
-	[global::Microsoft.VisualStudio.Modeling.DomainModelOwnerAttribute(typeof(global::MetamodelDomainModel))]
-	[global::Microsoft.VisualStudio.Modeling.Design.DisplayNameResource("SAP.Copernicus.Model.E__BusinessObjectQueryKey__BusinessObjectNodeKey.DisplayName", typeof(global::MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+	[global::Microsoft.VisualStudio.Modeling.Design.DescriptionResource("SAP.Copernicus.Model.E__BusinessObjectQueryKey__BusinessObjectNodeKey.Description", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+	[global::Microsoft.VisualStudio.Modeling.DomainModelOwnerAttribute(typeof(global::SAP.Copernicus.Model.MetamodelDomainModel))]
+	[global::Microsoft.VisualStudio.Modeling.Design.DisplayNameResource("SAP.Copernicus.Model.E__BusinessObjectQueryKey__BusinessObjectNodeKey.DisplayName", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
 	[global::Microsoft.VisualStudio.Modeling.DomainRelationshipAttribute(IsEmbedding=true)]
 	[global::System.CLSCompliant(true)]
 	public class E__BusinessObjectQueryKey__BusinessObjectNodeKey : global::Microsoft.VisualStudio.Modeling.ElementLink
@@ -78,9 +78,9 @@ namespace SAP.Copernicus.Model
 		[global::Microsoft.VisualStudio.Modeling.DomainRoleAttribute(global::Microsoft.VisualStudio.Modeling.DomainRoleOrder.Source, PropertyName="BusinessObjectNodeKey", PropertyDisplayNameKey="SAP.Copernicus.Model.E__BusinessObjectQueryKey__BusinessObjectNodeKey/SourceRole."+
 			"PropertyDisplayName", Multiplicity=global::Microsoft.VisualStudio.Modeling.Multiplicity.One, PropagatesCopy=global::Microsoft.VisualStudio.Modeling.PropagatesCopyOption.DoNotPropagateCopy)]
 		[global::Microsoft.VisualStudio.Modeling.Design.DisplayNameResourceAttribute("SAP.Copernicus.Model.E__BusinessObjectQueryKey__BusinessObjectNodeKey/SourceRole.Dis"+
-			"playName", typeof(global::MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+			"playName", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
 		[global::Microsoft.VisualStudio.Modeling.Design.DescriptionResourceAttribute("SAP.Copernicus.Model.E__BusinessObjectQueryKey__BusinessObjectNodeKey/SourceRole.Des"+
-			"cription", typeof(global::MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+			"cription", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
 		public virtual global::SAP.Copernicus.Model.BusinessObjectQueryKey SourceRole
 		{
 			[global::System.Diagnostics.DebuggerStepThrough]
@@ -133,10 +133,10 @@ namespace SAP.Copernicus.Model
 		[global::Microsoft.VisualStudio.Modeling.DomainRoleAttribute(global::Microsoft.VisualStudio.Modeling.DomainRoleOrder.Target, PropertyName="SourceRole", PropertyDisplayNameKey="SAP.Copernicus.Model.E__BusinessObjectQueryKey__BusinessObjectNodeKey/BusinessObj"+
 			"ectNodeKey.PropertyDisplayName", Multiplicity=global::Microsoft.VisualStudio.Modeling.Multiplicity.ZeroOne, PropagatesDelete=true, PropagatesCopy=global::Microsoft.VisualStudio.Modeling.PropagatesCopyOption.PropagatesCopyToLinkAndOppositeRolePlayer)]
 		[global::Microsoft.VisualStudio.Modeling.Design.DisplayNameResourceAttribute("SAP.Copernicus.Model.E__BusinessObjectQueryKey__BusinessObjectNodeKey/BusinessObject"+
-			"NodeKey.DisplayName", typeof(global::MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+			"NodeKey.DisplayName", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
 		[global::System.ComponentModel.Browsable(false)]
 		[global::Microsoft.VisualStudio.Modeling.Design.DescriptionResourceAttribute("SAP.Copernicus.Model.E__BusinessObjectQueryKey__BusinessObjectNodeKey/BusinessObj"+
-			"ectNodeKey.Description", typeof(global::MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+			"ectNodeKey.Description", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
 		public virtual global::SAP.Copernicus.Model.BusinessObjectNodeKey BusinessObjectNodeKey
 		{
 			[global::System.Diagnostics.DebuggerStepThrough]

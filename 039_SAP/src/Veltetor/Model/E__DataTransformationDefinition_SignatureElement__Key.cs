@@ -1,5 +1,4 @@
 namespace SAP.Copernicus.Model {
-	using SAP.Copernicus.Model.Serialization;
 	using System.ComponentModel;
 	using Microsoft.VisualStudio.Modeling;
 	using Microsoft.VisualStudio.Modeling.Design;

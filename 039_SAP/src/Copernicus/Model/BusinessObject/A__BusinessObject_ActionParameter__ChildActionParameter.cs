@@ -217,10 +217,10 @@ namespace SAP.Copernicus.Model.BusinessObject
 			global::System.Collections.Generic.List<global::SAP.Copernicus.Model.BusinessObject.A__BusinessObject_ActionParameter__ChildActionParameter> returnLinks = new System.Collections.Generic.List<global::SAP.Copernicus.Model.BusinessObject.A__BusinessObject_ActionParameter__ChildActionParameter>();
 			// The search starts from the source's outgoing links only, so the cost grows with the
 			// number of children of source, not with all links in the store.
-			global::System.Collections.Generic.IList<BusinessObject.A__BusinessObject_ActionParameter__ChildActionParameter> allLinks = Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetElementLinks<global::SAP.Copernicus.Model.BusinessObject.A__BusinessObject_ActionParameter__ChildActionParameter>(source, SourceRoleDomainRoleId);
+			global::System.Collections.Generic.IList<global::SAP.Copernicus.Model.BusinessObject.A__BusinessObject_ActionParameter__ChildActionParameter> allLinks = Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetElementLinks<global::SAP.Copernicus.Model.BusinessObject.A__BusinessObject_ActionParameter__ChildActionParameter>(source, SourceRoleDomainRoleId);
 			// Every match is kept. If the model holds duplicate links between the same two
 			// parameters, each of them is returned.
-			foreach(BusinessObject.A__BusinessObject_ActionParameter__ChildActionParameter candidateLink in allLinks)
+			foreach(global::SAP.Copernicus.Model.BusinessObject.A__BusinessObject_ActionParameter__ChildActionParameter candidateLink in allLinks)
 			{
 				// target must not be null, because Equals is called on target itself. A null
 				// target would throw as soon as source has at least one child link.
@@ -248,10 +248,10 @@ namespace SAP.Copernicus.Model.BusinessObject
 		{
 			// This is the same search as GetLinks, but it stops at the first match and does not
 			// allocate a result list.
-			global::System.Collections.Generic.IList<BusinessObject.A__BusinessObject_ActionParameter__ChildActionParameter> allLinks = Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetElementLinks<global::SAP.Copernicus.Model.BusinessObject.A__BusinessObject_ActionParameter__ChildActionParameter>(source, SourceRoleDomainRoleId);
+			global::System.Collections.Generic.IList<global::SAP.Copernicus.Model.BusinessObject.A__BusinessObject_ActionParameter__ChildActionParameter> allLinks = Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetElementLinks<global::SAP.Copernicus.Model.BusinessObject.A__BusinessObject_ActionParameter__ChildActionParameter>(source, SourceRoleDomainRoleId);
 			// When duplicate links exist, only the first one in the store's order is returned. The
 			// rest are ignored.
-			foreach(BusinessObject.A__BusinessObject_ActionParameter__ChildActionParameter candidateLink in allLinks)
+			foreach(global::SAP.Copernicus.Model.BusinessObject.A__BusinessObject_ActionParameter__ChildActionParameter candidateLink in allLinks)
 			{
 				// target must not be null here either, because Equals is called on it.
 				if(target.Equals(candidateLink.ChildActionParameter))

@@ -197,7 +197,7 @@ namespace SAP.Copernicus.Model.BusinessObject
 		{
 			// All links from this parameter are fetched, even though the summary expects a single
 			// namespace link.
-			global::System.Collections.Generic.IList<BusinessObject.A__BusinessObject_ActionParameter__Namespace> links = Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetElementLinks<global::SAP.Copernicus.Model.BusinessObject.A__BusinessObject_ActionParameter__Namespace>(sourceRoleInstance, SourceRoleDomainRoleId);
+			global::System.Collections.Generic.IList<global::SAP.Copernicus.Model.BusinessObject.A__BusinessObject_ActionParameter__Namespace> links = Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetElementLinks<global::SAP.Copernicus.Model.BusinessObject.A__BusinessObject_ActionParameter__Namespace>(sourceRoleInstance, SourceRoleDomainRoleId);
 			// The empty case is checked first so that indexing [0] below cannot throw when the
 			// parameter has no namespace.
 			if (links.Count == 0)
@@ -237,9 +237,9 @@ namespace SAP.Copernicus.Model.BusinessObject
 			global::System.Collections.Generic.List<global::SAP.Copernicus.Model.BusinessObject.A__BusinessObject_ActionParameter__Namespace> returnLinks = new System.Collections.Generic.List<global::SAP.Copernicus.Model.BusinessObject.A__BusinessObject_ActionParameter__Namespace>();
 			// The search starts from the action parameter's links rather than the namespace's,
 			// because a namespace may hold many parameters while a parameter has few links.
-			global::System.Collections.Generic.IList<BusinessObject.A__BusinessObject_ActionParameter__Namespace> allLinks = Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetElementLinks<global::SAP.Copernicus.Model.BusinessObject.A__BusinessObject_ActionParameter__Namespace>(source, SourceRoleDomainRoleId);
+			global::System.Collections.Generic.IList<global::SAP.Copernicus.Model.BusinessObject.A__BusinessObject_ActionParameter__Namespace> allLinks = Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetElementLinks<global::SAP.Copernicus.Model.BusinessObject.A__BusinessObject_ActionParameter__Namespace>(source, SourceRoleDomainRoleId);
 			// Every link to target is kept, so duplicates between the same pair are all returned.
-			foreach(BusinessObject.A__BusinessObject_ActionParameter__Namespace candidateLink in allLinks)
+			foreach(global::SAP.Copernicus.Model.BusinessObject.A__BusinessObject_ActionParameter__Namespace candidateLink in allLinks)
 			{
 				// target must not be null, because Equals is called on it. A null target throws
 				// once source has any namespace link.
@@ -266,9 +266,9 @@ namespace SAP.Copernicus.Model.BusinessObject
 		{
 			// This is the same search as GetLinks, but it stops at the first match instead of
 			// collecting all of them.
-			global::System.Collections.Generic.IList<BusinessObject.A__BusinessObject_ActionParameter__Namespace> allLinks = Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetElementLinks<global::SAP.Copernicus.Model.BusinessObject.A__BusinessObject_ActionParameter__Namespace>(source, SourceRoleDomainRoleId);
+			global::System.Collections.Generic.IList<global::SAP.Copernicus.Model.BusinessObject.A__BusinessObject_ActionParameter__Namespace> allLinks = Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetElementLinks<global::SAP.Copernicus.Model.BusinessObject.A__BusinessObject_ActionParameter__Namespace>(source, SourceRoleDomainRoleId);
 			// When duplicate links exist, only the first one is returned.
-			foreach(BusinessObject.A__BusinessObject_ActionParameter__Namespace candidateLink in allLinks)
+			foreach(global::SAP.Copernicus.Model.BusinessObject.A__BusinessObject_ActionParameter__Namespace candidateLink in allLinks)
 			{
 				// target must not be null, because Equals is called on it.
 				if(target.Equals(candidateLink.Namespace))

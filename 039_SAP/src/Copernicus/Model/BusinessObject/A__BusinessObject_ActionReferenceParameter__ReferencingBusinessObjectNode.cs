@@ -12,11 +12,11 @@ namespace SAP.Copernicus.Model.BusinessObject
 	/// Domain relationship linking an <see cref="SAP.Copernicus.Model.BusinessObject.BusinessObject_ActionReferenceParameter">ActionReferenceParameter</see> (<see cref="SAP.Copernicus.Model.BusinessObject.A__BusinessObject_ActionReferenceParameter__ReferencingBusinessObjectNode.SourceRole"/>)
 	/// to the referenced <see cref="SAP.Copernicus.Model.BusinessObject.BusinessObject_Node">Node</see> (<see cref="SAP.Copernicus.Model.BusinessObject.A__BusinessObject_ActionReferenceParameter__ReferencingBusinessObjectNode.ReferencingBusinessObjectNode"/>).
 	/// </summary>
-	[DisplayNameResource("SAP.Copernicus.Model.BusinessObject.A__BusinessObject_ActionReferenceParameter__ReferencingBusinessObjectNode.DisplayName", typeof(global::SAP.Copernicus.Model.BusinessObject.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
-	[DescriptionResource("SAP.Copernicus.Model.BusinessObject.A__BusinessObject_ActionReferenceParameter__ReferencingBusinessObjectNode.Description", typeof(global::SAP.Copernicus.Model.BusinessObject.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+	[DisplayNameResource("SAP.Copernicus.Model.BusinessObject.A__BusinessObject_ActionReferenceParameter__ReferencingBusinessObjectNode.DisplayName", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+	[DescriptionResource("SAP.Copernicus.Model.BusinessObject.A__BusinessObject_ActionReferenceParameter__ReferencingBusinessObjectNode.Description", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
 	[DomainObjectId("a3aa2e80-bd5a-4e91-8254-b5126f613a53")]
 	[CLSCompliant(true)]
-	[DomainModelOwner(typeof(global::SAP.Copernicus.Model.BusinessObject.MetamodelDomainModel))]
+	[DomainModelOwner(typeof(global::SAP.Copernicus.Model.MetamodelDomainModel))]
 	[DomainRelationship]
 	public class A__BusinessObject_ActionReferenceParameter__ReferencingBusinessObjectNode : ElementLink
 	{
@@ -60,8 +60,8 @@ namespace SAP.Copernicus.Model.BusinessObject
 		/// Gets or sets the linked element attached to this link using the SourceRole role.
 		/// </summary>
 		[ForeignKeyRole("ReferencingBusinessObjectNodeKey")]
-		[DescriptionResource("SAP.Copernicus.Model.BusinessObject.A__BusinessObject_ActionReferenceParameter__ReferencingBusinessObjectNode/SourceRole.Description", typeof(SAP.Copernicus.Model.BusinessObject.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
-		[DisplayNameResource("SAP.Copernicus.Model.BusinessObject.A__BusinessObject_ActionReferenceParameter__ReferencingBusinessObjectNode/SourceRole.DisplayName", typeof(SAP.Copernicus.Model.BusinessObject.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+		[DescriptionResource("SAP.Copernicus.Model.BusinessObject.A__BusinessObject_ActionReferenceParameter__ReferencingBusinessObjectNode/SourceRole.Description", typeof(SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+		[DisplayNameResource("SAP.Copernicus.Model.BusinessObject.A__BusinessObject_ActionReferenceParameter__ReferencingBusinessObjectNode/SourceRole.DisplayName", typeof(SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
 		[DomainObjectId("19916add-4942-4e99-9e57-5a4494a62b97")]
 		public virtual global::SAP.Copernicus.Model.BusinessObject.BusinessObject_ActionReferenceParameter SourceRole
 		{
@@ -95,8 +95,8 @@ namespace SAP.Copernicus.Model.BusinessObject
 		/// Gets or sets the linked element attached to this link using the ReferencingBusinessObjectNode role.
 		/// </summary>
 		[Browsable(false)]
-		[DescriptionResource("SAP.Copernicus.Model.BusinessObject.A__BusinessObject_ActionReferenceParameter__ReferencingBusinessObjectNode/ReferencingBusinessObjectNode.Description", typeof(SAP.Copernicus.Model.BusinessObject.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
-		[DisplayNameResource("SAP.Copernicus.Model.BusinessObject.A__BusinessObject_ActionReferenceParameter__ReferencingBusinessObjectNode/ReferencingBusinessObjectNode.DisplayName", typeof(SAP.Copernicus.Model.BusinessObject.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+		[DescriptionResource("SAP.Copernicus.Model.BusinessObject.A__BusinessObject_ActionReferenceParameter__ReferencingBusinessObjectNode/ReferencingBusinessObjectNode.Description", typeof(SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+		[DisplayNameResource("SAP.Copernicus.Model.BusinessObject.A__BusinessObject_ActionReferenceParameter__ReferencingBusinessObjectNode/ReferencingBusinessObjectNode.DisplayName", typeof(SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
 		[DomainObjectId("ccf6677f-842b-43bf-a883-f3be8eadda25")]
 		public virtual global::SAP.Copernicus.Model.BusinessObject.BusinessObject_Node ReferencingBusinessObjectNode
 		{

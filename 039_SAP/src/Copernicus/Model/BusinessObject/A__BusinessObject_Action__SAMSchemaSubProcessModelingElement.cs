@@ -12,11 +12,11 @@ namespace SAP.Copernicus.Model.BusinessObject
 	/// Domain relationship linking an <see cref="SAP.Copernicus.Model.BusinessObject.BusinessObject_Action">Action</see> (<see cref="SAP.Copernicus.Model.BusinessObject.A__BusinessObject_Action__SAMSchemaSubProcessModelingElement.SourceRole"/>)
 	/// to a <see cref="SAP.Copernicus.Model.BusinessObject.BusinessObject_SAMSchemaSubProcessModelingElement">Sub-Process</see> (<see cref="SAP.Copernicus.Model.BusinessObject.A__BusinessObject_Action__SAMSchemaSubProcessModelingElement.SAMSchemaSubProcessModelingElement"/>).
 	/// </summary>
-	[DisplayNameResource("SAP.Copernicus.Model.BusinessObject.A__BusinessObject_Action__SAMSchemaSubProcessModelingElement.DisplayName", typeof(global::SAP.Copernicus.Model.BusinessObject.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
-	[DescriptionResource("SAP.Copernicus.Model.BusinessObject.A__BusinessObject_Action__SAMSchemaSubProcessModelingElement.Description", typeof(global::SAP.Copernicus.Model.BusinessObject.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+	[DisplayNameResource("SAP.Copernicus.Model.BusinessObject.A__BusinessObject_Action__SAMSchemaSubProcessModelingElement.DisplayName", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+	[DescriptionResource("SAP.Copernicus.Model.BusinessObject.A__BusinessObject_Action__SAMSchemaSubProcessModelingElement.Description", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
 	[DomainObjectId("56a816e8-070b-49ec-9cd1-36fa4040a7e0")]
 	[CLSCompliant(true)]
-	[DomainModelOwner(typeof(global::SAP.Copernicus.Model.BusinessObject.MetamodelDomainModel))]
+	[DomainModelOwner(typeof(global::SAP.Copernicus.Model.MetamodelDomainModel))]
 	[DomainRelationship]
 	public class A__BusinessObject_Action__SAMSchemaSubProcessModelingElement : ElementLink
 	{
@@ -59,8 +59,8 @@ namespace SAP.Copernicus.Model.BusinessObject
 		/// <summary>
 		/// Gets or sets the linked element attached to this link using the SourceRole role.
 		/// </summary>
-		[DescriptionResource("SAP.Copernicus.Model.BusinessObject.A__BusinessObject_Action__SAMSchemaSubProcessModelingElement/SourceRole.Description", typeof(SAP.Copernicus.Model.BusinessObject.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
-		[DisplayNameResource("SAP.Copernicus.Model.BusinessObject.A__BusinessObject_Action__SAMSchemaSubProcessModelingElement/SourceRole.DisplayName", typeof(SAP.Copernicus.Model.BusinessObject.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+		[DescriptionResource("SAP.Copernicus.Model.BusinessObject.A__BusinessObject_Action__SAMSchemaSubProcessModelingElement/SourceRole.Description", typeof(SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+		[DisplayNameResource("SAP.Copernicus.Model.BusinessObject.A__BusinessObject_Action__SAMSchemaSubProcessModelingElement/SourceRole.DisplayName", typeof(SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
 		[DomainObjectId("83ac9100-4f8b-44e9-bc23-aec23fd7abbe")]
 		public virtual global::SAP.Copernicus.Model.BusinessObject.BusinessObject_Action SourceRole
 		{
@@ -96,8 +96,8 @@ namespace SAP.Copernicus.Model.BusinessObject
 		/// Gets or sets the linked element attached to this link using the SAMSchemaSubProcessModelingElement role.
 		/// </summary>
 		[Browsable(false)]
-		[DescriptionResource("SAP.Copernicus.Model.BusinessObject.A__BusinessObject_Action__SAMSchemaSubProcessModelingElement/SAMSchemaSubProcessModelingElement.Description", typeof(SAP.Copernicus.Model.BusinessObject.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
-		[DisplayNameResource("SAP.Copernicus.Model.BusinessObject.A__BusinessObject_Action__SAMSchemaSubProcessModelingElement/SAMSchemaSubProcessModelingElement.DisplayName", typeof(SAP.Copernicus.Model.BusinessObject.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+		[DescriptionResource("SAP.Copernicus.Model.BusinessObject.A__BusinessObject_Action__SAMSchemaSubProcessModelingElement/SAMSchemaSubProcessModelingElement.Description", typeof(SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+		[DisplayNameResource("SAP.Copernicus.Model.BusinessObject.A__BusinessObject_Action__SAMSchemaSubProcessModelingElement/SAMSchemaSubProcessModelingElement.DisplayName", typeof(SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
 		[DomainObjectId("c3a86821-2f12-428c-8c2b-3ab3a2bf797f")]
 		public virtual global::SAP.Copernicus.Model.BusinessObject.BusinessObject_SAMSchemaSubProcessModelingElement SAMSchemaSubProcessModelingElement
 		{

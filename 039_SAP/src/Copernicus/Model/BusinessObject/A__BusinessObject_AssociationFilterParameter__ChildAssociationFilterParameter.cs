@@ -9,20 +9,13 @@ namespace SAP.Copernicus.Model.BusinessObject {
 	using Microsoft.VisualStudio.Modeling.Design;
 	using Microsoft.VisualStudio.Modeling.Diagrams;
 	using SAP.Copernicus.Core;
-	using SAP.Copernicus.Core.Model;
-	using SAP.Copernicus.Model.Group;
-	using SAP.Copernicus.Model.Library;
-	using SAP.Copernicus.Model.Property;
 	using SAP.Copernicus.Model.Namespace;
-	using SAP.Copernicus.Model.IMAdaptor;
-	using SAP.Copernicus.Model.CodeTemplate;
-	using SAP.Copernicus.Model.Common;
 
 	/// <summary>
 	/// Relationship to express a typed filter parameter can have child filter parameters
 	/// </summary>
 	[global::Microsoft.VisualStudio.Modeling.DomainObjectId("48dabb0b-df44-4300-bdea-59c8d36234a6"), global::Microsoft.VisualStudio.Modeling.DomainRelationship()]
-	[CLSCompliant(true), DisplayNameResource("SAP.Copernicus.Model.BusinessObject.A__BusinessObject_AssociationFilterParameter__ChildAssociationFilterParameter.DisplayName", typeof(global::SAP.Copernicus.Model.BusinessObject.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx"), DescriptionResource("SAP.Copernicus.Model.BusinessObject.A__BusinessObject_AssociationFilterParameter__ChildAssociationFilterParameter.Description", typeof(global::SAP.Copernicus.Model.BusinessObject.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx"), global::Microsoft.VisualStudio.Modeling.DomainModelOwner(typeof(global::SAP.Copernicus.Model.BusinessObject.MetamodelDomainModel))]
+	[CLSCompliant(true), DisplayNameResource("SAP.Copernicus.Model.BusinessObject.A__BusinessObject_AssociationFilterParameter__ChildAssociationFilterParameter.DisplayName", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx"), DescriptionResource("SAP.Copernicus.Model.BusinessObject.A__BusinessObject_AssociationFilterParameter__ChildAssociationFilterParameter.Description", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx"), global::Microsoft.VisualStudio.Modeling.DomainModelOwner(typeof(global::SAP.Copernicus.Model.MetamodelDomainModel))]
 	public class A__BusinessObject_AssociationFilterParameter__ChildAssociationFilterParameter : global::Microsoft.VisualStudio.Modeling.ElementLink {
 		#region Constructor, domain class Id
 		/// <summary>
@@ -79,7 +72,7 @@ namespace SAP.Copernicus.Model.BusinessObject {
 		/// <summary>
 		/// Gets or sets SourceRole value.
 		/// </summary>
-		[DisplayNameResource("SAP.Copernicus.Model.BusinessObject.A__BusinessObject_AssociationFilterParameter__ChildAssociationFilterParameter/SourceRole.DisplayName", typeof(global::SAP.Copernicus.Model.BusinessObject.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx"), DescriptionResource("SAP.Copernicus.Model.BusinessObject.A__BusinessObject_AssociationFilterParameter__ChildAssociationFilterParameter/SourceRole.Description", typeof(global::SAP.Copernicus.Model.BusinessObject.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx"), global::Microsoft.VisualStudio.Modeling.DomainObjectId("6bc9e189-7f70-49e5-9e72-7383be196078")]
+		[DisplayNameResource("SAP.Copernicus.Model.BusinessObject.A__BusinessObject_AssociationFilterParameter__ChildAssociationFilterParameter/SourceRole.DisplayName", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx"), DescriptionResource("SAP.Copernicus.Model.BusinessObject.A__BusinessObject_AssociationFilterParameter__ChildAssociationFilterParameter/SourceRole.Description", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx"), global::Microsoft.VisualStudio.Modeling.DomainObjectId("6bc9e189-7f70-49e5-9e72-7383be196078")]
 		public virtual global::SAP.Copernicus.Model.BusinessObject.BusinessObject_AssociationFilterParameter SourceRole {
 			// Reads and writes go through the modeling store by role id rather than through a
 			// field, so the value always matches the link as the store holds it.
@@ -121,7 +114,7 @@ namespace SAP.Copernicus.Model.BusinessObject {
 		/// <summary>
 		/// Gets or sets ChildAssociationFilterParameter value.
 		/// </summary>
-		[DisplayNameResource("SAP.Copernicus.Model.BusinessObject.A__BusinessObject_AssociationFilterParameter__ChildAssociationFilterParameter/ChildAssociationFilterParameter.DisplayName", typeof(global::SAP.Copernicus.Model.BusinessObject.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx"), DescriptionResource("SAP.Copernicus.Model.BusinessObject.A__BusinessObject_AssociationFilterParameter__ChildAssociationFilterParameter/ChildAssociationFilterParameter.Description", typeof(global::SAP.Copernicus.Model.BusinessObject.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx"), global::Microsoft.VisualStudio.Modeling.DomainObjectId("cc258d6e-6bf5-4f41-bb99-4a3d3150974f")]
+		[DisplayNameResource("SAP.Copernicus.Model.BusinessObject.A__BusinessObject_AssociationFilterParameter__ChildAssociationFilterParameter/ChildAssociationFilterParameter.DisplayName", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx"), DescriptionResource("SAP.Copernicus.Model.BusinessObject.A__BusinessObject_AssociationFilterParameter__ChildAssociationFilterParameter/ChildAssociationFilterParameter.Description", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx"), global::Microsoft.VisualStudio.Modeling.DomainObjectId("cc258d6e-6bf5-4f41-bb99-4a3d3150974f")]
 		[global::System.ComponentModel.Browsable(false)]
 		public virtual global::SAP.Copernicus.Model.BusinessObject.BusinessObject_AssociationFilterParameter ChildAssociationFilterParameter {
 			// As with SourceRole, the value lives in the store under the role id, and this

@@ -9,20 +9,13 @@ namespace SAP.Copernicus.Model.BusinessObject {
 	using Microsoft.VisualStudio.Modeling.Design;
 	using Microsoft.VisualStudio.Modeling.Diagrams;
 	using SAP.Copernicus.Core;
-	using SAP.Copernicus.Core.Model;
-	using SAP.Copernicus.Model.Group;
-	using SAP.Copernicus.Model.Library;
-	using SAP.Copernicus.Model.Property;
 	using SAP.Copernicus.Model.Namespace;
-	using SAP.Copernicus.Model.IMAdaptor;
-	using SAP.Copernicus.Model.CodeTemplate;
-	using SAP.Copernicus.Model.Common;
 
 	/// <summary>
 	/// Relationship to express a Namespace can group BusinessObject_AssociationFilterParameter elements
 	/// </summary>
 	[global::Microsoft.VisualStudio.Modeling.DomainObjectId("406c0159-6e41-4165-9beb-cd6ca0d0af2c"), global::Microsoft.VisualStudio.Modeling.DomainRelationship()]
-	[CLSCompliant(true), global::Microsoft.VisualStudio.Modeling.DomainModelOwner(typeof(global::SAP.Copernicus.Model.BusinessObject.MetamodelDomainModel)), DisplayNameResource("SAP.Copernicus.Model.BusinessObject.A__BusinessObject_AssociationFilterParameter__Namespace.DisplayName", typeof(global::SAP.Copernicus.Model.BusinessObject.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx"), DescriptionResource("SAP.Copernicus.Model.BusinessObject.A__BusinessObject_AssociationFilterParameter__Namespace.Description", typeof(global::SAP.Copernicus.Model.BusinessObject.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+	[CLSCompliant(true), global::Microsoft.VisualStudio.Modeling.DomainModelOwner(typeof(global::SAP.Copernicus.Model.MetamodelDomainModel)), DisplayNameResource("SAP.Copernicus.Model.BusinessObject.A__BusinessObject_AssociationFilterParameter__Namespace.DisplayName", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx"), DescriptionResource("SAP.Copernicus.Model.BusinessObject.A__BusinessObject_AssociationFilterParameter__Namespace.Description", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
 	public class A__BusinessObject_AssociationFilterParameter__Namespace : global::Microsoft.VisualStudio.Modeling.ElementLink {
 		#region Constructor, domain class Id
 		/// <summary>
@@ -79,7 +72,7 @@ namespace SAP.Copernicus.Model.BusinessObject {
 		/// <summary>
 		/// Gets or sets SourceRole value.
 		/// </summary>
-		[ForeignKeyProperty("Namespace"), DisplayNameResource("SAP.Copernicus.Model.BusinessObject.A__BusinessObject_AssociationFilterParameter__Namespace/SourceRole.DisplayName", typeof(global::SAP.Copernicus.Model.BusinessObject.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx"), DescriptionResource("SAP.Copernicus.Model.BusinessObject.A__BusinessObject_AssociationFilterParameter__Namespace/SourceRole.Description", typeof(global::SAP.Copernicus.Model.BusinessObject.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx"), global::Microsoft.VisualStudio.Modeling.DomainObjectId("11142ab7-23a9-45f6-8169-d2bbb4245232")]
+		[ForeignKeyProperty("Namespace"), DisplayNameResource("SAP.Copernicus.Model.BusinessObject.A__BusinessObject_AssociationFilterParameter__Namespace/SourceRole.DisplayName", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx"), DescriptionResource("SAP.Copernicus.Model.BusinessObject.A__BusinessObject_AssociationFilterParameter__Namespace/SourceRole.Description", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx"), global::Microsoft.VisualStudio.Modeling.DomainObjectId("11142ab7-23a9-45f6-8169-d2bbb4245232")]
 		public virtual global::SAP.Copernicus.Model.BusinessObject.BusinessObject_AssociationFilterParameter SourceRole {
 			// The property value is stored on the link under the role id. The ForeignKeyProperty
 			// on the property names Namespace as the related role.
@@ -118,7 +111,7 @@ namespace SAP.Copernicus.Model.BusinessObject {
 		/// <summary>
 		/// Gets or sets Namespace value.
 		/// </summary>
-		[DisplayNameResource("SAP.Copernicus.Model.BusinessObject.A__BusinessObject_AssociationFilterParameter__Namespace/Namespace.DisplayName", typeof(global::SAP.Copernicus.Model.BusinessObject.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx"), DescriptionResource("SAP.Copernicus.Model.BusinessObject.A__BusinessObject_AssociationFilterParameter__Namespace/Namespace.Description", typeof(global::SAP.Copernicus.Model.BusinessObject.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx"), global::Microsoft.VisualStudio.Modeling.DomainObjectId("933b5ad9-2bc4-4443-b529-39faf383eb20")]
+		[DisplayNameResource("SAP.Copernicus.Model.BusinessObject.A__BusinessObject_AssociationFilterParameter__Namespace/Namespace.DisplayName", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx"), DescriptionResource("SAP.Copernicus.Model.BusinessObject.A__BusinessObject_AssociationFilterParameter__Namespace/Namespace.Description", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx"), global::Microsoft.VisualStudio.Modeling.DomainObjectId("933b5ad9-2bc4-4443-b529-39faf383eb20")]
 		[global::System.ComponentModel.Browsable(false)]
 		public virtual global::SAP.Copernicus.Model.Namespace.Namespace Namespace {
 			[DebuggerStepThrough()]

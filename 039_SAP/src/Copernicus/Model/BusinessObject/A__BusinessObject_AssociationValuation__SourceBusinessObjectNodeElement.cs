@@ -97,7 +97,7 @@ namespace SAP.Copernicus.Model.BusinessObject
 		/// <summary>
 		/// Gets the source through role 'SourceRole'.
 		/// </summary>
-		[global::SAP.Copernicus.Model.BusinessObject.ForeignKeyProperty("SourceBusinessObjectNodeElementPathProxyName")]		
+		[global::SAP.Copernicus.Model.ForeignKeyProperty("SourceBusinessObjectNodeElementPathProxyName")]		
 		[DslDesign::DisplayNameResource("SAP.Copernicus.Model.BusinessObject.A__BusinessObject_AssociationValuation__SourceBusinessObjectNodeElement/SourceRole.DisplayName", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
 		[DslDesign::DescriptionResource("SAP.Copernicus.Model.BusinessObject.A__BusinessObject_AssociationValuation__SourceBusinessObjectNodeElement/SourceRole.Description", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]		
 		[DslModeling::DomainObjectId("4c868a57-939b-45c6-afbc-faccd6d8c8d8")]

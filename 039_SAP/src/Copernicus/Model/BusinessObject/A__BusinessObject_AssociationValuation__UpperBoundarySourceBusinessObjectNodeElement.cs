@@ -98,7 +98,7 @@ namespace SAP.Copernicus.Model.BusinessObject
 		/// <summary>
 		/// Gets the source through role 'SourceRole'.
 		/// </summary>
-		[global::SAP.Copernicus.Model.BusinessObject.ForeignKeyProperty("UpperBoundarySourceBusinessObjectNodeElementPathProxyName")]		
+		[global::SAP.Copernicus.Model.ForeignKeyProperty("UpperBoundarySourceBusinessObjectNodeElementPathProxyName")]		
 		[DslDesign::DisplayNameResource("SAP.Copernicus.Model.BusinessObject.A__BusinessObject_AssociationValuation__UpperBoundarySourceBusinessObjectNodeElement/SourceRole.DisplayName", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
 		[DslDesign::DescriptionResource("SAP.Copernicus.Model.BusinessObject.A__BusinessObject_AssociationValuation__UpperBoundarySourceBusinessObjectNodeElement/SourceRole.Description", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]		
 		[DslModeling::DomainObjectId("ee3b213b-6cbf-400e-9dcb-5161a2721c0e")]

@@ -13,9 +13,9 @@ namespace SAP.Copernicus.Model.BusinessObject
 	/// <para>The <see cref="DomainRelationship"/> that represents the relationship defined by the <see cref="BusinessObject_NodeElementValueHelpParameterValuation"/> and <see cref="BusinessObject_QueryParameter"/> that participate in it.</para><para>The <see cref="BusinessObject_NodeElementValueHelpParameterValuation"/> that takes on the role of the source.</para><para>The <see cref="BusinessObject_QueryParameter"/> that plays the role of the queryParameter.</para>
 	/// </summary>
 	[DomainObjectId("658b98fc-fd20-4779-906f-ba639eec9c51")]
-	[global::Microsoft.VisualStudio.Modeling.Design.DisplayNameResource("SAP.Copernicus.Model.BusinessObject.A__BusinessObject_NodeElementValueHelpParameterValuation__QueryParameter.DisplayName", typeof(global::SAP.Copernicus.Model.BusinessObject.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
-	[global::Microsoft.VisualStudio.Modeling.Design.DescriptionResource("SAP.Copernicus.Model.BusinessObject.A__BusinessObject_NodeElementValueHelpParameterValuation__QueryParameter.Description", typeof(global::SAP.Copernicus.Model.BusinessObject.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
-	[DomainModelOwner(typeof(global::SAP.Copernicus.Model.BusinessObject.MetamodelDomainModel))]
+	[global::Microsoft.VisualStudio.Modeling.Design.DisplayNameResource("SAP.Copernicus.Model.BusinessObject.A__BusinessObject_NodeElementValueHelpParameterValuation__QueryParameter.DisplayName", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+	[global::Microsoft.VisualStudio.Modeling.Design.DescriptionResource("SAP.Copernicus.Model.BusinessObject.A__BusinessObject_NodeElementValueHelpParameterValuation__QueryParameter.Description", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+	[DomainModelOwner(typeof(global::SAP.Copernicus.Model.MetamodelDomainModel))]
 	[global::System.CLSCompliant(true)]
 	[DomainRelationship()]
 	public class A__BusinessObject_NodeElementValueHelpParameterValuation__QueryParameter : ElementLink
@@ -96,8 +96,8 @@ namespace SAP.Copernicus.Model.BusinessObject
 		/// <para>DomainRole Id for BusinessObject_NodeElementValueHelpParameterValuation.</para>
 		/// </summary>
 		[DomainObjectId("147816d3-8b0a-4d45-b80d-1c990933f8d3")]
-		[global::Microsoft.VisualStudio.Modeling.Design.DisplayNameResource("SAP.Copernicus.Model.BusinessObject.A__BusinessObject_NodeElementValueHelpParameterValuation__QueryParameter/SourceRole.DisplayName", typeof(global::SAP.Copernicus.Model.BusinessObject.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
-		[global::Microsoft.VisualStudio.Modeling.Design.DescriptionResource("SAP.Copernicus.Model.BusinessObject.A__BusinessObject_NodeElementValueHelpParameterValuation__QueryParameter/SourceRole.Description", typeof(global::SAP.Copernicus.Model.BusinessObject.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+		[global::Microsoft.VisualStudio.Modeling.Design.DisplayNameResource("SAP.Copernicus.Model.BusinessObject.A__BusinessObject_NodeElementValueHelpParameterValuation__QueryParameter/SourceRole.DisplayName", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+		[global::Microsoft.VisualStudio.Modeling.Design.DescriptionResource("SAP.Copernicus.Model.BusinessObject.A__BusinessObject_NodeElementValueHelpParameterValuation__QueryParameter/SourceRole.Description", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
 		public virtual global::SAP.Copernicus.Model.BusinessObject.BusinessObject_NodeElementValueHelpParameterValuation SourceRole
 		{
 			[DebuggerStepThrough]
@@ -138,8 +138,8 @@ namespace SAP.Copernicus.Model.BusinessObject
 		/// <para>DomainRole Id for BusinessObject_QueryParameter.</para>
 		/// </summary>
 		[DomainObjectId("44ec545a-276b-4f94-8ab0-abb10ba46852")]
-		[global::Microsoft.VisualStudio.Modeling.Design.DisplayNameResource("SAP.Copernicus.Model.BusinessObject.A__BusinessObject_NodeElementValueHelpParameterValuation__QueryParameter/QueryParameter.DisplayName", typeof(global::SAP.Copernicus.Model.BusinessObject.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
-		[global::Microsoft.VisualStudio.Modeling.Design.DescriptionResource("SAP.Copernicus.Model.BusinessObject.A__BusinessObject_NodeElementValueHelpParameterValuation__QueryParameter/QueryParameter.Description", typeof(global::SAP.Copernicus.Model.BusinessObject.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+		[global::Microsoft.VisualStudio.Modeling.Design.DisplayNameResource("SAP.Copernicus.Model.BusinessObject.A__BusinessObject_NodeElementValueHelpParameterValuation__QueryParameter/QueryParameter.DisplayName", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+		[global::Microsoft.VisualStudio.Modeling.Design.DescriptionResource("SAP.Copernicus.Model.BusinessObject.A__BusinessObject_NodeElementValueHelpParameterValuation__QueryParameter/QueryParameter.Description", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
 		[Browsable(false)]
 		public virtual global::SAP.Copernicus.Model.BusinessObject.BusinessObject_QueryParameter QueryParameter
 		{

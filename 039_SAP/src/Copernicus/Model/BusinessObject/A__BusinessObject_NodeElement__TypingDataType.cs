@@ -5,9 +5,9 @@ namespace SAP.Copernicus.Model.BusinessObject
 	/// </summary>
 	[Microsoft.VisualStudio.Modeling.DomainRelationshipAttribute]
 	[Microsoft.VisualStudio.Modeling.DomainObjectIdAttribute("b5059873-0653-4da1-9e0e-aee2b52c3a85")]
-	[Microsoft.VisualStudio.Modeling.Design.DisplayNameResource("SAP.Copernicus.Model.BusinessObject.A__BusinessObject_NodeElement__TypingDataType.DisplayName", typeof(global::SAP.Copernicus.Model.BusinessObject.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
-	[Microsoft.VisualStudio.Modeling.Design.DescriptionResource("SAP.Copernicus.Model.BusinessObject.A__BusinessObject_NodeElement__TypingDataType.Description", typeof(global::SAP.Copernicus.Model.BusinessObject.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
-	[Microsoft.VisualStudio.Modeling.DomainModelOwner(typeof(global::SAP.Copernicus.Model.BusinessObject.MetamodelDomainModel))]
+	[Microsoft.VisualStudio.Modeling.Design.DisplayNameResource("SAP.Copernicus.Model.BusinessObject.A__BusinessObject_NodeElement__TypingDataType.DisplayName", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+	[Microsoft.VisualStudio.Modeling.Design.DescriptionResource("SAP.Copernicus.Model.BusinessObject.A__BusinessObject_NodeElement__TypingDataType.Description", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+	[Microsoft.VisualStudio.Modeling.DomainModelOwner(typeof(global::SAP.Copernicus.Model.MetamodelDomainModel))]
 	[global::System.CLSCompliant(true)]
 	public class A__BusinessObject_NodeElement__TypingDataType : Microsoft.VisualStudio.Modeling.ElementLink
 	{
@@ -74,8 +74,8 @@ namespace SAP.Copernicus.Model.BusinessObject
 		/// </summary>
 		[ForeignKeyRole("TypingDataTypeKey")]
 		[Microsoft.VisualStudio.Modeling.DomainObjectIdAttribute("71637e90-06c8-4b19-9e7f-e34ea2302fcd")]
-		[Microsoft.VisualStudio.Modeling.Design.DisplayNameResource("SAP.Copernicus.Model.BusinessObject.A__BusinessObject_NodeElement__TypingDataType/SourceRole.DisplayName", typeof(global::SAP.Copernicus.Model.BusinessObject.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
-		[Microsoft.VisualStudio.Modeling.Design.DescriptionResource("SAP.Copernicus.Model.BusinessObject.A__BusinessObject_NodeElement__TypingDataType/SourceRole.Description", typeof(global::SAP.Copernicus.Model.BusinessObject.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+		[Microsoft.VisualStudio.Modeling.Design.DisplayNameResource("SAP.Copernicus.Model.BusinessObject.A__BusinessObject_NodeElement__TypingDataType/SourceRole.DisplayName", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+		[Microsoft.VisualStudio.Modeling.Design.DescriptionResource("SAP.Copernicus.Model.BusinessObject.A__BusinessObject_NodeElement__TypingDataType/SourceRole.Description", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
 		public virtual global::SAP.Copernicus.Model.BusinessObject.BusinessObject_NodeElement SourceRole
 		{
 			// The getter casts without a check, so a role player of another type throws an
@@ -105,9 +105,9 @@ namespace SAP.Copernicus.Model.BusinessObject
 		/// DomainRole TypingDataType.
 		/// </summary>
 		[Microsoft.VisualStudio.Modeling.DomainObjectIdAttribute("adb77de8-886b-4ae2-86e7-75b5858924df")]
-		[Microsoft.VisualStudio.Modeling.Design.DisplayNameResource("SAP.Copernicus.Model.BusinessObject.A__BusinessObject_NodeElement__TypingDataType/TypingDataType.DisplayName", typeof(global::SAP.Copernicus.Model.BusinessObject.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+		[Microsoft.VisualStudio.Modeling.Design.DisplayNameResource("SAP.Copernicus.Model.BusinessObject.A__BusinessObject_NodeElement__TypingDataType/TypingDataType.DisplayName", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
 		[System.ComponentModel.Browsable(false)]
-		[Microsoft.VisualStudio.Modeling.Design.DescriptionResource("SAP.Copernicus.Model.BusinessObject.A__BusinessObject_NodeElement__TypingDataType/TypingDataType.Description", typeof(global::SAP.Copernicus.Model.BusinessObject.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+		[Microsoft.VisualStudio.Modeling.Design.DescriptionResource("SAP.Copernicus.Model.BusinessObject.A__BusinessObject_NodeElement__TypingDataType/TypingDataType.Description", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
 		public virtual global::SAP.Copernicus.Model.DataType.DataType TypingDataType
 		{
 			// This is a direct cast, as with SourceRole; a missing or mistyped role player shows

@@ -5,9 +5,9 @@ namespace SAP.Copernicus.Model.BusinessObject
 	/// </summary>
 	[Microsoft.VisualStudio.Modeling.DomainRelationshipAttribute]
 	[Microsoft.VisualStudio.Modeling.DomainObjectIdAttribute("a4441b8b-5c2d-4b94-89ef-221ef7df0da4")]
-	[Microsoft.VisualStudio.Modeling.Design.DisplayNameResource("SAP.Copernicus.Model.BusinessObject.A__BusinessObject_NodeElement__UIText.DisplayName", typeof(global::SAP.Copernicus.Model.BusinessObject.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
-	[Microsoft.VisualStudio.Modeling.Design.DescriptionResource("SAP.Copernicus.Model.BusinessObject.A__BusinessObject_NodeElement__UIText.Description", typeof(global::SAP.Copernicus.Model.BusinessObject.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
-	[Microsoft.VisualStudio.Modeling.DomainModelOwner(typeof(global::SAP.Copernicus.Model.BusinessObject.MetamodelDomainModel))]
+	[Microsoft.VisualStudio.Modeling.Design.DisplayNameResource("SAP.Copernicus.Model.BusinessObject.A__BusinessObject_NodeElement__UIText.DisplayName", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+	[Microsoft.VisualStudio.Modeling.Design.DescriptionResource("SAP.Copernicus.Model.BusinessObject.A__BusinessObject_NodeElement__UIText.Description", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+	[Microsoft.VisualStudio.Modeling.DomainModelOwner(typeof(global::SAP.Copernicus.Model.MetamodelDomainModel))]
 	[global::System.CLSCompliant(true)]
 	public class A__BusinessObject_NodeElement__UIText : Microsoft.VisualStudio.Modeling.ElementLink
 	{
@@ -74,8 +74,8 @@ namespace SAP.Copernicus.Model.BusinessObject
 		/// </summary>
 		[ForeignKeyRole("UITextKey")]
 		[Microsoft.VisualStudio.Modeling.DomainObjectIdAttribute("0021b8d4-f92a-4cb1-b3d5-fc764e0d65e3")]
-		[Microsoft.VisualStudio.Modeling.Design.DisplayNameResource("SAP.Copernicus.Model.BusinessObject.A__BusinessObject_NodeElement__UIText/SourceRole.DisplayName", typeof(global::SAP.Copernicus.Model.BusinessObject.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
-		[Microsoft.VisualStudio.Modeling.Design.DescriptionResource("SAP.Copernicus.Model.BusinessObject.A__BusinessObject_NodeElement__UIText/SourceRole.Description", typeof(global::SAP.Copernicus.Model.BusinessObject.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+		[Microsoft.VisualStudio.Modeling.Design.DisplayNameResource("SAP.Copernicus.Model.BusinessObject.A__BusinessObject_NodeElement__UIText/SourceRole.DisplayName", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+		[Microsoft.VisualStudio.Modeling.Design.DescriptionResource("SAP.Copernicus.Model.BusinessObject.A__BusinessObject_NodeElement__UIText/SourceRole.Description", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
 		public virtual global::SAP.Copernicus.Model.BusinessObject.BusinessObject_NodeElement SourceRole
 		{
 			// The getter casts without a check, so a role player of another type throws an
@@ -104,9 +104,9 @@ namespace SAP.Copernicus.Model.BusinessObject
 		/// DomainRole UIText.
 		/// </summary>
 		[Microsoft.VisualStudio.Modeling.DomainObjectIdAttribute("1eb9f8ca-324b-454d-b089-5e3f86237da6")]
-		[Microsoft.VisualStudio.Modeling.Design.DisplayNameResource("SAP.Copernicus.Model.BusinessObject.A__BusinessObject_NodeElement__UIText/UIText.DisplayName", typeof(global::SAP.Copernicus.Model.BusinessObject.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+		[Microsoft.VisualStudio.Modeling.Design.DisplayNameResource("SAP.Copernicus.Model.BusinessObject.A__BusinessObject_NodeElement__UIText/UIText.DisplayName", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
 		[System.ComponentModel.Browsable(false)]
-		[Microsoft.VisualStudio.Modeling.Design.DescriptionResource("SAP.Copernicus.Model.BusinessObject.A__BusinessObject_NodeElement__UIText/UIText.Description", typeof(global::SAP.Copernicus.Model.BusinessObject.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+		[Microsoft.VisualStudio.Modeling.Design.DescriptionResource("SAP.Copernicus.Model.BusinessObject.A__BusinessObject_NodeElement__UIText/UIText.Description", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
 		public virtual global::SAP.Copernicus.Model.UIText.UIText UIText
 		{
 			// This is a direct cast; a role player that is not a UIText throws here rather than

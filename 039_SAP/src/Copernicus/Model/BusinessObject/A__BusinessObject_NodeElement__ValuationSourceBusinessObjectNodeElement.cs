@@ -13,9 +13,9 @@ namespace SAP.Copernicus.Model.BusinessObject
 	/// <para>The <see cref="DomainRelationship"/> that represents the relationship defined by the <see cref="BusinessObject_NodeElement"/> and <see cref="BusinessObject_NodeElement"/> that participate in it.</para><para>The <see cref="BusinessObject_NodeElement"/> that plays the role of the valuationSourceBusinessObjectNodeElement.</para><para>The <see cref="BusinessObject_NodeElement"/> that takes on the role of the source.</para>
 	/// </summary>
 	[DomainObjectId("2aca55ac-20b9-42c5-a775-56040dc3e742")]
-	[global::Microsoft.VisualStudio.Modeling.Design.DisplayNameResource("SAP.Copernicus.Model.BusinessObject.A__BusinessObject_NodeElement__ValuationSourceBusinessObjectNodeElement.DisplayName", typeof(global::SAP.Copernicus.Model.BusinessObject.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
-	[global::Microsoft.VisualStudio.Modeling.Design.DescriptionResource("SAP.Copernicus.Model.BusinessObject.A__BusinessObject_NodeElement__ValuationSourceBusinessObjectNodeElement.Description", typeof(global::SAP.Copernicus.Model.BusinessObject.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
-	[DomainModelOwner(typeof(global::SAP.Copernicus.Model.BusinessObject.MetamodelDomainModel))]
+	[global::Microsoft.VisualStudio.Modeling.Design.DisplayNameResource("SAP.Copernicus.Model.BusinessObject.A__BusinessObject_NodeElement__ValuationSourceBusinessObjectNodeElement.DisplayName", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+	[global::Microsoft.VisualStudio.Modeling.Design.DescriptionResource("SAP.Copernicus.Model.BusinessObject.A__BusinessObject_NodeElement__ValuationSourceBusinessObjectNodeElement.Description", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+	[DomainModelOwner(typeof(global::SAP.Copernicus.Model.MetamodelDomainModel))]
 	[global::System.CLSCompliant(true)]
 	[DomainRelationship()]
 	public class A__BusinessObject_NodeElement__ValuationSourceBusinessObjectNodeElement : ElementLink
@@ -96,8 +96,8 @@ namespace SAP.Copernicus.Model.BusinessObject
 		/// <para>DomainRole Id for BusinessObject_NodeElement.</para>
 		/// </summary>
 		[DomainObjectId("64a119ea-0faa-4c6f-8ce0-6fbbfd0bc2b7")]
-		[global::Microsoft.VisualStudio.Modeling.Design.DisplayNameResource("SAP.Copernicus.Model.BusinessObject.A__BusinessObject_NodeElement__ValuationSourceBusinessObjectNodeElement/SourceRole.DisplayName", typeof(global::SAP.Copernicus.Model.BusinessObject.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
-		[global::Microsoft.VisualStudio.Modeling.Design.DescriptionResource("SAP.Copernicus.Model.BusinessObject.A__BusinessObject_NodeElement__ValuationSourceBusinessObjectNodeElement/SourceRole.Description", typeof(global::SAP.Copernicus.Model.BusinessObject.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+		[global::Microsoft.VisualStudio.Modeling.Design.DisplayNameResource("SAP.Copernicus.Model.BusinessObject.A__BusinessObject_NodeElement__ValuationSourceBusinessObjectNodeElement/SourceRole.DisplayName", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+		[global::Microsoft.VisualStudio.Modeling.Design.DescriptionResource("SAP.Copernicus.Model.BusinessObject.A__BusinessObject_NodeElement__ValuationSourceBusinessObjectNodeElement/SourceRole.Description", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
 		[ForeignKeyProperty("ValuationSourceBusinessObjectNodeElementPathProxyName")]
 		public virtual global::SAP.Copernicus.Model.BusinessObject.BusinessObject_NodeElement SourceRole
 		{
@@ -141,8 +141,8 @@ namespace SAP.Copernicus.Model.BusinessObject
 		/// <para>DomainRole Id for BusinessObject_NodeElement.</para>
 		/// </summary>
 		[DomainObjectId("cb3e9681-fbb9-48fe-925a-9a3d20d17987")]
-		[global::Microsoft.VisualStudio.Modeling.Design.DisplayNameResource("SAP.Copernicus.Model.BusinessObject.A__BusinessObject_NodeElement__ValuationSourceBusinessObjectNodeElement/ValuationSourceBusinessObjectNodeElement.DisplayName", typeof(global::SAP.Copernicus.Model.BusinessObject.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
-		[global::Microsoft.VisualStudio.Modeling.Design.DescriptionResource("SAP.Copernicus.Model.BusinessObject.A__BusinessObject_NodeElement__ValuationSourceBusinessObjectNodeElement/ValuationSourceBusinessObjectNodeElement.Description", typeof(global::SAP.Copernicus.Model.BusinessObject.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+		[global::Microsoft.VisualStudio.Modeling.Design.DisplayNameResource("SAP.Copernicus.Model.BusinessObject.A__BusinessObject_NodeElement__ValuationSourceBusinessObjectNodeElement/ValuationSourceBusinessObjectNodeElement.DisplayName", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+		[global::Microsoft.VisualStudio.Modeling.Design.DescriptionResource("SAP.Copernicus.Model.BusinessObject.A__BusinessObject_NodeElement__ValuationSourceBusinessObjectNodeElement/ValuationSourceBusinessObjectNodeElement.Description", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
 		[Browsable(false)]
 		public virtual global::SAP.Copernicus.Model.BusinessObject.BusinessObject_NodeElement ValuationSourceBusinessObjectNodeElement
 		{

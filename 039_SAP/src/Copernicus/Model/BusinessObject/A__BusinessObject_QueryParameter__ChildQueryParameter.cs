@@ -16,9 +16,9 @@ namespace SAP.Copernicus.Model.BusinessObject
 	[CLSCompliant(true)]
 	[DomainObjectId("3f63fc58-83f8-4122-954c-ba242c3c6a94")]
 	[DomainRelationship]
-	[DomainModelOwner(typeof(global::SAP.Copernicus.Model.BusinessObject.MetamodelDomainModel))]
-	[global::Microsoft.VisualStudio.Modeling.Design.DisplayNameResource("SAP.Copernicus.Model.BusinessObject.A__BusinessObject_QueryParameter__ChildQueryParameter.DisplayName", typeof(global::SAP.Copernicus.Model.BusinessObject.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
-	[global::Microsoft.VisualStudio.Modeling.Design.DescriptionResource("SAP.Copernicus.Model.BusinessObject.A__BusinessObject_QueryParameter__ChildQueryParameter.Description", typeof(global::SAP.Copernicus.Model.BusinessObject.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+	[DomainModelOwner(typeof(global::SAP.Copernicus.Model.MetamodelDomainModel))]
+	[global::Microsoft.VisualStudio.Modeling.Design.DisplayNameResource("SAP.Copernicus.Model.BusinessObject.A__BusinessObject_QueryParameter__ChildQueryParameter.DisplayName", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+	[global::Microsoft.VisualStudio.Modeling.Design.DescriptionResource("SAP.Copernicus.Model.BusinessObject.A__BusinessObject_QueryParameter__ChildQueryParameter.Description", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
 	public partial class A__BusinessObject_QueryParameter__ChildQueryParameter : ElementLink
 	{
 		#region Domain class Id
@@ -94,8 +94,8 @@ namespace SAP.Copernicus.Model.BusinessObject
 		/// Gets or sets the SourceRole. The source element playing the SourceRole role.
 		/// </summary>		
 		[global::Microsoft.VisualStudio.Modeling.DomainObjectIdAttribute("5b7ac4fa-b922-4bd7-ab85-bc2fa4df7bcf")]
-		[global::Microsoft.VisualStudio.Modeling.Design.DisplayNameResourceAttribute("SAP.Copernicus.Model.BusinessObject.A__BusinessObject_QueryParameter__ChildQueryParameter/SourceRole.DisplayName", typeof(global::SAP.Copernicus.Model.BusinessObject.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
-		[global::Microsoft.VisualStudio.Modeling.Design.DescriptionResourceAttribute("SAP.Copernicus.Model.BusinessObject.A__BusinessObject_QueryParameter__ChildQueryParameter/SourceRole.Description", typeof(global::SAP.Copernicus.Model.BusinessObject.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+		[global::Microsoft.VisualStudio.Modeling.Design.DisplayNameResourceAttribute("SAP.Copernicus.Model.BusinessObject.A__BusinessObject_QueryParameter__ChildQueryParameter/SourceRole.DisplayName", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+		[global::Microsoft.VisualStudio.Modeling.Design.DescriptionResourceAttribute("SAP.Copernicus.Model.BusinessObject.A__BusinessObject_QueryParameter__ChildQueryParameter/SourceRole.Description", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
 		public virtual global::SAP.Copernicus.Model.BusinessObject.BusinessObject_QueryParameter SourceRole
 		{
 			[global::System.Diagnostics.DebuggerStepThrough]
@@ -139,9 +139,9 @@ namespace SAP.Copernicus.Model.BusinessObject
 		/// <summary>
 		/// Gets or sets the ChildQueryParameter. The target element playing the ChildQueryParameter role.
 		/// </summary>		
-		[global::Microsoft.VisualStudio.Modeling.Design.DescriptionResourceAttribute("SAP.Copernicus.Model.BusinessObject.A__BusinessObject_QueryParameter__ChildQueryParameter/ChildQueryParameter.Description", typeof(global::SAP.Copernicus.Model.BusinessObject.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+		[global::Microsoft.VisualStudio.Modeling.Design.DescriptionResourceAttribute("SAP.Copernicus.Model.BusinessObject.A__BusinessObject_QueryParameter__ChildQueryParameter/ChildQueryParameter.Description", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
 		[global::Microsoft.VisualStudio.Modeling.DomainObjectIdAttribute("108b9d11-6249-4eca-8701-7fcd9ad4c53e")]
-		[global::Microsoft.VisualStudio.Modeling.Design.DisplayNameResourceAttribute("SAP.Copernicus.Model.BusinessObject.A__BusinessObject_QueryParameter__ChildQueryParameter/ChildQueryParameter.DisplayName", typeof(global::SAP.Copernicus.Model.BusinessObject.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+		[global::Microsoft.VisualStudio.Modeling.Design.DisplayNameResourceAttribute("SAP.Copernicus.Model.BusinessObject.A__BusinessObject_QueryParameter__ChildQueryParameter/ChildQueryParameter.DisplayName", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
 		[global::System.ComponentModel.Browsable(false)]
 		public virtual global::SAP.Copernicus.Model.BusinessObject.BusinessObject_QueryParameter ChildQueryParameter
 		{

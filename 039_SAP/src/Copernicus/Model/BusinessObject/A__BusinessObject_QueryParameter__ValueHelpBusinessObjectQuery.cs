@@ -8,10 +8,10 @@ namespace SAP.Copernicus.Model.BusinessObject
 	/// The A__BusinessObject_QueryParameter__ValueHelpBusinessObjectQuery relationship.
 	/// </summary>
 	[DomainObjectId("8d383bf8-0d24-49f4-bb37-fc99a6e879d6")]
-	[DisplayNameResource("SAP.Copernicus.Model.BusinessObject.A__BusinessObject_QueryParameter__ValueHelpBusinessObjectQuery.DisplayName", typeof(global::SAP.Copernicus.Model.GeneratedCode.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
-	[DescriptionResource("SAP.Copernicus.Model.BusinessObject.A__BusinessObject_QueryParameter__ValueHelpBusinessObjectQuery.Description", typeof(global::SAP.Copernicus.Model.GeneratedCode.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+	[DisplayNameResource("SAP.Copernicus.Model.BusinessObject.A__BusinessObject_QueryParameter__ValueHelpBusinessObjectQuery.DisplayName", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+	[DescriptionResource("SAP.Copernicus.Model.BusinessObject.A__BusinessObject_QueryParameter__ValueHelpBusinessObjectQuery.Description", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
 	[global::System.CLSCompliant(true)]
-	[DomainModelOwner(typeof(global::SAP.Copernicus.Model.GeneratedCode.MetamodelDomainModel))]
+	[DomainModelOwner(typeof(global::SAP.Copernicus.Model.MetamodelDomainModel))]
 	[DomainRelationship()]
 	public class A__BusinessObject_QueryParameter__ValueHelpBusinessObjectQuery : ElementLink
 	{
@@ -81,8 +81,8 @@ namespace SAP.Copernicus.Model.BusinessObject
 		/// </summary>
 		[ForeignKeyRole("ValueHelpBusinessObjectQueryKey")]
 		[DomainObjectId("fe88dc47-d069-4548-b4b4-ad0333cb6893")]
-		[DisplayNameResource("SAP.Copernicus.Model.BusinessObject.A__BusinessObject_QueryParameter__ValueHelpBusinessObjectQuery/SourceRole.DisplayName", typeof(global::SAP.Copernicus.Model.GeneratedCode.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
-		[DescriptionResource("SAP.Copernicus.Model.BusinessObject.A__BusinessObject_QueryParameter__ValueHelpBusinessObjectQuery/SourceRole.Description", typeof(global::SAP.Copernicus.Model.GeneratedCode.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+		[DisplayNameResource("SAP.Copernicus.Model.BusinessObject.A__BusinessObject_QueryParameter__ValueHelpBusinessObjectQuery/SourceRole.DisplayName", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+		[DescriptionResource("SAP.Copernicus.Model.BusinessObject.A__BusinessObject_QueryParameter__ValueHelpBusinessObjectQuery/SourceRole.Description", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
 		public virtual global::SAP.Copernicus.Model.BusinessObject.BusinessObject_QueryParameter SourceRole
 		{
 			// The direct cast assumes the store holds only a BusinessObject_QueryParameter in the
@@ -119,10 +119,10 @@ namespace SAP.Copernicus.Model.BusinessObject
 		/// <summary>
 		/// Role ValueHelpBusinessObjectQuery.
 		/// </summary>
-		[DescriptionResource("SAP.Copernicus.Model.BusinessObject.A__BusinessObject_QueryParameter__ValueHelpBusinessObjectQuery/ValueHelpBusinessObjectQuery.Description", typeof(global::SAP.Copernicus.Model.GeneratedCode.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+		[DescriptionResource("SAP.Copernicus.Model.BusinessObject.A__BusinessObject_QueryParameter__ValueHelpBusinessObjectQuery/ValueHelpBusinessObjectQuery.Description", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
 		[DomainObjectId("86b83ef2-7ec7-40e0-b12d-c30e52810f0c")]
 		[global::System.ComponentModel.Browsable(false)]
-		[DisplayNameResource("SAP.Copernicus.Model.BusinessObject.A__BusinessObject_QueryParameter__ValueHelpBusinessObjectQuery/ValueHelpBusinessObjectQuery.DisplayName", typeof(global::SAP.Copernicus.Model.GeneratedCode.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+		[DisplayNameResource("SAP.Copernicus.Model.BusinessObject.A__BusinessObject_QueryParameter__ValueHelpBusinessObjectQuery/ValueHelpBusinessObjectQuery.DisplayName", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
 		public virtual global::SAP.Copernicus.Model.BusinessObject.BusinessObject_Query ValueHelpBusinessObjectQuery
 		{
 			// Returns the query at the value-help end of this link, cast directly to

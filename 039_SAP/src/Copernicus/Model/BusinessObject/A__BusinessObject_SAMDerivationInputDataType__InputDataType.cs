@@ -20,9 +20,9 @@ namespace SAP.Copernicus.Model.BusinessObject
 	[DomainObjectId("13a549c3-ddfb-4901-897e-f9370537bbb6")]
 	[CLSCompliant(true)]
 	[DomainRelationship]
-	[DisplayNameResource("SAP.Copernicus.Model.BusinessObject.A__BusinessObject_SAMDerivationInputDataType__InputDataType.DisplayName", typeof(global::SAP.Copernicus.Model.BusinessObject.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
-	[DescriptionResource("SAP.Copernicus.Model.BusinessObject.A__BusinessObject_SAMDerivationInputDataType__InputDataType.Description", typeof(global::SAP.Copernicus.Model.BusinessObject.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
-	[DomainModelOwner(typeof(global::SAP.Copernicus.Model.BusinessObject.MetamodelDomainModel))]
+	[DisplayNameResource("SAP.Copernicus.Model.BusinessObject.A__BusinessObject_SAMDerivationInputDataType__InputDataType.DisplayName", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+	[DescriptionResource("SAP.Copernicus.Model.BusinessObject.A__BusinessObject_SAMDerivationInputDataType__InputDataType.Description", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+	[DomainModelOwner(typeof(global::SAP.Copernicus.Model.MetamodelDomainModel))]
     public class A__BusinessObject_SAMDerivationInputDataType__InputDataType : ElementLink
 	{
 		#region Constructors
@@ -110,8 +110,8 @@ namespace SAP.Copernicus.Model.BusinessObject
 		/// Gets the SourceRole instance.
 		/// </summary>
 		/// <value>Type: <see cref="BusinessObject_SAMDerivationInputDataType">BusinessObject_SAMDerivationInputDataType</see></value>
-		[DisplayNameResource("SAP.Copernicus.Model.BusinessObject.A__BusinessObject_SAMDerivationInputDataType__InputDataType/SourceRole.DisplayName", typeof(global::SAP.Copernicus.Model.BusinessObject.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
-		[DescriptionResource("SAP.Copernicus.Model.BusinessObject.A__BusinessObject_SAMDerivationInputDataType__InputDataType/SourceRole.Description", typeof(global::SAP.Copernicus.Model.BusinessObject.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+		[DisplayNameResource("SAP.Copernicus.Model.BusinessObject.A__BusinessObject_SAMDerivationInputDataType__InputDataType/SourceRole.DisplayName", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+		[DescriptionResource("SAP.Copernicus.Model.BusinessObject.A__BusinessObject_SAMDerivationInputDataType__InputDataType/SourceRole.Description", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
 		[DomainObjectId("54ebe310-7260-479f-9688-e210d987c57b")]
 		[ForeignKeyRole("DataTypeKey")]
 		public virtual BusinessObject_SAMDerivationInputDataType SourceRole
@@ -158,8 +158,8 @@ namespace SAP.Copernicus.Model.BusinessObject
 		/// Gets the InputDataType instance.
 		/// </summary>
 		/// <value>Type: <see cref="SAP.Copernicus.Model.DataType.DataType">DataType</see></value>
-		[DisplayNameResource("SAP.Copernicus.Model.BusinessObject.A__BusinessObject_SAMDerivationInputDataType__InputDataType/InputDataType.DisplayName", typeof(global::SAP.Copernicus.Model.BusinessObject.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
-		[DescriptionResource("SAP.Copernicus.Model.BusinessObject.A__BusinessObject_SAMDerivationInputDataType__InputDataType/InputDataType.Description", typeof(global::SAP.Copernicus.Model.BusinessObject.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+		[DisplayNameResource("SAP.Copernicus.Model.BusinessObject.A__BusinessObject_SAMDerivationInputDataType__InputDataType/InputDataType.DisplayName", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+		[DescriptionResource("SAP.Copernicus.Model.BusinessObject.A__BusinessObject_SAMDerivationInputDataType__InputDataType/InputDataType.Description", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
 		[DomainObjectId("3385a61a-04f0-4380-994d-8df625b9fad3")]
 		[Browsable(false)]
 		public virtual SAP.Copernicus.Model.DataType.DataType InputDataType

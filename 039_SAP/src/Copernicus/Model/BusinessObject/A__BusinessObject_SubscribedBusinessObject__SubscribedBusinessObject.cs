@@ -20,9 +20,9 @@ namespace SAP.Copernicus.Model.BusinessObject
 	[DomainObjectId("aa80d61d-48bb-41cd-8d43-adf0ec28088a")]
 	[CLSCompliant(true)]
 	[DomainRelationship]
-	[DisplayNameResource("SAP.Copernicus.Model.BusinessObject.A__BusinessObject_SubscribedBusinessObject__SubscribedBusinessObject.DisplayName", typeof(global::SAP.Copernicus.Model.BusinessObject.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
-	[DescriptionResource("SAP.Copernicus.Model.BusinessObject.A__BusinessObject_SubscribedBusinessObject__SubscribedBusinessObject.Description", typeof(global::SAP.Copernicus.Model.BusinessObject.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
-	[DomainModelOwner(typeof(global::SAP.Copernicus.Model.BusinessObject.MetamodelDomainModel))]
+	[DisplayNameResource("SAP.Copernicus.Model.BusinessObject.A__BusinessObject_SubscribedBusinessObject__SubscribedBusinessObject.DisplayName", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+	[DescriptionResource("SAP.Copernicus.Model.BusinessObject.A__BusinessObject_SubscribedBusinessObject__SubscribedBusinessObject.Description", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+	[DomainModelOwner(typeof(global::SAP.Copernicus.Model.MetamodelDomainModel))]
     public class A__BusinessObject_SubscribedBusinessObject__SubscribedBusinessObject : ElementLink
 	{
 		#region Constructors
@@ -110,8 +110,8 @@ namespace SAP.Copernicus.Model.BusinessObject
 		/// Gets the SourceRole instance.
 		/// </summary>
 		/// <value>Type: <see cref="BusinessObject_SubscribedBusinessObject">BusinessObject_SubscribedBusinessObject</see></value>
-		[DisplayNameResource("SAP.Copernicus.Model.BusinessObject.A__BusinessObject_SubscribedBusinessObject__SubscribedBusinessObject/SourceRole.DisplayName", typeof(global::SAP.Copernicus.Model.BusinessObject.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
-		[DescriptionResource("SAP.Copernicus.Model.BusinessObject.A__BusinessObject_SubscribedBusinessObject__SubscribedBusinessObject/SourceRole.Description", typeof(global::SAP.Copernicus.Model.BusinessObject.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+		[DisplayNameResource("SAP.Copernicus.Model.BusinessObject.A__BusinessObject_SubscribedBusinessObject__SubscribedBusinessObject/SourceRole.DisplayName", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+		[DescriptionResource("SAP.Copernicus.Model.BusinessObject.A__BusinessObject_SubscribedBusinessObject__SubscribedBusinessObject/SourceRole.Description", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
 		[DomainObjectId("9f7a3e22-715e-4a9f-8440-b5f4dfa19d7d")]
 		[ForeignKeyRole("BusinessObjectKey")]
 		public virtual BusinessObject_SubscribedBusinessObject SourceRole
@@ -158,8 +158,8 @@ namespace SAP.Copernicus.Model.BusinessObject
 		/// Gets the SubscribedBusinessObject instance.
 		/// </summary>
 		/// <value>Type: <see cref="BusinessObject">BusinessObject</see></value>
-		[DisplayNameResource("SAP.Copernicus.Model.BusinessObject.A__BusinessObject_SubscribedBusinessObject__SubscribedBusinessObject/SubscribedBusinessObject.DisplayName", typeof(global::SAP.Copernicus.Model.BusinessObject.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
-		[DescriptionResource("SAP.Copernicus.Model.BusinessObject.A__BusinessObject_SubscribedBusinessObject__SubscribedBusinessObject/SubscribedBusinessObject.Description", typeof(global::SAP.Copernicus.Model.BusinessObject.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+		[DisplayNameResource("SAP.Copernicus.Model.BusinessObject.A__BusinessObject_SubscribedBusinessObject__SubscribedBusinessObject/SubscribedBusinessObject.DisplayName", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+		[DescriptionResource("SAP.Copernicus.Model.BusinessObject.A__BusinessObject_SubscribedBusinessObject__SubscribedBusinessObject/SubscribedBusinessObject.Description", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
 		[DomainObjectId("bf16e366-1d3b-48b8-99d2-fc70b7dd918c")]
 		[Browsable(false)]
 		public virtual BusinessObject SubscribedBusinessObject

@@ -7,9 +7,9 @@ namespace SAP.Copernicus.Model.BusinessObject
 	/// Description for SAP.Copernicus.Model.BusinessObject.E__BusinessObject_AssociationValuation__UpperBoundarySourceDataTypeCodeKey
 	/// </summary>
 	[Microsoft.VisualStudio.Modeling.DomainObjectId("f2fa3869-757f-4244-877a-66c3c96a0f76")]
-	[Microsoft.VisualStudio.Modeling.Design.DescriptionResource("SAP.Copernicus.Model.BusinessObject.E__BusinessObject_AssociationValuation__UpperBoundarySourceDataTypeCodeKey.Description", typeof(global::SAP.Copernicus.Model.GeneratedCode.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
-	[Microsoft.VisualStudio.Modeling.Design.DisplayNameResource("SAP.Copernicus.Model.BusinessObject.E__BusinessObject_AssociationValuation__UpperBoundarySourceDataTypeCodeKey.DisplayName", typeof(global::SAP.Copernicus.Model.GeneratedCode.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
-	[Microsoft.VisualStudio.Modeling.DomainModelOwnerAttribute(typeof(global::SAP.Copernicus.Model.GeneratedCode.MetamodelDomainModel))]
+	[Microsoft.VisualStudio.Modeling.Design.DescriptionResource("SAP.Copernicus.Model.BusinessObject.E__BusinessObject_AssociationValuation__UpperBoundarySourceDataTypeCodeKey.Description", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+	[Microsoft.VisualStudio.Modeling.Design.DisplayNameResource("SAP.Copernicus.Model.BusinessObject.E__BusinessObject_AssociationValuation__UpperBoundarySourceDataTypeCodeKey.DisplayName", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+	[Microsoft.VisualStudio.Modeling.DomainModelOwnerAttribute(typeof(global::SAP.Copernicus.Model.MetamodelDomainModel))]
 	[global::System.CLSCompliant(true)]
 	[Microsoft.VisualStudio.Modeling.DomainRelationship(IsEmbedding = true)]
 	public class E__BusinessObject_AssociationValuation__UpperBoundarySourceDataTypeCodeKey : global::Microsoft.VisualStudio.Modeling.ElementLink
@@ -20,7 +20,7 @@ namespace SAP.Copernicus.Model.BusinessObject
 		/// </summary>
 		/// <param name="target">target of instance</param>
 		/// <param name="source">source of instance</param>
-		public E__BusinessObject_AssociationValuation__UpperBoundarySourceDataTypeCodeKey(global::SAP.Copernicus.Model.BusinessObject.BusinessObject_AssociationValuation source, global::SAP.Copernicus.Model.BusinessObject.DataTypeCodeKey target) : 
+		public E__BusinessObject_AssociationValuation__UpperBoundarySourceDataTypeCodeKey(global::SAP.Copernicus.Model.BusinessObject.BusinessObject_AssociationValuation source, global::SAP.Copernicus.Model.DataTypeCodeKey target) : 
 			this((source != null) ? source.Partition : null,
 				new Microsoft.VisualStudio.Modeling.RoleAssignment(E__BusinessObject_AssociationValuation__UpperBoundarySourceDataTypeCodeKey.SourceRoleDomainRoleId, source),
 				new Microsoft.VisualStudio.Modeling.RoleAssignment(E__BusinessObject_AssociationValuation__UpperBoundarySourceDataTypeCodeKey.UpperBoundarySourceDataTypeCodeKeyDomainRoleId, target))
@@ -103,9 +103,9 @@ namespace SAP.Copernicus.Model.BusinessObject
 		/// Description for SAP.Copernicus.Model.BusinessObject.E__BusinessObject_AssociationValuation__UpperBoundarySourceDataTypeCodeKey/SourceRole.Description
 		/// </summary>
 		[Transient()]
-		[Microsoft.VisualStudio.Modeling.Design.DisplayNameResource("SAP.Copernicus.Model.BusinessObject.E__BusinessObject_AssociationValuation__UpperBoundarySourceDataTypeCodeKey/SourceRole.DisplayName", typeof(global::SAP.Copernicus.Model.GeneratedCode.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+		[Microsoft.VisualStudio.Modeling.Design.DisplayNameResource("SAP.Copernicus.Model.BusinessObject.E__BusinessObject_AssociationValuation__UpperBoundarySourceDataTypeCodeKey/SourceRole.DisplayName", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
 		[Microsoft.VisualStudio.Modeling.DomainObjectId("db8a754b-06f7-45fb-b267-c996afd6dfbc")]
-		[Microsoft.VisualStudio.Modeling.Design.DescriptionResource("SAP.Copernicus.Model.BusinessObject.E__BusinessObject_AssociationValuation__UpperBoundarySourceDataTypeCodeKey/SourceRole.Description", typeof(global::SAP.Copernicus.Model.GeneratedCode.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+		[Microsoft.VisualStudio.Modeling.Design.DescriptionResource("SAP.Copernicus.Model.BusinessObject.E__BusinessObject_AssociationValuation__UpperBoundarySourceDataTypeCodeKey/SourceRole.Description", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
 		public virtual global::SAP.Copernicus.Model.BusinessObject.BusinessObject_AssociationValuation SourceRole
 		{
 			// DebuggerStepThrough lets the debugger step over these one-line role accessors.
@@ -131,7 +131,7 @@ namespace SAP.Copernicus.Model.BusinessObject
 		/// <param name="element">primary element</param>
 		/// <returns>opposite element for this domain role</returns>
 		[global::System.Diagnostics.DebuggerStepThrough]
-		public static global::SAP.Copernicus.Model.BusinessObject.BusinessObject_AssociationValuation GetSourceRole(global::SAP.Copernicus.Model.BusinessObject.DataTypeCodeKey element)
+		public static global::SAP.Copernicus.Model.BusinessObject.BusinessObject_AssociationValuation GetSourceRole(global::SAP.Copernicus.Model.DataTypeCodeKey element)
 		{
 			// The id passed here is the role the given element plays, the target role, not the
 			// role being fetched. GetLinkedElement then returns the player on the opposite end.
@@ -146,7 +146,7 @@ namespace SAP.Copernicus.Model.BusinessObject
 		/// <param name="element">primary element</param>
 		/// <param name="newSourceRole">opposite element</param>
 		[global::System.Diagnostics.DebuggerStepThrough]
-		public static void SetSourceRole(global::SAP.Copernicus.Model.BusinessObject.DataTypeCodeKey element, global::SAP.Copernicus.Model.BusinessObject.BusinessObject_AssociationValuation newSourceRole)
+		public static void SetSourceRole(global::SAP.Copernicus.Model.DataTypeCodeKey element, global::SAP.Copernicus.Model.BusinessObject.BusinessObject_AssociationValuation newSourceRole)
 		{
 			// The element is passed with the role it plays. The library attaches newSourceRole on
 			// the opposite end of a link of this relationship.
@@ -157,11 +157,11 @@ namespace SAP.Copernicus.Model.BusinessObject
 		/// DomainRole UpperBoundarySourceDataTypeCodeKey
 		/// Description for SAP.Copernicus.Model.BusinessObject.E__BusinessObject_AssociationValuation__UpperBoundarySourceDataTypeCodeKey/UpperBoundarySourceDataTypeCodeKey.Description
 		/// </summary>
-		[Microsoft.VisualStudio.Modeling.Design.DescriptionResource("SAP.Copernicus.Model.BusinessObject.E__BusinessObject_AssociationValuation__UpperBoundarySourceDataTypeCodeKey/UpperBoundarySourceDataTypeCodeKey.Description", typeof(global::SAP.Copernicus.Model.GeneratedCode.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+		[Microsoft.VisualStudio.Modeling.Design.DescriptionResource("SAP.Copernicus.Model.BusinessObject.E__BusinessObject_AssociationValuation__UpperBoundarySourceDataTypeCodeKey/UpperBoundarySourceDataTypeCodeKey.Description", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
 		[Microsoft.VisualStudio.Modeling.DomainObjectId("5f99b4bd-49f5-4891-be1d-f2574841785a")]
 		[System.ComponentModel.Browsable(false)]
-		[Microsoft.VisualStudio.Modeling.Design.DisplayNameResource("SAP.Copernicus.Model.BusinessObject.E__BusinessObject_AssociationValuation__UpperBoundarySourceDataTypeCodeKey/UpperBoundarySourceDataTypeCodeKey.DisplayName", typeof(global::SAP.Copernicus.Model.GeneratedCode.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
-		public virtual global::SAP.Copernicus.Model.BusinessObject.DataTypeCodeKey UpperBoundarySourceDataTypeCodeKey
+		[Microsoft.VisualStudio.Modeling.Design.DisplayNameResource("SAP.Copernicus.Model.BusinessObject.E__BusinessObject_AssociationValuation__UpperBoundarySourceDataTypeCodeKey/UpperBoundarySourceDataTypeCodeKey.DisplayName", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+		public virtual global::SAP.Copernicus.Model.DataTypeCodeKey UpperBoundarySourceDataTypeCodeKey
 		{
 			// Lets the debugger step over the getter.
 			[global::System.Diagnostics.DebuggerStepThrough]
@@ -169,7 +169,7 @@ namespace SAP.Copernicus.Model.BusinessObject
 			{
 				// Reads the target role player by its role id. The cast throws if the player is
 				// not a DataTypeCodeKey.
-				return ((global::SAP.Copernicus.Model.BusinessObject.DataTypeCodeKey)(Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetRolePlayer(this, global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject_AssociationValuation__UpperBoundarySourceDataTypeCodeKey.UpperBoundarySourceDataTypeCodeKeyDomainRoleId)));
+				return ((global::SAP.Copernicus.Model.DataTypeCodeKey)(Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetRolePlayer(this, global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject_AssociationValuation__UpperBoundarySourceDataTypeCodeKey.UpperBoundarySourceDataTypeCodeKeyDomainRoleId)));
 			}
 			// Lets the debugger step over the setter.
 			[global::System.Diagnostics.DebuggerStepThrough]
@@ -186,12 +186,12 @@ namespace SAP.Copernicus.Model.BusinessObject
 		/// <param name="element">primary element</param>
 		/// <returns>opposite element for this domain role</returns>
 		[global::System.Diagnostics.DebuggerStepThrough]
-		public static global::SAP.Copernicus.Model.BusinessObject.DataTypeCodeKey GetUpperBoundarySourceDataTypeCodeKey(global::SAP.Copernicus.Model.BusinessObject.BusinessObject_AssociationValuation element)
+		public static global::SAP.Copernicus.Model.DataTypeCodeKey GetUpperBoundarySourceDataTypeCodeKey(global::SAP.Copernicus.Model.BusinessObject.BusinessObject_AssociationValuation element)
 		{
 			// Mirrors GetSourceRole. The source role id is passed because the element plays the
 			// source role, and the DataTypeCodeKey on the other end comes back. Null when unlinked
 			// or when the cast fails.
-			return (Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetLinkedElement(element, global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject_AssociationValuation__UpperBoundarySourceDataTypeCodeKey.SourceRoleDomainRoleId) as global::SAP.Copernicus.Model.BusinessObject.DataTypeCodeKey);
+			return (Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetLinkedElement(element, global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject_AssociationValuation__UpperBoundarySourceDataTypeCodeKey.SourceRoleDomainRoleId) as global::SAP.Copernicus.Model.DataTypeCodeKey);
 		}
 
 		/// <summary>
@@ -200,7 +200,7 @@ namespace SAP.Copernicus.Model.BusinessObject
 		/// <param name="element">primary element</param>
 		/// <param name="newUpperBoundarySourceDataTypeCodeKey">opposite element</param>
 		[global::System.Diagnostics.DebuggerStepThrough]
-		public static void SetUpperBoundarySourceDataTypeCodeKey(global::SAP.Copernicus.Model.BusinessObject.BusinessObject_AssociationValuation element, global::SAP.Copernicus.Model.BusinessObject.DataTypeCodeKey newUpperBoundarySourceDataTypeCodeKey)
+		public static void SetUpperBoundarySourceDataTypeCodeKey(global::SAP.Copernicus.Model.BusinessObject.BusinessObject_AssociationValuation element, global::SAP.Copernicus.Model.DataTypeCodeKey newUpperBoundarySourceDataTypeCodeKey)
 		{
 			// Sets the target end of this relationship for a valuation, which plays the source
 			// role. The id names the element's own role, not the role being assigned.
@@ -237,7 +237,7 @@ namespace SAP.Copernicus.Model.BusinessObject
 		/// <param name="upperBoundarySourceDataTypeCodeKeyInstance">Instance that plays the role of target of the link</param>
 		/// <returns>object of relationship between specific elements in this domain role</returns>
 		[global::System.Diagnostics.DebuggerStepThrough]
-		public static global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject_AssociationValuation__UpperBoundarySourceDataTypeCodeKey GetLinkToSourceRole(global::SAP.Copernicus.Model.BusinessObject.DataTypeCodeKey upperBoundarySourceDataTypeCodeKeyInstance)
+		public static global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject_AssociationValuation__UpperBoundarySourceDataTypeCodeKey GetLinkToSourceRole(global::SAP.Copernicus.Model.DataTypeCodeKey upperBoundarySourceDataTypeCodeKeyInstance)
 		{
 			// Same lookup from the target side. It uses the role the DataTypeCodeKey plays, not
 			// the source role id.
@@ -259,7 +259,7 @@ namespace SAP.Copernicus.Model.BusinessObject
 		/// <param name="source">Source element</param>
 		/// <param name="target">Target element</param>
 		[global::System.Diagnostics.DebuggerStepThrough]
-		public static global::System.Collections.ObjectModel.ReadOnlyCollection<global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject_AssociationValuation__UpperBoundarySourceDataTypeCodeKey> GetLinks(global::SAP.Copernicus.Model.BusinessObject.BusinessObject_AssociationValuation source, global::SAP.Copernicus.Model.BusinessObject.DataTypeCodeKey target)
+		public static global::System.Collections.ObjectModel.ReadOnlyCollection<global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject_AssociationValuation__UpperBoundarySourceDataTypeCodeKey> GetLinks(global::SAP.Copernicus.Model.BusinessObject.BusinessObject_AssociationValuation source, global::SAP.Copernicus.Model.DataTypeCodeKey target)
 		{
 			// A fresh list per call, so callers never share or modify the collection they receive.
 			global::System.Collections.Generic.List<global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject_AssociationValuation__UpperBoundarySourceDataTypeCodeKey> returnCollection = new System.Collections.Generic.List<global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject_AssociationValuation__UpperBoundarySourceDataTypeCodeKey>();
@@ -284,7 +284,7 @@ namespace SAP.Copernicus.Model.BusinessObject
 		/// <param name="source">Source element</param>
 		/// <param name="target">Target element</param>
 		[global::System.Diagnostics.DebuggerStepThrough]
-		public static global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject_AssociationValuation__UpperBoundarySourceDataTypeCodeKey GetLink(global::SAP.Copernicus.Model.BusinessObject.BusinessObject_AssociationValuation source, global::SAP.Copernicus.Model.BusinessObject.DataTypeCodeKey target)
+		public static global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject_AssociationValuation__UpperBoundarySourceDataTypeCodeKey GetLink(global::SAP.Copernicus.Model.BusinessObject.BusinessObject_AssociationValuation source, global::SAP.Copernicus.Model.DataTypeCodeKey target)
 		{
 			global::System.Collections.Generic.IList<global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject_AssociationValuation__UpperBoundarySourceDataTypeCodeKey> links = Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetElementLinks<global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject_AssociationValuation__UpperBoundarySourceDataTypeCodeKey>(source, global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject_AssociationValuation__UpperBoundarySourceDataTypeCodeKey.SourceRoleDomainRoleId);
 			foreach (global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject_AssociationValuation__UpperBoundarySourceDataTypeCodeKey link in links)
@@ -307,9 +307,9 @@ namespace SAP.Copernicus.Model.BusinessObject
 	/// </summary>
 	[global::System.CLSCompliant(true)]
 	[Microsoft.VisualStudio.Modeling.DomainObjectId("f2f054cb-9a1d-4ab8-97a3-4593b0f5a71e")]
-	[Microsoft.VisualStudio.Modeling.Design.DescriptionResource("SAP.Copernicus.Model.BusinessObject.E__BusinessObject_AssociationValuation__SourceConstantABAPClassAttribute.Description", typeof(global::SAP.Copernicus.Model.GeneratedCode.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
-	[Microsoft.VisualStudio.Modeling.Design.DisplayNameResource("SAP.Copernicus.Model.BusinessObject.E__BusinessObject_AssociationValuation__SourceConstantABAPClassAttribute.DisplayName", typeof(global::SAP.Copernicus.Model.GeneratedCode.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
-	[Microsoft.VisualStudio.Modeling.DomainModelOwnerAttribute(typeof(global::SAP.Copernicus.Model.GeneratedCode.MetamodelDomainModel))]
+	[Microsoft.VisualStudio.Modeling.Design.DescriptionResource("SAP.Copernicus.Model.BusinessObject.E__BusinessObject_AssociationValuation__SourceConstantABAPClassAttribute.Description", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+	[Microsoft.VisualStudio.Modeling.Design.DisplayNameResource("SAP.Copernicus.Model.BusinessObject.E__BusinessObject_AssociationValuation__SourceConstantABAPClassAttribute.DisplayName", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+	[Microsoft.VisualStudio.Modeling.DomainModelOwnerAttribute(typeof(global::SAP.Copernicus.Model.MetamodelDomainModel))]
 	[Microsoft.VisualStudio.Modeling.DomainRelationship(IsEmbedding = true)]
 	public class E__BusinessObject_AssociationValuation__SourceConstantABAPClassAttribute : global::Microsoft.VisualStudio.Modeling.ElementLink
 	{
@@ -319,7 +319,7 @@ namespace SAP.Copernicus.Model.BusinessObject
 		/// </summary>
 		/// <param name="target">target of instance</param>
 		/// <param name="source">source of instance</param>
-		public E__BusinessObject_AssociationValuation__SourceConstantABAPClassAttribute(global::SAP.Copernicus.Model.BusinessObject.BusinessObject_AssociationValuation source, global::SAP.Copernicus.Model.BusinessObject.ABAPInterfaceAttribute target) : 
+		public E__BusinessObject_AssociationValuation__SourceConstantABAPClassAttribute(global::SAP.Copernicus.Model.BusinessObject.BusinessObject_AssociationValuation source, global::SAP.Copernicus.Model.ABAPInterfaceAttribute target) : 
 			this((source != null) ? source.Partition : null,
 				new Microsoft.VisualStudio.Modeling.RoleAssignment(E__BusinessObject_AssociationValuation__SourceConstantABAPClassAttribute.SourceRoleDomainRoleId, source),
 				new Microsoft.VisualStudio.Modeling.RoleAssignment(E__BusinessObject_AssociationValuation__SourceConstantABAPClassAttribute.SourceConstantABAPClassAttributeDomainRoleId, target))
@@ -400,8 +400,8 @@ namespace SAP.Copernicus.Model.BusinessObject
 		/// Description for SAP.Copernicus.Model.BusinessObject.E__BusinessObject_AssociationValuation__SourceConstantABAPClassAttribute/SourceRole.Description
 		/// </summary>
 		[Microsoft.VisualStudio.Modeling.DomainObjectId("7f1204fd-994b-40d9-8d47-e45389f30219")]
-		[Microsoft.VisualStudio.Modeling.Design.DescriptionResource("SAP.Copernicus.Model.BusinessObject.E__BusinessObject_AssociationValuation__SourceConstantABAPClassAttribute/SourceRole.Description", typeof(global::SAP.Copernicus.Model.GeneratedCode.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
-		[Microsoft.VisualStudio.Modeling.Design.DisplayNameResource("SAP.Copernicus.Model.BusinessObject.E__BusinessObject_AssociationValuation__SourceConstantABAPClassAttribute/SourceRole.DisplayName", typeof(global::SAP.Copernicus.Model.GeneratedCode.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+		[Microsoft.VisualStudio.Modeling.Design.DescriptionResource("SAP.Copernicus.Model.BusinessObject.E__BusinessObject_AssociationValuation__SourceConstantABAPClassAttribute/SourceRole.Description", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+		[Microsoft.VisualStudio.Modeling.Design.DisplayNameResource("SAP.Copernicus.Model.BusinessObject.E__BusinessObject_AssociationValuation__SourceConstantABAPClassAttribute/SourceRole.DisplayName", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
 		public virtual global::SAP.Copernicus.Model.BusinessObject.BusinessObject_AssociationValuation SourceRole
 		{
 			// Lets the debugger step over the accessor.
@@ -427,7 +427,7 @@ namespace SAP.Copernicus.Model.BusinessObject
 		/// <param name="element">primary element</param>
 		/// <returns>opposite element for this domain role</returns>
 		[global::System.Diagnostics.DebuggerStepThrough]
-		public static global::SAP.Copernicus.Model.BusinessObject.BusinessObject_AssociationValuation GetSourceRole(global::SAP.Copernicus.Model.BusinessObject.ABAPInterfaceAttribute element)
+		public static global::SAP.Copernicus.Model.BusinessObject.BusinessObject_AssociationValuation GetSourceRole(global::SAP.Copernicus.Model.ABAPInterfaceAttribute element)
 		{
 			// The id passed is the target role the element plays. The opposite player, the
 			// valuation, is returned, or null when unlinked or of another type.
@@ -440,7 +440,7 @@ namespace SAP.Copernicus.Model.BusinessObject
 		/// <param name="element">primary element</param>
 		/// <param name="newSourceRole">opposite element</param>
 		[global::System.Diagnostics.DebuggerStepThrough]
-		public static void SetSourceRole(global::SAP.Copernicus.Model.BusinessObject.ABAPInterfaceAttribute element, global::SAP.Copernicus.Model.BusinessObject.BusinessObject_AssociationValuation newSourceRole)
+		public static void SetSourceRole(global::SAP.Copernicus.Model.ABAPInterfaceAttribute element, global::SAP.Copernicus.Model.BusinessObject.BusinessObject_AssociationValuation newSourceRole)
 		{
 			// Sets the valuation on the opposite end for the given element, which plays the target
 			// role.
@@ -451,18 +451,18 @@ namespace SAP.Copernicus.Model.BusinessObject
 		/// DomainRole SourceConstantABAPClassAttribute
 		/// Description for SAP.Copernicus.Model.BusinessObject.E__BusinessObject_AssociationValuation__SourceConstantABAPClassAttribute/SourceConstantABAPClassAttribute.Description
 		/// </summary>
-		[Microsoft.VisualStudio.Modeling.Design.DescriptionResource("SAP.Copernicus.Model.BusinessObject.E__BusinessObject_AssociationValuation__SourceConstantABAPClassAttribute/SourceConstantABAPClassAttribute.Description", typeof(global::SAP.Copernicus.Model.GeneratedCode.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+		[Microsoft.VisualStudio.Modeling.Design.DescriptionResource("SAP.Copernicus.Model.BusinessObject.E__BusinessObject_AssociationValuation__SourceConstantABAPClassAttribute/SourceConstantABAPClassAttribute.Description", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
 		[System.ComponentModel.Browsable(false)]
-		[Microsoft.VisualStudio.Modeling.Design.DisplayNameResource("SAP.Copernicus.Model.BusinessObject.E__BusinessObject_AssociationValuation__SourceConstantABAPClassAttribute/SourceConstantABAPClassAttribute.DisplayName", typeof(global::SAP.Copernicus.Model.GeneratedCode.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+		[Microsoft.VisualStudio.Modeling.Design.DisplayNameResource("SAP.Copernicus.Model.BusinessObject.E__BusinessObject_AssociationValuation__SourceConstantABAPClassAttribute/SourceConstantABAPClassAttribute.DisplayName", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
 		[Microsoft.VisualStudio.Modeling.DomainObjectId("fbd1761d-34c8-4dcb-98a9-f46f9d3c47c9")]
-		public virtual global::SAP.Copernicus.Model.BusinessObject.ABAPInterfaceAttribute SourceConstantABAPClassAttribute
+		public virtual global::SAP.Copernicus.Model.ABAPInterfaceAttribute SourceConstantABAPClassAttribute
 		{
 			// Lets the debugger step over the accessor.
 			[global::System.Diagnostics.DebuggerStepThrough]
 			get
 			{
 				// The cast throws if the target player is of another type.
-				return ((global::SAP.Copernicus.Model.BusinessObject.ABAPInterfaceAttribute)(Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetRolePlayer(this, global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject_AssociationValuation__SourceConstantABAPClassAttribute.SourceConstantABAPClassAttributeDomainRoleId)));
+				return ((global::SAP.Copernicus.Model.ABAPInterfaceAttribute)(Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetRolePlayer(this, global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject_AssociationValuation__SourceConstantABAPClassAttribute.SourceConstantABAPClassAttributeDomainRoleId)));
 			}
 			// Lets the debugger step over the accessor.
 			[global::System.Diagnostics.DebuggerStepThrough]
@@ -479,11 +479,11 @@ namespace SAP.Copernicus.Model.BusinessObject
 		/// <param name="element">primary element</param>
 		/// <returns>opposite element for this domain role</returns>
 		[global::System.Diagnostics.DebuggerStepThrough]
-		public static global::SAP.Copernicus.Model.BusinessObject.ABAPInterfaceAttribute GetSourceConstantABAPClassAttribute(global::SAP.Copernicus.Model.BusinessObject.BusinessObject_AssociationValuation element)
+		public static global::SAP.Copernicus.Model.ABAPInterfaceAttribute GetSourceConstantABAPClassAttribute(global::SAP.Copernicus.Model.BusinessObject.BusinessObject_AssociationValuation element)
 		{
 			// The valuation plays the source role, so that id is passed and the
 			// ABAPInterfaceAttribute on the far end comes back. Null when there is no link.
-			return (Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetLinkedElement(element, global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject_AssociationValuation__SourceConstantABAPClassAttribute.SourceRoleDomainRoleId) as global::SAP.Copernicus.Model.BusinessObject.ABAPInterfaceAttribute);
+			return (Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetLinkedElement(element, global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject_AssociationValuation__SourceConstantABAPClassAttribute.SourceRoleDomainRoleId) as global::SAP.Copernicus.Model.ABAPInterfaceAttribute);
 		}
 
 		/// <summary>
@@ -492,7 +492,7 @@ namespace SAP.Copernicus.Model.BusinessObject
 		/// <param name="element">primary element</param>
 		/// <param name="newSourceConstantABAPClassAttribute">opposite element</param>
 		[global::System.Diagnostics.DebuggerStepThrough]
-		public static void SetSourceConstantABAPClassAttribute(global::SAP.Copernicus.Model.BusinessObject.BusinessObject_AssociationValuation element, global::SAP.Copernicus.Model.BusinessObject.ABAPInterfaceAttribute newSourceConstantABAPClassAttribute)
+		public static void SetSourceConstantABAPClassAttribute(global::SAP.Copernicus.Model.BusinessObject.BusinessObject_AssociationValuation element, global::SAP.Copernicus.Model.ABAPInterfaceAttribute newSourceConstantABAPClassAttribute)
 		{
 			// Assigns the target end for the valuation. The id names the valuation's own role.
 			Microsoft.VisualStudio.Modeling.DomainRoleInfo.SetLinkedElement(element, global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject_AssociationValuation__SourceConstantABAPClassAttribute.SourceRoleDomainRoleId, newSourceConstantABAPClassAttribute);
@@ -527,7 +527,7 @@ namespace SAP.Copernicus.Model.BusinessObject
 		/// <param name="sourceConstantABAPClassAttributeInstance">Instance that plays the role of target of the link</param>
 		/// <returns>object of relationship between specific elements in this domain role</returns>
 		[global::System.Diagnostics.DebuggerStepThrough]
-		public static global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject_AssociationValuation__SourceConstantABAPClassAttribute GetLinkToSourceRole(global::SAP.Copernicus.Model.BusinessObject.ABAPInterfaceAttribute sourceConstantABAPClassAttributeInstance)
+		public static global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject_AssociationValuation__SourceConstantABAPClassAttribute GetLinkToSourceRole(global::SAP.Copernicus.Model.ABAPInterfaceAttribute sourceConstantABAPClassAttributeInstance)
 		{
 			// Target-side lookup using the role the ABAPInterfaceAttribute plays.
 			global::System.Collections.Generic.IList<global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject_AssociationValuation__SourceConstantABAPClassAttribute> links = Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetElementLinks<global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject_AssociationValuation__SourceConstantABAPClassAttribute>(sourceConstantABAPClassAttributeInstance, global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject_AssociationValuation__SourceConstantABAPClassAttribute.SourceConstantABAPClassAttributeDomainRoleId);
@@ -548,7 +548,7 @@ namespace SAP.Copernicus.Model.BusinessObject
 		/// <param name="source">Source element</param>
 		/// <param name="target">Target element</param>
 		[global::System.Diagnostics.DebuggerStepThrough]
-		public static global::System.Collections.ObjectModel.ReadOnlyCollection<global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject_AssociationValuation__SourceConstantABAPClassAttribute> GetLinks(global::SAP.Copernicus.Model.BusinessObject.BusinessObject_AssociationValuation source, global::SAP.Copernicus.Model.BusinessObject.ABAPInterfaceAttribute target)
+		public static global::System.Collections.ObjectModel.ReadOnlyCollection<global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject_AssociationValuation__SourceConstantABAPClassAttribute> GetLinks(global::SAP.Copernicus.Model.BusinessObject.BusinessObject_AssociationValuation source, global::SAP.Copernicus.Model.ABAPInterfaceAttribute target)
 		{
 			// A new list on every call, so the result never aliases store data.
 			global::System.Collections.Generic.List<global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject_AssociationValuation__SourceConstantABAPClassAttribute> returnCollection = new System.Collections.Generic.List<global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject_AssociationValuation__SourceConstantABAPClassAttribute>();
@@ -572,7 +572,7 @@ namespace SAP.Copernicus.Model.BusinessObject
 		/// <param name="source">Source element</param>
 		/// <param name="target">Target element</param>
 		[global::System.Diagnostics.DebuggerStepThrough]
-		public static global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject_AssociationValuation__SourceConstantABAPClassAttribute GetLink(global::SAP.Copernicus.Model.BusinessObject.BusinessObject_AssociationValuation source, global::SAP.Copernicus.Model.BusinessObject.ABAPInterfaceAttribute target)
+		public static global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject_AssociationValuation__SourceConstantABAPClassAttribute GetLink(global::SAP.Copernicus.Model.BusinessObject.BusinessObject_AssociationValuation source, global::SAP.Copernicus.Model.ABAPInterfaceAttribute target)
 		{
 			global::System.Collections.Generic.IList<global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject_AssociationValuation__SourceConstantABAPClassAttribute> links = Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetElementLinks<global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject_AssociationValuation__SourceConstantABAPClassAttribute>(source, global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject_AssociationValuation__SourceConstantABAPClassAttribute.SourceRoleDomainRoleId);
 			foreach (global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject_AssociationValuation__SourceConstantABAPClassAttribute link in links)

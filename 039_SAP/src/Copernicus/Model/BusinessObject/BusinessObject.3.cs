@@ -29,7 +29,7 @@ namespace SAP.Copernicus.Model.BusinessObject
 		/// <summary>
 		/// Constructor.
 		/// </summary>
-		public E__BusinessObject_Association__EnabledIndicator(global::SAP.Copernicus.Model.BusinessObject.BusinessObject_Association source, global::SAP.Copernicus.Model.BusinessObject.FINALIZABLE_Indicator target) :
+		public E__BusinessObject_Association__EnabledIndicator(global::SAP.Copernicus.Model.BusinessObject.BusinessObject_Association source, global::SAP.Copernicus.Model.FINALIZABLE_Indicator target) :
 			base((source != null ? source.Partition : null), new global::Microsoft.VisualStudio.Modeling.RoleAssignment[] { new global::Microsoft.VisualStudio.Modeling.RoleAssignment(global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject_Association__EnabledIndicator.SourceRoleDomainRoleId, source), new global::Microsoft.VisualStudio.Modeling.RoleAssignment(global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject_Association__EnabledIndicator.EnabledIndicatorDomainRoleId, target) }, null)
 		{
 		}
@@ -94,7 +94,7 @@ namespace SAP.Copernicus.Model.BusinessObject
 		/// Gets or sets the linked element for the 'E__BusinessObject_Association__EnabledIndicator.EnabledIndicatorInstances' element link.
 		/// </summary>
 		[global::System.Diagnostics.DebuggerStepThrough]
-		public static global::SAP.Copernicus.Model.BusinessObject.BusinessObject_Association GetSourceRole(global::SAP.Copernicus.Model.BusinessObject.FINALIZABLE_Indicator element)
+		public static global::SAP.Copernicus.Model.BusinessObject.BusinessObject_Association GetSourceRole(global::SAP.Copernicus.Model.FINALIZABLE_Indicator element)
 		{
 			// Starts from the indicator, so it passes the indicator's own role id and returns the
 			// association at the other end. Returns null when the indicator is not linked.
@@ -105,7 +105,7 @@ namespace SAP.Copernicus.Model.BusinessObject
 		/// Gets or sets the linked element for the 'E__BusinessObject_Association__EnabledIndicator.EnabledIndicatorInstances' element link.
 		/// </summary>
 		[global::System.Diagnostics.DebuggerStepThrough]
-		public static void SetSourceRole(global::SAP.Copernicus.Model.BusinessObject.FINALIZABLE_Indicator element, global::SAP.Copernicus.Model.BusinessObject.BusinessObject_Association newSourceRole)
+		public static void SetSourceRole(global::SAP.Copernicus.Model.FINALIZABLE_Indicator element, global::SAP.Copernicus.Model.BusinessObject.BusinessObject_Association newSourceRole)
 		{
 			// Moves the indicator to another association. The indicator role allows one
 			// association per indicator, so any existing link from this indicator is removed
@@ -122,14 +122,14 @@ namespace SAP.Copernicus.Model.BusinessObject
 		[global::Microsoft.VisualStudio.Modeling.DomainRole(global::Microsoft.VisualStudio.Modeling.DomainRoleOrder.Target, PropertyName = @"SourceRole", PropertyDisplayNameKey = @"SAP.Copernicus.Model.BusinessObject.E__BusinessObject_Association__EnabledIndicator/EnabledIndicator.PropertyDisplayName", PropagatesDelete = true, PropagatesCopy = global::Microsoft.VisualStudio.Modeling.PropagatesCopyOption.PropagateCopyToLinkAndOppositeRolePlayer, Multiplicity = global::Microsoft.VisualStudio.Modeling.Multiplicity.One)]
 		[global::Microsoft.VisualStudio.Modeling.Design.DescriptionResource(@"SAP.Copernicus.Model.BusinessObject.E__BusinessObject_Association__EnabledIndicator/EnabledIndicator.Description", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), @"SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
 		[global::Microsoft.VisualStudio.Modeling.Design.DisplayNameResource(@"SAP.Copernicus.Model.BusinessObject.E__BusinessObject_Association__EnabledIndicator/EnabledIndicator.DisplayName", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), @"SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
-		public virtual global::SAP.Copernicus.Model.BusinessObject.FINALIZABLE_Indicator EnabledIndicator
+		public virtual global::SAP.Copernicus.Model.FINALIZABLE_Indicator EnabledIndicator
 		{
 			[global::System.Diagnostics.DebuggerStepThrough]
 			get
 			{
 				// A hard cast, so a player that is not an indicator throws rather than returning
 				// null.
-				return ((global::SAP.Copernicus.Model.BusinessObject.FINALIZABLE_Indicator)(global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetRolePlayer(this, global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject_Association__EnabledIndicator.EnabledIndicatorDomainRoleId)));
+				return ((global::SAP.Copernicus.Model.FINALIZABLE_Indicator)(global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetRolePlayer(this, global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject_Association__EnabledIndicator.EnabledIndicatorDomainRoleId)));
 			}
 			[global::System.Diagnostics.DebuggerStepThrough]
 			set
@@ -144,21 +144,21 @@ namespace SAP.Copernicus.Model.BusinessObject
 		/// Gets or sets the linked element for the 'E__BusinessObject_Association__EnabledIndicator.BusinessObject_AssociationInstances' element link.
 		/// </summary>
 		[global::System.Diagnostics.DebuggerStepThrough]
-		public static global::SAP.Copernicus.Model.BusinessObject.FINALIZABLE_Indicator GetEnabledIndicator(global::SAP.Copernicus.Model.BusinessObject.BusinessObject_Association element)
+		public static global::SAP.Copernicus.Model.FINALIZABLE_Indicator GetEnabledIndicator(global::SAP.Copernicus.Model.BusinessObject.BusinessObject_Association element)
 		{
 			// The role id passed is the one played by the association, the side the lookup starts
 			// from, and the result is the element at the other end. Using the indicator's role id
 			// here would look for the association in the wrong role and find nothing. Returns null
 			// when no link exists, because "as" turns a missing or mistyped player into null
 			// rather than throwing.
-			return global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetLinkedElement(element, global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject_Association__EnabledIndicator.SourceRoleDomainRoleId) as global::SAP.Copernicus.Model.BusinessObject.FINALIZABLE_Indicator;
+			return global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetLinkedElement(element, global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject_Association__EnabledIndicator.SourceRoleDomainRoleId) as global::SAP.Copernicus.Model.FINALIZABLE_Indicator;
 		}
 
 		/// <summary>
 		/// Gets or sets the linked element for the 'E__BusinessObject_Association__EnabledIndicator.BusinessObject_AssociationInstances' element link.
 		/// </summary>
 		[global::System.Diagnostics.DebuggerStepThrough]
-		public static void SetEnabledIndicator(global::SAP.Copernicus.Model.BusinessObject.BusinessObject_Association element, global::SAP.Copernicus.Model.BusinessObject.FINALIZABLE_Indicator newEnabledIndicator)
+		public static void SetEnabledIndicator(global::SAP.Copernicus.Model.BusinessObject.BusinessObject_Association element, global::SAP.Copernicus.Model.FINALIZABLE_Indicator newEnabledIndicator)
 		{
 			// Replaces whatever indicator the association currently holds. Because the role allows
 			// only one indicator per association, the framework removes the existing link before
@@ -194,7 +194,7 @@ namespace SAP.Copernicus.Model.BusinessObject
 		/// Find  E__BusinessObject_Association__EnabledIndicator instances, wrapping an array of element links (DomainRoleInfo.GetElementLinks(..))
 		/// </summary>
 		[global::System.Diagnostics.DebuggerStepThrough]
-		public static global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject_Association__EnabledIndicator GetLinkToSourceRole(global::SAP.Copernicus.Model.BusinessObject.FINALIZABLE_Indicator enabledIndicatorInstance)
+		public static global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject_Association__EnabledIndicator GetLinkToSourceRole(global::SAP.Copernicus.Model.FINALIZABLE_Indicator enabledIndicatorInstance)
 		{
 			// The indicator's own role id selects links where it is the target, which is the only
 			// role it plays in this relationship.
@@ -213,7 +213,7 @@ namespace SAP.Copernicus.Model.BusinessObject
 		/// Find E__BusinessObject_Association__EnabledIndicator instances.
 		/// </summary>
 		[global::System.Diagnostics.DebuggerStepThrough]
-		public static global::System.Collections.ObjectModel.ReadOnlyCollection<global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject_Association__EnabledIndicator> GetLinks(global::SAP.Copernicus.Model.BusinessObject.BusinessObject_Association source, global::SAP.Copernicus.Model.BusinessObject.FINALIZABLE_Indicator target)
+		public static global::System.Collections.ObjectModel.ReadOnlyCollection<global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject_Association__EnabledIndicator> GetLinks(global::SAP.Copernicus.Model.BusinessObject.BusinessObject_Association source, global::SAP.Copernicus.Model.FINALIZABLE_Indicator target)
 		{
 			// Results are collected into a fresh list, so the read-only collection returned is a
 			// snapshot. Later changes to the model do not change it.
@@ -239,7 +239,7 @@ namespace SAP.Copernicus.Model.BusinessObject
 		/// Find E__BusinessObject_Association__EnabledIndicator instances
 		/// </summary>
 		[global::System.Diagnostics.DebuggerStepThrough]
-		public static global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject_Association__EnabledIndicator GetLink(global::SAP.Copernicus.Model.BusinessObject.BusinessObject_Association source, global::SAP.Copernicus.Model.BusinessObject.FINALIZABLE_Indicator target)
+		public static global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject_Association__EnabledIndicator GetLink(global::SAP.Copernicus.Model.BusinessObject.BusinessObject_Association source, global::SAP.Copernicus.Model.FINALIZABLE_Indicator target)
 		{
 			// Stops at the first match. Because an association holds at most one indicator link,
 			// this returns the same result as GetLinks, just without building a list.
@@ -290,7 +290,7 @@ namespace SAP.Copernicus.Model.BusinessObject
 		/// <summary>
 		/// Constructor.
 		/// </summary>
-		public E__BusinessObject_Association__CreateEnabledIndicator(global::SAP.Copernicus.Model.BusinessObject.BusinessObject_Association source, global::SAP.Copernicus.Model.BusinessObject.FINALIZABLE_Indicator target) :
+		public E__BusinessObject_Association__CreateEnabledIndicator(global::SAP.Copernicus.Model.BusinessObject.BusinessObject_Association source, global::SAP.Copernicus.Model.FINALIZABLE_Indicator target) :
 			base((source != null ? source.Partition : null), new global::Microsoft.VisualStudio.Modeling.RoleAssignment[] { new global::Microsoft.VisualStudio.Modeling.RoleAssignment(global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject_Association__CreateEnabledIndicator.SourceRoleDomainRoleId, source), new global::Microsoft.VisualStudio.Modeling.RoleAssignment(global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject_Association__CreateEnabledIndicator.CreateEnabledIndicatorDomainRoleId, target) }, null)
 		{
 		}
@@ -355,7 +355,7 @@ namespace SAP.Copernicus.Model.BusinessObject
 		/// Gets or sets the linked element for the 'E__BusinessObject_Association__CreateEnabledIndicator.CreateEnabledIndicatorInstances' element link.
 		/// </summary>
 		[global::System.Diagnostics.DebuggerStepThrough]
-		public static global::SAP.Copernicus.Model.BusinessObject.BusinessObject_Association GetSourceRole(global::SAP.Copernicus.Model.BusinessObject.FINALIZABLE_Indicator element)
+		public static global::SAP.Copernicus.Model.BusinessObject.BusinessObject_Association GetSourceRole(global::SAP.Copernicus.Model.FINALIZABLE_Indicator element)
 		{
 			// Starts from the indicator's own role and returns the association at the other end,
 			// or null when the indicator is not linked.
@@ -366,7 +366,7 @@ namespace SAP.Copernicus.Model.BusinessObject
 		/// Gets or sets the linked element for the 'E__BusinessObject_Association__CreateEnabledIndicator.CreateEnabledIndicatorInstances' element link.
 		/// </summary>
 		[global::System.Diagnostics.DebuggerStepThrough]
-		public static void SetSourceRole(global::SAP.Copernicus.Model.BusinessObject.FINALIZABLE_Indicator element, global::SAP.Copernicus.Model.BusinessObject.BusinessObject_Association newSourceRole)
+		public static void SetSourceRole(global::SAP.Copernicus.Model.FINALIZABLE_Indicator element, global::SAP.Copernicus.Model.BusinessObject.BusinessObject_Association newSourceRole)
 		{
 			// Moves the create-enabled indicator to another association, first removing any
 			// existing link from this indicator. The association role does not propagate delete,
@@ -382,14 +382,14 @@ namespace SAP.Copernicus.Model.BusinessObject
 		[global::Microsoft.VisualStudio.Modeling.DomainRole(global::Microsoft.VisualStudio.Modeling.DomainRoleOrder.Target, PropertyName = @"SourceRole", PropertyDisplayNameKey = @"SAP.Copernicus.Model.BusinessObject.E__BusinessObject_Association__CreateEnabledIndicator/CreateEnabledIndicator.PropertyDisplayName", PropagatesDelete = true, PropagatesCopy = global::Microsoft.VisualStudio.Modeling.PropagatesCopyOption.PropagateCopyToLinkAndOppositeRolePlayer, Multiplicity = global::Microsoft.VisualStudio.Modeling.Multiplicity.One)]
 		[global::Microsoft.VisualStudio.Modeling.Design.DescriptionResource(@"SAP.Copernicus.Model.BusinessObject.E__BusinessObject_Association__CreateEnabledIndicator/CreateEnabledIndicator.Description", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), @"SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
 		[global::Microsoft.VisualStudio.Modeling.Design.DisplayNameResource(@"SAP.Copernicus.Model.BusinessObject.E__BusinessObject_Association__CreateEnabledIndicator/CreateEnabledIndicator.DisplayName", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), @"SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
-		public virtual global::SAP.Copernicus.Model.BusinessObject.FINALIZABLE_Indicator CreateEnabledIndicator
+		public virtual global::SAP.Copernicus.Model.FINALIZABLE_Indicator CreateEnabledIndicator
 		{
 			[global::System.Diagnostics.DebuggerStepThrough]
 			get
 			{
 				// A hard cast, so a player that is not an indicator throws rather than returning
 				// null.
-				return ((global::SAP.Copernicus.Model.BusinessObject.FINALIZABLE_Indicator)(global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetRolePlayer(this, global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject_Association__CreateEnabledIndicator.CreateEnabledIndicatorDomainRoleId)));
+				return ((global::SAP.Copernicus.Model.FINALIZABLE_Indicator)(global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetRolePlayer(this, global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject_Association__CreateEnabledIndicator.CreateEnabledIndicatorDomainRoleId)));
 			}
 			[global::System.Diagnostics.DebuggerStepThrough]
 			set
@@ -404,18 +404,18 @@ namespace SAP.Copernicus.Model.BusinessObject
 		/// Gets or sets the linked element for the 'E__BusinessObject_Association__CreateEnabledIndicator.BusinessObject_AssociationInstances' element link.
 		/// </summary>
 		[global::System.Diagnostics.DebuggerStepThrough]
-		public static global::SAP.Copernicus.Model.BusinessObject.FINALIZABLE_Indicator GetCreateEnabledIndicator(global::SAP.Copernicus.Model.BusinessObject.BusinessObject_Association element)
+		public static global::SAP.Copernicus.Model.FINALIZABLE_Indicator GetCreateEnabledIndicator(global::SAP.Copernicus.Model.BusinessObject.BusinessObject_Association element)
 		{
 			// Looks up by the role the association plays and returns the opposite end. Returns
 			// null, without throwing, when the association has no create-enabled link.
-			return global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetLinkedElement(element, global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject_Association__CreateEnabledIndicator.SourceRoleDomainRoleId) as global::SAP.Copernicus.Model.BusinessObject.FINALIZABLE_Indicator;
+			return global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetLinkedElement(element, global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject_Association__CreateEnabledIndicator.SourceRoleDomainRoleId) as global::SAP.Copernicus.Model.FINALIZABLE_Indicator;
 		}
 
 		/// <summary>
 		/// Gets or sets the linked element for the 'E__BusinessObject_Association__CreateEnabledIndicator.BusinessObject_AssociationInstances' element link.
 		/// </summary>
 		[global::System.Diagnostics.DebuggerStepThrough]
-		public static void SetCreateEnabledIndicator(global::SAP.Copernicus.Model.BusinessObject.BusinessObject_Association element, global::SAP.Copernicus.Model.BusinessObject.FINALIZABLE_Indicator newCreateEnabledIndicator)
+		public static void SetCreateEnabledIndicator(global::SAP.Copernicus.Model.BusinessObject.BusinessObject_Association element, global::SAP.Copernicus.Model.FINALIZABLE_Indicator newCreateEnabledIndicator)
 		{
 			// Replaces whatever create-enabled indicator the association currently holds. Because
 			// the role allows only one, the framework removes the existing link first. The
@@ -447,7 +447,7 @@ namespace SAP.Copernicus.Model.BusinessObject
 		/// Find  E__BusinessObject_Association__CreateEnabledIndicator instances, wrapping an array of element links (DomainRoleInfo.GetElementLinks(..))
 		/// </summary>
 		[global::System.Diagnostics.DebuggerStepThrough]
-		public static global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject_Association__CreateEnabledIndicator GetLinkToSourceRole(global::SAP.Copernicus.Model.BusinessObject.FINALIZABLE_Indicator createEnabledIndicatorInstance)
+		public static global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject_Association__CreateEnabledIndicator GetLinkToSourceRole(global::SAP.Copernicus.Model.FINALIZABLE_Indicator createEnabledIndicatorInstance)
 		{
 			// The indicator's own role id selects the links in which it is the target.
 			global::System.Collections.Generic.IList<global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject_Association__CreateEnabledIndicator> elements = global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetElementLinks<global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject_Association__CreateEnabledIndicator>(createEnabledIndicatorInstance, global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject_Association__CreateEnabledIndicator.CreateEnabledIndicatorDomainRoleId);
@@ -465,7 +465,7 @@ namespace SAP.Copernicus.Model.BusinessObject
 		/// Find E__BusinessObject_Association__CreateEnabledIndicator instances.
 		/// </summary>
 		[global::System.Diagnostics.DebuggerStepThrough]
-		public static global::System.Collections.ObjectModel.ReadOnlyCollection<global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject_Association__CreateEnabledIndicator> GetLinks(global::SAP.Copernicus.Model.BusinessObject.BusinessObject_Association source, global::SAP.Copernicus.Model.BusinessObject.FINALIZABLE_Indicator target)
+		public static global::System.Collections.ObjectModel.ReadOnlyCollection<global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject_Association__CreateEnabledIndicator> GetLinks(global::SAP.Copernicus.Model.BusinessObject.BusinessObject_Association source, global::SAP.Copernicus.Model.FINALIZABLE_Indicator target)
 		{
 			// The collected list is a snapshot, and later model changes do not show in the
 			// returned collection.
@@ -489,7 +489,7 @@ namespace SAP.Copernicus.Model.BusinessObject
 		/// Find E__BusinessObject_Association__CreateEnabledIndicator instances
 		/// </summary>
 		[global::System.Diagnostics.DebuggerStepThrough]
-		public static global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject_Association__CreateEnabledIndicator GetLink(global::SAP.Copernicus.Model.BusinessObject.BusinessObject_Association source, global::SAP.Copernicus.Model.BusinessObject.FINALIZABLE_Indicator target)
+		public static global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject_Association__CreateEnabledIndicator GetLink(global::SAP.Copernicus.Model.BusinessObject.BusinessObject_Association source, global::SAP.Copernicus.Model.FINALIZABLE_Indicator target)
 		{
 			// Stops at the first match, which is the only one the multiplicity allows.
 			foreach (global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject_Association__CreateEnabledIndicator link in global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetElementLinks<global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject_Association__CreateEnabledIndicator>(source, global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject_Association__CreateEnabledIndicator.SourceRoleDomainRoleId))

@@ -26,7 +26,7 @@ namespace SAP.Copernicus.Model.BusinessObject
 		/// </summary>
 		/// <param name="source">The element fulfilling the 'SourceRole' role.</param>
 		/// <param name="target">The element to be related.</param>
-		public E__BusinessObject_AssociationValuation__UpperBoundarySourceConstantABAPClassAttribute(global::SAP.Copernicus.Model.BusinessObject.BusinessObject_AssociationValuation source, global::SAP.Copernicus.Model.BusinessObject.ABAPInterfaceAttribute target)
+		public E__BusinessObject_AssociationValuation__UpperBoundarySourceConstantABAPClassAttribute(global::SAP.Copernicus.Model.BusinessObject.BusinessObject_AssociationValuation source, global::SAP.Copernicus.Model.ABAPInterfaceAttribute target)
 			: base((source != null ? source.Partition : null),
 				new RoleAssignment[] {
 					new RoleAssignment(global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject_AssociationValuation__UpperBoundarySourceConstantABAPClassAttribute.SourceRoleDomainRoleId, source),
@@ -119,7 +119,7 @@ namespace SAP.Copernicus.Model.BusinessObject
 		/// This parameter uses a concrete type of <see cref="global::SAP.Copernicus.Model.BusinessObject.ABAPInterfaceAttribute"/>.</param>
 		/// <returns>Instance of <see cref="global::SAP.Copernicus.Model.BusinessObject.BusinessObject_AssociationValuation"/>. Can be null.</returns>
 		[DebuggerStepThrough(), System.Diagnostics.CodeAnalysis.SuppressMessage("Microsoft.Design", "CA1062:Validate arguments of public methods", MessageId = "1", Justification = "M domain base code does not validate arguments.")]
-		public static global::SAP.Copernicus.Model.BusinessObject.BusinessObject_AssociationValuation GetSourceRole(global::SAP.Copernicus.Model.BusinessObject.ABAPInterfaceAttribute element)
+		public static global::SAP.Copernicus.Model.BusinessObject.BusinessObject_AssociationValuation GetSourceRole(global::SAP.Copernicus.Model.ABAPInterfaceAttribute element)
 		{
 			// Looking up the SourceRole player starts from the target element, so the role passed
 			// is the target's own role id, not SourceRoleDomainRoleId; swapping the two ids would
@@ -134,7 +134,7 @@ namespace SAP.Copernicus.Model.BusinessObject
 		/// <param name="newSourceRole">Instance of <see cref="global::SAP.Copernicus.Model.BusinessObject.BusinessObject_AssociationValuation"/> to link to the specified element. Can be null.</param>
 		[DebuggerStepThrough(), System.Diagnostics.CodeAnalysis.SuppressMessage("Microsoft.Design", "CA1062:Validate arguments of public methods", MessageId = "2", Justification = "M domain base code does not validate arguments."),
 		System.Diagnostics.CodeAnalysis.SuppressMessage("Microsoft.Design", "CA1062:Validate arguments of public methods", MessageId = "1", Justification = "M domain base code does not validate arguments.")]
-		public static void SetSourceRole(global::SAP.Copernicus.Model.BusinessObject.ABAPInterfaceAttribute element, global::SAP.Copernicus.Model.BusinessObject.BusinessObject_AssociationValuation newSourceRole)
+		public static void SetSourceRole(global::SAP.Copernicus.Model.ABAPInterfaceAttribute element, global::SAP.Copernicus.Model.BusinessObject.BusinessObject_AssociationValuation newSourceRole)
 		{
 			// The role id is the one played by element, the end being reassigned from; passing
 			// null as newSourceRole is allowed by the contract above and leaves element with no
@@ -150,14 +150,14 @@ namespace SAP.Copernicus.Model.BusinessObject
 		[DescriptionResource("SAP.Copernicus.Model.BusinessObject.E__BusinessObject_AssociationValuation__UpperBoundarySourceConstantABAPClassAttribute/UpperBoundarySourceConstantABAPClassAttribute.Description", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
 		[Browsable(false)]
 		[DomainObjectId("f4e83d9f-a3a4-4b79-90d5-08c060a9e1f8")]
-		public virtual global::SAP.Copernicus.Model.BusinessObject.ABAPInterfaceAttribute UpperBoundarySourceConstantABAPClassAttribute
+		public virtual global::SAP.Copernicus.Model.ABAPInterfaceAttribute UpperBoundarySourceConstantABAPClassAttribute
 		{
 			[DebuggerStepThrough(), System.Diagnostics.CodeAnalysis.SuppressMessage("Microsoft.Design", "CA1062:Validate arguments of public methods", MessageId = "1", Justification = "M domain base code does not validate arguments.")]
 			get
 			{
 				// The cast is a hard cast, so a role player of another type throws
 				// InvalidCastException; an unset role gives null.
-				return (global::SAP.Copernicus.Model.BusinessObject.ABAPInterfaceAttribute)DomainRoleInfo.GetRolePlayer(this, global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject_AssociationValuation__UpperBoundarySourceConstantABAPClassAttribute.UpperBoundarySourceConstantABAPClassAttributeDomainRoleId);
+				return (global::SAP.Copernicus.Model.ABAPInterfaceAttribute)DomainRoleInfo.GetRolePlayer(this, global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject_AssociationValuation__UpperBoundarySourceConstantABAPClassAttribute.UpperBoundarySourceConstantABAPClassAttributeDomainRoleId);
 			}
 			[DebuggerStepThrough(), System.Diagnostics.CodeAnalysis.SuppressMessage("Microsoft.Design", "CA1062:Validate arguments of public methods", MessageId = "1", Justification = "M domain base code does not validate arguments."),
 			System.Diagnostics.CodeAnalysis.SuppressMessage("Microsoft.Design", "CA1062:Validate arguments of public methods", MessageId = "2", Justification = "M domain base code does not validate arguments.")]
@@ -175,12 +175,12 @@ namespace SAP.Copernicus.Model.BusinessObject
 		/// This parameter uses a concrete type of <see cref="global::SAP.Copernicus.Model.BusinessObject.BusinessObject_AssociationValuation"/>.</param>
 		/// <returns>Instance of <see cref="global::SAP.Copernicus.Model.BusinessObject.ABAPInterfaceAttribute"/>. Can be null.</returns>
 		[DebuggerStepThrough(), System.Diagnostics.CodeAnalysis.SuppressMessage("Microsoft.Design", "CA1062:Validate arguments of public methods", MessageId = "1", Justification = "M domain base code does not validate arguments.")]
-		public static global::SAP.Copernicus.Model.BusinessObject.ABAPInterfaceAttribute GetUpperBoundarySourceConstantABAPClassAttribute(global::SAP.Copernicus.Model.BusinessObject.BusinessObject_AssociationValuation element)
+		public static global::SAP.Copernicus.Model.ABAPInterfaceAttribute GetUpperBoundarySourceConstantABAPClassAttribute(global::SAP.Copernicus.Model.BusinessObject.BusinessObject_AssociationValuation element)
 		{
 			// Looking up the target starts from the source element, so the role passed is the
 			// source's own role id; the "as" cast yields null both when no link exists and when
 			// the linked player is not an ABAPInterfaceAttribute.
-			return DomainRoleInfo.GetLinkedElement(element, global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject_AssociationValuation__UpperBoundarySourceConstantABAPClassAttribute.SourceRoleDomainRoleId) as global::SAP.Copernicus.Model.BusinessObject.ABAPInterfaceAttribute;
+			return DomainRoleInfo.GetLinkedElement(element, global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject_AssociationValuation__UpperBoundarySourceConstantABAPClassAttribute.SourceRoleDomainRoleId) as global::SAP.Copernicus.Model.ABAPInterfaceAttribute;
 		}
 		/// <summary>
 		/// Links the specified element to the specified 'UpperBoundarySourceConstantABAPClassAttribute' element.
@@ -190,7 +190,7 @@ namespace SAP.Copernicus.Model.BusinessObject
 		/// <param name="newUpperBoundarySourceConstantABAPClassAttribute">Instance of <see cref="global::SAP.Copernicus.Model.BusinessObject.ABAPInterfaceAttribute"/> to link to the specified element. Can be null.</param>
 		[DebuggerStepThrough(), System.Diagnostics.CodeAnalysis.SuppressMessage("Microsoft.Design", "CA1062:Validate arguments of public methods", MessageId = "2", Justification = "M domain base code does not validate arguments."),
 		System.Diagnostics.CodeAnalysis.SuppressMessage("Microsoft.Design", "CA1062:Validate arguments of public methods", MessageId = "1", Justification = "M domain base code does not validate arguments.")]
-		public static void SetUpperBoundarySourceConstantABAPClassAttribute(global::SAP.Copernicus.Model.BusinessObject.BusinessObject_AssociationValuation element, global::SAP.Copernicus.Model.BusinessObject.ABAPInterfaceAttribute newUpperBoundarySourceConstantABAPClassAttribute)
+		public static void SetUpperBoundarySourceConstantABAPClassAttribute(global::SAP.Copernicus.Model.BusinessObject.BusinessObject_AssociationValuation element, global::SAP.Copernicus.Model.ABAPInterfaceAttribute newUpperBoundarySourceConstantABAPClassAttribute)
 		{
 			// The role id is the one played by element; passing null as the new attribute is
 			// allowed by the contract above and leaves element with no linked attribute.
@@ -225,7 +225,7 @@ namespace SAP.Copernicus.Model.BusinessObject
 		/// <param name="upperBoundarySourceConstantABAPClassAttributeInstance">The role instance.</param>
 		/// <returns>An instance of the link or null if the role is not linked.</returns>
 		[DebuggerStepThrough(), System.Diagnostics.CodeAnalysis.SuppressMessage("Microsoft.Design", "CA1062:Validate arguments of public methods", MessageId = "1", Justification = "M domain base code does not validate arguments.")]
-		public static global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject_AssociationValuation__UpperBoundarySourceConstantABAPClassAttribute GetLinkToSourceRole(global::SAP.Copernicus.Model.BusinessObject.ABAPInterfaceAttribute upperBoundarySourceConstantABAPClassAttributeInstance)
+		public static global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject_AssociationValuation__UpperBoundarySourceConstantABAPClassAttribute GetLinkToSourceRole(global::SAP.Copernicus.Model.ABAPInterfaceAttribute upperBoundarySourceConstantABAPClassAttributeInstance)
 		{
 			System.Collections.Generic.IList<global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject_AssociationValuation__UpperBoundarySourceConstantABAPClassAttribute> links = DomainRoleInfo.GetElementLinks<global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject_AssociationValuation__UpperBoundarySourceConstantABAPClassAttribute>(upperBoundarySourceConstantABAPClassAttributeInstance, global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject_AssociationValuation__UpperBoundarySourceConstantABAPClassAttribute.UpperBoundarySourceConstantABAPClassAttributeDomainRoleId);
 			// An unlinked attribute gives an empty list, which is mapped to null rather than an
@@ -246,7 +246,7 @@ namespace SAP.Copernicus.Model.BusinessObject
 		/// <returns>A read-only collection of links or an empty collection if no linked instances are found.</returns>
 		[DebuggerStepThrough(), System.Diagnostics.CodeAnalysis.SuppressMessage("Microsoft.Design", "CA1062:Validate arguments of public methods", MessageId = "1", Justification = "M domain base code does not validate arguments."),
 		System.Diagnostics.CodeAnalysis.SuppressMessage("Microsoft.Design", "CA1062:Validate arguments of public methods", MessageId = "2", Justification = "M domain base code does not validate arguments.")]
-		public static global::System.Collections.ObjectModel.ReadOnlyCollection<global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject_AssociationValuation__UpperBoundarySourceConstantABAPClassAttribute> GetLinks(global::SAP.Copernicus.Model.BusinessObject.BusinessObject_AssociationValuation source, global::SAP.Copernicus.Model.BusinessObject.ABAPInterfaceAttribute target)
+		public static global::System.Collections.ObjectModel.ReadOnlyCollection<global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject_AssociationValuation__UpperBoundarySourceConstantABAPClassAttribute> GetLinks(global::SAP.Copernicus.Model.BusinessObject.BusinessObject_AssociationValuation source, global::SAP.Copernicus.Model.ABAPInterfaceAttribute target)
 		{
 			List<global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject_AssociationValuation__UpperBoundarySourceConstantABAPClassAttribute> links = new List<global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject_AssociationValuation__UpperBoundarySourceConstantABAPClassAttribute>();
 			// Only links reached from source's end are scanned; each is kept when its target end
@@ -275,7 +275,7 @@ namespace SAP.Copernicus.Model.BusinessObject
 		/// <returns>An instance of the link or null if the role is not linked.</returns>
 		[DebuggerStepThrough(), System.Diagnostics.CodeAnalysis.SuppressMessage("Microsoft.Design", "CA1062:Validate arguments of public methods", MessageId = "2", Justification = "M domain base code does not validate arguments."),
 		System.Diagnostics.CodeAnalysis.SuppressMessage("Microsoft.Design", "CA1062:Validate arguments of public methods", MessageId = "1", Justification = "M domain base code does not validate arguments.")]
-		public static global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject_AssociationValuation__UpperBoundarySourceConstantABAPClassAttribute GetLink(global::SAP.Copernicus.Model.BusinessObject.BusinessObject_AssociationValuation source, global::SAP.Copernicus.Model.BusinessObject.ABAPInterfaceAttribute target)
+		public static global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject_AssociationValuation__UpperBoundarySourceConstantABAPClassAttribute GetLink(global::SAP.Copernicus.Model.BusinessObject.BusinessObject_AssociationValuation source, global::SAP.Copernicus.Model.ABAPInterfaceAttribute target)
 		{
 			// Links are scanned from source's end in the order the store lists them, and the first
 			// whose target end equals target wins.
@@ -311,7 +311,7 @@ namespace SAP.Copernicus.Model.BusinessObject
 		/// </summary>
 		/// <param name="source">The element fulfilling the 'SourceRole' role.</param>
 		/// <param name="target">The element to be related.</param>
-		public E__BusinessObject_NodeSystemMessageType__UUIDKey(global::SAP.Copernicus.Model.BusinessObject.BusinessObject_NodeSystemMessageType source, global::SAP.Copernicus.Model.BusinessObject.MetaObjectUUIDKey target)
+		public E__BusinessObject_NodeSystemMessageType__UUIDKey(global::SAP.Copernicus.Model.BusinessObject.BusinessObject_NodeSystemMessageType source, global::SAP.Copernicus.Model.MetaObjectUUIDKey target)
 			: base((source != null ? source.Partition : null),
 				new RoleAssignment[] {
 					new RoleAssignment(global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject_NodeSystemMessageType__UUIDKey.SourceRoleDomainRoleId, source),
@@ -404,7 +404,7 @@ namespace SAP.Copernicus.Model.BusinessObject
 		/// This parameter uses a concrete type of <see cref="global::SAP.Copernicus.Model.BusinessObject.MetaObjectUUIDKey"/>.</param>
 		/// <returns>Instance of <see cref="global::SAP.Copernicus.Model.BusinessObject.BusinessObject_NodeSystemMessageType"/>. Can be null.</returns>
 		[DebuggerStepThrough(), System.Diagnostics.CodeAnalysis.SuppressMessage("Microsoft.Design", "CA1062:Validate arguments of public methods", MessageId = "1", Justification = "M domain base code does not validate arguments.")]
-		public static global::SAP.Copernicus.Model.BusinessObject.BusinessObject_NodeSystemMessageType GetSourceRole(global::SAP.Copernicus.Model.BusinessObject.MetaObjectUUIDKey element)
+		public static global::SAP.Copernicus.Model.BusinessObject.BusinessObject_NodeSystemMessageType GetSourceRole(global::SAP.Copernicus.Model.MetaObjectUUIDKey element)
 		{
 			// Looking up the SourceRole player starts from the key element, so the role passed is
 			// UUIDKeyDomainRoleId, the key's own role; the "as" cast yields null when no link
@@ -419,7 +419,7 @@ namespace SAP.Copernicus.Model.BusinessObject
 		/// <param name="newSourceRole">Instance of <see cref="global::SAP.Copernicus.Model.BusinessObject.BusinessObject_NodeSystemMessageType"/> to link to the specified element. Can be null.</param>
 		[DebuggerStepThrough(), System.Diagnostics.CodeAnalysis.SuppressMessage("Microsoft.Design", "CA1062:Validate arguments of public methods", MessageId = "2", Justification = "M domain base code does not validate arguments."),
 		System.Diagnostics.CodeAnalysis.SuppressMessage("Microsoft.Design", "CA1062:Validate arguments of public methods", MessageId = "1", Justification = "M domain base code does not validate arguments.")]
-		public static void SetSourceRole(global::SAP.Copernicus.Model.BusinessObject.MetaObjectUUIDKey element, global::SAP.Copernicus.Model.BusinessObject.BusinessObject_NodeSystemMessageType newSourceRole)
+		public static void SetSourceRole(global::SAP.Copernicus.Model.MetaObjectUUIDKey element, global::SAP.Copernicus.Model.BusinessObject.BusinessObject_NodeSystemMessageType newSourceRole)
 		{
 			// The role id is the one played by element; passing null as newSourceRole is allowed
 			// by the contract above and leaves the key with no SourceRole.
@@ -434,14 +434,14 @@ namespace SAP.Copernicus.Model.BusinessObject
 		[DescriptionResource("SAP.Copernicus.Model.BusinessObject.E__BusinessObject_NodeSystemMessageType__UUIDKey/UUIDKey.Description", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
 		[Browsable(false)]
 		[DomainObjectId("4da7f9c0-b045-4509-baee-e0665e0c28d9")]
-		public virtual global::SAP.Copernicus.Model.BusinessObject.MetaObjectUUIDKey UUIDKey
+		public virtual global::SAP.Copernicus.Model.MetaObjectUUIDKey UUIDKey
 		{
 			[DebuggerStepThrough(), System.Diagnostics.CodeAnalysis.SuppressMessage("Microsoft.Design", "CA1062:Validate arguments of public methods", MessageId = "1", Justification = "M domain base code does not validate arguments.")]
 			get
 			{
 				// The cast is a hard cast, so a role player of another type throws
 				// InvalidCastException; an unset role gives null.
-				return (global::SAP.Copernicus.Model.BusinessObject.MetaObjectUUIDKey)DomainRoleInfo.GetRolePlayer(this, global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject_NodeSystemMessageType__UUIDKey.UUIDKeyDomainRoleId);
+				return (global::SAP.Copernicus.Model.MetaObjectUUIDKey)DomainRoleInfo.GetRolePlayer(this, global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject_NodeSystemMessageType__UUIDKey.UUIDKeyDomainRoleId);
 			}
 			[DebuggerStepThrough(), System.Diagnostics.CodeAnalysis.SuppressMessage("Microsoft.Design", "CA1062:Validate arguments of public methods", MessageId = "1", Justification = "M domain base code does not validate arguments."),
 			System.Diagnostics.CodeAnalysis.SuppressMessage("Microsoft.Design", "CA1062:Validate arguments of public methods", MessageId = "2", Justification = "M domain base code does not validate arguments.")]
@@ -459,12 +459,12 @@ namespace SAP.Copernicus.Model.BusinessObject
 		/// This parameter uses a concrete type of <see cref="global::SAP.Copernicus.Model.BusinessObject.BusinessObject_NodeSystemMessageType"/>.</param>
 		/// <returns>Instance of <see cref="global::SAP.Copernicus.Model.BusinessObject.MetaObjectUUIDKey"/>. Can be null.</returns>
 		[DebuggerStepThrough(), System.Diagnostics.CodeAnalysis.SuppressMessage("Microsoft.Design", "CA1062:Validate arguments of public methods", MessageId = "1", Justification = "M domain base code does not validate arguments.")]
-		public static global::SAP.Copernicus.Model.BusinessObject.MetaObjectUUIDKey GetUUIDKey(global::SAP.Copernicus.Model.BusinessObject.BusinessObject_NodeSystemMessageType element)
+		public static global::SAP.Copernicus.Model.MetaObjectUUIDKey GetUUIDKey(global::SAP.Copernicus.Model.BusinessObject.BusinessObject_NodeSystemMessageType element)
 		{
 			// Looking up the key starts from the source element, so the role passed is
 			// SourceRoleDomainRoleId, the source's own role; the "as" cast yields null when no
 			// link exists or the player has another type.
-			return DomainRoleInfo.GetLinkedElement(element, global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject_NodeSystemMessageType__UUIDKey.SourceRoleDomainRoleId) as global::SAP.Copernicus.Model.BusinessObject.MetaObjectUUIDKey;
+			return DomainRoleInfo.GetLinkedElement(element, global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject_NodeSystemMessageType__UUIDKey.SourceRoleDomainRoleId) as global::SAP.Copernicus.Model.MetaObjectUUIDKey;
 		}
 		/// <summary>
 		/// Links the specified element to the specified 'UUIDKey' element.
@@ -474,7 +474,7 @@ namespace SAP.Copernicus.Model.BusinessObject
 		/// <param name="newUUIDKey">Instance of <see cref="global::SAP.Copernicus.Model.BusinessObject.MetaObjectUUIDKey"/> to link to the specified element. Can be null.</param>
 		[DebuggerStepThrough(), System.Diagnostics.CodeAnalysis.SuppressMessage("Microsoft.Design", "CA1062:Validate arguments of public methods", MessageId = "2", Justification = "M domain base code does not validate arguments."),
 		System.Diagnostics.CodeAnalysis.SuppressMessage("Microsoft.Design", "CA1062:Validate arguments of public methods", MessageId = "1", Justification = "M domain base code does not validate arguments.")]
-		public static void SetUUIDKey(global::SAP.Copernicus.Model.BusinessObject.BusinessObject_NodeSystemMessageType element, global::SAP.Copernicus.Model.BusinessObject.MetaObjectUUIDKey newUUIDKey)
+		public static void SetUUIDKey(global::SAP.Copernicus.Model.BusinessObject.BusinessObject_NodeSystemMessageType element, global::SAP.Copernicus.Model.MetaObjectUUIDKey newUUIDKey)
 		{
 			// The role id is the one played by element; passing null as newUUIDKey is allowed by
 			// the contract above and leaves the message type with no linked key.
@@ -509,7 +509,7 @@ namespace SAP.Copernicus.Model.BusinessObject
 		/// <param name="uUIDKeyInstance">The role instance.</param>
 		/// <returns>An instance of the link or null if the role is not linked.</returns>
 		[DebuggerStepThrough(), System.Diagnostics.CodeAnalysis.SuppressMessage("Microsoft.Design", "CA1062:Validate arguments of public methods", MessageId = "1", Justification = "M domain base code does not validate arguments.")]
-		public static global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject_NodeSystemMessageType__UUIDKey GetLinkToSourceRole(global::SAP.Copernicus.Model.BusinessObject.MetaObjectUUIDKey uUIDKeyInstance)
+		public static global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject_NodeSystemMessageType__UUIDKey GetLinkToSourceRole(global::SAP.Copernicus.Model.MetaObjectUUIDKey uUIDKeyInstance)
 		{
 			System.Collections.Generic.IList<global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject_NodeSystemMessageType__UUIDKey> links = DomainRoleInfo.GetElementLinks<global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject_NodeSystemMessageType__UUIDKey>(uUIDKeyInstance, global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject_NodeSystemMessageType__UUIDKey.UUIDKeyDomainRoleId);
 			// An unlinked key gives an empty list, which is mapped to null rather than an
@@ -530,7 +530,7 @@ namespace SAP.Copernicus.Model.BusinessObject
 		/// <returns>A read-only collection of links or an empty collection if no linked instances are found.</returns>
 		[DebuggerStepThrough(), System.Diagnostics.CodeAnalysis.SuppressMessage("Microsoft.Design", "CA1062:Validate arguments of public methods", MessageId = "1", Justification = "M domain base code does not validate arguments."),
 		System.Diagnostics.CodeAnalysis.SuppressMessage("Microsoft.Design", "CA1062:Validate arguments of public methods", MessageId = "2", Justification = "M domain base code does not validate arguments.")]
-		public static global::System.Collections.ObjectModel.ReadOnlyCollection<global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject_NodeSystemMessageType__UUIDKey> GetLinks(global::SAP.Copernicus.Model.BusinessObject.BusinessObject_NodeSystemMessageType source, global::SAP.Copernicus.Model.BusinessObject.MetaObjectUUIDKey target)
+		public static global::System.Collections.ObjectModel.ReadOnlyCollection<global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject_NodeSystemMessageType__UUIDKey> GetLinks(global::SAP.Copernicus.Model.BusinessObject.BusinessObject_NodeSystemMessageType source, global::SAP.Copernicus.Model.MetaObjectUUIDKey target)
 		{
 			List<global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject_NodeSystemMessageType__UUIDKey> links = new List<global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject_NodeSystemMessageType__UUIDKey>();
 			// Only links reached from source's end are scanned; each is kept when its key end
@@ -558,7 +558,7 @@ namespace SAP.Copernicus.Model.BusinessObject
 		/// <returns>An instance of the link or null if the role is not linked.</returns>
 		[DebuggerStepThrough(), System.Diagnostics.CodeAnalysis.SuppressMessage("Microsoft.Design", "CA1062:Validate arguments of public methods", MessageId = "2", Justification = "M domain base code does not validate arguments."),
 		System.Diagnostics.CodeAnalysis.SuppressMessage("Microsoft.Design", "CA1062:Validate arguments of public methods", MessageId = "1", Justification = "M domain base code does not validate arguments.")]
-		public static global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject_NodeSystemMessageType__UUIDKey GetLink(global::SAP.Copernicus.Model.BusinessObject.BusinessObject_NodeSystemMessageType source, global::SAP.Copernicus.Model.BusinessObject.MetaObjectUUIDKey target)
+		public static global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject_NodeSystemMessageType__UUIDKey GetLink(global::SAP.Copernicus.Model.BusinessObject.BusinessObject_NodeSystemMessageType source, global::SAP.Copernicus.Model.MetaObjectUUIDKey target)
 		{
 			// Links are scanned from source's end in the order the store lists them, and the first
 			// whose key end equals target wins.

@@ -16,9 +16,9 @@ namespace SAP.Copernicus.Model.BusinessObject
 	/// </summary>
 	[global::Microsoft.VisualStudio.Modeling.DomainRelationship]
 	[DomainObjectId("4e66268f-bcaf-4954-acfe-82bbec7a0a64")]
-	[global::Microsoft.VisualStudio.Modeling.DomainModelOwner(typeof(global::SAP.Copernicus.Model.BusinessObject.MetamodelDomainModel))]
-	[DisplayNameResource("SAP.Copernicus.Model.BusinessObject.A__BusinessObject_QueryParameterValueHelpParameterValuation__ContextDataTypeElement.DisplayName", typeof(global::SAP.Copernicus.Model.BusinessObject.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
-	[DescriptionResource("SAP.Copernicus.Model.BusinessObject.A__BusinessObject_QueryParameterValueHelpParameterValuation__ContextDataTypeElement.Description", typeof(global::SAP.Copernicus.Model.BusinessObject.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+	[global::Microsoft.VisualStudio.Modeling.DomainModelOwner(typeof(global::SAP.Copernicus.Model.MetamodelDomainModel))]
+	[DisplayNameResource("SAP.Copernicus.Model.BusinessObject.A__BusinessObject_QueryParameterValueHelpParameterValuation__ContextDataTypeElement.DisplayName", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+	[DescriptionResource("SAP.Copernicus.Model.BusinessObject.A__BusinessObject_QueryParameterValueHelpParameterValuation__ContextDataTypeElement.Description", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
 	[CLSCompliant(true)]
 	public class A__BusinessObject_QueryParameterValueHelpParameterValuation__ContextDataTypeElement : global::Microsoft.VisualStudio.Modeling.ElementLink
 	{
@@ -76,8 +76,8 @@ namespace SAP.Copernicus.Model.BusinessObject
 		/// Gets or set the value of the SourceRole in this relationship.
 		/// </summary>
 		[global::Microsoft.VisualStudio.Modeling.DomainObjectIdAttribute("11c95587-141f-43e0-b616-73e194690c79")]
-		[DescriptionResource("SAP.Copernicus.Model.BusinessObject.A__BusinessObject_QueryParameterValueHelpParameterValuation__ContextDataTypeElement/SourceRole.Description", typeof(global::SAP.Copernicus.Model.BusinessObject.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
-		[DisplayNameResource("SAP.Copernicus.Model.BusinessObject.A__BusinessObject_QueryParameterValueHelpParameterValuation__ContextDataTypeElement/SourceRole.DisplayName", typeof(global::SAP.Copernicus.Model.BusinessObject.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+		[DescriptionResource("SAP.Copernicus.Model.BusinessObject.A__BusinessObject_QueryParameterValueHelpParameterValuation__ContextDataTypeElement/SourceRole.Description", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+		[DisplayNameResource("SAP.Copernicus.Model.BusinessObject.A__BusinessObject_QueryParameterValueHelpParameterValuation__ContextDataTypeElement/SourceRole.DisplayName", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
 		public virtual global::SAP.Copernicus.Model.BusinessObject.BusinessObject_QueryParameterValueHelpParameterValuation SourceRole
 		{
 			// DebuggerStepThrough keeps the debugger from stepping into this one-line accessor.
@@ -116,8 +116,8 @@ namespace SAP.Copernicus.Model.BusinessObject
 		/// </summary>
 		[global::System.ComponentModel.BrowsableAttribute(false)]
 		[global::Microsoft.VisualStudio.Modeling.DomainObjectIdAttribute("e28e9a9e-43a5-45e8-ad98-ab20cda95c52")]
-		[DescriptionResource("SAP.Copernicus.Model.BusinessObject.A__BusinessObject_QueryParameterValueHelpParameterValuation__ContextDataTypeElement/ContextDataTypeElement.Description", typeof(global::SAP.Copernicus.Model.BusinessObject.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
-		[DisplayNameResource("SAP.Copernicus.Model.BusinessObject.A__BusinessObject_QueryParameterValueHelpParameterValuation__ContextDataTypeElement/ContextDataTypeElement.DisplayName", typeof(global::SAP.Copernicus.Model.BusinessObject.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+		[DescriptionResource("SAP.Copernicus.Model.BusinessObject.A__BusinessObject_QueryParameterValueHelpParameterValuation__ContextDataTypeElement/ContextDataTypeElement.Description", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+		[DisplayNameResource("SAP.Copernicus.Model.BusinessObject.A__BusinessObject_QueryParameterValueHelpParameterValuation__ContextDataTypeElement/ContextDataTypeElement.DisplayName", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
 		public virtual global::SAP.Copernicus.Model.DataType.DataType_Element ContextDataTypeElement
 		{
 			// DebuggerStepThrough makes step-into pass over this getter.
@@ -271,9 +271,9 @@ namespace SAP.Copernicus.Model.BusinessObject
 	/// </summary>
 	[global::Microsoft.VisualStudio.Modeling.DomainRelationship]
 	[DomainObjectId("c6eddf56-5a29-436d-8c2a-ffcaf5349bc0")]
-	[global::Microsoft.VisualStudio.Modeling.DomainModelOwner(typeof(global::SAP.Copernicus.Model.BusinessObject.MetamodelDomainModel))]
-	[DisplayNameResource("SAP.Copernicus.Model.BusinessObject.A__BusinessObject_NodeSpecializationType__BusinessObjectNodeSpecialization.DisplayName", typeof(global::SAP.Copernicus.Model.BusinessObject.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
-	[DescriptionResource("SAP.Copernicus.Model.BusinessObject.A__BusinessObject_NodeSpecializationType__BusinessObjectNodeSpecialization.Description", typeof(global::SAP.Copernicus.Model.BusinessObject.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+	[global::Microsoft.VisualStudio.Modeling.DomainModelOwner(typeof(global::SAP.Copernicus.Model.MetamodelDomainModel))]
+	[DisplayNameResource("SAP.Copernicus.Model.BusinessObject.A__BusinessObject_NodeSpecializationType__BusinessObjectNodeSpecialization.DisplayName", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+	[DescriptionResource("SAP.Copernicus.Model.BusinessObject.A__BusinessObject_NodeSpecializationType__BusinessObjectNodeSpecialization.Description", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
 	[CLSCompliant(true)]
 	public class A__BusinessObject_NodeSpecializationType__BusinessObjectNodeSpecialization : global::Microsoft.VisualStudio.Modeling.ElementLink
 	{
@@ -331,8 +331,8 @@ namespace SAP.Copernicus.Model.BusinessObject
 		/// Gets or set the value of the SourceRole in this relationship.
 		/// </summary>
 		[global::Microsoft.VisualStudio.Modeling.DomainObjectIdAttribute("8b310fa5-2e99-4fc0-bd42-1d9294d81147")]
-		[DescriptionResource("SAP.Copernicus.Model.BusinessObject.A__BusinessObject_NodeSpecializationType__BusinessObjectNodeSpecialization/SourceRole.Description", typeof(global::SAP.Copernicus.Model.BusinessObject.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
-		[DisplayNameResource("SAP.Copernicus.Model.BusinessObject.A__BusinessObject_NodeSpecializationType__BusinessObjectNodeSpecialization/SourceRole.DisplayName", typeof(global::SAP.Copernicus.Model.BusinessObject.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+		[DescriptionResource("SAP.Copernicus.Model.BusinessObject.A__BusinessObject_NodeSpecializationType__BusinessObjectNodeSpecialization/SourceRole.Description", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+		[DisplayNameResource("SAP.Copernicus.Model.BusinessObject.A__BusinessObject_NodeSpecializationType__BusinessObjectNodeSpecialization/SourceRole.DisplayName", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
 		public virtual global::SAP.Copernicus.Model.BusinessObject.BusinessObject_NodeSpecializationType SourceRole
 		{
 			// DebuggerStepThrough makes step-into pass over this getter.
@@ -368,8 +368,8 @@ namespace SAP.Copernicus.Model.BusinessObject
 		/// Gets or set the value of the BusinessObjectNodeSpecialization in this relationship.
 		/// </summary>
 		[global::Microsoft.VisualStudio.Modeling.DomainObjectIdAttribute("9380c51d-a754-4b50-af44-df04d9182517")]
-		[DescriptionResource("SAP.Copernicus.Model.BusinessObject.A__BusinessObject_NodeSpecializationType__BusinessObjectNodeSpecialization/BusinessObjectNodeSpecialization.Description", typeof(global::SAP.Copernicus.Model.BusinessObject.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
-		[DisplayNameResource("SAP.Copernicus.Model.BusinessObject.A__BusinessObject_NodeSpecializationType__BusinessObjectNodeSpecialization/BusinessObjectNodeSpecialization.DisplayName", typeof(global::SAP.Copernicus.Model.BusinessObject.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+		[DescriptionResource("SAP.Copernicus.Model.BusinessObject.A__BusinessObject_NodeSpecializationType__BusinessObjectNodeSpecialization/BusinessObjectNodeSpecialization.Description", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+		[DisplayNameResource("SAP.Copernicus.Model.BusinessObject.A__BusinessObject_NodeSpecializationType__BusinessObjectNodeSpecialization/BusinessObjectNodeSpecialization.DisplayName", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
 		[global::System.ComponentModel.BrowsableAttribute(false)]
 		public virtual global::SAP.Copernicus.Model.BusinessObject.BusinessObject_NodeSpecialization BusinessObjectNodeSpecialization
 		{

@@ -14,7 +14,6 @@ namespace SAP.Copernicus.Model.BusinessObject
 	using global::Microsoft.VisualStudio.Modeling;
 	using global::Microsoft.VisualStudio.Modeling.Design;
 	using global::Microsoft.VisualStudio.Modeling.Diagrams;
-	using global::SAP.Copernicus.Util.Common;
 
 	#region E__BusinessObject_DeterminationSequenceItem__BusinessObjectDeterminationKey
 

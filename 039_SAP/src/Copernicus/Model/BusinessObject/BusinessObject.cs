@@ -22,7 +22,7 @@ namespace SAP.Copernicus.Model.BusinessObject
 		/// </summary>
 		/// <param name="source">The BusinessObject playing the source role of the new link.</param>
 		/// <param name="target">The BusinessObjectMassDataRunObject playing the target role of the new link.</param>
-		public E__BusinessObject__MassDataRunObject(global::SAP.Copernicus.Model.BusinessObject.BusinessObject source, global::SAP.Copernicus.Model.BusinessObject.BusinessObjectMassDataRunObject target) : base((source != null) ? source.Partition : null, new global::Microsoft.VisualStudio.Modeling.RoleAssignment[]{new global::Microsoft.VisualStudio.Modeling.RoleAssignment(global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject__MassDataRunObject.SourceRoleDomainRoleId, source), new global::Microsoft.VisualStudio.Modeling.RoleAssignment(global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject__MassDataRunObject.MassDataRunObjectDomainRoleId, target)}, null)
+		public E__BusinessObject__MassDataRunObject(global::SAP.Copernicus.Model.BusinessObject.BusinessObject source, global::SAP.Copernicus.Model.BusinessObjectMassDataRunObject target) : base((source != null) ? source.Partition : null, new global::Microsoft.VisualStudio.Modeling.RoleAssignment[]{new global::Microsoft.VisualStudio.Modeling.RoleAssignment(global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject__MassDataRunObject.SourceRoleDomainRoleId, source), new global::Microsoft.VisualStudio.Modeling.RoleAssignment(global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject__MassDataRunObject.MassDataRunObjectDomainRoleId, target)}, null)
 		{
 		}
 
@@ -107,7 +107,7 @@ namespace SAP.Copernicus.Model.BusinessObject
 		/// <param name="element">Element on which the role is to be read if it is linked.</param>
 		/// <returns>Returns null if element is not linked with this role, else the role value would be returned.</returns>
 		[global::System.Diagnostics.DebuggerStepThrough]
-		public static global::SAP.Copernicus.Model.BusinessObject.BusinessObject GetSourceRole(global::SAP.Copernicus.Model.BusinessObject.BusinessObjectMassDataRunObject element)
+		public static global::SAP.Copernicus.Model.BusinessObject.BusinessObject GetSourceRole(global::SAP.Copernicus.Model.BusinessObjectMassDataRunObject element)
 		{
 			// The role id passed here is the one the element itself plays, the target end.
 			// GetLinkedElement returns the player at the opposite end, so passing
@@ -123,7 +123,7 @@ namespace SAP.Copernicus.Model.BusinessObject
 		/// <param name="element">Element on which the role is to be set.</param>
 		/// <param name="newSourceRole">New SourceRole value.</param>
 		[global::System.Diagnostics.DebuggerStepThrough]
-		public static void SetSourceRole(global::SAP.Copernicus.Model.BusinessObject.BusinessObjectMassDataRunObject element, global::SAP.Copernicus.Model.BusinessObject.BusinessObject newSourceRole)
+		public static void SetSourceRole(global::SAP.Copernicus.Model.BusinessObjectMassDataRunObject element, global::SAP.Copernicus.Model.BusinessObject.BusinessObject newSourceRole)
 		{
 			// The role id is again the element's own end, the target. Because each end allows zero
 			// or one, setting a new source replaces any link the element already has. Passing null
@@ -147,7 +147,7 @@ namespace SAP.Copernicus.Model.BusinessObject
 		[global::System.ComponentModel.Browsable(false)]
 		[global::Microsoft.VisualStudio.Modeling.Design.DisplayNameResourceAttribute("SAP.Copernicus.Model.BusinessObject.E__BusinessObject__MassDataRunObject/MassDataRunObject.DisplayName", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
 		[global::Microsoft.VisualStudio.Modeling.Design.DescriptionResourceAttribute("SAP.Copernicus.Model.BusinessObject.E__BusinessObject__MassDataRunObject/MassDataRunObject.Description", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
-		public virtual global::SAP.Copernicus.Model.BusinessObject.BusinessObjectMassDataRunObject MassDataRunObject
+		public virtual global::SAP.Copernicus.Model.BusinessObjectMassDataRunObject MassDataRunObject
 		{
 			[global::System.Diagnostics.DebuggerStepThrough]
 			get
@@ -156,7 +156,7 @@ namespace SAP.Copernicus.Model.BusinessObject
 				// propagates delete. That is how deleting the business object removes its owned
 				// mass-data-run element. Copying the business object copies this link and this
 				// element too, while copying the element does not bring its parent along.
-				return (global::SAP.Copernicus.Model.BusinessObject.BusinessObjectMassDataRunObject)global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetRolePlayer(this, global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject__MassDataRunObject.MassDataRunObjectDomainRoleId);
+				return (global::SAP.Copernicus.Model.BusinessObjectMassDataRunObject)global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetRolePlayer(this, global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject__MassDataRunObject.MassDataRunObjectDomainRoleId);
 			}
 			[global::System.Diagnostics.DebuggerStepThrough]
 			set
@@ -173,12 +173,12 @@ namespace SAP.Copernicus.Model.BusinessObject
 		/// <param name="element">Element on which the role is to be read if it is linked.</param>
 		/// <returns>Returns null if element is not linked with this role, else the role value would be returned.</returns>
 		[global::System.Diagnostics.DebuggerStepThrough]
-		public static global::SAP.Copernicus.Model.BusinessObject.BusinessObjectMassDataRunObject GetMassDataRunObject(global::SAP.Copernicus.Model.BusinessObject.BusinessObject element)
+		public static global::SAP.Copernicus.Model.BusinessObjectMassDataRunObject GetMassDataRunObject(global::SAP.Copernicus.Model.BusinessObject.BusinessObject element)
 		{
 			// The element is on the source end, so SourceRoleDomainRoleId is passed and the linked
 			// target comes back. Swapping the two role ids here and in GetSourceRole would make
 			// each getter search from the wrong end.
-			return global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetLinkedElement(element, global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject__MassDataRunObject.SourceRoleDomainRoleId) as global::SAP.Copernicus.Model.BusinessObject.BusinessObjectMassDataRunObject;
+			return global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetLinkedElement(element, global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject__MassDataRunObject.SourceRoleDomainRoleId) as global::SAP.Copernicus.Model.BusinessObjectMassDataRunObject;
 		}
 
 		/// <summary>
@@ -187,7 +187,7 @@ namespace SAP.Copernicus.Model.BusinessObject
 		/// <param name="element">Element on which the role is to be set.</param>
 		/// <param name="newMassDataRunObject">New MassDataRunObject value.</param>
 		[global::System.Diagnostics.DebuggerStepThrough]
-		public static void SetMassDataRunObject(global::SAP.Copernicus.Model.BusinessObject.BusinessObject element, global::SAP.Copernicus.Model.BusinessObject.BusinessObjectMassDataRunObject newMassDataRunObject)
+		public static void SetMassDataRunObject(global::SAP.Copernicus.Model.BusinessObject.BusinessObject element, global::SAP.Copernicus.Model.BusinessObjectMassDataRunObject newMassDataRunObject)
 		{
 			// Because the source end allows zero or one, this replaces the business object's
 			// current mass-data-run link rather than adding a second one. Deletion propagates from
@@ -224,7 +224,7 @@ namespace SAP.Copernicus.Model.BusinessObject
 		/// <param name="massDataRunObjectInstance">Instance to which MassDataRunObject is attached</param>
 		/// <returns>instance of the link or null if target role instance is not linked with any row</returns>
 		[global::System.Diagnostics.DebuggerStepThrough]
-		public static global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject__MassDataRunObject GetLinkToSourceRole(global::SAP.Copernicus.Model.BusinessObject.BusinessObjectMassDataRunObject massDataRunObjectInstance)
+		public static global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject__MassDataRunObject GetLinkToSourceRole(global::SAP.Copernicus.Model.BusinessObjectMassDataRunObject massDataRunObjectInstance)
 		{
 			global::System.Collections.Generic.IList<global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject__MassDataRunObject> links = global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetElementLinks<global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject__MassDataRunObject>(massDataRunObjectInstance, global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject__MassDataRunObject.MassDataRunObjectDomainRoleId);
 			// This searches from the target end, so an empty list means the element has no owning
@@ -244,7 +244,7 @@ namespace SAP.Copernicus.Model.BusinessObject
 		/// Static helper method to get the collection of instances of this link that are linked between two role instances
 		/// </summary>
 		[global::System.Diagnostics.DebuggerStepThrough]
-		public static global::System.Collections.ObjectModel.ReadOnlyCollection<global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject__MassDataRunObject> GetLinks(global::SAP.Copernicus.Model.BusinessObject.BusinessObject source, global::SAP.Copernicus.Model.BusinessObject.BusinessObjectMassDataRunObject target)
+		public static global::System.Collections.ObjectModel.ReadOnlyCollection<global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject__MassDataRunObject> GetLinks(global::SAP.Copernicus.Model.BusinessObject.BusinessObject source, global::SAP.Copernicus.Model.BusinessObjectMassDataRunObject target)
 		{
 			global::System.Collections.Generic.List<global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject__MassDataRunObject> links = new global::System.Collections.Generic.List<global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject__MassDataRunObject>();
 			// The search starts from the source, so a source without links returns an empty
@@ -269,7 +269,7 @@ namespace SAP.Copernicus.Model.BusinessObject
 		/// Static helper method to get an instance of this link that is linked between two role instances
 		/// </summary>
 		[global::System.Diagnostics.DebuggerStepThrough]
-		public static global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject__MassDataRunObject GetLink(global::SAP.Copernicus.Model.BusinessObject.BusinessObject source, global::SAP.Copernicus.Model.BusinessObject.BusinessObjectMassDataRunObject target)
+		public static global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject__MassDataRunObject GetLink(global::SAP.Copernicus.Model.BusinessObject.BusinessObject source, global::SAP.Copernicus.Model.BusinessObjectMassDataRunObject target)
 		{
 			// This is the same source-end search as in GetLinks. It returns the first match
 			// instead of collecting all matches.
@@ -309,7 +309,7 @@ namespace SAP.Copernicus.Model.BusinessObject
 		/// </summary>
 		/// <param name="source">The BusinessObject playing the source role of the new link.</param>
 		/// <param name="target">The BusinessObjectScoping playing the target role of the new link.</param>
-		public E__BusinessObject__Scoping(global::SAP.Copernicus.Model.BusinessObject.BusinessObject source, global::SAP.Copernicus.Model.BusinessObject.BusinessObjectScoping target) : base((source != null) ? source.Partition : null, new global::Microsoft.VisualStudio.Modeling.RoleAssignment[]{new global::Microsoft.VisualStudio.Modeling.RoleAssignment(global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject__Scoping.SourceRoleDomainRoleId, source), new global::Microsoft.VisualStudio.Modeling.RoleAssignment(global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject__Scoping.ScopingDomainRoleId, target)}, null)
+		public E__BusinessObject__Scoping(global::SAP.Copernicus.Model.BusinessObject.BusinessObject source, global::SAP.Copernicus.Model.BusinessObjectScoping target) : base((source != null) ? source.Partition : null, new global::Microsoft.VisualStudio.Modeling.RoleAssignment[]{new global::Microsoft.VisualStudio.Modeling.RoleAssignment(global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject__Scoping.SourceRoleDomainRoleId, source), new global::Microsoft.VisualStudio.Modeling.RoleAssignment(global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject__Scoping.ScopingDomainRoleId, target)}, null)
 		{
 		}
 
@@ -392,7 +392,7 @@ namespace SAP.Copernicus.Model.BusinessObject
 		/// <param name="element">Element on which the role is to be read if it is linked.</param>
 		/// <returns>Returns null if element is not linked with this role, else the role value would be returned.</returns>
 		[global::System.Diagnostics.DebuggerStepThrough]
-		public static global::SAP.Copernicus.Model.BusinessObject.BusinessObject GetSourceRole(global::SAP.Copernicus.Model.BusinessObject.BusinessObjectScoping element)
+		public static global::SAP.Copernicus.Model.BusinessObject.BusinessObject GetSourceRole(global::SAP.Copernicus.Model.BusinessObjectScoping element)
 		{
 			// The element plays the scoping end, so ScopingDomainRoleId is passed and the business
 			// object at the source end is returned. The "as" cast gives null when the element is
@@ -406,7 +406,7 @@ namespace SAP.Copernicus.Model.BusinessObject
 		/// <param name="element">Element on which the role is to be set.</param>
 		/// <param name="newSourceRole">New SourceRole value.</param>
 		[global::System.Diagnostics.DebuggerStepThrough]
-		public static void SetSourceRole(global::SAP.Copernicus.Model.BusinessObject.BusinessObjectScoping element, global::SAP.Copernicus.Model.BusinessObject.BusinessObject newSourceRole)
+		public static void SetSourceRole(global::SAP.Copernicus.Model.BusinessObjectScoping element, global::SAP.Copernicus.Model.BusinessObject.BusinessObject newSourceRole)
 		{
 			// Since the scoping end allows at most one link, this replaces the element's current
 			// owner. Null detaches the element.
@@ -429,7 +429,7 @@ namespace SAP.Copernicus.Model.BusinessObject
 		[global::System.ComponentModel.Browsable(false)]
 		[global::Microsoft.VisualStudio.Modeling.Design.DisplayNameResourceAttribute("SAP.Copernicus.Model.BusinessObject.E__BusinessObject__Scoping/Scoping.DisplayName", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
 		[global::Microsoft.VisualStudio.Modeling.Design.DescriptionResourceAttribute("SAP.Copernicus.Model.BusinessObject.E__BusinessObject__Scoping/Scoping.Description", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
-		public virtual global::SAP.Copernicus.Model.BusinessObject.BusinessObjectScoping Scoping
+		public virtual global::SAP.Copernicus.Model.BusinessObjectScoping Scoping
 		{
 			[global::System.Diagnostics.DebuggerStepThrough]
 			get
@@ -437,7 +437,7 @@ namespace SAP.Copernicus.Model.BusinessObject
 				// Deleting this link deletes the scoping element, because this role propagates
 				// delete, so removing the business object removes its scoping element. Copying the
 				// business object carries this link and element with it.
-				return (global::SAP.Copernicus.Model.BusinessObject.BusinessObjectScoping)global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetRolePlayer(this, global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject__Scoping.ScopingDomainRoleId);
+				return (global::SAP.Copernicus.Model.BusinessObjectScoping)global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetRolePlayer(this, global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject__Scoping.ScopingDomainRoleId);
 			}
 			[global::System.Diagnostics.DebuggerStepThrough]
 			set
@@ -454,11 +454,11 @@ namespace SAP.Copernicus.Model.BusinessObject
 		/// <param name="element">Element on which the role is to be read if it is linked.</param>
 		/// <returns>Returns null if element is not linked with this role, else the role value would be returned.</returns>
 		[global::System.Diagnostics.DebuggerStepThrough]
-		public static global::SAP.Copernicus.Model.BusinessObject.BusinessObjectScoping GetScoping(global::SAP.Copernicus.Model.BusinessObject.BusinessObject element)
+		public static global::SAP.Copernicus.Model.BusinessObjectScoping GetScoping(global::SAP.Copernicus.Model.BusinessObject.BusinessObject element)
 		{
 			// The business object plays the source end, so SourceRoleDomainRoleId is passed to
 			// reach the scoping element on the other end.
-			return global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetLinkedElement(element, global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject__Scoping.SourceRoleDomainRoleId) as global::SAP.Copernicus.Model.BusinessObject.BusinessObjectScoping;
+			return global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetLinkedElement(element, global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject__Scoping.SourceRoleDomainRoleId) as global::SAP.Copernicus.Model.BusinessObjectScoping;
 		}
 
 		/// <summary>
@@ -467,7 +467,7 @@ namespace SAP.Copernicus.Model.BusinessObject
 		/// <param name="element">Element on which the role is to be set.</param>
 		/// <param name="newScoping">New Scoping value.</param>
 		[global::System.Diagnostics.DebuggerStepThrough]
-		public static void SetScoping(global::SAP.Copernicus.Model.BusinessObject.BusinessObject element, global::SAP.Copernicus.Model.BusinessObject.BusinessObjectScoping newScoping)
+		public static void SetScoping(global::SAP.Copernicus.Model.BusinessObject.BusinessObject element, global::SAP.Copernicus.Model.BusinessObjectScoping newScoping)
 		{
 			// Since the source end allows at most one link, the business object's existing scoping
 			// link is replaced. Deletion propagates from the link to the scoping element, so an
@@ -502,7 +502,7 @@ namespace SAP.Copernicus.Model.BusinessObject
 		/// <param name="scopingInstance">Instance to which Scoping is attached</param>
 		/// <returns>instance of the link or null if target role instance is not linked with any row</returns>
 		[global::System.Diagnostics.DebuggerStepThrough]
-		public static global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject__Scoping GetLinkToSourceRole(global::SAP.Copernicus.Model.BusinessObject.BusinessObjectScoping scopingInstance)
+		public static global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject__Scoping GetLinkToSourceRole(global::SAP.Copernicus.Model.BusinessObjectScoping scopingInstance)
 		{
 			global::System.Collections.Generic.IList<global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject__Scoping> links = global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetElementLinks<global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject__Scoping>(scopingInstance, global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject__Scoping.ScopingDomainRoleId);
 			// This searches from the scoping end, where at most one owning link can exist.
@@ -520,7 +520,7 @@ namespace SAP.Copernicus.Model.BusinessObject
 		/// Static helper method to get the collection of instances of this link that are linked between two role instances
 		/// </summary>
 		[global::System.Diagnostics.DebuggerStepThrough]
-		public static global::System.Collections.ObjectModel.ReadOnlyCollection<global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject__Scoping> GetLinks(global::SAP.Copernicus.Model.BusinessObject.BusinessObject source, global::SAP.Copernicus.Model.BusinessObject.BusinessObjectScoping target)
+		public static global::System.Collections.ObjectModel.ReadOnlyCollection<global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject__Scoping> GetLinks(global::SAP.Copernicus.Model.BusinessObject.BusinessObject source, global::SAP.Copernicus.Model.BusinessObjectScoping target)
 		{
 			global::System.Collections.Generic.List<global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject__Scoping> links = new global::System.Collections.Generic.List<global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject__Scoping>();
 			// The links are read from the source end. A source without links yields an empty
@@ -543,7 +543,7 @@ namespace SAP.Copernicus.Model.BusinessObject
 		/// Static helper method to get an instance of this link that is linked between two role instances
 		/// </summary>
 		[global::System.Diagnostics.DebuggerStepThrough]
-		public static global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject__Scoping GetLink(global::SAP.Copernicus.Model.BusinessObject.BusinessObject source, global::SAP.Copernicus.Model.BusinessObject.BusinessObjectScoping target)
+		public static global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject__Scoping GetLink(global::SAP.Copernicus.Model.BusinessObject.BusinessObject source, global::SAP.Copernicus.Model.BusinessObjectScoping target)
 		{
 			// This uses the same source-end lookup as GetLinks but stops at the first match.
 			global::System.Collections.Generic.IList<global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject__Scoping> listOfLinks = global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetElementLinks<global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject__Scoping>(source, global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject__Scoping.SourceRoleDomainRoleId);

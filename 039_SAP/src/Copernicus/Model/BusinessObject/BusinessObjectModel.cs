@@ -6,9 +6,9 @@ namespace SAP.Copernicus.Model.BusinessObject
 	/// relationship in the model store.
 	/// </summary>
 	[Microsoft.VisualStudio.Modeling.DomainObjectIdAttribute("0cb1f355-cb2c-472b-9165-ce83935c49cf")]
-	[Microsoft.VisualStudio.Modeling.Design.DisplayNameResourceAttribute("SAP.Copernicus.Model.BusinessObject.E__BusinessObject_AssociationElementBasedForeignKeyBusinessObjectNodeElementValuation__SourceBusinessObjectNodeElementKey.DisplayName", typeof(SAP.Copernicus.Model.BusinessObject.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
-	[Microsoft.VisualStudio.Modeling.Design.DescriptionResourceAttribute("SAP.Copernicus.Model.BusinessObject.E__BusinessObject_AssociationElementBasedForeignKeyBusinessObjectNodeElementValuation__SourceBusinessObjectNodeElementKey.Description", typeof(SAP.Copernicus.Model.BusinessObject.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
-	[global::Microsoft.VisualStudio.Modeling.DomainModelOwnerAttribute(typeof(SAP.Copernicus.Model.BusinessObject.MetamodelDomainModel))]
+	[Microsoft.VisualStudio.Modeling.Design.DisplayNameResourceAttribute("SAP.Copernicus.Model.BusinessObject.E__BusinessObject_AssociationElementBasedForeignKeyBusinessObjectNodeElementValuation__SourceBusinessObjectNodeElementKey.DisplayName", typeof(SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+	[Microsoft.VisualStudio.Modeling.Design.DescriptionResourceAttribute("SAP.Copernicus.Model.BusinessObject.E__BusinessObject_AssociationElementBasedForeignKeyBusinessObjectNodeElementValuation__SourceBusinessObjectNodeElementKey.Description", typeof(SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+	[global::Microsoft.VisualStudio.Modeling.DomainModelOwnerAttribute(typeof(SAP.Copernicus.Model.MetamodelDomainModel))]
 	[global::System.CLSCompliant(true)]
 	[global::Microsoft.VisualStudio.Modeling.DomainRelationshipAttribute(IsEmbedding=true)]
 	public class E__BusinessObject_AssociationElementBasedForeignKeyBusinessObjectNodeElementValuation__SourceBusinessObjectNodeElementKey : global::Microsoft.VisualStudio.Modeling.ElementLink
@@ -18,7 +18,7 @@ namespace SAP.Copernicus.Model.BusinessObject
 		/// SourceRole and the target to the key role; swapping these arguments would bind each
 		/// element to the wrong role.
 		/// </summary>
-		public E__BusinessObject_AssociationElementBasedForeignKeyBusinessObjectNodeElementValuation__SourceBusinessObjectNodeElementKey(global::SAP.Copernicus.Model.BusinessObject.BusinessObject_AssociationElementBasedForeignKeyBusinessObjectNodeElementValuation source, global::SAP.Copernicus.Model.BusinessObject.BusinessObjectNodeElementKey target) :
+		public E__BusinessObject_AssociationElementBasedForeignKeyBusinessObjectNodeElementValuation__SourceBusinessObjectNodeElementKey(global::SAP.Copernicus.Model.BusinessObject.BusinessObject_AssociationElementBasedForeignKeyBusinessObjectNodeElementValuation source, global::SAP.Copernicus.Model.BusinessObjectNodeElementKey target) :
 				base((source != null) ? source.Partition : null, new global::Microsoft.VisualStudio.Modeling.RoleAssignment[] { new global::Microsoft.VisualStudio.Modeling.RoleAssignment(SourceRoleDomainRoleId, source), new global::Microsoft.VisualStudio.Modeling.RoleAssignment(SourceBusinessObjectNodeElementKeyDomainRoleId, target) }, null)
 		{
 		}
@@ -53,10 +53,10 @@ namespace SAP.Copernicus.Model.BusinessObject
 		}
 		
 		// ==================== Roles ==================== 
-		[global::Microsoft.VisualStudio.Modeling.Design.DescriptionResourceAttribute("SAP.Copernicus.Model.BusinessObject.E__BusinessObject_AssociationElementBasedForeignKeyBusinessObjectNodeElementValuation__SourceBusinessObjectNodeElementKey/SourceRole.Description", typeof(SAP.Copernicus.Model.BusinessObject.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+		[global::Microsoft.VisualStudio.Modeling.Design.DescriptionResourceAttribute("SAP.Copernicus.Model.BusinessObject.E__BusinessObject_AssociationElementBasedForeignKeyBusinessObjectNodeElementValuation__SourceBusinessObjectNodeElementKey/SourceRole.Description", typeof(SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
 		[global::Microsoft.VisualStudio.Modeling.DomainObjectIdAttribute("f7af4389-cf1a-46f5-ba1a-568f97dd8194")]
 		[global::Microsoft.VisualStudio.Modeling.TransientAttribute]
-		[global::Microsoft.VisualStudio.Modeling.Design.DisplayNameResourceAttribute("SAP.Copernicus.Model.BusinessObject.E__BusinessObject_AssociationElementBasedForeignKeyBusinessObjectNodeElementValuation__SourceBusinessObjectNodeElementKey/SourceRole.DisplayName", typeof(SAP.Copernicus.Model.BusinessObject.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+		[global::Microsoft.VisualStudio.Modeling.Design.DisplayNameResourceAttribute("SAP.Copernicus.Model.BusinessObject.E__BusinessObject_AssociationElementBasedForeignKeyBusinessObjectNodeElementValuation__SourceBusinessObjectNodeElementKey/SourceRole.DisplayName", typeof(SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
 		public virtual global::SAP.Copernicus.Model.BusinessObject.BusinessObject_AssociationElementBasedForeignKeyBusinessObjectNodeElementValuation SourceRole
 		{
 			// Returns the valuation that plays the source role of this link.
@@ -79,18 +79,18 @@ namespace SAP.Copernicus.Model.BusinessObject
 		/// Key end of the link. It is hidden from the property grid and, unlike SourceRole, is not
 		/// marked transient.
 		/// </summary>
-		[global::Microsoft.VisualStudio.Modeling.Design.DescriptionResourceAttribute("SAP.Copernicus.Model.BusinessObject.E__BusinessObject_AssociationElementBasedForeignKeyBusinessObjectNodeElementValuation__SourceBusinessObjectNodeElementKey/SourceBusinessObjectNodeElementKey.Description", typeof(SAP.Copernicus.Model.BusinessObject.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+		[global::Microsoft.VisualStudio.Modeling.Design.DescriptionResourceAttribute("SAP.Copernicus.Model.BusinessObject.E__BusinessObject_AssociationElementBasedForeignKeyBusinessObjectNodeElementValuation__SourceBusinessObjectNodeElementKey/SourceBusinessObjectNodeElementKey.Description", typeof(SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
 		[global::Microsoft.VisualStudio.Modeling.DomainObjectIdAttribute("899eefea-d79e-477b-9622-2eb5022a4b39")]
-		[global::Microsoft.VisualStudio.Modeling.Design.DisplayNameResourceAttribute("SAP.Copernicus.Model.BusinessObject.E__BusinessObject_AssociationElementBasedForeignKeyBusinessObjectNodeElementValuation__SourceBusinessObjectNodeElementKey/SourceBusinessObjectNodeElementKey.DisplayName", typeof(SAP.Copernicus.Model.BusinessObject.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+		[global::Microsoft.VisualStudio.Modeling.Design.DisplayNameResourceAttribute("SAP.Copernicus.Model.BusinessObject.E__BusinessObject_AssociationElementBasedForeignKeyBusinessObjectNodeElementValuation__SourceBusinessObjectNodeElementKey/SourceBusinessObjectNodeElementKey.DisplayName", typeof(SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
 		[global::System.ComponentModel.BrowsableAttribute(false)]
-		public virtual global::SAP.Copernicus.Model.BusinessObject.BusinessObjectNodeElementKey SourceBusinessObjectNodeElementKey
+		public virtual global::SAP.Copernicus.Model.BusinessObjectNodeElementKey SourceBusinessObjectNodeElementKey
 		{
 			// Returns the key element bound to this link.
 			[global::System.Diagnostics.DebuggerStepThrough()]
 			get
 			{
 				// The cast expects the role player to be a BusinessObjectNodeElementKey.
-				return ((global::SAP.Copernicus.Model.BusinessObject.BusinessObjectNodeElementKey)(global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetRolePlayer(this, global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject_AssociationElementBasedForeignKeyBusinessObjectNodeElementValuation__SourceBusinessObjectNodeElementKey.SourceBusinessObjectNodeElementKeyDomainRoleId)));
+				return ((global::SAP.Copernicus.Model.BusinessObjectNodeElementKey)(global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetRolePlayer(this, global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject_AssociationElementBasedForeignKeyBusinessObjectNodeElementValuation__SourceBusinessObjectNodeElementKey.SourceBusinessObjectNodeElementKeyDomainRoleId)));
 			}
 			// Rebinds the key end of this link to another key element.
 			[global::System.Diagnostics.DebuggerStepThrough()]
@@ -104,7 +104,7 @@ namespace SAP.Copernicus.Model.BusinessObject
 		/// Gets source elements of type <see cref="global::SAP.Copernicus.Model.BusinessObject.BusinessObject_AssociationElementBasedForeignKeyBusinessObjectNodeElementValuation"/>. 
 		/// </summary>
 		[global::System.Diagnostics.DebuggerStepThrough()]
-		public static global::SAP.Copernicus.Model.BusinessObject.BusinessObject_AssociationElementBasedForeignKeyBusinessObjectNodeElementValuation GetSourceRole(global::SAP.Copernicus.Model.BusinessObject.BusinessObjectNodeElementKey element)
+		public static global::SAP.Copernicus.Model.BusinessObject.BusinessObject_AssociationElementBasedForeignKeyBusinessObjectNodeElementValuation GetSourceRole(global::SAP.Copernicus.Model.BusinessObjectNodeElementKey element)
 		{
 			// Starts from the key element in its own role and returns the valuation at the
 			// opposite end. Returns null if the element found is not a valuation.
@@ -114,7 +114,7 @@ namespace SAP.Copernicus.Model.BusinessObject
 		/// Sets the source element of type <see cref="global::SAP.Copernicus.Model.BusinessObject.BusinessObject_AssociationElementBasedForeignKeyBusinessObjectNodeElementValuation"/>. 
 		/// </summary>
 		[global::System.Diagnostics.DebuggerStepThrough()]
-		public static void SetSourceRole(global::SAP.Copernicus.Model.BusinessObject.BusinessObjectNodeElementKey element, global::SAP.Copernicus.Model.BusinessObject.BusinessObject_AssociationElementBasedForeignKeyBusinessObjectNodeElementValuation newSourceRole)
+		public static void SetSourceRole(global::SAP.Copernicus.Model.BusinessObjectNodeElementKey element, global::SAP.Copernicus.Model.BusinessObject.BusinessObject_AssociationElementBasedForeignKeyBusinessObjectNodeElementValuation newSourceRole)
 		{
 			// Starts from the key element's role, so the new valuation becomes the element linked
 			// to this key.
@@ -124,17 +124,17 @@ namespace SAP.Copernicus.Model.BusinessObject
 		/// Gets the target element of type <see cref="global::SAP.Copernicus.Model.BusinessObject.BusinessObjectNodeElementKey"/>. 
 		/// </summary>
 		[global::System.Diagnostics.DebuggerStepThrough()]
-		public static global::SAP.Copernicus.Model.BusinessObject.BusinessObjectNodeElementKey GetSourceBusinessObjectNodeElementKey(global::SAP.Copernicus.Model.BusinessObject.BusinessObject_AssociationElementBasedForeignKeyBusinessObjectNodeElementValuation element)
+		public static global::SAP.Copernicus.Model.BusinessObjectNodeElementKey GetSourceBusinessObjectNodeElementKey(global::SAP.Copernicus.Model.BusinessObject.BusinessObject_AssociationElementBasedForeignKeyBusinessObjectNodeElementValuation element)
 		{
 			// Starts from the valuation in SourceRole and returns the key at the opposite end.
 			// Returns null if no key element is found.
-			return global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetLinkedElement(element, global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject_AssociationElementBasedForeignKeyBusinessObjectNodeElementValuation__SourceBusinessObjectNodeElementKey.SourceRoleDomainRoleId) as global::SAP.Copernicus.Model.BusinessObject.BusinessObjectNodeElementKey;
+			return global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetLinkedElement(element, global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject_AssociationElementBasedForeignKeyBusinessObjectNodeElementValuation__SourceBusinessObjectNodeElementKey.SourceRoleDomainRoleId) as global::SAP.Copernicus.Model.BusinessObjectNodeElementKey;
 		}
 		/// <summary>
 		/// Sets the target element of type <see cref="global::SAP.Copernicus.Model.BusinessObject.BusinessObjectNodeElementKey"/>. 
 		/// </summary>
 		[global::System.Diagnostics.DebuggerStepThrough()]
-		public static void SetSourceBusinessObjectNodeElementKey(global::SAP.Copernicus.Model.BusinessObject.BusinessObject_AssociationElementBasedForeignKeyBusinessObjectNodeElementValuation element, global::SAP.Copernicus.Model.BusinessObject.BusinessObjectNodeElementKey newSourceBusinessObjectNodeElementKey)
+		public static void SetSourceBusinessObjectNodeElementKey(global::SAP.Copernicus.Model.BusinessObject.BusinessObject_AssociationElementBasedForeignKeyBusinessObjectNodeElementValuation element, global::SAP.Copernicus.Model.BusinessObjectNodeElementKey newSourceBusinessObjectNodeElementKey)
 		{
 			// Starts from the valuation's role, so the given key becomes the element linked to
 			// this valuation.
@@ -171,7 +171,7 @@ namespace SAP.Copernicus.Model.BusinessObject
 		/// </summary>
 		/// <param name="sourceBusinessObjectNodeElementKeyInstance">The instance of the SourceBusinessObjectNodeElementKey to search from.</param>
 		[global::System.Diagnostics.DebuggerStepThrough()]
-		public static global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject_AssociationElementBasedForeignKeyBusinessObjectNodeElementValuation__SourceBusinessObjectNodeElementKey GetLinkToSourceRole(global::SAP.Copernicus.Model.BusinessObject.BusinessObjectNodeElementKey sourceBusinessObjectNodeElementKeyInstance)
+		public static global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject_AssociationElementBasedForeignKeyBusinessObjectNodeElementValuation__SourceBusinessObjectNodeElementKey GetLinkToSourceRole(global::SAP.Copernicus.Model.BusinessObjectNodeElementKey sourceBusinessObjectNodeElementKeyInstance)
 		{
 			// Looks up links from the key side, using the key's role id.
 			global::System.Collections.Generic.IList<global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject_AssociationElementBasedForeignKeyBusinessObjectNodeElementValuation__SourceBusinessObjectNodeElementKey> links = global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetElementLinks<global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject_AssociationElementBasedForeignKeyBusinessObjectNodeElementValuation__SourceBusinessObjectNodeElementKey>(sourceBusinessObjectNodeElementKeyInstance, global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject_AssociationElementBasedForeignKeyBusinessObjectNodeElementValuation__SourceBusinessObjectNodeElementKey.SourceBusinessObjectNodeElementKeyDomainRoleId);
@@ -188,7 +188,7 @@ namespace SAP.Copernicus.Model.BusinessObject
 		/// Gets all links between the given source and target.
 		/// </summary>
 		[global::System.Diagnostics.DebuggerStepThrough()]
-		public static global::System.Collections.ObjectModel.ReadOnlyCollection<global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject_AssociationElementBasedForeignKeyBusinessObjectNodeElementValuation__SourceBusinessObjectNodeElementKey> GetLinks(global::SAP.Copernicus.Model.BusinessObject.BusinessObject_AssociationElementBasedForeignKeyBusinessObjectNodeElementValuation source, global::SAP.Copernicus.Model.BusinessObject.BusinessObjectNodeElementKey target)
+		public static global::System.Collections.ObjectModel.ReadOnlyCollection<global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject_AssociationElementBasedForeignKeyBusinessObjectNodeElementValuation__SourceBusinessObjectNodeElementKey> GetLinks(global::SAP.Copernicus.Model.BusinessObject.BusinessObject_AssociationElementBasedForeignKeyBusinessObjectNodeElementValuation source, global::SAP.Copernicus.Model.BusinessObjectNodeElementKey target)
 		{
 			// Collects the matches. The result is returned as read-only, and it is empty when
 			// nothing matches.
@@ -215,7 +215,7 @@ namespace SAP.Copernicus.Model.BusinessObject
 		/// Gets the first link between the given source and target, or null.
 		/// </summary>
 		[global::System.Diagnostics.DebuggerStepThrough()]
-		public static global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject_AssociationElementBasedForeignKeyBusinessObjectNodeElementValuation__SourceBusinessObjectNodeElementKey GetLink(global::SAP.Copernicus.Model.BusinessObject.BusinessObject_AssociationElementBasedForeignKeyBusinessObjectNodeElementValuation source, global::SAP.Copernicus.Model.BusinessObject.BusinessObjectNodeElementKey target)
+		public static global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject_AssociationElementBasedForeignKeyBusinessObjectNodeElementValuation__SourceBusinessObjectNodeElementKey GetLink(global::SAP.Copernicus.Model.BusinessObject.BusinessObject_AssociationElementBasedForeignKeyBusinessObjectNodeElementValuation source, global::SAP.Copernicus.Model.BusinessObjectNodeElementKey target)
 		{
 			// Scans only the links that start at the given source.
 			global::System.Collections.Generic.IList<global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject_AssociationElementBasedForeignKeyBusinessObjectNodeElementValuation__SourceBusinessObjectNodeElementKey> links = global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetElementLinks<global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject_AssociationElementBasedForeignKeyBusinessObjectNodeElementValuation__SourceBusinessObjectNodeElementKey>(source, global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject_AssociationElementBasedForeignKeyBusinessObjectNodeElementValuation__SourceBusinessObjectNodeElementKey.SourceRoleDomainRoleId);
@@ -258,9 +258,9 @@ namespace SAP.Copernicus.Model.BusinessObject
 	/// </summary>
 	[global::Microsoft.VisualStudio.Modeling.DomainRelationshipAttribute(IsEmbedding=true)]
 	[Microsoft.VisualStudio.Modeling.DomainObjectIdAttribute("4564c537-8f7e-4d90-b310-1c9465cfc776")]
-	[Microsoft.VisualStudio.Modeling.Design.DisplayNameResourceAttribute("SAP.Copernicus.Model.BusinessObject.E__BusinessObject_AssociationElementBasedForeignKeyBusinessObjectNodeElementValuation__TargetBusinessObjectNodeElementKey.DisplayName", typeof(SAP.Copernicus.Model.BusinessObject.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
-	[Microsoft.VisualStudio.Modeling.Design.DescriptionResourceAttribute("SAP.Copernicus.Model.BusinessObject.E__BusinessObject_AssociationElementBasedForeignKeyBusinessObjectNodeElementValuation__TargetBusinessObjectNodeElementKey.Description", typeof(SAP.Copernicus.Model.BusinessObject.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
-	[global::Microsoft.VisualStudio.Modeling.DomainModelOwnerAttribute(typeof(SAP.Copernicus.Model.BusinessObject.MetamodelDomainModel))]
+	[Microsoft.VisualStudio.Modeling.Design.DisplayNameResourceAttribute("SAP.Copernicus.Model.BusinessObject.E__BusinessObject_AssociationElementBasedForeignKeyBusinessObjectNodeElementValuation__TargetBusinessObjectNodeElementKey.DisplayName", typeof(SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+	[Microsoft.VisualStudio.Modeling.Design.DescriptionResourceAttribute("SAP.Copernicus.Model.BusinessObject.E__BusinessObject_AssociationElementBasedForeignKeyBusinessObjectNodeElementValuation__TargetBusinessObjectNodeElementKey.Description", typeof(SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+	[global::Microsoft.VisualStudio.Modeling.DomainModelOwnerAttribute(typeof(SAP.Copernicus.Model.MetamodelDomainModel))]
 	[global::System.CLSCompliant(true)]
 	public class E__BusinessObject_AssociationElementBasedForeignKeyBusinessObjectNodeElementValuation__TargetBusinessObjectNodeElementKey : global::Microsoft.VisualStudio.Modeling.ElementLink
 	{
@@ -268,7 +268,7 @@ namespace SAP.Copernicus.Model.BusinessObject
 		/// Binds the source to SourceRole and the target to the target-key role, in the source
 		/// element's partition.
 		/// </summary>
-		public E__BusinessObject_AssociationElementBasedForeignKeyBusinessObjectNodeElementValuation__TargetBusinessObjectNodeElementKey(global::SAP.Copernicus.Model.BusinessObject.BusinessObject_AssociationElementBasedForeignKeyBusinessObjectNodeElementValuation source, global::SAP.Copernicus.Model.BusinessObject.BusinessObjectNodeElementKey target) :
+		public E__BusinessObject_AssociationElementBasedForeignKeyBusinessObjectNodeElementValuation__TargetBusinessObjectNodeElementKey(global::SAP.Copernicus.Model.BusinessObject.BusinessObject_AssociationElementBasedForeignKeyBusinessObjectNodeElementValuation source, global::SAP.Copernicus.Model.BusinessObjectNodeElementKey target) :
 				base((source != null) ? source.Partition : null, new global::Microsoft.VisualStudio.Modeling.RoleAssignment[] { new global::Microsoft.VisualStudio.Modeling.RoleAssignment(SourceRoleDomainRoleId, source), new global::Microsoft.VisualStudio.Modeling.RoleAssignment(TargetBusinessObjectNodeElementKeyDomainRoleId, target) }, null)
 		{
 		}
@@ -304,8 +304,8 @@ namespace SAP.Copernicus.Model.BusinessObject
 		
 		// ==================== Roles ==================== 
 		[Microsoft.VisualStudio.Modeling.DomainObjectIdAttribute("72c21b0a-821f-49af-a793-eed24d65d298")]
-		[Microsoft.VisualStudio.Modeling.Design.DisplayNameResourceAttribute("SAP.Copernicus.Model.BusinessObject.E__BusinessObject_AssociationElementBasedForeignKeyBusinessObjectNodeElementValuation__TargetBusinessObjectNodeElementKey/SourceRole.DisplayName", typeof(SAP.Copernicus.Model.BusinessObject.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
-		[Microsoft.VisualStudio.Modeling.Design.DescriptionResourceAttribute("SAP.Copernicus.Model.BusinessObject.E__BusinessObject_AssociationElementBasedForeignKeyBusinessObjectNodeElementValuation__TargetBusinessObjectNodeElementKey/SourceRole.Description", typeof(SAP.Copernicus.Model.BusinessObject.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+		[Microsoft.VisualStudio.Modeling.Design.DisplayNameResourceAttribute("SAP.Copernicus.Model.BusinessObject.E__BusinessObject_AssociationElementBasedForeignKeyBusinessObjectNodeElementValuation__TargetBusinessObjectNodeElementKey/SourceRole.DisplayName", typeof(SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+		[Microsoft.VisualStudio.Modeling.Design.DescriptionResourceAttribute("SAP.Copernicus.Model.BusinessObject.E__BusinessObject_AssociationElementBasedForeignKeyBusinessObjectNodeElementValuation__TargetBusinessObjectNodeElementKey/SourceRole.Description", typeof(SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
 		[global::Microsoft.VisualStudio.Modeling.TransientAttribute]
 		public virtual global::SAP.Copernicus.Model.BusinessObject.BusinessObject_AssociationElementBasedForeignKeyBusinessObjectNodeElementValuation SourceRole
 		{
@@ -330,17 +330,17 @@ namespace SAP.Copernicus.Model.BusinessObject
 		/// TargetBusinessObjectNodeElementKeyDomainRoleId, where the "03d6" group appears as 0x3d6.
 		/// </summary>
 		[Microsoft.VisualStudio.Modeling.DomainObjectIdAttribute("e912ac6c-03d6-42f1-81a7-800046998245")]
-		[Microsoft.VisualStudio.Modeling.Design.DisplayNameResourceAttribute("SAP.Copernicus.Model.BusinessObject.E__BusinessObject_AssociationElementBasedForeignKeyBusinessObjectNodeElementValuation__TargetBusinessObjectNodeElementKey/TargetBusinessObjectNodeElementKey.DisplayName", typeof(SAP.Copernicus.Model.BusinessObject.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
-		[Microsoft.VisualStudio.Modeling.Design.DescriptionResourceAttribute("SAP.Copernicus.Model.BusinessObject.E__BusinessObject_AssociationElementBasedForeignKeyBusinessObjectNodeElementValuation__TargetBusinessObjectNodeElementKey/TargetBusinessObjectNodeElementKey.Description", typeof(SAP.Copernicus.Model.BusinessObject.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+		[Microsoft.VisualStudio.Modeling.Design.DisplayNameResourceAttribute("SAP.Copernicus.Model.BusinessObject.E__BusinessObject_AssociationElementBasedForeignKeyBusinessObjectNodeElementValuation__TargetBusinessObjectNodeElementKey/TargetBusinessObjectNodeElementKey.DisplayName", typeof(SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+		[Microsoft.VisualStudio.Modeling.Design.DescriptionResourceAttribute("SAP.Copernicus.Model.BusinessObject.E__BusinessObject_AssociationElementBasedForeignKeyBusinessObjectNodeElementValuation__TargetBusinessObjectNodeElementKey/TargetBusinessObjectNodeElementKey.Description", typeof(SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
 		[global::System.ComponentModel.BrowsableAttribute(false)]
-		public virtual global::SAP.Copernicus.Model.BusinessObject.BusinessObjectNodeElementKey TargetBusinessObjectNodeElementKey
+		public virtual global::SAP.Copernicus.Model.BusinessObjectNodeElementKey TargetBusinessObjectNodeElementKey
 		{
 			// Returns the target key element bound to this link.
 			[global::System.Diagnostics.DebuggerStepThrough()]
 			get
 			{
 				// The cast expects the role player to be a BusinessObjectNodeElementKey.
-				return ((global::SAP.Copernicus.Model.BusinessObject.BusinessObjectNodeElementKey)(global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetRolePlayer(this, global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject_AssociationElementBasedForeignKeyBusinessObjectNodeElementValuation__TargetBusinessObjectNodeElementKey.TargetBusinessObjectNodeElementKeyDomainRoleId)));
+				return ((global::SAP.Copernicus.Model.BusinessObjectNodeElementKey)(global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetRolePlayer(this, global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject_AssociationElementBasedForeignKeyBusinessObjectNodeElementValuation__TargetBusinessObjectNodeElementKey.TargetBusinessObjectNodeElementKeyDomainRoleId)));
 			}
 			// Rebinds the target-key end of this link.
 			[global::System.Diagnostics.DebuggerStepThrough()]
@@ -354,7 +354,7 @@ namespace SAP.Copernicus.Model.BusinessObject
 		/// Gets source elements of type <see cref="global::SAP.Copernicus.Model.BusinessObject.BusinessObject_AssociationElementBasedForeignKeyBusinessObjectNodeElementValuation"/>. 
 		/// </summary>
 		[global::System.Diagnostics.DebuggerStepThrough()]
-		public static global::SAP.Copernicus.Model.BusinessObject.BusinessObject_AssociationElementBasedForeignKeyBusinessObjectNodeElementValuation GetSourceRole(global::SAP.Copernicus.Model.BusinessObject.BusinessObjectNodeElementKey element)
+		public static global::SAP.Copernicus.Model.BusinessObject.BusinessObject_AssociationElementBasedForeignKeyBusinessObjectNodeElementValuation GetSourceRole(global::SAP.Copernicus.Model.BusinessObjectNodeElementKey element)
 		{
 			// Starts from the key in its target role and returns the valuation at the opposite
 			// end, or null.
@@ -364,7 +364,7 @@ namespace SAP.Copernicus.Model.BusinessObject
 		/// Sets the source element of type <see cref="global::SAP.Copernicus.Model.BusinessObject.BusinessObject_AssociationElementBasedForeignKeyBusinessObjectNodeElementValuation"/>. 
 		/// </summary>
 		[global::System.Diagnostics.DebuggerStepThrough()]
-		public static void SetSourceRole(global::SAP.Copernicus.Model.BusinessObject.BusinessObjectNodeElementKey element, global::SAP.Copernicus.Model.BusinessObject.BusinessObject_AssociationElementBasedForeignKeyBusinessObjectNodeElementValuation newSourceRole)
+		public static void SetSourceRole(global::SAP.Copernicus.Model.BusinessObjectNodeElementKey element, global::SAP.Copernicus.Model.BusinessObject.BusinessObject_AssociationElementBasedForeignKeyBusinessObjectNodeElementValuation newSourceRole)
 		{
 			// Starts from the key side, so the new valuation becomes the element linked to this
 			// key.
@@ -374,16 +374,16 @@ namespace SAP.Copernicus.Model.BusinessObject
 		/// Gets the target element of type <see cref="global::SAP.Copernicus.Model.BusinessObject.BusinessObjectNodeElementKey"/>. 
 		/// </summary>
 		[global::System.Diagnostics.DebuggerStepThrough()]
-		public static global::SAP.Copernicus.Model.BusinessObject.BusinessObjectNodeElementKey GetTargetBusinessObjectNodeElementKey(global::SAP.Copernicus.Model.BusinessObject.BusinessObject_AssociationElementBasedForeignKeyBusinessObjectNodeElementValuation element)
+		public static global::SAP.Copernicus.Model.BusinessObjectNodeElementKey GetTargetBusinessObjectNodeElementKey(global::SAP.Copernicus.Model.BusinessObject.BusinessObject_AssociationElementBasedForeignKeyBusinessObjectNodeElementValuation element)
 		{
 			// Starts from the valuation in SourceRole and returns its target key, or null.
-			return global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetLinkedElement(element, global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject_AssociationElementBasedForeignKeyBusinessObjectNodeElementValuation__TargetBusinessObjectNodeElementKey.SourceRoleDomainRoleId) as global::SAP.Copernicus.Model.BusinessObject.BusinessObjectNodeElementKey;
+			return global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetLinkedElement(element, global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject_AssociationElementBasedForeignKeyBusinessObjectNodeElementValuation__TargetBusinessObjectNodeElementKey.SourceRoleDomainRoleId) as global::SAP.Copernicus.Model.BusinessObjectNodeElementKey;
 		}
 		/// <summary>
 		/// Sets the target element of type <see cref="global::SAP.Copernicus.Model.BusinessObject.BusinessObjectNodeElementKey"/>. 
 		/// </summary>
 		[global::System.Diagnostics.DebuggerStepThrough()]
-		public static void SetTargetBusinessObjectNodeElementKey(global::SAP.Copernicus.Model.BusinessObject.BusinessObject_AssociationElementBasedForeignKeyBusinessObjectNodeElementValuation element, global::SAP.Copernicus.Model.BusinessObject.BusinessObjectNodeElementKey newTargetBusinessObjectNodeElementKey)
+		public static void SetTargetBusinessObjectNodeElementKey(global::SAP.Copernicus.Model.BusinessObject.BusinessObject_AssociationElementBasedForeignKeyBusinessObjectNodeElementValuation element, global::SAP.Copernicus.Model.BusinessObjectNodeElementKey newTargetBusinessObjectNodeElementKey)
 		{
 			// Starts from the valuation side, so the given key becomes its target key.
 			global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.SetLinkedElement(element, global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject_AssociationElementBasedForeignKeyBusinessObjectNodeElementValuation__TargetBusinessObjectNodeElementKey.SourceRoleDomainRoleId, newTargetBusinessObjectNodeElementKey);
@@ -420,7 +420,7 @@ namespace SAP.Copernicus.Model.BusinessObject
 		/// </summary>
 		/// <param name="targetBusinessObjectNodeElementKeyInstance">The instance of the TargetBusinessObjectNodeElementKey to search from.</param>
 		[global::System.Diagnostics.DebuggerStepThrough()]
-		public static global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject_AssociationElementBasedForeignKeyBusinessObjectNodeElementValuation__TargetBusinessObjectNodeElementKey GetLinkToSourceRole(global::SAP.Copernicus.Model.BusinessObject.BusinessObjectNodeElementKey targetBusinessObjectNodeElementKeyInstance)
+		public static global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject_AssociationElementBasedForeignKeyBusinessObjectNodeElementValuation__TargetBusinessObjectNodeElementKey GetLinkToSourceRole(global::SAP.Copernicus.Model.BusinessObjectNodeElementKey targetBusinessObjectNodeElementKeyInstance)
 		{
 			// Looks up links from the key side, using the target-key role id.
 			global::System.Collections.Generic.IList<global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject_AssociationElementBasedForeignKeyBusinessObjectNodeElementValuation__TargetBusinessObjectNodeElementKey> links = global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetElementLinks<global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject_AssociationElementBasedForeignKeyBusinessObjectNodeElementValuation__TargetBusinessObjectNodeElementKey>(targetBusinessObjectNodeElementKeyInstance, global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject_AssociationElementBasedForeignKeyBusinessObjectNodeElementValuation__TargetBusinessObjectNodeElementKey.TargetBusinessObjectNodeElementKeyDomainRoleId);
@@ -437,7 +437,7 @@ namespace SAP.Copernicus.Model.BusinessObject
 		/// Gets all links between the given source and target.
 		/// </summary>
 		[global::System.Diagnostics.DebuggerStepThrough()]
-		public static global::System.Collections.ObjectModel.ReadOnlyCollection<global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject_AssociationElementBasedForeignKeyBusinessObjectNodeElementValuation__TargetBusinessObjectNodeElementKey> GetLinks(global::SAP.Copernicus.Model.BusinessObject.BusinessObject_AssociationElementBasedForeignKeyBusinessObjectNodeElementValuation source, global::SAP.Copernicus.Model.BusinessObject.BusinessObjectNodeElementKey target)
+		public static global::System.Collections.ObjectModel.ReadOnlyCollection<global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject_AssociationElementBasedForeignKeyBusinessObjectNodeElementValuation__TargetBusinessObjectNodeElementKey> GetLinks(global::SAP.Copernicus.Model.BusinessObject.BusinessObject_AssociationElementBasedForeignKeyBusinessObjectNodeElementValuation source, global::SAP.Copernicus.Model.BusinessObjectNodeElementKey target)
 		{
 			// Collects the matches and returns them read-only. The result is empty when nothing
 			// matches.
@@ -462,7 +462,7 @@ namespace SAP.Copernicus.Model.BusinessObject
 		/// Gets the first link between the given source and target, or null.
 		/// </summary>
 		[global::System.Diagnostics.DebuggerStepThrough()]
-		public static global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject_AssociationElementBasedForeignKeyBusinessObjectNodeElementValuation__TargetBusinessObjectNodeElementKey GetLink(global::SAP.Copernicus.Model.BusinessObject.BusinessObject_AssociationElementBasedForeignKeyBusinessObjectNodeElementValuation source, global::SAP.Copernicus.Model.BusinessObject.BusinessObjectNodeElementKey target)
+		public static global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject_AssociationElementBasedForeignKeyBusinessObjectNodeElementValuation__TargetBusinessObjectNodeElementKey GetLink(global::SAP.Copernicus.Model.BusinessObject.BusinessObject_AssociationElementBasedForeignKeyBusinessObjectNodeElementValuation source, global::SAP.Copernicus.Model.BusinessObjectNodeElementKey target)
 		{
 			// Scans only the links that start at the given source.
 			global::System.Collections.Generic.IList<global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject_AssociationElementBasedForeignKeyBusinessObjectNodeElementValuation__TargetBusinessObjectNodeElementKey> links = global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetElementLinks<global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject_AssociationElementBasedForeignKeyBusinessObjectNodeElementValuation__TargetBusinessObjectNodeElementKey>(source, global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject_AssociationElementBasedForeignKeyBusinessObjectNodeElementValuation__TargetBusinessObjectNodeElementKey.SourceRoleDomainRoleId);

@@ -8,7 +8,7 @@ namespace SAP.Copernicus.Model.BusinessObject
     [DomainModelOwner(typeof(global::SAP.Copernicus.Model.MetamodelDomainModel))]
     [EnclosingMetaObjectPartition("SAP.Copernicus.Model.BusinessObject.BusinessObject_Node")]
     [global::System.CLSCompliant(true)]
-    public partial class BusinessObject_Action : global::SAP.Copernicus.Model.BusinessObject.MetaObjectNode
+    public partial class BusinessObject_Action : global::SAP.Copernicus.Model.MetaObjectNode
     {
         #region Constructor, domain class Id
         /// <summary>
@@ -741,7 +741,7 @@ namespace SAP.Copernicus.Model.BusinessObject
         [DomainObjectId("e3497ebe-bbff-4170-9393-5d49faffdf9e")]
         [DisplayNameResource("SAP.Copernicus.Model.BusinessObject.BusinessObject_Action/InstanceMultiplicityCode.DisplayName", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
         [DescriptionResource("SAP.Copernicus.Model.BusinessObject.BusinessObject_Action/InstanceMultiplicityCode.Description", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
-        public global::SAP.Copernicus.Model.BusinessObject.ActionInstanceMultiplicityCodeEnum InstanceMultiplicityCode
+        public global::SAP.Copernicus.Model.ActionInstanceMultiplicityCodeEnum InstanceMultiplicityCode
         {
             [global::System.Diagnostics.DebuggerStepThroughAttribute()]
             get
@@ -759,7 +759,7 @@ namespace SAP.Copernicus.Model.BusinessObject
         /// value is zero. Which member that is depends on how ActionInstanceMultiplicityCodeEnum is
         /// declared.
         /// </summary>
-        private global::SAP.Copernicus.Model.BusinessObject.ActionInstanceMultiplicityCodeEnum instanceMultiplicityCodePropertyStorage;
+        private global::SAP.Copernicus.Model.ActionInstanceMultiplicityCodeEnum instanceMultiplicityCodePropertyStorage;
         /// <summary>
         /// DomainProperty Id for InstanceMultiplicityCode
         /// </summary>
@@ -768,7 +768,7 @@ namespace SAP.Copernicus.Model.BusinessObject
         /// <summary>
         /// DomainProperty ValueHandler for BusinessObject_Action.InstanceMultiplicityCode
         /// </summary>
-        internal sealed partial class InstanceMultiplicityCodePropertyHandler : global::Microsoft.VisualStudio.Modeling.DomainPropertyValueHandler<BusinessObject_Action, global::SAP.Copernicus.Model.BusinessObject.ActionInstanceMultiplicityCodeEnum>
+        internal sealed partial class InstanceMultiplicityCodePropertyHandler : global::Microsoft.VisualStudio.Modeling.DomainPropertyValueHandler<BusinessObject_Action, global::SAP.Copernicus.Model.ActionInstanceMultiplicityCodeEnum>
         {
             private InstanceMultiplicityCodePropertyHandler()
             {
@@ -792,7 +792,7 @@ namespace SAP.Copernicus.Model.BusinessObject
             }
 
             #region Getter
-            public sealed override global::SAP.Copernicus.Model.BusinessObject.ActionInstanceMultiplicityCodeEnum GetValue(BusinessObject_Action element)
+            public sealed override global::SAP.Copernicus.Model.ActionInstanceMultiplicityCodeEnum GetValue(BusinessObject_Action element)
             {
                 if (element == null)
                 {
@@ -802,13 +802,13 @@ namespace SAP.Copernicus.Model.BusinessObject
             }
             #endregion Getter
             #region Setter
-            public sealed override void SetValue(BusinessObject_Action element, global::SAP.Copernicus.Model.BusinessObject.ActionInstanceMultiplicityCodeEnum newValue)
+            public sealed override void SetValue(BusinessObject_Action element, global::SAP.Copernicus.Model.ActionInstanceMultiplicityCodeEnum newValue)
             {
                 if (element == null)
                 {
                     throw new global::System.ArgumentNullException("element");
                 }
-                global::SAP.Copernicus.Model.BusinessObject.ActionInstanceMultiplicityCodeEnum oldValue = GetValue(element);
+                global::SAP.Copernicus.Model.ActionInstanceMultiplicityCodeEnum oldValue = GetValue(element);
                 // Enum values compare by their underlying value, so re-assigning the same code
                 // raises no change events.
                 if (newValue != oldValue)
@@ -1500,7 +1500,7 @@ namespace SAP.Copernicus.Model.BusinessObject
         [DomainObjectId("3116355e-f8cd-4d70-8885-9b6d548a1597")]
         [DisplayNameResource("SAP.Copernicus.Model.BusinessObject.BusinessObject_Action/ActionParameterImplementationTypeCode.DisplayName", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
         [DescriptionResource("SAP.Copernicus.Model.BusinessObject.BusinessObject_Action/ActionParameterImplementationTypeCode.Description", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
-        public global::SAP.Copernicus.Model.BusinessObject.BusinessObjectParameterListImplementationTypeCodeEnum ActionParameterImplementationTypeCode
+        public global::SAP.Copernicus.Model.BusinessObjectParameterListImplementationTypeCodeEnum ActionParameterImplementationTypeCode
         {
             [global::System.Diagnostics.DebuggerStepThroughAttribute()]
             get
@@ -1517,7 +1517,7 @@ namespace SAP.Copernicus.Model.BusinessObject
         /// There is no initializer, so the default is the zero-valued member of
         /// BusinessObjectParameterListImplementationTypeCodeEnum until it is set explicitly.
         /// </summary>
-        private global::SAP.Copernicus.Model.BusinessObject.BusinessObjectParameterListImplementationTypeCodeEnum actionParameterImplementationTypeCodePropertyStorage;
+        private global::SAP.Copernicus.Model.BusinessObjectParameterListImplementationTypeCodeEnum actionParameterImplementationTypeCodePropertyStorage;
         /// <summary>
         /// DomainProperty Id for ActionParameterImplementationTypeCode
         /// </summary>
@@ -1526,7 +1526,7 @@ namespace SAP.Copernicus.Model.BusinessObject
         /// <summary>
         /// DomainProperty ValueHandler for BusinessObject_Action.ActionParameterImplementationTypeCode
         /// </summary>
-        internal sealed partial class ActionParameterImplementationTypeCodePropertyHandler : global::Microsoft.VisualStudio.Modeling.DomainPropertyValueHandler<BusinessObject_Action, global::SAP.Copernicus.Model.BusinessObject.BusinessObjectParameterListImplementationTypeCodeEnum>
+        internal sealed partial class ActionParameterImplementationTypeCodePropertyHandler : global::Microsoft.VisualStudio.Modeling.DomainPropertyValueHandler<BusinessObject_Action, global::SAP.Copernicus.Model.BusinessObjectParameterListImplementationTypeCodeEnum>
         {
             private ActionParameterImplementationTypeCodePropertyHandler()
             {
@@ -1550,7 +1550,7 @@ namespace SAP.Copernicus.Model.BusinessObject
             }
 
             #region Getter
-            public sealed override global::SAP.Copernicus.Model.BusinessObject.BusinessObjectParameterListImplementationTypeCodeEnum GetValue(BusinessObject_Action element)
+            public sealed override global::SAP.Copernicus.Model.BusinessObjectParameterListImplementationTypeCodeEnum GetValue(BusinessObject_Action element)
             {
                 if (element == null)
                 {
@@ -1560,13 +1560,13 @@ namespace SAP.Copernicus.Model.BusinessObject
             }
             #endregion Getter
             #region Setter
-            public sealed override void SetValue(BusinessObject_Action element, global::SAP.Copernicus.Model.BusinessObject.BusinessObjectParameterListImplementationTypeCodeEnum newValue)
+            public sealed override void SetValue(BusinessObject_Action element, global::SAP.Copernicus.Model.BusinessObjectParameterListImplementationTypeCodeEnum newValue)
             {
                 if (element == null)
                 {
                     throw new global::System.ArgumentNullException("element");
                 }
-                global::SAP.Copernicus.Model.BusinessObject.BusinessObjectParameterListImplementationTypeCodeEnum oldValue = GetValue(element);
+                global::SAP.Copernicus.Model.BusinessObjectParameterListImplementationTypeCodeEnum oldValue = GetValue(element);
                 if (newValue != oldValue)
                 {
                     this.ValueChanging(element, oldValue, newValue);
@@ -2254,14 +2254,14 @@ namespace SAP.Copernicus.Model.BusinessObject
         /// <summary>
         /// BusinessObject Action.Key (E__BusinessObject_Action__Key) Source Role
         /// </summary>
-        public virtual global::SAP.Copernicus.Model.BusinessObject.BusinessObjectActionKey Key
+        public virtual global::SAP.Copernicus.Model.BusinessObjectActionKey Key
         {
             [global::System.Diagnostics.DebuggerStepThroughAttribute()]
             get
             {
                 // This returns null both when no Key link exists and when the linked element is
                 // not a BusinessObjectActionKey.
-                return global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetLinkedElement(this, E__BusinessObject_Action__Key.SourceRoleDomainRoleId) as global::SAP.Copernicus.Model.BusinessObject.BusinessObjectActionKey;
+                return global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetLinkedElement(this, E__BusinessObject_Action__Key.SourceRoleDomainRoleId) as global::SAP.Copernicus.Model.BusinessObjectActionKey;
             }
             [global::System.Diagnostics.DebuggerStepThroughAttribute()]
             set
@@ -2276,13 +2276,13 @@ namespace SAP.Copernicus.Model.BusinessObject
         /// <summary>
         /// BusinessObject Action.UUIDKey (E__BusinessObject_Action__UUIDKey) Source Role
         /// </summary>
-        public virtual global::SAP.Copernicus.Model.BusinessObject.MetaObjectUUIDKey UUIDKey
+        public virtual global::SAP.Copernicus.Model.MetaObjectUUIDKey UUIDKey
         {
             [global::System.Diagnostics.DebuggerStepThroughAttribute()]
             get
             {
                 // This returns null when no UUID key is linked.
-                return global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetLinkedElement(this, E__BusinessObject_Action__UUIDKey.SourceRoleDomainRoleId) as global::SAP.Copernicus.Model.BusinessObject.MetaObjectUUIDKey;
+                return global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetLinkedElement(this, E__BusinessObject_Action__UUIDKey.SourceRoleDomainRoleId) as global::SAP.Copernicus.Model.MetaObjectUUIDKey;
             }
             [global::System.Diagnostics.DebuggerStepThroughAttribute()]
             set
@@ -2295,12 +2295,12 @@ namespace SAP.Copernicus.Model.BusinessObject
         /// <summary>
         /// BusinessObject Action.ExtendingBusinessObjectKey (E__BusinessObject_Action__ExtendingBusinessObjectKey) Source Role
         /// </summary>
-        public virtual global::SAP.Copernicus.Model.BusinessObject.MetaObjectKey ExtendingBusinessObjectKey
+        public virtual global::SAP.Copernicus.Model.MetaObjectKey ExtendingBusinessObjectKey
         {
             [global::System.Diagnostics.DebuggerStepThroughAttribute()]
             get
             {
-                return global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetLinkedElement(this, E__BusinessObject_Action__ExtendingBusinessObjectKey.SourceRoleDomainRoleId) as global::SAP.Copernicus.Model.BusinessObject.MetaObjectKey;
+                return global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetLinkedElement(this, E__BusinessObject_Action__ExtendingBusinessObjectKey.SourceRoleDomainRoleId) as global::SAP.Copernicus.Model.MetaObjectKey;
             }
             [global::System.Diagnostics.DebuggerStepThroughAttribute()]
             set
@@ -2313,14 +2313,14 @@ namespace SAP.Copernicus.Model.BusinessObject
         /// <summary>
         /// BusinessObject Action.EnabledIndicator (E__BusinessObject_Action__EnabledIndicator) Source Role
         /// </summary>
-        public virtual global::SAP.Copernicus.Model.BusinessObject.FINALIZABLE_Indicator EnabledIndicator
+        public virtual global::SAP.Copernicus.Model.FINALIZABLE_Indicator EnabledIndicator
         {
             [global::System.Diagnostics.DebuggerStepThroughAttribute()]
             get
             {
                 // This returns null when no indicator is linked. A missing indicator is different
                 // from one that holds false.
-                return global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetLinkedElement(this, E__BusinessObject_Action__EnabledIndicator.SourceRoleDomainRoleId) as global::SAP.Copernicus.Model.BusinessObject.FINALIZABLE_Indicator;
+                return global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetLinkedElement(this, E__BusinessObject_Action__EnabledIndicator.SourceRoleDomainRoleId) as global::SAP.Copernicus.Model.FINALIZABLE_Indicator;
             }
             [global::System.Diagnostics.DebuggerStepThroughAttribute()]
             set
@@ -2333,12 +2333,12 @@ namespace SAP.Copernicus.Model.BusinessObject
         /// <summary>
         /// BusinessObject Action.ReadOnlyOperationIndicator (E__BusinessObject_Action__ReadOnlyOperationIndicator) Source Role
         /// </summary>
-        public virtual global::SAP.Copernicus.Model.BusinessObject.FINALIZABLE_Indicator ReadOnlyOperationIndicator
+        public virtual global::SAP.Copernicus.Model.FINALIZABLE_Indicator ReadOnlyOperationIndicator
         {
             [global::System.Diagnostics.DebuggerStepThroughAttribute()]
             get
             {
-                return global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetLinkedElement(this, E__BusinessObject_Action__ReadOnlyOperationIndicator.SourceRoleDomainRoleId) as global::SAP.Copernicus.Model.BusinessObject.FINALIZABLE_Indicator;
+                return global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetLinkedElement(this, E__BusinessObject_Action__ReadOnlyOperationIndicator.SourceRoleDomainRoleId) as global::SAP.Copernicus.Model.FINALIZABLE_Indicator;
             }
             [global::System.Diagnostics.DebuggerStepThroughAttribute()]
             set
@@ -2351,12 +2351,12 @@ namespace SAP.Copernicus.Model.BusinessObject
         /// <summary>
         /// BusinessObject Action.ActionParameterDataTypeKey (E__BusinessObject_Action__ActionParameterDataTypeKey) Source Role
         /// </summary>
-        public virtual global::SAP.Copernicus.Model.BusinessObject.MetaObjectKey ActionParameterDataTypeKey
+        public virtual global::SAP.Copernicus.Model.MetaObjectKey ActionParameterDataTypeKey
         {
             [global::System.Diagnostics.DebuggerStepThroughAttribute()]
             get
             {
-                return global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetLinkedElement(this, E__BusinessObject_Action__ActionParameterDataTypeKey.SourceRoleDomainRoleId) as global::SAP.Copernicus.Model.BusinessObject.MetaObjectKey;
+                return global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetLinkedElement(this, E__BusinessObject_Action__ActionParameterDataTypeKey.SourceRoleDomainRoleId) as global::SAP.Copernicus.Model.MetaObjectKey;
             }
             [global::System.Diagnostics.DebuggerStepThroughAttribute()]
             set
@@ -2369,12 +2369,12 @@ namespace SAP.Copernicus.Model.BusinessObject
         /// <summary>
         /// BusinessObject Action.UITextKey (E__BusinessObject_Action__UITextKey) Source Role
         /// </summary>
-        public virtual global::SAP.Copernicus.Model.BusinessObject.MetaObjectKey UITextKey
+        public virtual global::SAP.Copernicus.Model.MetaObjectKey UITextKey
         {
             [global::System.Diagnostics.DebuggerStepThroughAttribute()]
             get
             {
-                return global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetLinkedElement(this, E__BusinessObject_Action__UITextKey.SourceRoleDomainRoleId) as global::SAP.Copernicus.Model.BusinessObject.MetaObjectKey;
+                return global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetLinkedElement(this, E__BusinessObject_Action__UITextKey.SourceRoleDomainRoleId) as global::SAP.Copernicus.Model.MetaObjectKey;
             }
             [global::System.Diagnostics.DebuggerStepThroughAttribute()]
             set
@@ -2387,12 +2387,12 @@ namespace SAP.Copernicus.Model.BusinessObject
         /// <summary>
         /// BusinessObject Action.PublicSolutionModel (E__BusinessObject_Action__PublicSolutionModel) Source Role
         /// </summary>
-        public virtual global::SAP.Copernicus.Model.BusinessObject.BusinessObjectActionPublicSolutionModel PublicSolutionModel
+        public virtual global::SAP.Copernicus.Model.BusinessObjectActionPublicSolutionModel PublicSolutionModel
         {
             [global::System.Diagnostics.DebuggerStepThroughAttribute()]
             get
             {
-                return global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetLinkedElement(this, E__BusinessObject_Action__PublicSolutionModel.SourceRoleDomainRoleId) as global::SAP.Copernicus.Model.BusinessObject.BusinessObjectActionPublicSolutionModel;
+                return global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetLinkedElement(this, E__BusinessObject_Action__PublicSolutionModel.SourceRoleDomainRoleId) as global::SAP.Copernicus.Model.BusinessObjectActionPublicSolutionModel;
             }
             [global::System.Diagnostics.DebuggerStepThroughAttribute()]
             set
@@ -2405,12 +2405,12 @@ namespace SAP.Copernicus.Model.BusinessObject
         /// <summary>
         /// BusinessObject Action.SAMSchemaPreconditionExtensibleIndicator (E__BusinessObject_Action__SAMSchemaPreconditionExtensibleIndicator) Source Role
         /// </summary>
-        public virtual global::SAP.Copernicus.Model.BusinessObject.FINALIZABLE_Indicator SAMSchemaPreconditionExtensibleIndicator
+        public virtual global::SAP.Copernicus.Model.FINALIZABLE_Indicator SAMSchemaPreconditionExtensibleIndicator
         {
             [global::System.Diagnostics.DebuggerStepThroughAttribute()]
             get
             {
-                return global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetLinkedElement(this, E__BusinessObject_Action__SAMSchemaPreconditionExtensibleIndicator.SourceRoleDomainRoleId) as global::SAP.Copernicus.Model.BusinessObject.FINALIZABLE_Indicator;
+                return global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetLinkedElement(this, E__BusinessObject_Action__SAMSchemaPreconditionExtensibleIndicator.SourceRoleDomainRoleId) as global::SAP.Copernicus.Model.FINALIZABLE_Indicator;
             }
             [global::System.Diagnostics.DebuggerStepThroughAttribute()]
             set

@@ -16,10 +16,10 @@ namespace SAP.Copernicus.Model.BusinessObject
 	/// </summary>
 	[CLSCompliant(true)]
 	[DomainObjectId("d59123f2-2ff3-4201-aaff-29b56de8899f")]
-	[DomainModelOwner(typeof(global::SAP.Copernicus.Model.BusinessObject.MetamodelDomainModel))]
+	[DomainModelOwner(typeof(global::SAP.Copernicus.Model.MetamodelDomainModel))]
 	[EnclosingMetaObjectPartition("SAP.Copernicus.Model.BusinessObject.BusinessObject_Node")]
-		[DisplayNameResource("SAP.Copernicus.Model.BusinessObject.BusinessObject_ActionSystemMessageType.DisplayName", typeof(global::SAP.Copernicus.Model.BusinessObject.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
-		[DescriptionResource("SAP.Copernicus.Model.BusinessObject.BusinessObject_ActionSystemMessageType.Description", typeof(global::SAP.Copernicus.Model.BusinessObject.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+		[DisplayNameResource("SAP.Copernicus.Model.BusinessObject.BusinessObject_ActionSystemMessageType.DisplayName", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+		[DescriptionResource("SAP.Copernicus.Model.BusinessObject.BusinessObject_ActionSystemMessageType.Description", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
 	public class BusinessObject_ActionSystemMessageType : MetaObjectNode
 	{
 		#region Constructor
@@ -63,8 +63,8 @@ namespace SAP.Copernicus.Model.BusinessObject
 		/// Gets or sets the value of NodeID domain property.
 		/// </summary>
 		[DomainObjectId("a16583b3-052a-4b06-8f2f-974c7dd8bba6")]
-		[DisplayNameResource("SAP.Copernicus.Model.BusinessObject.BusinessObject_ActionSystemMessageType/NodeID.DisplayName", typeof(global::SAP.Copernicus.Model.BusinessObject.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
-		[DescriptionResource("SAP.Copernicus.Model.BusinessObject.BusinessObject_ActionSystemMessageType/NodeID.Description", typeof(global::SAP.Copernicus.Model.BusinessObject.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+		[DisplayNameResource("SAP.Copernicus.Model.BusinessObject.BusinessObject_ActionSystemMessageType/NodeID.DisplayName", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+		[DescriptionResource("SAP.Copernicus.Model.BusinessObject.BusinessObject_ActionSystemMessageType/NodeID.Description", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
 		public global::System.String NodeID
 		{
 			[DebuggerStepThrough]
@@ -159,8 +159,8 @@ namespace SAP.Copernicus.Model.BusinessObject
 		/// Gets or sets the value of ParentNodeID domain property.
 		/// </summary>
 		[DomainObjectId("ef35482f-c2f2-48b4-be06-6177374e79f1")]
-		[DisplayNameResource("SAP.Copernicus.Model.BusinessObject.BusinessObject_ActionSystemMessageType/ParentNodeID.DisplayName", typeof(global::SAP.Copernicus.Model.BusinessObject.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
-		[DescriptionResource("SAP.Copernicus.Model.BusinessObject.BusinessObject_ActionSystemMessageType/ParentNodeID.Description", typeof(global::SAP.Copernicus.Model.BusinessObject.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+		[DisplayNameResource("SAP.Copernicus.Model.BusinessObject.BusinessObject_ActionSystemMessageType/ParentNodeID.DisplayName", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+		[DescriptionResource("SAP.Copernicus.Model.BusinessObject.BusinessObject_ActionSystemMessageType/ParentNodeID.Description", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
 		public global::System.String ParentNodeID
 		{
 			[DebuggerStepThrough]
@@ -250,8 +250,8 @@ namespace SAP.Copernicus.Model.BusinessObject
 		/// Gets or sets the value of RedefinedIndicator domain property.
 		/// </summary>
 		[DomainObjectId("22d3e786-ba30-4d16-84d1-26675cf22ed6")]
-		[DisplayNameResource("SAP.Copernicus.Model.BusinessObject.BusinessObject_ActionSystemMessageType/RedefinedIndicator.DisplayName", typeof(global::SAP.Copernicus.Model.BusinessObject.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
-		[DescriptionResource("SAP.Copernicus.Model.BusinessObject.BusinessObject_ActionSystemMessageType/RedefinedIndicator.Description", typeof(global::SAP.Copernicus.Model.BusinessObject.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+		[DisplayNameResource("SAP.Copernicus.Model.BusinessObject.BusinessObject_ActionSystemMessageType/RedefinedIndicator.DisplayName", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+		[DescriptionResource("SAP.Copernicus.Model.BusinessObject.BusinessObject_ActionSystemMessageType/RedefinedIndicator.Description", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
 		public global::System.Boolean RedefinedIndicator
 		{
 			[DebuggerStepThrough]
@@ -340,8 +340,8 @@ namespace SAP.Copernicus.Model.BusinessObject
 		/// Gets or sets the value of DisabledIndicator domain property.
 		/// </summary>
 		[DomainObjectId("8ae1cde6-7607-4992-8063-fe08ae480b75")]
-		[DisplayNameResource("SAP.Copernicus.Model.BusinessObject.BusinessObject_ActionSystemMessageType/DisabledIndicator.DisplayName", typeof(global::SAP.Copernicus.Model.BusinessObject.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
-		[DescriptionResource("SAP.Copernicus.Model.BusinessObject.BusinessObject_ActionSystemMessageType/DisabledIndicator.Description", typeof(global::SAP.Copernicus.Model.BusinessObject.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+		[DisplayNameResource("SAP.Copernicus.Model.BusinessObject.BusinessObject_ActionSystemMessageType/DisabledIndicator.DisplayName", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+		[DescriptionResource("SAP.Copernicus.Model.BusinessObject.BusinessObject_ActionSystemMessageType/DisabledIndicator.Description", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
 		public global::System.Boolean DisabledIndicator
 		{
 			[DebuggerStepThrough]
@@ -430,8 +430,8 @@ namespace SAP.Copernicus.Model.BusinessObject
 		/// Gets or sets the value of RootNodeID domain property.
 		/// </summary>
 		[DomainObjectId("acde2a2e-7de3-4b46-96f9-fc81cc7d80d6")]
-		[DisplayNameResource("SAP.Copernicus.Model.BusinessObject.BusinessObject_ActionSystemMessageType/RootNodeID.DisplayName", typeof(global::SAP.Copernicus.Model.BusinessObject.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
-		[DescriptionResource("SAP.Copernicus.Model.BusinessObject.BusinessObject_ActionSystemMessageType/RootNodeID.Description", typeof(global::SAP.Copernicus.Model.BusinessObject.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+		[DisplayNameResource("SAP.Copernicus.Model.BusinessObject.BusinessObject_ActionSystemMessageType/RootNodeID.DisplayName", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+		[DescriptionResource("SAP.Copernicus.Model.BusinessObject.BusinessObject_ActionSystemMessageType/RootNodeID.Description", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
 		public global::System.String RootNodeID
 		{
 			[DebuggerStepThrough]
@@ -512,12 +512,12 @@ namespace SAP.Copernicus.Model.BusinessObject
 		/// <summary>
 		/// DomainRole UUIDKey (Key is UUIDKey).
 		/// </summary>
-	public virtual global::SAP.Copernicus.Model.BusinessObject.MetaObjectUUIDKey UUIDKey
+	public virtual global::SAP.Copernicus.Model.MetaObjectUUIDKey UUIDKey
 	{
 		// The "as" cast yields null both when no element is linked and when the linked element is
 		// not a MetaObjectUUIDKey.
 		[DebuggerStepThrough]
-		get { return DomainRoleInfo.GetLinkedElement(this, E__BusinessObject_ActionSystemMessageType__UUIDKey.SourceRoleDomainRoleId) as global::SAP.Copernicus.Model.BusinessObject.MetaObjectUUIDKey; }
+		get { return DomainRoleInfo.GetLinkedElement(this, E__BusinessObject_ActionSystemMessageType__UUIDKey.SourceRoleDomainRoleId) as global::SAP.Copernicus.Model.MetaObjectUUIDKey; }
 		// Assigning through DomainRoleInfo changes the link in the store, so it has to happen
 		// inside a transaction.
 		[DebuggerStepThrough]
@@ -528,12 +528,12 @@ namespace SAP.Copernicus.Model.BusinessObject
 		/// <summary>
 		/// DomainRole ExtendingBusinessObjectKey (Key is ExtendingBusinessObjectKey).
 		/// </summary>
-	public virtual global::SAP.Copernicus.Model.BusinessObject.MetaObjectKey ExtendingBusinessObjectKey
+	public virtual global::SAP.Copernicus.Model.MetaObjectKey ExtendingBusinessObjectKey
 	{
 		// The result is null when no element is linked or the linked element is not a
 		// MetaObjectKey.
 		[DebuggerStepThrough]
-		get { return DomainRoleInfo.GetLinkedElement(this, E__BusinessObject_ActionSystemMessageType__ExtendingBusinessObjectKey.SourceRoleDomainRoleId) as global::SAP.Copernicus.Model.BusinessObject.MetaObjectKey; }
+		get { return DomainRoleInfo.GetLinkedElement(this, E__BusinessObject_ActionSystemMessageType__ExtendingBusinessObjectKey.SourceRoleDomainRoleId) as global::SAP.Copernicus.Model.MetaObjectKey; }
 		[DebuggerStepThrough]
 		set { DomainRoleInfo.SetLinkedElement(this, E__BusinessObject_ActionSystemMessageType__ExtendingBusinessObjectKey.SourceRoleDomainRoleId, value); }
 	}
@@ -542,11 +542,11 @@ namespace SAP.Copernicus.Model.BusinessObject
 		/// <summary>
 		/// DomainRole Key (Key is Key).
 		/// </summary>
-	public virtual global::SAP.Copernicus.Model.BusinessObject.BusinessObjectActionSystemMessageTypeKey Key
+	public virtual global::SAP.Copernicus.Model.BusinessObjectActionSystemMessageTypeKey Key
 	{
 		// Key drives both cross-model lookups below; when it is null, both lookups return null.
 		[DebuggerStepThrough]
-		get { return DomainRoleInfo.GetLinkedElement(this, E__BusinessObject_ActionSystemMessageType__Key.SourceRoleDomainRoleId) as global::SAP.Copernicus.Model.BusinessObject.BusinessObjectActionSystemMessageTypeKey; }
+		get { return DomainRoleInfo.GetLinkedElement(this, E__BusinessObject_ActionSystemMessageType__Key.SourceRoleDomainRoleId) as global::SAP.Copernicus.Model.BusinessObjectActionSystemMessageTypeKey; }
 		// Changing Key can change the proxy names read by the cross-model getters. Their caches
 		// are rechecked on the next read.
 		[DebuggerStepThrough]

@@ -683,7 +683,7 @@ namespace SAP.Copernicus.Model.BusinessObject
 		[Microsoft.VisualStudio.Modeling.DomainObjectId("4e03d3e0-b669-451b-b0ab-278a1a430b44")]
 		[Microsoft.VisualStudio.Modeling.Design.DescriptionResource("SAP.Copernicus.Model.BusinessObject.BusinessObject_Association/CategoryCode.Description", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
 		[Microsoft.VisualStudio.Modeling.Design.DisplayNameResource("SAP.Copernicus.Model.BusinessObject.BusinessObject_Association/CategoryCode.DisplayName", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
-		public global::SAP.Copernicus.Model.BusinessObject.BusinessObjectAssociationCategoryCodeEnum CategoryCode
+		public global::SAP.Copernicus.Model.BusinessObjectAssociationCategoryCodeEnum CategoryCode
 		{
 			[global::System.Diagnostics.DebuggerStepThrough]
 			get
@@ -699,12 +699,12 @@ namespace SAP.Copernicus.Model.BusinessObject
 		/// <summary>
 		/// An unset enum field holds the member whose underlying value is 0.
 		/// </summary>
-		private global::SAP.Copernicus.Model.BusinessObject.BusinessObjectAssociationCategoryCodeEnum categoryCodePropertyStorage;
+		private global::SAP.Copernicus.Model.BusinessObjectAssociationCategoryCodeEnum categoryCodePropertyStorage;
 
 		/// <summary>
 		/// Value handler for the BusinessObject_Association.CategoryCode domain property.
 		/// </summary>
-		internal sealed class CategoryCodePropertyHandler : global::Microsoft.VisualStudio.Modeling.DomainPropertyValueHandler<global::SAP.Copernicus.Model.BusinessObject.BusinessObject_Association, global::SAP.Copernicus.Model.BusinessObject.BusinessObjectAssociationCategoryCodeEnum>
+		internal sealed class CategoryCodePropertyHandler : global::Microsoft.VisualStudio.Modeling.DomainPropertyValueHandler<global::SAP.Copernicus.Model.BusinessObject.BusinessObject_Association, global::SAP.Copernicus.Model.BusinessObjectAssociationCategoryCodeEnum>
 		{
 			private CategoryCodePropertyHandler() { }
 
@@ -719,17 +719,17 @@ namespace SAP.Copernicus.Model.BusinessObject
 				}
 			}
 
-			public sealed override global::SAP.Copernicus.Model.BusinessObject.BusinessObjectAssociationCategoryCodeEnum GetValue(global::SAP.Copernicus.Model.BusinessObject.BusinessObject_Association element)
+			public sealed override global::SAP.Copernicus.Model.BusinessObjectAssociationCategoryCodeEnum GetValue(global::SAP.Copernicus.Model.BusinessObject.BusinessObject_Association element)
 			{
 				if (element == null) throw new global::System.ArgumentNullException("element");
 				return element.categoryCodePropertyStorage;
 			}
 
-			public sealed override void SetValue(global::SAP.Copernicus.Model.BusinessObject.BusinessObject_Association element, global::SAP.Copernicus.Model.BusinessObject.BusinessObjectAssociationCategoryCodeEnum newValue)
+			public sealed override void SetValue(global::SAP.Copernicus.Model.BusinessObject.BusinessObject_Association element, global::SAP.Copernicus.Model.BusinessObjectAssociationCategoryCodeEnum newValue)
 			{
 				if (element == null) throw new global::System.ArgumentNullException("element");
 
-				global::SAP.Copernicus.Model.BusinessObject.BusinessObjectAssociationCategoryCodeEnum oldValue = GetValue(element);
+				global::SAP.Copernicus.Model.BusinessObjectAssociationCategoryCodeEnum oldValue = GetValue(element);
 				if (newValue != oldValue)
 				{
 					ValueChanging(element, oldValue, newValue);
@@ -746,7 +746,7 @@ namespace SAP.Copernicus.Model.BusinessObject
 		[Microsoft.VisualStudio.Modeling.DomainObjectId("3215ffee-8206-42f8-adb8-5f469eaa31b7")]
 		[Microsoft.VisualStudio.Modeling.Design.DescriptionResource("SAP.Copernicus.Model.BusinessObject.BusinessObject_Association/TypeCode.Description", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
 		[Microsoft.VisualStudio.Modeling.Design.DisplayNameResource("SAP.Copernicus.Model.BusinessObject.BusinessObject_Association/TypeCode.DisplayName", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
-		public global::SAP.Copernicus.Model.BusinessObject.BusinessObjectAssociationTypeCodeEnum TypeCode
+		public global::SAP.Copernicus.Model.BusinessObjectAssociationTypeCodeEnum TypeCode
 		{
 			[global::System.Diagnostics.DebuggerStepThrough]
 			get
@@ -759,12 +759,12 @@ namespace SAP.Copernicus.Model.BusinessObject
 				global::SAP.Copernicus.Model.BusinessObject.BusinessObject_Association.TypeCodePropertyHandler.Instance.SetValue(this, value);
 			}
 		}
-		private global::SAP.Copernicus.Model.BusinessObject.BusinessObjectAssociationTypeCodeEnum typeCodePropertyStorage;
+		private global::SAP.Copernicus.Model.BusinessObjectAssociationTypeCodeEnum typeCodePropertyStorage;
 
 		/// <summary>
 		/// Value handler for the BusinessObject_Association.TypeCode domain property.
 		/// </summary>
-		internal sealed class TypeCodePropertyHandler : global::Microsoft.VisualStudio.Modeling.DomainPropertyValueHandler<global::SAP.Copernicus.Model.BusinessObject.BusinessObject_Association, global::SAP.Copernicus.Model.BusinessObject.BusinessObjectAssociationTypeCodeEnum>
+		internal sealed class TypeCodePropertyHandler : global::Microsoft.VisualStudio.Modeling.DomainPropertyValueHandler<global::SAP.Copernicus.Model.BusinessObject.BusinessObject_Association, global::SAP.Copernicus.Model.BusinessObjectAssociationTypeCodeEnum>
 		{
 			private TypeCodePropertyHandler() { }
 
@@ -779,17 +779,17 @@ namespace SAP.Copernicus.Model.BusinessObject
 				}
 			}
 
-			public sealed override global::SAP.Copernicus.Model.BusinessObject.BusinessObjectAssociationTypeCodeEnum GetValue(global::SAP.Copernicus.Model.BusinessObject.BusinessObject_Association element)
+			public sealed override global::SAP.Copernicus.Model.BusinessObjectAssociationTypeCodeEnum GetValue(global::SAP.Copernicus.Model.BusinessObject.BusinessObject_Association element)
 			{
 				if (element == null) throw new global::System.ArgumentNullException("element");
 				return element.typeCodePropertyStorage;
 			}
 
-			public sealed override void SetValue(global::SAP.Copernicus.Model.BusinessObject.BusinessObject_Association element, global::SAP.Copernicus.Model.BusinessObject.BusinessObjectAssociationTypeCodeEnum newValue)
+			public sealed override void SetValue(global::SAP.Copernicus.Model.BusinessObject.BusinessObject_Association element, global::SAP.Copernicus.Model.BusinessObjectAssociationTypeCodeEnum newValue)
 			{
 				if (element == null) throw new global::System.ArgumentNullException("element");
 
-				global::SAP.Copernicus.Model.BusinessObject.BusinessObjectAssociationTypeCodeEnum oldValue = GetValue(element);
+				global::SAP.Copernicus.Model.BusinessObjectAssociationTypeCodeEnum oldValue = GetValue(element);
 				if (newValue != oldValue)
 				{
 					ValueChanging(element, oldValue, newValue);
@@ -806,7 +806,7 @@ namespace SAP.Copernicus.Model.BusinessObject
 		[Microsoft.VisualStudio.Modeling.DomainObjectId("54309f13-c703-48ac-bcdd-a24639875c33")]
 		[Microsoft.VisualStudio.Modeling.Design.DescriptionResource("SAP.Copernicus.Model.BusinessObject.BusinessObject_Association/ImplementationTypeCode.Description", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
 		[Microsoft.VisualStudio.Modeling.Design.DisplayNameResource("SAP.Copernicus.Model.BusinessObject.BusinessObject_Association/ImplementationTypeCode.DisplayName", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
-		public global::SAP.Copernicus.Model.BusinessObject.BusinessObjectAssociationImplementationTypeCodeEnum ImplementationTypeCode
+		public global::SAP.Copernicus.Model.BusinessObjectAssociationImplementationTypeCodeEnum ImplementationTypeCode
 		{
 			[global::System.Diagnostics.DebuggerStepThrough]
 			get
@@ -819,12 +819,12 @@ namespace SAP.Copernicus.Model.BusinessObject
 				global::SAP.Copernicus.Model.BusinessObject.BusinessObject_Association.ImplementationTypeCodePropertyHandler.Instance.SetValue(this, value);
 			}
 		}
-		private global::SAP.Copernicus.Model.BusinessObject.BusinessObjectAssociationImplementationTypeCodeEnum implementationTypeCodePropertyStorage;
+		private global::SAP.Copernicus.Model.BusinessObjectAssociationImplementationTypeCodeEnum implementationTypeCodePropertyStorage;
 
 		/// <summary>
 		/// Value handler for the BusinessObject_Association.ImplementationTypeCode domain property.
 		/// </summary>
-		internal sealed class ImplementationTypeCodePropertyHandler : global::Microsoft.VisualStudio.Modeling.DomainPropertyValueHandler<global::SAP.Copernicus.Model.BusinessObject.BusinessObject_Association, global::SAP.Copernicus.Model.BusinessObject.BusinessObjectAssociationImplementationTypeCodeEnum>
+		internal sealed class ImplementationTypeCodePropertyHandler : global::Microsoft.VisualStudio.Modeling.DomainPropertyValueHandler<global::SAP.Copernicus.Model.BusinessObject.BusinessObject_Association, global::SAP.Copernicus.Model.BusinessObjectAssociationImplementationTypeCodeEnum>
 		{
 			private ImplementationTypeCodePropertyHandler() { }
 
@@ -839,17 +839,17 @@ namespace SAP.Copernicus.Model.BusinessObject
 				}
 			}
 
-			public sealed override global::SAP.Copernicus.Model.BusinessObject.BusinessObjectAssociationImplementationTypeCodeEnum GetValue(global::SAP.Copernicus.Model.BusinessObject.BusinessObject_Association element)
+			public sealed override global::SAP.Copernicus.Model.BusinessObjectAssociationImplementationTypeCodeEnum GetValue(global::SAP.Copernicus.Model.BusinessObject.BusinessObject_Association element)
 			{
 				if (element == null) throw new global::System.ArgumentNullException("element");
 				return element.implementationTypeCodePropertyStorage;
 			}
 
-			public sealed override void SetValue(global::SAP.Copernicus.Model.BusinessObject.BusinessObject_Association element, global::SAP.Copernicus.Model.BusinessObject.BusinessObjectAssociationImplementationTypeCodeEnum newValue)
+			public sealed override void SetValue(global::SAP.Copernicus.Model.BusinessObject.BusinessObject_Association element, global::SAP.Copernicus.Model.BusinessObjectAssociationImplementationTypeCodeEnum newValue)
 			{
 				if (element == null) throw new global::System.ArgumentNullException("element");
 
-				global::SAP.Copernicus.Model.BusinessObject.BusinessObjectAssociationImplementationTypeCodeEnum oldValue = GetValue(element);
+				global::SAP.Copernicus.Model.BusinessObjectAssociationImplementationTypeCodeEnum oldValue = GetValue(element);
 				if (newValue != oldValue)
 				{
 					ValueChanging(element, oldValue, newValue);
@@ -866,7 +866,7 @@ namespace SAP.Copernicus.Model.BusinessObject
 		[Microsoft.VisualStudio.Modeling.DomainObjectId("a3787f15-69e9-4ebf-a423-b0741ecb8cbc")]
 		[Microsoft.VisualStudio.Modeling.Design.DescriptionResource("SAP.Copernicus.Model.BusinessObject.BusinessObject_Association/TransactionalTargetAssociationMultiplicityCode.Description", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
 		[Microsoft.VisualStudio.Modeling.Design.DisplayNameResource("SAP.Copernicus.Model.BusinessObject.BusinessObject_Association/TransactionalTargetAssociationMultiplicityCode.DisplayName", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
-		public global::SAP.Copernicus.Model.BusinessObject.AssociationMultiplicityCodeEnum TransactionalTargetAssociationMultiplicityCode
+		public global::SAP.Copernicus.Model.AssociationMultiplicityCodeEnum TransactionalTargetAssociationMultiplicityCode
 		{
 			[global::System.Diagnostics.DebuggerStepThrough]
 			get
@@ -879,12 +879,12 @@ namespace SAP.Copernicus.Model.BusinessObject
 				global::SAP.Copernicus.Model.BusinessObject.BusinessObject_Association.TransactionalTargetAssociationMultiplicityCodePropertyHandler.Instance.SetValue(this, value);
 			}
 		}
-		private global::SAP.Copernicus.Model.BusinessObject.AssociationMultiplicityCodeEnum transactionalTargetAssociationMultiplicityCodePropertyStorage;
+		private global::SAP.Copernicus.Model.AssociationMultiplicityCodeEnum transactionalTargetAssociationMultiplicityCodePropertyStorage;
 
 		/// <summary>
 		/// Value handler for the BusinessObject_Association.TransactionalTargetAssociationMultiplicityCode domain property.
 		/// </summary>
-		internal sealed class TransactionalTargetAssociationMultiplicityCodePropertyHandler : global::Microsoft.VisualStudio.Modeling.DomainPropertyValueHandler<global::SAP.Copernicus.Model.BusinessObject.BusinessObject_Association, global::SAP.Copernicus.Model.BusinessObject.AssociationMultiplicityCodeEnum>
+		internal sealed class TransactionalTargetAssociationMultiplicityCodePropertyHandler : global::Microsoft.VisualStudio.Modeling.DomainPropertyValueHandler<global::SAP.Copernicus.Model.BusinessObject.BusinessObject_Association, global::SAP.Copernicus.Model.AssociationMultiplicityCodeEnum>
 		{
 			private TransactionalTargetAssociationMultiplicityCodePropertyHandler() { }
 
@@ -899,17 +899,17 @@ namespace SAP.Copernicus.Model.BusinessObject
 				}
 			}
 
-			public sealed override global::SAP.Copernicus.Model.BusinessObject.AssociationMultiplicityCodeEnum GetValue(global::SAP.Copernicus.Model.BusinessObject.BusinessObject_Association element)
+			public sealed override global::SAP.Copernicus.Model.AssociationMultiplicityCodeEnum GetValue(global::SAP.Copernicus.Model.BusinessObject.BusinessObject_Association element)
 			{
 				if (element == null) throw new global::System.ArgumentNullException("element");
 				return element.transactionalTargetAssociationMultiplicityCodePropertyStorage;
 			}
 
-			public sealed override void SetValue(global::SAP.Copernicus.Model.BusinessObject.BusinessObject_Association element, global::SAP.Copernicus.Model.BusinessObject.AssociationMultiplicityCodeEnum newValue)
+			public sealed override void SetValue(global::SAP.Copernicus.Model.BusinessObject.BusinessObject_Association element, global::SAP.Copernicus.Model.AssociationMultiplicityCodeEnum newValue)
 			{
 				if (element == null) throw new global::System.ArgumentNullException("element");
 
-				global::SAP.Copernicus.Model.BusinessObject.AssociationMultiplicityCodeEnum oldValue = GetValue(element);
+				global::SAP.Copernicus.Model.AssociationMultiplicityCodeEnum oldValue = GetValue(element);
 				if (newValue != oldValue)
 				{
 					ValueChanging(element, oldValue, newValue);
@@ -926,7 +926,7 @@ namespace SAP.Copernicus.Model.BusinessObject
 		[Microsoft.VisualStudio.Modeling.DomainObjectId("83ec0f6d-10b2-44d5-91d8-517767645528")]
 		[Microsoft.VisualStudio.Modeling.Design.DescriptionResource("SAP.Copernicus.Model.BusinessObject.BusinessObject_Association/FinalizeSourceAssociationMultiplicityCode.Description", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
 		[Microsoft.VisualStudio.Modeling.Design.DisplayNameResource("SAP.Copernicus.Model.BusinessObject.BusinessObject_Association/FinalizeSourceAssociationMultiplicityCode.DisplayName", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
-		public global::SAP.Copernicus.Model.BusinessObject.AssociationMultiplicityCodeEnum FinalizeSourceAssociationMultiplicityCode
+		public global::SAP.Copernicus.Model.AssociationMultiplicityCodeEnum FinalizeSourceAssociationMultiplicityCode
 		{
 			[global::System.Diagnostics.DebuggerStepThrough]
 			get
@@ -939,12 +939,12 @@ namespace SAP.Copernicus.Model.BusinessObject
 				global::SAP.Copernicus.Model.BusinessObject.BusinessObject_Association.FinalizeSourceAssociationMultiplicityCodePropertyHandler.Instance.SetValue(this, value);
 			}
 		}
-		private global::SAP.Copernicus.Model.BusinessObject.AssociationMultiplicityCodeEnum finalizeSourceAssociationMultiplicityCodePropertyStorage;
+		private global::SAP.Copernicus.Model.AssociationMultiplicityCodeEnum finalizeSourceAssociationMultiplicityCodePropertyStorage;
 
 		/// <summary>
 		/// Value handler for the BusinessObject_Association.FinalizeSourceAssociationMultiplicityCode domain property.
 		/// </summary>
-		internal sealed class FinalizeSourceAssociationMultiplicityCodePropertyHandler : global::Microsoft.VisualStudio.Modeling.DomainPropertyValueHandler<global::SAP.Copernicus.Model.BusinessObject.BusinessObject_Association, global::SAP.Copernicus.Model.BusinessObject.AssociationMultiplicityCodeEnum>
+		internal sealed class FinalizeSourceAssociationMultiplicityCodePropertyHandler : global::Microsoft.VisualStudio.Modeling.DomainPropertyValueHandler<global::SAP.Copernicus.Model.BusinessObject.BusinessObject_Association, global::SAP.Copernicus.Model.AssociationMultiplicityCodeEnum>
 		{
 			private FinalizeSourceAssociationMultiplicityCodePropertyHandler() { }
 
@@ -959,17 +959,17 @@ namespace SAP.Copernicus.Model.BusinessObject
 				}
 			}
 
-			public sealed override global::SAP.Copernicus.Model.BusinessObject.AssociationMultiplicityCodeEnum GetValue(global::SAP.Copernicus.Model.BusinessObject.BusinessObject_Association element)
+			public sealed override global::SAP.Copernicus.Model.AssociationMultiplicityCodeEnum GetValue(global::SAP.Copernicus.Model.BusinessObject.BusinessObject_Association element)
 			{
 				if (element == null) throw new global::System.ArgumentNullException("element");
 				return element.finalizeSourceAssociationMultiplicityCodePropertyStorage;
 			}
 
-			public sealed override void SetValue(global::SAP.Copernicus.Model.BusinessObject.BusinessObject_Association element, global::SAP.Copernicus.Model.BusinessObject.AssociationMultiplicityCodeEnum newValue)
+			public sealed override void SetValue(global::SAP.Copernicus.Model.BusinessObject.BusinessObject_Association element, global::SAP.Copernicus.Model.AssociationMultiplicityCodeEnum newValue)
 			{
 				if (element == null) throw new global::System.ArgumentNullException("element");
 
-				global::SAP.Copernicus.Model.BusinessObject.AssociationMultiplicityCodeEnum oldValue = GetValue(element);
+				global::SAP.Copernicus.Model.AssociationMultiplicityCodeEnum oldValue = GetValue(element);
 				if (newValue != oldValue)
 				{
 					ValueChanging(element, oldValue, newValue);
@@ -986,7 +986,7 @@ namespace SAP.Copernicus.Model.BusinessObject
 		[Microsoft.VisualStudio.Modeling.DomainObjectId("b7a825e2-dccb-45b3-9c06-34d21c557861")]
 		[Microsoft.VisualStudio.Modeling.Design.DescriptionResource("SAP.Copernicus.Model.BusinessObject.BusinessObject_Association/FinalizeTargetAssociationMultiplicityCode.Description", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
 		[Microsoft.VisualStudio.Modeling.Design.DisplayNameResource("SAP.Copernicus.Model.BusinessObject.BusinessObject_Association/FinalizeTargetAssociationMultiplicityCode.DisplayName", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
-		public global::SAP.Copernicus.Model.BusinessObject.AssociationMultiplicityCodeEnum FinalizeTargetAssociationMultiplicityCode
+		public global::SAP.Copernicus.Model.AssociationMultiplicityCodeEnum FinalizeTargetAssociationMultiplicityCode
 		{
 			[global::System.Diagnostics.DebuggerStepThrough]
 			get
@@ -999,12 +999,12 @@ namespace SAP.Copernicus.Model.BusinessObject
 				global::SAP.Copernicus.Model.BusinessObject.BusinessObject_Association.FinalizeTargetAssociationMultiplicityCodePropertyHandler.Instance.SetValue(this, value);
 			}
 		}
-		private global::SAP.Copernicus.Model.BusinessObject.AssociationMultiplicityCodeEnum finalizeTargetAssociationMultiplicityCodePropertyStorage;
+		private global::SAP.Copernicus.Model.AssociationMultiplicityCodeEnum finalizeTargetAssociationMultiplicityCodePropertyStorage;
 
 		/// <summary>
 		/// Value handler for the BusinessObject_Association.FinalizeTargetAssociationMultiplicityCode domain property.
 		/// </summary>
-		internal sealed class FinalizeTargetAssociationMultiplicityCodePropertyHandler : global::Microsoft.VisualStudio.Modeling.DomainPropertyValueHandler<global::SAP.Copernicus.Model.BusinessObject.BusinessObject_Association, global::SAP.Copernicus.Model.BusinessObject.AssociationMultiplicityCodeEnum>
+		internal sealed class FinalizeTargetAssociationMultiplicityCodePropertyHandler : global::Microsoft.VisualStudio.Modeling.DomainPropertyValueHandler<global::SAP.Copernicus.Model.BusinessObject.BusinessObject_Association, global::SAP.Copernicus.Model.AssociationMultiplicityCodeEnum>
 		{
 			private FinalizeTargetAssociationMultiplicityCodePropertyHandler() { }
 
@@ -1019,17 +1019,17 @@ namespace SAP.Copernicus.Model.BusinessObject
 				}
 			}
 
-			public sealed override global::SAP.Copernicus.Model.BusinessObject.AssociationMultiplicityCodeEnum GetValue(global::SAP.Copernicus.Model.BusinessObject.BusinessObject_Association element)
+			public sealed override global::SAP.Copernicus.Model.AssociationMultiplicityCodeEnum GetValue(global::SAP.Copernicus.Model.BusinessObject.BusinessObject_Association element)
 			{
 				if (element == null) throw new global::System.ArgumentNullException("element");
 				return element.finalizeTargetAssociationMultiplicityCodePropertyStorage;
 			}
 
-			public sealed override void SetValue(global::SAP.Copernicus.Model.BusinessObject.BusinessObject_Association element, global::SAP.Copernicus.Model.BusinessObject.AssociationMultiplicityCodeEnum newValue)
+			public sealed override void SetValue(global::SAP.Copernicus.Model.BusinessObject.BusinessObject_Association element, global::SAP.Copernicus.Model.AssociationMultiplicityCodeEnum newValue)
 			{
 				if (element == null) throw new global::System.ArgumentNullException("element");
 
-				global::SAP.Copernicus.Model.BusinessObject.AssociationMultiplicityCodeEnum oldValue = GetValue(element);
+				global::SAP.Copernicus.Model.AssociationMultiplicityCodeEnum oldValue = GetValue(element);
 				if (newValue != oldValue)
 				{
 					ValueChanging(element, oldValue, newValue);
@@ -1046,7 +1046,7 @@ namespace SAP.Copernicus.Model.BusinessObject
 		[Microsoft.VisualStudio.Modeling.DomainObjectId("a8d33d5f-b629-4797-949f-f492eed157b5")]
 		[Microsoft.VisualStudio.Modeling.Design.DescriptionResource("SAP.Copernicus.Model.BusinessObject.BusinessObject_Association/ConsistencySourceAssociationMultiplicityCode.Description", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
 		[Microsoft.VisualStudio.Modeling.Design.DisplayNameResource("SAP.Copernicus.Model.BusinessObject.BusinessObject_Association/ConsistencySourceAssociationMultiplicityCode.DisplayName", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
-		public global::SAP.Copernicus.Model.BusinessObject.AssociationMultiplicityCodeEnum ConsistencySourceAssociationMultiplicityCode
+		public global::SAP.Copernicus.Model.AssociationMultiplicityCodeEnum ConsistencySourceAssociationMultiplicityCode
 		{
 			[global::System.Diagnostics.DebuggerStepThrough]
 			get
@@ -1059,12 +1059,12 @@ namespace SAP.Copernicus.Model.BusinessObject
 				global::SAP.Copernicus.Model.BusinessObject.BusinessObject_Association.ConsistencySourceAssociationMultiplicityCodePropertyHandler.Instance.SetValue(this, value);
 			}
 		}
-		private global::SAP.Copernicus.Model.BusinessObject.AssociationMultiplicityCodeEnum consistencySourceAssociationMultiplicityCodePropertyStorage;
+		private global::SAP.Copernicus.Model.AssociationMultiplicityCodeEnum consistencySourceAssociationMultiplicityCodePropertyStorage;
 
 		/// <summary>
 		/// Value handler for the BusinessObject_Association.ConsistencySourceAssociationMultiplicityCode domain property.
 		/// </summary>
-		internal sealed class ConsistencySourceAssociationMultiplicityCodePropertyHandler : global::Microsoft.VisualStudio.Modeling.DomainPropertyValueHandler<global::SAP.Copernicus.Model.BusinessObject.BusinessObject_Association, global::SAP.Copernicus.Model.BusinessObject.AssociationMultiplicityCodeEnum>
+		internal sealed class ConsistencySourceAssociationMultiplicityCodePropertyHandler : global::Microsoft.VisualStudio.Modeling.DomainPropertyValueHandler<global::SAP.Copernicus.Model.BusinessObject.BusinessObject_Association, global::SAP.Copernicus.Model.AssociationMultiplicityCodeEnum>
 		{
 			private ConsistencySourceAssociationMultiplicityCodePropertyHandler() { }
 
@@ -1079,17 +1079,17 @@ namespace SAP.Copernicus.Model.BusinessObject
 				}
 			}
 
-			public sealed override global::SAP.Copernicus.Model.BusinessObject.AssociationMultiplicityCodeEnum GetValue(global::SAP.Copernicus.Model.BusinessObject.BusinessObject_Association element)
+			public sealed override global::SAP.Copernicus.Model.AssociationMultiplicityCodeEnum GetValue(global::SAP.Copernicus.Model.BusinessObject.BusinessObject_Association element)
 			{
 				if (element == null) throw new global::System.ArgumentNullException("element");
 				return element.consistencySourceAssociationMultiplicityCodePropertyStorage;
 			}
 
-			public sealed override void SetValue(global::SAP.Copernicus.Model.BusinessObject.BusinessObject_Association element, global::SAP.Copernicus.Model.BusinessObject.AssociationMultiplicityCodeEnum newValue)
+			public sealed override void SetValue(global::SAP.Copernicus.Model.BusinessObject.BusinessObject_Association element, global::SAP.Copernicus.Model.AssociationMultiplicityCodeEnum newValue)
 			{
 				if (element == null) throw new global::System.ArgumentNullException("element");
 
-				global::SAP.Copernicus.Model.BusinessObject.AssociationMultiplicityCodeEnum oldValue = GetValue(element);
+				global::SAP.Copernicus.Model.AssociationMultiplicityCodeEnum oldValue = GetValue(element);
 				if (newValue != oldValue)
 				{
 					ValueChanging(element, oldValue, newValue);
@@ -1106,7 +1106,7 @@ namespace SAP.Copernicus.Model.BusinessObject
 		[Microsoft.VisualStudio.Modeling.DomainObjectId("99d916b1-d352-4068-9702-dd1282e86c4a")]
 		[Microsoft.VisualStudio.Modeling.Design.DescriptionResource("SAP.Copernicus.Model.BusinessObject.BusinessObject_Association/ConsistencyTargetAssociationMultiplicityCode.Description", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
 		[Microsoft.VisualStudio.Modeling.Design.DisplayNameResource("SAP.Copernicus.Model.BusinessObject.BusinessObject_Association/ConsistencyTargetAssociationMultiplicityCode.DisplayName", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
-		public global::SAP.Copernicus.Model.BusinessObject.AssociationMultiplicityCodeEnum ConsistencyTargetAssociationMultiplicityCode
+		public global::SAP.Copernicus.Model.AssociationMultiplicityCodeEnum ConsistencyTargetAssociationMultiplicityCode
 		{
 			[global::System.Diagnostics.DebuggerStepThrough]
 			get
@@ -1119,12 +1119,12 @@ namespace SAP.Copernicus.Model.BusinessObject
 				global::SAP.Copernicus.Model.BusinessObject.BusinessObject_Association.ConsistencyTargetAssociationMultiplicityCodePropertyHandler.Instance.SetValue(this, value);
 			}
 		}
-		private global::SAP.Copernicus.Model.BusinessObject.AssociationMultiplicityCodeEnum consistencyTargetAssociationMultiplicityCodePropertyStorage;
+		private global::SAP.Copernicus.Model.AssociationMultiplicityCodeEnum consistencyTargetAssociationMultiplicityCodePropertyStorage;
 
 		/// <summary>
 		/// Value handler for the BusinessObject_Association.ConsistencyTargetAssociationMultiplicityCode domain property.
 		/// </summary>
-		internal sealed class ConsistencyTargetAssociationMultiplicityCodePropertyHandler : global::Microsoft.VisualStudio.Modeling.DomainPropertyValueHandler<global::SAP.Copernicus.Model.BusinessObject.BusinessObject_Association, global::SAP.Copernicus.Model.BusinessObject.AssociationMultiplicityCodeEnum>
+		internal sealed class ConsistencyTargetAssociationMultiplicityCodePropertyHandler : global::Microsoft.VisualStudio.Modeling.DomainPropertyValueHandler<global::SAP.Copernicus.Model.BusinessObject.BusinessObject_Association, global::SAP.Copernicus.Model.AssociationMultiplicityCodeEnum>
 		{
 			private ConsistencyTargetAssociationMultiplicityCodePropertyHandler() { }
 
@@ -1139,17 +1139,17 @@ namespace SAP.Copernicus.Model.BusinessObject
 				}
 			}
 
-			public sealed override global::SAP.Copernicus.Model.BusinessObject.AssociationMultiplicityCodeEnum GetValue(global::SAP.Copernicus.Model.BusinessObject.BusinessObject_Association element)
+			public sealed override global::SAP.Copernicus.Model.AssociationMultiplicityCodeEnum GetValue(global::SAP.Copernicus.Model.BusinessObject.BusinessObject_Association element)
 			{
 				if (element == null) throw new global::System.ArgumentNullException("element");
 				return element.consistencyTargetAssociationMultiplicityCodePropertyStorage;
 			}
 
-			public sealed override void SetValue(global::SAP.Copernicus.Model.BusinessObject.BusinessObject_Association element, global::SAP.Copernicus.Model.BusinessObject.AssociationMultiplicityCodeEnum newValue)
+			public sealed override void SetValue(global::SAP.Copernicus.Model.BusinessObject.BusinessObject_Association element, global::SAP.Copernicus.Model.AssociationMultiplicityCodeEnum newValue)
 			{
 				if (element == null) throw new global::System.ArgumentNullException("element");
 
-				global::SAP.Copernicus.Model.BusinessObject.AssociationMultiplicityCodeEnum oldValue = GetValue(element);
+				global::SAP.Copernicus.Model.AssociationMultiplicityCodeEnum oldValue = GetValue(element);
 				if (newValue != oldValue)
 				{
 					ValueChanging(element, oldValue, newValue);
@@ -1595,7 +1595,7 @@ namespace SAP.Copernicus.Model.BusinessObject
 		[Microsoft.VisualStudio.Modeling.DomainObjectId("7f466632-ea82-4f3a-bc73-59331a1a587f")]
 		[Microsoft.VisualStudio.Modeling.Design.DescriptionResource("SAP.Copernicus.Model.BusinessObject.BusinessObject_Association/FilterParameterImplementationTypeCode.Description", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
 		[Microsoft.VisualStudio.Modeling.Design.DisplayNameResource("SAP.Copernicus.Model.BusinessObject.BusinessObject_Association/FilterParameterImplementationTypeCode.DisplayName", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
-		public global::SAP.Copernicus.Model.BusinessObject.BusinessObjectParameterListImplementationTypeCodeEnum FilterParameterImplementationTypeCode
+		public global::SAP.Copernicus.Model.BusinessObjectParameterListImplementationTypeCodeEnum FilterParameterImplementationTypeCode
 		{
 			[global::System.Diagnostics.DebuggerStepThrough]
 			get
@@ -1608,12 +1608,12 @@ namespace SAP.Copernicus.Model.BusinessObject
 				global::SAP.Copernicus.Model.BusinessObject.BusinessObject_Association.FilterParameterImplementationTypeCodePropertyHandler.Instance.SetValue(this, value);
 			}
 		}
-		private global::SAP.Copernicus.Model.BusinessObject.BusinessObjectParameterListImplementationTypeCodeEnum filterParameterImplementationTypeCodePropertyStorage;
+		private global::SAP.Copernicus.Model.BusinessObjectParameterListImplementationTypeCodeEnum filterParameterImplementationTypeCodePropertyStorage;
 
 		/// <summary>
 		/// Value handler for the BusinessObject_Association.FilterParameterImplementationTypeCode domain property.
 		/// </summary>
-		internal sealed class FilterParameterImplementationTypeCodePropertyHandler : global::Microsoft.VisualStudio.Modeling.DomainPropertyValueHandler<global::SAP.Copernicus.Model.BusinessObject.BusinessObject_Association, global::SAP.Copernicus.Model.BusinessObject.BusinessObjectParameterListImplementationTypeCodeEnum>
+		internal sealed class FilterParameterImplementationTypeCodePropertyHandler : global::Microsoft.VisualStudio.Modeling.DomainPropertyValueHandler<global::SAP.Copernicus.Model.BusinessObject.BusinessObject_Association, global::SAP.Copernicus.Model.BusinessObjectParameterListImplementationTypeCodeEnum>
 		{
 			private FilterParameterImplementationTypeCodePropertyHandler() { }
 
@@ -1628,17 +1628,17 @@ namespace SAP.Copernicus.Model.BusinessObject
 				}
 			}
 
-			public sealed override global::SAP.Copernicus.Model.BusinessObject.BusinessObjectParameterListImplementationTypeCodeEnum GetValue(global::SAP.Copernicus.Model.BusinessObject.BusinessObject_Association element)
+			public sealed override global::SAP.Copernicus.Model.BusinessObjectParameterListImplementationTypeCodeEnum GetValue(global::SAP.Copernicus.Model.BusinessObject.BusinessObject_Association element)
 			{
 				if (element == null) throw new global::System.ArgumentNullException("element");
 				return element.filterParameterImplementationTypeCodePropertyStorage;
 			}
 
-			public sealed override void SetValue(global::SAP.Copernicus.Model.BusinessObject.BusinessObject_Association element, global::SAP.Copernicus.Model.BusinessObject.BusinessObjectParameterListImplementationTypeCodeEnum newValue)
+			public sealed override void SetValue(global::SAP.Copernicus.Model.BusinessObject.BusinessObject_Association element, global::SAP.Copernicus.Model.BusinessObjectParameterListImplementationTypeCodeEnum newValue)
 			{
 				if (element == null) throw new global::System.ArgumentNullException("element");
 
-				global::SAP.Copernicus.Model.BusinessObject.BusinessObjectParameterListImplementationTypeCodeEnum oldValue = GetValue(element);
+				global::SAP.Copernicus.Model.BusinessObjectParameterListImplementationTypeCodeEnum oldValue = GetValue(element);
 				if (newValue != oldValue)
 				{
 					ValueChanging(element, oldValue, newValue);
@@ -1775,7 +1775,7 @@ namespace SAP.Copernicus.Model.BusinessObject
 		[Microsoft.VisualStudio.Modeling.DomainObjectId("1ffb5a39-38f5-414e-8171-19b38b22e0cc")]
 		[Microsoft.VisualStudio.Modeling.Design.DescriptionResource("SAP.Copernicus.Model.BusinessObject.BusinessObject_Association/FilteredTargetAssociationMultiplicityCode.Description", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
 		[Microsoft.VisualStudio.Modeling.Design.DisplayNameResource("SAP.Copernicus.Model.BusinessObject.BusinessObject_Association/FilteredTargetAssociationMultiplicityCode.DisplayName", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
-		public global::SAP.Copernicus.Model.BusinessObject.AssociationMultiplicityCodeEnum FilteredTargetAssociationMultiplicityCode
+		public global::SAP.Copernicus.Model.AssociationMultiplicityCodeEnum FilteredTargetAssociationMultiplicityCode
 		{
 			[global::System.Diagnostics.DebuggerStepThrough]
 			get
@@ -1788,12 +1788,12 @@ namespace SAP.Copernicus.Model.BusinessObject
 				global::SAP.Copernicus.Model.BusinessObject.BusinessObject_Association.FilteredTargetAssociationMultiplicityCodePropertyHandler.Instance.SetValue(this, value);
 			}
 		}
-		private global::SAP.Copernicus.Model.BusinessObject.AssociationMultiplicityCodeEnum filteredTargetAssociationMultiplicityCodePropertyStorage;
+		private global::SAP.Copernicus.Model.AssociationMultiplicityCodeEnum filteredTargetAssociationMultiplicityCodePropertyStorage;
 
 		/// <summary>
 		/// Value handler for the BusinessObject_Association.FilteredTargetAssociationMultiplicityCode domain property.
 		/// </summary>
-		internal sealed class FilteredTargetAssociationMultiplicityCodePropertyHandler : global::Microsoft.VisualStudio.Modeling.DomainPropertyValueHandler<global::SAP.Copernicus.Model.BusinessObject.BusinessObject_Association, global::SAP.Copernicus.Model.BusinessObject.AssociationMultiplicityCodeEnum>
+		internal sealed class FilteredTargetAssociationMultiplicityCodePropertyHandler : global::Microsoft.VisualStudio.Modeling.DomainPropertyValueHandler<global::SAP.Copernicus.Model.BusinessObject.BusinessObject_Association, global::SAP.Copernicus.Model.AssociationMultiplicityCodeEnum>
 		{
 			private FilteredTargetAssociationMultiplicityCodePropertyHandler() { }
 
@@ -1808,17 +1808,17 @@ namespace SAP.Copernicus.Model.BusinessObject
 				}
 			}
 
-			public sealed override global::SAP.Copernicus.Model.BusinessObject.AssociationMultiplicityCodeEnum GetValue(global::SAP.Copernicus.Model.BusinessObject.BusinessObject_Association element)
+			public sealed override global::SAP.Copernicus.Model.AssociationMultiplicityCodeEnum GetValue(global::SAP.Copernicus.Model.BusinessObject.BusinessObject_Association element)
 			{
 				if (element == null) throw new global::System.ArgumentNullException("element");
 				return element.filteredTargetAssociationMultiplicityCodePropertyStorage;
 			}
 
-			public sealed override void SetValue(global::SAP.Copernicus.Model.BusinessObject.BusinessObject_Association element, global::SAP.Copernicus.Model.BusinessObject.AssociationMultiplicityCodeEnum newValue)
+			public sealed override void SetValue(global::SAP.Copernicus.Model.BusinessObject.BusinessObject_Association element, global::SAP.Copernicus.Model.AssociationMultiplicityCodeEnum newValue)
 			{
 				if (element == null) throw new global::System.ArgumentNullException("element");
 
-				global::SAP.Copernicus.Model.BusinessObject.AssociationMultiplicityCodeEnum oldValue = GetValue(element);
+				global::SAP.Copernicus.Model.AssociationMultiplicityCodeEnum oldValue = GetValue(element);
 				if (newValue != oldValue)
 				{
 					ValueChanging(element, oldValue, newValue);
@@ -1834,14 +1834,14 @@ namespace SAP.Copernicus.Model.BusinessObject
 		/// to ReversedBusinessObjectAssociationKey using forward navigation.
 		/// </summary>
 		[global::System.Diagnostics.CodeAnalysis.SuppressMessage("Microsoft.Naming", "CA1720:IdentifiersShouldNotContainTypeNames", MessageId = "long", Justification = "Conflicts with long primitive type in non C#-style languages.")]
-		public virtual global::SAP.Copernicus.Model.BusinessObject.BusinessObjectAssociationKey ReversedBusinessObjectAssociationKey
+		public virtual global::SAP.Copernicus.Model.BusinessObjectAssociationKey ReversedBusinessObjectAssociationKey
 		{
 			[global::System.Diagnostics.DebuggerStepThrough]
 			get
 			{
 				// The linked element is cast with "as", so a link to an element of another type
 				// reads as null.
-				return global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetLinkedElement(this, global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject_Association__ReversedBusinessObjectAssociationKey.SourceRoleDomainRoleId) as global::SAP.Copernicus.Model.BusinessObject.BusinessObjectAssociationKey;
+				return global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetLinkedElement(this, global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject_Association__ReversedBusinessObjectAssociationKey.SourceRoleDomainRoleId) as global::SAP.Copernicus.Model.BusinessObjectAssociationKey;
 			}
 			[global::System.Diagnostics.DebuggerStepThrough]
 			set
@@ -1853,17 +1853,17 @@ namespace SAP.Copernicus.Model.BusinessObject
 		/// Provides strongly typed navigation from BusinessObject_Association
 		/// to Key using forward navigation.
 		/// </summary>
-		public virtual global::SAP.Copernicus.Model.BusinessObject.BusinessObjectAssociationKey Key
+		public virtual global::SAP.Copernicus.Model.BusinessObjectAssociationKey Key
 		{
 			[global::System.Diagnostics.DebuggerStepThrough]
 			get
 			{
-				return global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetLinkedElement(this, global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject_Association__Key.SourceRoleDomainRoleId) as global::SAP.Copernicus.Model.BusinessObject.BusinessObjectAssociationKey;
+				return global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetLinkedElement(this, global::SAP.Copernicus.Model.E__BusinessObject_Association__Key.SourceRoleDomainRoleId) as global::SAP.Copernicus.Model.BusinessObjectAssociationKey;
 			}
 			[global::System.Diagnostics.DebuggerStepThrough]
 			set
 			{
-				global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.SetLinkedElement(this, global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject_Association__Key.SourceRoleDomainRoleId, value);
+				global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.SetLinkedElement(this, global::SAP.Copernicus.Model.E__BusinessObject_Association__Key.SourceRoleDomainRoleId, value);
 			}
 		}
 		/// <summary>
@@ -1904,12 +1904,12 @@ namespace SAP.Copernicus.Model.BusinessObject
 		/// Provides strongly typed navigation from BusinessObject_Association
 		/// to TargetBusinessObjectNodeKey using forward navigation.
 		/// </summary>
-		public virtual global::SAP.Copernicus.Model.BusinessObject.BusinessObjectNodeKey TargetBusinessObjectNodeKey
+		public virtual global::SAP.Copernicus.Model.BusinessObjectNodeKey TargetBusinessObjectNodeKey
 		{
 			[global::System.Diagnostics.DebuggerStepThrough]
 			get
 			{
-				return global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetLinkedElement(this, global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject_Association__TargetBusinessObjectNodeKey.SourceRoleDomainRoleId) as global::SAP.Copernicus.Model.BusinessObject.BusinessObjectNodeKey;
+				return global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetLinkedElement(this, global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject_Association__TargetBusinessObjectNodeKey.SourceRoleDomainRoleId) as global::SAP.Copernicus.Model.BusinessObjectNodeKey;
 			}
 			[global::System.Diagnostics.DebuggerStepThrough]
 			set
@@ -2006,12 +2006,12 @@ namespace SAP.Copernicus.Model.BusinessObject
 		/// Provides strongly typed navigation from BusinessObject_Association
 		/// to PublicSolutionModel using forward navigation.
 		/// </summary>
-		public virtual global::SAP.Copernicus.Model.BusinessObject.BusinessObjectAssociationPublicSolutionModel PublicSolutionModel
+		public virtual global::SAP.Copernicus.Model.BusinessObjectAssociationPublicSolutionModel PublicSolutionModel
 		{
 			[global::System.Diagnostics.DebuggerStepThrough]
 			get
 			{
-				return global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetLinkedElement(this, global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject_Association__PublicSolutionModel.SourceRoleDomainRoleId) as global::SAP.Copernicus.Model.BusinessObject.BusinessObjectAssociationPublicSolutionModel;
+				return global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetLinkedElement(this, global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject_Association__PublicSolutionModel.SourceRoleDomainRoleId) as global::SAP.Copernicus.Model.BusinessObjectAssociationPublicSolutionModel;
 			}
 			[global::System.Diagnostics.DebuggerStepThrough]
 			set

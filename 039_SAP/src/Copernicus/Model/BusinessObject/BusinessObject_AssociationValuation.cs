@@ -15,7 +15,7 @@ namespace SAP.Copernicus.Model.BusinessObject
 	[DescriptionResource("SAP.Copernicus.Model.BusinessObject.BusinessObject_AssociationValuation.Description", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
 	[DomainModelOwner(typeof(global::SAP.Copernicus.Model.MetamodelDomainModel))]
 	[EnclosingMetaObjectPartition("SAP.Copernicus.Model.BusinessObject.BusinessObject_Node")]
-	public class BusinessObject_AssociationValuation : global::SAP.Copernicus.Model.BusinessObject.MetaObjectNode
+	public class BusinessObject_AssociationValuation : global::SAP.Copernicus.Model.MetaObjectNode
 	{
 		#region Constructor, domain class Id
 
@@ -61,7 +61,7 @@ namespace SAP.Copernicus.Model.BusinessObject
 		/// <summary>
 		/// Storage for SourceABAPSystemVariableCode
 		/// </summary>
-		private global::SAP.Copernicus.Model.BusinessObject.ABAPSystemVariableCodeEnum sourceABAPSystemVariableCodePropertyStorage;
+		private global::SAP.Copernicus.Model.ABAPSystemVariableCodeEnum sourceABAPSystemVariableCodePropertyStorage;
 
 		/// <summary>
 		/// Gets or sets ISource Data Type as coding.
@@ -69,7 +69,7 @@ namespace SAP.Copernicus.Model.BusinessObject
 		[DisplayNameResource("SAP.Copernicus.Model.BusinessObject.BusinessObject_AssociationValuation/SourceABAPSystemVariableCode.DisplayName", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
 		[DescriptionResource("SAP.Copernicus.Model.BusinessObject.BusinessObject_AssociationValuation/SourceABAPSystemVariableCode.Description", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
 		[DomainObjectId("9f0af7a8-8449-4494-b3c2-358c918782a1")]
-		public global::SAP.Copernicus.Model.BusinessObject.ABAPSystemVariableCodeEnum SourceABAPSystemVariableCode
+		public global::SAP.Copernicus.Model.ABAPSystemVariableCodeEnum SourceABAPSystemVariableCode
 		{
 			[global::System.Diagnostics.DebuggerStepThrough]
 			get
@@ -91,7 +91,7 @@ namespace SAP.Copernicus.Model.BusinessObject
 		/// A stateless handler for a single domain property, shared by all elements through
 		/// Instance. The private constructor keeps the singleton the only instance.
 		/// </summary>
-		internal sealed class SourceABAPSystemVariableCodePropertyHandler : DomainPropertyValueHandler<global::SAP.Copernicus.Model.BusinessObject.BusinessObject_AssociationValuation, global::SAP.Copernicus.Model.BusinessObject.ABAPSystemVariableCodeEnum>
+		internal sealed class SourceABAPSystemVariableCodePropertyHandler : DomainPropertyValueHandler<global::SAP.Copernicus.Model.BusinessObject.BusinessObject_AssociationValuation, global::SAP.Copernicus.Model.ABAPSystemVariableCodeEnum>
 		{
 			private SourceABAPSystemVariableCodePropertyHandler()
 			{
@@ -112,7 +112,7 @@ namespace SAP.Copernicus.Model.BusinessObject
 				}
 			}
 
-			public sealed override global::SAP.Copernicus.Model.BusinessObject.ABAPSystemVariableCodeEnum GetValue(global::SAP.Copernicus.Model.BusinessObject.BusinessObject_AssociationValuation element)
+			public sealed override global::SAP.Copernicus.Model.ABAPSystemVariableCodeEnum GetValue(global::SAP.Copernicus.Model.BusinessObject.BusinessObject_AssociationValuation element)
 			{
 				// Guards against a null element. The property accessors always pass this, so the
 				// guard only matters for callers that use the handler directly.
@@ -121,12 +121,12 @@ namespace SAP.Copernicus.Model.BusinessObject
 				return element.sourceABAPSystemVariableCodePropertyStorage;
 			}
 
-			public sealed override void SetValue(global::SAP.Copernicus.Model.BusinessObject.BusinessObject_AssociationValuation element, global::SAP.Copernicus.Model.BusinessObject.ABAPSystemVariableCodeEnum newValue)
+			public sealed override void SetValue(global::SAP.Copernicus.Model.BusinessObject.BusinessObject_AssociationValuation element, global::SAP.Copernicus.Model.ABAPSystemVariableCodeEnum newValue)
 			{
 				if (element == null)
 					throw new global::System.ArgumentNullException("element");
 				// The old value is read through GetValue so that the change events receive it.
-				global::SAP.Copernicus.Model.BusinessObject.ABAPSystemVariableCodeEnum oldValue = this.GetValue(element);
+				global::SAP.Copernicus.Model.ABAPSystemVariableCodeEnum oldValue = this.GetValue(element);
 				// Change notifications are skipped when the value is unchanged, so assigning the
 				// same value again raises no events and records nothing. Rules and undo only see
 				// real changes.
@@ -234,7 +234,7 @@ namespace SAP.Copernicus.Model.BusinessObject
 		/// <summary>
 		/// Storage for UpperBoundarySourceABAPSystemVariableCode
 		/// </summary>
-		private global::SAP.Copernicus.Model.BusinessObject.ABAPSystemVariableCodeEnum upperBoundarySourceABAPSystemVariableCodePropertyStorage;
+		private global::SAP.Copernicus.Model.ABAPSystemVariableCodeEnum upperBoundarySourceABAPSystemVariableCodePropertyStorage;
 
 		/// <summary>
 		/// Gets or sets ISource Data Type as coding.
@@ -242,7 +242,7 @@ namespace SAP.Copernicus.Model.BusinessObject
 		[DescriptionResource("SAP.Copernicus.Model.BusinessObject.BusinessObject_AssociationValuation/UpperBoundarySourceABAPSystemVariableCode.Description", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
 		[DisplayNameResource("SAP.Copernicus.Model.BusinessObject.BusinessObject_AssociationValuation/UpperBoundarySourceABAPSystemVariableCode.DisplayName", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
 		[DomainObjectId("59ec277c-69f4-4b47-a3f1-57c7242e52d4")]
-		public global::SAP.Copernicus.Model.BusinessObject.ABAPSystemVariableCodeEnum UpperBoundarySourceABAPSystemVariableCode
+		public global::SAP.Copernicus.Model.ABAPSystemVariableCodeEnum UpperBoundarySourceABAPSystemVariableCode
 		{
 			[global::System.Diagnostics.DebuggerStepThrough]
 			get
@@ -259,7 +259,7 @@ namespace SAP.Copernicus.Model.BusinessObject
 		/// A singleton handler for UpperBoundarySourceABAPSystemVariableCode. It follows the same
 		/// change-detection rules as the source-side handler.
 		/// </summary>
-		internal sealed class UpperBoundarySourceABAPSystemVariableCodePropertyHandler : DomainPropertyValueHandler<global::SAP.Copernicus.Model.BusinessObject.BusinessObject_AssociationValuation, global::SAP.Copernicus.Model.BusinessObject.ABAPSystemVariableCodeEnum>
+		internal sealed class UpperBoundarySourceABAPSystemVariableCodePropertyHandler : DomainPropertyValueHandler<global::SAP.Copernicus.Model.BusinessObject.BusinessObject_AssociationValuation, global::SAP.Copernicus.Model.ABAPSystemVariableCodeEnum>
 		{
 			private UpperBoundarySourceABAPSystemVariableCodePropertyHandler()
 			{
@@ -276,18 +276,18 @@ namespace SAP.Copernicus.Model.BusinessObject
 				}
 			}
 
-			public sealed override global::SAP.Copernicus.Model.BusinessObject.ABAPSystemVariableCodeEnum GetValue(global::SAP.Copernicus.Model.BusinessObject.BusinessObject_AssociationValuation element)
+			public sealed override global::SAP.Copernicus.Model.ABAPSystemVariableCodeEnum GetValue(global::SAP.Copernicus.Model.BusinessObject.BusinessObject_AssociationValuation element)
 			{
 				if (element == null)
 					throw new global::System.ArgumentNullException("element");
 				return element.upperBoundarySourceABAPSystemVariableCodePropertyStorage;
 			}
 
-			public sealed override void SetValue(global::SAP.Copernicus.Model.BusinessObject.BusinessObject_AssociationValuation element, global::SAP.Copernicus.Model.BusinessObject.ABAPSystemVariableCodeEnum newValue)
+			public sealed override void SetValue(global::SAP.Copernicus.Model.BusinessObject.BusinessObject_AssociationValuation element, global::SAP.Copernicus.Model.ABAPSystemVariableCodeEnum newValue)
 			{
 				if (element == null)
 					throw new global::System.ArgumentNullException("element");
-				global::SAP.Copernicus.Model.BusinessObject.ABAPSystemVariableCodeEnum oldValue = this.GetValue(element);
+				global::SAP.Copernicus.Model.ABAPSystemVariableCodeEnum oldValue = this.GetValue(element);
 				// Enum values are compared by their underlying number, so an undefined numeric
 				// value is still stored when it differs.
 				if (newValue != oldValue)
@@ -459,7 +459,7 @@ namespace SAP.Copernicus.Model.BusinessObject
 		/// <summary>
 		/// Storage for CompareOperatorCode
 		/// </summary>
-		private global::SAP.Copernicus.Model.BusinessObject.CompareOperatorCodeEnum compareOperatorCodePropertyStorage;
+		private global::SAP.Copernicus.Model.CompareOperatorCodeEnum compareOperatorCodePropertyStorage;
 
 		/// <summary>
 		/// Comparison operator as coding.
@@ -467,7 +467,7 @@ namespace SAP.Copernicus.Model.BusinessObject
 		[DisplayNameResource("SAP.Copernicus.Model.BusinessObject.BusinessObject_AssociationValuation/CompareOperatorCode.DisplayName", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
 		[DescriptionResource("SAP.Copernicus.Model.BusinessObject.BusinessObject_AssociationValuation/CompareOperatorCode.Description", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
 		[DomainObjectId("3ca0abe2-b2a3-4622-a6bc-1eba3084c2fe")]
-		public global::SAP.Copernicus.Model.BusinessObject.CompareOperatorCodeEnum CompareOperatorCode
+		public global::SAP.Copernicus.Model.CompareOperatorCodeEnum CompareOperatorCode
 		{
 			[global::System.Diagnostics.DebuggerStepThrough]
 			get
@@ -483,7 +483,7 @@ namespace SAP.Copernicus.Model.BusinessObject
 		/// <summary>
 		/// A singleton handler for CompareOperatorCode.
 		/// </summary>
-		internal sealed class CompareOperatorCodePropertyHandler : DomainPropertyValueHandler<global::SAP.Copernicus.Model.BusinessObject.BusinessObject_AssociationValuation, global::SAP.Copernicus.Model.BusinessObject.CompareOperatorCodeEnum>
+		internal sealed class CompareOperatorCodePropertyHandler : DomainPropertyValueHandler<global::SAP.Copernicus.Model.BusinessObject.BusinessObject_AssociationValuation, global::SAP.Copernicus.Model.CompareOperatorCodeEnum>
 		{
 			private CompareOperatorCodePropertyHandler()
 			{
@@ -500,18 +500,18 @@ namespace SAP.Copernicus.Model.BusinessObject
 				}
 			}
 
-			public sealed override global::SAP.Copernicus.Model.BusinessObject.CompareOperatorCodeEnum GetValue(global::SAP.Copernicus.Model.BusinessObject.BusinessObject_AssociationValuation element)
+			public sealed override global::SAP.Copernicus.Model.CompareOperatorCodeEnum GetValue(global::SAP.Copernicus.Model.BusinessObject.BusinessObject_AssociationValuation element)
 			{
 				if (element == null)
 					throw new global::System.ArgumentNullException("element");
 				return element.compareOperatorCodePropertyStorage;
 			}
 
-			public sealed override void SetValue(global::SAP.Copernicus.Model.BusinessObject.BusinessObject_AssociationValuation element, global::SAP.Copernicus.Model.BusinessObject.CompareOperatorCodeEnum newValue)
+			public sealed override void SetValue(global::SAP.Copernicus.Model.BusinessObject.BusinessObject_AssociationValuation element, global::SAP.Copernicus.Model.CompareOperatorCodeEnum newValue)
 			{
 				if (element == null)
 					throw new global::System.ArgumentNullException("element");
-				global::SAP.Copernicus.Model.BusinessObject.CompareOperatorCodeEnum oldValue = this.GetValue(element);
+				global::SAP.Copernicus.Model.CompareOperatorCodeEnum oldValue = this.GetValue(element);
 				if (newValue != oldValue)
 				{
 					ValueChanging(element, oldValue, newValue);
@@ -532,7 +532,7 @@ namespace SAP.Copernicus.Model.BusinessObject
 		/// <summary>
 		/// Storage for UpperBoundaryCompareOperatorCode
 		/// </summary>
-		private global::SAP.Copernicus.Model.BusinessObject.CompareOperatorCodeEnum upperBoundaryCompareOperatorCodePropertyStorage;
+		private global::SAP.Copernicus.Model.CompareOperatorCodeEnum upperBoundaryCompareOperatorCodePropertyStorage;
 
 		/// <summary>
 		/// Comparison operator as coding.
@@ -540,7 +540,7 @@ namespace SAP.Copernicus.Model.BusinessObject
 		[DescriptionResource("SAP.Copernicus.Model.BusinessObject.BusinessObject_AssociationValuation/UpperBoundaryCompareOperatorCode.Description", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
 		[DisplayNameResource("SAP.Copernicus.Model.BusinessObject.BusinessObject_AssociationValuation/UpperBoundaryCompareOperatorCode.DisplayName", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
 		[DomainObjectId("cb009128-ea05-42c9-9f55-efb352913aed")]
-		public global::SAP.Copernicus.Model.BusinessObject.CompareOperatorCodeEnum UpperBoundaryCompareOperatorCode
+		public global::SAP.Copernicus.Model.CompareOperatorCodeEnum UpperBoundaryCompareOperatorCode
 		{
 			[global::System.Diagnostics.DebuggerStepThrough]
 			get
@@ -557,7 +557,7 @@ namespace SAP.Copernicus.Model.BusinessObject
 		/// A singleton handler for UpperBoundaryCompareOperatorCode. It is independent of
 		/// CompareOperatorCode, and no relation between the two is enforced here.
 		/// </summary>
-		internal sealed class UpperBoundaryCompareOperatorCodePropertyHandler : DomainPropertyValueHandler<global::SAP.Copernicus.Model.BusinessObject.BusinessObject_AssociationValuation, global::SAP.Copernicus.Model.BusinessObject.CompareOperatorCodeEnum>
+		internal sealed class UpperBoundaryCompareOperatorCodePropertyHandler : DomainPropertyValueHandler<global::SAP.Copernicus.Model.BusinessObject.BusinessObject_AssociationValuation, global::SAP.Copernicus.Model.CompareOperatorCodeEnum>
 		{
 			private UpperBoundaryCompareOperatorCodePropertyHandler()
 			{
@@ -574,18 +574,18 @@ namespace SAP.Copernicus.Model.BusinessObject
 				}
 			}
 
-			public sealed override global::SAP.Copernicus.Model.BusinessObject.CompareOperatorCodeEnum GetValue(global::SAP.Copernicus.Model.BusinessObject.BusinessObject_AssociationValuation element)
+			public sealed override global::SAP.Copernicus.Model.CompareOperatorCodeEnum GetValue(global::SAP.Copernicus.Model.BusinessObject.BusinessObject_AssociationValuation element)
 			{
 				if (element == null)
 					throw new global::System.ArgumentNullException("element");
 				return element.upperBoundaryCompareOperatorCodePropertyStorage;
 			}
 
-			public sealed override void SetValue(global::SAP.Copernicus.Model.BusinessObject.BusinessObject_AssociationValuation element, global::SAP.Copernicus.Model.BusinessObject.CompareOperatorCodeEnum newValue)
+			public sealed override void SetValue(global::SAP.Copernicus.Model.BusinessObject.BusinessObject_AssociationValuation element, global::SAP.Copernicus.Model.CompareOperatorCodeEnum newValue)
 			{
 				if (element == null)
 					throw new global::System.ArgumentNullException("element");
-				global::SAP.Copernicus.Model.BusinessObject.CompareOperatorCodeEnum oldValue = this.GetValue(element);
+				global::SAP.Copernicus.Model.CompareOperatorCodeEnum oldValue = this.GetValue(element);
 				if (newValue != oldValue)
 				{
 					ValueChanging(element, oldValue, newValue);
@@ -829,14 +829,14 @@ namespace SAP.Copernicus.Model.BusinessObject
 		/// <summary>
 		/// Source role data. 
 		/// </summary>
-		public virtual global::SAP.Copernicus.Model.BusinessObject.BusinessObjectAssociationValuationKey Key
+		public virtual global::SAP.Copernicus.Model.BusinessObjectAssociationValuationKey Key
 		{
 			[global::System.Diagnostics.DebuggerStepThrough]
 			get
 			{
 				// Returns null when no link exists. The as-cast also yields null if the linked
 				// element is of another type.
-				return Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetLinkedElement(this, E__BusinessObject_AssociationValuation__Key.SourceRoleDomainRoleId) as global::SAP.Copernicus.Model.BusinessObject.BusinessObjectAssociationValuationKey;
+				return Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetLinkedElement(this, E__BusinessObject_AssociationValuation__Key.SourceRoleDomainRoleId) as global::SAP.Copernicus.Model.BusinessObjectAssociationValuationKey;
 			}
 			[global::System.Diagnostics.DebuggerStepThrough]
 			set
@@ -853,13 +853,13 @@ namespace SAP.Copernicus.Model.BusinessObject
 		/// <summary>
 		/// Source role data. 
 		/// </summary>
-		public virtual global::SAP.Copernicus.Model.BusinessObject.MetaObjectUUIDKey UUIDKey
+		public virtual global::SAP.Copernicus.Model.MetaObjectUUIDKey UUIDKey
 		{
 			[global::System.Diagnostics.DebuggerStepThrough]
 			get
 			{
 				// Returns null when no UUIDKey link exists.
-				return Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetLinkedElement(this, E__BusinessObject_AssociationValuation__UUIDKey.SourceRoleDomainRoleId) as global::SAP.Copernicus.Model.BusinessObject.MetaObjectUUIDKey;
+				return Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetLinkedElement(this, E__BusinessObject_AssociationValuation__UUIDKey.SourceRoleDomainRoleId) as global::SAP.Copernicus.Model.MetaObjectUUIDKey;
 			}
 			[global::System.Diagnostics.DebuggerStepThrough]
 			set
@@ -874,13 +874,13 @@ namespace SAP.Copernicus.Model.BusinessObject
 		/// <summary>
 		/// Source role data. 
 		/// </summary>
-		public virtual global::SAP.Copernicus.Model.BusinessObject.DataTypeCodeKey SourceDataTypeCodeKey
+		public virtual global::SAP.Copernicus.Model.DataTypeCodeKey SourceDataTypeCodeKey
 		{
 			[global::System.Diagnostics.DebuggerStepThrough]
 			get
 			{
 				// Returns null when no source data type code key is linked.
-				return Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetLinkedElement(this, E__BusinessObject_AssociationValuation__SourceDataTypeCodeKey.SourceRoleDomainRoleId) as global::SAP.Copernicus.Model.BusinessObject.DataTypeCodeKey;
+				return Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetLinkedElement(this, E__BusinessObject_AssociationValuation__SourceDataTypeCodeKey.SourceRoleDomainRoleId) as global::SAP.Copernicus.Model.DataTypeCodeKey;
 			}
 			[global::System.Diagnostics.DebuggerStepThrough]
 			set
@@ -895,14 +895,14 @@ namespace SAP.Copernicus.Model.BusinessObject
 		/// <summary>
 		/// Source role data. 
 		/// </summary>
-		public virtual global::SAP.Copernicus.Model.BusinessObject.DataTypeCodeKey UpperBoundarySourceDataTypeCodeKey
+		public virtual global::SAP.Copernicus.Model.DataTypeCodeKey UpperBoundarySourceDataTypeCodeKey
 		{
 			[global::System.Diagnostics.DebuggerStepThrough]
 			get
 			{
 				// Returns null when no upper boundary data type code key is linked. It is separate
 				// from SourceDataTypeCodeKey.
-				return Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetLinkedElement(this, E__BusinessObject_AssociationValuation__UpperBoundarySourceDataTypeCodeKey.SourceRoleDomainRoleId) as global::SAP.Copernicus.Model.BusinessObject.DataTypeCodeKey;
+				return Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetLinkedElement(this, E__BusinessObject_AssociationValuation__UpperBoundarySourceDataTypeCodeKey.SourceRoleDomainRoleId) as global::SAP.Copernicus.Model.DataTypeCodeKey;
 			}
 			[global::System.Diagnostics.DebuggerStepThrough]
 			set
@@ -917,13 +917,13 @@ namespace SAP.Copernicus.Model.BusinessObject
 		/// <summary>
 		/// Source role data. 
 		/// </summary>
-		public virtual global::SAP.Copernicus.Model.BusinessObject.ABAPInterfaceAttribute SourceConstantABAPClassAttribute
+		public virtual global::SAP.Copernicus.Model.ABAPInterfaceAttribute SourceConstantABAPClassAttribute
 		{
 			[global::System.Diagnostics.DebuggerStepThrough]
 			get
 			{
 				// Returns null when no source constant attribute is linked.
-				return Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetLinkedElement(this, E__BusinessObject_AssociationValuation__SourceConstantABAPClassAttribute.SourceRoleDomainRoleId) as global::SAP.Copernicus.Model.BusinessObject.ABAPInterfaceAttribute;
+				return Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetLinkedElement(this, E__BusinessObject_AssociationValuation__SourceConstantABAPClassAttribute.SourceRoleDomainRoleId) as global::SAP.Copernicus.Model.ABAPInterfaceAttribute;
 			}
 			[global::System.Diagnostics.DebuggerStepThrough]
 			set
@@ -938,13 +938,13 @@ namespace SAP.Copernicus.Model.BusinessObject
 		/// <summary>
 		/// Source role data. 
 		/// </summary>
-		public virtual global::SAP.Copernicus.Model.BusinessObject.ABAPInterfaceAttribute UpperBoundarySourceConstantABAPClassAttribute
+		public virtual global::SAP.Copernicus.Model.ABAPInterfaceAttribute UpperBoundarySourceConstantABAPClassAttribute
 		{
 			[global::System.Diagnostics.DebuggerStepThrough]
 			get
 			{
 				// Returns null when no upper boundary constant attribute is linked.
-				return Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetLinkedElement(this, E__BusinessObject_AssociationValuation__UpperBoundarySourceConstantABAPClassAttribute.SourceRoleDomainRoleId) as global::SAP.Copernicus.Model.BusinessObject.ABAPInterfaceAttribute;
+				return Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetLinkedElement(this, E__BusinessObject_AssociationValuation__UpperBoundarySourceConstantABAPClassAttribute.SourceRoleDomainRoleId) as global::SAP.Copernicus.Model.ABAPInterfaceAttribute;
 			}
 			[global::System.Diagnostics.DebuggerStepThrough]
 			set

@@ -403,14 +403,14 @@ namespace SAP.Copernicus.Model.BusinessObject
 		/// <summary>
 		/// Gets or sets the opposite role target.
 		/// </summary>
-		public virtual global::SAP.Copernicus.Model.BusinessObject.BusinessObjectConsistencyValidationSystemMessageTypeKey Key
+		public virtual global::SAP.Copernicus.Model.BusinessObjectConsistencyValidationSystemMessageTypeKey Key
 		{
 			[global::System.Diagnostics.DebuggerStepThrough]
 			get
 			{
 				// Returns null when no key link exists or the linked element is not a
 				// BusinessObjectConsistencyValidationSystemMessageTypeKey.
-				return Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetLinkedElement(this, E__BusinessObject_ConsistencyValidationSystemMessageType__Key.SourceRoleDomainRoleId) as global::SAP.Copernicus.Model.BusinessObject.BusinessObjectConsistencyValidationSystemMessageTypeKey;
+				return Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetLinkedElement(this, E__BusinessObject_ConsistencyValidationSystemMessageType__Key.SourceRoleDomainRoleId) as global::SAP.Copernicus.Model.BusinessObjectConsistencyValidationSystemMessageTypeKey;
 			}
 			[global::System.Diagnostics.DebuggerStepThrough]
 			set

@@ -8,8 +8,8 @@ namespace SAP.Copernicus.Model.BusinessObject
 	[global::Microsoft.VisualStudio.Modeling.Design.DisplayNameResourceAttribute("SAP.Copernicus.Model.BusinessObject.BusinessObject_Determination.DisplayName", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
 	[global::Microsoft.VisualStudio.Modeling.Design.DescriptionResourceAttribute("SAP.Copernicus.Model.BusinessObject.BusinessObject_Determination.Description", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
 	[global::Microsoft.VisualStudio.Modeling.DomainModelOwner(typeof(global::SAP.Copernicus.Model.MetamodelDomainModel))]
-	[global::SAP.Copernicus.Model.BusinessObject.EnclosingMetaObjectPartition("SAP.Copernicus.Model.BusinessObject.BusinessObject_Node")]
-	public class BusinessObject_Determination : global::SAP.Copernicus.Model.BusinessObject.MetaObjectNode
+	[global::SAP.Copernicus.Model.EnclosingMetaObjectPartition("SAP.Copernicus.Model.BusinessObject.BusinessObject_Node")]
+	public class BusinessObject_Determination : global::SAP.Copernicus.Model.MetaObjectNode
 	{
 		#region Constructor, domain class Id
 		
@@ -44,7 +44,7 @@ namespace SAP.Copernicus.Model.BusinessObject
 		[Microsoft.VisualStudio.Modeling.Design.DisplayNameResourceAttribute("SAP.Copernicus.Model.BusinessObject.BusinessObject_Determination/CategoryCode.DisplayName", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
 		[Microsoft.VisualStudio.Modeling.Design.DescriptionResourceAttribute("SAP.Copernicus.Model.BusinessObject.BusinessObject_Determination/CategoryCode.Description", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
 		[global::Microsoft.VisualStudio.Modeling.DomainObjectIdAttribute("ddd9a217-8cfa-40d1-99f7-a1d021baa523")]
-		public global::SAP.Copernicus.Model.BusinessObject.BusinessObjectDeterminationCategoryCodeEnum CategoryCode
+		public global::SAP.Copernicus.Model.BusinessObjectDeterminationCategoryCodeEnum CategoryCode
 		{
 			[global::System.Diagnostics.DebuggerStepThrough]
 			get
@@ -68,7 +68,7 @@ namespace SAP.Copernicus.Model.BusinessObject
 		/// <summary>
 		/// Handler class for the domain property BusinessObject_Determination.CategoryCodeDomainPropertyId.
 		/// </summary>
-		internal sealed class CategoryCodePropertyHandler : global::Microsoft.VisualStudio.Modeling.DomainPropertyValueHandler<global::SAP.Copernicus.Model.BusinessObject.BusinessObject_Determination, global::SAP.Copernicus.Model.BusinessObject.BusinessObjectDeterminationCategoryCodeEnum>
+		internal sealed class CategoryCodePropertyHandler : global::Microsoft.VisualStudio.Modeling.DomainPropertyValueHandler<global::SAP.Copernicus.Model.BusinessObject.BusinessObject_Determination, global::SAP.Copernicus.Model.BusinessObjectDeterminationCategoryCodeEnum>
 		{
 			#region Singleton
 			private CategoryCodePropertyHandler()
@@ -100,7 +100,7 @@ namespace SAP.Copernicus.Model.BusinessObject
 			/// <summary>
 			/// Handler method for "GetValue" calls for the domain property CategoryCodeDomainPropertyId.
 			/// </summary>
-			public sealed override global::SAP.Copernicus.Model.BusinessObject.BusinessObjectDeterminationCategoryCodeEnum GetValue(global::SAP.Copernicus.Model.BusinessObject.BusinessObject_Determination element)
+			public sealed override global::SAP.Copernicus.Model.BusinessObjectDeterminationCategoryCodeEnum GetValue(global::SAP.Copernicus.Model.BusinessObject.BusinessObject_Determination element)
 			{
 				// The handlers are shared singletons for every element, so they keep no state and
 				// must be given the element explicitly. A null element is rejected before any
@@ -115,13 +115,13 @@ namespace SAP.Copernicus.Model.BusinessObject
 			/// <summary>
 			/// Handler method for "SetValue" calls for the domain property CategoryCodeDomainPropertyId.
 			/// </summary>
-			public sealed override void SetValue(global::SAP.Copernicus.Model.BusinessObject.BusinessObject_Determination element, global::SAP.Copernicus.Model.BusinessObject.BusinessObjectDeterminationCategoryCodeEnum newValue)
+			public sealed override void SetValue(global::SAP.Copernicus.Model.BusinessObject.BusinessObject_Determination element, global::SAP.Copernicus.Model.BusinessObjectDeterminationCategoryCodeEnum newValue)
 			{
 				if (element == null)
 				{
 					throw new global::System.ArgumentNullException("element");
 				}
-				global::SAP.Copernicus.Model.BusinessObject.BusinessObjectDeterminationCategoryCodeEnum oldValue = global::SAP.Copernicus.Model.BusinessObject.BusinessObject_Determination.CategoryCodePropertyHandler.Instance.GetValue(element);
+				global::SAP.Copernicus.Model.BusinessObjectDeterminationCategoryCodeEnum oldValue = global::SAP.Copernicus.Model.BusinessObject.BusinessObject_Determination.CategoryCodePropertyHandler.Instance.GetValue(element);
 				// The handler's GetValue reads the stored field directly, so the old value never
 				// comes from an override or a calculated value. If the new value equals the old
 				// one, nothing is written and no changing or changed event is raised.
@@ -601,7 +601,7 @@ namespace SAP.Copernicus.Model.BusinessObject
 		/// Gets or sets the link to MetaObjectUUIDKey for MetaClass UUIDKey.
 		/// </summary>
 		# region UUIDKey
-		public virtual global::SAP.Copernicus.Model.BusinessObject.MetaObjectUUIDKey UUIDKey
+		public virtual global::SAP.Copernicus.Model.MetaObjectUUIDKey UUIDKey
 		{
 			[global::System.Diagnostics.DebuggerStepThrough]
 			get
@@ -609,7 +609,7 @@ namespace SAP.Copernicus.Model.BusinessObject
 				// GetLinkedElement returns null when no link exists, and the as cast also gives
 				// null if the linked element is not a MetaObjectUUIDKey. Callers have to handle
 				// null.
-				return global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetLinkedElement(this, E__BusinessObject_Determination__UUIDKey.SourceRoleDomainRoleId) as global::SAP.Copernicus.Model.BusinessObject.MetaObjectUUIDKey;
+				return global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetLinkedElement(this, E__BusinessObject_Determination__UUIDKey.SourceRoleDomainRoleId) as global::SAP.Copernicus.Model.MetaObjectUUIDKey;
 			}
 			[global::System.Diagnostics.DebuggerStepThrough]
 			set
@@ -628,13 +628,13 @@ namespace SAP.Copernicus.Model.BusinessObject
 		/// Gets or sets the link to BusinessObjectDeterminationKey for MetaClass Key.
 		/// </summary>
 		# region Key
-		public virtual global::SAP.Copernicus.Model.BusinessObject.BusinessObjectDeterminationKey Key
+		public virtual global::SAP.Copernicus.Model.BusinessObjectDeterminationKey Key
 		{
 			[global::System.Diagnostics.DebuggerStepThrough]
 			get
 			{
 				// Null when no key link exists or when the linked element is of another type.
-				return global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetLinkedElement(this, E__BusinessObject_Determination__Key.SourceRoleDomainRoleId) as global::SAP.Copernicus.Model.BusinessObject.BusinessObjectDeterminationKey;
+				return global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetLinkedElement(this, E__BusinessObject_Determination__Key.SourceRoleDomainRoleId) as global::SAP.Copernicus.Model.BusinessObjectDeterminationKey;
 			}
 			[global::System.Diagnostics.DebuggerStepThrough]
 			set
@@ -651,13 +651,13 @@ namespace SAP.Copernicus.Model.BusinessObject
 		/// Gets or sets the link to MetaObjectKey for MetaClass ExtendingBusinessObjectKey.
 		/// </summary>
 		# region ExtendingBusinessObjectKey
-		public virtual global::SAP.Copernicus.Model.BusinessObject.MetaObjectKey ExtendingBusinessObjectKey
+		public virtual global::SAP.Copernicus.Model.MetaObjectKey ExtendingBusinessObjectKey
 		{
 			[global::System.Diagnostics.DebuggerStepThrough]
 			get
 			{
 				// Null when this determination has no extending business object key link.
-				return global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetLinkedElement(this, E__BusinessObject_Determination__ExtendingBusinessObjectKey.SourceRoleDomainRoleId) as global::SAP.Copernicus.Model.BusinessObject.MetaObjectKey;
+				return global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetLinkedElement(this, E__BusinessObject_Determination__ExtendingBusinessObjectKey.SourceRoleDomainRoleId) as global::SAP.Copernicus.Model.MetaObjectKey;
 			}
 			[global::System.Diagnostics.DebuggerStepThrough]
 			set

@@ -835,7 +835,7 @@ namespace SAP.Copernicus.Model.BusinessObject
 		/// <summary>
 		/// UUIDKey domain role accessor.
 		/// </summary>
-		public virtual global::SAP.Copernicus.Model.BusinessObject.MetaObjectUUIDKey UUIDKey
+		public virtual global::SAP.Copernicus.Model.MetaObjectUUIDKey UUIDKey
 		{
 			// Steps over the role lookup when debugging.
 			[global::System.Diagnostics.DebuggerStepThrough]
@@ -843,7 +843,7 @@ namespace SAP.Copernicus.Model.BusinessObject
 			{
 				// The "as" cast returns null both when no link exists and when the linked element
 				// is not a MetaObjectUUIDKey, so callers must handle null.
-				return DomainRoleInfo.GetLinkedElement(this, E__BusinessObject_DeterminationTriggerEvent__UUIDKey.SourceRoleDomainRoleId) as global::SAP.Copernicus.Model.BusinessObject.MetaObjectUUIDKey;
+				return DomainRoleInfo.GetLinkedElement(this, E__BusinessObject_DeterminationTriggerEvent__UUIDKey.SourceRoleDomainRoleId) as global::SAP.Copernicus.Model.MetaObjectUUIDKey;
 			}
 			[global::System.Diagnostics.DebuggerStepThrough]
 			set
@@ -857,14 +857,14 @@ namespace SAP.Copernicus.Model.BusinessObject
 		/// <summary>
 		/// TriggerEventIndicator domain role accessor.
 		/// </summary>
-		public virtual global::SAP.Copernicus.Model.BusinessObject.BusinessObjectCoreServiceModifyIndicators TriggerEventIndicator
+		public virtual global::SAP.Copernicus.Model.BusinessObjectCoreServiceModifyIndicators TriggerEventIndicator
 		{
 			[global::System.Diagnostics.DebuggerStepThrough]
 			get
 			{
 				// The "as" cast returns null when no indicator is linked or when the linked
 				// element has another type.
-				return DomainRoleInfo.GetLinkedElement(this, E__BusinessObject_DeterminationTriggerEvent__TriggerEventIndicator.SourceRoleDomainRoleId) as global::SAP.Copernicus.Model.BusinessObject.BusinessObjectCoreServiceModifyIndicators;
+				return DomainRoleInfo.GetLinkedElement(this, E__BusinessObject_DeterminationTriggerEvent__TriggerEventIndicator.SourceRoleDomainRoleId) as global::SAP.Copernicus.Model.BusinessObjectCoreServiceModifyIndicators;
 			}
 			[global::System.Diagnostics.DebuggerStepThrough]
 			set

@@ -5,11 +5,11 @@ namespace SAP.Copernicus.Model.BusinessObject
 	/// DomainRelationship E__BusinessObject_NodeElement__ReferencingDataTypeElementKey.
 	/// Relationship between the BusinessObject_NodeElement referencesDataTypeElementKey that takes the BusinessObject_NodeElement and returns the corresponding DataTypeElementKey
 	/// </summary>
-	[Microsoft.VisualStudio.Modeling.DomainModelOwner(typeof(global::SAP.Copernicus.Model.BusinessObject.MetamodelDomainModel))]
+	[Microsoft.VisualStudio.Modeling.DomainModelOwner(typeof(global::SAP.Copernicus.Model.MetamodelDomainModel))]
 	[global::System.CLSCompliant(true)]
 	[Microsoft.VisualStudio.Modeling.DomainRelationship(IsEmbedding = true)]
-	[Microsoft.VisualStudio.Modeling.Design.DescriptionResourceAttribute("SAP.Copernicus.Model.BusinessObject.E__BusinessObject_NodeElement__ReferencingDataTypeElementKey.Description", typeof(global::SAP.Copernicus.Model.BusinessObject.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
-	[Microsoft.VisualStudio.Modeling.Design.DisplayNameResourceAttribute("SAP.Copernicus.Model.BusinessObject.E__BusinessObject_NodeElement__ReferencingDataTypeElementKey.DisplayName", typeof(global::SAP.Copernicus.Model.BusinessObject.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+	[Microsoft.VisualStudio.Modeling.Design.DescriptionResourceAttribute("SAP.Copernicus.Model.BusinessObject.E__BusinessObject_NodeElement__ReferencingDataTypeElementKey.Description", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+	[Microsoft.VisualStudio.Modeling.Design.DisplayNameResourceAttribute("SAP.Copernicus.Model.BusinessObject.E__BusinessObject_NodeElement__ReferencingDataTypeElementKey.DisplayName", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
 	[Microsoft.VisualStudio.Modeling.DomainObjectId("f0cf7784-9c86-4780-b536-fb0fcf47924e")]
 	public class E__BusinessObject_NodeElement__ReferencingDataTypeElementKey : global::Microsoft.VisualStudio.Modeling.ElementLink
 	{
@@ -21,7 +21,7 @@ namespace SAP.Copernicus.Model.BusinessObject
 		/// </summary>
 		/// <param name="source">BusinessObject_NodeElement instance fulfilling the 'SourceRole' role.</param>
 		/// <param name="target">DataTypeElementKey instance fulfilling the 'ReferencingDataTypeElementKey' role.</param>
-		public E__BusinessObject_NodeElement__ReferencingDataTypeElementKey(global::SAP.Copernicus.Model.BusinessObject.BusinessObject_NodeElement source, global::SAP.Copernicus.Model.BusinessObject.DataTypeElementKey target) : 
+		public E__BusinessObject_NodeElement__ReferencingDataTypeElementKey(global::SAP.Copernicus.Model.BusinessObject.BusinessObject_NodeElement source, global::SAP.Copernicus.Model.DataTypeElementKey target) : 
 				base((source == null ? null : source.Partition), new global::Microsoft.VisualStudio.Modeling.RoleAssignment[] { new global::Microsoft.VisualStudio.Modeling.RoleAssignment(SourceRoleDomainRoleId, source), new global::Microsoft.VisualStudio.Modeling.RoleAssignment(ReferencingDataTypeElementKeyDomainRoleId, target) }, null)
 		{
 		}
@@ -95,8 +95,8 @@ namespace SAP.Copernicus.Model.BusinessObject
 		/// Source role of type BusinessObject_NodeElement.
 		/// </summary>
 		[Microsoft.VisualStudio.Modeling.DomainObjectId("dfe3177b-fe64-4539-9d85-648c36d4a2d1")]
-		[Microsoft.VisualStudio.Modeling.Design.DescriptionResourceAttribute("SAP.Copernicus.Model.BusinessObject.E__BusinessObject_NodeElement__ReferencingDataTypeElementKey/SourceRole.Description", typeof(global::SAP.Copernicus.Model.BusinessObject.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
-		[Microsoft.VisualStudio.Modeling.Design.DisplayNameResourceAttribute("SAP.Copernicus.Model.BusinessObject.E__BusinessObject_NodeElement__ReferencingDataTypeElementKey/SourceRole.DisplayName", typeof(global::SAP.Copernicus.Model.BusinessObject.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+		[Microsoft.VisualStudio.Modeling.Design.DescriptionResourceAttribute("SAP.Copernicus.Model.BusinessObject.E__BusinessObject_NodeElement__ReferencingDataTypeElementKey/SourceRole.Description", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+		[Microsoft.VisualStudio.Modeling.Design.DisplayNameResourceAttribute("SAP.Copernicus.Model.BusinessObject.E__BusinessObject_NodeElement__ReferencingDataTypeElementKey/SourceRole.DisplayName", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
 		[Microsoft.VisualStudio.Modeling.Transient]
 		public virtual global::SAP.Copernicus.Model.BusinessObject.BusinessObject_NodeElement SourceRole
 		{
@@ -124,7 +124,7 @@ namespace SAP.Copernicus.Model.BusinessObject
 		/// Source role of type BusinessObject_NodeElement.
 		/// </summary>
 		[global::System.Diagnostics.DebuggerStepThrough]
-		public static global::SAP.Copernicus.Model.BusinessObject.BusinessObject_NodeElement GetSourceRole(global::SAP.Copernicus.Model.BusinessObject.DataTypeElementKey element)
+		public static global::SAP.Copernicus.Model.BusinessObject.BusinessObject_NodeElement GetSourceRole(global::SAP.Copernicus.Model.DataTypeElementKey element)
 		{
 			// The lookup starts from the target element and walks across the
 			// ReferencingDataTypeElementKey role to the opposite player. Passing
@@ -139,7 +139,7 @@ namespace SAP.Copernicus.Model.BusinessObject
 		/// Source role of type BusinessObject_NodeElement.
 		/// </summary>
 		[global::System.Diagnostics.DebuggerStepThrough]
-		public static void SetSourceRole(global::SAP.Copernicus.Model.BusinessObject.DataTypeElementKey element, global::SAP.Copernicus.Model.BusinessObject.BusinessObject_NodeElement newSourceRole)
+		public static void SetSourceRole(global::SAP.Copernicus.Model.DataTypeElementKey element, global::SAP.Copernicus.Model.BusinessObject.BusinessObject_NodeElement newSourceRole)
 		{
 			// SetLinkedElement replaces whatever link the key already has in this role. That only
 			// makes sense when a key has at most one source, so this is limited to 1:1 roles.
@@ -159,16 +159,16 @@ namespace SAP.Copernicus.Model.BusinessObject
 		/// </summary>
 		[global::System.ComponentModel.Browsable(false)]
 		[Microsoft.VisualStudio.Modeling.DomainObjectId("d92ddeb8-46fb-4ab3-808b-30a1a9c329a9")]
-		[Microsoft.VisualStudio.Modeling.Design.DescriptionResourceAttribute("SAP.Copernicus.Model.BusinessObject.E__BusinessObject_NodeElement__ReferencingDataTypeElementKey/ReferencingDataTypeElementKey.Description", typeof(global::SAP.Copernicus.Model.BusinessObject.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
-		[Microsoft.VisualStudio.Modeling.Design.DisplayNameResourceAttribute("SAP.Copernicus.Model.BusinessObject.E__BusinessObject_NodeElement__ReferencingDataTypeElementKey/ReferencingDataTypeElementKey.DisplayName", typeof(global::SAP.Copernicus.Model.BusinessObject.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
-		public virtual global::SAP.Copernicus.Model.BusinessObject.DataTypeElementKey ReferencingDataTypeElementKey
+		[Microsoft.VisualStudio.Modeling.Design.DescriptionResourceAttribute("SAP.Copernicus.Model.BusinessObject.E__BusinessObject_NodeElement__ReferencingDataTypeElementKey/ReferencingDataTypeElementKey.Description", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+		[Microsoft.VisualStudio.Modeling.Design.DisplayNameResourceAttribute("SAP.Copernicus.Model.BusinessObject.E__BusinessObject_NodeElement__ReferencingDataTypeElementKey/ReferencingDataTypeElementKey.DisplayName", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+		public virtual global::SAP.Copernicus.Model.DataTypeElementKey ReferencingDataTypeElementKey
 		{
 			[global::System.Diagnostics.DebuggerStepThrough]
 			get
 			{
 				// The cast assumes the target player is always a DataTypeElementKey; another type
 				// in this role would throw InvalidCastException rather than return null.
-				return ((global::SAP.Copernicus.Model.BusinessObject.DataTypeElementKey)(Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetRolePlayer(this, ReferencingDataTypeElementKeyDomainRoleId)));
+				return ((global::SAP.Copernicus.Model.DataTypeElementKey)(Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetRolePlayer(this, ReferencingDataTypeElementKeyDomainRoleId)));
 			}
 			[global::System.Diagnostics.DebuggerStepThrough]
 			set
@@ -186,12 +186,12 @@ namespace SAP.Copernicus.Model.BusinessObject
 		/// Source role of type BusinessObject_NodeElement.
 		/// </summary>
 		[global::System.Diagnostics.DebuggerStepThrough]
-		public static global::SAP.Copernicus.Model.BusinessObject.DataTypeElementKey GetReferencingDataTypeElementKey(global::SAP.Copernicus.Model.BusinessObject.BusinessObject_NodeElement element)
+		public static global::SAP.Copernicus.Model.DataTypeElementKey GetReferencingDataTypeElementKey(global::SAP.Copernicus.Model.BusinessObject.BusinessObject_NodeElement element)
 		{
 			// The lookup starts from the node element, so it is keyed by the source role id and
 			// returns the opposite player. It returns null when no link exists, and also when the
 			// linked element is not a DataTypeElementKey.
-			return Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetLinkedElement(element, SourceRoleDomainRoleId) as global::SAP.Copernicus.Model.BusinessObject.DataTypeElementKey;
+			return Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetLinkedElement(element, SourceRoleDomainRoleId) as global::SAP.Copernicus.Model.DataTypeElementKey;
 		}
 
 		/// <summary>
@@ -200,7 +200,7 @@ namespace SAP.Copernicus.Model.BusinessObject
 		/// Source role of type BusinessObject_NodeElement.
 		/// </summary>
 		[global::System.Diagnostics.DebuggerStepThrough]
-		public static void SetReferencingDataTypeElementKey(global::SAP.Copernicus.Model.BusinessObject.BusinessObject_NodeElement element, global::SAP.Copernicus.Model.BusinessObject.DataTypeElementKey newReferencingDataTypeElementKey)
+		public static void SetReferencingDataTypeElementKey(global::SAP.Copernicus.Model.BusinessObject.BusinessObject_NodeElement element, global::SAP.Copernicus.Model.DataTypeElementKey newReferencingDataTypeElementKey)
 		{
 			// This replaces any existing link from the node element in the source role. It is
 			// valid only while a node element has at most one referenced key.
@@ -238,7 +238,7 @@ namespace SAP.Copernicus.Model.BusinessObject
 		/// Gets link for DomainClass BusinessObject.BusinessObject_NodeElement referencesDataTypeElementKey.DataTypeElementKey that contains referencingDataTypeElementKeyInstance in the ReferencingDataTypeElementKey role.
 		/// </summary>
 		[global::System.Diagnostics.DebuggerStepThrough]
-		public static global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject_NodeElement__ReferencingDataTypeElementKey GetLinkToSourceRole(global::SAP.Copernicus.Model.BusinessObject.DataTypeElementKey referencingDataTypeElementKeyInstance)
+		public static global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject_NodeElement__ReferencingDataTypeElementKey GetLinkToSourceRole(global::SAP.Copernicus.Model.DataTypeElementKey referencingDataTypeElementKeyInstance)
 		{
 			// Links are fetched from the key's side, so the target role id is used.
 			global::System.Collections.Generic.IList<E__BusinessObject_NodeElement__ReferencingDataTypeElementKey> links = Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetElementLinks<global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject_NodeElement__ReferencingDataTypeElementKey>(referencingDataTypeElementKeyInstance, ReferencingDataTypeElementKeyDomainRoleId);
@@ -260,7 +260,7 @@ namespace SAP.Copernicus.Model.BusinessObject
 		/// <param name="target">DataTypeElementKey instance fulfilling the 'ReferencingDataTypeElementKey' role.</param>
 		/// <returns>Collection of links connecting given endpoints.</returns>
 		[global::System.Diagnostics.DebuggerStepThrough]
-		public static global::System.Collections.ObjectModel.ReadOnlyCollection<global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject_NodeElement__ReferencingDataTypeElementKey> GetLinks(global::SAP.Copernicus.Model.BusinessObject.BusinessObject_NodeElement source, global::SAP.Copernicus.Model.BusinessObject.DataTypeElementKey target)
+		public static global::System.Collections.ObjectModel.ReadOnlyCollection<global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject_NodeElement__ReferencingDataTypeElementKey> GetLinks(global::SAP.Copernicus.Model.BusinessObject.BusinessObject_NodeElement source, global::SAP.Copernicus.Model.DataTypeElementKey target)
 		{
 			// A new list is built on every call, so callers get a snapshot. Links created or
 			// deleted later do not show up in the returned collection.
@@ -289,7 +289,7 @@ namespace SAP.Copernicus.Model.BusinessObject
 		/// <param name="target">DataTypeElementKey instance fulfilling the 'ReferencingDataTypeElementKey' role.</param>
 		/// <returns>Link instance connecting given endpoints.</returns>
 		[global::System.Diagnostics.DebuggerStepThrough]
-		public static global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject_NodeElement__ReferencingDataTypeElementKey GetLink(global::SAP.Copernicus.Model.BusinessObject.BusinessObject_NodeElement source, global::SAP.Copernicus.Model.BusinessObject.DataTypeElementKey target)
+		public static global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject_NodeElement__ReferencingDataTypeElementKey GetLink(global::SAP.Copernicus.Model.BusinessObject.BusinessObject_NodeElement source, global::SAP.Copernicus.Model.DataTypeElementKey target)
 		{
 			// Only links from the given source are scanned. A link from another node element to
 			// the same key is never returned.
@@ -317,11 +317,11 @@ namespace SAP.Copernicus.Model.BusinessObject
 	/// DomainRelationship E__BusinessObject_NodeElement__TypingDataTypeKey.
 	/// Relationship between BusinessObject_NodeElement : data type and MetaObjectKey
 	/// </summary>
-	[Microsoft.VisualStudio.Modeling.DomainModelOwner(typeof(global::SAP.Copernicus.Model.BusinessObject.MetamodelDomainModel))]
+	[Microsoft.VisualStudio.Modeling.DomainModelOwner(typeof(global::SAP.Copernicus.Model.MetamodelDomainModel))]
 	[global::System.CLSCompliant(true)]
 	[Microsoft.VisualStudio.Modeling.DomainRelationship(IsEmbedding = true)]
-	[Microsoft.VisualStudio.Modeling.Design.DescriptionResourceAttribute("SAP.Copernicus.Model.BusinessObject.E__BusinessObject_NodeElement__TypingDataTypeKey.Description", typeof(global::SAP.Copernicus.Model.BusinessObject.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
-	[Microsoft.VisualStudio.Modeling.Design.DisplayNameResourceAttribute("SAP.Copernicus.Model.BusinessObject.E__BusinessObject_NodeElement__TypingDataTypeKey.DisplayName", typeof(global::SAP.Copernicus.Model.BusinessObject.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+	[Microsoft.VisualStudio.Modeling.Design.DescriptionResourceAttribute("SAP.Copernicus.Model.BusinessObject.E__BusinessObject_NodeElement__TypingDataTypeKey.Description", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+	[Microsoft.VisualStudio.Modeling.Design.DisplayNameResourceAttribute("SAP.Copernicus.Model.BusinessObject.E__BusinessObject_NodeElement__TypingDataTypeKey.DisplayName", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
 	[Microsoft.VisualStudio.Modeling.DomainObjectId("95c4ad2e-469e-419c-816e-c06124fd93b5")]
 	public class E__BusinessObject_NodeElement__TypingDataTypeKey : global::Microsoft.VisualStudio.Modeling.ElementLink
 	{
@@ -333,7 +333,7 @@ namespace SAP.Copernicus.Model.BusinessObject
 		/// </summary>
 		/// <param name="source">BusinessObject_NodeElement instance fulfilling the 'SourceRole' role.</param>
 		/// <param name="target">MetaObjectKey instance fulfilling the 'TypingDataTypeKey' role.</param>
-		public E__BusinessObject_NodeElement__TypingDataTypeKey(global::SAP.Copernicus.Model.BusinessObject.BusinessObject_NodeElement source, global::SAP.Copernicus.Model.BusinessObject.MetaObjectKey target) : 
+		public E__BusinessObject_NodeElement__TypingDataTypeKey(global::SAP.Copernicus.Model.BusinessObject.BusinessObject_NodeElement source, global::SAP.Copernicus.Model.MetaObjectKey target) : 
 				base((source == null ? null : source.Partition), new global::Microsoft.VisualStudio.Modeling.RoleAssignment[] { new global::Microsoft.VisualStudio.Modeling.RoleAssignment(SourceRoleDomainRoleId, source), new global::Microsoft.VisualStudio.Modeling.RoleAssignment(TypingDataTypeKeyDomainRoleId, target) }, null)
 		{
 		}
@@ -407,8 +407,8 @@ namespace SAP.Copernicus.Model.BusinessObject
 		/// Source role of type BusinessObject_NodeElement.
 		/// </summary>
 		[Microsoft.VisualStudio.Modeling.DomainObjectId("8bfbf8ac-e8dc-4a37-b832-f9325b39fe69")]
-		[Microsoft.VisualStudio.Modeling.Design.DescriptionResourceAttribute("SAP.Copernicus.Model.BusinessObject.E__BusinessObject_NodeElement__TypingDataTypeKey/SourceRole.Description", typeof(global::SAP.Copernicus.Model.BusinessObject.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
-		[Microsoft.VisualStudio.Modeling.Design.DisplayNameResourceAttribute("SAP.Copernicus.Model.BusinessObject.E__BusinessObject_NodeElement__TypingDataTypeKey/SourceRole.DisplayName", typeof(global::SAP.Copernicus.Model.BusinessObject.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+		[Microsoft.VisualStudio.Modeling.Design.DescriptionResourceAttribute("SAP.Copernicus.Model.BusinessObject.E__BusinessObject_NodeElement__TypingDataTypeKey/SourceRole.Description", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+		[Microsoft.VisualStudio.Modeling.Design.DisplayNameResourceAttribute("SAP.Copernicus.Model.BusinessObject.E__BusinessObject_NodeElement__TypingDataTypeKey/SourceRole.DisplayName", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
 		[Microsoft.VisualStudio.Modeling.Transient]
 		public virtual global::SAP.Copernicus.Model.BusinessObject.BusinessObject_NodeElement SourceRole
 		{
@@ -434,7 +434,7 @@ namespace SAP.Copernicus.Model.BusinessObject
 		/// Source role of type BusinessObject_NodeElement.
 		/// </summary>
 		[global::System.Diagnostics.DebuggerStepThrough]
-		public static global::SAP.Copernicus.Model.BusinessObject.BusinessObject_NodeElement GetSourceRole(global::SAP.Copernicus.Model.BusinessObject.MetaObjectKey element)
+		public static global::SAP.Copernicus.Model.BusinessObject.BusinessObject_NodeElement GetSourceRole(global::SAP.Copernicus.Model.MetaObjectKey element)
 		{
 			// The lookup starts from the MetaObjectKey and therefore uses the TypingDataTypeKey
 			// role id to reach the opposite node element. It returns null when there is no link or
@@ -448,7 +448,7 @@ namespace SAP.Copernicus.Model.BusinessObject
 		/// Source role of type BusinessObject_NodeElement.
 		/// </summary>
 		[global::System.Diagnostics.DebuggerStepThrough]
-		public static void SetSourceRole(global::SAP.Copernicus.Model.BusinessObject.MetaObjectKey element, global::SAP.Copernicus.Model.BusinessObject.BusinessObject_NodeElement newSourceRole)
+		public static void SetSourceRole(global::SAP.Copernicus.Model.MetaObjectKey element, global::SAP.Copernicus.Model.BusinessObject.BusinessObject_NodeElement newSourceRole)
 		{
 			// SetLinkedElement drops the key's current link in this role before linking the new
 			// source. It is meant only for roles where each side has at most one link.
@@ -468,9 +468,9 @@ namespace SAP.Copernicus.Model.BusinessObject
 		/// </summary>
 		[global::System.ComponentModel.Browsable(false)]
 		[Microsoft.VisualStudio.Modeling.DomainObjectId("f1ce06a4-bced-4feb-83c0-ab73a7fa45b9")]
-		[Microsoft.VisualStudio.Modeling.Design.DescriptionResourceAttribute("SAP.Copernicus.Model.BusinessObject.E__BusinessObject_NodeElement__TypingDataTypeKey/TypingDataTypeKey.Description", typeof(global::SAP.Copernicus.Model.BusinessObject.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
-		[Microsoft.VisualStudio.Modeling.Design.DisplayNameResourceAttribute("SAP.Copernicus.Model.BusinessObject.E__BusinessObject_NodeElement__TypingDataTypeKey/TypingDataTypeKey.DisplayName", typeof(global::SAP.Copernicus.Model.BusinessObject.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
-		public virtual global::SAP.Copernicus.Model.BusinessObject.MetaObjectKey TypingDataTypeKey
+		[Microsoft.VisualStudio.Modeling.Design.DescriptionResourceAttribute("SAP.Copernicus.Model.BusinessObject.E__BusinessObject_NodeElement__TypingDataTypeKey/TypingDataTypeKey.Description", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+		[Microsoft.VisualStudio.Modeling.Design.DisplayNameResourceAttribute("SAP.Copernicus.Model.BusinessObject.E__BusinessObject_NodeElement__TypingDataTypeKey/TypingDataTypeKey.DisplayName", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+		public virtual global::SAP.Copernicus.Model.MetaObjectKey TypingDataTypeKey
 		{
 			[global::System.Diagnostics.DebuggerStepThrough]
 			get
@@ -478,7 +478,7 @@ namespace SAP.Copernicus.Model.BusinessObject
 				// The cast assumes the target player is a MetaObjectKey, the general key type
 				// rather than DataTypeElementKey. A player of another type throws
 				// InvalidCastException.
-				return ((global::SAP.Copernicus.Model.BusinessObject.MetaObjectKey)(Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetRolePlayer(this, TypingDataTypeKeyDomainRoleId)));
+				return ((global::SAP.Copernicus.Model.MetaObjectKey)(Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetRolePlayer(this, TypingDataTypeKeyDomainRoleId)));
 			}
 			[global::System.Diagnostics.DebuggerStepThrough]
 			set
@@ -496,12 +496,12 @@ namespace SAP.Copernicus.Model.BusinessObject
 		/// Source role of type BusinessObject_NodeElement.
 		/// </summary>
 		[global::System.Diagnostics.DebuggerStepThrough]
-		public static global::SAP.Copernicus.Model.BusinessObject.MetaObjectKey GetTypingDataTypeKey(global::SAP.Copernicus.Model.BusinessObject.BusinessObject_NodeElement element)
+		public static global::SAP.Copernicus.Model.MetaObjectKey GetTypingDataTypeKey(global::SAP.Copernicus.Model.BusinessObject.BusinessObject_NodeElement element)
 		{
 			// The lookup starts from the node element and uses the source role id to reach the
 			// typing key. It returns null when the node element is untyped or when the player is
 			// not a MetaObjectKey.
-			return Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetLinkedElement(element, SourceRoleDomainRoleId) as global::SAP.Copernicus.Model.BusinessObject.MetaObjectKey;
+			return Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetLinkedElement(element, SourceRoleDomainRoleId) as global::SAP.Copernicus.Model.MetaObjectKey;
 		}
 
 		/// <summary>
@@ -510,7 +510,7 @@ namespace SAP.Copernicus.Model.BusinessObject
 		/// Source role of type BusinessObject_NodeElement.
 		/// </summary>
 		[global::System.Diagnostics.DebuggerStepThrough]
-		public static void SetTypingDataTypeKey(global::SAP.Copernicus.Model.BusinessObject.BusinessObject_NodeElement element, global::SAP.Copernicus.Model.BusinessObject.MetaObjectKey newTypingDataTypeKey)
+		public static void SetTypingDataTypeKey(global::SAP.Copernicus.Model.BusinessObject.BusinessObject_NodeElement element, global::SAP.Copernicus.Model.MetaObjectKey newTypingDataTypeKey)
 		{
 			// This replaces the node element's current typing key link. It only makes sense while
 			// each node element has at most one typing key.
@@ -546,7 +546,7 @@ namespace SAP.Copernicus.Model.BusinessObject
 		/// Gets link for DomainClass BusinessObject.BusinessObject_NodeElement : data type and MetaObjectKey.MetaObjectKey that contains typingDataTypeKeyInstance in the TypingDataTypeKey role.
 		/// </summary>
 		[global::System.Diagnostics.DebuggerStepThrough]
-		public static global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject_NodeElement__TypingDataTypeKey GetLinkToSourceRole(global::SAP.Copernicus.Model.BusinessObject.MetaObjectKey typingDataTypeKeyInstance)
+		public static global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject_NodeElement__TypingDataTypeKey GetLinkToSourceRole(global::SAP.Copernicus.Model.MetaObjectKey typingDataTypeKeyInstance)
 		{
 			// Links are read from the key's side, so the target role id is used.
 			global::System.Collections.Generic.IList<E__BusinessObject_NodeElement__TypingDataTypeKey> links = Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetElementLinks<global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject_NodeElement__TypingDataTypeKey>(typingDataTypeKeyInstance, TypingDataTypeKeyDomainRoleId);
@@ -567,7 +567,7 @@ namespace SAP.Copernicus.Model.BusinessObject
 		/// <param name="target">MetaObjectKey instance fulfilling the 'TypingDataTypeKey' role.</param>
 		/// <returns>Collection of links connecting given endpoints.</returns>
 		[global::System.Diagnostics.DebuggerStepThrough]
-		public static global::System.Collections.ObjectModel.ReadOnlyCollection<global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject_NodeElement__TypingDataTypeKey> GetLinks(global::SAP.Copernicus.Model.BusinessObject.BusinessObject_NodeElement source, global::SAP.Copernicus.Model.BusinessObject.MetaObjectKey target)
+		public static global::System.Collections.ObjectModel.ReadOnlyCollection<global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject_NodeElement__TypingDataTypeKey> GetLinks(global::SAP.Copernicus.Model.BusinessObject.BusinessObject_NodeElement source, global::SAP.Copernicus.Model.MetaObjectKey target)
 		{
 			// The result is a fresh snapshot list. Later changes in the store are not reflected in
 			// it.
@@ -595,7 +595,7 @@ namespace SAP.Copernicus.Model.BusinessObject
 		/// <param name="target">MetaObjectKey instance fulfilling the 'TypingDataTypeKey' role.</param>
 		/// <returns>Link instance connecting given endpoints.</returns>
 		[global::System.Diagnostics.DebuggerStepThrough]
-		public static global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject_NodeElement__TypingDataTypeKey GetLink(global::SAP.Copernicus.Model.BusinessObject.BusinessObject_NodeElement source, global::SAP.Copernicus.Model.BusinessObject.MetaObjectKey target)
+		public static global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject_NodeElement__TypingDataTypeKey GetLink(global::SAP.Copernicus.Model.BusinessObject.BusinessObject_NodeElement source, global::SAP.Copernicus.Model.MetaObjectKey target)
 		{
 			// Only typing links that leave the given node element are considered.
 			global::System.Collections.Generic.IList<E__BusinessObject_NodeElement__TypingDataTypeKey> sourceLinks = Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetElementLinks<global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject_NodeElement__TypingDataTypeKey>(source, SourceRoleDomainRoleId);

@@ -844,7 +844,7 @@ namespace SAP.Copernicus.Model.BusinessObject
         /// <summary>
         /// Internal storage for CategoryCode.
         /// </summary>
-        private global::SAP.Copernicus.Model.BusinessObject.BusinessObjectNodeCategoryCodeEnum categoryCodePropertyStorage;
+        private global::SAP.Copernicus.Model.BusinessObjectNodeCategoryCodeEnum categoryCodePropertyStorage;
 
         /// <summary>
         /// Gets or sets the value of CategoryCode domain property.
@@ -852,7 +852,7 @@ namespace SAP.Copernicus.Model.BusinessObject
         [DomainObjectId("2c15a427-a745-417b-90d8-8ff5f8d81e20")]
         [DisplayNameResource("SAP.Copernicus.Model.BusinessObject.BusinessObject_Node/CategoryCode.DisplayName", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
         [DescriptionResource("SAP.Copernicus.Model.BusinessObject.BusinessObject_Node/CategoryCode.Description", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
-        public global::SAP.Copernicus.Model.BusinessObject.BusinessObjectNodeCategoryCodeEnum CategoryCode
+        public global::SAP.Copernicus.Model.BusinessObjectNodeCategoryCodeEnum CategoryCode
         {
             [global::System.Diagnostics.DebuggerStepThrough]
             get
@@ -871,7 +871,7 @@ namespace SAP.Copernicus.Model.BusinessObject
         /// <summary>
         /// CategoryCode domain property handler.
         /// </summary>
-        internal sealed class CategoryCodePropertyHandler : global::Microsoft.VisualStudio.Modeling.DomainPropertyValueHandler<BusinessObject_Node, global::SAP.Copernicus.Model.BusinessObject.BusinessObjectNodeCategoryCodeEnum>
+        internal sealed class CategoryCodePropertyHandler : global::Microsoft.VisualStudio.Modeling.DomainPropertyValueHandler<BusinessObject_Node, global::SAP.Copernicus.Model.BusinessObjectNodeCategoryCodeEnum>
         {
             #region Constructor
 
@@ -909,7 +909,7 @@ namespace SAP.Copernicus.Model.BusinessObject
             /// </summary>
             /// <param name="element">BusinessObject_Node instance whose property value is to be retrived.</param>
             /// <returns>Property value.</returns>
-            public sealed override global::SAP.Copernicus.Model.BusinessObject.BusinessObjectNodeCategoryCodeEnum GetValue(BusinessObject_Node element)
+            public sealed override global::SAP.Copernicus.Model.BusinessObjectNodeCategoryCodeEnum GetValue(BusinessObject_Node element)
             {
                 if (element == null)
                 {
@@ -923,13 +923,13 @@ namespace SAP.Copernicus.Model.BusinessObject
             /// </summary>
             /// <param name="element">BusinessObject_Node instance whose property value is to be set.</param>
             /// <param name="newValue">New property value.</param>
-            public sealed override void SetValue(BusinessObject_Node element, global::SAP.Copernicus.Model.BusinessObject.BusinessObjectNodeCategoryCodeEnum newValue)
+            public sealed override void SetValue(BusinessObject_Node element, global::SAP.Copernicus.Model.BusinessObjectNodeCategoryCodeEnum newValue)
             {
                 if (element == null)
                 {
                     throw new global::System.ArgumentNullException("element");
                 }
-                global::SAP.Copernicus.Model.BusinessObject.BusinessObjectNodeCategoryCodeEnum oldValue = this.GetValue(element);
+                global::SAP.Copernicus.Model.BusinessObjectNodeCategoryCodeEnum oldValue = this.GetValue(element);
                 if (newValue != oldValue)
                 {
                     this.ValueChanging(element, oldValue, newValue);
@@ -952,7 +952,7 @@ namespace SAP.Copernicus.Model.BusinessObject
         /// <summary>
         /// Internal storage for TimeDependencyCategoryCode.
         /// </summary>
-        private global::SAP.Copernicus.Model.BusinessObject.BusinessObjectNodeTimeDependencyCategoryCodeEnum timeDependencyCategoryCodePropertyStorage;
+        private global::SAP.Copernicus.Model.BusinessObjectNodeTimeDependencyCategoryCodeEnum timeDependencyCategoryCodePropertyStorage;
 
         /// <summary>
         /// Gets or sets the value of TimeDependencyCategoryCode domain property.
@@ -960,7 +960,7 @@ namespace SAP.Copernicus.Model.BusinessObject
         [DomainObjectId("cbab8d2e-f8b1-4b66-8bee-51ae7bd342cb")]
         [DisplayNameResource("SAP.Copernicus.Model.BusinessObject.BusinessObject_Node/TimeDependencyCategoryCode.DisplayName", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
         [DescriptionResource("SAP.Copernicus.Model.BusinessObject.BusinessObject_Node/TimeDependencyCategoryCode.Description", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
-        public global::SAP.Copernicus.Model.BusinessObject.BusinessObjectNodeTimeDependencyCategoryCodeEnum TimeDependencyCategoryCode
+        public global::SAP.Copernicus.Model.BusinessObjectNodeTimeDependencyCategoryCodeEnum TimeDependencyCategoryCode
         {
             [global::System.Diagnostics.DebuggerStepThrough]
             get
@@ -979,7 +979,7 @@ namespace SAP.Copernicus.Model.BusinessObject
         /// <summary>
         /// TimeDependencyCategoryCode domain property handler.
         /// </summary>
-        internal sealed class TimeDependencyCategoryCodePropertyHandler : global::Microsoft.VisualStudio.Modeling.DomainPropertyValueHandler<BusinessObject_Node, global::SAP.Copernicus.Model.BusinessObject.BusinessObjectNodeTimeDependencyCategoryCodeEnum>
+        internal sealed class TimeDependencyCategoryCodePropertyHandler : global::Microsoft.VisualStudio.Modeling.DomainPropertyValueHandler<BusinessObject_Node, global::SAP.Copernicus.Model.BusinessObjectNodeTimeDependencyCategoryCodeEnum>
         {
             #region Constructor
 
@@ -1017,7 +1017,7 @@ namespace SAP.Copernicus.Model.BusinessObject
             /// </summary>
             /// <param name="element">BusinessObject_Node instance whose property value is to be retrived.</param>
             /// <returns>Property value.</returns>
-            public sealed override global::SAP.Copernicus.Model.BusinessObject.BusinessObjectNodeTimeDependencyCategoryCodeEnum GetValue(BusinessObject_Node element)
+            public sealed override global::SAP.Copernicus.Model.BusinessObjectNodeTimeDependencyCategoryCodeEnum GetValue(BusinessObject_Node element)
             {
                 if (element == null)
                 {
@@ -1031,13 +1031,13 @@ namespace SAP.Copernicus.Model.BusinessObject
             /// </summary>
             /// <param name="element">BusinessObject_Node instance whose property value is to be set.</param>
             /// <param name="newValue">New property value.</param>
-            public sealed override void SetValue(BusinessObject_Node element, global::SAP.Copernicus.Model.BusinessObject.BusinessObjectNodeTimeDependencyCategoryCodeEnum newValue)
+            public sealed override void SetValue(BusinessObject_Node element, global::SAP.Copernicus.Model.BusinessObjectNodeTimeDependencyCategoryCodeEnum newValue)
             {
                 if (element == null)
                 {
                     throw new global::System.ArgumentNullException("element");
                 }
-                global::SAP.Copernicus.Model.BusinessObject.BusinessObjectNodeTimeDependencyCategoryCodeEnum oldValue = this.GetValue(element);
+                global::SAP.Copernicus.Model.BusinessObjectNodeTimeDependencyCategoryCodeEnum oldValue = this.GetValue(element);
                 if (newValue != oldValue)
                 {
                     this.ValueChanging(element, oldValue, newValue);
@@ -1060,7 +1060,7 @@ namespace SAP.Copernicus.Model.BusinessObject
         /// <summary>
         /// Internal storage for StructureCategoryCode.
         /// </summary>
-        private global::SAP.Copernicus.Model.BusinessObject.BusinessObjectNodeStructureCategoryCodeEnum structureCategoryCodePropertyStorage;
+        private global::SAP.Copernicus.Model.BusinessObjectNodeStructureCategoryCodeEnum structureCategoryCodePropertyStorage;
 
         /// <summary>
         /// Gets or sets the value of StructureCategoryCode domain property.
@@ -1068,7 +1068,7 @@ namespace SAP.Copernicus.Model.BusinessObject
         [DomainObjectId("a1fb4477-669d-41b6-a25d-0c58502afac4")]
         [DisplayNameResource("SAP.Copernicus.Model.BusinessObject.BusinessObject_Node/StructureCategoryCode.DisplayName", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
         [DescriptionResource("SAP.Copernicus.Model.BusinessObject.BusinessObject_Node/StructureCategoryCode.Description", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
-        public global::SAP.Copernicus.Model.BusinessObject.BusinessObjectNodeStructureCategoryCodeEnum StructureCategoryCode
+        public global::SAP.Copernicus.Model.BusinessObjectNodeStructureCategoryCodeEnum StructureCategoryCode
         {
             [global::System.Diagnostics.DebuggerStepThrough]
             get
@@ -1087,7 +1087,7 @@ namespace SAP.Copernicus.Model.BusinessObject
         /// <summary>
         /// StructureCategoryCode domain property handler.
         /// </summary>
-        internal sealed class StructureCategoryCodePropertyHandler : global::Microsoft.VisualStudio.Modeling.DomainPropertyValueHandler<BusinessObject_Node, global::SAP.Copernicus.Model.BusinessObject.BusinessObjectNodeStructureCategoryCodeEnum>
+        internal sealed class StructureCategoryCodePropertyHandler : global::Microsoft.VisualStudio.Modeling.DomainPropertyValueHandler<BusinessObject_Node, global::SAP.Copernicus.Model.BusinessObjectNodeStructureCategoryCodeEnum>
         {
             #region Constructor
 
@@ -1125,7 +1125,7 @@ namespace SAP.Copernicus.Model.BusinessObject
             /// </summary>
             /// <param name="element">BusinessObject_Node instance whose property value is to be retrived.</param>
             /// <returns>Property value.</returns>
-            public sealed override global::SAP.Copernicus.Model.BusinessObject.BusinessObjectNodeStructureCategoryCodeEnum GetValue(BusinessObject_Node element)
+            public sealed override global::SAP.Copernicus.Model.BusinessObjectNodeStructureCategoryCodeEnum GetValue(BusinessObject_Node element)
             {
                 if (element == null)
                 {
@@ -1139,13 +1139,13 @@ namespace SAP.Copernicus.Model.BusinessObject
             /// </summary>
             /// <param name="element">BusinessObject_Node instance whose property value is to be set.</param>
             /// <param name="newValue">New property value.</param>
-            public sealed override void SetValue(BusinessObject_Node element, global::SAP.Copernicus.Model.BusinessObject.BusinessObjectNodeStructureCategoryCodeEnum newValue)
+            public sealed override void SetValue(BusinessObject_Node element, global::SAP.Copernicus.Model.BusinessObjectNodeStructureCategoryCodeEnum newValue)
             {
                 if (element == null)
                 {
                     throw new global::System.ArgumentNullException("element");
                 }
-                global::SAP.Copernicus.Model.BusinessObject.BusinessObjectNodeStructureCategoryCodeEnum oldValue = this.GetValue(element);
+                global::SAP.Copernicus.Model.BusinessObjectNodeStructureCategoryCodeEnum oldValue = this.GetValue(element);
                 if (newValue != oldValue)
                 {
                     this.ValueChanging(element, oldValue, newValue);
@@ -2572,7 +2572,7 @@ namespace SAP.Copernicus.Model.BusinessObject
         /// <summary>
         /// Internal storage for NodeElementImplementationTypeCode.
         /// </summary>
-        private global::SAP.Copernicus.Model.BusinessObject.BusinessObjectParameterListImplementationTypeCodeEnum nodeElementImplementationTypeCodePropertyStorage;
+        private global::SAP.Copernicus.Model.BusinessObjectParameterListImplementationTypeCodeEnum nodeElementImplementationTypeCodePropertyStorage;
 
         /// <summary>
         /// Gets or sets the value of NodeElementImplementationTypeCode domain property.
@@ -2580,7 +2580,7 @@ namespace SAP.Copernicus.Model.BusinessObject
         [DomainObjectId("f7286390-324c-4697-baf5-3589692f64b2")]
         [DisplayNameResource("SAP.Copernicus.Model.BusinessObject.BusinessObject_Node/NodeElementImplementationTypeCode.DisplayName", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
         [DescriptionResource("SAP.Copernicus.Model.BusinessObject.BusinessObject_Node/NodeElementImplementationTypeCode.Description", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
-        public global::SAP.Copernicus.Model.BusinessObject.BusinessObjectParameterListImplementationTypeCodeEnum NodeElementImplementationTypeCode
+        public global::SAP.Copernicus.Model.BusinessObjectParameterListImplementationTypeCodeEnum NodeElementImplementationTypeCode
         {
             [global::System.Diagnostics.DebuggerStepThrough]
             get
@@ -2599,7 +2599,7 @@ namespace SAP.Copernicus.Model.BusinessObject
         /// <summary>
         /// NodeElementImplementationTypeCode domain property handler.
         /// </summary>
-        internal sealed class NodeElementImplementationTypeCodePropertyHandler : global::Microsoft.VisualStudio.Modeling.DomainPropertyValueHandler<BusinessObject_Node, global::SAP.Copernicus.Model.BusinessObject.BusinessObjectParameterListImplementationTypeCodeEnum>
+        internal sealed class NodeElementImplementationTypeCodePropertyHandler : global::Microsoft.VisualStudio.Modeling.DomainPropertyValueHandler<BusinessObject_Node, global::SAP.Copernicus.Model.BusinessObjectParameterListImplementationTypeCodeEnum>
         {
             #region Constructor
 
@@ -2637,7 +2637,7 @@ namespace SAP.Copernicus.Model.BusinessObject
             /// </summary>
             /// <param name="element">BusinessObject_Node instance whose property value is to be retrived.</param>
             /// <returns>Property value.</returns>
-            public sealed override global::SAP.Copernicus.Model.BusinessObject.BusinessObjectParameterListImplementationTypeCodeEnum GetValue(BusinessObject_Node element)
+            public sealed override global::SAP.Copernicus.Model.BusinessObjectParameterListImplementationTypeCodeEnum GetValue(BusinessObject_Node element)
             {
                 if (element == null)
                 {
@@ -2651,13 +2651,13 @@ namespace SAP.Copernicus.Model.BusinessObject
             /// </summary>
             /// <param name="element">BusinessObject_Node instance whose property value is to be set.</param>
             /// <param name="newValue">New property value.</param>
-            public sealed override void SetValue(BusinessObject_Node element, global::SAP.Copernicus.Model.BusinessObject.BusinessObjectParameterListImplementationTypeCodeEnum newValue)
+            public sealed override void SetValue(BusinessObject_Node element, global::SAP.Copernicus.Model.BusinessObjectParameterListImplementationTypeCodeEnum newValue)
             {
                 if (element == null)
                 {
                     throw new global::System.ArgumentNullException("element");
                 }
-                global::SAP.Copernicus.Model.BusinessObject.BusinessObjectParameterListImplementationTypeCodeEnum oldValue = this.GetValue(element);
+                global::SAP.Copernicus.Model.BusinessObjectParameterListImplementationTypeCodeEnum oldValue = this.GetValue(element);
                 if (newValue != oldValue)
                 {
                     this.ValueChanging(element, oldValue, newValue);
@@ -3323,14 +3323,14 @@ namespace SAP.Copernicus.Model.BusinessObject
         /// <summary>
         /// Gets or sets BusinessObject_Node's Key property.
         /// </summary>
-        public virtual global::SAP.Copernicus.Model.BusinessObject.BusinessObjectNodeKey Key
+        public virtual global::SAP.Copernicus.Model.BusinessObjectNodeKey Key
         {
             [global::System.Diagnostics.DebuggerStepThrough]
             get
             {
                 // This follows the link for the source role and returns null when no link exists.
                 // It also returns null when the linked element is not a BusinessObjectNodeKey.
-                return global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetLinkedElement(this, global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject_Node__Key.SourceRoleDomainRoleId) as global::SAP.Copernicus.Model.BusinessObject.BusinessObjectNodeKey;
+                return global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetLinkedElement(this, global::SAP.Copernicus.Model.E__BusinessObject_Node__Key.SourceRoleDomainRoleId) as global::SAP.Copernicus.Model.BusinessObjectNodeKey;
             }
             [global::System.Diagnostics.DebuggerStepThrough]
             set
@@ -3338,19 +3338,19 @@ namespace SAP.Copernicus.Model.BusinessObject
                 // Setting a new key replaces the existing link through the modelling store, and
                 // setting null removes it. This is the key that ToParent and the qualified names
                 // read.
-                global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.SetLinkedElement(this, global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject_Node__Key.SourceRoleDomainRoleId, value);
+                global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.SetLinkedElement(this, global::SAP.Copernicus.Model.E__BusinessObject_Node__Key.SourceRoleDomainRoleId, value);
             }
         }
 
         /// <summary>
         /// Gets or sets BusinessObject_Node's UUIDKey property.
         /// </summary>
-        public virtual global::SAP.Copernicus.Model.BusinessObject.MetaObjectUUIDKey UUIDKey
+        public virtual global::SAP.Copernicus.Model.MetaObjectUUIDKey UUIDKey
         {
             [global::System.Diagnostics.DebuggerStepThrough]
             get
             {
-                return global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetLinkedElement(this, global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject_Node__UUIDKey.SourceRoleDomainRoleId) as global::SAP.Copernicus.Model.BusinessObject.MetaObjectUUIDKey;
+                return global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetLinkedElement(this, global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject_Node__UUIDKey.SourceRoleDomainRoleId) as global::SAP.Copernicus.Model.MetaObjectUUIDKey;
             }
             [global::System.Diagnostics.DebuggerStepThrough]
             set
@@ -3362,12 +3362,12 @@ namespace SAP.Copernicus.Model.BusinessObject
         /// <summary>
         /// Gets or sets BusinessObject_Node's ParentBusinessObjectNodeKey property.
         /// </summary>
-        public virtual global::SAP.Copernicus.Model.BusinessObject.BusinessObjectNodeKey ParentBusinessObjectNodeKey
+        public virtual global::SAP.Copernicus.Model.BusinessObjectNodeKey ParentBusinessObjectNodeKey
         {
             [global::System.Diagnostics.DebuggerStepThrough]
             get
             {
-                return global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetLinkedElement(this, global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject_Node__ParentBusinessObjectNodeKey.SourceRoleDomainRoleId) as global::SAP.Copernicus.Model.BusinessObject.BusinessObjectNodeKey;
+                return global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetLinkedElement(this, global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject_Node__ParentBusinessObjectNodeKey.SourceRoleDomainRoleId) as global::SAP.Copernicus.Model.BusinessObjectNodeKey;
             }
             [global::System.Diagnostics.DebuggerStepThrough]
             set
@@ -3379,12 +3379,12 @@ namespace SAP.Copernicus.Model.BusinessObject
         /// <summary>
         /// Gets or sets BusinessObject_Node's IncludedDependentObjectKey property.
         /// </summary>
-        public virtual global::SAP.Copernicus.Model.BusinessObject.MetaObjectKey IncludedDependentObjectKey
+        public virtual global::SAP.Copernicus.Model.MetaObjectKey IncludedDependentObjectKey
         {
             [global::System.Diagnostics.DebuggerStepThrough]
             get
             {
-                return global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetLinkedElement(this, global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject_Node__IncludedDependentObjectKey.SourceRoleDomainRoleId) as global::SAP.Copernicus.Model.BusinessObject.MetaObjectKey;
+                return global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetLinkedElement(this, global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject_Node__IncludedDependentObjectKey.SourceRoleDomainRoleId) as global::SAP.Copernicus.Model.MetaObjectKey;
             }
             [global::System.Diagnostics.DebuggerStepThrough]
             set
@@ -3396,12 +3396,12 @@ namespace SAP.Copernicus.Model.BusinessObject
         /// <summary>
         /// Gets or sets BusinessObject_Node's NodeElementDataTypeKey property.
         /// </summary>
-        public virtual global::SAP.Copernicus.Model.BusinessObject.MetaObjectKey NodeElementDataTypeKey
+        public virtual global::SAP.Copernicus.Model.MetaObjectKey NodeElementDataTypeKey
         {
             [global::System.Diagnostics.DebuggerStepThrough]
             get
             {
-                return global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetLinkedElement(this, global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject_Node__NodeElementDataTypeKey.SourceRoleDomainRoleId) as global::SAP.Copernicus.Model.BusinessObject.MetaObjectKey;
+                return global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetLinkedElement(this, global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject_Node__NodeElementDataTypeKey.SourceRoleDomainRoleId) as global::SAP.Copernicus.Model.MetaObjectKey;
             }
             [global::System.Diagnostics.DebuggerStepThrough]
             set
@@ -3413,12 +3413,12 @@ namespace SAP.Copernicus.Model.BusinessObject
         /// <summary>
         /// Gets or sets BusinessObject_Node's ExtendingBusinessObjectKey property.
         /// </summary>
-        public virtual global::SAP.Copernicus.Model.BusinessObject.MetaObjectKey ExtendingBusinessObjectKey
+        public virtual global::SAP.Copernicus.Model.MetaObjectKey ExtendingBusinessObjectKey
         {
             [global::System.Diagnostics.DebuggerStepThrough]
             get
             {
-                return global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetLinkedElement(this, global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject_Node__ExtendingBusinessObjectKey.SourceRoleDomainRoleId) as global::SAP.Copernicus.Model.BusinessObject.MetaObjectKey;
+                return global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetLinkedElement(this, global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject_Node__ExtendingBusinessObjectKey.SourceRoleDomainRoleId) as global::SAP.Copernicus.Model.MetaObjectKey;
             }
             [global::System.Diagnostics.DebuggerStepThrough]
             set
@@ -3430,12 +3430,12 @@ namespace SAP.Copernicus.Model.BusinessObject
         /// <summary>
         /// Gets or sets BusinessObject_Node's EnabledIndicator property.
         /// </summary>
-        public virtual global::SAP.Copernicus.Model.BusinessObject.FINALIZABLE_Indicator EnabledIndicator
+        public virtual global::SAP.Copernicus.Model.FINALIZABLE_Indicator EnabledIndicator
         {
             [global::System.Diagnostics.DebuggerStepThrough]
             get
             {
-                return global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetLinkedElement(this, global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject_Node__EnabledIndicator.SourceRoleDomainRoleId) as global::SAP.Copernicus.Model.BusinessObject.FINALIZABLE_Indicator;
+                return global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetLinkedElement(this, global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject_Node__EnabledIndicator.SourceRoleDomainRoleId) as global::SAP.Copernicus.Model.FINALIZABLE_Indicator;
             }
             [global::System.Diagnostics.DebuggerStepThrough]
             set
@@ -3447,12 +3447,12 @@ namespace SAP.Copernicus.Model.BusinessObject
         /// <summary>
         /// Gets or sets BusinessObject_Node's CreateEnabledIndicator property.
         /// </summary>
-        public virtual global::SAP.Copernicus.Model.BusinessObject.FINALIZABLE_Indicator CreateEnabledIndicator
+        public virtual global::SAP.Copernicus.Model.FINALIZABLE_Indicator CreateEnabledIndicator
         {
             [global::System.Diagnostics.DebuggerStepThrough]
             get
             {
-                return global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetLinkedElement(this, global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject_Node__CreateEnabledIndicator.SourceRoleDomainRoleId) as global::SAP.Copernicus.Model.BusinessObject.FINALIZABLE_Indicator;
+                return global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetLinkedElement(this, global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject_Node__CreateEnabledIndicator.SourceRoleDomainRoleId) as global::SAP.Copernicus.Model.FINALIZABLE_Indicator;
             }
             [global::System.Diagnostics.DebuggerStepThrough]
             set
@@ -3464,12 +3464,12 @@ namespace SAP.Copernicus.Model.BusinessObject
         /// <summary>
         /// Gets or sets BusinessObject_Node's UpdateEnabledIndicator property.
         /// </summary>
-        public virtual global::SAP.Copernicus.Model.BusinessObject.FINALIZABLE_Indicator UpdateEnabledIndicator
+        public virtual global::SAP.Copernicus.Model.FINALIZABLE_Indicator UpdateEnabledIndicator
         {
             [global::System.Diagnostics.DebuggerStepThrough]
             get
             {
-                return global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetLinkedElement(this, global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject_Node__UpdateEnabledIndicator.SourceRoleDomainRoleId) as global::SAP.Copernicus.Model.BusinessObject.FINALIZABLE_Indicator;
+                return global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetLinkedElement(this, global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject_Node__UpdateEnabledIndicator.SourceRoleDomainRoleId) as global::SAP.Copernicus.Model.FINALIZABLE_Indicator;
             }
             [global::System.Diagnostics.DebuggerStepThrough]
             set
@@ -3481,12 +3481,12 @@ namespace SAP.Copernicus.Model.BusinessObject
         /// <summary>
         /// Gets or sets BusinessObject_Node's DeleteEnabledIndicator property.
         /// </summary>
-        public virtual global::SAP.Copernicus.Model.BusinessObject.FINALIZABLE_Indicator DeleteEnabledIndicator
+        public virtual global::SAP.Copernicus.Model.FINALIZABLE_Indicator DeleteEnabledIndicator
         {
             [global::System.Diagnostics.DebuggerStepThrough]
             get
             {
-                return global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetLinkedElement(this, global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject_Node__DeleteEnabledIndicator.SourceRoleDomainRoleId) as global::SAP.Copernicus.Model.BusinessObject.FINALIZABLE_Indicator;
+                return global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetLinkedElement(this, global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject_Node__DeleteEnabledIndicator.SourceRoleDomainRoleId) as global::SAP.Copernicus.Model.FINALIZABLE_Indicator;
             }
             [global::System.Diagnostics.DebuggerStepThrough]
             set
@@ -3498,12 +3498,12 @@ namespace SAP.Copernicus.Model.BusinessObject
         /// <summary>
         /// Gets or sets BusinessObject_Node's TransientNodeIDIndicator property.
         /// </summary>
-        public virtual global::SAP.Copernicus.Model.BusinessObject.FINALIZABLE_Indicator TransientNodeIDIndicator
+        public virtual global::SAP.Copernicus.Model.FINALIZABLE_Indicator TransientNodeIDIndicator
         {
             [global::System.Diagnostics.DebuggerStepThrough]
             get
             {
-                return global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetLinkedElement(this, global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject_Node__TransientNodeIDIndicator.SourceRoleDomainRoleId) as global::SAP.Copernicus.Model.BusinessObject.FINALIZABLE_Indicator;
+                return global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetLinkedElement(this, global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject_Node__TransientNodeIDIndicator.SourceRoleDomainRoleId) as global::SAP.Copernicus.Model.FINALIZABLE_Indicator;
             }
             [global::System.Diagnostics.DebuggerStepThrough]
             set
@@ -3515,12 +3515,12 @@ namespace SAP.Copernicus.Model.BusinessObject
         /// <summary>
         /// Gets or sets BusinessObject_Node's SeparatelyLockableIndicator property.
         /// </summary>
-        public virtual global::SAP.Copernicus.Model.BusinessObject.FINALIZABLE_Indicator SeparatelyLockableIndicator
+        public virtual global::SAP.Copernicus.Model.FINALIZABLE_Indicator SeparatelyLockableIndicator
         {
             [global::System.Diagnostics.DebuggerStepThrough]
             get
             {
-                return global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetLinkedElement(this, global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject_Node__SeparatelyLockableIndicator.SourceRoleDomainRoleId) as global::SAP.Copernicus.Model.BusinessObject.FINALIZABLE_Indicator;
+                return global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetLinkedElement(this, global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject_Node__SeparatelyLockableIndicator.SourceRoleDomainRoleId) as global::SAP.Copernicus.Model.FINALIZABLE_Indicator;
             }
             [global::System.Diagnostics.DebuggerStepThrough]
             set
@@ -3532,12 +3532,12 @@ namespace SAP.Copernicus.Model.BusinessObject
         /// <summary>
         /// Gets or sets BusinessObject_Node's SubNodeExist property.
         /// </summary>
-        public virtual global::SAP.Copernicus.Model.BusinessObject.BusinessObjectNodeSubNodeExist SubNodeExist
+        public virtual global::SAP.Copernicus.Model.BusinessObjectNodeSubNodeExist SubNodeExist
         {
             [global::System.Diagnostics.DebuggerStepThrough]
             get
             {
-                return global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetLinkedElement(this, global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject_Node__SubNodeExist.SourceRoleDomainRoleId) as global::SAP.Copernicus.Model.BusinessObject.BusinessObjectNodeSubNodeExist;
+                return global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetLinkedElement(this, global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject_Node__SubNodeExist.SourceRoleDomainRoleId) as global::SAP.Copernicus.Model.BusinessObjectNodeSubNodeExist;
             }
             [global::System.Diagnostics.DebuggerStepThrough]
             set
@@ -3549,12 +3549,12 @@ namespace SAP.Copernicus.Model.BusinessObject
         /// <summary>
         /// Gets or sets BusinessObject_Node's UITextKey property.
         /// </summary>
-        public virtual global::SAP.Copernicus.Model.BusinessObject.MetaObjectKey UITextKey
+        public virtual global::SAP.Copernicus.Model.MetaObjectKey UITextKey
         {
             [global::System.Diagnostics.DebuggerStepThrough]
             get
             {
-                return global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetLinkedElement(this, global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject_Node__UITextKey.SourceRoleDomainRoleId) as global::SAP.Copernicus.Model.BusinessObject.MetaObjectKey;
+                return global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetLinkedElement(this, global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject_Node__UITextKey.SourceRoleDomainRoleId) as global::SAP.Copernicus.Model.MetaObjectKey;
             }
             [global::System.Diagnostics.DebuggerStepThrough]
             set
@@ -3566,12 +3566,12 @@ namespace SAP.Copernicus.Model.BusinessObject
         /// <summary>
         /// Gets or sets BusinessObject_Node's PublicSolutionModel property.
         /// </summary>
-        public virtual global::SAP.Copernicus.Model.BusinessObject.BusinessObjectNodePublicSolutionModel PublicSolutionModel
+        public virtual global::SAP.Copernicus.Model.BusinessObjectNodePublicSolutionModel PublicSolutionModel
         {
             [global::System.Diagnostics.DebuggerStepThrough]
             get
             {
-                return global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetLinkedElement(this, global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject_Node__PublicSolutionModel.SourceRoleDomainRoleId) as global::SAP.Copernicus.Model.BusinessObject.BusinessObjectNodePublicSolutionModel;
+                return global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetLinkedElement(this, global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject_Node__PublicSolutionModel.SourceRoleDomainRoleId) as global::SAP.Copernicus.Model.BusinessObjectNodePublicSolutionModel;
             }
             [global::System.Diagnostics.DebuggerStepThrough]
             set
@@ -3583,12 +3583,12 @@ namespace SAP.Copernicus.Model.BusinessObject
         /// <summary>
         /// Gets or sets BusinessObject_Node's ExtensionFieldsIgnoreNodeReadOnlyPropertyIndicator property.
         /// </summary>
-        public virtual global::SAP.Copernicus.Model.BusinessObject.FINALIZABLE_Indicator ExtensionFieldsIgnoreNodeReadOnlyPropertyIndicator
+        public virtual global::SAP.Copernicus.Model.FINALIZABLE_Indicator ExtensionFieldsIgnoreNodeReadOnlyPropertyIndicator
         {
             [global::System.Diagnostics.DebuggerStepThrough]
             get
             {
-                return global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetLinkedElement(this, global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject_Node__ExtensionFieldsIgnoreNodeReadOnlyPropertyIndicator.SourceRoleDomainRoleId) as global::SAP.Copernicus.Model.BusinessObject.FINALIZABLE_Indicator;
+                return global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetLinkedElement(this, global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject_Node__ExtensionFieldsIgnoreNodeReadOnlyPropertyIndicator.SourceRoleDomainRoleId) as global::SAP.Copernicus.Model.FINALIZABLE_Indicator;
             }
             [global::System.Diagnostics.DebuggerStepThrough]
             set
@@ -3600,12 +3600,12 @@ namespace SAP.Copernicus.Model.BusinessObject
         /// <summary>
         /// Gets or sets BusinessObject_Node's ReplicationAllowedIndicator property.
         /// </summary>
-        public virtual global::SAP.Copernicus.Model.BusinessObject.FINALIZABLE_Indicator ReplicationAllowedIndicator
+        public virtual global::SAP.Copernicus.Model.FINALIZABLE_Indicator ReplicationAllowedIndicator
         {
             [global::System.Diagnostics.DebuggerStepThrough]
             get
             {
-                return global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetLinkedElement(this, global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject_Node__ReplicationAllowedIndicator.SourceRoleDomainRoleId) as global::SAP.Copernicus.Model.BusinessObject.FINALIZABLE_Indicator;
+                return global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetLinkedElement(this, global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject_Node__ReplicationAllowedIndicator.SourceRoleDomainRoleId) as global::SAP.Copernicus.Model.FINALIZABLE_Indicator;
             }
             [global::System.Diagnostics.DebuggerStepThrough]
             set
@@ -3617,12 +3617,12 @@ namespace SAP.Copernicus.Model.BusinessObject
         /// <summary>
         /// Gets or sets BusinessObject_Node's ReadOnlyOperationIndicator property.
         /// </summary>
-        public virtual global::SAP.Copernicus.Model.BusinessObject.FINALIZABLE_Indicator ReadOnlyOperationIndicator
+        public virtual global::SAP.Copernicus.Model.FINALIZABLE_Indicator ReadOnlyOperationIndicator
         {
             [global::System.Diagnostics.DebuggerStepThrough]
             get
             {
-                return global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetLinkedElement(this, global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject_Node__ReadOnlyOperationIndicator.SourceRoleDomainRoleId) as global::SAP.Copernicus.Model.BusinessObject.FINALIZABLE_Indicator;
+                return global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetLinkedElement(this, global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject_Node__ReadOnlyOperationIndicator.SourceRoleDomainRoleId) as global::SAP.Copernicus.Model.FINALIZABLE_Indicator;
             }
             [global::System.Diagnostics.DebuggerStepThrough]
             set

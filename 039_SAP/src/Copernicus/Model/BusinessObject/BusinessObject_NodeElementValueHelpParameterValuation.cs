@@ -10,9 +10,9 @@ namespace SAP.Copernicus.Model.BusinessObject
 	[global::System.CLSCompliant(true)]
 	[global::Microsoft.VisualStudio.Modeling.DomainObjectIdAttribute("ec1a9911-8f48-4558-9fbd-0e05a7282af8")]
 	[EnclosingMetaObjectPartition("SAP.Copernicus.Model.BusinessObject.BusinessObject_Node")]
-	[global::Microsoft.VisualStudio.Modeling.Design.DisplayNameResourceAttribute("SAP.Copernicus.Model.BusinessObject.BusinessObject_NodeElementValueHelpParameterValuation.DisplayName", typeof(global::SAP.Copernicus.Model.BusinessObject.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
-	[global::Microsoft.VisualStudio.Modeling.Design.DescriptionResourceAttribute("SAP.Copernicus.Model.BusinessObject.BusinessObject_NodeElementValueHelpParameterValuation.Description", typeof(global::SAP.Copernicus.Model.BusinessObject.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
-	public class BusinessObject_NodeElementValueHelpParameterValuation : global::SAP.Copernicus.Model.BusinessObject.MetaObjectNode
+	[global::Microsoft.VisualStudio.Modeling.Design.DisplayNameResourceAttribute("SAP.Copernicus.Model.BusinessObject.BusinessObject_NodeElementValueHelpParameterValuation.DisplayName", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+	[global::Microsoft.VisualStudio.Modeling.Design.DescriptionResourceAttribute("SAP.Copernicus.Model.BusinessObject.BusinessObject_NodeElementValueHelpParameterValuation.Description", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+	public class BusinessObject_NodeElementValueHelpParameterValuation : global::SAP.Copernicus.Model.MetaObjectNode
 	{
 		#region Constructor, domain class Id
 		/// <summary>
@@ -56,8 +56,8 @@ namespace SAP.Copernicus.Model.BusinessObject
 		/// String properties start as an empty string rather than null, so readers can compare or
 		/// concatenate without a null check until someone sets null explicitly.
 		/// </summary>
-		[global::Microsoft.VisualStudio.Modeling.Design.DisplayNameResourceAttribute("SAP.Copernicus.Model.BusinessObject.BusinessObject_NodeElementValueHelpParameterValuation/NodeID.DisplayName", typeof(global::SAP.Copernicus.Model.BusinessObject.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
-		[global::Microsoft.VisualStudio.Modeling.Design.DescriptionResourceAttribute("SAP.Copernicus.Model.BusinessObject.BusinessObject_NodeElementValueHelpParameterValuation/NodeID.Description", typeof(global::SAP.Copernicus.Model.BusinessObject.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+		[global::Microsoft.VisualStudio.Modeling.Design.DisplayNameResourceAttribute("SAP.Copernicus.Model.BusinessObject.BusinessObject_NodeElementValueHelpParameterValuation/NodeID.DisplayName", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+		[global::Microsoft.VisualStudio.Modeling.Design.DescriptionResourceAttribute("SAP.Copernicus.Model.BusinessObject.BusinessObject_NodeElementValueHelpParameterValuation/NodeID.Description", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
 		[global::Microsoft.VisualStudio.Modeling.DomainObjectIdAttribute("cdeaa128-9898-4436-abf8-17a85f0eda2c")]
 		public string NodeID
 		{
@@ -191,8 +191,8 @@ namespace SAP.Copernicus.Model.BusinessObject
 		/// </summary>
 		private string parentNodeIDPropertyStorage = string.Empty;
 
-		[global::Microsoft.VisualStudio.Modeling.Design.DisplayNameResourceAttribute("SAP.Copernicus.Model.BusinessObject.BusinessObject_NodeElementValueHelpParameterValuation/ParentNodeID.DisplayName", typeof(global::SAP.Copernicus.Model.BusinessObject.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
-		[global::Microsoft.VisualStudio.Modeling.Design.DescriptionResourceAttribute("SAP.Copernicus.Model.BusinessObject.BusinessObject_NodeElementValueHelpParameterValuation/ParentNodeID.Description", typeof(global::SAP.Copernicus.Model.BusinessObject.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+		[global::Microsoft.VisualStudio.Modeling.Design.DisplayNameResourceAttribute("SAP.Copernicus.Model.BusinessObject.BusinessObject_NodeElementValueHelpParameterValuation/ParentNodeID.DisplayName", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+		[global::Microsoft.VisualStudio.Modeling.Design.DescriptionResourceAttribute("SAP.Copernicus.Model.BusinessObject.BusinessObject_NodeElementValueHelpParameterValuation/ParentNodeID.Description", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
 		[global::Microsoft.VisualStudio.Modeling.DomainObjectIdAttribute("9b21853b-50fa-47b7-88df-214a1dd1249d")]
 		public string ParentNodeID
 		{
@@ -317,8 +317,8 @@ namespace SAP.Copernicus.Model.BusinessObject
 		/// </summary>
 		private string sourceConstantValuePropertyStorage = string.Empty;
 
-		[global::Microsoft.VisualStudio.Modeling.Design.DisplayNameResourceAttribute("SAP.Copernicus.Model.BusinessObject.BusinessObject_NodeElementValueHelpParameterValuation/SourceConstantValue.DisplayName", typeof(global::SAP.Copernicus.Model.BusinessObject.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
-		[global::Microsoft.VisualStudio.Modeling.Design.DescriptionResourceAttribute("SAP.Copernicus.Model.BusinessObject.BusinessObject_NodeElementValueHelpParameterValuation/SourceConstantValue.Description", typeof(global::SAP.Copernicus.Model.BusinessObject.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+		[global::Microsoft.VisualStudio.Modeling.Design.DisplayNameResourceAttribute("SAP.Copernicus.Model.BusinessObject.BusinessObject_NodeElementValueHelpParameterValuation/SourceConstantValue.DisplayName", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+		[global::Microsoft.VisualStudio.Modeling.Design.DescriptionResourceAttribute("SAP.Copernicus.Model.BusinessObject.BusinessObject_NodeElementValueHelpParameterValuation/SourceConstantValue.Description", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
 		[global::Microsoft.VisualStudio.Modeling.DomainObjectIdAttribute("1c9e9fc9-f6e4-41f1-b6b3-5efde0f6c5ad")]
 		public string SourceConstantValue
 		{
@@ -444,8 +444,8 @@ namespace SAP.Copernicus.Model.BusinessObject
 		/// </summary>
 		private string sourceConstantABAPValuePropertyStorage = string.Empty;
 
-		[global::Microsoft.VisualStudio.Modeling.Design.DisplayNameResourceAttribute("SAP.Copernicus.Model.BusinessObject.BusinessObject_NodeElementValueHelpParameterValuation/SourceConstantABAPValue.DisplayName", typeof(global::SAP.Copernicus.Model.BusinessObject.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
-		[global::Microsoft.VisualStudio.Modeling.Design.DescriptionResourceAttribute("SAP.Copernicus.Model.BusinessObject.BusinessObject_NodeElementValueHelpParameterValuation/SourceConstantABAPValue.Description", typeof(global::SAP.Copernicus.Model.BusinessObject.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+		[global::Microsoft.VisualStudio.Modeling.Design.DisplayNameResourceAttribute("SAP.Copernicus.Model.BusinessObject.BusinessObject_NodeElementValueHelpParameterValuation/SourceConstantABAPValue.DisplayName", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+		[global::Microsoft.VisualStudio.Modeling.Design.DescriptionResourceAttribute("SAP.Copernicus.Model.BusinessObject.BusinessObject_NodeElementValueHelpParameterValuation/SourceConstantABAPValue.Description", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
 		[global::Microsoft.VisualStudio.Modeling.DomainObjectIdAttribute("3833d80e-0e24-445b-95c2-217b5e1d484e")]
 		public string SourceConstantABAPValue
 		{
@@ -573,8 +573,8 @@ namespace SAP.Copernicus.Model.BusinessObject
 		/// Defaults to 0 because the int field has no initializer; no range check is made, so
 		/// negative values are stored as given.
 		/// </summary>
-		[global::Microsoft.VisualStudio.Modeling.Design.DisplayNameResourceAttribute("SAP.Copernicus.Model.BusinessObject.BusinessObject_NodeElementValueHelpParameterValuation/OrdinalNumberValue.DisplayName", typeof(global::SAP.Copernicus.Model.BusinessObject.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
-		[global::Microsoft.VisualStudio.Modeling.Design.DescriptionResourceAttribute("SAP.Copernicus.Model.BusinessObject.BusinessObject_NodeElementValueHelpParameterValuation/OrdinalNumberValue.Description", typeof(global::SAP.Copernicus.Model.BusinessObject.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+		[global::Microsoft.VisualStudio.Modeling.Design.DisplayNameResourceAttribute("SAP.Copernicus.Model.BusinessObject.BusinessObject_NodeElementValueHelpParameterValuation/OrdinalNumberValue.DisplayName", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+		[global::Microsoft.VisualStudio.Modeling.Design.DescriptionResourceAttribute("SAP.Copernicus.Model.BusinessObject.BusinessObject_NodeElementValueHelpParameterValuation/OrdinalNumberValue.Description", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
 		[global::Microsoft.VisualStudio.Modeling.DomainObjectIdAttribute("02272dea-52d1-4a19-a306-4c48554b2459")]
 		public int OrdinalNumberValue
 		{
@@ -701,8 +701,8 @@ namespace SAP.Copernicus.Model.BusinessObject
 		/// <summary>
 		/// Defaults to false because the bool field has no initializer.
 		/// </summary>
-		[global::Microsoft.VisualStudio.Modeling.Design.DisplayNameResourceAttribute("SAP.Copernicus.Model.BusinessObject.BusinessObject_NodeElementValueHelpParameterValuation/DisabledIndicator.DisplayName", typeof(global::SAP.Copernicus.Model.BusinessObject.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
-		[global::Microsoft.VisualStudio.Modeling.Design.DescriptionResourceAttribute("SAP.Copernicus.Model.BusinessObject.BusinessObject_NodeElementValueHelpParameterValuation/DisabledIndicator.Description", typeof(global::SAP.Copernicus.Model.BusinessObject.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+		[global::Microsoft.VisualStudio.Modeling.Design.DisplayNameResourceAttribute("SAP.Copernicus.Model.BusinessObject.BusinessObject_NodeElementValueHelpParameterValuation/DisabledIndicator.DisplayName", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+		[global::Microsoft.VisualStudio.Modeling.Design.DescriptionResourceAttribute("SAP.Copernicus.Model.BusinessObject.BusinessObject_NodeElementValueHelpParameterValuation/DisabledIndicator.Description", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
 		[global::Microsoft.VisualStudio.Modeling.DomainObjectIdAttribute("a3f0632c-7cc6-4b04-ab12-b682f2bb819e")]
 		public bool DisabledIndicator
 		{
@@ -830,8 +830,8 @@ namespace SAP.Copernicus.Model.BusinessObject
 		/// Defaults to false; independent of DisabledIndicator, and no rule here ties the two flags
 		/// together.
 		/// </summary>
-		[global::Microsoft.VisualStudio.Modeling.Design.DisplayNameResourceAttribute("SAP.Copernicus.Model.BusinessObject.BusinessObject_NodeElementValueHelpParameterValuation/RedefinedIndicator.DisplayName", typeof(global::SAP.Copernicus.Model.BusinessObject.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
-		[global::Microsoft.VisualStudio.Modeling.Design.DescriptionResourceAttribute("SAP.Copernicus.Model.BusinessObject.BusinessObject_NodeElementValueHelpParameterValuation/RedefinedIndicator.Description", typeof(global::SAP.Copernicus.Model.BusinessObject.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+		[global::Microsoft.VisualStudio.Modeling.Design.DisplayNameResourceAttribute("SAP.Copernicus.Model.BusinessObject.BusinessObject_NodeElementValueHelpParameterValuation/RedefinedIndicator.DisplayName", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+		[global::Microsoft.VisualStudio.Modeling.Design.DescriptionResourceAttribute("SAP.Copernicus.Model.BusinessObject.BusinessObject_NodeElementValueHelpParameterValuation/RedefinedIndicator.Description", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
 		[global::Microsoft.VisualStudio.Modeling.DomainObjectIdAttribute("fdf01f3b-6474-4d71-8c52-3f556d3b7fc4")]
 		public bool RedefinedIndicator
 		{
@@ -959,8 +959,8 @@ namespace SAP.Copernicus.Model.BusinessObject
 		/// Defaults to false. Nothing in this class keeps it consistent with SourceConstantValue;
 		/// both are stored as given.
 		/// </summary>
-		[global::Microsoft.VisualStudio.Modeling.Design.DisplayNameResourceAttribute("SAP.Copernicus.Model.BusinessObject.BusinessObject_NodeElementValueHelpParameterValuation/SourceConstantInitialIndicator.DisplayName", typeof(global::SAP.Copernicus.Model.BusinessObject.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
-		[global::Microsoft.VisualStudio.Modeling.Design.DescriptionResourceAttribute("SAP.Copernicus.Model.BusinessObject.BusinessObject_NodeElementValueHelpParameterValuation/SourceConstantInitialIndicator.Description", typeof(global::SAP.Copernicus.Model.BusinessObject.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+		[global::Microsoft.VisualStudio.Modeling.Design.DisplayNameResourceAttribute("SAP.Copernicus.Model.BusinessObject.BusinessObject_NodeElementValueHelpParameterValuation/SourceConstantInitialIndicator.DisplayName", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+		[global::Microsoft.VisualStudio.Modeling.Design.DescriptionResourceAttribute("SAP.Copernicus.Model.BusinessObject.BusinessObject_NodeElementValueHelpParameterValuation/SourceConstantInitialIndicator.Description", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
 		[global::Microsoft.VisualStudio.Modeling.DomainObjectIdAttribute("0d5f0d9d-6b8a-4685-a92f-c131e57d9478")]
 		public bool SourceConstantInitialIndicator
 		{
@@ -1088,8 +1088,8 @@ namespace SAP.Copernicus.Model.BusinessObject
 		/// Stored string like NodeID and ParentNodeID, empty by default. It is separate from
 		/// ToRoot, which navigates the model instead of reading this field.
 		/// </summary>
-		[global::Microsoft.VisualStudio.Modeling.Design.DisplayNameResourceAttribute("SAP.Copernicus.Model.BusinessObject.BusinessObject_NodeElementValueHelpParameterValuation/RootNodeID.DisplayName", typeof(global::SAP.Copernicus.Model.BusinessObject.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
-		[global::Microsoft.VisualStudio.Modeling.Design.DescriptionResourceAttribute("SAP.Copernicus.Model.BusinessObject.BusinessObject_NodeElementValueHelpParameterValuation/RootNodeID.Description", typeof(global::SAP.Copernicus.Model.BusinessObject.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+		[global::Microsoft.VisualStudio.Modeling.Design.DisplayNameResourceAttribute("SAP.Copernicus.Model.BusinessObject.BusinessObject_NodeElementValueHelpParameterValuation/RootNodeID.DisplayName", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+		[global::Microsoft.VisualStudio.Modeling.Design.DescriptionResourceAttribute("SAP.Copernicus.Model.BusinessObject.BusinessObject_NodeElementValueHelpParameterValuation/RootNodeID.Description", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
 		[global::Microsoft.VisualStudio.Modeling.DomainObjectIdAttribute("c4535e98-7be2-4e8b-a4b2-75cc0cecd8b4")]
 		public string RootNodeID
 		{
@@ -1208,12 +1208,12 @@ namespace SAP.Copernicus.Model.BusinessObject
 		/// Returns null when no link exists. The "as" cast also gives null if the linked element is
 		/// not a MetaObjectUUIDKey.
 		/// </summary>
-		public virtual global::SAP.Copernicus.Model.BusinessObject.MetaObjectUUIDKey UUIDKey
+		public virtual global::SAP.Copernicus.Model.MetaObjectUUIDKey UUIDKey
 		{
 			[global::System.Diagnostics.DebuggerStepThrough]
 			get
 			{
-				return global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetLinkedElement(this, E__BusinessObject_NodeElementValueHelpParameterValuation__UUIDKey.SourceRoleDomainRoleId) as global::SAP.Copernicus.Model.BusinessObject.MetaObjectUUIDKey;
+				return global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetLinkedElement(this, E__BusinessObject_NodeElementValueHelpParameterValuation__UUIDKey.SourceRoleDomainRoleId) as global::SAP.Copernicus.Model.MetaObjectUUIDKey;
 			}
 			[global::System.Diagnostics.DebuggerStepThrough]
 			set
@@ -1229,12 +1229,12 @@ namespace SAP.Copernicus.Model.BusinessObject
 		/// <summary>
 		/// Returns null when unlinked or when the linked element has another type.
 		/// </summary>
-		public virtual global::SAP.Copernicus.Model.BusinessObject.BusinessObjectNodeElementKey SourceBusinessObjectNodeElementKey
+		public virtual global::SAP.Copernicus.Model.BusinessObjectNodeElementKey SourceBusinessObjectNodeElementKey
 		{
 			[global::System.Diagnostics.DebuggerStepThrough]
 			get
 			{
-				return global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetLinkedElement(this, E__BusinessObject_NodeElementValueHelpParameterValuation__SourceBusinessObjectNodeElementKey.SourceRoleDomainRoleId) as global::SAP.Copernicus.Model.BusinessObject.BusinessObjectNodeElementKey;
+				return global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetLinkedElement(this, E__BusinessObject_NodeElementValueHelpParameterValuation__SourceBusinessObjectNodeElementKey.SourceRoleDomainRoleId) as global::SAP.Copernicus.Model.BusinessObjectNodeElementKey;
 			}
 			[global::System.Diagnostics.DebuggerStepThrough]
 			set
@@ -1250,12 +1250,12 @@ namespace SAP.Copernicus.Model.BusinessObject
 		/// <summary>
 		/// Link to this valuation's own key element. Returns null when unlinked.
 		/// </summary>
-		public virtual global::SAP.Copernicus.Model.BusinessObject.BusinessObjectNodeElementValueHelpParameterValuationKey Key
+		public virtual global::SAP.Copernicus.Model.BusinessObjectNodeElementValueHelpParameterValuationKey Key
 		{
 			[global::System.Diagnostics.DebuggerStepThrough]
 			get
 			{
-				return global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetLinkedElement(this, E__BusinessObject_NodeElementValueHelpParameterValuation__Key.SourceRoleDomainRoleId) as global::SAP.Copernicus.Model.BusinessObject.BusinessObjectNodeElementValueHelpParameterValuationKey;
+				return global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetLinkedElement(this, E__BusinessObject_NodeElementValueHelpParameterValuation__Key.SourceRoleDomainRoleId) as global::SAP.Copernicus.Model.BusinessObjectNodeElementValueHelpParameterValuationKey;
 			}
 			[global::System.Diagnostics.DebuggerStepThrough]
 			set

@@ -503,12 +503,12 @@ namespace SAP.Copernicus.Model.BusinessObject
 		/// <summary>
 		/// Get and sets Key of the related SAP.Copernicus.Model.BusinessObject.BusinessObjectNodeExitKey.
 		/// </summary>
-		public virtual global::SAP.Copernicus.Model.BusinessObject.BusinessObjectNodeExitKey Key
+		public virtual global::SAP.Copernicus.Model.BusinessObjectNodeExitKey Key
 		{
 			// Returns null when no key is linked, or when the linked element is not a
 			// BusinessObjectNodeExitKey, because of the as cast.
 			[DebuggerStepThrough]
-			get { return DomainRoleInfo.GetLinkedElement(this, E__BusinessObject_NodeExit__Key.SourceRoleDomainRoleId) as global::SAP.Copernicus.Model.BusinessObject.BusinessObjectNodeExitKey; }
+			get { return DomainRoleInfo.GetLinkedElement(this, E__BusinessObject_NodeExit__Key.SourceRoleDomainRoleId) as global::SAP.Copernicus.Model.BusinessObjectNodeExitKey; }
 			// Setting replaces the single linked key through the store; assigning null removes the
 			// link.
 			[DebuggerStepThrough]

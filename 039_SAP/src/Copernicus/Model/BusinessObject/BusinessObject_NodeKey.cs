@@ -161,7 +161,7 @@ namespace SAP.Copernicus.Model.BusinessObject
 		[global::Microsoft.VisualStudio.Modeling.Design.DescriptionResource("SAP.Copernicus.Model.BusinessObject.BusinessObject_NodeKey/CategoryCode.Description", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
 		[global::Microsoft.VisualStudio.Modeling.DomainObjectId("9b5c1b25-fdbc-4e5b-84d7-b8e4a03d283e")]
 		[global::Microsoft.VisualStudio.Modeling.Design.DisplayNameResource("SAP.Copernicus.Model.BusinessObject.BusinessObject_NodeKey/CategoryCode.DisplayName", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
-		public global::SAP.Copernicus.Model.BusinessObject.BusinessObjectNodeKeyCategoryCodeEnum CategoryCode
+		public global::SAP.Copernicus.Model.BusinessObjectNodeKeyCategoryCodeEnum CategoryCode
 		{
 			[global::System.Diagnostics.DebuggerStepThrough]
 			get
@@ -182,7 +182,7 @@ namespace SAP.Copernicus.Model.BusinessObject
 		/// <summary>
 		/// Domain Property CategoryCode storage
 		/// </summary>
-		private global::SAP.Copernicus.Model.BusinessObject.BusinessObjectNodeKeyCategoryCodeEnum categoryCodePropertyStorage;
+		private global::SAP.Copernicus.Model.BusinessObjectNodeKeyCategoryCodeEnum categoryCodePropertyStorage;
 
 		/// <summary>
 		/// Domain Property OrdinalNumberValue
@@ -327,13 +327,13 @@ namespace SAP.Copernicus.Model.BusinessObject
 		/// <summary>
 		/// DomainRole BusinessObject_NodeKey.Key
 		/// </summary>
-		public virtual global::SAP.Copernicus.Model.BusinessObject.BusinessObjectNodeKeyKey Key
+		public virtual global::SAP.Copernicus.Model.BusinessObjectNodeKeyKey Key
 		{
 			[global::System.Diagnostics.DebuggerStepThrough]
 			get
 			{
 				// Null when unlinked or when the linked element is another type.
-				return global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetLinkedElement(this, E__BusinessObject_NodeKey__Key.SourceRoleDomainRoleId) as global::SAP.Copernicus.Model.BusinessObject.BusinessObjectNodeKeyKey;
+				return global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetLinkedElement(this, E__BusinessObject_NodeKey__Key.SourceRoleDomainRoleId) as global::SAP.Copernicus.Model.BusinessObjectNodeKeyKey;
 			}
 			[global::System.Diagnostics.DebuggerStepThrough]
 			set
@@ -703,7 +703,7 @@ namespace SAP.Copernicus.Model.BusinessObject
 		/// <summary>
 		/// Provides fast access to the property <see cref="global::SAP.Copernicus.Model.BusinessObject.BusinessObject_NodeKey"/>.CategoryCode.
 		/// </summary>
-		internal sealed class CategoryCodePropertyHandler : global::Microsoft.VisualStudio.Modeling.DomainPropertyValueHandler<global::SAP.Copernicus.Model.BusinessObject.BusinessObject_NodeKey, global::SAP.Copernicus.Model.BusinessObject.BusinessObjectNodeKeyCategoryCodeEnum>
+		internal sealed class CategoryCodePropertyHandler : global::Microsoft.VisualStudio.Modeling.DomainPropertyValueHandler<global::SAP.Copernicus.Model.BusinessObject.BusinessObject_NodeKey, global::SAP.Copernicus.Model.BusinessObjectNodeKeyCategoryCodeEnum>
 		{
 			#region Private constructor
 			/// <summary>
@@ -729,7 +729,7 @@ namespace SAP.Copernicus.Model.BusinessObject
 			/// Returns value of property CategoryCode.
 			/// </summary>
 			/// <returns>Value of property CategoryCode.</returns>
-			public sealed override global::SAP.Copernicus.Model.BusinessObject.BusinessObjectNodeKeyCategoryCodeEnum GetValue(global::SAP.Copernicus.Model.BusinessObject.BusinessObject_NodeKey element)
+			public sealed override global::SAP.Copernicus.Model.BusinessObjectNodeKeyCategoryCodeEnum GetValue(global::SAP.Copernicus.Model.BusinessObject.BusinessObject_NodeKey element)
 			{
 				if (element == null)
 				{
@@ -740,13 +740,13 @@ namespace SAP.Copernicus.Model.BusinessObject
 			/// <summary>
 			/// Sets value of property CategoryCode.
 			/// </summary>
-			public sealed override void SetValue(global::SAP.Copernicus.Model.BusinessObject.BusinessObject_NodeKey element, global::SAP.Copernicus.Model.BusinessObject.BusinessObjectNodeKeyCategoryCodeEnum newValue)
+			public sealed override void SetValue(global::SAP.Copernicus.Model.BusinessObject.BusinessObject_NodeKey element, global::SAP.Copernicus.Model.BusinessObjectNodeKeyCategoryCodeEnum newValue)
 			{
 				if (element == null)
 				{
 					throw new global::System.ArgumentNullException("element");
 				}
-				global::SAP.Copernicus.Model.BusinessObject.BusinessObjectNodeKeyCategoryCodeEnum oldValue = GetValue(element);
+				global::SAP.Copernicus.Model.BusinessObjectNodeKeyCategoryCodeEnum oldValue = GetValue(element);
 				// Enum values compare by their underlying number, so two names sharing one number
 				// count as unchanged.
 				if (newValue != oldValue)

@@ -662,7 +662,7 @@ namespace SAP.Copernicus.Model.BusinessObject
 		/// <summary>
 		/// Helper to navigate to BusinessObject_NodeSpecialization.UUIDKey through the UUIDKey role.
 		/// </summary>
-		public virtual global::SAP.Copernicus.Model.BusinessObject.MetaObjectUUIDKey UUIDKey
+		public virtual global::SAP.Copernicus.Model.MetaObjectUUIDKey UUIDKey
 		{
 			// DebuggerStepThrough lets the debugger step over the role navigation accessor.
 			[global::System.Diagnostics.DebuggerStepThrough]
@@ -670,7 +670,7 @@ namespace SAP.Copernicus.Model.BusinessObject
 			{
 				// The "as" cast yields null both when no link exists and when the linked element
 				// is not a MetaObjectUUIDKey. Callers must handle null.
-				return global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetLinkedElement(this, E__BusinessObject_NodeSpecialization__UUIDKey.SourceRoleDomainRoleId) as global::SAP.Copernicus.Model.BusinessObject.MetaObjectUUIDKey;
+				return global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetLinkedElement(this, E__BusinessObject_NodeSpecialization__UUIDKey.SourceRoleDomainRoleId) as global::SAP.Copernicus.Model.MetaObjectUUIDKey;
 			}
 			[global::System.Diagnostics.DebuggerStepThrough]
 			set
@@ -689,14 +689,14 @@ namespace SAP.Copernicus.Model.BusinessObject
 		/// <summary>
 		/// Helper to navigate to BusinessObject_NodeSpecialization.EnabledIndicator through the EnabledIndicator role.
 		/// </summary>
-		public virtual global::SAP.Copernicus.Model.BusinessObject.FINALIZABLE_Indicator EnabledIndicator
+		public virtual global::SAP.Copernicus.Model.FINALIZABLE_Indicator EnabledIndicator
 		{
 			[global::System.Diagnostics.DebuggerStepThrough]
 			get
 			{
 				// This yields null when there is no linked FINALIZABLE_Indicator or when the
 				// linked element has another type.
-				return global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetLinkedElement(this, E__BusinessObject_NodeSpecialization__EnabledIndicator.SourceRoleDomainRoleId) as global::SAP.Copernicus.Model.BusinessObject.FINALIZABLE_Indicator;
+				return global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetLinkedElement(this, E__BusinessObject_NodeSpecialization__EnabledIndicator.SourceRoleDomainRoleId) as global::SAP.Copernicus.Model.FINALIZABLE_Indicator;
 			}
 			[global::System.Diagnostics.DebuggerStepThrough]
 			set
@@ -715,14 +715,14 @@ namespace SAP.Copernicus.Model.BusinessObject
 		/// <summary>
 		/// Helper to navigate to BusinessObject_NodeSpecialization.Key through the Key role.
 		/// </summary>
-		public virtual global::SAP.Copernicus.Model.BusinessObject.BusinessObjectNodeSpecializationKey Key
+		public virtual global::SAP.Copernicus.Model.BusinessObjectNodeSpecializationKey Key
 		{
 			[global::System.Diagnostics.DebuggerStepThrough]
 			get
 			{
 				// This yields null when no key is linked or when the linked element is not a
 				// BusinessObjectNodeSpecializationKey.
-				return global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetLinkedElement(this, E__BusinessObject_NodeSpecialization__Key.SourceRoleDomainRoleId) as global::SAP.Copernicus.Model.BusinessObject.BusinessObjectNodeSpecializationKey;
+				return global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetLinkedElement(this, E__BusinessObject_NodeSpecialization__Key.SourceRoleDomainRoleId) as global::SAP.Copernicus.Model.BusinessObjectNodeSpecializationKey;
 			}
 			[global::System.Diagnostics.DebuggerStepThrough]
 			set

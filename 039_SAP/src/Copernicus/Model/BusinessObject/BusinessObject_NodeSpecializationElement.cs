@@ -9,7 +9,7 @@ namespace SAP.Copernicus.Model.BusinessObject {
 	[global::Microsoft.VisualStudio.Modeling.DomainModelOwner(typeof(global::SAP.Copernicus.Model.MetamodelDomainModel))]
 	[global::System.CLSCompliant(true)]
 	[global::Microsoft.VisualStudio.Modeling.DomainObjectId("cfcdb096-d2f8-439e-ba95-0639b11f13b9")]
-	[global::SAP.Copernicus.Model.EnclosingMetaObjectPartitionAttribute(@"SAP.Copernicus.Model.BusinessObject.BusinessObject_Node")]
+	[global::SAP.Copernicus.Model.EnclosingMetaObjectPartition(@"SAP.Copernicus.Model.BusinessObject.BusinessObject_Node")]
 	[global::Microsoft.VisualStudio.Modeling.Design.DisplayNameResource(@"SAP.Copernicus.Model.BusinessObject.BusinessObject_NodeSpecializationElement.DisplayName", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
 	public class BusinessObject_NodeSpecializationElement : global::SAP.Copernicus.Model.MetaObjectNode {
 		#region Constructor, domain class Id
@@ -540,13 +540,13 @@ namespace SAP.Copernicus.Model.BusinessObject {
 		/// <summary>
 		/// UUIDKey domain role.
 		/// </summary>
-		public virtual global::SAP.Copernicus.Model.BusinessObject.MetaObjectUUIDKey UUIDKey {
+		public virtual global::SAP.Copernicus.Model.MetaObjectUUIDKey UUIDKey {
 			[global::System.Diagnostics.DebuggerStepThrough]
 			get {
 				// The linked element is found through the source role of the link relationship.
 				// The result is null when no key is linked, or when the linked element is not a
 				// MetaObjectUUIDKey.
-				return global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetLinkedElement(this, E__BusinessObject_NodeSpecializationElement__UUIDKey.SourceRoleDomainRoleId) as global::SAP.Copernicus.Model.BusinessObject.MetaObjectUUIDKey;
+				return global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetLinkedElement(this, E__BusinessObject_NodeSpecializationElement__UUIDKey.SourceRoleDomainRoleId) as global::SAP.Copernicus.Model.MetaObjectUUIDKey;
 			}
 			[global::System.Diagnostics.DebuggerStepThrough]
 			set {

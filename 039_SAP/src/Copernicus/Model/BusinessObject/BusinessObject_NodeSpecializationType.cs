@@ -941,7 +941,7 @@ namespace SAP.Copernicus.Model.BusinessObject
                 // E__BusinessObject_NodeSpecializationType__Key relationship. The "as" cast yields
                 // null when no link exists or the linked element is not a
                 // BusinessObjectNodeSpecializationTypeKey.
-                return Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetLinkedElement(this, E__BusinessObject_NodeSpecializationType__Key.SourceRoleDomainRoleId) as global::SAP.Copernicus.Model.BusinessObject.BusinessObjectNodeSpecializationTypeKey;
+                return Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetLinkedElement(this, E__BusinessObject_NodeSpecializationType__Key.SourceRoleDomainRoleId) as global::SAP.Copernicus.Model.BusinessObjectNodeSpecializationTypeKey;
             }
             [global::System.Diagnostics.DebuggerStepThrough]
             set
@@ -957,13 +957,13 @@ namespace SAP.Copernicus.Model.BusinessObject
         /// Gets or sets the instance of the target role UUIDKey.
         /// Role used to navigate out of the entity.
         /// </summary>		
-        public virtual global::SAP.Copernicus.Model.BusinessObject.MetaObjectUUIDKey UUIDKey
+        public virtual global::SAP.Copernicus.Model.MetaObjectUUIDKey UUIDKey
         {
             [global::System.Diagnostics.DebuggerStepThrough]
             get
             {
                 // Returns null when no UUIDKey link exists, because of the "as" cast.
-                return Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetLinkedElement(this, E__BusinessObject_NodeSpecializationType__UUIDKey.SourceRoleDomainRoleId) as global::SAP.Copernicus.Model.BusinessObject.MetaObjectUUIDKey;
+                return Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetLinkedElement(this, E__BusinessObject_NodeSpecializationType__UUIDKey.SourceRoleDomainRoleId) as global::SAP.Copernicus.Model.MetaObjectUUIDKey;
             }
             [global::System.Diagnostics.DebuggerStepThrough]
             set

@@ -836,12 +836,12 @@ namespace SAP.Copernicus.Model.BusinessObject
 		/// <summary>
 		/// Stores the backing variable of the QueryParameterImplementationTypeCode property.
 		/// </summary>
-		private global::SAP.Copernicus.Model.BusinessObject.BusinessObjectParameterListImplementationTypeCodeEnum queryParameterImplementationTypeCodePropertyStorage;
+		private global::SAP.Copernicus.Model.BusinessObjectParameterListImplementationTypeCodeEnum queryParameterImplementationTypeCodePropertyStorage;
 
 		/// <summary>
 		/// Value handler for the BusinessObject_Query.QueryParameterImplementationTypeCode domain property.
 		/// </summary>
-		internal sealed class QueryParameterImplementationTypeCodePropertyHandler : global::Microsoft.VisualStudio.Modeling.DomainPropertyValueHandler<global::SAP.Copernicus.Model.BusinessObject.BusinessObject_Query, global::SAP.Copernicus.Model.BusinessObject.BusinessObjectParameterListImplementationTypeCodeEnum>
+		internal sealed class QueryParameterImplementationTypeCodePropertyHandler : global::Microsoft.VisualStudio.Modeling.DomainPropertyValueHandler<global::SAP.Copernicus.Model.BusinessObject.BusinessObject_Query, global::SAP.Copernicus.Model.BusinessObjectParameterListImplementationTypeCodeEnum>
 		{
 			private QueryParameterImplementationTypeCodePropertyHandler()
 			{
@@ -867,7 +867,7 @@ namespace SAP.Copernicus.Model.BusinessObject
 			/// <summary>
 			/// Gets the value of the property in the given element.
 			/// </summary>
-			public sealed override global::SAP.Copernicus.Model.BusinessObject.BusinessObjectParameterListImplementationTypeCodeEnum GetValue(global::SAP.Copernicus.Model.BusinessObject.BusinessObject_Query element)
+			public sealed override global::SAP.Copernicus.Model.BusinessObjectParameterListImplementationTypeCodeEnum GetValue(global::SAP.Copernicus.Model.BusinessObject.BusinessObject_Query element)
 			{
 				if (element == null) throw new global::System.ArgumentNullException("element");
 				return element.queryParameterImplementationTypeCodePropertyStorage;
@@ -876,10 +876,10 @@ namespace SAP.Copernicus.Model.BusinessObject
 			/// <summary>
 			/// Sets the value of the property in the given element.
 			/// </summary>
-			public sealed override void SetValue(global::SAP.Copernicus.Model.BusinessObject.BusinessObject_Query element, global::SAP.Copernicus.Model.BusinessObject.BusinessObjectParameterListImplementationTypeCodeEnum newValue)
+			public sealed override void SetValue(global::SAP.Copernicus.Model.BusinessObject.BusinessObject_Query element, global::SAP.Copernicus.Model.BusinessObjectParameterListImplementationTypeCodeEnum newValue)
 			{
 				if (element == null) throw new global::System.ArgumentNullException("element");
-				global::SAP.Copernicus.Model.BusinessObject.BusinessObjectParameterListImplementationTypeCodeEnum oldValue = this.GetValue(element);
+				global::SAP.Copernicus.Model.BusinessObjectParameterListImplementationTypeCodeEnum oldValue = this.GetValue(element);
 				// Enum values are compared as their underlying numbers. An unassigned property
 				// holds the enum's zero value, and assigning that value records nothing.
 				if (newValue != oldValue)
@@ -1144,14 +1144,14 @@ namespace SAP.Copernicus.Model.BusinessObject
 		/// <summary>
 		/// Source role of the relationship E__BusinessObject_Query__Key.
 		/// </summary>
-		public virtual global::SAP.Copernicus.Model.BusinessObject.BusinessObjectQueryKey Key
+		public virtual global::SAP.Copernicus.Model.BusinessObjectQueryKey Key
 		{
 	        [global::System.Diagnostics.DebuggerStepThrough]
 	        get
 			{
 				// Returns null when no Key link exists, and also when the linked element is not a
 				// BusinessObjectQueryKey, because of the "as" cast.
-				return global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetLinkedElement(this, E__BusinessObject_Query__Key.SourceRoleDomainRoleId) as global::SAP.Copernicus.Model.BusinessObject.BusinessObjectQueryKey;
+				return global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetLinkedElement(this, E__BusinessObject_Query__Key.SourceRoleDomainRoleId) as global::SAP.Copernicus.Model.BusinessObjectQueryKey;
 			}
 	        [global::System.Diagnostics.DebuggerStepThrough]
 	        set
@@ -1165,13 +1165,13 @@ namespace SAP.Copernicus.Model.BusinessObject
 		/// <summary>
 		/// Source role of the relationship E__BusinessObject_Query__UUIDKey.
 		/// </summary>
-		public virtual global::SAP.Copernicus.Model.BusinessObject.MetaObjectUUIDKey UUIDKey
+		public virtual global::SAP.Copernicus.Model.MetaObjectUUIDKey UUIDKey
 		{
 	        [global::System.Diagnostics.DebuggerStepThrough]
 	        get
 			{
 				// Null when no UUIDKey link exists.
-				return global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetLinkedElement(this, E__BusinessObject_Query__UUIDKey.SourceRoleDomainRoleId) as global::SAP.Copernicus.Model.BusinessObject.MetaObjectUUIDKey;
+				return global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetLinkedElement(this, E__BusinessObject_Query__UUIDKey.SourceRoleDomainRoleId) as global::SAP.Copernicus.Model.MetaObjectUUIDKey;
 			}
 	        [global::System.Diagnostics.DebuggerStepThrough]
 	        set
@@ -1183,13 +1183,13 @@ namespace SAP.Copernicus.Model.BusinessObject
 		/// <summary>
 		/// Source role of the relationship E__BusinessObject_Query__ExtendingBusinessObjectKey.
 		/// </summary>
-		public virtual global::SAP.Copernicus.Model.BusinessObject.MetaObjectKey ExtendingBusinessObjectKey
+		public virtual global::SAP.Copernicus.Model.MetaObjectKey ExtendingBusinessObjectKey
 		{
 	        [global::System.Diagnostics.DebuggerStepThrough]
 	        get
 			{
 				// Null when no ExtendingBusinessObjectKey link exists.
-				return global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetLinkedElement(this, E__BusinessObject_Query__ExtendingBusinessObjectKey.SourceRoleDomainRoleId) as global::SAP.Copernicus.Model.BusinessObject.MetaObjectKey;
+				return global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetLinkedElement(this, E__BusinessObject_Query__ExtendingBusinessObjectKey.SourceRoleDomainRoleId) as global::SAP.Copernicus.Model.MetaObjectKey;
 			}
 	        [global::System.Diagnostics.DebuggerStepThrough]
 	        set
@@ -1201,14 +1201,14 @@ namespace SAP.Copernicus.Model.BusinessObject
 		/// <summary>
 		/// Source role of the relationship E__BusinessObject_Query__EnabledIndicator.
 		/// </summary>
-		public virtual global::SAP.Copernicus.Model.BusinessObject.FINALIZABLE_Indicator EnabledIndicator
+		public virtual global::SAP.Copernicus.Model.FINALIZABLE_Indicator EnabledIndicator
 		{
 	        [global::System.Diagnostics.DebuggerStepThrough]
 	        get
 			{
 				// EnabledIndicator and EnhancedSearchEnabledIndicator are the same element type
 				// but use separate relationships, so each holds its own link.
-				return global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetLinkedElement(this, E__BusinessObject_Query__EnabledIndicator.SourceRoleDomainRoleId) as global::SAP.Copernicus.Model.BusinessObject.FINALIZABLE_Indicator;
+				return global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetLinkedElement(this, E__BusinessObject_Query__EnabledIndicator.SourceRoleDomainRoleId) as global::SAP.Copernicus.Model.FINALIZABLE_Indicator;
 			}
 	        [global::System.Diagnostics.DebuggerStepThrough]
 	        set
@@ -1220,14 +1220,14 @@ namespace SAP.Copernicus.Model.BusinessObject
 		/// <summary>
 		/// Source role of the relationship E__BusinessObject_Query__EnhancedSearchEnabledIndicator.
 		/// </summary>
-		public virtual global::SAP.Copernicus.Model.BusinessObject.FINALIZABLE_Indicator EnhancedSearchEnabledIndicator
+		public virtual global::SAP.Copernicus.Model.FINALIZABLE_Indicator EnhancedSearchEnabledIndicator
 		{
 	        [global::System.Diagnostics.DebuggerStepThrough]
 	        get
 			{
 				// Null when no EnhancedSearchEnabledIndicator link exists. This link is
 				// independent of EnabledIndicator.
-				return global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetLinkedElement(this, E__BusinessObject_Query__EnhancedSearchEnabledIndicator.SourceRoleDomainRoleId) as global::SAP.Copernicus.Model.BusinessObject.FINALIZABLE_Indicator;
+				return global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetLinkedElement(this, E__BusinessObject_Query__EnhancedSearchEnabledIndicator.SourceRoleDomainRoleId) as global::SAP.Copernicus.Model.FINALIZABLE_Indicator;
 			}
 	        [global::System.Diagnostics.DebuggerStepThrough]
 	        set
@@ -1239,14 +1239,14 @@ namespace SAP.Copernicus.Model.BusinessObject
 		/// <summary>
 		/// Source role of the relationship E__BusinessObject_Query__QueryParameterDataTypeKey.
 		/// </summary>
-		public virtual global::SAP.Copernicus.Model.BusinessObject.MetaObjectKey QueryParameterDataTypeKey
+		public virtual global::SAP.Copernicus.Model.MetaObjectKey QueryParameterDataTypeKey
 		{
 	        [global::System.Diagnostics.DebuggerStepThrough]
 	        get
 			{
 				// This key link and the QueryParameterDataType link below are separate roles.
 				// Setting one does not update the other.
-				return global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetLinkedElement(this, E__BusinessObject_Query__QueryParameterDataTypeKey.SourceRoleDomainRoleId) as global::SAP.Copernicus.Model.BusinessObject.MetaObjectKey;
+				return global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetLinkedElement(this, E__BusinessObject_Query__QueryParameterDataTypeKey.SourceRoleDomainRoleId) as global::SAP.Copernicus.Model.MetaObjectKey;
 			}
 	        [global::System.Diagnostics.DebuggerStepThrough]
 	        set
@@ -1258,14 +1258,14 @@ namespace SAP.Copernicus.Model.BusinessObject
 		/// <summary>
 		/// Source role of the relationship E__BusinessObject_Query__UITextKey.
 		/// </summary>
-		public virtual global::SAP.Copernicus.Model.BusinessObject.MetaObjectKey UITextKey
+		public virtual global::SAP.Copernicus.Model.MetaObjectKey UITextKey
 		{
 	        [global::System.Diagnostics.DebuggerStepThrough]
 	        get
 			{
 				// This key link is separate from the UIText link below and from the
 				// UITextRedefinedIndicator flag.
-				return global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetLinkedElement(this, E__BusinessObject_Query__UITextKey.SourceRoleDomainRoleId) as global::SAP.Copernicus.Model.BusinessObject.MetaObjectKey;
+				return global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetLinkedElement(this, E__BusinessObject_Query__UITextKey.SourceRoleDomainRoleId) as global::SAP.Copernicus.Model.MetaObjectKey;
 			}
 	        [global::System.Diagnostics.DebuggerStepThrough]
 	        set
@@ -1277,13 +1277,13 @@ namespace SAP.Copernicus.Model.BusinessObject
 		/// <summary>
 		/// Source role of the relationship E__BusinessObject_Query__PublicSolutionModel.
 		/// </summary>
-		public virtual global::SAP.Copernicus.Model.BusinessObject.BusinessObjectQueryPublicSolutionModel PublicSolutionModel
+		public virtual global::SAP.Copernicus.Model.BusinessObjectQueryPublicSolutionModel PublicSolutionModel
 		{
 	        [global::System.Diagnostics.DebuggerStepThrough]
 	        get
 			{
 				// Null when no PublicSolutionModel link exists.
-				return global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetLinkedElement(this, E__BusinessObject_Query__PublicSolutionModel.SourceRoleDomainRoleId) as global::SAP.Copernicus.Model.BusinessObject.BusinessObjectQueryPublicSolutionModel;
+				return global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetLinkedElement(this, E__BusinessObject_Query__PublicSolutionModel.SourceRoleDomainRoleId) as global::SAP.Copernicus.Model.BusinessObjectQueryPublicSolutionModel;
 			}
 	        [global::System.Diagnostics.DebuggerStepThrough]
 	        set

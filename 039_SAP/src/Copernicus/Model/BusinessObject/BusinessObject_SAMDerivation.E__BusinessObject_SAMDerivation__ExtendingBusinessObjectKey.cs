@@ -11,11 +11,11 @@ namespace SAP.Copernicus.Model.BusinessObject {
 	/// Domain Model DomainRelationship E__BusinessObject_SAMDerivation__ExtendingBusinessObjectKey.
 	/// </summary>
 	[DomainRelationshipAttribute(IsEmbedding = true)]
-	[DisplayNameResource(@"SAP.Copernicus.Model.BusinessObject.E__BusinessObject_SAMDerivation__ExtendingBusinessObjectKey.DisplayName", typeof(global::SAP.Copernicus.Model.BusinessObject.MetamodelDomainModel), @"SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
-	[DomainModelOwner(typeof(global::SAP.Copernicus.Model.BusinessObject.MetamodelDomainModel))]
+	[DisplayNameResource(@"SAP.Copernicus.Model.BusinessObject.E__BusinessObject_SAMDerivation__ExtendingBusinessObjectKey.DisplayName", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), @"SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+	[DomainModelOwner(typeof(global::SAP.Copernicus.Model.MetamodelDomainModel))]
 	[CLSCompliant(true)]
 	[DomainObjectId("2ce7f8e6-f6a0-456e-9241-8e8e6bd07fd5")]
-	[DescriptionResource(@"SAP.Copernicus.Model.BusinessObject.E__BusinessObject_SAMDerivation__ExtendingBusinessObjectKey.Description", typeof(global::SAP.Copernicus.Model.BusinessObject.MetamodelDomainModel), @"SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+	[DescriptionResource(@"SAP.Copernicus.Model.BusinessObject.E__BusinessObject_SAMDerivation__ExtendingBusinessObjectKey.Description", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), @"SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
 	public class E__BusinessObject_SAMDerivation__ExtendingBusinessObjectKey : ElementLink {
 		#region Constructors
 		/// <summary>
@@ -37,7 +37,7 @@ namespace SAP.Copernicus.Model.BusinessObject {
 		/// <summary>
 		/// DomainRelationship E__BusinessObject_SAMDerivation__ExtendingBusinessObjectKey, which connects to two roles.
 		/// </summary>
-		public E__BusinessObject_SAMDerivation__ExtendingBusinessObjectKey(global::SAP.Copernicus.Model.BusinessObject.BusinessObject_SAMDerivation source, global::SAP.Copernicus.Model.BusinessObject.MetaObjectKey target) : 
+		public E__BusinessObject_SAMDerivation__ExtendingBusinessObjectKey(global::SAP.Copernicus.Model.BusinessObject.BusinessObject_SAMDerivation source, global::SAP.Copernicus.Model.MetaObjectKey target) : 
 				base((source != null) ? source.Partition : null, new RoleAssignment[] { new RoleAssignment(SourceRoleDomainRoleId, source), new RoleAssignment(ExtendingBusinessObjectKeyDomainRoleId, target) }, null) {
 		}
 		
@@ -75,9 +75,9 @@ namespace SAP.Copernicus.Model.BusinessObject {
 		/// Gets the source role (DomainRole SourceRole) with its source type.
 		/// </summary>
 		[DomainObjectId("bbbbb961-27f0-49e4-8081-60a861898d91")]
-		[DescriptionResource(@"SAP.Copernicus.Model.BusinessObject.E__BusinessObject_SAMDerivation__ExtendingBusinessObjectKey/SourceRole.Description", typeof(global::SAP.Copernicus.Model.BusinessObject.MetamodelDomainModel), @"SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+		[DescriptionResource(@"SAP.Copernicus.Model.BusinessObject.E__BusinessObject_SAMDerivation__ExtendingBusinessObjectKey/SourceRole.Description", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), @"SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
 		[DomainRole(DomainRoleOrder.Source, PropertyName="ExtendingBusinessObjectKey", PropertyDisplayNameKey="SAP.Copernicus.Model.BusinessObject.E__BusinessObject_SAMDerivation__ExtendingBusinessObjectKey/SourceRole.PropertyDisplayName", PropagatesCopy=PropagatesCopyOption.DoNotPropagateCopy, Multiplicity=Multiplicity.One)]
-		[DisplayNameResource(@"SAP.Copernicus.Model.BusinessObject.E__BusinessObject_SAMDerivation__ExtendingBusinessObjectKey/SourceRole.DisplayName", typeof(global::SAP.Copernicus.Model.BusinessObject.MetamodelDomainModel), @"SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+		[DisplayNameResource(@"SAP.Copernicus.Model.BusinessObject.E__BusinessObject_SAMDerivation__ExtendingBusinessObjectKey/SourceRole.DisplayName", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), @"SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
 		public virtual global::SAP.Copernicus.Model.BusinessObject.BusinessObject_SAMDerivation SourceRole
 		{
 			[System.Diagnostics.DebuggerStepThrough()]
@@ -98,7 +98,7 @@ namespace SAP.Copernicus.Model.BusinessObject {
 		/// Returns the first source role of the first matching link with the specified role.
 		/// </summary>
 		[System.Diagnostics.DebuggerStepThrough()]
-		public static global::SAP.Copernicus.Model.BusinessObject.BusinessObject_SAMDerivation GetSourceRole(global::SAP.Copernicus.Model.BusinessObject.MetaObjectKey element)
+		public static global::SAP.Copernicus.Model.BusinessObject.BusinessObject_SAMDerivation GetSourceRole(global::SAP.Copernicus.Model.MetaObjectKey element)
 		{
 			// From the key side, the library returns the player at the opposite end; null comes
 			// back when the key is not embedded in any derivation or the player is of another
@@ -110,7 +110,7 @@ namespace SAP.Copernicus.Model.BusinessObject {
 		/// Sets the first source role of the first matching link with the specified role.
 		/// </summary>
 		[System.Diagnostics.DebuggerStepThrough()]
-		public static void SetSourceRole(global::SAP.Copernicus.Model.BusinessObject.MetaObjectKey element, global::SAP.Copernicus.Model.BusinessObject.BusinessObject_SAMDerivation newSourceRole)
+		public static void SetSourceRole(global::SAP.Copernicus.Model.MetaObjectKey element, global::SAP.Copernicus.Model.BusinessObject.BusinessObject_SAMDerivation newSourceRole)
 		{
 			// Reassigns the owner of this key; because the relationship is embedding, the key
 			// moves to the new derivation, and the call must run inside a transaction.
@@ -122,17 +122,17 @@ namespace SAP.Copernicus.Model.BusinessObject {
 		/// </summary>
 		[Browsable(false)]
 		[DomainObjectId("6456d011-ecb5-4326-8262-9d7696d656f0")]
-		[DescriptionResource(@"SAP.Copernicus.Model.BusinessObject.E__BusinessObject_SAMDerivation__ExtendingBusinessObjectKey/ExtendingBusinessObjectKey.Description", typeof(global::SAP.Copernicus.Model.BusinessObject.MetamodelDomainModel), @"SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+		[DescriptionResource(@"SAP.Copernicus.Model.BusinessObject.E__BusinessObject_SAMDerivation__ExtendingBusinessObjectKey/ExtendingBusinessObjectKey.Description", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), @"SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
 		[DomainRole(DomainRoleOrder.Target, PropertyName="SourceRole", PropertyDisplayNameKey="SAP.Copernicus.Model.BusinessObject.E__BusinessObject_SAMDerivation__ExtendingBusinessObjectKey/ExtendingBusinessObjectKey.PropertyDisplayName", PropagatesDelete=true, PropagatesCopy=PropagatesCopyOption.PropagateCopyToLinkAndOppositeRolePlayer, Multiplicity=Multiplicity.One)]
-		[DisplayNameResource(@"SAP.Copernicus.Model.BusinessObject.E__BusinessObject_SAMDerivation__ExtendingBusinessObjectKey/ExtendingBusinessObjectKey.DisplayName", typeof(global::SAP.Copernicus.Model.BusinessObject.MetamodelDomainModel), @"SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
-		public virtual global::SAP.Copernicus.Model.BusinessObject.MetaObjectKey ExtendingBusinessObjectKey
+		[DisplayNameResource(@"SAP.Copernicus.Model.BusinessObject.E__BusinessObject_SAMDerivation__ExtendingBusinessObjectKey/ExtendingBusinessObjectKey.DisplayName", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), @"SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+		public virtual global::SAP.Copernicus.Model.MetaObjectKey ExtendingBusinessObjectKey
 		{
 			[System.Diagnostics.DebuggerStepThrough()]
 			get
 			{
 				// This key is embedded in the derivation; PropagatesDelete on this role means
 				// removing the derivation also removes this key.
-				return ((global::SAP.Copernicus.Model.BusinessObject.MetaObjectKey)(DomainRoleInfo.GetRolePlayer(this, E__BusinessObject_SAMDerivation__ExtendingBusinessObjectKey.ExtendingBusinessObjectKeyDomainRoleId)));
+				return ((global::SAP.Copernicus.Model.MetaObjectKey)(DomainRoleInfo.GetRolePlayer(this, E__BusinessObject_SAMDerivation__ExtendingBusinessObjectKey.ExtendingBusinessObjectKeyDomainRoleId)));
 			}
 			[System.Diagnostics.DebuggerStepThrough()]
 			set
@@ -145,18 +145,18 @@ namespace SAP.Copernicus.Model.BusinessObject {
 		/// Returns the first target role of the first matching link with the specified role.
 		/// </summary>
 		[System.Diagnostics.DebuggerStepThrough()]
-		public static global::SAP.Copernicus.Model.BusinessObject.MetaObjectKey GetExtendingBusinessObjectKey(global::SAP.Copernicus.Model.BusinessObject.BusinessObject_SAMDerivation element)
+		public static global::SAP.Copernicus.Model.MetaObjectKey GetExtendingBusinessObjectKey(global::SAP.Copernicus.Model.BusinessObject.BusinessObject_SAMDerivation element)
 		{
 			// Passing the source role id from the derivation side reaches the key at the far end;
 			// the "as" yields null if the player is not a MetaObjectKey.
-			return DomainRoleInfo.GetLinkedElement(element, E__BusinessObject_SAMDerivation__ExtendingBusinessObjectKey.SourceRoleDomainRoleId) as global::SAP.Copernicus.Model.BusinessObject.MetaObjectKey;
+			return DomainRoleInfo.GetLinkedElement(element, E__BusinessObject_SAMDerivation__ExtendingBusinessObjectKey.SourceRoleDomainRoleId) as global::SAP.Copernicus.Model.MetaObjectKey;
 		}
 		
 		/// <summary>
 		/// Sets the first target role of the first matching link with the specified role.
 		/// </summary>
 		[System.Diagnostics.DebuggerStepThrough()]
-		public static void SetExtendingBusinessObjectKey(global::SAP.Copernicus.Model.BusinessObject.BusinessObject_SAMDerivation element, global::SAP.Copernicus.Model.BusinessObject.MetaObjectKey newExtendingBusinessObjectKey)
+		public static void SetExtendingBusinessObjectKey(global::SAP.Copernicus.Model.BusinessObject.BusinessObject_SAMDerivation element, global::SAP.Copernicus.Model.MetaObjectKey newExtendingBusinessObjectKey)
 		{
 			// With one player allowed on each end, assigning a new key replaces the existing link
 			// rather than adding a second one.
@@ -192,7 +192,7 @@ namespace SAP.Copernicus.Model.BusinessObject {
 		/// Returns the first link with the specified role and instance.
 		/// </summary>
 		[System.Diagnostics.DebuggerStepThrough()]
-		public static global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject_SAMDerivation__ExtendingBusinessObjectKey GetLinkToSourceRole(global::SAP.Copernicus.Model.BusinessObject.MetaObjectKey extendingBusinessObjectKeyInstance)
+		public static global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject_SAMDerivation__ExtendingBusinessObjectKey GetLinkToSourceRole(global::SAP.Copernicus.Model.MetaObjectKey extendingBusinessObjectKeyInstance)
 		{
 			// Starts from the key and uses its own role id; returns the link object, from which
 			// the owning derivation can be read.
@@ -213,7 +213,7 @@ namespace SAP.Copernicus.Model.BusinessObject {
 		/// Returns a collection of links with the specified source and target.
 		/// </summary>
 		[System.Diagnostics.DebuggerStepThrough()]
-		public static ReadOnlyCollection<global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject_SAMDerivation__ExtendingBusinessObjectKey> GetLinks(global::SAP.Copernicus.Model.BusinessObject.BusinessObject_SAMDerivation source, global::SAP.Copernicus.Model.BusinessObject.MetaObjectKey target)
+		public static ReadOnlyCollection<global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject_SAMDerivation__ExtendingBusinessObjectKey> GetLinks(global::SAP.Copernicus.Model.BusinessObject.BusinessObject_SAMDerivation source, global::SAP.Copernicus.Model.MetaObjectKey target)
 		{
 			List<global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject_SAMDerivation__ExtendingBusinessObjectKey> linkList = new List<global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject_SAMDerivation__ExtendingBusinessObjectKey>();
 			foreach (global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject_SAMDerivation__ExtendingBusinessObjectKey link in DomainRoleInfo.GetElementLinks<E__BusinessObject_SAMDerivation__ExtendingBusinessObjectKey>(source, E__BusinessObject_SAMDerivation__ExtendingBusinessObjectKey.SourceRoleDomainRoleId))
@@ -234,7 +234,7 @@ namespace SAP.Copernicus.Model.BusinessObject {
 		/// Returns the first link with the specified source and target.
 		/// </summary>
 		[System.Diagnostics.DebuggerStepThrough()]
-		public static global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject_SAMDerivation__ExtendingBusinessObjectKey GetLink(global::SAP.Copernicus.Model.BusinessObject.BusinessObject_SAMDerivation source, global::SAP.Copernicus.Model.BusinessObject.MetaObjectKey target)
+		public static global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject_SAMDerivation__ExtendingBusinessObjectKey GetLink(global::SAP.Copernicus.Model.BusinessObject.BusinessObject_SAMDerivation source, global::SAP.Copernicus.Model.MetaObjectKey target)
 		{
 			foreach (global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject_SAMDerivation__ExtendingBusinessObjectKey link in DomainRoleInfo.GetElementLinks<E__BusinessObject_SAMDerivation__ExtendingBusinessObjectKey>(source, E__BusinessObject_SAMDerivation__ExtendingBusinessObjectKey.SourceRoleDomainRoleId))
 			{

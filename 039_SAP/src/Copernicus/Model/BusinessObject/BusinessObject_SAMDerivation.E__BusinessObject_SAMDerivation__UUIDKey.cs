@@ -10,11 +10,11 @@ namespace SAP.Copernicus.Model.BusinessObject {
 	/// <summary>
 	/// Domain Model DomainRelationship E__BusinessObject_SAMDerivation__UUIDKey.
 	/// </summary>
-	[DomainModelOwner(typeof(global::SAP.Copernicus.Model.BusinessObject.MetamodelDomainModel))]
+	[DomainModelOwner(typeof(global::SAP.Copernicus.Model.MetamodelDomainModel))]
 	[CLSCompliant(true)]
-	[DescriptionResource(@"SAP.Copernicus.Model.BusinessObject.E__BusinessObject_SAMDerivation__UUIDKey.Description", typeof(global::SAP.Copernicus.Model.BusinessObject.MetamodelDomainModel), @"SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+	[DescriptionResource(@"SAP.Copernicus.Model.BusinessObject.E__BusinessObject_SAMDerivation__UUIDKey.Description", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), @"SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
 	[DomainObjectId("ec5ace19-81aa-452a-9098-0a0d343eb9e4")]
-	[DisplayNameResource(@"SAP.Copernicus.Model.BusinessObject.E__BusinessObject_SAMDerivation__UUIDKey.DisplayName", typeof(global::SAP.Copernicus.Model.BusinessObject.MetamodelDomainModel), @"SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+	[DisplayNameResource(@"SAP.Copernicus.Model.BusinessObject.E__BusinessObject_SAMDerivation__UUIDKey.DisplayName", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), @"SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
 	[DomainRelationshipAttribute(IsEmbedding = true)]
 	public class E__BusinessObject_SAMDerivation__UUIDKey : ElementLink {
 		#region Constructors
@@ -38,7 +38,7 @@ namespace SAP.Copernicus.Model.BusinessObject {
 		/// <summary>
 		/// DomainRelationship E__BusinessObject_SAMDerivation__UUIDKey, which connects to two roles.
 		/// </summary>
-		public E__BusinessObject_SAMDerivation__UUIDKey(global::SAP.Copernicus.Model.BusinessObject.BusinessObject_SAMDerivation source, global::SAP.Copernicus.Model.BusinessObject.MetaObjectUUIDKey target) : 
+		public E__BusinessObject_SAMDerivation__UUIDKey(global::SAP.Copernicus.Model.BusinessObject.BusinessObject_SAMDerivation source, global::SAP.Copernicus.Model.MetaObjectUUIDKey target) : 
 				base((source != null) ? source.Partition : null, new RoleAssignment[] { new RoleAssignment(SourceRoleDomainRoleId, source), new RoleAssignment(UUIDKeyDomainRoleId, target) }, null) {
 		}
 		
@@ -76,9 +76,9 @@ namespace SAP.Copernicus.Model.BusinessObject {
 		/// Gets the source role (DomainRole SourceRole) with its source type.
 		/// </summary>
 		[DomainObjectId("f5c1d4a7-f900-4729-a601-2c47eff6dcd9")]
-		[DescriptionResource(@"SAP.Copernicus.Model.BusinessObject.E__BusinessObject_SAMDerivation__UUIDKey/SourceRole.Description", typeof(global::SAP.Copernicus.Model.BusinessObject.MetamodelDomainModel), @"SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+		[DescriptionResource(@"SAP.Copernicus.Model.BusinessObject.E__BusinessObject_SAMDerivation__UUIDKey/SourceRole.Description", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), @"SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
 		[DomainRole(DomainRoleOrder.Source, PropertyName="UUIDKey", PropertyDisplayNameKey="SAP.Copernicus.Model.BusinessObject.E__BusinessObject_SAMDerivation__UUIDKey/SourceRole.PropertyDisplayName", PropagatesCopy=PropagatesCopyOption.DoNotPropagateCopy, Multiplicity=Multiplicity.One)]
-		[DisplayNameResource(@"SAP.Copernicus.Model.BusinessObject.E__BusinessObject_SAMDerivation__UUIDKey/SourceRole.DisplayName", typeof(global::SAP.Copernicus.Model.BusinessObject.MetamodelDomainModel), @"SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+		[DisplayNameResource(@"SAP.Copernicus.Model.BusinessObject.E__BusinessObject_SAMDerivation__UUIDKey/SourceRole.DisplayName", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), @"SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
 		public virtual global::SAP.Copernicus.Model.BusinessObject.BusinessObject_SAMDerivation SourceRole
 		{
 			[System.Diagnostics.DebuggerStepThrough()]
@@ -100,7 +100,7 @@ namespace SAP.Copernicus.Model.BusinessObject {
 		/// Returns the first source role of the first matching link with the specified role.
 		/// </summary>
 		[System.Diagnostics.DebuggerStepThrough()]
-		public static global::SAP.Copernicus.Model.BusinessObject.BusinessObject_SAMDerivation GetSourceRole(global::SAP.Copernicus.Model.BusinessObject.MetaObjectUUIDKey element)
+		public static global::SAP.Copernicus.Model.BusinessObject.BusinessObject_SAMDerivation GetSourceRole(global::SAP.Copernicus.Model.MetaObjectUUIDKey element)
 		{
 			// Passing the key's own role id makes the library walk to the opposite end; with the
 			// multiplicity of one there is at most one derivation, and a missing or differently
@@ -112,7 +112,7 @@ namespace SAP.Copernicus.Model.BusinessObject {
 		/// Sets the first source role of the first matching link with the specified role.
 		/// </summary>
 		[System.Diagnostics.DebuggerStepThrough()]
-		public static void SetSourceRole(global::SAP.Copernicus.Model.BusinessObject.MetaObjectUUIDKey element, global::SAP.Copernicus.Model.BusinessObject.BusinessObject_SAMDerivation newSourceRole)
+		public static void SetSourceRole(global::SAP.Copernicus.Model.MetaObjectUUIDKey element, global::SAP.Copernicus.Model.BusinessObject.BusinessObject_SAMDerivation newSourceRole)
 		{
 			// Replaces whatever derivation is linked to this key; because the key end is embedded,
 			// this changes the key's owner and must run inside a store transaction.
@@ -124,17 +124,17 @@ namespace SAP.Copernicus.Model.BusinessObject {
 		/// </summary>
 		[Browsable(false)]
 		[DomainObjectId("6b225192-77cb-4ebc-8985-bc9f59a93a05")]
-		[DescriptionResource(@"SAP.Copernicus.Model.BusinessObject.E__BusinessObject_SAMDerivation__UUIDKey/UUIDKey.Description", typeof(global::SAP.Copernicus.Model.BusinessObject.MetamodelDomainModel), @"SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+		[DescriptionResource(@"SAP.Copernicus.Model.BusinessObject.E__BusinessObject_SAMDerivation__UUIDKey/UUIDKey.Description", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), @"SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
 		[DomainRole(DomainRoleOrder.Target, PropertyName="SourceRole", PropertyDisplayNameKey="SAP.Copernicus.Model.BusinessObject.E__BusinessObject_SAMDerivation__UUIDKey/UUIDKey.PropertyDisplayName", PropagatesDelete=true, PropagatesCopy=PropagatesCopyOption.PropagateCopyToLinkAndOppositeRolePlayer, Multiplicity=Multiplicity.One)]
-		[DisplayNameResource(@"SAP.Copernicus.Model.BusinessObject.E__BusinessObject_SAMDerivation__UUIDKey/UUIDKey.DisplayName", typeof(global::SAP.Copernicus.Model.BusinessObject.MetamodelDomainModel), @"SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
-		public virtual global::SAP.Copernicus.Model.BusinessObject.MetaObjectUUIDKey UUIDKey
+		[DisplayNameResource(@"SAP.Copernicus.Model.BusinessObject.E__BusinessObject_SAMDerivation__UUIDKey/UUIDKey.DisplayName", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), @"SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+		public virtual global::SAP.Copernicus.Model.MetaObjectUUIDKey UUIDKey
 		{
 			[System.Diagnostics.DebuggerStepThrough()]
 			get
 			{
 				// Reads the embedded end; with PropagatesDelete set on this role, deleting the
 				// derivation also deletes the key returned here.
-				return ((global::SAP.Copernicus.Model.BusinessObject.MetaObjectUUIDKey)(DomainRoleInfo.GetRolePlayer(this, E__BusinessObject_SAMDerivation__UUIDKey.UUIDKeyDomainRoleId)));
+				return ((global::SAP.Copernicus.Model.MetaObjectUUIDKey)(DomainRoleInfo.GetRolePlayer(this, E__BusinessObject_SAMDerivation__UUIDKey.UUIDKeyDomainRoleId)));
 			}
 			[System.Diagnostics.DebuggerStepThrough()]
 			set
@@ -147,18 +147,18 @@ namespace SAP.Copernicus.Model.BusinessObject {
 		/// Returns the first target role of the first matching link with the specified role.
 		/// </summary>
 		[System.Diagnostics.DebuggerStepThrough()]
-		public static global::SAP.Copernicus.Model.BusinessObject.MetaObjectUUIDKey GetUUIDKey(global::SAP.Copernicus.Model.BusinessObject.BusinessObject_SAMDerivation element)
+		public static global::SAP.Copernicus.Model.MetaObjectUUIDKey GetUUIDKey(global::SAP.Copernicus.Model.BusinessObject.BusinessObject_SAMDerivation element)
 		{
 			// Starts from the derivation's side by passing the source role id, so the result is
 			// the key on the far end, or null when no link exists yet.
-			return DomainRoleInfo.GetLinkedElement(element, E__BusinessObject_SAMDerivation__UUIDKey.SourceRoleDomainRoleId) as global::SAP.Copernicus.Model.BusinessObject.MetaObjectUUIDKey;
+			return DomainRoleInfo.GetLinkedElement(element, E__BusinessObject_SAMDerivation__UUIDKey.SourceRoleDomainRoleId) as global::SAP.Copernicus.Model.MetaObjectUUIDKey;
 		}
 		
 		/// <summary>
 		/// Sets the first target role of the first matching link with the specified role.
 		/// </summary>
 		[System.Diagnostics.DebuggerStepThrough()]
-		public static void SetUUIDKey(global::SAP.Copernicus.Model.BusinessObject.BusinessObject_SAMDerivation element, global::SAP.Copernicus.Model.BusinessObject.MetaObjectUUIDKey newUUIDKey)
+		public static void SetUUIDKey(global::SAP.Copernicus.Model.BusinessObject.BusinessObject_SAMDerivation element, global::SAP.Copernicus.Model.MetaObjectUUIDKey newUUIDKey)
 		{
 			// Setting a new key through the derivation replaces the existing link because each
 			// side allows only one player; inside a transaction the key that loses its owner is
@@ -195,7 +195,7 @@ namespace SAP.Copernicus.Model.BusinessObject {
 		/// Returns the first link with the specified role and instance.
 		/// </summary>
 		[System.Diagnostics.DebuggerStepThrough()]
-		public static global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject_SAMDerivation__UUIDKey GetLinkToSourceRole(global::SAP.Copernicus.Model.BusinessObject.MetaObjectUUIDKey uUIDKeyInstance)
+		public static global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject_SAMDerivation__UUIDKey GetLinkToSourceRole(global::SAP.Copernicus.Model.MetaObjectUUIDKey uUIDKeyInstance)
 		{
 			// Looks up from the key end using the key's role id; the result is the embedding link,
 			// not the owner itself.
@@ -216,7 +216,7 @@ namespace SAP.Copernicus.Model.BusinessObject {
 		/// Returns a collection of links with the specified source and target.
 		/// </summary>
 		[System.Diagnostics.DebuggerStepThrough()]
-		public static ReadOnlyCollection<global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject_SAMDerivation__UUIDKey> GetLinks(global::SAP.Copernicus.Model.BusinessObject.BusinessObject_SAMDerivation source, global::SAP.Copernicus.Model.BusinessObject.MetaObjectUUIDKey target)
+		public static ReadOnlyCollection<global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject_SAMDerivation__UUIDKey> GetLinks(global::SAP.Copernicus.Model.BusinessObject.BusinessObject_SAMDerivation source, global::SAP.Copernicus.Model.MetaObjectUUIDKey target)
 		{
 			List<global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject_SAMDerivation__UUIDKey> linkList = new List<global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject_SAMDerivation__UUIDKey>();
 			foreach (global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject_SAMDerivation__UUIDKey link in DomainRoleInfo.GetElementLinks<E__BusinessObject_SAMDerivation__UUIDKey>(source, E__BusinessObject_SAMDerivation__UUIDKey.SourceRoleDomainRoleId))
@@ -237,7 +237,7 @@ namespace SAP.Copernicus.Model.BusinessObject {
 		/// Returns the first link with the specified source and target.
 		/// </summary>
 		[System.Diagnostics.DebuggerStepThrough()]
-		public static global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject_SAMDerivation__UUIDKey GetLink(global::SAP.Copernicus.Model.BusinessObject.BusinessObject_SAMDerivation source, global::SAP.Copernicus.Model.BusinessObject.MetaObjectUUIDKey target)
+		public static global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject_SAMDerivation__UUIDKey GetLink(global::SAP.Copernicus.Model.BusinessObject.BusinessObject_SAMDerivation source, global::SAP.Copernicus.Model.MetaObjectUUIDKey target)
 		{
 			foreach (global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject_SAMDerivation__UUIDKey link in DomainRoleInfo.GetElementLinks<E__BusinessObject_SAMDerivation__UUIDKey>(source, E__BusinessObject_SAMDerivation__UUIDKey.SourceRoleDomainRoleId))
 			{

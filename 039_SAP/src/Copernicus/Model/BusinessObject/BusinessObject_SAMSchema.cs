@@ -11,13 +11,13 @@ namespace SAP.Copernicus.Model.BusinessObject
 	[EnclosingMetaObjectPartition("SAP.Copernicus.Model.BusinessObject.BusinessObject_Node")]
 	[DisplayNameResource(
 		"SAP.Copernicus.Model.BusinessObject.BusinessObject_SAMSchema.DisplayName",
-		typeof(global::SAP.Copernicus.Model.BusinessObject.MetamodelDomainModel),
+		typeof(global::SAP.Copernicus.Model.MetamodelDomainModel),
 		"SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
 	[DescriptionResource(
 		"SAP.Copernicus.Model.BusinessObject.BusinessObject_SAMSchema.Description",
-		typeof(global::SAP.Copernicus.Model.BusinessObject.MetamodelDomainModel),
+		typeof(global::SAP.Copernicus.Model.MetamodelDomainModel),
 		"SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
-	[DomainModelOwner(typeof(global::SAP.Copernicus.Model.BusinessObject.MetamodelDomainModel))]
+	[DomainModelOwner(typeof(global::SAP.Copernicus.Model.MetamodelDomainModel))]
 	[global::System.CLSCompliant(true)]
 	public class BusinessObject_SAMSchema : MetaObjectNode
 	{
@@ -153,11 +153,11 @@ namespace SAP.Copernicus.Model.BusinessObject
 		[DomainObjectId("8ac5421d-55b2-49bb-b0e7-474a680f1365")]
 		[DisplayNameResource(
 			"SAP.Copernicus.Model.BusinessObject.BusinessObject_SAMSchema/NodeID.DisplayName",
-			typeof(global::SAP.Copernicus.Model.BusinessObject.MetamodelDomainModel),
+			typeof(global::SAP.Copernicus.Model.MetamodelDomainModel),
 			"SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
 		[DescriptionResource(
 			"SAP.Copernicus.Model.BusinessObject.BusinessObject_SAMSchema/NodeID.Description",
-			typeof(global::SAP.Copernicus.Model.BusinessObject.MetamodelDomainModel),
+			typeof(global::SAP.Copernicus.Model.MetamodelDomainModel),
 			"SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
 		public  string NodeID
 		{
@@ -265,12 +265,12 @@ namespace SAP.Copernicus.Model.BusinessObject
 		/// </summary>
 		[DescriptionResource(
 			"SAP.Copernicus.Model.BusinessObject.BusinessObject_SAMSchema/ParentNodeID.Description",
-			typeof(global::SAP.Copernicus.Model.BusinessObject.MetamodelDomainModel),
+			typeof(global::SAP.Copernicus.Model.MetamodelDomainModel),
 			"SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
 		[DomainObjectId("2b85c7b6-07b9-4280-955f-15653e1a950d")]
 		[DisplayNameResource(
 			"SAP.Copernicus.Model.BusinessObject.BusinessObject_SAMSchema/ParentNodeID.DisplayName",
-			typeof(global::SAP.Copernicus.Model.BusinessObject.MetamodelDomainModel),
+			typeof(global::SAP.Copernicus.Model.MetamodelDomainModel),
 			"SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
 		public  string ParentNodeID
 		{
@@ -374,11 +374,11 @@ namespace SAP.Copernicus.Model.BusinessObject
 		/// </summary>
 		[DisplayNameResource(
 			"SAP.Copernicus.Model.BusinessObject.BusinessObject_SAMSchema/Name.DisplayName",
-			typeof(global::SAP.Copernicus.Model.BusinessObject.MetamodelDomainModel),
+			typeof(global::SAP.Copernicus.Model.MetamodelDomainModel),
 			"SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
 		[DescriptionResource(
 			"SAP.Copernicus.Model.BusinessObject.BusinessObject_SAMSchema/Name.Description",
-			typeof(global::SAP.Copernicus.Model.BusinessObject.MetamodelDomainModel),
+			typeof(global::SAP.Copernicus.Model.MetamodelDomainModel),
 			"SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
 		[DomainObjectId("9ab5a0d5-772f-4bd0-83e8-4bfb3a647061")]
 		public  string Name
@@ -483,11 +483,11 @@ namespace SAP.Copernicus.Model.BusinessObject
 		/// </summary>
 		[DisplayNameResource(
 			"SAP.Copernicus.Model.BusinessObject.BusinessObject_SAMSchema/DraftIndicator.DisplayName",
-			typeof(global::SAP.Copernicus.Model.BusinessObject.MetamodelDomainModel),
+			typeof(global::SAP.Copernicus.Model.MetamodelDomainModel),
 			"SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
 		[DescriptionResource(
 			"SAP.Copernicus.Model.BusinessObject.BusinessObject_SAMSchema/DraftIndicator.Description",
-			typeof(global::SAP.Copernicus.Model.BusinessObject.MetamodelDomainModel),
+			typeof(global::SAP.Copernicus.Model.MetamodelDomainModel),
 			"SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
 		[DomainObjectId("f033f06d-4887-4b08-ba29-61b03f51babf")]
 		public  bool DraftIndicator
@@ -591,11 +591,11 @@ namespace SAP.Copernicus.Model.BusinessObject
 		/// </summary>
 		[DescriptionResource(
 			"SAP.Copernicus.Model.BusinessObject.BusinessObject_SAMSchema/ExtendedIndicator.Description",
-			typeof(global::SAP.Copernicus.Model.BusinessObject.MetamodelDomainModel),
+			typeof(global::SAP.Copernicus.Model.MetamodelDomainModel),
 			"SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
 		[DisplayNameResource(
 			"SAP.Copernicus.Model.BusinessObject.BusinessObject_SAMSchema/ExtendedIndicator.DisplayName",
-			typeof(global::SAP.Copernicus.Model.BusinessObject.MetamodelDomainModel),
+			typeof(global::SAP.Copernicus.Model.MetamodelDomainModel),
 			"SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
 		[DomainObjectId("ed64d467-9531-4228-9a86-786291783f1c")]
 		public  bool ExtendedIndicator
@@ -700,11 +700,11 @@ namespace SAP.Copernicus.Model.BusinessObject
 		/// </summary>
 		[DescriptionResource(
 			"SAP.Copernicus.Model.BusinessObject.BusinessObject_SAMSchema/SAMSchemaGraphic.Description",
-			typeof(global::SAP.Copernicus.Model.BusinessObject.MetamodelDomainModel),
+			typeof(global::SAP.Copernicus.Model.MetamodelDomainModel),
 			"SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
 		[DisplayNameResource(
 			"SAP.Copernicus.Model.BusinessObject.BusinessObject_SAMSchema/SAMSchemaGraphic.DisplayName",
-			typeof(global::SAP.Copernicus.Model.BusinessObject.MetamodelDomainModel),
+			typeof(global::SAP.Copernicus.Model.MetamodelDomainModel),
 			"SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
 		[DomainObjectId("698f2ebf-b972-46c4-9f9d-ee72bddaf571")]
 		public  string SAMSchemaGraphic
@@ -809,12 +809,12 @@ namespace SAP.Copernicus.Model.BusinessObject
 		/// </summary>
 		[DisplayNameResource(
 			"SAP.Copernicus.Model.BusinessObject.BusinessObject_SAMSchema/RootNodeID.DisplayName",
-			typeof(global::SAP.Copernicus.Model.BusinessObject.MetamodelDomainModel),
+			typeof(global::SAP.Copernicus.Model.MetamodelDomainModel),
 			"SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
 		[DomainObjectId("44208ef5-8707-499e-93d6-cb368ba9fca2")]
 		[DescriptionResource(
 			"SAP.Copernicus.Model.BusinessObject.BusinessObject_SAMSchema/RootNodeID.Description",
-			typeof(global::SAP.Copernicus.Model.BusinessObject.MetamodelDomainModel),
+			typeof(global::SAP.Copernicus.Model.MetamodelDomainModel),
 			"SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
 		public  string RootNodeID
 		{

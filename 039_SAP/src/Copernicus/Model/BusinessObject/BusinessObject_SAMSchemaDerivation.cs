@@ -10,12 +10,12 @@ namespace SAP.Copernicus.Model.BusinessObject
 	/// Implements property storage for domain class BusinessObject_SAMSchemaDerivation.
 	/// </summary>
 	[Microsoft.VisualStudio.Modeling.DomainObjectId("38cc3d9e-b3d6-41a8-af13-3c4da0e6a367")]
-	[Microsoft.VisualStudio.Modeling.DomainModelOwner(typeof(global::SAP.Copernicus.Model.BusinessObject.MetamodelDomainModel))]
+	[Microsoft.VisualStudio.Modeling.DomainModelOwner(typeof(global::SAP.Copernicus.Model.MetamodelDomainModel))]
 	[EnclosingMetaObjectPartition("SAP.Copernicus.Model.BusinessObject.BusinessObject_Node")]
 	[global::System.CLSCompliant(true)]
-	[Microsoft.VisualStudio.Modeling.Design.DisplayNameResource("SAP.Copernicus.Model.BusinessObject.BusinessObject_SAMSchemaDerivation.DisplayName", typeof(global::SAP.Copernicus.Model.BusinessObject.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
-	[Microsoft.VisualStudio.Modeling.Design.DescriptionResource("SAP.Copernicus.Model.BusinessObject.BusinessObject_SAMSchemaDerivation.Description", typeof(global::SAP.Copernicus.Model.BusinessObject.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
-	public class BusinessObject_SAMSchemaDerivation : global::SAP.Copernicus.Model.BusinessObject.MetaObjectNode
+	[Microsoft.VisualStudio.Modeling.Design.DisplayNameResource("SAP.Copernicus.Model.BusinessObject.BusinessObject_SAMSchemaDerivation.DisplayName", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+	[Microsoft.VisualStudio.Modeling.Design.DescriptionResource("SAP.Copernicus.Model.BusinessObject.BusinessObject_SAMSchemaDerivation.Description", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+	public class BusinessObject_SAMSchemaDerivation : global::SAP.Copernicus.Model.MetaObjectNode
 	{
 		#region Constructor, domain class Id
 
@@ -99,7 +99,7 @@ namespace SAP.Copernicus.Model.BusinessObject
 		/// <summary>
 		/// No initializer here, so TypeCode starts at the enum's zero value until it is assigned.
 		/// </summary>
-		private global::SAP.Copernicus.Model.BusinessObject.BusinessObjectSAMDerivationTypeCodeEnum typeCodePropertyStorage;
+		private global::SAP.Copernicus.Model.BusinessObjectSAMDerivationTypeCodeEnum typeCodePropertyStorage;
 
 		private string rootNodeIDPropertyStorage = string.Empty;
 
@@ -116,8 +116,8 @@ namespace SAP.Copernicus.Model.BusinessObject
 		#region Attributes on NodeID property
 
 		[global::Microsoft.VisualStudio.Modeling.DomainObjectId("65af8755-6c74-40bb-9584-1655a4313323")]
-		[global::Microsoft.VisualStudio.Modeling.Design.DisplayNameResource("SAP.Copernicus.Model.BusinessObject.BusinessObject_SAMSchemaDerivation/NodeID.DisplayName", typeof(global::SAP.Copernicus.Model.BusinessObject.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
-		[global::Microsoft.VisualStudio.Modeling.Design.DescriptionResource("SAP.Copernicus.Model.BusinessObject.BusinessObject_SAMSchemaDerivation/NodeID.Description", typeof(global::SAP.Copernicus.Model.BusinessObject.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+		[global::Microsoft.VisualStudio.Modeling.Design.DisplayNameResource("SAP.Copernicus.Model.BusinessObject.BusinessObject_SAMSchemaDerivation/NodeID.DisplayName", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+		[global::Microsoft.VisualStudio.Modeling.Design.DescriptionResource("SAP.Copernicus.Model.BusinessObject.BusinessObject_SAMSchemaDerivation/NodeID.Description", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
 
 		#endregion
 		public string NodeID
@@ -146,8 +146,8 @@ namespace SAP.Copernicus.Model.BusinessObject
 		#region Attributes on ParentNodeID property
 
 		[global::Microsoft.VisualStudio.Modeling.DomainObjectId("b1eee346-6b21-4a7c-8565-b471fe10b0e7")]
-		[global::Microsoft.VisualStudio.Modeling.Design.DisplayNameResource("SAP.Copernicus.Model.BusinessObject.BusinessObject_SAMSchemaDerivation/ParentNodeID.DisplayName", typeof(global::SAP.Copernicus.Model.BusinessObject.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
-		[global::Microsoft.VisualStudio.Modeling.Design.DescriptionResource("SAP.Copernicus.Model.BusinessObject.BusinessObject_SAMSchemaDerivation/ParentNodeID.Description", typeof(global::SAP.Copernicus.Model.BusinessObject.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+		[global::Microsoft.VisualStudio.Modeling.Design.DisplayNameResource("SAP.Copernicus.Model.BusinessObject.BusinessObject_SAMSchemaDerivation/ParentNodeID.DisplayName", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+		[global::Microsoft.VisualStudio.Modeling.Design.DescriptionResource("SAP.Copernicus.Model.BusinessObject.BusinessObject_SAMSchemaDerivation/ParentNodeID.Description", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
 
 		#endregion
 		public string ParentNodeID
@@ -174,8 +174,8 @@ namespace SAP.Copernicus.Model.BusinessObject
 		#region Attributes on Name property
 
 		[global::Microsoft.VisualStudio.Modeling.DomainObjectId("dff87edd-db8b-409c-b954-ad7fa6a02c16")]
-		[global::Microsoft.VisualStudio.Modeling.Design.DisplayNameResource("SAP.Copernicus.Model.BusinessObject.BusinessObject_SAMSchemaDerivation/Name.DisplayName", typeof(global::SAP.Copernicus.Model.BusinessObject.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
-		[global::Microsoft.VisualStudio.Modeling.Design.DescriptionResource("SAP.Copernicus.Model.BusinessObject.BusinessObject_SAMSchemaDerivation/Name.Description", typeof(global::SAP.Copernicus.Model.BusinessObject.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+		[global::Microsoft.VisualStudio.Modeling.Design.DisplayNameResource("SAP.Copernicus.Model.BusinessObject.BusinessObject_SAMSchemaDerivation/Name.DisplayName", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+		[global::Microsoft.VisualStudio.Modeling.Design.DescriptionResource("SAP.Copernicus.Model.BusinessObject.BusinessObject_SAMSchemaDerivation/Name.Description", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
 
 		#endregion
 		public string Name
@@ -202,8 +202,8 @@ namespace SAP.Copernicus.Model.BusinessObject
 		#region Attributes on Namespace property
 
 		[global::Microsoft.VisualStudio.Modeling.DomainObjectId("546797ed-55c7-4791-b46b-b713a35f6e28")]
-		[global::Microsoft.VisualStudio.Modeling.Design.DisplayNameResource("SAP.Copernicus.Model.BusinessObject.BusinessObject_SAMSchemaDerivation/Namespace.DisplayName", typeof(global::SAP.Copernicus.Model.BusinessObject.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
-		[global::Microsoft.VisualStudio.Modeling.Design.DescriptionResource("SAP.Copernicus.Model.BusinessObject.BusinessObject_SAMSchemaDerivation/Namespace.Description", typeof(global::SAP.Copernicus.Model.BusinessObject.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+		[global::Microsoft.VisualStudio.Modeling.Design.DisplayNameResource("SAP.Copernicus.Model.BusinessObject.BusinessObject_SAMSchemaDerivation/Namespace.DisplayName", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+		[global::Microsoft.VisualStudio.Modeling.Design.DescriptionResource("SAP.Copernicus.Model.BusinessObject.BusinessObject_SAMSchemaDerivation/Namespace.Description", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
 
 		#endregion
 		public string Namespace
@@ -230,11 +230,11 @@ namespace SAP.Copernicus.Model.BusinessObject
 		#region Attributes on TypeCode property
 
 		[global::Microsoft.VisualStudio.Modeling.DomainObjectId("4feb5fe2-e93d-4653-9a6b-2ae16d30663d")]
-		[global::Microsoft.VisualStudio.Modeling.Design.DisplayNameResource("SAP.Copernicus.Model.BusinessObject.BusinessObject_SAMSchemaDerivation/TypeCode.DisplayName", typeof(global::SAP.Copernicus.Model.BusinessObject.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
-		[global::Microsoft.VisualStudio.Modeling.Design.DescriptionResource("SAP.Copernicus.Model.BusinessObject.BusinessObject_SAMSchemaDerivation/TypeCode.Description", typeof(global::SAP.Copernicus.Model.BusinessObject.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+		[global::Microsoft.VisualStudio.Modeling.Design.DisplayNameResource("SAP.Copernicus.Model.BusinessObject.BusinessObject_SAMSchemaDerivation/TypeCode.DisplayName", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+		[global::Microsoft.VisualStudio.Modeling.Design.DescriptionResource("SAP.Copernicus.Model.BusinessObject.BusinessObject_SAMSchemaDerivation/TypeCode.Description", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
 
 		#endregion
-		public global::SAP.Copernicus.Model.BusinessObject.BusinessObjectSAMDerivationTypeCodeEnum TypeCode
+		public global::SAP.Copernicus.Model.BusinessObjectSAMDerivationTypeCodeEnum TypeCode
 		{
 			[global::System.Diagnostics.DebuggerStepThrough]
 			get
@@ -258,8 +258,8 @@ namespace SAP.Copernicus.Model.BusinessObject
 		#region Attributes on RootNodeID property
 
 		[global::Microsoft.VisualStudio.Modeling.DomainObjectId("dbdad03e-7be5-44f2-bfd2-1bc1b5d863e4")]
-		[global::Microsoft.VisualStudio.Modeling.Design.DisplayNameResource("SAP.Copernicus.Model.BusinessObject.BusinessObject_SAMSchemaDerivation/RootNodeID.DisplayName", typeof(global::SAP.Copernicus.Model.BusinessObject.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
-		[global::Microsoft.VisualStudio.Modeling.Design.DescriptionResource("SAP.Copernicus.Model.BusinessObject.BusinessObject_SAMSchemaDerivation/RootNodeID.Description", typeof(global::SAP.Copernicus.Model.BusinessObject.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+		[global::Microsoft.VisualStudio.Modeling.Design.DisplayNameResource("SAP.Copernicus.Model.BusinessObject.BusinessObject_SAMSchemaDerivation/RootNodeID.DisplayName", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+		[global::Microsoft.VisualStudio.Modeling.Design.DescriptionResource("SAP.Copernicus.Model.BusinessObject.BusinessObject_SAMSchemaDerivation/RootNodeID.Description", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
 
 		#endregion
 		public string RootNodeID
@@ -284,7 +284,7 @@ namespace SAP.Copernicus.Model.BusinessObject
 		/// <summary>
 		/// Gets or sets linked BusinessObjectSAMSchemaDerivationKey in Key role.
 		/// </summary>
-		public virtual global::SAP.Copernicus.Model.BusinessObject.BusinessObjectSAMSchemaDerivationKey Key
+		public virtual global::SAP.Copernicus.Model.BusinessObjectSAMSchemaDerivationKey Key
 		{
 			[global::System.Diagnostics.DebuggerStepThrough]
 			get
@@ -292,27 +292,27 @@ namespace SAP.Copernicus.Model.BusinessObject
 				// This finds the element on the other side of the Key relationship. The as cast
 				// yields null when there is no link or the linked element is not a
 				// BusinessObjectSAMSchemaDerivationKey.
-				return global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetLinkedElement(this, global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject_SAMSchemaDerivation__Key.SourceRoleDomainRoleId) as global::SAP.Copernicus.Model.BusinessObject.BusinessObjectSAMSchemaDerivationKey;
+				return global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetLinkedElement(this, global::SAP.Copernicus.Model.E__BusinessObject_SAMSchemaDerivation__Key.SourceRoleDomainRoleId) as global::SAP.Copernicus.Model.BusinessObjectSAMSchemaDerivationKey;
 			}
 			[global::System.Diagnostics.DebuggerStepThrough]
 			set
 			{
 				// The link is kept by the modeling framework under this role id, not in a field on
 				// this class.
-				global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.SetLinkedElement(this, global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject_SAMSchemaDerivation__Key.SourceRoleDomainRoleId, value);
+				global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.SetLinkedElement(this, global::SAP.Copernicus.Model.E__BusinessObject_SAMSchemaDerivation__Key.SourceRoleDomainRoleId, value);
 			}
 		}
 
 		/// <summary>
 		/// Gets or sets linked MetaObjectUUIDKey in UUIDKey role.
 		/// </summary>
-		public virtual global::SAP.Copernicus.Model.BusinessObject.MetaObjectUUIDKey UUIDKey
+		public virtual global::SAP.Copernicus.Model.MetaObjectUUIDKey UUIDKey
 		{
 			[global::System.Diagnostics.DebuggerStepThrough]
 			get
 			{
 				// Yields null when no UUIDKey link exists or the linked element has another type.
-				return global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetLinkedElement(this, global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject_SAMSchemaDerivation__UUIDKey.SourceRoleDomainRoleId) as global::SAP.Copernicus.Model.BusinessObject.MetaObjectUUIDKey;
+				return global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetLinkedElement(this, global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject_SAMSchemaDerivation__UUIDKey.SourceRoleDomainRoleId) as global::SAP.Copernicus.Model.MetaObjectUUIDKey;
 			}
 			[global::System.Diagnostics.DebuggerStepThrough]
 			set
@@ -324,14 +324,14 @@ namespace SAP.Copernicus.Model.BusinessObject
 		/// <summary>
 		/// Gets or sets linked MetaObjectKey in ExtendingBusinessObjectKey role.
 		/// </summary>
-		public virtual global::SAP.Copernicus.Model.BusinessObject.MetaObjectKey ExtendingBusinessObjectKey
+		public virtual global::SAP.Copernicus.Model.MetaObjectKey ExtendingBusinessObjectKey
 		{
 			[global::System.Diagnostics.DebuggerStepThrough]
 			get
 			{
 				// Yields null when no ExtendingBusinessObjectKey link exists or the linked element
 				// has another type.
-				return global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetLinkedElement(this, global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject_SAMSchemaDerivation__ExtendingBusinessObjectKey.SourceRoleDomainRoleId) as global::SAP.Copernicus.Model.BusinessObject.MetaObjectKey;
+				return global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetLinkedElement(this, global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject_SAMSchemaDerivation__ExtendingBusinessObjectKey.SourceRoleDomainRoleId) as global::SAP.Copernicus.Model.MetaObjectKey;
 			}
 			[global::System.Diagnostics.DebuggerStepThrough]
 			set
@@ -394,7 +394,7 @@ namespace SAP.Copernicus.Model.BusinessObject
 			{
 				// Nothing is cached. The root is looked up again on every read, so it follows
 				// changes to the links above.
-				return global::SAP.Copernicus.Model.BusinessObject.MetamodelExtensions.ToRoot<global::SAP.Copernicus.Model.BusinessObject.BusinessObject>(this);
+				return global::SAP.Copernicus.Model.MetamodelExtensions.ToRoot<global::SAP.Copernicus.Model.BusinessObject.BusinessObject>(this);
 			}
 		}
 
@@ -688,7 +688,7 @@ namespace SAP.Copernicus.Model.BusinessObject
 		/// <summary>
 		/// TypeCode domain property code.
 		/// </summary>
-		internal sealed class TypeCodePropertyHandler : global::Microsoft.VisualStudio.Modeling.DomainPropertyValueHandler<global::SAP.Copernicus.Model.BusinessObject.BusinessObject_SAMSchemaDerivation, global::SAP.Copernicus.Model.BusinessObject.BusinessObjectSAMDerivationTypeCodeEnum>
+		internal sealed class TypeCodePropertyHandler : global::Microsoft.VisualStudio.Modeling.DomainPropertyValueHandler<global::SAP.Copernicus.Model.BusinessObject.BusinessObject_SAMSchemaDerivation, global::SAP.Copernicus.Model.BusinessObjectSAMDerivationTypeCodeEnum>
 		{
 			private TypeCodePropertyHandler() { }
 
@@ -713,7 +713,7 @@ namespace SAP.Copernicus.Model.BusinessObject
 			/// <summary>
 			/// Get handler.
 			/// </summary>
-			public sealed override global::SAP.Copernicus.Model.BusinessObject.BusinessObjectSAMDerivationTypeCodeEnum GetValue(global::SAP.Copernicus.Model.BusinessObject.BusinessObject_SAMSchemaDerivation element)
+			public sealed override global::SAP.Copernicus.Model.BusinessObjectSAMDerivationTypeCodeEnum GetValue(global::SAP.Copernicus.Model.BusinessObject.BusinessObject_SAMSchemaDerivation element)
 			{
 				if (element == null)
 				{
@@ -726,14 +726,14 @@ namespace SAP.Copernicus.Model.BusinessObject
 			/// <summary>
 			/// Set handler.
 			/// </summary>
-			public sealed override void SetValue(global::SAP.Copernicus.Model.BusinessObject.BusinessObject_SAMSchemaDerivation element, global::SAP.Copernicus.Model.BusinessObject.BusinessObjectSAMDerivationTypeCodeEnum newValue)
+			public sealed override void SetValue(global::SAP.Copernicus.Model.BusinessObject.BusinessObject_SAMSchemaDerivation element, global::SAP.Copernicus.Model.BusinessObjectSAMDerivationTypeCodeEnum newValue)
 			{
 				if (element == null)
 				{
 					throw new global::System.ArgumentNullException("element");
 				}
 
-				global::SAP.Copernicus.Model.BusinessObject.BusinessObjectSAMDerivationTypeCodeEnum oldValue = GetValue(element);
+				global::SAP.Copernicus.Model.BusinessObjectSAMDerivationTypeCodeEnum oldValue = GetValue(element);
 				// Enum values compare by their underlying number. Two names that share a number
 				// are treated as equal and raise no hooks.
 				if (newValue != oldValue)

@@ -675,7 +675,7 @@ namespace SAP.Copernicus.Model.BusinessObject
 		/// Returns the ParentDerivationSAMSchemaKey(BusinessObjectSAMSchemaKey) domain role instance related
 		/// to the current instance via E__BusinessObject_SAMSchemaDerivationAssociation__ParentDerivationSAMSchemaKey relationship.
 		/// </summary>
-		public virtual global::SAP.Copernicus.Model.BusinessObject.BusinessObjectSAMSchemaKey ParentDerivationSAMSchemaKey
+		public virtual global::SAP.Copernicus.Model.BusinessObjectSAMSchemaKey ParentDerivationSAMSchemaKey
 		{
 			// The debugger steps over this accessor.
 			[global::System.Diagnostics.DebuggerStepThrough()]
@@ -683,7 +683,7 @@ namespace SAP.Copernicus.Model.BusinessObject
 			{
 				// This returns null when no link exists for this role or when the linked element
 				// is not a BusinessObjectSAMSchemaKey.
-				return global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetLinkedElement(this, E__BusinessObject_SAMSchemaDerivationAssociation__ParentDerivationSAMSchemaKey.SourceRoleDomainRoleId) as global::SAP.Copernicus.Model.BusinessObject.BusinessObjectSAMSchemaKey;
+				return global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetLinkedElement(this, E__BusinessObject_SAMSchemaDerivationAssociation__ParentDerivationSAMSchemaKey.SourceRoleDomainRoleId) as global::SAP.Copernicus.Model.BusinessObjectSAMSchemaKey;
 			}
 			// The debugger steps over this setter.
 			[global::System.Diagnostics.DebuggerStepThrough()]

@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.ComponentModel;
 using Microsoft.VisualStudio.Modeling;
 using Microsoft.VisualStudio.Modeling.Design;
-using SAP.Copernicus.Model.Utilities;
 
 namespace SAP.Copernicus.Model.BusinessObject
 {
@@ -17,7 +16,7 @@ namespace SAP.Copernicus.Model.BusinessObject
     [DescriptionResource("SAP.Copernicus.Model.BusinessObject.BusinessObject_SAMSchemaModelingElement.Description", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
     [DomainModelOwner(typeof(global::SAP.Copernicus.Model.MetamodelDomainModel))]
     [global::System.Diagnostics.CodeAnalysis.SuppressMessage("Microsoft.Maintainability", "CA1506:AvoidExcessiveClassCoupling", Justification = "Metamodel code is normally highly coupled because of the number of classes to which it is connected.")]
-    public class BusinessObject_SAMSchemaModelingElement : global::SAP.Copernicus.Model.BusinessObject.MetaObjectNode
+    public class BusinessObject_SAMSchemaModelingElement : global::SAP.Copernicus.Model.MetaObjectNode
     {
         #region Constructor, domain class Id
 
@@ -410,9 +409,9 @@ namespace SAP.Copernicus.Model.BusinessObject
         /// <summary>
         /// Navigates to the linked key element.
         /// </summary>
-        /// <returns>SAP.Copernicus.Model.BusinessObject.BusinessObjectSAMSchemaModelingElementKey instance or null.</returns>
+        /// <returns>SAP.Copernicus.Model.BusinessObjectSAMSchemaModelingElementKey instance or null.</returns>
         [global::System.Diagnostics.CodeAnalysis.SuppressMessage("Microsoft.Design", "CA1062:ValidateArgumentsOfPublicMethods", Justification = "Trusted code is trusted.")]
-        public virtual global::SAP.Copernicus.Model.BusinessObject.BusinessObjectSAMSchemaModelingElementKey Key
+        public virtual global::SAP.Copernicus.Model.BusinessObjectSAMSchemaModelingElementKey Key
         {
             [global::System.Diagnostics.DebuggerStepThrough]
             get
@@ -421,7 +420,7 @@ namespace SAP.Copernicus.Model.BusinessObject
                 // also yields null when the linked element is not a
                 // BusinessObjectSAMSchemaModelingElementKey, so callers must handle null in both
                 // cases.
-                return global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetLinkedElement(this, E__BusinessObject_SAMSchemaModelingElement__Key.SourceRoleDomainRoleId) as global::SAP.Copernicus.Model.BusinessObject.BusinessObjectSAMSchemaModelingElementKey;
+                return global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetLinkedElement(this, E__BusinessObject_SAMSchemaModelingElement__Key.SourceRoleDomainRoleId) as global::SAP.Copernicus.Model.BusinessObjectSAMSchemaModelingElementKey;
             }
             [global::System.Diagnostics.DebuggerStepThrough]
             set
@@ -435,16 +434,16 @@ namespace SAP.Copernicus.Model.BusinessObject
         /// <summary>
         /// Navigates to the linked UUID key element.
         /// </summary>
-        /// <returns>SAP.Copernicus.Model.BusinessObject.MetaObjectUUIDKey instance or null.</returns>
+        /// <returns>SAP.Copernicus.Model.MetaObjectUUIDKey instance or null.</returns>
         [global::System.Diagnostics.CodeAnalysis.SuppressMessage("Microsoft.Design", "CA1062:ValidateArgumentsOfPublicMethods", Justification = "Trusted code is trusted.")]
-        public virtual global::SAP.Copernicus.Model.BusinessObject.MetaObjectUUIDKey UUIDKey
+        public virtual global::SAP.Copernicus.Model.MetaObjectUUIDKey UUIDKey
         {
             [global::System.Diagnostics.DebuggerStepThrough]
             get
             {
                 // The result is null when no link exists, or when the linked element is not a
                 // MetaObjectUUIDKey.
-                return global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetLinkedElement(this, E__BusinessObject_SAMSchemaModelingElement__UUIDKey.SourceRoleDomainRoleId) as global::SAP.Copernicus.Model.BusinessObject.MetaObjectUUIDKey;
+                return global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetLinkedElement(this, E__BusinessObject_SAMSchemaModelingElement__UUIDKey.SourceRoleDomainRoleId) as global::SAP.Copernicus.Model.MetaObjectUUIDKey;
             }
             [global::System.Diagnostics.DebuggerStepThrough]
             set
@@ -456,16 +455,16 @@ namespace SAP.Copernicus.Model.BusinessObject
         /// <summary>
         /// Navigates to the linked key of the extending business object.
         /// </summary>
-        /// <returns>SAP.Copernicus.Model.BusinessObject.MetaObjectKey instance or null.</returns>
+        /// <returns>SAP.Copernicus.Model.MetaObjectKey instance or null.</returns>
         [global::System.Diagnostics.CodeAnalysis.SuppressMessage("Microsoft.Design", "CA1062:ValidateArgumentsOfPublicMethods", Justification = "Trusted code is trusted.")]
-        public virtual global::SAP.Copernicus.Model.BusinessObject.MetaObjectKey ExtendingBusinessObjectKey
+        public virtual global::SAP.Copernicus.Model.MetaObjectKey ExtendingBusinessObjectKey
         {
             [global::System.Diagnostics.DebuggerStepThrough]
             get
             {
                 // The result is null when unlinked, or when the linked element is not a
                 // MetaObjectKey.
-                return global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetLinkedElement(this, E__BusinessObject_SAMSchemaModelingElement__ExtendingBusinessObjectKey.SourceRoleDomainRoleId) as global::SAP.Copernicus.Model.BusinessObject.MetaObjectKey;
+                return global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetLinkedElement(this, E__BusinessObject_SAMSchemaModelingElement__ExtendingBusinessObjectKey.SourceRoleDomainRoleId) as global::SAP.Copernicus.Model.MetaObjectKey;
             }
             [global::System.Diagnostics.DebuggerStepThrough]
             set

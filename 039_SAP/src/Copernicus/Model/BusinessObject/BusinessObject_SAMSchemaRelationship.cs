@@ -20,7 +20,7 @@ namespace SAP.Copernicus.Model.BusinessObject
     [global::Microsoft.VisualStudio.Modeling.Design.DescriptionResourceAttribute("SAP.Copernicus.Model.BusinessObject.BusinessObject_SAMSchemaRelationship.Descri" +
         "ption", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
     [global::Microsoft.VisualStudio.Modeling.DomainModelOwnerAttribute(typeof(global::SAP.Copernicus.Model.MetamodelDomainModel))]
-    public class BusinessObject_SAMSchemaRelationship : SAP.Copernicus.Model.BusinessObject.MetaObjectNode
+    public class BusinessObject_SAMSchemaRelationship : SAP.Copernicus.Model.MetaObjectNode
     {
         #region Domain class Id
         /// <summary>
@@ -67,7 +67,7 @@ namespace SAP.Copernicus.Model.BusinessObject
     	/// There is no initializer, so this starts at the enum's default, the member with value
     	/// zero, until TypeCode is assigned.
     	/// </summary>
-    	private SAP.Copernicus.Model.BusinessObject.BusinessObjectSAMSchemaRelationshipTypeCodeEnum typeCodePropertyStorage;
+    	private SAP.Copernicus.Model.BusinessObjectSAMSchemaRelationshipTypeCodeEnum typeCodePropertyStorage;
     	#endregion
     	#region RootNodeID domain property string storage
     	/// <summary>
@@ -157,7 +157,7 @@ namespace SAP.Copernicus.Model.BusinessObject
             "ode.DisplayName", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
         [global::Microsoft.VisualStudio.Modeling.Design.DescriptionResourceAttribute("SAP.Copernicus.Model.BusinessObject.BusinessObject_SAMSchemaRelationship/TypeC" +
             "ode.Description", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
-        public SAP.Copernicus.Model.BusinessObject.BusinessObjectSAMSchemaRelationshipTypeCodeEnum TypeCode
+        public SAP.Copernicus.Model.BusinessObjectSAMSchemaRelationshipTypeCodeEnum TypeCode
         {
             [DebuggerStepThrough()]
             get
@@ -200,14 +200,14 @@ namespace SAP.Copernicus.Model.BusinessObject
         /// <summary>
         /// Gets or sets linked element for Key.
         /// </summary>
-        public virtual SAP.Copernicus.Model.BusinessObject.BusinessObjectSAMSchemaRelationshipKey Key
+        public virtual SAP.Copernicus.Model.BusinessObjectSAMSchemaRelationshipKey Key
         {
             [DebuggerStepThrough()]
             get
             {
                 // Returns null when no Key link exists. The "as" cast also gives null if the
                 // linked element is not a BusinessObjectSAMSchemaRelationshipKey.
-                return Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetLinkedElement(this, E__BusinessObject_SAMSchemaRelationship__Key.SourceRoleDomainRoleId) as SAP.Copernicus.Model.BusinessObject.BusinessObjectSAMSchemaRelationshipKey;
+                return Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetLinkedElement(this, E__BusinessObject_SAMSchemaRelationship__Key.SourceRoleDomainRoleId) as SAP.Copernicus.Model.BusinessObjectSAMSchemaRelationshipKey;
             }
             [DebuggerStepThrough()]
             set
@@ -222,14 +222,14 @@ namespace SAP.Copernicus.Model.BusinessObject
         /// <summary>
         /// Gets or sets linked element for UUIDKey.
         /// </summary>
-        public virtual SAP.Copernicus.Model.BusinessObject.MetaObjectUUIDKey UUIDKey
+        public virtual SAP.Copernicus.Model.MetaObjectUUIDKey UUIDKey
         {
             [DebuggerStepThrough()]
             get
             {
                 // Returns null when no UUIDKey link exists or when the linked element is not a
                 // MetaObjectUUIDKey.
-                return Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetLinkedElement(this, E__BusinessObject_SAMSchemaRelationship__UUIDKey.SourceRoleDomainRoleId) as SAP.Copernicus.Model.BusinessObject.MetaObjectUUIDKey;
+                return Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetLinkedElement(this, E__BusinessObject_SAMSchemaRelationship__UUIDKey.SourceRoleDomainRoleId) as SAP.Copernicus.Model.MetaObjectUUIDKey;
             }
             [DebuggerStepThrough()]
             set
@@ -243,14 +243,14 @@ namespace SAP.Copernicus.Model.BusinessObject
         /// <summary>
         /// Gets or sets linked element for ExtendingBusinessObjectKey.
         /// </summary>
-        public virtual SAP.Copernicus.Model.BusinessObject.MetaObjectKey ExtendingBusinessObjectKey
+        public virtual SAP.Copernicus.Model.MetaObjectKey ExtendingBusinessObjectKey
         {
             [DebuggerStepThrough()]
             get
             {
                 // Returns null when no ExtendingBusinessObjectKey link exists or when the linked
                 // element is not a MetaObjectKey.
-                return Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetLinkedElement(this, E__BusinessObject_SAMSchemaRelationship__ExtendingBusinessObjectKey.SourceRoleDomainRoleId) as SAP.Copernicus.Model.BusinessObject.MetaObjectKey;
+                return Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetLinkedElement(this, E__BusinessObject_SAMSchemaRelationship__ExtendingBusinessObjectKey.SourceRoleDomainRoleId) as SAP.Copernicus.Model.MetaObjectKey;
             }
             [DebuggerStepThrough()]
             set
@@ -441,7 +441,7 @@ namespace SAP.Copernicus.Model.BusinessObject
     	/// <summary>
     	/// TypeCode domain property code.
     	/// </summary>
-    	internal sealed class TypeCodePropertyHandler : Microsoft.VisualStudio.Modeling.DomainPropertyValueHandler<BusinessObject_SAMSchemaRelationship, SAP.Copernicus.Model.BusinessObject.BusinessObjectSAMSchemaRelationshipTypeCodeEnum>
+    	internal sealed class TypeCodePropertyHandler : Microsoft.VisualStudio.Modeling.DomainPropertyValueHandler<BusinessObject_SAMSchemaRelationship, SAP.Copernicus.Model.BusinessObjectSAMSchemaRelationshipTypeCodeEnum>
     	{
     		/// <summary>
     		/// Private constructor for TypeCodePropertyHandler.
@@ -465,7 +465,7 @@ namespace SAP.Copernicus.Model.BusinessObject
             /// <summary>
             /// GetValue implementation for TypeCode domain property.
             /// </summary>
-            public sealed override SAP.Copernicus.Model.BusinessObject.BusinessObjectSAMSchemaRelationshipTypeCodeEnum GetValue(BusinessObject_SAMSchemaRelationship element)
+            public sealed override SAP.Copernicus.Model.BusinessObjectSAMSchemaRelationshipTypeCodeEnum GetValue(BusinessObject_SAMSchemaRelationship element)
             {
                 // A reference null check, as in the NodeID handler.
                 if ((object)element == null)
@@ -477,13 +477,13 @@ namespace SAP.Copernicus.Model.BusinessObject
             /// <summary>
             /// SetValue implementation for TypeCode domain property.
             /// </summary>
-            public sealed override void SetValue(BusinessObject_SAMSchemaRelationship element, SAP.Copernicus.Model.BusinessObject.BusinessObjectSAMSchemaRelationshipTypeCodeEnum newValue)
+            public sealed override void SetValue(BusinessObject_SAMSchemaRelationship element, SAP.Copernicus.Model.BusinessObjectSAMSchemaRelationshipTypeCodeEnum newValue)
             {
                 if ((object)element == null)
                 {
                     throw new System.ArgumentNullException("element");
                 }
-                SAP.Copernicus.Model.BusinessObject.BusinessObjectSAMSchemaRelationshipTypeCodeEnum oldValue = GetValue(element);
+                SAP.Copernicus.Model.BusinessObjectSAMSchemaRelationshipTypeCodeEnum oldValue = GetValue(element);
                 // The enum values are compared by their underlying value, so assigning the current
                 // code again records nothing.
                 if (newValue != oldValue)

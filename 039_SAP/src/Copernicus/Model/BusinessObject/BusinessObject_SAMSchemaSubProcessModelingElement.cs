@@ -285,7 +285,7 @@ namespace SAP.Copernicus.Model.BusinessObject
 		/// <summary>
 		/// Gets or sets the linked element for the Key role.
 		/// </summary>
-		public virtual global::SAP.Copernicus.Model.BusinessObject.BusinessObjectSAMSchemaModelingEntityKey Key
+		public virtual global::SAP.Copernicus.Model.BusinessObjectSAMSchemaModelingEntityKey Key
 		{
 			// The relationship's source role id is used to find the linked key element. The result
 			// is null when no link exists, since the multiplicity is 1:0..1.
@@ -294,14 +294,14 @@ namespace SAP.Copernicus.Model.BusinessObject
 			{
 				// The "as" cast gives null, not an exception, if the linked element is of some
 				// other type.
-				return global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetLinkedElement(this, global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject_SAMSchemaSubProcessModelingElement__Key.SourceRoleDomainRoleId) as global::SAP.Copernicus.Model.BusinessObject.BusinessObjectSAMSchemaModelingEntityKey;
+				return global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetLinkedElement(this, global::SAP.Copernicus.Model.E__BusinessObject_SAMSchemaSubProcessModelingElement__Key.SourceRoleDomainRoleId) as global::SAP.Copernicus.Model.BusinessObjectSAMSchemaModelingEntityKey;
 			}
 			[DebuggerStepThrough]
 			set
 			{
 				// Assigning a new key replaces the existing link for this role. Assigning null
 				// removes the link.
-				global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.SetLinkedElement(this, global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject_SAMSchemaSubProcessModelingElement__Key.SourceRoleDomainRoleId, value);
+				global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.SetLinkedElement(this, global::SAP.Copernicus.Model.E__BusinessObject_SAMSchemaSubProcessModelingElement__Key.SourceRoleDomainRoleId, value);
 			}
 		}
 		#endregion
@@ -310,13 +310,13 @@ namespace SAP.Copernicus.Model.BusinessObject
 		/// <summary>
 		/// Gets or sets the linked element for the UUIDKey role.
 		/// </summary>
-		public virtual global::SAP.Copernicus.Model.BusinessObject.MetaObjectUUIDKey UUIDKey
+		public virtual global::SAP.Copernicus.Model.MetaObjectUUIDKey UUIDKey
 		{
 			[DebuggerStepThrough]
 			get
 			{
 				// This is null when no UUID key is linked.
-				return global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetLinkedElement(this, global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject_SAMSchemaSubProcessModelingElement__UUIDKey.SourceRoleDomainRoleId) as global::SAP.Copernicus.Model.BusinessObject.MetaObjectUUIDKey;
+				return global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetLinkedElement(this, global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject_SAMSchemaSubProcessModelingElement__UUIDKey.SourceRoleDomainRoleId) as global::SAP.Copernicus.Model.MetaObjectUUIDKey;
 			}
 			[DebuggerStepThrough]
 			set
@@ -332,13 +332,13 @@ namespace SAP.Copernicus.Model.BusinessObject
 		/// <summary>
 		/// Gets or sets the linked element for the ExtendingBusinessObjectKey role.
 		/// </summary>
-		public virtual global::SAP.Copernicus.Model.BusinessObject.MetaObjectKey ExtendingBusinessObjectKey
+		public virtual global::SAP.Copernicus.Model.MetaObjectKey ExtendingBusinessObjectKey
 		{
 			[DebuggerStepThrough]
 			get
 			{
 				// This is null when no extending business object key is linked.
-				return global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetLinkedElement(this, global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject_SAMSchemaSubProcessModelingElement__ExtendingBusinessObjectKey.SourceRoleDomainRoleId) as global::SAP.Copernicus.Model.BusinessObject.MetaObjectKey;
+				return global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetLinkedElement(this, global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject_SAMSchemaSubProcessModelingElement__ExtendingBusinessObjectKey.SourceRoleDomainRoleId) as global::SAP.Copernicus.Model.MetaObjectKey;
 			}
 			[DebuggerStepThrough]
 			set
@@ -408,7 +408,7 @@ namespace SAP.Copernicus.Model.BusinessObject
 			get
 			{
 				// The type argument sets the expected root type as BusinessObject.
-				return global::SAP.Copernicus.Model.BusinessObject.MetamodelExtensions.ToRoot<global::SAP.Copernicus.Model.BusinessObject.BusinessObject>(this);
+				return global::SAP.Copernicus.Model.MetamodelExtensions.ToRoot<global::SAP.Copernicus.Model.BusinessObject.BusinessObject>(this);
 			}
 		}
 		#endregion

@@ -411,14 +411,14 @@ namespace SAP.Copernicus.Model.BusinessObject
         /// <summary>
         /// Gets/sets a linked 'Key' relationship.
         /// </summary>
-        public virtual SAP.Copernicus.Model.BusinessObject.BusinessObjectSubProcessKey Key
+        public virtual SAP.Copernicus.Model.BusinessObjectSubProcessKey Key
         {
             [global::System.Diagnostics.DebuggerStepThrough]
             get
             {
                 // The cast with "as" gives null both when no link exists and when the linked
                 // element is of another type.
-                return DomainRoleInfo.GetLinkedElement(this, E__BusinessObject_SubProcess__Key.SourceRoleDomainRoleId) as SAP.Copernicus.Model.BusinessObject.BusinessObjectSubProcessKey;
+                return DomainRoleInfo.GetLinkedElement(this, E__BusinessObject_SubProcess__Key.SourceRoleDomainRoleId) as SAP.Copernicus.Model.BusinessObjectSubProcessKey;
             }
             [global::System.Diagnostics.DebuggerStepThrough]
             set

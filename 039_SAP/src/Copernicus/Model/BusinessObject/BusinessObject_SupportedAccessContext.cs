@@ -12,9 +12,9 @@ namespace SAP.Copernicus.Model.BusinessObject
 	[EnclosingMetaObjectPartition("SAP.Copernicus.Model.BusinessObject.BusinessObject")]
 	[DomainObjectId("cd601690-073a-428c-8141-2ae4d1a5da70")]
 	[CLSCompliant(true)]
-	[global::Microsoft.VisualStudio.Modeling.Design.DisplayNameResource("SAP.Copernicus.Model.BusinessObject.BusinessObject_SupportedAccessContext.DisplayName", typeof(global::SAP.Copernicus.Model.BusinessObject.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
-	[global::Microsoft.VisualStudio.Modeling.Design.DescriptionResource("SAP.Copernicus.Model.BusinessObject.BusinessObject_SupportedAccessContext.Description", typeof(global::SAP.Copernicus.Model.BusinessObject.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
-	[DomainModelOwner(typeof(global::SAP.Copernicus.Model.BusinessObject.MetamodelDomainModel))]
+	[global::Microsoft.VisualStudio.Modeling.Design.DisplayNameResource("SAP.Copernicus.Model.BusinessObject.BusinessObject_SupportedAccessContext.DisplayName", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+	[global::Microsoft.VisualStudio.Modeling.Design.DescriptionResource("SAP.Copernicus.Model.BusinessObject.BusinessObject_SupportedAccessContext.Description", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+	[DomainModelOwner(typeof(global::SAP.Copernicus.Model.MetamodelDomainModel))]
 	public class BusinessObject_SupportedAccessContext : MetaObjectNode
 	{
 		#region Constructor, domain class Id
@@ -58,8 +58,8 @@ namespace SAP.Copernicus.Model.BusinessObject
 		/// Gets or sets the value of ValidityPeriodBusinessObjectNodeElementPathProxyName domain property.
 		/// </summary>
 		[DomainObjectId("f2eab3f8-6526-4dbd-82d3-bab6256f8c71")]
-		[global::Microsoft.VisualStudio.Modeling.Design.DisplayNameResource("SAP.Copernicus.Model.BusinessObject.BusinessObject_SupportedAccessContext/ValidityPeriodBusinessObjectNodeElementPathProxyName.DisplayName", typeof(global::SAP.Copernicus.Model.BusinessObject.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
-		[global::Microsoft.VisualStudio.Modeling.Design.DescriptionResource("SAP.Copernicus.Model.BusinessObject.BusinessObject_SupportedAccessContext/ValidityPeriodBusinessObjectNodeElementPathProxyName.Description", typeof(global::SAP.Copernicus.Model.BusinessObject.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+		[global::Microsoft.VisualStudio.Modeling.Design.DisplayNameResource("SAP.Copernicus.Model.BusinessObject.BusinessObject_SupportedAccessContext/ValidityPeriodBusinessObjectNodeElementPathProxyName.DisplayName", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+		[global::Microsoft.VisualStudio.Modeling.Design.DescriptionResource("SAP.Copernicus.Model.BusinessObject.BusinessObject_SupportedAccessContext/ValidityPeriodBusinessObjectNodeElementPathProxyName.Description", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
 		public global::System.String ValidityPeriodBusinessObjectNodeElementPathProxyName
 		{
 			// The getter reads the field directly and raises no events, so reads are cheap and
@@ -156,8 +156,8 @@ namespace SAP.Copernicus.Model.BusinessObject
 		/// Gets or sets the value of OrdinalNumberValue domain property.
 		/// </summary>
 		[DomainObjectId("eb200aa6-672c-47fc-b5f5-82c49f41caba")]
-		[global::Microsoft.VisualStudio.Modeling.Design.DisplayNameResource("SAP.Copernicus.Model.BusinessObject.BusinessObject_SupportedAccessContext/OrdinalNumberValue.DisplayName", typeof(global::SAP.Copernicus.Model.BusinessObject.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
-		[global::Microsoft.VisualStudio.Modeling.Design.DescriptionResource("SAP.Copernicus.Model.BusinessObject.BusinessObject_SupportedAccessContext/OrdinalNumberValue.Description", typeof(global::SAP.Copernicus.Model.BusinessObject.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+		[global::Microsoft.VisualStudio.Modeling.Design.DisplayNameResource("SAP.Copernicus.Model.BusinessObject.BusinessObject_SupportedAccessContext/OrdinalNumberValue.DisplayName", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+		[global::Microsoft.VisualStudio.Modeling.Design.DescriptionResource("SAP.Copernicus.Model.BusinessObject.BusinessObject_SupportedAccessContext/OrdinalNumberValue.Description", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
 		public global::System.Int32 OrdinalNumberValue
 		{
 			[System.Diagnostics.DebuggerStepThrough]
@@ -240,8 +240,8 @@ namespace SAP.Copernicus.Model.BusinessObject
 		/// Gets or sets the value of NodeID domain property.
 		/// </summary>
 		[DomainObjectId("1b0cb908-b289-4b31-b191-a65562909569")]
-		[global::Microsoft.VisualStudio.Modeling.Design.DisplayNameResource("SAP.Copernicus.Model.BusinessObject.BusinessObject_SupportedAccessContext/NodeID.DisplayName", typeof(global::SAP.Copernicus.Model.BusinessObject.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
-		[global::Microsoft.VisualStudio.Modeling.Design.DescriptionResource("SAP.Copernicus.Model.BusinessObject.BusinessObject_SupportedAccessContext/NodeID.Description", typeof(global::SAP.Copernicus.Model.BusinessObject.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+		[global::Microsoft.VisualStudio.Modeling.Design.DisplayNameResource("SAP.Copernicus.Model.BusinessObject.BusinessObject_SupportedAccessContext/NodeID.DisplayName", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+		[global::Microsoft.VisualStudio.Modeling.Design.DescriptionResource("SAP.Copernicus.Model.BusinessObject.BusinessObject_SupportedAccessContext/NodeID.Description", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
 		public global::System.String NodeID
 		{
 			[System.Diagnostics.DebuggerStepThrough]
@@ -321,8 +321,8 @@ namespace SAP.Copernicus.Model.BusinessObject
 		/// Gets or sets the value of ParentNodeID domain property.
 		/// </summary>
 		[DomainObjectId("3e20048d-1b08-45ef-bf71-c8b38b9d875b")]
-		[global::Microsoft.VisualStudio.Modeling.Design.DisplayNameResource("SAP.Copernicus.Model.BusinessObject.BusinessObject_SupportedAccessContext/ParentNodeID.DisplayName", typeof(global::SAP.Copernicus.Model.BusinessObject.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
-		[global::Microsoft.VisualStudio.Modeling.Design.DescriptionResource("SAP.Copernicus.Model.BusinessObject.BusinessObject_SupportedAccessContext/ParentNodeID.Description", typeof(global::SAP.Copernicus.Model.BusinessObject.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+		[global::Microsoft.VisualStudio.Modeling.Design.DisplayNameResource("SAP.Copernicus.Model.BusinessObject.BusinessObject_SupportedAccessContext/ParentNodeID.DisplayName", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+		[global::Microsoft.VisualStudio.Modeling.Design.DescriptionResource("SAP.Copernicus.Model.BusinessObject.BusinessObject_SupportedAccessContext/ParentNodeID.Description", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
 		public global::System.String ParentNodeID
 		{
 			[System.Diagnostics.DebuggerStepThrough]
@@ -400,8 +400,8 @@ namespace SAP.Copernicus.Model.BusinessObject
 		/// Gets or sets the value of AccessContextCode domain property.
 		/// </summary>
 		[DomainObjectId("a1ebfd11-f9bf-4628-8e13-dd82fc479984")]
-		[global::Microsoft.VisualStudio.Modeling.Design.DisplayNameResource("SAP.Copernicus.Model.BusinessObject.BusinessObject_SupportedAccessContext/AccessContextCode.DisplayName", typeof(global::SAP.Copernicus.Model.BusinessObject.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
-		[global::Microsoft.VisualStudio.Modeling.Design.DescriptionResource("SAP.Copernicus.Model.BusinessObject.BusinessObject_SupportedAccessContext/AccessContextCode.Description", typeof(global::SAP.Copernicus.Model.BusinessObject.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+		[global::Microsoft.VisualStudio.Modeling.Design.DisplayNameResource("SAP.Copernicus.Model.BusinessObject.BusinessObject_SupportedAccessContext/AccessContextCode.DisplayName", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+		[global::Microsoft.VisualStudio.Modeling.Design.DescriptionResource("SAP.Copernicus.Model.BusinessObject.BusinessObject_SupportedAccessContext/AccessContextCode.Description", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
 		public global::System.String AccessContextCode
 		{
 			[System.Diagnostics.DebuggerStepThrough]
@@ -479,8 +479,8 @@ namespace SAP.Copernicus.Model.BusinessObject
 		/// Gets or sets the value of AccessControlNodeElementPathProxyName domain property.
 		/// </summary>
 		[DomainObjectId("7ded85c5-7bae-4fdb-996b-9f396f1b85d5")]
-		[global::Microsoft.VisualStudio.Modeling.Design.DisplayNameResource("SAP.Copernicus.Model.BusinessObject.BusinessObject_SupportedAccessContext/AccessControlNodeElementPathProxyName.DisplayName", typeof(global::SAP.Copernicus.Model.BusinessObject.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
-		[global::Microsoft.VisualStudio.Modeling.Design.DescriptionResource("SAP.Copernicus.Model.BusinessObject.BusinessObject_SupportedAccessContext/AccessControlNodeElementPathProxyName.Description", typeof(global::SAP.Copernicus.Model.BusinessObject.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+		[global::Microsoft.VisualStudio.Modeling.Design.DisplayNameResource("SAP.Copernicus.Model.BusinessObject.BusinessObject_SupportedAccessContext/AccessControlNodeElementPathProxyName.DisplayName", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+		[global::Microsoft.VisualStudio.Modeling.Design.DescriptionResource("SAP.Copernicus.Model.BusinessObject.BusinessObject_SupportedAccessContext/AccessControlNodeElementPathProxyName.Description", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
 		public global::System.String AccessControlNodeElementPathProxyName
 		{
 			[System.Diagnostics.DebuggerStepThrough]
@@ -559,8 +559,8 @@ namespace SAP.Copernicus.Model.BusinessObject
 		/// Gets or sets the value of FallbackAccessRestrictionGrantIndicator domain property.
 		/// </summary>
 		[DomainObjectId("e7fa63f8-2fe4-455b-82a4-601346f521d3")]
-		[global::Microsoft.VisualStudio.Modeling.Design.DisplayNameResource("SAP.Copernicus.Model.BusinessObject.BusinessObject_SupportedAccessContext/FallbackAccessRestrictionGrantIndicator.DisplayName", typeof(global::SAP.Copernicus.Model.BusinessObject.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
-		[global::Microsoft.VisualStudio.Modeling.Design.DescriptionResource("SAP.Copernicus.Model.BusinessObject.BusinessObject_SupportedAccessContext/FallbackAccessRestrictionGrantIndicator.Description", typeof(global::SAP.Copernicus.Model.BusinessObject.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+		[global::Microsoft.VisualStudio.Modeling.Design.DisplayNameResource("SAP.Copernicus.Model.BusinessObject.BusinessObject_SupportedAccessContext/FallbackAccessRestrictionGrantIndicator.DisplayName", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+		[global::Microsoft.VisualStudio.Modeling.Design.DescriptionResource("SAP.Copernicus.Model.BusinessObject.BusinessObject_SupportedAccessContext/FallbackAccessRestrictionGrantIndicator.Description", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
 		public global::System.Boolean FallbackAccessRestrictionGrantIndicator
 		{
 			[System.Diagnostics.DebuggerStepThrough]
@@ -642,8 +642,8 @@ namespace SAP.Copernicus.Model.BusinessObject
 		/// Gets or sets the value of MetaObjectProxyName domain property.
 		/// </summary>
 		[DomainObjectId("e034fe90-3991-4d85-9bfb-7949ea043d48")]
-		[global::Microsoft.VisualStudio.Modeling.Design.DisplayNameResource("SAP.Copernicus.Model.BusinessObject.BusinessObject_SupportedAccessContext/MetaObjectProxyName.DisplayName", typeof(global::SAP.Copernicus.Model.BusinessObject.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
-		[global::Microsoft.VisualStudio.Modeling.Design.DescriptionResource("SAP.Copernicus.Model.BusinessObject.BusinessObject_SupportedAccessContext/MetaObjectProxyName.Description", typeof(global::SAP.Copernicus.Model.BusinessObject.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+		[global::Microsoft.VisualStudio.Modeling.Design.DisplayNameResource("SAP.Copernicus.Model.BusinessObject.BusinessObject_SupportedAccessContext/MetaObjectProxyName.DisplayName", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+		[global::Microsoft.VisualStudio.Modeling.Design.DescriptionResource("SAP.Copernicus.Model.BusinessObject.BusinessObject_SupportedAccessContext/MetaObjectProxyName.Description", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
 		public global::System.String MetaObjectProxyName
 		{
 			[System.Diagnostics.DebuggerStepThrough]
@@ -770,7 +770,7 @@ namespace SAP.Copernicus.Model.BusinessObject
 		{
 			// The root is resolved on every read, so the result follows the current links and is
 			// not cached in this element.
-			get { return SAP.Copernicus.Model.BusinessObject.MetamodelExtensions.ToRoot<BusinessObject>(this); }
+			get { return SAP.Copernicus.Model.MetamodelExtensions.ToRoot<BusinessObject>(this); }
 		}
 		#endregion
 		#endregion

@@ -12,7 +12,7 @@ namespace SAP.Copernicus.Model.BusinessObject
 	[Microsoft.VisualStudio.Modeling.Design.DisplayNameResource("SAP.Copernicus.Model.BusinessObject.BusinessObject_SystemMessageType.DisplayName", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
 	[Microsoft.VisualStudio.Modeling.DomainModelOwner(typeof(global::SAP.Copernicus.Model.MetamodelDomainModel))]
 	[System.CLSCompliant(true)]
-	public class BusinessObject_SystemMessageType : global::SAP.Copernicus.Model.BusinessObject.MetaObjectNode {
+	public class BusinessObject_SystemMessageType : global::SAP.Copernicus.Model.MetaObjectNode {
 
 		#region Constructor
 
@@ -147,14 +147,14 @@ namespace SAP.Copernicus.Model.BusinessObject
 		/// there is no linked element or if instance is not of type global::SAP.Copernicus.Model.BusinessObject.MetaObjectUUIDKey.
 		/// Sets the UUIDKey instance referenced across the E__BusinessObject_SystemMessageType__UUIDKey domain relationship.
 		/// </summary>
-		public virtual global::SAP.Copernicus.Model.BusinessObject.MetaObjectUUIDKey UUIDKey
+		public virtual global::SAP.Copernicus.Model.MetaObjectUUIDKey UUIDKey
 		{
 			[global::System.Diagnostics.DebuggerStepThrough]
 			get
 			{	
 				// GetLinkedElement returns null both when no link exists and, through the "as"
 				// cast, when the linked element is of another type.
-				return global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetLinkedElement(this, E__BusinessObject_SystemMessageType__UUIDKey.SourceRoleDomainRoleId) as global::SAP.Copernicus.Model.BusinessObject.MetaObjectUUIDKey;
+				return global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetLinkedElement(this, E__BusinessObject_SystemMessageType__UUIDKey.SourceRoleDomainRoleId) as global::SAP.Copernicus.Model.MetaObjectUUIDKey;
 			}
 			[global::System.Diagnostics.DebuggerStepThrough]
 			set
@@ -168,12 +168,12 @@ namespace SAP.Copernicus.Model.BusinessObject
 		/// there is no linked element or if instance is not of type global::SAP.Copernicus.Model.BusinessObject.MetaObjectKey.
 		/// Sets the ExtendingBusinessObjectKey instance referenced across the E__BusinessObject_SystemMessageType__ExtendingBusinessObjectKey domain relationship.
 		/// </summary>
-		public virtual global::SAP.Copernicus.Model.BusinessObject.MetaObjectKey ExtendingBusinessObjectKey
+		public virtual global::SAP.Copernicus.Model.MetaObjectKey ExtendingBusinessObjectKey
 		{
 			[global::System.Diagnostics.DebuggerStepThrough]
 			get
 			{	
-				return global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetLinkedElement(this, E__BusinessObject_SystemMessageType__ExtendingBusinessObjectKey.SourceRoleDomainRoleId) as global::SAP.Copernicus.Model.BusinessObject.MetaObjectKey;
+				return global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetLinkedElement(this, E__BusinessObject_SystemMessageType__ExtendingBusinessObjectKey.SourceRoleDomainRoleId) as global::SAP.Copernicus.Model.MetaObjectKey;
 			}
 			[global::System.Diagnostics.DebuggerStepThrough]
 			set
@@ -187,12 +187,12 @@ namespace SAP.Copernicus.Model.BusinessObject
 		/// there is no linked element or if instance is not of type global::SAP.Copernicus.Model.BusinessObject.BusinessObjectSystemMessageTypeKey.
 		/// Sets the Key instance referenced across the E__BusinessObject_SystemMessageType__Key domain relationship.
 		/// </summary>
-		public virtual global::SAP.Copernicus.Model.BusinessObject.BusinessObjectSystemMessageTypeKey Key
+		public virtual global::SAP.Copernicus.Model.BusinessObjectSystemMessageTypeKey Key
 		{
 			[global::System.Diagnostics.DebuggerStepThrough]
 			get
 			{	
-				return global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetLinkedElement(this, E__BusinessObject_SystemMessageType__Key.SourceRoleDomainRoleId) as global::SAP.Copernicus.Model.BusinessObject.BusinessObjectSystemMessageTypeKey;
+				return global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetLinkedElement(this, E__BusinessObject_SystemMessageType__Key.SourceRoleDomainRoleId) as global::SAP.Copernicus.Model.BusinessObjectSystemMessageTypeKey;
 			}
 			[global::System.Diagnostics.DebuggerStepThrough]
 			set
@@ -267,7 +267,7 @@ namespace SAP.Copernicus.Model.BusinessObject
 				   // The result of the load lands in the cache field first and is cleared again
 				   // below if the serialization result reports failure, so a failed load never
 				   // stays cached.
-				   systemMessageGroup = MetamodelSerializationHelper.Instance.LoadModelFromUrl<SystemMessageTypeGroup.SystemMessageTypeGroup>(sr, Store, systemMessageTypeGroupProxyName, null, null);
+				   systemMessageGroup = MetamodelSerializationHelper.Instance.LoadModelFromUrl<global::SAP.Copernicus.Model.SystemMessageTypeGroup.SystemMessageTypeGroup>(sr, Store, systemMessageTypeGroupProxyName, null, null);
 					if(sr.Failed)
 					{
 						// On failure the cache is reset to null so the next read tries the load
@@ -317,10 +317,10 @@ namespace SAP.Copernicus.Model.BusinessObject
 				{
 					// Reading SystemMessageGroup here may load the group from its URL inside a
 					// transaction, so this getter can also change the Store.
-					SystemMessageTypeGroup.SystemMessageTypeGroup tmp = this.SystemMessageGroup;
+					global::SAP.Copernicus.Model.SystemMessageTypeGroup.SystemMessageTypeGroup tmp = this.SystemMessageGroup;
                     if (tmp != null)
                         systemMessageType = tmp.SystemMessageTypes.FirstOrDefault(
-                            delegate(SystemMessageTypeGroup.SystemMessageTypeGroup_SystemMessageType msgType)
+                            delegate(global::SAP.Copernicus.Model.SystemMessageTypeGroup.SystemMessageTypeGroup_SystemMessageType msgType)
                             {
                                 // Only the message type proxy name is compared; the group is
                                 // already fixed by SystemMessageGroup. FirstOrDefault gives null

@@ -5,11 +5,11 @@ namespace SAP.Copernicus.Model.BusinessObject
 	/// <summary>
 	/// DomainRelationship C__BusinessObject_NodeElement__NodeElementValueHelpParameterValuation.
 	/// </summary>
-	[Microsoft.VisualStudio.Modeling.DomainModelOwnerAttribute(typeof(global::SAP.Copernicus.Model.BusinessObject.MetamodelDomainModel))]
+	[Microsoft.VisualStudio.Modeling.DomainModelOwnerAttribute(typeof(global::SAP.Copernicus.Model.MetamodelDomainModel))]
 	[Microsoft.VisualStudio.Modeling.Design.DisplayNameResourceAttribute("SAP.Copernicus.Model.BusinessObject.C__BusinessObject_NodeElement__NodeElementVal" +
-		"ueHelpParameterValuation.DisplayName", typeof(global::SAP.Copernicus.Model.BusinessObject.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+		"ueHelpParameterValuation.DisplayName", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
 	[Microsoft.VisualStudio.Modeling.Design.DescriptionResourceAttribute("SAP.Copernicus.Model.BusinessObject.C__BusinessObject_NodeElement__NodeElementVal" +
-		"ueHelpParameterValuation.Description", typeof(global::SAP.Copernicus.Model.BusinessObject.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+		"ueHelpParameterValuation.Description", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
 	[Microsoft.VisualStudio.Modeling.DomainObjectIdAttribute("0ab8144e-a2bb-47d6-a1b2-c334e5294d10")]
 	[System.CLSCompliant(true)]
 	[Microsoft.VisualStudio.Modeling.DomainRelationshipAttribute(IsEmbedding=true)]
@@ -69,9 +69,9 @@ namespace SAP.Copernicus.Model.BusinessObject
 		/// Source role for the C__BusinessObject_NodeElement__NodeElementValueHelpParameterValuation.
 		/// </summary>
 		[Microsoft.VisualStudio.Modeling.Design.DisplayNameResourceAttribute("SAP.Copernicus.Model.BusinessObject.C__BusinessObject_NodeElement__NodeElementVal" +
-			"ueHelpParameterValuation/SourceRole.DisplayName", typeof(global::SAP.Copernicus.Model.BusinessObject.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+			"ueHelpParameterValuation/SourceRole.DisplayName", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
 		[Microsoft.VisualStudio.Modeling.Design.DescriptionResourceAttribute("SAP.Copernicus.Model.BusinessObject.C__BusinessObject_NodeElement__NodeElementVal" +
-			"ueHelpParameterValuation/SourceRole.Description", typeof(global::SAP.Copernicus.Model.BusinessObject.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+			"ueHelpParameterValuation/SourceRole.Description", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
 		[Microsoft.VisualStudio.Modeling.DomainObjectIdAttribute("48df4156-8ed5-4c3e-be87-6ad9be9da31b")]
 		public virtual global::SAP.Copernicus.Model.BusinessObject.BusinessObject_NodeElement SourceRole
 		{
@@ -121,9 +121,9 @@ namespace SAP.Copernicus.Model.BusinessObject
 		/// Navigation Role Source
 		/// </summary>
 		[Microsoft.VisualStudio.Modeling.Design.DisplayNameResourceAttribute("SAP.Copernicus.Model.BusinessObject.C__BusinessObject_NodeElement__NodeElementVal" +
-			"ueHelpParameterValuation/NodeElementValueHelpParameterValuation.DisplayName", typeof(global::SAP.Copernicus.Model.BusinessObject.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+			"ueHelpParameterValuation/NodeElementValueHelpParameterValuation.DisplayName", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
 		[Microsoft.VisualStudio.Modeling.Design.DescriptionResourceAttribute("SAP.Copernicus.Model.BusinessObject.C__BusinessObject_NodeElement__NodeElementVal" +
-			"ueHelpParameterValuation/NodeElementValueHelpParameterValuation.Description", typeof(global::SAP.Copernicus.Model.BusinessObject.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+			"ueHelpParameterValuation/NodeElementValueHelpParameterValuation.Description", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
 		[Microsoft.VisualStudio.Modeling.DomainObjectIdAttribute("3807179d-576d-46cc-bfad-931d156997b8")]
 		public virtual global::SAP.Copernicus.Model.BusinessObject.BusinessObject_NodeElementValueHelpParameterValuation NodeElementValueHelpParameterValuation
 		{

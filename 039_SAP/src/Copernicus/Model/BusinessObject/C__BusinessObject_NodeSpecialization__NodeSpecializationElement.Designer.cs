@@ -8,11 +8,11 @@ namespace SAP.Copernicus.Model.BusinessObject
 	[Microsoft.VisualStudio.Modeling.DomainRelationshipAttribute(IsEmbedding = true)]
 	[global::Microsoft.VisualStudio.Modeling.DomainObjectIdAttribute("f4ad920f-cae6-441d-b21b-b76f2e65cb29")]
 	[global::System.CLSCompliant(true)]
-	[global::Microsoft.VisualStudio.Modeling.DomainModelOwnerAttribute(typeof(global::SAP.Copernicus.Model.BusinessObject.MetamodelDomainModel))]
+	[global::Microsoft.VisualStudio.Modeling.DomainModelOwnerAttribute(typeof(global::SAP.Copernicus.Model.MetamodelDomainModel))]
 	[global::Microsoft.VisualStudio.Modeling.Design.DisplayNameResourceAttribute("SAP.Copernicus.Model.BusinessObject.C__BusinessObject_NodeSpecialization__NodeSpecial" +
-		"izationElement.DisplayName", typeof(global::SAP.Copernicus.Model.BusinessObject.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+		"izationElement.DisplayName", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
 	[global::Microsoft.VisualStudio.Modeling.Design.DescriptionResourceAttribute("SAP.Copernicus.Model.BusinessObject.C__BusinessObject_NodeSpecialization__NodeSpecial" +
-		"izationElement.Description", typeof(global::SAP.Copernicus.Model.BusinessObject.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+		"izationElement.Description", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
 	public class C__BusinessObject_NodeSpecialization__NodeSpecializationElement : global::Microsoft.VisualStudio.Modeling.ElementLink
 	{
 		#region Constructor, domain class Id
@@ -87,9 +87,9 @@ namespace SAP.Copernicus.Model.BusinessObject
 		/// </summary>
 		[global::Microsoft.VisualStudio.Modeling.DomainObjectIdAttribute("96664743-aee0-4af3-816b-1d248b0e9d1f")]
 		[global::Microsoft.VisualStudio.Modeling.Design.DisplayNameResourceAttribute("SAP.Copernicus.Model.BusinessObject.C__BusinessObject_NodeSpecialization__NodeSpecial" +
-			"izationElement/SourceRole.DisplayName", typeof(global::SAP.Copernicus.Model.BusinessObject.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+			"izationElement/SourceRole.DisplayName", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
 		[global::Microsoft.VisualStudio.Modeling.Design.DescriptionResourceAttribute("SAP.Copernicus.Model.BusinessObject.C__BusinessObject_NodeSpecialization__NodeSpecial" +
-			"izationElement/SourceRole.Description", typeof(global::SAP.Copernicus.Model.BusinessObject.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+			"izationElement/SourceRole.Description", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
 		public virtual global::SAP.Copernicus.Model.BusinessObject.BusinessObject_NodeSpecialization SourceRole
 		{
 			[global::System.Diagnostics.DebuggerStepThrough()]
@@ -132,9 +132,9 @@ namespace SAP.Copernicus.Model.BusinessObject
 		/// </summary>
 		[global::Microsoft.VisualStudio.Modeling.DomainObjectIdAttribute("aa62c118-9bbb-4c6d-9847-328f30357af9")]
 		[global::Microsoft.VisualStudio.Modeling.Design.DisplayNameResourceAttribute("SAP.Copernicus.Model.BusinessObject.C__BusinessObject_NodeSpecialization__NodeSpecial" +
-			"izationElement/NodeSpecializationElement.DisplayName", typeof(global::SAP.Copernicus.Model.BusinessObject.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+			"izationElement/NodeSpecializationElement.DisplayName", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
 		[global::Microsoft.VisualStudio.Modeling.Design.DescriptionResourceAttribute("SAP.Copernicus.Model.BusinessObject.C__BusinessObject_NodeSpecialization__NodeSpecial" +
-			"izationElement/NodeSpecializationElement.Description", typeof(global::SAP.Copernicus.Model.BusinessObject.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+			"izationElement/NodeSpecializationElement.Description", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
 		public virtual global::SAP.Copernicus.Model.BusinessObject.BusinessObject_NodeSpecializationElement NodeSpecializationElement
 		{
 			[global::System.Diagnostics.DebuggerStepThrough()]

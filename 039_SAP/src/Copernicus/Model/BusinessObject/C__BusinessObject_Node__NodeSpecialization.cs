@@ -13,9 +13,9 @@ namespace SAP.Copernicus.Model.BusinessObject
 	[System.CLSCompliant(true)]
 	[DomainObjectId("66b3b1de-f108-4dd9-8a4d-322b3b824a70")]
 	[DomainRelationship(IsEmbedding = true)]
-	[DisplayNameResource("SAP.Copernicus.Model.BusinessObject.C__BusinessObject_Node__NodeSpecialization.DisplayName", typeof(global::SAP.Copernicus.Model.BusinessObject.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
-	[DescriptionResource("SAP.Copernicus.Model.BusinessObject.C__BusinessObject_Node__NodeSpecialization.Description", typeof(global::SAP.Copernicus.Model.BusinessObject.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
-	[DomainModelOwner(typeof(global::SAP.Copernicus.Model.BusinessObject.MetamodelDomainModel))]
+	[DisplayNameResource("SAP.Copernicus.Model.BusinessObject.C__BusinessObject_Node__NodeSpecialization.DisplayName", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+	[DescriptionResource("SAP.Copernicus.Model.BusinessObject.C__BusinessObject_Node__NodeSpecialization.Description", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+	[DomainModelOwner(typeof(global::SAP.Copernicus.Model.MetamodelDomainModel))]
 	public class C__BusinessObject_Node__NodeSpecialization : ElementLink
 	{
 	
@@ -94,8 +94,8 @@ namespace SAP.Copernicus.Model.BusinessObject
 		///  Source role property accessor.
 		/// </summary>
 		[DomainObjectId("13aa8839-2f5d-4377-b99c-e9591bb5bedb")]
-		[DisplayNameResource("SAP.Copernicus.Model.BusinessObject.C__BusinessObject_Node__NodeSpecialization/SourceRole.DisplayName", typeof(global::SAP.Copernicus.Model.BusinessObject.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
-		[DescriptionResource("SAP.Copernicus.Model.BusinessObject.C__BusinessObject_Node__NodeSpecialization/SourceRole.Description", typeof(global::SAP.Copernicus.Model.BusinessObject.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+		[DisplayNameResource("SAP.Copernicus.Model.BusinessObject.C__BusinessObject_Node__NodeSpecialization/SourceRole.DisplayName", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+		[DescriptionResource("SAP.Copernicus.Model.BusinessObject.C__BusinessObject_Node__NodeSpecialization/SourceRole.Description", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
 		
 		public virtual global::SAP.Copernicus.Model.BusinessObject.BusinessObject_Node SourceRole
 		{
@@ -139,8 +139,8 @@ namespace SAP.Copernicus.Model.BusinessObject
 		///  Target role property accessor.
 		/// </summary>
 		[DomainObjectId("e730405e-0c03-461a-86fa-b83e86ae3c3e")]
-		[DisplayNameResource("SAP.Copernicus.Model.BusinessObject.C__BusinessObject_Node__NodeSpecialization/NodeSpecialization.DisplayName", typeof(global::SAP.Copernicus.Model.BusinessObject.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
-		[DescriptionResource("SAP.Copernicus.Model.BusinessObject.C__BusinessObject_Node__NodeSpecialization/NodeSpecialization.Description", typeof(global::SAP.Copernicus.Model.BusinessObject.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+		[DisplayNameResource("SAP.Copernicus.Model.BusinessObject.C__BusinessObject_Node__NodeSpecialization/NodeSpecialization.DisplayName", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+		[DescriptionResource("SAP.Copernicus.Model.BusinessObject.C__BusinessObject_Node__NodeSpecialization/NodeSpecialization.Description", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
 		
 		public virtual global::SAP.Copernicus.Model.BusinessObject.BusinessObject_NodeSpecialization NodeSpecialization
 		{

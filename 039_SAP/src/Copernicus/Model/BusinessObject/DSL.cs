@@ -31,7 +31,7 @@ namespace SAP.Copernicus.Model.BusinessObject
 		/// DomainRelationship E__BusinessObject_NodeElement__ConstantValue.
 		/// </summary>
 		[global::System.Diagnostics.CodeAnalysis.SuppressMessage("Microsoft.Maintainability", "CA1502:AvoidExcessiveComplexity", Justification="Generated code.")]
-		public E__BusinessObject_NodeElement__ConstantValue(global::SAP.Copernicus.Model.BusinessObject.BusinessObject_NodeElement source, global::SAP.Copernicus.Model.BusinessObject.FINALIZABLE_Value target) : 
+		public E__BusinessObject_NodeElement__ConstantValue(global::SAP.Copernicus.Model.BusinessObject.BusinessObject_NodeElement source, global::SAP.Copernicus.Model.FINALIZABLE_Value target) : 
 				base(source == null ? null : source.Partition, new RoleAssignment(SourceRoleDomainRoleId, source), new RoleAssignment(ConstantValueDomainRoleId, target), null)
 		{
 		}
@@ -81,7 +81,7 @@ namespace SAP.Copernicus.Model.BusinessObject
 		/// <returns>ReadOnlyCollection&lt;E__BusinessObject_NodeElement__ConstantValue&gt;.</returns>
 		[System.Diagnostics.CodeAnalysis.SuppressMessage("Microsoft.Usage", "CA1801", Justification="This is the way we want it to be.")]
 		[DebuggerStepThrough()]
-		public static global::System.Collections.ObjectModel.ReadOnlyCollection<global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject_NodeElement__ConstantValue> GetLinks(global::SAP.Copernicus.Model.BusinessObject.BusinessObject_NodeElement source, global::SAP.Copernicus.Model.BusinessObject.FINALIZABLE_Value target)
+		public static global::System.Collections.ObjectModel.ReadOnlyCollection<global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject_NodeElement__ConstantValue> GetLinks(global::SAP.Copernicus.Model.BusinessObject.BusinessObject_NodeElement source, global::SAP.Copernicus.Model.FINALIZABLE_Value target)
 		{
 			// The result is built in a separate list and handed out read-only, so callers cannot
 			// add or remove entries. An empty list is returned, never null, when nothing matches.
@@ -112,7 +112,7 @@ namespace SAP.Copernicus.Model.BusinessObject
 		/// <param name="target">FINALIZABLE_Value instance to be used as the target of the link.</param>
 		/// <returns>E__BusinessObject_NodeElement__ConstantValue.</returns>
 		[DebuggerStepThrough()]
-		public static global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject_NodeElement__ConstantValue GetLink(global::SAP.Copernicus.Model.BusinessObject.BusinessObject_NodeElement source, global::SAP.Copernicus.Model.BusinessObject.FINALIZABLE_Value target)
+		public static global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject_NodeElement__ConstantValue GetLink(global::SAP.Copernicus.Model.BusinessObject.BusinessObject_NodeElement source, global::SAP.Copernicus.Model.FINALIZABLE_Value target)
 		{
 			// Same scan as GetLinks, but it stops at the first match instead of collecting every
 			// match.
@@ -176,7 +176,7 @@ namespace SAP.Copernicus.Model.BusinessObject
 		/// <param name="element">FINALIZABLE_Value instance that is the target of the link.</param>
 		/// <returns>BusinessObject_NodeElement.</returns>
 		[DebuggerStepThrough()]
-		public static global::SAP.Copernicus.Model.BusinessObject.BusinessObject_NodeElement GetSourceRole(global::SAP.Copernicus.Model.BusinessObject.FINALIZABLE_Value element)
+		public static global::SAP.Copernicus.Model.BusinessObject.BusinessObject_NodeElement GetSourceRole(global::SAP.Copernicus.Model.FINALIZABLE_Value element)
 		{
 			// The role id passed is the one the supplied element plays, ConstantValue. The store
 			// returns the element on the opposite end, the source. If no link exists, or the
@@ -190,7 +190,7 @@ namespace SAP.Copernicus.Model.BusinessObject
 		/// <param name="element">FINALIZABLE_Value instance that is the target of the link.</param>
 		/// <param name="newSourceRole">BusinessObject_NodeElement instance to set as the newSourceRole.</param>
 		[DebuggerStepThrough()]
-		public static void SetSourceRole(global::SAP.Copernicus.Model.BusinessObject.FINALIZABLE_Value element, global::SAP.Copernicus.Model.BusinessObject.BusinessObject_NodeElement newSourceRole)
+		public static void SetSourceRole(global::SAP.Copernicus.Model.FINALIZABLE_Value element, global::SAP.Copernicus.Model.BusinessObject.BusinessObject_NodeElement newSourceRole)
 		{
 			// Again keyed by the supplied element's own role. The store replaces whatever link
 			// that element has in this role so that newSourceRole becomes its parent.
@@ -213,7 +213,7 @@ namespace SAP.Copernicus.Model.BusinessObject
 		[DisplayNameResource(@"SAP.Copernicus.Model.BusinessObject.E__BusinessObject_NodeElement__ConstantValue/ConstantValue.DisplayName", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
 		[Browsable(false)]
 		#endregion
-		public virtual global::SAP.Copernicus.Model.BusinessObject.FINALIZABLE_Value ConstantValue
+		public virtual global::SAP.Copernicus.Model.FINALIZABLE_Value ConstantValue
 		{
 			// DebuggerStepThrough keeps the debugger from stepping into these one-line role
 			// accessors.
@@ -221,7 +221,7 @@ namespace SAP.Copernicus.Model.BusinessObject
 			get
 			{
 				// The explicit cast throws if the role player is not a FINALIZABLE_Value.
-				return (global::SAP.Copernicus.Model.BusinessObject.FINALIZABLE_Value)DomainRoleInfo.GetRolePlayer(this, ConstantValueDomainRoleId);
+				return (global::SAP.Copernicus.Model.FINALIZABLE_Value)DomainRoleInfo.GetRolePlayer(this, ConstantValueDomainRoleId);
 			}
 
 			[DebuggerStepThrough()]
@@ -239,11 +239,11 @@ namespace SAP.Copernicus.Model.BusinessObject
 		/// <param name="element">BusinessObject_NodeElement instance that is the source of the link.</param>
 		/// <returns>FINALIZABLE_Value.</returns>
 		[DebuggerStepThrough()]
-		public static global::SAP.Copernicus.Model.BusinessObject.FINALIZABLE_Value GetConstantValue(global::SAP.Copernicus.Model.BusinessObject.BusinessObject_NodeElement element)
+		public static global::SAP.Copernicus.Model.FINALIZABLE_Value GetConstantValue(global::SAP.Copernicus.Model.BusinessObject.BusinessObject_NodeElement element)
 		{
 			// Keyed by SourceRole, the role the node element plays. The store returns the embedded
 			// value at the other end, or null through the "as" cast when there is none.
-			return DomainRoleInfo.GetLinkedElement((ModelElement)element, SourceRoleDomainRoleId) as global::SAP.Copernicus.Model.BusinessObject.FINALIZABLE_Value;
+			return DomainRoleInfo.GetLinkedElement((ModelElement)element, SourceRoleDomainRoleId) as global::SAP.Copernicus.Model.FINALIZABLE_Value;
 		}
 
 		/// <summary>
@@ -252,7 +252,7 @@ namespace SAP.Copernicus.Model.BusinessObject
 		/// <param name="element">BusinessObject_NodeElement instance that is the source of the link.</param>
 		/// <param name="newConstantValue">FINALIZABLE_Value instance to set as the newConstantValue.</param>
 		[DebuggerStepThrough()]
-		public static void SetConstantValue(global::SAP.Copernicus.Model.BusinessObject.BusinessObject_NodeElement element, global::SAP.Copernicus.Model.BusinessObject.FINALIZABLE_Value newConstantValue)
+		public static void SetConstantValue(global::SAP.Copernicus.Model.BusinessObject.BusinessObject_NodeElement element, global::SAP.Copernicus.Model.FINALIZABLE_Value newConstantValue)
 		{
 			// Replaces the node element's current constant value link with one to
 			// newConstantValue. The role id must be the element's own role, SourceRole; passing
@@ -287,7 +287,7 @@ namespace SAP.Copernicus.Model.BusinessObject
 		/// <param name="constantValueInstance">FINALIZABLE_Value instance that is the target of the link.</param>
 		/// <returns>E__BusinessObject_NodeElement__ConstantValue.</returns>
 		[DebuggerStepThrough()]
-		public static global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject_NodeElement__ConstantValue GetLinkToSourceRole(global::SAP.Copernicus.Model.BusinessObject.FINALIZABLE_Value constantValueInstance)
+		public static global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject_NodeElement__ConstantValue GetLinkToSourceRole(global::SAP.Copernicus.Model.FINALIZABLE_Value constantValueInstance)
 		{
 			// Looked up from the embedded side through the value's own role id. An embedded
 			// element has at most one embedding parent, so links[0] is the only candidate.
@@ -318,7 +318,7 @@ namespace SAP.Copernicus.Model.BusinessObject
 		/// DomainRelationship E__BusinessObject_NodeElement__ReplicationAllowedIndicator.
 		/// </summary>
 		[global::System.Diagnostics.CodeAnalysis.SuppressMessage("Microsoft.Maintainability", "CA1502:AvoidExcessiveComplexity", Justification="Generated code.")]
-		public E__BusinessObject_NodeElement__ReplicationAllowedIndicator(global::SAP.Copernicus.Model.BusinessObject.BusinessObject_NodeElement source, global::SAP.Copernicus.Model.BusinessObject.FINALIZABLE_Indicator target) : 
+		public E__BusinessObject_NodeElement__ReplicationAllowedIndicator(global::SAP.Copernicus.Model.BusinessObject.BusinessObject_NodeElement source, global::SAP.Copernicus.Model.FINALIZABLE_Indicator target) : 
 				base(source == null ? null : source.Partition, new RoleAssignment(SourceRoleDomainRoleId, source), new RoleAssignment(ReplicationAllowedIndicatorDomainRoleId, target), null)
 		{
 		}
@@ -368,7 +368,7 @@ namespace SAP.Copernicus.Model.BusinessObject
 		/// <returns>ReadOnlyCollection&lt;E__BusinessObject_NodeElement__ReplicationAllowedIndicator&gt;.</returns>
 		[System.Diagnostics.CodeAnalysis.SuppressMessage("Microsoft.Usage", "CA1801", Justification="This is the way we want it to be.")]
 		[DebuggerStepThrough()]
-		public static global::System.Collections.ObjectModel.ReadOnlyCollection<global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject_NodeElement__ReplicationAllowedIndicator> GetLinks(global::SAP.Copernicus.Model.BusinessObject.BusinessObject_NodeElement source, global::SAP.Copernicus.Model.BusinessObject.FINALIZABLE_Indicator target)
+		public static global::System.Collections.ObjectModel.ReadOnlyCollection<global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject_NodeElement__ReplicationAllowedIndicator> GetLinks(global::SAP.Copernicus.Model.BusinessObject.BusinessObject_NodeElement source, global::SAP.Copernicus.Model.FINALIZABLE_Indicator target)
 		{
 			// A fresh list that is wrapped read-only on return. The result is empty, never null,
 			// when nothing matches.
@@ -399,7 +399,7 @@ namespace SAP.Copernicus.Model.BusinessObject
 		/// <param name="target">FINALIZABLE_Indicator instance to be used as the target of the link.</param>
 		/// <returns>E__BusinessObject_NodeElement__ReplicationAllowedIndicator.</returns>
 		[DebuggerStepThrough()]
-		public static global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject_NodeElement__ReplicationAllowedIndicator GetLink(global::SAP.Copernicus.Model.BusinessObject.BusinessObject_NodeElement source, global::SAP.Copernicus.Model.BusinessObject.FINALIZABLE_Indicator target)
+		public static global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject_NodeElement__ReplicationAllowedIndicator GetLink(global::SAP.Copernicus.Model.BusinessObject.BusinessObject_NodeElement source, global::SAP.Copernicus.Model.FINALIZABLE_Indicator target)
 		{
 			// Same scan as GetLinks, but it returns on the first match.
 			IList<global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject_NodeElement__ReplicationAllowedIndicator> sourceRoleLinks = DomainRoleInfo.GetElementLinks<global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject_NodeElement__ReplicationAllowedIndicator>(source, SourceRoleDomainRoleId);
@@ -458,7 +458,7 @@ namespace SAP.Copernicus.Model.BusinessObject
 		/// <param name="element">FINALIZABLE_Indicator instance that is the target of the link.</param>
 		/// <returns>BusinessObject_NodeElement.</returns>
 		[DebuggerStepThrough()]
-		public static global::SAP.Copernicus.Model.BusinessObject.BusinessObject_NodeElement GetSourceRole(global::SAP.Copernicus.Model.BusinessObject.FINALIZABLE_Indicator element)
+		public static global::SAP.Copernicus.Model.BusinessObject.BusinessObject_NodeElement GetSourceRole(global::SAP.Copernicus.Model.FINALIZABLE_Indicator element)
 		{
 			// The indicator's own role id is given, and the store returns the node element on the
 			// far end. The "as" cast yields null when there is no link.
@@ -471,7 +471,7 @@ namespace SAP.Copernicus.Model.BusinessObject
 		/// <param name="element">FINALIZABLE_Indicator instance that is the target of the link.</param>
 		/// <param name="newSourceRole">BusinessObject_NodeElement instance to set as the newSourceRole.</param>
 		[DebuggerStepThrough()]
-		public static void SetSourceRole(global::SAP.Copernicus.Model.BusinessObject.FINALIZABLE_Indicator element, global::SAP.Copernicus.Model.BusinessObject.BusinessObject_NodeElement newSourceRole)
+		public static void SetSourceRole(global::SAP.Copernicus.Model.FINALIZABLE_Indicator element, global::SAP.Copernicus.Model.BusinessObject.BusinessObject_NodeElement newSourceRole)
 		{
 			// Re-parents the indicator to newSourceRole through its own role.
 			DomainRoleInfo.SetLinkedElement((ModelElement)element, ReplicationAllowedIndicatorDomainRoleId, newSourceRole);
@@ -493,7 +493,7 @@ namespace SAP.Copernicus.Model.BusinessObject
 		[DisplayNameResource(@"SAP.Copernicus.Model.BusinessObject.E__BusinessObject_NodeElement__ReplicationAllowedIndicator/ReplicationAllowedIndicator.DisplayName", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
 		[Browsable(false)]
 		#endregion
-		public virtual global::SAP.Copernicus.Model.BusinessObject.FINALIZABLE_Indicator ReplicationAllowedIndicator
+		public virtual global::SAP.Copernicus.Model.FINALIZABLE_Indicator ReplicationAllowedIndicator
 		{
 			// DebuggerStepThrough keeps the debugger from stepping into these one-line role
 			// accessors.
@@ -501,7 +501,7 @@ namespace SAP.Copernicus.Model.BusinessObject
 			get
 			{
 				// The explicit cast throws if the role player is not a FINALIZABLE_Indicator.
-				return (global::SAP.Copernicus.Model.BusinessObject.FINALIZABLE_Indicator)DomainRoleInfo.GetRolePlayer(this, ReplicationAllowedIndicatorDomainRoleId);
+				return (global::SAP.Copernicus.Model.FINALIZABLE_Indicator)DomainRoleInfo.GetRolePlayer(this, ReplicationAllowedIndicatorDomainRoleId);
 			}
 
 			[DebuggerStepThrough()]
@@ -518,11 +518,11 @@ namespace SAP.Copernicus.Model.BusinessObject
 		/// <param name="element">BusinessObject_NodeElement instance that is the source of the link.</param>
 		/// <returns>FINALIZABLE_Indicator.</returns>
 		[DebuggerStepThrough()]
-		public static global::SAP.Copernicus.Model.BusinessObject.FINALIZABLE_Indicator GetReplicationAllowedIndicator(global::SAP.Copernicus.Model.BusinessObject.BusinessObject_NodeElement element)
+		public static global::SAP.Copernicus.Model.FINALIZABLE_Indicator GetReplicationAllowedIndicator(global::SAP.Copernicus.Model.BusinessObject.BusinessObject_NodeElement element)
 		{
 			// Keyed by the node element's SourceRole. Returns the embedded indicator, or null when
 			// there is none.
-			return DomainRoleInfo.GetLinkedElement((ModelElement)element, SourceRoleDomainRoleId) as global::SAP.Copernicus.Model.BusinessObject.FINALIZABLE_Indicator;
+			return DomainRoleInfo.GetLinkedElement((ModelElement)element, SourceRoleDomainRoleId) as global::SAP.Copernicus.Model.FINALIZABLE_Indicator;
 		}
 
 		/// <summary>
@@ -531,7 +531,7 @@ namespace SAP.Copernicus.Model.BusinessObject
 		/// <param name="element">BusinessObject_NodeElement instance that is the source of the link.</param>
 		/// <param name="newReplicationAllowedIndicator">FINALIZABLE_Indicator instance to set as the newReplicationAllowedIndicator.</param>
 		[DebuggerStepThrough()]
-		public static void SetReplicationAllowedIndicator(global::SAP.Copernicus.Model.BusinessObject.BusinessObject_NodeElement element, global::SAP.Copernicus.Model.BusinessObject.FINALIZABLE_Indicator newReplicationAllowedIndicator)
+		public static void SetReplicationAllowedIndicator(global::SAP.Copernicus.Model.BusinessObject.BusinessObject_NodeElement element, global::SAP.Copernicus.Model.FINALIZABLE_Indicator newReplicationAllowedIndicator)
 		{
 			// Replaces the node element's indicator link. The role id must stay SourceRole, the
 			// role the supplied element plays.
@@ -565,7 +565,7 @@ namespace SAP.Copernicus.Model.BusinessObject
 		/// <param name="replicationAllowedIndicatorInstance">FINALIZABLE_Indicator instance that is the target of the link.</param>
 		/// <returns>E__BusinessObject_NodeElement__ReplicationAllowedIndicator.</returns>
 		[DebuggerStepThrough()]
-		public static global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject_NodeElement__ReplicationAllowedIndicator GetLinkToSourceRole(global::SAP.Copernicus.Model.BusinessObject.FINALIZABLE_Indicator replicationAllowedIndicatorInstance)
+		public static global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject_NodeElement__ReplicationAllowedIndicator GetLinkToSourceRole(global::SAP.Copernicus.Model.FINALIZABLE_Indicator replicationAllowedIndicatorInstance)
 		{
 			// Looked up from the embedded indicator through its own role. It has at most one
 			// embedding parent.

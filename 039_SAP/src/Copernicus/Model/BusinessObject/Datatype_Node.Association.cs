@@ -13,9 +13,9 @@ namespace SAP.Copernicus.Model.BusinessObject
 	[System.CLSCompliant(true)]
 	[DomainObjectId("ab5110d3-8feb-4476-b918-ddcf5db713d9")]
 	[DomainRelationship(IsEmbedding = true)]
-	[DisplayNameResource("SAP.Copernicus.Model.BusinessObject.C__BusinessObject_Node__Association.DisplayName", typeof(global::SAP.Copernicus.Model.BusinessObject.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
-	[DescriptionResource("SAP.Copernicus.Model.BusinessObject.C__BusinessObject_Node__Association.Description", typeof(global::SAP.Copernicus.Model.BusinessObject.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
-	[DomainModelOwner(typeof(global::SAP.Copernicus.Model.BusinessObject.MetamodelDomainModel))]
+	[DisplayNameResource("SAP.Copernicus.Model.BusinessObject.C__BusinessObject_Node__Association.DisplayName", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+	[DescriptionResource("SAP.Copernicus.Model.BusinessObject.C__BusinessObject_Node__Association.Description", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+	[DomainModelOwner(typeof(global::SAP.Copernicus.Model.MetamodelDomainModel))]
 	public class C__BusinessObject_Node__Association : ElementLink
 	{
 	
@@ -93,8 +93,8 @@ namespace SAP.Copernicus.Model.BusinessObject
 		///  Source role property accessor.
 		/// </summary>
 		[DomainObjectId("26de15ba-2a81-45ef-b30b-1b1647d64937")]
-		[DisplayNameResource("SAP.Copernicus.Model.BusinessObject.C__BusinessObject_Node__Association/SourceRole.DisplayName", typeof(global::SAP.Copernicus.Model.BusinessObject.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
-		[DescriptionResource("SAP.Copernicus.Model.BusinessObject.C__BusinessObject_Node__Association/SourceRole.Description", typeof(global::SAP.Copernicus.Model.BusinessObject.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+		[DisplayNameResource("SAP.Copernicus.Model.BusinessObject.C__BusinessObject_Node__Association/SourceRole.DisplayName", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+		[DescriptionResource("SAP.Copernicus.Model.BusinessObject.C__BusinessObject_Node__Association/SourceRole.Description", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
 		
 		public virtual global::SAP.Copernicus.Model.BusinessObject.BusinessObject_Node SourceRole
 		{
@@ -138,8 +138,8 @@ namespace SAP.Copernicus.Model.BusinessObject
 		///  Target role property accessor.
 		/// </summary>
 		[DomainObjectId("d136844d-de7d-4317-93eb-33d1cc60d895")]
-		[DisplayNameResource("SAP.Copernicus.Model.BusinessObject.C__BusinessObject_Node__Association/Association.DisplayName", typeof(global::SAP.Copernicus.Model.BusinessObject.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
-		[DescriptionResource("SAP.Copernicus.Model.BusinessObject.C__BusinessObject_Node__Association/Association.Description", typeof(global::SAP.Copernicus.Model.BusinessObject.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+		[DisplayNameResource("SAP.Copernicus.Model.BusinessObject.C__BusinessObject_Node__Association/Association.DisplayName", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+		[DescriptionResource("SAP.Copernicus.Model.BusinessObject.C__BusinessObject_Node__Association/Association.Description", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
 		
 		public virtual global::SAP.Copernicus.Model.BusinessObject.BusinessObject_Association Association
 		{

@@ -10,7 +10,7 @@ namespace SAP.Copernicus.Model.BusinessObject
 	[DomainObjectId("b6c59b31-b70a-484a-b0f7-51d19fdfa815")]
 	[Microsoft.VisualStudio.Modeling.Design.DisplayNameResource("SAP.Copernicus.Model.BusinessObject.C__BusinessObject_AssociationFilterParameter__AssociationFilterParameterValueHelpParameterValuation.DisplayName", typeof(MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
 	[Microsoft.VisualStudio.Modeling.Design.DescriptionResource("SAP.Copernicus.Model.BusinessObject.C__BusinessObject_AssociationFilterParameter__AssociationFilterParameterValueHelpParameterValuation.Description", typeof(MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
-	[DomainModelOwner(typeof(global::SAP.Copernicus.Model.BusinessObject.MetamodelDomainModel))]
+	[DomainModelOwner(typeof(global::SAP.Copernicus.Model.MetamodelDomainModel))]
 	[CLSCompliant(true)]
 	public class C__BusinessObject_AssociationFilterParameter__AssociationFilterParameterValueHelpParameterValuation : ElementLink
 	{
@@ -247,7 +247,7 @@ namespace SAP.Copernicus.Model.BusinessObject
 	[DomainObjectId("dd4b925a-2f98-4cb7-b9c3-9759147f7a83")]
 	[Microsoft.VisualStudio.Modeling.Design.DisplayNameResource("SAP.Copernicus.Model.BusinessObject.A__BusinessObject_AssociationFilterParameter__BaseAssociationFilterParameter.DisplayName", typeof(MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
 	[Microsoft.VisualStudio.Modeling.Design.DescriptionResource("SAP.Copernicus.Model.BusinessObject.A__BusinessObject_AssociationFilterParameter__BaseAssociationFilterParameter.Description", typeof(MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
-	[DomainModelOwner(typeof(global::SAP.Copernicus.Model.BusinessObject.MetamodelDomainModel))]
+	[DomainModelOwner(typeof(global::SAP.Copernicus.Model.MetamodelDomainModel))]
 	[CLSCompliant(true)]
 	[DomainRelationship]
 	public class A__BusinessObject_AssociationFilterParameter__BaseAssociationFilterParameter : ElementLink

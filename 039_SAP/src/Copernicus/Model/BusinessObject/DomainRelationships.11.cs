@@ -12,12 +12,12 @@ namespace SAP.Copernicus.Model.BusinessObject
 	/// DomainRelationship A__BusinessObject_AssociationElementBasedForeignKeyBusinessObjectNodeElementValuation__SourceNodeElement
 	/// Description for SAP.Copernicus.Model.BusinessObject.A__BusinessObject_AssociationElementBasedForeignKeyBusinessObjectNodeElementValuation__SourceNodeElement
 	/// </summary>
-	[DisplayNameResource("SAP.Copernicus.Model.BusinessObject.A__BusinessObject_AssociationElementBasedForeignKeyBusinessObjectNodeElementValuation__SourceNodeElement.DisplayName", typeof(global::SAP.Copernicus.Model.BusinessObject.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
-	[DescriptionResource("SAP.Copernicus.Model.BusinessObject.A__BusinessObject_AssociationElementBasedForeignKeyBusinessObjectNodeElementValuation__SourceNodeElement.Description", typeof(global::SAP.Copernicus.Model.BusinessObject.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+	[DisplayNameResource("SAP.Copernicus.Model.BusinessObject.A__BusinessObject_AssociationElementBasedForeignKeyBusinessObjectNodeElementValuation__SourceNodeElement.DisplayName", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+	[DescriptionResource("SAP.Copernicus.Model.BusinessObject.A__BusinessObject_AssociationElementBasedForeignKeyBusinessObjectNodeElementValuation__SourceNodeElement.Description", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
 	[DomainObjectId("cf41aeec-2c6d-42ce-bab6-c3b83da90b5b")]
 	[DomainRelationship]
 	[CLSCompliant(true)]
-	[DomainModelOwner(typeof(global::SAP.Copernicus.Model.BusinessObject.MetamodelDomainModel))]
+	[DomainModelOwner(typeof(global::SAP.Copernicus.Model.MetamodelDomainModel))]
 	public class A__BusinessObject_AssociationElementBasedForeignKeyBusinessObjectNodeElementValuation__SourceNodeElement : global::Microsoft.VisualStudio.Modeling.ElementLink
 	{
 		#region Constructors
@@ -78,8 +78,8 @@ namespace SAP.Copernicus.Model.BusinessObject
 		/// Domain Role 'SourceRole'.
 		/// Description for SAP.Copernicus.Model.BusinessObject.A__BusinessObject_AssociationElementBasedForeignKeyBusinessObjectNodeElementValuation__SourceNodeElement/SourceRole
 		/// </summary>
-		[DisplayNameResource("SAP.Copernicus.Model.BusinessObject.A__BusinessObject_AssociationElementBasedForeignKeyBusinessObjectNodeElementValuation__SourceNodeElement/SourceRole.DisplayName", typeof(global::SAP.Copernicus.Model.BusinessObject.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
-		[DescriptionResource("SAP.Copernicus.Model.BusinessObject.A__BusinessObject_AssociationElementBasedForeignKeyBusinessObjectNodeElementValuation__SourceNodeElement/SourceRole.Description", typeof(global::SAP.Copernicus.Model.BusinessObject.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+		[DisplayNameResource("SAP.Copernicus.Model.BusinessObject.A__BusinessObject_AssociationElementBasedForeignKeyBusinessObjectNodeElementValuation__SourceNodeElement/SourceRole.DisplayName", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+		[DescriptionResource("SAP.Copernicus.Model.BusinessObject.A__BusinessObject_AssociationElementBasedForeignKeyBusinessObjectNodeElementValuation__SourceNodeElement/SourceRole.Description", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
 		[DomainObjectId("addc60b7-f85d-4ace-bf66-e252f69470a0")]
 		[ForeignKeyRole("SourceBusinessObjectNodeElementKey")]
 		public virtual global::SAP.Copernicus.Model.BusinessObject.BusinessObject_AssociationElementBasedForeignKeyBusinessObjectNodeElementValuation SourceRole
@@ -123,8 +123,8 @@ namespace SAP.Copernicus.Model.BusinessObject
 		/// Domain Role 'SourceNodeElement'.
 		/// Description for SAP.Copernicus.Model.BusinessObject.A__BusinessObject_AssociationElementBasedForeignKeyBusinessObjectNodeElementValuation__SourceNodeElement/SourceNodeElement
 		/// </summary>
-		[DisplayNameResource("SAP.Copernicus.Model.BusinessObject.A__BusinessObject_AssociationElementBasedForeignKeyBusinessObjectNodeElementValuation__SourceNodeElement/SourceNodeElement.DisplayName", typeof(global::SAP.Copernicus.Model.BusinessObject.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
-		[DescriptionResource("SAP.Copernicus.Model.BusinessObject.A__BusinessObject_AssociationElementBasedForeignKeyBusinessObjectNodeElementValuation__SourceNodeElement/SourceNodeElement.Description", typeof(global::SAP.Copernicus.Model.BusinessObject.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+		[DisplayNameResource("SAP.Copernicus.Model.BusinessObject.A__BusinessObject_AssociationElementBasedForeignKeyBusinessObjectNodeElementValuation__SourceNodeElement/SourceNodeElement.DisplayName", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+		[DescriptionResource("SAP.Copernicus.Model.BusinessObject.A__BusinessObject_AssociationElementBasedForeignKeyBusinessObjectNodeElementValuation__SourceNodeElement/SourceNodeElement.Description", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
 		[DomainObjectId("98a79176-efd5-4830-8def-38cac7465e3e")]
 		[Browsable(false)]
 		public virtual global::SAP.Copernicus.Model.BusinessObject.BusinessObject_NodeElement SourceNodeElement
@@ -304,12 +304,12 @@ namespace SAP.Copernicus.Model.BusinessObject
 	/// DomainRelationship A__BusinessObject_AssociationElementBasedForeignKeyBusinessObjectNodeElementValuation__TargetNodeElement
 	/// Description for SAP.Copernicus.Model.BusinessObject.A__BusinessObject_AssociationElementBasedForeignKeyBusinessObjectNodeElementValuation__TargetNodeElement
 	/// </summary>
-	[DisplayNameResource("SAP.Copernicus.Model.BusinessObject.A__BusinessObject_AssociationElementBasedForeignKeyBusinessObjectNodeElementValuation__TargetNodeElement.DisplayName", typeof(global::SAP.Copernicus.Model.BusinessObject.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
-	[DescriptionResource("SAP.Copernicus.Model.BusinessObject.A__BusinessObject_AssociationElementBasedForeignKeyBusinessObjectNodeElementValuation__TargetNodeElement.Description", typeof(global::SAP.Copernicus.Model.BusinessObject.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+	[DisplayNameResource("SAP.Copernicus.Model.BusinessObject.A__BusinessObject_AssociationElementBasedForeignKeyBusinessObjectNodeElementValuation__TargetNodeElement.DisplayName", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+	[DescriptionResource("SAP.Copernicus.Model.BusinessObject.A__BusinessObject_AssociationElementBasedForeignKeyBusinessObjectNodeElementValuation__TargetNodeElement.Description", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
 	[DomainObjectId("3bdc344e-b2b1-4385-95f9-02c89191a615")]
 	[DomainRelationship]
 	[CLSCompliant(true)]
-	[DomainModelOwner(typeof(global::SAP.Copernicus.Model.BusinessObject.MetamodelDomainModel))]
+	[DomainModelOwner(typeof(global::SAP.Copernicus.Model.MetamodelDomainModel))]
 	public class A__BusinessObject_AssociationElementBasedForeignKeyBusinessObjectNodeElementValuation__TargetNodeElement : global::Microsoft.VisualStudio.Modeling.ElementLink
 	{
 		#region Constructors
@@ -370,8 +370,8 @@ namespace SAP.Copernicus.Model.BusinessObject
 		/// Domain Role 'SourceRole'.
 		/// Description for SAP.Copernicus.Model.BusinessObject.A__BusinessObject_AssociationElementBasedForeignKeyBusinessObjectNodeElementValuation__TargetNodeElement/SourceRole
 		/// </summary>
-		[DescriptionResource("SAP.Copernicus.Model.BusinessObject.A__BusinessObject_AssociationElementBasedForeignKeyBusinessObjectNodeElementValuation__TargetNodeElement/SourceRole.Description", typeof(global::SAP.Copernicus.Model.BusinessObject.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
-		[DisplayNameResource("SAP.Copernicus.Model.BusinessObject.A__BusinessObject_AssociationElementBasedForeignKeyBusinessObjectNodeElementValuation__TargetNodeElement/SourceRole.DisplayName", typeof(global::SAP.Copernicus.Model.BusinessObject.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+		[DescriptionResource("SAP.Copernicus.Model.BusinessObject.A__BusinessObject_AssociationElementBasedForeignKeyBusinessObjectNodeElementValuation__TargetNodeElement/SourceRole.Description", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+		[DisplayNameResource("SAP.Copernicus.Model.BusinessObject.A__BusinessObject_AssociationElementBasedForeignKeyBusinessObjectNodeElementValuation__TargetNodeElement/SourceRole.DisplayName", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
 		[DomainObjectId("d00d8ccb-0667-45dd-84fc-4c8804ec00eb")]
 		[ForeignKeyRole("TargetBusinessObjectNodeElementKey")]
 		public virtual global::SAP.Copernicus.Model.BusinessObject.BusinessObject_AssociationElementBasedForeignKeyBusinessObjectNodeElementValuation SourceRole
@@ -412,8 +412,8 @@ namespace SAP.Copernicus.Model.BusinessObject
 		/// Domain Role 'TargetNodeElement'.
 		/// Description for SAP.Copernicus.Model.BusinessObject.A__BusinessObject_AssociationElementBasedForeignKeyBusinessObjectNodeElementValuation__TargetNodeElement/TargetNodeElement
 		/// </summary>
-		[DisplayNameResource("SAP.Copernicus.Model.BusinessObject.A__BusinessObject_AssociationElementBasedForeignKeyBusinessObjectNodeElementValuation__TargetNodeElement/TargetNodeElement.DisplayName", typeof(global::SAP.Copernicus.Model.BusinessObject.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
-		[DescriptionResource("SAP.Copernicus.Model.BusinessObject.A__BusinessObject_AssociationElementBasedForeignKeyBusinessObjectNodeElementValuation__TargetNodeElement/TargetNodeElement.Description", typeof(global::SAP.Copernicus.Model.BusinessObject.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+		[DisplayNameResource("SAP.Copernicus.Model.BusinessObject.A__BusinessObject_AssociationElementBasedForeignKeyBusinessObjectNodeElementValuation__TargetNodeElement/TargetNodeElement.DisplayName", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+		[DescriptionResource("SAP.Copernicus.Model.BusinessObject.A__BusinessObject_AssociationElementBasedForeignKeyBusinessObjectNodeElementValuation__TargetNodeElement/TargetNodeElement.Description", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
 		[DomainObjectId("6c6cebf8-d2cf-4ebb-90a8-396875e50d82")]
 		[Browsable(false)]
 		public virtual global::SAP.Copernicus.Model.BusinessObject.BusinessObject_NodeElement TargetNodeElement

@@ -17,9 +17,9 @@ namespace SAP.Copernicus.Model.BusinessObject
     /// If no source is constrained, a BusinessObject_NodeElement can have BaseNodeElements
     /// If no target is constrained, a BusinessObject_NodeElement can be the BaseNodeElement of one or more sources
     /// </summary>
-    [DisplayNameResource("SAP.Copernicus.Model.BusinessObject.A__BusinessObject_NodeElement__BaseNodeElement.DisplayName", typeof(global::SAP.Copernicus.Model.BusinessObject.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
-    [DescriptionResource("SAP.Copernicus.Model.BusinessObject.A__BusinessObject_NodeElement__BaseNodeElement.Description", typeof(global::SAP.Copernicus.Model.BusinessObject.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
-    [DomainModelOwner(typeof(global::SAP.Copernicus.Model.BusinessObject.MetamodelDomainModel))]
+    [DisplayNameResource("SAP.Copernicus.Model.BusinessObject.A__BusinessObject_NodeElement__BaseNodeElement.DisplayName", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+    [DescriptionResource("SAP.Copernicus.Model.BusinessObject.A__BusinessObject_NodeElement__BaseNodeElement.Description", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+    [DomainModelOwner(typeof(global::SAP.Copernicus.Model.MetamodelDomainModel))]
     [global::System.CLSCompliant(true)]
     [DomainObjectId("b16dc687-b205-4440-b100-3fa115cda0f1")]
     [DomainRelationship]
@@ -90,8 +90,8 @@ namespace SAP.Copernicus.Model.BusinessObject
         /// Gets or sets the BusinessObject_NodeElement.
         /// Domain Role SourceRole.
         /// </summary>
-        [DisplayNameResource("SAP.Copernicus.Model.BusinessObject.A__BusinessObject_NodeElement__BaseNodeElement/SourceRole.DisplayName", typeof(global::SAP.Copernicus.Model.BusinessObject.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
-        [DescriptionResource("SAP.Copernicus.Model.BusinessObject.A__BusinessObject_NodeElement__BaseNodeElement/SourceRole.Description", typeof(global::SAP.Copernicus.Model.BusinessObject.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+        [DisplayNameResource("SAP.Copernicus.Model.BusinessObject.A__BusinessObject_NodeElement__BaseNodeElement/SourceRole.DisplayName", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+        [DescriptionResource("SAP.Copernicus.Model.BusinessObject.A__BusinessObject_NodeElement__BaseNodeElement/SourceRole.Description", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
         [DomainObjectId("42237b94-798d-4a35-9c7f-a71b679200a2")]
         public virtual BusinessObject_NodeElement SourceRole
         {
@@ -128,8 +128,8 @@ namespace SAP.Copernicus.Model.BusinessObject
         /// Domain Role BaseNodeElement.
         /// </summary>
         [Browsable(false)]
-        [DisplayNameResource("SAP.Copernicus.Model.BusinessObject.A__BusinessObject_NodeElement__BaseNodeElement/BaseNodeElement.DisplayName", typeof(global::SAP.Copernicus.Model.BusinessObject.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
-        [DescriptionResource("SAP.Copernicus.Model.BusinessObject.A__BusinessObject_NodeElement__BaseNodeElement/BaseNodeElement.Description", typeof(global::SAP.Copernicus.Model.BusinessObject.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+        [DisplayNameResource("SAP.Copernicus.Model.BusinessObject.A__BusinessObject_NodeElement__BaseNodeElement/BaseNodeElement.DisplayName", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+        [DescriptionResource("SAP.Copernicus.Model.BusinessObject.A__BusinessObject_NodeElement__BaseNodeElement/BaseNodeElement.Description", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
         [DomainObjectId("149c75d7-b4af-4b53-93bf-b4b788d28b71")]
         public virtual BusinessObject_NodeElement BaseNodeElement
         {
@@ -293,9 +293,9 @@ namespace SAP.Copernicus.Model.BusinessObject
     /// <summary>
     /// If no source is constrained, a BusinessObject_NodeElement can have ChildNodeElements
     /// </summary>
-    [DisplayNameResource("SAP.Copernicus.Model.BusinessObject.A__BusinessObject_NodeElement__ChildNodeElement.DisplayName", typeof(global::SAP.Copernicus.Model.BusinessObject.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
-    [DescriptionResource("SAP.Copernicus.Model.BusinessObject.A__BusinessObject_NodeElement__ChildNodeElement.Description", typeof(global::SAP.Copernicus.Model.BusinessObject.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
-    [DomainModelOwner(typeof(global::SAP.Copernicus.Model.BusinessObject.MetamodelDomainModel))]
+    [DisplayNameResource("SAP.Copernicus.Model.BusinessObject.A__BusinessObject_NodeElement__ChildNodeElement.DisplayName", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+    [DescriptionResource("SAP.Copernicus.Model.BusinessObject.A__BusinessObject_NodeElement__ChildNodeElement.Description", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+    [DomainModelOwner(typeof(global::SAP.Copernicus.Model.MetamodelDomainModel))]
     [global::System.CLSCompliant(true)]
     [DomainObjectId("58c9a142-093d-4ce9-bf6d-7a9fc91f30ef")]
     [DomainRelationship]
@@ -366,8 +366,8 @@ namespace SAP.Copernicus.Model.BusinessObject
         /// Gets or sets the BusinessObject_NodeElement.
         /// Domain Role SourceRole.
         /// </summary>
-        [DisplayNameResource("SAP.Copernicus.Model.BusinessObject.A__BusinessObject_NodeElement__ChildNodeElement/SourceRole.DisplayName", typeof(global::SAP.Copernicus.Model.BusinessObject.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
-        [DescriptionResource("SAP.Copernicus.Model.BusinessObject.A__BusinessObject_NodeElement__ChildNodeElement/SourceRole.Description", typeof(global::SAP.Copernicus.Model.BusinessObject.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+        [DisplayNameResource("SAP.Copernicus.Model.BusinessObject.A__BusinessObject_NodeElement__ChildNodeElement/SourceRole.DisplayName", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+        [DescriptionResource("SAP.Copernicus.Model.BusinessObject.A__BusinessObject_NodeElement__ChildNodeElement/SourceRole.Description", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
         [DomainObjectId("ee589e99-2988-4fe9-aeef-d5bcf838c82c")]
         public virtual BusinessObject_NodeElement SourceRole
         {
@@ -403,8 +403,8 @@ namespace SAP.Copernicus.Model.BusinessObject
         /// Domain Role ChildNodeElement.
         /// </summary>
         [Browsable(false)]
-        [DisplayNameResource("SAP.Copernicus.Model.BusinessObject.A__BusinessObject_NodeElement__ChildNodeElement/ChildNodeElement.DisplayName", typeof(global::SAP.Copernicus.Model.BusinessObject.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
-        [DescriptionResource("SAP.Copernicus.Model.BusinessObject.A__BusinessObject_NodeElement__ChildNodeElement/ChildNodeElement.Description", typeof(global::SAP.Copernicus.Model.BusinessObject.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+        [DisplayNameResource("SAP.Copernicus.Model.BusinessObject.A__BusinessObject_NodeElement__ChildNodeElement/ChildNodeElement.DisplayName", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+        [DescriptionResource("SAP.Copernicus.Model.BusinessObject.A__BusinessObject_NodeElement__ChildNodeElement/ChildNodeElement.Description", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
         [DomainObjectId("3abea8a9-54da-49a2-9e0c-9f6cc6c59dd4")]
         public virtual BusinessObject_NodeElement ChildNodeElement
         {

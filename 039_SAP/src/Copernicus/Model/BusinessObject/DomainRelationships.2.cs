@@ -44,7 +44,7 @@ namespace SAP.Copernicus.Model.BusinessObject
 		/// </summary>
 		/// <param name="source">Element that will play the Source role.</param>
 		/// <param name="target">Element that will play the UUIDKey role.</param>
-		public E__BusinessObject_SAMSchemaSubProcessModelingElement__UUIDKey(global::SAP.Copernicus.Model.BusinessObject.BusinessObject_SAMSchemaSubProcessModelingElement source, global::SAP.Copernicus.Model.BusinessObject.MetaObjectUUIDKey target)
+		public E__BusinessObject_SAMSchemaSubProcessModelingElement__UUIDKey(global::SAP.Copernicus.Model.BusinessObject.BusinessObject_SAMSchemaSubProcessModelingElement source, global::SAP.Copernicus.Model.MetaObjectUUIDKey target)
 			: this((source != null) ? source.Partition : null,
 				new RoleAssignment[]{
 						new RoleAssignment(SourceRoleDomainRoleId, source),
@@ -127,7 +127,7 @@ namespace SAP.Copernicus.Model.BusinessObject
 		/// <param name="element">The element playing the UUIDKey role</param>
 		/// <returns>The Source role player</returns>
 		[global::System.Diagnostics.DebuggerStepThrough]
-		public static global::SAP.Copernicus.Model.BusinessObject.BusinessObject_SAMSchemaSubProcessModelingElement GetSourceRole(global::SAP.Copernicus.Model.BusinessObject.MetaObjectUUIDKey element)
+		public static global::SAP.Copernicus.Model.BusinessObject.BusinessObject_SAMSchemaSubProcessModelingElement GetSourceRole(global::SAP.Copernicus.Model.MetaObjectUUIDKey element)
 		{
 			// GetLinkedElement takes the role that the given element plays and returns the player
 			// of the opposite role, so the UUIDKey role id is passed here to reach the Source
@@ -141,7 +141,7 @@ namespace SAP.Copernicus.Model.BusinessObject
 		/// <param name="element">The element playing the UUIDKey role</param>		
 		/// <param name="newSourceRole">The new Source role player</param>
 		[global::System.Diagnostics.DebuggerStepThrough]
-		public static void SetSourceRole(global::SAP.Copernicus.Model.BusinessObject.MetaObjectUUIDKey element, global::SAP.Copernicus.Model.BusinessObject.BusinessObject_SAMSchemaSubProcessModelingElement newSourceRole)
+		public static void SetSourceRole(global::SAP.Copernicus.Model.MetaObjectUUIDKey element, global::SAP.Copernicus.Model.BusinessObject.BusinessObject_SAMSchemaSubProcessModelingElement newSourceRole)
 		{
 			// The role id names the side that 'element' plays, which is the UUIDKey side. The
 			// store then sets newSourceRole as the player on the opposite Source side of the link.
@@ -157,14 +157,14 @@ namespace SAP.Copernicus.Model.BusinessObject
 		[global::System.Diagnostics.CodeAnalysis.SuppressMessage("Microsoft.Usage", "CA2225:OperatorOverloadsHaveNamedAlternates", Justification="Don&#39;t need an Add named method here")]
 		[Browsable(false)]
 		[DomainObjectId("63da162c-8433-4d01-a88e-38885de40ebd")]
-		public virtual global::SAP.Copernicus.Model.BusinessObject.MetaObjectUUIDKey UUIDKey
+		public virtual global::SAP.Copernicus.Model.MetaObjectUUIDKey UUIDKey
 		{
 			[global::System.Diagnostics.DebuggerStepThrough]
 			get
 			{
 				// The direct cast throws if the player is not a MetaObjectUUIDKey, and yields null
 				// when the role is unset.
-				return (global::SAP.Copernicus.Model.BusinessObject.MetaObjectUUIDKey)(DomainRoleInfo.GetRolePlayer(this, UUIDKeyDomainRoleId));
+				return (global::SAP.Copernicus.Model.MetaObjectUUIDKey)(DomainRoleInfo.GetRolePlayer(this, UUIDKeyDomainRoleId));
 			}
 			[global::System.Diagnostics.DebuggerStepThrough]
 			set
@@ -181,11 +181,11 @@ namespace SAP.Copernicus.Model.BusinessObject
 		/// <param name="element">The element playing the Source role</param>
 		/// <returns>The UUIDKey role player</returns>
 		[global::System.Diagnostics.DebuggerStepThrough]
-		public static global::SAP.Copernicus.Model.BusinessObject.MetaObjectUUIDKey GetUUIDKey(global::SAP.Copernicus.Model.BusinessObject.BusinessObject_SAMSchemaSubProcessModelingElement element)
+		public static global::SAP.Copernicus.Model.MetaObjectUUIDKey GetUUIDKey(global::SAP.Copernicus.Model.BusinessObject.BusinessObject_SAMSchemaSubProcessModelingElement element)
 		{
 			// The Source role id is passed because 'element' plays Source. The lookup returns the
 			// player on the UUIDKey side, or null when there is no such link.
-			return DomainRoleInfo.GetLinkedElement(element, SourceRoleDomainRoleId) as global::SAP.Copernicus.Model.BusinessObject.MetaObjectUUIDKey;
+			return DomainRoleInfo.GetLinkedElement(element, SourceRoleDomainRoleId) as global::SAP.Copernicus.Model.MetaObjectUUIDKey;
 		}
 		/// <summary>
 		/// Set the linkr&#39;s UUIDKey role player
@@ -193,7 +193,7 @@ namespace SAP.Copernicus.Model.BusinessObject
 		/// <param name="element">The element playing the Source role</param>		
 		/// <param name="newUUIDKey">The new UUIDKey role player</param>
 		[global::System.Diagnostics.DebuggerStepThrough]
-		public static void SetUUIDKey(global::SAP.Copernicus.Model.BusinessObject.BusinessObject_SAMSchemaSubProcessModelingElement element, global::SAP.Copernicus.Model.BusinessObject.MetaObjectUUIDKey newUUIDKey)
+		public static void SetUUIDKey(global::SAP.Copernicus.Model.BusinessObject.BusinessObject_SAMSchemaSubProcessModelingElement element, global::SAP.Copernicus.Model.MetaObjectUUIDKey newUUIDKey)
 		{
 			// 'element' plays the Source role, so the new key is set on the opposite UUIDKey side.
 			DomainRoleInfo.SetLinkedElement(element, SourceRoleDomainRoleId, newUUIDKey);
@@ -228,7 +228,7 @@ namespace SAP.Copernicus.Model.BusinessObject
 		/// <returns>The first matching link, or null if there is none.</returns>
 		[global::System.Diagnostics.DebuggerStepThrough]
 		[global::System.Diagnostics.CodeAnalysis.SuppressMessage("Microsoft.Usage", "CA2225:OperatorOverloadsHaveNamedAlternates", Justification="We need a method with this name.")]
-		public static global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject_SAMSchemaSubProcessModelingElement__UUIDKey GetLinkToSourceRole(global::SAP.Copernicus.Model.BusinessObject.MetaObjectUUIDKey uUIDKeyInstance)
+		public static global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject_SAMSchemaSubProcessModelingElement__UUIDKey GetLinkToSourceRole(global::SAP.Copernicus.Model.MetaObjectUUIDKey uUIDKeyInstance)
 		{
 			// The lookup starts from the key side, so it finds the link that attaches this key to
 			// its owning source element.
@@ -247,7 +247,7 @@ namespace SAP.Copernicus.Model.BusinessObject
 		/// </summary>
 		/// <returns>A collection of matching links, which will be empty of no matching links exist.</returns>
 		[global::System.Diagnostics.DebuggerStepThrough]
-		public static ReadOnlyCollection<E__BusinessObject_SAMSchemaSubProcessModelingElement__UUIDKey> GetLinks(global::SAP.Copernicus.Model.BusinessObject.BusinessObject_SAMSchemaSubProcessModelingElement source, global::SAP.Copernicus.Model.BusinessObject.MetaObjectUUIDKey target)
+		public static ReadOnlyCollection<E__BusinessObject_SAMSchemaSubProcessModelingElement__UUIDKey> GetLinks(global::SAP.Copernicus.Model.BusinessObject.BusinessObject_SAMSchemaSubProcessModelingElement source, global::SAP.Copernicus.Model.MetaObjectUUIDKey target)
 		{
 			List<global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject_SAMSchemaSubProcessModelingElement__UUIDKey> resultCollection = new List<global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject_SAMSchemaSubProcessModelingElement__UUIDKey>();
 			// Only links reached from the Source side are scanned. A link where target is attached
@@ -274,7 +274,7 @@ namespace SAP.Copernicus.Model.BusinessObject
 		/// </summary>
 		/// <returns>The link, or null if no matching link is found.</returns>
 		[System.Diagnostics.DebuggerStepThrough]
-		public static global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject_SAMSchemaSubProcessModelingElement__UUIDKey GetLink(global::SAP.Copernicus.Model.BusinessObject.BusinessObject_SAMSchemaSubProcessModelingElement source, global::SAP.Copernicus.Model.BusinessObject.MetaObjectUUIDKey target)
+		public static global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject_SAMSchemaSubProcessModelingElement__UUIDKey GetLink(global::SAP.Copernicus.Model.BusinessObject.BusinessObject_SAMSchemaSubProcessModelingElement source, global::SAP.Copernicus.Model.MetaObjectUUIDKey target)
 		{
 			IList<global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject_SAMSchemaSubProcessModelingElement__UUIDKey> links = DomainRoleInfo.GetElementLinks<global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject_SAMSchemaSubProcessModelingElement__UUIDKey>(source, SourceRoleDomainRoleId);
 			foreach (global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject_SAMSchemaSubProcessModelingElement__UUIDKey link in links)
@@ -330,7 +330,7 @@ namespace SAP.Copernicus.Model.BusinessObject
 		/// </summary>
 		/// <param name="source">Element that will play the Source role.</param>
 		/// <param name="target">Element that will play the Target role.</param>
-		public E__BusinessObject_SAMSchemaSubProcessModelingElement__ExtendingBusinessObjectKey(global::SAP.Copernicus.Model.BusinessObject.BusinessObject_SAMSchemaSubProcessModelingElement source, global::SAP.Copernicus.Model.BusinessObject.MetaObjectKey target)
+		public E__BusinessObject_SAMSchemaSubProcessModelingElement__ExtendingBusinessObjectKey(global::SAP.Copernicus.Model.BusinessObject.BusinessObject_SAMSchemaSubProcessModelingElement source, global::SAP.Copernicus.Model.MetaObjectKey target)
 			: this((source != null) ? source.Partition : null,
 				new RoleAssignment[]{
 						new RoleAssignment(SourceRoleDomainRoleId, source),
@@ -413,7 +413,7 @@ namespace SAP.Copernicus.Model.BusinessObject
 		/// <param name="element">The element playing the ExtendingBusinessObjectKey role</param>
 		/// <returns>The Source role player</returns>
 		[global::System.Diagnostics.DebuggerStepThrough]
-		public static global::SAP.Copernicus.Model.BusinessObject.BusinessObject_SAMSchemaSubProcessModelingElement GetSourceRole(global::SAP.Copernicus.Model.BusinessObject.MetaObjectKey element)
+		public static global::SAP.Copernicus.Model.BusinessObject.BusinessObject_SAMSchemaSubProcessModelingElement GetSourceRole(global::SAP.Copernicus.Model.MetaObjectKey element)
 		{
 			// The ExtendingBusinessObjectKey role id is passed because 'element' plays that role.
 			// The lookup returns the Source player on the other side of the link.
@@ -425,7 +425,7 @@ namespace SAP.Copernicus.Model.BusinessObject
 		/// <param name="element">The element playing the ExtendingBusinessObjectKey role</param>		
 		/// <param name="newSourceRole">The new Source role player</param>
 		[global::System.Diagnostics.DebuggerStepThrough]
-		public static void SetSourceRole(global::SAP.Copernicus.Model.BusinessObject.MetaObjectKey element, global::SAP.Copernicus.Model.BusinessObject.BusinessObject_SAMSchemaSubProcessModelingElement newSourceRole)
+		public static void SetSourceRole(global::SAP.Copernicus.Model.MetaObjectKey element, global::SAP.Copernicus.Model.BusinessObject.BusinessObject_SAMSchemaSubProcessModelingElement newSourceRole)
 		{
 			// The role id names the side that 'element' plays. newSourceRole is set as the player
 			// on the opposite Source side.
@@ -441,14 +441,14 @@ namespace SAP.Copernicus.Model.BusinessObject
 		[global::System.Diagnostics.CodeAnalysis.SuppressMessage("Microsoft.Usage", "CA2225:OperatorOverloadsHaveNamedAlternates", Justification="Don&#39;t need an Add named method here")]
 		[Browsable(false)]
 		[DomainObjectId("c6f3b629-6a7b-47cb-b33b-a9cf3ee55b4c")]
-		public virtual global::SAP.Copernicus.Model.BusinessObject.MetaObjectKey ExtendingBusinessObjectKey
+		public virtual global::SAP.Copernicus.Model.MetaObjectKey ExtendingBusinessObjectKey
 		{
 			[global::System.Diagnostics.DebuggerStepThrough]
 			get
 			{
 				// This throws on a player of a different type and returns null when no player is
 				// set.
-				return (global::SAP.Copernicus.Model.BusinessObject.MetaObjectKey)(DomainRoleInfo.GetRolePlayer(this, ExtendingBusinessObjectKeyDomainRoleId));
+				return (global::SAP.Copernicus.Model.MetaObjectKey)(DomainRoleInfo.GetRolePlayer(this, ExtendingBusinessObjectKeyDomainRoleId));
 			}
 			[global::System.Diagnostics.DebuggerStepThrough]
 			set
@@ -464,11 +464,11 @@ namespace SAP.Copernicus.Model.BusinessObject
 		/// <param name="element">The element playing the Source role</param>
 		/// <returns>The ExtendingBusinessObjectKey role player</returns>
 		[global::System.Diagnostics.DebuggerStepThrough]
-		public static global::SAP.Copernicus.Model.BusinessObject.MetaObjectKey GetExtendingBusinessObjectKey(global::SAP.Copernicus.Model.BusinessObject.BusinessObject_SAMSchemaSubProcessModelingElement element)
+		public static global::SAP.Copernicus.Model.MetaObjectKey GetExtendingBusinessObjectKey(global::SAP.Copernicus.Model.BusinessObject.BusinessObject_SAMSchemaSubProcessModelingElement element)
 		{
 			// 'element' plays Source, so the Source role id is used here to reach the key on the
 			// ExtendingBusinessObjectKey side.
-			return DomainRoleInfo.GetLinkedElement(element, SourceRoleDomainRoleId) as global::SAP.Copernicus.Model.BusinessObject.MetaObjectKey;
+			return DomainRoleInfo.GetLinkedElement(element, SourceRoleDomainRoleId) as global::SAP.Copernicus.Model.MetaObjectKey;
 		}
 		/// <summary>
 		/// Set the linkr&#39;s ExtendingBusinessObjectKey role player
@@ -476,7 +476,7 @@ namespace SAP.Copernicus.Model.BusinessObject
 		/// <param name="element">The element playing the Source role</param>		
 		/// <param name="newExtendingBusinessObjectKey">The new ExtendingBusinessObjectKey role player</param>
 		[global::System.Diagnostics.DebuggerStepThrough]
-		public static void SetExtendingBusinessObjectKey(global::SAP.Copernicus.Model.BusinessObject.BusinessObject_SAMSchemaSubProcessModelingElement element, global::SAP.Copernicus.Model.BusinessObject.MetaObjectKey newExtendingBusinessObjectKey)
+		public static void SetExtendingBusinessObjectKey(global::SAP.Copernicus.Model.BusinessObject.BusinessObject_SAMSchemaSubProcessModelingElement element, global::SAP.Copernicus.Model.MetaObjectKey newExtendingBusinessObjectKey)
 		{
 			// The Source role id is passed because 'element' plays Source. The new key becomes the
 			// player on the ExtendingBusinessObjectKey side.
@@ -511,7 +511,7 @@ namespace SAP.Copernicus.Model.BusinessObject
 		/// <returns>The first matching link, or null if there is none.</returns>
 		[global::System.Diagnostics.DebuggerStepThrough]
 		[global::System.Diagnostics.CodeAnalysis.SuppressMessage("Microsoft.Usage", "CA2225:OperatorOverloadsHaveNamedAlternates", Justification="We need a method with this name.")]
-		public static global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject_SAMSchemaSubProcessModelingElement__ExtendingBusinessObjectKey GetLinkToSourceRole(global::SAP.Copernicus.Model.BusinessObject.MetaObjectKey extendingBusinessObjectKeyInstance)
+		public static global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject_SAMSchemaSubProcessModelingElement__ExtendingBusinessObjectKey GetLinkToSourceRole(global::SAP.Copernicus.Model.MetaObjectKey extendingBusinessObjectKeyInstance)
 		{
 			// The lookup starts from the key side to find the owning link.
 			IList<global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject_SAMSchemaSubProcessModelingElement__ExtendingBusinessObjectKey> links = DomainRoleInfo.GetElementLinks<global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject_SAMSchemaSubProcessModelingElement__ExtendingBusinessObjectKey>(extendingBusinessObjectKeyInstance, ExtendingBusinessObjectKeyDomainRoleId);
@@ -529,7 +529,7 @@ namespace SAP.Copernicus.Model.BusinessObject
 		/// </summary>
 		/// <returns>A collection of matching links, which will be empty of no matching links exist.</returns>
 		[global::System.Diagnostics.DebuggerStepThrough]
-		public static ReadOnlyCollection<E__BusinessObject_SAMSchemaSubProcessModelingElement__ExtendingBusinessObjectKey> GetLinks(global::SAP.Copernicus.Model.BusinessObject.BusinessObject_SAMSchemaSubProcessModelingElement source, global::SAP.Copernicus.Model.BusinessObject.MetaObjectKey target)
+		public static ReadOnlyCollection<E__BusinessObject_SAMSchemaSubProcessModelingElement__ExtendingBusinessObjectKey> GetLinks(global::SAP.Copernicus.Model.BusinessObject.BusinessObject_SAMSchemaSubProcessModelingElement source, global::SAP.Copernicus.Model.MetaObjectKey target)
 		{
 			List<global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject_SAMSchemaSubProcessModelingElement__ExtendingBusinessObjectKey> resultCollection = new List<global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject_SAMSchemaSubProcessModelingElement__ExtendingBusinessObjectKey>();
 			// The search starts from the Source side and filters by target. The cost grows with
@@ -556,7 +556,7 @@ namespace SAP.Copernicus.Model.BusinessObject
 		/// </summary>
 		/// <returns>The link, or null if no matching link is found.</returns>
 		[System.Diagnostics.DebuggerStepThrough]
-		public static global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject_SAMSchemaSubProcessModelingElement__ExtendingBusinessObjectKey GetLink(global::SAP.Copernicus.Model.BusinessObject.BusinessObject_SAMSchemaSubProcessModelingElement source, global::SAP.Copernicus.Model.BusinessObject.MetaObjectKey target)
+		public static global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject_SAMSchemaSubProcessModelingElement__ExtendingBusinessObjectKey GetLink(global::SAP.Copernicus.Model.BusinessObject.BusinessObject_SAMSchemaSubProcessModelingElement source, global::SAP.Copernicus.Model.MetaObjectKey target)
 		{
 			IList<global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject_SAMSchemaSubProcessModelingElement__ExtendingBusinessObjectKey> links = DomainRoleInfo.GetElementLinks<global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject_SAMSchemaSubProcessModelingElement__ExtendingBusinessObjectKey>(source, SourceRoleDomainRoleId);
 			foreach (global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject_SAMSchemaSubProcessModelingElement__ExtendingBusinessObjectKey link in links)

@@ -11,9 +11,9 @@ namespace SAP.Copernicus.Model.BusinessObject
 	[System.CLSCompliant(true)]
 	[global::Microsoft.VisualStudio.Modeling.DomainObjectId("56e6c869-ecb7-4a6b-8195-6a81a2acdfb7")]
 	[global::Microsoft.VisualStudio.Modeling.DomainRelationship(IsEmbedding = true)]
-	[global::Microsoft.VisualStudio.Modeling.DomainModelOwner(typeof(global::SAP.Copernicus.Model.BusinessObject.MetamodelDomainModel))]
-	[global::Microsoft.VisualStudio.Modeling.Design.DisplayNameResource("SAP.Copernicus.Model.BusinessObject.E__BusinessObject_NodeElement__DynamicValueHelpIndicator.DisplayName", typeof(global::SAP.Copernicus.Model.BusinessObject.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
-	[global::Microsoft.VisualStudio.Modeling.Design.DescriptionResource("SAP.Copernicus.Model.BusinessObject.E__BusinessObject_NodeElement__DynamicValueHelpIndicator.Description", typeof(global::SAP.Copernicus.Model.BusinessObject.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+	[global::Microsoft.VisualStudio.Modeling.DomainModelOwner(typeof(global::SAP.Copernicus.Model.MetamodelDomainModel))]
+	[global::Microsoft.VisualStudio.Modeling.Design.DisplayNameResource("SAP.Copernicus.Model.BusinessObject.E__BusinessObject_NodeElement__DynamicValueHelpIndicator.DisplayName", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+	[global::Microsoft.VisualStudio.Modeling.Design.DescriptionResource("SAP.Copernicus.Model.BusinessObject.E__BusinessObject_NodeElement__DynamicValueHelpIndicator.Description", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
 	public class E__BusinessObject_NodeElement__DynamicValueHelpIndicator : global::Microsoft.VisualStudio.Modeling.ElementLink
 	{
 		#region Constructor, domain class Id
@@ -24,7 +24,7 @@ namespace SAP.Copernicus.Model.BusinessObject
 		/// </summary>
 		/// <param name="source">Source element for the relationship</param>
 		/// <param name="target">Target element for the relationship</param>
-		public E__BusinessObject_NodeElement__DynamicValueHelpIndicator(global::SAP.Copernicus.Model.BusinessObject.BusinessObject_NodeElement source, global::SAP.Copernicus.Model.BusinessObject.FINALIZABLE_Indicator target) : 
+		public E__BusinessObject_NodeElement__DynamicValueHelpIndicator(global::SAP.Copernicus.Model.BusinessObject.BusinessObject_NodeElement source, global::SAP.Copernicus.Model.FINALIZABLE_Indicator target) : 
 				base(source != null ? source.Partition : null,
 					new global::Microsoft.VisualStudio.Modeling.RoleAssignment(SourceRoleDomainRoleId, source),
 					new global::Microsoft.VisualStudio.Modeling.RoleAssignment(DynamicValueHelpIndicatorDomainRoleId, target))
@@ -106,8 +106,8 @@ namespace SAP.Copernicus.Model.BusinessObject
 		/// Gets the SourceRole role played by an instance of BusinessObject.BusinessObject_NodeElement.
 		/// </summary>
 		[global::Microsoft.VisualStudio.Modeling.DomainObjectId("eb0e44bd-6e1e-4929-8b3d-183c8c35e1a3")]
-		[global::Microsoft.VisualStudio.Modeling.Design.DisplayNameResource("SAP.Copernicus.Model.BusinessObject.E__BusinessObject_NodeElement__DynamicValueHelpIndicator/SourceRole.DisplayName", typeof(global::SAP.Copernicus.Model.BusinessObject.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
-		[global::Microsoft.VisualStudio.Modeling.Design.DescriptionResource("SAP.Copernicus.Model.BusinessObject.E__BusinessObject_NodeElement__DynamicValueHelpIndicator/SourceRole.Description", typeof(global::SAP.Copernicus.Model.BusinessObject.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+		[global::Microsoft.VisualStudio.Modeling.Design.DisplayNameResource("SAP.Copernicus.Model.BusinessObject.E__BusinessObject_NodeElement__DynamicValueHelpIndicator/SourceRole.DisplayName", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+		[global::Microsoft.VisualStudio.Modeling.Design.DescriptionResource("SAP.Copernicus.Model.BusinessObject.E__BusinessObject_NodeElement__DynamicValueHelpIndicator/SourceRole.Description", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
 		public virtual global::SAP.Copernicus.Model.BusinessObject.BusinessObject_NodeElement SourceRole
 		{
 			[global::System.Diagnostics.DebuggerStepThrough]
@@ -129,7 +129,7 @@ namespace SAP.Copernicus.Model.BusinessObject
 		/// FINALIZABLE_Indicator -> .SourceRole
 		/// </summary>
 		[global::System.Diagnostics.DebuggerStepThrough]
-		public static global::SAP.Copernicus.Model.BusinessObject.BusinessObject_NodeElement GetSourceRole(global::SAP.Copernicus.Model.BusinessObject.FINALIZABLE_Indicator element)
+		public static global::SAP.Copernicus.Model.BusinessObject.BusinessObject_NodeElement GetSourceRole(global::SAP.Copernicus.Model.FINALIZABLE_Indicator element)
 		{
 			// Reading from the indicator end: the lookup starts at the indicator and goes through
 			// its own role id, DynamicValueHelpIndicatorDomainRoleId, so the element returned is
@@ -142,7 +142,7 @@ namespace SAP.Copernicus.Model.BusinessObject
 		/// FINALIZABLE_Indicator -> .SourceRole
 		/// </summary>
 		[global::System.Diagnostics.DebuggerStepThrough]
-		public static void SetSourceRole(global::SAP.Copernicus.Model.BusinessObject.FINALIZABLE_Indicator element, global::SAP.Copernicus.Model.BusinessObject.BusinessObject_NodeElement newSourceRole)
+		public static void SetSourceRole(global::SAP.Copernicus.Model.FINALIZABLE_Indicator element, global::SAP.Copernicus.Model.BusinessObject.BusinessObject_NodeElement newSourceRole)
 		{
 			// SetLinkedElement is keyed by the indicator's own role, so it replaces whatever node
 			// element currently owns this indicator. Because the relationship is embedding, this
@@ -164,15 +164,15 @@ namespace SAP.Copernicus.Model.BusinessObject
 		/// </summary>
 		[global::System.ComponentModel.Browsable(false)]
 		[global::Microsoft.VisualStudio.Modeling.DomainObjectId("d337e28b-8721-4180-bdd3-0bd56b2ee877")]
-		[global::Microsoft.VisualStudio.Modeling.Design.DisplayNameResource("SAP.Copernicus.Model.BusinessObject.E__BusinessObject_NodeElement__DynamicValueHelpIndicator/DynamicValueHelpIndicator.DisplayName", typeof(global::SAP.Copernicus.Model.BusinessObject.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
-		[global::Microsoft.VisualStudio.Modeling.Design.DescriptionResource("SAP.Copernicus.Model.BusinessObject.E__BusinessObject_NodeElement__DynamicValueHelpIndicator/DynamicValueHelpIndicator.Description", typeof(global::SAP.Copernicus.Model.BusinessObject.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
-		public virtual global::SAP.Copernicus.Model.BusinessObject.FINALIZABLE_Indicator DynamicValueHelpIndicator
+		[global::Microsoft.VisualStudio.Modeling.Design.DisplayNameResource("SAP.Copernicus.Model.BusinessObject.E__BusinessObject_NodeElement__DynamicValueHelpIndicator/DynamicValueHelpIndicator.DisplayName", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+		[global::Microsoft.VisualStudio.Modeling.Design.DescriptionResource("SAP.Copernicus.Model.BusinessObject.E__BusinessObject_NodeElement__DynamicValueHelpIndicator/DynamicValueHelpIndicator.Description", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+		public virtual global::SAP.Copernicus.Model.FINALIZABLE_Indicator DynamicValueHelpIndicator
 		{
 			[global::System.Diagnostics.DebuggerStepThrough]
 			get
 			{
 				// A direct cast, matching the SourceRole getter.
-				return (global::SAP.Copernicus.Model.BusinessObject.FINALIZABLE_Indicator)global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetRolePlayer(this, E__BusinessObject_NodeElement__DynamicValueHelpIndicator.DynamicValueHelpIndicatorDomainRoleId);
+				return (global::SAP.Copernicus.Model.FINALIZABLE_Indicator)global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetRolePlayer(this, E__BusinessObject_NodeElement__DynamicValueHelpIndicator.DynamicValueHelpIndicatorDomainRoleId);
 			}
 			[global::System.Diagnostics.DebuggerStepThrough]
 			set
@@ -186,20 +186,20 @@ namespace SAP.Copernicus.Model.BusinessObject
 		/// BusinessObject_NodeElement -> .DynamicValueHelpIndicator
 		/// </summary>
 		[global::System.Diagnostics.DebuggerStepThrough]
-		public static global::SAP.Copernicus.Model.BusinessObject.FINALIZABLE_Indicator GetDynamicValueHelpIndicator(global::SAP.Copernicus.Model.BusinessObject.BusinessObject_NodeElement element)
+		public static global::SAP.Copernicus.Model.FINALIZABLE_Indicator GetDynamicValueHelpIndicator(global::SAP.Copernicus.Model.BusinessObject.BusinessObject_NodeElement element)
 		{
 			// The mirror of GetSourceRole. The walk starts at the node element through
 			// SourceRoleDomainRoleId and returns the indicator on the far end. Both the role id
 			// and the argument decide the direction, so they must be swapped together. The result
 			// is null when the node has no indicator or when the linked element is not a
 			// FINALIZABLE_Indicator.
-			return global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetLinkedElement(element, SourceRoleDomainRoleId) as global::SAP.Copernicus.Model.BusinessObject.FINALIZABLE_Indicator;
+			return global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetLinkedElement(element, SourceRoleDomainRoleId) as global::SAP.Copernicus.Model.FINALIZABLE_Indicator;
 		}
 		/// <summary>
 		/// BusinessObject_NodeElement -> .DynamicValueHelpIndicator
 		/// </summary>
 		[global::System.Diagnostics.DebuggerStepThrough]
-		public static void SetDynamicValueHelpIndicator(global::SAP.Copernicus.Model.BusinessObject.BusinessObject_NodeElement element, global::SAP.Copernicus.Model.BusinessObject.FINALIZABLE_Indicator newDynamicValueHelpIndicator)
+		public static void SetDynamicValueHelpIndicator(global::SAP.Copernicus.Model.BusinessObject.BusinessObject_NodeElement element, global::SAP.Copernicus.Model.FINALIZABLE_Indicator newDynamicValueHelpIndicator)
 		{
 			// Setting through the node's own role swaps out the node's current indicator link for
 			// one to the new element. The role ids must stay matched to the element type, or the
@@ -236,7 +236,7 @@ namespace SAP.Copernicus.Model.BusinessObject
 		/// <param name="dynamicValueHelpIndicatorInstance">The <see cref="FINALIZABLE_Indicator"/> playing the role of the dynamicValueHelpIndicator role.</param>
 		/// <returns>Null if there is no relationship to the specified element, or the <see cref="E__BusinessObject_NodeElement__DynamicValueHelpIndicator"/> relationship instance to the specified <see cref="BusinessObject_NodeElement"/> over the <see cref="SourceRoleDomainRoleId"/> relationship.</returns>
 		[global::System.Diagnostics.DebuggerStepThrough]
-		public static global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject_NodeElement__DynamicValueHelpIndicator GetLinkToSourceRole(global::SAP.Copernicus.Model.BusinessObject.FINALIZABLE_Indicator dynamicValueHelpIndicatorInstance)
+		public static global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject_NodeElement__DynamicValueHelpIndicator GetLinkToSourceRole(global::SAP.Copernicus.Model.FINALIZABLE_Indicator dynamicValueHelpIndicatorInstance)
 		{
 			// Same lookup from the other end. The indicator's own role id selects the links in
 			// which it is the embedded part.
@@ -259,7 +259,7 @@ namespace SAP.Copernicus.Model.BusinessObject
 		/// <param name="target">The <see cref="FINALIZABLE_Indicator"/> playing the role of the dynamicValueHelpIndicator in the relationship.</param>
 		/// <returns>An Emtpy collection if there are no relationships between the specified parameters.</returns>
 		[global::System.Diagnostics.DebuggerStepThrough]
-		public static global::System.Collections.ObjectModel.ReadOnlyCollection<global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject_NodeElement__DynamicValueHelpIndicator> GetLinks(global::SAP.Copernicus.Model.BusinessObject.BusinessObject_NodeElement source, global::SAP.Copernicus.Model.BusinessObject.FINALIZABLE_Indicator target)
+		public static global::System.Collections.ObjectModel.ReadOnlyCollection<global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject_NodeElement__DynamicValueHelpIndicator> GetLinks(global::SAP.Copernicus.Model.BusinessObject.BusinessObject_NodeElement source, global::SAP.Copernicus.Model.FINALIZABLE_Indicator target)
 		{
 			global::System.Collections.Generic.List<E__BusinessObject_NodeElement__DynamicValueHelpIndicator> outList = new global::System.Collections.Generic.List<E__BusinessObject_NodeElement__DynamicValueHelpIndicator>();
 			// The source's links are fetched first and then narrowed to the one target. This costs
@@ -287,7 +287,7 @@ namespace SAP.Copernicus.Model.BusinessObject
 		/// <param name="target">The <see cref="FINALIZABLE_Indicator"/> playing the role of the dynamicValueHelpIndicator in the relationship.</param>
 		/// <returns>Null if there is no relationship between the specified parameters.</returns>
 		[global::System.Diagnostics.DebuggerStepThrough]
-		public static global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject_NodeElement__DynamicValueHelpIndicator GetLink(global::SAP.Copernicus.Model.BusinessObject.BusinessObject_NodeElement source, global::SAP.Copernicus.Model.BusinessObject.FINALIZABLE_Indicator target)
+		public static global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject_NodeElement__DynamicValueHelpIndicator GetLink(global::SAP.Copernicus.Model.BusinessObject.BusinessObject_NodeElement source, global::SAP.Copernicus.Model.FINALIZABLE_Indicator target)
 		{
 			// This is the same filtering as GetLinks, but it stops at the first match.
 			global::System.Collections.Generic.IList<E__BusinessObject_NodeElement__DynamicValueHelpIndicator> linksToTargets = global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetElementLinks<E__BusinessObject_NodeElement__DynamicValueHelpIndicator>(source, SourceRoleDomainRoleId);
@@ -314,9 +314,9 @@ namespace SAP.Copernicus.Model.BusinessObject
 	[System.CLSCompliant(true)]
 	[global::Microsoft.VisualStudio.Modeling.DomainObjectId("e6e6b8f8-9003-4d62-8303-571ffdbf32f7")]
 	[global::Microsoft.VisualStudio.Modeling.DomainRelationship(IsEmbedding = true)]
-	[global::Microsoft.VisualStudio.Modeling.DomainModelOwner(typeof(global::SAP.Copernicus.Model.BusinessObject.MetamodelDomainModel))]
-	[global::Microsoft.VisualStudio.Modeling.Design.DisplayNameResource("SAP.Copernicus.Model.BusinessObject.E__BusinessObject_NodeElement__ValueHelpBusinessObjectQueryKey.DisplayName", typeof(global::SAP.Copernicus.Model.BusinessObject.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
-	[global::Microsoft.VisualStudio.Modeling.Design.DescriptionResource("SAP.Copernicus.Model.BusinessObject.E__BusinessObject_NodeElement__ValueHelpBusinessObjectQueryKey.Description", typeof(global::SAP.Copernicus.Model.BusinessObject.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+	[global::Microsoft.VisualStudio.Modeling.DomainModelOwner(typeof(global::SAP.Copernicus.Model.MetamodelDomainModel))]
+	[global::Microsoft.VisualStudio.Modeling.Design.DisplayNameResource("SAP.Copernicus.Model.BusinessObject.E__BusinessObject_NodeElement__ValueHelpBusinessObjectQueryKey.DisplayName", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+	[global::Microsoft.VisualStudio.Modeling.Design.DescriptionResource("SAP.Copernicus.Model.BusinessObject.E__BusinessObject_NodeElement__ValueHelpBusinessObjectQueryKey.Description", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
 	public class E__BusinessObject_NodeElement__ValueHelpBusinessObjectQueryKey : global::Microsoft.VisualStudio.Modeling.ElementLink
 	{
 		#region Constructor, domain class Id
@@ -327,7 +327,7 @@ namespace SAP.Copernicus.Model.BusinessObject
 		/// </summary>
 		/// <param name="source">Source element for the relationship</param>
 		/// <param name="target">Target element for the relationship</param>
-		public E__BusinessObject_NodeElement__ValueHelpBusinessObjectQueryKey(global::SAP.Copernicus.Model.BusinessObject.BusinessObject_NodeElement source, global::SAP.Copernicus.Model.BusinessObject.BusinessObjectQueryKey target) : 
+		public E__BusinessObject_NodeElement__ValueHelpBusinessObjectQueryKey(global::SAP.Copernicus.Model.BusinessObject.BusinessObject_NodeElement source, global::SAP.Copernicus.Model.BusinessObjectQueryKey target) : 
 				base(source != null ? source.Partition : null,
 					new global::Microsoft.VisualStudio.Modeling.RoleAssignment(SourceRoleDomainRoleId, source),
 					new global::Microsoft.VisualStudio.Modeling.RoleAssignment(ValueHelpBusinessObjectQueryKeyDomainRoleId, target))
@@ -410,8 +410,8 @@ namespace SAP.Copernicus.Model.BusinessObject
 		/// </summary>
 		[global::Microsoft.VisualStudio.Modeling.Transient]
 		[global::Microsoft.VisualStudio.Modeling.DomainObjectId("0017806e-082d-4912-855d-0ed522d7a34b")]
-		[global::Microsoft.VisualStudio.Modeling.Design.DisplayNameResource("SAP.Copernicus.Model.BusinessObject.E__BusinessObject_NodeElement__ValueHelpBusinessObjectQueryKey/SourceRole.DisplayName", typeof(global::SAP.Copernicus.Model.BusinessObject.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
-		[global::Microsoft.VisualStudio.Modeling.Design.DescriptionResource("SAP.Copernicus.Model.BusinessObject.E__BusinessObject_NodeElement__ValueHelpBusinessObjectQueryKey/SourceRole.Description", typeof(global::SAP.Copernicus.Model.BusinessObject.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+		[global::Microsoft.VisualStudio.Modeling.Design.DisplayNameResource("SAP.Copernicus.Model.BusinessObject.E__BusinessObject_NodeElement__ValueHelpBusinessObjectQueryKey/SourceRole.DisplayName", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+		[global::Microsoft.VisualStudio.Modeling.Design.DescriptionResource("SAP.Copernicus.Model.BusinessObject.E__BusinessObject_NodeElement__ValueHelpBusinessObjectQueryKey/SourceRole.Description", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
 		public virtual global::SAP.Copernicus.Model.BusinessObject.BusinessObject_NodeElement SourceRole
 		{
 			[global::System.Diagnostics.DebuggerStepThrough]
@@ -432,7 +432,7 @@ namespace SAP.Copernicus.Model.BusinessObject
 		/// BusinessObjectQueryKey -> .SourceRole
 		/// </summary>
 		[global::System.Diagnostics.DebuggerStepThrough]
-		public static global::SAP.Copernicus.Model.BusinessObject.BusinessObject_NodeElement GetSourceRole(global::SAP.Copernicus.Model.BusinessObject.BusinessObjectQueryKey element)
+		public static global::SAP.Copernicus.Model.BusinessObject.BusinessObject_NodeElement GetSourceRole(global::SAP.Copernicus.Model.BusinessObjectQueryKey element)
 		{
 			// Reads from the query key end: its own role id is used, and the owning node element
 			// is returned. The result is null when the key is not embedded or when the element is
@@ -443,7 +443,7 @@ namespace SAP.Copernicus.Model.BusinessObject
 		/// BusinessObjectQueryKey -> .SourceRole
 		/// </summary>
 		[global::System.Diagnostics.DebuggerStepThrough]
-		public static void SetSourceRole(global::SAP.Copernicus.Model.BusinessObject.BusinessObjectQueryKey element, global::SAP.Copernicus.Model.BusinessObject.BusinessObject_NodeElement newSourceRole)
+		public static void SetSourceRole(global::SAP.Copernicus.Model.BusinessObjectQueryKey element, global::SAP.Copernicus.Model.BusinessObject.BusinessObject_NodeElement newSourceRole)
 		{
 			// Keyed by the query key's role, this call replaces the node element that embeds the
 			// key. The relationship is embedding, so that changes the key's parent.
@@ -464,15 +464,15 @@ namespace SAP.Copernicus.Model.BusinessObject
 		/// </summary>
 		[global::System.ComponentModel.Browsable(false)]
 		[global::Microsoft.VisualStudio.Modeling.DomainObjectId("65579f6f-831b-4389-b39a-913a4809c473")]
-		[global::Microsoft.VisualStudio.Modeling.Design.DisplayNameResource("SAP.Copernicus.Model.BusinessObject.E__BusinessObject_NodeElement__ValueHelpBusinessObjectQueryKey/ValueHelpBusinessObjectQueryKey.DisplayName", typeof(global::SAP.Copernicus.Model.BusinessObject.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
-		[global::Microsoft.VisualStudio.Modeling.Design.DescriptionResource("SAP.Copernicus.Model.BusinessObject.E__BusinessObject_NodeElement__ValueHelpBusinessObjectQueryKey/ValueHelpBusinessObjectQueryKey.Description", typeof(global::SAP.Copernicus.Model.BusinessObject.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
-		public virtual global::SAP.Copernicus.Model.BusinessObject.BusinessObjectQueryKey ValueHelpBusinessObjectQueryKey
+		[global::Microsoft.VisualStudio.Modeling.Design.DisplayNameResource("SAP.Copernicus.Model.BusinessObject.E__BusinessObject_NodeElement__ValueHelpBusinessObjectQueryKey/ValueHelpBusinessObjectQueryKey.DisplayName", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+		[global::Microsoft.VisualStudio.Modeling.Design.DescriptionResource("SAP.Copernicus.Model.BusinessObject.E__BusinessObject_NodeElement__ValueHelpBusinessObjectQueryKey/ValueHelpBusinessObjectQueryKey.Description", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+		public virtual global::SAP.Copernicus.Model.BusinessObjectQueryKey ValueHelpBusinessObjectQueryKey
 		{
 			[global::System.Diagnostics.DebuggerStepThrough]
 			get
 			{
 				// A direct cast, so a wrong type throws rather than giving null.
-				return (global::SAP.Copernicus.Model.BusinessObject.BusinessObjectQueryKey)global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetRolePlayer(this, E__BusinessObject_NodeElement__ValueHelpBusinessObjectQueryKey.ValueHelpBusinessObjectQueryKeyDomainRoleId);
+				return (global::SAP.Copernicus.Model.BusinessObjectQueryKey)global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetRolePlayer(this, E__BusinessObject_NodeElement__ValueHelpBusinessObjectQueryKey.ValueHelpBusinessObjectQueryKeyDomainRoleId);
 			}
 			[global::System.Diagnostics.DebuggerStepThrough]
 			set
@@ -486,17 +486,17 @@ namespace SAP.Copernicus.Model.BusinessObject
 		/// BusinessObject_NodeElement -> .ValueHelpBusinessObjectQueryKey
 		/// </summary>
 		[global::System.Diagnostics.DebuggerStepThrough]
-		public static global::SAP.Copernicus.Model.BusinessObject.BusinessObjectQueryKey GetValueHelpBusinessObjectQueryKey(global::SAP.Copernicus.Model.BusinessObject.BusinessObject_NodeElement element)
+		public static global::SAP.Copernicus.Model.BusinessObjectQueryKey GetValueHelpBusinessObjectQueryKey(global::SAP.Copernicus.Model.BusinessObject.BusinessObject_NodeElement element)
 		{
 			// The walk starts at the node element through SourceRoleDomainRoleId and yields the
 			// query key on the other end. The role id and the argument type must stay paired.
-			return global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetLinkedElement(element, SourceRoleDomainRoleId) as global::SAP.Copernicus.Model.BusinessObject.BusinessObjectQueryKey;
+			return global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetLinkedElement(element, SourceRoleDomainRoleId) as global::SAP.Copernicus.Model.BusinessObjectQueryKey;
 		}
 		/// <summary>
 		/// BusinessObject_NodeElement -> .ValueHelpBusinessObjectQueryKey
 		/// </summary>
 		[global::System.Diagnostics.DebuggerStepThrough]
-		public static void SetValueHelpBusinessObjectQueryKey(global::SAP.Copernicus.Model.BusinessObject.BusinessObject_NodeElement element, global::SAP.Copernicus.Model.BusinessObject.BusinessObjectQueryKey newValueHelpBusinessObjectQueryKey)
+		public static void SetValueHelpBusinessObjectQueryKey(global::SAP.Copernicus.Model.BusinessObject.BusinessObject_NodeElement element, global::SAP.Copernicus.Model.BusinessObjectQueryKey newValueHelpBusinessObjectQueryKey)
 		{
 			// This replaces the node's current query key link with one to the given key, written
 			// from the node's side.
@@ -531,7 +531,7 @@ namespace SAP.Copernicus.Model.BusinessObject
 		/// <param name="valueHelpBusinessObjectQueryKeyInstance">The <see cref="BusinessObjectQueryKey"/> playing the role of the valueHelpBusinessObjectQueryKey role.</param>
 		/// <returns>Null if there is no relationship to the specified element, or the <see cref="E__BusinessObject_NodeElement__ValueHelpBusinessObjectQueryKey"/> relationship instance to the specified <see cref="BusinessObject_NodeElement"/> over the <see cref="SourceRoleDomainRoleId"/> relationship.</returns>
 		[global::System.Diagnostics.DebuggerStepThrough]
-		public static global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject_NodeElement__ValueHelpBusinessObjectQueryKey GetLinkToSourceRole(global::SAP.Copernicus.Model.BusinessObject.BusinessObjectQueryKey valueHelpBusinessObjectQueryKeyInstance)
+		public static global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject_NodeElement__ValueHelpBusinessObjectQueryKey GetLinkToSourceRole(global::SAP.Copernicus.Model.BusinessObjectQueryKey valueHelpBusinessObjectQueryKeyInstance)
 		{
 			// The same lookup from the query key side, using its own role id.
 			global::System.Collections.Generic.IList<E__BusinessObject_NodeElement__ValueHelpBusinessObjectQueryKey> linksToTargets = global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetElementLinks<E__BusinessObject_NodeElement__ValueHelpBusinessObjectQueryKey>(valueHelpBusinessObjectQueryKeyInstance, global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject_NodeElement__ValueHelpBusinessObjectQueryKey.ValueHelpBusinessObjectQueryKeyDomainRoleId);
@@ -552,7 +552,7 @@ namespace SAP.Copernicus.Model.BusinessObject
 		/// <param name="target">The <see cref="BusinessObjectQueryKey"/> playing the role of the valueHelpBusinessObjectQueryKey in the relationship.</param>
 		/// <returns>An Emtpy collection if there are no relationships between the specified parameters.</returns>
 		[global::System.Diagnostics.DebuggerStepThrough]
-		public static global::System.Collections.ObjectModel.ReadOnlyCollection<global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject_NodeElement__ValueHelpBusinessObjectQueryKey> GetLinks(global::SAP.Copernicus.Model.BusinessObject.BusinessObject_NodeElement source, global::SAP.Copernicus.Model.BusinessObject.BusinessObjectQueryKey target)
+		public static global::System.Collections.ObjectModel.ReadOnlyCollection<global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject_NodeElement__ValueHelpBusinessObjectQueryKey> GetLinks(global::SAP.Copernicus.Model.BusinessObject.BusinessObject_NodeElement source, global::SAP.Copernicus.Model.BusinessObjectQueryKey target)
 		{
 			global::System.Collections.Generic.List<E__BusinessObject_NodeElement__ValueHelpBusinessObjectQueryKey> outList = new global::System.Collections.Generic.List<E__BusinessObject_NodeElement__ValueHelpBusinessObjectQueryKey>();
 			// The source's links are gathered and then filtered by target, in one pass over them.
@@ -578,7 +578,7 @@ namespace SAP.Copernicus.Model.BusinessObject
 		/// <param name="target">The <see cref="BusinessObjectQueryKey"/> playing the role of the valueHelpBusinessObjectQueryKey in the relationship.</param>
 		/// <returns>Null if there is no relationship between the specified parameters.</returns>
 		[global::System.Diagnostics.DebuggerStepThrough]
-		public static global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject_NodeElement__ValueHelpBusinessObjectQueryKey GetLink(global::SAP.Copernicus.Model.BusinessObject.BusinessObject_NodeElement source, global::SAP.Copernicus.Model.BusinessObject.BusinessObjectQueryKey target)
+		public static global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject_NodeElement__ValueHelpBusinessObjectQueryKey GetLink(global::SAP.Copernicus.Model.BusinessObject.BusinessObject_NodeElement source, global::SAP.Copernicus.Model.BusinessObjectQueryKey target)
 		{
 			// The same filter as GetLinks, returning at the first match.
 			global::System.Collections.Generic.IList<E__BusinessObject_NodeElement__ValueHelpBusinessObjectQueryKey> linksToTargets = global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetElementLinks<E__BusinessObject_NodeElement__ValueHelpBusinessObjectQueryKey>(source, SourceRoleDomainRoleId);

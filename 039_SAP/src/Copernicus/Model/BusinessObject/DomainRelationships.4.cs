@@ -9,10 +9,10 @@ namespace SAP.Copernicus.Model.BusinessObject
 	/// </summary>
 	[Microsoft.VisualStudio.Modeling.DomainRelationship(IsEmbedding = true)]
 	[Microsoft.VisualStudio.Modeling.DomainObjectId("eab8c800-0e24-4347-b767-365dfda1efba")]
-	[Microsoft.VisualStudio.Modeling.DomainModelOwner(typeof(global::SAP.Copernicus.Model.BusinessObject.MetamodelDomainModel))]
+	[Microsoft.VisualStudio.Modeling.DomainModelOwner(typeof(global::SAP.Copernicus.Model.MetamodelDomainModel))]
 	[global::System.CLSCompliant(true)]
-		[global::Microsoft.VisualStudio.Modeling.Design.DescriptionResource("SAP.Copernicus.Model.BusinessObject.E__BusinessObject_Action__UITextKey.Description", typeof(global::SAP.Copernicus.Model.BusinessObject.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
-		[global::Microsoft.VisualStudio.Modeling.Design.DisplayNameResource("SAP.Copernicus.Model.BusinessObject.E__BusinessObject_Action__UITextKey.DisplayName", typeof(global::SAP.Copernicus.Model.BusinessObject.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+		[global::Microsoft.VisualStudio.Modeling.Design.DescriptionResource("SAP.Copernicus.Model.BusinessObject.E__BusinessObject_Action__UITextKey.Description", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+		[global::Microsoft.VisualStudio.Modeling.Design.DisplayNameResource("SAP.Copernicus.Model.BusinessObject.E__BusinessObject_Action__UITextKey.DisplayName", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
 	public class E__BusinessObject_Action__UITextKey : global::Microsoft.VisualStudio.Modeling.ElementLink
 	{
 		#region Constructors
@@ -21,7 +21,7 @@ namespace SAP.Copernicus.Model.BusinessObject
 		/// </summary>
 		/// <param name="source">The instance of SourceDomainClass to which this Relationship instance will refer.</param>
 		/// <param name="target">The instance of TargetDomainClass to which this Relationship instance will refer.</param>
-		public E__BusinessObject_Action__UITextKey(global::SAP.Copernicus.Model.BusinessObject.BusinessObject_Action source, global::SAP.Copernicus.Model.BusinessObject.MetaObjectKey target) :
+		public E__BusinessObject_Action__UITextKey(global::SAP.Copernicus.Model.BusinessObject.BusinessObject_Action source, global::SAP.Copernicus.Model.MetaObjectKey target) :
 				base(source != null ? source.Partition : null, new global::Microsoft.VisualStudio.Modeling.RoleAssignment[] { new global::Microsoft.VisualStudio.Modeling.RoleAssignment(global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject_Action__UITextKey.SourceRoleDomainRoleId, source), new global::Microsoft.VisualStudio.Modeling.RoleAssignment(global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject_Action__UITextKey.UITextKeyDomainRoleId, target) }, null) { }
 		/// <summary>
 		/// Constructor for use when explicitly creating this relationship.
@@ -68,8 +68,8 @@ namespace SAP.Copernicus.Model.BusinessObject
 		/// <summary>
 		/// Gets a BusinessObject_Action in role SourceRole
 		/// </summary>
-		[global::Microsoft.VisualStudio.Modeling.Design.DisplayNameResource("SAP.Copernicus.Model.BusinessObject.E__BusinessObject_Action__UITextKey/SourceRole.DisplayName", typeof(global::SAP.Copernicus.Model.BusinessObject.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
-		[global::Microsoft.VisualStudio.Modeling.Design.DescriptionResource("SAP.Copernicus.Model.BusinessObject.E__BusinessObject_Action__UITextKey/SourceRole.Description", typeof(global::SAP.Copernicus.Model.BusinessObject.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+		[global::Microsoft.VisualStudio.Modeling.Design.DisplayNameResource("SAP.Copernicus.Model.BusinessObject.E__BusinessObject_Action__UITextKey/SourceRole.DisplayName", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+		[global::Microsoft.VisualStudio.Modeling.Design.DescriptionResource("SAP.Copernicus.Model.BusinessObject.E__BusinessObject_Action__UITextKey/SourceRole.Description", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
 		[global::Microsoft.VisualStudio.Modeling.DomainObjectId("faaadaa0-66f0-4cdb-aa75-aa83956d0ed6")]
 		[Transient]
 		public virtual global::SAP.Copernicus.Model.BusinessObject.BusinessObject_Action SourceRole
@@ -95,7 +95,7 @@ namespace SAP.Copernicus.Model.BusinessObject
 		/// Static helper to get the instance playing the role SourceRole across an instance of the E__BusinessObject_Action__UITextKey relationship, from the perspective of the role UITextKey
 		/// </summary>
 		[global::System.Diagnostics.DebuggerStepThrough]
-		public static global::SAP.Copernicus.Model.BusinessObject.BusinessObject_Action GetSourceRole(global::SAP.Copernicus.Model.BusinessObject.MetaObjectKey element)
+		public static global::SAP.Copernicus.Model.BusinessObject.BusinessObject_Action GetSourceRole(global::SAP.Copernicus.Model.MetaObjectKey element)
 		{
 			// GetLinkedElement takes the role that the passed element plays, which is UITextKey,
 			// and returns the element at the opposite end. Passing SourceRoleDomainRoleId here
@@ -109,7 +109,7 @@ namespace SAP.Copernicus.Model.BusinessObject
 		/// Static helper to set the instance playing the role SourceRole across an instance of the E__BusinessObject_Action__UITextKey relationship, from the perspective of the role UITextKey
 		/// </summary>
 		[global::System.Diagnostics.DebuggerStepThrough]
-		public static void SetSourceRole(global::SAP.Copernicus.Model.BusinessObject.MetaObjectKey element, global::SAP.Copernicus.Model.BusinessObject.BusinessObject_Action newSourceRole)
+		public static void SetSourceRole(global::SAP.Copernicus.Model.MetaObjectKey element, global::SAP.Copernicus.Model.BusinessObject.BusinessObject_Action newSourceRole)
 		{
 			// The link is set from the key's side, again naming the role the key plays. The
 			// framework creates, replaces or removes the link to match newSourceRole.
@@ -125,17 +125,17 @@ namespace SAP.Copernicus.Model.BusinessObject
 		/// Gets a MetaObjectKey in role UITextKey
 		/// </summary>
 		[global::System.ComponentModel.Browsable(false)]
-		[global::Microsoft.VisualStudio.Modeling.Design.DisplayNameResource("SAP.Copernicus.Model.BusinessObject.E__BusinessObject_Action__UITextKey/UITextKey.DisplayName", typeof(global::SAP.Copernicus.Model.BusinessObject.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
-		[global::Microsoft.VisualStudio.Modeling.Design.DescriptionResource("SAP.Copernicus.Model.BusinessObject.E__BusinessObject_Action__UITextKey/UITextKey.Description", typeof(global::SAP.Copernicus.Model.BusinessObject.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+		[global::Microsoft.VisualStudio.Modeling.Design.DisplayNameResource("SAP.Copernicus.Model.BusinessObject.E__BusinessObject_Action__UITextKey/UITextKey.DisplayName", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+		[global::Microsoft.VisualStudio.Modeling.Design.DescriptionResource("SAP.Copernicus.Model.BusinessObject.E__BusinessObject_Action__UITextKey/UITextKey.Description", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
 		[global::Microsoft.VisualStudio.Modeling.DomainObjectId("601698c2-3daa-4503-a0d7-34fb06cb7023")]
-		public virtual global::SAP.Copernicus.Model.BusinessObject.MetaObjectKey UITextKey
+		public virtual global::SAP.Copernicus.Model.MetaObjectKey UITextKey
 		{
 			[global::System.Diagnostics.DebuggerStepThrough]
 			get
 			{
 				// Reads the key end of this link, with the same null rules as SourceRole.
 				global::Microsoft.VisualStudio.Modeling.ModelElement element = global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetRolePlayer(this, UITextKeyDomainRoleId);
-				return element as global::SAP.Copernicus.Model.BusinessObject.MetaObjectKey;
+				return element as global::SAP.Copernicus.Model.MetaObjectKey;
 			}
 			[global::System.Diagnostics.DebuggerStepThrough]
 			set
@@ -149,18 +149,18 @@ namespace SAP.Copernicus.Model.BusinessObject
 		/// Static helper to get the instance playing the role UITextKey across an instance of the E__BusinessObject_Action__UITextKey relationship, from the perspective of the role SourceRole
 		/// </summary>
 		[global::System.Diagnostics.DebuggerStepThrough]
-		public static global::SAP.Copernicus.Model.BusinessObject.MetaObjectKey GetUITextKey(global::SAP.Copernicus.Model.BusinessObject.BusinessObject_Action element)
+		public static global::SAP.Copernicus.Model.MetaObjectKey GetUITextKey(global::SAP.Copernicus.Model.BusinessObject.BusinessObject_Action element)
 		{
 			// Mirror of GetSourceRole: the action plays SourceRole, so that id is passed to reach
 			// the key at the other end.
 			global::Microsoft.VisualStudio.Modeling.ModelElement returnValue = global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetLinkedElement(element, SourceRoleDomainRoleId);
-			return returnValue as global::SAP.Copernicus.Model.BusinessObject.MetaObjectKey;
+			return returnValue as global::SAP.Copernicus.Model.MetaObjectKey;
 		}
 		/// <summary>
 		/// Static helper to set the instance playing the role UITextKey across an instance of the E__BusinessObject_Action__UITextKey relationship, from the perspective of the role SourceRole
 		/// </summary>
 		[global::System.Diagnostics.DebuggerStepThrough]
-		public static void SetUITextKey(global::SAP.Copernicus.Model.BusinessObject.BusinessObject_Action element, global::SAP.Copernicus.Model.BusinessObject.MetaObjectKey newUITextKey)
+		public static void SetUITextKey(global::SAP.Copernicus.Model.BusinessObject.BusinessObject_Action element, global::SAP.Copernicus.Model.MetaObjectKey newUITextKey)
 		{
 			// The id passed is the role the action plays, not the role of newUITextKey.
 			global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.SetLinkedElement(element, SourceRoleDomainRoleId, newUITextKey);
@@ -185,7 +185,7 @@ namespace SAP.Copernicus.Model.BusinessObject
 		/// Static method to get the instance of <see cref="E__BusinessObject_Action__UITextKey" /> relationship for the instance of <see cref="MetaObjectKey" />
 		/// </summary>
 		[global::System.Diagnostics.DebuggerStepThrough]
-		public static global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject_Action__UITextKey GetLinkToSourceRole(global::SAP.Copernicus.Model.BusinessObject.MetaObjectKey uITextKeyInstance)
+		public static global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject_Action__UITextKey GetLinkToSourceRole(global::SAP.Copernicus.Model.MetaObjectKey uITextKeyInstance)
 		{
 			// Looked up from the key's end, so the id is the role the key plays.
 			System.Collections.Generic.IList<global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject_Action__UITextKey> links = global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetElementLinks<global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject_Action__UITextKey>(uITextKeyInstance, UITextKeyDomainRoleId);
@@ -197,7 +197,7 @@ namespace SAP.Copernicus.Model.BusinessObject
 		/// Static method to enumerate the instances of <see cref="E__BusinessObject_Action__UITextKey" /> relationship for two instances of <see cref="BusinessObject_Action" /> and <see cref="MetaObjectKey" />
 		/// </summary>
 		[global::System.Diagnostics.DebuggerStepThrough]
-		public static global::System.Collections.ObjectModel.ReadOnlyCollection<global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject_Action__UITextKey> GetLinks(global::SAP.Copernicus.Model.BusinessObject.BusinessObject_Action source, global::SAP.Copernicus.Model.BusinessObject.MetaObjectKey target)
+		public static global::System.Collections.ObjectModel.ReadOnlyCollection<global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject_Action__UITextKey> GetLinks(global::SAP.Copernicus.Model.BusinessObject.BusinessObject_Action source, global::SAP.Copernicus.Model.MetaObjectKey target)
 		{
 			// GetLinks returns every matching link rather than only the first, so duplicate links
 			// between the same pair are all reported.
@@ -224,7 +224,7 @@ namespace SAP.Copernicus.Model.BusinessObject
 		/// Static method to get the instance of <see cref="E__BusinessObject_Action__UITextKey" /> relationship for two instances of <see cref="BusinessObject_Action" /> and <see cref="MetaObjectKey" />
 		/// </summary>
 		[global::System.Diagnostics.DebuggerStepThrough]
-		public static global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject_Action__UITextKey GetLink(global::SAP.Copernicus.Model.BusinessObject.BusinessObject_Action source, global::SAP.Copernicus.Model.BusinessObject.MetaObjectKey target)
+		public static global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject_Action__UITextKey GetLink(global::SAP.Copernicus.Model.BusinessObject.BusinessObject_Action source, global::SAP.Copernicus.Model.MetaObjectKey target)
 		{
 			// Both arguments are required here: a null source goes straight to the framework
 			// lookup, and a null target makes the Equals call below throw. Only the source's links
@@ -257,10 +257,10 @@ namespace SAP.Copernicus.Model.BusinessObject
 	/// </summary>
 	[Microsoft.VisualStudio.Modeling.DomainRelationship(IsEmbedding = true)]
 	[Microsoft.VisualStudio.Modeling.DomainObjectId("0247725b-3105-4335-be35-0b0d40acf512")]
-	[Microsoft.VisualStudio.Modeling.DomainModelOwner(typeof(global::SAP.Copernicus.Model.BusinessObject.MetamodelDomainModel))]
+	[Microsoft.VisualStudio.Modeling.DomainModelOwner(typeof(global::SAP.Copernicus.Model.MetamodelDomainModel))]
 	[global::System.CLSCompliant(true)]
-		[global::Microsoft.VisualStudio.Modeling.Design.DescriptionResource("SAP.Copernicus.Model.BusinessObject.E__BusinessObject_Action__PublicSolutionModel.Description", typeof(global::SAP.Copernicus.Model.BusinessObject.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
-		[global::Microsoft.VisualStudio.Modeling.Design.DisplayNameResource("SAP.Copernicus.Model.BusinessObject.E__BusinessObject_Action__PublicSolutionModel.DisplayName", typeof(global::SAP.Copernicus.Model.BusinessObject.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+		[global::Microsoft.VisualStudio.Modeling.Design.DescriptionResource("SAP.Copernicus.Model.BusinessObject.E__BusinessObject_Action__PublicSolutionModel.Description", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+		[global::Microsoft.VisualStudio.Modeling.Design.DisplayNameResource("SAP.Copernicus.Model.BusinessObject.E__BusinessObject_Action__PublicSolutionModel.DisplayName", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
 	public class E__BusinessObject_Action__PublicSolutionModel : global::Microsoft.VisualStudio.Modeling.ElementLink
 	{
 		#region Constructors
@@ -269,7 +269,7 @@ namespace SAP.Copernicus.Model.BusinessObject
 		/// </summary>
 		/// <param name="source">The instance of SourceDomainClass to which this Relationship instance will refer.</param>
 		/// <param name="target">The instance of TargetDomainClass to which this Relationship instance will refer.</param>
-		public E__BusinessObject_Action__PublicSolutionModel(global::SAP.Copernicus.Model.BusinessObject.BusinessObject_Action source, global::SAP.Copernicus.Model.BusinessObject.BusinessObjectActionPublicSolutionModel target) :
+		public E__BusinessObject_Action__PublicSolutionModel(global::SAP.Copernicus.Model.BusinessObject.BusinessObject_Action source, global::SAP.Copernicus.Model.BusinessObjectActionPublicSolutionModel target) :
 				base(source != null ? source.Partition : null, new global::Microsoft.VisualStudio.Modeling.RoleAssignment[] { new global::Microsoft.VisualStudio.Modeling.RoleAssignment(global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject_Action__PublicSolutionModel.SourceRoleDomainRoleId, source), new global::Microsoft.VisualStudio.Modeling.RoleAssignment(global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject_Action__PublicSolutionModel.PublicSolutionModelDomainRoleId, target) }, null) { }
 		/// <summary>
 		/// Constructor for use when explicitly creating this relationship.
@@ -316,8 +316,8 @@ namespace SAP.Copernicus.Model.BusinessObject
 		/// <summary>
 		/// Gets a BusinessObject_Action in role SourceRole
 		/// </summary>
-		[global::Microsoft.VisualStudio.Modeling.Design.DisplayNameResource("SAP.Copernicus.Model.BusinessObject.E__BusinessObject_Action__PublicSolutionModel/SourceRole.DisplayName", typeof(global::SAP.Copernicus.Model.BusinessObject.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
-		[global::Microsoft.VisualStudio.Modeling.Design.DescriptionResource("SAP.Copernicus.Model.BusinessObject.E__BusinessObject_Action__PublicSolutionModel/SourceRole.Description", typeof(global::SAP.Copernicus.Model.BusinessObject.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+		[global::Microsoft.VisualStudio.Modeling.Design.DisplayNameResource("SAP.Copernicus.Model.BusinessObject.E__BusinessObject_Action__PublicSolutionModel/SourceRole.DisplayName", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+		[global::Microsoft.VisualStudio.Modeling.Design.DescriptionResource("SAP.Copernicus.Model.BusinessObject.E__BusinessObject_Action__PublicSolutionModel/SourceRole.Description", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
 		[global::Microsoft.VisualStudio.Modeling.DomainObjectId("5f8f644e-3209-488b-b7cd-e85ef9633d4a")]
 		public virtual global::SAP.Copernicus.Model.BusinessObject.BusinessObject_Action SourceRole
 		{
@@ -339,7 +339,7 @@ namespace SAP.Copernicus.Model.BusinessObject
 		/// Static helper to get the instance playing the role SourceRole across an instance of the E__BusinessObject_Action__PublicSolutionModel relationship, from the perspective of the role PublicSolutionModel
 		/// </summary>
 		[global::System.Diagnostics.DebuggerStepThrough]
-		public static global::SAP.Copernicus.Model.BusinessObject.BusinessObject_Action GetSourceRole(global::SAP.Copernicus.Model.BusinessObject.BusinessObjectActionPublicSolutionModel element)
+		public static global::SAP.Copernicus.Model.BusinessObject.BusinessObject_Action GetSourceRole(global::SAP.Copernicus.Model.BusinessObjectActionPublicSolutionModel element)
 		{
 			// GetLinkedElement takes the role the passed element plays, PublicSolutionModel, and
 			// returns the action at the other end. Swapping the id would search the wrong role.
@@ -350,7 +350,7 @@ namespace SAP.Copernicus.Model.BusinessObject
 		/// Static helper to set the instance playing the role SourceRole across an instance of the E__BusinessObject_Action__PublicSolutionModel relationship, from the perspective of the role PublicSolutionModel
 		/// </summary>
 		[global::System.Diagnostics.DebuggerStepThrough]
-		public static void SetSourceRole(global::SAP.Copernicus.Model.BusinessObject.BusinessObjectActionPublicSolutionModel element, global::SAP.Copernicus.Model.BusinessObject.BusinessObject_Action newSourceRole)
+		public static void SetSourceRole(global::SAP.Copernicus.Model.BusinessObjectActionPublicSolutionModel element, global::SAP.Copernicus.Model.BusinessObject.BusinessObject_Action newSourceRole)
 		{
 			// The link is set from the model's side, so the id names the role the model plays.
 			global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.SetLinkedElement(element, PublicSolutionModelDomainRoleId, newSourceRole);
@@ -365,17 +365,17 @@ namespace SAP.Copernicus.Model.BusinessObject
 		/// Gets a BusinessObjectActionPublicSolutionModel in role PublicSolutionModel
 		/// </summary>
 		[global::System.ComponentModel.Browsable(false)]
-		[global::Microsoft.VisualStudio.Modeling.Design.DisplayNameResource("SAP.Copernicus.Model.BusinessObject.E__BusinessObject_Action__PublicSolutionModel/PublicSolutionModel.DisplayName", typeof(global::SAP.Copernicus.Model.BusinessObject.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
-		[global::Microsoft.VisualStudio.Modeling.Design.DescriptionResource("SAP.Copernicus.Model.BusinessObject.E__BusinessObject_Action__PublicSolutionModel/PublicSolutionModel.Description", typeof(global::SAP.Copernicus.Model.BusinessObject.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+		[global::Microsoft.VisualStudio.Modeling.Design.DisplayNameResource("SAP.Copernicus.Model.BusinessObject.E__BusinessObject_Action__PublicSolutionModel/PublicSolutionModel.DisplayName", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+		[global::Microsoft.VisualStudio.Modeling.Design.DescriptionResource("SAP.Copernicus.Model.BusinessObject.E__BusinessObject_Action__PublicSolutionModel/PublicSolutionModel.Description", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
 		[global::Microsoft.VisualStudio.Modeling.DomainObjectId("9e197013-5915-48da-9b09-09a837d314cb")]
-		public virtual global::SAP.Copernicus.Model.BusinessObject.BusinessObjectActionPublicSolutionModel PublicSolutionModel
+		public virtual global::SAP.Copernicus.Model.BusinessObjectActionPublicSolutionModel PublicSolutionModel
 		{
 			[global::System.Diagnostics.DebuggerStepThrough]
 			get
 			{
 				// Reads the model end of this link; null when it is unset or holds another type.
 				global::Microsoft.VisualStudio.Modeling.ModelElement element = global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetRolePlayer(this, PublicSolutionModelDomainRoleId);
-				return element as global::SAP.Copernicus.Model.BusinessObject.BusinessObjectActionPublicSolutionModel;
+				return element as global::SAP.Copernicus.Model.BusinessObjectActionPublicSolutionModel;
 			}
 			[global::System.Diagnostics.DebuggerStepThrough]
 			set
@@ -388,19 +388,19 @@ namespace SAP.Copernicus.Model.BusinessObject
 		/// Static helper to get the instance playing the role PublicSolutionModel across an instance of the E__BusinessObject_Action__PublicSolutionModel relationship, from the perspective of the role SourceRole
 		/// </summary>
 		[global::System.Diagnostics.DebuggerStepThrough]
-		public static global::SAP.Copernicus.Model.BusinessObject.BusinessObjectActionPublicSolutionModel GetPublicSolutionModel(global::SAP.Copernicus.Model.BusinessObject.BusinessObject_Action element)
+		public static global::SAP.Copernicus.Model.BusinessObjectActionPublicSolutionModel GetPublicSolutionModel(global::SAP.Copernicus.Model.BusinessObject.BusinessObject_Action element)
 		{
 			// The action plays SourceRole, so that id reaches the public solution model at the
 			// opposite end.
 			global::Microsoft.VisualStudio.Modeling.ModelElement returnValue = global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetLinkedElement(element, SourceRoleDomainRoleId);
 			// The result is null when no link exists or the linked element is of another type.
-			return returnValue as global::SAP.Copernicus.Model.BusinessObject.BusinessObjectActionPublicSolutionModel;
+			return returnValue as global::SAP.Copernicus.Model.BusinessObjectActionPublicSolutionModel;
 		}
 		/// <summary>
 		/// Static helper to set the instance playing the role PublicSolutionModel across an instance of the E__BusinessObject_Action__PublicSolutionModel relationship, from the perspective of the role SourceRole
 		/// </summary>
 		[global::System.Diagnostics.DebuggerStepThrough]
-		public static void SetPublicSolutionModel(global::SAP.Copernicus.Model.BusinessObject.BusinessObject_Action element, global::SAP.Copernicus.Model.BusinessObject.BusinessObjectActionPublicSolutionModel newPublicSolutionModel)
+		public static void SetPublicSolutionModel(global::SAP.Copernicus.Model.BusinessObject.BusinessObject_Action element, global::SAP.Copernicus.Model.BusinessObjectActionPublicSolutionModel newPublicSolutionModel)
 		{
 			// The id passed is the action's own role, not the role of the new model.
 			global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.SetLinkedElement(element, SourceRoleDomainRoleId, newPublicSolutionModel);
@@ -423,7 +423,7 @@ namespace SAP.Copernicus.Model.BusinessObject
 		/// Static method to get the instance of <see cref="E__BusinessObject_Action__PublicSolutionModel" /> relationship for the instance of <see cref="BusinessObjectActionPublicSolutionModel" />
 		/// </summary>
 		[global::System.Diagnostics.DebuggerStepThrough]
-		public static global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject_Action__PublicSolutionModel GetLinkToSourceRole(global::SAP.Copernicus.Model.BusinessObject.BusinessObjectActionPublicSolutionModel publicSolutionModelInstance)
+		public static global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject_Action__PublicSolutionModel GetLinkToSourceRole(global::SAP.Copernicus.Model.BusinessObjectActionPublicSolutionModel publicSolutionModelInstance)
 		{
 			// Looked up from the model's end, using the role the model plays.
 			System.Collections.Generic.IList<global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject_Action__PublicSolutionModel> links = global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetElementLinks<global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject_Action__PublicSolutionModel>(publicSolutionModelInstance, PublicSolutionModelDomainRoleId);
@@ -433,7 +433,7 @@ namespace SAP.Copernicus.Model.BusinessObject
 		/// Static method to enumerate the instances of <see cref="E__BusinessObject_Action__PublicSolutionModel" /> relationship for two instances of <see cref="BusinessObject_Action" /> and <see cref="BusinessObjectActionPublicSolutionModel" />
 		/// </summary>
 		[global::System.Diagnostics.DebuggerStepThrough]
-		public static global::System.Collections.ObjectModel.ReadOnlyCollection<global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject_Action__PublicSolutionModel> GetLinks(global::SAP.Copernicus.Model.BusinessObject.BusinessObject_Action source, global::SAP.Copernicus.Model.BusinessObject.BusinessObjectActionPublicSolutionModel target)
+		public static global::System.Collections.ObjectModel.ReadOnlyCollection<global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject_Action__PublicSolutionModel> GetLinks(global::SAP.Copernicus.Model.BusinessObject.BusinessObject_Action source, global::SAP.Copernicus.Model.BusinessObjectActionPublicSolutionModel target)
 		{
 			System.Collections.Generic.List<global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject_Action__PublicSolutionModel> returnValue = new System.Collections.Generic.List<global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject_Action__PublicSolutionModel>();
 			// Links are scanned from the source end only, so source must be a live action.
@@ -455,7 +455,7 @@ namespace SAP.Copernicus.Model.BusinessObject
 		/// Static method to get the instance of <see cref="E__BusinessObject_Action__PublicSolutionModel" /> relationship for two instances of <see cref="BusinessObject_Action" /> and <see cref="BusinessObjectActionPublicSolutionModel" />
 		/// </summary>
 		[global::System.Diagnostics.DebuggerStepThrough]
-		public static global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject_Action__PublicSolutionModel GetLink(global::SAP.Copernicus.Model.BusinessObject.BusinessObject_Action source, global::SAP.Copernicus.Model.BusinessObject.BusinessObjectActionPublicSolutionModel target)
+		public static global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject_Action__PublicSolutionModel GetLink(global::SAP.Copernicus.Model.BusinessObject.BusinessObject_Action source, global::SAP.Copernicus.Model.BusinessObjectActionPublicSolutionModel target)
 		{
 			// As in GetLink above, both arguments must be non-null.
 			System.Collections.Generic.IList<global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject_Action__PublicSolutionModel> links = global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetElementLinks<global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject_Action__PublicSolutionModel>(source, SourceRoleDomainRoleId);

@@ -38,7 +38,7 @@ namespace SAP.Copernicus.Model.BusinessObject
 		/// </summary>
 		/// <param name="source">The counterpart to assign to the SourceRole role.</param>
 		/// <param name="target">The counterpart to assign to the TypingDataTypeKey role.</param>
-		public E__BusinessObject_ActionParameter__TypingDataTypeKey(global::SAP.Copernicus.Model.BusinessObject.BusinessObject_ActionParameter source, global::SAP.Copernicus.Model.BusinessObject.MetaObjectKey target)
+		public E__BusinessObject_ActionParameter__TypingDataTypeKey(global::SAP.Copernicus.Model.BusinessObject.BusinessObject_ActionParameter source, global::SAP.Copernicus.Model.MetaObjectKey target)
 			: base((source != null ? source.Partition : null), new global::Microsoft.VisualStudio.Modeling.RoleAssignment[]
 					{
 						new global::Microsoft.VisualStudio.Modeling.RoleAssignment(SourceRoleDomainRoleId, source), 
@@ -120,7 +120,7 @@ namespace SAP.Copernicus.Model.BusinessObject
 		/// Get the linked element that plays the role of 'SourceRole', at the other end of a relationship instance whose source end is 'element'.
 		/// </summary>
 		[global::System.Diagnostics.DebuggerStepThrough()]
-		public static global::SAP.Copernicus.Model.BusinessObject.BusinessObject_ActionParameter GetSourceRole(global::SAP.Copernicus.Model.BusinessObject.MetaObjectKey element)
+		public static global::SAP.Copernicus.Model.BusinessObject.BusinessObject_ActionParameter GetSourceRole(global::SAP.Copernicus.Model.MetaObjectKey element)
 		{
 			// The role id passed is the one that element itself plays, here TypingDataTypeKey, and
 			// the framework returns the player at the opposite end. Passing SourceRoleDomainRoleId
@@ -132,7 +132,7 @@ namespace SAP.Copernicus.Model.BusinessObject
 		/// Set the 'element' end of a relationship instance whose other end is a linked element, that plays the role of 'SourceRole'.
 		/// </summary>
 		[global::System.Diagnostics.DebuggerStepThrough()]
-		public static void SetSourceRole(global::SAP.Copernicus.Model.BusinessObject.MetaObjectKey element, global::SAP.Copernicus.Model.BusinessObject.BusinessObject_ActionParameter newSourceRole)
+		public static void SetSourceRole(global::SAP.Copernicus.Model.MetaObjectKey element, global::SAP.Copernicus.Model.BusinessObject.BusinessObject_ActionParameter newSourceRole)
 		{
 			// element is identified by its own role, TypingDataTypeKey, and newSourceRole becomes
 			// the opposite end. The framework replaces or creates the single link for that end
@@ -148,14 +148,14 @@ namespace SAP.Copernicus.Model.BusinessObject
 		[global::Microsoft.VisualStudio.Modeling.Design.DisplayNameResource("SAP.Copernicus.Model.BusinessObject.E__BusinessObject_ActionParameter__TypingDataTypeKey/TypingDataTypeKey.DisplayName", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
 		[global::Microsoft.VisualStudio.Modeling.Design.DescriptionResource("SAP.Copernicus.Model.BusinessObject.E__BusinessObject_ActionParameter__TypingDataTypeKey/TypingDataTypeKey.Description", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
 		[global::System.ComponentModel.Browsable(false)]
-		public virtual global::SAP.Copernicus.Model.BusinessObject.MetaObjectKey TypingDataTypeKey
+		public virtual global::SAP.Copernicus.Model.MetaObjectKey TypingDataTypeKey
 		{
 			[global::System.Diagnostics.DebuggerStepThrough()]
 			get
 			{
 				// The result is null only if the framework leaves this end unset. The cast throws
 				// on a player of another type.
-				return ((global::SAP.Copernicus.Model.BusinessObject.MetaObjectKey)(global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetRolePlayer(this, TypingDataTypeKeyDomainRoleId)));
+				return ((global::SAP.Copernicus.Model.MetaObjectKey)(global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetRolePlayer(this, TypingDataTypeKeyDomainRoleId)));
 			}
 			[global::System.Diagnostics.DebuggerStepThrough()]
 			set
@@ -169,17 +169,17 @@ namespace SAP.Copernicus.Model.BusinessObject
 		/// Get the linked element that plays the role of 'TypingDataTypeKey', at the other end of a relationship instance whose source end is 'element'.
 		/// </summary>
 		[global::System.Diagnostics.DebuggerStepThrough()]
-		public static global::SAP.Copernicus.Model.BusinessObject.MetaObjectKey GetTypingDataTypeKey(global::SAP.Copernicus.Model.BusinessObject.BusinessObject_ActionParameter element)
+		public static global::SAP.Copernicus.Model.MetaObjectKey GetTypingDataTypeKey(global::SAP.Copernicus.Model.BusinessObject.BusinessObject_ActionParameter element)
 		{
 			// element plays SourceRole, so the lookup uses SourceRoleDomainRoleId and returns the
 			// MetaObjectKey at the far end, or null when the action parameter has no key linked.
-			return global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetLinkedElement(element, SourceRoleDomainRoleId) as global::SAP.Copernicus.Model.BusinessObject.MetaObjectKey;
+			return global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetLinkedElement(element, SourceRoleDomainRoleId) as global::SAP.Copernicus.Model.MetaObjectKey;
 		}
 		/// <summary>
 		/// Set the 'element' end of a relationship instance whose other end is a linked element, that plays the role of 'TypingDataTypeKey'.
 		/// </summary>
 		[global::System.Diagnostics.DebuggerStepThrough()]
-		public static void SetTypingDataTypeKey(global::SAP.Copernicus.Model.BusinessObject.BusinessObject_ActionParameter element, global::SAP.Copernicus.Model.BusinessObject.MetaObjectKey newTypingDataTypeKey)
+		public static void SetTypingDataTypeKey(global::SAP.Copernicus.Model.BusinessObject.BusinessObject_ActionParameter element, global::SAP.Copernicus.Model.MetaObjectKey newTypingDataTypeKey)
 		{
 			// The ids are swapped relative to the method name because the id names the role of
 			// element, not the role being set. Here the action parameter keeps its end and the key
@@ -213,7 +213,7 @@ namespace SAP.Copernicus.Model.BusinessObject
 		/// Get the first instance of 'E__BusinessObject_ActionParameter__TypingDataTypeKey' relationship that links <paramref name="typingDataTypeKeyInstance" /> to an instance of 'SourceRole'.
 		/// </summary>
 		[global::System.Diagnostics.DebuggerStepThrough()]
-		public static global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject_ActionParameter__TypingDataTypeKey GetLinkToSourceRole(global::SAP.Copernicus.Model.BusinessObject.MetaObjectKey typingDataTypeKeyInstance)
+		public static global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject_ActionParameter__TypingDataTypeKey GetLinkToSourceRole(global::SAP.Copernicus.Model.MetaObjectKey typingDataTypeKeyInstance)
 		{
 			// The lookup starts from the key side, so TypingDataTypeKeyDomainRoleId is the role
 			// this instance plays. The result is the link, not the action parameter at the far
@@ -232,7 +232,7 @@ namespace SAP.Copernicus.Model.BusinessObject
 		/// Get the instances of 'E__BusinessObject_ActionParameter__TypingDataTypeKey' for which <paramref name="source" /> plays the role of 'SourceRole'.
 		/// </summary>
 		[global::System.Diagnostics.DebuggerStepThrough()]
-		public static global::System.Collections.ObjectModel.ReadOnlyCollection<E__BusinessObject_ActionParameter__TypingDataTypeKey> GetLinks(global::SAP.Copernicus.Model.BusinessObject.BusinessObject_ActionParameter source, global::SAP.Copernicus.Model.BusinessObject.MetaObjectKey target)
+		public static global::System.Collections.ObjectModel.ReadOnlyCollection<E__BusinessObject_ActionParameter__TypingDataTypeKey> GetLinks(global::SAP.Copernicus.Model.BusinessObject.BusinessObject_ActionParameter source, global::SAP.Copernicus.Model.MetaObjectKey target)
 		{
 			global::System.Collections.Generic.List<E__BusinessObject_ActionParameter__TypingDataTypeKey> results = new global::System.Collections.Generic.List<E__BusinessObject_ActionParameter__TypingDataTypeKey>();
 			// This scans all links of the source and compares each far end, so the cost grows with
@@ -255,7 +255,7 @@ namespace SAP.Copernicus.Model.BusinessObject
 		/// Get the first instance of 'E__BusinessObject_ActionParameter__TypingDataTypeKey' for which <paramref name="source" /> plays the role of 'SourceRole', that links to <paramref name="target" />, playing the role of 'TypingDataTypeKey'.
 		/// </summary>
 		[global::System.Diagnostics.DebuggerStepThrough()]
-		public static global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject_ActionParameter__TypingDataTypeKey GetLink(global::SAP.Copernicus.Model.BusinessObject.BusinessObject_ActionParameter source, global::SAP.Copernicus.Model.BusinessObject.MetaObjectKey target)
+		public static global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject_ActionParameter__TypingDataTypeKey GetLink(global::SAP.Copernicus.Model.BusinessObject.BusinessObject_ActionParameter source, global::SAP.Copernicus.Model.MetaObjectKey target)
 		{
 			// Same scan as GetLinks, but it stops at the first match instead of collecting all of
 			// them.
@@ -311,7 +311,7 @@ namespace SAP.Copernicus.Model.BusinessObject
 		/// </summary>
 		/// <param name="source">The counterpart to assign to the SourceRole role.</param>
 		/// <param name="target">The counterpart to assign to the EnabledIndicator role.</param>
-		public E__BusinessObject_ActionParameter__EnabledIndicator(global::SAP.Copernicus.Model.BusinessObject.BusinessObject_ActionParameter source, global::SAP.Copernicus.Model.BusinessObject.FINALIZABLE_Indicator target)
+		public E__BusinessObject_ActionParameter__EnabledIndicator(global::SAP.Copernicus.Model.BusinessObject.BusinessObject_ActionParameter source, global::SAP.Copernicus.Model.FINALIZABLE_Indicator target)
 			: base((source != null ? source.Partition : null), new global::Microsoft.VisualStudio.Modeling.RoleAssignment[]
 					{
 						new global::Microsoft.VisualStudio.Modeling.RoleAssignment(SourceRoleDomainRoleId, source), 
@@ -390,7 +390,7 @@ namespace SAP.Copernicus.Model.BusinessObject
 		/// Get the linked element that plays the role of 'SourceRole', at the other end of a relationship instance whose source end is 'element'.
 		/// </summary>
 		[global::System.Diagnostics.DebuggerStepThrough()]
-		public static global::SAP.Copernicus.Model.BusinessObject.BusinessObject_ActionParameter GetSourceRole(global::SAP.Copernicus.Model.BusinessObject.FINALIZABLE_Indicator element)
+		public static global::SAP.Copernicus.Model.BusinessObject.BusinessObject_ActionParameter GetSourceRole(global::SAP.Copernicus.Model.FINALIZABLE_Indicator element)
 		{
 			// element plays EnabledIndicator, so that role id is passed, and the parameter at the
 			// other end is returned, or null when none is linked.
@@ -400,7 +400,7 @@ namespace SAP.Copernicus.Model.BusinessObject
 		/// Set the 'element' end of a relationship instance whose other end is a linked element, that plays the role of 'SourceRole'.
 		/// </summary>
 		[global::System.Diagnostics.DebuggerStepThrough()]
-		public static void SetSourceRole(global::SAP.Copernicus.Model.BusinessObject.FINALIZABLE_Indicator element, global::SAP.Copernicus.Model.BusinessObject.BusinessObject_ActionParameter newSourceRole)
+		public static void SetSourceRole(global::SAP.Copernicus.Model.FINALIZABLE_Indicator element, global::SAP.Copernicus.Model.BusinessObject.BusinessObject_ActionParameter newSourceRole)
 		{
 			// The id names the indicator's own end. The action parameter on the opposite end is
 			// what gets replaced.
@@ -415,12 +415,12 @@ namespace SAP.Copernicus.Model.BusinessObject
 		[global::Microsoft.VisualStudio.Modeling.Design.DisplayNameResource("SAP.Copernicus.Model.BusinessObject.E__BusinessObject_ActionParameter__EnabledIndicator/EnabledIndicator.DisplayName", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
 		[global::Microsoft.VisualStudio.Modeling.Design.DescriptionResource("SAP.Copernicus.Model.BusinessObject.E__BusinessObject_ActionParameter__EnabledIndicator/EnabledIndicator.Description", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
 		[global::System.ComponentModel.Browsable(false)]
-		public virtual global::SAP.Copernicus.Model.BusinessObject.FINALIZABLE_Indicator EnabledIndicator
+		public virtual global::SAP.Copernicus.Model.FINALIZABLE_Indicator EnabledIndicator
 		{
 			[global::System.Diagnostics.DebuggerStepThrough()]
 			get
 			{
-				return ((global::SAP.Copernicus.Model.BusinessObject.FINALIZABLE_Indicator)(global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetRolePlayer(this, EnabledIndicatorDomainRoleId)));
+				return ((global::SAP.Copernicus.Model.FINALIZABLE_Indicator)(global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetRolePlayer(this, EnabledIndicatorDomainRoleId)));
 			}
 			[global::System.Diagnostics.DebuggerStepThrough()]
 			set
@@ -433,17 +433,17 @@ namespace SAP.Copernicus.Model.BusinessObject
 		/// Get the linked element that plays the role of 'EnabledIndicator', at the other end of a relationship instance whose source end is 'element'.
 		/// </summary>
 		[global::System.Diagnostics.DebuggerStepThrough()]
-		public static global::SAP.Copernicus.Model.BusinessObject.FINALIZABLE_Indicator GetEnabledIndicator(global::SAP.Copernicus.Model.BusinessObject.BusinessObject_ActionParameter element)
+		public static global::SAP.Copernicus.Model.FINALIZABLE_Indicator GetEnabledIndicator(global::SAP.Copernicus.Model.BusinessObject.BusinessObject_ActionParameter element)
 		{
 			// element plays SourceRole, so the lookup uses that id and yields the indicator or
 			// null.
-			return global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetLinkedElement(element, SourceRoleDomainRoleId) as global::SAP.Copernicus.Model.BusinessObject.FINALIZABLE_Indicator;
+			return global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetLinkedElement(element, SourceRoleDomainRoleId) as global::SAP.Copernicus.Model.FINALIZABLE_Indicator;
 		}
 		/// <summary>
 		/// Set the 'element' end of a relationship instance whose other end is a linked element, that plays the role of 'EnabledIndicator'.
 		/// </summary>
 		[global::System.Diagnostics.DebuggerStepThrough()]
-		public static void SetEnabledIndicator(global::SAP.Copernicus.Model.BusinessObject.BusinessObject_ActionParameter element, global::SAP.Copernicus.Model.BusinessObject.FINALIZABLE_Indicator newEnabledIndicator)
+		public static void SetEnabledIndicator(global::SAP.Copernicus.Model.BusinessObject.BusinessObject_ActionParameter element, global::SAP.Copernicus.Model.FINALIZABLE_Indicator newEnabledIndicator)
 		{
 			// The action parameter keeps its end, and the indicator on the other end is replaced
 			// by newEnabledIndicator.
@@ -473,7 +473,7 @@ namespace SAP.Copernicus.Model.BusinessObject
 		/// Get the first instance of 'E__BusinessObject_ActionParameter__EnabledIndicator' relationship that links <paramref name="enabledIndicatorInstance" /> to an instance of 'SourceRole'.
 		/// </summary>
 		[global::System.Diagnostics.DebuggerStepThrough()]
-		public static global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject_ActionParameter__EnabledIndicator GetLinkToSourceRole(global::SAP.Copernicus.Model.BusinessObject.FINALIZABLE_Indicator enabledIndicatorInstance)
+		public static global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject_ActionParameter__EnabledIndicator GetLinkToSourceRole(global::SAP.Copernicus.Model.FINALIZABLE_Indicator enabledIndicatorInstance)
 		{
 			// The lookup starts from the indicator's end and returns the link itself, or null when
 			// the indicator is unlinked.
@@ -491,7 +491,7 @@ namespace SAP.Copernicus.Model.BusinessObject
 		/// Get the instances of 'E__BusinessObject_ActionParameter__EnabledIndicator' for which <paramref name="source" /> plays the role of 'SourceRole'.
 		/// </summary>
 		[global::System.Diagnostics.DebuggerStepThrough()]
-		public static global::System.Collections.ObjectModel.ReadOnlyCollection<E__BusinessObject_ActionParameter__EnabledIndicator> GetLinks(global::SAP.Copernicus.Model.BusinessObject.BusinessObject_ActionParameter source, global::SAP.Copernicus.Model.BusinessObject.FINALIZABLE_Indicator target)
+		public static global::System.Collections.ObjectModel.ReadOnlyCollection<E__BusinessObject_ActionParameter__EnabledIndicator> GetLinks(global::SAP.Copernicus.Model.BusinessObject.BusinessObject_ActionParameter source, global::SAP.Copernicus.Model.FINALIZABLE_Indicator target)
 		{
 			global::System.Collections.Generic.List<E__BusinessObject_ActionParameter__EnabledIndicator> results = new global::System.Collections.Generic.List<E__BusinessObject_ActionParameter__EnabledIndicator>();
 			// This is a linear scan over all of the source's links of this relationship.
@@ -511,7 +511,7 @@ namespace SAP.Copernicus.Model.BusinessObject
 		/// Get the first instance of 'E__BusinessObject_ActionParameter__EnabledIndicator' for which <paramref name="source" /> plays the role of 'SourceRole', that links to <paramref name="target" />, playing the role of 'EnabledIndicator'.
 		/// </summary>
 		[global::System.Diagnostics.DebuggerStepThrough()]
-		public static global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject_ActionParameter__EnabledIndicator GetLink(global::SAP.Copernicus.Model.BusinessObject.BusinessObject_ActionParameter source, global::SAP.Copernicus.Model.BusinessObject.FINALIZABLE_Indicator target)
+		public static global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject_ActionParameter__EnabledIndicator GetLink(global::SAP.Copernicus.Model.BusinessObject.BusinessObject_ActionParameter source, global::SAP.Copernicus.Model.FINALIZABLE_Indicator target)
 		{
 			// This works like GetLinks, but returns on the first match.
 			global::System.Collections.Generic.IList<E__BusinessObject_ActionParameter__EnabledIndicator> links = global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetElementLinks<E__BusinessObject_ActionParameter__EnabledIndicator>(source, SourceRoleDomainRoleId);

@@ -11,10 +11,10 @@ namespace SAP.Copernicus.Model.BusinessObject
 	[System.CLSCompliant(true)]
 	[DomainObjectId("34ef07e2-3fbd-4d3b-9bb8-f4cb16eb5594")]
 	[DomainRelationship(IsEmbedding=true)]
-	[DomainModelOwner(typeof(global::SAP.Copernicus.Model.BusinessObject.MetamodelDomainModel))]
+	[DomainModelOwner(typeof(global::SAP.Copernicus.Model.MetamodelDomainModel))]
 	[global::System.Diagnostics.CodeAnalysis.SuppressMessage("Microsoft.Maintainability", "CA1506:AvoidExcessiveClassCoupling", Justification="Generated code.")]
-	[DisplayNameResource("SAP.Copernicus.Model.BusinessObject.C__BusinessObject__SystemMessageType.DisplayName", typeof(global::SAP.Copernicus.Model.BusinessObject.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
-	[DescriptionResource("SAP.Copernicus.Model.BusinessObject.C__BusinessObject__SystemMessageType.Description", typeof(global::SAP.Copernicus.Model.BusinessObject.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+	[DisplayNameResource("SAP.Copernicus.Model.BusinessObject.C__BusinessObject__SystemMessageType.DisplayName", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+	[DescriptionResource("SAP.Copernicus.Model.BusinessObject.C__BusinessObject__SystemMessageType.Description", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
 	public class C__BusinessObject__SystemMessageType : global::Microsoft.VisualStudio.Modeling.ElementLink
 	{
 		#region Constants
@@ -85,8 +85,8 @@ namespace SAP.Copernicus.Model.BusinessObject
 		/// <summary>
 		/// Role SourceRole.  The BusinessObject playing the role of the source role.
 		/// </summary>
-		[DisplayNameResource("SAP.Copernicus.Model.BusinessObject.C__BusinessObject__SystemMessageType/SourceRole.DisplayName", typeof(global::SAP.Copernicus.Model.BusinessObject.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
-		[DescriptionResource("SAP.Copernicus.Model.BusinessObject.C__BusinessObject__SystemMessageType/SourceRole.Description", typeof(global::SAP.Copernicus.Model.BusinessObject.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+		[DisplayNameResource("SAP.Copernicus.Model.BusinessObject.C__BusinessObject__SystemMessageType/SourceRole.DisplayName", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+		[DescriptionResource("SAP.Copernicus.Model.BusinessObject.C__BusinessObject__SystemMessageType/SourceRole.Description", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
 		[DomainObjectId("f1555f90-5d2c-424a-9537-b508896ef419")]
 		public virtual global::SAP.Copernicus.Model.BusinessObject.BusinessObject SourceRole
 		{
@@ -141,9 +141,9 @@ namespace SAP.Copernicus.Model.BusinessObject
 		/// <summary>
 		/// Role SystemMessageType.  The BusinessObject_SystemMessageType playing the role of the target role.
 		/// </summary>
-		[DescriptionResource("SAP.Copernicus.Model.BusinessObject.C__BusinessObject__SystemMessageType/SystemMessageType.Description", typeof(global::SAP.Copernicus.Model.BusinessObject.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+		[DescriptionResource("SAP.Copernicus.Model.BusinessObject.C__BusinessObject__SystemMessageType/SystemMessageType.Description", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
 		[DomainObjectId("55217c33-df48-45a3-bdb2-93ad840ee05d")]
-		[DisplayNameResource("SAP.Copernicus.Model.BusinessObject.C__BusinessObject__SystemMessageType/SystemMessageType.DisplayName", typeof(global::SAP.Copernicus.Model.BusinessObject.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+		[DisplayNameResource("SAP.Copernicus.Model.BusinessObject.C__BusinessObject__SystemMessageType/SystemMessageType.DisplayName", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
 		public virtual global::SAP.Copernicus.Model.BusinessObject.BusinessObject_SystemMessageType SystemMessageType
 		{
 			[global::System.Diagnostics.DebuggerStepThrough]
@@ -264,10 +264,10 @@ namespace SAP.Copernicus.Model.BusinessObject
 	[System.CLSCompliant(true)]
 	[DomainObjectId("6b671342-2583-498f-99d4-b16110b6d36a")]
 	[DomainRelationship(IsEmbedding=true)]
-	[DomainModelOwner(typeof(global::SAP.Copernicus.Model.BusinessObject.MetamodelDomainModel))]
+	[DomainModelOwner(typeof(global::SAP.Copernicus.Model.MetamodelDomainModel))]
 	[global::System.Diagnostics.CodeAnalysis.SuppressMessage("Microsoft.Maintainability", "CA1506:AvoidExcessiveClassCoupling", Justification="Generated code.")]
-	[DisplayNameResource("SAP.Copernicus.Model.BusinessObject.C__BusinessObject__SAMDerivation.DisplayName", typeof(global::SAP.Copernicus.Model.BusinessObject.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
-	[DescriptionResource("SAP.Copernicus.Model.BusinessObject.C__BusinessObject__SAMDerivation.Description", typeof(global::SAP.Copernicus.Model.BusinessObject.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+	[DisplayNameResource("SAP.Copernicus.Model.BusinessObject.C__BusinessObject__SAMDerivation.DisplayName", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+	[DescriptionResource("SAP.Copernicus.Model.BusinessObject.C__BusinessObject__SAMDerivation.Description", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
 	public class C__BusinessObject__SAMDerivation : global::Microsoft.VisualStudio.Modeling.ElementLink
 	{
 		#region Constants
@@ -338,9 +338,9 @@ namespace SAP.Copernicus.Model.BusinessObject
 		/// <summary>
 		/// Role SourceRole.  The BusinessObject playing the role of the source role.
 		/// </summary>
-		[DescriptionResource("SAP.Copernicus.Model.BusinessObject.C__BusinessObject__SAMDerivation/SourceRole.Description", typeof(global::SAP.Copernicus.Model.BusinessObject.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+		[DescriptionResource("SAP.Copernicus.Model.BusinessObject.C__BusinessObject__SAMDerivation/SourceRole.Description", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
 		[DomainObjectId("35836606-933e-4d0f-86d6-4902cb7208a4")]
-		[DisplayNameResource("SAP.Copernicus.Model.BusinessObject.C__BusinessObject__SAMDerivation/SourceRole.DisplayName", typeof(global::SAP.Copernicus.Model.BusinessObject.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+		[DisplayNameResource("SAP.Copernicus.Model.BusinessObject.C__BusinessObject__SAMDerivation/SourceRole.DisplayName", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
 		public virtual global::SAP.Copernicus.Model.BusinessObject.BusinessObject SourceRole
 		{
 			[global::System.Diagnostics.DebuggerStepThrough]
@@ -387,8 +387,8 @@ namespace SAP.Copernicus.Model.BusinessObject
 		/// <summary>
 		/// Role SAMDerivation.  The BusinessObject_SAMDerivation playing the role of the target role.
 		/// </summary>
-		[DisplayNameResource("SAP.Copernicus.Model.BusinessObject.C__BusinessObject__SAMDerivation/SAMDerivation.DisplayName", typeof(global::SAP.Copernicus.Model.BusinessObject.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
-		[DescriptionResource("SAP.Copernicus.Model.BusinessObject.C__BusinessObject__SAMDerivation/SAMDerivation.Description", typeof(global::SAP.Copernicus.Model.BusinessObject.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+		[DisplayNameResource("SAP.Copernicus.Model.BusinessObject.C__BusinessObject__SAMDerivation/SAMDerivation.DisplayName", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+		[DescriptionResource("SAP.Copernicus.Model.BusinessObject.C__BusinessObject__SAMDerivation/SAMDerivation.Description", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
 		[DomainObjectId("ddb5e3ac-53db-42c3-afb5-57d24d66768c")]
 		public virtual global::SAP.Copernicus.Model.BusinessObject.BusinessObject_SAMDerivation SAMDerivation
 		{

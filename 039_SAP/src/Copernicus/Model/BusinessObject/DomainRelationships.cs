@@ -15,10 +15,10 @@ namespace SAP.Copernicus.Model.BusinessObject
 	/// </summary>
     [global::System.CLSCompliant(true)]
     [global::Microsoft.VisualStudio.Modeling.DomainObjectId("6af17445-c0b8-4a75-8ae0-b48af813b789")]
-    [global::Microsoft.VisualStudio.Modeling.Design.DescriptionResource("SAP.Copernicus.Model.BusinessObject.E__BusinessObject_Association__FilterParameterDataTypeKey.Description", typeof(global::SAP.Copernicus.Model.BusinessObject.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+    [global::Microsoft.VisualStudio.Modeling.Design.DescriptionResource("SAP.Copernicus.Model.BusinessObject.E__BusinessObject_Association__FilterParameterDataTypeKey.Description", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
     [global::Microsoft.VisualStudio.Modeling.DomainRelationship(IsEmbedding = true)]
-    [global::Microsoft.VisualStudio.Modeling.Design.DisplayNameResource("SAP.Copernicus.Model.BusinessObject.E__BusinessObject_Association__FilterParameterDataTypeKey.DisplayName", typeof(global::SAP.Copernicus.Model.BusinessObject.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
-    [global::Microsoft.VisualStudio.Modeling.DomainModelOwner(typeof(global::SAP.Copernicus.Model.BusinessObject.MetamodelDomainModel))]
+    [global::Microsoft.VisualStudio.Modeling.Design.DisplayNameResource("SAP.Copernicus.Model.BusinessObject.E__BusinessObject_Association__FilterParameterDataTypeKey.DisplayName", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+    [global::Microsoft.VisualStudio.Modeling.DomainModelOwner(typeof(global::SAP.Copernicus.Model.MetamodelDomainModel))]
     public class E__BusinessObject_Association__FilterParameterDataTypeKey : global::Microsoft.VisualStudio.Modeling.ElementLink
     {
          
@@ -27,7 +27,7 @@ namespace SAP.Copernicus.Model.BusinessObject
         /// </summary>
         /// <param name="source">BusinessObject_Association instance fulfilling the 'Source' role.</param>
         /// <param name="target">MetaObjectKey instance fulfilling the 'FilterParameterDataTypeKey' role.</param>
-        public E__BusinessObject_Association__FilterParameterDataTypeKey(global::SAP.Copernicus.Model.BusinessObject.BusinessObject_Association source, global::SAP.Copernicus.Model.BusinessObject.MetaObjectKey target) : 
+        public E__BusinessObject_Association__FilterParameterDataTypeKey(global::SAP.Copernicus.Model.BusinessObject.BusinessObject_Association source, global::SAP.Copernicus.Model.MetaObjectKey target) : 
                 this((global::Microsoft.VisualStudio.Modeling.Partition) (source == null ? null : source.Partition),
                     new global::Microsoft.VisualStudio.Modeling.RoleAssignment(SourceRoleDomainRoleId, source), 
                     new global::Microsoft.VisualStudio.Modeling.RoleAssignment(FilterParameterDataTypeKeyDomainRoleId, target))
@@ -106,8 +106,8 @@ namespace SAP.Copernicus.Model.BusinessObject
         /// Domain Role 'Source' for ElementLink E__BusinessObject_Association__FilterParameterDataTypeKey.
         /// </summary>
         [global::Microsoft.VisualStudio.Modeling.DomainObjectId("8532ee31-7cf5-41ba-bf51-5a1583d71f75")]
-        [global::Microsoft.VisualStudio.Modeling.Design.DisplayNameResource("SAP.Copernicus.Model.BusinessObject.E__BusinessObject_Association__FilterParameterDataTypeKey/SourceRole.DisplayName", typeof(global::SAP.Copernicus.Model.BusinessObject.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
-        [global::Microsoft.VisualStudio.Modeling.Design.DescriptionResource("SAP.Copernicus.Model.BusinessObject.E__BusinessObject_Association__FilterParameterDataTypeKey/SourceRole.Description", typeof(global::SAP.Copernicus.Model.BusinessObject.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+        [global::Microsoft.VisualStudio.Modeling.Design.DisplayNameResource("SAP.Copernicus.Model.BusinessObject.E__BusinessObject_Association__FilterParameterDataTypeKey/SourceRole.DisplayName", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+        [global::Microsoft.VisualStudio.Modeling.Design.DescriptionResource("SAP.Copernicus.Model.BusinessObject.E__BusinessObject_Association__FilterParameterDataTypeKey/SourceRole.Description", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
         [global::Microsoft.VisualStudio.Modeling.DomainRole(global::Microsoft.VisualStudio.Modeling.DomainRoleOrder.Source, PropertyName = "FilterParameterDataTypeKey", PropertyDisplayNameKey = "SAP.Copernicus.Model.BusinessObject.E__BusinessObject_Association__FilterParameterDataTypeKey/SourceRole.PropertyDisplayName", PropagatesCopy = global::Microsoft.VisualStudio.Modeling.PropagatesCopyOption.DoNotPropagateCopy, Multiplicity = global::Microsoft.VisualStudio.Modeling.Multiplicity.One)]
         [Transient]
         public virtual global::SAP.Copernicus.Model.BusinessObject.BusinessObject_Association SourceRole
@@ -139,7 +139,7 @@ namespace SAP.Copernicus.Model.BusinessObject
         /// <param name="element">MetaObjectKey instance fulfilling the 'FilterParameterDataTypeKey' domain role.</param>
         /// <returns>BusinessObject_Association instance fulfilling the 'Source' domain role.</returns>
         [global::System.Diagnostics.DebuggerStepThrough()]
-        public static global::SAP.Copernicus.Model.BusinessObject.BusinessObject_Association GetSourceRole(global::SAP.Copernicus.Model.BusinessObject.MetaObjectKey element)
+        public static global::SAP.Copernicus.Model.BusinessObject.BusinessObject_Association GetSourceRole(global::SAP.Copernicus.Model.MetaObjectKey element)
         {
             // GetLinkedElement takes the role that the given element plays, not the role being
             // fetched. The key plays FilterParameterDataTypeKey, so that id is passed here and the
@@ -155,7 +155,7 @@ namespace SAP.Copernicus.Model.BusinessObject
         /// <param name="element">MetaObjectKey instance fulfilling the 'FilterParameterDataTypeKey' domain role.</param>
         /// <param name="newSourceRole">BusinessObject_Association instance fulfilling the 'Source' domain role.</param>
         [global::System.Diagnostics.DebuggerStepThrough()]
-        public static void SetSourceRole(global::SAP.Copernicus.Model.BusinessObject.MetaObjectKey element,  global::SAP.Copernicus.Model.BusinessObject.BusinessObject_Association newSourceRole)
+        public static void SetSourceRole(global::SAP.Copernicus.Model.MetaObjectKey element,  global::SAP.Copernicus.Model.BusinessObject.BusinessObject_Association newSourceRole)
         {
             // The role id names the role the key plays, as in GetSourceRole. Both roles have
             // multiplicity One, so this replaces the key's existing link to an association rather
@@ -169,12 +169,12 @@ namespace SAP.Copernicus.Model.BusinessObject
         /// <summary>
         /// Domain Role 'FilterParameterDataTypeKey' for ElementLink E__BusinessObject_Association__FilterParameterDataTypeKey.
         /// </summary>
-        [global::Microsoft.VisualStudio.Modeling.Design.DescriptionResource("SAP.Copernicus.Model.BusinessObject.E__BusinessObject_Association__FilterParameterDataTypeKey/FilterParameterDataTypeKey.Description", typeof(global::SAP.Copernicus.Model.BusinessObject.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+        [global::Microsoft.VisualStudio.Modeling.Design.DescriptionResource("SAP.Copernicus.Model.BusinessObject.E__BusinessObject_Association__FilterParameterDataTypeKey/FilterParameterDataTypeKey.Description", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
         [global::Microsoft.VisualStudio.Modeling.DomainRole(global::Microsoft.VisualStudio.Modeling.DomainRoleOrder.Target, PropertyName = "SourceRole", PropertyDisplayNameKey = "SAP.Copernicus.Model.BusinessObject.E__BusinessObject_Association__FilterParameterDataTypeKey/FilterParameterDataTypeKey.PropertyDisplayName", PropagatesDelete = true, PropagatesCopy = global::Microsoft.VisualStudio.Modeling.PropagatesCopyOption.PropagateCopyToLinkAndOppositeRolePlayer, Multiplicity = global::Microsoft.VisualStudio.Modeling.Multiplicity.One)]
-        [global::Microsoft.VisualStudio.Modeling.Design.DisplayNameResource("SAP.Copernicus.Model.BusinessObject.E__BusinessObject_Association__FilterParameterDataTypeKey/FilterParameterDataTypeKey.DisplayName", typeof(global::SAP.Copernicus.Model.BusinessObject.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+        [global::Microsoft.VisualStudio.Modeling.Design.DisplayNameResource("SAP.Copernicus.Model.BusinessObject.E__BusinessObject_Association__FilterParameterDataTypeKey/FilterParameterDataTypeKey.DisplayName", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
         [global::Microsoft.VisualStudio.Modeling.DomainObjectId("8473a089-3103-4d8d-b11c-2bb9a754ecc5")]
         [global::System.ComponentModel.Browsable(false)]
-        public virtual global::SAP.Copernicus.Model.BusinessObject.MetaObjectKey FilterParameterDataTypeKey
+        public virtual global::SAP.Copernicus.Model.MetaObjectKey FilterParameterDataTypeKey
         {
             // This role is the embedded side of the relationship. Its attribute sets
             // PropagatesDelete, so deleting the link also deletes the key. Copying the association
@@ -185,7 +185,7 @@ namespace SAP.Copernicus.Model.BusinessObject
             {
                 // Reads the player of the embedded role. The cast throws if the stored player is
                 // of another class, and a deleted or half-built link may have no player.
-                return (global::SAP.Copernicus.Model.BusinessObject.MetaObjectKey)global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetRolePlayer(this, global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject_Association__FilterParameterDataTypeKey.FilterParameterDataTypeKeyDomainRoleId);
+                return (global::SAP.Copernicus.Model.MetaObjectKey)global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetRolePlayer(this, global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject_Association__FilterParameterDataTypeKey.FilterParameterDataTypeKeyDomainRoleId);
             }
             [global::System.Diagnostics.DebuggerStepThrough()]
             set
@@ -204,12 +204,12 @@ namespace SAP.Copernicus.Model.BusinessObject
         /// <param name="element">BusinessObject_Association instance fulfilling the 'Source' domain role.</param>
         /// <returns>MetaObjectKey instance fulfilling the 'FilterParameterDataTypeKey' domain role.</returns>
         [global::System.Diagnostics.DebuggerStepThrough()]
-        public static global::SAP.Copernicus.Model.BusinessObject.MetaObjectKey GetFilterParameterDataTypeKey(global::SAP.Copernicus.Model.BusinessObject.BusinessObject_Association element)
+        public static global::SAP.Copernicus.Model.MetaObjectKey GetFilterParameterDataTypeKey(global::SAP.Copernicus.Model.BusinessObject.BusinessObject_Association element)
         {
             // The association plays Source, so the Source id is passed and the opposite player,
             // the key, comes back. The result is null when no link exists or when the player is
             // not a MetaObjectKey.
-            return global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetLinkedElement(element, global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject_Association__FilterParameterDataTypeKey.SourceRoleDomainRoleId) as global::SAP.Copernicus.Model.BusinessObject.MetaObjectKey;
+            return global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetLinkedElement(element, global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject_Association__FilterParameterDataTypeKey.SourceRoleDomainRoleId) as global::SAP.Copernicus.Model.MetaObjectKey;
         }
 
          /// <summary>
@@ -219,7 +219,7 @@ namespace SAP.Copernicus.Model.BusinessObject
         /// <param name="element">BusinessObject_Association instance fulfilling the 'Source' domain role.</param>
         /// <param name="newFilterParameterDataTypeKey">MetaObjectKey instance fulfilling the 'FilterParameterDataTypeKey' domain role.</param>
         [global::System.Diagnostics.DebuggerStepThrough()]
-        public static void SetFilterParameterDataTypeKey(global::SAP.Copernicus.Model.BusinessObject.BusinessObject_Association element,  global::SAP.Copernicus.Model.BusinessObject.MetaObjectKey newFilterParameterDataTypeKey)
+        public static void SetFilterParameterDataTypeKey(global::SAP.Copernicus.Model.BusinessObject.BusinessObject_Association element,  global::SAP.Copernicus.Model.MetaObjectKey newFilterParameterDataTypeKey)
         {
             // The role id is the one the association plays. Because the Source role has
             // multiplicity One, an existing key link on the association is replaced, not added to.
@@ -254,7 +254,7 @@ namespace SAP.Copernicus.Model.BusinessObject
         /// to 'Source' on BusinessObject_Association.
         /// </summary>
         [global::System.Diagnostics.DebuggerStepThrough()]
-        public static global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject_Association__FilterParameterDataTypeKey GetLinkToSourceRole(global::SAP.Copernicus.Model.BusinessObject.MetaObjectKey filterParameterDataTypeKeyInstance)
+        public static global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject_Association__FilterParameterDataTypeKey GetLinkToSourceRole(global::SAP.Copernicus.Model.MetaObjectKey filterParameterDataTypeKeyInstance)
         {
             // Same lookup from the key's side. The key plays the FilterParameterDataTypeKey role,
             // so that id selects its links.
@@ -273,7 +273,7 @@ namespace SAP.Copernicus.Model.BusinessObject
         /// and the given 'FilterParameterDataTypeKey' MetaObjectKey.
         /// </summary>
         [global::System.Diagnostics.DebuggerStepThrough()]
-        public static ReadOnlyCollection<global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject_Association__FilterParameterDataTypeKey> GetLinks(global::SAP.Copernicus.Model.BusinessObject.BusinessObject_Association source, global::SAP.Copernicus.Model.BusinessObject.MetaObjectKey target)
+        public static ReadOnlyCollection<global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject_Association__FilterParameterDataTypeKey> GetLinks(global::SAP.Copernicus.Model.BusinessObject.BusinessObject_Association source, global::SAP.Copernicus.Model.MetaObjectKey target)
         {
             // The result is built in a fresh list so callers get a read-only snapshot. It does not
             // change if the store changes later.
@@ -301,7 +301,7 @@ namespace SAP.Copernicus.Model.BusinessObject
         /// and the given 'FilterParameterDataTypeKey' MetaObjectKey.
         /// </summary>
         [global::System.Diagnostics.DebuggerStepThrough()]
-        public static global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject_Association__FilterParameterDataTypeKey GetLink(global::SAP.Copernicus.Model.BusinessObject.BusinessObject_Association source, global::SAP.Copernicus.Model.BusinessObject.MetaObjectKey target)
+        public static global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject_Association__FilterParameterDataTypeKey GetLink(global::SAP.Copernicus.Model.BusinessObject.BusinessObject_Association source, global::SAP.Copernicus.Model.MetaObjectKey target)
         {
             // Same scan as GetLinks, but it stops at the first match.
             IList<global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject_Association__FilterParameterDataTypeKey> elements = global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetElementLinks<global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject_Association__FilterParameterDataTypeKey>(source, global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject_Association__FilterParameterDataTypeKey.SourceRoleDomainRoleId);
@@ -327,11 +327,11 @@ namespace SAP.Copernicus.Model.BusinessObject
 	/// <summary>
 	/// ElementLink E__BusinessObject_Association__UITextKey.
 	/// </summary>
-    [global::Microsoft.VisualStudio.Modeling.Design.DescriptionResource("SAP.Copernicus.Model.BusinessObject.E__BusinessObject_Association__UITextKey.Description", typeof(global::SAP.Copernicus.Model.BusinessObject.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+    [global::Microsoft.VisualStudio.Modeling.Design.DescriptionResource("SAP.Copernicus.Model.BusinessObject.E__BusinessObject_Association__UITextKey.Description", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
     [global::Microsoft.VisualStudio.Modeling.DomainRelationship(IsEmbedding = true)]
-    [global::Microsoft.VisualStudio.Modeling.Design.DisplayNameResource("SAP.Copernicus.Model.BusinessObject.E__BusinessObject_Association__UITextKey.DisplayName", typeof(global::SAP.Copernicus.Model.BusinessObject.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+    [global::Microsoft.VisualStudio.Modeling.Design.DisplayNameResource("SAP.Copernicus.Model.BusinessObject.E__BusinessObject_Association__UITextKey.DisplayName", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
     [global::Microsoft.VisualStudio.Modeling.DomainObjectId("50ea03b3-6a0d-4071-bd87-5b16e999f0d0")]
-    [global::Microsoft.VisualStudio.Modeling.DomainModelOwner(typeof(global::SAP.Copernicus.Model.BusinessObject.MetamodelDomainModel))]
+    [global::Microsoft.VisualStudio.Modeling.DomainModelOwner(typeof(global::SAP.Copernicus.Model.MetamodelDomainModel))]
     [global::System.CLSCompliant(true)]
     public class E__BusinessObject_Association__UITextKey : global::Microsoft.VisualStudio.Modeling.ElementLink
     {
@@ -341,7 +341,7 @@ namespace SAP.Copernicus.Model.BusinessObject
         /// </summary>
         /// <param name="source">BusinessObject_Association instance fulfilling the 'Source' role.</param>
         /// <param name="target">MetaObjectKey instance fulfilling the 'UITextKey' role.</param>
-        public E__BusinessObject_Association__UITextKey(global::SAP.Copernicus.Model.BusinessObject.BusinessObject_Association source, global::SAP.Copernicus.Model.BusinessObject.MetaObjectKey target) : 
+        public E__BusinessObject_Association__UITextKey(global::SAP.Copernicus.Model.BusinessObject.BusinessObject_Association source, global::SAP.Copernicus.Model.MetaObjectKey target) : 
                 this((global::Microsoft.VisualStudio.Modeling.Partition) (source == null ? null : source.Partition),
                     new global::Microsoft.VisualStudio.Modeling.RoleAssignment(SourceRoleDomainRoleId, source), 
                     new global::Microsoft.VisualStudio.Modeling.RoleAssignment(UITextKeyDomainRoleId, target))
@@ -421,8 +421,8 @@ namespace SAP.Copernicus.Model.BusinessObject
         /// Domain Role 'Source' for ElementLink E__BusinessObject_Association__UITextKey.
         /// </summary>
         [global::Microsoft.VisualStudio.Modeling.DomainRole(global::Microsoft.VisualStudio.Modeling.DomainRoleOrder.Source, PropertyName = "UITextKey", PropertyDisplayNameKey = "SAP.Copernicus.Model.BusinessObject.E__BusinessObject_Association__UITextKey/SourceRole.PropertyDisplayName", PropagatesCopy = global::Microsoft.VisualStudio.Modeling.PropagatesCopyOption.DoNotPropagateCopy, Multiplicity = global::Microsoft.VisualStudio.Modeling.Multiplicity.One)]
-        [global::Microsoft.VisualStudio.Modeling.Design.DisplayNameResource("SAP.Copernicus.Model.BusinessObject.E__BusinessObject_Association__UITextKey/SourceRole.DisplayName", typeof(global::SAP.Copernicus.Model.BusinessObject.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
-        [global::Microsoft.VisualStudio.Modeling.Design.DescriptionResource("SAP.Copernicus.Model.BusinessObject.E__BusinessObject_Association__UITextKey/SourceRole.Description", typeof(global::SAP.Copernicus.Model.BusinessObject.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+        [global::Microsoft.VisualStudio.Modeling.Design.DisplayNameResource("SAP.Copernicus.Model.BusinessObject.E__BusinessObject_Association__UITextKey/SourceRole.DisplayName", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+        [global::Microsoft.VisualStudio.Modeling.Design.DescriptionResource("SAP.Copernicus.Model.BusinessObject.E__BusinessObject_Association__UITextKey/SourceRole.Description", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
         [Transient]
         [global::Microsoft.VisualStudio.Modeling.DomainObjectId("de9297e9-d0ec-4b66-98aa-593a319e2887")]
         public virtual global::SAP.Copernicus.Model.BusinessObject.BusinessObject_Association SourceRole
@@ -452,7 +452,7 @@ namespace SAP.Copernicus.Model.BusinessObject
         /// <param name="element">MetaObjectKey instance fulfilling the 'UITextKey' domain role.</param>
         /// <returns>BusinessObject_Association instance fulfilling the 'Source' domain role.</returns>
         [global::System.Diagnostics.DebuggerStepThrough()]
-        public static global::SAP.Copernicus.Model.BusinessObject.BusinessObject_Association GetSourceRole(global::SAP.Copernicus.Model.BusinessObject.MetaObjectKey element)
+        public static global::SAP.Copernicus.Model.BusinessObject.BusinessObject_Association GetSourceRole(global::SAP.Copernicus.Model.MetaObjectKey element)
         {
             // The key plays the UITextKey role, so that id is passed and the association on the
             // other end is returned. Using SourceRoleDomainRoleId here would query the wrong role.
@@ -466,7 +466,7 @@ namespace SAP.Copernicus.Model.BusinessObject
         /// <param name="element">MetaObjectKey instance fulfilling the 'UITextKey' domain role.</param>
         /// <param name="newSourceRole">BusinessObject_Association instance fulfilling the 'Source' domain role.</param>
         [global::System.Diagnostics.DebuggerStepThrough()]
-        public static void SetSourceRole(global::SAP.Copernicus.Model.BusinessObject.MetaObjectKey element,  global::SAP.Copernicus.Model.BusinessObject.BusinessObject_Association newSourceRole)
+        public static void SetSourceRole(global::SAP.Copernicus.Model.MetaObjectKey element,  global::SAP.Copernicus.Model.BusinessObject.BusinessObject_Association newSourceRole)
         {
             // The id is the role the key itself plays. Since multiplicity is One, the key's
             // current association link is replaced. An open transaction is required.
@@ -480,11 +480,11 @@ namespace SAP.Copernicus.Model.BusinessObject
         /// Domain Role 'UITextKey' for ElementLink E__BusinessObject_Association__UITextKey.
         /// </summary>
         [global::Microsoft.VisualStudio.Modeling.DomainRole(global::Microsoft.VisualStudio.Modeling.DomainRoleOrder.Target, PropertyName = "SourceRole", PropertyDisplayNameKey = "SAP.Copernicus.Model.BusinessObject.E__BusinessObject_Association__UITextKey/UITextKey.PropertyDisplayName", PropagatesDelete = true, PropagatesCopy = global::Microsoft.VisualStudio.Modeling.PropagatesCopyOption.PropagateCopyToLinkAndOppositeRolePlayer, Multiplicity = global::Microsoft.VisualStudio.Modeling.Multiplicity.One)]
-        [global::Microsoft.VisualStudio.Modeling.Design.DescriptionResource("SAP.Copernicus.Model.BusinessObject.E__BusinessObject_Association__UITextKey/UITextKey.Description", typeof(global::SAP.Copernicus.Model.BusinessObject.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+        [global::Microsoft.VisualStudio.Modeling.Design.DescriptionResource("SAP.Copernicus.Model.BusinessObject.E__BusinessObject_Association__UITextKey/UITextKey.Description", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
         [global::System.ComponentModel.Browsable(false)]
-        [global::Microsoft.VisualStudio.Modeling.Design.DisplayNameResource("SAP.Copernicus.Model.BusinessObject.E__BusinessObject_Association__UITextKey/UITextKey.DisplayName", typeof(global::SAP.Copernicus.Model.BusinessObject.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+        [global::Microsoft.VisualStudio.Modeling.Design.DisplayNameResource("SAP.Copernicus.Model.BusinessObject.E__BusinessObject_Association__UITextKey/UITextKey.DisplayName", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
         [global::Microsoft.VisualStudio.Modeling.DomainObjectId("eda9a02e-8616-4823-bd90-9fcfaeb5bd77")]
-        public virtual global::SAP.Copernicus.Model.BusinessObject.MetaObjectKey UITextKey
+        public virtual global::SAP.Copernicus.Model.MetaObjectKey UITextKey
         {
             // This is the embedded role. PropagatesDelete means removing the link also deletes the
             // UI text key, and a copy of the association carries the link and key along. The
@@ -493,7 +493,7 @@ namespace SAP.Copernicus.Model.BusinessObject
             get
             {
                 // The cast throws if the player is not a MetaObjectKey.
-                return (global::SAP.Copernicus.Model.BusinessObject.MetaObjectKey)global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetRolePlayer(this, global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject_Association__UITextKey.UITextKeyDomainRoleId);
+                return (global::SAP.Copernicus.Model.MetaObjectKey)global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetRolePlayer(this, global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject_Association__UITextKey.UITextKeyDomainRoleId);
             }
             // Setter, also stepped over in the debugger.
             [global::System.Diagnostics.DebuggerStepThrough()]
@@ -512,11 +512,11 @@ namespace SAP.Copernicus.Model.BusinessObject
         /// <param name="element">BusinessObject_Association instance fulfilling the 'Source' domain role.</param>
         /// <returns>MetaObjectKey instance fulfilling the 'UITextKey' domain role.</returns>
         [global::System.Diagnostics.DebuggerStepThrough()]
-        public static global::SAP.Copernicus.Model.BusinessObject.MetaObjectKey GetUITextKey(global::SAP.Copernicus.Model.BusinessObject.BusinessObject_Association element)
+        public static global::SAP.Copernicus.Model.MetaObjectKey GetUITextKey(global::SAP.Copernicus.Model.BusinessObject.BusinessObject_Association element)
         {
             // The association plays Source, so the Source id is passed and the UI text key comes
             // back. The result is null when there is no link or the player is another type.
-            return global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetLinkedElement(element, global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject_Association__UITextKey.SourceRoleDomainRoleId) as global::SAP.Copernicus.Model.BusinessObject.MetaObjectKey;
+            return global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetLinkedElement(element, global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject_Association__UITextKey.SourceRoleDomainRoleId) as global::SAP.Copernicus.Model.MetaObjectKey;
         }
 
          /// <summary>
@@ -526,7 +526,7 @@ namespace SAP.Copernicus.Model.BusinessObject
         /// <param name="element">BusinessObject_Association instance fulfilling the 'Source' domain role.</param>
         /// <param name="newUITextKey">MetaObjectKey instance fulfilling the 'UITextKey' domain role.</param>
         [global::System.Diagnostics.DebuggerStepThrough()]
-        public static void SetUITextKey(global::SAP.Copernicus.Model.BusinessObject.BusinessObject_Association element,  global::SAP.Copernicus.Model.BusinessObject.MetaObjectKey newUITextKey)
+        public static void SetUITextKey(global::SAP.Copernicus.Model.BusinessObject.BusinessObject_Association element,  global::SAP.Copernicus.Model.MetaObjectKey newUITextKey)
         {
             // The Source role is multiplicity One, so this replaces any current UI text key link
             // on the association.
@@ -559,7 +559,7 @@ namespace SAP.Copernicus.Model.BusinessObject
         /// to 'Source' on BusinessObject_Association.
         /// </summary>
         [global::System.Diagnostics.DebuggerStepThrough()]
-        public static global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject_Association__UITextKey GetLinkToSourceRole(global::SAP.Copernicus.Model.BusinessObject.MetaObjectKey uITextKeyInstance)
+        public static global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject_Association__UITextKey GetLinkToSourceRole(global::SAP.Copernicus.Model.MetaObjectKey uITextKeyInstance)
         {
             // The key plays the UITextKey role, so that id selects its links.
             IList<global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject_Association__UITextKey> links = global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetElementLinks<global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject_Association__UITextKey>(uITextKeyInstance, global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject_Association__UITextKey.UITextKeyDomainRoleId);
@@ -577,7 +577,7 @@ namespace SAP.Copernicus.Model.BusinessObject
         /// and the given 'UITextKey' MetaObjectKey.
         /// </summary>
         [global::System.Diagnostics.DebuggerStepThrough()]
-        public static ReadOnlyCollection<global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject_Association__UITextKey> GetLinks(global::SAP.Copernicus.Model.BusinessObject.BusinessObject_Association source, global::SAP.Copernicus.Model.BusinessObject.MetaObjectKey target)
+        public static ReadOnlyCollection<global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject_Association__UITextKey> GetLinks(global::SAP.Copernicus.Model.BusinessObject.BusinessObject_Association source, global::SAP.Copernicus.Model.MetaObjectKey target)
         {
             // A new list is used so that the returned read-only collection is a snapshot.
             List<global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject_Association__UITextKey> outGraph = new List<global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject_Association__UITextKey>();
@@ -601,7 +601,7 @@ namespace SAP.Copernicus.Model.BusinessObject
         /// and the given 'UITextKey' MetaObjectKey.
         /// </summary>
         [global::System.Diagnostics.DebuggerStepThrough()]
-        public static global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject_Association__UITextKey GetLink(global::SAP.Copernicus.Model.BusinessObject.BusinessObject_Association source, global::SAP.Copernicus.Model.BusinessObject.MetaObjectKey target)
+        public static global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject_Association__UITextKey GetLink(global::SAP.Copernicus.Model.BusinessObject.BusinessObject_Association source, global::SAP.Copernicus.Model.MetaObjectKey target)
         {
             // The scan stops at the first link whose UI text key equals target.
             IList<global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject_Association__UITextKey> elements = global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetElementLinks<global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject_Association__UITextKey>(source, global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject_Association__UITextKey.SourceRoleDomainRoleId);

@@ -17,11 +17,11 @@ namespace SAP.Copernicus.Model.BusinessObject {
 	/// </summary>
 	[Microsoft.VisualStudio.Modeling.DomainObjectIdAttribute("F1966F1A-1446-4A2A-96C4-88A5CD0400BE")]
 	[Microsoft.VisualStudio.Modeling.DomainRelationshipAttribute(IsEmbedding=true)]
-	[Microsoft.VisualStudio.Modeling.DomainModelOwnerAttribute(typeof(global::SAP.Copernicus.Model.BusinessObject.MetamodelDomainModel))]
+	[Microsoft.VisualStudio.Modeling.DomainModelOwnerAttribute(typeof(global::SAP.Copernicus.Model.MetamodelDomainModel))]
 	[Microsoft.VisualStudio.Modeling.Design.DisplayNameResourceAttribute("SAP.Copernicus.Model.BusinessObject.E__BusinessObject_ActionParameter__UITe" +
-	    "xtKey.DisplayName", typeof(global::SAP.Copernicus.Model.BusinessObject.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+	    "xtKey.DisplayName", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
 	[Microsoft.VisualStudio.Modeling.Design.DescriptionResourceAttribute("SAP.Copernicus.Model.BusinessObject.E__BusinessObject_ActionParameter__UITe" +
-	    "xtKey.Description", typeof(global::SAP.Copernicus.Model.BusinessObject.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+	    "xtKey.Description", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
 	[System.CLSCompliant(true)]
     public class E__BusinessObject_ActionParameter__UITextKey : global::Microsoft.VisualStudio.Modeling.ElementLink {
 		
@@ -29,7 +29,7 @@ namespace SAP.Copernicus.Model.BusinessObject {
 		/// ElementLink E__BusinessObject_ActionParameter__UITextKey.
 		/// This constructor will throw an exception if the new relationship does not conform to the DomainRelationship MultiplicityConstraints that are defined for this relationship.
 		/// </summary>
-		public E__BusinessObject_ActionParameter__UITextKey(global::SAP.Copernicus.Model.BusinessObject.BusinessObject_ActionParameter source, global::SAP.Copernicus.Model.BusinessObject.MetaObjectKey target) : 
+		public E__BusinessObject_ActionParameter__UITextKey(global::SAP.Copernicus.Model.BusinessObject.BusinessObject_ActionParameter source, global::SAP.Copernicus.Model.MetaObjectKey target) : 
 				base((source != null ? source.Partition : null), new Microsoft.VisualStudio.Modeling.RoleAssignment[] { new Microsoft.VisualStudio.Modeling.RoleAssignment(E__BusinessObject_ActionParameter__UITextKey.SourceRoleDomainRoleId, source), new Microsoft.VisualStudio.Modeling.RoleAssignment(E__BusinessObject_ActionParameter__UITextKey.UITextKeyDomainRoleId, target) }, null) {
 		}
 		
@@ -74,9 +74,9 @@ namespace SAP.Copernicus.Model.BusinessObject {
 		/// </summary>
 		[Microsoft.VisualStudio.Modeling.DomainObjectIdAttribute("D172C7FD-299C-40F7-915A-6354C6D9A6DC")]
 		[Microsoft.VisualStudio.Modeling.Design.DisplayNameResourceAttribute("SAP.Copernicus.Model.BusinessObject.E__BusinessObject_ActionParameter__UITe" +
-		    "xtKey/SourceRole.DisplayName", typeof(global::SAP.Copernicus.Model.BusinessObject.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+		    "xtKey/SourceRole.DisplayName", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
 		[Microsoft.VisualStudio.Modeling.Design.DescriptionResourceAttribute("SAP.Copernicus.Model.BusinessObject.E__BusinessObject_ActionParameter__UITe" +
-		    "xtKey/SourceRole.Description", typeof(global::SAP.Copernicus.Model.BusinessObject.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+		    "xtKey/SourceRole.Description", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
 		[Transient()]
 		public virtual global::SAP.Copernicus.Model.BusinessObject.BusinessObject_ActionParameter SourceRole {
 			[DebuggerStepThrough()]
@@ -98,15 +98,15 @@ namespace SAP.Copernicus.Model.BusinessObject {
 		/// </summary>
 		[Microsoft.VisualStudio.Modeling.DomainObjectIdAttribute("372A4513-16E1-4330-81AD-297DA0468FD9")]
 		[Microsoft.VisualStudio.Modeling.Design.DisplayNameResourceAttribute("SAP.Copernicus.Model.BusinessObject.E__BusinessObject_ActionParameter__UITe" +
-		    "xtKey/UITextKey.DisplayName", typeof(global::SAP.Copernicus.Model.BusinessObject.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+		    "xtKey/UITextKey.DisplayName", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
 		[Microsoft.VisualStudio.Modeling.Design.DescriptionResourceAttribute("SAP.Copernicus.Model.BusinessObject.E__BusinessObject_ActionParameter__UITe" +
-		    "xtKey/UITextKey.Description", typeof(global::SAP.Copernicus.Model.BusinessObject.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+		    "xtKey/UITextKey.Description", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
 		[Browsable(false)]
-		public virtual global::SAP.Copernicus.Model.BusinessObject.MetaObjectKey UITextKey {
+		public virtual global::SAP.Copernicus.Model.MetaObjectKey UITextKey {
 			[DebuggerStepThrough()]
 			get {
 				// The cast assumes the UI text role is held by a MetaObjectKey; null if unset.
-				return ((global::SAP.Copernicus.Model.BusinessObject.MetaObjectKey)(global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetRolePlayer(this, E__BusinessObject_ActionParameter__UITextKey.UITextKeyDomainRoleId)));
+				return ((global::SAP.Copernicus.Model.MetaObjectKey)(global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetRolePlayer(this, E__BusinessObject_ActionParameter__UITextKey.UITextKeyDomainRoleId)));
 			}
 			[DebuggerStepThrough()]
 			set {
@@ -130,7 +130,7 @@ namespace SAP.Copernicus.Model.BusinessObject {
 		/// Gets the opposite end of Role SourceRole.
 		/// </summary>
 		[DebuggerStepThrough()]
-		public static global::SAP.Copernicus.Model.BusinessObject.BusinessObject_ActionParameter GetSourceRole(global::SAP.Copernicus.Model.BusinessObject.MetaObjectKey element) {
+		public static global::SAP.Copernicus.Model.BusinessObject.BusinessObject_ActionParameter GetSourceRole(global::SAP.Copernicus.Model.MetaObjectKey element) {
 			// The id is the role the given key plays, UITextKey; the library returns the parameter
 			// at the other end, and the "as" cast yields null when there is none.
 			return global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetLinkedElement(element, E__BusinessObject_ActionParameter__UITextKey.UITextKeyDomainRoleId) as global::SAP.Copernicus.Model.BusinessObject.BusinessObject_ActionParameter;
@@ -140,7 +140,7 @@ namespace SAP.Copernicus.Model.BusinessObject {
 		/// Sets the opposite end of Role SourceRole.
 		/// </summary>
 		[DebuggerStepThrough()]
-		public static void SetSourceRole(global::SAP.Copernicus.Model.BusinessObject.MetaObjectKey element, global::SAP.Copernicus.Model.BusinessObject.BusinessObject_ActionParameter newSourceRole) {
+		public static void SetSourceRole(global::SAP.Copernicus.Model.MetaObjectKey element, global::SAP.Copernicus.Model.BusinessObject.BusinessObject_ActionParameter newSourceRole) {
 			// Replaces the key's existing link with one to newSourceRole; null just removes the
 			// link.
 			global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.SetLinkedElement(element, E__BusinessObject_ActionParameter__UITextKey.UITextKeyDomainRoleId, newSourceRole);
@@ -150,17 +150,17 @@ namespace SAP.Copernicus.Model.BusinessObject {
 		/// Gets the opposite end of Role UITextKey.
 		/// </summary>
 		[DebuggerStepThrough()]
-		public static global::SAP.Copernicus.Model.BusinessObject.MetaObjectKey GetUITextKey(global::SAP.Copernicus.Model.BusinessObject.BusinessObject_ActionParameter element) {
+		public static global::SAP.Copernicus.Model.MetaObjectKey GetUITextKey(global::SAP.Copernicus.Model.BusinessObject.BusinessObject_ActionParameter element) {
 			// SourceRole's id is used because the parameter plays that role; the result is its
 			// text key or null.
-			return global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetLinkedElement(element, E__BusinessObject_ActionParameter__UITextKey.SourceRoleDomainRoleId) as global::SAP.Copernicus.Model.BusinessObject.MetaObjectKey;
+			return global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetLinkedElement(element, E__BusinessObject_ActionParameter__UITextKey.SourceRoleDomainRoleId) as global::SAP.Copernicus.Model.MetaObjectKey;
 		}
 		
 		/// <summary>
 		/// Sets the opposite end of Role UITextKey.
 		/// </summary>
 		[DebuggerStepThrough()]
-		public static void SetUITextKey(global::SAP.Copernicus.Model.BusinessObject.BusinessObject_ActionParameter element, global::SAP.Copernicus.Model.BusinessObject.MetaObjectKey newUITextKey) {
+		public static void SetUITextKey(global::SAP.Copernicus.Model.BusinessObject.BusinessObject_ActionParameter element, global::SAP.Copernicus.Model.MetaObjectKey newUITextKey) {
 			// Replaces the parameter's text key link; null removes it.
 			global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.SetLinkedElement(element, E__BusinessObject_ActionParameter__UITextKey.SourceRoleDomainRoleId, newUITextKey);
 		}
@@ -184,7 +184,7 @@ namespace SAP.Copernicus.Model.BusinessObject {
 		/// Gets oposite E__BusinessObject_ActionParameter__UITextKey elementlink.
 		/// </summary>
 		[DebuggerStepThrough()]
-		public static global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject_ActionParameter__UITextKey GetLinkToSourceRole(global::SAP.Copernicus.Model.BusinessObject.MetaObjectKey uITextKeyInstance) {
+		public static global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject_ActionParameter__UITextKey GetLinkToSourceRole(global::SAP.Copernicus.Model.MetaObjectKey uITextKeyInstance) {
 			// Reads from the key's side, through the UITextKey role.
 			IList<E__BusinessObject_ActionParameter__UITextKey> links = global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetElementLinks<E__BusinessObject_ActionParameter__UITextKey>(uITextKeyInstance, E__BusinessObject_ActionParameter__UITextKey.UITextKeyDomainRoleId);
 			// No parameter uses this key as UI text; null is returned.
@@ -199,7 +199,7 @@ namespace SAP.Copernicus.Model.BusinessObject {
 		/// Gets all E__BusinessObject_ActionParameter__UITextKey elementlinks.
 		/// </summary>
 		[DebuggerStepThrough()]
-		public static ReadOnlyCollection<E__BusinessObject_ActionParameter__UITextKey> GetLinks(global::SAP.Copernicus.Model.BusinessObject.BusinessObject_ActionParameter source, global::SAP.Copernicus.Model.BusinessObject.MetaObjectKey target) {
+		public static ReadOnlyCollection<E__BusinessObject_ActionParameter__UITextKey> GetLinks(global::SAP.Copernicus.Model.BusinessObject.BusinessObject_ActionParameter source, global::SAP.Copernicus.Model.MetaObjectKey target) {
 			List<E__BusinessObject_ActionParameter__UITextKey> links = new List<E__BusinessObject_ActionParameter__UITextKey>();
 			// Only source's own links are scanned.
 			IList<E__BusinessObject_ActionParameter__UITextKey> elements = Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetElementLinks<E__BusinessObject_ActionParameter__UITextKey>(source, E__BusinessObject_ActionParameter__UITextKey.SourceRoleDomainRoleId);
@@ -218,7 +218,7 @@ namespace SAP.Copernicus.Model.BusinessObject {
 		/// Gets E__BusinessObject_ActionParameter__UITextKey elementlink.
 		/// </summary>
 		[DebuggerStepThrough()]
-		public static E__BusinessObject_ActionParameter__UITextKey GetLink(global::SAP.Copernicus.Model.BusinessObject.BusinessObject_ActionParameter source, global::SAP.Copernicus.Model.BusinessObject.MetaObjectKey target) {
+		public static E__BusinessObject_ActionParameter__UITextKey GetLink(global::SAP.Copernicus.Model.BusinessObject.BusinessObject_ActionParameter source, global::SAP.Copernicus.Model.MetaObjectKey target) {
 			// Same scan as GetLinks, stopping at the first match.
 			IList<E__BusinessObject_ActionParameter__UITextKey> links = Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetElementLinks<E__BusinessObject_ActionParameter__UITextKey>(source, E__BusinessObject_ActionParameter__UITextKey.SourceRoleDomainRoleId);
 			foreach (E__BusinessObject_ActionParameter__UITextKey link in links) {

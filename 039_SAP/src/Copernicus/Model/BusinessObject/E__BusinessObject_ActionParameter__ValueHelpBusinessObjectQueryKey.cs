@@ -17,11 +17,11 @@ namespace SAP.Copernicus.Model.BusinessObject {
 	/// </summary>
 	[Microsoft.VisualStudio.Modeling.DomainObjectIdAttribute("924D114D-D4F9-431B-A71F-63B7078BD4EF")]
 	[Microsoft.VisualStudio.Modeling.DomainRelationshipAttribute(IsEmbedding=true)]
-	[Microsoft.VisualStudio.Modeling.DomainModelOwnerAttribute(typeof(global::SAP.Copernicus.Model.BusinessObject.MetamodelDomainModel))]
+	[Microsoft.VisualStudio.Modeling.DomainModelOwnerAttribute(typeof(global::SAP.Copernicus.Model.MetamodelDomainModel))]
 	[Microsoft.VisualStudio.Modeling.Design.DisplayNameResourceAttribute("SAP.Copernicus.Model.BusinessObject.E__BusinessObject_ActionParameter__Valu" +
-	    "eHelpBusinessObjectQueryKey.DisplayName", typeof(global::SAP.Copernicus.Model.BusinessObject.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+	    "eHelpBusinessObjectQueryKey.DisplayName", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
 	[Microsoft.VisualStudio.Modeling.Design.DescriptionResourceAttribute("SAP.Copernicus.Model.BusinessObject.E__BusinessObject_ActionParameter__Valu" +
-	    "eHelpBusinessObjectQueryKey.Description", typeof(global::SAP.Copernicus.Model.BusinessObject.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+	    "eHelpBusinessObjectQueryKey.Description", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
 	[System.CLSCompliant(true)]
     public class E__BusinessObject_ActionParameter__ValueHelpBusinessObjectQueryKey : global::Microsoft.VisualStudio.Modeling.ElementLink {
 		
@@ -29,7 +29,7 @@ namespace SAP.Copernicus.Model.BusinessObject {
 		/// ElementLink E__BusinessObject_ActionParameter__ValueHelpBusinessObjectQueryKey.
 		/// This constructor will throw an exception if the new relationship does not conform to the DomainRelationship MultiplicityConstraints that are defined for this relationship.
 		/// </summary>
-		public E__BusinessObject_ActionParameter__ValueHelpBusinessObjectQueryKey(global::SAP.Copernicus.Model.BusinessObject.BusinessObject_ActionParameter source, global::SAP.Copernicus.Model.BusinessObject.BusinessObjectQueryKey target) : 
+		public E__BusinessObject_ActionParameter__ValueHelpBusinessObjectQueryKey(global::SAP.Copernicus.Model.BusinessObject.BusinessObject_ActionParameter source, global::SAP.Copernicus.Model.BusinessObjectQueryKey target) : 
 				base((source != null ? source.Partition : null), new Microsoft.VisualStudio.Modeling.RoleAssignment[] { new Microsoft.VisualStudio.Modeling.RoleAssignment(E__BusinessObject_ActionParameter__ValueHelpBusinessObjectQueryKey.SourceRoleDomainRoleId, source), new Microsoft.VisualStudio.Modeling.RoleAssignment(E__BusinessObject_ActionParameter__ValueHelpBusinessObjectQueryKey.ValueHelpBusinessObjectQueryKeyDomainRoleId, target) }, null) {
 		}
 		
@@ -74,9 +74,9 @@ namespace SAP.Copernicus.Model.BusinessObject {
 		/// </summary>
 		[Microsoft.VisualStudio.Modeling.DomainObjectIdAttribute("FFF839F0-56E2-44A8-94FA-A96FDA96F31A")]
 		[Microsoft.VisualStudio.Modeling.Design.DisplayNameResourceAttribute("SAP.Copernicus.Model.BusinessObject.E__BusinessObject_ActionParameter__Valu" +
-		    "eHelpBusinessObjectQueryKey/SourceRole.DisplayName", typeof(global::SAP.Copernicus.Model.BusinessObject.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+		    "eHelpBusinessObjectQueryKey/SourceRole.DisplayName", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
 		[Microsoft.VisualStudio.Modeling.Design.DescriptionResourceAttribute("SAP.Copernicus.Model.BusinessObject.E__BusinessObject_ActionParameter__Valu" +
-		    "eHelpBusinessObjectQueryKey/SourceRole.Description", typeof(global::SAP.Copernicus.Model.BusinessObject.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+		    "eHelpBusinessObjectQueryKey/SourceRole.Description", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
 		[Transient()]
 		public virtual global::SAP.Copernicus.Model.BusinessObject.BusinessObject_ActionParameter SourceRole {
 			[DebuggerStepThrough()]
@@ -98,17 +98,17 @@ namespace SAP.Copernicus.Model.BusinessObject {
 		/// </summary>
 		[Microsoft.VisualStudio.Modeling.DomainObjectIdAttribute("B265F251-EFE8-4E69-A1D7-CF7522E77EF1")]
 		[Microsoft.VisualStudio.Modeling.Design.DisplayNameResourceAttribute("SAP.Copernicus.Model.BusinessObject.E__BusinessObject_ActionParameter__Valu" +
-		    "eHelpBusinessObjectQueryKey/ValueHelpBusinessObjectQueryKey.DisplayName", typeof(global::SAP.Copernicus.Model.BusinessObject.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+		    "eHelpBusinessObjectQueryKey/ValueHelpBusinessObjectQueryKey.DisplayName", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
 		[Microsoft.VisualStudio.Modeling.Design.DescriptionResourceAttribute("SAP.Copernicus.Model.BusinessObject.E__BusinessObject_ActionParameter__Valu" +
-		    "eHelpBusinessObjectQueryKey/ValueHelpBusinessObjectQueryKey.Description", typeof(global::SAP.Copernicus.Model.BusinessObject.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+		    "eHelpBusinessObjectQueryKey/ValueHelpBusinessObjectQueryKey.Description", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
 		[Browsable(false)]
-		public virtual global::SAP.Copernicus.Model.BusinessObject.BusinessObjectQueryKey ValueHelpBusinessObjectQueryKey {
+		public virtual global::SAP.Copernicus.Model.BusinessObjectQueryKey ValueHelpBusinessObjectQueryKey {
 			[DebuggerStepThrough()]
 			get {
 				// The cast assumes the store only ever puts a BusinessObject_ActionParameter's
 				// query key in this role, a BusinessObjectQueryKey; a null role player yields
 				// null.
-				return ((global::SAP.Copernicus.Model.BusinessObject.BusinessObjectQueryKey)(global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetRolePlayer(this, E__BusinessObject_ActionParameter__ValueHelpBusinessObjectQueryKey.ValueHelpBusinessObjectQueryKeyDomainRoleId)));
+				return ((global::SAP.Copernicus.Model.BusinessObjectQueryKey)(global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetRolePlayer(this, E__BusinessObject_ActionParameter__ValueHelpBusinessObjectQueryKey.ValueHelpBusinessObjectQueryKeyDomainRoleId)));
 			}
 			[DebuggerStepThrough()]
 			set {
@@ -132,7 +132,7 @@ namespace SAP.Copernicus.Model.BusinessObject {
 		/// Gets the opposite end of Role SourceRole.
 		/// </summary>
 		[DebuggerStepThrough()]
-		public static global::SAP.Copernicus.Model.BusinessObject.BusinessObject_ActionParameter GetSourceRole(global::SAP.Copernicus.Model.BusinessObject.BusinessObjectQueryKey element) {
+		public static global::SAP.Copernicus.Model.BusinessObject.BusinessObject_ActionParameter GetSourceRole(global::SAP.Copernicus.Model.BusinessObjectQueryKey element) {
 			// The lookup passes the query key's own role id, not SourceRole's id: the element
 			// given is the one playing ValueHelpBusinessObjectQueryKey, and the library returns
 			// the element at the other end. The "as" cast turns a missing or differently typed
@@ -144,7 +144,7 @@ namespace SAP.Copernicus.Model.BusinessObject {
 		/// Sets the opposite end of Role SourceRole.
 		/// </summary>
 		[DebuggerStepThrough()]
-		public static void SetSourceRole(global::SAP.Copernicus.Model.BusinessObject.BusinessObjectQueryKey element, global::SAP.Copernicus.Model.BusinessObject.BusinessObject_ActionParameter newSourceRole) {
+		public static void SetSourceRole(global::SAP.Copernicus.Model.BusinessObjectQueryKey element, global::SAP.Copernicus.Model.BusinessObject.BusinessObject_ActionParameter newSourceRole) {
 			// Again the id is the role the given element plays; the library replaces whatever link
 			// this key has with one to newSourceRole, and null removes it.
 			global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.SetLinkedElement(element, E__BusinessObject_ActionParameter__ValueHelpBusinessObjectQueryKey.ValueHelpBusinessObjectQueryKeyDomainRoleId, newSourceRole);
@@ -154,17 +154,17 @@ namespace SAP.Copernicus.Model.BusinessObject {
 		/// Gets the opposite end of Role ValueHelpBusinessObjectQueryKey.
 		/// </summary>
 		[DebuggerStepThrough()]
-		public static global::SAP.Copernicus.Model.BusinessObject.BusinessObjectQueryKey GetValueHelpBusinessObjectQueryKey(global::SAP.Copernicus.Model.BusinessObject.BusinessObject_ActionParameter element) {
+		public static global::SAP.Copernicus.Model.BusinessObjectQueryKey GetValueHelpBusinessObjectQueryKey(global::SAP.Copernicus.Model.BusinessObject.BusinessObject_ActionParameter element) {
 			// The id is SourceRole's because the parameter plays that role; the result is the key
 			// at the other end, or null when the parameter has no value help key.
-			return global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetLinkedElement(element, E__BusinessObject_ActionParameter__ValueHelpBusinessObjectQueryKey.SourceRoleDomainRoleId) as global::SAP.Copernicus.Model.BusinessObject.BusinessObjectQueryKey;
+			return global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetLinkedElement(element, E__BusinessObject_ActionParameter__ValueHelpBusinessObjectQueryKey.SourceRoleDomainRoleId) as global::SAP.Copernicus.Model.BusinessObjectQueryKey;
 		}
 		
 		/// <summary>
 		/// Sets the opposite end of Role ValueHelpBusinessObjectQueryKey.
 		/// </summary>
 		[DebuggerStepThrough()]
-		public static void SetValueHelpBusinessObjectQueryKey(global::SAP.Copernicus.Model.BusinessObject.BusinessObject_ActionParameter element, global::SAP.Copernicus.Model.BusinessObject.BusinessObjectQueryKey newValueHelpBusinessObjectQueryKey) {
+		public static void SetValueHelpBusinessObjectQueryKey(global::SAP.Copernicus.Model.BusinessObject.BusinessObject_ActionParameter element, global::SAP.Copernicus.Model.BusinessObjectQueryKey newValueHelpBusinessObjectQueryKey) {
 			// Replaces the parameter's current value help link; passing null removes it without
 			// creating a new one.
 			global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.SetLinkedElement(element, E__BusinessObject_ActionParameter__ValueHelpBusinessObjectQueryKey.SourceRoleDomainRoleId, newValueHelpBusinessObjectQueryKey);
@@ -191,7 +191,7 @@ namespace SAP.Copernicus.Model.BusinessObject {
 		/// Gets oposite E__BusinessObject_ActionParameter__ValueHelpBusinessObjectQueryKey elementlink.
 		/// </summary>
 		[DebuggerStepThrough()]
-		public static global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject_ActionParameter__ValueHelpBusinessObjectQueryKey GetLinkToSourceRole(global::SAP.Copernicus.Model.BusinessObject.BusinessObjectQueryKey valueHelpBusinessObjectQueryKeyInstance) {
+		public static global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject_ActionParameter__ValueHelpBusinessObjectQueryKey GetLinkToSourceRole(global::SAP.Copernicus.Model.BusinessObjectQueryKey valueHelpBusinessObjectQueryKeyInstance) {
 			// Links are read from the query key's side, through the role that key plays.
 			IList<E__BusinessObject_ActionParameter__ValueHelpBusinessObjectQueryKey> links = global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetElementLinks<E__BusinessObject_ActionParameter__ValueHelpBusinessObjectQueryKey>(valueHelpBusinessObjectQueryKeyInstance, E__BusinessObject_ActionParameter__ValueHelpBusinessObjectQueryKey.ValueHelpBusinessObjectQueryKeyDomainRoleId);
 			// No parameter points at this key; null, not an exception.
@@ -206,7 +206,7 @@ namespace SAP.Copernicus.Model.BusinessObject {
 		/// Gets all E__BusinessObject_ActionParameter__ValueHelpBusinessObjectQueryKey elementlinks.
 		/// </summary>
 		[DebuggerStepThrough()]
-		public static ReadOnlyCollection<E__BusinessObject_ActionParameter__ValueHelpBusinessObjectQueryKey> GetLinks(global::SAP.Copernicus.Model.BusinessObject.BusinessObject_ActionParameter source, global::SAP.Copernicus.Model.BusinessObject.BusinessObjectQueryKey target) {
+		public static ReadOnlyCollection<E__BusinessObject_ActionParameter__ValueHelpBusinessObjectQueryKey> GetLinks(global::SAP.Copernicus.Model.BusinessObject.BusinessObject_ActionParameter source, global::SAP.Copernicus.Model.BusinessObjectQueryKey target) {
 			List<E__BusinessObject_ActionParameter__ValueHelpBusinessObjectQueryKey> links = new List<E__BusinessObject_ActionParameter__ValueHelpBusinessObjectQueryKey>();
 			// Only links starting at source are scanned, so the cost grows with that parameter's
 			// links, not with the whole store.
@@ -227,7 +227,7 @@ namespace SAP.Copernicus.Model.BusinessObject {
 		/// Gets E__BusinessObject_ActionParameter__ValueHelpBusinessObjectQueryKey elementlink.
 		/// </summary>
 		[DebuggerStepThrough()]
-		public static E__BusinessObject_ActionParameter__ValueHelpBusinessObjectQueryKey GetLink(global::SAP.Copernicus.Model.BusinessObject.BusinessObject_ActionParameter source, global::SAP.Copernicus.Model.BusinessObject.BusinessObjectQueryKey target) {
+		public static E__BusinessObject_ActionParameter__ValueHelpBusinessObjectQueryKey GetLink(global::SAP.Copernicus.Model.BusinessObject.BusinessObject_ActionParameter source, global::SAP.Copernicus.Model.BusinessObjectQueryKey target) {
 			// Same scan as GetLinks, but it stops at the first match.
 			IList<E__BusinessObject_ActionParameter__ValueHelpBusinessObjectQueryKey> links = Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetElementLinks<E__BusinessObject_ActionParameter__ValueHelpBusinessObjectQueryKey>(source, E__BusinessObject_ActionParameter__ValueHelpBusinessObjectQueryKey.SourceRoleDomainRoleId);
 			foreach (E__BusinessObject_ActionParameter__ValueHelpBusinessObjectQueryKey link in links) {

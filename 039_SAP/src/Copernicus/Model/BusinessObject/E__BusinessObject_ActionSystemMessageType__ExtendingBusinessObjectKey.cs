@@ -102,7 +102,7 @@ namespace SAP.Copernicus.Model.BusinessObject
 		/// Gets instances of DomainRole SourceRole.
 		/// </summary>
 		[DebuggerStepThrough()]
-		public static global::SAP.Copernicus.Model.BusinessObject.BusinessObject_ActionSystemMessageType GetSourceRole(global::SAP.Copernicus.Model.BusinessObject.MetaObjectKey element)
+		public static global::SAP.Copernicus.Model.BusinessObject.BusinessObject_ActionSystemMessageType GetSourceRole(global::SAP.Copernicus.Model.MetaObjectKey element)
 		{
 			// Navigates from the key's end, so the key's own role id is passed and the opposite
 			// player comes back. The "as" cast gives null when the key is unlinked or the player
@@ -114,7 +114,7 @@ namespace SAP.Copernicus.Model.BusinessObject
 		/// Sets an instance of DomainRole SourceRole.
 		/// </summary>
 		[DebuggerStepThrough()]
-		public static void SetSourceRole(global::SAP.Copernicus.Model.BusinessObject.MetaObjectKey element, global::SAP.Copernicus.Model.BusinessObject.BusinessObject_ActionSystemMessageType newSourceRole)
+		public static void SetSourceRole(global::SAP.Copernicus.Model.MetaObjectKey element, global::SAP.Copernicus.Model.BusinessObject.BusinessObject_ActionSystemMessageType newSourceRole)
 		{
 			// The key is the element and the source the new value. Passing them the other way
 			// round would not compile, but the role id must stay the key's one.
@@ -131,14 +131,14 @@ namespace SAP.Copernicus.Model.BusinessObject
 		[DisplayNameResource("SAP.Copernicus.Model.BusinessObject.E__BusinessObject_ActionSystemMessageType__ExtendingBusinessObjectKey/ExtendingBusinessObjectKey.DisplayName", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
 		[DomainObjectId("ffdce4a3-ab1e-4dca-b84c-952dfed0d0ca")]
 		[Browsable(false)]
-		public virtual global::SAP.Copernicus.Model.BusinessObject.MetaObjectKey ExtendingBusinessObjectKey
+		public virtual global::SAP.Copernicus.Model.MetaObjectKey ExtendingBusinessObjectKey
 		{
 			[DebuggerStepThrough()]
 			get
 			{
 				// Reads the key end by its role id. Mixing up the two role id fields here would
 				// silently return the source.
-				return ((global::SAP.Copernicus.Model.BusinessObject.MetaObjectKey)(DomainRoleInfo.GetRolePlayer(this, E__BusinessObject_ActionSystemMessageType__ExtendingBusinessObjectKey.ExtendingBusinessObjectKeyDomainRoleId)));
+				return ((global::SAP.Copernicus.Model.MetaObjectKey)(DomainRoleInfo.GetRolePlayer(this, E__BusinessObject_ActionSystemMessageType__ExtendingBusinessObjectKey.ExtendingBusinessObjectKeyDomainRoleId)));
 			}
 			[DebuggerStepThrough()]
 			set
@@ -151,18 +151,18 @@ namespace SAP.Copernicus.Model.BusinessObject
 		/// Gets instances of DomainRole ExtendingBusinessObjectKey.
 		/// </summary>
 		[DebuggerStepThrough()]
-		public static global::SAP.Copernicus.Model.BusinessObject.MetaObjectKey GetExtendingBusinessObjectKey(global::SAP.Copernicus.Model.BusinessObject.BusinessObject_ActionSystemMessageType element)
+		public static global::SAP.Copernicus.Model.MetaObjectKey GetExtendingBusinessObjectKey(global::SAP.Copernicus.Model.BusinessObject.BusinessObject_ActionSystemMessageType element)
 		{
 			// Starts at the source and uses the source role id to reach the key at the far end;
 			// null when the source has no such link.
-			return (DomainRoleInfo.GetLinkedElement(element, SourceRoleDomainRoleId) as global::SAP.Copernicus.Model.BusinessObject.MetaObjectKey);
+			return (DomainRoleInfo.GetLinkedElement(element, SourceRoleDomainRoleId) as global::SAP.Copernicus.Model.MetaObjectKey);
 		}
 
 		/// <summary>
 		/// Sets an instance of DomainRole ExtendingBusinessObjectKey.
 		/// </summary>
 		[DebuggerStepThrough()]
-		public static void SetExtendingBusinessObjectKey(global::SAP.Copernicus.Model.BusinessObject.BusinessObject_ActionSystemMessageType element, global::SAP.Copernicus.Model.BusinessObject.MetaObjectKey newExtendingBusinessObjectKey)
+		public static void SetExtendingBusinessObjectKey(global::SAP.Copernicus.Model.BusinessObject.BusinessObject_ActionSystemMessageType element, global::SAP.Copernicus.Model.MetaObjectKey newExtendingBusinessObjectKey)
 		{
 			// Sets or replaces the key linked from this source through the source role id.
 			DomainRoleInfo.SetLinkedElement(element, SourceRoleDomainRoleId, newExtendingBusinessObjectKey);
@@ -196,7 +196,7 @@ namespace SAP.Copernicus.Model.BusinessObject
 		/// Gets the link to SourceRole.
 		/// </summary>
 		[DebuggerStepThrough()]
-		public static global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject_ActionSystemMessageType__ExtendingBusinessObjectKey GetLinkToSourceRole(global::SAP.Copernicus.Model.BusinessObject.MetaObjectKey extendingBusinessObjectKeyInstance)
+		public static global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject_ActionSystemMessageType__ExtendingBusinessObjectKey GetLinkToSourceRole(global::SAP.Copernicus.Model.MetaObjectKey extendingBusinessObjectKeyInstance)
 		{
 			// Same lookup from the key side, keyed on ExtendingBusinessObjectKeyDomainRoleId.
 			IList<E__BusinessObject_ActionSystemMessageType__ExtendingBusinessObjectKey> links = DomainRoleInfo.GetElementLinks<global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject_ActionSystemMessageType__ExtendingBusinessObjectKey>(extendingBusinessObjectKeyInstance, global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject_ActionSystemMessageType__ExtendingBusinessObjectKey.ExtendingBusinessObjectKeyDomainRoleId);
@@ -217,7 +217,7 @@ namespace SAP.Copernicus.Model.BusinessObject
 		/// Finds instances of E__BusinessObject_ActionSystemMessageType__ExtendingBusinessObjectKey that point to specific target(s) using a combination of SourceRole and ExtendingBusinessObjectKey role instances.
 		/// </summary>
 		[DebuggerStepThrough()]
-		public static ReadOnlyCollection<E__BusinessObject_ActionSystemMessageType__ExtendingBusinessObjectKey> GetLinks(global::SAP.Copernicus.Model.BusinessObject.BusinessObject_ActionSystemMessageType source, global::SAP.Copernicus.Model.BusinessObject.MetaObjectKey target)
+		public static ReadOnlyCollection<E__BusinessObject_ActionSystemMessageType__ExtendingBusinessObjectKey> GetLinks(global::SAP.Copernicus.Model.BusinessObject.BusinessObject_ActionSystemMessageType source, global::SAP.Copernicus.Model.MetaObjectKey target)
 		{
 			// A separate list is filled and wrapped read-only, so callers cannot change the
 			// store's link collection through the result.
@@ -240,7 +240,7 @@ namespace SAP.Copernicus.Model.BusinessObject
 		/// Finds instance of E__BusinessObject_ActionSystemMessageType__ExtendingBusinessObjectKey that points to specific target(s) using combination of SourceRole and ExtendingBusinessObjectKey role instances.
 		/// </summary>
 		[DebuggerStepThrough()]
-		public static E__BusinessObject_ActionSystemMessageType__ExtendingBusinessObjectKey GetLink(global::SAP.Copernicus.Model.BusinessObject.BusinessObject_ActionSystemMessageType source, global::SAP.Copernicus.Model.BusinessObject.MetaObjectKey target)
+		public static E__BusinessObject_ActionSystemMessageType__ExtendingBusinessObjectKey GetLink(global::SAP.Copernicus.Model.BusinessObject.BusinessObject_ActionSystemMessageType source, global::SAP.Copernicus.Model.MetaObjectKey target)
 		{
 			IList <E__BusinessObject_ActionSystemMessageType__ExtendingBusinessObjectKey> links = DomainRoleInfo.GetElementLinks<E__BusinessObject_ActionSystemMessageType__ExtendingBusinessObjectKey>(source, E__BusinessObject_ActionSystemMessageType__ExtendingBusinessObjectKey.SourceRoleDomainRoleId);
 			foreach (E__BusinessObject_ActionSystemMessageType__ExtendingBusinessObjectKey link in links)

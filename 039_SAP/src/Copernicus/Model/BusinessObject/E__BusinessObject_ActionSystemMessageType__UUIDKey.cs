@@ -101,7 +101,7 @@ namespace SAP.Copernicus.Model.BusinessObject
 		/// Gets instances of DomainRole SourceRole.
 		/// </summary>
 		[DebuggerStepThrough()]
-		public static global::SAP.Copernicus.Model.BusinessObject.BusinessObject_ActionSystemMessageType GetSourceRole(global::SAP.Copernicus.Model.BusinessObject.MetaObjectUUIDKey element)
+		public static global::SAP.Copernicus.Model.BusinessObject.BusinessObject_ActionSystemMessageType GetSourceRole(global::SAP.Copernicus.Model.MetaObjectUUIDKey element)
 		{
 			// Looks up from the key's end, so it passes the key's role id and gets back the
 			// element playing the opposite role. The "as" cast yields null when no link exists or
@@ -113,7 +113,7 @@ namespace SAP.Copernicus.Model.BusinessObject
 		/// Sets an instance of DomainRole SourceRole.
 		/// </summary>
 		[DebuggerStepThrough()]
-		public static void SetSourceRole(global::SAP.Copernicus.Model.BusinessObject.MetaObjectUUIDKey element, global::SAP.Copernicus.Model.BusinessObject.BusinessObject_ActionSystemMessageType newSourceRole)
+		public static void SetSourceRole(global::SAP.Copernicus.Model.MetaObjectUUIDKey element, global::SAP.Copernicus.Model.BusinessObject.BusinessObject_ActionSystemMessageType newSourceRole)
 		{
 			// Replaces whatever source the key is linked to. This goes through the key's role id,
 			// so argument order matters: the key is the element, the source is the new value.
@@ -130,14 +130,14 @@ namespace SAP.Copernicus.Model.BusinessObject
 		[DisplayNameResource("SAP.Copernicus.Model.BusinessObject.E__BusinessObject_ActionSystemMessageType__UUIDKey/UUIDKey.DisplayName", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
 		[DomainObjectId("f828e36b-4361-468f-bac9-07d6848a2c46")]
 		[Browsable(false)]
-		public virtual global::SAP.Copernicus.Model.BusinessObject.MetaObjectUUIDKey UUIDKey
+		public virtual global::SAP.Copernicus.Model.MetaObjectUUIDKey UUIDKey
 		{
 			[DebuggerStepThrough()]
 			get
 			{
 				// The role id here is the key end. Swapping the two role ids in these accessors
 				// would return the wrong end of the link.
-				return ((global::SAP.Copernicus.Model.BusinessObject.MetaObjectUUIDKey)(DomainRoleInfo.GetRolePlayer(this, E__BusinessObject_ActionSystemMessageType__UUIDKey.UUIDKeyDomainRoleId)));
+				return ((global::SAP.Copernicus.Model.MetaObjectUUIDKey)(DomainRoleInfo.GetRolePlayer(this, E__BusinessObject_ActionSystemMessageType__UUIDKey.UUIDKeyDomainRoleId)));
 			}
 			[DebuggerStepThrough()]
 			set
@@ -150,18 +150,18 @@ namespace SAP.Copernicus.Model.BusinessObject
 		/// Gets instances of DomainRole UUIDKey.
 		/// </summary>
 		[DebuggerStepThrough()]
-		public static global::SAP.Copernicus.Model.BusinessObject.MetaObjectUUIDKey GetUUIDKey(global::SAP.Copernicus.Model.BusinessObject.BusinessObject_ActionSystemMessageType element)
+		public static global::SAP.Copernicus.Model.MetaObjectUUIDKey GetUUIDKey(global::SAP.Copernicus.Model.BusinessObject.BusinessObject_ActionSystemMessageType element)
 		{
 			// Reads from the source's end with the source role id and returns the key at the far
 			// end, or null when the source has no such link.
-			return (DomainRoleInfo.GetLinkedElement(element, SourceRoleDomainRoleId) as global::SAP.Copernicus.Model.BusinessObject.MetaObjectUUIDKey);
+			return (DomainRoleInfo.GetLinkedElement(element, SourceRoleDomainRoleId) as global::SAP.Copernicus.Model.MetaObjectUUIDKey);
 		}
 
 		/// <summary>
 		/// Sets an instance of DomainRole UUIDKey.
 		/// </summary>
 		[DebuggerStepThrough()]
-		public static void SetUUIDKey(global::SAP.Copernicus.Model.BusinessObject.BusinessObject_ActionSystemMessageType element, global::SAP.Copernicus.Model.BusinessObject.MetaObjectUUIDKey newUUIDKey)
+		public static void SetUUIDKey(global::SAP.Copernicus.Model.BusinessObject.BusinessObject_ActionSystemMessageType element, global::SAP.Copernicus.Model.MetaObjectUUIDKey newUUIDKey)
 		{
 			// Links the given key to this source through the source role id, so the source keeps
 			// at most one key link through this call.
@@ -196,7 +196,7 @@ namespace SAP.Copernicus.Model.BusinessObject
 		/// Gets the link to SourceRole.
 		/// </summary>
 		[DebuggerStepThrough()]
-		public static global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject_ActionSystemMessageType__UUIDKey GetLinkToSourceRole(global::SAP.Copernicus.Model.BusinessObject.MetaObjectUUIDKey uUIDKeyInstance)
+		public static global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject_ActionSystemMessageType__UUIDKey GetLinkToSourceRole(global::SAP.Copernicus.Model.MetaObjectUUIDKey uUIDKeyInstance)
 		{
 			// Same lookup from the key's end, using the key role id to find links where this key
 			// is the target.
@@ -217,7 +217,7 @@ namespace SAP.Copernicus.Model.BusinessObject
 		/// Finds instances of E__BusinessObject_ActionSystemMessageType__UUIDKey that point to specific target(s) using a combination of SourceRole and UUIDKey role instances.
 		/// </summary>
 		[DebuggerStepThrough()]
-		public static ReadOnlyCollection<E__BusinessObject_ActionSystemMessageType__UUIDKey> GetLinks(global::SAP.Copernicus.Model.BusinessObject.BusinessObject_ActionSystemMessageType source, global::SAP.Copernicus.Model.BusinessObject.MetaObjectUUIDKey target)
+		public static ReadOnlyCollection<E__BusinessObject_ActionSystemMessageType__UUIDKey> GetLinks(global::SAP.Copernicus.Model.BusinessObject.BusinessObject_ActionSystemMessageType source, global::SAP.Copernicus.Model.MetaObjectUUIDKey target)
 		{
 			// A fresh list is built so the caller gets a read-only snapshot, not the store's live
 			// link collection.
@@ -240,7 +240,7 @@ namespace SAP.Copernicus.Model.BusinessObject
 		/// Finds instance of E__BusinessObject_ActionSystemMessageType__UUIDKey that points to specific target(s) using combination of SourceRole and UUIDKey role instances.
 		/// </summary>
 		[DebuggerStepThrough()]
-		public static E__BusinessObject_ActionSystemMessageType__UUIDKey GetLink(global::SAP.Copernicus.Model.BusinessObject.BusinessObject_ActionSystemMessageType source, global::SAP.Copernicus.Model.BusinessObject.MetaObjectUUIDKey target)
+		public static E__BusinessObject_ActionSystemMessageType__UUIDKey GetLink(global::SAP.Copernicus.Model.BusinessObject.BusinessObject_ActionSystemMessageType source, global::SAP.Copernicus.Model.MetaObjectUUIDKey target)
 		{
 			IList <E__BusinessObject_ActionSystemMessageType__UUIDKey> links = DomainRoleInfo.GetElementLinks<E__BusinessObject_ActionSystemMessageType__UUIDKey>(source, E__BusinessObject_ActionSystemMessageType__UUIDKey.SourceRoleDomainRoleId);
 			foreach (E__BusinessObject_ActionSystemMessageType__UUIDKey link in links)

@@ -34,7 +34,7 @@ namespace SAP.Copernicus.Model.BusinessObject
 		/// </summary>
 		/// <param name="source">Source for E__BusinessObject_Action__ActionParameterDataTypeKey</param>
 		/// <param name="target">Target for E__BusinessObject_Action__ActionParameterDataTypeKey</param>
-		public E__BusinessObject_Action__ActionParameterDataTypeKey(global::SAP.Copernicus.Model.BusinessObject.BusinessObject_Action source, global::SAP.Copernicus.Model.BusinessObject.MetaObjectKey target) : 
+		public E__BusinessObject_Action__ActionParameterDataTypeKey(global::SAP.Copernicus.Model.BusinessObject.BusinessObject_Action source, global::SAP.Copernicus.Model.MetaObjectKey target) : 
 				base((source != null) ? source.Partition : null, new RoleAssignment[] { new RoleAssignment(E__BusinessObject_Action__ActionParameterDataTypeKey.SourceRoleDomainRoleId, source), new RoleAssignment(E__BusinessObject_Action__ActionParameterDataTypeKey.ActionParameterDataTypeKeyDomainRoleId, target) }, null)
 		{
 		}
@@ -118,7 +118,7 @@ namespace SAP.Copernicus.Model.BusinessObject
 		/// Gets the linked element or one of the linked element for the DomainRole SourceRole.
 		/// </summary>
 		[DebuggerStepThrough()]
-		public static global::SAP.Copernicus.Model.BusinessObject.BusinessObject_Action GetSourceRole(global::SAP.Copernicus.Model.BusinessObject.MetaObjectKey element)
+		public static global::SAP.Copernicus.Model.BusinessObject.BusinessObject_Action GetSourceRole(global::SAP.Copernicus.Model.MetaObjectKey element)
 		{
 			// Passing the key's role id walks from the key to the action at the other end; a
 			// missing link or a player of another type both give null through the "as" cast.
@@ -129,7 +129,7 @@ namespace SAP.Copernicus.Model.BusinessObject
 		/// Sets linked element for the DomainRole SourceRole.
 		/// </summary>
 		[DebuggerStepThrough()]
-		public static void SetSourceRole(global::SAP.Copernicus.Model.BusinessObject.MetaObjectKey element, global::SAP.Copernicus.Model.BusinessObject.BusinessObject_Action newSourceRole)
+		public static void SetSourceRole(global::SAP.Copernicus.Model.MetaObjectKey element, global::SAP.Copernicus.Model.BusinessObject.BusinessObject_Action newSourceRole)
 		{
 			// Replaces the owning action of the given key via the key's role id; a null action
 			// removes the link.
@@ -148,14 +148,14 @@ namespace SAP.Copernicus.Model.BusinessObject
 		[DisplayNameResource("SAP.Copernicus.Model.BusinessObject.E__BusinessObject_Action__ActionParameterDataTypeKey/ActionParameterDataTypeKey.DisplayName", typeof(MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
 		[Browsable(false)]
 		[DomainObjectId("0f5209e0-49eb-4351-8f55-396c35729583")]
-		public virtual global::SAP.Copernicus.Model.BusinessObject.MetaObjectKey ActionParameterDataTypeKey
+		public virtual global::SAP.Copernicus.Model.MetaObjectKey ActionParameterDataTypeKey
 		{
 			[DebuggerStepThrough()]
 			get
 			{
 				// Read from the store on every call rather than cached, so the value reflects
 				// changes made through any other path.
-				return ((global::SAP.Copernicus.Model.BusinessObject.MetaObjectKey)(DomainRoleInfo.GetRolePlayer(this, E__BusinessObject_Action__ActionParameterDataTypeKey.ActionParameterDataTypeKeyDomainRoleId)));
+				return ((global::SAP.Copernicus.Model.MetaObjectKey)(DomainRoleInfo.GetRolePlayer(this, E__BusinessObject_Action__ActionParameterDataTypeKey.ActionParameterDataTypeKeyDomainRoleId)));
 			}
 			[DebuggerStepThrough()]
 			set
@@ -171,18 +171,18 @@ namespace SAP.Copernicus.Model.BusinessObject
 		/// Gets the linked element or one of the linked element for the DomainRole ActionParameterDataTypeKey.
 		/// </summary>
 		[DebuggerStepThrough()]
-		public static global::SAP.Copernicus.Model.BusinessObject.MetaObjectKey GetActionParameterDataTypeKey(global::SAP.Copernicus.Model.BusinessObject.BusinessObject_Action element)
+		public static global::SAP.Copernicus.Model.MetaObjectKey GetActionParameterDataTypeKey(global::SAP.Copernicus.Model.BusinessObject.BusinessObject_Action element)
 		{
 			// Starting from the action, the source role id selects this relationship and the key
 			// at the other end is returned; null when the action has none.
-			return DomainRoleInfo.GetLinkedElement(element, E__BusinessObject_Action__ActionParameterDataTypeKey.SourceRoleDomainRoleId) as global::SAP.Copernicus.Model.BusinessObject.MetaObjectKey;
+			return DomainRoleInfo.GetLinkedElement(element, E__BusinessObject_Action__ActionParameterDataTypeKey.SourceRoleDomainRoleId) as global::SAP.Copernicus.Model.MetaObjectKey;
 		}
 		
 		/// <summary>
 		/// Sets linked element for the DomainRole ActionParameterDataTypeKey.
 		/// </summary>
 		[DebuggerStepThrough()]
-		public static void SetActionParameterDataTypeKey(global::SAP.Copernicus.Model.BusinessObject.BusinessObject_Action element, global::SAP.Copernicus.Model.BusinessObject.MetaObjectKey newActionParameterDataTypeKey)
+		public static void SetActionParameterDataTypeKey(global::SAP.Copernicus.Model.BusinessObject.BusinessObject_Action element, global::SAP.Copernicus.Model.MetaObjectKey newActionParameterDataTypeKey)
 		{
 			// Sets or replaces the action's parameter data type key; passing null removes the
 			// existing link.
@@ -208,7 +208,7 @@ namespace SAP.Copernicus.Model.BusinessObject
 		/// </summary>
 		/// <param name="actionParameterDataTypeKeyInstance">Element playing the ActionParameterDataTypeKey DomainRole.</param>
 		[DebuggerStepThrough()]
-		public static global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject_Action__ActionParameterDataTypeKey GetLinkToSourceRole(global::SAP.Copernicus.Model.BusinessObject.MetaObjectKey actionParameterDataTypeKeyInstance)
+		public static global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject_Action__ActionParameterDataTypeKey GetLinkToSourceRole(global::SAP.Copernicus.Model.MetaObjectKey actionParameterDataTypeKeyInstance)
 		{
 			   // Same first-or-null rule, walking from the key side; a key that no action holds
 			   // gives null.
@@ -222,7 +222,7 @@ namespace SAP.Copernicus.Model.BusinessObject
 		/// <param name="source">Source instance.</param>
 		/// <param name="target">Target instance.</param>
 		[DebuggerStepThrough()]
-		public static ReadOnlyCollection<E__BusinessObject_Action__ActionParameterDataTypeKey> GetLinks(global::SAP.Copernicus.Model.BusinessObject.BusinessObject_Action source, global::SAP.Copernicus.Model.BusinessObject.MetaObjectKey target)
+		public static ReadOnlyCollection<E__BusinessObject_Action__ActionParameterDataTypeKey> GetLinks(global::SAP.Copernicus.Model.BusinessObject.BusinessObject_Action source, global::SAP.Copernicus.Model.MetaObjectKey target)
 		{
 			List<E__BusinessObject_Action__ActionParameterDataTypeKey> links = new List<E__BusinessObject_Action__ActionParameterDataTypeKey>();
 			// Only this action's links of this relationship type are scanned; the target is not
@@ -248,7 +248,7 @@ namespace SAP.Copernicus.Model.BusinessObject
 		/// <param name="source">Source instance.</param>
 		/// <param name="target">Target instance.</param>
 		[DebuggerStepThrough()]
-		public static E__BusinessObject_Action__ActionParameterDataTypeKey GetLink(global::SAP.Copernicus.Model.BusinessObject.BusinessObject_Action source, global::SAP.Copernicus.Model.BusinessObject.MetaObjectKey target)
+		public static E__BusinessObject_Action__ActionParameterDataTypeKey GetLink(global::SAP.Copernicus.Model.BusinessObject.BusinessObject_Action source, global::SAP.Copernicus.Model.MetaObjectKey target)
 		{
 			IList<global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject_Action__ActionParameterDataTypeKey> existingLinks = DomainRoleInfo.GetElementLinks<global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject_Action__ActionParameterDataTypeKey>(source, E__BusinessObject_Action__ActionParameterDataTypeKey.SourceRoleDomainRoleId);
 			foreach (E__BusinessObject_Action__ActionParameterDataTypeKey link in existingLinks)

@@ -34,7 +34,7 @@ namespace SAP.Copernicus.Model.BusinessObject
 		/// </summary>
 		/// <param name="source">Source for E__BusinessObject_Action__ReadOnlyOperationIndicator</param>
 		/// <param name="target">Target for E__BusinessObject_Action__ReadOnlyOperationIndicator</param>
-		public E__BusinessObject_Action__ReadOnlyOperationIndicator(global::SAP.Copernicus.Model.BusinessObject.BusinessObject_Action source, global::SAP.Copernicus.Model.BusinessObject.FINALIZABLE_Indicator target) : 
+		public E__BusinessObject_Action__ReadOnlyOperationIndicator(global::SAP.Copernicus.Model.BusinessObject.BusinessObject_Action source, global::SAP.Copernicus.Model.FINALIZABLE_Indicator target) : 
 				base((source != null) ? source.Partition : null, new RoleAssignment[] { new RoleAssignment(E__BusinessObject_Action__ReadOnlyOperationIndicator.SourceRoleDomainRoleId, source), new RoleAssignment(E__BusinessObject_Action__ReadOnlyOperationIndicator.ReadOnlyOperationIndicatorDomainRoleId, target) }, null)
 		{
 		}
@@ -118,7 +118,7 @@ namespace SAP.Copernicus.Model.BusinessObject
 		/// Gets the linked element or one of the linked element for the DomainRole SourceRole.
 		/// </summary>
 		[DebuggerStepThrough()]
-		public static global::SAP.Copernicus.Model.BusinessObject.BusinessObject_Action GetSourceRole(global::SAP.Copernicus.Model.BusinessObject.FINALIZABLE_Indicator element)
+		public static global::SAP.Copernicus.Model.BusinessObject.BusinessObject_Action GetSourceRole(global::SAP.Copernicus.Model.FINALIZABLE_Indicator element)
 		{
 			// Lookup starts from the indicator, so it passes the indicator's own role id and
 			// receives the element at the opposite end. The "as" cast yields null both when no
@@ -130,7 +130,7 @@ namespace SAP.Copernicus.Model.BusinessObject
 		/// Sets linked element for the DomainRole SourceRole.
 		/// </summary>
 		[DebuggerStepThrough()]
-		public static void SetSourceRole(global::SAP.Copernicus.Model.BusinessObject.FINALIZABLE_Indicator element, global::SAP.Copernicus.Model.BusinessObject.BusinessObject_Action newSourceRole)
+		public static void SetSourceRole(global::SAP.Copernicus.Model.FINALIZABLE_Indicator element, global::SAP.Copernicus.Model.BusinessObject.BusinessObject_Action newSourceRole)
 		{
 			// Keyed by the indicator's role id, this replaces whatever action the indicator is
 			// linked to; passing null removes the link instead of leaving a dangling one.
@@ -149,14 +149,14 @@ namespace SAP.Copernicus.Model.BusinessObject
 		[DisplayNameResource("SAP.Copernicus.Model.BusinessObject.E__BusinessObject_Action__ReadOnlyOperationIndicator/ReadOnlyOperationIndicator.DisplayName", typeof(MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
 		[Browsable(false)]
 		[DomainObjectId("b538d3e1-4c05-42ab-96ff-8a0c3d2aaff0")]
-		public virtual global::SAP.Copernicus.Model.BusinessObject.FINALIZABLE_Indicator ReadOnlyOperationIndicator
+		public virtual global::SAP.Copernicus.Model.FINALIZABLE_Indicator ReadOnlyOperationIndicator
 		{
 			[DebuggerStepThrough()]
 			get
 			{
 				// Returns the indicator currently held in this link's target role, read from the
 				// store on every call rather than cached in the link object.
-				return ((global::SAP.Copernicus.Model.BusinessObject.FINALIZABLE_Indicator)(DomainRoleInfo.GetRolePlayer(this, E__BusinessObject_Action__ReadOnlyOperationIndicator.ReadOnlyOperationIndicatorDomainRoleId)));
+				return ((global::SAP.Copernicus.Model.FINALIZABLE_Indicator)(DomainRoleInfo.GetRolePlayer(this, E__BusinessObject_Action__ReadOnlyOperationIndicator.ReadOnlyOperationIndicatorDomainRoleId)));
 			}
 			[DebuggerStepThrough()]
 			set
@@ -172,18 +172,18 @@ namespace SAP.Copernicus.Model.BusinessObject
 		/// Gets the linked element or one of the linked element for the DomainRole ReadOnlyOperationIndicator.
 		/// </summary>
 		[DebuggerStepThrough()]
-		public static global::SAP.Copernicus.Model.BusinessObject.FINALIZABLE_Indicator GetReadOnlyOperationIndicator(global::SAP.Copernicus.Model.BusinessObject.BusinessObject_Action element)
+		public static global::SAP.Copernicus.Model.FINALIZABLE_Indicator GetReadOnlyOperationIndicator(global::SAP.Copernicus.Model.BusinessObject.BusinessObject_Action element)
 		{
 			// Starting from the action, the action's source role id is passed and the indicator at
 			// the other end comes back; if no link exists the result is null.
-			return DomainRoleInfo.GetLinkedElement(element, E__BusinessObject_Action__ReadOnlyOperationIndicator.SourceRoleDomainRoleId) as global::SAP.Copernicus.Model.BusinessObject.FINALIZABLE_Indicator;
+			return DomainRoleInfo.GetLinkedElement(element, E__BusinessObject_Action__ReadOnlyOperationIndicator.SourceRoleDomainRoleId) as global::SAP.Copernicus.Model.FINALIZABLE_Indicator;
 		}
 		
 		/// <summary>
 		/// Sets linked element for the DomainRole ReadOnlyOperationIndicator.
 		/// </summary>
 		[DebuggerStepThrough()]
-		public static void SetReadOnlyOperationIndicator(global::SAP.Copernicus.Model.BusinessObject.BusinessObject_Action element, global::SAP.Copernicus.Model.BusinessObject.FINALIZABLE_Indicator newReadOnlyOperationIndicator)
+		public static void SetReadOnlyOperationIndicator(global::SAP.Copernicus.Model.BusinessObject.BusinessObject_Action element, global::SAP.Copernicus.Model.FINALIZABLE_Indicator newReadOnlyOperationIndicator)
 		{
 			// Sets or replaces the indicator for this action through the source role id; null
 			// removes the existing link, so callers can use this to clear it.
@@ -209,7 +209,7 @@ namespace SAP.Copernicus.Model.BusinessObject
 		/// </summary>
 		/// <param name="readOnlyOperationIndicatorInstance">Element playing the ReadOnlyOperationIndicator DomainRole.</param>
 		[DebuggerStepThrough()]
-		public static global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject_Action__ReadOnlyOperationIndicator GetLinkToSourceRole(global::SAP.Copernicus.Model.BusinessObject.FINALIZABLE_Indicator readOnlyOperationIndicatorInstance)
+		public static global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject_Action__ReadOnlyOperationIndicator GetLinkToSourceRole(global::SAP.Copernicus.Model.FINALIZABLE_Indicator readOnlyOperationIndicatorInstance)
 		{
 			   // Same first-or-null rule, walking from the indicator side. An indicator sitting
 			   // outside any action yields null.
@@ -223,7 +223,7 @@ namespace SAP.Copernicus.Model.BusinessObject
 		/// <param name="source">Source instance.</param>
 		/// <param name="target">Target instance.</param>
 		[DebuggerStepThrough()]
-		public static ReadOnlyCollection<E__BusinessObject_Action__ReadOnlyOperationIndicator> GetLinks(global::SAP.Copernicus.Model.BusinessObject.BusinessObject_Action source, global::SAP.Copernicus.Model.BusinessObject.FINALIZABLE_Indicator target)
+		public static ReadOnlyCollection<E__BusinessObject_Action__ReadOnlyOperationIndicator> GetLinks(global::SAP.Copernicus.Model.BusinessObject.BusinessObject_Action source, global::SAP.Copernicus.Model.FINALIZABLE_Indicator target)
 		{
 			List<E__BusinessObject_Action__ReadOnlyOperationIndicator> links = new List<E__BusinessObject_Action__ReadOnlyOperationIndicator>();
 			// Only links of this relationship type that start at the given source are scanned;
@@ -250,7 +250,7 @@ namespace SAP.Copernicus.Model.BusinessObject
 		/// <param name="source">Source instance.</param>
 		/// <param name="target">Target instance.</param>
 		[DebuggerStepThrough()]
-		public static E__BusinessObject_Action__ReadOnlyOperationIndicator GetLink(global::SAP.Copernicus.Model.BusinessObject.BusinessObject_Action source, global::SAP.Copernicus.Model.BusinessObject.FINALIZABLE_Indicator target)
+		public static E__BusinessObject_Action__ReadOnlyOperationIndicator GetLink(global::SAP.Copernicus.Model.BusinessObject.BusinessObject_Action source, global::SAP.Copernicus.Model.FINALIZABLE_Indicator target)
 		{
 			IList<global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject_Action__ReadOnlyOperationIndicator> existingLinks = DomainRoleInfo.GetElementLinks<global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject_Action__ReadOnlyOperationIndicator>(source, E__BusinessObject_Action__ReadOnlyOperationIndicator.SourceRoleDomainRoleId);
 			foreach (E__BusinessObject_Action__ReadOnlyOperationIndicator link in existingLinks)

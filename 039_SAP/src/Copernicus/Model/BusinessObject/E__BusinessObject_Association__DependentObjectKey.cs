@@ -29,7 +29,7 @@ namespace SAP.Copernicus.Model.BusinessObject
 		/// </summary>
 		/// <param name="source"> <see cref="SAP.Copernicus.Model.BusinessObject.BusinessObject_Association"/> instance to play the role of Source in the relationship.</param>
 		/// <param name="target"> <see cref="SAP.Copernicus.Model.BusinessObject.MetaObjectKey"/> instance to play the role of Target in the relationship.</param>
-		public E__BusinessObject_Association__DependentObjectKey(global::SAP.Copernicus.Model.BusinessObject.BusinessObject_Association source, global::SAP.Copernicus.Model.BusinessObject.MetaObjectKey target)
+		public E__BusinessObject_Association__DependentObjectKey(global::SAP.Copernicus.Model.BusinessObject.BusinessObject_Association source, global::SAP.Copernicus.Model.MetaObjectKey target)
 			: base (
 				(source == null ? null : source.Partition),
 				new global::Microsoft.VisualStudio.Modeling.RoleAssignment(global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject_Association__DependentObjectKey.SourceRoleDomainRoleId, source),
@@ -132,7 +132,7 @@ namespace SAP.Copernicus.Model.BusinessObject
 		/// <param name="element"><see cref="SAP.Copernicus.Model.BusinessObject.MetaObjectKey"/> that plays the role of DependentObjectKey in the E__BusinessObject_Association__DependentObjectKey relationship.</param>
 		/// <returns><see cref="SAP.Copernicus.Model.BusinessObject.BusinessObject_Association"/> that plays the role of SourceRole in the E__BusinessObject_Association__DependentObjectKey relationship.</returns>
 		[global::System.Diagnostics.DebuggerStepThrough]
-		public static global::SAP.Copernicus.Model.BusinessObject.BusinessObject_Association GetSourceRole(global::SAP.Copernicus.Model.BusinessObject.MetaObjectKey element)
+		public static global::SAP.Copernicus.Model.BusinessObject.BusinessObject_Association GetSourceRole(global::SAP.Copernicus.Model.MetaObjectKey element)
 		{
 			// Uses the MetaObjectKey's own role id so the framework crosses to the association on
 			// the far side; "as" gives null when there is no link or the player has another type.
@@ -145,7 +145,7 @@ namespace SAP.Copernicus.Model.BusinessObject
 		/// <param name="element">The instance of <see cref="SAP.Copernicus.Model.BusinessObject.MetaObjectKey"/> that plays the role of SourceRole in the E__BusinessObject_Association__DependentObjectKey relationship.</param>
 		/// <param name="newSourceRole">The new <see cref="SAP.Copernicus.Model.BusinessObject.BusinessObject_Association"/> instance that plays the role of SourceRole in the E__BusinessObject_Association__DependentObjectKey relationship.</param>
 		[global::System.Diagnostics.DebuggerStepThrough]
-		public static void SetSourceRole(global::SAP.Copernicus.Model.BusinessObject.MetaObjectKey element, global::SAP.Copernicus.Model.BusinessObject.BusinessObject_Association newSourceRole)
+		public static void SetSourceRole(global::SAP.Copernicus.Model.MetaObjectKey element, global::SAP.Copernicus.Model.BusinessObject.BusinessObject_Association newSourceRole)
 		{
 			// Replaces the key's link with one to newSourceRole; null removes it and leaves the
 			// key with no owning association.
@@ -165,14 +165,14 @@ namespace SAP.Copernicus.Model.BusinessObject
 		[global::Microsoft.VisualStudio.Modeling.Design.DisplayNameResourceAttribute("SAP.Copernicus.Model.BusinessObject.E__BusinessObject_Association__DependentObjectKey/DependentObjectKey.DisplayName", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
 		[global::Microsoft.VisualStudio.Modeling.Design.DescriptionResourceAttribute("SAP.Copernicus.Model.BusinessObject.E__BusinessObject_Association__DependentObjectKey/DependentObjectKey.Description", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
 		[global::System.ComponentModel.Browsable(false)]
-		public virtual global::SAP.Copernicus.Model.BusinessObject.MetaObjectKey DependentObjectKey
+		public virtual global::SAP.Copernicus.Model.MetaObjectKey DependentObjectKey
 		{
 			[global::System.Diagnostics.DebuggerStepThrough]
 			get
 			{
 				// Throws rather than returning null if the dependent object key player has an
 				// unexpected type.
-				return (global::SAP.Copernicus.Model.BusinessObject.MetaObjectKey)global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetRolePlayer(this, E__BusinessObject_Association__DependentObjectKey.DependentObjectKeyDomainRoleId);
+				return (global::SAP.Copernicus.Model.MetaObjectKey)global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetRolePlayer(this, E__BusinessObject_Association__DependentObjectKey.DependentObjectKeyDomainRoleId);
 			}
 			[global::System.Diagnostics.DebuggerStepThrough]
 			set
@@ -189,11 +189,11 @@ namespace SAP.Copernicus.Model.BusinessObject
 		/// <param name="element"><see cref="SAP.Copernicus.Model.BusinessObject.BusinessObject_Association"/> that plays the role of SourceRole in the E__BusinessObject_Association__DependentObjectKey relationship.</param>
 		/// <returns><see cref="SAP.Copernicus.Model.BusinessObject.MetaObjectKey"/> that plays the role of DependentObjectKey in the E__BusinessObject_Association__DependentObjectKey relationship.</returns>
 		[global::System.Diagnostics.DebuggerStepThrough]
-		public static global::SAP.Copernicus.Model.BusinessObject.MetaObjectKey GetDependentObjectKey(global::SAP.Copernicus.Model.BusinessObject.BusinessObject_Association element)
+		public static global::SAP.Copernicus.Model.MetaObjectKey GetDependentObjectKey(global::SAP.Copernicus.Model.BusinessObject.BusinessObject_Association element)
 		{
 			// Walks from the association through its source role id to the MetaObjectKey; null
 			// when the association has no such link.
-			return global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetLinkedElement(element, SourceRoleDomainRoleId) as global::SAP.Copernicus.Model.BusinessObject.MetaObjectKey;
+			return global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetLinkedElement(element, SourceRoleDomainRoleId) as global::SAP.Copernicus.Model.MetaObjectKey;
 		}
 		/// <summary>
 		/// Gets or sets the target of E__BusinessObject_Association__DependentObjectKey. 
@@ -202,7 +202,7 @@ namespace SAP.Copernicus.Model.BusinessObject
 		/// <param name="element">The instance of <see cref="SAP.Copernicus.Model.BusinessObject.BusinessObject_Association"/> that plays the role of SourceRole in the E__BusinessObject_Association__DependentObjectKey relationship.</param>
 		/// <param name="newDependentObjectKey">The instance of <see cref="SAP.Copernicus.Model.BusinessObject.MetaObjectKey"/> that plays the role of DependentObjectKey in the E__BusinessObject_Association__DependentObjectKey relationship.</param>
 		[global::System.Diagnostics.DebuggerStepThrough]
-		public static void SetDependentObjectKey(global::SAP.Copernicus.Model.BusinessObject.BusinessObject_Association element, global::SAP.Copernicus.Model.BusinessObject.MetaObjectKey newDependentObjectKey)
+		public static void SetDependentObjectKey(global::SAP.Copernicus.Model.BusinessObject.BusinessObject_Association element, global::SAP.Copernicus.Model.MetaObjectKey newDependentObjectKey)
 		{
 			// Because the relationship is embedding, replacing this link leaves the previously
 			// held key without a parent.
@@ -239,7 +239,7 @@ namespace SAP.Copernicus.Model.BusinessObject
 		/// <param name="dependentObjectKeyInstance"><see cref="MetaObjectKey"/> that plays the role of DependentObjectKey in the E__BusinessObject_Association__DependentObjectKey relationship.</param>
 		/// <returns>Returns the <see cref="E__BusinessObject_Association__DependentObjectKey"/> for this instance where this instance as DependentObjectKey; null, if there are no target.</returns>
 		[global::System.Diagnostics.DebuggerStepThrough]
-		public static E__BusinessObject_Association__DependentObjectKey GetLinkToSourceRole(global::SAP.Copernicus.Model.BusinessObject.MetaObjectKey dependentObjectKeyInstance)
+		public static E__BusinessObject_Association__DependentObjectKey GetLinkToSourceRole(global::SAP.Copernicus.Model.MetaObjectKey dependentObjectKeyInstance)
 		{
 			// Looks up from the key side with its own role id to find the link that embeds it.
 			global::System.Collections.Generic.IList<global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject_Association__DependentObjectKey> links = global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetElementLinks<global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject_Association__DependentObjectKey>(dependentObjectKeyInstance, E__BusinessObject_Association__DependentObjectKey.DependentObjectKeyDomainRoleId);
@@ -263,7 +263,7 @@ namespace SAP.Copernicus.Model.BusinessObject
 		/// <remarks>Even though this method returns a <see cref="System.Collections.ObjectModel.ReadOnlyCollection{T}"/>, some properties can be set on the instances returned. Removing and adding instances is not allowed.</remarks>
 		[global::System.Diagnostics.CodeAnalysis.SuppressMessage("Microsoft.Design", "CA1002:DoNotExposeGenericLists")]
 		[global::System.Diagnostics.DebuggerStepThrough]
-		public static global::System.Collections.ObjectModel.ReadOnlyCollection<global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject_Association__DependentObjectKey> GetLinks(global::SAP.Copernicus.Model.BusinessObject.BusinessObject_Association source, global::SAP.Copernicus.Model.BusinessObject.MetaObjectKey target)
+		public static global::System.Collections.ObjectModel.ReadOnlyCollection<global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject_Association__DependentObjectKey> GetLinks(global::SAP.Copernicus.Model.BusinessObject.BusinessObject_Association source, global::SAP.Copernicus.Model.MetaObjectKey target)
 		{
 			global::System.Collections.Generic.List<global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject_Association__DependentObjectKey> returnValue = new global::System.Collections.Generic.List<global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject_Association__DependentObjectKey>();
 			// Only this source's links are scanned; a null source or target causes an exception in
@@ -290,7 +290,7 @@ namespace SAP.Copernicus.Model.BusinessObject
 		/// <param name="target"><see cref="SAP.Copernicus.Model.BusinessObject.MetaObjectKey"/> that plays the role of DependentObjectKey in the E__BusinessObject_Association__DependentObjectKey relationship.</param>
 		/// <returns>Returns a <see cref="System.Collections.Generic.IList{T}"/> with T being <see cref="E__BusinessObject_Association__DependentObjectKey"/>; <see cref="System.Collections.ObjectModel.Collection{T}.Count"/>=0 if there are no link instances.</returns>
 		[global::System.Diagnostics.DebuggerStepThrough]
-		public static E__BusinessObject_Association__DependentObjectKey GetLink(global::SAP.Copernicus.Model.BusinessObject.BusinessObject_Association source, global::SAP.Copernicus.Model.BusinessObject.MetaObjectKey target)
+		public static E__BusinessObject_Association__DependentObjectKey GetLink(global::SAP.Copernicus.Model.BusinessObject.BusinessObject_Association source, global::SAP.Copernicus.Model.MetaObjectKey target)
 		{
 			// Stops at the first link whose dependent key equals target; under the One
 			// multiplicity there is at most one.

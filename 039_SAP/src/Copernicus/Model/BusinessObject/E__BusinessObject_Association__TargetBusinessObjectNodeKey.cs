@@ -29,7 +29,7 @@ namespace SAP.Copernicus.Model.BusinessObject
 		/// </summary>
 		/// <param name="source"> <see cref="SAP.Copernicus.Model.BusinessObject.BusinessObject_Association"/> instance to play the role of Source in the relationship.</param>
 		/// <param name="target"> <see cref="SAP.Copernicus.Model.BusinessObject.BusinessObjectNodeKey"/> instance to play the role of Target in the relationship.</param>
-		public E__BusinessObject_Association__TargetBusinessObjectNodeKey(global::SAP.Copernicus.Model.BusinessObject.BusinessObject_Association source, global::SAP.Copernicus.Model.BusinessObject.BusinessObjectNodeKey target)
+		public E__BusinessObject_Association__TargetBusinessObjectNodeKey(global::SAP.Copernicus.Model.BusinessObject.BusinessObject_Association source, global::SAP.Copernicus.Model.BusinessObjectNodeKey target)
 			: base (
 				(source == null ? null : source.Partition),
 				new global::Microsoft.VisualStudio.Modeling.RoleAssignment(global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject_Association__TargetBusinessObjectNodeKey.SourceRoleDomainRoleId, source),
@@ -133,7 +133,7 @@ namespace SAP.Copernicus.Model.BusinessObject
 		/// <param name="element"><see cref="SAP.Copernicus.Model.BusinessObject.BusinessObjectNodeKey"/> that plays the role of TargetBusinessObjectNodeKey in the E__BusinessObject_Association__TargetBusinessObjectNodeKey relationship.</param>
 		/// <returns><see cref="SAP.Copernicus.Model.BusinessObject.BusinessObject_Association"/> that plays the role of SourceRole in the E__BusinessObject_Association__TargetBusinessObjectNodeKey relationship.</returns>
 		[global::System.Diagnostics.DebuggerStepThrough]
-		public static global::SAP.Copernicus.Model.BusinessObject.BusinessObject_Association GetSourceRole(global::SAP.Copernicus.Model.BusinessObject.BusinessObjectNodeKey element)
+		public static global::SAP.Copernicus.Model.BusinessObject.BusinessObject_Association GetSourceRole(global::SAP.Copernicus.Model.BusinessObjectNodeKey element)
 		{
 			// The role id passed is the key's own role, so the framework walks from the key across
 			// the link to the opposite player; the "as" cast yields null both when no link exists
@@ -147,7 +147,7 @@ namespace SAP.Copernicus.Model.BusinessObject
 		/// <param name="element">The instance of <see cref="SAP.Copernicus.Model.BusinessObject.BusinessObjectNodeKey"/> that plays the role of SourceRole in the E__BusinessObject_Association__TargetBusinessObjectNodeKey relationship.</param>
 		/// <param name="newSourceRole">The new <see cref="SAP.Copernicus.Model.BusinessObject.BusinessObject_Association"/> instance that plays the role of SourceRole in the E__BusinessObject_Association__TargetBusinessObjectNodeKey relationship.</param>
 		[global::System.Diagnostics.DebuggerStepThrough]
-		public static void SetSourceRole(global::SAP.Copernicus.Model.BusinessObject.BusinessObjectNodeKey element, global::SAP.Copernicus.Model.BusinessObject.BusinessObject_Association newSourceRole)
+		public static void SetSourceRole(global::SAP.Copernicus.Model.BusinessObjectNodeKey element, global::SAP.Copernicus.Model.BusinessObject.BusinessObject_Association newSourceRole)
 		{
 			// Passing the key's role id makes the framework replace the key's current link with
 			// one to newSourceRole; passing null drops the link, which leaves the key without the
@@ -168,14 +168,14 @@ namespace SAP.Copernicus.Model.BusinessObject
 		[global::Microsoft.VisualStudio.Modeling.Design.DisplayNameResourceAttribute("SAP.Copernicus.Model.BusinessObject.E__BusinessObject_Association__TargetBusinessObjectNodeKey/TargetBusinessObjectNodeKey.DisplayName", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
 		[global::Microsoft.VisualStudio.Modeling.Design.DescriptionResourceAttribute("SAP.Copernicus.Model.BusinessObject.E__BusinessObject_Association__TargetBusinessObjectNodeKey/TargetBusinessObjectNodeKey.Description", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
 		[global::System.ComponentModel.Browsable(false)]
-		public virtual global::SAP.Copernicus.Model.BusinessObject.BusinessObjectNodeKey TargetBusinessObjectNodeKey
+		public virtual global::SAP.Copernicus.Model.BusinessObjectNodeKey TargetBusinessObjectNodeKey
 		{
 			[global::System.Diagnostics.DebuggerStepThrough]
 			get
 			{
 				// Like the source getter, this cast throws rather than returning null if the role
 				// player has an unexpected type.
-				return (global::SAP.Copernicus.Model.BusinessObject.BusinessObjectNodeKey)global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetRolePlayer(this, E__BusinessObject_Association__TargetBusinessObjectNodeKey.TargetBusinessObjectNodeKeyDomainRoleId);
+				return (global::SAP.Copernicus.Model.BusinessObjectNodeKey)global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetRolePlayer(this, E__BusinessObject_Association__TargetBusinessObjectNodeKey.TargetBusinessObjectNodeKeyDomainRoleId);
 			}
 			[global::System.Diagnostics.DebuggerStepThrough]
 			set
@@ -193,11 +193,11 @@ namespace SAP.Copernicus.Model.BusinessObject
 		/// <param name="element"><see cref="SAP.Copernicus.Model.BusinessObject.BusinessObject_Association"/> that plays the role of SourceRole in the E__BusinessObject_Association__TargetBusinessObjectNodeKey relationship.</param>
 		/// <returns><see cref="SAP.Copernicus.Model.BusinessObject.BusinessObjectNodeKey"/> that plays the role of TargetBusinessObjectNodeKey in the E__BusinessObject_Association__TargetBusinessObjectNodeKey relationship.</returns>
 		[global::System.Diagnostics.DebuggerStepThrough]
-		public static global::SAP.Copernicus.Model.BusinessObject.BusinessObjectNodeKey GetTargetBusinessObjectNodeKey(global::SAP.Copernicus.Model.BusinessObject.BusinessObject_Association element)
+		public static global::SAP.Copernicus.Model.BusinessObjectNodeKey GetTargetBusinessObjectNodeKey(global::SAP.Copernicus.Model.BusinessObject.BusinessObject_Association element)
 		{
 			// Lookup goes from the association through its source role id to the key on the far
 			// side; with no link present the result is null.
-			return global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetLinkedElement(element, SourceRoleDomainRoleId) as global::SAP.Copernicus.Model.BusinessObject.BusinessObjectNodeKey;
+			return global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetLinkedElement(element, SourceRoleDomainRoleId) as global::SAP.Copernicus.Model.BusinessObjectNodeKey;
 		}
 		/// <summary>
 		/// Gets or sets the target of E__BusinessObject_Association__TargetBusinessObjectNodeKey. 
@@ -206,7 +206,7 @@ namespace SAP.Copernicus.Model.BusinessObject
 		/// <param name="element">The instance of <see cref="SAP.Copernicus.Model.BusinessObject.BusinessObject_Association"/> that plays the role of SourceRole in the E__BusinessObject_Association__TargetBusinessObjectNodeKey relationship.</param>
 		/// <param name="newTargetBusinessObjectNodeKey">The instance of <see cref="SAP.Copernicus.Model.BusinessObject.BusinessObjectNodeKey"/> that plays the role of TargetBusinessObjectNodeKey in the E__BusinessObject_Association__TargetBusinessObjectNodeKey relationship.</param>
 		[global::System.Diagnostics.DebuggerStepThrough]
-		public static void SetTargetBusinessObjectNodeKey(global::SAP.Copernicus.Model.BusinessObject.BusinessObject_Association element, global::SAP.Copernicus.Model.BusinessObject.BusinessObjectNodeKey newTargetBusinessObjectNodeKey)
+		public static void SetTargetBusinessObjectNodeKey(global::SAP.Copernicus.Model.BusinessObject.BusinessObject_Association element, global::SAP.Copernicus.Model.BusinessObjectNodeKey newTargetBusinessObjectNodeKey)
 		{
 			// Replaces the association's single key link; because the relationship is embedding,
 			// the previous key loses its parent when the link is removed.
@@ -244,7 +244,7 @@ namespace SAP.Copernicus.Model.BusinessObject
 		/// <param name="targetBusinessObjectNodeKeyInstance"><see cref="BusinessObjectNodeKey"/> that plays the role of TargetBusinessObjectNodeKey in the E__BusinessObject_Association__TargetBusinessObjectNodeKey relationship.</param>
 		/// <returns>Returns the <see cref="E__BusinessObject_Association__TargetBusinessObjectNodeKey"/> for this instance where this instance as TargetBusinessObjectNodeKey; null, if there are no target.</returns>
 		[global::System.Diagnostics.DebuggerStepThrough]
-		public static E__BusinessObject_Association__TargetBusinessObjectNodeKey GetLinkToSourceRole(global::SAP.Copernicus.Model.BusinessObject.BusinessObjectNodeKey targetBusinessObjectNodeKeyInstance)
+		public static E__BusinessObject_Association__TargetBusinessObjectNodeKey GetLinkToSourceRole(global::SAP.Copernicus.Model.BusinessObjectNodeKey targetBusinessObjectNodeKeyInstance)
 		{
 			// Starts from the key's side, using its own role id, to find the one link that embeds
 			// it.
@@ -269,7 +269,7 @@ namespace SAP.Copernicus.Model.BusinessObject
 		/// <remarks>Even though this method returns a <see cref="System.Collections.ObjectModel.ReadOnlyCollection{T}"/>, some properties can be set on the instances returned. Removing and adding instances is not allowed.</remarks>
 		[global::System.Diagnostics.CodeAnalysis.SuppressMessage("Microsoft.Design", "CA1002:DoNotExposeGenericLists")]
 		[global::System.Diagnostics.DebuggerStepThrough]
-		public static global::System.Collections.ObjectModel.ReadOnlyCollection<global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject_Association__TargetBusinessObjectNodeKey> GetLinks(global::SAP.Copernicus.Model.BusinessObject.BusinessObject_Association source, global::SAP.Copernicus.Model.BusinessObject.BusinessObjectNodeKey target)
+		public static global::System.Collections.ObjectModel.ReadOnlyCollection<global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject_Association__TargetBusinessObjectNodeKey> GetLinks(global::SAP.Copernicus.Model.BusinessObject.BusinessObject_Association source, global::SAP.Copernicus.Model.BusinessObjectNodeKey target)
 		{
 			global::System.Collections.Generic.List<global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject_Association__TargetBusinessObjectNodeKey> returnValue = new global::System.Collections.Generic.List<global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject_Association__TargetBusinessObjectNodeKey>();
 			// Only links from this source are scanned; the target filter follows, so a null source
@@ -297,7 +297,7 @@ namespace SAP.Copernicus.Model.BusinessObject
 		/// <param name="target"><see cref="SAP.Copernicus.Model.BusinessObject.BusinessObjectNodeKey"/> that plays the role of TargetBusinessObjectNodeKey in the E__BusinessObject_Association__TargetBusinessObjectNodeKey relationship.</param>
 		/// <returns>Returns a <see cref="System.Collections.Generic.IList{T}"/> with T being <see cref="E__BusinessObject_Association__TargetBusinessObjectNodeKey"/>; <see cref="System.Collections.ObjectModel.Collection{T}.Count"/>=0 if there are no link instances.</returns>
 		[global::System.Diagnostics.DebuggerStepThrough]
-		public static E__BusinessObject_Association__TargetBusinessObjectNodeKey GetLink(global::SAP.Copernicus.Model.BusinessObject.BusinessObject_Association source, global::SAP.Copernicus.Model.BusinessObject.BusinessObjectNodeKey target)
+		public static E__BusinessObject_Association__TargetBusinessObjectNodeKey GetLink(global::SAP.Copernicus.Model.BusinessObject.BusinessObject_Association source, global::SAP.Copernicus.Model.BusinessObjectNodeKey target)
 		{
 			global::System.Collections.Generic.IList<global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject_Association__TargetBusinessObjectNodeKey> links = global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetElementLinks<global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject_Association__TargetBusinessObjectNodeKey>(source, E__BusinessObject_Association__TargetBusinessObjectNodeKey.SourceRoleDomainRoleId);
 			// Same scan as GetLinks, but it stops at the first matching link; with multiplicity

@@ -18,7 +18,7 @@ namespace SAP.Copernicus.Model.BusinessObject
 		/// </summary>
 		/// <param name="source">Source of the domain relationship</param>
 		/// <param name="target">Target of the domain relationship</param>
-		public E__BusinessObject_ConsistencyValidationSystemMessageType__UUIDKey(global::SAP.Copernicus.Model.BusinessObject.BusinessObject_ConsistencyValidationSystemMessageType source, global::SAP.Copernicus.Model.BusinessObject.MetaObjectUUIDKey target)
+		public E__BusinessObject_ConsistencyValidationSystemMessageType__UUIDKey(global::SAP.Copernicus.Model.BusinessObject.BusinessObject_ConsistencyValidationSystemMessageType source, global::SAP.Copernicus.Model.MetaObjectUUIDKey target)
             : base(source?.Partition, new Microsoft.VisualStudio.Modeling.RoleAssignment[] { new Microsoft.VisualStudio.Modeling.RoleAssignment(E__BusinessObject_ConsistencyValidationSystemMessageType__UUIDKey.SourceRoleDomainRoleId, source), new Microsoft.VisualStudio.Modeling.RoleAssignment(E__BusinessObject_ConsistencyValidationSystemMessageType__UUIDKey.UUIDKeyDomainRoleId, target) }, null)
 		{
 		}
@@ -107,7 +107,7 @@ namespace SAP.Copernicus.Model.BusinessObject
 		/// Gets the linked SAP.Copernicus.Model.BusinessObject.BusinessObject_ConsistencyValidationSystemMessageType instance through the SourceRole role domain role.
 		/// </summary>
 		[global::System.Diagnostics.DebuggerStepThrough]
-		public static global::SAP.Copernicus.Model.BusinessObject.BusinessObject_ConsistencyValidationSystemMessageType GetSourceRole(global::SAP.Copernicus.Model.BusinessObject.MetaObjectUUIDKey element)
+		public static global::SAP.Copernicus.Model.BusinessObject.BusinessObject_ConsistencyValidationSystemMessageType GetSourceRole(global::SAP.Copernicus.Model.MetaObjectUUIDKey element)
 		{
 			// GetLinkedElement is keyed by the role that the given element itself plays. A
 			// MetaObjectUUIDKey plays UUIDKeyDomainRoleId, so passing that id returns the player
@@ -120,7 +120,7 @@ namespace SAP.Copernicus.Model.BusinessObject
 		/// </summary>
 		/// <param name="newSourceRole">BusinessObject_ConsistencyValidationSystemMessageType instance that will play the role</param>
 		[global::System.Diagnostics.DebuggerStepThrough]
-		public static void SetSourceRole(global::SAP.Copernicus.Model.BusinessObject.MetaObjectUUIDKey element, global::SAP.Copernicus.Model.BusinessObject.BusinessObject_ConsistencyValidationSystemMessageType newSourceRole)
+		public static void SetSourceRole(global::SAP.Copernicus.Model.MetaObjectUUIDKey element, global::SAP.Copernicus.Model.BusinessObject.BusinessObject_ConsistencyValidationSystemMessageType newSourceRole)
 		{
 			// Uses the UUIDKey role id for the same reason as GetSourceRole. The element passed in
 			// is the key, and newSourceRole is placed on the opposite side of its link.
@@ -142,7 +142,7 @@ namespace SAP.Copernicus.Model.BusinessObject
 		[Microsoft.VisualStudio.Modeling.Design.DisplayNameResource(@"SAP.Copernicus.Model.BusinessObject.E__BusinessObject_ConsistencyValidationSystemMessageType__UUIDKey/UUIDKey.DisplayName", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), @"SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
 		[Microsoft.VisualStudio.Modeling.DomainObjectId("c233d173-6619-45aa-8c3a-ef5f88fa5bd7")]
 		[System.ComponentModel.Browsable(false)]
-		public virtual global::SAP.Copernicus.Model.BusinessObject.MetaObjectUUIDKey UUIDKey
+		public virtual global::SAP.Copernicus.Model.MetaObjectUUIDKey UUIDKey
 		{
 			// The getter returns the MetaObjectUUIDKey embedded by this link. The DomainRole
 			// attribute above sets PropagatesDelete on this role, so deleting the link also
@@ -150,7 +150,7 @@ namespace SAP.Copernicus.Model.BusinessObject
 			[global::System.Diagnostics.DebuggerStepThrough]
 			get
 			{
-				return (global::SAP.Copernicus.Model.BusinessObject.MetaObjectUUIDKey)Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetRolePlayer(this, global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject_ConsistencyValidationSystemMessageType__UUIDKey.UUIDKeyDomainRoleId);
+				return (global::SAP.Copernicus.Model.MetaObjectUUIDKey)Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetRolePlayer(this, global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject_ConsistencyValidationSystemMessageType__UUIDKey.UUIDKeyDomainRoleId);
 			}
 			// Assigning a different key leaves the link in place. Because delete propagates from
 			// this role, a key that is swapped out is no longer tied to this source's lifetime.
@@ -165,13 +165,13 @@ namespace SAP.Copernicus.Model.BusinessObject
 		/// Gets the linked SAP.Copernicus.Model.BusinessObject.MetaObjectUUIDKey instance through the UUIDKey role domain role.
 		/// </summary>
 		[global::System.Diagnostics.DebuggerStepThrough]
-		public static global::SAP.Copernicus.Model.BusinessObject.MetaObjectUUIDKey GetUUIDKey(global::SAP.Copernicus.Model.BusinessObject.BusinessObject_ConsistencyValidationSystemMessageType element)
+		public static global::SAP.Copernicus.Model.MetaObjectUUIDKey GetUUIDKey(global::SAP.Copernicus.Model.BusinessObject.BusinessObject_ConsistencyValidationSystemMessageType element)
 		{
 			// The element passed in plays SourceRole, so the SourceRole id is used to reach the
 			// key on the opposite side. SourceRole is declared ZeroMany, so when several keys are
 			// linked the call cannot name a single one. Code that may meet more than one key
 			// should read GetElementLinks instead.
-			return Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetLinkedElement(element, global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject_ConsistencyValidationSystemMessageType__UUIDKey.SourceRoleDomainRoleId) as global::SAP.Copernicus.Model.BusinessObject.MetaObjectUUIDKey;
+			return Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetLinkedElement(element, global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject_ConsistencyValidationSystemMessageType__UUIDKey.SourceRoleDomainRoleId) as global::SAP.Copernicus.Model.MetaObjectUUIDKey;
 		}
 
 		/// <summary>
@@ -179,7 +179,7 @@ namespace SAP.Copernicus.Model.BusinessObject
 		/// </summary>
 		/// <param name="newUUIDKey">MetaObjectUUIDKey instance that will play the role</param>
 		[global::System.Diagnostics.DebuggerStepThrough]
-		public static void SetUUIDKey(global::SAP.Copernicus.Model.BusinessObject.BusinessObject_ConsistencyValidationSystemMessageType element, global::SAP.Copernicus.Model.BusinessObject.MetaObjectUUIDKey newUUIDKey)
+		public static void SetUUIDKey(global::SAP.Copernicus.Model.BusinessObject.BusinessObject_ConsistencyValidationSystemMessageType element, global::SAP.Copernicus.Model.MetaObjectUUIDKey newUUIDKey)
 		{
 			// Keyed by SourceRoleDomainRoleId because the given element plays the source side.
 			// Mixing up the two role ids here would look on the wrong end of the relationship.
@@ -216,7 +216,7 @@ namespace SAP.Copernicus.Model.BusinessObject
 		/// </summary>
 		/// <param name="uUIDKeyInstance">Instance of MetaObjectUUIDKey that participates in the relationship.</param>
 		[global::System.Diagnostics.DebuggerStepThrough]
-		public static global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject_ConsistencyValidationSystemMessageType__UUIDKey GetLinkToSourceRole(global::SAP.Copernicus.Model.BusinessObject.MetaObjectUUIDKey uUIDKeyInstance)
+		public static global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject_ConsistencyValidationSystemMessageType__UUIDKey GetLinkToSourceRole(global::SAP.Copernicus.Model.MetaObjectUUIDKey uUIDKeyInstance)
 		{
 			// Collects the links in which the key plays the UUIDKey role. That role is declared
 			// ZeroMany here, even though the relationship embeds the key.
@@ -236,7 +236,7 @@ namespace SAP.Copernicus.Model.BusinessObject
 		/// <param name="source">Instance of BusinessObject_ConsistencyValidationSystemMessageType that participates in the relationship.</param>
 		/// <param name="target">Instance of MetaObjectUUIDKey that participates in the relationship.</param>
 		[global::System.Diagnostics.DebuggerStepThrough]
-		public static System.Collections.ObjectModel.ReadOnlyCollection<E__BusinessObject_ConsistencyValidationSystemMessageType__UUIDKey> GetLinks(global::SAP.Copernicus.Model.BusinessObject.BusinessObject_ConsistencyValidationSystemMessageType source, global::SAP.Copernicus.Model.BusinessObject.MetaObjectUUIDKey target)
+		public static System.Collections.ObjectModel.ReadOnlyCollection<E__BusinessObject_ConsistencyValidationSystemMessageType__UUIDKey> GetLinks(global::SAP.Copernicus.Model.BusinessObject.BusinessObject_ConsistencyValidationSystemMessageType source, global::SAP.Copernicus.Model.MetaObjectUUIDKey target)
 		{
 			// A fresh list is built on each call, so the read-only view returned below does not
 			// change when links are later added or removed.
@@ -264,7 +264,7 @@ namespace SAP.Copernicus.Model.BusinessObject
 		/// <param name="source">Instance of BusinessObject_ConsistencyValidationSystemMessageType that participates in the relationship.</param>
 		/// <param name="target">Instance of MetaObjectUUIDKey that participates in the relationship.</param>
 		[global::System.Diagnostics.DebuggerStepThrough]
-		public static global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject_ConsistencyValidationSystemMessageType__UUIDKey GetLink(global::SAP.Copernicus.Model.BusinessObject.BusinessObject_ConsistencyValidationSystemMessageType source, global::SAP.Copernicus.Model.BusinessObject.MetaObjectUUIDKey target)
+		public static global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject_ConsistencyValidationSystemMessageType__UUIDKey GetLink(global::SAP.Copernicus.Model.BusinessObject.BusinessObject_ConsistencyValidationSystemMessageType source, global::SAP.Copernicus.Model.MetaObjectUUIDKey target)
 		{
 			global::System.Collections.Generic.IList<E__BusinessObject_ConsistencyValidationSystemMessageType__UUIDKey> allLinks = Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetElementLinks<global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject_ConsistencyValidationSystemMessageType__UUIDKey>(source, global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject_ConsistencyValidationSystemMessageType__UUIDKey.SourceRoleDomainRoleId);
 			// Stops at the first link whose key equals target. The order of the store's link list

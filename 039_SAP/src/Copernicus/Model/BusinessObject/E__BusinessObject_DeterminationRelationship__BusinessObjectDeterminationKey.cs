@@ -25,7 +25,7 @@ namespace SAP.Copernicus.Model.BusinessObject
         /// </summary>
         /// <param name="source">Source BusinessObject_DeterminationRelationship (Role: SourceRole).</param>
         /// <param name="target">Target BusinessObjectDeterminationKey (Role: BusinessObjectDeterminationKey).</param>
-        public E__BusinessObject_DeterminationRelationship__BusinessObjectDeterminationKey(global::SAP.Copernicus.Model.BusinessObject.BusinessObject_DeterminationRelationship source, global::SAP.Copernicus.Model.BusinessObject.BusinessObjectDeterminationKey target) : 
+        public E__BusinessObject_DeterminationRelationship__BusinessObjectDeterminationKey(global::SAP.Copernicus.Model.BusinessObject.BusinessObject_DeterminationRelationship source, global::SAP.Copernicus.Model.BusinessObjectDeterminationKey target) : 
                 base((source == null) ? null : source.Partition, new RoleAssignment[] { new RoleAssignment(E__BusinessObject_DeterminationRelationship__BusinessObjectDeterminationKey.SourceRoleDomainRoleId, source), new RoleAssignment(E__BusinessObject_DeterminationRelationship__BusinessObjectDeterminationKey.BusinessObjectDeterminationKeyDomainRoleId, target) }, ((PropertyAssignment[])(null)))
         {
         }
@@ -108,7 +108,7 @@ namespace SAP.Copernicus.Model.BusinessObject
         /// <returns>The source role instance connected to the 'SourceRole' attribute of the specified 'BusinessObjectDeterminationKey'. Null if the role is not set.</returns>
         /// <seealso cref="SetSourceRole"/>
         [DebuggerStepThrough()]
-        public static global::SAP.Copernicus.Model.BusinessObject.BusinessObject_DeterminationRelationship GetSourceRole(global::SAP.Copernicus.Model.BusinessObject.BusinessObjectDeterminationKey element)
+        public static global::SAP.Copernicus.Model.BusinessObject.BusinessObject_DeterminationRelationship GetSourceRole(global::SAP.Copernicus.Model.BusinessObjectDeterminationKey element)
         {
             // The lookup walks from the key through its own role id to reach the owning
             // relationship element. The "as" cast gives null when there is no link or the type
@@ -122,7 +122,7 @@ namespace SAP.Copernicus.Model.BusinessObject
         /// <param name="newSourceRole">The new Source role to be used to play the role.</param>
         /// <seealso cref="GetSourceRole"/>
         [DebuggerStepThrough()]
-        public static void SetSourceRole(global::SAP.Copernicus.Model.BusinessObject.BusinessObjectDeterminationKey element, global::SAP.Copernicus.Model.BusinessObject.BusinessObject_DeterminationRelationship newSourceRole)
+        public static void SetSourceRole(global::SAP.Copernicus.Model.BusinessObjectDeterminationKey element, global::SAP.Copernicus.Model.BusinessObject.BusinessObject_DeterminationRelationship newSourceRole)
         {
             // The key element plays the BusinessObjectDeterminationKey role, so that role's id
             // selects which end gets replaced.
@@ -144,14 +144,14 @@ namespace SAP.Copernicus.Model.BusinessObject
         [Browsable(false)]
         [DomainRole(DomainRoleOrder.Target, Multiplicity=Multiplicity.One, PropagatesCopy=PropagatesCopyOption.PropagateCopyToLinkAndOppositeRolePlayer, PropertyName="SourceRole", PropertyDisplayNameKey="SAP.Copernicus.Model.BusinessObject.E__BusinessObject_DeterminationRelationship__BusinessObjectDeterminationKey/BusinessObjectDeterminationKey.PropertyDisplayName", PropagatesDelete=true)]
         [DomainObjectId("8a05d220-7635-43c3-ba11-d95fdeb9e333")]
-        public virtual global::SAP.Copernicus.Model.BusinessObject.BusinessObjectDeterminationKey BusinessObjectDeterminationKey
+        public virtual global::SAP.Copernicus.Model.BusinessObjectDeterminationKey BusinessObjectDeterminationKey
         {
             [DebuggerStepThrough()]
             get
             {
                 // A direct cast is used, so a player of an unexpected type throws here instead of
                 // giving null.
-                return ((global::SAP.Copernicus.Model.BusinessObject.BusinessObjectDeterminationKey)(DomainRoleInfo.GetRolePlayer(((global::Microsoft.VisualStudio.Modeling.ElementLink)(this)), global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject_DeterminationRelationship__BusinessObjectDeterminationKey.BusinessObjectDeterminationKeyDomainRoleId)));
+                return ((global::SAP.Copernicus.Model.BusinessObjectDeterminationKey)(DomainRoleInfo.GetRolePlayer(((global::Microsoft.VisualStudio.Modeling.ElementLink)(this)), global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject_DeterminationRelationship__BusinessObjectDeterminationKey.BusinessObjectDeterminationKeyDomainRoleId)));
             }
             [DebuggerStepThrough()]
             set
@@ -168,11 +168,11 @@ namespace SAP.Copernicus.Model.BusinessObject
         /// <returns>The target role instance connected to the 'BusinessObjectDeterminationKey' attribute of the specified 'BusinessObject_DeterminationRelationship'. Null if the role is not set.</returns>
         /// <seealso cref="SetBusinessObjectDeterminationKey"/>
         [DebuggerStepThrough()]
-        public static global::SAP.Copernicus.Model.BusinessObject.BusinessObjectDeterminationKey GetBusinessObjectDeterminationKey(global::SAP.Copernicus.Model.BusinessObject.BusinessObject_DeterminationRelationship element)
+        public static global::SAP.Copernicus.Model.BusinessObjectDeterminationKey GetBusinessObjectDeterminationKey(global::SAP.Copernicus.Model.BusinessObject.BusinessObject_DeterminationRelationship element)
         {
             // Starting from the owning relationship, the SourceRole id leads to the embedded key
             // on the opposite end.
-            return DomainRoleInfo.GetLinkedElement(((global::Microsoft.VisualStudio.Modeling.ModelElement)(element)), global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject_DeterminationRelationship__BusinessObjectDeterminationKey.SourceRoleDomainRoleId) as global::SAP.Copernicus.Model.BusinessObject.BusinessObjectDeterminationKey;
+            return DomainRoleInfo.GetLinkedElement(((global::Microsoft.VisualStudio.Modeling.ModelElement)(element)), global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject_DeterminationRelationship__BusinessObjectDeterminationKey.SourceRoleDomainRoleId) as global::SAP.Copernicus.Model.BusinessObjectDeterminationKey;
         }
         /// <summary>
         /// Sets the links of a 'BusinessObjectDeterminationKey' role for the specified BusinessObject_DeterminationRelationship element.
@@ -181,7 +181,7 @@ namespace SAP.Copernicus.Model.BusinessObject
         /// <param name="newBusinessObjectDeterminationKey">The new target role to be used to play the role.</param>
         /// <seealso cref="GetBusinessObjectDeterminationKey"/>
         [DebuggerStepThrough()]
-        public static void SetBusinessObjectDeterminationKey(global::SAP.Copernicus.Model.BusinessObject.BusinessObject_DeterminationRelationship element, global::SAP.Copernicus.Model.BusinessObject.BusinessObjectDeterminationKey newBusinessObjectDeterminationKey)
+        public static void SetBusinessObjectDeterminationKey(global::SAP.Copernicus.Model.BusinessObject.BusinessObject_DeterminationRelationship element, global::SAP.Copernicus.Model.BusinessObjectDeterminationKey newBusinessObjectDeterminationKey)
         {
             // Replacing the key through this setter goes through the source side of the embedding.
             // The propagate-delete rule on the key role governs what happens to the key that was
@@ -221,7 +221,7 @@ namespace SAP.Copernicus.Model.BusinessObject
         /// <seealso cref="BusinessObjectDeterminationKey.SourceRole"/>
         /// <seealso cref="GetLinkToBusinessObjectDeterminationKey"/>
         [DebuggerStepThrough()]
-        public static E__BusinessObject_DeterminationRelationship__BusinessObjectDeterminationKey GetLinkToSourceRole(global::SAP.Copernicus.Model.BusinessObject.BusinessObjectDeterminationKey businessObjectDeterminationKeyInstance)
+        public static E__BusinessObject_DeterminationRelationship__BusinessObjectDeterminationKey GetLinkToSourceRole(global::SAP.Copernicus.Model.BusinessObjectDeterminationKey businessObjectDeterminationKeyInstance)
         {
             // The key has exactly one owner, so the first link found on its role is returned.
             global::System.Collections.Generic.IList<E__BusinessObject_DeterminationRelationship__BusinessObjectDeterminationKey> links = DomainRoleInfo.GetElementLinks<E__BusinessObject_DeterminationRelationship__BusinessObjectDeterminationKey>(businessObjectDeterminationKeyInstance, E__BusinessObject_DeterminationRelationship__BusinessObjectDeterminationKey.BusinessObjectDeterminationKeyDomainRoleId);
@@ -244,7 +244,7 @@ namespace SAP.Copernicus.Model.BusinessObject
         /// <seealso cref="GetLink(global::SAP.Copernicus.Model.BusinessObject.BusinessObject_DeterminationRelationship, global::SAP.Copernicus.Model.BusinessObject.BusinessObjectDeterminationKey)"/>
         /// <seealso cref="E__BusinessObject_DeterminationRelationship__BusinessObjectDeterminationKey.GetLinks(global::SAP.Copernicus.Model.BusinessObject.BusinessObject_DeterminationRelationship, global::SAP.Copernicus.Model.BusinessObject.BusinessObjectDeterminationKey)"/>
         [DebuggerStepThrough()]
-        public static global::System.Collections.ObjectModel.ReadOnlyCollection<E__BusinessObject_DeterminationRelationship__BusinessObjectDeterminationKey> GetLinks(global::SAP.Copernicus.Model.BusinessObject.BusinessObject_DeterminationRelationship source, global::SAP.Copernicus.Model.BusinessObject.BusinessObjectDeterminationKey target)
+        public static global::System.Collections.ObjectModel.ReadOnlyCollection<E__BusinessObject_DeterminationRelationship__BusinessObjectDeterminationKey> GetLinks(global::SAP.Copernicus.Model.BusinessObject.BusinessObject_DeterminationRelationship source, global::SAP.Copernicus.Model.BusinessObjectDeterminationKey target)
         {
             global::System.Collections.Generic.List<E__BusinessObject_DeterminationRelationship__BusinessObjectDeterminationKey> links = new global::System.Collections.Generic.List<E__BusinessObject_DeterminationRelationship__BusinessObjectDeterminationKey>();
             // The candidates come from the source end only; the target is then compared against
@@ -273,7 +273,7 @@ namespace SAP.Copernicus.Model.BusinessObject
         /// <seealso cref="GetLinks(global::SAP.Copernicus.Model.BusinessObject.BusinessObject_DeterminationRelationship, global::SAP.Copernicus.Model.BusinessObject.BusinessObjectDeterminationKey)"/>
         /// <seealso cref="E__BusinessObject_DeterminationRelationship__BusinessObjectDeterminationKey.GetLink(global::SAP.Copernicus.Model.BusinessObject.BusinessObject_DeterminationRelationship, global::SAP.Copernicus.Model.BusinessObject.BusinessObjectDeterminationKey)"/>
         [DebuggerStepThrough()]
-        public static E__BusinessObject_DeterminationRelationship__BusinessObjectDeterminationKey GetLink(global::SAP.Copernicus.Model.BusinessObject.BusinessObject_DeterminationRelationship source, global::SAP.Copernicus.Model.BusinessObject.BusinessObjectDeterminationKey target)
+        public static E__BusinessObject_DeterminationRelationship__BusinessObjectDeterminationKey GetLink(global::SAP.Copernicus.Model.BusinessObject.BusinessObject_DeterminationRelationship source, global::SAP.Copernicus.Model.BusinessObjectDeterminationKey target)
         {
             global::System.Collections.Generic.IList<E__BusinessObject_DeterminationRelationship__BusinessObjectDeterminationKey> potentialLinks = DomainRoleInfo.GetElementLinks<E__BusinessObject_DeterminationRelationship__BusinessObjectDeterminationKey>(source, E__BusinessObject_DeterminationRelationship__BusinessObjectDeterminationKey.SourceRoleDomainRoleId);
             foreach (E__BusinessObject_DeterminationRelationship__BusinessObjectDeterminationKey current in potentialLinks)

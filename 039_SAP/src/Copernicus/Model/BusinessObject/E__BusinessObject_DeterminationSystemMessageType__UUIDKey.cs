@@ -27,7 +27,7 @@ namespace SAP.Copernicus.Model.BusinessObject
 		/// </summary>
 		/// <param name="source">Source role player</param>
 		/// <param name="target">Target role player</param>
-		public E__BusinessObject_DeterminationSystemMessageType__UUIDKey(global::SAP.Copernicus.Model.BusinessObject.BusinessObject_DeterminationSystemMessageType source, global::SAP.Copernicus.Model.BusinessObject.MetaObjectUUIDKey target) : 
+		public E__BusinessObject_DeterminationSystemMessageType__UUIDKey(global::SAP.Copernicus.Model.BusinessObject.BusinessObject_DeterminationSystemMessageType source, global::SAP.Copernicus.Model.MetaObjectUUIDKey target) : 
 				base((source != null ? source.Partition : null),
 					new Microsoft.VisualStudio.Modeling.RoleAssignment(global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject_DeterminationSystemMessageType__UUIDKey.SourceRoleDomainRoleId, source),
 					new Microsoft.VisualStudio.Modeling.RoleAssignment(global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject_DeterminationSystemMessageType__UUIDKey.UUIDKeyDomainRoleId, target))
@@ -114,7 +114,7 @@ namespace SAP.Copernicus.Model.BusinessObject
 		/// <param name="element">Target element of the link.</param>
 		/// <returns>BusinessObject_DeterminationSystemMessageType, or null if no element linked.</returns>
 		[global::System.Diagnostics.DebuggerStepThrough]
-		public static global::SAP.Copernicus.Model.BusinessObject.BusinessObject_DeterminationSystemMessageType GetSourceRole(global::SAP.Copernicus.Model.BusinessObject.MetaObjectUUIDKey element)
+		public static global::SAP.Copernicus.Model.BusinessObject.BusinessObject_DeterminationSystemMessageType GetSourceRole(global::SAP.Copernicus.Model.MetaObjectUUIDKey element)
 		{
 			// Looks up from the key's side, so the role id passed is the key role, not the source
 			// role; swapping the two ids would return the key's own kind of element and the "as"
@@ -128,7 +128,7 @@ namespace SAP.Copernicus.Model.BusinessObject
 		/// <param name="element">Target element of the link.</param>
 		/// <param name="newSourceRole">New BusinessObject_DeterminationSystemMessageType.</param>
 		[global::System.Diagnostics.DebuggerStepThrough]
-		public static void SetSourceRole(global::SAP.Copernicus.Model.BusinessObject.MetaObjectUUIDKey element, global::SAP.Copernicus.Model.BusinessObject.BusinessObject_DeterminationSystemMessageType newSourceRole)
+		public static void SetSourceRole(global::SAP.Copernicus.Model.MetaObjectUUIDKey element, global::SAP.Copernicus.Model.BusinessObject.BusinessObject_DeterminationSystemMessageType newSourceRole)
 		{
 			// Passing null here removes the link from the key's side; because the key role
 			// propagates delete, the key itself would normally go with it as an embedded child.
@@ -145,7 +145,7 @@ namespace SAP.Copernicus.Model.BusinessObject
 		[global::Microsoft.VisualStudio.Modeling.Design.DisplayNameResource("SAP.Copernicus.Model.BusinessObject.E__BusinessObject_DeterminationSystemMessageType__UUIDKey/UUIDKey.DisplayName", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
 		[global::Microsoft.VisualStudio.Modeling.Design.DescriptionResource("SAP.Copernicus.Model.BusinessObject.E__BusinessObject_DeterminationSystemMessageType__UUIDKey/UUIDKey.Description", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
 		[global::System.ComponentModel.Browsable(false)]
-		public virtual global::SAP.Copernicus.Model.BusinessObject.MetaObjectUUIDKey UUIDKey
+		public virtual global::SAP.Copernicus.Model.MetaObjectUUIDKey UUIDKey
 		{
 			// The key role is marked Browsable(false), so this property is hidden from the
 			// property grid even though it carries the embedded key.
@@ -154,7 +154,7 @@ namespace SAP.Copernicus.Model.BusinessObject
 			{
 				// The key is the embedded child: deleting the source deletes this link and,
 				// through PropagatesDelete, the key element too.
-				return (global::SAP.Copernicus.Model.BusinessObject.MetaObjectUUIDKey)DomainRoleInfo.GetRolePlayer(this, E__BusinessObject_DeterminationSystemMessageType__UUIDKey.UUIDKeyDomainRoleId);
+				return (global::SAP.Copernicus.Model.MetaObjectUUIDKey)DomainRoleInfo.GetRolePlayer(this, E__BusinessObject_DeterminationSystemMessageType__UUIDKey.UUIDKeyDomainRoleId);
 			}
 			[global::System.Diagnostics.DebuggerStepThrough]
 			set
@@ -171,11 +171,11 @@ namespace SAP.Copernicus.Model.BusinessObject
 		/// <param name="element">Source element of the link.</param>
 		/// <returns>MetaObjectUUIDKey, or null if no element linked.</returns>
 		[global::System.Diagnostics.DebuggerStepThrough]
-		public static global::SAP.Copernicus.Model.BusinessObject.MetaObjectUUIDKey GetUUIDKey(global::SAP.Copernicus.Model.BusinessObject.BusinessObject_DeterminationSystemMessageType element)
+		public static global::SAP.Copernicus.Model.MetaObjectUUIDKey GetUUIDKey(global::SAP.Copernicus.Model.BusinessObject.BusinessObject_DeterminationSystemMessageType element)
 		{
 			// Navigates from the owning message type, so the source role id is used; the result is
 			// null when no key is embedded yet, even though the model rule expects one.
-			return DomainRoleInfo.GetLinkedElement(element, E__BusinessObject_DeterminationSystemMessageType__UUIDKey.SourceRoleDomainRoleId) as global::SAP.Copernicus.Model.BusinessObject.MetaObjectUUIDKey;
+			return DomainRoleInfo.GetLinkedElement(element, E__BusinessObject_DeterminationSystemMessageType__UUIDKey.SourceRoleDomainRoleId) as global::SAP.Copernicus.Model.MetaObjectUUIDKey;
 		}
 
 		/// <summary>
@@ -184,7 +184,7 @@ namespace SAP.Copernicus.Model.BusinessObject
 		/// <param name="element">Source element of the link.</param>
 		/// <param name="newUUIDKey">New MetaObjectUUIDKey.</param>
 		[global::System.Diagnostics.DebuggerStepThrough]
-		public static void SetUUIDKey(global::SAP.Copernicus.Model.BusinessObject.BusinessObject_DeterminationSystemMessageType element, global::SAP.Copernicus.Model.BusinessObject.MetaObjectUUIDKey newUUIDKey)
+		public static void SetUUIDKey(global::SAP.Copernicus.Model.BusinessObject.BusinessObject_DeterminationSystemMessageType element, global::SAP.Copernicus.Model.MetaObjectUUIDKey newUUIDKey)
 		{
 			// Copying the source does not copy this link, but copying the key copies the link and
 			// its opposite player, per the PropagatesCopy settings on each role.
@@ -222,7 +222,7 @@ namespace SAP.Copernicus.Model.BusinessObject
 		/// <param name="uUIDKeyInstance">MetaObjectUUIDKey instance.</param>
 		/// <returns>Single E__BusinessObject_DeterminationSystemMessageType__UUIDKey instance or null if not found.</returns>
 		[global::System.Diagnostics.DebuggerStepThrough]
-		public static global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject_DeterminationSystemMessageType__UUIDKey GetLinkToSourceRole(global::SAP.Copernicus.Model.BusinessObject.MetaObjectUUIDKey uUIDKeyInstance)
+		public static global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject_DeterminationSystemMessageType__UUIDKey GetLinkToSourceRole(global::SAP.Copernicus.Model.MetaObjectUUIDKey uUIDKeyInstance)
 		{
 			// Seen from the key's side, the embedding rule allows at most one owner, so taking the
 			// first link is enough.
@@ -238,7 +238,7 @@ namespace SAP.Copernicus.Model.BusinessObject
 		/// <param name="source">A source instance in the relationship instance being retrieved.</param>
 		/// <param name="target">A target instance in the relationship instance being retrieved.</param>
 		[global::System.Diagnostics.DebuggerStepThrough]
-		public static global::System.Collections.ObjectModel.ReadOnlyCollection<global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject_DeterminationSystemMessageType__UUIDKey> GetLinks(global::SAP.Copernicus.Model.BusinessObject.BusinessObject_DeterminationSystemMessageType source, global::SAP.Copernicus.Model.BusinessObject.MetaObjectUUIDKey target)
+		public static global::System.Collections.ObjectModel.ReadOnlyCollection<global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject_DeterminationSystemMessageType__UUIDKey> GetLinks(global::SAP.Copernicus.Model.BusinessObject.BusinessObject_DeterminationSystemMessageType source, global::SAP.Copernicus.Model.MetaObjectUUIDKey target)
 		{
 			// A fresh list is built so the caller gets a read-only snapshot that does not track
 			// later store changes.
@@ -263,7 +263,7 @@ namespace SAP.Copernicus.Model.BusinessObject
 		/// <param name="source">A source instance in the relationship instance being retrieved.</param>
 		/// <param name="target">A target instance in the relationship instance being retrieved.</param>
 		[global::System.Diagnostics.DebuggerStepThrough]
-		public static global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject_DeterminationSystemMessageType__UUIDKey GetLink(global::SAP.Copernicus.Model.BusinessObject.BusinessObject_DeterminationSystemMessageType source, global::SAP.Copernicus.Model.BusinessObject.MetaObjectUUIDKey target)
+		public static global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject_DeterminationSystemMessageType__UUIDKey GetLink(global::SAP.Copernicus.Model.BusinessObject.BusinessObject_DeterminationSystemMessageType source, global::SAP.Copernicus.Model.MetaObjectUUIDKey target)
 		{
 			// Same scan as GetLinks but stops at the first match; order follows the store's link
 			// list.

@@ -18,7 +18,7 @@ namespace SAP.Copernicus.Model.BusinessObject
 	[DisplayNameResource("SAP.Copernicus.Model.BusinessObject.E__BusinessObject_NodeElementValueHelpParameterValuation__UUIDKey.DisplayName", typeof(MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
 	[DomainObjectId("c1499d5d-4bfe-4cd7-b634-c62088a03eca")]
 	[DomainRelationship(IsEmbedding=true)]
-	[DomainModelOwner(typeof(global::SAP.Copernicus.Model.BusinessObject.MetamodelDomainModel))]
+	[DomainModelOwner(typeof(global::SAP.Copernicus.Model.MetamodelDomainModel))]
 	public class E__BusinessObject_NodeElementValueHelpParameterValuation__UUIDKey : ElementLink
 	{
 		/// <summary>
@@ -71,8 +71,8 @@ namespace SAP.Copernicus.Model.BusinessObject
 		/// Accessor for 'SourceRoleDomainRole', used in strongly-typed facade.
 		/// </summary>
 		[DomainObjectId("f19a25ce-f0fc-4d89-ae8f-53e0293dccfc")]
-		[DisplayNameResource("SAP.Copernicus.Model.BusinessObject.E__BusinessObject_NodeElementValueHelpParameterValuation__UUIDKey/SourceRole.DisplayName", typeof(global::SAP.Copernicus.Model.BusinessObject.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
-		[DescriptionResource("SAP.Copernicus.Model.BusinessObject.E__BusinessObject_NodeElementValueHelpParameterValuation__UUIDKey/SourceRole.Description", typeof(global::SAP.Copernicus.Model.BusinessObject.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+		[DisplayNameResource("SAP.Copernicus.Model.BusinessObject.E__BusinessObject_NodeElementValueHelpParameterValuation__UUIDKey/SourceRole.DisplayName", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+		[DescriptionResource("SAP.Copernicus.Model.BusinessObject.E__BusinessObject_NodeElementValueHelpParameterValuation__UUIDKey/SourceRole.Description", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
 		public virtual global::SAP.Copernicus.Model.BusinessObject.BusinessObject_NodeElementValueHelpParameterValuation SourceRole
 		{
 			[DebuggerStepThrough()]
@@ -95,7 +95,7 @@ namespace SAP.Copernicus.Model.BusinessObject
 		/// Gets value of link's 'SourceRoleDomainRole' domain role.
 		/// </summary>
 		[DebuggerStepThrough()]
-		public static global::SAP.Copernicus.Model.BusinessObject.BusinessObject_NodeElementValueHelpParameterValuation GetSourceRole(global::SAP.Copernicus.Model.BusinessObject.MetaObjectUUIDKey element)
+		public static global::SAP.Copernicus.Model.BusinessObject.BusinessObject_NodeElementValueHelpParameterValuation GetSourceRole(global::SAP.Copernicus.Model.MetaObjectUUIDKey element)
 		{
 			// Starts from the UUID key's own role and returns the element playing the opposite
 			// (source) role, or null if it is not a valuation.
@@ -106,7 +106,7 @@ namespace SAP.Copernicus.Model.BusinessObject
 		/// Sets value of link's 'SourceRoleDomainRole' domain role.
 		/// </summary>
 		[DebuggerStepThrough()]
-		public static void SetSourceRole(global::SAP.Copernicus.Model.BusinessObject.MetaObjectUUIDKey element, global::SAP.Copernicus.Model.BusinessObject.BusinessObject_NodeElementValueHelpParameterValuation newSourceRole)
+		public static void SetSourceRole(global::SAP.Copernicus.Model.MetaObjectUUIDKey element, global::SAP.Copernicus.Model.BusinessObject.BusinessObject_NodeElementValueHelpParameterValuation newSourceRole)
 		{
 			// The key's role id is given, so the valuation passed here becomes the player on the
 			// source end.
@@ -117,17 +117,17 @@ namespace SAP.Copernicus.Model.BusinessObject
 		/// Accessor for 'UUIDKeyDomainRole', used in strongly-typed facade.
 		/// </summary>
 		[DomainObjectId("e988e817-a314-4a92-a299-257514041cb7")]
-		[DisplayNameResource("SAP.Copernicus.Model.BusinessObject.E__BusinessObject_NodeElementValueHelpParameterValuation__UUIDKey/UUIDKey.DisplayName", typeof(global::SAP.Copernicus.Model.BusinessObject.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
-		[DescriptionResource("SAP.Copernicus.Model.BusinessObject.E__BusinessObject_NodeElementValueHelpParameterValuation__UUIDKey/UUIDKey.Description", typeof(global::SAP.Copernicus.Model.BusinessObject.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+		[DisplayNameResource("SAP.Copernicus.Model.BusinessObject.E__BusinessObject_NodeElementValueHelpParameterValuation__UUIDKey/UUIDKey.DisplayName", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+		[DescriptionResource("SAP.Copernicus.Model.BusinessObject.E__BusinessObject_NodeElementValueHelpParameterValuation__UUIDKey/UUIDKey.Description", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
 		[Browsable(false)]
-		public virtual global::SAP.Copernicus.Model.BusinessObject.MetaObjectUUIDKey UUIDKey
+		public virtual global::SAP.Copernicus.Model.MetaObjectUUIDKey UUIDKey
 		{
 			[DebuggerStepThrough()]
 			get
 			{
 				// The cast throws if the player stored under the key role is not a
 				// MetaObjectUUIDKey.
-				return ((global::SAP.Copernicus.Model.BusinessObject.MetaObjectUUIDKey)(DomainRoleInfo.GetRolePlayer(this, UUIDKeyDomainRoleId)));
+				return ((global::SAP.Copernicus.Model.MetaObjectUUIDKey)(DomainRoleInfo.GetRolePlayer(this, UUIDKeyDomainRoleId)));
 			}
 			[DebuggerStepThrough()]
 			set
@@ -140,18 +140,18 @@ namespace SAP.Copernicus.Model.BusinessObject
 		/// Gets value of link's 'UUIDKeyDomainRole' domain role.
 		/// </summary>
 		[DebuggerStepThrough()]
-		public static global::SAP.Copernicus.Model.BusinessObject.MetaObjectUUIDKey GetUUIDKey(global::SAP.Copernicus.Model.BusinessObject.BusinessObject_NodeElementValueHelpParameterValuation element)
+		public static global::SAP.Copernicus.Model.MetaObjectUUIDKey GetUUIDKey(global::SAP.Copernicus.Model.BusinessObject.BusinessObject_NodeElementValueHelpParameterValuation element)
 		{
 			// The role ids are crossed: starting from the valuation's source role, the store
 			// yields the linked key, or null when nothing is linked.
-			return (DomainRoleInfo.GetLinkedElement(element, SourceRoleDomainRoleId) as global::SAP.Copernicus.Model.BusinessObject.MetaObjectUUIDKey);
+			return (DomainRoleInfo.GetLinkedElement(element, SourceRoleDomainRoleId) as global::SAP.Copernicus.Model.MetaObjectUUIDKey);
 		}
 		
 		/// <summary>
 		/// Sets value of link's 'UUIDKeyDomainRole' domain role.
 		/// </summary>
 		[DebuggerStepThrough()]
-		public static void SetUUIDKey(global::SAP.Copernicus.Model.BusinessObject.BusinessObject_NodeElementValueHelpParameterValuation element, global::SAP.Copernicus.Model.BusinessObject.MetaObjectUUIDKey newUUIDKey)
+		public static void SetUUIDKey(global::SAP.Copernicus.Model.BusinessObject.BusinessObject_NodeElementValueHelpParameterValuation element, global::SAP.Copernicus.Model.MetaObjectUUIDKey newUUIDKey)
 		{
 			// The source role id is passed, so the new key becomes the player on the opposite end
 			// of the valuation's link.
@@ -210,7 +210,7 @@ namespace SAP.Copernicus.Model.BusinessObject
 		/// Gets all links in the 'BusinessObject_NodeElementValueHelpParameterValuation__UUIDKey' domain relationship.
 		/// </summary>
 		[DebuggerStepThrough()]
-		public static ReadOnlyCollection<global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject_NodeElementValueHelpParameterValuation__UUIDKey> GetLinks(global::SAP.Copernicus.Model.BusinessObject.BusinessObject_NodeElementValueHelpParameterValuation source, global::SAP.Copernicus.Model.BusinessObject.MetaObjectUUIDKey target)
+		public static ReadOnlyCollection<global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject_NodeElementValueHelpParameterValuation__UUIDKey> GetLinks(global::SAP.Copernicus.Model.BusinessObject.BusinessObject_NodeElementValueHelpParameterValuation source, global::SAP.Copernicus.Model.MetaObjectUUIDKey target)
 		{
 			List<E__BusinessObject_NodeElementValueHelpParameterValuation__UUIDKey> links = new List<E__BusinessObject_NodeElementValueHelpParameterValuation__UUIDKey>();
 			IList<E__BusinessObject_NodeElementValueHelpParameterValuation__UUIDKey> sourceLinks = DomainRoleInfo.GetElementLinks<E__BusinessObject_NodeElementValueHelpParameterValuation__UUIDKey>(source, SourceRoleDomainRoleId);
@@ -231,7 +231,7 @@ namespace SAP.Copernicus.Model.BusinessObject
 		/// Finds link in store in the 'BusinessObject_NodeElementValueHelpParameterValuation__UUIDKey' domain relationship.
 		/// </summary>
 		[DebuggerStepThrough()]
-		public static global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject_NodeElementValueHelpParameterValuation__UUIDKey GetLink(global::SAP.Copernicus.Model.BusinessObject.BusinessObject_NodeElementValueHelpParameterValuation source, global::SAP.Copernicus.Model.BusinessObject.MetaObjectUUIDKey target)
+		public static global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject_NodeElementValueHelpParameterValuation__UUIDKey GetLink(global::SAP.Copernicus.Model.BusinessObject.BusinessObject_NodeElementValueHelpParameterValuation source, global::SAP.Copernicus.Model.MetaObjectUUIDKey target)
 		{
 			IList<E__BusinessObject_NodeElementValueHelpParameterValuation__UUIDKey> sourceLinks = DomainRoleInfo.GetElementLinks<E__BusinessObject_NodeElementValueHelpParameterValuation__UUIDKey>(source, SourceRoleDomainRoleId);
 			foreach (E__BusinessObject_NodeElementValueHelpParameterValuation__UUIDKey sourceLink in sourceLinks)

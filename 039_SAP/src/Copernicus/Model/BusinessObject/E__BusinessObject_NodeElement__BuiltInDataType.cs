@@ -25,7 +25,7 @@ namespace SAP.Copernicus.Model.BusinessObject
 		/// E__BusinessObject_NodeElement__BuiltInDataType relationship constructor.
 		/// </summary>
 		public E__BusinessObject_NodeElement__BuiltInDataType(global::SAP.Copernicus.Model.BusinessObject.BusinessObject_NodeElement source, 
-				global::SAP.Copernicus.Model.BusinessObject.BusinessObjectBuiltInDataType target) :
+				global::SAP.Copernicus.Model.BusinessObjectBuiltInDataType target) :
 				base((source != null) ? source.Partition : null, 
 					new Microsoft.VisualStudio.Modeling.RoleAssignment(global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject_NodeElement__BuiltInDataType.SourceRoleDomainRoleId, source), 
 					new Microsoft.VisualStudio.Modeling.RoleAssignment(global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject_NodeElement__BuiltInDataType.BuiltInDataTypeDomainRoleId, target)) 
@@ -101,14 +101,14 @@ namespace SAP.Copernicus.Model.BusinessObject
 		[DescriptionResource("SAP.Copernicus.Model.BusinessObject.E__BusinessObject_NodeElement__BuiltInDataType/BuiltInDataType.Description", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
 		[DomainObjectId("0df36614-3a61-4d90-b34c-39df4bb2d55b")]
 		[Browsable(false)]
-		public virtual global::SAP.Copernicus.Model.BusinessObject.BusinessObjectBuiltInDataType BuiltInDataType
+		public virtual global::SAP.Copernicus.Model.BusinessObjectBuiltInDataType BuiltInDataType
 		{
 			[DebuggerStepThrough()]
 			get
 			{
 				// This returns null while the link has no target assigned yet, so callers reading
 				// a link mid-construction must check for null.
-				return (global::SAP.Copernicus.Model.BusinessObject.BusinessObjectBuiltInDataType)Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetRolePlayer(this, global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject_NodeElement__BuiltInDataType.BuiltInDataTypeDomainRoleId);
+				return (global::SAP.Copernicus.Model.BusinessObjectBuiltInDataType)Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetRolePlayer(this, global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject_NodeElement__BuiltInDataType.BuiltInDataTypeDomainRoleId);
 			}
 			[DebuggerStepThrough()]
 			set
@@ -125,7 +125,7 @@ namespace SAP.Copernicus.Model.BusinessObject
 		/// Accesses the SourceRole property in the E__BusinessObject_NodeElement__BuiltInDataType relationship.
 		/// </summary>
 		[DebuggerStepThrough()]
-		public static global::SAP.Copernicus.Model.BusinessObject.BusinessObject_NodeElement GetSourceRole(global::SAP.Copernicus.Model.BusinessObject.BusinessObjectBuiltInDataType element)
+		public static global::SAP.Copernicus.Model.BusinessObject.BusinessObject_NodeElement GetSourceRole(global::SAP.Copernicus.Model.BusinessObjectBuiltInDataType element)
 		{
 			// The lookup starts from the target element, so it passes the target's own role id,
 			// not the source role id; swapping the two ids would search the wrong end of the link.
@@ -136,7 +136,7 @@ namespace SAP.Copernicus.Model.BusinessObject
 		/// Accesses the SourceRole property in the E__BusinessObject_NodeElement__BuiltInDataType relationship.
 		/// </summary>
 		[DebuggerStepThrough()]
-		public static void SetSourceRole(global::SAP.Copernicus.Model.BusinessObject.BusinessObjectBuiltInDataType element, global::SAP.Copernicus.Model.BusinessObject.BusinessObject_NodeElement newSourceRole)
+		public static void SetSourceRole(global::SAP.Copernicus.Model.BusinessObjectBuiltInDataType element, global::SAP.Copernicus.Model.BusinessObject.BusinessObject_NodeElement newSourceRole)
 		{
 			// Passing the target role id makes newSourceRole the element that embeds this data
 			// type, replacing any existing link for the element.
@@ -147,18 +147,18 @@ namespace SAP.Copernicus.Model.BusinessObject
 		/// Accesses the BuiltInDataType property in the E__BusinessObject_NodeElement__BuiltInDataType relationship.
 		/// </summary>
 		[DebuggerStepThrough()]
-		public static global::SAP.Copernicus.Model.BusinessObject.BusinessObjectBuiltInDataType GetBuiltInDataType(global::SAP.Copernicus.Model.BusinessObject.BusinessObject_NodeElement element)
+		public static global::SAP.Copernicus.Model.BusinessObjectBuiltInDataType GetBuiltInDataType(global::SAP.Copernicus.Model.BusinessObject.BusinessObject_NodeElement element)
 		{
 			// The "as" cast yields null both when no link exists and when the linked element is of
 			// another class.
-			return Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetLinkedElement(element, global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject_NodeElement__BuiltInDataType.SourceRoleDomainRoleId) as global::SAP.Copernicus.Model.BusinessObject.BusinessObjectBuiltInDataType;
+			return Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetLinkedElement(element, global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject_NodeElement__BuiltInDataType.SourceRoleDomainRoleId) as global::SAP.Copernicus.Model.BusinessObjectBuiltInDataType;
 		}
 		
 		/// <summary>
 		/// Accesses the BuiltInDataType property in the E__BusinessObject_NodeElement__BuiltInDataType relationship.
 		/// </summary>
 		[DebuggerStepThrough()]
-		public static void SetBuiltInDataType(global::SAP.Copernicus.Model.BusinessObject.BusinessObject_NodeElement element, global::SAP.Copernicus.Model.BusinessObject.BusinessObjectBuiltInDataType newBuiltInDataType)
+		public static void SetBuiltInDataType(global::SAP.Copernicus.Model.BusinessObject.BusinessObject_NodeElement element, global::SAP.Copernicus.Model.BusinessObjectBuiltInDataType newBuiltInDataType)
 		{
 			// Passing the source role id makes newBuiltInDataType the element embedded under the
 			// given node element, replacing any existing link from it.
@@ -189,7 +189,7 @@ namespace SAP.Copernicus.Model.BusinessObject
 		/// Accesses the E__BusinessObject_NodeElement__BuiltInDataType traversing to SourceRole root.
 		/// </summary>
 		[DebuggerStepThrough()]
-		public static global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject_NodeElement__BuiltInDataType GetLinkToSourceRole(global::SAP.Copernicus.Model.BusinessObject.BusinessObjectBuiltInDataType builtInDataTypeInstance)
+		public static global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject_NodeElement__BuiltInDataType GetLinkToSourceRole(global::SAP.Copernicus.Model.BusinessObjectBuiltInDataType builtInDataTypeInstance)
 		{
 			// Links are gathered from the target end, using the target role id.
 			System.Collections.Generic.IList<global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject_NodeElement__BuiltInDataType> links = Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetElementLinks<global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject_NodeElement__BuiltInDataType>(builtInDataTypeInstance, global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject_NodeElement__BuiltInDataType.BuiltInDataTypeDomainRoleId);
@@ -206,7 +206,7 @@ namespace SAP.Copernicus.Model.BusinessObject
 		/// Accesses the set of all E__BusinessObject_NodeElement__BuiltInDataType links between two objects.
 		/// </summary>
 		[DebuggerStepThrough()]
-		public static System.Collections.ObjectModel.ReadOnlyCollection<global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject_NodeElement__BuiltInDataType> GetLinks(global::SAP.Copernicus.Model.BusinessObject.BusinessObject_NodeElement source, global::SAP.Copernicus.Model.BusinessObject.BusinessObjectBuiltInDataType target)
+		public static System.Collections.ObjectModel.ReadOnlyCollection<global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject_NodeElement__BuiltInDataType> GetLinks(global::SAP.Copernicus.Model.BusinessObject.BusinessObject_NodeElement source, global::SAP.Copernicus.Model.BusinessObjectBuiltInDataType target)
 		{
 			System.Collections.Generic.List<global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject_NodeElement__BuiltInDataType> foundLinks = new System.Collections.Generic.List<global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject_NodeElement__BuiltInDataType>();
 			System.Collections.Generic.IList<global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject_NodeElement__BuiltInDataType> links = Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetElementLinks<global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject_NodeElement__BuiltInDataType>(source, global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject_NodeElement__BuiltInDataType.SourceRoleDomainRoleId);
@@ -228,7 +228,7 @@ namespace SAP.Copernicus.Model.BusinessObject
 		/// Accesses the E__BusinessObject_NodeElement__BuiltInDataType between two objects if it exists.
 		/// </summary>
 		[DebuggerStepThrough()]
-		public static global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject_NodeElement__BuiltInDataType GetLink(global::SAP.Copernicus.Model.BusinessObject.BusinessObject_NodeElement source, global::SAP.Copernicus.Model.BusinessObject.BusinessObjectBuiltInDataType target)
+		public static global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject_NodeElement__BuiltInDataType GetLink(global::SAP.Copernicus.Model.BusinessObject.BusinessObject_NodeElement source, global::SAP.Copernicus.Model.BusinessObjectBuiltInDataType target)
 		{
 			System.Collections.Generic.IList<global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject_NodeElement__BuiltInDataType> links = Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetElementLinks<global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject_NodeElement__BuiltInDataType>(source, global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject_NodeElement__BuiltInDataType.SourceRoleDomainRoleId);
 			foreach (global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject_NodeElement__BuiltInDataType link in links)

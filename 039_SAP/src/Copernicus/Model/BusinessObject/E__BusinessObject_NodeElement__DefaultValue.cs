@@ -116,7 +116,7 @@ namespace SAP.Copernicus.Model.BusinessObject
 		/// Gets the <see see="BusinessObject_NodeElement"/> instance associated with a specific defaultValueInstance
 		/// </summary>
 		[System.Diagnostics.DebuggerStepThrough]
-		public static BusinessObject_NodeElement GetSourceRole(global::SAP.Copernicus.Model.BusinessObject.FINALIZABLE_Value element)
+		public static BusinessObject_NodeElement GetSourceRole(global::SAP.Copernicus.Model.FINALIZABLE_Value element)
 		{
 		    // The lookup starts from the value through the DefaultValue role and returns the
 		    // element on the opposite end, or null when it is unlinked or of another type.
@@ -127,7 +127,7 @@ namespace SAP.Copernicus.Model.BusinessObject
 		/// Sets the value of the "SourceRole" domain role to a specific <see see="BusinessObject_NodeElement"/>
 		/// </summary>
 		[System.Diagnostics.DebuggerStepThrough]
-		public static void SetSourceRole(global::SAP.Copernicus.Model.BusinessObject.FINALIZABLE_Value element, BusinessObject_NodeElement newSourceRole)
+		public static void SetSourceRole(global::SAP.Copernicus.Model.FINALIZABLE_Value element, BusinessObject_NodeElement newSourceRole)
 		{
 		    // The value's own role id is passed, so the element at the opposite end becomes
 		    // newSourceRole.
@@ -147,7 +147,7 @@ namespace SAP.Copernicus.Model.BusinessObject
 			get
 			{
 				// The cast fails at run time if the role player is not a FINALIZABLE_Value.
-				return ((global::SAP.Copernicus.Model.BusinessObject.FINALIZABLE_Value)(DomainRoleInfo.GetRolePlayer(this, E__BusinessObject_NodeElement__DefaultValue.DefaultValueDomainRoleId)));
+				return ((global::SAP.Copernicus.Model.FINALIZABLE_Value)(DomainRoleInfo.GetRolePlayer(this, E__BusinessObject_NodeElement__DefaultValue.DefaultValueDomainRoleId)));
 			}
 			[System.Diagnostics.DebuggerStepThrough]
 			set
@@ -217,7 +217,7 @@ namespace SAP.Copernicus.Model.BusinessObject
 		/// Retrieves the links between a source and target role
 		/// </summary>
 		[System.Diagnostics.DebuggerStepThrough]
-		public static System.Collections.ObjectModel.ReadOnlyCollection<E__BusinessObject_NodeElement__DefaultValue> GetLinks(BusinessObject_NodeElement source, global::SAP.Copernicus.Model.BusinessObject.FINALIZABLE_Value target)
+		public static System.Collections.ObjectModel.ReadOnlyCollection<E__BusinessObject_NodeElement__DefaultValue> GetLinks(BusinessObject_NodeElement source, global::SAP.Copernicus.Model.FINALIZABLE_Value target)
 		{
 		    // Links are collected in a new list so the returned read-only view does not expose the
 		    // store's list.
@@ -240,7 +240,7 @@ namespace SAP.Copernicus.Model.BusinessObject
 		/// Retrieves the link between a source and target role
 		/// </summary>
 		[System.Diagnostics.DebuggerStepThrough]
-		public static E__BusinessObject_NodeElement__DefaultValue GetLink(BusinessObject_NodeElement source, global::SAP.Copernicus.Model.BusinessObject.FINALIZABLE_Value target)
+		public static E__BusinessObject_NodeElement__DefaultValue GetLink(BusinessObject_NodeElement source, global::SAP.Copernicus.Model.FINALIZABLE_Value target)
 		{
 		    IList<E__BusinessObject_NodeElement__DefaultValue> links = DomainRoleInfo.GetElementLinks<E__BusinessObject_NodeElement__DefaultValue>(source, SourceRoleDomainRoleId);
 		    foreach (E__BusinessObject_NodeElement__DefaultValue link in links)

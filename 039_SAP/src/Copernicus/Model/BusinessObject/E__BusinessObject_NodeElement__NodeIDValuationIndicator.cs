@@ -117,7 +117,7 @@ namespace SAP.Copernicus.Model.BusinessObject
 		/// Gets the <see see="BusinessObject_NodeElement"/> instance associated with a specific nodeIDValuationIndicatorInstance
 		/// </summary>
 		[System.Diagnostics.DebuggerStepThrough]
-		public static BusinessObject_NodeElement GetSourceRole(global::SAP.Copernicus.Model.BusinessObject.FINALIZABLE_Indicator element)
+		public static BusinessObject_NodeElement GetSourceRole(global::SAP.Copernicus.Model.FINALIZABLE_Indicator element)
 		{
 		    // The lookup starts from the indicator and walks through the NodeIDValuationIndicator
 		    // role to the element on the opposite end; the as cast gives null when there is no
@@ -129,7 +129,7 @@ namespace SAP.Copernicus.Model.BusinessObject
 		/// Sets the value of the "SourceRole" domain role to a specific <see see="BusinessObject_NodeElement"/>
 		/// </summary>
 		[System.Diagnostics.DebuggerStepThrough]
-		public static void SetSourceRole(global::SAP.Copernicus.Model.BusinessObject.FINALIZABLE_Indicator element, BusinessObject_NodeElement newSourceRole)
+		public static void SetSourceRole(global::SAP.Copernicus.Model.FINALIZABLE_Indicator element, BusinessObject_NodeElement newSourceRole)
 		{
 		    // The role id passed is the indicator's own role, so the opposite end becomes
 		    // newSourceRole; passing SourceRoleDomainRoleId here would treat the indicator as the
@@ -150,7 +150,7 @@ namespace SAP.Copernicus.Model.BusinessObject
 			get
 			{
 				// The cast fails at run time if the role player is not a FINALIZABLE_Indicator.
-				return ((global::SAP.Copernicus.Model.BusinessObject.FINALIZABLE_Indicator)(DomainRoleInfo.GetRolePlayer(this, E__BusinessObject_NodeElement__NodeIDValuationIndicator.NodeIDValuationIndicatorDomainRoleId)));
+				return ((global::SAP.Copernicus.Model.FINALIZABLE_Indicator)(DomainRoleInfo.GetRolePlayer(this, E__BusinessObject_NodeElement__NodeIDValuationIndicator.NodeIDValuationIndicatorDomainRoleId)));
 			}
 			[System.Diagnostics.DebuggerStepThrough]
 			set
@@ -221,7 +221,7 @@ namespace SAP.Copernicus.Model.BusinessObject
 		/// Retrieves the links between a source and target role
 		/// </summary>
 		[System.Diagnostics.DebuggerStepThrough]
-		public static System.Collections.ObjectModel.ReadOnlyCollection<E__BusinessObject_NodeElement__NodeIDValuationIndicator> GetLinks(BusinessObject_NodeElement source, global::SAP.Copernicus.Model.BusinessObject.FINALIZABLE_Indicator target)
+		public static System.Collections.ObjectModel.ReadOnlyCollection<E__BusinessObject_NodeElement__NodeIDValuationIndicator> GetLinks(BusinessObject_NodeElement source, global::SAP.Copernicus.Model.FINALIZABLE_Indicator target)
 		{
 		    // Links are collected in a new list so the returned read-only view is not tied to the
 		    // store's live link list.
@@ -246,7 +246,7 @@ namespace SAP.Copernicus.Model.BusinessObject
 		/// Retrieves the link between a source and target role
 		/// </summary>
 		[System.Diagnostics.DebuggerStepThrough]
-		public static E__BusinessObject_NodeElement__NodeIDValuationIndicator GetLink(BusinessObject_NodeElement source, global::SAP.Copernicus.Model.BusinessObject.FINALIZABLE_Indicator target)
+		public static E__BusinessObject_NodeElement__NodeIDValuationIndicator GetLink(BusinessObject_NodeElement source, global::SAP.Copernicus.Model.FINALIZABLE_Indicator target)
 		{
 		    // This is the same scan as GetLinks, stopping at the first link whose target matches.
 		    IList<E__BusinessObject_NodeElement__NodeIDValuationIndicator> links = DomainRoleInfo.GetElementLinks<E__BusinessObject_NodeElement__NodeIDValuationIndicator>(source, SourceRoleDomainRoleId);

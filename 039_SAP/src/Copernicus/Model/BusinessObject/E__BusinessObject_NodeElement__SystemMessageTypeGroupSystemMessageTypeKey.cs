@@ -18,7 +18,7 @@ namespace SAP.Copernicus.Model.BusinessObject
 	[DisplayNameResource("SAP.Copernicus.Model.BusinessObject.E__BusinessObject_NodeElement__SystemMessageTypeGroupSystemMessageTypeKey.DisplayName", typeof(MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
 	[DomainObjectId("77b2af06-c240-4e3f-9c66-26b53bdfd727")]
 	[DomainRelationship(IsEmbedding=true)]
-	[DomainModelOwner(typeof(global::SAP.Copernicus.Model.BusinessObject.MetamodelDomainModel))]
+	[DomainModelOwner(typeof(global::SAP.Copernicus.Model.MetamodelDomainModel))]
 	public class E__BusinessObject_NodeElement__SystemMessageTypeGroupSystemMessageTypeKey : ElementLink
 	{
 		/// <summary>
@@ -71,8 +71,8 @@ namespace SAP.Copernicus.Model.BusinessObject
 		/// Accessor for 'SourceRoleDomainRole', used in strongly-typed facade.
 		/// </summary>
 		[DomainObjectId("5a1307bc-59f2-43f7-bffc-ab4f5f49e4c7")]
-		[DisplayNameResource("SAP.Copernicus.Model.BusinessObject.E__BusinessObject_NodeElement__SystemMessageTypeGroupSystemMessageTypeKey/SourceRole.DisplayName", typeof(global::SAP.Copernicus.Model.BusinessObject.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
-		[DescriptionResource("SAP.Copernicus.Model.BusinessObject.E__BusinessObject_NodeElement__SystemMessageTypeGroupSystemMessageTypeKey/SourceRole.Description", typeof(global::SAP.Copernicus.Model.BusinessObject.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+		[DisplayNameResource("SAP.Copernicus.Model.BusinessObject.E__BusinessObject_NodeElement__SystemMessageTypeGroupSystemMessageTypeKey/SourceRole.DisplayName", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+		[DescriptionResource("SAP.Copernicus.Model.BusinessObject.E__BusinessObject_NodeElement__SystemMessageTypeGroupSystemMessageTypeKey/SourceRole.Description", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
 		public virtual global::SAP.Copernicus.Model.BusinessObject.BusinessObject_NodeElement SourceRole
 		{
 			[DebuggerStepThrough()]
@@ -95,7 +95,7 @@ namespace SAP.Copernicus.Model.BusinessObject
 		/// Gets value of link's 'SourceRoleDomainRole' domain role.
 		/// </summary>
 		[DebuggerStepThrough()]
-		public static global::SAP.Copernicus.Model.BusinessObject.BusinessObject_NodeElement GetSourceRole(global::SAP.Copernicus.Model.BusinessObject.SystemMessageTypeGroupSystemMessageTypeKey element)
+		public static global::SAP.Copernicus.Model.BusinessObject.BusinessObject_NodeElement GetSourceRole(global::SAP.Copernicus.Model.SystemMessageTypeGroupSystemMessageTypeKey element)
 		{
 			// Looks up from the key's end: the role id passed is the key's own role, and the
 			// element returned is the one playing the opposite (source) role.
@@ -106,7 +106,7 @@ namespace SAP.Copernicus.Model.BusinessObject
 		/// Sets value of link's 'SourceRoleDomainRole' domain role.
 		/// </summary>
 		[DebuggerStepThrough()]
-		public static void SetSourceRole(global::SAP.Copernicus.Model.BusinessObject.SystemMessageTypeGroupSystemMessageTypeKey element, global::SAP.Copernicus.Model.BusinessObject.BusinessObject_NodeElement newSourceRole)
+		public static void SetSourceRole(global::SAP.Copernicus.Model.SystemMessageTypeGroupSystemMessageTypeKey element, global::SAP.Copernicus.Model.BusinessObject.BusinessObject_NodeElement newSourceRole)
 		{
 			// The key's own role id is passed, so the node element given here becomes the player
 			// on the other end, the source.
@@ -117,17 +117,17 @@ namespace SAP.Copernicus.Model.BusinessObject
 		/// Accessor for 'SystemMessageTypeGroupSystemMessageTypeKeyDomainRole', used in strongly-typed facade.
 		/// </summary>
 		[DomainObjectId("dfd8deff-1d4a-43f4-875d-a1b0aa29a4c0")]
-		[DisplayNameResource("SAP.Copernicus.Model.BusinessObject.E__BusinessObject_NodeElement__SystemMessageTypeGroupSystemMessageTypeKey/SystemMessageTypeGroupSystemMessageTypeKey.DisplayName", typeof(global::SAP.Copernicus.Model.BusinessObject.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
-		[DescriptionResource("SAP.Copernicus.Model.BusinessObject.E__BusinessObject_NodeElement__SystemMessageTypeGroupSystemMessageTypeKey/SystemMessageTypeGroupSystemMessageTypeKey.Description", typeof(global::SAP.Copernicus.Model.BusinessObject.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+		[DisplayNameResource("SAP.Copernicus.Model.BusinessObject.E__BusinessObject_NodeElement__SystemMessageTypeGroupSystemMessageTypeKey/SystemMessageTypeGroupSystemMessageTypeKey.DisplayName", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+		[DescriptionResource("SAP.Copernicus.Model.BusinessObject.E__BusinessObject_NodeElement__SystemMessageTypeGroupSystemMessageTypeKey/SystemMessageTypeGroupSystemMessageTypeKey.Description", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
 		[Browsable(false)]
-		public virtual global::SAP.Copernicus.Model.BusinessObject.SystemMessageTypeGroupSystemMessageTypeKey SystemMessageTypeGroupSystemMessageTypeKey
+		public virtual global::SAP.Copernicus.Model.SystemMessageTypeGroupSystemMessageTypeKey SystemMessageTypeGroupSystemMessageTypeKey
 		{
 			[DebuggerStepThrough()]
 			get
 			{
 				// The cast throws if the player stored under this role is not a
 				// SystemMessageTypeGroupSystemMessageTypeKey.
-				return ((global::SAP.Copernicus.Model.BusinessObject.SystemMessageTypeGroupSystemMessageTypeKey)(DomainRoleInfo.GetRolePlayer(this, SystemMessageTypeGroupSystemMessageTypeKeyDomainRoleId)));
+				return ((global::SAP.Copernicus.Model.SystemMessageTypeGroupSystemMessageTypeKey)(DomainRoleInfo.GetRolePlayer(this, SystemMessageTypeGroupSystemMessageTypeKeyDomainRoleId)));
 			}
 			[DebuggerStepThrough()]
 			set
@@ -141,19 +141,19 @@ namespace SAP.Copernicus.Model.BusinessObject
 		/// Gets value of link's 'SystemMessageTypeGroupSystemMessageTypeKeyDomainRole' domain role.
 		/// </summary>
 		[DebuggerStepThrough()]
-		public static global::SAP.Copernicus.Model.BusinessObject.SystemMessageTypeGroupSystemMessageTypeKey GetSystemMessageTypeGroupSystemMessageTypeKey(global::SAP.Copernicus.Model.BusinessObject.BusinessObject_NodeElement element)
+		public static global::SAP.Copernicus.Model.SystemMessageTypeGroupSystemMessageTypeKey GetSystemMessageTypeGroupSystemMessageTypeKey(global::SAP.Copernicus.Model.BusinessObject.BusinessObject_NodeElement element)
 		{
 			// The role ids are crossed on purpose: starting from the node element's source role,
 			// the store returns the element on the key end. The "as" cast yields null when nothing
 			// is linked.
-			return (DomainRoleInfo.GetLinkedElement(element, SourceRoleDomainRoleId) as global::SAP.Copernicus.Model.BusinessObject.SystemMessageTypeGroupSystemMessageTypeKey);
+			return (DomainRoleInfo.GetLinkedElement(element, SourceRoleDomainRoleId) as global::SAP.Copernicus.Model.SystemMessageTypeGroupSystemMessageTypeKey);
 		}
 		
 		/// <summary>
 		/// Sets value of link's 'SystemMessageTypeGroupSystemMessageTypeKeyDomainRole' domain role.
 		/// </summary>
 		[DebuggerStepThrough()]
-		public static void SetSystemMessageTypeGroupSystemMessageTypeKey(global::SAP.Copernicus.Model.BusinessObject.BusinessObject_NodeElement element, global::SAP.Copernicus.Model.BusinessObject.SystemMessageTypeGroupSystemMessageTypeKey newSystemMessageTypeGroupSystemMessageTypeKey)
+		public static void SetSystemMessageTypeGroupSystemMessageTypeKey(global::SAP.Copernicus.Model.BusinessObject.BusinessObject_NodeElement element, global::SAP.Copernicus.Model.SystemMessageTypeGroupSystemMessageTypeKey newSystemMessageTypeGroupSystemMessageTypeKey)
 		{
 			// Passing the source role id makes the given key the player on the opposite end for
 			// this node element.
@@ -213,7 +213,7 @@ namespace SAP.Copernicus.Model.BusinessObject
 		/// Gets all links in the 'BusinessObject_NodeElement__SystemMessageTypeGroupSystemMessageTypeKey' domain relationship.
 		/// </summary>
 		[DebuggerStepThrough()]
-		public static ReadOnlyCollection<global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject_NodeElement__SystemMessageTypeGroupSystemMessageTypeKey> GetLinks(global::SAP.Copernicus.Model.BusinessObject.BusinessObject_NodeElement source, global::SAP.Copernicus.Model.BusinessObject.SystemMessageTypeGroupSystemMessageTypeKey target)
+		public static ReadOnlyCollection<global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject_NodeElement__SystemMessageTypeGroupSystemMessageTypeKey> GetLinks(global::SAP.Copernicus.Model.BusinessObject.BusinessObject_NodeElement source, global::SAP.Copernicus.Model.SystemMessageTypeGroupSystemMessageTypeKey target)
 		{
 			// The result is collected into a fresh list, and a read-only view of it is returned,
 			// so callers cannot add to or remove from it.
@@ -235,7 +235,7 @@ namespace SAP.Copernicus.Model.BusinessObject
 		/// Finds link in store in the 'BusinessObject_NodeElement__SystemMessageTypeGroupSystemMessageTypeKey' domain relationship.
 		/// </summary>
 		[DebuggerStepThrough()]
-		public static global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject_NodeElement__SystemMessageTypeGroupSystemMessageTypeKey GetLink(global::SAP.Copernicus.Model.BusinessObject.BusinessObject_NodeElement source, global::SAP.Copernicus.Model.BusinessObject.SystemMessageTypeGroupSystemMessageTypeKey target)
+		public static global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject_NodeElement__SystemMessageTypeGroupSystemMessageTypeKey GetLink(global::SAP.Copernicus.Model.BusinessObject.BusinessObject_NodeElement source, global::SAP.Copernicus.Model.SystemMessageTypeGroupSystemMessageTypeKey target)
 		{
 			// Unlike GetLinks, this returns only the first matching link and stops scanning.
 			IList<E__BusinessObject_NodeElement__SystemMessageTypeGroupSystemMessageTypeKey> sourceLinks = DomainRoleInfo.GetElementLinks<E__BusinessObject_NodeElement__SystemMessageTypeGroupSystemMessageTypeKey>(source, SourceRoleDomainRoleId);

@@ -22,7 +22,7 @@ namespace SAP.Copernicus.Model.BusinessObject {
 				/// The link is placed in the source element's partition. A null source passes a
 				/// null partition on to the base class.
 				/// </summary>
-				public E__BusinessObject_NodeElement__TransientIndicator(BusinessObject_NodeElement source, SAP.Copernicus.Model.BusinessObject.FINALIZABLE_Indicator target) 
+				public E__BusinessObject_NodeElement__TransientIndicator(BusinessObject_NodeElement source, SAP.Copernicus.Model.FINALIZABLE_Indicator target) 
 				:base(source == null ? null : source.Partition, new RoleAssignment[] { new RoleAssignment(E__BusinessObject_NodeElement__TransientIndicator.SourceRoleDomainRoleId, source), new RoleAssignment(E__BusinessObject_NodeElement__TransientIndicator.TransientIndicatorDomainRoleId, target), }, null) { 
 } 
 

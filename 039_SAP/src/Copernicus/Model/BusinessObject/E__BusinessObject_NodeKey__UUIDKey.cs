@@ -24,7 +24,7 @@ namespace SAP.Copernicus.Model.BusinessObject
 		/// <summary>
 		/// Initializes a new instance of E__BusinessObject_NodeKey__UUIDKey.
 		/// </summary>
-		public E__BusinessObject_NodeKey__UUIDKey(global::SAP.Copernicus.Model.BusinessObject.BusinessObject_NodeKey source, global::SAP.Copernicus.Model.BusinessObject.MetaObjectUUIDKey target)
+		public E__BusinessObject_NodeKey__UUIDKey(global::SAP.Copernicus.Model.BusinessObject.BusinessObject_NodeKey source, global::SAP.Copernicus.Model.MetaObjectUUIDKey target)
 			: 
 				base((source != null) ? source.Partition : null, new RoleAssignment[] {
 						new RoleAssignment(E__BusinessObject_NodeKey__UUIDKey.SourceRoleDomainRoleId, source),
@@ -119,7 +119,7 @@ namespace SAP.Copernicus.Model.BusinessObject
 		/// Gets the SourceRole linked to the given element.
 		/// </summary>
 		[DebuggerStepThrough]
-		public static global::SAP.Copernicus.Model.BusinessObject.BusinessObject_NodeKey GetSourceRole(global::SAP.Copernicus.Model.BusinessObject.MetaObjectUUIDKey element)
+		public static global::SAP.Copernicus.Model.BusinessObject.BusinessObject_NodeKey GetSourceRole(global::SAP.Copernicus.Model.MetaObjectUUIDKey element)
 		{
 			// The role id passed here is the one the given element plays, which is
 			// UUIDKeyDomainRoleId, not the role being fetched. GetLinkedElement returns the player
@@ -132,7 +132,7 @@ namespace SAP.Copernicus.Model.BusinessObject
 		/// Sets new value for SourceRole.
 		/// </summary>
 		[DebuggerStepThrough]
-		public static void SetSourceRole(global::SAP.Copernicus.Model.BusinessObject.MetaObjectUUIDKey element, global::SAP.Copernicus.Model.BusinessObject.BusinessObject_NodeKey newSourceRole)
+		public static void SetSourceRole(global::SAP.Copernicus.Model.MetaObjectUUIDKey element, global::SAP.Copernicus.Model.BusinessObject.BusinessObject_NodeKey newSourceRole)
 		{
 			// Keyed on the element's own role (UUIDKey), so this reassigns the owning node key at
 			// the other end of the link.
@@ -154,14 +154,14 @@ namespace SAP.Copernicus.Model.BusinessObject
 		[DisplayNameResource("SAP.Copernicus.Model.BusinessObject.E__BusinessObject_NodeKey__UUIDKey/UUIDKey.DisplayName", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
 		[DomainRole(DomainRoleOrder.Target, PropertyName="SourceRole", PropertyDisplayNameKey="SAP.Copernicus.Model.BusinessObject.E__BusinessObject_NodeKey__UUIDKey/UUIDKey.PropertyDisplayName", PropagatesCopy=PropagatesCopyOption.PropagatesCopyToLinkAndOppositeRolePlayer, PropagatesDelete=true, Multiplicity=Multiplicity.One)]
 		[DescriptionResource("SAP.Copernicus.Model.BusinessObject.E__BusinessObject_NodeKey__UUIDKey/UUIDKey.Description", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
-		public virtual global::SAP.Copernicus.Model.BusinessObject.MetaObjectUUIDKey UUIDKey
+		public virtual global::SAP.Copernicus.Model.MetaObjectUUIDKey UUIDKey
 		{
 			[DebuggerStepThrough]
 			get
 			{
 				// The target end is the embedded child. Deleting the owner deletes it
 				// (PropagatesDelete), and copying the owner also copies it and this link.
-				return ((global::SAP.Copernicus.Model.BusinessObject.MetaObjectUUIDKey)(DomainRoleInfo.GetRolePlayer(this, E__BusinessObject_NodeKey__UUIDKey.UUIDKeyDomainRoleId)));
+				return ((global::SAP.Copernicus.Model.MetaObjectUUIDKey)(DomainRoleInfo.GetRolePlayer(this, E__BusinessObject_NodeKey__UUIDKey.UUIDKeyDomainRoleId)));
 			}
 			[DebuggerStepThrough]
 			set
@@ -176,19 +176,19 @@ namespace SAP.Copernicus.Model.BusinessObject
 		/// Gets the UUIDKey linked to the given element.
 		/// </summary>
 		[DebuggerStepThrough]
-		public static global::SAP.Copernicus.Model.BusinessObject.MetaObjectUUIDKey GetUUIDKey(global::SAP.Copernicus.Model.BusinessObject.BusinessObject_NodeKey element)
+		public static global::SAP.Copernicus.Model.MetaObjectUUIDKey GetUUIDKey(global::SAP.Copernicus.Model.BusinessObject.BusinessObject_NodeKey element)
 		{
 			// Mirror of GetSourceRole: the node key plays SourceRole, so that id is passed and the
 			// UUID key on the opposite end comes back. The "as" cast yields null when no link
 			// exists.
-			return (DomainRoleInfo.GetLinkedElement(element, E__BusinessObject_NodeKey__UUIDKey.SourceRoleDomainRoleId) as global::SAP.Copernicus.Model.BusinessObject.MetaObjectUUIDKey);
+			return (DomainRoleInfo.GetLinkedElement(element, E__BusinessObject_NodeKey__UUIDKey.SourceRoleDomainRoleId) as global::SAP.Copernicus.Model.MetaObjectUUIDKey);
 		}
 
 		/// <summary>
 		/// Sets new value for UUIDKey.
 		/// </summary>
 		[DebuggerStepThrough]
-		public static void SetUUIDKey(global::SAP.Copernicus.Model.BusinessObject.BusinessObject_NodeKey element, global::SAP.Copernicus.Model.BusinessObject.MetaObjectUUIDKey newUUIDKey)
+		public static void SetUUIDKey(global::SAP.Copernicus.Model.BusinessObject.BusinessObject_NodeKey element, global::SAP.Copernicus.Model.MetaObjectUUIDKey newUUIDKey)
 		{
 			// Keyed on SourceRoleDomainRoleId because the node key passed in plays the source
 			// role. The UUID key passed in becomes the embedded child.
@@ -221,7 +221,7 @@ namespace SAP.Copernicus.Model.BusinessObject
 		/// Gets accessor for backreferences used to navigate from role instances to links.
 		/// </summary>
 		[DebuggerStepThrough]
-		public static global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject_NodeKey__UUIDKey GetLinkToSourceRole(global::SAP.Copernicus.Model.BusinessObject.MetaObjectUUIDKey uUIDKeyInstance)
+		public static global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject_NodeKey__UUIDKey GetLinkToSourceRole(global::SAP.Copernicus.Model.MetaObjectUUIDKey uUIDKeyInstance)
 		{
 			// This is the reverse lookup, keyed on the role the UUID key plays. Because the
 			// relationship embeds, a UUID key normally has exactly one owning link. A detached key
@@ -240,7 +240,7 @@ namespace SAP.Copernicus.Model.BusinessObject
 		/// Gets links from source BusinessObject_NodeKey to target MetaObjectUUIDKey
 		/// </summary>
 		[DebuggerStepThrough]
-		public static ReadOnlyCollection<global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject_NodeKey__UUIDKey> GetLinks(global::SAP.Copernicus.Model.BusinessObject.BusinessObject_NodeKey source, global::SAP.Copernicus.Model.BusinessObject.MetaObjectUUIDKey target)
+		public static ReadOnlyCollection<global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject_NodeKey__UUIDKey> GetLinks(global::SAP.Copernicus.Model.BusinessObject.BusinessObject_NodeKey source, global::SAP.Copernicus.Model.MetaObjectUUIDKey target)
 		{
 			List<global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject_NodeKey__UUIDKey> links = new List<global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject_NodeKey__UUIDKey>();
 			IList<global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject_NodeKey__UUIDKey> candidateLinks = DomainRoleInfo.GetElementLinks<global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject_NodeKey__UUIDKey>(source, E__BusinessObject_NodeKey__UUIDKey.SourceRoleDomainRoleId);
@@ -263,7 +263,7 @@ namespace SAP.Copernicus.Model.BusinessObject
 		/// Gets link from source BusinessObject_NodeKey to target MetaObjectUUIDKey
 		/// </summary>
 		[DebuggerStepThrough]
-		public static global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject_NodeKey__UUIDKey GetLink(global::SAP.Copernicus.Model.BusinessObject.BusinessObject_NodeKey source, global::SAP.Copernicus.Model.BusinessObject.MetaObjectUUIDKey target)
+		public static global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject_NodeKey__UUIDKey GetLink(global::SAP.Copernicus.Model.BusinessObject.BusinessObject_NodeKey source, global::SAP.Copernicus.Model.MetaObjectUUIDKey target)
 		{
 			IList<global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject_NodeKey__UUIDKey> candidateLinks = DomainRoleInfo.GetElementLinks<global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject_NodeKey__UUIDKey>(source, E__BusinessObject_NodeKey__UUIDKey.SourceRoleDomainRoleId);
 			foreach (global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject_NodeKey__UUIDKey link in candidateLinks)

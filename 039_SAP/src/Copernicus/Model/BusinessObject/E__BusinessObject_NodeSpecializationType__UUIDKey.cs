@@ -12,18 +12,18 @@ namespace SAP.Copernicus.Model.BusinessObject
     /// DomainRelationship E__BusinessObject_NodeSpecializationType__UUIDKey
     /// </summary>
     [CLSCompliant(true)]
-    [DslDesigner::DisplayNameResource("SAP.Copernicus.Model.BusinessObject.E__BusinessObject_NodeSpecializationType__UUIDKey.DisplayName", typeof(global::SAP.Copernicus.Model.GeneratedCode.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
-    [DslDesigner::DescriptionResource("SAP.Copernicus.Model.BusinessObject.E__BusinessObject_NodeSpecializationType__UUIDKey.Description", typeof(global::SAP.Copernicus.Model.GeneratedCode.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+    [DslDesigner::DisplayNameResource("SAP.Copernicus.Model.BusinessObject.E__BusinessObject_NodeSpecializationType__UUIDKey.DisplayName", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+    [DslDesigner::DescriptionResource("SAP.Copernicus.Model.BusinessObject.E__BusinessObject_NodeSpecializationType__UUIDKey.Description", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
     [DomainObjectId("d2a98c4c-5030-4823-8dd7-d6ea23b726b1")]
     [DomainRelationship(IsEmbedding=true)]
-    [DomainModelOwner(typeof(global::SAP.Copernicus.Model.GeneratedCode.MetamodelDomainModel))]
+    [DomainModelOwner(typeof(global::SAP.Copernicus.Model.MetamodelDomainModel))]
     public class E__BusinessObject_NodeSpecializationType__UUIDKey : global::Microsoft.VisualStudio.Modeling.ElementLink
     {
         
         /// <summary>
         /// Constructor
         /// </summary>
-        public E__BusinessObject_NodeSpecializationType__UUIDKey(global::SAP.Copernicus.Model.BusinessObject.BusinessObject_NodeSpecializationType source, global::SAP.Copernicus.Model.BusinessObject.MetaObjectUUIDKey target) : 
+        public E__BusinessObject_NodeSpecializationType__UUIDKey(global::SAP.Copernicus.Model.BusinessObject.BusinessObject_NodeSpecializationType source, global::SAP.Copernicus.Model.MetaObjectUUIDKey target) : 
                 base(((source != null) ? source.Partition : null), new RoleAssignment[] { new RoleAssignment(SourceRoleDomainRoleId, source), new RoleAssignment(UUIDKeyDomainRoleId, target) }, null)
         {
         }
@@ -64,8 +64,8 @@ namespace SAP.Copernicus.Model.BusinessObject
         /// Source domain role 'SourceRole'.
         /// Property: UUIDKey
         /// </summary>
-        [DslDesigner::DisplayNameResource("SAP.Copernicus.Model.BusinessObject.E__BusinessObject_NodeSpecializationType__UUIDKey/SourceRole.DisplayName", typeof(global::SAP.Copernicus.Model.GeneratedCode.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
-        [DslDesigner::DescriptionResource("SAP.Copernicus.Model.BusinessObject.E__BusinessObject_NodeSpecializationType__UUIDKey/SourceRole.Description", typeof(global::SAP.Copernicus.Model.GeneratedCode.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+        [DslDesigner::DisplayNameResource("SAP.Copernicus.Model.BusinessObject.E__BusinessObject_NodeSpecializationType__UUIDKey/SourceRole.DisplayName", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+        [DslDesigner::DescriptionResource("SAP.Copernicus.Model.BusinessObject.E__BusinessObject_NodeSpecializationType__UUIDKey/SourceRole.Description", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
         [DomainObjectId("ee388212-d4aa-4472-9567-a71f0d67878d")]
         [DomainRole(DomainRoleOrder.Source, Multiplicity=Multiplicity.One, PropagatesCopy=PropagatesCopyOption.DoNotPropagateCopy, PropertyDisplayNameKey="SAP.Copernicus.Model.BusinessObject.E__BusinessObject_NodeSpecializationType__UUIDKey/Sour" +
             "ceRole.PropertyDisplayName", PropertyName="UUIDKey")]
@@ -92,7 +92,7 @@ namespace SAP.Copernicus.Model.BusinessObject
         /// Target role player
         /// </param>
         [DebuggerStepThrough()]
-        public static global::SAP.Copernicus.Model.BusinessObject.BusinessObject_NodeSpecializationType GetSourceRole(global::SAP.Copernicus.Model.BusinessObject.MetaObjectUUIDKey element)
+        public static global::SAP.Copernicus.Model.BusinessObject.BusinessObject_NodeSpecializationType GetSourceRole(global::SAP.Copernicus.Model.MetaObjectUUIDKey element)
         {
             // The role ID passed is the one the given key plays, not the one being fetched. The
             // helpers are keyed by the role of their argument. The `as` cast yields null when the
@@ -110,7 +110,7 @@ namespace SAP.Copernicus.Model.BusinessObject
         /// New value for SourceRole
         /// </param>
         [DebuggerStepThrough()]
-        public static void SetSourceRole(global::SAP.Copernicus.Model.BusinessObject.MetaObjectUUIDKey element, global::SAP.Copernicus.Model.BusinessObject.BusinessObject_NodeSpecializationType newSourceRole)
+        public static void SetSourceRole(global::SAP.Copernicus.Model.MetaObjectUUIDKey element, global::SAP.Copernicus.Model.BusinessObject.BusinessObject_NodeSpecializationType newSourceRole)
         {
             // This runs through the store, so it must be inside a store transaction. Both roles
             // have multiplicity One, so linking a key that already has an owner replaces that link
@@ -122,13 +122,13 @@ namespace SAP.Copernicus.Model.BusinessObject
         /// Target domain role 'UUIDKey'.
         /// Property: SourceRole
         /// </summary>
-        [DslDesigner::DisplayNameResource("SAP.Copernicus.Model.BusinessObject.E__BusinessObject_NodeSpecializationType__UUIDKey/UUIDKey.DisplayName", typeof(global::SAP.Copernicus.Model.GeneratedCode.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
-        [DslDesigner::DescriptionResource("SAP.Copernicus.Model.BusinessObject.E__BusinessObject_NodeSpecializationType__UUIDKey/UUIDKey.Description", typeof(global::SAP.Copernicus.Model.GeneratedCode.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+        [DslDesigner::DisplayNameResource("SAP.Copernicus.Model.BusinessObject.E__BusinessObject_NodeSpecializationType__UUIDKey/UUIDKey.DisplayName", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+        [DslDesigner::DescriptionResource("SAP.Copernicus.Model.BusinessObject.E__BusinessObject_NodeSpecializationType__UUIDKey/UUIDKey.Description", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
         [DomainObjectId("3b5cee3d-a8eb-44dd-bdf0-839f6fa69ba1")]
         [DomainRole(DomainRoleOrder.Target, Multiplicity=Multiplicity.One, PropagatesCopy=PropagatesCopyOption.PropagatesCopyToLinkAndOppositeRolePlayer, PropagatesDelete=true, PropertyDisplayNameKey="SAP.Copernicus.Model.BusinessObject.E__BusinessObject_NodeSpecializationType__UUIDKey/UUID" +
             "Key.PropertyDisplayName", PropertyName="SourceRole")]
         [Browsable(false)]
-        public virtual global::SAP.Copernicus.Model.BusinessObject.MetaObjectUUIDKey UUIDKey
+        public virtual global::SAP.Copernicus.Model.MetaObjectUUIDKey UUIDKey
         {
             [DebuggerStepThrough()]
             get
@@ -136,7 +136,7 @@ namespace SAP.Copernicus.Model.BusinessObject
                 // Deleting this link also deletes this key, because the target role is marked
                 // PropagatesDelete. Detaching a key with the setter is therefore not neutral.
                 // Copying propagates to the key, but not back to the owner.
-                return ((global::SAP.Copernicus.Model.BusinessObject.MetaObjectUUIDKey)(DomainRoleInfo.GetRolePlayer(this, UUIDKeyDomainRoleId)));
+                return ((global::SAP.Copernicus.Model.MetaObjectUUIDKey)(DomainRoleInfo.GetRolePlayer(this, UUIDKeyDomainRoleId)));
             }
             [DebuggerStepThrough()]
             set
@@ -154,11 +154,11 @@ namespace SAP.Copernicus.Model.BusinessObject
         /// Source role player
         /// </param>
         [DebuggerStepThrough()]
-        public static global::SAP.Copernicus.Model.BusinessObject.MetaObjectUUIDKey GetUUIDKey(global::SAP.Copernicus.Model.BusinessObject.BusinessObject_NodeSpecializationType element)
+        public static global::SAP.Copernicus.Model.MetaObjectUUIDKey GetUUIDKey(global::SAP.Copernicus.Model.BusinessObject.BusinessObject_NodeSpecializationType element)
         {
             // The source role ID is passed because the argument plays the source role. The result
             // is null when the element has no key yet.
-            return DomainRoleInfo.GetLinkedElement(element, SourceRoleDomainRoleId) as global::SAP.Copernicus.Model.BusinessObject.MetaObjectUUIDKey;
+            return DomainRoleInfo.GetLinkedElement(element, SourceRoleDomainRoleId) as global::SAP.Copernicus.Model.MetaObjectUUIDKey;
         }
         
         /// <summary>
@@ -171,7 +171,7 @@ namespace SAP.Copernicus.Model.BusinessObject
         /// New value for UUIDKey
         /// </param>
         [DebuggerStepThrough()]
-        public static void SetUUIDKey(global::SAP.Copernicus.Model.BusinessObject.BusinessObject_NodeSpecializationType element, global::SAP.Copernicus.Model.BusinessObject.MetaObjectUUIDKey newUUIDKey)
+        public static void SetUUIDKey(global::SAP.Copernicus.Model.BusinessObject.BusinessObject_NodeSpecializationType element, global::SAP.Copernicus.Model.MetaObjectUUIDKey newUUIDKey)
         {
             // This must be inside a transaction. With multiplicity One on both ends, the element's
             // previous key link is replaced, not added to. Whether the old key survives depends on
@@ -206,7 +206,7 @@ namespace SAP.Copernicus.Model.BusinessObject
         /// Target role instance
         /// </param>
         [DebuggerStepThrough()]
-        public static global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject_NodeSpecializationType__UUIDKey GetLinkToSourceRole(global::SAP.Copernicus.Model.BusinessObject.MetaObjectUUIDKey uUIDKeyInstance)
+        public static global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject_NodeSpecializationType__UUIDKey GetLinkToSourceRole(global::SAP.Copernicus.Model.MetaObjectUUIDKey uUIDKeyInstance)
         {
             // This looks up links from the key's side. A key is embedded in at most one owner, so
             // the first entry is the only one expected.
@@ -228,7 +228,7 @@ namespace SAP.Copernicus.Model.BusinessObject
         /// Target role instance
         /// </param>
         [DebuggerStepThrough()]
-        public static global::System.Collections.ObjectModel.ReadOnlyCollection<global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject_NodeSpecializationType__UUIDKey> GetLinks(global::SAP.Copernicus.Model.BusinessObject.BusinessObject_NodeSpecializationType source, global::SAP.Copernicus.Model.BusinessObject.MetaObjectUUIDKey target)
+        public static global::System.Collections.ObjectModel.ReadOnlyCollection<global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject_NodeSpecializationType__UUIDKey> GetLinks(global::SAP.Copernicus.Model.BusinessObject.BusinessObject_NodeSpecializationType source, global::SAP.Copernicus.Model.MetaObjectUUIDKey target)
         {
             // The result is always a new list, so it is empty rather than null when nothing
             // matches.
@@ -240,7 +240,7 @@ namespace SAP.Copernicus.Model.BusinessObject
             {
                 // The comparison calls Equals on target, so a null target throws as soon as the
                 // source has any link. With no links it returns an empty collection instead.
-                if (target.Equals(((global::SAP.Copernicus.Model.BusinessObject.MetaObjectUUIDKey)(candidateLink.UUIDKey))))
+                if (target.Equals(((global::SAP.Copernicus.Model.MetaObjectUUIDKey)(candidateLink.UUIDKey))))
                 {
                     links.Add(candidateLink);
                 }
@@ -260,7 +260,7 @@ namespace SAP.Copernicus.Model.BusinessObject
         /// Target role instance
         /// </param>
         [DebuggerStepThrough()]
-        public static global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject_NodeSpecializationType__UUIDKey GetLink(global::SAP.Copernicus.Model.BusinessObject.BusinessObject_NodeSpecializationType source, global::SAP.Copernicus.Model.BusinessObject.MetaObjectUUIDKey target)
+        public static global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject_NodeSpecializationType__UUIDKey GetLink(global::SAP.Copernicus.Model.BusinessObject.BusinessObject_NodeSpecializationType source, global::SAP.Copernicus.Model.MetaObjectUUIDKey target)
         {
             // This is the same scan as GetLinks, but it stops at the first match, so a source with
             // no links returns null at once.
@@ -269,7 +269,7 @@ namespace SAP.Copernicus.Model.BusinessObject
             {
                 // This is the same Equals call as GetLinks. A null target throws whenever the
                 // source has at least one link.
-                if (target.Equals(((global::SAP.Copernicus.Model.BusinessObject.MetaObjectUUIDKey)(candidateLink.UUIDKey))))
+                if (target.Equals(((global::SAP.Copernicus.Model.MetaObjectUUIDKey)(candidateLink.UUIDKey))))
                 {
                     return candidateLink;
                 }

@@ -12,18 +12,18 @@ namespace SAP.Copernicus.Model.BusinessObject
     /// DomainRelationship E__BusinessObject_NodeSpecialization__UUIDKey
     /// </summary>
     [CLSCompliant(true)]
-    [DslDesigner::DisplayNameResource("SAP.Copernicus.Model.BusinessObject.E__BusinessObject_NodeSpecialization__UUIDKey.DisplayName", typeof(global::SAP.Copernicus.Model.GeneratedCode.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
-    [DslDesigner::DescriptionResource("SAP.Copernicus.Model.BusinessObject.E__BusinessObject_NodeSpecialization__UUIDKey.Description", typeof(global::SAP.Copernicus.Model.GeneratedCode.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+    [DslDesigner::DisplayNameResource("SAP.Copernicus.Model.BusinessObject.E__BusinessObject_NodeSpecialization__UUIDKey.DisplayName", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+    [DslDesigner::DescriptionResource("SAP.Copernicus.Model.BusinessObject.E__BusinessObject_NodeSpecialization__UUIDKey.Description", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
     [DomainObjectId("fb76fbd5-7106-4bfa-bffd-18a896b1fe2e")]
     [DomainRelationship(IsEmbedding=true)]
-    [DomainModelOwner(typeof(global::SAP.Copernicus.Model.GeneratedCode.MetamodelDomainModel))]
+    [DomainModelOwner(typeof(global::SAP.Copernicus.Model.MetamodelDomainModel))]
     public class E__BusinessObject_NodeSpecialization__UUIDKey : global::Microsoft.VisualStudio.Modeling.ElementLink
     {
         
         /// <summary>
         /// Constructor
         /// </summary>
-        public E__BusinessObject_NodeSpecialization__UUIDKey(global::SAP.Copernicus.Model.BusinessObject.BusinessObject_NodeSpecialization source, global::SAP.Copernicus.Model.BusinessObject.MetaObjectUUIDKey target) : 
+        public E__BusinessObject_NodeSpecialization__UUIDKey(global::SAP.Copernicus.Model.BusinessObject.BusinessObject_NodeSpecialization source, global::SAP.Copernicus.Model.MetaObjectUUIDKey target) : 
                 base(((source != null) ? source.Partition : null), new RoleAssignment[] { new RoleAssignment(SourceRoleDomainRoleId, source), new RoleAssignment(UUIDKeyDomainRoleId, target) }, null)
         {
         }
@@ -64,8 +64,8 @@ namespace SAP.Copernicus.Model.BusinessObject
         /// Source domain role 'SourceRole'.
         /// Property: UUIDKey
         /// </summary>
-        [DslDesigner::DisplayNameResource("SAP.Copernicus.Model.BusinessObject.E__BusinessObject_NodeSpecialization__UUIDKey/SourceRole.DisplayName", typeof(global::SAP.Copernicus.Model.GeneratedCode.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
-        [DslDesigner::DescriptionResource("SAP.Copernicus.Model.BusinessObject.E__BusinessObject_NodeSpecialization__UUIDKey/SourceRole.Description", typeof(global::SAP.Copernicus.Model.GeneratedCode.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+        [DslDesigner::DisplayNameResource("SAP.Copernicus.Model.BusinessObject.E__BusinessObject_NodeSpecialization__UUIDKey/SourceRole.DisplayName", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+        [DslDesigner::DescriptionResource("SAP.Copernicus.Model.BusinessObject.E__BusinessObject_NodeSpecialization__UUIDKey/SourceRole.Description", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
         [DomainObjectId("f94380d9-255f-4a00-a2e8-2e773ddbb46d")]
         [DomainRole(DomainRoleOrder.Source, Multiplicity=Multiplicity.One, PropagatesCopy=PropagatesCopyOption.DoNotPropagateCopy, PropertyDisplayNameKey="SAP.Copernicus.Model.BusinessObject.E__BusinessObject_NodeSpecialization__UUIDKey/SourceRol" +
             "e.PropertyDisplayName", PropertyName="UUIDKey")]
@@ -92,7 +92,7 @@ namespace SAP.Copernicus.Model.BusinessObject
         /// Target role player
         /// </param>
         [DebuggerStepThrough()]
-        public static global::SAP.Copernicus.Model.BusinessObject.BusinessObject_NodeSpecialization GetSourceRole(global::SAP.Copernicus.Model.BusinessObject.MetaObjectUUIDKey element)
+        public static global::SAP.Copernicus.Model.BusinessObject.BusinessObject_NodeSpecialization GetSourceRole(global::SAP.Copernicus.Model.MetaObjectUUIDKey element)
         {
             // The argument is the key, so its own role ID (UUIDKey) is used to find the opposite
             // player. The `as` cast gives null when there is no link or the owner is a different
@@ -110,7 +110,7 @@ namespace SAP.Copernicus.Model.BusinessObject
         /// New value for SourceRole
         /// </param>
         [DebuggerStepThrough()]
-        public static void SetSourceRole(global::SAP.Copernicus.Model.BusinessObject.MetaObjectUUIDKey element, global::SAP.Copernicus.Model.BusinessObject.BusinessObject_NodeSpecialization newSourceRole)
+        public static void SetSourceRole(global::SAP.Copernicus.Model.MetaObjectUUIDKey element, global::SAP.Copernicus.Model.BusinessObject.BusinessObject_NodeSpecialization newSourceRole)
         {
             // The call changes the store, so an active transaction is required. Both ends have
             // multiplicity One, so an existing owner link of this key is replaced.
@@ -121,20 +121,20 @@ namespace SAP.Copernicus.Model.BusinessObject
         /// Target domain role 'UUIDKey'.
         /// Property: SourceRole
         /// </summary>
-        [DslDesigner::DisplayNameResource("SAP.Copernicus.Model.BusinessObject.E__BusinessObject_NodeSpecialization__UUIDKey/UUIDKey.DisplayName", typeof(global::SAP.Copernicus.Model.GeneratedCode.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
-        [DslDesigner::DescriptionResource("SAP.Copernicus.Model.BusinessObject.E__BusinessObject_NodeSpecialization__UUIDKey/UUIDKey.Description", typeof(global::SAP.Copernicus.Model.GeneratedCode.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+        [DslDesigner::DisplayNameResource("SAP.Copernicus.Model.BusinessObject.E__BusinessObject_NodeSpecialization__UUIDKey/UUIDKey.DisplayName", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+        [DslDesigner::DescriptionResource("SAP.Copernicus.Model.BusinessObject.E__BusinessObject_NodeSpecialization__UUIDKey/UUIDKey.Description", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
         [DomainObjectId("49159d7f-b6a6-4d60-842c-d0c975ed61c1")]
         [DomainRole(DomainRoleOrder.Target, Multiplicity=Multiplicity.One, PropagatesCopy=PropagatesCopyOption.PropagatesCopyToLinkAndOppositeRolePlayer, PropagatesDelete=true, PropertyDisplayNameKey="SAP.Copernicus.Model.BusinessObject.E__BusinessObject_NodeSpecialization__UUIDKey/UUIDKey" +
             ".PropertyDisplayName", PropertyName="SourceRole")]
         [Browsable(false)]
-        public virtual global::SAP.Copernicus.Model.BusinessObject.MetaObjectUUIDKey UUIDKey
+        public virtual global::SAP.Copernicus.Model.MetaObjectUUIDKey UUIDKey
         {
             [DebuggerStepThrough()]
             get
             {
                 // This link's removal deletes the key through PropagatesDelete on this role. Code
                 // that drops the link must not expect to reuse the key afterwards.
-                return ((global::SAP.Copernicus.Model.BusinessObject.MetaObjectUUIDKey)(DomainRoleInfo.GetRolePlayer(this, UUIDKeyDomainRoleId)));
+                return ((global::SAP.Copernicus.Model.MetaObjectUUIDKey)(DomainRoleInfo.GetRolePlayer(this, UUIDKeyDomainRoleId)));
             }
             [DebuggerStepThrough()]
             set
@@ -152,11 +152,11 @@ namespace SAP.Copernicus.Model.BusinessObject
         /// Source role player
         /// </param>
         [DebuggerStepThrough()]
-        public static global::SAP.Copernicus.Model.BusinessObject.MetaObjectUUIDKey GetUUIDKey(global::SAP.Copernicus.Model.BusinessObject.BusinessObject_NodeSpecialization element)
+        public static global::SAP.Copernicus.Model.MetaObjectUUIDKey GetUUIDKey(global::SAP.Copernicus.Model.BusinessObject.BusinessObject_NodeSpecialization element)
         {
             // The element plays the source role, so the source role ID is used. An element without
             // a key gives null.
-            return DomainRoleInfo.GetLinkedElement(element, SourceRoleDomainRoleId) as global::SAP.Copernicus.Model.BusinessObject.MetaObjectUUIDKey;
+            return DomainRoleInfo.GetLinkedElement(element, SourceRoleDomainRoleId) as global::SAP.Copernicus.Model.MetaObjectUUIDKey;
         }
         
         /// <summary>
@@ -169,7 +169,7 @@ namespace SAP.Copernicus.Model.BusinessObject
         /// New value for UUIDKey
         /// </param>
         [DebuggerStepThrough()]
-        public static void SetUUIDKey(global::SAP.Copernicus.Model.BusinessObject.BusinessObject_NodeSpecialization element, global::SAP.Copernicus.Model.BusinessObject.MetaObjectUUIDKey newUUIDKey)
+        public static void SetUUIDKey(global::SAP.Copernicus.Model.BusinessObject.BusinessObject_NodeSpecialization element, global::SAP.Copernicus.Model.MetaObjectUUIDKey newUUIDKey)
         {
             // With one-to-one multiplicity, the previous key link of this element is replaced.
             // This must run inside a transaction.
@@ -204,7 +204,7 @@ namespace SAP.Copernicus.Model.BusinessObject
         /// Target role instance
         /// </param>
         [DebuggerStepThrough()]
-        public static global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject_NodeSpecialization__UUIDKey GetLinkToSourceRole(global::SAP.Copernicus.Model.BusinessObject.MetaObjectUUIDKey uUIDKeyInstance)
+        public static global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject_NodeSpecialization__UUIDKey GetLinkToSourceRole(global::SAP.Copernicus.Model.MetaObjectUUIDKey uUIDKeyInstance)
         {
             // The lookup starts from the key side. An embedded key has a single parent link, so
             // the first is taken.
@@ -226,7 +226,7 @@ namespace SAP.Copernicus.Model.BusinessObject
         /// Target role instance
         /// </param>
         [DebuggerStepThrough()]
-        public static global::System.Collections.ObjectModel.ReadOnlyCollection<global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject_NodeSpecialization__UUIDKey> GetLinks(global::SAP.Copernicus.Model.BusinessObject.BusinessObject_NodeSpecialization source, global::SAP.Copernicus.Model.BusinessObject.MetaObjectUUIDKey target)
+        public static global::System.Collections.ObjectModel.ReadOnlyCollection<global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject_NodeSpecialization__UUIDKey> GetLinks(global::SAP.Copernicus.Model.BusinessObject.BusinessObject_NodeSpecialization source, global::SAP.Copernicus.Model.MetaObjectUUIDKey target)
         {
             // A fresh list is built each call. It is empty, not null, when no link matches.
             System.Collections.Generic.List<global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject_NodeSpecialization__UUIDKey> links = new System.Collections.Generic.List<global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject_NodeSpecialization__UUIDKey>();
@@ -237,7 +237,7 @@ namespace SAP.Copernicus.Model.BusinessObject
             {
                 // Equals is invoked on target. Passing null throws once the source has any link,
                 // and returns empty only when it has none.
-                if (target.Equals(((global::SAP.Copernicus.Model.BusinessObject.MetaObjectUUIDKey)(candidateLink.UUIDKey))))
+                if (target.Equals(((global::SAP.Copernicus.Model.MetaObjectUUIDKey)(candidateLink.UUIDKey))))
                 {
                     links.Add(candidateLink);
                 }
@@ -257,7 +257,7 @@ namespace SAP.Copernicus.Model.BusinessObject
         /// Target role instance
         /// </param>
         [DebuggerStepThrough()]
-        public static global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject_NodeSpecialization__UUIDKey GetLink(global::SAP.Copernicus.Model.BusinessObject.BusinessObject_NodeSpecialization source, global::SAP.Copernicus.Model.BusinessObject.MetaObjectUUIDKey target)
+        public static global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject_NodeSpecialization__UUIDKey GetLink(global::SAP.Copernicus.Model.BusinessObject.BusinessObject_NodeSpecialization source, global::SAP.Copernicus.Model.MetaObjectUUIDKey target)
         {
             // This scan is like GetLinks, but returns the first match instead of collecting all of
             // them.
@@ -265,7 +265,7 @@ namespace SAP.Copernicus.Model.BusinessObject
             foreach (E__BusinessObject_NodeSpecialization__UUIDKey candidateLink in candidateLinks)
             {
                 // Like GetLinks, this needs a non-null target whenever the source owns any link.
-                if (target.Equals(((global::SAP.Copernicus.Model.BusinessObject.MetaObjectUUIDKey)(candidateLink.UUIDKey))))
+                if (target.Equals(((global::SAP.Copernicus.Model.MetaObjectUUIDKey)(candidateLink.UUIDKey))))
                 {
                     return candidateLink;
                 }

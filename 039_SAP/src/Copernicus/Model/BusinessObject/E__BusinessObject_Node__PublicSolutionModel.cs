@@ -20,7 +20,7 @@ namespace SAP.Copernicus.Model.BusinessObject
 		/// </summary>
 		/// <param name="source">SourceRole instance that will serve as the role SourceRole in the relationship.</param>
 		/// <param name="target">PublicSolutionModel instance that will serve as the role PublicSolutionModel in the relationship.</param>
-		public E__BusinessObject_Node__PublicSolutionModel(global::SAP.Copernicus.Model.BusinessObject.BusinessObject_Node source, global::SAP.Copernicus.Model.BusinessObject.BusinessObjectNodePublicSolutionModel target) :
+		public E__BusinessObject_Node__PublicSolutionModel(global::SAP.Copernicus.Model.BusinessObject.BusinessObject_Node source, global::SAP.Copernicus.Model.BusinessObjectNodePublicSolutionModel target) :
 				base((source != null ? source.Partition : null), new RoleAssignment[] { new RoleAssignment(SourceRoleDomainRoleId, source), new RoleAssignment(PublicSolutionModelDomainRoleId, target) }, null)
 		{
 		}
@@ -98,7 +98,7 @@ namespace SAP.Copernicus.Model.BusinessObject
 		/// <param name="element">Public domain class instance.</param>
 		/// <returns>SourceRole instance.</returns>
 		[global::System.Diagnostics.DebuggerStepThrough]
-		public static global::SAP.Copernicus.Model.BusinessObject.BusinessObject_Node GetSourceRole(global::SAP.Copernicus.Model.BusinessObject.BusinessObjectNodePublicSolutionModel element)
+		public static global::SAP.Copernicus.Model.BusinessObject.BusinessObject_Node GetSourceRole(global::SAP.Copernicus.Model.BusinessObjectNodePublicSolutionModel element)
 		{
 			// Navigates from the public solution model to its owning node; the "as" cast returns
 			// null when no owning link exists.
@@ -111,7 +111,7 @@ namespace SAP.Copernicus.Model.BusinessObject
 		/// <param name="element">Public domain class instance.</param>
 		/// <param name="newSourceRole">new SourceRole instance.</param>
 		[global::System.Diagnostics.DebuggerStepThrough]
-		public static void SetSourceRole(global::SAP.Copernicus.Model.BusinessObject.BusinessObjectNodePublicSolutionModel element, global::SAP.Copernicus.Model.BusinessObject.BusinessObject_Node newSourceRole)
+		public static void SetSourceRole(global::SAP.Copernicus.Model.BusinessObjectNodePublicSolutionModel element, global::SAP.Copernicus.Model.BusinessObject.BusinessObject_Node newSourceRole)
 		{
 			// Replaces the model's current owner, so a public solution model is embedded under at
 			// most one node through this relationship.
@@ -125,7 +125,7 @@ namespace SAP.Copernicus.Model.BusinessObject
 		[global::System.ComponentModel.Browsable(false)]
 		[global::Microsoft.VisualStudio.Modeling.Design.DisplayNameResource("SAP.Copernicus.Model.BusinessObject.E__BusinessObject_Node__PublicSolutionModel/PublicSolutionModel.DisplayName", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
 		[global::Microsoft.VisualStudio.Modeling.Design.DescriptionResource("SAP.Copernicus.Model.BusinessObject.E__BusinessObject_Node__PublicSolutionModel/PublicSolutionModel.Description", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
-		public virtual global::SAP.Copernicus.Model.BusinessObject.BusinessObjectNodePublicSolutionModel PublicSolutionModel
+		public virtual global::SAP.Copernicus.Model.BusinessObjectNodePublicSolutionModel PublicSolutionModel
 		{
 			// The public solution model role propagates deletion: removing the node or this link
 			// deletes the model as well.
@@ -134,7 +134,7 @@ namespace SAP.Copernicus.Model.BusinessObject
 			{
 				// Copying the node also copies this link and the model it owns, because the target
 				// role propagates copy to the link and the opposite role player.
-				return ((global::SAP.Copernicus.Model.BusinessObject.BusinessObjectNodePublicSolutionModel)(DomainRoleInfo.GetRolePlayer(this, E__BusinessObject_Node__PublicSolutionModel.PublicSolutionModelDomainRoleId)));
+				return ((global::SAP.Copernicus.Model.BusinessObjectNodePublicSolutionModel)(DomainRoleInfo.GetRolePlayer(this, E__BusinessObject_Node__PublicSolutionModel.PublicSolutionModelDomainRoleId)));
 			}
 			// Replacing the model through this setter detaches the previous one from its node;
 			// because the relationship embeds, that element may be left unreachable.
@@ -152,11 +152,11 @@ namespace SAP.Copernicus.Model.BusinessObject
 		/// <param name="element">Public domain class instance.</param>
 		/// <returns>PublicSolutionModel instance.</returns>
 		[global::System.Diagnostics.DebuggerStepThrough]
-		public static global::SAP.Copernicus.Model.BusinessObject.BusinessObjectNodePublicSolutionModel GetPublicSolutionModel(global::SAP.Copernicus.Model.BusinessObject.BusinessObject_Node element)
+		public static global::SAP.Copernicus.Model.BusinessObjectNodePublicSolutionModel GetPublicSolutionModel(global::SAP.Copernicus.Model.BusinessObject.BusinessObject_Node element)
 		{
 			// Returns null when the node has no public solution model, so callers need a null
 			// check.
-			return DomainRoleInfo.GetLinkedElement(element, E__BusinessObject_Node__PublicSolutionModel.SourceRoleDomainRoleId) as global::SAP.Copernicus.Model.BusinessObject.BusinessObjectNodePublicSolutionModel;
+			return DomainRoleInfo.GetLinkedElement(element, E__BusinessObject_Node__PublicSolutionModel.SourceRoleDomainRoleId) as global::SAP.Copernicus.Model.BusinessObjectNodePublicSolutionModel;
 		}
 		/// <summary>
 		/// Sets the PublicSolutionModel instance for the PublicSolutionModel role for an instance that plays the SourceRole role in an instance
@@ -165,7 +165,7 @@ namespace SAP.Copernicus.Model.BusinessObject
 		/// <param name="element">Public domain class instance.</param>
 		/// <param name="newPublicSolutionModel">new PublicSolutionModel instance.</param>
 		[global::System.Diagnostics.DebuggerStepThrough]
-		public static void SetPublicSolutionModel(global::SAP.Copernicus.Model.BusinessObject.BusinessObject_Node element, global::SAP.Copernicus.Model.BusinessObject.BusinessObjectNodePublicSolutionModel newPublicSolutionModel)
+		public static void SetPublicSolutionModel(global::SAP.Copernicus.Model.BusinessObject.BusinessObject_Node element, global::SAP.Copernicus.Model.BusinessObjectNodePublicSolutionModel newPublicSolutionModel)
 		{
 			// Replaces any existing link for the node; a node keeps at most one public solution
 			// model through this relationship.
@@ -190,7 +190,7 @@ namespace SAP.Copernicus.Model.BusinessObject
 		/// </summary>
 		/// <param name="publicSolutionModelInstance">PublicSolutionModel role instance in an E__BusinessObject_Node__PublicSolutionModel relationship.</param>
 		[global::System.Diagnostics.DebuggerStepThrough]
-		public static E__BusinessObject_Node__PublicSolutionModel GetLinkToSourceRole(global::SAP.Copernicus.Model.BusinessObject.BusinessObjectNodePublicSolutionModel publicSolutionModelInstance)
+		public static E__BusinessObject_Node__PublicSolutionModel GetLinkToSourceRole(global::SAP.Copernicus.Model.BusinessObjectNodePublicSolutionModel publicSolutionModelInstance)
 		{
 			// Looks up from the model's side and returns null when the model is not embedded under
 			// any node.
@@ -204,7 +204,7 @@ namespace SAP.Copernicus.Model.BusinessObject
 		/// <param name="target">Role instance.</param>
 		/// <returns>ReadOnlyCollection{E__BusinessObject_Node__PublicSolutionModel}.</returns>
 		[global::System.Diagnostics.DebuggerStepThrough]
-		public static global::System.Collections.ObjectModel.ReadOnlyCollection<global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject_Node__PublicSolutionModel> GetLinks(global::SAP.Copernicus.Model.BusinessObject.BusinessObject_Node source, global::SAP.Copernicus.Model.BusinessObject.BusinessObjectNodePublicSolutionModel target)
+		public static global::System.Collections.ObjectModel.ReadOnlyCollection<global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject_Node__PublicSolutionModel> GetLinks(global::SAP.Copernicus.Model.BusinessObject.BusinessObject_Node source, global::SAP.Copernicus.Model.BusinessObjectNodePublicSolutionModel target)
 		{
 			// Collects every link between the pair, so the result is empty rather than null when
 			// they are not linked.
@@ -226,7 +226,7 @@ namespace SAP.Copernicus.Model.BusinessObject
 		/// <param name="source">Role instance.</param>
 		/// <param name="target">Role instance.</param>
 		[global::System.Diagnostics.DebuggerStepThrough]
-		public static global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject_Node__PublicSolutionModel GetLink(global::SAP.Copernicus.Model.BusinessObject.BusinessObject_Node source, global::SAP.Copernicus.Model.BusinessObject.BusinessObjectNodePublicSolutionModel target)
+		public static global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject_Node__PublicSolutionModel GetLink(global::SAP.Copernicus.Model.BusinessObject.BusinessObject_Node source, global::SAP.Copernicus.Model.BusinessObjectNodePublicSolutionModel target)
 		{
 			// Only the links owned by source are scanned, and the first one whose model equals
 			// target is returned.

@@ -45,7 +45,7 @@ namespace SAP.Copernicus.Model.BusinessObject
 		/// </summary>
 		/// <param name="source">Desired value for the SourceRole property of the link (will play the SourceRole role).</param>
 		/// <param name="target">Desired value for the ReadOnlyOperationIndicator property of the link (will play the ReadOnlyOperationIndicator role).</param>
-		public E__BusinessObject_Node__ReadOnlyOperationIndicator(global::SAP.Copernicus.Model.BusinessObject.BusinessObject_Node source, global::SAP.Copernicus.Model.BusinessObject.FINALIZABLE_Indicator target)
+		public E__BusinessObject_Node__ReadOnlyOperationIndicator(global::SAP.Copernicus.Model.BusinessObject.BusinessObject_Node source, global::SAP.Copernicus.Model.FINALIZABLE_Indicator target)
 			: base((source == null ? null : source.Partition), new RoleAssignment[] { new RoleAssignment(SourceRoleDomainRoleId, source), new RoleAssignment(ReadOnlyOperationIndicatorDomainRoleId, target) }, null)
 		{
 		}
@@ -125,7 +125,7 @@ namespace SAP.Copernicus.Model.BusinessObject
 		/// Gets the <see cref="global::SAP.Copernicus.Model.BusinessObject.BusinessObject_Node"/> linked to the given element in the SourceRole role.
 		/// </summary>
 		[DebuggerStepThrough]
-		public static global::SAP.Copernicus.Model.BusinessObject.BusinessObject_Node GetSourceRole(global::SAP.Copernicus.Model.BusinessObject.FINALIZABLE_Indicator element)
+		public static global::SAP.Copernicus.Model.BusinessObject.BusinessObject_Node GetSourceRole(global::SAP.Copernicus.Model.FINALIZABLE_Indicator element)
 		{
 			// The indicator's own role id is passed here, not the node's. GetLinkedElement takes
 			// the role that the given element plays and returns the player on the opposite side.
@@ -136,7 +136,7 @@ namespace SAP.Copernicus.Model.BusinessObject
 		/// Sets the <see cref="global::SAP.Copernicus.Model.BusinessObject.BusinessObject_Node"/> linked to the given element in the SourceRole role.
 		/// </summary>
 		[DebuggerStepThrough]
-		public static void SetSourceRole(global::SAP.Copernicus.Model.BusinessObject.FINALIZABLE_Indicator element, global::SAP.Copernicus.Model.BusinessObject.BusinessObject_Node newSourceRole)
+		public static void SetSourceRole(global::SAP.Copernicus.Model.FINALIZABLE_Indicator element, global::SAP.Copernicus.Model.BusinessObject.BusinessObject_Node newSourceRole)
 		{
 			// This uses the same opposite-role convention as the getter: the element plays the
 			// indicator role and newSourceRole becomes the node on the other end of the link.
@@ -152,7 +152,7 @@ namespace SAP.Copernicus.Model.BusinessObject
 		[DescriptionResource("SAP.Copernicus.Model.BusinessObject.E__BusinessObject_Node__ReadOnlyOperationIndicator/ReadOnlyOperationIndicator.Description", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
 		[DisplayNameResource("SAP.Copernicus.Model.BusinessObject.E__BusinessObject_Node__ReadOnlyOperationIndicator/ReadOnlyOperationIndicator.DisplayName", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
 		[Browsable(false)]
-		public virtual  global::SAP.Copernicus.Model.BusinessObject.FINALIZABLE_Indicator ReadOnlyOperationIndicator
+		public virtual  global::SAP.Copernicus.Model.FINALIZABLE_Indicator ReadOnlyOperationIndicator
 		{
 			// Hidden from the property grid by Browsable(false). Deleting the node propagates to
 			// this indicator (PropagatesDelete), and copying the node also copies the indicator
@@ -161,7 +161,7 @@ namespace SAP.Copernicus.Model.BusinessObject
 			get
 			{
 				// The cast throws if the stored player is not a FINALIZABLE_Indicator.
-				return (global::SAP.Copernicus.Model.BusinessObject.FINALIZABLE_Indicator)DomainRoleInfo.GetRolePlayer(this, ReadOnlyOperationIndicatorDomainRoleId);
+				return (global::SAP.Copernicus.Model.FINALIZABLE_Indicator)DomainRoleInfo.GetRolePlayer(this, ReadOnlyOperationIndicatorDomainRoleId);
 			}
 			[DebuggerStepThrough]
 			set
@@ -176,17 +176,17 @@ namespace SAP.Copernicus.Model.BusinessObject
 		/// Gets the <see cref="global::SAP.Copernicus.Model.BusinessObject.FINALIZABLE_Indicator"/> linked to the given element in the ReadOnlyOperationIndicator role.
 		/// </summary>
 		[DebuggerStepThrough]
-		public static global::SAP.Copernicus.Model.BusinessObject.FINALIZABLE_Indicator GetReadOnlyOperationIndicator(global::SAP.Copernicus.Model.BusinessObject.BusinessObject_Node element)
+		public static global::SAP.Copernicus.Model.FINALIZABLE_Indicator GetReadOnlyOperationIndicator(global::SAP.Copernicus.Model.BusinessObject.BusinessObject_Node element)
 		{
 			// The node's role id is passed in order to reach the indicator on the opposite side. A
 			// node without an indicator yields null.
-			return DomainRoleInfo.GetLinkedElement(element, SourceRoleDomainRoleId) as global::SAP.Copernicus.Model.BusinessObject.FINALIZABLE_Indicator;
+			return DomainRoleInfo.GetLinkedElement(element, SourceRoleDomainRoleId) as global::SAP.Copernicus.Model.FINALIZABLE_Indicator;
 		}
 		/// <summary>
 		/// Sets the <see cref="global::SAP.Copernicus.Model.BusinessObject.FINALIZABLE_Indicator"/> linked to the given element in the ReadOnlyOperationIndicator role.
 		/// </summary>
 		[DebuggerStepThrough]
-		public static void SetReadOnlyOperationIndicator(global::SAP.Copernicus.Model.BusinessObject.BusinessObject_Node element, global::SAP.Copernicus.Model.BusinessObject.FINALIZABLE_Indicator newReadOnlyOperationIndicator)
+		public static void SetReadOnlyOperationIndicator(global::SAP.Copernicus.Model.BusinessObject.BusinessObject_Node element, global::SAP.Copernicus.Model.FINALIZABLE_Indicator newReadOnlyOperationIndicator)
 		{
 			// The node plays SourceRole, so SourceRoleDomainRoleId selects the end that the node
 			// occupies. The new indicator then fills the opposite end.
@@ -218,7 +218,7 @@ namespace SAP.Copernicus.Model.BusinessObject
 		/// <param name="readOnlyOperationIndicatorInstance">A <see cref="global::SAP.Copernicus.Model.BusinessObject.FINALIZABLE_Indicator"/> instance that plays the role of the domain role 'ReadOnlyOperationIndicator'.</param>
 		/// <returns>E__BusinessObject_Node__ReadOnlyOperationIndicator</returns>
 		[DebuggerStepThrough]
-		public static E__BusinessObject_Node__ReadOnlyOperationIndicator GetLinkToSourceRole(global::SAP.Copernicus.Model.BusinessObject.FINALIZABLE_Indicator readOnlyOperationIndicatorInstance)
+		public static E__BusinessObject_Node__ReadOnlyOperationIndicator GetLinkToSourceRole(global::SAP.Copernicus.Model.FINALIZABLE_Indicator readOnlyOperationIndicatorInstance)
 		{
 			// Each indicator is embedded under at most one node, so the first link is the only
 			// one. When there is no link the result is null.
@@ -229,7 +229,7 @@ namespace SAP.Copernicus.Model.BusinessObject
 		/// Gets all links from the given source to the given target.
 		/// </summary>
 		[DebuggerStepThrough]
-		public static ReadOnlyCollection<E__BusinessObject_Node__ReadOnlyOperationIndicator> GetLinks(global::SAP.Copernicus.Model.BusinessObject.BusinessObject_Node source, global::SAP.Copernicus.Model.BusinessObject.FINALIZABLE_Indicator target)
+		public static ReadOnlyCollection<E__BusinessObject_Node__ReadOnlyOperationIndicator> GetLinks(global::SAP.Copernicus.Model.BusinessObject.BusinessObject_Node source, global::SAP.Copernicus.Model.FINALIZABLE_Indicator target)
 		{
 			// The list is filled with only those links whose indicator equals the target. If the
 			// source has no links, an empty read-only collection is returned rather than null.
@@ -253,7 +253,7 @@ namespace SAP.Copernicus.Model.BusinessObject
 		/// Gets the first link from the given source to the given target, or null.
 		/// </summary>
 		[DebuggerStepThrough]
-		public static E__BusinessObject_Node__ReadOnlyOperationIndicator GetLink(global::SAP.Copernicus.Model.BusinessObject.BusinessObject_Node source, global::SAP.Copernicus.Model.BusinessObject.FINALIZABLE_Indicator target)
+		public static E__BusinessObject_Node__ReadOnlyOperationIndicator GetLink(global::SAP.Copernicus.Model.BusinessObject.BusinessObject_Node source, global::SAP.Copernicus.Model.FINALIZABLE_Indicator target)
 		{
 			// The loop stops at the first match. If nothing matches, including when the source has
 			// no links, the method returns null.

@@ -18,7 +18,7 @@ namespace SAP.Copernicus.Model.BusinessObject
 		/// </summary>
 		/// <param name="source">Represents the source element in the link.</param>
 		/// <param name="target">Represents the target element in the link.</param>
-		public E__BusinessObject_Node__ReplicationAllowedIndicator(global::SAP.Copernicus.Model.BusinessObject.BusinessObject_Node source, global::SAP.Copernicus.Model.BusinessObject.FINALIZABLE_Indicator target) : 
+		public E__BusinessObject_Node__ReplicationAllowedIndicator(global::SAP.Copernicus.Model.BusinessObject.BusinessObject_Node source, global::SAP.Copernicus.Model.FINALIZABLE_Indicator target) : 
 				base((global::Microsoft.VisualStudio.Modeling.Partition) source?.Partition, new global::Microsoft.VisualStudio.Modeling.RoleAssignment[] {
 						new global::Microsoft.VisualStudio.Modeling.RoleAssignment(E__BusinessObject_Node__ReplicationAllowedIndicator.SourceRoleDomainRoleId, source),
 						new global::Microsoft.VisualStudio.Modeling.RoleAssignment(E__BusinessObject_Node__ReplicationAllowedIndicator.ReplicationAllowedIndicatorDomainRoleId, target)}, 
@@ -108,7 +108,7 @@ namespace SAP.Copernicus.Model.BusinessObject
 		/// <param name="element">Element instance whose linked element to retrieve.</param>
 		/// <returns>Linked element instance for the specified role.</returns>
 		[global::System.Diagnostics.DebuggerStepThrough]
-		public static global::SAP.Copernicus.Model.BusinessObject.BusinessObject_Node GetSourceRole(global::SAP.Copernicus.Model.BusinessObject.FINALIZABLE_Indicator element)
+		public static global::SAP.Copernicus.Model.BusinessObject.BusinessObject_Node GetSourceRole(global::SAP.Copernicus.Model.FINALIZABLE_Indicator element)
 		{
 			return global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetLinkedElement(element, E__BusinessObject_Node__ReplicationAllowedIndicator.ReplicationAllowedIndicatorDomainRoleId) as global::SAP.Copernicus.Model.BusinessObject.BusinessObject_Node;
 		}
@@ -122,7 +122,7 @@ namespace SAP.Copernicus.Model.BusinessObject
 		/// Calling this method will delete the old DomainRole.SourceRole and raise a RolePlayerChanged event.
 		/// </remarks>
 		[global::System.Diagnostics.DebuggerStepThrough]
-		public static void SetSourceRole(global::SAP.Copernicus.Model.BusinessObject.FINALIZABLE_Indicator element, global::SAP.Copernicus.Model.BusinessObject.BusinessObject_Node newSourceRole)
+		public static void SetSourceRole(global::SAP.Copernicus.Model.FINALIZABLE_Indicator element, global::SAP.Copernicus.Model.BusinessObject.BusinessObject_Node newSourceRole)
 		{
 			global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.SetLinkedElement(element, E__BusinessObject_Node__ReplicationAllowedIndicator.ReplicationAllowedIndicatorDomainRoleId, newSourceRole);
 		}
@@ -145,12 +145,12 @@ namespace SAP.Copernicus.Model.BusinessObject
 		[Microsoft.VisualStudio.Modeling.Design.DisplayNameResource("SAP.Copernicus.Model.BusinessObject.E__BusinessObject_Node__ReplicationAllowedIndicator/ReplicationAllowedIndicator.DisplayName", typeof(MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
 		[Microsoft.VisualStudio.Modeling.Design.DescriptionResource("SAP.Copernicus.Model.BusinessObject.E__BusinessObject_Node__ReplicationAllowedIndicator/ReplicationAllowedIndicator.Description", typeof(MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
 		[global::System.ComponentModel.Browsable(false)]
-		public virtual global::SAP.Copernicus.Model.BusinessObject.FINALIZABLE_Indicator ReplicationAllowedIndicator
+		public virtual global::SAP.Copernicus.Model.FINALIZABLE_Indicator ReplicationAllowedIndicator
 		{
 			[global::System.Diagnostics.DebuggerStepThrough]
 			get
 			{
-				return (global::SAP.Copernicus.Model.BusinessObject.FINALIZABLE_Indicator) global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetRolePlayer(this, E__BusinessObject_Node__ReplicationAllowedIndicator.ReplicationAllowedIndicatorDomainRoleId);
+				return (global::SAP.Copernicus.Model.FINALIZABLE_Indicator) global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetRolePlayer(this, E__BusinessObject_Node__ReplicationAllowedIndicator.ReplicationAllowedIndicatorDomainRoleId);
 			}
 			[global::System.Diagnostics.DebuggerStepThrough]
 			set
@@ -165,9 +165,9 @@ namespace SAP.Copernicus.Model.BusinessObject
 		/// <param name="element">Element instance whose linked element to retrieve.</param>
 		/// <returns>Linked element instance for the specified role.</returns>
 		[global::System.Diagnostics.DebuggerStepThrough]
-		public static global::SAP.Copernicus.Model.BusinessObject.FINALIZABLE_Indicator GetReplicationAllowedIndicator(global::SAP.Copernicus.Model.BusinessObject.BusinessObject_Node element)
+		public static global::SAP.Copernicus.Model.FINALIZABLE_Indicator GetReplicationAllowedIndicator(global::SAP.Copernicus.Model.BusinessObject.BusinessObject_Node element)
 		{
-			return global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetLinkedElement(element, E__BusinessObject_Node__ReplicationAllowedIndicator.SourceRoleDomainRoleId) as global::SAP.Copernicus.Model.BusinessObject.FINALIZABLE_Indicator;
+			return global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetLinkedElement(element, E__BusinessObject_Node__ReplicationAllowedIndicator.SourceRoleDomainRoleId) as global::SAP.Copernicus.Model.FINALIZABLE_Indicator;
 		}
 		
 		/// <summary>
@@ -179,7 +179,7 @@ namespace SAP.Copernicus.Model.BusinessObject
 		/// Calling this method will delete the old DomainRole.ReplicationAllowedIndicator and raise a RolePlayerChanged event.
 		/// </remarks>
 		[global::System.Diagnostics.DebuggerStepThrough]
-		public static void SetReplicationAllowedIndicator(global::SAP.Copernicus.Model.BusinessObject.BusinessObject_Node element, global::SAP.Copernicus.Model.BusinessObject.FINALIZABLE_Indicator newReplicationAllowedIndicator)
+		public static void SetReplicationAllowedIndicator(global::SAP.Copernicus.Model.BusinessObject.BusinessObject_Node element, global::SAP.Copernicus.Model.FINALIZABLE_Indicator newReplicationAllowedIndicator)
 		{
 			global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.SetLinkedElement(element, E__BusinessObject_Node__ReplicationAllowedIndicator.SourceRoleDomainRoleId, newReplicationAllowedIndicator);
 		}
@@ -208,7 +208,7 @@ namespace SAP.Copernicus.Model.BusinessObject
 		/// <param name="replicationAllowedIndicatorInstance">The instance of FINALIZABLE_Indicator in the ReplicationAllowedIndicator role.</param>
 		/// <returns>The linked instances of E__BusinessObject_Node__ReplicationAllowedIndicator.</returns>
 		[global::System.Diagnostics.DebuggerStepThrough]
-		public static global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject_Node__ReplicationAllowedIndicator GetLinkToSourceRole(global::SAP.Copernicus.Model.BusinessObject.FINALIZABLE_Indicator replicationAllowedIndicatorInstance)
+		public static global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject_Node__ReplicationAllowedIndicator GetLinkToSourceRole(global::SAP.Copernicus.Model.FINALIZABLE_Indicator replicationAllowedIndicatorInstance)
 		{
 			#pragma warning disable 612, 618
 			System.Collections.Generic.IList<global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject_Node__ReplicationAllowedIndicator> linksToSources = global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetElementLinks<global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject_Node__ReplicationAllowedIndicator>(replicationAllowedIndicatorInstance, E__BusinessObject_Node__ReplicationAllowedIndicator.ReplicationAllowedIndicatorDomainRoleId);
@@ -226,7 +226,7 @@ namespace SAP.Copernicus.Model.BusinessObject
 		/// <param name="source">SourceRole instance</param>
 		/// <param name="target">ReplicationAllowedIndicator instance</param>
 		[global::System.Diagnostics.DebuggerStepThrough]
-		public static global::System.Collections.ObjectModel.ReadOnlyCollection<global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject_Node__ReplicationAllowedIndicator> GetLinks(global::SAP.Copernicus.Model.BusinessObject.BusinessObject_Node source, global::SAP.Copernicus.Model.BusinessObject.FINALIZABLE_Indicator target)
+		public static global::System.Collections.ObjectModel.ReadOnlyCollection<global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject_Node__ReplicationAllowedIndicator> GetLinks(global::SAP.Copernicus.Model.BusinessObject.BusinessObject_Node source, global::SAP.Copernicus.Model.FINALIZABLE_Indicator target)
 		{
 			global::System.Collections.Generic.List<global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject_Node__ReplicationAllowedIndicator> links = new global::System.Collections.Generic.List<global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject_Node__ReplicationAllowedIndicator>();
 			foreach (global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject_Node__ReplicationAllowedIndicator link in global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetElementLinks<global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject_Node__ReplicationAllowedIndicator>(source, E__BusinessObject_Node__ReplicationAllowedIndicator.SourceRoleDomainRoleId))
@@ -245,7 +245,7 @@ namespace SAP.Copernicus.Model.BusinessObject
 		/// <param name="source">SourceRole instance</param>
 		/// <param name="target">ReplicationAllowedIndicator instance</param>
 		[global::System.Diagnostics.DebuggerStepThrough]
-		public static global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject_Node__ReplicationAllowedIndicator GetLink(global::SAP.Copernicus.Model.BusinessObject.BusinessObject_Node source, global::SAP.Copernicus.Model.BusinessObject.FINALIZABLE_Indicator target)
+		public static global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject_Node__ReplicationAllowedIndicator GetLink(global::SAP.Copernicus.Model.BusinessObject.BusinessObject_Node source, global::SAP.Copernicus.Model.FINALIZABLE_Indicator target)
 		{
 			foreach (global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject_Node__ReplicationAllowedIndicator link in global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetElementLinks<global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject_Node__ReplicationAllowedIndicator>(source, E__BusinessObject_Node__ReplicationAllowedIndicator.SourceRoleDomainRoleId))
 			{

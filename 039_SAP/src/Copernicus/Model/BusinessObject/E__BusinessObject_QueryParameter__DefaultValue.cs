@@ -8,13 +8,13 @@ namespace SAP.Copernicus.Model.BusinessObject
 	/// parameter. Deleting the parameter deletes the value, because the target role propagates
 	/// delete.
 	/// </summary>
-	[Microsoft.VisualStudio.Modeling.DomainModelOwnerAttribute(typeof(BusinessObject.MetamodelDomainModel))]
+	[Microsoft.VisualStudio.Modeling.DomainModelOwnerAttribute(typeof(global::SAP.Copernicus.Model.MetamodelDomainModel))]
 	[Microsoft.VisualStudio.Modeling.DomainRelationshipAttribute(IsEmbedding=true)]
 	[Microsoft.VisualStudio.Modeling.DomainObjectIdAttribute("9adfa151-a179-4f5f-b40f-e299d40ae453")]
 	[Microsoft.VisualStudio.Modeling.Design.DescriptionResourceAttribute("SAP.Copernicus.Model.BusinessObject.E__BusinessObject_QueryParameter__DefaultValue.D" +
-		"escription", typeof(BusinessObject.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+		"escription", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
 	[Microsoft.VisualStudio.Modeling.Design.DisplayNameResourceAttribute("SAP.Copernicus.Model.BusinessObject.E__BusinessObject_QueryParameter__DefaultValue.D" +
-		"isplayName", typeof(BusinessObject.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+		"isplayName", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
 	[System.CLSCompliant(true)]
 	public class E__BusinessObject_QueryParameter__DefaultValue : Microsoft.VisualStudio.Modeling.ElementLink
 	{
@@ -35,7 +35,7 @@ namespace SAP.Copernicus.Model.BusinessObject
 		/// <summary>
 		/// E__BusinessObject_QueryParameter__DefaultValue domain relationship constructor
 		/// </summary>
-		public E__BusinessObject_QueryParameter__DefaultValue(SAP.Copernicus.Model.BusinessObject.BusinessObject_QueryParameter source, SAP.Copernicus.Model.BusinessObject.FINALIZABLE_Value target)
+		public E__BusinessObject_QueryParameter__DefaultValue(SAP.Copernicus.Model.BusinessObject.BusinessObject_QueryParameter source, SAP.Copernicus.Model.FINALIZABLE_Value target)
             : 
 				base((source != null ? ((Microsoft.VisualStudio.Modeling.ModelElement)(source)).Partition : null), 
 				new Microsoft.VisualStudio.Modeling.RoleAssignment[] 
@@ -87,9 +87,9 @@ namespace SAP.Copernicus.Model.BusinessObject
 			"ue/SourceRole.PropertyDisplayName", PropagatesCopy=Microsoft.VisualStudio.Modeling.PropagatesCopyOption.DoNotPropagateCopy, Multiplicity=Microsoft.VisualStudio.Modeling.Multiplicity.ZeroOne)]
 		[Microsoft.VisualStudio.Modeling.DomainObjectIdAttribute("03e53257-2005-4943-b493-67f28fc49c61")]
 		[Microsoft.VisualStudio.Modeling.Design.DescriptionResourceAttribute("SAP.Copernicus.Model.BusinessObject.E__BusinessObject_QueryParameter__DefaultValue/S" +
-			"ourceRole.Description", typeof(BusinessObject.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+			"ourceRole.Description", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
 		[Microsoft.VisualStudio.Modeling.Design.DisplayNameResourceAttribute("SAP.Copernicus.Model.BusinessObject.E__BusinessObject_QueryParameter__DefaultValue/S" +
-			"ourceRole.DisplayName", typeof(BusinessObject.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+			"ourceRole.DisplayName", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
 		public virtual SAP.Copernicus.Model.BusinessObject.BusinessObject_QueryParameter SourceRole
 		{
 			// DebuggerStepThrough keeps the debugger from stepping into these one-line role
@@ -113,7 +113,7 @@ namespace SAP.Copernicus.Model.BusinessObject
 		/// Helper for getting the SourceRole role for the specified element.
 		/// </summary>
 		[System.Diagnostics.DebuggerStepThrough()]
-		public static SAP.Copernicus.Model.BusinessObject.BusinessObject_QueryParameter GetSourceRole(SAP.Copernicus.Model.BusinessObject.FINALIZABLE_Value element)
+		public static SAP.Copernicus.Model.BusinessObject.BusinessObject_QueryParameter GetSourceRole(SAP.Copernicus.Model.FINALIZABLE_Value element)
 		{
 			// The lookup walks from the value across its own DefaultValue role to the opposite
 			// player. The "as" cast yields null when no link exists.
@@ -123,7 +123,7 @@ namespace SAP.Copernicus.Model.BusinessObject
 		/// Helper for setting the SourceRole role for the specified element.
 		/// </summary>
 		[System.Diagnostics.DebuggerStepThrough()]
-		public static void SetSourceRole(SAP.Copernicus.Model.BusinessObject.FINALIZABLE_Value element, SAP.Copernicus.Model.BusinessObject.BusinessObject_QueryParameter newSourceRole)
+		public static void SetSourceRole(SAP.Copernicus.Model.FINALIZABLE_Value element, SAP.Copernicus.Model.BusinessObject.BusinessObject_QueryParameter newSourceRole)
 		{
 			// The ZeroOne multiplicity means setting this replaces any existing parent link of the
 			// element rather than adding a second one.
@@ -140,11 +140,11 @@ namespace SAP.Copernicus.Model.BusinessObject
 			"ue/DefaultValue.PropertyDisplayName", PropagatesDelete=true, PropagatesCopy=Microsoft.VisualStudio.Modeling.PropagatesCopyOption.PropagateCopyToLinkAndOppositeRolePlayer, Multiplicity=Microsoft.VisualStudio.Modeling.Multiplicity.ZeroOne)]
 		[Microsoft.VisualStudio.Modeling.DomainObjectIdAttribute("cb1913f2-f0f1-4f95-8da3-8b6405b6b408")]
 		[Microsoft.VisualStudio.Modeling.Design.DescriptionResourceAttribute("SAP.Copernicus.Model.BusinessObject.E__BusinessObject_QueryParameter__DefaultValue/D" +
-			"efaultValue.Description", typeof(BusinessObject.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+			"efaultValue.Description", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
 		[Microsoft.VisualStudio.Modeling.Design.DisplayNameResourceAttribute("SAP.Copernicus.Model.BusinessObject.E__BusinessObject_QueryParameter__DefaultValue/D" +
-			"efaultValue.DisplayName", typeof(BusinessObject.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+			"efaultValue.DisplayName", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
 		[System.ComponentModel.Browsable(false)]
-		public virtual SAP.Copernicus.Model.BusinessObject.FINALIZABLE_Value DefaultValue
+		public virtual SAP.Copernicus.Model.FINALIZABLE_Value DefaultValue
 		{
 			// DebuggerStepThrough keeps the debugger from stepping into these one-line role
 			// accessors.
@@ -153,7 +153,7 @@ namespace SAP.Copernicus.Model.BusinessObject
 			{
 				// The cast throws if the role player is not a FINALIZABLE_Value. The call returns
 				// null while the role is unset.
-				return ((SAP.Copernicus.Model.BusinessObject.FINALIZABLE_Value)(Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetRolePlayer(this, SAP.Copernicus.Model.BusinessObject.E__BusinessObject_QueryParameter__DefaultValue.DefaultValueDomainRoleId)));
+				return ((SAP.Copernicus.Model.FINALIZABLE_Value)(Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetRolePlayer(this, SAP.Copernicus.Model.BusinessObject.E__BusinessObject_QueryParameter__DefaultValue.DefaultValueDomainRoleId)));
 			}
 			[System.Diagnostics.DebuggerStepThrough()]
 			set
@@ -166,17 +166,17 @@ namespace SAP.Copernicus.Model.BusinessObject
 		/// Helper for getting the DefaultValue role for the specified element.
 		/// </summary>
 		[System.Diagnostics.DebuggerStepThrough()]
-		public static SAP.Copernicus.Model.BusinessObject.FINALIZABLE_Value GetDefaultValue(SAP.Copernicus.Model.BusinessObject.BusinessObject_QueryParameter element)
+		public static SAP.Copernicus.Model.FINALIZABLE_Value GetDefaultValue(SAP.Copernicus.Model.BusinessObject.BusinessObject_QueryParameter element)
 		{
 			// The lookup goes from the parameter across its SourceRole to its single default
 			// value, or returns null if none exists.
-			return Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetLinkedElement(element, SAP.Copernicus.Model.BusinessObject.E__BusinessObject_QueryParameter__DefaultValue.SourceRoleDomainRoleId) as SAP.Copernicus.Model.BusinessObject.FINALIZABLE_Value;
+			return Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetLinkedElement(element, SAP.Copernicus.Model.BusinessObject.E__BusinessObject_QueryParameter__DefaultValue.SourceRoleDomainRoleId) as SAP.Copernicus.Model.FINALIZABLE_Value;
 		}
 		/// <summary>
 		/// Helper for setting the DefaultValue role for the specified element.
 		/// </summary>
 		[System.Diagnostics.DebuggerStepThrough()]
-		public static void SetDefaultValue(SAP.Copernicus.Model.BusinessObject.BusinessObject_QueryParameter element, SAP.Copernicus.Model.BusinessObject.FINALIZABLE_Value newDefaultValue)
+		public static void SetDefaultValue(SAP.Copernicus.Model.BusinessObject.BusinessObject_QueryParameter element, SAP.Copernicus.Model.FINALIZABLE_Value newDefaultValue)
 		{
 			// Setting this replaces the parameter's current default-value link, since the
 			// multiplicity is ZeroOne.
@@ -200,7 +200,7 @@ namespace SAP.Copernicus.Model.BusinessObject
 		/// Helper for getting link instance from the specified role instance 'DefaultValue'.
 		/// </summary>
 		[System.Diagnostics.DebuggerStepThrough()]
-		public static SAP.Copernicus.Model.BusinessObject.E__BusinessObject_QueryParameter__DefaultValue GetLinkToSourceRole(SAP.Copernicus.Model.BusinessObject.FINALIZABLE_Value defaultValueInstance)
+		public static SAP.Copernicus.Model.BusinessObject.E__BusinessObject_QueryParameter__DefaultValue GetLinkToSourceRole(SAP.Copernicus.Model.FINALIZABLE_Value defaultValueInstance)
 		{
 			// The value is at most one parent's default, so the list has zero or one entry.
 			System.Collections.Generic.IList<SAP.Copernicus.Model.BusinessObject.E__BusinessObject_QueryParameter__DefaultValue> links = Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetElementLinks<SAP.Copernicus.Model.BusinessObject.E__BusinessObject_QueryParameter__DefaultValue>(defaultValueInstance, SAP.Copernicus.Model.BusinessObject.E__BusinessObject_QueryParameter__DefaultValue.DefaultValueDomainRoleId);
@@ -211,7 +211,7 @@ namespace SAP.Copernicus.Model.BusinessObject
 		/// Finds all E__BusinessObject_QueryParameter__DefaultValue links from 'SourceRole' targeting 'FINALIZABLE_Value'
 		/// </summary>
 		[System.Diagnostics.DebuggerStepThrough()]
-		public static global::System.Collections.ObjectModel.ReadOnlyCollection<SAP.Copernicus.Model.BusinessObject.E__BusinessObject_QueryParameter__DefaultValue> GetLinks(SAP.Copernicus.Model.BusinessObject.BusinessObject_QueryParameter source, SAP.Copernicus.Model.BusinessObject.FINALIZABLE_Value target)
+		public static global::System.Collections.ObjectModel.ReadOnlyCollection<SAP.Copernicus.Model.BusinessObject.E__BusinessObject_QueryParameter__DefaultValue> GetLinks(SAP.Copernicus.Model.BusinessObject.BusinessObject_QueryParameter source, SAP.Copernicus.Model.FINALIZABLE_Value target)
 		{
 			// The result is an empty read-only list, never null, when nothing matches.
 			System.Collections.Generic.List<SAP.Copernicus.Model.BusinessObject.E__BusinessObject_QueryParameter__DefaultValue> resultList = new System.Collections.Generic.List<SAP.Copernicus.Model.BusinessObject.E__BusinessObject_QueryParameter__DefaultValue>();
@@ -232,7 +232,7 @@ namespace SAP.Copernicus.Model.BusinessObject
 		/// Finds the first E__BusinessObject_QueryParameter__DefaultValue link from 'SourceRole' targeting 'FINALIZABLE_Value'
 		/// </summary>
 		[System.Diagnostics.DebuggerStepThrough()]
-		public static SAP.Copernicus.Model.BusinessObject.E__BusinessObject_QueryParameter__DefaultValue GetLink(SAP.Copernicus.Model.BusinessObject.BusinessObject_QueryParameter source, SAP.Copernicus.Model.BusinessObject.FINALIZABLE_Value target)
+		public static SAP.Copernicus.Model.BusinessObject.E__BusinessObject_QueryParameter__DefaultValue GetLink(SAP.Copernicus.Model.BusinessObject.BusinessObject_QueryParameter source, SAP.Copernicus.Model.FINALIZABLE_Value target)
 		{
 			System.Collections.Generic.IList<SAP.Copernicus.Model.BusinessObject.E__BusinessObject_QueryParameter__DefaultValue> links = Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetElementLinks<SAP.Copernicus.Model.BusinessObject.E__BusinessObject_QueryParameter__DefaultValue>(source, SAP.Copernicus.Model.BusinessObject.E__BusinessObject_QueryParameter__DefaultValue.SourceRoleDomainRoleId);
 			foreach (SAP.Copernicus.Model.BusinessObject.E__BusinessObject_QueryParameter__DefaultValue link in links)

@@ -7,13 +7,13 @@ namespace SAP.Copernicus.Model.BusinessObject
 	/// roles are ZeroOne, so each side has at most one partner. Deleting the parameter deletes the
 	/// indicator, because the target role propagates delete.
 	/// </summary>
-	[Microsoft.VisualStudio.Modeling.DomainModelOwnerAttribute(typeof(BusinessObject.MetamodelDomainModel))]
+	[Microsoft.VisualStudio.Modeling.DomainModelOwnerAttribute(typeof(global::SAP.Copernicus.Model.MetamodelDomainModel))]
 	[Microsoft.VisualStudio.Modeling.DomainRelationshipAttribute(IsEmbedding=true)]
 	[Microsoft.VisualStudio.Modeling.DomainObjectIdAttribute("b33037b3-7b05-4cd7-8666-2cc0d82f9914")]
 	[Microsoft.VisualStudio.Modeling.Design.DescriptionResourceAttribute("SAP.Copernicus.Model.BusinessObject.E__BusinessObject_QueryParameter__DynamicValueHe" +
-		"lpIndicator.Description", typeof(BusinessObject.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+		"lpIndicator.Description", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
 	[Microsoft.VisualStudio.Modeling.Design.DisplayNameResourceAttribute("SAP.Copernicus.Model.BusinessObject.E__BusinessObject_QueryParameter__DynamicValueHe" +
-		"lpIndicator.DisplayName", typeof(BusinessObject.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+		"lpIndicator.DisplayName", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
 	[System.CLSCompliant(true)]
 	public class E__BusinessObject_QueryParameter__DynamicValueHelpIndicator : Microsoft.VisualStudio.Modeling.ElementLink
 	{
@@ -34,7 +34,7 @@ namespace SAP.Copernicus.Model.BusinessObject
 		/// <summary>
 		/// E__BusinessObject_QueryParameter__DynamicValueHelpIndicator domain relationship constructor
 		/// </summary>
-		public E__BusinessObject_QueryParameter__DynamicValueHelpIndicator(SAP.Copernicus.Model.BusinessObject.BusinessObject_QueryParameter source, SAP.Copernicus.Model.BusinessObject.FINALIZABLE_Indicator target)
+		public E__BusinessObject_QueryParameter__DynamicValueHelpIndicator(SAP.Copernicus.Model.BusinessObject.BusinessObject_QueryParameter source, SAP.Copernicus.Model.FINALIZABLE_Indicator target)
             : 
 				base((source != null ? ((Microsoft.VisualStudio.Modeling.ModelElement)(source)).Partition : null), 
 				new Microsoft.VisualStudio.Modeling.RoleAssignment[] 
@@ -86,9 +86,9 @@ namespace SAP.Copernicus.Model.BusinessObject
 			"ynamicValueHelpIndicator/SourceRole.PropertyDisplayName", PropagatesCopy=Microsoft.VisualStudio.Modeling.PropagatesCopyOption.DoNotPropagateCopy, Multiplicity=Microsoft.VisualStudio.Modeling.Multiplicity.ZeroOne)]
 		[Microsoft.VisualStudio.Modeling.DomainObjectIdAttribute("0156c41a-d0ce-4f3c-ad10-a0c4f58c6181")]
 		[Microsoft.VisualStudio.Modeling.Design.DescriptionResourceAttribute("SAP.Copernicus.Model.BusinessObject.E__BusinessObject_QueryParameter__DynamicValueH" +
-			"elpIndicator/SourceRole.Description", typeof(BusinessObject.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+			"elpIndicator/SourceRole.Description", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
 		[Microsoft.VisualStudio.Modeling.Design.DisplayNameResourceAttribute("SAP.Copernicus.Model.BusinessObject.E__BusinessObject_QueryParameter__DynamicValueH" +
-			"elpIndicator/SourceRole.DisplayName", typeof(BusinessObject.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+			"elpIndicator/SourceRole.DisplayName", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
 		public virtual SAP.Copernicus.Model.BusinessObject.BusinessObject_QueryParameter SourceRole
 		{
 			// DebuggerStepThrough keeps the debugger from stepping into these one-line role
@@ -112,7 +112,7 @@ namespace SAP.Copernicus.Model.BusinessObject
 		/// Helper for getting the SourceRole role for the specified element.
 		/// </summary>
 		[System.Diagnostics.DebuggerStepThrough()]
-		public static SAP.Copernicus.Model.BusinessObject.BusinessObject_QueryParameter GetSourceRole(SAP.Copernicus.Model.BusinessObject.FINALIZABLE_Indicator element)
+		public static SAP.Copernicus.Model.BusinessObject.BusinessObject_QueryParameter GetSourceRole(SAP.Copernicus.Model.FINALIZABLE_Indicator element)
 		{
 			// The lookup walks from the indicator across its own role to the opposite parameter.
 			// The "as" cast yields null when no link exists.
@@ -122,7 +122,7 @@ namespace SAP.Copernicus.Model.BusinessObject
 		/// Helper for setting the SourceRole role for the specified element.
 		/// </summary>
 		[System.Diagnostics.DebuggerStepThrough()]
-		public static void SetSourceRole(SAP.Copernicus.Model.BusinessObject.FINALIZABLE_Indicator element, SAP.Copernicus.Model.BusinessObject.BusinessObject_QueryParameter newSourceRole)
+		public static void SetSourceRole(SAP.Copernicus.Model.FINALIZABLE_Indicator element, SAP.Copernicus.Model.BusinessObject.BusinessObject_QueryParameter newSourceRole)
 		{
 			// ZeroOne multiplicity means setting this replaces any existing parent link of the
 			// indicator rather than adding another one.
@@ -139,11 +139,11 @@ namespace SAP.Copernicus.Model.BusinessObject
 			"ynamicValueHelpIndicator/DynamicValueHelpIndicator.PropertyDisplayName", PropagatesDelete=true, PropagatesCopy=Microsoft.VisualStudio.Modeling.PropagatesCopyOption.PropagateCopyToLinkAndOppositeRolePlayer, Multiplicity=Microsoft.VisualStudio.Modeling.Multiplicity.ZeroOne)]
 		[Microsoft.VisualStudio.Modeling.DomainObjectIdAttribute("38e52310-79fe-427f-bae3-61796a01fdb2")]
 		[Microsoft.VisualStudio.Modeling.Design.DescriptionResourceAttribute("SAP.Copernicus.Model.BusinessObject.E__BusinessObject_QueryParameter__DynamicValueH" +
-			"elpIndicator/DynamicValueHelpIndicator.Description", typeof(BusinessObject.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+			"elpIndicator/DynamicValueHelpIndicator.Description", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
 		[Microsoft.VisualStudio.Modeling.Design.DisplayNameResourceAttribute("SAP.Copernicus.Model.BusinessObject.E__BusinessObject_QueryParameter__DynamicValueH" +
-			"elpIndicator/DynamicValueHelpIndicator.DisplayName", typeof(BusinessObject.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+			"elpIndicator/DynamicValueHelpIndicator.DisplayName", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
 		[System.ComponentModel.Browsable(false)]
-		public virtual SAP.Copernicus.Model.BusinessObject.FINALIZABLE_Indicator DynamicValueHelpIndicator
+		public virtual SAP.Copernicus.Model.FINALIZABLE_Indicator DynamicValueHelpIndicator
 		{
 			// DebuggerStepThrough keeps the debugger from stepping into these one-line role
 			// accessors.
@@ -152,7 +152,7 @@ namespace SAP.Copernicus.Model.BusinessObject
 			{
 				// The cast throws if the role player is not a FINALIZABLE_Indicator. The call
 				// returns null while the role is unset.
-				return ((SAP.Copernicus.Model.BusinessObject.FINALIZABLE_Indicator)(Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetRolePlayer(this, SAP.Copernicus.Model.BusinessObject.E__BusinessObject_QueryParameter__DynamicValueHelpIndicator.DynamicValueHelpIndicatorDomainRoleId)));
+				return ((SAP.Copernicus.Model.FINALIZABLE_Indicator)(Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetRolePlayer(this, SAP.Copernicus.Model.BusinessObject.E__BusinessObject_QueryParameter__DynamicValueHelpIndicator.DynamicValueHelpIndicatorDomainRoleId)));
 			}
 			[System.Diagnostics.DebuggerStepThrough()]
 			set
@@ -165,17 +165,17 @@ namespace SAP.Copernicus.Model.BusinessObject
 		/// Helper for getting the DynamicValueHelpIndicator role for the specified element.
 		/// </summary>
 		[System.Diagnostics.DebuggerStepThrough()]
-		public static SAP.Copernicus.Model.BusinessObject.FINALIZABLE_Indicator GetDynamicValueHelpIndicator(SAP.Copernicus.Model.BusinessObject.BusinessObject_QueryParameter element)
+		public static SAP.Copernicus.Model.FINALIZABLE_Indicator GetDynamicValueHelpIndicator(SAP.Copernicus.Model.BusinessObject.BusinessObject_QueryParameter element)
 		{
 			// The lookup goes from the parameter across its SourceRole to its single indicator, or
 			// returns null if none exists.
-			return Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetLinkedElement(element, SAP.Copernicus.Model.BusinessObject.E__BusinessObject_QueryParameter__DynamicValueHelpIndicator.SourceRoleDomainRoleId) as SAP.Copernicus.Model.BusinessObject.FINALIZABLE_Indicator;
+			return Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetLinkedElement(element, SAP.Copernicus.Model.BusinessObject.E__BusinessObject_QueryParameter__DynamicValueHelpIndicator.SourceRoleDomainRoleId) as SAP.Copernicus.Model.FINALIZABLE_Indicator;
 		}
 		/// <summary>
 		/// Helper for setting the DynamicValueHelpIndicator role for the specified element.
 		/// </summary>
 		[System.Diagnostics.DebuggerStepThrough()]
-		public static void SetDynamicValueHelpIndicator(SAP.Copernicus.Model.BusinessObject.BusinessObject_QueryParameter element, SAP.Copernicus.Model.BusinessObject.FINALIZABLE_Indicator newDynamicValueHelpIndicator)
+		public static void SetDynamicValueHelpIndicator(SAP.Copernicus.Model.BusinessObject.BusinessObject_QueryParameter element, SAP.Copernicus.Model.FINALIZABLE_Indicator newDynamicValueHelpIndicator)
 		{
 			// Setting this replaces the parameter's current indicator link, since the multiplicity
 			// is ZeroOne.
@@ -199,7 +199,7 @@ namespace SAP.Copernicus.Model.BusinessObject
 		/// Helper for getting link instance from the specified role instance 'DynamicValueHelpIndicator'.
 		/// </summary>
 		[System.Diagnostics.DebuggerStepThrough()]
-		public static SAP.Copernicus.Model.BusinessObject.E__BusinessObject_QueryParameter__DynamicValueHelpIndicator GetLinkToSourceRole(SAP.Copernicus.Model.BusinessObject.FINALIZABLE_Indicator dynamicValueHelpIndicatorInstance)
+		public static SAP.Copernicus.Model.BusinessObject.E__BusinessObject_QueryParameter__DynamicValueHelpIndicator GetLinkToSourceRole(SAP.Copernicus.Model.FINALIZABLE_Indicator dynamicValueHelpIndicatorInstance)
 		{
 			// An indicator has at most one parent, so the list has zero or one entry.
 			System.Collections.Generic.IList<SAP.Copernicus.Model.BusinessObject.E__BusinessObject_QueryParameter__DynamicValueHelpIndicator> links = Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetElementLinks<SAP.Copernicus.Model.BusinessObject.E__BusinessObject_QueryParameter__DynamicValueHelpIndicator>(dynamicValueHelpIndicatorInstance, SAP.Copernicus.Model.BusinessObject.E__BusinessObject_QueryParameter__DynamicValueHelpIndicator.DynamicValueHelpIndicatorDomainRoleId);
@@ -210,7 +210,7 @@ namespace SAP.Copernicus.Model.BusinessObject
 		/// Finds all E__BusinessObject_QueryParameter__DynamicValueHelpIndicator links from 'SourceRole' targeting 'FINALIZABLE_Indicator'
 		/// </summary>
 		[System.Diagnostics.DebuggerStepThrough()]
-		public static global::System.Collections.ObjectModel.ReadOnlyCollection<SAP.Copernicus.Model.BusinessObject.E__BusinessObject_QueryParameter__DynamicValueHelpIndicator> GetLinks(SAP.Copernicus.Model.BusinessObject.BusinessObject_QueryParameter source, SAP.Copernicus.Model.BusinessObject.FINALIZABLE_Indicator target)
+		public static global::System.Collections.ObjectModel.ReadOnlyCollection<SAP.Copernicus.Model.BusinessObject.E__BusinessObject_QueryParameter__DynamicValueHelpIndicator> GetLinks(SAP.Copernicus.Model.BusinessObject.BusinessObject_QueryParameter source, SAP.Copernicus.Model.FINALIZABLE_Indicator target)
 		{
 			// The result is an empty read-only list, never null, when nothing matches.
 			System.Collections.Generic.List<SAP.Copernicus.Model.BusinessObject.E__BusinessObject_QueryParameter__DynamicValueHelpIndicator> resultList = new System.Collections.Generic.List<SAP.Copernicus.Model.BusinessObject.E__BusinessObject_QueryParameter__DynamicValueHelpIndicator>();
@@ -231,7 +231,7 @@ namespace SAP.Copernicus.Model.BusinessObject
 		/// Finds the first E__BusinessObject_QueryParameter__DynamicValueHelpIndicator link from 'SourceRole' targeting 'FINALIZABLE_Indicator'
 		/// </summary>
 		[System.Diagnostics.DebuggerStepThrough()]
-		public static SAP.Copernicus.Model.BusinessObject.E__BusinessObject_QueryParameter__DynamicValueHelpIndicator GetLink(SAP.Copernicus.Model.BusinessObject.BusinessObject_QueryParameter source, SAP.Copernicus.Model.BusinessObject.FINALIZABLE_Indicator target)
+		public static SAP.Copernicus.Model.BusinessObject.E__BusinessObject_QueryParameter__DynamicValueHelpIndicator GetLink(SAP.Copernicus.Model.BusinessObject.BusinessObject_QueryParameter source, SAP.Copernicus.Model.FINALIZABLE_Indicator target)
 		{
 			System.Collections.Generic.IList<SAP.Copernicus.Model.BusinessObject.E__BusinessObject_QueryParameter__DynamicValueHelpIndicator> links = Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetElementLinks<SAP.Copernicus.Model.BusinessObject.E__BusinessObject_QueryParameter__DynamicValueHelpIndicator>(source, SAP.Copernicus.Model.BusinessObject.E__BusinessObject_QueryParameter__DynamicValueHelpIndicator.SourceRoleDomainRoleId);
 			foreach (SAP.Copernicus.Model.BusinessObject.E__BusinessObject_QueryParameter__DynamicValueHelpIndicator link in links)

@@ -13,9 +13,9 @@ namespace SAP.Copernicus.Model.BusinessObject
     [DomainObjectId("3dd1739a-0435-43b3-89c7-4033a5d820f4")]
     [DomainRelationship(IsEmbedding=true)]
     [DisplayNameResource("SAP.Copernicus.Model.BusinessObject.E__BusinessObject_QueryParameter__Enabl" +
-        "edIndicator.DisplayName", typeof(global::SAP.Copernicus.Model.BusinessObject.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+        "edIndicator.DisplayName", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
     [DescriptionResource("SAP.Copernicus.Model.BusinessObject.E__BusinessObject_QueryParameter__Enabl" +
-        "edIndicator.Description", typeof(global::SAP.Copernicus.Model.BusinessObject.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+        "edIndicator.Description", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
     [DomainModelOwner(typeof(MetamodelDomainModel))]
     public class E__BusinessObject_QueryParameter__EnabledIndicator : ElementLink
     {
@@ -86,9 +86,9 @@ namespace SAP.Copernicus.Model.BusinessObject
         [DomainRole(DomainRoleOrder.Source, PropertyName="EnabledIndicator", PropertyDisplayNameKey="SAP.Copernicus.Model.BusinessObject.E__BusinessObject_QueryParameter__Enabl" +
             "edIndicator/SourceRole.PropertyDisplayName", PropagatesCopy=PropagatesCopyOption.DoNotPropagateCopy, Multiplicity=Multiplicity.ZeroOne)]
         [DisplayNameResource("SAP.Copernicus.Model.BusinessObject.E__BusinessObject_QueryParameter__Enabl" +
-            "edIndicator/SourceRole.DisplayName", typeof(global::SAP.Copernicus.Model.BusinessObject.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+            "edIndicator/SourceRole.DisplayName", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
         [DescriptionResource("SAP.Copernicus.Model.BusinessObject.E__BusinessObject_QueryParameter__Enabl" +
-            "edIndicator/SourceRole.Description", typeof(global::SAP.Copernicus.Model.BusinessObject.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+            "edIndicator/SourceRole.Description", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
         [DomainObjectId("507c3079-8391-4ebd-97ef-cfb358d52585")]
         public virtual BusinessObject_QueryParameter SourceRole
         {
@@ -111,7 +111,7 @@ namespace SAP.Copernicus.Model.BusinessObject
         /// Helper method: Resolve sourceRole role player
         /// </summary>
         [System.Diagnostics.DebuggerStepThrough()]
-        public static global::SAP.Copernicus.Model.BusinessObject.BusinessObject_QueryParameter GetSourceRole(global::SAP.Copernicus.Model.BusinessObject.FINALIZABLE_Indicator element)
+        public static global::SAP.Copernicus.Model.BusinessObject.BusinessObject_QueryParameter GetSourceRole(global::SAP.Copernicus.Model.FINALIZABLE_Indicator element)
         {
             // The role id passed is the one the indicator plays, so the call returns the parameter
             // at the other end of the link. It returns null when no link exists.
@@ -122,7 +122,7 @@ namespace SAP.Copernicus.Model.BusinessObject
         /// Helper method: Set sourceRole role player
         /// </summary>
         [System.Diagnostics.DebuggerStepThrough()]
-        public static void SetSourceRole(global::SAP.Copernicus.Model.BusinessObject.FINALIZABLE_Indicator element, global::SAP.Copernicus.Model.BusinessObject.BusinessObject_QueryParameter newSourceRole)
+        public static void SetSourceRole(global::SAP.Copernicus.Model.FINALIZABLE_Indicator element, global::SAP.Copernicus.Model.BusinessObject.BusinessObject_QueryParameter newSourceRole)
         {
             // The role id names the role the indicator plays, and newSourceRole becomes the source
             // player. Both roles are ZeroOne, so the indicator has at most one such link.
@@ -144,9 +144,9 @@ namespace SAP.Copernicus.Model.BusinessObject
             "edIndicator/EnabledIndicator.PropertyDisplayName", PropagatesDelete=true, PropagatesCopy=PropagatesCopyOption.PropagatesCopyToLinkAndOppositeRolePlayer, Multiplicity=Multiplicity.ZeroOne)]
         [System.ComponentModel.Browsable(false)]
         [DisplayNameResource("SAP.Copernicus.Model.BusinessObject.E__BusinessObject_QueryParameter__Enabl" +
-            "edIndicator/EnabledIndicator.DisplayName", typeof(global::SAP.Copernicus.Model.BusinessObject.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+            "edIndicator/EnabledIndicator.DisplayName", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
         [DescriptionResource("SAP.Copernicus.Model.BusinessObject.E__BusinessObject_QueryParameter__Enabl" +
-            "edIndicator/EnabledIndicator.Description", typeof(global::SAP.Copernicus.Model.BusinessObject.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+            "edIndicator/EnabledIndicator.Description", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
         [DomainObjectId("5fbaceae-0d6c-4bbd-aa07-e3dbfd236b43")]
         public virtual FINALIZABLE_Indicator EnabledIndicator
         {
@@ -170,18 +170,18 @@ namespace SAP.Copernicus.Model.BusinessObject
         /// Helper method: Resolve enabledIndicator role player
         /// </summary>
         [System.Diagnostics.DebuggerStepThrough()]
-        public static global::SAP.Copernicus.Model.BusinessObject.FINALIZABLE_Indicator GetEnabledIndicator(global::SAP.Copernicus.Model.BusinessObject.BusinessObject_QueryParameter element)
+        public static global::SAP.Copernicus.Model.FINALIZABLE_Indicator GetEnabledIndicator(global::SAP.Copernicus.Model.BusinessObject.BusinessObject_QueryParameter element)
         {
             // The role id passed is the one the parameter plays, so the call yields the indicator
             // at the target end. The result is null when the parameter has no enabled link.
-            return DomainRoleInfo.GetLinkedElement(element, global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject_QueryParameter__EnabledIndicator.SourceRoleDomainRoleId) as global::SAP.Copernicus.Model.BusinessObject.FINALIZABLE_Indicator;
+            return DomainRoleInfo.GetLinkedElement(element, global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject_QueryParameter__EnabledIndicator.SourceRoleDomainRoleId) as global::SAP.Copernicus.Model.FINALIZABLE_Indicator;
         }
         
         /// <summary>
         /// Helper method: Set enabledIndicator role player
         /// </summary>
         [System.Diagnostics.DebuggerStepThrough()]
-        public static void SetEnabledIndicator(global::SAP.Copernicus.Model.BusinessObject.BusinessObject_QueryParameter element, global::SAP.Copernicus.Model.BusinessObject.FINALIZABLE_Indicator newEnabledIndicator)
+        public static void SetEnabledIndicator(global::SAP.Copernicus.Model.BusinessObject.BusinessObject_QueryParameter element, global::SAP.Copernicus.Model.FINALIZABLE_Indicator newEnabledIndicator)
         {
             // The role id names the role of the parameter. The relationship is embedding, so the
             // parameter owns the indicator placed here.
@@ -214,7 +214,7 @@ namespace SAP.Copernicus.Model.BusinessObject
         /// Links to the link, if any, for this role instance
         /// </summary>
         [System.Diagnostics.DebuggerStepThrough()]
-        public static global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject_QueryParameter__EnabledIndicator GetLinkToSourceRole(global::SAP.Copernicus.Model.BusinessObject.FINALIZABLE_Indicator enabledIndicatorInstance)
+        public static global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject_QueryParameter__EnabledIndicator GetLinkToSourceRole(global::SAP.Copernicus.Model.FINALIZABLE_Indicator enabledIndicatorInstance)
         {
             // Both roles are ZeroOne, so the list holds zero or one link for the indicator.
             System.Collections.Generic.IList<E__BusinessObject_QueryParameter__EnabledIndicator> links = DomainRoleInfo.GetElementLinks<E__BusinessObject_QueryParameter__EnabledIndicator>(enabledIndicatorInstance, E__BusinessObject_QueryParameter__EnabledIndicator.EnabledIndicatorDomainRoleId);
@@ -230,7 +230,7 @@ namespace SAP.Copernicus.Model.BusinessObject
         /// Static helper method to get all relationships of this type between the supplied elements
         /// </summary>
         [System.Diagnostics.DebuggerStepThrough()]
-        public static System.Collections.ObjectModel.ReadOnlyCollection<E__BusinessObject_QueryParameter__EnabledIndicator> GetLinks(global::SAP.Copernicus.Model.BusinessObject.BusinessObject_QueryParameter source, global::SAP.Copernicus.Model.BusinessObject.FINALIZABLE_Indicator target)
+        public static System.Collections.ObjectModel.ReadOnlyCollection<E__BusinessObject_QueryParameter__EnabledIndicator> GetLinks(global::SAP.Copernicus.Model.BusinessObject.BusinessObject_QueryParameter source, global::SAP.Copernicus.Model.FINALIZABLE_Indicator target)
         {
             // A new list is built on each call, so the returned collection does not follow later
             // model changes.
@@ -253,7 +253,7 @@ namespace SAP.Copernicus.Model.BusinessObject
         /// Static helper method to get first unique relationship of this type between the supplied elements
         /// </summary>
         [System.Diagnostics.DebuggerStepThrough()]
-        public static global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject_QueryParameter__EnabledIndicator GetLink(global::SAP.Copernicus.Model.BusinessObject.BusinessObject_QueryParameter source, global::SAP.Copernicus.Model.BusinessObject.FINALIZABLE_Indicator target)
+        public static global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject_QueryParameter__EnabledIndicator GetLink(global::SAP.Copernicus.Model.BusinessObject.BusinessObject_QueryParameter source, global::SAP.Copernicus.Model.FINALIZABLE_Indicator target)
         {
             // The first matching link in store order is returned.
             foreach (global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject_QueryParameter__EnabledIndicator link in DomainRoleInfo.GetElementLinks<global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject_QueryParameter__EnabledIndicator>(source, global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject_QueryParameter__EnabledIndicator.SourceRoleDomainRoleId))

@@ -10,13 +10,13 @@ namespace SAP.Copernicus.Model.BusinessObject
 	/// Represents a business object QueryParameter's operation status of whether it's mandatory.
 	/// Identifies if the element is mandatory or not.
 	/// </summary>
-	[Microsoft.VisualStudio.Modeling.DomainModelOwnerAttribute(typeof(global::SAP.Copernicus.Model.BusinessObject.MetamodelDomainModel))]
+	[Microsoft.VisualStudio.Modeling.DomainModelOwnerAttribute(typeof(global::SAP.Copernicus.Model.MetamodelDomainModel))]
 	[Microsoft.VisualStudio.Modeling.DomainRelationshipAttribute(IsEmbedding=true)]
 	[Microsoft.VisualStudio.Modeling.DomainObjectIdAttribute("906ADBB4-BF9E-4E77-8D03-228D0294243B")]
 	[global::Microsoft.VisualStudio.Modeling.Design.DescriptionResourceAttribute("SAP.Copernicus.Model.BusinessObject.E__BusinessObject_QueryParameter__MandatoryIndica" +
-			"tor.Description", typeof(global::SAP.Copernicus.Model.BusinessObject.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+			"tor.Description", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
 	[global::Microsoft.VisualStudio.Modeling.Design.DisplayNameResourceAttribute("SAP.Copernicus.Model.BusinessObject.E__BusinessObject_QueryParameter__MandatoryIndica" +
-			"tor.DisplayName", typeof(global::SAP.Copernicus.Model.BusinessObject.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+			"tor.DisplayName", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
 	[CLSCompliant(true)]
 	public class E__BusinessObject_QueryParameter__MandatoryIndicator : global::Microsoft.VisualStudio.Modeling.ElementLink
 	{
@@ -29,7 +29,7 @@ namespace SAP.Copernicus.Model.BusinessObject
 		/// <summary>
 		/// Constructor that takes all roles and domain properties
 		/// </summary>
-		public E__BusinessObject_QueryParameter__MandatoryIndicator(global::SAP.Copernicus.Model.BusinessObject.BusinessObject_QueryParameter source, global::SAP.Copernicus.Model.BusinessObject.FINALIZABLE_Indicator target) : 
+		public E__BusinessObject_QueryParameter__MandatoryIndicator(global::SAP.Copernicus.Model.BusinessObject.BusinessObject_QueryParameter source, global::SAP.Copernicus.Model.FINALIZABLE_Indicator target) : 
 				base((source != null) ? source.Partition : null, new global::Microsoft.VisualStudio.Modeling.RoleAssignment[] {
 						new global::Microsoft.VisualStudio.Modeling.RoleAssignment(global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject_QueryParameter__MandatoryIndicator.SourceRoleDomainRoleId, source),
 						new global::Microsoft.VisualStudio.Modeling.RoleAssignment(global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject_QueryParameter__MandatoryIndicator.MandatoryIndicatorDomainRoleId, target)}, null)
@@ -83,9 +83,9 @@ namespace SAP.Copernicus.Model.BusinessObject
 		/// </summary>
 		[global::Microsoft.VisualStudio.Modeling.DomainObjectIdAttribute("65b4d194-4b7d-4d73-b9f1-dd65c1b24364")]
 		[global::Microsoft.VisualStudio.Modeling.Design.DescriptionResourceAttribute("SAP.Copernicus.Model.BusinessObject.E__BusinessObject_QueryParameter__MandatoryIndic" +
-				"ator/SourceRole.Description", typeof(global::SAP.Copernicus.Model.BusinessObject.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+				"ator/SourceRole.Description", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
 		[global::Microsoft.VisualStudio.Modeling.Design.DisplayNameResourceAttribute("SAP.Copernicus.Model.BusinessObject.E__BusinessObject_QueryParameter__MandatoryIndi" +
-				"cator/SourceRole.DisplayName", typeof(global::SAP.Copernicus.Model.BusinessObject.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+				"cator/SourceRole.DisplayName", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
 		[global::Microsoft.VisualStudio.Modeling.DomainRoleAttribute((global::Microsoft.VisualStudio.Modeling.DomainRoleOrder.Source), PropertyName="MandatoryIndicator", PropertyDisplayNameKey="SAP.Copernicus.Model.BusinessObject.E__BusinessObject_QueryParameter__MandatoryI" +
 				"ndicator/SourceRole.PropertyDisplayName", PropagatesCopy=global::Microsoft.VisualStudio.Modeling.PropagatesCopyOption.DoNotPropagateCopy, Multiplicity=global::Microsoft.VisualStudio.Modeling.Multiplicity.ZeroOne)]
 		public virtual global::SAP.Copernicus.Model.BusinessObject.BusinessObject_QueryParameter SourceRole
@@ -121,7 +121,7 @@ namespace SAP.Copernicus.Model.BusinessObject
 		/// Sets the element linked to the given MandatoryIndicator in the SourceRole role.
 		/// </summary>
 		[global::System.Diagnostics.DebuggerStepThrough()]
-		public static void SetSourceRole(global::SAP.Copernicus.Model.BusinessObject.FINALIZABLE_Indicator element, global::SAP.Copernicus.Model.BusinessObject.BusinessObject_QueryParameter newSourceRole)
+		public static void SetSourceRole(global::SAP.Copernicus.Model.FINALIZABLE_Indicator element, global::SAP.Copernicus.Model.BusinessObject.BusinessObject_QueryParameter newSourceRole)
 		{
 			// Both ends are ZeroOne, so this replaces any existing link for the indicator. A null
 			// parameter removes the link.
@@ -136,16 +136,16 @@ namespace SAP.Copernicus.Model.BusinessObject
 		[global::Microsoft.VisualStudio.Modeling.DomainRoleAttribute((global::Microsoft.VisualStudio.Modeling.DomainRoleOrder.Target), PropertyName="SourceRole", PropertyDisplayNameKey="SAP.Copernicus.Model.BusinessObject.E__BusinessObject_QueryParameter__MandatoryI" +
 				"ndicator/MandatoryIndicator.PropertyDisplayName", PropagatesDelete=true, PropagatesCopy=global::Microsoft.VisualStudio.Modeling.PropagatesCopyOption.PropagateCopyToLinkAndOppositeRolePlayer, Multiplicity=global::Microsoft.VisualStudio.Modeling.Multiplicity.ZeroOne)]
 		[global::Microsoft.VisualStudio.Modeling.Design.DescriptionResourceAttribute("SAP.Copernicus.Model.BusinessObject.E__BusinessObject_QueryParameter__MandatoryIndi" +
-				"cator/MandatoryIndicator.Description", typeof(global::SAP.Copernicus.Model.BusinessObject.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+				"cator/MandatoryIndicator.Description", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
 		[global::Microsoft.VisualStudio.Modeling.Design.DisplayNameResourceAttribute("SAP.Copernicus.Model.BusinessObject.E__BusinessObject_QueryParameter__MandatoryInd" +
-				"icator/MandatoryIndicator.DisplayName", typeof(global::SAP.Copernicus.Model.BusinessObject.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
-		public virtual global::SAP.Copernicus.Model.BusinessObject.FINALIZABLE_Indicator MandatoryIndicator
+				"icator/MandatoryIndicator.DisplayName", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+		public virtual global::SAP.Copernicus.Model.FINALIZABLE_Indicator MandatoryIndicator
 		{
 			[global::System.Diagnostics.DebuggerStepThrough()]
 			get
 			{
 				// Direct cast: a player of another type throws instead of returning null.
-				return (global::SAP.Copernicus.Model.BusinessObject.FINALIZABLE_Indicator)(global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetRolePlayer(this, global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject_QueryParameter__MandatoryIndicator.MandatoryIndicatorDomainRoleId));
+				return (global::SAP.Copernicus.Model.FINALIZABLE_Indicator)(global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetRolePlayer(this, global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject_QueryParameter__MandatoryIndicator.MandatoryIndicatorDomainRoleId));
 			}
 			[global::System.Diagnostics.DebuggerStepThrough()]
 			set
@@ -159,18 +159,18 @@ namespace SAP.Copernicus.Model.BusinessObject
 		/// Will find the linked element from the SourceRole role by traversing from the source. Returns null if not found.
 		/// </summary>
 		[global::System.Diagnostics.DebuggerStepThrough()]
-		public static global::SAP.Copernicus.Model.BusinessObject.FINALIZABLE_Indicator GetMandatoryIndicator(BusinessObject_QueryParameter element)
+		public static global::SAP.Copernicus.Model.FINALIZABLE_Indicator GetMandatoryIndicator(BusinessObject_QueryParameter element)
 		{
 			// SourceRoleDomainRoleId is passed because the parameter plays the source role. The
 			// result is the linked indicator, or null if there is none.
-			return global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetLinkedElement(element, global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject_QueryParameter__MandatoryIndicator.SourceRoleDomainRoleId) as global::SAP.Copernicus.Model.BusinessObject.FINALIZABLE_Indicator;
+			return global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetLinkedElement(element, global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject_QueryParameter__MandatoryIndicator.SourceRoleDomainRoleId) as global::SAP.Copernicus.Model.FINALIZABLE_Indicator;
 		}
 		
 		/// <summary>
 		/// Sets the element linked to the given SourceRole in the MandatoryIndicator role.
 		/// </summary>
 		[global::System.Diagnostics.DebuggerStepThrough()]
-		public static void SetMandatoryIndicator(global::SAP.Copernicus.Model.BusinessObject.BusinessObject_QueryParameter element, global::SAP.Copernicus.Model.BusinessObject.FINALIZABLE_Indicator newMandatoryIndicator)
+		public static void SetMandatoryIndicator(global::SAP.Copernicus.Model.BusinessObject.BusinessObject_QueryParameter element, global::SAP.Copernicus.Model.FINALIZABLE_Indicator newMandatoryIndicator)
 		{
 			// The MandatoryIndicator role propagates delete, so a replaced indicator can be
 			// deleted along with its old link. A null value removes the link.
@@ -201,7 +201,7 @@ namespace SAP.Copernicus.Model.BusinessObject
 		/// Returns the link between the given element and the related element in the SourceRole role. Null if none exists.
 		/// </summary>
 		[global::System.Diagnostics.DebuggerStepThrough()]
-		public static global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject_QueryParameter__MandatoryIndicator GetLinkToSourceRole(global::SAP.Copernicus.Model.BusinessObject.FINALIZABLE_Indicator mandatoryIndicatorInstance)
+		public static global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject_QueryParameter__MandatoryIndicator GetLinkToSourceRole(global::SAP.Copernicus.Model.FINALIZABLE_Indicator mandatoryIndicatorInstance)
 		{
 			// Looks up links from the indicator's side. An indicator can belong to only one
 			// parameter, so there is one link at most.
@@ -220,7 +220,7 @@ namespace SAP.Copernicus.Model.BusinessObject
 		/// Returns all the links from the given source to the given target.
 		/// </summary>
 		[global::System.Diagnostics.DebuggerStepThrough()]
-		public static global::System.Collections.ObjectModel.ReadOnlyCollection<global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject_QueryParameter__MandatoryIndicator> GetLinks(global::SAP.Copernicus.Model.BusinessObject.BusinessObject_QueryParameter source, global::SAP.Copernicus.Model.BusinessObject.FINALIZABLE_Indicator target)
+		public static global::System.Collections.ObjectModel.ReadOnlyCollection<global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject_QueryParameter__MandatoryIndicator> GetLinks(global::SAP.Copernicus.Model.BusinessObject.BusinessObject_QueryParameter source, global::SAP.Copernicus.Model.FINALIZABLE_Indicator target)
 		{
 			List<global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject_QueryParameter__MandatoryIndicator> result = new List<global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject_QueryParameter__MandatoryIndicator>();
 			global::System.Collections.Generic.IList<global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject_QueryParameter__MandatoryIndicator> links = global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetElementLinks<global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject_QueryParameter__MandatoryIndicator>(source, global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject_QueryParameter__MandatoryIndicator.SourceRoleDomainRoleId);
@@ -242,7 +242,7 @@ namespace SAP.Copernicus.Model.BusinessObject
 		/// Returns the first link from the given source to the given target, or null if not found.
 		/// </summary>
 		[global::System.Diagnostics.DebuggerStepThrough()]
-		public static global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject_QueryParameter__MandatoryIndicator GetLink(global::SAP.Copernicus.Model.BusinessObject.BusinessObject_QueryParameter source, global::SAP.Copernicus.Model.BusinessObject.FINALIZABLE_Indicator target)
+		public static global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject_QueryParameter__MandatoryIndicator GetLink(global::SAP.Copernicus.Model.BusinessObject.BusinessObject_QueryParameter source, global::SAP.Copernicus.Model.FINALIZABLE_Indicator target)
 		{
 			global::System.Collections.Generic.IList<global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject_QueryParameter__MandatoryIndicator> links = global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetElementLinks<global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject_QueryParameter__MandatoryIndicator>(source, global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject_QueryParameter__MandatoryIndicator.SourceRoleDomainRoleId);
 			foreach (E__BusinessObject_QueryParameter__MandatoryIndicator link in links)

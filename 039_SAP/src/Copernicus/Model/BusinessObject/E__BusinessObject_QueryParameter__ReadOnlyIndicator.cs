@@ -10,13 +10,13 @@ namespace SAP.Copernicus.Model.BusinessObject
 	/// Represents a business object QueryParameter's read only operation status.
 	/// Whether the business object QueryParameter is read only or not.
 	/// </summary>
-	[Microsoft.VisualStudio.Modeling.DomainModelOwnerAttribute(typeof(global::SAP.Copernicus.Model.BusinessObject.MetamodelDomainModel))]
+	[Microsoft.VisualStudio.Modeling.DomainModelOwnerAttribute(typeof(global::SAP.Copernicus.Model.MetamodelDomainModel))]
 	[Microsoft.VisualStudio.Modeling.DomainRelationshipAttribute(IsEmbedding=true)]
 	[Microsoft.VisualStudio.Modeling.DomainObjectIdAttribute("DCCCE216-EC22-4D45-93E9-F07B06799CCE")]
 	[global::Microsoft.VisualStudio.Modeling.Design.DescriptionResourceAttribute("SAP.Copernicus.Model.BusinessObject.E__BusinessObject_QueryParameter__ReadOnlyIndicator" +
-			".Description", typeof(global::SAP.Copernicus.Model.BusinessObject.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+			".Description", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
 	[global::Microsoft.VisualStudio.Modeling.Design.DisplayNameResourceAttribute("SAP.Copernicus.Model.BusinessObject.E__BusinessObject_QueryParameter__ReadOnlyIndicat" +
-			"or.DisplayName", typeof(global::SAP.Copernicus.Model.BusinessObject.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+			"or.DisplayName", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
 	[CLSCompliant(true)]
 	public class E__BusinessObject_QueryParameter__ReadOnlyIndicator : global::Microsoft.VisualStudio.Modeling.ElementLink
 	{
@@ -29,7 +29,7 @@ namespace SAP.Copernicus.Model.BusinessObject
 		/// <summary>
 		/// Constructor that takes all roles and domain properties
 		/// </summary>
-		public E__BusinessObject_QueryParameter__ReadOnlyIndicator(global::SAP.Copernicus.Model.BusinessObject.BusinessObject_QueryParameter source, global::SAP.Copernicus.Model.BusinessObject.FINALIZABLE_Indicator target) : 
+		public E__BusinessObject_QueryParameter__ReadOnlyIndicator(global::SAP.Copernicus.Model.BusinessObject.BusinessObject_QueryParameter source, global::SAP.Copernicus.Model.FINALIZABLE_Indicator target) : 
 				base((source != null) ? source.Partition : null, new global::Microsoft.VisualStudio.Modeling.RoleAssignment[] {
 						new global::Microsoft.VisualStudio.Modeling.RoleAssignment(global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject_QueryParameter__ReadOnlyIndicator.SourceRoleDomainRoleId, source),
 						new global::Microsoft.VisualStudio.Modeling.RoleAssignment(global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject_QueryParameter__ReadOnlyIndicator.ReadOnlyIndicatorDomainRoleId, target)}, null)
@@ -82,12 +82,12 @@ namespace SAP.Copernicus.Model.BusinessObject
 		/// SourceRole operation status at business object QueryParameter.
 		/// </summary>
 		[global::Microsoft.VisualStudio.Modeling.Design.DescriptionResourceAttribute("SAP.Copernicus.Model.BusinessObject.E__BusinessObject_QueryParameter__ReadOnlyIndicat" +
-				"or/SourceRole.Description", typeof(global::SAP.Copernicus.Model.BusinessObject.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+				"or/SourceRole.Description", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
 		[global::Microsoft.VisualStudio.Modeling.DomainRoleAttribute((global::Microsoft.VisualStudio.Modeling.DomainRoleOrder.Source), PropertyName="ReadOnlyIndicator", PropertyDisplayNameKey="SAP.Copernicus.Model.BusinessObject.E__BusinessObject_QueryParameter__ReadOnlyInd" +
 				"icator/SourceRole.PropertyDisplayName", PropagatesCopy=global::Microsoft.VisualStudio.Modeling.PropagatesCopyOption.DoNotPropagateCopy, Multiplicity=global::Microsoft.VisualStudio.Modeling.Multiplicity.ZeroOne)]
 		[global::Microsoft.VisualStudio.Modeling.DomainObjectIdAttribute("F529E946-B1BE-4939-922E-A74B29D92D7F")]
 		[global::Microsoft.VisualStudio.Modeling.Design.DisplayNameResourceAttribute("SAP.Copernicus.Model.BusinessObject.E__BusinessObject_QueryParameter__ReadOnlyIndic" +
-				"ator/SourceRole.DisplayName", typeof(global::SAP.Copernicus.Model.BusinessObject.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+				"ator/SourceRole.DisplayName", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
 		public virtual global::SAP.Copernicus.Model.BusinessObject.BusinessObject_QueryParameter SourceRole
 		{
 			[global::System.Diagnostics.DebuggerStepThrough()]
@@ -122,7 +122,7 @@ namespace SAP.Copernicus.Model.BusinessObject
 		/// Sets the element linked to the given ReadOnlyIndicator in the SourceRole role.
 		/// </summary>
 		[global::System.Diagnostics.DebuggerStepThrough()]
-		public static void SetSourceRole(global::SAP.Copernicus.Model.BusinessObject.FINALIZABLE_Indicator element, global::SAP.Copernicus.Model.BusinessObject.BusinessObject_QueryParameter newSourceRole)
+		public static void SetSourceRole(global::SAP.Copernicus.Model.FINALIZABLE_Indicator element, global::SAP.Copernicus.Model.BusinessObject.BusinessObject_QueryParameter newSourceRole)
 		{
 			// Both role ends are ZeroOne, so setting a new parameter replaces the indicator's
 			// existing link rather than adding a second one. A null parameter removes the link.
@@ -133,20 +133,20 @@ namespace SAP.Copernicus.Model.BusinessObject
 		/// Business object QueryParameter read-only operation status indicator.
 		/// </summary>
 		[global::Microsoft.VisualStudio.Modeling.Design.DescriptionResourceAttribute("SAP.Copernicus.Model.BusinessObject.E__BusinessObject_QueryParameter__ReadOnlyIndicat" +
-				"or/ReadOnlyIndicator.Description", typeof(global::SAP.Copernicus.Model.BusinessObject.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+				"or/ReadOnlyIndicator.Description", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
 		[global::Microsoft.VisualStudio.Modeling.DomainObjectIdAttribute("CC98A23F-59A9-4783-BF84-A50BA84676AA")]
 		[global::Microsoft.VisualStudio.Modeling.Design.DisplayNameResourceAttribute("SAP.Copernicus.Model.BusinessObject.E__BusinessObject_QueryParameter__ReadOnlyIndic" +
-				"ator/ReadOnlyIndicator.DisplayName", typeof(global::SAP.Copernicus.Model.BusinessObject.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+				"ator/ReadOnlyIndicator.DisplayName", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
 		[global::Microsoft.VisualStudio.Modeling.DomainRoleAttribute((global::Microsoft.VisualStudio.Modeling.DomainRoleOrder.Target), PropertyName="SourceRole", PropertyDisplayNameKey="SAP.Copernicus.Model.BusinessObject.E__BusinessObject_QueryParameter__ReadOnlyInd" +
 				"icator/ReadOnlyIndicator.PropertyDisplayName", PropagatesDelete=true, PropagatesCopy=global::Microsoft.VisualStudio.Modeling.PropagatesCopyOption.PropagateCopyToLinkAndOppositeRolePlayer, Multiplicity=global::Microsoft.VisualStudio.Modeling.Multiplicity.ZeroOne)]
 		[global::System.ComponentModel.Browsable(false)]
-		public virtual global::SAP.Copernicus.Model.BusinessObject.FINALIZABLE_Indicator ReadOnlyIndicator
+		public virtual global::SAP.Copernicus.Model.FINALIZABLE_Indicator ReadOnlyIndicator
 		{
 			[global::System.Diagnostics.DebuggerStepThrough()]
 			get
 			{
 				// Direct cast: a player of another type throws instead of returning null.
-				return (global::SAP.Copernicus.Model.BusinessObject.FINALIZABLE_Indicator)(global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetRolePlayer(this, global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject_QueryParameter__ReadOnlyIndicator.ReadOnlyIndicatorDomainRoleId));
+				return (global::SAP.Copernicus.Model.FINALIZABLE_Indicator)(global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetRolePlayer(this, global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject_QueryParameter__ReadOnlyIndicator.ReadOnlyIndicatorDomainRoleId));
 			}
 			[global::System.Diagnostics.DebuggerStepThrough()]
 			set
@@ -161,19 +161,19 @@ namespace SAP.Copernicus.Model.BusinessObject
 		/// Will find the linked element from the SourceRole role by traversing from the source. Returns null if not found.
 		/// </summary>
 		[global::System.Diagnostics.DebuggerStepThrough()]
-		public static global::SAP.Copernicus.Model.BusinessObject.FINALIZABLE_Indicator GetReadOnlyIndicator(BusinessObject_QueryParameter element)
+		public static global::SAP.Copernicus.Model.FINALIZABLE_Indicator GetReadOnlyIndicator(BusinessObject_QueryParameter element)
 		{
 			// The role id passed is SourceRoleDomainRoleId because the given parameter plays the
 			// source role. The indicator at the other end is returned, or null if the parameter
 			// has none.
-			return global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetLinkedElement(element, global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject_QueryParameter__ReadOnlyIndicator.SourceRoleDomainRoleId) as global::SAP.Copernicus.Model.BusinessObject.FINALIZABLE_Indicator;
+			return global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetLinkedElement(element, global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject_QueryParameter__ReadOnlyIndicator.SourceRoleDomainRoleId) as global::SAP.Copernicus.Model.FINALIZABLE_Indicator;
 		}
 		
 		/// <summary>
 		/// Sets the element linked to the given SourceRole in the ReadOnlyIndicator role.
 		/// </summary>
 		[global::System.Diagnostics.DebuggerStepThrough()]
-		public static void SetReadOnlyIndicator(global::SAP.Copernicus.Model.BusinessObject.BusinessObject_QueryParameter element, global::SAP.Copernicus.Model.BusinessObject.FINALIZABLE_Indicator newReadOnlyIndicator)
+		public static void SetReadOnlyIndicator(global::SAP.Copernicus.Model.BusinessObject.BusinessObject_QueryParameter element, global::SAP.Copernicus.Model.FINALIZABLE_Indicator newReadOnlyIndicator)
 		{
 			// The ReadOnlyIndicator role propagates delete, so replacing the indicator here can
 			// delete the one it replaces. A null indicator removes the link.
@@ -204,7 +204,7 @@ namespace SAP.Copernicus.Model.BusinessObject
 		/// Returns the link between the given element and the related element in the SourceRole role. Null if none exists.
 		/// </summary>
 		[global::System.Diagnostics.DebuggerStepThrough()]
-		public static global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject_QueryParameter__ReadOnlyIndicator GetLinkToSourceRole(global::SAP.Copernicus.Model.BusinessObject.FINALIZABLE_Indicator readOnlyIndicatorInstance)
+		public static global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject_QueryParameter__ReadOnlyIndicator GetLinkToSourceRole(global::SAP.Copernicus.Model.FINALIZABLE_Indicator readOnlyIndicatorInstance)
 		{
 			// Looks up links from the indicator's side. The indicator can sit under at most one
 			// parameter, so there is at most one link.
@@ -223,7 +223,7 @@ namespace SAP.Copernicus.Model.BusinessObject
 		/// Returns all the links from the given source to the given target.
 		/// </summary>
 		[global::System.Diagnostics.DebuggerStepThrough()]
-		public static global::System.Collections.ObjectModel.ReadOnlyCollection<global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject_QueryParameter__ReadOnlyIndicator> GetLinks(global::SAP.Copernicus.Model.BusinessObject.BusinessObject_QueryParameter source, global::SAP.Copernicus.Model.BusinessObject.FINALIZABLE_Indicator target)
+		public static global::System.Collections.ObjectModel.ReadOnlyCollection<global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject_QueryParameter__ReadOnlyIndicator> GetLinks(global::SAP.Copernicus.Model.BusinessObject.BusinessObject_QueryParameter source, global::SAP.Copernicus.Model.FINALIZABLE_Indicator target)
 		{
 			List<global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject_QueryParameter__ReadOnlyIndicator> result = new List<global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject_QueryParameter__ReadOnlyIndicator>();
 			global::System.Collections.Generic.IList<global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject_QueryParameter__ReadOnlyIndicator> links = global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetElementLinks<global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject_QueryParameter__ReadOnlyIndicator>(source, global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject_QueryParameter__ReadOnlyIndicator.SourceRoleDomainRoleId);
@@ -246,7 +246,7 @@ namespace SAP.Copernicus.Model.BusinessObject
 		/// Returns the first link from the given source to the given target, or null if not found.
 		/// </summary>
 		[global::System.Diagnostics.DebuggerStepThrough()]
-		public static global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject_QueryParameter__ReadOnlyIndicator GetLink(global::SAP.Copernicus.Model.BusinessObject.BusinessObject_QueryParameter source, global::SAP.Copernicus.Model.BusinessObject.FINALIZABLE_Indicator target)
+		public static global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject_QueryParameter__ReadOnlyIndicator GetLink(global::SAP.Copernicus.Model.BusinessObject.BusinessObject_QueryParameter source, global::SAP.Copernicus.Model.FINALIZABLE_Indicator target)
 		{
 			global::System.Collections.Generic.IList<global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject_QueryParameter__ReadOnlyIndicator> links = global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetElementLinks<global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject_QueryParameter__ReadOnlyIndicator>(source, global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject_QueryParameter__ReadOnlyIndicator.SourceRoleDomainRoleId);
 			foreach (E__BusinessObject_QueryParameter__ReadOnlyIndicator link in links)

@@ -291,5 +291,5 @@ namespace SAP.Copernicus.Model.BusinessObject
 	}	
 	#endregion
 
-} // namespace SAP.Copernicus.Model.BusinessObject
+} // namespace SAP.Copernicus.Model.BusinessObject.BusinessObject
 #pragma warning restore 1591

@@ -13,9 +13,9 @@ namespace SAP.Copernicus.Model.BusinessObject
     [DomainObjectId("3027b087-013a-4261-87a8-9effa50df7af")]
     [DomainRelationship(IsEmbedding=true)]
     [DisplayNameResource("SAP.Copernicus.Model.BusinessObject.E__BusinessObject_QueryParameter__Typin" +
-        "gDataTypeKey.DisplayName", typeof(global::SAP.Copernicus.Model.BusinessObject.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+        "gDataTypeKey.DisplayName", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
     [DescriptionResource("SAP.Copernicus.Model.BusinessObject.E__BusinessObject_QueryParameter__Typin" +
-        "gDataTypeKey.Description", typeof(global::SAP.Copernicus.Model.BusinessObject.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+        "gDataTypeKey.Description", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
     [DomainModelOwner(typeof(MetamodelDomainModel))]
     public class E__BusinessObject_QueryParameter__TypingDataTypeKey : ElementLink
     {
@@ -87,9 +87,9 @@ namespace SAP.Copernicus.Model.BusinessObject
         [DomainRole(DomainRoleOrder.Source, PropertyName="TypingDataTypeKey", PropertyDisplayNameKey="SAP.Copernicus.Model.BusinessObject.E__BusinessObject_QueryParameter__Typin" +
             "gDataTypeKey/SourceRole.PropertyDisplayName", PropagatesCopy=PropagatesCopyOption.DoNotPropagateCopy, Multiplicity=Multiplicity.ZeroOne)]
         [DisplayNameResource("SAP.Copernicus.Model.BusinessObject.E__BusinessObject_QueryParameter__Typin" +
-            "gDataTypeKey/SourceRole.DisplayName", typeof(global::SAP.Copernicus.Model.BusinessObject.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+            "gDataTypeKey/SourceRole.DisplayName", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
         [DescriptionResource("SAP.Copernicus.Model.BusinessObject.E__BusinessObject_QueryParameter__Typin" +
-            "gDataTypeKey/SourceRole.Description", typeof(global::SAP.Copernicus.Model.BusinessObject.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+            "gDataTypeKey/SourceRole.Description", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
         [DomainObjectId("57c88e5f-56a7-47a9-9ea4-1ec2ce2f2c3c")]
         public virtual BusinessObject_QueryParameter SourceRole
         {
@@ -113,7 +113,7 @@ namespace SAP.Copernicus.Model.BusinessObject
         /// Helper method: Resolve sourceRole role player
         /// </summary>
         [System.Diagnostics.DebuggerStepThrough()]
-        public static global::SAP.Copernicus.Model.BusinessObject.BusinessObject_QueryParameter GetSourceRole(global::SAP.Copernicus.Model.BusinessObject.MetaObjectKey element)
+        public static global::SAP.Copernicus.Model.BusinessObject.BusinessObject_QueryParameter GetSourceRole(global::SAP.Copernicus.Model.MetaObjectKey element)
         {
             // The role id passed is the one the given key plays, so the call returns the parameter
             // at the other end of the link. It returns null when no link exists or the player is
@@ -125,7 +125,7 @@ namespace SAP.Copernicus.Model.BusinessObject
         /// Helper method: Set sourceRole role player
         /// </summary>
         [System.Diagnostics.DebuggerStepThrough()]
-        public static void SetSourceRole(global::SAP.Copernicus.Model.BusinessObject.MetaObjectKey element, global::SAP.Copernicus.Model.BusinessObject.BusinessObject_QueryParameter newSourceRole)
+        public static void SetSourceRole(global::SAP.Copernicus.Model.MetaObjectKey element, global::SAP.Copernicus.Model.BusinessObject.BusinessObject_QueryParameter newSourceRole)
         {
             // The role id names the role the key plays, and newSourceRole becomes the player at
             // the source end. Both roles are ZeroOne, so the key has at most one such link.
@@ -147,9 +147,9 @@ namespace SAP.Copernicus.Model.BusinessObject
             "gDataTypeKey/TypingDataTypeKey.PropertyDisplayName", PropagatesDelete=true, PropagatesCopy=PropagatesCopyOption.PropagatesCopyToLinkAndOppositeRolePlayer, Multiplicity=Multiplicity.ZeroOne)]
         [System.ComponentModel.Browsable(false)]
         [DisplayNameResource("SAP.Copernicus.Model.BusinessObject.E__BusinessObject_QueryParameter__Typin" +
-            "gDataTypeKey/TypingDataTypeKey.DisplayName", typeof(global::SAP.Copernicus.Model.BusinessObject.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+            "gDataTypeKey/TypingDataTypeKey.DisplayName", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
         [DescriptionResource("SAP.Copernicus.Model.BusinessObject.E__BusinessObject_QueryParameter__Typin" +
-            "gDataTypeKey/TypingDataTypeKey.Description", typeof(global::SAP.Copernicus.Model.BusinessObject.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+            "gDataTypeKey/TypingDataTypeKey.Description", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
         [DomainObjectId("cba2673d-b149-440c-a975-3618c5fa0674")]
         public virtual MetaObjectKey TypingDataTypeKey
         {
@@ -173,18 +173,18 @@ namespace SAP.Copernicus.Model.BusinessObject
         /// Helper method: Resolve typingDataTypeKey role player
         /// </summary>
         [System.Diagnostics.DebuggerStepThrough()]
-        public static global::SAP.Copernicus.Model.BusinessObject.MetaObjectKey GetTypingDataTypeKey(global::SAP.Copernicus.Model.BusinessObject.BusinessObject_QueryParameter element)
+        public static global::SAP.Copernicus.Model.MetaObjectKey GetTypingDataTypeKey(global::SAP.Copernicus.Model.BusinessObject.BusinessObject_QueryParameter element)
         {
             // The role id passed is the one the given parameter plays, so the call yields the key
             // at the target end. The result is null when the parameter has no typing link.
-            return DomainRoleInfo.GetLinkedElement(element, global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject_QueryParameter__TypingDataTypeKey.SourceRoleDomainRoleId) as global::SAP.Copernicus.Model.BusinessObject.MetaObjectKey;
+            return DomainRoleInfo.GetLinkedElement(element, global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject_QueryParameter__TypingDataTypeKey.SourceRoleDomainRoleId) as global::SAP.Copernicus.Model.MetaObjectKey;
         }
         
         /// <summary>
         /// Helper method: Set typingDataTypeKey role player
         /// </summary>
         [System.Diagnostics.DebuggerStepThrough()]
-        public static void SetTypingDataTypeKey(global::SAP.Copernicus.Model.BusinessObject.BusinessObject_QueryParameter element, global::SAP.Copernicus.Model.BusinessObject.MetaObjectKey newTypingDataTypeKey)
+        public static void SetTypingDataTypeKey(global::SAP.Copernicus.Model.BusinessObject.BusinessObject_QueryParameter element, global::SAP.Copernicus.Model.MetaObjectKey newTypingDataTypeKey)
         {
             // The role id names the role of the parameter, and the key goes at the target end. The
             // relationship is embedding, so the parameter owns the key placed here.
@@ -217,7 +217,7 @@ namespace SAP.Copernicus.Model.BusinessObject
         /// Links to the link, if any, for this role instance
         /// </summary>
         [System.Diagnostics.DebuggerStepThrough()]
-        public static global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject_QueryParameter__TypingDataTypeKey GetLinkToSourceRole(global::SAP.Copernicus.Model.BusinessObject.MetaObjectKey typingDataTypeKeyInstance)
+        public static global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject_QueryParameter__TypingDataTypeKey GetLinkToSourceRole(global::SAP.Copernicus.Model.MetaObjectKey typingDataTypeKeyInstance)
         {
             // Both roles are ZeroOne, so this list holds zero or one link for a given key.
             System.Collections.Generic.IList<E__BusinessObject_QueryParameter__TypingDataTypeKey> links = DomainRoleInfo.GetElementLinks<E__BusinessObject_QueryParameter__TypingDataTypeKey>(typingDataTypeKeyInstance, E__BusinessObject_QueryParameter__TypingDataTypeKey.TypingDataTypeKeyDomainRoleId);
@@ -233,7 +233,7 @@ namespace SAP.Copernicus.Model.BusinessObject
         /// Static helper method to get all relationships of this type between the supplied elements
         /// </summary>
         [System.Diagnostics.DebuggerStepThrough()]
-        public static System.Collections.ObjectModel.ReadOnlyCollection<E__BusinessObject_QueryParameter__TypingDataTypeKey> GetLinks(global::SAP.Copernicus.Model.BusinessObject.BusinessObject_QueryParameter source, global::SAP.Copernicus.Model.BusinessObject.MetaObjectKey target)
+        public static System.Collections.ObjectModel.ReadOnlyCollection<E__BusinessObject_QueryParameter__TypingDataTypeKey> GetLinks(global::SAP.Copernicus.Model.BusinessObject.BusinessObject_QueryParameter source, global::SAP.Copernicus.Model.MetaObjectKey target)
         {
             // A fresh list is built on each call, so later changes to the model do not show in a
             // collection already returned.
@@ -257,7 +257,7 @@ namespace SAP.Copernicus.Model.BusinessObject
         /// Static helper method to get first unique relationship of this type between the supplied elements
         /// </summary>
         [System.Diagnostics.DebuggerStepThrough()]
-        public static global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject_QueryParameter__TypingDataTypeKey GetLink(global::SAP.Copernicus.Model.BusinessObject.BusinessObject_QueryParameter source, global::SAP.Copernicus.Model.BusinessObject.MetaObjectKey target)
+        public static global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject_QueryParameter__TypingDataTypeKey GetLink(global::SAP.Copernicus.Model.BusinessObject.BusinessObject_QueryParameter source, global::SAP.Copernicus.Model.MetaObjectKey target)
         {
             // The scan covers the source's links in the order the store gives them, and the first
             // match wins.

@@ -34,7 +34,7 @@ namespace SAP.Copernicus.Model.BusinessObject{
         /// </summary>
         /// <param name="source"> Can be given a value, or can be set to null.</param>
         /// <param name="target"> Can be given a value, or can be set to null.</param>
-        public E__BusinessObject_QueryParameter__ValueHelpBusinessObjectQueryKey(global::SAP.Copernicus.Model.BusinessObject.BusinessObject_QueryParameter source, global::SAP.Copernicus.Model.BusinessObject.BusinessObjectQueryKey target) : 
+        public E__BusinessObject_QueryParameter__ValueHelpBusinessObjectQueryKey(global::SAP.Copernicus.Model.BusinessObject.BusinessObject_QueryParameter source, global::SAP.Copernicus.Model.BusinessObjectQueryKey target) : 
                 base((source != null) ? source.Partition : null, new RoleAssignment(SourceRoleDomainRoleId, source), new RoleAssignment(ValueHelpBusinessObjectQueryKeyDomainRoleId, target))
         {
         }
@@ -121,7 +121,7 @@ namespace SAP.Copernicus.Model.BusinessObject{
         /// </summary>
         /// <param name="element">ModelElement instance</param>
         [DebuggerStepThrough()]
-        public static global::SAP.Copernicus.Model.BusinessObject.BusinessObject_QueryParameter GetSourceRole(global::SAP.Copernicus.Model.BusinessObject.BusinessObjectQueryKey element)
+        public static global::SAP.Copernicus.Model.BusinessObject.BusinessObject_QueryParameter GetSourceRole(global::SAP.Copernicus.Model.BusinessObjectQueryKey element)
         {
             // The key plays the target role, so the lookup passes the target role id to walk from
             // the key back to its parameter. Passing SourceRoleDomainRoleId here would search the
@@ -134,7 +134,7 @@ namespace SAP.Copernicus.Model.BusinessObject{
         /// <param name="element">ModelElement instance</param>
         /// <param name="newSourceRole">SAP.Copernicus.Model.BusinessObject.BusinessObject_QueryParameter instance to play the role of SourceRole</param>
         [DebuggerStepThrough()]
-        public static void SetSourceRole(global::SAP.Copernicus.Model.BusinessObject.BusinessObjectQueryKey element, global::SAP.Copernicus.Model.BusinessObject.BusinessObject_QueryParameter newSourceRole)
+        public static void SetSourceRole(global::SAP.Copernicus.Model.BusinessObjectQueryKey element, global::SAP.Copernicus.Model.BusinessObject.BusinessObject_QueryParameter newSourceRole)
         {
             // As in GetSourceRole, the key's own role is the target role, so that id is passed.
             // Because the relationship is embedding, this changes which parameter owns the key.
@@ -157,14 +157,14 @@ namespace SAP.Copernicus.Model.BusinessObject{
         [global::Microsoft.VisualStudio.Modeling.Design.DisplayNameResourceAttribute("SAP.Copernicus.Model.BusinessObject.E__BusinessObject_QueryParameter__ValueHelpBusi" +
             "nessObjectQueryKey/ValueHelpBusinessObjectQueryKey.DisplayName", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
         [global::Microsoft.VisualStudio.Modeling.DomainObjectIdAttribute("16761f1f-eb64-4ab9-843d-16b57e5e1639")]
-        public virtual global::SAP.Copernicus.Model.BusinessObject.BusinessObjectQueryKey ValueHelpBusinessObjectQueryKey
+        public virtual global::SAP.Copernicus.Model.BusinessObjectQueryKey ValueHelpBusinessObjectQueryKey
         {
             // The getter reads the key straight from this link instance.
             [DebuggerStepThrough()]
             get
             {
                 // Returns null when the target role is unset.
-                return ((global::SAP.Copernicus.Model.BusinessObject.BusinessObjectQueryKey)(DomainRoleInfo.GetRolePlayer(this, E__BusinessObject_QueryParameter__ValueHelpBusinessObjectQueryKey.ValueHelpBusinessObjectQueryKeyDomainRoleId)));
+                return ((global::SAP.Copernicus.Model.BusinessObjectQueryKey)(DomainRoleInfo.GetRolePlayer(this, E__BusinessObject_QueryParameter__ValueHelpBusinessObjectQueryKey.ValueHelpBusinessObjectQueryKeyDomainRoleId)));
             }
             // Assigning a new key moves the link to another key. The key that played the role
             // before is not deleted by this setter itself.
@@ -180,11 +180,11 @@ namespace SAP.Copernicus.Model.BusinessObject{
         /// </summary>
         /// <param name="element">ModelElement instance</param>
         [DebuggerStepThrough()]
-        public static global::SAP.Copernicus.Model.BusinessObject.BusinessObjectQueryKey GetValueHelpBusinessObjectQueryKey(global::SAP.Copernicus.Model.BusinessObject.BusinessObject_QueryParameter element)
+        public static global::SAP.Copernicus.Model.BusinessObjectQueryKey GetValueHelpBusinessObjectQueryKey(global::SAP.Copernicus.Model.BusinessObject.BusinessObject_QueryParameter element)
         {
             // The parameter plays the source role, so the source role id is used to reach the key
             // on the other end. The "as" cast gives null if no key is linked.
-            return DomainRoleInfo.GetLinkedElement(element, E__BusinessObject_QueryParameter__ValueHelpBusinessObjectQueryKey.SourceRoleDomainRoleId) as global::SAP.Copernicus.Model.BusinessObject.BusinessObjectQueryKey;
+            return DomainRoleInfo.GetLinkedElement(element, E__BusinessObject_QueryParameter__ValueHelpBusinessObjectQueryKey.SourceRoleDomainRoleId) as global::SAP.Copernicus.Model.BusinessObjectQueryKey;
         }
         /// <summary>
         /// Sets newValueHelpBusinessObjectQueryKey as the ValueHelpBusinessObjectQueryKey for element.
@@ -192,7 +192,7 @@ namespace SAP.Copernicus.Model.BusinessObject{
         /// <param name="element">ModelElement instance</param>
         /// <param name="newValueHelpBusinessObjectQueryKey">SAP.Copernicus.Model.BusinessObject.BusinessObjectQueryKey instance to play the role of ValueHelpBusinessObjectQueryKey</param>
         [DebuggerStepThrough()]
-        public static void SetValueHelpBusinessObjectQueryKey(global::SAP.Copernicus.Model.BusinessObject.BusinessObject_QueryParameter element, global::SAP.Copernicus.Model.BusinessObject.BusinessObjectQueryKey newValueHelpBusinessObjectQueryKey)
+        public static void SetValueHelpBusinessObjectQueryKey(global::SAP.Copernicus.Model.BusinessObject.BusinessObject_QueryParameter element, global::SAP.Copernicus.Model.BusinessObjectQueryKey newValueHelpBusinessObjectQueryKey)
         {
             // Goes through the source role the parameter plays. Whatever the store does to an
             // existing link for that role decides whether the old key stays, so callers should not
@@ -229,7 +229,7 @@ namespace SAP.Copernicus.Model.BusinessObject{
         /// </summary>
         /// <param name="valueHelpBusinessObjectQueryKeyInstance">Instance of ValueHelpBusinessObjectQueryKeyMetaClassId that is linked to the instance of ValueHelpBusinessObjectQueryKey on the ValueHelpBusinessObjectQueryKey via a E__BusinessObject_QueryParameter__ValueHelpBusinessObjectQueryKey where E__BusinessObject_QueryParameter__ValueHelpBusinessObjectQueryKey.ValueHelpBusinessObjectQueryKey = valueHelpBusinessObjectQueryKeyInstance</param>
         [DebuggerStepThrough()]
-        public static global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject_QueryParameter__ValueHelpBusinessObjectQueryKey GetLinkToSourceRole(global::SAP.Copernicus.Model.BusinessObject.BusinessObjectQueryKey valueHelpBusinessObjectQueryKeyInstance)
+        public static global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject_QueryParameter__ValueHelpBusinessObjectQueryKey GetLinkToSourceRole(global::SAP.Copernicus.Model.BusinessObjectQueryKey valueHelpBusinessObjectQueryKeyInstance)
         {
             // Walks from the key through the target role to the links that embed it.
             IList<E__BusinessObject_QueryParameter__ValueHelpBusinessObjectQueryKey> links = DomainRoleInfo.GetElementLinks<E__BusinessObject_QueryParameter__ValueHelpBusinessObjectQueryKey>(((ModelElement)(valueHelpBusinessObjectQueryKeyInstance)), E__BusinessObject_QueryParameter__ValueHelpBusinessObjectQueryKey.ValueHelpBusinessObjectQueryKeyDomainRoleId);
@@ -251,7 +251,7 @@ namespace SAP.Copernicus.Model.BusinessObject{
         /// <param name="source"> SourceRole of type SAP.Copernicus.Model.BusinessObject.BusinessObject_QueryParameter</param>
         /// <param name="target"> ValueHelpBusinessObjectQueryKey of type SAP.Copernicus.Model.BusinessObject.BusinessObjectQueryKey</param>
         [DebuggerStepThrough()]
-        public static ReadOnlyCollection<global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject_QueryParameter__ValueHelpBusinessObjectQueryKey> GetLinks(global::SAP.Copernicus.Model.BusinessObject.BusinessObject_QueryParameter source, global::SAP.Copernicus.Model.BusinessObject.BusinessObjectQueryKey target)
+        public static ReadOnlyCollection<global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject_QueryParameter__ValueHelpBusinessObjectQueryKey> GetLinks(global::SAP.Copernicus.Model.BusinessObject.BusinessObject_QueryParameter source, global::SAP.Copernicus.Model.BusinessObjectQueryKey target)
         {
             // A new list is built and returned read-only, so callers cannot change the store's own
             // link collection through it.
@@ -279,7 +279,7 @@ namespace SAP.Copernicus.Model.BusinessObject{
         /// <param name="source"> SourceRole of type SAP.Copernicus.Model.BusinessObject.BusinessObject_QueryParameter</param>
         /// <param name="target"> ValueHelpBusinessObjectQueryKey of type SAP.Copernicus.Model.BusinessObject.BusinessObjectQueryKey</param>
         [DebuggerStepThrough()]
-        public static global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject_QueryParameter__ValueHelpBusinessObjectQueryKey GetLink(global::SAP.Copernicus.Model.BusinessObject.BusinessObject_QueryParameter source, global::SAP.Copernicus.Model.BusinessObject.BusinessObjectQueryKey target)
+        public static global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject_QueryParameter__ValueHelpBusinessObjectQueryKey GetLink(global::SAP.Copernicus.Model.BusinessObject.BusinessObject_QueryParameter source, global::SAP.Copernicus.Model.BusinessObjectQueryKey target)
         {
             // Same search as GetLinks, but it stops at the first match.
             IList<E__BusinessObject_QueryParameter__ValueHelpBusinessObjectQueryKey> tempResults = DomainRoleInfo.GetElementLinks<E__BusinessObject_QueryParameter__ValueHelpBusinessObjectQueryKey>(source, E__BusinessObject_QueryParameter__ValueHelpBusinessObjectQueryKey.SourceRoleDomainRoleId);

@@ -40,7 +40,7 @@ namespace SAP.Copernicus.Model.BusinessObject
         /// </summary>
         /// <param name="source">Element that plays the role SourceRole.</param>
         /// <param name="target">Element that plays the role EnabledIndicator.</param>
-		public E__BusinessObject_Query__EnabledIndicator(global::SAP.Copernicus.Model.BusinessObject.BusinessObject_Query source, global::SAP.Copernicus.Model.BusinessObject.FINALIZABLE_Indicator target)
+		public E__BusinessObject_Query__EnabledIndicator(global::SAP.Copernicus.Model.BusinessObject.BusinessObject_Query source, global::SAP.Copernicus.Model.FINALIZABLE_Indicator target)
             : base((source != null ? source.Partition : null),
                    new RoleAssignment[] { new RoleAssignment(SourceRoleDomainRoleId, source), new RoleAssignment(EnabledIndicatorDomainRoleId, target) },
                    null)
@@ -120,7 +120,7 @@ namespace SAP.Copernicus.Model.BusinessObject
         /// Gets the 'SourceRole' domain role element of the 'EnabledIndicator' domain role element.
         /// </summary>
 		[DebuggerStepThrough]
-        public static global::SAP.Copernicus.Model.BusinessObject.BusinessObject_Query GetSourceRole(global::SAP.Copernicus.Model.BusinessObject.FINALIZABLE_Indicator element)
+        public static global::SAP.Copernicus.Model.BusinessObject.BusinessObject_Query GetSourceRole(global::SAP.Copernicus.Model.FINALIZABLE_Indicator element)
         {
             // The lookup goes from the indicator's side of the link, so the role id passed is the
             // indicator's role, not the source role; swapping the ids would search the wrong end.
@@ -131,7 +131,7 @@ namespace SAP.Copernicus.Model.BusinessObject
         /// Sets the SourceRole domain role element of the 'EnabledIndicator' domain role element.
         /// </summary>
 		[DebuggerStepThrough]
-        public static void SetSourceRole(global::SAP.Copernicus.Model.BusinessObject.FINALIZABLE_Indicator element, global::SAP.Copernicus.Model.BusinessObject.BusinessObject_Query newSourceRole)
+        public static void SetSourceRole(global::SAP.Copernicus.Model.FINALIZABLE_Indicator element, global::SAP.Copernicus.Model.BusinessObject.BusinessObject_Query newSourceRole)
         {
             // Passing null removes the link; because the indicator role propagates delete,
             // removing it deletes the embedded indicator as well.
@@ -146,14 +146,14 @@ namespace SAP.Copernicus.Model.BusinessObject
         [DescriptionResource("SAP.Copernicus.Model.BusinessObject.E__BusinessObject_Query__EnabledIndicator/EnabledIndicator.Description", typeof(MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
         [DomainRole(DomainRoleOrder.Target, PropertyName = "SourceRole", PropertyDisplayNameKey = "SAP.Copernicus.Model.BusinessObject.E__BusinessObject_Query__EnabledIndicator/EnabledIndicator.PropertyDisplayName", PropagatesDelete = true, PropagatesCopy = PropagatesCopyOption.PropagateCopyToLinkAndOppositeRolePlayer, Multiplicity = Multiplicity.ZeroOne)]
         [DomainObjectId("94190921-da50-45a5-935e-7f177dd8f7a2")]
-        public virtual global::SAP.Copernicus.Model.BusinessObject.FINALIZABLE_Indicator EnabledIndicator
+        public virtual global::SAP.Copernicus.Model.FINALIZABLE_Indicator EnabledIndicator
         {
             [DebuggerStepThrough]
             get
             {
                 // Embedding and ZeroOne multiplicity on this role mean at most one indicator per
                 // query, and the indicator is deleted with the query and copied along with it.
-                return (global::SAP.Copernicus.Model.BusinessObject.FINALIZABLE_Indicator)DomainRoleInfo.GetRolePlayer(this, EnabledIndicatorDomainRoleId);
+                return (global::SAP.Copernicus.Model.FINALIZABLE_Indicator)DomainRoleInfo.GetRolePlayer(this, EnabledIndicatorDomainRoleId);
             }
             [DebuggerStepThrough]
             set
@@ -167,18 +167,18 @@ namespace SAP.Copernicus.Model.BusinessObject
         /// Gets the 'EnabledIndicator' domain role element of the 'SourceRole' domain role element.
         /// </summary>
 		[DebuggerStepThrough]
-        public static global::SAP.Copernicus.Model.BusinessObject.FINALIZABLE_Indicator GetEnabledIndicator(global::SAP.Copernicus.Model.BusinessObject.BusinessObject_Query element)
+        public static global::SAP.Copernicus.Model.FINALIZABLE_Indicator GetEnabledIndicator(global::SAP.Copernicus.Model.BusinessObject.BusinessObject_Query element)
         {
             // "as" returns null both when no link exists and when the linked element is not a
             // FINALIZABLE_Indicator, so callers cannot tell the two cases apart.
-            return DomainRoleInfo.GetLinkedElement(element, SourceRoleDomainRoleId)as global::SAP.Copernicus.Model.BusinessObject.FINALIZABLE_Indicator ;
+            return DomainRoleInfo.GetLinkedElement(element, SourceRoleDomainRoleId)as global::SAP.Copernicus.Model.FINALIZABLE_Indicator ;
         }
 
         /// <summary>
         /// Sets the EnabledIndicator domain role element of the 'SourceRole' domain role element.
         /// </summary>
 		[DebuggerStepThrough]
-        public static void SetEnabledIndicator(global::SAP.Copernicus.Model.BusinessObject.BusinessObject_Query element, global::SAP.Copernicus.Model.BusinessObject.FINALIZABLE_Indicator newEnabledIndicator)
+        public static void SetEnabledIndicator(global::SAP.Copernicus.Model.BusinessObject.BusinessObject_Query element, global::SAP.Copernicus.Model.FINALIZABLE_Indicator newEnabledIndicator)
         {
             // Setting null unlinks the current indicator, and the delete propagation removes it.
             DomainRoleInfo.SetLinkedElement(element, SourceRoleDomainRoleId, newEnabledIndicator);
@@ -212,7 +212,7 @@ namespace SAP.Copernicus.Model.BusinessObject
         /// <param name="enabledIndicatorInstance">Element that plays the role 'EnabledIndicator'</param>
         /// <returns>E__BusinessObject_Query__EnabledIndicator instance or null.</returns>
 		[DebuggerStepThrough]
-        public static global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject_Query__EnabledIndicator GetLinkToSourceRole(global::SAP.Copernicus.Model.BusinessObject.FINALIZABLE_Indicator enabledIndicatorInstance)
+        public static global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject_Query__EnabledIndicator GetLinkToSourceRole(global::SAP.Copernicus.Model.FINALIZABLE_Indicator enabledIndicatorInstance)
         {
             // This reads from the indicator's end; the indicator has at most one parent query
             // under its ZeroOne role.
@@ -230,7 +230,7 @@ namespace SAP.Copernicus.Model.BusinessObject
         /// <returns>A read-only collection of E__BusinessObject_Query__EnabledIndicator instance with the 
         /// specified roles.</returns>
         [DebuggerStepThrough]
-        public static ReadOnlyCollection<E__BusinessObject_Query__EnabledIndicator> GetLinks(global::SAP.Copernicus.Model.BusinessObject.BusinessObject_Query source, global::SAP.Copernicus.Model.BusinessObject.FINALIZABLE_Indicator target)
+        public static ReadOnlyCollection<E__BusinessObject_Query__EnabledIndicator> GetLinks(global::SAP.Copernicus.Model.BusinessObject.BusinessObject_Query source, global::SAP.Copernicus.Model.FINALIZABLE_Indicator target)
         {
 			// A fresh list is built so that the returned read-only view does not expose the
 			// store's internal link list.
@@ -259,7 +259,7 @@ namespace SAP.Copernicus.Model.BusinessObject
         /// <param name="target">element that plays role EnabledIndicator.</param>
         /// <returns>A E__BusinessObject_Query__EnabledIndicator instance between the specified roles or null.</returns>
 		[DebuggerStepThrough]
-        public static global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject_Query__EnabledIndicator GetLink(global::SAP.Copernicus.Model.BusinessObject.BusinessObject_Query source, global::SAP.Copernicus.Model.BusinessObject.FINALIZABLE_Indicator target)
+        public static global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject_Query__EnabledIndicator GetLink(global::SAP.Copernicus.Model.BusinessObject.BusinessObject_Query source, global::SAP.Copernicus.Model.FINALIZABLE_Indicator target)
         {
             IList<global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject_Query__EnabledIndicator> links = DomainRoleInfo.GetElementLinks<global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject_Query__EnabledIndicator>(source, SourceRoleDomainRoleId);
 			foreach (global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject_Query__EnabledIndicator link in links)

@@ -32,7 +32,7 @@ namespace SAP.Copernicus.Model.BusinessObject {
 		/// null source passes a null partition to the base constructor, so a valid source is
 		/// required.
 		/// </summary>
-		public E__BusinessObject_Query__EnhancedSearchEnabledIndicator(global::SAP.Copernicus.Model.BusinessObject.BusinessObject_Query source, global::SAP.Copernicus.Model.BusinessObject.FINALIZABLE_Indicator target)
+		public E__BusinessObject_Query__EnhancedSearchEnabledIndicator(global::SAP.Copernicus.Model.BusinessObject.BusinessObject_Query source, global::SAP.Copernicus.Model.FINALIZABLE_Indicator target)
 			: 
 				base((source != null) ? source.Partition : null, new RoleAssignment(E__BusinessObject_Query__EnhancedSearchEnabledIndicator.SourceRoleDomainRoleId, source), new RoleAssignment(E__BusinessObject_Query__EnhancedSearchEnabledIndicator.EnhancedSearchEnabledIndicatorDomainRoleId, target))
 		{
@@ -122,7 +122,7 @@ namespace SAP.Copernicus.Model.BusinessObject {
 		/// Gets SourceRole instance referenced by specified linked element
 		/// </summary>
 		[DebuggerStepThrough()]
-		public static global::SAP.Copernicus.Model.BusinessObject.BusinessObject_Query GetSourceRole(global::SAP.Copernicus.Model.BusinessObject.FINALIZABLE_Indicator element)
+		public static global::SAP.Copernicus.Model.BusinessObject.BusinessObject_Query GetSourceRole(global::SAP.Copernicus.Model.FINALIZABLE_Indicator element)
 		{
 			// The indicator plays the EnhancedSearchEnabledIndicator role, so the lookup passes
 			// that role's id, not SourceRoleDomainRoleId. The "as" cast returns null when the
@@ -134,7 +134,7 @@ namespace SAP.Copernicus.Model.BusinessObject {
 		/// Sets SourceRole instance referenced by specified linked element
 		/// </summary>
 		[DebuggerStepThrough()]
-		public static void SetSourceRole(global::SAP.Copernicus.Model.BusinessObject.FINALIZABLE_Indicator element, global::SAP.Copernicus.Model.BusinessObject.BusinessObject_Query newSourceRole)
+		public static void SetSourceRole(global::SAP.Copernicus.Model.FINALIZABLE_Indicator element, global::SAP.Copernicus.Model.BusinessObject.BusinessObject_Query newSourceRole)
 		{
 			// Links the indicator to a new query through the role the indicator plays.
 			// Multiplicity One on both roles means a query has at most one indicator here.
@@ -151,7 +151,7 @@ namespace SAP.Copernicus.Model.BusinessObject {
 		[System.ComponentModel.Browsable(false)]
 		[DomainRole(DomainRoleOrder.Target, PropertyDisplayNameKey="SAP.Copernicus.Model.BusinessObject.E__BusinessObject_Query__EnhancedSearchEnabledIndicator/EnhancedSearchEnabledIndicator.PropertyDisplayName", PropagatesDelete=true, PropagatesCopy=PropagatesCopyOption.PropagateCopyToLinkAndOppositeRolePlayer, Multiplicity=Multiplicity.One, PropertyName="SourceRole")]
 		[DomainObjectId("927cb2e5-2dd8-4340-9fc9-fba8cba91d44")]
-		public virtual global::SAP.Copernicus.Model.BusinessObject.FINALIZABLE_Indicator EnhancedSearchEnabledIndicator
+		public virtual global::SAP.Copernicus.Model.FINALIZABLE_Indicator EnhancedSearchEnabledIndicator
 		{
 			[DebuggerStepThrough()]
 			get
@@ -172,18 +172,18 @@ namespace SAP.Copernicus.Model.BusinessObject {
 		/// Gets EnhancedSearchEnabledIndicator instance referenced by specified linked element
 		/// </summary>
 		[DebuggerStepThrough()]
-		public static global::SAP.Copernicus.Model.BusinessObject.FINALIZABLE_Indicator GetEnhancedSearchEnabledIndicator(global::SAP.Copernicus.Model.BusinessObject.BusinessObject_Query element)
+		public static global::SAP.Copernicus.Model.FINALIZABLE_Indicator GetEnhancedSearchEnabledIndicator(global::SAP.Copernicus.Model.BusinessObject.BusinessObject_Query element)
 		{
 			// The query plays SourceRole, so that role's id is passed. The result is null when the
 			// query has no indicator yet.
-			return DomainRoleInfo.GetLinkedElement(element, SourceRoleDomainRoleId) as global::SAP.Copernicus.Model.BusinessObject.FINALIZABLE_Indicator;
+			return DomainRoleInfo.GetLinkedElement(element, SourceRoleDomainRoleId) as global::SAP.Copernicus.Model.FINALIZABLE_Indicator;
 		}
 		
 		/// <summary>
 		/// Sets EnhancedSearchEnabledIndicator instance referenced by specified linked element
 		/// </summary>
 		[DebuggerStepThrough()]
-		public static void SetEnhancedSearchEnabledIndicator(global::SAP.Copernicus.Model.BusinessObject.BusinessObject_Query element, global::SAP.Copernicus.Model.BusinessObject.FINALIZABLE_Indicator newEnhancedSearchEnabledIndicator)
+		public static void SetEnhancedSearchEnabledIndicator(global::SAP.Copernicus.Model.BusinessObject.BusinessObject_Query element, global::SAP.Copernicus.Model.FINALIZABLE_Indicator newEnhancedSearchEnabledIndicator)
 		{
 			// Sets the query's indicator through the role the query plays.
 			DomainRoleInfo.SetLinkedElement(element, SourceRoleDomainRoleId, newEnhancedSearchEnabledIndicator);
@@ -224,7 +224,7 @@ namespace SAP.Copernicus.Model.BusinessObject {
 		/// or <see langword="null"/> if the relationship instance doesn't exist.
 		/// </returns>	
 		[DebuggerStepThrough()]	
-		public static E__BusinessObject_Query__EnhancedSearchEnabledIndicator GetLinkToSourceRole(global::SAP.Copernicus.Model.BusinessObject.FINALIZABLE_Indicator enhancedSearchEnabledIndicatorInstance)
+		public static E__BusinessObject_Query__EnhancedSearchEnabledIndicator GetLinkToSourceRole(global::SAP.Copernicus.Model.FINALIZABLE_Indicator enhancedSearchEnabledIndicatorInstance)
 		{
 			// The lookup starts from the indicator, so it uses the indicator's own role id.
 			IList<E__BusinessObject_Query__EnhancedSearchEnabledIndicator> links = DomainRoleInfo.GetElementLinks<E__BusinessObject_Query__EnhancedSearchEnabledIndicator>(enhancedSearchEnabledIndicatorInstance, EnhancedSearchEnabledIndicatorDomainRoleId);
@@ -243,7 +243,7 @@ namespace SAP.Copernicus.Model.BusinessObject {
 		/// <returns><see cref="ReadOnlyCollection{T}"/> of instances of <see cref="E__BusinessObject_Query__EnhancedSearchEnabledIndicator"/>.
 		/// </returns>
 		[DebuggerStepThrough()]
-		public static ReadOnlyCollection<E__BusinessObject_Query__EnhancedSearchEnabledIndicator> GetLinks(global::SAP.Copernicus.Model.BusinessObject.BusinessObject_Query source, global::SAP.Copernicus.Model.BusinessObject.FINALIZABLE_Indicator target)
+		public static ReadOnlyCollection<E__BusinessObject_Query__EnhancedSearchEnabledIndicator> GetLinks(global::SAP.Copernicus.Model.BusinessObject.BusinessObject_Query source, global::SAP.Copernicus.Model.FINALIZABLE_Indicator target)
 		{
 			List<E__BusinessObject_Query__EnhancedSearchEnabledIndicator> list = new List<E__BusinessObject_Query__EnhancedSearchEnabledIndicator>();
 			// Only links from this source are scanned, so the cost depends on the source's link
@@ -272,7 +272,7 @@ namespace SAP.Copernicus.Model.BusinessObject {
 		/// or <see langword="null"/> if the relationship instance doesn't exist.
 		/// </returns>
 		[DebuggerStepThrough()]
-		public static E__BusinessObject_Query__EnhancedSearchEnabledIndicator GetLink(global::SAP.Copernicus.Model.BusinessObject.BusinessObject_Query source, global::SAP.Copernicus.Model.BusinessObject.FINALIZABLE_Indicator target)
+		public static E__BusinessObject_Query__EnhancedSearchEnabledIndicator GetLink(global::SAP.Copernicus.Model.BusinessObject.BusinessObject_Query source, global::SAP.Copernicus.Model.FINALIZABLE_Indicator target)
 		{
 			// Same scan as GetLinks, but it stops at the first match. A source with no matching
 			// link gives null.

@@ -40,7 +40,7 @@ namespace SAP.Copernicus.Model.BusinessObject
         /// </summary>
         /// <param name="source">Element that plays the role SourceRole.</param>
         /// <param name="target">Element that plays the role ExtendingBusinessObjectKey.</param>
-		public E__BusinessObject_Query__ExtendingBusinessObjectKey(global::SAP.Copernicus.Model.BusinessObject.BusinessObject_Query source, global::SAP.Copernicus.Model.BusinessObject.MetaObjectKey target)
+		public E__BusinessObject_Query__ExtendingBusinessObjectKey(global::SAP.Copernicus.Model.BusinessObject.BusinessObject_Query source, global::SAP.Copernicus.Model.MetaObjectKey target)
             : base((source != null ? source.Partition : null),
                    new RoleAssignment[] { new RoleAssignment(SourceRoleDomainRoleId, source), new RoleAssignment(ExtendingBusinessObjectKeyDomainRoleId, target) },
                    null)
@@ -120,7 +120,7 @@ namespace SAP.Copernicus.Model.BusinessObject
         /// Gets the 'SourceRole' domain role element of the 'ExtendingBusinessObjectKey' domain role element.
         /// </summary>
 		[DebuggerStepThrough]
-        public static global::SAP.Copernicus.Model.BusinessObject.BusinessObject_Query GetSourceRole(global::SAP.Copernicus.Model.BusinessObject.MetaObjectKey element)
+        public static global::SAP.Copernicus.Model.BusinessObject.BusinessObject_Query GetSourceRole(global::SAP.Copernicus.Model.MetaObjectKey element)
         {
             // The key's own role id is used, because the lookup starts from the key and returns
             // the element on the opposite end.
@@ -131,7 +131,7 @@ namespace SAP.Copernicus.Model.BusinessObject
         /// Sets the SourceRole domain role element of the 'ExtendingBusinessObjectKey' domain role element.
         /// </summary>
 		[DebuggerStepThrough]
-        public static void SetSourceRole(global::SAP.Copernicus.Model.BusinessObject.MetaObjectKey element, global::SAP.Copernicus.Model.BusinessObject.BusinessObject_Query newSourceRole)
+        public static void SetSourceRole(global::SAP.Copernicus.Model.MetaObjectKey element, global::SAP.Copernicus.Model.BusinessObject.BusinessObject_Query newSourceRole)
         {
             // Null detaches the key from its query; since the key role propagates delete, the key
             // is then deleted too.
@@ -146,14 +146,14 @@ namespace SAP.Copernicus.Model.BusinessObject
         [DescriptionResource("SAP.Copernicus.Model.BusinessObject.E__BusinessObject_Query__ExtendingBusinessObjectKey/ExtendingBusinessObjectKey.Description", typeof(MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
         [DisplayNameResource("SAP.Copernicus.Model.BusinessObject.E__BusinessObject_Query__ExtendingBusinessObjectKey/ExtendingBusinessObjectKey.DisplayName", typeof(MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
         [DomainRole(DomainRoleOrder.Target, PropertyName = "SourceRole", PropertyDisplayNameKey = "SAP.Copernicus.Model.BusinessObject.E__BusinessObject_Query__ExtendingBusinessObjectKey/ExtendingBusinessObjectKey.PropertyDisplayName", PropagatesDelete = true, PropagatesCopy = PropagatesCopyOption.PropagateCopyToLinkAndOppositeRolePlayer, Multiplicity = Multiplicity.ZeroOne)]
-        public virtual global::SAP.Copernicus.Model.BusinessObject.MetaObjectKey ExtendingBusinessObjectKey
+        public virtual global::SAP.Copernicus.Model.MetaObjectKey ExtendingBusinessObjectKey
         {
             [DebuggerStepThrough]
             get
             {
                 // Embedding with ZeroOne on both roles means a query owns at most one extension
                 // key, which is deleted and copied with it.
-                return (global::SAP.Copernicus.Model.BusinessObject.MetaObjectKey)DomainRoleInfo.GetRolePlayer(this, ExtendingBusinessObjectKeyDomainRoleId);
+                return (global::SAP.Copernicus.Model.MetaObjectKey)DomainRoleInfo.GetRolePlayer(this, ExtendingBusinessObjectKeyDomainRoleId);
             }
             [DebuggerStepThrough]
             set
@@ -167,17 +167,17 @@ namespace SAP.Copernicus.Model.BusinessObject
         /// Gets the 'ExtendingBusinessObjectKey' domain role element of the 'SourceRole' domain role element.
         /// </summary>
 		[DebuggerStepThrough]
-        public static global::SAP.Copernicus.Model.BusinessObject.MetaObjectKey GetExtendingBusinessObjectKey(global::SAP.Copernicus.Model.BusinessObject.BusinessObject_Query element)
+        public static global::SAP.Copernicus.Model.MetaObjectKey GetExtendingBusinessObjectKey(global::SAP.Copernicus.Model.BusinessObject.BusinessObject_Query element)
         {
             // Yields null when no key is linked or when the linked element is not a MetaObjectKey.
-            return DomainRoleInfo.GetLinkedElement(element, SourceRoleDomainRoleId)as global::SAP.Copernicus.Model.BusinessObject.MetaObjectKey ;
+            return DomainRoleInfo.GetLinkedElement(element, SourceRoleDomainRoleId)as global::SAP.Copernicus.Model.MetaObjectKey ;
         }
 
         /// <summary>
         /// Sets the ExtendingBusinessObjectKey domain role element of the 'SourceRole' domain role element.
         /// </summary>
 		[DebuggerStepThrough]
-        public static void SetExtendingBusinessObjectKey(global::SAP.Copernicus.Model.BusinessObject.BusinessObject_Query element, global::SAP.Copernicus.Model.BusinessObject.MetaObjectKey newExtendingBusinessObjectKey)
+        public static void SetExtendingBusinessObjectKey(global::SAP.Copernicus.Model.BusinessObject.BusinessObject_Query element, global::SAP.Copernicus.Model.MetaObjectKey newExtendingBusinessObjectKey)
         {
             // The query-side role id is passed because the lookup starts at the query; passing
             // null removes the existing key through delete propagation.
@@ -211,7 +211,7 @@ namespace SAP.Copernicus.Model.BusinessObject
         /// <param name="extendingBusinessObjectKeyInstance">Element that plays the role 'ExtendingBusinessObjectKey'</param>
         /// <returns>E__BusinessObject_Query__ExtendingBusinessObjectKey instance or null.</returns>
 		[DebuggerStepThrough]
-        public static global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject_Query__ExtendingBusinessObjectKey GetLinkToSourceRole(global::SAP.Copernicus.Model.BusinessObject.MetaObjectKey extendingBusinessObjectKeyInstance)
+        public static global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject_Query__ExtendingBusinessObjectKey GetLinkToSourceRole(global::SAP.Copernicus.Model.MetaObjectKey extendingBusinessObjectKeyInstance)
         {
             // Starting from the key, this finds the owning query's link, or null if the key is not
             // embedded.
@@ -229,7 +229,7 @@ namespace SAP.Copernicus.Model.BusinessObject
         /// <returns>A read-only collection of E__BusinessObject_Query__ExtendingBusinessObjectKey instance with the 
         /// specified roles.</returns>
         [DebuggerStepThrough]
-        public static ReadOnlyCollection<E__BusinessObject_Query__ExtendingBusinessObjectKey> GetLinks(global::SAP.Copernicus.Model.BusinessObject.BusinessObject_Query source, global::SAP.Copernicus.Model.BusinessObject.MetaObjectKey target)
+        public static ReadOnlyCollection<E__BusinessObject_Query__ExtendingBusinessObjectKey> GetLinks(global::SAP.Copernicus.Model.BusinessObject.BusinessObject_Query source, global::SAP.Copernicus.Model.MetaObjectKey target)
         {
 			// A separate list keeps callers from mutating the store's link collection through the
 			// returned value.
@@ -257,7 +257,7 @@ namespace SAP.Copernicus.Model.BusinessObject
         /// <param name="target">element that plays role ExtendingBusinessObjectKey.</param>
         /// <returns>A E__BusinessObject_Query__ExtendingBusinessObjectKey instance between the specified roles or null.</returns>
 		[DebuggerStepThrough]
-        public static global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject_Query__ExtendingBusinessObjectKey GetLink(global::SAP.Copernicus.Model.BusinessObject.BusinessObject_Query source, global::SAP.Copernicus.Model.BusinessObject.MetaObjectKey target)
+        public static global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject_Query__ExtendingBusinessObjectKey GetLink(global::SAP.Copernicus.Model.BusinessObject.BusinessObject_Query source, global::SAP.Copernicus.Model.MetaObjectKey target)
         {
             IList<global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject_Query__ExtendingBusinessObjectKey> links = DomainRoleInfo.GetElementLinks<global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject_Query__ExtendingBusinessObjectKey>(source, SourceRoleDomainRoleId);
 			foreach (global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject_Query__ExtendingBusinessObjectKey link in links)

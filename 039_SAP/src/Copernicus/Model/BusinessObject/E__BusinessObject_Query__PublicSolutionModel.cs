@@ -29,7 +29,7 @@ namespace SAP.Copernicus.Model.BusinessObject
 		/// </summary>
 		/// <param name="source">Element participating in the SourceRole role.</param>
 		/// <param name="target">Element participating in the PublicSolutionModel role.</param>
-		public E__BusinessObject_Query__PublicSolutionModel(global::SAP.Copernicus.Model.BusinessObject.BusinessObject_Query source, global::SAP.Copernicus.Model.BusinessObject.BusinessObjectQueryPublicSolutionModel target) : 
+		public E__BusinessObject_Query__PublicSolutionModel(global::SAP.Copernicus.Model.BusinessObject.BusinessObject_Query source, global::SAP.Copernicus.Model.BusinessObjectQueryPublicSolutionModel target) : 
 				base((source == null) ? null : source.Partition, new RoleAssignment[] { new RoleAssignment(SourceRoleDomainRoleId, source), new RoleAssignment(PublicSolutionModelDomainRoleId, target) }, null)
 		{
 		}
@@ -133,7 +133,7 @@ namespace SAP.Copernicus.Model.BusinessObject
 		/// Link accessor.
 		/// </summary>
 		[DebuggerStepThrough()]
-		public static global::SAP.Copernicus.Model.BusinessObject.BusinessObject_Query GetSourceRole(global::SAP.Copernicus.Model.BusinessObject.BusinessObjectQueryPublicSolutionModel element)
+		public static global::SAP.Copernicus.Model.BusinessObject.BusinessObject_Query GetSourceRole(global::SAP.Copernicus.Model.BusinessObjectQueryPublicSolutionModel element)
 		{
 			// Navigates from the solution model by its own role id and returns the query that
 			// embeds it, or null if it is unparented.
@@ -143,7 +143,7 @@ namespace SAP.Copernicus.Model.BusinessObject
 		/// Link accessor.
 		/// </summary>
 		[DebuggerStepThrough()]
-		public static void SetSourceRole(global::SAP.Copernicus.Model.BusinessObject.BusinessObjectQueryPublicSolutionModel element, global::SAP.Copernicus.Model.BusinessObject.BusinessObject_Query newSourceRole)
+		public static void SetSourceRole(global::SAP.Copernicus.Model.BusinessObjectQueryPublicSolutionModel element, global::SAP.Copernicus.Model.BusinessObject.BusinessObject_Query newSourceRole)
 		{
 			// Null detaches the model from its query; delete propagation then applies from the
 			// query side only.
@@ -161,7 +161,7 @@ namespace SAP.Copernicus.Model.BusinessObject
 		[DescriptionResource("SAP.Copernicus.Model.BusinessObject.E__BusinessObject_Query__PublicSolutionModel/PublicSolutionModel.Description", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
 		[DisplayNameResource("SAP.Copernicus.Model.BusinessObject.E__BusinessObject_Query__PublicSolutionModel/PublicSolutionModel.DisplayName", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
 		[DomainObjectId("5e21fe1a-c0fc-4618-ba8d-d8f36c75d705")]
-		public virtual global::SAP.Copernicus.Model.BusinessObject.BusinessObjectQueryPublicSolutionModel PublicSolutionModel
+		public virtual global::SAP.Copernicus.Model.BusinessObjectQueryPublicSolutionModel PublicSolutionModel
 		{
 			// The embedded child end: copying the query copies the link and this model, and
 			// deleting the query deletes it.
@@ -169,7 +169,7 @@ namespace SAP.Copernicus.Model.BusinessObject
 			get
 			{
 				// Null until a solution model has been attached.
-				return ((global::SAP.Copernicus.Model.BusinessObject.BusinessObjectQueryPublicSolutionModel)(DomainRoleInfo.GetRolePlayer(this, global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject_Query__PublicSolutionModel.PublicSolutionModelDomainRoleId)));
+				return ((global::SAP.Copernicus.Model.BusinessObjectQueryPublicSolutionModel)(DomainRoleInfo.GetRolePlayer(this, global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject_Query__PublicSolutionModel.PublicSolutionModelDomainRoleId)));
 			}
 			[DebuggerStepThrough()]
 			set
@@ -183,17 +183,17 @@ namespace SAP.Copernicus.Model.BusinessObject
 		/// Link accessor.
 		/// </summary>
 		[DebuggerStepThrough()]
-		public static global::SAP.Copernicus.Model.BusinessObject.BusinessObjectQueryPublicSolutionModel GetPublicSolutionModel(global::SAP.Copernicus.Model.BusinessObject.BusinessObject_Query element)
+		public static global::SAP.Copernicus.Model.BusinessObjectQueryPublicSolutionModel GetPublicSolutionModel(global::SAP.Copernicus.Model.BusinessObject.BusinessObject_Query element)
 		{
 			// Looks up by the source role id from the query, yielding its single public solution
 			// model, or null when none is attached.
-			return DomainRoleInfo.GetLinkedElement(element, global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject_Query__PublicSolutionModel.SourceRoleDomainRoleId) as global::SAP.Copernicus.Model.BusinessObject.BusinessObjectQueryPublicSolutionModel;
+			return DomainRoleInfo.GetLinkedElement(element, global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject_Query__PublicSolutionModel.SourceRoleDomainRoleId) as global::SAP.Copernicus.Model.BusinessObjectQueryPublicSolutionModel;
 		}
 		/// <summary>
 		/// Link accessor.
 		/// </summary>
 		[DebuggerStepThrough()]
-		public static void SetPublicSolutionModel(global::SAP.Copernicus.Model.BusinessObject.BusinessObject_Query element, global::SAP.Copernicus.Model.BusinessObject.BusinessObjectQueryPublicSolutionModel newPublicSolutionModel)
+		public static void SetPublicSolutionModel(global::SAP.Copernicus.Model.BusinessObject.BusinessObject_Query element, global::SAP.Copernicus.Model.BusinessObjectQueryPublicSolutionModel newPublicSolutionModel)
 		{
 			// Replaces any existing link, so the query keeps at most one public solution model.
 			DomainRoleInfo.SetLinkedElement(element, global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject_Query__PublicSolutionModel.SourceRoleDomainRoleId, newPublicSolutionModel);
@@ -218,7 +218,7 @@ namespace SAP.Copernicus.Model.BusinessObject
 		/// Relationship accessor to the source role instance.
 		/// </summary>
 		[DebuggerStepThrough()]
-		public static global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject_Query__PublicSolutionModel GetLinkToSourceRole(global::SAP.Copernicus.Model.BusinessObject.BusinessObjectQueryPublicSolutionModel publicSolutionModelInstance)
+		public static global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject_Query__PublicSolutionModel GetLinkToSourceRole(global::SAP.Copernicus.Model.BusinessObjectQueryPublicSolutionModel publicSolutionModelInstance)
 		{
 			// Links in which this model plays the target role.
 			IList<global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject_Query__PublicSolutionModel> links = DomainRoleInfo.GetElementLinks<E__BusinessObject_Query__PublicSolutionModel>(publicSolutionModelInstance, global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject_Query__PublicSolutionModel.PublicSolutionModelDomainRoleId);
@@ -234,7 +234,7 @@ namespace SAP.Copernicus.Model.BusinessObject
 		/// Get instances of E__BusinessObject_Query__PublicSolutionModel relationship from particular element in the 'SourceRole' direction.
 		/// </summary>
 		[DebuggerStepThrough()]
-		public static ReadOnlyCollection<global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject_Query__PublicSolutionModel> GetLinks(global::SAP.Copernicus.Model.BusinessObject.BusinessObject_Query source, global::SAP.Copernicus.Model.BusinessObject.BusinessObjectQueryPublicSolutionModel target)
+		public static ReadOnlyCollection<global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject_Query__PublicSolutionModel> GetLinks(global::SAP.Copernicus.Model.BusinessObject.BusinessObject_Query source, global::SAP.Copernicus.Model.BusinessObjectQueryPublicSolutionModel target)
 		{
 			List<global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject_Query__PublicSolutionModel> selectedLinks = new List<global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject_Query__PublicSolutionModel>();
 			// Only links owned by this query are examined; a target attached to another query
@@ -256,7 +256,7 @@ namespace SAP.Copernicus.Model.BusinessObject
 		/// Get instance of E__BusinessObject_Query__PublicSolutionModel relationship from particular element in the 'SourceRole' direction.
 		/// </summary>
 		[DebuggerStepThrough()]
-		public static global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject_Query__PublicSolutionModel GetLink(global::SAP.Copernicus.Model.BusinessObject.BusinessObject_Query source, global::SAP.Copernicus.Model.BusinessObject.BusinessObjectQueryPublicSolutionModel target)
+		public static global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject_Query__PublicSolutionModel GetLink(global::SAP.Copernicus.Model.BusinessObject.BusinessObject_Query source, global::SAP.Copernicus.Model.BusinessObjectQueryPublicSolutionModel target)
 		{
 			IList<global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject_Query__PublicSolutionModel> availableLinks = DomainRoleInfo.GetElementLinks<E__BusinessObject_Query__PublicSolutionModel>(source, global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject_Query__PublicSolutionModel.SourceRoleDomainRoleId);
 			foreach (global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject_Query__PublicSolutionModel current in availableLinks)

@@ -29,7 +29,7 @@ namespace SAP.Copernicus.Model.BusinessObject
 		/// </summary>
 		/// <param name="source">Element participating in the SourceRole role.</param>
 		/// <param name="target">Element participating in the UITextKey role.</param>
-		public E__BusinessObject_Query__UITextKey(global::SAP.Copernicus.Model.BusinessObject.BusinessObject_Query source, global::SAP.Copernicus.Model.BusinessObject.MetaObjectKey target) : 
+		public E__BusinessObject_Query__UITextKey(global::SAP.Copernicus.Model.BusinessObject.BusinessObject_Query source, global::SAP.Copernicus.Model.MetaObjectKey target) : 
 				base((source == null) ? null : source.Partition, new RoleAssignment[] { new RoleAssignment(SourceRoleDomainRoleId, source), new RoleAssignment(UITextKeyDomainRoleId, target) }, null)
 		{
 		}
@@ -136,7 +136,7 @@ namespace SAP.Copernicus.Model.BusinessObject
 		/// Link accessor.
 		/// </summary>
 		[DebuggerStepThrough()]
-		public static global::SAP.Copernicus.Model.BusinessObject.BusinessObject_Query GetSourceRole(global::SAP.Copernicus.Model.BusinessObject.MetaObjectKey element)
+		public static global::SAP.Copernicus.Model.BusinessObject.BusinessObject_Query GetSourceRole(global::SAP.Copernicus.Model.MetaObjectKey element)
 		{
 			// Navigates from the key side by the UITextKey role id, so it yields the owning query;
 			// the "as" cast gives null when the key is not embedded under any query.
@@ -146,7 +146,7 @@ namespace SAP.Copernicus.Model.BusinessObject
 		/// Link accessor.
 		/// </summary>
 		[DebuggerStepThrough()]
-		public static void SetSourceRole(global::SAP.Copernicus.Model.BusinessObject.MetaObjectKey element, global::SAP.Copernicus.Model.BusinessObject.BusinessObject_Query newSourceRole)
+		public static void SetSourceRole(global::SAP.Copernicus.Model.MetaObjectKey element, global::SAP.Copernicus.Model.BusinessObject.BusinessObject_Query newSourceRole)
 		{
 			// Passing null removes the link, and because the key role propagates delete, the
 			// embedding rules decide what happens to the orphaned key.
@@ -164,7 +164,7 @@ namespace SAP.Copernicus.Model.BusinessObject
 		[DescriptionResource("SAP.Copernicus.Model.BusinessObject.E__BusinessObject_Query__UITextKey/UITextKey.Description", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
 		[DisplayNameResource("SAP.Copernicus.Model.BusinessObject.E__BusinessObject_Query__UITextKey/UITextKey.DisplayName", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
 		[DomainObjectId("df85a8a1-0b7e-4ea5-a19c-cc10c6ccf6bd")]
-		public virtual global::SAP.Copernicus.Model.BusinessObject.MetaObjectKey UITextKey
+		public virtual global::SAP.Copernicus.Model.MetaObjectKey UITextKey
 		{
 			// The embedded child end: copying the query copies this link and the key, and deleting
 			// the query deletes the key, as the role attribute declares.
@@ -172,7 +172,7 @@ namespace SAP.Copernicus.Model.BusinessObject
 			get
 			{
 				// Null until a key has been assigned to this link.
-				return ((global::SAP.Copernicus.Model.BusinessObject.MetaObjectKey)(DomainRoleInfo.GetRolePlayer(this, global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject_Query__UITextKey.UITextKeyDomainRoleId)));
+				return ((global::SAP.Copernicus.Model.MetaObjectKey)(DomainRoleInfo.GetRolePlayer(this, global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject_Query__UITextKey.UITextKeyDomainRoleId)));
 			}
 			[DebuggerStepThrough()]
 			set
@@ -186,17 +186,17 @@ namespace SAP.Copernicus.Model.BusinessObject
 		/// Link accessor.
 		/// </summary>
 		[DebuggerStepThrough()]
-		public static global::SAP.Copernicus.Model.BusinessObject.MetaObjectKey GetUITextKey(global::SAP.Copernicus.Model.BusinessObject.BusinessObject_Query element)
+		public static global::SAP.Copernicus.Model.MetaObjectKey GetUITextKey(global::SAP.Copernicus.Model.BusinessObject.BusinessObject_Query element)
 		{
 			// Looks up from the query by the source role id, so it yields the key; with
 			// multiplicity one there is at most one, and null means no key is set.
-			return DomainRoleInfo.GetLinkedElement(element, global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject_Query__UITextKey.SourceRoleDomainRoleId) as global::SAP.Copernicus.Model.BusinessObject.MetaObjectKey;
+			return DomainRoleInfo.GetLinkedElement(element, global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject_Query__UITextKey.SourceRoleDomainRoleId) as global::SAP.Copernicus.Model.MetaObjectKey;
 		}
 		/// <summary>
 		/// Link accessor.
 		/// </summary>
 		[DebuggerStepThrough()]
-		public static void SetUITextKey(global::SAP.Copernicus.Model.BusinessObject.BusinessObject_Query element, global::SAP.Copernicus.Model.BusinessObject.MetaObjectKey newUITextKey)
+		public static void SetUITextKey(global::SAP.Copernicus.Model.BusinessObject.BusinessObject_Query element, global::SAP.Copernicus.Model.MetaObjectKey newUITextKey)
 		{
 			// Any existing link from this query is replaced, so a query never ends up with two
 			// keys through this call.
@@ -222,7 +222,7 @@ namespace SAP.Copernicus.Model.BusinessObject
 		/// Relationship accessor to the source role instance.
 		/// </summary>
 		[DebuggerStepThrough()]
-		public static global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject_Query__UITextKey GetLinkToSourceRole(global::SAP.Copernicus.Model.BusinessObject.MetaObjectKey uITextKeyInstance)
+		public static global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject_Query__UITextKey GetLinkToSourceRole(global::SAP.Copernicus.Model.MetaObjectKey uITextKeyInstance)
 		{
 			// Every link in which the key plays the target role.
 			IList<global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject_Query__UITextKey> links = DomainRoleInfo.GetElementLinks<E__BusinessObject_Query__UITextKey>(uITextKeyInstance, global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject_Query__UITextKey.UITextKeyDomainRoleId);
@@ -238,7 +238,7 @@ namespace SAP.Copernicus.Model.BusinessObject
 		/// Get instances of E__BusinessObject_Query__UITextKey relationship from particular element in the 'SourceRole' direction.
 		/// </summary>
 		[DebuggerStepThrough()]
-		public static ReadOnlyCollection<global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject_Query__UITextKey> GetLinks(global::SAP.Copernicus.Model.BusinessObject.BusinessObject_Query source, global::SAP.Copernicus.Model.BusinessObject.MetaObjectKey target)
+		public static ReadOnlyCollection<global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject_Query__UITextKey> GetLinks(global::SAP.Copernicus.Model.BusinessObject.BusinessObject_Query source, global::SAP.Copernicus.Model.MetaObjectKey target)
 		{
 			List<global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject_Query__UITextKey> selectedLinks = new List<global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject_Query__UITextKey>();
 			// Filtering starts from the query's links only; a target that is linked to some other
@@ -261,7 +261,7 @@ namespace SAP.Copernicus.Model.BusinessObject
 		/// Get instance of E__BusinessObject_Query__UITextKey relationship from particular element in the 'SourceRole' direction.
 		/// </summary>
 		[DebuggerStepThrough()]
-		public static global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject_Query__UITextKey GetLink(global::SAP.Copernicus.Model.BusinessObject.BusinessObject_Query source, global::SAP.Copernicus.Model.BusinessObject.MetaObjectKey target)
+		public static global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject_Query__UITextKey GetLink(global::SAP.Copernicus.Model.BusinessObject.BusinessObject_Query source, global::SAP.Copernicus.Model.MetaObjectKey target)
 		{
 			IList<global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject_Query__UITextKey> availableLinks = DomainRoleInfo.GetElementLinks<E__BusinessObject_Query__UITextKey>(source, global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject_Query__UITextKey.SourceRoleDomainRoleId);
 			foreach (global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject_Query__UITextKey current in availableLinks)

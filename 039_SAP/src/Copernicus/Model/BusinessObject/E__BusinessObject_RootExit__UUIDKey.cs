@@ -32,7 +32,7 @@ namespace SAP.Copernicus.Model.BusinessObject
 		/// constructors, and value initialization is handled by the class constructor and the relationship constructor
 		/// if the class is an embedding relationship.
 		/// </summary>
-		public E__BusinessObject_RootExit__UUIDKey(global::SAP.Copernicus.Model.BusinessObject.BusinessObject_RootExit source, global::SAP.Copernicus.Model.BusinessObject.MetaObjectUUIDKey target) : 
+		public E__BusinessObject_RootExit__UUIDKey(global::SAP.Copernicus.Model.BusinessObject.BusinessObject_RootExit source, global::SAP.Copernicus.Model.MetaObjectUUIDKey target) : 
 				base((source == null) ? ( Partition ) null : source.Partition, new RoleAssignment[] { new RoleAssignment(E__BusinessObject_RootExit__UUIDKey.SourceRoleDomainRoleId, source), new RoleAssignment(E__BusinessObject_RootExit__UUIDKey.UUIDKeyDomainRoleId, target) }, null)
 		{
 		}
@@ -113,7 +113,7 @@ namespace SAP.Copernicus.Model.BusinessObject
 		/// Gets the BusinessObject_RootExit linked to the specified MetaObjectUUIDKey instance.
 		/// </summary>
 		[global::System.Diagnostics.DebuggerStepThrough]
-		public static global::SAP.Copernicus.Model.BusinessObject.BusinessObject_RootExit GetSourceRole(global::SAP.Copernicus.Model.BusinessObject.MetaObjectUUIDKey element)
+		public static global::SAP.Copernicus.Model.BusinessObject.BusinessObject_RootExit GetSourceRole(global::SAP.Copernicus.Model.MetaObjectUUIDKey element)
 		{
 			// The role id passed here is the key's own role, UUIDKeyDomainRoleId, because the
 			// lookup starts from the key and walks to the opposite player. The result is null when
@@ -125,7 +125,7 @@ namespace SAP.Copernicus.Model.BusinessObject
 		/// Sets the BusinessObject_RootExit linked to the specified MetaObjectUUIDKey instance.
 		/// </summary>
 		[global::System.Diagnostics.DebuggerStepThrough]
-		public static void SetSourceRole(global::SAP.Copernicus.Model.BusinessObject.MetaObjectUUIDKey element, global::SAP.Copernicus.Model.BusinessObject.BusinessObject_RootExit newSourceRole)
+		public static void SetSourceRole(global::SAP.Copernicus.Model.MetaObjectUUIDKey element, global::SAP.Copernicus.Model.BusinessObject.BusinessObject_RootExit newSourceRole)
 		{
 			// Passing null for newSourceRole removes the link. Because this relationship embeds
 			// and PropagatesDelete is set on the key role, removing it this way detaches the key
@@ -144,7 +144,7 @@ namespace SAP.Copernicus.Model.BusinessObject
 		[DisplayNameResource("SAP.Copernicus.Model.BusinessObject.E__BusinessObject_RootExit__UUIDKey/UUIDKey.DisplayName", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
 		[DescriptionResource("SAP.Copernicus.Model.BusinessObject.E__BusinessObject_RootExit__UUIDKey/UUIDKey.Description", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
 		[DomainRole(DomainRoleOrder.Target, PropertyName="SourceRole", PropertyDisplayNameKey="SAP.Copernicus.Model.BusinessObject.E__BusinessObject_RootExit__UUIDKey/UUIDKey.PropertyDisplayName", PropagatesDelete=true, PropagatesCopy=PropagatesCopyOption.PropagateCopyToLinkAndOppositeRolePlayer, Multiplicity=Multiplicity.ZeroOne)]
-		public virtual global::SAP.Copernicus.Model.BusinessObject.MetaObjectUUIDKey UUIDKey
+		public virtual global::SAP.Copernicus.Model.MetaObjectUUIDKey UUIDKey
 		{
 			// Stays Browsable(false) so the owned key is not shown as an editable property of the
 			// link in the designer grid.
@@ -176,7 +176,7 @@ namespace SAP.Copernicus.Model.BusinessObject
 		/// Gets the MetaObjectUUIDKey linked to the specified BusinessObject_RootExit source.
 		/// </summary>
 		[global::System.Diagnostics.DebuggerStepThrough]
-		public static global::SAP.Copernicus.Model.BusinessObject.MetaObjectUUIDKey GetUUIDKey(global::SAP.Copernicus.Model.BusinessObject.BusinessObject_RootExit element)
+		public static global::SAP.Copernicus.Model.MetaObjectUUIDKey GetUUIDKey(global::SAP.Copernicus.Model.BusinessObject.BusinessObject_RootExit element)
 		{
 			// Starts from the root exit, so it passes the source role id. It returns null when no
 			// key is embedded, which ZeroOne multiplicity allows.
@@ -187,7 +187,7 @@ namespace SAP.Copernicus.Model.BusinessObject
 		/// Sets the MetaObjectUUIDKey linked to the specified BusinessObject_RootExit source.
 		/// </summary>
 		[global::System.Diagnostics.DebuggerStepThrough]
-		public static void SetUUIDKey(global::SAP.Copernicus.Model.BusinessObject.BusinessObject_RootExit element, global::SAP.Copernicus.Model.BusinessObject.MetaObjectUUIDKey newUUIDKey)
+		public static void SetUUIDKey(global::SAP.Copernicus.Model.BusinessObject.BusinessObject_RootExit element, global::SAP.Copernicus.Model.MetaObjectUUIDKey newUUIDKey)
 		{
 			// Replaces any existing key link for this root exit. Passing null clears it, and the
 			// key that was embedded before is deleted with its link because delete propagates to
@@ -219,7 +219,7 @@ namespace SAP.Copernicus.Model.BusinessObject
 		/// If more than one E__BusinessObject_RootExit__UUIDKey link exists to the same instance, only the first element found is returned.
 		/// </summary>
 		[global::System.Diagnostics.DebuggerStepThrough]
-		public static E__BusinessObject_RootExit__UUIDKey GetLinkToSourceRole(global::SAP.Copernicus.Model.BusinessObject.MetaObjectUUIDKey uUIDKeyInstance)
+		public static E__BusinessObject_RootExit__UUIDKey GetLinkToSourceRole(global::SAP.Copernicus.Model.MetaObjectUUIDKey uUIDKeyInstance)
 		{
 			// Queries from the key's side, so the key role id is used. The key's ZeroOne side
 			// means at most one owner is expected.
@@ -232,7 +232,7 @@ namespace SAP.Copernicus.Model.BusinessObject
 		/// Gets E__BusinessObject_RootExit__UUIDKey links for the source BusinessObject_RootExit instance and target MetaObjectUUIDKey instance.
 		/// </summary>
 		[global::System.Diagnostics.DebuggerStepThrough]
-		public static global::System.Collections.ObjectModel.ReadOnlyCollection<E__BusinessObject_RootExit__UUIDKey> GetLinks(global::SAP.Copernicus.Model.BusinessObject.BusinessObject_RootExit source, global::SAP.Copernicus.Model.BusinessObject.MetaObjectUUIDKey target)
+		public static global::System.Collections.ObjectModel.ReadOnlyCollection<E__BusinessObject_RootExit__UUIDKey> GetLinks(global::SAP.Copernicus.Model.BusinessObject.BusinessObject_RootExit source, global::SAP.Copernicus.Model.MetaObjectUUIDKey target)
 		{
 			List<E__BusinessObject_RootExit__UUIDKey> links = new List<E__BusinessObject_RootExit__UUIDKey>();
 			// Only the source's links are enumerated, so the cost grows with that root exit's
@@ -256,7 +256,7 @@ namespace SAP.Copernicus.Model.BusinessObject
 		/// If more than one E__BusinessObject_RootExit__UUIDKey link exists between the two instances, only the first element found is returned.
 		/// </summary>
 		[global::System.Diagnostics.DebuggerStepThrough]
-		public static E__BusinessObject_RootExit__UUIDKey GetLink(global::SAP.Copernicus.Model.BusinessObject.BusinessObject_RootExit source, global::SAP.Copernicus.Model.BusinessObject.MetaObjectUUIDKey target)
+		public static E__BusinessObject_RootExit__UUIDKey GetLink(global::SAP.Copernicus.Model.BusinessObject.BusinessObject_RootExit source, global::SAP.Copernicus.Model.MetaObjectUUIDKey target)
 		{
 			// Same scan as GetLinks but stops at the first match. Order follows the store's link
 			// order for the source.

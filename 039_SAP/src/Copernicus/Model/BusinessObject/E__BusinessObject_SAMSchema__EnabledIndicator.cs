@@ -53,7 +53,7 @@ namespace SAP.Copernicus.Model.BusinessObject
 		/// Gets the element that plays 'SourceRole' for the given 'EnabledIndicator'.
 		/// </summary>
 		[global::System.Diagnostics.DebuggerStepThrough]
-		public static BusinessObject_SAMSchema GetSourceRole(global::SAP.Copernicus.Model.BusinessObject.FINALIZABLE_Indicator element)
+		public static BusinessObject_SAMSchema GetSourceRole(global::SAP.Copernicus.Model.FINALIZABLE_Indicator element)
 		{
 			// Navigates from the indicator's side, so it passes the indicator's own role id rather
 			// than SourceRoleDomainRoleId. Swapping the two ids would walk the wrong end. The 'as'
@@ -65,7 +65,7 @@ namespace SAP.Copernicus.Model.BusinessObject
 		/// Associate element with an instance of 'EnabledIndicator'
 		/// </summary>
 		[global::System.Diagnostics.DebuggerStepThrough]
-		public static void SetSourceRole(global::SAP.Copernicus.Model.BusinessObject.FINALIZABLE_Indicator element, BusinessObject_SAMSchema newSourceRole)
+		public static void SetSourceRole(global::SAP.Copernicus.Model.FINALIZABLE_Indicator element, BusinessObject_SAMSchema newSourceRole)
 		{
 			// Keyed on the indicator's role, so this changes which schema owns the indicator.
 			// Passing null for newSourceRole removes the link.
@@ -86,7 +86,7 @@ namespace SAP.Copernicus.Model.BusinessObject
 		[DescriptionResource("SAP.Copernicus.Model.BusinessObject.E__BusinessObject_SAMSchema__EnabledIndicator/EnabledIndicator.Description", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
 		[Browsable(false)]
 		[DomainObjectId("8082839d-e069-438c-88e8-48087eaf8083")]
-		public virtual global::SAP.Copernicus.Model.BusinessObject.FINALIZABLE_Indicator EnabledIndicator
+		public virtual global::SAP.Copernicus.Model.FINALIZABLE_Indicator EnabledIndicator
 		{
 			[global::System.Diagnostics.DebuggerStepThrough]
 			get
@@ -107,7 +107,7 @@ namespace SAP.Copernicus.Model.BusinessObject
 		/// Gets the element that plays 'EnabledIndicator' for the given 'SourceRole'.
 		/// </summary>
 		[global::System.Diagnostics.DebuggerStepThrough]
-		public static global::SAP.Copernicus.Model.BusinessObject.FINALIZABLE_Indicator GetEnabledIndicator(global::SAP.Copernicus.Model.BusinessObject.BusinessObject_SAMSchema element)
+		public static global::SAP.Copernicus.Model.FINALIZABLE_Indicator GetEnabledIndicator(global::SAP.Copernicus.Model.BusinessObject.BusinessObject_SAMSchema element)
 		{
 			// Starts at the schema, so it keys on SourceRoleDomainRoleId, the role the schema
 			// itself plays. It returns null when the schema has no indicator.
@@ -118,7 +118,7 @@ namespace SAP.Copernicus.Model.BusinessObject
 		/// Associate element with an instance of 'SourceRole'
 		/// </summary>
 		[global::System.Diagnostics.DebuggerStepThrough]
-		public static void SetEnabledIndicator(global::SAP.Copernicus.Model.BusinessObject.BusinessObject_SAMSchema element, global::SAP.Copernicus.Model.BusinessObject.FINALIZABLE_Indicator newEnabledIndicator)
+		public static void SetEnabledIndicator(global::SAP.Copernicus.Model.BusinessObject.BusinessObject_SAMSchema element, global::SAP.Copernicus.Model.FINALIZABLE_Indicator newEnabledIndicator)
 		{
 			// Sets or replaces the schema's single indicator through the schema's role. A null
 			// newEnabledIndicator removes the link.
@@ -154,7 +154,7 @@ namespace SAP.Copernicus.Model.BusinessObject
 		/// Link query accessor for role 'EnabledIndicator'
 		/// </summary>
 		[global::System.Diagnostics.DebuggerStepThrough]
-		public static global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject_SAMSchema__EnabledIndicator GetLinkToSourceRole(global::SAP.Copernicus.Model.BusinessObject.FINALIZABLE_Indicator enabledIndicatorInstance)
+		public static global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject_SAMSchema__EnabledIndicator GetLinkToSourceRole(global::SAP.Copernicus.Model.FINALIZABLE_Indicator enabledIndicatorInstance)
 		{
 			// Starts from the indicator end, so it keys on EnabledIndicatorDomainRoleId.
 			System.Collections.Generic.IList<global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject_SAMSchema__EnabledIndicator> linksToElement = global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetElementLinks<global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject_SAMSchema__EnabledIndicator>(enabledIndicatorInstance, global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject_SAMSchema__EnabledIndicator.EnabledIndicatorDomainRoleId);
@@ -173,7 +173,7 @@ namespace SAP.Copernicus.Model.BusinessObject
 		/// Get all links between a specified element pair.
 		/// </summary>
 		[global::System.Diagnostics.DebuggerStepThrough]
-		public static global::System.Collections.ObjectModel.ReadOnlyCollection<global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject_SAMSchema__EnabledIndicator> GetLinks(global::SAP.Copernicus.Model.BusinessObject.BusinessObject_SAMSchema source, global::SAP.Copernicus.Model.BusinessObject.FINALIZABLE_Indicator target)
+		public static global::System.Collections.ObjectModel.ReadOnlyCollection<global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject_SAMSchema__EnabledIndicator> GetLinks(global::SAP.Copernicus.Model.BusinessObject.BusinessObject_SAMSchema source, global::SAP.Copernicus.Model.FINALIZABLE_Indicator target)
 		{
 			System.Collections.Generic.List<E__BusinessObject_SAMSchema__EnabledIndicator> links = new System.Collections.Generic.List<E__BusinessObject_SAMSchema__EnabledIndicator>();
 			// Only links reachable from the source are scanned, then filtered by target. This is
@@ -194,7 +194,7 @@ namespace SAP.Copernicus.Model.BusinessObject
 		/// Get a single link, for a single-instance link.
 		/// </summary>
 		[global::System.Diagnostics.DebuggerStepThrough]
-		public static E__BusinessObject_SAMSchema__EnabledIndicator GetLink(global::SAP.Copernicus.Model.BusinessObject.BusinessObject_SAMSchema source, global::SAP.Copernicus.Model.BusinessObject.FINALIZABLE_Indicator target)
+		public static E__BusinessObject_SAMSchema__EnabledIndicator GetLink(global::SAP.Copernicus.Model.BusinessObject.BusinessObject_SAMSchema source, global::SAP.Copernicus.Model.FINALIZABLE_Indicator target)
 		{
 			// Like GetLinks but stops at the first match. It returns null both when nothing is
 			// linked and when the linked indicator is a different one.
@@ -211,7 +211,7 @@ namespace SAP.Copernicus.Model.BusinessObject
 		/// <summary>
 		/// Constructor for link
 		/// </summary>
-		public E__BusinessObject_SAMSchema__EnabledIndicator(global::SAP.Copernicus.Model.BusinessObject.BusinessObject_SAMSchema source, global::SAP.Copernicus.Model.BusinessObject.FINALIZABLE_Indicator target)
+		public E__BusinessObject_SAMSchema__EnabledIndicator(global::SAP.Copernicus.Model.BusinessObject.BusinessObject_SAMSchema source, global::SAP.Copernicus.Model.FINALIZABLE_Indicator target)
 			: 
 			base(source != null ? source.Partition : null, new global::Microsoft.VisualStudio.Modeling.RoleAssignment[] { new global::Microsoft.VisualStudio.Modeling.RoleAssignment(global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject_SAMSchema__EnabledIndicator.SourceRoleDomainRoleId, source), new global::Microsoft.VisualStudio.Modeling.RoleAssignment(global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject_SAMSchema__EnabledIndicator.EnabledIndicatorDomainRoleId, target) }, null)
 		{

@@ -82,7 +82,7 @@ namespace SAP.Copernicus.Model.BusinessObject
 		[DisplayNameResource("SAP.Copernicus.Model.BusinessObject.E__BusinessObject_SAMSchema__SubNodeExist/SubNodeExist.DisplayName", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
 		[DescriptionResource("SAP.Copernicus.Model.BusinessObject.E__BusinessObject_SAMSchema__SubNodeExist/SubNodeExist.Description", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
 		[Browsable(false)]
-		public virtual global::SAP.Copernicus.Model.BusinessObject.BusinessObjectSAMSchemaSubNodeExist SubNodeExist
+		public virtual global::SAP.Copernicus.Model.BusinessObjectSAMSchemaSubNodeExist SubNodeExist
 		{
 			[global::System.Diagnostics.DebuggerStepThrough]
 			get
@@ -103,7 +103,7 @@ namespace SAP.Copernicus.Model.BusinessObject
 		/// Gets the element that plays 'SubNodeExist' for the given 'SourceRole'.
 		/// </summary>
 		[global::System.Diagnostics.DebuggerStepThrough]
-		public static global::SAP.Copernicus.Model.BusinessObject.BusinessObjectSAMSchemaSubNodeExist GetSubNodeExist(global::SAP.Copernicus.Model.BusinessObject.BusinessObject_SAMSchema element)
+		public static global::SAP.Copernicus.Model.BusinessObjectSAMSchemaSubNodeExist GetSubNodeExist(global::SAP.Copernicus.Model.BusinessObject.BusinessObject_SAMSchema element)
 		{
 			// Starts at the schema and uses SourceRoleDomainRoleId. It returns null when the
 			// schema has no marker.
@@ -114,7 +114,7 @@ namespace SAP.Copernicus.Model.BusinessObject
 		/// Associate element with an instance of 'SourceRole'
 		/// </summary>
 		[global::System.Diagnostics.DebuggerStepThrough]
-		public static void SetSubNodeExist(global::SAP.Copernicus.Model.BusinessObject.BusinessObject_SAMSchema element, global::SAP.Copernicus.Model.BusinessObject.BusinessObjectSAMSchemaSubNodeExist newSubNodeExist)
+		public static void SetSubNodeExist(global::SAP.Copernicus.Model.BusinessObject.BusinessObject_SAMSchema element, global::SAP.Copernicus.Model.BusinessObjectSAMSchemaSubNodeExist newSubNodeExist)
 		{
 			// Sets or replaces the schema's single marker. Passing null removes the link.
 			global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.SetLinkedElement(element, global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject_SAMSchema__SubNodeExist.SourceRoleDomainRoleId, newSubNodeExist);
@@ -148,7 +148,7 @@ namespace SAP.Copernicus.Model.BusinessObject
 		/// Link query accessor for role 'SubNodeExist'
 		/// </summary>
 		[global::System.Diagnostics.DebuggerStepThrough]
-		public static global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject_SAMSchema__SubNodeExist GetLinkToSourceRole(global::SAP.Copernicus.Model.BusinessObject.BusinessObjectSAMSchemaSubNodeExist subNodeExistInstance)
+		public static global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject_SAMSchema__SubNodeExist GetLinkToSourceRole(global::SAP.Copernicus.Model.BusinessObjectSAMSchemaSubNodeExist subNodeExistInstance)
 		{
 			// Keyed on the marker's role, because navigation starts from the marker.
 			System.Collections.Generic.IList<global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject_SAMSchema__SubNodeExist> linksToElement = global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetElementLinks<global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject_SAMSchema__SubNodeExist>(subNodeExistInstance, global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject_SAMSchema__SubNodeExist.SubNodeExistDomainRoleId);
@@ -166,7 +166,7 @@ namespace SAP.Copernicus.Model.BusinessObject
 		/// Get all links between a specified element pair.
 		/// </summary>
 		[global::System.Diagnostics.DebuggerStepThrough]
-		public static global::System.Collections.ObjectModel.ReadOnlyCollection<global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject_SAMSchema__SubNodeExist> GetLinks(global::SAP.Copernicus.Model.BusinessObject.BusinessObject_SAMSchema source, global::SAP.Copernicus.Model.BusinessObject.BusinessObjectSAMSchemaSubNodeExist target)
+		public static global::System.Collections.ObjectModel.ReadOnlyCollection<global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject_SAMSchema__SubNodeExist> GetLinks(global::SAP.Copernicus.Model.BusinessObject.BusinessObject_SAMSchema source, global::SAP.Copernicus.Model.BusinessObjectSAMSchemaSubNodeExist target)
 		{
 			System.Collections.Generic.List<E__BusinessObject_SAMSchema__SubNodeExist> links = new System.Collections.Generic.List<E__BusinessObject_SAMSchema__SubNodeExist>();
 			// Scans only the source's links of this relationship and keeps those whose target
@@ -186,7 +186,7 @@ namespace SAP.Copernicus.Model.BusinessObject
 		/// Get a single link, for a single-instance link.
 		/// </summary>
 		[global::System.Diagnostics.DebuggerStepThrough]
-		public static E__BusinessObject_SAMSchema__SubNodeExist GetLink(global::SAP.Copernicus.Model.BusinessObject.BusinessObject_SAMSchema source, global::SAP.Copernicus.Model.BusinessObject.BusinessObjectSAMSchemaSubNodeExist target)
+		public static E__BusinessObject_SAMSchema__SubNodeExist GetLink(global::SAP.Copernicus.Model.BusinessObject.BusinessObject_SAMSchema source, global::SAP.Copernicus.Model.BusinessObjectSAMSchemaSubNodeExist target)
 		{
 			// Returns on the first match. Null means either no link or a link to another marker.
 			System.Collections.Generic.IList<global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject_SAMSchema__SubNodeExist> linksToTargets = global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetElementLinks<global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject_SAMSchema__SubNodeExist>(source, global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject_SAMSchema__SubNodeExist.SourceRoleDomainRoleId);
@@ -202,7 +202,7 @@ namespace SAP.Copernicus.Model.BusinessObject
 		/// <summary>
 		/// Constructor for link
 		/// </summary>
-		public E__BusinessObject_SAMSchema__SubNodeExist(global::SAP.Copernicus.Model.BusinessObject.BusinessObject_SAMSchema source, global::SAP.Copernicus.Model.BusinessObject.BusinessObjectSAMSchemaSubNodeExist target)
+		public E__BusinessObject_SAMSchema__SubNodeExist(global::SAP.Copernicus.Model.BusinessObject.BusinessObject_SAMSchema source, global::SAP.Copernicus.Model.BusinessObjectSAMSchemaSubNodeExist target)
 			: 
 			base(source != null ? source.Partition : null, new global::Microsoft.VisualStudio.Modeling.RoleAssignment[] { new global::Microsoft.VisualStudio.Modeling.RoleAssignment(global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject_SAMSchema__SubNodeExist.SourceRoleDomainRoleId, source), new global::Microsoft.VisualStudio.Modeling.RoleAssignment(global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject_SAMSchema__SubNodeExist.SubNodeExistDomainRoleId, target) }, null)
 		{

@@ -13,13 +13,6 @@ namespace SAP.Copernicus.Model.BusinessObject
 	using Microsoft.VisualStudio.Modeling.Diagrams;
 	using SAP.Copernicus.Model;
 	using SAP.Copernicus.Model.DataType;
-	using SAP.Copernicus.Model.DataType.Helper;
-	using SAP.Copernicus.Model.DatatypeBaseType;
-	using SAP.Copernicus.Model.FeatureElement;
-	using SAP.Copernicus.Model.Interface;
-	using SAP.Copernicus.Model.Message;
-	using SAP.Copernicus.Model.Configuration;
-	using SAP.Copernicus.Model.BusinessObject.Helper;
 
 	/// <summary>
 	/// There are no comments for SAP.Copernicus.Model.BusinessObject.E__BusinessObject_StatusVariable__ExtendingBusinessObjectKey, SAP.Copernicus.Model.BusinessObject.
@@ -37,7 +30,7 @@ namespace SAP.Copernicus.Model.BusinessObject
 		/// <param name="source">Source role player.</param>
 		/// <param name="target">Target role player.</param>
 		/// </summary>
-		public E__BusinessObject_StatusVariable__ExtendingBusinessObjectKey(global::SAP.Copernicus.Model.BusinessObject.BusinessObject_StatusVariable source, global::SAP.Copernicus.Model.BusinessObject.MetaObjectKey target) :
+		public E__BusinessObject_StatusVariable__ExtendingBusinessObjectKey(global::SAP.Copernicus.Model.BusinessObject.BusinessObject_StatusVariable source, global::SAP.Copernicus.Model.MetaObjectKey target) :
 				base(
 					(source != null) ? source.Partition : null,
 					new RoleAssignment(E__BusinessObject_StatusVariable__ExtendingBusinessObjectKey.SourceRoleDomainRoleId, source),
@@ -142,7 +135,7 @@ namespace SAP.Copernicus.Model.BusinessObject
 		/// </summary>
 		/// <param name="element">Instance of MetaObjectKey that is a member of the role.</param>
 		[DebuggerStepThrough]
-		public static global::SAP.Copernicus.Model.BusinessObject.BusinessObject_StatusVariable GetSourceRole(global::SAP.Copernicus.Model.BusinessObject.MetaObjectKey element)
+		public static global::SAP.Copernicus.Model.BusinessObject.BusinessObject_StatusVariable GetSourceRole(global::SAP.Copernicus.Model.MetaObjectKey element)
 		{
 			return DomainRoleInfo.GetLinkedElement(element, E__BusinessObject_StatusVariable__ExtendingBusinessObjectKey.ExtendingBusinessObjectKeyDomainRoleId) as global::SAP.Copernicus.Model.BusinessObject.BusinessObject_StatusVariable;
 		}
@@ -154,7 +147,7 @@ namespace SAP.Copernicus.Model.BusinessObject
 		/// <param name="element">Instance of MetaObjectKey that is a member of the role.</param>
 		/// <param name="newSourceRole">The new linked BusinessObject_StatusVariable.</param>
 		[DebuggerStepThrough]
-		public static void SetSourceRole(global::SAP.Copernicus.Model.BusinessObject.MetaObjectKey element, global::SAP.Copernicus.Model.BusinessObject.BusinessObject_StatusVariable newSourceRole)
+		public static void SetSourceRole(global::SAP.Copernicus.Model.MetaObjectKey element, global::SAP.Copernicus.Model.BusinessObject.BusinessObject_StatusVariable newSourceRole)
 		{
 			DomainRoleInfo.SetLinkedElement(element, E__BusinessObject_StatusVariable__ExtendingBusinessObjectKey.ExtendingBusinessObjectKeyDomainRoleId, newSourceRole);
 		}
@@ -170,12 +163,12 @@ namespace SAP.Copernicus.Model.BusinessObject
 		[DescriptionResource(@"SAP.Copernicus.Model.BusinessObject.E__BusinessObject_StatusVariable__ExtendingBusinessObjectKey/ExtendingBusinessObjectKey.Description", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
 		[DomainObjectId("c3642c09-084b-4c95-81df-811ba84e5b56")]
 		[DisplayNameResource(@"SAP.Copernicus.Model.BusinessObject.E__BusinessObject_StatusVariable__ExtendingBusinessObjectKey/ExtendingBusinessObjectKey.DisplayName", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
-		public virtual global::SAP.Copernicus.Model.BusinessObject.MetaObjectKey ExtendingBusinessObjectKey
+		public virtual global::SAP.Copernicus.Model.MetaObjectKey ExtendingBusinessObjectKey
 		{
 			[DebuggerStepThrough]
 			get
 			{
-				return (global::SAP.Copernicus.Model.BusinessObject.MetaObjectKey)DomainRoleInfo.GetRolePlayer(this, E__BusinessObject_StatusVariable__ExtendingBusinessObjectKey.ExtendingBusinessObjectKeyDomainRoleId);
+				return (global::SAP.Copernicus.Model.MetaObjectKey)DomainRoleInfo.GetRolePlayer(this, E__BusinessObject_StatusVariable__ExtendingBusinessObjectKey.ExtendingBusinessObjectKeyDomainRoleId);
 			}
             [DebuggerStepThrough]
             set
@@ -190,9 +183,9 @@ namespace SAP.Copernicus.Model.BusinessObject
 		/// </summary>
 		/// <param name="element">Instance of BusinessObject_StatusVariable that is a member of the role.</param>
 		[DebuggerStepThrough]
-		public static global::SAP.Copernicus.Model.BusinessObject.MetaObjectKey GetExtendingBusinessObjectKey(global::SAP.Copernicus.Model.BusinessObject.BusinessObject_StatusVariable element)
+		public static global::SAP.Copernicus.Model.MetaObjectKey GetExtendingBusinessObjectKey(global::SAP.Copernicus.Model.BusinessObject.BusinessObject_StatusVariable element)
 		{
-			return DomainRoleInfo.GetLinkedElement(element, E__BusinessObject_StatusVariable__ExtendingBusinessObjectKey.SourceRoleDomainRoleId) as global::SAP.Copernicus.Model.BusinessObject.MetaObjectKey;
+			return DomainRoleInfo.GetLinkedElement(element, E__BusinessObject_StatusVariable__ExtendingBusinessObjectKey.SourceRoleDomainRoleId) as global::SAP.Copernicus.Model.MetaObjectKey;
 		}
 
 		/// <summary>
@@ -202,7 +195,7 @@ namespace SAP.Copernicus.Model.BusinessObject
 		/// <param name="element">Instance of BusinessObject_StatusVariable that is a member of the role.</param>
 		/// <param name="newExtendingBusinessObjectKey">The new linked MetaObjectKey.</param>
 		[DebuggerStepThrough]
-		public static void SetExtendingBusinessObjectKey(global::SAP.Copernicus.Model.BusinessObject.BusinessObject_StatusVariable element, global::SAP.Copernicus.Model.BusinessObject.MetaObjectKey newExtendingBusinessObjectKey)
+		public static void SetExtendingBusinessObjectKey(global::SAP.Copernicus.Model.BusinessObject.BusinessObject_StatusVariable element, global::SAP.Copernicus.Model.MetaObjectKey newExtendingBusinessObjectKey)
 		{
 			DomainRoleInfo.SetLinkedElement(element, E__BusinessObject_StatusVariable__ExtendingBusinessObjectKey.SourceRoleDomainRoleId, newExtendingBusinessObjectKey);
 		}
@@ -235,7 +228,7 @@ namespace SAP.Copernicus.Model.BusinessObject
 		/// </summary>
 		/// <param name="extendingBusinessObjectKeyInstance">Instance of MetaObjectKey which link to the SourceRole.</param>
 		[DebuggerStepThrough]
-		public static E__BusinessObject_StatusVariable__ExtendingBusinessObjectKey GetLinkToSourceRole(global::SAP.Copernicus.Model.BusinessObject.MetaObjectKey extendingBusinessObjectKeyInstance)
+		public static E__BusinessObject_StatusVariable__ExtendingBusinessObjectKey GetLinkToSourceRole(global::SAP.Copernicus.Model.MetaObjectKey extendingBusinessObjectKeyInstance)
 		{
 			IList<E__BusinessObject_StatusVariable__ExtendingBusinessObjectKey> links = DomainRoleInfo.GetElementLinks<E__BusinessObject_StatusVariable__ExtendingBusinessObjectKey>(extendingBusinessObjectKeyInstance, E__BusinessObject_StatusVariable__ExtendingBusinessObjectKey.ExtendingBusinessObjectKeyDomainRoleId);
 #if DEBUG
@@ -255,7 +248,7 @@ namespace SAP.Copernicus.Model.BusinessObject
 		/// <param name="source">Instance of BusinessObject_StatusVariable that is a member of the SourceRole role.</param>
 		/// <param name="target">Instance of MetaObjectKey that is a member of the ExtendingBusinessObjectKey role.</param>
 		[DebuggerStepThrough]
-		public static ReadOnlyCollection<E__BusinessObject_StatusVariable__ExtendingBusinessObjectKey> GetLinks(global::SAP.Copernicus.Model.BusinessObject.BusinessObject_StatusVariable source, global::SAP.Copernicus.Model.BusinessObject.MetaObjectKey target)
+		public static ReadOnlyCollection<E__BusinessObject_StatusVariable__ExtendingBusinessObjectKey> GetLinks(global::SAP.Copernicus.Model.BusinessObject.BusinessObject_StatusVariable source, global::SAP.Copernicus.Model.MetaObjectKey target)
 		{
 			List<E__BusinessObject_StatusVariable__ExtendingBusinessObjectKey> matches = new List<E__BusinessObject_StatusVariable__ExtendingBusinessObjectKey>();
 			IList<E__BusinessObject_StatusVariable__ExtendingBusinessObjectKey> links = DomainRoleInfo.GetElementLinks<E__BusinessObject_StatusVariable__ExtendingBusinessObjectKey>(source, E__BusinessObject_StatusVariable__ExtendingBusinessObjectKey.SourceRoleDomainRoleId);
@@ -275,7 +268,7 @@ namespace SAP.Copernicus.Model.BusinessObject
 		/// <param name="source">Instance of BusinessObject_StatusVariable that is a member of the SourceRole role.</param>
 		/// <param name="target">Instance of MetaObjectKey that is a member of the ExtendingBusinessObjectKey role.</param>
 		[DebuggerStepThrough]
-		public static E__BusinessObject_StatusVariable__ExtendingBusinessObjectKey GetLink(global::SAP.Copernicus.Model.BusinessObject.BusinessObject_StatusVariable source, global::SAP.Copernicus.Model.BusinessObject.MetaObjectKey target)
+		public static E__BusinessObject_StatusVariable__ExtendingBusinessObjectKey GetLink(global::SAP.Copernicus.Model.BusinessObject.BusinessObject_StatusVariable source, global::SAP.Copernicus.Model.MetaObjectKey target)
 		{
 			IList<E__BusinessObject_StatusVariable__ExtendingBusinessObjectKey> links = DomainRoleInfo.GetElementLinks<E__BusinessObject_StatusVariable__ExtendingBusinessObjectKey>(source, E__BusinessObject_StatusVariable__ExtendingBusinessObjectKey.SourceRoleDomainRoleId);
 			foreach(var link in links)

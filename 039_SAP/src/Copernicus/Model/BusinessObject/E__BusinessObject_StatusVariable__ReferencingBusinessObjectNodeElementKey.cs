@@ -29,7 +29,7 @@ namespace SAP.Copernicus.Model.BusinessObject
         /// </summary>
         /// <param name="source">First role player.</param>
         /// <param name="target">Second role player.</param>
-		public E__BusinessObject_StatusVariable__ReferencingBusinessObjectNodeElementKey(global::SAP.Copernicus.Model.BusinessObject.BusinessObject_StatusVariable source, global::SAP.Copernicus.Model.BusinessObject.BusinessObjectNodeElementKey target)
+		public E__BusinessObject_StatusVariable__ReferencingBusinessObjectNodeElementKey(global::SAP.Copernicus.Model.BusinessObject.BusinessObject_StatusVariable source, global::SAP.Copernicus.Model.BusinessObjectNodeElementKey target)
 			: base(
 				(source != null ? source.Partition : null)
 				, new Microsoft.VisualStudio.Modeling.RoleAssignment(global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject_StatusVariable__ReferencingBusinessObjectNodeElementKey.SourceRoleDomainRoleId, source)
@@ -136,7 +136,7 @@ namespace SAP.Copernicus.Model.BusinessObject
 		/// Gets or sets the SourceRole for instances that play the ReferencingBusinessObjectNodeElementKey role.
 		/// </summary>
 		[global::System.Diagnostics.DebuggerStepThrough()]
-		public static global::SAP.Copernicus.Model.BusinessObject.BusinessObject_StatusVariable GetSourceRole(global::SAP.Copernicus.Model.BusinessObject.BusinessObjectNodeElementKey element)
+		public static global::SAP.Copernicus.Model.BusinessObject.BusinessObject_StatusVariable GetSourceRole(global::SAP.Copernicus.Model.BusinessObjectNodeElementKey element)
 		{
 			// Starting from the node element key, this returns the status variable at the other
 			// end of the link. It yields null when the key is not embedded by any status variable.
@@ -148,7 +148,7 @@ namespace SAP.Copernicus.Model.BusinessObject
 		/// Gets or sets the SourceRole for instances that play the ReferencingBusinessObjectNodeElementKey role.
 		/// </summary>
 		[global::System.Diagnostics.DebuggerStepThrough()]
-		public static void SetSourceRole(global::SAP.Copernicus.Model.BusinessObject.BusinessObjectNodeElementKey element, global::SAP.Copernicus.Model.BusinessObject.BusinessObject_StatusVariable newSourceRole)
+		public static void SetSourceRole(global::SAP.Copernicus.Model.BusinessObjectNodeElementKey element, global::SAP.Copernicus.Model.BusinessObject.BusinessObject_StatusVariable newSourceRole)
 		{
 			// Fixing the key end by its role id and supplying a new source reassigns which status
 			// variable embeds this key. Any previous owning link is replaced.
@@ -166,7 +166,7 @@ namespace SAP.Copernicus.Model.BusinessObject
 		[global::Microsoft.VisualStudio.Modeling.Design.DescriptionResourceAttribute("SAP.Copernicus.Model.BusinessObject.E__BusinessObject_StatusVariable__Refer" +
 			"encingBusinessObjectNodeElementKey/ReferencingBusinessObjectNodeElementKey.Desc" +
 			"ription", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
-		public virtual global::SAP.Copernicus.Model.BusinessObject.BusinessObjectNodeElementKey ReferencingBusinessObjectNodeElementKey
+		public virtual global::SAP.Copernicus.Model.BusinessObjectNodeElementKey ReferencingBusinessObjectNodeElementKey
 		{
 			// The target getter mirrors the source getter. The role is non-browsable, so this end
 			// is hidden from the property grid of the link.
@@ -175,7 +175,7 @@ namespace SAP.Copernicus.Model.BusinessObject
 			{
 				// This relies on the store holding only BusinessObjectNodeElementKey elements in
 				// this role, because the cast is direct.
-				return ((global::SAP.Copernicus.Model.BusinessObject.BusinessObjectNodeElementKey)(Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetRolePlayer(this, global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject_StatusVariable__ReferencingBusinessObjectNodeElementKey.ReferencingBusinessObjectNodeElementKeyDomainRoleId)));
+				return ((global::SAP.Copernicus.Model.BusinessObjectNodeElementKey)(Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetRolePlayer(this, global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject_StatusVariable__ReferencingBusinessObjectNodeElementKey.ReferencingBusinessObjectNodeElementKeyDomainRoleId)));
 			}
 			// Setting the target keeps the link but swaps which key it embeds. The former key is
 			// then no longer a child through this link.
@@ -193,18 +193,18 @@ namespace SAP.Copernicus.Model.BusinessObject
 		/// Gets or sets the ReferencingBusinessObjectNodeElementKey for instances that play the SourceRole role.
 		/// </summary>
 		[global::System.Diagnostics.DebuggerStepThrough()]
-		public static global::SAP.Copernicus.Model.BusinessObject.BusinessObjectNodeElementKey GetReferencingBusinessObjectNodeElementKey(global::SAP.Copernicus.Model.BusinessObject.BusinessObject_StatusVariable element)
+		public static global::SAP.Copernicus.Model.BusinessObjectNodeElementKey GetReferencingBusinessObjectNodeElementKey(global::SAP.Copernicus.Model.BusinessObject.BusinessObject_StatusVariable element)
 		{
 			// From the status variable, this returns the node element key it references through
 			// this relationship, or null if none is linked yet.
-			return (Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetLinkedElement(element, global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject_StatusVariable__ReferencingBusinessObjectNodeElementKey.SourceRoleDomainRoleId) as global::SAP.Copernicus.Model.BusinessObject.BusinessObjectNodeElementKey);
+			return (Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetLinkedElement(element, global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject_StatusVariable__ReferencingBusinessObjectNodeElementKey.SourceRoleDomainRoleId) as global::SAP.Copernicus.Model.BusinessObjectNodeElementKey);
 		}
 		
 		/// <summary>
 		/// Gets or sets the ReferencingBusinessObjectNodeElementKey for instances that play the SourceRole role.
 		/// </summary>
 		[global::System.Diagnostics.DebuggerStepThrough()]
-		public static void SetReferencingBusinessObjectNodeElementKey(global::SAP.Copernicus.Model.BusinessObject.BusinessObject_StatusVariable element, global::SAP.Copernicus.Model.BusinessObject.BusinessObjectNodeElementKey newReferencingBusinessObjectNodeElementKey)
+		public static void SetReferencingBusinessObjectNodeElementKey(global::SAP.Copernicus.Model.BusinessObject.BusinessObject_StatusVariable element, global::SAP.Copernicus.Model.BusinessObjectNodeElementKey newReferencingBusinessObjectNodeElementKey)
 		{
 			// The fixed end is the status variable, named by SourceRoleDomainRoleId. Its existing
 			// link to a key is replaced by one to the new key.
@@ -237,7 +237,7 @@ namespace SAP.Copernicus.Model.BusinessObject
 		/// instance of type BusinessObjectNodeElementKey playing role ReferencingBusinessObjectNodeElementKey.
 		/// </summary>
 		[global::System.Diagnostics.DebuggerStepThrough()]
-		public static global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject_StatusVariable__ReferencingBusinessObjectNodeElementKey GetLinkToSourceRole(global::SAP.Copernicus.Model.BusinessObject.BusinessObjectNodeElementKey referencingBusinessObjectNodeElementKeyInstance)
+		public static global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject_StatusVariable__ReferencingBusinessObjectNodeElementKey GetLinkToSourceRole(global::SAP.Copernicus.Model.BusinessObjectNodeElementKey referencingBusinessObjectNodeElementKeyInstance)
 		{
 			// The lookup runs from the key end. An embedded element has a single owning link, so
 			// the first entry is the only one.
@@ -256,7 +256,7 @@ namespace SAP.Copernicus.Model.BusinessObject
 		/// and instance of type BusinessObjectNodeElementKey playing role ReferencingBusinessObjectNodeElementKey.
 		/// </summary>
 		[global::System.Diagnostics.DebuggerStepThrough()]
-		public static global::System.Collections.ObjectModel.ReadOnlyCollection<global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject_StatusVariable__ReferencingBusinessObjectNodeElementKey> GetLinks(global::SAP.Copernicus.Model.BusinessObject.BusinessObject_StatusVariable source, global::SAP.Copernicus.Model.BusinessObject.BusinessObjectNodeElementKey target)
+		public static global::System.Collections.ObjectModel.ReadOnlyCollection<global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject_StatusVariable__ReferencingBusinessObjectNodeElementKey> GetLinks(global::SAP.Copernicus.Model.BusinessObject.BusinessObject_StatusVariable source, global::SAP.Copernicus.Model.BusinessObjectNodeElementKey target)
 		{
 			// Each call builds a new list. The returned collection is a snapshot and does not
 			// reflect later store changes.
@@ -284,7 +284,7 @@ namespace SAP.Copernicus.Model.BusinessObject
 		/// and instance of type BusinessObjectNodeElementKey playing role ReferencingBusinessObjectNodeElementKey.
 		/// </summary>
 		[global::System.Diagnostics.DebuggerStepThrough()]
-		public static global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject_StatusVariable__ReferencingBusinessObjectNodeElementKey GetLink(global::SAP.Copernicus.Model.BusinessObject.BusinessObject_StatusVariable source, global::SAP.Copernicus.Model.BusinessObject.BusinessObjectNodeElementKey target)
+		public static global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject_StatusVariable__ReferencingBusinessObjectNodeElementKey GetLink(global::SAP.Copernicus.Model.BusinessObject.BusinessObject_StatusVariable source, global::SAP.Copernicus.Model.BusinessObjectNodeElementKey target)
 		{
 			// Same candidate search as GetLinks, but the scan ends at the first hit.
 			System.Collections.Generic.IList<global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject_StatusVariable__ReferencingBusinessObjectNodeElementKey> candidateLinkList = Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetElementLinks<global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject_StatusVariable__ReferencingBusinessObjectNodeElementKey>(source, global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject_StatusVariable__ReferencingBusinessObjectNodeElementKey.SourceRoleDomainRoleId);

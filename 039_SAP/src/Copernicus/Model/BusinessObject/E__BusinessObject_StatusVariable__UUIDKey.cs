@@ -29,7 +29,7 @@ namespace SAP.Copernicus.Model.BusinessObject
         /// </summary>
         /// <param name="source">First role player.</param>
         /// <param name="target">Second role player.</param>
-		public E__BusinessObject_StatusVariable__UUIDKey(global::SAP.Copernicus.Model.BusinessObject.BusinessObject_StatusVariable source, global::SAP.Copernicus.Model.BusinessObject.MetaObjectUUIDKey target)
+		public E__BusinessObject_StatusVariable__UUIDKey(global::SAP.Copernicus.Model.BusinessObject.BusinessObject_StatusVariable source, global::SAP.Copernicus.Model.MetaObjectUUIDKey target)
 			: base(
 				(source != null ? source.Partition : null)
 				, new Microsoft.VisualStudio.Modeling.RoleAssignment(global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject_StatusVariable__UUIDKey.SourceRoleDomainRoleId, source)
@@ -136,7 +136,7 @@ namespace SAP.Copernicus.Model.BusinessObject
 		/// Gets or sets the SourceRole for instances that play the UUIDKey role.
 		/// </summary>
 		[global::System.Diagnostics.DebuggerStepThrough()]
-		public static global::SAP.Copernicus.Model.BusinessObject.BusinessObject_StatusVariable GetSourceRole(global::SAP.Copernicus.Model.BusinessObject.MetaObjectUUIDKey element)
+		public static global::SAP.Copernicus.Model.BusinessObject.BusinessObject_StatusVariable GetSourceRole(global::SAP.Copernicus.Model.MetaObjectUUIDKey element)
 		{
 			// GetLinkedElement starts from the UUIDKey end and returns the element at the opposite
 			// end, which is the owning status variable. It returns null when the key is not
@@ -149,7 +149,7 @@ namespace SAP.Copernicus.Model.BusinessObject
 		/// Gets or sets the SourceRole for instances that play the UUIDKey role.
 		/// </summary>
 		[global::System.Diagnostics.DebuggerStepThrough()]
-		public static void SetSourceRole(global::SAP.Copernicus.Model.BusinessObject.MetaObjectUUIDKey element, global::SAP.Copernicus.Model.BusinessObject.BusinessObject_StatusVariable newSourceRole)
+		public static void SetSourceRole(global::SAP.Copernicus.Model.MetaObjectUUIDKey element, global::SAP.Copernicus.Model.BusinessObject.BusinessObject_StatusVariable newSourceRole)
 		{
 			// Asking by UUIDKeyDomainRoleId makes the key the fixed end and replaces whatever
 			// status variable currently owns it. Because the link is embedding, this moves the key
@@ -166,7 +166,7 @@ namespace SAP.Copernicus.Model.BusinessObject
 			"UUIDKey.Description", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
 		[global::System.ComponentModel.Browsable(false)]
 		[global::Microsoft.VisualStudio.Modeling.DomainObjectIdAttribute("8acc0cba-4855-4daa-b4bf-c2c3aa2c58bc")]
-		public virtual global::SAP.Copernicus.Model.BusinessObject.MetaObjectUUIDKey UUIDKey
+		public virtual global::SAP.Copernicus.Model.MetaObjectUUIDKey UUIDKey
 		{
 			// This mirrors the SourceRole getter for the other end. The role is marked
 			// non-browsable, so the embedded key does not appear as a property of the link in the
@@ -176,7 +176,7 @@ namespace SAP.Copernicus.Model.BusinessObject
 			{
 				// Like the source getter, this uses a hard cast. It relies on the store placing
 				// only MetaObjectUUIDKey elements in this role.
-				return ((global::SAP.Copernicus.Model.BusinessObject.MetaObjectUUIDKey)(Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetRolePlayer(this, global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject_StatusVariable__UUIDKey.UUIDKeyDomainRoleId)));
+				return ((global::SAP.Copernicus.Model.MetaObjectUUIDKey)(Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetRolePlayer(this, global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject_StatusVariable__UUIDKey.UUIDKeyDomainRoleId)));
 			}
 			// Replacing the target re-points this link. The previously embedded key is no longer a
 			// child through this link.
@@ -194,19 +194,19 @@ namespace SAP.Copernicus.Model.BusinessObject
 		/// Gets or sets the UUIDKey for instances that play the SourceRole role.
 		/// </summary>
 		[global::System.Diagnostics.DebuggerStepThrough()]
-		public static global::SAP.Copernicus.Model.BusinessObject.MetaObjectUUIDKey GetUUIDKey(global::SAP.Copernicus.Model.BusinessObject.BusinessObject_StatusVariable element)
+		public static global::SAP.Copernicus.Model.MetaObjectUUIDKey GetUUIDKey(global::SAP.Copernicus.Model.BusinessObject.BusinessObject_StatusVariable element)
 		{
 			// The lookup starts from the status variable and returns its embedded UUID key, or
 			// null if no link exists yet. Callers should expect null on a freshly created
 			// variable.
-			return (Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetLinkedElement(element, global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject_StatusVariable__UUIDKey.SourceRoleDomainRoleId) as global::SAP.Copernicus.Model.BusinessObject.MetaObjectUUIDKey);
+			return (Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetLinkedElement(element, global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject_StatusVariable__UUIDKey.SourceRoleDomainRoleId) as global::SAP.Copernicus.Model.MetaObjectUUIDKey);
 		}
 		
 		/// <summary>
 		/// Gets or sets the UUIDKey for instances that play the SourceRole role.
 		/// </summary>
 		[global::System.Diagnostics.DebuggerStepThrough()]
-		public static void SetUUIDKey(global::SAP.Copernicus.Model.BusinessObject.BusinessObject_StatusVariable element, global::SAP.Copernicus.Model.BusinessObject.MetaObjectUUIDKey newUUIDKey)
+		public static void SetUUIDKey(global::SAP.Copernicus.Model.BusinessObject.BusinessObject_StatusVariable element, global::SAP.Copernicus.Model.MetaObjectUUIDKey newUUIDKey)
 		{
 			// This replaces the status variable's current key link with one to newUUIDKey. The
 			// role id names the end that stays fixed, not the end being set.
@@ -239,7 +239,7 @@ namespace SAP.Copernicus.Model.BusinessObject
 		/// instance of type MetaObjectUUIDKey playing role UUIDKey.
 		/// </summary>
 		[global::System.Diagnostics.DebuggerStepThrough()]
-		public static global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject_StatusVariable__UUIDKey GetLinkToSourceRole(global::SAP.Copernicus.Model.BusinessObject.MetaObjectUUIDKey uUIDKeyInstance)
+		public static global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject_StatusVariable__UUIDKey GetLinkToSourceRole(global::SAP.Copernicus.Model.MetaObjectUUIDKey uUIDKeyInstance)
 		{
 			// Same lookup from the key end. In an embedding relationship a key has at most one
 			// owning link, so taking the first loses nothing.
@@ -256,7 +256,7 @@ namespace SAP.Copernicus.Model.BusinessObject
 		/// and instance of type MetaObjectUUIDKey playing role UUIDKey.
 		/// </summary>
 		[global::System.Diagnostics.DebuggerStepThrough()]
-		public static global::System.Collections.ObjectModel.ReadOnlyCollection<global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject_StatusVariable__UUIDKey> GetLinks(global::SAP.Copernicus.Model.BusinessObject.BusinessObject_StatusVariable source, global::SAP.Copernicus.Model.BusinessObject.MetaObjectUUIDKey target)
+		public static global::System.Collections.ObjectModel.ReadOnlyCollection<global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject_StatusVariable__UUIDKey> GetLinks(global::SAP.Copernicus.Model.BusinessObject.BusinessObject_StatusVariable source, global::SAP.Copernicus.Model.MetaObjectUUIDKey target)
 		{
 			// The list is built fresh on every call. Callers receive a snapshot that does not
 			// follow later changes to the store.
@@ -284,7 +284,7 @@ namespace SAP.Copernicus.Model.BusinessObject
 		/// and instance of type MetaObjectUUIDKey playing role UUIDKey.
 		/// </summary>
 		[global::System.Diagnostics.DebuggerStepThrough()]
-		public static global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject_StatusVariable__UUIDKey GetLink(global::SAP.Copernicus.Model.BusinessObject.BusinessObject_StatusVariable source, global::SAP.Copernicus.Model.BusinessObject.MetaObjectUUIDKey target)
+		public static global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject_StatusVariable__UUIDKey GetLink(global::SAP.Copernicus.Model.BusinessObject.BusinessObject_StatusVariable source, global::SAP.Copernicus.Model.MetaObjectUUIDKey target)
 		{
 			// GetLink scans the same candidates as GetLinks but stops at the first match.
 			System.Collections.Generic.IList<global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject_StatusVariable__UUIDKey> candidateLinkList = Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetElementLinks<global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject_StatusVariable__UUIDKey>(source, global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject_StatusVariable__UUIDKey.SourceRoleDomainRoleId);

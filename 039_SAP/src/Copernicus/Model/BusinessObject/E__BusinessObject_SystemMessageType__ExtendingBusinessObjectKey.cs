@@ -12,9 +12,9 @@ namespace SAP.Copernicus.Model.BusinessObject
 	[CLSCompliant(true)]
 	[DomainObjectId("5a7108e1-5598-4735-904a-176b26f83419")]
 	[DomainRelationship(IsEmbedding = true)]
-	[DomainModelOwner(typeof(global::SAP.Copernicus.Model.BusinessObject.MetamodelDomainModel))]
-	[DisplayNameResource(@"SAP.Copernicus.Model.BusinessObject.E__BusinessObject_SystemMessageType__ExtendingBusinessObjectKey.DisplayName", typeof(global::SAP.Copernicus.Model.BusinessObject.MetamodelDomainModel), @"SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
-	[DescriptionResource(@"SAP.Copernicus.Model.BusinessObject.E__BusinessObject_SystemMessageType__ExtendingBusinessObjectKey.Description", typeof(global::SAP.Copernicus.Model.BusinessObject.MetamodelDomainModel), @"SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+	[DomainModelOwner(typeof(global::SAP.Copernicus.Model.MetamodelDomainModel))]
+	[DisplayNameResource(@"SAP.Copernicus.Model.BusinessObject.E__BusinessObject_SystemMessageType__ExtendingBusinessObjectKey.DisplayName", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), @"SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+	[DescriptionResource(@"SAP.Copernicus.Model.BusinessObject.E__BusinessObject_SystemMessageType__ExtendingBusinessObjectKey.Description", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), @"SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
 	public class E__BusinessObject_SystemMessageType__ExtendingBusinessObjectKey : global::Microsoft.VisualStudio.Modeling.ElementLink
 	{
 		/// <summary>
@@ -35,7 +35,7 @@ namespace SAP.Copernicus.Model.BusinessObject
 		/// </summary>
 		/// <param name="source">BusinessObject_SystemMessageType instance to be used as SourceRole.</param>
 		/// <param name="target">MetaObjectKey instance to be used as ExtendingBusinessObjectKey.</param>
-		public E__BusinessObject_SystemMessageType__ExtendingBusinessObjectKey(global::SAP.Copernicus.Model.BusinessObject.BusinessObject_SystemMessageType source, global::SAP.Copernicus.Model.BusinessObject.MetaObjectKey target)
+		public E__BusinessObject_SystemMessageType__ExtendingBusinessObjectKey(global::SAP.Copernicus.Model.BusinessObject.BusinessObject_SystemMessageType source, global::SAP.Copernicus.Model.MetaObjectKey target)
 			: base(source != null ? source.Partition : null, new global::Microsoft.VisualStudio.Modeling.RoleAssignment[] { new global::Microsoft.VisualStudio.Modeling.RoleAssignment(E__BusinessObject_SystemMessageType__ExtendingBusinessObjectKey.SourceRoleDomainRoleId, source), new global::Microsoft.VisualStudio.Modeling.RoleAssignment(E__BusinessObject_SystemMessageType__ExtendingBusinessObjectKey.ExtendingBusinessObjectKeyDomainRoleId, target) }, null)
 		{
 		}
@@ -81,8 +81,8 @@ namespace SAP.Copernicus.Model.BusinessObject
 		/// Domain Role SourceRole.
 		/// The source role played of type BusinessObject_SystemMessageType.
 		/// </summary>
-		[DisplayNameResource(@"SAP.Copernicus.Model.BusinessObject.E__BusinessObject_SystemMessageType__ExtendingBusinessObjectKey/SourceRole.DisplayName", typeof(global::SAP.Copernicus.Model.BusinessObject.MetamodelDomainModel), @"SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
-		[DescriptionResource(@"SAP.Copernicus.Model.BusinessObject.E__BusinessObject_SystemMessageType__ExtendingBusinessObjectKey/SourceRole.Description", typeof(global::SAP.Copernicus.Model.BusinessObject.MetamodelDomainModel), @"SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+		[DisplayNameResource(@"SAP.Copernicus.Model.BusinessObject.E__BusinessObject_SystemMessageType__ExtendingBusinessObjectKey/SourceRole.DisplayName", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), @"SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+		[DescriptionResource(@"SAP.Copernicus.Model.BusinessObject.E__BusinessObject_SystemMessageType__ExtendingBusinessObjectKey/SourceRole.Description", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), @"SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
 		[DomainObjectId("23d2bc0f-1881-4de6-b0fa-b8e5d2b1dbc5")]
 		[DomainRole(DomainRoleOrder.Source, PropertyName = "ExtendingBusinessObjectKey", PropertyDisplayNameKey = "SAP.Copernicus.Model.BusinessObject.E__BusinessObject_SystemMessageType__ExtendingBusinessObjectKey/SourceRole.PropertyDisplayName", PropagatesCopy = PropagatesCopyOption.DoNotPropagateCopy, Multiplicity = Multiplicity.One)]
 		public virtual global::SAP.Copernicus.Model.BusinessObject.BusinessObject_SystemMessageType SourceRole
@@ -111,7 +111,7 @@ namespace SAP.Copernicus.Model.BusinessObject
 		/// An instance of <see cref="BusinessObject_SystemMessageType"/>  or null if none is available.
 		/// </returns>
 		[global::System.Diagnostics.DebuggerStepThrough]
-		public static global::SAP.Copernicus.Model.BusinessObject.BusinessObject_SystemMessageType GetSourceRole(global::SAP.Copernicus.Model.BusinessObject.MetaObjectKey element)
+		public static global::SAP.Copernicus.Model.BusinessObject.BusinessObject_SystemMessageType GetSourceRole(global::SAP.Copernicus.Model.MetaObjectKey element)
 		{
 			// Navigation starts at the key, so the ExtendingBusinessObjectKey role id is passed;
 			// using the source id here would search the wrong end and find nothing.
@@ -123,7 +123,7 @@ namespace SAP.Copernicus.Model.BusinessObject
 		/// <param name = "element">The <see cref="MetaObjectKey"/>  instance whose related <see cref="BusinessObject_SystemMessageType"/>  instance is set.</param>
 		/// <param name = "newSourceRole">The new <see cref="BusinessObject_SystemMessageType"/>  instance to relate to the <see cref="MetaObjectKey"/>  instance.</param>
 		[global::System.Diagnostics.DebuggerStepThrough]
-		public static void SetSourceRole(global::SAP.Copernicus.Model.BusinessObject.MetaObjectKey element, global::SAP.Copernicus.Model.BusinessObject.BusinessObject_SystemMessageType newSourceRole)
+		public static void SetSourceRole(global::SAP.Copernicus.Model.MetaObjectKey element, global::SAP.Copernicus.Model.BusinessObject.BusinessObject_SystemMessageType newSourceRole)
 		{
 			// Null removes the link; since the key role propagates delete, the embedded key can be
 			// deleted along with it by the store.
@@ -133,12 +133,12 @@ namespace SAP.Copernicus.Model.BusinessObject
 		/// Domain Role ExtendingBusinessObjectKey.
 		/// The target role played of type MetaObjectKey.
 		/// </summary>
-		[DisplayNameResource(@"SAP.Copernicus.Model.BusinessObject.E__BusinessObject_SystemMessageType__ExtendingBusinessObjectKey/ExtendingBusinessObjectKey.DisplayName", typeof(global::SAP.Copernicus.Model.BusinessObject.MetamodelDomainModel), @"SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
-		[DescriptionResource(@"SAP.Copernicus.Model.BusinessObject.E__BusinessObject_SystemMessageType__ExtendingBusinessObjectKey/ExtendingBusinessObjectKey.Description", typeof(global::SAP.Copernicus.Model.BusinessObject.MetamodelDomainModel), @"SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+		[DisplayNameResource(@"SAP.Copernicus.Model.BusinessObject.E__BusinessObject_SystemMessageType__ExtendingBusinessObjectKey/ExtendingBusinessObjectKey.DisplayName", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), @"SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+		[DescriptionResource(@"SAP.Copernicus.Model.BusinessObject.E__BusinessObject_SystemMessageType__ExtendingBusinessObjectKey/ExtendingBusinessObjectKey.Description", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), @"SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
 		[global::System.ComponentModel.Browsable(false)]
 		[DomainObjectId("6f875025-9233-42fa-90e2-bc188971a013")]
 		[DomainRole(DomainRoleOrder.Target, PropertyName = "SourceRole", PropertyDisplayNameKey = "SAP.Copernicus.Model.BusinessObject.E__BusinessObject_SystemMessageType__ExtendingBusinessObjectKey/ExtendingBusinessObjectKey.PropertyDisplayName", PropagatesDelete = true, PropagatesCopy = PropagatesCopyOption.PropagateCopyToLinkAndOppositeRolePlayer, Multiplicity = Multiplicity.One)]
-		public virtual global::SAP.Copernicus.Model.BusinessObject.MetaObjectKey ExtendingBusinessObjectKey
+		public virtual global::SAP.Copernicus.Model.MetaObjectKey ExtendingBusinessObjectKey
 		{
 			// ExtendingBusinessObjectKey is the embedded end: deleting the message type deletes
 			// this key, and copying the message type copies the link and the key, while copying
@@ -148,7 +148,7 @@ namespace SAP.Copernicus.Model.BusinessObject
 			{
 				// Direct cast, so a player that is not a MetaObjectKey throws instead of yielding
 				// null.
-				return (global::SAP.Copernicus.Model.BusinessObject.MetaObjectKey)global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetRolePlayer(this, ExtendingBusinessObjectKeyDomainRoleId);
+				return (global::SAP.Copernicus.Model.MetaObjectKey)global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetRolePlayer(this, ExtendingBusinessObjectKeyDomainRoleId);
 			}
 			[global::System.Diagnostics.DebuggerStepThrough]
 			set
@@ -166,11 +166,11 @@ namespace SAP.Copernicus.Model.BusinessObject
 		/// An instance of <see cref="MetaObjectKey"/>  or null if none is available.
 		/// </returns>
 		[global::System.Diagnostics.DebuggerStepThrough]
-		public static global::SAP.Copernicus.Model.BusinessObject.MetaObjectKey GetExtendingBusinessObjectKey(global::SAP.Copernicus.Model.BusinessObject.BusinessObject_SystemMessageType element)
+		public static global::SAP.Copernicus.Model.MetaObjectKey GetExtendingBusinessObjectKey(global::SAP.Copernicus.Model.BusinessObject.BusinessObject_SystemMessageType element)
 		{
 			// Looked up from the message type's side with the SourceRole id; the "as" cast gives
 			// null when no key is linked.
-			return global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetLinkedElement(element, SourceRoleDomainRoleId) as global::SAP.Copernicus.Model.BusinessObject.MetaObjectKey;
+			return global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetLinkedElement(element, SourceRoleDomainRoleId) as global::SAP.Copernicus.Model.MetaObjectKey;
 		}
 		/// <summary>
 		/// Sets the <see cref="MetaObjectKey"/>  instance related to the <see cref="BusinessObject_SystemMessageType"/>  instance across the <see cref="E__BusinessObject_SystemMessageType__ExtendingBusinessObjectKey"/>  relationship.
@@ -178,7 +178,7 @@ namespace SAP.Copernicus.Model.BusinessObject
 		/// <param name = "element">The <see cref="BusinessObject_SystemMessageType"/>  instance whose related <see cref="MetaObjectKey"/>  instance is set.</param>
 		/// <param name = "newExtendingBusinessObjectKey">The new <see cref="MetaObjectKey"/>  instance to relate to the <see cref="BusinessObject_SystemMessageType"/>  instance.</param>
 		[global::System.Diagnostics.DebuggerStepThrough]
-		public static void SetExtendingBusinessObjectKey(global::SAP.Copernicus.Model.BusinessObject.BusinessObject_SystemMessageType element, global::SAP.Copernicus.Model.BusinessObject.MetaObjectKey newExtendingBusinessObjectKey)
+		public static void SetExtendingBusinessObjectKey(global::SAP.Copernicus.Model.BusinessObject.BusinessObject_SystemMessageType element, global::SAP.Copernicus.Model.MetaObjectKey newExtendingBusinessObjectKey)
 		{
 			// With multiplicity One on both roles this replaces any existing key link instead of
 			// adding one; null clears it.
@@ -209,7 +209,7 @@ namespace SAP.Copernicus.Model.BusinessObject
 		/// An instance of <see cref="E__BusinessObject_SystemMessageType__ExtendingBusinessObjectKey"/>  or null if none is available.
 		/// </returns>
 		[global::System.Diagnostics.DebuggerStepThrough]
-		public static global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject_SystemMessageType__ExtendingBusinessObjectKey GetLinkToSourceRole(global::SAP.Copernicus.Model.BusinessObject.MetaObjectKey extendingBusinessObjectKeyInstance)
+		public static global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject_SystemMessageType__ExtendingBusinessObjectKey GetLinkToSourceRole(global::SAP.Copernicus.Model.MetaObjectKey extendingBusinessObjectKeyInstance)
 		{
 			// Searched from the key's end; a key not embedded in any message type returns null
 			// below.
@@ -224,7 +224,7 @@ namespace SAP.Copernicus.Model.BusinessObject
 		/// <param name="target"><see cref="MetaObjectKey"/>  instance that plays the <see cref="ExtendingBusinessObjectKey"/>  role.</param>
 		/// <returns>A read-only collection of <see cref="E__BusinessObject_SystemMessageType__ExtendingBusinessObjectKey"/>  instances.</returns>
 		[global::System.Diagnostics.DebuggerStepThrough]
-		public static global::System.Collections.ObjectModel.ReadOnlyCollection<global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject_SystemMessageType__ExtendingBusinessObjectKey> GetLinks(global::SAP.Copernicus.Model.BusinessObject.BusinessObject_SystemMessageType source, global::SAP.Copernicus.Model.BusinessObject.MetaObjectKey target)
+		public static global::System.Collections.ObjectModel.ReadOnlyCollection<global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject_SystemMessageType__ExtendingBusinessObjectKey> GetLinks(global::SAP.Copernicus.Model.BusinessObject.BusinessObject_SystemMessageType source, global::SAP.Copernicus.Model.MetaObjectKey target)
 		{
 			// A new list is returned so callers never hold the store's live link collection.
 			global::System.Collections.Generic.List<global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject_SystemMessageType__ExtendingBusinessObjectKey> returnElements = new global::System.Collections.Generic.List<global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject_SystemMessageType__ExtendingBusinessObjectKey>();
@@ -250,7 +250,7 @@ namespace SAP.Copernicus.Model.BusinessObject
 		/// <param name="target"><see cref="MetaObjectKey"/>  instance that plays the <see cref="ExtendingBusinessObjectKey"/>  role.</param>
 		/// <returns><see cref="E__BusinessObject_SystemMessageType__ExtendingBusinessObjectKey"/>  instance.</returns>
 		[global::System.Diagnostics.DebuggerStepThrough]
-		public static global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject_SystemMessageType__ExtendingBusinessObjectKey GetLink(global::SAP.Copernicus.Model.BusinessObject.BusinessObject_SystemMessageType source, global::SAP.Copernicus.Model.BusinessObject.MetaObjectKey target)
+		public static global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject_SystemMessageType__ExtendingBusinessObjectKey GetLink(global::SAP.Copernicus.Model.BusinessObject.BusinessObject_SystemMessageType source, global::SAP.Copernicus.Model.MetaObjectKey target)
 		{
 			// Same scan as GetLinks, returning the first match only.
 			global::System.Collections.Generic.IList<global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject_SystemMessageType__ExtendingBusinessObjectKey> links = global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetElementLinks<global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject_SystemMessageType__ExtendingBusinessObjectKey>(source, global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject_SystemMessageType__ExtendingBusinessObjectKey.SourceRoleDomainRoleId);

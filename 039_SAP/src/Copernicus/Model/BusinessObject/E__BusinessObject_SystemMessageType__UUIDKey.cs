@@ -12,9 +12,9 @@ namespace SAP.Copernicus.Model.BusinessObject
 	[CLSCompliant(true)]
 	[DomainObjectId("46ea9f76-d710-445e-a9c1-9057d252a541")]
 	[DomainRelationship(IsEmbedding = true)]
-	[DomainModelOwner(typeof(global::SAP.Copernicus.Model.BusinessObject.MetamodelDomainModel))]
-	[DisplayNameResource(@"SAP.Copernicus.Model.BusinessObject.E__BusinessObject_SystemMessageType__UUIDKey.DisplayName", typeof(global::SAP.Copernicus.Model.BusinessObject.MetamodelDomainModel), @"SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
-	[DescriptionResource(@"SAP.Copernicus.Model.BusinessObject.E__BusinessObject_SystemMessageType__UUIDKey.Description", typeof(global::SAP.Copernicus.Model.BusinessObject.MetamodelDomainModel), @"SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+	[DomainModelOwner(typeof(global::SAP.Copernicus.Model.MetamodelDomainModel))]
+	[DisplayNameResource(@"SAP.Copernicus.Model.BusinessObject.E__BusinessObject_SystemMessageType__UUIDKey.DisplayName", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), @"SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+	[DescriptionResource(@"SAP.Copernicus.Model.BusinessObject.E__BusinessObject_SystemMessageType__UUIDKey.Description", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), @"SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
 	public class E__BusinessObject_SystemMessageType__UUIDKey : global::Microsoft.VisualStudio.Modeling.ElementLink
 	{
 		/// <summary>
@@ -35,7 +35,7 @@ namespace SAP.Copernicus.Model.BusinessObject
 		/// </summary>
 		/// <param name="source">BusinessObject_SystemMessageType instance to be used as SourceRole.</param>
 		/// <param name="target">MetaObjectUUIDKey instance to be used as UUIDKey.</param>
-		public E__BusinessObject_SystemMessageType__UUIDKey(global::SAP.Copernicus.Model.BusinessObject.BusinessObject_SystemMessageType source, global::SAP.Copernicus.Model.BusinessObject.MetaObjectUUIDKey target)
+		public E__BusinessObject_SystemMessageType__UUIDKey(global::SAP.Copernicus.Model.BusinessObject.BusinessObject_SystemMessageType source, global::SAP.Copernicus.Model.MetaObjectUUIDKey target)
 			: base(source != null ? source.Partition : null, new global::Microsoft.VisualStudio.Modeling.RoleAssignment[] { new global::Microsoft.VisualStudio.Modeling.RoleAssignment(E__BusinessObject_SystemMessageType__UUIDKey.SourceRoleDomainRoleId, source), new global::Microsoft.VisualStudio.Modeling.RoleAssignment(E__BusinessObject_SystemMessageType__UUIDKey.UUIDKeyDomainRoleId, target) }, null)
 		{
 		}
@@ -81,8 +81,8 @@ namespace SAP.Copernicus.Model.BusinessObject
 		/// Domain Role SourceRole.
 		/// The source role played of type BusinessObject_SystemMessageType.
 		/// </summary>
-		[DisplayNameResource(@"SAP.Copernicus.Model.BusinessObject.E__BusinessObject_SystemMessageType__UUIDKey/SourceRole.DisplayName", typeof(global::SAP.Copernicus.Model.BusinessObject.MetamodelDomainModel), @"SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
-		[DescriptionResource(@"SAP.Copernicus.Model.BusinessObject.E__BusinessObject_SystemMessageType__UUIDKey/SourceRole.Description", typeof(global::SAP.Copernicus.Model.BusinessObject.MetamodelDomainModel), @"SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+		[DisplayNameResource(@"SAP.Copernicus.Model.BusinessObject.E__BusinessObject_SystemMessageType__UUIDKey/SourceRole.DisplayName", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), @"SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+		[DescriptionResource(@"SAP.Copernicus.Model.BusinessObject.E__BusinessObject_SystemMessageType__UUIDKey/SourceRole.Description", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), @"SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
 		[DomainObjectId("b790e726-79bc-42c1-9fc0-efe425a1351b")]
 		[DomainRole(DomainRoleOrder.Source, PropertyName = "UUIDKey", PropertyDisplayNameKey = "SAP.Copernicus.Model.BusinessObject.E__BusinessObject_SystemMessageType__UUIDKey/SourceRole.PropertyDisplayName", PropagatesCopy = PropagatesCopyOption.DoNotPropagateCopy, Multiplicity = Multiplicity.One)]
 		public virtual global::SAP.Copernicus.Model.BusinessObject.BusinessObject_SystemMessageType SourceRole
@@ -113,7 +113,7 @@ namespace SAP.Copernicus.Model.BusinessObject
 		/// An instance of <see cref="BusinessObject_SystemMessageType"/>  or null if none is available.
 		/// </returns>
 		[global::System.Diagnostics.DebuggerStepThrough]
-		public static global::SAP.Copernicus.Model.BusinessObject.BusinessObject_SystemMessageType GetSourceRole(global::SAP.Copernicus.Model.BusinessObject.MetaObjectUUIDKey element)
+		public static global::SAP.Copernicus.Model.BusinessObject.BusinessObject_SystemMessageType GetSourceRole(global::SAP.Copernicus.Model.MetaObjectUUIDKey element)
 		{
 			// Navigation starts from the key's side, so the UUIDKey role id is passed; swapping in
 			// SourceRoleDomainRoleId would look up the wrong end and find nothing.
@@ -125,7 +125,7 @@ namespace SAP.Copernicus.Model.BusinessObject
 		/// <param name = "element">The <see cref="MetaObjectUUIDKey"/>  instance whose related <see cref="BusinessObject_SystemMessageType"/>  instance is set.</param>
 		/// <param name = "newSourceRole">The new <see cref="BusinessObject_SystemMessageType"/>  instance to relate to the <see cref="MetaObjectUUIDKey"/>  instance.</param>
 		[global::System.Diagnostics.DebuggerStepThrough]
-		public static void SetSourceRole(global::SAP.Copernicus.Model.BusinessObject.MetaObjectUUIDKey element, global::SAP.Copernicus.Model.BusinessObject.BusinessObject_SystemMessageType newSourceRole)
+		public static void SetSourceRole(global::SAP.Copernicus.Model.MetaObjectUUIDKey element, global::SAP.Copernicus.Model.BusinessObject.BusinessObject_SystemMessageType newSourceRole)
 		{
 			// Passing null removes the existing link; because the UUIDKey role propagates delete,
 			// the embedded key may go with it under the modeling store's rules.
@@ -135,12 +135,12 @@ namespace SAP.Copernicus.Model.BusinessObject
 		/// Domain Role UUIDKey.
 		/// The target role played of type MetaObjectUUIDKey.
 		/// </summary>
-		[DisplayNameResource(@"SAP.Copernicus.Model.BusinessObject.E__BusinessObject_SystemMessageType__UUIDKey/UUIDKey.DisplayName", typeof(global::SAP.Copernicus.Model.BusinessObject.MetamodelDomainModel), @"SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
-		[DescriptionResource(@"SAP.Copernicus.Model.BusinessObject.E__BusinessObject_SystemMessageType__UUIDKey/UUIDKey.Description", typeof(global::SAP.Copernicus.Model.BusinessObject.MetamodelDomainModel), @"SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+		[DisplayNameResource(@"SAP.Copernicus.Model.BusinessObject.E__BusinessObject_SystemMessageType__UUIDKey/UUIDKey.DisplayName", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), @"SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+		[DescriptionResource(@"SAP.Copernicus.Model.BusinessObject.E__BusinessObject_SystemMessageType__UUIDKey/UUIDKey.Description", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), @"SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
 		[global::System.ComponentModel.Browsable(false)]
 		[DomainObjectId("ab197a42-372f-4d9b-aa98-3d85b13084da")]
 		[DomainRole(DomainRoleOrder.Target, PropertyName = "SourceRole", PropertyDisplayNameKey = "SAP.Copernicus.Model.BusinessObject.E__BusinessObject_SystemMessageType__UUIDKey/UUIDKey.PropertyDisplayName", PropagatesDelete = true, PropagatesCopy = PropagatesCopyOption.PropagateCopyToLinkAndOppositeRolePlayer, Multiplicity = Multiplicity.One)]
-		public virtual global::SAP.Copernicus.Model.BusinessObject.MetaObjectUUIDKey UUIDKey
+		public virtual global::SAP.Copernicus.Model.MetaObjectUUIDKey UUIDKey
 		{
 			// The UUIDKey role is the embedded end: deleting the message type deletes the key, and
 			// copying the message type copies this link and the key with it.
@@ -149,7 +149,7 @@ namespace SAP.Copernicus.Model.BusinessObject
 			{
 				// Like the source getter, a direct cast throws for a player that is not a
 				// MetaObjectUUIDKey.
-				return (global::SAP.Copernicus.Model.BusinessObject.MetaObjectUUIDKey)global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetRolePlayer(this, UUIDKeyDomainRoleId);
+				return (global::SAP.Copernicus.Model.MetaObjectUUIDKey)global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetRolePlayer(this, UUIDKeyDomainRoleId);
 			}
 			[global::System.Diagnostics.DebuggerStepThrough]
 			set
@@ -167,11 +167,11 @@ namespace SAP.Copernicus.Model.BusinessObject
 		/// An instance of <see cref="MetaObjectUUIDKey"/>  or null if none is available.
 		/// </returns>
 		[global::System.Diagnostics.DebuggerStepThrough]
-		public static global::SAP.Copernicus.Model.BusinessObject.MetaObjectUUIDKey GetUUIDKey(global::SAP.Copernicus.Model.BusinessObject.BusinessObject_SystemMessageType element)
+		public static global::SAP.Copernicus.Model.MetaObjectUUIDKey GetUUIDKey(global::SAP.Copernicus.Model.BusinessObject.BusinessObject_SystemMessageType element)
 		{
 			// Looked up from the message type's side, so the SourceRole id is used; null when the
 			// element has no key link.
-			return global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetLinkedElement(element, SourceRoleDomainRoleId) as global::SAP.Copernicus.Model.BusinessObject.MetaObjectUUIDKey;
+			return global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetLinkedElement(element, SourceRoleDomainRoleId) as global::SAP.Copernicus.Model.MetaObjectUUIDKey;
 		}
 		/// <summary>
 		/// Sets the <see cref="MetaObjectUUIDKey"/>  instance related to the <see cref="BusinessObject_SystemMessageType"/>  instance across the <see cref="E__BusinessObject_SystemMessageType__UUIDKey"/>  relationship.
@@ -179,7 +179,7 @@ namespace SAP.Copernicus.Model.BusinessObject
 		/// <param name = "element">The <see cref="BusinessObject_SystemMessageType"/>  instance whose related <see cref="MetaObjectUUIDKey"/>  instance is set.</param>
 		/// <param name = "newUUIDKey">The new <see cref="MetaObjectUUIDKey"/>  instance to relate to the <see cref="BusinessObject_SystemMessageType"/>  instance.</param>
 		[global::System.Diagnostics.DebuggerStepThrough]
-		public static void SetUUIDKey(global::SAP.Copernicus.Model.BusinessObject.BusinessObject_SystemMessageType element, global::SAP.Copernicus.Model.BusinessObject.MetaObjectUUIDKey newUUIDKey)
+		public static void SetUUIDKey(global::SAP.Copernicus.Model.BusinessObject.BusinessObject_SystemMessageType element, global::SAP.Copernicus.Model.MetaObjectUUIDKey newUUIDKey)
 		{
 			// Both roles have multiplicity One, so this replaces any existing key link rather than
 			// adding to it; null clears it.
@@ -211,7 +211,7 @@ namespace SAP.Copernicus.Model.BusinessObject
 		/// An instance of <see cref="E__BusinessObject_SystemMessageType__UUIDKey"/>  or null if none is available.
 		/// </returns>
 		[global::System.Diagnostics.DebuggerStepThrough]
-		public static global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject_SystemMessageType__UUIDKey GetLinkToSourceRole(global::SAP.Copernicus.Model.BusinessObject.MetaObjectUUIDKey uUIDKeyInstance)
+		public static global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject_SystemMessageType__UUIDKey GetLinkToSourceRole(global::SAP.Copernicus.Model.MetaObjectUUIDKey uUIDKeyInstance)
 		{
 			// Searched from the key's end with the UUIDKey role id; a key not yet embedded returns
 			// null below.
@@ -226,7 +226,7 @@ namespace SAP.Copernicus.Model.BusinessObject
 		/// <param name="target"><see cref="MetaObjectUUIDKey"/>  instance that plays the <see cref="UUIDKey"/>  role.</param>
 		/// <returns>A read-only collection of <see cref="E__BusinessObject_SystemMessageType__UUIDKey"/>  instances.</returns>
 		[global::System.Diagnostics.DebuggerStepThrough]
-		public static global::System.Collections.ObjectModel.ReadOnlyCollection<global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject_SystemMessageType__UUIDKey> GetLinks(global::SAP.Copernicus.Model.BusinessObject.BusinessObject_SystemMessageType source, global::SAP.Copernicus.Model.BusinessObject.MetaObjectUUIDKey target)
+		public static global::System.Collections.ObjectModel.ReadOnlyCollection<global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject_SystemMessageType__UUIDKey> GetLinks(global::SAP.Copernicus.Model.BusinessObject.BusinessObject_SystemMessageType source, global::SAP.Copernicus.Model.MetaObjectUUIDKey target)
 		{
 			// A fresh list is built so the caller gets an independent read-only view, never the
 			// store's live link collection.
@@ -253,7 +253,7 @@ namespace SAP.Copernicus.Model.BusinessObject
 		/// <param name="target"><see cref="MetaObjectUUIDKey"/>  instance that plays the <see cref="UUIDKey"/>  role.</param>
 		/// <returns><see cref="E__BusinessObject_SystemMessageType__UUIDKey"/>  instance.</returns>
 		[global::System.Diagnostics.DebuggerStepThrough]
-		public static global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject_SystemMessageType__UUIDKey GetLink(global::SAP.Copernicus.Model.BusinessObject.BusinessObject_SystemMessageType source, global::SAP.Copernicus.Model.BusinessObject.MetaObjectUUIDKey target)
+		public static global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject_SystemMessageType__UUIDKey GetLink(global::SAP.Copernicus.Model.BusinessObject.BusinessObject_SystemMessageType source, global::SAP.Copernicus.Model.MetaObjectUUIDKey target)
 		{
 			// Same scan as GetLinks but stops at the first match.
 			global::System.Collections.Generic.IList<global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject_SystemMessageType__UUIDKey> links = global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetElementLinks<global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject_SystemMessageType__UUIDKey>(source, global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject_SystemMessageType__UUIDKey.SourceRoleDomainRoleId);

@@ -27,7 +27,7 @@ namespace SAP.Copernicus.Model.BusinessObject
 		/// source passes a null partition to the base class. The role assignments are built from
 		/// the two role ids, so source must play SourceRole and target must play DeploymentUnitKey.
 		/// </summary>
-		public E__BusinessObject__DeploymentUnitKey(global::SAP.Copernicus.Model.BusinessObject.BusinessObject source, global::SAP.Copernicus.Model.BusinessObject.MetaObjectKey target) :
+		public E__BusinessObject__DeploymentUnitKey(global::SAP.Copernicus.Model.BusinessObject.BusinessObject source, global::SAP.Copernicus.Model.MetaObjectKey target) :
 				base((source != null) ? source.Partition : null, new global::Microsoft.VisualStudio.Modeling.RoleAssignment[] { new global::Microsoft.VisualStudio.Modeling.RoleAssignment(global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject__DeploymentUnitKey.SourceRoleDomainRoleId, source), new global::Microsoft.VisualStudio.Modeling.RoleAssignment(global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject__DeploymentUnitKey.DeploymentUnitKeyDomainRoleId, target) }, null)
 		{
 		}
@@ -117,7 +117,7 @@ public E__BusinessObject__DeploymentUnitKey(Partition partition, RoleAssignment[
 		/// </summary>
 		/// <param name="element">Linked element which plays specific role in relationship.</param>
 		[global::System.Diagnostics.DebuggerStepThrough]
-		public static global::SAP.Copernicus.Model.BusinessObject.BusinessObject GetSourceRole(global::SAP.Copernicus.Model.BusinessObject.MetaObjectKey element)
+		public static global::SAP.Copernicus.Model.BusinessObject.BusinessObject GetSourceRole(global::SAP.Copernicus.Model.MetaObjectKey element)
 		{
 			// Navigates from the key to its owner. The lookup uses the key's own role id,
 			// DeploymentUnitKeyDomainRoleId, not the source role id, because it starts from the
@@ -132,7 +132,7 @@ public E__BusinessObject__DeploymentUnitKey(Partition partition, RoleAssignment[
 		/// <param name="element">Linked element which plays specific role in relationship.</param>
 		/// <param name="newSourceRole">New element to be linked.</param>
 		[global::System.Diagnostics.DebuggerStepThrough]
-		public static void SetSourceRole(global::SAP.Copernicus.Model.BusinessObject.MetaObjectKey element, global::SAP.Copernicus.Model.BusinessObject.BusinessObject newSourceRole)
+		public static void SetSourceRole(global::SAP.Copernicus.Model.MetaObjectKey element, global::SAP.Copernicus.Model.BusinessObject.BusinessObject newSourceRole)
 		{
 			// Uses the key's role id for the same reason as the getter. Setting a new owner
 			// relinks the key, since the key role also has multiplicity ZeroOne.
@@ -149,7 +149,7 @@ public E__BusinessObject__DeploymentUnitKey(Partition partition, RoleAssignment[
 		[global::System.ComponentModel.Browsable(false)]
 		[global::Microsoft.VisualStudio.Modeling.Design.DisplayNameResource(@"SAP.Copernicus.Model.BusinessObject.E__BusinessObject__DeploymentUnitKey/DeploymentUnitKey.DisplayName", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
 		[global::Microsoft.VisualStudio.Modeling.Design.DescriptionResource(@"SAP.Copernicus.Model.BusinessObject.E__BusinessObject__DeploymentUnitKey/DeploymentUnitKey.Description", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
-		public virtual global::SAP.Copernicus.Model.BusinessObject.MetaObjectKey DeploymentUnitKey
+		public virtual global::SAP.Copernicus.Model.MetaObjectKey DeploymentUnitKey
 		{
 			[global::System.Diagnostics.DebuggerStepThrough]
 			get
@@ -157,7 +157,7 @@ public E__BusinessObject__DeploymentUnitKey(Partition partition, RoleAssignment[
 				// Reads the key end of this link instance. The key role propagates delete, so
 				// deleting the business object also deletes this key, and copying the owner copies
 				// the link and the key with it.
-				return ((global::SAP.Copernicus.Model.BusinessObject.MetaObjectKey)(global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetRolePlayer(this, global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject__DeploymentUnitKey.DeploymentUnitKeyDomainRoleId)));
+				return ((global::SAP.Copernicus.Model.MetaObjectKey)(global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetRolePlayer(this, global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject__DeploymentUnitKey.DeploymentUnitKeyDomainRoleId)));
 			}
 			[global::System.Diagnostics.DebuggerStepThrough]
 			set
@@ -172,11 +172,11 @@ public E__BusinessObject__DeploymentUnitKey(Partition partition, RoleAssignment[
 		/// </summary>
 		/// <param name="element">Linked element which plays specific role in relationship.</param>
 		[global::System.Diagnostics.DebuggerStepThrough]
-		public static global::SAP.Copernicus.Model.BusinessObject.MetaObjectKey GetDeploymentUnitKey(global::SAP.Copernicus.Model.BusinessObject.BusinessObject element)
+		public static global::SAP.Copernicus.Model.MetaObjectKey GetDeploymentUnitKey(global::SAP.Copernicus.Model.BusinessObject.BusinessObject element)
 		{
 			// Navigates from the business object to its key, so the lookup passes the source role
 			// id of the element it starts from. The result is null when no key is linked.
-			return global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetLinkedElement(element, global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject__DeploymentUnitKey.SourceRoleDomainRoleId) as global::SAP.Copernicus.Model.BusinessObject.MetaObjectKey;
+			return global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetLinkedElement(element, global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject__DeploymentUnitKey.SourceRoleDomainRoleId) as global::SAP.Copernicus.Model.MetaObjectKey;
 		}
 
 		/// <summary>
@@ -185,7 +185,7 @@ public E__BusinessObject__DeploymentUnitKey(Partition partition, RoleAssignment[
 		/// <param name="element">Linked element which plays specific role in relationship.</param>
 		/// <param name="newDeploymentUnitKey">New element to be linked.</param>
 		[global::System.Diagnostics.DebuggerStepThrough]
-		public static void SetDeploymentUnitKey(global::SAP.Copernicus.Model.BusinessObject.BusinessObject element, global::SAP.Copernicus.Model.BusinessObject.MetaObjectKey newDeploymentUnitKey)
+		public static void SetDeploymentUnitKey(global::SAP.Copernicus.Model.BusinessObject.BusinessObject element, global::SAP.Copernicus.Model.MetaObjectKey newDeploymentUnitKey)
 		{
 			// Uses the source role id because the element given is the business object; this
 			// creates or replaces the single embedded key link.
@@ -213,7 +213,7 @@ public E__BusinessObject__DeploymentUnitKey(Partition partition, RoleAssignment[
 		/// </summary>
 		/// <param name="deploymentUnitKeyInstance">Instance of linked element playing DeploymentUnitKey role.</param>
 		[global::System.Diagnostics.DebuggerStepThrough]
-		public static E__BusinessObject__DeploymentUnitKey GetLinkToSourceRole(global::SAP.Copernicus.Model.BusinessObject.MetaObjectKey deploymentUnitKeyInstance)
+		public static E__BusinessObject__DeploymentUnitKey GetLinkToSourceRole(global::SAP.Copernicus.Model.MetaObjectKey deploymentUnitKeyInstance)
 		{
 			// Searches from the key side. It returns the first link only, and null when the key is
 			// unembedded.
@@ -229,7 +229,7 @@ public E__BusinessObject__DeploymentUnitKey(Partition partition, RoleAssignment[
 		/// <param name="target">Instance of element linked by 'DeploymentUnitKey' role.</param>
 		[global::System.Diagnostics.DebuggerStepThrough]
 		public static global::System.Collections.ObjectModel.ReadOnlyCollection<E__BusinessObject__DeploymentUnitKey>
-				GetLinks(global::SAP.Copernicus.Model.BusinessObject.BusinessObject source, global::SAP.Copernicus.Model.BusinessObject.MetaObjectKey target)
+				GetLinks(global::SAP.Copernicus.Model.BusinessObject.BusinessObject source, global::SAP.Copernicus.Model.MetaObjectKey target)
 		{
 			// Collects every link from source whose key equals target. With ZeroOne multiplicity
 			// this holds zero or one link, but a list is returned to keep the general query shape.
@@ -254,7 +254,7 @@ public E__BusinessObject__DeploymentUnitKey(Partition partition, RoleAssignment[
 		/// <param name="source">Instance of element linked by 'SourceRole' role.</param>
 		/// <param name="target">Instance of element linked by 'DeploymentUnitKey' role.</param>
 		[global::System.Diagnostics.DebuggerStepThrough]
-		public static E__BusinessObject__DeploymentUnitKey GetLink(global::SAP.Copernicus.Model.BusinessObject.BusinessObject source, global::SAP.Copernicus.Model.BusinessObject.MetaObjectKey target)
+		public static E__BusinessObject__DeploymentUnitKey GetLink(global::SAP.Copernicus.Model.BusinessObject.BusinessObject source, global::SAP.Copernicus.Model.MetaObjectKey target)
 		{
 			// Works like GetLinks, but stops at the first match and returns null when none is
 			// found.

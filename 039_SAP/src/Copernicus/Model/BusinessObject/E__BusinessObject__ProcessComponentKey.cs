@@ -25,7 +25,7 @@ namespace SAP.Copernicus.Model.BusinessObject
 		/// </summary>
 		/// <param name="source">Source role player of the new link.</param>
 		/// <param name="target">Target role player of the new link.</param>
-		public E__BusinessObject__ProcessComponentKey(global::SAP.Copernicus.Model.BusinessObject.BusinessObject source, global::SAP.Copernicus.Model.BusinessObject.MetaObjectKey target) : 
+		public E__BusinessObject__ProcessComponentKey(global::SAP.Copernicus.Model.BusinessObject.BusinessObject source, global::SAP.Copernicus.Model.MetaObjectKey target) : 
 				base((source == null ? null : source.Partition), new RoleAssignment[] { new RoleAssignment(E__BusinessObject__ProcessComponentKey.SourceRoleDomainRoleId, source), new RoleAssignment(E__BusinessObject__ProcessComponentKey.ProcessComponentKeyDomainRoleId, target) }, null)
 		{
 		}
@@ -109,7 +109,7 @@ namespace SAP.Copernicus.Model.BusinessObject
 		/// Gets the SourceRole instance given a element.
 		/// </summary>
 		[DebuggerStepThrough]
-		public static global::SAP.Copernicus.Model.BusinessObject.BusinessObject GetSourceRole(global::SAP.Copernicus.Model.BusinessObject.MetaObjectKey element)
+		public static global::SAP.Copernicus.Model.BusinessObject.BusinessObject GetSourceRole(global::SAP.Copernicus.Model.MetaObjectKey element)
 		{
 			// The key plays the ProcessComponentKey role, so that role id leads back to the owning
 			// business object. The result is null when there is no link or the player is not a
@@ -121,7 +121,7 @@ namespace SAP.Copernicus.Model.BusinessObject
 		/// Sets the SourceRole instance given a element.
 		/// </summary>
 		[DebuggerStepThrough]
-		public static void SetSourceRole(global::SAP.Copernicus.Model.BusinessObject.MetaObjectKey element, global::SAP.Copernicus.Model.BusinessObject.BusinessObject newSourceRole)
+		public static void SetSourceRole(global::SAP.Copernicus.Model.MetaObjectKey element, global::SAP.Copernicus.Model.BusinessObject.BusinessObject newSourceRole)
 		{
 			// Both ends are ZeroOne, so this replaces any existing link of this relationship on
 			// the key, giving the embedded key a new owner.
@@ -145,14 +145,14 @@ namespace SAP.Copernicus.Model.BusinessObject
 		[Browsable(false)]
 		[DisplayNameResource("SAP.Copernicus.Model.BusinessObject.E__BusinessObject__ProcessComponentKey/ProcessComponentKey.DisplayName", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
 		[DomainRole(DomainRoleOrder.Target, PropertyName = "SourceRole", PropertyDisplayNameKey = "SAP.Copernicus.Model.BusinessObject.E__BusinessObject__ProcessComponentKey/ProcessComponentKey.PropertyDisplayName", PropagatesDelete = true, PropagatesCopy = PropagatesCopyOption.PropagateCopyToLinkAndOppositeRolePlayer, Multiplicity = Multiplicity.ZeroOne)]
-		public virtual global::SAP.Copernicus.Model.BusinessObject.MetaObjectKey ProcessComponentKey
+		public virtual global::SAP.Copernicus.Model.MetaObjectKey ProcessComponentKey
 		{
 			[DebuggerStepThrough]
 			get
 			{
 				// The target role propagates delete, so deleting this link also deletes this key.
 				// Copying the business object copies this link and the key.
-				return (global::SAP.Copernicus.Model.BusinessObject.MetaObjectKey)DomainRoleInfo.GetRolePlayer(this, E__BusinessObject__ProcessComponentKey.ProcessComponentKeyDomainRoleId);
+				return (global::SAP.Copernicus.Model.MetaObjectKey)DomainRoleInfo.GetRolePlayer(this, E__BusinessObject__ProcessComponentKey.ProcessComponentKeyDomainRoleId);
 			}
 			[DebuggerStepThrough]
 			set
@@ -167,19 +167,19 @@ namespace SAP.Copernicus.Model.BusinessObject
 		/// Gets the ProcessComponentKey instance given a element.
 		/// </summary>
 		[DebuggerStepThrough]
-		public static global::SAP.Copernicus.Model.BusinessObject.MetaObjectKey GetProcessComponentKey(global::SAP.Copernicus.Model.BusinessObject.BusinessObject element)
+		public static global::SAP.Copernicus.Model.MetaObjectKey GetProcessComponentKey(global::SAP.Copernicus.Model.BusinessObject.BusinessObject element)
 		{
 			// GetLinkedElement takes the role played by the given element and returns the opposite
 			// player. A business object plays SourceRole, so this yields its process component
 			// key. Using the target role id here would find nothing.
-			return DomainRoleInfo.GetLinkedElement(element, SourceRoleDomainRoleId) as global::SAP.Copernicus.Model.BusinessObject.MetaObjectKey;
+			return DomainRoleInfo.GetLinkedElement(element, SourceRoleDomainRoleId) as global::SAP.Copernicus.Model.MetaObjectKey;
 		}
 		
 		/// <summary>
 		/// Sets the ProcessComponentKey instance given a element.
 		/// </summary>
 		[DebuggerStepThrough]
-		public static void SetProcessComponentKey(global::SAP.Copernicus.Model.BusinessObject.BusinessObject element, global::SAP.Copernicus.Model.BusinessObject.MetaObjectKey newProcessComponentKey)
+		public static void SetProcessComponentKey(global::SAP.Copernicus.Model.BusinessObject.BusinessObject element, global::SAP.Copernicus.Model.MetaObjectKey newProcessComponentKey)
 		{
 			// The role id is the one the business object plays. Because the relationship is
 			// embedding and ZeroOne, this replaces the process component key the business object
@@ -214,7 +214,7 @@ namespace SAP.Copernicus.Model.BusinessObject
 		/// Returns the link to which the specified ProcessComponentKey role has been linked.
 		/// </summary>
 		[DebuggerStepThrough]
-		public static global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject__ProcessComponentKey GetLinkToSourceRole(global::SAP.Copernicus.Model.BusinessObject.MetaObjectKey processComponentKeyInstance)
+		public static global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject__ProcessComponentKey GetLinkToSourceRole(global::SAP.Copernicus.Model.MetaObjectKey processComponentKeyInstance)
 		{
 			// The role id is the target role, because the lookup starts from the key.
 			IList<global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject__ProcessComponentKey> links = DomainRoleInfo.GetElementLinks<global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject__ProcessComponentKey>(processComponentKeyInstance, global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject__ProcessComponentKey.ProcessComponentKeyDomainRoleId);
@@ -234,7 +234,7 @@ namespace SAP.Copernicus.Model.BusinessObject
 		/// Gets the list of links to which the specified SourceRole role has a particular ProcessComponentKey.
 		/// </summary>
 		[DebuggerStepThrough]
-		public static ReadOnlyCollection<global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject__ProcessComponentKey> GetLinks(global::SAP.Copernicus.Model.BusinessObject.BusinessObject source, global::SAP.Copernicus.Model.BusinessObject.MetaObjectKey target)
+		public static ReadOnlyCollection<global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject__ProcessComponentKey> GetLinks(global::SAP.Copernicus.Model.BusinessObject.BusinessObject source, global::SAP.Copernicus.Model.MetaObjectKey target)
 		{
 			List<global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject__ProcessComponentKey> result = new List<global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject__ProcessComponentKey>();
 
@@ -258,7 +258,7 @@ namespace SAP.Copernicus.Model.BusinessObject
 		/// Gets a single link to which the specified SourceRole role has a particular ProcessComponentKey.
 		/// </summary>
 		[DebuggerStepThrough]
-		public static E__BusinessObject__ProcessComponentKey GetLink(global::SAP.Copernicus.Model.BusinessObject.BusinessObject source, global::SAP.Copernicus.Model.BusinessObject.MetaObjectKey target)
+		public static E__BusinessObject__ProcessComponentKey GetLink(global::SAP.Copernicus.Model.BusinessObject.BusinessObject source, global::SAP.Copernicus.Model.MetaObjectKey target)
 		{
 			IList<E__BusinessObject__ProcessComponentKey> links = DomainRoleInfo.GetElementLinks<E__BusinessObject__ProcessComponentKey>(source, E__BusinessObject__ProcessComponentKey.SourceRoleDomainRoleId);
 			foreach (E__BusinessObject__ProcessComponentKey link in links)

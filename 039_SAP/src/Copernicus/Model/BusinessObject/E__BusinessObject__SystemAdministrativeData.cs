@@ -160,18 +160,18 @@ namespace SAP.Copernicus.Model.BusinessObject
 		/// </summary>
 		#region GetSystemAdministrativeData
 		[global::System.Diagnostics.DebuggerStepThrough()]
-		public static global::SAP.Copernicus.Model.BusinessObject.IDENTITYINDEPENDENT_SystemAdministrativeData GetSystemAdministrativeData(global::SAP.Copernicus.Model.BusinessObject.BusinessObject element)
+		public static global::SAP.Copernicus.Model.IDENTITYINDEPENDENT_SystemAdministrativeData GetSystemAdministrativeData(global::SAP.Copernicus.Model.BusinessObject.BusinessObject element)
 		{
 			// The element plays the source role, so the source id is passed and the target-side
 			// data element comes back. The result is null when the business object has no such
 			// link. The 'as' also yields null for any other type.
-			return DomainRoleInfo.GetLinkedElement(element, E__BusinessObject__SystemAdministrativeData.SourceRoleDomainRoleId) as global::SAP.Copernicus.Model.BusinessObject.IDENTITYINDEPENDENT_SystemAdministrativeData;
+			return DomainRoleInfo.GetLinkedElement(element, E__BusinessObject__SystemAdministrativeData.SourceRoleDomainRoleId) as global::SAP.Copernicus.Model.IDENTITYINDEPENDENT_SystemAdministrativeData;
 		}
 		#endregion
 		
 		#region SetSystemAdministrativeData
 		[global::System.Diagnostics.DebuggerStepThrough()]
-		public static void SetSystemAdministrativeData(global::SAP.Copernicus.Model.BusinessObject.BusinessObject element, global::SAP.Copernicus.Model.BusinessObject.IDENTITYINDEPENDENT_SystemAdministrativeData newSystemAdministrativeData)
+		public static void SetSystemAdministrativeData(global::SAP.Copernicus.Model.BusinessObject.BusinessObject element, global::SAP.Copernicus.Model.IDENTITYINDEPENDENT_SystemAdministrativeData newSystemAdministrativeData)
 		{
 			// The business object plays the source role. newSystemAdministrativeData becomes the
 			// player at the target end of its single ZeroOne link.
@@ -220,7 +220,7 @@ namespace SAP.Copernicus.Model.BusinessObject
 		/// </summary>
 		[global::System.Diagnostics.CodeAnalysis.SuppressMessage("Microsoft.Performance", "CA1811:AvoidUncalledPrivateCode", Justification="Called by Generated Code.")]
 		[global::System.Diagnostics.DebuggerStepThrough()]
-		public static ReadOnlyCollection<E__BusinessObject__SystemAdministrativeData> GetLinks(global::SAP.Copernicus.Model.BusinessObject.BusinessObject source, global::SAP.Copernicus.Model.BusinessObject.IDENTITYINDEPENDENT_SystemAdministrativeData target)
+		public static ReadOnlyCollection<E__BusinessObject__SystemAdministrativeData> GetLinks(global::SAP.Copernicus.Model.BusinessObject.BusinessObject source, global::SAP.Copernicus.Model.IDENTITYINDEPENDENT_SystemAdministrativeData target)
 		{
 			List<E__BusinessObject__SystemAdministrativeData> relationshipList = new List<E__BusinessObject__SystemAdministrativeData>();
 			IList<E__BusinessObject__SystemAdministrativeData> links = DomainRoleInfo.GetElementLinks<E__BusinessObject__SystemAdministrativeData>(source, E__BusinessObject__SystemAdministrativeData.SourceRoleDomainRoleId);
@@ -246,7 +246,7 @@ namespace SAP.Copernicus.Model.BusinessObject
 		/// and returns E__BusinessObject__SystemAdministrativeData (elementlink)
 		/// </summary>
 		[global::System.Diagnostics.DebuggerStepThrough()]
-		public static E__BusinessObject__SystemAdministrativeData GetLink(global::SAP.Copernicus.Model.BusinessObject.BusinessObject source, global::SAP.Copernicus.Model.BusinessObject.IDENTITYINDEPENDENT_SystemAdministrativeData target)
+		public static E__BusinessObject__SystemAdministrativeData GetLink(global::SAP.Copernicus.Model.BusinessObject.BusinessObject source, global::SAP.Copernicus.Model.IDENTITYINDEPENDENT_SystemAdministrativeData target)
 		{
 			IList<E__BusinessObject__SystemAdministrativeData> links = DomainRoleInfo.GetElementLinks<E__BusinessObject__SystemAdministrativeData>(source, E__BusinessObject__SystemAdministrativeData.SourceRoleDomainRoleId);
 

@@ -25,7 +25,7 @@ namespace SAP.Copernicus.Model.BusinessObject
 		/// </summary>
 		/// <param name="source">Source role player of the new link.</param>
 		/// <param name="target">Target role player of the new link.</param>
-		public E__BusinessObject__TemplateBusinessObjectKey(global::SAP.Copernicus.Model.BusinessObject.BusinessObject source, global::SAP.Copernicus.Model.BusinessObject.MetaObjectKey target) : 
+		public E__BusinessObject__TemplateBusinessObjectKey(global::SAP.Copernicus.Model.BusinessObject.BusinessObject source, global::SAP.Copernicus.Model.MetaObjectKey target) : 
 				base((source == null ? null : source.Partition), new RoleAssignment[] { new RoleAssignment(E__BusinessObject__TemplateBusinessObjectKey.SourceRoleDomainRoleId, source), new RoleAssignment(E__BusinessObject__TemplateBusinessObjectKey.TemplateBusinessObjectKeyDomainRoleId, target) }, null)
 		{
 		}
@@ -109,7 +109,7 @@ namespace SAP.Copernicus.Model.BusinessObject
 		/// Gets the SourceRole instance given a element.
 		/// </summary>
 		[DebuggerStepThrough]
-		public static global::SAP.Copernicus.Model.BusinessObject.BusinessObject GetSourceRole(global::SAP.Copernicus.Model.BusinessObject.MetaObjectKey element)
+		public static global::SAP.Copernicus.Model.BusinessObject.BusinessObject GetSourceRole(global::SAP.Copernicus.Model.MetaObjectKey element)
 		{
 			// This is the mirror of GetTemplateBusinessObjectKey. The key plays the
 			// TemplateBusinessObjectKey role, so that role id is passed to reach the owning
@@ -122,7 +122,7 @@ namespace SAP.Copernicus.Model.BusinessObject
 		/// Sets the SourceRole instance given a element.
 		/// </summary>
 		[DebuggerStepThrough]
-		public static void SetSourceRole(global::SAP.Copernicus.Model.BusinessObject.MetaObjectKey element, global::SAP.Copernicus.Model.BusinessObject.BusinessObject newSourceRole)
+		public static void SetSourceRole(global::SAP.Copernicus.Model.MetaObjectKey element, global::SAP.Copernicus.Model.BusinessObject.BusinessObject newSourceRole)
 		{
 			// Both roles are ZeroOne, so this replaces any existing link of this relationship on
 			// the key rather than adding a second one. The key is the embedded target, so it gets
@@ -147,14 +147,14 @@ namespace SAP.Copernicus.Model.BusinessObject
 		[DisplayNameResource("SAP.Copernicus.Model.BusinessObject.E__BusinessObject__TemplateBusinessObjectKey/TemplateBusinessObjectKey.DisplayName", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
 		[DomainRole(DomainRoleOrder.Target, PropertyName = "SourceRole", PropertyDisplayNameKey = "SAP.Copernicus.Model.BusinessObject.E__BusinessObject__TemplateBusinessObjectKey/TemplateBusinessObjectKey.PropertyDisplayName", PropagatesDelete = true, PropagatesCopy = PropagatesCopyOption.PropagateCopyToLinkAndOppositeRolePlayer, Multiplicity = Multiplicity.ZeroOne)]
 		[DomainObjectId("e88e3f20-bf48-495a-b7c5-72a3bb6fc0ea")]
-		public virtual global::SAP.Copernicus.Model.BusinessObject.MetaObjectKey TemplateBusinessObjectKey
+		public virtual global::SAP.Copernicus.Model.MetaObjectKey TemplateBusinessObjectKey
 		{
 			[DebuggerStepThrough]
 			get
 			{
 				// The cast throws if the player is not a MetaObjectKey. The target role propagates
 				// delete, so removing this link also removes the key it points to.
-				return (global::SAP.Copernicus.Model.BusinessObject.MetaObjectKey)DomainRoleInfo.GetRolePlayer(this, E__BusinessObject__TemplateBusinessObjectKey.TemplateBusinessObjectKeyDomainRoleId);
+				return (global::SAP.Copernicus.Model.MetaObjectKey)DomainRoleInfo.GetRolePlayer(this, E__BusinessObject__TemplateBusinessObjectKey.TemplateBusinessObjectKeyDomainRoleId);
 			}
 			[DebuggerStepThrough]
 			set
@@ -170,20 +170,20 @@ namespace SAP.Copernicus.Model.BusinessObject
 		/// Gets the TemplateBusinessObjectKey instance given a element.
 		/// </summary>
 		[DebuggerStepThrough]
-		public static global::SAP.Copernicus.Model.BusinessObject.MetaObjectKey GetTemplateBusinessObjectKey(global::SAP.Copernicus.Model.BusinessObject.BusinessObject element)
+		public static global::SAP.Copernicus.Model.MetaObjectKey GetTemplateBusinessObjectKey(global::SAP.Copernicus.Model.BusinessObject.BusinessObject element)
 		{
 			// GetLinkedElement takes the role that the given element plays and returns the player
 			// at the opposite end. Passing SourceRoleDomainRoleId for a business object therefore
 			// yields its key. Using the target role id here would look the element up in a role it
 			// never plays.
-			return DomainRoleInfo.GetLinkedElement(element, SourceRoleDomainRoleId) as global::SAP.Copernicus.Model.BusinessObject.MetaObjectKey;
+			return DomainRoleInfo.GetLinkedElement(element, SourceRoleDomainRoleId) as global::SAP.Copernicus.Model.MetaObjectKey;
 		}
 		
 		/// <summary>
 		/// Sets the TemplateBusinessObjectKey instance given a element.
 		/// </summary>
 		[DebuggerStepThrough]
-		public static void SetTemplateBusinessObjectKey(global::SAP.Copernicus.Model.BusinessObject.BusinessObject element, global::SAP.Copernicus.Model.BusinessObject.MetaObjectKey newTemplateBusinessObjectKey)
+		public static void SetTemplateBusinessObjectKey(global::SAP.Copernicus.Model.BusinessObject.BusinessObject element, global::SAP.Copernicus.Model.MetaObjectKey newTemplateBusinessObjectKey)
 		{
 			// The role id must be the one the business object plays, as in the getter above.
 			// Swapping the ids breaks every caller. Because the relationship is embedding and
@@ -220,7 +220,7 @@ namespace SAP.Copernicus.Model.BusinessObject
 		/// Returns the link to which the specified TemplateBusinessObjectKey role has been linked.
 		/// </summary>
 		[DebuggerStepThrough]
-		public static global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject__TemplateBusinessObjectKey GetLinkToSourceRole(global::SAP.Copernicus.Model.BusinessObject.MetaObjectKey templateBusinessObjectKeyInstance)
+		public static global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject__TemplateBusinessObjectKey GetLinkToSourceRole(global::SAP.Copernicus.Model.MetaObjectKey templateBusinessObjectKeyInstance)
 		{
 			// Lookup goes from the key side, so the role id is the target role the key plays.
 			IList<global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject__TemplateBusinessObjectKey> links = DomainRoleInfo.GetElementLinks<global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject__TemplateBusinessObjectKey>(templateBusinessObjectKeyInstance, global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject__TemplateBusinessObjectKey.TemplateBusinessObjectKeyDomainRoleId);
@@ -240,7 +240,7 @@ namespace SAP.Copernicus.Model.BusinessObject
 		/// Gets the list of links to which the specified SourceRole role has a particular TemplateBusinessObjectKey.
 		/// </summary>
 		[DebuggerStepThrough]
-		public static ReadOnlyCollection<global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject__TemplateBusinessObjectKey> GetLinks(global::SAP.Copernicus.Model.BusinessObject.BusinessObject source, global::SAP.Copernicus.Model.BusinessObject.MetaObjectKey target)
+		public static ReadOnlyCollection<global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject__TemplateBusinessObjectKey> GetLinks(global::SAP.Copernicus.Model.BusinessObject.BusinessObject source, global::SAP.Copernicus.Model.MetaObjectKey target)
 		{
 			List<global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject__TemplateBusinessObjectKey> result = new List<global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject__TemplateBusinessObjectKey>();
 
@@ -268,7 +268,7 @@ namespace SAP.Copernicus.Model.BusinessObject
 		/// Gets a single link to which the specified SourceRole role has a particular TemplateBusinessObjectKey.
 		/// </summary>
 		[DebuggerStepThrough]
-		public static E__BusinessObject__TemplateBusinessObjectKey GetLink(global::SAP.Copernicus.Model.BusinessObject.BusinessObject source, global::SAP.Copernicus.Model.BusinessObject.MetaObjectKey target)
+		public static E__BusinessObject__TemplateBusinessObjectKey GetLink(global::SAP.Copernicus.Model.BusinessObject.BusinessObject source, global::SAP.Copernicus.Model.MetaObjectKey target)
 		{
 			IList<E__BusinessObject__TemplateBusinessObjectKey> links = DomainRoleInfo.GetElementLinks<E__BusinessObject__TemplateBusinessObjectKey>(source, E__BusinessObject__TemplateBusinessObjectKey.SourceRoleDomainRoleId);
 			foreach (E__BusinessObject__TemplateBusinessObjectKey link in links)

@@ -5,7 +5,7 @@ using System.ComponentModel;
 using System.Diagnostics;
 using Microsoft.VisualStudio.Modeling;
 using Microsoft.VisualStudio.Modeling.Design;
-using SAP.Copernicus.CopernicusUtilLib;
+using CopernicusUtilLib;
 using SAP.Copernicus.Model.BusinessObject;
 
 namespace SAP.Copernicus.Model.BusinessObject
@@ -23,7 +23,7 @@ namespace SAP.Copernicus.Model.BusinessObject
 		/// <summary>Creates an instance of ElementLink E__BusinessObject_MassDataRunObjectAccessControlledBusinessObject__UUIDKey between the specified BusinessObject_MassDataRunObjectAccessControlledBusinessObject and MetaObjectUUIDKey.</summary>
 		/// <param name="source">BusinessObject_MassDataRunObjectAccessControlledBusinessObject instance playing the role of source.</param>
 		/// <param name="target">MetaObjectUUIDKey instance playing the role of target.</param>
-		public E__BusinessObject_MassDataRunObjectAccessControlledBusinessObject__UUIDKey(global::SAP.Copernicus.Model.BusinessObject.BusinessObject_MassDataRunObjectAccessControlledBusinessObject source, global::SAP.Copernicus.Model.BusinessObject.MetaObjectUUIDKey target) : 
+		public E__BusinessObject_MassDataRunObjectAccessControlledBusinessObject__UUIDKey(global::SAP.Copernicus.Model.BusinessObject.BusinessObject_MassDataRunObjectAccessControlledBusinessObject source, global::SAP.Copernicus.Model.MetaObjectUUIDKey target) : 
 				base((source != null ? source.Partition : null), new RoleAssignment[] { new RoleAssignment(E__BusinessObject_MassDataRunObjectAccessControlledBusinessObject__UUIDKey.SourceRoleDomainRoleId, source), new RoleAssignment(E__BusinessObject_MassDataRunObjectAccessControlledBusinessObject__UUIDKey.UUIDKeyDomainRoleId, target) }, null)
 		{
 		}
@@ -97,7 +97,7 @@ namespace SAP.Copernicus.Model.BusinessObject
 		/// <param name="element">MetaObjectUUIDKey instance that plays the UUIDKey role in an instance of the E__BusinessObject_MassDataRunObjectAccessControlledBusinessObject__UUIDKey ElementLink</param>
 		/// <returns>BusinessObject_MassDataRunObjectAccessControlledBusinessObject instance originating the requested link</returns>
 		[System.Diagnostics.DebuggerStepThrough]
-		public static global::SAP.Copernicus.Model.BusinessObject.BusinessObject_MassDataRunObjectAccessControlledBusinessObject GetSourceRole(global::SAP.Copernicus.Model.BusinessObject.MetaObjectUUIDKey element)
+		public static global::SAP.Copernicus.Model.BusinessObject.BusinessObject_MassDataRunObjectAccessControlledBusinessObject GetSourceRole(global::SAP.Copernicus.Model.MetaObjectUUIDKey element)
 		{
 			// The lookup starts from the key element and walks across its UUIDKey role, so the id
 			// passed is the key's own role, not SourceRoleDomainRoleId; a null result means the
@@ -109,7 +109,7 @@ namespace SAP.Copernicus.Model.BusinessObject
 		/// <param name="element">MetaObjectUUIDKey instance that plays the UUIDKey role in the link.</param>
 		/// <param name="newSourceRole">BusinessObject_MassDataRunObjectAccessControlledBusinessObject instance that plays the SourceRole role in the link to be created.</param>
 		[System.Diagnostics.DebuggerStepThrough]
-		public static void SetSourceRole(global::SAP.Copernicus.Model.BusinessObject.MetaObjectUUIDKey element, global::SAP.Copernicus.Model.BusinessObject.BusinessObject_MassDataRunObjectAccessControlledBusinessObject newSourceRole)
+		public static void SetSourceRole(global::SAP.Copernicus.Model.MetaObjectUUIDKey element, global::SAP.Copernicus.Model.BusinessObject.BusinessObject_MassDataRunObjectAccessControlledBusinessObject newSourceRole)
 		{
 			// Passing the key's role id makes the key the fixed end, so this replaces whatever
 			// source currently embeds it rather than adding a second link.
@@ -126,14 +126,14 @@ namespace SAP.Copernicus.Model.BusinessObject
 		[System.ComponentModel.Browsable(false)]
 		[DomainObjectId("179cc307-dff8-47c9-b48b-0d6316ea696e")]
 		[DomainRole(DomainRoleOrder.Target, PropertyName="SourceRole", PropertyDisplayNameKey="SAP.Copernicus.Model.BusinessObject.E__BusinessObject_MassDataRunObjectAccessControlledBusinessObject__UUIDKey/UUIDKey.PropertyDisplayName", Multiplicity=Multiplicity.One, PropagatesDelete=true, PropagatesCopy=PropagatesCopyOption.PropagateCopyToLinkAndOppositeRolePlayer)]
-		public virtual global::SAP.Copernicus.Model.BusinessObject.MetaObjectUUIDKey UUIDKey
+		public virtual global::SAP.Copernicus.Model.MetaObjectUUIDKey UUIDKey
 		{
 			[System.Diagnostics.DebuggerStepThrough]
 			get
 			{
 				// Unchecked cast of the target role player; keep UUIDKeyDomainRoleId here so the
 				// getter matches the role declared with PropagatesDelete.
-				return ((global::SAP.Copernicus.Model.BusinessObject.MetaObjectUUIDKey)(DomainRoleInfo.GetRolePlayer(this, UUIDKeyDomainRoleId)));
+				return ((global::SAP.Copernicus.Model.MetaObjectUUIDKey)(DomainRoleInfo.GetRolePlayer(this, UUIDKeyDomainRoleId)));
 			}
 			[System.Diagnostics.DebuggerStepThrough]
 			set
@@ -147,19 +147,19 @@ namespace SAP.Copernicus.Model.BusinessObject
 		/// <param name="element">BusinessObject_MassDataRunObjectAccessControlledBusinessObject instance that plays the SourceRole role in an instance of the E__BusinessObject_MassDataRunObjectAccessControlledBusinessObject__UUIDKey ElementLink</param>
 		/// <returns>MetaObjectUUIDKey instance originating the requested link</returns>
 		[System.Diagnostics.DebuggerStepThrough]
-		public static global::SAP.Copernicus.Model.BusinessObject.MetaObjectUUIDKey GetUUIDKey(global::SAP.Copernicus.Model.BusinessObject.BusinessObject_MassDataRunObjectAccessControlledBusinessObject element)
+		public static global::SAP.Copernicus.Model.MetaObjectUUIDKey GetUUIDKey(global::SAP.Copernicus.Model.BusinessObject.BusinessObject_MassDataRunObjectAccessControlledBusinessObject element)
 		{
 			// Starts from the business object and crosses its SourceRole, returning null when no
 			// UUID key link exists; the "as" turns a wrong-typed player into null instead of
 			// throwing.
-			return DomainRoleInfo.GetLinkedElement(element, SourceRoleDomainRoleId) as global::SAP.Copernicus.Model.BusinessObject.MetaObjectUUIDKey;
+			return DomainRoleInfo.GetLinkedElement(element, SourceRoleDomainRoleId) as global::SAP.Copernicus.Model.MetaObjectUUIDKey;
 		}
 		
 		/// <summary>Sets the specified MetaObjectUUIDKey instance in the UUIDKey role in the E__BusinessObject_MassDataRunObjectAccessControlledBusinessObject__UUIDKey ElementLink, between this and the specified BusinessObject_MassDataRunObjectAccessControlledBusinessObject instance.</summary>
 		/// <param name="element">BusinessObject_MassDataRunObjectAccessControlledBusinessObject instance that plays the SourceRole role in the link.</param>
 		/// <param name="newUUIDKey">MetaObjectUUIDKey instance that plays the UUIDKey role in the link to be created.</param>
 		[System.Diagnostics.DebuggerStepThrough]
-		public static void SetUUIDKey(global::SAP.Copernicus.Model.BusinessObject.BusinessObject_MassDataRunObjectAccessControlledBusinessObject element, global::SAP.Copernicus.Model.BusinessObject.MetaObjectUUIDKey newUUIDKey)
+		public static void SetUUIDKey(global::SAP.Copernicus.Model.BusinessObject.BusinessObject_MassDataRunObjectAccessControlledBusinessObject element, global::SAP.Copernicus.Model.MetaObjectUUIDKey newUUIDKey)
 		{
 			// Because both roles have multiplicity One, setting a new key through the source end
 			// replaces any existing link instead of adding a second key.
@@ -189,7 +189,7 @@ namespace SAP.Copernicus.Model.BusinessObject
 		/// <param name="uUIDKeyInstance">MetaObjectUUIDKey instance that plays the UUIDKey role in the link.</param>
 		/// <returns>ElementLink instance if a successful match is found, otherwise null.</returns>
 		[System.Diagnostics.DebuggerStepThrough]
-		public static E__BusinessObject_MassDataRunObjectAccessControlledBusinessObject__UUIDKey GetLinkToSourceRole(global::SAP.Copernicus.Model.BusinessObject.MetaObjectUUIDKey uUIDKeyInstance)
+		public static E__BusinessObject_MassDataRunObjectAccessControlledBusinessObject__UUIDKey GetLinkToSourceRole(global::SAP.Copernicus.Model.MetaObjectUUIDKey uUIDKeyInstance)
 		{
 			// Same lookup from the key's side, using the key's own role id so the query selects
 			// links where the key plays the target role.
@@ -206,7 +206,7 @@ namespace SAP.Copernicus.Model.BusinessObject
 		/// <param name="target">MetaObjectUUIDKey instance that plays the UUIDKey role in the link.</param>
 		/// <returns>ReadOnlyCollection of E__BusinessObject_MassDataRunObjectAccessControlledBusinessObject__UUIDKey instances representing the links between the specified BusinessObject_MassDataRunObjectAccessControlledBusinessObject and MetaObjectUUIDKey instances. If no links are found, an empty ReadOnlyCollection is returned.</returns>
 		[System.Diagnostics.DebuggerStepThrough]
-		public static global::System.Collections.ObjectModel.ReadOnlyCollection<E__BusinessObject_MassDataRunObjectAccessControlledBusinessObject__UUIDKey> GetLinks(global::SAP.Copernicus.Model.BusinessObject.BusinessObject_MassDataRunObjectAccessControlledBusinessObject source, global::SAP.Copernicus.Model.BusinessObject.MetaObjectUUIDKey target)
+		public static global::System.Collections.ObjectModel.ReadOnlyCollection<E__BusinessObject_MassDataRunObjectAccessControlledBusinessObject__UUIDKey> GetLinks(global::SAP.Copernicus.Model.BusinessObject.BusinessObject_MassDataRunObjectAccessControlledBusinessObject source, global::SAP.Copernicus.Model.MetaObjectUUIDKey target)
 		{
 			// Collects matches into a fresh list so the caller receives a read-only snapshot that
 			// later store changes do not alter.
@@ -231,7 +231,7 @@ namespace SAP.Copernicus.Model.BusinessObject
 		/// <param name="target">MetaObjectUUIDKey instance that plays the UUIDKey role in the link.</param>
 		/// <returns>ElementLink instance if a successful match is found, otherwise null.</returns>
 		[System.Diagnostics.DebuggerStepThrough]
-		public static E__BusinessObject_MassDataRunObjectAccessControlledBusinessObject__UUIDKey GetLink(global::SAP.Copernicus.Model.BusinessObject.BusinessObject_MassDataRunObjectAccessControlledBusinessObject source, global::SAP.Copernicus.Model.BusinessObject.MetaObjectUUIDKey target)
+		public static E__BusinessObject_MassDataRunObjectAccessControlledBusinessObject__UUIDKey GetLink(global::SAP.Copernicus.Model.BusinessObject.BusinessObject_MassDataRunObjectAccessControlledBusinessObject source, global::SAP.Copernicus.Model.MetaObjectUUIDKey target)
 		{
 			// Only the source side's links are scanned, so the cost is tied to the number of UUID
 			// key links on that one object.
@@ -264,7 +264,7 @@ namespace SAP.Copernicus.Model.BusinessObject
 		/// <summary>Creates an instance of ElementLink E__BusinessObject_MassDataRunObjectAccessControlledBusinessObject__BusinessObjectKey between the specified BusinessObject_MassDataRunObjectAccessControlledBusinessObject and MetaObjectKey.</summary>
 		/// <param name="source">BusinessObject_MassDataRunObjectAccessControlledBusinessObject instance playing the role of source.</param>
 		/// <param name="target">MetaObjectKey instance playing the role of target.</param>
-		public E__BusinessObject_MassDataRunObjectAccessControlledBusinessObject__BusinessObjectKey(global::SAP.Copernicus.Model.BusinessObject.BusinessObject_MassDataRunObjectAccessControlledBusinessObject source, global::SAP.Copernicus.Model.BusinessObject.MetaObjectKey target) : 
+		public E__BusinessObject_MassDataRunObjectAccessControlledBusinessObject__BusinessObjectKey(global::SAP.Copernicus.Model.BusinessObject.BusinessObject_MassDataRunObjectAccessControlledBusinessObject source, global::SAP.Copernicus.Model.MetaObjectKey target) : 
 				base((source != null ? source.Partition : null), new RoleAssignment[] { new RoleAssignment(E__BusinessObject_MassDataRunObjectAccessControlledBusinessObject__BusinessObjectKey.SourceRoleDomainRoleId, source), new RoleAssignment(E__BusinessObject_MassDataRunObjectAccessControlledBusinessObject__BusinessObjectKey.BusinessObjectKeyDomainRoleId, target) }, null)
 		{
 		}
@@ -338,7 +338,7 @@ namespace SAP.Copernicus.Model.BusinessObject
 		/// <param name="element">MetaObjectKey instance that plays the BusinessObjectKey role in an instance of the E__BusinessObject_MassDataRunObjectAccessControlledBusinessObject__BusinessObjectKey ElementLink</param>
 		/// <returns>BusinessObject_MassDataRunObjectAccessControlledBusinessObject instance originating the requested link</returns>
 		[System.Diagnostics.DebuggerStepThrough]
-		public static global::SAP.Copernicus.Model.BusinessObject.BusinessObject_MassDataRunObjectAccessControlledBusinessObject GetSourceRole(global::SAP.Copernicus.Model.BusinessObject.MetaObjectKey element)
+		public static global::SAP.Copernicus.Model.BusinessObject.BusinessObject_MassDataRunObjectAccessControlledBusinessObject GetSourceRole(global::SAP.Copernicus.Model.MetaObjectKey element)
 		{
 			// Walks from the key element across its BusinessObjectKey role; null means the key is
 			// not embedded by any access-controlled mass-data-run object.
@@ -349,7 +349,7 @@ namespace SAP.Copernicus.Model.BusinessObject
 		/// <param name="element">MetaObjectKey instance that plays the BusinessObjectKey role in the link.</param>
 		/// <param name="newSourceRole">BusinessObject_MassDataRunObjectAccessControlledBusinessObject instance that plays the SourceRole role in the link to be created.</param>
 		[System.Diagnostics.DebuggerStepThrough]
-		public static void SetSourceRole(global::SAP.Copernicus.Model.BusinessObject.MetaObjectKey element, global::SAP.Copernicus.Model.BusinessObject.BusinessObject_MassDataRunObjectAccessControlledBusinessObject newSourceRole)
+		public static void SetSourceRole(global::SAP.Copernicus.Model.MetaObjectKey element, global::SAP.Copernicus.Model.BusinessObject.BusinessObject_MassDataRunObjectAccessControlledBusinessObject newSourceRole)
 		{
 			// The key end is fixed and its source is replaced, so the key is never left with two
 			// embedding parents.
@@ -366,14 +366,14 @@ namespace SAP.Copernicus.Model.BusinessObject
 		[System.ComponentModel.Browsable(false)]
 		[DomainObjectId("6fc244e2-93fd-4d93-a526-3e78691c7d40")]
 		[DomainRole(DomainRoleOrder.Target, PropertyName="SourceRole", PropertyDisplayNameKey="SAP.Copernicus.Model.BusinessObject.E__BusinessObject_MassDataRunObjectAccessControlledBusinessObject__BusinessObjectKey/BusinessObjectKey.PropertyDisplayName", Multiplicity=Multiplicity.One, PropagatesDelete=true, PropagatesCopy=PropagatesCopyOption.PropagateCopyToLinkAndOppositeRolePlayer)]
-		public virtual global::SAP.Copernicus.Model.BusinessObject.MetaObjectKey BusinessObjectKey
+		public virtual global::SAP.Copernicus.Model.MetaObjectKey BusinessObjectKey
 		{
 			[System.Diagnostics.DebuggerStepThrough]
 			get
 			{
 				// Unchecked cast of the target player, the role that carries PropagatesDelete and
 				// copy propagation.
-				return ((global::SAP.Copernicus.Model.BusinessObject.MetaObjectKey)(DomainRoleInfo.GetRolePlayer(this, BusinessObjectKeyDomainRoleId)));
+				return ((global::SAP.Copernicus.Model.MetaObjectKey)(DomainRoleInfo.GetRolePlayer(this, BusinessObjectKeyDomainRoleId)));
 			}
 			[System.Diagnostics.DebuggerStepThrough]
 			set
@@ -386,18 +386,18 @@ namespace SAP.Copernicus.Model.BusinessObject
 		/// <param name="element">BusinessObject_MassDataRunObjectAccessControlledBusinessObject instance that plays the SourceRole role in an instance of the E__BusinessObject_MassDataRunObjectAccessControlledBusinessObject__BusinessObjectKey ElementLink</param>
 		/// <returns>MetaObjectKey instance originating the requested link</returns>
 		[System.Diagnostics.DebuggerStepThrough]
-		public static global::SAP.Copernicus.Model.BusinessObject.MetaObjectKey GetBusinessObjectKey(global::SAP.Copernicus.Model.BusinessObject.BusinessObject_MassDataRunObjectAccessControlledBusinessObject element)
+		public static global::SAP.Copernicus.Model.MetaObjectKey GetBusinessObjectKey(global::SAP.Copernicus.Model.BusinessObject.BusinessObject_MassDataRunObjectAccessControlledBusinessObject element)
 		{
 			// Returns null both when no link exists and when the linked player is not a
 			// MetaObjectKey, because of the "as" cast.
-			return DomainRoleInfo.GetLinkedElement(element, SourceRoleDomainRoleId) as global::SAP.Copernicus.Model.BusinessObject.MetaObjectKey;
+			return DomainRoleInfo.GetLinkedElement(element, SourceRoleDomainRoleId) as global::SAP.Copernicus.Model.MetaObjectKey;
 		}
 		
 		/// <summary>Sets the specified MetaObjectKey instance in the BusinessObjectKey role in the E__BusinessObject_MassDataRunObjectAccessControlledBusinessObject__BusinessObjectKey ElementLink, between this and the specified BusinessObject_MassDataRunObjectAccessControlledBusinessObject instance.</summary>
 		/// <param name="element">BusinessObject_MassDataRunObjectAccessControlledBusinessObject instance that plays the SourceRole role in the link.</param>
 		/// <param name="newBusinessObjectKey">MetaObjectKey instance that plays the BusinessObjectKey role in the link to be created.</param>
 		[System.Diagnostics.DebuggerStepThrough]
-		public static void SetBusinessObjectKey(global::SAP.Copernicus.Model.BusinessObject.BusinessObject_MassDataRunObjectAccessControlledBusinessObject element, global::SAP.Copernicus.Model.BusinessObject.MetaObjectKey newBusinessObjectKey)
+		public static void SetBusinessObjectKey(global::SAP.Copernicus.Model.BusinessObject.BusinessObject_MassDataRunObjectAccessControlledBusinessObject element, global::SAP.Copernicus.Model.MetaObjectKey newBusinessObjectKey)
 		{
 			// Replaces any existing business key link on the object instead of adding another,
 			// matching the One multiplicity.
@@ -427,7 +427,7 @@ namespace SAP.Copernicus.Model.BusinessObject
 		/// <param name="businessObjectKeyInstance">MetaObjectKey instance that plays the BusinessObjectKey role in the link.</param>
 		/// <returns>ElementLink instance if a successful match is found, otherwise null.</returns>
 		[System.Diagnostics.DebuggerStepThrough]
-		public static E__BusinessObject_MassDataRunObjectAccessControlledBusinessObject__BusinessObjectKey GetLinkToSourceRole(global::SAP.Copernicus.Model.BusinessObject.MetaObjectKey businessObjectKeyInstance)
+		public static E__BusinessObject_MassDataRunObjectAccessControlledBusinessObject__BusinessObjectKey GetLinkToSourceRole(global::SAP.Copernicus.Model.MetaObjectKey businessObjectKeyInstance)
 		{
 			// Uses the key's role id so the query finds the link in which this key is the embedded
 			// target.
@@ -444,7 +444,7 @@ namespace SAP.Copernicus.Model.BusinessObject
 		/// <param name="target">MetaObjectKey instance that plays the BusinessObjectKey role in the link.</param>
 		/// <returns>ReadOnlyCollection of E__BusinessObject_MassDataRunObjectAccessControlledBusinessObject__BusinessObjectKey instances representing the links between the specified BusinessObject_MassDataRunObjectAccessControlledBusinessObject and MetaObjectKey instances. If no links are found, an empty ReadOnlyCollection is returned.</returns>
 		[System.Diagnostics.DebuggerStepThrough]
-		public static global::System.Collections.ObjectModel.ReadOnlyCollection<E__BusinessObject_MassDataRunObjectAccessControlledBusinessObject__BusinessObjectKey> GetLinks(global::SAP.Copernicus.Model.BusinessObject.BusinessObject_MassDataRunObjectAccessControlledBusinessObject source, global::SAP.Copernicus.Model.BusinessObject.MetaObjectKey target)
+		public static global::System.Collections.ObjectModel.ReadOnlyCollection<E__BusinessObject_MassDataRunObjectAccessControlledBusinessObject__BusinessObjectKey> GetLinks(global::SAP.Copernicus.Model.BusinessObject.BusinessObject_MassDataRunObjectAccessControlledBusinessObject source, global::SAP.Copernicus.Model.MetaObjectKey target)
 		{
 			// A separate list is used so the returned read-only view is not tied to the store's
 			// live link list.
@@ -468,7 +468,7 @@ namespace SAP.Copernicus.Model.BusinessObject
 		/// <param name="target">MetaObjectKey instance that plays the BusinessObjectKey role in the link.</param>
 		/// <returns>ElementLink instance if a successful match is found, otherwise null.</returns>
 		[System.Diagnostics.DebuggerStepThrough]
-		public static E__BusinessObject_MassDataRunObjectAccessControlledBusinessObject__BusinessObjectKey GetLink(global::SAP.Copernicus.Model.BusinessObject.BusinessObject_MassDataRunObjectAccessControlledBusinessObject source, global::SAP.Copernicus.Model.BusinessObject.MetaObjectKey target)
+		public static E__BusinessObject_MassDataRunObjectAccessControlledBusinessObject__BusinessObjectKey GetLink(global::SAP.Copernicus.Model.BusinessObject.BusinessObject_MassDataRunObjectAccessControlledBusinessObject source, global::SAP.Copernicus.Model.MetaObjectKey target)
 		{
 			// Scans only this object's business key links; normally that is zero or one.
 			global::System.Collections.Generic.IList< E__BusinessObject_MassDataRunObjectAccessControlledBusinessObject__BusinessObjectKey > links = DomainRoleInfo.GetElementLinks<E__BusinessObject_MassDataRunObjectAccessControlledBusinessObject__BusinessObjectKey>(source, E__BusinessObject_MassDataRunObjectAccessControlledBusinessObject__BusinessObjectKey.SourceRoleDomainRoleId);

@@ -28,7 +28,7 @@ namespace SAP.Copernicus.Model.BusinessObject
         /// <summary>
         /// E__BusinessObject_AssociationFilterParameter__TypingDataTypeKey domain relationship constructor
         /// </summary>
-        public E__BusinessObject_AssociationFilterParameter__TypingDataTypeKey(global::SAP.Copernicus.Model.BusinessObject.BusinessObject_AssociationFilterParameter source, global::SAP.Copernicus.Model.BusinessObject.MetaObjectKey target)
+        public E__BusinessObject_AssociationFilterParameter__TypingDataTypeKey(global::SAP.Copernicus.Model.BusinessObject.BusinessObject_AssociationFilterParameter source, global::SAP.Copernicus.Model.MetaObjectKey target)
             : base(source != null ? source.Partition : null, new RoleAssignment(SourceRoleDomainRoleId, source), new RoleAssignment(TypingDataTypeKeyDomainRoleId, target))
         {
         }
@@ -284,7 +284,7 @@ namespace SAP.Copernicus.Model.BusinessObject
         /// <summary>
         /// E__BusinessObject_AssociationFilterParameter__EnabledIndicator domain relationship constructor
         /// </summary>
-        public E__BusinessObject_AssociationFilterParameter__EnabledIndicator(global::SAP.Copernicus.Model.BusinessObject.BusinessObject_AssociationFilterParameter source, global::SAP.Copernicus.Model.BusinessObject.FINALIZABLE_Indicator target)
+        public E__BusinessObject_AssociationFilterParameter__EnabledIndicator(global::SAP.Copernicus.Model.BusinessObject.BusinessObject_AssociationFilterParameter source, global::SAP.Copernicus.Model.FINALIZABLE_Indicator target)
             : base(source != null ? source.Partition : null, new RoleAssignment(SourceRoleDomainRoleId, source), new RoleAssignment(EnabledIndicatorDomainRoleId, target))
         {
         }

@@ -6,8 +6,6 @@ using System.Diagnostics;
 using Microsoft.VisualStudio.Modeling;
 using Microsoft.VisualStudio.Modeling.Design;
 using Microsoft.VisualStudio.Modeling.Diagrams;
-using SAP.Copernicus.Core.Common;
-using SAP.Copernicus.Core.Model;
 namespace SAP.Copernicus.Model.BusinessObject
 {
 	#region C__BusinessObject_Association__AssociationValuation
@@ -17,9 +15,9 @@ namespace SAP.Copernicus.Model.BusinessObject
 	/// </summary>
 	[Microsoft.VisualStudio.Modeling.DomainObjectId("303d5a57-6ec2-4b25-a517-6ebfbda1ff6d")]
 	[Microsoft.VisualStudio.Modeling.DomainRelationship(IsEmbedding=true)]
-	[Microsoft.VisualStudio.Modeling.DomainModelOwner(typeof(global::SAP.Copernicus.Core.Model.MetamodelDomainModel))]
-	[Microsoft.VisualStudio.Modeling.Design.DescriptionResource("SAP.Copernicus.Model.BusinessObject.C__BusinessObject_Association__AssociationValuation.Description", typeof(global::SAP.Copernicus.Core.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
-	[Microsoft.VisualStudio.Modeling.Design.DisplayNameResource("SAP.Copernicus.Model.BusinessObject.C__BusinessObject_Association__AssociationValuation.DisplayName", typeof(global::SAP.Copernicus.Core.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+	[Microsoft.VisualStudio.Modeling.DomainModelOwner(typeof(global::SAP.Copernicus.Model.MetamodelDomainModel))]
+	[Microsoft.VisualStudio.Modeling.Design.DescriptionResource("SAP.Copernicus.Model.BusinessObject.C__BusinessObject_Association__AssociationValuation.Description", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+	[Microsoft.VisualStudio.Modeling.Design.DisplayNameResource("SAP.Copernicus.Model.BusinessObject.C__BusinessObject_Association__AssociationValuation.DisplayName", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
 	[global::System.CLSCompliant(true)]
 	public class C__BusinessObject_Association__AssociationValuation : ElementLink
 	{
@@ -94,8 +92,8 @@ namespace SAP.Copernicus.Model.BusinessObject
 		/// Description for SAP.Copernicus.Model.BusinessObject.C__BusinessObject_Association__AssociationValuation/SourceRole.Description
 		/// </summary>
 		[Microsoft.VisualStudio.Modeling.DomainObjectId("22b1303e-78bc-4e11-8eb4-4a0d97cde6c8")]
-		[Microsoft.VisualStudio.Modeling.Design.DescriptionResource("SAP.Copernicus.Model.BusinessObject.C__BusinessObject_Association__AssociationValuation/SourceRole.Description", typeof(global::SAP.Copernicus.Core.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
-		[Microsoft.VisualStudio.Modeling.Design.DisplayNameResource("SAP.Copernicus.Model.BusinessObject.C__BusinessObject_Association__AssociationValuation/SourceRole.DisplayName", typeof(global::SAP.Copernicus.Core.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+		[Microsoft.VisualStudio.Modeling.Design.DescriptionResource("SAP.Copernicus.Model.BusinessObject.C__BusinessObject_Association__AssociationValuation/SourceRole.Description", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+		[Microsoft.VisualStudio.Modeling.Design.DisplayNameResource("SAP.Copernicus.Model.BusinessObject.C__BusinessObject_Association__AssociationValuation/SourceRole.DisplayName", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
 		public virtual global::SAP.Copernicus.Model.BusinessObject.BusinessObject_Association SourceRole
 		{
 			[DebuggerStepThrough]
@@ -152,8 +150,8 @@ namespace SAP.Copernicus.Model.BusinessObject
 		/// Description for SAP.Copernicus.Model.BusinessObject.C__BusinessObject_Association__AssociationValuation/AssociationValuation.Description
 		/// </summary>
 		[Microsoft.VisualStudio.Modeling.DomainObjectId("1436c39b-ac32-417d-be93-80bb109048cc")]
-		[Microsoft.VisualStudio.Modeling.Design.DescriptionResource("SAP.Copernicus.Model.BusinessObject.C__BusinessObject_Association__AssociationValuation/AssociationValuation.Description", typeof(global::SAP.Copernicus.Core.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
-		[Microsoft.VisualStudio.Modeling.Design.DisplayNameResource("SAP.Copernicus.Model.BusinessObject.C__BusinessObject_Association__AssociationValuation/AssociationValuation.DisplayName", typeof(global::SAP.Copernicus.Core.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+		[Microsoft.VisualStudio.Modeling.Design.DescriptionResource("SAP.Copernicus.Model.BusinessObject.C__BusinessObject_Association__AssociationValuation/AssociationValuation.Description", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+		[Microsoft.VisualStudio.Modeling.Design.DisplayNameResource("SAP.Copernicus.Model.BusinessObject.C__BusinessObject_Association__AssociationValuation/AssociationValuation.DisplayName", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
 		public virtual global::SAP.Copernicus.Model.BusinessObject.BusinessObject_AssociationValuation AssociationValuation
 		{
 			[DebuggerStepThrough]
@@ -278,9 +276,9 @@ namespace SAP.Copernicus.Model.BusinessObject
 	/// </summary>
 	[Microsoft.VisualStudio.Modeling.DomainObjectId("30bca910-6be4-4429-8e7e-2e10dfc6ccfb")]
 	[Microsoft.VisualStudio.Modeling.DomainRelationship]
-	[Microsoft.VisualStudio.Modeling.DomainModelOwner(typeof(global::SAP.Copernicus.Core.Model.MetamodelDomainModel))]
-	[Microsoft.VisualStudio.Modeling.Design.DescriptionResource("SAP.Copernicus.Model.BusinessObject.A__BusinessObject_Association__BaseAssociation.Description", typeof(global::SAP.Copernicus.Core.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
-	[Microsoft.VisualStudio.Modeling.Design.DisplayNameResource("SAP.Copernicus.Model.BusinessObject.A__BusinessObject_Association__BaseAssociation.DisplayName", typeof(global::SAP.Copernicus.Core.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+	[Microsoft.VisualStudio.Modeling.DomainModelOwner(typeof(global::SAP.Copernicus.Model.MetamodelDomainModel))]
+	[Microsoft.VisualStudio.Modeling.Design.DescriptionResource("SAP.Copernicus.Model.BusinessObject.A__BusinessObject_Association__BaseAssociation.Description", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+	[Microsoft.VisualStudio.Modeling.Design.DisplayNameResource("SAP.Copernicus.Model.BusinessObject.A__BusinessObject_Association__BaseAssociation.DisplayName", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
 	[global::System.CLSCompliant(true)]
 	public class A__BusinessObject_Association__BaseAssociation : ElementLink
 	{
@@ -355,8 +353,8 @@ namespace SAP.Copernicus.Model.BusinessObject
 		/// Description for SAP.Copernicus.Model.BusinessObject.A__BusinessObject_Association__BaseAssociation/SourceRole.Description
 		/// </summary>
 		[Microsoft.VisualStudio.Modeling.DomainObjectId("d7058e8d-9961-4b80-a52a-4eb029f4b312")]
-		[Microsoft.VisualStudio.Modeling.Design.DescriptionResource("SAP.Copernicus.Model.BusinessObject.A__BusinessObject_Association__BaseAssociation/SourceRole.Description", typeof(global::SAP.Copernicus.Core.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
-		[Microsoft.VisualStudio.Modeling.Design.DisplayNameResource("SAP.Copernicus.Model.BusinessObject.A__BusinessObject_Association__BaseAssociation/SourceRole.DisplayName", typeof(global::SAP.Copernicus.Core.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+		[Microsoft.VisualStudio.Modeling.Design.DescriptionResource("SAP.Copernicus.Model.BusinessObject.A__BusinessObject_Association__BaseAssociation/SourceRole.Description", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+		[Microsoft.VisualStudio.Modeling.Design.DisplayNameResource("SAP.Copernicus.Model.BusinessObject.A__BusinessObject_Association__BaseAssociation/SourceRole.DisplayName", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
 		public virtual global::SAP.Copernicus.Model.BusinessObject.BusinessObject_Association SourceRole
 		{
 			[DebuggerStepThrough]
@@ -400,8 +398,8 @@ namespace SAP.Copernicus.Model.BusinessObject
 		/// Description for SAP.Copernicus.Model.BusinessObject.A__BusinessObject_Association__BaseAssociation/BaseAssociation.Description
 		/// </summary>
 		[Microsoft.VisualStudio.Modeling.DomainObjectId("9e2bfe75-b758-415c-8347-7b64c44c16cf")]
-		[Microsoft.VisualStudio.Modeling.Design.DescriptionResource("SAP.Copernicus.Model.BusinessObject.A__BusinessObject_Association__BaseAssociation/BaseAssociation.Description", typeof(global::SAP.Copernicus.Core.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
-		[Microsoft.VisualStudio.Modeling.Design.DisplayNameResource("SAP.Copernicus.Model.BusinessObject.A__BusinessObject_Association__BaseAssociation/BaseAssociation.DisplayName", typeof(global::SAP.Copernicus.Core.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+		[Microsoft.VisualStudio.Modeling.Design.DescriptionResource("SAP.Copernicus.Model.BusinessObject.A__BusinessObject_Association__BaseAssociation/BaseAssociation.Description", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+		[Microsoft.VisualStudio.Modeling.Design.DisplayNameResource("SAP.Copernicus.Model.BusinessObject.A__BusinessObject_Association__BaseAssociation/BaseAssociation.DisplayName", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
 		[global::System.ComponentModel.Browsable(false)]
 		public virtual global::SAP.Copernicus.Model.BusinessObject.BusinessObject_Association BaseAssociation
 		{

@@ -28,7 +28,7 @@ namespace SAP.Copernicus.Model.BusinessObject
         /// </summary>
         /// <param name="source">Source in the relationship. Expected type 'SAP.Copernicus.Model.BusinessObject/BusinessObject_Action'</param>
         /// <param name="target">Target in the relationship. Expected type 'SAP.Copernicus.Model.BusinessObject/FINALIZABLE_Indicator'</param>
-        public E__BusinessObject_Action__SAMSchemaPreconditionExtensibleIndicator(global::SAP.Copernicus.Model.BusinessObject.BusinessObject_Action source, global::SAP.Copernicus.Model.BusinessObject.FINALIZABLE_Indicator target) : 
+        public E__BusinessObject_Action__SAMSchemaPreconditionExtensibleIndicator(global::SAP.Copernicus.Model.BusinessObject.BusinessObject_Action source, global::SAP.Copernicus.Model.FINALIZABLE_Indicator target) : 
                 base((source != null) ? source.Partition : null, new global::Microsoft.VisualStudio.Modeling.RoleAssignment[] { new global::Microsoft.VisualStudio.Modeling.RoleAssignment(global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject_Action__SAMSchemaPreconditionExtensibleIndicator.SourceRoleDomainRoleId, source), new global::Microsoft.VisualStudio.Modeling.RoleAssignment(global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject_Action__SAMSchemaPreconditionExtensibleIndicator.SAMSchemaPreconditionExtensibleIndicatorDomainRoleId, target) }, null)
         {
         }
@@ -107,7 +107,7 @@ namespace SAP.Copernicus.Model.BusinessObject
         /// GetSourceRole is a static version of the strongly typed accessor for the SourceRole role.
         /// </summary>
         [global::System.Diagnostics.DebuggerStepThrough()]
-        public static global::SAP.Copernicus.Model.BusinessObject.BusinessObject_Action GetSourceRole(global::SAP.Copernicus.Model.BusinessObject.FINALIZABLE_Indicator element)
+        public static global::SAP.Copernicus.Model.BusinessObject.BusinessObject_Action GetSourceRole(global::SAP.Copernicus.Model.FINALIZABLE_Indicator element)
         {
             // GetLinkedElement takes the role that the given element plays, here the indicator's
             // role, and returns the element at the other end. That is why a getter for SourceRole
@@ -119,7 +119,7 @@ namespace SAP.Copernicus.Model.BusinessObject
         /// SetSourceRole is a static version of the strongly typed accessor for the SourceRole role.
         /// </summary>
         [global::System.Diagnostics.DebuggerStepThrough()]
-        public static void SetSourceRole(global::SAP.Copernicus.Model.BusinessObject.FINALIZABLE_Indicator element, global::SAP.Copernicus.Model.BusinessObject.BusinessObject_Action newSourceRole)
+        public static void SetSourceRole(global::SAP.Copernicus.Model.FINALIZABLE_Indicator element, global::SAP.Copernicus.Model.BusinessObject.BusinessObject_Action newSourceRole)
         {
             // The Guid is the role the element itself plays, as in the getter above. The framework
             // replaces whatever link the indicator already has with one to newSourceRole.
@@ -140,12 +140,12 @@ namespace SAP.Copernicus.Model.BusinessObject
         [global::Microsoft.VisualStudio.Modeling.Design.DescriptionResourceAttribute("SAP.Copernicus.Model.BusinessObject.E__BusinessObject_Action__SAMSchemaPreconditionExtensibleIndicator/SAMSchemaPreconditionExtensibleIndicator.Description", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
         [global::Microsoft.VisualStudio.Modeling.DomainObjectIdAttribute("db4d7113-4ceb-4c2b-95af-f55d9e70a1a0")]
         [global::System.ComponentModel.Browsable(false)]
-        public virtual global::SAP.Copernicus.Model.BusinessObject.FINALIZABLE_Indicator SAMSchemaPreconditionExtensibleIndicator
+        public virtual global::SAP.Copernicus.Model.FINALIZABLE_Indicator SAMSchemaPreconditionExtensibleIndicator
         {
             [global::System.Diagnostics.DebuggerStepThrough()]
             get
             {
-                return ((global::SAP.Copernicus.Model.BusinessObject.FINALIZABLE_Indicator)(global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetRolePlayer(this, global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject_Action__SAMSchemaPreconditionExtensibleIndicator.SAMSchemaPreconditionExtensibleIndicatorDomainRoleId)));
+                return ((global::SAP.Copernicus.Model.FINALIZABLE_Indicator)(global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetRolePlayer(this, global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject_Action__SAMSchemaPreconditionExtensibleIndicator.SAMSchemaPreconditionExtensibleIndicatorDomainRoleId)));
             }
             [global::System.Diagnostics.DebuggerStepThrough()]
             set
@@ -157,17 +157,17 @@ namespace SAP.Copernicus.Model.BusinessObject
         /// GetSAMSchemaPreconditionExtensibleIndicator is a static version of the strongly typed accessor for the SAMSchemaPreconditionExtensibleIndicator role.
         /// </summary>
         [global::System.Diagnostics.DebuggerStepThrough()]
-        public static global::SAP.Copernicus.Model.BusinessObject.FINALIZABLE_Indicator GetSAMSchemaPreconditionExtensibleIndicator(global::SAP.Copernicus.Model.BusinessObject.BusinessObject_Action element)
+        public static global::SAP.Copernicus.Model.FINALIZABLE_Indicator GetSAMSchemaPreconditionExtensibleIndicator(global::SAP.Copernicus.Model.BusinessObject.BusinessObject_Action element)
         {
             // Mirror of GetSourceRole: passing the source role id, which the action plays, returns
             // the indicator at the far end. If there is no link, the result is null.
-            return global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetLinkedElement(element, global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject_Action__SAMSchemaPreconditionExtensibleIndicator.SourceRoleDomainRoleId) as global::SAP.Copernicus.Model.BusinessObject.FINALIZABLE_Indicator;
+            return global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetLinkedElement(element, global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject_Action__SAMSchemaPreconditionExtensibleIndicator.SourceRoleDomainRoleId) as global::SAP.Copernicus.Model.FINALIZABLE_Indicator;
         }
         /// <summary>
         /// SetSAMSchemaPreconditionExtensibleIndicator is a static version of the strongly typed accessor for the SAMSchemaPreconditionExtensibleIndicator role.
         /// </summary>
         [global::System.Diagnostics.DebuggerStepThrough()]
-        public static void SetSAMSchemaPreconditionExtensibleIndicator(global::SAP.Copernicus.Model.BusinessObject.BusinessObject_Action element, global::SAP.Copernicus.Model.BusinessObject.FINALIZABLE_Indicator newSAMSchemaPreconditionExtensibleIndicator)
+        public static void SetSAMSchemaPreconditionExtensibleIndicator(global::SAP.Copernicus.Model.BusinessObject.BusinessObject_Action element, global::SAP.Copernicus.Model.FINALIZABLE_Indicator newSAMSchemaPreconditionExtensibleIndicator)
         {
             // The element's own role id is passed. The framework replaces the action's existing
             // link to an indicator, so repeated calls do not pile up links.
@@ -191,7 +191,7 @@ namespace SAP.Copernicus.Model.BusinessObject
         /// GetLinkToSourceRole is a strongly typed version of GetLinkToSources.
         /// </summary>
         [global::System.Diagnostics.DebuggerStepThrough()]
-        public static global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject_Action__SAMSchemaPreconditionExtensibleIndicator GetLinkToSourceRole(global::SAP.Copernicus.Model.BusinessObject.FINALIZABLE_Indicator sAMSchemaPreconditionExtensibleIndicatorInstance)
+        public static global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject_Action__SAMSchemaPreconditionExtensibleIndicator GetLinkToSourceRole(global::SAP.Copernicus.Model.FINALIZABLE_Indicator sAMSchemaPreconditionExtensibleIndicatorInstance)
         {
             // The same lookup starts from the indicator end, so the role id is the indicator's
             // role, not SourceRole.
@@ -207,7 +207,7 @@ namespace SAP.Copernicus.Model.BusinessObject
         /// <param name="target">Link target.</param>
         /// <returns>Link collection. The collection will be empty of there are no links.</returns>
         [global::System.Diagnostics.DebuggerStepThrough()]
-        public static global::System.Collections.ObjectModel.ReadOnlyCollection<SAP.Copernicus.Model.BusinessObject.E__BusinessObject_Action__SAMSchemaPreconditionExtensibleIndicator> GetLinks(global::SAP.Copernicus.Model.BusinessObject.BusinessObject_Action source, global::SAP.Copernicus.Model.BusinessObject.FINALIZABLE_Indicator target)
+        public static global::System.Collections.ObjectModel.ReadOnlyCollection<SAP.Copernicus.Model.BusinessObject.E__BusinessObject_Action__SAMSchemaPreconditionExtensibleIndicator> GetLinks(global::SAP.Copernicus.Model.BusinessObject.BusinessObject_Action source, global::SAP.Copernicus.Model.FINALIZABLE_Indicator target)
         {
             global::System.Collections.Generic.List<SAP.Copernicus.Model.BusinessObject.E__BusinessObject_Action__SAMSchemaPreconditionExtensibleIndicator> retVal = new global::System.Collections.Generic.List<SAP.Copernicus.Model.BusinessObject.E__BusinessObject_Action__SAMSchemaPreconditionExtensibleIndicator>();
             // The search starts only from the source side. Links are then filtered by their
@@ -235,7 +235,7 @@ namespace SAP.Copernicus.Model.BusinessObject
         /// <param name="target">Link target.</param>
         /// <returns>Link instance. Returns <see langword="null"/> if a link does not exist.</returns>
         [global::System.Diagnostics.DebuggerStepThrough()]
-        public static global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject_Action__SAMSchemaPreconditionExtensibleIndicator GetLink(global::SAP.Copernicus.Model.BusinessObject.BusinessObject_Action source, global::SAP.Copernicus.Model.BusinessObject.FINALIZABLE_Indicator target)
+        public static global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject_Action__SAMSchemaPreconditionExtensibleIndicator GetLink(global::SAP.Copernicus.Model.BusinessObject.BusinessObject_Action source, global::SAP.Copernicus.Model.FINALIZABLE_Indicator target)
         {
             // This is the same source-side scan as GetLinks, but it stops at the first match.
             global::System.Collections.Generic.IList<SAP.Copernicus.Model.BusinessObject.E__BusinessObject_Action__SAMSchemaPreconditionExtensibleIndicator> links = global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetElementLinks<SAP.Copernicus.Model.BusinessObject.E__BusinessObject_Action__SAMSchemaPreconditionExtensibleIndicator>(source, SourceRoleDomainRoleId);
@@ -277,7 +277,7 @@ namespace SAP.Copernicus.Model.BusinessObject
         /// </summary>
         /// <param name="source">Source in the relationship. Expected type 'SAP.Copernicus.Model.BusinessObject/BusinessObject_ActionExit'</param>
         /// <param name="target">Target in the relationship. Expected type 'SAP.Copernicus.Model.BusinessObject/MetaObjectUUIDKey'</param>
-        public E__BusinessObject_ActionExit__UUIDKey(global::SAP.Copernicus.Model.BusinessObject.BusinessObject_ActionExit source, global::SAP.Copernicus.Model.BusinessObject.MetaObjectUUIDKey target) : 
+        public E__BusinessObject_ActionExit__UUIDKey(global::SAP.Copernicus.Model.BusinessObject.BusinessObject_ActionExit source, global::SAP.Copernicus.Model.MetaObjectUUIDKey target) : 
                 base((source != null) ? source.Partition : null, new global::Microsoft.VisualStudio.Modeling.RoleAssignment[] { new global::Microsoft.VisualStudio.Modeling.RoleAssignment(global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject_ActionExit__UUIDKey.SourceRoleDomainRoleId, source), new global::Microsoft.VisualStudio.Modeling.RoleAssignment(global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject_ActionExit__UUIDKey.UUIDKeyDomainRoleId, target) }, null)
         {
         }
@@ -354,7 +354,7 @@ namespace SAP.Copernicus.Model.BusinessObject
         /// GetSourceRole is a static version of the strongly typed accessor for the SourceRole role.
         /// </summary>
         [global::System.Diagnostics.DebuggerStepThrough()]
-        public static global::SAP.Copernicus.Model.BusinessObject.BusinessObject_ActionExit GetSourceRole(global::SAP.Copernicus.Model.BusinessObject.MetaObjectUUIDKey element)
+        public static global::SAP.Copernicus.Model.BusinessObject.BusinessObject_ActionExit GetSourceRole(global::SAP.Copernicus.Model.MetaObjectUUIDKey element)
         {
             // The key's own role id is passed; GetLinkedElement returns the element at the
             // opposite end, or null when unlinked.
@@ -364,7 +364,7 @@ namespace SAP.Copernicus.Model.BusinessObject
         /// SetSourceRole is a static version of the strongly typed accessor for the SourceRole role.
         /// </summary>
         [global::System.Diagnostics.DebuggerStepThrough()]
-        public static void SetSourceRole(global::SAP.Copernicus.Model.BusinessObject.MetaObjectUUIDKey element, global::SAP.Copernicus.Model.BusinessObject.BusinessObject_ActionExit newSourceRole)
+        public static void SetSourceRole(global::SAP.Copernicus.Model.MetaObjectUUIDKey element, global::SAP.Copernicus.Model.BusinessObject.BusinessObject_ActionExit newSourceRole)
         {
             // The role the key plays is given. Any existing link from the key is replaced, not
             // added to.
@@ -385,12 +385,12 @@ namespace SAP.Copernicus.Model.BusinessObject
         [global::Microsoft.VisualStudio.Modeling.Design.DescriptionResourceAttribute("SAP.Copernicus.Model.BusinessObject.E__BusinessObject_ActionExit__UUIDKey/UUIDKey.Description", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
         [global::Microsoft.VisualStudio.Modeling.DomainObjectIdAttribute("daa5a653-511d-41fd-bc77-09bf36ffe115")]
         [global::System.ComponentModel.Browsable(false)]
-        public virtual global::SAP.Copernicus.Model.BusinessObject.MetaObjectUUIDKey UUIDKey
+        public virtual global::SAP.Copernicus.Model.MetaObjectUUIDKey UUIDKey
         {
             [global::System.Diagnostics.DebuggerStepThrough()]
             get
             {
-                return ((global::SAP.Copernicus.Model.BusinessObject.MetaObjectUUIDKey)(global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetRolePlayer(this, global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject_ActionExit__UUIDKey.UUIDKeyDomainRoleId)));
+                return ((global::SAP.Copernicus.Model.MetaObjectUUIDKey)(global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetRolePlayer(this, global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject_ActionExit__UUIDKey.UUIDKeyDomainRoleId)));
             }
             [global::System.Diagnostics.DebuggerStepThrough()]
             set
@@ -402,17 +402,17 @@ namespace SAP.Copernicus.Model.BusinessObject
         /// GetUUIDKey is a static version of the strongly typed accessor for the UUIDKey role.
         /// </summary>
         [global::System.Diagnostics.DebuggerStepThrough()]
-        public static global::SAP.Copernicus.Model.BusinessObject.MetaObjectUUIDKey GetUUIDKey(global::SAP.Copernicus.Model.BusinessObject.BusinessObject_ActionExit element)
+        public static global::SAP.Copernicus.Model.MetaObjectUUIDKey GetUUIDKey(global::SAP.Copernicus.Model.BusinessObject.BusinessObject_ActionExit element)
         {
             // The exit's role id is the one passed here, because the lookup starts from the exit
             // and returns the key at the far end.
-            return global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetLinkedElement(element, global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject_ActionExit__UUIDKey.SourceRoleDomainRoleId) as global::SAP.Copernicus.Model.BusinessObject.MetaObjectUUIDKey;
+            return global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetLinkedElement(element, global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject_ActionExit__UUIDKey.SourceRoleDomainRoleId) as global::SAP.Copernicus.Model.MetaObjectUUIDKey;
         }
         /// <summary>
         /// SetUUIDKey is a static version of the strongly typed accessor for the UUIDKey role.
         /// </summary>
         [global::System.Diagnostics.DebuggerStepThrough()]
-        public static void SetUUIDKey(global::SAP.Copernicus.Model.BusinessObject.BusinessObject_ActionExit element, global::SAP.Copernicus.Model.BusinessObject.MetaObjectUUIDKey newUUIDKey)
+        public static void SetUUIDKey(global::SAP.Copernicus.Model.BusinessObject.BusinessObject_ActionExit element, global::SAP.Copernicus.Model.MetaObjectUUIDKey newUUIDKey)
         {
             // This replaces the exit's current key link, so an exit keeps one key after repeated
             // calls.
@@ -435,7 +435,7 @@ namespace SAP.Copernicus.Model.BusinessObject
         /// GetLinkToSourceRole is a strongly typed version of GetLinkToSources.
         /// </summary>
         [global::System.Diagnostics.DebuggerStepThrough()]
-        public static global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject_ActionExit__UUIDKey GetLinkToSourceRole(global::SAP.Copernicus.Model.BusinessObject.MetaObjectUUIDKey uUIDKeyInstance)
+        public static global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject_ActionExit__UUIDKey GetLinkToSourceRole(global::SAP.Copernicus.Model.MetaObjectUUIDKey uUIDKeyInstance)
         {
             global::System.Collections.Generic.IList<SAP.Copernicus.Model.BusinessObject.E__BusinessObject_ActionExit__UUIDKey> links = global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetElementLinks<SAP.Copernicus.Model.BusinessObject.E__BusinessObject_ActionExit__UUIDKey>(uUIDKeyInstance, UUIDKeyDomainRoleId);
             // The lookup starts from the key end using the key's role id. It returns the first
@@ -449,7 +449,7 @@ namespace SAP.Copernicus.Model.BusinessObject
         /// <param name="target">Link target.</param>
         /// <returns>Link collection. The collection will be empty of there are no links.</returns>
         [global::System.Diagnostics.DebuggerStepThrough()]
-        public static global::System.Collections.ObjectModel.ReadOnlyCollection<SAP.Copernicus.Model.BusinessObject.E__BusinessObject_ActionExit__UUIDKey> GetLinks(global::SAP.Copernicus.Model.BusinessObject.BusinessObject_ActionExit source, global::SAP.Copernicus.Model.BusinessObject.MetaObjectUUIDKey target)
+        public static global::System.Collections.ObjectModel.ReadOnlyCollection<SAP.Copernicus.Model.BusinessObject.E__BusinessObject_ActionExit__UUIDKey> GetLinks(global::SAP.Copernicus.Model.BusinessObject.BusinessObject_ActionExit source, global::SAP.Copernicus.Model.MetaObjectUUIDKey target)
         {
             global::System.Collections.Generic.List<SAP.Copernicus.Model.BusinessObject.E__BusinessObject_ActionExit__UUIDKey> retVal = new global::System.Collections.Generic.List<SAP.Copernicus.Model.BusinessObject.E__BusinessObject_ActionExit__UUIDKey>();
             // Only links that leave this source are scanned. They are then filtered by target
@@ -475,7 +475,7 @@ namespace SAP.Copernicus.Model.BusinessObject
         /// <param name="target">Link target.</param>
         /// <returns>Link instance. Returns <see langword="null"/> if a link does not exist.</returns>
         [global::System.Diagnostics.DebuggerStepThrough()]
-        public static global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject_ActionExit__UUIDKey GetLink(global::SAP.Copernicus.Model.BusinessObject.BusinessObject_ActionExit source, global::SAP.Copernicus.Model.BusinessObject.MetaObjectUUIDKey target)
+        public static global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject_ActionExit__UUIDKey GetLink(global::SAP.Copernicus.Model.BusinessObject.BusinessObject_ActionExit source, global::SAP.Copernicus.Model.MetaObjectUUIDKey target)
         {
             // This uses the same scan as GetLinks but returns on the first matching target, in the
             // order the store reports the links.

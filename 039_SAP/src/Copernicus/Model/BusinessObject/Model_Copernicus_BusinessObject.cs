@@ -11,9 +11,9 @@ namespace SAP.Copernicus.Model.BusinessObject
 	/// DomainRelationship E__BusinessObject_SAMDerivationInputDataType__DataTypeKey.
 	/// </summary>
 	[System.CLSCompliant(true)]
-	[DescriptionResource("SAP.Copernicus.Model.BusinessObject.E__BusinessObject_SAMDerivationInputDataType__DataTypeKey.Description", typeof(global::SAP.Copernicus.Model.BusinessObject.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
-	[DomainModelOwner(typeof(global::SAP.Copernicus.Model.BusinessObject.MetamodelDomainModel))]
-	[DisplayNameResource("SAP.Copernicus.Model.BusinessObject.E__BusinessObject_SAMDerivationInputDataType__DataTypeKey.DisplayName", typeof(global::SAP.Copernicus.Model.BusinessObject.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+	[DescriptionResource("SAP.Copernicus.Model.BusinessObject.E__BusinessObject_SAMDerivationInputDataType__DataTypeKey.Description", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+	[DomainModelOwner(typeof(global::SAP.Copernicus.Model.MetamodelDomainModel))]
+	[DisplayNameResource("SAP.Copernicus.Model.BusinessObject.E__BusinessObject_SAMDerivationInputDataType__DataTypeKey.DisplayName", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
 	[DomainObjectId("b71e1a4c-f0df-412d-bde7-2656d27f6d33")]
 	[DomainRelationship(IsEmbedding = true)]
 	public class E__BusinessObject_SAMDerivationInputDataType__DataTypeKey : ElementLink
@@ -31,7 +31,7 @@ namespace SAP.Copernicus.Model.BusinessObject
 		/// </summary>
 		/// <param name="source">BusinessObject_SAMDerivationInputDataType to use as the source of the relationship.</param>
 		/// <param name="target">MetaObjectKey to use as the target of the relationship.</param>
-		public E__BusinessObject_SAMDerivationInputDataType__DataTypeKey(global::SAP.Copernicus.Model.BusinessObject.BusinessObject_SAMDerivationInputDataType source, global::SAP.Copernicus.Model.BusinessObject.MetaObjectKey target)
+		public E__BusinessObject_SAMDerivationInputDataType__DataTypeKey(global::SAP.Copernicus.Model.BusinessObject.BusinessObject_SAMDerivationInputDataType source, global::SAP.Copernicus.Model.MetaObjectKey target)
 			: base(source != null ? source.Partition : null, new RoleAssignment[] { new RoleAssignment(SourceRoleDomainRoleId, source), new RoleAssignment(DataTypeKeyDomainRoleId, target) }, null)
 		{
 		}
@@ -91,9 +91,9 @@ namespace SAP.Copernicus.Model.BusinessObject
 		/// <summary>
 		/// DomainRole SourceRole.
 		/// </summary>
-		[DescriptionResource("SAP.Copernicus.Model.BusinessObject.E__BusinessObject_SAMDerivationInputDataType__DataTypeKey/SourceRole.Description", typeof(global::SAP.Copernicus.Model.BusinessObject.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+		[DescriptionResource("SAP.Copernicus.Model.BusinessObject.E__BusinessObject_SAMDerivationInputDataType__DataTypeKey/SourceRole.Description", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
 		[Transient]
-		[DisplayNameResource("SAP.Copernicus.Model.BusinessObject.E__BusinessObject_SAMDerivationInputDataType__DataTypeKey/SourceRole.DisplayName", typeof(global::SAP.Copernicus.Model.BusinessObject.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+		[DisplayNameResource("SAP.Copernicus.Model.BusinessObject.E__BusinessObject_SAMDerivationInputDataType__DataTypeKey/SourceRole.DisplayName", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
 		[DomainObjectId("5225ec6e-9cd9-4e50-af17-cd31525dea0e")]
 		[DomainRole(DomainRoleOrder.Source, PropertyName="DataTypeKey", PropertyDisplayNameKey="SAP.Copernicus.Model.BusinessObject.E__BusinessObject_SAMDerivationInputDataType__DataTypeKey/SourceRole.PropertyDisplayName", PropagatesCopy=PropagatesCopyOption.DoNotPropagateCopy, Multiplicity=Multiplicity.ZeroOne)]
 		public virtual global::SAP.Copernicus.Model.BusinessObject.BusinessObject_SAMDerivationInputDataType SourceRole
@@ -120,7 +120,7 @@ namespace SAP.Copernicus.Model.BusinessObject
 		/// </summary>
 		/// <param name="element">MetaObjectKey instance to get SourceRole from.</param>
 		[System.Diagnostics.DebuggerStepThrough]
-		public static global::SAP.Copernicus.Model.BusinessObject.BusinessObject_SAMDerivationInputDataType GetSourceRole(global::SAP.Copernicus.Model.BusinessObject.MetaObjectKey element)
+		public static global::SAP.Copernicus.Model.BusinessObject.BusinessObject_SAMDerivationInputDataType GetSourceRole(global::SAP.Copernicus.Model.MetaObjectKey element)
 		{
 			// The key is passed with the role it plays here, DataTypeKeyDomainRoleId, and the
 			// element at the opposite end comes back. Passing SourceRoleDomainRoleId instead would
@@ -135,7 +135,7 @@ namespace SAP.Copernicus.Model.BusinessObject
 		/// <param name="element">MetaObjectKey instance setting SourceRole.</param>
 		/// <param name="newSourceRole">BusinessObject_SAMDerivationInputDataType instance to set as SourceRole.</param>
 		[System.Diagnostics.DebuggerStepThrough]
-		public static void SetSourceRole(global::SAP.Copernicus.Model.BusinessObject.MetaObjectKey element, global::SAP.Copernicus.Model.BusinessObject.BusinessObject_SAMDerivationInputDataType newSourceRole)
+		public static void SetSourceRole(global::SAP.Copernicus.Model.MetaObjectKey element, global::SAP.Copernicus.Model.BusinessObject.BusinessObject_SAMDerivationInputDataType newSourceRole)
 		{
 			// The role id is again the one the key plays, not the one the new source plays.
 			// Because both roles are ZeroOne, the key ends up with at most one source after this
@@ -158,18 +158,18 @@ namespace SAP.Copernicus.Model.BusinessObject
 		/// <summary>
 		/// DomainRole DataTypeKey.
 		/// </summary>
-		[DescriptionResource("SAP.Copernicus.Model.BusinessObject.E__BusinessObject_SAMDerivationInputDataType__DataTypeKey/DataTypeKey.Description", typeof(global::SAP.Copernicus.Model.BusinessObject.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+		[DescriptionResource("SAP.Copernicus.Model.BusinessObject.E__BusinessObject_SAMDerivationInputDataType__DataTypeKey/DataTypeKey.Description", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
 		[Browsable(false)]
-		[DisplayNameResource("SAP.Copernicus.Model.BusinessObject.E__BusinessObject_SAMDerivationInputDataType__DataTypeKey/DataTypeKey.DisplayName", typeof(global::SAP.Copernicus.Model.BusinessObject.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+		[DisplayNameResource("SAP.Copernicus.Model.BusinessObject.E__BusinessObject_SAMDerivationInputDataType__DataTypeKey/DataTypeKey.DisplayName", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
 		[DomainObjectId("08fac137-9802-45d0-8694-7316b6ab3901")]
 		[DomainRole(DomainRoleOrder.Target, PropertyName="SourceRole", PropertyDisplayNameKey="SAP.Copernicus.Model.BusinessObject.E__BusinessObject_SAMDerivationInputDataType__DataTypeKey/DataTypeKey.PropertyDisplayName", PropagatesDelete=true, PropagatesCopy=PropagatesCopyOption.PropagateCopyToLinkAndOppositeRolePlayer, Multiplicity=Multiplicity.ZeroOne)]
-		public virtual global::SAP.Copernicus.Model.BusinessObject.MetaObjectKey DataTypeKey
+		public virtual global::SAP.Copernicus.Model.MetaObjectKey DataTypeKey
 		{
 			[System.Diagnostics.DebuggerStepThrough]
 			get
 			{
 				// The explicit cast throws if the player is not a MetaObjectKey.
-				return (global::SAP.Copernicus.Model.BusinessObject.MetaObjectKey)DomainRoleInfo.GetRolePlayer(this, DataTypeKeyDomainRoleId);
+				return (global::SAP.Copernicus.Model.MetaObjectKey)DomainRoleInfo.GetRolePlayer(this, DataTypeKeyDomainRoleId);
 			}
 			[System.Diagnostics.DebuggerStepThrough]
 			set
@@ -185,11 +185,11 @@ namespace SAP.Copernicus.Model.BusinessObject
 		/// </summary>
 		/// <param name="element">BusinessObject_SAMDerivationInputDataType instance to get DataTypeKey from.</param>
 		[System.Diagnostics.DebuggerStepThrough]
-		public static global::SAP.Copernicus.Model.BusinessObject.MetaObjectKey GetDataTypeKey(global::SAP.Copernicus.Model.BusinessObject.BusinessObject_SAMDerivationInputDataType element)
+		public static global::SAP.Copernicus.Model.MetaObjectKey GetDataTypeKey(global::SAP.Copernicus.Model.BusinessObject.BusinessObject_SAMDerivationInputDataType element)
 		{
 			// The source element plays SourceRoleDomainRoleId, so that id selects the key at the
 			// other end. The result is null when the source has no key.
-			return DomainRoleInfo.GetLinkedElement(element, SourceRoleDomainRoleId) as global::SAP.Copernicus.Model.BusinessObject.MetaObjectKey;
+			return DomainRoleInfo.GetLinkedElement(element, SourceRoleDomainRoleId) as global::SAP.Copernicus.Model.MetaObjectKey;
 		}
 		
 		/// <summary>
@@ -198,7 +198,7 @@ namespace SAP.Copernicus.Model.BusinessObject
 		/// <param name="element">BusinessObject_SAMDerivationInputDataType instance setting DataTypeKey.</param>
 		/// <param name="newDataTypeKey">MetaObjectKey instance to set as DataTypeKey.</param>
 		[System.Diagnostics.DebuggerStepThrough]
-		public static void SetDataTypeKey(global::SAP.Copernicus.Model.BusinessObject.BusinessObject_SAMDerivationInputDataType element, global::SAP.Copernicus.Model.BusinessObject.MetaObjectKey newDataTypeKey)
+		public static void SetDataTypeKey(global::SAP.Copernicus.Model.BusinessObject.BusinessObject_SAMDerivationInputDataType element, global::SAP.Copernicus.Model.MetaObjectKey newDataTypeKey)
 		{
 			// This is keyed by the role the source element plays. Since the source role is
 			// ZeroOne, the source keeps at most one key afterwards.
@@ -230,7 +230,7 @@ namespace SAP.Copernicus.Model.BusinessObject
 		/// </summary>
 		/// <param name="dataTypeKeyInstance">DataTypeKey instance from which to retrieve SourceRole.</param>
 		[System.Diagnostics.DebuggerStepThrough]
-		public static global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject_SAMDerivationInputDataType__DataTypeKey GetLinkToSourceRole(global::SAP.Copernicus.Model.BusinessObject.MetaObjectKey dataTypeKeyInstance)
+		public static global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject_SAMDerivationInputDataType__DataTypeKey GetLinkToSourceRole(global::SAP.Copernicus.Model.MetaObjectKey dataTypeKeyInstance)
 		{
 			// This looks up links from the key side, using the role the key plays.
 			global::System.Collections.Generic.IList<E__BusinessObject_SAMDerivationInputDataType__DataTypeKey> links = DomainRoleInfo.GetElementLinks<global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject_SAMDerivationInputDataType__DataTypeKey>(dataTypeKeyInstance, DataTypeKeyDomainRoleId);
@@ -250,7 +250,7 @@ namespace SAP.Copernicus.Model.BusinessObject
 		/// <param name="source">Source to get the relationship from.</param>
 		/// <param name="target">Target to get the relationship from.</param>
 		[System.Diagnostics.DebuggerStepThrough]
-		public static global::System.Collections.ObjectModel.ReadOnlyCollection<E__BusinessObject_SAMDerivationInputDataType__DataTypeKey> GetLinks(global::SAP.Copernicus.Model.BusinessObject.BusinessObject_SAMDerivationInputDataType source, global::SAP.Copernicus.Model.BusinessObject.MetaObjectKey target)
+		public static global::System.Collections.ObjectModel.ReadOnlyCollection<E__BusinessObject_SAMDerivationInputDataType__DataTypeKey> GetLinks(global::SAP.Copernicus.Model.BusinessObject.BusinessObject_SAMDerivationInputDataType source, global::SAP.Copernicus.Model.MetaObjectKey target)
 		{
 			// The result is built fresh on every call. Changing it does not touch the store.
 			global::System.Collections.Generic.List<E__BusinessObject_SAMDerivationInputDataType__DataTypeKey> retVal = new global::System.Collections.Generic.List<E__BusinessObject_SAMDerivationInputDataType__DataTypeKey>();
@@ -278,7 +278,7 @@ namespace SAP.Copernicus.Model.BusinessObject
 		/// <param name="source">Source to get the relationship from.</param>
 		/// <param name="target">Target to get the relationship from.</param>
 		[System.Diagnostics.DebuggerStepThrough]
-		public static global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject_SAMDerivationInputDataType__DataTypeKey GetLink(global::SAP.Copernicus.Model.BusinessObject.BusinessObject_SAMDerivationInputDataType source, global::SAP.Copernicus.Model.BusinessObject.MetaObjectKey target)
+		public static global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject_SAMDerivationInputDataType__DataTypeKey GetLink(global::SAP.Copernicus.Model.BusinessObject.BusinessObject_SAMDerivationInputDataType source, global::SAP.Copernicus.Model.MetaObjectKey target)
 		{
 			// This is the same scan as in GetLinks, but it stops at the first match.
 			global::System.Collections.Generic.IList<E__BusinessObject_SAMDerivationInputDataType__DataTypeKey> links = global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetElementLinks<global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject_SAMDerivationInputDataType__DataTypeKey>(source, global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject_SAMDerivationInputDataType__DataTypeKey.SourceRoleDomainRoleId);
@@ -306,9 +306,9 @@ namespace SAP.Copernicus.Model.BusinessObject
 	/// DomainRelationship E__BusinessObject_SubscribedBusinessObject__UUIDKey.
 	/// </summary>
 	[System.CLSCompliant(true)]
-	[DescriptionResource("SAP.Copernicus.Model.BusinessObject.E__BusinessObject_SubscribedBusinessObject__UUIDKey.Description", typeof(global::SAP.Copernicus.Model.BusinessObject.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
-	[DomainModelOwner(typeof(global::SAP.Copernicus.Model.BusinessObject.MetamodelDomainModel))]
-	[DisplayNameResource("SAP.Copernicus.Model.BusinessObject.E__BusinessObject_SubscribedBusinessObject__UUIDKey.DisplayName", typeof(global::SAP.Copernicus.Model.BusinessObject.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+	[DescriptionResource("SAP.Copernicus.Model.BusinessObject.E__BusinessObject_SubscribedBusinessObject__UUIDKey.Description", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+	[DomainModelOwner(typeof(global::SAP.Copernicus.Model.MetamodelDomainModel))]
+	[DisplayNameResource("SAP.Copernicus.Model.BusinessObject.E__BusinessObject_SubscribedBusinessObject__UUIDKey.DisplayName", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
 	[DomainObjectId("38c653e7-12cf-4cdc-8286-6f279363c97c")]
 	[DomainRelationship(IsEmbedding = true)]
 	public class E__BusinessObject_SubscribedBusinessObject__UUIDKey : ElementLink
@@ -326,7 +326,7 @@ namespace SAP.Copernicus.Model.BusinessObject
 		/// </summary>
 		/// <param name="source">BusinessObject_SubscribedBusinessObject to use as the source of the relationship.</param>
 		/// <param name="target">MetaObjectUUIDKey to use as the target of the relationship.</param>
-		public E__BusinessObject_SubscribedBusinessObject__UUIDKey(global::SAP.Copernicus.Model.BusinessObject.BusinessObject_SubscribedBusinessObject source, global::SAP.Copernicus.Model.BusinessObject.MetaObjectUUIDKey target)
+		public E__BusinessObject_SubscribedBusinessObject__UUIDKey(global::SAP.Copernicus.Model.BusinessObject.BusinessObject_SubscribedBusinessObject source, global::SAP.Copernicus.Model.MetaObjectUUIDKey target)
 			: base(source != null ? source.Partition : null, new RoleAssignment[] { new RoleAssignment(SourceRoleDomainRoleId, source), new RoleAssignment(UUIDKeyDomainRoleId, target) }, null)
 		{
 		}
@@ -386,8 +386,8 @@ namespace SAP.Copernicus.Model.BusinessObject
 		/// <summary>
 		/// DomainRole SourceRole.
 		/// </summary>
-		[DescriptionResource("SAP.Copernicus.Model.BusinessObject.E__BusinessObject_SubscribedBusinessObject__UUIDKey/SourceRole.Description", typeof(global::SAP.Copernicus.Model.BusinessObject.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
-		[DisplayNameResource("SAP.Copernicus.Model.BusinessObject.E__BusinessObject_SubscribedBusinessObject__UUIDKey/SourceRole.DisplayName", typeof(global::SAP.Copernicus.Model.BusinessObject.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+		[DescriptionResource("SAP.Copernicus.Model.BusinessObject.E__BusinessObject_SubscribedBusinessObject__UUIDKey/SourceRole.Description", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+		[DisplayNameResource("SAP.Copernicus.Model.BusinessObject.E__BusinessObject_SubscribedBusinessObject__UUIDKey/SourceRole.DisplayName", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
 		[DomainObjectId("9b3a560b-03f9-4ccb-a338-7a93089ce5dc")]
 		[DomainRole(DomainRoleOrder.Source, PropertyName="UUIDKey", PropertyDisplayNameKey="SAP.Copernicus.Model.BusinessObject.E__BusinessObject_SubscribedBusinessObject__UUIDKey/SourceRole.PropertyDisplayName", PropagatesCopy=PropagatesCopyOption.DoNotPropagateCopy, Multiplicity=Multiplicity.ZeroOne)]
 		public virtual global::SAP.Copernicus.Model.BusinessObject.BusinessObject_SubscribedBusinessObject SourceRole
@@ -412,7 +412,7 @@ namespace SAP.Copernicus.Model.BusinessObject
 		/// </summary>
 		/// <param name="element">MetaObjectUUIDKey instance to get SourceRole from.</param>
 		[System.Diagnostics.DebuggerStepThrough]
-		public static global::SAP.Copernicus.Model.BusinessObject.BusinessObject_SubscribedBusinessObject GetSourceRole(global::SAP.Copernicus.Model.BusinessObject.MetaObjectUUIDKey element)
+		public static global::SAP.Copernicus.Model.BusinessObject.BusinessObject_SubscribedBusinessObject GetSourceRole(global::SAP.Copernicus.Model.MetaObjectUUIDKey element)
 		{
 			// The UUID key plays UUIDKeyDomainRoleId, so that id returns the subscribed business
 			// object at the opposite end, or null if there is none.
@@ -425,7 +425,7 @@ namespace SAP.Copernicus.Model.BusinessObject
 		/// <param name="element">MetaObjectUUIDKey instance setting SourceRole.</param>
 		/// <param name="newSourceRole">BusinessObject_SubscribedBusinessObject instance to set as SourceRole.</param>
 		[System.Diagnostics.DebuggerStepThrough]
-		public static void SetSourceRole(global::SAP.Copernicus.Model.BusinessObject.MetaObjectUUIDKey element, global::SAP.Copernicus.Model.BusinessObject.BusinessObject_SubscribedBusinessObject newSourceRole)
+		public static void SetSourceRole(global::SAP.Copernicus.Model.MetaObjectUUIDKey element, global::SAP.Copernicus.Model.BusinessObject.BusinessObject_SubscribedBusinessObject newSourceRole)
 		{
 			// The role id is the one the key plays. Under ZeroOne the key keeps at most one source
 			// after this call.
@@ -444,18 +444,18 @@ namespace SAP.Copernicus.Model.BusinessObject
 		/// <summary>
 		/// DomainRole UUIDKey.
 		/// </summary>
-		[DescriptionResource("SAP.Copernicus.Model.BusinessObject.E__BusinessObject_SubscribedBusinessObject__UUIDKey/UUIDKey.Description", typeof(global::SAP.Copernicus.Model.BusinessObject.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+		[DescriptionResource("SAP.Copernicus.Model.BusinessObject.E__BusinessObject_SubscribedBusinessObject__UUIDKey/UUIDKey.Description", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
 		[Browsable(false)]
-		[DisplayNameResource("SAP.Copernicus.Model.BusinessObject.E__BusinessObject_SubscribedBusinessObject__UUIDKey/UUIDKey.DisplayName", typeof(global::SAP.Copernicus.Model.BusinessObject.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+		[DisplayNameResource("SAP.Copernicus.Model.BusinessObject.E__BusinessObject_SubscribedBusinessObject__UUIDKey/UUIDKey.DisplayName", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
 		[DomainObjectId("8bef1e4d-928b-47a4-ba75-f78f3c518311")]
 		[DomainRole(DomainRoleOrder.Target, PropertyName="SourceRole", PropertyDisplayNameKey="SAP.Copernicus.Model.BusinessObject.E__BusinessObject_SubscribedBusinessObject__UUIDKey/UUIDKey.PropertyDisplayName", PropagatesDelete=true, PropagatesCopy=PropagatesCopyOption.PropagateCopyToLinkAndOppositeRolePlayer, Multiplicity=Multiplicity.ZeroOne)]
-		public virtual global::SAP.Copernicus.Model.BusinessObject.MetaObjectUUIDKey UUIDKey
+		public virtual global::SAP.Copernicus.Model.MetaObjectUUIDKey UUIDKey
 		{
 			[System.Diagnostics.DebuggerStepThrough]
 			get
 			{
 				// The explicit cast throws if the player is not a MetaObjectUUIDKey.
-				return (global::SAP.Copernicus.Model.BusinessObject.MetaObjectUUIDKey)DomainRoleInfo.GetRolePlayer(this, UUIDKeyDomainRoleId);
+				return (global::SAP.Copernicus.Model.MetaObjectUUIDKey)DomainRoleInfo.GetRolePlayer(this, UUIDKeyDomainRoleId);
 			}
 			[System.Diagnostics.DebuggerStepThrough]
 			set
@@ -470,11 +470,11 @@ namespace SAP.Copernicus.Model.BusinessObject
 		/// </summary>
 		/// <param name="element">BusinessObject_SubscribedBusinessObject instance to get UUIDKey from.</param>
 		[System.Diagnostics.DebuggerStepThrough]
-		public static global::SAP.Copernicus.Model.BusinessObject.MetaObjectUUIDKey GetUUIDKey(global::SAP.Copernicus.Model.BusinessObject.BusinessObject_SubscribedBusinessObject element)
+		public static global::SAP.Copernicus.Model.MetaObjectUUIDKey GetUUIDKey(global::SAP.Copernicus.Model.BusinessObject.BusinessObject_SubscribedBusinessObject element)
 		{
 			// The source plays SourceRoleDomainRoleId, so that id finds its key. The result is
 			// null when no key is linked or the element is of another type.
-			return DomainRoleInfo.GetLinkedElement(element, SourceRoleDomainRoleId) as global::SAP.Copernicus.Model.BusinessObject.MetaObjectUUIDKey;
+			return DomainRoleInfo.GetLinkedElement(element, SourceRoleDomainRoleId) as global::SAP.Copernicus.Model.MetaObjectUUIDKey;
 		}
 		
 		/// <summary>
@@ -483,7 +483,7 @@ namespace SAP.Copernicus.Model.BusinessObject
 		/// <param name="element">BusinessObject_SubscribedBusinessObject instance setting UUIDKey.</param>
 		/// <param name="newUUIDKey">MetaObjectUUIDKey instance to set as UUIDKey.</param>
 		[System.Diagnostics.DebuggerStepThrough]
-		public static void SetUUIDKey(global::SAP.Copernicus.Model.BusinessObject.BusinessObject_SubscribedBusinessObject element, global::SAP.Copernicus.Model.BusinessObject.MetaObjectUUIDKey newUUIDKey)
+		public static void SetUUIDKey(global::SAP.Copernicus.Model.BusinessObject.BusinessObject_SubscribedBusinessObject element, global::SAP.Copernicus.Model.MetaObjectUUIDKey newUUIDKey)
 		{
 			// This is keyed by the source's role. The source is left with at most one UUID key.
 			DomainRoleInfo.SetLinkedElement(element, SourceRoleDomainRoleId, newUUIDKey);
@@ -513,7 +513,7 @@ namespace SAP.Copernicus.Model.BusinessObject
 		/// </summary>
 		/// <param name="uUIDKeyInstance">UUIDKey instance from which to retrieve SourceRole.</param>
 		[System.Diagnostics.DebuggerStepThrough]
-		public static global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject_SubscribedBusinessObject__UUIDKey GetLinkToSourceRole(global::SAP.Copernicus.Model.BusinessObject.MetaObjectUUIDKey uUIDKeyInstance)
+		public static global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject_SubscribedBusinessObject__UUIDKey GetLinkToSourceRole(global::SAP.Copernicus.Model.MetaObjectUUIDKey uUIDKeyInstance)
 		{
 			// This looks up links from the UUID key side.
 			global::System.Collections.Generic.IList<E__BusinessObject_SubscribedBusinessObject__UUIDKey> links = DomainRoleInfo.GetElementLinks<global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject_SubscribedBusinessObject__UUIDKey>(uUIDKeyInstance, UUIDKeyDomainRoleId);
@@ -533,7 +533,7 @@ namespace SAP.Copernicus.Model.BusinessObject
 		/// <param name="source">Source to get the relationship from.</param>
 		/// <param name="target">Target to get the relationship from.</param>
 		[System.Diagnostics.DebuggerStepThrough]
-		public static global::System.Collections.ObjectModel.ReadOnlyCollection<E__BusinessObject_SubscribedBusinessObject__UUIDKey> GetLinks(global::SAP.Copernicus.Model.BusinessObject.BusinessObject_SubscribedBusinessObject source, global::SAP.Copernicus.Model.BusinessObject.MetaObjectUUIDKey target)
+		public static global::System.Collections.ObjectModel.ReadOnlyCollection<E__BusinessObject_SubscribedBusinessObject__UUIDKey> GetLinks(global::SAP.Copernicus.Model.BusinessObject.BusinessObject_SubscribedBusinessObject source, global::SAP.Copernicus.Model.MetaObjectUUIDKey target)
 		{
 			// The list is new on every call and does not track later changes in the store.
 			global::System.Collections.Generic.List<E__BusinessObject_SubscribedBusinessObject__UUIDKey> retVal = new global::System.Collections.Generic.List<E__BusinessObject_SubscribedBusinessObject__UUIDKey>();
@@ -559,7 +559,7 @@ namespace SAP.Copernicus.Model.BusinessObject
 		/// <param name="source">Source to get the relationship from.</param>
 		/// <param name="target">Target to get the relationship from.</param>
 		[System.Diagnostics.DebuggerStepThrough]
-		public static global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject_SubscribedBusinessObject__UUIDKey GetLink(global::SAP.Copernicus.Model.BusinessObject.BusinessObject_SubscribedBusinessObject source, global::SAP.Copernicus.Model.BusinessObject.MetaObjectUUIDKey target)
+		public static global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject_SubscribedBusinessObject__UUIDKey GetLink(global::SAP.Copernicus.Model.BusinessObject.BusinessObject_SubscribedBusinessObject source, global::SAP.Copernicus.Model.MetaObjectUUIDKey target)
 		{
 			// This scans the same way as GetLinks but returns the first match.
 			global::System.Collections.Generic.IList<E__BusinessObject_SubscribedBusinessObject__UUIDKey> links = global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetElementLinks<global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject_SubscribedBusinessObject__UUIDKey>(source, global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject_SubscribedBusinessObject__UUIDKey.SourceRoleDomainRoleId);

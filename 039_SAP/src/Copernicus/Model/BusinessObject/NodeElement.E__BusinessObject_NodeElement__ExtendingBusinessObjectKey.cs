@@ -8,7 +8,6 @@ namespace SAP.Copernicus.Model.BusinessObject
     using Microsoft.VisualStudio.Modeling;
     using Microsoft.VisualStudio.Modeling.Design;
     using Microsoft.VisualStudio.Modeling.Diagrams;
-    using SAP.Copernicus.Model.GeneratedCode;
     
     
     /// <summary>
@@ -40,7 +39,7 @@ namespace SAP.Copernicus.Model.BusinessObject
         /// <summary>
         /// Constructor which takes the role players.
         /// </summary>
-        public E__BusinessObject_NodeElement__ExtendingBusinessObjectKey(SAP.Copernicus.Model.BusinessObject.BusinessObject_NodeElement source, SAP.Copernicus.Model.GeneratedCode.MetaObjectKey target) : 
+        public E__BusinessObject_NodeElement__ExtendingBusinessObjectKey(SAP.Copernicus.Model.BusinessObject.BusinessObject_NodeElement source, SAP.Copernicus.Model.MetaObjectKey target) : 
                 base((source != null ? ((global::Microsoft.VisualStudio.Modeling.ModelElement)(source)).Partition : null), new global::Microsoft.VisualStudio.Modeling.RoleAssignment[] { new global::Microsoft.VisualStudio.Modeling.RoleAssignment(E__BusinessObject_NodeElement__ExtendingBusinessObjectKey.SourceRoleDomainRoleId, source), new global::Microsoft.VisualStudio.Modeling.RoleAssignment(E__BusinessObject_NodeElement__ExtendingBusinessObjectKey.ExtendingBusinessObjectKeyDomainRoleId, target) }, null) {
         }
         
@@ -106,7 +105,7 @@ namespace SAP.Copernicus.Model.BusinessObject
         /// Gets the value of source role which is indicated in target role.
         /// </summary>
         [DebuggerStepThrough()]
-        public static global::SAP.Copernicus.Model.BusinessObject.BusinessObject_NodeElement GetSourceRole(global::SAP.Copernicus.Model.GeneratedCode.MetaObjectKey element)
+        public static global::SAP.Copernicus.Model.BusinessObject.BusinessObject_NodeElement GetSourceRole(global::SAP.Copernicus.Model.MetaObjectKey element)
         {
             // Starts from the key side and follows the link back to its owner; the "as" cast
             // yields null when no link is attached.
@@ -117,7 +116,7 @@ namespace SAP.Copernicus.Model.BusinessObject
         /// Sets the value of source role which is indicated in target role.
         /// </summary>
         [DebuggerStepThrough()]
-        public static void SetSourceRole(global::SAP.Copernicus.Model.GeneratedCode.MetaObjectKey element, global::SAP.Copernicus.Model.BusinessObject.BusinessObject_NodeElement newSourceRole)
+        public static void SetSourceRole(global::SAP.Copernicus.Model.MetaObjectKey element, global::SAP.Copernicus.Model.BusinessObject.BusinessObject_NodeElement newSourceRole)
         {
             // Passing the target role id here means the key is the element being attached, and the
             // node element becomes its new owner.
@@ -131,7 +130,7 @@ namespace SAP.Copernicus.Model.BusinessObject
         [DisplayNameResource("SAP.Copernicus.Model.BusinessObject.E__BusinessObject_NodeElement__ExtendingBusinessObjectKey/ExtendingBusinessObjectKey.DisplayName", typeof(MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
         [DescriptionResource("SAP.Copernicus.Model.BusinessObject.E__BusinessObject_NodeElement__ExtendingBusinessObjectKey/ExtendingBusinessObjectKey.Description", typeof(MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
         [DomainObjectId("e9561b6c-5423-42ce-96e6-f19ffefbb1b5")]
-        public virtual global::SAP.Copernicus.Model.GeneratedCode.MetaObjectKey ExtendingBusinessObjectKey
+        public virtual global::SAP.Copernicus.Model.MetaObjectKey ExtendingBusinessObjectKey
         {
             // Same debugger step-over behaviour as the source role accessor.
             [DebuggerStepThrough()]
@@ -139,7 +138,7 @@ namespace SAP.Copernicus.Model.BusinessObject
             {
                 // The direct cast throws if the player is not a MetaObjectKey, unlike the "as"
                 // casts in the static getters.
-                return ((global::SAP.Copernicus.Model.GeneratedCode.MetaObjectKey)(DomainRoleInfo.GetRolePlayer(this, global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject_NodeElement__ExtendingBusinessObjectKey.ExtendingBusinessObjectKeyDomainRoleId)));
+                return ((global::SAP.Copernicus.Model.MetaObjectKey)(DomainRoleInfo.GetRolePlayer(this, global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject_NodeElement__ExtendingBusinessObjectKey.ExtendingBusinessObjectKeyDomainRoleId)));
             }
             // Stepping over this setter in the debugger also skips the store work of the call.
             [DebuggerStepThrough()]
@@ -155,18 +154,18 @@ namespace SAP.Copernicus.Model.BusinessObject
         /// Gets the value of target role which is indicated in source role.
         /// </summary>
         [DebuggerStepThrough()]
-        public static global::SAP.Copernicus.Model.GeneratedCode.MetaObjectKey GetExtendingBusinessObjectKey(global::SAP.Copernicus.Model.BusinessObject.BusinessObject_NodeElement element)
+        public static global::SAP.Copernicus.Model.MetaObjectKey GetExtendingBusinessObjectKey(global::SAP.Copernicus.Model.BusinessObject.BusinessObject_NodeElement element)
         {
             // The source role id is used because the lookup starts from the node element; the
             // result is null when no key is linked.
-            return DomainRoleInfo.GetLinkedElement(element, global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject_NodeElement__ExtendingBusinessObjectKey.SourceRoleDomainRoleId) as global::SAP.Copernicus.Model.GeneratedCode.MetaObjectKey;
+            return DomainRoleInfo.GetLinkedElement(element, global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject_NodeElement__ExtendingBusinessObjectKey.SourceRoleDomainRoleId) as global::SAP.Copernicus.Model.MetaObjectKey;
         }
         
         /// <summary>
         /// Sets the value of target role which is indicated in source role.
         /// </summary>
         [DebuggerStepThrough()]
-        public static void SetExtendingBusinessObjectKey(global::SAP.Copernicus.Model.BusinessObject.BusinessObject_NodeElement element, global::SAP.Copernicus.Model.GeneratedCode.MetaObjectKey newExtendingBusinessObjectKey)
+        public static void SetExtendingBusinessObjectKey(global::SAP.Copernicus.Model.BusinessObject.BusinessObject_NodeElement element, global::SAP.Copernicus.Model.MetaObjectKey newExtendingBusinessObjectKey)
         {
             // Uses the source role id, so the node element is the element being changed and the
             // key becomes its linked target.
@@ -198,7 +197,7 @@ namespace SAP.Copernicus.Model.BusinessObject
         /// is attached through role ExtendingBusinessObjectKey.
         /// </summary>
         [DebuggerStepThrough()]
-        public static global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject_NodeElement__ExtendingBusinessObjectKey GetLinkToSourceRole(global::SAP.Copernicus.Model.GeneratedCode.MetaObjectKey extendingBusinessObjectKeyInstance)
+        public static global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject_NodeElement__ExtendingBusinessObjectKey GetLinkToSourceRole(global::SAP.Copernicus.Model.MetaObjectKey extendingBusinessObjectKeyInstance)
         {
             // Looks up the link from the key side, using the target role id.
             global::System.Collections.Generic.IList<global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject_NodeElement__ExtendingBusinessObjectKey> linksList = DomainRoleInfo.GetElementLinks<global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject_NodeElement__ExtendingBusinessObjectKey>(extendingBusinessObjectKeyInstance, global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject_NodeElement__ExtendingBusinessObjectKey.ExtendingBusinessObjectKeyDomainRoleId);
@@ -217,7 +216,7 @@ namespace SAP.Copernicus.Model.BusinessObject
         /// given source and target through the E__BusinessObject_NodeElement__ExtendingBusinessObjectKey associations.
         /// </summary>
         [DebuggerStepThrough()]
-        public static global::System.Collections.ObjectModel.ReadOnlyCollection<global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject_NodeElement__ExtendingBusinessObjectKey> GetLinks(global::SAP.Copernicus.Model.BusinessObject.BusinessObject_NodeElement source, global::SAP.Copernicus.Model.GeneratedCode.MetaObjectKey target)
+        public static global::System.Collections.ObjectModel.ReadOnlyCollection<global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject_NodeElement__ExtendingBusinessObjectKey> GetLinks(global::SAP.Copernicus.Model.BusinessObject.BusinessObject_NodeElement source, global::SAP.Copernicus.Model.MetaObjectKey target)
         {
             // A fresh list is built on each call, so the returned read-only view does not track
             // later link changes.
@@ -242,7 +241,7 @@ namespace SAP.Copernicus.Model.BusinessObject
         /// source and target through the E__BusinessObject_NodeElement__ExtendingBusinessObjectKey association.
         /// </summary>
         [DebuggerStepThrough()]
-        public static global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject_NodeElement__ExtendingBusinessObjectKey GetLink(global::SAP.Copernicus.Model.BusinessObject.BusinessObject_NodeElement source, global::SAP.Copernicus.Model.GeneratedCode.MetaObjectKey target)
+        public static global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject_NodeElement__ExtendingBusinessObjectKey GetLink(global::SAP.Copernicus.Model.BusinessObject.BusinessObject_NodeElement source, global::SAP.Copernicus.Model.MetaObjectKey target)
         {
             // Same scan as GetLinks, but it stops at the first match.
             global::System.Collections.Generic.IList<global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject_NodeElement__ExtendingBusinessObjectKey> linksList = DomainRoleInfo.GetElementLinks<global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject_NodeElement__ExtendingBusinessObjectKey>(source, global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject_NodeElement__ExtendingBusinessObjectKey.SourceRoleDomainRoleId);

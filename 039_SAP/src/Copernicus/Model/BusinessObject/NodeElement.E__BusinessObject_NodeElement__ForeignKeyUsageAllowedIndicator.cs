@@ -8,7 +8,6 @@ namespace SAP.Copernicus.Model.BusinessObject
     using Microsoft.VisualStudio.Modeling;
     using Microsoft.VisualStudio.Modeling.Design;
     using Microsoft.VisualStudio.Modeling.Diagrams;
-    using SAP.Copernicus.Model.GeneratedCode;
     
     
     /// <summary>
@@ -41,7 +40,7 @@ namespace SAP.Copernicus.Model.BusinessObject
         /// <summary>
         /// Constructor which takes the role players.
         /// </summary>
-        public E__BusinessObject_NodeElement__ForeignKeyUsageAllowedIndicator(SAP.Copernicus.Model.BusinessObject.BusinessObject_NodeElement source, SAP.Copernicus.Model.GeneratedCode.FINALIZABLE_Indicator target) : 
+        public E__BusinessObject_NodeElement__ForeignKeyUsageAllowedIndicator(SAP.Copernicus.Model.BusinessObject.BusinessObject_NodeElement source, SAP.Copernicus.Model.FINALIZABLE_Indicator target) : 
                 base((source != null ? ((global::Microsoft.VisualStudio.Modeling.ModelElement)(source)).Partition : null), new global::Microsoft.VisualStudio.Modeling.RoleAssignment[] { new global::Microsoft.VisualStudio.Modeling.RoleAssignment(E__BusinessObject_NodeElement__ForeignKeyUsageAllowedIndicator.SourceRoleDomainRoleId, source), new global::Microsoft.VisualStudio.Modeling.RoleAssignment(E__BusinessObject_NodeElement__ForeignKeyUsageAllowedIndicator.ForeignKeyUsageAllowedIndicatorDomainRoleId, target) }, null) {
         }
         
@@ -104,7 +103,7 @@ namespace SAP.Copernicus.Model.BusinessObject
         /// Gets the value of source role which is indicated in target role.
         /// </summary>
         [DebuggerStepThrough()]
-        public static global::SAP.Copernicus.Model.BusinessObject.BusinessObject_NodeElement GetSourceRole(global::SAP.Copernicus.Model.GeneratedCode.FINALIZABLE_Indicator element)
+        public static global::SAP.Copernicus.Model.BusinessObject.BusinessObject_NodeElement GetSourceRole(global::SAP.Copernicus.Model.FINALIZABLE_Indicator element)
         {
             // Follows the link from the indicator back to its owning node element; the result is
             // null if the indicator is not embedded.
@@ -115,7 +114,7 @@ namespace SAP.Copernicus.Model.BusinessObject
         /// Sets the value of source role which is indicated in target role.
         /// </summary>
         [DebuggerStepThrough()]
-        public static void SetSourceRole(global::SAP.Copernicus.Model.GeneratedCode.FINALIZABLE_Indicator element, global::SAP.Copernicus.Model.BusinessObject.BusinessObject_NodeElement newSourceRole)
+        public static void SetSourceRole(global::SAP.Copernicus.Model.FINALIZABLE_Indicator element, global::SAP.Copernicus.Model.BusinessObject.BusinessObject_NodeElement newSourceRole)
         {
             // The target role id marks the indicator as the element being re-parented under
             // newSourceRole.
@@ -129,7 +128,7 @@ namespace SAP.Copernicus.Model.BusinessObject
         [DisplayNameResource("SAP.Copernicus.Model.BusinessObject.E__BusinessObject_NodeElement__ForeignKeyUsageAllowedIndicator/ForeignKeyUsageAllowedIndicator.DisplayName", typeof(MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
         [DescriptionResource("SAP.Copernicus.Model.BusinessObject.E__BusinessObject_NodeElement__ForeignKeyUsageAllowedIndicator/ForeignKeyUsageAllowedIndicator.Description", typeof(MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
         [DomainObjectId("f10f2cf9-8317-4722-9a9b-09a830a71862")]
-        public virtual global::SAP.Copernicus.Model.GeneratedCode.FINALIZABLE_Indicator ForeignKeyUsageAllowedIndicator
+        public virtual global::SAP.Copernicus.Model.FINALIZABLE_Indicator ForeignKeyUsageAllowedIndicator
         {
             // The debugger steps over this accessor.
             [DebuggerStepThrough()]
@@ -137,7 +136,7 @@ namespace SAP.Copernicus.Model.BusinessObject
             {
                 // The direct cast to FINALIZABLE_Indicator throws if the player is a different
                 // type.
-                return ((global::SAP.Copernicus.Model.GeneratedCode.FINALIZABLE_Indicator)(DomainRoleInfo.GetRolePlayer(this, global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject_NodeElement__ForeignKeyUsageAllowedIndicator.ForeignKeyUsageAllowedIndicatorDomainRoleId)));
+                return ((global::SAP.Copernicus.Model.FINALIZABLE_Indicator)(DomainRoleInfo.GetRolePlayer(this, global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject_NodeElement__ForeignKeyUsageAllowedIndicator.ForeignKeyUsageAllowedIndicatorDomainRoleId)));
             }
             // Stepping over this setter in the debugger also skips the store work of the call.
             [DebuggerStepThrough()]
@@ -152,18 +151,18 @@ namespace SAP.Copernicus.Model.BusinessObject
         /// Gets the value of target role which is indicated in source role.
         /// </summary>
         [DebuggerStepThrough()]
-        public static global::SAP.Copernicus.Model.GeneratedCode.FINALIZABLE_Indicator GetForeignKeyUsageAllowedIndicator(global::SAP.Copernicus.Model.BusinessObject.BusinessObject_NodeElement element)
+        public static global::SAP.Copernicus.Model.FINALIZABLE_Indicator GetForeignKeyUsageAllowedIndicator(global::SAP.Copernicus.Model.BusinessObject.BusinessObject_NodeElement element)
         {
             // Lookup from the node element by source role id; the result is null when no indicator
             // is attached.
-            return DomainRoleInfo.GetLinkedElement(element, global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject_NodeElement__ForeignKeyUsageAllowedIndicator.SourceRoleDomainRoleId) as global::SAP.Copernicus.Model.GeneratedCode.FINALIZABLE_Indicator;
+            return DomainRoleInfo.GetLinkedElement(element, global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject_NodeElement__ForeignKeyUsageAllowedIndicator.SourceRoleDomainRoleId) as global::SAP.Copernicus.Model.FINALIZABLE_Indicator;
         }
         
         /// <summary>
         /// Sets the value of target role which is indicated in source role.
         /// </summary>
         [DebuggerStepThrough()]
-        public static void SetForeignKeyUsageAllowedIndicator(global::SAP.Copernicus.Model.BusinessObject.BusinessObject_NodeElement element, global::SAP.Copernicus.Model.GeneratedCode.FINALIZABLE_Indicator newForeignKeyUsageAllowedIndicator)
+        public static void SetForeignKeyUsageAllowedIndicator(global::SAP.Copernicus.Model.BusinessObject.BusinessObject_NodeElement element, global::SAP.Copernicus.Model.FINALIZABLE_Indicator newForeignKeyUsageAllowedIndicator)
         {
             // The node element is the element changed here, and the indicator becomes its linked
             // target.
@@ -195,7 +194,7 @@ namespace SAP.Copernicus.Model.BusinessObject
         /// is attached through role ForeignKeyUsageAllowedIndicator.
         /// </summary>
         [DebuggerStepThrough()]
-        public static global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject_NodeElement__ForeignKeyUsageAllowedIndicator GetLinkToSourceRole(global::SAP.Copernicus.Model.GeneratedCode.FINALIZABLE_Indicator foreignKeyUsageAllowedIndicatorInstance)
+        public static global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject_NodeElement__ForeignKeyUsageAllowedIndicator GetLinkToSourceRole(global::SAP.Copernicus.Model.FINALIZABLE_Indicator foreignKeyUsageAllowedIndicatorInstance)
         {
             // Lookup from the indicator side uses the target role id.
             global::System.Collections.Generic.IList<global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject_NodeElement__ForeignKeyUsageAllowedIndicator> linksList = DomainRoleInfo.GetElementLinks<global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject_NodeElement__ForeignKeyUsageAllowedIndicator>(foreignKeyUsageAllowedIndicatorInstance, global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject_NodeElement__ForeignKeyUsageAllowedIndicator.ForeignKeyUsageAllowedIndicatorDomainRoleId);
@@ -213,7 +212,7 @@ namespace SAP.Copernicus.Model.BusinessObject
         /// the given source and target through the E__BusinessObject_NodeElement__ForeignKeyUsageAllowedIndicator associations.
         /// </summary>
         [DebuggerStepThrough()]
-        public static global::System.Collections.ObjectModel.ReadOnlyCollection<global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject_NodeElement__ForeignKeyUsageAllowedIndicator> GetLinks(global::SAP.Copernicus.Model.BusinessObject.BusinessObject_NodeElement source, global::SAP.Copernicus.Model.GeneratedCode.FINALIZABLE_Indicator target)
+        public static global::System.Collections.ObjectModel.ReadOnlyCollection<global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject_NodeElement__ForeignKeyUsageAllowedIndicator> GetLinks(global::SAP.Copernicus.Model.BusinessObject.BusinessObject_NodeElement source, global::SAP.Copernicus.Model.FINALIZABLE_Indicator target)
         {
             // A new list is built on each call, so the result is a snapshot that does not follow
             // later changes.
@@ -238,7 +237,7 @@ namespace SAP.Copernicus.Model.BusinessObject
         /// given source and target through the E__BusinessObject_NodeElement__ForeignKeyUsageAllowedIndicator association.
         /// </summary>
         [DebuggerStepThrough()]
-        public static global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject_NodeElement__ForeignKeyUsageAllowedIndicator GetLink(global::SAP.Copernicus.Model.BusinessObject.BusinessObject_NodeElement source, global::SAP.Copernicus.Model.GeneratedCode.FINALIZABLE_Indicator target)
+        public static global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject_NodeElement__ForeignKeyUsageAllowedIndicator GetLink(global::SAP.Copernicus.Model.BusinessObject.BusinessObject_NodeElement source, global::SAP.Copernicus.Model.FINALIZABLE_Indicator target)
         {
             // Like GetLinks, but it returns at the first match.
             global::System.Collections.Generic.IList<global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject_NodeElement__ForeignKeyUsageAllowedIndicator> linksList = DomainRoleInfo.GetElementLinks<global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject_NodeElement__ForeignKeyUsageAllowedIndicator>(source, global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject_NodeElement__ForeignKeyUsageAllowedIndicator.SourceRoleDomainRoleId);

@@ -124,7 +124,7 @@ namespace SAP.Copernicus.Model.BusinessObject
         /// Get accessor for domain role SourceRole.
         /// </summary>
         [DebuggerStepThrough()]
-        public static SAP.Copernicus.Model.BusinessObject.BusinessObject_AssociationFilterParameter GetSourceRole(SAP.Copernicus.Model.BusinessObject.BusinessObjectBuiltInDataType element)
+        public static SAP.Copernicus.Model.BusinessObject.BusinessObject_AssociationFilterParameter GetSourceRole(SAP.Copernicus.Model.BusinessObjectBuiltInDataType element)
         {
             // GetLinkedElement takes the id of the role that the given element plays, here the
             // data type end, and returns the player at the opposite end. Swapping in
@@ -137,7 +137,7 @@ namespace SAP.Copernicus.Model.BusinessObject
         /// Set accessor for domain role SourceRole.
         /// </summary>
         [DebuggerStepThrough()]
-        public static void SetSourceRole(SAP.Copernicus.Model.BusinessObject.BusinessObjectBuiltInDataType element, BusinessObject_AssociationFilterParameter newSourceRole)
+        public static void SetSourceRole(SAP.Copernicus.Model.BusinessObjectBuiltInDataType element, BusinessObject_AssociationFilterParameter newSourceRole)
         {
             // The role id names the end the given element plays, as in GetSourceRole. The store
             // then links the element to newSourceRole at the opposite end.
@@ -160,14 +160,14 @@ namespace SAP.Copernicus.Model.BusinessObject
         [DescriptionResource("SAP.Copernicus.Model.BusinessObject.E__BusinessObject_AssociationFilterParameter__BuiltInDataType/BuiltInDataType.Description", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
         [DisplayNameResource("SAP.Copernicus.Model.BusinessObject.E__BusinessObject_AssociationFilterParameter__BuiltInDataType/BuiltInDataType.DisplayName", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
         [DomainObjectId("e37c94ec-d88a-424d-930d-f33d7ad82427")]
-        public virtual SAP.Copernicus.Model.BusinessObject.BusinessObjectBuiltInDataType BuiltInDataType
+        public virtual SAP.Copernicus.Model.BusinessObjectBuiltInDataType BuiltInDataType
         {
             // The debugger steps over this accessor.
             [DebuggerStepThrough()]
             get
             {
                 // The target player is read from the store and cast to the data type class.
-                return ((SAP.Copernicus.Model.BusinessObject.BusinessObjectBuiltInDataType)(DomainRoleInfo.GetRolePlayer(this, E__BusinessObject_AssociationFilterParameter__BuiltInDataType.BuiltInDataTypeDomainRoleId)));
+                return ((SAP.Copernicus.Model.BusinessObjectBuiltInDataType)(DomainRoleInfo.GetRolePlayer(this, E__BusinessObject_AssociationFilterParameter__BuiltInDataType.BuiltInDataTypeDomainRoleId)));
             }
             // The debugger steps over this setter.
             [DebuggerStepThrough()]
@@ -183,7 +183,7 @@ namespace SAP.Copernicus.Model.BusinessObject
         /// Get accessor for domain role BuiltInDataType.
         /// </summary>
         [DebuggerStepThrough()]
-        public static SAP.Copernicus.Model.BusinessObject.BusinessObjectBuiltInDataType GetBuiltInDataType(SAP.Copernicus.Model.BusinessObject.BusinessObject_AssociationFilterParameter element)
+        public static SAP.Copernicus.Model.BusinessObjectBuiltInDataType GetBuiltInDataType(SAP.Copernicus.Model.BusinessObject.BusinessObject_AssociationFilterParameter element)
         {
             // The element here is the filter parameter, so the parameter's own role id,
             // SourceRoleDomainRoleId, is passed. The result is the data type at the other end, or
@@ -390,14 +390,14 @@ namespace SAP.Copernicus.Model
         [DescriptionResource("SAP.Copernicus.Model.E__BusinessObjectAssociationFilterParameterKey__BusinessObjectAssociationKey/SourceRole.Description", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
         [DisplayNameResource("SAP.Copernicus.Model.E__BusinessObjectAssociationFilterParameterKey__BusinessObjectAssociationKey/SourceRole.DisplayName", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
         [DomainObjectId("deb9e4a3-9b94-4391-8228-0e114ce21b3a")]
-        public virtual SAP.Copernicus.Model.BusinessObject.BusinessObjectAssociationFilterParameterKey SourceRole
+        public virtual SAP.Copernicus.Model.BusinessObjectAssociationFilterParameterKey SourceRole
         {
             // The debugger steps over this accessor.
             [DebuggerStepThrough()]
             get
             {
                 // The source player is fetched from the store and cast to the parameter key type.
-                return ((SAP.Copernicus.Model.BusinessObject.BusinessObjectAssociationFilterParameterKey)(DomainRoleInfo.GetRolePlayer(this, E__BusinessObjectAssociationFilterParameterKey__BusinessObjectAssociationKey.SourceRoleDomainRoleId)));
+                return ((SAP.Copernicus.Model.BusinessObjectAssociationFilterParameterKey)(DomainRoleInfo.GetRolePlayer(this, E__BusinessObjectAssociationFilterParameterKey__BusinessObjectAssociationKey.SourceRoleDomainRoleId)));
             }
             // The debugger steps over this setter.
             [DebuggerStepThrough()]
@@ -412,7 +412,7 @@ namespace SAP.Copernicus.Model
         /// Get accessor for domain role SourceRole.
         /// </summary>
         [DebuggerStepThrough()]
-        public static SAP.Copernicus.Model.BusinessObject.BusinessObjectAssociationFilterParameterKey GetSourceRole(SAP.Copernicus.Model.BusinessObject.BusinessObjectAssociationKey element)
+        public static SAP.Copernicus.Model.BusinessObjectAssociationFilterParameterKey GetSourceRole(SAP.Copernicus.Model.BusinessObjectAssociationKey element)
         {
             // The key passed in plays the association key role, so that role's id is given. The
             // result is the parameter key at the other end, or null when there is no link.
@@ -423,7 +423,7 @@ namespace SAP.Copernicus.Model
         /// Set accessor for domain role SourceRole.
         /// </summary>
         [DebuggerStepThrough()]
-        public static void SetSourceRole(SAP.Copernicus.Model.BusinessObject.BusinessObjectAssociationKey element, BusinessObjectAssociationFilterParameterKey newSourceRole)
+        public static void SetSourceRole(SAP.Copernicus.Model.BusinessObjectAssociationKey element, BusinessObjectAssociationFilterParameterKey newSourceRole)
         {
     		// The role id names the end the given key plays, and newSourceRole is placed at the
     		// opposite end.
@@ -445,14 +445,14 @@ namespace SAP.Copernicus.Model
         [DescriptionResource("SAP.Copernicus.Model.E__BusinessObjectAssociationFilterParameterKey__BusinessObjectAssociationKey/BusinessObjectAssociationKey.Description", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
         [DisplayNameResource("SAP.Copernicus.Model.E__BusinessObjectAssociationFilterParameterKey__BusinessObjectAssociationKey/BusinessObjectAssociationKey.DisplayName", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
         [DomainObjectId("ed3e1a1d-15a5-4347-aa93-971890dfb922")]
-        public virtual SAP.Copernicus.Model.BusinessObject.BusinessObjectAssociationKey BusinessObjectAssociationKey
+        public virtual SAP.Copernicus.Model.BusinessObjectAssociationKey BusinessObjectAssociationKey
         {
             // The debugger steps over this accessor.
             [DebuggerStepThrough()]
             get
             {
                 // The target player is read from the store and cast to the association key type.
-                return ((SAP.Copernicus.Model.BusinessObject.BusinessObjectAssociationKey)(DomainRoleInfo.GetRolePlayer(this, E__BusinessObjectAssociationFilterParameterKey__BusinessObjectAssociationKey.BusinessObjectAssociationKeyDomainRoleId)));
+                return ((SAP.Copernicus.Model.BusinessObjectAssociationKey)(DomainRoleInfo.GetRolePlayer(this, E__BusinessObjectAssociationFilterParameterKey__BusinessObjectAssociationKey.BusinessObjectAssociationKeyDomainRoleId)));
             }
             // The debugger steps over this setter.
             [DebuggerStepThrough()]
@@ -467,7 +467,7 @@ namespace SAP.Copernicus.Model
         /// Get accessor for domain role BusinessObjectAssociationKey.
         /// </summary>
         [DebuggerStepThrough()]
-        public static SAP.Copernicus.Model.BusinessObject.BusinessObjectAssociationKey GetBusinessObjectAssociationKey(SAP.Copernicus.Model.BusinessObject.BusinessObjectAssociationFilterParameterKey element)
+        public static SAP.Copernicus.Model.BusinessObjectAssociationKey GetBusinessObjectAssociationKey(SAP.Copernicus.Model.BusinessObjectAssociationFilterParameterKey element)
         {
             // The parameter key plays the source role, so SourceRoleDomainRoleId is passed, and
             // the linked association key comes back. The result is null if there is none.
@@ -478,7 +478,7 @@ namespace SAP.Copernicus.Model
         /// Set accessor for domain role BusinessObjectAssociationKey.
         /// </summary>
         [DebuggerStepThrough()]
-        public static void SetBusinessObjectAssociationKey(SAP.Copernicus.Model.BusinessObject.BusinessObjectAssociationFilterParameterKey element, BusinessObjectAssociationKey newBusinessObjectAssociationKey)
+        public static void SetBusinessObjectAssociationKey(SAP.Copernicus.Model.BusinessObjectAssociationFilterParameterKey element, BusinessObjectAssociationKey newBusinessObjectAssociationKey)
         {
     		// SourceRoleDomainRoleId is the end held by the element, and the new key fills the
     		// other end.

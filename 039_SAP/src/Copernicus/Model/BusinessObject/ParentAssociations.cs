@@ -21,7 +21,7 @@ namespace SAP.Copernicus.Model.BusinessObject
 		/// The link is created in the same partition as the source business object. If source is
 		/// null, a null partition is passed on to the base constructor.
 		/// </summary>
-		public E__BusinessObject__PublicSolutionModel(global::SAP.Copernicus.Model.BusinessObject.BusinessObject source, global::SAP.Copernicus.Model.BusinessObject.BusinessObjectPublicSolutionModel target) : 
+		public E__BusinessObject__PublicSolutionModel(global::SAP.Copernicus.Model.BusinessObject.BusinessObject source, global::SAP.Copernicus.Model.BusinessObjectPublicSolutionModel target) : 
 			base(source != null ? source.Partition : null, new Microsoft.VisualStudio.Modeling.RoleAssignment[]
 					{
 						new Microsoft.VisualStudio.Modeling.RoleAssignment(SourceRoleDomainRoleId, source),
@@ -112,7 +112,7 @@ namespace SAP.Copernicus.Model.BusinessObject
 		/// <param name="element">The element playing 'PublicSolutionModel' role.</param>
 		/// <returns><see cref="global::SAP.Copernicus.Model.BusinessObject.BusinessObject"/> instance.</returns>
 		[global::System.Diagnostics.DebuggerStepThrough]
-		public static global::SAP.Copernicus.Model.BusinessObject.BusinessObject GetSourceRole(global::SAP.Copernicus.Model.BusinessObject.BusinessObjectPublicSolutionModel element)
+		public static global::SAP.Copernicus.Model.BusinessObject.BusinessObject GetSourceRole(global::SAP.Copernicus.Model.BusinessObjectPublicSolutionModel element)
 		{
 			// The lookup starts from the target side, so it passes
 			// PublicSolutionModelDomainRoleId, the role that element plays, and gets back the
@@ -128,7 +128,7 @@ namespace SAP.Copernicus.Model.BusinessObject
 		/// <param name="element">The element playing 'PublicSolutionModel' role.</param>
 		/// <param name="newSourceRole"><see cref="global::SAP.Copernicus.Model.BusinessObject.BusinessObject"/> instance linked to the specified element.</param>
 		[global::System.Diagnostics.DebuggerStepThrough]
-		public static void SetSourceRole(global::SAP.Copernicus.Model.BusinessObject.BusinessObjectPublicSolutionModel element, global::SAP.Copernicus.Model.BusinessObject.BusinessObject newSourceRole)
+		public static void SetSourceRole(global::SAP.Copernicus.Model.BusinessObjectPublicSolutionModel element, global::SAP.Copernicus.Model.BusinessObject.BusinessObject newSourceRole)
 		{
 			// The role id is the one the given element plays. The new business object becomes the
 			// player of the opposite role.
@@ -148,7 +148,7 @@ namespace SAP.Copernicus.Model.BusinessObject
 		[global::Microsoft.VisualStudio.Modeling.DomainObjectId("b948dbf8-c8e0-4cae-9bbd-1b8f34a9fa03")]
 		[DisplayNameResource("SAP.Copernicus.Model.BusinessObject.E__BusinessObject__PublicSolutionModel/PublicSolutionModel.DisplayName", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
 		[DescriptionResource("SAP.Copernicus.Model.BusinessObject.E__BusinessObject__PublicSolutionModel/PublicSolutionModel.Description", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
-		public virtual global::SAP.Copernicus.Model.BusinessObject.BusinessObjectPublicSolutionModel PublicSolutionModel
+		public virtual global::SAP.Copernicus.Model.BusinessObjectPublicSolutionModel PublicSolutionModel
 		{
 			// The target role is hidden from the property grid by Browsable(false), but this
 			// accessor still reads it.
@@ -156,7 +156,7 @@ namespace SAP.Copernicus.Model.BusinessObject
 			get
 			{
 				// The hard cast throws if the player is not a BusinessObjectPublicSolutionModel.
-				return (global::SAP.Copernicus.Model.BusinessObject.BusinessObjectPublicSolutionModel)global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetRolePlayer(this, PublicSolutionModelDomainRoleId);
+				return (global::SAP.Copernicus.Model.BusinessObjectPublicSolutionModel)global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetRolePlayer(this, PublicSolutionModelDomainRoleId);
 			}
 			[global::System.Diagnostics.DebuggerStepThrough]
 			set
@@ -174,11 +174,11 @@ namespace SAP.Copernicus.Model.BusinessObject
 		/// <param name="element">The element playing 'SourceRole' role.</param>
 		/// <returns><see cref="global::SAP.Copernicus.Model.BusinessObject.BusinessObjectPublicSolutionModel"/> instance.</returns>
 		[global::System.Diagnostics.DebuggerStepThrough]
-		public static global::SAP.Copernicus.Model.BusinessObject.BusinessObjectPublicSolutionModel GetPublicSolutionModel(global::SAP.Copernicus.Model.BusinessObject.BusinessObject element)
+		public static global::SAP.Copernicus.Model.BusinessObjectPublicSolutionModel GetPublicSolutionModel(global::SAP.Copernicus.Model.BusinessObject.BusinessObject element)
 		{
 			// The business object plays SourceRole, so that id is passed and the embedded public
 			// solution model comes back. The result is null when the business object has none yet.
-			return global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetLinkedElement(element, SourceRoleDomainRoleId) as global::SAP.Copernicus.Model.BusinessObject.BusinessObjectPublicSolutionModel;
+			return global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetLinkedElement(element, SourceRoleDomainRoleId) as global::SAP.Copernicus.Model.BusinessObjectPublicSolutionModel;
 		}
 
 		/// <summary>
@@ -188,7 +188,7 @@ namespace SAP.Copernicus.Model.BusinessObject
 		/// <param name="element">The element playing 'SourceRole' role.</param>
 		/// <param name="newPublicSolutionModel"><see cref="global::SAP.Copernicus.Model.BusinessObject.BusinessObjectPublicSolutionModel"/> instance linked to the specified element.</param>
 		[global::System.Diagnostics.DebuggerStepThrough]
-		public static void SetPublicSolutionModel(global::SAP.Copernicus.Model.BusinessObject.BusinessObject element, global::SAP.Copernicus.Model.BusinessObject.BusinessObjectPublicSolutionModel newPublicSolutionModel)
+		public static void SetPublicSolutionModel(global::SAP.Copernicus.Model.BusinessObject.BusinessObject element, global::SAP.Copernicus.Model.BusinessObjectPublicSolutionModel newPublicSolutionModel)
 		{
 			// This passes SourceRoleDomainRoleId, the role the business object plays, and replaces
 			// the linked public solution model with the new one.
@@ -226,7 +226,7 @@ namespace SAP.Copernicus.Model.BusinessObject
 		/// <param name="publicSolutionModelInstance"> instance. </param>
 		/// <remarks>Returns E__BusinessObject__PublicSolutionModel instance.</remarks>
 		[global::System.Diagnostics.DebuggerStepThrough]
-		public static global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject__PublicSolutionModel GetLinkToSourceRole(global::SAP.Copernicus.Model.BusinessObject.BusinessObjectPublicSolutionModel publicSolutionModelInstance)
+		public static global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject__PublicSolutionModel GetLinkToSourceRole(global::SAP.Copernicus.Model.BusinessObjectPublicSolutionModel publicSolutionModelInstance)
 		{
 			// The lookup goes from the target side, using the role the public solution model
 			// plays.
@@ -248,7 +248,7 @@ namespace SAP.Copernicus.Model.BusinessObject
 		/// <param name="target">The target of the relationship.</param>
 		/// <remarks>Returns E__BusinessObject__PublicSolutionModel instance.</remarks>
 		[global::System.Diagnostics.DebuggerStepThrough]
-		public static global::System.Collections.ObjectModel.ReadOnlyCollection<global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject__PublicSolutionModel> GetLinks(global::SAP.Copernicus.Model.BusinessObject.BusinessObject source, global::SAP.Copernicus.Model.BusinessObject.BusinessObjectPublicSolutionModel target)
+		public static global::System.Collections.ObjectModel.ReadOnlyCollection<global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject__PublicSolutionModel> GetLinks(global::SAP.Copernicus.Model.BusinessObject.BusinessObject source, global::SAP.Copernicus.Model.BusinessObjectPublicSolutionModel target)
 		{
 			// A new list is built on each call, so the read-only result does not change when links
 			// are added later.
@@ -277,7 +277,7 @@ namespace SAP.Copernicus.Model.BusinessObject
 		/// <param name="target">The target of the relationship.</param>
 		/// <remarks>Returns E__BusinessObject__PublicSolutionModel instance.</remarks>
 		[global::System.Diagnostics.DebuggerStepThrough]
-		public static global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject__PublicSolutionModel GetLink(global::SAP.Copernicus.Model.BusinessObject.BusinessObject source, global::SAP.Copernicus.Model.BusinessObject.BusinessObjectPublicSolutionModel target)
+		public static global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject__PublicSolutionModel GetLink(global::SAP.Copernicus.Model.BusinessObject.BusinessObject source, global::SAP.Copernicus.Model.BusinessObjectPublicSolutionModel target)
 		{
 			// The search is the same as in GetLinks, but it stops at the first match.
 			global::System.Collections.Generic.IList<global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject__PublicSolutionModel> linksToSource = global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetElementLinks<global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject__PublicSolutionModel>(source, SourceRoleDomainRoleId);
@@ -313,7 +313,7 @@ namespace SAP.Copernicus.Model.BusinessObject
 		/// takes its partition from the source business object, and a null source gives a null
 		/// partition.
 		/// </summary>
-		public E__BusinessObject__ToRootToParentAssociationServiceProviderImplementationIndicator(global::SAP.Copernicus.Model.BusinessObject.BusinessObject source, global::SAP.Copernicus.Model.BusinessObject.FINALIZABLE_Indicator target) : 
+		public E__BusinessObject__ToRootToParentAssociationServiceProviderImplementationIndicator(global::SAP.Copernicus.Model.BusinessObject.BusinessObject source, global::SAP.Copernicus.Model.FINALIZABLE_Indicator target) : 
 			base(source != null ? source.Partition : null, new Microsoft.VisualStudio.Modeling.RoleAssignment[]
 					{
 						new Microsoft.VisualStudio.Modeling.RoleAssignment(SourceRoleDomainRoleId, source),
@@ -401,7 +401,7 @@ namespace SAP.Copernicus.Model.BusinessObject
 		/// <param name="element">The element playing 'ToRootToParentAssociationServiceProviderImplementationIndicator' role.</param>
 		/// <returns><see cref="global::SAP.Copernicus.Model.BusinessObject.BusinessObject"/> instance.</returns>
 		[global::System.Diagnostics.DebuggerStepThrough]
-		public static global::SAP.Copernicus.Model.BusinessObject.BusinessObject GetSourceRole(global::SAP.Copernicus.Model.BusinessObject.FINALIZABLE_Indicator element)
+		public static global::SAP.Copernicus.Model.BusinessObject.BusinessObject GetSourceRole(global::SAP.Copernicus.Model.FINALIZABLE_Indicator element)
 		{
 			// The FINALIZABLE_Indicator plays the target role, so its role id is passed and the
 			// business object comes back. The result is null when nothing is linked.
@@ -415,7 +415,7 @@ namespace SAP.Copernicus.Model.BusinessObject
 		/// <param name="element">The element playing 'ToRootToParentAssociationServiceProviderImplementationIndicator' role.</param>
 		/// <param name="newSourceRole"><see cref="global::SAP.Copernicus.Model.BusinessObject.BusinessObject"/> instance linked to the specified element.</param>
 		[global::System.Diagnostics.DebuggerStepThrough]
-		public static void SetSourceRole(global::SAP.Copernicus.Model.BusinessObject.FINALIZABLE_Indicator element, global::SAP.Copernicus.Model.BusinessObject.BusinessObject newSourceRole)
+		public static void SetSourceRole(global::SAP.Copernicus.Model.FINALIZABLE_Indicator element, global::SAP.Copernicus.Model.BusinessObject.BusinessObject newSourceRole)
 		{
 			// The role id is the one the given element plays. newSourceRole becomes the opposite
 			// player.
@@ -435,14 +435,14 @@ namespace SAP.Copernicus.Model.BusinessObject
 		[global::Microsoft.VisualStudio.Modeling.DomainObjectId("2aad7de9-8d26-42dc-b668-e55ad6e964fe")]
 		[DescriptionResource("SAP.Copernicus.Model.BusinessObject.E__BusinessObject__ToRootToParentAssociationServiceProviderImplementationIndicator/ToRootToParentAssociationServiceProviderImplementationIndicator.Description", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
 		[DisplayNameResource("SAP.Copernicus.Model.BusinessObject.E__BusinessObject__ToRootToParentAssociationServiceProviderImplementationIndicator/ToRootToParentAssociationServiceProviderImplementationIndicator.DisplayName", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
-		public virtual global::SAP.Copernicus.Model.BusinessObject.FINALIZABLE_Indicator ToRootToParentAssociationServiceProviderImplementationIndicator
+		public virtual global::SAP.Copernicus.Model.FINALIZABLE_Indicator ToRootToParentAssociationServiceProviderImplementationIndicator
 		{
 			// The target role is hidden from the property grid by Browsable(false).
 			[global::System.Diagnostics.DebuggerStepThrough]
 			get
 			{
 				// The hard cast throws if the player is not a FINALIZABLE_Indicator.
-				return (global::SAP.Copernicus.Model.BusinessObject.FINALIZABLE_Indicator)global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetRolePlayer(this, ToRootToParentAssociationServiceProviderImplementationIndicatorDomainRoleId);
+				return (global::SAP.Copernicus.Model.FINALIZABLE_Indicator)global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetRolePlayer(this, ToRootToParentAssociationServiceProviderImplementationIndicatorDomainRoleId);
 			}
 			[global::System.Diagnostics.DebuggerStepThrough]
 			set
@@ -460,11 +460,11 @@ namespace SAP.Copernicus.Model.BusinessObject
 		/// <param name="element">The element playing 'SourceRole' role.</param>
 		/// <returns><see cref="global::SAP.Copernicus.Model.BusinessObject.FINALIZABLE_Indicator"/> instance.</returns>
 		[global::System.Diagnostics.DebuggerStepThrough]
-		public static global::SAP.Copernicus.Model.BusinessObject.FINALIZABLE_Indicator GetToRootToParentAssociationServiceProviderImplementationIndicator(global::SAP.Copernicus.Model.BusinessObject.BusinessObject element)
+		public static global::SAP.Copernicus.Model.FINALIZABLE_Indicator GetToRootToParentAssociationServiceProviderImplementationIndicator(global::SAP.Copernicus.Model.BusinessObject.BusinessObject element)
 		{
 			// The business object plays SourceRole, so that id returns its indicator, or null if
 			// it has none.
-			return global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetLinkedElement(element, SourceRoleDomainRoleId) as global::SAP.Copernicus.Model.BusinessObject.FINALIZABLE_Indicator;
+			return global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetLinkedElement(element, SourceRoleDomainRoleId) as global::SAP.Copernicus.Model.FINALIZABLE_Indicator;
 		}
 
 		/// <summary>
@@ -474,7 +474,7 @@ namespace SAP.Copernicus.Model.BusinessObject
 		/// <param name="element">The element playing 'SourceRole' role.</param>
 		/// <param name="newToRootToParentAssociationServiceProviderImplementationIndicator"><see cref="global::SAP.Copernicus.Model.BusinessObject.FINALIZABLE_Indicator"/> instance linked to the specified element.</param>
 		[global::System.Diagnostics.DebuggerStepThrough]
-		public static void SetToRootToParentAssociationServiceProviderImplementationIndicator(global::SAP.Copernicus.Model.BusinessObject.BusinessObject element, global::SAP.Copernicus.Model.BusinessObject.FINALIZABLE_Indicator newToRootToParentAssociationServiceProviderImplementationIndicator)
+		public static void SetToRootToParentAssociationServiceProviderImplementationIndicator(global::SAP.Copernicus.Model.BusinessObject.BusinessObject element, global::SAP.Copernicus.Model.FINALIZABLE_Indicator newToRootToParentAssociationServiceProviderImplementationIndicator)
 		{
 			// This replaces the indicator embedded in the business object with the new one.
 			global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.SetLinkedElement(element, SourceRoleDomainRoleId, newToRootToParentAssociationServiceProviderImplementationIndicator);
@@ -509,7 +509,7 @@ namespace SAP.Copernicus.Model.BusinessObject
 		/// <param name="toRootToParentAssociationServiceProviderImplementationIndicatorInstance"> instance. </param>
 		/// <remarks>Returns E__BusinessObject__ToRootToParentAssociationServiceProviderImplementationIndicator instance.</remarks>
 		[global::System.Diagnostics.DebuggerStepThrough]
-		public static global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject__ToRootToParentAssociationServiceProviderImplementationIndicator GetLinkToSourceRole(global::SAP.Copernicus.Model.BusinessObject.FINALIZABLE_Indicator toRootToParentAssociationServiceProviderImplementationIndicatorInstance)
+		public static global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject__ToRootToParentAssociationServiceProviderImplementationIndicator GetLinkToSourceRole(global::SAP.Copernicus.Model.FINALIZABLE_Indicator toRootToParentAssociationServiceProviderImplementationIndicatorInstance)
 		{
 			// The lookup goes from the indicator side, using the role the indicator plays.
 			global::System.Collections.Generic.IList<global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject__ToRootToParentAssociationServiceProviderImplementationIndicator> result =
@@ -529,7 +529,7 @@ namespace SAP.Copernicus.Model.BusinessObject
 		/// <param name="target">The target of the relationship.</param>
 		/// <remarks>Returns E__BusinessObject__ToRootToParentAssociationServiceProviderImplementationIndicator instance.</remarks>
 		[global::System.Diagnostics.DebuggerStepThrough]
-		public static global::System.Collections.ObjectModel.ReadOnlyCollection<global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject__ToRootToParentAssociationServiceProviderImplementationIndicator> GetLinks(global::SAP.Copernicus.Model.BusinessObject.BusinessObject source, global::SAP.Copernicus.Model.BusinessObject.FINALIZABLE_Indicator target)
+		public static global::System.Collections.ObjectModel.ReadOnlyCollection<global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject__ToRootToParentAssociationServiceProviderImplementationIndicator> GetLinks(global::SAP.Copernicus.Model.BusinessObject.BusinessObject source, global::SAP.Copernicus.Model.FINALIZABLE_Indicator target)
 		{
 			// A fresh list is built on each call, so the returned view is a snapshot.
 			global::System.Collections.Generic.List<global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject__ToRootToParentAssociationServiceProviderImplementationIndicator> retVal = new global::System.Collections.Generic.List<global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject__ToRootToParentAssociationServiceProviderImplementationIndicator>();
@@ -555,7 +555,7 @@ namespace SAP.Copernicus.Model.BusinessObject
 		/// <param name="target">The target of the relationship.</param>
 		/// <remarks>Returns E__BusinessObject__ToRootToParentAssociationServiceProviderImplementationIndicator instance.</remarks>
 		[global::System.Diagnostics.DebuggerStepThrough]
-		public static global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject__ToRootToParentAssociationServiceProviderImplementationIndicator GetLink(global::SAP.Copernicus.Model.BusinessObject.BusinessObject source, global::SAP.Copernicus.Model.BusinessObject.FINALIZABLE_Indicator target)
+		public static global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject__ToRootToParentAssociationServiceProviderImplementationIndicator GetLink(global::SAP.Copernicus.Model.BusinessObject.BusinessObject source, global::SAP.Copernicus.Model.FINALIZABLE_Indicator target)
 		{
 			// The search is the same as in GetLinks, but it returns the first match.
 			global::System.Collections.Generic.IList<global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject__ToRootToParentAssociationServiceProviderImplementationIndicator> linksToSource = global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetElementLinks<global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject__ToRootToParentAssociationServiceProviderImplementationIndicator>(source, SourceRoleDomainRoleId);

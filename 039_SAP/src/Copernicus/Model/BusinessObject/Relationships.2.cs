@@ -14,10 +14,10 @@ namespace SAP.Copernicus.Model.BusinessObject
 	/// </summary>
 	[global::Microsoft.VisualStudio.Modeling.DomainObjectId("fe5fc15f-498d-44c4-94f7-2e573789a39e")]
 	[global::Microsoft.VisualStudio.Modeling.DomainRelationshipAttribute(IsEmbedding=true)]
-	[global::Microsoft.VisualStudio.Modeling.DomainModelOwner(typeof(global::SAP.Copernicus.Model.BusinessObject.MetamodelDomainModel))]
+	[global::Microsoft.VisualStudio.Modeling.DomainModelOwner(typeof(global::SAP.Copernicus.Model.MetamodelDomainModel))]
 	[global::System.CLSCompliant(true)]
-	[global::Microsoft.VisualStudio.Modeling.Design.DisplayNameResource("SAP.Copernicus.Model.BusinessObject.E__BusinessObject_AssociationFilterParameter__PublicSolutionModel.DisplayName", typeof(global::SAP.Copernicus.Model.BusinessObject.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
-	[global::Microsoft.VisualStudio.Modeling.Design.DescriptionResource("SAP.Copernicus.Model.BusinessObject.E__BusinessObject_AssociationFilterParameter__PublicSolutionModel.Description", typeof(global::SAP.Copernicus.Model.BusinessObject.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+	[global::Microsoft.VisualStudio.Modeling.Design.DisplayNameResource("SAP.Copernicus.Model.BusinessObject.E__BusinessObject_AssociationFilterParameter__PublicSolutionModel.DisplayName", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+	[global::Microsoft.VisualStudio.Modeling.Design.DescriptionResource("SAP.Copernicus.Model.BusinessObject.E__BusinessObject_AssociationFilterParameter__PublicSolutionModel.Description", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
 	public class E__BusinessObject_AssociationFilterParameter__PublicSolutionModel : global::Microsoft.VisualStudio.Modeling.ElementLink
 	{
 	
@@ -28,7 +28,7 @@ namespace SAP.Copernicus.Model.BusinessObject
 		/// </summary>
 		/// <param name="source">Element to link from.</param>
 		/// <param name="target">Element to link to.</param>
-		public E__BusinessObject_AssociationFilterParameter__PublicSolutionModel(global::SAP.Copernicus.Model.BusinessObject.BusinessObject_AssociationFilterParameter source, global::SAP.Copernicus.Model.BusinessObject.BusinessObjectAssociationFilterParameterPublicSolutionModel target)
+		public E__BusinessObject_AssociationFilterParameter__PublicSolutionModel(global::SAP.Copernicus.Model.BusinessObject.BusinessObject_AssociationFilterParameter source, global::SAP.Copernicus.Model.BusinessObjectAssociationFilterParameterPublicSolutionModel target)
 			: 
 				base((source != null ? source.Partition : null), new RoleAssignment[]{
 						new RoleAssignment(global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject_AssociationFilterParameter__PublicSolutionModel.SourceRoleDomainRoleId, source), 
@@ -105,8 +105,8 @@ namespace SAP.Copernicus.Model.BusinessObject
 		/// Role: E__BusinessObject_AssociationFilterParameter__PublicSolutionModel.SourceRole.
 		/// </summary>
 		[global::Microsoft.VisualStudio.Modeling.DomainObjectId("5e5f144c-7dde-476e-bf04-f3fb76e8beb7")]
-		[global::Microsoft.VisualStudio.Modeling.Design.DisplayNameResource("SAP.Copernicus.Model.BusinessObject.E__BusinessObject_AssociationFilterParameter__PublicSolutionModel/SourceRole.DisplayName", typeof(global::SAP.Copernicus.Model.BusinessObject.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
-		[global::Microsoft.VisualStudio.Modeling.Design.DescriptionResource("SAP.Copernicus.Model.BusinessObject.E__BusinessObject_AssociationFilterParameter__PublicSolutionModel/SourceRole.Description", typeof(global::SAP.Copernicus.Model.BusinessObject.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+		[global::Microsoft.VisualStudio.Modeling.Design.DisplayNameResource("SAP.Copernicus.Model.BusinessObject.E__BusinessObject_AssociationFilterParameter__PublicSolutionModel/SourceRole.DisplayName", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+		[global::Microsoft.VisualStudio.Modeling.Design.DescriptionResource("SAP.Copernicus.Model.BusinessObject.E__BusinessObject_AssociationFilterParameter__PublicSolutionModel/SourceRole.Description", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
 		public virtual global::SAP.Copernicus.Model.BusinessObject.BusinessObject_AssociationFilterParameter SourceRole
 		{
 			// DebuggerStepThrough on each accessor makes the debugger step over the store lookup
@@ -131,7 +131,7 @@ namespace SAP.Copernicus.Model.BusinessObject
 		/// GetLinkedElement accessor for E__BusinessObject_AssociationFilterParameter__PublicSolutionModel.SourceRole.
 		/// </summary>
 		[global::System.Diagnostics.DebuggerStepThrough]
-		public static global::SAP.Copernicus.Model.BusinessObject.BusinessObject_AssociationFilterParameter GetSourceRole(global::SAP.Copernicus.Model.BusinessObject.BusinessObjectAssociationFilterParameterPublicSolutionModel element)
+		public static global::SAP.Copernicus.Model.BusinessObject.BusinessObject_AssociationFilterParameter GetSourceRole(global::SAP.Copernicus.Model.BusinessObjectAssociationFilterParameterPublicSolutionModel element)
 		{
 			// The id passed is the role that the given element plays, PublicSolutionModel, and the
 			// store returns the player at the opposite end. Passing SourceRoleDomainRoleId here
@@ -144,7 +144,7 @@ namespace SAP.Copernicus.Model.BusinessObject
 		/// SetLinkedElement accessor for E__BusinessObject_AssociationFilterParameter__PublicSolutionModel.SourceRole.
 		/// </summary>
 		[global::System.Diagnostics.DebuggerStepThrough]
-		public static void SetSourceRole(global::SAP.Copernicus.Model.BusinessObject.BusinessObjectAssociationFilterParameterPublicSolutionModel element, global::SAP.Copernicus.Model.BusinessObject.BusinessObject_AssociationFilterParameter newSourceRole)
+		public static void SetSourceRole(global::SAP.Copernicus.Model.BusinessObjectAssociationFilterParameterPublicSolutionModel element, global::SAP.Copernicus.Model.BusinessObject.BusinessObject_AssociationFilterParameter newSourceRole)
 		{
 			// The role id is again the one the given element plays, so the store replaces whatever
 			// source is linked to this element with newSourceRole.
@@ -159,10 +159,10 @@ namespace SAP.Copernicus.Model.BusinessObject
 		/// Role: E__BusinessObject_AssociationFilterParameter__PublicSolutionModel.PublicSolutionModel.
 		/// </summary>
 		[global::Microsoft.VisualStudio.Modeling.DomainObjectId("5cb2ef28-0430-47c1-8648-691a02d8173c")]
-		[global::Microsoft.VisualStudio.Modeling.Design.DisplayNameResource("SAP.Copernicus.Model.BusinessObject.E__BusinessObject_AssociationFilterParameter__PublicSolutionModel/PublicSolutionModel.DisplayName", typeof(global::SAP.Copernicus.Model.BusinessObject.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
-		[global::Microsoft.VisualStudio.Modeling.Design.DescriptionResource("SAP.Copernicus.Model.BusinessObject.E__BusinessObject_AssociationFilterParameter__PublicSolutionModel/PublicSolutionModel.Description", typeof(global::SAP.Copernicus.Model.BusinessObject.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+		[global::Microsoft.VisualStudio.Modeling.Design.DisplayNameResource("SAP.Copernicus.Model.BusinessObject.E__BusinessObject_AssociationFilterParameter__PublicSolutionModel/PublicSolutionModel.DisplayName", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+		[global::Microsoft.VisualStudio.Modeling.Design.DescriptionResource("SAP.Copernicus.Model.BusinessObject.E__BusinessObject_AssociationFilterParameter__PublicSolutionModel/PublicSolutionModel.Description", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
 		[global::System.ComponentModel.Browsable(false)]
-		public virtual global::SAP.Copernicus.Model.BusinessObject.BusinessObjectAssociationFilterParameterPublicSolutionModel PublicSolutionModel
+		public virtual global::SAP.Copernicus.Model.BusinessObjectAssociationFilterParameterPublicSolutionModel PublicSolutionModel
 		{
 			// Browsable(false) keeps this role out of the property grid.
 			[global::System.Diagnostics.DebuggerStepThrough]
@@ -170,7 +170,7 @@ namespace SAP.Copernicus.Model.BusinessObject
 			{
 				// As with SourceRole, a direct cast throws on a mismatched player type instead of
 				// returning null.
-				return (global::SAP.Copernicus.Model.BusinessObject.BusinessObjectAssociationFilterParameterPublicSolutionModel)global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetRolePlayer(this, global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject_AssociationFilterParameter__PublicSolutionModel.PublicSolutionModelDomainRoleId);
+				return (global::SAP.Copernicus.Model.BusinessObjectAssociationFilterParameterPublicSolutionModel)global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetRolePlayer(this, global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject_AssociationFilterParameter__PublicSolutionModel.PublicSolutionModelDomainRoleId);
 			}
 			[global::System.Diagnostics.DebuggerStepThrough]
 			set
@@ -183,19 +183,19 @@ namespace SAP.Copernicus.Model.BusinessObject
 		/// GetLinkedElement accessor for E__BusinessObject_AssociationFilterParameter__PublicSolutionModel.PublicSolutionModel.
 		/// </summary>
 		[global::System.Diagnostics.DebuggerStepThrough]
-		public static global::SAP.Copernicus.Model.BusinessObject.BusinessObjectAssociationFilterParameterPublicSolutionModel GetPublicSolutionModel(global::SAP.Copernicus.Model.BusinessObject.BusinessObject_AssociationFilterParameter element)
+		public static global::SAP.Copernicus.Model.BusinessObjectAssociationFilterParameterPublicSolutionModel GetPublicSolutionModel(global::SAP.Copernicus.Model.BusinessObject.BusinessObject_AssociationFilterParameter element)
 		{
 			// The element plays SourceRole, so SourceRoleDomainRoleId is passed to reach the
 			// PublicSolutionModel end. The "as" cast yields null for no link or a player of
 			// another type.
-			return global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetLinkedElement(element, global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject_AssociationFilterParameter__PublicSolutionModel.SourceRoleDomainRoleId) as global::SAP.Copernicus.Model.BusinessObject.BusinessObjectAssociationFilterParameterPublicSolutionModel;
+			return global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetLinkedElement(element, global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject_AssociationFilterParameter__PublicSolutionModel.SourceRoleDomainRoleId) as global::SAP.Copernicus.Model.BusinessObjectAssociationFilterParameterPublicSolutionModel;
 		}
 
 		/// <summary>
 		/// SetLinkedElement accessor for E__BusinessObject_AssociationFilterParameter__PublicSolutionModel.PublicSolutionModel.
 		/// </summary>
 		[global::System.Diagnostics.DebuggerStepThrough]
-		public static void SetPublicSolutionModel(global::SAP.Copernicus.Model.BusinessObject.BusinessObject_AssociationFilterParameter element, global::SAP.Copernicus.Model.BusinessObject.BusinessObjectAssociationFilterParameterPublicSolutionModel newPublicSolutionModel)
+		public static void SetPublicSolutionModel(global::SAP.Copernicus.Model.BusinessObject.BusinessObject_AssociationFilterParameter element, global::SAP.Copernicus.Model.BusinessObjectAssociationFilterParameterPublicSolutionModel newPublicSolutionModel)
 		{
 			// Links the given source to newPublicSolutionModel through the role the source plays,
 			// replacing the current target link.
@@ -228,7 +228,7 @@ namespace SAP.Copernicus.Model.BusinessObject
 		/// GetLinkToSourceRole accessor for E__BusinessObject_AssociationFilterParameter__PublicSolutionModel.
 		/// </summary>
 		[global::System.Diagnostics.DebuggerStepThrough]
-		public static global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject_AssociationFilterParameter__PublicSolutionModel GetLinkToSourceRole(global::SAP.Copernicus.Model.BusinessObject.BusinessObjectAssociationFilterParameterPublicSolutionModel publicSolutionModelInstance)
+		public static global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject_AssociationFilterParameter__PublicSolutionModel GetLinkToSourceRole(global::SAP.Copernicus.Model.BusinessObjectAssociationFilterParameterPublicSolutionModel publicSolutionModelInstance)
 		{
 			// Looked up from the target's side via the role it plays, PublicSolutionModel; only
 			// the first link is returned.
@@ -245,7 +245,7 @@ namespace SAP.Copernicus.Model.BusinessObject
 		/// GetLinks accessor for E__BusinessObject_AssociationFilterParameter__PublicSolutionModel.
 		/// </summary>
 		[global::System.Diagnostics.DebuggerStepThrough]
-		public static global::System.Collections.ObjectModel.ReadOnlyCollection<global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject_AssociationFilterParameter__PublicSolutionModel> GetLinks(global::SAP.Copernicus.Model.BusinessObject.BusinessObject_AssociationFilterParameter source, global::SAP.Copernicus.Model.BusinessObject.BusinessObjectAssociationFilterParameterPublicSolutionModel target)
+		public static global::System.Collections.ObjectModel.ReadOnlyCollection<global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject_AssociationFilterParameter__PublicSolutionModel> GetLinks(global::SAP.Copernicus.Model.BusinessObject.BusinessObject_AssociationFilterParameter source, global::SAP.Copernicus.Model.BusinessObjectAssociationFilterParameterPublicSolutionModel target)
 		{
 			// A fresh list is built per call, so the returned collection does not follow later
 			// store changes.
@@ -269,7 +269,7 @@ namespace SAP.Copernicus.Model.BusinessObject
 		/// GetLink accessor for E__BusinessObject_AssociationFilterParameter__PublicSolutionModel.
 		/// </summary>
 		[global::System.Diagnostics.DebuggerStepThrough]
-		public static global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject_AssociationFilterParameter__PublicSolutionModel GetLink(global::SAP.Copernicus.Model.BusinessObject.BusinessObject_AssociationFilterParameter source, global::SAP.Copernicus.Model.BusinessObject.BusinessObjectAssociationFilterParameterPublicSolutionModel target)
+		public static global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject_AssociationFilterParameter__PublicSolutionModel GetLink(global::SAP.Copernicus.Model.BusinessObject.BusinessObject_AssociationFilterParameter source, global::SAP.Copernicus.Model.BusinessObjectAssociationFilterParameterPublicSolutionModel target)
 		{
 			System.Collections.Generic.IList<E__BusinessObject_AssociationFilterParameter__PublicSolutionModel> existingLinks = DomainRoleInfo.GetElementLinks<E__BusinessObject_AssociationFilterParameter__PublicSolutionModel>(source, E__BusinessObject_AssociationFilterParameter__PublicSolutionModel.SourceRoleDomainRoleId);
 				foreach (E__BusinessObject_AssociationFilterParameter__PublicSolutionModel link in existingLinks)
@@ -302,10 +302,10 @@ namespace SAP.Copernicus.Model.BusinessObject
 	/// </summary>
 	[global::Microsoft.VisualStudio.Modeling.DomainObjectId("241385b3-3837-4ff9-b0be-2ea8b7b5b2fc")]
 	[global::Microsoft.VisualStudio.Modeling.DomainRelationshipAttribute(IsEmbedding=true)]
-	[global::Microsoft.VisualStudio.Modeling.DomainModelOwner(typeof(global::SAP.Copernicus.Model.BusinessObject.MetamodelDomainModel))]
+	[global::Microsoft.VisualStudio.Modeling.DomainModelOwner(typeof(global::SAP.Copernicus.Model.MetamodelDomainModel))]
 	[global::System.CLSCompliant(true)]
-	[global::Microsoft.VisualStudio.Modeling.Design.DisplayNameResource("SAP.Copernicus.Model.BusinessObject.E__BusinessObject_AssociationFilterParameter__ConstantValue.DisplayName", typeof(global::SAP.Copernicus.Model.BusinessObject.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
-	[global::Microsoft.VisualStudio.Modeling.Design.DescriptionResource("SAP.Copernicus.Model.BusinessObject.E__BusinessObject_AssociationFilterParameter__ConstantValue.Description", typeof(global::SAP.Copernicus.Model.BusinessObject.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+	[global::Microsoft.VisualStudio.Modeling.Design.DisplayNameResource("SAP.Copernicus.Model.BusinessObject.E__BusinessObject_AssociationFilterParameter__ConstantValue.DisplayName", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+	[global::Microsoft.VisualStudio.Modeling.Design.DescriptionResource("SAP.Copernicus.Model.BusinessObject.E__BusinessObject_AssociationFilterParameter__ConstantValue.Description", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
 	public class E__BusinessObject_AssociationFilterParameter__ConstantValue : global::Microsoft.VisualStudio.Modeling.ElementLink
 	{
 	
@@ -316,7 +316,7 @@ namespace SAP.Copernicus.Model.BusinessObject
 		/// </summary>
 		/// <param name="source">Element to link from.</param>
 		/// <param name="target">Element to link to.</param>
-		public E__BusinessObject_AssociationFilterParameter__ConstantValue(global::SAP.Copernicus.Model.BusinessObject.BusinessObject_AssociationFilterParameter source, global::SAP.Copernicus.Model.BusinessObject.FINALIZABLE_Value target)
+		public E__BusinessObject_AssociationFilterParameter__ConstantValue(global::SAP.Copernicus.Model.BusinessObject.BusinessObject_AssociationFilterParameter source, global::SAP.Copernicus.Model.FINALIZABLE_Value target)
 			: 
 				base((source != null ? source.Partition : null), new RoleAssignment[]{
 						new RoleAssignment(global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject_AssociationFilterParameter__ConstantValue.SourceRoleDomainRoleId, source), 
@@ -393,8 +393,8 @@ namespace SAP.Copernicus.Model.BusinessObject
 		/// Role: E__BusinessObject_AssociationFilterParameter__ConstantValue.SourceRole.
 		/// </summary>
 		[global::Microsoft.VisualStudio.Modeling.DomainObjectId("00639fa2-1bbf-41d7-8447-cd29dd79ee67")]
-		[global::Microsoft.VisualStudio.Modeling.Design.DisplayNameResource("SAP.Copernicus.Model.BusinessObject.E__BusinessObject_AssociationFilterParameter__ConstantValue/SourceRole.DisplayName", typeof(global::SAP.Copernicus.Model.BusinessObject.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
-		[global::Microsoft.VisualStudio.Modeling.Design.DescriptionResource("SAP.Copernicus.Model.BusinessObject.E__BusinessObject_AssociationFilterParameter__ConstantValue/SourceRole.Description", typeof(global::SAP.Copernicus.Model.BusinessObject.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+		[global::Microsoft.VisualStudio.Modeling.Design.DisplayNameResource("SAP.Copernicus.Model.BusinessObject.E__BusinessObject_AssociationFilterParameter__ConstantValue/SourceRole.DisplayName", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+		[global::Microsoft.VisualStudio.Modeling.Design.DescriptionResource("SAP.Copernicus.Model.BusinessObject.E__BusinessObject_AssociationFilterParameter__ConstantValue/SourceRole.Description", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
 		public virtual global::SAP.Copernicus.Model.BusinessObject.BusinessObject_AssociationFilterParameter SourceRole
 		{
 			[global::System.Diagnostics.DebuggerStepThrough]
@@ -417,7 +417,7 @@ namespace SAP.Copernicus.Model.BusinessObject
 		/// GetLinkedElement accessor for E__BusinessObject_AssociationFilterParameter__ConstantValue.SourceRole.
 		/// </summary>
 		[global::System.Diagnostics.DebuggerStepThrough]
-		public static global::SAP.Copernicus.Model.BusinessObject.BusinessObject_AssociationFilterParameter GetSourceRole(global::SAP.Copernicus.Model.BusinessObject.FINALIZABLE_Value element)
+		public static global::SAP.Copernicus.Model.BusinessObject.BusinessObject_AssociationFilterParameter GetSourceRole(global::SAP.Copernicus.Model.FINALIZABLE_Value element)
 		{
 			// The id passed is the role that the given element plays, ConstantValue, and the store
 			// returns the player at the opposite end. A missing link or a mismatched type gives
@@ -429,7 +429,7 @@ namespace SAP.Copernicus.Model.BusinessObject
 		/// SetLinkedElement accessor for E__BusinessObject_AssociationFilterParameter__ConstantValue.SourceRole.
 		/// </summary>
 		[global::System.Diagnostics.DebuggerStepThrough]
-		public static void SetSourceRole(global::SAP.Copernicus.Model.BusinessObject.FINALIZABLE_Value element, global::SAP.Copernicus.Model.BusinessObject.BusinessObject_AssociationFilterParameter newSourceRole)
+		public static void SetSourceRole(global::SAP.Copernicus.Model.FINALIZABLE_Value element, global::SAP.Copernicus.Model.BusinessObject.BusinessObject_AssociationFilterParameter newSourceRole)
 		{
 			// The role id is again the one the given element plays, so the store replaces whatever
 			// source is linked to this value with newSourceRole.
@@ -443,10 +443,10 @@ namespace SAP.Copernicus.Model.BusinessObject
 		/// Role: E__BusinessObject_AssociationFilterParameter__ConstantValue.ConstantValue.
 		/// </summary>
 		[global::Microsoft.VisualStudio.Modeling.DomainObjectId("4329904f-fc0d-49a0-ab06-a3c83f6552f9")]
-		[global::Microsoft.VisualStudio.Modeling.Design.DisplayNameResource("SAP.Copernicus.Model.BusinessObject.E__BusinessObject_AssociationFilterParameter__ConstantValue/ConstantValue.DisplayName", typeof(global::SAP.Copernicus.Model.BusinessObject.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
-		[global::Microsoft.VisualStudio.Modeling.Design.DescriptionResource("SAP.Copernicus.Model.BusinessObject.E__BusinessObject_AssociationFilterParameter__ConstantValue/ConstantValue.Description", typeof(global::SAP.Copernicus.Model.BusinessObject.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+		[global::Microsoft.VisualStudio.Modeling.Design.DisplayNameResource("SAP.Copernicus.Model.BusinessObject.E__BusinessObject_AssociationFilterParameter__ConstantValue/ConstantValue.DisplayName", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+		[global::Microsoft.VisualStudio.Modeling.Design.DescriptionResource("SAP.Copernicus.Model.BusinessObject.E__BusinessObject_AssociationFilterParameter__ConstantValue/ConstantValue.Description", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
 		[global::System.ComponentModel.Browsable(false)]
-		public virtual global::SAP.Copernicus.Model.BusinessObject.FINALIZABLE_Value ConstantValue
+		public virtual global::SAP.Copernicus.Model.FINALIZABLE_Value ConstantValue
 		{
 			// Browsable(false) keeps this role out of the property grid.
 			[global::System.Diagnostics.DebuggerStepThrough]
@@ -454,7 +454,7 @@ namespace SAP.Copernicus.Model.BusinessObject
 			{
 				// As with SourceRole, a direct cast throws on a mismatched player type instead of
 				// returning null.
-				return (global::SAP.Copernicus.Model.BusinessObject.FINALIZABLE_Value)global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetRolePlayer(this, global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject_AssociationFilterParameter__ConstantValue.ConstantValueDomainRoleId);
+				return (global::SAP.Copernicus.Model.FINALIZABLE_Value)global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetRolePlayer(this, global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject_AssociationFilterParameter__ConstantValue.ConstantValueDomainRoleId);
 			}
 			[global::System.Diagnostics.DebuggerStepThrough]
 			set
@@ -467,18 +467,18 @@ namespace SAP.Copernicus.Model.BusinessObject
 		/// GetLinkedElement accessor for E__BusinessObject_AssociationFilterParameter__ConstantValue.ConstantValue.
 		/// </summary>
 		[global::System.Diagnostics.DebuggerStepThrough]
-		public static global::SAP.Copernicus.Model.BusinessObject.FINALIZABLE_Value GetConstantValue(global::SAP.Copernicus.Model.BusinessObject.BusinessObject_AssociationFilterParameter element)
+		public static global::SAP.Copernicus.Model.FINALIZABLE_Value GetConstantValue(global::SAP.Copernicus.Model.BusinessObject.BusinessObject_AssociationFilterParameter element)
 		{
 			// The element plays SourceRole, so SourceRoleDomainRoleId is passed to reach the
 			// ConstantValue end. The result is null when no link exists.
-			return global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetLinkedElement(element, global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject_AssociationFilterParameter__ConstantValue.SourceRoleDomainRoleId) as global::SAP.Copernicus.Model.BusinessObject.FINALIZABLE_Value;
+			return global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetLinkedElement(element, global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject_AssociationFilterParameter__ConstantValue.SourceRoleDomainRoleId) as global::SAP.Copernicus.Model.FINALIZABLE_Value;
 		}
 
 		/// <summary>
 		/// SetLinkedElement accessor for E__BusinessObject_AssociationFilterParameter__ConstantValue.ConstantValue.
 		/// </summary>
 		[global::System.Diagnostics.DebuggerStepThrough]
-		public static void SetConstantValue(global::SAP.Copernicus.Model.BusinessObject.BusinessObject_AssociationFilterParameter element, global::SAP.Copernicus.Model.BusinessObject.FINALIZABLE_Value newConstantValue)
+		public static void SetConstantValue(global::SAP.Copernicus.Model.BusinessObject.BusinessObject_AssociationFilterParameter element, global::SAP.Copernicus.Model.FINALIZABLE_Value newConstantValue)
 		{
 			// Links the given source to newConstantValue through the role the source plays,
 			// replacing the current target link.
@@ -511,7 +511,7 @@ namespace SAP.Copernicus.Model.BusinessObject
 		/// GetLinkToSourceRole accessor for E__BusinessObject_AssociationFilterParameter__ConstantValue.
 		/// </summary>
 		[global::System.Diagnostics.DebuggerStepThrough]
-		public static global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject_AssociationFilterParameter__ConstantValue GetLinkToSourceRole(global::SAP.Copernicus.Model.BusinessObject.FINALIZABLE_Value constantValueInstance)
+		public static global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject_AssociationFilterParameter__ConstantValue GetLinkToSourceRole(global::SAP.Copernicus.Model.FINALIZABLE_Value constantValueInstance)
 		{
 			// Looked up from the value's side via the role it plays, ConstantValue; only the first
 			// link is returned.
@@ -528,7 +528,7 @@ namespace SAP.Copernicus.Model.BusinessObject
 		/// GetLinks accessor for E__BusinessObject_AssociationFilterParameter__ConstantValue.
 		/// </summary>
 		[global::System.Diagnostics.DebuggerStepThrough]
-		public static global::System.Collections.ObjectModel.ReadOnlyCollection<global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject_AssociationFilterParameter__ConstantValue> GetLinks(global::SAP.Copernicus.Model.BusinessObject.BusinessObject_AssociationFilterParameter source, global::SAP.Copernicus.Model.BusinessObject.FINALIZABLE_Value target)
+		public static global::System.Collections.ObjectModel.ReadOnlyCollection<global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject_AssociationFilterParameter__ConstantValue> GetLinks(global::SAP.Copernicus.Model.BusinessObject.BusinessObject_AssociationFilterParameter source, global::SAP.Copernicus.Model.FINALIZABLE_Value target)
 		{
 			// A fresh list is built per call, so the returned collection does not follow later
 			// store changes.
@@ -551,7 +551,7 @@ namespace SAP.Copernicus.Model.BusinessObject
 		/// GetLink accessor for E__BusinessObject_AssociationFilterParameter__ConstantValue.
 		/// </summary>
 		[global::System.Diagnostics.DebuggerStepThrough]
-		public static global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject_AssociationFilterParameter__ConstantValue GetLink(global::SAP.Copernicus.Model.BusinessObject.BusinessObject_AssociationFilterParameter source, global::SAP.Copernicus.Model.BusinessObject.FINALIZABLE_Value target)
+		public static global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject_AssociationFilterParameter__ConstantValue GetLink(global::SAP.Copernicus.Model.BusinessObject.BusinessObject_AssociationFilterParameter source, global::SAP.Copernicus.Model.FINALIZABLE_Value target)
 		{
 			System.Collections.Generic.IList<E__BusinessObject_AssociationFilterParameter__ConstantValue> existingLinks = DomainRoleInfo.GetElementLinks<E__BusinessObject_AssociationFilterParameter__ConstantValue>(source, E__BusinessObject_AssociationFilterParameter__ConstantValue.SourceRoleDomainRoleId);
 				foreach (E__BusinessObject_AssociationFilterParameter__ConstantValue link in existingLinks)

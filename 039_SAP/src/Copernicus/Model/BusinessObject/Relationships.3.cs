@@ -6,11 +6,11 @@ namespace SAP.Copernicus.Model.BusinessObject
 	/// Domain relationship BusinessObject_NodeElement->E__BusinessObject_NodeElement__UITextKey->MetaObjectKey.
 	/// </summary>
 	[Microsoft.VisualStudio.Modeling.DomainObjectIdAttribute("ce685fe6-ebd3-42b1-903d-094950a3eeda")]
-	[Microsoft.VisualStudio.Modeling.Design.DescriptionResourceAttribute("SAP.Copernicus.Model.BusinessObject.E__BusinessObject_NodeElement__UITextKey.Description", typeof(global::SAP.Copernicus.Model.BusinessObject.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
-	[Microsoft.VisualStudio.Modeling.Design.DisplayNameResourceAttribute("SAP.Copernicus.Model.BusinessObject.E__BusinessObject_NodeElement__UITextKey.DisplayName", typeof(global::SAP.Copernicus.Model.BusinessObject.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+	[Microsoft.VisualStudio.Modeling.Design.DescriptionResourceAttribute("SAP.Copernicus.Model.BusinessObject.E__BusinessObject_NodeElement__UITextKey.Description", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+	[Microsoft.VisualStudio.Modeling.Design.DisplayNameResourceAttribute("SAP.Copernicus.Model.BusinessObject.E__BusinessObject_NodeElement__UITextKey.DisplayName", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
 	[global::System.CLSCompliant(true)]
 	[Microsoft.VisualStudio.Modeling.DomainRelationship(IsEmbedding=true)]
-	[Microsoft.VisualStudio.Modeling.DomainModelOwner(typeof(global::SAP.Copernicus.Model.BusinessObject.MetamodelDomainModel))]
+	[Microsoft.VisualStudio.Modeling.DomainModelOwner(typeof(global::SAP.Copernicus.Model.MetamodelDomainModel))]
 	public class E__BusinessObject_NodeElement__UITextKey : global::Microsoft.VisualStudio.Modeling.ElementLink
 	{
 		/// <summary>
@@ -32,8 +32,8 @@ namespace SAP.Copernicus.Model.BusinessObject
 		/// SourceRole domain role.
 		/// </summary>
 		[Microsoft.VisualStudio.Modeling.DomainObjectIdAttribute("eac488a9-5c39-473c-a0c4-7a14ab7e985e")]
-		[Microsoft.VisualStudio.Modeling.Design.DescriptionResourceAttribute("SAP.Copernicus.Model.BusinessObject.E__BusinessObject_NodeElement__UITextKey/SourceRole.Description", typeof(global::SAP.Copernicus.Model.BusinessObject.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
-		[Microsoft.VisualStudio.Modeling.Design.DisplayNameResourceAttribute("SAP.Copernicus.Model.BusinessObject.E__BusinessObject_NodeElement__UITextKey/SourceRole.DisplayName", typeof(global::SAP.Copernicus.Model.BusinessObject.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+		[Microsoft.VisualStudio.Modeling.Design.DescriptionResourceAttribute("SAP.Copernicus.Model.BusinessObject.E__BusinessObject_NodeElement__UITextKey/SourceRole.Description", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+		[Microsoft.VisualStudio.Modeling.Design.DisplayNameResourceAttribute("SAP.Copernicus.Model.BusinessObject.E__BusinessObject_NodeElement__UITextKey/SourceRole.DisplayName", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
 		[Transient]
 		public virtual global::SAP.Copernicus.Model.BusinessObject.BusinessObject_NodeElement SourceRole
 		{
@@ -60,7 +60,7 @@ namespace SAP.Copernicus.Model.BusinessObject
 		/// <param name="element">The linked element.</param>
 		/// </summary>
 		[global::System.Diagnostics.DebuggerStepThrough]
-		public static global::SAP.Copernicus.Model.BusinessObject.BusinessObject_NodeElement GetSourceRole(global::SAP.Copernicus.Model.BusinessObject.MetaObjectKey element)
+		public static global::SAP.Copernicus.Model.BusinessObject.BusinessObject_NodeElement GetSourceRole(global::SAP.Copernicus.Model.MetaObjectKey element)
 		{
 			// GetLinkedElement is given the role that the element itself plays, which here is the
 			// UITextKey role, and returns the player at the opposite end. Passing
@@ -75,7 +75,7 @@ namespace SAP.Copernicus.Model.BusinessObject
 		/// <param name="newSourceRole">Instance of BusinessObject_NodeElement to which to set the SourceRole.</param>
 		/// </summary>
 		[global::System.Diagnostics.DebuggerStepThrough]
-		public static void SetSourceRole(global::SAP.Copernicus.Model.BusinessObject.MetaObjectKey element, global::SAP.Copernicus.Model.BusinessObject.BusinessObject_NodeElement newSourceRole)
+		public static void SetSourceRole(global::SAP.Copernicus.Model.MetaObjectKey element, global::SAP.Copernicus.Model.BusinessObject.BusinessObject_NodeElement newSourceRole)
 		{
 			// The role ID is the one played by element, as in GetSourceRole. Assigning a new
 			// source replaces the link that currently holds this key, and this changes the store,
@@ -88,16 +88,16 @@ namespace SAP.Copernicus.Model.BusinessObject
 		/// </summary>
 		[global::System.ComponentModel.Browsable(false)]
 		[Microsoft.VisualStudio.Modeling.DomainObjectIdAttribute("0b26b298-5daf-429a-a559-ab0bbd59f63a")]
-		[Microsoft.VisualStudio.Modeling.Design.DescriptionResourceAttribute("SAP.Copernicus.Model.BusinessObject.E__BusinessObject_NodeElement__UITextKey/UITextKey.Description", typeof(global::SAP.Copernicus.Model.BusinessObject.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
-		[Microsoft.VisualStudio.Modeling.Design.DisplayNameResourceAttribute("SAP.Copernicus.Model.BusinessObject.E__BusinessObject_NodeElement__UITextKey/UITextKey.DisplayName", typeof(global::SAP.Copernicus.Model.BusinessObject.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
-		public virtual global::SAP.Copernicus.Model.BusinessObject.MetaObjectKey UITextKey
+		[Microsoft.VisualStudio.Modeling.Design.DescriptionResourceAttribute("SAP.Copernicus.Model.BusinessObject.E__BusinessObject_NodeElement__UITextKey/UITextKey.Description", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+		[Microsoft.VisualStudio.Modeling.Design.DisplayNameResourceAttribute("SAP.Copernicus.Model.BusinessObject.E__BusinessObject_NodeElement__UITextKey/UITextKey.DisplayName", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+		public virtual global::SAP.Copernicus.Model.MetaObjectKey UITextKey
 		{
 			[global::System.Diagnostics.DebuggerStepThrough]
 			get
 			{
 				// This cast throws if the target player is not a MetaObjectKey, while a null
 				// player stays null.
-				return ((global::SAP.Copernicus.Model.BusinessObject.MetaObjectKey)(global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetRolePlayer(this, E__BusinessObject_NodeElement__UITextKey.UITextKeyDomainRoleId)));
+				return ((global::SAP.Copernicus.Model.MetaObjectKey)(global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetRolePlayer(this, E__BusinessObject_NodeElement__UITextKey.UITextKeyDomainRoleId)));
 			}
 			[global::System.Diagnostics.DebuggerStepThrough]
 			set
@@ -113,11 +113,11 @@ namespace SAP.Copernicus.Model.BusinessObject
 		/// <param name="element">The linked element.</param>
 		/// </summary>
 		[global::System.Diagnostics.DebuggerStepThrough]
-		public static global::SAP.Copernicus.Model.BusinessObject.MetaObjectKey GetUITextKey(global::SAP.Copernicus.Model.BusinessObject.BusinessObject_NodeElement element)
+		public static global::SAP.Copernicus.Model.MetaObjectKey GetUITextKey(global::SAP.Copernicus.Model.BusinessObject.BusinessObject_NodeElement element)
 		{
 			// The node element plays SourceRole, so that role ID is passed and the result is the
 			// element at the UITextKey end. The result is null when no key is linked.
-			return global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetLinkedElement(element, global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject_NodeElement__UITextKey.SourceRoleDomainRoleId) as global::SAP.Copernicus.Model.BusinessObject.MetaObjectKey;
+			return global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetLinkedElement(element, global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject_NodeElement__UITextKey.SourceRoleDomainRoleId) as global::SAP.Copernicus.Model.MetaObjectKey;
 		}
 		
 		/// <summary>
@@ -126,7 +126,7 @@ namespace SAP.Copernicus.Model.BusinessObject
 		/// <param name="newUITextKey">Instance of MetaObjectKey to which to set the UITextKey.</param>
 		/// </summary>
 		[global::System.Diagnostics.DebuggerStepThrough]
-		public static void SetUITextKey(global::SAP.Copernicus.Model.BusinessObject.BusinessObject_NodeElement element, global::SAP.Copernicus.Model.BusinessObject.MetaObjectKey newUITextKey)
+		public static void SetUITextKey(global::SAP.Copernicus.Model.BusinessObject.BusinessObject_NodeElement element, global::SAP.Copernicus.Model.MetaObjectKey newUITextKey)
 		{
 			// This swaps the key linked to the node element through the store and must run inside
 			// a transaction.
@@ -161,7 +161,7 @@ namespace SAP.Copernicus.Model.BusinessObject
 		/// </summary>
 		/// <param name="uITextKeyInstance">The target element.</param>
 		[global::System.Diagnostics.DebuggerStepThrough]
-		public static global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject_NodeElement__UITextKey GetLinkToSourceRole(global::SAP.Copernicus.Model.BusinessObject.MetaObjectKey uITextKeyInstance)
+		public static global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject_NodeElement__UITextKey GetLinkToSourceRole(global::SAP.Copernicus.Model.MetaObjectKey uITextKeyInstance)
 		{
 			// The key is looked up by the role it plays, UITextKey. Because the relationship is
 			// embedding, an element can have at most one embedding parent, so at most one link is
@@ -181,7 +181,7 @@ namespace SAP.Copernicus.Model.BusinessObject
 		/// <param name="source">Source role player.</param>
 		/// <param name="target">Target role player.</param>
 		/// </summary>
-		public E__BusinessObject_NodeElement__UITextKey(global::SAP.Copernicus.Model.BusinessObject.BusinessObject_NodeElement source, global::SAP.Copernicus.Model.BusinessObject.MetaObjectKey target) : 
+		public E__BusinessObject_NodeElement__UITextKey(global::SAP.Copernicus.Model.BusinessObject.BusinessObject_NodeElement source, global::SAP.Copernicus.Model.MetaObjectKey target) : 
 				base(((source != null) ? source.Partition : null), new global::Microsoft.VisualStudio.Modeling.RoleAssignment[] {
                         new global::Microsoft.VisualStudio.Modeling.RoleAssignment(global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject_NodeElement__UITextKey.SourceRoleDomainRoleId, source),
                         new global::Microsoft.VisualStudio.Modeling.RoleAssignment(global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject_NodeElement__UITextKey.UITextKeyDomainRoleId, target)}, null)
@@ -237,7 +237,7 @@ namespace SAP.Copernicus.Model.BusinessObject
 		/// <param name="source">The source element.</param>
 		/// <param name="target">The target element.</param>
 		[global::System.Diagnostics.DebuggerStepThrough]
-		public static global::System.Collections.ObjectModel.ReadOnlyCollection<E__BusinessObject_NodeElement__UITextKey> GetLinks(global::SAP.Copernicus.Model.BusinessObject.BusinessObject_NodeElement source, global::SAP.Copernicus.Model.BusinessObject.MetaObjectKey target)
+		public static global::System.Collections.ObjectModel.ReadOnlyCollection<E__BusinessObject_NodeElement__UITextKey> GetLinks(global::SAP.Copernicus.Model.BusinessObject.BusinessObject_NodeElement source, global::SAP.Copernicus.Model.MetaObjectKey target)
 		{
 			// A new list is built on every call, so the caller gets a snapshot that does not
 			// follow later store changes.
@@ -267,7 +267,7 @@ namespace SAP.Copernicus.Model.BusinessObject
 		/// <param name="source">The source element.</param>
 		/// <param name="target">The target element.</param>
 		[global::System.Diagnostics.DebuggerStepThrough]
-		public static global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject_NodeElement__UITextKey GetLink(global::SAP.Copernicus.Model.BusinessObject.BusinessObject_NodeElement source, global::SAP.Copernicus.Model.BusinessObject.MetaObjectKey target)
+		public static global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject_NodeElement__UITextKey GetLink(global::SAP.Copernicus.Model.BusinessObject.BusinessObject_NodeElement source, global::SAP.Copernicus.Model.MetaObjectKey target)
 		{
 			// This uses the same scan as GetLinks, but stops at the first match instead of
 			// collecting them all.
@@ -297,11 +297,11 @@ namespace SAP.Copernicus.Model.BusinessObject
 	/// Domain relationship BusinessObject_NodeElement->E__BusinessObject_NodeElement__PublicSolutionModel->BusinessObjectNodeElementPublicSolutionModel.
 	/// </summary>
 	[Microsoft.VisualStudio.Modeling.DomainObjectIdAttribute("64127569-3c47-4f40-b39d-906aa5e222c3")]
-	[Microsoft.VisualStudio.Modeling.Design.DescriptionResourceAttribute("SAP.Copernicus.Model.BusinessObject.E__BusinessObject_NodeElement__PublicSolutionModel.Description", typeof(global::SAP.Copernicus.Model.BusinessObject.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
-	[Microsoft.VisualStudio.Modeling.Design.DisplayNameResourceAttribute("SAP.Copernicus.Model.BusinessObject.E__BusinessObject_NodeElement__PublicSolutionModel.DisplayName", typeof(global::SAP.Copernicus.Model.BusinessObject.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+	[Microsoft.VisualStudio.Modeling.Design.DescriptionResourceAttribute("SAP.Copernicus.Model.BusinessObject.E__BusinessObject_NodeElement__PublicSolutionModel.Description", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+	[Microsoft.VisualStudio.Modeling.Design.DisplayNameResourceAttribute("SAP.Copernicus.Model.BusinessObject.E__BusinessObject_NodeElement__PublicSolutionModel.DisplayName", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
 	[global::System.CLSCompliant(true)]
 	[Microsoft.VisualStudio.Modeling.DomainRelationship(IsEmbedding=true)]
-	[Microsoft.VisualStudio.Modeling.DomainModelOwner(typeof(global::SAP.Copernicus.Model.BusinessObject.MetamodelDomainModel))]
+	[Microsoft.VisualStudio.Modeling.DomainModelOwner(typeof(global::SAP.Copernicus.Model.MetamodelDomainModel))]
 	public class E__BusinessObject_NodeElement__PublicSolutionModel : global::Microsoft.VisualStudio.Modeling.ElementLink
 	{
 		/// <summary>
@@ -323,8 +323,8 @@ namespace SAP.Copernicus.Model.BusinessObject
 		/// SourceRole domain role.
 		/// </summary>
 		[Microsoft.VisualStudio.Modeling.DomainObjectIdAttribute("c39e996b-f2e7-41d4-b686-752082cee4b3")]
-		[Microsoft.VisualStudio.Modeling.Design.DescriptionResourceAttribute("SAP.Copernicus.Model.BusinessObject.E__BusinessObject_NodeElement__PublicSolutionModel/SourceRole.Description", typeof(global::SAP.Copernicus.Model.BusinessObject.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
-		[Microsoft.VisualStudio.Modeling.Design.DisplayNameResourceAttribute("SAP.Copernicus.Model.BusinessObject.E__BusinessObject_NodeElement__PublicSolutionModel/SourceRole.DisplayName", typeof(global::SAP.Copernicus.Model.BusinessObject.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+		[Microsoft.VisualStudio.Modeling.Design.DescriptionResourceAttribute("SAP.Copernicus.Model.BusinessObject.E__BusinessObject_NodeElement__PublicSolutionModel/SourceRole.Description", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+		[Microsoft.VisualStudio.Modeling.Design.DisplayNameResourceAttribute("SAP.Copernicus.Model.BusinessObject.E__BusinessObject_NodeElement__PublicSolutionModel/SourceRole.DisplayName", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
 		public virtual global::SAP.Copernicus.Model.BusinessObject.BusinessObject_NodeElement SourceRole
 		{
 			// The debugger steps over this accessor.
@@ -349,7 +349,7 @@ namespace SAP.Copernicus.Model.BusinessObject
 		/// <param name="element">The linked element.</param>
 		/// </summary>
 		[global::System.Diagnostics.DebuggerStepThrough]
-		public static global::SAP.Copernicus.Model.BusinessObject.BusinessObject_NodeElement GetSourceRole(global::SAP.Copernicus.Model.BusinessObject.BusinessObjectNodeElementPublicSolutionModel element)
+		public static global::SAP.Copernicus.Model.BusinessObject.BusinessObject_NodeElement GetSourceRole(global::SAP.Copernicus.Model.BusinessObjectNodeElementPublicSolutionModel element)
 		{
 			// The element passed in plays the PublicSolutionModel role, so that role's ID is used
 			// and the node element at the other end is returned. The result is null if there is no
@@ -363,7 +363,7 @@ namespace SAP.Copernicus.Model.BusinessObject
 		/// <param name="newSourceRole">Instance of BusinessObject_NodeElement to which to set the SourceRole.</param>
 		/// </summary>
 		[global::System.Diagnostics.DebuggerStepThrough]
-		public static void SetSourceRole(global::SAP.Copernicus.Model.BusinessObject.BusinessObjectNodeElementPublicSolutionModel element, global::SAP.Copernicus.Model.BusinessObject.BusinessObject_NodeElement newSourceRole)
+		public static void SetSourceRole(global::SAP.Copernicus.Model.BusinessObjectNodeElementPublicSolutionModel element, global::SAP.Copernicus.Model.BusinessObject.BusinessObject_NodeElement newSourceRole)
 		{
 			// The role ID must be the one that element plays. Setting a new source replaces the
 			// current link, which is a store change inside a transaction.
@@ -375,16 +375,16 @@ namespace SAP.Copernicus.Model.BusinessObject
 		/// </summary>
 		[global::System.ComponentModel.Browsable(false)]
 		[Microsoft.VisualStudio.Modeling.DomainObjectIdAttribute("70c650b6-efd7-43da-86dd-15bdc5514d4e")]
-		[Microsoft.VisualStudio.Modeling.Design.DescriptionResourceAttribute("SAP.Copernicus.Model.BusinessObject.E__BusinessObject_NodeElement__PublicSolutionModel/PublicSolutionModel.Description", typeof(global::SAP.Copernicus.Model.BusinessObject.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
-		[Microsoft.VisualStudio.Modeling.Design.DisplayNameResourceAttribute("SAP.Copernicus.Model.BusinessObject.E__BusinessObject_NodeElement__PublicSolutionModel/PublicSolutionModel.DisplayName", typeof(global::SAP.Copernicus.Model.BusinessObject.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
-		public virtual global::SAP.Copernicus.Model.BusinessObject.BusinessObjectNodeElementPublicSolutionModel PublicSolutionModel
+		[Microsoft.VisualStudio.Modeling.Design.DescriptionResourceAttribute("SAP.Copernicus.Model.BusinessObject.E__BusinessObject_NodeElement__PublicSolutionModel/PublicSolutionModel.Description", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+		[Microsoft.VisualStudio.Modeling.Design.DisplayNameResourceAttribute("SAP.Copernicus.Model.BusinessObject.E__BusinessObject_NodeElement__PublicSolutionModel/PublicSolutionModel.DisplayName", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+		public virtual global::SAP.Copernicus.Model.BusinessObjectNodeElementPublicSolutionModel PublicSolutionModel
 		{
 			[global::System.Diagnostics.DebuggerStepThrough]
 			get
 			{
 				// This cast throws if the target player is not a
 				// BusinessObjectNodeElementPublicSolutionModel.
-				return ((global::SAP.Copernicus.Model.BusinessObject.BusinessObjectNodeElementPublicSolutionModel)(global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetRolePlayer(this, E__BusinessObject_NodeElement__PublicSolutionModel.PublicSolutionModelDomainRoleId)));
+				return ((global::SAP.Copernicus.Model.BusinessObjectNodeElementPublicSolutionModel)(global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetRolePlayer(this, E__BusinessObject_NodeElement__PublicSolutionModel.PublicSolutionModelDomainRoleId)));
 			}
 			[global::System.Diagnostics.DebuggerStepThrough]
 			set
@@ -400,11 +400,11 @@ namespace SAP.Copernicus.Model.BusinessObject
 		/// <param name="element">The linked element.</param>
 		/// </summary>
 		[global::System.Diagnostics.DebuggerStepThrough]
-		public static global::SAP.Copernicus.Model.BusinessObject.BusinessObjectNodeElementPublicSolutionModel GetPublicSolutionModel(global::SAP.Copernicus.Model.BusinessObject.BusinessObject_NodeElement element)
+		public static global::SAP.Copernicus.Model.BusinessObjectNodeElementPublicSolutionModel GetPublicSolutionModel(global::SAP.Copernicus.Model.BusinessObject.BusinessObject_NodeElement element)
 		{
 			// The node element plays SourceRole, so that ID is used to reach the public solution
 			// model. The result is null when none is linked.
-			return global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetLinkedElement(element, global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject_NodeElement__PublicSolutionModel.SourceRoleDomainRoleId) as global::SAP.Copernicus.Model.BusinessObject.BusinessObjectNodeElementPublicSolutionModel;
+			return global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetLinkedElement(element, global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject_NodeElement__PublicSolutionModel.SourceRoleDomainRoleId) as global::SAP.Copernicus.Model.BusinessObjectNodeElementPublicSolutionModel;
 		}
 		
 		/// <summary>
@@ -413,7 +413,7 @@ namespace SAP.Copernicus.Model.BusinessObject
 		/// <param name="newPublicSolutionModel">Instance of BusinessObjectNodeElementPublicSolutionModel to which to set the PublicSolutionModel.</param>
 		/// </summary>
 		[global::System.Diagnostics.DebuggerStepThrough]
-		public static void SetPublicSolutionModel(global::SAP.Copernicus.Model.BusinessObject.BusinessObject_NodeElement element, global::SAP.Copernicus.Model.BusinessObject.BusinessObjectNodeElementPublicSolutionModel newPublicSolutionModel)
+		public static void SetPublicSolutionModel(global::SAP.Copernicus.Model.BusinessObject.BusinessObject_NodeElement element, global::SAP.Copernicus.Model.BusinessObjectNodeElementPublicSolutionModel newPublicSolutionModel)
 		{
 			// This replaces whichever public solution model is linked to element and needs an open
 			// transaction.
@@ -447,7 +447,7 @@ namespace SAP.Copernicus.Model.BusinessObject
 		/// </summary>
 		/// <param name="publicSolutionModelInstance">The target element.</param>
 		[global::System.Diagnostics.DebuggerStepThrough]
-		public static global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject_NodeElement__PublicSolutionModel GetLinkToSourceRole(global::SAP.Copernicus.Model.BusinessObject.BusinessObjectNodeElementPublicSolutionModel publicSolutionModelInstance)
+		public static global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject_NodeElement__PublicSolutionModel GetLinkToSourceRole(global::SAP.Copernicus.Model.BusinessObjectNodeElementPublicSolutionModel publicSolutionModelInstance)
 		{
 			// An embedded element has at most one embedding parent, so this list holds zero or one
 			// link.
@@ -466,7 +466,7 @@ namespace SAP.Copernicus.Model.BusinessObject
 		/// <param name="source">Source role player.</param>
 		/// <param name="target">Target role player.</param>
 		/// </summary>
-		public E__BusinessObject_NodeElement__PublicSolutionModel(global::SAP.Copernicus.Model.BusinessObject.BusinessObject_NodeElement source, global::SAP.Copernicus.Model.BusinessObject.BusinessObjectNodeElementPublicSolutionModel target) : 
+		public E__BusinessObject_NodeElement__PublicSolutionModel(global::SAP.Copernicus.Model.BusinessObject.BusinessObject_NodeElement source, global::SAP.Copernicus.Model.BusinessObjectNodeElementPublicSolutionModel target) : 
 				base(((source != null) ? source.Partition : null), new global::Microsoft.VisualStudio.Modeling.RoleAssignment[] {
                         new global::Microsoft.VisualStudio.Modeling.RoleAssignment(global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject_NodeElement__PublicSolutionModel.SourceRoleDomainRoleId, source),
                         new global::Microsoft.VisualStudio.Modeling.RoleAssignment(global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject_NodeElement__PublicSolutionModel.PublicSolutionModelDomainRoleId, target)}, null)
@@ -522,7 +522,7 @@ namespace SAP.Copernicus.Model.BusinessObject
 		/// <param name="source">The source element.</param>
 		/// <param name="target">The target element.</param>
 		[global::System.Diagnostics.DebuggerStepThrough]
-		public static global::System.Collections.ObjectModel.ReadOnlyCollection<E__BusinessObject_NodeElement__PublicSolutionModel> GetLinks(global::SAP.Copernicus.Model.BusinessObject.BusinessObject_NodeElement source, global::SAP.Copernicus.Model.BusinessObject.BusinessObjectNodeElementPublicSolutionModel target)
+		public static global::System.Collections.ObjectModel.ReadOnlyCollection<E__BusinessObject_NodeElement__PublicSolutionModel> GetLinks(global::SAP.Copernicus.Model.BusinessObject.BusinessObject_NodeElement source, global::SAP.Copernicus.Model.BusinessObjectNodeElementPublicSolutionModel target)
 		{
 			// A fresh list on each call gives the caller an independent snapshot.
 			global::System.Collections.Generic.List<global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject_NodeElement__PublicSolutionModel> result = new global::System.Collections.Generic.List<E__BusinessObject_NodeElement__PublicSolutionModel>();
@@ -549,7 +549,7 @@ namespace SAP.Copernicus.Model.BusinessObject
 		/// <param name="source">The source element.</param>
 		/// <param name="target">The target element.</param>
 		[global::System.Diagnostics.DebuggerStepThrough]
-		public static global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject_NodeElement__PublicSolutionModel GetLink(global::SAP.Copernicus.Model.BusinessObject.BusinessObject_NodeElement source, global::SAP.Copernicus.Model.BusinessObject.BusinessObjectNodeElementPublicSolutionModel target)
+		public static global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject_NodeElement__PublicSolutionModel GetLink(global::SAP.Copernicus.Model.BusinessObject.BusinessObject_NodeElement source, global::SAP.Copernicus.Model.BusinessObjectNodeElementPublicSolutionModel target)
 		{
 			// This uses the same scan as GetLinks but returns on the first hit.
 			global::System.Collections.Generic.IList<global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject_NodeElement__PublicSolutionModel> links = global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetElementLinks<global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject_NodeElement__PublicSolutionModel>(source, global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject_NodeElement__PublicSolutionModel.SourceRoleDomainRoleId);

@@ -25,7 +25,7 @@ namespace SAP.Copernicus.Model.BusinessObject
 		/// </summary>
 		/// <param name="source">Relationship source.</param>
 		/// <param name="target">Relationship target; SourceRole-&gt;RejectCoreServiceIndicator.</param>
-		public E__BusinessObject_ConsistencyValidation__RejectCoreServiceIndicator(global::SAP.Copernicus.Model.BusinessObject.BusinessObject_ConsistencyValidation source, global::SAP.Copernicus.Model.BusinessObject.BusinessObjectCoreServiceModifyIndicators target)
+		public E__BusinessObject_ConsistencyValidation__RejectCoreServiceIndicator(global::SAP.Copernicus.Model.BusinessObject.BusinessObject_ConsistencyValidation source, global::SAP.Copernicus.Model.BusinessObjectCoreServiceModifyIndicators target)
 			: base((source != null) ? source.Partition : null,
 				new global::Microsoft.VisualStudio.Modeling.RoleAssignment[] {
 				new global::Microsoft.VisualStudio.Modeling.RoleAssignment(SourceRoleDomainRoleId, source),
@@ -141,7 +141,7 @@ namespace SAP.Copernicus.Model.BusinessObject
 		/// <param name="element">E__BusinessObject_ConsistencyValidation__RejectCoreServiceIndicator domain role RejectCoreServiceIndicator.</param>
 		/// <returns>SourceRole domain role instance.</returns>
 		[global::System.Diagnostics.DebuggerStepThrough]
-		public static global::SAP.Copernicus.Model.BusinessObject.BusinessObject_ConsistencyValidation GetSourceRole(global::SAP.Copernicus.Model.BusinessObject.BusinessObjectCoreServiceModifyIndicators element) 
+		public static global::SAP.Copernicus.Model.BusinessObject.BusinessObject_ConsistencyValidation GetSourceRole(global::SAP.Copernicus.Model.BusinessObjectCoreServiceModifyIndicators element) 
 		{
 			// The role id passed is the one the given element plays, which is
 			// RejectCoreServiceIndicator, not the role being returned. GetLinkedElement then
@@ -156,7 +156,7 @@ namespace SAP.Copernicus.Model.BusinessObject
 		/// <param name="element">E__BusinessObject_ConsistencyValidation__RejectCoreServiceIndicator domain role RejectCoreServiceIndicator.</param>
 		/// <param name="newSourceRole">New SourceRole domain role instance.</param>
 		[global::System.Diagnostics.DebuggerStepThrough]
-		public static void SetSourceRole(global::SAP.Copernicus.Model.BusinessObject.BusinessObjectCoreServiceModifyIndicators element, global::SAP.Copernicus.Model.BusinessObject.BusinessObject_ConsistencyValidation newSourceRole) 
+		public static void SetSourceRole(global::SAP.Copernicus.Model.BusinessObjectCoreServiceModifyIndicators element, global::SAP.Copernicus.Model.BusinessObject.BusinessObject_ConsistencyValidation newSourceRole) 
 		{
 			// Keyed by the role the indicator plays, as in GetSourceRole. The indicator is
 			// re-parented under the new consistency-check element, and the same transaction rule
@@ -177,7 +177,7 @@ namespace SAP.Copernicus.Model.BusinessObject
 		[global::Microsoft.VisualStudio.Modeling.Design.DescriptionResourceAttribute("SAP.Copernicus.Model.BusinessObject.E__BusinessObject_ConsistencyValidation__RejectCoreServiceIndicator/RejectCoreServiceIndicator.Description", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
 		public 
 		virtual 
-		 global::SAP.Copernicus.Model.BusinessObject.BusinessObjectCoreServiceModifyIndicators RejectCoreServiceIndicator
+		 global::SAP.Copernicus.Model.BusinessObjectCoreServiceModifyIndicators RejectCoreServiceIndicator
 		{
 			// This end is the embedded child, and its attribute sets PropagatesDelete. Deleting
 			// the link or its owning consistency-check element therefore also deletes this
@@ -192,7 +192,7 @@ namespace SAP.Copernicus.Model.BusinessObject
 				// The direct cast throws if the player is not a
 				// BusinessObjectCoreServiceModifyIndicators. The static
 				// GetRejectCoreServiceIndicator returns null instead.
-				return (global::SAP.Copernicus.Model.BusinessObject.BusinessObjectCoreServiceModifyIndicators)global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetRolePlayer(this, RejectCoreServiceIndicatorDomainRoleId);
+				return (global::SAP.Copernicus.Model.BusinessObjectCoreServiceModifyIndicators)global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetRolePlayer(this, RejectCoreServiceIndicatorDomainRoleId);
 			}
 			[global::System.Diagnostics.DebuggerStepThrough]
 			set
@@ -211,12 +211,12 @@ namespace SAP.Copernicus.Model.BusinessObject
 		/// <param name="element">E__BusinessObject_ConsistencyValidation__RejectCoreServiceIndicator domain role SourceRole.</param>
 		/// <returns>RejectCoreServiceIndicator domain role instance.</returns>
 		[global::System.Diagnostics.DebuggerStepThrough]
-		public static global::SAP.Copernicus.Model.BusinessObject.BusinessObjectCoreServiceModifyIndicators GetRejectCoreServiceIndicator(global::SAP.Copernicus.Model.BusinessObject.BusinessObject_ConsistencyValidation element) 
+		public static global::SAP.Copernicus.Model.BusinessObjectCoreServiceModifyIndicators GetRejectCoreServiceIndicator(global::SAP.Copernicus.Model.BusinessObject.BusinessObject_ConsistencyValidation element) 
 		{
 			// The consistency-check element plays SourceRole, so that is the role id given. The
 			// opposite player, the indicator, is returned. The "as" yields null when no link
 			// exists or the player has another type.
-			return global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetLinkedElement(element, SourceRoleDomainRoleId) as global::SAP.Copernicus.Model.BusinessObject.BusinessObjectCoreServiceModifyIndicators;
+			return global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetLinkedElement(element, SourceRoleDomainRoleId) as global::SAP.Copernicus.Model.BusinessObjectCoreServiceModifyIndicators;
 		}
 		
 		/// <summary>
@@ -225,7 +225,7 @@ namespace SAP.Copernicus.Model.BusinessObject
 		/// <param name="element">E__BusinessObject_ConsistencyValidation__RejectCoreServiceIndicator domain role SourceRole.</param>
 		/// <param name="newRejectCoreServiceIndicator">New RejectCoreServiceIndicator domain role instance.</param>
 		[global::System.Diagnostics.DebuggerStepThrough]
-		public static void SetRejectCoreServiceIndicator(global::SAP.Copernicus.Model.BusinessObject.BusinessObject_ConsistencyValidation element, global::SAP.Copernicus.Model.BusinessObject.BusinessObjectCoreServiceModifyIndicators newRejectCoreServiceIndicator) 
+		public static void SetRejectCoreServiceIndicator(global::SAP.Copernicus.Model.BusinessObject.BusinessObject_ConsistencyValidation element, global::SAP.Copernicus.Model.BusinessObjectCoreServiceModifyIndicators newRejectCoreServiceIndicator) 
 		{
 			// Keyed by the role the consistency-check element plays. Multiplicity is One on both
 			// ends, so the element's previous indicator link is replaced rather than a second link
@@ -258,7 +258,7 @@ namespace SAP.Copernicus.Model.BusinessObject
 		/// <param name="rejectCoreServiceIndicatorInstance">RejectCoreServiceIndicator domain role instance.</param>
 		/// <returns>E__BusinessObject_ConsistencyValidation__RejectCoreServiceIndicator domain role instance for the 'RejectCoreServiceIndicator' domain role or <c>null</c> if not found.</returns>
 		[global::System.Diagnostics.DebuggerStepThrough]
-		public static E__BusinessObject_ConsistencyValidation__RejectCoreServiceIndicator GetLinkToSourceRole(global::SAP.Copernicus.Model.BusinessObject.BusinessObjectCoreServiceModifyIndicators rejectCoreServiceIndicatorInstance)
+		public static E__BusinessObject_ConsistencyValidation__RejectCoreServiceIndicator GetLinkToSourceRole(global::SAP.Copernicus.Model.BusinessObjectCoreServiceModifyIndicators rejectCoreServiceIndicatorInstance)
 		{
 			// This looks up the link from the indicator's side, using the role the indicator
 			// plays.
@@ -275,7 +275,7 @@ namespace SAP.Copernicus.Model.BusinessObject
 		/// <param name="target">RejectCoreServiceIndicator domain role instance.</param>
 		/// <returns>E__BusinessObject_ConsistencyValidation__RejectCoreServiceIndicator instances that have given 'SourceRole' as a player of the 'SourceRole' and given 'RejectCoreServiceIndicator' as a player of the 'RejectCoreServiceIndicator' domain role.</returns>
 		[global::System.Diagnostics.DebuggerStepThrough]
-		public static global::System.Collections.ObjectModel.ReadOnlyCollection<E__BusinessObject_ConsistencyValidation__RejectCoreServiceIndicator> GetLinks(global::SAP.Copernicus.Model.BusinessObject.BusinessObject_ConsistencyValidation source, global::SAP.Copernicus.Model.BusinessObject.BusinessObjectCoreServiceModifyIndicators target)
+		public static global::System.Collections.ObjectModel.ReadOnlyCollection<E__BusinessObject_ConsistencyValidation__RejectCoreServiceIndicator> GetLinks(global::SAP.Copernicus.Model.BusinessObject.BusinessObject_ConsistencyValidation source, global::SAP.Copernicus.Model.BusinessObjectCoreServiceModifyIndicators target)
 		{
 			// The result is built in a fresh list, so the read-only collection returned does not
 			// track later store changes.
@@ -302,7 +302,7 @@ namespace SAP.Copernicus.Model.BusinessObject
 		/// <param name="target">RejectCoreServiceIndicator domain role instance.</param>
 		/// <returns>E__BusinessObject_ConsistencyValidation__RejectCoreServiceIndicator instance that has given 'SourceRole' as a player of the 'SourceRole' and given 'RejectCoreServiceIndicator' as a player of the 'RejectCoreServiceIndicator' domain role.</returns>
 		[global::System.Diagnostics.DebuggerStepThrough]
-		public static E__BusinessObject_ConsistencyValidation__RejectCoreServiceIndicator GetLink(global::SAP.Copernicus.Model.BusinessObject.BusinessObject_ConsistencyValidation source, global::SAP.Copernicus.Model.BusinessObject.BusinessObjectCoreServiceModifyIndicators target)
+		public static E__BusinessObject_ConsistencyValidation__RejectCoreServiceIndicator GetLink(global::SAP.Copernicus.Model.BusinessObject.BusinessObject_ConsistencyValidation source, global::SAP.Copernicus.Model.BusinessObjectCoreServiceModifyIndicators target)
 		{
 			// Same scan as GetLinks, but it stops at the first match. The same non-null
 			// requirement applies to target.
@@ -352,7 +352,7 @@ namespace SAP.Copernicus.Model.BusinessObject
 		/// </summary>
 		/// <param name="source">Relationship source.</param>
 		/// <param name="target">Relationship target; SourceRole-&gt;OriginalBusinessObjectKey.</param>
-		public E__BusinessObject_ConsistencyValidation__OriginalBusinessObjectKey(global::SAP.Copernicus.Model.BusinessObject.BusinessObject_ConsistencyValidation source, global::SAP.Copernicus.Model.BusinessObject.MetaObjectKey target)
+		public E__BusinessObject_ConsistencyValidation__OriginalBusinessObjectKey(global::SAP.Copernicus.Model.BusinessObject.BusinessObject_ConsistencyValidation source, global::SAP.Copernicus.Model.MetaObjectKey target)
 			: base((source != null) ? source.Partition : null,
 				new global::Microsoft.VisualStudio.Modeling.RoleAssignment[] {
 				new global::Microsoft.VisualStudio.Modeling.RoleAssignment(SourceRoleDomainRoleId, source),
@@ -465,7 +465,7 @@ namespace SAP.Copernicus.Model.BusinessObject
 		/// <param name="element">E__BusinessObject_ConsistencyValidation__OriginalBusinessObjectKey domain role OriginalBusinessObjectKey.</param>
 		/// <returns>SourceRole domain role instance.</returns>
 		[global::System.Diagnostics.DebuggerStepThrough]
-		public static global::SAP.Copernicus.Model.BusinessObject.BusinessObject_ConsistencyValidation GetSourceRole(global::SAP.Copernicus.Model.BusinessObject.MetaObjectKey element) 
+		public static global::SAP.Copernicus.Model.BusinessObject.BusinessObject_ConsistencyValidation GetSourceRole(global::SAP.Copernicus.Model.MetaObjectKey element) 
 		{
 			// The key plays OriginalBusinessObjectKey, so that role id is the one given.
 			// GetLinkedElement returns the opposite player, the owning consistency-check element,
@@ -479,7 +479,7 @@ namespace SAP.Copernicus.Model.BusinessObject
 		/// <param name="element">E__BusinessObject_ConsistencyValidation__OriginalBusinessObjectKey domain role OriginalBusinessObjectKey.</param>
 		/// <param name="newSourceRole">New SourceRole domain role instance.</param>
 		[global::System.Diagnostics.DebuggerStepThrough]
-		public static void SetSourceRole(global::SAP.Copernicus.Model.BusinessObject.MetaObjectKey element, global::SAP.Copernicus.Model.BusinessObject.BusinessObject_ConsistencyValidation newSourceRole) 
+		public static void SetSourceRole(global::SAP.Copernicus.Model.MetaObjectKey element, global::SAP.Copernicus.Model.BusinessObject.BusinessObject_ConsistencyValidation newSourceRole) 
 		{
 			// Keyed by the key's own role. This re-parents the key under the new consistency-check
 			// element.
@@ -499,7 +499,7 @@ namespace SAP.Copernicus.Model.BusinessObject
 		[global::Microsoft.VisualStudio.Modeling.Design.DescriptionResourceAttribute("SAP.Copernicus.Model.BusinessObject.E__BusinessObject_ConsistencyValidation__OriginalBusinessObjectKey/OriginalBusinessObjectKey.Description", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
 		public 
 		virtual 
-		 global::SAP.Copernicus.Model.BusinessObject.MetaObjectKey OriginalBusinessObjectKey
+		 global::SAP.Copernicus.Model.MetaObjectKey OriginalBusinessObjectKey
 		{
 			// The key is the embedded child and its end propagates delete, so removing the link or
 			// its owner deletes the key too. Copying the owner copies the link and the key.
@@ -511,7 +511,7 @@ namespace SAP.Copernicus.Model.BusinessObject
 				
 				// The direct cast throws if the player is not a MetaObjectKey. The static
 				// GetOriginalBusinessObjectKey returns null instead.
-				return (global::SAP.Copernicus.Model.BusinessObject.MetaObjectKey)global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetRolePlayer(this, OriginalBusinessObjectKeyDomainRoleId);
+				return (global::SAP.Copernicus.Model.MetaObjectKey)global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetRolePlayer(this, OriginalBusinessObjectKeyDomainRoleId);
 			}
 			[global::System.Diagnostics.DebuggerStepThrough]
 			set
@@ -529,11 +529,11 @@ namespace SAP.Copernicus.Model.BusinessObject
 		/// <param name="element">E__BusinessObject_ConsistencyValidation__OriginalBusinessObjectKey domain role SourceRole.</param>
 		/// <returns>OriginalBusinessObjectKey domain role instance.</returns>
 		[global::System.Diagnostics.DebuggerStepThrough]
-		public static global::SAP.Copernicus.Model.BusinessObject.MetaObjectKey GetOriginalBusinessObjectKey(global::SAP.Copernicus.Model.BusinessObject.BusinessObject_ConsistencyValidation element) 
+		public static global::SAP.Copernicus.Model.MetaObjectKey GetOriginalBusinessObjectKey(global::SAP.Copernicus.Model.BusinessObject.BusinessObject_ConsistencyValidation element) 
 		{
 			// The consistency-check element plays SourceRole, so that is the role id given. A
 			// missing link or a player of another type yields null through "as".
-			return global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetLinkedElement(element, SourceRoleDomainRoleId) as global::SAP.Copernicus.Model.BusinessObject.MetaObjectKey;
+			return global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetLinkedElement(element, SourceRoleDomainRoleId) as global::SAP.Copernicus.Model.MetaObjectKey;
 		}
 		
 		/// <summary>
@@ -542,7 +542,7 @@ namespace SAP.Copernicus.Model.BusinessObject
 		/// <param name="element">E__BusinessObject_ConsistencyValidation__OriginalBusinessObjectKey domain role SourceRole.</param>
 		/// <param name="newOriginalBusinessObjectKey">New OriginalBusinessObjectKey domain role instance.</param>
 		[global::System.Diagnostics.DebuggerStepThrough]
-		public static void SetOriginalBusinessObjectKey(global::SAP.Copernicus.Model.BusinessObject.BusinessObject_ConsistencyValidation element, global::SAP.Copernicus.Model.BusinessObject.MetaObjectKey newOriginalBusinessObjectKey) 
+		public static void SetOriginalBusinessObjectKey(global::SAP.Copernicus.Model.BusinessObject.BusinessObject_ConsistencyValidation element, global::SAP.Copernicus.Model.MetaObjectKey newOriginalBusinessObjectKey) 
 		{
 			// Multiplicity is One on both ends, so this replaces the element's existing key link
 			// instead of adding a second one.
@@ -572,7 +572,7 @@ namespace SAP.Copernicus.Model.BusinessObject
 		/// <param name="originalBusinessObjectKeyInstance">OriginalBusinessObjectKey domain role instance.</param>
 		/// <returns>E__BusinessObject_ConsistencyValidation__OriginalBusinessObjectKey domain role instance for the 'OriginalBusinessObjectKey' domain role or <c>null</c> if not found.</returns>
 		[global::System.Diagnostics.DebuggerStepThrough]
-		public static E__BusinessObject_ConsistencyValidation__OriginalBusinessObjectKey GetLinkToSourceRole(global::SAP.Copernicus.Model.BusinessObject.MetaObjectKey originalBusinessObjectKeyInstance)
+		public static E__BusinessObject_ConsistencyValidation__OriginalBusinessObjectKey GetLinkToSourceRole(global::SAP.Copernicus.Model.MetaObjectKey originalBusinessObjectKeyInstance)
 		{
 			// This looks up the link from the key's side, using the role the key plays.
 			global::System.Collections.Generic.IList<E__BusinessObject_ConsistencyValidation__OriginalBusinessObjectKey> elementLinks = global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetElementLinks<E__BusinessObject_ConsistencyValidation__OriginalBusinessObjectKey>(originalBusinessObjectKeyInstance, OriginalBusinessObjectKeyDomainRoleId);
@@ -587,7 +587,7 @@ namespace SAP.Copernicus.Model.BusinessObject
 		/// <param name="target">OriginalBusinessObjectKey domain role instance.</param>
 		/// <returns>E__BusinessObject_ConsistencyValidation__OriginalBusinessObjectKey instances that have given 'SourceRole' as a player of the 'SourceRole' and given 'OriginalBusinessObjectKey' as a player of the 'OriginalBusinessObjectKey' domain role.</returns>
 		[global::System.Diagnostics.DebuggerStepThrough]
-		public static global::System.Collections.ObjectModel.ReadOnlyCollection<E__BusinessObject_ConsistencyValidation__OriginalBusinessObjectKey> GetLinks(global::SAP.Copernicus.Model.BusinessObject.BusinessObject_ConsistencyValidation source, global::SAP.Copernicus.Model.BusinessObject.MetaObjectKey target)
+		public static global::System.Collections.ObjectModel.ReadOnlyCollection<E__BusinessObject_ConsistencyValidation__OriginalBusinessObjectKey> GetLinks(global::SAP.Copernicus.Model.BusinessObject.BusinessObject_ConsistencyValidation source, global::SAP.Copernicus.Model.MetaObjectKey target)
 		{
 			// A new list is filled here, so the returned collection is a snapshot that does not
 			// reflect later changes to the store.
@@ -613,7 +613,7 @@ namespace SAP.Copernicus.Model.BusinessObject
 		/// <param name="target">OriginalBusinessObjectKey domain role instance.</param>
 		/// <returns>E__BusinessObject_ConsistencyValidation__OriginalBusinessObjectKey instance that has given 'SourceRole' as a player of the 'SourceRole' and given 'OriginalBusinessObjectKey' as a player of the 'OriginalBusinessObjectKey' domain role.</returns>
 		[global::System.Diagnostics.DebuggerStepThrough]
-		public static E__BusinessObject_ConsistencyValidation__OriginalBusinessObjectKey GetLink(global::SAP.Copernicus.Model.BusinessObject.BusinessObject_ConsistencyValidation source, global::SAP.Copernicus.Model.BusinessObject.MetaObjectKey target)
+		public static E__BusinessObject_ConsistencyValidation__OriginalBusinessObjectKey GetLink(global::SAP.Copernicus.Model.BusinessObject.BusinessObject_ConsistencyValidation source, global::SAP.Copernicus.Model.MetaObjectKey target)
 		{
 			// Same scan as GetLinks, but it returns on the first match. target must be non-null
 			// here too.

@@ -7,10 +7,10 @@ namespace SAP.Copernicus.Model.BusinessObject
 	/// </summary>
 	[global::Microsoft.VisualStudio.Modeling.DomainObjectId("d9e0b0e2-3661-4666-9cb1-59abf7403ecf")]
 	[global::Microsoft.VisualStudio.Modeling.Design.DescriptionResource("SAP.Copernicus.Model.BusinessObject.E__BusinessObject_DeterminationTriggerEvent__Trigge"+
-		"rEventIndicator.Description", typeof(global::MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+		"rEventIndicator.Description", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
 	[global::Microsoft.VisualStudio.Modeling.Design.DisplayNameResource("SAP.Copernicus.Model.BusinessObject.E__BusinessObject_DeterminationTriggerEvent__Trigg"+
-		"erEventIndicator.DisplayName", typeof(global::MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
-	[global::Microsoft.VisualStudio.Modeling.DomainModelOwnerAttribute(typeof(global::MetamodelDomainModel))]
+		"erEventIndicator.DisplayName", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+	[global::Microsoft.VisualStudio.Modeling.DomainModelOwnerAttribute(typeof(global::SAP.Copernicus.Model.MetamodelDomainModel))]
 	[global::System.CLSCompliant(true)]
 	[global::Microsoft.VisualStudio.Modeling.DomainRelationshipAttribute(IsEmbedding=true)]
 	public class E__BusinessObject_DeterminationTriggerEvent__TriggerEventIndicator : global::Microsoft.VisualStudio.Modeling.ElementLink
@@ -20,7 +20,7 @@ namespace SAP.Copernicus.Model.BusinessObject
 		/// </summary>
 		/// <param name="source"> Source of SourceRoleDomainRoleId. </param>
 		/// <param name="target"> Target of TriggerEventIndicatorDomainRoleId. </param>
-		public E__BusinessObject_DeterminationTriggerEvent__TriggerEventIndicator(global::SAP.Copernicus.Model.BusinessObject.BusinessObject_DeterminationTriggerEvent source, global::SAP.Copernicus.Model.BusinessObject.BusinessObjectCoreServiceModifyIndicators target) :
+		public E__BusinessObject_DeterminationTriggerEvent__TriggerEventIndicator(global::SAP.Copernicus.Model.BusinessObject.BusinessObject_DeterminationTriggerEvent source, global::SAP.Copernicus.Model.BusinessObjectCoreServiceModifyIndicators target) :
 				base((source != null ? source.Partition : null),
 					new global::Microsoft.VisualStudio.Modeling.RoleAssignment[] {
 						new global::Microsoft.VisualStudio.Modeling.RoleAssignment(SourceRoleDomainRoleId, source),
@@ -80,9 +80,9 @@ namespace SAP.Copernicus.Model.BusinessObject
 		[global::Microsoft.VisualStudio.Modeling.DomainRoleAttribute(global::Microsoft.VisualStudio.Modeling.DomainRoleOrder.Source, PropertyName="TriggerEventIndicator", PropertyDisplayNameKey="SAP.Copernicus.Model.BusinessObject.E__BusinessObject_DeterminationTriggerEv"+
 			"ent__TriggerEventIndicator/SourceRole.PropertyDisplayName", Multiplicity=global::Microsoft.VisualStudio.Modeling.Multiplicity.ZeroOne, PropagatesCopy=global::Microsoft.VisualStudio.Modeling.PropagatesCopyOption.DoNotPropagateCopy)]
 		[global::Microsoft.VisualStudio.Modeling.Design.DisplayNameResourceAttribute("SAP.Copernicus.Model.BusinessObject.E__BusinessObject_DeterminationTriggerEvent__Trigge"+
-			"rEventIndicator/SourceRole.DisplayName", typeof(global::MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+			"rEventIndicator/SourceRole.DisplayName", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
 		[global::Microsoft.VisualStudio.Modeling.Design.DescriptionResourceAttribute("SAP.Copernicus.Model.BusinessObject.E__BusinessObject_DeterminationTriggerEvent__Trigge"+
-			"rEventIndicator/SourceRole.Description", typeof(global::MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+			"rEventIndicator/SourceRole.Description", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
 		public virtual global::SAP.Copernicus.Model.BusinessObject.BusinessObject_DeterminationTriggerEvent SourceRole
 		{
 			[global::System.Diagnostics.DebuggerStepThrough]
@@ -106,7 +106,7 @@ namespace SAP.Copernicus.Model.BusinessObject
 		/// </summary>
 		/// <param name="element"> Element playing the opposite role </param>
 		[global::System.Diagnostics.DebuggerStepThrough]
-		public static global::SAP.Copernicus.Model.BusinessObject.BusinessObject_DeterminationTriggerEvent GetSourceRole(global::SAP.Copernicus.Model.BusinessObject.BusinessObjectCoreServiceModifyIndicators element)
+		public static global::SAP.Copernicus.Model.BusinessObject.BusinessObject_DeterminationTriggerEvent GetSourceRole(global::SAP.Copernicus.Model.BusinessObjectCoreServiceModifyIndicators element)
 		{
 			// The query starts at the indicator's side, so the target role id is passed here and
 			// not the source role id; swapping the ids would look up the wrong end of the link.
@@ -119,7 +119,7 @@ namespace SAP.Copernicus.Model.BusinessObject
 		/// <param name="element"> Element playing the opposite role </param>
 		/// <param name="newSourceRole"> Element to link. </param>
 		[global::System.Diagnostics.DebuggerStepThrough]
-		public static void SetSourceRole(global::SAP.Copernicus.Model.BusinessObject.BusinessObjectCoreServiceModifyIndicators element, global::SAP.Copernicus.Model.BusinessObject.BusinessObject_DeterminationTriggerEvent newSourceRole)
+		public static void SetSourceRole(global::SAP.Copernicus.Model.BusinessObjectCoreServiceModifyIndicators element, global::SAP.Copernicus.Model.BusinessObject.BusinessObject_DeterminationTriggerEvent newSourceRole)
 		{
 			// The target role has multiplicity ZeroOne, so setting a new source replaces any
 			// existing link from this indicator, and passing null removes it.
@@ -136,18 +136,18 @@ namespace SAP.Copernicus.Model.BusinessObject
 		[global::Microsoft.VisualStudio.Modeling.DomainRoleAttribute(global::Microsoft.VisualStudio.Modeling.DomainRoleOrder.Target, PropertyName="SourceRole", PropertyDisplayNameKey="SAP.Copernicus.Model.BusinessObject.E__BusinessObject_DeterminationTriggerEv"+
 			"ent__TriggerEventIndicator/TriggerEventIndicator.PropertyDisplayName", Multiplicity=global::Microsoft.VisualStudio.Modeling.Multiplicity.ZeroOne, PropagatesDelete=true, PropagatesCopy=global::Microsoft.VisualStudio.Modeling.PropagatesCopyOption.PropagatesCopyToLinkAndOppositeRolePlayer)]
 		[global::Microsoft.VisualStudio.Modeling.Design.DisplayNameResourceAttribute("SAP.Copernicus.Model.BusinessObject.E__BusinessObject_DeterminationTriggerEvent__Trigge"+
-			"rEventIndicator/TriggerEventIndicator.DisplayName", typeof(global::MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+			"rEventIndicator/TriggerEventIndicator.DisplayName", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
 		[global::System.ComponentModel.Browsable(false)]
 		[global::Microsoft.VisualStudio.Modeling.Design.DescriptionResourceAttribute("SAP.Copernicus.Model.BusinessObject.E__BusinessObject_DeterminationTriggerEvent__Trigge"+
-			"rEventIndicator/TriggerEventIndicator.Description", typeof(global::MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
-		public virtual global::SAP.Copernicus.Model.BusinessObject.BusinessObjectCoreServiceModifyIndicators TriggerEventIndicator
+			"rEventIndicator/TriggerEventIndicator.Description", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+		public virtual global::SAP.Copernicus.Model.BusinessObjectCoreServiceModifyIndicators TriggerEventIndicator
 		{
 			[global::System.Diagnostics.DebuggerStepThrough]
 			get
 			{
 				// A null result means the link has no target assigned yet; callers should check
 				// before dereferencing.
-				return ((global::SAP.Copernicus.Model.BusinessObject.BusinessObjectCoreServiceModifyIndicators)(global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetRolePlayer(this, TriggerEventIndicatorDomainRoleId)));
+				return ((global::SAP.Copernicus.Model.BusinessObjectCoreServiceModifyIndicators)(global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetRolePlayer(this, TriggerEventIndicatorDomainRoleId)));
 			}
 			[global::System.Diagnostics.DebuggerStepThrough]
 			set
@@ -163,12 +163,12 @@ namespace SAP.Copernicus.Model.BusinessObject
 		/// </summary>
 		/// <param name="element"> Element playing the opposite role </param>
 		[global::System.Diagnostics.DebuggerStepThrough]
-		public static global::SAP.Copernicus.Model.BusinessObject.BusinessObjectCoreServiceModifyIndicators GetTriggerEventIndicator(global::SAP.Copernicus.Model.BusinessObject.BusinessObject_DeterminationTriggerEvent element)
+		public static global::SAP.Copernicus.Model.BusinessObjectCoreServiceModifyIndicators GetTriggerEventIndicator(global::SAP.Copernicus.Model.BusinessObject.BusinessObject_DeterminationTriggerEvent element)
 		{
 			// The source role id is passed because the lookup starts from the trigger event; the
 			// source multiplicity is ZeroOne, so at most one indicator is found and null means
 			// none is linked.
-			return global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetLinkedElement(element, SourceRoleDomainRoleId) as global::SAP.Copernicus.Model.BusinessObject.BusinessObjectCoreServiceModifyIndicators;
+			return global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetLinkedElement(element, SourceRoleDomainRoleId) as global::SAP.Copernicus.Model.BusinessObjectCoreServiceModifyIndicators;
 		}
 		
 		/// <summary>
@@ -177,7 +177,7 @@ namespace SAP.Copernicus.Model.BusinessObject
 		/// <param name="element"> Element playing the opposite role </param>
 		/// <param name="newTriggerEventIndicator"> Element to link. </param>
 		[global::System.Diagnostics.DebuggerStepThrough]
-		public static void SetTriggerEventIndicator(global::SAP.Copernicus.Model.BusinessObject.BusinessObject_DeterminationTriggerEvent element, global::SAP.Copernicus.Model.BusinessObject.BusinessObjectCoreServiceModifyIndicators newTriggerEventIndicator)
+		public static void SetTriggerEventIndicator(global::SAP.Copernicus.Model.BusinessObject.BusinessObject_DeterminationTriggerEvent element, global::SAP.Copernicus.Model.BusinessObjectCoreServiceModifyIndicators newTriggerEventIndicator)
 		{
 			// Passing null unlinks the current indicator; since this relationship embeds, removing
 			// the link leaves the indicator without a parent in the model.
@@ -209,7 +209,7 @@ namespace SAP.Copernicus.Model.BusinessObject
 		/// </summary>
 		/// <param name="triggerEventIndicatorInstance"> Role instance that plays triggerEventIndicator role. </param>
 		[global::System.Diagnostics.DebuggerStepThrough]
-		public static global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject_DeterminationTriggerEvent__TriggerEventIndicator GetLinkToSourceRole(global::SAP.Copernicus.Model.BusinessObject.BusinessObjectCoreServiceModifyIndicators triggerEventIndicatorInstance)
+		public static global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject_DeterminationTriggerEvent__TriggerEventIndicator GetLinkToSourceRole(global::SAP.Copernicus.Model.BusinessObjectCoreServiceModifyIndicators triggerEventIndicatorInstance)
 		{
 			// The target role is also ZeroOne, so at most one embedding parent exists for an
 			// indicator.
@@ -226,7 +226,7 @@ namespace SAP.Copernicus.Model.BusinessObject
 		/// Get the links that match the specified source/target pair.
 		/// </summary>
 		[global::System.Diagnostics.DebuggerStepThrough]
-		public static global::System.Collections.ObjectModel.ReadOnlyCollection<global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject_DeterminationTriggerEvent__TriggerEventIndicator> GetLinks(global::SAP.Copernicus.Model.BusinessObject.BusinessObject_DeterminationTriggerEvent source, global::SAP.Copernicus.Model.BusinessObject.BusinessObjectCoreServiceModifyIndicators target)
+		public static global::System.Collections.ObjectModel.ReadOnlyCollection<global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject_DeterminationTriggerEvent__TriggerEventIndicator> GetLinks(global::SAP.Copernicus.Model.BusinessObject.BusinessObject_DeterminationTriggerEvent source, global::SAP.Copernicus.Model.BusinessObjectCoreServiceModifyIndicators target)
 		{
 			global::System.Collections.Generic.List<global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject_DeterminationTriggerEvent__TriggerEventIndicator> linksList = new global::System.Collections.Generic.List<global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject_DeterminationTriggerEvent__TriggerEventIndicator>();
 			// Only the links from the source are scanned, so the cost grows with the source's link
@@ -250,7 +250,7 @@ namespace SAP.Copernicus.Model.BusinessObject
 		/// Get the link that matches the specified source/target pair.
 		/// </summary>
 		[global::System.Diagnostics.DebuggerStepThrough]
-		public static global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject_DeterminationTriggerEvent__TriggerEventIndicator GetLink(global::SAP.Copernicus.Model.BusinessObject.BusinessObject_DeterminationTriggerEvent source, global::SAP.Copernicus.Model.BusinessObject.BusinessObjectCoreServiceModifyIndicators target)
+		public static global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject_DeterminationTriggerEvent__TriggerEventIndicator GetLink(global::SAP.Copernicus.Model.BusinessObject.BusinessObject_DeterminationTriggerEvent source, global::SAP.Copernicus.Model.BusinessObjectCoreServiceModifyIndicators target)
 		{
 			global::System.Collections.Generic.IList<global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject_DeterminationTriggerEvent__TriggerEventIndicator> links = global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetElementLinks<global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject_DeterminationTriggerEvent__TriggerEventIndicator>(source, SourceRoleDomainRoleId);
 			foreach (global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject_DeterminationTriggerEvent__TriggerEventIndicator link in links)

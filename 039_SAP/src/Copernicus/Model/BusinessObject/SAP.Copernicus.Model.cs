@@ -6,9 +6,9 @@ namespace SAP.Copernicus.Model.BusinessObject
     /// </summary>
     [global::Microsoft.VisualStudio.Modeling.DomainObjectIdAttribute("cdc8cbf4-5ab1-40df-9864-8cfd21782c13")]
     [global::Microsoft.VisualStudio.Modeling.DomainRelationshipAttribute(IsEmbedding=true)]
-    [global::Microsoft.VisualStudio.Modeling.DomainModelOwnerAttribute(typeof(global::SAP.Copernicus.Model.BusinessObject.MetamodelDomainModel))]
-    [global::Microsoft.VisualStudio.Modeling.Design.DescriptionResourceAttribute("SAP.Copernicus.Model.BusinessObject.C__BusinessObject_Association__AssociationElementBasedForeignKeyBusinessObjectNodeElementValuation.Description", typeof(global::SAP.Copernicus.Model.BusinessObject.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
-    [global::Microsoft.VisualStudio.Modeling.Design.DisplayNameResourceAttribute("SAP.Copernicus.Model.BusinessObject.C__BusinessObject_Association__AssociationElementBasedForeignKeyBusinessObjectNodeElementValuation.DisplayName", typeof(global::SAP.Copernicus.Model.BusinessObject.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+    [global::Microsoft.VisualStudio.Modeling.DomainModelOwnerAttribute(typeof(global::SAP.Copernicus.Model.MetamodelDomainModel))]
+    [global::Microsoft.VisualStudio.Modeling.Design.DescriptionResourceAttribute("SAP.Copernicus.Model.BusinessObject.C__BusinessObject_Association__AssociationElementBasedForeignKeyBusinessObjectNodeElementValuation.Description", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+    [global::Microsoft.VisualStudio.Modeling.Design.DisplayNameResourceAttribute("SAP.Copernicus.Model.BusinessObject.C__BusinessObject_Association__AssociationElementBasedForeignKeyBusinessObjectNodeElementValuation.DisplayName", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
     [global::System.CLSCompliant(true)]
     public class C__BusinessObject_Association__AssociationElementBasedForeignKeyBusinessObjectNodeElementValuation : global::Microsoft.VisualStudio.Modeling.ElementLink
     {
@@ -75,8 +75,8 @@ namespace SAP.Copernicus.Model.BusinessObject
         /// Description for SAP.Copernicus.Model.BusinessObject.C__BusinessObject_Association__AssociationElementBasedForeignKeyBusinessObjectNodeElementValuation.SourceRole
         /// </summary>
         [global::Microsoft.VisualStudio.Modeling.DomainObjectIdAttribute("630c1787-138d-48ec-85fa-aa4b2cf9c9bb")]
-        [global::Microsoft.VisualStudio.Modeling.Design.DescriptionResourceAttribute("SAP.Copernicus.Model.BusinessObject.C__BusinessObject_Association__AssociationElementBasedForeignKeyBusinessObjectNodeElementValuation/SourceRole.Description", typeof(global::SAP.Copernicus.Model.BusinessObject.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
-        [global::Microsoft.VisualStudio.Modeling.Design.DisplayNameResourceAttribute("SAP.Copernicus.Model.BusinessObject.C__BusinessObject_Association__AssociationElementBasedForeignKeyBusinessObjectNodeElementValuation/SourceRole.DisplayName", typeof(global::SAP.Copernicus.Model.BusinessObject.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+        [global::Microsoft.VisualStudio.Modeling.Design.DescriptionResourceAttribute("SAP.Copernicus.Model.BusinessObject.C__BusinessObject_Association__AssociationElementBasedForeignKeyBusinessObjectNodeElementValuation/SourceRole.Description", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+        [global::Microsoft.VisualStudio.Modeling.Design.DisplayNameResourceAttribute("SAP.Copernicus.Model.BusinessObject.C__BusinessObject_Association__AssociationElementBasedForeignKeyBusinessObjectNodeElementValuation/SourceRole.DisplayName", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
         public virtual global::SAP.Copernicus.Model.BusinessObject.BusinessObject_Association SourceRole
         {
             // DebuggerStepThrough makes the debugger step over these accessors. Remove it
@@ -139,8 +139,8 @@ namespace SAP.Copernicus.Model.BusinessObject
         /// Description for SAP.Copernicus.Model.BusinessObject.C__BusinessObject_Association__AssociationElementBasedForeignKeyBusinessObjectNodeElementValuation.AssociationElementBasedForeignKeyBusinessObjectNodeElementValuation
         /// </summary>
         [global::Microsoft.VisualStudio.Modeling.DomainObjectIdAttribute("87baeea2-7c8b-46fc-a0aa-9301c54d906c")]
-        [global::Microsoft.VisualStudio.Modeling.Design.DescriptionResourceAttribute("SAP.Copernicus.Model.BusinessObject.C__BusinessObject_Association__AssociationElementBasedForeignKeyBusinessObjectNodeElementValuation/AssociationElementBasedForeignKeyBusinessObjectNodeElementValuation.Description", typeof(global::SAP.Copernicus.Model.BusinessObject.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
-        [global::Microsoft.VisualStudio.Modeling.Design.DisplayNameResourceAttribute("SAP.Copernicus.Model.BusinessObject.C__BusinessObject_Association__AssociationElementBasedForeignKeyBusinessObjectNodeElementValuation/AssociationElementBasedForeignKeyBusinessObjectNodeElementValuation.DisplayName", typeof(global::SAP.Copernicus.Model.BusinessObject.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+        [global::Microsoft.VisualStudio.Modeling.Design.DescriptionResourceAttribute("SAP.Copernicus.Model.BusinessObject.C__BusinessObject_Association__AssociationElementBasedForeignKeyBusinessObjectNodeElementValuation/AssociationElementBasedForeignKeyBusinessObjectNodeElementValuation.Description", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+        [global::Microsoft.VisualStudio.Modeling.Design.DisplayNameResourceAttribute("SAP.Copernicus.Model.BusinessObject.C__BusinessObject_Association__AssociationElementBasedForeignKeyBusinessObjectNodeElementValuation/AssociationElementBasedForeignKeyBusinessObjectNodeElementValuation.DisplayName", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
         public virtual global::SAP.Copernicus.Model.BusinessObject.BusinessObject_AssociationElementBasedForeignKeyBusinessObjectNodeElementValuation AssociationElementBasedForeignKeyBusinessObjectNodeElementValuation
         {
             [global::System.Diagnostics.DebuggerStepThrough()]
@@ -273,9 +273,9 @@ namespace SAP.Copernicus.Model.BusinessObject
     /// </summary>
     [global::Microsoft.VisualStudio.Modeling.DomainObjectIdAttribute("f2742428-e5bb-43bc-854d-12ce024f4cee")]
     [global::Microsoft.VisualStudio.Modeling.DomainRelationshipAttribute(IsEmbedding=true)]
-    [global::Microsoft.VisualStudio.Modeling.DomainModelOwnerAttribute(typeof(global::SAP.Copernicus.Model.BusinessObject.MetamodelDomainModel))]
-    [global::Microsoft.VisualStudio.Modeling.Design.DescriptionResourceAttribute("SAP.Copernicus.Model.BusinessObject.C__BusinessObject_Association__AssociationFilterParameter.Description", typeof(global::SAP.Copernicus.Model.BusinessObject.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
-    [global::Microsoft.VisualStudio.Modeling.Design.DisplayNameResourceAttribute("SAP.Copernicus.Model.BusinessObject.C__BusinessObject_Association__AssociationFilterParameter.DisplayName", typeof(global::SAP.Copernicus.Model.BusinessObject.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+    [global::Microsoft.VisualStudio.Modeling.DomainModelOwnerAttribute(typeof(global::SAP.Copernicus.Model.MetamodelDomainModel))]
+    [global::Microsoft.VisualStudio.Modeling.Design.DescriptionResourceAttribute("SAP.Copernicus.Model.BusinessObject.C__BusinessObject_Association__AssociationFilterParameter.Description", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+    [global::Microsoft.VisualStudio.Modeling.Design.DisplayNameResourceAttribute("SAP.Copernicus.Model.BusinessObject.C__BusinessObject_Association__AssociationFilterParameter.DisplayName", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
     [global::System.CLSCompliant(true)]
     public class C__BusinessObject_Association__AssociationFilterParameter : global::Microsoft.VisualStudio.Modeling.ElementLink
     {
@@ -342,8 +342,8 @@ namespace SAP.Copernicus.Model.BusinessObject
         /// Description for SAP.Copernicus.Model.BusinessObject.C__BusinessObject_Association__AssociationFilterParameter.SourceRole
         /// </summary>
         [global::Microsoft.VisualStudio.Modeling.DomainObjectIdAttribute("4896cf08-fb20-4966-81f4-965a843214d1")]
-        [global::Microsoft.VisualStudio.Modeling.Design.DescriptionResourceAttribute("SAP.Copernicus.Model.BusinessObject.C__BusinessObject_Association__AssociationFilterParameter/SourceRole.Description", typeof(global::SAP.Copernicus.Model.BusinessObject.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
-        [global::Microsoft.VisualStudio.Modeling.Design.DisplayNameResourceAttribute("SAP.Copernicus.Model.BusinessObject.C__BusinessObject_Association__AssociationFilterParameter/SourceRole.DisplayName", typeof(global::SAP.Copernicus.Model.BusinessObject.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+        [global::Microsoft.VisualStudio.Modeling.Design.DescriptionResourceAttribute("SAP.Copernicus.Model.BusinessObject.C__BusinessObject_Association__AssociationFilterParameter/SourceRole.Description", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+        [global::Microsoft.VisualStudio.Modeling.Design.DisplayNameResourceAttribute("SAP.Copernicus.Model.BusinessObject.C__BusinessObject_Association__AssociationFilterParameter/SourceRole.DisplayName", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
         public virtual global::SAP.Copernicus.Model.BusinessObject.BusinessObject_Association SourceRole
         {
             // Same pattern as the relationship above: DebuggerStepThrough hides these accessors
@@ -401,8 +401,8 @@ namespace SAP.Copernicus.Model.BusinessObject
         /// Description for SAP.Copernicus.Model.BusinessObject.C__BusinessObject_Association__AssociationFilterParameter.AssociationFilterParameter
         /// </summary>
         [global::Microsoft.VisualStudio.Modeling.DomainObjectIdAttribute("036a804f-be4b-45ba-ae00-86dd1e2c8246")]
-        [global::Microsoft.VisualStudio.Modeling.Design.DescriptionResourceAttribute("SAP.Copernicus.Model.BusinessObject.C__BusinessObject_Association__AssociationFilterParameter/AssociationFilterParameter.Description", typeof(global::SAP.Copernicus.Model.BusinessObject.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
-        [global::Microsoft.VisualStudio.Modeling.Design.DisplayNameResourceAttribute("SAP.Copernicus.Model.BusinessObject.C__BusinessObject_Association__AssociationFilterParameter/AssociationFilterParameter.DisplayName", typeof(global::SAP.Copernicus.Model.BusinessObject.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+        [global::Microsoft.VisualStudio.Modeling.Design.DescriptionResourceAttribute("SAP.Copernicus.Model.BusinessObject.C__BusinessObject_Association__AssociationFilterParameter/AssociationFilterParameter.Description", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+        [global::Microsoft.VisualStudio.Modeling.Design.DisplayNameResourceAttribute("SAP.Copernicus.Model.BusinessObject.C__BusinessObject_Association__AssociationFilterParameter/AssociationFilterParameter.DisplayName", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
         public virtual global::SAP.Copernicus.Model.BusinessObject.BusinessObject_AssociationFilterParameter AssociationFilterParameter
         {
             [global::System.Diagnostics.DebuggerStepThrough()]

@@ -15,15 +15,15 @@ namespace SAP.Copernicus.Model.BusinessObject
 	[Microsoft.VisualStudio.Modeling.DomainObjectId("c6047fd2-5197-4d5d-a15b-7c0cc8dd4d58")]
 	[global::System.CLSCompliant(true)]
 	[Microsoft.VisualStudio.Modeling.DomainRelationship(IsEmbedding=true)]
-	[Microsoft.VisualStudio.Modeling.DomainModelOwner(typeof(global::SAP.Copernicus.Model.BusinessObject.MetamodelDomainModel))]
-	[Microsoft.VisualStudio.Modeling.Design.DisplayNameResource("SAP.Copernicus.Model.BusinessObject.E__BusinessObject_SAMSchemaOperator__ExtendingBusinessObjectKey.DisplayName", typeof(global::SAP.Copernicus.Model.BusinessObject.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
-	[Microsoft.VisualStudio.Modeling.Design.DescriptionResource("SAP.Copernicus.Model.BusinessObject.E__BusinessObject_SAMSchemaOperator__ExtendingBusinessObjectKey.Description", typeof(global::SAP.Copernicus.Model.BusinessObject.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+	[Microsoft.VisualStudio.Modeling.DomainModelOwner(typeof(global::SAP.Copernicus.Model.MetamodelDomainModel))]
+	[Microsoft.VisualStudio.Modeling.Design.DisplayNameResource("SAP.Copernicus.Model.BusinessObject.E__BusinessObject_SAMSchemaOperator__ExtendingBusinessObjectKey.DisplayName", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+	[Microsoft.VisualStudio.Modeling.Design.DescriptionResource("SAP.Copernicus.Model.BusinessObject.E__BusinessObject_SAMSchemaOperator__ExtendingBusinessObjectKey.Description", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
 	public class E__BusinessObject_SAMSchemaOperator__ExtendingBusinessObjectKey : global::Microsoft.VisualStudio.Modeling.ElementLink
 	{
 		/// <summary>
 		/// Initializes a new instance of <see cref="E__BusinessObject_SAMSchemaOperator__ExtendingBusinessObjectKey"/>.
 		/// </summary>
-		public E__BusinessObject_SAMSchemaOperator__ExtendingBusinessObjectKey(global::SAP.Copernicus.Model.BusinessObject.BusinessObject_SAMSchemaOperator source, global::SAP.Copernicus.Model.BusinessObject.MetaObjectKey target) : 
+		public E__BusinessObject_SAMSchemaOperator__ExtendingBusinessObjectKey(global::SAP.Copernicus.Model.BusinessObject.BusinessObject_SAMSchemaOperator source, global::SAP.Copernicus.Model.MetaObjectKey target) : 
 				base((source == null ? null : source.Partition), 
 				new global::Microsoft.VisualStudio.Modeling.RoleAssignment[] { new global::Microsoft.VisualStudio.Modeling.RoleAssignment(SourceRoleDomainRoleId, source), 
 				new global::Microsoft.VisualStudio.Modeling.RoleAssignment(ExtendingBusinessObjectKeyDomainRoleId, target) }, null)
@@ -67,8 +67,8 @@ namespace SAP.Copernicus.Model.BusinessObject
 		/// There are no comments for BusinessObject_SAMSchemaOperator in the schema.
 		/// </summary>
 		[Microsoft.VisualStudio.Modeling.DomainObjectId("cc8df0cc-dda0-47af-b257-2444fb1c99e1")]
-		[Microsoft.VisualStudio.Modeling.Design.DisplayNameResource("SAP.Copernicus.Model.BusinessObject.E__BusinessObject_SAMSchemaOperator__ExtendingBusinessObjectKey/SourceRole.DisplayName", typeof(global::SAP.Copernicus.Model.BusinessObject.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
-		[Microsoft.VisualStudio.Modeling.Design.DescriptionResource("SAP.Copernicus.Model.BusinessObject.E__BusinessObject_SAMSchemaOperator__ExtendingBusinessObjectKey/SourceRole.Description", typeof(global::SAP.Copernicus.Model.BusinessObject.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+		[Microsoft.VisualStudio.Modeling.Design.DisplayNameResource("SAP.Copernicus.Model.BusinessObject.E__BusinessObject_SAMSchemaOperator__ExtendingBusinessObjectKey/SourceRole.DisplayName", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+		[Microsoft.VisualStudio.Modeling.Design.DescriptionResource("SAP.Copernicus.Model.BusinessObject.E__BusinessObject_SAMSchemaOperator__ExtendingBusinessObjectKey/SourceRole.Description", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
 		public virtual global::SAP.Copernicus.Model.BusinessObject.BusinessObject_SAMSchemaOperator SourceRole
 		{
 			[global::System.Diagnostics.DebuggerStepThrough()]
@@ -92,7 +92,7 @@ namespace SAP.Copernicus.Model.BusinessObject
 		/// </summary>
 		/// <param name="element">MetaObjectKey in the ExtendingBusinessObjectKey DomainRole.</param>
 		[global::System.Diagnostics.DebuggerStepThrough()]
-		public static global::SAP.Copernicus.Model.BusinessObject.BusinessObject_SAMSchemaOperator GetSourceRole(global::SAP.Copernicus.Model.BusinessObject.MetaObjectKey element)
+		public static global::SAP.Copernicus.Model.BusinessObject.BusinessObject_SAMSchemaOperator GetSourceRole(global::SAP.Copernicus.Model.MetaObjectKey element)
 		{
 			// The element passed in plays the ExtendingBusinessObjectKey role, so its own role ID
 			// is given here and the library returns the player at the opposite end, the
@@ -107,7 +107,7 @@ namespace SAP.Copernicus.Model.BusinessObject
 		/// <param name="element">MetaObjectKey in the ExtendingBusinessObjectKey DomainRole.</param>
 		/// <param name="newSourceRole">New element to be referenced by the link.</param>
 		[global::System.Diagnostics.DebuggerStepThrough()]
-		public static void SetSourceRole(global::SAP.Copernicus.Model.BusinessObject.MetaObjectKey element, global::SAP.Copernicus.Model.BusinessObject.BusinessObject_SAMSchemaOperator newSourceRole)
+		public static void SetSourceRole(global::SAP.Copernicus.Model.MetaObjectKey element, global::SAP.Copernicus.Model.BusinessObject.BusinessObject_SAMSchemaOperator newSourceRole)
 		{
 			// The role named here is the one the key itself plays. The library links the key to
 			// newSourceRole through this relationship in place of any link it had before.
@@ -118,18 +118,18 @@ namespace SAP.Copernicus.Model.BusinessObject
 		/// DomainRole ExtendingBusinessObjectKey:
 		/// There are no comments for MetaObjectKey in the schema.
 		/// </summary>
-		[Microsoft.VisualStudio.Modeling.Design.DescriptionResource("SAP.Copernicus.Model.BusinessObject.E__BusinessObject_SAMSchemaOperator__ExtendingBusinessObjectKey/ExtendingBusinessObjectKey.Description", typeof(global::SAP.Copernicus.Model.BusinessObject.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+		[Microsoft.VisualStudio.Modeling.Design.DescriptionResource("SAP.Copernicus.Model.BusinessObject.E__BusinessObject_SAMSchemaOperator__ExtendingBusinessObjectKey/ExtendingBusinessObjectKey.Description", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
 		[System.ComponentModel.Browsable(false)]
 		[Microsoft.VisualStudio.Modeling.DomainObjectId("a9a95db2-ea2d-4c68-bd24-0f430a8112de")]
-		[Microsoft.VisualStudio.Modeling.Design.DisplayNameResource("SAP.Copernicus.Model.BusinessObject.E__BusinessObject_SAMSchemaOperator__ExtendingBusinessObjectKey/ExtendingBusinessObjectKey.DisplayName", typeof(global::SAP.Copernicus.Model.BusinessObject.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
-		public virtual global::SAP.Copernicus.Model.BusinessObject.MetaObjectKey ExtendingBusinessObjectKey
+		[Microsoft.VisualStudio.Modeling.Design.DisplayNameResource("SAP.Copernicus.Model.BusinessObject.E__BusinessObject_SAMSchemaOperator__ExtendingBusinessObjectKey/ExtendingBusinessObjectKey.DisplayName", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+		public virtual global::SAP.Copernicus.Model.MetaObjectKey ExtendingBusinessObjectKey
 		{
 			[global::System.Diagnostics.DebuggerStepThrough()]
 			get
 			{
 				// The cast is direct, not `as`, so a role player of another type would throw
 				// rather than return null.
-				return (global::SAP.Copernicus.Model.BusinessObject.MetaObjectKey)DomainRoleInfo.GetRolePlayer(this, E__BusinessObject_SAMSchemaOperator__ExtendingBusinessObjectKey.ExtendingBusinessObjectKeyDomainRoleId);
+				return (global::SAP.Copernicus.Model.MetaObjectKey)DomainRoleInfo.GetRolePlayer(this, E__BusinessObject_SAMSchemaOperator__ExtendingBusinessObjectKey.ExtendingBusinessObjectKeyDomainRoleId);
 			}
 			[global::System.Diagnostics.DebuggerStepThrough()]
 			set
@@ -145,12 +145,12 @@ namespace SAP.Copernicus.Model.BusinessObject
 		/// </summary>
 		/// <param name="element">BusinessObject_SAMSchemaOperator in the SourceRole DomainRole.</param>
 		[global::System.Diagnostics.DebuggerStepThrough()]
-		public static global::SAP.Copernicus.Model.BusinessObject.MetaObjectKey GetExtendingBusinessObjectKey(global::SAP.Copernicus.Model.BusinessObject.BusinessObject_SAMSchemaOperator element)
+		public static global::SAP.Copernicus.Model.MetaObjectKey GetExtendingBusinessObjectKey(global::SAP.Copernicus.Model.BusinessObject.BusinessObject_SAMSchemaOperator element)
 		{
 			// The element passed in plays the SourceRole, so the SourceRole ID is given and the
 			// opposite end, the key, comes back. The result is null when the operator has no such
 			// link or the other end is not a MetaObjectKey.
-			return ((global::Microsoft.VisualStudio.Modeling.ModelElement)DomainRoleInfo.GetLinkedElement(element, E__BusinessObject_SAMSchemaOperator__ExtendingBusinessObjectKey.SourceRoleDomainRoleId)) as global::SAP.Copernicus.Model.BusinessObject.MetaObjectKey;
+			return ((global::Microsoft.VisualStudio.Modeling.ModelElement)DomainRoleInfo.GetLinkedElement(element, E__BusinessObject_SAMSchemaOperator__ExtendingBusinessObjectKey.SourceRoleDomainRoleId)) as global::SAP.Copernicus.Model.MetaObjectKey;
 		}
 		
 		/// <summary>
@@ -159,7 +159,7 @@ namespace SAP.Copernicus.Model.BusinessObject
 		/// <param name="element">BusinessObject_SAMSchemaOperator in the SourceRole DomainRole.</param>
 		/// <param name="newExtendingBusinessObjectKey">New element to be referenced by the link.</param>
 		[global::System.Diagnostics.DebuggerStepThrough()]
-		public static void SetExtendingBusinessObjectKey(global::SAP.Copernicus.Model.BusinessObject.BusinessObject_SAMSchemaOperator element, global::SAP.Copernicus.Model.BusinessObject.MetaObjectKey newExtendingBusinessObjectKey)
+		public static void SetExtendingBusinessObjectKey(global::SAP.Copernicus.Model.BusinessObject.BusinessObject_SAMSchemaOperator element, global::SAP.Copernicus.Model.MetaObjectKey newExtendingBusinessObjectKey)
 		{
 			// The role named here is the one the operator itself plays. The library links the
 			// operator to the new key through this relationship in place of any link it had
@@ -187,7 +187,7 @@ namespace SAP.Copernicus.Model.BusinessObject
 		/// <param name="extendingBusinessObjectKeyInstance">MetaObjectKey in the ExtendingBusinessObjectKey DomainRole</param>
 		/// <returns> Null is returned in case there is no link to SourceRole.</returns>
 		[global::System.Diagnostics.DebuggerStepThrough()]
-		public static E__BusinessObject_SAMSchemaOperator__ExtendingBusinessObjectKey GetLinkToSourceRole(global::SAP.Copernicus.Model.BusinessObject.MetaObjectKey extendingBusinessObjectKeyInstance)
+		public static E__BusinessObject_SAMSchemaOperator__ExtendingBusinessObjectKey GetLinkToSourceRole(global::SAP.Copernicus.Model.MetaObjectKey extendingBusinessObjectKeyInstance)
 		{
 			global::System.Collections.Generic.IList<global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject_SAMSchemaOperator__ExtendingBusinessObjectKey> links = DomainRoleInfo.GetElementLinks<global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject_SAMSchemaOperator__ExtendingBusinessObjectKey>(extendingBusinessObjectKeyInstance, global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject_SAMSchemaOperator__ExtendingBusinessObjectKey.ExtendingBusinessObjectKeyDomainRoleId);
 			// Only the first link is returned. Any further links to the same key are ignored, and
@@ -202,7 +202,7 @@ namespace SAP.Copernicus.Model.BusinessObject
 		/// <param name="target">E__BusinessObject_SAMSchemaOperator__ExtendingBusinessObjectKey link target.</param>
 		/// <returns>ReadOnlyCollection</returns>
 		[global::System.Diagnostics.DebuggerStepThrough()]
-		public static global::System.Collections.ObjectModel.ReadOnlyCollection<global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject_SAMSchemaOperator__ExtendingBusinessObjectKey> GetLinks(global::SAP.Copernicus.Model.BusinessObject.BusinessObject_SAMSchemaOperator source, global::SAP.Copernicus.Model.BusinessObject.MetaObjectKey target)
+		public static global::System.Collections.ObjectModel.ReadOnlyCollection<global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject_SAMSchemaOperator__ExtendingBusinessObjectKey> GetLinks(global::SAP.Copernicus.Model.BusinessObject.BusinessObject_SAMSchemaOperator source, global::SAP.Copernicus.Model.MetaObjectKey target)
 		{
 			global::System.Collections.Generic.List<global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject_SAMSchemaOperator__ExtendingBusinessObjectKey> links = new global::System.Collections.Generic.List<global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject_SAMSchemaOperator__ExtendingBusinessObjectKey>();
 			
@@ -230,7 +230,7 @@ namespace SAP.Copernicus.Model.BusinessObject
 		/// <param name="target">E__BusinessObject_SAMSchemaOperator__ExtendingBusinessObjectKey link target.</param>
 		/// <returns>E__BusinessObject_SAMSchemaOperator__ExtendingBusinessObjectKey</returns>
 		[global::System.Diagnostics.DebuggerStepThrough()]
-		public static global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject_SAMSchemaOperator__ExtendingBusinessObjectKey GetLink(global::SAP.Copernicus.Model.BusinessObject.BusinessObject_SAMSchemaOperator source, global::SAP.Copernicus.Model.BusinessObject.MetaObjectKey target)
+		public static global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject_SAMSchemaOperator__ExtendingBusinessObjectKey GetLink(global::SAP.Copernicus.Model.BusinessObject.BusinessObject_SAMSchemaOperator source, global::SAP.Copernicus.Model.MetaObjectKey target)
 		{
 			foreach (global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject_SAMSchemaOperator__ExtendingBusinessObjectKey link in DomainRoleInfo.GetElementLinks<global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject_SAMSchemaOperator__ExtendingBusinessObjectKey>(source, E__BusinessObject_SAMSchemaOperator__ExtendingBusinessObjectKey.SourceRoleDomainRoleId))
 			{
@@ -272,15 +272,15 @@ namespace SAP.Copernicus.Model.BusinessObject
 	[Microsoft.VisualStudio.Modeling.DomainObjectId("affc8110-900d-46b5-bba2-7e3512cd1d2e")]
 	[global::System.CLSCompliant(true)]
 	[Microsoft.VisualStudio.Modeling.DomainRelationship(IsEmbedding=true)]
-	[Microsoft.VisualStudio.Modeling.DomainModelOwner(typeof(global::SAP.Copernicus.Model.BusinessObject.MetamodelDomainModel))]
-	[Microsoft.VisualStudio.Modeling.Design.DisplayNameResource("SAP.Copernicus.Model.BusinessObject.E__BusinessObject_SAMSchemaDerivationAssociation__UUIDKey.DisplayName", typeof(global::SAP.Copernicus.Model.BusinessObject.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
-	[Microsoft.VisualStudio.Modeling.Design.DescriptionResource("SAP.Copernicus.Model.BusinessObject.E__BusinessObject_SAMSchemaDerivationAssociation__UUIDKey.Description", typeof(global::SAP.Copernicus.Model.BusinessObject.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+	[Microsoft.VisualStudio.Modeling.DomainModelOwner(typeof(global::SAP.Copernicus.Model.MetamodelDomainModel))]
+	[Microsoft.VisualStudio.Modeling.Design.DisplayNameResource("SAP.Copernicus.Model.BusinessObject.E__BusinessObject_SAMSchemaDerivationAssociation__UUIDKey.DisplayName", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+	[Microsoft.VisualStudio.Modeling.Design.DescriptionResource("SAP.Copernicus.Model.BusinessObject.E__BusinessObject_SAMSchemaDerivationAssociation__UUIDKey.Description", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
 	public class E__BusinessObject_SAMSchemaDerivationAssociation__UUIDKey : global::Microsoft.VisualStudio.Modeling.ElementLink
 	{
 		/// <summary>
 		/// Initializes a new instance of <see cref="E__BusinessObject_SAMSchemaDerivationAssociation__UUIDKey"/>.
 		/// </summary>
-		public E__BusinessObject_SAMSchemaDerivationAssociation__UUIDKey(global::SAP.Copernicus.Model.BusinessObject.BusinessObject_SAMSchemaDerivationAssociation source, global::SAP.Copernicus.Model.BusinessObject.MetaObjectUUIDKey target) : 
+		public E__BusinessObject_SAMSchemaDerivationAssociation__UUIDKey(global::SAP.Copernicus.Model.BusinessObject.BusinessObject_SAMSchemaDerivationAssociation source, global::SAP.Copernicus.Model.MetaObjectUUIDKey target) : 
 				base((source == null ? null : source.Partition), 
 				new global::Microsoft.VisualStudio.Modeling.RoleAssignment[] { new global::Microsoft.VisualStudio.Modeling.RoleAssignment(SourceRoleDomainRoleId, source), 
 				new global::Microsoft.VisualStudio.Modeling.RoleAssignment(UUIDKeyDomainRoleId, target) }, null)
@@ -324,8 +324,8 @@ namespace SAP.Copernicus.Model.BusinessObject
 		/// There are no comments for BusinessObject_SAMSchemaDerivationAssociation in the schema.
 		/// </summary>
 		[Microsoft.VisualStudio.Modeling.DomainObjectId("afb69927-0489-4159-9db2-b9fa781c6efb")]
-		[Microsoft.VisualStudio.Modeling.Design.DisplayNameResource("SAP.Copernicus.Model.BusinessObject.E__BusinessObject_SAMSchemaDerivationAssociation__UUIDKey/SourceRole.DisplayName", typeof(global::SAP.Copernicus.Model.BusinessObject.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
-		[Microsoft.VisualStudio.Modeling.Design.DescriptionResource("SAP.Copernicus.Model.BusinessObject.E__BusinessObject_SAMSchemaDerivationAssociation__UUIDKey/SourceRole.Description", typeof(global::SAP.Copernicus.Model.BusinessObject.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+		[Microsoft.VisualStudio.Modeling.Design.DisplayNameResource("SAP.Copernicus.Model.BusinessObject.E__BusinessObject_SAMSchemaDerivationAssociation__UUIDKey/SourceRole.DisplayName", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+		[Microsoft.VisualStudio.Modeling.Design.DescriptionResource("SAP.Copernicus.Model.BusinessObject.E__BusinessObject_SAMSchemaDerivationAssociation__UUIDKey/SourceRole.Description", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
 		public virtual global::SAP.Copernicus.Model.BusinessObject.BusinessObject_SAMSchemaDerivationAssociation SourceRole
 		{
 			[global::System.Diagnostics.DebuggerStepThrough()]
@@ -349,7 +349,7 @@ namespace SAP.Copernicus.Model.BusinessObject
 		/// </summary>
 		/// <param name="element">MetaObjectUUIDKey in the UUIDKey DomainRole.</param>
 		[global::System.Diagnostics.DebuggerStepThrough()]
-		public static global::SAP.Copernicus.Model.BusinessObject.BusinessObject_SAMSchemaDerivationAssociation GetSourceRole(global::SAP.Copernicus.Model.BusinessObject.MetaObjectUUIDKey element)
+		public static global::SAP.Copernicus.Model.BusinessObject.BusinessObject_SAMSchemaDerivationAssociation GetSourceRole(global::SAP.Copernicus.Model.MetaObjectUUIDKey element)
 		{
 			// The element passed in plays the UUIDKey role, so its own role ID is given and the
 			// library returns the opposite end, the SourceRole. The `as` cast yields null when no
@@ -363,7 +363,7 @@ namespace SAP.Copernicus.Model.BusinessObject
 		/// <param name="element">MetaObjectUUIDKey in the UUIDKey DomainRole.</param>
 		/// <param name="newSourceRole">New element to be referenced by the link.</param>
 		[global::System.Diagnostics.DebuggerStepThrough()]
-		public static void SetSourceRole(global::SAP.Copernicus.Model.BusinessObject.MetaObjectUUIDKey element, global::SAP.Copernicus.Model.BusinessObject.BusinessObject_SAMSchemaDerivationAssociation newSourceRole)
+		public static void SetSourceRole(global::SAP.Copernicus.Model.MetaObjectUUIDKey element, global::SAP.Copernicus.Model.BusinessObject.BusinessObject_SAMSchemaDerivationAssociation newSourceRole)
 		{
 			// The role named here is the one the UUID key itself plays. The library links the key
 			// to newSourceRole through this relationship in place of any link it had before.
@@ -376,16 +376,16 @@ namespace SAP.Copernicus.Model.BusinessObject
 		/// </summary>
 		[Microsoft.VisualStudio.Modeling.DomainObjectId("55f628e7-efdd-4bbd-9666-e71a4c077562")]
 		[System.ComponentModel.Browsable(false)]
-		[Microsoft.VisualStudio.Modeling.Design.DisplayNameResource("SAP.Copernicus.Model.BusinessObject.E__BusinessObject_SAMSchemaDerivationAssociation__UUIDKey/UUIDKey.DisplayName", typeof(global::SAP.Copernicus.Model.BusinessObject.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
-		[Microsoft.VisualStudio.Modeling.Design.DescriptionResource("SAP.Copernicus.Model.BusinessObject.E__BusinessObject_SAMSchemaDerivationAssociation__UUIDKey/UUIDKey.Description", typeof(global::SAP.Copernicus.Model.BusinessObject.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
-		public virtual global::SAP.Copernicus.Model.BusinessObject.MetaObjectUUIDKey UUIDKey
+		[Microsoft.VisualStudio.Modeling.Design.DisplayNameResource("SAP.Copernicus.Model.BusinessObject.E__BusinessObject_SAMSchemaDerivationAssociation__UUIDKey/UUIDKey.DisplayName", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+		[Microsoft.VisualStudio.Modeling.Design.DescriptionResource("SAP.Copernicus.Model.BusinessObject.E__BusinessObject_SAMSchemaDerivationAssociation__UUIDKey/UUIDKey.Description", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+		public virtual global::SAP.Copernicus.Model.MetaObjectUUIDKey UUIDKey
 		{
 			[global::System.Diagnostics.DebuggerStepThrough()]
 			get
 			{
 				// The cast is direct, not `as`, so a role player of another type would throw
 				// rather than return null.
-				return (global::SAP.Copernicus.Model.BusinessObject.MetaObjectUUIDKey)DomainRoleInfo.GetRolePlayer(this, E__BusinessObject_SAMSchemaDerivationAssociation__UUIDKey.UUIDKeyDomainRoleId);
+				return (global::SAP.Copernicus.Model.MetaObjectUUIDKey)DomainRoleInfo.GetRolePlayer(this, E__BusinessObject_SAMSchemaDerivationAssociation__UUIDKey.UUIDKeyDomainRoleId);
 			}
 			[global::System.Diagnostics.DebuggerStepThrough()]
 			set
@@ -401,11 +401,11 @@ namespace SAP.Copernicus.Model.BusinessObject
 		/// </summary>
 		/// <param name="element">BusinessObject_SAMSchemaDerivationAssociation in the SourceRole DomainRole.</param>
 		[global::System.Diagnostics.DebuggerStepThrough()]
-		public static global::SAP.Copernicus.Model.BusinessObject.MetaObjectUUIDKey GetUUIDKey(global::SAP.Copernicus.Model.BusinessObject.BusinessObject_SAMSchemaDerivationAssociation element)
+		public static global::SAP.Copernicus.Model.MetaObjectUUIDKey GetUUIDKey(global::SAP.Copernicus.Model.BusinessObject.BusinessObject_SAMSchemaDerivationAssociation element)
 		{
 			// The element passed in plays the SourceRole, so the SourceRole ID is given and the
 			// opposite end, the UUID key, comes back. The result is null when no link exists.
-			return ((global::Microsoft.VisualStudio.Modeling.ModelElement)DomainRoleInfo.GetLinkedElement(element, E__BusinessObject_SAMSchemaDerivationAssociation__UUIDKey.SourceRoleDomainRoleId)) as global::SAP.Copernicus.Model.BusinessObject.MetaObjectUUIDKey;
+			return ((global::Microsoft.VisualStudio.Modeling.ModelElement)DomainRoleInfo.GetLinkedElement(element, E__BusinessObject_SAMSchemaDerivationAssociation__UUIDKey.SourceRoleDomainRoleId)) as global::SAP.Copernicus.Model.MetaObjectUUIDKey;
 		}
 		
 		/// <summary>
@@ -414,7 +414,7 @@ namespace SAP.Copernicus.Model.BusinessObject
 		/// <param name="element">BusinessObject_SAMSchemaDerivationAssociation in the SourceRole DomainRole.</param>
 		/// <param name="newUUIDKey">New element to be referenced by the link.</param>
 		[global::System.Diagnostics.DebuggerStepThrough()]
-		public static void SetUUIDKey(global::SAP.Copernicus.Model.BusinessObject.BusinessObject_SAMSchemaDerivationAssociation element, global::SAP.Copernicus.Model.BusinessObject.MetaObjectUUIDKey newUUIDKey)
+		public static void SetUUIDKey(global::SAP.Copernicus.Model.BusinessObject.BusinessObject_SAMSchemaDerivationAssociation element, global::SAP.Copernicus.Model.MetaObjectUUIDKey newUUIDKey)
 		{
 			// The role named here is the one the association itself plays. The library links it to
 			// the new UUID key through this relationship in place of any link it had before.
@@ -441,7 +441,7 @@ namespace SAP.Copernicus.Model.BusinessObject
 		/// <param name="uUIDKeyInstance">MetaObjectUUIDKey in the UUIDKey DomainRole</param>
 		/// <returns> Null is returned in case there is no link to SourceRole.</returns>
 		[global::System.Diagnostics.DebuggerStepThrough()]
-		public static E__BusinessObject_SAMSchemaDerivationAssociation__UUIDKey GetLinkToSourceRole(global::SAP.Copernicus.Model.BusinessObject.MetaObjectUUIDKey uUIDKeyInstance)
+		public static E__BusinessObject_SAMSchemaDerivationAssociation__UUIDKey GetLinkToSourceRole(global::SAP.Copernicus.Model.MetaObjectUUIDKey uUIDKeyInstance)
 		{
 			global::System.Collections.Generic.IList<global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject_SAMSchemaDerivationAssociation__UUIDKey> links = DomainRoleInfo.GetElementLinks<global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject_SAMSchemaDerivationAssociation__UUIDKey>(uUIDKeyInstance, global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject_SAMSchemaDerivationAssociation__UUIDKey.UUIDKeyDomainRoleId);
 			// Only the first link is returned. Any further links to the same UUID key are ignored,
@@ -456,7 +456,7 @@ namespace SAP.Copernicus.Model.BusinessObject
 		/// <param name="target">E__BusinessObject_SAMSchemaDerivationAssociation__UUIDKey link target.</param>
 		/// <returns>ReadOnlyCollection</returns>
 		[global::System.Diagnostics.DebuggerStepThrough()]
-		public static global::System.Collections.ObjectModel.ReadOnlyCollection<global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject_SAMSchemaDerivationAssociation__UUIDKey> GetLinks(global::SAP.Copernicus.Model.BusinessObject.BusinessObject_SAMSchemaDerivationAssociation source, global::SAP.Copernicus.Model.BusinessObject.MetaObjectUUIDKey target)
+		public static global::System.Collections.ObjectModel.ReadOnlyCollection<global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject_SAMSchemaDerivationAssociation__UUIDKey> GetLinks(global::SAP.Copernicus.Model.BusinessObject.BusinessObject_SAMSchemaDerivationAssociation source, global::SAP.Copernicus.Model.MetaObjectUUIDKey target)
 		{
 			global::System.Collections.Generic.List<global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject_SAMSchemaDerivationAssociation__UUIDKey> links = new global::System.Collections.Generic.List<global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject_SAMSchemaDerivationAssociation__UUIDKey>();
 			
@@ -484,7 +484,7 @@ namespace SAP.Copernicus.Model.BusinessObject
 		/// <param name="target">E__BusinessObject_SAMSchemaDerivationAssociation__UUIDKey link target.</param>
 		/// <returns>E__BusinessObject_SAMSchemaDerivationAssociation__UUIDKey</returns>
 		[global::System.Diagnostics.DebuggerStepThrough()]
-		public static global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject_SAMSchemaDerivationAssociation__UUIDKey GetLink(global::SAP.Copernicus.Model.BusinessObject.BusinessObject_SAMSchemaDerivationAssociation source, global::SAP.Copernicus.Model.BusinessObject.MetaObjectUUIDKey target)
+		public static global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject_SAMSchemaDerivationAssociation__UUIDKey GetLink(global::SAP.Copernicus.Model.BusinessObject.BusinessObject_SAMSchemaDerivationAssociation source, global::SAP.Copernicus.Model.MetaObjectUUIDKey target)
 		{
 			foreach (global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject_SAMSchemaDerivationAssociation__UUIDKey link in DomainRoleInfo.GetElementLinks<global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject_SAMSchemaDerivationAssociation__UUIDKey>(source, E__BusinessObject_SAMSchemaDerivationAssociation__UUIDKey.SourceRoleDomainRoleId))
 			{

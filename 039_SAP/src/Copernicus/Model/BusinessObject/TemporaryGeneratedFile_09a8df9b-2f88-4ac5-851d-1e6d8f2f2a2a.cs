@@ -16,9 +16,9 @@ namespace SAP.Copernicus.Model.BusinessObject
 		/// removes the link but leaves the other element in the model.
 		/// </summary>
 		[DomainObjectId("dd297fea-3151-4402-8abc-3cd00c9b7852")]	[global::Microsoft.VisualStudio.Modeling.DomainRelationship()]
-		[DisplayNameResource("SAP.Copernicus.Model.BusinessObject.A__BusinessObject_Node__DescriptionNodeElement.DisplayName", typeof(global::SAP.Copernicus.Model.GeneratedCode.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
-		[DescriptionResource("SAP.Copernicus.Model.BusinessObject.A__BusinessObject_Node__DescriptionNodeElement.Description", typeof(global::SAP.Copernicus.Model.GeneratedCode.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
-		[DomainModelOwner(typeof(global::SAP.Copernicus.Model.GeneratedCode.MetamodelDomainModel))][CLSCompliant(true)]
+		[DisplayNameResource("SAP.Copernicus.Model.BusinessObject.A__BusinessObject_Node__DescriptionNodeElement.DisplayName", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+		[DescriptionResource("SAP.Copernicus.Model.BusinessObject.A__BusinessObject_Node__DescriptionNodeElement.Description", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+		[DomainModelOwner(typeof(global::SAP.Copernicus.Model.MetamodelDomainModel))][CLSCompliant(true)]
 		public class A__BusinessObject_Node__DescriptionNodeElement : global::Microsoft.VisualStudio.Modeling.ElementLink
 		{
 			#region Constructor, domain properties and links
@@ -73,8 +73,8 @@ namespace SAP.Copernicus.Model.BusinessObject
 			/// <summary>
 			/// DomainRole SourceRole: the <see cref="BusinessObject_Node"/> of this link.
 			/// </summary>
-			[DisplayNameResource("SAP.Copernicus.Model.BusinessObject.A__BusinessObject_Node__DescriptionNodeElement/SourceRole.DisplayName", typeof(global::SAP.Copernicus.Model.GeneratedCode.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
-			[DescriptionResource("SAP.Copernicus.Model.BusinessObject.A__BusinessObject_Node__DescriptionNodeElement/SourceRole.Description", typeof(global::SAP.Copernicus.Model.GeneratedCode.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+			[DisplayNameResource("SAP.Copernicus.Model.BusinessObject.A__BusinessObject_Node__DescriptionNodeElement/SourceRole.DisplayName", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+			[DescriptionResource("SAP.Copernicus.Model.BusinessObject.A__BusinessObject_Node__DescriptionNodeElement/SourceRole.Description", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
 			[ForeignKeyProperty("DescriptionBusinessObjectNodeElementPathProxyName")]	[DomainObjectId("1e786f11-bdbe-4fa9-b914-5b96f0e9724a")]
 			public virtual global::SAP.Copernicus.Model.BusinessObject.BusinessObject_Node SourceRole
 			{
@@ -112,8 +112,8 @@ namespace SAP.Copernicus.Model.BusinessObject
 			/// <summary>
 			/// DomainRole DescriptionNodeElement: the <see cref="BusinessObject_NodeElement"/> of this link.
 			/// </summary>
-			[DisplayNameResource("SAP.Copernicus.Model.BusinessObject.A__BusinessObject_Node__DescriptionNodeElement/DescriptionNodeElement.DisplayName", typeof(global::SAP.Copernicus.Model.GeneratedCode.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
-			[DescriptionResource("SAP.Copernicus.Model.BusinessObject.A__BusinessObject_Node__DescriptionNodeElement/DescriptionNodeElement.Description", typeof(global::SAP.Copernicus.Model.GeneratedCode.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+			[DisplayNameResource("SAP.Copernicus.Model.BusinessObject.A__BusinessObject_Node__DescriptionNodeElement/DescriptionNodeElement.DisplayName", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+			[DescriptionResource("SAP.Copernicus.Model.BusinessObject.A__BusinessObject_Node__DescriptionNodeElement/DescriptionNodeElement.Description", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
 			[global::System.ComponentModel.Browsable(false)][DomainObjectId("6660c4d8-6a58-4447-ae79-743104c82cf9")]
 			public virtual global::SAP.Copernicus.Model.BusinessObject.BusinessObject_NodeElement DescriptionNodeElement
 			{
@@ -279,9 +279,9 @@ namespace SAP.Copernicus.Model.BusinessObject
 		/// parent lookups below return a single element.
 		/// </summary>
 		[DomainObjectId("7d8bef4c-6f7b-45f7-90a7-75f08fc7d990")]	[global::Microsoft.VisualStudio.Modeling.DomainRelationship(IsEmbedding=true)]
-		[DisplayNameResource("SAP.Copernicus.Model.BusinessObject.C__BusinessObject_NodeKey__NodeKeyElement.DisplayName", typeof(global::SAP.Copernicus.Model.GeneratedCode.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
-		[DescriptionResource("SAP.Copernicus.Model.BusinessObject.C__BusinessObject_NodeKey__NodeKeyElement.Description", typeof(global::SAP.Copernicus.Model.GeneratedCode.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
-		[DomainModelOwner(typeof(global::SAP.Copernicus.Model.GeneratedCode.MetamodelDomainModel))][CLSCompliant(true)]
+		[DisplayNameResource("SAP.Copernicus.Model.BusinessObject.C__BusinessObject_NodeKey__NodeKeyElement.DisplayName", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+		[DescriptionResource("SAP.Copernicus.Model.BusinessObject.C__BusinessObject_NodeKey__NodeKeyElement.Description", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+		[DomainModelOwner(typeof(global::SAP.Copernicus.Model.MetamodelDomainModel))][CLSCompliant(true)]
 		public class C__BusinessObject_NodeKey__NodeKeyElement : global::Microsoft.VisualStudio.Modeling.ElementLink
 		{
 			#region Constructor, domain properties and links
@@ -336,8 +336,8 @@ namespace SAP.Copernicus.Model.BusinessObject
 			/// <summary>
 			/// DomainRole SourceRole (source of the embedding): the owning <see cref="BusinessObject_NodeKey"/>.
 			/// </summary>
-			[DisplayNameResource("SAP.Copernicus.Model.BusinessObject.C__BusinessObject_NodeKey__NodeKeyElement/SourceRole.DisplayName", typeof(global::SAP.Copernicus.Model.GeneratedCode.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
-			[DescriptionResource("SAP.Copernicus.Model.BusinessObject.C__BusinessObject_NodeKey__NodeKeyElement/SourceRole.Description", typeof(global::SAP.Copernicus.Model.GeneratedCode.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+			[DisplayNameResource("SAP.Copernicus.Model.BusinessObject.C__BusinessObject_NodeKey__NodeKeyElement/SourceRole.DisplayName", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+			[DescriptionResource("SAP.Copernicus.Model.BusinessObject.C__BusinessObject_NodeKey__NodeKeyElement/SourceRole.Description", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
 			[DomainObjectId("f3c96f9f-bebf-4376-9166-6b9f3b2e5e9b")]
 			public virtual global::SAP.Copernicus.Model.BusinessObject.BusinessObject_NodeKey SourceRole
 			{
@@ -385,8 +385,8 @@ namespace SAP.Copernicus.Model.BusinessObject
 			/// <summary>
 			/// DomainRole NodeKeyElement (target of the embedding): the embedded <see cref="BusinessObject_NodeKeyElement"/>.
 			/// </summary>
-			[DisplayNameResource("SAP.Copernicus.Model.BusinessObject.C__BusinessObject_NodeKey__NodeKeyElement/NodeKeyElement.DisplayName", typeof(global::SAP.Copernicus.Model.GeneratedCode.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
-			[DescriptionResource("SAP.Copernicus.Model.BusinessObject.C__BusinessObject_NodeKey__NodeKeyElement/NodeKeyElement.Description", typeof(global::SAP.Copernicus.Model.GeneratedCode.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+			[DisplayNameResource("SAP.Copernicus.Model.BusinessObject.C__BusinessObject_NodeKey__NodeKeyElement/NodeKeyElement.DisplayName", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+			[DescriptionResource("SAP.Copernicus.Model.BusinessObject.C__BusinessObject_NodeKey__NodeKeyElement/NodeKeyElement.Description", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
 			[DomainObjectId("0a00152c-7338-469d-874d-6882d7eaa5d5")]
 			public virtual global::SAP.Copernicus.Model.BusinessObject.BusinessObject_NodeKeyElement NodeKeyElement
 			{

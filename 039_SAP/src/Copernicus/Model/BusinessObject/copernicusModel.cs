@@ -35,7 +35,7 @@ namespace SAP.Copernicus.Model.BusinessObject
 		/// </summary>
 		/// <param name="source">BusinessObject_NodeSpecialization playing the SourceRole role.</param>
 		/// <param name="target">FINALIZABLE_Indicator playing the EnabledIndicator role.</param>
-		public E__BusinessObject_NodeSpecialization__EnabledIndicator(global::SAP.Copernicus.Model.BusinessObject.BusinessObject_NodeSpecialization source, global::SAP.Copernicus.Model.BusinessObject.FINALIZABLE_Indicator target)
+		public E__BusinessObject_NodeSpecialization__EnabledIndicator(global::SAP.Copernicus.Model.BusinessObject.BusinessObject_NodeSpecialization source, global::SAP.Copernicus.Model.FINALIZABLE_Indicator target)
 			: base((source != null ? source.Partition : null), new global::Microsoft.VisualStudio.Modeling.RoleAssignment[]{new global::Microsoft.VisualStudio.Modeling.RoleAssignment(E__BusinessObject_NodeSpecialization__EnabledIndicator.SourceRoleDomainRoleId, source), new global::Microsoft.VisualStudio.Modeling.RoleAssignment(E__BusinessObject_NodeSpecialization__EnabledIndicator.EnabledIndicatorDomainRoleId, target)}, null)
 		{
 		}
@@ -117,7 +117,7 @@ namespace SAP.Copernicus.Model.BusinessObject
 		/// Domain Class: E__BusinessObject_NodeSpecialization__EnabledIndicator , Domain Relationship: EnabledIndicator , DomainClassId: 34f83b8e-c1c1-42b0-a63b-ceaa35a66659 , DomainRoleId: 7b981a22-951b-4e61-8190-ddc0f440aa56 .
 		/// </remarks>
 		[global::System.Diagnostics.DebuggerStepThrough()]
-		public static global::SAP.Copernicus.Model.BusinessObject.BusinessObject_NodeSpecialization GetSourceRole(global::SAP.Copernicus.Model.BusinessObject.FINALIZABLE_Indicator element)
+		public static global::SAP.Copernicus.Model.BusinessObject.BusinessObject_NodeSpecialization GetSourceRole(global::SAP.Copernicus.Model.FINALIZABLE_Indicator element)
 		{
 			// The element passed in plays the EnabledIndicator role, so the lookup uses that
 			// role's Id and returns the player on the other side. The "as" cast yields null when
@@ -132,7 +132,7 @@ namespace SAP.Copernicus.Model.BusinessObject
 		/// Domain Class: E__BusinessObject_NodeSpecialization__EnabledIndicator , Domain Relationship: EnabledIndicator , DomainClassId: 34f83b8e-c1c1-42b0-a63b-ceaa35a66659 , DomainRoleId: 7b981a22-951b-4e61-8190-ddc0f440aa56 .
 		/// </remarks>
 		[global::System.Diagnostics.DebuggerStepThrough()]
-		public static void SetSourceRole(global::SAP.Copernicus.Model.BusinessObject.FINALIZABLE_Indicator element, global::SAP.Copernicus.Model.BusinessObject.BusinessObject_NodeSpecialization newSourceRole)
+		public static void SetSourceRole(global::SAP.Copernicus.Model.FINALIZABLE_Indicator element, global::SAP.Copernicus.Model.BusinessObject.BusinessObject_NodeSpecialization newSourceRole)
 		{
 			// The role Id is the one the given indicator plays, not the one the new source will
 			// play. SetLinkedElement replaces the indicator's current link rather than adding a
@@ -152,14 +152,14 @@ namespace SAP.Copernicus.Model.BusinessObject
 		[global::Microsoft.VisualStudio.Modeling.DomainRoleAttribute(global::Microsoft.VisualStudio.Modeling.DomainRoleOrder.Target, PropertyName="SourceRole", PropertyDisplayNameKey="SAP.Copernicus.Model.BusinessObject.E__BusinessObject_NodeSpecialization__EnabledIndicator/EnabledIndicator.PropertyDisplayName", PropagatesCopy=global::Microsoft.VisualStudio.Modeling.PropagatesCopyOption.PropagateCopyToLinkAndOppositeRolePlayer, PropagatesDelete=true, Multiplicity=global::Microsoft.VisualStudio.Modeling.Multiplicity.ZeroMany)]
 		[global::Microsoft.VisualStudio.Modeling.Design.DescriptionResourceAttribute("SAP.Copernicus.Model.BusinessObject.E__BusinessObject_NodeSpecialization__EnabledIndicator/EnabledIndicator.Description", typeof(MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
 		[global::Microsoft.VisualStudio.Modeling.Design.DisplayNameResourceAttribute("SAP.Copernicus.Model.BusinessObject.E__BusinessObject_NodeSpecialization__EnabledIndicator/EnabledIndicator.DisplayName", typeof(MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
-		public virtual global::SAP.Copernicus.Model.BusinessObject.FINALIZABLE_Indicator EnabledIndicator
+		public virtual global::SAP.Copernicus.Model.FINALIZABLE_Indicator EnabledIndicator
 		{
 			[global::System.Diagnostics.DebuggerStepThrough()]
 			get
 			{
 				// The direct cast throws when the player has the wrong type. It yields null when
 				// no player is set.
-				return (global::SAP.Copernicus.Model.BusinessObject.FINALIZABLE_Indicator)(global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetRolePlayer(this, E__BusinessObject_NodeSpecialization__EnabledIndicator.EnabledIndicatorDomainRoleId));
+				return (global::SAP.Copernicus.Model.FINALIZABLE_Indicator)(global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetRolePlayer(this, E__BusinessObject_NodeSpecialization__EnabledIndicator.EnabledIndicatorDomainRoleId));
 			}
 			[global::System.Diagnostics.DebuggerStepThrough()]
 			set
@@ -176,12 +176,12 @@ namespace SAP.Copernicus.Model.BusinessObject
 		/// Domain Class: E__BusinessObject_NodeSpecialization__EnabledIndicator , Domain Relationship: EnabledIndicator , DomainClassId: 34f83b8e-c1c1-42b0-a63b-ceaa35a66659 , DomainRoleId: e634a3ba-0b5e-4095-b77b-9c804a21dba9 .
 		/// </remarks>
 		[global::System.Diagnostics.DebuggerStepThrough()]
-		public static global::SAP.Copernicus.Model.BusinessObject.FINALIZABLE_Indicator GetEnabledIndicator(global::SAP.Copernicus.Model.BusinessObject.BusinessObject_NodeSpecialization element)
+		public static global::SAP.Copernicus.Model.FINALIZABLE_Indicator GetEnabledIndicator(global::SAP.Copernicus.Model.BusinessObject.BusinessObject_NodeSpecialization element)
 		{
 			// The given specialization plays SourceRole, so SourceRoleDomainRoleId selects its
 			// side of the link. The "as" cast turns a missing or differently typed player into
 			// null instead of throwing.
-			return global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetLinkedElement(element, SourceRoleDomainRoleId) as global::SAP.Copernicus.Model.BusinessObject.FINALIZABLE_Indicator;
+			return global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetLinkedElement(element, SourceRoleDomainRoleId) as global::SAP.Copernicus.Model.FINALIZABLE_Indicator;
 		}
 		
 		/// <summary>
@@ -191,7 +191,7 @@ namespace SAP.Copernicus.Model.BusinessObject
 		/// Domain Class: E__BusinessObject_NodeSpecialization__EnabledIndicator , Domain Relationship: EnabledIndicator , DomainClassId: 34f83b8e-c1c1-42b0-a63b-ceaa35a66659 , DomainRoleId: e634a3ba-0b5e-4095-b77b-9c804a21dba9 .
 		/// </remarks>
 		[global::System.Diagnostics.DebuggerStepThrough()]
-		public static void SetEnabledIndicator(global::SAP.Copernicus.Model.BusinessObject.BusinessObject_NodeSpecialization element, global::SAP.Copernicus.Model.BusinessObject.FINALIZABLE_Indicator newEnabledIndicator)
+		public static void SetEnabledIndicator(global::SAP.Copernicus.Model.BusinessObject.BusinessObject_NodeSpecialization element, global::SAP.Copernicus.Model.FINALIZABLE_Indicator newEnabledIndicator)
 		{
 			// The role Id names the side the specialization plays. The indicator passed in becomes
 			// the player at the opposite end of the link.
@@ -231,7 +231,7 @@ namespace SAP.Copernicus.Model.BusinessObject
 		/// Domain Class: E__BusinessObject_NodeSpecialization__EnabledIndicator , Domain Relationship: EnabledIndicator , DomainClassId: 34f83b8e-c1c1-42b0-a63b-ceaa35a66659 , DomainRoleId: e634a3ba-0b5e-4095-b77b-9c804a21dba9 .
 		/// </remarks>
 		[global::System.Diagnostics.DebuggerStepThrough()]
-		public static global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject_NodeSpecialization__EnabledIndicator GetLinkToSourceRole(global::SAP.Copernicus.Model.BusinessObject.FINALIZABLE_Indicator enabledIndicatorInstance)
+		public static global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject_NodeSpecialization__EnabledIndicator GetLinkToSourceRole(global::SAP.Copernicus.Model.FINALIZABLE_Indicator enabledIndicatorInstance)
 		{
 			// Links are collected from the side the indicator plays, using the EnabledIndicator
 			// role Id.
@@ -254,7 +254,7 @@ namespace SAP.Copernicus.Model.BusinessObject
 		/// Domain Class: E__BusinessObject_NodeSpecialization__EnabledIndicator , Domain Relationship: EnabledIndicator , DomainClassId: 34f83b8e-c1c1-42b0-a63b-ceaa35a66659 , DomainRoleId: 7b981a22-951b-4e61-8190-ddc0f440aa56 .
 		/// </remarks>
 		[global::System.Diagnostics.DebuggerStepThrough()]
-		public static global::System.Collections.ObjectModel.ReadOnlyCollection<global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject_NodeSpecialization__EnabledIndicator> GetLinks(global::SAP.Copernicus.Model.BusinessObject.BusinessObject_NodeSpecialization source, global::SAP.Copernicus.Model.BusinessObject.FINALIZABLE_Indicator target)
+		public static global::System.Collections.ObjectModel.ReadOnlyCollection<global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject_NodeSpecialization__EnabledIndicator> GetLinks(global::SAP.Copernicus.Model.BusinessObject.BusinessObject_NodeSpecialization source, global::SAP.Copernicus.Model.FINALIZABLE_Indicator target)
 		{
 			System.Collections.Generic.List<global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject_NodeSpecialization__EnabledIndicator> retVal = new System.Collections.Generic.List<global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject_NodeSpecialization__EnabledIndicator>();
 			// Every link the source takes part in is scanned, and each one is then filtered by its
@@ -281,7 +281,7 @@ namespace SAP.Copernicus.Model.BusinessObject
 		/// Domain Class: E__BusinessObject_NodeSpecialization__EnabledIndicator , Domain Relationship: EnabledIndicator , DomainClassId: 34f83b8e-c1c1-42b0-a63b-ceaa35a66659 , DomainRoleId: 7b981a22-951b-4e61-8190-ddc0f440aa56 .
 		/// </remarks>
 		[global::System.Diagnostics.DebuggerStepThrough()]
-		public static global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject_NodeSpecialization__EnabledIndicator GetLink(global::SAP.Copernicus.Model.BusinessObject.BusinessObject_NodeSpecialization source, global::SAP.Copernicus.Model.BusinessObject.FINALIZABLE_Indicator target)
+		public static global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject_NodeSpecialization__EnabledIndicator GetLink(global::SAP.Copernicus.Model.BusinessObject.BusinessObject_NodeSpecialization source, global::SAP.Copernicus.Model.FINALIZABLE_Indicator target)
 		{
 			// The search starts from the source side, so its cost grows with how many indicators
 			// the source is linked to.

@@ -5,7 +5,7 @@ using System.Collections.ObjectModel;
 using System.ComponentModel;
 using Microsoft.VisualStudio.Modeling;
 using Microsoft.VisualStudio.Modeling.Design;
-using @MetamodelDomainModel = SAP.Copernicus.Model.GeneratedCode.DomainModel;
+using @MetamodelDomainModel = SAP.Copernicus.Model.MetamodelDomainModel;
 
 namespace SAP.Copernicus.Model.DataTransformationDefinition
 {

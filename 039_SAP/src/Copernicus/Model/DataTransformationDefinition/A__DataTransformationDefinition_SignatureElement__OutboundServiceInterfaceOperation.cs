@@ -108,7 +108,7 @@ namespace SAP.Copernicus.Model.DataTransformationDefinition
 		[Microsoft.VisualStudio.Modeling.Design.DescriptionResourceAttribute("SAP.Copernicus.Model.DataTransformationDefinition.A__DataTransformationDefinitio" +
 			"n_SignatureElement__OutboundServiceInterfaceOperation/SourceRole.Description", typeof(SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
 		[Microsoft.VisualStudio.Modeling.DomainObjectIdAttribute("7c934d3c-cd18-434d-b90e-8239e31b3a5c")]
-		[ForeignKeyRoleAttribute("OutboundServiceInterfaceOperationKey")]
+		[ForeignKeyRole("OutboundServiceInterfaceOperationKey")]
 		public virtual global::SAP.Copernicus.Model.DataTransformationDefinition.DataTransformationDefinition_SignatureElement SourceRole
 		{
 			// The attributes on these accessors make the debugger step over them. A null role

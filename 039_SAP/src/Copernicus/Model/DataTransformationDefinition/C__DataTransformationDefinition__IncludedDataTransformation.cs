@@ -21,7 +21,7 @@ namespace SAP.Copernicus.Model.DataTransformationDefinition
 		/// </summary>
 		/// <param name="source">Source role player.</param>
 		/// <param name="target">Target role player.</param>
-		public C__DataTransformationDefinition__IncludedDataTransformation(global::SAP.Copernicus.Model.DataTransformationDefinition source, global::SAP.Copernicus.Model.DataTransformationDefinition_IncludedDataTransformation target) : 
+		public C__DataTransformationDefinition__IncludedDataTransformation(global::SAP.Copernicus.Model.DataTransformationDefinition.DataTransformationDefinition source, global::SAP.Copernicus.Model.DataTransformationDefinition.DataTransformationDefinition_IncludedDataTransformation target) : 
 				base((source != null) ? source.Partition : null, new global::Microsoft.VisualStudio.Modeling.RoleAssignment(global::SAP.Copernicus.Model.DataTransformationDefinition.C__DataTransformationDefinition__IncludedDataTransformation.SourceRoleDomainRoleId, source), new global::Microsoft.VisualStudio.Modeling.RoleAssignment(global::SAP.Copernicus.Model.DataTransformationDefinition.C__DataTransformationDefinition__IncludedDataTransformation.IncludedDataTransformationDomainRoleId, target))
 		{
 		}
@@ -73,14 +73,14 @@ namespace SAP.Copernicus.Model.DataTransformationDefinition
 		[Microsoft.VisualStudio.Modeling.Design.DescriptionResourceAttribute("SAP.Copernicus.Model.DataTransformationDefinition.C__DataTransformationDefini" +
             "tion__IncludedDataTransformation/SourceRole.Description", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
 		[Microsoft.VisualStudio.Modeling.DomainObjectIdAttribute("c36eddb4-8d17-481f-bd49-edddb7199e1f")]
-		public virtual global::SAP.Copernicus.Model.DataTransformationDefinition SourceRole
+		public virtual global::SAP.Copernicus.Model.DataTransformationDefinition.DataTransformationDefinition SourceRole
 		{
 			[global::System.Diagnostics.DebuggerStepThroughAttribute()]
 			get
 			{
 				// This end is the owning definition; because the relationship is embedding, it is
 				// the parent of the included transformation.
-				return ((global::SAP.Copernicus.Model.DataTransformationDefinition)(global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetRolePlayer(this, global::SAP.Copernicus.Model.DataTransformationDefinition.C__DataTransformationDefinition__IncludedDataTransformation.SourceRoleDomainRoleId)));
+				return ((global::SAP.Copernicus.Model.DataTransformationDefinition.DataTransformationDefinition)(global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetRolePlayer(this, global::SAP.Copernicus.Model.DataTransformationDefinition.C__DataTransformationDefinition__IncludedDataTransformation.SourceRoleDomainRoleId)));
 			}
 			[global::System.Diagnostics.DebuggerStepThroughAttribute()]
 			set
@@ -95,18 +95,18 @@ namespace SAP.Copernicus.Model.DataTransformationDefinition
 		/// Helper method for calling GetLinkedElement for the SourceRole role.
 		/// </summary>
 		[global::System.Diagnostics.DebuggerStepThroughAttribute()]
-		public static global::SAP.Copernicus.Model.DataTransformationDefinition GetToParent(global::SAP.Copernicus.Model.DataTransformationDefinition_IncludedDataTransformation element)
+		public static global::SAP.Copernicus.Model.DataTransformationDefinition.DataTransformationDefinition GetToParent(global::SAP.Copernicus.Model.DataTransformationDefinition.DataTransformationDefinition_IncludedDataTransformation element)
 		{
 			// Looked up from the child's role, so this returns the owning definition, or null when
 			// the child is not embedded anywhere.
-			return global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetLinkedElement(element, global::SAP.Copernicus.Model.DataTransformationDefinition.C__DataTransformationDefinition__IncludedDataTransformation.IncludedDataTransformationDomainRoleId) as global::SAP.Copernicus.Model.DataTransformationDefinition;
+			return global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetLinkedElement(element, global::SAP.Copernicus.Model.DataTransformationDefinition.C__DataTransformationDefinition__IncludedDataTransformation.IncludedDataTransformationDomainRoleId) as global::SAP.Copernicus.Model.DataTransformationDefinition.DataTransformationDefinition;
 		}
 		
 		/// <summary>
 		/// Helper method for calling SetLinkedElement for the SourceRole role.
 		/// </summary>
 		[global::System.Diagnostics.DebuggerStepThroughAttribute()]
-		public static void SetToParent(global::SAP.Copernicus.Model.DataTransformationDefinition_IncludedDataTransformation element, global::SAP.Copernicus.Model.DataTransformationDefinition newSourceRole)
+		public static void SetToParent(global::SAP.Copernicus.Model.DataTransformationDefinition.DataTransformationDefinition_IncludedDataTransformation element, global::SAP.Copernicus.Model.DataTransformationDefinition.DataTransformationDefinition newSourceRole)
 		{
 			// SetLinkedElement from the child side replaces any current parent link, so the child
 			// stays under one definition at a time.
@@ -121,14 +121,14 @@ namespace SAP.Copernicus.Model.DataTransformationDefinition
             "tion__IncludedDataTransformation/IncludedDataTransformation.Description", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
 		[Microsoft.VisualStudio.Modeling.Design.DisplayNameResourceAttribute("SAP.Copernicus.Model.DataTransformationDefinition.C__DataTransformationDefini" +
             "tion__IncludedDataTransformation/IncludedDataTransformation.DisplayName", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
-		public virtual global::SAP.Copernicus.Model.DataTransformationDefinition_IncludedDataTransformation IncludedDataTransformation
+		public virtual global::SAP.Copernicus.Model.DataTransformationDefinition.DataTransformationDefinition_IncludedDataTransformation IncludedDataTransformation
 		{
 			[global::System.Diagnostics.DebuggerStepThroughAttribute()]
 			get
 			{
 				// This end is the embedded child; as an embedding target it belongs to the
 				// definition at the source end.
-				return ((global::SAP.Copernicus.Model.DataTransformationDefinition_IncludedDataTransformation)(global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetRolePlayer(this, global::SAP.Copernicus.Model.DataTransformationDefinition.C__DataTransformationDefinition__IncludedDataTransformation.IncludedDataTransformationDomainRoleId)));
+				return ((global::SAP.Copernicus.Model.DataTransformationDefinition.DataTransformationDefinition_IncludedDataTransformation)(global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetRolePlayer(this, global::SAP.Copernicus.Model.DataTransformationDefinition.C__DataTransformationDefinition__IncludedDataTransformation.IncludedDataTransformationDomainRoleId)));
 			}
 			[global::System.Diagnostics.DebuggerStepThroughAttribute()]
 			set
@@ -143,18 +143,18 @@ namespace SAP.Copernicus.Model.DataTransformationDefinition
 		/// Helper for getting a collection of opposite role instances of type <see cref="global::Microsoft.VisualStudio.Modeling.LinkedElementCollection`1"/> with type parameter <see cref="global::SAP.Copernicus.Model.DataTransformationDefinition_IncludedDataTransformation"/>.
 		/// </summary>
 		[global::System.Diagnostics.DebuggerStepThroughAttribute()]
-		public static global::Microsoft.VisualStudio.Modeling.LinkedElementCollection<global::SAP.Copernicus.Model.DataTransformationDefinition_IncludedDataTransformation> GetIncludedDataTransformations(global::SAP.Copernicus.Model.DataTransformationDefinition element)
+		public static global::Microsoft.VisualStudio.Modeling.LinkedElementCollection<global::SAP.Copernicus.Model.DataTransformationDefinition.DataTransformationDefinition_IncludedDataTransformation> GetIncludedDataTransformations(global::SAP.Copernicus.Model.DataTransformationDefinition.DataTransformationDefinition element)
 		{
 			// The definition is passed in its source role, so the collection lists its embedded
 			// included transformations; changes to the collection add or remove embedding links.
-			return GetRoleCollection<global::Microsoft.VisualStudio.Modeling.LinkedElementCollection<global::SAP.Copernicus.Model.DataTransformationDefinition_IncludedDataTransformation>, global::SAP.Copernicus.Model.DataTransformationDefinition_IncludedDataTransformation>(element, global::SAP.Copernicus.Model.DataTransformationDefinition.C__DataTransformationDefinition__IncludedDataTransformation.SourceRoleDomainRoleId);
+			return GetRoleCollection<global::Microsoft.VisualStudio.Modeling.LinkedElementCollection<global::SAP.Copernicus.Model.DataTransformationDefinition.DataTransformationDefinition_IncludedDataTransformation>, global::SAP.Copernicus.Model.DataTransformationDefinition.DataTransformationDefinition_IncludedDataTransformation>(element, global::SAP.Copernicus.Model.DataTransformationDefinition.C__DataTransformationDefinition__IncludedDataTransformation.SourceRoleDomainRoleId);
 		}
 		
 		/// <summary>
 		/// Navigates an instance of type <see cref="global::SAP.Copernicus.Model.DataTransformationDefinition"/> to a read-only collection of element link instances of type <see cref="global::SAP.Copernicus.Model.DataTransformationDefinition.C__DataTransformationDefinition__IncludedDataTransformation"/> through role SourceRole.
 		/// </summary>
 		[global::System.Diagnostics.DebuggerStepThroughAttribute()]
-		public static global::System.Collections.ObjectModel.ReadOnlyCollection<global::SAP.Copernicus.Model.DataTransformationDefinition.C__DataTransformationDefinition__IncludedDataTransformation> GetLinksToIncludedDataTransformations(global::SAP.Copernicus.Model.DataTransformationDefinition sourceRoleInstance)
+		public static global::System.Collections.ObjectModel.ReadOnlyCollection<global::SAP.Copernicus.Model.DataTransformationDefinition.C__DataTransformationDefinition__IncludedDataTransformation> GetLinksToIncludedDataTransformations(global::SAP.Copernicus.Model.DataTransformationDefinition.DataTransformationDefinition sourceRoleInstance)
 		{
 			// Read from the parent side, this returns one link per embedded child, or an empty
 			// collection when the definition embeds none.
@@ -165,7 +165,7 @@ namespace SAP.Copernicus.Model.DataTransformationDefinition
 		/// Navigates an instance of type <see cref="global::SAP.Copernicus.Model.DataTransformationDefinition_IncludedDataTransformation"/> to an element link instance of type <see cref="global::SAP.Copernicus.Model.DataTransformationDefinition.C__DataTransformationDefinition__IncludedDataTransformation"/> through role IncludedDataTransformation.
 		/// </summary>
 		[global::System.Diagnostics.DebuggerStepThroughAttribute()]
-		public static global::SAP.Copernicus.Model.DataTransformationDefinition.C__DataTransformationDefinition__IncludedDataTransformation GetLinkToToParent(global::SAP.Copernicus.Model.DataTransformationDefinition_IncludedDataTransformation includedDataTransformationInstance)
+		public static global::SAP.Copernicus.Model.DataTransformationDefinition.C__DataTransformationDefinition__IncludedDataTransformation GetLinkToToParent(global::SAP.Copernicus.Model.DataTransformationDefinition.DataTransformationDefinition_IncludedDataTransformation includedDataTransformationInstance)
 		{
 			// Links come from the child's role; the embedding rule gives a child a single parent,
 			// so at most one link is expected.
@@ -179,7 +179,7 @@ namespace SAP.Copernicus.Model.DataTransformationDefinition
 		/// Get read-only collection of relationships of type <see cref="global::SAP.Copernicus.Model.DataTransformationDefinition.C__DataTransformationDefinition__IncludedDataTransformation"/> between instances of types <see cref="global::SAP.Copernicus.Model.DataTransformationDefinition"/> and <see cref="global::SAP.Copernicus.Model.DataTransformationDefinition_IncludedDataTransformation"/>.
 		/// </summary>
 		[global::System.Diagnostics.DebuggerStepThroughAttribute()]
-		public static global::System.Collections.ObjectModel.ReadOnlyCollection<global::SAP.Copernicus.Model.DataTransformationDefinition.C__DataTransformationDefinition__IncludedDataTransformation> GetLinks(global::SAP.Copernicus.Model.DataTransformationDefinition source, global::SAP.Copernicus.Model.DataTransformationDefinition_IncludedDataTransformation target)
+		public static global::System.Collections.ObjectModel.ReadOnlyCollection<global::SAP.Copernicus.Model.DataTransformationDefinition.C__DataTransformationDefinition__IncludedDataTransformation> GetLinks(global::SAP.Copernicus.Model.DataTransformationDefinition.DataTransformationDefinition source, global::SAP.Copernicus.Model.DataTransformationDefinition.DataTransformationDefinition_IncludedDataTransformation target)
 		{
 			// The result is built in a new list and returned read-only, so callers cannot add
 			// links through it.
@@ -205,7 +205,7 @@ namespace SAP.Copernicus.Model.DataTransformationDefinition
 		/// Gets a relationship of type <see cref="global::SAP.Copernicus.Model.DataTransformationDefinition.C__DataTransformationDefinition__IncludedDataTransformation"/> relating instances of types <see cref="global::SAP.Copernicus.Model.DataTransformationDefinition"/> and <see cref="global::SAP.Copernicus.Model.DataTransformationDefinition_IncludedDataTransformation"/>.
 		/// </summary>
 		[global::System.Diagnostics.DebuggerStepThroughAttribute()]
-		public static global::SAP.Copernicus.Model.DataTransformationDefinition.C__DataTransformationDefinition__IncludedDataTransformation GetLink(global::SAP.Copernicus.Model.DataTransformationDefinition source, global::SAP.Copernicus.Model.DataTransformationDefinition_IncludedDataTransformation target)
+		public static global::SAP.Copernicus.Model.DataTransformationDefinition.C__DataTransformationDefinition__IncludedDataTransformation GetLink(global::SAP.Copernicus.Model.DataTransformationDefinition.DataTransformationDefinition source, global::SAP.Copernicus.Model.DataTransformationDefinition.DataTransformationDefinition_IncludedDataTransformation target)
 		{
 			global::System.Collections.Generic.IList<global::SAP.Copernicus.Model.DataTransformationDefinition.C__DataTransformationDefinition__IncludedDataTransformation> elementLinks = global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetElementLinks<global::SAP.Copernicus.Model.DataTransformationDefinition.C__DataTransformationDefinition__IncludedDataTransformation>(source, global::SAP.Copernicus.Model.DataTransformationDefinition.C__DataTransformationDefinition__IncludedDataTransformation.SourceRoleDomainRoleId);
 			int count = elementLinks.Count;

@@ -10,15 +10,15 @@ namespace SAP.Copernicus.Model.DataTransformationDefinition
 	[global::System.CLSCompliant(true)]
 	[global::Microsoft.VisualStudio.Modeling.DomainRelationship(IsEmbedding = true)]
 	[global::Microsoft.VisualStudio.Modeling.DomainObjectId("5a70c50c-c4fa-40ec-af40-f543c336cf84")]
-	[global::Microsoft.VisualStudio.Modeling.DomainModelOwner(typeof(global::SAP.Copernicus.Model.GeneratedCode.MetamodelDomainModel))]
-	[global::Microsoft.VisualStudio.Modeling.Design.DisplayNameResource("SAP.Copernicus.Model.DataTransformationDefinition.E__DataTransformationDefinition_Item__DeliveringIncludedTransformationKey.DisplayName", typeof(global::SAP.Copernicus.Model.GeneratedCode.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
-	[global::Microsoft.VisualStudio.Modeling.Design.DescriptionResource("SAP.Copernicus.Model.DataTransformationDefinition.E__DataTransformationDefinition_Item__DeliveringIncludedTransformationKey.Description", typeof(global::SAP.Copernicus.Model.GeneratedCode.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+	[global::Microsoft.VisualStudio.Modeling.DomainModelOwner(typeof(global::SAP.Copernicus.Model.MetamodelDomainModel))]
+	[global::Microsoft.VisualStudio.Modeling.Design.DisplayNameResource("SAP.Copernicus.Model.DataTransformationDefinition.E__DataTransformationDefinition_Item__DeliveringIncludedTransformationKey.DisplayName", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+	[global::Microsoft.VisualStudio.Modeling.Design.DescriptionResource("SAP.Copernicus.Model.DataTransformationDefinition.E__DataTransformationDefinition_Item__DeliveringIncludedTransformationKey.Description", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
 	public class E__DataTransformationDefinition_Item__DeliveringIncludedTransformationKey : global::Microsoft.VisualStudio.Modeling.ElementLink
 	{
 		/// <summary>
 		/// Initializes a new instance of E__DataTransformationDefinition_Item__DeliveringIncludedTransformationKey. <see cref="global::Microsoft.VisualStudio.Modeling.ElementLink"/> for more details.
 		/// </summary>
-		public E__DataTransformationDefinition_Item__DeliveringIncludedTransformationKey(global::SAP.Copernicus.Model.DataTransformationDefinition.DataTransformationDefinition_Item source, global::SAP.Copernicus.Model.DataTransformationDefinition.DataTransformationDefinitionIncludedDataTransformationKey target) : 
+		public E__DataTransformationDefinition_Item__DeliveringIncludedTransformationKey(global::SAP.Copernicus.Model.DataTransformationDefinition.DataTransformationDefinition_Item source, global::SAP.Copernicus.Model.DataTransformationDefinitionIncludedDataTransformationKey target) : 
 				base((source != null ? source.Partition : null), new global::Microsoft.VisualStudio.Modeling.RoleAssignment[] { new global::Microsoft.VisualStudio.Modeling.RoleAssignment(E__DataTransformationDefinition_Item__DeliveringIncludedTransformationKey.SourceRoleDomainRoleId, source), new global::Microsoft.VisualStudio.Modeling.RoleAssignment(E__DataTransformationDefinition_Item__DeliveringIncludedTransformationKey.DeliveringIncludedTransformationKeyDomainRoleId, target) }, null)
 		{
 		}
@@ -66,8 +66,8 @@ namespace SAP.Copernicus.Model.DataTransformationDefinition
 		/// Gets or sets the element linked to this relationship through the SourceRole role.
 		/// </summary>
 		[global::Microsoft.VisualStudio.Modeling.DomainObjectId("e27f08dc-3404-4204-abfc-12c7366b0d31")]
-		[global::Microsoft.VisualStudio.Modeling.Design.DisplayNameResource("SAP.Copernicus.Model.DataTransformationDefinition.E__DataTransformationDefinition_Item__DeliveringIncludedTransformationKey/SourceRole.DisplayName", typeof(global::SAP.Copernicus.Model.GeneratedCode.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
-		[global::Microsoft.VisualStudio.Modeling.Design.DescriptionResource("SAP.Copernicus.Model.DataTransformationDefinition.E__DataTransformationDefinition_Item__DeliveringIncludedTransformationKey/SourceRole.Description", typeof(global::SAP.Copernicus.Model.GeneratedCode.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+		[global::Microsoft.VisualStudio.Modeling.Design.DisplayNameResource("SAP.Copernicus.Model.DataTransformationDefinition.E__DataTransformationDefinition_Item__DeliveringIncludedTransformationKey/SourceRole.DisplayName", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+		[global::Microsoft.VisualStudio.Modeling.Design.DescriptionResource("SAP.Copernicus.Model.DataTransformationDefinition.E__DataTransformationDefinition_Item__DeliveringIncludedTransformationKey/SourceRole.Description", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
         public virtual global::SAP.Copernicus.Model.DataTransformationDefinition.DataTransformationDefinition_Item SourceRole
 		{
 			[global::System.Diagnostics.DebuggerStepThrough]
@@ -90,7 +90,7 @@ namespace SAP.Copernicus.Model.DataTransformationDefinition
 		/// Gets the element linked to this relationship through the SourceRole role.
 		/// </summary>
 		[global::System.Diagnostics.DebuggerStepThrough]
-        public static global::SAP.Copernicus.Model.DataTransformationDefinition.DataTransformationDefinition_Item GetSourceRole(global::SAP.Copernicus.Model.DataTransformationDefinition.DataTransformationDefinitionIncludedDataTransformationKey element)
+        public static global::SAP.Copernicus.Model.DataTransformationDefinition.DataTransformationDefinition_Item GetSourceRole(global::SAP.Copernicus.Model.DataTransformationDefinitionIncludedDataTransformationKey element)
 		{
 			// The element plays the DeliveringIncludedTransformationKey role, so that role's id is
 			// passed and the player at the other end, the SourceRole item, comes back. The "as"
@@ -103,7 +103,7 @@ namespace SAP.Copernicus.Model.DataTransformationDefinition
 		/// Sets link to the element linked to this relationship through the SourceRole role.
 		/// </summary>
 		[global::System.Diagnostics.DebuggerStepThrough]
-        public static void SetSourceRole(global::SAP.Copernicus.Model.DataTransformationDefinition.DataTransformationDefinitionIncludedDataTransformationKey element, global::SAP.Copernicus.Model.DataTransformationDefinition.DataTransformationDefinition_Item newSourceRole)
+        public static void SetSourceRole(global::SAP.Copernicus.Model.DataTransformationDefinitionIncludedDataTransformationKey element, global::SAP.Copernicus.Model.DataTransformationDefinition.DataTransformationDefinition_Item newSourceRole)
 		{
 			// The role id is the one the element plays, not the one being set. SetLinkedElement
 			// then replaces the item at the opposite end of this relationship for the given key.
@@ -118,17 +118,17 @@ namespace SAP.Copernicus.Model.DataTransformationDefinition
         /// Gets or sets the element linked to this relationship through the DeliveringIncludedTransformationKey role.
         /// </summary>
         [global::Microsoft.VisualStudio.Modeling.DomainObjectId("a1092def-25a0-4925-9970-2a38f1023e12")]
-        [global::Microsoft.VisualStudio.Modeling.Design.DisplayNameResource("SAP.Copernicus.Model.DataTransformationDefinition.E__DataTransformationDefinition_Item__DeliveringIncludedTransformationKey/DeliveringIncludedTransformationKey.DisplayName", typeof(global::SAP.Copernicus.Model.GeneratedCode.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
-        [global::Microsoft.VisualStudio.Modeling.Design.DescriptionResource("SAP.Copernicus.Model.DataTransformationDefinition.E__DataTransformationDefinition_Item__DeliveringIncludedTransformationKey/DeliveringIncludedTransformationKey.Description", typeof(global::SAP.Copernicus.Model.GeneratedCode.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+        [global::Microsoft.VisualStudio.Modeling.Design.DisplayNameResource("SAP.Copernicus.Model.DataTransformationDefinition.E__DataTransformationDefinition_Item__DeliveringIncludedTransformationKey/DeliveringIncludedTransformationKey.DisplayName", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+        [global::Microsoft.VisualStudio.Modeling.Design.DescriptionResource("SAP.Copernicus.Model.DataTransformationDefinition.E__DataTransformationDefinition_Item__DeliveringIncludedTransformationKey/DeliveringIncludedTransformationKey.Description", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
         [global::System.ComponentModel.Browsable(false)]
-        public virtual global::SAP.Copernicus.Model.DataTransformationDefinition.DataTransformationDefinitionIncludedDataTransformationKey DeliveringIncludedTransformationKey
+        public virtual global::SAP.Copernicus.Model.DataTransformationDefinitionIncludedDataTransformationKey DeliveringIncludedTransformationKey
         {
             [global::System.Diagnostics.DebuggerStepThrough]
             get
             {
                 // Returns the key that plays the DeliveringIncludedTransformationKey end of this
                 // link. The direct cast throws rather than returning null on a type mismatch.
-                return (global::SAP.Copernicus.Model.DataTransformationDefinition.DataTransformationDefinitionIncludedDataTransformationKey)global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetRolePlayer(this, E__DataTransformationDefinition_Item__DeliveringIncludedTransformationKey.DeliveringIncludedTransformationKeyDomainRoleId);
+                return (global::SAP.Copernicus.Model.DataTransformationDefinitionIncludedDataTransformationKey)global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetRolePlayer(this, E__DataTransformationDefinition_Item__DeliveringIncludedTransformationKey.DeliveringIncludedTransformationKeyDomainRoleId);
             }
             [global::System.Diagnostics.DebuggerStepThrough]
             set
@@ -142,19 +142,19 @@ namespace SAP.Copernicus.Model.DataTransformationDefinition
         /// Gets the element linked to this relationship through the DeliveringIncludedTransformationKey role.
         /// </summary>
         [global::System.Diagnostics.DebuggerStepThrough]
-        public static global::SAP.Copernicus.Model.DataTransformationDefinition.DataTransformationDefinitionIncludedDataTransformationKey GetDeliveringIncludedTransformationKey(global::SAP.Copernicus.Model.DataTransformationDefinition.DataTransformationDefinition_Item element)
+        public static global::SAP.Copernicus.Model.DataTransformationDefinitionIncludedDataTransformationKey GetDeliveringIncludedTransformationKey(global::SAP.Copernicus.Model.DataTransformationDefinition.DataTransformationDefinition_Item element)
         {
             // The item plays the SourceRole role, so SourceRoleDomainRoleId is passed and the
             // element at the opposite end, the included transformation key, is returned. The
             // result is null when the item has no such link.
-            return global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetLinkedElement(element, E__DataTransformationDefinition_Item__DeliveringIncludedTransformationKey.SourceRoleDomainRoleId) as global::SAP.Copernicus.Model.DataTransformationDefinition.DataTransformationDefinitionIncludedDataTransformationKey;
+            return global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetLinkedElement(element, E__DataTransformationDefinition_Item__DeliveringIncludedTransformationKey.SourceRoleDomainRoleId) as global::SAP.Copernicus.Model.DataTransformationDefinitionIncludedDataTransformationKey;
         }
 
         /// <summary>
         /// Sets link to the element linked to this relationship through the DeliveringIncludedTransformationKey role.
         /// </summary>
         [global::System.Diagnostics.DebuggerStepThrough]
-        public static void SetDeliveringIncludedTransformationKey(global::SAP.Copernicus.Model.DataTransformationDefinition.DataTransformationDefinition_Item element, global::SAP.Copernicus.Model.DataTransformationDefinition.DataTransformationDefinitionIncludedDataTransformationKey newDeliveringIncludedTransformationKey)
+        public static void SetDeliveringIncludedTransformationKey(global::SAP.Copernicus.Model.DataTransformationDefinition.DataTransformationDefinition_Item element, global::SAP.Copernicus.Model.DataTransformationDefinitionIncludedDataTransformationKey newDeliveringIncludedTransformationKey)
         {
             // Passing the item's own role id makes SetLinkedElement update the key at the opposite
             // end of the relationship for this item.
@@ -186,7 +186,7 @@ namespace SAP.Copernicus.Model.DataTransformationDefinition
 		/// <param name="deliveringIncludedTransformationKeyInstance">The role player to link with.</param>
 		/// <returns>The found <see cref="global::SAP.Copernicus.Model.DataTransformationDefinition.E__DataTransformationDefinition_Item__DeliveringIncludedTransformationKey"/> instance or <see langword="null"/> if not found.</returns>
 		[global::System.Diagnostics.DebuggerStepThrough]
-		public static global::SAP.Copernicus.Model.DataTransformationDefinition.E__DataTransformationDefinition_Item__DeliveringIncludedTransformationKey GetLinkToSourceRole(global::SAP.Copernicus.Model.DataTransformationDefinition.DataTransformationDefinitionIncludedDataTransformationKey deliveringIncludedTransformationKeyInstance)
+		public static global::SAP.Copernicus.Model.DataTransformationDefinition.E__DataTransformationDefinition_Item__DeliveringIncludedTransformationKey GetLinkToSourceRole(global::SAP.Copernicus.Model.DataTransformationDefinitionIncludedDataTransformationKey deliveringIncludedTransformationKeyInstance)
 		{
 			// Looks the links up from the key's side, using the role the key plays.
 			global::System.Collections.Generic.IList<E__DataTransformationDefinition_Item__DeliveringIncludedTransformationKey> links = global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetElementLinks<E__DataTransformationDefinition_Item__DeliveringIncludedTransformationKey>(deliveringIncludedTransformationKeyInstance, E__DataTransformationDefinition_Item__DeliveringIncludedTransformationKey.DeliveringIncludedTransformationKeyDomainRoleId);
@@ -202,7 +202,7 @@ namespace SAP.Copernicus.Model.DataTransformationDefinition
 		/// <param name="target">Instance of DeliveringIncludedTransformationKey that this E__DataTransformationDefinition_Item__DeliveringIncludedTransformationKey relationship should face.</param>
 		/// <returns>The found <see cref="global::SAP.Copernicus.Model.DataTransformationDefinition.E__DataTransformationDefinition_Item__DeliveringIncludedTransformationKey"/> instances.</returns>
 		[global::System.Diagnostics.DebuggerStepThrough]
-		public static global::System.Collections.ObjectModel.ReadOnlyCollection<E__DataTransformationDefinition_Item__DeliveringIncludedTransformationKey> GetLinks(global::SAP.Copernicus.Model.DataTransformationDefinition.DataTransformationDefinition_Item source, global::SAP.Copernicus.Model.DataTransformationDefinition.DataTransformationDefinitionIncludedDataTransformationKey target)
+		public static global::System.Collections.ObjectModel.ReadOnlyCollection<E__DataTransformationDefinition_Item__DeliveringIncludedTransformationKey> GetLinks(global::SAP.Copernicus.Model.DataTransformationDefinition.DataTransformationDefinition_Item source, global::SAP.Copernicus.Model.DataTransformationDefinitionIncludedDataTransformationKey target)
 		{
 			// A new list is built on every call, so callers never share or modify the store's own
 			// link collection.
@@ -233,7 +233,7 @@ namespace SAP.Copernicus.Model.DataTransformationDefinition
 		/// <param name="target">Instance of DeliveringIncludedTransformationKey that this E__DataTransformationDefinition_Item__DeliveringIncludedTransformationKey relationship should face.</param>
 		/// <returns>The found <see cref="global::SAP.Copernicus.Model.DataTransformationDefinition.E__DataTransformationDefinition_Item__DeliveringIncludedTransformationKey"/> instance or <see langword="null"/> if not found.</returns>
 		[global::System.Diagnostics.DebuggerStepThrough]
-		public static global::SAP.Copernicus.Model.DataTransformationDefinition.E__DataTransformationDefinition_Item__DeliveringIncludedTransformationKey GetLink(global::SAP.Copernicus.Model.DataTransformationDefinition.DataTransformationDefinition_Item source, global::SAP.Copernicus.Model.DataTransformationDefinition.DataTransformationDefinitionIncludedDataTransformationKey target)
+		public static global::SAP.Copernicus.Model.DataTransformationDefinition.E__DataTransformationDefinition_Item__DeliveringIncludedTransformationKey GetLink(global::SAP.Copernicus.Model.DataTransformationDefinition.DataTransformationDefinition_Item source, global::SAP.Copernicus.Model.DataTransformationDefinitionIncludedDataTransformationKey target)
 		{
 			// Searches from the source side, just as GetLinks does, but stops at the first match.
 			global::System.Collections.Generic.IList<E__DataTransformationDefinition_Item__DeliveringIncludedTransformationKey> links = global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetElementLinks<E__DataTransformationDefinition_Item__DeliveringIncludedTransformationKey>(source, E__DataTransformationDefinition_Item__DeliveringIncludedTransformationKey.SourceRoleDomainRoleId);
@@ -260,15 +260,15 @@ namespace SAP.Copernicus.Model.DataTransformationDefinition
 	[global::System.CLSCompliant(true)]
 	[global::Microsoft.VisualStudio.Modeling.DomainRelationship(IsEmbedding = true)]
 	[global::Microsoft.VisualStudio.Modeling.DomainObjectId("97a4fdaa-6c80-4df6-a8d9-b0b83fe4d64f")]
-	[global::Microsoft.VisualStudio.Modeling.DomainModelOwner(typeof(global::SAP.Copernicus.Model.GeneratedCode.MetamodelDomainModel))]
-	[global::Microsoft.VisualStudio.Modeling.Design.DisplayNameResource("SAP.Copernicus.Model.DataTransformationDefinition.E__DataTransformationDefinition_Item__InputBusinessObjectNodeKey.DisplayName", typeof(global::SAP.Copernicus.Model.GeneratedCode.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
-	[global::Microsoft.VisualStudio.Modeling.Design.DescriptionResource("SAP.Copernicus.Model.DataTransformationDefinition.E__DataTransformationDefinition_Item__InputBusinessObjectNodeKey.Description", typeof(global::SAP.Copernicus.Model.GeneratedCode.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+	[global::Microsoft.VisualStudio.Modeling.DomainModelOwner(typeof(global::SAP.Copernicus.Model.MetamodelDomainModel))]
+	[global::Microsoft.VisualStudio.Modeling.Design.DisplayNameResource("SAP.Copernicus.Model.DataTransformationDefinition.E__DataTransformationDefinition_Item__InputBusinessObjectNodeKey.DisplayName", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+	[global::Microsoft.VisualStudio.Modeling.Design.DescriptionResource("SAP.Copernicus.Model.DataTransformationDefinition.E__DataTransformationDefinition_Item__InputBusinessObjectNodeKey.Description", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
 	public class E__DataTransformationDefinition_Item__InputBusinessObjectNodeKey : global::Microsoft.VisualStudio.Modeling.ElementLink
 	{
 		/// <summary>
 		/// Initializes a new instance of E__DataTransformationDefinition_Item__InputBusinessObjectNodeKey. <see cref="global::Microsoft.VisualStudio.Modeling.ElementLink"/> for more details.
 		/// </summary>
-		public E__DataTransformationDefinition_Item__InputBusinessObjectNodeKey(global::SAP.Copernicus.Model.DataTransformationDefinition.DataTransformationDefinition_Item source, global::SAP.Copernicus.Model.DataTransformationDefinition.BusinessObjectNodeKey target) : 
+		public E__DataTransformationDefinition_Item__InputBusinessObjectNodeKey(global::SAP.Copernicus.Model.DataTransformationDefinition.DataTransformationDefinition_Item source, global::SAP.Copernicus.Model.BusinessObjectNodeKey target) : 
 				base((source != null ? source.Partition : null), new global::Microsoft.VisualStudio.Modeling.RoleAssignment[] { new global::Microsoft.VisualStudio.Modeling.RoleAssignment(E__DataTransformationDefinition_Item__InputBusinessObjectNodeKey.SourceRoleDomainRoleId, source), new global::Microsoft.VisualStudio.Modeling.RoleAssignment(E__DataTransformationDefinition_Item__InputBusinessObjectNodeKey.InputBusinessObjectNodeKeyDomainRoleId, target) }, null)
 		{
 		}
@@ -317,8 +317,8 @@ namespace SAP.Copernicus.Model.DataTransformationDefinition
 		/// </summary>
 		[global::Microsoft.VisualStudio.Modeling.Transient()]
 		[global::Microsoft.VisualStudio.Modeling.DomainObjectId("61223ffa-ad9f-4fb6-9f9c-f9e7a59b1c0a")]
-		[global::Microsoft.VisualStudio.Modeling.Design.DisplayNameResource("SAP.Copernicus.Model.DataTransformationDefinition.E__DataTransformationDefinition_Item__InputBusinessObjectNodeKey/SourceRole.DisplayName", typeof(global::SAP.Copernicus.Model.GeneratedCode.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
-		[global::Microsoft.VisualStudio.Modeling.Design.DescriptionResource("SAP.Copernicus.Model.DataTransformationDefinition.E__DataTransformationDefinition_Item__InputBusinessObjectNodeKey/SourceRole.Description", typeof(global::SAP.Copernicus.Model.GeneratedCode.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+		[global::Microsoft.VisualStudio.Modeling.Design.DisplayNameResource("SAP.Copernicus.Model.DataTransformationDefinition.E__DataTransformationDefinition_Item__InputBusinessObjectNodeKey/SourceRole.DisplayName", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+		[global::Microsoft.VisualStudio.Modeling.Design.DescriptionResource("SAP.Copernicus.Model.DataTransformationDefinition.E__DataTransformationDefinition_Item__InputBusinessObjectNodeKey/SourceRole.Description", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
         public virtual global::SAP.Copernicus.Model.DataTransformationDefinition.DataTransformationDefinition_Item SourceRole
 		{
 			[global::System.Diagnostics.DebuggerStepThrough]
@@ -340,7 +340,7 @@ namespace SAP.Copernicus.Model.DataTransformationDefinition
 		/// Gets the element linked to this relationship through the SourceRole role.
 		/// </summary>
 		[global::System.Diagnostics.DebuggerStepThrough]
-        public static global::SAP.Copernicus.Model.DataTransformationDefinition.DataTransformationDefinition_Item GetSourceRole(global::SAP.Copernicus.Model.DataTransformationDefinition.BusinessObjectNodeKey element)
+        public static global::SAP.Copernicus.Model.DataTransformationDefinition.DataTransformationDefinition_Item GetSourceRole(global::SAP.Copernicus.Model.BusinessObjectNodeKey element)
 		{
 			// The node key plays InputBusinessObjectNodeKey, so that role id is passed and the
 			// item at the other end comes back. Null means no link exists or the type does not
@@ -352,7 +352,7 @@ namespace SAP.Copernicus.Model.DataTransformationDefinition
 		/// Sets link to the element linked to this relationship through the SourceRole role.
 		/// </summary>
 		[global::System.Diagnostics.DebuggerStepThrough]
-        public static void SetSourceRole(global::SAP.Copernicus.Model.DataTransformationDefinition.BusinessObjectNodeKey element, global::SAP.Copernicus.Model.DataTransformationDefinition.DataTransformationDefinition_Item newSourceRole)
+        public static void SetSourceRole(global::SAP.Copernicus.Model.BusinessObjectNodeKey element, global::SAP.Copernicus.Model.DataTransformationDefinition.DataTransformationDefinition_Item newSourceRole)
 		{
 			// The id of the role the key itself plays is passed, and SetLinkedElement replaces the
 			// item at the opposite end.
@@ -367,17 +367,17 @@ namespace SAP.Copernicus.Model.DataTransformationDefinition
         /// Gets or sets the element linked to this relationship through the InputBusinessObjectNodeKey role.
         /// </summary>
         [global::Microsoft.VisualStudio.Modeling.DomainObjectId("94a23849-1a5a-4cfb-8189-7f62df20d570")]
-        [global::Microsoft.VisualStudio.Modeling.Design.DisplayNameResource("SAP.Copernicus.Model.DataTransformationDefinition.E__DataTransformationDefinition_Item__InputBusinessObjectNodeKey/InputBusinessObjectNodeKey.DisplayName", typeof(global::SAP.Copernicus.Model.GeneratedCode.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
-        [global::Microsoft.VisualStudio.Modeling.Design.DescriptionResource("SAP.Copernicus.Model.DataTransformationDefinition.E__DataTransformationDefinition_Item__InputBusinessObjectNodeKey/InputBusinessObjectNodeKey.Description", typeof(global::SAP.Copernicus.Model.GeneratedCode.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+        [global::Microsoft.VisualStudio.Modeling.Design.DisplayNameResource("SAP.Copernicus.Model.DataTransformationDefinition.E__DataTransformationDefinition_Item__InputBusinessObjectNodeKey/InputBusinessObjectNodeKey.DisplayName", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+        [global::Microsoft.VisualStudio.Modeling.Design.DescriptionResource("SAP.Copernicus.Model.DataTransformationDefinition.E__DataTransformationDefinition_Item__InputBusinessObjectNodeKey/InputBusinessObjectNodeKey.Description", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
         [global::System.ComponentModel.Browsable(false)]
-        public virtual global::SAP.Copernicus.Model.DataTransformationDefinition.BusinessObjectNodeKey InputBusinessObjectNodeKey
+        public virtual global::SAP.Copernicus.Model.BusinessObjectNodeKey InputBusinessObjectNodeKey
         {
             [global::System.Diagnostics.DebuggerStepThrough]
             get
             {
                 // Returns the node key at the InputBusinessObjectNodeKey end of this link. The
                 // direct cast throws on a type mismatch.
-                return (global::SAP.Copernicus.Model.DataTransformationDefinition.BusinessObjectNodeKey)global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetRolePlayer(this, E__DataTransformationDefinition_Item__InputBusinessObjectNodeKey.InputBusinessObjectNodeKeyDomainRoleId);
+                return (global::SAP.Copernicus.Model.BusinessObjectNodeKey)global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetRolePlayer(this, E__DataTransformationDefinition_Item__InputBusinessObjectNodeKey.InputBusinessObjectNodeKeyDomainRoleId);
             }
             [global::System.Diagnostics.DebuggerStepThrough]
             set
@@ -391,18 +391,18 @@ namespace SAP.Copernicus.Model.DataTransformationDefinition
         /// Gets the element linked to this relationship through the InputBusinessObjectNodeKey role.
         /// </summary>
         [global::System.Diagnostics.DebuggerStepThrough]
-        public static global::SAP.Copernicus.Model.DataTransformationDefinition.BusinessObjectNodeKey GetInputBusinessObjectNodeKey(global::SAP.Copernicus.Model.DataTransformationDefinition.DataTransformationDefinition_Item element)
+        public static global::SAP.Copernicus.Model.BusinessObjectNodeKey GetInputBusinessObjectNodeKey(global::SAP.Copernicus.Model.DataTransformationDefinition.DataTransformationDefinition_Item element)
         {
             // The item plays SourceRole, so that id is passed and the linked BusinessObjectNodeKey
             // at the opposite end is returned, or null if there is none.
-            return global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetLinkedElement(element, E__DataTransformationDefinition_Item__InputBusinessObjectNodeKey.SourceRoleDomainRoleId) as global::SAP.Copernicus.Model.DataTransformationDefinition.BusinessObjectNodeKey;
+            return global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetLinkedElement(element, E__DataTransformationDefinition_Item__InputBusinessObjectNodeKey.SourceRoleDomainRoleId) as global::SAP.Copernicus.Model.BusinessObjectNodeKey;
         }
 
         /// <summary>
         /// Sets link to the element linked to this relationship through the InputBusinessObjectNodeKey role.
         /// </summary>
         [global::System.Diagnostics.DebuggerStepThrough]
-        public static void SetInputBusinessObjectNodeKey(global::SAP.Copernicus.Model.DataTransformationDefinition.DataTransformationDefinition_Item element, global::SAP.Copernicus.Model.DataTransformationDefinition.BusinessObjectNodeKey newInputBusinessObjectNodeKey)
+        public static void SetInputBusinessObjectNodeKey(global::SAP.Copernicus.Model.DataTransformationDefinition.DataTransformationDefinition_Item element, global::SAP.Copernicus.Model.BusinessObjectNodeKey newInputBusinessObjectNodeKey)
         {
             // Passing the item's own role id makes this replace the node key at the other end for
             // the item.
@@ -433,7 +433,7 @@ namespace SAP.Copernicus.Model.DataTransformationDefinition
 		/// <param name="inputBusinessObjectNodeKeyInstance">The role player to link with.</param>
 		/// <returns>The found <see cref="global::SAP.Copernicus.Model.DataTransformationDefinition.E__DataTransformationDefinition_Item__InputBusinessObjectNodeKey"/> instance or <see langword="null"/> if not found.</returns>
 		[global::System.Diagnostics.DebuggerStepThrough]
-		public static global::SAP.Copernicus.Model.DataTransformationDefinition.E__DataTransformationDefinition_Item__InputBusinessObjectNodeKey GetLinkToSourceRole(global::SAP.Copernicus.Model.DataTransformationDefinition.BusinessObjectNodeKey inputBusinessObjectNodeKeyInstance)
+		public static global::SAP.Copernicus.Model.DataTransformationDefinition.E__DataTransformationDefinition_Item__InputBusinessObjectNodeKey GetLinkToSourceRole(global::SAP.Copernicus.Model.BusinessObjectNodeKey inputBusinessObjectNodeKeyInstance)
 		{
 			// Looks the links up from the node key's side, using the role the key plays.
 			global::System.Collections.Generic.IList<E__DataTransformationDefinition_Item__InputBusinessObjectNodeKey> links = global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetElementLinks<E__DataTransformationDefinition_Item__InputBusinessObjectNodeKey>(inputBusinessObjectNodeKeyInstance, E__DataTransformationDefinition_Item__InputBusinessObjectNodeKey.InputBusinessObjectNodeKeyDomainRoleId);
@@ -448,7 +448,7 @@ namespace SAP.Copernicus.Model.DataTransformationDefinition
 		/// <param name="target">Instance of InputBusinessObjectNodeKey that this E__DataTransformationDefinition_Item__InputBusinessObjectNodeKey relationship should face.</param>
 		/// <returns>The found <see cref="global::SAP.Copernicus.Model.DataTransformationDefinition.E__DataTransformationDefinition_Item__InputBusinessObjectNodeKey"/> instances.</returns>
 		[global::System.Diagnostics.DebuggerStepThrough]
-		public static global::System.Collections.ObjectModel.ReadOnlyCollection<E__DataTransformationDefinition_Item__InputBusinessObjectNodeKey> GetLinks(global::SAP.Copernicus.Model.DataTransformationDefinition.DataTransformationDefinition_Item source, global::SAP.Copernicus.Model.DataTransformationDefinition.BusinessObjectNodeKey target)
+		public static global::System.Collections.ObjectModel.ReadOnlyCollection<E__DataTransformationDefinition_Item__InputBusinessObjectNodeKey> GetLinks(global::SAP.Copernicus.Model.DataTransformationDefinition.DataTransformationDefinition_Item source, global::SAP.Copernicus.Model.BusinessObjectNodeKey target)
 		{
 			// A fresh list per call keeps the result separate from the store's link collections.
 			System.Collections.Generic.List<E__DataTransformationDefinition_Item__InputBusinessObjectNodeKey> retVal = new System.Collections.Generic.List<E__DataTransformationDefinition_Item__InputBusinessObjectNodeKey>();
@@ -476,7 +476,7 @@ namespace SAP.Copernicus.Model.DataTransformationDefinition
 		/// <param name="target">Instance of InputBusinessObjectNodeKey that this E__DataTransformationDefinition_Item__InputBusinessObjectNodeKey relationship should face.</param>
 		/// <returns>The found <see cref="global::SAP.Copernicus.Model.DataTransformationDefinition.E__DataTransformationDefinition_Item__InputBusinessObjectNodeKey"/> instance or <see langword="null"/> if not found.</returns>
 		[global::System.Diagnostics.DebuggerStepThrough]
-		public static global::SAP.Copernicus.Model.DataTransformationDefinition.E__DataTransformationDefinition_Item__InputBusinessObjectNodeKey GetLink(global::SAP.Copernicus.Model.DataTransformationDefinition.DataTransformationDefinition_Item source, global::SAP.Copernicus.Model.DataTransformationDefinition.BusinessObjectNodeKey target)
+		public static global::SAP.Copernicus.Model.DataTransformationDefinition.E__DataTransformationDefinition_Item__InputBusinessObjectNodeKey GetLink(global::SAP.Copernicus.Model.DataTransformationDefinition.DataTransformationDefinition_Item source, global::SAP.Copernicus.Model.BusinessObjectNodeKey target)
 		{
 			// Same source-side search as GetLinks, but it returns as soon as a match is found.
 			global::System.Collections.Generic.IList<E__DataTransformationDefinition_Item__InputBusinessObjectNodeKey> links = global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetElementLinks<E__DataTransformationDefinition_Item__InputBusinessObjectNodeKey>(source, E__DataTransformationDefinition_Item__InputBusinessObjectNodeKey.SourceRoleDomainRoleId);

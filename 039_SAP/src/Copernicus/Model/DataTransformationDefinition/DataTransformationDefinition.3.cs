@@ -10,7 +10,6 @@ using System.Diagnostics;
 using Microsoft.VisualStudio.Modeling;
 using Microsoft.VisualStudio.Modeling.Design;
 using Microsoft.VisualStudio.Modeling.Diagrams;
-using SAP.Copernicus.Model.GeneratedCode;
 namespace SAP.Copernicus.Model.DataTransformationDefinition
 {
 	#region ElementLinks

@@ -29,10 +29,10 @@ namespace SAP.Copernicus.Model.DataTransformationDefinition
 	[global::System.Diagnostics.CodeAnalysis.SuppressMessage("Microsoft.Maintainability", "CA1506:AvoidExcessiveClassCoupling", Justification = "Generated code.")]
 	[DomainRelationship(IsEmbedding=true)]
 	[DomainObjectId("78639849-db60-4e03-9571-f58b349dd105")]
-	[DomainModelOwner(typeof(global::SAP.Copernicus.Model.DataTransformationDefinition.MetamodelDomainModel))]
+	[DomainModelOwner(typeof(global::SAP.Copernicus.Model.MetamodelDomainModel))]
 	[global::System.Diagnostics.CodeAnalysis.SuppressMessage("Microsoft.Maintainability", "CA1506:AvoidExcessiveClassCoupling", Justification = "Generated code.")]
-	[DisplayNameResource("SAP.Copernicus.Model.DataTransformationDefinition.C__DataTransformationDefinition__NodeInstanceRelation.DisplayName", typeof(global::SAP.Copernicus.Model.DataTransformationDefinition.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
-	[DescriptionResource("SAP.Copernicus.Model.DataTransformationDefinition.C__DataTransformationDefinition__NodeInstanceRelation.Description", typeof(global::SAP.Copernicus.Model.DataTransformationDefinition.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+	[DisplayNameResource("SAP.Copernicus.Model.DataTransformationDefinition.C__DataTransformationDefinition__NodeInstanceRelation.DisplayName", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+	[DescriptionResource("SAP.Copernicus.Model.DataTransformationDefinition.C__DataTransformationDefinition__NodeInstanceRelation.Description", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
 	public class C__DataTransformationDefinition__NodeInstanceRelation : global::Microsoft.VisualStudio.Modeling.ElementLink
 	{
 		#region Constructor, domain class Id
@@ -102,8 +102,8 @@ namespace SAP.Copernicus.Model.DataTransformationDefinition
 		/// </summary>
 		/// <value>Element with type 'DataTransformationDefinition'.</value>
 		[DomainObjectId("a6b471fb-e8ea-4d6d-aeb9-f9cefa6bfc7b")]
-		[DisplayNameResource("SAP.Copernicus.Model.DataTransformationDefinition.C__DataTransformationDefinition__NodeInstanceRelation/SourceRole.DisplayName", typeof(global::SAP.Copernicus.Model.DataTransformationDefinition.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
-		[DescriptionResource("SAP.Copernicus.Model.DataTransformationDefinition.C__DataTransformationDefinition__NodeInstanceRelation/SourceRole.Description", typeof(global::SAP.Copernicus.Model.DataTransformationDefinition.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+		[DisplayNameResource("SAP.Copernicus.Model.DataTransformationDefinition.C__DataTransformationDefinition__NodeInstanceRelation/SourceRole.DisplayName", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+		[DescriptionResource("SAP.Copernicus.Model.DataTransformationDefinition.C__DataTransformationDefinition__NodeInstanceRelation/SourceRole.Description", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
 		public virtual global::SAP.Copernicus.Model.DataTransformationDefinition.DataTransformationDefinition SourceRole
 		{
 			[DebuggerStepThrough]
@@ -152,8 +152,8 @@ namespace SAP.Copernicus.Model.DataTransformationDefinition
 		/// </summary>
 		/// <value>Element with type 'DataTransformationDefinition_NodeInstanceRelation'.</value>
 		[DomainObjectId("a73b356d-8c37-4c6a-8e1a-4a948a1ee4c2")]
-		[DisplayNameResource("SAP.Copernicus.Model.DataTransformationDefinition.C__DataTransformationDefinition__NodeInstanceRelation/NodeInstanceRelation.DisplayName", typeof(global::SAP.Copernicus.Model.DataTransformationDefinition.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
-		[DescriptionResource("SAP.Copernicus.Model.DataTransformationDefinition.C__DataTransformationDefinition__NodeInstanceRelation/NodeInstanceRelation.Description", typeof(global::SAP.Copernicus.Model.DataTransformationDefinition.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+		[DisplayNameResource("SAP.Copernicus.Model.DataTransformationDefinition.C__DataTransformationDefinition__NodeInstanceRelation/NodeInstanceRelation.DisplayName", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+		[DescriptionResource("SAP.Copernicus.Model.DataTransformationDefinition.C__DataTransformationDefinition__NodeInstanceRelation/NodeInstanceRelation.Description", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
 		public virtual global::SAP.Copernicus.Model.DataTransformationDefinition.DataTransformationDefinition_NodeInstanceRelation NodeInstanceRelation
 		{
 			[DebuggerStepThrough]
@@ -269,10 +269,10 @@ namespace SAP.Copernicus.Model.DataTransformationDefinition
 	[global::System.Diagnostics.CodeAnalysis.SuppressMessage("Microsoft.Maintainability", "CA1506:AvoidExcessiveClassCoupling", Justification = "Generated code.")]
 	[DomainRelationship(IsEmbedding=true)]
 	[DomainObjectId("05791a5a-f178-4432-8baf-ca05fab4f2b7")]
-	[DomainModelOwner(typeof(global::SAP.Copernicus.Model.DataTransformationDefinition.MetamodelDomainModel))]
+	[DomainModelOwner(typeof(global::SAP.Copernicus.Model.MetamodelDomainModel))]
 	[global::System.Diagnostics.CodeAnalysis.SuppressMessage("Microsoft.Maintainability", "CA1506:AvoidExcessiveClassCoupling", Justification = "Generated code.")]
-	[DisplayNameResource("SAP.Copernicus.Model.DataTransformationDefinition.C__DataTransformationDefinition__SignatureElement.DisplayName", typeof(global::SAP.Copernicus.Model.DataTransformationDefinition.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
-	[DescriptionResource("SAP.Copernicus.Model.DataTransformationDefinition.C__DataTransformationDefinition__SignatureElement.Description", typeof(global::SAP.Copernicus.Model.DataTransformationDefinition.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+	[DisplayNameResource("SAP.Copernicus.Model.DataTransformationDefinition.C__DataTransformationDefinition__SignatureElement.DisplayName", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+	[DescriptionResource("SAP.Copernicus.Model.DataTransformationDefinition.C__DataTransformationDefinition__SignatureElement.Description", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
 	public class C__DataTransformationDefinition__SignatureElement : global::Microsoft.VisualStudio.Modeling.ElementLink
 	{
 		#region Constructor, domain class Id
@@ -342,8 +342,8 @@ namespace SAP.Copernicus.Model.DataTransformationDefinition
 		/// </summary>
 		/// <value>Element with type 'DataTransformationDefinition'.</value>
 		[DomainObjectId("59655085-0f4c-4b57-ad3e-09e8d0314616")]
-		[DisplayNameResource("SAP.Copernicus.Model.DataTransformationDefinition.C__DataTransformationDefinition__SignatureElement/SourceRole.DisplayName", typeof(global::SAP.Copernicus.Model.DataTransformationDefinition.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
-		[DescriptionResource("SAP.Copernicus.Model.DataTransformationDefinition.C__DataTransformationDefinition__SignatureElement/SourceRole.Description", typeof(global::SAP.Copernicus.Model.DataTransformationDefinition.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+		[DisplayNameResource("SAP.Copernicus.Model.DataTransformationDefinition.C__DataTransformationDefinition__SignatureElement/SourceRole.DisplayName", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+		[DescriptionResource("SAP.Copernicus.Model.DataTransformationDefinition.C__DataTransformationDefinition__SignatureElement/SourceRole.Description", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
 		public virtual global::SAP.Copernicus.Model.DataTransformationDefinition.DataTransformationDefinition SourceRole
 		{
 			[DebuggerStepThrough]
@@ -392,8 +392,8 @@ namespace SAP.Copernicus.Model.DataTransformationDefinition
 		/// </summary>
 		/// <value>Element with type 'DataTransformationDefinition_SignatureElement'.</value>
 		[DomainObjectId("6f148e5c-7599-4a55-affa-d20dca38e103")]
-		[DisplayNameResource("SAP.Copernicus.Model.DataTransformationDefinition.C__DataTransformationDefinition__SignatureElement/SignatureElement.DisplayName", typeof(global::SAP.Copernicus.Model.DataTransformationDefinition.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
-		[DescriptionResource("SAP.Copernicus.Model.DataTransformationDefinition.C__DataTransformationDefinition__SignatureElement/SignatureElement.Description", typeof(global::SAP.Copernicus.Model.DataTransformationDefinition.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+		[DisplayNameResource("SAP.Copernicus.Model.DataTransformationDefinition.C__DataTransformationDefinition__SignatureElement/SignatureElement.DisplayName", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+		[DescriptionResource("SAP.Copernicus.Model.DataTransformationDefinition.C__DataTransformationDefinition__SignatureElement/SignatureElement.Description", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
 		public virtual global::SAP.Copernicus.Model.DataTransformationDefinition.DataTransformationDefinition_SignatureElement SignatureElement
 		{
 			[DebuggerStepThrough]

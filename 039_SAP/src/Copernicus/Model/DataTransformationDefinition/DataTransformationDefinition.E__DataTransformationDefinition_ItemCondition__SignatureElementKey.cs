@@ -27,7 +27,7 @@ namespace SAP.Copernicus.Model.DataTransformationDefinition
 		/// </summary>
 		/// <param name="source">Instance of role source type <see cref="global::SAP.Copernicus.Model.DataTransformationDefinition.DataTransformationDefinition_ItemCondition"/>.</param>
 		/// <param name="target">Instance of role target type <see cref="global::SAP.Copernicus.Model.DataTransformationDefinition.DataTransformationDefinitionSignatureElementKey"/>.</param>
-		public E__DataTransformationDefinition_ItemCondition__SignatureElementKey(global::SAP.Copernicus.Model.DataTransformationDefinition.DataTransformationDefinition_ItemCondition source, global::SAP.Copernicus.Model.DataTransformationDefinition.DataTransformationDefinitionSignatureElementKey target) : 
+		public E__DataTransformationDefinition_ItemCondition__SignatureElementKey(global::SAP.Copernicus.Model.DataTransformationDefinition.DataTransformationDefinition_ItemCondition source, global::SAP.Copernicus.Model.DataTransformationDefinitionSignatureElementKey target) : 
 				base((source != null) ? source.Partition : null, new RoleAssignment[] { new RoleAssignment(global::SAP.Copernicus.Model.DataTransformationDefinition.E__DataTransformationDefinition_ItemCondition__SignatureElementKey.SourceRoleDomainRoleId, source), new RoleAssignment(global::SAP.Copernicus.Model.DataTransformationDefinition.E__DataTransformationDefinition_ItemCondition__SignatureElementKey.SignatureElementKeyDomainRoleId, target) }, null)
 		{
 		}
@@ -129,7 +129,7 @@ namespace SAP.Copernicus.Model.DataTransformationDefinition
 		/// <param name="element">A link instance 'SourceRole' belongs to.</param>
 		/// <returns>Instance of <see cref="global::SAP.Copernicus.Model.DataTransformationDefinition.DataTransformationDefinition_ItemCondition"/>.</returns>
 		[global::System.Diagnostics.DebuggerStepThrough()]
-		public static global::SAP.Copernicus.Model.DataTransformationDefinition.DataTransformationDefinition_ItemCondition GetSourceRole(global::SAP.Copernicus.Model.DataTransformationDefinition.DataTransformationDefinitionSignatureElementKey element)
+		public static global::SAP.Copernicus.Model.DataTransformationDefinition.DataTransformationDefinition_ItemCondition GetSourceRole(global::SAP.Copernicus.Model.DataTransformationDefinitionSignatureElementKey element)
 		{
 			// The id passed is the role the signature element key itself plays, and the element at
 			// the opposite end is returned. Passing SourceRoleDomainRoleId here would treat the
@@ -143,7 +143,7 @@ namespace SAP.Copernicus.Model.DataTransformationDefinition
 		/// <param name="element">A 'SourceRole' link belongs to.</param>
 		/// <param name="newSourceRole">Instance of <see cref="global::SAP.Copernicus.Model.DataTransformationDefinition.DataTransformationDefinition_ItemCondition"/>.</param>
 		[global::System.Diagnostics.DebuggerStepThrough()]
-		public static void SetSourceRole(global::SAP.Copernicus.Model.DataTransformationDefinition.DataTransformationDefinitionSignatureElementKey element, global::SAP.Copernicus.Model.DataTransformationDefinition.DataTransformationDefinition_ItemCondition newSourceRole)
+		public static void SetSourceRole(global::SAP.Copernicus.Model.DataTransformationDefinitionSignatureElementKey element, global::SAP.Copernicus.Model.DataTransformationDefinition.DataTransformationDefinition_ItemCondition newSourceRole)
 		{
 			// The role id names the end the signature element key plays; the library then links
 			// the key to newSourceRole in place of any current link.
@@ -158,7 +158,7 @@ namespace SAP.Copernicus.Model.DataTransformationDefinition
 		[DescriptionResource("SAP.Copernicus.Model.DataTransformationDefinition.E__DataTransformationDefinition_ItemCondition__SignatureElementKey/SignatureElementKey.Description", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
 		[DomainRoleAttribute()]
 		[Browsable(false)]
-		public virtual global::SAP.Copernicus.Model.DataTransformationDefinition.DataTransformationDefinitionSignatureElementKey SignatureElementKey
+		public virtual global::SAP.Copernicus.Model.DataTransformationDefinitionSignatureElementKey SignatureElementKey
 		{
 			// Hidden from the property grid by Browsable(false), but still usable from code.
 			[global::System.Diagnostics.DebuggerStepThrough()]
@@ -166,7 +166,7 @@ namespace SAP.Copernicus.Model.DataTransformationDefinition
 			{
 				// Reads the element at the SignatureElementKey end; the cast relies on that role
 				// being typed as DataTransformationDefinitionSignatureElementKey.
-				return ((global::SAP.Copernicus.Model.DataTransformationDefinition.DataTransformationDefinitionSignatureElementKey)(DomainRoleInfo.GetRolePlayer(this, global::SAP.Copernicus.Model.DataTransformationDefinition.E__DataTransformationDefinition_ItemCondition__SignatureElementKey.SignatureElementKeyDomainRoleId)));
+				return ((global::SAP.Copernicus.Model.DataTransformationDefinitionSignatureElementKey)(DomainRoleInfo.GetRolePlayer(this, global::SAP.Copernicus.Model.DataTransformationDefinition.E__DataTransformationDefinition_ItemCondition__SignatureElementKey.SignatureElementKeyDomainRoleId)));
 			}
 			[global::System.Diagnostics.DebuggerStepThrough()]
 			set
@@ -183,11 +183,11 @@ namespace SAP.Copernicus.Model.DataTransformationDefinition
 		/// <param name="element">A link instance 'SignatureElementKey' belongs to.</param>
 		/// <returns>Instance of <see cref="global::SAP.Copernicus.Model.DataTransformationDefinition.DataTransformationDefinitionSignatureElementKey"/>.</returns>
 		[global::System.Diagnostics.DebuggerStepThrough()]
-		public static global::SAP.Copernicus.Model.DataTransformationDefinition.DataTransformationDefinitionSignatureElementKey GetSignatureElementKey(global::SAP.Copernicus.Model.DataTransformationDefinition.DataTransformationDefinition_ItemCondition element)
+		public static global::SAP.Copernicus.Model.DataTransformationDefinitionSignatureElementKey GetSignatureElementKey(global::SAP.Copernicus.Model.DataTransformationDefinition.DataTransformationDefinition_ItemCondition element)
 		{
 			// The item condition plays the source role, so the source role id is passed to reach
 			// the key at the other end; null comes back when there is no such link.
-			return DomainRoleInfo.GetLinkedElement(element, global::SAP.Copernicus.Model.DataTransformationDefinition.E__DataTransformationDefinition_ItemCondition__SignatureElementKey.SourceRoleDomainRoleId) as global::SAP.Copernicus.Model.DataTransformationDefinition.DataTransformationDefinitionSignatureElementKey;
+			return DomainRoleInfo.GetLinkedElement(element, global::SAP.Copernicus.Model.DataTransformationDefinition.E__DataTransformationDefinition_ItemCondition__SignatureElementKey.SourceRoleDomainRoleId) as global::SAP.Copernicus.Model.DataTransformationDefinitionSignatureElementKey;
 		}
 
 		/// <summary>
@@ -196,7 +196,7 @@ namespace SAP.Copernicus.Model.DataTransformationDefinition
 		/// <param name="element">A 'SignatureElementKey' link belongs to.</param>
 		/// <param name="newSignatureElementKey">Instance of <see cref="global::SAP.Copernicus.Model.DataTransformationDefinition.DataTransformationDefinitionSignatureElementKey"/>.</param>
 		[global::System.Diagnostics.DebuggerStepThrough()]
-		public static void SetSignatureElementKey(global::SAP.Copernicus.Model.DataTransformationDefinition.DataTransformationDefinition_ItemCondition element, global::SAP.Copernicus.Model.DataTransformationDefinition.DataTransformationDefinitionSignatureElementKey newSignatureElementKey)
+		public static void SetSignatureElementKey(global::SAP.Copernicus.Model.DataTransformationDefinition.DataTransformationDefinition_ItemCondition element, global::SAP.Copernicus.Model.DataTransformationDefinitionSignatureElementKey newSignatureElementKey)
 		{
 			// The source role id is the end the item condition plays; the library links it to
 			// newSignatureElementKey in place of any existing link of this type.
@@ -229,7 +229,7 @@ namespace SAP.Copernicus.Model.DataTransformationDefinition
 		/// <param name="signatureElementKeyInstance">Value of 'SignatureElementKey' property in instance of type <see cref="E__DataTransformationDefinition_ItemCondition__SignatureElementKey"/>.</param>
 		/// <returns>Link to SourceRole</returns>
 		[global::System.Diagnostics.DebuggerStepThrough()]
-		public static global::SAP.Copernicus.Model.DataTransformationDefinition.E__DataTransformationDefinition_ItemCondition__SignatureElementKey GetLinkToSourceRole(global::SAP.Copernicus.Model.DataTransformationDefinition.DataTransformationDefinitionSignatureElementKey signatureElementKeyInstance)
+		public static global::SAP.Copernicus.Model.DataTransformationDefinition.E__DataTransformationDefinition_ItemCondition__SignatureElementKey GetLinkToSourceRole(global::SAP.Copernicus.Model.DataTransformationDefinitionSignatureElementKey signatureElementKeyInstance)
 		{
 			// Collects links where the key plays the SignatureElementKey role.
 			IList<global::SAP.Copernicus.Model.DataTransformationDefinition.E__DataTransformationDefinition_ItemCondition__SignatureElementKey> links = DomainRoleInfo.GetElementLinks<global::SAP.Copernicus.Model.DataTransformationDefinition.E__DataTransformationDefinition_ItemCondition__SignatureElementKey>(signatureElementKeyInstance, global::SAP.Copernicus.Model.DataTransformationDefinition.E__DataTransformationDefinition_ItemCondition__SignatureElementKey.SignatureElementKeyDomainRoleId);
@@ -243,7 +243,7 @@ namespace SAP.Copernicus.Model.DataTransformationDefinition
 		/// </summary>
 		/// <returns>Associated links.</returns>
 		[global::System.Diagnostics.DebuggerStepThrough()]
-		public static ReadOnlyCollection<global::SAP.Copernicus.Model.DataTransformationDefinition.E__DataTransformationDefinition_ItemCondition__SignatureElementKey> GetLinks(global::SAP.Copernicus.Model.DataTransformationDefinition.DataTransformationDefinition_ItemCondition source, global::SAP.Copernicus.Model.DataTransformationDefinition.DataTransformationDefinitionSignatureElementKey target)
+		public static ReadOnlyCollection<global::SAP.Copernicus.Model.DataTransformationDefinition.E__DataTransformationDefinition_ItemCondition__SignatureElementKey> GetLinks(global::SAP.Copernicus.Model.DataTransformationDefinition.DataTransformationDefinition_ItemCondition source, global::SAP.Copernicus.Model.DataTransformationDefinitionSignatureElementKey target)
 		{
 			// A fresh list is filled so the returned view never wraps the library's own link
 			// collection.
@@ -272,7 +272,7 @@ namespace SAP.Copernicus.Model.DataTransformationDefinition
 		/// </summary>
 		/// <returns>First associated link.</returns>
 		[global::System.Diagnostics.DebuggerStepThrough()]
-		public static global::SAP.Copernicus.Model.DataTransformationDefinition.E__DataTransformationDefinition_ItemCondition__SignatureElementKey GetLink(global::SAP.Copernicus.Model.DataTransformationDefinition.DataTransformationDefinition_ItemCondition source, global::SAP.Copernicus.Model.DataTransformationDefinition.DataTransformationDefinitionSignatureElementKey target)
+		public static global::SAP.Copernicus.Model.DataTransformationDefinition.E__DataTransformationDefinition_ItemCondition__SignatureElementKey GetLink(global::SAP.Copernicus.Model.DataTransformationDefinition.DataTransformationDefinition_ItemCondition source, global::SAP.Copernicus.Model.DataTransformationDefinitionSignatureElementKey target)
 		{
 			// Same source-side lookup as GetLinks, but the loop below stops at the first match.
 			IList<global::SAP.Copernicus.Model.DataTransformationDefinition.E__DataTransformationDefinition_ItemCondition__SignatureElementKey> links = DomainRoleInfo.GetElementLinks<global::SAP.Copernicus.Model.DataTransformationDefinition.E__DataTransformationDefinition_ItemCondition__SignatureElementKey>(source, global::SAP.Copernicus.Model.DataTransformationDefinition.E__DataTransformationDefinition_ItemCondition__SignatureElementKey.SourceRoleDomainRoleId);

@@ -27,7 +27,7 @@ namespace SAP.Copernicus.Model.DataTransformationDefinition
 		/// </summary>
 		/// <param name="source">Instance of role source type <see cref="global::SAP.Copernicus.Model.DataTransformationDefinition.DataTransformationDefinition_ItemCondition"/>.</param>
 		/// <param name="target">Instance of role target type <see cref="global::SAP.Copernicus.Model.DataTransformationDefinition.MetaObjectUUIDKey"/>.</param>
-		public E__DataTransformationDefinition_ItemCondition__UUIDKey(global::SAP.Copernicus.Model.DataTransformationDefinition.DataTransformationDefinition_ItemCondition source, global::SAP.Copernicus.Model.DataTransformationDefinition.MetaObjectUUIDKey target) : 
+		public E__DataTransformationDefinition_ItemCondition__UUIDKey(global::SAP.Copernicus.Model.DataTransformationDefinition.DataTransformationDefinition_ItemCondition source, global::SAP.Copernicus.Model.MetaObjectUUIDKey target) : 
 				base((source != null) ? source.Partition : null, new RoleAssignment[] { new RoleAssignment(global::SAP.Copernicus.Model.DataTransformationDefinition.E__DataTransformationDefinition_ItemCondition__UUIDKey.SourceRoleDomainRoleId, source), new RoleAssignment(global::SAP.Copernicus.Model.DataTransformationDefinition.E__DataTransformationDefinition_ItemCondition__UUIDKey.UUIDKeyDomainRoleId, target) }, null)
 		{
 		}
@@ -128,7 +128,7 @@ namespace SAP.Copernicus.Model.DataTransformationDefinition
 		/// <param name="element">A link instance 'SourceRole' belongs to.</param>
 		/// <returns>Instance of <see cref="global::SAP.Copernicus.Model.DataTransformationDefinition.DataTransformationDefinition_ItemCondition"/>.</returns>
 		[global::System.Diagnostics.DebuggerStepThrough()]
-		public static global::SAP.Copernicus.Model.DataTransformationDefinition.DataTransformationDefinition_ItemCondition GetSourceRole(global::SAP.Copernicus.Model.DataTransformationDefinition.MetaObjectUUIDKey element)
+		public static global::SAP.Copernicus.Model.DataTransformationDefinition.DataTransformationDefinition_ItemCondition GetSourceRole(global::SAP.Copernicus.Model.MetaObjectUUIDKey element)
 		{
 			// The id passed is the role the given element plays in the link, not the role being
 			// fetched: a UUID key plays the UUIDKey role, and the element at the other end is
@@ -143,7 +143,7 @@ namespace SAP.Copernicus.Model.DataTransformationDefinition
 		/// <param name="element">A 'SourceRole' link belongs to.</param>
 		/// <param name="newSourceRole">Instance of <see cref="global::SAP.Copernicus.Model.DataTransformationDefinition.DataTransformationDefinition_ItemCondition"/>.</param>
 		[global::System.Diagnostics.DebuggerStepThrough()]
-		public static void SetSourceRole(global::SAP.Copernicus.Model.DataTransformationDefinition.MetaObjectUUIDKey element, global::SAP.Copernicus.Model.DataTransformationDefinition.DataTransformationDefinition_ItemCondition newSourceRole)
+		public static void SetSourceRole(global::SAP.Copernicus.Model.MetaObjectUUIDKey element, global::SAP.Copernicus.Model.DataTransformationDefinition.DataTransformationDefinition_ItemCondition newSourceRole)
 		{
 			// As in GetSourceRole, the role id names the end the UUID key itself plays; the
 			// library then links the key to newSourceRole in place of any current link.
@@ -159,7 +159,7 @@ namespace SAP.Copernicus.Model.DataTransformationDefinition
 		[DomainRoleAttribute()]
 		[DomainObjectId("4be4415a-53bc-4da7-8286-587317289eeb")]
 		[Browsable(false)]
-		public virtual global::SAP.Copernicus.Model.DataTransformationDefinition.MetaObjectUUIDKey UUIDKey
+		public virtual global::SAP.Copernicus.Model.MetaObjectUUIDKey UUIDKey
 		{
 			// Hidden from the property grid by Browsable(false), but still readable and settable
 			// from code.
@@ -168,7 +168,7 @@ namespace SAP.Copernicus.Model.DataTransformationDefinition
 			{
 				// Reads the element at the UUIDKey end of this link; the cast relies on that role
 				// being typed as MetaObjectUUIDKey.
-				return ((global::SAP.Copernicus.Model.DataTransformationDefinition.MetaObjectUUIDKey)(DomainRoleInfo.GetRolePlayer(this, global::SAP.Copernicus.Model.DataTransformationDefinition.E__DataTransformationDefinition_ItemCondition__UUIDKey.UUIDKeyDomainRoleId)));
+				return ((global::SAP.Copernicus.Model.MetaObjectUUIDKey)(DomainRoleInfo.GetRolePlayer(this, global::SAP.Copernicus.Model.DataTransformationDefinition.E__DataTransformationDefinition_ItemCondition__UUIDKey.UUIDKeyDomainRoleId)));
 			}
 			[global::System.Diagnostics.DebuggerStepThrough()]
 			set
@@ -186,11 +186,11 @@ namespace SAP.Copernicus.Model.DataTransformationDefinition
 		/// <param name="element">A link instance 'UUIDKey' belongs to.</param>
 		/// <returns>Instance of <see cref="global::SAP.Copernicus.Model.DataTransformationDefinition.MetaObjectUUIDKey"/>.</returns>
 		[global::System.Diagnostics.DebuggerStepThrough()]
-		public static global::SAP.Copernicus.Model.DataTransformationDefinition.MetaObjectUUIDKey GetUUIDKey(global::SAP.Copernicus.Model.DataTransformationDefinition.DataTransformationDefinition_ItemCondition element)
+		public static global::SAP.Copernicus.Model.MetaObjectUUIDKey GetUUIDKey(global::SAP.Copernicus.Model.DataTransformationDefinition.DataTransformationDefinition_ItemCondition element)
 		{
 			// The item condition plays the source role, so the source role id is passed to reach
 			// the key at the opposite end; null comes back when the condition has no such link.
-			return DomainRoleInfo.GetLinkedElement(element, global::SAP.Copernicus.Model.DataTransformationDefinition.E__DataTransformationDefinition_ItemCondition__UUIDKey.SourceRoleDomainRoleId) as global::SAP.Copernicus.Model.DataTransformationDefinition.MetaObjectUUIDKey;
+			return DomainRoleInfo.GetLinkedElement(element, global::SAP.Copernicus.Model.DataTransformationDefinition.E__DataTransformationDefinition_ItemCondition__UUIDKey.SourceRoleDomainRoleId) as global::SAP.Copernicus.Model.MetaObjectUUIDKey;
 		}
 
 		/// <summary>
@@ -199,7 +199,7 @@ namespace SAP.Copernicus.Model.DataTransformationDefinition
 		/// <param name="element">A 'UUIDKey' link belongs to.</param>
 		/// <param name="newUUIDKey">Instance of <see cref="global::SAP.Copernicus.Model.DataTransformationDefinition.MetaObjectUUIDKey"/>.</param>
 		[global::System.Diagnostics.DebuggerStepThrough()]
-		public static void SetUUIDKey(global::SAP.Copernicus.Model.DataTransformationDefinition.DataTransformationDefinition_ItemCondition element, global::SAP.Copernicus.Model.DataTransformationDefinition.MetaObjectUUIDKey newUUIDKey)
+		public static void SetUUIDKey(global::SAP.Copernicus.Model.DataTransformationDefinition.DataTransformationDefinition_ItemCondition element, global::SAP.Copernicus.Model.MetaObjectUUIDKey newUUIDKey)
 		{
 			// The source role id is the end the item condition plays; the library links the
 			// condition to newUUIDKey in place of the existing link.
@@ -231,7 +231,7 @@ namespace SAP.Copernicus.Model.DataTransformationDefinition
 		/// <param name="uUIDKeyInstance">Value of 'UUIDKey' property in instance of type <see cref="E__DataTransformationDefinition_ItemCondition__UUIDKey"/>.</param>
 		/// <returns>Link to SourceRole</returns>
 		[global::System.Diagnostics.DebuggerStepThrough()]
-		public static global::SAP.Copernicus.Model.DataTransformationDefinition.E__DataTransformationDefinition_ItemCondition__UUIDKey GetLinkToSourceRole(global::SAP.Copernicus.Model.DataTransformationDefinition.MetaObjectUUIDKey uUIDKeyInstance)
+		public static global::SAP.Copernicus.Model.DataTransformationDefinition.E__DataTransformationDefinition_ItemCondition__UUIDKey GetLinkToSourceRole(global::SAP.Copernicus.Model.MetaObjectUUIDKey uUIDKeyInstance)
 		{
 			// Collects links where the key plays the UUIDKey role, the end a key is reached from.
 			IList<global::SAP.Copernicus.Model.DataTransformationDefinition.E__DataTransformationDefinition_ItemCondition__UUIDKey> links = DomainRoleInfo.GetElementLinks<global::SAP.Copernicus.Model.DataTransformationDefinition.E__DataTransformationDefinition_ItemCondition__UUIDKey>(uUIDKeyInstance, global::SAP.Copernicus.Model.DataTransformationDefinition.E__DataTransformationDefinition_ItemCondition__UUIDKey.UUIDKeyDomainRoleId);
@@ -246,7 +246,7 @@ namespace SAP.Copernicus.Model.DataTransformationDefinition
 		/// </summary>
 		/// <returns>Associated links.</returns>
 		[global::System.Diagnostics.DebuggerStepThrough()]
-		public static ReadOnlyCollection<global::SAP.Copernicus.Model.DataTransformationDefinition.E__DataTransformationDefinition_ItemCondition__UUIDKey> GetLinks(global::SAP.Copernicus.Model.DataTransformationDefinition.DataTransformationDefinition_ItemCondition source, global::SAP.Copernicus.Model.DataTransformationDefinition.MetaObjectUUIDKey target)
+		public static ReadOnlyCollection<global::SAP.Copernicus.Model.DataTransformationDefinition.E__DataTransformationDefinition_ItemCondition__UUIDKey> GetLinks(global::SAP.Copernicus.Model.DataTransformationDefinition.DataTransformationDefinition_ItemCondition source, global::SAP.Copernicus.Model.MetaObjectUUIDKey target)
 		{
 			// A fresh list is built so that the returned read-only view never exposes the
 			// library's own link collection.
@@ -275,7 +275,7 @@ namespace SAP.Copernicus.Model.DataTransformationDefinition
 		/// </summary>
 		/// <returns>First associated link.</returns>
 		[global::System.Diagnostics.DebuggerStepThrough()]
-		public static global::SAP.Copernicus.Model.DataTransformationDefinition.E__DataTransformationDefinition_ItemCondition__UUIDKey GetLink(global::SAP.Copernicus.Model.DataTransformationDefinition.DataTransformationDefinition_ItemCondition source, global::SAP.Copernicus.Model.DataTransformationDefinition.MetaObjectUUIDKey target)
+		public static global::SAP.Copernicus.Model.DataTransformationDefinition.E__DataTransformationDefinition_ItemCondition__UUIDKey GetLink(global::SAP.Copernicus.Model.DataTransformationDefinition.DataTransformationDefinition_ItemCondition source, global::SAP.Copernicus.Model.MetaObjectUUIDKey target)
 		{
 			// Same source-side lookup as GetLinks, but the loop below stops at the first match.
 			IList<global::SAP.Copernicus.Model.DataTransformationDefinition.E__DataTransformationDefinition_ItemCondition__UUIDKey> links = DomainRoleInfo.GetElementLinks<global::SAP.Copernicus.Model.DataTransformationDefinition.E__DataTransformationDefinition_ItemCondition__UUIDKey>(source, global::SAP.Copernicus.Model.DataTransformationDefinition.E__DataTransformationDefinition_ItemCondition__UUIDKey.SourceRoleDomainRoleId);

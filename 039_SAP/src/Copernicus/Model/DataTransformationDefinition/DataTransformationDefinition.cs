@@ -1176,13 +1176,13 @@ namespace SAP.Copernicus.Model.DataTransformationDefinition
 		/// <summary>
 		/// Gets or sets Status.
 		/// </summary>
-		public virtual global::SAP.Copernicus.Model.DataTransformationDefinition.DataTransformationDefinitionStatus Status
+		public virtual global::SAP.Copernicus.Model.DataTransformationDefinitionStatus Status
 		{
 			[DebuggerStepThrough]
 			get
 			{
 				// Returns null when no Status element is linked.
-				return DomainRoleInfo.GetLinkedElement(this, E__DataTransformationDefinition__Status.SourceRoleDomainRoleId) as global::SAP.Copernicus.Model.DataTransformationDefinition.DataTransformationDefinitionStatus;
+				return DomainRoleInfo.GetLinkedElement(this, E__DataTransformationDefinition__Status.SourceRoleDomainRoleId) as global::SAP.Copernicus.Model.DataTransformationDefinitionStatus;
 			}
 			[DebuggerStepThrough]
 			set
@@ -1234,13 +1234,13 @@ namespace SAP.Copernicus.Model.DataTransformationDefinition
 		/// <summary>
 		/// Gets or sets PublicSolutionModel.
 		/// </summary>
-		public virtual global::SAP.Copernicus.Model.DataTransformationDefinition.DataTransformationDefinitionPublicSolutionModel PublicSolutionModel
+		public virtual global::SAP.Copernicus.Model.DataTransformationDefinitionPublicSolutionModel PublicSolutionModel
 		{
 			[DebuggerStepThrough]
 			get
 			{
 				// Returns null when no PublicSolutionModel element is linked.
-				return DomainRoleInfo.GetLinkedElement(this, E__DataTransformationDefinition__PublicSolutionModel.SourceRoleDomainRoleId) as global::SAP.Copernicus.Model.DataTransformationDefinition.DataTransformationDefinitionPublicSolutionModel;
+				return DomainRoleInfo.GetLinkedElement(this, E__DataTransformationDefinition__PublicSolutionModel.SourceRoleDomainRoleId) as global::SAP.Copernicus.Model.DataTransformationDefinitionPublicSolutionModel;
 			}
 			[DebuggerStepThrough]
 			set

@@ -23,7 +23,7 @@ namespace SAP.Copernicus.Model.DataTransformationDefinition
 		/// </summary>
 		/// <param name="source"> Role instance to be linked as the source. </param>
 		/// <param name="target"> Role instance to be linked as the target. </param>
-		public E__DataTransformationDefinition_DataTransformationImplementation__UUIDKey(global::SAP.Copernicus.Model.DataTransformationDefinition.DataTransformationDefinition_DataTransformationImplementation source, global::SAP.Copernicus.Model.GeneratedCode.MetaObjectUUIDKey target) : 
+		public E__DataTransformationDefinition_DataTransformationImplementation__UUIDKey(global::SAP.Copernicus.Model.DataTransformationDefinition.DataTransformationDefinition_DataTransformationImplementation source, global::SAP.Copernicus.Model.MetaObjectUUIDKey target) : 
 				base((source != null ? source.Partition : null), new global::Microsoft.VisualStudio.Modeling.RoleAssignment[] { new global::Microsoft.VisualStudio.Modeling.RoleAssignment(global::SAP.Copernicus.Model.DataTransformationDefinition.E__DataTransformationDefinition_DataTransformationImplementation__UUIDKey.SourceRoleDomainRoleId, source), new global::Microsoft.VisualStudio.Modeling.RoleAssignment(global::SAP.Copernicus.Model.DataTransformationDefinition.E__DataTransformationDefinition_DataTransformationImplementation__UUIDKey.UUIDKeyDomainRoleId, target) }, null)
 		{
 		}
@@ -109,7 +109,7 @@ namespace SAP.Copernicus.Model.DataTransformationDefinition
 		/// </summary>
 		/// <param name="element">Element that is at the other end of the relationship instance from the element to find.</param>
 		[global::System.Diagnostics.DebuggerStepThrough()]
-		public static global::SAP.Copernicus.Model.DataTransformationDefinition.DataTransformationDefinition_DataTransformationImplementation GetSourceRole(global::SAP.Copernicus.Model.GeneratedCode.MetaObjectUUIDKey element)
+		public static global::SAP.Copernicus.Model.DataTransformationDefinition.DataTransformationDefinition_DataTransformationImplementation GetSourceRole(global::SAP.Copernicus.Model.MetaObjectUUIDKey element)
 		{
 			// GetLinkedElement takes the role that the given element plays. The key plays UUIDKey,
 			// so UUIDKeyDomainRoleId is passed even though the method returns the SourceRole
@@ -123,7 +123,7 @@ namespace SAP.Copernicus.Model.DataTransformationDefinition
 		/// <param name="element">Element that is at the other end of the relationship instance from the element to find.</param>
 		/// <param name="newSourceRole">New element to be related.</param>
 		[global::System.Diagnostics.DebuggerStepThrough()]
-		public static void SetSourceRole(global::SAP.Copernicus.Model.GeneratedCode.MetaObjectUUIDKey element, global::SAP.Copernicus.Model.DataTransformationDefinition.DataTransformationDefinition_DataTransformationImplementation newSourceRole)
+		public static void SetSourceRole(global::SAP.Copernicus.Model.MetaObjectUUIDKey element, global::SAP.Copernicus.Model.DataTransformationDefinition.DataTransformationDefinition_DataTransformationImplementation newSourceRole)
 		{
 			// The element again plays UUIDKey, so its own role id is passed and newSourceRole is
 			// placed at the opposite end. SetLinkedElement replaces whatever link the element has
@@ -143,7 +143,7 @@ namespace SAP.Copernicus.Model.DataTransformationDefinition
 		[global::Microsoft.VisualStudio.Modeling.DomainObjectId("0485da39-c91d-4f26-b38d-151628b37748")]
 		[global::Microsoft.VisualStudio.Modeling.Design.DescriptionResource("SAP.Copernicus.Model.DataTransformationDefinition.E__DataTransformationDefinition_DataTransformationImplementation__UUIDKey/UUIDKey.Description", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
 		[global::Microsoft.VisualStudio.Modeling.Design.DisplayNameResource("SAP.Copernicus.Model.DataTransformationDefinition.E__DataTransformationDefinition_DataTransformationImplementation__UUIDKey/UUIDKey.DisplayName", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
-		public virtual global::SAP.Copernicus.Model.GeneratedCode.MetaObjectUUIDKey UUIDKey
+		public virtual global::SAP.Copernicus.Model.MetaObjectUUIDKey UUIDKey
 		{
 			// This getter casts directly, so it throws instead of returning null when the UUIDKey
 			// end holds another type. Code that may meet mixed types should use the static
@@ -153,7 +153,7 @@ namespace SAP.Copernicus.Model.DataTransformationDefinition
 			{
 				// UUIDKeyDomainRoleId selects the target end of this link. Since the relationship
 				// is embedding, this key is the child that the SourceRole element embeds.
-				return ((global::SAP.Copernicus.Model.GeneratedCode.MetaObjectUUIDKey)(global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetRolePlayer(this, global::SAP.Copernicus.Model.DataTransformationDefinition.E__DataTransformationDefinition_DataTransformationImplementation__UUIDKey.UUIDKeyDomainRoleId)));
+				return ((global::SAP.Copernicus.Model.MetaObjectUUIDKey)(global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetRolePlayer(this, global::SAP.Copernicus.Model.DataTransformationDefinition.E__DataTransformationDefinition_DataTransformationImplementation__UUIDKey.UUIDKeyDomainRoleId)));
 			}
 			[global::System.Diagnostics.DebuggerStepThrough()]
 			set
@@ -169,11 +169,11 @@ namespace SAP.Copernicus.Model.DataTransformationDefinition
 		/// </summary>
 		/// <param name="element">Element that is at the other end of the relationship instance from the element to find.</param>
 		[global::System.Diagnostics.DebuggerStepThrough()]
-		public static global::SAP.Copernicus.Model.GeneratedCode.MetaObjectUUIDKey GetUUIDKey(global::SAP.Copernicus.Model.DataTransformationDefinition.DataTransformationDefinition_DataTransformationImplementation element)
+		public static global::SAP.Copernicus.Model.MetaObjectUUIDKey GetUUIDKey(global::SAP.Copernicus.Model.DataTransformationDefinition.DataTransformationDefinition_DataTransformationImplementation element)
 		{
 			// The implementation plays SourceRole, so SourceRoleDomainRoleId is passed and the key
 			// at the other end is returned. The result is null when no link exists.
-			return (global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetLinkedElement(element, global::SAP.Copernicus.Model.DataTransformationDefinition.E__DataTransformationDefinition_DataTransformationImplementation__UUIDKey.SourceRoleDomainRoleId) as global::SAP.Copernicus.Model.GeneratedCode.MetaObjectUUIDKey);
+			return (global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetLinkedElement(element, global::SAP.Copernicus.Model.DataTransformationDefinition.E__DataTransformationDefinition_DataTransformationImplementation__UUIDKey.SourceRoleDomainRoleId) as global::SAP.Copernicus.Model.MetaObjectUUIDKey);
 		}
 		
 		/// <summary>
@@ -182,7 +182,7 @@ namespace SAP.Copernicus.Model.DataTransformationDefinition
 		/// <param name="element">Element that is at the other end of the relationship instance from the element to find.</param>
 		/// <param name="newUUIDKey">New element to be related.</param>
 		[global::System.Diagnostics.DebuggerStepThrough()]
-		public static void SetUUIDKey(global::SAP.Copernicus.Model.DataTransformationDefinition.DataTransformationDefinition_DataTransformationImplementation element, global::SAP.Copernicus.Model.GeneratedCode.MetaObjectUUIDKey newUUIDKey)
+		public static void SetUUIDKey(global::SAP.Copernicus.Model.DataTransformationDefinition.DataTransformationDefinition_DataTransformationImplementation element, global::SAP.Copernicus.Model.MetaObjectUUIDKey newUUIDKey)
 		{
 			// The implementation plays SourceRole, so that id is passed and newUUIDKey lands in
 			// the UUIDKey role. Any existing link from this element in that role is replaced, not
@@ -218,7 +218,7 @@ namespace SAP.Copernicus.Model.DataTransformationDefinition
 		/// </summary>
 		/// <param name="uUIDKeyInstance">MetaObjectUUIDKey instance to find the related instance.</param>
 		[global::System.Diagnostics.DebuggerStepThrough()]
-		public static global::SAP.Copernicus.Model.DataTransformationDefinition.E__DataTransformationDefinition_DataTransformationImplementation__UUIDKey GetLinkToSourceRole(global::SAP.Copernicus.Model.GeneratedCode.MetaObjectUUIDKey uUIDKeyInstance)
+		public static global::SAP.Copernicus.Model.DataTransformationDefinition.E__DataTransformationDefinition_DataTransformationImplementation__UUIDKey GetLinkToSourceRole(global::SAP.Copernicus.Model.MetaObjectUUIDKey uUIDKeyInstance)
 		{
 			// The key is queried through UUIDKeyDomainRoleId, the role it plays, so this finds
 			// links from the key back to its source.
@@ -239,7 +239,7 @@ namespace SAP.Copernicus.Model.DataTransformationDefinition
 		/// <param name="source">DataTransformationDefinition_DataTransformationImplementation instance that is the SourceRole.</param>
 		/// <param name="target">MetaObjectUUIDKey instance that is the UUIDKey to match.</param>
 		[global::System.Diagnostics.DebuggerStepThrough()]
-		public static global::System.Collections.ObjectModel.ReadOnlyCollection<E__DataTransformationDefinition_DataTransformationImplementation__UUIDKey> GetLinks(global::SAP.Copernicus.Model.DataTransformationDefinition.DataTransformationDefinition_DataTransformationImplementation source, global::SAP.Copernicus.Model.GeneratedCode.MetaObjectUUIDKey target)
+		public static global::System.Collections.ObjectModel.ReadOnlyCollection<E__DataTransformationDefinition_DataTransformationImplementation__UUIDKey> GetLinks(global::SAP.Copernicus.Model.DataTransformationDefinition.DataTransformationDefinition_DataTransformationImplementation source, global::SAP.Copernicus.Model.MetaObjectUUIDKey target)
 		{
 			// A fresh list is built for each call, so the returned collection is not affected by
 			// later changes to the store's links.
@@ -270,7 +270,7 @@ namespace SAP.Copernicus.Model.DataTransformationDefinition
 		/// <param name="source">DataTransformationDefinition_DataTransformationImplementation instance that is the SourceRole.</param>
 		/// <param name="target">MetaObjectUUIDKey instance that is the UUIDKey.</param>
 		[global::System.Diagnostics.DebuggerStepThrough()]
-		public static global::SAP.Copernicus.Model.DataTransformationDefinition.E__DataTransformationDefinition_DataTransformationImplementation__UUIDKey GetLink(global::SAP.Copernicus.Model.DataTransformationDefinition.DataTransformationDefinition_DataTransformationImplementation source, global::SAP.Copernicus.Model.GeneratedCode.MetaObjectUUIDKey target)
+		public static global::SAP.Copernicus.Model.DataTransformationDefinition.E__DataTransformationDefinition_DataTransformationImplementation__UUIDKey GetLink(global::SAP.Copernicus.Model.DataTransformationDefinition.DataTransformationDefinition_DataTransformationImplementation source, global::SAP.Copernicus.Model.MetaObjectUUIDKey target)
 		{
 			// This has the same candidate set as GetLinks, but the search stops at the first
 			// match.
@@ -315,7 +315,7 @@ namespace SAP.Copernicus.Model.DataTransformationDefinition
 		/// </summary>
 		/// <param name="source"> Role instance to be linked as the source. </param>
 		/// <param name="target"> Role instance to be linked as the target. </param>
-		public E__DataTransformationDefinition_DataTransformationImplementation__ExtendingDataTransformationDefinitionKey(global::SAP.Copernicus.Model.DataTransformationDefinition.DataTransformationDefinition_DataTransformationImplementation source, global::SAP.Copernicus.Model.GeneratedCode.MetaObjectKey target) : 
+		public E__DataTransformationDefinition_DataTransformationImplementation__ExtendingDataTransformationDefinitionKey(global::SAP.Copernicus.Model.DataTransformationDefinition.DataTransformationDefinition_DataTransformationImplementation source, global::SAP.Copernicus.Model.MetaObjectKey target) : 
 				base((source != null ? source.Partition : null), new global::Microsoft.VisualStudio.Modeling.RoleAssignment[] { new global::Microsoft.VisualStudio.Modeling.RoleAssignment(global::SAP.Copernicus.Model.DataTransformationDefinition.E__DataTransformationDefinition_DataTransformationImplementation__ExtendingDataTransformationDefinitionKey.SourceRoleDomainRoleId, source), new global::Microsoft.VisualStudio.Modeling.RoleAssignment(global::SAP.Copernicus.Model.DataTransformationDefinition.E__DataTransformationDefinition_DataTransformationImplementation__ExtendingDataTransformationDefinitionKey.ExtendingDataTransformationDefinitionKeyDomainRoleId, target) }, null)
 		{
 		}
@@ -402,7 +402,7 @@ namespace SAP.Copernicus.Model.DataTransformationDefinition
 		/// </summary>
 		/// <param name="element">Element that is at the other end of the relationship instance from the element to find.</param>
 		[global::System.Diagnostics.DebuggerStepThrough()]
-		public static global::SAP.Copernicus.Model.DataTransformationDefinition.DataTransformationDefinition_DataTransformationImplementation GetSourceRole(global::SAP.Copernicus.Model.GeneratedCode.MetaObjectKey element)
+		public static global::SAP.Copernicus.Model.DataTransformationDefinition.DataTransformationDefinition_DataTransformationImplementation GetSourceRole(global::SAP.Copernicus.Model.MetaObjectKey element)
 		{
 			// The key plays ExtendingDataTransformationDefinitionKey, so that role id is passed to
 			// get the element at the opposite end, the SourceRole. The result is null if there is
@@ -416,7 +416,7 @@ namespace SAP.Copernicus.Model.DataTransformationDefinition
 		/// <param name="element">Element that is at the other end of the relationship instance from the element to find.</param>
 		/// <param name="newSourceRole">New element to be related.</param>
 		[global::System.Diagnostics.DebuggerStepThrough()]
-		public static void SetSourceRole(global::SAP.Copernicus.Model.GeneratedCode.MetaObjectKey element, global::SAP.Copernicus.Model.DataTransformationDefinition.DataTransformationDefinition_DataTransformationImplementation newSourceRole)
+		public static void SetSourceRole(global::SAP.Copernicus.Model.MetaObjectKey element, global::SAP.Copernicus.Model.DataTransformationDefinition.DataTransformationDefinition_DataTransformationImplementation newSourceRole)
 		{
 			// The element's own role id is passed, and newSourceRole becomes the opposite end. Any
 			// existing link from this key in that role is replaced.
@@ -435,7 +435,7 @@ namespace SAP.Copernicus.Model.DataTransformationDefinition
 		[global::Microsoft.VisualStudio.Modeling.DomainObjectId("dcddc847-4dae-42fd-8461-bd4ca0a08b51")]
 		[global::Microsoft.VisualStudio.Modeling.Design.DescriptionResource("SAP.Copernicus.Model.DataTransformationDefinition.E__DataTransformationDefinition_DataTransformationImplementation__ExtendingDataTransformationDefinitionKey/ExtendingDataTransformationDefinitionKey.Description", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
 		[global::Microsoft.VisualStudio.Modeling.Design.DisplayNameResource("SAP.Copernicus.Model.DataTransformationDefinition.E__DataTransformationDefinition_DataTransformationImplementation__ExtendingDataTransformationDefinitionKey/ExtendingDataTransformationDefinitionKey.DisplayName", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
-		public virtual global::SAP.Copernicus.Model.GeneratedCode.MetaObjectKey ExtendingDataTransformationDefinitionKey
+		public virtual global::SAP.Copernicus.Model.MetaObjectKey ExtendingDataTransformationDefinitionKey
 		{
 			// This getter casts directly, so a player of another type throws InvalidCastException
 			// here, while GetExtendingDataTransformationDefinitionKey yields null.
@@ -445,7 +445,7 @@ namespace SAP.Copernicus.Model.DataTransformationDefinition
 				// The key end is typed as MetaObjectKey, whereas the sibling relationship uses
 				// MetaObjectUUIDKey. The two relationships keep separate role ids and do not see
 				// each other's links.
-				return ((global::SAP.Copernicus.Model.GeneratedCode.MetaObjectKey)(global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetRolePlayer(this, global::SAP.Copernicus.Model.DataTransformationDefinition.E__DataTransformationDefinition_DataTransformationImplementation__ExtendingDataTransformationDefinitionKey.ExtendingDataTransformationDefinitionKeyDomainRoleId)));
+				return ((global::SAP.Copernicus.Model.MetaObjectKey)(global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetRolePlayer(this, global::SAP.Copernicus.Model.DataTransformationDefinition.E__DataTransformationDefinition_DataTransformationImplementation__ExtendingDataTransformationDefinitionKey.ExtendingDataTransformationDefinitionKeyDomainRoleId)));
 			}
 			// Assigning moves this link's target to another key. As the relationship is embedding,
 			// that key becomes embedded under the current source.
@@ -463,11 +463,11 @@ namespace SAP.Copernicus.Model.DataTransformationDefinition
 		/// </summary>
 		/// <param name="element">Element that is at the other end of the relationship instance from the element to find.</param>
 		[global::System.Diagnostics.DebuggerStepThrough()]
-		public static global::SAP.Copernicus.Model.GeneratedCode.MetaObjectKey GetExtendingDataTransformationDefinitionKey(global::SAP.Copernicus.Model.DataTransformationDefinition.DataTransformationDefinition_DataTransformationImplementation element)
+		public static global::SAP.Copernicus.Model.MetaObjectKey GetExtendingDataTransformationDefinitionKey(global::SAP.Copernicus.Model.DataTransformationDefinition.DataTransformationDefinition_DataTransformationImplementation element)
 		{
 			// The implementation plays SourceRole, so SourceRoleDomainRoleId is passed and the key
 			// at the other end is returned. The result is null when no link exists.
-			return (global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetLinkedElement(element, global::SAP.Copernicus.Model.DataTransformationDefinition.E__DataTransformationDefinition_DataTransformationImplementation__ExtendingDataTransformationDefinitionKey.SourceRoleDomainRoleId) as global::SAP.Copernicus.Model.GeneratedCode.MetaObjectKey);
+			return (global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetLinkedElement(element, global::SAP.Copernicus.Model.DataTransformationDefinition.E__DataTransformationDefinition_DataTransformationImplementation__ExtendingDataTransformationDefinitionKey.SourceRoleDomainRoleId) as global::SAP.Copernicus.Model.MetaObjectKey);
 		}
 		
 		/// <summary>
@@ -476,7 +476,7 @@ namespace SAP.Copernicus.Model.DataTransformationDefinition
 		/// <param name="element">Element that is at the other end of the relationship instance from the element to find.</param>
 		/// <param name="newExtendingDataTransformationDefinitionKey">New element to be related.</param>
 		[global::System.Diagnostics.DebuggerStepThrough()]
-		public static void SetExtendingDataTransformationDefinitionKey(global::SAP.Copernicus.Model.DataTransformationDefinition.DataTransformationDefinition_DataTransformationImplementation element, global::SAP.Copernicus.Model.GeneratedCode.MetaObjectKey newExtendingDataTransformationDefinitionKey)
+		public static void SetExtendingDataTransformationDefinitionKey(global::SAP.Copernicus.Model.DataTransformationDefinition.DataTransformationDefinition_DataTransformationImplementation element, global::SAP.Copernicus.Model.MetaObjectKey newExtendingDataTransformationDefinitionKey)
 		{
 			// Passing SourceRoleDomainRoleId places newExtendingDataTransformationDefinitionKey in
 			// the opposite role. An existing link in that role is replaced, not added to.
@@ -509,7 +509,7 @@ namespace SAP.Copernicus.Model.DataTransformationDefinition
 		/// </summary>
 		/// <param name="extendingDataTransformationDefinitionKeyInstance">MetaObjectKey instance to find the related instance.</param>
 		[global::System.Diagnostics.DebuggerStepThrough()]
-		public static global::SAP.Copernicus.Model.DataTransformationDefinition.E__DataTransformationDefinition_DataTransformationImplementation__ExtendingDataTransformationDefinitionKey GetLinkToSourceRole(global::SAP.Copernicus.Model.GeneratedCode.MetaObjectKey extendingDataTransformationDefinitionKeyInstance)
+		public static global::SAP.Copernicus.Model.DataTransformationDefinition.E__DataTransformationDefinition_DataTransformationImplementation__ExtendingDataTransformationDefinitionKey GetLinkToSourceRole(global::SAP.Copernicus.Model.MetaObjectKey extendingDataTransformationDefinitionKeyInstance)
 		{
 			// The key is queried through its own role id to find links leading back to the
 			// implementation.
@@ -530,7 +530,7 @@ namespace SAP.Copernicus.Model.DataTransformationDefinition
 		/// <param name="source">DataTransformationDefinition_DataTransformationImplementation instance that is the SourceRole.</param>
 		/// <param name="target">MetaObjectKey instance that is the ExtendingDataTransformationDefinitionKey to match.</param>
 		[global::System.Diagnostics.DebuggerStepThrough()]
-		public static global::System.Collections.ObjectModel.ReadOnlyCollection<E__DataTransformationDefinition_DataTransformationImplementation__ExtendingDataTransformationDefinitionKey> GetLinks(global::SAP.Copernicus.Model.DataTransformationDefinition.DataTransformationDefinition_DataTransformationImplementation source, global::SAP.Copernicus.Model.GeneratedCode.MetaObjectKey target)
+		public static global::System.Collections.ObjectModel.ReadOnlyCollection<E__DataTransformationDefinition_DataTransformationImplementation__ExtendingDataTransformationDefinitionKey> GetLinks(global::SAP.Copernicus.Model.DataTransformationDefinition.DataTransformationDefinition_DataTransformationImplementation source, global::SAP.Copernicus.Model.MetaObjectKey target)
 		{
 			// A new list is built per call, so the result does not change with later store edits.
 			global::System.Collections.Generic.List<global::SAP.Copernicus.Model.DataTransformationDefinition.E__DataTransformationDefinition_DataTransformationImplementation__ExtendingDataTransformationDefinitionKey> foundLinks = new global::System.Collections.Generic.List<global::SAP.Copernicus.Model.DataTransformationDefinition.E__DataTransformationDefinition_DataTransformationImplementation__ExtendingDataTransformationDefinitionKey>();
@@ -560,7 +560,7 @@ namespace SAP.Copernicus.Model.DataTransformationDefinition
 		/// <param name="source">DataTransformationDefinition_DataTransformationImplementation instance that is the SourceRole.</param>
 		/// <param name="target">MetaObjectKey instance that is the ExtendingDataTransformationDefinitionKey.</param>
 		[global::System.Diagnostics.DebuggerStepThrough()]
-		public static global::SAP.Copernicus.Model.DataTransformationDefinition.E__DataTransformationDefinition_DataTransformationImplementation__ExtendingDataTransformationDefinitionKey GetLink(global::SAP.Copernicus.Model.DataTransformationDefinition.DataTransformationDefinition_DataTransformationImplementation source, global::SAP.Copernicus.Model.GeneratedCode.MetaObjectKey target)
+		public static global::SAP.Copernicus.Model.DataTransformationDefinition.E__DataTransformationDefinition_DataTransformationImplementation__ExtendingDataTransformationDefinitionKey GetLink(global::SAP.Copernicus.Model.DataTransformationDefinition.DataTransformationDefinition_DataTransformationImplementation source, global::SAP.Copernicus.Model.MetaObjectKey target)
 		{
 			// This uses the same candidates as GetLinks but stops at the first match.
 			global::System.Collections.Generic.IList<E__DataTransformationDefinition_DataTransformationImplementation__ExtendingDataTransformationDefinitionKey> links = global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetElementLinks<E__DataTransformationDefinition_DataTransformationImplementation__ExtendingDataTransformationDefinitionKey>(source, global::SAP.Copernicus.Model.DataTransformationDefinition.E__DataTransformationDefinition_DataTransformationImplementation__ExtendingDataTransformationDefinitionKey.SourceRoleDomainRoleId);

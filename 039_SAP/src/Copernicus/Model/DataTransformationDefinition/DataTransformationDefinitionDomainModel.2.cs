@@ -7,9 +7,9 @@ namespace SAP.Copernicus.Model.DataTransformationDefinition
 	/// Embedding relationship from DataTransformationDefinition_SignatureElement to MetaObjectUUIDKey.
 	/// </summary>
 	[Microsoft.VisualStudio.Modeling.DomainObjectIdAttribute("c61dac46-e7eb-4ed5-b23d-449063916fd1")]
-	[Microsoft.VisualStudio.Modeling.Design.DisplayNameResourceAttribute("SAP.Copernicus.Model.DataTransformationDefinition.E__DataTransformationDefinition_SignatureElement__UUIDKey.DisplayName", typeof(global::SAP.Copernicus.Model.DataTransformationDefinition.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
-	[Microsoft.VisualStudio.Modeling.Design.DescriptionResourceAttribute("SAP.Copernicus.Model.DataTransformationDefinition.E__DataTransformationDefinition_SignatureElement__UUIDKey.Description", typeof(global::SAP.Copernicus.Model.DataTransformationDefinition.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
-	[global::Microsoft.VisualStudio.Modeling.DomainModelOwnerAttribute(typeof(global::SAP.Copernicus.Model.DataTransformationDefinition.MetamodelDomainModel))]
+	[Microsoft.VisualStudio.Modeling.Design.DisplayNameResourceAttribute("SAP.Copernicus.Model.DataTransformationDefinition.E__DataTransformationDefinition_SignatureElement__UUIDKey.DisplayName", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+	[Microsoft.VisualStudio.Modeling.Design.DescriptionResourceAttribute("SAP.Copernicus.Model.DataTransformationDefinition.E__DataTransformationDefinition_SignatureElement__UUIDKey.Description", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+	[global::Microsoft.VisualStudio.Modeling.DomainModelOwnerAttribute(typeof(global::SAP.Copernicus.Model.MetamodelDomainModel))]
 	[global::System.CLSCompliant(true)]
 	[global::Microsoft.VisualStudio.Modeling.DomainRelationshipAttribute(IsEmbedding = true)]
 	public partial class E__DataTransformationDefinition_SignatureElement__UUIDKey :
@@ -20,7 +20,7 @@ namespace SAP.Copernicus.Model.DataTransformationDefinition
 		/// <summary>
 		/// Constructor
 		/// </summary>
-		public E__DataTransformationDefinition_SignatureElement__UUIDKey(DataTransformationDefinition_SignatureElement source, global::SAP.Copernicus.Model.DataTransformationDefinition.MetaObjectUUIDKey target)
+		public E__DataTransformationDefinition_SignatureElement__UUIDKey(DataTransformationDefinition_SignatureElement source, global::SAP.Copernicus.Model.MetaObjectUUIDKey target)
 			: base(source != null ? source.Partition : null, new global::Microsoft.VisualStudio.Modeling.RoleAssignment[] { new global::Microsoft.VisualStudio.Modeling.RoleAssignment(E__DataTransformationDefinition_SignatureElement__UUIDKey.SourceRoleDomainRoleId, source), new global::Microsoft.VisualStudio.Modeling.RoleAssignment(E__DataTransformationDefinition_SignatureElement__UUIDKey.UUIDKeyDomainRoleId, target) }, null)
 		{
 		}
@@ -64,8 +64,8 @@ namespace SAP.Copernicus.Model.DataTransformationDefinition
 		/// DomainRole SourceRole, Id: f8313242-1840-4799-ac04-3d70d97a1004, this is the source role instance
 		/// </summary>
 		[Microsoft.VisualStudio.Modeling.DomainObjectIdAttribute("f8313242-1840-4799-ac04-3d70d97a1004")]
-		[Microsoft.VisualStudio.Modeling.Design.DisplayNameResourceAttribute("SAP.Copernicus.Model.DataTransformationDefinition.E__DataTransformationDefinition_SignatureElement__UUIDKey/SourceRole.DisplayName", typeof(global::SAP.Copernicus.Model.DataTransformationDefinition.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
-		[Microsoft.VisualStudio.Modeling.Design.DescriptionResourceAttribute("SAP.Copernicus.Model.DataTransformationDefinition.E__DataTransformationDefinition_SignatureElement__UUIDKey/SourceRole.Description", typeof(global::SAP.Copernicus.Model.DataTransformationDefinition.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+		[Microsoft.VisualStudio.Modeling.Design.DisplayNameResourceAttribute("SAP.Copernicus.Model.DataTransformationDefinition.E__DataTransformationDefinition_SignatureElement__UUIDKey/SourceRole.DisplayName", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+		[Microsoft.VisualStudio.Modeling.Design.DescriptionResourceAttribute("SAP.Copernicus.Model.DataTransformationDefinition.E__DataTransformationDefinition_SignatureElement__UUIDKey/SourceRole.Description", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
 		public virtual SAP.Copernicus.Model.DataTransformationDefinition.DataTransformationDefinition_SignatureElement SourceRole
 		{
 			[global::System.Diagnostics.DebuggerStepThrough]
@@ -90,7 +90,7 @@ namespace SAP.Copernicus.Model.DataTransformationDefinition
 		/// <param name="element">Target role instance of type MetaObjectUUIDKey</param>
 		/// <returns>Source role instance of type DataTransformationDefinition_SignatureElement</returns>
 		[global::System.Diagnostics.DebuggerStepThrough]
-		public static SAP.Copernicus.Model.DataTransformationDefinition.DataTransformationDefinition_SignatureElement GetSourceRole(global::SAP.Copernicus.Model.DataTransformationDefinition.MetaObjectUUIDKey element)
+		public static SAP.Copernicus.Model.DataTransformationDefinition.DataTransformationDefinition_SignatureElement GetSourceRole(global::SAP.Copernicus.Model.MetaObjectUUIDKey element)
 		{
 			// The role id passed is the one the given key plays, not the one wanted, so the player
 			// at the opposite end comes back; passing SourceRoleDomainRoleId here would look the
@@ -104,7 +104,7 @@ namespace SAP.Copernicus.Model.DataTransformationDefinition
 		/// <param name="element">Target role instance of type MetaObjectUUIDKey</param>
 		/// <param name="newSourceRole">New source role instance of type DataTransformationDefinition_SignatureElement</param>
 		[global::System.Diagnostics.DebuggerStepThrough]
-		public static void SetSourceRole(global::SAP.Copernicus.Model.DataTransformationDefinition.MetaObjectUUIDKey element, global::SAP.Copernicus.Model.DataTransformationDefinition.DataTransformationDefinition_SignatureElement newSourceRole)
+		public static void SetSourceRole(global::SAP.Copernicus.Model.MetaObjectUUIDKey element, global::SAP.Copernicus.Model.DataTransformationDefinition.DataTransformationDefinition_SignatureElement newSourceRole)
 		{
 			// The key is named by the role it plays (UUIDKey), and newSourceRole becomes the
 			// player at the other end. Swapping the role ids would attach the elements with their
@@ -117,17 +117,17 @@ namespace SAP.Copernicus.Model.DataTransformationDefinition
 		/// DomainRole UUIDKey, Id: c113b8a3-ad93-41fa-b864-0e995d4848e6, this is the target role instance
 		/// </summary>
 		[Microsoft.VisualStudio.Modeling.DomainObjectIdAttribute("c113b8a3-ad93-41fa-b864-0e995d4848e6")]
-		[Microsoft.VisualStudio.Modeling.Design.DisplayNameResourceAttribute("SAP.Copernicus.Model.DataTransformationDefinition.E__DataTransformationDefinition_SignatureElement__UUIDKey/UUIDKey.DisplayName", typeof(global::SAP.Copernicus.Model.DataTransformationDefinition.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
-		[Microsoft.VisualStudio.Modeling.Design.DescriptionResourceAttribute("SAP.Copernicus.Model.DataTransformationDefinition.E__DataTransformationDefinition_SignatureElement__UUIDKey/UUIDKey.Description", typeof(global::SAP.Copernicus.Model.DataTransformationDefinition.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+		[Microsoft.VisualStudio.Modeling.Design.DisplayNameResourceAttribute("SAP.Copernicus.Model.DataTransformationDefinition.E__DataTransformationDefinition_SignatureElement__UUIDKey/UUIDKey.DisplayName", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+		[Microsoft.VisualStudio.Modeling.Design.DescriptionResourceAttribute("SAP.Copernicus.Model.DataTransformationDefinition.E__DataTransformationDefinition_SignatureElement__UUIDKey/UUIDKey.Description", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
 		[global::System.ComponentModel.Browsable(false)]
-		public virtual SAP.Copernicus.Model.DataTransformationDefinition.MetaObjectUUIDKey UUIDKey
+		public virtual SAP.Copernicus.Model.MetaObjectUUIDKey UUIDKey
 		{
 			[global::System.Diagnostics.DebuggerStepThrough]
 			get
 			{
 				// This reads the target end of the link. The id must be UUIDKeyDomainRoleId, not
 				// the source id, or the cast receives the signature element and fails.
-				return ((SAP.Copernicus.Model.DataTransformationDefinition.MetaObjectUUIDKey)(global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetRolePlayer(this, E__DataTransformationDefinition_SignatureElement__UUIDKey.UUIDKeyDomainRoleId)));
+				return ((SAP.Copernicus.Model.MetaObjectUUIDKey)(global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetRolePlayer(this, E__DataTransformationDefinition_SignatureElement__UUIDKey.UUIDKeyDomainRoleId)));
 			}
 			[global::System.Diagnostics.DebuggerStepThrough]
 			set
@@ -143,12 +143,12 @@ namespace SAP.Copernicus.Model.DataTransformationDefinition
 		/// <param name="element">Source role instance of type DataTransformationDefinition_SignatureElement</param>
 		/// <returns>Target role instance of type MetaObjectUUIDKey</returns>
 		[global::System.Diagnostics.DebuggerStepThrough]
-		public static SAP.Copernicus.Model.DataTransformationDefinition.MetaObjectUUIDKey GetUUIDKey(global::SAP.Copernicus.Model.DataTransformationDefinition.DataTransformationDefinition_SignatureElement element)
+		public static SAP.Copernicus.Model.MetaObjectUUIDKey GetUUIDKey(global::SAP.Copernicus.Model.DataTransformationDefinition.DataTransformationDefinition_SignatureElement element)
 		{
 			// The mirror of GetSourceRole: the signature element plays SourceRole, so that id is
 			// passed and the UUIDKey player is returned. The result is null when the element owns
 			// no UUID key through this relationship.
-			return (global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetLinkedElement(element, global::SAP.Copernicus.Model.DataTransformationDefinition.E__DataTransformationDefinition_SignatureElement__UUIDKey.SourceRoleDomainRoleId) as global::SAP.Copernicus.Model.DataTransformationDefinition.MetaObjectUUIDKey);
+			return (global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetLinkedElement(element, global::SAP.Copernicus.Model.DataTransformationDefinition.E__DataTransformationDefinition_SignatureElement__UUIDKey.SourceRoleDomainRoleId) as global::SAP.Copernicus.Model.MetaObjectUUIDKey);
 		}
 		/// <summary>
 		/// Setter method, for UUIDKey
@@ -156,7 +156,7 @@ namespace SAP.Copernicus.Model.DataTransformationDefinition
 		/// <param name="element">Source role instance of type DataTransformationDefinition_SignatureElement</param>
 		/// <param name="newUUIDKey">New target role instance of type MetaObjectUUIDKey</param>
 		[global::System.Diagnostics.DebuggerStepThrough]
-		public static void SetUUIDKey(global::SAP.Copernicus.Model.DataTransformationDefinition.DataTransformationDefinition_SignatureElement element, global::SAP.Copernicus.Model.DataTransformationDefinition.MetaObjectUUIDKey newUUIDKey)
+		public static void SetUUIDKey(global::SAP.Copernicus.Model.DataTransformationDefinition.DataTransformationDefinition_SignatureElement element, global::SAP.Copernicus.Model.MetaObjectUUIDKey newUUIDKey)
 		{
 			// The element is identified by its own role (SourceRole), and newUUIDKey is placed at
 			// the opposite end. Keep this pairing in step with GetUUIDKey so a set value reads
@@ -198,7 +198,7 @@ namespace SAP.Copernicus.Model.DataTransformationDefinition
 		/// <param name="uUIDKeyInstance">Relationship target</param>
 		/// <returns>Matching relationship objects, if any</returns>
 		[global::System.Diagnostics.DebuggerStepThrough]
-		public static E__DataTransformationDefinition_SignatureElement__UUIDKey GetLinkToSourceRole(SAP.Copernicus.Model.DataTransformationDefinition.MetaObjectUUIDKey uUIDKeyInstance)
+		public static E__DataTransformationDefinition_SignatureElement__UUIDKey GetLinkToSourceRole(SAP.Copernicus.Model.MetaObjectUUIDKey uUIDKeyInstance)
 		{
 			// The lookup starts from the key, using the role the key plays (UUIDKey), to find the
 			// link back to its owning signature element.
@@ -214,7 +214,7 @@ namespace SAP.Copernicus.Model.DataTransformationDefinition
 		/// <param name="target">Relationship target</param>
 		/// <returns>Links of this instance</returns>
 		[global::System.Diagnostics.DebuggerStepThrough]
-		public static global::System.Collections.ObjectModel.ReadOnlyCollection<E__DataTransformationDefinition_SignatureElement__UUIDKey> GetLinks(SAP.Copernicus.Model.DataTransformationDefinition.DataTransformationDefinition_SignatureElement source, global::SAP.Copernicus.Model.DataTransformationDefinition.MetaObjectUUIDKey target)
+		public static global::System.Collections.ObjectModel.ReadOnlyCollection<E__DataTransformationDefinition_SignatureElement__UUIDKey> GetLinks(SAP.Copernicus.Model.DataTransformationDefinition.DataTransformationDefinition_SignatureElement source, global::SAP.Copernicus.Model.MetaObjectUUIDKey target)
 		{
 			// The matches are gathered into a new list, so the caller gets a snapshot that later
 			// link changes do not alter.
@@ -241,7 +241,7 @@ namespace SAP.Copernicus.Model.DataTransformationDefinition
 		/// <param name="target">Relationship target</param>
 		/// <returns>Link of this instance</returns>
 		[global::System.Diagnostics.DebuggerStepThrough]
-		public static E__DataTransformationDefinition_SignatureElement__UUIDKey GetLink(SAP.Copernicus.Model.DataTransformationDefinition.DataTransformationDefinition_SignatureElement source, global::SAP.Copernicus.Model.DataTransformationDefinition.MetaObjectUUIDKey target)
+		public static E__DataTransformationDefinition_SignatureElement__UUIDKey GetLink(SAP.Copernicus.Model.DataTransformationDefinition.DataTransformationDefinition_SignatureElement source, global::SAP.Copernicus.Model.MetaObjectUUIDKey target)
 		{
 			global::System.Collections.Generic.IList<E__DataTransformationDefinition_SignatureElement__UUIDKey> links = global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetElementLinks<E__DataTransformationDefinition_SignatureElement__UUIDKey>(source, global::SAP.Copernicus.Model.DataTransformationDefinition.E__DataTransformationDefinition_SignatureElement__UUIDKey.SourceRoleDomainRoleId);
 			foreach (E__DataTransformationDefinition_SignatureElement__UUIDKey link in links)
@@ -272,9 +272,9 @@ namespace SAP.Copernicus.Model.DataTransformationDefinition
 	/// Embedding relationship from DataTransformationDefinition_SignatureElement to MetaObjectKey.
 	/// </summary>
 	[Microsoft.VisualStudio.Modeling.DomainObjectIdAttribute("38e1de05-5da7-4c6e-bd72-dee908b17a17")]
-	[Microsoft.VisualStudio.Modeling.Design.DisplayNameResourceAttribute("SAP.Copernicus.Model.DataTransformationDefinition.E__DataTransformationDefinition_SignatureElement__BusinessObjectKey.DisplayName", typeof(global::SAP.Copernicus.Model.DataTransformationDefinition.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
-	[Microsoft.VisualStudio.Modeling.Design.DescriptionResourceAttribute("SAP.Copernicus.Model.DataTransformationDefinition.E__DataTransformationDefinition_SignatureElement__BusinessObjectKey.Description", typeof(global::SAP.Copernicus.Model.DataTransformationDefinition.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
-	[global::Microsoft.VisualStudio.Modeling.DomainModelOwnerAttribute(typeof(global::SAP.Copernicus.Model.DataTransformationDefinition.MetamodelDomainModel))]
+	[Microsoft.VisualStudio.Modeling.Design.DisplayNameResourceAttribute("SAP.Copernicus.Model.DataTransformationDefinition.E__DataTransformationDefinition_SignatureElement__BusinessObjectKey.DisplayName", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+	[Microsoft.VisualStudio.Modeling.Design.DescriptionResourceAttribute("SAP.Copernicus.Model.DataTransformationDefinition.E__DataTransformationDefinition_SignatureElement__BusinessObjectKey.Description", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+	[global::Microsoft.VisualStudio.Modeling.DomainModelOwnerAttribute(typeof(global::SAP.Copernicus.Model.MetamodelDomainModel))]
 	[global::System.CLSCompliant(true)]
 	[global::Microsoft.VisualStudio.Modeling.DomainRelationshipAttribute(IsEmbedding = true)]
 	public partial class E__DataTransformationDefinition_SignatureElement__BusinessObjectKey :
@@ -285,7 +285,7 @@ namespace SAP.Copernicus.Model.DataTransformationDefinition
 		/// <summary>
 		/// Constructor
 		/// </summary>
-		public E__DataTransformationDefinition_SignatureElement__BusinessObjectKey(DataTransformationDefinition_SignatureElement source, global::SAP.Copernicus.Model.DataTransformationDefinition.MetaObjectKey target)
+		public E__DataTransformationDefinition_SignatureElement__BusinessObjectKey(DataTransformationDefinition_SignatureElement source, global::SAP.Copernicus.Model.MetaObjectKey target)
 			: base(source != null ? source.Partition : null, new global::Microsoft.VisualStudio.Modeling.RoleAssignment[] { new global::Microsoft.VisualStudio.Modeling.RoleAssignment(E__DataTransformationDefinition_SignatureElement__BusinessObjectKey.SourceRoleDomainRoleId, source), new global::Microsoft.VisualStudio.Modeling.RoleAssignment(E__DataTransformationDefinition_SignatureElement__BusinessObjectKey.BusinessObjectKeyDomainRoleId, target) }, null)
 		{
 		}
@@ -330,8 +330,8 @@ namespace SAP.Copernicus.Model.DataTransformationDefinition
 		/// </summary>
 		[Microsoft.VisualStudio.Modeling.DomainObjectIdAttribute("0dca2892-93c5-45fe-9138-59ca7251f3eb")]
 		[Transient]
-		[Microsoft.VisualStudio.Modeling.Design.DisplayNameResourceAttribute("SAP.Copernicus.Model.DataTransformationDefinition.E__DataTransformationDefinition_SignatureElement__BusinessObjectKey/SourceRole.DisplayName", typeof(global::SAP.Copernicus.Model.DataTransformationDefinition.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
-		[Microsoft.VisualStudio.Modeling.Design.DescriptionResourceAttribute("SAP.Copernicus.Model.DataTransformationDefinition.E__DataTransformationDefinition_SignatureElement__BusinessObjectKey/SourceRole.Description", typeof(global::SAP.Copernicus.Model.DataTransformationDefinition.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+		[Microsoft.VisualStudio.Modeling.Design.DisplayNameResourceAttribute("SAP.Copernicus.Model.DataTransformationDefinition.E__DataTransformationDefinition_SignatureElement__BusinessObjectKey/SourceRole.DisplayName", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+		[Microsoft.VisualStudio.Modeling.Design.DescriptionResourceAttribute("SAP.Copernicus.Model.DataTransformationDefinition.E__DataTransformationDefinition_SignatureElement__BusinessObjectKey/SourceRole.Description", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
 		public virtual SAP.Copernicus.Model.DataTransformationDefinition.DataTransformationDefinition_SignatureElement SourceRole
 		{
 			[global::System.Diagnostics.DebuggerStepThrough]
@@ -357,7 +357,7 @@ namespace SAP.Copernicus.Model.DataTransformationDefinition
 		/// <param name="element">Target role instance of type MetaObjectKey</param>
 		/// <returns>Source role instance of type DataTransformationDefinition_SignatureElement</returns>
 		[global::System.Diagnostics.DebuggerStepThrough]
-		public static SAP.Copernicus.Model.DataTransformationDefinition.DataTransformationDefinition_SignatureElement GetSourceRole(global::SAP.Copernicus.Model.DataTransformationDefinition.MetaObjectKey element)
+		public static SAP.Copernicus.Model.DataTransformationDefinition.DataTransformationDefinition_SignatureElement GetSourceRole(global::SAP.Copernicus.Model.MetaObjectKey element)
 		{
 			// The role id passed is the one the given key plays (BusinessObjectKey), so the owning
 			// signature element at the opposite end is returned. The result is null when there is
@@ -370,7 +370,7 @@ namespace SAP.Copernicus.Model.DataTransformationDefinition
 		/// <param name="element">Target role instance of type MetaObjectKey</param>
 		/// <param name="newSourceRole">New source role instance of type DataTransformationDefinition_SignatureElement</param>
 		[global::System.Diagnostics.DebuggerStepThrough]
-		public static void SetSourceRole(global::SAP.Copernicus.Model.DataTransformationDefinition.MetaObjectKey element, global::SAP.Copernicus.Model.DataTransformationDefinition.DataTransformationDefinition_SignatureElement newSourceRole)
+		public static void SetSourceRole(global::SAP.Copernicus.Model.MetaObjectKey element, global::SAP.Copernicus.Model.DataTransformationDefinition.DataTransformationDefinition_SignatureElement newSourceRole)
 		{
 			// The key is named by its own role, and newSourceRole becomes the player at the other
 			// end. Reversing the role ids would swap the ends.
@@ -382,17 +382,17 @@ namespace SAP.Copernicus.Model.DataTransformationDefinition
 		/// DomainRole BusinessObjectKey, Id: c948fda3-f67c-4565-86dc-e298afdea7fd, this is the target role instance
 		/// </summary>
 		[Microsoft.VisualStudio.Modeling.DomainObjectIdAttribute("c948fda3-f67c-4565-86dc-e298afdea7fd")]
-		[Microsoft.VisualStudio.Modeling.Design.DisplayNameResourceAttribute("SAP.Copernicus.Model.DataTransformationDefinition.E__DataTransformationDefinition_SignatureElement__BusinessObjectKey/BusinessObjectKey.DisplayName", typeof(global::SAP.Copernicus.Model.DataTransformationDefinition.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
-		[Microsoft.VisualStudio.Modeling.Design.DescriptionResourceAttribute("SAP.Copernicus.Model.DataTransformationDefinition.E__DataTransformationDefinition_SignatureElement__BusinessObjectKey/BusinessObjectKey.Description", typeof(global::SAP.Copernicus.Model.DataTransformationDefinition.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+		[Microsoft.VisualStudio.Modeling.Design.DisplayNameResourceAttribute("SAP.Copernicus.Model.DataTransformationDefinition.E__DataTransformationDefinition_SignatureElement__BusinessObjectKey/BusinessObjectKey.DisplayName", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+		[Microsoft.VisualStudio.Modeling.Design.DescriptionResourceAttribute("SAP.Copernicus.Model.DataTransformationDefinition.E__DataTransformationDefinition_SignatureElement__BusinessObjectKey/BusinessObjectKey.Description", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
 		[global::System.ComponentModel.Browsable(false)]
-		public virtual SAP.Copernicus.Model.DataTransformationDefinition.MetaObjectKey BusinessObjectKey
+		public virtual SAP.Copernicus.Model.MetaObjectKey BusinessObjectKey
 		{
 			[global::System.Diagnostics.DebuggerStepThrough]
 			get
 			{
 				// This reads the target end using BusinessObjectKeyDomainRoleId. Using the source
 				// id here would return the signature element and the cast would fail.
-				return ((SAP.Copernicus.Model.DataTransformationDefinition.MetaObjectKey)(global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetRolePlayer(this, E__DataTransformationDefinition_SignatureElement__BusinessObjectKey.BusinessObjectKeyDomainRoleId)));
+				return ((SAP.Copernicus.Model.MetaObjectKey)(global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetRolePlayer(this, E__DataTransformationDefinition_SignatureElement__BusinessObjectKey.BusinessObjectKeyDomainRoleId)));
 			}
 			[global::System.Diagnostics.DebuggerStepThrough]
 			set
@@ -407,11 +407,11 @@ namespace SAP.Copernicus.Model.DataTransformationDefinition
 		/// <param name="element">Source role instance of type DataTransformationDefinition_SignatureElement</param>
 		/// <returns>Target role instance of type MetaObjectKey</returns>
 		[global::System.Diagnostics.DebuggerStepThrough]
-		public static SAP.Copernicus.Model.DataTransformationDefinition.MetaObjectKey GetBusinessObjectKey(global::SAP.Copernicus.Model.DataTransformationDefinition.DataTransformationDefinition_SignatureElement element)
+		public static SAP.Copernicus.Model.MetaObjectKey GetBusinessObjectKey(global::SAP.Copernicus.Model.DataTransformationDefinition.DataTransformationDefinition_SignatureElement element)
 		{
 			// The signature element plays SourceRole, so that id is passed and the MetaObjectKey
 			// player is returned. The result is null when no key is linked.
-			return (global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetLinkedElement(element, global::SAP.Copernicus.Model.DataTransformationDefinition.E__DataTransformationDefinition_SignatureElement__BusinessObjectKey.SourceRoleDomainRoleId) as global::SAP.Copernicus.Model.DataTransformationDefinition.MetaObjectKey);
+			return (global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetLinkedElement(element, global::SAP.Copernicus.Model.DataTransformationDefinition.E__DataTransformationDefinition_SignatureElement__BusinessObjectKey.SourceRoleDomainRoleId) as global::SAP.Copernicus.Model.MetaObjectKey);
 		}
 		/// <summary>
 		/// Setter method, for BusinessObjectKey
@@ -419,7 +419,7 @@ namespace SAP.Copernicus.Model.DataTransformationDefinition
 		/// <param name="element">Source role instance of type DataTransformationDefinition_SignatureElement</param>
 		/// <param name="newBusinessObjectKey">New target role instance of type MetaObjectKey</param>
 		[global::System.Diagnostics.DebuggerStepThrough]
-		public static void SetBusinessObjectKey(global::SAP.Copernicus.Model.DataTransformationDefinition.DataTransformationDefinition_SignatureElement element, global::SAP.Copernicus.Model.DataTransformationDefinition.MetaObjectKey newBusinessObjectKey)
+		public static void SetBusinessObjectKey(global::SAP.Copernicus.Model.DataTransformationDefinition.DataTransformationDefinition_SignatureElement element, global::SAP.Copernicus.Model.MetaObjectKey newBusinessObjectKey)
 		{
 			// This must stay paired with GetBusinessObjectKey, so that a value written here reads
 			// back through the same role ids.
@@ -459,7 +459,7 @@ namespace SAP.Copernicus.Model.DataTransformationDefinition
 		/// <param name="businessObjectKeyInstance">Relationship target</param>
 		/// <returns>Matching relationship objects, if any</returns>
 		[global::System.Diagnostics.DebuggerStepThrough]
-		public static E__DataTransformationDefinition_SignatureElement__BusinessObjectKey GetLinkToSourceRole(SAP.Copernicus.Model.DataTransformationDefinition.MetaObjectKey businessObjectKeyInstance)
+		public static E__DataTransformationDefinition_SignatureElement__BusinessObjectKey GetLinkToSourceRole(SAP.Copernicus.Model.MetaObjectKey businessObjectKeyInstance)
 		{
 			// The lookup starts from the key, through the BusinessObjectKey role it plays, and
 			// finds the link back to its owner.
@@ -474,7 +474,7 @@ namespace SAP.Copernicus.Model.DataTransformationDefinition
 		/// <param name="target">Relationship target</param>
 		/// <returns>Links of this instance</returns>
 		[global::System.Diagnostics.DebuggerStepThrough]
-		public static global::System.Collections.ObjectModel.ReadOnlyCollection<E__DataTransformationDefinition_SignatureElement__BusinessObjectKey> GetLinks(SAP.Copernicus.Model.DataTransformationDefinition.DataTransformationDefinition_SignatureElement source, global::SAP.Copernicus.Model.DataTransformationDefinition.MetaObjectKey target)
+		public static global::System.Collections.ObjectModel.ReadOnlyCollection<E__DataTransformationDefinition_SignatureElement__BusinessObjectKey> GetLinks(SAP.Copernicus.Model.DataTransformationDefinition.DataTransformationDefinition_SignatureElement source, global::SAP.Copernicus.Model.MetaObjectKey target)
 		{
 			// The matches are collected into a fresh list, so the result does not change when
 			// links change later.
@@ -499,7 +499,7 @@ namespace SAP.Copernicus.Model.DataTransformationDefinition
 		/// <param name="target">Relationship target</param>
 		/// <returns>Link of this instance</returns>
 		[global::System.Diagnostics.DebuggerStepThrough]
-		public static E__DataTransformationDefinition_SignatureElement__BusinessObjectKey GetLink(SAP.Copernicus.Model.DataTransformationDefinition.DataTransformationDefinition_SignatureElement source, global::SAP.Copernicus.Model.DataTransformationDefinition.MetaObjectKey target)
+		public static E__DataTransformationDefinition_SignatureElement__BusinessObjectKey GetLink(SAP.Copernicus.Model.DataTransformationDefinition.DataTransformationDefinition_SignatureElement source, global::SAP.Copernicus.Model.MetaObjectKey target)
 		{
 			global::System.Collections.Generic.IList<E__DataTransformationDefinition_SignatureElement__BusinessObjectKey> links = global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetElementLinks<E__DataTransformationDefinition_SignatureElement__BusinessObjectKey>(source, global::SAP.Copernicus.Model.DataTransformationDefinition.E__DataTransformationDefinition_SignatureElement__BusinessObjectKey.SourceRoleDomainRoleId);
 			foreach (E__DataTransformationDefinition_SignatureElement__BusinessObjectKey link in links)

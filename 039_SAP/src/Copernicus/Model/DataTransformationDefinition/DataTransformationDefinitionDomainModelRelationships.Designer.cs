@@ -2,7 +2,6 @@ namespace SAP.Copernicus.Model.DataTransformationDefinition
 {
 using Microsoft.VisualStudio.Modeling;
 using Microsoft.VisualStudio.Modeling.Design;
-using SAP.Copernicus.Model.GeneratedCode;
 using System.ComponentModel;
 [DomainObjectId("6e8bc1f2-2162-4409-8074-fe4af01ddcc4")]
 [DomainRelationship(IsEmbedding=true)]

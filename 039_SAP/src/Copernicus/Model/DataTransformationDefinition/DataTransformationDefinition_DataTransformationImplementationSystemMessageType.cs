@@ -568,7 +568,7 @@ namespace SAP.Copernicus.Model.DataTransformationDefinition
 			}
 		}
 		#endregion
-		#region Reference DomainRole DataTransformationDefinition_DataTransformationImplementationSystemMessageType.SystemMessageTypeGroup --> SystemMessageTypeGroup.SystemMessageTypeGroup
+		#region Reference DomainRole DataTransformationDefinition_DataTransformationImplementationSystemMessageType.SystemMessageTypeGroup --> global::SAP.Copernicus.Model.SystemMessageTypeGroup.SystemMessageTypeGroup
 		
 		/// <summary>
 		/// Reference DomainRole DataTransformationDefinition_DataTransformationImplementationSystemMessageType.SystemMessageTypeGroup, is a peer of role: SystemMessageTypeGroup.SystemMessageTypeGroup
@@ -611,7 +611,7 @@ namespace SAP.Copernicus.Model.DataTransformationDefinition
 			}
 		}
 		#endregion
-		#region Reference DomainRole DataTransformationDefinition_DataTransformationImplementationSystemMessageType.ExtendingDataTransformationDefinition --> DataTransformationDefinition.DataTransformationDefinition
+		#region Reference DomainRole DataTransformationDefinition_DataTransformationImplementationSystemMessageType.ExtendingDataTransformationDefinition --> global::SAP.Copernicus.Model.DataTransformationDefinition.DataTransformationDefinition
 		
 		/// <summary>
 		/// Reference DomainRole DataTransformationDefinition_DataTransformationImplementationSystemMessageType.ExtendingDataTransformationDefinition, is a peer of role: DataTransformationDefinition.DataTransformationDefinition

@@ -14,7 +14,7 @@ namespace SAP.Copernicus.Model.DataTransformationDefinition
 	/// </summary>
 	[global::Microsoft.VisualStudio.Modeling.DomainObjectIdAttribute("3D9A09D8-24C2-4433-8ABF-3B76D8345679")]
 	[global::System.CLSCompliantAttribute(true)]
-	[global::SAP.Copernicus.Model.EnclosingMetaObjectPartitionAttribute("SAP.Copernicus.Model.DataTransformationDefinition.DataTransformationDefinition")]
+	[global::SAP.Copernicus.Model.EnclosingMetaObjectPartition("SAP.Copernicus.Model.DataTransformationDefinition.DataTransformationDefinition")]
 	[global::Microsoft.VisualStudio.Modeling.Design.DisplayNameResourceAttribute("SAP.Copernicus.Model.DataTransformationDefinition.DataTransformationDefinition_IncludedDataT" +
 		"ransformation.DisplayName", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
 	[global::Microsoft.VisualStudio.Modeling.Design.DescriptionResourceAttribute("SAP.Copernicus.Model.DataTransformationDefinition.DataTransformationDefinition_IncludedDataT" +
@@ -176,21 +176,21 @@ namespace SAP.Copernicus.Model.DataTransformationDefinition
 		/// <summary>
 		/// Domain Role 'Key'.
 		/// </summary>
-		public virtual global::SAP.Copernicus.Model.DataTransformationDefinition.DataTransformationDefinitionIncludedDataTransformationKey Key
+		public virtual global::SAP.Copernicus.Model.DataTransformationDefinitionIncludedDataTransformationKey Key
 		{
 			[global::System.Diagnostics.DebuggerStepThrough]
 			get
 			{
 				// The Key link is found by the source role Id of the E__ relationship; the as cast
 				// yields null when nothing is linked or the linked element has another type.
-				return global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetLinkedElement(this, global::SAP.Copernicus.Model.DataTransformationDefinition.E__DataTransformationDefinition_IncludedDataTransformation__Key.SourceRoleDomainRoleId) as global::SAP.Copernicus.Model.DataTransformationDefinition.DataTransformationDefinitionIncludedDataTransformationKey;
+				return global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetLinkedElement(this, global::SAP.Copernicus.Model.E__DataTransformationDefinition_IncludedDataTransformation__Key.SourceRoleDomainRoleId) as global::SAP.Copernicus.Model.DataTransformationDefinitionIncludedDataTransformationKey;
 			}
 			[global::System.Diagnostics.DebuggerStepThrough]
 			set
 			{
 				// Assigning replaces the element linked through this role; whether null removes
 				// the link is left to SetLinkedElement.
-				global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.SetLinkedElement(this, global::SAP.Copernicus.Model.DataTransformationDefinition.E__DataTransformationDefinition_IncludedDataTransformation__Key.SourceRoleDomainRoleId, value);
+				global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.SetLinkedElement(this, global::SAP.Copernicus.Model.E__DataTransformationDefinition_IncludedDataTransformation__Key.SourceRoleDomainRoleId, value);
 			}
 		}
 

@@ -746,7 +746,7 @@ namespace SAP.Copernicus.Model.DataTransformationDefinition
 		/// Gets or sets the target <see cref="global::SAP.Copernicus.Model.DataTransformationDefinition.DataTransformationDefinitionNodeInstanceRelationKey">DataTransformationDefinitionNodeInstanceRelationKey</see> instance, which is linked to this object.
 		/// </summary>
 		/// <value>A <see cref="global::SAP.Copernicus.Model.DataTransformationDefinition.DataTransformationDefinitionNodeInstanceRelationKey">DataTransformationDefinitionNodeInstanceRelationKey</see> instance</value>
-		public virtual global::SAP.Copernicus.Model.DataTransformationDefinition.DataTransformationDefinitionNodeInstanceRelationKey NodeInstanceRelationKey
+		public virtual global::SAP.Copernicus.Model.DataTransformationDefinitionNodeInstanceRelationKey NodeInstanceRelationKey
 		{
 			[global::System.Diagnostics.DebuggerStepThrough]
 			get
@@ -754,7 +754,7 @@ namespace SAP.Copernicus.Model.DataTransformationDefinition
 				// Reads the element at the far end of the NodeInstanceRelationKey link. The result
 				// is null when no link exists, or when the linked element is not a
 				// DataTransformationDefinitionNodeInstanceRelationKey, because of the "as" cast.
-				return DomainRoleInfo.GetLinkedElement(this, E__DataTransformationDefinition_Item__NodeInstanceRelationKey.SourceRoleDomainRoleId) as global::SAP.Copernicus.Model.DataTransformationDefinition.DataTransformationDefinitionNodeInstanceRelationKey;
+				return DomainRoleInfo.GetLinkedElement(this, E__DataTransformationDefinition_Item__NodeInstanceRelationKey.SourceRoleDomainRoleId) as global::SAP.Copernicus.Model.DataTransformationDefinitionNodeInstanceRelationKey;
 			}
 			[global::System.Diagnostics.DebuggerStepThrough]
 			set
@@ -792,7 +792,7 @@ namespace SAP.Copernicus.Model.DataTransformationDefinition
 		/// Gets or sets the target <see cref="global::SAP.Copernicus.Model.DataTransformationDefinition.BusinessObjectNodeKey">BusinessObjectNodeKey</see> instance, which is linked to this object.
 		/// </summary>
 		/// <value>A <see cref="global::SAP.Copernicus.Model.DataTransformationDefinition.BusinessObjectNodeKey">BusinessObjectNodeKey</see> instance</value>
-		public virtual global::SAP.Copernicus.Model.DataTransformationDefinition.BusinessObjectNodeKey OutputBusinessObjectNodeKey
+		public virtual global::SAP.Copernicus.Model.BusinessObjectNodeKey OutputBusinessObjectNodeKey
 		{
 			[global::System.Diagnostics.DebuggerStepThrough]
 			get
@@ -800,7 +800,7 @@ namespace SAP.Copernicus.Model.DataTransformationDefinition
 				// The output key and the input key use separate roles, so the same
 				// BusinessObjectNodeKey type can sit in both places without one overwriting the
 				// other.
-				return DomainRoleInfo.GetLinkedElement(this, E__DataTransformationDefinition_Item__OutputBusinessObjectNodeKey.SourceRoleDomainRoleId) as global::SAP.Copernicus.Model.DataTransformationDefinition.BusinessObjectNodeKey;
+				return DomainRoleInfo.GetLinkedElement(this, E__DataTransformationDefinition_Item__OutputBusinessObjectNodeKey.SourceRoleDomainRoleId) as global::SAP.Copernicus.Model.BusinessObjectNodeKey;
 			}
 			[global::System.Diagnostics.DebuggerStepThrough]
 			set
@@ -815,7 +815,7 @@ namespace SAP.Copernicus.Model.DataTransformationDefinition
 		/// Gets or sets the target <see cref="global::SAP.Copernicus.Model.DataTransformationDefinition.DataTransformationDefinitionSignatureElementKey">DataTransformationDefinitionSignatureElementKey</see> instance, which is linked to this object.
 		/// </summary>
 		/// <value>A <see cref="global::SAP.Copernicus.Model.DataTransformationDefinition.DataTransformationDefinitionSignatureElementKey">DataTransformationDefinitionSignatureElementKey</see> instance</value>
-		public virtual global::SAP.Copernicus.Model.DataTransformationDefinition.DataTransformationDefinitionSignatureElementKey OutputSignatureElementKey
+		public virtual global::SAP.Copernicus.Model.DataTransformationDefinitionSignatureElementKey OutputSignatureElementKey
 		{
 			[global::System.Diagnostics.DebuggerStepThrough]
 			get
@@ -823,7 +823,7 @@ namespace SAP.Copernicus.Model.DataTransformationDefinition
 				// Three signature-element key roles (output, bound delivering, bound transforming)
 				// plus the input role share one target type. Each is read by its own role id, so
 				// picking the wrong id returns another role's element without any error.
-				return DomainRoleInfo.GetLinkedElement(this, E__DataTransformationDefinition_Item__OutputSignatureElementKey.SourceRoleDomainRoleId) as global::SAP.Copernicus.Model.DataTransformationDefinition.DataTransformationDefinitionSignatureElementKey;
+				return DomainRoleInfo.GetLinkedElement(this, E__DataTransformationDefinition_Item__OutputSignatureElementKey.SourceRoleDomainRoleId) as global::SAP.Copernicus.Model.DataTransformationDefinitionSignatureElementKey;
 			}
 			[global::System.Diagnostics.DebuggerStepThrough]
 			set
@@ -838,14 +838,14 @@ namespace SAP.Copernicus.Model.DataTransformationDefinition
 		/// Gets or sets the target <see cref="global::SAP.Copernicus.Model.DataTransformationDefinition.DataTransformationDefinitionSignatureElementKey">DataTransformationDefinitionSignatureElementKey</see> instance, which is linked to this object.
 		/// </summary>
 		/// <value>A <see cref="global::SAP.Copernicus.Model.DataTransformationDefinition.DataTransformationDefinitionSignatureElementKey">DataTransformationDefinitionSignatureElementKey</see> instance</value>
-		public virtual global::SAP.Copernicus.Model.DataTransformationDefinition.DataTransformationDefinitionSignatureElementKey BoundDeliveringSignatureElementKey
+		public virtual global::SAP.Copernicus.Model.DataTransformationDefinitionSignatureElementKey BoundDeliveringSignatureElementKey
 		{
 			[global::System.Diagnostics.DebuggerStepThrough]
 			get
 			{
 				// Reads the bound delivering key. The cast cannot tell it apart from the other
 				// signature element key roles; only the role id does.
-				return DomainRoleInfo.GetLinkedElement(this, E__DataTransformationDefinition_Item__BoundDeliveringSignatureElementKey.SourceRoleDomainRoleId) as global::SAP.Copernicus.Model.DataTransformationDefinition.DataTransformationDefinitionSignatureElementKey;
+				return DomainRoleInfo.GetLinkedElement(this, E__DataTransformationDefinition_Item__BoundDeliveringSignatureElementKey.SourceRoleDomainRoleId) as global::SAP.Copernicus.Model.DataTransformationDefinitionSignatureElementKey;
 			}
 			[global::System.Diagnostics.DebuggerStepThrough]
 			set
@@ -860,14 +860,14 @@ namespace SAP.Copernicus.Model.DataTransformationDefinition
 		/// Gets or sets the target <see cref="global::SAP.Copernicus.Model.DataTransformationDefinition.DataTransformationDefinitionIncludedDataTransformationKey">DataTransformationDefinitionIncludedDataTransformationKey</see> instance, which is linked to this object.
 		/// </summary>
 		/// <value>A <see cref="global::SAP.Copernicus.Model.DataTransformationDefinition.DataTransformationDefinitionIncludedDataTransformationKey">DataTransformationDefinitionIncludedDataTransformationKey</see> instance</value>
-		public virtual global::SAP.Copernicus.Model.DataTransformationDefinition.DataTransformationDefinitionIncludedDataTransformationKey DeliveringIncludedTransformationKey
+		public virtual global::SAP.Copernicus.Model.DataTransformationDefinitionIncludedDataTransformationKey DeliveringIncludedTransformationKey
 		{
 			[global::System.Diagnostics.DebuggerStepThrough]
 			get
 			{
 				// The delivering and transforming included-transformation keys share a type but
 				// use separate roles.
-				return DomainRoleInfo.GetLinkedElement(this, E__DataTransformationDefinition_Item__DeliveringIncludedTransformationKey.SourceRoleDomainRoleId) as global::SAP.Copernicus.Model.DataTransformationDefinition.DataTransformationDefinitionIncludedDataTransformationKey;
+				return DomainRoleInfo.GetLinkedElement(this, E__DataTransformationDefinition_Item__DeliveringIncludedTransformationKey.SourceRoleDomainRoleId) as global::SAP.Copernicus.Model.DataTransformationDefinitionIncludedDataTransformationKey;
 			}
 			[global::System.Diagnostics.DebuggerStepThrough]
 			set
@@ -882,13 +882,13 @@ namespace SAP.Copernicus.Model.DataTransformationDefinition
 		/// Gets or sets the target <see cref="global::SAP.Copernicus.Model.DataTransformationDefinition.BusinessObjectNodeKey">BusinessObjectNodeKey</see> instance, which is linked to this object.
 		/// </summary>
 		/// <value>A <see cref="global::SAP.Copernicus.Model.DataTransformationDefinition.BusinessObjectNodeKey">BusinessObjectNodeKey</see> instance</value>
-		public virtual global::SAP.Copernicus.Model.DataTransformationDefinition.BusinessObjectNodeKey InputBusinessObjectNodeKey
+		public virtual global::SAP.Copernicus.Model.BusinessObjectNodeKey InputBusinessObjectNodeKey
 		{
 			[global::System.Diagnostics.DebuggerStepThrough]
 			get
 			{
 				// Input counterpart of OutputBusinessObjectNodeKey, read through its own role id.
-				return DomainRoleInfo.GetLinkedElement(this, E__DataTransformationDefinition_Item__InputBusinessObjectNodeKey.SourceRoleDomainRoleId) as global::SAP.Copernicus.Model.DataTransformationDefinition.BusinessObjectNodeKey;
+				return DomainRoleInfo.GetLinkedElement(this, E__DataTransformationDefinition_Item__InputBusinessObjectNodeKey.SourceRoleDomainRoleId) as global::SAP.Copernicus.Model.BusinessObjectNodeKey;
 			}
 			[global::System.Diagnostics.DebuggerStepThrough]
 			set
@@ -903,13 +903,13 @@ namespace SAP.Copernicus.Model.DataTransformationDefinition
 		/// Gets or sets the target <see cref="global::SAP.Copernicus.Model.DataTransformationDefinition.DataTransformationDefinitionSignatureElementKey">DataTransformationDefinitionSignatureElementKey</see> instance, which is linked to this object.
 		/// </summary>
 		/// <value>A <see cref="global::SAP.Copernicus.Model.DataTransformationDefinition.DataTransformationDefinitionSignatureElementKey">DataTransformationDefinitionSignatureElementKey</see> instance</value>
-		public virtual global::SAP.Copernicus.Model.DataTransformationDefinition.DataTransformationDefinitionSignatureElementKey InputSignatureElementKey
+		public virtual global::SAP.Copernicus.Model.DataTransformationDefinitionSignatureElementKey InputSignatureElementKey
 		{
 			[global::System.Diagnostics.DebuggerStepThrough]
 			get
 			{
 				// Reads the input signature element key; null when none is linked.
-				return DomainRoleInfo.GetLinkedElement(this, E__DataTransformationDefinition_Item__InputSignatureElementKey.SourceRoleDomainRoleId) as global::SAP.Copernicus.Model.DataTransformationDefinition.DataTransformationDefinitionSignatureElementKey;
+				return DomainRoleInfo.GetLinkedElement(this, E__DataTransformationDefinition_Item__InputSignatureElementKey.SourceRoleDomainRoleId) as global::SAP.Copernicus.Model.DataTransformationDefinitionSignatureElementKey;
 			}
 			[global::System.Diagnostics.DebuggerStepThrough]
 			set
@@ -924,13 +924,13 @@ namespace SAP.Copernicus.Model.DataTransformationDefinition
 		/// Gets or sets the target <see cref="global::SAP.Copernicus.Model.DataTransformationDefinition.DataTransformationDefinitionIncludedDataTransformationKey">DataTransformationDefinitionIncludedDataTransformationKey</see> instance, which is linked to this object.
 		/// </summary>
 		/// <value>A <see cref="global::SAP.Copernicus.Model.DataTransformationDefinition.DataTransformationDefinitionIncludedDataTransformationKey">DataTransformationDefinitionIncludedDataTransformationKey</see> instance</value>
-		public virtual global::SAP.Copernicus.Model.DataTransformationDefinition.DataTransformationDefinitionIncludedDataTransformationKey TransformingIncludedTransformationKey
+		public virtual global::SAP.Copernicus.Model.DataTransformationDefinitionIncludedDataTransformationKey TransformingIncludedTransformationKey
 		{
 			[global::System.Diagnostics.DebuggerStepThrough]
 			get
 			{
 				// Reads the transforming included transformation key; null when none is linked.
-				return DomainRoleInfo.GetLinkedElement(this, E__DataTransformationDefinition_Item__TransformingIncludedTransformationKey.SourceRoleDomainRoleId) as global::SAP.Copernicus.Model.DataTransformationDefinition.DataTransformationDefinitionIncludedDataTransformationKey;
+				return DomainRoleInfo.GetLinkedElement(this, E__DataTransformationDefinition_Item__TransformingIncludedTransformationKey.SourceRoleDomainRoleId) as global::SAP.Copernicus.Model.DataTransformationDefinitionIncludedDataTransformationKey;
 			}
 			[global::System.Diagnostics.DebuggerStepThrough]
 			set
@@ -945,14 +945,14 @@ namespace SAP.Copernicus.Model.DataTransformationDefinition
 		/// Gets or sets the target <see cref="global::SAP.Copernicus.Model.DataTransformationDefinition.DataTransformationDefinitionSignatureElementKey">DataTransformationDefinitionSignatureElementKey</see> instance, which is linked to this object.
 		/// </summary>
 		/// <value>A <see cref="global::SAP.Copernicus.Model.DataTransformationDefinition.DataTransformationDefinitionSignatureElementKey">DataTransformationDefinitionSignatureElementKey</see> instance</value>
-		public virtual global::SAP.Copernicus.Model.DataTransformationDefinition.DataTransformationDefinitionSignatureElementKey BoundTransformingSignatureElementKey
+		public virtual global::SAP.Copernicus.Model.DataTransformationDefinitionSignatureElementKey BoundTransformingSignatureElementKey
 		{
 			[global::System.Diagnostics.DebuggerStepThrough]
 			get
 			{
 				// Reads the bound transforming key, kept apart from the bound delivering key by
 				// role id alone.
-				return DomainRoleInfo.GetLinkedElement(this, E__DataTransformationDefinition_Item__BoundTransformingSignatureElementKey.SourceRoleDomainRoleId) as global::SAP.Copernicus.Model.DataTransformationDefinition.DataTransformationDefinitionSignatureElementKey;
+				return DomainRoleInfo.GetLinkedElement(this, E__DataTransformationDefinition_Item__BoundTransformingSignatureElementKey.SourceRoleDomainRoleId) as global::SAP.Copernicus.Model.DataTransformationDefinitionSignatureElementKey;
 			}
 			[global::System.Diagnostics.DebuggerStepThrough]
 			set

@@ -147,7 +147,7 @@ namespace SAP.Copernicus.Model.DataTransformationDefinition
 		}
 		
 		// dataTransformationDefinitionOperatorCodePropertyStorage domain property storage.
-		private global::SAP.Copernicus.Model.DataTransformationDefinition.DataTransformationDefinitionOperatorCodeEnum dataTransformationDefinitionOperatorCodePropertyStorage;
+		private global::SAP.Copernicus.Model.DataTransformationDefinitionOperatorCodeEnum dataTransformationDefinitionOperatorCodePropertyStorage;
 		/// <summary>
 		/// DataTransformationDefinitionOperatorCode domain property.
 		/// Operator to be used for conditions
@@ -155,7 +155,7 @@ namespace SAP.Copernicus.Model.DataTransformationDefinition
 		[DisplayNameResource("SAP.Copernicus.Model.DataTransformationDefinition.DataTransformationDefinition_ItemCondition/DataTransformationDefinitionOperatorCode.DisplayName", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
 		[DescriptionResource("SAP.Copernicus.Model.DataTransformationDefinition.DataTransformationDefinition_ItemCondition/DataTransformationDefinitionOperatorCode.Description", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
 		[DomainObjectId("162565aa-96e6-4bac-83b9-5c55254da712")]
-		public global::SAP.Copernicus.Model.DataTransformationDefinition.DataTransformationDefinitionOperatorCodeEnum DataTransformationDefinitionOperatorCode
+		public global::SAP.Copernicus.Model.DataTransformationDefinitionOperatorCodeEnum DataTransformationDefinitionOperatorCode
 		{
 			[global::System.Diagnostics.DebuggerStepThrough]
 			get
@@ -242,14 +242,14 @@ namespace SAP.Copernicus.Model.DataTransformationDefinition
 		/// <summary>
 		/// SignatureElementKey linked element.
 		/// </summary>
-		public virtual global::SAP.Copernicus.Model.DataTransformationDefinition.DataTransformationDefinitionSignatureElementKey SignatureElementKey
+		public virtual global::SAP.Copernicus.Model.DataTransformationDefinitionSignatureElementKey SignatureElementKey
 		{
 			[global::System.Diagnostics.DebuggerStepThrough]
 			get
 			{
 				// This returns null when no signature element key is linked or when the linked
 				// element has a different type.
-				return DomainRoleInfo.GetLinkedElement(this, E__DataTransformationDefinition_ItemCondition__SignatureElementKey.SourceRoleDomainRoleId) as global::SAP.Copernicus.Model.DataTransformationDefinition.DataTransformationDefinitionSignatureElementKey;
+				return DomainRoleInfo.GetLinkedElement(this, E__DataTransformationDefinition_ItemCondition__SignatureElementKey.SourceRoleDomainRoleId) as global::SAP.Copernicus.Model.DataTransformationDefinitionSignatureElementKey;
 			}
 			[global::System.Diagnostics.DebuggerStepThrough]
 			set
@@ -542,7 +542,7 @@ namespace SAP.Copernicus.Model.DataTransformationDefinition
 			}
 		}
 
-		internal sealed class DataTransformationDefinitionOperatorCodePropertyHandler : Microsoft.VisualStudio.Modeling.DomainPropertyValueHandler<DataTransformationDefinition_ItemCondition, global::SAP.Copernicus.Model.DataTransformationDefinition.DataTransformationDefinitionOperatorCodeEnum>
+		internal sealed class DataTransformationDefinitionOperatorCodePropertyHandler : Microsoft.VisualStudio.Modeling.DomainPropertyValueHandler<DataTransformationDefinition_ItemCondition, global::SAP.Copernicus.Model.DataTransformationDefinitionOperatorCodeEnum>
 		{
 			private DataTransformationDefinitionOperatorCodePropertyHandler()
 			{
@@ -559,7 +559,7 @@ namespace SAP.Copernicus.Model.DataTransformationDefinition
 				}
 			}
 
-			public sealed override global::SAP.Copernicus.Model.DataTransformationDefinition.DataTransformationDefinitionOperatorCodeEnum GetValue(DataTransformationDefinition_ItemCondition element)
+			public sealed override global::SAP.Copernicus.Model.DataTransformationDefinitionOperatorCodeEnum GetValue(DataTransformationDefinition_ItemCondition element)
 			{
 				if (element == null)
 				{
@@ -572,13 +572,13 @@ namespace SAP.Copernicus.Model.DataTransformationDefinition
 			/// The generic type argument here is the enum, so this handler cannot be used to set
 			/// any of the string properties.
 			/// </summary>
-			public sealed override void SetValue(DataTransformationDefinition_ItemCondition element, global::SAP.Copernicus.Model.DataTransformationDefinition.DataTransformationDefinitionOperatorCodeEnum newValue)
+			public sealed override void SetValue(DataTransformationDefinition_ItemCondition element, global::SAP.Copernicus.Model.DataTransformationDefinitionOperatorCodeEnum newValue)
 			{
 				if (element == null)
 				{
 					throw new global::System.ArgumentNullException("element");
 				}
-				global::SAP.Copernicus.Model.DataTransformationDefinition.DataTransformationDefinitionOperatorCodeEnum oldValue = GetValue(element);
+				global::SAP.Copernicus.Model.DataTransformationDefinitionOperatorCodeEnum oldValue = GetValue(element);
 				// The operator code is an enum compared by value. Its backing field has no
 				// initializer, so a new element starts at the enum's zero value until it is set.
 				if (newValue != oldValue)

@@ -6,7 +6,6 @@ using System.Diagnostics;
 using Microsoft.VisualStudio.Modeling;
 using Microsoft.VisualStudio.Modeling.Design;
 using Microsoft.VisualStudio.Modeling.Validation;
-using SAP.Copernicus.Model.Base;
 
 namespace SAP.Copernicus.Model.DataTransformationDefinition
 {
@@ -354,14 +353,14 @@ namespace SAP.Copernicus.Model.DataTransformationDefinition
 		/// <summary>
 		/// This property reads and writes the UUIDKey link from this element's source role.
 		/// </summary>
-		public virtual global::SAP.Copernicus.Model.DataTransformationDefinition.MetaObjectUUIDKey UUIDKey
+		public virtual global::SAP.Copernicus.Model.MetaObjectUUIDKey UUIDKey
 		{
 			[global::System.Diagnostics.DebuggerStepThrough]
 			get
 			{
 				// The "as" cast yields null both when no link exists and when the linked element
 				// is of some other type.
-				return DomainRoleInfo.GetLinkedElement(this, E__DataTransformationDefinition_NodeInstanceRelationAssociationFilterParameterValuation__UUIDKey.SourceRoleDomainRoleId) as global::SAP.Copernicus.Model.DataTransformationDefinition.MetaObjectUUIDKey;
+				return DomainRoleInfo.GetLinkedElement(this, E__DataTransformationDefinition_NodeInstanceRelationAssociationFilterParameterValuation__UUIDKey.SourceRoleDomainRoleId) as global::SAP.Copernicus.Model.MetaObjectUUIDKey;
 			}
 			[global::System.Diagnostics.DebuggerStepThrough]
 			set
@@ -374,12 +373,12 @@ namespace SAP.Copernicus.Model.DataTransformationDefinition
 		/// This property reads and writes the association filter parameter key link from this
 		/// element's source role. A missing link reads as null.
 		/// </summary>
-		public virtual global::SAP.Copernicus.Model.DataTransformationDefinition.BusinessObjectAssociationFilterParameterKey AssociationFilterParameterKey
+		public virtual global::SAP.Copernicus.Model.BusinessObjectAssociationFilterParameterKey AssociationFilterParameterKey
 		{
 			[global::System.Diagnostics.DebuggerStepThrough]
 			get
 			{
-				return DomainRoleInfo.GetLinkedElement(this, E__DataTransformationDefinition_NodeInstanceRelationAssociationFilterParameterValuation__AssociationFilterParameterKey.SourceRoleDomainRoleId) as global::SAP.Copernicus.Model.DataTransformationDefinition.BusinessObjectAssociationFilterParameterKey;
+				return DomainRoleInfo.GetLinkedElement(this, E__DataTransformationDefinition_NodeInstanceRelationAssociationFilterParameterValuation__AssociationFilterParameterKey.SourceRoleDomainRoleId) as global::SAP.Copernicus.Model.BusinessObjectAssociationFilterParameterKey;
 			}
 			[global::System.Diagnostics.DebuggerStepThrough]
 			set

@@ -127,11 +127,11 @@ namespace SAP.Copernicus.Model.DataTransformationDefinition {
         /// <summary>
         /// Matching DataTransformationDefinition Property Valuation Keys.
         /// </summary>
-        public virtual global::SAP.Copernicus.Model.DataTransformationDefinition.DataTransformationDefinitionPropertyValuationKey Key {
+        public virtual global::SAP.Copernicus.Model.DataTransformationDefinitionPropertyValuationKey Key {
             [global::System.Diagnostics.DebuggerStepThrough()]
             get {
                 // Returns null when no key link exists or the linked element is of another type.
-                return global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetLinkedElement(this, E__DataTransformationDefinition_PropertyValuation__Key.SourceRoleDomainRoleId) as global::SAP.Copernicus.Model.DataTransformationDefinition.DataTransformationDefinitionPropertyValuationKey;
+                return global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetLinkedElement(this, E__DataTransformationDefinition_PropertyValuation__Key.SourceRoleDomainRoleId) as global::SAP.Copernicus.Model.DataTransformationDefinitionPropertyValuationKey;
             }
             [global::System.Diagnostics.DebuggerStepThrough()]
             set {

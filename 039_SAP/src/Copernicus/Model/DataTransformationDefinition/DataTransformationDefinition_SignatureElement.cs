@@ -6,10 +6,10 @@ namespace SAP.Copernicus.Model.DataTransformationDefinition
 	[global::Microsoft.VisualStudio.Modeling.DomainObjectIdAttribute("1b0bb34c-9ca2-453a-b96c-ec07fcf8bd98")]
 	[EnclosingMetaObjectPartition("SAP.Copernicus.Model.DataTransformationDefinition.DataTransformationDefinition")]
 	[global::System.CLSCompliant(true)]
-	[global::Microsoft.VisualStudio.Modeling.DomainModelOwnerAttribute(typeof(global::SAP.Copernicus.Model.DataTransformationDefinition.MetamodelDomainModel))]
-	[global::Microsoft.VisualStudio.Modeling.Design.DisplayNameResourceAttribute(@"SAP.Copernicus.Model.DataTransformationDefinition.DataTransformationDefinition_SignatureElement.DisplayName", typeof(global::SAP.Copernicus.Model.DataTransformationDefinition.MetamodelDomainModel), @"SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
-	[global::Microsoft.VisualStudio.Modeling.Design.DescriptionResourceAttribute(@"SAP.Copernicus.Model.DataTransformationDefinition.DataTransformationDefinition_SignatureElement.Description", typeof(global::SAP.Copernicus.Model.DataTransformationDefinition.MetamodelDomainModel), @"SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
-	public class DataTransformationDefinition_SignatureElement : global::SAP.Copernicus.Model.DataTransformationDefinition.MetaObjectNode
+	[global::Microsoft.VisualStudio.Modeling.DomainModelOwnerAttribute(typeof(global::SAP.Copernicus.Model.MetamodelDomainModel))]
+	[global::Microsoft.VisualStudio.Modeling.Design.DisplayNameResourceAttribute(@"SAP.Copernicus.Model.DataTransformationDefinition.DataTransformationDefinition_SignatureElement.DisplayName", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), @"SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+	[global::Microsoft.VisualStudio.Modeling.Design.DescriptionResourceAttribute(@"SAP.Copernicus.Model.DataTransformationDefinition.DataTransformationDefinition_SignatureElement.Description", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), @"SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+	public class DataTransformationDefinition_SignatureElement : global::SAP.Copernicus.Model.MetaObjectNode
 	{
 		#region Constructor, domain class Id
 
@@ -135,8 +135,8 @@ namespace SAP.Copernicus.Model.DataTransformationDefinition
 		/// NodeID domain property 'NodeID'.
 		/// NodeID
 		/// </summary>
-		[global::Microsoft.VisualStudio.Modeling.Design.DisplayNameResourceAttribute(@"SAP.Copernicus.Model.DataTransformationDefinition.DataTransformationDefinition_SignatureElement/NodeID.DisplayName", typeof(global::SAP.Copernicus.Model.DataTransformationDefinition.MetamodelDomainModel), @"SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
-		[global::Microsoft.VisualStudio.Modeling.Design.DescriptionResourceAttribute(@"SAP.Copernicus.Model.DataTransformationDefinition.DataTransformationDefinition_SignatureElement/NodeID.Description", typeof(global::SAP.Copernicus.Model.DataTransformationDefinition.MetamodelDomainModel), @"SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+		[global::Microsoft.VisualStudio.Modeling.Design.DisplayNameResourceAttribute(@"SAP.Copernicus.Model.DataTransformationDefinition.DataTransformationDefinition_SignatureElement/NodeID.DisplayName", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), @"SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+		[global::Microsoft.VisualStudio.Modeling.Design.DescriptionResourceAttribute(@"SAP.Copernicus.Model.DataTransformationDefinition.DataTransformationDefinition_SignatureElement/NodeID.Description", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), @"SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
 		[global::Microsoft.VisualStudio.Modeling.DomainObjectIdAttribute("304ad266-d452-4e87-a444-eff43bd37807")]
 		public string NodeID
 		{
@@ -224,8 +224,8 @@ namespace SAP.Copernicus.Model.DataTransformationDefinition
 		/// ParentNodeID domain property 'ParentNodeID'.
 		/// ParentNodeID
 		/// </summary>
-		[global::Microsoft.VisualStudio.Modeling.Design.DescriptionResourceAttribute(@"SAP.Copernicus.Model.DataTransformationDefinition.DataTransformationDefinition_SignatureElement/ParentNodeID.Description", typeof(global::SAP.Copernicus.Model.DataTransformationDefinition.MetamodelDomainModel), @"SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
-		[global::Microsoft.VisualStudio.Modeling.Design.DisplayNameResourceAttribute(@"SAP.Copernicus.Model.DataTransformationDefinition.DataTransformationDefinition_SignatureElement/ParentNodeID.DisplayName", typeof(global::SAP.Copernicus.Model.DataTransformationDefinition.MetamodelDomainModel), @"SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+		[global::Microsoft.VisualStudio.Modeling.Design.DescriptionResourceAttribute(@"SAP.Copernicus.Model.DataTransformationDefinition.DataTransformationDefinition_SignatureElement/ParentNodeID.Description", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), @"SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+		[global::Microsoft.VisualStudio.Modeling.Design.DisplayNameResourceAttribute(@"SAP.Copernicus.Model.DataTransformationDefinition.DataTransformationDefinition_SignatureElement/ParentNodeID.DisplayName", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), @"SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
 		[global::Microsoft.VisualStudio.Modeling.DomainObjectIdAttribute("228e3cbd-1085-42dd-8859-97670673c0a7")]
 		public string ParentNodeID
 		{
@@ -252,7 +252,7 @@ namespace SAP.Copernicus.Model.DataTransformationDefinition
 		/// Value handler for the TypeCode enum property.
 		/// </summary>
 		[global::System.Diagnostics.DebuggerStepThrough]
-		internal sealed class TypeCodePropertyHandler : global::Microsoft.VisualStudio.Modeling.DomainPropertyValueHandler<global::SAP.Copernicus.Model.DataTransformationDefinition.DataTransformationDefinition_SignatureElement, global::SAP.Copernicus.Model.DataTransformationDefinition.DataTransformationDefinitionSignatureElementTypeCodeEnum>
+		internal sealed class TypeCodePropertyHandler : global::Microsoft.VisualStudio.Modeling.DomainPropertyValueHandler<global::SAP.Copernicus.Model.DataTransformationDefinition.DataTransformationDefinition_SignatureElement, global::SAP.Copernicus.Model.DataTransformationDefinitionSignatureElementTypeCodeEnum>
 		{
 			private TypeCodePropertyHandler() 
 			{
@@ -267,7 +267,7 @@ namespace SAP.Copernicus.Model.DataTransformationDefinition
 			}
 			public static readonly TypeCodePropertyHandler Instance = new TypeCodePropertyHandler();
 			[global::System.Diagnostics.DebuggerStepThrough]
-			public override global::SAP.Copernicus.Model.DataTransformationDefinition.DataTransformationDefinitionSignatureElementTypeCodeEnum GetValue(global::SAP.Copernicus.Model.DataTransformationDefinition.DataTransformationDefinition_SignatureElement element) 
+			public override global::SAP.Copernicus.Model.DataTransformationDefinitionSignatureElementTypeCodeEnum GetValue(global::SAP.Copernicus.Model.DataTransformationDefinition.DataTransformationDefinition_SignatureElement element) 
 			{
 				if (element == null)
 				{
@@ -276,13 +276,13 @@ namespace SAP.Copernicus.Model.DataTransformationDefinition
 				return element.typeCodePropertyStorage;
 			}
 			[global::System.Diagnostics.DebuggerStepThrough]
-			public override void SetValue(global::SAP.Copernicus.Model.DataTransformationDefinition.DataTransformationDefinition_SignatureElement element, global::SAP.Copernicus.Model.DataTransformationDefinition.DataTransformationDefinitionSignatureElementTypeCodeEnum newValue) 
+			public override void SetValue(global::SAP.Copernicus.Model.DataTransformationDefinition.DataTransformationDefinition_SignatureElement element, global::SAP.Copernicus.Model.DataTransformationDefinitionSignatureElementTypeCodeEnum newValue) 
 			{
 				if (element == null)
 				{
 					throw new global::System.ArgumentNullException("element");
 				}
-				global::SAP.Copernicus.Model.DataTransformationDefinition.DataTransformationDefinitionSignatureElementTypeCodeEnum oldValue = this.GetValue(element);
+				global::SAP.Copernicus.Model.DataTransformationDefinitionSignatureElementTypeCodeEnum oldValue = this.GetValue(element);
 
 				// Enum values compare by their underlying number, so assigning the current code
 				// raises no events.
@@ -301,16 +301,16 @@ namespace SAP.Copernicus.Model.DataTransformationDefinition
 		/// No initializer, so a new element holds the enum member whose value is zero, or an
 		/// unnamed zero if the enum defines none.
 		/// </summary>
-		private SAP.Copernicus.Model.DataTransformationDefinition.DataTransformationDefinitionSignatureElementTypeCodeEnum typeCodePropertyStorage;
+		private SAP.Copernicus.Model.DataTransformationDefinitionSignatureElementTypeCodeEnum typeCodePropertyStorage;
 
 		/// <summary>
 		/// TypeCode domain property 'TypeCode'.
 		/// ABAP node signature element type code 
 		/// </summary>
-		[global::Microsoft.VisualStudio.Modeling.Design.DescriptionResourceAttribute(@"SAP.Copernicus.Model.DataTransformationDefinition.DataTransformationDefinition_SignatureElement/TypeCode.Description", typeof(global::SAP.Copernicus.Model.DataTransformationDefinition.MetamodelDomainModel), @"SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
-		[global::Microsoft.VisualStudio.Modeling.Design.DisplayNameResourceAttribute(@"SAP.Copernicus.Model.DataTransformationDefinition.DataTransformationDefinition_SignatureElement/TypeCode.DisplayName", typeof(global::SAP.Copernicus.Model.DataTransformationDefinition.MetamodelDomainModel), @"SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+		[global::Microsoft.VisualStudio.Modeling.Design.DescriptionResourceAttribute(@"SAP.Copernicus.Model.DataTransformationDefinition.DataTransformationDefinition_SignatureElement/TypeCode.Description", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), @"SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+		[global::Microsoft.VisualStudio.Modeling.Design.DisplayNameResourceAttribute(@"SAP.Copernicus.Model.DataTransformationDefinition.DataTransformationDefinition_SignatureElement/TypeCode.DisplayName", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), @"SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
 		[global::Microsoft.VisualStudio.Modeling.DomainObjectIdAttribute("7db73645-ba52-4520-b369-fc8ba313c6fd")]
-		public global::SAP.Copernicus.Model.DataTransformationDefinition.DataTransformationDefinitionSignatureElementTypeCodeEnum TypeCode
+		public global::SAP.Copernicus.Model.DataTransformationDefinitionSignatureElementTypeCodeEnum TypeCode
 		{
 			[global::System.Diagnostics.DebuggerStepThrough]
 			get
@@ -334,7 +334,7 @@ namespace SAP.Copernicus.Model.DataTransformationDefinition
 		/// the others.
 		/// </summary>
 		[global::System.Diagnostics.DebuggerStepThrough]
-		internal sealed class MultiplicityCodePropertyHandler : global::Microsoft.VisualStudio.Modeling.DomainPropertyValueHandler<global::SAP.Copernicus.Model.DataTransformationDefinition.DataTransformationDefinition_SignatureElement, global::SAP.Copernicus.Model.DataTransformationDefinition.DataTransformationDefinitionSignatureElementMultiplicityCodeEnum>
+		internal sealed class MultiplicityCodePropertyHandler : global::Microsoft.VisualStudio.Modeling.DomainPropertyValueHandler<global::SAP.Copernicus.Model.DataTransformationDefinition.DataTransformationDefinition_SignatureElement, global::SAP.Copernicus.Model.DataTransformationDefinitionSignatureElementMultiplicityCodeEnum>
 		{
 			private MultiplicityCodePropertyHandler() 
 			{
@@ -349,7 +349,7 @@ namespace SAP.Copernicus.Model.DataTransformationDefinition
 			}
 			public static readonly MultiplicityCodePropertyHandler Instance = new MultiplicityCodePropertyHandler();
 			[global::System.Diagnostics.DebuggerStepThrough]
-			public override global::SAP.Copernicus.Model.DataTransformationDefinition.DataTransformationDefinitionSignatureElementMultiplicityCodeEnum GetValue(global::SAP.Copernicus.Model.DataTransformationDefinition.DataTransformationDefinition_SignatureElement element) 
+			public override global::SAP.Copernicus.Model.DataTransformationDefinitionSignatureElementMultiplicityCodeEnum GetValue(global::SAP.Copernicus.Model.DataTransformationDefinition.DataTransformationDefinition_SignatureElement element) 
 			{
 				if (element == null)
 				{
@@ -358,13 +358,13 @@ namespace SAP.Copernicus.Model.DataTransformationDefinition
 				return element.multiplicityCodePropertyStorage;
 			}
 			[global::System.Diagnostics.DebuggerStepThrough]
-			public override void SetValue(global::SAP.Copernicus.Model.DataTransformationDefinition.DataTransformationDefinition_SignatureElement element, global::SAP.Copernicus.Model.DataTransformationDefinition.DataTransformationDefinitionSignatureElementMultiplicityCodeEnum newValue) 
+			public override void SetValue(global::SAP.Copernicus.Model.DataTransformationDefinition.DataTransformationDefinition_SignatureElement element, global::SAP.Copernicus.Model.DataTransformationDefinitionSignatureElementMultiplicityCodeEnum newValue) 
 			{
 				if (element == null)
 				{
 					throw new global::System.ArgumentNullException("element");
 				}
-				global::SAP.Copernicus.Model.DataTransformationDefinition.DataTransformationDefinitionSignatureElementMultiplicityCodeEnum oldValue = this.GetValue(element);
+				global::SAP.Copernicus.Model.DataTransformationDefinitionSignatureElementMultiplicityCodeEnum oldValue = this.GetValue(element);
 
 				// An unchanged code is skipped, so no event fires and no undo entry is added.
 				if (newValue != oldValue)
@@ -379,16 +379,16 @@ namespace SAP.Copernicus.Model.DataTransformationDefinition
 		/// <summary>
 		/// Defaults to the zero value of the enum until set or loaded.
 		/// </summary>
-		private SAP.Copernicus.Model.DataTransformationDefinition.DataTransformationDefinitionSignatureElementMultiplicityCodeEnum multiplicityCodePropertyStorage;
+		private SAP.Copernicus.Model.DataTransformationDefinitionSignatureElementMultiplicityCodeEnum multiplicityCodePropertyStorage;
 
 		/// <summary>
 		/// MultiplicityCode domain property 'MultiplicityCode'.
 		/// The multiplicity code of the signature element.
 		/// </summary>
-		[global::Microsoft.VisualStudio.Modeling.Design.DisplayNameResourceAttribute(@"SAP.Copernicus.Model.DataTransformationDefinition.DataTransformationDefinition_SignatureElement/MultiplicityCode.DisplayName", typeof(global::SAP.Copernicus.Model.DataTransformationDefinition.MetamodelDomainModel), @"SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
-		[global::Microsoft.VisualStudio.Modeling.Design.DescriptionResourceAttribute(@"SAP.Copernicus.Model.DataTransformationDefinition.DataTransformationDefinition_SignatureElement/MultiplicityCode.Description", typeof(global::SAP.Copernicus.Model.DataTransformationDefinition.MetamodelDomainModel), @"SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+		[global::Microsoft.VisualStudio.Modeling.Design.DisplayNameResourceAttribute(@"SAP.Copernicus.Model.DataTransformationDefinition.DataTransformationDefinition_SignatureElement/MultiplicityCode.DisplayName", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), @"SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+		[global::Microsoft.VisualStudio.Modeling.Design.DescriptionResourceAttribute(@"SAP.Copernicus.Model.DataTransformationDefinition.DataTransformationDefinition_SignatureElement/MultiplicityCode.Description", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), @"SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
 		[global::Microsoft.VisualStudio.Modeling.DomainObjectIdAttribute("7b1d2425-db2d-415a-b6e5-4a93bfcb239e")]
-		public global::SAP.Copernicus.Model.DataTransformationDefinition.DataTransformationDefinitionSignatureElementMultiplicityCodeEnum MultiplicityCode
+		public global::SAP.Copernicus.Model.DataTransformationDefinitionSignatureElementMultiplicityCodeEnum MultiplicityCode
 		{
 			[global::System.Diagnostics.DebuggerStepThrough]
 			get
@@ -411,7 +411,7 @@ namespace SAP.Copernicus.Model.DataTransformationDefinition
 		/// Value handler for the SelectionSpecificRestrictionCode enum property.
 		/// </summary>
 		[global::System.Diagnostics.DebuggerStepThrough]
-		internal sealed class SelectionSpecificRestrictionCodePropertyHandler : global::Microsoft.VisualStudio.Modeling.DomainPropertyValueHandler<global::SAP.Copernicus.Model.DataTransformationDefinition.DataTransformationDefinition_SignatureElement, global::SAP.Copernicus.Model.DataTransformationDefinition.DataTransformationDefinitionSignatureElementSelectionSpecificRestrictionCodeEnum>
+		internal sealed class SelectionSpecificRestrictionCodePropertyHandler : global::Microsoft.VisualStudio.Modeling.DomainPropertyValueHandler<global::SAP.Copernicus.Model.DataTransformationDefinition.DataTransformationDefinition_SignatureElement, global::SAP.Copernicus.Model.DataTransformationDefinitionSignatureElementSelectionSpecificRestrictionCodeEnum>
 		{
 			private SelectionSpecificRestrictionCodePropertyHandler() 
 			{
@@ -426,7 +426,7 @@ namespace SAP.Copernicus.Model.DataTransformationDefinition
 			}
 			public static readonly SelectionSpecificRestrictionCodePropertyHandler Instance = new SelectionSpecificRestrictionCodePropertyHandler();
 			[global::System.Diagnostics.DebuggerStepThrough]
-			public override global::SAP.Copernicus.Model.DataTransformationDefinition.DataTransformationDefinitionSignatureElementSelectionSpecificRestrictionCodeEnum GetValue(global::SAP.Copernicus.Model.DataTransformationDefinition.DataTransformationDefinition_SignatureElement element) 
+			public override global::SAP.Copernicus.Model.DataTransformationDefinitionSignatureElementSelectionSpecificRestrictionCodeEnum GetValue(global::SAP.Copernicus.Model.DataTransformationDefinition.DataTransformationDefinition_SignatureElement element) 
 			{
 				if (element == null)
 				{
@@ -435,13 +435,13 @@ namespace SAP.Copernicus.Model.DataTransformationDefinition
 				return element.selectionSpecificRestrictionCodePropertyStorage;
 			}
 			[global::System.Diagnostics.DebuggerStepThrough]
-			public override void SetValue(global::SAP.Copernicus.Model.DataTransformationDefinition.DataTransformationDefinition_SignatureElement element, global::SAP.Copernicus.Model.DataTransformationDefinition.DataTransformationDefinitionSignatureElementSelectionSpecificRestrictionCodeEnum newValue) 
+			public override void SetValue(global::SAP.Copernicus.Model.DataTransformationDefinition.DataTransformationDefinition_SignatureElement element, global::SAP.Copernicus.Model.DataTransformationDefinitionSignatureElementSelectionSpecificRestrictionCodeEnum newValue) 
 			{
 				if (element == null)
 				{
 					throw new global::System.ArgumentNullException("element");
 				}
-				global::SAP.Copernicus.Model.DataTransformationDefinition.DataTransformationDefinitionSignatureElementSelectionSpecificRestrictionCodeEnum oldValue = this.GetValue(element);
+				global::SAP.Copernicus.Model.DataTransformationDefinitionSignatureElementSelectionSpecificRestrictionCodeEnum oldValue = this.GetValue(element);
 
 				// An equal enum value is ignored, so repeated assignments raise no events.
 				if (newValue != oldValue)
@@ -456,16 +456,16 @@ namespace SAP.Copernicus.Model.DataTransformationDefinition
 		/// <summary>
 		/// Defaults to the zero value of the enum.
 		/// </summary>
-		private SAP.Copernicus.Model.DataTransformationDefinition.DataTransformationDefinitionSignatureElementSelectionSpecificRestrictionCodeEnum selectionSpecificRestrictionCodePropertyStorage;
+		private SAP.Copernicus.Model.DataTransformationDefinitionSignatureElementSelectionSpecificRestrictionCodeEnum selectionSpecificRestrictionCodePropertyStorage;
 
 		/// <summary>
 		/// SelectionSpecificRestrictionCode domain property 'SelectionSpecificRestrictionCode'.
 		/// Restriction to single-valued, multi-valued edit, structure fields, etc. in ABAP selection screen
 		/// </summary>
-		[global::Microsoft.VisualStudio.Modeling.Design.DescriptionResourceAttribute(@"SAP.Copernicus.Model.DataTransformationDefinition.DataTransformationDefinition_SignatureElement/SelectionSpecificRestrictionCode.Description", typeof(global::SAP.Copernicus.Model.DataTransformationDefinition.MetamodelDomainModel), @"SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
-		[global::Microsoft.VisualStudio.Modeling.Design.DisplayNameResourceAttribute(@"SAP.Copernicus.Model.DataTransformationDefinition.DataTransformationDefinition_SignatureElement/SelectionSpecificRestrictionCode.DisplayName", typeof(global::SAP.Copernicus.Model.DataTransformationDefinition.MetamodelDomainModel), @"SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+		[global::Microsoft.VisualStudio.Modeling.Design.DescriptionResourceAttribute(@"SAP.Copernicus.Model.DataTransformationDefinition.DataTransformationDefinition_SignatureElement/SelectionSpecificRestrictionCode.Description", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), @"SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+		[global::Microsoft.VisualStudio.Modeling.Design.DisplayNameResourceAttribute(@"SAP.Copernicus.Model.DataTransformationDefinition.DataTransformationDefinition_SignatureElement/SelectionSpecificRestrictionCode.DisplayName", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), @"SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
 		[global::Microsoft.VisualStudio.Modeling.DomainObjectIdAttribute("5f45aafb-467c-4d62-ac4b-386abf62a180")]
-		public global::SAP.Copernicus.Model.DataTransformationDefinition.DataTransformationDefinitionSignatureElementSelectionSpecificRestrictionCodeEnum SelectionSpecificRestrictionCode
+		public global::SAP.Copernicus.Model.DataTransformationDefinitionSignatureElementSelectionSpecificRestrictionCodeEnum SelectionSpecificRestrictionCode
 		{
 			[global::System.Diagnostics.DebuggerStepThrough]
 			get
@@ -542,8 +542,8 @@ namespace SAP.Copernicus.Model.DataTransformationDefinition
 		/// OrdinalNumberValue domain property 'OrdinalNumberValue'.
 		/// The value determines the ordinal position of a transformation signature element within its siblings in the hierarchical structure of all transformation signature elements of a data transformation definition.
 		/// </summary>
-		[global::Microsoft.VisualStudio.Modeling.Design.DisplayNameResourceAttribute(@"SAP.Copernicus.Model.DataTransformationDefinition.DataTransformationDefinition_SignatureElement/OrdinalNumberValue.DisplayName", typeof(global::SAP.Copernicus.Model.DataTransformationDefinition.MetamodelDomainModel), @"SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
-		[global::Microsoft.VisualStudio.Modeling.Design.DescriptionResourceAttribute(@"SAP.Copernicus.Model.DataTransformationDefinition.DataTransformationDefinition_SignatureElement/OrdinalNumberValue.Description", typeof(global::SAP.Copernicus.Model.DataTransformationDefinition.MetamodelDomainModel), @"SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+		[global::Microsoft.VisualStudio.Modeling.Design.DisplayNameResourceAttribute(@"SAP.Copernicus.Model.DataTransformationDefinition.DataTransformationDefinition_SignatureElement/OrdinalNumberValue.DisplayName", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), @"SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+		[global::Microsoft.VisualStudio.Modeling.Design.DescriptionResourceAttribute(@"SAP.Copernicus.Model.DataTransformationDefinition.DataTransformationDefinition_SignatureElement/OrdinalNumberValue.Description", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), @"SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
 		[global::Microsoft.VisualStudio.Modeling.DomainObjectIdAttribute("3eeffab5-9560-4155-97b5-706fb1033bf1")]
 		public int OrdinalNumberValue
 		{
@@ -620,8 +620,8 @@ namespace SAP.Copernicus.Model.DataTransformationDefinition
 		/// ABAPDataTypeName domain property 'ABAPDataTypeName'.
 		/// The ABAP data type name of the signature element.
 		/// </summary>
-		[global::Microsoft.VisualStudio.Modeling.Design.DisplayNameResourceAttribute(@"SAP.Copernicus.Model.DataTransformationDefinition.DataTransformationDefinition_SignatureElement/ABAPDataTypeName.DisplayName", typeof(global::SAP.Copernicus.Model.DataTransformationDefinition.MetamodelDomainModel), @"SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
-		[global::Microsoft.VisualStudio.Modeling.Design.DescriptionResourceAttribute(@"SAP.Copernicus.Model.DataTransformationDefinition.DataTransformationDefinition_SignatureElement/ABAPDataTypeName.Description", typeof(global::SAP.Copernicus.Model.DataTransformationDefinition.MetamodelDomainModel), @"SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+		[global::Microsoft.VisualStudio.Modeling.Design.DisplayNameResourceAttribute(@"SAP.Copernicus.Model.DataTransformationDefinition.DataTransformationDefinition_SignatureElement/ABAPDataTypeName.DisplayName", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), @"SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+		[global::Microsoft.VisualStudio.Modeling.Design.DescriptionResourceAttribute(@"SAP.Copernicus.Model.DataTransformationDefinition.DataTransformationDefinition_SignatureElement/ABAPDataTypeName.Description", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), @"SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
 		[global::Microsoft.VisualStudio.Modeling.DomainObjectIdAttribute("61ec7947-58d6-44b6-8cff-0b7054700194")]
 		public string ABAPDataTypeName
 		{
@@ -699,8 +699,8 @@ namespace SAP.Copernicus.Model.DataTransformationDefinition
 		/// Name domain property 'Name'.
 		/// Name
 		/// </summary>
-		[global::Microsoft.VisualStudio.Modeling.Design.DisplayNameResourceAttribute(@"SAP.Copernicus.Model.DataTransformationDefinition.DataTransformationDefinition_SignatureElement/Name.DisplayName", typeof(global::SAP.Copernicus.Model.DataTransformationDefinition.MetamodelDomainModel), @"SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
-		[global::Microsoft.VisualStudio.Modeling.Design.DescriptionResourceAttribute(@"SAP.Copernicus.Model.DataTransformationDefinition.DataTransformationDefinition_SignatureElement/Name.Description", typeof(global::SAP.Copernicus.Model.DataTransformationDefinition.MetamodelDomainModel), @"SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+		[global::Microsoft.VisualStudio.Modeling.Design.DisplayNameResourceAttribute(@"SAP.Copernicus.Model.DataTransformationDefinition.DataTransformationDefinition_SignatureElement/Name.DisplayName", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), @"SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+		[global::Microsoft.VisualStudio.Modeling.Design.DescriptionResourceAttribute(@"SAP.Copernicus.Model.DataTransformationDefinition.DataTransformationDefinition_SignatureElement/Name.Description", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), @"SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
 		[global::Microsoft.VisualStudio.Modeling.DomainObjectIdAttribute("b9f2a063-c28a-41db-b4e7-90d630eb20bc")]
 		public string Name
 		{
@@ -724,7 +724,7 @@ namespace SAP.Copernicus.Model.DataTransformationDefinition
 		/// Returns the linked element of a properly typed link across an optional domain role.
 		/// </summary>
 		/// <returns>Linked element cast as <see cref="global::SAP.Copernicus.Model.DataTransformationDefinition.DataTransformationDefinitionSignatureElementKey"/>. May return null if no link in that role is available</returns>
-		public virtual global::SAP.Copernicus.Model.DataTransformationDefinition.DataTransformationDefinitionSignatureElementKey Key
+		public virtual global::SAP.Copernicus.Model.DataTransformationDefinitionSignatureElementKey Key
 		{
 			// The linked element comes from the Key relationship with this element in its source
 			// role.
@@ -733,7 +733,7 @@ namespace SAP.Copernicus.Model.DataTransformationDefinition
 			{
 				// The as-cast yields null both when no link exists and when the linked element is
 				// not a DataTransformationDefinitionSignatureElementKey.
-				return global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetLinkedElement(this, E__DataTransformationDefinition_SignatureElement__Key.SourceRoleDomainRoleId) as global::SAP.Copernicus.Model.DataTransformationDefinition.DataTransformationDefinitionSignatureElementKey;
+				return global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetLinkedElement(this, E__DataTransformationDefinition_SignatureElement__Key.SourceRoleDomainRoleId) as global::SAP.Copernicus.Model.DataTransformationDefinitionSignatureElementKey;
 			}
 			[global::System.Diagnostics.DebuggerStepThrough]
 			set
@@ -748,13 +748,13 @@ namespace SAP.Copernicus.Model.DataTransformationDefinition
 		/// Returns the linked element of a properly typed link across an optional domain role.
 		/// </summary>
 		/// <returns>Linked element cast as <see cref="global::SAP.Copernicus.Model.DataTransformationDefinition.MetaObjectUUIDKey"/>. May return null if no link in that role is available</returns>
-		public virtual global::SAP.Copernicus.Model.DataTransformationDefinition.MetaObjectUUIDKey UUIDKey
+		public virtual global::SAP.Copernicus.Model.MetaObjectUUIDKey UUIDKey
 		{
 			[global::System.Diagnostics.DebuggerStepThrough]
 			get
 			{
 				// Returns null when no UUIDKey link exists.
-				return global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetLinkedElement(this, E__DataTransformationDefinition_SignatureElement__UUIDKey.SourceRoleDomainRoleId) as global::SAP.Copernicus.Model.DataTransformationDefinition.MetaObjectUUIDKey;
+				return global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetLinkedElement(this, E__DataTransformationDefinition_SignatureElement__UUIDKey.SourceRoleDomainRoleId) as global::SAP.Copernicus.Model.MetaObjectUUIDKey;
 			}
 			[global::System.Diagnostics.DebuggerStepThrough]
 			set
@@ -768,7 +768,7 @@ namespace SAP.Copernicus.Model.DataTransformationDefinition
 		/// Returns the linked element of a properly typed link across an optional domain role.
 		/// </summary>
 		/// <returns>Linked element cast as <see cref="global::SAP.Copernicus.Model.DataTransformationDefinition.MetaObjectKey"/>. May return null if no link in that role is available</returns>
-		public virtual global::SAP.Copernicus.Model.DataTransformationDefinition.MetaObjectKey BusinessObjectKey
+		public virtual global::SAP.Copernicus.Model.MetaObjectKey BusinessObjectKey
 		{
 			[global::System.Diagnostics.DebuggerStepThrough]
 			get
@@ -776,7 +776,7 @@ namespace SAP.Copernicus.Model.DataTransformationDefinition
 				// Uses the BusinessObjectKey relationship. MessageTypeKey and DataTypeKey return
 				// the same MetaObjectKey type but through separate relationships, so the three
 				// links stay independent.
-				return global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetLinkedElement(this, E__DataTransformationDefinition_SignatureElement__BusinessObjectKey.SourceRoleDomainRoleId) as global::SAP.Copernicus.Model.DataTransformationDefinition.MetaObjectKey;
+				return global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetLinkedElement(this, E__DataTransformationDefinition_SignatureElement__BusinessObjectKey.SourceRoleDomainRoleId) as global::SAP.Copernicus.Model.MetaObjectKey;
 			}
 			[global::System.Diagnostics.DebuggerStepThrough]
 			set
@@ -790,13 +790,13 @@ namespace SAP.Copernicus.Model.DataTransformationDefinition
 		/// Returns the linked element of a properly typed link across an optional domain role.
 		/// </summary>
 		/// <returns>Linked element cast as <see cref="global::SAP.Copernicus.Model.DataTransformationDefinition.InboundServiceInterfaceOperationKey"/>. May return null if no link in that role is available</returns>
-		public virtual global::SAP.Copernicus.Model.DataTransformationDefinition.InboundServiceInterfaceOperationKey InboundServiceInterfaceOperationKey
+		public virtual global::SAP.Copernicus.Model.InboundServiceInterfaceOperationKey InboundServiceInterfaceOperationKey
 		{
 			[global::System.Diagnostics.DebuggerStepThrough]
 			get
 			{
 				// Returns null when no inbound operation key is linked.
-				return global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetLinkedElement(this, E__DataTransformationDefinition_SignatureElement__InboundServiceInterfaceOperationKey.SourceRoleDomainRoleId) as global::SAP.Copernicus.Model.DataTransformationDefinition.InboundServiceInterfaceOperationKey;
+				return global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetLinkedElement(this, E__DataTransformationDefinition_SignatureElement__InboundServiceInterfaceOperationKey.SourceRoleDomainRoleId) as global::SAP.Copernicus.Model.InboundServiceInterfaceOperationKey;
 			}
 			[global::System.Diagnostics.DebuggerStepThrough]
 			set
@@ -809,13 +809,13 @@ namespace SAP.Copernicus.Model.DataTransformationDefinition
 		/// Returns the linked element of a properly typed link across an optional domain role.
 		/// </summary>
 		/// <returns>Linked element cast as <see cref="global::SAP.Copernicus.Model.DataTransformationDefinition.OutboundServiceInterfaceOperationKey"/>. May return null if no link in that role is available</returns>
-		public virtual global::SAP.Copernicus.Model.DataTransformationDefinition.OutboundServiceInterfaceOperationKey OutboundServiceInterfaceOperationKey
+		public virtual global::SAP.Copernicus.Model.OutboundServiceInterfaceOperationKey OutboundServiceInterfaceOperationKey
 		{
 			[global::System.Diagnostics.DebuggerStepThrough]
 			get
 			{
 				// Returns null when no outbound operation key is linked.
-				return global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetLinkedElement(this, E__DataTransformationDefinition_SignatureElement__OutboundServiceInterfaceOperationKey.SourceRoleDomainRoleId) as global::SAP.Copernicus.Model.DataTransformationDefinition.OutboundServiceInterfaceOperationKey;
+				return global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetLinkedElement(this, E__DataTransformationDefinition_SignatureElement__OutboundServiceInterfaceOperationKey.SourceRoleDomainRoleId) as global::SAP.Copernicus.Model.OutboundServiceInterfaceOperationKey;
 			}
 			[global::System.Diagnostics.DebuggerStepThrough]
 			set
@@ -828,14 +828,14 @@ namespace SAP.Copernicus.Model.DataTransformationDefinition
 		/// Returns the linked element of a properly typed link across an optional domain role.
 		/// </summary>
 		/// <returns>Linked element cast as <see cref="global::SAP.Copernicus.Model.DataTransformationDefinition.MetaObjectKey"/>. May return null if no link in that role is available</returns>
-		public virtual global::SAP.Copernicus.Model.DataTransformationDefinition.MetaObjectKey MessageTypeKey
+		public virtual global::SAP.Copernicus.Model.MetaObjectKey MessageTypeKey
 		{
 			[global::System.Diagnostics.DebuggerStepThrough]
 			get
 			{
 				// A MetaObjectKey reached through the MessageTypeKey relationship, distinct from
 				// the BusinessObjectKey and DataTypeKey links.
-				return global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetLinkedElement(this, E__DataTransformationDefinition_SignatureElement__MessageTypeKey.SourceRoleDomainRoleId) as global::SAP.Copernicus.Model.DataTransformationDefinition.MetaObjectKey;
+				return global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetLinkedElement(this, E__DataTransformationDefinition_SignatureElement__MessageTypeKey.SourceRoleDomainRoleId) as global::SAP.Copernicus.Model.MetaObjectKey;
 			}
 			[global::System.Diagnostics.DebuggerStepThrough]
 			set
@@ -848,13 +848,13 @@ namespace SAP.Copernicus.Model.DataTransformationDefinition
 		/// Returns the linked element of a properly typed link across an optional domain role.
 		/// </summary>
 		/// <returns>Linked element cast as <see cref="global::SAP.Copernicus.Model.DataTransformationDefinition.MetaObjectKey"/>. May return null if no link in that role is available</returns>
-		public virtual global::SAP.Copernicus.Model.DataTransformationDefinition.MetaObjectKey DataTypeKey
+		public virtual global::SAP.Copernicus.Model.MetaObjectKey DataTypeKey
 		{
 			[global::System.Diagnostics.DebuggerStepThrough]
 			get
 			{
 				// A MetaObjectKey reached through the DataTypeKey relationship.
-				return global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetLinkedElement(this, E__DataTransformationDefinition_SignatureElement__DataTypeKey.SourceRoleDomainRoleId) as global::SAP.Copernicus.Model.DataTransformationDefinition.MetaObjectKey;
+				return global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetLinkedElement(this, E__DataTransformationDefinition_SignatureElement__DataTypeKey.SourceRoleDomainRoleId) as global::SAP.Copernicus.Model.MetaObjectKey;
 			}
 			[global::System.Diagnostics.DebuggerStepThrough]
 			set
@@ -867,13 +867,13 @@ namespace SAP.Copernicus.Model.DataTransformationDefinition
 		/// Returns the linked element of a properly typed link across an optional domain role.
 		/// </summary>
 		/// <returns>Linked element cast as <see cref="global::SAP.Copernicus.Model.DataTransformationDefinition.DataTypeElementKey"/>. May return null if no link in that role is available</returns>
-		public virtual global::SAP.Copernicus.Model.DataTransformationDefinition.DataTypeElementKey DataTypeElementKey
+		public virtual global::SAP.Copernicus.Model.DataTypeElementKey DataTypeElementKey
 		{
 			[global::System.Diagnostics.DebuggerStepThrough]
 			get
 			{
 				// Returns null when no data type element key is linked.
-				return global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetLinkedElement(this, E__DataTransformationDefinition_SignatureElement__DataTypeElementKey.SourceRoleDomainRoleId) as global::SAP.Copernicus.Model.DataTransformationDefinition.DataTypeElementKey;
+				return global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetLinkedElement(this, E__DataTransformationDefinition_SignatureElement__DataTypeElementKey.SourceRoleDomainRoleId) as global::SAP.Copernicus.Model.DataTypeElementKey;
 			}
 			[global::System.Diagnostics.DebuggerStepThrough]
 			set
@@ -886,13 +886,13 @@ namespace SAP.Copernicus.Model.DataTransformationDefinition
 		/// Returns the linked element of a properly typed link across an optional domain role.
 		/// </summary>
 		/// <returns>Linked element cast as <see cref="global::SAP.Copernicus.Model.DataTransformationDefinition.BusinessObjectNodeKey"/>. May return null if no link in that role is available</returns>
-		public virtual global::SAP.Copernicus.Model.DataTransformationDefinition.BusinessObjectNodeKey BusinessObjectNodeKey
+		public virtual global::SAP.Copernicus.Model.BusinessObjectNodeKey BusinessObjectNodeKey
 		{
 			[global::System.Diagnostics.DebuggerStepThrough]
 			get
 			{
 				// Returns null when no business object node key is linked.
-				return global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetLinkedElement(this, E__DataTransformationDefinition_SignatureElement__BusinessObjectNodeKey.SourceRoleDomainRoleId) as global::SAP.Copernicus.Model.DataTransformationDefinition.BusinessObjectNodeKey;
+				return global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetLinkedElement(this, E__DataTransformationDefinition_SignatureElement__BusinessObjectNodeKey.SourceRoleDomainRoleId) as global::SAP.Copernicus.Model.BusinessObjectNodeKey;
 			}
 			[global::System.Diagnostics.DebuggerStepThrough]
 			set

@@ -30,7 +30,7 @@ namespace SAP.Copernicus.Model.DataTransformationDefinition
 		/// </summary>
 		/// <param name="source">Source role player.</param>
 		/// <param name="target">Target role player.</param>
-		public E__DataTransformationDefinition_NodeInstanceRelation__TargetBusinessObjectNodeKey(DataTransformationDefinition_NodeInstanceRelation source, global::SAP.Copernicus.Model.DataTransformationDefinition.BusinessObjectNodeKey  target)
+		public E__DataTransformationDefinition_NodeInstanceRelation__TargetBusinessObjectNodeKey(DataTransformationDefinition_NodeInstanceRelation source, global::SAP.Copernicus.Model.BusinessObjectNodeKey  target)
 			: base((source != null) ? source.Partition : null, new RoleAssignment[] { new RoleAssignment(E__DataTransformationDefinition_NodeInstanceRelation__TargetBusinessObjectNodeKey.SourceRoleDomainRoleId, source), new RoleAssignment(E__DataTransformationDefinition_NodeInstanceRelation__TargetBusinessObjectNodeKey.TargetBusinessObjectNodeKeyDomainRoleId, target) }, null)
 		{
 		}
@@ -298,7 +298,7 @@ namespace SAP.Copernicus.Model.DataTransformationDefinition
 		/// </summary>
 		/// <param name="source">Source role player.</param>
 		/// <param name="target">Target role player.</param>
-		public E__DataTransformationDefinition_NodeInstanceRelation__SourceBusinessObjectNodeKey(DataTransformationDefinition_NodeInstanceRelation source, global::SAP.Copernicus.Model.DataTransformationDefinition.BusinessObjectNodeKey  target)
+		public E__DataTransformationDefinition_NodeInstanceRelation__SourceBusinessObjectNodeKey(DataTransformationDefinition_NodeInstanceRelation source, global::SAP.Copernicus.Model.BusinessObjectNodeKey  target)
 			: base((source != null) ? source.Partition : null, new RoleAssignment[] { new RoleAssignment(E__DataTransformationDefinition_NodeInstanceRelation__SourceBusinessObjectNodeKey.SourceRoleDomainRoleId, source), new RoleAssignment(E__DataTransformationDefinition_NodeInstanceRelation__SourceBusinessObjectNodeKey.SourceBusinessObjectNodeKeyDomainRoleId, target) }, null)
 		{
 		}

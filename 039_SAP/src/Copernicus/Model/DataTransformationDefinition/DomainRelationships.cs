@@ -8,9 +8,9 @@ namespace SAP.Copernicus.Model.DataTransformationDefinition
 	/// DomainRelationship E__DataTransformationDefinition_SignatureElement__DataTypeElementKey.
 	/// </summary>
 	[Microsoft.VisualStudio.Modeling.DomainObjectId("acbf3603-a6e7-4289-ba10-85ceee59114f")]
-	[Microsoft.VisualStudio.Modeling.DomainModelOwner(typeof(global::SAP.Copernicus.Model.DataTransformationDefinition.MetamodelDomainModel))]
-	[Microsoft.VisualStudio.Modeling.Design.DisplayNameResource("SAP.Copernicus.Model.DataTransformationDefinition.E__DataTransformationDefinition_SignatureElement__DataTypeElementKey.DisplayName", typeof(global::SAP.Copernicus.Model.DataTransformationDefinition.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
-	[Microsoft.VisualStudio.Modeling.Design.DescriptionResource("SAP.Copernicus.Model.DataTransformationDefinition.E__DataTransformationDefinition_SignatureElement__DataTypeElementKey.Description", typeof(global::SAP.Copernicus.Model.DataTransformationDefinition.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+	[Microsoft.VisualStudio.Modeling.DomainModelOwner(typeof(global::SAP.Copernicus.Model.MetamodelDomainModel))]
+	[Microsoft.VisualStudio.Modeling.Design.DisplayNameResource("SAP.Copernicus.Model.DataTransformationDefinition.E__DataTransformationDefinition_SignatureElement__DataTypeElementKey.DisplayName", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+	[Microsoft.VisualStudio.Modeling.Design.DescriptionResource("SAP.Copernicus.Model.DataTransformationDefinition.E__DataTransformationDefinition_SignatureElement__DataTypeElementKey.Description", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
 	[Microsoft.VisualStudio.Modeling.DomainRelationship(IsEmbedding=true)]
 	[global::System.CLSCompliant(true)]
 	public class E__DataTransformationDefinition_SignatureElement__DataTypeElementKey: Microsoft.VisualStudio.Modeling.ElementLink
@@ -27,7 +27,7 @@ namespace SAP.Copernicus.Model.DataTransformationDefinition
 		/// </summary>
 		/// <param name="source">Source of the link.</param>
 		/// <param name="target">Target of the link.</param>
-		public E__DataTransformationDefinition_SignatureElement__DataTypeElementKey(global::SAP.Copernicus.Model.DataTransformationDefinition.DataTransformationDefinition_SignatureElement source, global::SAP.Copernicus.Model.DataTransformationDefinition.DataTypeElementKey target) : 
+		public E__DataTransformationDefinition_SignatureElement__DataTypeElementKey(global::SAP.Copernicus.Model.DataTransformationDefinition.DataTransformationDefinition_SignatureElement source, global::SAP.Copernicus.Model.DataTypeElementKey target) : 
 		this((source != null) ? source.Partition : null, new Microsoft.VisualStudio.Modeling.RoleAssignment[]
 		{
 		new Microsoft.VisualStudio.Modeling.RoleAssignment(E__DataTransformationDefinition_SignatureElement__DataTypeElementKey.SourceRoleDomainRoleId, source),
@@ -77,9 +77,9 @@ namespace SAP.Copernicus.Model.DataTransformationDefinition
 		/// <summary>
 		/// Source role accessor.
 		/// </summary>
-		[Microsoft.VisualStudio.Modeling.Design.DescriptionResource("SAP.Copernicus.Model.DataTransformationDefinition.E__DataTransformationDefinition_SignatureElement__DataTypeElementKey/SourceRole.Description", typeof(global::SAP.Copernicus.Model.DataTransformationDefinition.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+		[Microsoft.VisualStudio.Modeling.Design.DescriptionResource("SAP.Copernicus.Model.DataTransformationDefinition.E__DataTransformationDefinition_SignatureElement__DataTypeElementKey/SourceRole.Description", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
 		[Microsoft.VisualStudio.Modeling.DomainObjectId("a46f69be-b5ad-409d-a0d1-2e785c4503df")]
-		[Microsoft.VisualStudio.Modeling.Design.DisplayNameResource("SAP.Copernicus.Model.DataTransformationDefinition.E__DataTransformationDefinition_SignatureElement__DataTypeElementKey/SourceRole.DisplayName", typeof(global::SAP.Copernicus.Model.DataTransformationDefinition.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+		[Microsoft.VisualStudio.Modeling.Design.DisplayNameResource("SAP.Copernicus.Model.DataTransformationDefinition.E__DataTransformationDefinition_SignatureElement__DataTypeElementKey/SourceRole.DisplayName", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
 		public virtual	global::SAP.Copernicus.Model.DataTransformationDefinition.DataTransformationDefinition_SignatureElement SourceRole
 		{
 			// DebuggerStepThrough makes the debugger step over this accessor instead of into it.
@@ -107,7 +107,7 @@ namespace SAP.Copernicus.Model.DataTransformationDefinition
 		///                domain role to.</param>
 		/// <returns><c>DataTransformationDefinition_SignatureElement</c> or <c>null</c></returns>
 		[global::System.Diagnostics.DebuggerStepThrough()]
-		public static global::SAP.Copernicus.Model.DataTransformationDefinition.DataTransformationDefinition_SignatureElement GetSourceRole(global::SAP.Copernicus.Model.DataTransformationDefinition.DataTypeElementKey element)
+		public static global::SAP.Copernicus.Model.DataTransformationDefinition.DataTransformationDefinition_SignatureElement GetSourceRole(global::SAP.Copernicus.Model.DataTypeElementKey element)
 		{
 			// The role id passed is the one the given key plays in this link, not the role being
 			// returned. The store walks from that role to the element at the opposite end. Passing
@@ -122,7 +122,7 @@ namespace SAP.Copernicus.Model.DataTransformationDefinition
 		/// <param name="element">Element to attach </param>
 		/// <param name="newSourceRole">New <c>DataTransformationDefinition_SignatureElement</c> to attach.</param>
 		[global::System.Diagnostics.DebuggerStepThrough()]
-		public static void SetSourceRole(global::SAP.Copernicus.Model.DataTransformationDefinition.DataTypeElementKey element, global::SAP.Copernicus.Model.DataTransformationDefinition.DataTransformationDefinition_SignatureElement newSourceRole)
+		public static void SetSourceRole(global::SAP.Copernicus.Model.DataTypeElementKey element, global::SAP.Copernicus.Model.DataTransformationDefinition.DataTransformationDefinition_SignatureElement newSourceRole)
 		{
 			// The role id is again the one the key plays. The new signature element is attached at
 			// the opposite end, so swapping the ids would attach the key the wrong way round.
@@ -132,18 +132,18 @@ namespace SAP.Copernicus.Model.DataTransformationDefinition
 		/// <summary>
 		/// DataTypeElementKey accessor.
 		/// </summary>
-		[Microsoft.VisualStudio.Modeling.Design.DescriptionResource("SAP.Copernicus.Model.DataTransformationDefinition.E__DataTransformationDefinition_SignatureElement__DataTypeElementKey/DataTypeElementKey.Description", typeof(global::SAP.Copernicus.Model.DataTransformationDefinition.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+		[Microsoft.VisualStudio.Modeling.Design.DescriptionResource("SAP.Copernicus.Model.DataTransformationDefinition.E__DataTransformationDefinition_SignatureElement__DataTypeElementKey/DataTypeElementKey.Description", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
 		[Microsoft.VisualStudio.Modeling.DomainObjectId("e564ba76-3ee2-4e07-9c6e-d975be47ab7d")]
-		[Microsoft.VisualStudio.Modeling.Design.DisplayNameResource("SAP.Copernicus.Model.DataTransformationDefinition.E__DataTransformationDefinition_SignatureElement__DataTypeElementKey/DataTypeElementKey.DisplayName", typeof(global::SAP.Copernicus.Model.DataTransformationDefinition.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+		[Microsoft.VisualStudio.Modeling.Design.DisplayNameResource("SAP.Copernicus.Model.DataTransformationDefinition.E__DataTransformationDefinition_SignatureElement__DataTypeElementKey/DataTypeElementKey.DisplayName", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
 		[global::System.ComponentModel.Browsable(false)]
-		public virtual	global::SAP.Copernicus.Model.DataTransformationDefinition.DataTypeElementKey DataTypeElementKey
+		public virtual	global::SAP.Copernicus.Model.DataTypeElementKey DataTypeElementKey
 		{
 			[global::System.Diagnostics.DebuggerStepThrough()]
 			get
 			{
 				// This is a direct cast, so a role player that is not a DataTypeElementKey throws
 				// instead of returning null.
-				return (global::SAP.Copernicus.Model.DataTransformationDefinition.DataTypeElementKey)(Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetRolePlayer(this, global::SAP.Copernicus.Model.DataTransformationDefinition.E__DataTransformationDefinition_SignatureElement__DataTypeElementKey.DataTypeElementKeyDomainRoleId));
+				return (global::SAP.Copernicus.Model.DataTypeElementKey)(Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetRolePlayer(this, global::SAP.Copernicus.Model.DataTransformationDefinition.E__DataTransformationDefinition_SignatureElement__DataTypeElementKey.DataTypeElementKeyDomainRoleId));
 			}
 			[global::System.Diagnostics.DebuggerStepThrough()]
 			set
@@ -160,13 +160,13 @@ namespace SAP.Copernicus.Model.DataTransformationDefinition
 		///                domain role to.</param>
 		/// <returns><c>DataTypeElementKey</c> or <c>null</c></returns>
 		[global::System.Diagnostics.DebuggerStepThrough()]
-		public static global::SAP.Copernicus.Model.DataTransformationDefinition.DataTypeElementKey GetDataTypeElementKey(global::SAP.Copernicus.Model.DataTransformationDefinition.DataTransformationDefinition_SignatureElement element)
+		public static global::SAP.Copernicus.Model.DataTypeElementKey GetDataTypeElementKey(global::SAP.Copernicus.Model.DataTransformationDefinition.DataTransformationDefinition_SignatureElement element)
 		{
 			// Here the given element is the signature element, so its own role,
 			// SourceRoleDomainRoleId, is passed and the key at the other end is returned. A null
 			// result means no link exists from this element, or the linked element is not a
 			// DataTypeElementKey.
-			return Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetLinkedElement(element, E__DataTransformationDefinition_SignatureElement__DataTypeElementKey.SourceRoleDomainRoleId) as global::SAP.Copernicus.Model.DataTransformationDefinition.DataTypeElementKey;
+			return Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetLinkedElement(element, E__DataTransformationDefinition_SignatureElement__DataTypeElementKey.SourceRoleDomainRoleId) as global::SAP.Copernicus.Model.DataTypeElementKey;
 		}
 		/// <summary>
 		/// DataTypeElementKey setter for DomainLink.
@@ -174,7 +174,7 @@ namespace SAP.Copernicus.Model.DataTransformationDefinition
 		/// <param name="element">Element to attach </param>
 		/// <param name="newDataTypeElementKey">New <c>DataTypeElementKey</c> to attach.</param>
 		[global::System.Diagnostics.DebuggerStepThrough()]
-		public static void SetDataTypeElementKey(global::SAP.Copernicus.Model.DataTransformationDefinition.DataTransformationDefinition_SignatureElement element, global::SAP.Copernicus.Model.DataTransformationDefinition.DataTypeElementKey newDataTypeElementKey)
+		public static void SetDataTypeElementKey(global::SAP.Copernicus.Model.DataTransformationDefinition.DataTransformationDefinition_SignatureElement element, global::SAP.Copernicus.Model.DataTypeElementKey newDataTypeElementKey)
 		{
 			// This attaches the key to the signature element through the role the signature
 			// element plays. Keep the role id paired with the element argument, as in
@@ -209,7 +209,7 @@ namespace SAP.Copernicus.Model.DataTransformationDefinition
 		/// <param name="dataTypeElementKeyInstance">Element to find links from.</param>
 		/// <returns>E__DataTransformationDefinition_SignatureElement__DataTypeElementKey link or <c>null</c>.</returns>
 		[global::System.Diagnostics.DebuggerStepThrough()]
-		public static global::SAP.Copernicus.Model.DataTransformationDefinition.E__DataTransformationDefinition_SignatureElement__DataTypeElementKey GetLinkToSourceRole(global::SAP.Copernicus.Model.DataTransformationDefinition.DataTypeElementKey dataTypeElementKeyInstance)
+		public static global::SAP.Copernicus.Model.DataTransformationDefinition.E__DataTransformationDefinition_SignatureElement__DataTypeElementKey GetLinkToSourceRole(global::SAP.Copernicus.Model.DataTypeElementKey dataTypeElementKeyInstance)
 		{
 			// The lookup starts from the key, so it uses the key's own role id.
 			System.Collections.Generic.IList<global::SAP.Copernicus.Model.DataTransformationDefinition.E__DataTransformationDefinition_SignatureElement__DataTypeElementKey> links = Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetElementLinks<global::SAP.Copernicus.Model.DataTransformationDefinition.E__DataTransformationDefinition_SignatureElement__DataTypeElementKey>(dataTypeElementKeyInstance, global::SAP.Copernicus.Model.DataTransformationDefinition.E__DataTransformationDefinition_SignatureElement__DataTypeElementKey.DataTypeElementKeyDomainRoleId);
@@ -229,7 +229,7 @@ namespace SAP.Copernicus.Model.DataTransformationDefinition
 		/// <param name="target">DataTypeElementKey <see cref="SAP.Copernicus.Model.DataTransformationDefinition.DataTypeElementKey"/> element.</param>
 		/// <returns>E__DataTransformationDefinition_SignatureElement__DataTypeElementKey links.</returns>
 		[global::System.Diagnostics.DebuggerStepThrough()]
-		public static System.Collections.ObjectModel.ReadOnlyCollection<global::SAP.Copernicus.Model.DataTransformationDefinition.E__DataTransformationDefinition_SignatureElement__DataTypeElementKey> GetLinks(global::SAP.Copernicus.Model.DataTransformationDefinition.DataTransformationDefinition_SignatureElement source, global::SAP.Copernicus.Model.DataTransformationDefinition.DataTypeElementKey target)
+		public static System.Collections.ObjectModel.ReadOnlyCollection<global::SAP.Copernicus.Model.DataTransformationDefinition.E__DataTransformationDefinition_SignatureElement__DataTypeElementKey> GetLinks(global::SAP.Copernicus.Model.DataTransformationDefinition.DataTransformationDefinition_SignatureElement source, global::SAP.Copernicus.Model.DataTypeElementKey target)
 		{
 			// A fresh list is built on every call, so the returned collection does not follow
 			// later changes to the store.
@@ -260,7 +260,7 @@ namespace SAP.Copernicus.Model.DataTransformationDefinition
 		/// <param name="target">DataTypeElementKey <see cref="SAP.Copernicus.Model.DataTransformationDefinition.DataTypeElementKey"/> element.</param>
 		/// <returns>E__DataTransformationDefinition_SignatureElement__DataTypeElementKey link or <c>null</c>.</returns>
 		[global::System.Diagnostics.DebuggerStepThrough()]
-		public static global::SAP.Copernicus.Model.DataTransformationDefinition.E__DataTransformationDefinition_SignatureElement__DataTypeElementKey GetLink(global::SAP.Copernicus.Model.DataTransformationDefinition.DataTransformationDefinition_SignatureElement source, global::SAP.Copernicus.Model.DataTransformationDefinition.DataTypeElementKey target)
+		public static global::SAP.Copernicus.Model.DataTransformationDefinition.E__DataTransformationDefinition_SignatureElement__DataTypeElementKey GetLink(global::SAP.Copernicus.Model.DataTransformationDefinition.DataTransformationDefinition_SignatureElement source, global::SAP.Copernicus.Model.DataTypeElementKey target)
 		{
 			// This uses the same scan as GetLinks, but it stops at the first match instead of
 			// collecting all of them.
@@ -296,9 +296,9 @@ namespace SAP.Copernicus.Model.DataTransformationDefinition
 	/// DomainRelationship E__DataTransformationDefinition_SignatureElement__BusinessObjectNodeKey.
 	/// </summary>
 	[Microsoft.VisualStudio.Modeling.DomainObjectId("fbc5af19-7bd8-4145-8be2-e35b7519145a")]
-	[Microsoft.VisualStudio.Modeling.DomainModelOwner(typeof(global::SAP.Copernicus.Model.DataTransformationDefinition.MetamodelDomainModel))]
-	[Microsoft.VisualStudio.Modeling.Design.DisplayNameResource("SAP.Copernicus.Model.DataTransformationDefinition.E__DataTransformationDefinition_SignatureElement__BusinessObjectNodeKey.DisplayName", typeof(global::SAP.Copernicus.Model.DataTransformationDefinition.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
-	[Microsoft.VisualStudio.Modeling.Design.DescriptionResource("SAP.Copernicus.Model.DataTransformationDefinition.E__DataTransformationDefinition_SignatureElement__BusinessObjectNodeKey.Description", typeof(global::SAP.Copernicus.Model.DataTransformationDefinition.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+	[Microsoft.VisualStudio.Modeling.DomainModelOwner(typeof(global::SAP.Copernicus.Model.MetamodelDomainModel))]
+	[Microsoft.VisualStudio.Modeling.Design.DisplayNameResource("SAP.Copernicus.Model.DataTransformationDefinition.E__DataTransformationDefinition_SignatureElement__BusinessObjectNodeKey.DisplayName", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+	[Microsoft.VisualStudio.Modeling.Design.DescriptionResource("SAP.Copernicus.Model.DataTransformationDefinition.E__DataTransformationDefinition_SignatureElement__BusinessObjectNodeKey.Description", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
 	[Microsoft.VisualStudio.Modeling.DomainRelationship(IsEmbedding=true)]
 	[global::System.CLSCompliant(true)]
 	public class E__DataTransformationDefinition_SignatureElement__BusinessObjectNodeKey: Microsoft.VisualStudio.Modeling.ElementLink
@@ -315,7 +315,7 @@ namespace SAP.Copernicus.Model.DataTransformationDefinition
 		/// </summary>
 		/// <param name="source">Source of the link.</param>
 		/// <param name="target">Target of the link.</param>
-		public E__DataTransformationDefinition_SignatureElement__BusinessObjectNodeKey(global::SAP.Copernicus.Model.DataTransformationDefinition.DataTransformationDefinition_SignatureElement source, global::SAP.Copernicus.Model.DataTransformationDefinition.BusinessObjectNodeKey target) : 
+		public E__DataTransformationDefinition_SignatureElement__BusinessObjectNodeKey(global::SAP.Copernicus.Model.DataTransformationDefinition.DataTransformationDefinition_SignatureElement source, global::SAP.Copernicus.Model.BusinessObjectNodeKey target) : 
 		this((source != null) ? source.Partition : null, new Microsoft.VisualStudio.Modeling.RoleAssignment[]
 		{
 		new Microsoft.VisualStudio.Modeling.RoleAssignment(E__DataTransformationDefinition_SignatureElement__BusinessObjectNodeKey.SourceRoleDomainRoleId, source),
@@ -365,9 +365,9 @@ namespace SAP.Copernicus.Model.DataTransformationDefinition
 		/// <summary>
 		/// Source role accessor.
 		/// </summary>
-		[Microsoft.VisualStudio.Modeling.Design.DescriptionResource("SAP.Copernicus.Model.DataTransformationDefinition.E__DataTransformationDefinition_SignatureElement__BusinessObjectNodeKey/SourceRole.Description", typeof(global::SAP.Copernicus.Model.DataTransformationDefinition.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+		[Microsoft.VisualStudio.Modeling.Design.DescriptionResource("SAP.Copernicus.Model.DataTransformationDefinition.E__DataTransformationDefinition_SignatureElement__BusinessObjectNodeKey/SourceRole.Description", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
 		[Microsoft.VisualStudio.Modeling.DomainObjectId("dab2c87a-bf20-477b-8632-891322c5750a")]
-		[Microsoft.VisualStudio.Modeling.Design.DisplayNameResource("SAP.Copernicus.Model.DataTransformationDefinition.E__DataTransformationDefinition_SignatureElement__BusinessObjectNodeKey/SourceRole.DisplayName", typeof(global::SAP.Copernicus.Model.DataTransformationDefinition.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+		[Microsoft.VisualStudio.Modeling.Design.DisplayNameResource("SAP.Copernicus.Model.DataTransformationDefinition.E__DataTransformationDefinition_SignatureElement__BusinessObjectNodeKey/SourceRole.DisplayName", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
 		public virtual	global::SAP.Copernicus.Model.DataTransformationDefinition.DataTransformationDefinition_SignatureElement SourceRole
 		{
 			// DebuggerStepThrough makes the debugger step over this accessor.
@@ -393,7 +393,7 @@ namespace SAP.Copernicus.Model.DataTransformationDefinition
 		///                domain role to.</param>
 		/// <returns><c>DataTransformationDefinition_SignatureElement</c> or <c>null</c></returns>
 		[global::System.Diagnostics.DebuggerStepThrough()]
-		public static global::SAP.Copernicus.Model.DataTransformationDefinition.DataTransformationDefinition_SignatureElement GetSourceRole(global::SAP.Copernicus.Model.DataTransformationDefinition.BusinessObjectNodeKey element)
+		public static global::SAP.Copernicus.Model.DataTransformationDefinition.DataTransformationDefinition_SignatureElement GetSourceRole(global::SAP.Copernicus.Model.BusinessObjectNodeKey element)
 		{
 			// The role id passed is the one the business object node key plays. The element at the
 			// other end is returned. The "as" cast gives null when there is no link or the element
@@ -406,7 +406,7 @@ namespace SAP.Copernicus.Model.DataTransformationDefinition
 		/// <param name="element">Element to attach </param>
 		/// <param name="newSourceRole">New <c>DataTransformationDefinition_SignatureElement</c> to attach.</param>
 		[global::System.Diagnostics.DebuggerStepThrough()]
-		public static void SetSourceRole(global::SAP.Copernicus.Model.DataTransformationDefinition.BusinessObjectNodeKey element, global::SAP.Copernicus.Model.DataTransformationDefinition.DataTransformationDefinition_SignatureElement newSourceRole)
+		public static void SetSourceRole(global::SAP.Copernicus.Model.BusinessObjectNodeKey element, global::SAP.Copernicus.Model.DataTransformationDefinition.DataTransformationDefinition_SignatureElement newSourceRole)
 		{
 			// This attaches the signature element through the key's own role. The role id must
 			// match the element argument, as in GetSourceRole.
@@ -416,18 +416,18 @@ namespace SAP.Copernicus.Model.DataTransformationDefinition
 		/// <summary>
 		/// BusinessObjectNodeKey accessor.
 		/// </summary>
-		[Microsoft.VisualStudio.Modeling.Design.DescriptionResource("SAP.Copernicus.Model.DataTransformationDefinition.E__DataTransformationDefinition_SignatureElement__BusinessObjectNodeKey/BusinessObjectNodeKey.Description", typeof(global::SAP.Copernicus.Model.DataTransformationDefinition.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+		[Microsoft.VisualStudio.Modeling.Design.DescriptionResource("SAP.Copernicus.Model.DataTransformationDefinition.E__DataTransformationDefinition_SignatureElement__BusinessObjectNodeKey/BusinessObjectNodeKey.Description", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
 		[Microsoft.VisualStudio.Modeling.DomainObjectId("b6ed877a-9dd5-474e-a932-2070b4795265")]
-		[Microsoft.VisualStudio.Modeling.Design.DisplayNameResource("SAP.Copernicus.Model.DataTransformationDefinition.E__DataTransformationDefinition_SignatureElement__BusinessObjectNodeKey/BusinessObjectNodeKey.DisplayName", typeof(global::SAP.Copernicus.Model.DataTransformationDefinition.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+		[Microsoft.VisualStudio.Modeling.Design.DisplayNameResource("SAP.Copernicus.Model.DataTransformationDefinition.E__DataTransformationDefinition_SignatureElement__BusinessObjectNodeKey/BusinessObjectNodeKey.DisplayName", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
 		[global::System.ComponentModel.Browsable(false)]
-		public virtual	global::SAP.Copernicus.Model.DataTransformationDefinition.BusinessObjectNodeKey BusinessObjectNodeKey
+		public virtual	global::SAP.Copernicus.Model.BusinessObjectNodeKey BusinessObjectNodeKey
 		{
 			// DebuggerStepThrough keeps the debugger out of this accessor.
 			[global::System.Diagnostics.DebuggerStepThrough()]
 			get
 			{
 				// A direct cast, so a role player that is not a BusinessObjectNodeKey throws.
-				return (global::SAP.Copernicus.Model.DataTransformationDefinition.BusinessObjectNodeKey)(Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetRolePlayer(this, global::SAP.Copernicus.Model.DataTransformationDefinition.E__DataTransformationDefinition_SignatureElement__BusinessObjectNodeKey.BusinessObjectNodeKeyDomainRoleId));
+				return (global::SAP.Copernicus.Model.BusinessObjectNodeKey)(Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetRolePlayer(this, global::SAP.Copernicus.Model.DataTransformationDefinition.E__DataTransformationDefinition_SignatureElement__BusinessObjectNodeKey.BusinessObjectNodeKeyDomainRoleId));
 			}
 			[global::System.Diagnostics.DebuggerStepThrough()]
 			set
@@ -444,12 +444,12 @@ namespace SAP.Copernicus.Model.DataTransformationDefinition
 		///                domain role to.</param>
 		/// <returns><c>BusinessObjectNodeKey</c> or <c>null</c></returns>
 		[global::System.Diagnostics.DebuggerStepThrough()]
-		public static global::SAP.Copernicus.Model.DataTransformationDefinition.BusinessObjectNodeKey GetBusinessObjectNodeKey(global::SAP.Copernicus.Model.DataTransformationDefinition.DataTransformationDefinition_SignatureElement element)
+		public static global::SAP.Copernicus.Model.BusinessObjectNodeKey GetBusinessObjectNodeKey(global::SAP.Copernicus.Model.DataTransformationDefinition.DataTransformationDefinition_SignatureElement element)
 		{
 			// The signature element is the given element, so its own role, SourceRoleDomainRoleId,
 			// is passed and the key at the opposite end is returned. Null means no link, or a
 			// linked element of another type.
-			return Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetLinkedElement(element, E__DataTransformationDefinition_SignatureElement__BusinessObjectNodeKey.SourceRoleDomainRoleId) as global::SAP.Copernicus.Model.DataTransformationDefinition.BusinessObjectNodeKey;
+			return Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetLinkedElement(element, E__DataTransformationDefinition_SignatureElement__BusinessObjectNodeKey.SourceRoleDomainRoleId) as global::SAP.Copernicus.Model.BusinessObjectNodeKey;
 		}
 		/// <summary>
 		/// BusinessObjectNodeKey setter for DomainLink.
@@ -457,7 +457,7 @@ namespace SAP.Copernicus.Model.DataTransformationDefinition
 		/// <param name="element">Element to attach </param>
 		/// <param name="newBusinessObjectNodeKey">New <c>BusinessObjectNodeKey</c> to attach.</param>
 		[global::System.Diagnostics.DebuggerStepThrough()]
-		public static void SetBusinessObjectNodeKey(global::SAP.Copernicus.Model.DataTransformationDefinition.DataTransformationDefinition_SignatureElement element, global::SAP.Copernicus.Model.DataTransformationDefinition.BusinessObjectNodeKey newBusinessObjectNodeKey)
+		public static void SetBusinessObjectNodeKey(global::SAP.Copernicus.Model.DataTransformationDefinition.DataTransformationDefinition_SignatureElement element, global::SAP.Copernicus.Model.BusinessObjectNodeKey newBusinessObjectNodeKey)
 		{
 			// This attaches the key to the signature element through the signature element's role.
 			// Keep the role id paired with the element argument.
@@ -490,7 +490,7 @@ namespace SAP.Copernicus.Model.DataTransformationDefinition
 		/// <param name="businessObjectNodeKeyInstance">Element to find links from.</param>
 		/// <returns>E__DataTransformationDefinition_SignatureElement__BusinessObjectNodeKey link or <c>null</c>.</returns>
 		[global::System.Diagnostics.DebuggerStepThrough()]
-		public static global::SAP.Copernicus.Model.DataTransformationDefinition.E__DataTransformationDefinition_SignatureElement__BusinessObjectNodeKey GetLinkToSourceRole(global::SAP.Copernicus.Model.DataTransformationDefinition.BusinessObjectNodeKey businessObjectNodeKeyInstance)
+		public static global::SAP.Copernicus.Model.DataTransformationDefinition.E__DataTransformationDefinition_SignatureElement__BusinessObjectNodeKey GetLinkToSourceRole(global::SAP.Copernicus.Model.BusinessObjectNodeKey businessObjectNodeKeyInstance)
 		{
 			// The lookup starts from the key, so it uses the key's role id.
 			System.Collections.Generic.IList<global::SAP.Copernicus.Model.DataTransformationDefinition.E__DataTransformationDefinition_SignatureElement__BusinessObjectNodeKey> links = Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetElementLinks<global::SAP.Copernicus.Model.DataTransformationDefinition.E__DataTransformationDefinition_SignatureElement__BusinessObjectNodeKey>(businessObjectNodeKeyInstance, global::SAP.Copernicus.Model.DataTransformationDefinition.E__DataTransformationDefinition_SignatureElement__BusinessObjectNodeKey.BusinessObjectNodeKeyDomainRoleId);
@@ -510,7 +510,7 @@ namespace SAP.Copernicus.Model.DataTransformationDefinition
 		/// <param name="target">BusinessObjectNodeKey <see cref="SAP.Copernicus.Model.DataTransformationDefinition.BusinessObjectNodeKey"/> element.</param>
 		/// <returns>E__DataTransformationDefinition_SignatureElement__BusinessObjectNodeKey links.</returns>
 		[global::System.Diagnostics.DebuggerStepThrough()]
-		public static System.Collections.ObjectModel.ReadOnlyCollection<global::SAP.Copernicus.Model.DataTransformationDefinition.E__DataTransformationDefinition_SignatureElement__BusinessObjectNodeKey> GetLinks(global::SAP.Copernicus.Model.DataTransformationDefinition.DataTransformationDefinition_SignatureElement source, global::SAP.Copernicus.Model.DataTransformationDefinition.BusinessObjectNodeKey target)
+		public static System.Collections.ObjectModel.ReadOnlyCollection<global::SAP.Copernicus.Model.DataTransformationDefinition.E__DataTransformationDefinition_SignatureElement__BusinessObjectNodeKey> GetLinks(global::SAP.Copernicus.Model.DataTransformationDefinition.DataTransformationDefinition_SignatureElement source, global::SAP.Copernicus.Model.BusinessObjectNodeKey target)
 		{
 			// A new list is built per call, so the result does not follow later changes in the
 			// store.
@@ -539,7 +539,7 @@ namespace SAP.Copernicus.Model.DataTransformationDefinition
 		/// <param name="target">BusinessObjectNodeKey <see cref="SAP.Copernicus.Model.DataTransformationDefinition.BusinessObjectNodeKey"/> element.</param>
 		/// <returns>E__DataTransformationDefinition_SignatureElement__BusinessObjectNodeKey link or <c>null</c>.</returns>
 		[global::System.Diagnostics.DebuggerStepThrough()]
-		public static global::SAP.Copernicus.Model.DataTransformationDefinition.E__DataTransformationDefinition_SignatureElement__BusinessObjectNodeKey GetLink(global::SAP.Copernicus.Model.DataTransformationDefinition.DataTransformationDefinition_SignatureElement source, global::SAP.Copernicus.Model.DataTransformationDefinition.BusinessObjectNodeKey target)
+		public static global::SAP.Copernicus.Model.DataTransformationDefinition.E__DataTransformationDefinition_SignatureElement__BusinessObjectNodeKey GetLink(global::SAP.Copernicus.Model.DataTransformationDefinition.DataTransformationDefinition_SignatureElement source, global::SAP.Copernicus.Model.BusinessObjectNodeKey target)
 		{
 			// This is the same scan as GetLinks, but it stops at the first matching link.
 			System.Collections.Generic.IList<E__DataTransformationDefinition_SignatureElement__BusinessObjectNodeKey> links = Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetElementLinks<E__DataTransformationDefinition_SignatureElement__BusinessObjectNodeKey>(source, E__DataTransformationDefinition_SignatureElement__BusinessObjectNodeKey.SourceRoleDomainRoleId);

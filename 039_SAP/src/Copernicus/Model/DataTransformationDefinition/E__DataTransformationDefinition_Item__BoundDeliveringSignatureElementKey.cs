@@ -21,7 +21,7 @@ namespace SAP.Copernicus.Model.DataTransformationDefinition
 		/// </summary>
 		/// <param name="source">The target of the SourceRole role.</param>
 		/// <param name="target">The target of the BoundDeliveringSignatureElementKey role.</param>
-		public E__DataTransformationDefinition_Item__BoundDeliveringSignatureElementKey(SAP.Copernicus.Model.DataTransformationDefinition.DataTransformationDefinition_Item source, SAP.Copernicus.Model.DataTransformationDefinition.DataTransformationDefinitionSignatureElementKey target) : 
+		public E__DataTransformationDefinition_Item__BoundDeliveringSignatureElementKey(SAP.Copernicus.Model.DataTransformationDefinition.DataTransformationDefinition_Item source, SAP.Copernicus.Model.DataTransformationDefinitionSignatureElementKey target) : 
 				base((source != null ? source.Partition : null), new Microsoft.VisualStudio.Modeling.RoleAssignment[] { new Microsoft.VisualStudio.Modeling.RoleAssignment(SAP.Copernicus.Model.DataTransformationDefinition.E__DataTransformationDefinition_Item__BoundDeliveringSignatureElementKey.SourceRoleDomainRoleId, source), new Microsoft.VisualStudio.Modeling.RoleAssignment(SAP.Copernicus.Model.DataTransformationDefinition.E__DataTransformationDefinition_Item__BoundDeliveringSignatureElementKey.BoundDeliveringSignatureElementKeyDomainRoleId, target) }, null)
 		{
 		}
@@ -104,7 +104,7 @@ namespace SAP.Copernicus.Model.DataTransformationDefinition
 		/// <param name="element">The BoundDeliveringSignatureElementKey that is opposite the SourceRole element.</param>
 		/// <returns>The SourceRole instance.</returns>
 		[global::System.Diagnostics.DebuggerStepThrough()]
-		public static SAP.Copernicus.Model.DataTransformationDefinition.DataTransformationDefinition_Item GetSourceRole(SAP.Copernicus.Model.DataTransformationDefinition.DataTransformationDefinitionSignatureElementKey element)
+		public static SAP.Copernicus.Model.DataTransformationDefinition.DataTransformationDefinition_Item GetSourceRole(SAP.Copernicus.Model.DataTransformationDefinitionSignatureElementKey element)
 		{
 			// Goes from the key through the key's own role,
 			// BoundDeliveringSignatureElementKeyDomainRoleId, to the item opposite it. Null comes
@@ -118,7 +118,7 @@ namespace SAP.Copernicus.Model.DataTransformationDefinition
 		/// <param name="element">The BoundDeliveringSignatureElementKey that is opposite the SourceRole element.</param>
 		/// <param name="newSourceRole">The instance that should be used as the new opposite instance.</param>
 		[global::System.Diagnostics.DebuggerStepThrough()]
-		public static void SetSourceRole(SAP.Copernicus.Model.DataTransformationDefinition.DataTransformationDefinitionSignatureElementKey element, SAP.Copernicus.Model.DataTransformationDefinition.DataTransformationDefinition_Item newSourceRole)
+		public static void SetSourceRole(SAP.Copernicus.Model.DataTransformationDefinitionSignatureElementKey element, SAP.Copernicus.Model.DataTransformationDefinition.DataTransformationDefinition_Item newSourceRole)
 		{
 			// Replaces the key's current source item; the key keeps at most one item through this
 			// relationship.
@@ -134,7 +134,7 @@ namespace SAP.Copernicus.Model.DataTransformationDefinition
 		[Microsoft.VisualStudio.Modeling.Design.DisplayNameResource("SAP.Copernicus.Model.DataTransformationDefinition.E__DataTransformationDefinition_Item__BoundDeliveringSignatureElementKey/BoundDeliveringSignatureElementKey.DisplayName", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
 		[Microsoft.VisualStudio.Modeling.Design.DescriptionResource("SAP.Copernicus.Model.DataTransformationDefinition.E__DataTransformationDefinition_Item__BoundDeliveringSignatureElementKey/BoundDeliveringSignatureElementKey.Description", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
 		[System.ComponentModel.Browsable(false)]
-		public virtual SAP.Copernicus.Model.DataTransformationDefinition.DataTransformationDefinitionSignatureElementKey BoundDeliveringSignatureElementKey
+		public virtual SAP.Copernicus.Model.DataTransformationDefinitionSignatureElementKey BoundDeliveringSignatureElementKey
 		{
 			// The direct cast throws if the player is not a signature element key.
 			[global::System.Diagnostics.DebuggerStepThrough]
@@ -142,7 +142,7 @@ namespace SAP.Copernicus.Model.DataTransformationDefinition
 			{
 				// Returns the bound delivering key, which this embedding link owns as a child of
 				// the item.
-				return ((SAP.Copernicus.Model.DataTransformationDefinition.DataTransformationDefinitionSignatureElementKey)(Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetRolePlayer(this, SAP.Copernicus.Model.DataTransformationDefinition.E__DataTransformationDefinition_Item__BoundDeliveringSignatureElementKey.BoundDeliveringSignatureElementKeyDomainRoleId)));
+				return ((SAP.Copernicus.Model.DataTransformationDefinitionSignatureElementKey)(Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetRolePlayer(this, SAP.Copernicus.Model.DataTransformationDefinition.E__DataTransformationDefinition_Item__BoundDeliveringSignatureElementKey.BoundDeliveringSignatureElementKeyDomainRoleId)));
 			}
 			// Moving the key end needs an open store transaction, like any other model change.
 			[global::System.Diagnostics.DebuggerStepThrough]
@@ -160,11 +160,11 @@ namespace SAP.Copernicus.Model.DataTransformationDefinition
 		/// <param name="element">The SourceRole that is opposite the BoundDeliveringSignatureElementKey element.</param>
 		/// <returns>The BoundDeliveringSignatureElementKey instance.</returns>
 		[global::System.Diagnostics.DebuggerStepThrough()]
-		public static SAP.Copernicus.Model.DataTransformationDefinition.DataTransformationDefinitionSignatureElementKey GetBoundDeliveringSignatureElementKey(SAP.Copernicus.Model.DataTransformationDefinition.DataTransformationDefinition_Item element)
+		public static SAP.Copernicus.Model.DataTransformationDefinitionSignatureElementKey GetBoundDeliveringSignatureElementKey(SAP.Copernicus.Model.DataTransformationDefinition.DataTransformationDefinition_Item element)
 		{
 			// Starts at the item and uses the item's source role, so the result is the bound key
 			// at the other end, or null when the item has none.
-			return Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetLinkedElement(element, SAP.Copernicus.Model.DataTransformationDefinition.E__DataTransformationDefinition_Item__BoundDeliveringSignatureElementKey.SourceRoleDomainRoleId) as SAP.Copernicus.Model.DataTransformationDefinition.DataTransformationDefinitionSignatureElementKey;
+			return Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetLinkedElement(element, SAP.Copernicus.Model.DataTransformationDefinition.E__DataTransformationDefinition_Item__BoundDeliveringSignatureElementKey.SourceRoleDomainRoleId) as SAP.Copernicus.Model.DataTransformationDefinitionSignatureElementKey;
 		}
 		
 		/// <summary>
@@ -173,7 +173,7 @@ namespace SAP.Copernicus.Model.DataTransformationDefinition
 		/// <param name="element">The SourceRole that is opposite the BoundDeliveringSignatureElementKey element.</param>
 		/// <param name="newBoundDeliveringSignatureElementKey">The instance that should be used as the new opposite instance.</param>
 		[global::System.Diagnostics.DebuggerStepThrough()]
-		public static void SetBoundDeliveringSignatureElementKey(SAP.Copernicus.Model.DataTransformationDefinition.DataTransformationDefinition_Item element, SAP.Copernicus.Model.DataTransformationDefinition.DataTransformationDefinitionSignatureElementKey newBoundDeliveringSignatureElementKey)
+		public static void SetBoundDeliveringSignatureElementKey(SAP.Copernicus.Model.DataTransformationDefinition.DataTransformationDefinition_Item element, SAP.Copernicus.Model.DataTransformationDefinitionSignatureElementKey newBoundDeliveringSignatureElementKey)
 		{
 			// Replaces the item's current bound key; the old key loses the ownership it had
 			// through this link.
@@ -207,7 +207,7 @@ namespace SAP.Copernicus.Model.DataTransformationDefinition
 		/// <param name="boundDeliveringSignatureElementKeyInstance">The DataTransformationDefinition.DataTransformationDefinitionSignatureElementKey instance referenced through the BoundDeliveringSignatureElementKey role.</param>
 		/// <returns>The DataTransformationDefinition.E__DataTransformationDefinition_Item__BoundDeliveringSignatureElementKey element link with the given DataTransformationDefinition.DataTransformationDefinitionSignatureElementKey instance.</returns>
 		[global::System.Diagnostics.DebuggerStepThrough()]
-		public static SAP.Copernicus.Model.DataTransformationDefinition.E__DataTransformationDefinition_Item__BoundDeliveringSignatureElementKey GetLinkToSourceRole(SAP.Copernicus.Model.DataTransformationDefinition.DataTransformationDefinitionSignatureElementKey boundDeliveringSignatureElementKeyInstance)
+		public static SAP.Copernicus.Model.DataTransformationDefinition.E__DataTransformationDefinition_Item__BoundDeliveringSignatureElementKey GetLinkToSourceRole(SAP.Copernicus.Model.DataTransformationDefinitionSignatureElementKey boundDeliveringSignatureElementKeyInstance)
 		{
 			// Same lookup from the key side through the key's role id; an unlinked key gives an
 			// empty list.
@@ -229,7 +229,7 @@ namespace SAP.Copernicus.Model.DataTransformationDefinition
 		/// <param name="target">The DataTransformationDefinitionSignatureElementKey instance referenced through the BoundDeliveringSignatureElementKey.</param>
 		/// <returns>The list of E__DataTransformationDefinition_Item__BoundDeliveringSignatureElementKey elements that have the given instances referenced through the appropriate roles.</returns>
 		[global::System.Diagnostics.DebuggerStepThrough()]
-		public static System.Collections.ObjectModel.ReadOnlyCollection<SAP.Copernicus.Model.DataTransformationDefinition.E__DataTransformationDefinition_Item__BoundDeliveringSignatureElementKey> GetLinks(SAP.Copernicus.Model.DataTransformationDefinition.DataTransformationDefinition_Item source, SAP.Copernicus.Model.DataTransformationDefinition.DataTransformationDefinitionSignatureElementKey target)
+		public static System.Collections.ObjectModel.ReadOnlyCollection<SAP.Copernicus.Model.DataTransformationDefinition.E__DataTransformationDefinition_Item__BoundDeliveringSignatureElementKey> GetLinks(SAP.Copernicus.Model.DataTransformationDefinition.DataTransformationDefinition_Item source, SAP.Copernicus.Model.DataTransformationDefinitionSignatureElementKey target)
 		{
 			// The results go into a new list so that callers get a read-only view that cannot
 			// change the store's links.
@@ -259,7 +259,7 @@ namespace SAP.Copernicus.Model.DataTransformationDefinition
 		/// <param name="target">The DataTransformationDefinitionSignatureElementKey instance referenced through the BoundDeliveringSignatureElementKey.</param>
 		/// <returns>The E__DataTransformationDefinition_Item__BoundDeliveringSignatureElementKey link that has the given instances referenced through the appropriate roles.</returns>
 		[global::System.Diagnostics.DebuggerStepThrough()]
-		public static SAP.Copernicus.Model.DataTransformationDefinition.E__DataTransformationDefinition_Item__BoundDeliveringSignatureElementKey GetLink(SAP.Copernicus.Model.DataTransformationDefinition.DataTransformationDefinition_Item source, SAP.Copernicus.Model.DataTransformationDefinition.DataTransformationDefinitionSignatureElementKey target)
+		public static SAP.Copernicus.Model.DataTransformationDefinition.E__DataTransformationDefinition_Item__BoundDeliveringSignatureElementKey GetLink(SAP.Copernicus.Model.DataTransformationDefinition.DataTransformationDefinition_Item source, SAP.Copernicus.Model.DataTransformationDefinitionSignatureElementKey target)
 		{
 			// Walks the item's links in the store's order and stops at the first match.
 			System.Collections.Generic.IList<SAP.Copernicus.Model.DataTransformationDefinition.E__DataTransformationDefinition_Item__BoundDeliveringSignatureElementKey> links = Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetElementLinks<SAP.Copernicus.Model.DataTransformationDefinition.E__DataTransformationDefinition_Item__BoundDeliveringSignatureElementKey>(source, SAP.Copernicus.Model.DataTransformationDefinition.E__DataTransformationDefinition_Item__BoundDeliveringSignatureElementKey.SourceRoleDomainRoleId);

@@ -31,7 +31,7 @@ namespace SAP.Copernicus.Model.DataTransformationDefinition
 		/// </summary>
 		public E__DataTransformationDefinition_Item__InputSignatureElementKey(
 				global::SAP.Copernicus.Model.DataTransformationDefinition.DataTransformationDefinition_Item source,
-				global::SAP.Copernicus.Model.DataTransformationDefinition.DataTransformationDefinitionSignatureElementKey target)
+				global::SAP.Copernicus.Model.DataTransformationDefinitionSignatureElementKey target)
 			: base(
 				source != null ? source.Partition : null,
 				new global::Microsoft.VisualStudio.Modeling.RoleAssignment[]
@@ -115,7 +115,7 @@ namespace SAP.Copernicus.Model.DataTransformationDefinition
 		/// Gets the DataTransformationDefinition_Item playing the SourceRole role.
 		/// </summary>
 		[global::System.Diagnostics.DebuggerStepThrough]
-		public static global::SAP.Copernicus.Model.DataTransformationDefinition.DataTransformationDefinition_Item GetSourceRole(global::SAP.Copernicus.Model.DataTransformationDefinition.DataTransformationDefinitionSignatureElementKey element)
+		public static global::SAP.Copernicus.Model.DataTransformationDefinition.DataTransformationDefinition_Item GetSourceRole(global::SAP.Copernicus.Model.DataTransformationDefinitionSignatureElementKey element)
 		{
 			// The lookup starts from the key and walks across its own role,
 			// InputSignatureElementKey, to reach the opposite end. That is why the Id here is the
@@ -128,7 +128,7 @@ namespace SAP.Copernicus.Model.DataTransformationDefinition
 		/// Associates newSourceRole with the given element through the  SourceRole relationship.
 		/// </summary>
 		[global::System.Diagnostics.DebuggerStepThrough]
-		public static void SetSourceRole(global::SAP.Copernicus.Model.DataTransformationDefinition.DataTransformationDefinitionSignatureElementKey element, global::SAP.Copernicus.Model.DataTransformationDefinition.DataTransformationDefinition_Item newSourceRole)
+		public static void SetSourceRole(global::SAP.Copernicus.Model.DataTransformationDefinitionSignatureElementKey element, global::SAP.Copernicus.Model.DataTransformationDefinition.DataTransformationDefinition_Item newSourceRole)
 		{
 			// The key is re-parented under newSourceRole by way of its own role Id. Because the
 			// relationship is embedding, this changes which item owns the key.
@@ -151,7 +151,7 @@ namespace SAP.Copernicus.Model.DataTransformationDefinition
 		[global::System.ComponentModel.Browsable(false)]
 		[DslDesign::DisplayNameResource("SAP.Copernicus.Model.DataTransformationDefinition.E__DataTransformationDefinition_Item__InputSignatureElementKey/InputSignatureElementKey.DisplayName", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
 		[global::Microsoft.VisualStudio.Modeling.Design.DescriptionResourceAttribute("SAP.Copernicus.Model.DataTransformationDefinition.E__DataTransformationDefinition_Item__InputSignatureElementKey/InputSignatureElementKey.Description", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
-		public virtual global::SAP.Copernicus.Model.DataTransformationDefinition.DataTransformationDefinitionSignatureElementKey InputSignatureElementKey
+		public virtual global::SAP.Copernicus.Model.DataTransformationDefinitionSignatureElementKey InputSignatureElementKey
 		{
 			// Like SourceRole, this reads from the store on each access and is not cached.
 			[global::System.Diagnostics.DebuggerStepThrough]
@@ -159,7 +159,7 @@ namespace SAP.Copernicus.Model.DataTransformationDefinition
 			{
 				// This cast is direct, so a mismatched role player throws instead of returning
 				// null.
-				return (global::SAP.Copernicus.Model.DataTransformationDefinition.DataTransformationDefinitionSignatureElementKey)((global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetRolePlayer(this, global::SAP.Copernicus.Model.DataTransformationDefinition.E__DataTransformationDefinition_Item__InputSignatureElementKey.InputSignatureElementKeyDomainRoleId)));
+				return (global::SAP.Copernicus.Model.DataTransformationDefinitionSignatureElementKey)((global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetRolePlayer(this, global::SAP.Copernicus.Model.DataTransformationDefinition.E__DataTransformationDefinition_Item__InputSignatureElementKey.InputSignatureElementKeyDomainRoleId)));
 			}
 			// Reassigning the embedded end needs an open store transaction, the same as the
 			// SourceRole setter.
@@ -175,18 +175,18 @@ namespace SAP.Copernicus.Model.DataTransformationDefinition
 		/// Gets the DataTransformationDefinitionSignatureElementKey playing the InputSignatureElementKey role.
 		/// </summary>
 		[global::System.Diagnostics.DebuggerStepThrough]
-		public static global::SAP.Copernicus.Model.DataTransformationDefinition.DataTransformationDefinitionSignatureElementKey GetInputSignatureElementKey(global::SAP.Copernicus.Model.DataTransformationDefinition.DataTransformationDefinition_Item element)
+		public static global::SAP.Copernicus.Model.DataTransformationDefinitionSignatureElementKey GetInputSignatureElementKey(global::SAP.Copernicus.Model.DataTransformationDefinition.DataTransformationDefinition_Item element)
 		{
 			// The lookup starts from the item and navigates from its SourceRole end. The result is
 			// null when the item has no such key.
-			return global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetLinkedElement(element, global::SAP.Copernicus.Model.DataTransformationDefinition.E__DataTransformationDefinition_Item__InputSignatureElementKey.SourceRoleDomainRoleId) as global::SAP.Copernicus.Model.DataTransformationDefinition.DataTransformationDefinitionSignatureElementKey;
+			return global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetLinkedElement(element, global::SAP.Copernicus.Model.DataTransformationDefinition.E__DataTransformationDefinition_Item__InputSignatureElementKey.SourceRoleDomainRoleId) as global::SAP.Copernicus.Model.DataTransformationDefinitionSignatureElementKey;
 		}
 
 		/// <summary>
 		/// Associates newInputSignatureElementKey with the given element through the  InputSignatureElementKey relationship.
 		/// </summary>
 		[global::System.Diagnostics.DebuggerStepThrough]
-		public static void SetInputSignatureElementKey(global::SAP.Copernicus.Model.DataTransformationDefinition.DataTransformationDefinition_Item element, global::SAP.Copernicus.Model.DataTransformationDefinition.DataTransformationDefinitionSignatureElementKey newInputSignatureElementKey)
+		public static void SetInputSignatureElementKey(global::SAP.Copernicus.Model.DataTransformationDefinition.DataTransformationDefinition_Item element, global::SAP.Copernicus.Model.DataTransformationDefinitionSignatureElementKey newInputSignatureElementKey)
 		{
 			// This goes through the item's role. The key passed in replaces whatever key the item
 			// currently embeds through this relationship.
@@ -219,7 +219,7 @@ namespace SAP.Copernicus.Model.DataTransformationDefinition
 		/// If no relationship links these instances, then null is returned.
 		/// </summary>
 		[global::System.Diagnostics.DebuggerStepThrough]
-		public static E__DataTransformationDefinition_Item__InputSignatureElementKey GetLinkToSourceRole(global::SAP.Copernicus.Model.DataTransformationDefinition.DataTransformationDefinitionSignatureElementKey inputSignatureElementKeyInstance)
+		public static E__DataTransformationDefinition_Item__InputSignatureElementKey GetLinkToSourceRole(global::SAP.Copernicus.Model.DataTransformationDefinitionSignatureElementKey inputSignatureElementKeyInstance)
 		{
 			// This looks from the key side. A key held by an embedding link normally has at most
 			// one parent, so taking the first link is enough.
@@ -234,7 +234,7 @@ namespace SAP.Copernicus.Model.DataTransformationDefinition
 		/// instances that link the specified DataTransformationDefinition_Item and DataTransformationDefinitionSignatureElementKey instances.
 		/// </summary>
 		[global::System.Diagnostics.DebuggerStepThrough]
-		public static global::System.Collections.ObjectModel.ReadOnlyCollection<E__DataTransformationDefinition_Item__InputSignatureElementKey> GetLinks(global::SAP.Copernicus.Model.DataTransformationDefinition.DataTransformationDefinition_Item source, global::SAP.Copernicus.Model.DataTransformationDefinition.DataTransformationDefinitionSignatureElementKey target)
+		public static global::System.Collections.ObjectModel.ReadOnlyCollection<E__DataTransformationDefinition_Item__InputSignatureElementKey> GetLinks(global::SAP.Copernicus.Model.DataTransformationDefinition.DataTransformationDefinition_Item source, global::SAP.Copernicus.Model.DataTransformationDefinitionSignatureElementKey target)
 		{
 			// A fresh list is built so that callers get a snapshot, not the store's own link list.
 			System.Collections.Generic.List<E__DataTransformationDefinition_Item__InputSignatureElementKey> links = new System.Collections.Generic.List<E__DataTransformationDefinition_Item__InputSignatureElementKey>();
@@ -263,7 +263,7 @@ namespace SAP.Copernicus.Model.DataTransformationDefinition
 		/// If no relationship links these instances, then null is returned.
 		/// </summary>
 		[global::System.Diagnostics.DebuggerStepThrough]
-		public static E__DataTransformationDefinition_Item__InputSignatureElementKey GetLink(global::SAP.Copernicus.Model.DataTransformationDefinition.DataTransformationDefinition_Item source, global::SAP.Copernicus.Model.DataTransformationDefinition.DataTransformationDefinitionSignatureElementKey target)
+		public static E__DataTransformationDefinition_Item__InputSignatureElementKey GetLink(global::SAP.Copernicus.Model.DataTransformationDefinition.DataTransformationDefinition_Item source, global::SAP.Copernicus.Model.DataTransformationDefinitionSignatureElementKey target)
 		{
 			// The search runs over the source's links only, so its cost grows with the number of
 			// links the item has.

@@ -21,7 +21,7 @@ namespace SAP.Copernicus.Model.DataTransformationDefinition
 		/// </summary>
 		/// <param name="source">The target of the SourceRole role.</param>
 		/// <param name="target">The target of the OutputSignatureElementKey role.</param>
-		public E__DataTransformationDefinition_Item__OutputSignatureElementKey(SAP.Copernicus.Model.DataTransformationDefinition.DataTransformationDefinition_Item source, SAP.Copernicus.Model.DataTransformationDefinition.DataTransformationDefinitionSignatureElementKey target) : 
+		public E__DataTransformationDefinition_Item__OutputSignatureElementKey(SAP.Copernicus.Model.DataTransformationDefinition.DataTransformationDefinition_Item source, SAP.Copernicus.Model.DataTransformationDefinitionSignatureElementKey target) : 
 				base((source != null ? source.Partition : null), new Microsoft.VisualStudio.Modeling.RoleAssignment[] { new Microsoft.VisualStudio.Modeling.RoleAssignment(SAP.Copernicus.Model.DataTransformationDefinition.E__DataTransformationDefinition_Item__OutputSignatureElementKey.SourceRoleDomainRoleId, source), new Microsoft.VisualStudio.Modeling.RoleAssignment(SAP.Copernicus.Model.DataTransformationDefinition.E__DataTransformationDefinition_Item__OutputSignatureElementKey.OutputSignatureElementKeyDomainRoleId, target) }, null)
 		{
 		}
@@ -104,7 +104,7 @@ namespace SAP.Copernicus.Model.DataTransformationDefinition
 		/// <param name="element">The OutputSignatureElementKey that is opposite the SourceRole element.</param>
 		/// <returns>The SourceRole instance.</returns>
 		[global::System.Diagnostics.DebuggerStepThrough()]
-		public static SAP.Copernicus.Model.DataTransformationDefinition.DataTransformationDefinition_Item GetSourceRole(SAP.Copernicus.Model.DataTransformationDefinition.DataTransformationDefinitionSignatureElementKey element)
+		public static SAP.Copernicus.Model.DataTransformationDefinition.DataTransformationDefinition_Item GetSourceRole(SAP.Copernicus.Model.DataTransformationDefinitionSignatureElementKey element)
 		{
 			// Starts from the key and goes through the key's own role,
 			// OutputSignatureElementKeyDomainRoleId, to reach the item at the other end. The "as"
@@ -119,7 +119,7 @@ namespace SAP.Copernicus.Model.DataTransformationDefinition
 		/// <param name="element">The OutputSignatureElementKey that is opposite the SourceRole element.</param>
 		/// <param name="newSourceRole">The instance that should be used as the new opposite instance.</param>
 		[global::System.Diagnostics.DebuggerStepThrough()]
-		public static void SetSourceRole(SAP.Copernicus.Model.DataTransformationDefinition.DataTransformationDefinitionSignatureElementKey element, SAP.Copernicus.Model.DataTransformationDefinition.DataTransformationDefinition_Item newSourceRole)
+		public static void SetSourceRole(SAP.Copernicus.Model.DataTransformationDefinitionSignatureElementKey element, SAP.Copernicus.Model.DataTransformationDefinition.DataTransformationDefinition_Item newSourceRole)
 		{
 			// Rebinds the key to a different item through the key's role; the link is replaced
 			// rather than added, so the key keeps at most one source item.
@@ -135,7 +135,7 @@ namespace SAP.Copernicus.Model.DataTransformationDefinition
 		[System.ComponentModel.Browsable(false)]
 		[Microsoft.VisualStudio.Modeling.Design.DisplayNameResource("SAP.Copernicus.Model.DataTransformationDefinition.E__DataTransformationDefinition_Item__OutputSignatureElementKey/OutputSignatureElementKey.DisplayName", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
 		[Microsoft.VisualStudio.Modeling.Design.DescriptionResource("SAP.Copernicus.Model.DataTransformationDefinition.E__DataTransformationDefinition_Item__OutputSignatureElementKey/OutputSignatureElementKey.Description", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
-		public virtual SAP.Copernicus.Model.DataTransformationDefinition.DataTransformationDefinitionSignatureElementKey OutputSignatureElementKey
+		public virtual SAP.Copernicus.Model.DataTransformationDefinitionSignatureElementKey OutputSignatureElementKey
 		{
 			// Like the item getter, this casts directly and throws if the player is not a
 			// signature element key.
@@ -144,7 +144,7 @@ namespace SAP.Copernicus.Model.DataTransformationDefinition
 			{
 				// Returns the key end of this link; for an embedding relationship this is the
 				// embedded child, so it shares the item's lifetime.
-				return ((SAP.Copernicus.Model.DataTransformationDefinition.DataTransformationDefinitionSignatureElementKey)(Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetRolePlayer(this, SAP.Copernicus.Model.DataTransformationDefinition.E__DataTransformationDefinition_Item__OutputSignatureElementKey.OutputSignatureElementKeyDomainRoleId)));
+				return ((SAP.Copernicus.Model.DataTransformationDefinitionSignatureElementKey)(Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetRolePlayer(this, SAP.Copernicus.Model.DataTransformationDefinition.E__DataTransformationDefinition_Item__OutputSignatureElementKey.OutputSignatureElementKeyDomainRoleId)));
 			}
 			// Changing the key moves the link to another key and needs an open store transaction.
 			[global::System.Diagnostics.DebuggerStepThrough]
@@ -162,11 +162,11 @@ namespace SAP.Copernicus.Model.DataTransformationDefinition
 		/// <param name="element">The SourceRole that is opposite the OutputSignatureElementKey element.</param>
 		/// <returns>The OutputSignatureElementKey instance.</returns>
 		[global::System.Diagnostics.DebuggerStepThrough()]
-		public static SAP.Copernicus.Model.DataTransformationDefinition.DataTransformationDefinitionSignatureElementKey GetOutputSignatureElementKey(SAP.Copernicus.Model.DataTransformationDefinition.DataTransformationDefinition_Item element)
+		public static SAP.Copernicus.Model.DataTransformationDefinitionSignatureElementKey GetOutputSignatureElementKey(SAP.Copernicus.Model.DataTransformationDefinition.DataTransformationDefinition_Item element)
 		{
 			// The lookup begins at the item and uses the item's role, SourceRoleDomainRoleId, so
 			// the result is the key at the far end. It is null when the item has no output key.
-			return Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetLinkedElement(element, SAP.Copernicus.Model.DataTransformationDefinition.E__DataTransformationDefinition_Item__OutputSignatureElementKey.SourceRoleDomainRoleId) as SAP.Copernicus.Model.DataTransformationDefinition.DataTransformationDefinitionSignatureElementKey;
+			return Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetLinkedElement(element, SAP.Copernicus.Model.DataTransformationDefinition.E__DataTransformationDefinition_Item__OutputSignatureElementKey.SourceRoleDomainRoleId) as SAP.Copernicus.Model.DataTransformationDefinitionSignatureElementKey;
 		}
 		
 		/// <summary>
@@ -175,7 +175,7 @@ namespace SAP.Copernicus.Model.DataTransformationDefinition
 		/// <param name="element">The SourceRole that is opposite the OutputSignatureElementKey element.</param>
 		/// <param name="newOutputSignatureElementKey">The instance that should be used as the new opposite instance.</param>
 		[global::System.Diagnostics.DebuggerStepThrough()]
-		public static void SetOutputSignatureElementKey(SAP.Copernicus.Model.DataTransformationDefinition.DataTransformationDefinition_Item element, SAP.Copernicus.Model.DataTransformationDefinition.DataTransformationDefinitionSignatureElementKey newOutputSignatureElementKey)
+		public static void SetOutputSignatureElementKey(SAP.Copernicus.Model.DataTransformationDefinition.DataTransformationDefinition_Item element, SAP.Copernicus.Model.DataTransformationDefinitionSignatureElementKey newOutputSignatureElementKey)
 		{
 			// Replaces whatever output key the item currently has; because the relationship
 			// embeds, the old key is then no longer owned through this link.
@@ -210,7 +210,7 @@ namespace SAP.Copernicus.Model.DataTransformationDefinition
 		/// <param name="outputSignatureElementKeyInstance">The DataTransformationDefinition.DataTransformationDefinitionSignatureElementKey instance referenced through the OutputSignatureElementKey role.</param>
 		/// <returns>The DataTransformationDefinition.E__DataTransformationDefinition_Item__OutputSignatureElementKey element link with the given DataTransformationDefinition.DataTransformationDefinitionSignatureElementKey instance.</returns>
 		[global::System.Diagnostics.DebuggerStepThrough()]
-		public static SAP.Copernicus.Model.DataTransformationDefinition.E__DataTransformationDefinition_Item__OutputSignatureElementKey GetLinkToSourceRole(SAP.Copernicus.Model.DataTransformationDefinition.DataTransformationDefinitionSignatureElementKey outputSignatureElementKeyInstance)
+		public static SAP.Copernicus.Model.DataTransformationDefinition.E__DataTransformationDefinition_Item__OutputSignatureElementKey GetLinkToSourceRole(SAP.Copernicus.Model.DataTransformationDefinitionSignatureElementKey outputSignatureElementKeyInstance)
 		{
 			// Same lookup from the key side, using the key's role id; an unlinked key gives an
 			// empty list.
@@ -231,7 +231,7 @@ namespace SAP.Copernicus.Model.DataTransformationDefinition
 		/// <param name="target">The DataTransformationDefinitionSignatureElementKey instance referenced through the OutputSignatureElementKey.</param>
 		/// <returns>The list of E__DataTransformationDefinition_Item__OutputSignatureElementKey elements that have the given instances referenced through the appropriate roles.</returns>
 		[global::System.Diagnostics.DebuggerStepThrough()]
-		public static System.Collections.ObjectModel.ReadOnlyCollection<SAP.Copernicus.Model.DataTransformationDefinition.E__DataTransformationDefinition_Item__OutputSignatureElementKey> GetLinks(SAP.Copernicus.Model.DataTransformationDefinition.DataTransformationDefinition_Item source, SAP.Copernicus.Model.DataTransformationDefinition.DataTransformationDefinitionSignatureElementKey target)
+		public static System.Collections.ObjectModel.ReadOnlyCollection<SAP.Copernicus.Model.DataTransformationDefinition.E__DataTransformationDefinition_Item__OutputSignatureElementKey> GetLinks(SAP.Copernicus.Model.DataTransformationDefinition.DataTransformationDefinition_Item source, SAP.Copernicus.Model.DataTransformationDefinitionSignatureElementKey target)
 		{
 			// A fresh list is built so that callers receive a read-only view that cannot alter the
 			// store's own link collection.
@@ -262,7 +262,7 @@ namespace SAP.Copernicus.Model.DataTransformationDefinition
 		/// <param name="target">The DataTransformationDefinitionSignatureElementKey instance referenced through the OutputSignatureElementKey.</param>
 		/// <returns>The E__DataTransformationDefinition_Item__OutputSignatureElementKey link that has the given instances referenced through the appropriate roles.</returns>
 		[global::System.Diagnostics.DebuggerStepThrough()]
-		public static SAP.Copernicus.Model.DataTransformationDefinition.E__DataTransformationDefinition_Item__OutputSignatureElementKey GetLink(SAP.Copernicus.Model.DataTransformationDefinition.DataTransformationDefinition_Item source, SAP.Copernicus.Model.DataTransformationDefinition.DataTransformationDefinitionSignatureElementKey target)
+		public static SAP.Copernicus.Model.DataTransformationDefinition.E__DataTransformationDefinition_Item__OutputSignatureElementKey GetLink(SAP.Copernicus.Model.DataTransformationDefinition.DataTransformationDefinition_Item source, SAP.Copernicus.Model.DataTransformationDefinitionSignatureElementKey target)
 		{
 			// Scans the item's links in the store's order and stops at the first that points to
 			// the target.

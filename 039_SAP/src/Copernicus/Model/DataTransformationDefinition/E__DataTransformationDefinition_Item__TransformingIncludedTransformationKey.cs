@@ -31,7 +31,7 @@ namespace SAP.Copernicus.Model.DataTransformationDefinition
 		/// </summary>
 		public E__DataTransformationDefinition_Item__TransformingIncludedTransformationKey(
 				global::SAP.Copernicus.Model.DataTransformationDefinition.DataTransformationDefinition_Item source,
-				global::SAP.Copernicus.Model.DataTransformationDefinition.DataTransformationDefinitionIncludedDataTransformationKey target)
+				global::SAP.Copernicus.Model.DataTransformationDefinitionIncludedDataTransformationKey target)
 			: base(
 				source != null ? source.Partition : null,
 				new global::Microsoft.VisualStudio.Modeling.RoleAssignment[]
@@ -115,7 +115,7 @@ namespace SAP.Copernicus.Model.DataTransformationDefinition
 		/// Gets the DataTransformationDefinition_Item playing the SourceRole role.
 		/// </summary>
 		[global::System.Diagnostics.DebuggerStepThrough]
-		public static global::SAP.Copernicus.Model.DataTransformationDefinition.DataTransformationDefinition_Item GetSourceRole(global::SAP.Copernicus.Model.DataTransformationDefinition.DataTransformationDefinitionIncludedDataTransformationKey element)
+		public static global::SAP.Copernicus.Model.DataTransformationDefinition.DataTransformationDefinition_Item GetSourceRole(global::SAP.Copernicus.Model.DataTransformationDefinitionIncludedDataTransformationKey element)
 		{
 			// The lookup starts from the included key and crosses its
 			// TransformingIncludedTransformationKey role to find the owning item. It returns null
@@ -127,7 +127,7 @@ namespace SAP.Copernicus.Model.DataTransformationDefinition
 		/// Associates newSourceRole with the given element through the  SourceRole relationship.
 		/// </summary>
 		[global::System.Diagnostics.DebuggerStepThrough]
-		public static void SetSourceRole(global::SAP.Copernicus.Model.DataTransformationDefinition.DataTransformationDefinitionIncludedDataTransformationKey element, global::SAP.Copernicus.Model.DataTransformationDefinition.DataTransformationDefinition_Item newSourceRole)
+		public static void SetSourceRole(global::SAP.Copernicus.Model.DataTransformationDefinitionIncludedDataTransformationKey element, global::SAP.Copernicus.Model.DataTransformationDefinition.DataTransformationDefinition_Item newSourceRole)
 		{
 			// Using the key's own role re-parents the key under newSourceRole, which changes its
 			// embedding owner.
@@ -150,14 +150,14 @@ namespace SAP.Copernicus.Model.DataTransformationDefinition
 		[global::System.ComponentModel.Browsable(false)]
 		[DslDesign::DisplayNameResource("SAP.Copernicus.Model.DataTransformationDefinition.E__DataTransformationDefinition_Item__TransformingIncludedTransformationKey/TransformingIncludedTransformationKey.DisplayName", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
 		[global::Microsoft.VisualStudio.Modeling.Design.DescriptionResourceAttribute("SAP.Copernicus.Model.DataTransformationDefinition.E__DataTransformationDefinition_Item__TransformingIncludedTransformationKey/TransformingIncludedTransformationKey.Description", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
-		public virtual global::SAP.Copernicus.Model.DataTransformationDefinition.DataTransformationDefinitionIncludedDataTransformationKey TransformingIncludedTransformationKey
+		public virtual global::SAP.Copernicus.Model.DataTransformationDefinitionIncludedDataTransformationKey TransformingIncludedTransformationKey
 		{
 			// The getter is not cached, so each read is a lookup in the store.
 			[global::System.Diagnostics.DebuggerStepThrough]
 			get
 			{
 				// This is a direct cast, so a mismatched role player throws.
-				return (global::SAP.Copernicus.Model.DataTransformationDefinition.DataTransformationDefinitionIncludedDataTransformationKey)((global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetRolePlayer(this, global::SAP.Copernicus.Model.DataTransformationDefinition.E__DataTransformationDefinition_Item__TransformingIncludedTransformationKey.TransformingIncludedTransformationKeyDomainRoleId)));
+				return (global::SAP.Copernicus.Model.DataTransformationDefinitionIncludedDataTransformationKey)((global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetRolePlayer(this, global::SAP.Copernicus.Model.DataTransformationDefinition.E__DataTransformationDefinition_Item__TransformingIncludedTransformationKey.TransformingIncludedTransformationKeyDomainRoleId)));
 			}
 			// Swapping the embedded key through the link needs an open transaction.
 			[global::System.Diagnostics.DebuggerStepThrough]
@@ -172,18 +172,18 @@ namespace SAP.Copernicus.Model.DataTransformationDefinition
 		/// Gets the DataTransformationDefinitionIncludedDataTransformationKey playing the TransformingIncludedTransformationKey role.
 		/// </summary>
 		[global::System.Diagnostics.DebuggerStepThrough]
-		public static global::SAP.Copernicus.Model.DataTransformationDefinition.DataTransformationDefinitionIncludedDataTransformationKey GetTransformingIncludedTransformationKey(global::SAP.Copernicus.Model.DataTransformationDefinition.DataTransformationDefinition_Item element)
+		public static global::SAP.Copernicus.Model.DataTransformationDefinitionIncludedDataTransformationKey GetTransformingIncludedTransformationKey(global::SAP.Copernicus.Model.DataTransformationDefinition.DataTransformationDefinition_Item element)
 		{
 			// The lookup goes from the item's SourceRole end. It gives null when the item embeds
 			// no included-transformation key.
-			return global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetLinkedElement(element, global::SAP.Copernicus.Model.DataTransformationDefinition.E__DataTransformationDefinition_Item__TransformingIncludedTransformationKey.SourceRoleDomainRoleId) as global::SAP.Copernicus.Model.DataTransformationDefinition.DataTransformationDefinitionIncludedDataTransformationKey;
+			return global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetLinkedElement(element, global::SAP.Copernicus.Model.DataTransformationDefinition.E__DataTransformationDefinition_Item__TransformingIncludedTransformationKey.SourceRoleDomainRoleId) as global::SAP.Copernicus.Model.DataTransformationDefinitionIncludedDataTransformationKey;
 		}
 
 		/// <summary>
 		/// Associates newTransformingIncludedTransformationKey with the given element through the  TransformingIncludedTransformationKey relationship.
 		/// </summary>
 		[global::System.Diagnostics.DebuggerStepThrough]
-		public static void SetTransformingIncludedTransformationKey(global::SAP.Copernicus.Model.DataTransformationDefinition.DataTransformationDefinition_Item element, global::SAP.Copernicus.Model.DataTransformationDefinition.DataTransformationDefinitionIncludedDataTransformationKey newTransformingIncludedTransformationKey)
+		public static void SetTransformingIncludedTransformationKey(global::SAP.Copernicus.Model.DataTransformationDefinition.DataTransformationDefinition_Item element, global::SAP.Copernicus.Model.DataTransformationDefinitionIncludedDataTransformationKey newTransformingIncludedTransformationKey)
 		{
 			// This goes through the item's role, so the key passed in replaces the key the item
 			// currently holds through this relationship.
@@ -215,7 +215,7 @@ namespace SAP.Copernicus.Model.DataTransformationDefinition
 		/// If no relationship links these instances, then null is returned.
 		/// </summary>
 		[global::System.Diagnostics.DebuggerStepThrough]
-		public static E__DataTransformationDefinition_Item__TransformingIncludedTransformationKey GetLinkToSourceRole(global::SAP.Copernicus.Model.DataTransformationDefinition.DataTransformationDefinitionIncludedDataTransformationKey transformingIncludedTransformationKeyInstance)
+		public static E__DataTransformationDefinition_Item__TransformingIncludedTransformationKey GetLinkToSourceRole(global::SAP.Copernicus.Model.DataTransformationDefinitionIncludedDataTransformationKey transformingIncludedTransformationKeyInstance)
 		{
 			// This searches from the key side, where an embedded key normally has at most one
 			// owning link.
@@ -230,7 +230,7 @@ namespace SAP.Copernicus.Model.DataTransformationDefinition
 		/// instances that link the specified DataTransformationDefinition_Item and DataTransformationDefinitionIncludedDataTransformationKey instances.
 		/// </summary>
 		[global::System.Diagnostics.DebuggerStepThrough]
-		public static global::System.Collections.ObjectModel.ReadOnlyCollection<E__DataTransformationDefinition_Item__TransformingIncludedTransformationKey> GetLinks(global::SAP.Copernicus.Model.DataTransformationDefinition.DataTransformationDefinition_Item source, global::SAP.Copernicus.Model.DataTransformationDefinition.DataTransformationDefinitionIncludedDataTransformationKey target)
+		public static global::System.Collections.ObjectModel.ReadOnlyCollection<E__DataTransformationDefinition_Item__TransformingIncludedTransformationKey> GetLinks(global::SAP.Copernicus.Model.DataTransformationDefinition.DataTransformationDefinition_Item source, global::SAP.Copernicus.Model.DataTransformationDefinitionIncludedDataTransformationKey target)
 		{
 			// A new list is built so that the result is a snapshot that does not change along with
 			// the store.
@@ -259,7 +259,7 @@ namespace SAP.Copernicus.Model.DataTransformationDefinition
 		/// If no relationship links these instances, then null is returned.
 		/// </summary>
 		[global::System.Diagnostics.DebuggerStepThrough]
-		public static E__DataTransformationDefinition_Item__TransformingIncludedTransformationKey GetLink(global::SAP.Copernicus.Model.DataTransformationDefinition.DataTransformationDefinition_Item source, global::SAP.Copernicus.Model.DataTransformationDefinition.DataTransformationDefinitionIncludedDataTransformationKey target)
+		public static E__DataTransformationDefinition_Item__TransformingIncludedTransformationKey GetLink(global::SAP.Copernicus.Model.DataTransformationDefinition.DataTransformationDefinition_Item source, global::SAP.Copernicus.Model.DataTransformationDefinitionIncludedDataTransformationKey target)
 		{
 			// Only the source's links are scanned, so the cost depends on how many links the item
 			// has.

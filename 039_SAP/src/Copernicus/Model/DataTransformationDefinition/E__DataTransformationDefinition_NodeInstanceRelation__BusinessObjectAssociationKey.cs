@@ -41,7 +41,7 @@ namespace SAP.Copernicus.Model.DataTransformationDefinition
 		/// <summary>
 		/// ElementLink between element of type 'DataTransformationDefinition_NodeInstanceRelation' and element of type 'BusinessObjectAssociationKey'.
 		/// </summary>
-		public E__DataTransformationDefinition_NodeInstanceRelation__BusinessObjectAssociationKey(global::SAP.Copernicus.Model.DataTransformationDefinition.DataTransformationDefinition_NodeInstanceRelation source, global::SAP.Copernicus.Model.DataTransformationDefinition.BusinessObjectAssociationKey target)
+		public E__DataTransformationDefinition_NodeInstanceRelation__BusinessObjectAssociationKey(global::SAP.Copernicus.Model.DataTransformationDefinition.DataTransformationDefinition_NodeInstanceRelation source, global::SAP.Copernicus.Model.BusinessObjectAssociationKey target)
 			    : 
 				base((source != null ? source.Partition : default(global::Microsoft.VisualStudio.Modeling.Partition)), new global::Microsoft.VisualStudio.Modeling.RoleAssignment[] { new global::Microsoft.VisualStudio.Modeling.RoleAssignment(global::SAP.Copernicus.Model.DataTransformationDefinition.E__DataTransformationDefinition_NodeInstanceRelation__BusinessObjectAssociationKey.SourceRoleDomainRoleId, source), new global::Microsoft.VisualStudio.Modeling.RoleAssignment(global::SAP.Copernicus.Model.DataTransformationDefinition.E__DataTransformationDefinition_NodeInstanceRelation__BusinessObjectAssociationKey.BusinessObjectAssociationKeyDomainRoleId, target) }, null)
 		{
@@ -129,7 +129,7 @@ namespace SAP.Copernicus.Model.DataTransformationDefinition
 			"inition_NodeInstanceRelation__BusinessObjectAssociationKey/BusinessObjectAssoci" +
 			"ationKey.Description", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
 		[Browsable(false)]
-		public virtual global::SAP.Copernicus.Model.DataTransformationDefinition.BusinessObjectAssociationKey BusinessObjectAssociationKey
+		public virtual global::SAP.Copernicus.Model.BusinessObjectAssociationKey BusinessObjectAssociationKey
 		{
 			// This accessor is stepped over in the debugger and hidden from the property grid by
 			// Browsable(false).
@@ -138,7 +138,7 @@ namespace SAP.Copernicus.Model.DataTransformationDefinition
 			{
 				// The target role id must be used here. Using the source role id would return the
 				// relation and fail the cast.
-				return ((global::SAP.Copernicus.Model.DataTransformationDefinition.BusinessObjectAssociationKey)(global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetRolePlayer(this, global::SAP.Copernicus.Model.DataTransformationDefinition.E__DataTransformationDefinition_NodeInstanceRelation__BusinessObjectAssociationKey.BusinessObjectAssociationKeyDomainRoleId)));
+				return ((global::SAP.Copernicus.Model.BusinessObjectAssociationKey)(global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetRolePlayer(this, global::SAP.Copernicus.Model.DataTransformationDefinition.E__DataTransformationDefinition_NodeInstanceRelation__BusinessObjectAssociationKey.BusinessObjectAssociationKeyDomainRoleId)));
 			}
 			// The setter is also stepped over in the debugger.
 			[global::System.Diagnostics.DebuggerStepThrough()]
@@ -159,7 +159,7 @@ namespace SAP.Copernicus.Model.DataTransformationDefinition
 		/// <param name="element">Instance of BusinessObjectAssociationKey.</param>
 		/// <returns>Instance of DataTransformationDefinition_NodeInstanceRelation.</returns>
 		[global::System.Diagnostics.DebuggerStepThrough()]
-		public static global::SAP.Copernicus.Model.DataTransformationDefinition.DataTransformationDefinition_NodeInstanceRelation GetSourceRole(global::SAP.Copernicus.Model.DataTransformationDefinition.BusinessObjectAssociationKey element)
+		public static global::SAP.Copernicus.Model.DataTransformationDefinition.DataTransformationDefinition_NodeInstanceRelation GetSourceRole(global::SAP.Copernicus.Model.BusinessObjectAssociationKey element)
 		{
 			// The key plays the BusinessObjectAssociationKey role, so that role's id is passed,
 			// and the element at the opposite end comes back. The result is null if no link exists
@@ -171,7 +171,7 @@ namespace SAP.Copernicus.Model.DataTransformationDefinition
 		/// Sets the DataTransformationDefinition_NodeInstanceRelation related to a BusinessObjectAssociationKey instance.
 		/// </summary>
 		[global::System.Diagnostics.DebuggerStepThrough()]
-		public static void SetSourceRole(global::SAP.Copernicus.Model.DataTransformationDefinition.BusinessObjectAssociationKey element, global::SAP.Copernicus.Model.DataTransformationDefinition.DataTransformationDefinition_NodeInstanceRelation newSourceRole)
+		public static void SetSourceRole(global::SAP.Copernicus.Model.BusinessObjectAssociationKey element, global::SAP.Copernicus.Model.DataTransformationDefinition.DataTransformationDefinition_NodeInstanceRelation newSourceRole)
 		{
 			// SetLinkedElement replaces any existing link on the key's role, so a key keeps at
 			// most one owning relation through this call.
@@ -186,18 +186,18 @@ namespace SAP.Copernicus.Model.DataTransformationDefinition
 		/// <param name="element">Instance of DataTransformationDefinition_NodeInstanceRelation.</param>
 		/// <returns>Instance of BusinessObjectAssociationKey.</returns>
 		[global::System.Diagnostics.DebuggerStepThrough()]
-		public static global::SAP.Copernicus.Model.DataTransformationDefinition.BusinessObjectAssociationKey GetBusinessObjectAssociationKey(global::SAP.Copernicus.Model.DataTransformationDefinition.DataTransformationDefinition_NodeInstanceRelation element)
+		public static global::SAP.Copernicus.Model.BusinessObjectAssociationKey GetBusinessObjectAssociationKey(global::SAP.Copernicus.Model.DataTransformationDefinition.DataTransformationDefinition_NodeInstanceRelation element)
 		{
 			// The relation plays the source role, so the source role id gives back the key on the
 			// far end, or null if none is linked.
-			return global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetLinkedElement(element, global::SAP.Copernicus.Model.DataTransformationDefinition.E__DataTransformationDefinition_NodeInstanceRelation__BusinessObjectAssociationKey.SourceRoleDomainRoleId) as global::SAP.Copernicus.Model.DataTransformationDefinition.BusinessObjectAssociationKey;
+			return global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetLinkedElement(element, global::SAP.Copernicus.Model.DataTransformationDefinition.E__DataTransformationDefinition_NodeInstanceRelation__BusinessObjectAssociationKey.SourceRoleDomainRoleId) as global::SAP.Copernicus.Model.BusinessObjectAssociationKey;
 		}
 		
 		/// <summary>
 		/// Sets the BusinessObjectAssociationKey related to a DataTransformationDefinition_NodeInstanceRelation instance.
 		/// </summary>
 		[global::System.Diagnostics.DebuggerStepThrough()]
-		public static void SetBusinessObjectAssociationKey(global::SAP.Copernicus.Model.DataTransformationDefinition.DataTransformationDefinition_NodeInstanceRelation element, global::SAP.Copernicus.Model.DataTransformationDefinition.BusinessObjectAssociationKey newBusinessObjectAssociationKey)
+		public static void SetBusinessObjectAssociationKey(global::SAP.Copernicus.Model.DataTransformationDefinition.DataTransformationDefinition_NodeInstanceRelation element, global::SAP.Copernicus.Model.BusinessObjectAssociationKey newBusinessObjectAssociationKey)
 		{
 			// This replaces the relation's current association key link instead of adding another
 			// one.
@@ -226,7 +226,7 @@ namespace SAP.Copernicus.Model.DataTransformationDefinition
 		/// Gets the ElementLink to the source instance given the target instance on this relationship.
 		/// </summary>
 		[global::System.Diagnostics.DebuggerStepThrough()]
-		public static global::SAP.Copernicus.Model.DataTransformationDefinition.E__DataTransformationDefinition_NodeInstanceRelation__BusinessObjectAssociationKey GetLinkToSourceRole(global::SAP.Copernicus.Model.DataTransformationDefinition.BusinessObjectAssociationKey businessObjectAssociationKeyInstance)
+		public static global::SAP.Copernicus.Model.DataTransformationDefinition.E__DataTransformationDefinition_NodeInstanceRelation__BusinessObjectAssociationKey GetLinkToSourceRole(global::SAP.Copernicus.Model.BusinessObjectAssociationKey businessObjectAssociationKeyInstance)
 		{
 			// The search runs from the key's side through the key role id.
 			global::System.Collections.Generic.IList<global::SAP.Copernicus.Model.DataTransformationDefinition.E__DataTransformationDefinition_NodeInstanceRelation__BusinessObjectAssociationKey> linkInstances = global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetElementLinks<global::SAP.Copernicus.Model.DataTransformationDefinition.E__DataTransformationDefinition_NodeInstanceRelation__BusinessObjectAssociationKey>(businessObjectAssociationKeyInstance, global::SAP.Copernicus.Model.DataTransformationDefinition.E__DataTransformationDefinition_NodeInstanceRelation__BusinessObjectAssociationKey.BusinessObjectAssociationKeyDomainRoleId);
@@ -242,7 +242,7 @@ namespace SAP.Copernicus.Model.DataTransformationDefinition
 		/// Gets all the links that relate the given source and target instance on this relationship.
 		/// </summary>
 		[global::System.Diagnostics.DebuggerStepThrough()]
-		public static global::System.Collections.ObjectModel.ReadOnlyCollection<global::SAP.Copernicus.Model.DataTransformationDefinition.E__DataTransformationDefinition_NodeInstanceRelation__BusinessObjectAssociationKey> GetLinks(global::SAP.Copernicus.Model.DataTransformationDefinition.DataTransformationDefinition_NodeInstanceRelation source, global::SAP.Copernicus.Model.DataTransformationDefinition.BusinessObjectAssociationKey target)
+		public static global::System.Collections.ObjectModel.ReadOnlyCollection<global::SAP.Copernicus.Model.DataTransformationDefinition.E__DataTransformationDefinition_NodeInstanceRelation__BusinessObjectAssociationKey> GetLinks(global::SAP.Copernicus.Model.DataTransformationDefinition.DataTransformationDefinition_NodeInstanceRelation source, global::SAP.Copernicus.Model.BusinessObjectAssociationKey target)
 		{
 			// A fresh list is built on every call, so the result is owned by the caller.
 			global::System.Collections.Generic.List<global::SAP.Copernicus.Model.DataTransformationDefinition.E__DataTransformationDefinition_NodeInstanceRelation__BusinessObjectAssociationKey> links = new global::System.Collections.Generic.List<global::SAP.Copernicus.Model.DataTransformationDefinition.E__DataTransformationDefinition_NodeInstanceRelation__BusinessObjectAssociationKey>();
@@ -267,7 +267,7 @@ namespace SAP.Copernicus.Model.DataTransformationDefinition
 		/// Gets the link that relates the given source and target instance on this relationship.
 		/// </summary>
 		[global::System.Diagnostics.DebuggerStepThrough()]
-		public static global::SAP.Copernicus.Model.DataTransformationDefinition.E__DataTransformationDefinition_NodeInstanceRelation__BusinessObjectAssociationKey GetLink(global::SAP.Copernicus.Model.DataTransformationDefinition.DataTransformationDefinition_NodeInstanceRelation source, global::SAP.Copernicus.Model.DataTransformationDefinition.BusinessObjectAssociationKey target)
+		public static global::SAP.Copernicus.Model.DataTransformationDefinition.E__DataTransformationDefinition_NodeInstanceRelation__BusinessObjectAssociationKey GetLink(global::SAP.Copernicus.Model.DataTransformationDefinition.DataTransformationDefinition_NodeInstanceRelation source, global::SAP.Copernicus.Model.BusinessObjectAssociationKey target)
 		{
 			// The lookup starts from the source's links, as in GetLinks.
 			global::System.Collections.Generic.IList<global::SAP.Copernicus.Model.DataTransformationDefinition.E__DataTransformationDefinition_NodeInstanceRelation__BusinessObjectAssociationKey> linkInstances = global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetElementLinks<global::SAP.Copernicus.Model.DataTransformationDefinition.E__DataTransformationDefinition_NodeInstanceRelation__BusinessObjectAssociationKey>(source, global::SAP.Copernicus.Model.DataTransformationDefinition.E__DataTransformationDefinition_NodeInstanceRelation__BusinessObjectAssociationKey.SourceRoleDomainRoleId);

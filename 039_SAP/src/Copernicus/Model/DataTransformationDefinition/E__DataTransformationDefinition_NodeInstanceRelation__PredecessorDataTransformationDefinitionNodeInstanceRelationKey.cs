@@ -43,7 +43,7 @@ namespace SAP.Copernicus.Model.DataTransformationDefinition
 		/// <summary>
 		/// ElementLink between element of type 'DataTransformationDefinition_NodeInstanceRelation' and element of type 'DataTransformationDefinitionNodeInstanceRelationKey'.
 		/// </summary>
-		public E__DataTransformationDefinition_NodeInstanceRelation__PredecessorDataTransformationDefinitionNodeInstanceRelationKey(global::SAP.Copernicus.Model.DataTransformationDefinition.DataTransformationDefinition_NodeInstanceRelation source, global::SAP.Copernicus.Model.DataTransformationDefinition.DataTransformationDefinitionNodeInstanceRelationKey target)
+		public E__DataTransformationDefinition_NodeInstanceRelation__PredecessorDataTransformationDefinitionNodeInstanceRelationKey(global::SAP.Copernicus.Model.DataTransformationDefinition.DataTransformationDefinition_NodeInstanceRelation source, global::SAP.Copernicus.Model.DataTransformationDefinitionNodeInstanceRelationKey target)
 			    : 
 				base((source != null ? source.Partition : default(global::Microsoft.VisualStudio.Modeling.Partition)), new global::Microsoft.VisualStudio.Modeling.RoleAssignment[] { new global::Microsoft.VisualStudio.Modeling.RoleAssignment(global::SAP.Copernicus.Model.DataTransformationDefinition.E__DataTransformationDefinition_NodeInstanceRelation__PredecessorDataTransformationDefinitionNodeInstanceRelationKey.SourceRoleDomainRoleId, source), new global::Microsoft.VisualStudio.Modeling.RoleAssignment(global::SAP.Copernicus.Model.DataTransformationDefinition.E__DataTransformationDefinition_NodeInstanceRelation__PredecessorDataTransformationDefinitionNodeInstanceRelationKey.PredecessorDataTransformationDefinitionNodeInstanceRelationKeyDomainRoleId, target) }, null)
 		{
@@ -135,7 +135,7 @@ namespace SAP.Copernicus.Model.DataTransformationDefinition
 			"inition_NodeInstanceRelation__PredecessorDataTransformationDefinitionNodeInstan" +
 			"ceRelationKey/PredecessorDataTransformationDefinitionNodeInstanceRelationKey.Di" +
 			"splayName", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
-		public virtual global::SAP.Copernicus.Model.DataTransformationDefinition.DataTransformationDefinitionNodeInstanceRelationKey PredecessorDataTransformationDefinitionNodeInstanceRelationKey
+		public virtual global::SAP.Copernicus.Model.DataTransformationDefinitionNodeInstanceRelationKey PredecessorDataTransformationDefinitionNodeInstanceRelationKey
 		{
 			// DebuggerStepThrough hides this accessor from step-into. The property itself is
 			// hidden from the property grid by Browsable(false).
@@ -145,7 +145,7 @@ namespace SAP.Copernicus.Model.DataTransformationDefinition
 				// The target is looked up by the target role id, not the source one. Swapping the
 				// two ids would return the owning relation cast to the key type and throw
 				// InvalidCastException.
-				return ((global::SAP.Copernicus.Model.DataTransformationDefinition.DataTransformationDefinitionNodeInstanceRelationKey)(global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetRolePlayer(this, global::SAP.Copernicus.Model.DataTransformationDefinition.E__DataTransformationDefinition_NodeInstanceRelation__PredecessorDataTransformationDefinitionNodeInstanceRelationKey.PredecessorDataTransformationDefinitionNodeInstanceRelationKeyDomainRoleId)));
+				return ((global::SAP.Copernicus.Model.DataTransformationDefinitionNodeInstanceRelationKey)(global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetRolePlayer(this, global::SAP.Copernicus.Model.DataTransformationDefinition.E__DataTransformationDefinition_NodeInstanceRelation__PredecessorDataTransformationDefinitionNodeInstanceRelationKey.PredecessorDataTransformationDefinitionNodeInstanceRelationKeyDomainRoleId)));
 			}
 			// The setter is also stepped over in the debugger.
 			[global::System.Diagnostics.DebuggerStepThrough()]
@@ -166,7 +166,7 @@ namespace SAP.Copernicus.Model.DataTransformationDefinition
 		/// <param name="element">Instance of DataTransformationDefinitionNodeInstanceRelationKey.</param>
 		/// <returns>Instance of DataTransformationDefinition_NodeInstanceRelation.</returns>
 		[global::System.Diagnostics.DebuggerStepThrough()]
-		public static global::SAP.Copernicus.Model.DataTransformationDefinition.DataTransformationDefinition_NodeInstanceRelation GetSourceRole(global::SAP.Copernicus.Model.DataTransformationDefinition.DataTransformationDefinitionNodeInstanceRelationKey element)
+		public static global::SAP.Copernicus.Model.DataTransformationDefinition.DataTransformationDefinition_NodeInstanceRelation GetSourceRole(global::SAP.Copernicus.Model.DataTransformationDefinitionNodeInstanceRelationKey element)
 		{
 			// The element passed in plays the predecessor key role, so the id given is that role's
 			// id, and the library returns the element on the opposite end. Passing
@@ -180,7 +180,7 @@ namespace SAP.Copernicus.Model.DataTransformationDefinition
 		/// Sets the DataTransformationDefinition_NodeInstanceRelation related to a DataTransformationDefinitionNodeInstanceRelationKey instance.
 		/// </summary>
 		[global::System.Diagnostics.DebuggerStepThrough()]
-		public static void SetSourceRole(global::SAP.Copernicus.Model.DataTransformationDefinition.DataTransformationDefinitionNodeInstanceRelationKey element, global::SAP.Copernicus.Model.DataTransformationDefinition.DataTransformationDefinition_NodeInstanceRelation newSourceRole)
+		public static void SetSourceRole(global::SAP.Copernicus.Model.DataTransformationDefinitionNodeInstanceRelationKey element, global::SAP.Copernicus.Model.DataTransformationDefinition.DataTransformationDefinition_NodeInstanceRelation newSourceRole)
 		{
 			// The role id is the one the key plays, as in GetSourceRole. SetLinkedElement replaces
 			// whatever link the key already has on that role, so the key ends up with at most this
@@ -196,19 +196,19 @@ namespace SAP.Copernicus.Model.DataTransformationDefinition
 		/// <param name="element">Instance of DataTransformationDefinition_NodeInstanceRelation.</param>
 		/// <returns>Instance of DataTransformationDefinitionNodeInstanceRelationKey.</returns>
 		[global::System.Diagnostics.DebuggerStepThrough()]
-		public static global::SAP.Copernicus.Model.DataTransformationDefinition.DataTransformationDefinitionNodeInstanceRelationKey GetPredecessorDataTransformationDefinitionNodeInstanceRelationKey(global::SAP.Copernicus.Model.DataTransformationDefinition.DataTransformationDefinition_NodeInstanceRelation element)
+		public static global::SAP.Copernicus.Model.DataTransformationDefinitionNodeInstanceRelationKey GetPredecessorDataTransformationDefinitionNodeInstanceRelationKey(global::SAP.Copernicus.Model.DataTransformationDefinition.DataTransformationDefinition_NodeInstanceRelation element)
 		{
 			// The element plays the source role, so SourceRoleDomainRoleId is passed to get the
 			// key at the other end. The result is null when the relation has no predecessor key
 			// yet.
-			return global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetLinkedElement(element, global::SAP.Copernicus.Model.DataTransformationDefinition.E__DataTransformationDefinition_NodeInstanceRelation__PredecessorDataTransformationDefinitionNodeInstanceRelationKey.SourceRoleDomainRoleId) as global::SAP.Copernicus.Model.DataTransformationDefinition.DataTransformationDefinitionNodeInstanceRelationKey;
+			return global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetLinkedElement(element, global::SAP.Copernicus.Model.DataTransformationDefinition.E__DataTransformationDefinition_NodeInstanceRelation__PredecessorDataTransformationDefinitionNodeInstanceRelationKey.SourceRoleDomainRoleId) as global::SAP.Copernicus.Model.DataTransformationDefinitionNodeInstanceRelationKey;
 		}
 		
 		/// <summary>
 		/// Sets the DataTransformationDefinitionNodeInstanceRelationKey related to a DataTransformationDefinition_NodeInstanceRelation instance.
 		/// </summary>
 		[global::System.Diagnostics.DebuggerStepThrough()]
-		public static void SetPredecessorDataTransformationDefinitionNodeInstanceRelationKey(global::SAP.Copernicus.Model.DataTransformationDefinition.DataTransformationDefinition_NodeInstanceRelation element, global::SAP.Copernicus.Model.DataTransformationDefinition.DataTransformationDefinitionNodeInstanceRelationKey newPredecessorDataTransformationDefinitionNodeInstanceRelationKey)
+		public static void SetPredecessorDataTransformationDefinitionNodeInstanceRelationKey(global::SAP.Copernicus.Model.DataTransformationDefinition.DataTransformationDefinition_NodeInstanceRelation element, global::SAP.Copernicus.Model.DataTransformationDefinitionNodeInstanceRelationKey newPredecessorDataTransformationDefinitionNodeInstanceRelationKey)
 		{
 			// The relation element plays the source role. Setting a new key replaces the existing
 			// link through that role rather than adding a second one.
@@ -238,7 +238,7 @@ namespace SAP.Copernicus.Model.DataTransformationDefinition
 		/// Gets the ElementLink to the source instance given the target instance on this relationship.
 		/// </summary>
 		[global::System.Diagnostics.DebuggerStepThrough()]
-		public static global::SAP.Copernicus.Model.DataTransformationDefinition.E__DataTransformationDefinition_NodeInstanceRelation__PredecessorDataTransformationDefinitionNodeInstanceRelationKey GetLinkToSourceRole(global::SAP.Copernicus.Model.DataTransformationDefinition.DataTransformationDefinitionNodeInstanceRelationKey predecessorDataTransformationDefinitionNodeInstanceRelationKeyInstance)
+		public static global::SAP.Copernicus.Model.DataTransformationDefinition.E__DataTransformationDefinition_NodeInstanceRelation__PredecessorDataTransformationDefinitionNodeInstanceRelationKey GetLinkToSourceRole(global::SAP.Copernicus.Model.DataTransformationDefinitionNodeInstanceRelationKey predecessorDataTransformationDefinitionNodeInstanceRelationKeyInstance)
 		{
 			// Links are gathered from the key's side, using the predecessor key role id, because
 			// the key plays that role.
@@ -256,7 +256,7 @@ namespace SAP.Copernicus.Model.DataTransformationDefinition
 		/// Gets all the links that relate the given source and target instance on this relationship.
 		/// </summary>
 		[global::System.Diagnostics.DebuggerStepThrough()]
-		public static global::System.Collections.ObjectModel.ReadOnlyCollection<global::SAP.Copernicus.Model.DataTransformationDefinition.E__DataTransformationDefinition_NodeInstanceRelation__PredecessorDataTransformationDefinitionNodeInstanceRelationKey> GetLinks(global::SAP.Copernicus.Model.DataTransformationDefinition.DataTransformationDefinition_NodeInstanceRelation source, global::SAP.Copernicus.Model.DataTransformationDefinition.DataTransformationDefinitionNodeInstanceRelationKey target)
+		public static global::System.Collections.ObjectModel.ReadOnlyCollection<global::SAP.Copernicus.Model.DataTransformationDefinition.E__DataTransformationDefinition_NodeInstanceRelation__PredecessorDataTransformationDefinitionNodeInstanceRelationKey> GetLinks(global::SAP.Copernicus.Model.DataTransformationDefinition.DataTransformationDefinition_NodeInstanceRelation source, global::SAP.Copernicus.Model.DataTransformationDefinitionNodeInstanceRelationKey target)
 		{
 			// A new list is built on every call, so callers never share or alter the store's own
 			// link list.
@@ -284,7 +284,7 @@ namespace SAP.Copernicus.Model.DataTransformationDefinition
 		/// Gets the link that relates the given source and target instance on this relationship.
 		/// </summary>
 		[global::System.Diagnostics.DebuggerStepThrough()]
-		public static global::SAP.Copernicus.Model.DataTransformationDefinition.E__DataTransformationDefinition_NodeInstanceRelation__PredecessorDataTransformationDefinitionNodeInstanceRelationKey GetLink(global::SAP.Copernicus.Model.DataTransformationDefinition.DataTransformationDefinition_NodeInstanceRelation source, global::SAP.Copernicus.Model.DataTransformationDefinition.DataTransformationDefinitionNodeInstanceRelationKey target)
+		public static global::SAP.Copernicus.Model.DataTransformationDefinition.E__DataTransformationDefinition_NodeInstanceRelation__PredecessorDataTransformationDefinitionNodeInstanceRelationKey GetLink(global::SAP.Copernicus.Model.DataTransformationDefinition.DataTransformationDefinition_NodeInstanceRelation source, global::SAP.Copernicus.Model.DataTransformationDefinitionNodeInstanceRelationKey target)
 		{
 			// Like GetLinks, this starts from the source's links and filters by target.
 			global::System.Collections.Generic.IList<global::SAP.Copernicus.Model.DataTransformationDefinition.E__DataTransformationDefinition_NodeInstanceRelation__PredecessorDataTransformationDefinitionNodeInstanceRelationKey> linkInstances = global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetElementLinks<global::SAP.Copernicus.Model.DataTransformationDefinition.E__DataTransformationDefinition_NodeInstanceRelation__PredecessorDataTransformationDefinitionNodeInstanceRelationKey>(source, global::SAP.Copernicus.Model.DataTransformationDefinition.E__DataTransformationDefinition_NodeInstanceRelation__PredecessorDataTransformationDefinitionNodeInstanceRelationKey.SourceRoleDomainRoleId);

@@ -24,7 +24,7 @@ namespace SAP.Copernicus.Model.DataTransformationDefinition
         /// </summary>
         /// <param name="source">The element playing the source (forward pointing) role of the relationship.</param>
         /// <param name="target">The element playing the target (back pointing) role of the relationship.</param>
-        public E__DataTransformationDefinition_SignatureElement__InboundServiceInterfaceOperationKey(DataTransformationDefinition_SignatureElement source, global::SAP.Copernicus.Model.DataTransformationDefinition.InboundServiceInterfaceOperationKey target) : 
+        public E__DataTransformationDefinition_SignatureElement__InboundServiceInterfaceOperationKey(DataTransformationDefinition_SignatureElement source, global::SAP.Copernicus.Model.InboundServiceInterfaceOperationKey target) : 
                 base(((source != null) ? source.Partition : null), new global::Microsoft.VisualStudio.Modeling.RoleAssignment[] {
                         new global::Microsoft.VisualStudio.Modeling.RoleAssignment(SourceRoleDomainRoleId, source),
                         new global::Microsoft.VisualStudio.Modeling.RoleAssignment(InboundServiceInterfaceOperationKeyDomainRoleId, target)}, null)
@@ -115,7 +115,7 @@ namespace SAP.Copernicus.Model.DataTransformationDefinition
         /// Return the DataTransformationDefinition_SignatureElement (backward Linked Element Instance Property) under SourceRole.
         /// </summary>
         [global::System.Diagnostics.DebuggerStepThrough()]
-        public static global::SAP.Copernicus.Model.DataTransformationDefinition.DataTransformationDefinition_SignatureElement GetSourceRole(global::SAP.Copernicus.Model.DataTransformationDefinition.InboundServiceInterfaceOperationKey element)
+        public static global::SAP.Copernicus.Model.DataTransformationDefinition.DataTransformationDefinition_SignatureElement GetSourceRole(global::SAP.Copernicus.Model.InboundServiceInterfaceOperationKey element)
         {
             // The key is navigated from its own role, so this returns the signature element on the
             // opposite end; the "as" cast gives null rather than throwing when no link exists or
@@ -127,7 +127,7 @@ namespace SAP.Copernicus.Model.DataTransformationDefinition
         /// Set the DataTransformationDefinition_SignatureElement (backward Linked Element Instance Property) under SourceRole.
         /// </summary>
         [global::System.Diagnostics.DebuggerStepThrough()]
-        public static void SetSourceRole(global::SAP.Copernicus.Model.DataTransformationDefinition.InboundServiceInterfaceOperationKey element, global::SAP.Copernicus.Model.DataTransformationDefinition.DataTransformationDefinition_SignatureElement newSourceRole)
+        public static void SetSourceRole(global::SAP.Copernicus.Model.InboundServiceInterfaceOperationKey element, global::SAP.Copernicus.Model.DataTransformationDefinition.DataTransformationDefinition_SignatureElement newSourceRole)
         {
             // Setting the linked element from the key side replaces the existing link for this
             // role, so a key is owned by at most one signature element at a time.
@@ -142,7 +142,7 @@ namespace SAP.Copernicus.Model.DataTransformationDefinition
         [Microsoft.VisualStudio.Modeling.Design.DisplayNameResourceAttribute("SAP.Copernicus.Model.DataTransformationDefinition.E__DataTransformationDefinition_SignatureElement__InboundServiceInterfaceOperationKey/InboundServiceInterfaceOperationKey.DisplayName", typeof(MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
         [Microsoft.VisualStudio.Modeling.Design.DescriptionResourceAttribute("SAP.Copernicus.Model.DataTransformationDefinition.E__DataTransformationDefinition_SignatureElement__InboundServiceInterfaceOperationKey/InboundServiceInterfaceOperationKey.Description", typeof(MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
         [global::System.ComponentModel.Browsable(false)]
-        public virtual global::SAP.Copernicus.Model.DataTransformationDefinition.InboundServiceInterfaceOperationKey InboundServiceInterfaceOperationKey
+        public virtual global::SAP.Copernicus.Model.InboundServiceInterfaceOperationKey InboundServiceInterfaceOperationKey
         {
             // The property is hidden from the property grid by Browsable(false), so it is reached
             // only from code.
@@ -151,7 +151,7 @@ namespace SAP.Copernicus.Model.DataTransformationDefinition
             {
                 // A direct cast is used here, so a role player of an unexpected type fails loudly
                 // instead of reading as an empty link.
-                return ((global::SAP.Copernicus.Model.DataTransformationDefinition.InboundServiceInterfaceOperationKey)(global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetRolePlayer(this, InboundServiceInterfaceOperationKeyDomainRoleId)));
+                return ((global::SAP.Copernicus.Model.InboundServiceInterfaceOperationKey)(global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetRolePlayer(this, InboundServiceInterfaceOperationKeyDomainRoleId)));
             }
             // Like the source role setter, this must be called inside a store transaction.
             [global::System.Diagnostics.DebuggerStepThrough()]
@@ -168,18 +168,18 @@ namespace SAP.Copernicus.Model.DataTransformationDefinition
         /// Return the InboundServiceInterfaceOperationKey (forward Linked Element Instance Property) under InboundServiceInterfaceOperationKey.
         /// </summary>
         [global::System.Diagnostics.DebuggerStepThrough()]
-        public static global::SAP.Copernicus.Model.DataTransformationDefinition.InboundServiceInterfaceOperationKey GetInboundServiceInterfaceOperationKey(global::SAP.Copernicus.Model.DataTransformationDefinition.DataTransformationDefinition_SignatureElement element)
+        public static global::SAP.Copernicus.Model.InboundServiceInterfaceOperationKey GetInboundServiceInterfaceOperationKey(global::SAP.Copernicus.Model.DataTransformationDefinition.DataTransformationDefinition_SignatureElement element)
         {
             // Navigation starts from the source role Id, so the result is the key on the far end,
             // or null when the element has no such link.
-            return global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetLinkedElement(element, SourceRoleDomainRoleId) as global::SAP.Copernicus.Model.DataTransformationDefinition.InboundServiceInterfaceOperationKey;
+            return global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetLinkedElement(element, SourceRoleDomainRoleId) as global::SAP.Copernicus.Model.InboundServiceInterfaceOperationKey;
         }
         
         /// <summary>
         /// Set the InboundServiceInterfaceOperationKey (forward Linked Element Instance Property) under InboundServiceInterfaceOperationKey.
         /// </summary>
         [global::System.Diagnostics.DebuggerStepThrough()]
-        public static void SetInboundServiceInterfaceOperationKey(global::SAP.Copernicus.Model.DataTransformationDefinition.DataTransformationDefinition_SignatureElement element, global::SAP.Copernicus.Model.DataTransformationDefinition.InboundServiceInterfaceOperationKey newInboundServiceInterfaceOperationKey)
+        public static void SetInboundServiceInterfaceOperationKey(global::SAP.Copernicus.Model.DataTransformationDefinition.DataTransformationDefinition_SignatureElement element, global::SAP.Copernicus.Model.InboundServiceInterfaceOperationKey newInboundServiceInterfaceOperationKey)
         {
             // Passing null removes the link, and with it the embedded key, since the relationship
             // is embedding.
@@ -213,7 +213,7 @@ namespace SAP.Copernicus.Model.DataTransformationDefinition
         /// Return instance of 'E__DataTransformationDefinition_SignatureElement__InboundServiceInterfaceOperationKey'.
         /// </summary>
         [global::System.Diagnostics.DebuggerStepThrough()]
-        public static global::SAP.Copernicus.Model.DataTransformationDefinition.E__DataTransformationDefinition_SignatureElement__InboundServiceInterfaceOperationKey GetLinkToSourceRole(global::SAP.Copernicus.Model.DataTransformationDefinition.InboundServiceInterfaceOperationKey inboundServiceInterfaceOperationKeyInstance)
+        public static global::SAP.Copernicus.Model.DataTransformationDefinition.E__DataTransformationDefinition_SignatureElement__InboundServiceInterfaceOperationKey GetLinkToSourceRole(global::SAP.Copernicus.Model.InboundServiceInterfaceOperationKey inboundServiceInterfaceOperationKeyInstance)
         {
             // The key side is queried by its own role Id; an embedded element has at most one
             // parent, so at most one link is expected.
@@ -232,7 +232,7 @@ namespace SAP.Copernicus.Model.DataTransformationDefinition
         /// <param name="source">The element playing the 'DataTransformationDefinition_SignatureElement' target role.</param>
         /// <param name="target">The element playing the 'InboundServiceInterfaceOperationKey' target role.</param>
         [global::System.Diagnostics.DebuggerStepThrough()]
-        public static global::System.Collections.ObjectModel.ReadOnlyCollection<global::SAP.Copernicus.Model.DataTransformationDefinition.E__DataTransformationDefinition_SignatureElement__InboundServiceInterfaceOperationKey> GetLinks(global::SAP.Copernicus.Model.DataTransformationDefinition.DataTransformationDefinition_SignatureElement source, global::SAP.Copernicus.Model.DataTransformationDefinition.InboundServiceInterfaceOperationKey target)
+        public static global::System.Collections.ObjectModel.ReadOnlyCollection<global::SAP.Copernicus.Model.DataTransformationDefinition.E__DataTransformationDefinition_SignatureElement__InboundServiceInterfaceOperationKey> GetLinks(global::SAP.Copernicus.Model.DataTransformationDefinition.DataTransformationDefinition_SignatureElement source, global::SAP.Copernicus.Model.InboundServiceInterfaceOperationKey target)
         {
             // The result is built in a fresh list so callers get a read-only snapshot that does
             // not follow later changes to the store.
@@ -260,7 +260,7 @@ namespace SAP.Copernicus.Model.DataTransformationDefinition
         /// <param name="source">The element playing the 'DataTransformationDefinition_SignatureElement' target role.</param>
         /// <param name="target">The element playing the 'InboundServiceInterfaceOperationKey' target role.</param>
         [global::System.Diagnostics.DebuggerStepThrough()]
-        public static global::SAP.Copernicus.Model.DataTransformationDefinition.E__DataTransformationDefinition_SignatureElement__InboundServiceInterfaceOperationKey GetLink(global::SAP.Copernicus.Model.DataTransformationDefinition.DataTransformationDefinition_SignatureElement source, global::SAP.Copernicus.Model.DataTransformationDefinition.InboundServiceInterfaceOperationKey target)
+        public static global::SAP.Copernicus.Model.DataTransformationDefinition.E__DataTransformationDefinition_SignatureElement__InboundServiceInterfaceOperationKey GetLink(global::SAP.Copernicus.Model.DataTransformationDefinition.DataTransformationDefinition_SignatureElement source, global::SAP.Copernicus.Model.InboundServiceInterfaceOperationKey target)
         {
             // Same scan as GetLinks, but it stops at the first match instead of collecting all of
             // them.

@@ -24,7 +24,7 @@ namespace SAP.Copernicus.Model.DataTransformationDefinition
         /// </summary>
         /// <param name="source">The element playing the source (forward pointing) role of the relationship.</param>
         /// <param name="target">The element playing the target (back pointing) role of the relationship.</param>
-        public E__DataTransformationDefinition_SignatureElement__OutboundServiceInterfaceOperationKey(DataTransformationDefinition_SignatureElement source, global::SAP.Copernicus.Model.DataTransformationDefinition.OutboundServiceInterfaceOperationKey target) : 
+        public E__DataTransformationDefinition_SignatureElement__OutboundServiceInterfaceOperationKey(DataTransformationDefinition_SignatureElement source, global::SAP.Copernicus.Model.OutboundServiceInterfaceOperationKey target) : 
                 base(((source != null) ? source.Partition : null), new global::Microsoft.VisualStudio.Modeling.RoleAssignment[] {
                         new global::Microsoft.VisualStudio.Modeling.RoleAssignment(SourceRoleDomainRoleId, source),
                         new global::Microsoft.VisualStudio.Modeling.RoleAssignment(OutboundServiceInterfaceOperationKeyDomainRoleId, target)}, null)
@@ -111,7 +111,7 @@ namespace SAP.Copernicus.Model.DataTransformationDefinition
         /// Return the DataTransformationDefinition_SignatureElement (backward Linked Element Instance Property) under SourceRole.
         /// </summary>
         [global::System.Diagnostics.DebuggerStepThrough()]
-        public static global::SAP.Copernicus.Model.DataTransformationDefinition.DataTransformationDefinition_SignatureElement GetSourceRole(global::SAP.Copernicus.Model.DataTransformationDefinition.OutboundServiceInterfaceOperationKey element)
+        public static global::SAP.Copernicus.Model.DataTransformationDefinition.DataTransformationDefinition_SignatureElement GetSourceRole(global::SAP.Copernicus.Model.OutboundServiceInterfaceOperationKey element)
         {
             // Navigating from the key's own role returns the owning signature element, or null
             // when unlinked or of another type.
@@ -122,7 +122,7 @@ namespace SAP.Copernicus.Model.DataTransformationDefinition
         /// Set the DataTransformationDefinition_SignatureElement (backward Linked Element Instance Property) under SourceRole.
         /// </summary>
         [global::System.Diagnostics.DebuggerStepThrough()]
-        public static void SetSourceRole(global::SAP.Copernicus.Model.DataTransformationDefinition.OutboundServiceInterfaceOperationKey element, global::SAP.Copernicus.Model.DataTransformationDefinition.DataTransformationDefinition_SignatureElement newSourceRole)
+        public static void SetSourceRole(global::SAP.Copernicus.Model.OutboundServiceInterfaceOperationKey element, global::SAP.Copernicus.Model.DataTransformationDefinition.DataTransformationDefinition_SignatureElement newSourceRole)
         {
             // This replaces any existing link for the key's role, so a key stays under at most one
             // signature element.
@@ -137,7 +137,7 @@ namespace SAP.Copernicus.Model.DataTransformationDefinition
         [Microsoft.VisualStudio.Modeling.Design.DisplayNameResourceAttribute("SAP.Copernicus.Model.DataTransformationDefinition.E__DataTransformationDefinition_SignatureElement__OutboundServiceInterfaceOperationKey/OutboundServiceInterfaceOperationKey.DisplayName", typeof(MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
         [Microsoft.VisualStudio.Modeling.Design.DescriptionResourceAttribute("SAP.Copernicus.Model.DataTransformationDefinition.E__DataTransformationDefinition_SignatureElement__OutboundServiceInterfaceOperationKey/OutboundServiceInterfaceOperationKey.Description", typeof(MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
         [global::System.ComponentModel.Browsable(false)]
-        public virtual global::SAP.Copernicus.Model.DataTransformationDefinition.OutboundServiceInterfaceOperationKey OutboundServiceInterfaceOperationKey
+        public virtual global::SAP.Copernicus.Model.OutboundServiceInterfaceOperationKey OutboundServiceInterfaceOperationKey
         {
             // Browsable(false) hides this role from the property grid; it is meant for code access
             // only.
@@ -145,7 +145,7 @@ namespace SAP.Copernicus.Model.DataTransformationDefinition
             get
             {
                 // A role player of an unexpected type throws here rather than reading as null.
-                return ((global::SAP.Copernicus.Model.DataTransformationDefinition.OutboundServiceInterfaceOperationKey)(global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetRolePlayer(this, OutboundServiceInterfaceOperationKeyDomainRoleId)));
+                return ((global::SAP.Copernicus.Model.OutboundServiceInterfaceOperationKey)(global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetRolePlayer(this, OutboundServiceInterfaceOperationKeyDomainRoleId)));
             }
             // Must run inside a store transaction like any model change.
             [global::System.Diagnostics.DebuggerStepThrough()]
@@ -162,18 +162,18 @@ namespace SAP.Copernicus.Model.DataTransformationDefinition
         /// Return the OutboundServiceInterfaceOperationKey (forward Linked Element Instance Property) under OutboundServiceInterfaceOperationKey.
         /// </summary>
         [global::System.Diagnostics.DebuggerStepThrough()]
-        public static global::SAP.Copernicus.Model.DataTransformationDefinition.OutboundServiceInterfaceOperationKey GetOutboundServiceInterfaceOperationKey(global::SAP.Copernicus.Model.DataTransformationDefinition.DataTransformationDefinition_SignatureElement element)
+        public static global::SAP.Copernicus.Model.OutboundServiceInterfaceOperationKey GetOutboundServiceInterfaceOperationKey(global::SAP.Copernicus.Model.DataTransformationDefinition.DataTransformationDefinition_SignatureElement element)
         {
             // Starting from the source role Id gives the key on the far end; null means no link or
             // a player of another type.
-            return global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetLinkedElement(element, SourceRoleDomainRoleId) as global::SAP.Copernicus.Model.DataTransformationDefinition.OutboundServiceInterfaceOperationKey;
+            return global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetLinkedElement(element, SourceRoleDomainRoleId) as global::SAP.Copernicus.Model.OutboundServiceInterfaceOperationKey;
         }
         
         /// <summary>
         /// Set the OutboundServiceInterfaceOperationKey (forward Linked Element Instance Property) under OutboundServiceInterfaceOperationKey.
         /// </summary>
         [global::System.Diagnostics.DebuggerStepThrough()]
-        public static void SetOutboundServiceInterfaceOperationKey(global::SAP.Copernicus.Model.DataTransformationDefinition.DataTransformationDefinition_SignatureElement element, global::SAP.Copernicus.Model.DataTransformationDefinition.OutboundServiceInterfaceOperationKey newOutboundServiceInterfaceOperationKey)
+        public static void SetOutboundServiceInterfaceOperationKey(global::SAP.Copernicus.Model.DataTransformationDefinition.DataTransformationDefinition_SignatureElement element, global::SAP.Copernicus.Model.OutboundServiceInterfaceOperationKey newOutboundServiceInterfaceOperationKey)
         {
             // Setting null deletes the link and, because it embeds, the key it owned.
             global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.SetLinkedElement(element, SourceRoleDomainRoleId, newOutboundServiceInterfaceOperationKey);
@@ -204,7 +204,7 @@ namespace SAP.Copernicus.Model.DataTransformationDefinition
         /// Return instance of 'E__DataTransformationDefinition_SignatureElement__OutboundServiceInterfaceOperationKey'.
         /// </summary>
         [global::System.Diagnostics.DebuggerStepThrough()]
-        public static global::SAP.Copernicus.Model.DataTransformationDefinition.E__DataTransformationDefinition_SignatureElement__OutboundServiceInterfaceOperationKey GetLinkToSourceRole(global::SAP.Copernicus.Model.DataTransformationDefinition.OutboundServiceInterfaceOperationKey outboundServiceInterfaceOperationKeyInstance)
+        public static global::SAP.Copernicus.Model.DataTransformationDefinition.E__DataTransformationDefinition_SignatureElement__OutboundServiceInterfaceOperationKey GetLinkToSourceRole(global::SAP.Copernicus.Model.OutboundServiceInterfaceOperationKey outboundServiceInterfaceOperationKeyInstance)
         {
             // An embedded key has one parent at most, so at most one link is expected from this
             // side.
@@ -223,7 +223,7 @@ namespace SAP.Copernicus.Model.DataTransformationDefinition
         /// <param name="source">The element playing the 'DataTransformationDefinition_SignatureElement' target role.</param>
         /// <param name="target">The element playing the 'OutboundServiceInterfaceOperationKey' target role.</param>
         [global::System.Diagnostics.DebuggerStepThrough()]
-        public static global::System.Collections.ObjectModel.ReadOnlyCollection<global::SAP.Copernicus.Model.DataTransformationDefinition.E__DataTransformationDefinition_SignatureElement__OutboundServiceInterfaceOperationKey> GetLinks(global::SAP.Copernicus.Model.DataTransformationDefinition.DataTransformationDefinition_SignatureElement source, global::SAP.Copernicus.Model.DataTransformationDefinition.OutboundServiceInterfaceOperationKey target)
+        public static global::System.Collections.ObjectModel.ReadOnlyCollection<global::SAP.Copernicus.Model.DataTransformationDefinition.E__DataTransformationDefinition_SignatureElement__OutboundServiceInterfaceOperationKey> GetLinks(global::SAP.Copernicus.Model.DataTransformationDefinition.DataTransformationDefinition_SignatureElement source, global::SAP.Copernicus.Model.OutboundServiceInterfaceOperationKey target)
         {
             // Results are copied into a new list so the returned read-only view is a snapshot.
             System.Collections.Generic.List<global::SAP.Copernicus.Model.DataTransformationDefinition.E__DataTransformationDefinition_SignatureElement__OutboundServiceInterfaceOperationKey> result = new System.Collections.Generic.List<E__DataTransformationDefinition_SignatureElement__OutboundServiceInterfaceOperationKey>();
@@ -249,7 +249,7 @@ namespace SAP.Copernicus.Model.DataTransformationDefinition
         /// <param name="source">The element playing the 'DataTransformationDefinition_SignatureElement' target role.</param>
         /// <param name="target">The element playing the 'OutboundServiceInterfaceOperationKey' target role.</param>
         [global::System.Diagnostics.DebuggerStepThrough()]
-        public static global::SAP.Copernicus.Model.DataTransformationDefinition.E__DataTransformationDefinition_SignatureElement__OutboundServiceInterfaceOperationKey GetLink(global::SAP.Copernicus.Model.DataTransformationDefinition.DataTransformationDefinition_SignatureElement source, global::SAP.Copernicus.Model.DataTransformationDefinition.OutboundServiceInterfaceOperationKey target)
+        public static global::SAP.Copernicus.Model.DataTransformationDefinition.E__DataTransformationDefinition_SignatureElement__OutboundServiceInterfaceOperationKey GetLink(global::SAP.Copernicus.Model.DataTransformationDefinition.DataTransformationDefinition_SignatureElement source, global::SAP.Copernicus.Model.OutboundServiceInterfaceOperationKey target)
         {
             // Same scan as GetLinks, but it stops at the first matching link.
             global::System.Collections.Generic.IList<global::SAP.Copernicus.Model.DataTransformationDefinition.E__DataTransformationDefinition_SignatureElement__OutboundServiceInterfaceOperationKey> links = global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetElementLinks<global::SAP.Copernicus.Model.DataTransformationDefinition.E__DataTransformationDefinition_SignatureElement__OutboundServiceInterfaceOperationKey>(source, SourceRoleDomainRoleId);

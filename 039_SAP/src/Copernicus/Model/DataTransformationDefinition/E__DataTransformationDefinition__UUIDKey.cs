@@ -40,7 +40,7 @@ namespace SAP.Copernicus.Model.DataTransformationDefinition
 		/// </summary>
 		/// <param name="source">Source of the E__DataTransformationDefinition__UUIDKey in a SourceMetaRole relationship.</param>
 		/// <param name="target">Target of the E__DataTransformationDefinition__UUIDKey in a UUIDKeyMetaRole relationship.</param>
-		public E__DataTransformationDefinition__UUIDKey(global::SAP.Copernicus.Model.DataTransformationDefinition.DataTransformationDefinition source, global::SAP.Copernicus.Model.DataTransformationDefinition.MetaObjectUUIDKey target)
+		public E__DataTransformationDefinition__UUIDKey(global::SAP.Copernicus.Model.DataTransformationDefinition.DataTransformationDefinition source, global::SAP.Copernicus.Model.MetaObjectUUIDKey target)
 		    : 
 				base(((source != null) ?source.Partition : null), new RoleAssignment[] {
 						new RoleAssignment(E__DataTransformationDefinition__UUIDKey.SourceRoleDomainRoleId, source),

@@ -138,12 +138,12 @@ namespace SAP.Copernicus.Model.DataTransformationDefinition
 			[DescriptionResourceAttribute("SAP.Copernicus.Model.DataTransformationDefinition.E__DataTransformationDefinition_Item__NodeInstanceRelationKey/NodeInstanceRelationKey.Description", typeof(MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
 			[Browsable(false)]
 			[DomainObjectId("1d983796-b29e-4bb2-b4e7-09c5343dd78e")]
-			public virtual global::SAP.Copernicus.Model.DataTransformationDefinition.DataTransformationDefinitionNodeInstanceRelationKey NodeInstanceRelationKey
+			public virtual global::SAP.Copernicus.Model.DataTransformationDefinitionNodeInstanceRelationKey NodeInstanceRelationKey
 			{
 				[DebuggerStepThrough]
 				get
 				{
-					return (global::SAP.Copernicus.Model.DataTransformationDefinition.DataTransformationDefinitionNodeInstanceRelationKey)DomainRoleInfo.GetRolePlayer(this, E__DataTransformationDefinition_Item__NodeInstanceRelationKey.NodeInstanceRelationKeyDomainRoleId);
+					return (global::SAP.Copernicus.Model.DataTransformationDefinitionNodeInstanceRelationKey)DomainRoleInfo.GetRolePlayer(this, E__DataTransformationDefinition_Item__NodeInstanceRelationKey.NodeInstanceRelationKeyDomainRoleId);
 				}
 				[DebuggerStepThrough]
 				set
@@ -156,19 +156,19 @@ namespace SAP.Copernicus.Model.DataTransformationDefinition
 			/// Helper method for retrieving the linked element that plays the NodeInstanceRelationKey role.
 			/// </summary>
 			[DebuggerStepThrough]
-			public static global::SAP.Copernicus.Model.DataTransformationDefinition.DataTransformationDefinitionNodeInstanceRelationKey GetNodeInstanceRelationKey(DataTransformationDefinition_Item element)
+			public static global::SAP.Copernicus.Model.DataTransformationDefinitionNodeInstanceRelationKey GetNodeInstanceRelationKey(DataTransformationDefinition_Item element)
 			{
 				// SourceRoleDomainRoleId is the role the item plays in this link, so the lookup
 				// returns the key at the other end. The result is null when the item embeds no key
 				// through this relationship.
-				return DomainRoleInfo.GetLinkedElement(element, E__DataTransformationDefinition_Item__NodeInstanceRelationKey.SourceRoleDomainRoleId) as global::SAP.Copernicus.Model.DataTransformationDefinition.DataTransformationDefinitionNodeInstanceRelationKey;
+				return DomainRoleInfo.GetLinkedElement(element, E__DataTransformationDefinition_Item__NodeInstanceRelationKey.SourceRoleDomainRoleId) as global::SAP.Copernicus.Model.DataTransformationDefinitionNodeInstanceRelationKey;
 			}
 			
 			/// <summary>
 			/// Helper method for setting the linked element that plays the NodeInstanceRelationKey role.
 			/// </summary>
 			[DebuggerStepThrough]
-			public static void SetNodeInstanceRelationKey(DataTransformationDefinition_Item element, global::SAP.Copernicus.Model.DataTransformationDefinition.DataTransformationDefinitionNodeInstanceRelationKey newNodeInstanceRelationKey)
+			public static void SetNodeInstanceRelationKey(DataTransformationDefinition_Item element, global::SAP.Copernicus.Model.DataTransformationDefinitionNodeInstanceRelationKey newNodeInstanceRelationKey)
 			{
 				// The item is identified by its own role id, SourceRole, and the new key is placed
 				// at the opposite end of the link.
@@ -195,7 +195,7 @@ namespace SAP.Copernicus.Model.DataTransformationDefinition
 			/// Helper method for retrieving a link from an element to an element linked to it by the NodeInstanceRelationKey role.
 			/// </summary>
 			[DebuggerStepThrough]
-			public static global::SAP.Copernicus.Model.DataTransformationDefinition.E__DataTransformationDefinition_Item__NodeInstanceRelationKey GetLinkToSourceRole(global::SAP.Copernicus.Model.DataTransformationDefinition.DataTransformationDefinitionNodeInstanceRelationKey nodeInstanceRelationKeyInstance)
+			public static global::SAP.Copernicus.Model.DataTransformationDefinition.E__DataTransformationDefinition_Item__NodeInstanceRelationKey GetLinkToSourceRole(global::SAP.Copernicus.Model.DataTransformationDefinitionNodeInstanceRelationKey nodeInstanceRelationKeyInstance)
 			{
 				System.Collections.Generic.IList<E__DataTransformationDefinition_Item__NodeInstanceRelationKey> links = DomainRoleInfo.GetElementLinks<E__DataTransformationDefinition_Item__NodeInstanceRelationKey>(nodeInstanceRelationKeyInstance, E__DataTransformationDefinition_Item__NodeInstanceRelationKey.NodeInstanceRelationKeyDomainRoleId);
 				// Only the first link is returned. The key is embedded, so it is owned through at
@@ -210,7 +210,7 @@ namespace SAP.Copernicus.Model.DataTransformationDefinition
 			/// Helper method for retrieving links from an element to an element linked to it by the SourceRole role. Only returns links matching the link's other role player.
 			/// </summary>
 			[DebuggerStepThrough]
-			public static System.Collections.ObjectModel.ReadOnlyCollection<E__DataTransformationDefinition_Item__NodeInstanceRelationKey> GetLinks(global::SAP.Copernicus.Model.DataTransformationDefinition.DataTransformationDefinition_Item source, global::SAP.Copernicus.Model.DataTransformationDefinition.DataTransformationDefinitionNodeInstanceRelationKey target)
+			public static System.Collections.ObjectModel.ReadOnlyCollection<E__DataTransformationDefinition_Item__NodeInstanceRelationKey> GetLinks(global::SAP.Copernicus.Model.DataTransformationDefinition.DataTransformationDefinition_Item source, global::SAP.Copernicus.Model.DataTransformationDefinitionNodeInstanceRelationKey target)
 			{
 				System.Collections.Generic.List<E__DataTransformationDefinition_Item__NodeInstanceRelationKey> linksMatchingTarget = new System.Collections.Generic.List<E__DataTransformationDefinition_Item__NodeInstanceRelationKey>();
 				System.Collections.Generic.IList<E__DataTransformationDefinition_Item__NodeInstanceRelationKey> links = DomainRoleInfo.GetElementLinks<E__DataTransformationDefinition_Item__NodeInstanceRelationKey>(source, E__DataTransformationDefinition_Item__NodeInstanceRelationKey.SourceRoleDomainRoleId);
@@ -233,7 +233,7 @@ namespace SAP.Copernicus.Model.DataTransformationDefinition
 			/// Helper method for retrieving a link from an element to an element linked to it by the SourceRole role. Only returns links matching the link's other role player.
 			/// </summary>
 			[DebuggerStepThrough]
-			public static global::SAP.Copernicus.Model.DataTransformationDefinition.E__DataTransformationDefinition_Item__NodeInstanceRelationKey GetLink(global::SAP.Copernicus.Model.DataTransformationDefinition.DataTransformationDefinition_Item source, global::SAP.Copernicus.Model.DataTransformationDefinition.DataTransformationDefinitionNodeInstanceRelationKey target)
+			public static global::SAP.Copernicus.Model.DataTransformationDefinition.E__DataTransformationDefinition_Item__NodeInstanceRelationKey GetLink(global::SAP.Copernicus.Model.DataTransformationDefinition.DataTransformationDefinition_Item source, global::SAP.Copernicus.Model.DataTransformationDefinitionNodeInstanceRelationKey target)
 			{
 				System.Collections.Generic.IList<E__DataTransformationDefinition_Item__NodeInstanceRelationKey> links = DomainRoleInfo.GetElementLinks<E__DataTransformationDefinition_Item__NodeInstanceRelationKey>(source, E__DataTransformationDefinition_Item__NodeInstanceRelationKey.SourceRoleDomainRoleId);
 				foreach (E__DataTransformationDefinition_Item__NodeInstanceRelationKey link in links)

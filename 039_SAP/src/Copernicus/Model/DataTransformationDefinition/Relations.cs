@@ -16,8 +16,8 @@ namespace SAP.Copernicus.Model.DataTransformationDefinition
 	/// <summary>
 	/// ElementLink DataTransformationDefinition_NodeInstanceRelationRestriction.UUIDKey
 	/// </summary>
-	[DescriptionResource("SAP.Copernicus.Model.DataTransformationDefinition.E__DataTransformationDefinition_NodeInstanceRelationRestriction__UUIDKey.Description", typeof(global::SAP.Copernicus.Model.DataTransformationDefinition.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
-	[DisplayNameResource("SAP.Copernicus.Model.DataTransformationDefinition.E__DataTransformationDefinition_NodeInstanceRelationRestriction__UUIDKey.DisplayName", typeof(global::SAP.Copernicus.Model.DataTransformationDefinition.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+	[DescriptionResource("SAP.Copernicus.Model.DataTransformationDefinition.E__DataTransformationDefinition_NodeInstanceRelationRestriction__UUIDKey.Description", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+	[DisplayNameResource("SAP.Copernicus.Model.DataTransformationDefinition.E__DataTransformationDefinition_NodeInstanceRelationRestriction__UUIDKey.DisplayName", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
 	[DomainObjectId("7afd87db-93c2-4694-909b-e3f6b42060f0")]
 	[DomainModelOwner(typeof(MetamodelDomainModel))]
 	[global::System.Diagnostics.CodeAnalysis.SuppressMessage("Microsoft.Design", "CA1034:NestedTypesShouldNotBeVisible")]
@@ -96,8 +96,8 @@ namespace SAP.Copernicus.Model.DataTransformationDefinition
 		/// <summary>
 		/// The source role of the E__DataTransformationDefinition_NodeInstanceRelationRestriction__UUIDKey domain relationship.
 		/// </summary>
-		[DescriptionResource("SAP.Copernicus.Model.DataTransformationDefinition.E__DataTransformationDefinition_NodeInstanceRelationRestriction__UUIDKey/SourceRole.Description", typeof(global::SAP.Copernicus.Model.DataTransformationDefinition.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
-		[DisplayNameResource("SAP.Copernicus.Model.DataTransformationDefinition.E__DataTransformationDefinition_NodeInstanceRelationRestriction__UUIDKey/SourceRole.DisplayName", typeof(global::SAP.Copernicus.Model.DataTransformationDefinition.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+		[DescriptionResource("SAP.Copernicus.Model.DataTransformationDefinition.E__DataTransformationDefinition_NodeInstanceRelationRestriction__UUIDKey/SourceRole.Description", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+		[DisplayNameResource("SAP.Copernicus.Model.DataTransformationDefinition.E__DataTransformationDefinition_NodeInstanceRelationRestriction__UUIDKey/SourceRole.DisplayName", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
 		[DomainObjectId("72945a5c-05cf-4855-9327-a18a22eb5c43")]
 		public virtual global::SAP.Copernicus.Model.DataTransformationDefinition.DataTransformationDefinition_NodeInstanceRelationRestriction SourceRole
 		{
@@ -162,10 +162,10 @@ namespace SAP.Copernicus.Model.DataTransformationDefinition
 		/// The UUIDKey role of the E__DataTransformationDefinition_NodeInstanceRelationRestriction__UUIDKey domain relationship.
 		/// </summary>
 		[Browsable(false)]
-		[DescriptionResource("SAP.Copernicus.Model.DataTransformationDefinition.E__DataTransformationDefinition_NodeInstanceRelationRestriction__UUIDKey/UUIDKey.Description", typeof(global::SAP.Copernicus.Model.DataTransformationDefinition.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
-		[DisplayNameResource("SAP.Copernicus.Model.DataTransformationDefinition.E__DataTransformationDefinition_NodeInstanceRelationRestriction__UUIDKey/UUIDKey.DisplayName", typeof(global::SAP.Copernicus.Model.DataTransformationDefinition.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+		[DescriptionResource("SAP.Copernicus.Model.DataTransformationDefinition.E__DataTransformationDefinition_NodeInstanceRelationRestriction__UUIDKey/UUIDKey.Description", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+		[DisplayNameResource("SAP.Copernicus.Model.DataTransformationDefinition.E__DataTransformationDefinition_NodeInstanceRelationRestriction__UUIDKey/UUIDKey.DisplayName", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
 		[DomainObjectId("b3849251-6eaf-4228-832a-067502ae9c00")]
-		public virtual global::SAP.Copernicus.Model.DataTransformationDefinition.MetaObjectUUIDKey UUIDKey
+		public virtual global::SAP.Copernicus.Model.MetaObjectUUIDKey UUIDKey
 		{
 			[global::System.Diagnostics.DebuggerStepThrough]
 			get
@@ -173,7 +173,7 @@ namespace SAP.Copernicus.Model.DataTransformationDefinition
 				// This is a direct cast, so a role player that is not a MetaObjectUUIDKey throws
 				// InvalidCastException. The property is hidden from the property grid by
 				// Browsable(false), but it is still readable from code.
-				return (global::SAP.Copernicus.Model.DataTransformationDefinition.MetaObjectUUIDKey)DomainRoleInfo.GetRolePlayer(this, UUIDKeyDomainRoleId);
+				return (global::SAP.Copernicus.Model.MetaObjectUUIDKey)DomainRoleInfo.GetRolePlayer(this, UUIDKeyDomainRoleId);
 			}
 			[global::System.Diagnostics.DebuggerStepThrough]
 			set
@@ -192,13 +192,13 @@ namespace SAP.Copernicus.Model.DataTransformationDefinition
 		[global::System.Diagnostics.CodeAnalysis.SuppressMessage("Microsoft.Design", "CA1062:Validate arguments of public methods", MessageId="0")]
 		[global::System.Diagnostics.CodeAnalysis.SuppressMessage("Microsoft.Usage", "CA2241:ProvideCorrectArgumentsToFormattingMethods", MessageId="System.String.Format(System.String,System.Object,System.Object,System.Object,System.Object,System.Object)", Justification="Generated by tool.")]
 		[global::System.Diagnostics.DebuggerStepThrough]
-		public static global::SAP.Copernicus.Model.DataTransformationDefinition.MetaObjectUUIDKey GetUUIDKey(global::SAP.Copernicus.Model.DataTransformationDefinition.DataTransformationDefinition_NodeInstanceRelationRestriction element)
+		public static global::SAP.Copernicus.Model.MetaObjectUUIDKey GetUUIDKey(global::SAP.Copernicus.Model.DataTransformationDefinition.DataTransformationDefinition_NodeInstanceRelationRestriction element)
 		{
 			// The restriction plays the source role, so passing SourceRoleDomainRoleId returns the
 			// element on the UUIDKey side. The ids look swapped next to the method name, but they
 			// are not: the id names the role of the argument, not of the result. Swapping them
 			// would look the restriction up as if it were a key and return null.
-			return DomainRoleInfo.GetLinkedElement(element, SourceRoleDomainRoleId) as global::SAP.Copernicus.Model.DataTransformationDefinition.MetaObjectUUIDKey;
+			return DomainRoleInfo.GetLinkedElement(element, SourceRoleDomainRoleId) as global::SAP.Copernicus.Model.MetaObjectUUIDKey;
 		}
 		
 		/// <summary>
@@ -210,7 +210,7 @@ namespace SAP.Copernicus.Model.DataTransformationDefinition
 		[global::System.Diagnostics.CodeAnalysis.SuppressMessage("Microsoft.Usage", "CA2241:ProvideCorrectArgumentsToFormattingMethods", MessageId="System.String.Format(System.String,System.Object,System.Object,System.Object,System.Object,System.Object)", Justification="Generated by tool.")]
 		[SuppressMessage("Microsoft.Usage", "CA1806:DoNotIgnoreMethodResults", MessageId = "Microsoft.VisualStudio.Modeling.DomainRoleInfo.SetLinkedElement(Microsoft.VisualStudio.Modeling.ModelElement,System.Guid,Microsoft.VisualStudio.Modeling.ModelElement,System.Boolean)", Justification="Generated by tool.")]
 		[global::System.Diagnostics.DebuggerStepThrough]
-		public static void SetUUIDKey(global::SAP.Copernicus.Model.DataTransformationDefinition.DataTransformationDefinition_NodeInstanceRelationRestriction element, global::SAP.Copernicus.Model.DataTransformationDefinition.MetaObjectUUIDKey newUUIDKey)
+		public static void SetUUIDKey(global::SAP.Copernicus.Model.DataTransformationDefinition.DataTransformationDefinition_NodeInstanceRelationRestriction element, global::SAP.Copernicus.Model.MetaObjectUUIDKey newUUIDKey)
 		{
 			// The id names the role the restriction plays, and newUUIDKey is placed on the
 			// opposite end. Under the embedding relationship, the key becomes a child of element.
@@ -251,7 +251,7 @@ namespace SAP.Copernicus.Model.DataTransformationDefinition
 		[global::System.Diagnostics.CodeAnalysis.SuppressMessage("Microsoft.Design", "CA1062:Validate arguments of public methods", MessageId="0")]
 		[SuppressMessage("Microsoft.Usage", "CA2241:ProvideCorrectArgumentsToFormattingMethods", MessageId="System.String.Format(System.String,System.Object,System.Object,System.Object,System.Object,System.Object)", Justification="Generated by tool.")]
 		[global::System.Diagnostics.DebuggerStepThrough]
-		public static E__DataTransformationDefinition_NodeInstanceRelationRestriction__UUIDKey GetLinkToSourceRole(global::SAP.Copernicus.Model.DataTransformationDefinition.MetaObjectUUIDKey uUIDKeyInstance)
+		public static E__DataTransformationDefinition_NodeInstanceRelationRestriction__UUIDKey GetLinkToSourceRole(global::SAP.Copernicus.Model.MetaObjectUUIDKey uUIDKeyInstance)
 		{
 			// Links are looked up from the key's side, using the UUIDKey role id. An id for the
 			// other role would return links in which the key is the source, and for this type
@@ -276,7 +276,7 @@ namespace SAP.Copernicus.Model.DataTransformationDefinition
 		[global::System.Diagnostics.CodeAnalysis.SuppressMessage("Microsoft.Design", "CA1062:Validate arguments of public methods", MessageId="0")]
 		[SuppressMessage("Microsoft.Usage", "CA2241:ProvideCorrectArgumentsToFormattingMethods", MessageId="System.String.Format(System.String,System.Object,System.Object,System.Object,System.Object,System.Object)", Justification="Generated by tool.")]
 		[global::System.Diagnostics.DebuggerStepThrough]
-		public static ReadOnlyCollection<E__DataTransformationDefinition_NodeInstanceRelationRestriction__UUIDKey> GetLinks(global::SAP.Copernicus.Model.DataTransformationDefinition.DataTransformationDefinition_NodeInstanceRelationRestriction source, global::SAP.Copernicus.Model.DataTransformationDefinition.MetaObjectUUIDKey target)
+		public static ReadOnlyCollection<E__DataTransformationDefinition_NodeInstanceRelationRestriction__UUIDKey> GetLinks(global::SAP.Copernicus.Model.DataTransformationDefinition.DataTransformationDefinition_NodeInstanceRelationRestriction source, global::SAP.Copernicus.Model.MetaObjectUUIDKey target)
 		{
 			// A fresh list is built on each call, so callers can hold the result while the store
 			// changes. The result is wrapped read-only on return.
@@ -312,7 +312,7 @@ namespace SAP.Copernicus.Model.DataTransformationDefinition
 		[global::System.Diagnostics.CodeAnalysis.SuppressMessage("Microsoft.Design", "CA1062:Validate arguments of public methods", MessageId="0")]
 		[SuppressMessage("Microsoft.Usage", "CA2241:ProvideCorrectArgumentsToFormattingMethods", MessageId="System.String.Format(System.String,System.Object,System.Object,System.Object,System.Object,System.Object)", Justification="Generated by tool.")]
 		[global::System.Diagnostics.DebuggerStepThrough]
-		public static E__DataTransformationDefinition_NodeInstanceRelationRestriction__UUIDKey GetLink(global::SAP.Copernicus.Model.DataTransformationDefinition.DataTransformationDefinition_NodeInstanceRelationRestriction source, global::SAP.Copernicus.Model.DataTransformationDefinition.MetaObjectUUIDKey target)
+		public static E__DataTransformationDefinition_NodeInstanceRelationRestriction__UUIDKey GetLink(global::SAP.Copernicus.Model.DataTransformationDefinition.DataTransformationDefinition_NodeInstanceRelationRestriction source, global::SAP.Copernicus.Model.MetaObjectUUIDKey target)
 		{
 			// This performs the same scan as GetLinks, but it stops at the first match instead of
 			// collecting all of them.
@@ -338,8 +338,8 @@ namespace SAP.Copernicus.Model.DataTransformationDefinition
 	/// <summary>
 	/// ElementLink DataTransformationDefinition_NodeInstanceRelationAssociationFilterParameterValuation.UUIDKey
 	/// </summary>
-	[DisplayNameResource("SAP.Copernicus.Model.DataTransformationDefinition.E__DataTransformationDefinition_NodeInstanceRelationAssociationFilterParameterValuation__UUIDKey.DisplayName", typeof(global::SAP.Copernicus.Model.DataTransformationDefinition.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
-	[DescriptionResource("SAP.Copernicus.Model.DataTransformationDefinition.E__DataTransformationDefinition_NodeInstanceRelationAssociationFilterParameterValuation__UUIDKey.Description", typeof(global::SAP.Copernicus.Model.DataTransformationDefinition.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+	[DisplayNameResource("SAP.Copernicus.Model.DataTransformationDefinition.E__DataTransformationDefinition_NodeInstanceRelationAssociationFilterParameterValuation__UUIDKey.DisplayName", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+	[DescriptionResource("SAP.Copernicus.Model.DataTransformationDefinition.E__DataTransformationDefinition_NodeInstanceRelationAssociationFilterParameterValuation__UUIDKey.Description", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
 	[DomainObjectId("7e6e946e-5a45-4d00-b925-85ffda901cd3")]
 	[DomainModelOwner(typeof(MetamodelDomainModel))]
 	[global::System.Diagnostics.CodeAnalysis.SuppressMessage("Microsoft.Design", "CA1034:NestedTypesShouldNotBeVisible")]
@@ -418,8 +418,8 @@ namespace SAP.Copernicus.Model.DataTransformationDefinition
 		/// <summary>
 		/// The source role of the E__DataTransformationDefinition_NodeInstanceRelationAssociationFilterParameterValuation__UUIDKey domain relationship.
 		/// </summary>
-		[DescriptionResource("SAP.Copernicus.Model.DataTransformationDefinition.E__DataTransformationDefinition_NodeInstanceRelationAssociationFilterParameterValuation__UUIDKey/SourceRole.Description", typeof(global::SAP.Copernicus.Model.DataTransformationDefinition.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
-		[DisplayNameResource("SAP.Copernicus.Model.DataTransformationDefinition.E__DataTransformationDefinition_NodeInstanceRelationAssociationFilterParameterValuation__UUIDKey/SourceRole.DisplayName", typeof(global::SAP.Copernicus.Model.DataTransformationDefinition.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+		[DescriptionResource("SAP.Copernicus.Model.DataTransformationDefinition.E__DataTransformationDefinition_NodeInstanceRelationAssociationFilterParameterValuation__UUIDKey/SourceRole.Description", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+		[DisplayNameResource("SAP.Copernicus.Model.DataTransformationDefinition.E__DataTransformationDefinition_NodeInstanceRelationAssociationFilterParameterValuation__UUIDKey/SourceRole.DisplayName", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
 		[DomainObjectId("5a8d75e0-dc37-40e3-aa6f-44a82cd24c9d")]
 		public virtual global::SAP.Copernicus.Model.DataTransformationDefinition.DataTransformationDefinition_NodeInstanceRelationAssociationFilterParameterValuation SourceRole
 		{
@@ -480,10 +480,10 @@ namespace SAP.Copernicus.Model.DataTransformationDefinition
 		/// The UUIDKey role of the E__DataTransformationDefinition_NodeInstanceRelationAssociationFilterParameterValuation__UUIDKey domain relationship.
 		/// </summary>
 		[Browsable(false)]
-		[DescriptionResource("SAP.Copernicus.Model.DataTransformationDefinition.E__DataTransformationDefinition_NodeInstanceRelationAssociationFilterParameterValuation__UUIDKey/UUIDKey.Description", typeof(global::SAP.Copernicus.Model.DataTransformationDefinition.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
-		[DisplayNameResource("SAP.Copernicus.Model.DataTransformationDefinition.E__DataTransformationDefinition_NodeInstanceRelationAssociationFilterParameterValuation__UUIDKey/UUIDKey.DisplayName", typeof(global::SAP.Copernicus.Model.DataTransformationDefinition.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+		[DescriptionResource("SAP.Copernicus.Model.DataTransformationDefinition.E__DataTransformationDefinition_NodeInstanceRelationAssociationFilterParameterValuation__UUIDKey/UUIDKey.Description", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+		[DisplayNameResource("SAP.Copernicus.Model.DataTransformationDefinition.E__DataTransformationDefinition_NodeInstanceRelationAssociationFilterParameterValuation__UUIDKey/UUIDKey.DisplayName", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
 		[DomainObjectId("ce913c39-2218-4ed8-a6fc-1d353fb9ee44")]
-		public virtual global::SAP.Copernicus.Model.DataTransformationDefinition.MetaObjectUUIDKey UUIDKey
+		public virtual global::SAP.Copernicus.Model.MetaObjectUUIDKey UUIDKey
 		{
 			[global::System.Diagnostics.DebuggerStepThrough]
 			get
@@ -491,7 +491,7 @@ namespace SAP.Copernicus.Model.DataTransformationDefinition
 				// This is a direct cast, so a role player that is not a MetaObjectUUIDKey throws
 				// InvalidCastException. The property is hidden from the property grid but still
 				// readable from code.
-				return (global::SAP.Copernicus.Model.DataTransformationDefinition.MetaObjectUUIDKey)DomainRoleInfo.GetRolePlayer(this, UUIDKeyDomainRoleId);
+				return (global::SAP.Copernicus.Model.MetaObjectUUIDKey)DomainRoleInfo.GetRolePlayer(this, UUIDKeyDomainRoleId);
 			}
 			[global::System.Diagnostics.DebuggerStepThrough]
 			set
@@ -509,11 +509,11 @@ namespace SAP.Copernicus.Model.DataTransformationDefinition
 		[global::System.Diagnostics.CodeAnalysis.SuppressMessage("Microsoft.Design", "CA1062:Validate arguments of public methods", MessageId="0")]
 		[global::System.Diagnostics.CodeAnalysis.SuppressMessage("Microsoft.Usage", "CA2241:ProvideCorrectArgumentsToFormattingMethods", MessageId="System.String.Format(System.String,System.Object,System.Object,System.Object,System.Object,System.Object)", Justification="Generated by tool.")]
 		[global::System.Diagnostics.DebuggerStepThrough]
-		public static global::SAP.Copernicus.Model.DataTransformationDefinition.MetaObjectUUIDKey GetUUIDKey(global::SAP.Copernicus.Model.DataTransformationDefinition.DataTransformationDefinition_NodeInstanceRelationAssociationFilterParameterValuation element)
+		public static global::SAP.Copernicus.Model.MetaObjectUUIDKey GetUUIDKey(global::SAP.Copernicus.Model.DataTransformationDefinition.DataTransformationDefinition_NodeInstanceRelationAssociationFilterParameterValuation element)
 		{
 			// The id names the role the valuation plays, and the opposite end is returned. Passing
 			// UUIDKeyDomainRoleId instead would treat the valuation as a key and find nothing.
-			return DomainRoleInfo.GetLinkedElement(element, SourceRoleDomainRoleId) as global::SAP.Copernicus.Model.DataTransformationDefinition.MetaObjectUUIDKey;
+			return DomainRoleInfo.GetLinkedElement(element, SourceRoleDomainRoleId) as global::SAP.Copernicus.Model.MetaObjectUUIDKey;
 		}
 		
 		/// <summary>
@@ -525,7 +525,7 @@ namespace SAP.Copernicus.Model.DataTransformationDefinition
 		[global::System.Diagnostics.CodeAnalysis.SuppressMessage("Microsoft.Usage", "CA2241:ProvideCorrectArgumentsToFormattingMethods", MessageId="System.String.Format(System.String,System.Object,System.Object,System.Object,System.Object,System.Object)", Justification="Generated by tool.")]
 		[SuppressMessage("Microsoft.Usage", "CA1806:DoNotIgnoreMethodResults", MessageId = "Microsoft.VisualStudio.Modeling.DomainRoleInfo.SetLinkedElement(Microsoft.VisualStudio.Modeling.ModelElement,System.Guid,Microsoft.VisualStudio.Modeling.ModelElement,System.Boolean)", Justification="Generated by tool.")]
 		[global::System.Diagnostics.DebuggerStepThrough]
-		public static void SetUUIDKey(global::SAP.Copernicus.Model.DataTransformationDefinition.DataTransformationDefinition_NodeInstanceRelationAssociationFilterParameterValuation element, global::SAP.Copernicus.Model.DataTransformationDefinition.MetaObjectUUIDKey newUUIDKey)
+		public static void SetUUIDKey(global::SAP.Copernicus.Model.DataTransformationDefinition.DataTransformationDefinition_NodeInstanceRelationAssociationFilterParameterValuation element, global::SAP.Copernicus.Model.MetaObjectUUIDKey newUUIDKey)
 		{
 			// newUUIDKey is attached opposite the valuation's role and becomes its embedded child.
 			// Deleting the valuation later will then remove the key along with it.
@@ -563,7 +563,7 @@ namespace SAP.Copernicus.Model.DataTransformationDefinition
 		[global::System.Diagnostics.CodeAnalysis.SuppressMessage("Microsoft.Design", "CA1062:Validate arguments of public methods", MessageId="0")]
 		[SuppressMessage("Microsoft.Usage", "CA2241:ProvideCorrectArgumentsToFormattingMethods", MessageId="System.String.Format(System.String,System.Object,System.Object,System.Object,System.Object,System.Object)", Justification="Generated by tool.")]
 		[global::System.Diagnostics.DebuggerStepThrough]
-		public static E__DataTransformationDefinition_NodeInstanceRelationAssociationFilterParameterValuation__UUIDKey GetLinkToSourceRole(global::SAP.Copernicus.Model.DataTransformationDefinition.MetaObjectUUIDKey uUIDKeyInstance)
+		public static E__DataTransformationDefinition_NodeInstanceRelationAssociationFilterParameterValuation__UUIDKey GetLinkToSourceRole(global::SAP.Copernicus.Model.MetaObjectUUIDKey uUIDKeyInstance)
 		{
 			// Links are looked up from the key's side, using the UUIDKey role id.
 			IList<E__DataTransformationDefinition_NodeInstanceRelationAssociationFilterParameterValuation__UUIDKey> links = DomainRoleInfo.GetElementLinks<E__DataTransformationDefinition_NodeInstanceRelationAssociationFilterParameterValuation__UUIDKey>(uUIDKeyInstance, UUIDKeyDomainRoleId);
@@ -586,7 +586,7 @@ namespace SAP.Copernicus.Model.DataTransformationDefinition
 		[global::System.Diagnostics.CodeAnalysis.SuppressMessage("Microsoft.Design", "CA1062:Validate arguments of public methods", MessageId="0")]
 		[SuppressMessage("Microsoft.Usage", "CA2241:ProvideCorrectArgumentsToFormattingMethods", MessageId="System.String.Format(System.String,System.Object,System.Object,System.Object,System.Object,System.Object)", Justification="Generated by tool.")]
 		[global::System.Diagnostics.DebuggerStepThrough]
-		public static ReadOnlyCollection<E__DataTransformationDefinition_NodeInstanceRelationAssociationFilterParameterValuation__UUIDKey> GetLinks(global::SAP.Copernicus.Model.DataTransformationDefinition.DataTransformationDefinition_NodeInstanceRelationAssociationFilterParameterValuation source, global::SAP.Copernicus.Model.DataTransformationDefinition.MetaObjectUUIDKey target)
+		public static ReadOnlyCollection<E__DataTransformationDefinition_NodeInstanceRelationAssociationFilterParameterValuation__UUIDKey> GetLinks(global::SAP.Copernicus.Model.DataTransformationDefinition.DataTransformationDefinition_NodeInstanceRelationAssociationFilterParameterValuation source, global::SAP.Copernicus.Model.MetaObjectUUIDKey target)
 		{
 			// A new list is built on each call and wrapped read-only on return.
 			List<E__DataTransformationDefinition_NodeInstanceRelationAssociationFilterParameterValuation__UUIDKey> links = new List<E__DataTransformationDefinition_NodeInstanceRelationAssociationFilterParameterValuation__UUIDKey>();
@@ -617,7 +617,7 @@ namespace SAP.Copernicus.Model.DataTransformationDefinition
 		[global::System.Diagnostics.CodeAnalysis.SuppressMessage("Microsoft.Design", "CA1062:Validate arguments of public methods", MessageId="0")]
 		[SuppressMessage("Microsoft.Usage", "CA2241:ProvideCorrectArgumentsToFormattingMethods", MessageId="System.String.Format(System.String,System.Object,System.Object,System.Object,System.Object,System.Object)", Justification="Generated by tool.")]
 		[global::System.Diagnostics.DebuggerStepThrough]
-		public static E__DataTransformationDefinition_NodeInstanceRelationAssociationFilterParameterValuation__UUIDKey GetLink(global::SAP.Copernicus.Model.DataTransformationDefinition.DataTransformationDefinition_NodeInstanceRelationAssociationFilterParameterValuation source, global::SAP.Copernicus.Model.DataTransformationDefinition.MetaObjectUUIDKey target)
+		public static E__DataTransformationDefinition_NodeInstanceRelationAssociationFilterParameterValuation__UUIDKey GetLink(global::SAP.Copernicus.Model.DataTransformationDefinition.DataTransformationDefinition_NodeInstanceRelationAssociationFilterParameterValuation source, global::SAP.Copernicus.Model.MetaObjectUUIDKey target)
 		{
 			// This performs the same scan as GetLinks, but it returns as soon as one link matches.
 			IList<E__DataTransformationDefinition_NodeInstanceRelationAssociationFilterParameterValuation__UUIDKey> links = DomainRoleInfo.GetElementLinks<E__DataTransformationDefinition_NodeInstanceRelationAssociationFilterParameterValuation__UUIDKey>(source, global::SAP.Copernicus.Model.DataTransformationDefinition.E__DataTransformationDefinition_NodeInstanceRelationAssociationFilterParameterValuation__UUIDKey.SourceRoleDomainRoleId);

@@ -14,12 +14,12 @@ namespace SAP.Copernicus.Model.DataTransformationDefinition
     /// <summary>
     /// DomainRelationship E__DataTransformationDefinition__Status
     /// </summary>
-    [DisplayNameResource("SAP.Copernicus.Model.DataTransformationDefinition.E__DataTransformationDefinition__Status.DisplayName", typeof(global::SAP.Copernicus.Model.GeneratedCode.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
-    [DescriptionResource("SAP.Copernicus.Model.DataTransformationDefinition.E__DataTransformationDefinition__Status.Description", typeof(global::SAP.Copernicus.Model.GeneratedCode.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+    [DisplayNameResource("SAP.Copernicus.Model.DataTransformationDefinition.E__DataTransformationDefinition__Status.DisplayName", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+    [DescriptionResource("SAP.Copernicus.Model.DataTransformationDefinition.E__DataTransformationDefinition__Status.Description", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
     [global::System.CLSCompliant(true)]
     [DomainObjectId("e6d99aa2-c81a-429a-b118-272c5a358334")]
     [DomainRelationship(IsEmbedding = true)]
-    [DomainModelOwner(typeof(global::SAP.Copernicus.Model.GeneratedCode.MetamodelDomainModel))]
+    [DomainModelOwner(typeof(global::SAP.Copernicus.Model.MetamodelDomainModel))]
     public class E__DataTransformationDefinition__Status : ElementLink
     {
         #region Constructor, domain relationship identifier
@@ -94,8 +94,8 @@ namespace SAP.Copernicus.Model.DataTransformationDefinition
         /// <summary>
         /// Gets or sets the "SourceRole" domain role player.
         /// </summary>
-        [DisplayNameResource("SAP.Copernicus.Model.DataTransformationDefinition.E__DataTransformationDefinition__Status/SourceRole.DisplayName", typeof(global::SAP.Copernicus.Model.GeneratedCode.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
-        [DescriptionResource("SAP.Copernicus.Model.DataTransformationDefinition.E__DataTransformationDefinition__Status/SourceRole.Description", typeof(global::SAP.Copernicus.Model.GeneratedCode.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+        [DisplayNameResource("SAP.Copernicus.Model.DataTransformationDefinition.E__DataTransformationDefinition__Status/SourceRole.DisplayName", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+        [DescriptionResource("SAP.Copernicus.Model.DataTransformationDefinition.E__DataTransformationDefinition__Status/SourceRole.Description", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
         [DomainObjectId("d32c84bd-d8b1-4f01-9b74-5cacdb94701e")]
         public virtual DataTransformationDefinition SourceRole
         {
@@ -154,8 +154,8 @@ namespace SAP.Copernicus.Model.DataTransformationDefinition
         /// Gets or sets the "Status" domain role player.
         /// </summary>
         [Browsable(false)]
-        [DisplayNameResource("SAP.Copernicus.Model.DataTransformationDefinition.E__DataTransformationDefinition__Status/Status.DisplayName", typeof(global::SAP.Copernicus.Model.GeneratedCode.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
-        [DescriptionResource("SAP.Copernicus.Model.DataTransformationDefinition.E__DataTransformationDefinition__Status/Status.Description", typeof(global::SAP.Copernicus.Model.GeneratedCode.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+        [DisplayNameResource("SAP.Copernicus.Model.DataTransformationDefinition.E__DataTransformationDefinition__Status/Status.DisplayName", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+        [DescriptionResource("SAP.Copernicus.Model.DataTransformationDefinition.E__DataTransformationDefinition__Status/Status.Description", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
         [DomainObjectId("5b468c45-93b3-4805-a302-cc72d8056152")]
         public virtual DataTransformationDefinitionStatus Status
         {
@@ -301,12 +301,12 @@ namespace SAP.Copernicus.Model.DataTransformationDefinition
     /// <summary>
     /// DomainRelationship E__DataTransformationDefinition__SystemAdministrativeData
     /// </summary>
-    [DisplayNameResource("SAP.Copernicus.Model.DataTransformationDefinition.E__DataTransformationDefinition__SystemAdministrativeData.DisplayName", typeof(global::SAP.Copernicus.Model.GeneratedCode.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
-    [DescriptionResource("SAP.Copernicus.Model.DataTransformationDefinition.E__DataTransformationDefinition__SystemAdministrativeData.Description", typeof(global::SAP.Copernicus.Model.GeneratedCode.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+    [DisplayNameResource("SAP.Copernicus.Model.DataTransformationDefinition.E__DataTransformationDefinition__SystemAdministrativeData.DisplayName", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+    [DescriptionResource("SAP.Copernicus.Model.DataTransformationDefinition.E__DataTransformationDefinition__SystemAdministrativeData.Description", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
     [global::System.CLSCompliant(true)]
     [DomainObjectId("3810232d-58c9-4d93-87bd-98fe50049315")]
     [DomainRelationship(IsEmbedding = true)]
-    [DomainModelOwner(typeof(global::SAP.Copernicus.Model.GeneratedCode.MetamodelDomainModel))]
+    [DomainModelOwner(typeof(global::SAP.Copernicus.Model.MetamodelDomainModel))]
     public class E__DataTransformationDefinition__SystemAdministrativeData : ElementLink
     {
         #region Constructor, domain relationship identifier
@@ -381,8 +381,8 @@ namespace SAP.Copernicus.Model.DataTransformationDefinition
         /// <summary>
         /// Gets or sets the "SourceRole" domain role player.
         /// </summary>
-        [DisplayNameResource("SAP.Copernicus.Model.DataTransformationDefinition.E__DataTransformationDefinition__SystemAdministrativeData/SourceRole.DisplayName", typeof(global::SAP.Copernicus.Model.GeneratedCode.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
-        [DescriptionResource("SAP.Copernicus.Model.DataTransformationDefinition.E__DataTransformationDefinition__SystemAdministrativeData/SourceRole.Description", typeof(global::SAP.Copernicus.Model.GeneratedCode.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+        [DisplayNameResource("SAP.Copernicus.Model.DataTransformationDefinition.E__DataTransformationDefinition__SystemAdministrativeData/SourceRole.DisplayName", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+        [DescriptionResource("SAP.Copernicus.Model.DataTransformationDefinition.E__DataTransformationDefinition__SystemAdministrativeData/SourceRole.Description", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
         [DomainObjectId("81b64aab-8fec-4b01-b614-7dd2e33ac2e3")]
         public virtual DataTransformationDefinition SourceRole
         {
@@ -437,8 +437,8 @@ namespace SAP.Copernicus.Model.DataTransformationDefinition
         /// Gets or sets the "SystemAdministrativeData" domain role player.
         /// </summary>
         [Browsable(false)]
-        [DisplayNameResource("SAP.Copernicus.Model.DataTransformationDefinition.E__DataTransformationDefinition__SystemAdministrativeData/SystemAdministrativeData.DisplayName", typeof(global::SAP.Copernicus.Model.GeneratedCode.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
-        [DescriptionResource("SAP.Copernicus.Model.DataTransformationDefinition.E__DataTransformationDefinition__SystemAdministrativeData/SystemAdministrativeData.Description", typeof(global::SAP.Copernicus.Model.GeneratedCode.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+        [DisplayNameResource("SAP.Copernicus.Model.DataTransformationDefinition.E__DataTransformationDefinition__SystemAdministrativeData/SystemAdministrativeData.DisplayName", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+        [DescriptionResource("SAP.Copernicus.Model.DataTransformationDefinition.E__DataTransformationDefinition__SystemAdministrativeData/SystemAdministrativeData.Description", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
         [DomainObjectId("6040b2c2-ddd6-4e65-8f6b-7eb4d9a1c618")]
         public virtual IDENTITYINDEPENDENT_SystemAdministrativeData SystemAdministrativeData
         {

@@ -9,9 +9,9 @@ namespace SAP.Copernicus.Model.DataType
 	/// <summary>
 	/// Domain relationship linking a DataType_Element (source) to the DataType it extends (target).
 	/// </summary>
-	[DisplayNameResource("SAP.Copernicus.Model.DataType.A__DataType_Element__ExtendingDataType.DisplayName", typeof(global::SAP.Copernicus.Model.DataType.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
-	[DescriptionResource("SAP.Copernicus.Model.DataType.A__DataType_Element__ExtendingDataType.Description", typeof(global::SAP.Copernicus.Model.DataType.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
-	[DomainModelOwner(typeof(global::SAP.Copernicus.Model.DataType.MetamodelDomainModel))]
+	[DisplayNameResource("SAP.Copernicus.Model.DataType.A__DataType_Element__ExtendingDataType.DisplayName", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+	[DescriptionResource("SAP.Copernicus.Model.DataType.A__DataType_Element__ExtendingDataType.Description", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+	[DomainModelOwner(typeof(global::SAP.Copernicus.Model.MetamodelDomainModel))]
 	[CLSCompliant(true)]
 	[DomainObjectId("d968edd7-4b38-43c5-8895-927bc9487f93")]
 	[DomainRelationship]
@@ -79,8 +79,8 @@ namespace SAP.Copernicus.Model.DataType
 		/// <summary>
 		/// Gets or sets the DataType_Element playing the source role of this link.
 		/// </summary>
-		[DisplayNameResource("SAP.Copernicus.Model.DataType.A__DataType_Element__ExtendingDataType/SourceRole.DisplayName", typeof(global::SAP.Copernicus.Model.DataType.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
-		[DescriptionResource("SAP.Copernicus.Model.DataType.A__DataType_Element__ExtendingDataType/SourceRole.Description", typeof(global::SAP.Copernicus.Model.DataType.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+		[DisplayNameResource("SAP.Copernicus.Model.DataType.A__DataType_Element__ExtendingDataType/SourceRole.DisplayName", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+		[DescriptionResource("SAP.Copernicus.Model.DataType.A__DataType_Element__ExtendingDataType/SourceRole.Description", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
 		[DomainObjectId("be24e466-4948-4d1e-bb6c-123395720500")]
 		[ForeignKeyRole("ExtendingDataTypeKey")]
 		public virtual global::SAP.Copernicus.Model.DataType.DataType_Element SourceRole
@@ -124,8 +124,8 @@ namespace SAP.Copernicus.Model.DataType
 		/// <summary>
 		/// Gets or sets the DataType playing the ExtendingDataType role of this link.
 		/// </summary>
-		[DisplayNameResource("SAP.Copernicus.Model.DataType.A__DataType_Element__ExtendingDataType/ExtendingDataType.DisplayName", typeof(global::SAP.Copernicus.Model.DataType.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
-		[DescriptionResource("SAP.Copernicus.Model.DataType.A__DataType_Element__ExtendingDataType/ExtendingDataType.Description", typeof(global::SAP.Copernicus.Model.DataType.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+		[DisplayNameResource("SAP.Copernicus.Model.DataType.A__DataType_Element__ExtendingDataType/ExtendingDataType.DisplayName", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+		[DescriptionResource("SAP.Copernicus.Model.DataType.A__DataType_Element__ExtendingDataType/ExtendingDataType.Description", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
 		[Browsable(false)]
 		[DomainObjectId("0ced4567-6d1a-4801-aee4-7d4cc99a1331")]
 		public virtual global::SAP.Copernicus.Model.DataType.DataType ExtendingDataType

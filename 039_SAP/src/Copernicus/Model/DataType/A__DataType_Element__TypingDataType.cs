@@ -11,9 +11,9 @@ namespace SAP.Copernicus.Model.DataType
 	/// </summary>
 	[DomainObjectId("c3bd8fa7-f0c6-419e-97df-1d7549ad3ee2")]
 	[DomainRelationship]
-	[Microsoft.VisualStudio.Modeling.Design.DisplayNameResourceAttribute("SAP.Copernicus.Model.DataType.A__DataType_Element__TypingDataType.DisplayName", typeof(global::SAP.Copernicus.Model.DataType.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
-	[Microsoft.VisualStudio.Modeling.Design.DescriptionResourceAttribute("SAP.Copernicus.Model.DataType.A__DataType_Element__TypingDataType.Description", typeof(global::SAP.Copernicus.Model.DataType.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
-	[DomainModelOwner(typeof(global::SAP.Copernicus.Model.DataType.MetamodelDomainModel))]
+	[Microsoft.VisualStudio.Modeling.Design.DisplayNameResourceAttribute("SAP.Copernicus.Model.DataType.A__DataType_Element__TypingDataType.DisplayName", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+	[Microsoft.VisualStudio.Modeling.Design.DescriptionResourceAttribute("SAP.Copernicus.Model.DataType.A__DataType_Element__TypingDataType.Description", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+	[DomainModelOwner(typeof(global::SAP.Copernicus.Model.MetamodelDomainModel))]
 	[CLSCompliant(true)]
 	public class A__DataType_Element__TypingDataType : ElementLink
 	{
@@ -81,8 +81,8 @@ namespace SAP.Copernicus.Model.DataType
 		/// </summary>
 		[ForeignKeyRole("TypingDataTypeKey")]
 		[DomainObjectId("5303b5ee-cbc7-4672-8b3f-6126fb02bc54")]
-		[Microsoft.VisualStudio.Modeling.Design.DisplayNameResourceAttribute("SAP.Copernicus.Model.DataType.A__DataType_Element__TypingDataType/SourceRole.DisplayName", typeof(global::SAP.Copernicus.Model.DataType.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
-		[Microsoft.VisualStudio.Modeling.Design.DescriptionResourceAttribute("SAP.Copernicus.Model.DataType.A__DataType_Element__TypingDataType/SourceRole.Description", typeof(global::SAP.Copernicus.Model.DataType.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+		[Microsoft.VisualStudio.Modeling.Design.DisplayNameResourceAttribute("SAP.Copernicus.Model.DataType.A__DataType_Element__TypingDataType/SourceRole.DisplayName", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+		[Microsoft.VisualStudio.Modeling.Design.DescriptionResourceAttribute("SAP.Copernicus.Model.DataType.A__DataType_Element__TypingDataType/SourceRole.Description", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
 		public virtual global::SAP.Copernicus.Model.DataType.DataType_Element SourceRole
 		{
 			// DebuggerStepThrough makes the debugger step over this accessor, so stepping into
@@ -124,9 +124,9 @@ namespace SAP.Copernicus.Model.DataType
 		/// Gets or sets the DataType playing the TypingDataType role of this link.
 		/// </summary>
 		[DomainObjectId("d854adfa-7a90-4ca3-91c7-bc892d6dee20")]
-		[Microsoft.VisualStudio.Modeling.Design.DescriptionResourceAttribute("SAP.Copernicus.Model.DataType.A__DataType_Element__TypingDataType/TypingDataType.Description", typeof(global::SAP.Copernicus.Model.DataType.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+		[Microsoft.VisualStudio.Modeling.Design.DescriptionResourceAttribute("SAP.Copernicus.Model.DataType.A__DataType_Element__TypingDataType/TypingDataType.Description", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
 		[Browsable(false)]
-		[Microsoft.VisualStudio.Modeling.Design.DisplayNameResourceAttribute("SAP.Copernicus.Model.DataType.A__DataType_Element__TypingDataType/TypingDataType.DisplayName", typeof(global::SAP.Copernicus.Model.DataType.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+		[Microsoft.VisualStudio.Modeling.Design.DisplayNameResourceAttribute("SAP.Copernicus.Model.DataType.A__DataType_Element__TypingDataType/TypingDataType.DisplayName", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
 		public virtual global::SAP.Copernicus.Model.DataType.DataType TypingDataType
 		{
 			// DebuggerStepThrough keeps the debugger from stopping inside this generated accessor.

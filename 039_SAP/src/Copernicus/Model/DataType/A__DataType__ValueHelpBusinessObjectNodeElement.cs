@@ -10,10 +10,6 @@ using DslDiagrams = global::Microsoft.VisualStudio.Modeling.Diagrams;
 using DslDesign = global::Microsoft.VisualStudio.Modeling.Design;
 using DslModeling = global::Microsoft.VisualStudio.Modeling;
 using SAP.Copernicus.Model;
-using SAP.Copernicus.Model.CustomCode;
-using SAP.Copernicus.Model.ExtensibilityModel;
-using SAP.Copernicus.Model.PresentationElements.PresentationOther;
-using SAP.Copernicus.Model.GeneratedCode;
 namespace SAP.Copernicus.Model.DataType
 {
 	#region RelationshipDomainClass A__DataType__ValueHelpBusinessObjectNodeElement

@@ -602,14 +602,14 @@ namespace SAP.Copernicus.Model.DataType
 		/// <summary>
 		/// DomainRole SourceRole.
 		/// </summary>
-		public virtual global::SAP.Copernicus.Model.DataType.DataTypePublicSolutionModel PublicSolutionModel
+		public virtual global::SAP.Copernicus.Model.DataTypePublicSolutionModel PublicSolutionModel
 		{
 			[global::System.Diagnostics.DebuggerStepThrough]
 			get
 			{
 				// Returns null when no link exists. The as cast also yields null if the linked
 				// element is of another type.
-				return global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetLinkedElement(this, global::SAP.Copernicus.Model.DataType.E__DataType__PublicSolutionModel.SourceRoleDomainRoleId) as global::SAP.Copernicus.Model.DataType.DataTypePublicSolutionModel;
+				return global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetLinkedElement(this, global::SAP.Copernicus.Model.DataType.E__DataType__PublicSolutionModel.SourceRoleDomainRoleId) as global::SAP.Copernicus.Model.DataTypePublicSolutionModel;
 			}
 			[global::System.Diagnostics.DebuggerStepThrough]
 			set
@@ -727,12 +727,12 @@ namespace SAP.Copernicus.Model.DataType
 		/// <summary>
 		/// DomainRole SourceRole.
 		/// </summary>
-		public virtual global::SAP.Copernicus.Model.DataType.DataTypeValueRangeSpecification ValueRangeSpecification
+		public virtual global::SAP.Copernicus.Model.DataTypeValueRangeSpecification ValueRangeSpecification
 		{
 			[global::System.Diagnostics.DebuggerStepThrough]
 			get
 			{
-				return global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetLinkedElement(this, global::SAP.Copernicus.Model.DataType.E__DataType__ValueRangeSpecification.SourceRoleDomainRoleId) as global::SAP.Copernicus.Model.DataType.DataTypeValueRangeSpecification;
+				return global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetLinkedElement(this, global::SAP.Copernicus.Model.DataType.E__DataType__ValueRangeSpecification.SourceRoleDomainRoleId) as global::SAP.Copernicus.Model.DataTypeValueRangeSpecification;
 			}
 			[global::System.Diagnostics.DebuggerStepThrough]
 			set
@@ -744,12 +744,12 @@ namespace SAP.Copernicus.Model.DataType
 		/// <summary>
 		/// DomainRole SourceRole.
 		/// </summary>
-		public virtual global::SAP.Copernicus.Model.DataType.DataTypeDictionaryEntryName DictionaryEntryName
+		public virtual global::SAP.Copernicus.Model.DataTypeDictionaryEntryName DictionaryEntryName
 		{
 			[global::System.Diagnostics.DebuggerStepThrough]
 			get
 			{
-				return global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetLinkedElement(this, global::SAP.Copernicus.Model.DataType.E__DataType__DictionaryEntryName.SourceRoleDomainRoleId) as global::SAP.Copernicus.Model.DataType.DataTypeDictionaryEntryName;
+				return global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetLinkedElement(this, global::SAP.Copernicus.Model.DataType.E__DataType__DictionaryEntryName.SourceRoleDomainRoleId) as global::SAP.Copernicus.Model.DataTypeDictionaryEntryName;
 			}
 			[global::System.Diagnostics.DebuggerStepThrough]
 			set
@@ -761,12 +761,12 @@ namespace SAP.Copernicus.Model.DataType
 		/// <summary>
 		/// DomainRole SourceRole.
 		/// </summary>
-		public virtual global::SAP.Copernicus.Model.DataType.DataTypeStatus Status
+		public virtual global::SAP.Copernicus.Model.DataTypeStatus Status
 		{
 			[global::System.Diagnostics.DebuggerStepThrough]
 			get
 			{
-				return global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetLinkedElement(this, global::SAP.Copernicus.Model.DataType.E__DataType__Status.SourceRoleDomainRoleId) as global::SAP.Copernicus.Model.DataType.DataTypeStatus;
+				return global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetLinkedElement(this, global::SAP.Copernicus.Model.DataType.E__DataType__Status.SourceRoleDomainRoleId) as global::SAP.Copernicus.Model.DataTypeStatus;
 			}
 			[global::System.Diagnostics.DebuggerStepThrough]
 			set

@@ -4,11 +4,11 @@ namespace SAP.Copernicus.Model.DataType
 	/// <summary>
 	/// Relationship from a DataType to a DataTypeValueRangeSpecification.
 	/// </summary>
-	[global::Microsoft.VisualStudio.Modeling.DomainModelOwner(typeof(global::SAP.Copernicus.Model.DataType.MetamodelDomainModel))]
+	[global::Microsoft.VisualStudio.Modeling.DomainModelOwner(typeof(global::SAP.Copernicus.Model.MetamodelDomainModel))]
 	[global::System.CLSCompliant(true)]
 	[global::Microsoft.VisualStudio.Modeling.DomainRelationship(IsEmbedding=true)]
-	[global::Microsoft.VisualStudio.Modeling.Design.DisplayNameResource("SAP.Copernicus.Model.DataType.E__DataType__ValueRangeSpecification.DisplayName", typeof(global::SAP.Copernicus.Model.DataType.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
-	[global::Microsoft.VisualStudio.Modeling.Design.DescriptionResource("SAP.Copernicus.Model.DataType.E__DataType__ValueRangeSpecification.Description", typeof(global::SAP.Copernicus.Model.DataType.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+	[global::Microsoft.VisualStudio.Modeling.Design.DisplayNameResource("SAP.Copernicus.Model.DataType.E__DataType__ValueRangeSpecification.DisplayName", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+	[global::Microsoft.VisualStudio.Modeling.Design.DescriptionResource("SAP.Copernicus.Model.DataType.E__DataType__ValueRangeSpecification.Description", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
 	[global::Microsoft.VisualStudio.Modeling.DomainObjectId("d2fd61ae-22b5-4913-b6e9-4a20d4082f31")]
 	public class E__DataType__ValueRangeSpecification : global::Microsoft.VisualStudio.Modeling.ElementLink
 	{
@@ -24,7 +24,7 @@ namespace SAP.Copernicus.Model.DataType
 		/// </summary>
 		/// <param name="source">DataType instance to be used as the source of the domain relationship.</param>
 		/// <param name="target">DataTypeValueRangeSpecification instance to be used as the target of the domain relationship.</param>
-		public E__DataType__ValueRangeSpecification(global::SAP.Copernicus.Model.DataType.DataType source, global::SAP.Copernicus.Model.DataType.DataTypeValueRangeSpecification target) : 
+		public E__DataType__ValueRangeSpecification(global::SAP.Copernicus.Model.DataType.DataType source, global::SAP.Copernicus.Model.DataTypeValueRangeSpecification target) : 
 				base(
 				(((object)source) == null) ? null : source.Partition, new global::Microsoft.VisualStudio.Modeling.RoleAssignment[] { new global::Microsoft.VisualStudio.Modeling.RoleAssignment(E__DataType__ValueRangeSpecification.SourceRoleDomainRoleId, source), new global::Microsoft.VisualStudio.Modeling.RoleAssignment(E__DataType__ValueRangeSpecification.ValueRangeSpecificationDomainRoleId, target) }, null)
 		{
@@ -85,8 +85,8 @@ namespace SAP.Copernicus.Model.DataType
 		/// SourceRole domain role.
 		/// </summary>
 		[global::Microsoft.VisualStudio.Modeling.DomainObjectId("38569eb1-85a8-4a19-b839-353f7f86d3a8")]
-		[global::Microsoft.VisualStudio.Modeling.Design.DisplayNameResource("SAP.Copernicus.Model.DataType.E__DataType__ValueRangeSpecification/SourceRole.DisplayName", typeof(global::SAP.Copernicus.Model.DataType.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
-		[global::Microsoft.VisualStudio.Modeling.Design.DescriptionResource("SAP.Copernicus.Model.DataType.E__DataType__ValueRangeSpecification/SourceRole.Description", typeof(global::SAP.Copernicus.Model.DataType.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+		[global::Microsoft.VisualStudio.Modeling.Design.DisplayNameResource("SAP.Copernicus.Model.DataType.E__DataType__ValueRangeSpecification/SourceRole.DisplayName", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+		[global::Microsoft.VisualStudio.Modeling.Design.DescriptionResource("SAP.Copernicus.Model.DataType.E__DataType__ValueRangeSpecification/SourceRole.Description", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
 		public virtual global::SAP.Copernicus.Model.DataType.DataType SourceRole
 		{
 			[global::System.Diagnostics.DebuggerStepThrough]
@@ -109,7 +109,7 @@ namespace SAP.Copernicus.Model.DataType
 		/// Gets the linked SourceRole instance from a ValueRangeSpecification instance.
 		/// </summary>
         [global::System.Diagnostics.DebuggerStepThrough]
-		public static global::SAP.Copernicus.Model.DataType.DataType GetSourceRole(global::SAP.Copernicus.Model.DataType.DataTypeValueRangeSpecification element)
+		public static global::SAP.Copernicus.Model.DataType.DataType GetSourceRole(global::SAP.Copernicus.Model.DataTypeValueRangeSpecification element)
 		{
 			// The role id passed is the role this element plays, not the role being fetched.
 			// Because this element is the ValueRangeSpecification end, the lookup goes through
@@ -122,7 +122,7 @@ namespace SAP.Copernicus.Model.DataType
 		/// Sets the linked SourceRole instance for a ValueRangeSpecification instance.
 		/// </summary>
 		[global::System.Diagnostics.DebuggerStepThrough]
-		public static void SetSourceRole(global::SAP.Copernicus.Model.DataType.DataTypeValueRangeSpecification element, global::SAP.Copernicus.Model.DataType.DataType newSourceRole)
+		public static void SetSourceRole(global::SAP.Copernicus.Model.DataTypeValueRangeSpecification element, global::SAP.Copernicus.Model.DataType.DataType newSourceRole)
 		{
 			// The role id names the role the element itself plays, so the new DataType is attached
 			// at the opposite end. Swapping in SourceRoleDomainRoleId here would treat the element
@@ -140,16 +140,16 @@ namespace SAP.Copernicus.Model.DataType
 		/// </summary>
 		[global::Microsoft.VisualStudio.Modeling.DomainObjectId("2b0010ec-02b7-4302-91b3-fbc2514aee90")]
 		[global::System.ComponentModel.Browsable(false)]
-		[global::Microsoft.VisualStudio.Modeling.Design.DisplayNameResource("SAP.Copernicus.Model.DataType.E__DataType__ValueRangeSpecification/ValueRangeSpecification.DisplayName", typeof(global::SAP.Copernicus.Model.DataType.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
-		[global::Microsoft.VisualStudio.Modeling.Design.DescriptionResource("SAP.Copernicus.Model.DataType.E__DataType__ValueRangeSpecification/ValueRangeSpecification.Description", typeof(global::SAP.Copernicus.Model.DataType.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
-		public virtual global::SAP.Copernicus.Model.DataType.DataTypeValueRangeSpecification ValueRangeSpecification
+		[global::Microsoft.VisualStudio.Modeling.Design.DisplayNameResource("SAP.Copernicus.Model.DataType.E__DataType__ValueRangeSpecification/ValueRangeSpecification.DisplayName", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+		[global::Microsoft.VisualStudio.Modeling.Design.DescriptionResource("SAP.Copernicus.Model.DataType.E__DataType__ValueRangeSpecification/ValueRangeSpecification.Description", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+		public virtual global::SAP.Copernicus.Model.DataTypeValueRangeSpecification ValueRangeSpecification
 		{
 			[global::System.Diagnostics.DebuggerStepThrough]
 			get
 			{
 				// The cast is direct, so a player of the wrong type throws instead of returning
 				// null.
-				return (global::SAP.Copernicus.Model.DataType.DataTypeValueRangeSpecification)global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetRolePlayer(this, E__DataType__ValueRangeSpecification.ValueRangeSpecificationDomainRoleId);
+				return (global::SAP.Copernicus.Model.DataTypeValueRangeSpecification)global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetRolePlayer(this, E__DataType__ValueRangeSpecification.ValueRangeSpecificationDomainRoleId);
 			}
 			[global::System.Diagnostics.DebuggerStepThrough]
 			set
@@ -164,19 +164,19 @@ namespace SAP.Copernicus.Model.DataType
 		/// Gets the linked ValueRangeSpecification instance from a SourceRole instance.
 		/// </summary>
         [global::System.Diagnostics.DebuggerStepThrough]
-		public static global::SAP.Copernicus.Model.DataType.DataTypeValueRangeSpecification GetValueRangeSpecification(global::SAP.Copernicus.Model.DataType.DataType element)
+		public static global::SAP.Copernicus.Model.DataTypeValueRangeSpecification GetValueRangeSpecification(global::SAP.Copernicus.Model.DataType.DataType element)
 		{
 			// The DataType plays the source role, so SourceRoleDomainRoleId is passed and the
 			// value range specification at the other end is returned. The result is null when
 			// nothing is linked.
-			return global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetLinkedElement(element, E__DataType__ValueRangeSpecification.SourceRoleDomainRoleId) as global::SAP.Copernicus.Model.DataType.DataTypeValueRangeSpecification;
+			return global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetLinkedElement(element, E__DataType__ValueRangeSpecification.SourceRoleDomainRoleId) as global::SAP.Copernicus.Model.DataTypeValueRangeSpecification;
 		}
 		
 		/// <summary>
 		/// Sets the linked ValueRangeSpecification instance for a SourceRole instance.
 		/// </summary>
 		[global::System.Diagnostics.DebuggerStepThrough]
-		public static void SetValueRangeSpecification(global::SAP.Copernicus.Model.DataType.DataType element, global::SAP.Copernicus.Model.DataType.DataTypeValueRangeSpecification newValueRangeSpecification)
+		public static void SetValueRangeSpecification(global::SAP.Copernicus.Model.DataType.DataType element, global::SAP.Copernicus.Model.DataTypeValueRangeSpecification newValueRangeSpecification)
 		{
 			// The DataType is the element here, so its own role id, SourceRoleDomainRoleId, is
 			// passed. The new value range specification becomes the player at the opposite end.
@@ -210,7 +210,7 @@ namespace SAP.Copernicus.Model.DataType
 		/// Gets the E__DataType__ValueRangeSpecification that links a ValueRangeSpecification to a/the linked SourceRole.
 		/// </summary>
         [global::System.Diagnostics.DebuggerStepThrough]
-		public static E__DataType__ValueRangeSpecification GetLinkToSourceRole(global::SAP.Copernicus.Model.DataType.DataTypeValueRangeSpecification valueRangeSpecificationInstance)
+		public static E__DataType__ValueRangeSpecification GetLinkToSourceRole(global::SAP.Copernicus.Model.DataTypeValueRangeSpecification valueRangeSpecificationInstance)
 		{
 			// The lookup starts from the value range specification, using the role that end plays.
 			global::System.Collections.Generic.IList<global::SAP.Copernicus.Model.DataType.E__DataType__ValueRangeSpecification> links = global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetElementLinks<global::SAP.Copernicus.Model.DataType.E__DataType__ValueRangeSpecification>(valueRangeSpecificationInstance, E__DataType__ValueRangeSpecification.ValueRangeSpecificationDomainRoleId);
@@ -232,7 +232,7 @@ namespace SAP.Copernicus.Model.DataType
 		/// <para>Authors should use the strongly typed methods SourceRole and ValueRangeSpecification property on the relevant domain classes.</para>
 		/// </summary>
 		[global::System.Diagnostics.DebuggerStepThrough]
-		public static global::System.Collections.ObjectModel.ReadOnlyCollection<global::SAP.Copernicus.Model.DataType.E__DataType__ValueRangeSpecification> GetLinks(global::SAP.Copernicus.Model.DataType.DataType source, global::SAP.Copernicus.Model.DataType.DataTypeValueRangeSpecification target)
+		public static global::System.Collections.ObjectModel.ReadOnlyCollection<global::SAP.Copernicus.Model.DataType.E__DataType__ValueRangeSpecification> GetLinks(global::SAP.Copernicus.Model.DataType.DataType source, global::SAP.Copernicus.Model.DataTypeValueRangeSpecification target)
 		{
 			// A fresh list is built on every call, so changes to the model afterwards do not show
 			// in an earlier result.
@@ -257,7 +257,7 @@ namespace SAP.Copernicus.Model.DataType
 		/// Retrieve ValueRangeSpecification::SourceRole link.
 		/// </summary>
 		[global::System.Diagnostics.DebuggerStepThrough]
-		public static global::SAP.Copernicus.Model.DataType.E__DataType__ValueRangeSpecification GetLink(global::SAP.Copernicus.Model.DataType.DataType source, global::SAP.Copernicus.Model.DataType.DataTypeValueRangeSpecification target)
+		public static global::SAP.Copernicus.Model.DataType.E__DataType__ValueRangeSpecification GetLink(global::SAP.Copernicus.Model.DataType.DataType source, global::SAP.Copernicus.Model.DataTypeValueRangeSpecification target)
 		{
 			// Scans the source's links in the order the store returns them and stops at the first
 			// match.
@@ -284,11 +284,11 @@ namespace SAP.Copernicus.Model.DataType
 	/// <summary>
 	/// Relationship from a DataType to a DataTypeDictionaryEntryName.
 	/// </summary>
-	[global::Microsoft.VisualStudio.Modeling.DomainModelOwner(typeof(global::SAP.Copernicus.Model.DataType.MetamodelDomainModel))]
+	[global::Microsoft.VisualStudio.Modeling.DomainModelOwner(typeof(global::SAP.Copernicus.Model.MetamodelDomainModel))]
 	[global::Microsoft.VisualStudio.Modeling.DomainRelationship(IsEmbedding=true)]
 	[global::Microsoft.VisualStudio.Modeling.DomainObjectId("920baea7-2a35-48bb-879b-7ee50db01087")]
-	[global::Microsoft.VisualStudio.Modeling.Design.DisplayNameResource("SAP.Copernicus.Model.DataType.E__DataType__DictionaryEntryName.DisplayName", typeof(global::SAP.Copernicus.Model.DataType.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
-	[global::Microsoft.VisualStudio.Modeling.Design.DescriptionResource("SAP.Copernicus.Model.DataType.E__DataType__DictionaryEntryName.Description", typeof(global::SAP.Copernicus.Model.DataType.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+	[global::Microsoft.VisualStudio.Modeling.Design.DisplayNameResource("SAP.Copernicus.Model.DataType.E__DataType__DictionaryEntryName.DisplayName", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+	[global::Microsoft.VisualStudio.Modeling.Design.DescriptionResource("SAP.Copernicus.Model.DataType.E__DataType__DictionaryEntryName.Description", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
 	[global::System.CLSCompliant(true)]
 	public class E__DataType__DictionaryEntryName : global::Microsoft.VisualStudio.Modeling.ElementLink
 	{
@@ -303,7 +303,7 @@ namespace SAP.Copernicus.Model.DataType
 		/// </summary>
 		/// <param name="source">DataType instance to be used as the source of the domain relationship.</param>
 		/// <param name="target">DataTypeDictionaryEntryName instance to be used as the target of the domain relationship.</param>
-		public E__DataType__DictionaryEntryName(global::SAP.Copernicus.Model.DataType.DataType source, global::SAP.Copernicus.Model.DataType.DataTypeDictionaryEntryName target) : 
+		public E__DataType__DictionaryEntryName(global::SAP.Copernicus.Model.DataType.DataType source, global::SAP.Copernicus.Model.DataTypeDictionaryEntryName target) : 
 				base(
 				(((object)source) == null) ? null : source.Partition, new global::Microsoft.VisualStudio.Modeling.RoleAssignment[] { new global::Microsoft.VisualStudio.Modeling.RoleAssignment(E__DataType__DictionaryEntryName.SourceRoleDomainRoleId, source), new global::Microsoft.VisualStudio.Modeling.RoleAssignment(E__DataType__DictionaryEntryName.DictionaryEntryNameDomainRoleId, target) }, null)
 		{
@@ -364,8 +364,8 @@ namespace SAP.Copernicus.Model.DataType
 		/// SourceRole domain role.
 		/// </summary>
 		[global::Microsoft.VisualStudio.Modeling.DomainObjectId("bd0174e4-a209-4fc7-a087-dcb6af29d9ed")]
-		[global::Microsoft.VisualStudio.Modeling.Design.DisplayNameResource("SAP.Copernicus.Model.DataType.E__DataType__DictionaryEntryName/SourceRole.DisplayName", typeof(global::SAP.Copernicus.Model.DataType.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
-		[global::Microsoft.VisualStudio.Modeling.Design.DescriptionResource("SAP.Copernicus.Model.DataType.E__DataType__DictionaryEntryName/SourceRole.Description", typeof(global::SAP.Copernicus.Model.DataType.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+		[global::Microsoft.VisualStudio.Modeling.Design.DisplayNameResource("SAP.Copernicus.Model.DataType.E__DataType__DictionaryEntryName/SourceRole.DisplayName", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+		[global::Microsoft.VisualStudio.Modeling.Design.DescriptionResource("SAP.Copernicus.Model.DataType.E__DataType__DictionaryEntryName/SourceRole.Description", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
 		public virtual global::SAP.Copernicus.Model.DataType.DataType SourceRole
 		{
 			[global::System.Diagnostics.DebuggerStepThrough]
@@ -388,7 +388,7 @@ namespace SAP.Copernicus.Model.DataType
 		/// Gets the linked SourceRole instance from a DictionaryEntryName instance.
 		/// </summary>
         [global::System.Diagnostics.DebuggerStepThrough]
-		public static global::SAP.Copernicus.Model.DataType.DataType GetSourceRole(global::SAP.Copernicus.Model.DataType.DataTypeDictionaryEntryName element)
+		public static global::SAP.Copernicus.Model.DataType.DataType GetSourceRole(global::SAP.Copernicus.Model.DataTypeDictionaryEntryName element)
 		{
 			// The element plays the DictionaryEntryName role, so that role id is passed and the
 			// DataType at the opposite end is returned. The "as" cast gives null when unlinked or
@@ -400,7 +400,7 @@ namespace SAP.Copernicus.Model.DataType
 		/// Sets the linked SourceRole instance for a DictionaryEntryName instance.
 		/// </summary>
 		[global::System.Diagnostics.DebuggerStepThrough]
-		public static void SetSourceRole(global::SAP.Copernicus.Model.DataType.DataTypeDictionaryEntryName element, global::SAP.Copernicus.Model.DataType.DataType newSourceRole)
+		public static void SetSourceRole(global::SAP.Copernicus.Model.DataTypeDictionaryEntryName element, global::SAP.Copernicus.Model.DataType.DataType newSourceRole)
 		{
 			// The role id is the element's own role, and the given DataType becomes the player on
 			// the other end.
@@ -417,15 +417,15 @@ namespace SAP.Copernicus.Model.DataType
 		/// </summary>
 		[global::Microsoft.VisualStudio.Modeling.DomainObjectId("cf24cf05-0fc9-4297-868b-89e16b34d95d")]
 		[global::System.ComponentModel.Browsable(false)]
-		[global::Microsoft.VisualStudio.Modeling.Design.DisplayNameResource("SAP.Copernicus.Model.DataType.E__DataType__DictionaryEntryName/DictionaryEntryName.DisplayName", typeof(global::SAP.Copernicus.Model.DataType.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
-		[global::Microsoft.VisualStudio.Modeling.Design.DescriptionResource("SAP.Copernicus.Model.DataType.E__DataType__DictionaryEntryName/DictionaryEntryName.Description", typeof(global::SAP.Copernicus.Model.DataType.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
-		public virtual global::SAP.Copernicus.Model.DataType.DataTypeDictionaryEntryName DictionaryEntryName
+		[global::Microsoft.VisualStudio.Modeling.Design.DisplayNameResource("SAP.Copernicus.Model.DataType.E__DataType__DictionaryEntryName/DictionaryEntryName.DisplayName", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+		[global::Microsoft.VisualStudio.Modeling.Design.DescriptionResource("SAP.Copernicus.Model.DataType.E__DataType__DictionaryEntryName/DictionaryEntryName.Description", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+		public virtual global::SAP.Copernicus.Model.DataTypeDictionaryEntryName DictionaryEntryName
 		{
 			[global::System.Diagnostics.DebuggerStepThrough]
 			get
 			{
 				// A direct cast, so a wrong player type throws rather than yielding null.
-				return (global::SAP.Copernicus.Model.DataType.DataTypeDictionaryEntryName)global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetRolePlayer(this, E__DataType__DictionaryEntryName.DictionaryEntryNameDomainRoleId);
+				return (global::SAP.Copernicus.Model.DataTypeDictionaryEntryName)global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetRolePlayer(this, E__DataType__DictionaryEntryName.DictionaryEntryNameDomainRoleId);
 			}
 			[global::System.Diagnostics.DebuggerStepThrough]
 			set
@@ -439,18 +439,18 @@ namespace SAP.Copernicus.Model.DataType
 		/// Gets the linked DictionaryEntryName instance from a SourceRole instance.
 		/// </summary>
         [global::System.Diagnostics.DebuggerStepThrough]
-		public static global::SAP.Copernicus.Model.DataType.DataTypeDictionaryEntryName GetDictionaryEntryName(global::SAP.Copernicus.Model.DataType.DataType element)
+		public static global::SAP.Copernicus.Model.DataTypeDictionaryEntryName GetDictionaryEntryName(global::SAP.Copernicus.Model.DataType.DataType element)
 		{
 			// The DataType is the element, so SourceRoleDomainRoleId is passed and the dictionary
 			// entry name at the far end is returned, or null.
-			return global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetLinkedElement(element, E__DataType__DictionaryEntryName.SourceRoleDomainRoleId) as global::SAP.Copernicus.Model.DataType.DataTypeDictionaryEntryName;
+			return global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetLinkedElement(element, E__DataType__DictionaryEntryName.SourceRoleDomainRoleId) as global::SAP.Copernicus.Model.DataTypeDictionaryEntryName;
 		}
 		
 		/// <summary>
 		/// Sets the linked DictionaryEntryName instance for a SourceRole instance.
 		/// </summary>
 		[global::System.Diagnostics.DebuggerStepThrough]
-		public static void SetDictionaryEntryName(global::SAP.Copernicus.Model.DataType.DataType element, global::SAP.Copernicus.Model.DataType.DataTypeDictionaryEntryName newDictionaryEntryName)
+		public static void SetDictionaryEntryName(global::SAP.Copernicus.Model.DataType.DataType element, global::SAP.Copernicus.Model.DataTypeDictionaryEntryName newDictionaryEntryName)
 		{
 			// The DataType's own role id is passed, and the new dictionary entry name is placed at
 			// the opposite end.
@@ -482,7 +482,7 @@ namespace SAP.Copernicus.Model.DataType
 		/// Gets the E__DataType__DictionaryEntryName that links a DictionaryEntryName to a/the linked SourceRole.
 		/// </summary>
         [global::System.Diagnostics.DebuggerStepThrough]
-		public static E__DataType__DictionaryEntryName GetLinkToSourceRole(global::SAP.Copernicus.Model.DataType.DataTypeDictionaryEntryName dictionaryEntryNameInstance)
+		public static E__DataType__DictionaryEntryName GetLinkToSourceRole(global::SAP.Copernicus.Model.DataTypeDictionaryEntryName dictionaryEntryNameInstance)
 		{
 			// The lookup starts from the dictionary entry name through its own role.
 			global::System.Collections.Generic.IList<global::SAP.Copernicus.Model.DataType.E__DataType__DictionaryEntryName> links = global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetElementLinks<global::SAP.Copernicus.Model.DataType.E__DataType__DictionaryEntryName>(dictionaryEntryNameInstance, E__DataType__DictionaryEntryName.DictionaryEntryNameDomainRoleId);
@@ -503,7 +503,7 @@ namespace SAP.Copernicus.Model.DataType
 		/// <para>Authors should use the strongly typed methods SourceRole and DictionaryEntryName property on the relevant domain classes.</para>
 		/// </summary>
 		[global::System.Diagnostics.DebuggerStepThrough]
-		public static global::System.Collections.ObjectModel.ReadOnlyCollection<global::SAP.Copernicus.Model.DataType.E__DataType__DictionaryEntryName> GetLinks(global::SAP.Copernicus.Model.DataType.DataType source, global::SAP.Copernicus.Model.DataType.DataTypeDictionaryEntryName target)
+		public static global::System.Collections.ObjectModel.ReadOnlyCollection<global::SAP.Copernicus.Model.DataType.E__DataType__DictionaryEntryName> GetLinks(global::SAP.Copernicus.Model.DataType.DataType source, global::SAP.Copernicus.Model.DataTypeDictionaryEntryName target)
 		{
 			// A new list is made per call, so the result is a snapshot of the links at that
 			// moment.
@@ -525,7 +525,7 @@ namespace SAP.Copernicus.Model.DataType
 		/// Retrieve DictionaryEntryName::SourceRole link.
 		/// </summary>
 		[global::System.Diagnostics.DebuggerStepThrough]
-		public static global::SAP.Copernicus.Model.DataType.E__DataType__DictionaryEntryName GetLink(global::SAP.Copernicus.Model.DataType.DataType source, global::SAP.Copernicus.Model.DataType.DataTypeDictionaryEntryName target)
+		public static global::SAP.Copernicus.Model.DataType.E__DataType__DictionaryEntryName GetLink(global::SAP.Copernicus.Model.DataType.DataType source, global::SAP.Copernicus.Model.DataTypeDictionaryEntryName target)
 		{
 			// Stops at the first link whose target matches, in store order.
 			foreach (global::SAP.Copernicus.Model.DataType.E__DataType__DictionaryEntryName link in global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetElementLinks<global::SAP.Copernicus.Model.DataType.E__DataType__DictionaryEntryName>(source, global::SAP.Copernicus.Model.DataType.E__DataType__DictionaryEntryName.SourceRoleDomainRoleId))

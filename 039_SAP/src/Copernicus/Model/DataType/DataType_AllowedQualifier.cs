@@ -9,7 +9,6 @@ namespace SAP.Copernicus.Model.DataType {
     using Microsoft.VisualStudio.Modeling.Design;
     using Microsoft.VisualStudio.Modeling.Diagrams;
     using SAP.Copernicus.Model;
-    using SAP.Copernicus.Model.Services;
     using SAP.Copernicus.Model.UIText;
     
     

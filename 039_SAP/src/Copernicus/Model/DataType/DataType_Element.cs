@@ -1368,14 +1368,14 @@ namespace SAP.Copernicus.Model.DataType
 		/// <summary>
 		/// DomainRole 'Key', targeting domain class 'Copernicus.Model.DataTypeElementKey'.
 		/// </summary>
-		public virtual global::SAP.Copernicus.Model.DataType.DataTypeElementKey Key
+		public virtual global::SAP.Copernicus.Model.DataTypeElementKey Key
 		{
 			[System.Diagnostics.DebuggerStepThrough()]
 			get
 			{
 				// If the linked element is not a DataTypeElementKey, the 'as' cast makes this
 				// return null, the same result as when no link exists.
-				return DomainRoleInfo.GetLinkedElement(this, E__DataType_Element__Key.SourceRoleDomainRoleId) as global::SAP.Copernicus.Model.DataType.DataTypeElementKey;
+				return DomainRoleInfo.GetLinkedElement(this, E__DataType_Element__Key.SourceRoleDomainRoleId) as global::SAP.Copernicus.Model.DataTypeElementKey;
 			}
 			[System.Diagnostics.DebuggerStepThrough()]
 			set
@@ -1422,12 +1422,12 @@ namespace SAP.Copernicus.Model.DataType
 		/// <summary>
 		/// DomainRole 'TypingDataTypeObjectClassQualifierKey', targeting domain class  'Copernicus.Model.DataTypeAllowedQualifierKey'.
 		/// </summary>
-		public virtual global::SAP.Copernicus.Model.DataType.DataTypeAllowedQualifierKey TypingDataTypeObjectClassQualifierKey
+		public virtual global::SAP.Copernicus.Model.DataTypeAllowedQualifierKey TypingDataTypeObjectClassQualifierKey
 		{
 			[System.Diagnostics.DebuggerStepThrough()]
 			get
 			{
-				return DomainRoleInfo.GetLinkedElement(this, E__DataType_Element__TypingDataTypeObjectClassQualifierKey.SourceRoleDomainRoleId) as global::SAP.Copernicus.Model.DataType.DataTypeAllowedQualifierKey;
+				return DomainRoleInfo.GetLinkedElement(this, E__DataType_Element__TypingDataTypeObjectClassQualifierKey.SourceRoleDomainRoleId) as global::SAP.Copernicus.Model.DataTypeAllowedQualifierKey;
 			}
 			[System.Diagnostics.DebuggerStepThrough()]
 			set
@@ -1454,12 +1454,12 @@ namespace SAP.Copernicus.Model.DataType
 		/// <summary>
 		/// DomainRole 'TypingDataTypeObjectPropertyQualifierKey', targeting domain class  'Copernicus.Model.DataTypeAllowedQualifierKey'.
 		/// </summary>
-		public virtual global::SAP.Copernicus.Model.DataType.DataTypeAllowedQualifierKey TypingDataTypeObjectPropertyQualifierKey
+		public virtual global::SAP.Copernicus.Model.DataTypeAllowedQualifierKey TypingDataTypeObjectPropertyQualifierKey
 		{
 			[System.Diagnostics.DebuggerStepThrough()]
 			get
 			{
-				return DomainRoleInfo.GetLinkedElement(this, E__DataType_Element__TypingDataTypeObjectPropertyQualifierKey.SourceRoleDomainRoleId) as global::SAP.Copernicus.Model.DataType.DataTypeAllowedQualifierKey;
+				return DomainRoleInfo.GetLinkedElement(this, E__DataType_Element__TypingDataTypeObjectPropertyQualifierKey.SourceRoleDomainRoleId) as global::SAP.Copernicus.Model.DataTypeAllowedQualifierKey;
 			}
 			[System.Diagnostics.DebuggerStepThrough()]
 			set
@@ -1470,12 +1470,12 @@ namespace SAP.Copernicus.Model.DataType
 		/// <summary>
 		/// DomainRole 'ValueRangeSpecification', targeting domain class 'Copernicus.Model.DataTypeValueRangeSpecification'.
 		/// </summary>
-		public virtual global::SAP.Copernicus.Model.DataType.DataTypeValueRangeSpecification ValueRangeSpecification
+		public virtual global::SAP.Copernicus.Model.DataTypeValueRangeSpecification ValueRangeSpecification
 		{
 			[System.Diagnostics.DebuggerStepThrough()]
 			get
 			{
-				return DomainRoleInfo.GetLinkedElement(this, E__DataType_Element__ValueRangeSpecification.SourceRoleDomainRoleId) as global::SAP.Copernicus.Model.DataType.DataTypeValueRangeSpecification;
+				return DomainRoleInfo.GetLinkedElement(this, E__DataType_Element__ValueRangeSpecification.SourceRoleDomainRoleId) as global::SAP.Copernicus.Model.DataTypeValueRangeSpecification;
 			}
 			[System.Diagnostics.DebuggerStepThrough()]
 			set
@@ -1486,12 +1486,12 @@ namespace SAP.Copernicus.Model.DataType
 		/// <summary>
 		/// DomainRole 'DictionaryEntryName', targeting domain class 'Copernicus.Model.DataTypeDictionaryEntryName'.
 		/// </summary>
-		public virtual global::SAP.Copernicus.Model.DataType.DataTypeDictionaryEntryName DictionaryEntryName
+		public virtual global::SAP.Copernicus.Model.DataTypeDictionaryEntryName DictionaryEntryName
 		{
 			[System.Diagnostics.DebuggerStepThrough()]
 			get
 			{
-				return DomainRoleInfo.GetLinkedElement(this, E__DataType_Element__DictionaryEntryName.SourceRoleDomainRoleId) as global::SAP.Copernicus.Model.DataType.DataTypeDictionaryEntryName;
+				return DomainRoleInfo.GetLinkedElement(this, E__DataType_Element__DictionaryEntryName.SourceRoleDomainRoleId) as global::SAP.Copernicus.Model.DataTypeDictionaryEntryName;
 			}
 			[System.Diagnostics.DebuggerStepThrough()]
 			set

@@ -35,7 +35,7 @@ namespace SAP.Copernicus.Model.DataType
 		/// DataType. A null source passes a null partition to the base constructor. Role order is
 		/// source first, then the key as target.
 		/// </summary>
-		public E__DataType__BaseDataTypeKey(global::SAP.Copernicus.Model.DataType.DataType source, global::SAP.Copernicus.Model.DataType.MetaObjectKey target)
+		public E__DataType__BaseDataTypeKey(global::SAP.Copernicus.Model.DataType.DataType source, global::SAP.Copernicus.Model.MetaObjectKey target)
 			:
 				this((source == null) ? null : source.Partition, new RoleAssignment[] { new RoleAssignment(SourceRoleDomainRoleId, source), new RoleAssignment(BaseDataTypeKeyDomainRoleId, target) }, null) {}
 
@@ -88,7 +88,7 @@ namespace SAP.Copernicus.Model.DataType
 		/// Static convenience method to get DomainRole end of an DomainRelationship where the role player is passed in as the parameter.
 		/// </summary>
 		[DebuggerStepThrough]
-		public static global::SAP.Copernicus.Model.DataType.DataType GetSourceRole(global::SAP.Copernicus.Model.DataType.MetaObjectKey element)
+		public static global::SAP.Copernicus.Model.DataType.DataType GetSourceRole(global::SAP.Copernicus.Model.MetaObjectKey element)
 		{
 			// The lookup goes through the target role: the DataType that is linked to this key is
 			// the opposite end from BaseDataTypeKeyDomainRoleId. Returns null when no link exists
@@ -100,7 +100,7 @@ namespace SAP.Copernicus.Model.DataType
 		/// Static convenience method to set DomainRole end of an DomainRelationship where the role player is passed in as the parameter.
 		/// </summary>
 		[DebuggerStepThrough]
-		public static void SetSourceRole(global::SAP.Copernicus.Model.DataType.MetaObjectKey element, global::SAP.Copernicus.Model.DataType.DataType newSourceRole)
+		public static void SetSourceRole(global::SAP.Copernicus.Model.MetaObjectKey element, global::SAP.Copernicus.Model.DataType.DataType newSourceRole)
 		{
 			// Replaces the DataType linked to this key through BaseDataTypeKeyDomainRoleId; the
 			// role id names the end where the element parameter sits.
@@ -119,14 +119,14 @@ namespace SAP.Copernicus.Model.DataType
 		[Browsable(false)]
 		[DescriptionResource("SAP.Copernicus.Model.DataType.E__DataType__BaseDataTypeKey/BaseDataTypeKey.Description", typeof(MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
 		[DomainObjectId("262125a6-b076-44c7-9aa4-be197ab3df59")]
-		public virtual global::SAP.Copernicus.Model.DataType.MetaObjectKey BaseDataTypeKey
+		public virtual global::SAP.Copernicus.Model.MetaObjectKey BaseDataTypeKey
 		{
 			[DebuggerStepThrough]
 			get
 			{
 				// As with SourceRole, a player of another type on this role causes the cast to
 				// throw.
-				return (global::SAP.Copernicus.Model.DataType.MetaObjectKey)DomainRoleInfo.GetRolePlayer(this, BaseDataTypeKeyDomainRoleId);
+				return (global::SAP.Copernicus.Model.MetaObjectKey)DomainRoleInfo.GetRolePlayer(this, BaseDataTypeKeyDomainRoleId);
 			}
 			[DebuggerStepThrough]
 			set
@@ -139,18 +139,18 @@ namespace SAP.Copernicus.Model.DataType
 		/// Static convenience method to get DomainRole end of an DomainRelationship where the role player is passed in as the parameter.
 		/// </summary>
 		[DebuggerStepThrough]
-		public static global::SAP.Copernicus.Model.DataType.MetaObjectKey GetBaseDataTypeKey(global::SAP.Copernicus.Model.DataType.DataType element)
+		public static global::SAP.Copernicus.Model.MetaObjectKey GetBaseDataTypeKey(global::SAP.Copernicus.Model.DataType.DataType element)
 		{
 			// Passing SourceRoleDomainRoleId means starting at the DataType end and reading the
 			// element at the opposite end. Returns null when the DataType has no link.
-			return DomainRoleInfo.GetLinkedElement(element, SourceRoleDomainRoleId) as global::SAP.Copernicus.Model.DataType.MetaObjectKey;
+			return DomainRoleInfo.GetLinkedElement(element, SourceRoleDomainRoleId) as global::SAP.Copernicus.Model.MetaObjectKey;
 		}
 
 		/// <summary>
 		/// Static convenience method to set DomainRole end of an DomainRelationship where the role player is passed in as the parameter.
 		/// </summary>
 		[DebuggerStepThrough]
-		public static void SetBaseDataTypeKey(global::SAP.Copernicus.Model.DataType.DataType element, global::SAP.Copernicus.Model.DataType.MetaObjectKey newBaseDataTypeKey)
+		public static void SetBaseDataTypeKey(global::SAP.Copernicus.Model.DataType.DataType element, global::SAP.Copernicus.Model.MetaObjectKey newBaseDataTypeKey)
 		{
 			// Sets the key on the far end of the DataType's link. The role id given is the one
 			// played by the element argument, not the one being assigned.
@@ -181,7 +181,7 @@ namespace SAP.Copernicus.Model.DataType
 		/// </summary>
 		[DebuggerStepThrough]
 		[System.Diagnostics.CodeAnalysis.SuppressMessage("Microsoft.Design", "CA1062:Validate arguments of public methods", MessageId = "1")]
-		public static global::SAP.Copernicus.Model.DataType.E__DataType__BaseDataTypeKey GetLinkToSourceRole(global::SAP.Copernicus.Model.DataType.MetaObjectKey baseDataTypeKeyInstance)
+		public static global::SAP.Copernicus.Model.DataType.E__DataType__BaseDataTypeKey GetLinkToSourceRole(global::SAP.Copernicus.Model.MetaObjectKey baseDataTypeKeyInstance)
 		{
 			var links = DomainRoleInfo.GetElementLinks<global::SAP.Copernicus.Model.DataType.E__DataType__BaseDataTypeKey>(baseDataTypeKeyInstance, BaseDataTypeKeyDomainRoleId);
 			// Starts from the key end, so this finds the link by which a DataType reaches this
@@ -195,7 +195,7 @@ namespace SAP.Copernicus.Model.DataType
 		[DebuggerStepThrough]
 		[System.Diagnostics.CodeAnalysis.SuppressMessage("Microsoft.Design", "CA1062:Validate arguments of public methods", MessageId = "1")]
 		[System.Diagnostics.CodeAnalysis.SuppressMessage("Microsoft.Design", "CA1062:Validate arguments of public methods", MessageId = "0")]
-		public static ReadOnlyCollection<global::SAP.Copernicus.Model.DataType.E__DataType__BaseDataTypeKey> GetLinks(global::SAP.Copernicus.Model.DataType.DataType source, global::SAP.Copernicus.Model.DataType.MetaObjectKey target)
+		public static ReadOnlyCollection<global::SAP.Copernicus.Model.DataType.E__DataType__BaseDataTypeKey> GetLinks(global::SAP.Copernicus.Model.DataType.DataType source, global::SAP.Copernicus.Model.MetaObjectKey target)
 		{
 			List<global::SAP.Copernicus.Model.DataType.E__DataType__BaseDataTypeKey> whereExpression = new List<global::SAP.Copernicus.Model.DataType.E__DataType__BaseDataTypeKey>();
 	
@@ -220,7 +220,7 @@ namespace SAP.Copernicus.Model.DataType
 		/// </summary>
 		[DebuggerStepThrough]
 		[System.Diagnostics.CodeAnalysis.SuppressMessage("Microsoft.Design", "CA1062:Validate arguments of public methods", MessageId = "1")]
-		public static global::SAP.Copernicus.Model.DataType.E__DataType__BaseDataTypeKey GetLink(global::SAP.Copernicus.Model.DataType.DataType source, global::SAP.Copernicus.Model.DataType.MetaObjectKey target)
+		public static global::SAP.Copernicus.Model.DataType.E__DataType__BaseDataTypeKey GetLink(global::SAP.Copernicus.Model.DataType.DataType source, global::SAP.Copernicus.Model.MetaObjectKey target)
 		{
 			var links = DomainRoleInfo.GetElementLinks<global::SAP.Copernicus.Model.DataType.E__DataType__BaseDataTypeKey>(source, SourceRoleDomainRoleId);
 			foreach (var item in links)
@@ -260,7 +260,7 @@ namespace SAP.Copernicus.Model.DataType
 		/// The link is placed in the source DataType's partition. A null source gives a null
 		/// partition to the base constructor.
 		/// </summary>
-		public E__DataType__ExtendedDataTypeKey(global::SAP.Copernicus.Model.DataType.DataType source, global::SAP.Copernicus.Model.DataType.MetaObjectKey target)
+		public E__DataType__ExtendedDataTypeKey(global::SAP.Copernicus.Model.DataType.DataType source, global::SAP.Copernicus.Model.MetaObjectKey target)
 			:
 				this((source == null) ? null : source.Partition, new RoleAssignment[] { new RoleAssignment(SourceRoleDomainRoleId, source), new RoleAssignment(ExtendedDataTypeKeyDomainRoleId, target) }, null) {}
 
@@ -307,7 +307,7 @@ namespace SAP.Copernicus.Model.DataType
 		/// Static convenience method to get DomainRole end of an DomainRelationship where the role player is passed in as the parameter.
 		/// </summary>
 		[DebuggerStepThrough]
-		public static global::SAP.Copernicus.Model.DataType.DataType GetSourceRole(global::SAP.Copernicus.Model.DataType.MetaObjectKey element)
+		public static global::SAP.Copernicus.Model.DataType.DataType GetSourceRole(global::SAP.Copernicus.Model.MetaObjectKey element)
 		{
 			// Mirror of the BaseDataTypeKey lookup. It starts from the key end through
 			// ExtendedDataTypeKeyDomainRoleId and returns the DataType on the other end, or null.
@@ -318,7 +318,7 @@ namespace SAP.Copernicus.Model.DataType
 		/// Static convenience method to set DomainRole end of an DomainRelationship where the role player is passed in as the parameter.
 		/// </summary>
 		[DebuggerStepThrough]
-		public static void SetSourceRole(global::SAP.Copernicus.Model.DataType.MetaObjectKey element, global::SAP.Copernicus.Model.DataType.DataType newSourceRole)
+		public static void SetSourceRole(global::SAP.Copernicus.Model.MetaObjectKey element, global::SAP.Copernicus.Model.DataType.DataType newSourceRole)
 		{
 			// The role id names the end played by element, the key. The DataType passed in becomes
 			// the player at the other end.
@@ -337,13 +337,13 @@ namespace SAP.Copernicus.Model.DataType
 		[Browsable(false)]
 		[DescriptionResource("SAP.Copernicus.Model.DataType.E__DataType__ExtendedDataTypeKey/ExtendedDataTypeKey.Description", typeof(MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
 		[DomainObjectId("fce1688e-0ba9-46b2-aadc-d28d585f130b")]
-		public virtual global::SAP.Copernicus.Model.DataType.MetaObjectKey ExtendedDataTypeKey
+		public virtual global::SAP.Copernicus.Model.MetaObjectKey ExtendedDataTypeKey
 		{
 			[DebuggerStepThrough]
 			get
 			{
 				// The cast throws if the target player is not a MetaObjectKey.
-				return (global::SAP.Copernicus.Model.DataType.MetaObjectKey)DomainRoleInfo.GetRolePlayer(this, ExtendedDataTypeKeyDomainRoleId);
+				return (global::SAP.Copernicus.Model.MetaObjectKey)DomainRoleInfo.GetRolePlayer(this, ExtendedDataTypeKeyDomainRoleId);
 			}
 			[DebuggerStepThrough]
 			set
@@ -356,18 +356,18 @@ namespace SAP.Copernicus.Model.DataType
 		/// Static convenience method to get DomainRole end of an DomainRelationship where the role player is passed in as the parameter.
 		/// </summary>
 		[DebuggerStepThrough]
-		public static global::SAP.Copernicus.Model.DataType.MetaObjectKey GetExtendedDataTypeKey(global::SAP.Copernicus.Model.DataType.DataType element)
+		public static global::SAP.Copernicus.Model.MetaObjectKey GetExtendedDataTypeKey(global::SAP.Copernicus.Model.DataType.DataType element)
 		{
 			// Starts at the DataType end, via SourceRoleDomainRoleId, and returns the extended key
 			// on the opposite end, or null when unlinked.
-			return DomainRoleInfo.GetLinkedElement(element, SourceRoleDomainRoleId) as global::SAP.Copernicus.Model.DataType.MetaObjectKey;
+			return DomainRoleInfo.GetLinkedElement(element, SourceRoleDomainRoleId) as global::SAP.Copernicus.Model.MetaObjectKey;
 		}
 
 		/// <summary>
 		/// Static convenience method to set DomainRole end of an DomainRelationship where the role player is passed in as the parameter.
 		/// </summary>
 		[DebuggerStepThrough]
-		public static void SetExtendedDataTypeKey(global::SAP.Copernicus.Model.DataType.DataType element, global::SAP.Copernicus.Model.DataType.MetaObjectKey newExtendedDataTypeKey)
+		public static void SetExtendedDataTypeKey(global::SAP.Copernicus.Model.DataType.DataType element, global::SAP.Copernicus.Model.MetaObjectKey newExtendedDataTypeKey)
 		{
 			// Assigns the key at the far end of the DataType's link. The role id is the one for
 			// the DataType argument.
@@ -397,7 +397,7 @@ namespace SAP.Copernicus.Model.DataType
 		/// </summary>
 		[DebuggerStepThrough]
 		[System.Diagnostics.CodeAnalysis.SuppressMessage("Microsoft.Design", "CA1062:Validate arguments of public methods", MessageId = "1")]
-		public static global::SAP.Copernicus.Model.DataType.E__DataType__ExtendedDataTypeKey GetLinkToSourceRole(global::SAP.Copernicus.Model.DataType.MetaObjectKey extendedDataTypeKeyInstance)
+		public static global::SAP.Copernicus.Model.DataType.E__DataType__ExtendedDataTypeKey GetLinkToSourceRole(global::SAP.Copernicus.Model.MetaObjectKey extendedDataTypeKeyInstance)
 		{
 			var links = DomainRoleInfo.GetElementLinks<global::SAP.Copernicus.Model.DataType.E__DataType__ExtendedDataTypeKey>(extendedDataTypeKeyInstance, ExtendedDataTypeKeyDomainRoleId);
 			// Looks up from the key end and returns the first link that reaches it, or null.
@@ -410,7 +410,7 @@ namespace SAP.Copernicus.Model.DataType
 		[DebuggerStepThrough]
 		[System.Diagnostics.CodeAnalysis.SuppressMessage("Microsoft.Design", "CA1062:Validate arguments of public methods", MessageId = "1")]
 		[System.Diagnostics.CodeAnalysis.SuppressMessage("Microsoft.Design", "CA1062:Validate arguments of public methods", MessageId = "0")]
-		public static ReadOnlyCollection<global::SAP.Copernicus.Model.DataType.E__DataType__ExtendedDataTypeKey> GetLinks(global::SAP.Copernicus.Model.DataType.DataType source, global::SAP.Copernicus.Model.DataType.MetaObjectKey target)
+		public static ReadOnlyCollection<global::SAP.Copernicus.Model.DataType.E__DataType__ExtendedDataTypeKey> GetLinks(global::SAP.Copernicus.Model.DataType.DataType source, global::SAP.Copernicus.Model.MetaObjectKey target)
 		{
 			List<global::SAP.Copernicus.Model.DataType.E__DataType__ExtendedDataTypeKey> whereExpression = new List<global::SAP.Copernicus.Model.DataType.E__DataType__ExtendedDataTypeKey>();
 	
@@ -434,7 +434,7 @@ namespace SAP.Copernicus.Model.DataType
 		/// </summary>
 		[DebuggerStepThrough]
 		[System.Diagnostics.CodeAnalysis.SuppressMessage("Microsoft.Design", "CA1062:Validate arguments of public methods", MessageId = "1")]
-		public static global::SAP.Copernicus.Model.DataType.E__DataType__ExtendedDataTypeKey GetLink(global::SAP.Copernicus.Model.DataType.DataType source, global::SAP.Copernicus.Model.DataType.MetaObjectKey target)
+		public static global::SAP.Copernicus.Model.DataType.E__DataType__ExtendedDataTypeKey GetLink(global::SAP.Copernicus.Model.DataType.DataType source, global::SAP.Copernicus.Model.MetaObjectKey target)
 		{
 			var links = DomainRoleInfo.GetElementLinks<global::SAP.Copernicus.Model.DataType.E__DataType__ExtendedDataTypeKey>(source, SourceRoleDomainRoleId);
 			foreach (var item in links)

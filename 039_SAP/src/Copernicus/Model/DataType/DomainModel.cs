@@ -15,10 +15,10 @@ namespace SAP.Copernicus.Model.DataType
 	/// </summary>
 	[System.CLSCompliant(true)]
 	[DomainObjectId("d2c61169-4d80-4415-9115-a8a5a35669bb")]
-	[DisplayNameResource("SAP.Copernicus.Model.DataType.E__DataType__ContextStructureDataTypeKey.DisplayName", typeof(global::SAP.Copernicus.Model.DataType.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
-	[DescriptionResource("SAP.Copernicus.Model.DataType.E__DataType__ContextStructureDataTypeKey.Description", typeof(global::SAP.Copernicus.Model.DataType.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+	[DisplayNameResource("SAP.Copernicus.Model.DataType.E__DataType__ContextStructureDataTypeKey.DisplayName", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+	[DescriptionResource("SAP.Copernicus.Model.DataType.E__DataType__ContextStructureDataTypeKey.Description", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
 	[DomainRelationship(IsEmbedding=true)]
-	[DomainModelOwner(typeof(global::SAP.Copernicus.Model.DataType.MetamodelDomainModel))]
+	[DomainModelOwner(typeof(global::SAP.Copernicus.Model.MetamodelDomainModel))]
 	public class E__DataType__ContextStructureDataTypeKey : global::Microsoft.VisualStudio.Modeling.ElementLink
 	{
 		#region Constructor, domain class Id
@@ -112,8 +112,8 @@ namespace SAP.Copernicus.Model.DataType
 		///The DataType acting as the SourceRole role.
 		///</summary>
 		[global::Microsoft.VisualStudio.Modeling.DomainObjectId("561332a1-6e3d-479f-a022-e35228933bc4")]
-		[global::Microsoft.VisualStudio.Modeling.Design.DisplayNameResource("SAP.Copernicus.Model.DataType.E__DataType__ContextStructureDataTypeKey/SourceRole.DisplayName", typeof(global::SAP.Copernicus.Model.DataType.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
-		[global::Microsoft.VisualStudio.Modeling.Design.DescriptionResource("SAP.Copernicus.Model.DataType.E__DataType__ContextStructureDataTypeKey/SourceRole.Description", typeof(global::SAP.Copernicus.Model.DataType.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+		[global::Microsoft.VisualStudio.Modeling.Design.DisplayNameResource("SAP.Copernicus.Model.DataType.E__DataType__ContextStructureDataTypeKey/SourceRole.DisplayName", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+		[global::Microsoft.VisualStudio.Modeling.Design.DescriptionResource("SAP.Copernicus.Model.DataType.E__DataType__ContextStructureDataTypeKey/SourceRole.Description", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
 		public virtual DataType SourceRole
 		{
 			// DebuggerStepThrough makes the debugger step over these one-line accessors instead of
@@ -172,9 +172,9 @@ namespace SAP.Copernicus.Model.DataType
 		///The MetaObjectKey acting as the ContextStructureDataTypeKey role.
 		///</summary>
 		[global::Microsoft.VisualStudio.Modeling.DomainObjectId("68bbbfba-6aee-43ea-bfcb-3fc942a2c8b0")]
-		[global::Microsoft.VisualStudio.Modeling.Design.DisplayNameResource("SAP.Copernicus.Model.DataType.E__DataType__ContextStructureDataTypeKey/ContextStructureDataTypeKey.DisplayName", typeof(global::SAP.Copernicus.Model.DataType.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+		[global::Microsoft.VisualStudio.Modeling.Design.DisplayNameResource("SAP.Copernicus.Model.DataType.E__DataType__ContextStructureDataTypeKey/ContextStructureDataTypeKey.DisplayName", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
 		[global::System.ComponentModel.Browsable(false)]
-		[global::Microsoft.VisualStudio.Modeling.Design.DescriptionResource("SAP.Copernicus.Model.DataType.E__DataType__ContextStructureDataTypeKey/ContextStructureDataTypeKey.Description", typeof(global::SAP.Copernicus.Model.DataType.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+		[global::Microsoft.VisualStudio.Modeling.Design.DescriptionResource("SAP.Copernicus.Model.DataType.E__DataType__ContextStructureDataTypeKey/ContextStructureDataTypeKey.Description", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
 		public virtual MetaObjectKey ContextStructureDataTypeKey
 		{
 			// The property has Browsable(false), so it is hidden from the property grid. Changes
@@ -332,10 +332,10 @@ namespace SAP.Copernicus.Model.DataType
 	/// </summary>
 	[System.CLSCompliant(true)]
 	[DomainObjectId("5bfc8db1-50e7-479d-a9fd-c5291367607b")]
-	[DisplayNameResource("SAP.Copernicus.Model.DataType.E__DataType__ValueHelpBusinessObjectQueryKey.DisplayName", typeof(global::SAP.Copernicus.Model.DataType.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
-	[DescriptionResource("SAP.Copernicus.Model.DataType.E__DataType__ValueHelpBusinessObjectQueryKey.Description", typeof(global::SAP.Copernicus.Model.DataType.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+	[DisplayNameResource("SAP.Copernicus.Model.DataType.E__DataType__ValueHelpBusinessObjectQueryKey.DisplayName", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+	[DescriptionResource("SAP.Copernicus.Model.DataType.E__DataType__ValueHelpBusinessObjectQueryKey.Description", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
 	[DomainRelationship(IsEmbedding=true)]
-	[DomainModelOwner(typeof(global::SAP.Copernicus.Model.DataType.MetamodelDomainModel))]
+	[DomainModelOwner(typeof(global::SAP.Copernicus.Model.MetamodelDomainModel))]
 	public class E__DataType__ValueHelpBusinessObjectQueryKey : global::Microsoft.VisualStudio.Modeling.ElementLink
 	{
 		#region Constructor, domain class Id
@@ -429,8 +429,8 @@ namespace SAP.Copernicus.Model.DataType
 		///The DataType acting as the SourceRole role.
 		///</summary>
 		[global::Microsoft.VisualStudio.Modeling.DomainObjectId("9e39afb2-b715-41b1-85bd-a8a33130f3b5")]
-		[global::Microsoft.VisualStudio.Modeling.Design.DisplayNameResource("SAP.Copernicus.Model.DataType.E__DataType__ValueHelpBusinessObjectQueryKey/SourceRole.DisplayName", typeof(global::SAP.Copernicus.Model.DataType.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
-		[global::Microsoft.VisualStudio.Modeling.Design.DescriptionResource("SAP.Copernicus.Model.DataType.E__DataType__ValueHelpBusinessObjectQueryKey/SourceRole.Description", typeof(global::SAP.Copernicus.Model.DataType.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+		[global::Microsoft.VisualStudio.Modeling.Design.DisplayNameResource("SAP.Copernicus.Model.DataType.E__DataType__ValueHelpBusinessObjectQueryKey/SourceRole.DisplayName", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+		[global::Microsoft.VisualStudio.Modeling.Design.DescriptionResource("SAP.Copernicus.Model.DataType.E__DataType__ValueHelpBusinessObjectQueryKey/SourceRole.Description", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
 		[global::Microsoft.VisualStudio.Modeling.Transient]
 		public virtual DataType SourceRole
 		{
@@ -486,9 +486,9 @@ namespace SAP.Copernicus.Model.DataType
 		///The BusinessObjectQueryKey acting as the ValueHelpBusinessObjectQueryKey role.
 		///</summary>
 		[global::Microsoft.VisualStudio.Modeling.DomainObjectId("ae5dedf2-78d6-4a6b-98ec-6b670d264aee")]
-		[global::Microsoft.VisualStudio.Modeling.Design.DisplayNameResource("SAP.Copernicus.Model.DataType.E__DataType__ValueHelpBusinessObjectQueryKey/ValueHelpBusinessObjectQueryKey.DisplayName", typeof(global::SAP.Copernicus.Model.DataType.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+		[global::Microsoft.VisualStudio.Modeling.Design.DisplayNameResource("SAP.Copernicus.Model.DataType.E__DataType__ValueHelpBusinessObjectQueryKey/ValueHelpBusinessObjectQueryKey.DisplayName", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
 		[global::System.ComponentModel.Browsable(false)]
-		[global::Microsoft.VisualStudio.Modeling.Design.DescriptionResource("SAP.Copernicus.Model.DataType.E__DataType__ValueHelpBusinessObjectQueryKey/ValueHelpBusinessObjectQueryKey.Description", typeof(global::SAP.Copernicus.Model.DataType.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+		[global::Microsoft.VisualStudio.Modeling.Design.DescriptionResource("SAP.Copernicus.Model.DataType.E__DataType__ValueHelpBusinessObjectQueryKey/ValueHelpBusinessObjectQueryKey.Description", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
 		public virtual BusinessObjectQueryKey ValueHelpBusinessObjectQueryKey
 		{
 			// The property has Browsable(false), so the property grid does not show it.

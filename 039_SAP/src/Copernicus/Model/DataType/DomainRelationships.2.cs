@@ -6,9 +6,9 @@ namespace SAP.Copernicus.Model.DataType
 	/// </summary>
 	[global::Microsoft.VisualStudio.Modeling.DomainObjectIdAttribute("461f742a-ad7a-4809-b339-27fbf5c4e88f")]
 	[global::Microsoft.VisualStudio.Modeling.DomainRelationshipAttribute(IsEmbedding = true)]
-	[global::Microsoft.VisualStudio.Modeling.DomainModelOwnerAttribute(typeof(global::SAP.Copernicus.Model.DataType.MetamodelDomainModel))]
-	[global::Microsoft.VisualStudio.Modeling.Design.DisplayNameResourceAttribute("SAP.Copernicus.Model.DataType.C__DataType__AllowedQualifier.DisplayName", typeof(global::SAP.Copernicus.Model.DataType.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
-	[global::Microsoft.VisualStudio.Modeling.Design.DescriptionResourceAttribute("SAP.Copernicus.Model.DataType.C__DataType__AllowedQualifier.Description", typeof(global::SAP.Copernicus.Model.DataType.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+	[global::Microsoft.VisualStudio.Modeling.DomainModelOwnerAttribute(typeof(global::SAP.Copernicus.Model.MetamodelDomainModel))]
+	[global::Microsoft.VisualStudio.Modeling.Design.DisplayNameResourceAttribute("SAP.Copernicus.Model.DataType.C__DataType__AllowedQualifier.DisplayName", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+	[global::Microsoft.VisualStudio.Modeling.Design.DescriptionResourceAttribute("SAP.Copernicus.Model.DataType.C__DataType__AllowedQualifier.Description", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
 	[global::System.CLSCompliant(true)]
 	public class C__DataType__AllowedQualifier : global::Microsoft.VisualStudio.Modeling.ElementLink
 	{
@@ -121,8 +121,8 @@ namespace SAP.Copernicus.Model.DataType
 		/// Gets or sets value of this link's C__DataType__AllowedQualifierDomainClass.SourceRole domain role.
 		/// </summary>
 		[global::Microsoft.VisualStudio.Modeling.DomainObjectIdAttribute("d6864db4-8d26-4d9e-a395-71827da588e9")]
-		[global::Microsoft.VisualStudio.Modeling.Design.DisplayNameResourceAttribute("SAP.Copernicus.Model.DataType.C__DataType__AllowedQualifier/SourceRole.DisplayName", typeof(global::SAP.Copernicus.Model.DataType.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
-		[global::Microsoft.VisualStudio.Modeling.Design.DescriptionResourceAttribute("SAP.Copernicus.Model.DataType.C__DataType__AllowedQualifier/SourceRole.Description", typeof(global::SAP.Copernicus.Model.DataType.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+		[global::Microsoft.VisualStudio.Modeling.Design.DisplayNameResourceAttribute("SAP.Copernicus.Model.DataType.C__DataType__AllowedQualifier/SourceRole.DisplayName", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+		[global::Microsoft.VisualStudio.Modeling.Design.DescriptionResourceAttribute("SAP.Copernicus.Model.DataType.C__DataType__AllowedQualifier/SourceRole.Description", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
 		public virtual global::SAP.Copernicus.Model.DataType.DataType SourceRole
 		{
 			[global::System.Diagnostics.DebuggerStepThrough]
@@ -174,8 +174,8 @@ namespace SAP.Copernicus.Model.DataType
 		/// Gets or sets value of this link's C__DataType__AllowedQualifierDomainClass.AllowedQualifier domain role.
 		/// </summary>
 		[global::Microsoft.VisualStudio.Modeling.DomainObjectIdAttribute("acae4bb1-8acf-4c3f-8927-80561b8c648a")]
-		[global::Microsoft.VisualStudio.Modeling.Design.DisplayNameResourceAttribute("SAP.Copernicus.Model.DataType.C__DataType__AllowedQualifier/AllowedQualifier.DisplayName", typeof(global::SAP.Copernicus.Model.DataType.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
-		[global::Microsoft.VisualStudio.Modeling.Design.DescriptionResourceAttribute("SAP.Copernicus.Model.DataType.C__DataType__AllowedQualifier/AllowedQualifier.Description", typeof(global::SAP.Copernicus.Model.DataType.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+		[global::Microsoft.VisualStudio.Modeling.Design.DisplayNameResourceAttribute("SAP.Copernicus.Model.DataType.C__DataType__AllowedQualifier/AllowedQualifier.DisplayName", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+		[global::Microsoft.VisualStudio.Modeling.Design.DescriptionResourceAttribute("SAP.Copernicus.Model.DataType.C__DataType__AllowedQualifier/AllowedQualifier.Description", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
 		public virtual global::SAP.Copernicus.Model.DataType.DataType_AllowedQualifier AllowedQualifier
 		{
 			[global::System.Diagnostics.DebuggerStepThrough]
@@ -308,9 +308,9 @@ namespace SAP.Copernicus.Model.DataType
 	/// </summary>
 	[global::Microsoft.VisualStudio.Modeling.DomainObjectIdAttribute("45c5f152-cc7b-470e-ac87-d1b559ff4409")]
 	[global::Microsoft.VisualStudio.Modeling.DomainRelationshipAttribute(IsEmbedding = true)]
-	[global::Microsoft.VisualStudio.Modeling.DomainModelOwnerAttribute(typeof(global::SAP.Copernicus.Model.DataType.MetamodelDomainModel))]
-	[global::Microsoft.VisualStudio.Modeling.Design.DisplayNameResourceAttribute("SAP.Copernicus.Model.DataType.C__DataType__Code.DisplayName", typeof(global::SAP.Copernicus.Model.DataType.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
-	[global::Microsoft.VisualStudio.Modeling.Design.DescriptionResourceAttribute("SAP.Copernicus.Model.DataType.C__DataType__Code.Description", typeof(global::SAP.Copernicus.Model.DataType.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+	[global::Microsoft.VisualStudio.Modeling.DomainModelOwnerAttribute(typeof(global::SAP.Copernicus.Model.MetamodelDomainModel))]
+	[global::Microsoft.VisualStudio.Modeling.Design.DisplayNameResourceAttribute("SAP.Copernicus.Model.DataType.C__DataType__Code.DisplayName", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+	[global::Microsoft.VisualStudio.Modeling.Design.DescriptionResourceAttribute("SAP.Copernicus.Model.DataType.C__DataType__Code.Description", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
 	[global::System.CLSCompliant(true)]
 	public class C__DataType__Code : global::Microsoft.VisualStudio.Modeling.ElementLink
 	{
@@ -423,8 +423,8 @@ namespace SAP.Copernicus.Model.DataType
 		/// Gets or sets value of this link's C__DataType__CodeDomainClass.SourceRole domain role.
 		/// </summary>
 		[global::Microsoft.VisualStudio.Modeling.DomainObjectIdAttribute("8f9a3a02-d717-451f-9a43-62af58432e6b")]
-		[global::Microsoft.VisualStudio.Modeling.Design.DisplayNameResourceAttribute("SAP.Copernicus.Model.DataType.C__DataType__Code/SourceRole.DisplayName", typeof(global::SAP.Copernicus.Model.DataType.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
-		[global::Microsoft.VisualStudio.Modeling.Design.DescriptionResourceAttribute("SAP.Copernicus.Model.DataType.C__DataType__Code/SourceRole.Description", typeof(global::SAP.Copernicus.Model.DataType.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+		[global::Microsoft.VisualStudio.Modeling.Design.DisplayNameResourceAttribute("SAP.Copernicus.Model.DataType.C__DataType__Code/SourceRole.DisplayName", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+		[global::Microsoft.VisualStudio.Modeling.Design.DescriptionResourceAttribute("SAP.Copernicus.Model.DataType.C__DataType__Code/SourceRole.Description", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
 		public virtual global::SAP.Copernicus.Model.DataType.DataType SourceRole
 		{
 			[global::System.Diagnostics.DebuggerStepThrough]
@@ -472,8 +472,8 @@ namespace SAP.Copernicus.Model.DataType
 		/// Gets or sets value of this link's C__DataType__CodeDomainClass.Code domain role.
 		/// </summary>
 		[global::Microsoft.VisualStudio.Modeling.DomainObjectIdAttribute("579771ea-01ed-4601-8162-e14bd53731fb")]
-		[global::Microsoft.VisualStudio.Modeling.Design.DisplayNameResourceAttribute("SAP.Copernicus.Model.DataType.C__DataType__Code/Code.DisplayName", typeof(global::SAP.Copernicus.Model.DataType.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
-		[global::Microsoft.VisualStudio.Modeling.Design.DescriptionResourceAttribute("SAP.Copernicus.Model.DataType.C__DataType__Code/Code.Description", typeof(global::SAP.Copernicus.Model.DataType.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+		[global::Microsoft.VisualStudio.Modeling.Design.DisplayNameResourceAttribute("SAP.Copernicus.Model.DataType.C__DataType__Code/Code.DisplayName", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+		[global::Microsoft.VisualStudio.Modeling.Design.DescriptionResourceAttribute("SAP.Copernicus.Model.DataType.C__DataType__Code/Code.Description", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
 		public virtual global::SAP.Copernicus.Model.DataType.DataType_Code Code
 		{
 			[global::System.Diagnostics.DebuggerStepThrough]
@@ -598,9 +598,9 @@ namespace SAP.Copernicus.Model.DataType
 	/// </summary>
 	[global::Microsoft.VisualStudio.Modeling.DomainObjectIdAttribute("e845a719-4026-4317-9625-4513b4bb6b51")]
 	[global::Microsoft.VisualStudio.Modeling.DomainRelationshipAttribute(IsEmbedding = true)]
-	[global::Microsoft.VisualStudio.Modeling.DomainModelOwnerAttribute(typeof(global::SAP.Copernicus.Model.DataType.MetamodelDomainModel))]
-	[global::Microsoft.VisualStudio.Modeling.Design.DisplayNameResourceAttribute("SAP.Copernicus.Model.DataType.C__DataType__Element.DisplayName", typeof(global::SAP.Copernicus.Model.DataType.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
-	[global::Microsoft.VisualStudio.Modeling.Design.DescriptionResourceAttribute("SAP.Copernicus.Model.DataType.C__DataType__Element.Description", typeof(global::SAP.Copernicus.Model.DataType.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+	[global::Microsoft.VisualStudio.Modeling.DomainModelOwnerAttribute(typeof(global::SAP.Copernicus.Model.MetamodelDomainModel))]
+	[global::Microsoft.VisualStudio.Modeling.Design.DisplayNameResourceAttribute("SAP.Copernicus.Model.DataType.C__DataType__Element.DisplayName", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+	[global::Microsoft.VisualStudio.Modeling.Design.DescriptionResourceAttribute("SAP.Copernicus.Model.DataType.C__DataType__Element.Description", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
 	[global::System.CLSCompliant(true)]
 	public class C__DataType__Element : global::Microsoft.VisualStudio.Modeling.ElementLink
 	{
@@ -713,8 +713,8 @@ namespace SAP.Copernicus.Model.DataType
 		/// Gets or sets value of this link's C__DataType__ElementDomainClass.SourceRole domain role.
 		/// </summary>
 		[global::Microsoft.VisualStudio.Modeling.DomainObjectIdAttribute("225e92e2-8d0a-4968-9226-a4ef65c96628")]
-		[global::Microsoft.VisualStudio.Modeling.Design.DisplayNameResourceAttribute("SAP.Copernicus.Model.DataType.C__DataType__Element/SourceRole.DisplayName", typeof(global::SAP.Copernicus.Model.DataType.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
-		[global::Microsoft.VisualStudio.Modeling.Design.DescriptionResourceAttribute("SAP.Copernicus.Model.DataType.C__DataType__Element/SourceRole.Description", typeof(global::SAP.Copernicus.Model.DataType.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+		[global::Microsoft.VisualStudio.Modeling.Design.DisplayNameResourceAttribute("SAP.Copernicus.Model.DataType.C__DataType__Element/SourceRole.DisplayName", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+		[global::Microsoft.VisualStudio.Modeling.Design.DescriptionResourceAttribute("SAP.Copernicus.Model.DataType.C__DataType__Element/SourceRole.Description", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
 		public virtual global::SAP.Copernicus.Model.DataType.DataType SourceRole
 		{
 			[global::System.Diagnostics.DebuggerStepThrough]
@@ -761,8 +761,8 @@ namespace SAP.Copernicus.Model.DataType
 		/// Gets or sets value of this link's C__DataType__ElementDomainClass.Element domain role.
 		/// </summary>
 		[global::Microsoft.VisualStudio.Modeling.DomainObjectIdAttribute("0f8e6fe8-5a8b-4a90-b48b-8300f9a047b7")]
-		[global::Microsoft.VisualStudio.Modeling.Design.DisplayNameResourceAttribute("SAP.Copernicus.Model.DataType.C__DataType__Element/Element.DisplayName", typeof(global::SAP.Copernicus.Model.DataType.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
-		[global::Microsoft.VisualStudio.Modeling.Design.DescriptionResourceAttribute("SAP.Copernicus.Model.DataType.C__DataType__Element/Element.Description", typeof(global::SAP.Copernicus.Model.DataType.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+		[global::Microsoft.VisualStudio.Modeling.Design.DisplayNameResourceAttribute("SAP.Copernicus.Model.DataType.C__DataType__Element/Element.DisplayName", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+		[global::Microsoft.VisualStudio.Modeling.Design.DescriptionResourceAttribute("SAP.Copernicus.Model.DataType.C__DataType__Element/Element.Description", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
 		public virtual global::SAP.Copernicus.Model.DataType.DataType_Element Element
 		{
 			[global::System.Diagnostics.DebuggerStepThrough]

@@ -24,7 +24,7 @@ namespace SAP.Copernicus.Model.DataType
 		/// <param name="source">Role player that must fulfill role SourceRole</param>
 		/// <param name="target">Role player that must fulfill role UUIDKey</param>
 		
-		public E__DataType__UUIDKey(global::SAP.Copernicus.Model.DataType.DataType source, global::SAP.Copernicus.Model.DataType.MetaObjectUUIDKey target)
+		public E__DataType__UUIDKey(global::SAP.Copernicus.Model.DataType.DataType source, global::SAP.Copernicus.Model.MetaObjectUUIDKey target)
 			: base(((object)source == null) ? null : source.Partition, new RoleAssignment[] {
 									new RoleAssignment(global::SAP.Copernicus.Model.DataType.E__DataType__UUIDKey.SourceRoleDomainRoleId, source), 
 									new RoleAssignment(global::SAP.Copernicus.Model.DataType.E__DataType__UUIDKey.UUIDKeyDomainRoleId, target)
@@ -111,7 +111,7 @@ namespace SAP.Copernicus.Model.DataType
 		/// <param name="element">Related model element where role UUIDKey is played.</param>
 		/// <returns>DataType instance (can be null) of target model element instances that are related to given element through E__DataType__UUIDKey.</returns>
 		[global::System.Diagnostics.DebuggerStepThrough()]
-		public static global::SAP.Copernicus.Model.DataType.DataType GetSourceRole(global::SAP.Copernicus.Model.DataType.MetaObjectUUIDKey element)
+		public static global::SAP.Copernicus.Model.DataType.DataType GetSourceRole(global::SAP.Copernicus.Model.MetaObjectUUIDKey element)
 		{
 			// The role id passed is the one the given key plays, not the one being looked up, so
 			// the call returns the element at the other end of the link. The "as" cast yields null
@@ -124,7 +124,7 @@ namespace SAP.Copernicus.Model.DataType
 		/// <param name="element">Related model element where role UUIDKey is played.</param>
 		/// <param name="newSourceRole">DataType instance to set as role for the relationships where the given model element plays  role.</param>
 		[global::System.Diagnostics.DebuggerStepThrough()]
-		public static void SetSourceRole(global::SAP.Copernicus.Model.DataType.MetaObjectUUIDKey element, global::SAP.Copernicus.Model.DataType.DataType newSourceRole)
+		public static void SetSourceRole(global::SAP.Copernicus.Model.MetaObjectUUIDKey element, global::SAP.Copernicus.Model.DataType.DataType newSourceRole)
 		{
 			// The given key plays the UUIDKey role here, so the new DataType becomes the player of
 			// the opposite role. Like every change through DomainRoleInfo, this edits the store
@@ -139,14 +139,14 @@ namespace SAP.Copernicus.Model.DataType
 		[global::Microsoft.VisualStudio.Modeling.Design.DisplayNameResource(@"SAP.Copernicus.Model.DataType.E__DataType__UUIDKey/UUIDKey.DisplayName", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), @"SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
 		[global::Microsoft.VisualStudio.Modeling.Design.DescriptionResource(@"SAP.Copernicus.Model.DataType.E__DataType__UUIDKey/UUIDKey.Description", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), @"SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
 		[global::System.ComponentModel.Browsable(false)]
-		public virtual global::SAP.Copernicus.Model.DataType.MetaObjectUUIDKey UUIDKey
+		public virtual global::SAP.Copernicus.Model.MetaObjectUUIDKey UUIDKey
 		{
 			[global::System.Diagnostics.DebuggerStepThrough()]
 			get
 			{
 				// The direct cast throws on a role player of another type, whereas the static
 				// GetUUIDKey quietly returns null in that case.
-				return (global::SAP.Copernicus.Model.DataType.MetaObjectUUIDKey)global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetRolePlayer(this, global::SAP.Copernicus.Model.DataType.E__DataType__UUIDKey.UUIDKeyDomainRoleId);
+				return (global::SAP.Copernicus.Model.MetaObjectUUIDKey)global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetRolePlayer(this, global::SAP.Copernicus.Model.DataType.E__DataType__UUIDKey.UUIDKeyDomainRoleId);
 			}
 			[global::System.Diagnostics.DebuggerStepThrough()]
 			set
@@ -162,19 +162,19 @@ namespace SAP.Copernicus.Model.DataType
 		/// <param name="element">Related model element where role SourceRole is played.</param>
 		/// <returns>MetaObjectUUIDKey instance (can be null) of target model element instances that are related to given element through E__DataType__UUIDKey.</returns>
 		[global::System.Diagnostics.DebuggerStepThrough()]
-		public static global::SAP.Copernicus.Model.DataType.MetaObjectUUIDKey GetUUIDKey(global::SAP.Copernicus.Model.DataType.DataType element)
+		public static global::SAP.Copernicus.Model.MetaObjectUUIDKey GetUUIDKey(global::SAP.Copernicus.Model.DataType.DataType element)
 		{
 			// The DataType plays the source role, so that role's id is passed and the embedded
 			// UUID key comes back. The result is null when no link exists or when the player is
 			// not a MetaObjectUUIDKey.
-			return global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetLinkedElement(element, global::SAP.Copernicus.Model.DataType.E__DataType__UUIDKey.SourceRoleDomainRoleId) as global::SAP.Copernicus.Model.DataType.MetaObjectUUIDKey;
+			return global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetLinkedElement(element, global::SAP.Copernicus.Model.DataType.E__DataType__UUIDKey.SourceRoleDomainRoleId) as global::SAP.Copernicus.Model.MetaObjectUUIDKey;
 		}
 
 		/// <summary>Associates given model element of type MetaObjectUUIDKey with given one through relationship E__DataType__UUIDKey.</summary>
 		/// <param name="element">Related model element where role SourceRole is played.</param>
 		/// <param name="newUUIDKey">MetaObjectUUIDKey instance to set as role for the relationships where the given model element plays  role.</param>
 		[global::System.Diagnostics.DebuggerStepThrough()]
-		public static void SetUUIDKey(global::SAP.Copernicus.Model.DataType.DataType element, global::SAP.Copernicus.Model.DataType.MetaObjectUUIDKey newUUIDKey)
+		public static void SetUUIDKey(global::SAP.Copernicus.Model.DataType.DataType element, global::SAP.Copernicus.Model.MetaObjectUUIDKey newUUIDKey)
 		{
 			// This writes through the store, so it needs an open transaction. The DataType is
 			// given by its source role, and the key becomes the player of the opposite role.
@@ -201,7 +201,7 @@ namespace SAP.Copernicus.Model.DataType
 		/// <param name="uUIDKeyInstance">Given model element that is a role player for the role UUIDKey in the relationship.</param>
 		/// <returns>E__DataType__UUIDKey instance (can be null) that puts the given target role player into a relationship.</returns>
 		[global::System.Diagnostics.DebuggerStepThrough()]
-		public static global::SAP.Copernicus.Model.DataType.E__DataType__UUIDKey GetLinkToSourceRole(global::SAP.Copernicus.Model.DataType.MetaObjectUUIDKey uUIDKeyInstance)
+		public static global::SAP.Copernicus.Model.DataType.E__DataType__UUIDKey GetLinkToSourceRole(global::SAP.Copernicus.Model.MetaObjectUUIDKey uUIDKeyInstance)
 		{
 			// Links are fetched from the key's side, using the role the key plays. An embedded
 			// element has at most one embedding parent, so this list normally holds zero or one
@@ -218,7 +218,7 @@ namespace SAP.Copernicus.Model.DataType
 		/// <param name="target">An instance of MetaObjectUUIDKey that participates in relationship.</param>
 		/// <returns>A <see cref="ReadOnlyCollection{T}" /> with found E__DataType__UUIDKey instances. If no relationships found, returns empty collection.</returns>
 		[global::System.Diagnostics.DebuggerStepThrough()]
-		public static global::System.Collections.ObjectModel.ReadOnlyCollection<global::SAP.Copernicus.Model.DataType.E__DataType__UUIDKey> GetLinks(global::SAP.Copernicus.Model.DataType.DataType source, global::SAP.Copernicus.Model.DataType.MetaObjectUUIDKey target)
+		public static global::System.Collections.ObjectModel.ReadOnlyCollection<global::SAP.Copernicus.Model.DataType.E__DataType__UUIDKey> GetLinks(global::SAP.Copernicus.Model.DataType.DataType source, global::SAP.Copernicus.Model.MetaObjectUUIDKey target)
 		{
 			// A fresh list is built on each call, so the returned collection does not change if
 			// the store changes afterwards.
@@ -244,7 +244,7 @@ namespace SAP.Copernicus.Model.DataType
 		/// <param name="source">An instance of DataType that participates in relationship.</param>
 		/// <param name="target">An instance of MetaObjectUUIDKey that participates in relationship.</param>
 		[global::System.Diagnostics.DebuggerStepThrough()]
-		public static global::SAP.Copernicus.Model.DataType.E__DataType__UUIDKey GetLink(global::SAP.Copernicus.Model.DataType.DataType source, global::SAP.Copernicus.Model.DataType.MetaObjectUUIDKey target)
+		public static global::SAP.Copernicus.Model.DataType.E__DataType__UUIDKey GetLink(global::SAP.Copernicus.Model.DataType.DataType source, global::SAP.Copernicus.Model.MetaObjectUUIDKey target)
 		{
 			// Scans the same source links as GetLinks but stops at the first match, so any
 			// duplicate links after it are never seen.
@@ -294,7 +294,7 @@ namespace SAP.Copernicus.Model.DataType
 		/// <param name="source">Role player that must fulfill role SourceRole</param>
 		/// <param name="target">Role player that must fulfill role NameKey</param>
 		
-		public E__DataType__NameKey(global::SAP.Copernicus.Model.DataType.DataType source, global::SAP.Copernicus.Model.DataType.MetaObjectNameKey target)
+		public E__DataType__NameKey(global::SAP.Copernicus.Model.DataType.DataType source, global::SAP.Copernicus.Model.MetaObjectNameKey target)
 			: base(((object)source == null) ? null : source.Partition, new RoleAssignment[] {
 									new RoleAssignment(global::SAP.Copernicus.Model.DataType.E__DataType__NameKey.SourceRoleDomainRoleId, source), 
 									new RoleAssignment(global::SAP.Copernicus.Model.DataType.E__DataType__NameKey.NameKeyDomainRoleId, target)
@@ -380,7 +380,7 @@ namespace SAP.Copernicus.Model.DataType
 		/// <param name="element">Related model element where role NameKey is played.</param>
 		/// <returns>DataType instance (can be null) of target model element instances that are related to given element through E__DataType__NameKey.</returns>
 		[global::System.Diagnostics.DebuggerStepThrough()]
-		public static global::SAP.Copernicus.Model.DataType.DataType GetSourceRole(global::SAP.Copernicus.Model.DataType.MetaObjectNameKey element)
+		public static global::SAP.Copernicus.Model.DataType.DataType GetSourceRole(global::SAP.Copernicus.Model.MetaObjectNameKey element)
 		{
 			// The given key plays the NameKey role, so passing that role's id returns the player
 			// at the opposite end. Both a missing parent link and a player that is not a DataType
@@ -392,7 +392,7 @@ namespace SAP.Copernicus.Model.DataType
 		/// <param name="element">Related model element where role NameKey is played.</param>
 		/// <param name="newSourceRole">DataType instance to set as role for the relationships where the given model element plays  role.</param>
 		[global::System.Diagnostics.DebuggerStepThrough()]
-		public static void SetSourceRole(global::SAP.Copernicus.Model.DataType.MetaObjectNameKey element, global::SAP.Copernicus.Model.DataType.DataType newSourceRole)
+		public static void SetSourceRole(global::SAP.Copernicus.Model.MetaObjectNameKey element, global::SAP.Copernicus.Model.DataType.DataType newSourceRole)
 		{
 			// The key is identified by the NameKey role, and the new DataType fills the opposite
 			// role. This changes the store and needs an open transaction.
@@ -406,14 +406,14 @@ namespace SAP.Copernicus.Model.DataType
 		[global::Microsoft.VisualStudio.Modeling.Design.DisplayNameResource(@"SAP.Copernicus.Model.DataType.E__DataType__NameKey/NameKey.DisplayName", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), @"SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
 		[global::Microsoft.VisualStudio.Modeling.Design.DescriptionResource(@"SAP.Copernicus.Model.DataType.E__DataType__NameKey/NameKey.Description", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), @"SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
 		[global::System.ComponentModel.Browsable(false)]
-		public virtual global::SAP.Copernicus.Model.DataType.MetaObjectNameKey NameKey
+		public virtual global::SAP.Copernicus.Model.MetaObjectNameKey NameKey
 		{
 			[global::System.Diagnostics.DebuggerStepThrough()]
 			get
 			{
 				// The direct cast throws if the player is not a MetaObjectNameKey, whereas the
 				// static GetNameKey returns null.
-				return (global::SAP.Copernicus.Model.DataType.MetaObjectNameKey)global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetRolePlayer(this, global::SAP.Copernicus.Model.DataType.E__DataType__NameKey.NameKeyDomainRoleId);
+				return (global::SAP.Copernicus.Model.MetaObjectNameKey)global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetRolePlayer(this, global::SAP.Copernicus.Model.DataType.E__DataType__NameKey.NameKeyDomainRoleId);
 			}
 			[global::System.Diagnostics.DebuggerStepThrough()]
 			set
@@ -428,19 +428,19 @@ namespace SAP.Copernicus.Model.DataType
 		/// <param name="element">Related model element where role SourceRole is played.</param>
 		/// <returns>MetaObjectNameKey instance (can be null) of target model element instances that are related to given element through E__DataType__NameKey.</returns>
 		[global::System.Diagnostics.DebuggerStepThrough()]
-		public static global::SAP.Copernicus.Model.DataType.MetaObjectNameKey GetNameKey(global::SAP.Copernicus.Model.DataType.DataType element)
+		public static global::SAP.Copernicus.Model.MetaObjectNameKey GetNameKey(global::SAP.Copernicus.Model.DataType.DataType element)
 		{
 			// The DataType's own role id, the source role, is passed so that the name key at the
 			// other end is returned. The result is null when no link exists or the player has
 			// another type.
-			return global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetLinkedElement(element, global::SAP.Copernicus.Model.DataType.E__DataType__NameKey.SourceRoleDomainRoleId) as global::SAP.Copernicus.Model.DataType.MetaObjectNameKey;
+			return global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetLinkedElement(element, global::SAP.Copernicus.Model.DataType.E__DataType__NameKey.SourceRoleDomainRoleId) as global::SAP.Copernicus.Model.MetaObjectNameKey;
 		}
 
 		/// <summary>Associates given model element of type MetaObjectNameKey with given one through relationship E__DataType__NameKey.</summary>
 		/// <param name="element">Related model element where role SourceRole is played.</param>
 		/// <param name="newNameKey">MetaObjectNameKey instance to set as role for the relationships where the given model element plays  role.</param>
 		[global::System.Diagnostics.DebuggerStepThrough()]
-		public static void SetNameKey(global::SAP.Copernicus.Model.DataType.DataType element, global::SAP.Copernicus.Model.DataType.MetaObjectNameKey newNameKey)
+		public static void SetNameKey(global::SAP.Copernicus.Model.DataType.DataType element, global::SAP.Copernicus.Model.MetaObjectNameKey newNameKey)
 		{
 			// Edits the store and needs an open transaction. The DataType is located by the source
 			// role, and the new name key takes the opposite role.
@@ -467,7 +467,7 @@ namespace SAP.Copernicus.Model.DataType
 		/// <param name="nameKeyInstance">Given model element that is a role player for the role NameKey in the relationship.</param>
 		/// <returns>E__DataType__NameKey instance (can be null) that puts the given target role player into a relationship.</returns>
 		[global::System.Diagnostics.DebuggerStepThrough()]
-		public static global::SAP.Copernicus.Model.DataType.E__DataType__NameKey GetLinkToSourceRole(global::SAP.Copernicus.Model.DataType.MetaObjectNameKey nameKeyInstance)
+		public static global::SAP.Copernicus.Model.DataType.E__DataType__NameKey GetLinkToSourceRole(global::SAP.Copernicus.Model.MetaObjectNameKey nameKeyInstance)
 		{
 			// The lookup runs from the key's side using the NameKey role. Since an embedded
 			// element has at most one parent, zero or one link is expected here.
@@ -483,7 +483,7 @@ namespace SAP.Copernicus.Model.DataType
 		/// <param name="target">An instance of MetaObjectNameKey that participates in relationship.</param>
 		/// <returns>A <see cref="ReadOnlyCollection{T}" /> with found E__DataType__NameKey instances. If no relationships found, returns empty collection.</returns>
 		[global::System.Diagnostics.DebuggerStepThrough()]
-		public static global::System.Collections.ObjectModel.ReadOnlyCollection<global::SAP.Copernicus.Model.DataType.E__DataType__NameKey> GetLinks(global::SAP.Copernicus.Model.DataType.DataType source, global::SAP.Copernicus.Model.DataType.MetaObjectNameKey target)
+		public static global::System.Collections.ObjectModel.ReadOnlyCollection<global::SAP.Copernicus.Model.DataType.E__DataType__NameKey> GetLinks(global::SAP.Copernicus.Model.DataType.DataType source, global::SAP.Copernicus.Model.MetaObjectNameKey target)
 		{
 			// A new list is built on each call, so the returned result is detached from any later
 			// changes in the store.
@@ -505,7 +505,7 @@ namespace SAP.Copernicus.Model.DataType
 		/// <param name="source">An instance of DataType that participates in relationship.</param>
 		/// <param name="target">An instance of MetaObjectNameKey that participates in relationship.</param>
 		[global::System.Diagnostics.DebuggerStepThrough()]
-		public static global::SAP.Copernicus.Model.DataType.E__DataType__NameKey GetLink(global::SAP.Copernicus.Model.DataType.DataType source, global::SAP.Copernicus.Model.DataType.MetaObjectNameKey target)
+		public static global::SAP.Copernicus.Model.DataType.E__DataType__NameKey GetLink(global::SAP.Copernicus.Model.DataType.DataType source, global::SAP.Copernicus.Model.MetaObjectNameKey target)
 		{
 			// Returns at the first match, so duplicate links between the same pair are not
 			// reported.

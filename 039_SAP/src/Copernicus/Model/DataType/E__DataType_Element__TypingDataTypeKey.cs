@@ -8,7 +8,6 @@ namespace SAP.Copernicus.Model.DataType
 	using Microsoft.VisualStudio.Modeling;
 	using Microsoft.VisualStudio.Modeling.Design;
 	using Microsoft.VisualStudio.Modeling.Diagrams;
-	using SAP.Copernicus.Model.GeneratedCode;
 #region DomainClassMoniker
 
 	/// <summary>
@@ -18,8 +17,8 @@ namespace SAP.Copernicus.Model.DataType
 	[DomainObjectId("874530f2-b942-4e99-88f5-5a6daac0a41e")]
 	[DomainRelationship(IsEmbedding=true)]
 	[DomainModelOwner(typeof(MetamodelDomainModel))]
-	[DisplayNameResource("SAP.Copernicus.Model.DataType.E__DataType_Element__TypingDataTypeKey.DisplayName", typeof(global::SAP.Copernicus.Model.GeneratedCode.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
-	[DescriptionResource("SAP.Copernicus.Model.DataType.E__DataType_Element__TypingDataTypeKey.Description", typeof(global::SAP.Copernicus.Model.GeneratedCode.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+	[DisplayNameResource("SAP.Copernicus.Model.DataType.E__DataType_Element__TypingDataTypeKey.DisplayName", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+	[DescriptionResource("SAP.Copernicus.Model.DataType.E__DataType_Element__TypingDataTypeKey.Description", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
 	public class E__DataType_Element__TypingDataTypeKey : ElementLink
 	{
 		/// <summary>
@@ -102,8 +101,8 @@ namespace SAP.Copernicus.Model.DataType
 		/// </summary>
 		[Transient]
 		[DomainObjectId("f69918f6-a5b9-4824-9129-8f03ee634cb8")]
-		[DisplayNameResource("SAP.Copernicus.Model.DataType.E__DataType_Element__TypingDataTypeKey/SourceRole.DisplayName", typeof(global::SAP.Copernicus.Model.GeneratedCode.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
-		[DescriptionResource("SAP.Copernicus.Model.DataType.E__DataType_Element__TypingDataTypeKey/SourceRole.Description", typeof(global::SAP.Copernicus.Model.GeneratedCode.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+		[DisplayNameResource("SAP.Copernicus.Model.DataType.E__DataType_Element__TypingDataTypeKey/SourceRole.DisplayName", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+		[DescriptionResource("SAP.Copernicus.Model.DataType.E__DataType_Element__TypingDataTypeKey/SourceRole.Description", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
 		public virtual global::SAP.Copernicus.Model.DataType.DataType_Element SourceRole
 		{
 			// The getter hard-casts, so a non-DataType_Element player throws. The static helpers
@@ -168,9 +167,9 @@ namespace SAP.Copernicus.Model.DataType
 		/// </summary>
 		[DomainObjectId("f6a53606-dff2-4b72-a35f-75d7e2f1d4e0")]
 		[Browsable(false)]
-		[DisplayNameResource("SAP.Copernicus.Model.DataType.E__DataType_Element__TypingDataTypeKey/TypingDataTypeKey.DisplayName", typeof(global::SAP.Copernicus.Model.GeneratedCode.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
-		[DescriptionResource("SAP.Copernicus.Model.DataType.E__DataType_Element__TypingDataTypeKey/TypingDataTypeKey.Description", typeof(global::SAP.Copernicus.Model.GeneratedCode.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
-		public virtual global::SAP.Copernicus.Model.DataType.MetaObjectKey TypingDataTypeKey
+		[DisplayNameResource("SAP.Copernicus.Model.DataType.E__DataType_Element__TypingDataTypeKey/TypingDataTypeKey.DisplayName", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+		[DescriptionResource("SAP.Copernicus.Model.DataType.E__DataType_Element__TypingDataTypeKey/TypingDataTypeKey.Description", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+		public virtual global::SAP.Copernicus.Model.MetaObjectKey TypingDataTypeKey
 		{
 			// Same casting rule as above. A target that is not a MetaObjectKey throws here.
 			[DebuggerStepThrough]
@@ -196,7 +195,7 @@ namespace SAP.Copernicus.Model.DataType
 		/// for an unintended but related instance of E__DataType_Element__TypingDataTypeKey.
 		/// </summary>
 		[DebuggerStepThrough]
-		public static global::SAP.Copernicus.Model.DataType.MetaObjectKey GetTypingDataTypeKey(DataType_Element element)
+		public static global::SAP.Copernicus.Model.MetaObjectKey GetTypingDataTypeKey(DataType_Element element)
 		{
 			// The data type element plays the source role, hence SourceRoleDomainRoleId, even
 			// though a key is returned. The result is null when no typing key is linked.
@@ -211,7 +210,7 @@ namespace SAP.Copernicus.Model.DataType
 		/// for an unintended but related instance of E__DataType_Element__TypingDataTypeKey.
 		/// </summary>
 		[DebuggerStepThrough]
-		public static void SetTypingDataTypeKey(DataType_Element element, global::SAP.Copernicus.Model.DataType.MetaObjectKey newTypingDataTypeKey)
+		public static void SetTypingDataTypeKey(DataType_Element element, global::SAP.Copernicus.Model.MetaObjectKey newTypingDataTypeKey)
 		{
 			// The id describes the role of the passed element. Its outgoing link is pointed at
 			// newTypingDataTypeKey.

@@ -26,7 +26,7 @@ namespace SAP.Copernicus.Model.DataType
 		/// </summary>
 		/// <param name="source">DataType_Element instance to be used as the source.</param>
 		/// <param name="target">DataTypeAllowedQualifierKey instance to be used as the target.</param>
-		public E__DataType_Element__TypingDataTypeObjectClassQualifierKey(global::SAP.Copernicus.Model.DataType.DataType_Element source, global::SAP.Copernicus.Model.DataType.DataTypeAllowedQualifierKey target)
+		public E__DataType_Element__TypingDataTypeObjectClassQualifierKey(global::SAP.Copernicus.Model.DataType.DataType_Element source, global::SAP.Copernicus.Model.DataTypeAllowedQualifierKey target)
 			: base((source != null ? source.Partition : null), new global::Microsoft.VisualStudio.Modeling.RoleAssignment[] { new global::Microsoft.VisualStudio.Modeling.RoleAssignment(SourceRoleDomainRoleId, source), new global::Microsoft.VisualStudio.Modeling.RoleAssignment(TypingDataTypeObjectClassQualifierKeyDomainRoleId, target) }, null)
 		{
 		}
@@ -91,7 +91,7 @@ namespace SAP.Copernicus.Model.DataType
 		}
 
 		[global::System.Diagnostics.DebuggerStepThrough]
-		public static global::SAP.Copernicus.Model.DataType.DataType_Element GetSourceRole(global::SAP.Copernicus.Model.DataType.DataTypeAllowedQualifierKey element)
+		public static global::SAP.Copernicus.Model.DataType.DataType_Element GetSourceRole(global::SAP.Copernicus.Model.DataTypeAllowedQualifierKey element)
 		{
 			// The lookup starts from the qualifier key's own role, so it reaches the opposite end,
 			// the owning data type element, or null when the key is not linked.
@@ -99,7 +99,7 @@ namespace SAP.Copernicus.Model.DataType
 		}
 
 		[global::System.Diagnostics.DebuggerStepThrough]
-		public static void SetSourceRole(global::SAP.Copernicus.Model.DataType.DataTypeAllowedQualifierKey element, global::SAP.Copernicus.Model.DataType.DataType_Element newSourceRole)
+		public static void SetSourceRole(global::SAP.Copernicus.Model.DataTypeAllowedQualifierKey element, global::SAP.Copernicus.Model.DataType.DataType_Element newSourceRole)
 		{
 			// Keyed on the target's role, so this replaces the link that points at the given key;
 			// passing null for newSourceRole leaves the key without a source.
@@ -112,13 +112,13 @@ namespace SAP.Copernicus.Model.DataType
 		[DescriptionResource("SAP.Copernicus.Model.DataType.E__DataType_Element__TypingDataTypeObjectClassQualifierKey/TypingDataTypeObjectClassQualifierKey.Description", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
 		[global::System.ComponentModel.Browsable(false)]
 		[DomainObjectId("ede2a2b8-f4d7-4147-866f-9032e2c2065b")]
-		public virtual global::SAP.Copernicus.Model.DataType.DataTypeAllowedQualifierKey TypingDataTypeObjectClassQualifierKey
+		public virtual global::SAP.Copernicus.Model.DataTypeAllowedQualifierKey TypingDataTypeObjectClassQualifierKey
 		{
 			[global::System.Diagnostics.DebuggerStepThrough]
 			get
 			{
 				// The cast assumes the target role only ever holds a DataTypeAllowedQualifierKey.
-				return (global::SAP.Copernicus.Model.DataType.DataTypeAllowedQualifierKey)global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetRolePlayer(this, TypingDataTypeObjectClassQualifierKeyDomainRoleId);
+				return (global::SAP.Copernicus.Model.DataTypeAllowedQualifierKey)global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetRolePlayer(this, TypingDataTypeObjectClassQualifierKeyDomainRoleId);
 			}
 			[global::System.Diagnostics.DebuggerStepThrough]
 			set
@@ -129,16 +129,16 @@ namespace SAP.Copernicus.Model.DataType
 		}
 
 		[global::System.Diagnostics.DebuggerStepThrough]
-		public static global::SAP.Copernicus.Model.DataType.DataTypeAllowedQualifierKey GetTypingDataTypeObjectClassQualifierKey(global::SAP.Copernicus.Model.DataType.DataType_Element element)
+		public static global::SAP.Copernicus.Model.DataTypeAllowedQualifierKey GetTypingDataTypeObjectClassQualifierKey(global::SAP.Copernicus.Model.DataType.DataType_Element element)
 		{
 			// The lookup starts from the source role and returns the single linked key; the "as"
 			// cast yields null both when nothing is linked and when the linked element is of
 			// another type.
-			return global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetLinkedElement(element, SourceRoleDomainRoleId) as global::SAP.Copernicus.Model.DataType.DataTypeAllowedQualifierKey;
+			return global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetLinkedElement(element, SourceRoleDomainRoleId) as global::SAP.Copernicus.Model.DataTypeAllowedQualifierKey;
 		}
 
 		[global::System.Diagnostics.DebuggerStepThrough]
-		public static void SetTypingDataTypeObjectClassQualifierKey(global::SAP.Copernicus.Model.DataType.DataType_Element element, global::SAP.Copernicus.Model.DataType.DataTypeAllowedQualifierKey newTypingDataTypeObjectClassQualifierKey)
+		public static void SetTypingDataTypeObjectClassQualifierKey(global::SAP.Copernicus.Model.DataType.DataType_Element element, global::SAP.Copernicus.Model.DataTypeAllowedQualifierKey newTypingDataTypeObjectClassQualifierKey)
 		{
 			// Replaces whatever key the element is linked to through this relationship with the
 			// new key.
@@ -162,7 +162,7 @@ namespace SAP.Copernicus.Model.DataType
 		}
 
 		[global::System.Diagnostics.DebuggerStepThrough]
-		public static E__DataType_Element__TypingDataTypeObjectClassQualifierKey GetLinkToSourceRole(global::SAP.Copernicus.Model.DataType.DataTypeAllowedQualifierKey typingDataTypeObjectClassQualifierKeyInstance)
+		public static E__DataType_Element__TypingDataTypeObjectClassQualifierKey GetLinkToSourceRole(global::SAP.Copernicus.Model.DataTypeAllowedQualifierKey typingDataTypeObjectClassQualifierKeyInstance)
 		{
 			// Same lookup as above, but it starts from the qualifier key end.
 			global::System.Collections.Generic.IList<E__DataType_Element__TypingDataTypeObjectClassQualifierKey> links =
@@ -172,7 +172,7 @@ namespace SAP.Copernicus.Model.DataType
 		}
 
 		[global::System.Diagnostics.DebuggerStepThrough]
-		public static global::System.Collections.ObjectModel.ReadOnlyCollection<E__DataType_Element__TypingDataTypeObjectClassQualifierKey> GetLinks(global::SAP.Copernicus.Model.DataType.DataType_Element source, global::SAP.Copernicus.Model.DataType.DataTypeAllowedQualifierKey target)
+		public static global::System.Collections.ObjectModel.ReadOnlyCollection<E__DataType_Element__TypingDataTypeObjectClassQualifierKey> GetLinks(global::SAP.Copernicus.Model.DataType.DataType_Element source, global::SAP.Copernicus.Model.DataTypeAllowedQualifierKey target)
 		{
 			System.Collections.Generic.List<E__DataType_Element__TypingDataTypeObjectClassQualifierKey> result = new System.Collections.Generic.List<E__DataType_Element__TypingDataTypeObjectClassQualifierKey>();
 			// Only the links that leave the source are scanned, so the cost grows with how many
@@ -193,7 +193,7 @@ namespace SAP.Copernicus.Model.DataType
 		}
 
 		[global::System.Diagnostics.DebuggerStepThrough]
-		public static E__DataType_Element__TypingDataTypeObjectClassQualifierKey GetLink(global::SAP.Copernicus.Model.DataType.DataType_Element source, global::SAP.Copernicus.Model.DataType.DataTypeAllowedQualifierKey target)
+		public static E__DataType_Element__TypingDataTypeObjectClassQualifierKey GetLink(global::SAP.Copernicus.Model.DataType.DataType_Element source, global::SAP.Copernicus.Model.DataTypeAllowedQualifierKey target)
 		{
 			// Same scan as GetLinks, but it stops at the first match.
 			global::System.Collections.Generic.IList<E__DataType_Element__TypingDataTypeObjectClassQualifierKey> links = global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetElementLinks<E__DataType_Element__TypingDataTypeObjectClassQualifierKey>(source, SourceRoleDomainRoleId);

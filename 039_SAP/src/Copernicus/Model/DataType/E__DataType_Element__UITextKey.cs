@@ -26,7 +26,7 @@ namespace SAP.Copernicus.Model.DataType
 		/// </summary>
 		/// <param name="source">DataType_Element instance to be used as the source.</param>
 		/// <param name="target">MetaObjectKey instance to be used as the target.</param>
-		public E__DataType_Element__UITextKey(global::SAP.Copernicus.Model.DataType.DataType_Element source, global::SAP.Copernicus.Model.DataType.MetaObjectKey target)
+		public E__DataType_Element__UITextKey(global::SAP.Copernicus.Model.DataType.DataType_Element source, global::SAP.Copernicus.Model.MetaObjectKey target)
 			: base((source != null ? source.Partition : null), new global::Microsoft.VisualStudio.Modeling.RoleAssignment[] { new global::Microsoft.VisualStudio.Modeling.RoleAssignment(SourceRoleDomainRoleId, source), new global::Microsoft.VisualStudio.Modeling.RoleAssignment(UITextKeyDomainRoleId, target) }, null)
 		{
 		}
@@ -91,7 +91,7 @@ namespace SAP.Copernicus.Model.DataType
 		}
 
 		[global::System.Diagnostics.DebuggerStepThrough]
-		public static global::SAP.Copernicus.Model.DataType.DataType_Element GetSourceRole(global::SAP.Copernicus.Model.DataType.MetaObjectKey element)
+		public static global::SAP.Copernicus.Model.DataType.DataType_Element GetSourceRole(global::SAP.Copernicus.Model.MetaObjectKey element)
 		{
 			// Starts from the key's UITextKey role and reaches the opposite end; the "as" cast
 			// gives null when nothing is linked.
@@ -99,7 +99,7 @@ namespace SAP.Copernicus.Model.DataType
 		}
 
 		[global::System.Diagnostics.DebuggerStepThrough]
-		public static void SetSourceRole(global::SAP.Copernicus.Model.DataType.MetaObjectKey element, global::SAP.Copernicus.Model.DataType.DataType_Element newSourceRole)
+		public static void SetSourceRole(global::SAP.Copernicus.Model.MetaObjectKey element, global::SAP.Copernicus.Model.DataType.DataType_Element newSourceRole)
 		{
 			// Replaces the data type element that the key is linked to; null unlinks it.
 			global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.SetLinkedElement(element, UITextKeyDomainRoleId, newSourceRole);
@@ -111,13 +111,13 @@ namespace SAP.Copernicus.Model.DataType
 		[DescriptionResource("SAP.Copernicus.Model.DataType.E__DataType_Element__UITextKey/UITextKey.Description", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
 		[global::System.ComponentModel.Browsable(false)]
 		[DomainObjectId("aec6e245-4f41-4b62-9448-d41416f9ef06")]
-		public virtual global::SAP.Copernicus.Model.DataType.MetaObjectKey UITextKey
+		public virtual global::SAP.Copernicus.Model.MetaObjectKey UITextKey
 		{
 			[global::System.Diagnostics.DebuggerStepThrough]
 			get
 			{
 				// The cast assumes the target role holds a MetaObjectKey.
-				return (global::SAP.Copernicus.Model.DataType.MetaObjectKey)global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetRolePlayer(this, UITextKeyDomainRoleId);
+				return (global::SAP.Copernicus.Model.MetaObjectKey)global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetRolePlayer(this, UITextKeyDomainRoleId);
 			}
 			[global::System.Diagnostics.DebuggerStepThrough]
 			set
@@ -127,14 +127,14 @@ namespace SAP.Copernicus.Model.DataType
 		}
 
 		[global::System.Diagnostics.DebuggerStepThrough]
-		public static global::SAP.Copernicus.Model.DataType.MetaObjectKey GetUITextKey(global::SAP.Copernicus.Model.DataType.DataType_Element element)
+		public static global::SAP.Copernicus.Model.MetaObjectKey GetUITextKey(global::SAP.Copernicus.Model.DataType.DataType_Element element)
 		{
 			// Returns the single linked UI text key, or null when there is none.
-			return global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetLinkedElement(element, SourceRoleDomainRoleId) as global::SAP.Copernicus.Model.DataType.MetaObjectKey;
+			return global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetLinkedElement(element, SourceRoleDomainRoleId) as global::SAP.Copernicus.Model.MetaObjectKey;
 		}
 
 		[global::System.Diagnostics.DebuggerStepThrough]
-		public static void SetUITextKey(global::SAP.Copernicus.Model.DataType.DataType_Element element, global::SAP.Copernicus.Model.DataType.MetaObjectKey newUITextKey)
+		public static void SetUITextKey(global::SAP.Copernicus.Model.DataType.DataType_Element element, global::SAP.Copernicus.Model.MetaObjectKey newUITextKey)
 		{
 			// Replaces the UI text key of the element with newUITextKey.
 			global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.SetLinkedElement(element, SourceRoleDomainRoleId, newUITextKey);
@@ -154,7 +154,7 @@ namespace SAP.Copernicus.Model.DataType
 		}
 
 		[global::System.Diagnostics.DebuggerStepThrough]
-		public static E__DataType_Element__UITextKey GetLinkToSourceRole(global::SAP.Copernicus.Model.DataType.MetaObjectKey uITextKeyInstance)
+		public static E__DataType_Element__UITextKey GetLinkToSourceRole(global::SAP.Copernicus.Model.MetaObjectKey uITextKeyInstance)
 		{
 			global::System.Collections.Generic.IList<E__DataType_Element__UITextKey> links =
 				global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetElementLinks<E__DataType_Element__UITextKey>(uITextKeyInstance, UITextKeyDomainRoleId);
@@ -163,7 +163,7 @@ namespace SAP.Copernicus.Model.DataType
 		}
 
 		[global::System.Diagnostics.DebuggerStepThrough]
-		public static global::System.Collections.ObjectModel.ReadOnlyCollection<E__DataType_Element__UITextKey> GetLinks(global::SAP.Copernicus.Model.DataType.DataType_Element source, global::SAP.Copernicus.Model.DataType.MetaObjectKey target)
+		public static global::System.Collections.ObjectModel.ReadOnlyCollection<E__DataType_Element__UITextKey> GetLinks(global::SAP.Copernicus.Model.DataType.DataType_Element source, global::SAP.Copernicus.Model.MetaObjectKey target)
 		{
 			System.Collections.Generic.List<E__DataType_Element__UITextKey> result = new System.Collections.Generic.List<E__DataType_Element__UITextKey>();
 			global::System.Collections.Generic.IList<E__DataType_Element__UITextKey> links = global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetElementLinks<E__DataType_Element__UITextKey>(source, SourceRoleDomainRoleId);
@@ -181,7 +181,7 @@ namespace SAP.Copernicus.Model.DataType
 		}
 
 		[global::System.Diagnostics.DebuggerStepThrough]
-		public static E__DataType_Element__UITextKey GetLink(global::SAP.Copernicus.Model.DataType.DataType_Element source, global::SAP.Copernicus.Model.DataType.MetaObjectKey target)
+		public static E__DataType_Element__UITextKey GetLink(global::SAP.Copernicus.Model.DataType.DataType_Element source, global::SAP.Copernicus.Model.MetaObjectKey target)
 		{
 			global::System.Collections.Generic.IList<E__DataType_Element__UITextKey> links = global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetElementLinks<E__DataType_Element__UITextKey>(source, SourceRoleDomainRoleId);
 			foreach (E__DataType_Element__UITextKey link in links)

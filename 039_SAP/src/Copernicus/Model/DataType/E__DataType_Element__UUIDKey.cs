@@ -8,7 +8,6 @@ namespace SAP.Copernicus.Model.DataType
 	using Microsoft.VisualStudio.Modeling;
 	using Microsoft.VisualStudio.Modeling.Design;
 	using Microsoft.VisualStudio.Modeling.Diagrams;
-	using SAP.Copernicus.Model.GeneratedCode;
 #region DomainClassMoniker
 
 	/// <summary>
@@ -18,8 +17,8 @@ namespace SAP.Copernicus.Model.DataType
 	[DomainObjectId("ae526d78-345d-44cd-8463-f69da3f0dc0d")]
 	[DomainRelationship(IsEmbedding=true)]
 	[DomainModelOwner(typeof(MetamodelDomainModel))]
-	[DisplayNameResource("SAP.Copernicus.Model.DataType.E__DataType_Element__UUIDKey.DisplayName", typeof(global::SAP.Copernicus.Model.GeneratedCode.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
-	[DescriptionResource("SAP.Copernicus.Model.DataType.E__DataType_Element__UUIDKey.Description", typeof(global::SAP.Copernicus.Model.GeneratedCode.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+	[DisplayNameResource("SAP.Copernicus.Model.DataType.E__DataType_Element__UUIDKey.DisplayName", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+	[DescriptionResource("SAP.Copernicus.Model.DataType.E__DataType_Element__UUIDKey.Description", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
 	public class E__DataType_Element__UUIDKey : ElementLink
 	{
 		/// <summary>
@@ -101,8 +100,8 @@ namespace SAP.Copernicus.Model.DataType
 		/// The Source Role is of type DataType_Element.
 		/// </summary>
 		[DomainObjectId("d4c15340-ccc1-4388-bfa1-f6aee7634ac8")]
-		[DisplayNameResource("SAP.Copernicus.Model.DataType.E__DataType_Element__UUIDKey/SourceRole.DisplayName", typeof(global::SAP.Copernicus.Model.GeneratedCode.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
-		[DescriptionResource("SAP.Copernicus.Model.DataType.E__DataType_Element__UUIDKey/SourceRole.Description", typeof(global::SAP.Copernicus.Model.GeneratedCode.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+		[DisplayNameResource("SAP.Copernicus.Model.DataType.E__DataType_Element__UUIDKey/SourceRole.DisplayName", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+		[DescriptionResource("SAP.Copernicus.Model.DataType.E__DataType_Element__UUIDKey/SourceRole.Description", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
 		public virtual global::SAP.Copernicus.Model.DataType.DataType_Element SourceRole
 		{
 			// The getter uses a hard cast, so a role player of another type throws
@@ -170,9 +169,9 @@ namespace SAP.Copernicus.Model.DataType
 		/// </summary>
 		[DomainObjectId("e0b1d2cc-32c1-42cb-864a-c124394ffe28")]
 		[Browsable(false)]
-		[DisplayNameResource("SAP.Copernicus.Model.DataType.E__DataType_Element__UUIDKey/UUIDKey.DisplayName", typeof(global::SAP.Copernicus.Model.GeneratedCode.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
-		[DescriptionResource("SAP.Copernicus.Model.DataType.E__DataType_Element__UUIDKey/UUIDKey.Description", typeof(global::SAP.Copernicus.Model.GeneratedCode.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
-		public virtual global::SAP.Copernicus.Model.DataType.MetaObjectUUIDKey UUIDKey
+		[DisplayNameResource("SAP.Copernicus.Model.DataType.E__DataType_Element__UUIDKey/UUIDKey.DisplayName", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+		[DescriptionResource("SAP.Copernicus.Model.DataType.E__DataType_Element__UUIDKey/UUIDKey.Description", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+		public virtual global::SAP.Copernicus.Model.MetaObjectUUIDKey UUIDKey
 		{
 			// Same rules as the SourceRole getter. The hard cast throws if the target is not a
 			// MetaObjectUUIDKey.
@@ -200,7 +199,7 @@ namespace SAP.Copernicus.Model.DataType
 		/// for an unintended but related instance of E__DataType_Element__UUIDKey.
 		/// </summary>
 		[DebuggerStepThrough]
-		public static global::SAP.Copernicus.Model.DataType.MetaObjectUUIDKey GetUUIDKey(DataType_Element element)
+		public static global::SAP.Copernicus.Model.MetaObjectUUIDKey GetUUIDKey(DataType_Element element)
 		{
 			// The element is passed as the source, so SourceRoleDomainRoleId is the correct id
 			// even though the key is returned. Null means the element has no linked key of this
@@ -216,7 +215,7 @@ namespace SAP.Copernicus.Model.DataType
 		/// for an unintended but related instance of E__DataType_Element__UUIDKey.
 		/// </summary>
 		[DebuggerStepThrough]
-		public static void SetUUIDKey(DataType_Element element, global::SAP.Copernicus.Model.DataType.MetaObjectUUIDKey newUUIDKey)
+		public static void SetUUIDKey(DataType_Element element, global::SAP.Copernicus.Model.MetaObjectUUIDKey newUUIDKey)
 		{
 			// The role id again describes the role of the passed element. The link starting at
 			// this element is redirected to newUUIDKey.

@@ -11,12 +11,6 @@ namespace SAP.Copernicus.Model.DataType
 	using Microsoft.VisualStudio.Modeling.Diagrams;
 	using SAP.Copernicus.Model;
 	using SAP.Copernicus.Model.DataType;
-	using SAP.Copernicus.Model.DataType.Helper;
-	using SAP.Copernicus.Model.DatatypeBaseType;
-	using SAP.Copernicus.Model.FeatureElement;
-	using SAP.Copernicus.Model.Interface;
-	using SAP.Copernicus.Model.Message;
-	using SAP.Copernicus.Model.Configuration;
 
 	/// <summary>
 	/// There are no comments for SAP.Copernicus.Model.DataType.E__DataType__PublicSolutionModel, SAP.Copernicus.Model.DataType.
@@ -34,7 +28,7 @@ namespace SAP.Copernicus.Model.DataType
 		/// <param name="source">Source role player.</param>
 		/// <param name="target">Target role player.</param>
 		/// </summary>
-		public E__DataType__PublicSolutionModel(global::SAP.Copernicus.Model.DataType.DataType source, global::SAP.Copernicus.Model.DataType.DataTypePublicSolutionModel target) :
+		public E__DataType__PublicSolutionModel(global::SAP.Copernicus.Model.DataType.DataType source, global::SAP.Copernicus.Model.DataTypePublicSolutionModel target) :
 				base(
 					(source != null) ? source.Partition : null,
 					new RoleAssignment(E__DataType__PublicSolutionModel.SourceRoleDomainRoleId, source),
@@ -139,7 +133,7 @@ namespace SAP.Copernicus.Model.DataType
 		/// </summary>
 		/// <param name="element">Instance of DataTypePublicSolutionModel that is a member of the role.</param>
 		[DebuggerStepThrough]
-		public static global::SAP.Copernicus.Model.DataType.DataType GetSourceRole(global::SAP.Copernicus.Model.DataType.DataTypePublicSolutionModel element)
+		public static global::SAP.Copernicus.Model.DataType.DataType GetSourceRole(global::SAP.Copernicus.Model.DataTypePublicSolutionModel element)
 		{
 			return DomainRoleInfo.GetLinkedElement(element, E__DataType__PublicSolutionModel.PublicSolutionModelDomainRoleId) as global::SAP.Copernicus.Model.DataType.DataType;
 		}
@@ -151,7 +145,7 @@ namespace SAP.Copernicus.Model.DataType
 		/// <param name="element">Instance of DataTypePublicSolutionModel that is a member of the role.</param>
 		/// <param name="newSourceRole">The new linked DataType.</param>
 		[DebuggerStepThrough]
-		public static void SetSourceRole(global::SAP.Copernicus.Model.DataType.DataTypePublicSolutionModel element, global::SAP.Copernicus.Model.DataType.DataType newSourceRole)
+		public static void SetSourceRole(global::SAP.Copernicus.Model.DataTypePublicSolutionModel element, global::SAP.Copernicus.Model.DataType.DataType newSourceRole)
 		{
 			DomainRoleInfo.SetLinkedElement(element, E__DataType__PublicSolutionModel.PublicSolutionModelDomainRoleId, newSourceRole);
 		}
@@ -167,12 +161,12 @@ namespace SAP.Copernicus.Model.DataType
 		[DescriptionResource(@"SAP.Copernicus.Model.DataType.E__DataType__PublicSolutionModel/PublicSolutionModel.Description", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
 		[DisplayNameResource(@"SAP.Copernicus.Model.DataType.E__DataType__PublicSolutionModel/PublicSolutionModel.DisplayName", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
 		[DomainObjectId("b56c3323-e93b-4e95-ab14-38da70f8ffdf")]
-		public virtual global::SAP.Copernicus.Model.DataType.DataTypePublicSolutionModel PublicSolutionModel
+		public virtual global::SAP.Copernicus.Model.DataTypePublicSolutionModel PublicSolutionModel
 		{
 			[DebuggerStepThrough]
 			get
 			{
-				return (global::SAP.Copernicus.Model.DataType.DataTypePublicSolutionModel)DomainRoleInfo.GetRolePlayer(this, E__DataType__PublicSolutionModel.PublicSolutionModelDomainRoleId);
+				return (global::SAP.Copernicus.Model.DataTypePublicSolutionModel)DomainRoleInfo.GetRolePlayer(this, E__DataType__PublicSolutionModel.PublicSolutionModelDomainRoleId);
 			}
             [DebuggerStepThrough]
             set
@@ -187,9 +181,9 @@ namespace SAP.Copernicus.Model.DataType
 		/// </summary>
 		/// <param name="element">Instance of DataType that is a member of the role.</param>
 		[DebuggerStepThrough]
-		public static global::SAP.Copernicus.Model.DataType.DataTypePublicSolutionModel GetPublicSolutionModel(global::SAP.Copernicus.Model.DataType.DataType element)
+		public static global::SAP.Copernicus.Model.DataTypePublicSolutionModel GetPublicSolutionModel(global::SAP.Copernicus.Model.DataType.DataType element)
 		{
-			return DomainRoleInfo.GetLinkedElement(element, E__DataType__PublicSolutionModel.SourceRoleDomainRoleId) as global::SAP.Copernicus.Model.DataType.DataTypePublicSolutionModel;
+			return DomainRoleInfo.GetLinkedElement(element, E__DataType__PublicSolutionModel.SourceRoleDomainRoleId) as global::SAP.Copernicus.Model.DataTypePublicSolutionModel;
 		}
 
 		/// <summary>
@@ -199,7 +193,7 @@ namespace SAP.Copernicus.Model.DataType
 		/// <param name="element">Instance of DataType that is a member of the role.</param>
 		/// <param name="newPublicSolutionModel">The new linked DataTypePublicSolutionModel.</param>
 		[DebuggerStepThrough]
-		public static void SetPublicSolutionModel(global::SAP.Copernicus.Model.DataType.DataType element, global::SAP.Copernicus.Model.DataType.DataTypePublicSolutionModel newPublicSolutionModel)
+		public static void SetPublicSolutionModel(global::SAP.Copernicus.Model.DataType.DataType element, global::SAP.Copernicus.Model.DataTypePublicSolutionModel newPublicSolutionModel)
 		{
 			DomainRoleInfo.SetLinkedElement(element, E__DataType__PublicSolutionModel.SourceRoleDomainRoleId, newPublicSolutionModel);
 		}
@@ -232,7 +226,7 @@ namespace SAP.Copernicus.Model.DataType
 		/// </summary>
 		/// <param name="publicSolutionModelInstance">Instance of DataTypePublicSolutionModel which link to the SourceRole.</param>
 		[DebuggerStepThrough]
-		public static E__DataType__PublicSolutionModel GetLinkToSourceRole(global::SAP.Copernicus.Model.DataType.DataTypePublicSolutionModel publicSolutionModelInstance)
+		public static E__DataType__PublicSolutionModel GetLinkToSourceRole(global::SAP.Copernicus.Model.DataTypePublicSolutionModel publicSolutionModelInstance)
 		{
 			IList<E__DataType__PublicSolutionModel> links = DomainRoleInfo.GetElementLinks<E__DataType__PublicSolutionModel>(publicSolutionModelInstance, E__DataType__PublicSolutionModel.PublicSolutionModelDomainRoleId);
 #if DEBUG
@@ -252,7 +246,7 @@ namespace SAP.Copernicus.Model.DataType
 		/// <param name="source">Instance of DataType that is a member of the SourceRole role.</param>
 		/// <param name="target">Instance of DataTypePublicSolutionModel that is a member of the PublicSolutionModel role.</param>
 		[DebuggerStepThrough]
-		public static ReadOnlyCollection<E__DataType__PublicSolutionModel> GetLinks(global::SAP.Copernicus.Model.DataType.DataType source, global::SAP.Copernicus.Model.DataType.DataTypePublicSolutionModel target)
+		public static ReadOnlyCollection<E__DataType__PublicSolutionModel> GetLinks(global::SAP.Copernicus.Model.DataType.DataType source, global::SAP.Copernicus.Model.DataTypePublicSolutionModel target)
 		{
 			List<E__DataType__PublicSolutionModel> matches = new List<E__DataType__PublicSolutionModel>();
 			IList<E__DataType__PublicSolutionModel> links = DomainRoleInfo.GetElementLinks<E__DataType__PublicSolutionModel>(source, E__DataType__PublicSolutionModel.SourceRoleDomainRoleId);
@@ -272,7 +266,7 @@ namespace SAP.Copernicus.Model.DataType
 		/// <param name="source">Instance of DataType that is a member of the SourceRole role.</param>
 		/// <param name="target">Instance of DataTypePublicSolutionModel that is a member of the PublicSolutionModel role.</param>
 		[DebuggerStepThrough]
-		public static E__DataType__PublicSolutionModel GetLink(global::SAP.Copernicus.Model.DataType.DataType source, global::SAP.Copernicus.Model.DataType.DataTypePublicSolutionModel target)
+		public static E__DataType__PublicSolutionModel GetLink(global::SAP.Copernicus.Model.DataType.DataType source, global::SAP.Copernicus.Model.DataTypePublicSolutionModel target)
 		{
 			IList<E__DataType__PublicSolutionModel> links = DomainRoleInfo.GetElementLinks<E__DataType__PublicSolutionModel>(source, E__DataType__PublicSolutionModel.SourceRoleDomainRoleId);
 			foreach(var link in links)

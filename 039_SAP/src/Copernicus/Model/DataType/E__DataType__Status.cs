@@ -30,7 +30,7 @@ namespace SAP.Copernicus.Model.DataType
 		/// <summary>Initializes a new instance of the <see cref="E__DataType__Status"/> class.</summary>
 		/// <param name="source">The <see cref="DataType"/> instance playing the role of source.</param>
 		/// <param name="target">The <see cref="DataTypeStatus"/> instance playing the role of Status.</param>
-		public E__DataType__Status(global::SAP.Copernicus.Model.DataType.DataType source, global::SAP.Copernicus.Model.DataType.DataTypeStatus target)
+		public E__DataType__Status(global::SAP.Copernicus.Model.DataType.DataType source, global::SAP.Copernicus.Model.DataTypeStatus target)
 			: base(source == null ? null : source.Partition, new RoleAssignment[] { new RoleAssignment(SourceRoleDomainRoleId, source), new RoleAssignment(StatusDomainRoleId, target) }, null) {}
 		
 		/// <summary>Initializes a new instance of the <see cref="E__DataType__Status"/> class that points to a specified <see cref="ModelElement"/>.</summary>
@@ -103,7 +103,7 @@ namespace SAP.Copernicus.Model.DataType
 		[DisplayNameResource("SAP.Copernicus.Model.DataType.E__DataType__Status/Status.DisplayName", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
 		[DescriptionResource("SAP.Copernicus.Model.DataType.E__DataType__Status/Status.Description", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
 		[System.ComponentModel.Browsable(false)]
-		public virtual global::SAP.Copernicus.Model.DataType.DataTypeStatus Status
+		public virtual global::SAP.Copernicus.Model.DataTypeStatus Status
 		{
 			// DebuggerStepThrough lets a debugger pass over the role lookup.
 			[global::System.Diagnostics.DebuggerStepThrough]
@@ -111,7 +111,7 @@ namespace SAP.Copernicus.Model.DataType
 			{
 				// StatusDomainRoleId selects the target end. If the id is swapped with
 				// SourceRoleDomainRoleId, the cast would meet a DataType and throw.
-				return (global::SAP.Copernicus.Model.DataType.DataTypeStatus)DomainRoleInfo.GetRolePlayer(this, StatusDomainRoleId);
+				return (global::SAP.Copernicus.Model.DataTypeStatus)DomainRoleInfo.GetRolePlayer(this, StatusDomainRoleId);
 			}
 			[global::System.Diagnostics.DebuggerStepThrough]
 			set
@@ -127,7 +127,7 @@ namespace SAP.Copernicus.Model.DataType
 		/// <param name="element">An instance of <see cref="DataTypeStatus"/> which plays the role of status.</param>
 		/// <returns>An instance of <see cref="DataType"/> which is the source.</returns>
 		[global::System.Diagnostics.DebuggerStepThrough]
-		public static global::SAP.Copernicus.Model.DataType.DataType GetSourceRole(global::SAP.Copernicus.Model.DataType.DataTypeStatus element)
+		public static global::SAP.Copernicus.Model.DataType.DataType GetSourceRole(global::SAP.Copernicus.Model.DataTypeStatus element)
 		{
 			// GetLinkedElement takes the role that the given element plays, here Status, and
 			// returns the player at the opposite end. That is why the Status id is passed to reach
@@ -138,7 +138,7 @@ namespace SAP.Copernicus.Model.DataType
 		/// <param name="element">An instance of <see cref="DataTypeStatus"/> which plays the role of status.</param>
 		/// <param name="newSourceRole">An instance of <see cref="DataType"/> which plays the role of the source.</param>
 		[global::System.Diagnostics.DebuggerStepThrough]
-		public static void SetSourceRole(global::SAP.Copernicus.Model.DataType.DataTypeStatus element, global::SAP.Copernicus.Model.DataType.DataType newSourceRole)
+		public static void SetSourceRole(global::SAP.Copernicus.Model.DataTypeStatus element, global::SAP.Copernicus.Model.DataType.DataType newSourceRole)
 		{
 			// The element is named by its own role, Status, and newSourceRole becomes the player
 			// on the other end of the link.
@@ -149,17 +149,17 @@ namespace SAP.Copernicus.Model.DataType
 		/// <param name="element">An instance of <see cref="DataType"/> which plays the role of the source.</param>
 		/// <returns>An instance of <see cref="global::SAP.Copernicus.Model.DataType.DataTypeStatus"/> which is the status.</returns>
 		[global::System.Diagnostics.DebuggerStepThrough]
-		public static global::SAP.Copernicus.Model.DataType.DataTypeStatus GetStatus(global::SAP.Copernicus.Model.DataType.DataType element)
+		public static global::SAP.Copernicus.Model.DataTypeStatus GetStatus(global::SAP.Copernicus.Model.DataType.DataType element)
 		{
 			// The DataType plays SourceRole, so the source role id is passed to reach the opposite
 			// Status end. Passing StatusDomainRoleId would look up the wrong side.
-			return DomainRoleInfo.GetLinkedElement(element, SourceRoleDomainRoleId) as global::SAP.Copernicus.Model.DataType.DataTypeStatus;
+			return DomainRoleInfo.GetLinkedElement(element, SourceRoleDomainRoleId) as global::SAP.Copernicus.Model.DataTypeStatus;
 		}
 		/// <summary>Links an element that plays the role of status to the <see cref="DataType"/> instance.</summary>
 		/// <param name="element">An instance of <see cref="DataType"/> which plays the role of the source.</param>
 		/// <param name="newStatus">An instance of <see cref="global::SAP.Copernicus.Model.DataType.DataTypeStatus"/> which plays the role of the status.</param>
 		[global::System.Diagnostics.DebuggerStepThrough]
-		public static void SetStatus(global::SAP.Copernicus.Model.DataType.DataType element, global::SAP.Copernicus.Model.DataType.DataTypeStatus newStatus)
+		public static void SetStatus(global::SAP.Copernicus.Model.DataType.DataType element, global::SAP.Copernicus.Model.DataTypeStatus newStatus)
 		{
 			// The DataType is identified by its own role, SourceRole, and newStatus is attached on
 			// the opposite end.
@@ -185,7 +185,7 @@ namespace SAP.Copernicus.Model.DataType
 		/// <param name="statusInstance">An instance of <see cref="DataTypeStatus"/> that plays the role of status.</param>
 		/// <returns>A <see cref="E__DataType__Status"/> instance, or null if there is none.</returns>
 		[global::System.Diagnostics.DebuggerStepThrough]
-		public static global::SAP.Copernicus.Model.DataType.E__DataType__Status GetLinkToSourceRole(global::SAP.Copernicus.Model.DataType.DataTypeStatus statusInstance)
+		public static global::SAP.Copernicus.Model.DataType.E__DataType__Status GetLinkToSourceRole(global::SAP.Copernicus.Model.DataTypeStatus statusInstance)
 		{
 			// The lookup is keyed by the role the instance plays, Status, so it only sees links
 			// where this DataTypeStatus is the target.
@@ -201,7 +201,7 @@ namespace SAP.Copernicus.Model.DataType
 		/// <param name="target">An instance of <see cref="DataTypeStatus"/> that plays the role of status.</param>
 		/// <returns>A ReadOnlyCollection of <see cref="E__DataType__Status"/> instances.</returns>
 		[global::System.Diagnostics.DebuggerStepThrough]
-		public static ReadOnlyCollection<global::SAP.Copernicus.Model.DataType.E__DataType__Status> GetLinks(global::SAP.Copernicus.Model.DataType.DataType source, global::SAP.Copernicus.Model.DataType.DataTypeStatus target)
+		public static ReadOnlyCollection<global::SAP.Copernicus.Model.DataType.E__DataType__Status> GetLinks(global::SAP.Copernicus.Model.DataType.DataType source, global::SAP.Copernicus.Model.DataTypeStatus target)
 		{
 			// A new list is built, so the returned read-only view does not alias store state.
 			List<global::SAP.Copernicus.Model.DataType.E__DataType__Status> links = new List<global::SAP.Copernicus.Model.DataType.E__DataType__Status>();
@@ -223,7 +223,7 @@ namespace SAP.Copernicus.Model.DataType
 		/// <param name="target">An instance of <see cref="DataTypeStatus"/> that plays the role of status.</param>
 		/// <returns>A <see cref="E__DataType__Status"/> instance.</returns>
 		[global::System.Diagnostics.DebuggerStepThrough]
-		public static global::SAP.Copernicus.Model.DataType.E__DataType__Status GetLink(global::SAP.Copernicus.Model.DataType.DataType source, global::SAP.Copernicus.Model.DataType.DataTypeStatus target)
+		public static global::SAP.Copernicus.Model.DataType.E__DataType__Status GetLink(global::SAP.Copernicus.Model.DataType.DataType source, global::SAP.Copernicus.Model.DataTypeStatus target)
 		{
 			// This is the same scan as GetLinks, but it stops at the first match.
 			foreach (global::SAP.Copernicus.Model.DataType.E__DataType__Status link in DomainRoleInfo.GetElementLinks<global::SAP.Copernicus.Model.DataType.E__DataType__Status>(source, SourceRoleDomainRoleId))

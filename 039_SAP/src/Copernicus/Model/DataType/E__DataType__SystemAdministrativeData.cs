@@ -7,7 +7,6 @@ using System.Diagnostics.CodeAnalysis;
 using System.Xml.Serialization;
 using System.Collections.Generic;
 using System.Collections.ObjectModel;
-using SAP.Copernicus.Model.Common;
 namespace SAP.Copernicus.Model.DataType
 {
 	#region E__DataType__SystemAdministrativeData Element Link
@@ -31,7 +30,7 @@ namespace SAP.Copernicus.Model.DataType
 		/// <summary>Initializes a new instance of the <see cref="E__DataType__SystemAdministrativeData"/> class.</summary>
 		/// <param name="source">The <see cref="DataType"/> instance playing the role of source.</param>
 		/// <param name="target">The <see cref="IDENTITYINDEPENDENT_SystemAdministrativeData"/> instance playing the role of SystemAdministrativeData.</param>
-		public E__DataType__SystemAdministrativeData(global::SAP.Copernicus.Model.DataType.DataType source, global::SAP.Copernicus.Model.Common.IDENTITYINDEPENDENT_SystemAdministrativeData target) :
+		public E__DataType__SystemAdministrativeData(global::SAP.Copernicus.Model.DataType.DataType source, global::SAP.Copernicus.Model.IDENTITYINDEPENDENT_SystemAdministrativeData target) :
 				base((source != null ? source.Partition : null), new RoleAssignment[] { new RoleAssignment(SourceRoleDomainRoleId, source), new RoleAssignment(SystemAdministrativeDataDomainRoleId, target) }, null)
 		{
 		}
@@ -105,7 +104,7 @@ namespace SAP.Copernicus.Model.DataType
 		[DescriptionResource("SAP.Copernicus.Model.DataType.E__DataType__SystemAdministrativeData/SystemAdministrativeData.Description", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
 		[DisplayNameResource("SAP.Copernicus.Model.DataType.E__DataType__SystemAdministrativeData/SystemAdministrativeData.DisplayName", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
 		[System.ComponentModel.Browsable(false)]
-		public virtual global::SAP.Copernicus.Model.Common.IDENTITYINDEPENDENT_SystemAdministrativeData SystemAdministrativeData
+		public virtual global::SAP.Copernicus.Model.IDENTITYINDEPENDENT_SystemAdministrativeData SystemAdministrativeData
 		{
 			// The debugger steps over this role accessor.
 			[global::System.Diagnostics.DebuggerStepThrough]
@@ -113,7 +112,7 @@ namespace SAP.Copernicus.Model.DataType
 			{
 				// SystemAdministrativeDataDomainRoleId picks the target end. The cast throws if
 				// the player there is not of the expected type.
-				return (global::SAP.Copernicus.Model.Common.IDENTITYINDEPENDENT_SystemAdministrativeData)DomainRoleInfo.GetRolePlayer(this, SystemAdministrativeDataDomainRoleId);
+				return (global::SAP.Copernicus.Model.IDENTITYINDEPENDENT_SystemAdministrativeData)DomainRoleInfo.GetRolePlayer(this, SystemAdministrativeDataDomainRoleId);
 			}
 			[global::System.Diagnostics.DebuggerStepThrough]
 			set
@@ -129,7 +128,7 @@ namespace SAP.Copernicus.Model.DataType
 		/// <param name="element">An instance of <see cref="global::SAP.Copernicus.Model.Common.IDENTITYINDEPENDENT_SystemAdministrativeData"/> which plays the role of systemadministrativedata.</param>
 		/// <returns>An instance of <see cref="DataType"/> which is the source.</returns>
 		[global::System.Diagnostics.DebuggerStepThrough]
-		public static global::SAP.Copernicus.Model.DataType.DataType GetSourceRole(global::SAP.Copernicus.Model.Common.IDENTITYINDEPENDENT_SystemAdministrativeData element)
+		public static global::SAP.Copernicus.Model.DataType.DataType GetSourceRole(global::SAP.Copernicus.Model.IDENTITYINDEPENDENT_SystemAdministrativeData element)
 		{
 			// GetLinkedElement takes the role that the given element plays,
 			// SystemAdministrativeData, and returns the opposite player. That is why the target's
@@ -140,7 +139,7 @@ namespace SAP.Copernicus.Model.DataType
 		/// <param name="element">An instance of <see cref="global::SAP.Copernicus.Model.Common.IDENTITYINDEPENDENT_SystemAdministrativeData"/> which plays the role of systemadministrativedata.</param>
 		/// <param name="newSourceRole">An instance of <see cref="DataType"/> which plays the role of the source.</param>
 		[global::System.Diagnostics.DebuggerStepThrough]
-		public static void SetSourceRole(global::SAP.Copernicus.Model.Common.IDENTITYINDEPENDENT_SystemAdministrativeData element, global::SAP.Copernicus.Model.DataType.DataType newSourceRole)
+		public static void SetSourceRole(global::SAP.Copernicus.Model.IDENTITYINDEPENDENT_SystemAdministrativeData element, global::SAP.Copernicus.Model.DataType.DataType newSourceRole)
 		{
 			// The element is addressed by its own role, and newSourceRole is placed on the
 			// opposite end.
@@ -151,17 +150,17 @@ namespace SAP.Copernicus.Model.DataType
 		/// <param name="element">An instance of <see cref="DataType"/> which plays the role of the source.</param>
 		/// <returns>An instance of <see cref="global::SAP.Copernicus.Model.Common.IDENTITYINDEPENDENT_SystemAdministrativeData"/> which is the systemadministrativedata.</returns>
 		[global::System.Diagnostics.DebuggerStepThrough]
-		public static global::SAP.Copernicus.Model.Common.IDENTITYINDEPENDENT_SystemAdministrativeData GetSystemAdministrativeData(global::SAP.Copernicus.Model.DataType.DataType element)
+		public static global::SAP.Copernicus.Model.IDENTITYINDEPENDENT_SystemAdministrativeData GetSystemAdministrativeData(global::SAP.Copernicus.Model.DataType.DataType element)
 		{
 			// The DataType plays SourceRole, so the source id is passed to get the opposite
 			// SystemAdministrativeData end.
-			return DomainRoleInfo.GetLinkedElement(element, SourceRoleDomainRoleId) as global::SAP.Copernicus.Model.Common.IDENTITYINDEPENDENT_SystemAdministrativeData;
+			return DomainRoleInfo.GetLinkedElement(element, SourceRoleDomainRoleId) as global::SAP.Copernicus.Model.IDENTITYINDEPENDENT_SystemAdministrativeData;
 		}
 		/// <summary>Links an element that plays the role of systemadministrativedata to the <see cref="DataType"/> instance.</summary>
 		/// <param name="element">An instance of <see cref="DataType"/> which plays the role of the source.</param>
 		/// <param name="newSystemAdministrativeData">An instance of <see cref="global::SAP.Copernicus.Model.Common.IDENTITYINDEPENDENT_SystemAdministrativeData"/> which plays the role of the systemadministrativedata.</param>
 		[global::System.Diagnostics.DebuggerStepThrough]
-		public static void SetSystemAdministrativeData(global::SAP.Copernicus.Model.DataType.DataType element, global::SAP.Copernicus.Model.Common.IDENTITYINDEPENDENT_SystemAdministrativeData newSystemAdministrativeData)
+		public static void SetSystemAdministrativeData(global::SAP.Copernicus.Model.DataType.DataType element, global::SAP.Copernicus.Model.IDENTITYINDEPENDENT_SystemAdministrativeData newSystemAdministrativeData)
 		{
 			// The DataType is addressed by SourceRole, and the new administrative data becomes the
 			// player on the other end.
@@ -187,7 +186,7 @@ namespace SAP.Copernicus.Model.DataType
 		/// <param name="systemAdministrativeDataInstance">An instance of <see cref="global::SAP.Copernicus.Model.Common.IDENTITYINDEPENDENT_SystemAdministrativeData"/> that plays the role of systemadministrativedata.</param>
 		/// <returns>A <see cref="E__DataType__SystemAdministrativeData"/> instance, or null if there is none.</returns>
 		[global::System.Diagnostics.DebuggerStepThrough]
-		public static global::SAP.Copernicus.Model.DataType.E__DataType__SystemAdministrativeData GetLinkToSourceRole(global::SAP.Copernicus.Model.Common.IDENTITYINDEPENDENT_SystemAdministrativeData systemAdministrativeDataInstance)
+		public static global::SAP.Copernicus.Model.DataType.E__DataType__SystemAdministrativeData GetLinkToSourceRole(global::SAP.Copernicus.Model.IDENTITYINDEPENDENT_SystemAdministrativeData systemAdministrativeDataInstance)
 		{
 			// The lookup is keyed by the role the instance plays, so only links targeting this
 			// administrative data object are seen.
@@ -204,7 +203,7 @@ namespace SAP.Copernicus.Model.DataType
 		/// <param name="target">An instance of <see cref="global::SAP.Copernicus.Model.Common.IDENTITYINDEPENDENT_SystemAdministrativeData"/> that plays the role of systemadministrativedata.</param>
 		/// <returns>A ReadOnlyCollection of <see cref="E__DataType__SystemAdministrativeData"/> instances.</returns>
 		[global::System.Diagnostics.DebuggerStepThrough]
-		public static ReadOnlyCollection<global::SAP.Copernicus.Model.DataType.E__DataType__SystemAdministrativeData> GetLinks(global::SAP.Copernicus.Model.DataType.DataType source, global::SAP.Copernicus.Model.Common.IDENTITYINDEPENDENT_SystemAdministrativeData target)
+		public static ReadOnlyCollection<global::SAP.Copernicus.Model.DataType.E__DataType__SystemAdministrativeData> GetLinks(global::SAP.Copernicus.Model.DataType.DataType source, global::SAP.Copernicus.Model.IDENTITYINDEPENDENT_SystemAdministrativeData target)
 		{
 			// A fresh list is filled so the result is detached from the store's own link list.
 			List<global::SAP.Copernicus.Model.DataType.E__DataType__SystemAdministrativeData> links = new List<global::SAP.Copernicus.Model.DataType.E__DataType__SystemAdministrativeData>();
@@ -225,7 +224,7 @@ namespace SAP.Copernicus.Model.DataType
 		/// <param name="target">An instance of <see cref="global::SAP.Copernicus.Model.Common.IDENTITYINDEPENDENT_SystemAdministrativeData"/> that plays the role of systemadministrativedata.</param>
 		/// <returns>A <see cref="E__DataType__SystemAdministrativeData"/> instance.</returns>
 		[global::System.Diagnostics.DebuggerStepThrough]
-		public static global::SAP.Copernicus.Model.DataType.E__DataType__SystemAdministrativeData GetLink(global::SAP.Copernicus.Model.DataType.DataType source, global::SAP.Copernicus.Model.Common.IDENTITYINDEPENDENT_SystemAdministrativeData target)
+		public static global::SAP.Copernicus.Model.DataType.E__DataType__SystemAdministrativeData GetLink(global::SAP.Copernicus.Model.DataType.DataType source, global::SAP.Copernicus.Model.IDENTITYINDEPENDENT_SystemAdministrativeData target)
 		{
 			// This is the same scan as GetLinks, but it returns at the first match.
 			foreach (global::SAP.Copernicus.Model.DataType.E__DataType__SystemAdministrativeData link in DomainRoleInfo.GetElementLinks<global::SAP.Copernicus.Model.DataType.E__DataType__SystemAdministrativeData>(source, SourceRoleDomainRoleId))

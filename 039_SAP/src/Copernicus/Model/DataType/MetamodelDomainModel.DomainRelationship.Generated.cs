@@ -11,9 +11,9 @@ namespace SAP.Copernicus.Model.DataType
 	[global::Microsoft.VisualStudio.Modeling.DomainObjectId("a5b2dead-5254-4175-82be-df8059cf3cd5")]
 	[global::Microsoft.VisualStudio.Modeling.DomainRelationshipAttribute(IsEmbedding=true)]
 	[global::System.CLSCompliant(true)]
-	[global::Microsoft.VisualStudio.Modeling.DomainModelOwner(typeof(global::SAP.Copernicus.Model.DataType.MetamodelDomainModel))]
-	[global::Microsoft.VisualStudio.Modeling.Design.DisplayNameResource(@"SAP.Copernicus.Model.DataType.E__DataType_Element__TypingDataTypeObjectPropertyQualifierKey.DisplayName", typeof(global::SAP.Copernicus.Model.DataType.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
-	[global::Microsoft.VisualStudio.Modeling.Design.DescriptionResource(@"SAP.Copernicus.Model.DataType.E__DataType_Element__TypingDataTypeObjectPropertyQualifierKey.Description", typeof(global::SAP.Copernicus.Model.DataType.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+	[global::Microsoft.VisualStudio.Modeling.DomainModelOwner(typeof(global::SAP.Copernicus.Model.MetamodelDomainModel))]
+	[global::Microsoft.VisualStudio.Modeling.Design.DisplayNameResource(@"SAP.Copernicus.Model.DataType.E__DataType_Element__TypingDataTypeObjectPropertyQualifierKey.DisplayName", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+	[global::Microsoft.VisualStudio.Modeling.Design.DescriptionResource(@"SAP.Copernicus.Model.DataType.E__DataType_Element__TypingDataTypeObjectPropertyQualifierKey.Description", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
 	public class E__DataType_Element__TypingDataTypeObjectPropertyQualifierKey : global::Microsoft.VisualStudio.Modeling.ElementLink
 	{
 		#region Constructor, domain properties
@@ -22,7 +22,7 @@ namespace SAP.Copernicus.Model.DataType
 		/// </summary>
 		/// <param name="source">DataType_Element instance fulfilling the 'Source' role.</param>
 		/// <param name="target">DataTypeAllowedQualifierKey instance fulfilling the 'TypingDataTypeObjectPropertyQualifierKey' role.</param>
-		public E__DataType_Element__TypingDataTypeObjectPropertyQualifierKey(global::SAP.Copernicus.Model.DataType.DataType_Element source, global::SAP.Copernicus.Model.DataType.DataTypeAllowedQualifierKey target) : 
+		public E__DataType_Element__TypingDataTypeObjectPropertyQualifierKey(global::SAP.Copernicus.Model.DataType.DataType_Element source, global::SAP.Copernicus.Model.DataTypeAllowedQualifierKey target) : 
 				base((source != null) ? source.Partition : null, new global::Microsoft.VisualStudio.Modeling.RoleAssignment[] { new global::Microsoft.VisualStudio.Modeling.RoleAssignment(global::SAP.Copernicus.Model.DataType.E__DataType_Element__TypingDataTypeObjectPropertyQualifierKey.SourceRoleDomainRoleId, source), new global::Microsoft.VisualStudio.Modeling.RoleAssignment(global::SAP.Copernicus.Model.DataType.E__DataType_Element__TypingDataTypeObjectPropertyQualifierKey.TypingDataTypeObjectPropertyQualifierKeyDomainRoleId, target) }, null)
 		{
 		}
@@ -73,8 +73,8 @@ namespace SAP.Copernicus.Model.DataType
 		/// Returns Role with name 'Source'.
 		/// </summary>
 		[global::Microsoft.VisualStudio.Modeling.DomainObjectId("27a981ee-ced0-4a12-a5fd-4d081bb47e5e")]
-		[global::Microsoft.VisualStudio.Modeling.Design.DisplayNameResource(@"SAP.Copernicus.Model.DataType.E__DataType_Element__TypingDataTypeObjectPropertyQualifierKey/SourceRole.DisplayName", typeof(global::SAP.Copernicus.Model.DataType.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
-		[global::Microsoft.VisualStudio.Modeling.Design.DescriptionResource(@"SAP.Copernicus.Model.DataType.E__DataType_Element__TypingDataTypeObjectPropertyQualifierKey/SourceRole.Description", typeof(global::SAP.Copernicus.Model.DataType.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+		[global::Microsoft.VisualStudio.Modeling.Design.DisplayNameResource(@"SAP.Copernicus.Model.DataType.E__DataType_Element__TypingDataTypeObjectPropertyQualifierKey/SourceRole.DisplayName", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+		[global::Microsoft.VisualStudio.Modeling.Design.DescriptionResource(@"SAP.Copernicus.Model.DataType.E__DataType_Element__TypingDataTypeObjectPropertyQualifierKey/SourceRole.Description", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
 		public virtual global::SAP.Copernicus.Model.DataType.DataType_Element SourceRole
 		{
 			// The Source role getter and setter go through the Modeling store by role id rather
@@ -105,7 +105,7 @@ namespace SAP.Copernicus.Model.DataType
 		/// <param name="element">DataTypeAllowedQualifierKey instance fulfilling the 'TypingDataTypeObjectPropertyQualifierKey' role.</param>
 		/// <returns>DataType_Element instance fulfilling the 'Source' role.</returns>
 		[global::System.Diagnostics.DebuggerStepThrough()]
-		public static global::SAP.Copernicus.Model.DataType.DataType_Element GetSourceRole(global::SAP.Copernicus.Model.DataType.DataTypeAllowedQualifierKey element)
+		public static global::SAP.Copernicus.Model.DataType.DataType_Element GetSourceRole(global::SAP.Copernicus.Model.DataTypeAllowedQualifierKey element)
 		{
 			// The role id passed is the one the element itself plays, the target role, and the
 			// call yields the player on the opposite end; the "as" cast yields null when no link
@@ -119,7 +119,7 @@ namespace SAP.Copernicus.Model.DataType
 		/// <param name="element">DataTypeAllowedQualifierKey instance fulfilling the 'TypingDataTypeObjectPropertyQualifierKey' role.</param>
 		/// <param name="newSourceRole">DataType_Element instance fulfilling the 'Source' role.</param>
 		[global::System.Diagnostics.DebuggerStepThrough()]
-		public static void SetSourceRole(global::SAP.Copernicus.Model.DataType.DataTypeAllowedQualifierKey element, global::SAP.Copernicus.Model.DataType.DataType_Element newSourceRole)
+		public static void SetSourceRole(global::SAP.Copernicus.Model.DataTypeAllowedQualifierKey element, global::SAP.Copernicus.Model.DataType.DataType_Element newSourceRole)
 		{
 			// The element is named by its own role, the target role id, and the Source on the far
 			// side is replaced; the role pairing must match the one GetSourceRole reads.
@@ -131,9 +131,9 @@ namespace SAP.Copernicus.Model.DataType
 		/// </summary>
 		[global::Microsoft.VisualStudio.Modeling.DomainObjectId("7c1e8f6e-f4ca-4af9-8e71-3f7d7e0a7e0d")]
 		[global::System.ComponentModel.Browsable(false)]
-		[global::Microsoft.VisualStudio.Modeling.Design.DisplayNameResource(@"SAP.Copernicus.Model.DataType.E__DataType_Element__TypingDataTypeObjectPropertyQualifierKey/TypingDataTypeObjectPropertyQualifierKey.DisplayName", typeof(global::SAP.Copernicus.Model.DataType.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
-		[global::Microsoft.VisualStudio.Modeling.Design.DescriptionResource(@"SAP.Copernicus.Model.DataType.E__DataType_Element__TypingDataTypeObjectPropertyQualifierKey/TypingDataTypeObjectPropertyQualifierKey.Description", typeof(global::SAP.Copernicus.Model.DataType.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
-		public virtual global::SAP.Copernicus.Model.DataType.DataTypeAllowedQualifierKey TypingDataTypeObjectPropertyQualifierKey
+		[global::Microsoft.VisualStudio.Modeling.Design.DisplayNameResource(@"SAP.Copernicus.Model.DataType.E__DataType_Element__TypingDataTypeObjectPropertyQualifierKey/TypingDataTypeObjectPropertyQualifierKey.DisplayName", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+		[global::Microsoft.VisualStudio.Modeling.Design.DescriptionResource(@"SAP.Copernicus.Model.DataType.E__DataType_Element__TypingDataTypeObjectPropertyQualifierKey/TypingDataTypeObjectPropertyQualifierKey.Description", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+		public virtual global::SAP.Copernicus.Model.DataTypeAllowedQualifierKey TypingDataTypeObjectPropertyQualifierKey
 		{
 			// The target getter mirrors SourceRole but reads the qualifier key end by its own role
 			// id.
@@ -142,7 +142,7 @@ namespace SAP.Copernicus.Model.DataType
 			{
 				// A direct cast again, so a role player of another type throws rather than
 				// returning null.
-				return (global::SAP.Copernicus.Model.DataType.DataTypeAllowedQualifierKey)((global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetRolePlayer(this, global::SAP.Copernicus.Model.DataType.E__DataType_Element__TypingDataTypeObjectPropertyQualifierKey.TypingDataTypeObjectPropertyQualifierKeyDomainRoleId)));
+				return (global::SAP.Copernicus.Model.DataTypeAllowedQualifierKey)((global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetRolePlayer(this, global::SAP.Copernicus.Model.DataType.E__DataType_Element__TypingDataTypeObjectPropertyQualifierKey.TypingDataTypeObjectPropertyQualifierKeyDomainRoleId)));
 			}
 			// Assigning here swaps which qualifier key this link embeds while the owner stays the
 			// same.
@@ -161,11 +161,11 @@ namespace SAP.Copernicus.Model.DataType
 		/// <param name="element">DataType_Element instance fulfilling the 'Source' role.</param>
 		/// <returns>DataTypeAllowedQualifierKey instance fulfilling the 'TypingDataTypeObjectPropertyQualifierKey' role.</returns>
 		[global::System.Diagnostics.DebuggerStepThrough()]
-		public static global::SAP.Copernicus.Model.DataType.DataTypeAllowedQualifierKey GetTypingDataTypeObjectPropertyQualifierKey(global::SAP.Copernicus.Model.DataType.DataType_Element element)
+		public static global::SAP.Copernicus.Model.DataTypeAllowedQualifierKey GetTypingDataTypeObjectPropertyQualifierKey(global::SAP.Copernicus.Model.DataType.DataType_Element element)
 		{
 			// The data type element plays the Source role, so the Source role id is passed and the
 			// linked element on the target end comes back; null when no such link is present.
-			return (global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetLinkedElement(element, global::SAP.Copernicus.Model.DataType.E__DataType_Element__TypingDataTypeObjectPropertyQualifierKey.SourceRoleDomainRoleId) as global::SAP.Copernicus.Model.DataType.DataTypeAllowedQualifierKey);
+			return (global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetLinkedElement(element, global::SAP.Copernicus.Model.DataType.E__DataType_Element__TypingDataTypeObjectPropertyQualifierKey.SourceRoleDomainRoleId) as global::SAP.Copernicus.Model.DataTypeAllowedQualifierKey);
 		}
 		
 		/// <summary>
@@ -174,7 +174,7 @@ namespace SAP.Copernicus.Model.DataType
 		/// <param name="element">DataType_Element instance fulfilling the 'Source' role.</param>
 		/// <param name="newTypingDataTypeObjectPropertyQualifierKey">DataTypeAllowedQualifierKey instance fulfilling the 'TypingDataTypeObjectPropertyQualifierKey' role.</param>
 		[global::System.Diagnostics.DebuggerStepThrough()]
-		public static void SetTypingDataTypeObjectPropertyQualifierKey(global::SAP.Copernicus.Model.DataType.DataType_Element element, global::SAP.Copernicus.Model.DataType.DataTypeAllowedQualifierKey newTypingDataTypeObjectPropertyQualifierKey)
+		public static void SetTypingDataTypeObjectPropertyQualifierKey(global::SAP.Copernicus.Model.DataType.DataType_Element element, global::SAP.Copernicus.Model.DataTypeAllowedQualifierKey newTypingDataTypeObjectPropertyQualifierKey)
 		{
 			// Keyed by the Source role id because the element given is the owner; the linked
 			// qualifier key on the other end is replaced.
@@ -209,7 +209,7 @@ namespace SAP.Copernicus.Model.DataType
 		/// <param name="typingDataTypeObjectPropertyQualifierKeyInstance">DataTypeAllowedQualifierKey instance fulfilling the 'TypingDataTypeObjectPropertyQualifierKey' role.</param>
 		/// <returns>E__DataType_Element__TypingDataTypeObjectPropertyQualifierKey domain relationship instance.</returns>
 		[global::System.Diagnostics.DebuggerStepThrough()]
-		public static global::SAP.Copernicus.Model.DataType.E__DataType_Element__TypingDataTypeObjectPropertyQualifierKey GetLinkToSourceRole(global::SAP.Copernicus.Model.DataType.DataTypeAllowedQualifierKey typingDataTypeObjectPropertyQualifierKeyInstance)
+		public static global::SAP.Copernicus.Model.DataType.E__DataType_Element__TypingDataTypeObjectPropertyQualifierKey GetLinkToSourceRole(global::SAP.Copernicus.Model.DataTypeAllowedQualifierKey typingDataTypeObjectPropertyQualifierKeyInstance)
 		{
 			// Lookup is from the child's side via the target role id, giving the link that embeds
 			// this qualifier key.
@@ -230,7 +230,7 @@ namespace SAP.Copernicus.Model.DataType
 		/// <param name="target">DataTypeAllowedQualifierKey instance fulfilling the 'TypingDataTypeObjectPropertyQualifierKey' role.</param>
 		/// <returns>ReadOnlyCollection of E__DataType_Element__TypingDataTypeObjectPropertyQualifierKey domain relationship instances.</returns>
 		[global::System.Diagnostics.DebuggerStepThrough()]
-		public static global::System.Collections.ObjectModel.ReadOnlyCollection<global::SAP.Copernicus.Model.DataType.E__DataType_Element__TypingDataTypeObjectPropertyQualifierKey> GetLinks(global::SAP.Copernicus.Model.DataType.DataType_Element source, global::SAP.Copernicus.Model.DataType.DataTypeAllowedQualifierKey target)
+		public static global::System.Collections.ObjectModel.ReadOnlyCollection<global::SAP.Copernicus.Model.DataType.E__DataType_Element__TypingDataTypeObjectPropertyQualifierKey> GetLinks(global::SAP.Copernicus.Model.DataType.DataType_Element source, global::SAP.Copernicus.Model.DataTypeAllowedQualifierKey target)
 		{
 			// A fresh list is built so the caller gets a snapshot, not a live view of the store's
 			// links.
@@ -261,7 +261,7 @@ namespace SAP.Copernicus.Model.DataType
 		/// <param name="target">DataTypeAllowedQualifierKey instance fulfilling the 'TypingDataTypeObjectPropertyQualifierKey' role.</param>
 		/// <returns>E__DataType_Element__TypingDataTypeObjectPropertyQualifierKey domain relationship instance.</returns>
 		[global::System.Diagnostics.DebuggerStepThrough()]
-		public static global::SAP.Copernicus.Model.DataType.E__DataType_Element__TypingDataTypeObjectPropertyQualifierKey GetLink(global::SAP.Copernicus.Model.DataType.DataType_Element source, global::SAP.Copernicus.Model.DataType.DataTypeAllowedQualifierKey target)
+		public static global::SAP.Copernicus.Model.DataType.E__DataType_Element__TypingDataTypeObjectPropertyQualifierKey GetLink(global::SAP.Copernicus.Model.DataType.DataType_Element source, global::SAP.Copernicus.Model.DataTypeAllowedQualifierKey target)
 		{
 			// Same owner-side scan as GetLinks, but it stops early at the first match.
 			global::System.Collections.Generic.IList<global::SAP.Copernicus.Model.DataType.E__DataType_Element__TypingDataTypeObjectPropertyQualifierKey> sourceRoleLinks = global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetElementLinks<global::SAP.Copernicus.Model.DataType.E__DataType_Element__TypingDataTypeObjectPropertyQualifierKey>(source, global::SAP.Copernicus.Model.DataType.E__DataType_Element__TypingDataTypeObjectPropertyQualifierKey.SourceRoleDomainRoleId);

@@ -11,9 +11,9 @@ namespace SAP.Copernicus.Model.DataType
 	[global::Microsoft.VisualStudio.Modeling.DomainObjectId("36a3f397-456b-43e8-9028-fb03907beafe")]
 	[global::Microsoft.VisualStudio.Modeling.DomainRelationshipAttribute(IsEmbedding=true)]
 	[global::System.CLSCompliant(true)]
-	[global::Microsoft.VisualStudio.Modeling.DomainModelOwner(typeof(global::SAP.Copernicus.Model.DataType.MetamodelDomainModel))]
-	[global::Microsoft.VisualStudio.Modeling.Design.DisplayNameResource(@"SAP.Copernicus.Model.DataType.E__DataType_Element__ValueRangeSpecification.DisplayName", typeof(global::SAP.Copernicus.Model.DataType.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
-	[global::Microsoft.VisualStudio.Modeling.Design.DescriptionResource(@"SAP.Copernicus.Model.DataType.E__DataType_Element__ValueRangeSpecification.Description", typeof(global::SAP.Copernicus.Model.DataType.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+	[global::Microsoft.VisualStudio.Modeling.DomainModelOwner(typeof(global::SAP.Copernicus.Model.MetamodelDomainModel))]
+	[global::Microsoft.VisualStudio.Modeling.Design.DisplayNameResource(@"SAP.Copernicus.Model.DataType.E__DataType_Element__ValueRangeSpecification.DisplayName", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+	[global::Microsoft.VisualStudio.Modeling.Design.DescriptionResource(@"SAP.Copernicus.Model.DataType.E__DataType_Element__ValueRangeSpecification.Description", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
 	public class E__DataType_Element__ValueRangeSpecification : global::Microsoft.VisualStudio.Modeling.ElementLink
 	{
 		#region Constructor, domain properties
@@ -34,7 +34,7 @@ namespace SAP.Copernicus.Model.DataType
 		/// </summary>
 		/// <param name="source">DataType_Element instance fulfilling the 'Source' role.</param>
 		/// <param name="target">DataTypeValueRangeSpecification instance fulfilling the 'ValueRangeSpecification' role.</param>
-		public E__DataType_Element__ValueRangeSpecification(global::SAP.Copernicus.Model.DataType.DataType_Element source, global::SAP.Copernicus.Model.DataType.DataTypeValueRangeSpecification target) : 
+		public E__DataType_Element__ValueRangeSpecification(global::SAP.Copernicus.Model.DataType.DataType_Element source, global::SAP.Copernicus.Model.DataTypeValueRangeSpecification target) : 
 				base((source != null) ? source.Partition : null, new global::Microsoft.VisualStudio.Modeling.RoleAssignment[] { new global::Microsoft.VisualStudio.Modeling.RoleAssignment(global::SAP.Copernicus.Model.DataType.E__DataType_Element__ValueRangeSpecification.SourceRoleDomainRoleId, source), new global::Microsoft.VisualStudio.Modeling.RoleAssignment(global::SAP.Copernicus.Model.DataType.E__DataType_Element__ValueRangeSpecification.ValueRangeSpecificationDomainRoleId, target) }, null)
 		{
 		}
@@ -85,8 +85,8 @@ namespace SAP.Copernicus.Model.DataType
 		/// Returns Role with name 'Source'.
 		/// </summary>
 		[global::Microsoft.VisualStudio.Modeling.DomainObjectId("d40cf1c5-cfc8-42df-8c7c-536a07c235c3")]
-		[global::Microsoft.VisualStudio.Modeling.Design.DisplayNameResource(@"SAP.Copernicus.Model.DataType.E__DataType_Element__ValueRangeSpecification/SourceRole.DisplayName", typeof(global::SAP.Copernicus.Model.DataType.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
-		[global::Microsoft.VisualStudio.Modeling.Design.DescriptionResource(@"SAP.Copernicus.Model.DataType.E__DataType_Element__ValueRangeSpecification/SourceRole.Description", typeof(global::SAP.Copernicus.Model.DataType.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+		[global::Microsoft.VisualStudio.Modeling.Design.DisplayNameResource(@"SAP.Copernicus.Model.DataType.E__DataType_Element__ValueRangeSpecification/SourceRole.DisplayName", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+		[global::Microsoft.VisualStudio.Modeling.Design.DescriptionResource(@"SAP.Copernicus.Model.DataType.E__DataType_Element__ValueRangeSpecification/SourceRole.Description", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
 		public virtual global::SAP.Copernicus.Model.DataType.DataType_Element SourceRole
 		{
 			// As in the qualifier key link, the Source role is read and written through the store
@@ -115,7 +115,7 @@ namespace SAP.Copernicus.Model.DataType
 		/// <param name="element">DataTypeValueRangeSpecification instance fulfilling the 'ValueRangeSpecification' role.</param>
 		/// <returns>DataType_Element instance fulfilling the 'Source' role.</returns>
 		[global::System.Diagnostics.DebuggerStepThrough()]
-		public static global::SAP.Copernicus.Model.DataType.DataType_Element GetSourceRole(global::SAP.Copernicus.Model.DataType.DataTypeValueRangeSpecification element)
+		public static global::SAP.Copernicus.Model.DataType.DataType_Element GetSourceRole(global::SAP.Copernicus.Model.DataTypeValueRangeSpecification element)
 		{
 			// The element plays the ValueRangeSpecification role, so that id is passed and the
 			// owner on the Source end comes back; null when unlinked or of another type.
@@ -128,7 +128,7 @@ namespace SAP.Copernicus.Model.DataType
 		/// <param name="element">DataTypeValueRangeSpecification instance fulfilling the 'ValueRangeSpecification' role.</param>
 		/// <param name="newSourceRole">DataType_Element instance fulfilling the 'Source' role.</param>
 		[global::System.Diagnostics.DebuggerStepThrough()]
-		public static void SetSourceRole(global::SAP.Copernicus.Model.DataType.DataTypeValueRangeSpecification element, global::SAP.Copernicus.Model.DataType.DataType_Element newSourceRole)
+		public static void SetSourceRole(global::SAP.Copernicus.Model.DataTypeValueRangeSpecification element, global::SAP.Copernicus.Model.DataType.DataType_Element newSourceRole)
 		{
 			// The element is named by its own role id and its owner on the far side is replaced;
 			// this pairing must match GetSourceRole.
@@ -140,9 +140,9 @@ namespace SAP.Copernicus.Model.DataType
 		/// </summary>
 		[global::Microsoft.VisualStudio.Modeling.DomainObjectId("0a3e66cb-4867-429a-8767-d289c8e83664")]
 		[global::System.ComponentModel.Browsable(false)]
-		[global::Microsoft.VisualStudio.Modeling.Design.DisplayNameResource(@"SAP.Copernicus.Model.DataType.E__DataType_Element__ValueRangeSpecification/ValueRangeSpecification.DisplayName", typeof(global::SAP.Copernicus.Model.DataType.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
-		[global::Microsoft.VisualStudio.Modeling.Design.DescriptionResource(@"SAP.Copernicus.Model.DataType.E__DataType_Element__ValueRangeSpecification/ValueRangeSpecification.Description", typeof(global::SAP.Copernicus.Model.DataType.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
-		public virtual global::SAP.Copernicus.Model.DataType.DataTypeValueRangeSpecification ValueRangeSpecification
+		[global::Microsoft.VisualStudio.Modeling.Design.DisplayNameResource(@"SAP.Copernicus.Model.DataType.E__DataType_Element__ValueRangeSpecification/ValueRangeSpecification.DisplayName", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+		[global::Microsoft.VisualStudio.Modeling.Design.DescriptionResource(@"SAP.Copernicus.Model.DataType.E__DataType_Element__ValueRangeSpecification/ValueRangeSpecification.Description", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+		public virtual global::SAP.Copernicus.Model.DataTypeValueRangeSpecification ValueRangeSpecification
 		{
 			// The target getter reads the value range specification end by its own role id.
 			[global::System.Diagnostics.DebuggerStepThrough()]
@@ -150,7 +150,7 @@ namespace SAP.Copernicus.Model.DataType
 			{
 				// A direct cast, so a role player of another type throws rather than returning
 				// null.
-				return (global::SAP.Copernicus.Model.DataType.DataTypeValueRangeSpecification)((global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetRolePlayer(this, global::SAP.Copernicus.Model.DataType.E__DataType_Element__ValueRangeSpecification.ValueRangeSpecificationDomainRoleId)));
+				return (global::SAP.Copernicus.Model.DataTypeValueRangeSpecification)((global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetRolePlayer(this, global::SAP.Copernicus.Model.DataType.E__DataType_Element__ValueRangeSpecification.ValueRangeSpecificationDomainRoleId)));
 			}
 			// Assigning replaces which value range specification this link embeds, keeping the
 			// owner.
@@ -169,11 +169,11 @@ namespace SAP.Copernicus.Model.DataType
 		/// <param name="element">DataType_Element instance fulfilling the 'Source' role.</param>
 		/// <returns>DataTypeValueRangeSpecification instance fulfilling the 'ValueRangeSpecification' role.</returns>
 		[global::System.Diagnostics.DebuggerStepThrough()]
-		public static global::SAP.Copernicus.Model.DataType.DataTypeValueRangeSpecification GetValueRangeSpecification(global::SAP.Copernicus.Model.DataType.DataType_Element element)
+		public static global::SAP.Copernicus.Model.DataTypeValueRangeSpecification GetValueRangeSpecification(global::SAP.Copernicus.Model.DataType.DataType_Element element)
 		{
 			// The owner plays Source, so the Source role id is passed and the value range
 			// specification on the other end comes back, or null when none is linked.
-			return (global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetLinkedElement(element, global::SAP.Copernicus.Model.DataType.E__DataType_Element__ValueRangeSpecification.SourceRoleDomainRoleId) as global::SAP.Copernicus.Model.DataType.DataTypeValueRangeSpecification);
+			return (global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetLinkedElement(element, global::SAP.Copernicus.Model.DataType.E__DataType_Element__ValueRangeSpecification.SourceRoleDomainRoleId) as global::SAP.Copernicus.Model.DataTypeValueRangeSpecification);
 		}
 		
 		/// <summary>
@@ -182,7 +182,7 @@ namespace SAP.Copernicus.Model.DataType
 		/// <param name="element">DataType_Element instance fulfilling the 'Source' role.</param>
 		/// <param name="newValueRangeSpecification">DataTypeValueRangeSpecification instance fulfilling the 'ValueRangeSpecification' role.</param>
 		[global::System.Diagnostics.DebuggerStepThrough()]
-		public static void SetValueRangeSpecification(global::SAP.Copernicus.Model.DataType.DataType_Element element, global::SAP.Copernicus.Model.DataType.DataTypeValueRangeSpecification newValueRangeSpecification)
+		public static void SetValueRangeSpecification(global::SAP.Copernicus.Model.DataType.DataType_Element element, global::SAP.Copernicus.Model.DataTypeValueRangeSpecification newValueRangeSpecification)
 		{
 			// Keyed by the Source role id because the element given is the owner; its linked value
 			// range specification is replaced.
@@ -214,7 +214,7 @@ namespace SAP.Copernicus.Model.DataType
 		/// <param name="valueRangeSpecificationInstance">DataTypeValueRangeSpecification instance fulfilling the 'ValueRangeSpecification' role.</param>
 		/// <returns>E__DataType_Element__ValueRangeSpecification domain relationship instance.</returns>
 		[global::System.Diagnostics.DebuggerStepThrough()]
-		public static global::SAP.Copernicus.Model.DataType.E__DataType_Element__ValueRangeSpecification GetLinkToSourceRole(global::SAP.Copernicus.Model.DataType.DataTypeValueRangeSpecification valueRangeSpecificationInstance)
+		public static global::SAP.Copernicus.Model.DataType.E__DataType_Element__ValueRangeSpecification GetLinkToSourceRole(global::SAP.Copernicus.Model.DataTypeValueRangeSpecification valueRangeSpecificationInstance)
 		{
 			// Child-side lookup via the ValueRangeSpecification role id finds the link embedding
 			// this element.
@@ -235,7 +235,7 @@ namespace SAP.Copernicus.Model.DataType
 		/// <param name="target">DataTypeValueRangeSpecification instance fulfilling the 'ValueRangeSpecification' role.</param>
 		/// <returns>ReadOnlyCollection of E__DataType_Element__ValueRangeSpecification domain relationship instances.</returns>
 		[global::System.Diagnostics.DebuggerStepThrough()]
-		public static global::System.Collections.ObjectModel.ReadOnlyCollection<global::SAP.Copernicus.Model.DataType.E__DataType_Element__ValueRangeSpecification> GetLinks(global::SAP.Copernicus.Model.DataType.DataType_Element source, global::SAP.Copernicus.Model.DataType.DataTypeValueRangeSpecification target)
+		public static global::System.Collections.ObjectModel.ReadOnlyCollection<global::SAP.Copernicus.Model.DataType.E__DataType_Element__ValueRangeSpecification> GetLinks(global::SAP.Copernicus.Model.DataType.DataType_Element source, global::SAP.Copernicus.Model.DataTypeValueRangeSpecification target)
 		{
 			// A new list is filled so the result is a snapshot of matches at call time.
 			global::System.Collections.Generic.List<global::SAP.Copernicus.Model.DataType.E__DataType_Element__ValueRangeSpecification> links = new global::System.Collections.Generic.List<global::SAP.Copernicus.Model.DataType.E__DataType_Element__ValueRangeSpecification>();
@@ -263,7 +263,7 @@ namespace SAP.Copernicus.Model.DataType
 		/// <param name="target">DataTypeValueRangeSpecification instance fulfilling the 'ValueRangeSpecification' role.</param>
 		/// <returns>E__DataType_Element__ValueRangeSpecification domain relationship instance.</returns>
 		[global::System.Diagnostics.DebuggerStepThrough()]
-		public static global::SAP.Copernicus.Model.DataType.E__DataType_Element__ValueRangeSpecification GetLink(global::SAP.Copernicus.Model.DataType.DataType_Element source, global::SAP.Copernicus.Model.DataType.DataTypeValueRangeSpecification target)
+		public static global::SAP.Copernicus.Model.DataType.E__DataType_Element__ValueRangeSpecification GetLink(global::SAP.Copernicus.Model.DataType.DataType_Element source, global::SAP.Copernicus.Model.DataTypeValueRangeSpecification target)
 		{
 			// Same owner-side scan as GetLinks but it returns at the first hit.
 			global::System.Collections.Generic.IList<global::SAP.Copernicus.Model.DataType.E__DataType_Element__ValueRangeSpecification> sourceRoleLinks = global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetElementLinks<global::SAP.Copernicus.Model.DataType.E__DataType_Element__ValueRangeSpecification>(source, global::SAP.Copernicus.Model.DataType.E__DataType_Element__ValueRangeSpecification.SourceRoleDomainRoleId);

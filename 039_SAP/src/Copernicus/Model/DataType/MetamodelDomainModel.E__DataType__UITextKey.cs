@@ -15,9 +15,9 @@ namespace SAP.Copernicus.Model.DataType {
 	[CLSCompliant(true)]
 	[DomainRelationship(IsEmbedding = true)]
 	[DomainObjectId("ac80ad3c-ec32-4cca-9435-cd6b012ed85d")]
-	[DisplayNameResource("SAP.Copernicus.Model.DataType.E__DataType__UITextKey.DisplayName", typeof(SAP.Copernicus.Model.DataType.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
-	[DescriptionResource("SAP.Copernicus.Model.DataType.E__DataType__UITextKey.Description", typeof(SAP.Copernicus.Model.DataType.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
-	[DomainModelOwner(typeof(SAP.Copernicus.Model.DataType.MetamodelDomainModel))]
+	[DisplayNameResource("SAP.Copernicus.Model.DataType.E__DataType__UITextKey.DisplayName", typeof(SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+	[DescriptionResource("SAP.Copernicus.Model.DataType.E__DataType__UITextKey.Description", typeof(SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+	[DomainModelOwner(typeof(SAP.Copernicus.Model.MetamodelDomainModel))]
 	public class E__DataType__UITextKey : ElementLink {
 		#region Constructors, etc.
 		/// <summary>
@@ -27,7 +27,7 @@ namespace SAP.Copernicus.Model.DataType {
 		/// <summary>
 		/// Constructor for ElementLink that links together the specified DomainRoleInfo objects. 
 		/// </summary>
-		public E__DataType__UITextKey(SAP.Copernicus.Model.DataType.DataType source, SAP.Copernicus.Model.DataType.MetaObjectKey target)
+		public E__DataType__UITextKey(SAP.Copernicus.Model.DataType.DataType source, SAP.Copernicus.Model.MetaObjectKey target)
 			: base(((source!=null) ? source.Partition : null), new RoleAssignment(SourceRoleDomainRoleId, source), new RoleAssignment(UITextKeyDomainRoleId, target)) {
 		}
 		/// <summary>
@@ -65,8 +65,8 @@ namespace SAP.Copernicus.Model.DataType {
 		/// <summary>
 		/// Gets or sets the role played by a DataType instance in the E__DataType__UITextKey/SourceRole domain role. 
 		/// </summary>
-		[DisplayNameResource("SAP.Copernicus.Model.DataType.E__DataType__UITextKey/SourceRole.DisplayName", typeof(SAP.Copernicus.Model.DataType.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
-		[DescriptionResource("SAP.Copernicus.Model.DataType.E__DataType__UITextKey/SourceRole.Description", typeof(SAP.Copernicus.Model.DataType.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+		[DisplayNameResource("SAP.Copernicus.Model.DataType.E__DataType__UITextKey/SourceRole.DisplayName", typeof(SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+		[DescriptionResource("SAP.Copernicus.Model.DataType.E__DataType__UITextKey/SourceRole.Description", typeof(SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
 		[DomainObjectId("6cae22bd-123b-44f3-a9e2-233bf0a5c356")]
 		[Transient()]
 		public virtual SAP.Copernicus.Model.DataType.DataType SourceRole {
@@ -85,7 +85,7 @@ namespace SAP.Copernicus.Model.DataType {
 		/// Starts from a MetaObjectKey and returns the data type it is linked to, or null.
 		/// </summary>
 		[DebuggerStepThrough]
-		public static SAP.Copernicus.Model.DataType.DataType GetSourceRole(SAP.Copernicus.Model.DataType.MetaObjectKey element) {
+		public static SAP.Copernicus.Model.DataType.DataType GetSourceRole(SAP.Copernicus.Model.MetaObjectKey element) {
 		    // The lookup uses the UI text key role id, because that is the role the given key
 		    // plays.
 		    return DomainRoleInfo.GetLinkedElement(element, UITextKeyDomainRoleId) as SAP.Copernicus.Model.DataType.DataType;
@@ -94,7 +94,7 @@ namespace SAP.Copernicus.Model.DataType {
 		/// Sets the owning data type from the key side; this runs in a store transaction.
 		/// </summary>
 		[DebuggerStepThrough]
-		public static void SetSourceRole(SAP.Copernicus.Model.DataType.MetaObjectKey element, SAP.Copernicus.Model.DataType.DataType newSourceRole) {
+		public static void SetSourceRole(SAP.Copernicus.Model.MetaObjectKey element, SAP.Copernicus.Model.DataType.DataType newSourceRole) {
 			DomainRoleInfo.SetLinkedElement(element, UITextKeyDomainRoleId, newSourceRole);
 		}
 		/// <summary>
@@ -105,15 +105,15 @@ namespace SAP.Copernicus.Model.DataType {
 		/// <summary>
 		/// Gets or sets the role played by a MetaObjectKey instance in the E__DataType__UITextKey/UITextKey domain role. 
 		/// </summary>
-		[DisplayNameResource("SAP.Copernicus.Model.DataType.E__DataType__UITextKey/UITextKey.DisplayName", typeof(SAP.Copernicus.Model.DataType.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
-		[DescriptionResource("SAP.Copernicus.Model.DataType.E__DataType__UITextKey/UITextKey.Description", typeof(SAP.Copernicus.Model.DataType.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+		[DisplayNameResource("SAP.Copernicus.Model.DataType.E__DataType__UITextKey/UITextKey.DisplayName", typeof(SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+		[DescriptionResource("SAP.Copernicus.Model.DataType.E__DataType__UITextKey/UITextKey.Description", typeof(SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
 		[DomainObjectId("94a5a5f6-2409-43e5-9c40-b2799b7a4e13")]
 		[Browsable(false)]
-		public virtual SAP.Copernicus.Model.DataType.MetaObjectKey UITextKey {
+		public virtual SAP.Copernicus.Model.MetaObjectKey UITextKey {
 			// Reads the MetaObjectKey at the far end of this link.
 			[DebuggerStepThrough]
 			get {
-				return (SAP.Copernicus.Model.DataType.MetaObjectKey)(DomainRoleInfo.GetRolePlayer(this, UITextKeyDomainRoleId));
+				return (SAP.Copernicus.Model.MetaObjectKey)(DomainRoleInfo.GetRolePlayer(this, UITextKeyDomainRoleId));
 			}
 			// Rewires this link to another key and needs an open transaction.
 			[DebuggerStepThrough]
@@ -125,15 +125,15 @@ namespace SAP.Copernicus.Model.DataType {
 		/// Returns the UI text key of a data type, or null when it has none.
 		/// </summary>
 		[DebuggerStepThrough]
-		public static SAP.Copernicus.Model.DataType.MetaObjectKey GetUITextKey(SAP.Copernicus.Model.DataType.DataType element) {
+		public static SAP.Copernicus.Model.MetaObjectKey GetUITextKey(SAP.Copernicus.Model.DataType.DataType element) {
 		    // The lookup uses the source role id because the data type plays the source role.
-		    return DomainRoleInfo.GetLinkedElement(element, SourceRoleDomainRoleId) as SAP.Copernicus.Model.DataType.MetaObjectKey;
+		    return DomainRoleInfo.GetLinkedElement(element, SourceRoleDomainRoleId) as SAP.Copernicus.Model.MetaObjectKey;
 		}
 		/// <summary>
 		/// Replaces the UI text key of a data type through the store.
 		/// </summary>
 		[DebuggerStepThrough]
-		public static void SetUITextKey(SAP.Copernicus.Model.DataType.DataType element, SAP.Copernicus.Model.DataType.MetaObjectKey newUITextKey) {
+		public static void SetUITextKey(SAP.Copernicus.Model.DataType.DataType element, SAP.Copernicus.Model.MetaObjectKey newUITextKey) {
 			DomainRoleInfo.SetLinkedElement(element, SourceRoleDomainRoleId, newUITextKey);
 		}
 		#region GetLink methods.
@@ -153,7 +153,7 @@ namespace SAP.Copernicus.Model.DataType {
 		/// Finds the link from the key side, or returns null when the key is unlinked.
 		/// </summary>
 		[DebuggerStepThrough]
-		public static SAP.Copernicus.Model.DataType.E__DataType__UITextKey GetLinkToSourceRole(SAP.Copernicus.Model.DataType.MetaObjectKey uITextKeyInstance) {
+		public static SAP.Copernicus.Model.DataType.E__DataType__UITextKey GetLinkToSourceRole(SAP.Copernicus.Model.MetaObjectKey uITextKeyInstance) {
 			IList<E__DataType__UITextKey> links = DomainRoleInfo.GetElementLinks<E__DataType__UITextKey>(uITextKeyInstance, UITextKeyDomainRoleId);
 			if (links.Count == 0) {
 				return null;
@@ -165,7 +165,7 @@ namespace SAP.Copernicus.Model.DataType {
 		/// none match.
 		/// </summary>
 		[DebuggerStepThrough]
-		public static ReadOnlyCollection<SAP.Copernicus.Model.DataType.E__DataType__UITextKey> GetLinks(SAP.Copernicus.Model.DataType.DataType source, SAP.Copernicus.Model.DataType.MetaObjectKey target) {
+		public static ReadOnlyCollection<SAP.Copernicus.Model.DataType.E__DataType__UITextKey> GetLinks(SAP.Copernicus.Model.DataType.DataType source, SAP.Copernicus.Model.MetaObjectKey target) {
 			List<SAP.Copernicus.Model.DataType.E__DataType__UITextKey> modelElements = new List<SAP.Copernicus.Model.DataType.E__DataType__UITextKey>();
 			IList<E__DataType__UITextKey> links = DomainRoleInfo.GetElementLinks<E__DataType__UITextKey>(source, SourceRoleDomainRoleId);
 			foreach (E__DataType__UITextKey link in links) {
@@ -181,7 +181,7 @@ namespace SAP.Copernicus.Model.DataType {
 		/// Returns the first matching link, or null; a null target throws once any link exists.
 		/// </summary>
 		[DebuggerStepThrough]
-		public static SAP.Copernicus.Model.DataType.E__DataType__UITextKey GetLink(SAP.Copernicus.Model.DataType.DataType source, SAP.Copernicus.Model.DataType.MetaObjectKey target) {
+		public static SAP.Copernicus.Model.DataType.E__DataType__UITextKey GetLink(SAP.Copernicus.Model.DataType.DataType source, SAP.Copernicus.Model.MetaObjectKey target) {
 			IList<E__DataType__UITextKey> links = DomainRoleInfo.GetElementLinks<E__DataType__UITextKey>(source, SourceRoleDomainRoleId);
 			foreach (E__DataType__UITextKey link in links) {
 				if (target.Equals(link.UITextKey)) {

@@ -14,9 +14,9 @@ namespace SAP.Copernicus.Model.DataType {
 	/// </summary>
 	[CLSCompliant(true)]
 	[DomainObjectId("fbcdf984-f69d-4f31-9c66-e92c5f8c1fde")]
-	[DisplayNameResource("SAP.Copernicus.Model.DataType.E__DataType__ValueHelpBusinessObjectNodeElementKey.DisplayName", typeof(SAP.Copernicus.Model.DataType.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
-	[DescriptionResource("SAP.Copernicus.Model.DataType.E__DataType__ValueHelpBusinessObjectNodeElementKey.Description", typeof(SAP.Copernicus.Model.DataType.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
-	[DomainModelOwner(typeof(SAP.Copernicus.Model.DataType.MetamodelDomainModel))]
+	[DisplayNameResource("SAP.Copernicus.Model.DataType.E__DataType__ValueHelpBusinessObjectNodeElementKey.DisplayName", typeof(SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+	[DescriptionResource("SAP.Copernicus.Model.DataType.E__DataType__ValueHelpBusinessObjectNodeElementKey.Description", typeof(SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+	[DomainModelOwner(typeof(SAP.Copernicus.Model.MetamodelDomainModel))]
 	[DomainRelationship(IsEmbedding = true)]
 	public class E__DataType__ValueHelpBusinessObjectNodeElementKey : ElementLink {
 		#region Constructors, etc.
@@ -27,7 +27,7 @@ namespace SAP.Copernicus.Model.DataType {
 		/// <summary>
 		/// Constructor for ElementLink that links together the specified DomainRoleInfo objects. 
 		/// </summary>
-		public E__DataType__ValueHelpBusinessObjectNodeElementKey(SAP.Copernicus.Model.DataType.DataType source, SAP.Copernicus.Model.DataType.BusinessObjectNodeElementKey target)
+		public E__DataType__ValueHelpBusinessObjectNodeElementKey(SAP.Copernicus.Model.DataType.DataType source, SAP.Copernicus.Model.BusinessObjectNodeElementKey target)
 			: base(((source!=null) ? source.Partition : null), new RoleAssignment(SourceRoleDomainRoleId, source), new RoleAssignment(ValueHelpBusinessObjectNodeElementKeyDomainRoleId, target)) {
 		}
 		/// <summary>
@@ -65,8 +65,8 @@ namespace SAP.Copernicus.Model.DataType {
 		/// <summary>
 		/// Gets or sets the role played by a DataType instance in the E__DataType__ValueHelpBusinessObjectNodeElementKey/SourceRole domain role. 
 		/// </summary>
-		[DisplayNameResource("SAP.Copernicus.Model.DataType.E__DataType__ValueHelpBusinessObjectNodeElementKey/SourceRole.DisplayName", typeof(SAP.Copernicus.Model.DataType.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
-		[DescriptionResource("SAP.Copernicus.Model.DataType.E__DataType__ValueHelpBusinessObjectNodeElementKey/SourceRole.Description", typeof(SAP.Copernicus.Model.DataType.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+		[DisplayNameResource("SAP.Copernicus.Model.DataType.E__DataType__ValueHelpBusinessObjectNodeElementKey/SourceRole.DisplayName", typeof(SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+		[DescriptionResource("SAP.Copernicus.Model.DataType.E__DataType__ValueHelpBusinessObjectNodeElementKey/SourceRole.Description", typeof(SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
 		[DomainObjectId("c83795e3-0f29-4ddb-8430-4f2683d5452d")]
 		[Transient()]
 		public virtual SAP.Copernicus.Model.DataType.DataType SourceRole {
@@ -88,7 +88,7 @@ namespace SAP.Copernicus.Model.DataType {
 		/// none is linked.
 		/// </summary>
 		[DebuggerStepThrough]
-		public static SAP.Copernicus.Model.DataType.DataType GetSourceRole(SAP.Copernicus.Model.DataType.BusinessObjectNodeElementKey element) {
+		public static SAP.Copernicus.Model.DataType.DataType GetSourceRole(SAP.Copernicus.Model.BusinessObjectNodeElementKey element) {
 		    // The role id passed is the key's own role, because the lookup starts from the element
 		    // that plays it.
 		    return DomainRoleInfo.GetLinkedElement(element, ValueHelpBusinessObjectNodeElementKeyDomainRoleId) as SAP.Copernicus.Model.DataType.DataType;
@@ -97,7 +97,7 @@ namespace SAP.Copernicus.Model.DataType {
 		/// Changing the owner of a key goes through the store, so call this inside a transaction.
 		/// </summary>
 		[DebuggerStepThrough]
-		public static void SetSourceRole(SAP.Copernicus.Model.DataType.BusinessObjectNodeElementKey element, SAP.Copernicus.Model.DataType.DataType newSourceRole) {
+		public static void SetSourceRole(SAP.Copernicus.Model.BusinessObjectNodeElementKey element, SAP.Copernicus.Model.DataType.DataType newSourceRole) {
 			DomainRoleInfo.SetLinkedElement(element, ValueHelpBusinessObjectNodeElementKeyDomainRoleId, newSourceRole);
 		}
 		/// <summary>
@@ -108,16 +108,16 @@ namespace SAP.Copernicus.Model.DataType {
 		/// <summary>
 		/// Gets or sets the role played by a BusinessObjectNodeElementKey instance in the E__DataType__ValueHelpBusinessObjectNodeElementKey/ValueHelpBusinessObjectNodeElementKey domain role. 
 		/// </summary>
-		[DisplayNameResource("SAP.Copernicus.Model.DataType.E__DataType__ValueHelpBusinessObjectNodeElementKey/ValueHelpBusinessObjectNodeElementKey.DisplayName", typeof(SAP.Copernicus.Model.DataType.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+		[DisplayNameResource("SAP.Copernicus.Model.DataType.E__DataType__ValueHelpBusinessObjectNodeElementKey/ValueHelpBusinessObjectNodeElementKey.DisplayName", typeof(SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
 		[Browsable(false)]
-		[DescriptionResource("SAP.Copernicus.Model.DataType.E__DataType__ValueHelpBusinessObjectNodeElementKey/ValueHelpBusinessObjectNodeElementKey.Description", typeof(SAP.Copernicus.Model.DataType.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+		[DescriptionResource("SAP.Copernicus.Model.DataType.E__DataType__ValueHelpBusinessObjectNodeElementKey/ValueHelpBusinessObjectNodeElementKey.Description", typeof(SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
 		[DomainObjectId("7f649656-f015-4032-bb16-1fe38ccf9927")]
-		public virtual SAP.Copernicus.Model.DataType.BusinessObjectNodeElementKey ValueHelpBusinessObjectNodeElementKey {
+		public virtual SAP.Copernicus.Model.BusinessObjectNodeElementKey ValueHelpBusinessObjectNodeElementKey {
 			// Reads the key at the far end of this link; it is typed as a
 			// BusinessObjectNodeElementKey.
 			[DebuggerStepThrough]
 			get {
-				return (SAP.Copernicus.Model.DataType.BusinessObjectNodeElementKey)(DomainRoleInfo.GetRolePlayer(this, ValueHelpBusinessObjectNodeElementKeyDomainRoleId));
+				return (SAP.Copernicus.Model.BusinessObjectNodeElementKey)(DomainRoleInfo.GetRolePlayer(this, ValueHelpBusinessObjectNodeElementKeyDomainRoleId));
 			}
 			// Replacing the key rewires this same link rather than creating a new one; it needs an
 			// open transaction.
@@ -131,16 +131,16 @@ namespace SAP.Copernicus.Model.DataType {
 		/// none.
 		/// </summary>
 		[DebuggerStepThrough]
-		public static SAP.Copernicus.Model.DataType.BusinessObjectNodeElementKey GetValueHelpBusinessObjectNodeElementKey(SAP.Copernicus.Model.DataType.DataType element) {
+		public static SAP.Copernicus.Model.BusinessObjectNodeElementKey GetValueHelpBusinessObjectNodeElementKey(SAP.Copernicus.Model.DataType.DataType element) {
 		    // The lookup uses the source role id because the data type plays the source role.
-		    return DomainRoleInfo.GetLinkedElement(element, SourceRoleDomainRoleId) as SAP.Copernicus.Model.DataType.BusinessObjectNodeElementKey;
+		    return DomainRoleInfo.GetLinkedElement(element, SourceRoleDomainRoleId) as SAP.Copernicus.Model.BusinessObjectNodeElementKey;
 		}
 		/// <summary>
 		/// Sets or replaces the key linked to a data type; this edits the store, so a transaction
 		/// must be open.
 		/// </summary>
 		[DebuggerStepThrough]
-		public static void SetValueHelpBusinessObjectNodeElementKey(SAP.Copernicus.Model.DataType.DataType element, SAP.Copernicus.Model.DataType.BusinessObjectNodeElementKey newValueHelpBusinessObjectNodeElementKey) {
+		public static void SetValueHelpBusinessObjectNodeElementKey(SAP.Copernicus.Model.DataType.DataType element, SAP.Copernicus.Model.BusinessObjectNodeElementKey newValueHelpBusinessObjectNodeElementKey) {
 			DomainRoleInfo.SetLinkedElement(element, SourceRoleDomainRoleId, newValueHelpBusinessObjectNodeElementKey);
 		}
 		#region GetLink methods.
@@ -164,7 +164,7 @@ namespace SAP.Copernicus.Model.DataType {
 		/// type.
 		/// </summary>
 		[DebuggerStepThrough]
-		public static SAP.Copernicus.Model.DataType.E__DataType__ValueHelpBusinessObjectNodeElementKey GetLinkToSourceRole(SAP.Copernicus.Model.DataType.BusinessObjectNodeElementKey valueHelpBusinessObjectNodeElementKeyInstance) {
+		public static SAP.Copernicus.Model.DataType.E__DataType__ValueHelpBusinessObjectNodeElementKey GetLinkToSourceRole(SAP.Copernicus.Model.BusinessObjectNodeElementKey valueHelpBusinessObjectNodeElementKeyInstance) {
 			IList<E__DataType__ValueHelpBusinessObjectNodeElementKey> links = DomainRoleInfo.GetElementLinks<E__DataType__ValueHelpBusinessObjectNodeElementKey>(valueHelpBusinessObjectNodeElementKeyInstance, ValueHelpBusinessObjectNodeElementKeyDomainRoleId);
 			if (links.Count == 0) {
 				return null;
@@ -176,7 +176,7 @@ namespace SAP.Copernicus.Model.DataType {
 		/// none match.
 		/// </summary>
 		[DebuggerStepThrough]
-		public static ReadOnlyCollection<SAP.Copernicus.Model.DataType.E__DataType__ValueHelpBusinessObjectNodeElementKey> GetLinks(SAP.Copernicus.Model.DataType.DataType source, SAP.Copernicus.Model.DataType.BusinessObjectNodeElementKey target) {
+		public static ReadOnlyCollection<SAP.Copernicus.Model.DataType.E__DataType__ValueHelpBusinessObjectNodeElementKey> GetLinks(SAP.Copernicus.Model.DataType.DataType source, SAP.Copernicus.Model.BusinessObjectNodeElementKey target) {
 			List<SAP.Copernicus.Model.DataType.E__DataType__ValueHelpBusinessObjectNodeElementKey> modelElements = new List<SAP.Copernicus.Model.DataType.E__DataType__ValueHelpBusinessObjectNodeElementKey>();
 			IList<E__DataType__ValueHelpBusinessObjectNodeElementKey> links = DomainRoleInfo.GetElementLinks<E__DataType__ValueHelpBusinessObjectNodeElementKey>(source, SourceRoleDomainRoleId);
 			foreach (E__DataType__ValueHelpBusinessObjectNodeElementKey link in links) {
@@ -194,7 +194,7 @@ namespace SAP.Copernicus.Model.DataType {
 		/// null.
 		/// </summary>
 		[DebuggerStepThrough]
-		public static SAP.Copernicus.Model.DataType.E__DataType__ValueHelpBusinessObjectNodeElementKey GetLink(SAP.Copernicus.Model.DataType.DataType source, SAP.Copernicus.Model.DataType.BusinessObjectNodeElementKey target) {
+		public static SAP.Copernicus.Model.DataType.E__DataType__ValueHelpBusinessObjectNodeElementKey GetLink(SAP.Copernicus.Model.DataType.DataType source, SAP.Copernicus.Model.BusinessObjectNodeElementKey target) {
 			IList<E__DataType__ValueHelpBusinessObjectNodeElementKey> links = DomainRoleInfo.GetElementLinks<E__DataType__ValueHelpBusinessObjectNodeElementKey>(source, SourceRoleDomainRoleId);
 			foreach (E__DataType__ValueHelpBusinessObjectNodeElementKey link in links) {
 				// As in GetLinks, a null target throws here if the data type holds any link.

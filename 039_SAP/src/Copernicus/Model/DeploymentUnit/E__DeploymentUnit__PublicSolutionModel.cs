@@ -112,7 +112,7 @@ namespace SAP.Copernicus.Model.DeploymentUnit
         /// for a specific instance of the SAP.Copernicus.Model.DeploymentUnit.DeploymentUnitPublicSolutionModel class.
         /// </summary>
         [DebuggerStepThrough()]
-        public static global::SAP.Copernicus.Model.DeploymentUnit.DeploymentUnit GetSourceRole(global::SAP.Copernicus.Model.DeploymentUnit.DeploymentUnitPublicSolutionModel element)
+        public static global::SAP.Copernicus.Model.DeploymentUnit.DeploymentUnit GetSourceRole(global::SAP.Copernicus.Model.DeploymentUnitPublicSolutionModel element)
         {
             // The walk starts from the public solution model, so the role id is the
             // PublicSolutionModel id, the role the given element plays, and the DeploymentUnit on
@@ -125,7 +125,7 @@ namespace SAP.Copernicus.Model.DeploymentUnit
         /// for a specific instance of the SAP.Copernicus.Model.DeploymentUnit.DeploymentUnitPublicSolutionModel class.
         /// </summary>
         [DebuggerStepThrough()]
-        public static void SetSourceRole(global::SAP.Copernicus.Model.DeploymentUnit.DeploymentUnitPublicSolutionModel element, global::SAP.Copernicus.Model.DeploymentUnit.DeploymentUnit newSourceRole)
+        public static void SetSourceRole(global::SAP.Copernicus.Model.DeploymentUnitPublicSolutionModel element, global::SAP.Copernicus.Model.DeploymentUnit.DeploymentUnit newSourceRole)
         {
             // Keyed by the PublicSolutionModel role id because that is the side the given element
             // plays; the DeploymentUnit linked before is replaced by newSourceRole.
@@ -169,11 +169,11 @@ namespace SAP.Copernicus.Model.DeploymentUnit
         /// for a specific instance of the SAP.Copernicus.Model.DeploymentUnit.DeploymentUnit class.
         /// </summary>
         [DebuggerStepThrough()]
-        public static global::SAP.Copernicus.Model.DeploymentUnit.DeploymentUnitPublicSolutionModel GetPublicSolutionModel(global::SAP.Copernicus.Model.DeploymentUnit.DeploymentUnit element)
+        public static global::SAP.Copernicus.Model.DeploymentUnitPublicSolutionModel GetPublicSolutionModel(global::SAP.Copernicus.Model.DeploymentUnit.DeploymentUnit element)
         {
             // Keyed by the SourceRole id because the given DeploymentUnit plays that role; the
             // "as" cast gives null when no element, or one of another type, is linked.
-            return DomainRoleInfo.GetLinkedElement(element, SourceRoleDomainRoleId) as global::SAP.Copernicus.Model.DeploymentUnit.DeploymentUnitPublicSolutionModel;
+            return DomainRoleInfo.GetLinkedElement(element, SourceRoleDomainRoleId) as global::SAP.Copernicus.Model.DeploymentUnitPublicSolutionModel;
         }
         
         /// <summary>
@@ -181,7 +181,7 @@ namespace SAP.Copernicus.Model.DeploymentUnit
         /// for a specific instance of the SAP.Copernicus.Model.DeploymentUnit.DeploymentUnit class.
         /// </summary>
         [DebuggerStepThrough()]
-        public static void SetPublicSolutionModel(global::SAP.Copernicus.Model.DeploymentUnit.DeploymentUnit element, global::SAP.Copernicus.Model.DeploymentUnit.DeploymentUnitPublicSolutionModel newPublicSolutionModel)
+        public static void SetPublicSolutionModel(global::SAP.Copernicus.Model.DeploymentUnit.DeploymentUnit element, global::SAP.Copernicus.Model.DeploymentUnitPublicSolutionModel newPublicSolutionModel)
         {
             // The given DeploymentUnit plays the SourceRole, so that id is passed; the previously
             // linked public solution model is replaced by newPublicSolutionModel.
@@ -226,7 +226,7 @@ namespace SAP.Copernicus.Model.DeploymentUnit
         /// through the instance of the relationship SAP.Copernicus.Model.DeploymentUnit.E__DeploymentUnit__PublicSolutionModel.
         /// </summary>
         [DebuggerStepThrough()]
-        public static global::SAP.Copernicus.Model.DeploymentUnit.E__DeploymentUnit__PublicSolutionModel GetLinkToSourceRole(global::SAP.Copernicus.Model.DeploymentUnit.DeploymentUnitPublicSolutionModel publicSolutionModelInstance)
+        public static global::SAP.Copernicus.Model.DeploymentUnit.E__DeploymentUnit__PublicSolutionModel GetLinkToSourceRole(global::SAP.Copernicus.Model.DeploymentUnitPublicSolutionModel publicSolutionModelInstance)
         {
             // Gathers the links in which the public solution model plays its own role, each
             // leading back to a DeploymentUnit.
@@ -250,7 +250,7 @@ namespace SAP.Copernicus.Model.DeploymentUnit
         /// SAP.Copernicus.Model.DeploymentUnit.E__DeploymentUnit__PublicSolutionModel relationship
         /// </summary>
         [DebuggerStepThrough()]
-        public static ReadOnlyCollection<E__DeploymentUnit__PublicSolutionModel> GetLinks(global::SAP.Copernicus.Model.DeploymentUnit.DeploymentUnit source, global::SAP.Copernicus.Model.DeploymentUnit.DeploymentUnitPublicSolutionModel target)
+        public static ReadOnlyCollection<E__DeploymentUnit__PublicSolutionModel> GetLinks(global::SAP.Copernicus.Model.DeploymentUnit.DeploymentUnit source, global::SAP.Copernicus.Model.DeploymentUnitPublicSolutionModel target)
         {
             List<E__DeploymentUnit__PublicSolutionModel> result = new List<E__DeploymentUnit__PublicSolutionModel>();
             // The scan runs over the links of source only, so a target reached from another
@@ -276,7 +276,7 @@ namespace SAP.Copernicus.Model.DeploymentUnit
         /// SAP.Copernicus.Model.DeploymentUnit.E__DeploymentUnit__PublicSolutionModel relationship
         /// </summary>
         [DebuggerStepThrough()]
-        public static E__DeploymentUnit__PublicSolutionModel GetLink(global::SAP.Copernicus.Model.DeploymentUnit.DeploymentUnit source, global::SAP.Copernicus.Model.DeploymentUnit.DeploymentUnitPublicSolutionModel target)
+        public static E__DeploymentUnit__PublicSolutionModel GetLink(global::SAP.Copernicus.Model.DeploymentUnit.DeploymentUnit source, global::SAP.Copernicus.Model.DeploymentUnitPublicSolutionModel target)
         {
             // Same scan from source as GetLinks, stopping at the first link whose
             // PublicSolutionModel equals target.

@@ -113,7 +113,7 @@ namespace SAP.Copernicus.Model.DeploymentUnit
         /// for a specific instance of the SAP.Copernicus.Model.DeploymentUnit.DeploymentUnitStatus class.
         /// </summary>
         [DebuggerStepThrough()]
-        public static global::SAP.Copernicus.Model.DeploymentUnit.DeploymentUnit GetSourceRole(global::SAP.Copernicus.Model.DeploymentUnit.DeploymentUnitStatus element)
+        public static global::SAP.Copernicus.Model.DeploymentUnit.DeploymentUnit GetSourceRole(global::SAP.Copernicus.Model.DeploymentUnitStatus element)
         {
             // The lookup starts from the status element and walks across the Status role, so the
             // role id passed here is the one the given element plays, not the one being returned.
@@ -125,7 +125,7 @@ namespace SAP.Copernicus.Model.DeploymentUnit
         /// for a specific instance of the SAP.Copernicus.Model.DeploymentUnit.DeploymentUnitStatus class.
         /// </summary>
         [DebuggerStepThrough()]
-        public static void SetSourceRole(global::SAP.Copernicus.Model.DeploymentUnit.DeploymentUnitStatus element, global::SAP.Copernicus.Model.DeploymentUnit.DeploymentUnit newSourceRole)
+        public static void SetSourceRole(global::SAP.Copernicus.Model.DeploymentUnitStatus element, global::SAP.Copernicus.Model.DeploymentUnit.DeploymentUnit newSourceRole)
         {
             // Passing the Status role id names the side the given element plays; the framework
             // then replaces whatever DeploymentUnit was linked before with newSourceRole.
@@ -169,12 +169,12 @@ namespace SAP.Copernicus.Model.DeploymentUnit
         /// for a specific instance of the SAP.Copernicus.Model.DeploymentUnit.DeploymentUnit class.
         /// </summary>
         [DebuggerStepThrough()]
-        public static global::SAP.Copernicus.Model.DeploymentUnit.DeploymentUnitStatus GetStatus(global::SAP.Copernicus.Model.DeploymentUnit.DeploymentUnit element)
+        public static global::SAP.Copernicus.Model.DeploymentUnitStatus GetStatus(global::SAP.Copernicus.Model.DeploymentUnit.DeploymentUnit element)
         {
             // The lookup starts from the DeploymentUnit, so it is keyed by the SourceRole id, the
             // role the given element plays; the "as" cast yields null when nothing is linked or
             // the linked element has another type.
-            return DomainRoleInfo.GetLinkedElement(element, SourceRoleDomainRoleId) as global::SAP.Copernicus.Model.DeploymentUnit.DeploymentUnitStatus;
+            return DomainRoleInfo.GetLinkedElement(element, SourceRoleDomainRoleId) as global::SAP.Copernicus.Model.DeploymentUnitStatus;
         }
         
         /// <summary>
@@ -182,7 +182,7 @@ namespace SAP.Copernicus.Model.DeploymentUnit
         /// for a specific instance of the SAP.Copernicus.Model.DeploymentUnit.DeploymentUnit class.
         /// </summary>
         [DebuggerStepThrough()]
-        public static void SetStatus(global::SAP.Copernicus.Model.DeploymentUnit.DeploymentUnit element, global::SAP.Copernicus.Model.DeploymentUnit.DeploymentUnitStatus newStatus)
+        public static void SetStatus(global::SAP.Copernicus.Model.DeploymentUnit.DeploymentUnit element, global::SAP.Copernicus.Model.DeploymentUnitStatus newStatus)
         {
             // Keyed by the SourceRole id because the given DeploymentUnit plays that role; the
             // status element that was linked before is replaced by newStatus.
@@ -227,7 +227,7 @@ namespace SAP.Copernicus.Model.DeploymentUnit
         /// through the instance of the relationship SAP.Copernicus.Model.DeploymentUnit.E__DeploymentUnit__Status.
         /// </summary>
         [DebuggerStepThrough()]
-        public static global::SAP.Copernicus.Model.DeploymentUnit.E__DeploymentUnit__Status GetLinkToSourceRole(global::SAP.Copernicus.Model.DeploymentUnit.DeploymentUnitStatus statusInstance)
+        public static global::SAP.Copernicus.Model.DeploymentUnit.E__DeploymentUnit__Status GetLinkToSourceRole(global::SAP.Copernicus.Model.DeploymentUnitStatus statusInstance)
         {
             // The links are those in which the status element plays the Status side, so each one
             // leads back to its DeploymentUnit.
@@ -251,7 +251,7 @@ namespace SAP.Copernicus.Model.DeploymentUnit
         /// SAP.Copernicus.Model.DeploymentUnit.E__DeploymentUnit__Status relationship
         /// </summary>
         [DebuggerStepThrough()]
-        public static ReadOnlyCollection<E__DeploymentUnit__Status> GetLinks(global::SAP.Copernicus.Model.DeploymentUnit.DeploymentUnit source, global::SAP.Copernicus.Model.DeploymentUnit.DeploymentUnitStatus target)
+        public static ReadOnlyCollection<E__DeploymentUnit__Status> GetLinks(global::SAP.Copernicus.Model.DeploymentUnit.DeploymentUnit source, global::SAP.Copernicus.Model.DeploymentUnitStatus target)
         {
             List<E__DeploymentUnit__Status> result = new List<E__DeploymentUnit__Status>();
             // Only links starting at source are scanned, so the cost grows with the number of
@@ -278,7 +278,7 @@ namespace SAP.Copernicus.Model.DeploymentUnit
         /// SAP.Copernicus.Model.DeploymentUnit.E__DeploymentUnit__Status relationship
         /// </summary>
         [DebuggerStepThrough()]
-        public static E__DeploymentUnit__Status GetLink(global::SAP.Copernicus.Model.DeploymentUnit.DeploymentUnit source, global::SAP.Copernicus.Model.DeploymentUnit.DeploymentUnitStatus target)
+        public static E__DeploymentUnit__Status GetLink(global::SAP.Copernicus.Model.DeploymentUnit.DeploymentUnit source, global::SAP.Copernicus.Model.DeploymentUnitStatus target)
         {
             // Same scan from source as GetLinks, but it stops at the first match.
             IList<E__DeploymentUnit__Status> DeploymentUnit__Status__src_links = DomainRoleInfo.GetElementLinks<E__DeploymentUnit__Status>(source, E__DeploymentUnit__Status.SourceRoleDomainRoleId);

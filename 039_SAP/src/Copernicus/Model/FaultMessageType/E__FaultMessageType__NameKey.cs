@@ -5,18 +5,18 @@ namespace SAP.Copernicus.Model.FaultMessageType
 	/// </summary>
 	[Microsoft.VisualStudio.Modeling.DomainObjectIdAttribute("b8c9954b-5572-460b-9692-2b237554c690")]
 	[Microsoft.VisualStudio.Modeling.Design.DescriptionResourceAttribute("SAP.Copernicus.Model.FaultMessageType.E__FaultMessageType__NameKey.Descrip" +
-		"tion", typeof(global::SAP.Copernicus.Model.GeneratedCode.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+		"tion", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
 	[Microsoft.VisualStudio.Modeling.Design.DisplayNameResourceAttribute("SAP.Copernicus.Model.FaultMessageType.E__FaultMessageType__NameKey.DisplayNa" +
-		"me", typeof(global::SAP.Copernicus.Model.GeneratedCode.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+		"me", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
 	[Microsoft.VisualStudio.Modeling.DomainRelationshipAttribute(IsEmbedding=true)]
-	[Microsoft.VisualStudio.Modeling.DomainModelOwnerAttribute(typeof(global::SAP.Copernicus.Model.GeneratedCode.MetamodelDomainModel))]
+	[Microsoft.VisualStudio.Modeling.DomainModelOwnerAttribute(typeof(global::SAP.Copernicus.Model.MetamodelDomainModel))]
 	[global::System.CLSCompliant(true)]
 	public class E__FaultMessageType__NameKey : global::Microsoft.VisualStudio.Modeling.ElementLink
 	{
 		/// <summary>
 		/// domain relationship constructor
 		/// </summary>
-		public E__FaultMessageType__NameKey(global::SAP.Copernicus.Model.FaultMessageType.FaultMessageType source, global::SAP.Copernicus.Model.GeneratedCode.MetaObjectNameKey target) : 
+		public E__FaultMessageType__NameKey(global::SAP.Copernicus.Model.FaultMessageType.FaultMessageType source, global::SAP.Copernicus.Model.MetaObjectNameKey target) : 
 				base((source != null) ? source.Partition : null, new global::Microsoft.VisualStudio.Modeling.RoleAssignment[] { new global::Microsoft.VisualStudio.Modeling.RoleAssignment(global::SAP.Copernicus.Model.FaultMessageType.E__FaultMessageType__NameKey.SourceRoleDomainRoleId, source), new global::Microsoft.VisualStudio.Modeling.RoleAssignment(global::SAP.Copernicus.Model.FaultMessageType.E__FaultMessageType__NameKey.NameKeyDomainRoleId, target) }, null)
 		{
 		}
@@ -58,9 +58,9 @@ namespace SAP.Copernicus.Model.FaultMessageType
 		/// </summary>
 		[global::Microsoft.VisualStudio.Modeling.DomainObjectIdAttribute("5866281f-c6cb-4182-bb02-1b46eb26b2c8")]
 		[global::Microsoft.VisualStudio.Modeling.Design.DescriptionResourceAttribute("SAP.Copernicus.Model.FaultMessageType.E__FaultMessageType__NameKey/So" +
-			"urceRole.Description", typeof(global::SAP.Copernicus.Model.GeneratedCode.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+			"urceRole.Description", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
 		[global::Microsoft.VisualStudio.Modeling.Design.DisplayNameResourceAttribute("SAP.Copernicus.Model.FaultMessageType.E__FaultMessageType__NameKey/So" +
-			"urceRole.DisplayName", typeof(global::SAP.Copernicus.Model.GeneratedCode.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+			"urceRole.DisplayName", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
 		public virtual global::SAP.Copernicus.Model.FaultMessageType.FaultMessageType SourceRole
 		{
 			// Reads the role player through the store rather than a field, so the value always
@@ -89,7 +89,7 @@ namespace SAP.Copernicus.Model.FaultMessageType
 		/// element returned is the one across the link.
 		/// </summary>
 		[global::System.Diagnostics.DebuggerStepThrough()]
-		public static global::SAP.Copernicus.Model.FaultMessageType.FaultMessageType GetSourceRole(global::SAP.Copernicus.Model.GeneratedCode.MetaObjectNameKey element)
+		public static global::SAP.Copernicus.Model.FaultMessageType.FaultMessageType GetSourceRole(global::SAP.Copernicus.Model.MetaObjectNameKey element)
 		{
 			// The "as" cast makes this return null both when no link exists and when the linked
 			// element is not a FaultMessageType.
@@ -101,7 +101,7 @@ namespace SAP.Copernicus.Model.FaultMessageType
 		/// new owner lands on the opposite end.
 		/// </summary>
 		[global::System.Diagnostics.DebuggerStepThrough()]
-		public static void SetSourceRole(global::SAP.Copernicus.Model.GeneratedCode.MetaObjectNameKey element, global::SAP.Copernicus.Model.FaultMessageType.FaultMessageType newSourceRole)
+		public static void SetSourceRole(global::SAP.Copernicus.Model.MetaObjectNameKey element, global::SAP.Copernicus.Model.FaultMessageType.FaultMessageType newSourceRole)
 		{
 			// Passing null as the new owner removes the existing link rather than creating one.
 			global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.SetLinkedElement(element, global::SAP.Copernicus.Model.FaultMessageType.E__FaultMessageType__NameKey.NameKeyDomainRoleId, newSourceRole);
@@ -113,17 +113,17 @@ namespace SAP.Copernicus.Model.FaultMessageType
 		[global::System.ComponentModel.Browsable(false)]
 		[global::Microsoft.VisualStudio.Modeling.DomainObjectIdAttribute("2a5f1968-19c1-40ea-83d0-da4100e148ea")]
 		[global::Microsoft.VisualStudio.Modeling.Design.DescriptionResourceAttribute("SAP.Copernicus.Model.FaultMessageType.E__FaultMessageType__NameKey/Na" +
-			"meKey.Description", typeof(global::SAP.Copernicus.Model.GeneratedCode.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+			"meKey.Description", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
 		[global::Microsoft.VisualStudio.Modeling.Design.DisplayNameResourceAttribute("SAP.Copernicus.Model.FaultMessageType.E__FaultMessageType__NameKey/Na" +
-			"meKey.DisplayName", typeof(global::SAP.Copernicus.Model.GeneratedCode.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
-		public virtual global::SAP.Copernicus.Model.GeneratedCode.MetaObjectNameKey NameKey
+			"meKey.DisplayName", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+		public virtual global::SAP.Copernicus.Model.MetaObjectNameKey NameKey
 		{
 			// Like SourceRole, this reads the store each time rather than caching the key.
 			[global::System.Diagnostics.DebuggerStepThrough()]
 			get
 			{
 				// Unchecked cast: a role player of another class throws instead of yielding null.
-				return (global::SAP.Copernicus.Model.GeneratedCode.MetaObjectNameKey)global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetRolePlayer(this, global::SAP.Copernicus.Model.FaultMessageType.E__FaultMessageType__NameKey.NameKeyDomainRoleId);
+				return (global::SAP.Copernicus.Model.MetaObjectNameKey)global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetRolePlayer(this, global::SAP.Copernicus.Model.FaultMessageType.E__FaultMessageType__NameKey.NameKeyDomainRoleId);
 			}
 			
 			// Swapping the target keeps the link identity and only rebinds its target end.
@@ -139,17 +139,17 @@ namespace SAP.Copernicus.Model.FaultMessageType
 		/// element returned is the name key at the far end.
 		/// </summary>
 		[global::System.Diagnostics.DebuggerStepThrough()]
-		public static global::SAP.Copernicus.Model.GeneratedCode.MetaObjectNameKey GetNameKey(global::SAP.Copernicus.Model.FaultMessageType.FaultMessageType element)
+		public static global::SAP.Copernicus.Model.MetaObjectNameKey GetNameKey(global::SAP.Copernicus.Model.FaultMessageType.FaultMessageType element)
 		{
 			// Returns null when the fault message type has no name key link.
-			return global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetLinkedElement(element, global::SAP.Copernicus.Model.FaultMessageType.E__FaultMessageType__NameKey.SourceRoleDomainRoleId) as global::SAP.Copernicus.Model.GeneratedCode.MetaObjectNameKey;
+			return global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetLinkedElement(element, global::SAP.Copernicus.Model.FaultMessageType.E__FaultMessageType__NameKey.SourceRoleDomainRoleId) as global::SAP.Copernicus.Model.MetaObjectNameKey;
 		}
 		
 		/// <summary>
 		/// Replaces the name key of a fault message type; passing null removes the link instead.
 		/// </summary>
 		[global::System.Diagnostics.DebuggerStepThrough()]
-		public static void SetNameKey(global::SAP.Copernicus.Model.FaultMessageType.FaultMessageType element, global::SAP.Copernicus.Model.GeneratedCode.MetaObjectNameKey newNameKey)
+		public static void SetNameKey(global::SAP.Copernicus.Model.FaultMessageType.FaultMessageType element, global::SAP.Copernicus.Model.MetaObjectNameKey newNameKey)
 		{
 			// Goes through the store, so an open transaction is required.
 			global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.SetLinkedElement(element, global::SAP.Copernicus.Model.FaultMessageType.E__FaultMessageType__NameKey.SourceRoleDomainRoleId, newNameKey);
@@ -174,7 +174,7 @@ namespace SAP.Copernicus.Model.FaultMessageType
 		/// Finds the link from the name key end; the mirror of GetLinkToNameKey.
 		/// </summary>
 		[global::System.Diagnostics.DebuggerStepThrough()]
-		public static global::SAP.Copernicus.Model.FaultMessageType.E__FaultMessageType__NameKey GetLinkToSourceRole(global::SAP.Copernicus.Model.GeneratedCode.MetaObjectNameKey nameKeyInstance)
+		public static global::SAP.Copernicus.Model.FaultMessageType.E__FaultMessageType__NameKey GetLinkToSourceRole(global::SAP.Copernicus.Model.MetaObjectNameKey nameKeyInstance)
 		{
 			// Keyed on the name key role, so only links where this element is the target are
 			// found.
@@ -187,7 +187,7 @@ namespace SAP.Copernicus.Model.FaultMessageType
 		/// Collects every link between one particular source and target pair, not just the first.
 		/// </summary>
 		[global::System.Diagnostics.DebuggerStepThrough()]
-		public static global::System.Collections.ObjectModel.ReadOnlyCollection<global::SAP.Copernicus.Model.FaultMessageType.E__FaultMessageType__NameKey> GetLinks(global::SAP.Copernicus.Model.FaultMessageType.FaultMessageType source, global::SAP.Copernicus.Model.GeneratedCode.MetaObjectNameKey target)
+		public static global::System.Collections.ObjectModel.ReadOnlyCollection<global::SAP.Copernicus.Model.FaultMessageType.E__FaultMessageType__NameKey> GetLinks(global::SAP.Copernicus.Model.FaultMessageType.FaultMessageType source, global::SAP.Copernicus.Model.MetaObjectNameKey target)
 		{
 			// A fresh list is built so the returned read-only view does not expose the store's own
 			// link list.
@@ -214,7 +214,7 @@ namespace SAP.Copernicus.Model.FaultMessageType
 		/// Same search as GetLinks but stops at the first match.
 		/// </summary>
 		[global::System.Diagnostics.DebuggerStepThrough()]
-		public static global::SAP.Copernicus.Model.FaultMessageType.E__FaultMessageType__NameKey GetLink(global::SAP.Copernicus.Model.FaultMessageType.FaultMessageType source, global::SAP.Copernicus.Model.GeneratedCode.MetaObjectNameKey target)
+		public static global::SAP.Copernicus.Model.FaultMessageType.E__FaultMessageType__NameKey GetLink(global::SAP.Copernicus.Model.FaultMessageType.FaultMessageType source, global::SAP.Copernicus.Model.MetaObjectNameKey target)
 		{
 			// Lists only links where source plays the source role.
 			global::System.Collections.Generic.IList<global::SAP.Copernicus.Model.FaultMessageType.E__FaultMessageType__NameKey> links = global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetElementLinks<global::SAP.Copernicus.Model.FaultMessageType.E__FaultMessageType__NameKey>(source, global::SAP.Copernicus.Model.FaultMessageType.E__FaultMessageType__NameKey.SourceRoleDomainRoleId);

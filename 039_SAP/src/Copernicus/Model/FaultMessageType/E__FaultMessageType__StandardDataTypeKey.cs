@@ -5,18 +5,18 @@ namespace SAP.Copernicus.Model.FaultMessageType
 	/// </summary>
 	[Microsoft.VisualStudio.Modeling.DomainObjectIdAttribute("65d4044a-d7ea-4ef7-8055-f1b92ef21766")]
 	[Microsoft.VisualStudio.Modeling.Design.DescriptionResourceAttribute("SAP.Copernicus.Model.FaultMessageType.E__FaultMessageType__StandardDataTyp" +
-		"eKey.Description", typeof(global::SAP.Copernicus.Model.GeneratedCode.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+		"eKey.Description", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
 	[Microsoft.VisualStudio.Modeling.Design.DisplayNameResourceAttribute("SAP.Copernicus.Model.FaultMessageType.E__FaultMessageType__StandardDataTyp" +
-		"eKey.DisplayName", typeof(global::SAP.Copernicus.Model.GeneratedCode.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+		"eKey.DisplayName", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
 	[Microsoft.VisualStudio.Modeling.DomainRelationshipAttribute(IsEmbedding=true)]
-	[Microsoft.VisualStudio.Modeling.DomainModelOwnerAttribute(typeof(global::SAP.Copernicus.Model.GeneratedCode.MetamodelDomainModel))]
+	[Microsoft.VisualStudio.Modeling.DomainModelOwnerAttribute(typeof(global::SAP.Copernicus.Model.MetamodelDomainModel))]
 	[global::System.CLSCompliant(true)]
 	public class E__FaultMessageType__StandardDataTypeKey : global::Microsoft.VisualStudio.Modeling.ElementLink
 	{
 		/// <summary>
 		/// domain relationship constructor
 		/// </summary>
-		public E__FaultMessageType__StandardDataTypeKey(global::SAP.Copernicus.Model.FaultMessageType.FaultMessageType source, global::SAP.Copernicus.Model.GeneratedCode.MetaObjectKey target) : 
+		public E__FaultMessageType__StandardDataTypeKey(global::SAP.Copernicus.Model.FaultMessageType.FaultMessageType source, global::SAP.Copernicus.Model.MetaObjectKey target) : 
 				base((source != null) ? source.Partition : null, new global::Microsoft.VisualStudio.Modeling.RoleAssignment[] { new global::Microsoft.VisualStudio.Modeling.RoleAssignment(global::SAP.Copernicus.Model.FaultMessageType.E__FaultMessageType__StandardDataTypeKey.SourceRoleDomainRoleId, source), new global::Microsoft.VisualStudio.Modeling.RoleAssignment(global::SAP.Copernicus.Model.FaultMessageType.E__FaultMessageType__StandardDataTypeKey.StandardDataTypeKeyDomainRoleId, target) }, null)
 		{
 		}
@@ -60,9 +60,9 @@ namespace SAP.Copernicus.Model.FaultMessageType
 		[global::Microsoft.VisualStudio.Modeling.Transient()]
 		[global::Microsoft.VisualStudio.Modeling.DomainObjectIdAttribute("c600a7e0-60c9-486d-b155-6fa096859864")]
 		[global::Microsoft.VisualStudio.Modeling.Design.DescriptionResourceAttribute("SAP.Copernicus.Model.FaultMessageType.E__FaultMessageType__StandardDa" +
-			"taTypeKey/SourceRole.Description", typeof(global::SAP.Copernicus.Model.GeneratedCode.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+			"taTypeKey/SourceRole.Description", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
 		[global::Microsoft.VisualStudio.Modeling.Design.DisplayNameResourceAttribute("SAP.Copernicus.Model.FaultMessageType.E__FaultMessageType__StandardDa" +
-			"taTypeKey/SourceRole.DisplayName", typeof(global::SAP.Copernicus.Model.GeneratedCode.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+			"taTypeKey/SourceRole.DisplayName", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
 		public virtual global::SAP.Copernicus.Model.FaultMessageType.FaultMessageType SourceRole
 		{
 			// Read through the store each time, never cached.
@@ -88,7 +88,7 @@ namespace SAP.Copernicus.Model.FaultMessageType
 		/// across the link comes back.
 		/// </summary>
 		[global::System.Diagnostics.DebuggerStepThrough()]
-		public static global::SAP.Copernicus.Model.FaultMessageType.FaultMessageType GetSourceRole(global::SAP.Copernicus.Model.GeneratedCode.MetaObjectKey element)
+		public static global::SAP.Copernicus.Model.FaultMessageType.FaultMessageType GetSourceRole(global::SAP.Copernicus.Model.MetaObjectKey element)
 		{
 			// The "as" cast yields null both for a missing link and for a player of another class.
 			return global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetLinkedElement(element, global::SAP.Copernicus.Model.FaultMessageType.E__FaultMessageType__StandardDataTypeKey.StandardDataTypeKeyDomainRoleId) as global::SAP.Copernicus.Model.FaultMessageType.FaultMessageType;
@@ -98,7 +98,7 @@ namespace SAP.Copernicus.Model.FaultMessageType
 		/// Sets the owner of a key from the key's side; the new owner takes the opposite role.
 		/// </summary>
 		[global::System.Diagnostics.DebuggerStepThrough()]
-		public static void SetSourceRole(global::SAP.Copernicus.Model.GeneratedCode.MetaObjectKey element, global::SAP.Copernicus.Model.FaultMessageType.FaultMessageType newSourceRole)
+		public static void SetSourceRole(global::SAP.Copernicus.Model.MetaObjectKey element, global::SAP.Copernicus.Model.FaultMessageType.FaultMessageType newSourceRole)
 		{
 			// A null owner removes the existing link instead of creating one.
 			global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.SetLinkedElement(element, global::SAP.Copernicus.Model.FaultMessageType.E__FaultMessageType__StandardDataTypeKey.StandardDataTypeKeyDomainRoleId, newSourceRole);
@@ -110,17 +110,17 @@ namespace SAP.Copernicus.Model.FaultMessageType
 		[global::System.ComponentModel.Browsable(false)]
 		[global::Microsoft.VisualStudio.Modeling.DomainObjectIdAttribute("31182c02-d0cf-4b18-8434-26ab6cccb2d5")]
 		[global::Microsoft.VisualStudio.Modeling.Design.DescriptionResourceAttribute("SAP.Copernicus.Model.FaultMessageType.E__FaultMessageType__StandardDa" +
-			"taTypeKey/StandardDataTypeKey.Description", typeof(global::SAP.Copernicus.Model.GeneratedCode.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+			"taTypeKey/StandardDataTypeKey.Description", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
 		[global::Microsoft.VisualStudio.Modeling.Design.DisplayNameResourceAttribute("SAP.Copernicus.Model.FaultMessageType.E__FaultMessageType__StandardDa" +
-			"taTypeKey/StandardDataTypeKey.DisplayName", typeof(global::SAP.Copernicus.Model.GeneratedCode.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
-		public virtual global::SAP.Copernicus.Model.GeneratedCode.MetaObjectKey StandardDataTypeKey
+			"taTypeKey/StandardDataTypeKey.DisplayName", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+		public virtual global::SAP.Copernicus.Model.MetaObjectKey StandardDataTypeKey
 		{
 			// Always reflects the link's current target, since it reads the store.
 			[global::System.Diagnostics.DebuggerStepThrough()]
 			get
 			{
 				// Unchecked cast: a non-MetaObjectKey player throws instead of returning null.
-				return (global::SAP.Copernicus.Model.GeneratedCode.MetaObjectKey)global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetRolePlayer(this, global::SAP.Copernicus.Model.FaultMessageType.E__FaultMessageType__StandardDataTypeKey.StandardDataTypeKeyDomainRoleId);
+				return (global::SAP.Copernicus.Model.MetaObjectKey)global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetRolePlayer(this, global::SAP.Copernicus.Model.FaultMessageType.E__FaultMessageType__StandardDataTypeKey.StandardDataTypeKeyDomainRoleId);
 			}
 			
 			// Rebinds the target end of this same link instead of replacing the link.
@@ -136,17 +136,17 @@ namespace SAP.Copernicus.Model.FaultMessageType
 		/// end.
 		/// </summary>
 		[global::System.Diagnostics.DebuggerStepThrough()]
-		public static global::SAP.Copernicus.Model.GeneratedCode.MetaObjectKey GetStandardDataTypeKey(global::SAP.Copernicus.Model.FaultMessageType.FaultMessageType element)
+		public static global::SAP.Copernicus.Model.MetaObjectKey GetStandardDataTypeKey(global::SAP.Copernicus.Model.FaultMessageType.FaultMessageType element)
 		{
 			// Null when no standard data type key is linked.
-			return global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetLinkedElement(element, global::SAP.Copernicus.Model.FaultMessageType.E__FaultMessageType__StandardDataTypeKey.SourceRoleDomainRoleId) as global::SAP.Copernicus.Model.GeneratedCode.MetaObjectKey;
+			return global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetLinkedElement(element, global::SAP.Copernicus.Model.FaultMessageType.E__FaultMessageType__StandardDataTypeKey.SourceRoleDomainRoleId) as global::SAP.Copernicus.Model.MetaObjectKey;
 		}
 		
 		/// <summary>
 		/// Replaces the linked key; null removes the link.
 		/// </summary>
 		[global::System.Diagnostics.DebuggerStepThrough()]
-		public static void SetStandardDataTypeKey(global::SAP.Copernicus.Model.FaultMessageType.FaultMessageType element, global::SAP.Copernicus.Model.GeneratedCode.MetaObjectKey newStandardDataTypeKey)
+		public static void SetStandardDataTypeKey(global::SAP.Copernicus.Model.FaultMessageType.FaultMessageType element, global::SAP.Copernicus.Model.MetaObjectKey newStandardDataTypeKey)
 		{
 			// Must run inside an open store transaction.
 			global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.SetLinkedElement(element, global::SAP.Copernicus.Model.FaultMessageType.E__FaultMessageType__StandardDataTypeKey.SourceRoleDomainRoleId, newStandardDataTypeKey);
@@ -168,7 +168,7 @@ namespace SAP.Copernicus.Model.FaultMessageType
 		/// Mirror of GetLinkToStandardDataTypeKey, searching from the key end.
 		/// </summary>
 		[global::System.Diagnostics.DebuggerStepThrough()]
-		public static global::SAP.Copernicus.Model.FaultMessageType.E__FaultMessageType__StandardDataTypeKey GetLinkToSourceRole(global::SAP.Copernicus.Model.GeneratedCode.MetaObjectKey standardDataTypeKeyInstance)
+		public static global::SAP.Copernicus.Model.FaultMessageType.E__FaultMessageType__StandardDataTypeKey GetLinkToSourceRole(global::SAP.Copernicus.Model.MetaObjectKey standardDataTypeKeyInstance)
 		{
 			// Keyed on the key role, so only links where this element is the target are found.
 			global::System.Collections.Generic.IList<global::SAP.Copernicus.Model.FaultMessageType.E__FaultMessageType__StandardDataTypeKey> links = global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetElementLinks<global::SAP.Copernicus.Model.FaultMessageType.E__FaultMessageType__StandardDataTypeKey>(standardDataTypeKeyInstance, global::SAP.Copernicus.Model.FaultMessageType.E__FaultMessageType__StandardDataTypeKey.StandardDataTypeKeyDomainRoleId);
@@ -180,7 +180,7 @@ namespace SAP.Copernicus.Model.FaultMessageType
 		/// Gathers all links between one source and target pair.
 		/// </summary>
 		[global::System.Diagnostics.DebuggerStepThrough()]
-		public static global::System.Collections.ObjectModel.ReadOnlyCollection<global::SAP.Copernicus.Model.FaultMessageType.E__FaultMessageType__StandardDataTypeKey> GetLinks(global::SAP.Copernicus.Model.FaultMessageType.FaultMessageType source, global::SAP.Copernicus.Model.GeneratedCode.MetaObjectKey target)
+		public static global::System.Collections.ObjectModel.ReadOnlyCollection<global::SAP.Copernicus.Model.FaultMessageType.E__FaultMessageType__StandardDataTypeKey> GetLinks(global::SAP.Copernicus.Model.FaultMessageType.FaultMessageType source, global::SAP.Copernicus.Model.MetaObjectKey target)
 		{
 			// A fresh list, so the read-only result does not expose the store's link list.
 			global::System.Collections.Generic.List<global::SAP.Copernicus.Model.FaultMessageType.E__FaultMessageType__StandardDataTypeKey> results = new global::System.Collections.Generic.List<global::SAP.Copernicus.Model.FaultMessageType.E__FaultMessageType__StandardDataTypeKey>();
@@ -203,7 +203,7 @@ namespace SAP.Copernicus.Model.FaultMessageType
 		/// Same scan as GetLinks, returning at the first match.
 		/// </summary>
 		[global::System.Diagnostics.DebuggerStepThrough()]
-		public static global::SAP.Copernicus.Model.FaultMessageType.E__FaultMessageType__StandardDataTypeKey GetLink(global::SAP.Copernicus.Model.FaultMessageType.FaultMessageType source, global::SAP.Copernicus.Model.GeneratedCode.MetaObjectKey target)
+		public static global::SAP.Copernicus.Model.FaultMessageType.E__FaultMessageType__StandardDataTypeKey GetLink(global::SAP.Copernicus.Model.FaultMessageType.FaultMessageType source, global::SAP.Copernicus.Model.MetaObjectKey target)
 		{
 			// Only links where source plays the source role are listed.
 			global::System.Collections.Generic.IList<global::SAP.Copernicus.Model.FaultMessageType.E__FaultMessageType__StandardDataTypeKey> links = global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetElementLinks<global::SAP.Copernicus.Model.FaultMessageType.E__FaultMessageType__StandardDataTypeKey>(source, global::SAP.Copernicus.Model.FaultMessageType.E__FaultMessageType__StandardDataTypeKey.SourceRoleDomainRoleId);

@@ -26,7 +26,7 @@ namespace SAP.Copernicus.Model.FaultMessageType
 		/// <summary>
 		/// Relationship E__FaultMessageType__UUIDKey was instantiated
 		/// </summary>
-		public E__FaultMessageType__UUIDKey(global::SAP.Copernicus.Model.FaultMessageType.FaultMessageType source, global::SAP.Copernicus.Model.FaultMessageType.MetaObjectUUIDKey target)
+		public E__FaultMessageType__UUIDKey(global::SAP.Copernicus.Model.FaultMessageType.FaultMessageType source, global::SAP.Copernicus.Model.MetaObjectUUIDKey target)
 			: 
 				base((source != null ? source.Partition : null), new global::Microsoft.VisualStudio.Modeling.RoleAssignment[] {
 						new global::Microsoft.VisualStudio.Modeling.RoleAssignment(E__FaultMessageType__UUIDKey.SourceRoleDomainRoleId, source),
@@ -105,7 +105,7 @@ namespace SAP.Copernicus.Model.FaultMessageType
 		/// Navigates from a MetaObjectUUIDKey instance to its SourceRole instance.
 		/// </summary>
 		[global::System.Diagnostics.DebuggerStepThrough()]
-		public static global::SAP.Copernicus.Model.FaultMessageType.FaultMessageType GetSourceRole(global::SAP.Copernicus.Model.FaultMessageType.MetaObjectUUIDKey element)
+		public static global::SAP.Copernicus.Model.FaultMessageType.FaultMessageType GetSourceRole(global::SAP.Copernicus.Model.MetaObjectUUIDKey element)
 		{
 			// The element plays the UUIDKey end, so the lookup uses UUIDKeyDomainRoleId; using the
 			// source id would search from the wrong end. The "as" yields null for an unowned key.
@@ -116,7 +116,7 @@ namespace SAP.Copernicus.Model.FaultMessageType
 		/// Replaces the SourceRole linked to the given MetaObjectUUIDKey instance.
 		/// </summary>
 		[global::System.Diagnostics.DebuggerStepThrough()]
-		public static void SetSourceRole(global::SAP.Copernicus.Model.FaultMessageType.MetaObjectUUIDKey element, global::SAP.Copernicus.Model.FaultMessageType.FaultMessageType newSourceRole)
+		public static void SetSourceRole(global::SAP.Copernicus.Model.MetaObjectUUIDKey element, global::SAP.Copernicus.Model.FaultMessageType.FaultMessageType newSourceRole)
 		{
 			// Uses the UUIDKey end's id because the given element is the key; this replaces its
 			// current owner rather than adding a second one.
@@ -132,7 +132,7 @@ namespace SAP.Copernicus.Model.FaultMessageType
 		[Microsoft.VisualStudio.Modeling.Design.DisplayNameResourceAttribute("SAP.Copernicus.Model.FaultMessageType.E__FaultMessageType__UUIDKey/UUIDKey.Displa" +
 			"yName", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
 		[global::System.ComponentModel.Browsable(false)]
-		public virtual global::SAP.Copernicus.Model.FaultMessageType.MetaObjectUUIDKey UUIDKey
+		public virtual global::SAP.Copernicus.Model.MetaObjectUUIDKey UUIDKey
 		{
 			// Same step-through rule as the SourceRole accessors.
 			[global::System.Diagnostics.DebuggerStepThrough()]
@@ -140,7 +140,7 @@ namespace SAP.Copernicus.Model.FaultMessageType
 			{
 				// Reads the key at the embedded end; the cast assumes only MetaObjectUUIDKey
 				// instances are placed in that role.
-				return ((global::SAP.Copernicus.Model.FaultMessageType.MetaObjectUUIDKey)(global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetRolePlayer(this, global::SAP.Copernicus.Model.FaultMessageType.E__FaultMessageType__UUIDKey.UUIDKeyDomainRoleId)));
+				return ((global::SAP.Copernicus.Model.MetaObjectUUIDKey)(global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetRolePlayer(this, global::SAP.Copernicus.Model.FaultMessageType.E__FaultMessageType__UUIDKey.UUIDKeyDomainRoleId)));
 			}
 			// Step-through for the UUIDKey setter.
 			[global::System.Diagnostics.DebuggerStepThrough()]
@@ -156,18 +156,18 @@ namespace SAP.Copernicus.Model.FaultMessageType
 		/// Navigates from a FaultMessageType instance to its UUIDKey instance.
 		/// </summary>
 		[global::System.Diagnostics.DebuggerStepThrough()]
-		public static global::SAP.Copernicus.Model.FaultMessageType.MetaObjectUUIDKey GetUUIDKey(global::SAP.Copernicus.Model.FaultMessageType.FaultMessageType element)
+		public static global::SAP.Copernicus.Model.MetaObjectUUIDKey GetUUIDKey(global::SAP.Copernicus.Model.FaultMessageType.FaultMessageType element)
 		{
 			// The element plays SourceRole, so navigation starts from SourceRoleDomainRoleId and
 			// returns the opposite end, or null when no key is embedded.
-			return (global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetLinkedElement(element, global::SAP.Copernicus.Model.FaultMessageType.E__FaultMessageType__UUIDKey.SourceRoleDomainRoleId) as global::SAP.Copernicus.Model.FaultMessageType.MetaObjectUUIDKey);
+			return (global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetLinkedElement(element, global::SAP.Copernicus.Model.FaultMessageType.E__FaultMessageType__UUIDKey.SourceRoleDomainRoleId) as global::SAP.Copernicus.Model.MetaObjectUUIDKey);
 		}
 		
 		/// <summary>
 		/// Replaces the UUIDKey linked to the given FaultMessageType instance.
 		/// </summary>
 		[global::System.Diagnostics.DebuggerStepThrough()]
-		public static void SetUUIDKey(global::SAP.Copernicus.Model.FaultMessageType.FaultMessageType element, global::SAP.Copernicus.Model.FaultMessageType.MetaObjectUUIDKey newUUIDKey)
+		public static void SetUUIDKey(global::SAP.Copernicus.Model.FaultMessageType.FaultMessageType element, global::SAP.Copernicus.Model.MetaObjectUUIDKey newUUIDKey)
 		{
 			// Replaces the fault message type's current key with newUUIDKey instead of creating
 			// another link alongside it.
@@ -208,7 +208,7 @@ namespace SAP.Copernicus.Model.FaultMessageType
 		/// Navigates from UUIDKey instances to E__FaultMessageType__UUIDKey instances.
 		/// </summary>
 		[global::System.Diagnostics.DebuggerStepThrough()]
-		public static global::SAP.Copernicus.Model.FaultMessageType.E__FaultMessageType__UUIDKey GetLinkToSourceRole(global::SAP.Copernicus.Model.FaultMessageType.MetaObjectUUIDKey uUIDKeyInstance)
+		public static global::SAP.Copernicus.Model.FaultMessageType.E__FaultMessageType__UUIDKey GetLinkToSourceRole(global::SAP.Copernicus.Model.MetaObjectUUIDKey uUIDKeyInstance)
 		{
 			// Lists links from the key's side, where an embedded key normally has one owning link.
 			global::System.Collections.Generic.IList<global::SAP.Copernicus.Model.FaultMessageType.E__FaultMessageType__UUIDKey> links = global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetElementLinks<global::SAP.Copernicus.Model.FaultMessageType.E__FaultMessageType__UUIDKey>(uUIDKeyInstance, global::SAP.Copernicus.Model.FaultMessageType.E__FaultMessageType__UUIDKey.UUIDKeyDomainRoleId);
@@ -225,7 +225,7 @@ namespace SAP.Copernicus.Model.FaultMessageType
 		/// Gets all E__FaultMessageType__UUIDKey links between the given source and target.
 		/// </summary>
 		[global::System.Diagnostics.DebuggerStepThrough()]
-		public static global::System.Collections.ObjectModel.ReadOnlyCollection<global::SAP.Copernicus.Model.FaultMessageType.E__FaultMessageType__UUIDKey> GetLinks(global::SAP.Copernicus.Model.FaultMessageType.FaultMessageType source, global::SAP.Copernicus.Model.FaultMessageType.MetaObjectUUIDKey target)
+		public static global::System.Collections.ObjectModel.ReadOnlyCollection<global::SAP.Copernicus.Model.FaultMessageType.E__FaultMessageType__UUIDKey> GetLinks(global::SAP.Copernicus.Model.FaultMessageType.FaultMessageType source, global::SAP.Copernicus.Model.MetaObjectUUIDKey target)
 		{
 			// Gathers every link joining the pair, duplicates included.
 			global::System.Collections.Generic.List<global::SAP.Copernicus.Model.FaultMessageType.E__FaultMessageType__UUIDKey> resultLinks = new global::System.Collections.Generic.List<global::SAP.Copernicus.Model.FaultMessageType.E__FaultMessageType__UUIDKey>();
@@ -248,7 +248,7 @@ namespace SAP.Copernicus.Model.FaultMessageType
 		/// Gets the first E__FaultMessageType__UUIDKey link between the given source and target.
 		/// </summary>
 		[global::System.Diagnostics.DebuggerStepThrough()]
-		public static global::SAP.Copernicus.Model.FaultMessageType.E__FaultMessageType__UUIDKey GetLink(global::SAP.Copernicus.Model.FaultMessageType.FaultMessageType source, global::SAP.Copernicus.Model.FaultMessageType.MetaObjectUUIDKey target)
+		public static global::SAP.Copernicus.Model.FaultMessageType.E__FaultMessageType__UUIDKey GetLink(global::SAP.Copernicus.Model.FaultMessageType.FaultMessageType source, global::SAP.Copernicus.Model.MetaObjectUUIDKey target)
 		{
 			// Same source-side walk as GetLinks, returning the first match.
 			global::System.Collections.Generic.IList<global::SAP.Copernicus.Model.FaultMessageType.E__FaultMessageType__UUIDKey> links = global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetElementLinks<global::SAP.Copernicus.Model.FaultMessageType.E__FaultMessageType__UUIDKey>(source, global::SAP.Copernicus.Model.FaultMessageType.E__FaultMessageType__UUIDKey.SourceRoleDomainRoleId);

@@ -12,12 +12,12 @@ namespace SAP.Copernicus.Model.InboundServiceInterface
 	/// <summary>
 	/// DomainRelationship C__InboundServiceInterface__Operation.
 	/// </summary>
-	[DescriptionResource("SAP.Copernicus.Model.InboundServiceInterface.C__InboundServiceInterface__Operation.Description", typeof(global::SAP.Copernicus.Model.GeneratedCode.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
-	[DisplayNameResource("SAP.Copernicus.Model.InboundServiceInterface.C__InboundServiceInterface__Operation.DisplayName", typeof(global::SAP.Copernicus.Model.GeneratedCode.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+	[DescriptionResource("SAP.Copernicus.Model.InboundServiceInterface.C__InboundServiceInterface__Operation.Description", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+	[DisplayNameResource("SAP.Copernicus.Model.InboundServiceInterface.C__InboundServiceInterface__Operation.DisplayName", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
 	[global::System.CLSCompliant(true)]
 	[DomainObjectId("718f06fc-b0ae-4154-a569-18c1029e3cc2")]
 	[DomainRelationship(IsEmbedding = true)]
-	[DomainModelOwner(typeof(global::SAP.Copernicus.Model.GeneratedCode.MetamodelDomainModel))]
+	[DomainModelOwner(typeof(global::SAP.Copernicus.Model.MetamodelDomainModel))]
 	public class C__InboundServiceInterface__Operation : ElementLink
 	{
 		#region Constructors, domain class Id
@@ -88,8 +88,8 @@ namespace SAP.Copernicus.Model.InboundServiceInterface
 		/// <summary>
 		/// DomainRole SourceRole.
 		/// </summary>
-		[DescriptionResource("SAP.Copernicus.Model.InboundServiceInterface.C__InboundServiceInterface__Operation/SourceRole.Description", typeof(global::SAP.Copernicus.Model.GeneratedCode.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
-		[DisplayNameResource("SAP.Copernicus.Model.InboundServiceInterface.C__InboundServiceInterface__Operation/SourceRole.DisplayName", typeof(global::SAP.Copernicus.Model.GeneratedCode.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+		[DescriptionResource("SAP.Copernicus.Model.InboundServiceInterface.C__InboundServiceInterface__Operation/SourceRole.Description", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+		[DisplayNameResource("SAP.Copernicus.Model.InboundServiceInterface.C__InboundServiceInterface__Operation/SourceRole.DisplayName", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
 		[DomainObjectId("3747b0df-ffd1-40d3-88f3-a87362584f75")]
 		public virtual global::SAP.Copernicus.Model.InboundServiceInterface.InboundServiceInterface SourceRole
 		{
@@ -147,8 +147,8 @@ namespace SAP.Copernicus.Model.InboundServiceInterface
 		/// <summary>
 		/// DomainRole Operation.
 		/// </summary>
-		[DescriptionResource("SAP.Copernicus.Model.InboundServiceInterface.C__InboundServiceInterface__Operation/Operation.Description", typeof(global::SAP.Copernicus.Model.GeneratedCode.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
-		[DisplayNameResource("SAP.Copernicus.Model.InboundServiceInterface.C__InboundServiceInterface__Operation/Operation.DisplayName", typeof(global::SAP.Copernicus.Model.GeneratedCode.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+		[DescriptionResource("SAP.Copernicus.Model.InboundServiceInterface.C__InboundServiceInterface__Operation/Operation.Description", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+		[DisplayNameResource("SAP.Copernicus.Model.InboundServiceInterface.C__InboundServiceInterface__Operation/Operation.DisplayName", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
 		[DomainObjectId("2cd4b938-b47f-4663-a78a-f7956c828579")]
 		public virtual global::SAP.Copernicus.Model.InboundServiceInterface.InboundServiceInterface_Operation Operation
 		{

@@ -12,12 +12,12 @@ namespace SAP.Copernicus.Model.InboundServiceInterface
 	/// <summary>
 	/// DomainRelationship C__InboundServiceInterface__WebServiceDefinitionFile.
 	/// </summary>
-	[DescriptionResource("SAP.Copernicus.Model.InboundServiceInterface.C__InboundServiceInterface__WebServiceDefinitionFile.Description", typeof(global::SAP.Copernicus.Model.GeneratedCode.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
-	[DisplayNameResource("SAP.Copernicus.Model.InboundServiceInterface.C__InboundServiceInterface__WebServiceDefinitionFile.DisplayName", typeof(global::SAP.Copernicus.Model.GeneratedCode.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+	[DescriptionResource("SAP.Copernicus.Model.InboundServiceInterface.C__InboundServiceInterface__WebServiceDefinitionFile.Description", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+	[DisplayNameResource("SAP.Copernicus.Model.InboundServiceInterface.C__InboundServiceInterface__WebServiceDefinitionFile.DisplayName", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
 	[global::System.CLSCompliant(true)]
 	[DomainObjectId("1f88d607-107c-42ed-9d61-78fc74114001")]
 	[DomainRelationship(IsEmbedding = true)]
-	[DomainModelOwner(typeof(global::SAP.Copernicus.Model.GeneratedCode.MetamodelDomainModel))]
+	[DomainModelOwner(typeof(global::SAP.Copernicus.Model.MetamodelDomainModel))]
 	public class C__InboundServiceInterface__WebServiceDefinitionFile : ElementLink
 	{
 		#region Constructors, domain class Id
@@ -88,8 +88,8 @@ namespace SAP.Copernicus.Model.InboundServiceInterface
 		/// <summary>
 		/// DomainRole SourceRole.
 		/// </summary>
-		[DescriptionResource("SAP.Copernicus.Model.InboundServiceInterface.C__InboundServiceInterface__WebServiceDefinitionFile/SourceRole.Description", typeof(global::SAP.Copernicus.Model.GeneratedCode.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
-		[DisplayNameResource("SAP.Copernicus.Model.InboundServiceInterface.C__InboundServiceInterface__WebServiceDefinitionFile/SourceRole.DisplayName", typeof(global::SAP.Copernicus.Model.GeneratedCode.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+		[DescriptionResource("SAP.Copernicus.Model.InboundServiceInterface.C__InboundServiceInterface__WebServiceDefinitionFile/SourceRole.Description", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+		[DisplayNameResource("SAP.Copernicus.Model.InboundServiceInterface.C__InboundServiceInterface__WebServiceDefinitionFile/SourceRole.DisplayName", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
 		[DomainObjectId("30343f1e-dd4e-4656-86f7-150ad077b600")]
 		public virtual global::SAP.Copernicus.Model.InboundServiceInterface.InboundServiceInterface SourceRole
 		{
@@ -146,8 +146,8 @@ namespace SAP.Copernicus.Model.InboundServiceInterface
 		/// <summary>
 		/// DomainRole WebServiceDefinitionFile.
 		/// </summary>
-		[DescriptionResource("SAP.Copernicus.Model.InboundServiceInterface.C__InboundServiceInterface__WebServiceDefinitionFile/WebServiceDefinitionFile.Description", typeof(global::SAP.Copernicus.Model.GeneratedCode.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
-		[DisplayNameResource("SAP.Copernicus.Model.InboundServiceInterface.C__InboundServiceInterface__WebServiceDefinitionFile/WebServiceDefinitionFile.DisplayName", typeof(global::SAP.Copernicus.Model.GeneratedCode.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+		[DescriptionResource("SAP.Copernicus.Model.InboundServiceInterface.C__InboundServiceInterface__WebServiceDefinitionFile/WebServiceDefinitionFile.Description", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+		[DisplayNameResource("SAP.Copernicus.Model.InboundServiceInterface.C__InboundServiceInterface__WebServiceDefinitionFile/WebServiceDefinitionFile.DisplayName", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
 		[DomainObjectId("86dc4f7c-63ba-4cd8-8203-fe99396c7f91")]
 		public virtual global::SAP.Copernicus.Model.InboundServiceInterface.InboundServiceInterface_WebServiceDefinitionFile WebServiceDefinitionFile
 		{

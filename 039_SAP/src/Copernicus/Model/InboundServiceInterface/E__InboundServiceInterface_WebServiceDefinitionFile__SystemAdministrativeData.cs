@@ -14,17 +14,17 @@ namespace SAP.Copernicus.Model.InboundServiceInterface
 	/// LinkType (SystemAdministrativeData).<br/>
 	/// </summary>
 	[Microsoft.VisualStudio.Modeling.DomainObjectIdAttribute("116e3cfe-9a22-4b71-9a8e-5d91c42f8808")]
-	[Microsoft.VisualStudio.Modeling.Design.DisplayNameResourceAttribute("SAP.Copernicus.Model.InboundServiceInterface.E__InboundServiceInterface_WebServiceDefinitionFile__SystemAdministrativeData.DisplayName", typeof(global::SAP.Copernicus.Model.GeneratedCode.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
-	[Microsoft.VisualStudio.Modeling.Design.DescriptionResourceAttribute("SAP.Copernicus.Model.InboundServiceInterface.E__InboundServiceInterface_WebServiceDefinitionFile__SystemAdministrativeData.Description", typeof(global::SAP.Copernicus.Model.GeneratedCode.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+	[Microsoft.VisualStudio.Modeling.Design.DisplayNameResourceAttribute("SAP.Copernicus.Model.InboundServiceInterface.E__InboundServiceInterface_WebServiceDefinitionFile__SystemAdministrativeData.DisplayName", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+	[Microsoft.VisualStudio.Modeling.Design.DescriptionResourceAttribute("SAP.Copernicus.Model.InboundServiceInterface.E__InboundServiceInterface_WebServiceDefinitionFile__SystemAdministrativeData.Description", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
 	[Microsoft.VisualStudio.Modeling.DomainRelationshipAttribute(IsEmbedding=true)]
-	[Microsoft.VisualStudio.Modeling.DomainModelOwnerAttribute(typeof(global::SAP.Copernicus.Model.GeneratedCode.MetamodelDomainModel))]
+	[Microsoft.VisualStudio.Modeling.DomainModelOwnerAttribute(typeof(global::SAP.Copernicus.Model.MetamodelDomainModel))]
 	[global::System.CLSCompliant(true)]
 	public class E__InboundServiceInterface_WebServiceDefinitionFile__SystemAdministrativeData : global::Microsoft.VisualStudio.Modeling.ElementLink
 	{
 		/// <summary>
 		/// Initializes a new instance of E__InboundServiceInterface_WebServiceDefinitionFile__SystemAdministrativeData.
 		/// </summary>
-		public E__InboundServiceInterface_WebServiceDefinitionFile__SystemAdministrativeData(global::SAP.Copernicus.Model.InboundServiceInterface.InboundServiceInterface_WebServiceDefinitionFile source, global::SAP.Copernicus.Model.InboundServiceInterface.IDENTITYINDEPENDENT_SystemAdministrativeData target) :
+		public E__InboundServiceInterface_WebServiceDefinitionFile__SystemAdministrativeData(global::SAP.Copernicus.Model.InboundServiceInterface.InboundServiceInterface_WebServiceDefinitionFile source, global::SAP.Copernicus.Model.IDENTITYINDEPENDENT_SystemAdministrativeData target) :
 				base((source == null) ? null : source.Partition, new Microsoft.VisualStudio.Modeling.RoleAssignment[] { new Microsoft.VisualStudio.Modeling.RoleAssignment(E__InboundServiceInterface_WebServiceDefinitionFile__SystemAdministrativeData.SourceRoleDomainRoleId, source), new global::Microsoft.VisualStudio.Modeling.RoleAssignment(E__InboundServiceInterface_WebServiceDefinitionFile__SystemAdministrativeData.SystemAdministrativeDataDomainRoleId, target) }, null)
 		{
 		}
@@ -65,8 +65,8 @@ namespace SAP.Copernicus.Model.InboundServiceInterface
 		/// DomainRole A (SourceRole), Opposite DomainRole B (SystemAdministrativeData)
 		/// </summary>
 		[Microsoft.VisualStudio.Modeling.DomainObjectIdAttribute("3ce1f6bb-31af-47b7-9f5c-62b6f9303df4")]
-		[Microsoft.VisualStudio.Modeling.Design.DescriptionResourceAttribute("SAP.Copernicus.Model.InboundServiceInterface.E__InboundServiceInterface_WebServiceDefinitionFile__SystemAdministrativeData/SourceRole.Description", typeof(global::SAP.Copernicus.Model.GeneratedCode.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
-		[Microsoft.VisualStudio.Modeling.Design.DisplayNameResourceAttribute("SAP.Copernicus.Model.InboundServiceInterface.E__InboundServiceInterface_WebServiceDefinitionFile__SystemAdministrativeData/SourceRole.DisplayName", typeof(global::SAP.Copernicus.Model.GeneratedCode.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+		[Microsoft.VisualStudio.Modeling.Design.DescriptionResourceAttribute("SAP.Copernicus.Model.InboundServiceInterface.E__InboundServiceInterface_WebServiceDefinitionFile__SystemAdministrativeData/SourceRole.Description", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+		[Microsoft.VisualStudio.Modeling.Design.DisplayNameResourceAttribute("SAP.Copernicus.Model.InboundServiceInterface.E__InboundServiceInterface_WebServiceDefinitionFile__SystemAdministrativeData/SourceRole.DisplayName", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
 		public virtual global::SAP.Copernicus.Model.InboundServiceInterface.InboundServiceInterface_WebServiceDefinitionFile SourceRole
 		{
 			// DebuggerStepThrough makes the debugger skip over this plain accessor when stepping.
@@ -90,7 +90,7 @@ namespace SAP.Copernicus.Model.InboundServiceInterface
 		/// Static method to get the A (SourceRole) role player
 		/// </summary>
 		[global::System.Diagnostics.DebuggerStepThrough()]
-		public static global::SAP.Copernicus.Model.InboundServiceInterface.InboundServiceInterface_WebServiceDefinitionFile GetSourceRole(global::SAP.Copernicus.Model.InboundServiceInterface.IDENTITYINDEPENDENT_SystemAdministrativeData element)
+		public static global::SAP.Copernicus.Model.InboundServiceInterface.InboundServiceInterface_WebServiceDefinitionFile GetSourceRole(global::SAP.Copernicus.Model.IDENTITYINDEPENDENT_SystemAdministrativeData element)
 		{
 			// The element passed in plays role B, so SystemAdministrativeDataDomainRoleId is the
 			// starting side and the source file at the other end is returned. The result is null
@@ -102,7 +102,7 @@ namespace SAP.Copernicus.Model.InboundServiceInterface
 		/// Static method to set the A (SourceRole) role player
 		/// </summary>
 		[global::System.Diagnostics.DebuggerStepThrough()]
-		public static void SetSourceRole(global::SAP.Copernicus.Model.InboundServiceInterface.IDENTITYINDEPENDENT_SystemAdministrativeData element, global::SAP.Copernicus.Model.InboundServiceInterface.InboundServiceInterface_WebServiceDefinitionFile newSourceRole)
+		public static void SetSourceRole(global::SAP.Copernicus.Model.IDENTITYINDEPENDENT_SystemAdministrativeData element, global::SAP.Copernicus.Model.InboundServiceInterface.InboundServiceInterface_WebServiceDefinitionFile newSourceRole)
 		{
 			// This is keyed by the element's own role (B). newSourceRole becomes the role A player
 			// linked to this administrative data.
@@ -112,11 +112,11 @@ namespace SAP.Copernicus.Model.InboundServiceInterface
 		/// <summary>
 		/// DomainRole B (SystemAdministrativeData), Opposite DomainRole A (SourceRole)
 		/// </summary>
-		[Microsoft.VisualStudio.Modeling.Design.DisplayNameResourceAttribute("SAP.Copernicus.Model.InboundServiceInterface.E__InboundServiceInterface_WebServiceDefinitionFile__SystemAdministrativeData/SystemAdministrativeData.DisplayName", typeof(global::SAP.Copernicus.Model.GeneratedCode.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+		[Microsoft.VisualStudio.Modeling.Design.DisplayNameResourceAttribute("SAP.Copernicus.Model.InboundServiceInterface.E__InboundServiceInterface_WebServiceDefinitionFile__SystemAdministrativeData/SystemAdministrativeData.DisplayName", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
 		[global::System.ComponentModel.Browsable(false)]
 		[Microsoft.VisualStudio.Modeling.DomainObjectIdAttribute("9b10f1d1-190e-4f10-8df4-cec13995d3e9")]
-		[Microsoft.VisualStudio.Modeling.Design.DescriptionResourceAttribute("SAP.Copernicus.Model.InboundServiceInterface.E__InboundServiceInterface_WebServiceDefinitionFile__SystemAdministrativeData/SystemAdministrativeData.Description", typeof(global::SAP.Copernicus.Model.GeneratedCode.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
-		public virtual global::SAP.Copernicus.Model.InboundServiceInterface.IDENTITYINDEPENDENT_SystemAdministrativeData SystemAdministrativeData
+		[Microsoft.VisualStudio.Modeling.Design.DescriptionResourceAttribute("SAP.Copernicus.Model.InboundServiceInterface.E__InboundServiceInterface_WebServiceDefinitionFile__SystemAdministrativeData/SystemAdministrativeData.Description", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+		public virtual global::SAP.Copernicus.Model.IDENTITYINDEPENDENT_SystemAdministrativeData SystemAdministrativeData
 		{
 			// DebuggerStepThrough makes the debugger skip over this plain accessor when stepping.
 			[global::System.Diagnostics.DebuggerStepThrough()]
@@ -124,7 +124,7 @@ namespace SAP.Copernicus.Model.InboundServiceInterface
 			{
 				// The B end is read by role id and cast to
 				// IDENTITYINDEPENDENT_SystemAdministrativeData.
-				return ((global::SAP.Copernicus.Model.InboundServiceInterface.IDENTITYINDEPENDENT_SystemAdministrativeData)(Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetRolePlayer(this, global::SAP.Copernicus.Model.InboundServiceInterface.E__InboundServiceInterface_WebServiceDefinitionFile__SystemAdministrativeData.SystemAdministrativeDataDomainRoleId)));
+				return ((global::SAP.Copernicus.Model.IDENTITYINDEPENDENT_SystemAdministrativeData)(Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetRolePlayer(this, global::SAP.Copernicus.Model.InboundServiceInterface.E__InboundServiceInterface_WebServiceDefinitionFile__SystemAdministrativeData.SystemAdministrativeDataDomainRoleId)));
 			}
 			[global::System.Diagnostics.DebuggerStepThrough()]
 			set
@@ -139,18 +139,18 @@ namespace SAP.Copernicus.Model.InboundServiceInterface
 		/// Static method to get the B (SystemAdministrativeData) role player
 		/// </summary>
 		[global::System.Diagnostics.DebuggerStepThrough()]
-		public static global::SAP.Copernicus.Model.InboundServiceInterface.IDENTITYINDEPENDENT_SystemAdministrativeData GetSystemAdministrativeData(global::SAP.Copernicus.Model.InboundServiceInterface.InboundServiceInterface_WebServiceDefinitionFile element)
+		public static global::SAP.Copernicus.Model.IDENTITYINDEPENDENT_SystemAdministrativeData GetSystemAdministrativeData(global::SAP.Copernicus.Model.InboundServiceInterface.InboundServiceInterface_WebServiceDefinitionFile element)
 		{
 			// The element plays role A, so the lookup starts from SourceRoleDomainRoleId and
 			// returns the role B player. It is null when no link exists.
-			return Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetLinkedElement(element, SourceRoleDomainRoleId) as global::SAP.Copernicus.Model.InboundServiceInterface.IDENTITYINDEPENDENT_SystemAdministrativeData;
+			return Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetLinkedElement(element, SourceRoleDomainRoleId) as global::SAP.Copernicus.Model.IDENTITYINDEPENDENT_SystemAdministrativeData;
 		}
 		
 		/// <summary>
 		/// Static method to set the B (SystemAdministrativeData) role player
 		/// </summary>
 		[global::System.Diagnostics.DebuggerStepThrough()]
-		public static void SetSystemAdministrativeData(global::SAP.Copernicus.Model.InboundServiceInterface.InboundServiceInterface_WebServiceDefinitionFile element, global::SAP.Copernicus.Model.InboundServiceInterface.IDENTITYINDEPENDENT_SystemAdministrativeData newSystemAdministrativeData)
+		public static void SetSystemAdministrativeData(global::SAP.Copernicus.Model.InboundServiceInterface.InboundServiceInterface_WebServiceDefinitionFile element, global::SAP.Copernicus.Model.IDENTITYINDEPENDENT_SystemAdministrativeData newSystemAdministrativeData)
 		{
 			// This is keyed by the element's own role A id. Using the role B id here would attach
 			// the data from the wrong side.
@@ -182,7 +182,7 @@ namespace SAP.Copernicus.Model.InboundServiceInterface
 		/// Static method to get the link instance given the B (SystemAdministrativeData) role player
 		/// </summary>
 		[global::System.Diagnostics.DebuggerStepThrough()]
-		public static global::SAP.Copernicus.Model.InboundServiceInterface.E__InboundServiceInterface_WebServiceDefinitionFile__SystemAdministrativeData GetLinkToSourceRole(global::SAP.Copernicus.Model.InboundServiceInterface.IDENTITYINDEPENDENT_SystemAdministrativeData systemAdministrativeDataInstance)
+		public static global::SAP.Copernicus.Model.InboundServiceInterface.E__InboundServiceInterface_WebServiceDefinitionFile__SystemAdministrativeData GetLinkToSourceRole(global::SAP.Copernicus.Model.IDENTITYINDEPENDENT_SystemAdministrativeData systemAdministrativeDataInstance)
 		{
 			// This starts from the role B player, so the role B id is used to find the owning
 			// link.
@@ -201,7 +201,7 @@ namespace SAP.Copernicus.Model.InboundServiceInterface
 		/// Static method to get the list of link instances given the A (SourceRole) and B (SystemAdministrativeData) role player
 		/// </summary>
 		[global::System.Diagnostics.DebuggerStepThrough()]
-		public static ReadOnlyCollection<global::SAP.Copernicus.Model.InboundServiceInterface.E__InboundServiceInterface_WebServiceDefinitionFile__SystemAdministrativeData> GetLinks(global::SAP.Copernicus.Model.InboundServiceInterface.InboundServiceInterface_WebServiceDefinitionFile source, global::SAP.Copernicus.Model.InboundServiceInterface.IDENTITYINDEPENDENT_SystemAdministrativeData target)
+		public static ReadOnlyCollection<global::SAP.Copernicus.Model.InboundServiceInterface.E__InboundServiceInterface_WebServiceDefinitionFile__SystemAdministrativeData> GetLinks(global::SAP.Copernicus.Model.InboundServiceInterface.InboundServiceInterface_WebServiceDefinitionFile source, global::SAP.Copernicus.Model.IDENTITYINDEPENDENT_SystemAdministrativeData target)
 		{
 			// A new list is built so the framework's own collection is never altered by the
 			// filtering.
@@ -233,7 +233,7 @@ namespace SAP.Copernicus.Model.InboundServiceInterface
 		/// Static method to get the link instance given the A (SourceRole) and B (SystemAdministrativeData) role player
 		/// </summary>
 		[global::System.Diagnostics.DebuggerStepThrough()]
-		public static global::SAP.Copernicus.Model.InboundServiceInterface.E__InboundServiceInterface_WebServiceDefinitionFile__SystemAdministrativeData GetLink(global::SAP.Copernicus.Model.InboundServiceInterface.InboundServiceInterface_WebServiceDefinitionFile source, global::SAP.Copernicus.Model.InboundServiceInterface.IDENTITYINDEPENDENT_SystemAdministrativeData target)
+		public static global::SAP.Copernicus.Model.InboundServiceInterface.E__InboundServiceInterface_WebServiceDefinitionFile__SystemAdministrativeData GetLink(global::SAP.Copernicus.Model.InboundServiceInterface.InboundServiceInterface_WebServiceDefinitionFile source, global::SAP.Copernicus.Model.IDENTITYINDEPENDENT_SystemAdministrativeData target)
 		{
 			// This is the same source-side search as GetLinks, but it stops at the first match.
 			IList<global::SAP.Copernicus.Model.InboundServiceInterface.E__InboundServiceInterface_WebServiceDefinitionFile__SystemAdministrativeData> candidateLinks =

@@ -14,17 +14,17 @@ namespace SAP.Copernicus.Model.InboundServiceInterface
 	/// LinkType (WebServiceDefinitionObjectReference).<br/>
 	/// </summary>
 	[Microsoft.VisualStudio.Modeling.DomainObjectIdAttribute("44b83609-212a-4554-8619-368124164cd3")]
-	[Microsoft.VisualStudio.Modeling.Design.DisplayNameResourceAttribute("SAP.Copernicus.Model.InboundServiceInterface.E__InboundServiceInterface_WebServiceDefinitionFile__WebServiceDefinitionObjectReference.DisplayName", typeof(global::SAP.Copernicus.Model.GeneratedCode.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
-	[Microsoft.VisualStudio.Modeling.Design.DescriptionResourceAttribute("SAP.Copernicus.Model.InboundServiceInterface.E__InboundServiceInterface_WebServiceDefinitionFile__WebServiceDefinitionObjectReference.Description", typeof(global::SAP.Copernicus.Model.GeneratedCode.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+	[Microsoft.VisualStudio.Modeling.Design.DisplayNameResourceAttribute("SAP.Copernicus.Model.InboundServiceInterface.E__InboundServiceInterface_WebServiceDefinitionFile__WebServiceDefinitionObjectReference.DisplayName", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+	[Microsoft.VisualStudio.Modeling.Design.DescriptionResourceAttribute("SAP.Copernicus.Model.InboundServiceInterface.E__InboundServiceInterface_WebServiceDefinitionFile__WebServiceDefinitionObjectReference.Description", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
 	[Microsoft.VisualStudio.Modeling.DomainRelationshipAttribute(IsEmbedding=true)]
-	[Microsoft.VisualStudio.Modeling.DomainModelOwnerAttribute(typeof(global::SAP.Copernicus.Model.GeneratedCode.MetamodelDomainModel))]
+	[Microsoft.VisualStudio.Modeling.DomainModelOwnerAttribute(typeof(global::SAP.Copernicus.Model.MetamodelDomainModel))]
 	[global::System.CLSCompliant(true)]
 	public class E__InboundServiceInterface_WebServiceDefinitionFile__WebServiceDefinitionObjectReference : global::Microsoft.VisualStudio.Modeling.ElementLink
 	{
 		/// <summary>
 		/// Initializes a new instance of E__InboundServiceInterface_WebServiceDefinitionFile__WebServiceDefinitionObjectReference.
 		/// </summary>
-		public E__InboundServiceInterface_WebServiceDefinitionFile__WebServiceDefinitionObjectReference(global::SAP.Copernicus.Model.InboundServiceInterface.InboundServiceInterface_WebServiceDefinitionFile source, global::SAP.Copernicus.Model.InboundServiceInterface.MetaObjectReference target) :
+		public E__InboundServiceInterface_WebServiceDefinitionFile__WebServiceDefinitionObjectReference(global::SAP.Copernicus.Model.InboundServiceInterface.InboundServiceInterface_WebServiceDefinitionFile source, global::SAP.Copernicus.Model.MetaObjectReference target) :
 				base((source == null) ? null : source.Partition, new Microsoft.VisualStudio.Modeling.RoleAssignment[] { new Microsoft.VisualStudio.Modeling.RoleAssignment(E__InboundServiceInterface_WebServiceDefinitionFile__WebServiceDefinitionObjectReference.SourceRoleDomainRoleId, source), new global::Microsoft.VisualStudio.Modeling.RoleAssignment(E__InboundServiceInterface_WebServiceDefinitionFile__WebServiceDefinitionObjectReference.WebServiceDefinitionObjectReferenceDomainRoleId, target) }, null)
 		{
 		}
@@ -65,8 +65,8 @@ namespace SAP.Copernicus.Model.InboundServiceInterface
 		/// DomainRole A (SourceRole), Opposite DomainRole B (WebServiceDefinitionObjectReference)
 		/// </summary>
 		[Microsoft.VisualStudio.Modeling.DomainObjectIdAttribute("64a228b7-5eb2-48a2-a4c8-f1e93f3bbe72")]
-		[Microsoft.VisualStudio.Modeling.Design.DisplayNameResourceAttribute("SAP.Copernicus.Model.InboundServiceInterface.E__InboundServiceInterface_WebServiceDefinitionFile__WebServiceDefinitionObjectReference/SourceRole.DisplayName", typeof(global::SAP.Copernicus.Model.GeneratedCode.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
-		[Microsoft.VisualStudio.Modeling.Design.DescriptionResourceAttribute("SAP.Copernicus.Model.InboundServiceInterface.E__InboundServiceInterface_WebServiceDefinitionFile__WebServiceDefinitionObjectReference/SourceRole.Description", typeof(global::SAP.Copernicus.Model.GeneratedCode.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+		[Microsoft.VisualStudio.Modeling.Design.DisplayNameResourceAttribute("SAP.Copernicus.Model.InboundServiceInterface.E__InboundServiceInterface_WebServiceDefinitionFile__WebServiceDefinitionObjectReference/SourceRole.DisplayName", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+		[Microsoft.VisualStudio.Modeling.Design.DescriptionResourceAttribute("SAP.Copernicus.Model.InboundServiceInterface.E__InboundServiceInterface_WebServiceDefinitionFile__WebServiceDefinitionObjectReference/SourceRole.Description", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
 		public virtual global::SAP.Copernicus.Model.InboundServiceInterface.InboundServiceInterface_WebServiceDefinitionFile SourceRole
 		{
 			// DebuggerStepThrough makes the debugger skip over this plain accessor when stepping.
@@ -90,7 +90,7 @@ namespace SAP.Copernicus.Model.InboundServiceInterface
 		/// Static method to get the A (SourceRole) role player
 		/// </summary>
 		[global::System.Diagnostics.DebuggerStepThrough()]
-		public static global::SAP.Copernicus.Model.InboundServiceInterface.InboundServiceInterface_WebServiceDefinitionFile GetSourceRole(global::SAP.Copernicus.Model.InboundServiceInterface.MetaObjectReference element)
+		public static global::SAP.Copernicus.Model.InboundServiceInterface.InboundServiceInterface_WebServiceDefinitionFile GetSourceRole(global::SAP.Copernicus.Model.MetaObjectReference element)
 		{
 			// The element passed in plays role B, so the lookup starts from its own role id,
 			// WebServiceDefinitionObjectReferenceDomainRoleId, and returns the element at the
@@ -104,7 +104,7 @@ namespace SAP.Copernicus.Model.InboundServiceInterface
 		/// Static method to set the A (SourceRole) role player
 		/// </summary>
 		[global::System.Diagnostics.DebuggerStepThrough()]
-		public static void SetSourceRole(global::SAP.Copernicus.Model.InboundServiceInterface.MetaObjectReference element, global::SAP.Copernicus.Model.InboundServiceInterface.InboundServiceInterface_WebServiceDefinitionFile newSourceRole)
+		public static void SetSourceRole(global::SAP.Copernicus.Model.MetaObjectReference element, global::SAP.Copernicus.Model.InboundServiceInterface.InboundServiceInterface_WebServiceDefinitionFile newSourceRole)
 		{
 			// This is keyed by the role that element itself plays (B), the same way as
 			// GetSourceRole. The framework then re-points or creates the link so that
@@ -117,16 +117,16 @@ namespace SAP.Copernicus.Model.InboundServiceInterface
 		/// </summary>
 		[Microsoft.VisualStudio.Modeling.DomainObjectIdAttribute("55c0d53c-3beb-4f4a-9436-57fedc880533")]
 		[global::System.ComponentModel.Browsable(false)]
-		[Microsoft.VisualStudio.Modeling.Design.DescriptionResourceAttribute("SAP.Copernicus.Model.InboundServiceInterface.E__InboundServiceInterface_WebServiceDefinitionFile__WebServiceDefinitionObjectReference/WebServiceDefinitionObjectReference.Description", typeof(global::SAP.Copernicus.Model.GeneratedCode.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
-		[Microsoft.VisualStudio.Modeling.Design.DisplayNameResourceAttribute("SAP.Copernicus.Model.InboundServiceInterface.E__InboundServiceInterface_WebServiceDefinitionFile__WebServiceDefinitionObjectReference/WebServiceDefinitionObjectReference.DisplayName", typeof(global::SAP.Copernicus.Model.GeneratedCode.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
-		public virtual global::SAP.Copernicus.Model.InboundServiceInterface.MetaObjectReference WebServiceDefinitionObjectReference
+		[Microsoft.VisualStudio.Modeling.Design.DescriptionResourceAttribute("SAP.Copernicus.Model.InboundServiceInterface.E__InboundServiceInterface_WebServiceDefinitionFile__WebServiceDefinitionObjectReference/WebServiceDefinitionObjectReference.Description", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+		[Microsoft.VisualStudio.Modeling.Design.DisplayNameResourceAttribute("SAP.Copernicus.Model.InboundServiceInterface.E__InboundServiceInterface_WebServiceDefinitionFile__WebServiceDefinitionObjectReference/WebServiceDefinitionObjectReference.DisplayName", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+		public virtual global::SAP.Copernicus.Model.MetaObjectReference WebServiceDefinitionObjectReference
 		{
 			// DebuggerStepThrough makes the debugger skip over this plain accessor when stepping.
 			[global::System.Diagnostics.DebuggerStepThrough()]
 			get
 			{
 				// The B end is read by its role id. The result is cast to MetaObjectReference.
-				return ((global::SAP.Copernicus.Model.InboundServiceInterface.MetaObjectReference)(Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetRolePlayer(this, global::SAP.Copernicus.Model.InboundServiceInterface.E__InboundServiceInterface_WebServiceDefinitionFile__WebServiceDefinitionObjectReference.WebServiceDefinitionObjectReferenceDomainRoleId)));
+				return ((global::SAP.Copernicus.Model.MetaObjectReference)(Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetRolePlayer(this, global::SAP.Copernicus.Model.InboundServiceInterface.E__InboundServiceInterface_WebServiceDefinitionFile__WebServiceDefinitionObjectReference.WebServiceDefinitionObjectReferenceDomainRoleId)));
 			}
 			[global::System.Diagnostics.DebuggerStepThrough()]
 			set
@@ -141,19 +141,19 @@ namespace SAP.Copernicus.Model.InboundServiceInterface
 		/// Static method to get the B (WebServiceDefinitionObjectReference) role player
 		/// </summary>
 		[global::System.Diagnostics.DebuggerStepThrough()]
-		public static global::SAP.Copernicus.Model.InboundServiceInterface.MetaObjectReference GetWebServiceDefinitionObjectReference(global::SAP.Copernicus.Model.InboundServiceInterface.InboundServiceInterface_WebServiceDefinitionFile element)
+		public static global::SAP.Copernicus.Model.MetaObjectReference GetWebServiceDefinitionObjectReference(global::SAP.Copernicus.Model.InboundServiceInterface.InboundServiceInterface_WebServiceDefinitionFile element)
 		{
 			// This mirrors GetSourceRole. The element plays role A, so SourceRoleDomainRoleId is
 			// the starting side and the result is the role B player. It is null when there is no
 			// link or when the cast fails.
-			return Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetLinkedElement(element, SourceRoleDomainRoleId) as global::SAP.Copernicus.Model.InboundServiceInterface.MetaObjectReference;
+			return Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetLinkedElement(element, SourceRoleDomainRoleId) as global::SAP.Copernicus.Model.MetaObjectReference;
 		}
 		
 		/// <summary>
 		/// Static method to set the B (WebServiceDefinitionObjectReference) role player
 		/// </summary>
 		[global::System.Diagnostics.DebuggerStepThrough()]
-		public static void SetWebServiceDefinitionObjectReference(global::SAP.Copernicus.Model.InboundServiceInterface.InboundServiceInterface_WebServiceDefinitionFile element, global::SAP.Copernicus.Model.InboundServiceInterface.MetaObjectReference newWebServiceDefinitionObjectReference)
+		public static void SetWebServiceDefinitionObjectReference(global::SAP.Copernicus.Model.InboundServiceInterface.InboundServiceInterface_WebServiceDefinitionFile element, global::SAP.Copernicus.Model.MetaObjectReference newWebServiceDefinitionObjectReference)
 		{
 			// This is keyed by the element's own role A id. Swapping the role ids with
 			// GetSourceRole or SetSourceRole would attach the reference at the wrong end.
@@ -185,7 +185,7 @@ namespace SAP.Copernicus.Model.InboundServiceInterface
 		/// Static method to get the link instance given the B (WebServiceDefinitionObjectReference) role player
 		/// </summary>
 		[global::System.Diagnostics.DebuggerStepThrough()]
-		public static global::SAP.Copernicus.Model.InboundServiceInterface.E__InboundServiceInterface_WebServiceDefinitionFile__WebServiceDefinitionObjectReference GetLinkToSourceRole(global::SAP.Copernicus.Model.InboundServiceInterface.MetaObjectReference webServiceDefinitionObjectReferenceInstance)
+		public static global::SAP.Copernicus.Model.InboundServiceInterface.E__InboundServiceInterface_WebServiceDefinitionFile__WebServiceDefinitionObjectReference GetLinkToSourceRole(global::SAP.Copernicus.Model.MetaObjectReference webServiceDefinitionObjectReferenceInstance)
 		{
 			// This starts from the role B player, so the role B id is used. The result is the link
 			// that ties this reference to a source file.
@@ -206,7 +206,7 @@ namespace SAP.Copernicus.Model.InboundServiceInterface
 		/// Static method to get the list of link instances given the A (SourceRole) and B (WebServiceDefinitionObjectReference) role player
 		/// </summary>
 		[global::System.Diagnostics.DebuggerStepThrough()]
-		public static ReadOnlyCollection<global::SAP.Copernicus.Model.InboundServiceInterface.E__InboundServiceInterface_WebServiceDefinitionFile__WebServiceDefinitionObjectReference> GetLinks(global::SAP.Copernicus.Model.InboundServiceInterface.InboundServiceInterface_WebServiceDefinitionFile source, global::SAP.Copernicus.Model.InboundServiceInterface.MetaObjectReference target)
+		public static ReadOnlyCollection<global::SAP.Copernicus.Model.InboundServiceInterface.E__InboundServiceInterface_WebServiceDefinitionFile__WebServiceDefinitionObjectReference> GetLinks(global::SAP.Copernicus.Model.InboundServiceInterface.InboundServiceInterface_WebServiceDefinitionFile source, global::SAP.Copernicus.Model.MetaObjectReference target)
 		{
 			// The result list is separate from the framework's list, so filtering here does not
 			// touch the store's own collection of links.
@@ -238,7 +238,7 @@ namespace SAP.Copernicus.Model.InboundServiceInterface
 		/// Static method to get the link instance given the A (SourceRole) and B (WebServiceDefinitionObjectReference) role player
 		/// </summary>
 		[global::System.Diagnostics.DebuggerStepThrough()]
-		public static global::SAP.Copernicus.Model.InboundServiceInterface.E__InboundServiceInterface_WebServiceDefinitionFile__WebServiceDefinitionObjectReference GetLink(global::SAP.Copernicus.Model.InboundServiceInterface.InboundServiceInterface_WebServiceDefinitionFile source, global::SAP.Copernicus.Model.InboundServiceInterface.MetaObjectReference target)
+		public static global::SAP.Copernicus.Model.InboundServiceInterface.E__InboundServiceInterface_WebServiceDefinitionFile__WebServiceDefinitionObjectReference GetLink(global::SAP.Copernicus.Model.InboundServiceInterface.InboundServiceInterface_WebServiceDefinitionFile source, global::SAP.Copernicus.Model.MetaObjectReference target)
 		{
 			// This is the same candidate search as GetLinks, but it stops at the first match
 			// instead of building a list.

@@ -478,14 +478,14 @@ namespace SAP.Copernicus.Model.InboundServiceInterface
 		/// A single-valued link held by the store, not by a field. This property is virtual, so a
 		/// subclass may change how the link is read or written.
 		/// </summary>
-		public virtual global::SAP.Copernicus.Model.InboundServiceInterface.InboundServiceInterfacePublicSolutionModel PublicSolutionModel
+		public virtual global::SAP.Copernicus.Model.InboundServiceInterfacePublicSolutionModel PublicSolutionModel
 		{
 			[DebuggerStepThrough]
 			get
 			{
 				// Returns null when no link exists. The "as" cast also gives null if the linked
 				// element is not of this type, so null does not prove that no link exists.
-				return DomainRoleInfo.GetLinkedElement(this, E__InboundServiceInterface__PublicSolutionModel.SourceRoleDomainRoleId) as global::SAP.Copernicus.Model.InboundServiceInterface.InboundServiceInterfacePublicSolutionModel;
+				return DomainRoleInfo.GetLinkedElement(this, E__InboundServiceInterface__PublicSolutionModel.SourceRoleDomainRoleId) as global::SAP.Copernicus.Model.InboundServiceInterfacePublicSolutionModel;
 			}
 			// The store adds or replaces the link on the source role, so this change is part of
 			// the transaction and can be undone.
@@ -573,13 +573,13 @@ namespace SAP.Copernicus.Model.InboundServiceInterface
 		/// <summary>
 		/// A single link to the status element.
 		/// </summary>
-		public virtual global::SAP.Copernicus.Model.InboundServiceInterface.InboundServiceInterfaceStatus Status
+		public virtual global::SAP.Copernicus.Model.InboundServiceInterfaceStatus Status
 		{
 			[DebuggerStepThrough]
 			get
 			{
 				// Null when no status element is linked.
-				return DomainRoleInfo.GetLinkedElement(this, E__InboundServiceInterface__Status.SourceRoleDomainRoleId) as global::SAP.Copernicus.Model.InboundServiceInterface.InboundServiceInterfaceStatus;
+				return DomainRoleInfo.GetLinkedElement(this, E__InboundServiceInterface__Status.SourceRoleDomainRoleId) as global::SAP.Copernicus.Model.InboundServiceInterfaceStatus;
 			}
 			// Store-managed link change.
 			[DebuggerStepThrough]

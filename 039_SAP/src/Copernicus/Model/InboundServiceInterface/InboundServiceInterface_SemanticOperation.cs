@@ -544,7 +544,7 @@ namespace SAP.Copernicus.Model.InboundServiceInterface
 		/// <summary>
 		/// Gets or sets the SemanticContractInterfaceOperationKey linked through the source role of E__InboundServiceInterface_SemanticOperation__SemanticContractInterfaceOperationKey.
 		/// </summary>
-		public virtual global::  SAP.Copernicus.Model.InboundServiceInterface.SemanticContractInterfaceOperationKey SemanticContractInterfaceOperationKey
+		public virtual global::  SAP.Copernicus.Model.SemanticContractInterfaceOperationKey SemanticContractInterfaceOperationKey
 		{
 			[global::System.Diagnostics.DebuggerStepThrough]
 			get
@@ -552,7 +552,7 @@ namespace SAP.Copernicus.Model.InboundServiceInterface
 		    	// GetLinkedElement returns the element linked through this source role. The "as"
 		    	// cast yields null if nothing is linked or if the linked element is of another
 		    	// type.
-		    	return global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetLinkedElement(this, E__InboundServiceInterface_SemanticOperation__SemanticContractInterfaceOperationKey.SourceRoleDomainRoleId) as global::  SAP.Copernicus.Model.InboundServiceInterface.SemanticContractInterfaceOperationKey;
+		    	return global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetLinkedElement(this, E__InboundServiceInterface_SemanticOperation__SemanticContractInterfaceOperationKey.SourceRoleDomainRoleId) as global::  SAP.Copernicus.Model.SemanticContractInterfaceOperationKey;
 			}
 			[global::System.Diagnostics.DebuggerStepThrough]
 			set

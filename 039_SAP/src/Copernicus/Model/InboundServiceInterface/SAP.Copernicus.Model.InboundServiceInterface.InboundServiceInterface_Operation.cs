@@ -1518,14 +1518,14 @@ namespace SAP.Copernicus.Model.InboundServiceInterface
 		/// <summary>
 		/// Returns the related <see cref="global::SAP.Copernicus.Model.InboundServiceInterface.InboundServiceInterfaceOperationKey" />.
 		/// </summary>
-		public virtual global::SAP.Copernicus.Model.InboundServiceInterface.InboundServiceInterfaceOperationKey Key
+		public virtual global::SAP.Copernicus.Model.InboundServiceInterfaceOperationKey Key
 		{
 			[global::System.Diagnostics.DebuggerStepThrough]
 			get
 			{
 				// Returns null when no key is linked, or when the linked element is of another
 				// type.
-				return Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetLinkedElement(this, E__InboundServiceInterface_Operation__Key.SourceRoleDomainRoleId) as global::SAP.Copernicus.Model.InboundServiceInterface.InboundServiceInterfaceOperationKey;
+				return Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetLinkedElement(this, E__InboundServiceInterface_Operation__Key.SourceRoleDomainRoleId) as global::SAP.Copernicus.Model.InboundServiceInterfaceOperationKey;
 			}
 			[global::System.Diagnostics.DebuggerStepThrough]
 			set
@@ -1631,13 +1631,13 @@ namespace SAP.Copernicus.Model.InboundServiceInterface
 		/// <summary>
 		/// Returns the related <see cref="global::SAP.Copernicus.Model.InboundServiceInterface.InboundServiceInterfacePublicSolutionModel" />.
 		/// </summary>
-		public virtual global::SAP.Copernicus.Model.InboundServiceInterface.InboundServiceInterfacePublicSolutionModel PublicSolutionModel
+		public virtual global::SAP.Copernicus.Model.InboundServiceInterfacePublicSolutionModel PublicSolutionModel
 		{
 			[global::System.Diagnostics.DebuggerStepThrough]
 			get
 			{
 				// Returns null when no public solution model is linked.
-				return Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetLinkedElement(this, E__InboundServiceInterface_Operation__PublicSolutionModel.SourceRoleDomainRoleId) as global::SAP.Copernicus.Model.InboundServiceInterface.InboundServiceInterfacePublicSolutionModel;
+				return Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetLinkedElement(this, E__InboundServiceInterface_Operation__PublicSolutionModel.SourceRoleDomainRoleId) as global::SAP.Copernicus.Model.InboundServiceInterfacePublicSolutionModel;
 			}
 			[global::System.Diagnostics.DebuggerStepThrough]
 			set

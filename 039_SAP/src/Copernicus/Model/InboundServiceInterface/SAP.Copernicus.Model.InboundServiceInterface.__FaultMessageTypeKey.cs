@@ -21,7 +21,7 @@ namespace SAP.Copernicus.Model.InboundServiceInterface
 		/// </summary>
 		/// <param name="source">The new E__InboundServiceInterface_Operation__FaultMessageTypeKey's SourceRole.</param>
 		/// <param name="target">The new E__InboundServiceInterface_Operation__FaultMessageTypeKey's FaultMessageTypeKey.</param>
-		public E__InboundServiceInterface_Operation__FaultMessageTypeKey(global::SAP.Copernicus.Model.InboundServiceInterface.InboundServiceInterface_Operation source, global::SAP.Copernicus.Model.InboundServiceInterface.MetaObjectKey target) :
+		public E__InboundServiceInterface_Operation__FaultMessageTypeKey(global::SAP.Copernicus.Model.InboundServiceInterface.InboundServiceInterface_Operation source, global::SAP.Copernicus.Model.MetaObjectKey target) :
 				base((source != null ? source.Partition : null), new RoleAssignment[] { new RoleAssignment(SourceRoleDomainRoleId, source), new RoleAssignment(FaultMessageTypeKeyDomainRoleId, target) }, null)
 		{
 		}
@@ -124,7 +124,7 @@ namespace SAP.Copernicus.Model.InboundServiceInterface
 		/// </param>
 		/// <returns>A <see cref="T:InboundServiceInterface_Operation" /> instance. Returns <c>null</c> if the element is not associated.</returns>
 		[global::System.Diagnostics.DebuggerStepThrough]
-		public static global::SAP.Copernicus.Model.InboundServiceInterface.InboundServiceInterface_Operation GetSourceRole(global::SAP.Copernicus.Model.InboundServiceInterface.MetaObjectKey element)
+		public static global::SAP.Copernicus.Model.InboundServiceInterface.InboundServiceInterface_Operation GetSourceRole(global::SAP.Copernicus.Model.MetaObjectKey element)
 		{
 			// The role id names the side the passed element plays, not the side returned. The key
 			// plays FaultMessageTypeKey, so that id is passed and the opposite player, the
@@ -140,7 +140,7 @@ namespace SAP.Copernicus.Model.InboundServiceInterface
 		/// <param name="newSourceRole">The <see cref="T:InboundServiceInterface_Operation" /> instance to set as the SourceRole,
 		/// or <c>null</c> to clear the SourceRole for this element.</param>
 		[global::System.Diagnostics.DebuggerStepThrough]
-		public static void SetSourceRole(global::SAP.Copernicus.Model.InboundServiceInterface.MetaObjectKey element, global::SAP.Copernicus.Model.InboundServiceInterface.InboundServiceInterface_Operation newSourceRole)
+		public static void SetSourceRole(global::SAP.Copernicus.Model.MetaObjectKey element, global::SAP.Copernicus.Model.InboundServiceInterface.InboundServiceInterface_Operation newSourceRole)
 		{
 			// As in the lookup above, the id names the key's own role. Passing null for
 			// newSourceRole clears the link instead of attaching a new operation. The call needs
@@ -148,7 +148,7 @@ namespace SAP.Copernicus.Model.InboundServiceInterface
 			global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.SetLinkedElement(element, FaultMessageTypeKeyDomainRoleId, newSourceRole);
 		}
 		#endregion
-		#region Role FaultMessageTypeKey : InboundServiceInterface.MetaObjectKey
+		#region Role FaultMessageTypeKey : global::SAP.Copernicus.Model.MetaObjectKey
 		
 		/// <summary>
 		/// DomainRole FaultMessageTypeKey domain role id.
@@ -163,7 +163,7 @@ namespace SAP.Copernicus.Model.InboundServiceInterface
 		[DomainObjectId("ab385fd5-67bb-4003-b82d-5d79c43ac1e2")]
 		[DisplayNameResource("SAP.Copernicus.Model.InboundServiceInterface.E__InboundServiceInterface_Operation__FaultMessageTypeKey/FaultMessageTypeKey.DisplayName", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
 		[DescriptionResource("SAP.Copernicus.Model.InboundServiceInterface.E__InboundServiceInterface_Operation__FaultMessageTypeKey/FaultMessageTypeKey.Description", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
-		public virtual global::SAP.Copernicus.Model.InboundServiceInterface.MetaObjectKey FaultMessageTypeKey
+		public virtual global::SAP.Copernicus.Model.MetaObjectKey FaultMessageTypeKey
 		{
 			// Same pattern as the SourceRole accessors: the debugger steps over this wrapper.
 			[global::System.Diagnostics.DebuggerStepThrough]
@@ -171,7 +171,7 @@ namespace SAP.Copernicus.Model.InboundServiceInterface
 			{
 				// Returns null when no key is attached. The cast throws only if the player is not
 				// a MetaObjectKey.
-				return (global::SAP.Copernicus.Model.InboundServiceInterface.MetaObjectKey)global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetRolePlayer(this, FaultMessageTypeKeyDomainRoleId);
+				return (global::SAP.Copernicus.Model.MetaObjectKey)global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetRolePlayer(this, FaultMessageTypeKeyDomainRoleId);
 			}
 			// A change of target must happen inside a store transaction, as with every store
 			// write.
@@ -191,12 +191,12 @@ namespace SAP.Copernicus.Model.InboundServiceInterface
 		/// </param>
 		/// <returns>A <see cref="T:MetaObjectKey" /> instance. Returns <c>null</c> if the element is not associated.</returns>
 		[global::System.Diagnostics.DebuggerStepThrough]
-		public static global::SAP.Copernicus.Model.InboundServiceInterface.MetaObjectKey GetFaultMessageTypeKey(global::SAP.Copernicus.Model.InboundServiceInterface.InboundServiceInterface_Operation element)
+		public static global::SAP.Copernicus.Model.MetaObjectKey GetFaultMessageTypeKey(global::SAP.Copernicus.Model.InboundServiceInterface.InboundServiceInterface_Operation element)
 		{
 			// Here the operation is passed, so SourceRoleDomainRoleId is the correct id and the
 			// key on the far side is returned. The id is the mirror of the one used in
 			// GetSourceRole. Keep both in step if roles are renamed.
-			return global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetLinkedElement(element, SourceRoleDomainRoleId) as global::SAP.Copernicus.Model.InboundServiceInterface.MetaObjectKey;
+			return global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetLinkedElement(element, SourceRoleDomainRoleId) as global::SAP.Copernicus.Model.MetaObjectKey;
 		}
 		/// <summary>
 		/// Associates the element passed as the FaultMessageTypeKey of this element. Removes any existing relationship.
@@ -206,7 +206,7 @@ namespace SAP.Copernicus.Model.InboundServiceInterface
 		/// <param name="newFaultMessageTypeKey">The <see cref="T:MetaObjectKey" /> instance to set as the FaultMessageTypeKey,
 		/// or <c>null</c> to clear the FaultMessageTypeKey for this element.</param>
 		[global::System.Diagnostics.DebuggerStepThrough]
-		public static void SetFaultMessageTypeKey(global::SAP.Copernicus.Model.InboundServiceInterface.InboundServiceInterface_Operation element, global::SAP.Copernicus.Model.InboundServiceInterface.MetaObjectKey newFaultMessageTypeKey)
+		public static void SetFaultMessageTypeKey(global::SAP.Copernicus.Model.InboundServiceInterface.InboundServiceInterface_Operation element, global::SAP.Copernicus.Model.MetaObjectKey newFaultMessageTypeKey)
 		{
 			// The operation's own role id is passed. Any previous key link of this operation is
 			// replaced, and null removes it. The call must run in a store transaction.
@@ -245,7 +245,7 @@ namespace SAP.Copernicus.Model.InboundServiceInterface
 		/// <remarks>This method uses <see cref="DomainRoleInfo.GetElementLinks{LinkType}"/> with the <see cref="FaultMessageTypeKeyDomainRoleId"/> domain role to return the list 
 		/// of E__InboundServiceInterface_Operation__FaultMessageTypeKey linked to the specified <see cref="T:MetaObjectKey" /></remarks>
 		[global::System.Diagnostics.DebuggerStepThrough]
-		public static global::SAP.Copernicus.Model.InboundServiceInterface.E__InboundServiceInterface_Operation__FaultMessageTypeKey GetLinkToSourceRole(global::SAP.Copernicus.Model.InboundServiceInterface.MetaObjectKey faultMessageTypeKeyInstance)
+		public static global::SAP.Copernicus.Model.InboundServiceInterface.E__InboundServiceInterface_Operation__FaultMessageTypeKey GetLinkToSourceRole(global::SAP.Copernicus.Model.MetaObjectKey faultMessageTypeKeyInstance)
 		{
 			// Same search from the key's side, using the key's own role id.
 			global::System.Collections.Generic.IList<global::SAP.Copernicus.Model.InboundServiceInterface.E__InboundServiceInterface_Operation__FaultMessageTypeKey> links = global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetElementLinks<global::SAP.Copernicus.Model.InboundServiceInterface.E__InboundServiceInterface_Operation__FaultMessageTypeKey>(faultMessageTypeKeyInstance, FaultMessageTypeKeyDomainRoleId);
@@ -269,7 +269,7 @@ namespace SAP.Copernicus.Model.InboundServiceInterface
 		/// <remarks>This method uses <see cref="DomainRoleInfo.GetElementLinks{LinkType}"/> with the <see cref="SourceRoleDomainRoleId"/> domain role with filter to return the list 
 		/// of E__InboundServiceInterface_Operation__FaultMessageTypeKey linked to the specified source <see cref="T:InboundServiceInterface_Operation" /> instance with role FaultMessageTypeKey</remarks>
 		[global::System.Diagnostics.DebuggerStepThrough]
-		public static global::System.Collections.ObjectModel.ReadOnlyCollection<global::SAP.Copernicus.Model.InboundServiceInterface.E__InboundServiceInterface_Operation__FaultMessageTypeKey> GetLinks(global::SAP.Copernicus.Model.InboundServiceInterface.InboundServiceInterface_Operation source, global::SAP.Copernicus.Model.InboundServiceInterface.MetaObjectKey target)
+		public static global::System.Collections.ObjectModel.ReadOnlyCollection<global::SAP.Copernicus.Model.InboundServiceInterface.E__InboundServiceInterface_Operation__FaultMessageTypeKey> GetLinks(global::SAP.Copernicus.Model.InboundServiceInterface.InboundServiceInterface_Operation source, global::SAP.Copernicus.Model.MetaObjectKey target)
 		{
 			// The result is a new list, so callers can never change the store's link collection
 			// through it.
@@ -308,7 +308,7 @@ namespace SAP.Copernicus.Model.InboundServiceInterface
 		/// <remarks>This method uses <see cref="DomainRoleInfo.GetElementLinks{LinkType}"/> method that by a filter to fetch related elements, so as to return the E__InboundServiceInterface_Operation__FaultMessageTypeKey linked to the specified source <see cref="T:InboundServiceInterface_Operation" /> instance with role 
 		/// <see cref="P:FaultMessageTypeKey" /> with the specified target instance</remarks>
 		[global::System.Diagnostics.DebuggerStepThrough]
-		public static global::SAP.Copernicus.Model.InboundServiceInterface.E__InboundServiceInterface_Operation__FaultMessageTypeKey GetLink(global::SAP.Copernicus.Model.InboundServiceInterface.InboundServiceInterface_Operation source, global::SAP.Copernicus.Model.InboundServiceInterface.MetaObjectKey target)
+		public static global::SAP.Copernicus.Model.InboundServiceInterface.E__InboundServiceInterface_Operation__FaultMessageTypeKey GetLink(global::SAP.Copernicus.Model.InboundServiceInterface.InboundServiceInterface_Operation source, global::SAP.Copernicus.Model.MetaObjectKey target)
 		{
 			// Same search as GetLinks, but it stops at the first match instead of collecting every
 			// link.

@@ -21,7 +21,7 @@ namespace SAP.Copernicus.Model.InboundServiceInterface
 		/// </summary>
 		/// <param name="source">The new E__InboundServiceInterface_Operation__UITextKey's SourceRole.</param>
 		/// <param name="target">The new E__InboundServiceInterface_Operation__UITextKey's UITextKey.</param>
-		public E__InboundServiceInterface_Operation__UITextKey(global::SAP.Copernicus.Model.InboundServiceInterface.InboundServiceInterface_Operation source, global::SAP.Copernicus.Model.InboundServiceInterface.MetaObjectKey target) :
+		public E__InboundServiceInterface_Operation__UITextKey(global::SAP.Copernicus.Model.InboundServiceInterface.InboundServiceInterface_Operation source, global::SAP.Copernicus.Model.MetaObjectKey target) :
 				base((source != null ? source.Partition : null), new RoleAssignment[] { new RoleAssignment(SourceRoleDomainRoleId, source), new RoleAssignment(UITextKeyDomainRoleId, target) }, null)
 		{
 		}
@@ -123,7 +123,7 @@ namespace SAP.Copernicus.Model.InboundServiceInterface
 		/// </param>
 		/// <returns>A <see cref="T:InboundServiceInterface_Operation" /> instance. Returns <c>null</c> if the element is not associated.</returns>
 		[global::System.Diagnostics.DebuggerStepThrough]
-		public static global::SAP.Copernicus.Model.InboundServiceInterface.InboundServiceInterface_Operation GetSourceRole(global::SAP.Copernicus.Model.InboundServiceInterface.MetaObjectKey element)
+		public static global::SAP.Copernicus.Model.InboundServiceInterface.InboundServiceInterface_Operation GetSourceRole(global::SAP.Copernicus.Model.MetaObjectKey element)
 		{
 			// The id given is the role the passed key plays, UITextKey, and the opposite player,
 			// the operation, is returned. Using SourceRoleDomainRoleId would query the wrong side.
@@ -137,14 +137,14 @@ namespace SAP.Copernicus.Model.InboundServiceInterface
 		/// <param name="newSourceRole">The <see cref="T:InboundServiceInterface_Operation" /> instance to set as the SourceRole,
 		/// or <c>null</c> to clear the SourceRole for this element.</param>
 		[global::System.Diagnostics.DebuggerStepThrough]
-		public static void SetSourceRole(global::SAP.Copernicus.Model.InboundServiceInterface.MetaObjectKey element, global::SAP.Copernicus.Model.InboundServiceInterface.InboundServiceInterface_Operation newSourceRole)
+		public static void SetSourceRole(global::SAP.Copernicus.Model.MetaObjectKey element, global::SAP.Copernicus.Model.InboundServiceInterface.InboundServiceInterface_Operation newSourceRole)
 		{
 			// The id again names the key's own role. Passing null for newSourceRole clears the
 			// link. The call must run in a store transaction.
 			global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.SetLinkedElement(element, UITextKeyDomainRoleId, newSourceRole);
 		}
 		#endregion
-		#region Role UITextKey : InboundServiceInterface.MetaObjectKey
+		#region Role UITextKey : global::SAP.Copernicus.Model.MetaObjectKey
 		
 		/// <summary>
 		/// DomainRole UITextKey domain role id.
@@ -159,7 +159,7 @@ namespace SAP.Copernicus.Model.InboundServiceInterface
 		[DomainObjectId("03484ea1-fac2-4b40-8d31-8e1793cd90bb")]
 		[DisplayNameResource("SAP.Copernicus.Model.InboundServiceInterface.E__InboundServiceInterface_Operation__UITextKey/UITextKey.DisplayName", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
 		[DescriptionResource("SAP.Copernicus.Model.InboundServiceInterface.E__InboundServiceInterface_Operation__UITextKey/UITextKey.Description", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
-		public virtual global::SAP.Copernicus.Model.InboundServiceInterface.MetaObjectKey UITextKey
+		public virtual global::SAP.Copernicus.Model.MetaObjectKey UITextKey
 		{
 			// Same debugger behaviour as the SourceRole accessors.
 			[global::System.Diagnostics.DebuggerStepThrough]
@@ -167,7 +167,7 @@ namespace SAP.Copernicus.Model.InboundServiceInterface
 			{
 				// Null when no key is attached. The cast throws only for a player that is not a
 				// MetaObjectKey.
-				return (global::SAP.Copernicus.Model.InboundServiceInterface.MetaObjectKey)global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetRolePlayer(this, UITextKeyDomainRoleId);
+				return (global::SAP.Copernicus.Model.MetaObjectKey)global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetRolePlayer(this, UITextKeyDomainRoleId);
 			}
 			// The target may only be changed inside a store transaction.
 			[global::System.Diagnostics.DebuggerStepThrough]
@@ -185,11 +185,11 @@ namespace SAP.Copernicus.Model.InboundServiceInterface
 		/// </param>
 		/// <returns>A <see cref="T:MetaObjectKey" /> instance. Returns <c>null</c> if the element is not associated.</returns>
 		[global::System.Diagnostics.DebuggerStepThrough]
-		public static global::SAP.Copernicus.Model.InboundServiceInterface.MetaObjectKey GetUITextKey(global::SAP.Copernicus.Model.InboundServiceInterface.InboundServiceInterface_Operation element)
+		public static global::SAP.Copernicus.Model.MetaObjectKey GetUITextKey(global::SAP.Copernicus.Model.InboundServiceInterface.InboundServiceInterface_Operation element)
 		{
 			// The operation is passed, so its own SourceRole id is used and the key on the far
 			// side is returned. This is the mirror of GetSourceRole above.
-			return global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetLinkedElement(element, SourceRoleDomainRoleId) as global::SAP.Copernicus.Model.InboundServiceInterface.MetaObjectKey;
+			return global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetLinkedElement(element, SourceRoleDomainRoleId) as global::SAP.Copernicus.Model.MetaObjectKey;
 		}
 		/// <summary>
 		/// Associates the element passed as the UITextKey of this element. Removes any existing relationship.
@@ -199,7 +199,7 @@ namespace SAP.Copernicus.Model.InboundServiceInterface
 		/// <param name="newUITextKey">The <see cref="T:MetaObjectKey" /> instance to set as the UITextKey,
 		/// or <c>null</c> to clear the UITextKey for this element.</param>
 		[global::System.Diagnostics.DebuggerStepThrough]
-		public static void SetUITextKey(global::SAP.Copernicus.Model.InboundServiceInterface.InboundServiceInterface_Operation element, global::SAP.Copernicus.Model.InboundServiceInterface.MetaObjectKey newUITextKey)
+		public static void SetUITextKey(global::SAP.Copernicus.Model.InboundServiceInterface.InboundServiceInterface_Operation element, global::SAP.Copernicus.Model.MetaObjectKey newUITextKey)
 		{
 			// Replaces any existing UI text key link of this operation, and null removes it. The
 			// call needs an open store transaction.
@@ -238,7 +238,7 @@ namespace SAP.Copernicus.Model.InboundServiceInterface
 		/// <remarks>This method uses <see cref="DomainRoleInfo.GetElementLinks{LinkType}"/> with the <see cref="UITextKeyDomainRoleId"/> domain role to return the list 
 		/// of E__InboundServiceInterface_Operation__UITextKey linked to the specified <see cref="T:MetaObjectKey" /></remarks>
 		[global::System.Diagnostics.DebuggerStepThrough]
-		public static global::SAP.Copernicus.Model.InboundServiceInterface.E__InboundServiceInterface_Operation__UITextKey GetLinkToSourceRole(global::SAP.Copernicus.Model.InboundServiceInterface.MetaObjectKey uITextKeyInstance)
+		public static global::SAP.Copernicus.Model.InboundServiceInterface.E__InboundServiceInterface_Operation__UITextKey GetLinkToSourceRole(global::SAP.Copernicus.Model.MetaObjectKey uITextKeyInstance)
 		{
 			// Same lookup from the key's side, using the key's own role id.
 			global::System.Collections.Generic.IList<global::SAP.Copernicus.Model.InboundServiceInterface.E__InboundServiceInterface_Operation__UITextKey> links = global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetElementLinks<global::SAP.Copernicus.Model.InboundServiceInterface.E__InboundServiceInterface_Operation__UITextKey>(uITextKeyInstance, UITextKeyDomainRoleId);
@@ -261,7 +261,7 @@ namespace SAP.Copernicus.Model.InboundServiceInterface
 		/// <remarks>This method uses <see cref="DomainRoleInfo.GetElementLinks{LinkType}"/> with the <see cref="SourceRoleDomainRoleId"/> domain role with filter to return the list 
 		/// of E__InboundServiceInterface_Operation__UITextKey linked to the specified source <see cref="T:InboundServiceInterface_Operation" /> instance with role UITextKey</remarks>
 		[global::System.Diagnostics.DebuggerStepThrough]
-		public static global::System.Collections.ObjectModel.ReadOnlyCollection<global::SAP.Copernicus.Model.InboundServiceInterface.E__InboundServiceInterface_Operation__UITextKey> GetLinks(global::SAP.Copernicus.Model.InboundServiceInterface.InboundServiceInterface_Operation source, global::SAP.Copernicus.Model.InboundServiceInterface.MetaObjectKey target)
+		public static global::System.Collections.ObjectModel.ReadOnlyCollection<global::SAP.Copernicus.Model.InboundServiceInterface.E__InboundServiceInterface_Operation__UITextKey> GetLinks(global::SAP.Copernicus.Model.InboundServiceInterface.InboundServiceInterface_Operation source, global::SAP.Copernicus.Model.MetaObjectKey target)
 		{
 			// A fresh list, so the returned collection never exposes the store's own link list.
 			System.Collections.Generic.List<global::SAP.Copernicus.Model.InboundServiceInterface.E__InboundServiceInterface_Operation__UITextKey> links = new System.Collections.Generic.List<global::SAP.Copernicus.Model.InboundServiceInterface.E__InboundServiceInterface_Operation__UITextKey>();
@@ -299,7 +299,7 @@ namespace SAP.Copernicus.Model.InboundServiceInterface
 		/// <remarks>This method uses <see cref="DomainRoleInfo.GetElementLinks{LinkType}"/> method that by a filter to fetch related elements, so as to return the E__InboundServiceInterface_Operation__UITextKey linked to the specified source <see cref="T:InboundServiceInterface_Operation" /> instance with role 
 		/// <see cref="P:UITextKey" /> with the specified target instance</remarks>
 		[global::System.Diagnostics.DebuggerStepThrough]
-		public static global::SAP.Copernicus.Model.InboundServiceInterface.E__InboundServiceInterface_Operation__UITextKey GetLink(global::SAP.Copernicus.Model.InboundServiceInterface.InboundServiceInterface_Operation source, global::SAP.Copernicus.Model.InboundServiceInterface.MetaObjectKey target)
+		public static global::SAP.Copernicus.Model.InboundServiceInterface.E__InboundServiceInterface_Operation__UITextKey GetLink(global::SAP.Copernicus.Model.InboundServiceInterface.InboundServiceInterface_Operation source, global::SAP.Copernicus.Model.MetaObjectKey target)
 		{
 			// Same search as GetLinks, but it stops at the first match.
 			global::System.Collections.Generic.IList<global::SAP.Copernicus.Model.InboundServiceInterface.E__InboundServiceInterface_Operation__UITextKey> allLinks = global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetElementLinks<global::SAP.Copernicus.Model.InboundServiceInterface.E__InboundServiceInterface_Operation__UITextKey>(source, SourceRoleDomainRoleId);

@@ -8,11 +8,11 @@ namespace SAP.Copernicus.Model.InteractionRole
 	/// <summary>
 	/// RelationshipDomainClass E__InteractionRole__UUIDKey.
 	/// </summary>
-	[Microsoft.VisualStudio.Modeling.DomainModelOwnerAttribute(typeof(global::SAP.Copernicus.Model.InteractionRole.MetamodelDomainModel))]
+	[Microsoft.VisualStudio.Modeling.DomainModelOwnerAttribute(typeof(global::SAP.Copernicus.Model.MetamodelDomainModel))]
 	[Microsoft.VisualStudio.Modeling.DomainObjectIdAttribute("52162f7e-187e-40b5-8a03-fe230401a594")]
 	[Microsoft.VisualStudio.Modeling.DomainRelationshipAttribute(IsEmbedding=true)]
-	[Microsoft.VisualStudio.Modeling.Design.DescriptionResourceAttribute("SAP.Copernicus.Model.InteractionRole.E__InteractionRole__UUIDKey.Description", typeof(global::SAP.Copernicus.Model.InteractionRole.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
-	[Microsoft.VisualStudio.Modeling.Design.DisplayNameResourceAttribute("SAP.Copernicus.Model.InteractionRole.E__InteractionRole__UUIDKey.DisplayName", typeof(global::SAP.Copernicus.Model.InteractionRole.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+	[Microsoft.VisualStudio.Modeling.Design.DescriptionResourceAttribute("SAP.Copernicus.Model.InteractionRole.E__InteractionRole__UUIDKey.Description", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+	[Microsoft.VisualStudio.Modeling.Design.DisplayNameResourceAttribute("SAP.Copernicus.Model.InteractionRole.E__InteractionRole__UUIDKey.DisplayName", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
 	[global::System.CLSCompliant(true)]
 	public class E__InteractionRole__UUIDKey : Microsoft.VisualStudio.Modeling.ElementLink
 	{
@@ -22,7 +22,7 @@ namespace SAP.Copernicus.Model.InteractionRole
 		/// <summary>
 		/// Constructor.
 		/// </summary>
-		public E__InteractionRole__UUIDKey(global::SAP.Copernicus.Model.InteractionRole.InteractionRole source, global::SAP.Copernicus.Model.InteractionRole.MetaObjectUUIDKey target)
+		public E__InteractionRole__UUIDKey(global::SAP.Copernicus.Model.InteractionRole.InteractionRole source, global::SAP.Copernicus.Model.MetaObjectUUIDKey target)
 			:
 				base((source != null ? source.Partition : null), new Microsoft.VisualStudio.Modeling.RoleAssignment[] { new Microsoft.VisualStudio.Modeling.RoleAssignment(E__InteractionRole__UUIDKey.SourceRoleDomainRoleId, source), new Microsoft.VisualStudio.Modeling.RoleAssignment(E__InteractionRole__UUIDKey.UUIDKeyDomainRoleId, target) }, null)
 		{
@@ -45,8 +45,8 @@ namespace SAP.Copernicus.Model.InteractionRole
 		/// Gets or sets the linked element(s) in role SourceRole.
 		/// </summary>
 		[Microsoft.VisualStudio.Modeling.DomainObjectIdAttribute("67b2bd77-5744-45fb-8ee7-88f4169bec1d")]
-		[Microsoft.VisualStudio.Modeling.Design.DisplayNameResourceAttribute("SAP.Copernicus.Model.InteractionRole.E__InteractionRole__UUIDKey/SourceRole.DisplayName", typeof(global::SAP.Copernicus.Model.InteractionRole.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
-		[Microsoft.VisualStudio.Modeling.Design.DescriptionResourceAttribute("SAP.Copernicus.Model.InteractionRole.E__InteractionRole__UUIDKey/SourceRole.Description", typeof(global::SAP.Copernicus.Model.InteractionRole.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+		[Microsoft.VisualStudio.Modeling.Design.DisplayNameResourceAttribute("SAP.Copernicus.Model.InteractionRole.E__InteractionRole__UUIDKey/SourceRole.DisplayName", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+		[Microsoft.VisualStudio.Modeling.Design.DescriptionResourceAttribute("SAP.Copernicus.Model.InteractionRole.E__InteractionRole__UUIDKey/SourceRole.Description", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
 		public virtual global::SAP.Copernicus.Model.InteractionRole.InteractionRole SourceRole
 		{
 			// These accessors read and write the role player directly through the store. Setting a
@@ -70,7 +70,7 @@ namespace SAP.Copernicus.Model.InteractionRole
 		/// Static helper to get the linked elements in role SourceRole.
 		/// </summary>
 		[global::System.Diagnostics.DebuggerStepThrough]
-		public static global::SAP.Copernicus.Model.InteractionRole.InteractionRole GetSourceRole(global::SAP.Copernicus.Model.InteractionRole.MetaObjectUUIDKey element)
+		public static global::SAP.Copernicus.Model.InteractionRole.InteractionRole GetSourceRole(global::SAP.Copernicus.Model.MetaObjectUUIDKey element)
 		{
 			// Lookup is keyed by the role the given element plays, the UUIDKey role, and the
 			// result is the element at the opposite end. Swapping the two role ids would search
@@ -82,7 +82,7 @@ namespace SAP.Copernicus.Model.InteractionRole
 		/// Static helper to set the linked element in role SourceRole.
 		/// </summary>
 		[global::System.Diagnostics.DebuggerStepThrough]
-		public static void SetSourceRole(global::SAP.Copernicus.Model.InteractionRole.MetaObjectUUIDKey element, global::SAP.Copernicus.Model.InteractionRole.InteractionRole newSourceRole)
+		public static void SetSourceRole(global::SAP.Copernicus.Model.MetaObjectUUIDKey element, global::SAP.Copernicus.Model.InteractionRole.InteractionRole newSourceRole)
 		{
 			// The element plays the UUIDKey role, so the new SourceRole is attached to its
 			// opposite end. The relationship is embedding, so this sets which InteractionRole owns
@@ -103,10 +103,10 @@ namespace SAP.Copernicus.Model.InteractionRole
 		/// Gets or sets the linked element(s) in role UUIDKey.
 		/// </summary>
 		[Microsoft.VisualStudio.Modeling.DomainObjectIdAttribute("b250c9f4-8492-49e7-8e2e-b8887002cd42")]
-		[Microsoft.VisualStudio.Modeling.Design.DisplayNameResourceAttribute("SAP.Copernicus.Model.InteractionRole.E__InteractionRole__UUIDKey/UUIDKey.DisplayName", typeof(global::SAP.Copernicus.Model.InteractionRole.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
-		[Microsoft.VisualStudio.Modeling.Design.DescriptionResourceAttribute("SAP.Copernicus.Model.InteractionRole.E__InteractionRole__UUIDKey/UUIDKey.Description", typeof(global::SAP.Copernicus.Model.InteractionRole.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+		[Microsoft.VisualStudio.Modeling.Design.DisplayNameResourceAttribute("SAP.Copernicus.Model.InteractionRole.E__InteractionRole__UUIDKey/UUIDKey.DisplayName", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+		[Microsoft.VisualStudio.Modeling.Design.DescriptionResourceAttribute("SAP.Copernicus.Model.InteractionRole.E__InteractionRole__UUIDKey/UUIDKey.Description", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
 		[global::System.ComponentModel.Browsable(false)]
-		public virtual global::SAP.Copernicus.Model.InteractionRole.MetaObjectUUIDKey UUIDKey
+		public virtual global::SAP.Copernicus.Model.MetaObjectUUIDKey UUIDKey
 		{
 			// This end is hidden from the property grid through Browsable(false), while the
 			// SourceRole end stays visible.
@@ -115,7 +115,7 @@ namespace SAP.Copernicus.Model.InteractionRole
 			{
 				// The cast is hard, so a player of another type throws here instead of yielding
 				// null.
-				return (global::SAP.Copernicus.Model.InteractionRole.MetaObjectUUIDKey)Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetRolePlayer(this, global::SAP.Copernicus.Model.InteractionRole.E__InteractionRole__UUIDKey.UUIDKeyDomainRoleId);
+				return (global::SAP.Copernicus.Model.MetaObjectUUIDKey)Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetRolePlayer(this, global::SAP.Copernicus.Model.InteractionRole.E__InteractionRole__UUIDKey.UUIDKeyDomainRoleId);
 			}
 			
 			[global::System.Diagnostics.DebuggerStepThrough]
@@ -130,19 +130,19 @@ namespace SAP.Copernicus.Model.InteractionRole
 		/// Static helper to get the linked elements in role UUIDKey.
 		/// </summary>
 		[global::System.Diagnostics.DebuggerStepThrough]
-		public static global::SAP.Copernicus.Model.InteractionRole.MetaObjectUUIDKey GetUUIDKey(global::SAP.Copernicus.Model.InteractionRole.InteractionRole element)
+		public static global::SAP.Copernicus.Model.MetaObjectUUIDKey GetUUIDKey(global::SAP.Copernicus.Model.InteractionRole.InteractionRole element)
 		{
 			// Here the element plays SourceRole and the call returns whoever sits at the UUIDKey
 			// end. The "as" cast yields null when there is no link and never throws on a type
 			// mismatch.
-			return Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetLinkedElement(element, E__InteractionRole__UUIDKey.SourceRoleDomainRoleId) as global::SAP.Copernicus.Model.InteractionRole.MetaObjectUUIDKey;
+			return Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetLinkedElement(element, E__InteractionRole__UUIDKey.SourceRoleDomainRoleId) as global::SAP.Copernicus.Model.MetaObjectUUIDKey;
 		}
 		
 		/// <summary>
 		/// Static helper to set the linked element in role UUIDKey.
 		/// </summary>
 		[global::System.Diagnostics.DebuggerStepThrough]
-		public static void SetUUIDKey(global::SAP.Copernicus.Model.InteractionRole.InteractionRole element, global::SAP.Copernicus.Model.InteractionRole.MetaObjectUUIDKey newUUIDKey)
+		public static void SetUUIDKey(global::SAP.Copernicus.Model.InteractionRole.InteractionRole element, global::SAP.Copernicus.Model.MetaObjectUUIDKey newUUIDKey)
 		{
 			// The role id passed is the one the given InteractionRole plays, not the role being
 			// set. Mixing up the ids would re-parent the InteractionRole instead of replacing its
@@ -158,7 +158,7 @@ namespace SAP.Copernicus.Model.InteractionRole
 		/// Static helper to get instances of this link type between a given source and target.
 		/// </summary>
 		[global::System.Diagnostics.DebuggerStepThrough]
-		public static global::System.Collections.ObjectModel.ReadOnlyCollection<global::SAP.Copernicus.Model.InteractionRole.E__InteractionRole__UUIDKey> GetLinks(global::SAP.Copernicus.Model.InteractionRole.InteractionRole source, global::SAP.Copernicus.Model.InteractionRole.MetaObjectUUIDKey target)
+		public static global::System.Collections.ObjectModel.ReadOnlyCollection<global::SAP.Copernicus.Model.InteractionRole.E__InteractionRole__UUIDKey> GetLinks(global::SAP.Copernicus.Model.InteractionRole.InteractionRole source, global::SAP.Copernicus.Model.MetaObjectUUIDKey target)
 		{
 			System.Collections.Generic.List<global::SAP.Copernicus.Model.InteractionRole.E__InteractionRole__UUIDKey> links = new System.Collections.Generic.List<global::SAP.Copernicus.Model.InteractionRole.E__InteractionRole__UUIDKey>();
 			// Only links leaving the given source are scanned, so a null source or target can fail
@@ -182,7 +182,7 @@ namespace SAP.Copernicus.Model.InteractionRole
 		/// Static helper to get an instance of this link type between a given source and target.
 		/// </summary>
 		[global::System.Diagnostics.DebuggerStepThrough]
-		public static  E__InteractionRole__UUIDKey GetLink(global::SAP.Copernicus.Model.InteractionRole.InteractionRole source, global::SAP.Copernicus.Model.InteractionRole.MetaObjectUUIDKey target)
+		public static  E__InteractionRole__UUIDKey GetLink(global::SAP.Copernicus.Model.InteractionRole.InteractionRole source, global::SAP.Copernicus.Model.MetaObjectUUIDKey target)
 		{
 			// This is the same scan as GetLinks, but it stops at the first match. When several
 			// links join the same pair, only the earliest in the store's order is returned.
@@ -219,7 +219,7 @@ namespace SAP.Copernicus.Model.InteractionRole
 		/// Static helper to get the first link of this type to a given UUIDKey instance.
 		/// </summary>
 		[global::System.Diagnostics.DebuggerStepThrough]
-		public static E__InteractionRole__UUIDKey GetLinkToSourceRole(global::SAP.Copernicus.Model.InteractionRole.MetaObjectUUIDKey uUIDKeyInstance)
+		public static E__InteractionRole__UUIDKey GetLinkToSourceRole(global::SAP.Copernicus.Model.MetaObjectUUIDKey uUIDKeyInstance)
 		{
 			// This searches from the key's side by its own role id. An embedded element normally
 			// has one owner, so the first link is the one that matters.
@@ -287,11 +287,11 @@ namespace SAP.Copernicus.Model.InteractionRole
 	/// <summary>
 	/// RelationshipDomainClass E__InteractionRole__SystemAdministrativeData.
 	/// </summary>
-	[Microsoft.VisualStudio.Modeling.DomainModelOwnerAttribute(typeof(global::SAP.Copernicus.Model.InteractionRole.MetamodelDomainModel))]
+	[Microsoft.VisualStudio.Modeling.DomainModelOwnerAttribute(typeof(global::SAP.Copernicus.Model.MetamodelDomainModel))]
 	[Microsoft.VisualStudio.Modeling.DomainObjectIdAttribute("7130b9c0-9270-4162-8dfa-f56b43203007")]
 	[Microsoft.VisualStudio.Modeling.DomainRelationshipAttribute(IsEmbedding=true)]
-	[Microsoft.VisualStudio.Modeling.Design.DescriptionResourceAttribute("SAP.Copernicus.Model.InteractionRole.E__InteractionRole__SystemAdministrativeData.Description", typeof(global::SAP.Copernicus.Model.InteractionRole.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
-	[Microsoft.VisualStudio.Modeling.Design.DisplayNameResourceAttribute("SAP.Copernicus.Model.InteractionRole.E__InteractionRole__SystemAdministrativeData.DisplayName", typeof(global::SAP.Copernicus.Model.InteractionRole.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+	[Microsoft.VisualStudio.Modeling.Design.DescriptionResourceAttribute("SAP.Copernicus.Model.InteractionRole.E__InteractionRole__SystemAdministrativeData.Description", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+	[Microsoft.VisualStudio.Modeling.Design.DisplayNameResourceAttribute("SAP.Copernicus.Model.InteractionRole.E__InteractionRole__SystemAdministrativeData.DisplayName", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
 	[global::System.CLSCompliant(true)]
 	public class E__InteractionRole__SystemAdministrativeData : Microsoft.VisualStudio.Modeling.ElementLink
 	{
@@ -301,7 +301,7 @@ namespace SAP.Copernicus.Model.InteractionRole
 		/// <summary>
 		/// Constructor.
 		/// </summary>
-		public E__InteractionRole__SystemAdministrativeData(global::SAP.Copernicus.Model.InteractionRole.InteractionRole source, global::SAP.Copernicus.Model.InteractionRole.IDENTITYINDEPENDENT_SystemAdministrativeData target)
+		public E__InteractionRole__SystemAdministrativeData(global::SAP.Copernicus.Model.InteractionRole.InteractionRole source, global::SAP.Copernicus.Model.IDENTITYINDEPENDENT_SystemAdministrativeData target)
 			:
 				base((source != null ? source.Partition : null), new Microsoft.VisualStudio.Modeling.RoleAssignment[] { new Microsoft.VisualStudio.Modeling.RoleAssignment(E__InteractionRole__SystemAdministrativeData.SourceRoleDomainRoleId, source), new Microsoft.VisualStudio.Modeling.RoleAssignment(E__InteractionRole__SystemAdministrativeData.SystemAdministrativeDataDomainRoleId, target) }, null)
 		{
@@ -324,8 +324,8 @@ namespace SAP.Copernicus.Model.InteractionRole
 		/// Gets or sets the linked element(s) in role SourceRole.
 		/// </summary>
 		[Microsoft.VisualStudio.Modeling.DomainObjectIdAttribute("5d3d956b-7159-4073-ae0b-366d351a0dbf")]
-		[Microsoft.VisualStudio.Modeling.Design.DisplayNameResourceAttribute("SAP.Copernicus.Model.InteractionRole.E__InteractionRole__SystemAdministrativeData/SourceRole.DisplayName", typeof(global::SAP.Copernicus.Model.InteractionRole.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
-		[Microsoft.VisualStudio.Modeling.Design.DescriptionResourceAttribute("SAP.Copernicus.Model.InteractionRole.E__InteractionRole__SystemAdministrativeData/SourceRole.Description", typeof(global::SAP.Copernicus.Model.InteractionRole.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+		[Microsoft.VisualStudio.Modeling.Design.DisplayNameResourceAttribute("SAP.Copernicus.Model.InteractionRole.E__InteractionRole__SystemAdministrativeData/SourceRole.DisplayName", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+		[Microsoft.VisualStudio.Modeling.Design.DescriptionResourceAttribute("SAP.Copernicus.Model.InteractionRole.E__InteractionRole__SystemAdministrativeData/SourceRole.Description", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
 		public virtual global::SAP.Copernicus.Model.InteractionRole.InteractionRole SourceRole
 		{
 			// Setting this moves the existing link to another InteractionRole instead of creating
@@ -349,7 +349,7 @@ namespace SAP.Copernicus.Model.InteractionRole
 		/// Static helper to get the linked elements in role SourceRole.
 		/// </summary>
 		[global::System.Diagnostics.DebuggerStepThrough]
-		public static global::SAP.Copernicus.Model.InteractionRole.InteractionRole GetSourceRole(global::SAP.Copernicus.Model.InteractionRole.IDENTITYINDEPENDENT_SystemAdministrativeData element)
+		public static global::SAP.Copernicus.Model.InteractionRole.InteractionRole GetSourceRole(global::SAP.Copernicus.Model.IDENTITYINDEPENDENT_SystemAdministrativeData element)
 		{
 			// Lookup is keyed by the SystemAdministrativeData role the element plays, and the
 			// result is the InteractionRole at the opposite end. With the role ids swapped, the
@@ -361,7 +361,7 @@ namespace SAP.Copernicus.Model.InteractionRole
 		/// Static helper to set the linked element in role SourceRole.
 		/// </summary>
 		[global::System.Diagnostics.DebuggerStepThrough]
-		public static void SetSourceRole(global::SAP.Copernicus.Model.InteractionRole.IDENTITYINDEPENDENT_SystemAdministrativeData element, global::SAP.Copernicus.Model.InteractionRole.InteractionRole newSourceRole)
+		public static void SetSourceRole(global::SAP.Copernicus.Model.IDENTITYINDEPENDENT_SystemAdministrativeData element, global::SAP.Copernicus.Model.InteractionRole.InteractionRole newSourceRole)
 		{
 			// The element plays the SystemAdministrativeData role, so this sets its owning
 			// InteractionRole. The relationship is embedding.
@@ -381,10 +381,10 @@ namespace SAP.Copernicus.Model.InteractionRole
 		/// Gets or sets the linked element(s) in role SystemAdministrativeData.
 		/// </summary>
 		[Microsoft.VisualStudio.Modeling.DomainObjectIdAttribute("085cb123-add8-427b-a126-ac6295fc4996")]
-		[Microsoft.VisualStudio.Modeling.Design.DisplayNameResourceAttribute("SAP.Copernicus.Model.InteractionRole.E__InteractionRole__SystemAdministrativeData/SystemAdministrativeData.DisplayName", typeof(global::SAP.Copernicus.Model.InteractionRole.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
-		[Microsoft.VisualStudio.Modeling.Design.DescriptionResourceAttribute("SAP.Copernicus.Model.InteractionRole.E__InteractionRole__SystemAdministrativeData/SystemAdministrativeData.Description", typeof(global::SAP.Copernicus.Model.InteractionRole.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+		[Microsoft.VisualStudio.Modeling.Design.DisplayNameResourceAttribute("SAP.Copernicus.Model.InteractionRole.E__InteractionRole__SystemAdministrativeData/SystemAdministrativeData.DisplayName", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+		[Microsoft.VisualStudio.Modeling.Design.DescriptionResourceAttribute("SAP.Copernicus.Model.InteractionRole.E__InteractionRole__SystemAdministrativeData/SystemAdministrativeData.Description", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
 		[global::System.ComponentModel.Browsable(false)]
-		public virtual global::SAP.Copernicus.Model.InteractionRole.IDENTITYINDEPENDENT_SystemAdministrativeData SystemAdministrativeData
+		public virtual global::SAP.Copernicus.Model.IDENTITYINDEPENDENT_SystemAdministrativeData SystemAdministrativeData
 		{
 			// This end is hidden from the property grid through Browsable(false).
 			[global::System.Diagnostics.DebuggerStepThrough]
@@ -392,7 +392,7 @@ namespace SAP.Copernicus.Model.InteractionRole
 			{
 				// The cast is hard, so a player of another type throws here instead of yielding
 				// null.
-				return (global::SAP.Copernicus.Model.InteractionRole.IDENTITYINDEPENDENT_SystemAdministrativeData)Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetRolePlayer(this, global::SAP.Copernicus.Model.InteractionRole.E__InteractionRole__SystemAdministrativeData.SystemAdministrativeDataDomainRoleId);
+				return (global::SAP.Copernicus.Model.IDENTITYINDEPENDENT_SystemAdministrativeData)Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetRolePlayer(this, global::SAP.Copernicus.Model.InteractionRole.E__InteractionRole__SystemAdministrativeData.SystemAdministrativeDataDomainRoleId);
 			}
 			
 			[global::System.Diagnostics.DebuggerStepThrough]
@@ -406,18 +406,18 @@ namespace SAP.Copernicus.Model.InteractionRole
 		/// Static helper to get the linked elements in role SystemAdministrativeData.
 		/// </summary>
 		[global::System.Diagnostics.DebuggerStepThrough]
-		public static global::SAP.Copernicus.Model.InteractionRole.IDENTITYINDEPENDENT_SystemAdministrativeData GetSystemAdministrativeData(global::SAP.Copernicus.Model.InteractionRole.InteractionRole element)
+		public static global::SAP.Copernicus.Model.IDENTITYINDEPENDENT_SystemAdministrativeData GetSystemAdministrativeData(global::SAP.Copernicus.Model.InteractionRole.InteractionRole element)
 		{
 			// The element plays SourceRole here, and the administrative data at the far end is
 			// returned. The "as" cast gives null when no link exists.
-			return Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetLinkedElement(element, E__InteractionRole__SystemAdministrativeData.SourceRoleDomainRoleId) as global::SAP.Copernicus.Model.InteractionRole.IDENTITYINDEPENDENT_SystemAdministrativeData;
+			return Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetLinkedElement(element, E__InteractionRole__SystemAdministrativeData.SourceRoleDomainRoleId) as global::SAP.Copernicus.Model.IDENTITYINDEPENDENT_SystemAdministrativeData;
 		}
 		
 		/// <summary>
 		/// Static helper to set the linked element in role SystemAdministrativeData.
 		/// </summary>
 		[global::System.Diagnostics.DebuggerStepThrough]
-		public static void SetSystemAdministrativeData(global::SAP.Copernicus.Model.InteractionRole.InteractionRole element, global::SAP.Copernicus.Model.InteractionRole.IDENTITYINDEPENDENT_SystemAdministrativeData newSystemAdministrativeData)
+		public static void SetSystemAdministrativeData(global::SAP.Copernicus.Model.InteractionRole.InteractionRole element, global::SAP.Copernicus.Model.IDENTITYINDEPENDENT_SystemAdministrativeData newSystemAdministrativeData)
 		{
 			// The id passed is the role the given InteractionRole plays, not the role being
 			// assigned.
@@ -432,7 +432,7 @@ namespace SAP.Copernicus.Model.InteractionRole
 		/// Static helper to get instances of this link type between a given source and target.
 		/// </summary>
 		[global::System.Diagnostics.DebuggerStepThrough]
-		public static global::System.Collections.ObjectModel.ReadOnlyCollection<global::SAP.Copernicus.Model.InteractionRole.E__InteractionRole__SystemAdministrativeData> GetLinks(global::SAP.Copernicus.Model.InteractionRole.InteractionRole source, global::SAP.Copernicus.Model.InteractionRole.IDENTITYINDEPENDENT_SystemAdministrativeData target)
+		public static global::System.Collections.ObjectModel.ReadOnlyCollection<global::SAP.Copernicus.Model.InteractionRole.E__InteractionRole__SystemAdministrativeData> GetLinks(global::SAP.Copernicus.Model.InteractionRole.InteractionRole source, global::SAP.Copernicus.Model.IDENTITYINDEPENDENT_SystemAdministrativeData target)
 		{
 			System.Collections.Generic.List<global::SAP.Copernicus.Model.InteractionRole.E__InteractionRole__SystemAdministrativeData> links = new System.Collections.Generic.List<global::SAP.Copernicus.Model.InteractionRole.E__InteractionRole__SystemAdministrativeData>();
 			// Only links leaving the given source are scanned. Target.Equals throws when target is
@@ -454,7 +454,7 @@ namespace SAP.Copernicus.Model.InteractionRole
 		/// Static helper to get an instance of this link type between a given source and target.
 		/// </summary>
 		[global::System.Diagnostics.DebuggerStepThrough]
-		public static  E__InteractionRole__SystemAdministrativeData GetLink(global::SAP.Copernicus.Model.InteractionRole.InteractionRole source, global::SAP.Copernicus.Model.InteractionRole.IDENTITYINDEPENDENT_SystemAdministrativeData target)
+		public static  E__InteractionRole__SystemAdministrativeData GetLink(global::SAP.Copernicus.Model.InteractionRole.InteractionRole source, global::SAP.Copernicus.Model.IDENTITYINDEPENDENT_SystemAdministrativeData target)
 		{
 			// This stops at the first matching link, so duplicate links between the same pair are
 			// not reported.
@@ -491,7 +491,7 @@ namespace SAP.Copernicus.Model.InteractionRole
 		/// Static helper to get the first link of this type to a given SystemAdministrativeData instance.
 		/// </summary>
 		[global::System.Diagnostics.DebuggerStepThrough]
-		public static E__InteractionRole__SystemAdministrativeData GetLinkToSourceRole(global::SAP.Copernicus.Model.InteractionRole.IDENTITYINDEPENDENT_SystemAdministrativeData systemAdministrativeDataInstance)
+		public static E__InteractionRole__SystemAdministrativeData GetLinkToSourceRole(global::SAP.Copernicus.Model.IDENTITYINDEPENDENT_SystemAdministrativeData systemAdministrativeDataInstance)
 		{
 			// This searches from the data element's own role. Being embedded, it normally has at
 			// most one owning link.

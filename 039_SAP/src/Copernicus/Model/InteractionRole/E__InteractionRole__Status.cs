@@ -26,7 +26,7 @@ namespace SAP.Copernicus.Model.InteractionRole
 		/// <summary>
 		/// Relationship E__InteractionRole__Status was instantiated
 		/// </summary>
-		public E__InteractionRole__Status(global::SAP.Copernicus.Model.InteractionRole.InteractionRole source, global::SAP.Copernicus.Model.InteractionRole.InteractionRoleStatus target)
+		public E__InteractionRole__Status(global::SAP.Copernicus.Model.InteractionRole.InteractionRole source, global::SAP.Copernicus.Model.InteractionRoleStatus target)
 			: 
 				base((source != null ? source.Partition : null), new global::Microsoft.VisualStudio.Modeling.RoleAssignment[] {
 						new global::Microsoft.VisualStudio.Modeling.RoleAssignment(E__InteractionRole__Status.SourceRoleDomainRoleId, source),
@@ -106,7 +106,7 @@ namespace SAP.Copernicus.Model.InteractionRole
 		/// Navigates from an InteractionRoleStatus instance to its SourceRole instance.
 		/// </summary>
 		[global::System.Diagnostics.DebuggerStepThrough()]
-		public static global::SAP.Copernicus.Model.InteractionRole.InteractionRole GetSourceRole(global::SAP.Copernicus.Model.InteractionRole.InteractionRoleStatus element)
+		public static global::SAP.Copernicus.Model.InteractionRole.InteractionRole GetSourceRole(global::SAP.Copernicus.Model.InteractionRoleStatus element)
 		{
 			// The element is looked up by its Status end, so the role id passed is
 			// StatusDomainRoleId, not SourceRoleDomainRoleId; swapping them would search from the
@@ -118,7 +118,7 @@ namespace SAP.Copernicus.Model.InteractionRole
 		/// Replaces the SourceRole linked to the given InteractionRoleStatus instance.
 		/// </summary>
 		[global::System.Diagnostics.DebuggerStepThrough()]
-		public static void SetSourceRole(global::SAP.Copernicus.Model.InteractionRole.InteractionRoleStatus element, global::SAP.Copernicus.Model.InteractionRole.InteractionRole newSourceRole)
+		public static void SetSourceRole(global::SAP.Copernicus.Model.InteractionRoleStatus element, global::SAP.Copernicus.Model.InteractionRole.InteractionRole newSourceRole)
 		{
 			// Uses the Status end's role id because the given element plays Status; this replaces
 			// any existing link from the status rather than adding a second one.
@@ -133,7 +133,7 @@ namespace SAP.Copernicus.Model.InteractionRole
 			"", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
 		[Microsoft.VisualStudio.Modeling.DomainObjectIdAttribute("ac40d668-da24-4ccf-8139-bcd7fb8eb97c")]
 		[global::System.ComponentModel.Browsable(false)]
-		public virtual global::SAP.Copernicus.Model.InteractionRole.InteractionRoleStatus Status
+		public virtual global::SAP.Copernicus.Model.InteractionRoleStatus Status
 		{
 			// Same step-through rule as the SourceRole accessors.
 			[global::System.Diagnostics.DebuggerStepThrough()]
@@ -141,7 +141,7 @@ namespace SAP.Copernicus.Model.InteractionRole
 			{
 				// Reads the element playing the Status end; the cast assumes only
 				// InteractionRoleStatus instances are placed in that role.
-				return ((global::SAP.Copernicus.Model.InteractionRole.InteractionRoleStatus)(global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetRolePlayer(this, global::SAP.Copernicus.Model.InteractionRole.E__InteractionRole__Status.StatusDomainRoleId)));
+				return ((global::SAP.Copernicus.Model.InteractionRoleStatus)(global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetRolePlayer(this, global::SAP.Copernicus.Model.InteractionRole.E__InteractionRole__Status.StatusDomainRoleId)));
 			}
 			// Step-through for the Status setter.
 			[global::System.Diagnostics.DebuggerStepThrough()]
@@ -157,19 +157,19 @@ namespace SAP.Copernicus.Model.InteractionRole
 		/// Navigates from an InteractionRole instance to its Status instance.
 		/// </summary>
 		[global::System.Diagnostics.DebuggerStepThrough()]
-		public static global::SAP.Copernicus.Model.InteractionRole.InteractionRoleStatus GetStatus(global::SAP.Copernicus.Model.InteractionRole.InteractionRole element)
+		public static global::SAP.Copernicus.Model.InteractionRoleStatus GetStatus(global::SAP.Copernicus.Model.InteractionRole.InteractionRole element)
 		{
 			// The element plays SourceRole, so the lookup starts from SourceRoleDomainRoleId and
 			// returns the element at the opposite end. The result is null when the role has no
 			// status.
-			return (global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetLinkedElement(element, global::SAP.Copernicus.Model.InteractionRole.E__InteractionRole__Status.SourceRoleDomainRoleId) as global::SAP.Copernicus.Model.InteractionRole.InteractionRoleStatus);
+			return (global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetLinkedElement(element, global::SAP.Copernicus.Model.InteractionRole.E__InteractionRole__Status.SourceRoleDomainRoleId) as global::SAP.Copernicus.Model.InteractionRoleStatus);
 		}
 		
 		/// <summary>
 		/// Replaces the Status linked to the given InteractionRole instance.
 		/// </summary>
 		[global::System.Diagnostics.DebuggerStepThrough()]
-		public static void SetStatus(global::SAP.Copernicus.Model.InteractionRole.InteractionRole element, global::SAP.Copernicus.Model.InteractionRole.InteractionRoleStatus newStatus)
+		public static void SetStatus(global::SAP.Copernicus.Model.InteractionRole.InteractionRole element, global::SAP.Copernicus.Model.InteractionRoleStatus newStatus)
 		{
 			// Starting from the source end, this replaces whatever status the role currently
 			// embeds with newStatus.
@@ -211,7 +211,7 @@ namespace SAP.Copernicus.Model.InteractionRole
 		/// Navigates from Status instances to E__InteractionRole__Status instances.
 		/// </summary>
 		[global::System.Diagnostics.DebuggerStepThrough()]
-		public static global::SAP.Copernicus.Model.InteractionRole.E__InteractionRole__Status GetLinkToSourceRole(global::SAP.Copernicus.Model.InteractionRole.InteractionRoleStatus statusInstance)
+		public static global::SAP.Copernicus.Model.InteractionRole.E__InteractionRole__Status GetLinkToSourceRole(global::SAP.Copernicus.Model.InteractionRoleStatus statusInstance)
 		{
 			// Lists links from the Status end; an embedded status normally has at most one parent
 			// link.
@@ -229,7 +229,7 @@ namespace SAP.Copernicus.Model.InteractionRole
 		/// Gets all E__InteractionRole__Status links between the given source and target.
 		/// </summary>
 		[global::System.Diagnostics.DebuggerStepThrough()]
-		public static global::System.Collections.ObjectModel.ReadOnlyCollection<global::SAP.Copernicus.Model.InteractionRole.E__InteractionRole__Status> GetLinks(global::SAP.Copernicus.Model.InteractionRole.InteractionRole source, global::SAP.Copernicus.Model.InteractionRole.InteractionRoleStatus target)
+		public static global::System.Collections.ObjectModel.ReadOnlyCollection<global::SAP.Copernicus.Model.InteractionRole.E__InteractionRole__Status> GetLinks(global::SAP.Copernicus.Model.InteractionRole.InteractionRole source, global::SAP.Copernicus.Model.InteractionRoleStatus target)
 		{
 			// Collects every matching link, so duplicate links between the same pair all appear in
 			// the result.
@@ -253,7 +253,7 @@ namespace SAP.Copernicus.Model.InteractionRole
 		/// Gets the first E__InteractionRole__Status link between the given source and target.
 		/// </summary>
 		[global::System.Diagnostics.DebuggerStepThrough()]
-		public static global::SAP.Copernicus.Model.InteractionRole.E__InteractionRole__Status GetLink(global::SAP.Copernicus.Model.InteractionRole.InteractionRole source, global::SAP.Copernicus.Model.InteractionRole.InteractionRoleStatus target)
+		public static global::SAP.Copernicus.Model.InteractionRole.E__InteractionRole__Status GetLink(global::SAP.Copernicus.Model.InteractionRole.InteractionRole source, global::SAP.Copernicus.Model.InteractionRoleStatus target)
 		{
 			// Same source-side enumeration as GetLinks, but stops at the first match.
 			global::System.Collections.Generic.IList<global::SAP.Copernicus.Model.InteractionRole.E__InteractionRole__Status> links = global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetElementLinks<global::SAP.Copernicus.Model.InteractionRole.E__InteractionRole__Status>(source, global::SAP.Copernicus.Model.InteractionRole.E__InteractionRole__Status.SourceRoleDomainRoleId);

@@ -231,7 +231,7 @@ namespace SAP.Copernicus.Model.InteractionRole
 		[DisplayNameResource("SAP.Copernicus.Model.InteractionRole.InteractionRole/DataFlowTypeCode.DisplayName", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
 		[DescriptionResource("SAP.Copernicus.Model.InteractionRole.InteractionRole/DataFlowTypeCode.Description", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
 		[DomainObjectId("e472e325-9dbc-4e50-9f22-dd9dd6b3690a")]
-		public global::SAP.Copernicus.Model.InteractionRole.InteractionRoleDataFlowTypeCodeEnum DataFlowTypeCode
+		public global::SAP.Copernicus.Model.InteractionRoleDataFlowTypeCodeEnum DataFlowTypeCode
 		{
 			[DebuggerStepThrough]
 			get
@@ -251,9 +251,9 @@ namespace SAP.Copernicus.Model.InteractionRole
 		public static readonly System.Guid DataFlowTypeCodeDomainPropertyId = new System.Guid(0xe472e325, 0x9dbc, 0x4e50, 0x9f, 0x22, 0xdd, 0x9d, 0xd6, 0xb3, 0x69, 0x0a);
 		
 		// Value holder for DataFlowTypeCode.
-		private global::SAP.Copernicus.Model.InteractionRole.InteractionRoleDataFlowTypeCodeEnum dataFlowTypeCodePropertyStorage;
+		private global::SAP.Copernicus.Model.InteractionRoleDataFlowTypeCodeEnum dataFlowTypeCodePropertyStorage;
 		
-		internal sealed class DataFlowTypeCodePropertyHandler : DomainPropertyValueHandler<InteractionRole, global::SAP.Copernicus.Model.InteractionRole.InteractionRoleDataFlowTypeCodeEnum>
+		internal sealed class DataFlowTypeCodePropertyHandler : DomainPropertyValueHandler<InteractionRole, global::SAP.Copernicus.Model.InteractionRoleDataFlowTypeCodeEnum>
 		{
 			private DataFlowTypeCodePropertyHandler()
 			{
@@ -269,7 +269,7 @@ namespace SAP.Copernicus.Model.InteractionRole
 				}
 			}
 			
-			public sealed override global::SAP.Copernicus.Model.InteractionRole.InteractionRoleDataFlowTypeCodeEnum GetValue(InteractionRole element)
+			public sealed override global::SAP.Copernicus.Model.InteractionRoleDataFlowTypeCodeEnum GetValue(InteractionRole element)
 			{
 				if (element == null)
 				{
@@ -281,14 +281,14 @@ namespace SAP.Copernicus.Model.InteractionRole
 				return element.dataFlowTypeCodePropertyStorage;
 			}
 			
-			public sealed override void SetValue(InteractionRole element, global::SAP.Copernicus.Model.InteractionRole.InteractionRoleDataFlowTypeCodeEnum newValue)
+			public sealed override void SetValue(InteractionRole element, global::SAP.Copernicus.Model.InteractionRoleDataFlowTypeCodeEnum newValue)
 			{
 				if (element == null)
 				{
 					throw new global::System.ArgumentNullException("element");
 				}
 				
-				global::SAP.Copernicus.Model.InteractionRole.InteractionRoleDataFlowTypeCodeEnum oldValue = this.GetValue(element);
+				global::SAP.Copernicus.Model.InteractionRoleDataFlowTypeCodeEnum oldValue = this.GetValue(element);
 				// Enum values compare by their underlying number, so two names that share a value
 				// count as equal here.
 				if ((newValue != oldValue))
@@ -309,7 +309,7 @@ namespace SAP.Copernicus.Model.InteractionRole
 		[DisplayNameResource("SAP.Copernicus.Model.InteractionRole.InteractionRole/CategoryCode.DisplayName", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
 		[DescriptionResource("SAP.Copernicus.Model.InteractionRole.InteractionRole/CategoryCode.Description", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
 		[DomainObjectId("11142b22-cc1d-4167-b1da-591042ec1a55")]
-		public global::SAP.Copernicus.Model.InteractionRole.InteractionRoleCategoryCodeEnum CategoryCode
+		public global::SAP.Copernicus.Model.InteractionRoleCategoryCodeEnum CategoryCode
 		{
 			[DebuggerStepThrough]
 			get
@@ -329,9 +329,9 @@ namespace SAP.Copernicus.Model.InteractionRole
 		public static readonly System.Guid CategoryCodeDomainPropertyId = new System.Guid(0x11142b22, 0xcc1d, 0x4167, 0xb1, 0xda, 0x59, 0x10, 0x42, 0xec, 0x1a, 0x55);
 		
 		// Value holder for CategoryCode.
-		private global::SAP.Copernicus.Model.InteractionRole.InteractionRoleCategoryCodeEnum categoryCodePropertyStorage;
+		private global::SAP.Copernicus.Model.InteractionRoleCategoryCodeEnum categoryCodePropertyStorage;
 		
-		internal sealed class CategoryCodePropertyHandler : DomainPropertyValueHandler<InteractionRole, global::SAP.Copernicus.Model.InteractionRole.InteractionRoleCategoryCodeEnum>
+		internal sealed class CategoryCodePropertyHandler : DomainPropertyValueHandler<InteractionRole, global::SAP.Copernicus.Model.InteractionRoleCategoryCodeEnum>
 		{
 			private CategoryCodePropertyHandler()
 			{
@@ -347,7 +347,7 @@ namespace SAP.Copernicus.Model.InteractionRole
 				}
 			}
 			
-			public sealed override global::SAP.Copernicus.Model.InteractionRole.InteractionRoleCategoryCodeEnum GetValue(InteractionRole element)
+			public sealed override global::SAP.Copernicus.Model.InteractionRoleCategoryCodeEnum GetValue(InteractionRole element)
 			{
 				if (element == null)
 				{
@@ -357,14 +357,14 @@ namespace SAP.Copernicus.Model.InteractionRole
 				return element.categoryCodePropertyStorage;
 			}
 			
-			public sealed override void SetValue(InteractionRole element, global::SAP.Copernicus.Model.InteractionRole.InteractionRoleCategoryCodeEnum newValue)
+			public sealed override void SetValue(InteractionRole element, global::SAP.Copernicus.Model.InteractionRoleCategoryCodeEnum newValue)
 			{
 				if (element == null)
 				{
 					throw new global::System.ArgumentNullException("element");
 				}
 				
-				global::SAP.Copernicus.Model.InteractionRole.InteractionRoleCategoryCodeEnum oldValue = this.GetValue(element);
+				global::SAP.Copernicus.Model.InteractionRoleCategoryCodeEnum oldValue = this.GetValue(element);
 				// The comparison is by underlying number, and the starting value is the enum's
 				// zero value.
 				if ((newValue != oldValue))
@@ -609,7 +609,7 @@ namespace SAP.Copernicus.Model.InteractionRole
 
 		/// <summary>
 		/// Gets or sets the UUID key linked to this role.</summary>
-		public virtual global::SAP.Copernicus.Model.InteractionRole.MetaObjectUUIDKey UUIDKey
+		public virtual global::SAP.Copernicus.Model.MetaObjectUUIDKey UUIDKey
 		{
 			[DebuggerStepThrough]
 			get
@@ -618,7 +618,7 @@ namespace SAP.Copernicus.Model.InteractionRole
 				// E__InteractionRole__UUIDKey link from the source role. The "as" cast yields null
 				// both when there is no link and when the linked element is not a
 				// MetaObjectUUIDKey.
-				return DomainRoleInfo.GetLinkedElement(this, E__InteractionRole__UUIDKey.SourceRoleDomainRoleId) as global::SAP.Copernicus.Model.InteractionRole.MetaObjectUUIDKey;
+				return DomainRoleInfo.GetLinkedElement(this, E__InteractionRole__UUIDKey.SourceRoleDomainRoleId) as global::SAP.Copernicus.Model.MetaObjectUUIDKey;
 			}
 			[DebuggerStepThrough]
 			set

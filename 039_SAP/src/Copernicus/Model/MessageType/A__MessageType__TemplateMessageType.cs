@@ -19,7 +19,7 @@ namespace SAP.Copernicus.Model.MessageType
 		/// </summary>
 		/// <param name="source">Source role player.</param>
 		/// <param name="target">Target role player.</param>
-		public A__MessageType__TemplateMessageType(global::SAP.Copernicus.Model.MessageType source, global::SAP.Copernicus.Model.MessageType target) : 
+		public A__MessageType__TemplateMessageType(global::SAP.Copernicus.Model.MessageType.MessageType source, global::SAP.Copernicus.Model.MessageType.MessageType target) : 
 				base((source != null) ? source.Partition : null, new global::Microsoft.VisualStudio.Modeling.RoleAssignment(global::SAP.Copernicus.Model.MessageType.A__MessageType__TemplateMessageType.SourceRoleDomainRoleId, source), new global::Microsoft.VisualStudio.Modeling.RoleAssignment(global::SAP.Copernicus.Model.MessageType.A__MessageType__TemplateMessageType.TemplateMessageTypeDomainRoleId, target))
 		{
 		}
@@ -72,7 +72,7 @@ namespace SAP.Copernicus.Model.MessageType
 		[Microsoft.VisualStudio.Modeling.Design.DisplayNameResourceAttribute("SAP.Copernicus.Model.MessageType.A__MessageType__TemplateMessageType/SourceRole.Displa" +
             "yName", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
 		[global::SAP.Copernicus.Model.ForeignKeyRole("TemplateMessageTypeKey")]
-		public virtual global::SAP.Copernicus.Model.MessageType SourceRole
+		public virtual global::SAP.Copernicus.Model.MessageType.MessageType SourceRole
 		{
 			// The getter is a cast of the role player stored under SourceRoleDomainRoleId, so it
 			// yields whichever message type was assigned as the source when the link was built or
@@ -80,7 +80,7 @@ namespace SAP.Copernicus.Model.MessageType
 			[global::System.Diagnostics.DebuggerStepThroughAttribute()]
 			get
 			{
-				return ((global::SAP.Copernicus.Model.MessageType)(global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetRolePlayer(this, global::SAP.Copernicus.Model.MessageType.A__MessageType__TemplateMessageType.SourceRoleDomainRoleId)));
+				return ((global::SAP.Copernicus.Model.MessageType.MessageType)(global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetRolePlayer(this, global::SAP.Copernicus.Model.MessageType.A__MessageType__TemplateMessageType.SourceRoleDomainRoleId)));
 			}
 			[global::System.Diagnostics.DebuggerStepThroughAttribute()]
 			set
@@ -95,11 +95,11 @@ namespace SAP.Copernicus.Model.MessageType
 		/// Helper for getting a collection of opposite role instances of type <see cref="global::Microsoft.VisualStudio.Modeling.LinkedElementCollection`1"/> with type parameter <see cref="global::SAP.Copernicus.Model.MessageType"/>.
 		/// </summary>
 		[global::System.Diagnostics.DebuggerStepThroughAttribute()]
-		public static global::Microsoft.VisualStudio.Modeling.LinkedElementCollection<global::SAP.Copernicus.Model.MessageType> GetSourceRoles(global::SAP.Copernicus.Model.MessageType element)
+		public static global::Microsoft.VisualStudio.Modeling.LinkedElementCollection<global::SAP.Copernicus.Model.MessageType.MessageType> GetSourceRoles(global::SAP.Copernicus.Model.MessageType.MessageType element)
 		{
 			// The element is passed under the template role id, so the collection holds every
 			// message type that uses this element as its template, not the element's own template.
-			return GetRoleCollection<global::Microsoft.VisualStudio.Modeling.LinkedElementCollection<global::SAP.Copernicus.Model.MessageType>, global::SAP.Copernicus.Model.MessageType>(element, global::SAP.Copernicus.Model.MessageType.A__MessageType__TemplateMessageType.TemplateMessageTypeDomainRoleId);
+			return GetRoleCollection<global::Microsoft.VisualStudio.Modeling.LinkedElementCollection<global::SAP.Copernicus.Model.MessageType.MessageType>, global::SAP.Copernicus.Model.MessageType.MessageType>(element, global::SAP.Copernicus.Model.MessageType.A__MessageType__TemplateMessageType.TemplateMessageTypeDomainRoleId);
 		}
 		
 		/// <summary>
@@ -111,14 +111,14 @@ namespace SAP.Copernicus.Model.MessageType
 		[Microsoft.VisualStudio.Modeling.Design.DisplayNameResourceAttribute("SAP.Copernicus.Model.MessageType.A__MessageType__TemplateMessageType/TemplateMessage" +
             "Type.DisplayName", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
 		[Microsoft.VisualStudio.Modeling.DomainObjectIdAttribute("7dd0bc39-caa0-42e3-949b-99217fa657d7")]
-		public virtual global::SAP.Copernicus.Model.MessageType TemplateMessageType
+		public virtual global::SAP.Copernicus.Model.MessageType.MessageType TemplateMessageType
 		{
 			[global::System.Diagnostics.DebuggerStepThroughAttribute()]
 			get
 			{
 				// This end is the reused message type; it is hidden from the property browser by
 				// the Browsable attribute above, so it is edited through the source side.
-				return ((global::SAP.Copernicus.Model.MessageType)(global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetRolePlayer(this, global::SAP.Copernicus.Model.MessageType.A__MessageType__TemplateMessageType.TemplateMessageTypeDomainRoleId)));
+				return ((global::SAP.Copernicus.Model.MessageType.MessageType)(global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetRolePlayer(this, global::SAP.Copernicus.Model.MessageType.A__MessageType__TemplateMessageType.TemplateMessageTypeDomainRoleId)));
 			}
 			[global::System.Diagnostics.DebuggerStepThroughAttribute()]
 			set
@@ -133,19 +133,19 @@ namespace SAP.Copernicus.Model.MessageType
 		/// Helper method for calling GetLinkedElement for the TemplateMessageType role.
 		/// </summary>
 		[global::System.Diagnostics.DebuggerStepThroughAttribute()]
-		public static global::SAP.Copernicus.Model.MessageType GetTemplateMessageType(global::SAP.Copernicus.Model.MessageType element)
+		public static global::SAP.Copernicus.Model.MessageType.MessageType GetTemplateMessageType(global::SAP.Copernicus.Model.MessageType.MessageType element)
 		{
 			// The element is looked up in its source role, so the result is the template it points
 			// to, or null when it has no template link; a template may also be the same message
 			// type as the source, since both ends have the same type.
-			return global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetLinkedElement(element, global::SAP.Copernicus.Model.MessageType.A__MessageType__TemplateMessageType.SourceRoleDomainRoleId) as global::SAP.Copernicus.Model.MessageType;
+			return global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetLinkedElement(element, global::SAP.Copernicus.Model.MessageType.A__MessageType__TemplateMessageType.SourceRoleDomainRoleId) as global::SAP.Copernicus.Model.MessageType.MessageType;
 		}
 		
 		/// <summary>
 		/// Helper method for calling SetLinkedElement for the TemplateMessageType role.
 		/// </summary>
 		[global::System.Diagnostics.DebuggerStepThroughAttribute()]
-		public static void SetTemplateMessageType(global::SAP.Copernicus.Model.MessageType element, global::SAP.Copernicus.Model.MessageType newTemplateMessageType)
+		public static void SetTemplateMessageType(global::SAP.Copernicus.Model.MessageType.MessageType element, global::SAP.Copernicus.Model.MessageType.MessageType newTemplateMessageType)
 		{
 			// SetLinkedElement works from the source side and replaces any existing template link
 			// of this element, so an element never ends up with two templates through this helper.
@@ -156,7 +156,7 @@ namespace SAP.Copernicus.Model.MessageType
 		/// Navigates an instance of type <see cref="global::SAP.Copernicus.Model.MessageType"/> to an element link instance of type <see cref="global::SAP.Copernicus.Model.MessageType.A__MessageType__TemplateMessageType"/> through role SourceRole.
 		/// </summary>
 		[global::System.Diagnostics.DebuggerStepThroughAttribute()]
-		public static global::SAP.Copernicus.Model.MessageType.A__MessageType__TemplateMessageType GetLinkToTemplateMessageType(global::SAP.Copernicus.Model.MessageType sourceRoleInstance)
+		public static global::SAP.Copernicus.Model.MessageType.A__MessageType__TemplateMessageType GetLinkToTemplateMessageType(global::SAP.Copernicus.Model.MessageType.MessageType sourceRoleInstance)
 		{
 			// Links are gathered from the element's source role, which holds at most the single
 			// link that SetTemplateMessageType maintains.
@@ -171,7 +171,7 @@ namespace SAP.Copernicus.Model.MessageType
 		/// Navigates an instance of type <see cref="global::SAP.Copernicus.Model.MessageType"/> to a read-only collection of element link instances of type <see cref="global::SAP.Copernicus.Model.MessageType.A__MessageType__TemplateMessageType"/> through role TemplateMessageType.
 		/// </summary>
 		[global::System.Diagnostics.DebuggerStepThroughAttribute()]
-		public static global::System.Collections.ObjectModel.ReadOnlyCollection<global::SAP.Copernicus.Model.MessageType.A__MessageType__TemplateMessageType> GetLinksToSourceRoles(global::SAP.Copernicus.Model.MessageType templateMessageTypeInstance)
+		public static global::System.Collections.ObjectModel.ReadOnlyCollection<global::SAP.Copernicus.Model.MessageType.A__MessageType__TemplateMessageType> GetLinksToSourceRoles(global::SAP.Copernicus.Model.MessageType.MessageType templateMessageTypeInstance)
 		{
 			// Queried from the template side, so a template used by three message types returns
 			// three links, and an unused one returns an empty collection.
@@ -182,7 +182,7 @@ namespace SAP.Copernicus.Model.MessageType
 		/// Get read-only collection of relationships of type <see cref="global::SAP.Copernicus.Model.MessageType.A__MessageType__TemplateMessageType"/> between instances of types <see cref="global::SAP.Copernicus.Model.MessageType"/> and <see cref="global::SAP.Copernicus.Model.MessageType"/>.
 		/// </summary>
 		[global::System.Diagnostics.DebuggerStepThroughAttribute()]
-		public static global::System.Collections.ObjectModel.ReadOnlyCollection<global::SAP.Copernicus.Model.MessageType.A__MessageType__TemplateMessageType> GetLinks(global::SAP.Copernicus.Model.MessageType source, global::SAP.Copernicus.Model.MessageType target)
+		public static global::System.Collections.ObjectModel.ReadOnlyCollection<global::SAP.Copernicus.Model.MessageType.A__MessageType__TemplateMessageType> GetLinks(global::SAP.Copernicus.Model.MessageType.MessageType source, global::SAP.Copernicus.Model.MessageType.MessageType target)
 		{
 			// A fresh list is filled and then wrapped, so callers get a read-only view that later
 			// store changes to these links do not add to.
@@ -209,7 +209,7 @@ namespace SAP.Copernicus.Model.MessageType
 		/// Gets a relationship of type <see cref="global::SAP.Copernicus.Model.MessageType.A__MessageType__TemplateMessageType"/> relating instances of types <see cref="global::SAP.Copernicus.Model.MessageType"/> and <see cref="global::SAP.Copernicus.Model.MessageType"/>.
 		/// </summary>
 		[global::System.Diagnostics.DebuggerStepThroughAttribute()]
-		public static global::SAP.Copernicus.Model.MessageType.A__MessageType__TemplateMessageType GetLink(global::SAP.Copernicus.Model.MessageType source, global::SAP.Copernicus.Model.MessageType target)
+		public static global::SAP.Copernicus.Model.MessageType.A__MessageType__TemplateMessageType GetLink(global::SAP.Copernicus.Model.MessageType.MessageType source, global::SAP.Copernicus.Model.MessageType.MessageType target)
 		{
 			global::System.Collections.Generic.IList<global::SAP.Copernicus.Model.MessageType.A__MessageType__TemplateMessageType> elementLinks = global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetElementLinks<global::SAP.Copernicus.Model.MessageType.A__MessageType__TemplateMessageType>(source, global::SAP.Copernicus.Model.MessageType.A__MessageType__TemplateMessageType.SourceRoleDomainRoleId);
 			int count = elementLinks.Count;

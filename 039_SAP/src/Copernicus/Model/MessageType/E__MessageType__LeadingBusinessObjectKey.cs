@@ -26,7 +26,7 @@ namespace SAP.Copernicus.Model.MessageType
 		/// <summary>
 		/// Constructor, linking to existing MessageType and MetaObjectKey instances 
 		/// </summary>
-		public E__MessageType__LeadingBusinessObjectKey(global::SAP.Copernicus.Model.MessageType.MessageType source, global::SAP.Copernicus.Model.MessageType.MetaObjectKey target)
+		public E__MessageType__LeadingBusinessObjectKey(global::SAP.Copernicus.Model.MessageType.MessageType source, global::SAP.Copernicus.Model.MetaObjectKey target)
 			: base(source != null ? source.Partition : null, new RoleAssignment[] { new RoleAssignment(SourceRoleDomainRoleId, source), new RoleAssignment(LeadingBusinessObjectKeyDomainRoleId, target) }, null)
 		{
 		}
@@ -100,7 +100,7 @@ namespace SAP.Copernicus.Model.MessageType
 		/// Gets the SourceRole instance for a specific LeadingBusinessObjectKey instance (MetaObjectKey)
 		/// </summary>
 		[DebuggerStepThrough()]
-		public static global::SAP.Copernicus.Model.MessageType.MessageType GetSourceRole(global::SAP.Copernicus.Model.MessageType.MetaObjectKey element)
+		public static global::SAP.Copernicus.Model.MessageType.MessageType GetSourceRole(global::SAP.Copernicus.Model.MetaObjectKey element)
 		{
 			// Uses the target role id to walk from the key back to its owning MessageType; null
 			// when the key is not embedded through this relationship.
@@ -111,7 +111,7 @@ namespace SAP.Copernicus.Model.MessageType
 		/// Sets the SourceRole instance for a specific LeadingBusinessObjectKey instance (MetaObjectKey)
 		/// </summary>
 		[DebuggerStepThrough()]
-		public static void SetSourceRole(global::SAP.Copernicus.Model.MessageType.MetaObjectKey element, global::SAP.Copernicus.Model.MessageType.MessageType newSourceRole)
+		public static void SetSourceRole(global::SAP.Copernicus.Model.MetaObjectKey element, global::SAP.Copernicus.Model.MessageType.MessageType newSourceRole)
 		{
 			// A null newSourceRole removes the link and the embedding of this key.
 			DomainRoleInfo.SetLinkedElement(element, LeadingBusinessObjectKeyDomainRoleId, newSourceRole);
@@ -130,13 +130,13 @@ namespace SAP.Copernicus.Model.MessageType
 		[DisplayNameResource("SAP.Copernicus.Model.MessageType.E__MessageType__LeadingBusinessObjectKey/LeadingBusinessObjectKey.DisplayName", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
 		[DomainObjectId("d2bad50a-33a5-4a4c-81a0-5bb939ee227b")]
 		[Browsable(false)]
-		public virtual global::SAP.Copernicus.Model.MessageType.MetaObjectKey LeadingBusinessObjectKey
+		public virtual global::SAP.Copernicus.Model.MetaObjectKey LeadingBusinessObjectKey
 		{
 			[DebuggerStepThrough()]
 			get
 			{
 				// Unchecked cast, as for the source role.
-				return (global::SAP.Copernicus.Model.MessageType.MetaObjectKey)DomainRoleInfo.GetRolePlayer(this, LeadingBusinessObjectKeyDomainRoleId);
+				return (global::SAP.Copernicus.Model.MetaObjectKey)DomainRoleInfo.GetRolePlayer(this, LeadingBusinessObjectKeyDomainRoleId);
 			}
 			[DebuggerStepThrough()]
 			set
@@ -149,17 +149,17 @@ namespace SAP.Copernicus.Model.MessageType
 		/// Gets the LeadingBusinessObjectKey instance for a specific MessageType instance
 		/// </summary>
 		[DebuggerStepThrough()]
-		public static global::SAP.Copernicus.Model.MessageType.MetaObjectKey GetLeadingBusinessObjectKey(global::SAP.Copernicus.Model.MessageType.MessageType element)
+		public static global::SAP.Copernicus.Model.MetaObjectKey GetLeadingBusinessObjectKey(global::SAP.Copernicus.Model.MessageType.MessageType element)
 		{
 			// Source-side lookup; null means this message type has no leading business object key.
-			return DomainRoleInfo.GetLinkedElement(element, SourceRoleDomainRoleId) as global::SAP.Copernicus.Model.MessageType.MetaObjectKey;
+			return DomainRoleInfo.GetLinkedElement(element, SourceRoleDomainRoleId) as global::SAP.Copernicus.Model.MetaObjectKey;
 		}
 		
 		/// <summary>
 		/// Sets the LeadingBusinessObjectKey instance for a specific MessageType instance
 		/// </summary>
 		[DebuggerStepThrough()]
-		public static void SetLeadingBusinessObjectKey(global::SAP.Copernicus.Model.MessageType.MessageType element, global::SAP.Copernicus.Model.MessageType.MetaObjectKey newLeadingBusinessObjectKey)
+		public static void SetLeadingBusinessObjectKey(global::SAP.Copernicus.Model.MessageType.MessageType element, global::SAP.Copernicus.Model.MetaObjectKey newLeadingBusinessObjectKey)
 		{
 			// Replaces or, with null, removes the embedded leading business object key of this
 			// message type.
@@ -184,7 +184,7 @@ namespace SAP.Copernicus.Model.MessageType
 		/// Gets the <see cref="E__MessageType__LeadingBusinessObjectKey"/> relationship that references the specific instance as its LeadingBusinessObjectKey
 		/// </summary>
 		[DebuggerStepThrough()]
-		public static global::SAP.Copernicus.Model.MessageType.E__MessageType__LeadingBusinessObjectKey GetLinkToSourceRole(global::SAP.Copernicus.Model.MessageType.MetaObjectKey leadingBusinessObjectKeyInstance)
+		public static global::SAP.Copernicus.Model.MessageType.E__MessageType__LeadingBusinessObjectKey GetLinkToSourceRole(global::SAP.Copernicus.Model.MetaObjectKey leadingBusinessObjectKeyInstance)
 		{
 			// The key has one embedding owner, so the first link from its side is the one
 			// returned.
@@ -196,7 +196,7 @@ namespace SAP.Copernicus.Model.MessageType
 		/// Gets the collection of <see cref="E__MessageType__LeadingBusinessObjectKey"/> instances in which the specified source element participates
 		/// </summary>
 		[DebuggerStepThrough()]
-		public static global::System.Collections.ObjectModel.ReadOnlyCollection<global::SAP.Copernicus.Model.MessageType.E__MessageType__LeadingBusinessObjectKey> GetLinks(global::SAP.Copernicus.Model.MessageType.MessageType source, global::SAP.Copernicus.Model.MessageType.MetaObjectKey target)
+		public static global::System.Collections.ObjectModel.ReadOnlyCollection<global::SAP.Copernicus.Model.MessageType.E__MessageType__LeadingBusinessObjectKey> GetLinks(global::SAP.Copernicus.Model.MessageType.MessageType source, global::SAP.Copernicus.Model.MetaObjectKey target)
 		{
 			global::System.Collections.Generic.List<global::SAP.Copernicus.Model.MessageType.E__MessageType__LeadingBusinessObjectKey> returnList = new global::System.Collections.Generic.List<global::SAP.Copernicus.Model.MessageType.E__MessageType__LeadingBusinessObjectKey>();
 			global::System.Collections.Generic.IList<global::SAP.Copernicus.Model.MessageType.E__MessageType__LeadingBusinessObjectKey> links = DomainRoleInfo.GetElementLinks<global::SAP.Copernicus.Model.MessageType.E__MessageType__LeadingBusinessObjectKey>(source, SourceRoleDomainRoleId);
@@ -219,7 +219,7 @@ namespace SAP.Copernicus.Model.MessageType
 		/// Gets the <see cref="E__MessageType__LeadingBusinessObjectKey"/> relationship from a specific MessageType to a specific MetaObjectKey (may return null)
 		/// </summary>
 		[DebuggerStepThrough()]
-		public static global::SAP.Copernicus.Model.MessageType.E__MessageType__LeadingBusinessObjectKey GetLink(global::SAP.Copernicus.Model.MessageType.MessageType source, global::SAP.Copernicus.Model.MessageType.MetaObjectKey target)
+		public static global::SAP.Copernicus.Model.MessageType.E__MessageType__LeadingBusinessObjectKey GetLink(global::SAP.Copernicus.Model.MessageType.MessageType source, global::SAP.Copernicus.Model.MetaObjectKey target)
 		{
 			global::System.Collections.Generic.IList<global::SAP.Copernicus.Model.MessageType.E__MessageType__LeadingBusinessObjectKey> links = DomainRoleInfo.GetElementLinks<global::SAP.Copernicus.Model.MessageType.E__MessageType__LeadingBusinessObjectKey>(source, SourceRoleDomainRoleId);
 			foreach (global::SAP.Copernicus.Model.MessageType.E__MessageType__LeadingBusinessObjectKey instance in links)

@@ -23,7 +23,7 @@ namespace SAP.Copernicus.Model.MessageType
 		/// </summary>
 		/// <param name="source">Source role player.</param>
 		/// <param name="target">Target role player.</param>
-		public E__MessageType__NameKey(global::SAP.Copernicus.Model.MetamodelHierarchy.MessageType source, global::SAP.Copernicus.Model.MetamodelHierarchy.MetaObjectNameKey target)
+		public E__MessageType__NameKey(global::SAP.Copernicus.Model.MessageType.MessageType source, global::SAP.Copernicus.Model.MetaObjectNameKey target)
 			: 
 				base(source == null ? null : source.Partition, 
 				new global::Microsoft.VisualStudio.Modeling.RoleAssignment(global::SAP.Copernicus.Model.MessageType.E__MessageType__NameKey.SourceRoleDomainRoleId, source),
@@ -93,14 +93,14 @@ namespace SAP.Copernicus.Model.MessageType
 		[global::Microsoft.VisualStudio.Modeling.DomainObjectIdAttribute("800036c2-e33c-4404-ab21-3ef4145d59bc")]
 		[global::Microsoft.VisualStudio.Modeling.Design.DisplayNameResource("SAP.Copernicus.Model.MessageType.E__MessageType__NameKey/SourceRole.DisplayName", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
 		[global::Microsoft.VisualStudio.Modeling.Design.DescriptionResource("SAP.Copernicus.Model.MessageType.E__MessageType__NameKey/SourceRole.Description", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
-		public virtual global::SAP.Copernicus.Model.MetamodelHierarchy.MessageType SourceRole
+		public virtual global::SAP.Copernicus.Model.MessageType.MessageType SourceRole
 		{
 			[global::System.Diagnostics.DebuggerStepThrough]
 			get
 			{
 				// The cast relies on the source role only ever being played by a MessageType in
 				// the store.
-				return (global::SAP.Copernicus.Model.MetamodelHierarchy.MessageType)global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetRolePlayer(this, global::SAP.Copernicus.Model.MessageType.E__MessageType__NameKey.SourceRoleDomainRoleId);
+				return (global::SAP.Copernicus.Model.MessageType.MessageType)global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetRolePlayer(this, global::SAP.Copernicus.Model.MessageType.E__MessageType__NameKey.SourceRoleDomainRoleId);
 			}
 			[global::System.Diagnostics.DebuggerStepThrough]
 			set
@@ -115,11 +115,11 @@ namespace SAP.Copernicus.Model.MessageType
 		/// This is used to get the element at the tail end of the role.
 		/// </summary>
 		[global::System.Diagnostics.DebuggerStepThrough]
-		public static global::SAP.Copernicus.Model.MetamodelHierarchy.MessageType GetSourceRole(global::SAP.Copernicus.Model.MetamodelHierarchy.MetaObjectNameKey element)
+		public static global::SAP.Copernicus.Model.MessageType.MessageType GetSourceRole(global::SAP.Copernicus.Model.MetaObjectNameKey element)
 		{
 			// Walks from the name key over its own role to the parent; the "as" cast gives null
 			// when the key is not embedded.
-			return global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetLinkedElement(element, global::SAP.Copernicus.Model.MessageType.E__MessageType__NameKey.NameKeyDomainRoleId) as global::SAP.Copernicus.Model.MetamodelHierarchy.MessageType;
+			return global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetLinkedElement(element, global::SAP.Copernicus.Model.MessageType.E__MessageType__NameKey.NameKeyDomainRoleId) as global::SAP.Copernicus.Model.MessageType.MessageType;
 		}
 	
 		/// <summary>
@@ -127,7 +127,7 @@ namespace SAP.Copernicus.Model.MessageType
 		/// This is used to set the element at the tail end of the role.
 		/// </summary>
 		[global::System.Diagnostics.DebuggerStepThrough]
-		public static void SetSourceRole(global::SAP.Copernicus.Model.MetamodelHierarchy.MetaObjectNameKey element, global::SAP.Copernicus.Model.MetamodelHierarchy.MessageType newSourceRole)
+		public static void SetSourceRole(global::SAP.Copernicus.Model.MetaObjectNameKey element, global::SAP.Copernicus.Model.MessageType.MessageType newSourceRole)
 		{
 			// Uses the key's role id; null as newSourceRole detaches the key from its MessageType.
 			global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.SetLinkedElement(element, global::SAP.Copernicus.Model.MessageType.E__MessageType__NameKey.NameKeyDomainRoleId, newSourceRole);
@@ -143,13 +143,13 @@ namespace SAP.Copernicus.Model.MessageType
 		[global::Microsoft.VisualStudio.Modeling.Design.DisplayNameResource("SAP.Copernicus.Model.MessageType.E__MessageType__NameKey/NameKey.DisplayName", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
 		[global::Microsoft.VisualStudio.Modeling.Design.DescriptionResource("SAP.Copernicus.Model.MessageType.E__MessageType__NameKey/NameKey.Description", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
 		[global::System.ComponentModel.Browsable(false)]
-		public virtual global::SAP.Copernicus.Model.MetamodelHierarchy.MetaObjectNameKey NameKey
+		public virtual global::SAP.Copernicus.Model.MetaObjectNameKey NameKey
 		{
 			[global::System.Diagnostics.DebuggerStepThrough]
 			get
 			{
 				// The cast relies on the role id only ever being played by a MetaObjectNameKey.
-				return (global::SAP.Copernicus.Model.MetamodelHierarchy.MetaObjectNameKey)global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetRolePlayer(this, global::SAP.Copernicus.Model.MessageType.E__MessageType__NameKey.NameKeyDomainRoleId);
+				return (global::SAP.Copernicus.Model.MetaObjectNameKey)global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetRolePlayer(this, global::SAP.Copernicus.Model.MessageType.E__MessageType__NameKey.NameKeyDomainRoleId);
 			}
 			[global::System.Diagnostics.DebuggerStepThrough]
 			set
@@ -164,11 +164,11 @@ namespace SAP.Copernicus.Model.MessageType
 		/// This is used to get the element at the tail end of the role.
 		/// </summary>
 		[global::System.Diagnostics.DebuggerStepThrough]
-		public static global::SAP.Copernicus.Model.MetamodelHierarchy.MetaObjectNameKey GetNameKey(global::SAP.Copernicus.Model.MetamodelHierarchy.MessageType element)
+		public static global::SAP.Copernicus.Model.MetaObjectNameKey GetNameKey(global::SAP.Copernicus.Model.MessageType.MessageType element)
 		{
 			// Starts from the MessageType, so the source role id is used to reach the name key;
 			// null when none is attached.
-			return global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetLinkedElement(element, global::SAP.Copernicus.Model.MessageType.E__MessageType__NameKey.SourceRoleDomainRoleId) as global::SAP.Copernicus.Model.MetamodelHierarchy.MetaObjectNameKey;
+			return global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetLinkedElement(element, global::SAP.Copernicus.Model.MessageType.E__MessageType__NameKey.SourceRoleDomainRoleId) as global::SAP.Copernicus.Model.MetaObjectNameKey;
 		}
 	
 		/// <summary>
@@ -176,7 +176,7 @@ namespace SAP.Copernicus.Model.MessageType
 		/// This is used to set the element at the tail end of the role.
 		/// </summary>
 		[global::System.Diagnostics.DebuggerStepThrough]
-		public static void SetNameKey(global::SAP.Copernicus.Model.MetamodelHierarchy.MessageType element, global::SAP.Copernicus.Model.MetamodelHierarchy.MetaObjectNameKey newNameKey)
+		public static void SetNameKey(global::SAP.Copernicus.Model.MessageType.MessageType element, global::SAP.Copernicus.Model.MetaObjectNameKey newNameKey)
 		{
 			// Null as newNameKey removes the current name key link from the MessageType.
 			global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.SetLinkedElement(element, global::SAP.Copernicus.Model.MessageType.E__MessageType__NameKey.SourceRoleDomainRoleId, newNameKey);
@@ -191,7 +191,7 @@ namespace SAP.Copernicus.Model.MessageType
 		/// This is used to get the link instance from the source role.
 		/// </summary>
 		[global::System.Diagnostics.DebuggerStepThrough]
-		public static global::SAP.Copernicus.Model.MessageType.E__MessageType__NameKey GetLinkToNameKey(global::SAP.Copernicus.Model.MetamodelHierarchy.MessageType sourceRoleInstance)
+		public static global::SAP.Copernicus.Model.MessageType.E__MessageType__NameKey GetLinkToNameKey(global::SAP.Copernicus.Model.MessageType.MessageType sourceRoleInstance)
 		{
 			// At most one name key per MessageType, so only the first link is taken; empty means
 			// none attached.
@@ -204,7 +204,7 @@ namespace SAP.Copernicus.Model.MessageType
 		/// This is used to get the link instance from the target role.
 		/// </summary>
 		[global::System.Diagnostics.DebuggerStepThrough]
-		public static global::SAP.Copernicus.Model.MessageType.E__MessageType__NameKey GetLinkToSourceRole(global::SAP.Copernicus.Model.MetamodelHierarchy.MetaObjectNameKey nameKeyInstance)
+		public static global::SAP.Copernicus.Model.MessageType.E__MessageType__NameKey GetLinkToSourceRole(global::SAP.Copernicus.Model.MetaObjectNameKey nameKeyInstance)
 		{
 			// Read from the key's side; a name key has at most one embedding parent, so the first
 			// link is the only one.
@@ -220,7 +220,7 @@ namespace SAP.Copernicus.Model.MessageType
 		/// <param name="target">Target role instance for the link.</param>
 		/// <returns>List of E__MessageType__NameKey instances where the source role element is not null, the target role element is not null, the target role instance is the NameKey role of the source role instance</returns>
 		[global::System.Diagnostics.DebuggerStepThrough]
-		public static global::System.Collections.ObjectModel.ReadOnlyCollection<global::SAP.Copernicus.Model.MessageType.E__MessageType__NameKey> GetLinks(global::SAP.Copernicus.Model.MetamodelHierarchy.MessageType source, global::SAP.Copernicus.Model.MetamodelHierarchy.MetaObjectNameKey target)
+		public static global::System.Collections.ObjectModel.ReadOnlyCollection<global::SAP.Copernicus.Model.MessageType.E__MessageType__NameKey> GetLinks(global::SAP.Copernicus.Model.MessageType.MessageType source, global::SAP.Copernicus.Model.MetaObjectNameKey target)
 		{
 			// Gathers all matches, so the list may be empty or hold more than one link.
 			global::System.Collections.Generic.List<global::SAP.Copernicus.Model.MessageType.E__MessageType__NameKey> elements = new global::System.Collections.Generic.List<global::SAP.Copernicus.Model.MessageType.E__MessageType__NameKey>();
@@ -245,7 +245,7 @@ namespace SAP.Copernicus.Model.MessageType
 		/// <param name="target">Target role instance for the link.</param>
 		/// <returns>E__MessageType__NameKey first instances where the source role element is not null, the target role element is not null, the target role instance is the NameKey role of the source role instance</returns>
 		[global::System.Diagnostics.DebuggerStepThrough]
-		public static global::SAP.Copernicus.Model.MessageType.E__MessageType__NameKey GetLink(global::SAP.Copernicus.Model.MetamodelHierarchy.MessageType source, global::SAP.Copernicus.Model.MetamodelHierarchy.MetaObjectNameKey target)
+		public static global::SAP.Copernicus.Model.MessageType.E__MessageType__NameKey GetLink(global::SAP.Copernicus.Model.MessageType.MessageType source, global::SAP.Copernicus.Model.MetaObjectNameKey target)
 		{
 			global::System.Collections.Generic.IList<global::SAP.Copernicus.Model.MessageType.E__MessageType__NameKey> links = global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetElementLinks<global::SAP.Copernicus.Model.MessageType.E__MessageType__NameKey>(source, global::SAP.Copernicus.Model.MessageType.E__MessageType__NameKey.SourceRoleDomainRoleId);
 			foreach (global::SAP.Copernicus.Model.MessageType.E__MessageType__NameKey link in links)

@@ -40,7 +40,7 @@ namespace SAP.Copernicus.Model.MessageType
 		/// </summary>
 		/// <param name="source">Source of the E__MessageType__PublicSolutionModel in a SourceMetaRole relationship.</param>
 		/// <param name="target">Target of the E__MessageType__PublicSolutionModel in a PublicSolutionModelMetaRole relationship.</param>
-		public E__MessageType__PublicSolutionModel(global::SAP.Copernicus.Model.MessageType.MessageType source, global::SAP.Copernicus.Model.MessageType.MessageTypePublicSolutionModel target)
+		public E__MessageType__PublicSolutionModel(global::SAP.Copernicus.Model.MessageType.MessageType source, global::SAP.Copernicus.Model.MessageTypePublicSolutionModel target)
 		    : 
 				base(((source != null) ?source.Partition : null), new RoleAssignment[] {
 						new RoleAssignment(E__MessageType__PublicSolutionModel.SourceRoleDomainRoleId, source),
@@ -131,7 +131,7 @@ namespace SAP.Copernicus.Model.MessageType
 		/// <param name="element">Any instance of the class participating in the relationship.E__MessageType__PublicSolutionModel.</param>
 		/// <returns>Null if role is not populated</returns>
 		[DebuggerStepThrough()]
-		public static global::SAP.Copernicus.Model.MessageType.MessageType GetSourceRole(global::SAP.Copernicus.Model.MessageType.MessageTypePublicSolutionModel element)
+		public static global::SAP.Copernicus.Model.MessageType.MessageType GetSourceRole(global::SAP.Copernicus.Model.MessageTypePublicSolutionModel element)
 		{
 			// The element plays the PublicSolutionModel role, so that role's id is passed.
 			// GetLinkedElement returns the player on the opposite end, here the message type. The
@@ -145,7 +145,7 @@ namespace SAP.Copernicus.Model.MessageType
 		/// <param name="element">Any instance of the class participating in the relationship.E__MessageType__PublicSolutionModel.</param>
 		/// <param name="newSourceRole">New value to be set for the role.</param>
 		[DebuggerStepThrough()]
-		public static void SetSourceRole(global::SAP.Copernicus.Model.MessageType.MessageTypePublicSolutionModel element, global::SAP.Copernicus.Model.MessageType.MessageType newSourceRole)
+		public static void SetSourceRole(global::SAP.Copernicus.Model.MessageTypePublicSolutionModel element, global::SAP.Copernicus.Model.MessageType.MessageType newSourceRole)
 		{
 			// The role id passed is the one the element itself plays. The library then replaces
 			// whatever message type is linked on the opposite end with newSourceRole. Like every

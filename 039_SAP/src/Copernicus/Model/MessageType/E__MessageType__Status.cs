@@ -5,11 +5,11 @@ namespace SAP.Copernicus.Model.MessageType
 	/// ElementLink from MessageType to MessageTypeStatus.
 	/// </summary>
 	[Microsoft.VisualStudio.Modeling.DomainObjectId("2e440608-6d85-4dc1-a851-10607b8e55dd")]
-	[Microsoft.VisualStudio.Modeling.DomainModelOwner(typeof(global::SAP.Copernicus.Model.MessageType.MetamodelDomainModel))]
+	[Microsoft.VisualStudio.Modeling.DomainModelOwner(typeof(global::SAP.Copernicus.Model.MetamodelDomainModel))]
 	[global::System.CLSCompliant(true)]
-	[Microsoft.VisualStudio.Modeling.Design.DescriptionResource("SAP.Copernicus.Model.MessageType.E__MessageType__Status.Description", typeof(global::SAP.Copernicus.Model.MessageType.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+	[Microsoft.VisualStudio.Modeling.Design.DescriptionResource("SAP.Copernicus.Model.MessageType.E__MessageType__Status.Description", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
 	[Microsoft.VisualStudio.Modeling.DomainRelationship(IsEmbedding = true)]
-	[Microsoft.VisualStudio.Modeling.Design.DisplayNameResource("SAP.Copernicus.Model.MessageType.E__MessageType__Status.DisplayName", typeof(global::SAP.Copernicus.Model.MessageType.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+	[Microsoft.VisualStudio.Modeling.Design.DisplayNameResource("SAP.Copernicus.Model.MessageType.E__MessageType__Status.DisplayName", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
 	public class E__MessageType__Status : global::Microsoft.VisualStudio.Modeling.ElementLink
 	{
 		#region Constructor, domain properties and link accessors
@@ -19,7 +19,7 @@ namespace SAP.Copernicus.Model.MessageType
 		/// role and a(n) MessageTypeStatus object
 		/// in the Status role.
 		/// </summary>
-		public E__MessageType__Status(global::SAP.Copernicus.Model.MessageType.MessageType source, global::SAP.Copernicus.Model.MessageType.MessageTypeStatus target)
+		public E__MessageType__Status(global::SAP.Copernicus.Model.MessageType.MessageType source, global::SAP.Copernicus.Model.MessageTypeStatus target)
             : base(source != null ? source.Partition : null, new global::Microsoft.VisualStudio.Modeling.RoleAssignment[] { new global::Microsoft.VisualStudio.Modeling.RoleAssignment(SourceRoleDomainRoleId, source), new global::Microsoft.VisualStudio.Modeling.RoleAssignment(StatusDomainRoleId, target)}, null) {}
 		/// <summary>
 		/// Creates a new E__MessageType__Status link between any elements
@@ -51,8 +51,8 @@ namespace SAP.Copernicus.Model.MessageType
 		/// DomainRole SourceRole.
 		/// </summary>
 		[Microsoft.VisualStudio.Modeling.DomainObjectId("e63d0154-5ca2-429a-84d2-b085e6c4d910")]
-		[Microsoft.VisualStudio.Modeling.Design.DisplayNameResource("SAP.Copernicus.Model.MessageType.E__MessageType__Status/SourceRole.DisplayName", typeof(global::SAP.Copernicus.Model.MessageType.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
-		[Microsoft.VisualStudio.Modeling.Design.DescriptionResource("SAP.Copernicus.Model.MessageType.E__MessageType__Status/SourceRole.Description", typeof(global::SAP.Copernicus.Model.MessageType.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+		[Microsoft.VisualStudio.Modeling.Design.DisplayNameResource("SAP.Copernicus.Model.MessageType.E__MessageType__Status/SourceRole.DisplayName", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+		[Microsoft.VisualStudio.Modeling.Design.DescriptionResource("SAP.Copernicus.Model.MessageType.E__MessageType__Status/SourceRole.Description", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
 		public virtual global::SAP.Copernicus.Model.MessageType.MessageType SourceRole
 		{
 			[global::System.Diagnostics.DebuggerStepThrough]
@@ -77,7 +77,7 @@ namespace SAP.Copernicus.Model.MessageType
 		/// Returns the SourceRole element linked to the specified element.
 		/// </summary>
 		[global::System.Diagnostics.DebuggerStepThrough]
-		public static global::SAP.Copernicus.Model.MessageType.MessageType GetSourceRole(global::SAP.Copernicus.Model.MessageType.MessageTypeStatus element)
+		public static global::SAP.Copernicus.Model.MessageType.MessageType GetSourceRole(global::SAP.Copernicus.Model.MessageTypeStatus element)
 		{
 			// The lookup starts from the Status end, so the role passed in is the Status role id,
 			// not the SourceRole id. The "as" cast returns null when the status is not embedded in
@@ -90,7 +90,7 @@ namespace SAP.Copernicus.Model.MessageType
 		/// source role is linked through, with a new link.
 		/// </summary>
 		[global::System.Diagnostics.DebuggerStepThrough]
-		public static void SetSourceRole(global::SAP.Copernicus.Model.MessageType.MessageTypeStatus element, global::SAP.Copernicus.Model.MessageType.MessageType newSourceRole)
+		public static void SetSourceRole(global::SAP.Copernicus.Model.MessageTypeStatus element, global::SAP.Copernicus.Model.MessageType.MessageType newSourceRole)
 		{
 			// The role passed in is the one the given element plays, which here is Status. The
 			// existing link is replaced by a new one. Because the relationship is embedding, this
@@ -102,17 +102,17 @@ namespace SAP.Copernicus.Model.MessageType
 		/// DomainRole Status.
 		/// </summary>
 		[Microsoft.VisualStudio.Modeling.DomainObjectId("648bd088-1ea3-42e7-b7ad-3581ebeddb7d")]
-		[Microsoft.VisualStudio.Modeling.Design.DisplayNameResource("SAP.Copernicus.Model.MessageType.E__MessageType__Status/Status.DisplayName", typeof(global::SAP.Copernicus.Model.MessageType.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
-		[Microsoft.VisualStudio.Modeling.Design.DescriptionResource("SAP.Copernicus.Model.MessageType.E__MessageType__Status/Status.Description", typeof(global::SAP.Copernicus.Model.MessageType.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+		[Microsoft.VisualStudio.Modeling.Design.DisplayNameResource("SAP.Copernicus.Model.MessageType.E__MessageType__Status/Status.DisplayName", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+		[Microsoft.VisualStudio.Modeling.Design.DescriptionResource("SAP.Copernicus.Model.MessageType.E__MessageType__Status/Status.Description", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
 		[global::System.ComponentModel.Browsable(false)]
-		public virtual global::SAP.Copernicus.Model.MessageType.MessageTypeStatus Status
+		public virtual global::SAP.Copernicus.Model.MessageTypeStatus Status
 		{
 			[global::System.Diagnostics.DebuggerStepThrough]
 			get
 			{
 				// Returns the embedded child of this link. The property is hidden from the
 				// property grid by Browsable(false), so a user cannot reassign it there.
-				return (global::SAP.Copernicus.Model.MessageType.MessageTypeStatus)global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetRolePlayer(this, StatusDomainRoleId);
+				return (global::SAP.Copernicus.Model.MessageTypeStatus)global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetRolePlayer(this, StatusDomainRoleId);
 			}
 			[global::System.Diagnostics.DebuggerStepThrough]
 			set
@@ -127,11 +127,11 @@ namespace SAP.Copernicus.Model.MessageType
 		/// Returns the Status element linked to the specified element.
 		/// </summary>
 		[global::System.Diagnostics.DebuggerStepThrough]
-		public static global::SAP.Copernicus.Model.MessageType.MessageTypeStatus GetStatus(global::SAP.Copernicus.Model.MessageType.MessageType element)
+		public static global::SAP.Copernicus.Model.MessageTypeStatus GetStatus(global::SAP.Copernicus.Model.MessageType.MessageType element)
 		{
 			// Navigates from the parent, so the SourceRole id is passed in. Returns null when the
 			// message type has no status, or when the linked element is not a MessageTypeStatus.
-			return global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetLinkedElement(element, global::SAP.Copernicus.Model.MessageType.E__MessageType__Status.SourceRoleDomainRoleId) as global::SAP.Copernicus.Model.MessageType.MessageTypeStatus;
+			return global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetLinkedElement(element, global::SAP.Copernicus.Model.MessageType.E__MessageType__Status.SourceRoleDomainRoleId) as global::SAP.Copernicus.Model.MessageTypeStatus;
 		}
 
 		/// <summary>
@@ -139,7 +139,7 @@ namespace SAP.Copernicus.Model.MessageType
 		/// source role is linked through, with a new link.
 		/// </summary>
 		[global::System.Diagnostics.DebuggerStepThrough]
-		public static void SetStatus(global::SAP.Copernicus.Model.MessageType.MessageType element, global::SAP.Copernicus.Model.MessageType.MessageTypeStatus newStatus)
+		public static void SetStatus(global::SAP.Copernicus.Model.MessageType.MessageType element, global::SAP.Copernicus.Model.MessageTypeStatus newStatus)
 		{
 			// The role id names the end played by the element passed in, which is the message
 			// type. Passing a different status moves the embedding to the new child.
@@ -176,7 +176,7 @@ namespace SAP.Copernicus.Model.MessageType
 		/// 0 stands for the single link.
 		/// </summary>
 		[global::System.Diagnostics.DebuggerStepThrough]
-		public static global::SAP.Copernicus.Model.MessageType.E__MessageType__Status GetLinkToSourceRole(global::SAP.Copernicus.Model.MessageType.MessageTypeStatus statusInstance)
+		public static global::SAP.Copernicus.Model.MessageType.E__MessageType__Status GetLinkToSourceRole(global::SAP.Copernicus.Model.MessageTypeStatus statusInstance)
 		{
 			// Uses the Status role id because the element passed in plays the Status role.
 			global::System.Collections.Generic.IList<global::SAP.Copernicus.Model.MessageType.E__MessageType__Status> linksWithinProperty = global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetElementLinks<E__MessageType__Status>(statusInstance, global::SAP.Copernicus.Model.MessageType.E__MessageType__Status.StatusDomainRoleId);
@@ -194,7 +194,7 @@ namespace SAP.Copernicus.Model.MessageType
 		/// </summary>
 		/// <returns>ReadOnlyCollection containing the requested model element instances</returns>
 		[global::System.Diagnostics.DebuggerStepThrough]
-		public static global::System.Collections.ObjectModel.ReadOnlyCollection<global::SAP.Copernicus.Model.MessageType.E__MessageType__Status> GetLinks(global::SAP.Copernicus.Model.MessageType.MessageType source, global::SAP.Copernicus.Model.MessageType.MessageTypeStatus target)
+		public static global::System.Collections.ObjectModel.ReadOnlyCollection<global::SAP.Copernicus.Model.MessageType.E__MessageType__Status> GetLinks(global::SAP.Copernicus.Model.MessageType.MessageType source, global::SAP.Copernicus.Model.MessageTypeStatus target)
 		{
 			global::System.Collections.Generic.List<global::SAP.Copernicus.Model.MessageType.E__MessageType__Status> links = new global::System.Collections.Generic.List<global::SAP.Copernicus.Model.MessageType.E__MessageType__Status>();
 			global::System.Collections.Generic.IList<global::SAP.Copernicus.Model.MessageType.E__MessageType__Status> linksWithinRelationship = global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetElementLinks<E__MessageType__Status>(source, global::SAP.Copernicus.Model.MessageType.E__MessageType__Status.SourceRoleDomainRoleId);
@@ -216,7 +216,7 @@ namespace SAP.Copernicus.Model.MessageType
 		/// </summary>
 		/// <returns>The E__MessageType__Status instance if found, null if not found</returns>
 		[global::System.Diagnostics.DebuggerStepThrough]
-		public static global::SAP.Copernicus.Model.MessageType.E__MessageType__Status GetLink(global::SAP.Copernicus.Model.MessageType.MessageType source, global::SAP.Copernicus.Model.MessageType.MessageTypeStatus target)
+		public static global::SAP.Copernicus.Model.MessageType.E__MessageType__Status GetLink(global::SAP.Copernicus.Model.MessageType.MessageType source, global::SAP.Copernicus.Model.MessageTypeStatus target)
 		{
 			global::System.Collections.Generic.IList<global::SAP.Copernicus.Model.MessageType.E__MessageType__Status> linksWithinRelationship = global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetElementLinks<E__MessageType__Status>(source, global::SAP.Copernicus.Model.MessageType.E__MessageType__Status.SourceRoleDomainRoleId);
 			foreach (global::SAP.Copernicus.Model.MessageType.E__MessageType__Status existingElement in linksWithinRelationship)

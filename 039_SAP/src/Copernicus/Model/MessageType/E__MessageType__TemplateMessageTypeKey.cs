@@ -25,7 +25,7 @@ namespace SAP.Copernicus.Model.MessageType
 		/// <summary>
 		/// Constructor, linking to existing MessageType and MetaObjectKey instances 
 		/// </summary>
-		public E__MessageType__TemplateMessageTypeKey(global::SAP.Copernicus.Model.MessageType.MessageType source, global::SAP.Copernicus.Model.MessageType.MetaObjectKey target)
+		public E__MessageType__TemplateMessageTypeKey(global::SAP.Copernicus.Model.MessageType.MessageType source, global::SAP.Copernicus.Model.MetaObjectKey target)
 			: base(source != null ? source.Partition : null, new RoleAssignment[] { new RoleAssignment(SourceRoleDomainRoleId, source), new RoleAssignment(TemplateMessageTypeKeyDomainRoleId, target) }, null)
 		{
 		}
@@ -100,7 +100,7 @@ namespace SAP.Copernicus.Model.MessageType
 		/// Gets the SourceRole instance for a specific TemplateMessageTypeKey instance (MetaObjectKey)
 		/// </summary>
 		[DebuggerStepThrough()]
-		public static global::SAP.Copernicus.Model.MessageType.MessageType GetSourceRole(global::SAP.Copernicus.Model.MessageType.MetaObjectKey element)
+		public static global::SAP.Copernicus.Model.MessageType.MessageType GetSourceRole(global::SAP.Copernicus.Model.MetaObjectKey element)
 		{
 			// Asked from the key's side, this uses the target role id so the store walks the link
 			// back to its MessageType; the as cast yields null when the key is not embedded by
@@ -112,7 +112,7 @@ namespace SAP.Copernicus.Model.MessageType
 		/// Sets the SourceRole instance for a specific TemplateMessageTypeKey instance (MetaObjectKey)
 		/// </summary>
 		[DebuggerStepThrough()]
-		public static void SetSourceRole(global::SAP.Copernicus.Model.MessageType.MetaObjectKey element, global::SAP.Copernicus.Model.MessageType.MessageType newSourceRole)
+		public static void SetSourceRole(global::SAP.Copernicus.Model.MetaObjectKey element, global::SAP.Copernicus.Model.MessageType.MessageType newSourceRole)
 		{
 			// Passing null removes the link, and with it the embedding of this key under its
 			// MessageType.
@@ -132,14 +132,14 @@ namespace SAP.Copernicus.Model.MessageType
 		[DescriptionResource("SAP.Copernicus.Model.MessageType.E__MessageType__TemplateMessageTypeKey/TemplateMessageTypeKey.Description", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
 		[DomainObjectId("747e033b-2716-4f87-acad-122cbca7e0b5")]
 		[Browsable(false)]
-		public virtual global::SAP.Copernicus.Model.MessageType.MetaObjectKey TemplateMessageTypeKey
+		public virtual global::SAP.Copernicus.Model.MetaObjectKey TemplateMessageTypeKey
 		{
 			[DebuggerStepThrough()]
 			get
 			{
 				// Unchecked cast, as for the source role: a role player of the wrong type throws
 				// instead of returning null.
-				return (global::SAP.Copernicus.Model.MessageType.MetaObjectKey)DomainRoleInfo.GetRolePlayer(this, TemplateMessageTypeKeyDomainRoleId);
+				return (global::SAP.Copernicus.Model.MetaObjectKey)DomainRoleInfo.GetRolePlayer(this, TemplateMessageTypeKeyDomainRoleId);
 			}
 			[DebuggerStepThrough()]
 			set
@@ -152,18 +152,18 @@ namespace SAP.Copernicus.Model.MessageType
 		/// Gets the TemplateMessageTypeKey instance for a specific MessageType instance
 		/// </summary>
 		[DebuggerStepThrough()]
-		public static global::SAP.Copernicus.Model.MessageType.MetaObjectKey GetTemplateMessageTypeKey(global::SAP.Copernicus.Model.MessageType.MessageType element)
+		public static global::SAP.Copernicus.Model.MetaObjectKey GetTemplateMessageTypeKey(global::SAP.Copernicus.Model.MessageType.MessageType element)
 		{
 			// Looking up from the MessageType side uses the source role id; the result is null
 			// when the message type has no template key.
-			return DomainRoleInfo.GetLinkedElement(element, SourceRoleDomainRoleId) as global::SAP.Copernicus.Model.MessageType.MetaObjectKey;
+			return DomainRoleInfo.GetLinkedElement(element, SourceRoleDomainRoleId) as global::SAP.Copernicus.Model.MetaObjectKey;
 		}
 		
 		/// <summary>
 		/// Sets the TemplateMessageTypeKey instance for a specific MessageType instance
 		/// </summary>
 		[DebuggerStepThrough()]
-		public static void SetTemplateMessageTypeKey(global::SAP.Copernicus.Model.MessageType.MessageType element, global::SAP.Copernicus.Model.MessageType.MetaObjectKey newTemplateMessageTypeKey)
+		public static void SetTemplateMessageTypeKey(global::SAP.Copernicus.Model.MessageType.MessageType element, global::SAP.Copernicus.Model.MetaObjectKey newTemplateMessageTypeKey)
 		{
 			// Replacing the key through the source role swaps which MetaObjectKey is embedded;
 			// passing null drops the current link.
@@ -188,7 +188,7 @@ namespace SAP.Copernicus.Model.MessageType
 		/// Gets the <see cref="E__MessageType__TemplateMessageTypeKey"/> relationship that references the specific instance as its TemplateMessageTypeKey
 		/// </summary>
 		[DebuggerStepThrough()]
-		public static global::SAP.Copernicus.Model.MessageType.E__MessageType__TemplateMessageTypeKey GetLinkToSourceRole(global::SAP.Copernicus.Model.MessageType.MetaObjectKey templateMessageTypeKeyInstance)
+		public static global::SAP.Copernicus.Model.MessageType.E__MessageType__TemplateMessageTypeKey GetLinkToSourceRole(global::SAP.Copernicus.Model.MetaObjectKey templateMessageTypeKeyInstance)
 		{
 			// A key embedded by this relationship has a single owner, so the first link found from
 			// the key side is taken.
@@ -200,7 +200,7 @@ namespace SAP.Copernicus.Model.MessageType
 		/// Gets the collection of <see cref="E__MessageType__TemplateMessageTypeKey"/> instances in which the specified source element participates
 		/// </summary>
 		[DebuggerStepThrough()]
-		public static global::System.Collections.ObjectModel.ReadOnlyCollection<global::SAP.Copernicus.Model.MessageType.E__MessageType__TemplateMessageTypeKey> GetLinks(global::SAP.Copernicus.Model.MessageType.MessageType source, global::SAP.Copernicus.Model.MessageType.MetaObjectKey target)
+		public static global::System.Collections.ObjectModel.ReadOnlyCollection<global::SAP.Copernicus.Model.MessageType.E__MessageType__TemplateMessageTypeKey> GetLinks(global::SAP.Copernicus.Model.MessageType.MessageType source, global::SAP.Copernicus.Model.MetaObjectKey target)
 		{
 			global::System.Collections.Generic.List<global::SAP.Copernicus.Model.MessageType.E__MessageType__TemplateMessageTypeKey> returnList = new global::System.Collections.Generic.List<global::SAP.Copernicus.Model.MessageType.E__MessageType__TemplateMessageTypeKey>();
 			global::System.Collections.Generic.IList<global::SAP.Copernicus.Model.MessageType.E__MessageType__TemplateMessageTypeKey> links = DomainRoleInfo.GetElementLinks<global::SAP.Copernicus.Model.MessageType.E__MessageType__TemplateMessageTypeKey>(source, SourceRoleDomainRoleId);
@@ -224,7 +224,7 @@ namespace SAP.Copernicus.Model.MessageType
 		/// Gets the <see cref="E__MessageType__TemplateMessageTypeKey"/> relationship from a specific MessageType to a specific MetaObjectKey (may return null)
 		/// </summary>
 		[DebuggerStepThrough()]
-		public static global::SAP.Copernicus.Model.MessageType.E__MessageType__TemplateMessageTypeKey GetLink(global::SAP.Copernicus.Model.MessageType.MessageType source, global::SAP.Copernicus.Model.MessageType.MetaObjectKey target)
+		public static global::SAP.Copernicus.Model.MessageType.E__MessageType__TemplateMessageTypeKey GetLink(global::SAP.Copernicus.Model.MessageType.MessageType source, global::SAP.Copernicus.Model.MetaObjectKey target)
 		{
 			global::System.Collections.Generic.IList<global::SAP.Copernicus.Model.MessageType.E__MessageType__TemplateMessageTypeKey> links = DomainRoleInfo.GetElementLinks<global::SAP.Copernicus.Model.MessageType.E__MessageType__TemplateMessageTypeKey>(source, SourceRoleDomainRoleId);
 			foreach (global::SAP.Copernicus.Model.MessageType.E__MessageType__TemplateMessageTypeKey instance in links)

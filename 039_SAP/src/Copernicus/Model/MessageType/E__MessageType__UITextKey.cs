@@ -5,11 +5,11 @@ namespace SAP.Copernicus.Model.MessageType
 	/// ElementLink from MessageType to MetaObjectKey.
 	/// </summary>
 	[Microsoft.VisualStudio.Modeling.DomainObjectId("d7a2d527-b81c-478f-a1ad-81d1b51ee81f")]
-	[Microsoft.VisualStudio.Modeling.DomainModelOwner(typeof(global::SAP.Copernicus.Model.MessageType.MetamodelDomainModel))]
+	[Microsoft.VisualStudio.Modeling.DomainModelOwner(typeof(global::SAP.Copernicus.Model.MetamodelDomainModel))]
 	[global::System.CLSCompliant(true)]
-	[Microsoft.VisualStudio.Modeling.Design.DescriptionResource("SAP.Copernicus.Model.MessageType.E__MessageType__UITextKey.Description", typeof(global::SAP.Copernicus.Model.MessageType.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+	[Microsoft.VisualStudio.Modeling.Design.DescriptionResource("SAP.Copernicus.Model.MessageType.E__MessageType__UITextKey.Description", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
 	[Microsoft.VisualStudio.Modeling.DomainRelationship(IsEmbedding = true)]
-	[Microsoft.VisualStudio.Modeling.Design.DisplayNameResource("SAP.Copernicus.Model.MessageType.E__MessageType__UITextKey.DisplayName", typeof(global::SAP.Copernicus.Model.MessageType.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+	[Microsoft.VisualStudio.Modeling.Design.DisplayNameResource("SAP.Copernicus.Model.MessageType.E__MessageType__UITextKey.DisplayName", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
 	public class E__MessageType__UITextKey : global::Microsoft.VisualStudio.Modeling.ElementLink
 	{
 		#region Constructor, domain properties and link accessors
@@ -19,7 +19,7 @@ namespace SAP.Copernicus.Model.MessageType
 		/// role and a(n) MetaObjectKey object in the
 		/// UITextKey role.
 		/// </summary>
-		public E__MessageType__UITextKey(global::SAP.Copernicus.Model.MessageType.MessageType source, global::SAP.Copernicus.Model.MessageType.MetaObjectKey target)
+		public E__MessageType__UITextKey(global::SAP.Copernicus.Model.MessageType.MessageType source, global::SAP.Copernicus.Model.MetaObjectKey target)
             : base(source != null ? source.Partition : null, new global::Microsoft.VisualStudio.Modeling.RoleAssignment[] { new global::Microsoft.VisualStudio.Modeling.RoleAssignment(SourceRoleDomainRoleId, source), new global::Microsoft.VisualStudio.Modeling.RoleAssignment(UITextKeyDomainRoleId, target)}, null) {}
 		/// <summary>
 		/// Creates a new E__MessageType__UITextKey link between any elements
@@ -52,8 +52,8 @@ namespace SAP.Copernicus.Model.MessageType
 		/// </summary>
 		[Transient]
 		[Microsoft.VisualStudio.Modeling.DomainObjectId("a87a35a3-b8be-4114-80f0-09b7dc72b6c8")]
-		[Microsoft.VisualStudio.Modeling.Design.DisplayNameResource("SAP.Copernicus.Model.MessageType.E__MessageType__UITextKey/SourceRole.DisplayName", typeof(global::SAP.Copernicus.Model.MessageType.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
-		[Microsoft.VisualStudio.Modeling.Design.DescriptionResource("SAP.Copernicus.Model.MessageType.E__MessageType__UITextKey/SourceRole.Description", typeof(global::SAP.Copernicus.Model.MessageType.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+		[Microsoft.VisualStudio.Modeling.Design.DisplayNameResource("SAP.Copernicus.Model.MessageType.E__MessageType__UITextKey/SourceRole.DisplayName", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+		[Microsoft.VisualStudio.Modeling.Design.DescriptionResource("SAP.Copernicus.Model.MessageType.E__MessageType__UITextKey/SourceRole.Description", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
 		public virtual global::SAP.Copernicus.Model.MessageType.MessageType SourceRole
 		{
 			// The cast assumes the player of SourceRole is a MessageType. The [Transient]
@@ -76,7 +76,7 @@ namespace SAP.Copernicus.Model.MessageType
 		/// Returns the SourceRole element linked to the specified element.
 		/// </summary>
 		[global::System.Diagnostics.DebuggerStepThrough]
-		public static global::SAP.Copernicus.Model.MessageType.MessageType GetSourceRole(global::SAP.Copernicus.Model.MessageType.MetaObjectKey element)
+		public static global::SAP.Copernicus.Model.MessageType.MessageType GetSourceRole(global::SAP.Copernicus.Model.MetaObjectKey element)
 		{
 			// Starts from the key end, so it passes UITextKeyDomainRoleId. Returns null if the key
 			// is not embedded under any MessageType.
@@ -88,7 +88,7 @@ namespace SAP.Copernicus.Model.MessageType
 		/// source role is linked through, with a new link.
 		/// </summary>
 		[global::System.Diagnostics.DebuggerStepThrough]
-		public static void SetSourceRole(global::SAP.Copernicus.Model.MessageType.MetaObjectKey element, global::SAP.Copernicus.Model.MessageType.MessageType newSourceRole)
+		public static void SetSourceRole(global::SAP.Copernicus.Model.MetaObjectKey element, global::SAP.Copernicus.Model.MessageType.MessageType newSourceRole)
 		{
 			// The role id is that of the end played by the element passed in, which is the key.
 			// The existing link to its parent is replaced by a new link to newSourceRole.
@@ -97,18 +97,18 @@ namespace SAP.Copernicus.Model.MessageType
 		/// <summary>
 		/// DomainRole UITextKey.
 		/// </summary>
-		[Microsoft.VisualStudio.Modeling.Design.DisplayNameResource("SAP.Copernicus.Model.MessageType.E__MessageType__UITextKey/UITextKey.DisplayName", typeof(global::SAP.Copernicus.Model.MessageType.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+		[Microsoft.VisualStudio.Modeling.Design.DisplayNameResource("SAP.Copernicus.Model.MessageType.E__MessageType__UITextKey/UITextKey.DisplayName", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
 		[Microsoft.VisualStudio.Modeling.DomainObjectId("5b7ce586-2b24-47dd-9f09-62e60d21496b")]
-		[Microsoft.VisualStudio.Modeling.Design.DescriptionResource("SAP.Copernicus.Model.MessageType.E__MessageType__UITextKey/UITextKey.Description", typeof(global::SAP.Copernicus.Model.MessageType.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+		[Microsoft.VisualStudio.Modeling.Design.DescriptionResource("SAP.Copernicus.Model.MessageType.E__MessageType__UITextKey/UITextKey.Description", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
 		[global::System.ComponentModel.Browsable(false)]
-		public virtual global::SAP.Copernicus.Model.MessageType.MetaObjectKey UITextKey
+		public virtual global::SAP.Copernicus.Model.MetaObjectKey UITextKey
 		{
 			[global::System.Diagnostics.DebuggerStepThrough]
 			get
 			{
 				// Returns the embedded MetaObjectKey. The property is hidden from property
 				// browsing by Browsable(false).
-				return (global::SAP.Copernicus.Model.MessageType.MetaObjectKey)global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetRolePlayer(this, UITextKeyDomainRoleId);
+				return (global::SAP.Copernicus.Model.MetaObjectKey)global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetRolePlayer(this, UITextKeyDomainRoleId);
 			}
 			[global::System.Diagnostics.DebuggerStepThrough]
 			set
@@ -123,11 +123,11 @@ namespace SAP.Copernicus.Model.MessageType
 		/// Returns the UITextKey element linked to the specified element.
 		/// </summary>
 		[global::System.Diagnostics.DebuggerStepThrough]
-		public static global::SAP.Copernicus.Model.MessageType.MetaObjectKey GetUITextKey(global::SAP.Copernicus.Model.MessageType.MessageType element)
+		public static global::SAP.Copernicus.Model.MetaObjectKey GetUITextKey(global::SAP.Copernicus.Model.MessageType.MessageType element)
 		{
 			// Navigates from the MessageType end, so SourceRoleDomainRoleId is used. Returns null
 			// when no UI text key is embedded.
-			return global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetLinkedElement(element, global::SAP.Copernicus.Model.MessageType.E__MessageType__UITextKey.SourceRoleDomainRoleId) as global::SAP.Copernicus.Model.MessageType.MetaObjectKey;
+			return global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetLinkedElement(element, global::SAP.Copernicus.Model.MessageType.E__MessageType__UITextKey.SourceRoleDomainRoleId) as global::SAP.Copernicus.Model.MetaObjectKey;
 		}
 
 		/// <summary>
@@ -135,7 +135,7 @@ namespace SAP.Copernicus.Model.MessageType
 		/// source role is linked through, with a new link.
 		/// </summary>
 		[global::System.Diagnostics.DebuggerStepThrough]
-		public static void SetUITextKey(global::SAP.Copernicus.Model.MessageType.MessageType element, global::SAP.Copernicus.Model.MessageType.MetaObjectKey newUITextKey)
+		public static void SetUITextKey(global::SAP.Copernicus.Model.MessageType.MessageType element, global::SAP.Copernicus.Model.MetaObjectKey newUITextKey)
 		{
 			// Replacing the key link re-parents the embedding to the new key.
 			global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.SetLinkedElement(element, global::SAP.Copernicus.Model.MessageType.E__MessageType__UITextKey.SourceRoleDomainRoleId, newUITextKey);
@@ -169,7 +169,7 @@ namespace SAP.Copernicus.Model.MessageType
 		/// found is the only one.
 		/// </summary>
 		[global::System.Diagnostics.DebuggerStepThrough]
-		public static global::SAP.Copernicus.Model.MessageType.E__MessageType__UITextKey GetLinkToSourceRole(global::SAP.Copernicus.Model.MessageType.MetaObjectKey uITextKeyInstance)
+		public static global::SAP.Copernicus.Model.MessageType.E__MessageType__UITextKey GetLinkToSourceRole(global::SAP.Copernicus.Model.MetaObjectKey uITextKeyInstance)
 		{
 			// Uses the UITextKey role id because the element passed in plays the UITextKey role.
 			global::System.Collections.Generic.IList<global::SAP.Copernicus.Model.MessageType.E__MessageType__UITextKey> linksWithinProperty = global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetElementLinks<E__MessageType__UITextKey>(uITextKeyInstance, global::SAP.Copernicus.Model.MessageType.E__MessageType__UITextKey.UITextKeyDomainRoleId);
@@ -187,7 +187,7 @@ namespace SAP.Copernicus.Model.MessageType
 		/// </summary>
 		/// <returns>ReadOnlyCollection containing the requested model element instances</returns>
 		[global::System.Diagnostics.DebuggerStepThrough]
-		public static global::System.Collections.ObjectModel.ReadOnlyCollection<global::SAP.Copernicus.Model.MessageType.E__MessageType__UITextKey> GetLinks(global::SAP.Copernicus.Model.MessageType.MessageType source, global::SAP.Copernicus.Model.MessageType.MetaObjectKey target)
+		public static global::System.Collections.ObjectModel.ReadOnlyCollection<global::SAP.Copernicus.Model.MessageType.E__MessageType__UITextKey> GetLinks(global::SAP.Copernicus.Model.MessageType.MessageType source, global::SAP.Copernicus.Model.MetaObjectKey target)
 		{
 			global::System.Collections.Generic.List<global::SAP.Copernicus.Model.MessageType.E__MessageType__UITextKey> links = new global::System.Collections.Generic.List<global::SAP.Copernicus.Model.MessageType.E__MessageType__UITextKey>();
 			global::System.Collections.Generic.IList<global::SAP.Copernicus.Model.MessageType.E__MessageType__UITextKey> linksWithinRelationship = global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetElementLinks<E__MessageType__UITextKey>(source, global::SAP.Copernicus.Model.MessageType.E__MessageType__UITextKey.SourceRoleDomainRoleId);
@@ -208,7 +208,7 @@ namespace SAP.Copernicus.Model.MessageType
 		/// </summary>
 		/// <returns>The E__MessageType__UITextKey instance if found, null if not found</returns>
 		[global::System.Diagnostics.DebuggerStepThrough]
-		public static global::SAP.Copernicus.Model.MessageType.E__MessageType__UITextKey GetLink(global::SAP.Copernicus.Model.MessageType.MessageType source, global::SAP.Copernicus.Model.MessageType.MetaObjectKey target)
+		public static global::SAP.Copernicus.Model.MessageType.E__MessageType__UITextKey GetLink(global::SAP.Copernicus.Model.MessageType.MessageType source, global::SAP.Copernicus.Model.MetaObjectKey target)
 		{
 			global::System.Collections.Generic.IList<global::SAP.Copernicus.Model.MessageType.E__MessageType__UITextKey> linksWithinRelationship = global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetElementLinks<E__MessageType__UITextKey>(source, global::SAP.Copernicus.Model.MessageType.E__MessageType__UITextKey.SourceRoleDomainRoleId);
 			foreach (global::SAP.Copernicus.Model.MessageType.E__MessageType__UITextKey existingElement in linksWithinRelationship)

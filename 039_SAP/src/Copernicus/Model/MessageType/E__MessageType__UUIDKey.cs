@@ -23,7 +23,7 @@ namespace SAP.Copernicus.Model.MessageType
 		/// </summary>
 		/// <param name="source">Source role player.</param>
 		/// <param name="target">Target role player.</param>
-		public E__MessageType__UUIDKey(global::SAP.Copernicus.Model.MetamodelHierarchy.MessageType source, global::SAP.Copernicus.Model.MetamodelHierarchy.MetaObjectUUIDKey target)
+		public E__MessageType__UUIDKey(global::SAP.Copernicus.Model.MessageType.MessageType source, global::SAP.Copernicus.Model.MetaObjectUUIDKey target)
 			: 
 				base(source == null ? null : source.Partition, 
 				new global::Microsoft.VisualStudio.Modeling.RoleAssignment(global::SAP.Copernicus.Model.MessageType.E__MessageType__UUIDKey.SourceRoleDomainRoleId, source),
@@ -93,7 +93,7 @@ namespace SAP.Copernicus.Model.MessageType
 		[global::Microsoft.VisualStudio.Modeling.DomainObjectIdAttribute("407a7e26-e88d-4256-b962-01d5ae635dd9")]
 		[global::Microsoft.VisualStudio.Modeling.Design.DisplayNameResource("SAP.Copernicus.Model.MessageType.E__MessageType__UUIDKey/SourceRole.DisplayName", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
 		[global::Microsoft.VisualStudio.Modeling.Design.DescriptionResource("SAP.Copernicus.Model.MessageType.E__MessageType__UUIDKey/SourceRole.Description", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
-		public virtual global::SAP.Copernicus.Model.MetamodelHierarchy.MessageType SourceRole
+		public virtual global::SAP.Copernicus.Model.MessageType.MessageType SourceRole
 		{
 			[global::System.Diagnostics.DebuggerStepThrough]
 			get
@@ -101,7 +101,7 @@ namespace SAP.Copernicus.Model.MessageType
 				// The cast assumes the store only ever lets a MessageType play the source role,
 				// which the role id guarantees for links of this class; a different player type
 				// would throw InvalidCastException here.
-				return (global::SAP.Copernicus.Model.MetamodelHierarchy.MessageType)global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetRolePlayer(this, global::SAP.Copernicus.Model.MessageType.E__MessageType__UUIDKey.SourceRoleDomainRoleId);
+				return (global::SAP.Copernicus.Model.MessageType.MessageType)global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetRolePlayer(this, global::SAP.Copernicus.Model.MessageType.E__MessageType__UUIDKey.SourceRoleDomainRoleId);
 			}
 			[global::System.Diagnostics.DebuggerStepThrough]
 			set
@@ -118,12 +118,12 @@ namespace SAP.Copernicus.Model.MessageType
 		/// This is used to get the element at the tail end of the role.
 		/// </summary>
 		[global::System.Diagnostics.DebuggerStepThrough]
-		public static global::SAP.Copernicus.Model.MetamodelHierarchy.MessageType GetSourceRole(global::SAP.Copernicus.Model.MetamodelHierarchy.MetaObjectUUIDKey element)
+		public static global::SAP.Copernicus.Model.MessageType.MessageType GetSourceRole(global::SAP.Copernicus.Model.MetaObjectUUIDKey element)
 		{
 			// Starts from the key and walks across its own role to the opposite end, so the role
 			// id passed is the key's role, not the source role; the "as" cast yields null when the
 			// key has no parent.
-			return global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetLinkedElement(element, global::SAP.Copernicus.Model.MessageType.E__MessageType__UUIDKey.UUIDKeyDomainRoleId) as global::SAP.Copernicus.Model.MetamodelHierarchy.MessageType;
+			return global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetLinkedElement(element, global::SAP.Copernicus.Model.MessageType.E__MessageType__UUIDKey.UUIDKeyDomainRoleId) as global::SAP.Copernicus.Model.MessageType.MessageType;
 		}
 	
 		/// <summary>
@@ -131,7 +131,7 @@ namespace SAP.Copernicus.Model.MessageType
 		/// This is used to set the element at the tail end of the role.
 		/// </summary>
 		[global::System.Diagnostics.DebuggerStepThrough]
-		public static void SetSourceRole(global::SAP.Copernicus.Model.MetamodelHierarchy.MetaObjectUUIDKey element, global::SAP.Copernicus.Model.MetamodelHierarchy.MessageType newSourceRole)
+		public static void SetSourceRole(global::SAP.Copernicus.Model.MetaObjectUUIDKey element, global::SAP.Copernicus.Model.MessageType.MessageType newSourceRole)
 		{
 			// Passing null as newSourceRole detaches the key from its MessageType; the role id is
 			// the key's own role, mirroring GetSourceRole.
@@ -148,14 +148,14 @@ namespace SAP.Copernicus.Model.MessageType
 		[global::Microsoft.VisualStudio.Modeling.Design.DisplayNameResource("SAP.Copernicus.Model.MessageType.E__MessageType__UUIDKey/UUIDKey.DisplayName", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
 		[global::Microsoft.VisualStudio.Modeling.Design.DescriptionResource("SAP.Copernicus.Model.MessageType.E__MessageType__UUIDKey/UUIDKey.Description", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
 		[global::System.ComponentModel.Browsable(false)]
-		public virtual global::SAP.Copernicus.Model.MetamodelHierarchy.MetaObjectUUIDKey UUIDKey
+		public virtual global::SAP.Copernicus.Model.MetaObjectUUIDKey UUIDKey
 		{
 			[global::System.Diagnostics.DebuggerStepThrough]
 			get
 			{
 				// Returns the key element this link embeds; the cast relies on the role id only
 				// ever being played by a MetaObjectUUIDKey.
-				return (global::SAP.Copernicus.Model.MetamodelHierarchy.MetaObjectUUIDKey)global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetRolePlayer(this, global::SAP.Copernicus.Model.MessageType.E__MessageType__UUIDKey.UUIDKeyDomainRoleId);
+				return (global::SAP.Copernicus.Model.MetaObjectUUIDKey)global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetRolePlayer(this, global::SAP.Copernicus.Model.MessageType.E__MessageType__UUIDKey.UUIDKeyDomainRoleId);
 			}
 			[global::System.Diagnostics.DebuggerStepThrough]
 			set
@@ -171,12 +171,12 @@ namespace SAP.Copernicus.Model.MessageType
 		/// This is used to get the element at the tail end of the role.
 		/// </summary>
 		[global::System.Diagnostics.DebuggerStepThrough]
-		public static global::SAP.Copernicus.Model.MetamodelHierarchy.MetaObjectUUIDKey GetUUIDKey(global::SAP.Copernicus.Model.MetamodelHierarchy.MessageType element)
+		public static global::SAP.Copernicus.Model.MetaObjectUUIDKey GetUUIDKey(global::SAP.Copernicus.Model.MessageType.MessageType element)
 		{
 			// Starts from the MessageType and uses its source role id to reach the embedded key;
 			// swapping in UUIDKeyDomainRoleId here would read in the wrong direction. Null when no
 			// key is attached.
-			return global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetLinkedElement(element, global::SAP.Copernicus.Model.MessageType.E__MessageType__UUIDKey.SourceRoleDomainRoleId) as global::SAP.Copernicus.Model.MetamodelHierarchy.MetaObjectUUIDKey;
+			return global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetLinkedElement(element, global::SAP.Copernicus.Model.MessageType.E__MessageType__UUIDKey.SourceRoleDomainRoleId) as global::SAP.Copernicus.Model.MetaObjectUUIDKey;
 		}
 	
 		/// <summary>
@@ -184,7 +184,7 @@ namespace SAP.Copernicus.Model.MessageType
 		/// This is used to set the element at the tail end of the role.
 		/// </summary>
 		[global::System.Diagnostics.DebuggerStepThrough]
-		public static void SetUUIDKey(global::SAP.Copernicus.Model.MetamodelHierarchy.MessageType element, global::SAP.Copernicus.Model.MetamodelHierarchy.MetaObjectUUIDKey newUUIDKey)
+		public static void SetUUIDKey(global::SAP.Copernicus.Model.MessageType.MessageType element, global::SAP.Copernicus.Model.MetaObjectUUIDKey newUUIDKey)
 		{
 			// Links the key to the given MessageType; passing null as newUUIDKey removes the
 			// current key link.
@@ -200,7 +200,7 @@ namespace SAP.Copernicus.Model.MessageType
 		/// This is used to get the link instance from the source role.
 		/// </summary>
 		[global::System.Diagnostics.DebuggerStepThrough]
-		public static global::SAP.Copernicus.Model.MessageType.E__MessageType__UUIDKey GetLinkToUUIDKey(global::SAP.Copernicus.Model.MetamodelHierarchy.MessageType sourceRoleInstance)
+		public static global::SAP.Copernicus.Model.MessageType.E__MessageType__UUIDKey GetLinkToUUIDKey(global::SAP.Copernicus.Model.MessageType.MessageType sourceRoleInstance)
 		{
 			// The source role allows at most one key, so only the first link is read; an empty
 			// list means no key is attached yet.
@@ -214,7 +214,7 @@ namespace SAP.Copernicus.Model.MessageType
 		/// This is used to get the link instance from the target role.
 		/// </summary>
 		[global::System.Diagnostics.DebuggerStepThrough]
-		public static global::SAP.Copernicus.Model.MessageType.E__MessageType__UUIDKey GetLinkToSourceRole(global::SAP.Copernicus.Model.MetamodelHierarchy.MetaObjectUUIDKey uUIDKeyInstance)
+		public static global::SAP.Copernicus.Model.MessageType.E__MessageType__UUIDKey GetLinkToSourceRole(global::SAP.Copernicus.Model.MetaObjectUUIDKey uUIDKeyInstance)
 		{
 			// Looked up from the key's side with the key's own role id; a key has at most one
 			// embedding parent.
@@ -230,7 +230,7 @@ namespace SAP.Copernicus.Model.MessageType
 		/// <param name="target">Target role instance for the link.</param>
 		/// <returns>List of E__MessageType__UUIDKey instances where the source role element is not null, the target role element is not null, the target role instance is the UUIDKey role of the source role instance</returns>
 		[global::System.Diagnostics.DebuggerStepThrough]
-		public static global::System.Collections.ObjectModel.ReadOnlyCollection<global::SAP.Copernicus.Model.MessageType.E__MessageType__UUIDKey> GetLinks(global::SAP.Copernicus.Model.MetamodelHierarchy.MessageType source, global::SAP.Copernicus.Model.MetamodelHierarchy.MetaObjectUUIDKey target)
+		public static global::System.Collections.ObjectModel.ReadOnlyCollection<global::SAP.Copernicus.Model.MessageType.E__MessageType__UUIDKey> GetLinks(global::SAP.Copernicus.Model.MessageType.MessageType source, global::SAP.Copernicus.Model.MetaObjectUUIDKey target)
 		{
 			// Collects every match rather than stopping at the first, so the result can be empty
 			// or hold several links.
@@ -257,7 +257,7 @@ namespace SAP.Copernicus.Model.MessageType
 		/// <param name="target">Target role instance for the link.</param>
 		/// <returns>E__MessageType__UUIDKey first instances where the source role element is not null, the target role element is not null, the target role instance is the UUIDKey role of the source role instance</returns>
 		[global::System.Diagnostics.DebuggerStepThrough]
-		public static global::SAP.Copernicus.Model.MessageType.E__MessageType__UUIDKey GetLink(global::SAP.Copernicus.Model.MetamodelHierarchy.MessageType source, global::SAP.Copernicus.Model.MetamodelHierarchy.MetaObjectUUIDKey target)
+		public static global::SAP.Copernicus.Model.MessageType.E__MessageType__UUIDKey GetLink(global::SAP.Copernicus.Model.MessageType.MessageType source, global::SAP.Copernicus.Model.MetaObjectUUIDKey target)
 		{
 			global::System.Collections.Generic.IList<global::SAP.Copernicus.Model.MessageType.E__MessageType__UUIDKey> links = global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetElementLinks<global::SAP.Copernicus.Model.MessageType.E__MessageType__UUIDKey>(source, global::SAP.Copernicus.Model.MessageType.E__MessageType__UUIDKey.SourceRoleDomainRoleId);
 			foreach (global::SAP.Copernicus.Model.MessageType.E__MessageType__UUIDKey link in links)

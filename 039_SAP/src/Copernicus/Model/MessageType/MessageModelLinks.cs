@@ -110,7 +110,7 @@ namespace SAP.Copernicus.Model.MessageType {
 		/// <param name="element">Source element of the relationship.</param>
 		/// <returns>Property SourceRole value.</returns>
 		[global::System.Diagnostics.DebuggerStepThrough]
-		public static global::SAP.Copernicus.Model.MessageType.MessageType GetSourceRole(global::SAP.Copernicus.Model.MessageType.MessageFormat element) {
+		public static global::SAP.Copernicus.Model.MessageType.MessageType GetSourceRole(global::SAP.Copernicus.Model.MessageFormat element) {
 			// The lookup starts from the MessageFormat, so it passes the Format role id, the role
 			// that element plays, and gets back the player of the opposite SourceRole. Swapping
 			// the id for SourceRoleDomainRoleId would search the wrong end. The "as" cast returns
@@ -124,7 +124,7 @@ namespace SAP.Copernicus.Model.MessageType {
 		/// <param name="element">Source element of the relationship.</param>
 		/// <param name="newSourceRole">new value for SourceRole</param>
 		[global::System.Diagnostics.DebuggerStepThrough]
-		public static void SetSourceRole(global::SAP.Copernicus.Model.MessageType.MessageFormat element, global::SAP.Copernicus.Model.MessageType.MessageType newSourceRole) {
+		public static void SetSourceRole(global::SAP.Copernicus.Model.MessageFormat element, global::SAP.Copernicus.Model.MessageType.MessageType newSourceRole) {
 			// The Format role id is passed because the MessageFormat argument plays that role, and
 			// newSourceRole is set at the other end. This too must run inside a store transaction.
 			global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.SetLinkedElement(element, E__MessageType__Format.FormatDomainRoleId, newSourceRole);
@@ -139,14 +139,14 @@ namespace SAP.Copernicus.Model.MessageType {
 		[DisplayNameResource("SAP.Copernicus.Model.MessageType.E__MessageType__Format/Format.DisplayName", typeof(MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
 		[DomainObjectId("552e8c84-86d0-4e0e-a92f-e4f3b61b5b2c")]
 		[global::System.ComponentModel.Browsable(false)]
-		public virtual global::SAP.Copernicus.Model.MessageType.MessageFormat Format
+		public virtual global::SAP.Copernicus.Model.MessageFormat Format
 		{
 			[global::System.Diagnostics.DebuggerStepThrough]
 			get
 			{
 				// This direct cast throws if the role player is not a MessageFormat, whereas the
 				// static GetFormat returns null in that case.
-				return (global::SAP.Copernicus.Model.MessageType.MessageFormat)global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetRolePlayer(this, E__MessageType__Format.FormatDomainRoleId);
+				return (global::SAP.Copernicus.Model.MessageFormat)global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetRolePlayer(this, E__MessageType__Format.FormatDomainRoleId);
 			}
 			[global::System.Diagnostics.DebuggerStepThrough]
 			set
@@ -165,12 +165,12 @@ namespace SAP.Copernicus.Model.MessageType {
 		/// <param name="element">Source element of the relationship.</param>
 		/// <returns>Property Format value.</returns>
 		[global::System.Diagnostics.DebuggerStepThrough]
-		public static global::SAP.Copernicus.Model.MessageType.MessageFormat GetFormat(global::SAP.Copernicus.Model.MessageType.MessageType element) {
+		public static global::SAP.Copernicus.Model.MessageFormat GetFormat(global::SAP.Copernicus.Model.MessageType.MessageType element) {
 			// The role id passed is the one the given element plays, here the MessageType as
 			// source, and the call returns the element at the opposite end. Passing
 			// FormatDomainRoleId instead would look up from the wrong side. The "as" cast yields
 			// null both when no link exists and when the linked element is not a MessageFormat.
-			return global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetLinkedElement(element, E__MessageType__Format.SourceRoleDomainRoleId) as SAP.Copernicus.Model.MessageType.MessageFormat;
+			return global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetLinkedElement(element, E__MessageType__Format.SourceRoleDomainRoleId) as SAP.Copernicus.Model.MessageFormat;
 		}
 		
 		/// <summary>
@@ -179,7 +179,7 @@ namespace SAP.Copernicus.Model.MessageType {
 		/// <param name="element">Source element of the relationship.</param>
 		/// <param name="newFormat">new value for Format</param>
 		[global::System.Diagnostics.DebuggerStepThrough]
-		public static void SetFormat(global::SAP.Copernicus.Model.MessageType.MessageType element, global::SAP.Copernicus.Model.MessageType.MessageFormat newFormat) {
+		public static void SetFormat(global::SAP.Copernicus.Model.MessageType.MessageType element, global::SAP.Copernicus.Model.MessageFormat newFormat) {
 			// SetLinkedElement works from the role the given element plays, so the source role id
 			// is passed while newFormat becomes the opposite player. Like every store change, this
 			// must run inside an open store transaction.
@@ -207,7 +207,7 @@ namespace SAP.Copernicus.Model.MessageType {
 		/// <param name="formatInstance">The <see cref="MessageFormat">MessageFormat</see> that is playing the role of Format.</param>
 		/// <returns>Reference to the <see cref="E__MessageType__Format">E__MessageType__Format</see> instance.</returns>
 		[global::System.Diagnostics.DebuggerStepThrough]
-		public static global::SAP.Copernicus.Model.MessageType.E__MessageType__Format GetLinkToSourceRole(global::SAP.Copernicus.Model.MessageType.MessageFormat formatInstance) {
+		public static global::SAP.Copernicus.Model.MessageType.E__MessageType__Format GetLinkToSourceRole(global::SAP.Copernicus.Model.MessageFormat formatInstance) {
 		    // The search starts from the MessageFormat, so the Format role id is used.
 		    global::System.Collections.Generic.IList<global::SAP.Copernicus.Model.MessageType.E__MessageType__Format> links = global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetElementLinks<E__MessageType__Format>(formatInstance, E__MessageType__Format.FormatDomainRoleId);
 		    // If the format is not embedded by any MessageType, null is returned.
@@ -223,7 +223,7 @@ namespace SAP.Copernicus.Model.MessageType {
 		/// <param name="target">The MessageFormat that is playing the role of target.</param>
 		/// <returns>ReadOnlyCollection of available E__MessageType__Format links.</returns>
 		[global::System.Diagnostics.DebuggerStepThrough]
-		public static global::System.Collections.ObjectModel.ReadOnlyCollection<global::SAP.Copernicus.Model.MessageType.E__MessageType__Format> GetLinks(global::SAP.Copernicus.Model.MessageType.MessageType source, global::SAP.Copernicus.Model.MessageType.MessageFormat target) {
+		public static global::System.Collections.ObjectModel.ReadOnlyCollection<global::SAP.Copernicus.Model.MessageType.E__MessageType__Format> GetLinks(global::SAP.Copernicus.Model.MessageType.MessageType source, global::SAP.Copernicus.Model.MessageFormat target) {
 			// The result starts empty, so when nothing matches the caller gets an empty read-only
 			// collection, never null.
 			global::System.Collections.Generic.List<global::SAP.Copernicus.Model.MessageType.E__MessageType__Format> resultLinks = new global::System.Collections.Generic.List<global::SAP.Copernicus.Model.MessageType.E__MessageType__Format>();
@@ -253,7 +253,7 @@ namespace SAP.Copernicus.Model.MessageType {
 		/// <param name="target">The MessageFormat that is playing the role of target.</param>
 		/// <returns>E__MessageType__Format links.</returns>
 		[global::System.Diagnostics.DebuggerStepThrough]
-		public static global::SAP.Copernicus.Model.MessageType.E__MessageType__Format GetLink(global::SAP.Copernicus.Model.MessageType.MessageType source, global::SAP.Copernicus.Model.MessageType.MessageFormat target) {
+		public static global::SAP.Copernicus.Model.MessageType.E__MessageType__Format GetLink(global::SAP.Copernicus.Model.MessageType.MessageType source, global::SAP.Copernicus.Model.MessageFormat target) {
 			// Only the links leaving source are scanned, so source must not be null.
 			global::System.Collections.Generic.IList<global::SAP.Copernicus.Model.MessageType.E__MessageType__Format> links = global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetElementLinks<E__MessageType__Format>(source, E__MessageType__Format.SourceRoleDomainRoleId);
 			
@@ -289,7 +289,7 @@ namespace SAP.Copernicus.Model.MessageType {
 		/// </summary>
 		/// <param name="source">The instance of <see cref="MessageType">MessageType</see> that is playing the role of source.</param>
 		/// <param name="target">The instance of <see cref="MetaObjectKey">MetaObjectKey</see> that is playing the role of target.</param>
-		public E__MessageType__MessageDataTypeKey(MessageType source, SAP.Copernicus.Model.MessageType.MetaObjectKey target)
+		public E__MessageType__MessageDataTypeKey(MessageType source, SAP.Copernicus.Model.MetaObjectKey target)
 			: base((source != null) ? source.Partition : null, new RoleAssignment[] { new RoleAssignment(SourceRoleDomainRoleId, source), new RoleAssignment(MessageDataTypeKeyDomainRoleId, target) }, null) {}
 		
 		/// <summary>
@@ -376,7 +376,7 @@ namespace SAP.Copernicus.Model.MessageType {
 		/// <param name="element">Source element of the relationship.</param>
 		/// <returns>Property SourceRole value.</returns>
 		[global::System.Diagnostics.DebuggerStepThrough]
-		public static global::SAP.Copernicus.Model.MessageType.MessageType GetSourceRole(global::SAP.Copernicus.Model.MessageType.MetaObjectKey element) {
+		public static global::SAP.Copernicus.Model.MessageType.MessageType GetSourceRole(global::SAP.Copernicus.Model.MetaObjectKey element) {
 			// The MetaObjectKey argument plays the MessageDataTypeKey role, so that role's id is
 			// passed and the call returns the MessageType at the source end. The result is null
 			// when there is no link or the element is of another type.
@@ -389,7 +389,7 @@ namespace SAP.Copernicus.Model.MessageType {
 		/// <param name="element">Source element of the relationship.</param>
 		/// <param name="newSourceRole">new value for SourceRole</param>
 		[global::System.Diagnostics.DebuggerStepThrough]
-		public static void SetSourceRole(global::SAP.Copernicus.Model.MessageType.MetaObjectKey element, global::SAP.Copernicus.Model.MessageType.MessageType newSourceRole) {
+		public static void SetSourceRole(global::SAP.Copernicus.Model.MetaObjectKey element, global::SAP.Copernicus.Model.MessageType.MessageType newSourceRole) {
 			// The MessageDataTypeKey role id matches the role the MetaObjectKey argument plays,
 			// and newSourceRole is assigned at the source end. The call needs an open store
 			// transaction.
@@ -405,14 +405,14 @@ namespace SAP.Copernicus.Model.MessageType {
 		[DisplayNameResource("SAP.Copernicus.Model.MessageType.E__MessageType__MessageDataTypeKey/MessageDataTypeKey.DisplayName", typeof(MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
 		[DomainObjectId("3f0ad2af-04a0-4de5-b578-035eb0c0fecb")]
 		[global::System.ComponentModel.Browsable(false)]
-		public virtual global::SAP.Copernicus.Model.MessageType.MetaObjectKey MessageDataTypeKey
+		public virtual global::SAP.Copernicus.Model.MetaObjectKey MessageDataTypeKey
 		{
 			[global::System.Diagnostics.DebuggerStepThrough]
 			get
 			{
 				// This direct cast throws if the role player is not a MetaObjectKey, while
 				// GetMessageDataTypeKey returns null in that case.
-				return (global::SAP.Copernicus.Model.MessageType.MetaObjectKey)global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetRolePlayer(this, E__MessageType__MessageDataTypeKey.MessageDataTypeKeyDomainRoleId);
+				return (global::SAP.Copernicus.Model.MetaObjectKey)global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetRolePlayer(this, E__MessageType__MessageDataTypeKey.MessageDataTypeKeyDomainRoleId);
 			}
 			[global::System.Diagnostics.DebuggerStepThrough]
 			set
@@ -431,11 +431,11 @@ namespace SAP.Copernicus.Model.MessageType {
 		/// <param name="element">Source element of the relationship.</param>
 		/// <returns>Property MessageDataTypeKey value.</returns>
 		[global::System.Diagnostics.DebuggerStepThrough]
-		public static global::SAP.Copernicus.Model.MessageType.MetaObjectKey GetMessageDataTypeKey(global::SAP.Copernicus.Model.MessageType.MessageType element) {
+		public static global::SAP.Copernicus.Model.MetaObjectKey GetMessageDataTypeKey(global::SAP.Copernicus.Model.MessageType.MessageType element) {
 			// The role id is the source role because the MessageType argument plays it, and the
 			// call returns the player of the MessageDataTypeKey role. The "as" cast gives null
 			// when there is no link or the linked element is not a MetaObjectKey.
-			return global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetLinkedElement(element, E__MessageType__MessageDataTypeKey.SourceRoleDomainRoleId) as SAP.Copernicus.Model.MessageType.MetaObjectKey;
+			return global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetLinkedElement(element, E__MessageType__MessageDataTypeKey.SourceRoleDomainRoleId) as SAP.Copernicus.Model.MetaObjectKey;
 		}
 		
 		/// <summary>
@@ -444,7 +444,7 @@ namespace SAP.Copernicus.Model.MessageType {
 		/// <param name="element">Source element of the relationship.</param>
 		/// <param name="newMessageDataTypeKey">new value for MessageDataTypeKey</param>
 		[global::System.Diagnostics.DebuggerStepThrough]
-		public static void SetMessageDataTypeKey(global::SAP.Copernicus.Model.MessageType.MessageType element, global::SAP.Copernicus.Model.MessageType.MetaObjectKey newMessageDataTypeKey) {
+		public static void SetMessageDataTypeKey(global::SAP.Copernicus.Model.MessageType.MessageType element, global::SAP.Copernicus.Model.MetaObjectKey newMessageDataTypeKey) {
 			// The source role id is passed because the MessageType argument plays it, and
 			// newMessageDataTypeKey becomes the player at the opposite end. The call needs an open
 			// store transaction.
@@ -471,7 +471,7 @@ namespace SAP.Copernicus.Model.MessageType {
 		/// <param name="messageDataTypeKeyInstance">The <see cref="MetaObjectKey">MetaObjectKey</see> that is playing the role of MessageDataTypeKey.</param>
 		/// <returns>Reference to the <see cref="E__MessageType__MessageDataTypeKey">E__MessageType__MessageDataTypeKey</see> instance.</returns>
 		[global::System.Diagnostics.DebuggerStepThrough]
-		public static global::SAP.Copernicus.Model.MessageType.E__MessageType__MessageDataTypeKey GetLinkToSourceRole(global::SAP.Copernicus.Model.MessageType.MetaObjectKey messageDataTypeKeyInstance) {
+		public static global::SAP.Copernicus.Model.MessageType.E__MessageType__MessageDataTypeKey GetLinkToSourceRole(global::SAP.Copernicus.Model.MetaObjectKey messageDataTypeKeyInstance) {
 		    // The search starts from the key, so its own role id is used.
 		    global::System.Collections.Generic.IList<global::SAP.Copernicus.Model.MessageType.E__MessageType__MessageDataTypeKey> links = global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetElementLinks<E__MessageType__MessageDataTypeKey>(messageDataTypeKeyInstance, E__MessageType__MessageDataTypeKey.MessageDataTypeKeyDomainRoleId);
 		    // Returns null when no MessageType embeds this key.
@@ -487,7 +487,7 @@ namespace SAP.Copernicus.Model.MessageType {
 		/// <param name="target">The MetaObjectKey that is playing the role of target.</param>
 		/// <returns>ReadOnlyCollection of available E__MessageType__MessageDataTypeKey links.</returns>
 		[global::System.Diagnostics.DebuggerStepThrough]
-		public static global::System.Collections.ObjectModel.ReadOnlyCollection<global::SAP.Copernicus.Model.MessageType.E__MessageType__MessageDataTypeKey> GetLinks(global::SAP.Copernicus.Model.MessageType.MessageType source, global::SAP.Copernicus.Model.MessageType.MetaObjectKey target) {
+		public static global::System.Collections.ObjectModel.ReadOnlyCollection<global::SAP.Copernicus.Model.MessageType.E__MessageType__MessageDataTypeKey> GetLinks(global::SAP.Copernicus.Model.MessageType.MessageType source, global::SAP.Copernicus.Model.MetaObjectKey target) {
 			// An empty list is returned when nothing matches, never null.
 			global::System.Collections.Generic.List<global::SAP.Copernicus.Model.MessageType.E__MessageType__MessageDataTypeKey> resultLinks = new global::System.Collections.Generic.List<global::SAP.Copernicus.Model.MessageType.E__MessageType__MessageDataTypeKey>();
 			// Only the links leaving source are examined.
@@ -513,7 +513,7 @@ namespace SAP.Copernicus.Model.MessageType {
 		/// <param name="target">The MetaObjectKey that is playing the role of target.</param>
 		/// <returns>E__MessageType__MessageDataTypeKey links.</returns>
 		[global::System.Diagnostics.DebuggerStepThrough]
-		public static global::SAP.Copernicus.Model.MessageType.E__MessageType__MessageDataTypeKey GetLink(global::SAP.Copernicus.Model.MessageType.MessageType source, global::SAP.Copernicus.Model.MessageType.MetaObjectKey target) {
+		public static global::SAP.Copernicus.Model.MessageType.E__MessageType__MessageDataTypeKey GetLink(global::SAP.Copernicus.Model.MessageType.MessageType source, global::SAP.Copernicus.Model.MetaObjectKey target) {
 			// Only the links leaving source are scanned.
 			global::System.Collections.Generic.IList<global::SAP.Copernicus.Model.MessageType.E__MessageType__MessageDataTypeKey> links = global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetElementLinks<E__MessageType__MessageDataTypeKey>(source, E__MessageType__MessageDataTypeKey.SourceRoleDomainRoleId);
 			

@@ -1132,14 +1132,14 @@ namespace SAP.Copernicus.Model.MessageType
 		/// UUIDKey forward role accessor.
 		/// Represents domain relationship 'HasMessageTypeUUIDKey'. Domain role 'MessageTypeUUIDKeyOwner'.
 		/// </summary>
-		public virtual global::SAP.Copernicus.Model.PublicSolutionModel.MetaObjectUUIDKey UUIDKey
+		public virtual global::SAP.Copernicus.Model.MetaObjectUUIDKey UUIDKey
 		{
 			[System.Diagnostics.DebuggerStepThrough]
 			get
 			{
 				// Returns null when no link exists; the 'as' cast also gives null rather than
 				// throwing if the linked element is of another type.
-				return DomainRoleInfo.GetLinkedElement(this, E__MessageType__UUIDKey.SourceRoleDomainRoleId) as global::SAP.Copernicus.Model.PublicSolutionModel.MetaObjectUUIDKey;
+				return DomainRoleInfo.GetLinkedElement(this, E__MessageType__UUIDKey.SourceRoleDomainRoleId) as global::SAP.Copernicus.Model.MetaObjectUUIDKey;
 			}
 			[System.Diagnostics.DebuggerStepThrough]
 			set
@@ -1158,14 +1158,14 @@ namespace SAP.Copernicus.Model.MessageType
 		/// NameKey forward role accessor.
 		/// Represents domain relationship 'HasMessageTypeNameKey'. Domain role 'MessageTypeNameKeyOwner'.
 		/// </summary>
-		public virtual global::SAP.Copernicus.Model.PublicSolutionModel.MetaObjectNameKey NameKey
+		public virtual global::SAP.Copernicus.Model.MetaObjectNameKey NameKey
 		{
 			[System.Diagnostics.DebuggerStepThrough]
 			get
 			{
 				// Null when no name key is linked or the linked element is not a
 				// MetaObjectNameKey.
-				return DomainRoleInfo.GetLinkedElement(this, E__MessageType__NameKey.SourceRoleDomainRoleId) as global::SAP.Copernicus.Model.PublicSolutionModel.MetaObjectNameKey;
+				return DomainRoleInfo.GetLinkedElement(this, E__MessageType__NameKey.SourceRoleDomainRoleId) as global::SAP.Copernicus.Model.MetaObjectNameKey;
 			}
 			[System.Diagnostics.DebuggerStepThrough]
 			set
@@ -1182,13 +1182,13 @@ namespace SAP.Copernicus.Model.MessageType
 		/// Format forward role accessor.
 		/// Represents domain relationship 'HasMessageTypeFormat'. Domain role 'MessageTypeFormatOwner'.
 		/// </summary>
-		public virtual global::SAP.Copernicus.Model.MessageType.MessageFormat Format
+		public virtual global::SAP.Copernicus.Model.MessageFormat Format
 		{
 			[System.Diagnostics.DebuggerStepThrough]
 			get
 			{
 				// Null when no format is linked.
-				return DomainRoleInfo.GetLinkedElement(this, E__MessageType__Format.SourceRoleDomainRoleId) as global::SAP.Copernicus.Model.MessageType.MessageFormat;
+				return DomainRoleInfo.GetLinkedElement(this, E__MessageType__Format.SourceRoleDomainRoleId) as global::SAP.Copernicus.Model.MessageFormat;
 			}
 			[System.Diagnostics.DebuggerStepThrough]
 			set
@@ -1205,13 +1205,13 @@ namespace SAP.Copernicus.Model.MessageType
 		/// MessageDataTypeKey forward role accessor.
 		/// Represents domain relationship 'HasMessageDataTypeKey'. Domain role 'MessageTypeMessageDataTypeKeyOwner'.
 		/// </summary>
-		public virtual global::SAP.Copernicus.Model.PublicSolutionModel.MetaObjectKey MessageDataTypeKey
+		public virtual global::SAP.Copernicus.Model.MetaObjectKey MessageDataTypeKey
 		{
 			[System.Diagnostics.DebuggerStepThrough]
 			get
 			{
 				// Null when no message data type key is linked.
-				return DomainRoleInfo.GetLinkedElement(this, E__MessageType__MessageDataTypeKey.SourceRoleDomainRoleId) as global::SAP.Copernicus.Model.PublicSolutionModel.MetaObjectKey;
+				return DomainRoleInfo.GetLinkedElement(this, E__MessageType__MessageDataTypeKey.SourceRoleDomainRoleId) as global::SAP.Copernicus.Model.MetaObjectKey;
 			}
 			[System.Diagnostics.DebuggerStepThrough]
 			set
@@ -1228,14 +1228,14 @@ namespace SAP.Copernicus.Model.MessageType
 		/// TemplateMessageTypeKey forward role accessor.
 		/// Represents domain relationship 'HasTemplateMessageTypeKey'. Domain role 'MessageTypeTemplateMessageTypeKeyOwner'.
 		/// </summary>
-		public virtual global::SAP.Copernicus.Model.PublicSolutionModel.MetaObjectKey TemplateMessageTypeKey
+		public virtual global::SAP.Copernicus.Model.MetaObjectKey TemplateMessageTypeKey
 		{
 			[System.Diagnostics.DebuggerStepThrough]
 			get
 			{
 				// Null when no template key is linked; this key link is separate from the
 				// TemplateMessageType link below.
-				return DomainRoleInfo.GetLinkedElement(this, E__MessageType__TemplateMessageTypeKey.SourceRoleDomainRoleId) as global::SAP.Copernicus.Model.PublicSolutionModel.MetaObjectKey;
+				return DomainRoleInfo.GetLinkedElement(this, E__MessageType__TemplateMessageTypeKey.SourceRoleDomainRoleId) as global::SAP.Copernicus.Model.MetaObjectKey;
 			}
 			[System.Diagnostics.DebuggerStepThrough]
 			set
@@ -1252,14 +1252,14 @@ namespace SAP.Copernicus.Model.MessageType
 		/// LeadingBusinessObjectKey forward role accessor.
 		/// Represents domain relationship 'HasLeadingBusinessObjectKey'. Domain role 'MessageTypeLeadingBusinessObjectKeyOwner'.
 		/// </summary>
-		public virtual global::SAP.Copernicus.Model.PublicSolutionModel.MetaObjectKey LeadingBusinessObjectKey
+		public virtual global::SAP.Copernicus.Model.MetaObjectKey LeadingBusinessObjectKey
 		{
 			[System.Diagnostics.DebuggerStepThrough]
 			get
 			{
 				// Null when no business object key is linked; independent of the
 				// LeadingBusinessObject link.
-				return DomainRoleInfo.GetLinkedElement(this, E__MessageType__LeadingBusinessObjectKey.SourceRoleDomainRoleId) as global::SAP.Copernicus.Model.PublicSolutionModel.MetaObjectKey;
+				return DomainRoleInfo.GetLinkedElement(this, E__MessageType__LeadingBusinessObjectKey.SourceRoleDomainRoleId) as global::SAP.Copernicus.Model.MetaObjectKey;
 			}
 			[System.Diagnostics.DebuggerStepThrough]
 			set
@@ -1276,12 +1276,12 @@ namespace SAP.Copernicus.Model.MessageType
 		/// ServiceViewName forward role accessor.
 		/// Represents domain relationship 'HasServiceViewName'. Domain role 'MessageTypeServiceViewNameOwner'.
 		/// </summary>
-		public virtual global::SAP.Copernicus.Model.MessageType.MessageTypeServiceViewName ServiceViewName
+		public virtual global::SAP.Copernicus.Model.MessageTypeServiceViewName ServiceViewName
 		{
 			[System.Diagnostics.DebuggerStepThrough]
 			get
 			{
-				return DomainRoleInfo.GetLinkedElement(this, E__MessageType__ServiceViewName.SourceRoleDomainRoleId) as global::SAP.Copernicus.Model.MessageType.MessageTypeServiceViewName;
+				return DomainRoleInfo.GetLinkedElement(this, E__MessageType__ServiceViewName.SourceRoleDomainRoleId) as global::SAP.Copernicus.Model.MessageTypeServiceViewName;
 			}
 			[System.Diagnostics.DebuggerStepThrough]
 			set
@@ -1298,12 +1298,12 @@ namespace SAP.Copernicus.Model.MessageType
 		/// SystemAdministrativeData forward role accessor.
 		/// Represents domain relationship 'HasMessageTypeSystemAdministrativeData'. Domain role 'MessageTypeSystemAdministrativeDataOwner'.
 		/// </summary>
-		public virtual global::SAP.Copernicus.Model.PublicSolution.IDENTITYINDEPENDENT_SystemAdministrativeData SystemAdministrativeData
+		public virtual global::SAP.Copernicus.Model.IDENTITYINDEPENDENT_SystemAdministrativeData SystemAdministrativeData
 		{
 			[System.Diagnostics.DebuggerStepThrough]
 			get
 			{
-				return DomainRoleInfo.GetLinkedElement(this, E__MessageType__SystemAdministrativeData.SourceRoleDomainRoleId) as global::SAP.Copernicus.Model.PublicSolution.IDENTITYINDEPENDENT_SystemAdministrativeData;
+				return DomainRoleInfo.GetLinkedElement(this, E__MessageType__SystemAdministrativeData.SourceRoleDomainRoleId) as global::SAP.Copernicus.Model.IDENTITYINDEPENDENT_SystemAdministrativeData;
 			}
 			[System.Diagnostics.DebuggerStepThrough]
 			set
@@ -1320,13 +1320,13 @@ namespace SAP.Copernicus.Model.MessageType
 		/// Status forward role accessor.
 		/// Represents domain relationship 'HasMessageTypeStatus'. Domain role 'MessageTypeStatusOwner'.
 		/// </summary>
-		public virtual global::SAP.Copernicus.Model.MessageType.MessageTypeStatus Status
+		public virtual global::SAP.Copernicus.Model.MessageTypeStatus Status
 		{
 			[System.Diagnostics.DebuggerStepThrough]
 			get
 			{
 				// Null when no status is linked.
-				return DomainRoleInfo.GetLinkedElement(this, E__MessageType__Status.SourceRoleDomainRoleId) as global::SAP.Copernicus.Model.MessageType.MessageTypeStatus;
+				return DomainRoleInfo.GetLinkedElement(this, E__MessageType__Status.SourceRoleDomainRoleId) as global::SAP.Copernicus.Model.MessageTypeStatus;
 			}
 			[System.Diagnostics.DebuggerStepThrough]
 			set
@@ -1343,12 +1343,12 @@ namespace SAP.Copernicus.Model.MessageType
 		/// UITextKey forward role accessor.
 		/// Represents domain relationship 'HasUITextKey'. Domain role 'MessageTypeUITextKeyOwner'.
 		/// </summary>
-		public virtual global::SAP.Copernicus.Model.PublicSolutionModel.MetaObjectKey UITextKey
+		public virtual global::SAP.Copernicus.Model.MetaObjectKey UITextKey
 		{
 			[System.Diagnostics.DebuggerStepThrough]
 			get
 			{
-				return DomainRoleInfo.GetLinkedElement(this, E__MessageType__UITextKey.SourceRoleDomainRoleId) as global::SAP.Copernicus.Model.PublicSolutionModel.MetaObjectKey;
+				return DomainRoleInfo.GetLinkedElement(this, E__MessageType__UITextKey.SourceRoleDomainRoleId) as global::SAP.Copernicus.Model.MetaObjectKey;
 			}
 			[System.Diagnostics.DebuggerStepThrough]
 			set
@@ -1365,12 +1365,12 @@ namespace SAP.Copernicus.Model.MessageType
 		/// PublicSolutionModel forward role accessor.
 		/// Represents domain relationship 'HasMessageTypePublicSolutionModelMessageType'. Domain role 'MessageTypePublicSolutionModelMessageTypes'.
 		/// </summary>
-		public virtual global::SAP.Copernicus.Model.MessageType.MessageTypePublicSolutionModel PublicSolutionModel
+		public virtual global::SAP.Copernicus.Model.MessageTypePublicSolutionModel PublicSolutionModel
 		{
 			[System.Diagnostics.DebuggerStepThrough]
 			get
 			{
-				return DomainRoleInfo.GetLinkedElement(this, E__MessageType__PublicSolutionModel.SourceRoleDomainRoleId) as global::SAP.Copernicus.Model.MessageType.MessageTypePublicSolutionModel;
+				return DomainRoleInfo.GetLinkedElement(this, E__MessageType__PublicSolutionModel.SourceRoleDomainRoleId) as global::SAP.Copernicus.Model.MessageTypePublicSolutionModel;
 			}
 			[System.Diagnostics.DebuggerStepThrough]
 			set

@@ -42,7 +42,7 @@ namespace SAP.Copernicus.Model.Namespace
 		/// <param name="target">NamespacePublicSolutionModel instance to play the role of 'PublicSolutionModel'.</param>
 		public E__Namespace__PublicSolutionModel(
 				global::SAP.Copernicus.Model.Namespace.Namespace source,
-				global::SAP.Copernicus.Model.Namespace.NamespacePublicSolutionModel target) : 
+				global::SAP.Copernicus.Model.NamespacePublicSolutionModel target) : 
 				base(source != null ? source.Partition : null, new global::Microsoft.VisualStudio.Modeling.RoleAssignment[]{ new global::Microsoft.VisualStudio.Modeling.RoleAssignment(E__Namespace__PublicSolutionModel.SourceRoleDomainRoleId, source),  new global::Microsoft.VisualStudio.Modeling.RoleAssignment(E__Namespace__PublicSolutionModel.PublicSolutionModelDomainRoleId, target) }, null)
 		{
 		}
@@ -110,7 +110,7 @@ namespace SAP.Copernicus.Model.Namespace
 		/// </summary>
 		/// <param name="element">The PublicSolutionModel instance to be extended with this property.</param>
 		[global::System.Diagnostics.DebuggerStepThrough]
-		public static global::SAP.Copernicus.Model.Namespace.Namespace GetSourceRole(global::SAP.Copernicus.Model.Namespace.NamespacePublicSolutionModel element)
+		public static global::SAP.Copernicus.Model.Namespace.Namespace GetSourceRole(global::SAP.Copernicus.Model.NamespacePublicSolutionModel element)
 		{
 			// Keyed on the PublicSolutionModel role id because the given element plays that role;
 			// the owning Namespace on the far end comes back, or null when no link exists.
@@ -122,7 +122,7 @@ namespace SAP.Copernicus.Model.Namespace
 		/// <param name="element">The PublicSolutionModel instance to be extended with this property.</param>
 		/// <param name="newSourceRole">The new value for the property.</param>
 		[global::System.Diagnostics.DebuggerStepThrough]
-		public static void SetSourceRole(global::SAP.Copernicus.Model.Namespace.NamespacePublicSolutionModel element, global::SAP.Copernicus.Model.Namespace.Namespace newSourceRole)
+		public static void SetSourceRole(global::SAP.Copernicus.Model.NamespacePublicSolutionModel element, global::SAP.Copernicus.Model.Namespace.Namespace newSourceRole)
 		{
 			// Null detaches the element from its Namespace; a different Namespace replaces the
 			// current parent, since an embedded element has only one.
@@ -137,13 +137,13 @@ namespace SAP.Copernicus.Model.Namespace
 		[DescriptionResource(@"SAP.Copernicus.Model.Namespace.E__Namespace__PublicSolutionModel/PublicSolutionModel.Description", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
 		[DomainObjectId("dd527175-6d55-45bd-84ba-0de73757cde2")]
 		[Browsable(false)]
-		public virtual global::SAP.Copernicus.Model.Namespace.NamespacePublicSolutionModel PublicSolutionModel
+		public virtual global::SAP.Copernicus.Model.NamespacePublicSolutionModel PublicSolutionModel
 		{
 			[global::System.Diagnostics.DebuggerStepThrough]
 			get
 			{
 				// A player of another type throws here rather than returning null.
-				return (global::SAP.Copernicus.Model.Namespace.NamespacePublicSolutionModel)global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetRolePlayer(this, PublicSolutionModelDomainRoleId);
+				return (global::SAP.Copernicus.Model.NamespacePublicSolutionModel)global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetRolePlayer(this, PublicSolutionModelDomainRoleId);
 			}
 			[global::System.Diagnostics.DebuggerStepThrough]
 			set
@@ -160,11 +160,11 @@ namespace SAP.Copernicus.Model.Namespace
 		/// </summary>
 		/// <param name="element">The Namespace instance to be extended with this property.</param>
 		[global::System.Diagnostics.DebuggerStepThrough]
-		public static global::SAP.Copernicus.Model.Namespace.NamespacePublicSolutionModel GetPublicSolutionModel(global::SAP.Copernicus.Model.Namespace.Namespace element)
+		public static global::SAP.Copernicus.Model.NamespacePublicSolutionModel GetPublicSolutionModel(global::SAP.Copernicus.Model.Namespace.Namespace element)
 		{
 			// Keyed on the source role id since the Namespace plays SourceRole; returns the single
 			// embedded element or null.
-			return global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetLinkedElement(element, SourceRoleDomainRoleId) as global::SAP.Copernicus.Model.Namespace.NamespacePublicSolutionModel;
+			return global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetLinkedElement(element, SourceRoleDomainRoleId) as global::SAP.Copernicus.Model.NamespacePublicSolutionModel;
 		}
 		/// <summary>
 		/// Sets the PublicSolutionModel relationship property of the specified Namespace instance.
@@ -172,7 +172,7 @@ namespace SAP.Copernicus.Model.Namespace
 		/// <param name="element">The Namespace instance to be extended with this property.</param>
 		/// <param name="newPublicSolutionModel">The new value for the property.</param>
 		[global::System.Diagnostics.DebuggerStepThrough]
-		public static void SetPublicSolutionModel(global::SAP.Copernicus.Model.Namespace.Namespace element, global::SAP.Copernicus.Model.Namespace.NamespacePublicSolutionModel newPublicSolutionModel)
+		public static void SetPublicSolutionModel(global::SAP.Copernicus.Model.Namespace.Namespace element, global::SAP.Copernicus.Model.NamespacePublicSolutionModel newPublicSolutionModel)
 		{
 			// Null removes the link; a new value replaces the old one, keeping at most one such
 			// element per Namespace.
@@ -206,7 +206,7 @@ namespace SAP.Copernicus.Model.Namespace
 		/// <param name="publicSolutionModelInstance">The NamespacePublicSolutionModel instance that is returned for the 'SourceRole' property.</param> 
 		/// <returns>Instance of E__Namespace__PublicSolutionModel</returns>
 		[global::System.Diagnostics.DebuggerStepThrough]
-		public static global::SAP.Copernicus.Model.Namespace.E__Namespace__PublicSolutionModel GetLinkToSourceRole(global::SAP.Copernicus.Model.Namespace.NamespacePublicSolutionModel publicSolutionModelInstance)
+		public static global::SAP.Copernicus.Model.Namespace.E__Namespace__PublicSolutionModel GetLinkToSourceRole(global::SAP.Copernicus.Model.NamespacePublicSolutionModel publicSolutionModelInstance)
 		{
 			// Gathered from the embedded side through its own role id.
 			global::System.Collections.Generic.IList<global::SAP.Copernicus.Model.Namespace.E__Namespace__PublicSolutionModel> links = global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetElementLinks<global::SAP.Copernicus.Model.Namespace.E__Namespace__PublicSolutionModel>(publicSolutionModelInstance, global::SAP.Copernicus.Model.Namespace.E__Namespace__PublicSolutionModel.PublicSolutionModelDomainRoleId);
@@ -222,7 +222,7 @@ namespace SAP.Copernicus.Model.Namespace
 		/// where both the SourceRole role player is source and the PublicSolutionModelRole role player is target.
 		/// </summary>
 		[global::System.Diagnostics.DebuggerStepThrough]
-		public static global::System.Collections.ObjectModel.ReadOnlyCollection<global::SAP.Copernicus.Model.Namespace.E__Namespace__PublicSolutionModel> GetLinks(global::SAP.Copernicus.Model.Namespace.Namespace source, global::SAP.Copernicus.Model.Namespace.NamespacePublicSolutionModel target)
+		public static global::System.Collections.ObjectModel.ReadOnlyCollection<global::SAP.Copernicus.Model.Namespace.E__Namespace__PublicSolutionModel> GetLinks(global::SAP.Copernicus.Model.Namespace.Namespace source, global::SAP.Copernicus.Model.NamespacePublicSolutionModel target)
 		{
 			// Source and target must both be non-null; a null target throws at Equals as soon as a
 			// link exists.
@@ -245,7 +245,7 @@ namespace SAP.Copernicus.Model.Namespace
 		/// where both the SourceRole role player is source and the PublicSolutionModelRole role player is target.
 		/// </summary>
 		[global::System.Diagnostics.DebuggerStepThrough]
-		public static global::SAP.Copernicus.Model.Namespace.E__Namespace__PublicSolutionModel GetLink(global::SAP.Copernicus.Model.Namespace.Namespace source, global::SAP.Copernicus.Model.Namespace.NamespacePublicSolutionModel target)
+		public static global::SAP.Copernicus.Model.Namespace.E__Namespace__PublicSolutionModel GetLink(global::SAP.Copernicus.Model.Namespace.Namespace source, global::SAP.Copernicus.Model.NamespacePublicSolutionModel target)
 		{
 			// Same search as GetLinks but returns at the first match.
 			global::System.Collections.Generic.IList<global::SAP.Copernicus.Model.Namespace.E__Namespace__PublicSolutionModel> links = global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetElementLinks<global::SAP.Copernicus.Model.Namespace.E__Namespace__PublicSolutionModel>(source, global::SAP.Copernicus.Model.Namespace.E__Namespace__PublicSolutionModel.SourceRoleDomainRoleId);

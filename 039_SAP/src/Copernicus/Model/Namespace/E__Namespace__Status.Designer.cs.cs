@@ -42,7 +42,7 @@ namespace SAP.Copernicus.Model.Namespace
 		/// <param name="target">NamespaceStatus instance to play the role of 'Status'.</param>
 		public E__Namespace__Status(
 				global::SAP.Copernicus.Model.Namespace.Namespace source,
-				global::SAP.Copernicus.Model.Namespace.NamespaceStatus target) : 
+				global::SAP.Copernicus.Model.NamespaceStatus target) : 
 				base(source != null ? source.Partition : null, new global::Microsoft.VisualStudio.Modeling.RoleAssignment[]{ new global::Microsoft.VisualStudio.Modeling.RoleAssignment(E__Namespace__Status.SourceRoleDomainRoleId, source),  new global::Microsoft.VisualStudio.Modeling.RoleAssignment(E__Namespace__Status.StatusDomainRoleId, target) }, null)
 		{
 		}
@@ -111,7 +111,7 @@ namespace SAP.Copernicus.Model.Namespace
 		/// </summary>
 		/// <param name="element">The Status instance to be extended with this property.</param>
 		[global::System.Diagnostics.DebuggerStepThrough]
-		public static global::SAP.Copernicus.Model.Namespace.Namespace GetSourceRole(global::SAP.Copernicus.Model.Namespace.NamespaceStatus element)
+		public static global::SAP.Copernicus.Model.Namespace.Namespace GetSourceRole(global::SAP.Copernicus.Model.NamespaceStatus element)
 		{
 			// The lookup is keyed on the Status role id because the given element plays Status in
 			// this link; the Namespace on the other end is what comes back, or null when no link
@@ -124,7 +124,7 @@ namespace SAP.Copernicus.Model.Namespace
 		/// <param name="element">The Status instance to be extended with this property.</param>
 		/// <param name="newSourceRole">The new value for the property.</param>
 		[global::System.Diagnostics.DebuggerStepThrough]
-		public static void SetSourceRole(global::SAP.Copernicus.Model.Namespace.NamespaceStatus element, global::SAP.Copernicus.Model.Namespace.Namespace newSourceRole)
+		public static void SetSourceRole(global::SAP.Copernicus.Model.NamespaceStatus element, global::SAP.Copernicus.Model.Namespace.Namespace newSourceRole)
 		{
 			// Passing null removes the existing link, and a new Namespace replaces the old one; a
 			// status element cannot sit under two namespaces at once.
@@ -140,13 +140,13 @@ namespace SAP.Copernicus.Model.Namespace
 		[DescriptionResource(@"SAP.Copernicus.Model.Namespace.E__Namespace__Status/Status.Description", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
 		[DomainObjectId("1e4fef3b-9894-4230-baef-0c945aa2c2de")]
 		[Browsable(false)]
-		public virtual global::SAP.Copernicus.Model.Namespace.NamespaceStatus Status
+		public virtual global::SAP.Copernicus.Model.NamespaceStatus Status
 		{
 			[global::System.Diagnostics.DebuggerStepThrough]
 			get
 			{
 				// As with SourceRole, a mismatched player type throws rather than returning null.
-				return (global::SAP.Copernicus.Model.Namespace.NamespaceStatus)global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetRolePlayer(this, StatusDomainRoleId);
+				return (global::SAP.Copernicus.Model.NamespaceStatus)global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetRolePlayer(this, StatusDomainRoleId);
 			}
 			[global::System.Diagnostics.DebuggerStepThrough]
 			set
@@ -163,11 +163,11 @@ namespace SAP.Copernicus.Model.Namespace
 		/// </summary>
 		/// <param name="element">The Namespace instance to be extended with this property.</param>
 		[global::System.Diagnostics.DebuggerStepThrough]
-		public static global::SAP.Copernicus.Model.Namespace.NamespaceStatus GetStatus(global::SAP.Copernicus.Model.Namespace.Namespace element)
+		public static global::SAP.Copernicus.Model.NamespaceStatus GetStatus(global::SAP.Copernicus.Model.Namespace.Namespace element)
 		{
 			// The lookup is keyed on the source role id because the Namespace plays SourceRole
 			// here; the result is the single embedded status or null.
-			return global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetLinkedElement(element, SourceRoleDomainRoleId) as global::SAP.Copernicus.Model.Namespace.NamespaceStatus;
+			return global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetLinkedElement(element, SourceRoleDomainRoleId) as global::SAP.Copernicus.Model.NamespaceStatus;
 		}
 		/// <summary>
 		/// Sets the Status relationship property of the specified Namespace instance.
@@ -175,7 +175,7 @@ namespace SAP.Copernicus.Model.Namespace
 		/// <param name="element">The Namespace instance to be extended with this property.</param>
 		/// <param name="newStatus">The new value for the property.</param>
 		[global::System.Diagnostics.DebuggerStepThrough]
-		public static void SetStatus(global::SAP.Copernicus.Model.Namespace.Namespace element, global::SAP.Copernicus.Model.Namespace.NamespaceStatus newStatus)
+		public static void SetStatus(global::SAP.Copernicus.Model.Namespace.Namespace element, global::SAP.Copernicus.Model.NamespaceStatus newStatus)
 		{
 			// Null removes the link; a new status replaces any previous one, so at most one status
 			// hangs under a Namespace through this relationship.
@@ -211,7 +211,7 @@ namespace SAP.Copernicus.Model.Namespace
 		/// <param name="statusInstance">The NamespaceStatus instance that is returned for the 'SourceRole' property.</param> 
 		/// <returns>Instance of E__Namespace__Status</returns>
 		[global::System.Diagnostics.DebuggerStepThrough]
-		public static global::SAP.Copernicus.Model.Namespace.E__Namespace__Status GetLinkToSourceRole(global::SAP.Copernicus.Model.Namespace.NamespaceStatus statusInstance)
+		public static global::SAP.Copernicus.Model.Namespace.E__Namespace__Status GetLinkToSourceRole(global::SAP.Copernicus.Model.NamespaceStatus statusInstance)
 		{
 			// Links are found from the status side, through the Status role id.
 			global::System.Collections.Generic.IList<global::SAP.Copernicus.Model.Namespace.E__Namespace__Status> links = global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetElementLinks<global::SAP.Copernicus.Model.Namespace.E__Namespace__Status>(statusInstance, global::SAP.Copernicus.Model.Namespace.E__Namespace__Status.StatusDomainRoleId);
@@ -227,7 +227,7 @@ namespace SAP.Copernicus.Model.Namespace
 		/// where both the SourceRole role player is source and the StatusRole role player is target.
 		/// </summary>
 		[global::System.Diagnostics.DebuggerStepThrough]
-		public static global::System.Collections.ObjectModel.ReadOnlyCollection<global::SAP.Copernicus.Model.Namespace.E__Namespace__Status> GetLinks(global::SAP.Copernicus.Model.Namespace.Namespace source, global::SAP.Copernicus.Model.Namespace.NamespaceStatus target)
+		public static global::System.Collections.ObjectModel.ReadOnlyCollection<global::SAP.Copernicus.Model.Namespace.E__Namespace__Status> GetLinks(global::SAP.Copernicus.Model.Namespace.Namespace source, global::SAP.Copernicus.Model.NamespaceStatus target)
 		{
 			// Both source and target must be non-null; a null target throws at the Equals call
 			// once any link exists, while a null source fails earlier in the lookup.
@@ -250,7 +250,7 @@ namespace SAP.Copernicus.Model.Namespace
 		/// where both the SourceRole role player is source and the StatusRole role player is target.
 		/// </summary>
 		[global::System.Diagnostics.DebuggerStepThrough]
-		public static global::SAP.Copernicus.Model.Namespace.E__Namespace__Status GetLink(global::SAP.Copernicus.Model.Namespace.Namespace source, global::SAP.Copernicus.Model.Namespace.NamespaceStatus target)
+		public static global::SAP.Copernicus.Model.Namespace.E__Namespace__Status GetLink(global::SAP.Copernicus.Model.Namespace.Namespace source, global::SAP.Copernicus.Model.NamespaceStatus target)
 		{
 			// Same lookup as GetLinks, but it stops at the first match instead of collecting all
 			// of them.

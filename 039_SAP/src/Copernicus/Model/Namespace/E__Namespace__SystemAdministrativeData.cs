@@ -5,11 +5,11 @@ namespace SAP.Copernicus.Model.Namespace
 	/// DomainClass E__Namespace__SystemAdministrativeData.
 	/// </summary>
 	[global::Microsoft.VisualStudio.Modeling.DomainObjectId("9b3b16d6-ef9e-4f60-9ef5-33827f5b8f48")]
-	[global::Microsoft.VisualStudio.Modeling.DomainModelOwner(typeof(global::SAP.Copernicus.Model.Namespace.MetamodelDomainModel))]
+	[global::Microsoft.VisualStudio.Modeling.DomainModelOwner(typeof(global::SAP.Copernicus.Model.MetamodelDomainModel))]
 	[global::System.CLSCompliant(true)]
 	[global::Microsoft.VisualStudio.Modeling.DomainRelationshipAttribute(IsEmbedding = true)]
-	[global::Microsoft.VisualStudio.Modeling.Design.DisplayNameResourceAttribute("SAP.Copernicus.Model.Namespace.E__Namespace__SystemAdministrativeData.DisplayName", typeof(global::SAP.Copernicus.Model.Namespace.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
-	[global::Microsoft.VisualStudio.Modeling.Design.DescriptionResourceAttribute("SAP.Copernicus.Model.Namespace.E__Namespace__SystemAdministrativeData.Description", typeof(global::SAP.Copernicus.Model.Namespace.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+	[global::Microsoft.VisualStudio.Modeling.Design.DisplayNameResourceAttribute("SAP.Copernicus.Model.Namespace.E__Namespace__SystemAdministrativeData.DisplayName", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+	[global::Microsoft.VisualStudio.Modeling.Design.DescriptionResourceAttribute("SAP.Copernicus.Model.Namespace.E__Namespace__SystemAdministrativeData.Description", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
 	[global::System.Diagnostics.CodeAnalysis.SuppressMessage("Microsoft.Design", "CA1014:MarkAssembliesWithClsCompliant", Justification = "Generated code.")]
 	public class E__Namespace__SystemAdministrativeData : global::Microsoft.VisualStudio.Modeling.ElementLink
 	{
@@ -25,7 +25,7 @@ namespace SAP.Copernicus.Model.Namespace
 		/// </summary>
 		/// <param name="source">Role played by a <see cref="global::SAP.Copernicus.Model.Namespace.Namespace"/> instance. This parameter cannot be null.</param>
 		/// <param name="target">Role played by a <see cref="global::SAP.Copernicus.Model.Namespace.IDENTITYINDEPENDENT_SystemAdministrativeData"/> instance. This parameter cannot be null.</param>
-		public E__Namespace__SystemAdministrativeData(global::SAP.Copernicus.Model.Namespace.Namespace source, global::SAP.Copernicus.Model.Namespace.IDENTITYINDEPENDENT_SystemAdministrativeData target)
+		public E__Namespace__SystemAdministrativeData(global::SAP.Copernicus.Model.Namespace.Namespace source, global::SAP.Copernicus.Model.IDENTITYINDEPENDENT_SystemAdministrativeData target)
 			: this((source != null ? source.Partition : null), new global::Microsoft.VisualStudio.Modeling.RoleAssignment(E__Namespace__SystemAdministrativeData.SourceRoleDomainRoleId, source), new global::Microsoft.VisualStudio.Modeling.RoleAssignment(E__Namespace__SystemAdministrativeData.SystemAdministrativeDataDomainRoleId, target))
 		{
 		}
@@ -76,8 +76,8 @@ namespace SAP.Copernicus.Model.Namespace
 		/// </summary>
 		[global::System.Diagnostics.CodeAnalysis.SuppressMessage("Microsoft.Design", "CA1062:ValidateArgumentsOfPublicMethods", MessageId = "0", Justification = "Generated code.")]
 		[global::Microsoft.VisualStudio.Modeling.DomainObjectId("3aa84932-39c5-4ec0-a290-71d7cae57c6c")]
-		[global::Microsoft.VisualStudio.Modeling.Design.DisplayNameResourceAttribute("SAP.Copernicus.Model.Namespace.E__Namespace__SystemAdministrativeData/SourceRole.DisplayName", typeof(global::SAP.Copernicus.Model.Namespace.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
-		[global::Microsoft.VisualStudio.Modeling.Design.DescriptionResourceAttribute("SAP.Copernicus.Model.Namespace.E__Namespace__SystemAdministrativeData/SourceRole.Description", typeof(global::SAP.Copernicus.Model.Namespace.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+		[global::Microsoft.VisualStudio.Modeling.Design.DisplayNameResourceAttribute("SAP.Copernicus.Model.Namespace.E__Namespace__SystemAdministrativeData/SourceRole.DisplayName", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+		[global::Microsoft.VisualStudio.Modeling.Design.DescriptionResourceAttribute("SAP.Copernicus.Model.Namespace.E__Namespace__SystemAdministrativeData/SourceRole.Description", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
 		public virtual global::SAP.Copernicus.Model.Namespace.Namespace SourceRole
 		{
 			[global::System.Diagnostics.DebuggerStepThrough]
@@ -102,7 +102,7 @@ namespace SAP.Copernicus.Model.Namespace
 		/// <param name="element"><see cref="global::SAP.Copernicus.Model.Namespace.IDENTITYINDEPENDENT_SystemAdministrativeData"/> instance that plays the <c>SystemAdministrativeData</c> domain role.</param>
 		/// <returns><see cref="global::SAP.Copernicus.Model.Namespace.Namespace"/> instance that plays <c>SourceRole</c> domain role.</returns>
 		[global::System.Diagnostics.DebuggerStepThrough]
-		public static global::SAP.Copernicus.Model.Namespace.Namespace GetSourceRole(global::SAP.Copernicus.Model.Namespace.IDENTITYINDEPENDENT_SystemAdministrativeData element)
+		public static global::SAP.Copernicus.Model.Namespace.Namespace GetSourceRole(global::SAP.Copernicus.Model.IDENTITYINDEPENDENT_SystemAdministrativeData element)
 		{
 			// The lookup starts from the SystemAdministrativeData element, so it passes that
 			// element's own role id and gets back the Namespace at the opposite end.
@@ -116,7 +116,7 @@ namespace SAP.Copernicus.Model.Namespace
 		[global::System.Diagnostics.DebuggerStepThrough]
 		[global::System.Diagnostics.CodeAnalysis.SuppressMessage("Microsoft.Design", "CA1062:ValidateArgumentsOfPublicMethods", MessageId = "0", Justification = "Generated code.")]
 		[global::System.Diagnostics.CodeAnalysis.SuppressMessage("Microsoft.Design", "CA1062:ValidateArgumentsOfPublicMethods", MessageId = "1", Justification = "Generated code.")]
-		public static void SetSourceRole(global::SAP.Copernicus.Model.Namespace.IDENTITYINDEPENDENT_SystemAdministrativeData element, global::SAP.Copernicus.Model.Namespace.Namespace newSourceRole)
+		public static void SetSourceRole(global::SAP.Copernicus.Model.IDENTITYINDEPENDENT_SystemAdministrativeData element, global::SAP.Copernicus.Model.Namespace.Namespace newSourceRole)
 		{
 			// The role id is the role the given element plays; passing SourceRoleDomainRoleId
 			// instead would treat a SystemAdministrativeData element as a Namespace.
@@ -128,17 +128,17 @@ namespace SAP.Copernicus.Model.Namespace
 		/// </summary>
 		[global::System.Diagnostics.CodeAnalysis.SuppressMessage("Microsoft.Design", "CA1062:ValidateArgumentsOfPublicMethods", MessageId = "0", Justification = "Generated code.")]
 		[global::Microsoft.VisualStudio.Modeling.DomainObjectId("ae802d3d-8fd2-4257-8473-567f9a5f650a")]
-		[global::Microsoft.VisualStudio.Modeling.Design.DisplayNameResourceAttribute("SAP.Copernicus.Model.Namespace.E__Namespace__SystemAdministrativeData/SystemAdministrativeData.DisplayName", typeof(global::SAP.Copernicus.Model.Namespace.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
-		[global::Microsoft.VisualStudio.Modeling.Design.DescriptionResourceAttribute("SAP.Copernicus.Model.Namespace.E__Namespace__SystemAdministrativeData/SystemAdministrativeData.Description", typeof(global::SAP.Copernicus.Model.Namespace.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+		[global::Microsoft.VisualStudio.Modeling.Design.DisplayNameResourceAttribute("SAP.Copernicus.Model.Namespace.E__Namespace__SystemAdministrativeData/SystemAdministrativeData.DisplayName", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+		[global::Microsoft.VisualStudio.Modeling.Design.DescriptionResourceAttribute("SAP.Copernicus.Model.Namespace.E__Namespace__SystemAdministrativeData/SystemAdministrativeData.Description", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
 		[global::System.ComponentModel.Browsable(false)]
-		public virtual global::SAP.Copernicus.Model.Namespace.IDENTITYINDEPENDENT_SystemAdministrativeData SystemAdministrativeData
+		public virtual global::SAP.Copernicus.Model.IDENTITYINDEPENDENT_SystemAdministrativeData SystemAdministrativeData
 		{
 			[global::System.Diagnostics.DebuggerStepThrough]
 			get
 			{
 				// The cast is unchecked, so a role player that is not an
 				// IDENTITYINDEPENDENT_SystemAdministrativeData raises an InvalidCastException.
-				return (global::SAP.Copernicus.Model.Namespace.IDENTITYINDEPENDENT_SystemAdministrativeData)global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetRolePlayer(this, E__Namespace__SystemAdministrativeData.SystemAdministrativeDataDomainRoleId);
+				return (global::SAP.Copernicus.Model.IDENTITYINDEPENDENT_SystemAdministrativeData)global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetRolePlayer(this, E__Namespace__SystemAdministrativeData.SystemAdministrativeDataDomainRoleId);
 			}
 			[global::System.Diagnostics.DebuggerStepThrough]
 			set
@@ -155,11 +155,11 @@ namespace SAP.Copernicus.Model.Namespace
 		/// <returns><see cref="global::SAP.Copernicus.Model.Namespace.IDENTITYINDEPENDENT_SystemAdministrativeData"/> instance that plays <c>SystemAdministrativeData</c> domain role.</returns>
 		[global::System.Diagnostics.DebuggerStepThrough]
 		[global::System.Diagnostics.CodeAnalysis.SuppressMessage("Microsoft.Design", "CA1062:ValidateArgumentsOfPublicMethods", MessageId = "0", Justification = "Generated code.")]
-		public static global::SAP.Copernicus.Model.Namespace.IDENTITYINDEPENDENT_SystemAdministrativeData GetSystemAdministrativeData(global::SAP.Copernicus.Model.Namespace.Namespace element)
+		public static global::SAP.Copernicus.Model.IDENTITYINDEPENDENT_SystemAdministrativeData GetSystemAdministrativeData(global::SAP.Copernicus.Model.Namespace.Namespace element)
 		{
 			// The role id is the role played by the Namespace argument; the result is the element
 			// at the SystemAdministrativeData end, or null when none is linked.
-			return global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetLinkedElement(element, E__Namespace__SystemAdministrativeData.SourceRoleDomainRoleId) as global::SAP.Copernicus.Model.Namespace.IDENTITYINDEPENDENT_SystemAdministrativeData;
+			return global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetLinkedElement(element, E__Namespace__SystemAdministrativeData.SourceRoleDomainRoleId) as global::SAP.Copernicus.Model.IDENTITYINDEPENDENT_SystemAdministrativeData;
 		}
 		/// <summary>
 		/// Sets the <see cref="global::SAP.Copernicus.Model.Namespace.IDENTITYINDEPENDENT_SystemAdministrativeData"/> for the <c>SystemAdministrativeData</c> domain role.
@@ -169,7 +169,7 @@ namespace SAP.Copernicus.Model.Namespace
 		[global::System.Diagnostics.DebuggerStepThrough]
 		[global::System.Diagnostics.CodeAnalysis.SuppressMessage("Microsoft.Design", "CA1062:ValidateArgumentsOfPublicMethods", MessageId = "0", Justification = "Generated code.")]
 		[global::System.Diagnostics.CodeAnalysis.SuppressMessage("Microsoft.Design", "CA1062:ValidateArgumentsOfPublicMethods", MessageId = "1", Justification = "Generated code.")]
-		public static void SetSystemAdministrativeData(global::SAP.Copernicus.Model.Namespace.Namespace element, global::SAP.Copernicus.Model.Namespace.IDENTITYINDEPENDENT_SystemAdministrativeData newSystemAdministrativeData)
+		public static void SetSystemAdministrativeData(global::SAP.Copernicus.Model.Namespace.Namespace element, global::SAP.Copernicus.Model.IDENTITYINDEPENDENT_SystemAdministrativeData newSystemAdministrativeData)
 		{
 			// The Namespace's own role id is passed, mirroring SetSourceRole, which passes the
 			// SystemAdministrativeData element's role.
@@ -221,7 +221,7 @@ namespace SAP.Copernicus.Model.Namespace
 		/// <returns>An instance of link <see cref="global::SAP.Copernicus.Model.Namespace.E__Namespace__SystemAdministrativeData"/> or null.</returns>
 		[global::System.Diagnostics.DebuggerStepThrough]
 		[global::System.Diagnostics.CodeAnalysis.SuppressMessage("Microsoft.Design", "CA1062:ValidateArgumentsOfPublicMethods", MessageId = "0", Justification = "Generated code.")]
-		public static global::SAP.Copernicus.Model.Namespace.E__Namespace__SystemAdministrativeData GetLinkToSourceRole(global::SAP.Copernicus.Model.Namespace.IDENTITYINDEPENDENT_SystemAdministrativeData systemAdministrativeDataInstance)
+		public static global::SAP.Copernicus.Model.Namespace.E__Namespace__SystemAdministrativeData GetLinkToSourceRole(global::SAP.Copernicus.Model.IDENTITYINDEPENDENT_SystemAdministrativeData systemAdministrativeDataInstance)
 		{
 			// Links are gathered from the SystemAdministrativeData end, which finds the link that
 			// embeds this element in its owning Namespace.
@@ -245,7 +245,7 @@ namespace SAP.Copernicus.Model.Namespace
 		[global::System.Diagnostics.DebuggerStepThrough]
 		[global::System.Diagnostics.CodeAnalysis.SuppressMessage("Microsoft.Design", "CA1062:ValidateArgumentsOfPublicMethods", MessageId = "0", Justification = "Generated code.")]
 		[global::System.Diagnostics.CodeAnalysis.SuppressMessage("Microsoft.Design", "CA1062:ValidateArgumentsOfPublicMethods", MessageId = "1", Justification = "Generated code.")]
-		public static global::System.Collections.ObjectModel.ReadOnlyCollection<global::SAP.Copernicus.Model.Namespace.E__Namespace__SystemAdministrativeData> GetLinks(global::SAP.Copernicus.Model.Namespace.Namespace source, global::SAP.Copernicus.Model.Namespace.IDENTITYINDEPENDENT_SystemAdministrativeData target)
+		public static global::System.Collections.ObjectModel.ReadOnlyCollection<global::SAP.Copernicus.Model.Namespace.E__Namespace__SystemAdministrativeData> GetLinks(global::SAP.Copernicus.Model.Namespace.Namespace source, global::SAP.Copernicus.Model.IDENTITYINDEPENDENT_SystemAdministrativeData target)
 		{
 			global::System.Collections.Generic.List<global::SAP.Copernicus.Model.Namespace.E__Namespace__SystemAdministrativeData> links = new global::System.Collections.Generic.List<global::SAP.Copernicus.Model.Namespace.E__Namespace__SystemAdministrativeData>();
 			// Only links on the source Namespace are scanned; the target is matched afterwards by
@@ -272,7 +272,7 @@ namespace SAP.Copernicus.Model.Namespace
 		[global::System.Diagnostics.DebuggerStepThrough]
 		[global::System.Diagnostics.CodeAnalysis.SuppressMessage("Microsoft.Design", "CA1062:ValidateArgumentsOfPublicMethods", MessageId = "0", Justification = "Generated code.")]
 		[global::System.Diagnostics.CodeAnalysis.SuppressMessage("Microsoft.Design", "CA1062:ValidateArgumentsOfPublicMethods", MessageId = "1", Justification = "Generated code.")]
-		public static global::SAP.Copernicus.Model.Namespace.E__Namespace__SystemAdministrativeData GetLink(global::SAP.Copernicus.Model.Namespace.Namespace source, global::SAP.Copernicus.Model.Namespace.IDENTITYINDEPENDENT_SystemAdministrativeData target)
+		public static global::SAP.Copernicus.Model.Namespace.E__Namespace__SystemAdministrativeData GetLink(global::SAP.Copernicus.Model.Namespace.Namespace source, global::SAP.Copernicus.Model.IDENTITYINDEPENDENT_SystemAdministrativeData target)
 		{ 
 			global::System.Collections.Generic.IList<global::SAP.Copernicus.Model.Namespace.E__Namespace__SystemAdministrativeData> allLinks = global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetElementLinks<global::SAP.Copernicus.Model.Namespace.E__Namespace__SystemAdministrativeData>(source, E__Namespace__SystemAdministrativeData.SourceRoleDomainRoleId);
 			

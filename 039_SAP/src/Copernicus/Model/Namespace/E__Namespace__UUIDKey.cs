@@ -4,12 +4,12 @@ namespace SAP.Copernicus.Model.Namespace
 	/// <summary>
 	/// DomainClass E__Namespace__UUIDKey.
 	/// </summary>
-	[global::Microsoft.VisualStudio.Modeling.DomainModelOwner(typeof(global::SAP.Copernicus.Model.Namespace.MetamodelDomainModel))]
+	[global::Microsoft.VisualStudio.Modeling.DomainModelOwner(typeof(global::SAP.Copernicus.Model.MetamodelDomainModel))]
 	[global::System.CLSCompliant(true)]
 	[global::Microsoft.VisualStudio.Modeling.DomainRelationshipAttribute(IsEmbedding = true)]
 	[global::Microsoft.VisualStudio.Modeling.DomainObjectIdAttribute("cf59ec4b-3e52-4958-be7a-8b7e00eaf2c5")]
-	[global::Microsoft.VisualStudio.Modeling.Design.DisplayNameResourceAttribute("SAP.Copernicus.Model.Namespace.E__Namespace__UUIDKey.DisplayName", typeof(global::SAP.Copernicus.Model.Namespace.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
-	[global::Microsoft.VisualStudio.Modeling.Design.DescriptionResourceAttribute("SAP.Copernicus.Model.Namespace.E__Namespace__UUIDKey.Description", typeof(global::SAP.Copernicus.Model.Namespace.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+	[global::Microsoft.VisualStudio.Modeling.Design.DisplayNameResourceAttribute("SAP.Copernicus.Model.Namespace.E__Namespace__UUIDKey.DisplayName", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+	[global::Microsoft.VisualStudio.Modeling.Design.DescriptionResourceAttribute("SAP.Copernicus.Model.Namespace.E__Namespace__UUIDKey.Description", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
 	[global::System.Diagnostics.CodeAnalysis.SuppressMessage("Microsoft.Design", "CA1014:MarkAssembliesWithClsCompliant", Justification = "Generated code.")]
 	public class E__Namespace__UUIDKey : global::Microsoft.VisualStudio.Modeling.ElementLink
 	{
@@ -25,7 +25,7 @@ namespace SAP.Copernicus.Model.Namespace
 		/// </summary>
 		/// <param name="source">Role played by a <see cref="global::SAP.Copernicus.Model.Namespace.Namespace"/> instance. This parameter cannot be null.</param>
 		/// <param name="target">Role played by a <see cref="global::SAP.Copernicus.Model.Namespace.MetaObjectUUIDKey"/> instance. This parameter cannot be null.</param>
-		public E__Namespace__UUIDKey(global::SAP.Copernicus.Model.Namespace.Namespace source, global::SAP.Copernicus.Model.Namespace.MetaObjectUUIDKey target)
+		public E__Namespace__UUIDKey(global::SAP.Copernicus.Model.Namespace.Namespace source, global::SAP.Copernicus.Model.MetaObjectUUIDKey target)
 			: this((source != null ? source.Partition : null), new global::Microsoft.VisualStudio.Modeling.RoleAssignment(E__Namespace__UUIDKey.SourceRoleDomainRoleId, source), new global::Microsoft.VisualStudio.Modeling.RoleAssignment(E__Namespace__UUIDKey.UUIDKeyDomainRoleId, target))
 		{
 		}
@@ -76,8 +76,8 @@ namespace SAP.Copernicus.Model.Namespace
 		/// </summary>
 		[global::System.Diagnostics.CodeAnalysis.SuppressMessage("Microsoft.Design", "CA1062:ValidateArgumentsOfPublicMethods", MessageId = "0", Justification = "Generated code.")]
 		[global::Microsoft.VisualStudio.Modeling.DomainObjectIdAttribute("1508f0b1-4a1d-4afc-9a03-e706e1112e2f")]
-		[global::Microsoft.VisualStudio.Modeling.Design.DisplayNameResourceAttribute("SAP.Copernicus.Model.Namespace.E__Namespace__UUIDKey/SourceRole.DisplayName", typeof(global::SAP.Copernicus.Model.Namespace.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
-		[global::Microsoft.VisualStudio.Modeling.Design.DescriptionResourceAttribute("SAP.Copernicus.Model.Namespace.E__Namespace__UUIDKey/SourceRole.Description", typeof(global::SAP.Copernicus.Model.Namespace.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+		[global::Microsoft.VisualStudio.Modeling.Design.DisplayNameResourceAttribute("SAP.Copernicus.Model.Namespace.E__Namespace__UUIDKey/SourceRole.DisplayName", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+		[global::Microsoft.VisualStudio.Modeling.Design.DescriptionResourceAttribute("SAP.Copernicus.Model.Namespace.E__Namespace__UUIDKey/SourceRole.Description", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
 		public virtual global::SAP.Copernicus.Model.Namespace.Namespace SourceRole
 		{
 			[global::System.Diagnostics.DebuggerStepThrough]
@@ -101,7 +101,7 @@ namespace SAP.Copernicus.Model.Namespace
 		/// <param name="element"><see cref="global::SAP.Copernicus.Model.Namespace.MetaObjectUUIDKey"/> instance that plays the <c>UUIDKey</c> domain role.</param>
 		/// <returns><see cref="global::SAP.Copernicus.Model.Namespace.Namespace"/> instance that plays <c>SourceRole</c> domain role.</returns>
 		[global::System.Diagnostics.DebuggerStepThrough]
-		public static global::SAP.Copernicus.Model.Namespace.Namespace GetSourceRole(global::SAP.Copernicus.Model.Namespace.MetaObjectUUIDKey element)
+		public static global::SAP.Copernicus.Model.Namespace.Namespace GetSourceRole(global::SAP.Copernicus.Model.MetaObjectUUIDKey element)
 		{
 			// The lookup starts from the key element, so it passes the UUIDKey role id and gets
 			// back the element at the opposite end, the SourceRole player.
@@ -115,7 +115,7 @@ namespace SAP.Copernicus.Model.Namespace
 		[global::System.Diagnostics.DebuggerStepThrough]
 		[global::System.Diagnostics.CodeAnalysis.SuppressMessage("Microsoft.Design", "CA1062:ValidateArgumentsOfPublicMethods", MessageId = "0", Justification = "Generated code.")]
 		[global::System.Diagnostics.CodeAnalysis.SuppressMessage("Microsoft.Design", "CA1062:ValidateArgumentsOfPublicMethods", MessageId = "1", Justification = "Generated code.")]
-		public static void SetSourceRole(global::SAP.Copernicus.Model.Namespace.MetaObjectUUIDKey element, global::SAP.Copernicus.Model.Namespace.Namespace newSourceRole)
+		public static void SetSourceRole(global::SAP.Copernicus.Model.MetaObjectUUIDKey element, global::SAP.Copernicus.Model.Namespace.Namespace newSourceRole)
 		{
 			// The role id names the role the given key element plays, not the role being set;
 			// passing SourceRoleDomainRoleId here would treat the key element as a Namespace.
@@ -127,17 +127,17 @@ namespace SAP.Copernicus.Model.Namespace
 		/// </summary>
 		[global::System.Diagnostics.CodeAnalysis.SuppressMessage("Microsoft.Design", "CA1062:ValidateArgumentsOfPublicMethods", MessageId = "0", Justification = "Generated code.")]
 		[global::Microsoft.VisualStudio.Modeling.DomainObjectIdAttribute("750e4bba-1dcd-4611-af85-44c9608808dd")]
-		[global::Microsoft.VisualStudio.Modeling.Design.DisplayNameResourceAttribute("SAP.Copernicus.Model.Namespace.E__Namespace__UUIDKey/UUIDKey.DisplayName", typeof(global::SAP.Copernicus.Model.Namespace.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+		[global::Microsoft.VisualStudio.Modeling.Design.DisplayNameResourceAttribute("SAP.Copernicus.Model.Namespace.E__Namespace__UUIDKey/UUIDKey.DisplayName", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
 		[global::System.ComponentModel.Browsable(false)]
-		[global::Microsoft.VisualStudio.Modeling.Design.DescriptionResourceAttribute("SAP.Copernicus.Model.Namespace.E__Namespace__UUIDKey/UUIDKey.Description", typeof(global::SAP.Copernicus.Model.Namespace.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
-		public virtual global::SAP.Copernicus.Model.Namespace.MetaObjectUUIDKey UUIDKey
+		[global::Microsoft.VisualStudio.Modeling.Design.DescriptionResourceAttribute("SAP.Copernicus.Model.Namespace.E__Namespace__UUIDKey/UUIDKey.Description", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+		public virtual global::SAP.Copernicus.Model.MetaObjectUUIDKey UUIDKey
 		{
 			[global::System.Diagnostics.DebuggerStepThrough]
 			get
 			{
 				// The cast is unchecked, so a role player that is not a MetaObjectUUIDKey raises
 				// an InvalidCastException.
-				return (global::SAP.Copernicus.Model.Namespace.MetaObjectUUIDKey)global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetRolePlayer(this, E__Namespace__UUIDKey.UUIDKeyDomainRoleId);
+				return (global::SAP.Copernicus.Model.MetaObjectUUIDKey)global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetRolePlayer(this, E__Namespace__UUIDKey.UUIDKeyDomainRoleId);
 			}
 			[global::System.Diagnostics.DebuggerStepThrough]
 			set
@@ -154,11 +154,11 @@ namespace SAP.Copernicus.Model.Namespace
 		/// <returns><see cref="global::SAP.Copernicus.Model.Namespace.MetaObjectUUIDKey"/> instance that plays <c>UUIDKey</c> domain role.</returns>
 		[global::System.Diagnostics.DebuggerStepThrough]
 		[global::System.Diagnostics.CodeAnalysis.SuppressMessage("Microsoft.Design", "CA1062:ValidateArgumentsOfPublicMethods", MessageId = "0", Justification = "Generated code.")]
-		public static global::SAP.Copernicus.Model.Namespace.MetaObjectUUIDKey GetUUIDKey(global::SAP.Copernicus.Model.Namespace.Namespace element)
+		public static global::SAP.Copernicus.Model.MetaObjectUUIDKey GetUUIDKey(global::SAP.Copernicus.Model.Namespace.Namespace element)
 		{
 			// The role id is the one played by the argument, a Namespace in SourceRole; the result
 			// is the element at the UUIDKey end, or null when there is none.
-			return global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetLinkedElement(element, E__Namespace__UUIDKey.SourceRoleDomainRoleId) as global::SAP.Copernicus.Model.Namespace.MetaObjectUUIDKey;
+			return global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetLinkedElement(element, E__Namespace__UUIDKey.SourceRoleDomainRoleId) as global::SAP.Copernicus.Model.MetaObjectUUIDKey;
 		}
 		/// <summary>
 		/// Sets the <see cref="global::SAP.Copernicus.Model.Namespace.MetaObjectUUIDKey"/> for the <c>UUIDKey</c> domain role.
@@ -168,7 +168,7 @@ namespace SAP.Copernicus.Model.Namespace
 		[global::System.Diagnostics.DebuggerStepThrough]
 		[global::System.Diagnostics.CodeAnalysis.SuppressMessage("Microsoft.Design", "CA1062:ValidateArgumentsOfPublicMethods", MessageId = "0", Justification = "Generated code.")]
 		[global::System.Diagnostics.CodeAnalysis.SuppressMessage("Microsoft.Design", "CA1062:ValidateArgumentsOfPublicMethods", MessageId = "1", Justification = "Generated code.")]
-		public static void SetUUIDKey(global::SAP.Copernicus.Model.Namespace.Namespace element, global::SAP.Copernicus.Model.Namespace.MetaObjectUUIDKey newUUIDKey)
+		public static void SetUUIDKey(global::SAP.Copernicus.Model.Namespace.Namespace element, global::SAP.Copernicus.Model.MetaObjectUUIDKey newUUIDKey)
 		{
 			// The role id is the role played by the Namespace argument, mirroring SetSourceRole,
 			// which passes the key element's role.
@@ -220,7 +220,7 @@ namespace SAP.Copernicus.Model.Namespace
 		/// <returns>An instance of link <see cref="global::SAP.Copernicus.Model.Namespace.E__Namespace__UUIDKey"/> or null.</returns>
 		[global::System.Diagnostics.DebuggerStepThrough]
 		[global::System.Diagnostics.CodeAnalysis.SuppressMessage("Microsoft.Design", "CA1062:ValidateArgumentsOfPublicMethods", MessageId = "0", Justification = "Generated code.")]
-		public static global::SAP.Copernicus.Model.Namespace.E__Namespace__UUIDKey GetLinkToSourceRole(global::SAP.Copernicus.Model.Namespace.MetaObjectUUIDKey uUIDKeyInstance)
+		public static global::SAP.Copernicus.Model.Namespace.E__Namespace__UUIDKey GetLinkToSourceRole(global::SAP.Copernicus.Model.MetaObjectUUIDKey uUIDKeyInstance)
 		{
 			// Links are gathered from the key element's end, so this finds the link that embeds
 			// the key element in its owning Namespace.
@@ -244,7 +244,7 @@ namespace SAP.Copernicus.Model.Namespace
 		[global::System.Diagnostics.DebuggerStepThrough]
 		[global::System.Diagnostics.CodeAnalysis.SuppressMessage("Microsoft.Design", "CA1062:ValidateArgumentsOfPublicMethods", MessageId = "0", Justification = "Generated code.")]
 		[global::System.Diagnostics.CodeAnalysis.SuppressMessage("Microsoft.Design", "CA1062:ValidateArgumentsOfPublicMethods", MessageId = "1", Justification = "Generated code.")]
-		public static global::System.Collections.ObjectModel.ReadOnlyCollection<global::SAP.Copernicus.Model.Namespace.E__Namespace__UUIDKey> GetLinks(global::SAP.Copernicus.Model.Namespace.Namespace source, global::SAP.Copernicus.Model.Namespace.MetaObjectUUIDKey target)
+		public static global::System.Collections.ObjectModel.ReadOnlyCollection<global::SAP.Copernicus.Model.Namespace.E__Namespace__UUIDKey> GetLinks(global::SAP.Copernicus.Model.Namespace.Namespace source, global::SAP.Copernicus.Model.MetaObjectUUIDKey target)
 		{
 			global::System.Collections.Generic.List<global::SAP.Copernicus.Model.Namespace.E__Namespace__UUIDKey> links = new global::System.Collections.Generic.List<global::SAP.Copernicus.Model.Namespace.E__Namespace__UUIDKey>();
 			// Only the source's links are scanned, so the cost grows with the number of links on
@@ -271,7 +271,7 @@ namespace SAP.Copernicus.Model.Namespace
 		[global::System.Diagnostics.DebuggerStepThrough]
 		[global::System.Diagnostics.CodeAnalysis.SuppressMessage("Microsoft.Design", "CA1062:ValidateArgumentsOfPublicMethods", MessageId = "0", Justification = "Generated code.")]
 		[global::System.Diagnostics.CodeAnalysis.SuppressMessage("Microsoft.Design", "CA1062:ValidateArgumentsOfPublicMethods", MessageId = "1", Justification = "Generated code.")]
-		public static global::SAP.Copernicus.Model.Namespace.E__Namespace__UUIDKey GetLink(global::SAP.Copernicus.Model.Namespace.Namespace source, global::SAP.Copernicus.Model.Namespace.MetaObjectUUIDKey target)
+		public static global::SAP.Copernicus.Model.Namespace.E__Namespace__UUIDKey GetLink(global::SAP.Copernicus.Model.Namespace.Namespace source, global::SAP.Copernicus.Model.MetaObjectUUIDKey target)
 		{ 
 			global::System.Collections.Generic.IList<global::SAP.Copernicus.Model.Namespace.E__Namespace__UUIDKey> allLinks = global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetElementLinks<global::SAP.Copernicus.Model.Namespace.E__Namespace__UUIDKey>(source, E__Namespace__UUIDKey.SourceRoleDomainRoleId);
 			

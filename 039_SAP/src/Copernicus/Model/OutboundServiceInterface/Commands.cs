@@ -32,7 +32,7 @@ namespace SAP.Copernicus.Model.OutboundServiceInterface
 		public static readonly global::System.Guid PublicSolutionModelDomainRoleId = new System.Guid("529c549b-8fe2-47bb-89ba-27ba2e778969");
 		
 		// Constructors.
-		public E__OutboundServiceInterface_Operation__PublicSolutionModel(global::SAP.Copernicus.Model.OutboundServiceInterface.OutboundServiceInterface_Operation source, global::SAP.Copernicus.Model.OutboundServiceInterface.OutboundServiceInterfacePublicSolutionModel target) : 
+		public E__OutboundServiceInterface_Operation__PublicSolutionModel(global::SAP.Copernicus.Model.OutboundServiceInterface.OutboundServiceInterface_Operation source, global::SAP.Copernicus.Model.OutboundServiceInterfacePublicSolutionModel target) : 
 				base(source == null ? null : source.Partition,
 					new global::Microsoft.VisualStudio.Modeling.RoleAssignment[] { new global::Microsoft.VisualStudio.Modeling.RoleAssignment(E__OutboundServiceInterface_Operation__PublicSolutionModel.SourceRoleDomainRoleId, source),
 					new global::Microsoft.VisualStudio.Modeling.RoleAssignment(E__OutboundServiceInterface_Operation__PublicSolutionModel.PublicSolutionModelDomainRoleId, target) },
@@ -110,13 +110,13 @@ namespace SAP.Copernicus.Model.OutboundServiceInterface
 		[global::Microsoft.VisualStudio.Modeling.Design.DisplayNameResource("SAP.Copernicus.Model.OutboundServiceInterface.E__OutboundServiceInterface_Operation__PublicSolutionModel/PublicSolutionModel.DisplayName", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
 		[global::Microsoft.VisualStudio.Modeling.Design.DescriptionResource("SAP.Copernicus.Model.OutboundServiceInterface.E__OutboundServiceInterface_Operation__PublicSolutionModel/PublicSolutionModel.Description", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
 		[global::System.ComponentModel.Browsable(false)]
-		public virtual global::SAP.Copernicus.Model.OutboundServiceInterface.OutboundServiceInterfacePublicSolutionModel PublicSolutionModel
+		public virtual global::SAP.Copernicus.Model.OutboundServiceInterfacePublicSolutionModel PublicSolutionModel
 		{
 			[global::System.Diagnostics.DebuggerStepThrough()]
 			get
 			{
 				// This reads the owned public solution model through its role id.
-				return ((global::SAP.Copernicus.Model.OutboundServiceInterface.OutboundServiceInterfacePublicSolutionModel)(global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetRolePlayer(this, global::SAP.Copernicus.Model.OutboundServiceInterface.E__OutboundServiceInterface_Operation__PublicSolutionModel.PublicSolutionModelDomainRoleId)));
+				return ((global::SAP.Copernicus.Model.OutboundServiceInterfacePublicSolutionModel)(global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetRolePlayer(this, global::SAP.Copernicus.Model.OutboundServiceInterface.E__OutboundServiceInterface_Operation__PublicSolutionModel.PublicSolutionModelDomainRoleId)));
 			}
 			[global::System.Diagnostics.DebuggerStepThrough()]
 			set
@@ -128,7 +128,7 @@ namespace SAP.Copernicus.Model.OutboundServiceInterface
 		
 		// 'Get' accessors for opposite roles.
 		[global::System.Diagnostics.DebuggerStepThrough()]
-		public static global::SAP.Copernicus.Model.OutboundServiceInterface.OutboundServiceInterface_Operation GetSourceRole(global::SAP.Copernicus.Model.OutboundServiceInterface.OutboundServiceInterfacePublicSolutionModel element)
+		public static global::SAP.Copernicus.Model.OutboundServiceInterface.OutboundServiceInterface_Operation GetSourceRole(global::SAP.Copernicus.Model.OutboundServiceInterfacePublicSolutionModel element)
 		{
 			// The role id passed here is the one the given element plays, not the one being
 			// fetched: a public solution model plays the PublicSolutionModel role, and the
@@ -138,17 +138,17 @@ namespace SAP.Copernicus.Model.OutboundServiceInterface
 			return global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetLinkedElement(element, global::SAP.Copernicus.Model.OutboundServiceInterface.E__OutboundServiceInterface_Operation__PublicSolutionModel.PublicSolutionModelDomainRoleId) as global::SAP.Copernicus.Model.OutboundServiceInterface.OutboundServiceInterface_Operation;
 		}
 		[global::System.Diagnostics.DebuggerStepThrough()]
-		public static global::SAP.Copernicus.Model.OutboundServiceInterface.OutboundServiceInterfacePublicSolutionModel GetPublicSolutionModel(global::SAP.Copernicus.Model.OutboundServiceInterface.OutboundServiceInterface_Operation element)
+		public static global::SAP.Copernicus.Model.OutboundServiceInterfacePublicSolutionModel GetPublicSolutionModel(global::SAP.Copernicus.Model.OutboundServiceInterface.OutboundServiceInterface_Operation element)
 		{
 			// The operation plays the source role, so SourceRoleDomainRoleId is passed to reach
 			// the public solution model at the far end. The result is null when no link exists or
 			// when the linked element is not an OutboundServiceInterfacePublicSolutionModel.
-			return global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetLinkedElement(element, global::SAP.Copernicus.Model.OutboundServiceInterface.E__OutboundServiceInterface_Operation__PublicSolutionModel.SourceRoleDomainRoleId) as global::SAP.Copernicus.Model.OutboundServiceInterface.OutboundServiceInterfacePublicSolutionModel;
+			return global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetLinkedElement(element, global::SAP.Copernicus.Model.OutboundServiceInterface.E__OutboundServiceInterface_Operation__PublicSolutionModel.SourceRoleDomainRoleId) as global::SAP.Copernicus.Model.OutboundServiceInterfacePublicSolutionModel;
 		}
 
 		// 'Set' accessors for opposite roles.
 		[global::System.Diagnostics.DebuggerStepThrough()]
-		public static void SetSourceRole(global::SAP.Copernicus.Model.OutboundServiceInterface.OutboundServiceInterfacePublicSolutionModel element, global::SAP.Copernicus.Model.OutboundServiceInterface.OutboundServiceInterface_Operation newSourceRole)
+		public static void SetSourceRole(global::SAP.Copernicus.Model.OutboundServiceInterfacePublicSolutionModel element, global::SAP.Copernicus.Model.OutboundServiceInterface.OutboundServiceInterface_Operation newSourceRole)
 		{
 			// The id names the role that the element itself plays, as in the getters. Setting the
 			// linked element through this role replaces the link that the public solution model
@@ -157,7 +157,7 @@ namespace SAP.Copernicus.Model.OutboundServiceInterface
 			global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.SetLinkedElement(element, global::SAP.Copernicus.Model.OutboundServiceInterface.E__OutboundServiceInterface_Operation__PublicSolutionModel.PublicSolutionModelDomainRoleId, newSourceRole);
 		}
 		[global::System.Diagnostics.DebuggerStepThrough()]
-		public static void SetPublicSolutionModel(global::SAP.Copernicus.Model.OutboundServiceInterface.OutboundServiceInterface_Operation element, global::SAP.Copernicus.Model.OutboundServiceInterface.OutboundServiceInterfacePublicSolutionModel newPublicSolutionModel)
+		public static void SetPublicSolutionModel(global::SAP.Copernicus.Model.OutboundServiceInterface.OutboundServiceInterface_Operation element, global::SAP.Copernicus.Model.OutboundServiceInterfacePublicSolutionModel newPublicSolutionModel)
 		{
 			// The operation's own role id is used here, so the call replaces the link on the
 			// operation side. Any public solution model that was linked before is detached from
@@ -181,7 +181,7 @@ namespace SAP.Copernicus.Model.OutboundServiceInterface
 		}
 		
 		[global::System.Diagnostics.DebuggerStepThrough()]
-		public static global::SAP.Copernicus.Model.OutboundServiceInterface.E__OutboundServiceInterface_Operation__PublicSolutionModel GetLinkToSourceRole(global::SAP.Copernicus.Model.OutboundServiceInterface.OutboundServiceInterfacePublicSolutionModel publicSolutionModelInstance)
+		public static global::SAP.Copernicus.Model.OutboundServiceInterface.E__OutboundServiceInterface_Operation__PublicSolutionModel GetLinkToSourceRole(global::SAP.Copernicus.Model.OutboundServiceInterfacePublicSolutionModel publicSolutionModelInstance)
 		{
 			// Links are gathered from the model's side, using its own role id.
 			global::System.Collections.Generic.IList<global::SAP.Copernicus.Model.OutboundServiceInterface.E__OutboundServiceInterface_Operation__PublicSolutionModel> links = global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetElementLinks<global::SAP.Copernicus.Model.OutboundServiceInterface.E__OutboundServiceInterface_Operation__PublicSolutionModel>(publicSolutionModelInstance, E__OutboundServiceInterface_Operation__PublicSolutionModel.PublicSolutionModelDomainRoleId);
@@ -196,7 +196,7 @@ namespace SAP.Copernicus.Model.OutboundServiceInterface
 		
 		// 'Get' link accessors.
 		[global::System.Diagnostics.DebuggerStepThrough()]
-		public static global::System.Collections.ObjectModel.ReadOnlyCollection<global::SAP.Copernicus.Model.OutboundServiceInterface.E__OutboundServiceInterface_Operation__PublicSolutionModel> GetLinks(global::SAP.Copernicus.Model.OutboundServiceInterface.OutboundServiceInterface_Operation source, global::SAP.Copernicus.Model.OutboundServiceInterface.OutboundServiceInterfacePublicSolutionModel target)
+		public static global::System.Collections.ObjectModel.ReadOnlyCollection<global::SAP.Copernicus.Model.OutboundServiceInterface.E__OutboundServiceInterface_Operation__PublicSolutionModel> GetLinks(global::SAP.Copernicus.Model.OutboundServiceInterface.OutboundServiceInterface_Operation source, global::SAP.Copernicus.Model.OutboundServiceInterfacePublicSolutionModel target)
 		{
 			// A fresh list is made so that the filtered result is independent of the store's link
 			// list.
@@ -221,7 +221,7 @@ namespace SAP.Copernicus.Model.OutboundServiceInterface
 		}
 		
 		[global::System.Diagnostics.DebuggerStepThrough()]
-		public static global::SAP.Copernicus.Model.OutboundServiceInterface.E__OutboundServiceInterface_Operation__PublicSolutionModel GetLink(global::SAP.Copernicus.Model.OutboundServiceInterface.OutboundServiceInterface_Operation source, global::SAP.Copernicus.Model.OutboundServiceInterface.OutboundServiceInterfacePublicSolutionModel target)
+		public static global::SAP.Copernicus.Model.OutboundServiceInterface.E__OutboundServiceInterface_Operation__PublicSolutionModel GetLink(global::SAP.Copernicus.Model.OutboundServiceInterface.OutboundServiceInterface_Operation source, global::SAP.Copernicus.Model.OutboundServiceInterfacePublicSolutionModel target)
 		{
 			// The scan stops at the first link whose model equals target.
 			global::System.Collections.Generic.IList<global::SAP.Copernicus.Model.OutboundServiceInterface.E__OutboundServiceInterface_Operation__PublicSolutionModel> links = global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetElementLinks<global::SAP.Copernicus.Model.OutboundServiceInterface.E__OutboundServiceInterface_Operation__PublicSolutionModel>(source, E__OutboundServiceInterface_Operation__PublicSolutionModel.SourceRoleDomainRoleId);

@@ -33,7 +33,7 @@ namespace SAP.Copernicus.Model.OutboundServiceInterface
 		/// </summary>
 		/// <param name="source">Reference to the role instance associated with the link.</param>
 		/// <param name="target">Reference to the role instance associated with the link.</param>
-		public E__OutboundServiceInterface_WebServiceDefinitionFile__SystemAdministrativeData(global::SAP.Copernicus.Model.OutboundServiceInterface.OutboundServiceInterface_WebServiceDefinitionFile source, global::SAP.Copernicus.Model.OutboundServiceInterface.IDENTITYINDEPENDENT_SystemAdministrativeData target)
+		public E__OutboundServiceInterface_WebServiceDefinitionFile__SystemAdministrativeData(global::SAP.Copernicus.Model.OutboundServiceInterface.OutboundServiceInterface_WebServiceDefinitionFile source, global::SAP.Copernicus.Model.IDENTITYINDEPENDENT_SystemAdministrativeData target)
 			: base(((source != null) ? source.Partition : null),
 				new RoleAssignment(E__OutboundServiceInterface_WebServiceDefinitionFile__SystemAdministrativeData.SourceRoleDomainRoleId, source),
 				new RoleAssignment(E__OutboundServiceInterface_WebServiceDefinitionFile__SystemAdministrativeData.SystemAdministrativeDataDomainRoleId, target)
@@ -97,7 +97,7 @@ namespace SAP.Copernicus.Model.OutboundServiceInterface
 			}
 		}
 		[DebuggerStepThrough]
-		public static global::SAP.Copernicus.Model.OutboundServiceInterface.OutboundServiceInterface_WebServiceDefinitionFile GetSourceRole(global::SAP.Copernicus.Model.OutboundServiceInterface.IDENTITYINDEPENDENT_SystemAdministrativeData element)
+		public static global::SAP.Copernicus.Model.OutboundServiceInterface.OutboundServiceInterface_WebServiceDefinitionFile GetSourceRole(global::SAP.Copernicus.Model.IDENTITYINDEPENDENT_SystemAdministrativeData element)
 		{
 			// The argument plays the SystemAdministrativeData role, so that role's id is passed
 			// and the element at the source end is returned. The "as" cast turns an absent link or
@@ -105,7 +105,7 @@ namespace SAP.Copernicus.Model.OutboundServiceInterface
 			return DomainRoleInfo.GetLinkedElement(element, E__OutboundServiceInterface_WebServiceDefinitionFile__SystemAdministrativeData.SystemAdministrativeDataDomainRoleId) as global::SAP.Copernicus.Model.OutboundServiceInterface.OutboundServiceInterface_WebServiceDefinitionFile;
 		}
 		[DebuggerStepThrough]
-		public static void SetSourceRole(global::SAP.Copernicus.Model.OutboundServiceInterface.IDENTITYINDEPENDENT_SystemAdministrativeData element, global::SAP.Copernicus.Model.OutboundServiceInterface.OutboundServiceInterface_WebServiceDefinitionFile newSourceRole)
+		public static void SetSourceRole(global::SAP.Copernicus.Model.IDENTITYINDEPENDENT_SystemAdministrativeData element, global::SAP.Copernicus.Model.OutboundServiceInterface.OutboundServiceInterface_WebServiceDefinitionFile newSourceRole)
 		{
 			// The element given is the SystemAdministrativeData player, so its role id is passed;
 			// newSourceRole is set as the player at the opposite, source, end.
@@ -123,14 +123,14 @@ namespace SAP.Copernicus.Model.OutboundServiceInterface
 		Browsable(false),
 		DomainObjectId("f026999a-43b9-47a4-8d2d-630644b6564d")
 		]
-		public virtual global::SAP.Copernicus.Model.OutboundServiceInterface.IDENTITYINDEPENDENT_SystemAdministrativeData SystemAdministrativeData
+		public virtual global::SAP.Copernicus.Model.IDENTITYINDEPENDENT_SystemAdministrativeData SystemAdministrativeData
 		{
 			[DebuggerStepThrough]
 			get
 			{
 				// Direct cast, so a role player of another type throws here, while
 				// GetSystemAdministrativeData yields null instead.
-				return (global::SAP.Copernicus.Model.OutboundServiceInterface.IDENTITYINDEPENDENT_SystemAdministrativeData)DomainRoleInfo.GetRolePlayer(this, SystemAdministrativeDataDomainRoleId);
+				return (global::SAP.Copernicus.Model.IDENTITYINDEPENDENT_SystemAdministrativeData)DomainRoleInfo.GetRolePlayer(this, SystemAdministrativeDataDomainRoleId);
 			}
 			[DebuggerStepThrough]
 			set
@@ -139,15 +139,15 @@ namespace SAP.Copernicus.Model.OutboundServiceInterface
 			}
 		}
 		[DebuggerStepThrough]
-		public static global::SAP.Copernicus.Model.OutboundServiceInterface.IDENTITYINDEPENDENT_SystemAdministrativeData GetSystemAdministrativeData(global::SAP.Copernicus.Model.OutboundServiceInterface.OutboundServiceInterface_WebServiceDefinitionFile element)
+		public static global::SAP.Copernicus.Model.IDENTITYINDEPENDENT_SystemAdministrativeData GetSystemAdministrativeData(global::SAP.Copernicus.Model.OutboundServiceInterface.OutboundServiceInterface_WebServiceDefinitionFile element)
 		{
 			// The argument is the source player, so the source role id is passed and the element
 			// at the SystemAdministrativeData end comes back, or null through the "as" cast when
 			// nothing is linked.
-			return DomainRoleInfo.GetLinkedElement(element, E__OutboundServiceInterface_WebServiceDefinitionFile__SystemAdministrativeData.SourceRoleDomainRoleId) as global::SAP.Copernicus.Model.OutboundServiceInterface.IDENTITYINDEPENDENT_SystemAdministrativeData;
+			return DomainRoleInfo.GetLinkedElement(element, E__OutboundServiceInterface_WebServiceDefinitionFile__SystemAdministrativeData.SourceRoleDomainRoleId) as global::SAP.Copernicus.Model.IDENTITYINDEPENDENT_SystemAdministrativeData;
 		}
 		[DebuggerStepThrough]
-		public static void SetSystemAdministrativeData(global::SAP.Copernicus.Model.OutboundServiceInterface.OutboundServiceInterface_WebServiceDefinitionFile element, global::SAP.Copernicus.Model.OutboundServiceInterface.IDENTITYINDEPENDENT_SystemAdministrativeData newSystemAdministrativeData)
+		public static void SetSystemAdministrativeData(global::SAP.Copernicus.Model.OutboundServiceInterface.OutboundServiceInterface_WebServiceDefinitionFile element, global::SAP.Copernicus.Model.IDENTITYINDEPENDENT_SystemAdministrativeData newSystemAdministrativeData)
 		{
 			// The element is the source player, so the source role id is passed; the new value
 			// becomes the player at the SystemAdministrativeData end.
@@ -173,7 +173,7 @@ namespace SAP.Copernicus.Model.OutboundServiceInterface
 		/// Gets the domain relationship instance(s) to the SystemAdministrativeData role player instance.
 		/// </summary>
 		[DebuggerStepThrough]
-		public static E__OutboundServiceInterface_WebServiceDefinitionFile__SystemAdministrativeData GetLinkToSourceRole(global::SAP.Copernicus.Model.OutboundServiceInterface.IDENTITYINDEPENDENT_SystemAdministrativeData systemAdministrativeDataInstance)
+		public static E__OutboundServiceInterface_WebServiceDefinitionFile__SystemAdministrativeData GetLinkToSourceRole(global::SAP.Copernicus.Model.IDENTITYINDEPENDENT_SystemAdministrativeData systemAdministrativeDataInstance)
 		{
 			IList<E__OutboundServiceInterface_WebServiceDefinitionFile__SystemAdministrativeData> links = DomainRoleInfo.GetElementLinks<E__OutboundServiceInterface_WebServiceDefinitionFile__SystemAdministrativeData>(systemAdministrativeDataInstance, SystemAdministrativeDataDomainRoleId);
 			// Returns the first link that holds this data in the SystemAdministrativeData role, or
@@ -187,7 +187,7 @@ namespace SAP.Copernicus.Model.OutboundServiceInterface
         /// 2. The target role player element matches the target element.
         /// </summary>
 		[DebuggerStepThrough]
-        public static ReadOnlyCollection<E__OutboundServiceInterface_WebServiceDefinitionFile__SystemAdministrativeData> GetLinks(global::SAP.Copernicus.Model.OutboundServiceInterface.OutboundServiceInterface_WebServiceDefinitionFile source, global::SAP.Copernicus.Model.OutboundServiceInterface.IDENTITYINDEPENDENT_SystemAdministrativeData target)
+        public static ReadOnlyCollection<E__OutboundServiceInterface_WebServiceDefinitionFile__SystemAdministrativeData> GetLinks(global::SAP.Copernicus.Model.OutboundServiceInterface.OutboundServiceInterface_WebServiceDefinitionFile source, global::SAP.Copernicus.Model.IDENTITYINDEPENDENT_SystemAdministrativeData target)
 		{
 			List<E__OutboundServiceInterface_WebServiceDefinitionFile__SystemAdministrativeData> links = new List<E__OutboundServiceInterface_WebServiceDefinitionFile__SystemAdministrativeData>();
 			IList<E__OutboundServiceInterface_WebServiceDefinitionFile__SystemAdministrativeData> elements = DomainRoleInfo.GetElementLinks<E__OutboundServiceInterface_WebServiceDefinitionFile__SystemAdministrativeData>(source, SourceRoleDomainRoleId);
@@ -210,7 +210,7 @@ namespace SAP.Copernicus.Model.OutboundServiceInterface
         /// 2. The target role player element matches the target element.
         /// </summary>
 		[DebuggerStepThrough]
-        public static E__OutboundServiceInterface_WebServiceDefinitionFile__SystemAdministrativeData GetLink(global::SAP.Copernicus.Model.OutboundServiceInterface.OutboundServiceInterface_WebServiceDefinitionFile source, global::SAP.Copernicus.Model.OutboundServiceInterface.IDENTITYINDEPENDENT_SystemAdministrativeData target)
+        public static E__OutboundServiceInterface_WebServiceDefinitionFile__SystemAdministrativeData GetLink(global::SAP.Copernicus.Model.OutboundServiceInterface.OutboundServiceInterface_WebServiceDefinitionFile source, global::SAP.Copernicus.Model.IDENTITYINDEPENDENT_SystemAdministrativeData target)
 		{
 			IList<E__OutboundServiceInterface_WebServiceDefinitionFile__SystemAdministrativeData> elements = DomainRoleInfo.GetElementLinks<E__OutboundServiceInterface_WebServiceDefinitionFile__SystemAdministrativeData>(source, SourceRoleDomainRoleId);
 			foreach (E__OutboundServiceInterface_WebServiceDefinitionFile__SystemAdministrativeData link in elements)

@@ -47,7 +47,7 @@ namespace SAP.Copernicus.Model.OutboundServiceInterface
 		/// <param name="element">The current instance of the <see cref="global::SAP.Copernicus.Model.OutboundServiceInterface.MetaObjectUUIDKey"/> domain class.</param>
 		/// <returns>A <see cref="global::SAP.Copernicus.Model.OutboundServiceInterface.OutboundServiceInterface_WebServiceDefinitionFile"/> instance that plays the role that is linked to the current <paramref name="element"/> instance, or <see langword="null"/> if no element is linked.</returns>	
 		[global::System.Diagnostics.DebuggerStepThrough]
-		public static global::SAP.Copernicus.Model.OutboundServiceInterface.OutboundServiceInterface_WebServiceDefinitionFile GetSourceRole(global::SAP.Copernicus.Model.OutboundServiceInterface.MetaObjectUUIDKey element)
+		public static global::SAP.Copernicus.Model.OutboundServiceInterface.OutboundServiceInterface_WebServiceDefinitionFile GetSourceRole(global::SAP.Copernicus.Model.MetaObjectUUIDKey element)
 		{
 			// The role id passed is the one the argument plays, UUIDKey, not the one being
 			// fetched. The store walks from that end of the link to the opposite player. Swapping
@@ -63,7 +63,7 @@ namespace SAP.Copernicus.Model.OutboundServiceInterface
 		/// <param name="element">The current instance of the <see cref="global::SAP.Copernicus.Model.OutboundServiceInterface.MetaObjectUUIDKey"/> domain class.</param>
 		/// <param name="newSourceRole">A new instance of the <see cref="global::SAP.Copernicus.Model.OutboundServiceInterface.OutboundServiceInterface_WebServiceDefinitionFile"/> domain class that plays the role that is linked to the current <paramref name="element"/>.</param>
 		[global::System.Diagnostics.DebuggerStepThrough]
-		public static void SetSourceRole(global::SAP.Copernicus.Model.OutboundServiceInterface.MetaObjectUUIDKey element, global::SAP.Copernicus.Model.OutboundServiceInterface.OutboundServiceInterface_WebServiceDefinitionFile newSourceRole)
+		public static void SetSourceRole(global::SAP.Copernicus.Model.MetaObjectUUIDKey element, global::SAP.Copernicus.Model.OutboundServiceInterface.OutboundServiceInterface_WebServiceDefinitionFile newSourceRole)
 		{
 			// The role id names the role the given key plays. The store then attaches
 			// newSourceRole on the opposite side, creating, replacing or removing the single link
@@ -79,12 +79,12 @@ namespace SAP.Copernicus.Model.OutboundServiceInterface
 		[DisplayNameResource("SAP.Copernicus.Model.OutboundServiceInterface.E__OutboundServiceInterface_WebServiceDefinitionFile__UUIDKey/UUIDKey.DisplayName", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
 		[DescriptionResource("SAP.Copernicus.Model.OutboundServiceInterface.E__OutboundServiceInterface_WebServiceDefinitionFile__UUIDKey/UUIDKey.Description", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
 		[Browsable(false)]
-		public virtual global::SAP.Copernicus.Model.OutboundServiceInterface.MetaObjectUUIDKey UUIDKey
+		public virtual global::SAP.Copernicus.Model.MetaObjectUUIDKey UUIDKey
 		{
 			// Reads the element that fills the UUIDKey slot of this link. The cast assumes the
 			// store only ever places a MetaObjectUUIDKey in this role.
 			[global::System.Diagnostics.DebuggerStepThrough]
-			get { return ((global::SAP.Copernicus.Model.OutboundServiceInterface.MetaObjectUUIDKey)(global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetRolePlayer(this, E__OutboundServiceInterface_WebServiceDefinitionFile__UUIDKey.UUIDKeyDomainRoleId))); }
+			get { return ((global::SAP.Copernicus.Model.MetaObjectUUIDKey)(global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetRolePlayer(this, E__OutboundServiceInterface_WebServiceDefinitionFile__UUIDKey.UUIDKeyDomainRoleId))); }
 			// Re-targets this link to another key element. Because the relationship is embedding,
 			// the key passed in becomes the child owned through this link, and the previous key
 			// loses this parent. The property is hidden from the property grid, so this is only
@@ -99,12 +99,12 @@ namespace SAP.Copernicus.Model.OutboundServiceInterface
 		/// <param name="element">The current instance of the <see cref="global::SAP.Copernicus.Model.OutboundServiceInterface.OutboundServiceInterface_WebServiceDefinitionFile"/> domain class.</param>
 		/// <returns>A <see cref="global::SAP.Copernicus.Model.OutboundServiceInterface.MetaObjectUUIDKey"/> instance that plays the role that is linked to the current <paramref name="element"/> instance, or <see langword="null"/> if no element is linked.</returns>	
 		[global::System.Diagnostics.DebuggerStepThrough]
-		public static global::SAP.Copernicus.Model.OutboundServiceInterface.MetaObjectUUIDKey GetUUIDKey(global::SAP.Copernicus.Model.OutboundServiceInterface.OutboundServiceInterface_WebServiceDefinitionFile element)
+		public static global::SAP.Copernicus.Model.MetaObjectUUIDKey GetUUIDKey(global::SAP.Copernicus.Model.OutboundServiceInterface.OutboundServiceInterface_WebServiceDefinitionFile element)
 		{
 			// The role id here is SourceRoleDomainRoleId because the argument is the source end.
 			// The store returns the element on the UUIDKey side. Passing UUIDKeyDomainRoleId
 			// instead would treat the source as a key and never match.
-			return global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetLinkedElement(element, E__OutboundServiceInterface_WebServiceDefinitionFile__UUIDKey.SourceRoleDomainRoleId) as global::SAP.Copernicus.Model.OutboundServiceInterface.MetaObjectUUIDKey;
+			return global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetLinkedElement(element, E__OutboundServiceInterface_WebServiceDefinitionFile__UUIDKey.SourceRoleDomainRoleId) as global::SAP.Copernicus.Model.MetaObjectUUIDKey;
 		}
 	
 		/// <summary>
@@ -113,7 +113,7 @@ namespace SAP.Copernicus.Model.OutboundServiceInterface
 		/// <param name="element">The current instance of the <see cref="global::SAP.Copernicus.Model.OutboundServiceInterface.OutboundServiceInterface_WebServiceDefinitionFile"/> domain class.</param>
 		/// <param name="newUUIDKey">A new instance of the <see cref="global::SAP.Copernicus.Model.OutboundServiceInterface.MetaObjectUUIDKey"/> domain class that plays the role that is linked to the current <paramref name="element"/>.</param>
 		[global::System.Diagnostics.DebuggerStepThrough]
-		public static void SetUUIDKey(global::SAP.Copernicus.Model.OutboundServiceInterface.OutboundServiceInterface_WebServiceDefinitionFile element, global::SAP.Copernicus.Model.OutboundServiceInterface.MetaObjectUUIDKey newUUIDKey)
+		public static void SetUUIDKey(global::SAP.Copernicus.Model.OutboundServiceInterface.OutboundServiceInterface_WebServiceDefinitionFile element, global::SAP.Copernicus.Model.MetaObjectUUIDKey newUUIDKey)
 		{
 			// The role id is the source role, the one the element plays. The store replaces any
 			// existing key link from this source with one to newUUIDKey. Passing null removes the
@@ -148,7 +148,7 @@ namespace SAP.Copernicus.Model.OutboundServiceInterface
 		/// </summary>
 		/// <param name="source">Role instance for role <see cref="E__OutboundServiceInterface_WebServiceDefinitionFile__UUIDKey.SourceRole"/></param>
 		/// <param name="target">Role instance for role <see cref="E__OutboundServiceInterface_WebServiceDefinitionFile__UUIDKey.UUIDKey"/></param>
-		public E__OutboundServiceInterface_WebServiceDefinitionFile__UUIDKey(global::SAP.Copernicus.Model.OutboundServiceInterface.OutboundServiceInterface_WebServiceDefinitionFile source, global::SAP.Copernicus.Model.OutboundServiceInterface.MetaObjectUUIDKey target)
+		public E__OutboundServiceInterface_WebServiceDefinitionFile__UUIDKey(global::SAP.Copernicus.Model.OutboundServiceInterface.OutboundServiceInterface_WebServiceDefinitionFile source, global::SAP.Copernicus.Model.MetaObjectUUIDKey target)
 			: 
 				base(source == null ? (global::Microsoft.VisualStudio.Modeling.Partition)null : source.Partition, new global::Microsoft.VisualStudio.Modeling.RoleAssignment[] { new global::Microsoft.VisualStudio.Modeling.RoleAssignment(SourceRoleDomainRoleId, source), new global::Microsoft.VisualStudio.Modeling.RoleAssignment(UUIDKeyDomainRoleId, target) }, (global::Microsoft.VisualStudio.Modeling.PropertyAssignment[])null)
 		{
@@ -227,7 +227,7 @@ namespace SAP.Copernicus.Model.OutboundServiceInterface
 		/// <param name="uUIDKeyInstance">An instance of an element that plays the <see cref="E__OutboundServiceInterface_WebServiceDefinitionFile__UUIDKey.UUIDKeyDomainRoleId"/> role: <see cref="global::SAP.Copernicus.Model.OutboundServiceInterface.MetaObjectUUIDKey"/>.</param>
 		/// <returns>An instance of <see cref="global::SAP.Copernicus.Model.OutboundServiceInterface.E__OutboundServiceInterface_WebServiceDefinitionFile__UUIDKey"/> which links two elements in a Domain Relationship E__OutboundServiceInterface_WebServiceDefinitionFile__UUIDKey.</returns>
 		[global::System.Diagnostics.DebuggerStepThrough]
-		public static global::SAP.Copernicus.Model.OutboundServiceInterface.E__OutboundServiceInterface_WebServiceDefinitionFile__UUIDKey GetLinkToSourceRole(global::SAP.Copernicus.Model.OutboundServiceInterface.MetaObjectUUIDKey uUIDKeyInstance)
+		public static global::SAP.Copernicus.Model.OutboundServiceInterface.E__OutboundServiceInterface_WebServiceDefinitionFile__UUIDKey GetLinkToSourceRole(global::SAP.Copernicus.Model.MetaObjectUUIDKey uUIDKeyInstance)
 		{
 			// Searches from the key end, using the role the key plays. Under an embedding a key
 			// has at most one parent through this relationship, so the first link, if any, is the
@@ -245,7 +245,7 @@ namespace SAP.Copernicus.Model.OutboundServiceInterface
 		/// <param name="target">An instance of <see cref="global::SAP.Copernicus.Model.OutboundServiceInterface.MetaObjectUUIDKey"/> which plays the <see cref="E__OutboundServiceInterface_WebServiceDefinitionFile__UUIDKey.UUIDKeyDomainRoleId"/> role.</param>
 		/// <returns>Returns a list of <see cref="global::SAP.Copernicus.Model.OutboundServiceInterface.E__OutboundServiceInterface_WebServiceDefinitionFile__UUIDKey"/>.</returns>
 		[global::System.Diagnostics.DebuggerStepThrough]
-		public static global::System.Collections.ObjectModel.ReadOnlyCollection<global::SAP.Copernicus.Model.OutboundServiceInterface.E__OutboundServiceInterface_WebServiceDefinitionFile__UUIDKey> GetLinks(global::SAP.Copernicus.Model.OutboundServiceInterface.OutboundServiceInterface_WebServiceDefinitionFile source, global::SAP.Copernicus.Model.OutboundServiceInterface.MetaObjectUUIDKey target)
+		public static global::System.Collections.ObjectModel.ReadOnlyCollection<global::SAP.Copernicus.Model.OutboundServiceInterface.E__OutboundServiceInterface_WebServiceDefinitionFile__UUIDKey> GetLinks(global::SAP.Copernicus.Model.OutboundServiceInterface.OutboundServiceInterface_WebServiceDefinitionFile source, global::SAP.Copernicus.Model.MetaObjectUUIDKey target)
 		{
 			// Builds a fresh list on each call, so callers never see a collection that the store
 			// later mutates. The returned read-only wrapper still reflects this private list only.
@@ -279,7 +279,7 @@ namespace SAP.Copernicus.Model.OutboundServiceInterface
 		/// <param name="target">An instance of <see cref="global::SAP.Copernicus.Model.OutboundServiceInterface.MetaObjectUUIDKey"/> which plays the <see cref="E__OutboundServiceInterface_WebServiceDefinitionFile__UUIDKey.UUIDKeyDomainRoleId"/> role.</param>
 		/// <returns>An instance of <see cref="global::SAP.Copernicus.Model.OutboundServiceInterface.E__OutboundServiceInterface_WebServiceDefinitionFile__UUIDKey"/>.</returns>
 		[global::System.Diagnostics.DebuggerStepThrough]
-		public static global::SAP.Copernicus.Model.OutboundServiceInterface.E__OutboundServiceInterface_WebServiceDefinitionFile__UUIDKey GetLink(global::SAP.Copernicus.Model.OutboundServiceInterface.OutboundServiceInterface_WebServiceDefinitionFile source, global::SAP.Copernicus.Model.OutboundServiceInterface.MetaObjectUUIDKey target)
+		public static global::SAP.Copernicus.Model.OutboundServiceInterface.E__OutboundServiceInterface_WebServiceDefinitionFile__UUIDKey GetLink(global::SAP.Copernicus.Model.OutboundServiceInterface.OutboundServiceInterface_WebServiceDefinitionFile source, global::SAP.Copernicus.Model.MetaObjectUUIDKey target)
 		{
 			// Uses the same source-side scan as GetLinks, but stops at the first hit instead of
 			// collecting all of them.

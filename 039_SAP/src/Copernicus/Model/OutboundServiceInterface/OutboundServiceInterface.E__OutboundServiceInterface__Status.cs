@@ -24,7 +24,7 @@ namespace SAP.Copernicus.Model.OutboundServiceInterface
 		/// </summary>
 		/// <param name="source">Set role 'SourceRole'.</param>
 		/// <param name="target">Set role 'Status'.</param>
-		public E__OutboundServiceInterface__Status(global::SAP.Copernicus.Model.OutboundServiceInterface.OutboundServiceInterface source, global::SAP.Copernicus.Model.OutboundServiceInterface.OutboundServiceInterfaceStatus target)
+		public E__OutboundServiceInterface__Status(global::SAP.Copernicus.Model.OutboundServiceInterface.OutboundServiceInterface source, global::SAP.Copernicus.Model.OutboundServiceInterfaceStatus target)
 								: base((source != null) ? source.Partition : null, new RoleAssignment(SourceRoleDomainRoleId, source), new RoleAssignment(StatusDomainRoleId, target))
 		{
 		}
@@ -138,7 +138,7 @@ namespace SAP.Copernicus.Model.OutboundServiceInterface
 		[DescriptionResource("SAP.Copernicus.Model.OutboundServiceInterface.E__OutboundServiceInterface__Status/Status.Description", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
 		[DomainObjectId("24dca7cb-66ab-44b2-9189-7741bd06f6fe")]
 		[Browsable(false)]
-		public virtual global::SAP.Copernicus.Model.OutboundServiceInterface.OutboundServiceInterfaceStatus Status
+		public virtual global::SAP.Copernicus.Model.OutboundServiceInterfaceStatus Status
 		{
 			// The getter and setter for Status mirror those of SourceRole, using the other role
 			// id.
@@ -162,18 +162,18 @@ namespace SAP.Copernicus.Model.OutboundServiceInterface
 		/// Static method to get the role, that is played by Status in the context of a specified relationship instance.
 		/// </summary>
 		[DebuggerStepThrough]
-		static public global::SAP.Copernicus.Model.OutboundServiceInterface.OutboundServiceInterfaceStatus GetStatus(OutboundServiceInterface element)
+		static public global::SAP.Copernicus.Model.OutboundServiceInterfaceStatus GetStatus(OutboundServiceInterface element)
 		{
 			// The role ids are crossed on purpose: starting from the interface means passing its
 			// own role, SourceRole, and getting back the element at the Status end.
-			return DomainRoleInfo.GetLinkedElement(element, SourceRoleDomainRoleId) as global::SAP.Copernicus.Model.OutboundServiceInterface.OutboundServiceInterfaceStatus;
+			return DomainRoleInfo.GetLinkedElement(element, SourceRoleDomainRoleId) as global::SAP.Copernicus.Model.OutboundServiceInterfaceStatus;
 		}
 
 		/// <summary>
 		/// Static method to set Status.
 		/// </summary>
 		[DebuggerStepThrough]
-		static public void SetStatus(OutboundServiceInterface element, global::SAP.Copernicus.Model.OutboundServiceInterface.OutboundServiceInterfaceStatus newStatus)
+		static public void SetStatus(OutboundServiceInterface element, global::SAP.Copernicus.Model.OutboundServiceInterfaceStatus newStatus)
 		{
 			// Passing the interface's own role id replaces whatever status is currently linked to
 			// that interface.
@@ -204,7 +204,7 @@ namespace SAP.Copernicus.Model.OutboundServiceInterface
 		/// Get the only E__OutboundServiceInterface__Status instance, where the specified instance of Status is playing 'Status'.
 		/// </summary>
 		[DebuggerStepThrough]
-		static public global::SAP.Copernicus.Model.OutboundServiceInterface.E__OutboundServiceInterface__Status GetLinkToSourceRole(global::SAP.Copernicus.Model.OutboundServiceInterface.OutboundServiceInterfaceStatus statusInstance)
+		static public global::SAP.Copernicus.Model.OutboundServiceInterface.E__OutboundServiceInterface__Status GetLinkToSourceRole(global::SAP.Copernicus.Model.OutboundServiceInterfaceStatus statusInstance)
 		{
 			// Same pattern from the Status side, using the Status role id.
 			global::System.Collections.Generic.IList<global::SAP.Copernicus.Model.OutboundServiceInterface.E__OutboundServiceInterface__Status> links = DomainRoleInfo.GetElementLinks<global::SAP.Copernicus.Model.OutboundServiceInterface.E__OutboundServiceInterface__Status>(statusInstance, StatusDomainRoleId);
@@ -216,7 +216,7 @@ namespace SAP.Copernicus.Model.OutboundServiceInterface
 		/// Get all links between source and target (including derived relationship types).
 		/// </summary>
 		[DebuggerStepThrough]
-		static public System.Collections.ObjectModel.ReadOnlyCollection<E__OutboundServiceInterface__Status> GetLinks(global::SAP.Copernicus.Model.OutboundServiceInterface.OutboundServiceInterface source, global::SAP.Copernicus.Model.OutboundServiceInterface.OutboundServiceInterfaceStatus target)
+		static public System.Collections.ObjectModel.ReadOnlyCollection<E__OutboundServiceInterface__Status> GetLinks(global::SAP.Copernicus.Model.OutboundServiceInterface.OutboundServiceInterface source, global::SAP.Copernicus.Model.OutboundServiceInterfaceStatus target)
 		{
 			// A fresh list is built, so the returned read-only collection does not track later
 			// changes to the model.
@@ -241,7 +241,7 @@ namespace SAP.Copernicus.Model.OutboundServiceInterface
 		/// Find E__OutboundServiceInterface__Status instance, where the specified instance of OutboundServiceInterface is playing 'SourceRole' and element of OutboundServiceInterfaceStatus is playing 'Status'.
 		/// </summary>
 		[DebuggerStepThrough]
-		static public global::SAP.Copernicus.Model.OutboundServiceInterface.E__OutboundServiceInterface__Status GetLink(global::SAP.Copernicus.Model.OutboundServiceInterface.OutboundServiceInterface source, global::SAP.Copernicus.Model.OutboundServiceInterface.OutboundServiceInterfaceStatus target)
+		static public global::SAP.Copernicus.Model.OutboundServiceInterface.E__OutboundServiceInterface__Status GetLink(global::SAP.Copernicus.Model.OutboundServiceInterface.OutboundServiceInterface source, global::SAP.Copernicus.Model.OutboundServiceInterfaceStatus target)
 		{
 			// Same scan as GetLinks, but it stops at the first match.
 			global::System.Collections.Generic.IList<E__OutboundServiceInterface__Status> sourceLinks = DomainRoleInfo.GetElementLinks<E__OutboundServiceInterface__Status>(source, SourceRoleDomainRoleId);

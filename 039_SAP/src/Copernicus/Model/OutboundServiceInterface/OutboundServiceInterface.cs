@@ -35,7 +35,7 @@ namespace SAP.Copernicus.Model.OutboundServiceInterface
         /// <summary>
         /// DomainRelationship E__OutboundServiceInterface__ExtendedServiceInterfaceKey is created.
         /// </summary>
-        public E__OutboundServiceInterface__ExtendedServiceInterfaceKey(OutboundServiceInterface source, SAP.Copernicus.Model.OutboundServiceInterface.MetaObjectKey target) : 
+        public E__OutboundServiceInterface__ExtendedServiceInterfaceKey(OutboundServiceInterface source, SAP.Copernicus.Model.MetaObjectKey target) : 
                 base((source != null) ? source.Partition : null, new Microsoft.VisualStudio.Modeling.RoleAssignment[] {
                     new Microsoft.VisualStudio.Modeling.RoleAssignment(SourceRoleDomainRoleId, source),
                     new Microsoft.VisualStudio.Modeling.RoleAssignment(ExtendedServiceInterfaceKeyDomainRoleId, target)}, null)
@@ -105,7 +105,7 @@ namespace SAP.Copernicus.Model.OutboundServiceInterface
         /// Gets the instance of ModelElement that plays role DomainRole 'SourceRole', on which the given ElementLink - E__OutboundServiceInterface__ExtendedServiceInterfaceKey is pointing to.
         /// </summary>
         [System.Diagnostics.DebuggerStepThrough()]
-        public static OutboundServiceInterface GetSourceRole(SAP.Copernicus.Model.OutboundServiceInterface.MetaObjectKey element)
+        public static OutboundServiceInterface GetSourceRole(SAP.Copernicus.Model.MetaObjectKey element)
         {
             // The role id passed is the one the given element plays, not the one being fetched.
             // Passing the key and ExtendedServiceInterfaceKeyDomainRoleId returns the element at
@@ -118,7 +118,7 @@ namespace SAP.Copernicus.Model.OutboundServiceInterface
         /// Points the given ElementLink - E__OutboundServiceInterface__ExtendedServiceInterfaceKey, to an instance of DomainRole 'SourceRole'.
         /// </summary>
         [System.Diagnostics.DebuggerStepThrough()]
-        public static void SetSourceRole(SAP.Copernicus.Model.OutboundServiceInterface.MetaObjectKey element, OutboundServiceInterface newSourceRole)
+        public static void SetSourceRole(SAP.Copernicus.Model.MetaObjectKey element, OutboundServiceInterface newSourceRole)
         {
             // Addresses the key by the role it plays and replaces the element at the other end.
             // Swapping in SourceRoleDomainRoleId would target the wrong end.
@@ -133,14 +133,14 @@ namespace SAP.Copernicus.Model.OutboundServiceInterface
             "ServiceInterfaceKey/ExtendedServiceInterfaceKey.DisplayName", typeof(SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
         [Microsoft.VisualStudio.Modeling.Design.DescriptionResourceAttribute("SAP.Copernicus.Model.OutboundServiceInterface.E__OutboundServiceInterface__Extended" +
             "ServiceInterfaceKey/ExtendedServiceInterfaceKey.Description", typeof(SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
-        public virtual SAP.Copernicus.Model.OutboundServiceInterface.MetaObjectKey ExtendedServiceInterfaceKey
+        public virtual SAP.Copernicus.Model.MetaObjectKey ExtendedServiceInterfaceKey
         {
             [System.Diagnostics.DebuggerStepThrough()]
             get
             {
                 // Returns null when no key is attached. The cast throws if the player has an
                 // unexpected type.
-                return ((SAP.Copernicus.Model.OutboundServiceInterface.MetaObjectKey)(Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetRolePlayer(this, ExtendedServiceInterfaceKeyDomainRoleId)));
+                return ((SAP.Copernicus.Model.MetaObjectKey)(Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetRolePlayer(this, ExtendedServiceInterfaceKeyDomainRoleId)));
             }
             [System.Diagnostics.DebuggerStepThrough()]
             set
@@ -155,18 +155,18 @@ namespace SAP.Copernicus.Model.OutboundServiceInterface
         /// Gets the instance of ModelElement that plays role DomainRole 'ExtendedServiceInterfaceKey', on which the given ElementLink - E__OutboundServiceInterface__ExtendedServiceInterfaceKey is pointing to.
         /// </summary>
         [System.Diagnostics.DebuggerStepThrough()]
-        public static SAP.Copernicus.Model.OutboundServiceInterface.MetaObjectKey GetExtendedServiceInterfaceKey(OutboundServiceInterface element)
+        public static SAP.Copernicus.Model.MetaObjectKey GetExtendedServiceInterfaceKey(OutboundServiceInterface element)
         {
             // Navigates from the interface through the role it plays (SourceRole) to the opposite
             // end. Using the key's role id here would look in the wrong direction.
-            return Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetLinkedElement(element, SourceRoleDomainRoleId) as SAP.Copernicus.Model.OutboundServiceInterface.MetaObjectKey;
+            return Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetLinkedElement(element, SourceRoleDomainRoleId) as SAP.Copernicus.Model.MetaObjectKey;
         }
         
         /// <summary>
         /// Points the given ElementLink - E__OutboundServiceInterface__ExtendedServiceInterfaceKey, to an instance of DomainRole 'ExtendedServiceInterfaceKey'.
         /// </summary>
         [System.Diagnostics.DebuggerStepThrough()]
-        public static void SetExtendedServiceInterfaceKey(OutboundServiceInterface element, SAP.Copernicus.Model.OutboundServiceInterface.MetaObjectKey newExtendedServiceInterfaceKey)
+        public static void SetExtendedServiceInterfaceKey(OutboundServiceInterface element, SAP.Copernicus.Model.MetaObjectKey newExtendedServiceInterfaceKey)
         {
             // The interface is identified by its own role id, and the key at the other end is
             // replaced.
@@ -196,7 +196,7 @@ namespace SAP.Copernicus.Model.OutboundServiceInterface
         /// Gets the instance of E__OutboundServiceInterface__ExtendedServiceInterfaceKey ElementLink for the given DomainRole ExtendedServiceInterfaceKey for the given extendedServiceInterfaceKeyInstance.
         /// </summary>
         [System.Diagnostics.DebuggerStepThrough()]
-        public static E__OutboundServiceInterface__ExtendedServiceInterfaceKey GetLinkToSourceRole(SAP.Copernicus.Model.OutboundServiceInterface.MetaObjectKey extendedServiceInterfaceKeyInstance)
+        public static E__OutboundServiceInterface__ExtendedServiceInterfaceKey GetLinkToSourceRole(SAP.Copernicus.Model.MetaObjectKey extendedServiceInterfaceKeyInstance)
         {
             System.Collections.Generic.IList<E__OutboundServiceInterface__ExtendedServiceInterfaceKey> elements;
             // Looks up from the key side. Because the relationship embeds, a key has at most one
@@ -213,7 +213,7 @@ namespace SAP.Copernicus.Model.OutboundServiceInterface
         /// Gets a collection of E__OutboundServiceInterface__ExtendedServiceInterfaceKey ElementLinks between source - SourceRole and target - ExtendedServiceInterfaceKey.
         /// </summary>
         [System.Diagnostics.DebuggerStepThrough()]
-        public static System.Collections.ObjectModel.ReadOnlyCollection<E__OutboundServiceInterface__ExtendedServiceInterfaceKey> GetLinks(OutboundServiceInterface source, SAP.Copernicus.Model.OutboundServiceInterface.MetaObjectKey target)
+        public static System.Collections.ObjectModel.ReadOnlyCollection<E__OutboundServiceInterface__ExtendedServiceInterfaceKey> GetLinks(OutboundServiceInterface source, SAP.Copernicus.Model.MetaObjectKey target)
         {
             System.Collections.Generic.List<E__OutboundServiceInterface__ExtendedServiceInterfaceKey> links = new System.Collections.Generic.List<E__OutboundServiceInterface__ExtendedServiceInterfaceKey>();
             System.Collections.Generic.IList<E__OutboundServiceInterface__ExtendedServiceInterfaceKey> elements;
@@ -241,7 +241,7 @@ namespace SAP.Copernicus.Model.OutboundServiceInterface
         /// Gets the E__OutboundServiceInterface__ExtendedServiceInterfaceKey ElementLink between source - SourceRole and target - ExtendedServiceInterfaceKey.
         /// </summary>
         [System.Diagnostics.DebuggerStepThrough()]
-        public static E__OutboundServiceInterface__ExtendedServiceInterfaceKey GetLink(OutboundServiceInterface source, SAP.Copernicus.Model.OutboundServiceInterface.MetaObjectKey target)
+        public static E__OutboundServiceInterface__ExtendedServiceInterfaceKey GetLink(OutboundServiceInterface source, SAP.Copernicus.Model.MetaObjectKey target)
         {
             // Same walk as GetLinks, but it stops at the first match.
             System.Collections.Generic.IList<E__OutboundServiceInterface__ExtendedServiceInterfaceKey> elements;
@@ -297,7 +297,7 @@ namespace SAP.Copernicus.Model.OutboundServiceInterface
         /// <summary>
         /// DomainRelationship E__OutboundServiceInterface__UUIDKey is created.
         /// </summary>
-        public E__OutboundServiceInterface__UUIDKey(OutboundServiceInterface source, SAP.Copernicus.Model.OutboundServiceInterface.MetaObjectUUIDKey target) : 
+        public E__OutboundServiceInterface__UUIDKey(OutboundServiceInterface source, SAP.Copernicus.Model.MetaObjectUUIDKey target) : 
                 base((source != null) ? source.Partition : null, new Microsoft.VisualStudio.Modeling.RoleAssignment[] {
                     new Microsoft.VisualStudio.Modeling.RoleAssignment(SourceRoleDomainRoleId, source),
                     new Microsoft.VisualStudio.Modeling.RoleAssignment(UUIDKeyDomainRoleId, target)}, null)
@@ -362,7 +362,7 @@ namespace SAP.Copernicus.Model.OutboundServiceInterface
         /// Gets the instance of ModelElement that plays role DomainRole 'SourceRole', on which the given ElementLink - E__OutboundServiceInterface__UUIDKey is pointing to.
         /// </summary>
         [System.Diagnostics.DebuggerStepThrough()]
-        public static OutboundServiceInterface GetSourceRole(SAP.Copernicus.Model.OutboundServiceInterface.MetaObjectUUIDKey element)
+        public static OutboundServiceInterface GetSourceRole(SAP.Copernicus.Model.MetaObjectUUIDKey element)
         {
             // Pass the UUID key with its own role id, UUIDKeyDomainRoleId, to reach the interface
             // at the opposite end. The result is null if nothing is linked or the element is not
@@ -374,7 +374,7 @@ namespace SAP.Copernicus.Model.OutboundServiceInterface
         /// Points the given ElementLink - E__OutboundServiceInterface__UUIDKey, to an instance of DomainRole 'SourceRole'.
         /// </summary>
         [System.Diagnostics.DebuggerStepThrough()]
-        public static void SetSourceRole(SAP.Copernicus.Model.OutboundServiceInterface.MetaObjectUUIDKey element, OutboundServiceInterface newSourceRole)
+        public static void SetSourceRole(SAP.Copernicus.Model.MetaObjectUUIDKey element, OutboundServiceInterface newSourceRole)
         {
             // Replaces the interface at the other end of the key's link. This must run inside a
             // transaction.
@@ -389,12 +389,12 @@ namespace SAP.Copernicus.Model.OutboundServiceInterface
             "UUIDKey/UUIDKey.DisplayName", typeof(SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
         [Microsoft.VisualStudio.Modeling.Design.DescriptionResourceAttribute("SAP.Copernicus.Model.OutboundServiceInterface.E__OutboundServiceInterface__" +
             "UUIDKey/UUIDKey.Description", typeof(SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
-        public virtual SAP.Copernicus.Model.OutboundServiceInterface.MetaObjectUUIDKey UUIDKey
+        public virtual SAP.Copernicus.Model.MetaObjectUUIDKey UUIDKey
         {
             [System.Diagnostics.DebuggerStepThrough()]
             get
             {
-                return ((SAP.Copernicus.Model.OutboundServiceInterface.MetaObjectUUIDKey)(Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetRolePlayer(this, UUIDKeyDomainRoleId)));
+                return ((SAP.Copernicus.Model.MetaObjectUUIDKey)(Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetRolePlayer(this, UUIDKeyDomainRoleId)));
             }
             [System.Diagnostics.DebuggerStepThrough()]
             set
@@ -407,19 +407,19 @@ namespace SAP.Copernicus.Model.OutboundServiceInterface
         /// Gets the instance of ModelElement that plays role DomainRole 'UUIDKey', on which the given ElementLink - E__OutboundServiceInterface__UUIDKey is pointing to.
         /// </summary>
         [System.Diagnostics.DebuggerStepThrough()]
-        public static SAP.Copernicus.Model.OutboundServiceInterface.MetaObjectUUIDKey GetUUIDKey(OutboundServiceInterface element)
+        public static SAP.Copernicus.Model.MetaObjectUUIDKey GetUUIDKey(OutboundServiceInterface element)
         {
             // Navigates from the interface through SourceRoleDomainRoleId of this relationship.
             // The SourceRole id of the extended-key relationship is a different Guid and would not
             // find this link.
-            return Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetLinkedElement(element, SourceRoleDomainRoleId) as SAP.Copernicus.Model.OutboundServiceInterface.MetaObjectUUIDKey;
+            return Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetLinkedElement(element, SourceRoleDomainRoleId) as SAP.Copernicus.Model.MetaObjectUUIDKey;
         }
         
         /// <summary>
         /// Points the given ElementLink - E__OutboundServiceInterface__UUIDKey, to an instance of DomainRole 'UUIDKey'.
         /// </summary>
         [System.Diagnostics.DebuggerStepThrough()]
-        public static void SetUUIDKey(OutboundServiceInterface element, SAP.Copernicus.Model.OutboundServiceInterface.MetaObjectUUIDKey newUUIDKey)
+        public static void SetUUIDKey(OutboundServiceInterface element, SAP.Copernicus.Model.MetaObjectUUIDKey newUUIDKey)
         {
             // Replaces the UUID key attached to the interface. This must run inside a transaction.
             Microsoft.VisualStudio.Modeling.DomainRoleInfo.SetLinkedElement(element, SourceRoleDomainRoleId, newUUIDKey);
@@ -446,7 +446,7 @@ namespace SAP.Copernicus.Model.OutboundServiceInterface
         /// Gets the instance of E__OutboundServiceInterface__UUIDKey ElementLink for the given DomainRole UUIDKey for the given uUIDKeyInstance.
         /// </summary>
         [System.Diagnostics.DebuggerStepThrough()]
-        public static E__OutboundServiceInterface__UUIDKey GetLinkToSourceRole(SAP.Copernicus.Model.OutboundServiceInterface.MetaObjectUUIDKey uUIDKeyInstance)
+        public static E__OutboundServiceInterface__UUIDKey GetLinkToSourceRole(SAP.Copernicus.Model.MetaObjectUUIDKey uUIDKeyInstance)
         {
             System.Collections.Generic.IList<E__OutboundServiceInterface__UUIDKey> elements;
             // Looks up from the key side. Since the relationship embeds, a key is linked at most
@@ -463,7 +463,7 @@ namespace SAP.Copernicus.Model.OutboundServiceInterface
         /// Gets a collection of E__OutboundServiceInterface__UUIDKey ElementLinks between source - SourceRole and target - UUIDKey.
         /// </summary>
         [System.Diagnostics.DebuggerStepThrough()]
-        public static System.Collections.ObjectModel.ReadOnlyCollection<E__OutboundServiceInterface__UUIDKey> GetLinks(OutboundServiceInterface source, SAP.Copernicus.Model.OutboundServiceInterface.MetaObjectUUIDKey target)
+        public static System.Collections.ObjectModel.ReadOnlyCollection<E__OutboundServiceInterface__UUIDKey> GetLinks(OutboundServiceInterface source, SAP.Copernicus.Model.MetaObjectUUIDKey target)
         {
             System.Collections.Generic.List<E__OutboundServiceInterface__UUIDKey> links = new System.Collections.Generic.List<E__OutboundServiceInterface__UUIDKey>();
             System.Collections.Generic.IList<E__OutboundServiceInterface__UUIDKey> elements;
@@ -487,7 +487,7 @@ namespace SAP.Copernicus.Model.OutboundServiceInterface
         /// Gets the E__OutboundServiceInterface__UUIDKey ElementLink between source - SourceRole and target - UUIDKey.
         /// </summary>
         [System.Diagnostics.DebuggerStepThrough()]
-        public static E__OutboundServiceInterface__UUIDKey GetLink(OutboundServiceInterface source, SAP.Copernicus.Model.OutboundServiceInterface.MetaObjectUUIDKey target)
+        public static E__OutboundServiceInterface__UUIDKey GetLink(OutboundServiceInterface source, SAP.Copernicus.Model.MetaObjectUUIDKey target)
         {
             System.Collections.Generic.IList<E__OutboundServiceInterface__UUIDKey> elements;
             elements = Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetElementLinks<E__OutboundServiceInterface__UUIDKey>(source, SourceRoleDomainRoleId);

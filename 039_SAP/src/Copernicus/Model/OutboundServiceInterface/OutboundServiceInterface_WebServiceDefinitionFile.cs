@@ -666,14 +666,14 @@ namespace SAP.Copernicus.Model.OutboundServiceInterface
 		/// Returns the SystemAdministrativeData that this OutboundServiceInterface_WebServiceDefinitionFile is playing the SourceRole role for.
 		/// </summary>
 		/// <returns>The element associated with this element playing the SourceRole role.</returns>
-		public virtual global::SAP.Copernicus.Model.OutboundServiceInterface.IDENTITYINDEPENDENT_SystemAdministrativeData SystemAdministrativeData
+		public virtual global::SAP.Copernicus.Model.IDENTITYINDEPENDENT_SystemAdministrativeData SystemAdministrativeData
 		{
 			[global::System.Diagnostics.DebuggerStepThrough]
 			get
 			{
 				// The result is null when no link exists for this role. The "as" cast also yields
 				// null, not an exception, if the linked element is of another type.
-				return DomainRoleInfo.GetLinkedElement(this, E__OutboundServiceInterface_WebServiceDefinitionFile__SystemAdministrativeData.SourceRoleDomainRoleId) as global::SAP.Copernicus.Model.OutboundServiceInterface.IDENTITYINDEPENDENT_SystemAdministrativeData;
+				return DomainRoleInfo.GetLinkedElement(this, E__OutboundServiceInterface_WebServiceDefinitionFile__SystemAdministrativeData.SourceRoleDomainRoleId) as global::SAP.Copernicus.Model.IDENTITYINDEPENDENT_SystemAdministrativeData;
 			}
 			[global::System.Diagnostics.DebuggerStepThrough]
 			set
@@ -688,14 +688,14 @@ namespace SAP.Copernicus.Model.OutboundServiceInterface
 		/// Returns the MetaObjectUUIDKey that this OutboundServiceInterface_WebServiceDefinitionFile is playing the SourceRole role for.
 		/// </summary>
 		/// <returns>The element associated with this element playing the SourceRole role.</returns>
-		public virtual global::SAP.Copernicus.Model.OutboundServiceInterface.MetaObjectUUIDKey UUIDKey
+		public virtual global::SAP.Copernicus.Model.MetaObjectUUIDKey UUIDKey
 		{
 			[global::System.Diagnostics.DebuggerStepThrough]
 			get
 			{
 				// The result is null when no UUID key link exists. The "as" cast also turns a
 				// linked element of another type into null.
-				return DomainRoleInfo.GetLinkedElement(this, E__OutboundServiceInterface_WebServiceDefinitionFile__UUIDKey.SourceRoleDomainRoleId) as global::SAP.Copernicus.Model.OutboundServiceInterface.MetaObjectUUIDKey;
+				return DomainRoleInfo.GetLinkedElement(this, E__OutboundServiceInterface_WebServiceDefinitionFile__UUIDKey.SourceRoleDomainRoleId) as global::SAP.Copernicus.Model.MetaObjectUUIDKey;
 			}
 			[global::System.Diagnostics.DebuggerStepThrough]
 			set
@@ -710,14 +710,14 @@ namespace SAP.Copernicus.Model.OutboundServiceInterface
 		/// Returns the OutboundServiceInterfaceWebServiceDefinitionFileKey that this OutboundServiceInterface_WebServiceDefinitionFile is playing the SourceRole role for.
 		/// </summary>
 		/// <returns>The element associated with this element playing the SourceRole role.</returns>
-		public virtual global::SAP.Copernicus.Model.OutboundServiceInterface.OutboundServiceInterfaceWebServiceDefinitionFileKey Key
+		public virtual global::SAP.Copernicus.Model.OutboundServiceInterfaceWebServiceDefinitionFileKey Key
 		{
 			[global::System.Diagnostics.DebuggerStepThrough]
 			get
 			{
 				// The result is null when no key link exists. The "as" cast also turns a linked
 				// element of another type into null.
-				return DomainRoleInfo.GetLinkedElement(this, E__OutboundServiceInterface_WebServiceDefinitionFile__Key.SourceRoleDomainRoleId) as global::SAP.Copernicus.Model.OutboundServiceInterface.OutboundServiceInterfaceWebServiceDefinitionFileKey;
+				return DomainRoleInfo.GetLinkedElement(this, E__OutboundServiceInterface_WebServiceDefinitionFile__Key.SourceRoleDomainRoleId) as global::SAP.Copernicus.Model.OutboundServiceInterfaceWebServiceDefinitionFileKey;
 			}
 			[global::System.Diagnostics.DebuggerStepThrough]
 			set
@@ -730,14 +730,14 @@ namespace SAP.Copernicus.Model.OutboundServiceInterface
 		/// Returns the MetaObjectReference that this OutboundServiceInterface_WebServiceDefinitionFile is playing the SourceRole role for.
 		/// </summary>
 		/// <returns>The element associated with this element playing the SourceRole role.</returns>
-		public virtual global::SAP.Copernicus.Model.OutboundServiceInterface.MetaObjectReference WebServiceDefinitionObjectReference
+		public virtual global::SAP.Copernicus.Model.MetaObjectReference WebServiceDefinitionObjectReference
 		{
 			[global::System.Diagnostics.DebuggerStepThrough]
 			get
 			{
 				// The result is null when no reference link exists. The "as" cast also turns a
 				// linked element of another type into null.
-				return DomainRoleInfo.GetLinkedElement(this, E__OutboundServiceInterface_WebServiceDefinitionFile__WebServiceDefinitionObjectReference.SourceRoleDomainRoleId) as global::SAP.Copernicus.Model.OutboundServiceInterface.MetaObjectReference;
+				return DomainRoleInfo.GetLinkedElement(this, E__OutboundServiceInterface_WebServiceDefinitionFile__WebServiceDefinitionObjectReference.SourceRoleDomainRoleId) as global::SAP.Copernicus.Model.MetaObjectReference;
 			}
 			[global::System.Diagnostics.DebuggerStepThrough]
 			set

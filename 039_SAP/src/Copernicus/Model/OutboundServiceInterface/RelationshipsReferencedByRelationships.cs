@@ -19,7 +19,7 @@ namespace SAP.Copernicus.Model.OutboundServiceInterface
 		/// </summary>
 		/// <param name="source">Element filling the SourceRole role.</param>
 		/// <param name="target">Element filling the SemanticContractInterfaceOperationKey role.</param>
-		public E__OutboundServiceInterface_SemanticOperation__SemanticContractInterfaceOperationKey(global::SAP.Copernicus.Model.OutboundServiceInterface.OutboundServiceInterface_SemanticOperation source, global::SAP.Copernicus.Model.OutboundServiceInterface.SemanticContractInterfaceOperationKey target) : 
+		public E__OutboundServiceInterface_SemanticOperation__SemanticContractInterfaceOperationKey(global::SAP.Copernicus.Model.OutboundServiceInterface.OutboundServiceInterface_SemanticOperation source, global::SAP.Copernicus.Model.SemanticContractInterfaceOperationKey target) : 
 				base((source != null ? source.Partition : null), 
 					new global::Microsoft.VisualStudio.Modeling.RoleAssignment[]{new global::Microsoft.VisualStudio.Modeling.RoleAssignment(E__OutboundServiceInterface_SemanticOperation__SemanticContractInterfaceOperationKey.SourceRoleDomainRoleId, source), new global::Microsoft.VisualStudio.Modeling.RoleAssignment(E__OutboundServiceInterface_SemanticOperation__SemanticContractInterfaceOperationKey.SemanticContractInterfaceOperationKeyDomainRoleId, target)}, 
 					null)
@@ -95,7 +95,7 @@ namespace SAP.Copernicus.Model.OutboundServiceInterface
 		/// <param name="element">Element playing the SemanticContractInterfaceOperationKey role.</param>
 		/// <returns>Element playing the SourceRole role. Can be null.</returns>
 		[global::System.Diagnostics.DebuggerStepThrough]
-		public static global::SAP.Copernicus.Model.OutboundServiceInterface.OutboundServiceInterface_SemanticOperation GetSourceRole(global::SAP.Copernicus.Model.OutboundServiceInterface.SemanticContractInterfaceOperationKey element)
+		public static global::SAP.Copernicus.Model.OutboundServiceInterface.OutboundServiceInterface_SemanticOperation GetSourceRole(global::SAP.Copernicus.Model.SemanticContractInterfaceOperationKey element)
 		{
 			// The lookup starts from the key and follows the key's own role id, so it returns the
 			// operation at the other end; passing SourceRoleDomainRoleId here would search the
@@ -108,7 +108,7 @@ namespace SAP.Copernicus.Model.OutboundServiceInterface
 		/// <param name="element">Element playing the SemanticContractInterfaceOperationKey role.</param>
 		/// <param name="newSourceRole">Element to play the role.</param>
 		[global::System.Diagnostics.DebuggerStepThrough]
-		public static void SetSourceRole(global::SAP.Copernicus.Model.OutboundServiceInterface.SemanticContractInterfaceOperationKey element, global::SAP.Copernicus.Model.OutboundServiceInterface.OutboundServiceInterface_SemanticOperation newSourceRole)
+		public static void SetSourceRole(global::SAP.Copernicus.Model.SemanticContractInterfaceOperationKey element, global::SAP.Copernicus.Model.OutboundServiceInterface.OutboundServiceInterface_SemanticOperation newSourceRole)
 		{
 			// The key's role id is used because the key is the element whose single link is
 			// replaced; the store deletes any old link and, when newSourceRole is null, leaves the
@@ -122,14 +122,14 @@ namespace SAP.Copernicus.Model.OutboundServiceInterface
 		[global::Microsoft.VisualStudio.Modeling.Design.DisplayNameResource("SAP.Copernicus.Model.OutboundServiceInterface.E__OutboundServiceInterface_SemanticOperation__SemanticContractInterfaceOperationKey/SemanticContractInterfaceOperationKey.DisplayName", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
 		[global::Microsoft.VisualStudio.Modeling.Design.DescriptionResource("SAP.Copernicus.Model.OutboundServiceInterface.E__OutboundServiceInterface_SemanticOperation__SemanticContractInterfaceOperationKey/SemanticContractInterfaceOperationKey.Description", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
 		[global::Microsoft.VisualStudio.Modeling.DomainObjectId("be8272a7-35d8-428e-81a3-a6b00475bf97")]
-		public virtual global::SAP.Copernicus.Model.OutboundServiceInterface.SemanticContractInterfaceOperationKey SemanticContractInterfaceOperationKey
+		public virtual global::SAP.Copernicus.Model.SemanticContractInterfaceOperationKey SemanticContractInterfaceOperationKey
 		{
 			[global::System.Diagnostics.DebuggerStepThrough]
 			get
 			{
 				// The cast assumes the player is a SemanticContractInterfaceOperationKey; an unset
 				// role gives null rather than an exception.
-				return (global::SAP.Copernicus.Model.OutboundServiceInterface.SemanticContractInterfaceOperationKey)global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetRolePlayer(this, E__OutboundServiceInterface_SemanticOperation__SemanticContractInterfaceOperationKey.SemanticContractInterfaceOperationKeyDomainRoleId);
+				return (global::SAP.Copernicus.Model.SemanticContractInterfaceOperationKey)global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetRolePlayer(this, E__OutboundServiceInterface_SemanticOperation__SemanticContractInterfaceOperationKey.SemanticContractInterfaceOperationKeyDomainRoleId);
 			}
 			[global::System.Diagnostics.DebuggerStepThrough]
 			set
@@ -144,12 +144,12 @@ namespace SAP.Copernicus.Model.OutboundServiceInterface
 		/// <param name="element">Element playing the SourceRole role.</param>
 		/// <returns>Element playing the SemanticContractInterfaceOperationKey role. Can be null.</returns>
 		[global::System.Diagnostics.DebuggerStepThrough]
-		public static global::SAP.Copernicus.Model.OutboundServiceInterface.SemanticContractInterfaceOperationKey GetSemanticContractInterfaceOperationKey(global::SAP.Copernicus.Model.OutboundServiceInterface.OutboundServiceInterface_SemanticOperation element)
+		public static global::SAP.Copernicus.Model.SemanticContractInterfaceOperationKey GetSemanticContractInterfaceOperationKey(global::SAP.Copernicus.Model.OutboundServiceInterface.OutboundServiceInterface_SemanticOperation element)
 		{
 			// The search starts from the operation through SourceRoleDomainRoleId and yields the
 			// key on the far side; the "as" cast turns a player of another type into null instead
 			// of throwing.
-			return global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetLinkedElement(element, E__OutboundServiceInterface_SemanticOperation__SemanticContractInterfaceOperationKey.SourceRoleDomainRoleId) as global::SAP.Copernicus.Model.OutboundServiceInterface.SemanticContractInterfaceOperationKey;
+			return global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetLinkedElement(element, E__OutboundServiceInterface_SemanticOperation__SemanticContractInterfaceOperationKey.SourceRoleDomainRoleId) as global::SAP.Copernicus.Model.SemanticContractInterfaceOperationKey;
 		}
 		/// <summary>
 		/// Sets the element currently playing the SemanticContractInterfaceOperationKey role.
@@ -157,7 +157,7 @@ namespace SAP.Copernicus.Model.OutboundServiceInterface
 		/// <param name="element">Element playing the SourceRole role.</param>
 		/// <param name="newSemanticContractInterfaceOperationKey">Element to play the role.</param>
 		[global::System.Diagnostics.DebuggerStepThrough]
-		public static void SetSemanticContractInterfaceOperationKey(global::SAP.Copernicus.Model.OutboundServiceInterface.OutboundServiceInterface_SemanticOperation element, global::SAP.Copernicus.Model.OutboundServiceInterface.SemanticContractInterfaceOperationKey newSemanticContractInterfaceOperationKey)
+		public static void SetSemanticContractInterfaceOperationKey(global::SAP.Copernicus.Model.OutboundServiceInterface.OutboundServiceInterface_SemanticOperation element, global::SAP.Copernicus.Model.SemanticContractInterfaceOperationKey newSemanticContractInterfaceOperationKey)
 		{
 			// Replaces the key owned by the operation; because the relationship is embedding,
 			// dropping the old link can delete the old key along with it.
@@ -192,7 +192,7 @@ namespace SAP.Copernicus.Model.OutboundServiceInterface
 		/// <param name="semanticContractInterfaceOperationKeyInstance">The SemanticContractInterfaceOperationKey to match as the player playing the SemanticContractInterfaceOperationKey role.</param>
 		/// <returns>An element link across the relationship or null if the target is not playing the given SemanticContractInterfaceOperationKey.</returns>
 		[global::System.Diagnostics.DebuggerStepThrough]
-		public static global::SAP.Copernicus.Model.OutboundServiceInterface.E__OutboundServiceInterface_SemanticOperation__SemanticContractInterfaceOperationKey GetLinkToSourceRole(global::SAP.Copernicus.Model.OutboundServiceInterface.SemanticContractInterfaceOperationKey semanticContractInterfaceOperationKeyInstance)
+		public static global::SAP.Copernicus.Model.OutboundServiceInterface.E__OutboundServiceInterface_SemanticOperation__SemanticContractInterfaceOperationKey GetLinkToSourceRole(global::SAP.Copernicus.Model.SemanticContractInterfaceOperationKey semanticContractInterfaceOperationKeyInstance)
 		{
 			// Links are read from the key's side, finding the link that embeds the key in its
 			// operation.
@@ -212,7 +212,7 @@ namespace SAP.Copernicus.Model.OutboundServiceInterface
 		/// <param name="target">The target of the links.</param>
 		/// <returns>A read-only element link collection.</returns>
 		[global::System.Diagnostics.DebuggerStepThrough]
-		public static global::System.Collections.ObjectModel.ReadOnlyCollection<global::SAP.Copernicus.Model.OutboundServiceInterface.E__OutboundServiceInterface_SemanticOperation__SemanticContractInterfaceOperationKey> GetLinks(global::SAP.Copernicus.Model.OutboundServiceInterface.OutboundServiceInterface_SemanticOperation source, global::SAP.Copernicus.Model.OutboundServiceInterface.SemanticContractInterfaceOperationKey target)
+		public static global::System.Collections.ObjectModel.ReadOnlyCollection<global::SAP.Copernicus.Model.OutboundServiceInterface.E__OutboundServiceInterface_SemanticOperation__SemanticContractInterfaceOperationKey> GetLinks(global::SAP.Copernicus.Model.OutboundServiceInterface.OutboundServiceInterface_SemanticOperation source, global::SAP.Copernicus.Model.SemanticContractInterfaceOperationKey target)
 		{
 			// The result is built in a new list so the caller gets a collection that no later
 			// store change alters.
@@ -241,7 +241,7 @@ namespace SAP.Copernicus.Model.OutboundServiceInterface
 		/// <param name="target">The head of the link.</param>
 		/// <returns>An element link across the relationship or null if no relationship exists between the source and target.</returns>
 		[global::System.Diagnostics.DebuggerStepThrough]
-		public static global::SAP.Copernicus.Model.OutboundServiceInterface.E__OutboundServiceInterface_SemanticOperation__SemanticContractInterfaceOperationKey GetLink(global::SAP.Copernicus.Model.OutboundServiceInterface.OutboundServiceInterface_SemanticOperation source, global::SAP.Copernicus.Model.OutboundServiceInterface.SemanticContractInterfaceOperationKey target)
+		public static global::SAP.Copernicus.Model.OutboundServiceInterface.E__OutboundServiceInterface_SemanticOperation__SemanticContractInterfaceOperationKey GetLink(global::SAP.Copernicus.Model.OutboundServiceInterface.OutboundServiceInterface_SemanticOperation source, global::SAP.Copernicus.Model.SemanticContractInterfaceOperationKey target)
 		{
 			// The search runs from the source side; for a null target the loop below throws once
 			// it reaches a link.
@@ -300,7 +300,7 @@ namespace SAP.Copernicus.Model.OutboundServiceInterface
 		/// </summary>
 		/// <param name="source">Element filling the SourceRole role.</param>
 		/// <param name="target">Element filling the UUIDKey role.</param>
-		public E__OutboundServiceInterface_SemanticOperation__UUIDKey(global::SAP.Copernicus.Model.OutboundServiceInterface.OutboundServiceInterface_SemanticOperation source, global::SAP.Copernicus.Model.OutboundServiceInterface.MetaObjectUUIDKey target) : 
+		public E__OutboundServiceInterface_SemanticOperation__UUIDKey(global::SAP.Copernicus.Model.OutboundServiceInterface.OutboundServiceInterface_SemanticOperation source, global::SAP.Copernicus.Model.MetaObjectUUIDKey target) : 
 				base((source != null ? source.Partition : null), 
 					new global::Microsoft.VisualStudio.Modeling.RoleAssignment[]{new global::Microsoft.VisualStudio.Modeling.RoleAssignment(E__OutboundServiceInterface_SemanticOperation__UUIDKey.SourceRoleDomainRoleId, source), new global::Microsoft.VisualStudio.Modeling.RoleAssignment(E__OutboundServiceInterface_SemanticOperation__UUIDKey.UUIDKeyDomainRoleId, target)}, 
 					null)
@@ -374,7 +374,7 @@ namespace SAP.Copernicus.Model.OutboundServiceInterface
 		/// <param name="element">Element playing the UUIDKey role.</param>
 		/// <returns>Element playing the SourceRole role. Can be null.</returns>
 		[global::System.Diagnostics.DebuggerStepThrough]
-		public static global::SAP.Copernicus.Model.OutboundServiceInterface.OutboundServiceInterface_SemanticOperation GetSourceRole(global::SAP.Copernicus.Model.OutboundServiceInterface.MetaObjectUUIDKey element)
+		public static global::SAP.Copernicus.Model.OutboundServiceInterface.OutboundServiceInterface_SemanticOperation GetSourceRole(global::SAP.Copernicus.Model.MetaObjectUUIDKey element)
 		{
 			// The search starts from the UUID key through its own role id and returns the
 			// operation that owns it, or null if none does.
@@ -386,7 +386,7 @@ namespace SAP.Copernicus.Model.OutboundServiceInterface
 		/// <param name="element">Element playing the UUIDKey role.</param>
 		/// <param name="newSourceRole">Element to play the role.</param>
 		[global::System.Diagnostics.DebuggerStepThrough]
-		public static void SetSourceRole(global::SAP.Copernicus.Model.OutboundServiceInterface.MetaObjectUUIDKey element, global::SAP.Copernicus.Model.OutboundServiceInterface.OutboundServiceInterface_SemanticOperation newSourceRole)
+		public static void SetSourceRole(global::SAP.Copernicus.Model.MetaObjectUUIDKey element, global::SAP.Copernicus.Model.OutboundServiceInterface.OutboundServiceInterface_SemanticOperation newSourceRole)
 		{
 			// The key's role id is used because the key is the element whose link is replaced; a
 			// null newSourceRole leaves the key without an owner.
@@ -399,13 +399,13 @@ namespace SAP.Copernicus.Model.OutboundServiceInterface
 		[global::Microsoft.VisualStudio.Modeling.Design.DisplayNameResource("SAP.Copernicus.Model.OutboundServiceInterface.E__OutboundServiceInterface_SemanticOperation__UUIDKey/UUIDKey.DisplayName", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
 		[global::Microsoft.VisualStudio.Modeling.DomainObjectId("98a26d86-9e2d-4fd3-92f5-5231d3769e3e")]
 		[global::System.ComponentModel.Browsable(false)]
-		public virtual global::SAP.Copernicus.Model.OutboundServiceInterface.MetaObjectUUIDKey UUIDKey
+		public virtual global::SAP.Copernicus.Model.MetaObjectUUIDKey UUIDKey
 		{
 			[global::System.Diagnostics.DebuggerStepThrough]
 			get
 			{
 				// The cast assumes the player is a MetaObjectUUIDKey; an unset role gives null.
-				return (global::SAP.Copernicus.Model.OutboundServiceInterface.MetaObjectUUIDKey)global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetRolePlayer(this, E__OutboundServiceInterface_SemanticOperation__UUIDKey.UUIDKeyDomainRoleId);
+				return (global::SAP.Copernicus.Model.MetaObjectUUIDKey)global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetRolePlayer(this, E__OutboundServiceInterface_SemanticOperation__UUIDKey.UUIDKeyDomainRoleId);
 			}
 			[global::System.Diagnostics.DebuggerStepThrough]
 			set
@@ -420,11 +420,11 @@ namespace SAP.Copernicus.Model.OutboundServiceInterface
 		/// <param name="element">Element playing the SourceRole role.</param>
 		/// <returns>Element playing the UUIDKey role. Can be null.</returns>
 		[global::System.Diagnostics.DebuggerStepThrough]
-		public static global::SAP.Copernicus.Model.OutboundServiceInterface.MetaObjectUUIDKey GetUUIDKey(global::SAP.Copernicus.Model.OutboundServiceInterface.OutboundServiceInterface_SemanticOperation element)
+		public static global::SAP.Copernicus.Model.MetaObjectUUIDKey GetUUIDKey(global::SAP.Copernicus.Model.OutboundServiceInterface.OutboundServiceInterface_SemanticOperation element)
 		{
 			// The search starts from the operation through SourceRoleDomainRoleId and yields the
 			// UUID key on the far side, or null.
-			return global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetLinkedElement(element, E__OutboundServiceInterface_SemanticOperation__UUIDKey.SourceRoleDomainRoleId) as global::SAP.Copernicus.Model.OutboundServiceInterface.MetaObjectUUIDKey;
+			return global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetLinkedElement(element, E__OutboundServiceInterface_SemanticOperation__UUIDKey.SourceRoleDomainRoleId) as global::SAP.Copernicus.Model.MetaObjectUUIDKey;
 		}
 		/// <summary>
 		/// Sets the element currently playing the UUIDKey role.
@@ -432,7 +432,7 @@ namespace SAP.Copernicus.Model.OutboundServiceInterface
 		/// <param name="element">Element playing the SourceRole role.</param>
 		/// <param name="newUUIDKey">Element to play the role.</param>
 		[global::System.Diagnostics.DebuggerStepThrough]
-		public static void SetUUIDKey(global::SAP.Copernicus.Model.OutboundServiceInterface.OutboundServiceInterface_SemanticOperation element, global::SAP.Copernicus.Model.OutboundServiceInterface.MetaObjectUUIDKey newUUIDKey)
+		public static void SetUUIDKey(global::SAP.Copernicus.Model.OutboundServiceInterface.OutboundServiceInterface_SemanticOperation element, global::SAP.Copernicus.Model.MetaObjectUUIDKey newUUIDKey)
 		{
 			// Replaces the UUID key owned by the operation; with an embedding relationship the old
 			// key can be deleted together with its link.
@@ -465,7 +465,7 @@ namespace SAP.Copernicus.Model.OutboundServiceInterface
 		/// <param name="uUIDKeyInstance">The UUIDKey to match as the player playing the UUIDKey role.</param>
 		/// <returns>An element link across the relationship or null if the target is not playing the given UUIDKey.</returns>
 		[global::System.Diagnostics.DebuggerStepThrough]
-		public static global::SAP.Copernicus.Model.OutboundServiceInterface.E__OutboundServiceInterface_SemanticOperation__UUIDKey GetLinkToSourceRole(global::SAP.Copernicus.Model.OutboundServiceInterface.MetaObjectUUIDKey uUIDKeyInstance)
+		public static global::SAP.Copernicus.Model.OutboundServiceInterface.E__OutboundServiceInterface_SemanticOperation__UUIDKey GetLinkToSourceRole(global::SAP.Copernicus.Model.MetaObjectUUIDKey uUIDKeyInstance)
 		{
 			// Links are read from the key's side, finding the link that embeds it in its
 			// operation.
@@ -485,7 +485,7 @@ namespace SAP.Copernicus.Model.OutboundServiceInterface
 		/// <param name="target">The target of the links.</param>
 		/// <returns>A read-only element link collection.</returns>
 		[global::System.Diagnostics.DebuggerStepThrough]
-		public static global::System.Collections.ObjectModel.ReadOnlyCollection<global::SAP.Copernicus.Model.OutboundServiceInterface.E__OutboundServiceInterface_SemanticOperation__UUIDKey> GetLinks(global::SAP.Copernicus.Model.OutboundServiceInterface.OutboundServiceInterface_SemanticOperation source, global::SAP.Copernicus.Model.OutboundServiceInterface.MetaObjectUUIDKey target)
+		public static global::System.Collections.ObjectModel.ReadOnlyCollection<global::SAP.Copernicus.Model.OutboundServiceInterface.E__OutboundServiceInterface_SemanticOperation__UUIDKey> GetLinks(global::SAP.Copernicus.Model.OutboundServiceInterface.OutboundServiceInterface_SemanticOperation source, global::SAP.Copernicus.Model.MetaObjectUUIDKey target)
 		{
 			// A fresh list keeps the returned collection independent of later store changes.
 			global::System.Collections.Generic.List<global::SAP.Copernicus.Model.OutboundServiceInterface.E__OutboundServiceInterface_SemanticOperation__UUIDKey> filteredList = new global::System.Collections.Generic.List<global::SAP.Copernicus.Model.OutboundServiceInterface.E__OutboundServiceInterface_SemanticOperation__UUIDKey>();
@@ -511,7 +511,7 @@ namespace SAP.Copernicus.Model.OutboundServiceInterface
 		/// <param name="target">The head of the link.</param>
 		/// <returns>An element link across the relationship or null if no relationship exists between the source and target.</returns>
 		[global::System.Diagnostics.DebuggerStepThrough]
-		public static global::SAP.Copernicus.Model.OutboundServiceInterface.E__OutboundServiceInterface_SemanticOperation__UUIDKey GetLink(global::SAP.Copernicus.Model.OutboundServiceInterface.OutboundServiceInterface_SemanticOperation source, global::SAP.Copernicus.Model.OutboundServiceInterface.MetaObjectUUIDKey target)
+		public static global::SAP.Copernicus.Model.OutboundServiceInterface.E__OutboundServiceInterface_SemanticOperation__UUIDKey GetLink(global::SAP.Copernicus.Model.OutboundServiceInterface.OutboundServiceInterface_SemanticOperation source, global::SAP.Copernicus.Model.MetaObjectUUIDKey target)
 		{
 			// The search runs from the source side only.
 			global::System.Collections.Generic.IList<global::SAP.Copernicus.Model.OutboundServiceInterface.E__OutboundServiceInterface_SemanticOperation__UUIDKey> links = global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetElementLinks<global::SAP.Copernicus.Model.OutboundServiceInterface.E__OutboundServiceInterface_SemanticOperation__UUIDKey>(source, E__OutboundServiceInterface_SemanticOperation__UUIDKey.SourceRoleDomainRoleId);

@@ -19,7 +19,7 @@ namespace SAP.Copernicus.Model.ProcessComponent {
 		/// </summary>
 		/// <param name="source">Role player.</param>
 		/// <param name="target">Role player.</param>
-		public E__ProcessComponent_BusinessProcessVariantType__Scoping(global::SAP.Copernicus.Model.ProcessComponent.ProcessComponent_BusinessProcessVariantType source, global::SAP.Copernicus.Model.ProcessComponent.ProcessComponentBusinessProcessVariantTypeScoping target)
+		public E__ProcessComponent_BusinessProcessVariantType__Scoping(global::SAP.Copernicus.Model.ProcessComponent.ProcessComponent_BusinessProcessVariantType source, global::SAP.Copernicus.Model.ProcessComponentBusinessProcessVariantTypeScoping target)
 			:
 				base(
 					(source != null) ? source.Partition : null,
@@ -118,7 +118,7 @@ namespace SAP.Copernicus.Model.ProcessComponent {
 		/// Gets SourceRole associated with a ProcessComponentBusinessProcessVariantTypeScoping instance via Scoping.
 		/// </summary>
 		[global::System.Diagnostics.DebuggerStepThrough]
-		public static global::SAP.Copernicus.Model.ProcessComponent.ProcessComponent_BusinessProcessVariantType GetSourceRole(global::SAP.Copernicus.Model.ProcessComponent.ProcessComponentBusinessProcessVariantTypeScoping element)
+		public static global::SAP.Copernicus.Model.ProcessComponent.ProcessComponent_BusinessProcessVariantType GetSourceRole(global::SAP.Copernicus.Model.ProcessComponentBusinessProcessVariantTypeScoping element)
 		{
 			// The id passed here names the role the given element plays, which is Scoping, and
 			// GetLinkedElement returns the element at the opposite end. Passing
@@ -131,7 +131,7 @@ namespace SAP.Copernicus.Model.ProcessComponent {
 		/// Sets SourceRole associated with a ProcessComponentBusinessProcessVariantTypeScoping instance via Scoping.
 		/// </summary>
 		[global::System.Diagnostics.DebuggerStepThrough]
-		public static void SetSourceRole(global::SAP.Copernicus.Model.ProcessComponent.ProcessComponentBusinessProcessVariantTypeScoping element, global::SAP.Copernicus.Model.ProcessComponent.ProcessComponent_BusinessProcessVariantType newSourceRole)
+		public static void SetSourceRole(global::SAP.Copernicus.Model.ProcessComponentBusinessProcessVariantTypeScoping element, global::SAP.Copernicus.Model.ProcessComponent.ProcessComponent_BusinessProcessVariantType newSourceRole)
 		{
 			// As in the getter, the id names the role that element plays. The store changes the
 			// link at that end so that it points to newSourceRole.
@@ -145,7 +145,7 @@ namespace SAP.Copernicus.Model.ProcessComponent {
 		[Microsoft.VisualStudio.Modeling.Design.DisplayNameResourceAttribute("SAP.Copernicus.Model.ProcessComponent.E__ProcessComponent_BusinessProcessVariantType__Scoping/Scoping.DisplayName", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
 		[global::System.ComponentModel.Browsable(false)]
 		[Microsoft.VisualStudio.Modeling.DomainObjectIdAttribute("a70559cb-03ac-4c12-8f17-eac2df41ed6e")]
-		public virtual global::SAP.Copernicus.Model.ProcessComponent.ProcessComponentBusinessProcessVariantTypeScoping Scoping
+		public virtual global::SAP.Copernicus.Model.ProcessComponentBusinessProcessVariantTypeScoping Scoping
 		{
 			// The attribute makes the debugger step over this accessor.
 			[global::System.Diagnostics.DebuggerStepThrough]
@@ -153,7 +153,7 @@ namespace SAP.Copernicus.Model.ProcessComponent {
 			{
 				// This is a direct cast, so it throws when the player has another type. It returns
 				// null when the Scoping end is unset.
-				return (global::SAP.Copernicus.Model.ProcessComponent.ProcessComponentBusinessProcessVariantTypeScoping)(Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetRolePlayer(this, ScopingDomainRoleId));
+				return (global::SAP.Copernicus.Model.ProcessComponentBusinessProcessVariantTypeScoping)(Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetRolePlayer(this, ScopingDomainRoleId));
 			}
 			// Assigning a value moves the Scoping end of this link instance to a different
 			// element.
@@ -170,18 +170,18 @@ namespace SAP.Copernicus.Model.ProcessComponent {
 		/// Gets Scoping associated with a ProcessComponent_BusinessProcessVariantType instance via SourceRole.
 		/// </summary>
 		[global::System.Diagnostics.DebuggerStepThrough]
-		public static global::SAP.Copernicus.Model.ProcessComponent.ProcessComponentBusinessProcessVariantTypeScoping GetScoping(global::SAP.Copernicus.Model.ProcessComponent.ProcessComponent_BusinessProcessVariantType element)
+		public static global::SAP.Copernicus.Model.ProcessComponentBusinessProcessVariantTypeScoping GetScoping(global::SAP.Copernicus.Model.ProcessComponent.ProcessComponent_BusinessProcessVariantType element)
 		{
 			// The element plays SourceRole, so SourceRoleDomainRoleId is passed and the scoping
 			// element at the opposite end is returned. The result is null if there is no link.
-			return Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetLinkedElement(element, E__ProcessComponent_BusinessProcessVariantType__Scoping.SourceRoleDomainRoleId) as global::SAP.Copernicus.Model.ProcessComponent.ProcessComponentBusinessProcessVariantTypeScoping;
+			return Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetLinkedElement(element, E__ProcessComponent_BusinessProcessVariantType__Scoping.SourceRoleDomainRoleId) as global::SAP.Copernicus.Model.ProcessComponentBusinessProcessVariantTypeScoping;
 		}
 		
 		/// <summary>
 		/// Sets Scoping associated with a ProcessComponent_BusinessProcessVariantType instance via SourceRole.
 		/// </summary>
 		[global::System.Diagnostics.DebuggerStepThrough]
-		public static void SetScoping(global::SAP.Copernicus.Model.ProcessComponent.ProcessComponent_BusinessProcessVariantType element, global::SAP.Copernicus.Model.ProcessComponent.ProcessComponentBusinessProcessVariantTypeScoping newScoping)
+		public static void SetScoping(global::SAP.Copernicus.Model.ProcessComponent.ProcessComponent_BusinessProcessVariantType element, global::SAP.Copernicus.Model.ProcessComponentBusinessProcessVariantTypeScoping newScoping)
 		{
 			// The id is the role the variant type plays, so the store links it to newScoping at
 			// the opposite end.
@@ -211,7 +211,7 @@ namespace SAP.Copernicus.Model.ProcessComponent {
 		/// Gets the link from a ProcessComponentBusinessProcessVariantTypeScoping instance to its SourceRole, or null if there is none.
 		/// </summary>
 		[global::System.Diagnostics.DebuggerStepThrough]
-		public static global::SAP.Copernicus.Model.ProcessComponent.E__ProcessComponent_BusinessProcessVariantType__Scoping GetLinkToSourceRole(global::SAP.Copernicus.Model.ProcessComponent.ProcessComponentBusinessProcessVariantTypeScoping scopingInstance)
+		public static global::SAP.Copernicus.Model.ProcessComponent.E__ProcessComponent_BusinessProcessVariantType__Scoping GetLinkToSourceRole(global::SAP.Copernicus.Model.ProcessComponentBusinessProcessVariantTypeScoping scopingInstance)
 		{
 			// The search starts from the Scoping end, so the id passed must be ScopingDomainRoleId
 			// and not the source id.
@@ -229,7 +229,7 @@ namespace SAP.Copernicus.Model.ProcessComponent {
 		/// Gets all links between the given source and target.
 		/// </summary>
 		[global::System.Diagnostics.DebuggerStepThrough]
-		public static global::System.Collections.ObjectModel.ReadOnlyCollection<global::SAP.Copernicus.Model.ProcessComponent.E__ProcessComponent_BusinessProcessVariantType__Scoping> GetLinks(global::SAP.Copernicus.Model.ProcessComponent.ProcessComponent_BusinessProcessVariantType source, global::SAP.Copernicus.Model.ProcessComponent.ProcessComponentBusinessProcessVariantTypeScoping target)
+		public static global::System.Collections.ObjectModel.ReadOnlyCollection<global::SAP.Copernicus.Model.ProcessComponent.E__ProcessComponent_BusinessProcessVariantType__Scoping> GetLinks(global::SAP.Copernicus.Model.ProcessComponent.ProcessComponent_BusinessProcessVariantType source, global::SAP.Copernicus.Model.ProcessComponentBusinessProcessVariantTypeScoping target)
 		{
 			// The matches are collected into a new list, so the result is a copy and not a view of
 			// the store's links.
@@ -255,7 +255,7 @@ namespace SAP.Copernicus.Model.ProcessComponent {
 		/// Gets the first link between the given source and target, or null if there is none.
 		/// </summary>
 		[global::System.Diagnostics.DebuggerStepThrough]
-		public static global::SAP.Copernicus.Model.ProcessComponent.E__ProcessComponent_BusinessProcessVariantType__Scoping GetLink(global::SAP.Copernicus.Model.ProcessComponent.ProcessComponent_BusinessProcessVariantType source, global::SAP.Copernicus.Model.ProcessComponent.ProcessComponentBusinessProcessVariantTypeScoping target)
+		public static global::SAP.Copernicus.Model.ProcessComponent.E__ProcessComponent_BusinessProcessVariantType__Scoping GetLink(global::SAP.Copernicus.Model.ProcessComponent.ProcessComponent_BusinessProcessVariantType source, global::SAP.Copernicus.Model.ProcessComponentBusinessProcessVariantTypeScoping target)
 		{
 			// These are the same links from the source end that GetLinks scans. This method stops
 			// at the first one whose target matches.

@@ -21,7 +21,7 @@ namespace SAP.Copernicus.Model.ProcessComponent
 		/// <summary>
 		/// DomainRelationship E__ProcessComponent__UUIDKey instance Constructor
 		/// </summary>
-		public E__ProcessComponent__UUIDKey(global::SAP.Copernicus.Model.ProcessComponent.ProcessComponent source, global::SAP.Copernicus.Model.ProcessComponent.MetaObjectUUIDKey target) : 
+		public E__ProcessComponent__UUIDKey(global::SAP.Copernicus.Model.ProcessComponent.ProcessComponent source, global::SAP.Copernicus.Model.MetaObjectUUIDKey target) : 
 				base(((source != null) ? (global::Microsoft.VisualStudio.Modeling.Partition)(source.Partition) : null), new global::Microsoft.VisualStudio.Modeling.RoleAssignment[]{new global::Microsoft.VisualStudio.Modeling.RoleAssignment(global::SAP.Copernicus.Model.ProcessComponent.E__ProcessComponent__UUIDKey.SourceRoleDomainRoleId, (global::Microsoft.VisualStudio.Modeling.ModelElement)source), new global::Microsoft.VisualStudio.Modeling.RoleAssignment(global::SAP.Copernicus.Model.ProcessComponent.E__ProcessComponent__UUIDKey.UUIDKeyDomainRoleId, target)}, null)
 		
 		{
@@ -97,7 +97,7 @@ namespace SAP.Copernicus.Model.ProcessComponent
 		/// <returns>The Source.</returns>
 		[global::System.Diagnostics.DebuggerStepThrough]
 
-		public static global::SAP.Copernicus.Model.ProcessComponent.ProcessComponent GetSourceRole(global::SAP.Copernicus.Model.ProcessComponent.MetaObjectUUIDKey element)
+		public static global::SAP.Copernicus.Model.ProcessComponent.ProcessComponent GetSourceRole(global::SAP.Copernicus.Model.MetaObjectUUIDKey element)
 		{
 			// The role id passed is the one the argument plays (the key role), and the element
 			// returned is the player of the opposite role. Passing SourceRoleDomainRoleId here
@@ -112,7 +112,7 @@ namespace SAP.Copernicus.Model.ProcessComponent
 		/// <param name="newSourceRole">The Source role new player.</param>
 		[global::System.Diagnostics.DebuggerStepThrough]
 
-		public static void SetSourceRole(global::SAP.Copernicus.Model.ProcessComponent.MetaObjectUUIDKey element, global::SAP.Copernicus.Model.ProcessComponent.ProcessComponent newSourceRole)
+		public static void SetSourceRole(global::SAP.Copernicus.Model.MetaObjectUUIDKey element, global::SAP.Copernicus.Model.ProcessComponent.ProcessComponent newSourceRole)
 		{
 			// The key role id again names the side of the argument, and the framework sets the
 			// element at the source end. Because the relationship is embedding, this decides which
@@ -155,7 +155,7 @@ namespace SAP.Copernicus.Model.ProcessComponent
 		[global::Microsoft.VisualStudio.Modeling.Design.DescriptionResourceAttribute("SAP.Copernicus.Model.ProcessComponent.E__ProcessComponent__UUIDKey/UUIDKey.Description", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
 		[global::Microsoft.VisualStudio.Modeling.DomainObjectIdAttribute("f2712842-9fb2-4a8a-a718-351e5478a133")]
 		[global::System.ComponentModel.Browsable(false)]
-		public virtual global::SAP.Copernicus.Model.ProcessComponent.MetaObjectUUIDKey UUIDKey
+		public virtual global::SAP.Copernicus.Model.MetaObjectUUIDKey UUIDKey
 		{
 			[global::System.Diagnostics.DebuggerStepThrough]
 
@@ -163,7 +163,7 @@ namespace SAP.Copernicus.Model.ProcessComponent
 			{
 				// The hard cast throws InvalidCastException if the key player is not a
 				// MetaObjectUUIDKey.
-				return (global::SAP.Copernicus.Model.ProcessComponent.MetaObjectUUIDKey)global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetRolePlayer(this, UUIDKeyDomainRoleId);
+				return (global::SAP.Copernicus.Model.MetaObjectUUIDKey)global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetRolePlayer(this, UUIDKeyDomainRoleId);
 			}
 			[global::System.Diagnostics.DebuggerStepThrough]
 			set
@@ -184,12 +184,12 @@ namespace SAP.Copernicus.Model.ProcessComponent
 		/// <returns>The UUIDKey.</returns>
 		[global::System.Diagnostics.DebuggerStepThrough]
 
-		public static global::SAP.Copernicus.Model.ProcessComponent.MetaObjectUUIDKey GetUUIDKey(global::SAP.Copernicus.Model.ProcessComponent.ProcessComponent element)
+		public static global::SAP.Copernicus.Model.MetaObjectUUIDKey GetUUIDKey(global::SAP.Copernicus.Model.ProcessComponent.ProcessComponent element)
 		{
 			// This mirrors GetSourceRole. The component plays the source role, so
 			// SourceRoleDomainRoleId is passed and the key at the other end is returned. The
 			// result is null if that element is not a MetaObjectUUIDKey.
-			return global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetLinkedElement((global::Microsoft.VisualStudio.Modeling.ModelElement)element, SourceRoleDomainRoleId) as global::SAP.Copernicus.Model.ProcessComponent.MetaObjectUUIDKey;
+			return global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetLinkedElement((global::Microsoft.VisualStudio.Modeling.ModelElement)element, SourceRoleDomainRoleId) as global::SAP.Copernicus.Model.MetaObjectUUIDKey;
 		}
 
 		/// <summary>
@@ -199,7 +199,7 @@ namespace SAP.Copernicus.Model.ProcessComponent
 		/// <param name="newUUIDKey">The UUIDKey new value</param>
 		[global::System.Diagnostics.DebuggerStepThrough]
 
-		public static void SetUUIDKey(global::SAP.Copernicus.Model.ProcessComponent.ProcessComponent element, global::SAP.Copernicus.Model.ProcessComponent.MetaObjectUUIDKey newUUIDKey)
+		public static void SetUUIDKey(global::SAP.Copernicus.Model.ProcessComponent.ProcessComponent element, global::SAP.Copernicus.Model.MetaObjectUUIDKey newUUIDKey)
 		{
 			// The source role id identifies the component's side. The element placed at the key
 			// end becomes embedded in this component.
@@ -229,7 +229,7 @@ namespace SAP.Copernicus.Model.ProcessComponent
 		/// <param name="uUIDKeyInstance">Instance of UUIDKey expected to play role 'UUIDKey'</param>
 		/// <returns>The E__ProcessComponent__UUIDKey link, if one is found; otherwise, null.</returns> 
 		[global::System.Diagnostics.DebuggerStepThrough]
-		public static global::SAP.Copernicus.Model.ProcessComponent.E__ProcessComponent__UUIDKey GetLinkToSourceRole(global::SAP.Copernicus.Model.ProcessComponent.MetaObjectUUIDKey uUIDKeyInstance)
+		public static global::SAP.Copernicus.Model.ProcessComponent.E__ProcessComponent__UUIDKey GetLinkToSourceRole(global::SAP.Copernicus.Model.MetaObjectUUIDKey uUIDKeyInstance)
 		{
 			// The same lookup from the key side, filtered by the role the key plays rather than
 			// the source role.
@@ -247,7 +247,7 @@ namespace SAP.Copernicus.Model.ProcessComponent
 		/// <param name="target">Instance of Target MetaObjectUUIDKey.</param>
 		/// <returns>Collection containing relationship instances of type E__ProcessComponent__UUIDKey.</returns> 
 		[global::System.Diagnostics.DebuggerStepThrough]
-		public static global::System.Collections.ObjectModel.ReadOnlyCollection<global::SAP.Copernicus.Model.ProcessComponent.E__ProcessComponent__UUIDKey> GetLinks(global::SAP.Copernicus.Model.ProcessComponent.ProcessComponent source, global::SAP.Copernicus.Model.ProcessComponent.MetaObjectUUIDKey target)
+		public static global::System.Collections.ObjectModel.ReadOnlyCollection<global::SAP.Copernicus.Model.ProcessComponent.E__ProcessComponent__UUIDKey> GetLinks(global::SAP.Copernicus.Model.ProcessComponent.ProcessComponent source, global::SAP.Copernicus.Model.MetaObjectUUIDKey target)
 		{
 			// A new list is always built, so the result is never null. When nothing matches, an
 			// empty read-only collection is returned.
@@ -277,7 +277,7 @@ namespace SAP.Copernicus.Model.ProcessComponent
 		/// <param name="target">Instance of Target MetaObjectUUIDKey.</param>
 		/// <returns>Relationship instance of type E__ProcessComponent__UUIDKey, if found; otherwise null.</returns> 
 		[global::System.Diagnostics.DebuggerStepThrough]
-		public static global::SAP.Copernicus.Model.ProcessComponent.E__ProcessComponent__UUIDKey GetLink(global::SAP.Copernicus.Model.ProcessComponent.ProcessComponent source, global::SAP.Copernicus.Model.ProcessComponent.MetaObjectUUIDKey target)
+		public static global::SAP.Copernicus.Model.ProcessComponent.E__ProcessComponent__UUIDKey GetLink(global::SAP.Copernicus.Model.ProcessComponent.ProcessComponent source, global::SAP.Copernicus.Model.MetaObjectUUIDKey target)
 		{
 			// This is the same scan as GetLinks but it stops at the first match. When duplicate
 			// links exist, only the earliest in the framework's order is returned.
@@ -318,7 +318,7 @@ namespace SAP.Copernicus.Model.ProcessComponent
 		/// <summary>
 		/// DomainRelationship E__ProcessComponent__NameKey instance Constructor
 		/// </summary>
-		public E__ProcessComponent__NameKey(global::SAP.Copernicus.Model.ProcessComponent.ProcessComponent source, global::SAP.Copernicus.Model.ProcessComponent.MetaObjectNameKey target) : 
+		public E__ProcessComponent__NameKey(global::SAP.Copernicus.Model.ProcessComponent.ProcessComponent source, global::SAP.Copernicus.Model.MetaObjectNameKey target) : 
 				base(((source != null) ? (global::Microsoft.VisualStudio.Modeling.Partition)(source.Partition) : null), new global::Microsoft.VisualStudio.Modeling.RoleAssignment[]{new global::Microsoft.VisualStudio.Modeling.RoleAssignment(global::SAP.Copernicus.Model.ProcessComponent.E__ProcessComponent__NameKey.SourceRoleDomainRoleId, (global::Microsoft.VisualStudio.Modeling.ModelElement)source), new global::Microsoft.VisualStudio.Modeling.RoleAssignment(global::SAP.Copernicus.Model.ProcessComponent.E__ProcessComponent__NameKey.NameKeyDomainRoleId, target)}, null)
 		
 		{
@@ -394,7 +394,7 @@ namespace SAP.Copernicus.Model.ProcessComponent
 		/// <returns>The Source.</returns>
 		[global::System.Diagnostics.DebuggerStepThrough]
 
-		public static global::SAP.Copernicus.Model.ProcessComponent.ProcessComponent GetSourceRole(global::SAP.Copernicus.Model.ProcessComponent.MetaObjectNameKey element)
+		public static global::SAP.Copernicus.Model.ProcessComponent.ProcessComponent GetSourceRole(global::SAP.Copernicus.Model.MetaObjectNameKey element)
 		{
 			// The argument plays the name key role, so NameKeyDomainRoleId is passed and the
 			// component at the opposite end is returned. The "as" cast gives null if that element
@@ -408,7 +408,7 @@ namespace SAP.Copernicus.Model.ProcessComponent
 		/// <param name="newSourceRole">The Source role new player.</param>
 		[global::System.Diagnostics.DebuggerStepThrough]
 
-		public static void SetSourceRole(global::SAP.Copernicus.Model.ProcessComponent.MetaObjectNameKey element, global::SAP.Copernicus.Model.ProcessComponent.ProcessComponent newSourceRole)
+		public static void SetSourceRole(global::SAP.Copernicus.Model.MetaObjectNameKey element, global::SAP.Copernicus.Model.ProcessComponent.ProcessComponent newSourceRole)
 		{
 			// The name key role id names the argument's side; the framework sets the element at
 			// the source end. With an embedding relationship, this chooses which component owns
@@ -449,7 +449,7 @@ namespace SAP.Copernicus.Model.ProcessComponent
 		[global::Microsoft.VisualStudio.Modeling.DomainObjectIdAttribute("1783e461-d410-4275-9bda-cf7ee8edefc5")]
 		[global::Microsoft.VisualStudio.Modeling.Design.DisplayNameResourceAttribute("SAP.Copernicus.Model.ProcessComponent.E__ProcessComponent__NameKey/NameKey.DisplayName", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
 		[global::System.ComponentModel.Browsable(false)]
-		public virtual global::SAP.Copernicus.Model.ProcessComponent.MetaObjectNameKey NameKey
+		public virtual global::SAP.Copernicus.Model.MetaObjectNameKey NameKey
 		{
 			[global::System.Diagnostics.DebuggerStepThrough]
 
@@ -457,7 +457,7 @@ namespace SAP.Copernicus.Model.ProcessComponent
 			{
 				// The hard cast throws InvalidCastException if the key player is not a
 				// MetaObjectNameKey.
-				return (global::SAP.Copernicus.Model.ProcessComponent.MetaObjectNameKey)global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetRolePlayer(this, NameKeyDomainRoleId);
+				return (global::SAP.Copernicus.Model.MetaObjectNameKey)global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetRolePlayer(this, NameKeyDomainRoleId);
 			}
 			[global::System.Diagnostics.DebuggerStepThrough]
 			set
@@ -478,12 +478,12 @@ namespace SAP.Copernicus.Model.ProcessComponent
 		/// <returns>The NameKey.</returns>
 		[global::System.Diagnostics.DebuggerStepThrough]
 
-		public static global::SAP.Copernicus.Model.ProcessComponent.MetaObjectNameKey GetNameKey(global::SAP.Copernicus.Model.ProcessComponent.ProcessComponent element)
+		public static global::SAP.Copernicus.Model.MetaObjectNameKey GetNameKey(global::SAP.Copernicus.Model.ProcessComponent.ProcessComponent element)
 		{
 			// The component plays the source role, so SourceRoleDomainRoleId is passed to reach
 			// the name key at the other end. The result is null if that element is not a
 			// MetaObjectNameKey.
-			return global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetLinkedElement((global::Microsoft.VisualStudio.Modeling.ModelElement)element, SourceRoleDomainRoleId) as global::SAP.Copernicus.Model.ProcessComponent.MetaObjectNameKey;
+			return global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetLinkedElement((global::Microsoft.VisualStudio.Modeling.ModelElement)element, SourceRoleDomainRoleId) as global::SAP.Copernicus.Model.MetaObjectNameKey;
 		}
 
 		/// <summary>
@@ -493,7 +493,7 @@ namespace SAP.Copernicus.Model.ProcessComponent
 		/// <param name="newNameKey">The NameKey new value</param>
 		[global::System.Diagnostics.DebuggerStepThrough]
 
-		public static void SetNameKey(global::SAP.Copernicus.Model.ProcessComponent.ProcessComponent element, global::SAP.Copernicus.Model.ProcessComponent.MetaObjectNameKey newNameKey)
+		public static void SetNameKey(global::SAP.Copernicus.Model.ProcessComponent.ProcessComponent element, global::SAP.Copernicus.Model.MetaObjectNameKey newNameKey)
 		{
 			// The source role id marks the component's side; the element given is placed at the
 			// name key end and becomes embedded in the component.
@@ -523,7 +523,7 @@ namespace SAP.Copernicus.Model.ProcessComponent
 		/// <param name="nameKeyInstance">Instance of NameKey expected to play role 'NameKey'</param>
 		/// <returns>The E__ProcessComponent__NameKey link, if one is found; otherwise, null.</returns> 
 		[global::System.Diagnostics.DebuggerStepThrough]
-		public static global::SAP.Copernicus.Model.ProcessComponent.E__ProcessComponent__NameKey GetLinkToSourceRole(global::SAP.Copernicus.Model.ProcessComponent.MetaObjectNameKey nameKeyInstance)
+		public static global::SAP.Copernicus.Model.ProcessComponent.E__ProcessComponent__NameKey GetLinkToSourceRole(global::SAP.Copernicus.Model.MetaObjectNameKey nameKeyInstance)
 		{
 			// The same lookup from the name key side, filtered by the name key role.
 			global::System.Collections.Generic.IList<global::SAP.Copernicus.Model.ProcessComponent.E__ProcessComponent__NameKey> navRelLinks = global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetElementLinks<global::SAP.Copernicus.Model.ProcessComponent.E__ProcessComponent__NameKey>((global::Microsoft.VisualStudio.Modeling.ModelElement)nameKeyInstance, global::SAP.Copernicus.Model.ProcessComponent.E__ProcessComponent__NameKey.NameKeyDomainRoleId);
@@ -540,7 +540,7 @@ namespace SAP.Copernicus.Model.ProcessComponent
 		/// <param name="target">Instance of Target MetaObjectNameKey.</param>
 		/// <returns>Collection containing relationship instances of type E__ProcessComponent__NameKey.</returns> 
 		[global::System.Diagnostics.DebuggerStepThrough]
-		public static global::System.Collections.ObjectModel.ReadOnlyCollection<global::SAP.Copernicus.Model.ProcessComponent.E__ProcessComponent__NameKey> GetLinks(global::SAP.Copernicus.Model.ProcessComponent.ProcessComponent source, global::SAP.Copernicus.Model.ProcessComponent.MetaObjectNameKey target)
+		public static global::System.Collections.ObjectModel.ReadOnlyCollection<global::SAP.Copernicus.Model.ProcessComponent.E__ProcessComponent__NameKey> GetLinks(global::SAP.Copernicus.Model.ProcessComponent.ProcessComponent source, global::SAP.Copernicus.Model.MetaObjectNameKey target)
 		{
 			// The list is created up front, so the result is never null, even when nothing
 			// matches.
@@ -567,7 +567,7 @@ namespace SAP.Copernicus.Model.ProcessComponent
 		/// <param name="target">Instance of Target MetaObjectNameKey.</param>
 		/// <returns>Relationship instance of type E__ProcessComponent__NameKey, if found; otherwise null.</returns> 
 		[global::System.Diagnostics.DebuggerStepThrough]
-		public static global::SAP.Copernicus.Model.ProcessComponent.E__ProcessComponent__NameKey GetLink(global::SAP.Copernicus.Model.ProcessComponent.ProcessComponent source, global::SAP.Copernicus.Model.ProcessComponent.MetaObjectNameKey target)
+		public static global::SAP.Copernicus.Model.ProcessComponent.E__ProcessComponent__NameKey GetLink(global::SAP.Copernicus.Model.ProcessComponent.ProcessComponent source, global::SAP.Copernicus.Model.MetaObjectNameKey target)
 		{
 			// This scans like GetLinks but returns at the first match. With duplicates, only the
 			// earliest link in the framework's order is seen.

@@ -15,9 +15,9 @@ namespace SAP.Copernicus.Model.ProcessComponent
 	/// Relationship instance implementation class.
 	/// </summary>	
 	[Microsoft.VisualStudio.Modeling.DomainObjectId("d30358d9-be75-4d88-9414-761158ec6a5a")]
-	[Microsoft.VisualStudio.Modeling.Design.DisplayNameResource("SAP.Copernicus.Model.ProcessComponent.E__ProcessComponent__ExtendedProcessComponentKey.DisplayName", typeof(global::SAP.Copernicus.Model.ProcessComponent.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
-	[Microsoft.VisualStudio.Modeling.Design.DescriptionResource("SAP.Copernicus.Model.ProcessComponent.E__ProcessComponent__ExtendedProcessComponentKey.Description", typeof(global::SAP.Copernicus.Model.ProcessComponent.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
-	[Microsoft.VisualStudio.Modeling.DomainModelOwner(typeof(global::SAP.Copernicus.Model.ProcessComponent.MetamodelDomainModel))]
+	[Microsoft.VisualStudio.Modeling.Design.DisplayNameResource("SAP.Copernicus.Model.ProcessComponent.E__ProcessComponent__ExtendedProcessComponentKey.DisplayName", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+	[Microsoft.VisualStudio.Modeling.Design.DescriptionResource("SAP.Copernicus.Model.ProcessComponent.E__ProcessComponent__ExtendedProcessComponentKey.Description", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+	[Microsoft.VisualStudio.Modeling.DomainModelOwner(typeof(global::SAP.Copernicus.Model.MetamodelDomainModel))]
 	[global::System.CLSCompliant(true)]
 	[Microsoft.VisualStudio.Modeling.DomainRelationship(IsEmbedding = true)]
 	public class E__ProcessComponent__ExtendedProcessComponentKey : ElementLink
@@ -30,7 +30,7 @@ namespace SAP.Copernicus.Model.ProcessComponent
 		/// <summary>
 		/// Create a new E__ProcessComponent__ExtendedProcessComponentKey link and establish the links between the elements to be related.
 		/// </summary>
-		public E__ProcessComponent__ExtendedProcessComponentKey(global::SAP.Copernicus.Model.ProcessComponent.ProcessComponent source, global::SAP.Copernicus.Model.ProcessComponent.MetaObjectKey target)
+		public E__ProcessComponent__ExtendedProcessComponentKey(global::SAP.Copernicus.Model.ProcessComponent.ProcessComponent source, global::SAP.Copernicus.Model.MetaObjectKey target)
 			: base(source != null ? source.Partition : null, new RoleAssignment[] { new RoleAssignment(SourceRoleDomainRoleId, source), new RoleAssignment(ExtendedProcessComponentKeyDomainRoleId, target) }, null)
 		{
 		}
@@ -77,8 +77,8 @@ namespace SAP.Copernicus.Model.ProcessComponent
 		/// Source ProcessComponent.ExtendedProcessComponentKey
 		/// Public read/write accessor for SourceRoleProcessComponent.
 		/// </summary>
-		[Microsoft.VisualStudio.Modeling.Design.DescriptionResource("SAP.Copernicus.Model.ProcessComponent.E__ProcessComponent__ExtendedProcessComponentKey/SourceRole.Description", typeof(global::SAP.Copernicus.Model.ProcessComponent.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
-		[Microsoft.VisualStudio.Modeling.Design.DisplayNameResource("SAP.Copernicus.Model.ProcessComponent.E__ProcessComponent__ExtendedProcessComponentKey/SourceRole.DisplayName", typeof(global::SAP.Copernicus.Model.ProcessComponent.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+		[Microsoft.VisualStudio.Modeling.Design.DescriptionResource("SAP.Copernicus.Model.ProcessComponent.E__ProcessComponent__ExtendedProcessComponentKey/SourceRole.Description", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+		[Microsoft.VisualStudio.Modeling.Design.DisplayNameResource("SAP.Copernicus.Model.ProcessComponent.E__ProcessComponent__ExtendedProcessComponentKey/SourceRole.DisplayName", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
 		[global::Microsoft.VisualStudio.Modeling.DomainObjectId("c3fe25a5-7203-49ef-81f4-0e4add4ad9f6")]
 		public virtual global::SAP.Copernicus.Model.ProcessComponent.ProcessComponent SourceRole
 		{
@@ -102,7 +102,7 @@ namespace SAP.Copernicus.Model.ProcessComponent
 		/// Public role get accessor for SourceRole.
 		/// </summary>
 		[global::System.Diagnostics.DebuggerStepThrough]
-		public static global::SAP.Copernicus.Model.ProcessComponent.ProcessComponent GetSourceRole(global::SAP.Copernicus.Model.ProcessComponent.MetaObjectKey element)
+		public static global::SAP.Copernicus.Model.ProcessComponent.ProcessComponent GetSourceRole(global::SAP.Copernicus.Model.MetaObjectKey element)
 		{
 			// The role ID given is the one the passed element plays, not the one being returned.
 			// The MetaObjectKey plays the ExtendedProcessComponentKey role, so the call returns
@@ -115,7 +115,7 @@ namespace SAP.Copernicus.Model.ProcessComponent
 		/// Public role set accessor for SourceRole.
 		/// </summary>
 		[global::System.Diagnostics.DebuggerStepThrough]
-		public static void SetSourceRole(global::SAP.Copernicus.Model.ProcessComponent.MetaObjectKey element, global::SAP.Copernicus.Model.ProcessComponent.ProcessComponent newSourceRole)
+		public static void SetSourceRole(global::SAP.Copernicus.Model.MetaObjectKey element, global::SAP.Copernicus.Model.ProcessComponent.ProcessComponent newSourceRole)
 		{
 			// The passed element is again identified by its own role, the
 			// ExtendedProcessComponentKey role. newSourceRole becomes the player at the opposite
@@ -133,17 +133,17 @@ namespace SAP.Copernicus.Model.ProcessComponent
 		/// Public read/write accessor for ExtendedProcessComponentKeyMetaObjectKey.
 		/// </summary>
 		[global::Microsoft.VisualStudio.Modeling.DomainObjectId("5bcf323c-a7c8-4f80-9a69-2f82aaa15993")]
-		[Microsoft.VisualStudio.Modeling.Design.DescriptionResource("SAP.Copernicus.Model.ProcessComponent.E__ProcessComponent__ExtendedProcessComponentKey/ExtendedProcessComponentKey.Description", typeof(global::SAP.Copernicus.Model.ProcessComponent.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+		[Microsoft.VisualStudio.Modeling.Design.DescriptionResource("SAP.Copernicus.Model.ProcessComponent.E__ProcessComponent__ExtendedProcessComponentKey/ExtendedProcessComponentKey.Description", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
 		[global::System.ComponentModel.Browsable(false)]
-		[Microsoft.VisualStudio.Modeling.Design.DisplayNameResource("SAP.Copernicus.Model.ProcessComponent.E__ProcessComponent__ExtendedProcessComponentKey/ExtendedProcessComponentKey.DisplayName", typeof(global::SAP.Copernicus.Model.ProcessComponent.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
-		public virtual global::SAP.Copernicus.Model.ProcessComponent.MetaObjectKey ExtendedProcessComponentKey
+		[Microsoft.VisualStudio.Modeling.Design.DisplayNameResource("SAP.Copernicus.Model.ProcessComponent.E__ProcessComponent__ExtendedProcessComponentKey/ExtendedProcessComponentKey.DisplayName", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+		public virtual global::SAP.Copernicus.Model.MetaObjectKey ExtendedProcessComponentKey
 		{
 			[global::System.Diagnostics.DebuggerStepThrough]
 			get
 			{
 				// The explicit cast throws if the player is not a MetaObjectKey, while
 				// GetExtendedProcessComponentKey returns null instead.
-				return (global::SAP.Copernicus.Model.ProcessComponent.MetaObjectKey)DomainRoleInfo.GetRolePlayer(this, ExtendedProcessComponentKeyDomainRoleId);
+				return (global::SAP.Copernicus.Model.MetaObjectKey)DomainRoleInfo.GetRolePlayer(this, ExtendedProcessComponentKeyDomainRoleId);
 			}
 			[global::System.Diagnostics.DebuggerStepThrough]
 			set
@@ -157,19 +157,19 @@ namespace SAP.Copernicus.Model.ProcessComponent
 		/// Public role get accessor for ExtendedProcessComponentKey.
 		/// </summary>
 		[global::System.Diagnostics.DebuggerStepThrough]
-		public static global::SAP.Copernicus.Model.ProcessComponent.MetaObjectKey GetExtendedProcessComponentKey(global::SAP.Copernicus.Model.ProcessComponent.ProcessComponent element)
+		public static global::SAP.Copernicus.Model.MetaObjectKey GetExtendedProcessComponentKey(global::SAP.Copernicus.Model.ProcessComponent.ProcessComponent element)
 		{
 			// The ProcessComponent plays the source role, so SourceRoleDomainRoleId is passed here
 			// to get the key at the target end. The result is null when no link exists or the
 			// player is not a MetaObjectKey.
-			return DomainRoleInfo.GetLinkedElement(element, SourceRoleDomainRoleId) as global::SAP.Copernicus.Model.ProcessComponent.MetaObjectKey;
+			return DomainRoleInfo.GetLinkedElement(element, SourceRoleDomainRoleId) as global::SAP.Copernicus.Model.MetaObjectKey;
 		}
 
 		/// <summary>
 		/// Public role set accessor for ExtendedProcessComponentKey.
 		/// </summary>
 		[global::System.Diagnostics.DebuggerStepThrough]
-		public static void SetExtendedProcessComponentKey(global::SAP.Copernicus.Model.ProcessComponent.ProcessComponent element, global::SAP.Copernicus.Model.ProcessComponent.MetaObjectKey newExtendedProcessComponentKey)
+		public static void SetExtendedProcessComponentKey(global::SAP.Copernicus.Model.ProcessComponent.ProcessComponent element, global::SAP.Copernicus.Model.MetaObjectKey newExtendedProcessComponentKey)
 		{
 			// The role ID names the end the passed ProcessComponent plays, and the new key is
 			// placed at the other end.
@@ -204,7 +204,7 @@ namespace SAP.Copernicus.Model.ProcessComponent
 		/// <param name="extendedProcessComponentKeyInstance"></param>
 		/// <returns></returns>
 		[global::System.Diagnostics.DebuggerStepThrough]
-		public static global::SAP.Copernicus.Model.ProcessComponent.E__ProcessComponent__ExtendedProcessComponentKey GetLinkToSourceRole(global::SAP.Copernicus.Model.ProcessComponent.MetaObjectKey extendedProcessComponentKeyInstance)
+		public static global::SAP.Copernicus.Model.ProcessComponent.E__ProcessComponent__ExtendedProcessComponentKey GetLinkToSourceRole(global::SAP.Copernicus.Model.MetaObjectKey extendedProcessComponentKeyInstance)
 		{
 			// The lookup is from the target end, using the role the key plays.
 			IList<E__ProcessComponent__ExtendedProcessComponentKey> elements = DomainRoleInfo.GetElementLinks<E__ProcessComponent__ExtendedProcessComponentKey>(extendedProcessComponentKeyInstance
@@ -220,7 +220,7 @@ namespace SAP.Copernicus.Model.ProcessComponent
 		/// Get a list of instance of E__ProcessComponent__ExtendedProcessComponentKey.
 		/// </summary>
 		[global::System.Diagnostics.DebuggerStepThrough]
-		public static global::System.Collections.ObjectModel.ReadOnlyCollection<global::SAP.Copernicus.Model.ProcessComponent.E__ProcessComponent__ExtendedProcessComponentKey> GetLinks(global::SAP.Copernicus.Model.ProcessComponent.ProcessComponent source, global::SAP.Copernicus.Model.ProcessComponent.MetaObjectKey target)
+		public static global::System.Collections.ObjectModel.ReadOnlyCollection<global::SAP.Copernicus.Model.ProcessComponent.E__ProcessComponent__ExtendedProcessComponentKey> GetLinks(global::SAP.Copernicus.Model.ProcessComponent.ProcessComponent source, global::SAP.Copernicus.Model.MetaObjectKey target)
 		{
 			// The matches are collected in a new list, so the returned read-only view is not a
 			// live view of the store's links.
@@ -245,7 +245,7 @@ namespace SAP.Copernicus.Model.ProcessComponent
 		/// Get first instance of E__ProcessComponent__ExtendedProcessComponentKey.
 		/// </summary>
 		[global::System.Diagnostics.DebuggerStepThrough]
-		public static global::SAP.Copernicus.Model.ProcessComponent.E__ProcessComponent__ExtendedProcessComponentKey GetLink(global::SAP.Copernicus.Model.ProcessComponent.ProcessComponent source, global::SAP.Copernicus.Model.ProcessComponent.MetaObjectKey target)
+		public static global::SAP.Copernicus.Model.ProcessComponent.E__ProcessComponent__ExtendedProcessComponentKey GetLink(global::SAP.Copernicus.Model.ProcessComponent.ProcessComponent source, global::SAP.Copernicus.Model.MetaObjectKey target)
 		{
 			// This walks the same links as GetLinks but stops at the first match instead of
 			// building a list.
@@ -272,9 +272,9 @@ namespace SAP.Copernicus.Model.ProcessComponent
 	/// </summary>	
 	[global::System.CLSCompliant(true)]
 	[Microsoft.VisualStudio.Modeling.DomainObjectId("b55c1924-0844-406b-be5f-84cc8e69ce8b")]
-	[Microsoft.VisualStudio.Modeling.Design.DisplayNameResource("SAP.Copernicus.Model.ProcessComponent.E__ProcessComponent_BusinessProcessVariantType__UUIDKey.DisplayName", typeof(global::SAP.Copernicus.Model.ProcessComponent.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
-	[Microsoft.VisualStudio.Modeling.Design.DescriptionResource("SAP.Copernicus.Model.ProcessComponent.E__ProcessComponent_BusinessProcessVariantType__UUIDKey.Description", typeof(global::SAP.Copernicus.Model.ProcessComponent.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
-	[Microsoft.VisualStudio.Modeling.DomainModelOwner(typeof(global::SAP.Copernicus.Model.ProcessComponent.MetamodelDomainModel))]
+	[Microsoft.VisualStudio.Modeling.Design.DisplayNameResource("SAP.Copernicus.Model.ProcessComponent.E__ProcessComponent_BusinessProcessVariantType__UUIDKey.DisplayName", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+	[Microsoft.VisualStudio.Modeling.Design.DescriptionResource("SAP.Copernicus.Model.ProcessComponent.E__ProcessComponent_BusinessProcessVariantType__UUIDKey.Description", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+	[Microsoft.VisualStudio.Modeling.DomainModelOwner(typeof(global::SAP.Copernicus.Model.MetamodelDomainModel))]
 	[Microsoft.VisualStudio.Modeling.DomainRelationship(IsEmbedding = true)]
 	public class E__ProcessComponent_BusinessProcessVariantType__UUIDKey : ElementLink
 	{
@@ -286,7 +286,7 @@ namespace SAP.Copernicus.Model.ProcessComponent
 		/// <summary>
 		/// Create a new E__ProcessComponent_BusinessProcessVariantType__UUIDKey link and establish the links between the elements to be related.
 		/// </summary>
-		public E__ProcessComponent_BusinessProcessVariantType__UUIDKey(global::SAP.Copernicus.Model.ProcessComponent.ProcessComponent_BusinessProcessVariantType source, global::SAP.Copernicus.Model.ProcessComponent.MetaObjectUUIDKey target)
+		public E__ProcessComponent_BusinessProcessVariantType__UUIDKey(global::SAP.Copernicus.Model.ProcessComponent.ProcessComponent_BusinessProcessVariantType source, global::SAP.Copernicus.Model.MetaObjectUUIDKey target)
 			: base(source != null ? source.Partition : null, new RoleAssignment[] { new RoleAssignment(SourceRoleDomainRoleId, source), new RoleAssignment(UUIDKeyDomainRoleId, target) }, null)
 		{
 		}
@@ -333,8 +333,8 @@ namespace SAP.Copernicus.Model.ProcessComponent
 		/// Public read/write accessor for SourceRoleProcessComponent_BusinessProcessVariantType.
 		/// </summary>
 		[global::Microsoft.VisualStudio.Modeling.DomainObjectId("91f60d57-8a2d-48c2-b147-a9bd10544caa")]
-		[Microsoft.VisualStudio.Modeling.Design.DescriptionResource("SAP.Copernicus.Model.ProcessComponent.E__ProcessComponent_BusinessProcessVariantType__UUIDKey/SourceRole.Description", typeof(global::SAP.Copernicus.Model.ProcessComponent.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
-		[Microsoft.VisualStudio.Modeling.Design.DisplayNameResource("SAP.Copernicus.Model.ProcessComponent.E__ProcessComponent_BusinessProcessVariantType__UUIDKey/SourceRole.DisplayName", typeof(global::SAP.Copernicus.Model.ProcessComponent.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+		[Microsoft.VisualStudio.Modeling.Design.DescriptionResource("SAP.Copernicus.Model.ProcessComponent.E__ProcessComponent_BusinessProcessVariantType__UUIDKey/SourceRole.Description", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+		[Microsoft.VisualStudio.Modeling.Design.DisplayNameResource("SAP.Copernicus.Model.ProcessComponent.E__ProcessComponent_BusinessProcessVariantType__UUIDKey/SourceRole.DisplayName", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
 		public virtual global::SAP.Copernicus.Model.ProcessComponent.ProcessComponent_BusinessProcessVariantType SourceRole
 		{
 			[global::System.Diagnostics.DebuggerStepThrough]
@@ -356,7 +356,7 @@ namespace SAP.Copernicus.Model.ProcessComponent
 		/// Public role get accessor for SourceRole.
 		/// </summary>
 		[global::System.Diagnostics.DebuggerStepThrough]
-		public static global::SAP.Copernicus.Model.ProcessComponent.ProcessComponent_BusinessProcessVariantType GetSourceRole(global::SAP.Copernicus.Model.ProcessComponent.MetaObjectUUIDKey element)
+		public static global::SAP.Copernicus.Model.ProcessComponent.ProcessComponent_BusinessProcessVariantType GetSourceRole(global::SAP.Copernicus.Model.MetaObjectUUIDKey element)
 		{
 			// The passed MetaObjectUUIDKey plays the UUIDKey role, so that ID is given here and
 			// the player at the source end is returned. The result is null if there is no link or
@@ -368,7 +368,7 @@ namespace SAP.Copernicus.Model.ProcessComponent
 		/// Public role set accessor for SourceRole.
 		/// </summary>
 		[global::System.Diagnostics.DebuggerStepThrough]
-		public static void SetSourceRole(global::SAP.Copernicus.Model.ProcessComponent.MetaObjectUUIDKey element, global::SAP.Copernicus.Model.ProcessComponent.ProcessComponent_BusinessProcessVariantType newSourceRole)
+		public static void SetSourceRole(global::SAP.Copernicus.Model.MetaObjectUUIDKey element, global::SAP.Copernicus.Model.ProcessComponent.ProcessComponent_BusinessProcessVariantType newSourceRole)
 		{
 			// The element is named by its own role, UUIDKey, and newSourceRole is put at the
 			// opposite end.
@@ -384,17 +384,17 @@ namespace SAP.Copernicus.Model.ProcessComponent
 		/// Target MetaObjectUUIDKey.E__ProcessComponent_BusinessProcessVariantType__UUIDKey
 		/// Public read/write accessor for UUIDKeyMetaObjectUUIDKey.
 		/// </summary>
-		[Microsoft.VisualStudio.Modeling.Design.DisplayNameResource("SAP.Copernicus.Model.ProcessComponent.E__ProcessComponent_BusinessProcessVariantType__UUIDKey/UUIDKey.DisplayName", typeof(global::SAP.Copernicus.Model.ProcessComponent.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
-		[Microsoft.VisualStudio.Modeling.Design.DescriptionResource("SAP.Copernicus.Model.ProcessComponent.E__ProcessComponent_BusinessProcessVariantType__UUIDKey/UUIDKey.Description", typeof(global::SAP.Copernicus.Model.ProcessComponent.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+		[Microsoft.VisualStudio.Modeling.Design.DisplayNameResource("SAP.Copernicus.Model.ProcessComponent.E__ProcessComponent_BusinessProcessVariantType__UUIDKey/UUIDKey.DisplayName", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+		[Microsoft.VisualStudio.Modeling.Design.DescriptionResource("SAP.Copernicus.Model.ProcessComponent.E__ProcessComponent_BusinessProcessVariantType__UUIDKey/UUIDKey.Description", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
 		[global::System.ComponentModel.Browsable(false)]
 		[global::Microsoft.VisualStudio.Modeling.DomainObjectId("8560fd7b-4df1-460c-83d7-721b23de3fe6")]
-		public virtual global::SAP.Copernicus.Model.ProcessComponent.MetaObjectUUIDKey UUIDKey
+		public virtual global::SAP.Copernicus.Model.MetaObjectUUIDKey UUIDKey
 		{
 			[global::System.Diagnostics.DebuggerStepThrough]
 			get
 			{
 				// The explicit cast throws if the player is not a MetaObjectUUIDKey.
-				return (global::SAP.Copernicus.Model.ProcessComponent.MetaObjectUUIDKey)DomainRoleInfo.GetRolePlayer(this, UUIDKeyDomainRoleId);
+				return (global::SAP.Copernicus.Model.MetaObjectUUIDKey)DomainRoleInfo.GetRolePlayer(this, UUIDKeyDomainRoleId);
 			}
 			[global::System.Diagnostics.DebuggerStepThrough]
 			set
@@ -408,18 +408,18 @@ namespace SAP.Copernicus.Model.ProcessComponent
 		/// Public role get accessor for UUIDKey.
 		/// </summary>
 		[global::System.Diagnostics.DebuggerStepThrough]
-		public static global::SAP.Copernicus.Model.ProcessComponent.MetaObjectUUIDKey GetUUIDKey(global::SAP.Copernicus.Model.ProcessComponent.ProcessComponent_BusinessProcessVariantType element)
+		public static global::SAP.Copernicus.Model.MetaObjectUUIDKey GetUUIDKey(global::SAP.Copernicus.Model.ProcessComponent.ProcessComponent_BusinessProcessVariantType element)
 		{
 			// The variant type plays the source role, so SourceRoleDomainRoleId yields the UUID
 			// key at the target end. The result is null when there is no link.
-			return DomainRoleInfo.GetLinkedElement(element, SourceRoleDomainRoleId) as global::SAP.Copernicus.Model.ProcessComponent.MetaObjectUUIDKey;
+			return DomainRoleInfo.GetLinkedElement(element, SourceRoleDomainRoleId) as global::SAP.Copernicus.Model.MetaObjectUUIDKey;
 		}
 
 		/// <summary>
 		/// Public role set accessor for UUIDKey.
 		/// </summary>
 		[global::System.Diagnostics.DebuggerStepThrough]
-		public static void SetUUIDKey(global::SAP.Copernicus.Model.ProcessComponent.ProcessComponent_BusinessProcessVariantType element, global::SAP.Copernicus.Model.ProcessComponent.MetaObjectUUIDKey newUUIDKey)
+		public static void SetUUIDKey(global::SAP.Copernicus.Model.ProcessComponent.ProcessComponent_BusinessProcessVariantType element, global::SAP.Copernicus.Model.MetaObjectUUIDKey newUUIDKey)
 		{
 			// The role ID is the end the passed variant type plays, and newUUIDKey goes to the
 			// other end.
@@ -452,7 +452,7 @@ namespace SAP.Copernicus.Model.ProcessComponent
 		/// <param name="uUIDKeyInstance"></param>
 		/// <returns></returns>
 		[global::System.Diagnostics.DebuggerStepThrough]
-		public static global::SAP.Copernicus.Model.ProcessComponent.E__ProcessComponent_BusinessProcessVariantType__UUIDKey GetLinkToSourceRole(global::SAP.Copernicus.Model.ProcessComponent.MetaObjectUUIDKey uUIDKeyInstance)
+		public static global::SAP.Copernicus.Model.ProcessComponent.E__ProcessComponent_BusinessProcessVariantType__UUIDKey GetLinkToSourceRole(global::SAP.Copernicus.Model.MetaObjectUUIDKey uUIDKeyInstance)
 		{
 			// The lookup is from the target end, using the role the UUID key plays.
 			IList<E__ProcessComponent_BusinessProcessVariantType__UUIDKey> elements = DomainRoleInfo.GetElementLinks<E__ProcessComponent_BusinessProcessVariantType__UUIDKey>(uUIDKeyInstance
@@ -468,7 +468,7 @@ namespace SAP.Copernicus.Model.ProcessComponent
 		/// Get a list of instance of E__ProcessComponent_BusinessProcessVariantType__UUIDKey.
 		/// </summary>
 		[global::System.Diagnostics.DebuggerStepThrough]
-		public static global::System.Collections.ObjectModel.ReadOnlyCollection<global::SAP.Copernicus.Model.ProcessComponent.E__ProcessComponent_BusinessProcessVariantType__UUIDKey> GetLinks(global::SAP.Copernicus.Model.ProcessComponent.ProcessComponent_BusinessProcessVariantType source, global::SAP.Copernicus.Model.ProcessComponent.MetaObjectUUIDKey target)
+		public static global::System.Collections.ObjectModel.ReadOnlyCollection<global::SAP.Copernicus.Model.ProcessComponent.E__ProcessComponent_BusinessProcessVariantType__UUIDKey> GetLinks(global::SAP.Copernicus.Model.ProcessComponent.ProcessComponent_BusinessProcessVariantType source, global::SAP.Copernicus.Model.MetaObjectUUIDKey target)
 		{
 			// A fresh list is built, so later changes to the model do not alter the returned
 			// collection.
@@ -492,7 +492,7 @@ namespace SAP.Copernicus.Model.ProcessComponent
 		/// Get first instance of E__ProcessComponent_BusinessProcessVariantType__UUIDKey.
 		/// </summary>
 		[global::System.Diagnostics.DebuggerStepThrough]
-		public static global::SAP.Copernicus.Model.ProcessComponent.E__ProcessComponent_BusinessProcessVariantType__UUIDKey GetLink(global::SAP.Copernicus.Model.ProcessComponent.ProcessComponent_BusinessProcessVariantType source, global::SAP.Copernicus.Model.ProcessComponent.MetaObjectUUIDKey target)
+		public static global::SAP.Copernicus.Model.ProcessComponent.E__ProcessComponent_BusinessProcessVariantType__UUIDKey GetLink(global::SAP.Copernicus.Model.ProcessComponent.ProcessComponent_BusinessProcessVariantType source, global::SAP.Copernicus.Model.MetaObjectUUIDKey target)
 		{
 			IList<E__ProcessComponent_BusinessProcessVariantType__UUIDKey> elements = DomainRoleInfo.GetElementLinks<E__ProcessComponent_BusinessProcessVariantType__UUIDKey>(source
 				, SourceRoleDomainRoleId);

@@ -112,7 +112,7 @@ namespace SAP.Copernicus.Model.ProcessComponent
 		/// </summary>
 		/// <param name="element">Instance of <see cref="global::SAP.Copernicus.Model.ProcessComponent.ProcessComponentPublicSolutionModel"/> acting as role 'PublicSolutionModel'.</param>
 		[global::System.Diagnostics.DebuggerStepThrough()]
-		public static global::SAP.Copernicus.Model.ProcessComponent.ProcessComponent GetSourceRole(global::SAP.Copernicus.Model.ProcessComponent.ProcessComponentPublicSolutionModel element)
+		public static global::SAP.Copernicus.Model.ProcessComponent.ProcessComponent GetSourceRole(global::SAP.Copernicus.Model.ProcessComponentPublicSolutionModel element)
 		{
 			// Starts from the embedded model's role. The 'as' cast turns both a missing link and
 			// an unexpected type into null.
@@ -125,7 +125,7 @@ namespace SAP.Copernicus.Model.ProcessComponent
 		/// <param name="element">Instance of <see cref="global::SAP.Copernicus.Model.ProcessComponent.ProcessComponentPublicSolutionModel"/> acting as role 'PublicSolutionModel'.</param>
 		/// <param name="newSourceRole">new 'SourceRole' role player to set.</param>
 		[global::System.Diagnostics.DebuggerStepThrough()]
-		public static void SetSourceRole(global::SAP.Copernicus.Model.ProcessComponent.ProcessComponentPublicSolutionModel element, global::SAP.Copernicus.Model.ProcessComponent.ProcessComponent newSourceRole)
+		public static void SetSourceRole(global::SAP.Copernicus.Model.ProcessComponentPublicSolutionModel element, global::SAP.Copernicus.Model.ProcessComponent.ProcessComponent newSourceRole)
 		{
 			// Replaces the single owning link of this model and does not add a second one.
 			global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.SetLinkedElement(element, PublicSolutionModelDomainRoleId, newSourceRole);
@@ -139,14 +139,14 @@ namespace SAP.Copernicus.Model.ProcessComponent
 		[global::Microsoft.VisualStudio.Modeling.Design.DescriptionResourceAttribute("SAP.Copernicus.Model.ProcessComponent.E__ProcessComponent__PublicSolutionModel/PublicSolutionModel.Description", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
 		[global::System.ComponentModel.Browsable(false)]
 		[global::Microsoft.VisualStudio.Modeling.DomainObjectId("8c4fc02e-a9e6-408d-a0ef-0132a5749c35")]
-		public virtual global::SAP.Copernicus.Model.ProcessComponent.ProcessComponentPublicSolutionModel PublicSolutionModel
+		public virtual global::SAP.Copernicus.Model.ProcessComponentPublicSolutionModel PublicSolutionModel
 		{
 			// Browsable(false) hides this role from property browsers only.
 			[global::System.Diagnostics.DebuggerStepThrough]
 			get
 			{
 				// Returns null while no public solution model is attached.
-				return (global::SAP.Copernicus.Model.ProcessComponent.ProcessComponentPublicSolutionModel)global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetRolePlayer(this, PublicSolutionModelDomainRoleId);
+				return (global::SAP.Copernicus.Model.ProcessComponentPublicSolutionModel)global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetRolePlayer(this, PublicSolutionModelDomainRoleId);
 			}
 			[global::System.Diagnostics.DebuggerStepThrough]
 			set
@@ -161,11 +161,11 @@ namespace SAP.Copernicus.Model.ProcessComponent
 		/// </summary>
 		/// <param name="element">Instance of <see cref="global::SAP.Copernicus.Model.ProcessComponent.ProcessComponent"/> acting as role 'SourceRole'.</param>
 		[global::System.Diagnostics.DebuggerStepThrough()]
-		public static global::SAP.Copernicus.Model.ProcessComponent.ProcessComponentPublicSolutionModel GetPublicSolutionModel(global::SAP.Copernicus.Model.ProcessComponent.ProcessComponent element)
+		public static global::SAP.Copernicus.Model.ProcessComponentPublicSolutionModel GetPublicSolutionModel(global::SAP.Copernicus.Model.ProcessComponent.ProcessComponent element)
 		{
 			// Gives back the single embedded model or null. With several links, only the first is
 			// seen.
-			return global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetLinkedElement(element, SourceRoleDomainRoleId) as global::SAP.Copernicus.Model.ProcessComponent.ProcessComponentPublicSolutionModel;
+			return global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetLinkedElement(element, SourceRoleDomainRoleId) as global::SAP.Copernicus.Model.ProcessComponentPublicSolutionModel;
 		}
 
 		/// <summary>
@@ -174,7 +174,7 @@ namespace SAP.Copernicus.Model.ProcessComponent
 		/// <param name="element">Instance of <see cref="global::SAP.Copernicus.Model.ProcessComponent.ProcessComponent"/> acting as role 'SourceRole'.</param>
 		/// <param name="newPublicSolutionModel">new 'PublicSolutionModel' role player to set.</param>
 		[global::System.Diagnostics.DebuggerStepThrough()]
-		public static void SetPublicSolutionModel(global::SAP.Copernicus.Model.ProcessComponent.ProcessComponent element, global::SAP.Copernicus.Model.ProcessComponent.ProcessComponentPublicSolutionModel newPublicSolutionModel)
+		public static void SetPublicSolutionModel(global::SAP.Copernicus.Model.ProcessComponent.ProcessComponent element, global::SAP.Copernicus.Model.ProcessComponentPublicSolutionModel newPublicSolutionModel)
 		{
 			// Null is handed to the library, which usually removes the embedding link rather than
 			// keeping an empty one.
@@ -200,7 +200,7 @@ namespace SAP.Copernicus.Model.ProcessComponent
 		/// Gets the <see cref="E__ProcessComponent__PublicSolutionModel"/> where <see cref="global::SAP.Copernicus.Model.ProcessComponent.ProcessComponentPublicSolutionModel"/> element is the 'PublicSolutionModel' role player. (since multiplicity on the other role is *)
 		/// </summary>
 		[global::System.Diagnostics.DebuggerStepThrough()]
-		public static E__ProcessComponent__PublicSolutionModel GetLinkToSourceRole(global::SAP.Copernicus.Model.ProcessComponent.ProcessComponentPublicSolutionModel publicSolutionModelInstance)
+		public static E__ProcessComponent__PublicSolutionModel GetLinkToSourceRole(global::SAP.Copernicus.Model.ProcessComponentPublicSolutionModel publicSolutionModelInstance)
 		{
 			// An embedded element has a single parent, so there should be only one link to return
 			// here.
@@ -211,7 +211,7 @@ namespace SAP.Copernicus.Model.ProcessComponent
 		/// Get readonly collection of links where <paramref name= "source"/> and <paramref name="target"/> are role players.
 		/// </summary>
 		[global::System.Diagnostics.DebuggerStepThrough()]
-		public static global::System.Collections.ObjectModel.ReadOnlyCollection<E__ProcessComponent__PublicSolutionModel> GetLinks(global::SAP.Copernicus.Model.ProcessComponent.ProcessComponent source, global::SAP.Copernicus.Model.ProcessComponent.ProcessComponentPublicSolutionModel target)
+		public static global::System.Collections.ObjectModel.ReadOnlyCollection<E__ProcessComponent__PublicSolutionModel> GetLinks(global::SAP.Copernicus.Model.ProcessComponent.ProcessComponent source, global::SAP.Copernicus.Model.ProcessComponentPublicSolutionModel target)
 		{
 			// The list is new on every call, so callers get a snapshot that does not follow later
 			// store changes.
@@ -234,7 +234,7 @@ namespace SAP.Copernicus.Model.ProcessComponent
 		/// Gets a <see cref="E__ProcessComponent__PublicSolutionModel"/> where <paramref name="source"/> and <paramref name="target"/> are role players.
 		/// </summary>
 		[global::System.Diagnostics.DebuggerStepThrough()]
-		public static E__ProcessComponent__PublicSolutionModel GetLink(global::SAP.Copernicus.Model.ProcessComponent.ProcessComponent source, global::SAP.Copernicus.Model.ProcessComponent.ProcessComponentPublicSolutionModel target)
+		public static E__ProcessComponent__PublicSolutionModel GetLink(global::SAP.Copernicus.Model.ProcessComponent.ProcessComponent source, global::SAP.Copernicus.Model.ProcessComponentPublicSolutionModel target)
 		{
 			// Searches only the links of the given source, so the same model owned by another
 			// component is not found.

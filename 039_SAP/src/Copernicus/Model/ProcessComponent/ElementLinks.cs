@@ -28,7 +28,7 @@ namespace SAP.Copernicus.Model.ProcessComponent
 	/// <summary>
 	/// Create a new instance of the E__ProcessComponent__Status relationship
 	/// </summary>
-	public E__ProcessComponent__Status(global::SAP.Copernicus.Model.ProcessComponent.ProcessComponent source, global::SAP.Copernicus.Model.ProcessComponent.ProcessComponentStatus target) : base(source != null ? source.Partition : null, new Microsoft.VisualStudio.Modeling.RoleAssignment[] { new Microsoft.VisualStudio.Modeling.RoleAssignment( global::SAP.Copernicus.Model.ProcessComponent.E__ProcessComponent__Status.SourceRoleDomainRoleId, source),
+	public E__ProcessComponent__Status(global::SAP.Copernicus.Model.ProcessComponent.ProcessComponent source, global::SAP.Copernicus.Model.ProcessComponentStatus target) : base(source != null ? source.Partition : null, new Microsoft.VisualStudio.Modeling.RoleAssignment[] { new Microsoft.VisualStudio.Modeling.RoleAssignment( global::SAP.Copernicus.Model.ProcessComponent.E__ProcessComponent__Status.SourceRoleDomainRoleId, source),
 			new Microsoft.VisualStudio.Modeling.RoleAssignment( global::SAP.Copernicus.Model.ProcessComponent.E__ProcessComponent__Status.StatusDomainRoleId, target) }, null)
 	{
 	}
@@ -99,7 +99,7 @@ namespace SAP.Copernicus.Model.ProcessComponent
 		/// Gets the linked element for the SourceRole role.
 		/// </summary>
 		[global::System.Diagnostics.DebuggerStepThrough]
-		public static global::SAP.Copernicus.Model.ProcessComponent.ProcessComponent GetSourceRole(global::SAP.Copernicus.Model.ProcessComponent.ProcessComponentStatus element)
+		public static global::SAP.Copernicus.Model.ProcessComponent.ProcessComponent GetSourceRole(global::SAP.Copernicus.Model.ProcessComponentStatus element)
 		{
 			// Starting from the status element, the lookup goes through the Status role's id,
 			// because the static getter names the role the passed element plays; the element at
@@ -111,7 +111,7 @@ namespace SAP.Copernicus.Model.ProcessComponent
 		/// Sets the linked element for the SourceRole role.
 		/// </summary>
 		[global::System.Diagnostics.DebuggerStepThrough]
-		public static void SetSourceRole(global::SAP.Copernicus.Model.ProcessComponent.ProcessComponentStatus element, global::SAP.Copernicus.Model.ProcessComponent.ProcessComponent newSourceRole)
+		public static void SetSourceRole(global::SAP.Copernicus.Model.ProcessComponentStatus element, global::SAP.Copernicus.Model.ProcessComponent.ProcessComponent newSourceRole)
 		{
 			// SetLinkedElement is keyed by the role the given status element plays. Passing a new
 			// source moves the status under that component; because the relationship is embedding,
@@ -131,14 +131,14 @@ namespace SAP.Copernicus.Model.ProcessComponent
 		[global::Microsoft.VisualStudio.Modeling.Design.DisplayNameResource("SAP.Copernicus.Model.ProcessComponent.E__ProcessComponent__Status/Status.DisplayName", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
 		[global::Microsoft.VisualStudio.Modeling.Design.DescriptionResource("SAP.Copernicus.Model.ProcessComponent.E__ProcessComponent__Status/Status.Description", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
 		[global::System.ComponentModel.Browsable(false)]
-		public virtual global::SAP.Copernicus.Model.ProcessComponent.ProcessComponentStatus Status
+		public virtual global::SAP.Copernicus.Model.ProcessComponentStatus Status
 		{
 			[global::System.Diagnostics.DebuggerStepThrough]
 			get
 			{
 				// This is an explicit cast, so a role player of a different type fails loudly
 				// instead of yielding null.
-				return (global::SAP.Copernicus.Model.ProcessComponent.ProcessComponentStatus)global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetRolePlayer(this, global::SAP.Copernicus.Model.ProcessComponent.E__ProcessComponent__Status.StatusDomainRoleId);
+				return (global::SAP.Copernicus.Model.ProcessComponentStatus)global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetRolePlayer(this, global::SAP.Copernicus.Model.ProcessComponent.E__ProcessComponent__Status.StatusDomainRoleId);
 			}
 			[global::System.Diagnostics.DebuggerStepThrough]
 			set
@@ -151,18 +151,18 @@ namespace SAP.Copernicus.Model.ProcessComponent
 		/// Gets the linked element for the Status role.
 		/// </summary>
 		[global::System.Diagnostics.DebuggerStepThrough]
-		public static global::SAP.Copernicus.Model.ProcessComponent.ProcessComponentStatus GetStatus(global::SAP.Copernicus.Model.ProcessComponent.ProcessComponent element)
+		public static global::SAP.Copernicus.Model.ProcessComponentStatus GetStatus(global::SAP.Copernicus.Model.ProcessComponent.ProcessComponent element)
 		{
 			// Starting from the component, the lookup goes through the SourceRole id, since that
 			// is the role the component plays. Using StatusDomainRoleId here would treat the
 			// component as a status and find nothing.
-			return global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetLinkedElement(element, global::SAP.Copernicus.Model.ProcessComponent.E__ProcessComponent__Status.SourceRoleDomainRoleId) as global::SAP.Copernicus.Model.ProcessComponent.ProcessComponentStatus;
+			return global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetLinkedElement(element, global::SAP.Copernicus.Model.ProcessComponent.E__ProcessComponent__Status.SourceRoleDomainRoleId) as global::SAP.Copernicus.Model.ProcessComponentStatus;
 		}
 		/// <summary>
 		/// Sets the linked element for the Status role.
 		/// </summary>
 		[global::System.Diagnostics.DebuggerStepThrough]
-		public static void SetStatus(global::SAP.Copernicus.Model.ProcessComponent.ProcessComponent element, global::SAP.Copernicus.Model.ProcessComponent.ProcessComponentStatus newStatus)
+		public static void SetStatus(global::SAP.Copernicus.Model.ProcessComponent.ProcessComponent element, global::SAP.Copernicus.Model.ProcessComponentStatus newStatus)
 		{
 			// This is keyed by the component's own role. Replacing the linked status through it
 			// changes which status is embedded under the component.
@@ -190,7 +190,7 @@ namespace SAP.Copernicus.Model.ProcessComponent
 		/// link.
 		/// </summary>
 		[global::System.Diagnostics.DebuggerStepThrough]
-		public static global::SAP.Copernicus.Model.ProcessComponent.E__ProcessComponent__Status GetLinkToSourceRole(global::SAP.Copernicus.Model.ProcessComponent.ProcessComponentStatus statusInstance)
+		public static global::SAP.Copernicus.Model.ProcessComponent.E__ProcessComponent__Status GetLinkToSourceRole(global::SAP.Copernicus.Model.ProcessComponentStatus statusInstance)
 		{
 			System.Collections.Generic.IList<global::SAP.Copernicus.Model.ProcessComponent.E__ProcessComponent__Status> linksA = global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetElementLinks<E__ProcessComponent__Status>(statusInstance, global::SAP.Copernicus.Model.ProcessComponent.E__ProcessComponent__Status.StatusDomainRoleId);
 			// Only the first link from this end is returned, and none gives null. An element
@@ -204,7 +204,7 @@ namespace SAP.Copernicus.Model.ProcessComponent
 		/// exist, are all returned.
 		/// </summary>
 		[global::System.Diagnostics.DebuggerStepThrough]
-		public static System.Collections.ObjectModel.ReadOnlyCollection<global::SAP.Copernicus.Model.ProcessComponent.E__ProcessComponent__Status> GetLinks(global::SAP.Copernicus.Model.ProcessComponent.ProcessComponent source, global::SAP.Copernicus.Model.ProcessComponent.ProcessComponentStatus target)
+		public static System.Collections.ObjectModel.ReadOnlyCollection<global::SAP.Copernicus.Model.ProcessComponent.E__ProcessComponent__Status> GetLinks(global::SAP.Copernicus.Model.ProcessComponent.ProcessComponent source, global::SAP.Copernicus.Model.ProcessComponentStatus target)
 		{
 			List<global::SAP.Copernicus.Model.ProcessComponent.E__ProcessComponent__Status> links = new List<global::SAP.Copernicus.Model.ProcessComponent.E__ProcessComponent__Status>();
 			foreach (global::SAP.Copernicus.Model.ProcessComponent.E__ProcessComponent__Status link in global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetElementLinks<E__ProcessComponent__Status>(source, global::SAP.Copernicus.Model.ProcessComponent.E__ProcessComponent__Status.SourceRoleDomainRoleId))
@@ -224,7 +224,7 @@ namespace SAP.Copernicus.Model.ProcessComponent
 		/// This is the single-result form of GetLinks and stops at the first match.
 		/// </summary>
 		[global::System.Diagnostics.DebuggerStepThrough]
-		public static global::SAP.Copernicus.Model.ProcessComponent.E__ProcessComponent__Status GetLink(global::SAP.Copernicus.Model.ProcessComponent.ProcessComponent source, global::SAP.Copernicus.Model.ProcessComponent.ProcessComponentStatus target)
+		public static global::SAP.Copernicus.Model.ProcessComponent.E__ProcessComponent__Status GetLink(global::SAP.Copernicus.Model.ProcessComponent.ProcessComponent source, global::SAP.Copernicus.Model.ProcessComponentStatus target)
 		{
 			foreach (global::SAP.Copernicus.Model.ProcessComponent.E__ProcessComponent__Status link in global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetElementLinks<E__ProcessComponent__Status>(source, global::SAP.Copernicus.Model.ProcessComponent.E__ProcessComponent__Status.SourceRoleDomainRoleId))
 			{
@@ -261,7 +261,7 @@ namespace SAP.Copernicus.Model.ProcessComponent
 	/// <summary>
 	/// Create a new instance of the E__ProcessComponent__SystemAdministrativeData relationship
 	/// </summary>
-	public E__ProcessComponent__SystemAdministrativeData(global::SAP.Copernicus.Model.ProcessComponent.ProcessComponent source, global::SAP.Copernicus.Model.ProcessComponent.IDENTITYINDEPENDENT_SystemAdministrativeData target) : base(source != null ? source.Partition : null, new Microsoft.VisualStudio.Modeling.RoleAssignment[] { new Microsoft.VisualStudio.Modeling.RoleAssignment( global::SAP.Copernicus.Model.ProcessComponent.E__ProcessComponent__SystemAdministrativeData.SourceRoleDomainRoleId, source),
+	public E__ProcessComponent__SystemAdministrativeData(global::SAP.Copernicus.Model.ProcessComponent.ProcessComponent source, global::SAP.Copernicus.Model.IDENTITYINDEPENDENT_SystemAdministrativeData target) : base(source != null ? source.Partition : null, new Microsoft.VisualStudio.Modeling.RoleAssignment[] { new Microsoft.VisualStudio.Modeling.RoleAssignment( global::SAP.Copernicus.Model.ProcessComponent.E__ProcessComponent__SystemAdministrativeData.SourceRoleDomainRoleId, source),
 			new Microsoft.VisualStudio.Modeling.RoleAssignment( global::SAP.Copernicus.Model.ProcessComponent.E__ProcessComponent__SystemAdministrativeData.SystemAdministrativeDataDomainRoleId, target) }, null)
 	{
 	}
@@ -331,7 +331,7 @@ namespace SAP.Copernicus.Model.ProcessComponent
 		/// Gets the linked element for the SourceRole role.
 		/// </summary>
 		[global::System.Diagnostics.DebuggerStepThrough]
-		public static global::SAP.Copernicus.Model.ProcessComponent.ProcessComponent GetSourceRole(global::SAP.Copernicus.Model.ProcessComponent.IDENTITYINDEPENDENT_SystemAdministrativeData element)
+		public static global::SAP.Copernicus.Model.ProcessComponent.ProcessComponent GetSourceRole(global::SAP.Copernicus.Model.IDENTITYINDEPENDENT_SystemAdministrativeData element)
 		{
 			// This is the same pattern as GetSourceRole on the status link: the administrative
 			// data element plays the SystemAdministrativeData role, so that role id is passed, and
@@ -342,7 +342,7 @@ namespace SAP.Copernicus.Model.ProcessComponent
 		/// Sets the linked element for the SourceRole role.
 		/// </summary>
 		[global::System.Diagnostics.DebuggerStepThrough]
-		public static void SetSourceRole(global::SAP.Copernicus.Model.ProcessComponent.IDENTITYINDEPENDENT_SystemAdministrativeData element, global::SAP.Copernicus.Model.ProcessComponent.ProcessComponent newSourceRole)
+		public static void SetSourceRole(global::SAP.Copernicus.Model.IDENTITYINDEPENDENT_SystemAdministrativeData element, global::SAP.Copernicus.Model.ProcessComponent.ProcessComponent newSourceRole)
 		{
 			// This is keyed by the role the administrative data element plays. Because the link is
 			// embedding, the new source becomes the data element's only embedding parent in this
@@ -362,13 +362,13 @@ namespace SAP.Copernicus.Model.ProcessComponent
 		[global::Microsoft.VisualStudio.Modeling.Design.DisplayNameResource("SAP.Copernicus.Model.ProcessComponent.E__ProcessComponent__SystemAdministrativeData/SystemAdministrativeData.DisplayName", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
 		[global::Microsoft.VisualStudio.Modeling.Design.DescriptionResource("SAP.Copernicus.Model.ProcessComponent.E__ProcessComponent__SystemAdministrativeData/SystemAdministrativeData.Description", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
 		[global::System.ComponentModel.Browsable(false)]
-		public virtual global::SAP.Copernicus.Model.ProcessComponent.IDENTITYINDEPENDENT_SystemAdministrativeData SystemAdministrativeData
+		public virtual global::SAP.Copernicus.Model.IDENTITYINDEPENDENT_SystemAdministrativeData SystemAdministrativeData
 		{
 			[global::System.Diagnostics.DebuggerStepThrough]
 			get
 			{
 				// This is an explicit cast, so a mismatched role player throws.
-				return (global::SAP.Copernicus.Model.ProcessComponent.IDENTITYINDEPENDENT_SystemAdministrativeData)global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetRolePlayer(this, global::SAP.Copernicus.Model.ProcessComponent.E__ProcessComponent__SystemAdministrativeData.SystemAdministrativeDataDomainRoleId);
+				return (global::SAP.Copernicus.Model.IDENTITYINDEPENDENT_SystemAdministrativeData)global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetRolePlayer(this, global::SAP.Copernicus.Model.ProcessComponent.E__ProcessComponent__SystemAdministrativeData.SystemAdministrativeDataDomainRoleId);
 			}
 			[global::System.Diagnostics.DebuggerStepThrough]
 			set
@@ -382,18 +382,18 @@ namespace SAP.Copernicus.Model.ProcessComponent
 		/// Gets the linked element for the SystemAdministrativeData role.
 		/// </summary>
 		[global::System.Diagnostics.DebuggerStepThrough]
-		public static global::SAP.Copernicus.Model.ProcessComponent.IDENTITYINDEPENDENT_SystemAdministrativeData GetSystemAdministrativeData(global::SAP.Copernicus.Model.ProcessComponent.ProcessComponent element)
+		public static global::SAP.Copernicus.Model.IDENTITYINDEPENDENT_SystemAdministrativeData GetSystemAdministrativeData(global::SAP.Copernicus.Model.ProcessComponent.ProcessComponent element)
 		{
 			// The component plays SourceRole in this relationship, so SourceRoleDomainRoleId is
 			// the key when asking for its administrative data. A null result means no link exists,
 			// or the linked element has another type.
-			return global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetLinkedElement(element, global::SAP.Copernicus.Model.ProcessComponent.E__ProcessComponent__SystemAdministrativeData.SourceRoleDomainRoleId) as global::SAP.Copernicus.Model.ProcessComponent.IDENTITYINDEPENDENT_SystemAdministrativeData;
+			return global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetLinkedElement(element, global::SAP.Copernicus.Model.ProcessComponent.E__ProcessComponent__SystemAdministrativeData.SourceRoleDomainRoleId) as global::SAP.Copernicus.Model.IDENTITYINDEPENDENT_SystemAdministrativeData;
 		}
 		/// <summary>
 		/// Sets the linked element for the SystemAdministrativeData role.
 		/// </summary>
 		[global::System.Diagnostics.DebuggerStepThrough]
-		public static void SetSystemAdministrativeData(global::SAP.Copernicus.Model.ProcessComponent.ProcessComponent element, global::SAP.Copernicus.Model.ProcessComponent.IDENTITYINDEPENDENT_SystemAdministrativeData newSystemAdministrativeData)
+		public static void SetSystemAdministrativeData(global::SAP.Copernicus.Model.ProcessComponent.ProcessComponent element, global::SAP.Copernicus.Model.IDENTITYINDEPENDENT_SystemAdministrativeData newSystemAdministrativeData)
 		{
 			// This is keyed by the component's own role. The data element given becomes the one
 			// embedded under this component for this relationship.
@@ -420,7 +420,7 @@ namespace SAP.Copernicus.Model.ProcessComponent
 		/// This looks up from the administrative data element back to the link that embeds it.
 		/// </summary>
 		[global::System.Diagnostics.DebuggerStepThrough]
-		public static global::SAP.Copernicus.Model.ProcessComponent.E__ProcessComponent__SystemAdministrativeData GetLinkToSourceRole(global::SAP.Copernicus.Model.ProcessComponent.IDENTITYINDEPENDENT_SystemAdministrativeData systemAdministrativeDataInstance)
+		public static global::SAP.Copernicus.Model.ProcessComponent.E__ProcessComponent__SystemAdministrativeData GetLinkToSourceRole(global::SAP.Copernicus.Model.IDENTITYINDEPENDENT_SystemAdministrativeData systemAdministrativeDataInstance)
 		{
 			System.Collections.Generic.IList<global::SAP.Copernicus.Model.ProcessComponent.E__ProcessComponent__SystemAdministrativeData> linksA = global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetElementLinks<E__ProcessComponent__SystemAdministrativeData>(systemAdministrativeDataInstance, global::SAP.Copernicus.Model.ProcessComponent.E__ProcessComponent__SystemAdministrativeData.SystemAdministrativeDataDomainRoleId);
 			// The data element is the embedded side. At most one link is expected, and no link
@@ -432,7 +432,7 @@ namespace SAP.Copernicus.Model.ProcessComponent
 		/// This lists every link from the source whose data element equals the target.
 		/// </summary>
 		[global::System.Diagnostics.DebuggerStepThrough]
-		public static System.Collections.ObjectModel.ReadOnlyCollection<global::SAP.Copernicus.Model.ProcessComponent.E__ProcessComponent__SystemAdministrativeData> GetLinks(global::SAP.Copernicus.Model.ProcessComponent.ProcessComponent source, global::SAP.Copernicus.Model.ProcessComponent.IDENTITYINDEPENDENT_SystemAdministrativeData target)
+		public static System.Collections.ObjectModel.ReadOnlyCollection<global::SAP.Copernicus.Model.ProcessComponent.E__ProcessComponent__SystemAdministrativeData> GetLinks(global::SAP.Copernicus.Model.ProcessComponent.ProcessComponent source, global::SAP.Copernicus.Model.IDENTITYINDEPENDENT_SystemAdministrativeData target)
 		{
 			List<global::SAP.Copernicus.Model.ProcessComponent.E__ProcessComponent__SystemAdministrativeData> links = new List<global::SAP.Copernicus.Model.ProcessComponent.E__ProcessComponent__SystemAdministrativeData>();
 			foreach (global::SAP.Copernicus.Model.ProcessComponent.E__ProcessComponent__SystemAdministrativeData link in global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetElementLinks<E__ProcessComponent__SystemAdministrativeData>(source, global::SAP.Copernicus.Model.ProcessComponent.E__ProcessComponent__SystemAdministrativeData.SourceRoleDomainRoleId))
@@ -452,7 +452,7 @@ namespace SAP.Copernicus.Model.ProcessComponent
 		/// This is the single-result form of GetLinks for administrative data.
 		/// </summary>
 		[global::System.Diagnostics.DebuggerStepThrough]
-		public static global::SAP.Copernicus.Model.ProcessComponent.E__ProcessComponent__SystemAdministrativeData GetLink(global::SAP.Copernicus.Model.ProcessComponent.ProcessComponent source, global::SAP.Copernicus.Model.ProcessComponent.IDENTITYINDEPENDENT_SystemAdministrativeData target)
+		public static global::SAP.Copernicus.Model.ProcessComponent.E__ProcessComponent__SystemAdministrativeData GetLink(global::SAP.Copernicus.Model.ProcessComponent.ProcessComponent source, global::SAP.Copernicus.Model.IDENTITYINDEPENDENT_SystemAdministrativeData target)
 		{
 			foreach (global::SAP.Copernicus.Model.ProcessComponent.E__ProcessComponent__SystemAdministrativeData link in global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetElementLinks<E__ProcessComponent__SystemAdministrativeData>(source, global::SAP.Copernicus.Model.ProcessComponent.E__ProcessComponent__SystemAdministrativeData.SourceRoleDomainRoleId))
 			{

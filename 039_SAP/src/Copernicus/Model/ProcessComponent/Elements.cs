@@ -32,7 +32,7 @@ namespace SAP.Copernicus.Model.ProcessComponent
 		/// <summary>
 		/// Initializes a new instance of <see cref="E__ProcessComponent_BusinessProcessVariantTypeConstraint__UUIDKey"/>.
 		/// </summary>
-		public E__ProcessComponent_BusinessProcessVariantTypeConstraint__UUIDKey(ProcessComponent_BusinessProcessVariantTypeConstraint source, global::SAP.Copernicus.Model.ProcessComponent.MetaObjectUUIDKey target) : 
+		public E__ProcessComponent_BusinessProcessVariantTypeConstraint__UUIDKey(ProcessComponent_BusinessProcessVariantTypeConstraint source, global::SAP.Copernicus.Model.MetaObjectUUIDKey target) : 
 				base(source==null ? null : source.Partition, new RoleAssignment[] { new RoleAssignment(E__ProcessComponent_BusinessProcessVariantTypeConstraint__UUIDKey.SourceRoleDomainRoleId, source), new RoleAssignment(E__ProcessComponent_BusinessProcessVariantTypeConstraint__UUIDKey.UUIDKeyDomainRoleId, target) }, null)
 		{
 		}
@@ -121,7 +121,7 @@ namespace SAP.Copernicus.Model.ProcessComponent
 		/// The source element for the link is the instance of <see cref="ProcessComponent_BusinessProcessVariantTypeConstraint"/>.
 		/// </summary>
 		[DebuggerStepThrough]
-		public static ProcessComponent_BusinessProcessVariantTypeConstraint GetSourceRole(global::SAP.Copernicus.Model.ProcessComponent.MetaObjectUUIDKey element) 
+		public static ProcessComponent_BusinessProcessVariantTypeConstraint GetSourceRole(global::SAP.Copernicus.Model.MetaObjectUUIDKey element) 
 		{
 			// The role id passed here is the role the given element plays, which is the UUID key
 			// side. GetLinkedElement returns the element at the opposite end, so passing
@@ -135,7 +135,7 @@ namespace SAP.Copernicus.Model.ProcessComponent
 		/// The source element for the link is the instance of <see cref="ProcessComponent_BusinessProcessVariantTypeConstraint"/>.
 		/// </summary>
 		[DebuggerStepThrough]
-		public static void SetSourceRole(global::SAP.Copernicus.Model.ProcessComponent.MetaObjectUUIDKey element, ProcessComponent_BusinessProcessVariantTypeConstraint newSourceRole) 
+		public static void SetSourceRole(global::SAP.Copernicus.Model.MetaObjectUUIDKey element, ProcessComponent_BusinessProcessVariantTypeConstraint newSourceRole) 
 		{
 			// As in GetSourceRole, the element is identified by the role it plays (the UUID key
 			// role), and newSourceRole becomes the player of the opposite role. Swapping the two
@@ -151,13 +151,13 @@ namespace SAP.Copernicus.Model.ProcessComponent
 		[DescriptionResource(@"SAP.Copernicus.Model.ProcessComponent.E__ProcessComponent_BusinessProcessVariantTypeConstraint__UUIDKey/UUIDKey.Description", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), @"SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
 		[DisplayNameResource(@"SAP.Copernicus.Model.ProcessComponent.E__ProcessComponent_BusinessProcessVariantTypeConstraint__UUIDKey/UUIDKey.DisplayName", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), @"SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
 		[Browsable(false)]
-		public virtual global::SAP.Copernicus.Model.ProcessComponent.MetaObjectUUIDKey UUIDKey
+		public virtual global::SAP.Copernicus.Model.MetaObjectUUIDKey UUIDKey
 		{
 			[DebuggerStepThrough]
 			get
 			{
 				// The cast returns null while no key is attached to this link.
-				return (global::SAP.Copernicus.Model.ProcessComponent.MetaObjectUUIDKey)DomainRoleInfo.GetRolePlayer(this, E__ProcessComponent_BusinessProcessVariantTypeConstraint__UUIDKey.UUIDKeyDomainRoleId);
+				return (global::SAP.Copernicus.Model.MetaObjectUUIDKey)DomainRoleInfo.GetRolePlayer(this, E__ProcessComponent_BusinessProcessVariantTypeConstraint__UUIDKey.UUIDKeyDomainRoleId);
 			}
 			[DebuggerStepThrough]
 			set
@@ -173,12 +173,12 @@ namespace SAP.Copernicus.Model.ProcessComponent
 		/// The target element for the link is the instance of <see cref="global::SAP.Copernicus.Model.ProcessComponent.MetaObjectUUIDKey"/>.
 		/// </summary>
 		[DebuggerStepThrough]
-		public static global::SAP.Copernicus.Model.ProcessComponent.MetaObjectUUIDKey GetUUIDKey(ProcessComponent_BusinessProcessVariantTypeConstraint element) 
+		public static global::SAP.Copernicus.Model.MetaObjectUUIDKey GetUUIDKey(ProcessComponent_BusinessProcessVariantTypeConstraint element) 
 		{
 			// The element plays the source role, so the source role id is passed and the linked
 			// element at the UUID key end comes back. The result is null when the constraint has
 			// no key linked, or when the linked element is not a MetaObjectUUIDKey.
-			return DomainRoleInfo.GetLinkedElement(element, E__ProcessComponent_BusinessProcessVariantTypeConstraint__UUIDKey.SourceRoleDomainRoleId) as global::SAP.Copernicus.Model.ProcessComponent.MetaObjectUUIDKey;
+			return DomainRoleInfo.GetLinkedElement(element, E__ProcessComponent_BusinessProcessVariantTypeConstraint__UUIDKey.SourceRoleDomainRoleId) as global::SAP.Copernicus.Model.MetaObjectUUIDKey;
 		}
 		
 		/// <summary>
@@ -186,7 +186,7 @@ namespace SAP.Copernicus.Model.ProcessComponent
 		/// The target element for the link is the instance of <see cref="global::SAP.Copernicus.Model.ProcessComponent.MetaObjectUUIDKey"/>.
 		/// </summary>
 		[DebuggerStepThrough]
-		public static void SetUUIDKey(ProcessComponent_BusinessProcessVariantTypeConstraint element, global::SAP.Copernicus.Model.ProcessComponent.MetaObjectUUIDKey newUUIDKey) 
+		public static void SetUUIDKey(ProcessComponent_BusinessProcessVariantTypeConstraint element, global::SAP.Copernicus.Model.MetaObjectUUIDKey newUUIDKey) 
 		{
 			// The source role id identifies where the given constraint stands, and newUUIDKey is
 			// placed at the other end of the link.
@@ -210,7 +210,7 @@ namespace SAP.Copernicus.Model.ProcessComponent
 		/// Gets link instances for the specified role player(s).
 		/// </summary>
 		[DebuggerStepThrough]
-		public static E__ProcessComponent_BusinessProcessVariantTypeConstraint__UUIDKey GetLinkToSourceRole(global::SAP.Copernicus.Model.ProcessComponent.MetaObjectUUIDKey uUIDKeyInstance) 
+		public static E__ProcessComponent_BusinessProcessVariantTypeConstraint__UUIDKey GetLinkToSourceRole(global::SAP.Copernicus.Model.MetaObjectUUIDKey uUIDKeyInstance) 
 		{
 			// The lookup starts from the key element and uses the role it plays, the UUID key
 			// role.
@@ -224,7 +224,7 @@ namespace SAP.Copernicus.Model.ProcessComponent
 		/// all <see cref="E__ProcessComponent_BusinessProcessVariantTypeConstraint__UUIDKey">E__ProcessComponent_BusinessProcessVariantTypeConstraint__UUIDKey</see>.
 		/// </summary>
 		[DebuggerStepThrough]
-		public static System.Collections.ObjectModel.ReadOnlyCollection<E__ProcessComponent_BusinessProcessVariantTypeConstraint__UUIDKey> GetLinks(ProcessComponent_BusinessProcessVariantTypeConstraint source, global::SAP.Copernicus.Model.ProcessComponent.MetaObjectUUIDKey target)
+		public static System.Collections.ObjectModel.ReadOnlyCollection<E__ProcessComponent_BusinessProcessVariantTypeConstraint__UUIDKey> GetLinks(ProcessComponent_BusinessProcessVariantTypeConstraint source, global::SAP.Copernicus.Model.MetaObjectUUIDKey target)
 		{
 			// The list is filled with the matches and handed out read-only at the end, so callers
 			// cannot change the result.
@@ -250,7 +250,7 @@ namespace SAP.Copernicus.Model.ProcessComponent
 		/// Returns null if there is no corresponding link.
 		/// </summary>
 		[DebuggerStepThrough]
-		public static E__ProcessComponent_BusinessProcessVariantTypeConstraint__UUIDKey GetLink(ProcessComponent_BusinessProcessVariantTypeConstraint source, global::SAP.Copernicus.Model.ProcessComponent.MetaObjectUUIDKey target)
+		public static E__ProcessComponent_BusinessProcessVariantTypeConstraint__UUIDKey GetLink(ProcessComponent_BusinessProcessVariantTypeConstraint source, global::SAP.Copernicus.Model.MetaObjectUUIDKey target)
 		{
 			// Same scan as GetLinks, but it stops at the first match.
 			System.Collections.Generic.IList<E__ProcessComponent_BusinessProcessVariantTypeConstraint__UUIDKey> allLinks = DomainRoleInfo.GetElementLinks<E__ProcessComponent_BusinessProcessVariantTypeConstraint__UUIDKey>(source, E__ProcessComponent_BusinessProcessVariantTypeConstraint__UUIDKey.SourceRoleDomainRoleId);

@@ -19,7 +19,7 @@ namespace SAP.Copernicus.Model.ProcessComponent
 		/// <summary>
 		/// Creates a link between two model elements.
 		/// </summary>
-		public E__ProcessComponent_UsedInteractionRole__UUIDKey(global::SAP.Copernicus.Model.ProcessComponent.ProcessComponent_UsedInteractionRole source, global::SAP.Copernicus.Model.ProcessComponent.MetaObjectUUIDKey target)
+		public E__ProcessComponent_UsedInteractionRole__UUIDKey(global::SAP.Copernicus.Model.ProcessComponent.ProcessComponent_UsedInteractionRole source, global::SAP.Copernicus.Model.MetaObjectUUIDKey target)
 			: 
 				base((source != null) ? source.Partition : null, new Microsoft.VisualStudio.Modeling.RoleAssignment[] { new Microsoft.VisualStudio.Modeling.RoleAssignment(SourceRoleDomainRoleId, source), new Microsoft.VisualStudio.Modeling.RoleAssignment(UUIDKeyDomainRoleId, target) }, null)
 		{
@@ -97,7 +97,7 @@ namespace SAP.Copernicus.Model.ProcessComponent
 		/// Navigates from the 1 end of this element link to the containing ProcessComponent_UsedInteractionRole.
 		/// </summary>
 		[global::System.Diagnostics.DebuggerStepThrough()]
-		public static global::SAP.Copernicus.Model.ProcessComponent.ProcessComponent_UsedInteractionRole GetSourceRole(global::SAP.Copernicus.Model.ProcessComponent.MetaObjectUUIDKey element)
+		public static global::SAP.Copernicus.Model.ProcessComponent.ProcessComponent_UsedInteractionRole GetSourceRole(global::SAP.Copernicus.Model.MetaObjectUUIDKey element)
 		{
 			// The lookup goes through the UUIDKey role id because element plays that role; the
 			// element found at the far end is the one playing SourceRole. The "as" cast yields
@@ -111,7 +111,7 @@ namespace SAP.Copernicus.Model.ProcessComponent
 		/// Generated for role UUIDKey.
 		/// </summary>
 		[global::System.Diagnostics.DebuggerStepThrough()]
-		public static void SetSourceRole(global::SAP.Copernicus.Model.ProcessComponent.MetaObjectUUIDKey element, global::SAP.Copernicus.Model.ProcessComponent.ProcessComponent_UsedInteractionRole newSourceRole)
+		public static void SetSourceRole(global::SAP.Copernicus.Model.MetaObjectUUIDKey element, global::SAP.Copernicus.Model.ProcessComponent.ProcessComponent_UsedInteractionRole newSourceRole)
 		{
 			// The role id passed is the one element itself plays (UUIDKey), not the role being
 			// set. Swapping it for SourceRoleDomainRoleId would attach the link from the wrong
@@ -128,7 +128,7 @@ namespace SAP.Copernicus.Model.ProcessComponent
 		[Microsoft.VisualStudio.Modeling.Design.DisplayNameResourceAttribute("SAP.Copernicus.Model.ProcessComponent.E__ProcessComponent_UsedInteractionRole__UUIDKey/UUIDKey.DisplayName", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
 		[global::System.ComponentModel.Browsable(false)]
 		[Microsoft.VisualStudio.Modeling.DomainObjectIdAttribute("fbc52645-16ea-4601-9fc3-5566a4c5f571")]
-		public virtual global::SAP.Copernicus.Model.ProcessComponent.MetaObjectUUIDKey UUIDKey
+		public virtual global::SAP.Copernicus.Model.MetaObjectUUIDKey UUIDKey
 		{
 			// The step-through attribute makes the debugger skip over this accessor when stepping.
 			[global::System.Diagnostics.DebuggerStepThrough()]
@@ -136,7 +136,7 @@ namespace SAP.Copernicus.Model.ProcessComponent
 			{
 				// The cast is direct rather than "as", so a role player of another type throws
 				// InvalidCastException instead of returning null.
-				return ((global::SAP.Copernicus.Model.ProcessComponent.MetaObjectUUIDKey)(global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetRolePlayer(this, UUIDKeyDomainRoleId)));
+				return ((global::SAP.Copernicus.Model.MetaObjectUUIDKey)(global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetRolePlayer(this, UUIDKeyDomainRoleId)));
 			}
 			// The step-through attribute makes the debugger skip over this accessor when stepping.
 			[global::System.Diagnostics.DebuggerStepThrough()]
@@ -153,12 +153,12 @@ namespace SAP.Copernicus.Model.ProcessComponent
 		/// Navigates from the 1 end of this element link to the containing MetaObjectUUIDKey.
 		/// </summary>
 		[global::System.Diagnostics.DebuggerStepThrough()]
-		public static global::SAP.Copernicus.Model.ProcessComponent.MetaObjectUUIDKey GetUUIDKey(global::SAP.Copernicus.Model.ProcessComponent.ProcessComponent_UsedInteractionRole element)
+		public static global::SAP.Copernicus.Model.MetaObjectUUIDKey GetUUIDKey(global::SAP.Copernicus.Model.ProcessComponent.ProcessComponent_UsedInteractionRole element)
 		{
 			// The lookup goes through the SourceRole role id because element plays that role; the
 			// far end is the key. The "as" cast yields null when nothing is linked or when the
 			// linked element has another type.
-			return global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetLinkedElement(element, SourceRoleDomainRoleId) as global::SAP.Copernicus.Model.ProcessComponent.MetaObjectUUIDKey;
+			return global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetLinkedElement(element, SourceRoleDomainRoleId) as global::SAP.Copernicus.Model.MetaObjectUUIDKey;
 		}
 		
 		/// <summary>
@@ -166,7 +166,7 @@ namespace SAP.Copernicus.Model.ProcessComponent
 		/// Generated for role SourceRole.
 		/// </summary>
 		[global::System.Diagnostics.DebuggerStepThrough()]
-		public static void SetUUIDKey(global::SAP.Copernicus.Model.ProcessComponent.ProcessComponent_UsedInteractionRole element, global::SAP.Copernicus.Model.ProcessComponent.MetaObjectUUIDKey newUUIDKey)
+		public static void SetUUIDKey(global::SAP.Copernicus.Model.ProcessComponent.ProcessComponent_UsedInteractionRole element, global::SAP.Copernicus.Model.MetaObjectUUIDKey newUUIDKey)
 		{
 			// The role id passed is the one element itself plays (SourceRole). Using
 			// UUIDKeyDomainRoleId instead would treat element as the key end.
@@ -203,7 +203,7 @@ namespace SAP.Copernicus.Model.ProcessComponent
 		/// <param name="uUIDKeyInstance">An instance of MetaObjectUUIDKey.</param>
 		/// <returns>The related relationship; null if there are none.</returns>
 		[global::System.Diagnostics.DebuggerStepThrough()]
-		public static global::SAP.Copernicus.Model.ProcessComponent.E__ProcessComponent_UsedInteractionRole__UUIDKey GetLinkToSourceRole(global::SAP.Copernicus.Model.ProcessComponent.MetaObjectUUIDKey uUIDKeyInstance)
+		public static global::SAP.Copernicus.Model.ProcessComponent.E__ProcessComponent_UsedInteractionRole__UUIDKey GetLinkToSourceRole(global::SAP.Copernicus.Model.MetaObjectUUIDKey uUIDKeyInstance)
 		{
 			// Links are gathered from the key side, through the UUIDKey role id.
 			global::System.Collections.Generic.IList<global::SAP.Copernicus.Model.ProcessComponent.E__ProcessComponent_UsedInteractionRole__UUIDKey> links = global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetElementLinks<global::SAP.Copernicus.Model.ProcessComponent.E__ProcessComponent_UsedInteractionRole__UUIDKey>(uUIDKeyInstance, global::SAP.Copernicus.Model.ProcessComponent.E__ProcessComponent_UsedInteractionRole__UUIDKey.UUIDKeyDomainRoleId);
@@ -223,7 +223,7 @@ namespace SAP.Copernicus.Model.ProcessComponent
 		/// <param name="target">Instance of MetaObjectUUIDKey playing the role of target.</param>
 		/// <returns>A list of relationships; empty if there are none.</returns>
 		[global::System.Diagnostics.DebuggerStepThrough()]
-		public static global::System.Collections.ObjectModel.ReadOnlyCollection<global::SAP.Copernicus.Model.ProcessComponent.E__ProcessComponent_UsedInteractionRole__UUIDKey> GetLinks(global::SAP.Copernicus.Model.ProcessComponent.ProcessComponent_UsedInteractionRole source, global::SAP.Copernicus.Model.ProcessComponent.MetaObjectUUIDKey target)
+		public static global::System.Collections.ObjectModel.ReadOnlyCollection<global::SAP.Copernicus.Model.ProcessComponent.E__ProcessComponent_UsedInteractionRole__UUIDKey> GetLinks(global::SAP.Copernicus.Model.ProcessComponent.ProcessComponent_UsedInteractionRole source, global::SAP.Copernicus.Model.MetaObjectUUIDKey target)
 		{
 			// A fresh list is built on every call, so the returned read-only view does not follow
 			// later changes to the store.
@@ -254,7 +254,7 @@ namespace SAP.Copernicus.Model.ProcessComponent
 		/// <param name="target">Instance of MetaObjectUUIDKey playing the role of target.</param>
 		/// <returns>A relationship; null if there is none.</returns>
 		[global::System.Diagnostics.DebuggerStepThrough()]
-		public static global::SAP.Copernicus.Model.ProcessComponent.E__ProcessComponent_UsedInteractionRole__UUIDKey GetLink(global::SAP.Copernicus.Model.ProcessComponent.ProcessComponent_UsedInteractionRole source, global::SAP.Copernicus.Model.ProcessComponent.MetaObjectUUIDKey target)
+		public static global::SAP.Copernicus.Model.ProcessComponent.E__ProcessComponent_UsedInteractionRole__UUIDKey GetLink(global::SAP.Copernicus.Model.ProcessComponent.ProcessComponent_UsedInteractionRole source, global::SAP.Copernicus.Model.MetaObjectUUIDKey target)
 		{
 			// The scan stops at the first match, so when several links join the same pair, which
 			// one comes back depends on the store's order.
@@ -310,7 +310,7 @@ namespace SAP.Copernicus.Model.ProcessComponent
 		/// <summary>
 		/// Creates a link between two model elements.
 		/// </summary>
-		public E__ProcessComponent_UsedInteractionRole__InteractionRoleKey(global::SAP.Copernicus.Model.ProcessComponent.ProcessComponent_UsedInteractionRole source, global::SAP.Copernicus.Model.ProcessComponent.MetaObjectKey target)
+		public E__ProcessComponent_UsedInteractionRole__InteractionRoleKey(global::SAP.Copernicus.Model.ProcessComponent.ProcessComponent_UsedInteractionRole source, global::SAP.Copernicus.Model.MetaObjectKey target)
 			: 
 				base((source != null) ? source.Partition : null, new Microsoft.VisualStudio.Modeling.RoleAssignment[] { new Microsoft.VisualStudio.Modeling.RoleAssignment(SourceRoleDomainRoleId, source), new Microsoft.VisualStudio.Modeling.RoleAssignment(InteractionRoleKeyDomainRoleId, target) }, null)
 		{
@@ -388,7 +388,7 @@ namespace SAP.Copernicus.Model.ProcessComponent
 		/// Navigates from the 1 end of this element link to the containing ProcessComponent_UsedInteractionRole.
 		/// </summary>
 		[global::System.Diagnostics.DebuggerStepThrough()]
-		public static global::SAP.Copernicus.Model.ProcessComponent.ProcessComponent_UsedInteractionRole GetSourceRole(global::SAP.Copernicus.Model.ProcessComponent.MetaObjectKey element)
+		public static global::SAP.Copernicus.Model.ProcessComponent.ProcessComponent_UsedInteractionRole GetSourceRole(global::SAP.Copernicus.Model.MetaObjectKey element)
 		{
 			// The lookup goes through the InteractionRoleKey role id because element plays that
 			// role; the element found at the far end is the one playing SourceRole. The "as" cast
@@ -401,7 +401,7 @@ namespace SAP.Copernicus.Model.ProcessComponent
 		/// Generated for role InteractionRoleKey.
 		/// </summary>
 		[global::System.Diagnostics.DebuggerStepThrough()]
-		public static void SetSourceRole(global::SAP.Copernicus.Model.ProcessComponent.MetaObjectKey element, global::SAP.Copernicus.Model.ProcessComponent.ProcessComponent_UsedInteractionRole newSourceRole)
+		public static void SetSourceRole(global::SAP.Copernicus.Model.MetaObjectKey element, global::SAP.Copernicus.Model.ProcessComponent.ProcessComponent_UsedInteractionRole newSourceRole)
 		{
 			// The role id passed is the one element itself plays (InteractionRoleKey), not the
 			// role being set.
@@ -417,7 +417,7 @@ namespace SAP.Copernicus.Model.ProcessComponent
 		[Microsoft.VisualStudio.Modeling.DomainObjectIdAttribute("f5db29f6-abad-4a40-a2f6-0755999a24d0")]
 		[Microsoft.VisualStudio.Modeling.Design.DisplayNameResourceAttribute("SAP.Copernicus.Model.ProcessComponent.E__ProcessComponent_UsedInteractionRole__InteractionRoleKey/InteractionRoleKey.DisplayName", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
 		[global::System.ComponentModel.Browsable(false)]
-		public virtual global::SAP.Copernicus.Model.ProcessComponent.MetaObjectKey InteractionRoleKey
+		public virtual global::SAP.Copernicus.Model.MetaObjectKey InteractionRoleKey
 		{
 			// The step-through attribute makes the debugger skip over this accessor when stepping.
 			[global::System.Diagnostics.DebuggerStepThrough()]
@@ -425,7 +425,7 @@ namespace SAP.Copernicus.Model.ProcessComponent
 			{
 				// The cast is direct rather than "as", so a role player of another type throws
 				// InvalidCastException instead of returning null.
-				return ((global::SAP.Copernicus.Model.ProcessComponent.MetaObjectKey)(global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetRolePlayer(this, InteractionRoleKeyDomainRoleId)));
+				return ((global::SAP.Copernicus.Model.MetaObjectKey)(global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetRolePlayer(this, InteractionRoleKeyDomainRoleId)));
 			}
 			// The step-through attribute makes the debugger skip over this accessor when stepping.
 			[global::System.Diagnostics.DebuggerStepThrough()]
@@ -442,12 +442,12 @@ namespace SAP.Copernicus.Model.ProcessComponent
 		/// Navigates from the 1 end of this element link to the containing MetaObjectKey.
 		/// </summary>
 		[global::System.Diagnostics.DebuggerStepThrough()]
-		public static global::SAP.Copernicus.Model.ProcessComponent.MetaObjectKey GetInteractionRoleKey(global::SAP.Copernicus.Model.ProcessComponent.ProcessComponent_UsedInteractionRole element)
+		public static global::SAP.Copernicus.Model.MetaObjectKey GetInteractionRoleKey(global::SAP.Copernicus.Model.ProcessComponent.ProcessComponent_UsedInteractionRole element)
 		{
 			// The lookup goes through the SourceRole role id because element plays that role; the
 			// far end is the key. The "as" cast yields null when nothing is linked or when the
 			// linked element has another type.
-			return global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetLinkedElement(element, SourceRoleDomainRoleId) as global::SAP.Copernicus.Model.ProcessComponent.MetaObjectKey;
+			return global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetLinkedElement(element, SourceRoleDomainRoleId) as global::SAP.Copernicus.Model.MetaObjectKey;
 		}
 		
 		/// <summary>
@@ -455,7 +455,7 @@ namespace SAP.Copernicus.Model.ProcessComponent
 		/// Generated for role SourceRole.
 		/// </summary>
 		[global::System.Diagnostics.DebuggerStepThrough()]
-		public static void SetInteractionRoleKey(global::SAP.Copernicus.Model.ProcessComponent.ProcessComponent_UsedInteractionRole element, global::SAP.Copernicus.Model.ProcessComponent.MetaObjectKey newInteractionRoleKey)
+		public static void SetInteractionRoleKey(global::SAP.Copernicus.Model.ProcessComponent.ProcessComponent_UsedInteractionRole element, global::SAP.Copernicus.Model.MetaObjectKey newInteractionRoleKey)
 		{
 			// The role id passed is the one element itself plays (SourceRole), not the role being
 			// set.
@@ -490,7 +490,7 @@ namespace SAP.Copernicus.Model.ProcessComponent
 		/// <param name="interactionRoleKeyInstance">An instance of MetaObjectKey.</param>
 		/// <returns>The related relationship; null if there are none.</returns>
 		[global::System.Diagnostics.DebuggerStepThrough()]
-		public static global::SAP.Copernicus.Model.ProcessComponent.E__ProcessComponent_UsedInteractionRole__InteractionRoleKey GetLinkToSourceRole(global::SAP.Copernicus.Model.ProcessComponent.MetaObjectKey interactionRoleKeyInstance)
+		public static global::SAP.Copernicus.Model.ProcessComponent.E__ProcessComponent_UsedInteractionRole__InteractionRoleKey GetLinkToSourceRole(global::SAP.Copernicus.Model.MetaObjectKey interactionRoleKeyInstance)
 		{
 			// Links are gathered from the key side, through the InteractionRoleKey role id.
 			global::System.Collections.Generic.IList<global::SAP.Copernicus.Model.ProcessComponent.E__ProcessComponent_UsedInteractionRole__InteractionRoleKey> links = global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetElementLinks<global::SAP.Copernicus.Model.ProcessComponent.E__ProcessComponent_UsedInteractionRole__InteractionRoleKey>(interactionRoleKeyInstance, global::SAP.Copernicus.Model.ProcessComponent.E__ProcessComponent_UsedInteractionRole__InteractionRoleKey.InteractionRoleKeyDomainRoleId);
@@ -509,7 +509,7 @@ namespace SAP.Copernicus.Model.ProcessComponent
 		/// <param name="target">Instance of MetaObjectKey playing the role of target.</param>
 		/// <returns>A list of relationships; empty if there are none.</returns>
 		[global::System.Diagnostics.DebuggerStepThrough()]
-		public static global::System.Collections.ObjectModel.ReadOnlyCollection<global::SAP.Copernicus.Model.ProcessComponent.E__ProcessComponent_UsedInteractionRole__InteractionRoleKey> GetLinks(global::SAP.Copernicus.Model.ProcessComponent.ProcessComponent_UsedInteractionRole source, global::SAP.Copernicus.Model.ProcessComponent.MetaObjectKey target)
+		public static global::System.Collections.ObjectModel.ReadOnlyCollection<global::SAP.Copernicus.Model.ProcessComponent.E__ProcessComponent_UsedInteractionRole__InteractionRoleKey> GetLinks(global::SAP.Copernicus.Model.ProcessComponent.ProcessComponent_UsedInteractionRole source, global::SAP.Copernicus.Model.MetaObjectKey target)
 		{
 			// A fresh list is built on every call, so the returned read-only view does not follow
 			// later changes to the store.
@@ -541,7 +541,7 @@ namespace SAP.Copernicus.Model.ProcessComponent
 		/// <param name="target">Instance of MetaObjectKey playing the role of target.</param>
 		/// <returns>A relationship; null if there is none.</returns>
 		[global::System.Diagnostics.DebuggerStepThrough()]
-		public static global::SAP.Copernicus.Model.ProcessComponent.E__ProcessComponent_UsedInteractionRole__InteractionRoleKey GetLink(global::SAP.Copernicus.Model.ProcessComponent.ProcessComponent_UsedInteractionRole source, global::SAP.Copernicus.Model.ProcessComponent.MetaObjectKey target)
+		public static global::SAP.Copernicus.Model.ProcessComponent.E__ProcessComponent_UsedInteractionRole__InteractionRoleKey GetLink(global::SAP.Copernicus.Model.ProcessComponent.ProcessComponent_UsedInteractionRole source, global::SAP.Copernicus.Model.MetaObjectKey target)
 		{
 			// The scan stops at the first match, so when several links join the same pair, which
 			// one comes back depends on the store's order.

@@ -752,7 +752,7 @@ namespace SAP.Copernicus.Model.ProcessComponent
 		/// <summary>
 		/// Storage for CategoryCode
 		/// </summary>
-		private global::SAP.Copernicus.Model.ProcessComponent.ProcessComponentCategoryCodeEnum categoryCodePropertyStorage;
+		private global::SAP.Copernicus.Model.ProcessComponentCategoryCodeEnum categoryCodePropertyStorage;
 
 		/// <summary>
 		/// There are no comments for ProcessComponent/CategoryCode.
@@ -762,7 +762,7 @@ namespace SAP.Copernicus.Model.ProcessComponent
 			"e", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
 		[global::Microsoft.VisualStudio.Modeling.Design.DescriptionResourceAttribute("SAP.Copernicus.Model.ProcessComponent.ProcessComponent/CategoryCode.Descript" +
 			"ion", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
-		public global::SAP.Copernicus.Model.ProcessComponent.ProcessComponentCategoryCodeEnum CategoryCode
+		public global::SAP.Copernicus.Model.ProcessComponentCategoryCodeEnum CategoryCode
 		{
 			[global::System.Diagnostics.DebuggerStepThrough]
 			get
@@ -781,7 +781,7 @@ namespace SAP.Copernicus.Model.ProcessComponent
 		/// <summary>
 		/// Internal domain property handler for CategoryCode
 		/// </summary>
-		internal sealed class CategoryCodePropertyHandler : global::Microsoft.VisualStudio.Modeling.DomainPropertyValueHandler<global::SAP.Copernicus.Model.ProcessComponent.ProcessComponent, global::SAP.Copernicus.Model.ProcessComponent.ProcessComponentCategoryCodeEnum>
+		internal sealed class CategoryCodePropertyHandler : global::Microsoft.VisualStudio.Modeling.DomainPropertyValueHandler<global::SAP.Copernicus.Model.ProcessComponent.ProcessComponent, global::SAP.Copernicus.Model.ProcessComponentCategoryCodeEnum>
 		{
 			/// <summary>
 			/// Initializes an instance of the <see cref="CategoryCodePropertyHandler"/> class.
@@ -812,7 +812,7 @@ namespace SAP.Copernicus.Model.ProcessComponent
 			/// Gets the property value.
 			/// </summary>
 			/// <param name="element">Element on which the property is to be set.</param>
-			public sealed override global::SAP.Copernicus.Model.ProcessComponent.ProcessComponentCategoryCodeEnum GetValue(global::SAP.Copernicus.Model.ProcessComponent.ProcessComponent element)
+			public sealed override global::SAP.Copernicus.Model.ProcessComponentCategoryCodeEnum GetValue(global::SAP.Copernicus.Model.ProcessComponent.ProcessComponent element)
 			{
 				if (element == null)
 					throw new global::System.ArgumentNullException("element");
@@ -824,11 +824,11 @@ namespace SAP.Copernicus.Model.ProcessComponent
 			/// </summary>
 			/// <param name="element">Element on which the property is to be set.</param>
 			/// <param name="newValue">New Value for property</param>
-			public sealed override void SetValue(global::SAP.Copernicus.Model.ProcessComponent.ProcessComponent element, global::SAP.Copernicus.Model.ProcessComponent.ProcessComponentCategoryCodeEnum newValue)
+			public sealed override void SetValue(global::SAP.Copernicus.Model.ProcessComponent.ProcessComponent element, global::SAP.Copernicus.Model.ProcessComponentCategoryCodeEnum newValue)
 			{
 				if (element == null)
 					throw new global::System.ArgumentNullException("element");
-				global::SAP.Copernicus.Model.ProcessComponent.ProcessComponentCategoryCodeEnum oldValue = GetValue(element);
+				global::SAP.Copernicus.Model.ProcessComponentCategoryCodeEnum oldValue = GetValue(element);
 				// Enum values compare by their underlying number. Before any assignment, the
 				// stored value is the enum's zero value, since the field has no initializer.
 				if (newValue != oldValue)
@@ -1113,13 +1113,13 @@ namespace SAP.Copernicus.Model.ProcessComponent
 		/// <summary>
 		/// Source role of relationship E__ProcessComponent__Scoping.
 		/// </summary>
-		public virtual global::SAP.Copernicus.Model.ProcessComponent.ProcessComponentScoping Scoping
+		public virtual global::SAP.Copernicus.Model.ProcessComponentScoping Scoping
 		{
 			[global::System.Diagnostics.DebuggerStepThrough]
 			get
 			{
 				// Null when unlinked or when the linked element is not a ProcessComponentScoping.
-				return ((global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetLinkedElement(this, E__ProcessComponent__Scoping.SourceRoleDomainRoleId)) as global::SAP.Copernicus.Model.ProcessComponent.ProcessComponentScoping);
+				return ((global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetLinkedElement(this, E__ProcessComponent__Scoping.SourceRoleDomainRoleId)) as global::SAP.Copernicus.Model.ProcessComponentScoping);
 			}
 			[global::System.Diagnostics.DebuggerStepThrough]
 			set
@@ -1134,13 +1134,13 @@ namespace SAP.Copernicus.Model.ProcessComponent
 		/// <summary>
 		/// Source role of relationship E__ProcessComponent__Status.
 		/// </summary>
-		public virtual global::SAP.Copernicus.Model.ProcessComponent.ProcessComponentStatus Status
+		public virtual global::SAP.Copernicus.Model.ProcessComponentStatus Status
 		{
 			[global::System.Diagnostics.DebuggerStepThrough]
 			get
 			{
 				// Null when unlinked or when the linked element is not a ProcessComponentStatus.
-				return ((global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetLinkedElement(this, E__ProcessComponent__Status.SourceRoleDomainRoleId)) as global::SAP.Copernicus.Model.ProcessComponent.ProcessComponentStatus);
+				return ((global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetLinkedElement(this, E__ProcessComponent__Status.SourceRoleDomainRoleId)) as global::SAP.Copernicus.Model.ProcessComponentStatus);
 			}
 			[global::System.Diagnostics.DebuggerStepThrough]
 			set
@@ -1197,14 +1197,14 @@ namespace SAP.Copernicus.Model.ProcessComponent
 		/// <summary>
 		/// Source role of relationship E__ProcessComponent__PublicSolutionModel.
 		/// </summary>
-		public virtual global::SAP.Copernicus.Model.ProcessComponent.ProcessComponentPublicSolutionModel PublicSolutionModel
+		public virtual global::SAP.Copernicus.Model.ProcessComponentPublicSolutionModel PublicSolutionModel
 		{
 			[global::System.Diagnostics.DebuggerStepThrough]
 			get
 			{
 				// Null when unlinked or when the linked element is not a
 				// ProcessComponentPublicSolutionModel.
-				return ((global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetLinkedElement(this, E__ProcessComponent__PublicSolutionModel.SourceRoleDomainRoleId)) as global::SAP.Copernicus.Model.ProcessComponent.ProcessComponentPublicSolutionModel);
+				return ((global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetLinkedElement(this, E__ProcessComponent__PublicSolutionModel.SourceRoleDomainRoleId)) as global::SAP.Copernicus.Model.ProcessComponentPublicSolutionModel);
 			}
 			[global::System.Diagnostics.DebuggerStepThrough]
 			set

@@ -10,10 +10,10 @@ namespace SAP.Copernicus.Model.ProcessComponent {
 	/// DomainClass ProcessComponent_BusinessProcessVariantType
 	/// </summary>
 	[CLSCompliant(true)]
-	[DomainModelOwner(typeof(global::SAP.Copernicus.Model.ProcessComponent.MetamodelDomainModel))]
+	[DomainModelOwner(typeof(global::SAP.Copernicus.Model.MetamodelDomainModel))]
 	[DomainObjectId("dc003038-b357-489c-8b40-27f8f1bea36e")]
-	[DisplayNameResource("SAP.Copernicus.Model.ProcessComponent.ProcessComponent_BusinessProcessVariantType.DisplayName", typeof(global::SAP.Copernicus.Model.ProcessComponent.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
-	[DescriptionResource("SAP.Copernicus.Model.ProcessComponent.ProcessComponent_BusinessProcessVariantType.Description", typeof(global::SAP.Copernicus.Model.ProcessComponent.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+	[DisplayNameResource("SAP.Copernicus.Model.ProcessComponent.ProcessComponent_BusinessProcessVariantType.DisplayName", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+	[DescriptionResource("SAP.Copernicus.Model.ProcessComponent.ProcessComponent_BusinessProcessVariantType.Description", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
 	[EnclosingMetaObjectPartition("SAP.Copernicus.Model.ProcessComponent.ProcessComponent")]
 	public class ProcessComponent_BusinessProcessVariantType : MetaObjectNode {
 		#region Constructor
@@ -444,8 +444,8 @@ namespace SAP.Copernicus.Model.ProcessComponent {
 		/// DomainProperty ProcessComponentABAPName.ProcessComponentABAPName
 		/// </summary>
 		[DomainObjectId("df3fce24-45c1-49bd-8efd-2fcae0897002")]
-		[DisplayNameResource("SAP.Copernicus.Model.ProcessComponent.ProcessComponent_BusinessProcessVariantType/ProcessComponentABAPName.DisplayName", typeof(global::SAP.Copernicus.Model.ProcessComponent.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
-		[DescriptionResource("SAP.Copernicus.Model.ProcessComponent.ProcessComponent_BusinessProcessVariantType/ProcessComponentABAPName.Description", typeof(global::SAP.Copernicus.Model.ProcessComponent.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+		[DisplayNameResource("SAP.Copernicus.Model.ProcessComponent.ProcessComponent_BusinessProcessVariantType/ProcessComponentABAPName.DisplayName", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+		[DescriptionResource("SAP.Copernicus.Model.ProcessComponent.ProcessComponent_BusinessProcessVariantType/ProcessComponentABAPName.Description", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
 		public global::System.String ProcessComponentABAPName
 		{
 			[DebuggerStepThrough]
@@ -479,8 +479,8 @@ namespace SAP.Copernicus.Model.ProcessComponent {
 		/// DomainProperty VersionID.VersionID
 		/// </summary>
 		[DomainObjectId("9696defd-def2-4202-bfda-e39b0374668a")]
-		[DisplayNameResource("SAP.Copernicus.Model.ProcessComponent.ProcessComponent_BusinessProcessVariantType/VersionID.DisplayName", typeof(global::SAP.Copernicus.Model.ProcessComponent.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
-		[DescriptionResource("SAP.Copernicus.Model.ProcessComponent.ProcessComponent_BusinessProcessVariantType/VersionID.Description", typeof(global::SAP.Copernicus.Model.ProcessComponent.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+		[DisplayNameResource("SAP.Copernicus.Model.ProcessComponent.ProcessComponent_BusinessProcessVariantType/VersionID.DisplayName", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+		[DescriptionResource("SAP.Copernicus.Model.ProcessComponent.ProcessComponent_BusinessProcessVariantType/VersionID.Description", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
 		public global::System.String VersionID
 		{
 			[DebuggerStepThrough]
@@ -513,8 +513,8 @@ namespace SAP.Copernicus.Model.ProcessComponent {
 		/// DomainProperty NodeID.NodeID
 		/// </summary>
 		[DomainObjectId("56de1e62-7cfc-425e-9034-3ff8c9140600")]
-		[DisplayNameResource("SAP.Copernicus.Model.ProcessComponent.ProcessComponent_BusinessProcessVariantType/NodeID.DisplayName", typeof(global::SAP.Copernicus.Model.ProcessComponent.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
-		[DescriptionResource("SAP.Copernicus.Model.ProcessComponent.ProcessComponent_BusinessProcessVariantType/NodeID.Description", typeof(global::SAP.Copernicus.Model.ProcessComponent.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+		[DisplayNameResource("SAP.Copernicus.Model.ProcessComponent.ProcessComponent_BusinessProcessVariantType/NodeID.DisplayName", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+		[DescriptionResource("SAP.Copernicus.Model.ProcessComponent.ProcessComponent_BusinessProcessVariantType/NodeID.Description", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
 		public global::System.String NodeID
 		{
 			[DebuggerStepThrough]
@@ -546,8 +546,8 @@ namespace SAP.Copernicus.Model.ProcessComponent {
 		/// DomainProperty ParentNodeID.ParentNodeID
 		/// </summary>
 		[DomainObjectId("a87135a0-d0c5-47f8-aab0-e22155b9adb5")]
-		[DisplayNameResource("SAP.Copernicus.Model.ProcessComponent.ProcessComponent_BusinessProcessVariantType/ParentNodeID.DisplayName", typeof(global::SAP.Copernicus.Model.ProcessComponent.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
-		[DescriptionResource("SAP.Copernicus.Model.ProcessComponent.ProcessComponent_BusinessProcessVariantType/ParentNodeID.Description", typeof(global::SAP.Copernicus.Model.ProcessComponent.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+		[DisplayNameResource("SAP.Copernicus.Model.ProcessComponent.ProcessComponent_BusinessProcessVariantType/ParentNodeID.DisplayName", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+		[DescriptionResource("SAP.Copernicus.Model.ProcessComponent.ProcessComponent_BusinessProcessVariantType/ParentNodeID.Description", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
 		public global::System.String ParentNodeID
 		{
 			[DebuggerStepThrough]
@@ -580,8 +580,8 @@ namespace SAP.Copernicus.Model.ProcessComponent {
 		/// DomainProperty Code.Code
 		/// </summary>
 		[DomainObjectId("4de9dfac-5e34-4c7e-9f2f-60860028e1b9")]
-		[DisplayNameResource("SAP.Copernicus.Model.ProcessComponent.ProcessComponent_BusinessProcessVariantType/Code.DisplayName", typeof(global::SAP.Copernicus.Model.ProcessComponent.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
-		[DescriptionResource("SAP.Copernicus.Model.ProcessComponent.ProcessComponent_BusinessProcessVariantType/Code.Description", typeof(global::SAP.Copernicus.Model.ProcessComponent.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+		[DisplayNameResource("SAP.Copernicus.Model.ProcessComponent.ProcessComponent_BusinessProcessVariantType/Code.DisplayName", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+		[DescriptionResource("SAP.Copernicus.Model.ProcessComponent.ProcessComponent_BusinessProcessVariantType/Code.Description", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
 		public global::System.String Code
 		{
 			[DebuggerStepThrough]
@@ -613,8 +613,8 @@ namespace SAP.Copernicus.Model.ProcessComponent {
 		/// DomainProperty SemanticalName.SemanticalName
 		/// </summary>
 		[DomainObjectId("b274f756-4d23-4989-a178-05fa538753d8")]
-		[DisplayNameResource("SAP.Copernicus.Model.ProcessComponent.ProcessComponent_BusinessProcessVariantType/SemanticalName.DisplayName", typeof(global::SAP.Copernicus.Model.ProcessComponent.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
-		[DescriptionResource("SAP.Copernicus.Model.ProcessComponent.ProcessComponent_BusinessProcessVariantType/SemanticalName.Description", typeof(global::SAP.Copernicus.Model.ProcessComponent.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+		[DisplayNameResource("SAP.Copernicus.Model.ProcessComponent.ProcessComponent_BusinessProcessVariantType/SemanticalName.DisplayName", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+		[DescriptionResource("SAP.Copernicus.Model.ProcessComponent.ProcessComponent_BusinessProcessVariantType/SemanticalName.Description", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
 		public global::System.String SemanticalName
 		{
 			[DebuggerStepThrough]
@@ -645,8 +645,8 @@ namespace SAP.Copernicus.Model.ProcessComponent {
 		/// DomainProperty MainIndicator.MainIndicator
 		/// </summary>
 		[DomainObjectId("859f8d12-eac1-42b9-a567-da60b1c928e4")]
-		[DisplayNameResource("SAP.Copernicus.Model.ProcessComponent.ProcessComponent_BusinessProcessVariantType/MainIndicator.DisplayName", typeof(global::SAP.Copernicus.Model.ProcessComponent.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
-		[DescriptionResource("SAP.Copernicus.Model.ProcessComponent.ProcessComponent_BusinessProcessVariantType/MainIndicator.Description", typeof(global::SAP.Copernicus.Model.ProcessComponent.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+		[DisplayNameResource("SAP.Copernicus.Model.ProcessComponent.ProcessComponent_BusinessProcessVariantType/MainIndicator.DisplayName", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+		[DescriptionResource("SAP.Copernicus.Model.ProcessComponent.ProcessComponent_BusinessProcessVariantType/MainIndicator.Description", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
 		public global::System.Boolean MainIndicator
 		{
 			[DebuggerStepThrough]
@@ -672,14 +672,14 @@ namespace SAP.Copernicus.Model.ProcessComponent {
 		/// <summary>
 		/// DomainRole E__ProcessComponent_BusinessProcessVariantType__UUIDKey.SourceRole
 		/// </summary>
-		public virtual global::SAP.Copernicus.Model.MetaObject.MetaObjectUUIDKey UUIDKey
+		public virtual global::SAP.Copernicus.Model.MetaObjectUUIDKey UUIDKey
 		{
 			[DebuggerStepThrough]
 			get
 			{
 				// Returns null when no link exists for this role. Because of the "as" cast, it
 				// also returns null when the linked element is not a MetaObjectUUIDKey.
-				return DomainRoleInfo.GetLinkedElement(this, E__ProcessComponent_BusinessProcessVariantType__UUIDKey.SourceRoleDomainRoleId) as global::SAP.Copernicus.Model.MetaObject.MetaObjectUUIDKey;
+				return DomainRoleInfo.GetLinkedElement(this, E__ProcessComponent_BusinessProcessVariantType__UUIDKey.SourceRoleDomainRoleId) as global::SAP.Copernicus.Model.MetaObjectUUIDKey;
 			}
 			[DebuggerStepThrough]
 			set
@@ -695,14 +695,14 @@ namespace SAP.Copernicus.Model.ProcessComponent {
 		/// <summary>
 		/// DomainRole E__ProcessComponent_BusinessProcessVariantType__Key.SourceRole
 		/// </summary>
-		public virtual global::SAP.Copernicus.Model.ProcessComponent.ProcessComponentBusinessProcessVariantTypeKey Key
+		public virtual global::SAP.Copernicus.Model.ProcessComponentBusinessProcessVariantTypeKey Key
 		{
 			[DebuggerStepThrough]
 			get
 			{
 				// Returns null when no Key link exists, or when the linked element is not a
 				// ProcessComponentBusinessProcessVariantTypeKey.
-				return DomainRoleInfo.GetLinkedElement(this, E__ProcessComponent_BusinessProcessVariantType__Key.SourceRoleDomainRoleId) as global::SAP.Copernicus.Model.ProcessComponent.ProcessComponentBusinessProcessVariantTypeKey;
+				return DomainRoleInfo.GetLinkedElement(this, E__ProcessComponent_BusinessProcessVariantType__Key.SourceRoleDomainRoleId) as global::SAP.Copernicus.Model.ProcessComponentBusinessProcessVariantTypeKey;
 			}
 			[DebuggerStepThrough]
 			set
@@ -718,14 +718,14 @@ namespace SAP.Copernicus.Model.ProcessComponent {
 		/// <summary>
 		/// DomainRole E__ProcessComponent_BusinessProcessVariantType__Scoping.SourceRole
 		/// </summary>
-		public virtual global::SAP.Copernicus.Model.ProcessComponent.ProcessComponentBusinessProcessVariantTypeScoping Scoping
+		public virtual global::SAP.Copernicus.Model.ProcessComponentBusinessProcessVariantTypeScoping Scoping
 		{
 			[DebuggerStepThrough]
 			get
 			{
 				// Returns null when no Scoping link exists, or when the linked element has a
 				// different type.
-				return DomainRoleInfo.GetLinkedElement(this, E__ProcessComponent_BusinessProcessVariantType__Scoping.SourceRoleDomainRoleId) as global::SAP.Copernicus.Model.ProcessComponent.ProcessComponentBusinessProcessVariantTypeScoping;
+				return DomainRoleInfo.GetLinkedElement(this, E__ProcessComponent_BusinessProcessVariantType__Scoping.SourceRoleDomainRoleId) as global::SAP.Copernicus.Model.ProcessComponentBusinessProcessVariantTypeScoping;
 			}
 			[DebuggerStepThrough]
 			set
@@ -740,14 +740,14 @@ namespace SAP.Copernicus.Model.ProcessComponent {
 		/// <summary>
 		/// DomainRole E__ProcessComponent_BusinessProcessVariantType__ExtendingProcessComponentKey.SourceRole
 		/// </summary>
-		public virtual global::SAP.Copernicus.Model.MetaObject.MetaObjectKey ExtendingProcessComponentKey
+		public virtual global::SAP.Copernicus.Model.MetaObjectKey ExtendingProcessComponentKey
 		{
 			[DebuggerStepThrough]
 			get
 			{
 				// Returns null when no ExtendingProcessComponentKey link exists, or when the
 				// linked element is not a MetaObjectKey.
-				return DomainRoleInfo.GetLinkedElement(this, E__ProcessComponent_BusinessProcessVariantType__ExtendingProcessComponentKey.SourceRoleDomainRoleId) as global::SAP.Copernicus.Model.MetaObject.MetaObjectKey;
+				return DomainRoleInfo.GetLinkedElement(this, E__ProcessComponent_BusinessProcessVariantType__ExtendingProcessComponentKey.SourceRoleDomainRoleId) as global::SAP.Copernicus.Model.MetaObjectKey;
 			}
 			[DebuggerStepThrough]
 			set

@@ -10,14 +10,6 @@ using Microsoft.VisualStudio.Modeling.Diagrams;
 using Microsoft.VisualStudio.Modeling.Serialization;
 using Microsoft.VisualStudio.Modeling.Validation;
 using CollectionChangeAction = Microsoft.VisualStudio.Modeling.CollectionChangeAction;
-using SAP.Copernicus.Framework;
-using SAP.Copernicus.Framework.Metamodel;
-using SAP.Copernicus.Framework.Common.Distribution;
-using SAP.Copernicus.Framework.Common.Addresses;
-using SAP.Copernicus.Framework.Common.Locations;
-using SAP.Copernicus.Framework.Common.Currencies;
-using SAP.Copernicus.Framework.Common.Quantities;
-using SAP.Copernicus.Framework.Common;
 
 namespace SAP.Copernicus.Model.ProcessComponent
 {
@@ -33,7 +25,7 @@ namespace SAP.Copernicus.Model.ProcessComponent
 	[global::Microsoft.VisualStudio.Modeling.DomainModelOwner(typeof(global::SAP.Copernicus.Model.MetamodelDomainModel))]
 	[CLSCompliant(true)]
 	[EnclosingMetaObjectPartition("SAP.Copernicus.Model.ProcessComponent.ProcessComponent")]
-	public class ProcessComponent_BusinessProcessVariantTypeConstraint : global::SAP.Copernicus.Framework.Metamodel.MetaObjectNode
+	public class ProcessComponent_BusinessProcessVariantTypeConstraint : global::SAP.Copernicus.Model.MetaObjectNode
 	{
 		#region Constructor, domain class Id
 		

@@ -554,14 +554,14 @@ namespace SAP.Copernicus.Model.ProcessComponent
 		/// <summary>
 		/// Implements getter of ProcessComponent_IntegrationRequirement.SemanticContractInterfaceOperationKey.
 		/// </summary>
-		public virtual global::SAP.Copernicus.Model.ProcessComponent.SemanticContractInterfaceOperationKey SemanticContractInterfaceOperationKey
+		public virtual global::SAP.Copernicus.Model.SemanticContractInterfaceOperationKey SemanticContractInterfaceOperationKey
 		{
 			[global::System.Diagnostics.DebuggerStepThrough()]
 			get
 			{
 				// The as cast yields null both when no link exists and when the linked element is
 				// of another type, so callers must handle null.
-				return global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetLinkedElement(this, E__ProcessComponent_IntegrationRequirement__SemanticContractInterfaceOperationKey.SourceRoleDomainRoleId) as global::SAP.Copernicus.Model.ProcessComponent.SemanticContractInterfaceOperationKey;
+				return global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetLinkedElement(this, E__ProcessComponent_IntegrationRequirement__SemanticContractInterfaceOperationKey.SourceRoleDomainRoleId) as global::SAP.Copernicus.Model.SemanticContractInterfaceOperationKey;
 			}
 			[global::System.Diagnostics.DebuggerStepThrough()]
 			set
@@ -576,14 +576,14 @@ namespace SAP.Copernicus.Model.ProcessComponent
 		/// <summary>
 		/// Implements getter of ProcessComponent_IntegrationRequirement.UUIDKey.
 		/// </summary>
-		public virtual global::SAP.Copernicus.Model.ProcessComponent.MetaObjectUUIDKey UUIDKey
+		public virtual global::SAP.Copernicus.Model.MetaObjectUUIDKey UUIDKey
 		{
 			[global::System.Diagnostics.DebuggerStepThrough()]
 			get
 			{
 				// Returns null when no UUIDKey link exists or the linked element is not a
 				// MetaObjectUUIDKey.
-				return global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetLinkedElement(this, E__ProcessComponent_IntegrationRequirement__UUIDKey.SourceRoleDomainRoleId) as global::SAP.Copernicus.Model.ProcessComponent.MetaObjectUUIDKey;
+				return global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetLinkedElement(this, E__ProcessComponent_IntegrationRequirement__UUIDKey.SourceRoleDomainRoleId) as global::SAP.Copernicus.Model.MetaObjectUUIDKey;
 			}
 			[global::System.Diagnostics.DebuggerStepThrough()]
 			set
@@ -598,13 +598,13 @@ namespace SAP.Copernicus.Model.ProcessComponent
 		/// <summary>
 		/// Implements getter of ProcessComponent_IntegrationRequirement.SemanticContractKey.
 		/// </summary>
-		public virtual global::SAP.Copernicus.Model.ProcessComponent.MetaObjectKey SemanticContractKey
+		public virtual global::SAP.Copernicus.Model.MetaObjectKey SemanticContractKey
 		{
 			[global::System.Diagnostics.DebuggerStepThrough()]
 			get
 			{
 				// Returns null when no link exists or the linked element is not a MetaObjectKey.
-				return global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetLinkedElement(this, E__ProcessComponent_IntegrationRequirement__SemanticContractKey.SourceRoleDomainRoleId) as global::SAP.Copernicus.Model.ProcessComponent.MetaObjectKey;
+				return global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetLinkedElement(this, E__ProcessComponent_IntegrationRequirement__SemanticContractKey.SourceRoleDomainRoleId) as global::SAP.Copernicus.Model.MetaObjectKey;
 			}
 			[global::System.Diagnostics.DebuggerStepThrough()]
 			set
@@ -617,14 +617,14 @@ namespace SAP.Copernicus.Model.ProcessComponent
 		/// <summary>
 		/// Implements getter of ProcessComponent_IntegrationRequirement.SemanticContractInterfaceKey.
 		/// </summary>
-		public virtual global::SAP.Copernicus.Model.ProcessComponent.SemanticContractInterfaceKey SemanticContractInterfaceKey
+		public virtual global::SAP.Copernicus.Model.SemanticContractInterfaceKey SemanticContractInterfaceKey
 		{
 			[global::System.Diagnostics.DebuggerStepThrough()]
 			get
 			{
 				// Returns null when no link exists or the linked element is not a
 				// SemanticContractInterfaceKey.
-				return global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetLinkedElement(this, E__ProcessComponent_IntegrationRequirement__SemanticContractInterfaceKey.SourceRoleDomainRoleId) as global::SAP.Copernicus.Model.ProcessComponent.SemanticContractInterfaceKey;
+				return global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetLinkedElement(this, E__ProcessComponent_IntegrationRequirement__SemanticContractInterfaceKey.SourceRoleDomainRoleId) as global::SAP.Copernicus.Model.SemanticContractInterfaceKey;
 			}
 			[global::System.Diagnostics.DebuggerStepThrough()]
 			set
@@ -637,14 +637,14 @@ namespace SAP.Copernicus.Model.ProcessComponent
 		/// <summary>
 		/// Implements getter of ProcessComponent_IntegrationRequirement.SemanticContractActorKey.
 		/// </summary>
-		public virtual global::SAP.Copernicus.Model.ProcessComponent.SemanticContractActorKey SemanticContractActorKey
+		public virtual global::SAP.Copernicus.Model.SemanticContractActorKey SemanticContractActorKey
 		{
 			[global::System.Diagnostics.DebuggerStepThrough()]
 			get
 			{
 				// Returns null when no link exists or the linked element is not a
 				// SemanticContractActorKey.
-				return global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetLinkedElement(this, E__ProcessComponent_IntegrationRequirement__SemanticContractActorKey.SourceRoleDomainRoleId) as global::SAP.Copernicus.Model.ProcessComponent.SemanticContractActorKey;
+				return global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetLinkedElement(this, E__ProcessComponent_IntegrationRequirement__SemanticContractActorKey.SourceRoleDomainRoleId) as global::SAP.Copernicus.Model.SemanticContractActorKey;
 			}
 			[global::System.Diagnostics.DebuggerStepThrough()]
 			set

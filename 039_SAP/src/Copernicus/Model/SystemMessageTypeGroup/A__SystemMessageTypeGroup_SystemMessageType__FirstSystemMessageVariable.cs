@@ -93,7 +93,7 @@ namespace SAP.Copernicus.Model.SystemMessageTypeGroup
 		    "essageType__FirstSystemMessageVariable/SourceRole.Description", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
 		[global::Microsoft.VisualStudio.Modeling.Design.DisplayNameResourceAttribute("SAP.Copernicus.Model.SystemMessageTypeGroup.A__SystemMessageTypeGroup_SystemM" +
 		    "essageType__FirstSystemMessageVariable/SourceRole.DisplayName", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
-		[global::SAP.Copernicus.Model.ForeignKeyRoleAttribute("FirstSystemMessageVariableKey")]
+		[global::SAP.Copernicus.Model.ForeignKeyRole("FirstSystemMessageVariableKey")]
 		public virtual global::SAP.Copernicus.Model.SystemMessageTypeGroup.SystemMessageTypeGroup_SystemMessageType SourceRole
 		{
 			[global::System.Diagnostics.DebuggerStepThrough()]

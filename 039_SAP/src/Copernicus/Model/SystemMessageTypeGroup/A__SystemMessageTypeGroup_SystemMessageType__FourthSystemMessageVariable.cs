@@ -95,7 +95,7 @@ namespace SAP.Copernicus.Model.SystemMessageTypeGroup
 		/// Source role property.
 		/// </summary>
 		[global::Microsoft.VisualStudio.Modeling.DomainObjectId("571b8ea3-9c80-4a0e-a225-e9e9d296753b")]
-		[global::SAP.Copernicus.Model.ForeignKeyRoleAttribute("FourthSystemMessageVariableKey")]
+		[global::SAP.Copernicus.Model.ForeignKeyRole("FourthSystemMessageVariableKey")]
 		[global::Microsoft.VisualStudio.Modeling.Design.DisplayNameResourceAttribute("SAP.Copernicus.Model.SystemMessageTypeGroup.A__SystemMessageTypeGroup_SystemM" +
 		    "essageType__FourthSystemMessageVariable/SourceRole.DisplayName", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
 		[global::Microsoft.VisualStudio.Modeling.Design.DescriptionResourceAttribute("SAP.Copernicus.Model.SystemMessageTypeGroup.A__SystemMessageTypeGroup_SystemM" +

@@ -108,7 +108,7 @@ namespace SAP.Copernicus.Model.SystemMessageTypeGroup {
 		/// </summary>
 		/// <returns>SystemMessageTypeGroup_SystemMessageType.</returns>
 		[System.Diagnostics.DebuggerStepThrough]
-		public static global::SAP.Copernicus.Model.SystemMessageTypeGroup.SystemMessageTypeGroup_SystemMessageType GetSourceRole(global::SAP.Copernicus.Model.SystemMessageTypeGroup.ABAPMessageKey element)
+		public static global::SAP.Copernicus.Model.SystemMessageTypeGroup.SystemMessageTypeGroup_SystemMessageType GetSourceRole(global::SAP.Copernicus.Model.ABAPMessageKey element)
 		{
 			// GetLinkedElement takes the role the given element plays, not the role it wants back.
 			// The key plays the ABAPMessageKey role, so passing that Id returns the element on the
@@ -121,7 +121,7 @@ namespace SAP.Copernicus.Model.SystemMessageTypeGroup {
 		///Sets SourceRole property.
 		/// </summary>
 		[System.Diagnostics.DebuggerStepThrough]
-		public static void SetSourceRole(global::SAP.Copernicus.Model.SystemMessageTypeGroup.ABAPMessageKey element, global::SAP.Copernicus.Model.SystemMessageTypeGroup.SystemMessageTypeGroup_SystemMessageType newSourceRole)
+		public static void SetSourceRole(global::SAP.Copernicus.Model.ABAPMessageKey element, global::SAP.Copernicus.Model.SystemMessageTypeGroup.SystemMessageTypeGroup_SystemMessageType newSourceRole)
 		{
 			// The element passed in is the key, so its own role Id is used here too. Setting a new
 			// source replaces any existing link for this key rather than adding a second one.
@@ -146,14 +146,14 @@ namespace SAP.Copernicus.Model.SystemMessageTypeGroup {
 		[DisplayNameResource("SAP.Copernicus.Model.SystemMessageTypeGroup.E__SystemMessageTypeGroup_SystemMessageType__ABAPMessageKey/ABAPMessageKey.DisplayName", typeof(MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
 		[DomainObjectId("ab1ced0d-a5ef-499e-b151-d47ccbe68455")]
 		[Browsable(false)]
-		public virtual global::SAP.Copernicus.Model.SystemMessageTypeGroup.ABAPMessageKey ABAPMessageKey
+		public virtual global::SAP.Copernicus.Model.ABAPMessageKey ABAPMessageKey
 		{
 			// The cast yields null while the target role is unset, and throws if the player is not
 			// an ABAPMessageKey.
 			[System.Diagnostics.DebuggerStepThrough]
 			get
 			{
-				return ((global::SAP.Copernicus.Model.SystemMessageTypeGroup.ABAPMessageKey)(DomainRoleInfo.GetRolePlayer(this, ABAPMessageKeyDomainRoleId)));
+				return ((global::SAP.Copernicus.Model.ABAPMessageKey)(DomainRoleInfo.GetRolePlayer(this, ABAPMessageKeyDomainRoleId)));
 			}
 			// Retargeting the link points it at another key; the previous key is no longer reached
 			// through this link.
@@ -170,19 +170,19 @@ namespace SAP.Copernicus.Model.SystemMessageTypeGroup {
 		/// </summary>
 		/// <returns>ABAPMessageKey.</returns>
 		[System.Diagnostics.DebuggerStepThrough]
-		public static global::SAP.Copernicus.Model.SystemMessageTypeGroup.ABAPMessageKey GetABAPMessageKey(global::SAP.Copernicus.Model.SystemMessageTypeGroup.SystemMessageTypeGroup_SystemMessageType element)
+		public static global::SAP.Copernicus.Model.ABAPMessageKey GetABAPMessageKey(global::SAP.Copernicus.Model.SystemMessageTypeGroup.SystemMessageTypeGroup_SystemMessageType element)
 		{
 			// The source element plays SourceRole, so that Id is passed to obtain the key on the
 			// far side. Swapping the two role Ids here would look the element up on the wrong end
 			// and return null.
-			return DomainRoleInfo.GetLinkedElement(element, SourceRoleDomainRoleId) as global::SAP.Copernicus.Model.SystemMessageTypeGroup.ABAPMessageKey;
+			return DomainRoleInfo.GetLinkedElement(element, SourceRoleDomainRoleId) as global::SAP.Copernicus.Model.ABAPMessageKey;
 		}
 		
 		/// <summary>
 		///Sets ABAPMessageKey property.
 		/// </summary>
 		[System.Diagnostics.DebuggerStepThrough]
-		public static void SetABAPMessageKey(global::SAP.Copernicus.Model.SystemMessageTypeGroup.SystemMessageTypeGroup_SystemMessageType element, global::SAP.Copernicus.Model.SystemMessageTypeGroup.ABAPMessageKey newABAPMessageKey)
+		public static void SetABAPMessageKey(global::SAP.Copernicus.Model.SystemMessageTypeGroup.SystemMessageTypeGroup_SystemMessageType element, global::SAP.Copernicus.Model.ABAPMessageKey newABAPMessageKey)
 		{
 			// This replaces the key currently linked to the source. Passing null removes the link,
 			// and with it the embedded key.
@@ -213,7 +213,7 @@ namespace SAP.Copernicus.Model.SystemMessageTypeGroup {
 		/// <param name="aBAPMessageKeyInstance"></param>
 		/// <returns>E__SystemMessageTypeGroup_SystemMessageType__ABAPMessageKey.</returns>
 		[System.Diagnostics.DebuggerStepThrough]
-		public static global::SAP.Copernicus.Model.SystemMessageTypeGroup.E__SystemMessageTypeGroup_SystemMessageType__ABAPMessageKey GetLinkToSourceRole(global::SAP.Copernicus.Model.SystemMessageTypeGroup.ABAPMessageKey aBAPMessageKeyInstance)
+		public static global::SAP.Copernicus.Model.SystemMessageTypeGroup.E__SystemMessageTypeGroup_SystemMessageType__ABAPMessageKey GetLinkToSourceRole(global::SAP.Copernicus.Model.ABAPMessageKey aBAPMessageKeyInstance)
 		{
 			// The lookup starts from the key's own role. Because the relationship is embedding, a
 			// key has at most one owner, so the first entry is the whole answer.
@@ -229,7 +229,7 @@ namespace SAP.Copernicus.Model.SystemMessageTypeGroup {
 		/// <param name="target"></param>
 		/// <returns>Collection of instances of E__SystemMessageTypeGroup_SystemMessageType__ABAPMessageKey.</returns>
 		[System.Diagnostics.DebuggerStepThrough]
-		public static System.Collections.ObjectModel.ReadOnlyCollection<global::SAP.Copernicus.Model.SystemMessageTypeGroup.E__SystemMessageTypeGroup_SystemMessageType__ABAPMessageKey> GetLinks(global::SAP.Copernicus.Model.SystemMessageTypeGroup.SystemMessageTypeGroup_SystemMessageType source, global::SAP.Copernicus.Model.SystemMessageTypeGroup.ABAPMessageKey target)
+		public static System.Collections.ObjectModel.ReadOnlyCollection<global::SAP.Copernicus.Model.SystemMessageTypeGroup.E__SystemMessageTypeGroup_SystemMessageType__ABAPMessageKey> GetLinks(global::SAP.Copernicus.Model.SystemMessageTypeGroup.SystemMessageTypeGroup_SystemMessageType source, global::SAP.Copernicus.Model.ABAPMessageKey target)
 		{
             // Matches are collected into a fresh list so the caller gets a snapshot that later
             // store changes do not alter.
@@ -261,7 +261,7 @@ namespace SAP.Copernicus.Model.SystemMessageTypeGroup {
 		/// <param name="target"></param>
 		/// <returns>E__SystemMessageTypeGroup_SystemMessageType__ABAPMessageKey.</returns>
 		[System.Diagnostics.DebuggerStepThrough]
-		public static global::SAP.Copernicus.Model.SystemMessageTypeGroup.E__SystemMessageTypeGroup_SystemMessageType__ABAPMessageKey GetLink(global::SAP.Copernicus.Model.SystemMessageTypeGroup.SystemMessageTypeGroup_SystemMessageType source, global::SAP.Copernicus.Model.SystemMessageTypeGroup.ABAPMessageKey target)
+		public static global::SAP.Copernicus.Model.SystemMessageTypeGroup.E__SystemMessageTypeGroup_SystemMessageType__ABAPMessageKey GetLink(global::SAP.Copernicus.Model.SystemMessageTypeGroup.SystemMessageTypeGroup_SystemMessageType source, global::SAP.Copernicus.Model.ABAPMessageKey target)
 		{
 			// Same scan as GetLinks, but it stops at the first match.
 			System.Collections.Generic.IList<global::SAP.Copernicus.Model.SystemMessageTypeGroup.E__SystemMessageTypeGroup_SystemMessageType__ABAPMessageKey> links = DomainRoleInfo.GetElementLinks<global::SAP.Copernicus.Model.SystemMessageTypeGroup.E__SystemMessageTypeGroup_SystemMessageType__ABAPMessageKey>(source, SourceRoleDomainRoleId);
@@ -388,7 +388,7 @@ namespace SAP.Copernicus.Model.SystemMessageTypeGroup {
 		/// </summary>
 		/// <returns>SystemMessageTypeGroup_SystemMessageType.</returns>
 		[System.Diagnostics.DebuggerStepThrough]
-		public static global::SAP.Copernicus.Model.SystemMessageTypeGroup.SystemMessageTypeGroup_SystemMessageType GetSourceRole(global::SAP.Copernicus.Model.SystemMessageTypeGroup.SystemMessageTypeGroupSystemMessageVariableKey element)
+		public static global::SAP.Copernicus.Model.SystemMessageTypeGroup.SystemMessageTypeGroup_SystemMessageType GetSourceRole(global::SAP.Copernicus.Model.SystemMessageTypeGroupSystemMessageVariableKey element)
 		{
 			// The key plays the FirstSystemMessageVariableKey role, so that Id is passed to reach
 			// the SourceRole element on the other end.
@@ -399,7 +399,7 @@ namespace SAP.Copernicus.Model.SystemMessageTypeGroup {
 		///Sets SourceRole property.
 		/// </summary>
 		[System.Diagnostics.DebuggerStepThrough]
-		public static void SetSourceRole(global::SAP.Copernicus.Model.SystemMessageTypeGroup.SystemMessageTypeGroupSystemMessageVariableKey element, global::SAP.Copernicus.Model.SystemMessageTypeGroup.SystemMessageTypeGroup_SystemMessageType newSourceRole)
+		public static void SetSourceRole(global::SAP.Copernicus.Model.SystemMessageTypeGroupSystemMessageVariableKey element, global::SAP.Copernicus.Model.SystemMessageTypeGroup.SystemMessageTypeGroup_SystemMessageType newSourceRole)
 		{
 			// Setting a new source replaces the key's current owner link; null removes it.
 			DomainRoleInfo.SetLinkedElement(element, FirstSystemMessageVariableKeyDomainRoleId, newSourceRole);
@@ -421,14 +421,14 @@ namespace SAP.Copernicus.Model.SystemMessageTypeGroup {
 		[DisplayNameResource("SAP.Copernicus.Model.SystemMessageTypeGroup.E__SystemMessageTypeGroup_SystemMessageType__FirstSystemMessageVariableKey/FirstSystemMessageVariableKey.DisplayName", typeof(MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
 		[DomainObjectId("0897a7b9-5892-4d03-95b3-6f2ce5ab6b53")]
 		[Browsable(false)]
-		public virtual global::SAP.Copernicus.Model.SystemMessageTypeGroup.SystemMessageTypeGroupSystemMessageVariableKey FirstSystemMessageVariableKey
+		public virtual global::SAP.Copernicus.Model.SystemMessageTypeGroupSystemMessageVariableKey FirstSystemMessageVariableKey
 		{
 			// The cast yields null while the role is unset and throws if the player is not a
 			// SystemMessageTypeGroupSystemMessageVariableKey.
 			[System.Diagnostics.DebuggerStepThrough]
 			get
 			{
-				return ((global::SAP.Copernicus.Model.SystemMessageTypeGroup.SystemMessageTypeGroupSystemMessageVariableKey)(DomainRoleInfo.GetRolePlayer(this, FirstSystemMessageVariableKeyDomainRoleId)));
+				return ((global::SAP.Copernicus.Model.SystemMessageTypeGroupSystemMessageVariableKey)(DomainRoleInfo.GetRolePlayer(this, FirstSystemMessageVariableKeyDomainRoleId)));
 			}
 			// Retargeting points this link at another variable key.
 			[System.Diagnostics.DebuggerStepThrough]
@@ -444,18 +444,18 @@ namespace SAP.Copernicus.Model.SystemMessageTypeGroup {
 		/// </summary>
 		/// <returns>SystemMessageTypeGroupSystemMessageVariableKey.</returns>
 		[System.Diagnostics.DebuggerStepThrough]
-		public static global::SAP.Copernicus.Model.SystemMessageTypeGroup.SystemMessageTypeGroupSystemMessageVariableKey GetFirstSystemMessageVariableKey(global::SAP.Copernicus.Model.SystemMessageTypeGroup.SystemMessageTypeGroup_SystemMessageType element)
+		public static global::SAP.Copernicus.Model.SystemMessageTypeGroupSystemMessageVariableKey GetFirstSystemMessageVariableKey(global::SAP.Copernicus.Model.SystemMessageTypeGroup.SystemMessageTypeGroup_SystemMessageType element)
 		{
 			// The source's own role, SourceRole, is passed to obtain the variable key on the far
 			// side.
-			return DomainRoleInfo.GetLinkedElement(element, SourceRoleDomainRoleId) as global::SAP.Copernicus.Model.SystemMessageTypeGroup.SystemMessageTypeGroupSystemMessageVariableKey;
+			return DomainRoleInfo.GetLinkedElement(element, SourceRoleDomainRoleId) as global::SAP.Copernicus.Model.SystemMessageTypeGroupSystemMessageVariableKey;
 		}
 		
 		/// <summary>
 		///Sets FirstSystemMessageVariableKey property.
 		/// </summary>
 		[System.Diagnostics.DebuggerStepThrough]
-		public static void SetFirstSystemMessageVariableKey(global::SAP.Copernicus.Model.SystemMessageTypeGroup.SystemMessageTypeGroup_SystemMessageType element, global::SAP.Copernicus.Model.SystemMessageTypeGroup.SystemMessageTypeGroupSystemMessageVariableKey newFirstSystemMessageVariableKey)
+		public static void SetFirstSystemMessageVariableKey(global::SAP.Copernicus.Model.SystemMessageTypeGroup.SystemMessageTypeGroup_SystemMessageType element, global::SAP.Copernicus.Model.SystemMessageTypeGroupSystemMessageVariableKey newFirstSystemMessageVariableKey)
 		{
 			// This replaces the variable key currently linked to the source; null removes the link
 			// and the embedded key with it.
@@ -484,7 +484,7 @@ namespace SAP.Copernicus.Model.SystemMessageTypeGroup {
 		/// <param name="firstSystemMessageVariableKeyInstance"></param>
 		/// <returns>E__SystemMessageTypeGroup_SystemMessageType__FirstSystemMessageVariableKey.</returns>
 		[System.Diagnostics.DebuggerStepThrough]
-		public static global::SAP.Copernicus.Model.SystemMessageTypeGroup.E__SystemMessageTypeGroup_SystemMessageType__FirstSystemMessageVariableKey GetLinkToSourceRole(global::SAP.Copernicus.Model.SystemMessageTypeGroup.SystemMessageTypeGroupSystemMessageVariableKey firstSystemMessageVariableKeyInstance)
+		public static global::SAP.Copernicus.Model.SystemMessageTypeGroup.E__SystemMessageTypeGroup_SystemMessageType__FirstSystemMessageVariableKey GetLinkToSourceRole(global::SAP.Copernicus.Model.SystemMessageTypeGroupSystemMessageVariableKey firstSystemMessageVariableKeyInstance)
 		{
 			// An embedded key has at most one owner, so the first link is the only one.
 			System.Collections.Generic.IList<global::SAP.Copernicus.Model.SystemMessageTypeGroup.E__SystemMessageTypeGroup_SystemMessageType__FirstSystemMessageVariableKey> links = DomainRoleInfo.GetElementLinks<global::SAP.Copernicus.Model.SystemMessageTypeGroup.E__SystemMessageTypeGroup_SystemMessageType__FirstSystemMessageVariableKey>(firstSystemMessageVariableKeyInstance, FirstSystemMessageVariableKeyDomainRoleId);
@@ -499,7 +499,7 @@ namespace SAP.Copernicus.Model.SystemMessageTypeGroup {
 		/// <param name="target"></param>
 		/// <returns>Collection of instances of E__SystemMessageTypeGroup_SystemMessageType__FirstSystemMessageVariableKey.</returns>
 		[System.Diagnostics.DebuggerStepThrough]
-		public static System.Collections.ObjectModel.ReadOnlyCollection<global::SAP.Copernicus.Model.SystemMessageTypeGroup.E__SystemMessageTypeGroup_SystemMessageType__FirstSystemMessageVariableKey> GetLinks(global::SAP.Copernicus.Model.SystemMessageTypeGroup.SystemMessageTypeGroup_SystemMessageType source, global::SAP.Copernicus.Model.SystemMessageTypeGroup.SystemMessageTypeGroupSystemMessageVariableKey target)
+		public static System.Collections.ObjectModel.ReadOnlyCollection<global::SAP.Copernicus.Model.SystemMessageTypeGroup.E__SystemMessageTypeGroup_SystemMessageType__FirstSystemMessageVariableKey> GetLinks(global::SAP.Copernicus.Model.SystemMessageTypeGroup.SystemMessageTypeGroup_SystemMessageType source, global::SAP.Copernicus.Model.SystemMessageTypeGroupSystemMessageVariableKey target)
 		{
             // A new list is built so the result stays fixed even if the store changes later.
             System.Collections.Generic.List<global::SAP.Copernicus.Model.SystemMessageTypeGroup.E__SystemMessageTypeGroup_SystemMessageType__FirstSystemMessageVariableKey> linkMatches = new System.Collections.Generic.List<global::SAP.Copernicus.Model.SystemMessageTypeGroup.E__SystemMessageTypeGroup_SystemMessageType__FirstSystemMessageVariableKey>();
@@ -526,7 +526,7 @@ namespace SAP.Copernicus.Model.SystemMessageTypeGroup {
 		/// <param name="target"></param>
 		/// <returns>E__SystemMessageTypeGroup_SystemMessageType__FirstSystemMessageVariableKey.</returns>
 		[System.Diagnostics.DebuggerStepThrough]
-		public static global::SAP.Copernicus.Model.SystemMessageTypeGroup.E__SystemMessageTypeGroup_SystemMessageType__FirstSystemMessageVariableKey GetLink(global::SAP.Copernicus.Model.SystemMessageTypeGroup.SystemMessageTypeGroup_SystemMessageType source, global::SAP.Copernicus.Model.SystemMessageTypeGroup.SystemMessageTypeGroupSystemMessageVariableKey target)
+		public static global::SAP.Copernicus.Model.SystemMessageTypeGroup.E__SystemMessageTypeGroup_SystemMessageType__FirstSystemMessageVariableKey GetLink(global::SAP.Copernicus.Model.SystemMessageTypeGroup.SystemMessageTypeGroup_SystemMessageType source, global::SAP.Copernicus.Model.SystemMessageTypeGroupSystemMessageVariableKey target)
 		{
 			// Same scan as GetLinks, but it stops at the first match.
 			System.Collections.Generic.IList<global::SAP.Copernicus.Model.SystemMessageTypeGroup.E__SystemMessageTypeGroup_SystemMessageType__FirstSystemMessageVariableKey> links = DomainRoleInfo.GetElementLinks<global::SAP.Copernicus.Model.SystemMessageTypeGroup.E__SystemMessageTypeGroup_SystemMessageType__FirstSystemMessageVariableKey>(source, SourceRoleDomainRoleId);

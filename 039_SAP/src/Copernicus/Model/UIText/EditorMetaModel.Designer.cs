@@ -20,7 +20,7 @@ namespace SAP.Copernicus.Model.UIText
 		/// <summary>
 		/// Creates a E__UIText__SystemAdministrativeData relationship.
 		/// </summary>
-         public E__UIText__SystemAdministrativeData(global::SAP.Copernicus.Model.UIText.UIText source, global::SAP.Copernicus.Model.UIText.IDENTITYINDEPENDENT_SystemAdministrativeData target)
+         public E__UIText__SystemAdministrativeData(global::SAP.Copernicus.Model.UIText.UIText source, global::SAP.Copernicus.Model.IDENTITYINDEPENDENT_SystemAdministrativeData target)
 			: base((source != null) ? source.Partition : null, 
 				new global::Microsoft.VisualStudio.Modeling.RoleAssignment[] {
 				new global::Microsoft.VisualStudio.Modeling.RoleAssignment(E__UIText__SystemAdministrativeData.SourceRoleDomainRoleId, source),
@@ -95,7 +95,7 @@ namespace SAP.Copernicus.Model.UIText
         /// Gets the element linked as SourceRole to the given SystemAdministrativeData element.
 /// </summary>
 		[global::System.Diagnostics.DebuggerStepThrough]
-        public static global::SAP.Copernicus.Model.UIText.UIText GetSourceRole(global::SAP.Copernicus.Model.UIText.IDENTITYINDEPENDENT_SystemAdministrativeData element)
+        public static global::SAP.Copernicus.Model.UIText.UIText GetSourceRole(global::SAP.Copernicus.Model.IDENTITYINDEPENDENT_SystemAdministrativeData element)
 		{
 			return global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetLinkedElement(element, E__UIText__SystemAdministrativeData.SystemAdministrativeDataDomainRoleId) as global::SAP.Copernicus.Model.UIText.UIText;
 		}
@@ -103,7 +103,7 @@ namespace SAP.Copernicus.Model.UIText
         /// Sets the element linked as SourceRole to the given SystemAdministrativeData element.
         /// </summary>
 		[global::System.Diagnostics.DebuggerStepThrough]
-        public static void SetSourceRole(global::SAP.Copernicus.Model.UIText.IDENTITYINDEPENDENT_SystemAdministrativeData element, global::SAP.Copernicus.Model.UIText.UIText newSourceRole)
+        public static void SetSourceRole(global::SAP.Copernicus.Model.IDENTITYINDEPENDENT_SystemAdministrativeData element, global::SAP.Copernicus.Model.UIText.UIText newSourceRole)
 		{
             global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.SetLinkedElement(element, E__UIText__SystemAdministrativeData.SystemAdministrativeDataDomainRoleId, newSourceRole);
 		}
@@ -118,12 +118,12 @@ namespace SAP.Copernicus.Model.UIText
 		[global::Microsoft.VisualStudio.Modeling.Design.DisplayNameResource("SAP.Copernicus.Model.UIText.E__UIText__SystemAdministrativeData/SystemAdministrativeData.DisplayName", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
 		[global::Microsoft.VisualStudio.Modeling.DomainObjectId("5fc85aa5-eaf1-4ada-af29-f3ff4f472039")]
 		[global::Microsoft.VisualStudio.Modeling.Design.DescriptionResource("SAP.Copernicus.Model.UIText.E__UIText__SystemAdministrativeData/SystemAdministrativeData.Description", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
-		public virtual global::SAP.Copernicus.Model.UIText.IDENTITYINDEPENDENT_SystemAdministrativeData SystemAdministrativeData
+		public virtual global::SAP.Copernicus.Model.IDENTITYINDEPENDENT_SystemAdministrativeData SystemAdministrativeData
 		{
 			[global::System.Diagnostics.DebuggerStepThrough]
 			get
 			{
-				return ((global::SAP.Copernicus.Model.UIText.IDENTITYINDEPENDENT_SystemAdministrativeData)(global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetRolePlayer(this, E__UIText__SystemAdministrativeData.SystemAdministrativeDataDomainRoleId)));
+				return ((global::SAP.Copernicus.Model.IDENTITYINDEPENDENT_SystemAdministrativeData)(global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetRolePlayer(this, E__UIText__SystemAdministrativeData.SystemAdministrativeDataDomainRoleId)));
 			}
 			[global::System.Diagnostics.DebuggerStepThrough]
 			set
@@ -135,15 +135,15 @@ namespace SAP.Copernicus.Model.UIText
         /// Gets the element linked as SystemAdministrativeData to the given SourceRole element.
 /// </summary>
 		[global::System.Diagnostics.DebuggerStepThrough]
-        public static global::SAP.Copernicus.Model.UIText.IDENTITYINDEPENDENT_SystemAdministrativeData GetSystemAdministrativeData(global::SAP.Copernicus.Model.UIText.UIText element)
+        public static global::SAP.Copernicus.Model.IDENTITYINDEPENDENT_SystemAdministrativeData GetSystemAdministrativeData(global::SAP.Copernicus.Model.UIText.UIText element)
 		{
-			return global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetLinkedElement(element, E__UIText__SystemAdministrativeData.SourceRoleDomainRoleId) as global::SAP.Copernicus.Model.UIText.IDENTITYINDEPENDENT_SystemAdministrativeData;
+			return global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetLinkedElement(element, E__UIText__SystemAdministrativeData.SourceRoleDomainRoleId) as global::SAP.Copernicus.Model.IDENTITYINDEPENDENT_SystemAdministrativeData;
 		}
         /// <summary>
         /// Sets the element linked as SystemAdministrativeData to the given SourceRole element.
         /// </summary>
 		[global::System.Diagnostics.DebuggerStepThrough]
-        public static void SetSystemAdministrativeData(global::SAP.Copernicus.Model.UIText.UIText element, global::SAP.Copernicus.Model.UIText.IDENTITYINDEPENDENT_SystemAdministrativeData newSystemAdministrativeData)
+        public static void SetSystemAdministrativeData(global::SAP.Copernicus.Model.UIText.UIText element, global::SAP.Copernicus.Model.IDENTITYINDEPENDENT_SystemAdministrativeData newSystemAdministrativeData)
 		{
             global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.SetLinkedElement(element, E__UIText__SystemAdministrativeData.SourceRoleDomainRoleId, newSystemAdministrativeData);
 		}
@@ -165,7 +165,7 @@ namespace SAP.Copernicus.Model.UIText
 		/// Find the link where the given element plays the SystemAdministrativeData role.
 		/// </summary>
 		[global::System.Diagnostics.DebuggerStepThrough]
-		public static global::SAP.Copernicus.Model.UIText.E__UIText__SystemAdministrativeData GetLinkToSourceRole(global::SAP.Copernicus.Model.UIText.IDENTITYINDEPENDENT_SystemAdministrativeData systemAdministrativeDataInstance)
+		public static global::SAP.Copernicus.Model.UIText.E__UIText__SystemAdministrativeData GetLinkToSourceRole(global::SAP.Copernicus.Model.IDENTITYINDEPENDENT_SystemAdministrativeData systemAdministrativeDataInstance)
 		{
 			global::System.Collections.Generic.IList<global::SAP.Copernicus.Model.UIText.E__UIText__SystemAdministrativeData> links = global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetElementLinks<global::SAP.Copernicus.Model.UIText.E__UIText__SystemAdministrativeData>(systemAdministrativeDataInstance, E__UIText__SystemAdministrativeData.SystemAdministrativeDataDomainRoleId);
 			return links.Count == 0 ? null : links[0];
@@ -174,7 +174,7 @@ namespace SAP.Copernicus.Model.UIText
 		/// Find links from the given source to the given SystemAdministrativeData element.
 		/// </summary>
 		[global::System.Diagnostics.DebuggerStepThrough]
-         public static global::System.Collections.ObjectModel.ReadOnlyCollection<global::SAP.Copernicus.Model.UIText.E__UIText__SystemAdministrativeData> GetLinks(global::SAP.Copernicus.Model.UIText.UIText source, global::SAP.Copernicus.Model.UIText.IDENTITYINDEPENDENT_SystemAdministrativeData target)
+         public static global::System.Collections.ObjectModel.ReadOnlyCollection<global::SAP.Copernicus.Model.UIText.E__UIText__SystemAdministrativeData> GetLinks(global::SAP.Copernicus.Model.UIText.UIText source, global::SAP.Copernicus.Model.IDENTITYINDEPENDENT_SystemAdministrativeData target)
 		{
 			global::System.Collections.Generic.List<global::SAP.Copernicus.Model.UIText.E__UIText__SystemAdministrativeData> links = new global::System.Collections.Generic.List<global::SAP.Copernicus.Model.UIText.E__UIText__SystemAdministrativeData>();
 			global::System.Collections.Generic.IList<global::SAP.Copernicus.Model.UIText.E__UIText__SystemAdministrativeData> roleLinks = global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetElementLinks<global::SAP.Copernicus.Model.UIText.E__UIText__SystemAdministrativeData>(source, E__UIText__SystemAdministrativeData.SourceRoleDomainRoleId);
@@ -192,7 +192,7 @@ namespace SAP.Copernicus.Model.UIText
 		/// Find the first link from the given source to the given SystemAdministrativeData element.
 		/// </summary>
 		[global::System.Diagnostics.DebuggerStepThrough]
-         public static global::SAP.Copernicus.Model.UIText.E__UIText__SystemAdministrativeData GetLink(global::SAP.Copernicus.Model.UIText.UIText source, global::SAP.Copernicus.Model.UIText.IDENTITYINDEPENDENT_SystemAdministrativeData target)
+         public static global::SAP.Copernicus.Model.UIText.E__UIText__SystemAdministrativeData GetLink(global::SAP.Copernicus.Model.UIText.UIText source, global::SAP.Copernicus.Model.IDENTITYINDEPENDENT_SystemAdministrativeData target)
 		{
 			global::System.Collections.Generic.IList<global::SAP.Copernicus.Model.UIText.E__UIText__SystemAdministrativeData> roleLinks = global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetElementLinks<global::SAP.Copernicus.Model.UIText.E__UIText__SystemAdministrativeData>(source, E__UIText__SystemAdministrativeData.SourceRoleDomainRoleId);
 			foreach (global::SAP.Copernicus.Model.UIText.E__UIText__SystemAdministrativeData link in roleLinks)
@@ -232,7 +232,7 @@ namespace SAP.Copernicus.Model.UIText
 		/// <summary>
 		/// Creates a E__UIText_Text__UUIDKey relationship.
 		/// </summary>
-         public E__UIText_Text__UUIDKey(global::SAP.Copernicus.Model.UIText.UIText_Text source, global::SAP.Copernicus.Model.UIText.MetaObjectUUIDKey target)
+         public E__UIText_Text__UUIDKey(global::SAP.Copernicus.Model.UIText.UIText_Text source, global::SAP.Copernicus.Model.MetaObjectUUIDKey target)
 			: base((source != null) ? source.Partition : null, 
 				new global::Microsoft.VisualStudio.Modeling.RoleAssignment[] {
 				new global::Microsoft.VisualStudio.Modeling.RoleAssignment(E__UIText_Text__UUIDKey.SourceRoleDomainRoleId, source),
@@ -307,7 +307,7 @@ namespace SAP.Copernicus.Model.UIText
         /// Gets the element linked as SourceRole to the given UUIDKey element.
 /// </summary>
 		[global::System.Diagnostics.DebuggerStepThrough]
-        public static global::SAP.Copernicus.Model.UIText.UIText_Text GetSourceRole(global::SAP.Copernicus.Model.UIText.MetaObjectUUIDKey element)
+        public static global::SAP.Copernicus.Model.UIText.UIText_Text GetSourceRole(global::SAP.Copernicus.Model.MetaObjectUUIDKey element)
 		{
 			return global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetLinkedElement(element, E__UIText_Text__UUIDKey.UUIDKeyDomainRoleId) as global::SAP.Copernicus.Model.UIText.UIText_Text;
 		}
@@ -315,7 +315,7 @@ namespace SAP.Copernicus.Model.UIText
         /// Sets the element linked as SourceRole to the given UUIDKey element.
         /// </summary>
 		[global::System.Diagnostics.DebuggerStepThrough]
-        public static void SetSourceRole(global::SAP.Copernicus.Model.UIText.MetaObjectUUIDKey element, global::SAP.Copernicus.Model.UIText.UIText_Text newSourceRole)
+        public static void SetSourceRole(global::SAP.Copernicus.Model.MetaObjectUUIDKey element, global::SAP.Copernicus.Model.UIText.UIText_Text newSourceRole)
 		{
             global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.SetLinkedElement(element, E__UIText_Text__UUIDKey.UUIDKeyDomainRoleId, newSourceRole);
 		}
@@ -330,12 +330,12 @@ namespace SAP.Copernicus.Model.UIText
 		[global::Microsoft.VisualStudio.Modeling.Design.DisplayNameResource("SAP.Copernicus.Model.UIText.E__UIText_Text__UUIDKey/UUIDKey.DisplayName", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
 		[global::Microsoft.VisualStudio.Modeling.DomainObjectId("29b22df5-ef66-4d85-9652-4a99c93c0dc3")]
 		[global::Microsoft.VisualStudio.Modeling.Design.DescriptionResource("SAP.Copernicus.Model.UIText.E__UIText_Text__UUIDKey/UUIDKey.Description", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
-		public virtual global::SAP.Copernicus.Model.UIText.MetaObjectUUIDKey UUIDKey
+		public virtual global::SAP.Copernicus.Model.MetaObjectUUIDKey UUIDKey
 		{
 			[global::System.Diagnostics.DebuggerStepThrough]
 			get
 			{
-				return ((global::SAP.Copernicus.Model.UIText.MetaObjectUUIDKey)(global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetRolePlayer(this, E__UIText_Text__UUIDKey.UUIDKeyDomainRoleId)));
+				return ((global::SAP.Copernicus.Model.MetaObjectUUIDKey)(global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetRolePlayer(this, E__UIText_Text__UUIDKey.UUIDKeyDomainRoleId)));
 			}
 			[global::System.Diagnostics.DebuggerStepThrough]
 			set
@@ -347,15 +347,15 @@ namespace SAP.Copernicus.Model.UIText
         /// Gets the element linked as UUIDKey to the given SourceRole element.
 /// </summary>
 		[global::System.Diagnostics.DebuggerStepThrough]
-        public static global::SAP.Copernicus.Model.UIText.MetaObjectUUIDKey GetUUIDKey(global::SAP.Copernicus.Model.UIText.UIText_Text element)
+        public static global::SAP.Copernicus.Model.MetaObjectUUIDKey GetUUIDKey(global::SAP.Copernicus.Model.UIText.UIText_Text element)
 		{
-			return global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetLinkedElement(element, E__UIText_Text__UUIDKey.SourceRoleDomainRoleId) as global::SAP.Copernicus.Model.UIText.MetaObjectUUIDKey;
+			return global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetLinkedElement(element, E__UIText_Text__UUIDKey.SourceRoleDomainRoleId) as global::SAP.Copernicus.Model.MetaObjectUUIDKey;
 		}
         /// <summary>
         /// Sets the element linked as UUIDKey to the given SourceRole element.
         /// </summary>
 		[global::System.Diagnostics.DebuggerStepThrough]
-        public static void SetUUIDKey(global::SAP.Copernicus.Model.UIText.UIText_Text element, global::SAP.Copernicus.Model.UIText.MetaObjectUUIDKey newUUIDKey)
+        public static void SetUUIDKey(global::SAP.Copernicus.Model.UIText.UIText_Text element, global::SAP.Copernicus.Model.MetaObjectUUIDKey newUUIDKey)
 		{
             global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.SetLinkedElement(element, E__UIText_Text__UUIDKey.SourceRoleDomainRoleId, newUUIDKey);
 		}
@@ -377,7 +377,7 @@ namespace SAP.Copernicus.Model.UIText
 		/// Find the link where the given element plays the UUIDKey role.
 		/// </summary>
 		[global::System.Diagnostics.DebuggerStepThrough]
-		public static global::SAP.Copernicus.Model.UIText.E__UIText_Text__UUIDKey GetLinkToSourceRole(global::SAP.Copernicus.Model.UIText.MetaObjectUUIDKey uUIDKeyInstance)
+		public static global::SAP.Copernicus.Model.UIText.E__UIText_Text__UUIDKey GetLinkToSourceRole(global::SAP.Copernicus.Model.MetaObjectUUIDKey uUIDKeyInstance)
 		{
 			global::System.Collections.Generic.IList<global::SAP.Copernicus.Model.UIText.E__UIText_Text__UUIDKey> links = global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetElementLinks<global::SAP.Copernicus.Model.UIText.E__UIText_Text__UUIDKey>(uUIDKeyInstance, E__UIText_Text__UUIDKey.UUIDKeyDomainRoleId);
 			return links.Count == 0 ? null : links[0];
@@ -386,7 +386,7 @@ namespace SAP.Copernicus.Model.UIText
 		/// Find links from the given source to the given MetaObjectUUIDKey element.
 		/// </summary>
 		[global::System.Diagnostics.DebuggerStepThrough]
-         public static global::System.Collections.ObjectModel.ReadOnlyCollection<global::SAP.Copernicus.Model.UIText.E__UIText_Text__UUIDKey> GetLinks(global::SAP.Copernicus.Model.UIText.UIText_Text source, global::SAP.Copernicus.Model.UIText.MetaObjectUUIDKey target)
+         public static global::System.Collections.ObjectModel.ReadOnlyCollection<global::SAP.Copernicus.Model.UIText.E__UIText_Text__UUIDKey> GetLinks(global::SAP.Copernicus.Model.UIText.UIText_Text source, global::SAP.Copernicus.Model.MetaObjectUUIDKey target)
 		{
 			global::System.Collections.Generic.List<global::SAP.Copernicus.Model.UIText.E__UIText_Text__UUIDKey> links = new global::System.Collections.Generic.List<global::SAP.Copernicus.Model.UIText.E__UIText_Text__UUIDKey>();
 			global::System.Collections.Generic.IList<global::SAP.Copernicus.Model.UIText.E__UIText_Text__UUIDKey> roleLinks = global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetElementLinks<global::SAP.Copernicus.Model.UIText.E__UIText_Text__UUIDKey>(source, E__UIText_Text__UUIDKey.SourceRoleDomainRoleId);
@@ -404,7 +404,7 @@ namespace SAP.Copernicus.Model.UIText
 		/// Find the first link from the given source to the given MetaObjectUUIDKey element.
 		/// </summary>
 		[global::System.Diagnostics.DebuggerStepThrough]
-         public static global::SAP.Copernicus.Model.UIText.E__UIText_Text__UUIDKey GetLink(global::SAP.Copernicus.Model.UIText.UIText_Text source, global::SAP.Copernicus.Model.UIText.MetaObjectUUIDKey target)
+         public static global::SAP.Copernicus.Model.UIText.E__UIText_Text__UUIDKey GetLink(global::SAP.Copernicus.Model.UIText.UIText_Text source, global::SAP.Copernicus.Model.MetaObjectUUIDKey target)
 		{
 			global::System.Collections.Generic.IList<global::SAP.Copernicus.Model.UIText.E__UIText_Text__UUIDKey> roleLinks = global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetElementLinks<global::SAP.Copernicus.Model.UIText.E__UIText_Text__UUIDKey>(source, E__UIText_Text__UUIDKey.SourceRoleDomainRoleId);
 			foreach (global::SAP.Copernicus.Model.UIText.E__UIText_Text__UUIDKey link in roleLinks)

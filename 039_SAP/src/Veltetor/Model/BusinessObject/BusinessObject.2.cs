@@ -5,12 +5,12 @@ namespace SAP.Copernicus.Model.BusinessObject
 	/// <summary>
 	/// DomainRelationship E_BusinessObject_NodeKeyElement_UUIDKey.
 	/// </summary>
-	[Microsoft.VisualStudio.Modeling.DomainModelOwner(typeof(global::SAP.Copernicus.Model.BusinessObject.MetamodelDomainModel))]
+	[Microsoft.VisualStudio.Modeling.DomainModelOwner(typeof(global::SAP.Copernicus.Model.MetamodelDomainModel))]
 	[Microsoft.VisualStudio.Modeling.DomainRelationship(IsEmbedding=true)]
 	[Microsoft.VisualStudio.Modeling.DomainObjectId("090a2c4e-3679-4cb8-8ca9-effdab060d9f")]
-	[Microsoft.VisualStudio.Modeling.Design.DisplayNameResource("SAP.Copernicus.Model.BusinessObject.E__BusinessObject_NodeKeyElement__UUIDKey.DisplayName", typeof(global::SAP.Copernicus.Model.BusinessObject.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+	[Microsoft.VisualStudio.Modeling.Design.DisplayNameResource("SAP.Copernicus.Model.BusinessObject.E__BusinessObject_NodeKeyElement__UUIDKey.DisplayName", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
 	[global::System.CLSCompliant(true)]
-	[Microsoft.VisualStudio.Modeling.Design.DescriptionResource("SAP.Copernicus.Model.BusinessObject.E__BusinessObject_NodeKeyElement__UUIDKey.Description", typeof(global::SAP.Copernicus.Model.BusinessObject.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+	[Microsoft.VisualStudio.Modeling.Design.DescriptionResource("SAP.Copernicus.Model.BusinessObject.E__BusinessObject_NodeKeyElement__UUIDKey.Description", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
 	public class E__BusinessObject_NodeKeyElement__UUIDKey : global::Microsoft.VisualStudio.Modeling.ElementLink
 	{
 		#region Constructor, domain class Id
@@ -24,7 +24,7 @@ namespace SAP.Copernicus.Model.BusinessObject
 		/// </summary>
 		/// <param name="source">Source"SourceRole"&lt;---&gt;"UUIDKey"Target relationship source.</param>
 		/// <param name="target">Target"SourceRole"&lt;---&gt;"UUIDKey"Target relationship target.</param>
-		public E__BusinessObject_NodeKeyElement__UUIDKey(global::SAP.Copernicus.Model.BusinessObject.BusinessObject_NodeKeyElement source, global::SAP.Copernicus.Model.BusinessObject.MetaObjectUUIDKey target) :
+		public E__BusinessObject_NodeKeyElement__UUIDKey(global::SAP.Copernicus.Model.BusinessObject.BusinessObject_NodeKeyElement source, global::SAP.Copernicus.Model.MetaObjectUUIDKey target) :
 				base((source != null ? source.Partition : null), new global::Microsoft.VisualStudio.Modeling.RoleAssignment(global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject_NodeKeyElement__UUIDKey.SourceRoleDomainRoleId, source), new global::Microsoft.VisualStudio.Modeling.RoleAssignment(global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject_NodeKeyElement__UUIDKey.UUIDKeyDomainRoleId, target))
 		{
 		}
@@ -77,8 +77,8 @@ namespace SAP.Copernicus.Model.BusinessObject
 		/// </summary>
 		[Microsoft.VisualStudio.Modeling.DomainObjectId("5265b7af-39ff-48df-9142-44989bf80bd4")]
 		[Microsoft.VisualStudio.Modeling.DomainRole(global::Microsoft.VisualStudio.Modeling.DomainRoleOrder.Source, PropertyName="UUIDKey", PropertyDisplayNameKey="SAP.Copernicus.Model.BusinessObject.E__BusinessObject_NodeKeyElement__UUIDKey/SourceRole.PropertyDisplayName", PropagatesCopy=global::Microsoft.VisualStudio.Modeling.PropagatesCopyOption.No, Multiplicity=global::Microsoft.VisualStudio.Modeling.Multiplicity.One)]
-		[Microsoft.VisualStudio.Modeling.Design.DisplayNameResource("SAP.Copernicus.Model.BusinessObject.E__BusinessObject_NodeKeyElement__UUIDKey/SourceRole.DisplayName", typeof(global::SAP.Copernicus.Model.BusinessObject.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
-		[Microsoft.VisualStudio.Modeling.Design.DescriptionResource("SAP.Copernicus.Model.BusinessObject.E__BusinessObject_NodeKeyElement__UUIDKey/SourceRole.Description", typeof(global::SAP.Copernicus.Model.BusinessObject.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+		[Microsoft.VisualStudio.Modeling.Design.DisplayNameResource("SAP.Copernicus.Model.BusinessObject.E__BusinessObject_NodeKeyElement__UUIDKey/SourceRole.DisplayName", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+		[Microsoft.VisualStudio.Modeling.Design.DescriptionResource("SAP.Copernicus.Model.BusinessObject.E__BusinessObject_NodeKeyElement__UUIDKey/SourceRole.Description", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
 		public virtual global::SAP.Copernicus.Model.BusinessObject.BusinessObject_NodeKeyElement SourceRole
 		{
 			[global::System.Diagnostics.DebuggerStepThrough]
@@ -105,7 +105,7 @@ namespace SAP.Copernicus.Model.BusinessObject
 		/// <param name="element">Target role of the links.</param>
 		/// <returns>Instance of ~BusinessObject_NodeKeyElement in the SourceRole role, or null if there is no such instance.</returns>
 		[global::System.Diagnostics.DebuggerStepThrough]
-		public static global::SAP.Copernicus.Model.BusinessObject.BusinessObject_NodeKeyElement GetSourceRole(global::SAP.Copernicus.Model.BusinessObject.MetaObjectUUIDKey element)
+		public static global::SAP.Copernicus.Model.BusinessObject.BusinessObject_NodeKeyElement GetSourceRole(global::SAP.Copernicus.Model.MetaObjectUUIDKey element)
 		{
 			// The lookup starts from the key and walks out through its UUIDKey role, so the role
 			// id passed is UUIDKeyDomainRoleId, not SourceRoleDomainRoleId. Swapping the two ids
@@ -119,7 +119,7 @@ namespace SAP.Copernicus.Model.BusinessObject
 		/// <param name="element">Target role of the links.</param>
 		/// <param name="newSourceRole">New instance of ~BusinessObject_NodeKeyElement to set as the SourceRole role, or null to remove the link to the existing instance.</param>
 		[global::System.Diagnostics.DebuggerStepThrough]
-		public static void SetSourceRole(global::SAP.Copernicus.Model.BusinessObject.MetaObjectUUIDKey element, global::SAP.Copernicus.Model.BusinessObject.BusinessObject_NodeKeyElement newSourceRole)
+		public static void SetSourceRole(global::SAP.Copernicus.Model.MetaObjectUUIDKey element, global::SAP.Copernicus.Model.BusinessObject.BusinessObject_NodeKeyElement newSourceRole)
 		{
 			// Passing null as newSourceRole removes the existing link. Because the key is
 			// embedded, removing the link can leave the key with no owner, and the store may flag
@@ -138,16 +138,16 @@ namespace SAP.Copernicus.Model.BusinessObject
 		[Microsoft.VisualStudio.Modeling.DomainObjectId("0e7b81ea-a903-4db4-b8cd-4de9d689c573")]
 		[Microsoft.VisualStudio.Modeling.DomainRole(global::Microsoft.VisualStudio.Modeling.DomainRoleOrder.Target, PropertyName="SourceRole", PropertyDisplayNameKey="SAP.Copernicus.Model.BusinessObject.E__BusinessObject_NodeKeyElement__UUIDKey/UUIDKey.PropertyDisplayName", PropagatesDelete=true, PropagatesCopy=global::Microsoft.VisualStudio.Modeling.PropagatesCopyOption.InsideOut, Multiplicity=global::Microsoft.VisualStudio.Modeling.Multiplicity.One)]
 		[global::System.ComponentModel.Browsable(false)]
-		[Microsoft.VisualStudio.Modeling.Design.DisplayNameResource("SAP.Copernicus.Model.BusinessObject.E__BusinessObject_NodeKeyElement__UUIDKey/UUIDKey.DisplayName", typeof(global::SAP.Copernicus.Model.BusinessObject.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
-		[Microsoft.VisualStudio.Modeling.Design.DescriptionResource("SAP.Copernicus.Model.BusinessObject.E__BusinessObject_NodeKeyElement__UUIDKey/UUIDKey.Description", typeof(global::SAP.Copernicus.Model.BusinessObject.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
-		public virtual global::SAP.Copernicus.Model.BusinessObject.MetaObjectUUIDKey UUIDKey
+		[Microsoft.VisualStudio.Modeling.Design.DisplayNameResource("SAP.Copernicus.Model.BusinessObject.E__BusinessObject_NodeKeyElement__UUIDKey/UUIDKey.DisplayName", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+		[Microsoft.VisualStudio.Modeling.Design.DescriptionResource("SAP.Copernicus.Model.BusinessObject.E__BusinessObject_NodeKeyElement__UUIDKey/UUIDKey.Description", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+		public virtual global::SAP.Copernicus.Model.MetaObjectUUIDKey UUIDKey
 		{
 			[global::System.Diagnostics.DebuggerStepThrough]
 			get
 			{
 				// Throws rather than returning null if the target player is not a
 				// MetaObjectUUIDKey.
-				return (global::SAP.Copernicus.Model.BusinessObject.MetaObjectUUIDKey)global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetRolePlayer(this, global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject_NodeKeyElement__UUIDKey.UUIDKeyDomainRoleId);
+				return (global::SAP.Copernicus.Model.MetaObjectUUIDKey)global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetRolePlayer(this, global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject_NodeKeyElement__UUIDKey.UUIDKeyDomainRoleId);
 			}
 			[global::System.Diagnostics.DebuggerStepThrough]
 			set
@@ -165,12 +165,12 @@ namespace SAP.Copernicus.Model.BusinessObject
 		/// <param name="element">Target role of the links.</param>
 		/// <returns>Instance of ~MetaObjectUUIDKey in the UUIDKey role, or null if there is no such instance.</returns>
 		[global::System.Diagnostics.DebuggerStepThrough]
-		public static global::SAP.Copernicus.Model.BusinessObject.MetaObjectUUIDKey GetUUIDKey(global::SAP.Copernicus.Model.BusinessObject.BusinessObject_NodeKeyElement element)
+		public static global::SAP.Copernicus.Model.MetaObjectUUIDKey GetUUIDKey(global::SAP.Copernicus.Model.BusinessObject.BusinessObject_NodeKeyElement element)
 		{
 			// The search runs from the source element through SourceRoleDomainRoleId to reach the
 			// key at the other end. The "as" cast returns null both when there is no link and when
 			// the linked element has a different type.
-			return global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetLinkedElement(element, global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject_NodeKeyElement__UUIDKey.SourceRoleDomainRoleId) as global::SAP.Copernicus.Model.BusinessObject.MetaObjectUUIDKey;
+			return global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetLinkedElement(element, global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject_NodeKeyElement__UUIDKey.SourceRoleDomainRoleId) as global::SAP.Copernicus.Model.MetaObjectUUIDKey;
 		}
 		
 		/// <summary>
@@ -179,7 +179,7 @@ namespace SAP.Copernicus.Model.BusinessObject
 		/// <param name="element">Target role of the links.</param>
 		/// <param name="newUUIDKey">New instance of ~MetaObjectUUIDKey to set as the UUIDKey role, or null to remove the link to the existing instance.</param>
 		[global::System.Diagnostics.DebuggerStepThrough]
-		public static void SetUUIDKey(global::SAP.Copernicus.Model.BusinessObject.BusinessObject_NodeKeyElement element, global::SAP.Copernicus.Model.BusinessObject.MetaObjectUUIDKey newUUIDKey)
+		public static void SetUUIDKey(global::SAP.Copernicus.Model.BusinessObject.BusinessObject_NodeKeyElement element, global::SAP.Copernicus.Model.MetaObjectUUIDKey newUUIDKey)
 		{
 			// A non-null newUUIDKey replaces any existing key link for this element. Null removes
 			// the link, and with PropagatesDelete on the UUIDKey role that can also delete the old
@@ -215,7 +215,7 @@ namespace SAP.Copernicus.Model.BusinessObject
 		/// <param name="uUIDKeyInstance">Instance of ~MetaObjectUUIDKey to search for related links.</param>
 		/// <returns>Instance of ~E_BusinessObject_NodeKeyElement_UUIDKey, or null if no such instance is found.</returns>
 		[global::System.Diagnostics.DebuggerStepThrough]
-		public static global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject_NodeKeyElement__UUIDKey GetLinkToSourceRole(global::SAP.Copernicus.Model.BusinessObject.MetaObjectUUIDKey uUIDKeyInstance)
+		public static global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject_NodeKeyElement__UUIDKey GetLinkToSourceRole(global::SAP.Copernicus.Model.MetaObjectUUIDKey uUIDKeyInstance)
 		{
 			// The lookup runs from the key side, using UUIDKeyDomainRoleId; the same zero-or-one
 			// expectation applies as in GetLinkToUUIDKey.
@@ -231,7 +231,7 @@ namespace SAP.Copernicus.Model.BusinessObject
 		/// <param name="target">UUIDKey domain role player.</param>
 		/// <returns>Read-only list of links.</returns>
 		[global::System.Diagnostics.DebuggerStepThrough]
-		public static global::System.Collections.ObjectModel.ReadOnlyCollection<global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject_NodeKeyElement__UUIDKey> GetLinks(global::SAP.Copernicus.Model.BusinessObject.BusinessObject_NodeKeyElement source, global::SAP.Copernicus.Model.BusinessObject.MetaObjectUUIDKey target)
+		public static global::System.Collections.ObjectModel.ReadOnlyCollection<global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject_NodeKeyElement__UUIDKey> GetLinks(global::SAP.Copernicus.Model.BusinessObject.BusinessObject_NodeKeyElement source, global::SAP.Copernicus.Model.MetaObjectUUIDKey target)
 		{
 			// The result list is built fresh on each call. Links added or removed later are not
 			// reflected in the returned collection.
@@ -263,7 +263,7 @@ namespace SAP.Copernicus.Model.BusinessObject
 		/// <param name="target">UUIDKey domain role player.</param>
 		/// <returns>~E_BusinessObject_NodeKeyElement_UUIDKey</returns>
 		[global::System.Diagnostics.DebuggerStepThrough]
-		public static global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject_NodeKeyElement__UUIDKey GetLink(global::SAP.Copernicus.Model.BusinessObject.BusinessObject_NodeKeyElement source, global::SAP.Copernicus.Model.BusinessObject.MetaObjectUUIDKey target)
+		public static global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject_NodeKeyElement__UUIDKey GetLink(global::SAP.Copernicus.Model.BusinessObject.BusinessObject_NodeKeyElement source, global::SAP.Copernicus.Model.MetaObjectUUIDKey target)
 		{
 			// Same enumeration as GetLinks, but it stops at the first match instead of collecting
 			// them all.
@@ -288,10 +288,10 @@ namespace SAP.Copernicus.Model.BusinessObject
 	/// DomainRelationship E_BusinessObject_ConsistencyValidation_UUIDKey.
 	/// </summary>
 	[global::System.CLSCompliant(true)]
-	[Microsoft.VisualStudio.Modeling.Design.DescriptionResource("SAP.Copernicus.Model.BusinessObject.E__BusinessObject_ConsistencyValidation__UUIDKey.Description", typeof(global::SAP.Copernicus.Model.BusinessObject.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
-	[Microsoft.VisualStudio.Modeling.DomainModelOwner(typeof(global::SAP.Copernicus.Model.BusinessObject.MetamodelDomainModel))]
+	[Microsoft.VisualStudio.Modeling.Design.DescriptionResource("SAP.Copernicus.Model.BusinessObject.E__BusinessObject_ConsistencyValidation__UUIDKey.Description", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+	[Microsoft.VisualStudio.Modeling.DomainModelOwner(typeof(global::SAP.Copernicus.Model.MetamodelDomainModel))]
 	[Microsoft.VisualStudio.Modeling.DomainObjectId("fbdbef7a-f700-4715-8dc2-2bd3412d155d")]
-	[Microsoft.VisualStudio.Modeling.Design.DisplayNameResource("SAP.Copernicus.Model.BusinessObject.E__BusinessObject_ConsistencyValidation__UUIDKey.DisplayName", typeof(global::SAP.Copernicus.Model.BusinessObject.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+	[Microsoft.VisualStudio.Modeling.Design.DisplayNameResource("SAP.Copernicus.Model.BusinessObject.E__BusinessObject_ConsistencyValidation__UUIDKey.DisplayName", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
 	[Microsoft.VisualStudio.Modeling.DomainRelationship(IsEmbedding=true)]
 	public class E__BusinessObject_ConsistencyValidation__UUIDKey : global::Microsoft.VisualStudio.Modeling.ElementLink
 	{
@@ -306,7 +306,7 @@ namespace SAP.Copernicus.Model.BusinessObject
 		/// </summary>
 		/// <param name="source">Source"SourceRole"&lt;---&gt;"UUIDKey"Target relationship source.</param>
 		/// <param name="target">Target"SourceRole"&lt;---&gt;"UUIDKey"Target relationship target.</param>
-		public E__BusinessObject_ConsistencyValidation__UUIDKey(global::SAP.Copernicus.Model.BusinessObject.BusinessObject_ConsistencyValidation source, global::SAP.Copernicus.Model.BusinessObject.MetaObjectUUIDKey target) :
+		public E__BusinessObject_ConsistencyValidation__UUIDKey(global::SAP.Copernicus.Model.BusinessObject.BusinessObject_ConsistencyValidation source, global::SAP.Copernicus.Model.MetaObjectUUIDKey target) :
 				base((source != null ? source.Partition : null), new global::Microsoft.VisualStudio.Modeling.RoleAssignment(global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject_ConsistencyValidation__UUIDKey.SourceRoleDomainRoleId, source), new global::Microsoft.VisualStudio.Modeling.RoleAssignment(global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject_ConsistencyValidation__UUIDKey.UUIDKeyDomainRoleId, target))
 		{
 		}
@@ -359,8 +359,8 @@ namespace SAP.Copernicus.Model.BusinessObject
 		/// </summary>
 		[Microsoft.VisualStudio.Modeling.DomainRole(global::Microsoft.VisualStudio.Modeling.DomainRoleOrder.Source, PropertyName="UUIDKey", PropertyDisplayNameKey="SAP.Copernicus.Model.BusinessObject.E__BusinessObject_ConsistencyValidation__UUIDKey/SourceRole.PropertyDisplayName", PropagatesCopy=global::Microsoft.VisualStudio.Modeling.PropagatesCopyOption.No, Multiplicity=global::Microsoft.VisualStudio.Modeling.Multiplicity.One)]
 		[Microsoft.VisualStudio.Modeling.DomainObjectId("bd7239cf-44b9-4eb4-8153-a2bd3b044d3b")]
-		[Microsoft.VisualStudio.Modeling.Design.DescriptionResource("SAP.Copernicus.Model.BusinessObject.E__BusinessObject_ConsistencyValidation__UUIDKey/SourceRole.Description", typeof(global::SAP.Copernicus.Model.BusinessObject.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
-		[Microsoft.VisualStudio.Modeling.Design.DisplayNameResource("SAP.Copernicus.Model.BusinessObject.E__BusinessObject_ConsistencyValidation__UUIDKey/SourceRole.DisplayName", typeof(global::SAP.Copernicus.Model.BusinessObject.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+		[Microsoft.VisualStudio.Modeling.Design.DescriptionResource("SAP.Copernicus.Model.BusinessObject.E__BusinessObject_ConsistencyValidation__UUIDKey/SourceRole.Description", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+		[Microsoft.VisualStudio.Modeling.Design.DisplayNameResource("SAP.Copernicus.Model.BusinessObject.E__BusinessObject_ConsistencyValidation__UUIDKey/SourceRole.DisplayName", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
 		public virtual global::SAP.Copernicus.Model.BusinessObject.BusinessObject_ConsistencyValidation SourceRole
 		{
 			[global::System.Diagnostics.DebuggerStepThrough]
@@ -385,7 +385,7 @@ namespace SAP.Copernicus.Model.BusinessObject
 		/// <param name="element">Target role of the links.</param>
 		/// <returns>Instance of ~BusinessObject_ConsistencyValidation in the SourceRole role, or null if there is no such instance.</returns>
 		[global::System.Diagnostics.DebuggerStepThrough]
-		public static global::SAP.Copernicus.Model.BusinessObject.BusinessObject_ConsistencyValidation GetSourceRole(global::SAP.Copernicus.Model.BusinessObject.MetaObjectUUIDKey element)
+		public static global::SAP.Copernicus.Model.BusinessObject.BusinessObject_ConsistencyValidation GetSourceRole(global::SAP.Copernicus.Model.MetaObjectUUIDKey element)
 		{
 			// The walk starts at the key, so UUIDKeyDomainRoleId is passed. Null results when the
 			// key has no consistency-validation owner, even if a node key element owns it through
@@ -399,7 +399,7 @@ namespace SAP.Copernicus.Model.BusinessObject
 		/// <param name="element">Target role of the links.</param>
 		/// <param name="newSourceRole">New instance of ~BusinessObject_ConsistencyValidation to set as the SourceRole role, or null to remove the link to the existing instance.</param>
 		[global::System.Diagnostics.DebuggerStepThrough]
-		public static void SetSourceRole(global::SAP.Copernicus.Model.BusinessObject.MetaObjectUUIDKey element, global::SAP.Copernicus.Model.BusinessObject.BusinessObject_ConsistencyValidation newSourceRole)
+		public static void SetSourceRole(global::SAP.Copernicus.Model.MetaObjectUUIDKey element, global::SAP.Copernicus.Model.BusinessObject.BusinessObject_ConsistencyValidation newSourceRole)
 		{
 			// Null removes the link and can leave the embedded key without a parent in this
 			// relationship.
@@ -417,15 +417,15 @@ namespace SAP.Copernicus.Model.BusinessObject
 		[Microsoft.VisualStudio.Modeling.DomainRole(global::Microsoft.VisualStudio.Modeling.DomainRoleOrder.Target, PropertyName="SourceRole", PropertyDisplayNameKey="SAP.Copernicus.Model.BusinessObject.E__BusinessObject_ConsistencyValidation__UUIDKey/UUIDKey.PropertyDisplayName", PropagatesDelete=true, PropagatesCopy=global::Microsoft.VisualStudio.Modeling.PropagatesCopyOption.InsideOut, Multiplicity=global::Microsoft.VisualStudio.Modeling.Multiplicity.One)]
 		[global::System.ComponentModel.Browsable(false)]
 		[Microsoft.VisualStudio.Modeling.DomainObjectId("37f9d079-d0f3-4abb-84b9-ad102a3821e1")]
-		[Microsoft.VisualStudio.Modeling.Design.DescriptionResource("SAP.Copernicus.Model.BusinessObject.E__BusinessObject_ConsistencyValidation__UUIDKey/UUIDKey.Description", typeof(global::SAP.Copernicus.Model.BusinessObject.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
-		[Microsoft.VisualStudio.Modeling.Design.DisplayNameResource("SAP.Copernicus.Model.BusinessObject.E__BusinessObject_ConsistencyValidation__UUIDKey/UUIDKey.DisplayName", typeof(global::SAP.Copernicus.Model.BusinessObject.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
-		public virtual global::SAP.Copernicus.Model.BusinessObject.MetaObjectUUIDKey UUIDKey
+		[Microsoft.VisualStudio.Modeling.Design.DescriptionResource("SAP.Copernicus.Model.BusinessObject.E__BusinessObject_ConsistencyValidation__UUIDKey/UUIDKey.Description", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+		[Microsoft.VisualStudio.Modeling.Design.DisplayNameResource("SAP.Copernicus.Model.BusinessObject.E__BusinessObject_ConsistencyValidation__UUIDKey/UUIDKey.DisplayName", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+		public virtual global::SAP.Copernicus.Model.MetaObjectUUIDKey UUIDKey
 		{
 			[global::System.Diagnostics.DebuggerStepThrough]
 			get
 			{
 				// Throws if the target player is not a MetaObjectUUIDKey.
-				return (global::SAP.Copernicus.Model.BusinessObject.MetaObjectUUIDKey)global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetRolePlayer(this, global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject_ConsistencyValidation__UUIDKey.UUIDKeyDomainRoleId);
+				return (global::SAP.Copernicus.Model.MetaObjectUUIDKey)global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetRolePlayer(this, global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject_ConsistencyValidation__UUIDKey.UUIDKeyDomainRoleId);
 			}
 			[global::System.Diagnostics.DebuggerStepThrough]
 			set
@@ -442,11 +442,11 @@ namespace SAP.Copernicus.Model.BusinessObject
 		/// <param name="element">Target role of the links.</param>
 		/// <returns>Instance of ~MetaObjectUUIDKey in the UUIDKey role, or null if there is no such instance.</returns>
 		[global::System.Diagnostics.DebuggerStepThrough]
-		public static global::SAP.Copernicus.Model.BusinessObject.MetaObjectUUIDKey GetUUIDKey(global::SAP.Copernicus.Model.BusinessObject.BusinessObject_ConsistencyValidation element)
+		public static global::SAP.Copernicus.Model.MetaObjectUUIDKey GetUUIDKey(global::SAP.Copernicus.Model.BusinessObject.BusinessObject_ConsistencyValidation element)
 		{
 			// Returns null when no key is attached or when the linked element is not a
 			// MetaObjectUUIDKey.
-			return global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetLinkedElement(element, global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject_ConsistencyValidation__UUIDKey.SourceRoleDomainRoleId) as global::SAP.Copernicus.Model.BusinessObject.MetaObjectUUIDKey;
+			return global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetLinkedElement(element, global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject_ConsistencyValidation__UUIDKey.SourceRoleDomainRoleId) as global::SAP.Copernicus.Model.MetaObjectUUIDKey;
 		}
 		
 		/// <summary>
@@ -455,7 +455,7 @@ namespace SAP.Copernicus.Model.BusinessObject
 		/// <param name="element">Target role of the links.</param>
 		/// <param name="newUUIDKey">New instance of ~MetaObjectUUIDKey to set as the UUIDKey role, or null to remove the link to the existing instance.</param>
 		[global::System.Diagnostics.DebuggerStepThrough]
-		public static void SetUUIDKey(global::SAP.Copernicus.Model.BusinessObject.BusinessObject_ConsistencyValidation element, global::SAP.Copernicus.Model.BusinessObject.MetaObjectUUIDKey newUUIDKey)
+		public static void SetUUIDKey(global::SAP.Copernicus.Model.BusinessObject.BusinessObject_ConsistencyValidation element, global::SAP.Copernicus.Model.MetaObjectUUIDKey newUUIDKey)
 		{
 			// Null unlinks the key; because of PropagatesDelete on the UUIDKey role, that can also
 			// delete the key.
@@ -488,7 +488,7 @@ namespace SAP.Copernicus.Model.BusinessObject
 		/// <param name="uUIDKeyInstance">Instance of ~MetaObjectUUIDKey to search for related links.</param>
 		/// <returns>Instance of ~E_BusinessObject_ConsistencyValidation_UUIDKey, or null if no such instance is found.</returns>
 		[global::System.Diagnostics.DebuggerStepThrough]
-		public static global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject_ConsistencyValidation__UUIDKey GetLinkToSourceRole(global::SAP.Copernicus.Model.BusinessObject.MetaObjectUUIDKey uUIDKeyInstance)
+		public static global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject_ConsistencyValidation__UUIDKey GetLinkToSourceRole(global::SAP.Copernicus.Model.MetaObjectUUIDKey uUIDKeyInstance)
 		{
 			// Searches from the key side. A key owned by a node key element gives null here
 			// because that is a different relationship type.
@@ -504,7 +504,7 @@ namespace SAP.Copernicus.Model.BusinessObject
 		/// <param name="target">UUIDKey domain role player.</param>
 		/// <returns>Read-only list of links.</returns>
 		[global::System.Diagnostics.DebuggerStepThrough]
-		public static global::System.Collections.ObjectModel.ReadOnlyCollection<global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject_ConsistencyValidation__UUIDKey> GetLinks(global::SAP.Copernicus.Model.BusinessObject.BusinessObject_ConsistencyValidation source, global::SAP.Copernicus.Model.BusinessObject.MetaObjectUUIDKey target)
+		public static global::System.Collections.ObjectModel.ReadOnlyCollection<global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject_ConsistencyValidation__UUIDKey> GetLinks(global::SAP.Copernicus.Model.BusinessObject.BusinessObject_ConsistencyValidation source, global::SAP.Copernicus.Model.MetaObjectUUIDKey target)
 		{
 			// A fresh snapshot list, not kept in sync with later changes to the store.
 			global::System.Collections.Generic.List<global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject_ConsistencyValidation__UUIDKey> links = new global::System.Collections.Generic.List<global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject_ConsistencyValidation__UUIDKey>();
@@ -532,7 +532,7 @@ namespace SAP.Copernicus.Model.BusinessObject
 		/// <param name="target">UUIDKey domain role player.</param>
 		/// <returns>~E_BusinessObject_ConsistencyValidation_UUIDKey</returns>
 		[global::System.Diagnostics.DebuggerStepThrough]
-		public static global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject_ConsistencyValidation__UUIDKey GetLink(global::SAP.Copernicus.Model.BusinessObject.BusinessObject_ConsistencyValidation source, global::SAP.Copernicus.Model.BusinessObject.MetaObjectUUIDKey target)
+		public static global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject_ConsistencyValidation__UUIDKey GetLink(global::SAP.Copernicus.Model.BusinessObject.BusinessObject_ConsistencyValidation source, global::SAP.Copernicus.Model.MetaObjectUUIDKey target)
 		{
 			// Stops at the first link whose key matches target.
 			global::System.Collections.Generic.IList<global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject_ConsistencyValidation__UUIDKey> fullLinks = global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetElementLinks<global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject_ConsistencyValidation__UUIDKey>(source, global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject_ConsistencyValidation__UUIDKey.SourceRoleDomainRoleId);

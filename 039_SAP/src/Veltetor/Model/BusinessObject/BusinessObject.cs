@@ -26,7 +26,7 @@ namespace SAP.Copernicus.Model.BusinessObject
 		/// </summary> 
 		/// <param name="source">ModelElement to which ModelElement to target will relate.</param>
 		/// <param name="target">ModelElement that will relate to ModelElement source.</param>
-		public E__BusinessObject__SubNodeExist(global::SAP.Copernicus.Model.BusinessObject.BusinessObject source, global::SAP.Copernicus.Model.BusinessObject.BusinessObjectRootSubNodeExist target)
+		public E__BusinessObject__SubNodeExist(global::SAP.Copernicus.Model.BusinessObject.BusinessObject source, global::SAP.Copernicus.Model.BusinessObjectRootSubNodeExist target)
 			: 
 				base(((source == null) ? null : source.Partition), new global::Microsoft.VisualStudio.Modeling.RoleAssignment[]
 					{
@@ -112,7 +112,7 @@ namespace SAP.Copernicus.Model.BusinessObject
 		/// Static method to get the linked element from the source role in an instance of the one-to-one relationship E__BusinessObject__SubNodeExist. 
 		/// </summary> 
 		[DebuggerStepThrough]
-		public static global::SAP.Copernicus.Model.BusinessObject.BusinessObject GetSourceRole(global::SAP.Copernicus.Model.BusinessObject.BusinessObjectRootSubNodeExist element)
+		public static global::SAP.Copernicus.Model.BusinessObject.BusinessObject GetSourceRole(global::SAP.Copernicus.Model.BusinessObjectRootSubNodeExist element)
 		{
 			// The lookup starts from the sub-node's own role (SubNodeExistDomainRoleId) and
 			// returns the element at the opposite end, so passing the target role id here is what
@@ -124,7 +124,7 @@ namespace SAP.Copernicus.Model.BusinessObject
 		/// Static method to set the linked element to set the source role in an instance of the one-to-one relationship E__BusinessObject__SubNodeExist. 
 		/// </summary> 
 		[DebuggerStepThrough]
-		public static void SetSourceRole(global::SAP.Copernicus.Model.BusinessObject.BusinessObjectRootSubNodeExist element, global::SAP.Copernicus.Model.BusinessObject.BusinessObject newSourceRole)
+		public static void SetSourceRole(global::SAP.Copernicus.Model.BusinessObjectRootSubNodeExist element, global::SAP.Copernicus.Model.BusinessObject.BusinessObject newSourceRole)
 		{
 			// Links the sub-node to a new parent through the sub-node's role; because the
 			// relationship is embedding and ZeroOne on both ends, an existing link from the
@@ -141,14 +141,14 @@ namespace SAP.Copernicus.Model.BusinessObject
 		[DomainRole(DomainRoleOrder.Target, PropertyName = "SourceRole", PropertyDisplayNameKey = "SAP.Copernicus.Model.BusinessObject.E__BusinessObject__SubNodeExist/SubNodeExist.PropertyDisplayName", PropagatesDelete = true, PropagatesCopy = PropagatesCopyOption.PropagatesCopyToLinkAndOppositeRolePlayer, Multiplicity = Multiplicity.ZeroOne)]
 		[DescriptionResource("SAP.Copernicus.Model.BusinessObject.E__BusinessObject__SubNodeExist/SubNodeExist.Description", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
 		[DomainObjectId("e277dbb4-d9ac-4ee8-bb33-a2c61be0f4a8")]
-		public virtual global::SAP.Copernicus.Model.BusinessObject.BusinessObjectRootSubNodeExist SubNodeExist
+		public virtual global::SAP.Copernicus.Model.BusinessObjectRootSubNodeExist SubNodeExist
 		{
 			[DebuggerStepThrough]
 			get
 			{
 				// Reads the embedded sub-node end of this link; the cast relies on the target role
 				// being typed as BusinessObjectRootSubNodeExist.
-				return ((global::SAP.Copernicus.Model.BusinessObject.BusinessObjectRootSubNodeExist)(DomainRoleInfo.GetRolePlayer(this, global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject__SubNodeExist.SubNodeExistDomainRoleId)));
+				return ((global::SAP.Copernicus.Model.BusinessObjectRootSubNodeExist)(DomainRoleInfo.GetRolePlayer(this, global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject__SubNodeExist.SubNodeExistDomainRoleId)));
 			}
 			[DebuggerStepThrough]
 			set
@@ -163,18 +163,18 @@ namespace SAP.Copernicus.Model.BusinessObject
 		/// Static method to get the linked element from the target role in an instance of the one-to-one relationship E__BusinessObject__SubNodeExist. 
 		/// </summary> 
 		[DebuggerStepThrough]
-		public static global::SAP.Copernicus.Model.BusinessObject.BusinessObjectRootSubNodeExist GetSubNodeExist(global::SAP.Copernicus.Model.BusinessObject.BusinessObject element)
+		public static global::SAP.Copernicus.Model.BusinessObjectRootSubNodeExist GetSubNodeExist(global::SAP.Copernicus.Model.BusinessObject.BusinessObject element)
 		{
 			// The navigation starts from the parent's role id and returns the opposite end, so the
 			// source role id here is what yields the child. Returns null when the business object
 			// has no root sub-node.
-			return DomainRoleInfo.GetLinkedElement(element, global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject__SubNodeExist.SourceRoleDomainRoleId) as global::SAP.Copernicus.Model.BusinessObject.BusinessObjectRootSubNodeExist;
+			return DomainRoleInfo.GetLinkedElement(element, global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject__SubNodeExist.SourceRoleDomainRoleId) as global::SAP.Copernicus.Model.BusinessObjectRootSubNodeExist;
 		}
 		/// <summary> 
 		/// Static method to set the linked element to set the target role in an instance of the one-to-one relationship E__BusinessObject__SubNodeExist. 
 		/// </summary> 
 		[DebuggerStepThrough]
-		public static void SetSubNodeExist(global::SAP.Copernicus.Model.BusinessObject.BusinessObject element, global::SAP.Copernicus.Model.BusinessObject.BusinessObjectRootSubNodeExist newSubNodeExist)
+		public static void SetSubNodeExist(global::SAP.Copernicus.Model.BusinessObject.BusinessObject element, global::SAP.Copernicus.Model.BusinessObjectRootSubNodeExist newSubNodeExist)
 		{
 			// Replaces the business object's root sub-node link; the multiplicity of ZeroOne on
 			// the source side allows at most one link per business object.
@@ -213,7 +213,7 @@ namespace SAP.Copernicus.Model.BusinessObject
 		/// Warning! If two relationship instances reference the same role elements, only the first instance found will be returned.
 		/// </remarks>
 		[DebuggerStepThrough]
-		public static global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject__SubNodeExist GetLinkToSourceRole(global::SAP.Copernicus.Model.BusinessObject.BusinessObjectRootSubNodeExist subNodeExistInstance)
+		public static global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject__SubNodeExist GetLinkToSourceRole(global::SAP.Copernicus.Model.BusinessObjectRootSubNodeExist subNodeExistInstance)
 		{
 			// Links are gathered from the sub-node's side, so this finds the link that embeds it
 			// in its parent.
@@ -231,7 +231,7 @@ namespace SAP.Copernicus.Model.BusinessObject
 		/// Static method to get all links of the relationship E__BusinessObject__SubNodeExist between the given source and target. 
 		/// </summary>
 		[DebuggerStepThrough]
-		public static global::System.Collections.ObjectModel.ReadOnlyCollection<global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject__SubNodeExist> GetLinks(global::SAP.Copernicus.Model.BusinessObject.BusinessObject source, global::SAP.Copernicus.Model.BusinessObject.BusinessObjectRootSubNodeExist target)
+		public static global::System.Collections.ObjectModel.ReadOnlyCollection<global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject__SubNodeExist> GetLinks(global::SAP.Copernicus.Model.BusinessObject.BusinessObject source, global::SAP.Copernicus.Model.BusinessObjectRootSubNodeExist target)
 		{
 			// This collects every matching link instead of stopping at the first, so duplicates,
 			// if the store ever held them, all show up in the result.
@@ -254,7 +254,7 @@ namespace SAP.Copernicus.Model.BusinessObject
 		/// Static method to get the first link of the relationship E__BusinessObject__SubNodeExist between the given source and target. 
 		/// </summary> 
 		[DebuggerStepThrough]
-		public static global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject__SubNodeExist GetLink(global::SAP.Copernicus.Model.BusinessObject.BusinessObject source, global::SAP.Copernicus.Model.BusinessObject.BusinessObjectRootSubNodeExist target)
+		public static global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject__SubNodeExist GetLink(global::SAP.Copernicus.Model.BusinessObject.BusinessObject source, global::SAP.Copernicus.Model.BusinessObjectRootSubNodeExist target)
 		{
 			// Same search as GetLinks, but it stops at the first match and does not build a list.
 			System.Collections.Generic.IList<global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject__SubNodeExist> allLinks = DomainRoleInfo.GetElementLinks<global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject__SubNodeExist>(source, global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject__SubNodeExist.SourceRoleDomainRoleId);
@@ -304,7 +304,7 @@ namespace SAP.Copernicus.Model.BusinessObject
 		/// </summary> 
 		/// <param name="source">ModelElement to which ModelElement to target will relate.</param>
 		/// <param name="target">ModelElement that will relate to ModelElement source.</param>
-		public E__BusinessObject__Status(global::SAP.Copernicus.Model.BusinessObject.BusinessObject source, global::SAP.Copernicus.Model.BusinessObject.BusinessObjectStatus target)
+		public E__BusinessObject__Status(global::SAP.Copernicus.Model.BusinessObject.BusinessObject source, global::SAP.Copernicus.Model.BusinessObjectStatus target)
 			: 
 				base(((source == null) ? null : source.Partition), new global::Microsoft.VisualStudio.Modeling.RoleAssignment[]
 					{
@@ -389,7 +389,7 @@ namespace SAP.Copernicus.Model.BusinessObject
 		/// Static method to get the linked element from the source role in an instance of the one-to-one relationship E__BusinessObject__Status. 
 		/// </summary> 
 		[DebuggerStepThrough]
-		public static global::SAP.Copernicus.Model.BusinessObject.BusinessObject GetSourceRole(global::SAP.Copernicus.Model.BusinessObject.BusinessObjectStatus element)
+		public static global::SAP.Copernicus.Model.BusinessObject.BusinessObject GetSourceRole(global::SAP.Copernicus.Model.BusinessObjectStatus element)
 		{
 			// Navigates from the status through StatusDomainRoleId to the opposite end, which is
 			// the owning business object; returns null for a status with no parent.
@@ -399,7 +399,7 @@ namespace SAP.Copernicus.Model.BusinessObject
 		/// Static method to set the linked element to set the source role in an instance of the one-to-one relationship E__BusinessObject__Status. 
 		/// </summary> 
 		[DebuggerStepThrough]
-		public static void SetSourceRole(global::SAP.Copernicus.Model.BusinessObject.BusinessObjectStatus element, global::SAP.Copernicus.Model.BusinessObject.BusinessObject newSourceRole)
+		public static void SetSourceRole(global::SAP.Copernicus.Model.BusinessObjectStatus element, global::SAP.Copernicus.Model.BusinessObject.BusinessObject newSourceRole)
 		{
 			// Replaces the parent of the status; only one parent link can exist because both ends
 			// are ZeroOne.
@@ -415,14 +415,14 @@ namespace SAP.Copernicus.Model.BusinessObject
 		[DomainRole(DomainRoleOrder.Target, PropertyName = "SourceRole", PropertyDisplayNameKey = "SAP.Copernicus.Model.BusinessObject.E__BusinessObject__Status/Status.PropertyDisplayName", PropagatesDelete = true, PropagatesCopy = PropagatesCopyOption.PropagatesCopyToLinkAndOppositeRolePlayer, Multiplicity = Multiplicity.ZeroOne)]
 		[DescriptionResource("SAP.Copernicus.Model.BusinessObject.E__BusinessObject__Status/Status.Description", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
 		[DomainObjectId("6326897c-ca6b-45ea-831c-db3933a591c6")]
-		public virtual global::SAP.Copernicus.Model.BusinessObject.BusinessObjectStatus Status
+		public virtual global::SAP.Copernicus.Model.BusinessObjectStatus Status
 		{
 			[DebuggerStepThrough]
 			get
 			{
 				// Reads the embedded status end; it is deleted along with the parent and copied
 				// with it, as PropagatesDelete and PropagatesCopy state in the role attribute.
-				return ((global::SAP.Copernicus.Model.BusinessObject.BusinessObjectStatus)(DomainRoleInfo.GetRolePlayer(this, global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject__Status.StatusDomainRoleId)));
+				return ((global::SAP.Copernicus.Model.BusinessObjectStatus)(DomainRoleInfo.GetRolePlayer(this, global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject__Status.StatusDomainRoleId)));
 			}
 			[DebuggerStepThrough]
 			set
@@ -436,17 +436,17 @@ namespace SAP.Copernicus.Model.BusinessObject
 		/// Static method to get the linked element from the target role in an instance of the one-to-one relationship E__BusinessObject__Status. 
 		/// </summary> 
 		[DebuggerStepThrough]
-		public static global::SAP.Copernicus.Model.BusinessObject.BusinessObjectStatus GetStatus(global::SAP.Copernicus.Model.BusinessObject.BusinessObject element)
+		public static global::SAP.Copernicus.Model.BusinessObjectStatus GetStatus(global::SAP.Copernicus.Model.BusinessObject.BusinessObject element)
 		{
 			// Navigates from the business object through the source role id to its status; returns
 			// null when no status is attached.
-			return DomainRoleInfo.GetLinkedElement(element, global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject__Status.SourceRoleDomainRoleId) as global::SAP.Copernicus.Model.BusinessObject.BusinessObjectStatus;
+			return DomainRoleInfo.GetLinkedElement(element, global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject__Status.SourceRoleDomainRoleId) as global::SAP.Copernicus.Model.BusinessObjectStatus;
 		}
 		/// <summary> 
 		/// Static method to set the linked element to set the target role in an instance of the one-to-one relationship E__BusinessObject__Status. 
 		/// </summary> 
 		[DebuggerStepThrough]
-		public static void SetStatus(global::SAP.Copernicus.Model.BusinessObject.BusinessObject element, global::SAP.Copernicus.Model.BusinessObject.BusinessObjectStatus newStatus)
+		public static void SetStatus(global::SAP.Copernicus.Model.BusinessObject.BusinessObject element, global::SAP.Copernicus.Model.BusinessObjectStatus newStatus)
 		{
 			// Sets the single status of the business object; an existing status link is replaced
 			// because the source end is ZeroOne.
@@ -484,7 +484,7 @@ namespace SAP.Copernicus.Model.BusinessObject
 		/// Warning! If two relationship instances reference the same role elements, only the first instance found will be returned.
 		/// </remarks>
 		[DebuggerStepThrough]
-		public static global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject__Status GetLinkToSourceRole(global::SAP.Copernicus.Model.BusinessObject.BusinessObjectStatus statusInstance)
+		public static global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject__Status GetLinkToSourceRole(global::SAP.Copernicus.Model.BusinessObjectStatus statusInstance)
 		{
 			// Links are gathered from the status's side, to find the link to the business object
 			// that owns it.
@@ -502,7 +502,7 @@ namespace SAP.Copernicus.Model.BusinessObject
 		/// Static method to get all links of the relationship E__BusinessObject__Status between the given source and target. 
 		/// </summary>
 		[DebuggerStepThrough]
-		public static global::System.Collections.ObjectModel.ReadOnlyCollection<global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject__Status> GetLinks(global::SAP.Copernicus.Model.BusinessObject.BusinessObject source, global::SAP.Copernicus.Model.BusinessObject.BusinessObjectStatus target)
+		public static global::System.Collections.ObjectModel.ReadOnlyCollection<global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject__Status> GetLinks(global::SAP.Copernicus.Model.BusinessObject.BusinessObject source, global::SAP.Copernicus.Model.BusinessObjectStatus target)
 		{
 			// Every link to the given target is gathered, so duplicates would all be included.
 			System.Collections.Generic.List<global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject__Status> links = new System.Collections.Generic.List<global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject__Status>();
@@ -523,7 +523,7 @@ namespace SAP.Copernicus.Model.BusinessObject
 		/// Static method to get the first link of the relationship E__BusinessObject__Status between the given source and target. 
 		/// </summary> 
 		[DebuggerStepThrough]
-		public static global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject__Status GetLink(global::SAP.Copernicus.Model.BusinessObject.BusinessObject source, global::SAP.Copernicus.Model.BusinessObject.BusinessObjectStatus target)
+		public static global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject__Status GetLink(global::SAP.Copernicus.Model.BusinessObject.BusinessObject source, global::SAP.Copernicus.Model.BusinessObjectStatus target)
 		{
 			// Same as GetLinks but returns early at the first match.
 			System.Collections.Generic.IList<global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject__Status> allLinks = DomainRoleInfo.GetElementLinks<global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject__Status>(source, global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject__Status.SourceRoleDomainRoleId);

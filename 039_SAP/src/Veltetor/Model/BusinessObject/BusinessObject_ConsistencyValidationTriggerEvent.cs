@@ -787,7 +787,7 @@ namespace SAP.Copernicus.Model.BusinessObject
 		/// <summary>
 		/// Gets the value of the TriggerEventIndicator opposite role.
 		/// </summary>
-		public virtual global::SAP.Copernicus.Model.BusinessObject.BusinessObjectConsistencyValidationTriggerEventIndicator TriggerEventIndicator
+		public virtual global::SAP.Copernicus.Model.BusinessObjectConsistencyValidationTriggerEventIndicator TriggerEventIndicator
 		{
 			[DebuggerStepThrough]
 			get
@@ -795,7 +795,7 @@ namespace SAP.Copernicus.Model.BusinessObject
 				// This returns null when no link exists in this role, and also when the linked
 				// element is not a BusinessObjectConsistencyValidationTriggerEventIndicator,
 				// because of the "as" cast.
-				return DomainRoleInfo.GetLinkedElement(this, E__BusinessObject_ConsistencyValidationTriggerEvent__TriggerEventIndicator.SourceRoleDomainRoleId) as global::SAP.Copernicus.Model.BusinessObject.BusinessObjectConsistencyValidationTriggerEventIndicator;
+				return DomainRoleInfo.GetLinkedElement(this, E__BusinessObject_ConsistencyValidationTriggerEvent__TriggerEventIndicator.SourceRoleDomainRoleId) as global::SAP.Copernicus.Model.BusinessObjectConsistencyValidationTriggerEventIndicator;
 			}
 			[DebuggerStepThrough]
 			set

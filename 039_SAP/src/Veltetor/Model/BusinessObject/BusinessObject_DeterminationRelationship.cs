@@ -2,7 +2,6 @@ using System;
 using System.ComponentModel;
 using System.Diagnostics;
 using System.Xml.Serialization;
-using SAP.Copernicus.Roundtrip.XmlTraceability;
 using Microsoft.VisualStudio.Modeling;
 using Microsoft.VisualStudio.Modeling.Diagrams;
 
@@ -14,11 +13,11 @@ namespace SAP.Copernicus.Model.BusinessObject {
 	/// </summary>
 	[CLSCompliant(true)]
 	[EnclosingMetaObjectPartition("SAP.Copernicus.Model.BusinessObject.BusinessObject_Node")]
-	[global::Microsoft.VisualStudio.Modeling.DomainModelOwnerAttribute(typeof(global::SAP.Copernicus.Model.BusinessObject.MetamodelDomainModel))]
-	[global::Microsoft.VisualStudio.Modeling.Design.DescriptionResourceAttribute("SAP.Copernicus.Model.BusinessObject.BusinessObject_DeterminationRelationship.Description", typeof(global::SAP.Copernicus.Model.BusinessObject.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
-	[global::Microsoft.VisualStudio.Modeling.Design.DisplayNameResourceAttribute("SAP.Copernicus.Model.BusinessObject.BusinessObject_DeterminationRelationship.DisplayName", typeof(global::SAP.Copernicus.Model.BusinessObject.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+	[global::Microsoft.VisualStudio.Modeling.DomainModelOwnerAttribute(typeof(global::SAP.Copernicus.Model.MetamodelDomainModel))]
+	[global::Microsoft.VisualStudio.Modeling.Design.DescriptionResourceAttribute("SAP.Copernicus.Model.BusinessObject.BusinessObject_DeterminationRelationship.Description", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+	[global::Microsoft.VisualStudio.Modeling.Design.DisplayNameResourceAttribute("SAP.Copernicus.Model.BusinessObject.BusinessObject_DeterminationRelationship.DisplayName", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
 	[global::Microsoft.VisualStudio.Modeling.DomainObjectIdAttribute("2ea74dc7-af98-401f-94f6-9d6312b19683")]
-	public class BusinessObject_DeterminationRelationship : global::SAP.Copernicus.Model.BusinessObject.MetaObjectNode {
+	public class BusinessObject_DeterminationRelationship : global::SAP.Copernicus.Model.MetaObjectNode {
 		/// <summary>
 		/// Resolves the partition from the store by this class's DomainClassId. A null store passes
 		/// a null partition on to the base constructor rather than failing here.
@@ -51,8 +50,8 @@ namespace SAP.Copernicus.Model.BusinessObject {
 		/// </summary>
 		private string metaObjectProxyNamePropertyStorage = string.Empty;
 		
-		[global::Microsoft.VisualStudio.Modeling.Design.DescriptionResourceAttribute("SAP.Copernicus.Model.BusinessObject.BusinessObject_DeterminationRelationship/MetaObjectProxyName.Description", typeof(global::SAP.Copernicus.Model.BusinessObject.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
-		[global::Microsoft.VisualStudio.Modeling.Design.DisplayNameResourceAttribute("SAP.Copernicus.Model.BusinessObject.BusinessObject_DeterminationRelationship/MetaObjectProxyName.DisplayName", typeof(global::SAP.Copernicus.Model.BusinessObject.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+		[global::Microsoft.VisualStudio.Modeling.Design.DescriptionResourceAttribute("SAP.Copernicus.Model.BusinessObject.BusinessObject_DeterminationRelationship/MetaObjectProxyName.Description", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+		[global::Microsoft.VisualStudio.Modeling.Design.DisplayNameResourceAttribute("SAP.Copernicus.Model.BusinessObject.BusinessObject_DeterminationRelationship/MetaObjectProxyName.DisplayName", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
 		[global::Microsoft.VisualStudio.Modeling.DomainObjectIdAttribute("5c6b1375-275a-4a36-8a4d-bb32508e24cc")]
 		public string MetaObjectProxyName {
 			[global::System.Diagnostics.DebuggerStepThrough]
@@ -78,8 +77,8 @@ namespace SAP.Copernicus.Model.BusinessObject {
 		/// </summary>
 		private string nodeIDPropertyStorage = string.Empty;
 		
-		[global::Microsoft.VisualStudio.Modeling.Design.DescriptionResourceAttribute("SAP.Copernicus.Model.BusinessObject.BusinessObject_DeterminationRelationship/NodeID.Description", typeof(global::SAP.Copernicus.Model.BusinessObject.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
-		[global::Microsoft.VisualStudio.Modeling.Design.DisplayNameResourceAttribute("SAP.Copernicus.Model.BusinessObject.BusinessObject_DeterminationRelationship/NodeID.DisplayName", typeof(global::SAP.Copernicus.Model.BusinessObject.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+		[global::Microsoft.VisualStudio.Modeling.Design.DescriptionResourceAttribute("SAP.Copernicus.Model.BusinessObject.BusinessObject_DeterminationRelationship/NodeID.Description", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+		[global::Microsoft.VisualStudio.Modeling.Design.DisplayNameResourceAttribute("SAP.Copernicus.Model.BusinessObject.BusinessObject_DeterminationRelationship/NodeID.DisplayName", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
 		[global::Microsoft.VisualStudio.Modeling.DomainObjectIdAttribute("0ab4ce61-e584-4c24-b215-128caaf75aa3")]
 		public string NodeID {
 			[global::System.Diagnostics.DebuggerStepThrough]
@@ -100,8 +99,8 @@ namespace SAP.Copernicus.Model.BusinessObject {
 		
 		private string parentNodeIDPropertyStorage = string.Empty;
 		
-		[global::Microsoft.VisualStudio.Modeling.Design.DescriptionResourceAttribute("SAP.Copernicus.Model.BusinessObject.BusinessObject_DeterminationRelationship/ParentNodeID.Description", typeof(global::SAP.Copernicus.Model.BusinessObject.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
-		[global::Microsoft.VisualStudio.Modeling.Design.DisplayNameResourceAttribute("SAP.Copernicus.Model.BusinessObject.BusinessObject_DeterminationRelationship/ParentNodeID.DisplayName", typeof(global::SAP.Copernicus.Model.BusinessObject.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+		[global::Microsoft.VisualStudio.Modeling.Design.DescriptionResourceAttribute("SAP.Copernicus.Model.BusinessObject.BusinessObject_DeterminationRelationship/ParentNodeID.Description", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+		[global::Microsoft.VisualStudio.Modeling.Design.DisplayNameResourceAttribute("SAP.Copernicus.Model.BusinessObject.BusinessObject_DeterminationRelationship/ParentNodeID.DisplayName", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
 		[global::Microsoft.VisualStudio.Modeling.DomainObjectIdAttribute("ce12e4e9-5641-4dc2-9d4a-26bf9b6cc733")]
 		public string ParentNodeID {
 			[global::System.Diagnostics.DebuggerStepThrough]
@@ -122,8 +121,8 @@ namespace SAP.Copernicus.Model.BusinessObject {
 		
 		private string rootNodeIDPropertyStorage = string.Empty;
 		
-		[global::Microsoft.VisualStudio.Modeling.Design.DescriptionResourceAttribute("SAP.Copernicus.Model.BusinessObject.BusinessObject_DeterminationRelationship/RootNodeID.Description", typeof(global::SAP.Copernicus.Model.BusinessObject.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
-		[global::Microsoft.VisualStudio.Modeling.Design.DisplayNameResourceAttribute("SAP.Copernicus.Model.BusinessObject.BusinessObject_DeterminationRelationship/RootNodeID.DisplayName", typeof(global::SAP.Copernicus.Model.BusinessObject.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+		[global::Microsoft.VisualStudio.Modeling.Design.DescriptionResourceAttribute("SAP.Copernicus.Model.BusinessObject.BusinessObject_DeterminationRelationship/RootNodeID.Description", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+		[global::Microsoft.VisualStudio.Modeling.Design.DisplayNameResourceAttribute("SAP.Copernicus.Model.BusinessObject.BusinessObject_DeterminationRelationship/RootNodeID.DisplayName", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
 		[global::Microsoft.VisualStudio.Modeling.DomainObjectIdAttribute("a1b7fc43-ce00-41ae-a6cb-60e5540877c3")]
 		public string RootNodeID {
 			[global::System.Diagnostics.DebuggerStepThrough]
@@ -148,8 +147,8 @@ namespace SAP.Copernicus.Model.BusinessObject {
 		/// </summary>
 		private PredecessorSuccessorTypeCodeEnum predecessorSuccessorTypeCodePropertyStorage;
 		
-		[global::Microsoft.VisualStudio.Modeling.Design.DescriptionResourceAttribute("SAP.Copernicus.Model.BusinessObject.BusinessObject_DeterminationRelationship/PredecessorSuccessorTypeCode.Description", typeof(global::SAP.Copernicus.Model.BusinessObject.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
-		[global::Microsoft.VisualStudio.Modeling.Design.DisplayNameResourceAttribute("SAP.Copernicus.Model.BusinessObject.BusinessObject_DeterminationRelationship/PredecessorSuccessorTypeCode.DisplayName", typeof(global::SAP.Copernicus.Model.BusinessObject.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+		[global::Microsoft.VisualStudio.Modeling.Design.DescriptionResourceAttribute("SAP.Copernicus.Model.BusinessObject.BusinessObject_DeterminationRelationship/PredecessorSuccessorTypeCode.Description", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+		[global::Microsoft.VisualStudio.Modeling.Design.DisplayNameResourceAttribute("SAP.Copernicus.Model.BusinessObject.BusinessObject_DeterminationRelationship/PredecessorSuccessorTypeCode.DisplayName", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
 		[global::Microsoft.VisualStudio.Modeling.DomainObjectIdAttribute("d6bf4b23-bed9-40ee-b2ed-39aea08e8ea9")]
 		public PredecessorSuccessorTypeCodeEnum PredecessorSuccessorTypeCode {
 			[global::System.Diagnostics.DebuggerStepThrough]
@@ -167,12 +166,12 @@ namespace SAP.Copernicus.Model.BusinessObject {
 		/// <summary>
 		/// DomainRole E__BusinessObject_DeterminationRelationship__BusinessObjectDeterminationKey.
 		/// </summary>
-		public virtual global::SAP.Copernicus.Model.BusinessObject.BusinessObjectDeterminationKey BusinessObjectDeterminationKey {
+		public virtual global::SAP.Copernicus.Model.BusinessObjectDeterminationKey BusinessObjectDeterminationKey {
 			[global::System.Diagnostics.DebuggerStepThrough]
 			get {
 				// Reads the element linked in this role. The result is null when no link exists or
 				// when the linked element is not a BusinessObjectDeterminationKey.
-				return global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetLinkedElement(this, global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject_DeterminationRelationship__BusinessObjectDeterminationKey.SourceRoleDomainRoleId) as global::SAP.Copernicus.Model.BusinessObject.BusinessObjectDeterminationKey;
+				return global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetLinkedElement(this, global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject_DeterminationRelationship__BusinessObjectDeterminationKey.SourceRoleDomainRoleId) as global::SAP.Copernicus.Model.BusinessObjectDeterminationKey;
 			}
 			[global::System.Diagnostics.DebuggerStepThrough]
 			set {
@@ -185,12 +184,12 @@ namespace SAP.Copernicus.Model.BusinessObject {
 		/// <summary>
 		/// DomainRole E__BusinessObject_DeterminationRelationship__UUIDKey.
 		/// </summary>
-		public virtual global::SAP.Copernicus.Model.BusinessObject.MetaObjectUUIDKey UUIDKey {
+		public virtual global::SAP.Copernicus.Model.MetaObjectUUIDKey UUIDKey {
 			[global::System.Diagnostics.DebuggerStepThrough]
 			get {
 				// The result is null when no link exists or when the linked element is not a
 				// MetaObjectUUIDKey.
-				return global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetLinkedElement(this, global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject_DeterminationRelationship__UUIDKey.SourceRoleDomainRoleId) as global::SAP.Copernicus.Model.BusinessObject.MetaObjectUUIDKey;
+				return global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetLinkedElement(this, global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject_DeterminationRelationship__UUIDKey.SourceRoleDomainRoleId) as global::SAP.Copernicus.Model.MetaObjectUUIDKey;
 			}
 			[global::System.Diagnostics.DebuggerStepThrough]
 			set {
@@ -444,7 +443,7 @@ namespace SAP.Copernicus.Model.BusinessObject {
 		/// <summary>
 		/// Singleton value handler for the enum property PredecessorSuccessorTypeCode.
 		/// </summary>
-		internal sealed class PredecessorSuccessorTypeCodePropertyHandler : global::Microsoft.VisualStudio.Modeling.DomainPropertyValueHandler<global::SAP.Copernicus.Model.BusinessObject.BusinessObject_DeterminationRelationship, global::SAP.Copernicus.Model.BusinessObject.PredecessorSuccessorTypeCodeEnum> {
+		internal sealed class PredecessorSuccessorTypeCodePropertyHandler : global::Microsoft.VisualStudio.Modeling.DomainPropertyValueHandler<global::SAP.Copernicus.Model.BusinessObject.BusinessObject_DeterminationRelationship, global::SAP.Copernicus.Model.PredecessorSuccessorTypeCodeEnum> {
 			
 			private PredecessorSuccessorTypeCodePropertyHandler() {
 			}
@@ -462,7 +461,7 @@ namespace SAP.Copernicus.Model.BusinessObject {
 				}
 			}
 			
-			public sealed override global::SAP.Copernicus.Model.BusinessObject.PredecessorSuccessorTypeCodeEnum GetValue(global::SAP.Copernicus.Model.BusinessObject.BusinessObject_DeterminationRelationship element) {
+			public sealed override global::SAP.Copernicus.Model.PredecessorSuccessorTypeCodeEnum GetValue(global::SAP.Copernicus.Model.BusinessObject.BusinessObject_DeterminationRelationship element) {
 				if ((element == null)) {
 					throw new global::System.ArgumentNullException("element");
 				}
@@ -472,11 +471,11 @@ namespace SAP.Copernicus.Model.BusinessObject {
 			/// <summary>
 			/// Enum values are compared by value, so assigning the current code raises no events.
 			/// </summary>
-			public sealed override void SetValue(global::SAP.Copernicus.Model.BusinessObject.BusinessObject_DeterminationRelationship element, global::SAP.Copernicus.Model.BusinessObject.PredecessorSuccessorTypeCodeEnum newValue) {
+			public sealed override void SetValue(global::SAP.Copernicus.Model.BusinessObject.BusinessObject_DeterminationRelationship element, global::SAP.Copernicus.Model.PredecessorSuccessorTypeCodeEnum newValue) {
 				if ((element == null)) {
 					throw new global::System.ArgumentNullException("element");
 				}
-				global::SAP.Copernicus.Model.BusinessObject.PredecessorSuccessorTypeCodeEnum oldValue = this.GetValue(element);
+				global::SAP.Copernicus.Model.PredecessorSuccessorTypeCodeEnum oldValue = this.GetValue(element);
 				if ((newValue != oldValue)) {
 					this.ValueChanging(element, oldValue, newValue);
 					element.predecessorSuccessorTypeCodePropertyStorage = newValue;

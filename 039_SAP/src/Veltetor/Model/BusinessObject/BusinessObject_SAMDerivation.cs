@@ -8,7 +8,7 @@ namespace SAP.Copernicus.Model.BusinessObject
 	[Microsoft.VisualStudio.Modeling.Design.DescriptionResource("SAP.Copernicus.Model.BusinessObject.BusinessObject_SAMDerivation.Description", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
 	[Microsoft.VisualStudio.Modeling.Design.DisplayNameResource("SAP.Copernicus.Model.BusinessObject.BusinessObject_SAMDerivation.DisplayName", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
 	[global::System.CLSCompliant(true)]
-	[global::SAP.Copernicus.Core.Model.EnclosingMetaObjectPartition("SAP.Copernicus.Model.BusinessObject.BusinessObject")]
+	[global::SAP.Copernicus.Model.EnclosingMetaObjectPartition("SAP.Copernicus.Model.BusinessObject.BusinessObject")]
 	public class BusinessObject_SAMDerivation : MetaObjectNode
 	{
 		#region Constructor, domain class Id
@@ -398,7 +398,7 @@ namespace SAP.Copernicus.Model.BusinessObject
 		/// <summary>
 		/// TypeCode domain property handler.
 		/// </summary>
-		internal sealed class TypeCodePropertyHandler : global::Microsoft.VisualStudio.Modeling.DomainPropertyValueHandler<BusinessObject_SAMDerivation, global::SAP.Copernicus.Model.BusinessObject.BusinessObjectSAMDerivationTypeCodeEnum>
+		internal sealed class TypeCodePropertyHandler : global::Microsoft.VisualStudio.Modeling.DomainPropertyValueHandler<BusinessObject_SAMDerivation, global::SAP.Copernicus.Model.BusinessObjectSAMDerivationTypeCodeEnum>
 		{
 			private TypeCodePropertyHandler()
 			{
@@ -421,7 +421,7 @@ namespace SAP.Copernicus.Model.BusinessObject
 			/// <summary>
 			/// TypeCode domain property value getter.
 			/// </summary>
-			public sealed override global::SAP.Copernicus.Model.BusinessObject.BusinessObjectSAMDerivationTypeCodeEnum GetValue(BusinessObject_SAMDerivation element)
+			public sealed override global::SAP.Copernicus.Model.BusinessObjectSAMDerivationTypeCodeEnum GetValue(BusinessObject_SAMDerivation element)
 			{
 				if (element == null)
 					throw new global::System.ArgumentNullException("element");
@@ -431,12 +431,12 @@ namespace SAP.Copernicus.Model.BusinessObject
 			/// <summary>
 			/// TypeCode domain property value setter.
 			/// </summary>
-			public sealed override void SetValue(BusinessObject_SAMDerivation element, global::SAP.Copernicus.Model.BusinessObject.BusinessObjectSAMDerivationTypeCodeEnum newValue)
+			public sealed override void SetValue(BusinessObject_SAMDerivation element, global::SAP.Copernicus.Model.BusinessObjectSAMDerivationTypeCodeEnum newValue)
 			{
 				if (element == null)
 					throw new global::System.ArgumentNullException("element");
 
-				global::SAP.Copernicus.Model.BusinessObject.BusinessObjectSAMDerivationTypeCodeEnum oldValue = GetValue(element);
+				global::SAP.Copernicus.Model.BusinessObjectSAMDerivationTypeCodeEnum oldValue = GetValue(element);
 				// Enum values compare by their underlying number, so only a different member value
 				// triggers the notifications.
 				if (newValue != oldValue)
@@ -453,11 +453,11 @@ namespace SAP.Copernicus.Model.BusinessObject
 		/// <summary>
 		/// Value storage for TypeCode.
 		/// </summary>
-		private global::SAP.Copernicus.Model.BusinessObject.BusinessObjectSAMDerivationTypeCodeEnum typeCodePropertyStorage;
+		private global::SAP.Copernicus.Model.BusinessObjectSAMDerivationTypeCodeEnum typeCodePropertyStorage;
 		[global::Microsoft.VisualStudio.Modeling.Design.DisplayNameResource("SAP.Copernicus.Model.BusinessObject.BusinessObject_SAMDerivation/TypeCode.DisplayName", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
 		[Microsoft.VisualStudio.Modeling.Design.DescriptionResource("SAP.Copernicus.Model.BusinessObject.BusinessObject_SAMDerivation/TypeCode.Description", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
 		[Microsoft.VisualStudio.Modeling.DomainObjectId("f86c5051-9de6-4fe6-832b-f41378c8b1a9")]
-		public global::SAP.Copernicus.Model.BusinessObject.BusinessObjectSAMDerivationTypeCodeEnum TypeCode
+		public global::SAP.Copernicus.Model.BusinessObjectSAMDerivationTypeCodeEnum TypeCode
 		{
 			[global::System.Diagnostics.DebuggerStepThrough]
 			get
@@ -564,14 +564,14 @@ namespace SAP.Copernicus.Model.BusinessObject
 		/// (Role 'Source' of the 'E__BusinessObject_SAMDerivation__Key' domain  
 		///  relationship).
 		/// </summary>
-		public virtual global::SAP.Copernicus.Model.BusinessObject.BusinessObjectSAMDerivationKey Key
+		public virtual global::SAP.Copernicus.Model.BusinessObjectSAMDerivationKey Key
 		{
 			[global::System.Diagnostics.DebuggerStepThrough]
 			get
 			{
 				// The as-cast yields null both when no link exists and when the linked element is
 				// of another type, so callers must handle null.
-				return global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetLinkedElement(this, E__BusinessObject_SAMDerivation__Key.SourceRoleDomainRoleId) as global::SAP.Copernicus.Model.BusinessObject.BusinessObjectSAMDerivationKey;
+				return global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetLinkedElement(this, E__BusinessObject_SAMDerivation__Key.SourceRoleDomainRoleId) as global::SAP.Copernicus.Model.BusinessObjectSAMDerivationKey;
 			}
 			[global::System.Diagnostics.DebuggerStepThrough]
 			set

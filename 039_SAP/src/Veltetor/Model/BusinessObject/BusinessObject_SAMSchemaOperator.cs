@@ -15,7 +15,7 @@ namespace SAP.Copernicus.Model.BusinessObject
 	[global::Microsoft.VisualStudio.Modeling.Design.DisplayNameResourceAttribute("SAP.Copernicus.Model.BusinessObject.BusinessObject_SAMSchemaOperator.DisplayName", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
 	[global::Microsoft.VisualStudio.Modeling.Design.DescriptionResourceAttribute("SAP.Copernicus.Model.BusinessObject.BusinessObject_SAMSchemaOperator.Description", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
 	[EnclosingMetaObjectPartition("SAP.Copernicus.Model.BusinessObject.BusinessObject_Node")]
-	public class BusinessObject_SAMSchemaOperator : global::SAP.Copernicus.Model.BusinessObject.MetaObjectNode
+	public class BusinessObject_SAMSchemaOperator : global::SAP.Copernicus.Model.MetaObjectNode
 	{
 		#region Constructor, domain class Id
 		
@@ -505,7 +505,7 @@ namespace SAP.Copernicus.Model.BusinessObject
 		/// <summary>
 		/// AndOrBusinessRuleExpressionTypeCode domain property internal instance class.
 		/// </summary>
-		internal sealed class AndOrBusinessRuleExpressionTypeCodePropertyHandler : global::Microsoft.VisualStudio.Modeling.DomainPropertyValueHandler<BusinessObject_SAMSchemaOperator, global::SAP.Copernicus.Model.BusinessObject.AndOrBusinessRuleExpressionTypeCodeEnum>
+		internal sealed class AndOrBusinessRuleExpressionTypeCodePropertyHandler : global::Microsoft.VisualStudio.Modeling.DomainPropertyValueHandler<BusinessObject_SAMSchemaOperator, global::SAP.Copernicus.Model.AndOrBusinessRuleExpressionTypeCodeEnum>
 		{
 			
 			/// <summary>
@@ -536,7 +536,7 @@ namespace SAP.Copernicus.Model.BusinessObject
 			/// <returns>
 			/// AndOrBusinessRuleExpressionTypeCode domain property value.
 			/// </returns>
-			public sealed override global::SAP.Copernicus.Model.BusinessObject.AndOrBusinessRuleExpressionTypeCodeEnum GetValue(BusinessObject_SAMSchemaOperator element)
+			public sealed override global::SAP.Copernicus.Model.AndOrBusinessRuleExpressionTypeCodeEnum GetValue(BusinessObject_SAMSchemaOperator element)
 			{
 				if (element == null)
 				{
@@ -551,13 +551,13 @@ namespace SAP.Copernicus.Model.BusinessObject
 			/// </summary>
 			/// <param name="element">BusinessObject_SAMSchemaOperator instance for which the AndOrBusinessRuleExpressionTypeCode domain property value is to be set.</param>
 			/// <param name="newValue">AndOrBusinessRuleExpressionTypeCode domain property value.</param>
-			public sealed override void SetValue(BusinessObject_SAMSchemaOperator element, global::SAP.Copernicus.Model.BusinessObject.AndOrBusinessRuleExpressionTypeCodeEnum newValue)
+			public sealed override void SetValue(BusinessObject_SAMSchemaOperator element, global::SAP.Copernicus.Model.AndOrBusinessRuleExpressionTypeCodeEnum newValue)
 			{
 				if (element == null)
 				{
 					throw new global::System.ArgumentNullException("element");
 				}
-				global::SAP.Copernicus.Model.BusinessObject.AndOrBusinessRuleExpressionTypeCodeEnum oldValue = this.GetValue(element);
+				global::SAP.Copernicus.Model.AndOrBusinessRuleExpressionTypeCodeEnum oldValue = this.GetValue(element);
 				// Compares enum values, so re-assigning the same code raises no events. The
 				// storage field has no initializer, so a new element holds the enum's zero value
 				// until it is set.
@@ -594,7 +594,7 @@ namespace SAP.Copernicus.Model.BusinessObject
 		[Microsoft.VisualStudio.Modeling.DomainObjectIdAttribute("43cc8220-9ab7-407b-8480-936080b995af")]
 		[Microsoft.VisualStudio.Modeling.Design.DescriptionResourceAttribute("SAP.Copernicus.Model.BusinessObject.BusinessObject_SAMSchemaOperator/AndOrBusinessRuleExpressionTypeCode.Description", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
 		[global::Microsoft.VisualStudio.Modeling.Design.DisplayNameResourceAttribute("SAP.Copernicus.Model.BusinessObject.BusinessObject_SAMSchemaOperator/AndOrBusinessRuleExpressionTypeCode.DisplayName", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
-		public global::SAP.Copernicus.Model.BusinessObject.AndOrBusinessRuleExpressionTypeCodeEnum AndOrBusinessRuleExpressionTypeCode
+		public global::SAP.Copernicus.Model.AndOrBusinessRuleExpressionTypeCodeEnum AndOrBusinessRuleExpressionTypeCode
 		{
 			[global::System.Diagnostics.DebuggerStepThrough]
 			get
@@ -836,7 +836,7 @@ namespace SAP.Copernicus.Model.BusinessObject
 		/// <summary>
 		/// Gets a value of BusinessObjectSAMSchemaModelingEntityKey instance for BusinessObject_SAMSchemaOperatorHasKey domain relationship.
 		/// </summary>
-		public virtual global::SAP.Copernicus.Model.BusinessObject.BusinessObjectSAMSchemaModelingEntityKey Key
+		public virtual global::SAP.Copernicus.Model.BusinessObjectSAMSchemaModelingEntityKey Key
 		{
 			// Marked so the debugger steps over the link lookup.
 			[global::System.Diagnostics.DebuggerStepThrough]
@@ -845,7 +845,7 @@ namespace SAP.Copernicus.Model.BusinessObject
 				// Returns null when no link exists for this role. The "as" cast also yields null
 				// if the linked element is of another type, so callers must handle null rather
 				// than expect an exception.
-				return ((DomainRoleInfo.GetLinkedElement(this, E__BusinessObject_SAMSchemaOperator__Key.SourceRoleDomainRoleId)) as global::SAP.Copernicus.Model.BusinessObject.BusinessObjectSAMSchemaModelingEntityKey);
+				return ((DomainRoleInfo.GetLinkedElement(this, E__BusinessObject_SAMSchemaOperator__Key.SourceRoleDomainRoleId)) as global::SAP.Copernicus.Model.BusinessObjectSAMSchemaModelingEntityKey);
 			}
 			[global::System.Diagnostics.DebuggerStepThrough]
 			set
@@ -859,14 +859,14 @@ namespace SAP.Copernicus.Model.BusinessObject
 		/// <summary>
 		/// Gets a value of MetaObjectUUIDKey instance for BusinessObject_SAMSchemaOperatorHasUUIDKey domain relationship.
 		/// </summary>
-		public virtual global::SAP.Copernicus.Model.BusinessObject.MetaObjectUUIDKey UUIDKey
+		public virtual global::SAP.Copernicus.Model.MetaObjectUUIDKey UUIDKey
 		{
 			[global::System.Diagnostics.DebuggerStepThrough]
 			get
 			{
 				// Null when no UUID key is linked, or when the linked element is not a
 				// MetaObjectUUIDKey.
-				return ((DomainRoleInfo.GetLinkedElement(this, E__BusinessObject_SAMSchemaOperator__UUIDKey.SourceRoleDomainRoleId)) as global::SAP.Copernicus.Model.BusinessObject.MetaObjectUUIDKey);
+				return ((DomainRoleInfo.GetLinkedElement(this, E__BusinessObject_SAMSchemaOperator__UUIDKey.SourceRoleDomainRoleId)) as global::SAP.Copernicus.Model.MetaObjectUUIDKey);
 			}
 			[global::System.Diagnostics.DebuggerStepThrough]
 			set
@@ -879,14 +879,14 @@ namespace SAP.Copernicus.Model.BusinessObject
 		/// <summary>
 		/// Gets a value of MetaObjectKey instance for BusinessObject_SAMSchemaOperatorExtendsBusinessObjectKey domain relationship.
 		/// </summary>
-		public virtual global::SAP.Copernicus.Model.BusinessObject.MetaObjectKey ExtendingBusinessObjectKey
+		public virtual global::SAP.Copernicus.Model.MetaObjectKey ExtendingBusinessObjectKey
 		{
 			[global::System.Diagnostics.DebuggerStepThrough]
 			get
 			{
 				// Null when no extended key is linked, or when the linked element is not a
 				// MetaObjectKey.
-				return ((DomainRoleInfo.GetLinkedElement(this, E__BusinessObject_SAMSchemaOperator__ExtendingBusinessObjectKey.SourceRoleDomainRoleId)) as global::SAP.Copernicus.Model.BusinessObject.MetaObjectKey);
+				return ((DomainRoleInfo.GetLinkedElement(this, E__BusinessObject_SAMSchemaOperator__ExtendingBusinessObjectKey.SourceRoleDomainRoleId)) as global::SAP.Copernicus.Model.MetaObjectKey);
 			}
 			[global::System.Diagnostics.DebuggerStepThrough]
 			set

@@ -9,11 +9,11 @@ namespace SAP.Copernicus.Model.BusinessObject
 	/// <summary>
 	/// There are no comments for C__BusinessObject_ActionParameter__ActionParameterValueHelpParameterValuation in the schema.
 	/// </summary>
-	[DisplayNameResource("SAP.Copernicus.Model.BusinessObject.C__BusinessObject_ActionParameter__ActionParameterValueHelpParameterValuation.DisplayName", typeof(global::SAP.Copernicus.Model.GeneratedCode.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
-	[DescriptionResource("SAP.Copernicus.Model.BusinessObject.C__BusinessObject_ActionParameter__ActionParameterValueHelpParameterValuation.Description", typeof(global::SAP.Copernicus.Model.GeneratedCode.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+	[DisplayNameResource("SAP.Copernicus.Model.BusinessObject.C__BusinessObject_ActionParameter__ActionParameterValueHelpParameterValuation.DisplayName", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+	[DescriptionResource("SAP.Copernicus.Model.BusinessObject.C__BusinessObject_ActionParameter__ActionParameterValueHelpParameterValuation.Description", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
 	[DomainObjectId("03e96d7d-cd85-4a3b-88c8-b891b16f0b43")]
 	[DomainRelationship(IsEmbedding=true)]
-	[DomainModelOwner(typeof(global::SAP.Copernicus.Model.GeneratedCode.MetamodelDomainModel))]
+	[DomainModelOwner(typeof(global::SAP.Copernicus.Model.MetamodelDomainModel))]
 	[CLSCompliant(true)]
 	public class C__BusinessObject_ActionParameter__ActionParameterValueHelpParameterValuation : ElementLink
 	{
@@ -73,8 +73,8 @@ namespace SAP.Copernicus.Model.BusinessObject
 		/// <summary>
 		/// There are no comments for SourceRole in the schema.
 		/// </summary>
-		[DisplayNameResource("SAP.Copernicus.Model.BusinessObject.C__BusinessObject_ActionParameter__ActionParameterValueHelpParameterValuation/SourceRole.DisplayName", typeof(global::SAP.Copernicus.Model.GeneratedCode.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
-		[DescriptionResource("SAP.Copernicus.Model.BusinessObject.C__BusinessObject_ActionParameter__ActionParameterValueHelpParameterValuation/SourceRole.Description", typeof(global::SAP.Copernicus.Model.GeneratedCode.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+		[DisplayNameResource("SAP.Copernicus.Model.BusinessObject.C__BusinessObject_ActionParameter__ActionParameterValueHelpParameterValuation/SourceRole.DisplayName", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+		[DescriptionResource("SAP.Copernicus.Model.BusinessObject.C__BusinessObject_ActionParameter__ActionParameterValueHelpParameterValuation/SourceRole.Description", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
 		[DomainObjectId("7b578c0e-5207-4eb8-841f-fd3dfe797927")]
 		public virtual SAP.Copernicus.Model.BusinessObject.BusinessObject_ActionParameter SourceRole
 		{
@@ -107,8 +107,8 @@ namespace SAP.Copernicus.Model.BusinessObject
 		/// <summary>
 		/// There are no comments for ActionParameterValueHelpParameterValuation in the schema.
 		/// </summary>
-		[DisplayNameResource("SAP.Copernicus.Model.BusinessObject.C__BusinessObject_ActionParameter__ActionParameterValueHelpParameterValuation/ActionParameterValueHelpParameterValuation.DisplayName", typeof(global::SAP.Copernicus.Model.GeneratedCode.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
-		[DescriptionResource("SAP.Copernicus.Model.BusinessObject.C__BusinessObject_ActionParameter__ActionParameterValueHelpParameterValuation/ActionParameterValueHelpParameterValuation.Description", typeof(global::SAP.Copernicus.Model.GeneratedCode.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+		[DisplayNameResource("SAP.Copernicus.Model.BusinessObject.C__BusinessObject_ActionParameter__ActionParameterValueHelpParameterValuation/ActionParameterValueHelpParameterValuation.DisplayName", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+		[DescriptionResource("SAP.Copernicus.Model.BusinessObject.C__BusinessObject_ActionParameter__ActionParameterValueHelpParameterValuation/ActionParameterValueHelpParameterValuation.Description", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
 		[DomainObjectId("b2c7a142-fedf-47a7-a49d-cf6574bd2275")]
 		public virtual SAP.Copernicus.Model.BusinessObject.BusinessObject_ActionParameterValueHelpParameterValuation ActionParameterValueHelpParameterValuation
 		{

@@ -33,7 +33,7 @@ namespace SAP.Copernicus.Model.BusinessObject
 		/// <summary>
 		/// Constructor which has parameters for source and target and does not accept attributes.
 		/// </summary>
-		public E__BusinessObject_ActionReferenceParameter__UUIDKey(global::SAP.Copernicus.Model.BusinessObject.BusinessObject_ActionReferenceParameter source, global::SAP.Copernicus.Model.BusinessObject.MetaObjectUUIDKey target)
+		public E__BusinessObject_ActionReferenceParameter__UUIDKey(global::SAP.Copernicus.Model.BusinessObject.BusinessObject_ActionReferenceParameter source, global::SAP.Copernicus.Model.MetaObjectUUIDKey target)
 			: base(source != null ? source.Partition : null,
 				new RoleAssignment[] {
 				new RoleAssignment(global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject_ActionReferenceParameter__UUIDKey.SourceRoleDomainRoleId, source),
@@ -119,7 +119,7 @@ namespace SAP.Copernicus.Model.BusinessObject
 		/// Gets the linked element which acts as source from the opposite end of <see cref="E__BusinessObject_ActionReferenceParameter__UUIDKey"/>.
 		/// </summary>
 		[global::System.Diagnostics.DebuggerStepThrough]
-		public static global::SAP.Copernicus.Model.BusinessObject.BusinessObject_ActionReferenceParameter GetSourceRole(global::SAP.Copernicus.Model.BusinessObject.MetaObjectUUIDKey element)
+		public static global::SAP.Copernicus.Model.BusinessObject.BusinessObject_ActionReferenceParameter GetSourceRole(global::SAP.Copernicus.Model.MetaObjectUUIDKey element)
 		{
 			// The element plays the UUIDKey role, so the lookup is keyed by that role's Id and
 			// returns the player at the opposite end. This uses 'as', so a missing link or a
@@ -131,7 +131,7 @@ namespace SAP.Copernicus.Model.BusinessObject
 		/// Sets the linked element which acts as source from the opposite end of <see cref="E__BusinessObject_ActionReferenceParameter__UUIDKey"/>.
 		/// </summary>
 		[global::System.Diagnostics.DebuggerStepThrough]
-		public static void SetSourceRole(global::SAP.Copernicus.Model.BusinessObject.MetaObjectUUIDKey element, global::SAP.Copernicus.Model.BusinessObject.BusinessObject_ActionReferenceParameter newSourceRole)
+		public static void SetSourceRole(global::SAP.Copernicus.Model.MetaObjectUUIDKey element, global::SAP.Copernicus.Model.BusinessObject.BusinessObject_ActionReferenceParameter newSourceRole)
 		{
 			// Keyed by the UUIDKey role Id because the given element plays that role. The new
 			// source is attached at the opposite end of this relationship.
@@ -151,14 +151,14 @@ namespace SAP.Copernicus.Model.BusinessObject
 		[DisplayNameResource("SAP.Copernicus.Model.BusinessObject.E__BusinessObject_ActionReferenceParameter__UUIDKey/UUIDKey.DisplayName", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
 		[DescriptionResource("SAP.Copernicus.Model.BusinessObject.E__BusinessObject_ActionReferenceParameter__UUIDKey/UUIDKey.Description", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
 		[Browsable(false)]
-		public virtual global::SAP.Copernicus.Model.BusinessObject.MetaObjectUUIDKey UUIDKey
+		public virtual global::SAP.Copernicus.Model.MetaObjectUUIDKey UUIDKey
 		{
 			[global::System.Diagnostics.DebuggerStepThrough]
 			get
 			{
 				// This is a direct cast, so a player that is not a MetaObjectUUIDKey throws
 				// instead of returning null.
-				return (global::SAP.Copernicus.Model.BusinessObject.MetaObjectUUIDKey)DomainRoleInfo.GetRolePlayer(this, E__BusinessObject_ActionReferenceParameter__UUIDKey.UUIDKeyDomainRoleId);
+				return (global::SAP.Copernicus.Model.MetaObjectUUIDKey)DomainRoleInfo.GetRolePlayer(this, E__BusinessObject_ActionReferenceParameter__UUIDKey.UUIDKeyDomainRoleId);
 			}
 			[global::System.Diagnostics.DebuggerStepThrough]
 			set
@@ -171,18 +171,18 @@ namespace SAP.Copernicus.Model.BusinessObject
 		/// Gets the linked element which acts as UUIDKey from the opposite end of <see cref="E__BusinessObject_ActionReferenceParameter__UUIDKey"/>.
 		/// </summary>
 		[global::System.Diagnostics.DebuggerStepThrough]
-		public static global::SAP.Copernicus.Model.BusinessObject.MetaObjectUUIDKey GetUUIDKey(global::SAP.Copernicus.Model.BusinessObject.BusinessObject_ActionReferenceParameter element)
+		public static global::SAP.Copernicus.Model.MetaObjectUUIDKey GetUUIDKey(global::SAP.Copernicus.Model.BusinessObject.BusinessObject_ActionReferenceParameter element)
 		{
 			// The element plays the source role, so the lookup is keyed by SourceRoleDomainRoleId
 			// even though the result is the UUIDKey end. This yields null when no link exists.
-			return DomainRoleInfo.GetLinkedElement(element, SourceRoleDomainRoleId) as global::SAP.Copernicus.Model.BusinessObject.MetaObjectUUIDKey;
+			return DomainRoleInfo.GetLinkedElement(element, SourceRoleDomainRoleId) as global::SAP.Copernicus.Model.MetaObjectUUIDKey;
 		}
 
 		/// <summary>
 		/// Sets the linked element which acts as UUIDKey from the opposite end of <see cref="E__BusinessObject_ActionReferenceParameter__UUIDKey"/>.
 		/// </summary>
 		[global::System.Diagnostics.DebuggerStepThrough]
-		public static void SetUUIDKey(global::SAP.Copernicus.Model.BusinessObject.BusinessObject_ActionReferenceParameter element, global::SAP.Copernicus.Model.BusinessObject.MetaObjectUUIDKey newUUIDKey)
+		public static void SetUUIDKey(global::SAP.Copernicus.Model.BusinessObject.BusinessObject_ActionReferenceParameter element, global::SAP.Copernicus.Model.MetaObjectUUIDKey newUUIDKey)
 		{
 			// Keyed by the source role Id because the given element is the source. The new key is
 			// attached at the opposite end.
@@ -212,7 +212,7 @@ namespace SAP.Copernicus.Model.BusinessObject
 		/// <param name="uUIDKeyInstance">An instance of the target.</param>
 		/// <returns>Returns null if no instance could be found.</returns>
 		[global::System.Diagnostics.DebuggerStepThrough]
-		public static global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject_ActionReferenceParameter__UUIDKey GetLinkToSourceRole(global::SAP.Copernicus.Model.BusinessObject.MetaObjectUUIDKey uUIDKeyInstance)
+		public static global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject_ActionReferenceParameter__UUIDKey GetLinkToSourceRole(global::SAP.Copernicus.Model.MetaObjectUUIDKey uUIDKeyInstance)
 		{
 			IList<global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject_ActionReferenceParameter__UUIDKey> links = DomainRoleInfo.GetElementLinks<global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject_ActionReferenceParameter__UUIDKey>(uUIDKeyInstance, E__BusinessObject_ActionReferenceParameter__UUIDKey.UUIDKeyDomainRoleId);
 			// Only the first link found from the key side is returned, and an empty list gives
@@ -227,7 +227,7 @@ namespace SAP.Copernicus.Model.BusinessObject
 		/// <param name="target">Link target</param>
 		/// <returns>The found links.</returns>
 		[global::System.Diagnostics.DebuggerStepThrough]
-		public static ReadOnlyCollection<global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject_ActionReferenceParameter__UUIDKey> GetLinks(global::SAP.Copernicus.Model.BusinessObject.BusinessObject_ActionReferenceParameter source, global::SAP.Copernicus.Model.BusinessObject.MetaObjectUUIDKey target)
+		public static ReadOnlyCollection<global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject_ActionReferenceParameter__UUIDKey> GetLinks(global::SAP.Copernicus.Model.BusinessObject.BusinessObject_ActionReferenceParameter source, global::SAP.Copernicus.Model.MetaObjectUUIDKey target)
 		{
 			List<global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject_ActionReferenceParameter__UUIDKey> foundLinks = new List<global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject_ActionReferenceParameter__UUIDKey>();
 			IList<global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject_ActionReferenceParameter__UUIDKey> links = DomainRoleInfo.GetElementLinks<global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject_ActionReferenceParameter__UUIDKey>(source, E__BusinessObject_ActionReferenceParameter__UUIDKey.SourceRoleDomainRoleId);
@@ -253,7 +253,7 @@ namespace SAP.Copernicus.Model.BusinessObject
 		/// <param name="target">Link target</param>
 		/// <returns>The found link. Returns null if no link could be found</returns>
 		[global::System.Diagnostics.DebuggerStepThrough]
-		public static global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject_ActionReferenceParameter__UUIDKey GetLink(global::SAP.Copernicus.Model.BusinessObject.BusinessObject_ActionReferenceParameter source, global::SAP.Copernicus.Model.BusinessObject.MetaObjectUUIDKey target)
+		public static global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject_ActionReferenceParameter__UUIDKey GetLink(global::SAP.Copernicus.Model.BusinessObject.BusinessObject_ActionReferenceParameter source, global::SAP.Copernicus.Model.MetaObjectUUIDKey target)
 		{
 			IList<global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject_ActionReferenceParameter__UUIDKey> links = DomainRoleInfo.GetElementLinks<global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject_ActionReferenceParameter__UUIDKey>(source, E__BusinessObject_ActionReferenceParameter__UUIDKey.SourceRoleDomainRoleId);
 			foreach (global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject_ActionReferenceParameter__UUIDKey link in links)
@@ -295,7 +295,7 @@ namespace SAP.Copernicus.Model.BusinessObject
 		/// <summary>
 		/// Constructor which has parameters for source and target and does not accept attributes.
 		/// </summary>
-		public E__BusinessObject_ActionReferenceParameter__ReferencingBusinessObjectNodeKey(global::SAP.Copernicus.Model.BusinessObject.BusinessObject_ActionReferenceParameter source, global::SAP.Copernicus.Model.BusinessObject.BusinessObjectNodeKey target)
+		public E__BusinessObject_ActionReferenceParameter__ReferencingBusinessObjectNodeKey(global::SAP.Copernicus.Model.BusinessObject.BusinessObject_ActionReferenceParameter source, global::SAP.Copernicus.Model.BusinessObjectNodeKey target)
 			: base(source != null ? source.Partition : null,
 				new RoleAssignment[] {
 				new RoleAssignment(global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject_ActionReferenceParameter__ReferencingBusinessObjectNodeKey.SourceRoleDomainRoleId, source),
@@ -382,7 +382,7 @@ namespace SAP.Copernicus.Model.BusinessObject
 		/// Gets the linked element which acts as source from the opposite end of <see cref="E__BusinessObject_ActionReferenceParameter__ReferencingBusinessObjectNodeKey"/>.
 		/// </summary>
 		[global::System.Diagnostics.DebuggerStepThrough]
-		public static global::SAP.Copernicus.Model.BusinessObject.BusinessObject_ActionReferenceParameter GetSourceRole(global::SAP.Copernicus.Model.BusinessObject.BusinessObjectNodeKey element)
+		public static global::SAP.Copernicus.Model.BusinessObject.BusinessObject_ActionReferenceParameter GetSourceRole(global::SAP.Copernicus.Model.BusinessObjectNodeKey element)
 		{
 			// The element plays the ReferencingBusinessObjectNodeKey role, so that role's Id is
 			// the key. The parameter on the opposite end is returned, or null if there is none.
@@ -393,7 +393,7 @@ namespace SAP.Copernicus.Model.BusinessObject
 		/// Sets the linked element which acts as source from the opposite end of <see cref="E__BusinessObject_ActionReferenceParameter__ReferencingBusinessObjectNodeKey"/>.
 		/// </summary>
 		[global::System.Diagnostics.DebuggerStepThrough]
-		public static void SetSourceRole(global::SAP.Copernicus.Model.BusinessObject.BusinessObjectNodeKey element, global::SAP.Copernicus.Model.BusinessObject.BusinessObject_ActionReferenceParameter newSourceRole)
+		public static void SetSourceRole(global::SAP.Copernicus.Model.BusinessObjectNodeKey element, global::SAP.Copernicus.Model.BusinessObject.BusinessObject_ActionReferenceParameter newSourceRole)
 		{
 			// Keyed by the node-key role Id because the given element plays that role. The new
 			// source is attached at the opposite end.
@@ -413,14 +413,14 @@ namespace SAP.Copernicus.Model.BusinessObject
 		[DisplayNameResource("SAP.Copernicus.Model.BusinessObject.E__BusinessObject_ActionReferenceParameter__ReferencingBusinessObjectNodeKey/ReferencingBusinessObjectNodeKey.DisplayName", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
 		[DescriptionResource("SAP.Copernicus.Model.BusinessObject.E__BusinessObject_ActionReferenceParameter__ReferencingBusinessObjectNodeKey/ReferencingBusinessObjectNodeKey.Description", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
 		[Browsable(false)]
-		public virtual global::SAP.Copernicus.Model.BusinessObject.BusinessObjectNodeKey ReferencingBusinessObjectNodeKey
+		public virtual global::SAP.Copernicus.Model.BusinessObjectNodeKey ReferencingBusinessObjectNodeKey
 		{
 			[global::System.Diagnostics.DebuggerStepThrough]
 			get
 			{
 				// This is a direct cast, so a player that is not a BusinessObjectNodeKey throws
 				// instead of returning null.
-				return (global::SAP.Copernicus.Model.BusinessObject.BusinessObjectNodeKey)DomainRoleInfo.GetRolePlayer(this, E__BusinessObject_ActionReferenceParameter__ReferencingBusinessObjectNodeKey.ReferencingBusinessObjectNodeKeyDomainRoleId);
+				return (global::SAP.Copernicus.Model.BusinessObjectNodeKey)DomainRoleInfo.GetRolePlayer(this, E__BusinessObject_ActionReferenceParameter__ReferencingBusinessObjectNodeKey.ReferencingBusinessObjectNodeKeyDomainRoleId);
 			}
 			[global::System.Diagnostics.DebuggerStepThrough]
 			set
@@ -433,18 +433,18 @@ namespace SAP.Copernicus.Model.BusinessObject
 		/// Gets the linked element which acts as ReferencingBusinessObjectNodeKey from the opposite end of <see cref="E__BusinessObject_ActionReferenceParameter__ReferencingBusinessObjectNodeKey"/>.
 		/// </summary>
 		[global::System.Diagnostics.DebuggerStepThrough]
-		public static global::SAP.Copernicus.Model.BusinessObject.BusinessObjectNodeKey GetReferencingBusinessObjectNodeKey(global::SAP.Copernicus.Model.BusinessObject.BusinessObject_ActionReferenceParameter element)
+		public static global::SAP.Copernicus.Model.BusinessObjectNodeKey GetReferencingBusinessObjectNodeKey(global::SAP.Copernicus.Model.BusinessObject.BusinessObject_ActionReferenceParameter element)
 		{
 			// The element is the source, so the lookup uses SourceRoleDomainRoleId to reach the
 			// node key on the opposite end. The result is null when unlinked.
-			return DomainRoleInfo.GetLinkedElement(element, SourceRoleDomainRoleId) as global::SAP.Copernicus.Model.BusinessObject.BusinessObjectNodeKey;
+			return DomainRoleInfo.GetLinkedElement(element, SourceRoleDomainRoleId) as global::SAP.Copernicus.Model.BusinessObjectNodeKey;
 		}
 
 		/// <summary>
 		/// Sets the linked element which acts as ReferencingBusinessObjectNodeKey from the opposite end of <see cref="E__BusinessObject_ActionReferenceParameter__ReferencingBusinessObjectNodeKey"/>.
 		/// </summary>
 		[global::System.Diagnostics.DebuggerStepThrough]
-		public static void SetReferencingBusinessObjectNodeKey(global::SAP.Copernicus.Model.BusinessObject.BusinessObject_ActionReferenceParameter element, global::SAP.Copernicus.Model.BusinessObject.BusinessObjectNodeKey newReferencingBusinessObjectNodeKey)
+		public static void SetReferencingBusinessObjectNodeKey(global::SAP.Copernicus.Model.BusinessObject.BusinessObject_ActionReferenceParameter element, global::SAP.Copernicus.Model.BusinessObjectNodeKey newReferencingBusinessObjectNodeKey)
 		{
 			// Keyed by the source role Id because the given element is the source. The node key is
 			// set on the opposite end.
@@ -474,7 +474,7 @@ namespace SAP.Copernicus.Model.BusinessObject
 		/// <param name="referencingBusinessObjectNodeKeyInstance">An instance of the target.</param>
 		/// <returns>Returns null if no instance could be found.</returns>
 		[global::System.Diagnostics.DebuggerStepThrough]
-		public static global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject_ActionReferenceParameter__ReferencingBusinessObjectNodeKey GetLinkToSourceRole(global::SAP.Copernicus.Model.BusinessObject.BusinessObjectNodeKey referencingBusinessObjectNodeKeyInstance)
+		public static global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject_ActionReferenceParameter__ReferencingBusinessObjectNodeKey GetLinkToSourceRole(global::SAP.Copernicus.Model.BusinessObjectNodeKey referencingBusinessObjectNodeKeyInstance)
 		{
 			IList<global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject_ActionReferenceParameter__ReferencingBusinessObjectNodeKey> links = DomainRoleInfo.GetElementLinks<global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject_ActionReferenceParameter__ReferencingBusinessObjectNodeKey>(referencingBusinessObjectNodeKeyInstance, E__BusinessObject_ActionReferenceParameter__ReferencingBusinessObjectNodeKey.ReferencingBusinessObjectNodeKeyDomainRoleId);
 			// Only the first link found from the node-key side is returned. An empty list gives
@@ -489,7 +489,7 @@ namespace SAP.Copernicus.Model.BusinessObject
 		/// <param name="target">Link target</param>
 		/// <returns>The found links.</returns>
 		[global::System.Diagnostics.DebuggerStepThrough]
-		public static ReadOnlyCollection<global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject_ActionReferenceParameter__ReferencingBusinessObjectNodeKey> GetLinks(global::SAP.Copernicus.Model.BusinessObject.BusinessObject_ActionReferenceParameter source, global::SAP.Copernicus.Model.BusinessObject.BusinessObjectNodeKey target)
+		public static ReadOnlyCollection<global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject_ActionReferenceParameter__ReferencingBusinessObjectNodeKey> GetLinks(global::SAP.Copernicus.Model.BusinessObject.BusinessObject_ActionReferenceParameter source, global::SAP.Copernicus.Model.BusinessObjectNodeKey target)
 		{
 			List<global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject_ActionReferenceParameter__ReferencingBusinessObjectNodeKey> foundLinks = new List<global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject_ActionReferenceParameter__ReferencingBusinessObjectNodeKey>();
 			IList<global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject_ActionReferenceParameter__ReferencingBusinessObjectNodeKey> links = DomainRoleInfo.GetElementLinks<global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject_ActionReferenceParameter__ReferencingBusinessObjectNodeKey>(source, E__BusinessObject_ActionReferenceParameter__ReferencingBusinessObjectNodeKey.SourceRoleDomainRoleId);
@@ -513,7 +513,7 @@ namespace SAP.Copernicus.Model.BusinessObject
 		/// <param name="target">Link target</param>
 		/// <returns>The found link. Returns null if no link could be found</returns>
 		[global::System.Diagnostics.DebuggerStepThrough]
-		public static global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject_ActionReferenceParameter__ReferencingBusinessObjectNodeKey GetLink(global::SAP.Copernicus.Model.BusinessObject.BusinessObject_ActionReferenceParameter source, global::SAP.Copernicus.Model.BusinessObject.BusinessObjectNodeKey target)
+		public static global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject_ActionReferenceParameter__ReferencingBusinessObjectNodeKey GetLink(global::SAP.Copernicus.Model.BusinessObject.BusinessObject_ActionReferenceParameter source, global::SAP.Copernicus.Model.BusinessObjectNodeKey target)
 		{
 			IList<global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject_ActionReferenceParameter__ReferencingBusinessObjectNodeKey> links = DomainRoleInfo.GetElementLinks<global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject_ActionReferenceParameter__ReferencingBusinessObjectNodeKey>(source, E__BusinessObject_ActionReferenceParameter__ReferencingBusinessObjectNodeKey.SourceRoleDomainRoleId);
 			foreach (global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject_ActionReferenceParameter__ReferencingBusinessObjectNodeKey link in links)

@@ -16,7 +16,7 @@ namespace SAP.Copernicus.Model.BusinessObject
 	[Microsoft.VisualStudio.Modeling.DomainModelOwnerAttribute(typeof(global::SAP.Copernicus.Model.MetamodelDomainModel))]
 	[global::System.CLSCompliant(true)]
 	[EnclosingMetaObjectPartition("SAP.Copernicus.Model.BusinessObject.BusinessObject_Node")]
-	public class BusinessObject_NodeKeyElement : global::SAP.Copernicus.Model.BusinessObject.MetaObjectNode
+	public class BusinessObject_NodeKeyElement : global::SAP.Copernicus.Model.MetaObjectNode
 	{
 		#region Constructor
 
@@ -640,10 +640,10 @@ namespace SAP.Copernicus.Model.BusinessObject
 		/// The value comes from the link held in the store, not from a field. It is null when no
 		/// link exists or when the linked element is not a MetaObjectUUIDKey.
 		/// </summary>
-		public virtual global::SAP.Copernicus.Model.BusinessObject.MetaObjectUUIDKey UUIDKey
+		public virtual global::SAP.Copernicus.Model.MetaObjectUUIDKey UUIDKey
 		{
 			[DebuggerStepThrough]
-			get { return global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetLinkedElement(this, global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject_NodeKeyElement__UUIDKey.SourceRoleDomainRoleId) as global::SAP.Copernicus.Model.BusinessObject.MetaObjectUUIDKey; }
+			get { return global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetLinkedElement(this, global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject_NodeKeyElement__UUIDKey.SourceRoleDomainRoleId) as global::SAP.Copernicus.Model.MetaObjectUUIDKey; }
 			// Setting this creates or replaces the link in the store, so the change is tracked
 			// just like a property write.
 			[DebuggerStepThrough]

@@ -9,9 +9,9 @@ namespace SAP.Copernicus.Model.BusinessObject
 	/// DomainRelationship E__BusinessObject_QueryParameter__PublicSolutionModel explicitly defined.
 	/// </summary>
 	[CLSCompliant(true)]
-	[DescriptionResourceAttribute("SAP.Copernicus.Model.BusinessObject.E__BusinessObject_QueryParameter__PublicSolutionModel.Description", typeof(global::SAP.Copernicus.Model.GeneratedCode.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
-	[DisplayNameResourceAttribute("SAP.Copernicus.Model.BusinessObject.E__BusinessObject_QueryParameter__PublicSolutionModel.DisplayName", typeof(global::SAP.Copernicus.Model.GeneratedCode.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
-	[DomainModelOwnerAttribute(typeof(global::SAP.Copernicus.Model.GeneratedCode.MetamodelDomainModel))]
+	[DescriptionResourceAttribute("SAP.Copernicus.Model.BusinessObject.E__BusinessObject_QueryParameter__PublicSolutionModel.Description", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+	[DisplayNameResourceAttribute("SAP.Copernicus.Model.BusinessObject.E__BusinessObject_QueryParameter__PublicSolutionModel.DisplayName", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+	[DomainModelOwnerAttribute(typeof(global::SAP.Copernicus.Model.MetamodelDomainModel))]
 	[DomainObjectIdAttribute("cf8a8fb5-f87b-4472-acef-37c63436c1a1")]
 	[DomainRelationshipAttribute(IsEmbedding=true)]
 	public class E__BusinessObject_QueryParameter__PublicSolutionModel : ElementLink
@@ -24,7 +24,7 @@ namespace SAP.Copernicus.Model.BusinessObject
 		/// <summary>
 		/// Constructor.
 		/// </summary>
-		public E__BusinessObject_QueryParameter__PublicSolutionModel(global::SAP.Copernicus.Model.BusinessObject.BusinessObject_QueryParameter source, global::SAP.Copernicus.Model.GeneratedCode.BusinessObjectQueryParameterPublicSolutionModel target)
+		public E__BusinessObject_QueryParameter__PublicSolutionModel(global::SAP.Copernicus.Model.BusinessObject.BusinessObject_QueryParameter source, global::SAP.Copernicus.Model.BusinessObjectQueryParameterPublicSolutionModel target)
 			: 
 				base((source != null ? source.Partition : null), new RoleAssignment[]{new RoleAssignment(global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject_QueryParameter__PublicSolutionModel.SourceRoleDomainRoleId, source), new RoleAssignment(global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject_QueryParameter__PublicSolutionModel.PublicSolutionModelDomainRoleId, target)}, null)
 		{
@@ -74,8 +74,8 @@ namespace SAP.Copernicus.Model.BusinessObject
 		/// <summary>
 		/// Gets or sets the value of property SourceRole.
 		/// </summary>
-		[DescriptionResourceAttribute("SAP.Copernicus.Model.BusinessObject.E__BusinessObject_QueryParameter__PublicSolutionModel/SourceRole.Description", typeof(global::SAP.Copernicus.Model.GeneratedCode.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
-		[DisplayNameResourceAttribute("SAP.Copernicus.Model.BusinessObject.E__BusinessObject_QueryParameter__PublicSolutionModel/SourceRole.DisplayName", typeof(global::SAP.Copernicus.Model.GeneratedCode.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+		[DescriptionResourceAttribute("SAP.Copernicus.Model.BusinessObject.E__BusinessObject_QueryParameter__PublicSolutionModel/SourceRole.Description", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+		[DisplayNameResourceAttribute("SAP.Copernicus.Model.BusinessObject.E__BusinessObject_QueryParameter__PublicSolutionModel/SourceRole.DisplayName", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
 		[DomainObjectIdAttribute("6da438f0-7ef1-402f-af7c-193535c3f210")]
 		[DomainRoleAttribute(DomainRoleOrder.Source, PropertyName="PublicSolutionModel", PropertyDisplayNameKey="SAP.Copernicus.Model.BusinessObject.E__BusinessObject_QueryParameter__PublicSolutionModel/SourceRole.PropertyDisplayName", PropagatesCopy=PropagatesCopyOption.DoNotPropagateCopy, Multiplicity=Multiplicity.One)]
 		public virtual global::SAP.Copernicus.Model.BusinessObject.BusinessObject_QueryParameter SourceRole
@@ -106,7 +106,7 @@ namespace SAP.Copernicus.Model.BusinessObject
 		/// This method navigates the link in the 'Reverse' direction.
 		/// </summary>
 		[global::System.Diagnostics.DebuggerStepThrough()]
-		public static global::SAP.Copernicus.Model.BusinessObject.BusinessObject_QueryParameter GetSourceRole(global::SAP.Copernicus.Model.GeneratedCode.BusinessObjectQueryParameterPublicSolutionModel element)
+		public static global::SAP.Copernicus.Model.BusinessObject.BusinessObject_QueryParameter GetSourceRole(global::SAP.Copernicus.Model.BusinessObjectQueryParameterPublicSolutionModel element)
 		{
 			// The given element plays the PublicSolutionModel role, so the lookup goes by that
 			// role's id and returns the element at the opposite end. It returns null when no link
@@ -121,7 +121,7 @@ namespace SAP.Copernicus.Model.BusinessObject
 		/// This method navigates the link in the 'Reverse' direction.
 		/// </summary>
 		[global::System.Diagnostics.DebuggerStepThrough()]
-		public static void SetSourceRole(global::SAP.Copernicus.Model.GeneratedCode.BusinessObjectQueryParameterPublicSolutionModel element, global::SAP.Copernicus.Model.BusinessObject.BusinessObject_QueryParameter newSourceRole)
+		public static void SetSourceRole(global::SAP.Copernicus.Model.BusinessObjectQueryParameterPublicSolutionModel element, global::SAP.Copernicus.Model.BusinessObject.BusinessObject_QueryParameter newSourceRole)
 		{
 			// The role id passed here is the one the given element plays. The store links
 			// newSourceRole at the opposite end, so swapping the id for SourceRoleDomainRoleId
@@ -138,18 +138,18 @@ namespace SAP.Copernicus.Model.BusinessObject
 		/// Gets or sets the value of property PublicSolutionModel.
 		/// </summary>
 		[BrowsableAttribute(false)]
-		[DescriptionResourceAttribute("SAP.Copernicus.Model.BusinessObject.E__BusinessObject_QueryParameter__PublicSolutionModel/PublicSolutionModel.Description", typeof(global::SAP.Copernicus.Model.GeneratedCode.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
-		[DisplayNameResourceAttribute("SAP.Copernicus.Model.BusinessObject.E__BusinessObject_QueryParameter__PublicSolutionModel/PublicSolutionModel.DisplayName", typeof(global::SAP.Copernicus.Model.GeneratedCode.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+		[DescriptionResourceAttribute("SAP.Copernicus.Model.BusinessObject.E__BusinessObject_QueryParameter__PublicSolutionModel/PublicSolutionModel.Description", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+		[DisplayNameResourceAttribute("SAP.Copernicus.Model.BusinessObject.E__BusinessObject_QueryParameter__PublicSolutionModel/PublicSolutionModel.DisplayName", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
 		[DomainObjectIdAttribute("4857230b-2fad-4b23-8c7c-e9bdafb6aec3")]
 		[DomainRoleAttribute(DomainRoleOrder.Target, PropertyName="SourceRole", PropertyDisplayNameKey="SAP.Copernicus.Model.BusinessObject.E__BusinessObject_QueryParameter__PublicSolutionModel/PublicSolutionModel.PropertyDisplayName", PropagatesDelete=true, PropagatesCopy=PropagatesCopyOption.PropagateCopyToLinkAndOppositeRolePlayer, Multiplicity=Multiplicity.One)]
-		public virtual global::SAP.Copernicus.Model.GeneratedCode.BusinessObjectQueryParameterPublicSolutionModel PublicSolutionModel
+		public virtual global::SAP.Copernicus.Model.BusinessObjectQueryParameterPublicSolutionModel PublicSolutionModel
 		{
 			[global::System.Diagnostics.DebuggerStepThrough()]
 			get
 			{
 				// The explicit cast throws on a role player of another type. The static
 				// GetPublicSolutionModel returns null in that case.
-				return ((global::SAP.Copernicus.Model.GeneratedCode.BusinessObjectQueryParameterPublicSolutionModel)(global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetRolePlayer(this, global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject_QueryParameter__PublicSolutionModel.PublicSolutionModelDomainRoleId)));
+				return ((global::SAP.Copernicus.Model.BusinessObjectQueryParameterPublicSolutionModel)(global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetRolePlayer(this, global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject_QueryParameter__PublicSolutionModel.PublicSolutionModelDomainRoleId)));
 			}
 			[global::System.Diagnostics.DebuggerStepThrough()]
 			set
@@ -167,12 +167,12 @@ namespace SAP.Copernicus.Model.BusinessObject
 		/// This method navigates the link in the 'Forward' direction.
 		/// </summary>
 		[global::System.Diagnostics.DebuggerStepThrough()]
-		public static global::SAP.Copernicus.Model.GeneratedCode.BusinessObjectQueryParameterPublicSolutionModel GetPublicSolutionModel(global::SAP.Copernicus.Model.BusinessObject.BusinessObject_QueryParameter element)
+		public static global::SAP.Copernicus.Model.BusinessObjectQueryParameterPublicSolutionModel GetPublicSolutionModel(global::SAP.Copernicus.Model.BusinessObject.BusinessObject_QueryParameter element)
 		{
 			// The given element is the source, so the lookup goes by SourceRoleDomainRoleId. Both
 			// roles are declared Multiplicity.One, so a well-formed model yields exactly one
 			// element. The result is null if the link is absent or of another type.
-			return global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetLinkedElement(element, global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject_QueryParameter__PublicSolutionModel.SourceRoleDomainRoleId) as global::SAP.Copernicus.Model.GeneratedCode.BusinessObjectQueryParameterPublicSolutionModel;
+			return global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetLinkedElement(element, global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject_QueryParameter__PublicSolutionModel.SourceRoleDomainRoleId) as global::SAP.Copernicus.Model.BusinessObjectQueryParameterPublicSolutionModel;
 		}
 		
 		/// <summary>
@@ -182,7 +182,7 @@ namespace SAP.Copernicus.Model.BusinessObject
 		/// This method navigates the link in the 'Forward' direction.
 		/// </summary>
 		[global::System.Diagnostics.DebuggerStepThrough()]
-		public static void SetPublicSolutionModel(global::SAP.Copernicus.Model.BusinessObject.BusinessObject_QueryParameter element, global::SAP.Copernicus.Model.GeneratedCode.BusinessObjectQueryParameterPublicSolutionModel newPublicSolutionModel)
+		public static void SetPublicSolutionModel(global::SAP.Copernicus.Model.BusinessObject.BusinessObject_QueryParameter element, global::SAP.Copernicus.Model.BusinessObjectQueryParameterPublicSolutionModel newPublicSolutionModel)
 		{
 			// The element is passed with the role it plays (SourceRole), and
 			// newPublicSolutionModel fills the opposite role.
@@ -210,7 +210,7 @@ namespace SAP.Copernicus.Model.BusinessObject
 		/// This method navigates the link in the 'Reverse' direction.
 		/// </summary>
 		[global::System.Diagnostics.DebuggerStepThrough()]
-		public static global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject_QueryParameter__PublicSolutionModel GetLinkToSourceRole(global::SAP.Copernicus.Model.GeneratedCode.BusinessObjectQueryParameterPublicSolutionModel publicSolutionModelInstance)
+		public static global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject_QueryParameter__PublicSolutionModel GetLinkToSourceRole(global::SAP.Copernicus.Model.BusinessObjectQueryParameterPublicSolutionModel publicSolutionModelInstance)
 		{
 			// This gathers the links in which the given element plays the PublicSolutionModel
 			// role. The list is named linksToTargets but here it holds links back to sources.
@@ -224,7 +224,7 @@ namespace SAP.Copernicus.Model.BusinessObject
 		/// Static convenience method to return all E__BusinessObject_QueryParameter__PublicSolutionModel links from a particular SourceRole to a particular PublicSolutionModel
 		/// </summary>
 		[global::System.Diagnostics.DebuggerStepThrough()]
-		public static global::System.Collections.ObjectModel.ReadOnlyCollection<global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject_QueryParameter__PublicSolutionModel> GetLinks(global::SAP.Copernicus.Model.BusinessObject.BusinessObject_QueryParameter source, global::SAP.Copernicus.Model.GeneratedCode.BusinessObjectQueryParameterPublicSolutionModel target)
+		public static global::System.Collections.ObjectModel.ReadOnlyCollection<global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject_QueryParameter__PublicSolutionModel> GetLinks(global::SAP.Copernicus.Model.BusinessObject.BusinessObject_QueryParameter source, global::SAP.Copernicus.Model.BusinessObjectQueryParameterPublicSolutionModel target)
 		{
 			// The result list is filled only with links that match target. When nothing matches,
 			// the method returns an empty collection, never null.
@@ -250,7 +250,7 @@ namespace SAP.Copernicus.Model.BusinessObject
 		/// Static convenience method to return a single E__BusinessObject_QueryParameter__PublicSolutionModel links from a particular SourceRole to a particular PublicSolutionModel
 		/// </summary>
 		[global::System.Diagnostics.DebuggerStepThrough()]
-		public static global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject_QueryParameter__PublicSolutionModel GetLink(global::SAP.Copernicus.Model.BusinessObject.BusinessObject_QueryParameter source, global::SAP.Copernicus.Model.GeneratedCode.BusinessObjectQueryParameterPublicSolutionModel target)
+		public static global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject_QueryParameter__PublicSolutionModel GetLink(global::SAP.Copernicus.Model.BusinessObject.BusinessObject_QueryParameter source, global::SAP.Copernicus.Model.BusinessObjectQueryParameterPublicSolutionModel target)
 		{
 			// This performs the same walk as GetLinks, but stops at the first match.
 			global::System.Collections.Generic.IList<global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject_QueryParameter__PublicSolutionModel> sourceRoleLinks = global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetElementLinks<global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject_QueryParameter__PublicSolutionModel>(source, global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject_QueryParameter__PublicSolutionModel.SourceRoleDomainRoleId);
@@ -273,9 +273,9 @@ namespace SAP.Copernicus.Model
 	/// DomainRelationship E__BusinessObjectNodeElementKey__BusinessObjectNodeKey explicitly defined.
 	/// </summary>
 	[CLSCompliant(true)]
-	[DescriptionResourceAttribute("SAP.Copernicus.Model.E__BusinessObjectNodeElementKey__BusinessObjectNodeKey.Description", typeof(global::SAP.Copernicus.Model.GeneratedCode.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
-	[DisplayNameResourceAttribute("SAP.Copernicus.Model.E__BusinessObjectNodeElementKey__BusinessObjectNodeKey.DisplayName", typeof(global::SAP.Copernicus.Model.GeneratedCode.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
-	[DomainModelOwnerAttribute(typeof(global::SAP.Copernicus.Model.GeneratedCode.MetamodelDomainModel))]
+	[DescriptionResourceAttribute("SAP.Copernicus.Model.E__BusinessObjectNodeElementKey__BusinessObjectNodeKey.Description", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+	[DisplayNameResourceAttribute("SAP.Copernicus.Model.E__BusinessObjectNodeElementKey__BusinessObjectNodeKey.DisplayName", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+	[DomainModelOwnerAttribute(typeof(global::SAP.Copernicus.Model.MetamodelDomainModel))]
 	[DomainObjectIdAttribute("e14de178-cfd6-479c-9761-db371d79eb9c")]
 	[DomainRelationshipAttribute(IsEmbedding=true)]
 	public class E__BusinessObjectNodeElementKey__BusinessObjectNodeKey : ElementLink
@@ -338,8 +338,8 @@ namespace SAP.Copernicus.Model
 		/// <summary>
 		/// Gets or sets the value of property SourceRole.
 		/// </summary>
-		[DescriptionResourceAttribute("SAP.Copernicus.Model.E__BusinessObjectNodeElementKey__BusinessObjectNodeKey/SourceRole.Description", typeof(global::SAP.Copernicus.Model.GeneratedCode.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
-		[DisplayNameResourceAttribute("SAP.Copernicus.Model.E__BusinessObjectNodeElementKey__BusinessObjectNodeKey/SourceRole.DisplayName", typeof(global::SAP.Copernicus.Model.GeneratedCode.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+		[DescriptionResourceAttribute("SAP.Copernicus.Model.E__BusinessObjectNodeElementKey__BusinessObjectNodeKey/SourceRole.Description", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+		[DisplayNameResourceAttribute("SAP.Copernicus.Model.E__BusinessObjectNodeElementKey__BusinessObjectNodeKey/SourceRole.DisplayName", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
 		[DomainObjectIdAttribute("4e788a93-7c77-4f53-848f-c1dc1767d9c0")]
 		[DomainRoleAttribute(DomainRoleOrder.Source, PropertyName="BusinessObjectNodeKey", PropertyDisplayNameKey="SAP.Copernicus.Model.E__BusinessObjectNodeElementKey__BusinessObjectNodeKey/SourceRole.PropertyDisplayName", PropagatesCopy=PropagatesCopyOption.DoNotPropagateCopy, Multiplicity=Multiplicity.ZeroOne)]
 		public virtual global::SAP.Copernicus.Model.BusinessObjectNodeElementKey SourceRole
@@ -397,8 +397,8 @@ namespace SAP.Copernicus.Model
 		/// Gets or sets the value of property BusinessObjectNodeKey.
 		/// </summary>
 		[BrowsableAttribute(false)]
-		[DescriptionResourceAttribute("SAP.Copernicus.Model.E__BusinessObjectNodeElementKey__BusinessObjectNodeKey/BusinessObjectNodeKey.Description", typeof(global::SAP.Copernicus.Model.GeneratedCode.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
-		[DisplayNameResourceAttribute("SAP.Copernicus.Model.E__BusinessObjectNodeElementKey__BusinessObjectNodeKey/BusinessObjectNodeKey.DisplayName", typeof(global::SAP.Copernicus.Model.GeneratedCode.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+		[DescriptionResourceAttribute("SAP.Copernicus.Model.E__BusinessObjectNodeElementKey__BusinessObjectNodeKey/BusinessObjectNodeKey.Description", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+		[DisplayNameResourceAttribute("SAP.Copernicus.Model.E__BusinessObjectNodeElementKey__BusinessObjectNodeKey/BusinessObjectNodeKey.DisplayName", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
 		[DomainObjectIdAttribute("fceeb0aa-881a-4f88-824f-1a48311595a4")]
 		[DomainRoleAttribute(DomainRoleOrder.Target, PropertyName="SourceRole", PropertyDisplayNameKey="SAP.Copernicus.Model.E__BusinessObjectNodeElementKey__BusinessObjectNodeKey/BusinessObjectNodeKey.PropertyDisplayName", PropagatesDelete=true, PropagatesCopy=PropagatesCopyOption.PropagateCopyToLinkAndOppositeRolePlayer, Multiplicity=Multiplicity.One)]
 		public virtual global::SAP.Copernicus.Model.BusinessObjectNodeKey BusinessObjectNodeKey

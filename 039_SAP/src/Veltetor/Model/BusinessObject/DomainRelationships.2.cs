@@ -6,9 +6,9 @@ namespace SAP.Copernicus.Model.BusinessObject
 	/// </summary>
 	[Microsoft.VisualStudio.Modeling.DomainRelationshipAttribute(IsEmbedding = true)]
 	[Microsoft.VisualStudio.Modeling.DomainObjectIdAttribute("5430055d-17eb-445d-a914-2f8aaf7b4fa2")]
-	[Microsoft.VisualStudio.Modeling.DomainModelOwnerAttribute(typeof(global::SAP.Copernicus.Model.BusinessObject.MetamodelDomainModel))]
-	[Microsoft.VisualStudio.Modeling.Design.DisplayNameResource("SAP.Copernicus.Model.BusinessObject.E__BusinessObject_SAMSchemaAction__UUIDKey.DisplayName", typeof(global::SAP.Copernicus.Model.BusinessObject.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
-	[Microsoft.VisualStudio.Modeling.Design.DescriptionResource("SAP.Copernicus.Model.BusinessObject.E__BusinessObject_SAMSchemaAction__UUIDKey.Description", typeof(global::SAP.Copernicus.Model.BusinessObject.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+	[Microsoft.VisualStudio.Modeling.DomainModelOwnerAttribute(typeof(global::SAP.Copernicus.Model.MetamodelDomainModel))]
+	[Microsoft.VisualStudio.Modeling.Design.DisplayNameResource("SAP.Copernicus.Model.BusinessObject.E__BusinessObject_SAMSchemaAction__UUIDKey.DisplayName", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+	[Microsoft.VisualStudio.Modeling.Design.DescriptionResource("SAP.Copernicus.Model.BusinessObject.E__BusinessObject_SAMSchemaAction__UUIDKey.Description", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
 	[global::System.CLSCompliant(true)]
 	public class E__BusinessObject_SAMSchemaAction__UUIDKey : global::Microsoft.VisualStudio.Modeling.ElementLink
 	{
@@ -18,7 +18,7 @@ namespace SAP.Copernicus.Model.BusinessObject
 		/// </summary>
 		/// <param name="source">The Source<see cref="global::SAP.Copernicus.Model.BusinessObject.BusinessObject_SAMSchemaAction"/>objectthat the link will reference.</param>
 		/// <param name="target">The Target<see cref="global::SAP.Copernicus.Model.BusinessObject.MetaObjectUUIDKey"/>objectthat the link will reference.</param>
-		public E__BusinessObject_SAMSchemaAction__UUIDKey(global::SAP.Copernicus.Model.BusinessObject.BusinessObject_SAMSchemaAction source, global::SAP.Copernicus.Model.BusinessObject.MetaObjectUUIDKey target)
+		public E__BusinessObject_SAMSchemaAction__UUIDKey(global::SAP.Copernicus.Model.BusinessObject.BusinessObject_SAMSchemaAction source, global::SAP.Copernicus.Model.MetaObjectUUIDKey target)
 			:
 				base(source != null ? source.Partition : null, new global::Microsoft.VisualStudio.Modeling.RoleAssignment[]{new global::Microsoft.VisualStudio.Modeling.RoleAssignment(SourceRoleDomainRoleId, source), new global::Microsoft.VisualStudio.Modeling.RoleAssignment(UUIDKeyDomainRoleId, target)}, null)
 		{
@@ -89,8 +89,8 @@ namespace SAP.Copernicus.Model.BusinessObject
 		/// </summary>
 		/// <value>An instance of class BusinessObject_SAMSchemaAction</value>
 		[Microsoft.VisualStudio.Modeling.DomainObjectIdAttribute("3509e17a-c362-45e4-9a4c-d9d25ed134c4")]
-		[Microsoft.VisualStudio.Modeling.Design.DisplayNameResource("SAP.Copernicus.Model.BusinessObject.E__BusinessObject_SAMSchemaAction__UUIDKey/SourceRole.DisplayName", typeof(global::SAP.Copernicus.Model.BusinessObject.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
-		[Microsoft.VisualStudio.Modeling.Design.DescriptionResource("SAP.Copernicus.Model.BusinessObject.E__BusinessObject_SAMSchemaAction__UUIDKey/SourceRole.Description", typeof(global::SAP.Copernicus.Model.BusinessObject.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+		[Microsoft.VisualStudio.Modeling.Design.DisplayNameResource("SAP.Copernicus.Model.BusinessObject.E__BusinessObject_SAMSchemaAction__UUIDKey/SourceRole.DisplayName", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+		[Microsoft.VisualStudio.Modeling.Design.DescriptionResource("SAP.Copernicus.Model.BusinessObject.E__BusinessObject_SAMSchemaAction__UUIDKey/SourceRole.Description", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
 		public virtual global::SAP.Copernicus.Model.BusinessObject.BusinessObject_SAMSchemaAction SourceRole
 		{
 			// This getter uses a direct cast, so a role player of another type throws
@@ -113,7 +113,7 @@ namespace SAP.Copernicus.Model.BusinessObject
 		/// </summary>
 		/// <returns>Instance of BusinessObject_SAMSchemaAction connected by this link.</returns>
 		[global::System.Diagnostics.DebuggerStepThrough]
-		public static global::SAP.Copernicus.Model.BusinessObject.BusinessObject_SAMSchemaAction GetSourceRole(global::SAP.Copernicus.Model.BusinessObject.MetaObjectUUIDKey element)
+		public static global::SAP.Copernicus.Model.BusinessObject.BusinessObject_SAMSchemaAction GetSourceRole(global::SAP.Copernicus.Model.MetaObjectUUIDKey element)
 		{
 			// The element passed in plays the UUIDKey role, so the lookup goes by
 			// UUIDKeyDomainRoleId and yields the element at the opposite end. The "as" cast
@@ -129,7 +129,7 @@ namespace SAP.Copernicus.Model.BusinessObject
 		/// <param name="newSourceRole">The new SourceRole</param>
 		/// <remark><para>Links as non-null null,</para><para>Unlinks if newSourceRole is null</para></remark>
 		[global::System.Diagnostics.DebuggerStepThrough]
-		public static void SetSourceRole(global::SAP.Copernicus.Model.BusinessObject.MetaObjectUUIDKey element, global::SAP.Copernicus.Model.BusinessObject.BusinessObject_SAMSchemaAction newSourceRole)
+		public static void SetSourceRole(global::SAP.Copernicus.Model.MetaObjectUUIDKey element, global::SAP.Copernicus.Model.BusinessObject.BusinessObject_SAMSchemaAction newSourceRole)
 		{
 			 // The role id names the role that element plays on this link, not the role of
 			 // newSourceRole. Swapping it for SourceRoleDomainRoleId would treat element as the
@@ -151,15 +151,15 @@ namespace SAP.Copernicus.Model.BusinessObject
 		/// <value>An instance of class MetaObjectUUIDKey</value>
 		[Microsoft.VisualStudio.Modeling.DomainObjectIdAttribute("2b8c88f1-afee-481f-9a91-54956edde876")]
 		[global::System.ComponentModel.Browsable(false)]
-		[Microsoft.VisualStudio.Modeling.Design.DisplayNameResource("SAP.Copernicus.Model.BusinessObject.E__BusinessObject_SAMSchemaAction__UUIDKey/UUIDKey.DisplayName", typeof(global::SAP.Copernicus.Model.BusinessObject.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
-		[Microsoft.VisualStudio.Modeling.Design.DescriptionResource("SAP.Copernicus.Model.BusinessObject.E__BusinessObject_SAMSchemaAction__UUIDKey/UUIDKey.Description", typeof(global::SAP.Copernicus.Model.BusinessObject.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
-		public virtual global::SAP.Copernicus.Model.BusinessObject.MetaObjectUUIDKey UUIDKey
+		[Microsoft.VisualStudio.Modeling.Design.DisplayNameResource("SAP.Copernicus.Model.BusinessObject.E__BusinessObject_SAMSchemaAction__UUIDKey/UUIDKey.DisplayName", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+		[Microsoft.VisualStudio.Modeling.Design.DescriptionResource("SAP.Copernicus.Model.BusinessObject.E__BusinessObject_SAMSchemaAction__UUIDKey/UUIDKey.Description", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+		public virtual global::SAP.Copernicus.Model.MetaObjectUUIDKey UUIDKey
 		{
 			// The getter uses a direct cast, so an unexpected player type throws rather than
 			// yielding null.
 			[global::System.Diagnostics.DebuggerStepThrough]
 			get
-			{ return ((global::SAP.Copernicus.Model.BusinessObject.MetaObjectUUIDKey)(Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetRolePlayer(this, UUIDKeyDomainRoleId))); }
+			{ return ((global::SAP.Copernicus.Model.MetaObjectUUIDKey)(Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetRolePlayer(this, UUIDKeyDomainRoleId))); }
 			// This changes which key this same link instance points to. Since the relationship is
 			// embedding, the key that is set becomes the embedded child.
 			[global::System.Diagnostics.DebuggerStepThrough]
@@ -174,13 +174,13 @@ namespace SAP.Copernicus.Model.BusinessObject
 		/// </summary>
 		/// <returns>Instance of MetaObjectUUIDKey connected by this link.</returns>
 		[global::System.Diagnostics.DebuggerStepThrough]
-		public static global::SAP.Copernicus.Model.BusinessObject.MetaObjectUUIDKey GetUUIDKey(global::SAP.Copernicus.Model.BusinessObject.BusinessObject_SAMSchemaAction element)
+		public static global::SAP.Copernicus.Model.MetaObjectUUIDKey GetUUIDKey(global::SAP.Copernicus.Model.BusinessObject.BusinessObject_SAMSchemaAction element)
 		{
 			// The element passed in plays SourceRole, so the lookup goes by
 			// SourceRoleDomainRoleId, the role of the given element and not the role being
 			// fetched. The "as" cast returns null when there is no link or the other end is not a
 			// MetaObjectUUIDKey.
-			return Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetLinkedElement(element, SourceRoleDomainRoleId) as global::SAP.Copernicus.Model.BusinessObject.MetaObjectUUIDKey;
+			return Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetLinkedElement(element, SourceRoleDomainRoleId) as global::SAP.Copernicus.Model.MetaObjectUUIDKey;
 		}
 
 		/// <summary>
@@ -190,7 +190,7 @@ namespace SAP.Copernicus.Model.BusinessObject
 		/// <param name="newUUIDKey">The new UUIDKey</param>
 		/// <remark><para>Links as non-null null,</para><para>Unlinks if newUUIDKey is null</para></remark>
 		[global::System.Diagnostics.DebuggerStepThrough]
-		public static void SetUUIDKey(global::SAP.Copernicus.Model.BusinessObject.BusinessObject_SAMSchemaAction element, global::SAP.Copernicus.Model.BusinessObject.MetaObjectUUIDKey newUUIDKey)
+		public static void SetUUIDKey(global::SAP.Copernicus.Model.BusinessObject.BusinessObject_SAMSchemaAction element, global::SAP.Copernicus.Model.MetaObjectUUIDKey newUUIDKey)
 		{
 			 // As in SetSourceRole, the id is the role that element plays, here SourceRole, while
 			 // the value given goes to the opposite UUIDKey end.
@@ -229,7 +229,7 @@ namespace SAP.Copernicus.Model.BusinessObject
 		/// of the target.
 		/// </returns>
 		[global::System.Diagnostics.DebuggerStepThrough]
-		public static global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject_SAMSchemaAction__UUIDKey GetLinkToSourceRole(global::SAP.Copernicus.Model.BusinessObject.MetaObjectUUIDKey uUIDKeyInstance)
+		public static global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject_SAMSchemaAction__UUIDKey GetLinkToSourceRole(global::SAP.Copernicus.Model.MetaObjectUUIDKey uUIDKeyInstance)
 		{
 			// These are the links where the key plays UUIDKey, so this walks the relationship from
 			// the target end.
@@ -244,7 +244,7 @@ namespace SAP.Copernicus.Model.BusinessObject
 		/// </summary>
 		/// <returns>A list of links where the source and target elements match the parameters</returns>
 		[global::System.Diagnostics.DebuggerStepThrough]
-		public static global::System.Collections.ObjectModel.ReadOnlyCollection<global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject_SAMSchemaAction__UUIDKey> GetLinks(global::SAP.Copernicus.Model.BusinessObject.BusinessObject_SAMSchemaAction source, global::SAP.Copernicus.Model.BusinessObject.MetaObjectUUIDKey target)
+		public static global::System.Collections.ObjectModel.ReadOnlyCollection<global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject_SAMSchemaAction__UUIDKey> GetLinks(global::SAP.Copernicus.Model.BusinessObject.BusinessObject_SAMSchemaAction source, global::SAP.Copernicus.Model.MetaObjectUUIDKey target)
 		{
 			// A fresh list is built on each call, so changes in the store afterwards are not
 			// reflected in the result.
@@ -276,7 +276,7 @@ namespace SAP.Copernicus.Model.BusinessObject
 		/// </summary>
 		/// <returns>A list of links where the source and target elements match the parameters</returns>
 		[global::System.Diagnostics.DebuggerStepThrough]
-		public static global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject_SAMSchemaAction__UUIDKey GetLink(global::SAP.Copernicus.Model.BusinessObject.BusinessObject_SAMSchemaAction source, global::SAP.Copernicus.Model.BusinessObject.MetaObjectUUIDKey target)
+		public static global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject_SAMSchemaAction__UUIDKey GetLink(global::SAP.Copernicus.Model.BusinessObject.BusinessObject_SAMSchemaAction source, global::SAP.Copernicus.Model.MetaObjectUUIDKey target)
 		{
 			// Same scan as GetLinks, but it stops at the first hit instead of collecting every
 			// match.
@@ -304,9 +304,9 @@ namespace SAP.Copernicus.Model.BusinessObject
 	/// </summary>
 	[Microsoft.VisualStudio.Modeling.DomainRelationshipAttribute(IsEmbedding = true)]
 	[Microsoft.VisualStudio.Modeling.DomainObjectIdAttribute("8595d225-6a73-4336-91b6-20b7e7139e07")]
-	[Microsoft.VisualStudio.Modeling.DomainModelOwnerAttribute(typeof(global::SAP.Copernicus.Model.BusinessObject.MetamodelDomainModel))]
-	[Microsoft.VisualStudio.Modeling.Design.DisplayNameResource("SAP.Copernicus.Model.BusinessObject.E__BusinessObject_SAMSchemaAction__ExtendingBusinessObjectKey.DisplayName", typeof(global::SAP.Copernicus.Model.BusinessObject.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
-	[Microsoft.VisualStudio.Modeling.Design.DescriptionResource("SAP.Copernicus.Model.BusinessObject.E__BusinessObject_SAMSchemaAction__ExtendingBusinessObjectKey.Description", typeof(global::SAP.Copernicus.Model.BusinessObject.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+	[Microsoft.VisualStudio.Modeling.DomainModelOwnerAttribute(typeof(global::SAP.Copernicus.Model.MetamodelDomainModel))]
+	[Microsoft.VisualStudio.Modeling.Design.DisplayNameResource("SAP.Copernicus.Model.BusinessObject.E__BusinessObject_SAMSchemaAction__ExtendingBusinessObjectKey.DisplayName", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+	[Microsoft.VisualStudio.Modeling.Design.DescriptionResource("SAP.Copernicus.Model.BusinessObject.E__BusinessObject_SAMSchemaAction__ExtendingBusinessObjectKey.Description", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
 	[global::System.CLSCompliant(true)]
 	public class E__BusinessObject_SAMSchemaAction__ExtendingBusinessObjectKey : global::Microsoft.VisualStudio.Modeling.ElementLink
 	{
@@ -316,7 +316,7 @@ namespace SAP.Copernicus.Model.BusinessObject
 		/// </summary>
 		/// <param name="source">The Source<see cref="global::SAP.Copernicus.Model.BusinessObject.BusinessObject_SAMSchemaAction"/>objectthat the link will reference.</param>
 		/// <param name="target">The Target<see cref="global::SAP.Copernicus.Model.BusinessObject.MetaObjectKey"/>objectthat the link will reference.</param>
-		public E__BusinessObject_SAMSchemaAction__ExtendingBusinessObjectKey(global::SAP.Copernicus.Model.BusinessObject.BusinessObject_SAMSchemaAction source, global::SAP.Copernicus.Model.BusinessObject.MetaObjectKey target)
+		public E__BusinessObject_SAMSchemaAction__ExtendingBusinessObjectKey(global::SAP.Copernicus.Model.BusinessObject.BusinessObject_SAMSchemaAction source, global::SAP.Copernicus.Model.MetaObjectKey target)
 			:
 				base(source != null ? source.Partition : null, new global::Microsoft.VisualStudio.Modeling.RoleAssignment[]{new global::Microsoft.VisualStudio.Modeling.RoleAssignment(SourceRoleDomainRoleId, source), new global::Microsoft.VisualStudio.Modeling.RoleAssignment(ExtendingBusinessObjectKeyDomainRoleId, target)}, null)
 		{
@@ -387,8 +387,8 @@ namespace SAP.Copernicus.Model.BusinessObject
 		/// </summary>
 		/// <value>An instance of class BusinessObject_SAMSchemaAction</value>
 		[Microsoft.VisualStudio.Modeling.DomainObjectIdAttribute("52af1502-ab73-4702-9d88-3348ef8baca7")]
-		[Microsoft.VisualStudio.Modeling.Design.DisplayNameResource("SAP.Copernicus.Model.BusinessObject.E__BusinessObject_SAMSchemaAction__ExtendingBusinessObjectKey/SourceRole.DisplayName", typeof(global::SAP.Copernicus.Model.BusinessObject.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
-		[Microsoft.VisualStudio.Modeling.Design.DescriptionResource("SAP.Copernicus.Model.BusinessObject.E__BusinessObject_SAMSchemaAction__ExtendingBusinessObjectKey/SourceRole.Description", typeof(global::SAP.Copernicus.Model.BusinessObject.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+		[Microsoft.VisualStudio.Modeling.Design.DisplayNameResource("SAP.Copernicus.Model.BusinessObject.E__BusinessObject_SAMSchemaAction__ExtendingBusinessObjectKey/SourceRole.DisplayName", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+		[Microsoft.VisualStudio.Modeling.Design.DescriptionResource("SAP.Copernicus.Model.BusinessObject.E__BusinessObject_SAMSchemaAction__ExtendingBusinessObjectKey/SourceRole.Description", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
 		public virtual global::SAP.Copernicus.Model.BusinessObject.BusinessObject_SAMSchemaAction SourceRole
 		{
 			// A direct cast is used here, so a player of the wrong type throws instead of
@@ -409,7 +409,7 @@ namespace SAP.Copernicus.Model.BusinessObject
 		/// </summary>
 		/// <returns>Instance of BusinessObject_SAMSchemaAction connected by this link.</returns>
 		[global::System.Diagnostics.DebuggerStepThrough]
-		public static global::SAP.Copernicus.Model.BusinessObject.BusinessObject_SAMSchemaAction GetSourceRole(global::SAP.Copernicus.Model.BusinessObject.MetaObjectKey element)
+		public static global::SAP.Copernicus.Model.BusinessObject.BusinessObject_SAMSchemaAction GetSourceRole(global::SAP.Copernicus.Model.MetaObjectKey element)
 		{
 			// The element passed in plays ExtendingBusinessObjectKey, so that role id is used and
 			// the SourceRole end is returned. The "as" cast yields null when unlinked or when the
@@ -424,7 +424,7 @@ namespace SAP.Copernicus.Model.BusinessObject
 		/// <param name="newSourceRole">The new SourceRole</param>
 		/// <remark><para>Links as non-null null,</para><para>Unlinks if newSourceRole is null</para></remark>
 		[global::System.Diagnostics.DebuggerStepThrough]
-		public static void SetSourceRole(global::SAP.Copernicus.Model.BusinessObject.MetaObjectKey element, global::SAP.Copernicus.Model.BusinessObject.BusinessObject_SAMSchemaAction newSourceRole)
+		public static void SetSourceRole(global::SAP.Copernicus.Model.MetaObjectKey element, global::SAP.Copernicus.Model.BusinessObject.BusinessObject_SAMSchemaAction newSourceRole)
 		{
 			 // The id names the role that element plays, not the role of the new value.
 			 Microsoft.VisualStudio.Modeling.DomainRoleInfo.SetLinkedElement(element, ExtendingBusinessObjectKeyDomainRoleId, newSourceRole);
@@ -444,14 +444,14 @@ namespace SAP.Copernicus.Model.BusinessObject
 		/// <value>An instance of class MetaObjectKey</value>
 		[Microsoft.VisualStudio.Modeling.DomainObjectIdAttribute("6177ec3a-70b3-446b-9b57-2994992c5688")]
 		[global::System.ComponentModel.Browsable(false)]
-		[Microsoft.VisualStudio.Modeling.Design.DisplayNameResource("SAP.Copernicus.Model.BusinessObject.E__BusinessObject_SAMSchemaAction__ExtendingBusinessObjectKey/ExtendingBusinessObjectKey.DisplayName", typeof(global::SAP.Copernicus.Model.BusinessObject.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
-		[Microsoft.VisualStudio.Modeling.Design.DescriptionResource("SAP.Copernicus.Model.BusinessObject.E__BusinessObject_SAMSchemaAction__ExtendingBusinessObjectKey/ExtendingBusinessObjectKey.Description", typeof(global::SAP.Copernicus.Model.BusinessObject.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
-		public virtual global::SAP.Copernicus.Model.BusinessObject.MetaObjectKey ExtendingBusinessObjectKey
+		[Microsoft.VisualStudio.Modeling.Design.DisplayNameResource("SAP.Copernicus.Model.BusinessObject.E__BusinessObject_SAMSchemaAction__ExtendingBusinessObjectKey/ExtendingBusinessObjectKey.DisplayName", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+		[Microsoft.VisualStudio.Modeling.Design.DescriptionResource("SAP.Copernicus.Model.BusinessObject.E__BusinessObject_SAMSchemaAction__ExtendingBusinessObjectKey/ExtendingBusinessObjectKey.Description", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+		public virtual global::SAP.Copernicus.Model.MetaObjectKey ExtendingBusinessObjectKey
 		{
 			// A direct cast is used here, so a player that is not a MetaObjectKey throws.
 			[global::System.Diagnostics.DebuggerStepThrough]
 			get
-			{ return ((global::SAP.Copernicus.Model.BusinessObject.MetaObjectKey)(Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetRolePlayer(this, ExtendingBusinessObjectKeyDomainRoleId))); }
+			{ return ((global::SAP.Copernicus.Model.MetaObjectKey)(Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetRolePlayer(this, ExtendingBusinessObjectKeyDomainRoleId))); }
 			// This repoints this link to another key. Under the embedding relationship, that key
 			// becomes the embedded child.
 			[global::System.Diagnostics.DebuggerStepThrough]
@@ -466,11 +466,11 @@ namespace SAP.Copernicus.Model.BusinessObject
 		/// </summary>
 		/// <returns>Instance of MetaObjectKey connected by this link.</returns>
 		[global::System.Diagnostics.DebuggerStepThrough]
-		public static global::SAP.Copernicus.Model.BusinessObject.MetaObjectKey GetExtendingBusinessObjectKey(global::SAP.Copernicus.Model.BusinessObject.BusinessObject_SAMSchemaAction element)
+		public static global::SAP.Copernicus.Model.MetaObjectKey GetExtendingBusinessObjectKey(global::SAP.Copernicus.Model.BusinessObject.BusinessObject_SAMSchemaAction element)
 		{
 			// The element passed in plays SourceRole, so the lookup goes by
 			// SourceRoleDomainRoleId. The "as" cast yields null when there is no link.
-			return Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetLinkedElement(element, SourceRoleDomainRoleId) as global::SAP.Copernicus.Model.BusinessObject.MetaObjectKey;
+			return Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetLinkedElement(element, SourceRoleDomainRoleId) as global::SAP.Copernicus.Model.MetaObjectKey;
 		}
 
 		/// <summary>
@@ -480,7 +480,7 @@ namespace SAP.Copernicus.Model.BusinessObject
 		/// <param name="newExtendingBusinessObjectKey">The new ExtendingBusinessObjectKey</param>
 		/// <remark><para>Links as non-null null,</para><para>Unlinks if newExtendingBusinessObjectKey is null</para></remark>
 		[global::System.Diagnostics.DebuggerStepThrough]
-		public static void SetExtendingBusinessObjectKey(global::SAP.Copernicus.Model.BusinessObject.BusinessObject_SAMSchemaAction element, global::SAP.Copernicus.Model.BusinessObject.MetaObjectKey newExtendingBusinessObjectKey)
+		public static void SetExtendingBusinessObjectKey(global::SAP.Copernicus.Model.BusinessObject.BusinessObject_SAMSchemaAction element, global::SAP.Copernicus.Model.MetaObjectKey newExtendingBusinessObjectKey)
 		{
 			 // The id is SourceRole because element is the action, and the new key goes to the
 			 // opposite end.
@@ -517,7 +517,7 @@ namespace SAP.Copernicus.Model.BusinessObject
 		/// of the target.
 		/// </returns>
 		[global::System.Diagnostics.DebuggerStepThrough]
-		public static global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject_SAMSchemaAction__ExtendingBusinessObjectKey GetLinkToSourceRole(global::SAP.Copernicus.Model.BusinessObject.MetaObjectKey extendingBusinessObjectKeyInstance)
+		public static global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject_SAMSchemaAction__ExtendingBusinessObjectKey GetLinkToSourceRole(global::SAP.Copernicus.Model.MetaObjectKey extendingBusinessObjectKeyInstance)
 		{
 			// This walks the relationship from the key end using its own role id.
 			global::System.Collections.Generic.IList<E__BusinessObject_SAMSchemaAction__ExtendingBusinessObjectKey> links = Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetElementLinks<global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject_SAMSchemaAction__ExtendingBusinessObjectKey>(extendingBusinessObjectKeyInstance, ExtendingBusinessObjectKeyDomainRoleId);
@@ -530,7 +530,7 @@ namespace SAP.Copernicus.Model.BusinessObject
 		/// </summary>
 		/// <returns>A list of links where the source and target elements match the parameters</returns>
 		[global::System.Diagnostics.DebuggerStepThrough]
-		public static global::System.Collections.ObjectModel.ReadOnlyCollection<global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject_SAMSchemaAction__ExtendingBusinessObjectKey> GetLinks(global::SAP.Copernicus.Model.BusinessObject.BusinessObject_SAMSchemaAction source, global::SAP.Copernicus.Model.BusinessObject.MetaObjectKey target)
+		public static global::System.Collections.ObjectModel.ReadOnlyCollection<global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject_SAMSchemaAction__ExtendingBusinessObjectKey> GetLinks(global::SAP.Copernicus.Model.BusinessObject.BusinessObject_SAMSchemaAction source, global::SAP.Copernicus.Model.MetaObjectKey target)
 		{
 			// A new list is built per call, so the result is a snapshot and not a live view.
 			System.Collections.Generic.List<global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject_SAMSchemaAction__ExtendingBusinessObjectKey> retVal = new System.Collections.Generic.List<E__BusinessObject_SAMSchemaAction__ExtendingBusinessObjectKey>();
@@ -556,7 +556,7 @@ namespace SAP.Copernicus.Model.BusinessObject
 		/// </summary>
 		/// <returns>A list of links where the source and target elements match the parameters</returns>
 		[global::System.Diagnostics.DebuggerStepThrough]
-		public static global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject_SAMSchemaAction__ExtendingBusinessObjectKey GetLink(global::SAP.Copernicus.Model.BusinessObject.BusinessObject_SAMSchemaAction source, global::SAP.Copernicus.Model.BusinessObject.MetaObjectKey target)
+		public static global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject_SAMSchemaAction__ExtendingBusinessObjectKey GetLink(global::SAP.Copernicus.Model.BusinessObject.BusinessObject_SAMSchemaAction source, global::SAP.Copernicus.Model.MetaObjectKey target)
 		{
 			// Same scan as GetLinks, but it returns on the first hit.
 			System.Collections.Generic.IList<E__BusinessObject_SAMSchemaAction__ExtendingBusinessObjectKey> links = Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetElementLinks<E__BusinessObject_SAMSchemaAction__ExtendingBusinessObjectKey>(source, SourceRoleDomainRoleId);

@@ -11,9 +11,9 @@ namespace SAP.Copernicus.Model.BusinessObject
 	[Microsoft.VisualStudio.Modeling.DomainRelationshipAttribute(IsEmbedding = true)]
 	[global::System.CLSCompliant(true)]
 	[global::Microsoft.VisualStudio.Modeling.DomainObjectId("2e6d910c-6898-4241-8acd-012b86c3a744")]
-	[global::Microsoft.VisualStudio.Modeling.DomainModelOwnerAttribute(typeof(global::SAP.Copernicus.Model.BusinessObject.MetamodelDomainModel))]
-	[global::Microsoft.VisualStudio.Modeling.Design.DescriptionResourceAttribute("SAP.Copernicus.Model.BusinessObject.E__BusinessObject_Node__DeleteEnabledIndicator.Description", typeof(global::SAP.Copernicus.Model.BusinessObject.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
-	[global::Microsoft.VisualStudio.Modeling.Design.DisplayNameResourceAttribute("SAP.Copernicus.Model.BusinessObject.E__BusinessObject_Node__DeleteEnabledIndicator.DisplayName", typeof(global::SAP.Copernicus.Model.BusinessObject.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+	[global::Microsoft.VisualStudio.Modeling.DomainModelOwnerAttribute(typeof(global::SAP.Copernicus.Model.MetamodelDomainModel))]
+	[global::Microsoft.VisualStudio.Modeling.Design.DescriptionResourceAttribute("SAP.Copernicus.Model.BusinessObject.E__BusinessObject_Node__DeleteEnabledIndicator.Description", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+	[global::Microsoft.VisualStudio.Modeling.Design.DisplayNameResourceAttribute("SAP.Copernicus.Model.BusinessObject.E__BusinessObject_Node__DeleteEnabledIndicator.DisplayName", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
 	public class E__BusinessObject_Node__DeleteEnabledIndicator : global::Microsoft.VisualStudio.Modeling.ElementLink
 	{
 		/// <summary>
@@ -24,7 +24,7 @@ namespace SAP.Copernicus.Model.BusinessObject
 		/// <summary>
 		/// Constructor.
 		/// </summary>
-		public E__BusinessObject_Node__DeleteEnabledIndicator(global::SAP.Copernicus.Model.BusinessObject.BusinessObject_Node source, global::SAP.Copernicus.Model.BusinessObject.FINALIZABLE_Indicator target)
+		public E__BusinessObject_Node__DeleteEnabledIndicator(global::SAP.Copernicus.Model.BusinessObject.BusinessObject_Node source, global::SAP.Copernicus.Model.FINALIZABLE_Indicator target)
 			: base(source != null ? source.Partition : null, new global::Microsoft.VisualStudio.Modeling.RoleAssignment[] {
 					new global::Microsoft.VisualStudio.Modeling.RoleAssignment(E__BusinessObject_Node__DeleteEnabledIndicator.SourceRoleDomainRoleId, source),
 					new global::Microsoft.VisualStudio.Modeling.RoleAssignment(E__BusinessObject_Node__DeleteEnabledIndicator.DeleteEnabledIndicatorDomainRoleId, target)}, null)
@@ -69,8 +69,8 @@ namespace SAP.Copernicus.Model.BusinessObject
 		/// </summary>
 		[global::Microsoft.VisualStudio.Modeling.DomainRoleAttribute(global::Microsoft.VisualStudio.Modeling.DomainRoleOrder.Source, PropertyName = "DeleteEnabledIndicator", PropertyDisplayNameKey = "SAP.Copernicus.Model.BusinessObject.E__BusinessObject_Node__DeleteEnabledIndicator/SourceRole.PropertyDisplayName", PropagatesCopy = global::Microsoft.VisualStudio.Modeling.PropagatesCopyOption.DoNotPropagateCopy, Multiplicity=Microsoft.VisualStudio.Modeling.Multiplicity.ZeroOne)]
 		[global::Microsoft.VisualStudio.Modeling.DomainObjectId("5ce144d8-0c94-440f-9318-5522ed9ba39d")]
-		[global::Microsoft.VisualStudio.Modeling.Design.DescriptionResourceAttribute("SAP.Copernicus.Model.BusinessObject.E__BusinessObject_Node__DeleteEnabledIndicator/SourceRole.Description", typeof(global::SAP.Copernicus.Model.BusinessObject.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
-		[global::Microsoft.VisualStudio.Modeling.Design.DisplayNameResourceAttribute("SAP.Copernicus.Model.BusinessObject.E__BusinessObject_Node__DeleteEnabledIndicator/SourceRole.DisplayName", typeof(global::SAP.Copernicus.Model.BusinessObject.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+		[global::Microsoft.VisualStudio.Modeling.Design.DescriptionResourceAttribute("SAP.Copernicus.Model.BusinessObject.E__BusinessObject_Node__DeleteEnabledIndicator/SourceRole.Description", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+		[global::Microsoft.VisualStudio.Modeling.Design.DisplayNameResourceAttribute("SAP.Copernicus.Model.BusinessObject.E__BusinessObject_Node__DeleteEnabledIndicator/SourceRole.DisplayName", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
 		public virtual global::SAP.Copernicus.Model.BusinessObject.BusinessObject_Node SourceRole
 		{
 			// DebuggerStepThrough keeps the debugger from stepping into these one-line role
@@ -96,7 +96,7 @@ namespace SAP.Copernicus.Model.BusinessObject
 		/// Gets the BusinessObject_Node linked by an E__BusinessObject_Node__DeleteEnabledIndicator relationship to the specified FINALIZABLE_Indicator.
 		/// </summary>
 		[global::System.Diagnostics.DebuggerStepThrough]
-		public static global::SAP.Copernicus.Model.BusinessObject.BusinessObject_Node GetSourceRole(global::SAP.Copernicus.Model.BusinessObject.FINALIZABLE_Indicator element)
+		public static global::SAP.Copernicus.Model.BusinessObject.BusinessObject_Node GetSourceRole(global::SAP.Copernicus.Model.FINALIZABLE_Indicator element)
 		{
 			// The lookup passes the role the indicator itself plays,
 			// DeleteEnabledIndicatorDomainRoleId, and the framework returns the player of the
@@ -110,7 +110,7 @@ namespace SAP.Copernicus.Model.BusinessObject
 		/// Sets the role played by the FINALIZABLE_Indicator in the first E__BusinessObject_Node__DeleteEnabledIndicator. involving the specified role of type BusinessObject_Node.
 		/// </summary>
 		[global::System.Diagnostics.DebuggerStepThrough]
-		public static void SetSourceRole(global::SAP.Copernicus.Model.BusinessObject.FINALIZABLE_Indicator element, global::SAP.Copernicus.Model.BusinessObject.BusinessObject_Node newSourceRole)
+		public static void SetSourceRole(global::SAP.Copernicus.Model.FINALIZABLE_Indicator element, global::SAP.Copernicus.Model.BusinessObject.BusinessObject_Node newSourceRole)
 		{
 			// The indicator's own role id is passed, so this moves the indicator under
 			// newSourceRole. Each side allows at most one link, so the indicator ends up owned by
@@ -127,9 +127,9 @@ namespace SAP.Copernicus.Model.BusinessObject
 		[global::Microsoft.VisualStudio.Modeling.DomainRoleAttribute(global::Microsoft.VisualStudio.Modeling.DomainRoleOrder.Target, PropertyName = "SourceRole", PropertyDisplayNameKey = "SAP.Copernicus.Model.BusinessObject.E__BusinessObject_Node__DeleteEnabledIndicator/DeleteEnabledIndicator.PropertyDisplayName", PropagatesDelete=true, PropagatesCopy = global::Microsoft.VisualStudio.Modeling.PropagatesCopyOption.PropagateCopyToLinkAndOppositeRolePlayer, Multiplicity=Microsoft.VisualStudio.Modeling.Multiplicity.ZeroOne)]
 		[global::System.ComponentModel.Browsable(false)]
 		[global::Microsoft.VisualStudio.Modeling.DomainObjectId("2cea7a46-5733-42da-bce7-0cec74c55057")]
-		[global::Microsoft.VisualStudio.Modeling.Design.DescriptionResourceAttribute("SAP.Copernicus.Model.BusinessObject.E__BusinessObject_Node__DeleteEnabledIndicator/DeleteEnabledIndicator.Description", typeof(global::SAP.Copernicus.Model.BusinessObject.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
-		[global::Microsoft.VisualStudio.Modeling.Design.DisplayNameResourceAttribute("SAP.Copernicus.Model.BusinessObject.E__BusinessObject_Node__DeleteEnabledIndicator/DeleteEnabledIndicator.DisplayName", typeof(global::SAP.Copernicus.Model.BusinessObject.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
-		public virtual global::SAP.Copernicus.Model.BusinessObject.FINALIZABLE_Indicator DeleteEnabledIndicator
+		[global::Microsoft.VisualStudio.Modeling.Design.DescriptionResourceAttribute("SAP.Copernicus.Model.BusinessObject.E__BusinessObject_Node__DeleteEnabledIndicator/DeleteEnabledIndicator.Description", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+		[global::Microsoft.VisualStudio.Modeling.Design.DisplayNameResourceAttribute("SAP.Copernicus.Model.BusinessObject.E__BusinessObject_Node__DeleteEnabledIndicator/DeleteEnabledIndicator.DisplayName", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+		public virtual global::SAP.Copernicus.Model.FINALIZABLE_Indicator DeleteEnabledIndicator
 		{
 			// DebuggerStepThrough is applied here as on the source accessor. The Browsable(false)
 			// on the property keeps the indicator end out of property grids.
@@ -140,7 +140,7 @@ namespace SAP.Copernicus.Model.BusinessObject
 				// PropagateCopyToLinkAndOppositeRolePlayer. Copying the node therefore copies this
 				// link and the indicator, while copying the indicator alone does not copy its
 				// node.
-				return (global::SAP.Copernicus.Model.BusinessObject.FINALIZABLE_Indicator)global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetRolePlayer(this, DeleteEnabledIndicatorDomainRoleId);
+				return (global::SAP.Copernicus.Model.FINALIZABLE_Indicator)global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetRolePlayer(this, DeleteEnabledIndicatorDomainRoleId);
 			}
 			// The role is reassigned through the framework on the indicator end.
 			[global::System.Diagnostics.DebuggerStepThrough]
@@ -156,19 +156,19 @@ namespace SAP.Copernicus.Model.BusinessObject
 		/// Gets the FINALIZABLE_Indicator linked by an E__BusinessObject_Node__DeleteEnabledIndicator relationship to the specified BusinessObject_Node.
 		/// </summary>
 		[global::System.Diagnostics.DebuggerStepThrough]
-		public static global::SAP.Copernicus.Model.BusinessObject.FINALIZABLE_Indicator GetDeleteEnabledIndicator(global::SAP.Copernicus.Model.BusinessObject.BusinessObject_Node element)
+		public static global::SAP.Copernicus.Model.FINALIZABLE_Indicator GetDeleteEnabledIndicator(global::SAP.Copernicus.Model.BusinessObject.BusinessObject_Node element)
 		{
 			// The node is passed with the role it plays, SourceRoleDomainRoleId, so the result is
 			// the indicator at the other end. The "as" cast yields null both when there is no link
 			// and when the linked element is not a FINALIZABLE_Indicator.
-			return global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetLinkedElement(element, SourceRoleDomainRoleId) as global::SAP.Copernicus.Model.BusinessObject.FINALIZABLE_Indicator;
+			return global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetLinkedElement(element, SourceRoleDomainRoleId) as global::SAP.Copernicus.Model.FINALIZABLE_Indicator;
 		}
 
 		/// <summary>
 		/// Sets the role played by the BusinessObject_Node in the first E__BusinessObject_Node__DeleteEnabledIndicator. involving the specified role of type FINALIZABLE_Indicator.
 		/// </summary>
 		[global::System.Diagnostics.DebuggerStepThrough]
-		public static void SetDeleteEnabledIndicator(global::SAP.Copernicus.Model.BusinessObject.BusinessObject_Node element, global::SAP.Copernicus.Model.BusinessObject.FINALIZABLE_Indicator newDeleteEnabledIndicator)
+		public static void SetDeleteEnabledIndicator(global::SAP.Copernicus.Model.BusinessObject.BusinessObject_Node element, global::SAP.Copernicus.Model.FINALIZABLE_Indicator newDeleteEnabledIndicator)
 		{
 			// The node's own role id is passed, so the framework replaces the indicator at the
 			// opposite end. Because both roles are ZeroOne, this re-points the single link rather
@@ -197,7 +197,7 @@ namespace SAP.Copernicus.Model.BusinessObject
 		/// Gets the instance of E__BusinessObject_Node__DeleteEnabledIndicator. involving the specified role of type FINALIZABLE_Indicator.
 		/// </summary>
 		[global::System.Diagnostics.DebuggerStepThrough]
-		public static global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject_Node__DeleteEnabledIndicator GetLinkToSourceRole(global::SAP.Copernicus.Model.BusinessObject.FINALIZABLE_Indicator deleteEnabledIndicatorInstance)
+		public static global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject_Node__DeleteEnabledIndicator GetLinkToSourceRole(global::SAP.Copernicus.Model.FINALIZABLE_Indicator deleteEnabledIndicatorInstance)
 		{
 			// The indicator side is also ZeroOne, so at most one link owns a given indicator. Null
 			// means the indicator is not embedded under any node through this relationship.
@@ -213,7 +213,7 @@ namespace SAP.Copernicus.Model.BusinessObject
 		/// Gets a ReadOnlyCollection of E__BusinessObject_Node__DeleteEnabledIndicator instances between the specified source and target.
 		/// </summary>
 		[global::System.Diagnostics.DebuggerStepThrough]
-		public static global::System.Collections.ObjectModel.ReadOnlyCollection<E__BusinessObject_Node__DeleteEnabledIndicator> GetLinks(global::SAP.Copernicus.Model.BusinessObject.BusinessObject_Node source, global::SAP.Copernicus.Model.BusinessObject.FINALIZABLE_Indicator target)
+		public static global::System.Collections.ObjectModel.ReadOnlyCollection<E__BusinessObject_Node__DeleteEnabledIndicator> GetLinks(global::SAP.Copernicus.Model.BusinessObject.BusinessObject_Node source, global::SAP.Copernicus.Model.FINALIZABLE_Indicator target)
 		{
 			// A new list is built on every call, so callers never share the result.
 			List<E__BusinessObject_Node__DeleteEnabledIndicator> result = new List<E__BusinessObject_Node__DeleteEnabledIndicator>();
@@ -245,7 +245,7 @@ namespace SAP.Copernicus.Model.BusinessObject
 		/// Gets an E__BusinessObject_Node__DeleteEnabledIndicator instance between the specified source and target.
 		/// </summary>
 		[global::System.Diagnostics.DebuggerStepThrough]
-		public static global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject_Node__DeleteEnabledIndicator GetLink(global::SAP.Copernicus.Model.BusinessObject.BusinessObject_Node source, global::SAP.Copernicus.Model.BusinessObject.FINALIZABLE_Indicator target)
+		public static global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject_Node__DeleteEnabledIndicator GetLink(global::SAP.Copernicus.Model.BusinessObject.BusinessObject_Node source, global::SAP.Copernicus.Model.FINALIZABLE_Indicator target)
 		{
 			// This is the same scan as GetLinks, but it stops at the first match. It returns null
 			// when no link from this node reaches the given target, and the target must again be
@@ -292,9 +292,9 @@ namespace SAP.Copernicus.Model.BusinessObject
 	[Microsoft.VisualStudio.Modeling.DomainRelationshipAttribute(IsEmbedding = true)]
 	[global::System.CLSCompliant(true)]
 	[global::Microsoft.VisualStudio.Modeling.DomainObjectId("120ff2d5-65d1-4e5c-b675-9c9ca1175fe1")]
-	[global::Microsoft.VisualStudio.Modeling.DomainModelOwnerAttribute(typeof(global::SAP.Copernicus.Model.BusinessObject.MetamodelDomainModel))]
-	[global::Microsoft.VisualStudio.Modeling.Design.DescriptionResourceAttribute("SAP.Copernicus.Model.BusinessObject.E__BusinessObject_Node__TransientNodeIDIndicator.Description", typeof(global::SAP.Copernicus.Model.BusinessObject.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
-	[global::Microsoft.VisualStudio.Modeling.Design.DisplayNameResourceAttribute("SAP.Copernicus.Model.BusinessObject.E__BusinessObject_Node__TransientNodeIDIndicator.DisplayName", typeof(global::SAP.Copernicus.Model.BusinessObject.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+	[global::Microsoft.VisualStudio.Modeling.DomainModelOwnerAttribute(typeof(global::SAP.Copernicus.Model.MetamodelDomainModel))]
+	[global::Microsoft.VisualStudio.Modeling.Design.DescriptionResourceAttribute("SAP.Copernicus.Model.BusinessObject.E__BusinessObject_Node__TransientNodeIDIndicator.Description", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+	[global::Microsoft.VisualStudio.Modeling.Design.DisplayNameResourceAttribute("SAP.Copernicus.Model.BusinessObject.E__BusinessObject_Node__TransientNodeIDIndicator.DisplayName", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
 	public class E__BusinessObject_Node__TransientNodeIDIndicator : global::Microsoft.VisualStudio.Modeling.ElementLink
 	{
 		/// <summary>
@@ -305,7 +305,7 @@ namespace SAP.Copernicus.Model.BusinessObject
 		/// <summary>
 		/// Constructor.
 		/// </summary>
-		public E__BusinessObject_Node__TransientNodeIDIndicator(global::SAP.Copernicus.Model.BusinessObject.BusinessObject_Node source, global::SAP.Copernicus.Model.BusinessObject.FINALIZABLE_Indicator target)
+		public E__BusinessObject_Node__TransientNodeIDIndicator(global::SAP.Copernicus.Model.BusinessObject.BusinessObject_Node source, global::SAP.Copernicus.Model.FINALIZABLE_Indicator target)
 			: base(source != null ? source.Partition : null, new global::Microsoft.VisualStudio.Modeling.RoleAssignment[] {
 					new global::Microsoft.VisualStudio.Modeling.RoleAssignment(E__BusinessObject_Node__TransientNodeIDIndicator.SourceRoleDomainRoleId, source),
 					new global::Microsoft.VisualStudio.Modeling.RoleAssignment(E__BusinessObject_Node__TransientNodeIDIndicator.TransientNodeIDIndicatorDomainRoleId, target)}, null)
@@ -350,8 +350,8 @@ namespace SAP.Copernicus.Model.BusinessObject
 		/// </summary>
 		[global::Microsoft.VisualStudio.Modeling.DomainRoleAttribute(global::Microsoft.VisualStudio.Modeling.DomainRoleOrder.Source, PropertyName = "TransientNodeIDIndicator", PropertyDisplayNameKey = "SAP.Copernicus.Model.BusinessObject.E__BusinessObject_Node__TransientNodeIDIndicator/SourceRole.PropertyDisplayName", PropagatesCopy = global::Microsoft.VisualStudio.Modeling.PropagatesCopyOption.DoNotPropagateCopy, Multiplicity=Microsoft.VisualStudio.Modeling.Multiplicity.ZeroOne)]
 		[global::Microsoft.VisualStudio.Modeling.DomainObjectId("c8e1f2b9-bfbe-4e23-8e1a-093b51f95e0e")]
-		[global::Microsoft.VisualStudio.Modeling.Design.DescriptionResourceAttribute("SAP.Copernicus.Model.BusinessObject.E__BusinessObject_Node__TransientNodeIDIndicator/SourceRole.Description", typeof(global::SAP.Copernicus.Model.BusinessObject.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
-		[global::Microsoft.VisualStudio.Modeling.Design.DisplayNameResourceAttribute("SAP.Copernicus.Model.BusinessObject.E__BusinessObject_Node__TransientNodeIDIndicator/SourceRole.DisplayName", typeof(global::SAP.Copernicus.Model.BusinessObject.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+		[global::Microsoft.VisualStudio.Modeling.Design.DescriptionResourceAttribute("SAP.Copernicus.Model.BusinessObject.E__BusinessObject_Node__TransientNodeIDIndicator/SourceRole.Description", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+		[global::Microsoft.VisualStudio.Modeling.Design.DisplayNameResourceAttribute("SAP.Copernicus.Model.BusinessObject.E__BusinessObject_Node__TransientNodeIDIndicator/SourceRole.DisplayName", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
 		public virtual global::SAP.Copernicus.Model.BusinessObject.BusinessObject_Node SourceRole
 		{
 			// DebuggerStepThrough keeps the debugger from stepping into this role accessor.
@@ -376,7 +376,7 @@ namespace SAP.Copernicus.Model.BusinessObject
 		/// Gets the BusinessObject_Node linked by an E__BusinessObject_Node__TransientNodeIDIndicator relationship to the specified FINALIZABLE_Indicator.
 		/// </summary>
 		[global::System.Diagnostics.DebuggerStepThrough]
-		public static global::SAP.Copernicus.Model.BusinessObject.BusinessObject_Node GetSourceRole(global::SAP.Copernicus.Model.BusinessObject.FINALIZABLE_Indicator element)
+		public static global::SAP.Copernicus.Model.BusinessObject.BusinessObject_Node GetSourceRole(global::SAP.Copernicus.Model.FINALIZABLE_Indicator element)
 		{
 			// The indicator's own role id, TransientNodeIDIndicatorDomainRoleId, is used so that
 			// the opposite end, the node, is returned. A FINALIZABLE_Indicator owned through the
@@ -388,7 +388,7 @@ namespace SAP.Copernicus.Model.BusinessObject
 		/// Sets the role played by the FINALIZABLE_Indicator in the first E__BusinessObject_Node__TransientNodeIDIndicator. involving the specified role of type BusinessObject_Node.
 		/// </summary>
 		[global::System.Diagnostics.DebuggerStepThrough]
-		public static void SetSourceRole(global::SAP.Copernicus.Model.BusinessObject.FINALIZABLE_Indicator element, global::SAP.Copernicus.Model.BusinessObject.BusinessObject_Node newSourceRole)
+		public static void SetSourceRole(global::SAP.Copernicus.Model.FINALIZABLE_Indicator element, global::SAP.Copernicus.Model.BusinessObject.BusinessObject_Node newSourceRole)
 		{
 			// This moves the indicator under newSourceRole within this relationship only. The
 			// DeleteEnabledIndicator link is kept separately and is not touched.
@@ -404,9 +404,9 @@ namespace SAP.Copernicus.Model.BusinessObject
 		[global::Microsoft.VisualStudio.Modeling.DomainRoleAttribute(global::Microsoft.VisualStudio.Modeling.DomainRoleOrder.Target, PropertyName = "SourceRole", PropertyDisplayNameKey = "SAP.Copernicus.Model.BusinessObject.E__BusinessObject_Node__TransientNodeIDIndicator/TransientNodeIDIndicator.PropertyDisplayName", PropagatesDelete=true, PropagatesCopy = global::Microsoft.VisualStudio.Modeling.PropagatesCopyOption.PropagateCopyToLinkAndOppositeRolePlayer, Multiplicity=Microsoft.VisualStudio.Modeling.Multiplicity.ZeroOne)]
 		[global::System.ComponentModel.Browsable(false)]
 		[global::Microsoft.VisualStudio.Modeling.DomainObjectId("a95d8f0a-8c3d-4a6e-a9d8-6996f66bee5f")]
-		[global::Microsoft.VisualStudio.Modeling.Design.DescriptionResourceAttribute("SAP.Copernicus.Model.BusinessObject.E__BusinessObject_Node__TransientNodeIDIndicator/TransientNodeIDIndicator.Description", typeof(global::SAP.Copernicus.Model.BusinessObject.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
-		[global::Microsoft.VisualStudio.Modeling.Design.DisplayNameResourceAttribute("SAP.Copernicus.Model.BusinessObject.E__BusinessObject_Node__TransientNodeIDIndicator/TransientNodeIDIndicator.DisplayName", typeof(global::SAP.Copernicus.Model.BusinessObject.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
-		public virtual global::SAP.Copernicus.Model.BusinessObject.FINALIZABLE_Indicator TransientNodeIDIndicator
+		[global::Microsoft.VisualStudio.Modeling.Design.DescriptionResourceAttribute("SAP.Copernicus.Model.BusinessObject.E__BusinessObject_Node__TransientNodeIDIndicator/TransientNodeIDIndicator.Description", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+		[global::Microsoft.VisualStudio.Modeling.Design.DisplayNameResourceAttribute("SAP.Copernicus.Model.BusinessObject.E__BusinessObject_Node__TransientNodeIDIndicator/TransientNodeIDIndicator.DisplayName", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+		public virtual global::SAP.Copernicus.Model.FINALIZABLE_Indicator TransientNodeIDIndicator
 		{
 			// DebuggerStepThrough is applied here as well. The property is hidden from property
 			// grids by Browsable(false).
@@ -415,7 +415,7 @@ namespace SAP.Copernicus.Model.BusinessObject
 			{
 				// The target end propagates delete and copies to the link and the opposite player.
 				// Copying the node therefore carries this indicator with it.
-				return (global::SAP.Copernicus.Model.BusinessObject.FINALIZABLE_Indicator)global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetRolePlayer(this, TransientNodeIDIndicatorDomainRoleId);
+				return (global::SAP.Copernicus.Model.FINALIZABLE_Indicator)global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetRolePlayer(this, TransientNodeIDIndicatorDomainRoleId);
 			}
 			// The role is reassigned through the framework on the indicator end.
 			[global::System.Diagnostics.DebuggerStepThrough]
@@ -430,19 +430,19 @@ namespace SAP.Copernicus.Model.BusinessObject
 		/// Gets the FINALIZABLE_Indicator linked by an E__BusinessObject_Node__TransientNodeIDIndicator relationship to the specified BusinessObject_Node.
 		/// </summary>
 		[global::System.Diagnostics.DebuggerStepThrough]
-		public static global::SAP.Copernicus.Model.BusinessObject.FINALIZABLE_Indicator GetTransientNodeIDIndicator(global::SAP.Copernicus.Model.BusinessObject.BusinessObject_Node element)
+		public static global::SAP.Copernicus.Model.FINALIZABLE_Indicator GetTransientNodeIDIndicator(global::SAP.Copernicus.Model.BusinessObject.BusinessObject_Node element)
 		{
 			// The node's role id is passed so that the indicator at the opposite end is returned.
 			// A node may hold one indicator here and another through the delete-enabled
 			// relationship, and the two never mix because the role ids differ.
-			return global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetLinkedElement(element, SourceRoleDomainRoleId) as global::SAP.Copernicus.Model.BusinessObject.FINALIZABLE_Indicator;
+			return global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetLinkedElement(element, SourceRoleDomainRoleId) as global::SAP.Copernicus.Model.FINALIZABLE_Indicator;
 		}
 
 		/// <summary>
 		/// Sets the role played by the BusinessObject_Node in the first E__BusinessObject_Node__TransientNodeIDIndicator. involving the specified role of type FINALIZABLE_Indicator.
 		/// </summary>
 		[global::System.Diagnostics.DebuggerStepThrough]
-		public static void SetTransientNodeIDIndicator(global::SAP.Copernicus.Model.BusinessObject.BusinessObject_Node element, global::SAP.Copernicus.Model.BusinessObject.FINALIZABLE_Indicator newTransientNodeIDIndicator)
+		public static void SetTransientNodeIDIndicator(global::SAP.Copernicus.Model.BusinessObject.BusinessObject_Node element, global::SAP.Copernicus.Model.FINALIZABLE_Indicator newTransientNodeIDIndicator)
 		{
 			// Both ends are ZeroOne, so this replaces the node's single transient-ID indicator.
 			// Because the relationship is embedding with delete propagation, the indicator's
@@ -470,7 +470,7 @@ namespace SAP.Copernicus.Model.BusinessObject
 		/// Gets the instance of E__BusinessObject_Node__TransientNodeIDIndicator. involving the specified role of type FINALIZABLE_Indicator.
 		/// </summary>
 		[global::System.Diagnostics.DebuggerStepThrough]
-		public static global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject_Node__TransientNodeIDIndicator GetLinkToSourceRole(global::SAP.Copernicus.Model.BusinessObject.FINALIZABLE_Indicator transientNodeIDIndicatorInstance)
+		public static global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject_Node__TransientNodeIDIndicator GetLinkToSourceRole(global::SAP.Copernicus.Model.FINALIZABLE_Indicator transientNodeIDIndicatorInstance)
 		{
 			// There is at most one owning link per indicator. Null means the indicator is not
 			// embedded through this relationship.
@@ -486,7 +486,7 @@ namespace SAP.Copernicus.Model.BusinessObject
 		/// Gets a ReadOnlyCollection of E__BusinessObject_Node__TransientNodeIDIndicator instances between the specified source and target.
 		/// </summary>
 		[global::System.Diagnostics.DebuggerStepThrough]
-		public static global::System.Collections.ObjectModel.ReadOnlyCollection<E__BusinessObject_Node__TransientNodeIDIndicator> GetLinks(global::SAP.Copernicus.Model.BusinessObject.BusinessObject_Node source, global::SAP.Copernicus.Model.BusinessObject.FINALIZABLE_Indicator target)
+		public static global::System.Collections.ObjectModel.ReadOnlyCollection<E__BusinessObject_Node__TransientNodeIDIndicator> GetLinks(global::SAP.Copernicus.Model.BusinessObject.BusinessObject_Node source, global::SAP.Copernicus.Model.FINALIZABLE_Indicator target)
 		{
 			// A new list is built on every call.
 			List<E__BusinessObject_Node__TransientNodeIDIndicator> result = new List<E__BusinessObject_Node__TransientNodeIDIndicator>();
@@ -513,7 +513,7 @@ namespace SAP.Copernicus.Model.BusinessObject
 		/// Gets an E__BusinessObject_Node__TransientNodeIDIndicator instance between the specified source and target.
 		/// </summary>
 		[global::System.Diagnostics.DebuggerStepThrough]
-		public static global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject_Node__TransientNodeIDIndicator GetLink(global::SAP.Copernicus.Model.BusinessObject.BusinessObject_Node source, global::SAP.Copernicus.Model.BusinessObject.FINALIZABLE_Indicator target)
+		public static global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject_Node__TransientNodeIDIndicator GetLink(global::SAP.Copernicus.Model.BusinessObject.BusinessObject_Node source, global::SAP.Copernicus.Model.FINALIZABLE_Indicator target)
 		{
 			// This returns the first link whose indicator equals the target, or null if there is
 			// none. The target must be non-null.

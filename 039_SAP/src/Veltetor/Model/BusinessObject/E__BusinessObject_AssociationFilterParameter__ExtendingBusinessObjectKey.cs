@@ -25,7 +25,7 @@ namespace SAP.Copernicus.Model.BusinessObject
 		/// </summary>
 		/// <param name="source">The source role player.</param>
 		/// <param name="target">The target role player.</param>
-		public E__BusinessObject_AssociationFilterParameter__ExtendingBusinessObjectKey(global::SAP.Copernicus.Model.BusinessObject.BusinessObject_AssociationFilterParameter source, global::SAP.Copernicus.Model.BusinessObject.MetaObjectKey target)
+		public E__BusinessObject_AssociationFilterParameter__ExtendingBusinessObjectKey(global::SAP.Copernicus.Model.BusinessObject.BusinessObject_AssociationFilterParameter source, global::SAP.Copernicus.Model.MetaObjectKey target)
 			: this((source != null ? source.Partition : null), new RoleAssignment[] { new RoleAssignment(SourceRoleDomainRoleId, source), new RoleAssignment(ExtendingBusinessObjectKeyDomainRoleId, target) }, (PropertyAssignment[])null)
 		{
 		}
@@ -91,7 +91,7 @@ namespace SAP.Copernicus.Model.BusinessObject
 		/// <param name="element">A link instance.</param>
 		/// <returns>Instance related to the link.</returns>
 		[DebuggerStepThrough()]
-		public static global::SAP.Copernicus.Model.BusinessObject.BusinessObject_AssociationFilterParameter GetSourceRole(global::SAP.Copernicus.Model.BusinessObject.MetaObjectKey element)
+		public static global::SAP.Copernicus.Model.BusinessObject.BusinessObject_AssociationFilterParameter GetSourceRole(global::SAP.Copernicus.Model.MetaObjectKey element)
 		{
 			// The role id passed is the one the key itself plays in this link. The framework then
 			// returns the player at the opposite end, the filter parameter. Passing
@@ -107,7 +107,7 @@ namespace SAP.Copernicus.Model.BusinessObject
 		/// <param name="element">A link instance.</param>
 		/// <param name="newSourceRole">Instance related to the link.</param>
 		[DebuggerStepThrough()]
-		public static void SetSourceRole(global::SAP.Copernicus.Model.BusinessObject.MetaObjectKey element, global::SAP.Copernicus.Model.BusinessObject.BusinessObject_AssociationFilterParameter newSourceRole)
+		public static void SetSourceRole(global::SAP.Copernicus.Model.MetaObjectKey element, global::SAP.Copernicus.Model.BusinessObject.BusinessObject_AssociationFilterParameter newSourceRole)
 		{
 			// The key is addressed through the role it plays,
 			// ExtendingBusinessObjectKeyDomainRoleId. The framework then sets the filter parameter
@@ -151,12 +151,12 @@ namespace SAP.Copernicus.Model.BusinessObject
 		/// <param name="element">A link instance.</param>
 		/// <returns>Instance related to the link.</returns>
 		[DebuggerStepThrough()]
-		public static global::SAP.Copernicus.Model.BusinessObject.MetaObjectKey GetExtendingBusinessObjectKey(global::SAP.Copernicus.Model.BusinessObject.BusinessObject_AssociationFilterParameter element)
+		public static global::SAP.Copernicus.Model.MetaObjectKey GetExtendingBusinessObjectKey(global::SAP.Copernicus.Model.BusinessObject.BusinessObject_AssociationFilterParameter element)
 		{
 			// This mirrors GetSourceRole. The parameter plays SourceRoleDomainRoleId, so the
 			// lookup names that role and gets back the key at the other end. The result is null
 			// when the parameter has no such link.
-			return DomainRoleInfo.GetLinkedElement(element, global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject_AssociationFilterParameter__ExtendingBusinessObjectKey.SourceRoleDomainRoleId) as global::SAP.Copernicus.Model.BusinessObject.MetaObjectKey;
+			return DomainRoleInfo.GetLinkedElement(element, global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject_AssociationFilterParameter__ExtendingBusinessObjectKey.SourceRoleDomainRoleId) as global::SAP.Copernicus.Model.MetaObjectKey;
 		}
 
 		/// <summary>
@@ -165,7 +165,7 @@ namespace SAP.Copernicus.Model.BusinessObject
 		/// <param name="element">A link instance.</param>
 		/// <param name="newExtendingBusinessObjectKey">Instance related to the link.</param>
 		[DebuggerStepThrough()]
-		public static void SetExtendingBusinessObjectKey(global::SAP.Copernicus.Model.BusinessObject.BusinessObject_AssociationFilterParameter element, global::SAP.Copernicus.Model.BusinessObject.MetaObjectKey newExtendingBusinessObjectKey)
+		public static void SetExtendingBusinessObjectKey(global::SAP.Copernicus.Model.BusinessObject.BusinessObject_AssociationFilterParameter element, global::SAP.Copernicus.Model.MetaObjectKey newExtendingBusinessObjectKey)
 		{
 			// The parameter is addressed by its own role, SourceRoleDomainRoleId. Setting a new
 			// key replaces the link that already exists instead of adding a second one. Because
@@ -180,7 +180,7 @@ namespace SAP.Copernicus.Model.BusinessObject
 		[DescriptionResource("SAP.Copernicus.Model.BusinessObject.E__BusinessObject_AssociationFilterParameter__ExtendingBusinessObjectKey/ExtendingBusinessObjectKey.Description", typeof(MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
 		[DomainObjectId("ecf0a884-4046-47f1-9304-7bdf679d05bb")]
 		[System.ComponentModel.Browsable(false)]
-		public virtual global::SAP.Copernicus.Model.BusinessObject.MetaObjectKey ExtendingBusinessObjectKey
+		public virtual global::SAP.Copernicus.Model.MetaObjectKey ExtendingBusinessObjectKey
 		{
 			// The property is hidden from the property grid by Browsable(false). It stays readable
 			// and writable in code.
@@ -189,7 +189,7 @@ namespace SAP.Copernicus.Model.BusinessObject
 			{
 				// This is a direct cast, so it throws if the target player is not a MetaObjectKey.
 				// The static getter would return null in that case instead.
-				return (global::SAP.Copernicus.Model.BusinessObject.MetaObjectKey)DomainRoleInfo.GetRolePlayer(this, global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject_AssociationFilterParameter__ExtendingBusinessObjectKey.ExtendingBusinessObjectKeyDomainRoleId);
+				return (global::SAP.Copernicus.Model.MetaObjectKey)DomainRoleInfo.GetRolePlayer(this, global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject_AssociationFilterParameter__ExtendingBusinessObjectKey.ExtendingBusinessObjectKeyDomainRoleId);
 			}
 			[DebuggerStepThrough()]
 			set
@@ -223,7 +223,7 @@ namespace SAP.Copernicus.Model.BusinessObject
 		/// Gets the related link instance (strongly-typed) for the "SourceRole" given the "ExtendingBusinessObjectKey".
 		/// </summary>
 		[DebuggerStepThrough()]
-		public static E__BusinessObject_AssociationFilterParameter__ExtendingBusinessObjectKey GetLinkToSourceRole(global::SAP.Copernicus.Model.BusinessObject.MetaObjectKey extendingBusinessObjectKeyInstance)
+		public static E__BusinessObject_AssociationFilterParameter__ExtendingBusinessObjectKey GetLinkToSourceRole(global::SAP.Copernicus.Model.MetaObjectKey extendingBusinessObjectKeyInstance)
 		{
 			// The lookup runs from the target side: this collects every link in which the given
 			// key plays ExtendingBusinessObjectKeyDomainRoleId.
@@ -241,7 +241,7 @@ namespace SAP.Copernicus.Model.BusinessObject
 		/// Gets all links (strongly-typed) among a given source and target role player.
 		/// </summary>
 		[DebuggerStepThrough()]
-		public static ReadOnlyCollection<E__BusinessObject_AssociationFilterParameter__ExtendingBusinessObjectKey> GetLinks(global::SAP.Copernicus.Model.BusinessObject.BusinessObject_AssociationFilterParameter source, global::SAP.Copernicus.Model.BusinessObject.MetaObjectKey target)
+		public static ReadOnlyCollection<E__BusinessObject_AssociationFilterParameter__ExtendingBusinessObjectKey> GetLinks(global::SAP.Copernicus.Model.BusinessObject.BusinessObject_AssociationFilterParameter source, global::SAP.Copernicus.Model.MetaObjectKey target)
 		{
 			// The result is a fresh list, so the returned read-only view does not change when
 			// links are later added or removed.
@@ -252,7 +252,7 @@ namespace SAP.Copernicus.Model.BusinessObject
 			{	// Filter links to only those that are in the passed role.
 				// Matching uses target.Equals, so the target argument must not be null once at
 				// least one link exists.
-				if (target.Equals((global::SAP.Copernicus.Model.BusinessObject.MetaObjectKey)link.ExtendingBusinessObjectKey))
+				if (target.Equals((global::SAP.Copernicus.Model.MetaObjectKey)link.ExtendingBusinessObjectKey))
 				{
 					tmpLinks.Add(link);
 				}
@@ -266,7 +266,7 @@ namespace SAP.Copernicus.Model.BusinessObject
 		/// Gets the unique link (strongly-typed) between a given source and target role player.
 		/// </summary>
 		[DebuggerStepThrough()]
-		public static E__BusinessObject_AssociationFilterParameter__ExtendingBusinessObjectKey GetLink(global::SAP.Copernicus.Model.BusinessObject.BusinessObject_AssociationFilterParameter source, global::SAP.Copernicus.Model.BusinessObject.MetaObjectKey target)
+		public static E__BusinessObject_AssociationFilterParameter__ExtendingBusinessObjectKey GetLink(global::SAP.Copernicus.Model.BusinessObject.BusinessObject_AssociationFilterParameter source, global::SAP.Copernicus.Model.MetaObjectKey target)
 		{
 			// This uses the same source-side lookup as GetLinks but stops at the first match.
 			// Duplicates beyond it are not reported.
@@ -275,7 +275,7 @@ namespace SAP.Copernicus.Model.BusinessObject
 			{	// Filter links to only those that are in the passed role.
 				// Matching uses target.Equals, so the target argument must not be null when the
 				// source has links.
-				if (target.Equals((global::SAP.Copernicus.Model.BusinessObject.MetaObjectKey)link.ExtendingBusinessObjectKey))
+				if (target.Equals((global::SAP.Copernicus.Model.MetaObjectKey)link.ExtendingBusinessObjectKey))
 				{
 					return link;
 				}

@@ -25,7 +25,7 @@ namespace SAP.Copernicus.Model.BusinessObject
 		/// </summary>
 		/// <param name="source">The source role player.</param>
 		/// <param name="target">The target role player.</param>
-		public E__BusinessObject_AssociationFilterParameter__ReferencingDataTypeElementKey(global::SAP.Copernicus.Model.BusinessObject.BusinessObject_AssociationFilterParameter source, global::SAP.Copernicus.Model.BusinessObject.DataTypeElementKey target)
+		public E__BusinessObject_AssociationFilterParameter__ReferencingDataTypeElementKey(global::SAP.Copernicus.Model.BusinessObject.BusinessObject_AssociationFilterParameter source, global::SAP.Copernicus.Model.DataTypeElementKey target)
 			: this((source != null ? source.Partition : null), new RoleAssignment[] { new RoleAssignment(SourceRoleDomainRoleId, source), new RoleAssignment(ReferencingDataTypeElementKeyDomainRoleId, target) }, (PropertyAssignment[])null)
 		{
 		}
@@ -91,7 +91,7 @@ namespace SAP.Copernicus.Model.BusinessObject
 		/// <param name="element">A link instance.</param>
 		/// <returns>Instance related to the link.</returns>
 		[DebuggerStepThrough()]
-		public static global::SAP.Copernicus.Model.BusinessObject.BusinessObject_AssociationFilterParameter GetSourceRole(global::SAP.Copernicus.Model.BusinessObject.DataTypeElementKey element)
+		public static global::SAP.Copernicus.Model.BusinessObject.BusinessObject_AssociationFilterParameter GetSourceRole(global::SAP.Copernicus.Model.DataTypeElementKey element)
 		{
 			// The id given is the role the data type element key plays,
 			// ReferencingDataTypeElementKeyDomainRoleId. The framework returns the opposite end,
@@ -106,7 +106,7 @@ namespace SAP.Copernicus.Model.BusinessObject
 		/// <param name="element">A link instance.</param>
 		/// <param name="newSourceRole">Instance related to the link.</param>
 		[DebuggerStepThrough()]
-		public static void SetSourceRole(global::SAP.Copernicus.Model.BusinessObject.DataTypeElementKey element, global::SAP.Copernicus.Model.BusinessObject.BusinessObject_AssociationFilterParameter newSourceRole)
+		public static void SetSourceRole(global::SAP.Copernicus.Model.DataTypeElementKey element, global::SAP.Copernicus.Model.BusinessObject.BusinessObject_AssociationFilterParameter newSourceRole)
 		{
 			// The key is addressed through its own role. The parameter is set at the opposite end,
 			// replacing any link the key already has, so through this call a key has at most one
@@ -150,11 +150,11 @@ namespace SAP.Copernicus.Model.BusinessObject
 		/// <param name="element">A link instance.</param>
 		/// <returns>Instance related to the link.</returns>
 		[DebuggerStepThrough()]
-		public static global::SAP.Copernicus.Model.BusinessObject.DataTypeElementKey GetReferencingDataTypeElementKey(global::SAP.Copernicus.Model.BusinessObject.BusinessObject_AssociationFilterParameter element)
+		public static global::SAP.Copernicus.Model.DataTypeElementKey GetReferencingDataTypeElementKey(global::SAP.Copernicus.Model.BusinessObject.BusinessObject_AssociationFilterParameter element)
 		{
 			// The parameter plays SourceRoleDomainRoleId, so that role id is passed and the key at
 			// the other end comes back. The result is null when the parameter has no such link.
-			return DomainRoleInfo.GetLinkedElement(element, global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject_AssociationFilterParameter__ReferencingDataTypeElementKey.SourceRoleDomainRoleId) as global::SAP.Copernicus.Model.BusinessObject.DataTypeElementKey;
+			return DomainRoleInfo.GetLinkedElement(element, global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject_AssociationFilterParameter__ReferencingDataTypeElementKey.SourceRoleDomainRoleId) as global::SAP.Copernicus.Model.DataTypeElementKey;
 		}
 
 		/// <summary>
@@ -163,7 +163,7 @@ namespace SAP.Copernicus.Model.BusinessObject
 		/// <param name="element">A link instance.</param>
 		/// <param name="newReferencingDataTypeElementKey">Instance related to the link.</param>
 		[DebuggerStepThrough()]
-		public static void SetReferencingDataTypeElementKey(global::SAP.Copernicus.Model.BusinessObject.BusinessObject_AssociationFilterParameter element, global::SAP.Copernicus.Model.BusinessObject.DataTypeElementKey newReferencingDataTypeElementKey)
+		public static void SetReferencingDataTypeElementKey(global::SAP.Copernicus.Model.BusinessObject.BusinessObject_AssociationFilterParameter element, global::SAP.Copernicus.Model.DataTypeElementKey newReferencingDataTypeElementKey)
 		{
 			// The parameter is named by its own role, and the new key replaces any existing link.
 			// Because the relationship is embedding, the key is the child owned by the parameter.
@@ -177,7 +177,7 @@ namespace SAP.Copernicus.Model.BusinessObject
 		[DescriptionResource("SAP.Copernicus.Model.BusinessObject.E__BusinessObject_AssociationFilterParameter__ReferencingDataTypeElementKey/ReferencingDataTypeElementKey.Description", typeof(MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
 		[DomainObjectId("e41cd094-b61c-4899-8a7b-bb32d39ecc5b")]
 		[System.ComponentModel.Browsable(false)]
-		public virtual global::SAP.Copernicus.Model.BusinessObject.DataTypeElementKey ReferencingDataTypeElementKey
+		public virtual global::SAP.Copernicus.Model.DataTypeElementKey ReferencingDataTypeElementKey
 		{
 			// Browsable(false) hides this from the property grid. Code can still read and write
 			// it.
@@ -186,7 +186,7 @@ namespace SAP.Copernicus.Model.BusinessObject
 			{
 				// This is a direct cast, so it throws if the target player is not a
 				// DataTypeElementKey.
-				return (global::SAP.Copernicus.Model.BusinessObject.DataTypeElementKey)DomainRoleInfo.GetRolePlayer(this, global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject_AssociationFilterParameter__ReferencingDataTypeElementKey.ReferencingDataTypeElementKeyDomainRoleId);
+				return (global::SAP.Copernicus.Model.DataTypeElementKey)DomainRoleInfo.GetRolePlayer(this, global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject_AssociationFilterParameter__ReferencingDataTypeElementKey.ReferencingDataTypeElementKeyDomainRoleId);
 			}
 			[DebuggerStepThrough()]
 			set
@@ -218,7 +218,7 @@ namespace SAP.Copernicus.Model.BusinessObject
 		/// Gets the related link instance (strongly-typed) for the "SourceRole" given the "ReferencingDataTypeElementKey".
 		/// </summary>
 		[DebuggerStepThrough()]
-		public static E__BusinessObject_AssociationFilterParameter__ReferencingDataTypeElementKey GetLinkToSourceRole(global::SAP.Copernicus.Model.BusinessObject.DataTypeElementKey referencingDataTypeElementKeyInstance)
+		public static E__BusinessObject_AssociationFilterParameter__ReferencingDataTypeElementKey GetLinkToSourceRole(global::SAP.Copernicus.Model.DataTypeElementKey referencingDataTypeElementKeyInstance)
 		{
 			// The lookup runs from the target side, using the role the key plays.
 			IList<E__BusinessObject_AssociationFilterParameter__ReferencingDataTypeElementKey> links = DomainRoleInfo.GetElementLinks<E__BusinessObject_AssociationFilterParameter__ReferencingDataTypeElementKey>(referencingDataTypeElementKeyInstance, global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject_AssociationFilterParameter__ReferencingDataTypeElementKey.ReferencingDataTypeElementKeyDomainRoleId);
@@ -235,7 +235,7 @@ namespace SAP.Copernicus.Model.BusinessObject
 		/// Gets all links (strongly-typed) among a given source and target role player.
 		/// </summary>
 		[DebuggerStepThrough()]
-		public static ReadOnlyCollection<E__BusinessObject_AssociationFilterParameter__ReferencingDataTypeElementKey> GetLinks(global::SAP.Copernicus.Model.BusinessObject.BusinessObject_AssociationFilterParameter source, global::SAP.Copernicus.Model.BusinessObject.DataTypeElementKey target)
+		public static ReadOnlyCollection<E__BusinessObject_AssociationFilterParameter__ReferencingDataTypeElementKey> GetLinks(global::SAP.Copernicus.Model.BusinessObject.BusinessObject_AssociationFilterParameter source, global::SAP.Copernicus.Model.DataTypeElementKey target)
 		{
 			// A fresh list is built, so the returned read-only view is a snapshot. Later link
 			// changes do not show in it.
@@ -246,7 +246,7 @@ namespace SAP.Copernicus.Model.BusinessObject
 			{	// Filter links to only those that are in the passed role.
 				// Matching calls target.Equals, so the target argument must not be null whenever
 				// the source has links.
-				if (target.Equals((global::SAP.Copernicus.Model.BusinessObject.DataTypeElementKey)link.ReferencingDataTypeElementKey))
+				if (target.Equals((global::SAP.Copernicus.Model.DataTypeElementKey)link.ReferencingDataTypeElementKey))
 				{
 					tmpLinks.Add(link);
 				}
@@ -260,7 +260,7 @@ namespace SAP.Copernicus.Model.BusinessObject
 		/// Gets the unique link (strongly-typed) between a given source and target role player.
 		/// </summary>
 		[DebuggerStepThrough()]
-		public static E__BusinessObject_AssociationFilterParameter__ReferencingDataTypeElementKey GetLink(global::SAP.Copernicus.Model.BusinessObject.BusinessObject_AssociationFilterParameter source, global::SAP.Copernicus.Model.BusinessObject.DataTypeElementKey target)
+		public static E__BusinessObject_AssociationFilterParameter__ReferencingDataTypeElementKey GetLink(global::SAP.Copernicus.Model.BusinessObject.BusinessObject_AssociationFilterParameter source, global::SAP.Copernicus.Model.DataTypeElementKey target)
 		{
 			// This uses the same lookup as GetLinks but returns at the first match. Any further
 			// duplicates are not seen.
@@ -269,7 +269,7 @@ namespace SAP.Copernicus.Model.BusinessObject
 			{	// Filter links to only those that are in the passed role.
 				// Matching calls target.Equals, so the target argument must not be null when the
 				// source has links.
-				if (target.Equals((global::SAP.Copernicus.Model.BusinessObject.DataTypeElementKey)link.ReferencingDataTypeElementKey))
+				if (target.Equals((global::SAP.Copernicus.Model.DataTypeElementKey)link.ReferencingDataTypeElementKey))
 				{
 					return link;
 				}

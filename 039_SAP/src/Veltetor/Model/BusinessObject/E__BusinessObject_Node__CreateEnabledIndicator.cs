@@ -4,7 +4,6 @@ namespace SAP.Copernicus.Model.BusinessObject
     using System.Collections.Generic;
     using System.Collections.ObjectModel;
     using System.Security.Permissions;
-    using SAP.Copernicus.Model.GeneratedCode;
     using Microsoft.VisualStudio.Modeling;
     using Microsoft.VisualStudio.Modeling.Design;
     using Microsoft.VisualStudio.Modeling.Diagrams;
@@ -13,10 +12,10 @@ namespace SAP.Copernicus.Model.BusinessObject
     /// There are no comments for E__BusinessObject_Node__CreateEnabledIndicator in the schema.
     /// </summary>
     [CLSCompliant(true)]
-    [DisplayNameResource("SAP.Copernicus.Model.BusinessObject.E__BusinessObject_Node__CreateEnabledIndicator.DisplayName", typeof(global::SAP.Copernicus.Model.GeneratedCode.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
-    [DescriptionResource("SAP.Copernicus.Model.BusinessObject.E__BusinessObject_Node__CreateEnabledIndicator.Description", typeof(global::SAP.Copernicus.Model.GeneratedCode.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+    [DisplayNameResource("SAP.Copernicus.Model.BusinessObject.E__BusinessObject_Node__CreateEnabledIndicator.DisplayName", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+    [DescriptionResource("SAP.Copernicus.Model.BusinessObject.E__BusinessObject_Node__CreateEnabledIndicator.Description", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
     [DomainRelationship(IsEmbedding = true)]
-    [DomainModelOwner(typeof(global::SAP.Copernicus.Model.GeneratedCode.MetamodelDomainModel))]
+    [DomainModelOwner(typeof(global::SAP.Copernicus.Model.MetamodelDomainModel))]
     [DomainObjectId("6d0b40ab-c29f-436e-a620-020cb9ada260")]
     public class E__BusinessObject_Node__CreateEnabledIndicator : ElementLink
     {
@@ -26,7 +25,7 @@ namespace SAP.Copernicus.Model.BusinessObject
         /// </summary>
         /// <param name="source">Holds the "source" end of the link.</param>
         /// <param name="target">Holds the "target" end of the link.</param>
-        public E__BusinessObject_Node__CreateEnabledIndicator(global::SAP.Copernicus.Model.BusinessObject.BusinessObject_Node source, global::SAP.Copernicus.Model.BusinessObject.FINALIZABLE_Indicator target) :
+        public E__BusinessObject_Node__CreateEnabledIndicator(global::SAP.Copernicus.Model.BusinessObject.BusinessObject_Node source, global::SAP.Copernicus.Model.FINALIZABLE_Indicator target) :
             base(
                 (source != null) ? source.Partition : null, 
                 new RoleAssignment[]
@@ -37,7 +36,7 @@ namespace SAP.Copernicus.Model.BusinessObject
         }
 
         /// <summary>
-        /// There are no comments for SAP.Copernicus.Model.BusinessObject.E__BusinessObject_Node__CreateEnabledIndicator(SAP.Copernicus.Model.BusinessObject.BusinessObject_Node,SAP.Copernicus.Model.BusinessObject.FINALIZABLE_Indicator) in the schema.
+        /// There are no comments for SAP.Copernicus.Model.BusinessObject.E__BusinessObject_Node__CreateEnabledIndicator(SAP.Copernicus.Model.BusinessObject.BusinessObject_Node,SAP.Copernicus.Model.FINALIZABLE_Indicator) in the schema.
         /// The actual link types instantiated will depend on the DomainModel this ElementLink belongs to.
         /// </summary>
         public E__BusinessObject_Node__CreateEnabledIndicator(Store store, params RoleAssignment[] roleAssignments) :
@@ -45,7 +44,7 @@ namespace SAP.Copernicus.Model.BusinessObject
         {
         }
         /// <summary>
-        /// There are no comments for SAP.Copernicus.Model.BusinessObject.E__BusinessObject_Node__CreateEnabledIndicator(SAP.Copernicus.Model.BusinessObject.BusinessObject_Node,SAP.Copernicus.Model.BusinessObject.FINALIZABLE_Indicator) in the schema.
+        /// There are no comments for SAP.Copernicus.Model.BusinessObject.E__BusinessObject_Node__CreateEnabledIndicator(SAP.Copernicus.Model.BusinessObject.BusinessObject_Node,SAP.Copernicus.Model.FINALIZABLE_Indicator) in the schema.
         /// The actual link types instantiated will depend on the DomainModel this ElementLink belongs to.
         /// </summary>
         public E__BusinessObject_Node__CreateEnabledIndicator(Store store, RoleAssignment[] roleAssignments, PropertyAssignment[] propertyAssignments) :
@@ -53,7 +52,7 @@ namespace SAP.Copernicus.Model.BusinessObject
         {
         }
         /// <summary>
-        /// There are no comments for SAP.Copernicus.Model.BusinessObject.E__BusinessObject_Node__CreateEnabledIndicator(SAP.Copernicus.Model.BusinessObject.BusinessObject_Node,SAP.Copernicus.Model.BusinessObject.FINALIZABLE_Indicator) in the schema.
+        /// There are no comments for SAP.Copernicus.Model.BusinessObject.E__BusinessObject_Node__CreateEnabledIndicator(SAP.Copernicus.Model.BusinessObject.BusinessObject_Node,SAP.Copernicus.Model.FINALIZABLE_Indicator) in the schema.
         /// The actual link types instantiated will depend on the DomainModel this ElementLink belongs to.
         /// </summary>
         public E__BusinessObject_Node__CreateEnabledIndicator(Partition partition, params RoleAssignment[] roleAssignments) :
@@ -61,7 +60,7 @@ namespace SAP.Copernicus.Model.BusinessObject
         {
         }
         /// <summary>
-        /// There are no comments for SAP.Copernicus.Model.BusinessObject.E__BusinessObject_Node__CreateEnabledIndicator(SAP.Copernicus.Model.BusinessObject.BusinessObject_Node,SAP.Copernicus.Model.BusinessObject.FINALIZABLE_Indicator) in the schema.
+        /// There are no comments for SAP.Copernicus.Model.BusinessObject.E__BusinessObject_Node__CreateEnabledIndicator(SAP.Copernicus.Model.BusinessObject.BusinessObject_Node,SAP.Copernicus.Model.FINALIZABLE_Indicator) in the schema.
         /// The actual link types instantiated will depend on the DomainModel this ElementLink belongs to.
         /// </summary>
         public E__BusinessObject_Node__CreateEnabledIndicator(Partition partition, RoleAssignment[] roleAssignments, PropertyAssignment[] propertyAssignments) :
@@ -80,8 +79,8 @@ namespace SAP.Copernicus.Model.BusinessObject
         /// </summary>
         [DomainObjectId("c5561a5e-ab17-4379-9599-751180d27c13")]
         [DomainRole(DomainRoleOrder.SourceRole, PropertyName = "CreateEnabledIndicator", PropertyDisplayNameKey = "SAP.Copernicus.Model.BusinessObject.E__BusinessObject_Node__CreateEnabledIndicator/SourceRole.PropertyDisplayName", PropagatesCopy = PropagatesCopyOption.DoNotPropagateCopy, Multiplicity = Multiplicity.One)]
-        [DisplayNameResource("SAP.Copernicus.Model.BusinessObject.E__BusinessObject_Node__CreateEnabledIndicator/SourceRole.DisplayName", typeof(global::SAP.Copernicus.Model.GeneratedCode.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
-        [DescriptionResource("SAP.Copernicus.Model.BusinessObject.E__BusinessObject_Node__CreateEnabledIndicator/SourceRole.Description", typeof(global::SAP.Copernicus.Model.GeneratedCode.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+        [DisplayNameResource("SAP.Copernicus.Model.BusinessObject.E__BusinessObject_Node__CreateEnabledIndicator/SourceRole.DisplayName", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+        [DescriptionResource("SAP.Copernicus.Model.BusinessObject.E__BusinessObject_Node__CreateEnabledIndicator/SourceRole.Description", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
         public virtual global::SAP.Copernicus.Model.BusinessObject.BusinessObject_Node SourceRole
         {
             // The SourceRole attribute above gives PropertyName "CreateEnabledIndicator". That is
@@ -118,7 +117,7 @@ namespace SAP.Copernicus.Model.BusinessObject
         /// The SourceRole linked to element.  If no links were found, the method returns null.
         /// </returns>
         [System.Diagnostics.DebuggerStepThrough]
-        public static global::SAP.Copernicus.Model.BusinessObject.BusinessObject_Node GetSourceRole(global::SAP.Copernicus.Model.BusinessObject.FINALIZABLE_Indicator element)
+        public static global::SAP.Copernicus.Model.BusinessObject.BusinessObject_Node GetSourceRole(global::SAP.Copernicus.Model.FINALIZABLE_Indicator element)
         {
             // GetLinkedElement takes the role that the given element itself plays, and returns the
             // player at the opposite end. The indicator plays CreateEnabledIndicatorDomainRoleId,
@@ -137,7 +136,7 @@ namespace SAP.Copernicus.Model.BusinessObject
         /// The new <see cref="global::SAP.Copernicus.Model.BusinessObject.BusinessObject_Node"/> to link to element.
         /// </param>
         [System.Diagnostics.DebuggerStepThrough]
-        public static void SetSourceRole(global::SAP.Copernicus.Model.BusinessObject.FINALIZABLE_Indicator element, global::SAP.Copernicus.Model.BusinessObject.BusinessObject_Node newSourceRole) 
+        public static void SetSourceRole(global::SAP.Copernicus.Model.FINALIZABLE_Indicator element, global::SAP.Copernicus.Model.BusinessObject.BusinessObject_Node newSourceRole) 
         {
             // As in GetSourceRole, the id is the role played by element, the indicator, and not
             // the role of the node being assigned. Passing null is expected to remove the existing
@@ -153,9 +152,9 @@ namespace SAP.Copernicus.Model.BusinessObject
         [DomainObjectId("840ab887-7052-48b1-ad44-497edc03527f")]
         [System.ComponentModel.Browsable(false)]
         [DomainRole(DomainRoleOrder.TargetRole, PropertyName = "SourceRole", PropertyDisplayNameKey = "SAP.Copernicus.Model.BusinessObject.E__BusinessObject_Node__CreateEnabledIndicator/CreateEnabledIndicator.PropertyDisplayName", PropagatesDelete = true, PropagatesCopy = PropagatesCopyOption.PropagatesCopyToLinkAndOppositeRolePlayer, Multiplicity = Multiplicity.One)]
-        [DisplayNameResource("SAP.Copernicus.Model.BusinessObject.E__BusinessObject_Node__CreateEnabledIndicator/CreateEnabledIndicator.DisplayName", typeof(global::SAP.Copernicus.Model.GeneratedCode.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
-        [DescriptionResource("SAP.Copernicus.Model.BusinessObject.E__BusinessObject_Node__CreateEnabledIndicator/CreateEnabledIndicator.Description", typeof(global::SAP.Copernicus.Model.GeneratedCode.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
-        public virtual global::SAP.Copernicus.Model.BusinessObject.FINALIZABLE_Indicator CreateEnabledIndicator
+        [DisplayNameResource("SAP.Copernicus.Model.BusinessObject.E__BusinessObject_Node__CreateEnabledIndicator/CreateEnabledIndicator.DisplayName", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+        [DescriptionResource("SAP.Copernicus.Model.BusinessObject.E__BusinessObject_Node__CreateEnabledIndicator/CreateEnabledIndicator.Description", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+        public virtual global::SAP.Copernicus.Model.FINALIZABLE_Indicator CreateEnabledIndicator
         {
             // This role carries PropagatesDelete = true. Deleting the link also deletes the
             // indicator, so the indicator lives only as long as its owning node. PropagatesCopy
@@ -166,7 +165,7 @@ namespace SAP.Copernicus.Model.BusinessObject
             {
                 // The cast cannot fail for a well-formed link, because the role is declared with
                 // FINALIZABLE_Indicator as its player.
-                return (global::SAP.Copernicus.Model.BusinessObject.FINALIZABLE_Indicator)DomainRoleInfo.GetRolePlayer(this, E__BusinessObject_Node__CreateEnabledIndicator.CreateEnabledIndicatorDomainRoleId);
+                return (global::SAP.Copernicus.Model.FINALIZABLE_Indicator)DomainRoleInfo.GetRolePlayer(this, E__BusinessObject_Node__CreateEnabledIndicator.CreateEnabledIndicatorDomainRoleId);
             }
             // Because the relationship is embedding, the indicator assigned here must not already
             // be embedded through another CreateEnabledIndicator link. Its Multiplicity is One.
@@ -191,11 +190,11 @@ namespace SAP.Copernicus.Model.BusinessObject
         /// The CreateEnabledIndicator linked to element.  If no links were found, the method returns null.
         /// </returns>
         [System.Diagnostics.DebuggerStepThrough]
-        public static global::SAP.Copernicus.Model.BusinessObject.FINALIZABLE_Indicator GetCreateEnabledIndicator(global::SAP.Copernicus.Model.BusinessObject.BusinessObject_Node element)
+        public static global::SAP.Copernicus.Model.FINALIZABLE_Indicator GetCreateEnabledIndicator(global::SAP.Copernicus.Model.BusinessObject.BusinessObject_Node element)
         {
             // The node plays SourceRoleDomainRoleId, so that id is passed to reach the indicator
             // at the other end. Null means the node has no CreateEnabledIndicator link yet.
-            return DomainRoleInfo.GetLinkedElement(element, E__BusinessObject_Node__CreateEnabledIndicator.SourceRoleDomainRoleId) as global::SAP.Copernicus.Model.BusinessObject.FINALIZABLE_Indicator;
+            return DomainRoleInfo.GetLinkedElement(element, E__BusinessObject_Node__CreateEnabledIndicator.SourceRoleDomainRoleId) as global::SAP.Copernicus.Model.FINALIZABLE_Indicator;
         }
         /// <summary>
         /// Sets the CreateEnabledIndicator linked to a SourceRole.  Use this method instead
@@ -208,7 +207,7 @@ namespace SAP.Copernicus.Model.BusinessObject
         /// The new <see cref="global::SAP.Copernicus.Model.BusinessObject.FINALIZABLE_Indicator"/> to link to element.
         /// </param>
         [System.Diagnostics.DebuggerStepThrough]
-        public static void SetCreateEnabledIndicator(global::SAP.Copernicus.Model.BusinessObject.BusinessObject_Node element, global::SAP.Copernicus.Model.BusinessObject.FINALIZABLE_Indicator newCreateEnabledIndicator) 
+        public static void SetCreateEnabledIndicator(global::SAP.Copernicus.Model.BusinessObject.BusinessObject_Node element, global::SAP.Copernicus.Model.FINALIZABLE_Indicator newCreateEnabledIndicator) 
         {
             // The role id is the node's own role. The store replaces any existing link for this
             // node, which keeps the one-indicator-per-node rule.
@@ -260,7 +259,7 @@ namespace SAP.Copernicus.Model.BusinessObject
         /// The link to the SourceRole of element.  If no link was found, the method returns null.
         /// </returns>
         [System.Diagnostics.DebuggerStepThrough]
-        public static global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject_Node__CreateEnabledIndicator GetLinkToSourceRole(global::SAP.Copernicus.Model.BusinessObject.FINALIZABLE_Indicator createEnabledIndicatorInstance)
+        public static global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject_Node__CreateEnabledIndicator GetLinkToSourceRole(global::SAP.Copernicus.Model.FINALIZABLE_Indicator createEnabledIndicatorInstance)
         {
             // The search starts from the indicator's side, using the role the indicator plays.
             IList<E__BusinessObject_Node__CreateEnabledIndicator> links = DomainRoleInfo.GetElementLinks<E__BusinessObject_Node__CreateEnabledIndicator>(createEnabledIndicatorInstance, E__BusinessObject_Node__CreateEnabledIndicator.CreateEnabledIndicatorDomainRoleId);
@@ -285,7 +284,7 @@ namespace SAP.Copernicus.Model.BusinessObject
         /// instances. If no role links exist, an empty list is returned.
         /// </returns>
         [System.Diagnostics.DebuggerStepThrough]
-        public static ReadOnlyCollection<E__BusinessObject_Node__CreateEnabledIndicator> GetLinks(global::SAP.Copernicus.Model.BusinessObject.BusinessObject_Node source, global::SAP.Copernicus.Model.BusinessObject.FINALIZABLE_Indicator target)
+        public static ReadOnlyCollection<E__BusinessObject_Node__CreateEnabledIndicator> GetLinks(global::SAP.Copernicus.Model.BusinessObject.BusinessObject_Node source, global::SAP.Copernicus.Model.FINALIZABLE_Indicator target)
         {
             // A fresh list is built so the caller gets a read-only copy that later link changes in
             // the store do not alter.
@@ -314,7 +313,7 @@ namespace SAP.Copernicus.Model.BusinessObject
         /// <param name="target">The other role player attached to element.</param>
         /// <returns>The requested E__BusinessObject_Node__CreateEnabledIndicator link. If none exist, the method returns null.</returns>
         [System.Diagnostics.DebuggerStepThrough]
-        public static global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject_Node__CreateEnabledIndicator GetLink(global::SAP.Copernicus.Model.BusinessObject.BusinessObject_Node source, global::SAP.Copernicus.Model.BusinessObject.FINALIZABLE_Indicator target)
+        public static global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject_Node__CreateEnabledIndicator GetLink(global::SAP.Copernicus.Model.BusinessObject.BusinessObject_Node source, global::SAP.Copernicus.Model.FINALIZABLE_Indicator target)
         {
              // The same scan as GetLinks, but it stops at the first match instead of collecting
              // all matches.

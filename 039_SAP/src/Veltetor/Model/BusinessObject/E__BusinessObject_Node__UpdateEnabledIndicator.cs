@@ -4,7 +4,6 @@ namespace SAP.Copernicus.Model.BusinessObject
     using System.Collections.Generic;
     using System.Collections.ObjectModel;
     using System.Security.Permissions;
-    using SAP.Copernicus.Model.GeneratedCode;
     using Microsoft.VisualStudio.Modeling;
     using Microsoft.VisualStudio.Modeling.Design;
     using Microsoft.VisualStudio.Modeling.Diagrams;
@@ -13,10 +12,10 @@ namespace SAP.Copernicus.Model.BusinessObject
     /// There are no comments for E__BusinessObject_Node__UpdateEnabledIndicator in the schema.
     /// </summary>
     [CLSCompliant(true)]
-    [DisplayNameResource("SAP.Copernicus.Model.BusinessObject.E__BusinessObject_Node__UpdateEnabledIndicator.DisplayName", typeof(global::SAP.Copernicus.Model.GeneratedCode.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
-    [DescriptionResource("SAP.Copernicus.Model.BusinessObject.E__BusinessObject_Node__UpdateEnabledIndicator.Description", typeof(global::SAP.Copernicus.Model.GeneratedCode.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+    [DisplayNameResource("SAP.Copernicus.Model.BusinessObject.E__BusinessObject_Node__UpdateEnabledIndicator.DisplayName", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+    [DescriptionResource("SAP.Copernicus.Model.BusinessObject.E__BusinessObject_Node__UpdateEnabledIndicator.Description", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
     [DomainRelationship(IsEmbedding = true)]
-    [DomainModelOwner(typeof(global::SAP.Copernicus.Model.GeneratedCode.MetamodelDomainModel))]
+    [DomainModelOwner(typeof(global::SAP.Copernicus.Model.MetamodelDomainModel))]
     [DomainObjectId("2b4124e5-e346-41b3-ab39-9ead17e95b9e")]
     public class E__BusinessObject_Node__UpdateEnabledIndicator : ElementLink
     {
@@ -26,7 +25,7 @@ namespace SAP.Copernicus.Model.BusinessObject
         /// </summary>
         /// <param name="source">Holds the "source" end of the link.</param>
         /// <param name="target">Holds the "target" end of the link.</param>
-        public E__BusinessObject_Node__UpdateEnabledIndicator(global::SAP.Copernicus.Model.BusinessObject.BusinessObject_Node source, global::SAP.Copernicus.Model.BusinessObject.FINALIZABLE_Indicator target) :
+        public E__BusinessObject_Node__UpdateEnabledIndicator(global::SAP.Copernicus.Model.BusinessObject.BusinessObject_Node source, global::SAP.Copernicus.Model.FINALIZABLE_Indicator target) :
             base(
                 (source != null) ? source.Partition : null, 
                 new RoleAssignment[]
@@ -37,7 +36,7 @@ namespace SAP.Copernicus.Model.BusinessObject
         }
 
         /// <summary>
-        /// There are no comments for SAP.Copernicus.Model.BusinessObject.E__BusinessObject_Node__UpdateEnabledIndicator(SAP.Copernicus.Model.BusinessObject.BusinessObject_Node,SAP.Copernicus.Model.BusinessObject.FINALIZABLE_Indicator) in the schema.
+        /// There are no comments for SAP.Copernicus.Model.BusinessObject.E__BusinessObject_Node__UpdateEnabledIndicator(SAP.Copernicus.Model.BusinessObject.BusinessObject_Node,SAP.Copernicus.Model.FINALIZABLE_Indicator) in the schema.
         /// The actual link types instantiated will depend on the DomainModel this ElementLink belongs to.
         /// </summary>
         public E__BusinessObject_Node__UpdateEnabledIndicator(Store store, params RoleAssignment[] roleAssignments) :
@@ -45,7 +44,7 @@ namespace SAP.Copernicus.Model.BusinessObject
         {
         }
         /// <summary>
-        /// There are no comments for SAP.Copernicus.Model.BusinessObject.E__BusinessObject_Node__UpdateEnabledIndicator(SAP.Copernicus.Model.BusinessObject.BusinessObject_Node,SAP.Copernicus.Model.BusinessObject.FINALIZABLE_Indicator) in the schema.
+        /// There are no comments for SAP.Copernicus.Model.BusinessObject.E__BusinessObject_Node__UpdateEnabledIndicator(SAP.Copernicus.Model.BusinessObject.BusinessObject_Node,SAP.Copernicus.Model.FINALIZABLE_Indicator) in the schema.
         /// The actual link types instantiated will depend on the DomainModel this ElementLink belongs to.
         /// </summary>
         public E__BusinessObject_Node__UpdateEnabledIndicator(Store store, RoleAssignment[] roleAssignments, PropertyAssignment[] propertyAssignments) :
@@ -53,7 +52,7 @@ namespace SAP.Copernicus.Model.BusinessObject
         {
         }
         /// <summary>
-        /// There are no comments for SAP.Copernicus.Model.BusinessObject.E__BusinessObject_Node__UpdateEnabledIndicator(SAP.Copernicus.Model.BusinessObject.BusinessObject_Node,SAP.Copernicus.Model.BusinessObject.FINALIZABLE_Indicator) in the schema.
+        /// There are no comments for SAP.Copernicus.Model.BusinessObject.E__BusinessObject_Node__UpdateEnabledIndicator(SAP.Copernicus.Model.BusinessObject.BusinessObject_Node,SAP.Copernicus.Model.FINALIZABLE_Indicator) in the schema.
         /// The actual link types instantiated will depend on the DomainModel this ElementLink belongs to.
         /// </summary>
         public E__BusinessObject_Node__UpdateEnabledIndicator(Partition partition, params RoleAssignment[] roleAssignments) :
@@ -61,7 +60,7 @@ namespace SAP.Copernicus.Model.BusinessObject
         {
         }
         /// <summary>
-        /// There are no comments for SAP.Copernicus.Model.BusinessObject.E__BusinessObject_Node__UpdateEnabledIndicator(SAP.Copernicus.Model.BusinessObject.BusinessObject_Node,SAP.Copernicus.Model.BusinessObject.FINALIZABLE_Indicator) in the schema.
+        /// There are no comments for SAP.Copernicus.Model.BusinessObject.E__BusinessObject_Node__UpdateEnabledIndicator(SAP.Copernicus.Model.BusinessObject.BusinessObject_Node,SAP.Copernicus.Model.FINALIZABLE_Indicator) in the schema.
         /// The actual link types instantiated will depend on the DomainModel this ElementLink belongs to.
         /// </summary>
         public E__BusinessObject_Node__UpdateEnabledIndicator(Partition partition, RoleAssignment[] roleAssignments, PropertyAssignment[] propertyAssignments) :
@@ -80,8 +79,8 @@ namespace SAP.Copernicus.Model.BusinessObject
         /// </summary>
         [DomainObjectId("654c59ab-ed68-4402-b356-a95c63091809")]
         [DomainRole(DomainRoleOrder.SourceRole, PropertyName = "UpdateEnabledIndicator", PropertyDisplayNameKey = "SAP.Copernicus.Model.BusinessObject.E__BusinessObject_Node__UpdateEnabledIndicator/SourceRole.PropertyDisplayName", PropagatesCopy = PropagatesCopyOption.DoNotPropagateCopy, Multiplicity = Multiplicity.One)]
-        [DisplayNameResource("SAP.Copernicus.Model.BusinessObject.E__BusinessObject_Node__UpdateEnabledIndicator/SourceRole.DisplayName", typeof(global::SAP.Copernicus.Model.GeneratedCode.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
-        [DescriptionResource("SAP.Copernicus.Model.BusinessObject.E__BusinessObject_Node__UpdateEnabledIndicator/SourceRole.Description", typeof(global::SAP.Copernicus.Model.GeneratedCode.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+        [DisplayNameResource("SAP.Copernicus.Model.BusinessObject.E__BusinessObject_Node__UpdateEnabledIndicator/SourceRole.DisplayName", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+        [DescriptionResource("SAP.Copernicus.Model.BusinessObject.E__BusinessObject_Node__UpdateEnabledIndicator/SourceRole.Description", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
         public virtual global::SAP.Copernicus.Model.BusinessObject.BusinessObject_Node SourceRole
         {
             // The SourceRole attribute names PropertyName "UpdateEnabledIndicator". That property
@@ -116,7 +115,7 @@ namespace SAP.Copernicus.Model.BusinessObject
         /// The SourceRole linked to element.  If no links were found, the method returns null.
         /// </returns>
         [System.Diagnostics.DebuggerStepThrough]
-        public static global::SAP.Copernicus.Model.BusinessObject.BusinessObject_Node GetSourceRole(global::SAP.Copernicus.Model.BusinessObject.FINALIZABLE_Indicator element)
+        public static global::SAP.Copernicus.Model.BusinessObject.BusinessObject_Node GetSourceRole(global::SAP.Copernicus.Model.FINALIZABLE_Indicator element)
         {
             // GetLinkedElement takes the role played by the given element and returns the opposite
             // player. The indicator plays UpdateEnabledIndicatorDomainRoleId, so using the source
@@ -134,7 +133,7 @@ namespace SAP.Copernicus.Model.BusinessObject
         /// The new <see cref="global::SAP.Copernicus.Model.BusinessObject.BusinessObject_Node"/> to link to element.
         /// </param>
         [System.Diagnostics.DebuggerStepThrough]
-        public static void SetSourceRole(global::SAP.Copernicus.Model.BusinessObject.FINALIZABLE_Indicator element, global::SAP.Copernicus.Model.BusinessObject.BusinessObject_Node newSourceRole) 
+        public static void SetSourceRole(global::SAP.Copernicus.Model.FINALIZABLE_Indicator element, global::SAP.Copernicus.Model.BusinessObject.BusinessObject_Node newSourceRole) 
         {
             // The id is the indicator's own role, not the node's. Passing null is expected to
             // remove the existing link.
@@ -147,11 +146,11 @@ namespace SAP.Copernicus.Model.BusinessObject
         /// There are no comments for UpdateEnabledIndicator in the schema.
         /// </summary>
         [DomainRole(DomainRoleOrder.TargetRole, PropertyName = "SourceRole", PropertyDisplayNameKey = "SAP.Copernicus.Model.BusinessObject.E__BusinessObject_Node__UpdateEnabledIndicator/UpdateEnabledIndicator.PropertyDisplayName", PropagatesDelete = true, PropagatesCopy = PropagatesCopyOption.PropagatesCopyToLinkAndOppositeRolePlayer, Multiplicity = Multiplicity.One)]
-        [DisplayNameResource("SAP.Copernicus.Model.BusinessObject.E__BusinessObject_Node__UpdateEnabledIndicator/UpdateEnabledIndicator.DisplayName", typeof(global::SAP.Copernicus.Model.GeneratedCode.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+        [DisplayNameResource("SAP.Copernicus.Model.BusinessObject.E__BusinessObject_Node__UpdateEnabledIndicator/UpdateEnabledIndicator.DisplayName", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
         [System.ComponentModel.Browsable(false)]
-        [DescriptionResource("SAP.Copernicus.Model.BusinessObject.E__BusinessObject_Node__UpdateEnabledIndicator/UpdateEnabledIndicator.Description", typeof(global::SAP.Copernicus.Model.GeneratedCode.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+        [DescriptionResource("SAP.Copernicus.Model.BusinessObject.E__BusinessObject_Node__UpdateEnabledIndicator/UpdateEnabledIndicator.Description", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
         [DomainObjectId("c7847fc0-f6b3-4744-9a20-8282a525e479")]
-        public virtual global::SAP.Copernicus.Model.BusinessObject.FINALIZABLE_Indicator UpdateEnabledIndicator
+        public virtual global::SAP.Copernicus.Model.FINALIZABLE_Indicator UpdateEnabledIndicator
         {
             // This role carries PropagatesDelete = true. Deleting the link deletes the indicator
             // too, and copying the node copies the link and the indicator with it.
@@ -161,7 +160,7 @@ namespace SAP.Copernicus.Model.BusinessObject
             {
                 // The cast cannot fail on a well-formed link, because the role is declared with
                 // FINALIZABLE_Indicator as its player.
-                return (global::SAP.Copernicus.Model.BusinessObject.FINALIZABLE_Indicator)DomainRoleInfo.GetRolePlayer(this, E__BusinessObject_Node__UpdateEnabledIndicator.UpdateEnabledIndicatorDomainRoleId);
+                return (global::SAP.Copernicus.Model.FINALIZABLE_Indicator)DomainRoleInfo.GetRolePlayer(this, E__BusinessObject_Node__UpdateEnabledIndicator.UpdateEnabledIndicatorDomainRoleId);
             }
             // Because the relationship is embedding, the indicator assigned must not already be
             // embedded through another UpdateEnabledIndicator link.
@@ -186,11 +185,11 @@ namespace SAP.Copernicus.Model.BusinessObject
         /// The UpdateEnabledIndicator linked to element.  If no links were found, the method returns null.
         /// </returns>
         [System.Diagnostics.DebuggerStepThrough]
-        public static global::SAP.Copernicus.Model.BusinessObject.FINALIZABLE_Indicator GetUpdateEnabledIndicator(global::SAP.Copernicus.Model.BusinessObject.BusinessObject_Node element)
+        public static global::SAP.Copernicus.Model.FINALIZABLE_Indicator GetUpdateEnabledIndicator(global::SAP.Copernicus.Model.BusinessObject.BusinessObject_Node element)
         {
             // The node plays SourceRoleDomainRoleId, so that id is used to reach the indicator.
             // Null means the node has no UpdateEnabledIndicator link.
-            return DomainRoleInfo.GetLinkedElement(element, E__BusinessObject_Node__UpdateEnabledIndicator.SourceRoleDomainRoleId) as global::SAP.Copernicus.Model.BusinessObject.FINALIZABLE_Indicator;
+            return DomainRoleInfo.GetLinkedElement(element, E__BusinessObject_Node__UpdateEnabledIndicator.SourceRoleDomainRoleId) as global::SAP.Copernicus.Model.FINALIZABLE_Indicator;
         }
         /// <summary>
         /// Sets the UpdateEnabledIndicator linked to a SourceRole.  Use this method instead
@@ -203,7 +202,7 @@ namespace SAP.Copernicus.Model.BusinessObject
         /// The new <see cref="global::SAP.Copernicus.Model.BusinessObject.FINALIZABLE_Indicator"/> to link to element.
         /// </param>
         [System.Diagnostics.DebuggerStepThrough]
-        public static void SetUpdateEnabledIndicator(global::SAP.Copernicus.Model.BusinessObject.BusinessObject_Node element, global::SAP.Copernicus.Model.BusinessObject.FINALIZABLE_Indicator newUpdateEnabledIndicator) 
+        public static void SetUpdateEnabledIndicator(global::SAP.Copernicus.Model.BusinessObject.BusinessObject_Node element, global::SAP.Copernicus.Model.FINALIZABLE_Indicator newUpdateEnabledIndicator) 
         {
             // The role id is the node's own role. The store replaces any existing link, which
             // keeps one indicator per node.
@@ -255,7 +254,7 @@ namespace SAP.Copernicus.Model.BusinessObject
         /// The link to the SourceRole of element.  If no link was found, the method returns null.
         /// </returns>
         [System.Diagnostics.DebuggerStepThrough]
-        public static global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject_Node__UpdateEnabledIndicator GetLinkToSourceRole(global::SAP.Copernicus.Model.BusinessObject.FINALIZABLE_Indicator updateEnabledIndicatorInstance)
+        public static global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject_Node__UpdateEnabledIndicator GetLinkToSourceRole(global::SAP.Copernicus.Model.FINALIZABLE_Indicator updateEnabledIndicatorInstance)
         {
             // The search runs from the indicator's side, using the role the indicator plays.
             IList<E__BusinessObject_Node__UpdateEnabledIndicator> links = DomainRoleInfo.GetElementLinks<E__BusinessObject_Node__UpdateEnabledIndicator>(updateEnabledIndicatorInstance, E__BusinessObject_Node__UpdateEnabledIndicator.UpdateEnabledIndicatorDomainRoleId);
@@ -279,7 +278,7 @@ namespace SAP.Copernicus.Model.BusinessObject
         /// instances. If no role links exist, an empty list is returned.
         /// </returns>
         [System.Diagnostics.DebuggerStepThrough]
-        public static ReadOnlyCollection<E__BusinessObject_Node__UpdateEnabledIndicator> GetLinks(global::SAP.Copernicus.Model.BusinessObject.BusinessObject_Node source, global::SAP.Copernicus.Model.BusinessObject.FINALIZABLE_Indicator target)
+        public static ReadOnlyCollection<E__BusinessObject_Node__UpdateEnabledIndicator> GetLinks(global::SAP.Copernicus.Model.BusinessObject.BusinessObject_Node source, global::SAP.Copernicus.Model.FINALIZABLE_Indicator target)
         {
             // A new list is built so the returned collection does not follow later changes to the
             // store's links.
@@ -308,7 +307,7 @@ namespace SAP.Copernicus.Model.BusinessObject
         /// <param name="target">The other role player attached to element.</param>
         /// <returns>The requested E__BusinessObject_Node__UpdateEnabledIndicator link. If none exist, the method returns null.</returns>
         [System.Diagnostics.DebuggerStepThrough]
-        public static global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject_Node__UpdateEnabledIndicator GetLink(global::SAP.Copernicus.Model.BusinessObject.BusinessObject_Node source, global::SAP.Copernicus.Model.BusinessObject.FINALIZABLE_Indicator target)
+        public static global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject_Node__UpdateEnabledIndicator GetLink(global::SAP.Copernicus.Model.BusinessObject.BusinessObject_Node source, global::SAP.Copernicus.Model.FINALIZABLE_Indicator target)
         {
              // The same scan as GetLinks, but it returns at the first match.
              IList<E__BusinessObject_Node__UpdateEnabledIndicator> all = DomainRoleInfo.GetElementLinks<E__BusinessObject_Node__UpdateEnabledIndicator>(source, E__BusinessObject_Node__UpdateEnabledIndicator.SourceRoleDomainRoleId);

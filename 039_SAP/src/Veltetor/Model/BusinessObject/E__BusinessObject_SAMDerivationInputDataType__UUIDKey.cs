@@ -25,7 +25,7 @@ namespace SAP.Copernicus.Model.BusinessObject
 		/// <summary>
 		/// Relationship constructor.
 		/// </summary>
-		public E__BusinessObject_SAMDerivationInputDataType__UUIDKey(global::SAP.Copernicus.Model.BusinessObject.BusinessObject_SAMDerivationInputDataType source, global::SAP.Copernicus.Model.BusinessObject.MetaObjectUUIDKey target)
+		public E__BusinessObject_SAMDerivationInputDataType__UUIDKey(global::SAP.Copernicus.Model.BusinessObject.BusinessObject_SAMDerivationInputDataType source, global::SAP.Copernicus.Model.MetaObjectUUIDKey target)
 			: base((source != null) ? source.Partition : null, new RoleAssignment[] { new RoleAssignment(global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject_SAMDerivationInputDataType__UUIDKey.SourceRoleDomainRoleId, source), new RoleAssignment(global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject_SAMDerivationInputDataType__UUIDKey.UUIDKeyDomainRoleId, target) }, null)
 		{
 		}
@@ -87,7 +87,7 @@ namespace SAP.Copernicus.Model.BusinessObject
 		/// owning input data type.
 		/// </summary>
 		[System.Diagnostics.DebuggerStepThrough]
-		public static global::SAP.Copernicus.Model.BusinessObject.BusinessObject_SAMDerivationInputDataType GetSourceRole(global::SAP.Copernicus.Model.BusinessObject.MetaObjectUUIDKey element)
+		public static global::SAP.Copernicus.Model.BusinessObject.BusinessObject_SAMDerivationInputDataType GetSourceRole(global::SAP.Copernicus.Model.MetaObjectUUIDKey element)
 		{
 			// Null both when the key has no owner and when the owner is not this class.
 			return global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetLinkedElement(element, global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject_SAMDerivationInputDataType__UUIDKey.UUIDKeyDomainRoleId) as global::SAP.Copernicus.Model.BusinessObject.BusinessObject_SAMDerivationInputDataType;
@@ -96,7 +96,7 @@ namespace SAP.Copernicus.Model.BusinessObject
 		/// Takes the key as its first argument, and newSourceRole becomes the key's owner.
 		/// </summary>
 		[System.Diagnostics.DebuggerStepThrough]
-		public static void SetSourceRole(global::SAP.Copernicus.Model.BusinessObject.MetaObjectUUIDKey element, global::SAP.Copernicus.Model.BusinessObject.BusinessObject_SAMDerivationInputDataType newSourceRole)
+		public static void SetSourceRole(global::SAP.Copernicus.Model.MetaObjectUUIDKey element, global::SAP.Copernicus.Model.BusinessObject.BusinessObject_SAMDerivationInputDataType newSourceRole)
 		{
 			// Target multiplicity One, so any earlier owner link of the key is replaced, not
 			// duplicated.
@@ -112,13 +112,13 @@ namespace SAP.Copernicus.Model.BusinessObject
 		[DomainRoleAttribute(DomainRoleOrder.Target, PropertyName = "SourceRole", PropertyDisplayNameKey = "SAP.Copernicus.Model.BusinessObject.E__BusinessObject_SAMDerivationInputDataType__UUIDKey/UUIDKey.PropertyDisplayName", PropagatesDelete = true, PropagatesCopy = PropagatesCopyOption.PropagateCopyToLinkAndOppositeRolePlayer, Multiplicity = Multiplicity.One)]
 		[DisplayNameResourceAttribute("SAP.Copernicus.Model.BusinessObject.E__BusinessObject_SAMDerivationInputDataType__UUIDKey/UUIDKey.DisplayName", typeof(MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
 		[System.ComponentModel.Browsable(false)]
-		public virtual global::SAP.Copernicus.Model.BusinessObject.MetaObjectUUIDKey UUIDKey
+		public virtual global::SAP.Copernicus.Model.MetaObjectUUIDKey UUIDKey
 		{
 			// Unchecked cast, as for SourceRole.
 			[System.Diagnostics.DebuggerStepThrough]
 			get
 			{
-				return ((global::SAP.Copernicus.Model.BusinessObject.MetaObjectUUIDKey)(global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetRolePlayer(this, global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject_SAMDerivationInputDataType__UUIDKey.UUIDKeyDomainRoleId)));
+				return ((global::SAP.Copernicus.Model.MetaObjectUUIDKey)(global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetRolePlayer(this, global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject_SAMDerivationInputDataType__UUIDKey.UUIDKeyDomainRoleId)));
 			}
 			// Reassigning the key keeps the link; the old key is not deleted by this setter.
 			[System.Diagnostics.DebuggerStepThrough]
@@ -131,17 +131,17 @@ namespace SAP.Copernicus.Model.BusinessObject
 		/// Passing the source role id returns the far end, the embedded UUID key.
 		/// </summary>
 		[System.Diagnostics.DebuggerStepThrough]
-		public static global::SAP.Copernicus.Model.BusinessObject.MetaObjectUUIDKey GetUUIDKey(global::SAP.Copernicus.Model.BusinessObject.BusinessObject_SAMDerivationInputDataType element)
+		public static global::SAP.Copernicus.Model.MetaObjectUUIDKey GetUUIDKey(global::SAP.Copernicus.Model.BusinessObject.BusinessObject_SAMDerivationInputDataType element)
 		{
 			// Null when no UUID key is attached yet.
-			return global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetLinkedElement(element, global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject_SAMDerivationInputDataType__UUIDKey.SourceRoleDomainRoleId) as global::SAP.Copernicus.Model.BusinessObject.MetaObjectUUIDKey;
+			return global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetLinkedElement(element, global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject_SAMDerivationInputDataType__UUIDKey.SourceRoleDomainRoleId) as global::SAP.Copernicus.Model.MetaObjectUUIDKey;
 		}
 		/// <summary>
 		/// Source multiplicity One, so this replaces the existing key link rather than adding
 		/// another.
 		/// </summary>
 		[System.Diagnostics.DebuggerStepThrough]
-		public static void SetUUIDKey(global::SAP.Copernicus.Model.BusinessObject.BusinessObject_SAMDerivationInputDataType element, global::SAP.Copernicus.Model.BusinessObject.MetaObjectUUIDKey newUUIDKey)
+		public static void SetUUIDKey(global::SAP.Copernicus.Model.BusinessObject.BusinessObject_SAMDerivationInputDataType element, global::SAP.Copernicus.Model.MetaObjectUUIDKey newUUIDKey)
 		{
 			global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.SetLinkedElement(element, global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject_SAMDerivationInputDataType__UUIDKey.SourceRoleDomainRoleId, newUUIDKey);
 		}

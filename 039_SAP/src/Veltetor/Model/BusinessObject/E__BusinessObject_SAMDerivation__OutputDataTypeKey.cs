@@ -25,7 +25,7 @@ namespace SAP.Copernicus.Model.BusinessObject
 		/// <summary>
 		/// Relationship constructor.
 		/// </summary>
-		public E__BusinessObject_SAMDerivation__OutputDataTypeKey(global::SAP.Copernicus.Model.BusinessObject.BusinessObject_SAMDerivation source, global::SAP.Copernicus.Model.BusinessObject.MetaObjectKey target)
+		public E__BusinessObject_SAMDerivation__OutputDataTypeKey(global::SAP.Copernicus.Model.BusinessObject.BusinessObject_SAMDerivation source, global::SAP.Copernicus.Model.MetaObjectKey target)
 			: base((source != null) ? source.Partition : null, new RoleAssignment[] { new RoleAssignment(global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject_SAMDerivation__OutputDataTypeKey.SourceRoleDomainRoleId, source), new RoleAssignment(global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject_SAMDerivation__OutputDataTypeKey.OutputDataTypeKeyDomainRoleId, target) }, null)
 		{
 		}
@@ -89,7 +89,7 @@ namespace SAP.Copernicus.Model.BusinessObject
 		/// owning derivation.
 		/// </summary>
 		[System.Diagnostics.DebuggerStepThrough]
-		public static global::SAP.Copernicus.Model.BusinessObject.BusinessObject_SAMDerivation GetSourceRole(global::SAP.Copernicus.Model.BusinessObject.MetaObjectKey element)
+		public static global::SAP.Copernicus.Model.BusinessObject.BusinessObject_SAMDerivation GetSourceRole(global::SAP.Copernicus.Model.MetaObjectKey element)
 		{
 			// The "as" cast returns null both when the key has no owner and when the owner is of
 			// another class.
@@ -100,7 +100,7 @@ namespace SAP.Copernicus.Model.BusinessObject
 		/// the element plays.
 		/// </summary>
 		[System.Diagnostics.DebuggerStepThrough]
-		public static void SetSourceRole(global::SAP.Copernicus.Model.BusinessObject.MetaObjectKey element, global::SAP.Copernicus.Model.BusinessObject.BusinessObject_SAMDerivation newSourceRole)
+		public static void SetSourceRole(global::SAP.Copernicus.Model.MetaObjectKey element, global::SAP.Copernicus.Model.BusinessObject.BusinessObject_SAMDerivation newSourceRole)
 		{
 			// With target multiplicity One, this replaces any existing owner link of the key
 			// instead of adding one.
@@ -116,13 +116,13 @@ namespace SAP.Copernicus.Model.BusinessObject
 		[System.ComponentModel.Browsable(false)]
 		[DescriptionResourceAttribute("SAP.Copernicus.Model.BusinessObject.E__BusinessObject_SAMDerivation__OutputDataTypeKey/OutputDataTypeKey.Description", typeof(MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
 		[DomainObjectId("9e16952c-fdc7-4f6f-84b3-10f522410dc8")]
-		public virtual global::SAP.Copernicus.Model.BusinessObject.MetaObjectKey OutputDataTypeKey
+		public virtual global::SAP.Copernicus.Model.MetaObjectKey OutputDataTypeKey
 		{
 			// Unchecked cast: a player of another class throws instead of returning null.
 			[System.Diagnostics.DebuggerStepThrough]
 			get
 			{
-				return ((global::SAP.Copernicus.Model.BusinessObject.MetaObjectKey)(global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetRolePlayer(this, global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject_SAMDerivation__OutputDataTypeKey.OutputDataTypeKeyDomainRoleId)));
+				return ((global::SAP.Copernicus.Model.MetaObjectKey)(global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetRolePlayer(this, global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject_SAMDerivation__OutputDataTypeKey.OutputDataTypeKeyDomainRoleId)));
 			}
 			// Reassigning the embedded key keeps this link instance; the previous key stays in the
 			// store unless deleted separately.
@@ -136,17 +136,17 @@ namespace SAP.Copernicus.Model.BusinessObject
 		/// Passing the source role id returns the element at the far end, the embedded key.
 		/// </summary>
 		[System.Diagnostics.DebuggerStepThrough]
-		public static global::SAP.Copernicus.Model.BusinessObject.MetaObjectKey GetOutputDataTypeKey(global::SAP.Copernicus.Model.BusinessObject.BusinessObject_SAMDerivation element)
+		public static global::SAP.Copernicus.Model.MetaObjectKey GetOutputDataTypeKey(global::SAP.Copernicus.Model.BusinessObject.BusinessObject_SAMDerivation element)
 		{
 			// Null when the derivation has no key yet, since the relationship alone does not force
 			// one to exist.
-			return global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetLinkedElement(element, global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject_SAMDerivation__OutputDataTypeKey.SourceRoleDomainRoleId) as global::SAP.Copernicus.Model.BusinessObject.MetaObjectKey;
+			return global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetLinkedElement(element, global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject_SAMDerivation__OutputDataTypeKey.SourceRoleDomainRoleId) as global::SAP.Copernicus.Model.MetaObjectKey;
 		}
 		/// <summary>
 		/// Source multiplicity is One, so setting replaces the derivation's existing key link.
 		/// </summary>
 		[System.Diagnostics.DebuggerStepThrough]
-		public static void SetOutputDataTypeKey(global::SAP.Copernicus.Model.BusinessObject.BusinessObject_SAMDerivation element, global::SAP.Copernicus.Model.BusinessObject.MetaObjectKey newOutputDataTypeKey)
+		public static void SetOutputDataTypeKey(global::SAP.Copernicus.Model.BusinessObject.BusinessObject_SAMDerivation element, global::SAP.Copernicus.Model.MetaObjectKey newOutputDataTypeKey)
 		{
 			global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.SetLinkedElement(element, global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject_SAMDerivation__OutputDataTypeKey.SourceRoleDomainRoleId, newOutputDataTypeKey);
 		}

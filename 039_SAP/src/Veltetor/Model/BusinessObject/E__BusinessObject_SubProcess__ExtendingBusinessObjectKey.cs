@@ -13,12 +13,12 @@ namespace SAP.Copernicus.Model.BusinessObject
 	/// <summary>
 	/// DomainRelationship E__BusinessObject_SubProcess__ExtendingBusinessObjectKey.
 	/// </summary>
-	[Microsoft.VisualStudio.Modeling.Design.DisplayNameResource("SAP.Copernicus.Model.BusinessObject.E__BusinessObject_SubProcess__ExtendingBusinessObjectKey.DisplayName", typeof(global::SAP.Copernicus.Model.BusinessObject.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
-	[Microsoft.VisualStudio.Modeling.Design.DescriptionResource("SAP.Copernicus.Model.BusinessObject.E__BusinessObject_SubProcess__ExtendingBusinessObjectKey.Description", typeof(global::SAP.Copernicus.Model.BusinessObject.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+	[Microsoft.VisualStudio.Modeling.Design.DisplayNameResource("SAP.Copernicus.Model.BusinessObject.E__BusinessObject_SubProcess__ExtendingBusinessObjectKey.DisplayName", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+	[Microsoft.VisualStudio.Modeling.Design.DescriptionResource("SAP.Copernicus.Model.BusinessObject.E__BusinessObject_SubProcess__ExtendingBusinessObjectKey.Description", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
 	[CLSCompliant(true)]
 	[DomainRelationship(IsEmbedding = true)]
 	[DomainObjectId("4e4fa823-5043-48a8-a814-1ddafbfa349d")]
-	[DomainModelOwner(typeof(global::SAP.Copernicus.Model.BusinessObject.MetamodelDomainModel))]
+	[DomainModelOwner(typeof(global::SAP.Copernicus.Model.MetamodelDomainModel))]
 	public class E__BusinessObject_SubProcess__ExtendingBusinessObjectKey : ElementLink
 	{
 		#region Constructors, domain class Id
@@ -31,7 +31,7 @@ namespace SAP.Copernicus.Model.BusinessObject
 		/// <summary>
 		/// E__BusinessObject_SubProcess__ExtendingBusinessObjectKey domain relationship constructor.
 		/// </summary>
-		public E__BusinessObject_SubProcess__ExtendingBusinessObjectKey(global::SAP.Copernicus.Model.BusinessObject.BusinessObject_SubProcess source, global::SAP.Copernicus.Model.BusinessObject.MetaObjectKey target) :
+		public E__BusinessObject_SubProcess__ExtendingBusinessObjectKey(global::SAP.Copernicus.Model.BusinessObject.BusinessObject_SubProcess source, global::SAP.Copernicus.Model.MetaObjectKey target) :
 			base((source == null ? (Partition)null : source.Partition),
 				new RoleAssignment[] { new RoleAssignment(SourceRoleDomainRoleId, source),
 				new RoleAssignment(ExtendingBusinessObjectKeyDomainRoleId, target) }, null)
@@ -75,8 +75,8 @@ namespace SAP.Copernicus.Model.BusinessObject
 		/// <summary>
 		/// Returns the role instance at the SourceRole role.
 		/// </summary>
-		[Microsoft.VisualStudio.Modeling.Design.DisplayNameResource("SAP.Copernicus.Model.BusinessObject.E__BusinessObject_SubProcess__ExtendingBusinessObjectKey/SourceRole.DisplayName", typeof(global::SAP.Copernicus.Model.BusinessObject.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
-		[Microsoft.VisualStudio.Modeling.Design.DescriptionResource("SAP.Copernicus.Model.BusinessObject.E__BusinessObject_SubProcess__ExtendingBusinessObjectKey/SourceRole.Description", typeof(global::SAP.Copernicus.Model.BusinessObject.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+		[Microsoft.VisualStudio.Modeling.Design.DisplayNameResource("SAP.Copernicus.Model.BusinessObject.E__BusinessObject_SubProcess__ExtendingBusinessObjectKey/SourceRole.DisplayName", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+		[Microsoft.VisualStudio.Modeling.Design.DescriptionResource("SAP.Copernicus.Model.BusinessObject.E__BusinessObject_SubProcess__ExtendingBusinessObjectKey/SourceRole.Description", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
 		[DomainRole(DomainRoleOrder.Source, PropertyName = "ExtendingBusinessObjectKey", PropertyDisplayNameKey = "SAP.Copernicus.Model.BusinessObject.E__BusinessObject_SubProcess__ExtendingBusinessObjectKey/SourceRole.PropertyDisplayName", PropagatesCopy = PropagatesCopyOption.DoNotPropagateCopy, Multiplicity = Multiplicity.ZeroOne)]
 		[DomainObjectId("e8f3f258-8719-4447-bd7a-6eacdb41c131")]
 		public virtual global::SAP.Copernicus.Model.BusinessObject.BusinessObject_SubProcess SourceRole
@@ -93,7 +93,7 @@ namespace SAP.Copernicus.Model.BusinessObject
 		/// This static method returns the instance of the SourceRole for the specified MetaObjectKey instance.
 		/// </summary>
 		[DebuggerStepThrough]
-		public static global::SAP.Copernicus.Model.BusinessObject.BusinessObject_SubProcess GetSourceRole(global::SAP.Copernicus.Model.BusinessObject.MetaObjectKey element)
+		public static global::SAP.Copernicus.Model.BusinessObject.BusinessObject_SubProcess GetSourceRole(global::SAP.Copernicus.Model.MetaObjectKey element)
 		{
 			// The lookup starts from the key's own role: the link player opposite the
 			// ExtendingBusinessObjectKey role is the source, so passing the key with its own role
@@ -108,7 +108,7 @@ namespace SAP.Copernicus.Model.BusinessObject
 		/// <param name="element">The MetaObjectKey instance to be the related SourceRole.</param>
 		/// <param name="newSourceRole">The new instance to pair with the MetaObjectKey instance.</param>
 		[DebuggerStepThrough]
-		public static void SetSourceRole(global::SAP.Copernicus.Model.BusinessObject.MetaObjectKey element, global::SAP.Copernicus.Model.BusinessObject.BusinessObject_SubProcess newSourceRole)
+		public static void SetSourceRole(global::SAP.Copernicus.Model.MetaObjectKey element, global::SAP.Copernicus.Model.BusinessObject.BusinessObject_SubProcess newSourceRole)
 		{
 			// Setting through the key's role replaces whatever subprocess currently owns this key;
 			// since both roles are ZeroOne, the store keeps at most one such link per key and per
@@ -124,18 +124,18 @@ namespace SAP.Copernicus.Model.BusinessObject
 		/// <summary>
 		/// Returns the role instance at the ExtendingBusinessObjectKey role.
 		/// </summary>
-		[Microsoft.VisualStudio.Modeling.Design.DisplayNameResource("SAP.Copernicus.Model.BusinessObject.E__BusinessObject_SubProcess__ExtendingBusinessObjectKey/ExtendingBusinessObjectKey.DisplayName", typeof(global::SAP.Copernicus.Model.BusinessObject.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
-		[Microsoft.VisualStudio.Modeling.Design.DescriptionResource("SAP.Copernicus.Model.BusinessObject.E__BusinessObject_SubProcess__ExtendingBusinessObjectKey/ExtendingBusinessObjectKey.Description", typeof(global::SAP.Copernicus.Model.BusinessObject.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+		[Microsoft.VisualStudio.Modeling.Design.DisplayNameResource("SAP.Copernicus.Model.BusinessObject.E__BusinessObject_SubProcess__ExtendingBusinessObjectKey/ExtendingBusinessObjectKey.DisplayName", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+		[Microsoft.VisualStudio.Modeling.Design.DescriptionResource("SAP.Copernicus.Model.BusinessObject.E__BusinessObject_SubProcess__ExtendingBusinessObjectKey/ExtendingBusinessObjectKey.Description", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
 		[Browsable(false)]
 		[DomainRole(DomainRoleOrder.Target, PropertyName = "SourceRole", PropertyDisplayNameKey = "SAP.Copernicus.Model.BusinessObject.E__BusinessObject_SubProcess__ExtendingBusinessObjectKey/ExtendingBusinessObjectKey.PropertyDisplayName", PropagatesDelete = true, PropagatesCopy = PropagatesCopyOption.PropagatesCopyToLinkAndOppositeRolePlayer, Multiplicity = Multiplicity.ZeroOne)]
 		[DomainObjectId("b3e783f1-9df2-45a4-b0a4-c41df65f0978")]
-		public virtual global::SAP.Copernicus.Model.BusinessObject.MetaObjectKey ExtendingBusinessObjectKey
+		public virtual global::SAP.Copernicus.Model.MetaObjectKey ExtendingBusinessObjectKey
 		{
 			// The key end is hidden from the property grid and propagates both delete and copy, so
 			// deleting this link or its source removes the key, and copying the subprocess copies
 			// the key with it.
 			[DebuggerStepThrough]
-			get { return (global::SAP.Copernicus.Model.BusinessObject.MetaObjectKey)DomainRoleInfo.GetRolePlayer(this, ExtendingBusinessObjectKeyDomainRoleId); }
+			get { return (global::SAP.Copernicus.Model.MetaObjectKey)DomainRoleInfo.GetRolePlayer(this, ExtendingBusinessObjectKeyDomainRoleId); }
 			[DebuggerStepThrough]
 			set { DomainRoleInfo.SetRolePlayer(this, ExtendingBusinessObjectKeyDomainRoleId, value); }
 		}
@@ -143,11 +143,11 @@ namespace SAP.Copernicus.Model.BusinessObject
 		/// This static method returns the instance of the ExtendingBusinessObjectKey for the specified BusinessObject_SubProcess instance.
 		/// </summary>
 		[DebuggerStepThrough]
-		public static global::SAP.Copernicus.Model.BusinessObject.MetaObjectKey GetExtendingBusinessObjectKey(global::SAP.Copernicus.Model.BusinessObject.BusinessObject_SubProcess element)
+		public static global::SAP.Copernicus.Model.MetaObjectKey GetExtendingBusinessObjectKey(global::SAP.Copernicus.Model.BusinessObject.BusinessObject_SubProcess element)
 		{
 			// The role Id passed is the element's own role, not the one wanted; DomainRoleInfo
 			// returns the player at the opposite end, so a subprocess with no key gives null.
-			return DomainRoleInfo.GetLinkedElement(element, SourceRoleDomainRoleId) as global::SAP.Copernicus.Model.BusinessObject.MetaObjectKey;
+			return DomainRoleInfo.GetLinkedElement(element, SourceRoleDomainRoleId) as global::SAP.Copernicus.Model.MetaObjectKey;
 		}
 
 		/// <summary>
@@ -156,7 +156,7 @@ namespace SAP.Copernicus.Model.BusinessObject
 		/// <param name="element">The BusinessObject_SubProcess instance to be the related ExtendingBusinessObjectKey.</param>
 		/// <param name="newExtendingBusinessObjectKey">The new instance to pair with the BusinessObject_SubProcess instance.</param>
 		[DebuggerStepThrough]
-		public static void SetExtendingBusinessObjectKey(global::SAP.Copernicus.Model.BusinessObject.BusinessObject_SubProcess element, global::SAP.Copernicus.Model.BusinessObject.MetaObjectKey newExtendingBusinessObjectKey)
+		public static void SetExtendingBusinessObjectKey(global::SAP.Copernicus.Model.BusinessObject.BusinessObject_SubProcess element, global::SAP.Copernicus.Model.MetaObjectKey newExtendingBusinessObjectKey)
 		{
 			// Assigning a new key replaces the existing link for this subprocess; because the key
 			// role propagates delete, a key dropped from the link is governed by the embedding
@@ -183,7 +183,7 @@ namespace SAP.Copernicus.Model.BusinessObject
 		/// This static method returns the instance of the element link to SourceRole for the specified MetaObjectKey instance.
 		/// </summary>
 		[DebuggerStepThrough]
-		public static global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject_SubProcess__ExtendingBusinessObjectKey GetLinkToSourceRole(global::SAP.Copernicus.Model.BusinessObject.MetaObjectKey extendingBusinessObjectKeyInstance)
+		public static global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject_SubProcess__ExtendingBusinessObjectKey GetLinkToSourceRole(global::SAP.Copernicus.Model.MetaObjectKey extendingBusinessObjectKeyInstance)
 		{
 			// Asked from the key's side; the key is embedded in at most one subprocess, so the
 			// first link is the only one.
@@ -197,7 +197,7 @@ namespace SAP.Copernicus.Model.BusinessObject
 		/// for the corresponding collection of BusinessObject_SubProcess instances.
 		/// </summary>
 		[DebuggerStepThrough]
-		public static ReadOnlyCollection<global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject_SubProcess__ExtendingBusinessObjectKey> GetLinks(global::SAP.Copernicus.Model.BusinessObject.BusinessObject_SubProcess source, global::SAP.Copernicus.Model.BusinessObject.MetaObjectKey target)
+		public static ReadOnlyCollection<global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject_SubProcess__ExtendingBusinessObjectKey> GetLinks(global::SAP.Copernicus.Model.BusinessObject.BusinessObject_SubProcess source, global::SAP.Copernicus.Model.MetaObjectKey target)
 		{
 			// A fresh list is built so the caller gets a read-only snapshot that later link
 			// changes in the store do not alter.
@@ -218,7 +218,7 @@ namespace SAP.Copernicus.Model.BusinessObject
 		/// for the pair of BusinessObject_SubProcess instances.
 		/// </summary>
 		[DebuggerStepThrough]
-		public static global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject_SubProcess__ExtendingBusinessObjectKey GetLink(global::SAP.Copernicus.Model.BusinessObject.BusinessObject_SubProcess source, global::SAP.Copernicus.Model.BusinessObject.MetaObjectKey target)
+		public static global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject_SubProcess__ExtendingBusinessObjectKey GetLink(global::SAP.Copernicus.Model.BusinessObject.BusinessObject_SubProcess source, global::SAP.Copernicus.Model.MetaObjectKey target)
 		{
 			// Only links from this source are scanned, so a target owned by another subprocess is
 			// never found and null is returned.

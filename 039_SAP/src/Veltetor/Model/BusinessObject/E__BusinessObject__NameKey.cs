@@ -15,9 +15,9 @@ namespace SAP.Copernicus.Model.BusinessObject
 	/// Target: NameKey
 	///	Source: SourceRole
 	/// </summary>
-	[Microsoft.VisualStudio.Modeling.DomainModelOwner(typeof(global::SAP.Copernicus.Model.BusinessObject.MetamodelDomainModel))]
-	[Microsoft.VisualStudio.Modeling.Design.DisplayNameResource("SAP.Copernicus.Model.BusinessObject.E__BusinessObject__NameKey.DisplayName", typeof(global::SAP.Copernicus.Model.BusinessObject.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
-	[Microsoft.VisualStudio.Modeling.Design.DescriptionResource("SAP.Copernicus.Model.BusinessObject.E__BusinessObject__NameKey.Description", typeof(global::SAP.Copernicus.Model.BusinessObject.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+	[Microsoft.VisualStudio.Modeling.DomainModelOwner(typeof(global::SAP.Copernicus.Model.MetamodelDomainModel))]
+	[Microsoft.VisualStudio.Modeling.Design.DisplayNameResource("SAP.Copernicus.Model.BusinessObject.E__BusinessObject__NameKey.DisplayName", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+	[Microsoft.VisualStudio.Modeling.Design.DescriptionResource("SAP.Copernicus.Model.BusinessObject.E__BusinessObject__NameKey.Description", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
 	[Microsoft.VisualStudio.Modeling.DomainObjectId("49533d7d-e940-478a-8fbf-1b64bf33555b")]
 	[CLSCompliant(true)]
 	[Microsoft.VisualStudio.Modeling.DomainRelationship(IsEmbedding=true)]
@@ -32,7 +32,7 @@ namespace SAP.Copernicus.Model.BusinessObject
 		/// <summary>
 		/// E__BusinessObject__NameKey relationship constructor.
 		/// </summary>
-		public E__BusinessObject__NameKey(global::SAP.Copernicus.Model.BusinessObject.BusinessObject source, global::SAP.Copernicus.Model.BusinessObject.MetaObjectNameKey target)
+		public E__BusinessObject__NameKey(global::SAP.Copernicus.Model.BusinessObject.BusinessObject source, global::SAP.Copernicus.Model.MetaObjectNameKey target)
 			: base(
 				(source != null ? source.Partition : null),
 				new global::Microsoft.VisualStudio.Modeling.RoleAssignment[]{new global::Microsoft.VisualStudio.Modeling.RoleAssignment(SourceRoleDomainRoleId, source), new global::Microsoft.VisualStudio.Modeling.RoleAssignment(NameKeyDomainRoleId, target)}, null)
@@ -85,8 +85,8 @@ namespace SAP.Copernicus.Model.BusinessObject
 		/// Accesses the source role instance of the DomainRelationship in its partition.
 		/// </summary>
 		[Microsoft.VisualStudio.Modeling.DomainRole(Microsoft.VisualStudio.Modeling.DomainRoleOrder.Source, PropertyName="NameKey", PropertyDisplayNameKey="SAP.Copernicus.Model.BusinessObject.E__BusinessObject__NameKey/SourceRole.PropertyDisplayName", PropagatesCopy=Microsoft.VisualStudio.Modeling.PropagatesCopyOption.DoNotPropagateCopy, Multiplicity=Microsoft.VisualStudio.Modeling.Multiplicity.ZeroOne)]
-		[Microsoft.VisualStudio.Modeling.Design.DescriptionResource("SAP.Copernicus.Model.BusinessObject.E__BusinessObject__NameKey/SourceRole.Description", typeof(global::SAP.Copernicus.Model.BusinessObject.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
-		[Microsoft.VisualStudio.Modeling.Design.DisplayNameResource("SAP.Copernicus.Model.BusinessObject.E__BusinessObject__NameKey/SourceRole.DisplayName", typeof(global::SAP.Copernicus.Model.BusinessObject.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+		[Microsoft.VisualStudio.Modeling.Design.DescriptionResource("SAP.Copernicus.Model.BusinessObject.E__BusinessObject__NameKey/SourceRole.Description", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+		[Microsoft.VisualStudio.Modeling.Design.DisplayNameResource("SAP.Copernicus.Model.BusinessObject.E__BusinessObject__NameKey/SourceRole.DisplayName", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
 		[global::System.Diagnostics.CodeAnalysis.SuppressMessage("Microsoft.Usage", "CA2214:DoNotCallOverridableMethodsInConstructors")]
 		[Microsoft.VisualStudio.Modeling.DomainObjectId("7e9d4e1b-8141-4e03-8cc5-15d1661a049d")]
 		public virtual global::SAP.Copernicus.Model.BusinessObject.BusinessObject SourceRole
@@ -116,7 +116,7 @@ namespace SAP.Copernicus.Model.BusinessObject
 		/// </summary>
 		[global::System.Diagnostics.CodeAnalysis.SuppressMessage("Microsoft.Design", "CA1062:Validate arguments of public methods", MessageId="0")]
 		[global::System.Diagnostics.DebuggerStepThrough]
-		public static global::SAP.Copernicus.Model.BusinessObject.BusinessObject GetSourceRole(global::SAP.Copernicus.Model.BusinessObject.MetaObjectNameKey element)
+		public static global::SAP.Copernicus.Model.BusinessObject.BusinessObject GetSourceRole(global::SAP.Copernicus.Model.MetaObjectNameKey element)
 		{
 			// The as cast gives null when the name key has no owner as well as when the linked
 			// element is not a BusinessObject.
@@ -128,7 +128,7 @@ namespace SAP.Copernicus.Model.BusinessObject
 		/// </summary>
 		[global::System.Diagnostics.CodeAnalysis.SuppressMessage("Microsoft.Design", "CA1062:Validate arguments of public methods", MessageId="0")]
 		[global::System.Diagnostics.DebuggerStepThrough]
-		public static void SetSourceRole(global::SAP.Copernicus.Model.BusinessObject.MetaObjectNameKey element, global::SAP.Copernicus.Model.BusinessObject.BusinessObject newSourceRole)
+		public static void SetSourceRole(global::SAP.Copernicus.Model.MetaObjectNameKey element, global::SAP.Copernicus.Model.BusinessObject.BusinessObject newSourceRole)
 		{
 			// Passing null unlinks the name key from its owner without deleting the key element.
 			global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.SetLinkedElement(element, NameKeyDomainRoleId, newSourceRole);
@@ -138,12 +138,12 @@ namespace SAP.Copernicus.Model.BusinessObject
 		/// Accesses the target role instance of the DomainRelationship in its partition.
 		/// </summary>
 		[Microsoft.VisualStudio.Modeling.DomainRole(Microsoft.VisualStudio.Modeling.DomainRoleOrder.Target, PropertyName="SourceRole", PropertyDisplayNameKey="SAP.Copernicus.Model.BusinessObject.E__BusinessObject__NameKey/NameKey.PropertyDisplayName", PropagatesDelete=true, PropagatesCopy=Microsoft.VisualStudio.Modeling.PropagatesCopyOption.PropagatesCopyToLinkAndOppositeRolePlayer, Multiplicity=Microsoft.VisualStudio.Modeling.Multiplicity.ZeroOne)]
-		[Microsoft.VisualStudio.Modeling.Design.DescriptionResource("SAP.Copernicus.Model.BusinessObject.E__BusinessObject__NameKey/NameKey.Description", typeof(global::SAP.Copernicus.Model.BusinessObject.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
-		[Microsoft.VisualStudio.Modeling.Design.DisplayNameResource("SAP.Copernicus.Model.BusinessObject.E__BusinessObject__NameKey/NameKey.DisplayName", typeof(global::SAP.Copernicus.Model.BusinessObject.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+		[Microsoft.VisualStudio.Modeling.Design.DescriptionResource("SAP.Copernicus.Model.BusinessObject.E__BusinessObject__NameKey/NameKey.Description", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+		[Microsoft.VisualStudio.Modeling.Design.DisplayNameResource("SAP.Copernicus.Model.BusinessObject.E__BusinessObject__NameKey/NameKey.DisplayName", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
 		[global::System.Diagnostics.CodeAnalysis.SuppressMessage("Microsoft.Usage", "CA2214:DoNotCallOverridableMethodsInConstructors")]
 		[Microsoft.VisualStudio.Modeling.DomainObjectId("def96651-f8a3-46b7-9647-f1f4a2b301c3")]
 		[global::System.ComponentModel.Browsable(false)]
-		public virtual global::SAP.Copernicus.Model.BusinessObject.MetaObjectNameKey NameKey
+		public virtual global::SAP.Copernicus.Model.MetaObjectNameKey NameKey
 		{
 			// This is the embedded child that is deleted and copied together with its owner.
 			[global::System.Diagnostics.DebuggerStepThrough]
@@ -151,7 +151,7 @@ namespace SAP.Copernicus.Model.BusinessObject
 			{
 				// The cast holds because the target role is declared on MetaObjectNameKey; a
 				// deleted or incomplete link can return null.
-				return (global::SAP.Copernicus.Model.BusinessObject.MetaObjectNameKey)global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetRolePlayer(this, NameKeyDomainRoleId);
+				return (global::SAP.Copernicus.Model.MetaObjectNameKey)global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetRolePlayer(this, NameKeyDomainRoleId);
 			}
 			// Changing the target moves ownership of a name key and must run in a store
 			// transaction.
@@ -169,11 +169,11 @@ namespace SAP.Copernicus.Model.BusinessObject
 		/// </summary>
 		[global::System.Diagnostics.CodeAnalysis.SuppressMessage("Microsoft.Design", "CA1062:Validate arguments of public methods", MessageId="0")]
 		[global::System.Diagnostics.DebuggerStepThrough]
-		public static global::SAP.Copernicus.Model.BusinessObject.MetaObjectNameKey GetNameKey(global::SAP.Copernicus.Model.BusinessObject.BusinessObject element)
+		public static global::SAP.Copernicus.Model.MetaObjectNameKey GetNameKey(global::SAP.Copernicus.Model.BusinessObject.BusinessObject element)
 		{
 			// At most one name key is embedded per business object, so one element answers; null
 			// means there is none.
-			return global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetLinkedElement(element, SourceRoleDomainRoleId) as global::SAP.Copernicus.Model.BusinessObject.MetaObjectNameKey;
+			return global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetLinkedElement(element, SourceRoleDomainRoleId) as global::SAP.Copernicus.Model.MetaObjectNameKey;
 		}
 		
 		/// <summary>
@@ -181,7 +181,7 @@ namespace SAP.Copernicus.Model.BusinessObject
 		/// </summary>
 		[global::System.Diagnostics.CodeAnalysis.SuppressMessage("Microsoft.Design", "CA1062:Validate arguments of public methods", MessageId="0")]
 		[global::System.Diagnostics.DebuggerStepThrough]
-		public static void SetNameKey(global::SAP.Copernicus.Model.BusinessObject.BusinessObject element, global::SAP.Copernicus.Model.BusinessObject.MetaObjectNameKey newNameKey)
+		public static void SetNameKey(global::SAP.Copernicus.Model.BusinessObject.BusinessObject element, global::SAP.Copernicus.Model.MetaObjectNameKey newNameKey)
 		{
 			// Replacing the name key removes the old link, and the old key is deleted with it
 			// through delete propagation.
@@ -208,7 +208,7 @@ namespace SAP.Copernicus.Model.BusinessObject
 		/// </summary>
 		[global::System.Diagnostics.CodeAnalysis.SuppressMessage("Microsoft.Design", "CA1062:Validate arguments of public methods", MessageId="0")]
 		[global::System.Diagnostics.DebuggerStepThrough]
-		public static global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject__NameKey GetLinkToSourceRole(global::SAP.Copernicus.Model.BusinessObject.MetaObjectNameKey nameKeyInstance)
+		public static global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject__NameKey GetLinkToSourceRole(global::SAP.Copernicus.Model.MetaObjectNameKey nameKeyInstance)
 		{
 			// Scanned from the name key's side to find the single embedding link that owns it.
 			global::System.Collections.Generic.IList<E__BusinessObject__NameKey> links = global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetElementLinks<global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject__NameKey>(nameKeyInstance, global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject__NameKey.NameKeyDomainRoleId);
@@ -222,7 +222,7 @@ namespace SAP.Copernicus.Model.BusinessObject
 		/// </summary>
 		[global::System.Diagnostics.CodeAnalysis.SuppressMessage("Microsoft.Design", "CA1062:Validate arguments of public methods", MessageId="0")]
 		[global::System.Diagnostics.DebuggerStepThrough]
-		public static System.Collections.ObjectModel.ReadOnlyCollection<global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject__NameKey> GetLinks(global::SAP.Copernicus.Model.BusinessObject.BusinessObject source, global::SAP.Copernicus.Model.BusinessObject.MetaObjectNameKey target)
+		public static System.Collections.ObjectModel.ReadOnlyCollection<global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject__NameKey> GetLinks(global::SAP.Copernicus.Model.BusinessObject.BusinessObject source, global::SAP.Copernicus.Model.MetaObjectNameKey target)
 		{
 			// A fresh list on every call lets callers hold the result while the store changes.
 			List<E__BusinessObject__NameKey> links = new List<E__BusinessObject__NameKey>();
@@ -249,7 +249,7 @@ namespace SAP.Copernicus.Model.BusinessObject
 		/// </summary>
 		[global::System.Diagnostics.CodeAnalysis.SuppressMessage("Microsoft.Design", "CA1062:Validate arguments of public methods", MessageId="0")]
 		[global::System.Diagnostics.DebuggerStepThrough]
-		public static global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject__NameKey GetLink(global::SAP.Copernicus.Model.BusinessObject.BusinessObject source, global::SAP.Copernicus.Model.BusinessObject.MetaObjectNameKey target)
+		public static global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject__NameKey GetLink(global::SAP.Copernicus.Model.BusinessObject.BusinessObject source, global::SAP.Copernicus.Model.MetaObjectNameKey target)
 		{
 			// The same source-side scan as GetLinks, with the same handling of a null source.
 			global::System.Collections.Generic.IList<E__BusinessObject__NameKey> allElementLinks = global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetElementLinks<global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject__NameKey>(source, global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject__NameKey.SourceRoleDomainRoleId);

@@ -15,9 +15,9 @@ namespace SAP.Copernicus.Model.BusinessObject
 	/// </summary>
 	[Microsoft.VisualStudio.Modeling.DomainRelationshipAttribute(IsEmbedding=true)]
 	[Microsoft.VisualStudio.Modeling.DomainObjectIdAttribute("543186f0-4ae3-4ccd-8bfd-5e76c291d1ad")]
-	[Microsoft.VisualStudio.Modeling.DomainModelOwnerAttribute(typeof(global::SAP.Copernicus.Model.BusinessObject.MetamodelDomainModel))]
-	[Microsoft.VisualStudio.Modeling.Design.DisplayNameResourceAttribute("SAP.Copernicus.Model.BusinessObject.E__BusinessObject__ProjectionCriterion.DisplayName", typeof(global::SAP.Copernicus.Model.BusinessObject.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
-	[Microsoft.VisualStudio.Modeling.Design.DescriptionResourceAttribute("SAP.Copernicus.Model.BusinessObject.E__BusinessObject__ProjectionCriterion.Description", typeof(global::SAP.Copernicus.Model.BusinessObject.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+	[Microsoft.VisualStudio.Modeling.DomainModelOwnerAttribute(typeof(global::SAP.Copernicus.Model.MetamodelDomainModel))]
+	[Microsoft.VisualStudio.Modeling.Design.DisplayNameResourceAttribute("SAP.Copernicus.Model.BusinessObject.E__BusinessObject__ProjectionCriterion.DisplayName", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+	[Microsoft.VisualStudio.Modeling.Design.DescriptionResourceAttribute("SAP.Copernicus.Model.BusinessObject.E__BusinessObject__ProjectionCriterion.Description", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
 	[global::System.CLSCompliant(true)]
 	public class E__BusinessObject__ProjectionCriterion : ElementLink
 	{
@@ -30,7 +30,7 @@ namespace SAP.Copernicus.Model.BusinessObject
 		/// role.</param>
 		/// <param name="target">global::SAP.Copernicus.Model.BusinessObject.BusinessObjectProjectionCriterion instance that will fulfill
 		/// the ProjectionCriterion role.</param>
-		public E__BusinessObject__ProjectionCriterion(global::SAP.Copernicus.Model.BusinessObject.BusinessObject source, global::SAP.Copernicus.Model.BusinessObject.BusinessObjectProjectionCriterion target) :
+		public E__BusinessObject__ProjectionCriterion(global::SAP.Copernicus.Model.BusinessObject.BusinessObject source, global::SAP.Copernicus.Model.BusinessObjectProjectionCriterion target) :
 				base((source == null ? null : source.Partition), new Microsoft.VisualStudio.Modeling.RoleAssignment[] {
 						new Microsoft.VisualStudio.Modeling.RoleAssignment(E__BusinessObject__ProjectionCriterion.SourceRoleDomainRoleId, source),
 						new Microsoft.VisualStudio.Modeling.RoleAssignment(E__BusinessObject__ProjectionCriterion.ProjectionCriterionDomainRoleId, target)}, null)
@@ -105,7 +105,7 @@ namespace SAP.Copernicus.Model.BusinessObject
 		/// <returns>Instance of global::SAP.Copernicus.Model.BusinessObject.BusinessObject. Returns null if relationship does not exist.
 		/// </returns>
 		[global::System.Diagnostics.DebuggerStepThrough()]
-		public static global::SAP.Copernicus.Model.BusinessObject.BusinessObject GetSourceRole(global::SAP.Copernicus.Model.BusinessObject.BusinessObjectProjectionCriterion element)
+		public static global::SAP.Copernicus.Model.BusinessObject.BusinessObject GetSourceRole(global::SAP.Copernicus.Model.BusinessObjectProjectionCriterion element)
 		{
 			// The criterion plays the ProjectionCriterion role, so passing that role's id returns
 			// the BusinessObject at the opposite end. The result is null when the criterion is
@@ -121,7 +121,7 @@ namespace SAP.Copernicus.Model.BusinessObject
 		/// <param name="element">Instance of global::SAP.Copernicus.Model.BusinessObject.BusinessObjectProjectionCriterion to set as the playing element for this relationship</param>
 		/// <param name="newSourceRole">Instance of the model element target of this relationship.</param>
 		[global::System.Diagnostics.DebuggerStepThrough()]
-		public static void SetSourceRole(global::SAP.Copernicus.Model.BusinessObject.BusinessObjectProjectionCriterion element, global::SAP.Copernicus.Model.BusinessObject.BusinessObject newSourceRole)
+		public static void SetSourceRole(global::SAP.Copernicus.Model.BusinessObjectProjectionCriterion element, global::SAP.Copernicus.Model.BusinessObject.BusinessObject newSourceRole)
 		{
 			// This sets the owning BusinessObject from the criterion's side. Because both ends are
 			// ZeroOne, the criterion's existing link is replaced, not duplicated.
@@ -163,7 +163,7 @@ namespace SAP.Copernicus.Model.BusinessObject
 		/// <param name="projectionCriterionInstance"></param>
 		/// <returns>Returns null if no E__BusinessObject__ProjectionCriterion relationship exists.</returns>
 		[global::System.Diagnostics.DebuggerStepThrough()]
-		public static global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject__ProjectionCriterion GetLinkToSourceRole(global::SAP.Copernicus.Model.BusinessObject.BusinessObjectProjectionCriterion projectionCriterionInstance)
+		public static global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject__ProjectionCriterion GetLinkToSourceRole(global::SAP.Copernicus.Model.BusinessObjectProjectionCriterion projectionCriterionInstance)
 		{
 			// This is the reverse lookup from the criterion's end, so it uses
 			// ProjectionCriterionDomainRoleId. At most one link can exist.
@@ -184,7 +184,7 @@ namespace SAP.Copernicus.Model.BusinessObject
 		/// global::SAP.Copernicus.Model.BusinessObject.BusinessObjectProjectionCriterion.
 		/// </summary>
 		[global::System.Diagnostics.DebuggerStepThrough()]
-		public static ReadOnlyCollection<E__BusinessObject__ProjectionCriterion> GetLinks(global::SAP.Copernicus.Model.BusinessObject.BusinessObject source, global::SAP.Copernicus.Model.BusinessObject.BusinessObjectProjectionCriterion target)
+		public static ReadOnlyCollection<E__BusinessObject__ProjectionCriterion> GetLinks(global::SAP.Copernicus.Model.BusinessObject.BusinessObject source, global::SAP.Copernicus.Model.BusinessObjectProjectionCriterion target)
 		{
 			// The collection is exposed read-only. Under ZeroOne multiplicity it holds zero or one
 			// link.
@@ -209,7 +209,7 @@ namespace SAP.Copernicus.Model.BusinessObject
 		/// global::SAP.Copernicus.Model.BusinessObject.BusinessObjectProjectionCriterion, or null if there is none.
 		/// </summary>
 		[global::System.Diagnostics.DebuggerStepThrough()]
-		public static global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject__ProjectionCriterion GetLink(global::SAP.Copernicus.Model.BusinessObject.BusinessObject source, global::SAP.Copernicus.Model.BusinessObject.BusinessObjectProjectionCriterion target)
+		public static global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject__ProjectionCriterion GetLink(global::SAP.Copernicus.Model.BusinessObject.BusinessObject source, global::SAP.Copernicus.Model.BusinessObjectProjectionCriterion target)
 		{
 			// This is the same scan as GetLinks, returning at the first matching link.
 			System.Collections.Generic.IList<E__BusinessObject__ProjectionCriterion> links = DomainRoleInfo.GetElementLinks<E__BusinessObject__ProjectionCriterion>(source, E__BusinessObject__ProjectionCriterion.SourceRoleDomainRoleId);
@@ -258,8 +258,8 @@ namespace SAP.Copernicus.Model.BusinessObject
 		/// <value>Instance of model element that plays the role.</value>
 		[Microsoft.VisualStudio.Modeling.DomainRoleAttribute(Microsoft.VisualStudio.Modeling.DomainRoleOrder.Source, PropertyName="ProjectionCriterion", PropertyDisplayNameKey="SAP.Copernicus.Model.BusinessObject.E__BusinessObject__ProjectionCriterion/SourceRole.PropertyDisplayName", Multiplicity=Microsoft.VisualStudio.Modeling.Multiplicity.ZeroOne, PropagatesCopy=Microsoft.VisualStudio.Modeling.PropagatesCopyOption.DoNotPropagateCopy)]
 		[Microsoft.VisualStudio.Modeling.DomainObjectId("b45844af-c586-4edb-8cff-c747941e45f9")]
-		[Microsoft.VisualStudio.Modeling.Design.DisplayNameResourceAttribute("SAP.Copernicus.Model.BusinessObject.E__BusinessObject__ProjectionCriterion/SourceRole.DisplayName", typeof(global::SAP.Copernicus.Model.BusinessObject.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
-		[Microsoft.VisualStudio.Modeling.Design.DescriptionResourceAttribute("SAP.Copernicus.Model.BusinessObject.E__BusinessObject__ProjectionCriterion/SourceRole.Description", typeof(global::SAP.Copernicus.Model.BusinessObject.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+		[Microsoft.VisualStudio.Modeling.Design.DisplayNameResourceAttribute("SAP.Copernicus.Model.BusinessObject.E__BusinessObject__ProjectionCriterion/SourceRole.DisplayName", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+		[Microsoft.VisualStudio.Modeling.Design.DescriptionResourceAttribute("SAP.Copernicus.Model.BusinessObject.E__BusinessObject__ProjectionCriterion/SourceRole.Description", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
 		public virtual global::SAP.Copernicus.Model.BusinessObject.BusinessObject SourceRole
 		{
 			[global::System.Diagnostics.DebuggerStepThrough()]
@@ -291,9 +291,9 @@ namespace SAP.Copernicus.Model.BusinessObject
 		[Microsoft.VisualStudio.Modeling.DomainRoleAttribute(Microsoft.VisualStudio.Modeling.DomainRoleOrder.Target, PropertyName="SourceRole", PropertyDisplayNameKey="SAP.Copernicus.Model.BusinessObject.E__BusinessObject__ProjectionCriterion/ProjectionCriterion.PropertyDisplayName", Multiplicity=Microsoft.VisualStudio.Modeling.Multiplicity.ZeroOne, PropagatesDelete=true, PropagatesCopy=Microsoft.VisualStudio.Modeling.PropagatesCopyOption.PropagateCopyToLinkAndOppositeRolePlayer)]
 		[Microsoft.VisualStudio.Modeling.DomainObjectId("5aeaf98b-0412-4928-a1d8-b60c531fa84a")]
 		[System.ComponentModel.Browsable(false)]
-		[Microsoft.VisualStudio.Modeling.Design.DisplayNameResourceAttribute("SAP.Copernicus.Model.BusinessObject.E__BusinessObject__ProjectionCriterion/ProjectionCriterion.DisplayName", typeof(global::SAP.Copernicus.Model.BusinessObject.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
-		[Microsoft.VisualStudio.Modeling.Design.DescriptionResourceAttribute("SAP.Copernicus.Model.BusinessObject.E__BusinessObject__ProjectionCriterion/ProjectionCriterion.Description", typeof(global::SAP.Copernicus.Model.BusinessObject.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
-		public virtual global::SAP.Copernicus.Model.BusinessObject.BusinessObjectProjectionCriterion ProjectionCriterion
+		[Microsoft.VisualStudio.Modeling.Design.DisplayNameResourceAttribute("SAP.Copernicus.Model.BusinessObject.E__BusinessObject__ProjectionCriterion/ProjectionCriterion.DisplayName", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+		[Microsoft.VisualStudio.Modeling.Design.DescriptionResourceAttribute("SAP.Copernicus.Model.BusinessObject.E__BusinessObject__ProjectionCriterion/ProjectionCriterion.Description", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+		public virtual global::SAP.Copernicus.Model.BusinessObjectProjectionCriterion ProjectionCriterion
 		{
 			[global::System.Diagnostics.DebuggerStepThrough()]
 			get
@@ -301,7 +301,7 @@ namespace SAP.Copernicus.Model.BusinessObject
 				// PropagatesDelete on this role cascades deletion through this link to the
 				// criterion. Copies of the link follow this end to the link and its opposite
 				// player.
-				return ((global::SAP.Copernicus.Model.BusinessObject.BusinessObjectProjectionCriterion)(DomainRoleInfo.GetRolePlayer(this, E__BusinessObject__ProjectionCriterion.ProjectionCriterionDomainRoleId)));
+				return ((global::SAP.Copernicus.Model.BusinessObjectProjectionCriterion)(DomainRoleInfo.GetRolePlayer(this, E__BusinessObject__ProjectionCriterion.ProjectionCriterionDomainRoleId)));
 			}
 			
 			[global::System.Diagnostics.DebuggerStepThrough()]
@@ -322,11 +322,11 @@ namespace SAP.Copernicus.Model.BusinessObject
         /// <param name="element">BusinessObject instance.</param>
         /// <returns>BusinessObjectProjectionCriterion instance for the relationship. If none is found, returns null.</returns>
 		[global::System.Diagnostics.DebuggerStepThrough()]
-		public static global::SAP.Copernicus.Model.BusinessObject.BusinessObjectProjectionCriterion GetProjectionCriterion(global::SAP.Copernicus.Model.BusinessObject.BusinessObject element)
+		public static global::SAP.Copernicus.Model.BusinessObjectProjectionCriterion GetProjectionCriterion(global::SAP.Copernicus.Model.BusinessObject.BusinessObject element)
 		{
 			// The business object plays SourceRole, so its role id returns the embedded criterion.
 			// The 'as' cast gives null when there is no link.
-			return Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetLinkedElement(element, E__BusinessObject__ProjectionCriterion.SourceRoleDomainRoleId) as global::SAP.Copernicus.Model.BusinessObject.BusinessObjectProjectionCriterion;
+			return Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetLinkedElement(element, E__BusinessObject__ProjectionCriterion.SourceRoleDomainRoleId) as global::SAP.Copernicus.Model.BusinessObjectProjectionCriterion;
 		}
 		#endregion
 		#region SetProjectionCriterion
@@ -337,7 +337,7 @@ namespace SAP.Copernicus.Model.BusinessObject
         /// <param name="element">BusinessObject instance.</param>
         /// <param name="newProjectionCriterion">BusinessObjectProjectionCriterion instance that fulfills the role.</param>
 		[global::System.Diagnostics.DebuggerStepThrough()]
-		public static void SetProjectionCriterion(global::SAP.Copernicus.Model.BusinessObject.BusinessObject element, global::SAP.Copernicus.Model.BusinessObject.BusinessObjectProjectionCriterion newProjectionCriterion)
+		public static void SetProjectionCriterion(global::SAP.Copernicus.Model.BusinessObject.BusinessObject element, global::SAP.Copernicus.Model.BusinessObjectProjectionCriterion newProjectionCriterion)
 		{
 			// This replaces the single criterion link of the business object. Following the SDK's
 			// SetLinkedElement behaviour, null removes the link, and delete propagation then

@@ -16,9 +16,9 @@ namespace SAP.Copernicus.Model.BusinessObject
 	/// </summary>
 	[Microsoft.VisualStudio.Modeling.DomainRelationshipAttribute(IsEmbedding=true)]
 	[Microsoft.VisualStudio.Modeling.DomainObjectIdAttribute("9a5f3fb4-ab4b-46a1-aa4d-5709b1680a7e")]
-	[Microsoft.VisualStudio.Modeling.DomainModelOwnerAttribute(typeof(global::SAP.Copernicus.Model.BusinessObject.MetamodelDomainModel))]
-	[Microsoft.VisualStudio.Modeling.Design.DisplayNameResourceAttribute("SAP.Copernicus.Model.BusinessObject.E__BusinessObject__ReplicationAllowedIndicator.DisplayName", typeof(global::SAP.Copernicus.Model.BusinessObject.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
-	[Microsoft.VisualStudio.Modeling.Design.DescriptionResourceAttribute("SAP.Copernicus.Model.BusinessObject.E__BusinessObject__ReplicationAllowedIndicator.Description", typeof(global::SAP.Copernicus.Model.BusinessObject.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+	[Microsoft.VisualStudio.Modeling.DomainModelOwnerAttribute(typeof(global::SAP.Copernicus.Model.MetamodelDomainModel))]
+	[Microsoft.VisualStudio.Modeling.Design.DisplayNameResourceAttribute("SAP.Copernicus.Model.BusinessObject.E__BusinessObject__ReplicationAllowedIndicator.DisplayName", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+	[Microsoft.VisualStudio.Modeling.Design.DescriptionResourceAttribute("SAP.Copernicus.Model.BusinessObject.E__BusinessObject__ReplicationAllowedIndicator.Description", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
 	[global::System.CLSCompliant(true)]
 	public class E__BusinessObject__ReplicationAllowedIndicator : ElementLink
 	{
@@ -31,7 +31,7 @@ namespace SAP.Copernicus.Model.BusinessObject
 		/// role.</param>
 		/// <param name="target">FINALIZABLE_Indicator instance that will fulfill
 		/// the ReplicationAllowedIndicator role.</param>
-		public E__BusinessObject__ReplicationAllowedIndicator(global::SAP.Copernicus.Model.BusinessObject.BusinessObject source, global::SAP.Copernicus.Model.BusinessObject.FINALIZABLE_Indicator target) :
+		public E__BusinessObject__ReplicationAllowedIndicator(global::SAP.Copernicus.Model.BusinessObject.BusinessObject source, global::SAP.Copernicus.Model.FINALIZABLE_Indicator target) :
 				base((source == null ? null : source.Partition), new Microsoft.VisualStudio.Modeling.RoleAssignment[] {
 						new Microsoft.VisualStudio.Modeling.RoleAssignment(E__BusinessObject__ReplicationAllowedIndicator.SourceRoleDomainRoleId, source),
 						new Microsoft.VisualStudio.Modeling.RoleAssignment(E__BusinessObject__ReplicationAllowedIndicator.ReplicationAllowedIndicatorDomainRoleId, target)}, null)
@@ -106,7 +106,7 @@ namespace SAP.Copernicus.Model.BusinessObject
 		/// <returns>Instance of global::SAP.Copernicus.Model.BusinessObject.BusinessObject. Returns null if relationship does not exist.
 		/// </returns>
 		[global::System.Diagnostics.DebuggerStepThrough()]
-		public static global::SAP.Copernicus.Model.BusinessObject.BusinessObject GetSourceRole(global::SAP.Copernicus.Model.BusinessObject.FINALIZABLE_Indicator element)
+		public static global::SAP.Copernicus.Model.BusinessObject.BusinessObject GetSourceRole(global::SAP.Copernicus.Model.FINALIZABLE_Indicator element)
 		{
 			// GetLinkedElement takes the role that the given element plays and returns the player
 			// at the opposite end. The indicator plays the ReplicationAllowedIndicator role, so
@@ -123,7 +123,7 @@ namespace SAP.Copernicus.Model.BusinessObject
 		/// <param name="element">Instance of FINALIZABLE_Indicator to set as the playing element for this relationship</param>
 		/// <param name="newSourceRole">Instance of the model element target of this relationship.</param>
 		[global::System.Diagnostics.DebuggerStepThrough()]
-		public static void SetSourceRole(global::SAP.Copernicus.Model.BusinessObject.FINALIZABLE_Indicator element, global::SAP.Copernicus.Model.BusinessObject.BusinessObject newSourceRole)
+		public static void SetSourceRole(global::SAP.Copernicus.Model.FINALIZABLE_Indicator element, global::SAP.Copernicus.Model.BusinessObject.BusinessObject newSourceRole)
 		{
 			// The indicator is passed together with its own role id, so this sets the
 			// BusinessObject at the opposite end. Because that end allows only one player, any
@@ -168,7 +168,7 @@ namespace SAP.Copernicus.Model.BusinessObject
 		/// <param name="replicationAllowedIndicatorInstance"></param>
 		/// <returns>Returns null if no E__BusinessObject__ReplicationAllowedIndicator relationship exists.</returns>
 		[global::System.Diagnostics.DebuggerStepThrough()]
-		public static global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject__ReplicationAllowedIndicator GetLinkToSourceRole(global::SAP.Copernicus.Model.BusinessObject.FINALIZABLE_Indicator replicationAllowedIndicatorInstance)
+		public static global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject__ReplicationAllowedIndicator GetLinkToSourceRole(global::SAP.Copernicus.Model.FINALIZABLE_Indicator replicationAllowedIndicatorInstance)
 		{
 			// This is the mirror of GetLinkToReplicationAllowedIndicator. The lookup starts from
 			// the indicator's end, so it uses the indicator's role id. The ZeroOne multiplicity
@@ -189,7 +189,7 @@ namespace SAP.Copernicus.Model.BusinessObject
 		/// Returns a read-only collection of E__BusinessObject__ReplicationAllowedIndicator relationships between the BusinessObject and FINALIZABLE_Indicator.
 		/// </summary>
 		[global::System.Diagnostics.DebuggerStepThrough()]
-		public static ReadOnlyCollection<E__BusinessObject__ReplicationAllowedIndicator> GetLinks(global::SAP.Copernicus.Model.BusinessObject.BusinessObject source, global::SAP.Copernicus.Model.BusinessObject.FINALIZABLE_Indicator target)
+		public static ReadOnlyCollection<E__BusinessObject__ReplicationAllowedIndicator> GetLinks(global::SAP.Copernicus.Model.BusinessObject.BusinessObject source, global::SAP.Copernicus.Model.FINALIZABLE_Indicator target)
 		{
 			// The list is filled and then wrapped read-only, so callers cannot change it. Under
 			// ZeroOne multiplicity it holds zero or one link.
@@ -215,7 +215,7 @@ namespace SAP.Copernicus.Model.BusinessObject
 		/// Returns the first E__BusinessObject__ReplicationAllowedIndicator relationship between BusinessObject and FINALIZABLE_Indicator, or null if there is none.
 		/// </summary>
 		[global::System.Diagnostics.DebuggerStepThrough()]
-		public static global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject__ReplicationAllowedIndicator GetLink(global::SAP.Copernicus.Model.BusinessObject.BusinessObject source, global::SAP.Copernicus.Model.BusinessObject.FINALIZABLE_Indicator target)
+		public static global::SAP.Copernicus.Model.BusinessObject.E__BusinessObject__ReplicationAllowedIndicator GetLink(global::SAP.Copernicus.Model.BusinessObject.BusinessObject source, global::SAP.Copernicus.Model.FINALIZABLE_Indicator target)
 		{
 			// Same scan as GetLinks, but it stops at the first match instead of collecting every
 			// match.
@@ -264,8 +264,8 @@ namespace SAP.Copernicus.Model.BusinessObject
 		/// <value>Instance of model element that plays the role.</value>
 		[Microsoft.VisualStudio.Modeling.DomainRoleAttribute(Microsoft.VisualStudio.Modeling.DomainRoleOrder.Source, PropertyName="ReplicationAllowedIndicator", PropertyDisplayNameKey="SAP.Copernicus.Model.BusinessObject.E__BusinessObject__ReplicationAllowedIndicator/SourceRole.PropertyDisplayName", Multiplicity=Microsoft.VisualStudio.Modeling.Multiplicity.ZeroOne, PropagatesCopy=Microsoft.VisualStudio.Modeling.PropagatesCopyOption.DoNotPropagateCopy)]
 		[Microsoft.VisualStudio.Modeling.DomainObjectId("66107568-d47f-44b7-981a-5d93f2b08a32")]
-		[Microsoft.VisualStudio.Modeling.Design.DisplayNameResourceAttribute("SAP.Copernicus.Model.BusinessObject.E__BusinessObject__ReplicationAllowedIndicator/SourceRole.DisplayName", typeof(global::SAP.Copernicus.Model.BusinessObject.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
-		[Microsoft.VisualStudio.Modeling.Design.DescriptionResourceAttribute("SAP.Copernicus.Model.BusinessObject.E__BusinessObject__ReplicationAllowedIndicator/SourceRole.Description", typeof(global::SAP.Copernicus.Model.BusinessObject.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+		[Microsoft.VisualStudio.Modeling.Design.DisplayNameResourceAttribute("SAP.Copernicus.Model.BusinessObject.E__BusinessObject__ReplicationAllowedIndicator/SourceRole.DisplayName", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+		[Microsoft.VisualStudio.Modeling.Design.DescriptionResourceAttribute("SAP.Copernicus.Model.BusinessObject.E__BusinessObject__ReplicationAllowedIndicator/SourceRole.Description", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
 		public virtual global::SAP.Copernicus.Model.BusinessObject.BusinessObject SourceRole
 		{
 			// DebuggerStepThrough lets stepping in the debugger pass over these one-line
@@ -300,9 +300,9 @@ namespace SAP.Copernicus.Model.BusinessObject
 		[Microsoft.VisualStudio.Modeling.DomainRoleAttribute(Microsoft.VisualStudio.Modeling.DomainRoleOrder.Target, PropertyName="SourceRole", PropertyDisplayNameKey="SAP.Copernicus.Model.BusinessObject.E__BusinessObject__ReplicationAllowedIndicator/ReplicationAllowedIndicator.PropertyDisplayName", Multiplicity=Microsoft.VisualStudio.Modeling.Multiplicity.ZeroOne, PropagatesDelete=true, PropagatesCopy=Microsoft.VisualStudio.Modeling.PropagatesCopyOption.PropagateCopyToLinkAndOppositeRolePlayer)]
 		[Microsoft.VisualStudio.Modeling.DomainObjectId("fd843bd4-e5e4-40bf-8948-c40021ae1fdf")]
 		[System.ComponentModel.Browsable(false)]
-		[Microsoft.VisualStudio.Modeling.Design.DisplayNameResourceAttribute("SAP.Copernicus.Model.BusinessObject.E__BusinessObject__ReplicationAllowedIndicator/ReplicationAllowedIndicator.DisplayName", typeof(global::SAP.Copernicus.Model.BusinessObject.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
-		[Microsoft.VisualStudio.Modeling.Design.DescriptionResourceAttribute("SAP.Copernicus.Model.BusinessObject.E__BusinessObject__ReplicationAllowedIndicator/ReplicationAllowedIndicator.Description", typeof(global::SAP.Copernicus.Model.BusinessObject.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
-		public virtual global::SAP.Copernicus.Model.BusinessObject.FINALIZABLE_Indicator ReplicationAllowedIndicator
+		[Microsoft.VisualStudio.Modeling.Design.DisplayNameResourceAttribute("SAP.Copernicus.Model.BusinessObject.E__BusinessObject__ReplicationAllowedIndicator/ReplicationAllowedIndicator.DisplayName", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+		[Microsoft.VisualStudio.Modeling.Design.DescriptionResourceAttribute("SAP.Copernicus.Model.BusinessObject.E__BusinessObject__ReplicationAllowedIndicator/ReplicationAllowedIndicator.Description", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+		public virtual global::SAP.Copernicus.Model.FINALIZABLE_Indicator ReplicationAllowedIndicator
 		{
 			[global::System.Diagnostics.DebuggerStepThrough()]
 			get
@@ -310,7 +310,7 @@ namespace SAP.Copernicus.Model.BusinessObject
 				// The ReplicationAllowedIndicator end is the embedded child. PropagatesDelete on
 				// this role means deletion cascades through this link to the indicator, so an
 				// indicator is not left behind without an owner.
-				return ((global::SAP.Copernicus.Model.BusinessObject.FINALIZABLE_Indicator)(DomainRoleInfo.GetRolePlayer(this, E__BusinessObject__ReplicationAllowedIndicator.ReplicationAllowedIndicatorDomainRoleId)));
+				return ((global::SAP.Copernicus.Model.FINALIZABLE_Indicator)(DomainRoleInfo.GetRolePlayer(this, E__BusinessObject__ReplicationAllowedIndicator.ReplicationAllowedIndicatorDomainRoleId)));
 			}
 			
 			[global::System.Diagnostics.DebuggerStepThrough()]
@@ -332,12 +332,12 @@ namespace SAP.Copernicus.Model.BusinessObject
         ///<param name="element">BusinessObject instance.</param>
         ///<returns>FINALIZABLE_Indicator instance for the relationship. If none is found, returns null.</returns>
 		[global::System.Diagnostics.DebuggerStepThrough()]
-		public static global::SAP.Copernicus.Model.BusinessObject.FINALIZABLE_Indicator GetReplicationAllowedIndicator(global::SAP.Copernicus.Model.BusinessObject.BusinessObject element)
+		public static global::SAP.Copernicus.Model.FINALIZABLE_Indicator GetReplicationAllowedIndicator(global::SAP.Copernicus.Model.BusinessObject.BusinessObject element)
 		{
 			// The business object plays SourceRole, so its own role id is what returns the
 			// embedded indicator. The 'as' cast returns null both when there is no link and when
 			// the player is not a FINALIZABLE_Indicator.
-			return Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetLinkedElement(element, E__BusinessObject__ReplicationAllowedIndicator.SourceRoleDomainRoleId) as global::SAP.Copernicus.Model.BusinessObject.FINALIZABLE_Indicator;
+			return Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetLinkedElement(element, E__BusinessObject__ReplicationAllowedIndicator.SourceRoleDomainRoleId) as global::SAP.Copernicus.Model.FINALIZABLE_Indicator;
 		}
 		#endregion
 		#region SetReplicationAllowedIndicator
@@ -348,7 +348,7 @@ namespace SAP.Copernicus.Model.BusinessObject
         ///<param name="element">BusinessObject instance.</param>
         ///<param name="newReplicationAllowedIndicator">FINALIZABLE_Indicator instance that fulfills the role.</param>
 		[global::System.Diagnostics.DebuggerStepThrough()]
-		public static void SetReplicationAllowedIndicator(global::SAP.Copernicus.Model.BusinessObject.BusinessObject element, global::SAP.Copernicus.Model.BusinessObject.FINALIZABLE_Indicator newReplicationAllowedIndicator)
+		public static void SetReplicationAllowedIndicator(global::SAP.Copernicus.Model.BusinessObject.BusinessObject element, global::SAP.Copernicus.Model.FINALIZABLE_Indicator newReplicationAllowedIndicator)
 		{
 			// This replaces the business object's single indicator link. Following the SDK's
 			// SetLinkedElement behaviour, passing null removes the existing link, and with it the

@@ -30,7 +30,7 @@ namespace SAP.Copernicus.Model.BusinessObject
 		/// <summary>
 		/// Initializes a new instance of E__BusinessObject_ActionParameter__PublicSolutionModel.
 		/// </summary>
-		public E__BusinessObject_ActionParameter__PublicSolutionModel(BusinessObject_ActionParameter source, global::SAP.Copernicus.Model.BusinessObject.BusinessObjectActionParameterPublicSolutionModel target) : 
+		public E__BusinessObject_ActionParameter__PublicSolutionModel(BusinessObject_ActionParameter source, global::SAP.Copernicus.Model.BusinessObjectActionParameterPublicSolutionModel target) : 
 				base((source != null ? source.Partition : (global::Microsoft.VisualStudio.Modeling.Partition) null), new global::Microsoft.VisualStudio.Modeling.RoleAssignment[] { new global::Microsoft.VisualStudio.Modeling.RoleAssignment(E__BusinessObject_ActionParameter__PublicSolutionModel.SourceRoleDomainRoleId, source), new global::Microsoft.VisualStudio.Modeling.RoleAssignment(E__BusinessObject_ActionParameter__PublicSolutionModel.PublicSolutionModelDomainRoleId, target) }, ((global::Microsoft.VisualStudio.Modeling.PropertyAssignment[]) (null)))
 		{
 		}
@@ -77,7 +77,7 @@ namespace SAP.Copernicus.Model.BusinessObject
 		/// <param name="element">BusinessObjectActionParameterPublicSolutionModel instance.</param>
 		/// <returns>BusinessObject_ActionParameter instance.</returns>
 		[DebuggerStepThrough]
-		public static global::SAP.Copernicus.Model.BusinessObject.BusinessObject_ActionParameter GetSourceRole(global::SAP.Copernicus.Model.BusinessObject.BusinessObjectActionParameterPublicSolutionModel element)
+		public static global::SAP.Copernicus.Model.BusinessObject.BusinessObject_ActionParameter GetSourceRole(global::SAP.Copernicus.Model.BusinessObjectActionParameterPublicSolutionModel element)
 		{
 			// The static getter takes the target element, so it asks the store for the element
 			// linked to it through the target role; the role Id passed names the role this element
@@ -92,7 +92,7 @@ namespace SAP.Copernicus.Model.BusinessObject
 		/// <param name="element">BusinessObjectActionParameterPublicSolutionModel instance.</param>
 		/// <param name="newSourceRole">The new Role value.</param>
 		[DebuggerStepThrough]
-		public static void SetSourceRole(global::SAP.Copernicus.Model.BusinessObject.BusinessObjectActionParameterPublicSolutionModel element, global::SAP.Copernicus.Model.BusinessObject.BusinessObject_ActionParameter newSourceRole)
+		public static void SetSourceRole(global::SAP.Copernicus.Model.BusinessObjectActionParameterPublicSolutionModel element, global::SAP.Copernicus.Model.BusinessObject.BusinessObject_ActionParameter newSourceRole)
 		{
 			// The role Id passed is the one this element plays in the link. Swapping it for
 			// SourceRoleDomainRoleId would treat the target as a source and link the wrong way
@@ -137,12 +137,12 @@ namespace SAP.Copernicus.Model.BusinessObject
 		/// <param name="element">BusinessObject_ActionParameter instance.</param>
 		/// <returns>BusinessObjectActionParameterPublicSolutionModel instance.</returns>
 		[DebuggerStepThrough]
-		public static global::SAP.Copernicus.Model.BusinessObject.BusinessObjectActionParameterPublicSolutionModel GetPublicSolutionModel(global::SAP.Copernicus.Model.BusinessObject.BusinessObject_ActionParameter element)
+		public static global::SAP.Copernicus.Model.BusinessObjectActionParameterPublicSolutionModel GetPublicSolutionModel(global::SAP.Copernicus.Model.BusinessObject.BusinessObject_ActionParameter element)
 		{
 			// Mirror of GetSourceRole. The element given plays the source role, so the source role
 			// Id is passed to reach the element at the other end. Null when the parameter has no
 			// public solution model.
-			return global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetLinkedElement(element, SourceRoleDomainRoleId)	as global::SAP.Copernicus.Model.BusinessObject.BusinessObjectActionParameterPublicSolutionModel;
+			return global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetLinkedElement(element, SourceRoleDomainRoleId)	as global::SAP.Copernicus.Model.BusinessObjectActionParameterPublicSolutionModel;
 		}
    
 		/// <summary>
@@ -151,7 +151,7 @@ namespace SAP.Copernicus.Model.BusinessObject
 		/// <param name="element">BusinessObject_ActionParameter instance.</param>
 		/// <param name="newPublicSolutionModel">The new Role value.</param>
 		[DebuggerStepThrough]
-		public static void SetPublicSolutionModel(global::SAP.Copernicus.Model.BusinessObject.BusinessObject_ActionParameter element, global::SAP.Copernicus.Model.BusinessObject.BusinessObjectActionParameterPublicSolutionModel newPublicSolutionModel)
+		public static void SetPublicSolutionModel(global::SAP.Copernicus.Model.BusinessObject.BusinessObject_ActionParameter element, global::SAP.Copernicus.Model.BusinessObjectActionParameterPublicSolutionModel newPublicSolutionModel)
 		{
 			// Passes the source role Id because the element passed in plays the source role. The
 			// relationship is embedding, so which end a call treats as source decides which
@@ -166,7 +166,7 @@ namespace SAP.Copernicus.Model.BusinessObject
 		[DescriptionResource("SAP.Copernicus.Model.BusinessObject.E__BusinessObject_ActionParameter__PublicSolutionModel/PublicSolutionModel.Description", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
 		[Browsable(false)]
 		[DomainObjectId("fd7b78ee-60e9-4da6-a8f8-14e0cb4f8805")]
-		public virtual global::SAP.Copernicus.Model.BusinessObject.BusinessObjectActionParameterPublicSolutionModel PublicSolutionModel
+		public virtual global::SAP.Copernicus.Model.BusinessObjectActionParameterPublicSolutionModel PublicSolutionModel
 		{
 			// This property is hidden from the property grid by Browsable(false), but code can
 			// still read and write it.
@@ -175,7 +175,7 @@ namespace SAP.Copernicus.Model.BusinessObject
 			{
 				// Returns null if the target is not a
 				// BusinessObjectActionParameterPublicSolutionModel.
-				return global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetRolePlayer(this, PublicSolutionModelDomainRoleId) as global::SAP.Copernicus.Model.BusinessObject.BusinessObjectActionParameterPublicSolutionModel;
+				return global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetRolePlayer(this, PublicSolutionModelDomainRoleId) as global::SAP.Copernicus.Model.BusinessObjectActionParameterPublicSolutionModel;
 			}
 			[DebuggerStepThrough]
 			set
@@ -214,7 +214,7 @@ namespace SAP.Copernicus.Model.BusinessObject
 		/// <param name="target">Target role played that is used to navigate to link instance.</param>
 		/// <returns>E__BusinessObject_ActionParameter__PublicSolutionModel instance.</returns>
 		[DebuggerStepThrough]
-		public static global::System.Collections.ObjectModel.ReadOnlyCollection<E__BusinessObject_ActionParameter__PublicSolutionModel> GetLinks(global::SAP.Copernicus.Model.BusinessObject.BusinessObject_ActionParameter source, global::SAP.Copernicus.Model.BusinessObject.BusinessObjectActionParameterPublicSolutionModel target)
+		public static global::System.Collections.ObjectModel.ReadOnlyCollection<E__BusinessObject_ActionParameter__PublicSolutionModel> GetLinks(global::SAP.Copernicus.Model.BusinessObject.BusinessObject_ActionParameter source, global::SAP.Copernicus.Model.BusinessObjectActionParameterPublicSolutionModel target)
 		{
 			// Collects every link between the two ends. The result is empty rather than null when
 			// none match.
@@ -243,7 +243,7 @@ namespace SAP.Copernicus.Model.BusinessObject
 		/// <param name="publicSolutionModelInstance">Target role played that is used to navigate to link instance.</param>
 		/// <returns>E__BusinessObject_ActionParameter__PublicSolutionModel instance.</returns>
 		[DebuggerStepThrough]
-		public static E__BusinessObject_ActionParameter__PublicSolutionModel GetLinkToSourceRole(global::SAP.Copernicus.Model.BusinessObject.BusinessObjectActionParameterPublicSolutionModel publicSolutionModelInstance)
+		public static E__BusinessObject_ActionParameter__PublicSolutionModel GetLinkToSourceRole(global::SAP.Copernicus.Model.BusinessObjectActionParameterPublicSolutionModel publicSolutionModelInstance)
 		{
 			// Navigates from the target end using the target role Id. Only the first link is
 			// returned, and null is returned when there is none.
@@ -258,7 +258,7 @@ namespace SAP.Copernicus.Model.BusinessObject
 		/// <param name="target">Target end.</param>
 		/// <returns>E__BusinessObject_ActionParameter__PublicSolutionModel instance.</returns>
 		[DebuggerStepThrough]
-		public static E__BusinessObject_ActionParameter__PublicSolutionModel GetLink(global::SAP.Copernicus.Model.BusinessObject.BusinessObject_ActionParameter source, global::SAP.Copernicus.Model.BusinessObject.BusinessObjectActionParameterPublicSolutionModel target)
+		public static E__BusinessObject_ActionParameter__PublicSolutionModel GetLink(global::SAP.Copernicus.Model.BusinessObject.BusinessObject_ActionParameter source, global::SAP.Copernicus.Model.BusinessObjectActionParameterPublicSolutionModel target)
 		{
 			// Same search as GetLinks, but it stops at the first match.
 			global::System.Collections.Generic.IList<E__BusinessObject_ActionParameter__PublicSolutionModel> links = global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetElementLinks<E__BusinessObject_ActionParameter__PublicSolutionModel>(source, SourceRoleDomainRoleId);
@@ -305,7 +305,7 @@ namespace SAP.Copernicus.Model.BusinessObject
 		/// <summary>
 		/// Initializes a new instance of E__BusinessObject_ActionParameterValueHelpParameterValuation__UUIDKey.
 		/// </summary>
-		public E__BusinessObject_ActionParameterValueHelpParameterValuation__UUIDKey(BusinessObject_ActionParameterValueHelpParameterValuation source, global::SAP.Copernicus.Model.BusinessObject.MetaObjectUUIDKey target) : 
+		public E__BusinessObject_ActionParameterValueHelpParameterValuation__UUIDKey(BusinessObject_ActionParameterValueHelpParameterValuation source, global::SAP.Copernicus.Model.MetaObjectUUIDKey target) : 
 				base((source != null ? source.Partition : (global::Microsoft.VisualStudio.Modeling.Partition) null), new global::Microsoft.VisualStudio.Modeling.RoleAssignment[] { new global::Microsoft.VisualStudio.Modeling.RoleAssignment(E__BusinessObject_ActionParameterValueHelpParameterValuation__UUIDKey.SourceRoleDomainRoleId, source), new global::Microsoft.VisualStudio.Modeling.RoleAssignment(E__BusinessObject_ActionParameterValueHelpParameterValuation__UUIDKey.UUIDKeyDomainRoleId, target) }, ((global::Microsoft.VisualStudio.Modeling.PropertyAssignment[]) (null)))
 		{
 		}
@@ -352,7 +352,7 @@ namespace SAP.Copernicus.Model.BusinessObject
 		/// <param name="element">MetaObjectUUIDKey instance.</param>
 		/// <returns>BusinessObject_ActionParameterValueHelpParameterValuation instance.</returns>
 		[DebuggerStepThrough]
-		public static global::SAP.Copernicus.Model.BusinessObject.BusinessObject_ActionParameterValueHelpParameterValuation GetSourceRole(global::SAP.Copernicus.Model.BusinessObject.MetaObjectUUIDKey element)
+		public static global::SAP.Copernicus.Model.BusinessObject.BusinessObject_ActionParameterValueHelpParameterValuation GetSourceRole(global::SAP.Copernicus.Model.MetaObjectUUIDKey element)
 		{
 			// The element is the UUID key, so the UUID key role Id is passed to reach its
 			// valuation at the other end. Returns null if there is no link or the type does not
@@ -366,7 +366,7 @@ namespace SAP.Copernicus.Model.BusinessObject
 		/// <param name="element">MetaObjectUUIDKey instance.</param>
 		/// <param name="newSourceRole">The new Role value.</param>
 		[DebuggerStepThrough]
-		public static void SetSourceRole(global::SAP.Copernicus.Model.BusinessObject.MetaObjectUUIDKey element, global::SAP.Copernicus.Model.BusinessObject.BusinessObject_ActionParameterValueHelpParameterValuation newSourceRole)
+		public static void SetSourceRole(global::SAP.Copernicus.Model.MetaObjectUUIDKey element, global::SAP.Copernicus.Model.BusinessObject.BusinessObject_ActionParameterValueHelpParameterValuation newSourceRole)
 		{
 			// Passes the role this element plays. Using SourceRoleDomainRoleId here would reverse
 			// the ownership of the embedding link.
@@ -408,11 +408,11 @@ namespace SAP.Copernicus.Model.BusinessObject
 		/// <param name="element">BusinessObject_ActionParameterValueHelpParameterValuation instance.</param>
 		/// <returns>MetaObjectUUIDKey instance.</returns>
 		[DebuggerStepThrough]
-		public static global::SAP.Copernicus.Model.BusinessObject.MetaObjectUUIDKey GetUUIDKey(global::SAP.Copernicus.Model.BusinessObject.BusinessObject_ActionParameterValueHelpParameterValuation element)
+		public static global::SAP.Copernicus.Model.MetaObjectUUIDKey GetUUIDKey(global::SAP.Copernicus.Model.BusinessObject.BusinessObject_ActionParameterValueHelpParameterValuation element)
 		{
 			// The valuation plays the source role, so the source role Id is passed to fetch its
 			// key. Null when no key is linked.
-			return global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetLinkedElement(element, SourceRoleDomainRoleId)	as global::SAP.Copernicus.Model.BusinessObject.MetaObjectUUIDKey;
+			return global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetLinkedElement(element, SourceRoleDomainRoleId)	as global::SAP.Copernicus.Model.MetaObjectUUIDKey;
 		}
    
 		/// <summary>
@@ -421,7 +421,7 @@ namespace SAP.Copernicus.Model.BusinessObject
 		/// <param name="element">BusinessObject_ActionParameterValueHelpParameterValuation instance.</param>
 		/// <param name="newUUIDKey">The new Role value.</param>
 		[DebuggerStepThrough]
-		public static void SetUUIDKey(global::SAP.Copernicus.Model.BusinessObject.BusinessObject_ActionParameterValueHelpParameterValuation element, global::SAP.Copernicus.Model.BusinessObject.MetaObjectUUIDKey newUUIDKey)
+		public static void SetUUIDKey(global::SAP.Copernicus.Model.BusinessObject.BusinessObject_ActionParameterValueHelpParameterValuation element, global::SAP.Copernicus.Model.MetaObjectUUIDKey newUUIDKey)
 		{
 			// Links the valuation to the new key through the source role the valuation plays.
 			global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.SetLinkedElement(element, SourceRoleDomainRoleId, newUUIDKey);
@@ -434,14 +434,14 @@ namespace SAP.Copernicus.Model.BusinessObject
 		[DescriptionResource("SAP.Copernicus.Model.BusinessObject.E__BusinessObject_ActionParameterValueHelpParameterValuation__UUIDKey/UUIDKey.Description", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
 		[Browsable(false)]
 		[DomainObjectId("a4f44473-9914-4de1-b9ac-32b59313ff00")]
-		public virtual global::SAP.Copernicus.Model.BusinessObject.MetaObjectUUIDKey UUIDKey
+		public virtual global::SAP.Copernicus.Model.MetaObjectUUIDKey UUIDKey
 		{
 			// Hidden from the property grid by Browsable(false); it remains settable in code.
 			[DebuggerStepThrough]
 			get
 			{
 				// Null if the player is not a MetaObjectUUIDKey.
-				return global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetRolePlayer(this, UUIDKeyDomainRoleId) as global::SAP.Copernicus.Model.BusinessObject.MetaObjectUUIDKey;
+				return global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetRolePlayer(this, UUIDKeyDomainRoleId) as global::SAP.Copernicus.Model.MetaObjectUUIDKey;
 			}
 			[DebuggerStepThrough]
 			set
@@ -478,7 +478,7 @@ namespace SAP.Copernicus.Model.BusinessObject
 		/// <param name="target">Target role played that is used to navigate to link instance.</param>
 		/// <returns>E__BusinessObject_ActionParameterValueHelpParameterValuation__UUIDKey instance.</returns>
 		[DebuggerStepThrough]
-		public static global::System.Collections.ObjectModel.ReadOnlyCollection<E__BusinessObject_ActionParameterValueHelpParameterValuation__UUIDKey> GetLinks(global::SAP.Copernicus.Model.BusinessObject.BusinessObject_ActionParameterValueHelpParameterValuation source, global::SAP.Copernicus.Model.BusinessObject.MetaObjectUUIDKey target)
+		public static global::System.Collections.ObjectModel.ReadOnlyCollection<E__BusinessObject_ActionParameterValueHelpParameterValuation__UUIDKey> GetLinks(global::SAP.Copernicus.Model.BusinessObject.BusinessObject_ActionParameterValueHelpParameterValuation source, global::SAP.Copernicus.Model.MetaObjectUUIDKey target)
 		{
 			// Returns an empty collection rather than null when nothing matches.
 			global::System.Collections.Generic.List<E__BusinessObject_ActionParameterValueHelpParameterValuation__UUIDKey> result = new global::System.Collections.Generic.List<E__BusinessObject_ActionParameterValueHelpParameterValuation__UUIDKey>();
@@ -504,7 +504,7 @@ namespace SAP.Copernicus.Model.BusinessObject
 		/// <param name="uUIDKeyInstance">Target role played that is used to navigate to link instance.</param>
 		/// <returns>E__BusinessObject_ActionParameterValueHelpParameterValuation__UUIDKey instance.</returns>
 		[DebuggerStepThrough]
-		public static E__BusinessObject_ActionParameterValueHelpParameterValuation__UUIDKey GetLinkToSourceRole(global::SAP.Copernicus.Model.BusinessObject.MetaObjectUUIDKey uUIDKeyInstance)
+		public static E__BusinessObject_ActionParameterValueHelpParameterValuation__UUIDKey GetLinkToSourceRole(global::SAP.Copernicus.Model.MetaObjectUUIDKey uUIDKeyInstance)
 		{
 			// Looks up from the key end. Only the first link is returned, and null is returned
 			// when there is none.
@@ -519,7 +519,7 @@ namespace SAP.Copernicus.Model.BusinessObject
 		/// <param name="target">Target end.</param>
 		/// <returns>E__BusinessObject_ActionParameterValueHelpParameterValuation__UUIDKey instance.</returns>
 		[DebuggerStepThrough]
-		public static E__BusinessObject_ActionParameterValueHelpParameterValuation__UUIDKey GetLink(global::SAP.Copernicus.Model.BusinessObject.BusinessObject_ActionParameterValueHelpParameterValuation source, global::SAP.Copernicus.Model.BusinessObject.MetaObjectUUIDKey target)
+		public static E__BusinessObject_ActionParameterValueHelpParameterValuation__UUIDKey GetLink(global::SAP.Copernicus.Model.BusinessObject.BusinessObject_ActionParameterValueHelpParameterValuation source, global::SAP.Copernicus.Model.MetaObjectUUIDKey target)
 		{
 			// Same scan as GetLinks, but it returns on the first match.
 			global::System.Collections.Generic.IList<E__BusinessObject_ActionParameterValueHelpParameterValuation__UUIDKey> links = global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetElementLinks<E__BusinessObject_ActionParameterValueHelpParameterValuation__UUIDKey>(source, SourceRoleDomainRoleId);

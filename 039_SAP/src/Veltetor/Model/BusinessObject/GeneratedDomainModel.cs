@@ -20,11 +20,11 @@ namespace SAP.Copernicus.Model.BusinessObject
 	/// are the identities the modeling store uses for this relationship and its roles. Changing
 	/// them breaks the match with serialized models and any code that looks them up by id.
 	/// </summary>
-	[DescriptionResource("SAP.Copernicus.Model.BusinessObject.A__BusinessObject__SpecializationBusinessObject.Description", typeof(global::SAP.Copernicus.Model.BusinessObject.MetamodelDomainModel), @"SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
-	[DisplayNameResource("SAP.Copernicus.Model.BusinessObject.A__BusinessObject__SpecializationBusinessObject.DisplayName", typeof(global::SAP.Copernicus.Model.BusinessObject.MetamodelDomainModel), @"SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+	[DescriptionResource("SAP.Copernicus.Model.BusinessObject.A__BusinessObject__SpecializationBusinessObject.Description", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), @"SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+	[DisplayNameResource("SAP.Copernicus.Model.BusinessObject.A__BusinessObject__SpecializationBusinessObject.DisplayName", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), @"SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
 	[global::System.CLSCompliant(true)]
 	[DomainObjectId("a034da93-8091-444f-8dc1-be24419b731d")]
-	[DomainModelOwner(typeof(global::SAP.Copernicus.Model.BusinessObject.MetamodelDomainModel))]
+	[DomainModelOwner(typeof(global::SAP.Copernicus.Model.MetamodelDomainModel))]
 	[DomainRelationship]
 	public class A__BusinessObject__SpecializationBusinessObject : global::Microsoft.VisualStudio.Modeling.ElementLink
 	{
@@ -104,8 +104,8 @@ namespace SAP.Copernicus.Model.BusinessObject
 		/// <summary>
 		/// Property Accessor for SourceRole
 		/// </summary>
-		[DescriptionResource("SAP.Copernicus.Model.BusinessObject.A__BusinessObject__SpecializationBusinessObject/SourceRole.Description", typeof(global::SAP.Copernicus.Model.BusinessObject.MetamodelDomainModel), @"SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
-		[DisplayNameResource("SAP.Copernicus.Model.BusinessObject.A__BusinessObject__SpecializationBusinessObject/SourceRole.DisplayName", typeof(global::SAP.Copernicus.Model.BusinessObject.MetamodelDomainModel), @"SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+		[DescriptionResource("SAP.Copernicus.Model.BusinessObject.A__BusinessObject__SpecializationBusinessObject/SourceRole.Description", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), @"SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+		[DisplayNameResource("SAP.Copernicus.Model.BusinessObject.A__BusinessObject__SpecializationBusinessObject/SourceRole.DisplayName", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), @"SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
 		[DomainObjectId("68dd7020-e9ba-435f-9a9f-610d3f3aa562")]
 		public virtual global::SAP.Copernicus.Model.BusinessObject.BusinessObject SourceRole
 		{
@@ -155,8 +155,8 @@ namespace SAP.Copernicus.Model.BusinessObject
 		/// <summary>
 		/// Property Accessor for SpecializationBusinessObject
 		/// </summary>
-		[DescriptionResource("SAP.Copernicus.Model.BusinessObject.A__BusinessObject__SpecializationBusinessObject/SpecializationBusinessObject.Description", typeof(global::SAP.Copernicus.Model.BusinessObject.MetamodelDomainModel), @"SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
-		[DisplayNameResource("SAP.Copernicus.Model.BusinessObject.A__BusinessObject__SpecializationBusinessObject/SpecializationBusinessObject.DisplayName", typeof(global::SAP.Copernicus.Model.BusinessObject.MetamodelDomainModel), @"SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+		[DescriptionResource("SAP.Copernicus.Model.BusinessObject.A__BusinessObject__SpecializationBusinessObject/SpecializationBusinessObject.Description", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), @"SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+		[DisplayNameResource("SAP.Copernicus.Model.BusinessObject.A__BusinessObject__SpecializationBusinessObject/SpecializationBusinessObject.DisplayName", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), @"SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
 		[Browsable(false)]
 		[DomainObjectId("2800c8a5-2378-4c9b-93a6-2be57ea90dae")]
 		public virtual global::SAP.Copernicus.Model.BusinessObject.BusinessObject SpecializationBusinessObject
@@ -279,11 +279,11 @@ namespace SAP.Copernicus.Model.BusinessObject
 	/// item. The GUIDs are the store identities for the relationship and its roles, and they must
 	/// stay stable for saved models.
 	/// </summary>
-	[DescriptionResource("SAP.Copernicus.Model.BusinessObject.A__BusinessObject_DeterminationSequenceItem__ExtendingBusinessObjectDeterminationSequence.Description", typeof(global::SAP.Copernicus.Model.BusinessObject.MetamodelDomainModel), @"SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
-	[DisplayNameResource("SAP.Copernicus.Model.BusinessObject.A__BusinessObject_DeterminationSequenceItem__ExtendingBusinessObjectDeterminationSequence.DisplayName", typeof(global::SAP.Copernicus.Model.BusinessObject.MetamodelDomainModel), @"SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+	[DescriptionResource("SAP.Copernicus.Model.BusinessObject.A__BusinessObject_DeterminationSequenceItem__ExtendingBusinessObjectDeterminationSequence.Description", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), @"SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+	[DisplayNameResource("SAP.Copernicus.Model.BusinessObject.A__BusinessObject_DeterminationSequenceItem__ExtendingBusinessObjectDeterminationSequence.DisplayName", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), @"SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
 	[global::System.CLSCompliant(true)]
 	[DomainObjectId("81fe5e4c-e80d-4d64-86b0-d7aa4e169c40")]
-	[DomainModelOwner(typeof(global::SAP.Copernicus.Model.BusinessObject.MetamodelDomainModel))]
+	[DomainModelOwner(typeof(global::SAP.Copernicus.Model.MetamodelDomainModel))]
 	[DomainRelationship]
 	public class A__BusinessObject_DeterminationSequenceItem__ExtendingBusinessObjectDeterminationSequence : global::Microsoft.VisualStudio.Modeling.ElementLink
 	{
@@ -363,8 +363,8 @@ namespace SAP.Copernicus.Model.BusinessObject
 		/// <summary>
 		/// Property Accessor for SourceRole
 		/// </summary>
-		[DescriptionResource("SAP.Copernicus.Model.BusinessObject.A__BusinessObject_DeterminationSequenceItem__ExtendingBusinessObjectDeterminationSequence/SourceRole.Description", typeof(global::SAP.Copernicus.Model.BusinessObject.MetamodelDomainModel), @"SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
-		[DisplayNameResource("SAP.Copernicus.Model.BusinessObject.A__BusinessObject_DeterminationSequenceItem__ExtendingBusinessObjectDeterminationSequence/SourceRole.DisplayName", typeof(global::SAP.Copernicus.Model.BusinessObject.MetamodelDomainModel), @"SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+		[DescriptionResource("SAP.Copernicus.Model.BusinessObject.A__BusinessObject_DeterminationSequenceItem__ExtendingBusinessObjectDeterminationSequence/SourceRole.Description", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), @"SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+		[DisplayNameResource("SAP.Copernicus.Model.BusinessObject.A__BusinessObject_DeterminationSequenceItem__ExtendingBusinessObjectDeterminationSequence/SourceRole.DisplayName", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), @"SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
 		[DomainObjectId("fff09670-d11a-4552-a2a8-016a9ee3af83")]
 		public virtual global::SAP.Copernicus.Model.BusinessObject.BusinessObject_DeterminationSequenceItem SourceRole
 		{
@@ -408,8 +408,8 @@ namespace SAP.Copernicus.Model.BusinessObject
 		/// <summary>
 		/// Property Accessor for ExtendingBusinessObjectDeterminationSequence
 		/// </summary>
-		[DescriptionResource("SAP.Copernicus.Model.BusinessObject.A__BusinessObject_DeterminationSequenceItem__ExtendingBusinessObjectDeterminationSequence/ExtendingBusinessObjectDeterminationSequence.Description", typeof(global::SAP.Copernicus.Model.BusinessObject.MetamodelDomainModel), @"SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
-		[DisplayNameResource("SAP.Copernicus.Model.BusinessObject.A__BusinessObject_DeterminationSequenceItem__ExtendingBusinessObjectDeterminationSequence/ExtendingBusinessObjectDeterminationSequence.DisplayName", typeof(global::SAP.Copernicus.Model.BusinessObject.MetamodelDomainModel), @"SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+		[DescriptionResource("SAP.Copernicus.Model.BusinessObject.A__BusinessObject_DeterminationSequenceItem__ExtendingBusinessObjectDeterminationSequence/ExtendingBusinessObjectDeterminationSequence.Description", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), @"SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+		[DisplayNameResource("SAP.Copernicus.Model.BusinessObject.A__BusinessObject_DeterminationSequenceItem__ExtendingBusinessObjectDeterminationSequence/ExtendingBusinessObjectDeterminationSequence.DisplayName", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), @"SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
 		[Browsable(false)]
 		[DomainObjectId("ed39f870-5b15-43c0-b023-b9cd34d157cb")]
 		public virtual global::SAP.Copernicus.Model.BusinessObject.BusinessObject_DeterminationSequenceItem ExtendingBusinessObjectDeterminationSequence

@@ -9,10 +9,10 @@ namespace SAP.Copernicus.Model.DataTransformationDefinition
 	/// Relationship between a DataTransformationDefinition_Item and its referenced BusinessObject_NodeElement.
 	/// </summary>
 	[Microsoft.VisualStudio.Modeling.DomainObjectIdAttribute("9c0a2fc6-152a-4d64-aad2-fec7a0134320")]
-	[Microsoft.VisualStudio.Modeling.Design.DescriptionResourceAttribute("SAP.Copernicus.Model.DataTransformationDefinition.A__DataTransformationDefinition_Item__InputBusinessObjectNodeElement.Description", typeof(global::SAP.Copernicus.Model.DataTransformationDefinition.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
-	[Microsoft.VisualStudio.Modeling.Design.DisplayNameResourceAttribute("SAP.Copernicus.Model.DataTransformationDefinition.A__DataTransformationDefinition_Item__InputBusinessObjectNodeElement.DisplayName", typeof(global::SAP.Copernicus.Model.DataTransformationDefinition.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+	[Microsoft.VisualStudio.Modeling.Design.DescriptionResourceAttribute("SAP.Copernicus.Model.DataTransformationDefinition.A__DataTransformationDefinition_Item__InputBusinessObjectNodeElement.Description", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+	[Microsoft.VisualStudio.Modeling.Design.DisplayNameResourceAttribute("SAP.Copernicus.Model.DataTransformationDefinition.A__DataTransformationDefinition_Item__InputBusinessObjectNodeElement.DisplayName", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
 	[Microsoft.VisualStudio.Modeling.DomainRelationshipAttribute()]
-	[Microsoft.VisualStudio.Modeling.DomainModelOwnerAttribute(typeof(global::SAP.Copernicus.Model.DataTransformationDefinition.MetamodelDomainModel ))]
+	[Microsoft.VisualStudio.Modeling.DomainModelOwnerAttribute(typeof(global::SAP.Copernicus.Model.MetamodelDomainModel ))]
 	[System.CLSCompliant(true)]
 	public class @A__DataTransformationDefinition_Item__InputBusinessObjectNodeElement : global::Microsoft.VisualStudio.Modeling.ElementLink
 	{
@@ -59,8 +59,8 @@ namespace SAP.Copernicus.Model.DataTransformationDefinition
 		/// DomainRole SourceRole.
 		/// </summary>
 		[Microsoft.VisualStudio.Modeling.DomainObjectIdAttribute("43f7e40f-af14-426c-893f-8a652ec1509f")]
-		[Microsoft.VisualStudio.Modeling.Design.DescriptionResourceAttribute("SAP.Copernicus.Model.DataTransformationDefinition.A__DataTransformationDefinition_Item__InputBusinessObjectNodeElement/SourceRole.Description", typeof(global::SAP.Copernicus.Model.DataTransformationDefinition.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
-		[Microsoft.VisualStudio.Modeling.Design.DisplayNameResourceAttribute("SAP.Copernicus.Model.DataTransformationDefinition.A__DataTransformationDefinition_Item__InputBusinessObjectNodeElement/SourceRole.DisplayName", typeof(global::SAP.Copernicus.Model.DataTransformationDefinition.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+		[Microsoft.VisualStudio.Modeling.Design.DescriptionResourceAttribute("SAP.Copernicus.Model.DataTransformationDefinition.A__DataTransformationDefinition_Item__InputBusinessObjectNodeElement/SourceRole.Description", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+		[Microsoft.VisualStudio.Modeling.Design.DisplayNameResourceAttribute("SAP.Copernicus.Model.DataTransformationDefinition.A__DataTransformationDefinition_Item__InputBusinessObjectNodeElement/SourceRole.DisplayName", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
 		public virtual global::SAP.Copernicus.Model.DataTransformationDefinition.DataTransformationDefinition_Item SourceRole
 		{
 			[global::System.Diagnostics.DebuggerStepThrough()]
@@ -98,8 +98,8 @@ namespace SAP.Copernicus.Model.DataTransformationDefinition
 		/// DomainRole InputBusinessObjectNodeElement.
 		/// </summary>
 		[Microsoft.VisualStudio.Modeling.DomainObjectIdAttribute("d5716788-54ab-4293-9a9d-394284e0db19")]
-		[Microsoft.VisualStudio.Modeling.Design.DescriptionResourceAttribute("SAP.Copernicus.Model.DataTransformationDefinition.A__DataTransformationDefinition_Item__InputBusinessObjectNodeElement/InputBusinessObjectNodeElement.Description", typeof(global::SAP.Copernicus.Model.DataTransformationDefinition.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
-		[Microsoft.VisualStudio.Modeling.Design.DisplayNameResourceAttribute("SAP.Copernicus.Model.DataTransformationDefinition.A__DataTransformationDefinition_Item__InputBusinessObjectNodeElement/InputBusinessObjectNodeElement.DisplayName", typeof(global::SAP.Copernicus.Model.DataTransformationDefinition.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]	
+		[Microsoft.VisualStudio.Modeling.Design.DescriptionResourceAttribute("SAP.Copernicus.Model.DataTransformationDefinition.A__DataTransformationDefinition_Item__InputBusinessObjectNodeElement/InputBusinessObjectNodeElement.Description", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+		[Microsoft.VisualStudio.Modeling.Design.DisplayNameResourceAttribute("SAP.Copernicus.Model.DataTransformationDefinition.A__DataTransformationDefinition_Item__InputBusinessObjectNodeElement/InputBusinessObjectNodeElement.DisplayName", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]	
 	    [System.ComponentModel.Browsable(false)]
 		public virtual global::SAP.Copernicus.Model.BusinessObject.BusinessObject_NodeElement InputBusinessObjectNodeElement
 		{

@@ -81,7 +81,7 @@ namespace SAP.Copernicus.Model.DataTransformationDefinition
 		/// <summary>
 		/// Left at the enum's default until assigned, because this field has no initializer.
 		/// </summary>
-		private global::SAP.Copernicus.Model.DataTransformationDefinition.DataTransformationImplementationTypeCodeEnum typeCodePropertyStorage;
+		private global::SAP.Copernicus.Model.DataTransformationImplementationTypeCodeEnum typeCodePropertyStorage;
 		/// <summary>
 		/// ABAPClassNameDomainPropertyId, DataTransformationDefinition Property.ABAPClassName
 		/// </summary>
@@ -162,7 +162,7 @@ namespace SAP.Copernicus.Model.DataTransformationDefinition
 		[DisplayNameResource("SAP.Copernicus.Model.DataTransformationDefinition.DataTransformationDefinition_DataTransformationImplementation/TypeCode.DisplayName", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
 		[DescriptionResource("SAP.Copernicus.Model.DataTransformationDefinition.DataTransformationDefinition_DataTransformationImplementation/TypeCode.Description", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
 		[DomainObjectId("1ae94682-e517-46f6-9b2b-a1bd62e24e2a")]
-		public global::SAP.Copernicus.Model.DataTransformationDefinition.DataTransformationImplementationTypeCodeEnum TypeCode
+		public global::SAP.Copernicus.Model.DataTransformationImplementationTypeCodeEnum TypeCode
 		{
 			[DebuggerStepThrough]
 			get

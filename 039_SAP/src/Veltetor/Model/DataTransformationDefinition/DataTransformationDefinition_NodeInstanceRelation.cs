@@ -7,7 +7,7 @@ namespace SAP.Copernicus.Model.DataTransformationDefinition
 	using Microsoft.VisualStudio.Modeling;
 	using Microsoft.VisualStudio.Modeling.Design;
 	using Microsoft.VisualStudio.Modeling.Diagrams;
-	using VeltetorUtilLib;
+	using CopernicusUtilLib;
 	using SAP.Copernicus.Model.BusinessObject;
 
 	/// <summary>
@@ -16,10 +16,10 @@ namespace SAP.Copernicus.Model.DataTransformationDefinition
 	[CLSCompliant(true)]
 	[DomainObjectId("e8af5588-2be3-465f-a8f9-24d9ae0fe773")]
 	[EnclosingMetaObjectPartition("SAP.Copernicus.Model.DataTransformationDefinition.DataTransformationDefinition")]
-	[DisplayNameResource("SAP.Copernicus.Model.DataTransformationDefinition.DataTransformationDefinition_NodeInstanceRelation.DisplayName", typeof(global::SAP.Copernicus.Model.DataTransformationDefinition.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
-	[DescriptionResource("SAP.Copernicus.Model.DataTransformationDefinition.DataTransformationDefinition_NodeInstanceRelation.Description", typeof(global::SAP.Copernicus.Model.DataTransformationDefinition.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
-	[DomainModelOwner(typeof(global::SAP.Copernicus.Model.DataTransformationDefinition.MetamodelDomainModel))]
-	public class DataTransformationDefinition_NodeInstanceRelation : global::SAP.Copernicus.Model.DataTransformationDefinition.MetaObjectNode
+	[DisplayNameResource("SAP.Copernicus.Model.DataTransformationDefinition.DataTransformationDefinition_NodeInstanceRelation.DisplayName", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+	[DescriptionResource("SAP.Copernicus.Model.DataTransformationDefinition.DataTransformationDefinition_NodeInstanceRelation.Description", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+	[DomainModelOwner(typeof(global::SAP.Copernicus.Model.MetamodelDomainModel))]
+	public class DataTransformationDefinition_NodeInstanceRelation : global::SAP.Copernicus.Model.MetaObjectNode
 	{
 		#region Constructor, domain class Id
 
@@ -65,8 +65,8 @@ namespace SAP.Copernicus.Model.DataTransformationDefinition
 		/// </summary>
 		private string nodeIDPropertyStorage = string.Empty;
 		
-		[DisplayNameResource("SAP.Copernicus.Model.DataTransformationDefinition.DataTransformationDefinition_NodeInstanceRelation/NodeID.DisplayName", typeof(global::SAP.Copernicus.Model.DataTransformationDefinition.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
-		[DescriptionResource("SAP.Copernicus.Model.DataTransformationDefinition.DataTransformationDefinition_NodeInstanceRelation/NodeID.Description", typeof(global::SAP.Copernicus.Model.DataTransformationDefinition.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+		[DisplayNameResource("SAP.Copernicus.Model.DataTransformationDefinition.DataTransformationDefinition_NodeInstanceRelation/NodeID.DisplayName", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+		[DescriptionResource("SAP.Copernicus.Model.DataTransformationDefinition.DataTransformationDefinition_NodeInstanceRelation/NodeID.Description", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
 		[DomainObjectId("dcdd85ac-f9d0-41a2-b3ac-4e5c045758b0")]
 		public string NodeID
 		{
@@ -174,8 +174,8 @@ namespace SAP.Copernicus.Model.DataTransformationDefinition
 		/// </summary>
 		private string parentNodeIDPropertyStorage = string.Empty;
 		
-		[DisplayNameResource("SAP.Copernicus.Model.DataTransformationDefinition.DataTransformationDefinition_NodeInstanceRelation/ParentNodeID.DisplayName", typeof(global::SAP.Copernicus.Model.DataTransformationDefinition.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
-		[DescriptionResource("SAP.Copernicus.Model.DataTransformationDefinition.DataTransformationDefinition_NodeInstanceRelation/ParentNodeID.Description", typeof(global::SAP.Copernicus.Model.DataTransformationDefinition.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+		[DisplayNameResource("SAP.Copernicus.Model.DataTransformationDefinition.DataTransformationDefinition_NodeInstanceRelation/ParentNodeID.DisplayName", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+		[DescriptionResource("SAP.Copernicus.Model.DataTransformationDefinition.DataTransformationDefinition_NodeInstanceRelation/ParentNodeID.Description", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
 		[DomainObjectId("4b5fee17-c522-4cbb-bbba-e404c25f0fae")]
 		public string ParentNodeID
 		{
@@ -270,12 +270,12 @@ namespace SAP.Copernicus.Model.DataTransformationDefinition
 		/// No initializer, so a new element holds the enum's zero value (default of the enum type)
 		/// until TypeCode is assigned.
 		/// </summary>
-		private global::SAP.Copernicus.Model.DataTransformationDefinition.DataTransformationDefinitionNodeInstanceRelationTypeCodeEnum typeCodePropertyStorage;
+		private global::SAP.Copernicus.Model.DataTransformationDefinitionNodeInstanceRelationTypeCodeEnum typeCodePropertyStorage;
 		
-		[DisplayNameResource("SAP.Copernicus.Model.DataTransformationDefinition.DataTransformationDefinition_NodeInstanceRelation/TypeCode.DisplayName", typeof(global::SAP.Copernicus.Model.DataTransformationDefinition.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
-		[DescriptionResource("SAP.Copernicus.Model.DataTransformationDefinition.DataTransformationDefinition_NodeInstanceRelation/TypeCode.Description", typeof(global::SAP.Copernicus.Model.DataTransformationDefinition.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+		[DisplayNameResource("SAP.Copernicus.Model.DataTransformationDefinition.DataTransformationDefinition_NodeInstanceRelation/TypeCode.DisplayName", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+		[DescriptionResource("SAP.Copernicus.Model.DataTransformationDefinition.DataTransformationDefinition_NodeInstanceRelation/TypeCode.Description", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
 		[DomainObjectId("510f1432-7658-449e-8d62-7d6d53c6d523")]
-		public global::SAP.Copernicus.Model.DataTransformationDefinition.DataTransformationDefinitionNodeInstanceRelationTypeCodeEnum TypeCode
+		public global::SAP.Copernicus.Model.DataTransformationDefinitionNodeInstanceRelationTypeCodeEnum TypeCode
 		{
 			[DebuggerStepThrough]
 			get
@@ -294,7 +294,7 @@ namespace SAP.Copernicus.Model.DataTransformationDefinition
 		/// <summary>
 		/// TypeCodePropertyHandler.
 		/// </summary>
-		internal sealed class TypeCodePropertyHandler : global::Microsoft.VisualStudio.Modeling.DomainPropertyValueHandler<global::SAP.Copernicus.Model.DataTransformationDefinition.DataTransformationDefinition_NodeInstanceRelation, global::SAP.Copernicus.Model.DataTransformationDefinition.DataTransformationDefinitionNodeInstanceRelationTypeCodeEnum>
+		internal sealed class TypeCodePropertyHandler : global::Microsoft.VisualStudio.Modeling.DomainPropertyValueHandler<global::SAP.Copernicus.Model.DataTransformationDefinition.DataTransformationDefinition_NodeInstanceRelation, global::SAP.Copernicus.Model.DataTransformationDefinitionNodeInstanceRelationTypeCodeEnum>
 		{
 			/// <summary>
 			/// Private constructor.
@@ -325,7 +325,7 @@ namespace SAP.Copernicus.Model.DataTransformationDefinition
 			/// </summary>
 			/// <param name="element">Element whose property value is being requested.</param>
 			/// <returns>current property value.</returns>
-			public sealed override global::SAP.Copernicus.Model.DataTransformationDefinition.DataTransformationDefinitionNodeInstanceRelationTypeCodeEnum GetValue(global::SAP.Copernicus.Model.DataTransformationDefinition.DataTransformationDefinition_NodeInstanceRelation element)
+			public sealed override global::SAP.Copernicus.Model.DataTransformationDefinitionNodeInstanceRelationTypeCodeEnum GetValue(global::SAP.Copernicus.Model.DataTransformationDefinition.DataTransformationDefinition_NodeInstanceRelation element)
 			{
 				if (element == null)
 				{
@@ -339,13 +339,13 @@ namespace SAP.Copernicus.Model.DataTransformationDefinition
 			/// </summary>
 			/// <param name="element">Element whose property value is being set.</param>
 			/// <param name="newValue">New value.</param>
-			public sealed override void SetValue(global::SAP.Copernicus.Model.DataTransformationDefinition.DataTransformationDefinition_NodeInstanceRelation element, global::SAP.Copernicus.Model.DataTransformationDefinition.DataTransformationDefinitionNodeInstanceRelationTypeCodeEnum newValue)
+			public sealed override void SetValue(global::SAP.Copernicus.Model.DataTransformationDefinition.DataTransformationDefinition_NodeInstanceRelation element, global::SAP.Copernicus.Model.DataTransformationDefinitionNodeInstanceRelationTypeCodeEnum newValue)
 			{
 				if (element == null)
 				{
 					throw new global::System.ArgumentNullException("element");
 				}
-				global::SAP.Copernicus.Model.DataTransformationDefinition.DataTransformationDefinitionNodeInstanceRelationTypeCodeEnum oldValue = this.GetValue(element);
+				global::SAP.Copernicus.Model.DataTransformationDefinitionNodeInstanceRelationTypeCodeEnum oldValue = this.GetValue(element);
 				// Enum values compare by their underlying number, so setting the same code again
 				// raises no events.
 				if (newValue != oldValue)
@@ -370,8 +370,8 @@ namespace SAP.Copernicus.Model.DataTransformationDefinition
 		/// </summary>
 		private string sourceABAPDataTypeNamePropertyStorage = string.Empty;
 		
-		[DisplayNameResource("SAP.Copernicus.Model.DataTransformationDefinition.DataTransformationDefinition_NodeInstanceRelation/SourceABAPDataTypeName.DisplayName", typeof(global::SAP.Copernicus.Model.DataTransformationDefinition.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
-		[DescriptionResource("SAP.Copernicus.Model.DataTransformationDefinition.DataTransformationDefinition_NodeInstanceRelation/SourceABAPDataTypeName.Description", typeof(global::SAP.Copernicus.Model.DataTransformationDefinition.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+		[DisplayNameResource("SAP.Copernicus.Model.DataTransformationDefinition.DataTransformationDefinition_NodeInstanceRelation/SourceABAPDataTypeName.DisplayName", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+		[DescriptionResource("SAP.Copernicus.Model.DataTransformationDefinition.DataTransformationDefinition_NodeInstanceRelation/SourceABAPDataTypeName.Description", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
 		[DomainObjectId("2574f01d-2b28-4483-97b5-c8e3322da1ca")]
 		public string SourceABAPDataTypeName
 		{
@@ -465,8 +465,8 @@ namespace SAP.Copernicus.Model.DataTransformationDefinition
 		/// </summary>
 		private string targetABAPDataTypeNamePropertyStorage = string.Empty;
 		
-		[DisplayNameResource("SAP.Copernicus.Model.DataTransformationDefinition.DataTransformationDefinition_NodeInstanceRelation/TargetABAPDataTypeName.DisplayName", typeof(global::SAP.Copernicus.Model.DataTransformationDefinition.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
-		[DescriptionResource("SAP.Copernicus.Model.DataTransformationDefinition.DataTransformationDefinition_NodeInstanceRelation/TargetABAPDataTypeName.Description", typeof(global::SAP.Copernicus.Model.DataTransformationDefinition.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+		[DisplayNameResource("SAP.Copernicus.Model.DataTransformationDefinition.DataTransformationDefinition_NodeInstanceRelation/TargetABAPDataTypeName.DisplayName", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+		[DescriptionResource("SAP.Copernicus.Model.DataTransformationDefinition.DataTransformationDefinition_NodeInstanceRelation/TargetABAPDataTypeName.Description", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
 		[DomainObjectId("ddb8aa26-14ab-4840-83b6-76b5f6805408")]
 		public string TargetABAPDataTypeName
 		{
@@ -554,7 +554,7 @@ namespace SAP.Copernicus.Model.DataTransformationDefinition
 		
 		#region Domain Roles
 
-		public virtual global::SAP.Copernicus.Model.DataTransformationDefinition.DataTransformationDefinitionNodeInstanceRelationKey Key
+		public virtual global::SAP.Copernicus.Model.DataTransformationDefinitionNodeInstanceRelationKey Key
 		{
 			[DebuggerStepThrough]
 			get
@@ -562,25 +562,25 @@ namespace SAP.Copernicus.Model.DataTransformationDefinition
 				// GetLinkedElement yields null when no link exists. The "as" cast also yields null
 				// rather than throwing if the linked element is of another type, so callers must
 				// handle null.
-				return global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetLinkedElement(this, global::SAP.Copernicus.Model.DataTransformationDefinition.E__DataTransformationDefinition_NodeInstanceRelation__Key.SourceRoleDomainRoleId) as global::SAP.Copernicus.Model.DataTransformationDefinition.DataTransformationDefinitionNodeInstanceRelationKey;
+				return global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetLinkedElement(this, global::SAP.Copernicus.Model.E__DataTransformationDefinition_NodeInstanceRelation__Key.SourceRoleDomainRoleId) as global::SAP.Copernicus.Model.DataTransformationDefinitionNodeInstanceRelationKey;
 			}
 			[DebuggerStepThrough]
 			set
 			{
 				// SetLinkedElement replaces any existing link for this role; assigning null
 				// removes the link.
-				global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.SetLinkedElement(this, global::SAP.Copernicus.Model.DataTransformationDefinition.E__DataTransformationDefinition_NodeInstanceRelation__Key.SourceRoleDomainRoleId, value);
+				global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.SetLinkedElement(this, global::SAP.Copernicus.Model.E__DataTransformationDefinition_NodeInstanceRelation__Key.SourceRoleDomainRoleId, value);
 			}
 		}
 		
-		public virtual global::SAP.Copernicus.Model.DataTransformationDefinition.MetaObjectUUIDKey UUIDKey
+		public virtual global::SAP.Copernicus.Model.MetaObjectUUIDKey UUIDKey
 		{
 			[DebuggerStepThrough]
 			get
 			{
 				// Returns null when no UUID key is linked or the linked element is not a
 				// MetaObjectUUIDKey.
-				return global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetLinkedElement(this, global::SAP.Copernicus.Model.DataTransformationDefinition.E__DataTransformationDefinition_NodeInstanceRelation__UUIDKey.SourceRoleDomainRoleId) as global::SAP.Copernicus.Model.DataTransformationDefinition.MetaObjectUUIDKey;
+				return global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetLinkedElement(this, global::SAP.Copernicus.Model.DataTransformationDefinition.E__DataTransformationDefinition_NodeInstanceRelation__UUIDKey.SourceRoleDomainRoleId) as global::SAP.Copernicus.Model.MetaObjectUUIDKey;
 			}
 			[DebuggerStepThrough]
 			set
@@ -593,13 +593,13 @@ namespace SAP.Copernicus.Model.DataTransformationDefinition
 		/// Has the same type as Key but uses its own role, so the two links are independent and may
 		/// point to different elements.
 		/// </summary>
-		public virtual global::SAP.Copernicus.Model.DataTransformationDefinition.DataTransformationDefinitionNodeInstanceRelationKey PredecessorDataTransformationDefinitionNodeInstanceRelationKey
+		public virtual global::SAP.Copernicus.Model.DataTransformationDefinitionNodeInstanceRelationKey PredecessorDataTransformationDefinitionNodeInstanceRelationKey
 		{
 			[DebuggerStepThrough]
 			get
 			{
 				// Returns null when no predecessor key is linked.
-				return global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetLinkedElement(this, global::SAP.Copernicus.Model.DataTransformationDefinition.E__DataTransformationDefinition_NodeInstanceRelation__PredecessorDataTransformationDefinitionNodeInstanceRelationKey.SourceRoleDomainRoleId) as global::SAP.Copernicus.Model.DataTransformationDefinition.DataTransformationDefinitionNodeInstanceRelationKey;
+				return global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetLinkedElement(this, global::SAP.Copernicus.Model.DataTransformationDefinition.E__DataTransformationDefinition_NodeInstanceRelation__PredecessorDataTransformationDefinitionNodeInstanceRelationKey.SourceRoleDomainRoleId) as global::SAP.Copernicus.Model.DataTransformationDefinitionNodeInstanceRelationKey;
 			}
 			[DebuggerStepThrough]
 			set
@@ -608,13 +608,13 @@ namespace SAP.Copernicus.Model.DataTransformationDefinition
 			}
 		}
 		
-		public virtual global::SAP.Copernicus.Model.DataTransformationDefinition.BusinessObjectAssociationKey BusinessObjectAssociationKey
+		public virtual global::SAP.Copernicus.Model.BusinessObjectAssociationKey BusinessObjectAssociationKey
 		{
 			[DebuggerStepThrough]
 			get
 			{
 				// Returns null when no association key is linked.
-				return global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetLinkedElement(this, global::SAP.Copernicus.Model.DataTransformationDefinition.E__DataTransformationDefinition_NodeInstanceRelation__BusinessObjectAssociationKey.SourceRoleDomainRoleId) as global::SAP.Copernicus.Model.DataTransformationDefinition.BusinessObjectAssociationKey;
+				return global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetLinkedElement(this, global::SAP.Copernicus.Model.DataTransformationDefinition.E__DataTransformationDefinition_NodeInstanceRelation__BusinessObjectAssociationKey.SourceRoleDomainRoleId) as global::SAP.Copernicus.Model.BusinessObjectAssociationKey;
 			}
 			[DebuggerStepThrough]
 			set
@@ -627,13 +627,13 @@ namespace SAP.Copernicus.Model.DataTransformationDefinition
 		/// The target and source node keys share a type but use separate roles; assigning one never
 		/// changes the other.
 		/// </summary>
-		public virtual global::SAP.Copernicus.Model.DataTransformationDefinition.BusinessObjectNodeKey TargetBusinessObjectNodeKey
+		public virtual global::SAP.Copernicus.Model.BusinessObjectNodeKey TargetBusinessObjectNodeKey
 		{
 			[DebuggerStepThrough]
 			get
 			{
 				// Returns null when no target node key is linked.
-				return global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetLinkedElement(this, global::SAP.Copernicus.Model.DataTransformationDefinition.E__DataTransformationDefinition_NodeInstanceRelation__TargetBusinessObjectNodeKey.SourceRoleDomainRoleId) as global::SAP.Copernicus.Model.DataTransformationDefinition.BusinessObjectNodeKey;
+				return global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetLinkedElement(this, global::SAP.Copernicus.Model.DataTransformationDefinition.E__DataTransformationDefinition_NodeInstanceRelation__TargetBusinessObjectNodeKey.SourceRoleDomainRoleId) as global::SAP.Copernicus.Model.BusinessObjectNodeKey;
 			}
 			[DebuggerStepThrough]
 			set
@@ -642,13 +642,13 @@ namespace SAP.Copernicus.Model.DataTransformationDefinition
 			}
 		}
 		
-		public virtual global::SAP.Copernicus.Model.DataTransformationDefinition.BusinessObjectNodeKey SourceBusinessObjectNodeKey
+		public virtual global::SAP.Copernicus.Model.BusinessObjectNodeKey SourceBusinessObjectNodeKey
 		{
 			[DebuggerStepThrough]
 			get
 			{
 				// Returns null when no source node key is linked.
-				return global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetLinkedElement(this, global::SAP.Copernicus.Model.DataTransformationDefinition.E__DataTransformationDefinition_NodeInstanceRelation__SourceBusinessObjectNodeKey.SourceRoleDomainRoleId) as global::SAP.Copernicus.Model.DataTransformationDefinition.BusinessObjectNodeKey;
+				return global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetLinkedElement(this, global::SAP.Copernicus.Model.DataTransformationDefinition.E__DataTransformationDefinition_NodeInstanceRelation__SourceBusinessObjectNodeKey.SourceRoleDomainRoleId) as global::SAP.Copernicus.Model.BusinessObjectNodeKey;
 			}
 			[DebuggerStepThrough]
 			set

@@ -547,7 +547,7 @@ namespace SAP.Copernicus.Model.DataTransformationDefinition
 		[Microsoft.VisualStudio.Modeling.DomainObjectId("dbfb2a21-03a3-4487-b089-271711f6aea0")]
 		[Microsoft.VisualStudio.Modeling.Design.DescriptionResource("SAP.Copernicus.Model.DataTransformationDefinition.DataTransformationDefinition_NodeInstanceRelationRestriction/DataTransformationDefinitionOperatorCode.Description", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
 		[Microsoft.VisualStudio.Modeling.Design.DisplayNameResource("SAP.Copernicus.Model.DataTransformationDefinition.DataTransformationDefinition_NodeInstanceRelationRestriction/DataTransformationDefinitionOperatorCode.DisplayName", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
-		public global::SAP.Copernicus.Model.DataTransformationDefinition.DataTransformationDefinitionOperatorCodeEnum DataTransformationDefinitionOperatorCode
+		public global::SAP.Copernicus.Model.DataTransformationDefinitionOperatorCodeEnum DataTransformationDefinitionOperatorCode
 		{
 			[global::System.Diagnostics.DebuggerStepThrough]
 			get
@@ -572,7 +572,7 @@ namespace SAP.Copernicus.Model.DataTransformationDefinition
 		/// DomainPropertyValueHandler DataTransformationDefinitionOperatorCodePropertyHandler.
 		/// Handles value changes for property DataTransformationDefinitionOperatorCode on class DataTransformationDefinition_NodeInstanceRelationRestriction.
 		/// </summary>
-		internal sealed class DataTransformationDefinitionOperatorCodePropertyHandler : Microsoft.VisualStudio.Modeling.DomainPropertyValueHandler<DataTransformationDefinition_NodeInstanceRelationRestriction, global::SAP.Copernicus.Model.DataTransformationDefinition.DataTransformationDefinitionOperatorCodeEnum>
+		internal sealed class DataTransformationDefinitionOperatorCodePropertyHandler : Microsoft.VisualStudio.Modeling.DomainPropertyValueHandler<DataTransformationDefinition_NodeInstanceRelationRestriction, global::SAP.Copernicus.Model.DataTransformationDefinitionOperatorCodeEnum>
 		{
 			/// <summary>Private constructor. Use DataTransformationDefinitionOperatorCodePropertyHandler.Instance.</summary>
 			private DataTransformationDefinitionOperatorCodePropertyHandler()
@@ -592,7 +592,7 @@ namespace SAP.Copernicus.Model.DataTransformationDefinition
 			/// </summary>
 			/// <param name="element">DataTransformationDefinition_NodeInstanceRelationRestriction instance.</param>
 			/// <returns>Current property value.</returns>
-			public sealed override global::SAP.Copernicus.Model.DataTransformationDefinition.DataTransformationDefinitionOperatorCodeEnum GetValue(DataTransformationDefinition_NodeInstanceRelationRestriction element)
+			public sealed override global::SAP.Copernicus.Model.DataTransformationDefinitionOperatorCodeEnum GetValue(DataTransformationDefinition_NodeInstanceRelationRestriction element)
 			{
 				if (element == null) {
 					throw new global::System.ArgumentNullException("element");
@@ -605,12 +605,12 @@ namespace SAP.Copernicus.Model.DataTransformationDefinition
 			/// </summary>
 			/// <param name="element">DataTransformationDefinition_NodeInstanceRelationRestriction instance.</param>
 			/// <param name="newValue">New property value.</param>
-			public sealed override void SetValue(DataTransformationDefinition_NodeInstanceRelationRestriction element, global::SAP.Copernicus.Model.DataTransformationDefinition.DataTransformationDefinitionOperatorCodeEnum newValue)
+			public sealed override void SetValue(DataTransformationDefinition_NodeInstanceRelationRestriction element, global::SAP.Copernicus.Model.DataTransformationDefinitionOperatorCodeEnum newValue)
 			{
 				if (element == null) {
 					throw new global::System.ArgumentNullException("element");
 				}
-				global::SAP.Copernicus.Model.DataTransformationDefinition.DataTransformationDefinitionOperatorCodeEnum oldValue = this.GetValue(element);
+				global::SAP.Copernicus.Model.DataTransformationDefinitionOperatorCodeEnum oldValue = this.GetValue(element);
 				// Enum values are compared numerically. Assigning the value the property already
 				// holds raises no notifications.
 				if (newValue != oldValue) {

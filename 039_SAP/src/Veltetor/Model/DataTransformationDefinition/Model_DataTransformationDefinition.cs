@@ -1,5 +1,4 @@
 namespace SAP.Copernicus.Model.DataTransformationDefinition {
-	using SAP.Copernicus.Model.Serialization;
 	using System.ComponentModel;
 	using Microsoft.VisualStudio.Modeling;
 	using Microsoft.VisualStudio.Modeling.Design;
@@ -17,8 +16,8 @@ namespace SAP.Copernicus.Model.DataTransformationDefinition {
 	[DomainObjectIdAttribute("9214b2a5-a5a6-47ae-9e20-d34cff221e6e")]
 	[DomainModelOwner(typeof(MetamodelDomainModel))]
 	[DomainRelationship(IsEmbedding=true)]
-	[DisplayNameResource("SAP.Copernicus.Model.DataTransformationDefinition.E__DataTransformationDefinition_NodeInstanceRelationAssociationFilterParameterValuation__AssociationFilterParameterKey.DisplayName", typeof(global::SAP.Copernicus.Model.DataTransformationDefinition.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
-	[DescriptionResource("SAP.Copernicus.Model.DataTransformationDefinition.E__DataTransformationDefinition_NodeInstanceRelationAssociationFilterParameterValuation__AssociationFilterParameterKey.Description", typeof(global::SAP.Copernicus.Model.DataTransformationDefinition.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+	[DisplayNameResource("SAP.Copernicus.Model.DataTransformationDefinition.E__DataTransformationDefinition_NodeInstanceRelationAssociationFilterParameterValuation__AssociationFilterParameterKey.DisplayName", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+	[DescriptionResource("SAP.Copernicus.Model.DataTransformationDefinition.E__DataTransformationDefinition_NodeInstanceRelationAssociationFilterParameterValuation__AssociationFilterParameterKey.Description", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
 	public class E__DataTransformationDefinition_NodeInstanceRelationAssociationFilterParameterValuation__AssociationFilterParameterKey : global::Microsoft.VisualStudio.Modeling.ElementLink {
 		
 		/// <summary>
@@ -41,7 +40,7 @@ namespace SAP.Copernicus.Model.DataTransformationDefinition {
 		/// </summary>
 		/// <param name="source">Role instance that will play the Source Role.</param>
 		/// <param name="target">Role instance that will play the AssociationFilterParameterKey Role.</param>
-		public E__DataTransformationDefinition_NodeInstanceRelationAssociationFilterParameterValuation__AssociationFilterParameterKey(global::SAP.Copernicus.Model.DataTransformationDefinition.DataTransformationDefinition_NodeInstanceRelationAssociationFilterParameterValuation source, global::SAP.Copernicus.Model.DataTransformationDefinition.BusinessObjectAssociationFilterParameterKey target) : 
+		public E__DataTransformationDefinition_NodeInstanceRelationAssociationFilterParameterValuation__AssociationFilterParameterKey(global::SAP.Copernicus.Model.DataTransformationDefinition.DataTransformationDefinition_NodeInstanceRelationAssociationFilterParameterValuation source, global::SAP.Copernicus.Model.BusinessObjectAssociationFilterParameterKey target) : 
 				base((source != null) ? source.Partition : null, new global::Microsoft.VisualStudio.Modeling.RoleAssignment(SourceRoleDomainRoleId, source), new global::Microsoft.VisualStudio.Modeling.RoleAssignment(AssociationFilterParameterKeyDomainRoleId, target)) {
 		}
 		
@@ -78,8 +77,8 @@ namespace SAP.Copernicus.Model.DataTransformationDefinition {
 		/// <summary>
 		/// Gets or sets the linked Source Role. This player plays the following roles: Source.
 		/// </summary>
-		[DisplayNameResource("SAP.Copernicus.Model.DataTransformationDefinition.E__DataTransformationDefinition_NodeInstanceRelationAssociationFilterParameterValuation__AssociationFilterParameterKey/SourceRole.DisplayName", typeof(global::SAP.Copernicus.Model.DataTransformationDefinition.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
-		[DescriptionResource("SAP.Copernicus.Model.DataTransformationDefinition.E__DataTransformationDefinition_NodeInstanceRelationAssociationFilterParameterValuation__AssociationFilterParameterKey/SourceRole.Description", typeof(global::SAP.Copernicus.Model.DataTransformationDefinition.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+		[DisplayNameResource("SAP.Copernicus.Model.DataTransformationDefinition.E__DataTransformationDefinition_NodeInstanceRelationAssociationFilterParameterValuation__AssociationFilterParameterKey/SourceRole.DisplayName", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+		[DescriptionResource("SAP.Copernicus.Model.DataTransformationDefinition.E__DataTransformationDefinition_NodeInstanceRelationAssociationFilterParameterValuation__AssociationFilterParameterKey/SourceRole.Description", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
 		[DomainObjectIdAttribute("a55832ba-686f-46a4-9d71-14e3388d2c8a")]
 		public virtual global::SAP.Copernicus.Model.DataTransformationDefinition.DataTransformationDefinition_NodeInstanceRelationAssociationFilterParameterValuation SourceRole {
 			// The getter reads the current Source player from the link itself. The cast assumes
@@ -97,7 +96,7 @@ namespace SAP.Copernicus.Model.DataTransformationDefinition {
 		/// <summary>
 		/// Static helper method to get the linked SourceRole element. This element plays the following roles: Source.
 		/// </summary>
-		public static global::SAP.Copernicus.Model.DataTransformationDefinition.DataTransformationDefinition_NodeInstanceRelationAssociationFilterParameterValuation GetSourceRole(global::SAP.Copernicus.Model.DataTransformationDefinition.BusinessObjectAssociationFilterParameterKey element) {
+		public static global::SAP.Copernicus.Model.DataTransformationDefinition.DataTransformationDefinition_NodeInstanceRelationAssociationFilterParameterValuation GetSourceRole(global::SAP.Copernicus.Model.BusinessObjectAssociationFilterParameterKey element) {
 			// The element passed in plays the AssociationFilterParameterKey role, so that role's
 			// id is passed and the element on the opposite (Source) end is returned. The result is
 			// null when no link exists or the linked element is not a valuation.
@@ -107,7 +106,7 @@ namespace SAP.Copernicus.Model.DataTransformationDefinition {
 		/// <summary>
 		/// Static helper method to set the linked SourceRole element. This element plays the following roles: Source.
 		/// </summary>
-		public static void SetSourceRole(global::SAP.Copernicus.Model.DataTransformationDefinition.BusinessObjectAssociationFilterParameterKey element, global::SAP.Copernicus.Model.DataTransformationDefinition.DataTransformationDefinition_NodeInstanceRelationAssociationFilterParameterValuation newSourceRole) {
+		public static void SetSourceRole(global::SAP.Copernicus.Model.BusinessObjectAssociationFilterParameterKey element, global::SAP.Copernicus.Model.DataTransformationDefinition.DataTransformationDefinition_NodeInstanceRelationAssociationFilterParameterValuation newSourceRole) {
 			// This keys on the role the element plays (AssociationFilterParameterKey) and sets the
 			// element on the opposite end. Swapping the role id here would link the wrong end.
 			global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.SetLinkedElement(element, AssociationFilterParameterKeyDomainRoleId, newSourceRole);
@@ -117,14 +116,14 @@ namespace SAP.Copernicus.Model.DataTransformationDefinition {
 		/// Gets or sets the linked AssociationFilterParameterKey Role. This player plays the following roles: AssociationFilterParameterKey.
 		/// </summary>
 		[Browsable(false)]
-		[DisplayNameResource("SAP.Copernicus.Model.DataTransformationDefinition.E__DataTransformationDefinition_NodeInstanceRelationAssociationFilterParameterValuation__AssociationFilterParameterKey/AssociationFilterParameterKey.DisplayName", typeof(global::SAP.Copernicus.Model.DataTransformationDefinition.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
-		[DescriptionResource("SAP.Copernicus.Model.DataTransformationDefinition.E__DataTransformationDefinition_NodeInstanceRelationAssociationFilterParameterValuation__AssociationFilterParameterKey/AssociationFilterParameterKey.Description", typeof(global::SAP.Copernicus.Model.DataTransformationDefinition.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+		[DisplayNameResource("SAP.Copernicus.Model.DataTransformationDefinition.E__DataTransformationDefinition_NodeInstanceRelationAssociationFilterParameterValuation__AssociationFilterParameterKey/AssociationFilterParameterKey.DisplayName", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+		[DescriptionResource("SAP.Copernicus.Model.DataTransformationDefinition.E__DataTransformationDefinition_NodeInstanceRelationAssociationFilterParameterValuation__AssociationFilterParameterKey/AssociationFilterParameterKey.Description", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
 		[DomainObjectIdAttribute("91e9013a-b59a-4f84-b184-c343ca7e3be4")]
-		public virtual global::SAP.Copernicus.Model.DataTransformationDefinition.BusinessObjectAssociationFilterParameterKey AssociationFilterParameterKey {
+		public virtual global::SAP.Copernicus.Model.BusinessObjectAssociationFilterParameterKey AssociationFilterParameterKey {
 			// The getter reads the key currently attached to this link through the
 			// AssociationFilterParameterKey role id.
 			get {
-				return ((global::SAP.Copernicus.Model.DataTransformationDefinition.BusinessObjectAssociationFilterParameterKey)(global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetRolePlayer(this, AssociationFilterParameterKeyDomainRoleId)));
+				return ((global::SAP.Copernicus.Model.BusinessObjectAssociationFilterParameterKey)(global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetRolePlayer(this, AssociationFilterParameterKeyDomainRoleId)));
 			}
 			// This replaces the key player on this same link instance.
 			set {
@@ -135,16 +134,16 @@ namespace SAP.Copernicus.Model.DataTransformationDefinition {
 		/// <summary>
 		/// Static helper method to get the linked AssociationFilterParameterKey element. This element plays the following roles: AssociationFilterParameterKey.
 		/// </summary>
-		public static global::SAP.Copernicus.Model.DataTransformationDefinition.BusinessObjectAssociationFilterParameterKey GetAssociationFilterParameterKey(global::SAP.Copernicus.Model.DataTransformationDefinition.DataTransformationDefinition_NodeInstanceRelationAssociationFilterParameterValuation element) {
+		public static global::SAP.Copernicus.Model.BusinessObjectAssociationFilterParameterKey GetAssociationFilterParameterKey(global::SAP.Copernicus.Model.DataTransformationDefinition.DataTransformationDefinition_NodeInstanceRelationAssociationFilterParameterValuation element) {
 			// The element plays the Source role, so SourceRoleDomainRoleId is passed to reach the
 			// key on the other end. Returns null when the valuation has no key linked.
-			return global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetLinkedElement(element, SourceRoleDomainRoleId) as global::SAP.Copernicus.Model.DataTransformationDefinition.BusinessObjectAssociationFilterParameterKey;
+			return global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetLinkedElement(element, SourceRoleDomainRoleId) as global::SAP.Copernicus.Model.BusinessObjectAssociationFilterParameterKey;
 		}
 		
 		/// <summary>
 		/// Static helper method to set the linked AssociationFilterParameterKey element. This element plays the following roles: AssociationFilterParameterKey.
 		/// </summary>
-		public static void SetAssociationFilterParameterKey(global::SAP.Copernicus.Model.DataTransformationDefinition.DataTransformationDefinition_NodeInstanceRelationAssociationFilterParameterValuation element, global::SAP.Copernicus.Model.DataTransformationDefinition.BusinessObjectAssociationFilterParameterKey newAssociationFilterParameterKey) {
+		public static void SetAssociationFilterParameterKey(global::SAP.Copernicus.Model.DataTransformationDefinition.DataTransformationDefinition_NodeInstanceRelationAssociationFilterParameterValuation element, global::SAP.Copernicus.Model.BusinessObjectAssociationFilterParameterKey newAssociationFilterParameterKey) {
 			// The Source role id is used because the valuation plays Source; the new key becomes
 			// the opposite player.
 			global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.SetLinkedElement(element, SourceRoleDomainRoleId, newAssociationFilterParameterKey);
@@ -168,7 +167,7 @@ namespace SAP.Copernicus.Model.DataTransformationDefinition {
 		/// <summary>
 		/// Returns E__DataTransformationDefinition_NodeInstanceRelationAssociationFilterParameterValuation__AssociationFilterParameterKey instance for which this element plays the AssociationFilterParameterKey role.
 		/// </summary>
-		public static global::SAP.Copernicus.Model.DataTransformationDefinition.E__DataTransformationDefinition_NodeInstanceRelationAssociationFilterParameterValuation__AssociationFilterParameterKey GetLinkToSourceRole(global::SAP.Copernicus.Model.DataTransformationDefinition.BusinessObjectAssociationFilterParameterKey associationFilterParameterKeyInstance) {
+		public static global::SAP.Copernicus.Model.DataTransformationDefinition.E__DataTransformationDefinition_NodeInstanceRelationAssociationFilterParameterValuation__AssociationFilterParameterKey GetLinkToSourceRole(global::SAP.Copernicus.Model.BusinessObjectAssociationFilterParameterKey associationFilterParameterKeyInstance) {
 			// This gathers the links in which the key plays the AssociationFilterParameterKey
 			// role, which for an embedded key means its owner link.
 			global::System.Collections.Generic.IList<E__DataTransformationDefinition_NodeInstanceRelationAssociationFilterParameterValuation__AssociationFilterParameterKey> linksToParents = global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetElementLinks<E__DataTransformationDefinition_NodeInstanceRelationAssociationFilterParameterValuation__AssociationFilterParameterKey>(associationFilterParameterKeyInstance, AssociationFilterParameterKeyDomainRoleId);
@@ -183,7 +182,7 @@ namespace SAP.Copernicus.Model.DataTransformationDefinition {
 		/// <summary>
 		/// Returns all links between a given source/target pair.
 		/// </summary>
-		public static global::System.Collections.ObjectModel.ReadOnlyCollection<E__DataTransformationDefinition_NodeInstanceRelationAssociationFilterParameterValuation__AssociationFilterParameterKey> GetLinks(global::SAP.Copernicus.Model.DataTransformationDefinition.DataTransformationDefinition_NodeInstanceRelationAssociationFilterParameterValuation source, global::SAP.Copernicus.Model.DataTransformationDefinition.BusinessObjectAssociationFilterParameterKey target) {
+		public static global::System.Collections.ObjectModel.ReadOnlyCollection<E__DataTransformationDefinition_NodeInstanceRelationAssociationFilterParameterValuation__AssociationFilterParameterKey> GetLinks(global::SAP.Copernicus.Model.DataTransformationDefinition.DataTransformationDefinition_NodeInstanceRelationAssociationFilterParameterValuation source, global::SAP.Copernicus.Model.BusinessObjectAssociationFilterParameterKey target) {
 			// This fresh list is filled and then wrapped read-only, so callers cannot change it.
 			// An empty result means no link pairs these two elements.
 			global::System.Collections.Generic.List<E__DataTransformationDefinition_NodeInstanceRelationAssociationFilterParameterValuation__AssociationFilterParameterKey> result = new global::System.Collections.Generic.List<E__DataTransformationDefinition_NodeInstanceRelationAssociationFilterParameterValuation__AssociationFilterParameterKey>();
@@ -203,7 +202,7 @@ namespace SAP.Copernicus.Model.DataTransformationDefinition {
 		/// <summary>
 		/// Returns the first link between a given source/target pair.
 		/// </summary>
-		public static global::SAP.Copernicus.Model.DataTransformationDefinition.E__DataTransformationDefinition_NodeInstanceRelationAssociationFilterParameterValuation__AssociationFilterParameterKey GetLink(global::SAP.Copernicus.Model.DataTransformationDefinition.DataTransformationDefinition_NodeInstanceRelationAssociationFilterParameterValuation source, global::SAP.Copernicus.Model.DataTransformationDefinition.BusinessObjectAssociationFilterParameterKey target) {
+		public static global::SAP.Copernicus.Model.DataTransformationDefinition.E__DataTransformationDefinition_NodeInstanceRelationAssociationFilterParameterValuation__AssociationFilterParameterKey GetLink(global::SAP.Copernicus.Model.DataTransformationDefinition.DataTransformationDefinition_NodeInstanceRelationAssociationFilterParameterValuation source, global::SAP.Copernicus.Model.BusinessObjectAssociationFilterParameterKey target) {
 			// This uses the same scan as GetLinks, but stops at the first match.
 			global::System.Collections.Generic.IList<E__DataTransformationDefinition_NodeInstanceRelationAssociationFilterParameterValuation__AssociationFilterParameterKey> links = global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetElementLinks<E__DataTransformationDefinition_NodeInstanceRelationAssociationFilterParameterValuation__AssociationFilterParameterKey>(source, SourceRoleDomainRoleId);
 			foreach (E__DataTransformationDefinition_NodeInstanceRelationAssociationFilterParameterValuation__AssociationFilterParameterKey link in links) {

@@ -203,20 +203,20 @@ namespace SAP.Copernicus.Model.InboundServiceInterface
 		/// <summary>
 		/// Source domain role Key.
 		/// </summary>
-		public virtual global::SAP.Copernicus.Model.InboundServiceInterface.InboundServiceInterfaceWebServiceDefinitionFileKey Key
+		public virtual global::SAP.Copernicus.Model.InboundServiceInterfaceWebServiceDefinitionFileKey Key
 		{
 			[global::System.Diagnostics.DebuggerStepThrough]
 			get
 			{
 				// This returns null if no Key link is present or if the linked element has another
 				// type.
-				return global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetLinkedElement(this, global::SAP.Copernicus.Model.InboundServiceInterface.E__InboundServiceInterface_WebServiceDefinitionFile__Key.SourceRoleDomainRoleId) as global::SAP.Copernicus.Model.InboundServiceInterface.InboundServiceInterfaceWebServiceDefinitionFileKey;
+				return global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetLinkedElement(this, global::SAP.Copernicus.Model.E__InboundServiceInterface_WebServiceDefinitionFile__Key.SourceRoleDomainRoleId) as global::SAP.Copernicus.Model.InboundServiceInterfaceWebServiceDefinitionFileKey;
 			}
 			[global::System.Diagnostics.DebuggerStepThrough]
 			set
 			{
 				// This links through the Key relationship, with this element in the source role.
-				global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.SetLinkedElement(this, global::SAP.Copernicus.Model.InboundServiceInterface.E__InboundServiceInterface_WebServiceDefinitionFile__Key.SourceRoleDomainRoleId, value);
+				global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.SetLinkedElement(this, global::SAP.Copernicus.Model.E__InboundServiceInterface_WebServiceDefinitionFile__Key.SourceRoleDomainRoleId, value);
 			}
 		}
 

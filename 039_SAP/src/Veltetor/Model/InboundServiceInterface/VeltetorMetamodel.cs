@@ -59,7 +59,7 @@ namespace SAP.Copernicus.Model.InboundServiceInterface
 		/// Static method for accessing the DomainRole 'SourceRole' along an instance of the role 'PublicSolutionModel'
 		/// </summary>
 		[DebuggerStepThrough]
-		public static global::SAP.Copernicus.Model.InboundServiceInterface.InboundServiceInterface GetSourceRole(global::SAP.Copernicus.Model.InboundServiceInterface.InboundServiceInterfacePublicSolutionModel element)
+		public static global::SAP.Copernicus.Model.InboundServiceInterface.InboundServiceInterface GetSourceRole(global::SAP.Copernicus.Model.InboundServiceInterfacePublicSolutionModel element)
 		{
 			// The lookup goes through the PublicSolutionModel role id, because the element passed
 			// in plays that role and the element on the other end is returned. Swapping the two
@@ -71,7 +71,7 @@ namespace SAP.Copernicus.Model.InboundServiceInterface
 		/// Static method for setting the DomainRole 'SourceRole' along an instance of the role 'PublicSolutionModel'
 		/// </summary>
 		[DebuggerStepThrough]
-		public static void SetSourceRole(global::SAP.Copernicus.Model.InboundServiceInterface.InboundServiceInterfacePublicSolutionModel element, global::SAP.Copernicus.Model.InboundServiceInterface.InboundServiceInterface newSourceRole)
+		public static void SetSourceRole(global::SAP.Copernicus.Model.InboundServiceInterfacePublicSolutionModel element, global::SAP.Copernicus.Model.InboundServiceInterface.InboundServiceInterface newSourceRole)
 		{
 			// The link is found from the PublicSolutionModel end, so the element passed in keeps
 			// its role and only the source end is set to newSourceRole.
@@ -86,14 +86,14 @@ namespace SAP.Copernicus.Model.InboundServiceInterface
 		[DisplayNameResource("SAP.Copernicus.Model.InboundServiceInterface.E__InboundServiceInterface__PublicSolutionModel/PublicSolutionModel.DisplayName", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
 		[DescriptionResource("SAP.Copernicus.Model.InboundServiceInterface.E__InboundServiceInterface__PublicSolutionModel/PublicSolutionModel.Description", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
 		[DomainObjectId("120975cc-16c7-4776-8cf7-bb43f33fcf9c")]
-		public virtual global::SAP.Copernicus.Model.InboundServiceInterface.InboundServiceInterfacePublicSolutionModel PublicSolutionModel
+		public virtual global::SAP.Copernicus.Model.InboundServiceInterfacePublicSolutionModel PublicSolutionModel
 		{
 			[DebuggerStepThrough]
 			get
 			{
 				// The cast is direct, so a role player of another type throws instead of returning
 				// null.
-				return ((global::SAP.Copernicus.Model.InboundServiceInterface.InboundServiceInterfacePublicSolutionModel)(DomainRoleInfo.GetRolePlayer(this, E__InboundServiceInterface__PublicSolutionModel.PublicSolutionModelDomainRoleId)));
+				return ((global::SAP.Copernicus.Model.InboundServiceInterfacePublicSolutionModel)(DomainRoleInfo.GetRolePlayer(this, E__InboundServiceInterface__PublicSolutionModel.PublicSolutionModelDomainRoleId)));
 			}
 			[DebuggerStepThrough]
 			set
@@ -113,19 +113,19 @@ namespace SAP.Copernicus.Model.InboundServiceInterface
 		/// Static method for accessing the DomainRole 'PublicSolutionModel' along an instance of the role 'SourceRole'
 		/// </summary>
 		[DebuggerStepThrough]
-		public static global::SAP.Copernicus.Model.InboundServiceInterface.InboundServiceInterfacePublicSolutionModel GetPublicSolutionModel(global::SAP.Copernicus.Model.InboundServiceInterface.InboundServiceInterface element)
+		public static global::SAP.Copernicus.Model.InboundServiceInterfacePublicSolutionModel GetPublicSolutionModel(global::SAP.Copernicus.Model.InboundServiceInterface.InboundServiceInterface element)
 		{
 			// The lookup goes through the SourceRole role id, because the element passed in is the
 			// interface, which plays the source role. The 'as' cast yields null, not an exception,
 			// when nothing is linked or the linked element is of another type.
-			return DomainRoleInfo.GetLinkedElement(element, E__InboundServiceInterface__PublicSolutionModel.SourceRoleDomainRoleId) as global::SAP.Copernicus.Model.InboundServiceInterface.InboundServiceInterfacePublicSolutionModel;
+			return DomainRoleInfo.GetLinkedElement(element, E__InboundServiceInterface__PublicSolutionModel.SourceRoleDomainRoleId) as global::SAP.Copernicus.Model.InboundServiceInterfacePublicSolutionModel;
 		}
 		
 		/// <summary>
 		/// Static method for setting the DomainRole 'PublicSolutionModel' along an instance of the role 'SourceRole'
 		/// </summary>
 		[DebuggerStepThrough]
-		public static void SetPublicSolutionModel(global::SAP.Copernicus.Model.InboundServiceInterface.InboundServiceInterface element, global::SAP.Copernicus.Model.InboundServiceInterface.InboundServiceInterfacePublicSolutionModel newPublicSolutionModel)
+		public static void SetPublicSolutionModel(global::SAP.Copernicus.Model.InboundServiceInterface.InboundServiceInterface element, global::SAP.Copernicus.Model.InboundServiceInterfacePublicSolutionModel newPublicSolutionModel)
 		{
 			// The link is found from the SourceRole end, so the interface keeps its role and only
 			// the public solution model end is set to newPublicSolutionModel.
@@ -157,7 +157,7 @@ namespace SAP.Copernicus.Model.InboundServiceInterface
 		/// else it returns null
 		/// </summary>
 		[DebuggerStepThrough]
-		public static global::SAP.Copernicus.Model.InboundServiceInterface.E__InboundServiceInterface__PublicSolutionModel GetLinkToSourceRole(global::SAP.Copernicus.Model.InboundServiceInterface.InboundServiceInterfacePublicSolutionModel publicSolutionModelInstance)
+		public static global::SAP.Copernicus.Model.InboundServiceInterface.E__InboundServiceInterface__PublicSolutionModel GetLinkToSourceRole(global::SAP.Copernicus.Model.InboundServiceInterfacePublicSolutionModel publicSolutionModelInstance)
 		{
 			// Only links in which the instance plays the PublicSolutionModel role are listed. The
 			// relationship is embedding, so the first entry is taken as the one parent link.
@@ -176,7 +176,7 @@ namespace SAP.Copernicus.Model.InboundServiceInterface
 		/// <param name="source"/> and <param name="target"/> connected by an instance of the relationship
 		/// </summary>
 		[DebuggerStepThrough]
-		public static global::System.Collections.ObjectModel.ReadOnlyCollection<E__InboundServiceInterface__PublicSolutionModel> GetLinks(global::SAP.Copernicus.Model.InboundServiceInterface.InboundServiceInterface source, global::SAP.Copernicus.Model.InboundServiceInterface.InboundServiceInterfacePublicSolutionModel target)
+		public static global::System.Collections.ObjectModel.ReadOnlyCollection<E__InboundServiceInterface__PublicSolutionModel> GetLinks(global::SAP.Copernicus.Model.InboundServiceInterface.InboundServiceInterface source, global::SAP.Copernicus.Model.InboundServiceInterfacePublicSolutionModel target)
 		{
 			global::System.Collections.Generic.List<E__InboundServiceInterface__PublicSolutionModel> links = new global::System.Collections.Generic.List<E__InboundServiceInterface__PublicSolutionModel>();
 			// The search starts from the source's links only and then filters by target, so the
@@ -200,7 +200,7 @@ namespace SAP.Copernicus.Model.InboundServiceInterface
 		/// <param name="source"/> and <param name="target"/> connected by an instance of the relationship
 		/// </summary>
 		[DebuggerStepThrough]
-		public static global::SAP.Copernicus.Model.InboundServiceInterface.E__InboundServiceInterface__PublicSolutionModel GetLink(global::SAP.Copernicus.Model.InboundServiceInterface.InboundServiceInterface source, global::SAP.Copernicus.Model.InboundServiceInterface.InboundServiceInterfacePublicSolutionModel target)
+		public static global::SAP.Copernicus.Model.InboundServiceInterface.E__InboundServiceInterface__PublicSolutionModel GetLink(global::SAP.Copernicus.Model.InboundServiceInterface.InboundServiceInterface source, global::SAP.Copernicus.Model.InboundServiceInterfacePublicSolutionModel target)
 		{
 			// This runs the same scan as GetLinks but stops at the first match. With duplicates,
 			// which link it returns depends on the order of the role's link list.
@@ -220,7 +220,7 @@ namespace SAP.Copernicus.Model.InboundServiceInterface
 		/// <summary>
 		/// Constructor that takes a partition and a list of role players to initialize the relationship
 		/// </summary>
-		public E__InboundServiceInterface__PublicSolutionModel(global::SAP.Copernicus.Model.InboundServiceInterface.InboundServiceInterface source, global::SAP.Copernicus.Model.InboundServiceInterface.InboundServiceInterfacePublicSolutionModel target) : 
+		public E__InboundServiceInterface__PublicSolutionModel(global::SAP.Copernicus.Model.InboundServiceInterface.InboundServiceInterface source, global::SAP.Copernicus.Model.InboundServiceInterfacePublicSolutionModel target) : 
 				base((source != null ? source.Partition : null), new RoleAssignment[] { new RoleAssignment(E__InboundServiceInterface__PublicSolutionModel.SourceRoleDomainRoleId, source), new RoleAssignment(E__InboundServiceInterface__PublicSolutionModel.PublicSolutionModelDomainRoleId, target) }, null)
 		{
 		}
@@ -307,7 +307,7 @@ namespace SAP.Copernicus.Model.FaultMessageType
 		/// Static method for accessing the DomainRole 'SourceRole' along an instance of the role 'Status'
 		/// </summary>
 		[DebuggerStepThrough]
-		public static global::SAP.Copernicus.Model.FaultMessageType.FaultMessageType GetSourceRole(global::SAP.Copernicus.Model.FaultMessageType.FaultMessageTypeStatus element)
+		public static global::SAP.Copernicus.Model.FaultMessageType.FaultMessageType GetSourceRole(global::SAP.Copernicus.Model.FaultMessageTypeStatus element)
 		{
 			// The lookup goes through StatusDomainRoleId, because the element passed in plays the
 			// Status role and the fault message type on the opposite end is returned.
@@ -318,7 +318,7 @@ namespace SAP.Copernicus.Model.FaultMessageType
 		/// Static method for setting the DomainRole 'SourceRole' along an instance of the role 'Status'
 		/// </summary>
 		[DebuggerStepThrough]
-		public static void SetSourceRole(global::SAP.Copernicus.Model.FaultMessageType.FaultMessageTypeStatus element, global::SAP.Copernicus.Model.FaultMessageType.FaultMessageType newSourceRole)
+		public static void SetSourceRole(global::SAP.Copernicus.Model.FaultMessageTypeStatus element, global::SAP.Copernicus.Model.FaultMessageType.FaultMessageType newSourceRole)
 		{
 			// The link is found from the Status end, so the status element keeps its role and only
 			// the fault message type end is set to newSourceRole.
@@ -332,14 +332,14 @@ namespace SAP.Copernicus.Model.FaultMessageType
 		[DisplayNameResource("SAP.Copernicus.Model.FaultMessageType.E__FaultMessageType__Status/Status.DisplayName", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
 		[DescriptionResource("SAP.Copernicus.Model.FaultMessageType.E__FaultMessageType__Status/Status.Description", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
 		[DomainObjectId("6d539039-3304-4859-8100-0f81d6019440")]
-		public virtual global::SAP.Copernicus.Model.FaultMessageType.FaultMessageTypeStatus Status
+		public virtual global::SAP.Copernicus.Model.FaultMessageTypeStatus Status
 		{
 			[DebuggerStepThrough]
 			get
 			{
 				// The cast is direct, so a mismatched role player throws instead of returning
 				// null.
-				return ((global::SAP.Copernicus.Model.FaultMessageType.FaultMessageTypeStatus)(DomainRoleInfo.GetRolePlayer(this, E__FaultMessageType__Status.StatusDomainRoleId)));
+				return ((global::SAP.Copernicus.Model.FaultMessageTypeStatus)(DomainRoleInfo.GetRolePlayer(this, E__FaultMessageType__Status.StatusDomainRoleId)));
 			}
 			[DebuggerStepThrough]
 			set
@@ -359,18 +359,18 @@ namespace SAP.Copernicus.Model.FaultMessageType
 		/// Static method for accessing the DomainRole 'Status' along an instance of the role 'SourceRole'
 		/// </summary>
 		[DebuggerStepThrough]
-		public static global::SAP.Copernicus.Model.FaultMessageType.FaultMessageTypeStatus GetStatus(global::SAP.Copernicus.Model.FaultMessageType.FaultMessageType element)
+		public static global::SAP.Copernicus.Model.FaultMessageTypeStatus GetStatus(global::SAP.Copernicus.Model.FaultMessageType.FaultMessageType element)
 		{
 			// The lookup goes through SourceRoleDomainRoleId, because the element passed in plays
 			// the source role. The 'as' cast turns a missing link or a mismatched type into null.
-			return DomainRoleInfo.GetLinkedElement(element, E__FaultMessageType__Status.SourceRoleDomainRoleId) as global::SAP.Copernicus.Model.FaultMessageType.FaultMessageTypeStatus;
+			return DomainRoleInfo.GetLinkedElement(element, E__FaultMessageType__Status.SourceRoleDomainRoleId) as global::SAP.Copernicus.Model.FaultMessageTypeStatus;
 		}
 		
 		/// <summary>
 		/// Static method for setting the DomainRole 'Status' along an instance of the role 'SourceRole'
 		/// </summary>
 		[DebuggerStepThrough]
-		public static void SetStatus(global::SAP.Copernicus.Model.FaultMessageType.FaultMessageType element, global::SAP.Copernicus.Model.FaultMessageType.FaultMessageTypeStatus newStatus)
+		public static void SetStatus(global::SAP.Copernicus.Model.FaultMessageType.FaultMessageType element, global::SAP.Copernicus.Model.FaultMessageTypeStatus newStatus)
 		{
 			// The link is found from the SourceRole end, so the fault message type keeps its role
 			// and only the status end is set to newStatus.
@@ -402,7 +402,7 @@ namespace SAP.Copernicus.Model.FaultMessageType
 		/// else it returns null
 		/// </summary>
 		[DebuggerStepThrough]
-		public static global::SAP.Copernicus.Model.FaultMessageType.E__FaultMessageType__Status GetLinkToSourceRole(global::SAP.Copernicus.Model.FaultMessageType.FaultMessageTypeStatus statusInstance)
+		public static global::SAP.Copernicus.Model.FaultMessageType.E__FaultMessageType__Status GetLinkToSourceRole(global::SAP.Copernicus.Model.FaultMessageTypeStatus statusInstance)
 		{
 			// Only links in which the instance plays the Status role are listed. The relationship
 			// is embedding, so the first entry is taken as the owning link.
@@ -420,7 +420,7 @@ namespace SAP.Copernicus.Model.FaultMessageType
 		/// <param name="source"/> and <param name="target"/> connected by an instance of the relationship
 		/// </summary>
 		[DebuggerStepThrough]
-		public static global::System.Collections.ObjectModel.ReadOnlyCollection<E__FaultMessageType__Status> GetLinks(global::SAP.Copernicus.Model.FaultMessageType.FaultMessageType source, global::SAP.Copernicus.Model.FaultMessageType.FaultMessageTypeStatus target)
+		public static global::System.Collections.ObjectModel.ReadOnlyCollection<E__FaultMessageType__Status> GetLinks(global::SAP.Copernicus.Model.FaultMessageType.FaultMessageType source, global::SAP.Copernicus.Model.FaultMessageTypeStatus target)
 		{
 			global::System.Collections.Generic.List<E__FaultMessageType__Status> links = new global::System.Collections.Generic.List<E__FaultMessageType__Status>();
 			// The search starts from the source's links and then filters them by target. Duplicate
@@ -442,7 +442,7 @@ namespace SAP.Copernicus.Model.FaultMessageType
 		/// <param name="source"/> and <param name="target"/> connected by an instance of the relationship
 		/// </summary>
 		[DebuggerStepThrough]
-		public static global::SAP.Copernicus.Model.FaultMessageType.E__FaultMessageType__Status GetLink(global::SAP.Copernicus.Model.FaultMessageType.FaultMessageType source, global::SAP.Copernicus.Model.FaultMessageType.FaultMessageTypeStatus target)
+		public static global::SAP.Copernicus.Model.FaultMessageType.E__FaultMessageType__Status GetLink(global::SAP.Copernicus.Model.FaultMessageType.FaultMessageType source, global::SAP.Copernicus.Model.FaultMessageTypeStatus target)
 		{
 			// This runs the same scan as GetLinks but returns as soon as it finds the first match.
 			global::System.Collections.Generic.IList<global::SAP.Copernicus.Model.FaultMessageType.E__FaultMessageType__Status> linksToTargets = DomainRoleInfo.GetElementLinks<global::SAP.Copernicus.Model.FaultMessageType.E__FaultMessageType__Status>(source, E__FaultMessageType__Status.SourceRoleDomainRoleId);
@@ -460,7 +460,7 @@ namespace SAP.Copernicus.Model.FaultMessageType
 		/// <summary>
 		/// Constructor that takes a partition and a list of role players to initialize the relationship
 		/// </summary>
-		public E__FaultMessageType__Status(global::SAP.Copernicus.Model.FaultMessageType.FaultMessageType source, global::SAP.Copernicus.Model.FaultMessageType.FaultMessageTypeStatus target) : 
+		public E__FaultMessageType__Status(global::SAP.Copernicus.Model.FaultMessageType.FaultMessageType source, global::SAP.Copernicus.Model.FaultMessageTypeStatus target) : 
 				base((source != null ? source.Partition : null), new RoleAssignment[] { new RoleAssignment(E__FaultMessageType__Status.SourceRoleDomainRoleId, source), new RoleAssignment(E__FaultMessageType__Status.StatusDomainRoleId, target) }, null)
 		{
 		}

@@ -21,7 +21,7 @@ namespace SAP.Copernicus.Model.InboundServiceInterface
 		/// <summary>
 		/// E__InboundServiceInterface_Operation__PublicSolutionModel relationship constructor.
 		/// </summary>
-		public E__InboundServiceInterface_Operation__PublicSolutionModel(global::SAP.Copernicus.Model.InboundServiceInterface.InboundServiceInterface_Operation source, global::SAP.Copernicus.Model.InboundServiceInterface.InboundServiceInterfacePublicSolutionModel target)
+		public E__InboundServiceInterface_Operation__PublicSolutionModel(global::SAP.Copernicus.Model.InboundServiceInterface.InboundServiceInterface_Operation source, global::SAP.Copernicus.Model.InboundServiceInterfacePublicSolutionModel target)
 			: base(((source != null) ? source.Partition : null), new Microsoft.VisualStudio.Modeling.RoleAssignment[]{new Microsoft.VisualStudio.Modeling.RoleAssignment(global::SAP.Copernicus.Model.InboundServiceInterface.E__InboundServiceInterface_Operation__PublicSolutionModel.SourceRoleDomainRoleId, source), new Microsoft.VisualStudio.Modeling.RoleAssignment(global::SAP.Copernicus.Model.InboundServiceInterface.E__InboundServiceInterface_Operation__PublicSolutionModel.PublicSolutionModelDomainRoleId, target)}, null)
 		{
 		}
@@ -90,7 +90,7 @@ namespace SAP.Copernicus.Model.InboundServiceInterface
 		/// Gets the source role.
 		/// </summary>
 		[global::System.Diagnostics.DebuggerStepThrough()]
-		public static global::SAP.Copernicus.Model.InboundServiceInterface.InboundServiceInterface_Operation GetSourceRole(global::SAP.Copernicus.Model.InboundServiceInterface.InboundServiceInterfacePublicSolutionModel element)
+		public static global::SAP.Copernicus.Model.InboundServiceInterface.InboundServiceInterface_Operation GetSourceRole(global::SAP.Copernicus.Model.InboundServiceInterfacePublicSolutionModel element)
 		{
 			// The role id passed here is the one the given element plays, not the one being
 			// fetched. The element is the public solution model, so the call returns the operation
@@ -103,7 +103,7 @@ namespace SAP.Copernicus.Model.InboundServiceInterface
 		/// Sets the source role.
 		/// </summary>
 		[global::System.Diagnostics.DebuggerStepThrough()]
-		public static void SetSourceRole(global::SAP.Copernicus.Model.InboundServiceInterface.InboundServiceInterfacePublicSolutionModel element, global::SAP.Copernicus.Model.InboundServiceInterface.InboundServiceInterface_Operation newSourceRole)
+		public static void SetSourceRole(global::SAP.Copernicus.Model.InboundServiceInterfacePublicSolutionModel element, global::SAP.Copernicus.Model.InboundServiceInterface.InboundServiceInterface_Operation newSourceRole)
 		{
 			// The role id names the end that the element itself plays. Swapping it for
 			// SourceRoleDomainRoleId would link the element through the wrong role. Like every
@@ -118,14 +118,14 @@ namespace SAP.Copernicus.Model.InboundServiceInterface
 		[System.ComponentModel.Browsable(false)]
 		[Microsoft.VisualStudio.Modeling.Design.DisplayNameResourceAttribute("SAP.Copernicus.Model.InboundServiceInterface.E__InboundServiceInterface_Operation__PublicSolutionModel/PublicSolutionModel.DisplayName", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
 		[Microsoft.VisualStudio.Modeling.Design.DescriptionResourceAttribute("SAP.Copernicus.Model.InboundServiceInterface.E__InboundServiceInterface_Operation__PublicSolutionModel/PublicSolutionModel.Description", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
-		public virtual global::SAP.Copernicus.Model.InboundServiceInterface.InboundServiceInterfacePublicSolutionModel PublicSolutionModel
+		public virtual global::SAP.Copernicus.Model.InboundServiceInterfacePublicSolutionModel PublicSolutionModel
 		{
 			[global::System.Diagnostics.DebuggerStepThrough()]
 			get
 			{
 				// The direct cast throws on a player of another type. Because the relationship is
 				// embedding, this model is owned by the source through this link.
-				return (global::SAP.Copernicus.Model.InboundServiceInterface.InboundServiceInterfacePublicSolutionModel)Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetRolePlayer(this, global::SAP.Copernicus.Model.InboundServiceInterface.E__InboundServiceInterface_Operation__PublicSolutionModel.PublicSolutionModelDomainRoleId);
+				return (global::SAP.Copernicus.Model.InboundServiceInterfacePublicSolutionModel)Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetRolePlayer(this, global::SAP.Copernicus.Model.InboundServiceInterface.E__InboundServiceInterface_Operation__PublicSolutionModel.PublicSolutionModelDomainRoleId);
 			}
 			[global::System.Diagnostics.DebuggerStepThrough()]
 			set
@@ -140,19 +140,19 @@ namespace SAP.Copernicus.Model.InboundServiceInterface
 		/// Gets the public solution model.
 		/// </summary>
 		[global::System.Diagnostics.DebuggerStepThrough()]
-		public static global::SAP.Copernicus.Model.InboundServiceInterface.InboundServiceInterfacePublicSolutionModel GetPublicSolutionModel(global::SAP.Copernicus.Model.InboundServiceInterface.InboundServiceInterface_Operation element)
+		public static global::SAP.Copernicus.Model.InboundServiceInterfacePublicSolutionModel GetPublicSolutionModel(global::SAP.Copernicus.Model.InboundServiceInterface.InboundServiceInterface_Operation element)
 		{
 			// SourceRoleDomainRoleId is used because the given operation plays the source role.
 			// The lookup then returns the model linked at the opposite end, or null when there is
 			// none.
-			return Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetLinkedElement(element, global::SAP.Copernicus.Model.InboundServiceInterface.E__InboundServiceInterface_Operation__PublicSolutionModel.SourceRoleDomainRoleId) as global::SAP.Copernicus.Model.InboundServiceInterface.InboundServiceInterfacePublicSolutionModel;
+			return Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetLinkedElement(element, global::SAP.Copernicus.Model.InboundServiceInterface.E__InboundServiceInterface_Operation__PublicSolutionModel.SourceRoleDomainRoleId) as global::SAP.Copernicus.Model.InboundServiceInterfacePublicSolutionModel;
 		}
 
 		/// <summary>
 		/// Sets the public solution model.
 		/// </summary>
 		[global::System.Diagnostics.DebuggerStepThrough()]
-		public static void SetPublicSolutionModel(global::SAP.Copernicus.Model.InboundServiceInterface.InboundServiceInterface_Operation element, global::SAP.Copernicus.Model.InboundServiceInterface.InboundServiceInterfacePublicSolutionModel newPublicSolutionModel)
+		public static void SetPublicSolutionModel(global::SAP.Copernicus.Model.InboundServiceInterface.InboundServiceInterface_Operation element, global::SAP.Copernicus.Model.InboundServiceInterfacePublicSolutionModel newPublicSolutionModel)
 		{
 			// The operation plays the source role, so its own role id is passed here. The new
 			// model becomes the player at the opposite end. Call this only inside a store
@@ -187,7 +187,7 @@ namespace SAP.Copernicus.Model.InboundServiceInterface
 		/// Returns the relationship instance pointing to the source.
 		/// </summary>
 		[global::System.Diagnostics.DebuggerStepThrough()]
-		public static global::SAP.Copernicus.Model.InboundServiceInterface.E__InboundServiceInterface_Operation__PublicSolutionModel GetLinkToSourceRole(global::SAP.Copernicus.Model.InboundServiceInterface.InboundServiceInterfacePublicSolutionModel publicSolutionModelInstance)
+		public static global::SAP.Copernicus.Model.InboundServiceInterface.E__InboundServiceInterface_Operation__PublicSolutionModel GetLinkToSourceRole(global::SAP.Copernicus.Model.InboundServiceInterfacePublicSolutionModel publicSolutionModelInstance)
 		{
 			// Links are read from the side where the model plays the PublicSolutionModel role.
 			global::System.Collections.Generic.IList<global::SAP.Copernicus.Model.InboundServiceInterface.E__InboundServiceInterface_Operation__PublicSolutionModel> linksToTargets = Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetElementLinks<global::SAP.Copernicus.Model.InboundServiceInterface.E__InboundServiceInterface_Operation__PublicSolutionModel>(publicSolutionModelInstance, global::SAP.Copernicus.Model.InboundServiceInterface.E__InboundServiceInterface_Operation__PublicSolutionModel.PublicSolutionModelDomainRoleId);
@@ -206,7 +206,7 @@ namespace SAP.Copernicus.Model.InboundServiceInterface
 		/// Returns all existent relationship instances between the specified source and target role players.
 		/// </summary>
 		[global::System.Diagnostics.DebuggerStepThrough()]
-		public static global::System.Collections.ObjectModel.ReadOnlyCollection<global::SAP.Copernicus.Model.InboundServiceInterface.E__InboundServiceInterface_Operation__PublicSolutionModel> GetLinks(global::SAP.Copernicus.Model.InboundServiceInterface.InboundServiceInterface_Operation source, global::SAP.Copernicus.Model.InboundServiceInterface.InboundServiceInterfacePublicSolutionModel target)
+		public static global::System.Collections.ObjectModel.ReadOnlyCollection<global::SAP.Copernicus.Model.InboundServiceInterface.E__InboundServiceInterface_Operation__PublicSolutionModel> GetLinks(global::SAP.Copernicus.Model.InboundServiceInterface.InboundServiceInterface_Operation source, global::SAP.Copernicus.Model.InboundServiceInterfacePublicSolutionModel target)
 		{
 			// A fresh list is built on each call, so the result is a snapshot. Later link changes
 			// do not show in it.
@@ -233,7 +233,7 @@ namespace SAP.Copernicus.Model.InboundServiceInterface
 		/// Returns the existent relationship instance with the specified source and target role players.
 		/// </summary>
 		[global::System.Diagnostics.DebuggerStepThrough()]
-		public static global::SAP.Copernicus.Model.InboundServiceInterface.E__InboundServiceInterface_Operation__PublicSolutionModel GetLink(global::SAP.Copernicus.Model.InboundServiceInterface.InboundServiceInterface_Operation source, global::SAP.Copernicus.Model.InboundServiceInterface.InboundServiceInterfacePublicSolutionModel target)
+		public static global::SAP.Copernicus.Model.InboundServiceInterface.E__InboundServiceInterface_Operation__PublicSolutionModel GetLink(global::SAP.Copernicus.Model.InboundServiceInterface.InboundServiceInterface_Operation source, global::SAP.Copernicus.Model.InboundServiceInterfacePublicSolutionModel target)
 		{
 			// The first matching link ends the search. Further duplicate links to the same target
 			// are never seen.

@@ -1287,14 +1287,14 @@ namespace SAP.Copernicus.Model.OutboundServiceInterface
 		/// <summary>
 		/// Provides navigation to the target within the <see cref="global::SAP.Copernicus.Model.OutboundServiceInterface.OutboundServiceInterface_Operation.PublicSolutionModel "/>association.
 		/// </summary>
-		public virtual global::SAP.Copernicus.Model.OutboundServiceInterface.OutboundServiceInterfacePublicSolutionModel PublicSolutionModel
+		public virtual global::SAP.Copernicus.Model.OutboundServiceInterfacePublicSolutionModel PublicSolutionModel
 		{
 			[System.Diagnostics.DebuggerStepThrough]
 			get
 			{
 				// The as cast yields null both when no link exists for this role and when the
 				// linked element is of another type. Callers must handle null.
-				return Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetLinkedElement(this, E__OutboundServiceInterface_Operation__PublicSolutionModel.SourceRoleDomainRoleId) as global::SAP.Copernicus.Model.OutboundServiceInterface.OutboundServiceInterfacePublicSolutionModel;
+				return Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetLinkedElement(this, E__OutboundServiceInterface_Operation__PublicSolutionModel.SourceRoleDomainRoleId) as global::SAP.Copernicus.Model.OutboundServiceInterfacePublicSolutionModel;
 			}
 			[System.Diagnostics.DebuggerStepThrough]
 			set
@@ -1330,7 +1330,7 @@ namespace SAP.Copernicus.Model.OutboundServiceInterface
 		/// <summary>
 		/// Provides navigation to the target within the <see cref="global::SAP.Copernicus.Model.OutboundServiceInterface.OutboundServiceInterface_Operation.Key "/>association.
 		/// </summary>
-		public virtual global::SAP.Copernicus.Model.OutboundServiceInterface.OutboundServiceInterfaceOperationKey Key
+		public virtual global::SAP.Copernicus.Model.OutboundServiceInterfaceOperationKey Key
 		{
 			[System.Diagnostics.DebuggerStepThrough]
 			get
@@ -1338,7 +1338,7 @@ namespace SAP.Copernicus.Model.OutboundServiceInterface
 				// Yields null when no Key link exists. The result is typed as
 				// OutboundServiceInterfaceOperationKey, so a link to a different element type also
 				// reads as null.
-				return Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetLinkedElement(this, E__OutboundServiceInterface_Operation__Key.SourceRoleDomainRoleId) as global::SAP.Copernicus.Model.OutboundServiceInterface.OutboundServiceInterfaceOperationKey;
+				return Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetLinkedElement(this, E__OutboundServiceInterface_Operation__Key.SourceRoleDomainRoleId) as global::SAP.Copernicus.Model.OutboundServiceInterfaceOperationKey;
 			}
 			[System.Diagnostics.DebuggerStepThrough]
 			set

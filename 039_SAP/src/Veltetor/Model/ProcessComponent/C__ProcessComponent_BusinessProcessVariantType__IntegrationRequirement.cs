@@ -6,9 +6,9 @@ namespace SAP.Copernicus.Model.ProcessComponent
 	/// DomainRelationship 'C__ProcessComponent_BusinessProcessVariantType__IntegrationRequirement'.
 	/// </summary>
 	[Microsoft.VisualStudio.Modeling.DomainObjectId("a0a1ab46-3da9-4c13-8f99-e9f5fb6bc0ed")]
-	[Microsoft.VisualStudio.Modeling.Design.DisplayNameResource("SAP.Copernicus.Model.ProcessComponent.C__ProcessComponent_BusinessProcessVariantType__IntegrationRequirement.DisplayName", typeof(global::SAP.Copernicus.Model.ProcessComponent.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
-	[Microsoft.VisualStudio.Modeling.Design.DescriptionResource("SAP.Copernicus.Model.ProcessComponent.C__ProcessComponent_BusinessProcessVariantType__IntegrationRequirement.Description", typeof(global::SAP.Copernicus.Model.ProcessComponent.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
-	[Microsoft.VisualStudio.Modeling.DomainModelOwner(typeof(global::SAP.Copernicus.Model.ProcessComponent.MetamodelDomainModel))]
+	[Microsoft.VisualStudio.Modeling.Design.DisplayNameResource("SAP.Copernicus.Model.ProcessComponent.C__ProcessComponent_BusinessProcessVariantType__IntegrationRequirement.DisplayName", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+	[Microsoft.VisualStudio.Modeling.Design.DescriptionResource("SAP.Copernicus.Model.ProcessComponent.C__ProcessComponent_BusinessProcessVariantType__IntegrationRequirement.Description", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+	[Microsoft.VisualStudio.Modeling.DomainModelOwner(typeof(global::SAP.Copernicus.Model.MetamodelDomainModel))]
 	[System.CLSCompliant(true)]
 	[Microsoft.VisualStudio.Modeling.DomainRelationship(IsEmbedding=true)]
 	public class C__ProcessComponent_BusinessProcessVariantType__IntegrationRequirement : global::Microsoft.VisualStudio.Modeling.ElementLink
@@ -88,8 +88,8 @@ namespace SAP.Copernicus.Model.ProcessComponent
 		/// <summary>
 		/// Returns the <see cref="global::SAP.Copernicus.Model.ProcessComponent.ProcessComponent_BusinessProcessVariantType"/> playing the <see cref="SourceRole"/> role.
 		/// </summary>
-		[Microsoft.VisualStudio.Modeling.Design.DescriptionResource("SAP.Copernicus.Model.ProcessComponent.C__ProcessComponent_BusinessProcessVariantType__IntegrationRequirement/SourceRole.Description", typeof(global::SAP.Copernicus.Model.ProcessComponent.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
-		[Microsoft.VisualStudio.Modeling.Design.DisplayNameResource("SAP.Copernicus.Model.ProcessComponent.C__ProcessComponent_BusinessProcessVariantType__IntegrationRequirement/SourceRole.DisplayName", typeof(global::SAP.Copernicus.Model.ProcessComponent.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+		[Microsoft.VisualStudio.Modeling.Design.DescriptionResource("SAP.Copernicus.Model.ProcessComponent.C__ProcessComponent_BusinessProcessVariantType__IntegrationRequirement/SourceRole.Description", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+		[Microsoft.VisualStudio.Modeling.Design.DisplayNameResource("SAP.Copernicus.Model.ProcessComponent.C__ProcessComponent_BusinessProcessVariantType__IntegrationRequirement/SourceRole.DisplayName", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
 		[Microsoft.VisualStudio.Modeling.DomainObjectId("fe95fdf1-7f12-4ef2-9c1f-7eaf30bff0f0")]
 		public virtual global::SAP.Copernicus.Model.ProcessComponent.ProcessComponent_BusinessProcessVariantType SourceRole
 		{
@@ -142,8 +142,8 @@ namespace SAP.Copernicus.Model.ProcessComponent
 		/// <summary>
 		/// Returns the <see cref="global::SAP.Copernicus.Model.ProcessComponent.ProcessComponent_IntegrationRequirement"/> playing the <see cref="IntegrationRequirement"/> role.
 		/// </summary>
-		[Microsoft.VisualStudio.Modeling.Design.DescriptionResource("SAP.Copernicus.Model.ProcessComponent.C__ProcessComponent_BusinessProcessVariantType__IntegrationRequirement/IntegrationRequirement.Description", typeof(global::SAP.Copernicus.Model.ProcessComponent.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
-		[Microsoft.VisualStudio.Modeling.Design.DisplayNameResource("SAP.Copernicus.Model.ProcessComponent.C__ProcessComponent_BusinessProcessVariantType__IntegrationRequirement/IntegrationRequirement.DisplayName", typeof(global::SAP.Copernicus.Model.ProcessComponent.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+		[Microsoft.VisualStudio.Modeling.Design.DescriptionResource("SAP.Copernicus.Model.ProcessComponent.C__ProcessComponent_BusinessProcessVariantType__IntegrationRequirement/IntegrationRequirement.Description", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+		[Microsoft.VisualStudio.Modeling.Design.DisplayNameResource("SAP.Copernicus.Model.ProcessComponent.C__ProcessComponent_BusinessProcessVariantType__IntegrationRequirement/IntegrationRequirement.DisplayName", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
 		[Microsoft.VisualStudio.Modeling.DomainObjectId("353d33ee-ac7e-47ea-800b-4e2a046f35b3")]
 		public virtual global::SAP.Copernicus.Model.ProcessComponent.ProcessComponent_IntegrationRequirement IntegrationRequirement
 		{

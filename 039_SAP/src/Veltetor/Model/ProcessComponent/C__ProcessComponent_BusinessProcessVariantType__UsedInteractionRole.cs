@@ -6,9 +6,9 @@ namespace SAP.Copernicus.Model.ProcessComponent
 	/// DomainRelationship 'C__ProcessComponent_BusinessProcessVariantType__UsedInteractionRole'.
 	/// </summary>
 	[Microsoft.VisualStudio.Modeling.DomainObjectId("0996df3b-ac9d-4ff6-b6f1-609b760fd40e")]
-	[Microsoft.VisualStudio.Modeling.Design.DisplayNameResource("SAP.Copernicus.Model.ProcessComponent.C__ProcessComponent_BusinessProcessVariantType__UsedInteractionRole.DisplayName", typeof(global::SAP.Copernicus.Model.ProcessComponent.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
-	[Microsoft.VisualStudio.Modeling.Design.DescriptionResource("SAP.Copernicus.Model.ProcessComponent.C__ProcessComponent_BusinessProcessVariantType__UsedInteractionRole.Description", typeof(global::SAP.Copernicus.Model.ProcessComponent.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
-	[Microsoft.VisualStudio.Modeling.DomainModelOwner(typeof(global::SAP.Copernicus.Model.ProcessComponent.MetamodelDomainModel))]
+	[Microsoft.VisualStudio.Modeling.Design.DisplayNameResource("SAP.Copernicus.Model.ProcessComponent.C__ProcessComponent_BusinessProcessVariantType__UsedInteractionRole.DisplayName", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+	[Microsoft.VisualStudio.Modeling.Design.DescriptionResource("SAP.Copernicus.Model.ProcessComponent.C__ProcessComponent_BusinessProcessVariantType__UsedInteractionRole.Description", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+	[Microsoft.VisualStudio.Modeling.DomainModelOwner(typeof(global::SAP.Copernicus.Model.MetamodelDomainModel))]
 	[System.CLSCompliant(true)]
 	[Microsoft.VisualStudio.Modeling.DomainRelationship(IsEmbedding=true)]
 	public class C__ProcessComponent_BusinessProcessVariantType__UsedInteractionRole : global::Microsoft.VisualStudio.Modeling.ElementLink
@@ -88,8 +88,8 @@ namespace SAP.Copernicus.Model.ProcessComponent
 		/// <summary>
 		/// Returns the <see cref="global::SAP.Copernicus.Model.ProcessComponent.ProcessComponent_BusinessProcessVariantType"/> playing the <see cref="SourceRole"/> role.
 		/// </summary>
-		[Microsoft.VisualStudio.Modeling.Design.DescriptionResource("SAP.Copernicus.Model.ProcessComponent.C__ProcessComponent_BusinessProcessVariantType__UsedInteractionRole/SourceRole.Description", typeof(global::SAP.Copernicus.Model.ProcessComponent.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
-		[Microsoft.VisualStudio.Modeling.Design.DisplayNameResource("SAP.Copernicus.Model.ProcessComponent.C__ProcessComponent_BusinessProcessVariantType__UsedInteractionRole/SourceRole.DisplayName", typeof(global::SAP.Copernicus.Model.ProcessComponent.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+		[Microsoft.VisualStudio.Modeling.Design.DescriptionResource("SAP.Copernicus.Model.ProcessComponent.C__ProcessComponent_BusinessProcessVariantType__UsedInteractionRole/SourceRole.Description", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+		[Microsoft.VisualStudio.Modeling.Design.DisplayNameResource("SAP.Copernicus.Model.ProcessComponent.C__ProcessComponent_BusinessProcessVariantType__UsedInteractionRole/SourceRole.DisplayName", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
 		[Microsoft.VisualStudio.Modeling.DomainObjectId("80d23ebc-8e02-4f7f-afb0-512eb082bfee")]
 		public virtual global::SAP.Copernicus.Model.ProcessComponent.ProcessComponent_BusinessProcessVariantType SourceRole
 		{
@@ -143,8 +143,8 @@ namespace SAP.Copernicus.Model.ProcessComponent
 		/// Returns the <see cref="global::SAP.Copernicus.Model.ProcessComponent.ProcessComponent_UsedInteractionRole"/> playing the <see cref="UsedInteractionRole"/> role.
 		/// </summary>
 		[Microsoft.VisualStudio.Modeling.DomainObjectId("d0264b54-fb2c-4b02-b06e-0a8b2bc44e32")]
-		[Microsoft.VisualStudio.Modeling.Design.DescriptionResource("SAP.Copernicus.Model.ProcessComponent.C__ProcessComponent_BusinessProcessVariantType__UsedInteractionRole/UsedInteractionRole.Description", typeof(global::SAP.Copernicus.Model.ProcessComponent.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
-		[Microsoft.VisualStudio.Modeling.Design.DisplayNameResource("SAP.Copernicus.Model.ProcessComponent.C__ProcessComponent_BusinessProcessVariantType__UsedInteractionRole/UsedInteractionRole.DisplayName", typeof(global::SAP.Copernicus.Model.ProcessComponent.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+		[Microsoft.VisualStudio.Modeling.Design.DescriptionResource("SAP.Copernicus.Model.ProcessComponent.C__ProcessComponent_BusinessProcessVariantType__UsedInteractionRole/UsedInteractionRole.Description", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+		[Microsoft.VisualStudio.Modeling.Design.DisplayNameResource("SAP.Copernicus.Model.ProcessComponent.C__ProcessComponent_BusinessProcessVariantType__UsedInteractionRole/UsedInteractionRole.DisplayName", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
 		public virtual global::SAP.Copernicus.Model.ProcessComponent.ProcessComponent_UsedInteractionRole UsedInteractionRole
 		{
 			// Same store-backed access as SourceRole, keyed by the child role id.

@@ -5,17 +5,16 @@ namespace SAP.Copernicus.Model.ProcessComponent
 	using System.Collections.ObjectModel;
 	using ComponentModel = global::System.ComponentModel;
 	using DslDiagrams = global::Microsoft.VisualStudio.Modeling.Diagrams;
-	using SAP.Copernicus.Model.GeneratedCode;
 	using DslModeling = global::Microsoft.VisualStudio.Modeling;
 	using DslDesign = global::Microsoft.VisualStudio.Modeling.Design;
 	using DslDiagramDesign = global::Microsoft.VisualStudio.Modeling.Diagrams.Design;
 	/// <summary>
 	/// IsEmbedding relationship
 	/// </summary>
-	[global::Microsoft.VisualStudio.Modeling.Design.DescriptionResourceAttribute("SAP.Copernicus.Model.ProcessComponent.E__ProcessComponent__DeploymentUnitKey.Description", typeof(global::SAP.Copernicus.Model.GeneratedCode.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
-	[global::Microsoft.VisualStudio.Modeling.Design.DisplayNameResourceAttribute("SAP.Copernicus.Model.ProcessComponent.E__ProcessComponent__DeploymentUnitKey.DisplayName", typeof(global::SAP.Copernicus.Model.GeneratedCode.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+	[global::Microsoft.VisualStudio.Modeling.Design.DescriptionResourceAttribute("SAP.Copernicus.Model.ProcessComponent.E__ProcessComponent__DeploymentUnitKey.Description", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+	[global::Microsoft.VisualStudio.Modeling.Design.DisplayNameResourceAttribute("SAP.Copernicus.Model.ProcessComponent.E__ProcessComponent__DeploymentUnitKey.DisplayName", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
 	[global::System.CLSCompliant(true)]
-	[global::Microsoft.VisualStudio.Modeling.DomainModelOwnerAttribute(typeof(SAP.Copernicus.Model.GeneratedCode.MetamodelDomainModel))]
+	[global::Microsoft.VisualStudio.Modeling.DomainModelOwnerAttribute(typeof(SAP.Copernicus.Model.MetamodelDomainModel))]
 	[global::Microsoft.VisualStudio.Modeling.DomainObjectIdAttribute("3b26fba4-6c3b-47c7-853b-0e9be563bc49")]
 	[global::Microsoft.VisualStudio.Modeling.DomainRelationshipAttribute(IsEmbedding=true)]
 	public class E__ProcessComponent__DeploymentUnitKey : global::Microsoft.VisualStudio.Modeling.ElementLink
@@ -105,8 +104,8 @@ namespace SAP.Copernicus.Model.ProcessComponent
 
 		
 		/// <summary>Gets or sets the link's 'Source' role player.</summary>
-		[global::Microsoft.VisualStudio.Modeling.Design.DescriptionResourceAttribute("SAP.Copernicus.Model.ProcessComponent.E__ProcessComponent__DeploymentUnitKey/SourceRole.Description", typeof(global::SAP.Copernicus.Model.GeneratedCode.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
-		[global::Microsoft.VisualStudio.Modeling.Design.DisplayNameResourceAttribute("SAP.Copernicus.Model.ProcessComponent.E__ProcessComponent__DeploymentUnitKey/SourceRole.DisplayName", typeof(global::SAP.Copernicus.Model.GeneratedCode.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+		[global::Microsoft.VisualStudio.Modeling.Design.DescriptionResourceAttribute("SAP.Copernicus.Model.ProcessComponent.E__ProcessComponent__DeploymentUnitKey/SourceRole.Description", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+		[global::Microsoft.VisualStudio.Modeling.Design.DisplayNameResourceAttribute("SAP.Copernicus.Model.ProcessComponent.E__ProcessComponent__DeploymentUnitKey/SourceRole.DisplayName", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
 		[global::Microsoft.VisualStudio.Modeling.DomainObjectIdAttribute("a572c0aa-25a6-4678-9226-a053be858a2b")]
 		public virtual global::SAP.Copernicus.Model.ProcessComponent.ProcessComponent SourceRole
 		{
@@ -150,8 +149,8 @@ namespace SAP.Copernicus.Model.ProcessComponent
 		public static readonly global::System.Guid DeploymentUnitKeyDomainRoleId = new global::System.Guid(0x22095dbc, 0x2e0f, 0x44d4, 0xaf, 0x12, 0x13, 0x65, 0x65, 0x55, 0xf5, 0x42);
 
 		/// <summary>Gets or sets the link's 'DeploymentUnitKey' role player.</summary>
-		[global::Microsoft.VisualStudio.Modeling.Design.DescriptionResourceAttribute("SAP.Copernicus.Model.ProcessComponent.E__ProcessComponent__DeploymentUnitKey/DeploymentUnitKey.Description", typeof(global::SAP.Copernicus.Model.GeneratedCode.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
-		[global::Microsoft.VisualStudio.Modeling.Design.DisplayNameResourceAttribute("SAP.Copernicus.Model.ProcessComponent.E__ProcessComponent__DeploymentUnitKey/DeploymentUnitKey.DisplayName", typeof(global::SAP.Copernicus.Model.GeneratedCode.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+		[global::Microsoft.VisualStudio.Modeling.Design.DescriptionResourceAttribute("SAP.Copernicus.Model.ProcessComponent.E__ProcessComponent__DeploymentUnitKey/DeploymentUnitKey.Description", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+		[global::Microsoft.VisualStudio.Modeling.Design.DisplayNameResourceAttribute("SAP.Copernicus.Model.ProcessComponent.E__ProcessComponent__DeploymentUnitKey/DeploymentUnitKey.DisplayName", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
 		[global::Microsoft.VisualStudio.Modeling.DomainObjectIdAttribute("22095dbc-2e0f-44d4-af12-13656555f542")]
 		[global::System.ComponentModel.Browsable(false)]
 		public virtual global::SAP.Copernicus.Model.MetaObjectKey DeploymentUnitKey
@@ -255,10 +254,10 @@ namespace SAP.Copernicus.Model.ProcessComponent
 	/// <summary>
 	/// IsEmbedding relationship
 	/// </summary>
-	[global::Microsoft.VisualStudio.Modeling.Design.DescriptionResourceAttribute("SAP.Copernicus.Model.ProcessComponent.E__ProcessComponent__Scoping.Description", typeof(global::SAP.Copernicus.Model.GeneratedCode.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
-	[global::Microsoft.VisualStudio.Modeling.Design.DisplayNameResourceAttribute("SAP.Copernicus.Model.ProcessComponent.E__ProcessComponent__Scoping.DisplayName", typeof(global::SAP.Copernicus.Model.GeneratedCode.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+	[global::Microsoft.VisualStudio.Modeling.Design.DescriptionResourceAttribute("SAP.Copernicus.Model.ProcessComponent.E__ProcessComponent__Scoping.Description", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+	[global::Microsoft.VisualStudio.Modeling.Design.DisplayNameResourceAttribute("SAP.Copernicus.Model.ProcessComponent.E__ProcessComponent__Scoping.DisplayName", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
 	[global::System.CLSCompliant(true)]
-	[global::Microsoft.VisualStudio.Modeling.DomainModelOwnerAttribute(typeof(SAP.Copernicus.Model.GeneratedCode.MetamodelDomainModel))]
+	[global::Microsoft.VisualStudio.Modeling.DomainModelOwnerAttribute(typeof(SAP.Copernicus.Model.MetamodelDomainModel))]
 	[global::Microsoft.VisualStudio.Modeling.DomainObjectIdAttribute("2941fd32-47f2-4f9d-9479-8f99c07af547")]
 	[global::Microsoft.VisualStudio.Modeling.DomainRelationshipAttribute(IsEmbedding=true)]
 	public class E__ProcessComponent__Scoping : global::Microsoft.VisualStudio.Modeling.ElementLink
@@ -325,7 +324,7 @@ namespace SAP.Copernicus.Model.ProcessComponent
 
 		/// <summary>Gets or sets the link's 'Source' role player.</summary>
 		[global::System.Diagnostics.DebuggerStepThrough]
-		public static ProcessComponent GetSourceRole(global::SAP.Copernicus.Model.ProcessComponent.ProcessComponentScoping element)
+		public static ProcessComponent GetSourceRole(global::SAP.Copernicus.Model.ProcessComponentScoping element)
 		{
 		    // The scoping element is identified by the role it plays, and the component at the
 		    // source end is returned, or null when there is none.
@@ -334,7 +333,7 @@ namespace SAP.Copernicus.Model.ProcessComponent
 
 		/// <summary>Gets or sets the link's 'Source' role player.</summary>
 		[global::System.Diagnostics.DebuggerStepThrough]
-		public static void SetSourceRole(global::SAP.Copernicus.Model.ProcessComponent.ProcessComponentScoping element, global::SAP.Copernicus.Model.ProcessComponent.ProcessComponent newSourceRole)
+		public static void SetSourceRole(global::SAP.Copernicus.Model.ProcessComponentScoping element, global::SAP.Copernicus.Model.ProcessComponent.ProcessComponent newSourceRole)
 		{
 			// The scoping element's own role id is passed, and newSourceRole becomes the player at
 			// the source end.
@@ -343,8 +342,8 @@ namespace SAP.Copernicus.Model.ProcessComponent
 
 		
 		/// <summary>Gets or sets the link's 'Source' role player.</summary>
-		[global::Microsoft.VisualStudio.Modeling.Design.DescriptionResourceAttribute("SAP.Copernicus.Model.ProcessComponent.E__ProcessComponent__Scoping/SourceRole.Description", typeof(global::SAP.Copernicus.Model.GeneratedCode.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
-		[global::Microsoft.VisualStudio.Modeling.Design.DisplayNameResourceAttribute("SAP.Copernicus.Model.ProcessComponent.E__ProcessComponent__Scoping/SourceRole.DisplayName", typeof(global::SAP.Copernicus.Model.GeneratedCode.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+		[global::Microsoft.VisualStudio.Modeling.Design.DescriptionResourceAttribute("SAP.Copernicus.Model.ProcessComponent.E__ProcessComponent__Scoping/SourceRole.Description", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+		[global::Microsoft.VisualStudio.Modeling.Design.DisplayNameResourceAttribute("SAP.Copernicus.Model.ProcessComponent.E__ProcessComponent__Scoping/SourceRole.DisplayName", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
 		[global::Microsoft.VisualStudio.Modeling.DomainObjectIdAttribute("5b879f95-40f3-490d-8ab4-b6189426342f")]
 		public virtual global::SAP.Copernicus.Model.ProcessComponent.ProcessComponent SourceRole
 		{
@@ -368,7 +367,7 @@ namespace SAP.Copernicus.Model.ProcessComponent
 
 		/// <summary>Gets a link connected to the specified 'scopingInstance' via the 'Scoping' DomainRole.</summary>
 		[global::System.Diagnostics.DebuggerStepThrough]
-		public static global::SAP.Copernicus.Model.ProcessComponent.E__ProcessComponent__Scoping GetLinkToSourceRole(global::SAP.Copernicus.Model.ProcessComponent.ProcessComponentScoping scopingInstance)
+		public static global::SAP.Copernicus.Model.ProcessComponent.E__ProcessComponent__Scoping GetLinkToSourceRole(global::SAP.Copernicus.Model.ProcessComponentScoping scopingInstance)
 		{
 		    // The lookup runs from the scoping side through the Scoping role.
 		    global::System.Collections.Generic.IList<global::SAP.Copernicus.Model.ProcessComponent.E__ProcessComponent__Scoping> links = global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetElementLinks<global::SAP.Copernicus.Model.ProcessComponent.E__ProcessComponent__Scoping>(scopingInstance, global::SAP.Copernicus.Model.ProcessComponent.E__ProcessComponent__Scoping.ScopingDomainRoleId);
@@ -385,17 +384,17 @@ namespace SAP.Copernicus.Model.ProcessComponent
 		public static readonly global::System.Guid ScopingDomainRoleId = new global::System.Guid(0x9ef09f69, 0x344c, 0x4cf7, 0xba, 0x32, 0xac, 0x04, 0x4b, 0x98, 0x10, 0x6b);
 
 		/// <summary>Gets or sets the link's 'Scoping' role player.</summary>
-		[global::Microsoft.VisualStudio.Modeling.Design.DescriptionResourceAttribute("SAP.Copernicus.Model.ProcessComponent.E__ProcessComponent__Scoping/Scoping.Description", typeof(global::SAP.Copernicus.Model.GeneratedCode.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
-		[global::Microsoft.VisualStudio.Modeling.Design.DisplayNameResourceAttribute("SAP.Copernicus.Model.ProcessComponent.E__ProcessComponent__Scoping/Scoping.DisplayName", typeof(global::SAP.Copernicus.Model.GeneratedCode.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+		[global::Microsoft.VisualStudio.Modeling.Design.DescriptionResourceAttribute("SAP.Copernicus.Model.ProcessComponent.E__ProcessComponent__Scoping/Scoping.Description", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+		[global::Microsoft.VisualStudio.Modeling.Design.DisplayNameResourceAttribute("SAP.Copernicus.Model.ProcessComponent.E__ProcessComponent__Scoping/Scoping.DisplayName", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
 		[global::Microsoft.VisualStudio.Modeling.DomainObjectIdAttribute("9ef09f69-344c-4cf7-ba32-ac044b98106b")]
 		[global::System.ComponentModel.Browsable(false)]
-		public virtual global::SAP.Copernicus.Model.ProcessComponent.ProcessComponentScoping Scoping
+		public virtual global::SAP.Copernicus.Model.ProcessComponentScoping Scoping
 		{
 			[global::System.Diagnostics.DebuggerStepThrough]
 			get
 			{
 				// The direct cast expects the target player to be a ProcessComponentScoping.
-				return (global::SAP.Copernicus.Model.ProcessComponent.ProcessComponentScoping)global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetRolePlayer(this, global::SAP.Copernicus.Model.ProcessComponent.E__ProcessComponent__Scoping.ScopingDomainRoleId);
+				return (global::SAP.Copernicus.Model.ProcessComponentScoping)global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetRolePlayer(this, global::SAP.Copernicus.Model.ProcessComponent.E__ProcessComponent__Scoping.ScopingDomainRoleId);
 			}
 			[global::System.Diagnostics.DebuggerStepThrough]
 			set
@@ -407,16 +406,16 @@ namespace SAP.Copernicus.Model.ProcessComponent
 
 		/// <summary>Gets or sets the link's 'Scoping' role player.</summary>
 		[global::System.Diagnostics.DebuggerStepThrough]
-		public static global::SAP.Copernicus.Model.ProcessComponent.ProcessComponentScoping GetScoping(global::SAP.Copernicus.Model.ProcessComponent.ProcessComponent element)
+		public static global::SAP.Copernicus.Model.ProcessComponentScoping GetScoping(global::SAP.Copernicus.Model.ProcessComponent.ProcessComponent element)
 		{
 		    // The element plays the source role, so that id is passed and the scoping at the other
 		    // end comes back. It is null when the component has no scoping link.
-		    return global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetLinkedElement(element, global::SAP.Copernicus.Model.ProcessComponent.E__ProcessComponent__Scoping.SourceRoleDomainRoleId) as global::SAP.Copernicus.Model.ProcessComponent.ProcessComponentScoping;
+		    return global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetLinkedElement(element, global::SAP.Copernicus.Model.ProcessComponent.E__ProcessComponent__Scoping.SourceRoleDomainRoleId) as global::SAP.Copernicus.Model.ProcessComponentScoping;
 		}
 
 		/// <summary>Gets or sets the link's 'Scoping' role player.</summary>
 		[global::System.Diagnostics.DebuggerStepThrough]
-		public static void SetScoping(global::SAP.Copernicus.Model.ProcessComponent.ProcessComponent element, global::SAP.Copernicus.Model.ProcessComponent.ProcessComponentScoping newScoping)
+		public static void SetScoping(global::SAP.Copernicus.Model.ProcessComponent.ProcessComponent element, global::SAP.Copernicus.Model.ProcessComponentScoping newScoping)
 		{
 			// The component is named by its own source role, and newScoping fills the opposite
 			// role.
@@ -430,7 +429,7 @@ namespace SAP.Copernicus.Model.ProcessComponent
 		/// <param name="source">Source endpoint EndPoint.</param>
 		/// <param name="target">Target endpoint EndPoint.</param>
 		[global::System.Diagnostics.DebuggerStepThrough]
-		public static global::System.Collections.ObjectModel.ReadOnlyCollection<global::SAP.Copernicus.Model.ProcessComponent.E__ProcessComponent__Scoping> GetLinks(global::SAP.Copernicus.Model.ProcessComponent.ProcessComponent source, global::SAP.Copernicus.Model.ProcessComponent.ProcessComponentScoping target)
+		public static global::System.Collections.ObjectModel.ReadOnlyCollection<global::SAP.Copernicus.Model.ProcessComponent.E__ProcessComponent__Scoping> GetLinks(global::SAP.Copernicus.Model.ProcessComponent.ProcessComponent source, global::SAP.Copernicus.Model.ProcessComponentScoping target)
 		{
 			// Matches are collected in a separate list so the caller gets a snapshot.
 			List<global::SAP.Copernicus.Model.ProcessComponent.E__ProcessComponent__Scoping> linkList = new List<global::SAP.Copernicus.Model.ProcessComponent.E__ProcessComponent__Scoping>();
@@ -453,7 +452,7 @@ namespace SAP.Copernicus.Model.ProcessComponent
 		/// <param name="source">Source endpoint EndPoint.</param>
 		/// <param name="target">Target endpoint EndPoint.</param>
 		[global::System.Diagnostics.DebuggerStepThrough]
-		public static global::SAP.Copernicus.Model.ProcessComponent.E__ProcessComponent__Scoping GetLink(global::SAP.Copernicus.Model.ProcessComponent.ProcessComponent source, global::SAP.Copernicus.Model.ProcessComponent.ProcessComponentScoping target)
+		public static global::SAP.Copernicus.Model.ProcessComponent.E__ProcessComponent__Scoping GetLink(global::SAP.Copernicus.Model.ProcessComponent.ProcessComponent source, global::SAP.Copernicus.Model.ProcessComponentScoping target)
 		{
 			// The links are scanned from the source side, and the first match is taken.
 			global::System.Collections.Generic.IList<global::SAP.Copernicus.Model.ProcessComponent.E__ProcessComponent__Scoping> links = DslModeling::DomainRoleInfo.GetElementLinks<global::SAP.Copernicus.Model.ProcessComponent.E__ProcessComponent__Scoping>(source, E__ProcessComponent__Scoping.SourceRoleDomainRoleId);

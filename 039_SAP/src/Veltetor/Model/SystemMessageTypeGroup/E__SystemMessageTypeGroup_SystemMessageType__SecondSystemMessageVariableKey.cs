@@ -30,7 +30,7 @@ namespace SAP.Copernicus.Model.SystemMessageTypeGroup
 		/// Initializes a new instance of <see cref="E__SystemMessageTypeGroup_SystemMessageType__SecondSystemMessageVariableKey"/> for the provided
 		/// source and target role instances.
 		/// </summary>
-		public E__SystemMessageTypeGroup_SystemMessageType__SecondSystemMessageVariableKey(global::SAP.Copernicus.Model.SystemMessageTypeGroup.SystemMessageTypeGroup_SystemMessageType source, global::SAP.Copernicus.Model.SystemMessageTypeGroup.SystemMessageTypeGroupSystemMessageVariableKey target)
+		public E__SystemMessageTypeGroup_SystemMessageType__SecondSystemMessageVariableKey(global::SAP.Copernicus.Model.SystemMessageTypeGroup.SystemMessageTypeGroup_SystemMessageType source, global::SAP.Copernicus.Model.SystemMessageTypeGroupSystemMessageVariableKey target)
 			: base((source!=null ? source.Partition : null), new global::Microsoft.VisualStudio.Modeling.RoleAssignment[] { new global::Microsoft.VisualStudio.Modeling.RoleAssignment(SourceRoleDomainRoleId, source), new global::Microsoft.VisualStudio.Modeling.RoleAssignment(SecondSystemMessageVariableKeyDomainRoleId, target) }, null)
 		{
 		}
@@ -132,7 +132,7 @@ namespace SAP.Copernicus.Model.SystemMessageTypeGroup
 		/// <param name="element">Instance of <see cref="SAP.Copernicus.Model.SystemMessageTypeGroup.SystemMessageTypeGroup_SystemMessageType" /></param>
 		/// <returns>SourceRole instance.</returns>
 		[global::System.Diagnostics.DebuggerStepThrough]
-		public static global::SAP.Copernicus.Model.SystemMessageTypeGroup.SystemMessageTypeGroup_SystemMessageType GetSourceRole(global::SAP.Copernicus.Model.SystemMessageTypeGroup.SystemMessageTypeGroupSystemMessageVariableKey element)
+		public static global::SAP.Copernicus.Model.SystemMessageTypeGroup.SystemMessageTypeGroup_SystemMessageType GetSourceRole(global::SAP.Copernicus.Model.SystemMessageTypeGroupSystemMessageVariableKey element)
 		{
 			// The id passed is the target role's, not the source's. GetLinkedElement starts at the
 			// given element playing that role and returns the element at the opposite end, which
@@ -147,7 +147,7 @@ namespace SAP.Copernicus.Model.SystemMessageTypeGroup
 		/// <param name="element">Instance of <see cref="SAP.Copernicus.Model.SystemMessageTypeGroup.SystemMessageTypeGroup_SystemMessageType" /></param>
 		/// <param name="newSourceRole">Instance of <see cref="SAP.Copernicus.Model.SystemMessageTypeGroup.SystemMessageTypeGroup_SystemMessageType" /> to be linked.</param>
 		[global::System.Diagnostics.DebuggerStepThrough]
-		public static void SetSourceRole(global::SAP.Copernicus.Model.SystemMessageTypeGroup.SystemMessageTypeGroupSystemMessageVariableKey element, global::SAP.Copernicus.Model.SystemMessageTypeGroup.SystemMessageTypeGroup_SystemMessageType newSourceRole)
+		public static void SetSourceRole(global::SAP.Copernicus.Model.SystemMessageTypeGroupSystemMessageVariableKey element, global::SAP.Copernicus.Model.SystemMessageTypeGroup.SystemMessageTypeGroup_SystemMessageType newSourceRole)
 		{
 			// Uses the target role id, as the getter does, so the element is treated as the key
 			// end of the link and newSourceRole becomes its owner.
@@ -171,7 +171,7 @@ namespace SAP.Copernicus.Model.SystemMessageTypeGroup
 		[Browsable(false)]
 		[DescriptionResource("SAP.Copernicus.Model.SystemMessageTypeGroup.E__SystemMessageTypeGroup_SystemMessageType__SecondSystemMessageVariableKey/SecondSystemMessageVariableKey.Description", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
 		[DisplayNameResource("SAP.Copernicus.Model.SystemMessageTypeGroup.E__SystemMessageTypeGroup_SystemMessageType__SecondSystemMessageVariableKey/SecondSystemMessageVariableKey.DisplayName", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
-		public virtual global::SAP.Copernicus.Model.SystemMessageTypeGroup.SystemMessageTypeGroupSystemMessageVariableKey SecondSystemMessageVariableKey
+		public virtual global::SAP.Copernicus.Model.SystemMessageTypeGroupSystemMessageVariableKey SecondSystemMessageVariableKey
 		{
 			// Accessor for the embedded key end of the link. It is hidden from the property grid
 			// by Browsable(false).
@@ -180,7 +180,7 @@ namespace SAP.Copernicus.Model.SystemMessageTypeGroup
 			{
 				// The cast expects a SystemMessageTypeGroupSystemMessageVariableKey; any other
 				// type in this role would throw an InvalidCastException.
-				return (global::SAP.Copernicus.Model.SystemMessageTypeGroup.SystemMessageTypeGroupSystemMessageVariableKey)DomainRoleInfo.GetRolePlayer(this, SecondSystemMessageVariableKeyDomainRoleId);
+				return (global::SAP.Copernicus.Model.SystemMessageTypeGroupSystemMessageVariableKey)DomainRoleInfo.GetRolePlayer(this, SecondSystemMessageVariableKeyDomainRoleId);
 			}
 			// Swapping the target re-points this same link instance at another key. No new link is
 			// created.
@@ -199,11 +199,11 @@ namespace SAP.Copernicus.Model.SystemMessageTypeGroup
 		/// <param name="element">Instance of <see cref="SAP.Copernicus.Model.SystemMessageTypeGroup.SystemMessageTypeGroupSystemMessageVariableKey" /> </param>
 		/// <returns>Instance of <see cref="SAP.Copernicus.Model.SystemMessageTypeGroup.SystemMessageTypeGroupSystemMessageVariableKey" /></returns>
 		[global::System.Diagnostics.DebuggerStepThrough]
-		public static global::SAP.Copernicus.Model.SystemMessageTypeGroup.SystemMessageTypeGroupSystemMessageVariableKey GetSecondSystemMessageVariableKey(global::SAP.Copernicus.Model.SystemMessageTypeGroup.SystemMessageTypeGroup_SystemMessageType element)
+		public static global::SAP.Copernicus.Model.SystemMessageTypeGroupSystemMessageVariableKey GetSecondSystemMessageVariableKey(global::SAP.Copernicus.Model.SystemMessageTypeGroup.SystemMessageTypeGroup_SystemMessageType element)
 		{
 			// Passes the source role id so the lookup starts at the message type and yields its
 			// second key. The as-cast returns null when no link exists rather than throwing.
-			return DomainRoleInfo.GetLinkedElement(element, SourceRoleDomainRoleId) as global::SAP.Copernicus.Model.SystemMessageTypeGroup.SystemMessageTypeGroupSystemMessageVariableKey;
+			return DomainRoleInfo.GetLinkedElement(element, SourceRoleDomainRoleId) as global::SAP.Copernicus.Model.SystemMessageTypeGroupSystemMessageVariableKey;
 		}
 
 		/// <summary>
@@ -212,7 +212,7 @@ namespace SAP.Copernicus.Model.SystemMessageTypeGroup
 		/// <param name="element">Instance of <see cref="SAP.Copernicus.Model.SystemMessageTypeGroup.SystemMessageTypeGroupSystemMessageVariableKey" /></param>
 		/// <param name="newSecondSystemMessageVariableKey">Instance of <see cref="SAP.Copernicus.Model.SystemMessageTypeGroup.SystemMessageTypeGroupSystemMessageVariableKey" />  to be linked.</param>
 		[global::System.Diagnostics.DebuggerStepThrough]
-		public static void SetSecondSystemMessageVariableKey(global::SAP.Copernicus.Model.SystemMessageTypeGroup.SystemMessageTypeGroup_SystemMessageType element, global::SAP.Copernicus.Model.SystemMessageTypeGroup.SystemMessageTypeGroupSystemMessageVariableKey newSecondSystemMessageVariableKey)
+		public static void SetSecondSystemMessageVariableKey(global::SAP.Copernicus.Model.SystemMessageTypeGroup.SystemMessageTypeGroup_SystemMessageType element, global::SAP.Copernicus.Model.SystemMessageTypeGroupSystemMessageVariableKey newSecondSystemMessageVariableKey)
 		{
 			// Uses the source role id, so element is the owner and
 			// newSecondSystemMessageVariableKey becomes the key it embeds through this
@@ -248,7 +248,7 @@ namespace SAP.Copernicus.Model.SystemMessageTypeGroup
 		/// <param name="secondSystemMessageVariableKeyInstance">Instance of <see cref="SAP.Copernicus.Model.SystemMessageTypeGroup.SystemMessageTypeGroupSystemMessageVariableKey" /> </param>
 		/// <returns>Instance of <see cref="SAP.Copernicus.Model.SystemMessageTypeGroup.E__SystemMessageTypeGroup_SystemMessageType__SecondSystemMessageVariableKey" /></returns>
 		[global::System.Diagnostics.DebuggerStepThrough]
-		public static global::SAP.Copernicus.Model.SystemMessageTypeGroup.E__SystemMessageTypeGroup_SystemMessageType__SecondSystemMessageVariableKey GetLinkToSourceRole(global::SAP.Copernicus.Model.SystemMessageTypeGroup.SystemMessageTypeGroupSystemMessageVariableKey secondSystemMessageVariableKeyInstance)
+		public static global::SAP.Copernicus.Model.SystemMessageTypeGroup.E__SystemMessageTypeGroup_SystemMessageType__SecondSystemMessageVariableKey GetLinkToSourceRole(global::SAP.Copernicus.Model.SystemMessageTypeGroupSystemMessageVariableKey secondSystemMessageVariableKeyInstance)
 		{
 			// Looks up links from the key's side, using the target role id.
 			IList<global::SAP.Copernicus.Model.SystemMessageTypeGroup.E__SystemMessageTypeGroup_SystemMessageType__SecondSystemMessageVariableKey> extLinks = DomainRoleInfo.GetElementLinks< global::SAP.Copernicus.Model.SystemMessageTypeGroup.E__SystemMessageTypeGroup_SystemMessageType__SecondSystemMessageVariableKey>(secondSystemMessageVariableKeyInstance, SecondSystemMessageVariableKeyDomainRoleId);
@@ -267,7 +267,7 @@ namespace SAP.Copernicus.Model.SystemMessageTypeGroup
 		/// <param name="target">Instance of <see cref="SAP.Copernicus.Model.SystemMessageTypeGroup.SystemMessageTypeGroupSystemMessageVariableKey" /></param>
 		/// <returns>List of instance of <see cref="SAP.Copernicus.Model.SystemMessageTypeGroup.E__SystemMessageTypeGroup_SystemMessageType__SecondSystemMessageVariableKey" /></returns>
 		[global::System.Diagnostics.DebuggerStepThrough]
-		public static global::System.Collections.ObjectModel.ReadOnlyCollection<global::SAP.Copernicus.Model.SystemMessageTypeGroup.E__SystemMessageTypeGroup_SystemMessageType__SecondSystemMessageVariableKey> GetLinks(global::SAP.Copernicus.Model.SystemMessageTypeGroup.SystemMessageTypeGroup_SystemMessageType source, global::SAP.Copernicus.Model.SystemMessageTypeGroup.SystemMessageTypeGroupSystemMessageVariableKey target)
+		public static global::System.Collections.ObjectModel.ReadOnlyCollection<global::SAP.Copernicus.Model.SystemMessageTypeGroup.E__SystemMessageTypeGroup_SystemMessageType__SecondSystemMessageVariableKey> GetLinks(global::SAP.Copernicus.Model.SystemMessageTypeGroup.SystemMessageTypeGroup_SystemMessageType source, global::SAP.Copernicus.Model.SystemMessageTypeGroupSystemMessageVariableKey target)
 		{
 			// Collects every link between the given pair, so the result is never null. It is empty
 			// when no link joins them.
@@ -299,7 +299,7 @@ namespace SAP.Copernicus.Model.SystemMessageTypeGroup
 		/// <param name="target">Instance of <see cref="SAP.Copernicus.Model.SystemMessageTypeGroup.SystemMessageTypeGroupSystemMessageVariableKey" /></param>
 		/// <returns>Instance of <see cref="SAP.Copernicus.Model.SystemMessageTypeGroup.E__SystemMessageTypeGroup_SystemMessageType__SecondSystemMessageVariableKey" /></returns>
 		[global::System.Diagnostics.DebuggerStepThrough]
-		public static global::SAP.Copernicus.Model.SystemMessageTypeGroup.E__SystemMessageTypeGroup_SystemMessageType__SecondSystemMessageVariableKey GetLink(global::SAP.Copernicus.Model.SystemMessageTypeGroup.SystemMessageTypeGroup_SystemMessageType source, global::SAP.Copernicus.Model.SystemMessageTypeGroup.SystemMessageTypeGroupSystemMessageVariableKey target)
+		public static global::SAP.Copernicus.Model.SystemMessageTypeGroup.E__SystemMessageTypeGroup_SystemMessageType__SecondSystemMessageVariableKey GetLink(global::SAP.Copernicus.Model.SystemMessageTypeGroup.SystemMessageTypeGroup_SystemMessageType source, global::SAP.Copernicus.Model.SystemMessageTypeGroupSystemMessageVariableKey target)
 		{
 			// Same scan as in GetLinks, but it stops at the first match instead of collecting all
 			// of them.

@@ -5,18 +5,18 @@ namespace SAP.Copernicus.Model.SystemMessageTypeGroup
 	/// <summary>
 	/// There are no comments for SystemMessageTypeGroupPublicSolutionModel in the schema.
 	/// </summary>
-	[Microsoft.VisualStudio.Modeling.DomainModelOwnerAttribute(typeof(global::SAP.Copernicus.Model.SystemMessageTypeGroup.MetamodelDomainModel))]
+	[Microsoft.VisualStudio.Modeling.DomainModelOwnerAttribute(typeof(global::SAP.Copernicus.Model.MetamodelDomainModel))]
 	[global::System.CLSCompliant(true)]
 	[Microsoft.VisualStudio.Modeling.DomainObjectIdAttribute("1472a820-6165-4641-bbc0-abe9c24f4fb5")]
-	[global::Microsoft.VisualStudio.Modeling.Design.DescriptionResourceAttribute("SAP.Copernicus.Model.SystemMessageTypeGroup.E__SystemMessageTypeGroup__PublicSolutionModel.Description", typeof(global::SAP.Copernicus.Model.SystemMessageTypeGroup.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
-	[global::Microsoft.VisualStudio.Modeling.Design.DisplayNameResourceAttribute("SAP.Copernicus.Model.SystemMessageTypeGroup.E__SystemMessageTypeGroup__PublicSolutionModel.DisplayName", typeof(global::SAP.Copernicus.Model.SystemMessageTypeGroup.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+	[global::Microsoft.VisualStudio.Modeling.Design.DescriptionResourceAttribute("SAP.Copernicus.Model.SystemMessageTypeGroup.E__SystemMessageTypeGroup__PublicSolutionModel.Description", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+	[global::Microsoft.VisualStudio.Modeling.Design.DisplayNameResourceAttribute("SAP.Copernicus.Model.SystemMessageTypeGroup.E__SystemMessageTypeGroup__PublicSolutionModel.DisplayName", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
 	[Microsoft.VisualStudio.Modeling.DomainRelationshipAttribute(IsEmbedding = true)]
 	public class E__SystemMessageTypeGroup__PublicSolutionModel : global::Microsoft.VisualStudio.Modeling.ElementLink
 	{
 		/// <summary>
 		/// DomainRelationship SystemMessageTypeGroupPublicSolutionModel.
 		/// </summary>
-		public E__SystemMessageTypeGroup__PublicSolutionModel(global::SAP.Copernicus.Model.SystemMessageTypeGroup.SystemMessageTypeGroup source, global::SAP.Copernicus.Model.SystemMessageTypeGroup.SystemMessageTypeGroupPublicSolutionModel target) :
+		public E__SystemMessageTypeGroup__PublicSolutionModel(global::SAP.Copernicus.Model.SystemMessageTypeGroup.SystemMessageTypeGroup source, global::SAP.Copernicus.Model.SystemMessageTypeGroupPublicSolutionModel target) :
 				base((source != null) ? source.Partition : null, new global::Microsoft.VisualStudio.Modeling.RoleAssignment[] { new global::Microsoft.VisualStudio.Modeling.RoleAssignment(SourceRoleDomainRoleId, source), new global::Microsoft.VisualStudio.Modeling.RoleAssignment(PublicSolutionModelDomainRoleId, target) }, null)
 		{
 		}
@@ -64,8 +64,8 @@ namespace SAP.Copernicus.Model.SystemMessageTypeGroup
 		/// There are no comments for SourceRole in the schema.
 		/// </summary>
 		[global::Microsoft.VisualStudio.Modeling.DomainObjectIdAttribute("4efa1ae7-fe2b-4f8b-832c-6a10fadf3401")]
-		[global::Microsoft.VisualStudio.Modeling.Design.DescriptionResourceAttribute("SAP.Copernicus.Model.SystemMessageTypeGroup.E__SystemMessageTypeGroup__PublicSolutionModel/SourceRole.Description", typeof(global::SAP.Copernicus.Model.SystemMessageTypeGroup.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
-		[global::Microsoft.VisualStudio.Modeling.Design.DisplayNameResourceAttribute("SAP.Copernicus.Model.SystemMessageTypeGroup.E__SystemMessageTypeGroup__PublicSolutionModel/SourceRole.DisplayName", typeof(global::SAP.Copernicus.Model.SystemMessageTypeGroup.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+		[global::Microsoft.VisualStudio.Modeling.Design.DescriptionResourceAttribute("SAP.Copernicus.Model.SystemMessageTypeGroup.E__SystemMessageTypeGroup__PublicSolutionModel/SourceRole.Description", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+		[global::Microsoft.VisualStudio.Modeling.Design.DisplayNameResourceAttribute("SAP.Copernicus.Model.SystemMessageTypeGroup.E__SystemMessageTypeGroup__PublicSolutionModel/SourceRole.DisplayName", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
 		public virtual global::SAP.Copernicus.Model.SystemMessageTypeGroup.SystemMessageTypeGroup SourceRole
 		{
 			[global::System.Diagnostics.DebuggerStepThrough]
@@ -89,9 +89,9 @@ namespace SAP.Copernicus.Model.SystemMessageTypeGroup
 		/// </summary>
 		[global::Microsoft.VisualStudio.Modeling.DomainObjectIdAttribute("76895c48-6deb-4123-af7f-2ff51bf72f56")]
 		[global::System.ComponentModel.Browsable(false)]
-		[global::Microsoft.VisualStudio.Modeling.Design.DescriptionResourceAttribute("SAP.Copernicus.Model.SystemMessageTypeGroup.E__SystemMessageTypeGroup__PublicSolutionModel/PublicSolutionModel.Description", typeof(global::SAP.Copernicus.Model.SystemMessageTypeGroup.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
-		[global::Microsoft.VisualStudio.Modeling.Design.DisplayNameResourceAttribute("SAP.Copernicus.Model.SystemMessageTypeGroup.E__SystemMessageTypeGroup__PublicSolutionModel/PublicSolutionModel.DisplayName", typeof(global::SAP.Copernicus.Model.SystemMessageTypeGroup.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
-		public virtual global::SAP.Copernicus.Model.SystemMessageTypeGroup.SystemMessageTypeGroupPublicSolutionModel PublicSolutionModel
+		[global::Microsoft.VisualStudio.Modeling.Design.DescriptionResourceAttribute("SAP.Copernicus.Model.SystemMessageTypeGroup.E__SystemMessageTypeGroup__PublicSolutionModel/PublicSolutionModel.Description", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+		[global::Microsoft.VisualStudio.Modeling.Design.DisplayNameResourceAttribute("SAP.Copernicus.Model.SystemMessageTypeGroup.E__SystemMessageTypeGroup__PublicSolutionModel/PublicSolutionModel.DisplayName", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+		public virtual global::SAP.Copernicus.Model.SystemMessageTypeGroupPublicSolutionModel PublicSolutionModel
 		{
 			[global::System.Diagnostics.DebuggerStepThrough]
 			get
@@ -99,7 +99,7 @@ namespace SAP.Copernicus.Model.SystemMessageTypeGroup
 				// Returns whatever the store holds for the public solution model role. The
 				// explicit cast means a player of another type raises an exception instead of
 				// yielding null.
-				return ((global::SAP.Copernicus.Model.SystemMessageTypeGroup.SystemMessageTypeGroupPublicSolutionModel)(global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetRolePlayer(this, PublicSolutionModelDomainRoleId)));
+				return ((global::SAP.Copernicus.Model.SystemMessageTypeGroupPublicSolutionModel)(global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetRolePlayer(this, PublicSolutionModelDomainRoleId)));
 			}
 			[global::System.Diagnostics.DebuggerStepThrough]
 			set
@@ -113,7 +113,7 @@ namespace SAP.Copernicus.Model.SystemMessageTypeGroup
 		/// Gets the linked element for role SourceRole
 		/// </summary>
 		[global::System.Diagnostics.DebuggerStepThrough]
-		public static global::SAP.Copernicus.Model.SystemMessageTypeGroup.SystemMessageTypeGroup GetSourceRole(global::SAP.Copernicus.Model.SystemMessageTypeGroup.SystemMessageTypeGroupPublicSolutionModel element)
+		public static global::SAP.Copernicus.Model.SystemMessageTypeGroup.SystemMessageTypeGroup GetSourceRole(global::SAP.Copernicus.Model.SystemMessageTypeGroupPublicSolutionModel element)
 		{
 			// The role id passed is the one the given element itself plays, here the public
 			// solution model side. The store then returns the player at the opposite end of the
@@ -125,7 +125,7 @@ namespace SAP.Copernicus.Model.SystemMessageTypeGroup
 		/// Sets the linked element for role SourceRole
 		/// </summary>
 		[global::System.Diagnostics.DebuggerStepThrough]
-		public static void SetSourceRole(global::SAP.Copernicus.Model.SystemMessageTypeGroup.SystemMessageTypeGroupPublicSolutionModel element, global::SAP.Copernicus.Model.SystemMessageTypeGroup.SystemMessageTypeGroup newSourceRole)
+		public static void SetSourceRole(global::SAP.Copernicus.Model.SystemMessageTypeGroupPublicSolutionModel element, global::SAP.Copernicus.Model.SystemMessageTypeGroup.SystemMessageTypeGroup newSourceRole)
 		{
 			// The element is named by the role it plays, the public solution model side. The store
 			// then puts newSourceRole at the other end of this relationship for that element.
@@ -135,17 +135,17 @@ namespace SAP.Copernicus.Model.SystemMessageTypeGroup
 		/// Gets the linked element for role PublicSolutionModel
 		/// </summary>
 		[global::System.Diagnostics.DebuggerStepThrough]
-		public static global::SAP.Copernicus.Model.SystemMessageTypeGroup.SystemMessageTypeGroupPublicSolutionModel GetPublicSolutionModel(global::SAP.Copernicus.Model.SystemMessageTypeGroup.SystemMessageTypeGroup element)
+		public static global::SAP.Copernicus.Model.SystemMessageTypeGroupPublicSolutionModel GetPublicSolutionModel(global::SAP.Copernicus.Model.SystemMessageTypeGroup.SystemMessageTypeGroup element)
 		{
 			// Called from the group side, so the group's own role id is passed. The result is the
 			// public solution model at the other end, or null when none is linked.
-			return global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetLinkedElement(element, SourceRoleDomainRoleId) as global::SAP.Copernicus.Model.SystemMessageTypeGroup.SystemMessageTypeGroupPublicSolutionModel;
+			return global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetLinkedElement(element, SourceRoleDomainRoleId) as global::SAP.Copernicus.Model.SystemMessageTypeGroupPublicSolutionModel;
 		}
 		/// <summary>
 		/// Sets the linked element for role PublicSolutionModel
 		/// </summary>
 		[global::System.Diagnostics.DebuggerStepThrough]
-		public static void SetPublicSolutionModel(global::SAP.Copernicus.Model.SystemMessageTypeGroup.SystemMessageTypeGroup element, global::SAP.Copernicus.Model.SystemMessageTypeGroup.SystemMessageTypeGroupPublicSolutionModel newPublicSolutionModel)
+		public static void SetPublicSolutionModel(global::SAP.Copernicus.Model.SystemMessageTypeGroup.SystemMessageTypeGroup element, global::SAP.Copernicus.Model.SystemMessageTypeGroupPublicSolutionModel newPublicSolutionModel)
 		{
 			// The group is identified by its own source role id. The new public solution model is
 			// placed at the opposite end of the embedding link.
@@ -173,7 +173,7 @@ namespace SAP.Copernicus.Model.SystemMessageTypeGroup
 		/// Returns the element link in the context of the specified linked pair.
 		/// </summary>
 		[global::System.Diagnostics.DebuggerStepThrough]
-		public static global::SAP.Copernicus.Model.SystemMessageTypeGroup.E__SystemMessageTypeGroup__PublicSolutionModel GetLinkToSourceRole(global::SAP.Copernicus.Model.SystemMessageTypeGroup.SystemMessageTypeGroupPublicSolutionModel publicSolutionModelInstance)
+		public static global::SAP.Copernicus.Model.SystemMessageTypeGroup.E__SystemMessageTypeGroup__PublicSolutionModel GetLinkToSourceRole(global::SAP.Copernicus.Model.SystemMessageTypeGroupPublicSolutionModel publicSolutionModelInstance)
 		{
 			// Same lookup from the target end: links in which the given public solution model
 			// plays its role.
@@ -190,7 +190,7 @@ namespace SAP.Copernicus.Model.SystemMessageTypeGroup
 		/// Returns list of all links belonging to the specified source within the same partition.
 		/// </summary>
 		[global::System.Diagnostics.DebuggerStepThrough]
-		public static global::System.Collections.ObjectModel.ReadOnlyCollection<global::SAP.Copernicus.Model.SystemMessageTypeGroup.E__SystemMessageTypeGroup__PublicSolutionModel> GetLinks(global::SAP.Copernicus.Model.SystemMessageTypeGroup.SystemMessageTypeGroup source, global::SAP.Copernicus.Model.SystemMessageTypeGroup.SystemMessageTypeGroupPublicSolutionModel target)
+		public static global::System.Collections.ObjectModel.ReadOnlyCollection<global::SAP.Copernicus.Model.SystemMessageTypeGroup.E__SystemMessageTypeGroup__PublicSolutionModel> GetLinks(global::SAP.Copernicus.Model.SystemMessageTypeGroup.SystemMessageTypeGroup source, global::SAP.Copernicus.Model.SystemMessageTypeGroupPublicSolutionModel target)
 		{
 			// Result list. It stays empty, and is still returned, when no link matches.
 			global::System.Collections.Generic.List<global::SAP.Copernicus.Model.SystemMessageTypeGroup.E__SystemMessageTypeGroup__PublicSolutionModel> list = new global::System.Collections.Generic.List<global::SAP.Copernicus.Model.SystemMessageTypeGroup.E__SystemMessageTypeGroup__PublicSolutionModel>();
@@ -214,7 +214,7 @@ namespace SAP.Copernicus.Model.SystemMessageTypeGroup
 		/// Returns first instance of link between specified source and target within the same partition.
 		/// </summary>
 		[global::System.Diagnostics.DebuggerStepThrough]
-		public static global::SAP.Copernicus.Model.SystemMessageTypeGroup.E__SystemMessageTypeGroup__PublicSolutionModel GetLink(global::SAP.Copernicus.Model.SystemMessageTypeGroup.SystemMessageTypeGroup source, global::SAP.Copernicus.Model.SystemMessageTypeGroup.SystemMessageTypeGroupPublicSolutionModel target)
+		public static global::SAP.Copernicus.Model.SystemMessageTypeGroup.E__SystemMessageTypeGroup__PublicSolutionModel GetLink(global::SAP.Copernicus.Model.SystemMessageTypeGroup.SystemMessageTypeGroup source, global::SAP.Copernicus.Model.SystemMessageTypeGroupPublicSolutionModel target)
 		{
 			// Scans the source's links in store order and stops at the first match, unlike
 			// GetLinks, which collects all matches.

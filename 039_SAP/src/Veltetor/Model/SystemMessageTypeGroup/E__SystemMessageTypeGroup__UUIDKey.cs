@@ -5,18 +5,18 @@ namespace SAP.Copernicus.Model.SystemMessageTypeGroup
 	/// <summary>
 	/// There are no comments for SystemMessageTypeGroupUUIDKey in the schema.
 	/// </summary>
-	[Microsoft.VisualStudio.Modeling.DomainModelOwnerAttribute(typeof(global::SAP.Copernicus.Model.SystemMessageTypeGroup.MetamodelDomainModel))]
+	[Microsoft.VisualStudio.Modeling.DomainModelOwnerAttribute(typeof(global::SAP.Copernicus.Model.MetamodelDomainModel))]
 	[global::System.CLSCompliant(true)]
 	[Microsoft.VisualStudio.Modeling.DomainObjectIdAttribute("61684894-5030-4a5d-b35e-e1d5d884400c")]
-	[global::Microsoft.VisualStudio.Modeling.Design.DescriptionResourceAttribute("SAP.Copernicus.Model.SystemMessageTypeGroup.E__SystemMessageTypeGroup__UUIDKey.Description", typeof(global::SAP.Copernicus.Model.SystemMessageTypeGroup.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
-	[global::Microsoft.VisualStudio.Modeling.Design.DisplayNameResourceAttribute("SAP.Copernicus.Model.SystemMessageTypeGroup.E__SystemMessageTypeGroup__UUIDKey.DisplayName", typeof(global::SAP.Copernicus.Model.SystemMessageTypeGroup.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+	[global::Microsoft.VisualStudio.Modeling.Design.DescriptionResourceAttribute("SAP.Copernicus.Model.SystemMessageTypeGroup.E__SystemMessageTypeGroup__UUIDKey.Description", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+	[global::Microsoft.VisualStudio.Modeling.Design.DisplayNameResourceAttribute("SAP.Copernicus.Model.SystemMessageTypeGroup.E__SystemMessageTypeGroup__UUIDKey.DisplayName", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
 	[Microsoft.VisualStudio.Modeling.DomainRelationshipAttribute(IsEmbedding = true)]
 	public class E__SystemMessageTypeGroup__UUIDKey : global::Microsoft.VisualStudio.Modeling.ElementLink
 	{
 		/// <summary>
 		/// DomainRelationship SystemMessageTypeGroupUUIDKey.
 		/// </summary>
-		public E__SystemMessageTypeGroup__UUIDKey(global::SAP.Copernicus.Model.SystemMessageTypeGroup.SystemMessageTypeGroup source, global::SAP.Copernicus.Model.SystemMessageTypeGroup.MetaObjectUUIDKey target) :
+		public E__SystemMessageTypeGroup__UUIDKey(global::SAP.Copernicus.Model.SystemMessageTypeGroup.SystemMessageTypeGroup source, global::SAP.Copernicus.Model.MetaObjectUUIDKey target) :
 				base((source != null) ? source.Partition : null, new global::Microsoft.VisualStudio.Modeling.RoleAssignment[] { new global::Microsoft.VisualStudio.Modeling.RoleAssignment(SourceRoleDomainRoleId, source), new global::Microsoft.VisualStudio.Modeling.RoleAssignment(UUIDKeyDomainRoleId, target) }, null)
 		{
 		}
@@ -64,8 +64,8 @@ namespace SAP.Copernicus.Model.SystemMessageTypeGroup
 		/// There are no comments for SourceRole in the schema.
 		/// </summary>
 		[global::Microsoft.VisualStudio.Modeling.DomainObjectIdAttribute("a6ab4f96-673c-4e54-98a1-774d7639ec42")]
-		[global::Microsoft.VisualStudio.Modeling.Design.DescriptionResourceAttribute("SAP.Copernicus.Model.SystemMessageTypeGroup.E__SystemMessageTypeGroup__UUIDKey/SourceRole.Description", typeof(global::SAP.Copernicus.Model.SystemMessageTypeGroup.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
-		[global::Microsoft.VisualStudio.Modeling.Design.DisplayNameResourceAttribute("SAP.Copernicus.Model.SystemMessageTypeGroup.E__SystemMessageTypeGroup__UUIDKey/SourceRole.DisplayName", typeof(global::SAP.Copernicus.Model.SystemMessageTypeGroup.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+		[global::Microsoft.VisualStudio.Modeling.Design.DescriptionResourceAttribute("SAP.Copernicus.Model.SystemMessageTypeGroup.E__SystemMessageTypeGroup__UUIDKey/SourceRole.Description", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+		[global::Microsoft.VisualStudio.Modeling.Design.DisplayNameResourceAttribute("SAP.Copernicus.Model.SystemMessageTypeGroup.E__SystemMessageTypeGroup__UUIDKey/SourceRole.DisplayName", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
 		public virtual global::SAP.Copernicus.Model.SystemMessageTypeGroup.SystemMessageTypeGroup SourceRole
 		{
 			[global::System.Diagnostics.DebuggerStepThrough]
@@ -88,16 +88,16 @@ namespace SAP.Copernicus.Model.SystemMessageTypeGroup
 		/// </summary>
 		[global::Microsoft.VisualStudio.Modeling.DomainObjectIdAttribute("95b5426a-2840-4f70-ae23-1cce28facb67")]
 		[global::System.ComponentModel.Browsable(false)]
-		[global::Microsoft.VisualStudio.Modeling.Design.DescriptionResourceAttribute("SAP.Copernicus.Model.SystemMessageTypeGroup.E__SystemMessageTypeGroup__UUIDKey/UUIDKey.Description", typeof(global::SAP.Copernicus.Model.SystemMessageTypeGroup.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
-		[global::Microsoft.VisualStudio.Modeling.Design.DisplayNameResourceAttribute("SAP.Copernicus.Model.SystemMessageTypeGroup.E__SystemMessageTypeGroup__UUIDKey/UUIDKey.DisplayName", typeof(global::SAP.Copernicus.Model.SystemMessageTypeGroup.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
-		public virtual global::SAP.Copernicus.Model.SystemMessageTypeGroup.MetaObjectUUIDKey UUIDKey
+		[global::Microsoft.VisualStudio.Modeling.Design.DescriptionResourceAttribute("SAP.Copernicus.Model.SystemMessageTypeGroup.E__SystemMessageTypeGroup__UUIDKey/UUIDKey.Description", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+		[global::Microsoft.VisualStudio.Modeling.Design.DisplayNameResourceAttribute("SAP.Copernicus.Model.SystemMessageTypeGroup.E__SystemMessageTypeGroup__UUIDKey/UUIDKey.DisplayName", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+		public virtual global::SAP.Copernicus.Model.MetaObjectUUIDKey UUIDKey
 		{
 			[global::System.Diagnostics.DebuggerStepThrough]
 			get
 			{
 				// The explicit cast throws if the stored key player is not a MetaObjectUUIDKey,
 				// rather than returning null.
-				return ((global::SAP.Copernicus.Model.SystemMessageTypeGroup.MetaObjectUUIDKey)(global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetRolePlayer(this, UUIDKeyDomainRoleId)));
+				return ((global::SAP.Copernicus.Model.MetaObjectUUIDKey)(global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetRolePlayer(this, UUIDKeyDomainRoleId)));
 			}
 			[global::System.Diagnostics.DebuggerStepThrough]
 			set
@@ -110,7 +110,7 @@ namespace SAP.Copernicus.Model.SystemMessageTypeGroup
 		/// Gets the linked element for role SourceRole
 		/// </summary>
 		[global::System.Diagnostics.DebuggerStepThrough]
-		public static global::SAP.Copernicus.Model.SystemMessageTypeGroup.SystemMessageTypeGroup GetSourceRole(global::SAP.Copernicus.Model.SystemMessageTypeGroup.MetaObjectUUIDKey element)
+		public static global::SAP.Copernicus.Model.SystemMessageTypeGroup.SystemMessageTypeGroup GetSourceRole(global::SAP.Copernicus.Model.MetaObjectUUIDKey element)
 		{
 			// The key's own role id is passed, so the store returns the group at the other end.
 			// The "as" cast gives null when the key is unlinked.
@@ -120,7 +120,7 @@ namespace SAP.Copernicus.Model.SystemMessageTypeGroup
 		/// Sets the linked element for role SourceRole
 		/// </summary>
 		[global::System.Diagnostics.DebuggerStepThrough]
-		public static void SetSourceRole(global::SAP.Copernicus.Model.SystemMessageTypeGroup.MetaObjectUUIDKey element, global::SAP.Copernicus.Model.SystemMessageTypeGroup.SystemMessageTypeGroup newSourceRole)
+		public static void SetSourceRole(global::SAP.Copernicus.Model.MetaObjectUUIDKey element, global::SAP.Copernicus.Model.SystemMessageTypeGroup.SystemMessageTypeGroup newSourceRole)
 		{
 			// The key is identified by the role it plays. newSourceRole becomes the group on the
 			// other end.
@@ -130,17 +130,17 @@ namespace SAP.Copernicus.Model.SystemMessageTypeGroup
 		/// Gets the linked element for role UUIDKey
 		/// </summary>
 		[global::System.Diagnostics.DebuggerStepThrough]
-		public static global::SAP.Copernicus.Model.SystemMessageTypeGroup.MetaObjectUUIDKey GetUUIDKey(global::SAP.Copernicus.Model.SystemMessageTypeGroup.SystemMessageTypeGroup element)
+		public static global::SAP.Copernicus.Model.MetaObjectUUIDKey GetUUIDKey(global::SAP.Copernicus.Model.SystemMessageTypeGroup.SystemMessageTypeGroup element)
 		{
 			// Looks up from the group's side with the group's role id, returning its key or null
 			// when none is linked.
-			return global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetLinkedElement(element, SourceRoleDomainRoleId) as global::SAP.Copernicus.Model.SystemMessageTypeGroup.MetaObjectUUIDKey;
+			return global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetLinkedElement(element, SourceRoleDomainRoleId) as global::SAP.Copernicus.Model.MetaObjectUUIDKey;
 		}
 		/// <summary>
 		/// Sets the linked element for role UUIDKey
 		/// </summary>
 		[global::System.Diagnostics.DebuggerStepThrough]
-		public static void SetUUIDKey(global::SAP.Copernicus.Model.SystemMessageTypeGroup.SystemMessageTypeGroup element, global::SAP.Copernicus.Model.SystemMessageTypeGroup.MetaObjectUUIDKey newUUIDKey)
+		public static void SetUUIDKey(global::SAP.Copernicus.Model.SystemMessageTypeGroup.SystemMessageTypeGroup element, global::SAP.Copernicus.Model.MetaObjectUUIDKey newUUIDKey)
 		{
 			// The group names its own role, and newUUIDKey is put at the opposite end of the
 			// embedding link.
@@ -167,7 +167,7 @@ namespace SAP.Copernicus.Model.SystemMessageTypeGroup
 		/// Returns the element link in the context of the specified linked pair.
 		/// </summary>
 		[global::System.Diagnostics.DebuggerStepThrough]
-		public static global::SAP.Copernicus.Model.SystemMessageTypeGroup.E__SystemMessageTypeGroup__UUIDKey GetLinkToSourceRole(global::SAP.Copernicus.Model.SystemMessageTypeGroup.MetaObjectUUIDKey uUIDKeyInstance)
+		public static global::SAP.Copernicus.Model.SystemMessageTypeGroup.E__SystemMessageTypeGroup__UUIDKey GetLinkToSourceRole(global::SAP.Copernicus.Model.MetaObjectUUIDKey uUIDKeyInstance)
 		{
 			// Reverse lookup: links in which the given key plays the key role.
 			global::System.Collections.Generic.IList<global::SAP.Copernicus.Model.SystemMessageTypeGroup.E__SystemMessageTypeGroup__UUIDKey> links = global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetElementLinks<global::SAP.Copernicus.Model.SystemMessageTypeGroup.E__SystemMessageTypeGroup__UUIDKey>(uUIDKeyInstance, UUIDKeyDomainRoleId);
@@ -183,7 +183,7 @@ namespace SAP.Copernicus.Model.SystemMessageTypeGroup
 		/// Returns list of all links belonging to the specified source within the same partition.
 		/// </summary>
 		[global::System.Diagnostics.DebuggerStepThrough]
-		public static global::System.Collections.ObjectModel.ReadOnlyCollection<global::SAP.Copernicus.Model.SystemMessageTypeGroup.E__SystemMessageTypeGroup__UUIDKey> GetLinks(global::SAP.Copernicus.Model.SystemMessageTypeGroup.SystemMessageTypeGroup source, global::SAP.Copernicus.Model.SystemMessageTypeGroup.MetaObjectUUIDKey target)
+		public static global::System.Collections.ObjectModel.ReadOnlyCollection<global::SAP.Copernicus.Model.SystemMessageTypeGroup.E__SystemMessageTypeGroup__UUIDKey> GetLinks(global::SAP.Copernicus.Model.SystemMessageTypeGroup.SystemMessageTypeGroup source, global::SAP.Copernicus.Model.MetaObjectUUIDKey target)
 		{
 			// Collects matches. An empty list, not null, means nothing matched.
 			global::System.Collections.Generic.List<global::SAP.Copernicus.Model.SystemMessageTypeGroup.E__SystemMessageTypeGroup__UUIDKey> list = new global::System.Collections.Generic.List<global::SAP.Copernicus.Model.SystemMessageTypeGroup.E__SystemMessageTypeGroup__UUIDKey>();
@@ -205,7 +205,7 @@ namespace SAP.Copernicus.Model.SystemMessageTypeGroup
 		/// Returns first instance of link between specified source and target within the same partition.
 		/// </summary>
 		[global::System.Diagnostics.DebuggerStepThrough]
-		public static global::SAP.Copernicus.Model.SystemMessageTypeGroup.E__SystemMessageTypeGroup__UUIDKey GetLink(global::SAP.Copernicus.Model.SystemMessageTypeGroup.SystemMessageTypeGroup source, global::SAP.Copernicus.Model.SystemMessageTypeGroup.MetaObjectUUIDKey target)
+		public static global::SAP.Copernicus.Model.SystemMessageTypeGroup.E__SystemMessageTypeGroup__UUIDKey GetLink(global::SAP.Copernicus.Model.SystemMessageTypeGroup.SystemMessageTypeGroup source, global::SAP.Copernicus.Model.MetaObjectUUIDKey target)
 		{
 			// Walks the source's key links in the order the store returns them. The first matching
 			// one wins.

@@ -946,7 +946,7 @@ namespace SAP.Copernicus.Model.SystemMessageTypeGroup
 		/// <summary>
 		/// Property storage for DetailMessagesHierarchyTypeCode.
 		/// </summary>
-		private global::SAP.Copernicus.Model.SystemMessageTypeGroup.SystemMessageTypeDetailMessagesHierarchyTypeCodeEnum detailMessagesHierarchyTypeCodePropertyStorage;
+		private global::SAP.Copernicus.Model.SystemMessageTypeDetailMessagesHierarchyTypeCodeEnum detailMessagesHierarchyTypeCodePropertyStorage;
 
 		/// <summary>
 		/// Gets or sets the value of the DetailMessagesHierarchyTypeCode domain property.
@@ -954,7 +954,7 @@ namespace SAP.Copernicus.Model.SystemMessageTypeGroup
 		[global::Microsoft.VisualStudio.Modeling.DomainObjectId("ea2ba900-3e6c-4a27-851e-53ec39b38150")]
 		[global::Microsoft.VisualStudio.Modeling.Design.DisplayNameResource("SAP.Copernicus.Model.SystemMessageTypeGroup.SystemMessageTypeGroup_SystemMessageType/DetailMessagesHierarchyTypeCode.DisplayName", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
 		[global::Microsoft.VisualStudio.Modeling.Design.DescriptionResource("SAP.Copernicus.Model.SystemMessageTypeGroup.SystemMessageTypeGroup_SystemMessageType/DetailMessagesHierarchyTypeCode.Description", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
-		public global::SAP.Copernicus.Model.SystemMessageTypeGroup.SystemMessageTypeDetailMessagesHierarchyTypeCodeEnum DetailMessagesHierarchyTypeCode
+		public global::SAP.Copernicus.Model.SystemMessageTypeDetailMessagesHierarchyTypeCodeEnum DetailMessagesHierarchyTypeCode
 		{
 			[global::System.Diagnostics.DebuggerStepThrough]
 			get
@@ -975,7 +975,7 @@ namespace SAP.Copernicus.Model.SystemMessageTypeGroup
 		/// <summary>
 		/// Responsible for providing implementation of "changing" and "changed" methods for DetailMessagesHierarchyTypeCode domain property.
 		/// </summary>
-		internal sealed class DetailMessagesHierarchyTypeCodePropertyHandler : global::Microsoft.VisualStudio.Modeling.DomainPropertyValueHandler<SystemMessageTypeGroup_SystemMessageType, global::SAP.Copernicus.Model.SystemMessageTypeGroup.SystemMessageTypeDetailMessagesHierarchyTypeCodeEnum> 
+		internal sealed class DetailMessagesHierarchyTypeCodePropertyHandler : global::Microsoft.VisualStudio.Modeling.DomainPropertyValueHandler<SystemMessageTypeGroup_SystemMessageType, global::SAP.Copernicus.Model.SystemMessageTypeDetailMessagesHierarchyTypeCodeEnum> 
 		{
 			/// <summary>
 			/// Private constructor - only the singleton instance is created.
@@ -998,7 +998,7 @@ namespace SAP.Copernicus.Model.SystemMessageTypeGroup
 			/// Returns the value of the DetailMessagesHierarchyTypeCode domain property.
 			/// </summary>
 			/// <param name="element">The instance of the model element having this property. In all generated code, the actual type of this parameter is known, but this interface requires a generic type.</param>
-			public sealed override global::SAP.Copernicus.Model.SystemMessageTypeGroup.SystemMessageTypeDetailMessagesHierarchyTypeCodeEnum GetValue(SystemMessageTypeGroup_SystemMessageType element)
+			public sealed override global::SAP.Copernicus.Model.SystemMessageTypeDetailMessagesHierarchyTypeCodeEnum GetValue(SystemMessageTypeGroup_SystemMessageType element)
 			{
 				if (element == null) { throw new global::System.ArgumentNullException("element"); }
 
@@ -1010,11 +1010,11 @@ namespace SAP.Copernicus.Model.SystemMessageTypeGroup
 			/// </summary>
 			/// <param name="element">The instance of the model element having this property. In all generated code, the actual type of this parameter is known, but this interface requires a generic type.</param>
 			/// <param name="newValue">The new value.</param>
-			public sealed override void SetValue(SystemMessageTypeGroup_SystemMessageType element, global::SAP.Copernicus.Model.SystemMessageTypeGroup.SystemMessageTypeDetailMessagesHierarchyTypeCodeEnum newValue)
+			public sealed override void SetValue(SystemMessageTypeGroup_SystemMessageType element, global::SAP.Copernicus.Model.SystemMessageTypeDetailMessagesHierarchyTypeCodeEnum newValue)
 			{
 				if (element == null) { throw new global::System.ArgumentNullException("element"); }
 
-				global::SAP.Copernicus.Model.SystemMessageTypeGroup.SystemMessageTypeDetailMessagesHierarchyTypeCodeEnum oldValue = this.GetValue(element);
+				global::SAP.Copernicus.Model.SystemMessageTypeDetailMessagesHierarchyTypeCodeEnum oldValue = this.GetValue(element);
 				// Enum values are compared by their underlying numbers.
 				if (newValue != oldValue)
 				{
@@ -1140,7 +1140,7 @@ namespace SAP.Copernicus.Model.SystemMessageTypeGroup
 		/// <summary>
 		/// Property storage for SystemMessageTypeLifeCycleStatusCode.
 		/// </summary>
-		private global::SAP.Copernicus.Model.SystemMessageTypeGroup.SystemMessageTypeLifeCycleStatusCodeEnum systemMessageTypeLifeCycleStatusCodePropertyStorage;
+		private global::SAP.Copernicus.Model.SystemMessageTypeLifeCycleStatusCodeEnum systemMessageTypeLifeCycleStatusCodePropertyStorage;
 
 		/// <summary>
 		/// Gets or sets the value of the SystemMessageTypeLifeCycleStatusCode domain property.
@@ -1148,7 +1148,7 @@ namespace SAP.Copernicus.Model.SystemMessageTypeGroup
 		[global::Microsoft.VisualStudio.Modeling.DomainObjectId("73693943-3f33-47e8-9eba-3525b1179cce")]
 		[global::Microsoft.VisualStudio.Modeling.Design.DisplayNameResource("SAP.Copernicus.Model.SystemMessageTypeGroup.SystemMessageTypeGroup_SystemMessageType/SystemMessageTypeLifeCycleStatusCode.DisplayName", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
 		[global::Microsoft.VisualStudio.Modeling.Design.DescriptionResource("SAP.Copernicus.Model.SystemMessageTypeGroup.SystemMessageTypeGroup_SystemMessageType/SystemMessageTypeLifeCycleStatusCode.Description", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
-		public global::SAP.Copernicus.Model.SystemMessageTypeGroup.SystemMessageTypeLifeCycleStatusCodeEnum SystemMessageTypeLifeCycleStatusCode
+		public global::SAP.Copernicus.Model.SystemMessageTypeLifeCycleStatusCodeEnum SystemMessageTypeLifeCycleStatusCode
 		{
 			[global::System.Diagnostics.DebuggerStepThrough]
 			get
@@ -1168,7 +1168,7 @@ namespace SAP.Copernicus.Model.SystemMessageTypeGroup
 		/// <summary>
 		/// Responsible for providing implementation of "changing" and "changed" methods for SystemMessageTypeLifeCycleStatusCode domain property.
 		/// </summary>
-		internal sealed class SystemMessageTypeLifeCycleStatusCodePropertyHandler : global::Microsoft.VisualStudio.Modeling.DomainPropertyValueHandler<SystemMessageTypeGroup_SystemMessageType, global::SAP.Copernicus.Model.SystemMessageTypeGroup.SystemMessageTypeLifeCycleStatusCodeEnum> 
+		internal sealed class SystemMessageTypeLifeCycleStatusCodePropertyHandler : global::Microsoft.VisualStudio.Modeling.DomainPropertyValueHandler<SystemMessageTypeGroup_SystemMessageType, global::SAP.Copernicus.Model.SystemMessageTypeLifeCycleStatusCodeEnum> 
 		{
 			/// <summary>
 			/// Private constructor - only the singleton instance is created.
@@ -1191,7 +1191,7 @@ namespace SAP.Copernicus.Model.SystemMessageTypeGroup
 			/// Returns the value of the SystemMessageTypeLifeCycleStatusCode domain property.
 			/// </summary>
 			/// <param name="element">The instance of the model element having this property. In all generated code, the actual type of this parameter is known, but this interface requires a generic type.</param>
-			public sealed override global::SAP.Copernicus.Model.SystemMessageTypeGroup.SystemMessageTypeLifeCycleStatusCodeEnum GetValue(SystemMessageTypeGroup_SystemMessageType element)
+			public sealed override global::SAP.Copernicus.Model.SystemMessageTypeLifeCycleStatusCodeEnum GetValue(SystemMessageTypeGroup_SystemMessageType element)
 			{
 				if (element == null) { throw new global::System.ArgumentNullException("element"); }
 
@@ -1203,11 +1203,11 @@ namespace SAP.Copernicus.Model.SystemMessageTypeGroup
 			/// </summary>
 			/// <param name="element">The instance of the model element having this property. In all generated code, the actual type of this parameter is known, but this interface requires a generic type.</param>
 			/// <param name="newValue">The new value.</param>
-			public sealed override void SetValue(SystemMessageTypeGroup_SystemMessageType element, global::SAP.Copernicus.Model.SystemMessageTypeGroup.SystemMessageTypeLifeCycleStatusCodeEnum newValue)
+			public sealed override void SetValue(SystemMessageTypeGroup_SystemMessageType element, global::SAP.Copernicus.Model.SystemMessageTypeLifeCycleStatusCodeEnum newValue)
 			{
 				if (element == null) { throw new global::System.ArgumentNullException("element"); }
 
-				global::SAP.Copernicus.Model.SystemMessageTypeGroup.SystemMessageTypeLifeCycleStatusCodeEnum oldValue = this.GetValue(element);
+				global::SAP.Copernicus.Model.SystemMessageTypeLifeCycleStatusCodeEnum oldValue = this.GetValue(element);
 				// Comparison is on the underlying enum value.
 				if (newValue != oldValue)
 				{
@@ -1354,13 +1354,13 @@ namespace SAP.Copernicus.Model.SystemMessageTypeGroup
 		/// <summary>
 		/// Returns the element linked to the current element by the <see cref="SystemMessageTypeGroup_SystemMessageType.Key"/> target role.
 		/// </summary>
-		public virtual global::SAP.Copernicus.Model.SystemMessageTypeGroup.SystemMessageTypeGroupSystemMessageTypeKey Key
+		public virtual global::SAP.Copernicus.Model.SystemMessageTypeGroupSystemMessageTypeKey Key
 		{
 			[global::System.Diagnostics.DebuggerStepThrough]
 			get
 			{
 				// Returns null when there is no link or the linked element is not of the Key type.
-				return global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetLinkedElement(this, E__SystemMessageTypeGroup_SystemMessageType__Key.SourceRoleDomainRoleId) as global::SAP.Copernicus.Model.SystemMessageTypeGroup.SystemMessageTypeGroupSystemMessageTypeKey;
+				return global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetLinkedElement(this, E__SystemMessageTypeGroup_SystemMessageType__Key.SourceRoleDomainRoleId) as global::SAP.Copernicus.Model.SystemMessageTypeGroupSystemMessageTypeKey;
 			}
 			[global::System.Diagnostics.DebuggerStepThrough]
 			set
@@ -1422,7 +1422,7 @@ namespace SAP.Copernicus.Model.SystemMessageTypeGroup
 		/// <summary>
 		/// Returns the element linked to the current element by the <see cref="SystemMessageTypeGroup_SystemMessageType.FirstSystemMessageVariableKey"/> target role.
 		/// </summary>
-		public virtual global::SAP.Copernicus.Model.SystemMessageTypeGroup.SystemMessageTypeGroupSystemMessageVariableKey FirstSystemMessageVariableKey
+		public virtual global::SAP.Copernicus.Model.SystemMessageTypeGroupSystemMessageVariableKey FirstSystemMessageVariableKey
 		{
 			[global::System.Diagnostics.DebuggerStepThrough]
 			get
@@ -1430,7 +1430,7 @@ namespace SAP.Copernicus.Model.SystemMessageTypeGroup
 				// The four variable key roles are separate relationships. Filling the first slot
 				// does not affect the others, and nothing stops one key element from being linked
 				// in more than one slot.
-				return global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetLinkedElement(this, E__SystemMessageTypeGroup_SystemMessageType__FirstSystemMessageVariableKey.SourceRoleDomainRoleId) as global::SAP.Copernicus.Model.SystemMessageTypeGroup.SystemMessageTypeGroupSystemMessageVariableKey;
+				return global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetLinkedElement(this, E__SystemMessageTypeGroup_SystemMessageType__FirstSystemMessageVariableKey.SourceRoleDomainRoleId) as global::SAP.Copernicus.Model.SystemMessageTypeGroupSystemMessageVariableKey;
 			}
 			[global::System.Diagnostics.DebuggerStepThrough]
 			set
@@ -1446,13 +1446,13 @@ namespace SAP.Copernicus.Model.SystemMessageTypeGroup
 		/// <summary>
 		/// Returns the element linked to the current element by the <see cref="SystemMessageTypeGroup_SystemMessageType.SecondSystemMessageVariableKey"/> target role.
 		/// </summary>
-		public virtual global::SAP.Copernicus.Model.SystemMessageTypeGroup.SystemMessageTypeGroupSystemMessageVariableKey SecondSystemMessageVariableKey
+		public virtual global::SAP.Copernicus.Model.SystemMessageTypeGroupSystemMessageVariableKey SecondSystemMessageVariableKey
 		{
 			[global::System.Diagnostics.DebuggerStepThrough]
 			get
 			{
 				// Returns null if the second slot is empty.
-				return global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetLinkedElement(this, E__SystemMessageTypeGroup_SystemMessageType__SecondSystemMessageVariableKey.SourceRoleDomainRoleId) as global::SAP.Copernicus.Model.SystemMessageTypeGroup.SystemMessageTypeGroupSystemMessageVariableKey;
+				return global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetLinkedElement(this, E__SystemMessageTypeGroup_SystemMessageType__SecondSystemMessageVariableKey.SourceRoleDomainRoleId) as global::SAP.Copernicus.Model.SystemMessageTypeGroupSystemMessageVariableKey;
 			}
 			[global::System.Diagnostics.DebuggerStepThrough]
 			set
@@ -1468,13 +1468,13 @@ namespace SAP.Copernicus.Model.SystemMessageTypeGroup
 		/// <summary>
 		/// Returns the element linked to the current element by the <see cref="SystemMessageTypeGroup_SystemMessageType.ThirdSystemMessageVariableKey"/> target role.
 		/// </summary>
-		public virtual global::SAP.Copernicus.Model.SystemMessageTypeGroup.SystemMessageTypeGroupSystemMessageVariableKey ThirdSystemMessageVariableKey
+		public virtual global::SAP.Copernicus.Model.SystemMessageTypeGroupSystemMessageVariableKey ThirdSystemMessageVariableKey
 		{
 			[global::System.Diagnostics.DebuggerStepThrough]
 			get
 			{
 				// Returns null if the third slot is empty.
-				return global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetLinkedElement(this, E__SystemMessageTypeGroup_SystemMessageType__ThirdSystemMessageVariableKey.SourceRoleDomainRoleId) as global::SAP.Copernicus.Model.SystemMessageTypeGroup.SystemMessageTypeGroupSystemMessageVariableKey;
+				return global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetLinkedElement(this, E__SystemMessageTypeGroup_SystemMessageType__ThirdSystemMessageVariableKey.SourceRoleDomainRoleId) as global::SAP.Copernicus.Model.SystemMessageTypeGroupSystemMessageVariableKey;
 			}
 			[global::System.Diagnostics.DebuggerStepThrough]
 			set
@@ -1490,13 +1490,13 @@ namespace SAP.Copernicus.Model.SystemMessageTypeGroup
 		/// <summary>
 		/// Returns the element linked to the current element by the <see cref="SystemMessageTypeGroup_SystemMessageType.FourthSystemMessageVariableKey"/> target role.
 		/// </summary>
-		public virtual global::SAP.Copernicus.Model.SystemMessageTypeGroup.SystemMessageTypeGroupSystemMessageVariableKey FourthSystemMessageVariableKey
+		public virtual global::SAP.Copernicus.Model.SystemMessageTypeGroupSystemMessageVariableKey FourthSystemMessageVariableKey
 		{
 			[global::System.Diagnostics.DebuggerStepThrough]
 			get
 			{
 				// Returns null if the fourth slot is empty.
-				return global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetLinkedElement(this, E__SystemMessageTypeGroup_SystemMessageType__FourthSystemMessageVariableKey.SourceRoleDomainRoleId) as global::SAP.Copernicus.Model.SystemMessageTypeGroup.SystemMessageTypeGroupSystemMessageVariableKey;
+				return global::Microsoft.VisualStudio.Modeling.DomainRoleInfo.GetLinkedElement(this, E__SystemMessageTypeGroup_SystemMessageType__FourthSystemMessageVariableKey.SourceRoleDomainRoleId) as global::SAP.Copernicus.Model.SystemMessageTypeGroupSystemMessageVariableKey;
 			}
 			[global::System.Diagnostics.DebuggerStepThrough]
 			set

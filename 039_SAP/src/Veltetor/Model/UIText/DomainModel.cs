@@ -102,7 +102,7 @@ namespace SAP.Copernicus.Model.UIText
 		/// Get function for SourceRole ('SourceRole' role player property).
 		/// </summary>
 		[DebuggerStepThrough]
-		public static global::SAP.Copernicus.Model.UIText.UIText GetSourceRole(global::SAP.Copernicus.Model.UIText.MetaObjectUUIDKey element)
+		public static global::SAP.Copernicus.Model.UIText.UIText GetSourceRole(global::SAP.Copernicus.Model.MetaObjectUUIDKey element)
 		{
 			// The element is a MetaObjectUUIDKey, so the lookup starts from the UUIDKey role and
 			// yields the UIText at the other end. The "as" cast returns null, not an exception,
@@ -114,7 +114,7 @@ namespace SAP.Copernicus.Model.UIText
 		/// Set function for SourceRole ('SourceRole' role player property).
 		/// </summary>
 		[DebuggerStepThrough]
-		public static void SetSourceRole(global::SAP.Copernicus.Model.UIText.MetaObjectUUIDKey element, global::SAP.Copernicus.Model.UIText.UIText newSourceRole)
+		public static void SetSourceRole(global::SAP.Copernicus.Model.MetaObjectUUIDKey element, global::SAP.Copernicus.Model.UIText.UIText newSourceRole)
 		{
 			// Keyed by the UUIDKey role the element plays; this re-parents the key under
 			// newSourceRole.
@@ -130,13 +130,13 @@ namespace SAP.Copernicus.Model.UIText
 		[DisplayNameResource("SAP.Copernicus.Model.UIText.E__UIText__UUIDKey/UUIDKey.DisplayName", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
 		[DescriptionResource("SAP.Copernicus.Model.UIText.E__UIText__UUIDKey/UUIDKey.Description", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
 		[DomainObjectId("75117acd-3afb-4fcb-a18b-c3661cb9533c")]
-		public virtual global::SAP.Copernicus.Model.UIText.MetaObjectUUIDKey UUIDKey
+		public virtual global::SAP.Copernicus.Model.MetaObjectUUIDKey UUIDKey
 		{
 			[DebuggerStepThrough]
 			get
 			{
 				// Direct cast: a player of another type throws rather than giving null.
-				return (global::SAP.Copernicus.Model.UIText.MetaObjectUUIDKey)DomainRoleInfo.GetRolePlayer(this, UUIDKeyDomainRoleId);
+				return (global::SAP.Copernicus.Model.MetaObjectUUIDKey)DomainRoleInfo.GetRolePlayer(this, UUIDKeyDomainRoleId);
 			}
 			[DebuggerStepThrough]
 			set
@@ -150,20 +150,20 @@ namespace SAP.Copernicus.Model.UIText
 		/// Get function for UUIDKey ('UUIDKey' role player property).
 		/// </summary>
 		[DebuggerStepThrough]
-		public static global::SAP.Copernicus.Model.UIText.MetaObjectUUIDKey GetUUIDKey(global::SAP.Copernicus.Model.UIText.UIText element)
+		public static global::SAP.Copernicus.Model.MetaObjectUUIDKey GetUUIDKey(global::SAP.Copernicus.Model.UIText.UIText element)
 		{
 			// The role id passed is the one the given element plays, not the one wanted back:
 			// GetLinkedElement starts from the UIText in its SourceRole and returns the player at
 			// the opposite end, the MetaObjectUUIDKey. Swapping in UUIDKeyDomainRoleId would ask
 			// for the UIText's own parent instead.
-			return DomainRoleInfo.GetLinkedElement(element, SourceRoleDomainRoleId) as global::SAP.Copernicus.Model.UIText.MetaObjectUUIDKey;
+			return DomainRoleInfo.GetLinkedElement(element, SourceRoleDomainRoleId) as global::SAP.Copernicus.Model.MetaObjectUUIDKey;
 		}
 		
 		/// <summary>
 		/// Set function for UUIDKey ('UUIDKey' role player property).
 		/// </summary>
 		[DebuggerStepThrough]
-		public static void SetUUIDKey(global::SAP.Copernicus.Model.UIText.UIText element, global::SAP.Copernicus.Model.UIText.MetaObjectUUIDKey newUUIDKey)
+		public static void SetUUIDKey(global::SAP.Copernicus.Model.UIText.UIText element, global::SAP.Copernicus.Model.MetaObjectUUIDKey newUUIDKey)
 		{
 			// Starts from the UIText's SourceRole, so the new key replaces whatever key sits at
 			// the opposite end for this text.
@@ -189,7 +189,7 @@ namespace SAP.Copernicus.Model.UIText
 		/// Gets a <see cref="E__UIText__UUIDKey"/> instance representing a link between the provided <see cref="MetaObjectUUIDKey"/> instance and any <see cref="UIText"/> instance.
 		/// </summary>
 		[DebuggerStepThrough]
-		public static global::SAP.Copernicus.Model.UIText.E__UIText__UUIDKey GetLinkToSourceRole(global::SAP.Copernicus.Model.UIText.MetaObjectUUIDKey uUIDKeyInstance)
+		public static global::SAP.Copernicus.Model.UIText.E__UIText__UUIDKey GetLinkToSourceRole(global::SAP.Copernicus.Model.MetaObjectUUIDKey uUIDKeyInstance)
 		{
 			System.Collections.Generic.IList<global::SAP.Copernicus.Model.UIText.E__UIText__UUIDKey> links = DomainRoleInfo.GetElementLinks<global::SAP.Copernicus.Model.UIText.E__UIText__UUIDKey>(uUIDKeyInstance, global::SAP.Copernicus.Model.UIText.E__UIText__UUIDKey.UUIDKeyDomainRoleId);
 			// Looks from the key's side, so at most the owning text's link is expected; null when
@@ -201,7 +201,7 @@ namespace SAP.Copernicus.Model.UIText
 		/// Gets a <see cref="System.Collections.ObjectModel.ReadOnlyCollection{E__UIText__UUIDKey}"/> representing all links between the provided <see cref="UIText"/> and <see cref="MetaObjectUUIDKey"/> instances.
 		/// </summary>
 		[DebuggerStepThrough]
-		public static System.Collections.ObjectModel.ReadOnlyCollection<global::SAP.Copernicus.Model.UIText.E__UIText__UUIDKey> GetLinks(global::SAP.Copernicus.Model.UIText.UIText source, global::SAP.Copernicus.Model.UIText.MetaObjectUUIDKey target)
+		public static System.Collections.ObjectModel.ReadOnlyCollection<global::SAP.Copernicus.Model.UIText.E__UIText__UUIDKey> GetLinks(global::SAP.Copernicus.Model.UIText.UIText source, global::SAP.Copernicus.Model.MetaObjectUUIDKey target)
 		{
 			// Filled only with links whose key equals target, in the order the store returns them.
 			System.Collections.Generic.List<global::SAP.Copernicus.Model.UIText.E__UIText__UUIDKey> linksList = new System.Collections.Generic.List<global::SAP.Copernicus.Model.UIText.E__UIText__UUIDKey>();
@@ -224,7 +224,7 @@ namespace SAP.Copernicus.Model.UIText
 		/// Gets the first <see cref="E__UIText__UUIDKey"/> instance representing a link between the provided <see cref="UIText"/> and <see cref="MetaObjectUUIDKey"/> instance if one exists, or returns a null reference (<span class="keyword">Nothing</span> in Visual Basic) if none exists.
 		/// </summary>
 		[DebuggerStepThrough]
-		public static global::SAP.Copernicus.Model.UIText.E__UIText__UUIDKey GetLink(global::SAP.Copernicus.Model.UIText.UIText source, global::SAP.Copernicus.Model.UIText.MetaObjectUUIDKey target)
+		public static global::SAP.Copernicus.Model.UIText.E__UIText__UUIDKey GetLink(global::SAP.Copernicus.Model.UIText.UIText source, global::SAP.Copernicus.Model.MetaObjectUUIDKey target)
 		{
 			System.Collections.Generic.IList<global::SAP.Copernicus.Model.UIText.E__UIText__UUIDKey> links = DomainRoleInfo.GetElementLinks<global::SAP.Copernicus.Model.UIText.E__UIText__UUIDKey>(source, global::SAP.Copernicus.Model.UIText.E__UIText__UUIDKey.SourceRoleDomainRoleId);
 			foreach (global::SAP.Copernicus.Model.UIText.E__UIText__UUIDKey link in links)
@@ -355,7 +355,7 @@ namespace SAP.Copernicus.Model.UIText
 		/// Get function for SourceRole ('SourceRole' role player property).
 		/// </summary>
 		[DebuggerStepThrough]
-		public static global::SAP.Copernicus.Model.UIText.UIText GetSourceRole(global::SAP.Copernicus.Model.UIText.MetaObjectNameKey element)
+		public static global::SAP.Copernicus.Model.UIText.UIText GetSourceRole(global::SAP.Copernicus.Model.MetaObjectNameKey element)
 		{
 			// Starts from the key's NameKey role to reach the owning UIText; null when the key is
 			// not embedded.
@@ -366,7 +366,7 @@ namespace SAP.Copernicus.Model.UIText
 		/// Set function for SourceRole ('SourceRole' role player property).
 		/// </summary>
 		[DebuggerStepThrough]
-		public static void SetSourceRole(global::SAP.Copernicus.Model.UIText.MetaObjectNameKey element, global::SAP.Copernicus.Model.UIText.UIText newSourceRole)
+		public static void SetSourceRole(global::SAP.Copernicus.Model.MetaObjectNameKey element, global::SAP.Copernicus.Model.UIText.UIText newSourceRole)
 		{
 			// Keyed by the role the name key plays; moves the key under newSourceRole.
 			DomainRoleInfo.SetLinkedElement(element, NameKeyDomainRoleId, newSourceRole);
@@ -381,13 +381,13 @@ namespace SAP.Copernicus.Model.UIText
 		[DisplayNameResource("SAP.Copernicus.Model.UIText.E__UIText__NameKey/NameKey.DisplayName", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
 		[DescriptionResource("SAP.Copernicus.Model.UIText.E__UIText__NameKey/NameKey.Description", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
 		[DomainObjectId("7d0de5e4-55c3-4f83-8c42-1abee6672d1b")]
-		public virtual global::SAP.Copernicus.Model.UIText.MetaObjectNameKey NameKey
+		public virtual global::SAP.Copernicus.Model.MetaObjectNameKey NameKey
 		{
 			[DebuggerStepThrough]
 			get
 			{
 				// Direct cast throws if the player is not a MetaObjectNameKey.
-				return (global::SAP.Copernicus.Model.UIText.MetaObjectNameKey)DomainRoleInfo.GetRolePlayer(this, NameKeyDomainRoleId);
+				return (global::SAP.Copernicus.Model.MetaObjectNameKey)DomainRoleInfo.GetRolePlayer(this, NameKeyDomainRoleId);
 			}
 			[DebuggerStepThrough]
 			set
@@ -401,18 +401,18 @@ namespace SAP.Copernicus.Model.UIText
 		/// Get function for NameKey ('NameKey' role player property).
 		/// </summary>
 		[DebuggerStepThrough]
-		public static global::SAP.Copernicus.Model.UIText.MetaObjectNameKey GetNameKey(global::SAP.Copernicus.Model.UIText.UIText element)
+		public static global::SAP.Copernicus.Model.MetaObjectNameKey GetNameKey(global::SAP.Copernicus.Model.UIText.UIText element)
 		{
 			// The UIText plays SourceRole, so this role id is passed and the MetaObjectNameKey at
 			// the opposite end comes back. The "as" cast gives null when the text has no name key.
-			return DomainRoleInfo.GetLinkedElement(element, SourceRoleDomainRoleId) as global::SAP.Copernicus.Model.UIText.MetaObjectNameKey;
+			return DomainRoleInfo.GetLinkedElement(element, SourceRoleDomainRoleId) as global::SAP.Copernicus.Model.MetaObjectNameKey;
 		}
 		
 		/// <summary>
 		/// Set function for NameKey ('NameKey' role player property).
 		/// </summary>
 		[DebuggerStepThrough]
-		public static void SetNameKey(global::SAP.Copernicus.Model.UIText.UIText element, global::SAP.Copernicus.Model.UIText.MetaObjectNameKey newNameKey)
+		public static void SetNameKey(global::SAP.Copernicus.Model.UIText.UIText element, global::SAP.Copernicus.Model.MetaObjectNameKey newNameKey)
 		{
 			// Role id is the one the UIText plays, not the NameKey role, since the call starts
 			// from the text.
@@ -437,7 +437,7 @@ namespace SAP.Copernicus.Model.UIText
 		/// Gets a <see cref="E__UIText__NameKey"/> instance representing a link between the provided <see cref="MetaObjectNameKey"/> instance and any <see cref="UIText"/> instance.
 		/// </summary>
 		[DebuggerStepThrough]
-		public static global::SAP.Copernicus.Model.UIText.E__UIText__NameKey GetLinkToSourceRole(global::SAP.Copernicus.Model.UIText.MetaObjectNameKey nameKeyInstance)
+		public static global::SAP.Copernicus.Model.UIText.E__UIText__NameKey GetLinkToSourceRole(global::SAP.Copernicus.Model.MetaObjectNameKey nameKeyInstance)
 		{
 			System.Collections.Generic.IList<global::SAP.Copernicus.Model.UIText.E__UIText__NameKey> links = DomainRoleInfo.GetElementLinks<global::SAP.Copernicus.Model.UIText.E__UIText__NameKey>(nameKeyInstance, global::SAP.Copernicus.Model.UIText.E__UIText__NameKey.NameKeyDomainRoleId);
 			// Looks up from the name key's role; null when no UIText embeds it.
@@ -448,7 +448,7 @@ namespace SAP.Copernicus.Model.UIText
 		/// Gets a <see cref="System.Collections.ObjectModel.ReadOnlyCollection{E__UIText__NameKey}"/> representing all links between the provided <see cref="UIText"/> and <see cref="MetaObjectNameKey"/> instances.
 		/// </summary>
 		[DebuggerStepThrough]
-		public static System.Collections.ObjectModel.ReadOnlyCollection<global::SAP.Copernicus.Model.UIText.E__UIText__NameKey> GetLinks(global::SAP.Copernicus.Model.UIText.UIText source, global::SAP.Copernicus.Model.UIText.MetaObjectNameKey target)
+		public static System.Collections.ObjectModel.ReadOnlyCollection<global::SAP.Copernicus.Model.UIText.E__UIText__NameKey> GetLinks(global::SAP.Copernicus.Model.UIText.UIText source, global::SAP.Copernicus.Model.MetaObjectNameKey target)
 		{
 			System.Collections.Generic.List<global::SAP.Copernicus.Model.UIText.E__UIText__NameKey> linksList = new System.Collections.Generic.List<global::SAP.Copernicus.Model.UIText.E__UIText__NameKey>();
 			System.Collections.Generic.IList<global::SAP.Copernicus.Model.UIText.E__UIText__NameKey> links = DomainRoleInfo.GetElementLinks<global::SAP.Copernicus.Model.UIText.E__UIText__NameKey>(source, global::SAP.Copernicus.Model.UIText.E__UIText__NameKey.SourceRoleDomainRoleId);
@@ -467,7 +467,7 @@ namespace SAP.Copernicus.Model.UIText
 		/// Gets the first <see cref="E__UIText__NameKey"/> instance representing a link between the provided <see cref="UIText"/> and <see cref="MetaObjectNameKey"/> instance if one exists, or returns a null reference (<span class="keyword">Nothing</span> in Visual Basic) if none exists.
 		/// </summary>
 		[DebuggerStepThrough]
-		public static global::SAP.Copernicus.Model.UIText.E__UIText__NameKey GetLink(global::SAP.Copernicus.Model.UIText.UIText source, global::SAP.Copernicus.Model.UIText.MetaObjectNameKey target)
+		public static global::SAP.Copernicus.Model.UIText.E__UIText__NameKey GetLink(global::SAP.Copernicus.Model.UIText.UIText source, global::SAP.Copernicus.Model.MetaObjectNameKey target)
 		{
 			System.Collections.Generic.IList<global::SAP.Copernicus.Model.UIText.E__UIText__NameKey> links = DomainRoleInfo.GetElementLinks<global::SAP.Copernicus.Model.UIText.E__UIText__NameKey>(source, global::SAP.Copernicus.Model.UIText.E__UIText__NameKey.SourceRoleDomainRoleId);
 			foreach (global::SAP.Copernicus.Model.UIText.E__UIText__NameKey link in links)
@@ -598,7 +598,7 @@ namespace SAP.Copernicus.Model.UIText
 		/// Get function for SourceRole ('SourceRole' role player property).
 		/// </summary>
 		[DebuggerStepThrough]
-		public static global::SAP.Copernicus.Model.UIText.UIText GetSourceRole(global::SAP.Copernicus.Model.UIText.UITextStatus element)
+		public static global::SAP.Copernicus.Model.UIText.UIText GetSourceRole(global::SAP.Copernicus.Model.UITextStatus element)
 		{
 			// Starts from the status's own role to reach its owning UIText; null when unlinked.
 			return DomainRoleInfo.GetLinkedElement(element, StatusDomainRoleId) as global::SAP.Copernicus.Model.UIText.UIText;
@@ -608,7 +608,7 @@ namespace SAP.Copernicus.Model.UIText
 		/// Set function for SourceRole ('SourceRole' role player property).
 		/// </summary>
 		[DebuggerStepThrough]
-		public static void SetSourceRole(global::SAP.Copernicus.Model.UIText.UITextStatus element, global::SAP.Copernicus.Model.UIText.UIText newSourceRole)
+		public static void SetSourceRole(global::SAP.Copernicus.Model.UITextStatus element, global::SAP.Copernicus.Model.UIText.UIText newSourceRole)
 		{
 			// Keyed by the Status role the element plays; re-parents the status under
 			// newSourceRole.
@@ -624,13 +624,13 @@ namespace SAP.Copernicus.Model.UIText
 		[DisplayNameResource("SAP.Copernicus.Model.UIText.E__UIText__Status/Status.DisplayName", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
 		[DescriptionResource("SAP.Copernicus.Model.UIText.E__UIText__Status/Status.Description", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
 		[DomainObjectId("9bdc92f1-f496-4f70-a545-d299d3cc0883")]
-		public virtual global::SAP.Copernicus.Model.UIText.UITextStatus Status
+		public virtual global::SAP.Copernicus.Model.UITextStatus Status
 		{
 			[DebuggerStepThrough]
 			get
 			{
 				// Direct cast throws if the player is not a UITextStatus.
-				return (global::SAP.Copernicus.Model.UIText.UITextStatus)DomainRoleInfo.GetRolePlayer(this, StatusDomainRoleId);
+				return (global::SAP.Copernicus.Model.UITextStatus)DomainRoleInfo.GetRolePlayer(this, StatusDomainRoleId);
 			}
 			[DebuggerStepThrough]
 			set
@@ -644,18 +644,18 @@ namespace SAP.Copernicus.Model.UIText
 		/// Get function for Status ('Status' role player property).
 		/// </summary>
 		[DebuggerStepThrough]
-		public static global::SAP.Copernicus.Model.UIText.UITextStatus GetStatus(global::SAP.Copernicus.Model.UIText.UIText element)
+		public static global::SAP.Copernicus.Model.UITextStatus GetStatus(global::SAP.Copernicus.Model.UIText.UIText element)
 		{
 			// Starts from the UIText in SourceRole and returns the status at the other end; the
 			// "as" cast yields null when no status link exists.
-			return DomainRoleInfo.GetLinkedElement(element, SourceRoleDomainRoleId) as global::SAP.Copernicus.Model.UIText.UITextStatus;
+			return DomainRoleInfo.GetLinkedElement(element, SourceRoleDomainRoleId) as global::SAP.Copernicus.Model.UITextStatus;
 		}
 		
 		/// <summary>
 		/// Set function for Status ('Status' role player property).
 		/// </summary>
 		[DebuggerStepThrough]
-		public static void SetStatus(global::SAP.Copernicus.Model.UIText.UIText element, global::SAP.Copernicus.Model.UIText.UITextStatus newStatus)
+		public static void SetStatus(global::SAP.Copernicus.Model.UIText.UIText element, global::SAP.Copernicus.Model.UITextStatus newStatus)
 		{
 			// The UIText plays SourceRole, so that id is passed to replace the linked status.
 			DomainRoleInfo.SetLinkedElement(element, SourceRoleDomainRoleId, newStatus);
@@ -679,7 +679,7 @@ namespace SAP.Copernicus.Model.UIText
 		/// Gets a <see cref="E__UIText__Status"/> instance representing a link between the provided <see cref="UITextStatus"/> instance and any <see cref="UIText"/> instance.
 		/// </summary>
 		[DebuggerStepThrough]
-		public static global::SAP.Copernicus.Model.UIText.E__UIText__Status GetLinkToSourceRole(global::SAP.Copernicus.Model.UIText.UITextStatus statusInstance)
+		public static global::SAP.Copernicus.Model.UIText.E__UIText__Status GetLinkToSourceRole(global::SAP.Copernicus.Model.UITextStatus statusInstance)
 		{
 			System.Collections.Generic.IList<global::SAP.Copernicus.Model.UIText.E__UIText__Status> links = DomainRoleInfo.GetElementLinks<global::SAP.Copernicus.Model.UIText.E__UIText__Status>(statusInstance, global::SAP.Copernicus.Model.UIText.E__UIText__Status.StatusDomainRoleId);
 			// Looks up from the status's role; null when no UIText owns it.
@@ -690,7 +690,7 @@ namespace SAP.Copernicus.Model.UIText
 		/// Gets a <see cref="System.Collections.ObjectModel.ReadOnlyCollection{E__UIText__Status}"/> representing all links between the provided <see cref="UIText"/> and <see cref="UITextStatus"/> instances.
 		/// </summary>
 		[DebuggerStepThrough]
-		public static System.Collections.ObjectModel.ReadOnlyCollection<global::SAP.Copernicus.Model.UIText.E__UIText__Status> GetLinks(global::SAP.Copernicus.Model.UIText.UIText source, global::SAP.Copernicus.Model.UIText.UITextStatus target)
+		public static System.Collections.ObjectModel.ReadOnlyCollection<global::SAP.Copernicus.Model.UIText.E__UIText__Status> GetLinks(global::SAP.Copernicus.Model.UIText.UIText source, global::SAP.Copernicus.Model.UITextStatus target)
 		{
 			System.Collections.Generic.List<global::SAP.Copernicus.Model.UIText.E__UIText__Status> linksList = new System.Collections.Generic.List<global::SAP.Copernicus.Model.UIText.E__UIText__Status>();
 			System.Collections.Generic.IList<global::SAP.Copernicus.Model.UIText.E__UIText__Status> links = DomainRoleInfo.GetElementLinks<global::SAP.Copernicus.Model.UIText.E__UIText__Status>(source, global::SAP.Copernicus.Model.UIText.E__UIText__Status.SourceRoleDomainRoleId);
@@ -709,7 +709,7 @@ namespace SAP.Copernicus.Model.UIText
 		/// Gets the first <see cref="E__UIText__Status"/> instance representing a link between the provided <see cref="UIText"/> and <see cref="UITextStatus"/> instance if one exists, or returns a null reference (<span class="keyword">Nothing</span> in Visual Basic) if none exists.
 		/// </summary>
 		[DebuggerStepThrough]
-		public static global::SAP.Copernicus.Model.UIText.E__UIText__Status GetLink(global::SAP.Copernicus.Model.UIText.UIText source, global::SAP.Copernicus.Model.UIText.UITextStatus target)
+		public static global::SAP.Copernicus.Model.UIText.E__UIText__Status GetLink(global::SAP.Copernicus.Model.UIText.UIText source, global::SAP.Copernicus.Model.UITextStatus target)
 		{
 			System.Collections.Generic.IList<global::SAP.Copernicus.Model.UIText.E__UIText__Status> links = DomainRoleInfo.GetElementLinks<global::SAP.Copernicus.Model.UIText.E__UIText__Status>(source, global::SAP.Copernicus.Model.UIText.E__UIText__Status.SourceRoleDomainRoleId);
 			foreach (global::SAP.Copernicus.Model.UIText.E__UIText__Status link in links)
