@@ -408,7 +408,7 @@ namespace SAP.Copernicus.Model.BusinessObject
 		/// <summary>
 		/// Gets the SourceRole role played by an instance of BusinessObject.BusinessObject_NodeElement.
 		/// </summary>
-		[global::Microsoft.VisualStudio.Modeling.Transient]
+		[global::SAP.Copernicus.Model.Transient]
 		[global::Microsoft.VisualStudio.Modeling.DomainObjectId("0017806e-082d-4912-855d-0ed522d7a34b")]
 		[global::Microsoft.VisualStudio.Modeling.Design.DisplayNameResource("SAP.Copernicus.Model.BusinessObject.E__BusinessObject_NodeElement__ValueHelpBusinessObjectQueryKey/SourceRole.DisplayName", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
 		[global::Microsoft.VisualStudio.Modeling.Design.DescriptionResource("SAP.Copernicus.Model.BusinessObject.E__BusinessObject_NodeElement__ValueHelpBusinessObjectQueryKey/SourceRole.Description", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]

@@ -97,7 +97,7 @@ namespace SAP.Copernicus.Model.BusinessObject
 		[global::Microsoft.VisualStudio.Modeling.DomainObjectId("efe23ab6-6418-41ee-9087-99d065c52151")]
 		[global::Microsoft.VisualStudio.Modeling.Design.DisplayNameResource("SAP.Copernicus.Model.BusinessObject.E__BusinessObject_ActionParameter__TypingDataTypeKey/SourceRole.DisplayName", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
 		[global::Microsoft.VisualStudio.Modeling.Design.DescriptionResource("SAP.Copernicus.Model.BusinessObject.E__BusinessObject_ActionParameter__TypingDataTypeKey/SourceRole.Description", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
-		[global::Microsoft.VisualStudio.Modeling.Transient()]
+		[global::SAP.Copernicus.Model.Transient()]
 		public virtual global::SAP.Copernicus.Model.BusinessObject.BusinessObject_ActionParameter SourceRole
 		{
 			[global::System.Diagnostics.DebuggerStepThrough()]

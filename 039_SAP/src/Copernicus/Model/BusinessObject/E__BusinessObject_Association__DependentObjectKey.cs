@@ -106,7 +106,7 @@ namespace SAP.Copernicus.Model.BusinessObject
 		[global::Microsoft.VisualStudio.Modeling.DomainObjectIdAttribute("3d34c34a-e045-4465-b731-14984f3182ba")]
 		[global::Microsoft.VisualStudio.Modeling.Design.DisplayNameResourceAttribute("SAP.Copernicus.Model.BusinessObject.E__BusinessObject_Association__DependentObjectKey/SourceRole.DisplayName", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
 		[global::Microsoft.VisualStudio.Modeling.Design.DescriptionResourceAttribute("SAP.Copernicus.Model.BusinessObject.E__BusinessObject_Association__DependentObjectKey/SourceRole.Description", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
-		[global::Microsoft.VisualStudio.Modeling.Transient]
+		[global::SAP.Copernicus.Model.Transient]
 		public virtual global::SAP.Copernicus.Model.BusinessObject.BusinessObject_Association SourceRole
 		{
 			[global::System.Diagnostics.DebuggerStepThrough]

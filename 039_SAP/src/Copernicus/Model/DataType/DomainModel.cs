@@ -431,7 +431,7 @@ namespace SAP.Copernicus.Model.DataType
 		[global::Microsoft.VisualStudio.Modeling.DomainObjectId("9e39afb2-b715-41b1-85bd-a8a33130f3b5")]
 		[global::Microsoft.VisualStudio.Modeling.Design.DisplayNameResource("SAP.Copernicus.Model.DataType.E__DataType__ValueHelpBusinessObjectQueryKey/SourceRole.DisplayName", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
 		[global::Microsoft.VisualStudio.Modeling.Design.DescriptionResource("SAP.Copernicus.Model.DataType.E__DataType__ValueHelpBusinessObjectQueryKey/SourceRole.Description", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
-		[global::Microsoft.VisualStudio.Modeling.Transient]
+		[global::SAP.Copernicus.Model.Transient]
 		public virtual DataType SourceRole
 		{
 			// Unlike SourceRole on the context-structure relationship, this property carries the

@@ -83,7 +83,7 @@ namespace SAP.Copernicus.Model.DataType
 		[global::Microsoft.VisualStudio.Modeling.Design.DescriptionResource(@"SAP.Copernicus.Model.DataType.E__DataType_Code__UITextKey/SourceRole.Description", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
 		[global::Microsoft.VisualStudio.Modeling.Design.DisplayNameResource(@"SAP.Copernicus.Model.DataType.E__DataType_Code__UITextKey/SourceRole.DisplayName", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
 		[global::Microsoft.VisualStudio.Modeling.DomainObjectId("c638632c-ee05-4eaf-acd7-1e630d30f3f3")]
-		[global::Microsoft.VisualStudio.Modeling.Transient()]
+		[global::SAP.Copernicus.Model.Transient()]
 		public virtual global::SAP.Copernicus.Model.DataType.DataType_Code SourceRole
 		{
 			[global::System.Diagnostics.DebuggerStepThrough]

@@ -57,7 +57,7 @@ namespace SAP.Copernicus.Model.FaultMessageType
 		/// Marked Transient: the serializer skips this role, so it is not written out as part of
 		/// the link.
 		/// </summary>
-		[global::Microsoft.VisualStudio.Modeling.Transient()]
+		[global::SAP.Copernicus.Model.Transient()]
 		[global::Microsoft.VisualStudio.Modeling.DomainObjectIdAttribute("c600a7e0-60c9-486d-b155-6fa096859864")]
 		[global::Microsoft.VisualStudio.Modeling.Design.DescriptionResourceAttribute("SAP.Copernicus.Model.FaultMessageType.E__FaultMessageType__StandardDa" +
 			"taTypeKey/SourceRole.Description", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]

@@ -89,7 +89,7 @@ namespace SAP.Copernicus.Model.OutboundServiceInterface
 		/// </summary>
 		/// <see cref="GetLinkToResponseMessageTypeKey"/>
 		[global::Microsoft.VisualStudio.Modeling.DomainObjectIdAttribute("799a416d-e0d6-4506-bed6-9211eaa2afbf")]
-		[global::Microsoft.VisualStudio.Modeling.Transient()]
+		[global::SAP.Copernicus.Model.Transient()]
 		[global::Microsoft.VisualStudio.Modeling.Design.DisplayNameResourceAttribute("SAP.Copernicus.Model.OutboundServiceInterface.E__OutboundServiceInterface_Operation__ResponseMessageTypeKey/SourceRole.DisplayName", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
 		[global::Microsoft.VisualStudio.Modeling.Design.DescriptionResourceAttribute("SAP.Copernicus.Model.OutboundServiceInterface.E__OutboundServiceInterface_Operation__ResponseMessageTypeKey/SourceRole.Description", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
 		public virtual global::SAP.Copernicus.Model.OutboundServiceInterface.OutboundServiceInterface_Operation SourceRole

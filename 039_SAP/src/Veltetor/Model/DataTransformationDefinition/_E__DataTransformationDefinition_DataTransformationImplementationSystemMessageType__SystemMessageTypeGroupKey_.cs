@@ -92,7 +92,7 @@ namespace SAP.Copernicus.Model.DataTransformationDefinition
 		[Microsoft.VisualStudio.Modeling.Design.DisplayNameResourceAttribute("SAP.Copernicus.Model.DataTransformationDefinition.E__DataTransformationDefinition_" +
 			"DataTransformationImplementationSystemMessageType__SystemMessageTypeGroupKey/So" +
 			"urceRole.DisplayName", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
-		[global::Microsoft.VisualStudio.Modeling.Transient()]
+		[global::SAP.Copernicus.Model.Transient()]
 		public virtual global::SAP.Copernicus.Model.DataTransformationDefinition.DataTransformationDefinition_DataTransformationImplementationSystemMessageType SourceRole
 		{
 			// Reads the current player of the source role straight from the store. The cast throws
