@@ -7,7 +7,6 @@ namespace SAP.Copernicus.Model.ProcessComponent
 	using DslDiagrams = global::Microsoft.VisualStudio.Modeling.Diagrams;
 	using DslModeling = global::Microsoft.VisualStudio.Modeling;
 	using DslDesign = global::Microsoft.VisualStudio.Modeling.Design;
-	using DslDiagramDesign = global::Microsoft.VisualStudio.Modeling.Diagrams.Design;
 	/// <summary>
 	/// IsEmbedding relationship
 	/// </summary>
