@@ -24,6 +24,7 @@ namespace Microsoft.VisualStudio.Modeling.Diagrams
 		public double X { get; set; }
 		public double Y { get; set; }
 		public static readonly PointD Empty = new PointD(0, 0);
+		public static PointF ToPointF(PointD point) => new PointF((float)point.X, (float)point.Y);
 	}
 
 	public struct RectangleD
@@ -54,7 +55,7 @@ namespace Microsoft.VisualStudio.Modeling.Diagrams
 		OuterMiddleLeft, OuterMiddleRight, OuterBottomLeft, OuterBottomCenter, OuterBottomRight
 	}
 
-	public enum ConnectorDecoratorPosition { SourceTop, SourceBottom, TargetTop, TargetBottom, CenterTop, CenterBottom }
+	public enum ConnectorDecoratorPosition { SourceTop, SourceBottom, TargetTop, TargetBottom, CenterTop, CenterBottom, Center }
 
 	public class StyleSetResourceId
 	{
@@ -183,8 +184,9 @@ namespace Microsoft.VisualStudio.Modeling.Diagrams
 		public ShapeField Field { get; }
 		public virtual bool RequiresHost => false;
 		public virtual void ConfigureHostShape(ShapeElement shape) { }
-		public virtual ShapeElement GetHostShape(ShapeElement shape) => shape;
-		public virtual void RepositionHostShape(ShapeElement hostShape) { }
+		/// <summary>The field that hosts the decorator on the given shape.</summary>
+		public virtual ShapeField GetHostShape(ShapeElement parentShape) => Field;
+		public virtual void RepositionHostShape(ShapeField hostShape) { }
 	}
 
 	public class ShapeDecorator : Decorator
@@ -477,6 +479,8 @@ namespace Microsoft.VisualStudio.Modeling.Diagrams
 	{
 		protected Diagram(Partition partition, params PropertyAssignment[] propertyAssignments) : base(partition, propertyAssignments) { }
 
+		public DesignSurfaceElementOperations ElementOperations => new DesignSurfaceElementOperations(this);
+
 		/// <summary>The view the diagram is shown in (none: nothing is shown here).</summary>
 		public DiagramView ActiveDiagramView { get; set; }
 		public virtual void OnViewMouseEnter(DiagramPointEventArgs pointArgs) { }
@@ -497,6 +501,40 @@ namespace Microsoft.VisualStudio.Modeling.Diagrams
 		}
 
 		protected internal virtual ShapeElement CreateChildShape(ModelElement element) => null;
+	}
+
+	/// <summary>Pastes (merges) an element group prototype from a data object into the element a shape shows.</summary>
+	public class DesignSurfaceElementOperations
+	{
+		public DesignSurfaceElementOperations(Diagram diagram) { Diagram = diagram; }
+		public Diagram Diagram { get; }
+
+		private static ElementGroupPrototype PrototypeOf(System.Windows.Forms.IDataObject data)
+			=> data?.GetData(typeof(ElementGroupPrototype)) as ElementGroupPrototype;
+
+		public bool CanMerge(ShapeElement targetShape, System.Windows.Forms.IDataObject data)
+		{
+			ElementGroupPrototype prototype = PrototypeOf(data);
+			ModelElement target = targetShape?.Subject;
+			return prototype != null && target != null && prototype.RootProtoElements.All(p => target.CanMerge(p, prototype));
+		}
+
+		/// <summary>Makes an element for each root of the prototype, relates it to the target and gives it a shape at the point.</summary>
+		public void Merge(ShapeElement targetShape, System.Windows.Forms.IDataObject data, PointF location)
+		{
+			ElementGroupPrototype prototype = PrototypeOf(data);
+			ModelElement target = targetShape?.Subject;
+			if (prototype == null || target == null) return;
+			ElementGroup group = new ElementGroup(target.Partition);
+			foreach (ProtoElement proto in prototype.RootProtoElements)
+			{
+				ModelElement element = target.Store.ElementFactory.CreateElement(proto.DomainClassId);
+				group.AddGraph(element, true);
+				target.MergeRelate(element, group);
+				foreach (PresentationElement shape in PresentationViewsSubject.GetPresentation(element).ToList())
+					if (shape is ShapeElement s) s.AbsoluteBounds = new RectangleD(location.X, location.Y, s.Size.Width, s.Size.Height);
+			}
+		}
 	}
 
 	public class DiagramEventArgs : EventArgs

@@ -342,7 +342,12 @@ namespace Microsoft.VisualStudio.Modeling
 		public ModelElement GetRolePlayer(ElementLink link) => link.GetRolePlayer(this);
 		public Moniker GetRolePlayerMoniker(ElementLink link) => link.GetRolePlayerMoniker(this);
 		public void SetRolePlayer(ElementLink link, ModelElement rolePlayer) => link.SetRolePlayer(Id, rolePlayer);
-		public ReadOnlyCollection<ModelElement> GetLinkedElements(ModelElement element) => GetLinkedElements(element, Id);
+		public LinkedElementCollection<ModelElement> GetLinkedElements(ModelElement element) => new LinkedElementCollection<ModelElement>(element, Id);
+		public ModelElement GetLinkedElement(ModelElement element) => GetLinkedElement(element, Id);
+		public void SetLinkedElement(ModelElement element, ModelElement newLinkedElement) => SetLinkedElement(element, Id, newLinkedElement);
+
+		/// <summary>The property of the relationship class that gives this role's player.</summary>
+		public PropertyInfo LinkPropertyInfo { get; internal set; }
 		public ReadOnlyCollection<ElementLink> GetElementLinks(ModelElement element) => GetElementLinks(element, Id);
 
 		/// <summary>The links in which the element plays the given role (or a role that redefines it).</summary>
@@ -449,6 +454,9 @@ namespace Microsoft.VisualStudio.Modeling
 		public PropertyInfo PropertyInfo => clrProperty;
 		public Type PropertyType => handler?.ValueType ?? clrProperty?.PropertyType ?? typeof(object);
 		public DomainPropertyValueHandler PropertyValueHandler => handler;
+
+		/// <summary>The value a [DefaultValue] attribute on the property gives; null when there is none.</summary>
+		public object DefaultValue => (clrProperty?.GetCustomAttributes(typeof(System.ComponentModel.DefaultValueAttribute), true).FirstOrDefault() as System.ComponentModel.DefaultValueAttribute)?.Value;
 		public bool IsBrowsable => clrProperty == null || clrProperty.GetCustomAttributes(typeof(System.ComponentModel.BrowsableAttribute), true)
 			.Cast<System.ComponentModel.BrowsableAttribute>().All(b => b.Browsable);
 
@@ -669,6 +677,7 @@ namespace Microsoft.VisualStudio.Modeling
 				bool propagatesDelete = attribute != null && attribute.PropagatesDeleteSet ? attribute.PropagatesDelete : baseRole?.PropagatesDelete ?? (relationship.IsEmbedding && !isSource);
 				PropagatesCopyOption propagatesCopy = attribute != null ? attribute.PropagatesCopy : baseRole?.PropagatesCopy ?? PropagatesCopyOption.DoNotPropagateCopy;
 				DomainRoleInfo role = new DomainRoleInfo(id, name, relationship, playerType, isSource, multiplicity, propagatesDelete, propagatesCopy, attribute?.PropertyName, baseRole);
+				role.LinkPropertyInfo = property ?? FindProperty(type, name);
 				relationship.roles.Add(role);
 				roles[id] = role;
 				index++;

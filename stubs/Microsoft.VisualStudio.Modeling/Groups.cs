@@ -133,13 +133,13 @@ namespace Microsoft.VisualStudio.Modeling
 	public abstract partial class ModelElement
 	{
 		/// <summary>Whether an element group with the given root may be merged into this element.</summary>
-		protected virtual bool CanMerge(ProtoElementBase rootElement, ElementGroupPrototype elementGroupPrototype) => false;
+		protected internal virtual bool CanMerge(ProtoElementBase rootElement, ElementGroupPrototype elementGroupPrototype) => false;
 
 		/// <summary>Links a merged element to this one.</summary>
-		protected virtual void MergeRelate(ModelElement sourceElement, ElementGroup elementGroup) { }
+		protected internal virtual void MergeRelate(ModelElement sourceElement, ElementGroup elementGroup) { }
 
 		/// <summary>Unlinks an element that was merged into this one.</summary>
-		protected virtual void MergeDisconnect(ModelElement sourceElement) { }
+		protected internal virtual void MergeDisconnect(ModelElement sourceElement) { }
 	}
 
 	/// <summary>Marks the domain property that gives an element its name.</summary>

@@ -33,9 +33,15 @@ namespace Microsoft.VisualStudio.Modeling
 			DomainRoleId = domainRoleId;
 			RolePlayerMoniker = rolePlayerMoniker;
 		}
+		private RoleAssignment(Guid domainRoleId) { DomainRoleId = domainRoleId; IsPlaceholder = true; }
+
+		/// <summary>A role whose player is set later (a link read from a file before its ends are).</summary>
+		public static RoleAssignment CreatePlaceholderRoleAssignment(Guid domainRoleId) => new RoleAssignment(domainRoleId);
+
 		public Guid DomainRoleId { get; }
 		public ModelElement RolePlayer { get; }
 		public Moniker RolePlayerMoniker { get; }
+		public bool IsPlaceholder { get; }
 	}
 
 	/// <summary>Base class of every domain class instance held by a Store.</summary>
@@ -129,6 +135,8 @@ namespace Microsoft.VisualStudio.Modeling
 		// Role player per role of this link's relationship (keyed by that role's id).
 		private readonly Dictionary<Guid, ModelElement> players = new Dictionary<Guid, ModelElement>();
 
+		protected ElementLink(Partition partition, params RoleAssignment[] roleAssignments) : this(partition, roleAssignments, null) { }
+
 		protected ElementLink(Partition partition, RoleAssignment[] roleAssignments, PropertyAssignment[] propertyAssignments)
 			: base(partition, propertyAssignments)
 		{
@@ -139,6 +147,7 @@ namespace Microsoft.VisualStudio.Modeling
 					if (assignment == null) continue;
 					DomainRoleInfo role = relationship.FindRole(assignment.DomainRoleId);
 					if (role == null) throw new ArgumentException("Role " + assignment.DomainRoleId + " is no role of " + relationship.Name + ".");
+					if (assignment.IsPlaceholder) continue;
 					if (assignment.RolePlayer == null && assignment.RolePlayerMoniker == null) throw new ArgumentNullException(nameof(roleAssignments), "No player for role " + role.Name + ".");
 					if (assignment.RolePlayer != null) Attach(role, assignment.RolePlayer);
 					else if (assignment.RolePlayerMoniker.Resolved) Attach(role, assignment.RolePlayerMoniker.ModelElement);

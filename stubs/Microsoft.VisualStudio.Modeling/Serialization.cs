@@ -345,8 +345,6 @@ namespace Microsoft.VisualStudio.Modeling
 			return null;
 		}
 
-		public virtual ModelElement TryCreateDerivedInstance(SerializationContext serializationContext, XmlReader reader, Partition partition) => null;
-
 		/// <summary>Makes an element of this serializer's class, with the id the "Id" attribute gives.</summary>
 		protected virtual ModelElement CreateInstance(SerializationContext serializationContext, XmlReader reader, Partition partition)
 		{
@@ -472,5 +470,7 @@ namespace Microsoft.VisualStudio.Modeling
 
 	public class DomainRelationshipXmlSerializer : DomainClassXmlSerializer
 	{
+		/// <summary>A link of a class derived from this serializer's relationship, when the tag names one (none here).</summary>
+		public virtual ElementLink TryCreateDerivedInstance(SerializationContext serializationContext, XmlReader reader, Partition partition) => null;
 	}
 }

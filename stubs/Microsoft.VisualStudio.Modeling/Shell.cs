@@ -77,6 +77,9 @@ namespace Microsoft.VisualStudio.Modeling.Shell
 
 		public IList<ModelingToolboxItem> ToolboxItems => toolboxItems ?? (toolboxItems = CreateToolboxItems());
 
+		/// <summary>The tool window of the type (made when asked and not there yet).</summary>
+		public Microsoft.VisualStudio.Shell.ToolWindowPane GetToolWindow(Type toolWindowType, bool create) => FindToolWindow(toolWindowType, 0, create);
+
 		protected virtual IList<ModelingToolboxItem> CreateToolboxItems() => new List<ModelingToolboxItem>();
 	}
 
@@ -265,6 +268,7 @@ namespace Microsoft.VisualStudio.Modeling.Shell
 		protected virtual string DefaultToolboxTabName => string.Empty;
 		protected virtual int DefaultToolboxTabToolboxItemsCount => 0;
 		protected virtual CommandID ContextMenuId => null;
+		public virtual Diagram CurrentDiagram => null;
 
 		public void SetSelectedComponents(ICollection components)
 		{
@@ -287,6 +291,7 @@ namespace Microsoft.VisualStudio.Modeling.Shell
 	{
 		protected SingleDiagramDocView(ModelingDocData docData, IServiceProvider serviceProvider) : base(docData, serviceProvider) { }
 		public Diagram Diagram { get; set; }
+		public override Diagram CurrentDiagram => Diagram;
 	}
 
 	/// <summary>The tree of model elements shown in the model explorer.</summary>
@@ -323,6 +328,7 @@ namespace Microsoft.VisualStudio.Modeling.Shell
 		protected abstract ModelExplorerTreeContainer CreateTreeContainer();
 		public ModelExplorerTreeContainer TreeContainer => treeContainer ?? (treeContainer = CreateTreeContainer());
 		public object PrimarySelection => selection.Cast<object>().FirstOrDefault();
+		public ICollection GetSelectedComponents() => selection;
 		public IHelpService SelectionHelpService => GetService(typeof(IHelpService)) as IHelpService;
 
 		public void SetSelectedComponents(ICollection components)
@@ -349,6 +355,8 @@ namespace Microsoft.VisualStudio.Modeling.Shell
 
 		protected IServiceProvider ServiceProvider { get; }
 		protected ICollection CurrentSelection => currentSelection;
+		protected MonitorSelectionService MonitorSelection => monitorSelection ?? (monitorSelection = ServiceProvider?.GetService(typeof(MonitorSelectionService)) as MonitorSelectionService ?? new MonitorSelectionService());
+		private MonitorSelectionService monitorSelection;
 		public IList<MenuCommand> Commands { get; private set; } = new List<MenuCommand>();
 
 		public void SetCurrentSelection(ICollection selection) => currentSelection = selection ?? new object[0];
@@ -363,6 +371,14 @@ namespace Microsoft.VisualStudio.Modeling.Shell
 			if (service != null)
 				foreach (MenuCommand command in Commands) service.AddCommand(command);
 		}
+	}
+
+	/// <summary>The document and view that have the focus.</summary>
+	public class MonitorSelectionService
+	{
+		public object CurrentDocument { get; set; }
+		public object CurrentDocumentView { get; set; }
+		public object CurrentWindow { get; set; }
 	}
 
 	/// <summary>A menu command that is offered only in the editors given.</summary>

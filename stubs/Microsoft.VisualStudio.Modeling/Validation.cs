@@ -25,7 +25,7 @@ namespace Microsoft.VisualStudio.Modeling.Validation
 
 	public enum ViolationType { Fatal, Error, Warning, Message }
 
-	[AttributeUsage(AttributeTargets.Class, AllowMultiple = false, Inherited = true)]
+	[AttributeUsage(AttributeTargets.Class, AllowMultiple = true, Inherited = true)]
 	public sealed class ValidationStateAttribute : Attribute
 	{
 		public ValidationStateAttribute(ValidationState state) { ValidationState = state; }
