@@ -6,7 +6,7 @@ using FENVETIX.LS.UI.Base;
 using FENVETIX.LS.UI.Base.Exceptions;
 using FENVETIX.LS.UI.Core.API.Controller;
 using FENVETIX.LS.UI.Core.API.Controller.Development;
-using FENVETIX.LS.UI.Core.API.Log.MemoryLeak;
+using static FENVETIX.LS.UI.Core.API.Log.MemoryLeak;
 using FENVETIX.LS.UI.Core.API.Mashup;
 using FENVETIX.LS.UI.Core.API.MasterData.Serialization;
 using FENVETIX.LS.UI.Core.API.Message;
