@@ -2,23 +2,14 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using System.Xml.Linq;
-using System.Xml.Schema.Linq;
+using Xml.Schema.Linq;
 
-using FENVETIX.LS.UI.Checkmate.Core.Block;
-using FENVETIX.LS.UI.Checkmate.Core.Entities;
 
 using FENVETIX.LS.UI.Checkmate.Core.Handlers;
 using FENVETIX.LS.UI.Core.Linq.UXView;
 using FENVETIX.LS.UI.Core.Linq.UXController;
-using FENVETIX.LS.UI.Core.Extended.UXView;
 using FENVETIX.LS.UI.Checkmate.Core.Libraries;
 using FENVETIX.LS.UI.Checkmate.Core;
-using FENVETIX.LS.UI.Checkmate.Core.EntityTypes;
-using FENVETIX.LS.UI.Checkmate.Core.Block.HandlerResults;
-using FENVETIX.LS.UI.Checkmate.Core.Block.Map;
-using FENVETIX.LS.UI.Checkmate.Core.Executor;
-using FENVETIX.LS.UI.Checkmate.Core.Revision;
-using FENVETIX.LS.UI.Checkmate.Core.Utilities;
 
 namespace FENVETIX.LS.UI.Checkmate.Checks.OtherChecks
 {

@@ -1,8 +1,6 @@
 namespace FENVETIX.LS.UI.Checkmate.Core.Handlers
 {
     using FENVETIX.LS.UI.Checkmate.Core.Libraries;
-    using FENVETIX.LS.UI.Checkmate.Core.Model;
-    using FENVETIX.LS.UI.Checkmate.Core.UIMetaModel;
     using FENVETIX.LS.UI.Checkmate.Core.Utils;
     using System;
     using System.Collections.Generic;

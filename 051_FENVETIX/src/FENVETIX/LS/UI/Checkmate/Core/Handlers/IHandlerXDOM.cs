@@ -2,7 +2,6 @@ namespace FENVETIX.LS.UI.Checkmate.Core.Handlers {
 	using System.Collections.Generic;
     using System.Xml.Linq;
 
-    using FENVETIX.LS.UI.Core.Linq.Model;
     using FENVETIX.LS.UI.Checkmate.Core;
     using FENVETIX.LS.UI.Checkmate.Core.Strategies;
 

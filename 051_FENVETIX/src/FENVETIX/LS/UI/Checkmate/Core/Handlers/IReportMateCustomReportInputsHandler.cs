@@ -1,7 +1,6 @@
 namespace FENVETIX.LS.UI.Checkmate.Core.Handlers {
     using System.Collections.Generic;
 
-    using FENVETIX.LS.UI.Core.Linq.Model;
     using FENVETIX.LS.UI.Checkmate.Core;
     using FENVETIX.LS.UI.Checkmate.Core.Strategies;
 

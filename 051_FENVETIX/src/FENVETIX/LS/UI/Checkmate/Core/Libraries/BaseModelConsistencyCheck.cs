@@ -4,13 +4,7 @@ using System.Linq;
 using System.Text;
 using System.Xml.Linq;
 using FENVETIX.LS.UI.Checkmate.Core.Handlers;
-using FENVETIX.LS.UI.Checkmate.Core.Gateways;
-using FENVETIX.LS.Connectivity.Contracts.XmlEntities;
-using FENVETIX.LS.Compiler.Core.Gateways;
-using FENVETIX.LS.Compiler.Core.Contract.XmlEntities;
-using FENVETIX.LS.UI.Checkmate.Core.Common.Libraries;
 using Microsoft.Win32;
-using FENVETIX.LS.UI.Checkmate.Core.Logging;
 
 namespace FENVETIX.LS.UI.Checkmate.Core.Libraries
 {

@@ -1,5 +1,4 @@
 using System;
-using FENVETIX.LS.UI.Checkmate.Common.Constants;
 using System.Collections.Generic;
 using System.Linq;
 using System.Xml.Linq;

@@ -2,8 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using System.Xml.Linq;
-using FENVETIX.LS.UIModeler.Foundation;
-using FENVETIX.LS.Core;
 
 namespace FENVETIX.LS.UI.Checkmate.Core.Libraries
 {

@@ -2,7 +2,6 @@ namespace FENVETIX.LS.UI.Checkmate.Core.Strategies {
     using System.Xml.Linq;
     using System.Linq;
 
-    using FENVETIX.LS.UI.Core.Linq.Model;
     using FENVETIX.LS.UI.Checkmate.Core.Handlers;
 
     /// <summary>

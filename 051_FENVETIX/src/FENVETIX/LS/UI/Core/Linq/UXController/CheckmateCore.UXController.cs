@@ -4,11 +4,9 @@ using System.Xml;
 using System.Xml.Linq;
 using System.Xml.Schema;
 using System.Diagnostics;
-using System.Xml.Schema.Linq;
+using Xml.Schema.Linq;
 using FENVETIX.LS.UI.Core.Linq.UXComponent;
 using FENVETIX.LS.UI.Core.Linq.Base;
-using FENVETIX.LS.UI.Core.Linq.Base.Extensions;
-using FENVETIX.LS.UI.Core.Linq.Base.InheritanceSupport;
 
 
 

@@ -5,7 +5,6 @@ namespace FENVETIX.LS.UI.Core.Linq.UXController {
     using System.Collections.Generic;
     using System.Diagnostics;
     using Xml.Schema.Linq;
-    using Xml.Schema.Linq.CodeGen;
     
     
     public class RALFieldGroupDataType : FENVETIX.LS.UI.Core.Linq.Base.ModelEntity, IXMetaData {

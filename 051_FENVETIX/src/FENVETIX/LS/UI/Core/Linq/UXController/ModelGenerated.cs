@@ -7,7 +7,7 @@ namespace FENVETIX.LS.UI.Core.Linq.UXController
     using System.Xml.Schema;
     using System.Xml.Linq;
     using System.Collections.Generic;
-    using System.Xml.Schema.Linq;
+    using Xml.Schema.Linq;
     using FENVETIX.LS.UI.Core.Linq.Base;
     using FENVETIX.LS.UI.Core.Linq.UXComponent;
 
@@ -204,7 +204,7 @@ namespace FENVETIX.LS.UI.Core.Linq.UXController
     using System.Xml.Schema;
     using System.Xml.Linq;
     using System.Collections.Generic;
-    using System.Xml.Schema.Linq;
+    using Xml.Schema.Linq;
     using FENVETIX.LS.UI.Core.Linq.Base;
     using FENVETIX.LS.UI.Core.Linq.UXComponent;
 
@@ -307,7 +307,7 @@ namespace FENVETIX.LS.UI.Core.Linq.UXController
     using System.Xml.Schema;
     using System.Xml.Linq;
     using System.Collections.Generic;
-    using System.Xml.Schema.Linq;
+    using Xml.Schema.Linq;
     using FENVETIX.LS.UI.Core.Linq.Base;
     using FENVETIX.LS.UI.Core.Linq.UXComponent;
 

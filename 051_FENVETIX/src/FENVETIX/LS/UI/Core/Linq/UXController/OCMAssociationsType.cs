@@ -2,7 +2,6 @@ namespace FENVETIX.LS.UI.Core.Linq.UXController
 {
     using System.Xml.Schema;
     using Xml.Schema.Linq;
-    using Xml.Schema.Linq.Extensions;
     using System.Xml.Linq;
     using System;
     using System.Collections.Generic;

@@ -40,8 +40,7 @@ namespace FENVETIX.LS.UI.Core.Linq.UXController {
                         new Xml.Schema.Linq.NamedContentModelEntity(System.Xml.Linq.XName.Get("ScopeRule", "http://www.sap.com/a1s/cd/oberon/uxcontroller-1.0"))});
         }
 
-        public ScopeRulesType() : 
-                base(false) {
+        public ScopeRulesType() {
         }
         
         /// <summary>
@@ -159,8 +158,7 @@ namespace FENVETIX.LS.UI.Core.Linq.UXController {
                         new Xml.Schema.Linq.NamedContentModelEntity(System.Xml.Linq.XName.Get("PropertyBag", "http://www.sap.com/a1s/cd/oberon/base-1.0"))});
         }
 
-        public LoadRuleType() : 
-                base(false) {
+        public LoadRuleType() {
         }
         
         /// <summary>
@@ -261,8 +259,7 @@ namespace FENVETIX.LS.UI.Core.Linq.UXController {
                         new Xml.Schema.Linq.NamedContentModelEntity(System.Xml.Linq.XName.Get("LoadRule", "http://www.sap.com/a1s/cd/oberon/uxcontroller-1.0"))});
         }
 
-        public LoadRulesType() : 
-                base(false) {
+        public LoadRulesType() {
         }
         
         /// <summary>
@@ -408,8 +405,7 @@ namespace FENVETIX.LS.UI.Core.Linq.UXController {
                         new Xml.Schema.Linq.NamedContentModelEntity(System.Xml.Linq.XName.Get("ExternalUIApplication", "http://www.sap.com/a1s/cd/oberon/uxcontroller-1.0"))});
         }
 
-        public RBAMDataType() : 
-                base(false) {
+        public RBAMDataType() {
         }
         
         /// <summary>

@@ -1,6 +1,6 @@
 using System.Xml.Schema;
 using System.Xml.Linq;
-using System.Xml.Schema.Linq;
+using Xml.Schema.Linq;
 using System;
 using System.Diagnostics;
 using System.Collections.Generic;

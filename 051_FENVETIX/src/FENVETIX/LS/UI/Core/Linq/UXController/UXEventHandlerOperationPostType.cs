@@ -11,7 +11,7 @@ namespace FENVETIX.LS.UI.Core.Linq.UXController {
     /// Typed view of a Post operation in the controller schema: a URL post with bound data, result
     /// and callbacks, plus an optional PropertyBag child.
     /// </summary>
-    public class UXEventHandlerOperationPostType : UXEventHandlerOperationType, System.Xml.Schema.Linq.IXMetaData {
+    public class UXEventHandlerOperationPostType : UXEventHandlerOperationType, Xml.Schema.Linq.IXMetaData {
         
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
         private static string bindDataDefaultValue = "";
@@ -35,7 +35,7 @@ namespace FENVETIX.LS.UI.Core.Linq.UXController {
         private static Dictionary<XName, System.Type> localElementDictionary = new Dictionary<XName, System.Type>();
         
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-        private static System.Xml.Schema.Linq.ContentModelEntity contentModel;
+        private static Xml.Schema.Linq.ContentModelEntity contentModel;
 
 		/// <summary>
 		/// Wraps an existing XElement through the shared type manager rather than copying it into a
@@ -43,7 +43,7 @@ namespace FENVETIX.LS.UI.Core.Linq.UXController {
 		/// </summary>
 		public static explicit operator UXEventHandlerOperationPostType(XElement xe)
         {
-            return ((UXEventHandlerOperationPostType) System.Xml.Schema.Linq.XTypedServices.ToXTypedElement<UXEventHandlerOperationPostType>(xe, FENVETIX.LS.UI.Core.Linq.UXComponent.LinqToXsdTypeManager.Instance));
+            return ((UXEventHandlerOperationPostType) Xml.Schema.Linq.XTypedServices.ToXTypedElement<UXEventHandlerOperationPostType>(xe, FENVETIX.LS.UI.Core.Linq.UXComponent.LinqToXsdTypeManager.Instance));
         }
         
         /// <summary>
@@ -54,8 +54,8 @@ namespace FENVETIX.LS.UI.Core.Linq.UXController {
 			BuildElementDictionary();
 			// The content model is a sequence holding one named PropertyBag element from the
 			// base-1.0 namespace, matching the element dictionary entry.
-			UXEventHandlerOperationPostType.contentModel = new System.Xml.Schema.Linq.SequenceContentModelEntity(new System.Xml.Schema.Linq.ContentModelEntity[] {
-						new System.Xml.Schema.Linq.NamedContentModelEntity(XName.Get("PropertyBag", "http://www.sap.com/a1s/cd/oberon/base-1.0"))});
+			UXEventHandlerOperationPostType.contentModel = new Xml.Schema.Linq.SequenceContentModelEntity(new Xml.Schema.Linq.ContentModelEntity[] {
+						new Xml.Schema.Linq.NamedContentModelEntity(XName.Get("PropertyBag", "http://www.sap.com/a1s/cd/oberon/base-1.0"))});
 		}
         
         public UXEventHandlerOperationPostType() {
@@ -70,7 +70,7 @@ namespace FENVETIX.LS.UI.Core.Linq.UXController {
             get
             {
                 XAttribute attr = Attribute(XName.Get("bindUrl", ""));
-                return System.Xml.Schema.Linq.XTypedServices.ParseValue<string>(attr, System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(System.Xml.Schema.XmlTypeCode.String).Datatype);
+                return Xml.Schema.Linq.XTypedServices.ParseValue<string>(attr, System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(System.Xml.Schema.XmlTypeCode.String).Datatype);
             }
             set
             {
@@ -86,7 +86,7 @@ namespace FENVETIX.LS.UI.Core.Linq.UXController {
             get
             {
                 XAttribute attr = Attribute(XName.Get("bindData", ""));
-                return System.Xml.Schema.Linq.XTypedServices.ParseValue(attr, System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(System.Xml.Schema.XmlTypeCode.String).Datatype, bindDataDefaultValue);
+                return Xml.Schema.Linq.XTypedServices.ParseValue(attr, System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(System.Xml.Schema.XmlTypeCode.String).Datatype, bindDataDefaultValue);
             }
             set
             {
@@ -98,7 +98,7 @@ namespace FENVETIX.LS.UI.Core.Linq.UXController {
             get
             {
                 XAttribute attr = Attribute(XName.Get("dataType", ""));
-                return System.Xml.Schema.Linq.XTypedServices.ParseValue(attr, System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(System.Xml.Schema.XmlTypeCode.String).Datatype, dataTypeDefaultValue);
+                return Xml.Schema.Linq.XTypedServices.ParseValue(attr, System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(System.Xml.Schema.XmlTypeCode.String).Datatype, dataTypeDefaultValue);
             }
             set
             {
@@ -110,7 +110,7 @@ namespace FENVETIX.LS.UI.Core.Linq.UXController {
             get
             {
                 XAttribute attr = Attribute(XName.Get("onSuccess", ""));
-                return System.Xml.Schema.Linq.XTypedServices.ParseValue(attr, System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(System.Xml.Schema.XmlTypeCode.String).Datatype, onSuccessDefaultValue);
+                return Xml.Schema.Linq.XTypedServices.ParseValue(attr, System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(System.Xml.Schema.XmlTypeCode.String).Datatype, onSuccessDefaultValue);
             }
             set
             {
@@ -122,7 +122,7 @@ namespace FENVETIX.LS.UI.Core.Linq.UXController {
             get
             {
                 XAttribute attr = Attribute(XName.Get("onError", ""));
-                return System.Xml.Schema.Linq.XTypedServices.ParseValue(attr, System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(System.Xml.Schema.XmlTypeCode.String).Datatype, onErrorDefaultValue);
+                return Xml.Schema.Linq.XTypedServices.ParseValue(attr, System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(System.Xml.Schema.XmlTypeCode.String).Datatype, onErrorDefaultValue);
             }
             set
             {
@@ -134,7 +134,7 @@ namespace FENVETIX.LS.UI.Core.Linq.UXController {
             get
             {
                 XAttribute attr = Attribute(XName.Get("bindResult", ""));
-                return System.Xml.Schema.Linq.XTypedServices.ParseValue(attr, System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(System.Xml.Schema.XmlTypeCode.String).Datatype, bindResultDefaultValue);
+                return Xml.Schema.Linq.XTypedServices.ParseValue(attr, System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(System.Xml.Schema.XmlTypeCode.String).Datatype, bindResultDefaultValue);
             }
             set
             {
@@ -150,7 +150,7 @@ namespace FENVETIX.LS.UI.Core.Linq.UXController {
             get
             {
                 XAttribute attr = Attribute(XName.Get("openInNewWindow", ""));
-                return System.Xml.Schema.Linq.XTypedServices.ParseValue(attr, System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(System.Xml.Schema.XmlTypeCode.Boolean).Datatype, openInNewWindowDefaultValue);
+                return Xml.Schema.Linq.XTypedServices.ParseValue(attr, System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(System.Xml.Schema.XmlTypeCode.Boolean).Datatype, openInNewWindowDefaultValue);
             }
             set
             {
@@ -165,7 +165,7 @@ namespace FENVETIX.LS.UI.Core.Linq.UXController {
             get
             {
                 XAttribute attr = Attribute(XName.Get("targetFeatures", ""));
-                return System.Xml.Schema.Linq.XTypedServices.ParseValue<string>(attr, System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(System.Xml.Schema.XmlTypeCode.String).Datatype);
+                return Xml.Schema.Linq.XTypedServices.ParseValue<string>(attr, System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(System.Xml.Schema.XmlTypeCode.String).Datatype);
             }
             set
             {
@@ -174,35 +174,35 @@ namespace FENVETIX.LS.UI.Core.Linq.UXController {
         }
 
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-		Dictionary<XName, System.Type> System.Xml.Schema.Linq.IXMetaData.LocalElementsDictionary {
+		Dictionary<XName, System.Type> Xml.Schema.Linq.IXMetaData.LocalElementsDictionary {
             get {
                 return UXEventHandlerOperationPostType.localElementDictionary;
             }
 		}
         
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-        XName System.Xml.Schema.Linq.IXMetaData.SchemaName {
+        XName Xml.Schema.Linq.IXMetaData.SchemaName {
             get {
                 return XName.Get("UXEventHandlerOperationPostType", "http://www.sap.com/a1s/cd/oberon/uxcontroller-1.0");
             }
         }
         
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-        System.Xml.Schema.Linq.SchemaOrigin System.Xml.Schema.Linq.IXMetaData.TypeOrigin {
+        Xml.Schema.Linq.SchemaOrigin Xml.Schema.Linq.IXMetaData.TypeOrigin {
             get {
-                return System.Xml.Schema.Linq.SchemaOrigin.SchemaSet;
+                return Xml.Schema.Linq.SchemaOrigin.SchemaSet;
             }
         }
 		
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-		System.Xml.Schema.Linq.ILinqToXsdTypeManager System.Xml.Schema.Linq.IXMetaData.TypeManager {
+		Xml.Schema.Linq.ILinqToXsdTypeManager Xml.Schema.Linq.IXMetaData.TypeManager {
             get {
                 return FENVETIX.LS.UI.Core.Linq.UXComponent.LinqToXsdTypeManager.Instance;
             }
         }
         
-        public override System.Xml.Schema.Linq.XTypedElement Clone() {
-            return ((System.Xml.Schema.Linq.XTypedElement)(System.Xml.Schema.Linq.XTypedServices.CloneXTypedElement(this)));
+        public override Xml.Schema.Linq.XTypedElement Clone() {
+            return ((Xml.Schema.Linq.XTypedElement)(Xml.Schema.Linq.XTypedServices.CloneXTypedElement(this)));
         }
         
         /// <summary>
@@ -213,7 +213,7 @@ namespace FENVETIX.LS.UI.Core.Linq.UXController {
             UXEventHandlerOperationPostType.localElementDictionary.Add(XName.Get("PropertyBag", "http://www.sap.com/a1s/cd/oberon/base-1.0"), typeof(FENVETIX.LS.UI.Core.Linq.Base.PropertyBagType));
         }
 
-		System.Xml.Schema.Linq.ContentModelEntity System.Xml.Schema.Linq.IXMetaData.GetContentModel() {
+		Xml.Schema.Linq.ContentModelEntity Xml.Schema.Linq.IXMetaData.GetContentModel() {
 			return UXEventHandlerOperationPostType.contentModel;
 		}
 	}

@@ -143,7 +143,7 @@ namespace FENVETIX.LS.UI.Core.Linq.UXController
         public static Xml.Schema.Linq.SimpleTypeValidator TypeDefinition = new Xml.Schema.Linq.AtomicSimpleTypeValidator(
             System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(System.Xml.Schema.XmlTypeCode.String),
             new Xml.Schema.Linq.RestrictionFacets(Xml.Schema.Linq.RestrictionFlags.Enumeration, new object[] {
-			"Ruby"}, default(decimal), default(decimal), null, null, default(int), null, null, default(int), null, default(int), default(Xml.Schema.Linq.XmlSchemaWhiteSpace)));
+			"Ruby"}, default(decimal), default(int), null, null, default(int), null, null, default(int), null, default(int), default(Xml.Schema.Linq.XmlSchemaWhiteSpace)));
     }
 
     #pragma warning restore 1591

@@ -11,17 +11,17 @@ namespace FENVETIX.LS.UI.Core.Linq.UXController {
     /// Typed view of a list modification operation: an operation name and a path, plus an optional
     /// PropertyBag child.
     /// </summary>
-    public class UXEventHandlerOperationTypeListModification : UXEventHandlerOperationType, System.Xml.Schema.Linq.IXMetaData {
+    public class UXEventHandlerOperationTypeListModification : UXEventHandlerOperationType, Xml.Schema.Linq.IXMetaData {
         
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
         private static Dictionary<XName, System.Type> localElementDictionary = new Dictionary<XName, System.Type>();
         
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-        private static System.Xml.Schema.Linq.ContentModelEntity contentModel;
+        private static Xml.Schema.Linq.ContentModelEntity contentModel;
 
 		public static explicit operator UXEventHandlerOperationTypeListModification(XElement xe)
         {
-            return ((UXEventHandlerOperationTypeListModification) System.Xml.Schema.Linq.XTypedServices.ToXTypedElement<UXEventHandlerOperationTypeListModification>(xe, FENVETIX.LS.UI.Core.Linq.UXComponent.LinqToXsdTypeManager.Instance));
+            return ((UXEventHandlerOperationTypeListModification) Xml.Schema.Linq.XTypedServices.ToXTypedElement<UXEventHandlerOperationTypeListModification>(xe, FENVETIX.LS.UI.Core.Linq.UXComponent.LinqToXsdTypeManager.Instance));
         }
         
         /// <summary>
@@ -30,8 +30,8 @@ namespace FENVETIX.LS.UI.Core.Linq.UXController {
         /// </summary>
         static UXEventHandlerOperationTypeListModification() {
 			BuildElementDictionary();
-			UXEventHandlerOperationTypeListModification.contentModel = new System.Xml.Schema.Linq.SequenceContentModelEntity(new System.Xml.Schema.Linq.ContentModelEntity[] {
-						new System.Xml.Schema.Linq.NamedContentModelEntity(XName.Get("PropertyBag", "http://www.sap.com/a1s/cd/oberon/base-1.0"))});
+			UXEventHandlerOperationTypeListModification.contentModel = new Xml.Schema.Linq.SequenceContentModelEntity(new Xml.Schema.Linq.ContentModelEntity[] {
+						new Xml.Schema.Linq.NamedContentModelEntity(XName.Get("PropertyBag", "http://www.sap.com/a1s/cd/oberon/base-1.0"))});
 		}
         
         public UXEventHandlerOperationTypeListModification() {
@@ -46,7 +46,7 @@ namespace FENVETIX.LS.UI.Core.Linq.UXController {
             get
             {
                 XAttribute attr = Attribute(XName.Get("operation", ""));
-                return System.Xml.Schema.Linq.XTypedServices.ParseValue<string>(attr, System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(System.Xml.Schema.XmlTypeCode.String).Datatype);
+                return Xml.Schema.Linq.XTypedServices.ParseValue<string>(attr, System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(System.Xml.Schema.XmlTypeCode.String).Datatype);
             }
             set
             {
@@ -61,7 +61,7 @@ namespace FENVETIX.LS.UI.Core.Linq.UXController {
             get
             {
                 XAttribute attr = Attribute(XName.Get("path", ""));
-                return System.Xml.Schema.Linq.XTypedServices.ParseValue<string>(attr, System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(System.Xml.Schema.XmlTypeCode.String).Datatype);
+                return Xml.Schema.Linq.XTypedServices.ParseValue<string>(attr, System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(System.Xml.Schema.XmlTypeCode.String).Datatype);
             }
             set
             {
@@ -70,35 +70,35 @@ namespace FENVETIX.LS.UI.Core.Linq.UXController {
         }
 
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-		Dictionary<XName, System.Type> System.Xml.Schema.Linq.IXMetaData.LocalElementsDictionary {
+		Dictionary<XName, System.Type> Xml.Schema.Linq.IXMetaData.LocalElementsDictionary {
             get {
                 return UXEventHandlerOperationTypeListModification.localElementDictionary;
             }
 		}
         
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-        XName System.Xml.Schema.Linq.IXMetaData.SchemaName {
+        XName Xml.Schema.Linq.IXMetaData.SchemaName {
             get {
                 return XName.Get("UXEventHandlerOperationTypeListModification", "http://www.sap.com/a1s/cd/oberon/uxcontroller-1.0");
             }
         }
         
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-        System.Xml.Schema.Linq.SchemaOrigin System.Xml.Schema.Linq.IXMetaData.TypeOrigin {
+        Xml.Schema.Linq.SchemaOrigin Xml.Schema.Linq.IXMetaData.TypeOrigin {
             get {
-                return System.Xml.Schema.Linq.SchemaOrigin.SchemaSet;
+                return Xml.Schema.Linq.SchemaOrigin.SchemaSet;
             }
         }
 		
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-		System.Xml.Schema.Linq.ILinqToXsdTypeManager System.Xml.Schema.Linq.IXMetaData.TypeManager {
+		Xml.Schema.Linq.ILinqToXsdTypeManager Xml.Schema.Linq.IXMetaData.TypeManager {
             get {
                 return FENVETIX.LS.UI.Core.Linq.UXComponent.LinqToXsdTypeManager.Instance;
             }
         }
         
-        public override System.Xml.Schema.Linq.XTypedElement Clone() {
-            return ((System.Xml.Schema.Linq.XTypedElement)(System.Xml.Schema.Linq.XTypedServices.CloneXTypedElement(this)));
+        public override Xml.Schema.Linq.XTypedElement Clone() {
+            return ((Xml.Schema.Linq.XTypedElement)(Xml.Schema.Linq.XTypedServices.CloneXTypedElement(this)));
         }
         
         /// <summary>
@@ -108,7 +108,7 @@ namespace FENVETIX.LS.UI.Core.Linq.UXController {
             UXEventHandlerOperationTypeListModification.localElementDictionary.Add(XName.Get("PropertyBag", "http://www.sap.com/a1s/cd/oberon/base-1.0"), typeof(FENVETIX.LS.UI.Core.Linq.Base.PropertyBagType));
         }
 
-		System.Xml.Schema.Linq.ContentModelEntity System.Xml.Schema.Linq.IXMetaData.GetContentModel() {
+		Xml.Schema.Linq.ContentModelEntity Xml.Schema.Linq.IXMetaData.GetContentModel() {
 			return UXEventHandlerOperationTypeListModification.contentModel;
 		}
 	}

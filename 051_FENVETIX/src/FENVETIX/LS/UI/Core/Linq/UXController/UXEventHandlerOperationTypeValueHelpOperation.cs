@@ -11,7 +11,7 @@ namespace FENVETIX.LS.UI.Core.Linq.UXController {
     /// Typed view of a value help operation: proxy, query and parent binding settings, a
     /// suppressMessages flag and an optional PropertyBag child.
     /// </summary>
-    public class UXEventHandlerOperationTypeValueHelpOperation : UXEventHandlerOperationType, System.Xml.Schema.Linq.IXMetaData {
+    public class UXEventHandlerOperationTypeValueHelpOperation : UXEventHandlerOperationType, Xml.Schema.Linq.IXMetaData {
         
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
         private static bool suppressMessagesDefaultValue = System.Xml.XmlConvert.ToBoolean("false");
@@ -20,11 +20,11 @@ namespace FENVETIX.LS.UI.Core.Linq.UXController {
         private static Dictionary<XName, System.Type> localElementDictionary = new Dictionary<XName, System.Type>();
         
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-        private static System.Xml.Schema.Linq.ContentModelEntity contentModel;
+        private static Xml.Schema.Linq.ContentModelEntity contentModel;
 
 		public static explicit operator UXEventHandlerOperationTypeValueHelpOperation(XElement xe)
         {
-            return ((UXEventHandlerOperationTypeValueHelpOperation) System.Xml.Schema.Linq.XTypedServices.ToXTypedElement<UXEventHandlerOperationTypeValueHelpOperation>(xe, FENVETIX.LS.UI.Core.Linq.UXComponent.LinqToXsdTypeManager.Instance));
+            return ((UXEventHandlerOperationTypeValueHelpOperation) Xml.Schema.Linq.XTypedServices.ToXTypedElement<UXEventHandlerOperationTypeValueHelpOperation>(xe, FENVETIX.LS.UI.Core.Linq.UXComponent.LinqToXsdTypeManager.Instance));
         }
         
         /// <summary>
@@ -33,8 +33,8 @@ namespace FENVETIX.LS.UI.Core.Linq.UXController {
         /// </summary>
         static UXEventHandlerOperationTypeValueHelpOperation() {
 			BuildElementDictionary();
-			UXEventHandlerOperationTypeValueHelpOperation.contentModel = new System.Xml.Schema.Linq.SequenceContentModelEntity(new System.Xml.Schema.Linq.ContentModelEntity[] {
-						new System.Xml.Schema.Linq.NamedContentModelEntity(XName.Get("PropertyBag", "http://www.sap.com/a1s/cd/oberon/base-1.0"))});
+			UXEventHandlerOperationTypeValueHelpOperation.contentModel = new Xml.Schema.Linq.SequenceContentModelEntity(new Xml.Schema.Linq.ContentModelEntity[] {
+						new Xml.Schema.Linq.NamedContentModelEntity(XName.Get("PropertyBag", "http://www.sap.com/a1s/cd/oberon/base-1.0"))});
 		}
         
         public UXEventHandlerOperationTypeValueHelpOperation() {
@@ -45,7 +45,7 @@ namespace FENVETIX.LS.UI.Core.Linq.UXController {
             get
             {
                 XAttribute attr = Attribute(XName.Get("proxyName", ""));
-                return System.Xml.Schema.Linq.XTypedServices.ParseValue<string>(attr, System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(System.Xml.Schema.XmlTypeCode.String).Datatype);
+                return Xml.Schema.Linq.XTypedServices.ParseValue<string>(attr, System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(System.Xml.Schema.XmlTypeCode.String).Datatype);
             }
             set
             {
@@ -61,7 +61,7 @@ namespace FENVETIX.LS.UI.Core.Linq.UXController {
             get
             {
                 XAttribute attr = Attribute(XName.Get("esrNamespace", ""));
-                return System.Xml.Schema.Linq.XTypedServices.ParseValue<string>(attr, System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(System.Xml.Schema.XmlTypeCode.AnyAtomicType).Datatype);
+                return Xml.Schema.Linq.XTypedServices.ParseValue<string>(attr, System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(System.Xml.Schema.XmlTypeCode.AnyAtomicType).Datatype);
             }
             set
             {
@@ -73,7 +73,7 @@ namespace FENVETIX.LS.UI.Core.Linq.UXController {
             get
             {
                 XAttribute attr = Attribute(XName.Get("queryName", ""));
-                return System.Xml.Schema.Linq.XTypedServices.ParseValue<string>(attr, System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(System.Xml.Schema.XmlTypeCode.String).Datatype);
+                return Xml.Schema.Linq.XTypedServices.ParseValue<string>(attr, System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(System.Xml.Schema.XmlTypeCode.String).Datatype);
             }
             set
             {
@@ -89,7 +89,7 @@ namespace FENVETIX.LS.UI.Core.Linq.UXController {
             get
             {
                 XAttribute attr = Attribute(XName.Get("operation", ""));
-                return System.Xml.Schema.Linq.XTypedServices.ParseValue<string>(attr, System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(System.Xml.Schema.XmlTypeCode.String).Datatype);
+                return Xml.Schema.Linq.XTypedServices.ParseValue<string>(attr, System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(System.Xml.Schema.XmlTypeCode.String).Datatype);
             }
             set
             {
@@ -105,7 +105,7 @@ namespace FENVETIX.LS.UI.Core.Linq.UXController {
             get
             {
                 XAttribute attr = Attribute(XName.Get("parentComponentID", ""));
-                return System.Xml.Schema.Linq.XTypedServices.ParseValue<string>(attr, System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(System.Xml.Schema.XmlTypeCode.String).Datatype);
+                return Xml.Schema.Linq.XTypedServices.ParseValue<string>(attr, System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(System.Xml.Schema.XmlTypeCode.String).Datatype);
             }
             set
             {
@@ -117,7 +117,7 @@ namespace FENVETIX.LS.UI.Core.Linq.UXController {
             get
             {
                 XAttribute attr = Attribute(XName.Get("parentInstanceBinding", ""));
-                return System.Xml.Schema.Linq.XTypedServices.ParseValue<string>(attr, System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(System.Xml.Schema.XmlTypeCode.String).Datatype);
+                return Xml.Schema.Linq.XTypedServices.ParseValue<string>(attr, System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(System.Xml.Schema.XmlTypeCode.String).Datatype);
             }
             set
             {
@@ -132,7 +132,7 @@ namespace FENVETIX.LS.UI.Core.Linq.UXController {
             get
             {
                 XAttribute attr = Attribute(XName.Get("suppressMessages", ""));
-                return System.Xml.Schema.Linq.XTypedServices.ParseValue(attr, System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(System.Xml.Schema.XmlTypeCode.Boolean).Datatype, suppressMessagesDefaultValue);
+                return Xml.Schema.Linq.XTypedServices.ParseValue(attr, System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(System.Xml.Schema.XmlTypeCode.Boolean).Datatype, suppressMessagesDefaultValue);
             }
             set
             {
@@ -141,35 +141,35 @@ namespace FENVETIX.LS.UI.Core.Linq.UXController {
         }
 
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-		Dictionary<XName, System.Type> System.Xml.Schema.Linq.IXMetaData.LocalElementsDictionary {
+		Dictionary<XName, System.Type> Xml.Schema.Linq.IXMetaData.LocalElementsDictionary {
             get {
                 return UXEventHandlerOperationTypeValueHelpOperation.localElementDictionary;
             }
 		}
         
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-        XName System.Xml.Schema.Linq.IXMetaData.SchemaName {
+        XName Xml.Schema.Linq.IXMetaData.SchemaName {
             get {
                 return XName.Get("UXEventHandlerOperationTypeValueHelpOperation", "http://www.sap.com/a1s/cd/oberon/uxcontroller-1.0");
             }
         }
         
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-        System.Xml.Schema.Linq.SchemaOrigin System.Xml.Schema.Linq.IXMetaData.TypeOrigin {
+        Xml.Schema.Linq.SchemaOrigin Xml.Schema.Linq.IXMetaData.TypeOrigin {
             get {
-                return System.Xml.Schema.Linq.SchemaOrigin.SchemaSet;
+                return Xml.Schema.Linq.SchemaOrigin.SchemaSet;
             }
         }
 		
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-		System.Xml.Schema.Linq.ILinqToXsdTypeManager System.Xml.Schema.Linq.IXMetaData.TypeManager {
+		Xml.Schema.Linq.ILinqToXsdTypeManager Xml.Schema.Linq.IXMetaData.TypeManager {
             get {
                 return FENVETIX.LS.UI.Core.Linq.UXComponent.LinqToXsdTypeManager.Instance;
             }
         }
         
-        public override System.Xml.Schema.Linq.XTypedElement Clone() {
-            return ((System.Xml.Schema.Linq.XTypedElement)(System.Xml.Schema.Linq.XTypedServices.CloneXTypedElement(this)));
+        public override Xml.Schema.Linq.XTypedElement Clone() {
+            return ((Xml.Schema.Linq.XTypedElement)(Xml.Schema.Linq.XTypedServices.CloneXTypedElement(this)));
         }
         
         /// <summary>
@@ -179,7 +179,7 @@ namespace FENVETIX.LS.UI.Core.Linq.UXController {
             UXEventHandlerOperationTypeValueHelpOperation.localElementDictionary.Add(XName.Get("PropertyBag", "http://www.sap.com/a1s/cd/oberon/base-1.0"), typeof(FENVETIX.LS.UI.Core.Linq.Base.PropertyBagType));
         }
 
-		System.Xml.Schema.Linq.ContentModelEntity System.Xml.Schema.Linq.IXMetaData.GetContentModel() {
+		Xml.Schema.Linq.ContentModelEntity Xml.Schema.Linq.IXMetaData.GetContentModel() {
 			return UXEventHandlerOperationTypeValueHelpOperation.contentModel;
 		}
 	}

@@ -22,10 +22,10 @@ namespace FENVETIX.LS.UI.Core.Linq.UXController {
         /// whitespace is preserved, so " Start" or "start" fails.
         /// </summary>
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-        public static System.Xml.Schema.Linq.SimpleTypeValidator TypeDefinition = new System.Xml.Schema.Linq.AtomicSimpleTypeValidator(System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(System.Xml.Schema.XmlTypeCode.String), new System.Xml.Schema.Linq.RestrictionFacets(System.Xml.Schema.Linq.RestrictionFlags.Enumeration, new object[] {
+        public static Xml.Schema.Linq.SimpleTypeValidator TypeDefinition = new Xml.Schema.Linq.AtomicSimpleTypeValidator(System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(System.Xml.Schema.XmlTypeCode.String), new Xml.Schema.Linq.RestrictionFacets(Xml.Schema.Linq.RestrictionFlags.Enumeration, new object[] {
                             "Start",
                             "Submit",
-                            "Cancel"}, 0, 0, null, null, 0, null, null, 0, null, 0, System.Xml.Schema.Linq.XmlSchemaWhiteSpace.Preserve));
+                            "Cancel"}, 0, 0, null, null, 0, null, null, 0, null, 0, Xml.Schema.Linq.XmlSchemaWhiteSpace.Preserve));
         #pragma warning restore 414
         
         #region Restriction validation

@@ -22,9 +22,9 @@ namespace FENVETIX.LS.UI.Core.Linq.UXController {
         /// other string fails validation.
         /// </summary>
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-        public static System.Xml.Schema.Linq.SimpleTypeValidator TypeDefinition = new System.Xml.Schema.Linq.AtomicSimpleTypeValidator(System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(System.Xml.Schema.XmlTypeCode.String), new System.Xml.Schema.Linq.RestrictionFacets(System.Xml.Schema.Linq.RestrictionFlags.Enumeration, new object[] {
+        public static Xml.Schema.Linq.SimpleTypeValidator TypeDefinition = new Xml.Schema.Linq.AtomicSimpleTypeValidator(System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(System.Xml.Schema.XmlTypeCode.String), new Xml.Schema.Linq.RestrictionFacets(Xml.Schema.Linq.RestrictionFlags.Enumeration, new object[] {
                             "Get",
-                            "Set"}, 0, 0, null, null, 0, null, null, 0, null, 0, System.Xml.Schema.Linq.XmlSchemaWhiteSpace.Preserve));
+                            "Set"}, 0, 0, null, null, 0, null, null, 0, null, 0, Xml.Schema.Linq.XmlSchemaWhiteSpace.Preserve));
         #pragma warning restore 414
         
         #region Restriction validation

@@ -17,7 +17,6 @@ namespace FENVETIX.LS.UI.Core.Linq.UXController {
     public class OCMDataFieldBindType : FENVETIX.LS.UI.Core.Linq.Base.ModelEntity, IXMetaData {
         
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-        [DebuggerNonUserCode()]
         private XTypedList<AssocFilterType> AssociationFilterField;
         
         /// <summary>
@@ -46,7 +45,6 @@ namespace FENVETIX.LS.UI.Core.Linq.UXController {
         }
         
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-        [DebuggerNonUserCode()]
         private static Dictionary<XName, System.Type> localElementDictionary;
         
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
@@ -157,7 +155,6 @@ namespace FENVETIX.LS.UI.Core.Linq.UXController {
         }
         
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-        [DebuggerNonUserCode()]
         private static ContentModelEntity contentModel;
         
         ContentModelEntity IXMetaData.GetContentModel() {
@@ -198,7 +195,6 @@ namespace FENVETIX.LS.UI.Core.Linq.UXController {
         }
         
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-        [DebuggerNonUserCode()]
         private static Dictionary<XName, System.Type> localElementDictionary;
         
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
@@ -245,7 +241,6 @@ namespace FENVETIX.LS.UI.Core.Linq.UXController {
         }
         
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-        [DebuggerNonUserCode()]
         private static ContentModelEntity contentModel;
         
         ContentModelEntity IXMetaData.GetContentModel() {
@@ -262,11 +257,9 @@ namespace FENVETIX.LS.UI.Core.Linq.UXController {
     public class DataFieldBindType : FENVETIX.LS.UI.Core.Linq.Base.ModelEntity, IXMetaData {
         
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-        [DebuggerNonUserCode()]
         private XTypedList<AssocFilterType> AssocFilterField;
         
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-        [DebuggerNonUserCode()]
         private XTypedList<LockSettingType> LockSettingField;
         
         /// <summary>
@@ -295,11 +288,9 @@ namespace FENVETIX.LS.UI.Core.Linq.UXController {
         }
         
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-        [DebuggerNonUserCode()]
         private static string typeDefaultValue;
         
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-        [DebuggerNonUserCode()]
         private static Dictionary<XName, System.Type> localElementDictionary;
         
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
@@ -478,7 +469,6 @@ namespace FENVETIX.LS.UI.Core.Linq.UXController {
         }
         
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-        [DebuggerNonUserCode()]
         private static ContentModelEntity contentModel;
         
         ContentModelEntity IXMetaData.GetContentModel() {
@@ -492,7 +482,6 @@ namespace FENVETIX.LS.UI.Core.Linq.UXController {
     public class DependenciesType : FENVETIX.LS.UI.Core.Linq.Base.ModelEntity, IXMetaData {
         
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-        [DebuggerNonUserCode()]
         private XTypedList<SourceFileType> SourceFileField;
         
         static DependenciesType() {
@@ -512,7 +501,6 @@ namespace FENVETIX.LS.UI.Core.Linq.UXController {
         }
         
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-        [DebuggerNonUserCode()]
         private static Dictionary<XName, System.Type> localElementDictionary;
         
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
@@ -584,7 +572,6 @@ namespace FENVETIX.LS.UI.Core.Linq.UXController {
         }
         
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-        [DebuggerNonUserCode()]
         private static ContentModelEntity contentModel;
         
         ContentModelEntity IXMetaData.GetContentModel() {

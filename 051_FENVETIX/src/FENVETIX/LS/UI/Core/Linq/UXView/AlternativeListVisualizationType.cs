@@ -1,6 +1,6 @@
 namespace FENVETIX.LS.UI.Core.Linq.UXView
 {
-    using System.Xml.Schema.Linq;
+    using Xml.Schema.Linq;
     using System.Xml.Linq;
     using System.Xml.Schema;
     using System.Xml.Serialization;

@@ -2,18 +2,10 @@ namespace FENVETIX.LS.UI.Core.Linq.UXView {
 using System;
 using System.Diagnostics;
 using System.Windows;
-using FENVETIX.LS.FlexUI.Deploy.Metadata;
-using FENVETIX.LS.UI.Core.AbstractUIModelElements;
-using FENVETIX.LS.UI.Core.Components;
 using FENVETIX.LS.UI.Core.Linq.Base;
 using FENVETIX.LS.UI.Core.Linq.UXController;
 using FENVETIX.LS.UI.Core.Linq.UXView;
 using FENVETIX.LS.UI.Core.Linq.UXComponent;
-using FENVETIX.LS.UI.Core.Models.UXController;
-using FENVETIX.LS.UI.Core.Utilities;
-using FENVETIX.LS.UI.Core.Visitors;
-using SAP.LSConnector;
-using SAP.LSConnector.Queries;
 using Xml.Schema.Linq;
 
 

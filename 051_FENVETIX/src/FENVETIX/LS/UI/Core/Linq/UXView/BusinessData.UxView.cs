@@ -4,6 +4,7 @@ namespace FENVETIX.LS.UI.Core.Linq.UXView {
     using System.Xml.Schema;
     using System;
     using Xml.Schema.Linq;
+    using FENVETIX.LS.UI.Core.Linq.Base;
     using System.Collections.Generic;
     using System.Diagnostics;
     using System.Runtime.CompilerServices;

@@ -4,20 +4,10 @@ using System.Collections.Generic;
 using System.Diagnostics;
 using System.Xml.Linq;
 using System.Windows;
-using FENVETIX.LS.AgService;
-using FENVETIX.LS.FlexUI.Deploy.Metadata;
-using FENVETIX.LS.UI.Core.AbstractUIModelElements;
-using FENVETIX.LS.UI.Core.Components;
 using FENVETIX.LS.UI.Core.Linq.Base;
 using FENVETIX.LS.UI.Core.Linq.UXController;
 using FENVETIX.LS.UI.Core.Linq.UXView;
 using FENVETIX.LS.UI.Core.Linq.UXComponent;
-using FENVETIX.LS.UI.Core.Models.UXController;
-using FENVETIX.LS.UI.Core.Utilities;
-using FENVETIX.LS.UI.Core.Validators;
-using FENVETIX.LS.UI.Core.Visitors;
-using SAP.LSConnector;
-using SAP.LSConnector.Queries;
 using Xml.Schema.Linq;
 
 

@@ -2,7 +2,7 @@ using System;
 using System.Diagnostics;
 using System.Xml.Linq;
 using System.Xml.Schema;
-using System.Xml.Schema.Linq;
+using Xml.Schema.Linq;
 using System.Collections.Generic;
 using FENVETIX.LS.UI.Core.Linq.Base;
 using FENVETIX.LS.UI.Core.Linq.UXComponent;

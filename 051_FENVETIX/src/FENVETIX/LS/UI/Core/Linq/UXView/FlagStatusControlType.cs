@@ -6,7 +6,6 @@ using System.Collections.Generic;
 using System.Diagnostics;
 using System.Xml.Linq;
 using Xml.Schema.Linq;
-using Xml.Schema.Linq.Extensions;
 
 
 

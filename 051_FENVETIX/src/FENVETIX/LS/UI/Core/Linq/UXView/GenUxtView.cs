@@ -4,7 +4,7 @@ using System.Xml;
 using System.Xml.Linq;
 using System.Xml.Schema;
 using System.Collections.Generic;
-using System.Xml.Schema.Linq;
+using Xml.Schema.Linq;
 
 using FENVETIX.LS.UI.Core.Linq.Base;
 using FENVETIX.LS.UI.Core.Linq.UXController;

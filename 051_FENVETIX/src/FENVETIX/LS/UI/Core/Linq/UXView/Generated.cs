@@ -5,7 +5,6 @@ namespace FENVETIX.LS.UI.Core.Linq.UXView {
     using System.Xml;
     using System.Collections.Generic;
     using Xml.Schema.Linq;
-    using Xml.Schema.Linq.CodeGen;
     using System.Diagnostics;
     
     

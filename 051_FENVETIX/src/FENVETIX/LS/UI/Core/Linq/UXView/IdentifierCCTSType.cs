@@ -9,12 +9,6 @@ namespace FENVETIX.LS.UI.Core.Linq.UXView {
     using System.Collections.Generic;
     using Core = Xml.Schema.Linq.XTypedServices;
     using Base = FENVETIX.LS.UI.Core.Linq.Base;
-    using ViewData = FENVETIX.LS.UI.Core.Linq.ViewData;
-    using Source = FENVETIX.LS.UI.Core.Linq.ViewSource;
-    using MultiExecute = FENVETIX.LS.UI.Core.Linq.MultiExecute;
-    using UXConfiguration = FENVETIX.LS.UI.Core.Linq.UXConfiguration;
-    using UXTypeReference = FENVETIX.LS.UI.Core.Linq.UXTypeReference;
-    using UXContainer = FENVETIX.LS.UI.Core.Linq.UXContainer;
     using UXController = FENVETIX.LS.UI.Core.Linq.UXController;
     using UXComponent = FENVETIX.LS.UI.Core.Linq.UXComponent;
     using UXView = FENVETIX.LS.UI.Core.Linq.UXView;

@@ -5,7 +5,7 @@ namespace FENVETIX.LS.UI.Core.Linq.UXView {
     /// One sort entry of an iterator element: the field to sort by and the sort direction. Both are
     /// stored as unqualified attributes of the element.
     /// </summary>
-    public class IteratorElementSortType : FENVETIX.LS.UI.Core.Linq.Base.ModelEntity, System.Xml.Schema.Linq.IXMetaData {
+    public class IteratorElementSortType : FENVETIX.LS.UI.Core.Linq.Base.ModelEntity, Xml.Schema.Linq.IXMetaData {
         
         [System.Diagnostics.DebuggerBrowsableAttribute(System.Diagnostics.DebuggerBrowsableState.Never)]
         private static string sortFieldDefaultValue = "";
@@ -17,10 +17,10 @@ namespace FENVETIX.LS.UI.Core.Linq.UXView {
         private static System.Collections.Generic.Dictionary<System.Xml.Linq.XName, System.Type> localElementDictionary = new System.Collections.Generic.Dictionary<System.Xml.Linq.XName, System.Type>();
         
         [System.Diagnostics.DebuggerBrowsableAttribute(System.Diagnostics.DebuggerBrowsableState.Never)]
-        private static System.Xml.Schema.Linq.ContentModelEntity contentModel;
+        private static Xml.Schema.Linq.ContentModelEntity contentModel;
 
         public static explicit operator IteratorElementSortType(System.Xml.Linq.XElement xe) {
-            return System.Xml.Schema.Linq.XTypedServices.ToXTypedElement<IteratorElementSortType>(xe, FENVETIX.LS.UI.Core.Linq.UXComponent.LinqToXsdTypeManager.Instance);
+            return Xml.Schema.Linq.XTypedServices.ToXTypedElement<IteratorElementSortType>(xe, FENVETIX.LS.UI.Core.Linq.UXComponent.LinqToXsdTypeManager.Instance);
         }
         
         /// <summary>
@@ -31,8 +31,8 @@ namespace FENVETIX.LS.UI.Core.Linq.UXView {
             BuildElementDictionary();
             // The only allowed child is PropertyBag, from the base namespace. The sort settings
             // live in attributes, not in child elements.
-            contentModel = new System.Xml.Schema.Linq.SequenceContentModelEntity(new System.Xml.Schema.Linq.ContentModelEntity[] {
-                        new System.Xml.Schema.Linq.NamedContentModelEntity(System.Xml.Linq.XName.Get("PropertyBag", "http://www.sap.com/a1s/cd/oberon/base-1.0"))});
+            contentModel = new Xml.Schema.Linq.SequenceContentModelEntity(new Xml.Schema.Linq.ContentModelEntity[] {
+                        new Xml.Schema.Linq.NamedContentModelEntity(System.Xml.Linq.XName.Get("PropertyBag", "http://www.sap.com/a1s/cd/oberon/base-1.0"))});
         }
         
         public IteratorElementSortType() {
@@ -43,7 +43,7 @@ namespace FENVETIX.LS.UI.Core.Linq.UXView {
                 System.Xml.Linq.XAttribute xa = this.Attribute(System.Xml.Linq.XName.Get("sortField", ""));
                 // A missing attribute yields sortFieldDefaultValue. The attribute is not written
                 // back when the default is used.
-                return System.Xml.Schema.Linq.XTypedServices.ParseValue<string>(xa, System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(System.Xml.Schema.XmlTypeCode.String).Datatype, IteratorElementSortType.sortFieldDefaultValue);
+                return Xml.Schema.Linq.XTypedServices.ParseValue<string>(xa, System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(System.Xml.Schema.XmlTypeCode.String).Datatype, IteratorElementSortType.sortFieldDefaultValue);
             }
             set {
                 // Stored as an xs:string, with no check against the names of the list's fields.
@@ -56,7 +56,7 @@ namespace FENVETIX.LS.UI.Core.Linq.UXView {
                 System.Xml.Linq.XAttribute xa = this.Attribute(System.Xml.Linq.XName.Get("sortOption", ""));
                 // Falls back to "ascending" when the attribute is missing. No other set of values
                 // is enforced here, so any string written by the setter is returned as is.
-                return System.Xml.Schema.Linq.XTypedServices.ParseValue<string>(xa, System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(System.Xml.Schema.XmlTypeCode.String).Datatype, IteratorElementSortType.sortOptionDefaultValue);
+                return Xml.Schema.Linq.XTypedServices.ParseValue<string>(xa, System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(System.Xml.Schema.XmlTypeCode.String).Datatype, IteratorElementSortType.sortOptionDefaultValue);
             }
             set {
                 this.SetAttribute(System.Xml.Linq.XName.Get("sortOption", ""), value, System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(System.Xml.Schema.XmlTypeCode.String).Datatype);
@@ -68,23 +68,23 @@ namespace FENVETIX.LS.UI.Core.Linq.UXView {
         /// static dictionary and not one inherited from its base.
         /// </summary>
         [System.Diagnostics.DebuggerBrowsableAttribute(System.Diagnostics.DebuggerBrowsableState.Never)]
-        System.Collections.Generic.Dictionary<System.Xml.Linq.XName, System.Type> System.Xml.Schema.Linq.IXMetaData.LocalElementsDictionary {
+        System.Collections.Generic.Dictionary<System.Xml.Linq.XName, System.Type> Xml.Schema.Linq.IXMetaData.LocalElementsDictionary {
             get {
                 return IteratorElementSortType.localElementDictionary;
             }
         }
         
         [System.Diagnostics.DebuggerBrowsableAttribute(System.Diagnostics.DebuggerBrowsableState.Never)]
-        System.Xml.Linq.XName System.Xml.Schema.Linq.IXMetaData.SchemaName {
+        System.Xml.Linq.XName Xml.Schema.Linq.IXMetaData.SchemaName {
             get {
                 return System.Xml.Linq.XName.Get("IteratorElementSortType", "http://www.sap.com/a1s/cd/oberon/uxview-1.0");
             }
         }
         
         [System.Diagnostics.DebuggerBrowsableAttribute(System.Diagnostics.DebuggerBrowsableState.Never)]
-        System.Xml.Schema.Linq.SchemaOrigin System.Xml.Schema.Linq.IXMetaData.TypeOrigin {
+        Xml.Schema.Linq.SchemaOrigin Xml.Schema.Linq.IXMetaData.TypeOrigin {
             get {
-                return System.Xml.Schema.Linq.SchemaOrigin.Fragment;
+                return Xml.Schema.Linq.SchemaOrigin.Fragment;
             }
         }
         
@@ -93,14 +93,14 @@ namespace FENVETIX.LS.UI.Core.Linq.UXView {
         /// between them use one mapping.
         /// </summary>
         [System.Diagnostics.DebuggerBrowsableAttribute(System.Diagnostics.DebuggerBrowsableState.Never)]
-        System.Xml.Schema.Linq.ILinqToXsdTypeManager System.Xml.Schema.Linq.IXMetaData.TypeManager {
+        Xml.Schema.Linq.ILinqToXsdTypeManager Xml.Schema.Linq.IXMetaData.TypeManager {
             get {
                 return FENVETIX.LS.UI.Core.Linq.UXComponent.LinqToXsdTypeManager.Instance;
             }
         }
         
-        public override System.Xml.Schema.Linq.XTypedElement Clone() {
-            return System.Xml.Schema.Linq.XTypedServices.CloneXTypedElement(this);
+        public override Xml.Schema.Linq.XTypedElement Clone() {
+            return Xml.Schema.Linq.XTypedServices.CloneXTypedElement(this);
         }
 
         /// <summary>
@@ -111,7 +111,7 @@ namespace FENVETIX.LS.UI.Core.Linq.UXView {
             IteratorElementSortType.localElementDictionary.Add(System.Xml.Linq.XName.Get("PropertyBag", "http://www.sap.com/a1s/cd/oberon/base-1.0"), typeof(FENVETIX.LS.UI.Core.Linq.Base.PropertyBagType));
         }
         
-        System.Xml.Schema.Linq.ContentModelEntity System.Xml.Schema.Linq.IXMetaData.GetContentModel() {
+        Xml.Schema.Linq.ContentModelEntity Xml.Schema.Linq.IXMetaData.GetContentModel() {
             return IteratorElementSortType.contentModel;
         }
     }
@@ -120,10 +120,10 @@ namespace FENVETIX.LS.UI.Core.Linq.UXView {
     /// An element that repeats ItemTemplate once for each entry of the list named by listBinding.
     /// It can be sorted by the Sort entries and laid out along orientation.
     /// </summary>
-    public class IteratorElementType : LayoutElementType, System.Xml.Schema.Linq.IXMetaData {
+    public class IteratorElementType : LayoutElementType, Xml.Schema.Linq.IXMetaData {
         
         [System.Diagnostics.DebuggerBrowsableAttribute(System.Diagnostics.DebuggerBrowsableState.Never)]
-        private System.Xml.Schema.Linq.XTypedList<IteratorElementSortType> SortField;
+        private Xml.Schema.Linq.XTypedList<IteratorElementSortType> SortField;
         
         [System.Diagnostics.DebuggerBrowsableAttribute(System.Diagnostics.DebuggerBrowsableState.Never)]
         private static string orientationDefaultValue = "vertical";
@@ -132,10 +132,10 @@ namespace FENVETIX.LS.UI.Core.Linq.UXView {
         private static System.Collections.Generic.Dictionary<System.Xml.Linq.XName, System.Type> localElementDictionary = new System.Collections.Generic.Dictionary<System.Xml.Linq.XName, System.Type>();
         
         [System.Diagnostics.DebuggerBrowsableAttribute(System.Diagnostics.DebuggerBrowsableState.Never)]
-        private static System.Xml.Schema.Linq.ContentModelEntity contentModel;
+        private static Xml.Schema.Linq.ContentModelEntity contentModel;
 
         public static explicit operator IteratorElementType(System.Xml.Linq.XElement xe) {
-            return System.Xml.Schema.Linq.XTypedServices.ToXTypedElement<IteratorElementType>(xe, FENVETIX.LS.UI.Core.Linq.UXComponent.LinqToXsdTypeManager.Instance);
+            return Xml.Schema.Linq.XTypedServices.ToXTypedElement<IteratorElementType>(xe, FENVETIX.LS.UI.Core.Linq.UXComponent.LinqToXsdTypeManager.Instance);
         }
         
         /// <summary>
@@ -149,12 +149,12 @@ namespace FENVETIX.LS.UI.Core.Linq.UXView {
             // are placed by it. PropertyBag, Margin and Visible come first, which matches the
             // inherited layout-element content, followed by ItemTemplate and then any Sort
             // entries. Keep this list and BuildElementDictionary in step.
-            contentModel = new System.Xml.Schema.Linq.SequenceContentModelEntity(new System.Xml.Schema.Linq.ContentModelEntity[] {
-                        new System.Xml.Schema.Linq.NamedContentModelEntity(System.Xml.Linq.XName.Get("PropertyBag", "http://www.sap.com/a1s/cd/oberon/base-1.0")),
-                        new System.Xml.Schema.Linq.NamedContentModelEntity(System.Xml.Linq.XName.Get("Margin", "http://www.sap.com/a1s/cd/oberon/uxview-1.0")),
-                        new System.Xml.Schema.Linq.NamedContentModelEntity(System.Xml.Linq.XName.Get("Visible", "http://www.sap.com/a1s/cd/oberon/uxview-1.0")),
-                        new System.Xml.Schema.Linq.NamedContentModelEntity(System.Xml.Linq.XName.Get("ItemTemplate", "http://www.sap.com/a1s/cd/oberon/uxview-1.0")),
-                        new System.Xml.Schema.Linq.NamedContentModelEntity(System.Xml.Linq.XName.Get("Sort", "http://www.sap.com/a1s/cd/oberon/uxview-1.0"))});
+            contentModel = new Xml.Schema.Linq.SequenceContentModelEntity(new Xml.Schema.Linq.ContentModelEntity[] {
+                        new Xml.Schema.Linq.NamedContentModelEntity(System.Xml.Linq.XName.Get("PropertyBag", "http://www.sap.com/a1s/cd/oberon/base-1.0")),
+                        new Xml.Schema.Linq.NamedContentModelEntity(System.Xml.Linq.XName.Get("Margin", "http://www.sap.com/a1s/cd/oberon/uxview-1.0")),
+                        new Xml.Schema.Linq.NamedContentModelEntity(System.Xml.Linq.XName.Get("Visible", "http://www.sap.com/a1s/cd/oberon/uxview-1.0")),
+                        new Xml.Schema.Linq.NamedContentModelEntity(System.Xml.Linq.XName.Get("ItemTemplate", "http://www.sap.com/a1s/cd/oberon/uxview-1.0")),
+                        new Xml.Schema.Linq.NamedContentModelEntity(System.Xml.Linq.XName.Get("Sort", "http://www.sap.com/a1s/cd/oberon/uxview-1.0"))});
         }
         
         public IteratorElementType() {
@@ -182,7 +182,7 @@ namespace FENVETIX.LS.UI.Core.Linq.UXView {
         public System.Collections.Generic.IList<IteratorElementSortType> Sort {
             get {
                 if ((this.SortField == null)) {
-                    this.SortField = new System.Xml.Schema.Linq.XTypedList<IteratorElementSortType>(this, FENVETIX.LS.UI.Core.Linq.UXComponent.LinqToXsdTypeManager.Instance, System.Xml.Linq.XName.Get("Sort", "http://www.sap.com/a1s/cd/oberon/uxview-1.0"));
+                    this.SortField = new Xml.Schema.Linq.XTypedList<IteratorElementSortType>(this, FENVETIX.LS.UI.Core.Linq.UXComponent.LinqToXsdTypeManager.Instance, System.Xml.Linq.XName.Get("Sort", "http://www.sap.com/a1s/cd/oberon/uxview-1.0"));
                 }
                 return this.SortField;
             }
@@ -198,10 +198,10 @@ namespace FENVETIX.LS.UI.Core.Linq.UXView {
                     // fills it from the given items. Once a wrapper exists, SetList replaces its
                     // contents in place, so callers holding the old list see the new entries.
                     if ((this.SortField == null)) {
-                        this.SortField = System.Xml.Schema.Linq.XTypedList<IteratorElementSortType>.Initialize(this, FENVETIX.LS.UI.Core.Linq.UXComponent.LinqToXsdTypeManager.Instance, value, System.Xml.Linq.XName.Get("Sort", "http://www.sap.com/a1s/cd/oberon/uxview-1.0"));
+                        this.SortField = Xml.Schema.Linq.XTypedList<IteratorElementSortType>.Initialize(this, FENVETIX.LS.UI.Core.Linq.UXComponent.LinqToXsdTypeManager.Instance, value, System.Xml.Linq.XName.Get("Sort", "http://www.sap.com/a1s/cd/oberon/uxview-1.0"));
                     }
                     else {
-                        System.Xml.Schema.Linq.XTypedServices.SetList(this.SortField, value);
+                        Xml.Schema.Linq.XTypedServices.SetList(this.SortField, value);
                     }
                 }
             }
@@ -212,7 +212,7 @@ namespace FENVETIX.LS.UI.Core.Linq.UXView {
                 System.Xml.Linq.XAttribute xa = this.Attribute(System.Xml.Linq.XName.Get("listBinding", ""));
                 // Unlike sortField and orientation, this getter passes no default, so a missing
                 // attribute gives the parser's default and not an empty string.
-                return System.Xml.Schema.Linq.XTypedServices.ParseValue<string>(xa, System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(System.Xml.Schema.XmlTypeCode.String).Datatype);
+                return Xml.Schema.Linq.XTypedServices.ParseValue<string>(xa, System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(System.Xml.Schema.XmlTypeCode.String).Datatype);
             }
             set {
                 this.SetAttribute(System.Xml.Linq.XName.Get("listBinding", ""), value, System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(System.Xml.Schema.XmlTypeCode.String).Datatype);
@@ -224,7 +224,7 @@ namespace FENVETIX.LS.UI.Core.Linq.UXView {
                 System.Xml.Linq.XAttribute xa = this.Attribute(System.Xml.Linq.XName.Get("orientation", ""));
                 // The fallback value is returned without being written into the XML, so a document
                 // saved after only reading it still has no orientation attribute.
-                return System.Xml.Schema.Linq.XTypedServices.ParseValue<string>(xa, System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(System.Xml.Schema.XmlTypeCode.String).Datatype, IteratorElementType.orientationDefaultValue);
+                return Xml.Schema.Linq.XTypedServices.ParseValue<string>(xa, System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(System.Xml.Schema.XmlTypeCode.String).Datatype, IteratorElementType.orientationDefaultValue);
             }
             set {
                 this.SetAttribute(System.Xml.Linq.XName.Get("orientation", ""), value, System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(System.Xml.Schema.XmlTypeCode.String).Datatype);
@@ -232,35 +232,35 @@ namespace FENVETIX.LS.UI.Core.Linq.UXView {
         }
 
         [System.Diagnostics.DebuggerBrowsableAttribute(System.Diagnostics.DebuggerBrowsableState.Never)]
-        System.Collections.Generic.Dictionary<System.Xml.Linq.XName, System.Type> System.Xml.Schema.Linq.IXMetaData.LocalElementsDictionary {
+        System.Collections.Generic.Dictionary<System.Xml.Linq.XName, System.Type> Xml.Schema.Linq.IXMetaData.LocalElementsDictionary {
             get {
                 return IteratorElementType.localElementDictionary;
             }
         }
         
         [System.Diagnostics.DebuggerBrowsableAttribute(System.Diagnostics.DebuggerBrowsableState.Never)]
-        System.Xml.Linq.XName System.Xml.Schema.Linq.IXMetaData.SchemaName {
+        System.Xml.Linq.XName Xml.Schema.Linq.IXMetaData.SchemaName {
             get {
                 return System.Xml.Linq.XName.Get("IteratorElementType", "http://www.sap.com/a1s/cd/oberon/uxview-1.0");
             }
         }
         
         [System.Diagnostics.DebuggerBrowsableAttribute(System.Diagnostics.DebuggerBrowsableState.Never)]
-        System.Xml.Schema.Linq.SchemaOrigin System.Xml.Schema.Linq.IXMetaData.TypeOrigin {
+        Xml.Schema.Linq.SchemaOrigin Xml.Schema.Linq.IXMetaData.TypeOrigin {
             get {
-                return System.Xml.Schema.Linq.SchemaOrigin.Fragment;
+                return Xml.Schema.Linq.SchemaOrigin.Fragment;
             }
         }
         
         [System.Diagnostics.DebuggerBrowsableAttribute(System.Diagnostics.DebuggerBrowsableState.Never)]
-        System.Xml.Schema.Linq.ILinqToXsdTypeManager System.Xml.Schema.Linq.IXMetaData.TypeManager {
+        Xml.Schema.Linq.ILinqToXsdTypeManager Xml.Schema.Linq.IXMetaData.TypeManager {
             get {
                 return FENVETIX.LS.UI.Core.Linq.UXComponent.LinqToXsdTypeManager.Instance;
             }
         }
         
-        public override System.Xml.Schema.Linq.XTypedElement Clone() {
-            return System.Xml.Schema.Linq.XTypedServices.CloneXTypedElement(this);
+        public override Xml.Schema.Linq.XTypedElement Clone() {
+            return Xml.Schema.Linq.XTypedServices.CloneXTypedElement(this);
         }
         
         /// <summary>
@@ -275,7 +275,7 @@ namespace FENVETIX.LS.UI.Core.Linq.UXView {
             IteratorElementType.localElementDictionary.Add(System.Xml.Linq.XName.Get("Sort", "http://www.sap.com/a1s/cd/oberon/uxview-1.0"), typeof(IteratorElementSortType));
         }
         
-        System.Xml.Schema.Linq.ContentModelEntity System.Xml.Schema.Linq.IXMetaData.GetContentModel() {
+        Xml.Schema.Linq.ContentModelEntity Xml.Schema.Linq.IXMetaData.GetContentModel() {
             return IteratorElementType.contentModel;
         }
     }
@@ -284,33 +284,33 @@ namespace FENVETIX.LS.UI.Core.Linq.UXView {
     /// A pane whose content is a single layout tree held in LayoutContainerRoot, after the common
     /// pane children.
     /// </summary>
-    public class LayoutContainerPaneType : BasePaneType, System.Xml.Schema.Linq.IXMetaData {
+    public class LayoutContainerPaneType : BasePaneType, Xml.Schema.Linq.IXMetaData {
         
         [System.Diagnostics.DebuggerBrowsableAttribute(System.Diagnostics.DebuggerBrowsableState.Never)]
         private static System.Collections.Generic.Dictionary<System.Xml.Linq.XName, System.Type> localElementDictionary = new System.Collections.Generic.Dictionary<System.Xml.Linq.XName, System.Type>();
         
         [System.Diagnostics.DebuggerBrowsableAttribute(System.Diagnostics.DebuggerBrowsableState.Never)]
-        private static System.Xml.Schema.Linq.ContentModelEntity contentModel;
+        private static Xml.Schema.Linq.ContentModelEntity contentModel;
 
         public static explicit operator LayoutContainerPaneType(System.Xml.Linq.XElement xe) {
-            return System.Xml.Schema.Linq.XTypedServices.ToXTypedElement<LayoutContainerPaneType>(xe, FENVETIX.LS.UI.Core.Linq.UXComponent.LinqToXsdTypeManager.Instance);
+            return Xml.Schema.Linq.XTypedServices.ToXTypedElement<LayoutContainerPaneType>(xe, FENVETIX.LS.UI.Core.Linq.UXComponent.LinqToXsdTypeManager.Instance);
         }
         
         static LayoutContainerPaneType() {
             BuildElementDictionary();
             // The pane children come in a fixed order, with LayoutContainerRoot last. The order
             // must match the schema, and DragDropHandlers must stay before DropTargetDefinitions.
-            contentModel = new System.Xml.Schema.Linq.SequenceContentModelEntity(new System.Xml.Schema.Linq.ContentModelEntity[] {
-                        new System.Xml.Schema.Linq.NamedContentModelEntity(System.Xml.Linq.XName.Get("PropertyBag", "http://www.sap.com/a1s/cd/oberon/base-1.0")),
-                        new System.Xml.Schema.Linq.NamedContentModelEntity(System.Xml.Linq.XName.Get("Header", "http://www.sap.com/a1s/cd/oberon/uxview-1.0")),
-                        new System.Xml.Schema.Linq.NamedContentModelEntity(System.Xml.Linq.XName.Get("PrimaryHelpExplanation", "http://www.sap.com/a1s/cd/oberon/uxview-1.0")),
-                        new System.Xml.Schema.Linq.NamedContentModelEntity(System.Xml.Linq.XName.Get("StableAnchor", "http://www.sap.com/a1s/cd/oberon/uxview-1.0")),
-                        new System.Xml.Schema.Linq.NamedContentModelEntity(System.Xml.Linq.XName.Get("Visible", "http://www.sap.com/a1s/cd/oberon/uxview-1.0")),
-                        new System.Xml.Schema.Linq.NamedContentModelEntity(System.Xml.Linq.XName.Get("DragDropHandlers", "http://www.sap.com/a1s/cd/oberon/uxview-1.0")),
-                        new System.Xml.Schema.Linq.NamedContentModelEntity(System.Xml.Linq.XName.Get("DropTargetDefinitions", "http://www.sap.com/a1s/cd/oberon/uxview-1.0")),
-                        new System.Xml.Schema.Linq.NamedContentModelEntity(System.Xml.Linq.XName.Get("Scopes", "http://www.sap.com/a1s/cd/oberon/uxview-1.0")),
-                        new System.Xml.Schema.Linq.NamedContentModelEntity(System.Xml.Linq.XName.Get("SupportedDevices", "http://www.sap.com/a1s/cd/oberon/uxview-1.0")),
-                        new System.Xml.Schema.Linq.NamedContentModelEntity(System.Xml.Linq.XName.Get("LayoutContainerRoot", "http://www.sap.com/a1s/cd/oberon/uxview-1.0"))});
+            contentModel = new Xml.Schema.Linq.SequenceContentModelEntity(new Xml.Schema.Linq.ContentModelEntity[] {
+                        new Xml.Schema.Linq.NamedContentModelEntity(System.Xml.Linq.XName.Get("PropertyBag", "http://www.sap.com/a1s/cd/oberon/base-1.0")),
+                        new Xml.Schema.Linq.NamedContentModelEntity(System.Xml.Linq.XName.Get("Header", "http://www.sap.com/a1s/cd/oberon/uxview-1.0")),
+                        new Xml.Schema.Linq.NamedContentModelEntity(System.Xml.Linq.XName.Get("PrimaryHelpExplanation", "http://www.sap.com/a1s/cd/oberon/uxview-1.0")),
+                        new Xml.Schema.Linq.NamedContentModelEntity(System.Xml.Linq.XName.Get("StableAnchor", "http://www.sap.com/a1s/cd/oberon/uxview-1.0")),
+                        new Xml.Schema.Linq.NamedContentModelEntity(System.Xml.Linq.XName.Get("Visible", "http://www.sap.com/a1s/cd/oberon/uxview-1.0")),
+                        new Xml.Schema.Linq.NamedContentModelEntity(System.Xml.Linq.XName.Get("DragDropHandlers", "http://www.sap.com/a1s/cd/oberon/uxview-1.0")),
+                        new Xml.Schema.Linq.NamedContentModelEntity(System.Xml.Linq.XName.Get("DropTargetDefinitions", "http://www.sap.com/a1s/cd/oberon/uxview-1.0")),
+                        new Xml.Schema.Linq.NamedContentModelEntity(System.Xml.Linq.XName.Get("Scopes", "http://www.sap.com/a1s/cd/oberon/uxview-1.0")),
+                        new Xml.Schema.Linq.NamedContentModelEntity(System.Xml.Linq.XName.Get("SupportedDevices", "http://www.sap.com/a1s/cd/oberon/uxview-1.0")),
+                        new Xml.Schema.Linq.NamedContentModelEntity(System.Xml.Linq.XName.Get("LayoutContainerRoot", "http://www.sap.com/a1s/cd/oberon/uxview-1.0"))});
         }
         
         public LayoutContainerPaneType() {
@@ -331,35 +331,35 @@ namespace FENVETIX.LS.UI.Core.Linq.UXView {
         }
         
         [System.Diagnostics.DebuggerBrowsableAttribute(System.Diagnostics.DebuggerBrowsableState.Never)]
-        System.Collections.Generic.Dictionary<System.Xml.Linq.XName, System.Type> System.Xml.Schema.Linq.IXMetaData.LocalElementsDictionary {
+        System.Collections.Generic.Dictionary<System.Xml.Linq.XName, System.Type> Xml.Schema.Linq.IXMetaData.LocalElementsDictionary {
             get {
                 return LayoutContainerPaneType.localElementDictionary;
             }
         }
         
         [System.Diagnostics.DebuggerBrowsableAttribute(System.Diagnostics.DebuggerBrowsableState.Never)]
-        System.Xml.Linq.XName System.Xml.Schema.Linq.IXMetaData.SchemaName {
+        System.Xml.Linq.XName Xml.Schema.Linq.IXMetaData.SchemaName {
             get {
                 return System.Xml.Linq.XName.Get("LayoutContainerPaneType", "http://www.sap.com/a1s/cd/oberon/uxview-1.0");
             }
         }
         
         [System.Diagnostics.DebuggerBrowsableAttribute(System.Diagnostics.DebuggerBrowsableState.Never)]
-        System.Xml.Schema.Linq.SchemaOrigin System.Xml.Schema.Linq.IXMetaData.TypeOrigin {
+        Xml.Schema.Linq.SchemaOrigin Xml.Schema.Linq.IXMetaData.TypeOrigin {
             get {
-                return System.Xml.Schema.Linq.SchemaOrigin.Fragment;
+                return Xml.Schema.Linq.SchemaOrigin.Fragment;
             }
         }
         
         [System.Diagnostics.DebuggerBrowsableAttribute(System.Diagnostics.DebuggerBrowsableState.Never)]
-        System.Xml.Schema.Linq.ILinqToXsdTypeManager System.Xml.Schema.Linq.IXMetaData.TypeManager {
+        Xml.Schema.Linq.ILinqToXsdTypeManager Xml.Schema.Linq.IXMetaData.TypeManager {
             get {
                 return FENVETIX.LS.UI.Core.Linq.UXComponent.LinqToXsdTypeManager.Instance;
             }
         }
         
-        public override System.Xml.Schema.Linq.XTypedElement Clone() {
-            return System.Xml.Schema.Linq.XTypedServices.CloneXTypedElement(this);
+        public override Xml.Schema.Linq.XTypedElement Clone() {
+            return Xml.Schema.Linq.XTypedServices.CloneXTypedElement(this);
         }
         
         /// <summary>
@@ -379,7 +379,7 @@ namespace FENVETIX.LS.UI.Core.Linq.UXView {
             LayoutContainerPaneType.localElementDictionary.Add(System.Xml.Linq.XName.Get("LayoutContainerRoot", "http://www.sap.com/a1s/cd/oberon/uxview-1.0"), typeof(LayoutElementType));
         }
         
-        System.Xml.Schema.Linq.ContentModelEntity System.Xml.Schema.Linq.IXMetaData.GetContentModel() {
+        Xml.Schema.Linq.ContentModelEntity Xml.Schema.Linq.IXMetaData.GetContentModel() {
             return LayoutContainerPaneType.contentModel;
         }
     }
@@ -388,13 +388,13 @@ namespace FENVETIX.LS.UI.Core.Linq.UXView {
     /// Abstract base for brushes. It declares no attributes of its own and, unlike its subclasses,
     /// does not override Clone. Concrete brushes such as ColorBrushType add their own values.
     /// </summary>
-    public abstract class BrushType : FENVETIX.LS.UI.Core.Linq.Base.ModelEntity, System.Xml.Schema.Linq.IXMetaData {
+    public abstract class BrushType : FENVETIX.LS.UI.Core.Linq.Base.ModelEntity, Xml.Schema.Linq.IXMetaData {
         
         [System.Diagnostics.DebuggerBrowsableAttribute(System.Diagnostics.DebuggerBrowsableState.Never)]
         private static System.Collections.Generic.Dictionary<System.Xml.Linq.XName, System.Type> localElementDictionary = new System.Collections.Generic.Dictionary<System.Xml.Linq.XName, System.Type>();
         
         [System.Diagnostics.DebuggerBrowsableAttribute(System.Diagnostics.DebuggerBrowsableState.Never)]
-        private static System.Xml.Schema.Linq.ContentModelEntity contentModel;
+        private static Xml.Schema.Linq.ContentModelEntity contentModel;
 
         /// <summary>
         /// BrushType is abstract and cannot be created directly, so this uses the non-generic
@@ -403,7 +403,7 @@ namespace FENVETIX.LS.UI.Core.Linq.UXView {
         /// InvalidCastException.
         /// </summary>
         public static explicit operator BrushType(System.Xml.Linq.XElement xe) {
-            return ((BrushType)(System.Xml.Schema.Linq.XTypedServices.ToXTypedElement(xe, FENVETIX.LS.UI.Core.Linq.UXComponent.LinqToXsdTypeManager.Instance)));
+            return ((BrushType)(Xml.Schema.Linq.XTypedServices.ToXTypedElement(xe, FENVETIX.LS.UI.Core.Linq.UXComponent.LinqToXsdTypeManager.Instance)));
         }
         
         /// <summary>
@@ -413,36 +413,36 @@ namespace FENVETIX.LS.UI.Core.Linq.UXView {
         /// </summary>
         static BrushType() {
             BuildElementDictionary();
-            contentModel = new System.Xml.Schema.Linq.SequenceContentModelEntity(new System.Xml.Schema.Linq.ContentModelEntity[] {
-                        new System.Xml.Schema.Linq.NamedContentModelEntity(System.Xml.Linq.XName.Get("PropertyBag", "http://www.sap.com/a1s/cd/oberon/base-1.0"))});
+            contentModel = new Xml.Schema.Linq.SequenceContentModelEntity(new Xml.Schema.Linq.ContentModelEntity[] {
+                        new Xml.Schema.Linq.NamedContentModelEntity(System.Xml.Linq.XName.Get("PropertyBag", "http://www.sap.com/a1s/cd/oberon/base-1.0"))});
         }
         
         public BrushType() {
         }
 
         [System.Diagnostics.DebuggerBrowsableAttribute(System.Diagnostics.DebuggerBrowsableState.Never)]
-        System.Collections.Generic.Dictionary<System.Xml.Linq.XName, System.Type> System.Xml.Schema.Linq.IXMetaData.LocalElementsDictionary {
+        System.Collections.Generic.Dictionary<System.Xml.Linq.XName, System.Type> Xml.Schema.Linq.IXMetaData.LocalElementsDictionary {
             get {
                 return BrushType.localElementDictionary;
             }
         }
         
         [System.Diagnostics.DebuggerBrowsableAttribute(System.Diagnostics.DebuggerBrowsableState.Never)]
-        System.Xml.Linq.XName System.Xml.Schema.Linq.IXMetaData.SchemaName {
+        System.Xml.Linq.XName Xml.Schema.Linq.IXMetaData.SchemaName {
             get {
                 return System.Xml.Linq.XName.Get("BrushType", "http://www.sap.com/a1s/cd/oberon/uxview-1.0");
             }
         }
         
         [System.Diagnostics.DebuggerBrowsableAttribute(System.Diagnostics.DebuggerBrowsableState.Never)]
-        System.Xml.Schema.Linq.SchemaOrigin System.Xml.Schema.Linq.IXMetaData.TypeOrigin {
+        Xml.Schema.Linq.SchemaOrigin Xml.Schema.Linq.IXMetaData.TypeOrigin {
             get {
-                return System.Xml.Schema.Linq.SchemaOrigin.Fragment;
+                return Xml.Schema.Linq.SchemaOrigin.Fragment;
             }
         }
         
         [System.Diagnostics.DebuggerBrowsableAttribute(System.Diagnostics.DebuggerBrowsableState.Never)]
-        System.Xml.Schema.Linq.ILinqToXsdTypeManager System.Xml.Schema.Linq.IXMetaData.TypeManager {
+        Xml.Schema.Linq.ILinqToXsdTypeManager Xml.Schema.Linq.IXMetaData.TypeManager {
             get {
                 return FENVETIX.LS.UI.Core.Linq.UXComponent.LinqToXsdTypeManager.Instance;
             }
@@ -452,7 +452,7 @@ namespace FENVETIX.LS.UI.Core.Linq.UXView {
             BrushType.localElementDictionary.Add(System.Xml.Linq.XName.Get("PropertyBag", "http://www.sap.com/a1s/cd/oberon/base-1.0"), typeof(FENVETIX.LS.UI.Core.Linq.Base.PropertyBagType));
         }
         
-        System.Xml.Schema.Linq.ContentModelEntity System.Xml.Schema.Linq.IXMetaData.GetContentModel() {
+        Xml.Schema.Linq.ContentModelEntity Xml.Schema.Linq.IXMetaData.GetContentModel() {
             return BrushType.contentModel;
         }
     }
@@ -460,22 +460,22 @@ namespace FENVETIX.LS.UI.Core.Linq.UXView {
     /// <summary>
     /// A brush given by a theme colour name. It allows no child elements other than PropertyBag.
     /// </summary>
-    public class ColorBrushType : BrushType, System.Xml.Schema.Linq.IXMetaData {
+    public class ColorBrushType : BrushType, Xml.Schema.Linq.IXMetaData {
         
         [System.Diagnostics.DebuggerBrowsableAttribute(System.Diagnostics.DebuggerBrowsableState.Never)]
         private static System.Collections.Generic.Dictionary<System.Xml.Linq.XName, System.Type> localElementDictionary = new System.Collections.Generic.Dictionary<System.Xml.Linq.XName, System.Type>();
         
         [System.Diagnostics.DebuggerBrowsableAttribute(System.Diagnostics.DebuggerBrowsableState.Never)]
-        private static System.Xml.Schema.Linq.ContentModelEntity contentModel;
+        private static Xml.Schema.Linq.ContentModelEntity contentModel;
 
         public static explicit operator ColorBrushType(System.Xml.Linq.XElement xe) {
-            return System.Xml.Schema.Linq.XTypedServices.ToXTypedElement<ColorBrushType>(xe, FENVETIX.LS.UI.Core.Linq.UXComponent.LinqToXsdTypeManager.Instance);
+            return Xml.Schema.Linq.XTypedServices.ToXTypedElement<ColorBrushType>(xe, FENVETIX.LS.UI.Core.Linq.UXComponent.LinqToXsdTypeManager.Instance);
         }
         
         static ColorBrushType() {
             BuildElementDictionary();
-            contentModel = new System.Xml.Schema.Linq.SequenceContentModelEntity(new System.Xml.Schema.Linq.ContentModelEntity[] {
-                        new System.Xml.Schema.Linq.NamedContentModelEntity(System.Xml.Linq.XName.Get("PropertyBag", "http://www.sap.com/a1s/cd/oberon/base-1.0"))});
+            contentModel = new Xml.Schema.Linq.SequenceContentModelEntity(new Xml.Schema.Linq.ContentModelEntity[] {
+                        new Xml.Schema.Linq.NamedContentModelEntity(System.Xml.Linq.XName.Get("PropertyBag", "http://www.sap.com/a1s/cd/oberon/base-1.0"))});
         }
         
         public ColorBrushType() {
@@ -486,7 +486,7 @@ namespace FENVETIX.LS.UI.Core.Linq.UXView {
                 System.Xml.Linq.XAttribute xa = this.Attribute(System.Xml.Linq.XName.Get("themeColor", ""));
                 // No default is passed, so an unset colour is not replaced by any theme colour
                 // here.
-                return System.Xml.Schema.Linq.XTypedServices.ParseValue<string>(xa, System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(System.Xml.Schema.XmlTypeCode.String).Datatype);
+                return Xml.Schema.Linq.XTypedServices.ParseValue<string>(xa, System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(System.Xml.Schema.XmlTypeCode.String).Datatype);
             }
             set {
                 // Written as a plain xs:string. The name is not checked against the available
@@ -496,28 +496,28 @@ namespace FENVETIX.LS.UI.Core.Linq.UXView {
         }
 
         [System.Diagnostics.DebuggerBrowsableAttribute(System.Diagnostics.DebuggerBrowsableState.Never)]
-        System.Collections.Generic.Dictionary<System.Xml.Linq.XName, System.Type> System.Xml.Schema.Linq.IXMetaData.LocalElementsDictionary {
+        System.Collections.Generic.Dictionary<System.Xml.Linq.XName, System.Type> Xml.Schema.Linq.IXMetaData.LocalElementsDictionary {
             get {
                 return ColorBrushType.localElementDictionary;
             }
         }
         
         [System.Diagnostics.DebuggerBrowsableAttribute(System.Diagnostics.DebuggerBrowsableState.Never)]
-        System.Xml.Linq.XName System.Xml.Schema.Linq.IXMetaData.SchemaName {
+        System.Xml.Linq.XName Xml.Schema.Linq.IXMetaData.SchemaName {
             get {
                 return System.Xml.Linq.XName.Get("ColorBrushType", "http://www.sap.com/a1s/cd/oberon/uxview-1.0");
             }
         }
         
         [System.Diagnostics.DebuggerBrowsableAttribute(System.Diagnostics.DebuggerBrowsableState.Never)]
-        System.Xml.Schema.Linq.SchemaOrigin System.Xml.Schema.Linq.IXMetaData.TypeOrigin {
+        Xml.Schema.Linq.SchemaOrigin Xml.Schema.Linq.IXMetaData.TypeOrigin {
             get {
-                return System.Xml.Schema.Linq.SchemaOrigin.Fragment;
+                return Xml.Schema.Linq.SchemaOrigin.Fragment;
             }
         }
         
         [System.Diagnostics.DebuggerBrowsableAttribute(System.Diagnostics.DebuggerBrowsableState.Never)]
-        System.Xml.Schema.Linq.ILinqToXsdTypeManager System.Xml.Schema.Linq.IXMetaData.TypeManager {
+        Xml.Schema.Linq.ILinqToXsdTypeManager Xml.Schema.Linq.IXMetaData.TypeManager {
             get {
                 return FENVETIX.LS.UI.Core.Linq.UXComponent.LinqToXsdTypeManager.Instance;
             }
@@ -526,15 +526,15 @@ namespace FENVETIX.LS.UI.Core.Linq.UXView {
         /// <summary>
         /// Clones through the typed service so the copy keeps the ColorBrushType wrapper.
         /// </summary>
-        public override System.Xml.Schema.Linq.XTypedElement Clone() {
-            return System.Xml.Schema.Linq.XTypedServices.CloneXTypedElement(this);
+        public override Xml.Schema.Linq.XTypedElement Clone() {
+            return Xml.Schema.Linq.XTypedServices.CloneXTypedElement(this);
         }
         
         private static void BuildElementDictionary() {
             ColorBrushType.localElementDictionary.Add(System.Xml.Linq.XName.Get("PropertyBag", "http://www.sap.com/a1s/cd/oberon/base-1.0"), typeof(FENVETIX.LS.UI.Core.Linq.Base.PropertyBagType));
         }
         
-        System.Xml.Schema.Linq.ContentModelEntity System.Xml.Schema.Linq.IXMetaData.GetContentModel() {
+        Xml.Schema.Linq.ContentModelEntity Xml.Schema.Linq.IXMetaData.GetContentModel() {
             return ColorBrushType.contentModel;
         }
     }

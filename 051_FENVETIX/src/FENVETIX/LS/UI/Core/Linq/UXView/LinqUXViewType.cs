@@ -608,7 +608,7 @@ namespace FENVETIX.LS.UI.Core.Linq.UXView
             // exactly as declared. That type name has to stay in step with the class of the same
             // name.
             localElementDictionary.Add(XName.Get("StableAnchor", "http://www.vendor.example/a1s/cd/oberon/uxview-1.0"), 
-                    typeof(FENVETIX.LS.UI.Core.Linq.UXView.www.sap.com.a1s.cd.oberon.uimodelchange.Item1.Item0.FlexBaseAnchorType));
+                    typeof(global::www.sap.com.a1s.cd.oberon.uimodelchange.Item1.Item0.FlexBaseAnchorType));
             localElementDictionary.Add(XName.Get("Visible", "http://www.vendor.example/a1s/cd/oberon/uxview-1.0"), 
                     typeof(FENVETIX.LS.UI.Core.Linq.UXController.DependentPropertyType));
             localElementDictionary.Add(XName.Get("DragDropHandlers", "http://www.vendor.example/a1s/cd/oberon/uxview-1.0"), 

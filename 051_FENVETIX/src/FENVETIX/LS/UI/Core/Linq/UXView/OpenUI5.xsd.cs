@@ -12,7 +12,7 @@ namespace FENVETIX.LS.UI.Core.Linq.UXView
   /// PropertyBag. Its child types are registered in localElementDictionary, so typed loading can
   /// map each child element to the right class.
   /// </summary>
-  public class CustomBrushType: BrushType, Xml.Schema.Linq.IXMetaData
+  public class CustomBrushType: BrushType, global::Xml.Schema.Linq.IXMetaData
   {
     
     public FENVETIX.LS.UI.Core.Linq.UXController.DependentPropertyType customColor {
@@ -30,7 +30,7 @@ namespace FENVETIX.LS.UI.Core.Linq.UXView
       }
     }
 
-    public static explicit operator CustomBrushType (XLinq.XElement xe) {  return Xml.Schema.Linq.XTypedServices.ToXTypedElement<CustomBrushType>(xe, UXComponent.LinqToXsdTypeManager.Instance); }
+    public static explicit operator CustomBrushType (XLinq.XElement xe) {  return global::Xml.Schema.Linq.XTypedServices.ToXTypedElement<CustomBrushType>(xe, UXComponent.LinqToXsdTypeManager.Instance); }
 
     // static constructor; builds name dictionaries
 static CustomBrushType () {
@@ -42,31 +42,31 @@ static CustomBrushType () {
       // The sequence order is PropertyBag first, then customColor. SetElement uses this order to
       // place a newly added customColor after any PropertyBag, and reordering the sequence would
       // change where new children are inserted.
-      contentModel = new Xml.Schema.Linq.SequenceContentModelEntity(new Xml.Schema.Linq.ContentModelEntity[]{
-        new Xml.Schema.Linq.NamedContentModelEntity (XLinq.XName.Get("PropertyBag", "http://www.sap.com/a1s/cd/oberon/base-1.0")),
-        new Xml.Schema.Linq.NamedContentModelEntity (XLinq.XName.Get("customColor", "http://www.sap.com/a1s/cd/oberon/uxview-1.0"))});
+      contentModel = new global::Xml.Schema.Linq.SequenceContentModelEntity(new global::Xml.Schema.Linq.ContentModelEntity[]{
+        new global::Xml.Schema.Linq.NamedContentModelEntity (XLinq.XName.Get("PropertyBag", "http://www.sap.com/a1s/cd/oberon/base-1.0")),
+        new global::Xml.Schema.Linq.NamedContentModelEntity (XLinq.XName.Get("customColor", "http://www.sap.com/a1s/cd/oberon/uxview-1.0"))});
     }
 
 
     [System.Diagnostics.DebuggerBrowsableAttribute(System.Diagnostics.DebuggerBrowsableState.Never)]
-    System.Collections.Generic.Dictionary<XLinq.XName, System.Type> Xml.Schema.Linq.IXMetaData.LocalElementsDictionary {
+    System.Collections.Generic.Dictionary<XLinq.XName, System.Type> global::Xml.Schema.Linq.IXMetaData.LocalElementsDictionary {
       get { return localElementDictionary; }
     }
 
     [System.Diagnostics.DebuggerBrowsableAttribute(System.Diagnostics.DebuggerBrowsableState.Never)]
-    System.Xml.Linq.XName Xml.Schema.Linq.IXMetaData.SchemaName {
+    System.Xml.Linq.XName global::Xml.Schema.Linq.IXMetaData.SchemaName {
       // This name must match the schema type name in the uxview namespace. The type manager uses
       // it to bind elements of this schema type to this class.
       get { return XLinq.XName.Get("CustomBrushType", "http://www.sap.com/a1s/cd/oberon/uxview-1.0");  }
     }
 
     [System.Diagnostics.DebuggerBrowsableAttribute(System.Diagnostics.DebuggerBrowsableState.Never)]
-    Xml.Schema.Linq.SchemaOrigin Xml.Schema.Linq.IXMetaData.TypeOrigin {
-      get { return Xml.Schema.Linq.SchemaOrigin.XSD; }
+    global::Xml.Schema.Linq.SchemaOrigin global::Xml.Schema.Linq.IXMetaData.TypeOrigin {
+      get { return global::Xml.Schema.Linq.SchemaOrigin.XSD; }
     }
 
     [System.Diagnostics.DebuggerBrowsableAttribute(System.Diagnostics.DebuggerBrowsableState.Never)]
-    Xml.Schema.Linq.ILinqToXsdTypeManager Xml.Schema.Linq.IXMetaData.TypeManager {
+    global::Xml.Schema.Linq.ILinqToXsdTypeManager global::Xml.Schema.Linq.IXMetaData.TypeManager {
       // All types here share one type manager instance. Conversions and metadata therefore resolve
       // against the same type map.
       get { return UXComponent.LinqToXsdTypeManager.Instance; }
@@ -77,7 +77,7 @@ static CustomBrushType () {
     /// ThicknessType and MarginType define no Clone of their own and rely on their subclasses for
     /// this.
     /// </summary>
-    public override Xml.Schema.Linq.XTypedElement Clone() {  return Xml.Schema.Linq.XTypedServices.CloneXTypedElement(this); }
+    public override global::Xml.Schema.Linq.XTypedElement Clone() {  return global::Xml.Schema.Linq.XTypedServices.CloneXTypedElement(this); }
 
     
 
@@ -88,7 +88,7 @@ static CustomBrushType () {
       localElementDictionary.Add(XLinq.XName.Get("customColor", "http://www.sap.com/a1s/cd/oberon/uxview-1.0"), typeof(FENVETIX.LS.UI.Core.Linq.UXController.DependentPropertyType));
     }
 
-    Xml.Schema.Linq.ContentModelEntity Xml.Schema.Linq.IXMetaData.GetContentModel() {  return contentModel; }
+    global::Xml.Schema.Linq.ContentModelEntity global::Xml.Schema.Linq.IXMetaData.GetContentModel() {  return contentModel; }
 
 
 
@@ -104,7 +104,7 @@ static CustomBrushType () {
 
 
     [System.Diagnostics.DebuggerBrowsableAttribute(System.Diagnostics.DebuggerBrowsableState.Never)]
-    static Xml.Schema.Linq.ContentModelEntity contentModel;
+    static global::Xml.Schema.Linq.ContentModelEntity contentModel;
   }
 
   /// <summary>
@@ -123,12 +123,12 @@ static CustomBrushType () {
     /// static field, and reassigning it changes validation for every caller.
     /// </summary>
     [System.Diagnostics.DebuggerBrowsableAttribute(System.Diagnostics.DebuggerBrowsableState.Never)]
-    public static Xml.Schema.Linq.SimpleTypeValidator TypeDefinition = new Xml.Schema.Linq.AtomicSimpleTypeValidator (
+    public static global::Xml.Schema.Linq.SimpleTypeValidator TypeDefinition = new global::Xml.Schema.Linq.AtomicSimpleTypeValidator (
       System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType (System.Xml.Schema.XmlTypeCode.String), 
-      new Xml.Schema.Linq.RestrictionFacets (
-        Xml.Schema.Linq.RestrictionFlags.Enumeration, 
+      new global::Xml.Schema.Linq.RestrictionFacets (
+        global::Xml.Schema.Linq.RestrictionFlags.Enumeration, 
         new object[] {"transparent", "darkGray", "lightGray", "white", "black"},
-        0, 0, null, null, 0, null, null, 0, null, 0, Xml.Schema.Linq.XmlSchemaWhiteSpace.Preserve));
+        0, 0, null, null, 0, null, null, 0, null, 0, global::Xml.Schema.Linq.XmlSchemaWhiteSpace.Preserve));
 
 
   }
@@ -137,7 +137,7 @@ static CustomBrushType () {
   /// This is the abstract thickness base type; it has only the optional PropertyBag child. The
   /// concrete subtypes add edge attributes, either as symbolic strings or as ints.
   /// </summary>
-  abstract public class ThicknessType: FENVETIX.LS.UI.Core.Linq.Base.ModelEntity, Xml.Schema.Linq.IXMetaData
+  abstract public class ThicknessType: FENVETIX.LS.UI.Core.Linq.Base.ModelEntity, global::Xml.Schema.Linq.IXMetaData
   {
     
     /// <summary>
@@ -145,34 +145,34 @@ static CustomBrushType () {
     /// concrete subtype from the element's schema type, such as StandardThicknessType or
     /// CustomThicknessType. The cast fails if that subtype does not derive from ThicknessType.
     /// </summary>
-    public static explicit operator ThicknessType (XLinq.XElement xe) {  return (ThicknessType)Xml.Schema.Linq.XTypedServices.ToXTypedElement(xe, UXComponent.LinqToXsdTypeManager.Instance); }
+    public static explicit operator ThicknessType (XLinq.XElement xe) {  return (ThicknessType)global::Xml.Schema.Linq.XTypedServices.ToXTypedElement(xe, UXComponent.LinqToXsdTypeManager.Instance); }
 
     // static constructor; builds name dictionaries
 static ThicknessType () {
       localElementDictionary = new System.Collections.Generic.Dictionary<XLinq.XName, System.Type>();
       BuildElementDictionary();
-      contentModel = new Xml.Schema.Linq.SequenceContentModelEntity(new Xml.Schema.Linq.ContentModelEntity[]{
-        new Xml.Schema.Linq.NamedContentModelEntity (XLinq.XName.Get("PropertyBag", "http://www.sap.com/a1s/cd/oberon/base-1.0"))});
+      contentModel = new global::Xml.Schema.Linq.SequenceContentModelEntity(new global::Xml.Schema.Linq.ContentModelEntity[]{
+        new global::Xml.Schema.Linq.NamedContentModelEntity (XLinq.XName.Get("PropertyBag", "http://www.sap.com/a1s/cd/oberon/base-1.0"))});
     }
 
 
     [System.Diagnostics.DebuggerBrowsableAttribute(System.Diagnostics.DebuggerBrowsableState.Never)]
-    System.Collections.Generic.Dictionary<XLinq.XName, System.Type> Xml.Schema.Linq.IXMetaData.LocalElementsDictionary {
+    System.Collections.Generic.Dictionary<XLinq.XName, System.Type> global::Xml.Schema.Linq.IXMetaData.LocalElementsDictionary {
       get { return localElementDictionary; }
     }
 
     [System.Diagnostics.DebuggerBrowsableAttribute(System.Diagnostics.DebuggerBrowsableState.Never)]
-    System.Xml.Linq.XName Xml.Schema.Linq.IXMetaData.SchemaName {
+    System.Xml.Linq.XName global::Xml.Schema.Linq.IXMetaData.SchemaName {
       get { return XLinq.XName.Get("ThicknessType", "http://www.sap.com/a1s/cd/oberon/uxview-1.0");  }
     }
 
     [System.Diagnostics.DebuggerBrowsableAttribute(System.Diagnostics.DebuggerBrowsableState.Never)]
-    Xml.Schema.Linq.SchemaOrigin Xml.Schema.Linq.IXMetaData.TypeOrigin {
-      get { return Xml.Schema.Linq.SchemaOrigin.XSD; }
+    global::Xml.Schema.Linq.SchemaOrigin global::Xml.Schema.Linq.IXMetaData.TypeOrigin {
+      get { return global::Xml.Schema.Linq.SchemaOrigin.XSD; }
     }
 
     [System.Diagnostics.DebuggerBrowsableAttribute(System.Diagnostics.DebuggerBrowsableState.Never)]
-    Xml.Schema.Linq.ILinqToXsdTypeManager Xml.Schema.Linq.IXMetaData.TypeManager {
+    global::Xml.Schema.Linq.ILinqToXsdTypeManager global::Xml.Schema.Linq.IXMetaData.TypeManager {
       get { return UXComponent.LinqToXsdTypeManager.Instance; }
     }
 
@@ -182,7 +182,7 @@ static ThicknessType () {
       localElementDictionary.Add(XLinq.XName.Get("PropertyBag", "http://www.sap.com/a1s/cd/oberon/base-1.0"), typeof(FENVETIX.LS.UI.Core.Linq.Base.PropertyBagType));
     }
 
-    Xml.Schema.Linq.ContentModelEntity Xml.Schema.Linq.IXMetaData.GetContentModel() {  return contentModel; }
+    global::Xml.Schema.Linq.ContentModelEntity global::Xml.Schema.Linq.IXMetaData.GetContentModel() {  return contentModel; }
 
 
 
@@ -197,14 +197,14 @@ static ThicknessType () {
 
 
     [System.Diagnostics.DebuggerBrowsableAttribute(System.Diagnostics.DebuggerBrowsableState.Never)]
-    static Xml.Schema.Linq.ContentModelEntity contentModel;
+    static global::Xml.Schema.Linq.ContentModelEntity contentModel;
   }
 
 
   /// <summary>
   /// This is a thickness whose four edges are symbolic string sizes, each defaulting to "S".
   /// </summary>
-  public class StandardThicknessType: ThicknessType, Xml.Schema.Linq.IXMetaData
+  public class StandardThicknessType: ThicknessType, global::Xml.Schema.Linq.IXMetaData
   {
     
     /// <summary>
@@ -216,7 +216,7 @@ static ThicknessType () {
         XLinq.XAttribute xa = Attribute(XLinq.XName.Get("left", ""));
         // ParseValue returns leftDefaultValue when the attribute is absent. The static constructor
         // sets that default before any instance can be used.
-        return Xml.Schema.Linq.XTypedServices.ParseValue<string>(xa, System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType (System.Xml.Schema.XmlTypeCode.String).Datatype, leftDefaultValue);
+        return global::Xml.Schema.Linq.XTypedServices.ParseValue<string>(xa, System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType (System.Xml.Schema.XmlTypeCode.String).Datatype, leftDefaultValue);
       }
       set {
         SetAttribute(XLinq.XName.Get("left", ""), value, System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType (System.Xml.Schema.XmlTypeCode.String).Datatype);
@@ -226,7 +226,7 @@ static ThicknessType () {
     public string top {
       get {
         XLinq.XAttribute xa = Attribute(XLinq.XName.Get("top", ""));
-        return Xml.Schema.Linq.XTypedServices.ParseValue<string>(xa, System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType (System.Xml.Schema.XmlTypeCode.String).Datatype, topDefaultValue);
+        return global::Xml.Schema.Linq.XTypedServices.ParseValue<string>(xa, System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType (System.Xml.Schema.XmlTypeCode.String).Datatype, topDefaultValue);
       }
       set {
         SetAttribute(XLinq.XName.Get("top", ""), value, System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType (System.Xml.Schema.XmlTypeCode.String).Datatype);
@@ -236,7 +236,7 @@ static ThicknessType () {
     public string right {
       get {
         XLinq.XAttribute xa = Attribute(XLinq.XName.Get("right", ""));
-        return Xml.Schema.Linq.XTypedServices.ParseValue<string>(xa, System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType (System.Xml.Schema.XmlTypeCode.String).Datatype, rightDefaultValue);
+        return global::Xml.Schema.Linq.XTypedServices.ParseValue<string>(xa, System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType (System.Xml.Schema.XmlTypeCode.String).Datatype, rightDefaultValue);
       }
       set {
         SetAttribute(XLinq.XName.Get("right", ""), value, System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType (System.Xml.Schema.XmlTypeCode.String).Datatype);
@@ -246,14 +246,14 @@ static ThicknessType () {
     public string bottom {
       get {
         XLinq.XAttribute xa = Attribute(XLinq.XName.Get("bottom", ""));
-        return Xml.Schema.Linq.XTypedServices.ParseValue<string>(xa, System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType (System.Xml.Schema.XmlTypeCode.String).Datatype, bottomDefaultValue);
+        return global::Xml.Schema.Linq.XTypedServices.ParseValue<string>(xa, System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType (System.Xml.Schema.XmlTypeCode.String).Datatype, bottomDefaultValue);
       }
       set {
         SetAttribute(XLinq.XName.Get("bottom", ""), value, System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType (System.Xml.Schema.XmlTypeCode.String).Datatype);
       }
     }
 
-    public static explicit operator StandardThicknessType (XLinq.XElement xe) {  return Xml.Schema.Linq.XTypedServices.ToXTypedElement<StandardThicknessType>(xe, UXComponent.LinqToXsdTypeManager.Instance); }
+    public static explicit operator StandardThicknessType (XLinq.XElement xe) {  return global::Xml.Schema.Linq.XTypedServices.ToXTypedElement<StandardThicknessType>(xe, UXComponent.LinqToXsdTypeManager.Instance); }
 
     // static constructor; builds name dictionaries
 static StandardThicknessType () {
@@ -266,32 +266,32 @@ static StandardThicknessType () {
       bottomDefaultValue = "S";
       localElementDictionary = new System.Collections.Generic.Dictionary<XLinq.XName, System.Type>();
       BuildElementDictionary();
-      contentModel = new Xml.Schema.Linq.SequenceContentModelEntity(new Xml.Schema.Linq.ContentModelEntity[]{
-        new Xml.Schema.Linq.NamedContentModelEntity (XLinq.XName.Get("PropertyBag", "http://www.sap.com/a1s/cd/oberon/base-1.0"))});
+      contentModel = new global::Xml.Schema.Linq.SequenceContentModelEntity(new global::Xml.Schema.Linq.ContentModelEntity[]{
+        new global::Xml.Schema.Linq.NamedContentModelEntity (XLinq.XName.Get("PropertyBag", "http://www.sap.com/a1s/cd/oberon/base-1.0"))});
     }
 
 
     [System.Diagnostics.DebuggerBrowsableAttribute(System.Diagnostics.DebuggerBrowsableState.Never)]
-    System.Collections.Generic.Dictionary<XLinq.XName, System.Type> Xml.Schema.Linq.IXMetaData.LocalElementsDictionary {
+    System.Collections.Generic.Dictionary<XLinq.XName, System.Type> global::Xml.Schema.Linq.IXMetaData.LocalElementsDictionary {
       get { return localElementDictionary; }
     }
 
     [System.Diagnostics.DebuggerBrowsableAttribute(System.Diagnostics.DebuggerBrowsableState.Never)]
-    System.Xml.Linq.XName Xml.Schema.Linq.IXMetaData.SchemaName {
+    System.Xml.Linq.XName global::Xml.Schema.Linq.IXMetaData.SchemaName {
       get { return XLinq.XName.Get("StandardThicknessType", "http://www.sap.com/a1s/cd/oberon/uxview-1.0");  }
     }
 
     [System.Diagnostics.DebuggerBrowsableAttribute(System.Diagnostics.DebuggerBrowsableState.Never)]
-    Xml.Schema.Linq.SchemaOrigin Xml.Schema.Linq.IXMetaData.TypeOrigin {
-      get { return Xml.Schema.Linq.SchemaOrigin.XSD; }
+    global::Xml.Schema.Linq.SchemaOrigin global::Xml.Schema.Linq.IXMetaData.TypeOrigin {
+      get { return global::Xml.Schema.Linq.SchemaOrigin.XSD; }
     }
 
     [System.Diagnostics.DebuggerBrowsableAttribute(System.Diagnostics.DebuggerBrowsableState.Never)]
-    Xml.Schema.Linq.ILinqToXsdTypeManager Xml.Schema.Linq.IXMetaData.TypeManager {
+    global::Xml.Schema.Linq.ILinqToXsdTypeManager global::Xml.Schema.Linq.IXMetaData.TypeManager {
       get { return UXComponent.LinqToXsdTypeManager.Instance; }
     }
 
-    public override Xml.Schema.Linq.XTypedElement Clone() {  return Xml.Schema.Linq.XTypedServices.CloneXTypedElement(this); }
+    public override global::Xml.Schema.Linq.XTypedElement Clone() {  return global::Xml.Schema.Linq.XTypedServices.CloneXTypedElement(this); }
 
     
 
@@ -299,7 +299,7 @@ static StandardThicknessType () {
       localElementDictionary.Add(XLinq.XName.Get("PropertyBag", "http://www.sap.com/a1s/cd/oberon/base-1.0"), typeof(FENVETIX.LS.UI.Core.Linq.Base.PropertyBagType));
     }
 
-    Xml.Schema.Linq.ContentModelEntity Xml.Schema.Linq.IXMetaData.GetContentModel() {  return contentModel; }
+    global::Xml.Schema.Linq.ContentModelEntity global::Xml.Schema.Linq.IXMetaData.GetContentModel() {  return contentModel; }
 
 
 
@@ -322,12 +322,12 @@ static StandardThicknessType () {
 
 
     [System.Diagnostics.DebuggerBrowsableAttribute(System.Diagnostics.DebuggerBrowsableState.Never)]
-    static Xml.Schema.Linq.ContentModelEntity contentModel;
+    static global::Xml.Schema.Linq.ContentModelEntity contentModel;
   }
   /// <summary>
   /// This is a thickness whose four edges are integers, each defaulting to 0.
   /// </summary>
-  public class CustomThicknessType: ThicknessType, Xml.Schema.Linq.IXMetaData
+  public class CustomThicknessType: ThicknessType, global::Xml.Schema.Linq.IXMetaData
   {
     
     /// <summary>
@@ -338,7 +338,7 @@ static StandardThicknessType () {
     public int left {
       get {
         XLinq.XAttribute xa = Attribute(XLinq.XName.Get("left", ""));
-        return Xml.Schema.Linq.XTypedServices.ParseValue<int>(xa, System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType (System.Xml.Schema.XmlTypeCode.Int).Datatype, leftDefaultValue);
+        return global::Xml.Schema.Linq.XTypedServices.ParseValue<int>(xa, System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType (System.Xml.Schema.XmlTypeCode.Int).Datatype, leftDefaultValue);
       }
       set {
         // The value is written in xs:int lexical form. Assigning 0 still writes the attribute
@@ -350,7 +350,7 @@ static StandardThicknessType () {
     public int top {
       get {
         XLinq.XAttribute xa = Attribute(XLinq.XName.Get("top", ""));
-        return Xml.Schema.Linq.XTypedServices.ParseValue<int>(xa, System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType (System.Xml.Schema.XmlTypeCode.Int).Datatype, topDefaultValue);
+        return global::Xml.Schema.Linq.XTypedServices.ParseValue<int>(xa, System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType (System.Xml.Schema.XmlTypeCode.Int).Datatype, topDefaultValue);
       }
       set {
         SetAttribute(XLinq.XName.Get("top", ""), value, System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType (System.Xml.Schema.XmlTypeCode.Int).Datatype);
@@ -360,7 +360,7 @@ static StandardThicknessType () {
     public int right {
       get {
         XLinq.XAttribute xa = Attribute(XLinq.XName.Get("right", ""));
-        return Xml.Schema.Linq.XTypedServices.ParseValue<int>(xa, System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType (System.Xml.Schema.XmlTypeCode.Int).Datatype, rightDefaultValue);
+        return global::Xml.Schema.Linq.XTypedServices.ParseValue<int>(xa, System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType (System.Xml.Schema.XmlTypeCode.Int).Datatype, rightDefaultValue);
       }
       set {
         SetAttribute(XLinq.XName.Get("right", ""), value, System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType (System.Xml.Schema.XmlTypeCode.Int).Datatype);
@@ -370,14 +370,14 @@ static StandardThicknessType () {
     public int bottom {
       get {
         XLinq.XAttribute xa = Attribute(XLinq.XName.Get("bottom", ""));
-        return Xml.Schema.Linq.XTypedServices.ParseValue<int>(xa, System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType (System.Xml.Schema.XmlTypeCode.Int).Datatype, bottomDefaultValue);
+        return global::Xml.Schema.Linq.XTypedServices.ParseValue<int>(xa, System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType (System.Xml.Schema.XmlTypeCode.Int).Datatype, bottomDefaultValue);
       }
       set {
         SetAttribute(XLinq.XName.Get("bottom", ""), value, System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType (System.Xml.Schema.XmlTypeCode.Int).Datatype);
       }
     }
 
-    public static explicit operator CustomThicknessType (XLinq.XElement xe) {  return Xml.Schema.Linq.XTypedServices.ToXTypedElement<CustomThicknessType>(xe, UXComponent.LinqToXsdTypeManager.Instance); }
+    public static explicit operator CustomThicknessType (XLinq.XElement xe) {  return global::Xml.Schema.Linq.XTypedServices.ToXTypedElement<CustomThicknessType>(xe, UXComponent.LinqToXsdTypeManager.Instance); }
 
     // static constructor; builds name dictionaries
 static CustomThicknessType () {
@@ -390,32 +390,32 @@ static CustomThicknessType () {
       bottomDefaultValue = System.Xml.XmlConvert.ToInt32("0");
       localElementDictionary = new System.Collections.Generic.Dictionary<XLinq.XName, System.Type>();
       BuildElementDictionary();
-      contentModel = new Xml.Schema.Linq.SequenceContentModelEntity(new Xml.Schema.Linq.ContentModelEntity[]{
-        new Xml.Schema.Linq.NamedContentModelEntity (XLinq.XName.Get("PropertyBag", "http://www.sap.com/a1s/cd/oberon/base-1.0"))});
+      contentModel = new global::Xml.Schema.Linq.SequenceContentModelEntity(new global::Xml.Schema.Linq.ContentModelEntity[]{
+        new global::Xml.Schema.Linq.NamedContentModelEntity (XLinq.XName.Get("PropertyBag", "http://www.sap.com/a1s/cd/oberon/base-1.0"))});
     }
 
 
     [System.Diagnostics.DebuggerBrowsableAttribute(System.Diagnostics.DebuggerBrowsableState.Never)]
-    System.Collections.Generic.Dictionary<XLinq.XName, System.Type> Xml.Schema.Linq.IXMetaData.LocalElementsDictionary {
+    System.Collections.Generic.Dictionary<XLinq.XName, System.Type> global::Xml.Schema.Linq.IXMetaData.LocalElementsDictionary {
       get { return localElementDictionary; }
     }
 
     [System.Diagnostics.DebuggerBrowsableAttribute(System.Diagnostics.DebuggerBrowsableState.Never)]
-    System.Xml.Linq.XName Xml.Schema.Linq.IXMetaData.SchemaName {
+    System.Xml.Linq.XName global::Xml.Schema.Linq.IXMetaData.SchemaName {
       get { return XLinq.XName.Get("CustomThicknessType", "http://www.sap.com/a1s/cd/oberon/uxview-1.0");  }
     }
 
     [System.Diagnostics.DebuggerBrowsableAttribute(System.Diagnostics.DebuggerBrowsableState.Never)]
-    Xml.Schema.Linq.SchemaOrigin Xml.Schema.Linq.IXMetaData.TypeOrigin {
-      get { return Xml.Schema.Linq.SchemaOrigin.XSD; }
+    global::Xml.Schema.Linq.SchemaOrigin global::Xml.Schema.Linq.IXMetaData.TypeOrigin {
+      get { return global::Xml.Schema.Linq.SchemaOrigin.XSD; }
     }
 
     [System.Diagnostics.DebuggerBrowsableAttribute(System.Diagnostics.DebuggerBrowsableState.Never)]
-    Xml.Schema.Linq.ILinqToXsdTypeManager Xml.Schema.Linq.IXMetaData.TypeManager {
+    global::Xml.Schema.Linq.ILinqToXsdTypeManager global::Xml.Schema.Linq.IXMetaData.TypeManager {
       get { return UXComponent.LinqToXsdTypeManager.Instance; }
     }
 
-    public override Xml.Schema.Linq.XTypedElement Clone() {  return Xml.Schema.Linq.XTypedServices.CloneXTypedElement(this); }
+    public override global::Xml.Schema.Linq.XTypedElement Clone() {  return global::Xml.Schema.Linq.XTypedServices.CloneXTypedElement(this); }
 
     
 
@@ -423,7 +423,7 @@ static CustomThicknessType () {
       localElementDictionary.Add(XLinq.XName.Get("PropertyBag", "http://www.sap.com/a1s/cd/oberon/base-1.0"), typeof(FENVETIX.LS.UI.Core.Linq.Base.PropertyBagType));
     }
 
-    Xml.Schema.Linq.ContentModelEntity Xml.Schema.Linq.IXMetaData.GetContentModel() {  return contentModel; }
+    global::Xml.Schema.Linq.ContentModelEntity global::Xml.Schema.Linq.IXMetaData.GetContentModel() {  return contentModel; }
 
 
 
@@ -446,48 +446,48 @@ static CustomThicknessType () {
 
 
     [System.Diagnostics.DebuggerBrowsableAttribute(System.Diagnostics.DebuggerBrowsableState.Never)]
-    static Xml.Schema.Linq.ContentModelEntity contentModel;
+    static global::Xml.Schema.Linq.ContentModelEntity contentModel;
   }
 
   /// <summary>
   /// This is the abstract margin base type, with only the optional PropertyBag child. Concrete
   /// margins are resolved through the type manager when an element is converted.
   /// </summary>
-  abstract public class MarginType: FENVETIX.LS.UI.Core.Linq.Base.ModelEntity, Xml.Schema.Linq.IXMetaData
+  abstract public class MarginType: FENVETIX.LS.UI.Core.Linq.Base.ModelEntity, global::Xml.Schema.Linq.IXMetaData
   {
     
     /// <summary>
     /// The base type is abstract, so the non-generic lookup lets the type manager pick the concrete
     /// margin subtype. The result must derive from MarginType, or the cast throws.
     /// </summary>
-    public static explicit operator MarginType (XLinq.XElement xe) {  return (MarginType)Xml.Schema.Linq.XTypedServices.ToXTypedElement(xe, UXComponent.LinqToXsdTypeManager.Instance); }
+    public static explicit operator MarginType (XLinq.XElement xe) {  return (MarginType)global::Xml.Schema.Linq.XTypedServices.ToXTypedElement(xe, UXComponent.LinqToXsdTypeManager.Instance); }
 
     // static constructor; builds name dictionaries
 static MarginType () {
       localElementDictionary = new System.Collections.Generic.Dictionary<XLinq.XName, System.Type>();
       BuildElementDictionary();
-      contentModel = new Xml.Schema.Linq.SequenceContentModelEntity(new Xml.Schema.Linq.ContentModelEntity[]{
-        new Xml.Schema.Linq.NamedContentModelEntity (XLinq.XName.Get("PropertyBag", "http://www.sap.com/a1s/cd/oberon/base-1.0"))});
+      contentModel = new global::Xml.Schema.Linq.SequenceContentModelEntity(new global::Xml.Schema.Linq.ContentModelEntity[]{
+        new global::Xml.Schema.Linq.NamedContentModelEntity (XLinq.XName.Get("PropertyBag", "http://www.sap.com/a1s/cd/oberon/base-1.0"))});
     }
 
 
     [System.Diagnostics.DebuggerBrowsableAttribute(System.Diagnostics.DebuggerBrowsableState.Never)]
-    System.Collections.Generic.Dictionary<XLinq.XName, System.Type> Xml.Schema.Linq.IXMetaData.LocalElementsDictionary {
+    System.Collections.Generic.Dictionary<XLinq.XName, System.Type> global::Xml.Schema.Linq.IXMetaData.LocalElementsDictionary {
       get { return localElementDictionary; }
     }
 
     [System.Diagnostics.DebuggerBrowsableAttribute(System.Diagnostics.DebuggerBrowsableState.Never)]
-    System.Xml.Linq.XName Xml.Schema.Linq.IXMetaData.SchemaName {
+    System.Xml.Linq.XName global::Xml.Schema.Linq.IXMetaData.SchemaName {
       get { return XLinq.XName.Get("MarginType", "http://www.sap.com/a1s/cd/oberon/uxview-1.0");  }
     }
 
     [System.Diagnostics.DebuggerBrowsableAttribute(System.Diagnostics.DebuggerBrowsableState.Never)]
-    Xml.Schema.Linq.SchemaOrigin Xml.Schema.Linq.IXMetaData.TypeOrigin {
-      get { return Xml.Schema.Linq.SchemaOrigin.XSD; }
+    global::Xml.Schema.Linq.SchemaOrigin global::Xml.Schema.Linq.IXMetaData.TypeOrigin {
+      get { return global::Xml.Schema.Linq.SchemaOrigin.XSD; }
     }
 
     [System.Diagnostics.DebuggerBrowsableAttribute(System.Diagnostics.DebuggerBrowsableState.Never)]
-    Xml.Schema.Linq.ILinqToXsdTypeManager Xml.Schema.Linq.IXMetaData.TypeManager {
+    global::Xml.Schema.Linq.ILinqToXsdTypeManager global::Xml.Schema.Linq.IXMetaData.TypeManager {
       get { return UXComponent.LinqToXsdTypeManager.Instance; }
     }
 
@@ -497,7 +497,7 @@ static MarginType () {
       localElementDictionary.Add(XLinq.XName.Get("PropertyBag", "http://www.sap.com/a1s/cd/oberon/base-1.0"), typeof(FENVETIX.LS.UI.Core.Linq.Base.PropertyBagType));
     }
 
-    Xml.Schema.Linq.ContentModelEntity Xml.Schema.Linq.IXMetaData.GetContentModel() {  return contentModel; }
+    global::Xml.Schema.Linq.ContentModelEntity global::Xml.Schema.Linq.IXMetaData.GetContentModel() {  return contentModel; }
 
 
 
@@ -513,6 +513,6 @@ static MarginType () {
 
 
     [System.Diagnostics.DebuggerBrowsableAttribute(System.Diagnostics.DebuggerBrowsableState.Never)]
-    static Xml.Schema.Linq.ContentModelEntity contentModel;
+    static global::Xml.Schema.Linq.ContentModelEntity contentModel;
   }
 }

@@ -2,7 +2,6 @@ namespace FENVETIX.LS.UI.Core.Linq.UXView {
     using System;
     using System.Xml.Linq;
     using Xml.Schema.Linq;
-    using Xml.Schema.Linq.Extensions;
     
     
     public class PercentageCCTSType : FENVETIX.LS.UI.Core.Linq.Base.BasePercentageCCTSType, IXMetaData {

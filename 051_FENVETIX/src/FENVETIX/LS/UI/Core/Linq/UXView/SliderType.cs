@@ -8,7 +8,7 @@ namespace FENVETIX.LS.UI.Core.Linq.UXView
     /// XML, so this wrapper holds no fields of its own beyond static schema metadata shared by
     /// every instance.
     /// </summary>
-    public class SliderType : FENVETIX.LS.UI.Core.Linq.UXView.DisplayControlType, System.Xml.Schema.Linq.IXMetaData
+    public class SliderType : FENVETIX.LS.UI.Core.Linq.UXView.DisplayControlType, Xml.Schema.Linq.IXMetaData
     {
         [System.Diagnostics.DebuggerBrowsableAttribute(System.Diagnostics.DebuggerBrowsableState.Never)]
         private static bool rangeEnabledDefaultValue;
@@ -25,7 +25,7 @@ namespace FENVETIX.LS.UI.Core.Linq.UXView
         /// </summary>
         public static explicit operator SliderType(System.Xml.Linq.XElement xe)
         {
-            return System.Xml.Schema.Linq.XTypedServices.ToXTypedElement<SliderType>(xe, FENVETIX.LS.UI.Core.Linq.UXComponent.LinqToXsdTypeManager.Instance);
+            return Xml.Schema.Linq.XTypedServices.ToXTypedElement<SliderType>(xe, FENVETIX.LS.UI.Core.Linq.UXComponent.LinqToXsdTypeManager.Instance);
         }
         
         /// <summary>
@@ -117,7 +117,7 @@ namespace FENVETIX.LS.UI.Core.Linq.UXView
                 System.Xml.Linq.XAttribute e = this.Attribute(System.Xml.Linq.XName.Get("rangeEnabled", ""));
                 // A missing attribute returns rangeEnabledDefaultValue, so callers cannot tell an
                 // absent attribute from an explicit false.
-                return ((bool)(System.Xml.Schema.Linq.XTypedServices.ParseValue(e, global::System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(System.Xml.Schema.XmlTypeCode.Boolean).Datatype, rangeEnabledDefaultValue)));
+                return ((bool)(Xml.Schema.Linq.XTypedServices.ParseValue(e, global::System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(System.Xml.Schema.XmlTypeCode.Boolean).Datatype, rangeEnabledDefaultValue)));
             }
             set
             {
@@ -133,7 +133,7 @@ namespace FENVETIX.LS.UI.Core.Linq.UXView
             {
                 System.Xml.Linq.XAttribute e = this.Attribute(System.Xml.Linq.XName.Get("showStepLabels", ""));
                 // Same rule as rangeEnabled: an absent attribute reads as the false default.
-                return ((bool)(System.Xml.Schema.Linq.XTypedServices.ParseValue(e, global::System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(System.Xml.Schema.XmlTypeCode.Boolean).Datatype, showStepLabelsDefaultValue)));
+                return ((bool)(Xml.Schema.Linq.XTypedServices.ParseValue(e, global::System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(System.Xml.Schema.XmlTypeCode.Boolean).Datatype, showStepLabelsDefaultValue)));
             }
             set
             {
@@ -146,7 +146,7 @@ namespace FENVETIX.LS.UI.Core.Linq.UXView
         /// all instances.
         /// </summary>
         [System.Diagnostics.DebuggerBrowsableAttribute(System.Diagnostics.DebuggerBrowsableState.Never)]
-        System.Collections.Generic.Dictionary<System.Xml.Linq.XName, System.Type> System.Xml.Schema.Linq.IXMetaData.LocalElementsDictionary
+        System.Collections.Generic.Dictionary<System.Xml.Linq.XName, System.Type> Xml.Schema.Linq.IXMetaData.LocalElementsDictionary
         {
             get
             {
@@ -155,7 +155,7 @@ namespace FENVETIX.LS.UI.Core.Linq.UXView
         }
         
         [System.Diagnostics.DebuggerBrowsableAttribute(System.Diagnostics.DebuggerBrowsableState.Never)]
-        System.Xml.Linq.XName System.Xml.Schema.Linq.IXMetaData.SchemaName
+        System.Xml.Linq.XName Xml.Schema.Linq.IXMetaData.SchemaName
         {
             get
             {
@@ -166,16 +166,16 @@ namespace FENVETIX.LS.UI.Core.Linq.UXView
         }
         
         [System.Diagnostics.DebuggerBrowsableAttribute(System.Diagnostics.DebuggerBrowsableState.Never)]
-        System.Xml.Schema.Linq.SchemaOrigin System.Xml.Schema.Linq.IXMetaData.TypeOrigin
+        Xml.Schema.Linq.SchemaOrigin Xml.Schema.Linq.IXMetaData.TypeOrigin
         {
             get
             {
-                return System.Xml.Schema.Linq.SchemaOrigin.Fragment;
+                return Xml.Schema.Linq.SchemaOrigin.Fragment;
             }
         }
         
         [System.Diagnostics.DebuggerBrowsableAttribute(System.Diagnostics.DebuggerBrowsableState.Never)]
-        System.Xml.Schema.Linq.ILinqToXsdTypeManager System.Xml.Schema.Linq.IXMetaData.TypeManager
+        Xml.Schema.Linq.ILinqToXsdTypeManager Xml.Schema.Linq.IXMetaData.TypeManager
         {
             get
             {
@@ -189,9 +189,9 @@ namespace FENVETIX.LS.UI.Core.Linq.UXView
         /// Deep copies through the library so the clone has its own XML and does not share children
         /// with this instance.
         /// </summary>
-        public override System.Xml.Schema.Linq.XTypedElement Clone()
+        public override Xml.Schema.Linq.XTypedElement Clone()
         {
-            return System.Xml.Schema.Linq.XTypedServices.CloneXTypedElement(this);
+            return Xml.Schema.Linq.XTypedServices.CloneXTypedElement(this);
         }
         
         /// <summary>
@@ -237,11 +237,11 @@ namespace FENVETIX.LS.UI.Core.Linq.UXView
             localElementDictionary.Add(System.Xml.Linq.XName.Get("Step", "http://www.sap.com/a1s/cd/oberon/uxview-1.0"), typeof(FENVETIX.LS.UI.Core.Linq.UXController.DependentPropertyType));
         }
         
-        System.Xml.Schema.Linq.ContentModelEntity System.Xml.Schema.Linq.IXMetaData.GetContentModel()
+        Xml.Schema.Linq.ContentModelEntity Xml.Schema.Linq.IXMetaData.GetContentModel()
         {
             // Uses the default content model, so the order of child elements is not enforced by
             // this wrapper.
-            return System.Xml.Schema.Linq.ContentModelEntity.Default;
+            return Xml.Schema.Linq.ContentModelEntity.Default;
         }
     }
 }

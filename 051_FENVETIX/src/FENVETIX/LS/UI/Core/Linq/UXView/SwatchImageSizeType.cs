@@ -1,13 +1,12 @@
 using System;
 using System.Xml;
 using System.Xml.Schema;
-using System.Xml.Schema.Linq;
+using Xml.Schema.Linq;
 using System.Xml.Serialization;
 using System.Diagnostics;
 using FENVETIX.LS.UI.Core.Linq.Base;
 using FENVETIX.LS.UI.Core.Linq.UXComponent;
 using FENVETIX.LS.UI.Core.Linq.UXController;
-using FENVETIX.LS.UI.Core.Linq.UXData;
 
 #pragma warning disable 1591
 

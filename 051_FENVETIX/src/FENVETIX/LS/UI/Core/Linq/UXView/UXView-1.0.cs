@@ -4,7 +4,7 @@ namespace FENVETIX.LS.UI.Core.Linq.UXView {
     using System.Diagnostics;
     using System.Xml.Linq;
     using System.Xml.Schema;
-    using System.Xml.Schema.Linq;
+    using Xml.Schema.Linq;
     using System.Xml.Serialization;
     using FENVETIX.LS.UI.Core.Linq;
     using FENVETIX.LS.UI.Core.Linq.Base;

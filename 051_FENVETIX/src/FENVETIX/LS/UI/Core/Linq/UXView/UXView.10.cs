@@ -7,7 +7,7 @@ namespace FENVETIX.LS.UI.Core.Linq.UXView {
     using System.Xml.Schema;
     using System.Xml.Serialization;
     using System.Xml.Linq;
-    using Microsoft.Xml.Schema.Linq;
+    using Xml.Schema.Linq;
 
     /// <summary>
     /// A layout panel arranges its Items in a grid of columns and rows, on top of the panel

@@ -4,7 +4,6 @@ using System.Xml.Linq;
 using System.Xml.Schema;
 using System.Xml;
 using System.Diagnostics;
-using Xml.Schema.Linq.CodeGen;
 using Xml.Schema.Linq;
 namespace FENVETIX.LS.UI.Core.Linq.UXView
 {

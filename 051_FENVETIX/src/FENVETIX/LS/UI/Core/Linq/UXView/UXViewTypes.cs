@@ -5,7 +5,6 @@ namespace FENVETIX.LS.UI.Core.Linq.UXView
     using System.Xml.Schema;
     using System.Collections.Generic;
     using Xml.Schema.Linq;
-    using Xml.Schema.Linq.Extensions;
     using System;
     using System.Collections;
     using System.Diagnostics;

@@ -2,7 +2,6 @@ namespace FENVETIX.LS.UI.Core.Linq.UXView {
     using System;
     using System.Xml.Linq;
     using Xml.Schema.Linq;
-    using Xml.Schema.Linq.Extensions;
     
     
     public class ValueCCTSType : FENVETIX.LS.UI.Core.Linq.Base.BaseValueCCTSType, IXMetaData {

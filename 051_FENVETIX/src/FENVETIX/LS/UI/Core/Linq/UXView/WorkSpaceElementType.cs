@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.Xml.Linq;
+using System.CodeDom.Compiler;
 using System.Diagnostics;
 using System.Linq;
 using System.Xml.Schema;

@@ -6,7 +6,7 @@ namespace FENVETIX.LS.UI.Core.Linq.UXView
     using System.Xml.Linq;
     using System.Xml.Schema;
     using System.Xml.Serialization;
-    using System.Xml.Schema.Linq;
+    using Xml.Schema.Linq;
     using FENVETIX.LS.UI.Core.Linq.UXComponent;
     using FENVETIX.LS.UI.Core.Linq.UXController;
     using FENVETIX.LS.UI.Core.Linq.Base;

@@ -4,7 +4,7 @@ namespace FENVETIX.LS.UI.Core.Linq.UXView
     using System.Diagnostics;
     using System.Xml.Schema;
     using System.Xml.Serialization;
-    using System.Xml.Schema.Linq;
+    using Xml.Schema.Linq;
     
     
     /// <summary>

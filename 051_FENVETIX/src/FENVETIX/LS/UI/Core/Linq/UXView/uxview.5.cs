@@ -5,7 +5,6 @@ using System.Collections.Generic;
 using System.Diagnostics;
 using Xml.Schema.Linq;
 using FENVETIX.LS.UI.Core.Linq.Base;
-using FENVETIX.LS.UI.Core.Linq.Datatypes;
 using FENVETIX.LS.UI.Core.Linq.UXController;
 
 namespace FENVETIX.LS.UI.Core.Linq.UXView

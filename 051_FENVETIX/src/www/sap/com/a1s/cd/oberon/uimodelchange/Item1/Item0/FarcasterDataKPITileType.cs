@@ -3,7 +3,6 @@ namespace www.sap.com.a1s.cd.oberon.uimodelchange.Item1.Item0 {
     using System.Xml.Schema;
     using System.Xml;
     using Xml.Schema.Linq;
-    using Xml.Schema.Linq.CodeGen;
     using System;
     
     

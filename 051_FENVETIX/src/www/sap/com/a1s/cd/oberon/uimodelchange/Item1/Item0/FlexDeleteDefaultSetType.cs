@@ -4,7 +4,6 @@ using System.Xml.Schema;
 using System.Diagnostics;
 using System.Xml.Serialization;
 using Xml.Schema.Linq;
-using Xml.Schema.Linq.CodeGen;
 
 namespace www.sap.com.a1s.cd.oberon.uimodelchange.Item1.Item0
 {

@@ -5,7 +5,6 @@ using System.Collections.Generic;
 using System.Xml.Schema;
 using System.Xml.Linq;
 using Xml.Schema.Linq;
-using Xml.Schema.Linq.Extensions;
 
 namespace www.sap.com.a1s.cd.oberon.uimodelchange.Item1.Item0 {
     public partial class FlexLeadingAnchorType : FlexLeadingBaseAnchorType, IXMetaData {

@@ -55,15 +55,15 @@ namespace www.sap.com.a1s.cd.oberon.uimodelchange.Item1.Item0
         }
 
         /// <summary>Gets or sets a wrapper of the XML element <c>{http://www.sap.com/a1s/cd/oberon/uimodelchange-1.0}StableAnchor</c>.</summary>
-        /// <value>A <see cref="global::www.sap.com.a1s.cd.oberon.uimodelchange.Item1.FlexStableAnchorType" /> that wraps the XML element <c>{http://www.sap.com/a1s/cd/oberon/uimodelchange-1.0}StableAnchor</c>.</value>
-        public global::www.sap.com.a1s.cd.oberon.uimodelchange.Item1.FlexStableAnchorType StableAnchor
+        /// <value>A <see cref="global::www.sap.com.a1s.cd.oberon.uimodelchange.Item1.Item0.FlexStableAnchorType" /> that wraps the XML element <c>{http://www.sap.com/a1s/cd/oberon/uimodelchange-1.0}StableAnchor</c>.</value>
+        public global::www.sap.com.a1s.cd.oberon.uimodelchange.Item1.Item0.FlexStableAnchorType StableAnchor
         {
             get
             {
                 // GetElement looks up the first StableAnchor child. When there is no such child
                 // the cast below is given null.
                 System.Xml.Linq.XElement e = base.GetElement(XName.Get("StableAnchor", "http://www.sap.com/a1s/cd/oberon/uimodelchange-1.0"));
-                return (global::www.sap.com.a1s.cd.oberon.uimodelchange.Item1.FlexStableAnchorType)e;
+                return (global::www.sap.com.a1s.cd.oberon.uimodelchange.Item1.Item0.FlexStableAnchorType)e;
             }
             set
             {
@@ -225,7 +225,7 @@ namespace www.sap.com.a1s.cd.oberon.uimodelchange.Item1.Item0
 
         private static void BuildElementDictionary()
         {
-            localElementDictionary.Add(XName.Get("StableAnchor", "http://www.sap.com/a1s/cd/oberon/uimodelchange-1.0"), typeof(global::www.sap.com.a1s.cd.oberon.uimodelchange.Item1.FlexStableAnchorType));
+            localElementDictionary.Add(XName.Get("StableAnchor", "http://www.sap.com/a1s/cd/oberon/uimodelchange-1.0"), typeof(global::www.sap.com.a1s.cd.oberon.uimodelchange.Item1.Item0.FlexStableAnchorType));
             localElementDictionary.Add(XName.Get("Group", "http://www.sap.com/a1s/cd/oberon/uimodelchange-1.0"), typeof(global::www.sap.com.a1s.cd.oberon.uimodelchange.Item1.Item0.FarcasterDataGroupType));
             localElementDictionary.Add(XName.Get("TextPool", "http://www.sap.com/a1s/cd/oberon/uimodelchange-1.0"), typeof(global::FENVETIX.LS.UI.Core.Linq.Base.TextPoolType));
         }
@@ -301,13 +301,13 @@ namespace www.sap.com.a1s.cd.oberon.uimodelchange.Item1.Item0
         }
 
         /// <summary>Gets or sets a wrapper of the XML element <c>{http://www.sap.com/a1s/cd/oberon/uimodelchange-1.0}StableAnchor</c>.</summary>
-        /// <value>A <see cref="global::www.sap.com.a1s.cd.oberon.uimodelchange.Item1.FlexStableAnchorType" /> that wraps the XML element <c>{http://www.sap.com/a1s/cd/oberon/uimodelchange-1.0}StableAnchor</c>.</value>
-        public global::www.sap.com.a1s.cd.oberon.uimodelchange.Item1.FlexStableAnchorType StableAnchor
+        /// <value>A <see cref="global::www.sap.com.a1s.cd.oberon.uimodelchange.Item1.Item0.FlexStableAnchorType" /> that wraps the XML element <c>{http://www.sap.com/a1s/cd/oberon/uimodelchange-1.0}StableAnchor</c>.</value>
+        public global::www.sap.com.a1s.cd.oberon.uimodelchange.Item1.Item0.FlexStableAnchorType StableAnchor
         {
             get
             {
                 System.Xml.Linq.XElement e = base.GetElement(XName.Get("StableAnchor", "http://www.sap.com/a1s/cd/oberon/uimodelchange-1.0"));
-                return (global::www.sap.com.a1s.cd.oberon.uimodelchange.Item1.FlexStableAnchorType)e;
+                return (global::www.sap.com.a1s.cd.oberon.uimodelchange.Item1.Item0.FlexStableAnchorType)e;
             }
             set
             {
@@ -316,13 +316,13 @@ namespace www.sap.com.a1s.cd.oberon.uimodelchange.Item1.Item0
         }
 
         /// <summary>Gets or sets a wrapper of the XML element <c>{http://www.sap.com/a1s/cd/oberon/uimodelchange-1.0}FavoritesCommonTaskAndViewSettings</c>.</summary>
-        /// <value>A <see cref="global::www.sap.com.a1s.cd.oberon.uimodelchange.Item1.FavoritesCommonTaskAndViewSettingsType" /> that wraps the XML element <c>{http://www.sap.com/a1s/cd/oberon/uimodelchange-1.0}FavoritesCommonTaskAndViewSettings</c>.</value>
-        public global::www.sap.com.a1s.cd.oberon.uimodelchange.Item1.FavoritesCommonTaskAndViewSettingsType FavoritesCommonTaskAndViewSettings
+        /// <value>A <see cref="global::www.sap.com.a1s.cd.oberon.uimodelchange.Item1.Item0.FavoritesCommonTaskAndViewSettingsType" /> that wraps the XML element <c>{http://www.sap.com/a1s/cd/oberon/uimodelchange-1.0}FavoritesCommonTaskAndViewSettings</c>.</value>
+        public global::www.sap.com.a1s.cd.oberon.uimodelchange.Item1.Item0.FavoritesCommonTaskAndViewSettingsType FavoritesCommonTaskAndViewSettings
         {
             get
             {
                 System.Xml.Linq.XElement e = base.GetElement(XName.Get("FavoritesCommonTaskAndViewSettings", "http://www.sap.com/a1s/cd/oberon/uimodelchange-1.0"));
-                return (global::www.sap.com.a1s.cd.oberon.uimodelchange.Item1.FavoritesCommonTaskAndViewSettingsType)e;
+                return (global::www.sap.com.a1s.cd.oberon.uimodelchange.Item1.Item0.FavoritesCommonTaskAndViewSettingsType)e;
             }
             set
             {
@@ -423,8 +423,8 @@ namespace www.sap.com.a1s.cd.oberon.uimodelchange.Item1.Item0
             // InfoStream is mapped to a simple string type, so it is read as a value instead of
             // being wrapped as a typed element.
             localElementDictionary.Add(XName.Get("InfoStream", "http://www.sap.com/a1s/cd/oberon/uimodelchange-1.0"), typeof(global::System.String));
-            localElementDictionary.Add(XName.Get("StableAnchor", "http://www.sap.com/a1s/cd/oberon/uimodelchange-1.0"), typeof(global::www.sap.com.a1s.cd.oberon.uimodelchange.Item1.FlexStableAnchorType));
-            localElementDictionary.Add(XName.Get("FavoritesCommonTaskAndViewSettings", "http://www.sap.com/a1s/cd/oberon/uimodelchange-1.0"), typeof(global::www.sap.com.a1s.cd.oberon.uimodelchange.Item1.FavoritesCommonTaskAndViewSettingsType));
+            localElementDictionary.Add(XName.Get("StableAnchor", "http://www.sap.com/a1s/cd/oberon/uimodelchange-1.0"), typeof(global::www.sap.com.a1s.cd.oberon.uimodelchange.Item1.Item0.FlexStableAnchorType));
+            localElementDictionary.Add(XName.Get("FavoritesCommonTaskAndViewSettings", "http://www.sap.com/a1s/cd/oberon/uimodelchange-1.0"), typeof(global::www.sap.com.a1s.cd.oberon.uimodelchange.Item1.Item0.FavoritesCommonTaskAndViewSettingsType));
         }
 
         global::Xml.Schema.Linq.ContentModelEntity global::Xml.Schema.Linq.IXMetaData.GetContentModel()
@@ -442,7 +442,7 @@ namespace www.sap.com.a1s.cd.oberon.uimodelchange.Item1.Item0
     public class FlexModelChangeType : global::Xml.Schema.Linq.XTypedElement, global::Xml.Schema.Linq.IXMetaData
     {
         [global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
-        private global::Xml.Schema.Linq.XTypedList<global::www.sap.com.a1s.cd.oberon.uimodelchange.Item1.FlexChangeTransactionType> ChangeTransactionField;
+        private global::Xml.Schema.Linq.XTypedList<global::www.sap.com.a1s.cd.oberon.uimodelchange.Item1.Item0.FlexChangeTransactionType> ChangeTransactionField;
 
         /// <summary>Initializes a new instance of the <see cref="FlexModelChangeType" /> class from an <see cref="global::System.Xml.Linq.XElement" />.</summary>
         /// <param name="xe">The <see cref="global::System.Xml.Linq.XElement" /> that will be wrapped by the new <see cref="FlexModelChangeType" />.</param>
@@ -478,7 +478,7 @@ namespace www.sap.com.a1s.cd.oberon.uimodelchange.Item1.Item0
 
         /// <summary>Gets or sets a wrapper of the XML element <c>{http://www.sap.com/a1s/cd/oberon/uimodelchange-1.0}ChangeTransaction</c>.</summary>
         /// <value>A <see cref="global::System.Collections.Generic.IList{FlexChangeTransactionType}" /> that wraps the XML element <c>{http://www.sap.com/a1s/cd/oberon/uimodelchange-1.0}ChangeTransaction</c>.</value>
-        public global::System.Collections.Generic.IList<global::www.sap.com.a1s.cd.oberon.uimodelchange.Item1.FlexChangeTransactionType> ChangeTransaction
+        public global::System.Collections.Generic.IList<global::www.sap.com.a1s.cd.oberon.uimodelchange.Item1.Item0.FlexChangeTransactionType> ChangeTransaction
         {
             get
             {
@@ -486,7 +486,7 @@ namespace www.sap.com.a1s.cd.oberon.uimodelchange.Item1.Item0
                 // list follows their document order.
                 if ((this.ChangeTransactionField == null))
                 {
-                    this.ChangeTransactionField = new global::Xml.Schema.Linq.XTypedList<global::www.sap.com.a1s.cd.oberon.uimodelchange.Item1.FlexChangeTransactionType>(this, FENVETIX.LS.UI.Core.Linq.UXComponent.LinqToXsdTypeManager.Instance, XName.Get("ChangeTransaction", "http://www.sap.com/a1s/cd/oberon/uimodelchange-1.0"));
+                    this.ChangeTransactionField = new global::Xml.Schema.Linq.XTypedList<global::www.sap.com.a1s.cd.oberon.uimodelchange.Item1.Item0.FlexChangeTransactionType>(this, FENVETIX.LS.UI.Core.Linq.UXComponent.LinqToXsdTypeManager.Instance, XName.Get("ChangeTransaction", "http://www.sap.com/a1s/cd/oberon/uimodelchange-1.0"));
                 }
                 return this.ChangeTransactionField;
             }
@@ -500,7 +500,7 @@ namespace www.sap.com.a1s.cd.oberon.uimodelchange.Item1.Item0
                 }
                 else if ((this.ChangeTransactionField == null))
                 {
-                    this.ChangeTransactionField = global::Xml.Schema.Linq.XTypedList<global::www.sap.com.a1s.cd.oberon.uimodelchange.Item1.FlexChangeTransactionType>.Initialize(this, FENVETIX.LS.UI.Core.Linq.UXComponent.LinqToXsdTypeManager.Instance, value, XName.Get("ChangeTransaction", "http://www.sap.com/a1s/cd/oberon/uimodelchange-1.0"));
+                    this.ChangeTransactionField = global::Xml.Schema.Linq.XTypedList<global::www.sap.com.a1s.cd.oberon.uimodelchange.Item1.Item0.FlexChangeTransactionType>.Initialize(this, FENVETIX.LS.UI.Core.Linq.UXComponent.LinqToXsdTypeManager.Instance, value, XName.Get("ChangeTransaction", "http://www.sap.com/a1s/cd/oberon/uimodelchange-1.0"));
                 }
                 else
                 {
@@ -554,7 +554,7 @@ namespace www.sap.com.a1s.cd.oberon.uimodelchange.Item1.Item0
 
         private static void BuildElementDictionary()
         {
-            localElementDictionary.Add(XName.Get("ChangeTransaction", "http://www.sap.com/a1s/cd/oberon/uimodelchange-1.0"), typeof(global::www.sap.com.a1s.cd.oberon.uimodelchange.Item1.FlexChangeTransactionType));
+            localElementDictionary.Add(XName.Get("ChangeTransaction", "http://www.sap.com/a1s/cd/oberon/uimodelchange-1.0"), typeof(global::www.sap.com.a1s.cd.oberon.uimodelchange.Item1.Item0.FlexChangeTransactionType));
         }
 
         global::Xml.Schema.Linq.ContentModelEntity global::Xml.Schema.Linq.IXMetaData.GetContentModel()

@@ -5,7 +5,7 @@ using System.Xml.Schema;
 using System.Xml.Linq;
 using System.Diagnostics;
 using System.Collections.Generic;
-using System.Xml.Schema.Linq;
+using Xml.Schema.Linq;
 using FENVETIX.LS.UI.Core.Linq;
 using FENVETIX.LS.UI.Core.Linq.UXComponent;
 
