@@ -11,7 +11,7 @@ using SAP.Copernicus.Core.GUI;
 using SAP.Copernicus.Core.ErrorList;
 using System.Windows.Forms;
 using System.Threading;
-using com.sap.JSONConnector;
+using FENVETIX.LS.UIDesigner.Connector;
 using System.Collections;
 using Message = SAP.Copernicus.Core.Protocol.JSON.Message;
 namespace SAP.Copernicus.Core.PDI

@@ -406,7 +406,7 @@ namespace SAP.Copernicus.Core.Protocol
                 
                 // Session cookies from each attempt are handed to the JSON client, so later calls
                 // reuse that login.
-                com.sap.JSONConnector.JSONClient.SetCookies(loginMessages.Cookies);
+                FENVETIX.LS.UIDesigner.Connector.JSONClient.SetCookies(loginMessages.Cookies);
                 if (!loginSuccess)
                 {
                     // When a password change is required, the login is run once more with a new
@@ -417,7 +417,7 @@ namespace SAP.Copernicus.Core.Protocol
                         loginMessages = new LoginProcessor();
                         List<ILoginMessage> lstPwdChangeMessages;
                         bool pwdChangeSuccess = loginMessages.PerformLogin(connectionName, user, system.SecurePassword, out lstPwdChangeMessages, out bPasswordChangeReq);
-                        com.sap.JSONConnector.JSONClient.SetCookies(loginMessages.Cookies);
+                        FENVETIX.LS.UIDesigner.Connector.JSONClient.SetCookies(loginMessages.Cookies);
                         if (!pwdChangeSuccess)
                         {
                             string allMessages = "";
@@ -552,7 +552,7 @@ namespace SAP.Copernicus.Core.Protocol
                 logonData = new LogonData();
                 // Invalidates other threads' connection ids exactly as a new connect does.
                 threadConnnectionID = ++connectionID;
-                com.sap.JSONConnector.JSONClient.ResetCookies();
+                FENVETIX.LS.UIDesigner.Connector.JSONClient.ResetCookies();
             }
         }
 

@@ -1,4 +1,4 @@
-using com.sap.JSONConnector;
+using FENVETIX.LS.UIDesigner.Connector;
 using SAP.Copernicus.Core.Protocol.ConnectionModel;
 using SAP.Copernicus.Core.Util;
 
@@ -39,7 +39,7 @@ namespace SAP.Copernicus.Core.Protocol.JSON
         string jsonURL=connection.GetJsonHttpURL();
         int timeout = SAP.Copernicus.Core.Properties.PropertyAccess.GeneralProps.ConnectivityTimeout;
 
-        com.sap.JSONConnector.Connection jayCon = new com.sap.JSONConnector.Connection(
+        FENVETIX.LS.UIDesigner.Connector.Connection jayCon = new FENVETIX.LS.UIDesigner.Connector.Connection(
           jsonURL           , // URL for JSON interface
           Util.Util.clientIntToString(clientNo)   , // client number 
           user              , // user
@@ -75,7 +75,7 @@ namespace SAP.Copernicus.Core.Protocol.JSON
         string jsonURL = connection.GetJsonTestHttpURL();
         int timeout = SAP.Copernicus.Core.Properties.PropertyAccess.GeneralProps.ConnectivityTimeout;
 
-        com.sap.JSONConnector.Connection jayCon = new com.sap.JSONConnector.Connection(
+        FENVETIX.LS.UIDesigner.Connector.Connection jayCon = new FENVETIX.LS.UIDesigner.Connector.Connection(
           jsonURL,            // URL for JSON interface
           Util.Util.clientIntToString(clientNo), // client number 
           user,               // user

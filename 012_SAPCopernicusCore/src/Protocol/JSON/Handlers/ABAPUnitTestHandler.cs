@@ -25,7 +25,7 @@ namespace SAP.Copernicus.Core.Protocol.JSON.Handlers
             {
                 // Unit tests go through the separate test client rather than the regular JSON
                 // client.
-                com.sap.JSONConnector.JSONClient client = Client.getInstance().getJSONTestClient(false);
+                FENVETIX.LS.UIDesigner.Connector.JSONClient client = Client.getInstance().getJSONTestClient(false);
 
                 PDI_HT_UNIT_TEST fm = new PDI_HT_UNIT_TEST();
                 fm.Importing = new PDI_HT_UNIT_TEST.ImportingType();

@@ -2,8 +2,8 @@ using System;
 using System.Collections.Generic;
 using System.Text;
 using SAP.Copernicus.Core.Constants.Http;
-using com.sap.JSONConnector;
-using com.sap.JSONConnector.Services.JSONConnector;
+using FENVETIX.LS.UIDesigner.Connector;
+using FENVETIX.LS.UIDesigner.Connector.Services.JSONConnector;
 using SAP.Copernicus.Core.Protocol.JSON.ProxyClasses;
 using System.Collections;
 

@@ -6,7 +6,6 @@ using SAP.Copernicus.Core.GUI;
 using SAP.Copernicus.Core.Protocol;
 using SAP.Copernicus.Core.Protocol.JSON.ProxyClasses;
 using SAP.Copernicus.Core.Util;
-using com.sap.JSONConnector.Data.JSONDataType;
 
 
 namespace SAP.Copernicus.Core.Protocol.JSON.Handlers
@@ -22,7 +21,7 @@ namespace SAP.Copernicus.Core.Protocol.JSON.Handlers
             List<string> reuseTypes = new List<string>();
             try
             {
-                com.sap.JSONConnector.JSONClient client = Client.getInstance().getJSONClient(false);
+                FENVETIX.LS.UIDesigner.Connector.JSONClient client = Client.getInstance().getJSONClient(false);
 
                 PDI_RI_A2X_GET_REUSE_INFO proxy = new PDI_RI_A2X_GET_REUSE_INFO();
                 proxy.Importing = new PDI_RI_A2X_GET_REUSE_INFO.ImportingType();
@@ -56,7 +55,7 @@ namespace SAP.Copernicus.Core.Protocol.JSON.Handlers
         {
             try
             {
-                com.sap.JSONConnector.JSONClient client = Client.getInstance().getJSONClient(false);
+                FENVETIX.LS.UIDesigner.Connector.JSONClient client = Client.getInstance().getJSONClient(false);
 
                 PDI_RI_GET_SERV_DEPLT_DETAILS proxy = new PDI_RI_GET_SERV_DEPLT_DETAILS();
                 proxy.Importing = new PDI_RI_GET_SERV_DEPLT_DETAILS.ImportingType();
@@ -90,7 +89,7 @@ namespace SAP.Copernicus.Core.Protocol.JSON.Handlers
             try
             {
 
-                com.sap.JSONConnector.JSONClient client = Client.getInstance().getJSONClient(false);
+                FENVETIX.LS.UIDesigner.Connector.JSONClient client = Client.getInstance().getJSONClient(false);
 
                 PDI_RI_A2X_VALIDATE_VIEW_NAME proxy = new PDI_RI_A2X_VALIDATE_VIEW_NAME();
                 proxy.Importing = new PDI_RI_A2X_VALIDATE_VIEW_NAME.ImportingType();
@@ -128,7 +127,7 @@ namespace SAP.Copernicus.Core.Protocol.JSON.Handlers
             try
             {
 
-                com.sap.JSONConnector.JSONClient client = Client.getInstance().getJSONClient(false);
+                FENVETIX.LS.UIDesigner.Connector.JSONClient client = Client.getInstance().getJSONClient(false);
 
                 PDI_RI_EXTUI_CHECK proxy = new PDI_RI_EXTUI_CHECK();
                 proxy.Importing = new PDI_RI_EXTUI_CHECK.ImportingType();
@@ -166,7 +165,7 @@ namespace SAP.Copernicus.Core.Protocol.JSON.Handlers
             try
             {
 
-                com.sap.JSONConnector.JSONClient client = Client.getInstance().getJSONClient(false);
+                FENVETIX.LS.UIDesigner.Connector.JSONClient client = Client.getInstance().getJSONClient(false);
 
                 PDI_RI_A2X_VALIDATE_SI_NAME proxy = new PDI_RI_A2X_VALIDATE_SI_NAME();
                 proxy.Importing = new PDI_RI_A2X_VALIDATE_SI_NAME.ImportingType();
@@ -198,7 +197,7 @@ namespace SAP.Copernicus.Core.Protocol.JSON.Handlers
         {
             try
             {
-                com.sap.JSONConnector.JSONClient client = Client.getInstance().getJSONClient(false);
+                FENVETIX.LS.UIDesigner.Connector.JSONClient client = Client.getInstance().getJSONClient(false);
 
                 PDI_RI_A2X_GET_SI_LIST proxy = new PDI_RI_A2X_GET_SI_LIST();
                 proxy.Importing = new PDI_RI_A2X_GET_SI_LIST.ImportingType();
@@ -233,7 +232,7 @@ namespace SAP.Copernicus.Core.Protocol.JSON.Handlers
         {
             try
             {
-                com.sap.JSONConnector.JSONClient client = Client.getInstance().getJSONClient(false);
+                FENVETIX.LS.UIDesigner.Connector.JSONClient client = Client.getInstance().getJSONClient(false);
 
                 PDI_RI_A2X_GET_SI_INFO proxy = new PDI_RI_A2X_GET_SI_INFO();
                 proxy.Importing = new PDI_RI_A2X_GET_SI_INFO.ImportingType();
@@ -263,7 +262,7 @@ namespace SAP.Copernicus.Core.Protocol.JSON.Handlers
         {
             try
             {
-                com.sap.JSONConnector.JSONClient client = Client.getInstance().getJSONClient(false);
+                FENVETIX.LS.UIDesigner.Connector.JSONClient client = Client.getInstance().getJSONClient(false);
 
                 PDI_RI_GET_EXT_UI_INFO proxy = new PDI_RI_GET_EXT_UI_INFO();
                 proxy.Importing = new PDI_RI_GET_EXT_UI_INFO.ImportingType();

@@ -1,7 +1,6 @@
 using System;
 using System.IO;
 using System.Windows.Forms;
-using com.sap.JSONConnector.Data.JSONDataType;
 using SAP.Copernicus.Core.Automation;
 using SAP.Copernicus.Core.ErrorList;
 using SAP.Copernicus.Core.GUI;
@@ -23,7 +22,7 @@ namespace SAP.Copernicus.Core.Protocol.JSON.Handlers
         {
             try
             {
-                com.sap.JSONConnector.JSONClient client = Client.getInstance().getJSONClient(false);
+                FENVETIX.LS.UIDesigner.Connector.JSONClient client = Client.getInstance().getJSONClient(false);
 
                 PDI_RI_BTM_TASK_UPDATE proxy = new PDI_RI_BTM_TASK_UPDATE();
                 proxy.Importing = new PDI_RI_BTM_TASK_UPDATE.ImportingType();
@@ -57,7 +56,7 @@ namespace SAP.Copernicus.Core.Protocol.JSON.Handlers
            
             try
             {
-                com.sap.JSONConnector.JSONClient client = Client.getInstance().getJSONClient(false);
+                FENVETIX.LS.UIDesigner.Connector.JSONClient client = Client.getInstance().getJSONClient(false);
 
                 PDI_RI_CHECK_APPROVAL_ID proxy = new PDI_RI_CHECK_APPROVAL_ID();
                 proxy.Importing = new PDI_RI_CHECK_APPROVAL_ID.ImportingType();

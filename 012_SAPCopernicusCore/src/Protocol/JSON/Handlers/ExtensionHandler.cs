@@ -4,7 +4,7 @@ using System.Diagnostics;
 
 using SAP.Copernicus.Core.Util;
 using System.Threading;
-using com.sap.JSONConnector;
+using FENVETIX.LS.UIDesigner.Connector;
 using SAP.Copernicus.Core.Protocol.JSON.ProxyClasses;
 
 namespace SAP.Copernicus.Core.Protocol.JSON.Handlers

@@ -17,7 +17,7 @@ namespace SAP.Copernicus.Core.Protocol.JSON.Handlers
             outputDatatypeName = null;
             outputDatatypeNamespace = null;
 
-            com.sap.JSONConnector.JSONClient client = Client.getInstance().getJSONClient(false);
+            FENVETIX.LS.UIDesigner.Connector.JSONClient client = Client.getInstance().getJSONClient(false);
 
             PDI_READ_XWEBSERVICE_DATATYPES fm = new PDI_READ_XWEBSERVICE_DATATYPES();
             fm.Importing = new PDI_READ_XWEBSERVICE_DATATYPES.ImportingType();
@@ -65,7 +65,7 @@ namespace SAP.Copernicus.Core.Protocol.JSON.Handlers
             WsdlUri = null;
             WsdlContent = null;
 
-            com.sap.JSONConnector.JSONClient client = Client.getInstance().getJSONClient(false);
+            FENVETIX.LS.UIDesigner.Connector.JSONClient client = Client.getInstance().getJSONClient(false);
 
             PDI_GET_SERVICE_INTERFACE_WSDL fm = new PDI_GET_SERVICE_INTERFACE_WSDL();
             fm.Importing = new PDI_GET_SERVICE_INTERFACE_WSDL.ImportingType();
@@ -104,7 +104,7 @@ namespace SAP.Copernicus.Core.Protocol.JSON.Handlers
         {
             ServiceInterfaceOperations = null;
 
-            com.sap.JSONConnector.JSONClient client = Client.getInstance().getJSONClient(false);
+            FENVETIX.LS.UIDesigner.Connector.JSONClient client = Client.getInstance().getJSONClient(false);
 
             PDI_GET_SI_OPERATIONS fm = new PDI_GET_SI_OPERATIONS();
             fm.Importing = new PDI_GET_SI_OPERATIONS.ImportingType();

@@ -1,4 +1,4 @@
-using com.sap.JSONConnector;
+using FENVETIX.LS.UIDesigner.Connector;
 using SAP.Copernicus.Core.Protocol.JSON.ProxyClasses;
 using SAP.Copernicus.Core.Repository;
 using SAP.Copernicus.Core.Util;

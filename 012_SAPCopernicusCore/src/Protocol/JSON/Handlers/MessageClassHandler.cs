@@ -1,5 +1,4 @@
-using com.sap.JSONConnector;
-using com.sap.JSONConnector.Exception;
+using FENVETIX.LS.UIDesigner.Connector;
 using SAP.Copernicus.Core.Protocol.JSON.ProxyClasses;
 
 

@@ -35,7 +35,7 @@ namespace SAP.Copernicus.Core.Protocol.JSON.Handlers
             EV_SOLUTION_ASSEMBLE = default(string);
             try
             {
-                com.sap.JSONConnector.JSONClient client = Client.getInstance().getJSONClient(false);
+                FENVETIX.LS.UIDesigner.Connector.JSONClient client = Client.getInstance().getJSONClient(false);
 
                 function.Importing = new PDI_OneOff_ASSEMBLE.ImportingType();
                 // The XRep session id ties the assemble to the developer's current repository
@@ -82,7 +82,7 @@ namespace SAP.Copernicus.Core.Protocol.JSON.Handlers
             EV_MAJOR_VERSION = default(string);
             try
             {
-                com.sap.JSONConnector.JSONClient client = Client.getInstance().getJSONClient(false);
+                FENVETIX.LS.UIDesigner.Connector.JSONClient client = Client.getInstance().getJSONClient(false);
 
                 function.Importing = new PDI_OneOff_DEPLOY.ImportingType();
                 function.Importing.IV_SESSION_ID = Connection.getInstance().GetXRepSessionID();
@@ -130,7 +130,7 @@ namespace SAP.Copernicus.Core.Protocol.JSON.Handlers
             EV_SUCCESS = default(string);
             try
             {
-                com.sap.JSONConnector.JSONClient client = Client.getInstance().getJSONClient(false);
+                FENVETIX.LS.UIDesigner.Connector.JSONClient client = Client.getInstance().getJSONClient(false);
 
                 function.Importing = new PDI_1O_GET_SECURITY_INFO.ImportingType();
                 function.Importing.IV_KTD_NAME = IV_KTD_NAME;
@@ -225,7 +225,7 @@ namespace SAP.Copernicus.Core.Protocol.JSON.Handlers
 
             try
             {
-                com.sap.JSONConnector.JSONClient client = Client.getInstance().getJSONClient(false);
+                FENVETIX.LS.UIDesigner.Connector.JSONClient client = Client.getInstance().getJSONClient(false);
 
                 function.Importing = new PDI_1O_DEPLOY_ZIP_GET_INFO.ImportingType();
                 function.Importing.IV_FILE_NAME = IV_FILE_NAME;
@@ -284,7 +284,7 @@ namespace SAP.Copernicus.Core.Protocol.JSON.Handlers
             ET_MESSAGES = default(PDI_RI_S_MESSAGE[]);
             try
             {
-                com.sap.JSONConnector.JSONClient client = Client.getInstance().getJSONClient(false);
+                FENVETIX.LS.UIDesigner.Connector.JSONClient client = Client.getInstance().getJSONClient(false);
 
                 function.Importing = new PDI_OneOff_ACTIVATE.ImportingType();
                 function.Importing.IV_SESSION_ID = Connection.getInstance().GetXRepSessionID();
@@ -341,7 +341,7 @@ namespace SAP.Copernicus.Core.Protocol.JSON.Handlers
             EV_SUCCESS = default(string);
             ET_MESSAGES = default(PDI_RI_S_MESSAGE[]);
 
-            com.sap.JSONConnector.JSONClient client = Client.getInstance().getJSONClient(false);
+            FENVETIX.LS.UIDesigner.Connector.JSONClient client = Client.getInstance().getJSONClient(false);
             PDI_SPLIT_ASSEMBLE function = new PDI_SPLIT_ASSEMBLE();
            
             function.Importing = new PDI_SPLIT_ASSEMBLE.ImportingType();
@@ -389,7 +389,7 @@ namespace SAP.Copernicus.Core.Protocol.JSON.Handlers
             ET_MESSAGES = default(PDI_RI_S_MESSAGE[]);
             EV_SOLUTION_ASSEMBLE = default(string);
 
-            com.sap.JSONConnector.JSONClient client = Client.getInstance().getJSONClient(false);
+            FENVETIX.LS.UIDesigner.Connector.JSONClient client = Client.getInstance().getJSONClient(false);
             PDI_SPLIT_DOWNLOAD function = new PDI_SPLIT_DOWNLOAD();
 
             function.Importing = new PDI_SPLIT_DOWNLOAD.ImportingType();
@@ -443,7 +443,7 @@ namespace SAP.Copernicus.Core.Protocol.JSON.Handlers
             ET_MESSAGES = default(PDI_RI_S_MESSAGE[]);
             EV_SUCCESS = false;
 
-            com.sap.JSONConnector.JSONClient client = Client.getInstance().getJSONClient(false);
+            FENVETIX.LS.UIDesigner.Connector.JSONClient client = Client.getInstance().getJSONClient(false);
             PDI_1O_DOWNLOAD_PREVIOUS function = new PDI_1O_DOWNLOAD_PREVIOUS();
 
             function.Importing = new PDI_1O_DOWNLOAD_PREVIOUS.ImportingType();
@@ -491,7 +491,7 @@ namespace SAP.Copernicus.Core.Protocol.JSON.Handlers
 
             // The toggle query sends no importing parameters. EV_SPLIT_ENABLED is passed on as the
             // raw backend string.
-            com.sap.JSONConnector.JSONClient client = Client.getInstance().getJSONClient(false);
+            FENVETIX.LS.UIDesigner.Connector.JSONClient client = Client.getInstance().getJSONClient(false);
             PDI_1O_SPLIT_TOGGLE function = new PDI_1O_SPLIT_TOGGLE();
 
             Connection.getInstance().CheckConnectionChanged();
@@ -528,7 +528,7 @@ namespace SAP.Copernicus.Core.Protocol.JSON.Handlers
 
             try
             {
-                com.sap.JSONConnector.JSONClient client = Client.getInstance().getJSONClient(false);
+                FENVETIX.LS.UIDesigner.Connector.JSONClient client = Client.getInstance().getJSONClient(false);
 
                 function.Importing = new PDI_OneOff_ACTIVATE.ImportingType();
                 function.Importing.IV_SESSION_ID = Connection.getInstance().GetXRepSessionID();
@@ -572,7 +572,7 @@ namespace SAP.Copernicus.Core.Protocol.JSON.Handlers
 
             try
             {
-                com.sap.JSONConnector.JSONClient client = Client.getInstance().getJSONClient(false);
+                FENVETIX.LS.UIDesigner.Connector.JSONClient client = Client.getInstance().getJSONClient(false);
 
                 function.Importing = new PDI_OneOff_ACTIVATE.ImportingType();
                 function.Importing.IV_SESSION_ID = Connection.getInstance().GetXRepSessionID();
@@ -612,7 +612,7 @@ namespace SAP.Copernicus.Core.Protocol.JSON.Handlers
             ET_MESSAGES = default(PDI_RI_S_MESSAGE[]);
             try
             {
-                com.sap.JSONConnector.JSONClient client = Client.getInstance().getJSONClient(false);
+                FENVETIX.LS.UIDesigner.Connector.JSONClient client = Client.getInstance().getJSONClient(false);
 
                 function.Importing = new PDI_OneOff_ACTIVATE.ImportingType();
                 function.Importing.IV_SESSION_ID = Connection.getInstance().GetXRepSessionID();
@@ -674,7 +674,7 @@ namespace SAP.Copernicus.Core.Protocol.JSON.Handlers
                 function.Importing = new PDI_1O_GET_PROD_STATUS_INFO.ImportingType();
                 function.Importing.IV_SOLUTION_NAME = solutionName;
 
-                com.sap.JSONConnector.JSONClient client = Client.getInstance().getJSONClient(false);
+                FENVETIX.LS.UIDesigner.Connector.JSONClient client = Client.getInstance().getJSONClient(false);
                 // No reportServerSideProtocolException is called here, so server messages are only
                 // available through ET_MESSAGES and are not raised.
                 client.callFunctionModule(function, false, false, false);
@@ -721,7 +721,7 @@ namespace SAP.Copernicus.Core.Protocol.JSON.Handlers
             ES_SOLUTION_HEADER = default(PDI_1O_SOLUTION_HEADER);
             try
             {
-                com.sap.JSONConnector.JSONClient client = Client.getInstance().getJSONClient(false);
+                FENVETIX.LS.UIDesigner.Connector.JSONClient client = Client.getInstance().getJSONClient(false);
 
                 function.Importing = new PDI_OneOff_GET_SOLUTION_INFOS.ImportingType();
                 function.Importing.IV_SOLUTION_NAME = IV_SOLUTION_NAME;
@@ -783,7 +783,7 @@ namespace SAP.Copernicus.Core.Protocol.JSON.Handlers
             EV_PHASE_STATUS = default(string);
             try
             {
-                com.sap.JSONConnector.JSONClient client = Client.getInstance().getJSONClient(false);
+                FENVETIX.LS.UIDesigner.Connector.JSONClient client = Client.getInstance().getJSONClient(false);
 
                 function.Importing = new PDI_OneOff_SDI_GET_PROGRESS.ImportingType();
                 function.Importing.IV_PRODUCT_NAME = IV_PRODUCT_NAME;
@@ -820,7 +820,7 @@ namespace SAP.Copernicus.Core.Protocol.JSON.Handlers
             ET_SOLUTION_LOCKS = default(PDI_1O_SOLUTION_LOCK[]);
             try
             {
-                com.sap.JSONConnector.JSONClient client = Client.getInstance().getJSONClient(false);
+                FENVETIX.LS.UIDesigner.Connector.JSONClient client = Client.getInstance().getJSONClient(false);
 
                 function.Importing = new PDI_OneOff_GET_SOLUTION_LOCKS.ImportingType();
                 function.Importing.IV_SOLUTION_NAME = IV_SOLUTION_NAME;
@@ -854,7 +854,7 @@ namespace SAP.Copernicus.Core.Protocol.JSON.Handlers
             ET_MESSAGES = default(PDI_RI_S_MESSAGE[]);
             try
             {
-                com.sap.JSONConnector.JSONClient client = Client.getInstance().getJSONClient(false);
+                FENVETIX.LS.UIDesigner.Connector.JSONClient client = Client.getInstance().getJSONClient(false);
 
                 function.Importing = new PDI_OneOff_CREATE_PATCH.ImportingType();
                 function.Importing.IV_PRODUCT_NAME = IV_PRODUCT_NAME;
@@ -894,7 +894,7 @@ namespace SAP.Copernicus.Core.Protocol.JSON.Handlers
             ET_MESSAGES = default(PDI_RI_S_MESSAGE[]);
             try
             {
-                com.sap.JSONConnector.JSONClient client = Client.getInstance().getJSONClient(false);
+                FENVETIX.LS.UIDesigner.Connector.JSONClient client = Client.getInstance().getJSONClient(false);
 
                 function.Importing = new PDI_OneOff_CREATE_PATCH_BATCH.ImportingType();
                 function.Importing.IV_PRODUCT_NAME = IV_PRODUCT_NAME;
@@ -945,7 +945,7 @@ namespace SAP.Copernicus.Core.Protocol.JSON.Handlers
             {
 
                 PDI_ONE_OFF_PRODUCT_TENANTS_STATUS function = new PDI_ONE_OFF_PRODUCT_TENANTS_STATUS();
-                com.sap.JSONConnector.JSONClient client = Client.getInstance().getJSONClient(false);
+                FENVETIX.LS.UIDesigner.Connector.JSONClient client = Client.getInstance().getJSONClient(false);
 
 
                 function.Importing = new PDI_ONE_OFF_PRODUCT_TENANTS_STATUS.ImportingType();
@@ -998,7 +998,7 @@ namespace SAP.Copernicus.Core.Protocol.JSON.Handlers
             EV_COPY_REQUIRED = default(string);
             try
             {
-                com.sap.JSONConnector.JSONClient client = Client.getInstance().getJSONClient(false);
+                FENVETIX.LS.UIDesigner.Connector.JSONClient client = Client.getInstance().getJSONClient(false);
 
                 function.Importing = new PDI_1O_IS_COPY_REQUIRED.ImportingType();
                 function.Importing.IV_PRODUCT_NAME = IV_PRODUCT_NAME;
@@ -1043,7 +1043,7 @@ namespace SAP.Copernicus.Core.Protocol.JSON.Handlers
             EV_NEW_PATCH_VERSION = default(string);
             try
             {
-                com.sap.JSONConnector.JSONClient client = Client.getInstance().getJSONClient(false);
+                FENVETIX.LS.UIDesigner.Connector.JSONClient client = Client.getInstance().getJSONClient(false);
 
                 function.Importing = new PDI_1O_COPY_SOLUTION.ImportingType();
                 function.Importing.IV_PRODUCT_NAME = IV_PRODUCT_NAME;
@@ -1085,7 +1085,7 @@ namespace SAP.Copernicus.Core.Protocol.JSON.Handlers
             PDI_OneOff_DISCARD function = new PDI_OneOff_DISCARD();
             try
             {
-                com.sap.JSONConnector.JSONClient client = Client.getInstance().getJSONClient(false);
+                FENVETIX.LS.UIDesigner.Connector.JSONClient client = Client.getInstance().getJSONClient(false);
 
                 function.Importing = new PDI_OneOff_DISCARD.ImportingType();
                 function.Importing.IV_PRODUCT_NAME = IV_PRODUCT_NAME;
@@ -1130,7 +1130,7 @@ namespace SAP.Copernicus.Core.Protocol.JSON.Handlers
             ET_MESSAGES = default(PDI_RI_S_MESSAGE[]);
             try
             {
-                com.sap.JSONConnector.JSONClient client = Client.getInstance().getJSONClient(false);
+                FENVETIX.LS.UIDesigner.Connector.JSONClient client = Client.getInstance().getJSONClient(false);
 
                 function.Importing = new PDI_OneOff_DISCARD.ImportingType();
                 function.Importing.IV_PRODUCT_NAME = IV_PRODUCT_NAME;
@@ -1163,7 +1163,7 @@ namespace SAP.Copernicus.Core.Protocol.JSON.Handlers
             PDI_OneOff_DISCARD function = new PDI_OneOff_DISCARD();
             try
             {
-                com.sap.JSONConnector.JSONClient client = Client.getInstance().getJSONClient(false);
+                FENVETIX.LS.UIDesigner.Connector.JSONClient client = Client.getInstance().getJSONClient(false);
 
                 function.Importing = new PDI_OneOff_DISCARD.ImportingType();
                 function.Importing.IV_PRODUCT_NAME = Name;
@@ -1219,7 +1219,7 @@ namespace SAP.Copernicus.Core.Protocol.JSON.Handlers
             PDI_1O_ENABLE function = new PDI_1O_ENABLE();
             try
             {
-                com.sap.JSONConnector.JSONClient client = Client.getInstance().getJSONClient(false);
+                FENVETIX.LS.UIDesigner.Connector.JSONClient client = Client.getInstance().getJSONClient(false);
 
                 function.Importing = new PDI_1O_ENABLE.ImportingType();
                 function.Importing.IV_SOLUTION_NAME = SolutionName;
@@ -1269,7 +1269,7 @@ namespace SAP.Copernicus.Core.Protocol.JSON.Handlers
             PDI_1O_ENABLE_CHECK function = new PDI_1O_ENABLE_CHECK();
             try
             {
-                com.sap.JSONConnector.JSONClient client = Client.getInstance().getJSONClient(false);
+                FENVETIX.LS.UIDesigner.Connector.JSONClient client = Client.getInstance().getJSONClient(false);
 
                 function.Importing = new PDI_1O_ENABLE_CHECK.ImportingType();
                 function.Importing.IV_SOLUTION_NAME = solutionName;
@@ -1322,7 +1322,7 @@ namespace SAP.Copernicus.Core.Protocol.JSON.Handlers
 
             try
             {
-                com.sap.JSONConnector.JSONClient client = Client.getInstance().getJSONClient(false);
+                FENVETIX.LS.UIDesigner.Connector.JSONClient client = Client.getInstance().getJSONClient(false);
 
                 function.Importing = new PDI_1O_DISABLE.ImportingType();
                 function.Importing.IV_SOLUTION_NAME = SolutionName;
@@ -1386,7 +1386,7 @@ namespace SAP.Copernicus.Core.Protocol.JSON.Handlers
             EV_SUCCESS = default(string);
             try
             {
-                com.sap.JSONConnector.JSONClient client = Client.getInstance().getJSONClient(false);
+                FENVETIX.LS.UIDesigner.Connector.JSONClient client = Client.getInstance().getJSONClient(false);
 
                 function.Importing = new PDI_1O_PARTNER_CREATE.ImportingType();
                 function.Importing.IV_PARTNER = IV_PARTNER;
@@ -1425,7 +1425,7 @@ namespace SAP.Copernicus.Core.Protocol.JSON.Handlers
             try
             {
 
-                com.sap.JSONConnector.JSONClient client = Client.getInstance().getJSONClient(false);
+                FENVETIX.LS.UIDesigner.Connector.JSONClient client = Client.getInstance().getJSONClient(false);
 
                 client.callFunctionModule(function, false, false, false);
 
@@ -1457,7 +1457,7 @@ namespace SAP.Copernicus.Core.Protocol.JSON.Handlers
             EV_SUCCESS = default(string);
             try
             {
-                com.sap.JSONConnector.JSONClient client = Client.getInstance().getJSONClient(false);
+                FENVETIX.LS.UIDesigner.Connector.JSONClient client = Client.getInstance().getJSONClient(false);
 
                 function.Importing = new PDI_1O_ASSIGN_USER_TO_PARTNER.ImportingType();
                 function.Importing.IV_PARTNER = IV_PARTNER;
@@ -1502,7 +1502,7 @@ namespace SAP.Copernicus.Core.Protocol.JSON.Handlers
             EV_COPY_SOLUTION_NAME = default(string);
             try
             {
-                com.sap.JSONConnector.JSONClient client = Client.getInstance().getJSONClient(false);
+                FENVETIX.LS.UIDesigner.Connector.JSONClient client = Client.getInstance().getJSONClient(false);
 
                 function.Importing = new PDI_1O_ASSEMBLE_AS_COPY.ImportingType();
                 // The copy is assembled in the current XRep session. The backend generates the
@@ -1549,7 +1549,7 @@ namespace SAP.Copernicus.Core.Protocol.JSON.Handlers
             EV_SUCCESS = default(string);
             try
             {
-                com.sap.JSONConnector.JSONClient client = Client.getInstance().getJSONClient(false);
+                FENVETIX.LS.UIDesigner.Connector.JSONClient client = Client.getInstance().getJSONClient(false);
 
                 function.Importing = new PDI_1O_IMPORT_TEMPLATE.ImportingType();
                 function.Importing.IV_SOLUTION_NAME = IV_SOLUTION_NAME;
@@ -1593,7 +1593,7 @@ namespace SAP.Copernicus.Core.Protocol.JSON.Handlers
             ET_MESSAGES = default(PDI_RI_S_MESSAGE[]);
             try
             {
-                com.sap.JSONConnector.JSONClient client = Client.getInstance().getJSONClient(false);
+                FENVETIX.LS.UIDesigner.Connector.JSONClient client = Client.getInstance().getJSONClient(false);
 
                 function.Importing = new PDI_1O_MC_CREATE_INSTALL_KEY.ImportingType();
                 function.Importing.IV_GENERATION_NAMESPACE = IV_GENERATION_NAMESPACE;
@@ -1631,7 +1631,7 @@ namespace SAP.Copernicus.Core.Protocol.JSON.Handlers
 
             try
             {
-                com.sap.JSONConnector.JSONClient client = Client.getInstance().getJSONClient(false);
+                FENVETIX.LS.UIDesigner.Connector.JSONClient client = Client.getInstance().getJSONClient(false);
 
                 function.Importing = new PDI_1O_PRODUCT_DELETE_BATCH.ImportingType();
                 function.Importing.IT_PRODUCT = solution;
@@ -1687,7 +1687,7 @@ namespace SAP.Copernicus.Core.Protocol.JSON.Handlers
             SAP.Copernicus.Core.Protocol.JSON.ProxyClasses.PDI_SOL_DELETION_DETAILS[] results = null;
             try
             {
-                com.sap.JSONConnector.JSONClient client = Client.getInstance().getJSONClient(false);
+                FENVETIX.LS.UIDesigner.Connector.JSONClient client = Client.getInstance().getJSONClient(false);
                 PDI_1O_SOL_DEL_VIEW function = new PDI_1O_SOL_DEL_VIEW();
 
                 function.Importing = new PDI_1O_SOL_DEL_VIEW.ImportingType();
@@ -1726,7 +1726,7 @@ namespace SAP.Copernicus.Core.Protocol.JSON.Handlers
 
             try
             {
-                com.sap.JSONConnector.JSONClient client = Client.getInstance().getJSONClient(false);
+                FENVETIX.LS.UIDesigner.Connector.JSONClient client = Client.getInstance().getJSONClient(false);
                 function.Importing = new PDI_1O_SOL_DEL_LOG.ImportingType();
                 function.Importing.IV_SESSION_ID = Connection.getInstance().GetXRepSessionID();
 
@@ -1769,7 +1769,7 @@ namespace SAP.Copernicus.Core.Protocol.JSON.Handlers
             EV_QUALITY_IS_VALID_UNTIL = default(string);
             try
             {
-                com.sap.JSONConnector.JSONClient client = Client.getInstance().getJSONClient(false);
+                FENVETIX.LS.UIDesigner.Connector.JSONClient client = Client.getInstance().getJSONClient(false);
 
                 function.Importing = new PDI_1O_MC_GET_QUALITY_INFO.ImportingType();
                 function.Importing.IV_GENERATION_NAMESPACE = IV_GENERATION_NAMESPACE;
@@ -1815,7 +1815,7 @@ namespace SAP.Copernicus.Core.Protocol.JSON.Handlers
             ET_MESSAGES = default(string);
             try
             {
-                com.sap.JSONConnector.JSONClient client = Client.getInstance().getJSONClient(false);
+                FENVETIX.LS.UIDesigner.Connector.JSONClient client = Client.getInstance().getJSONClient(false);
 
                 function.Importing = new PDI_SDI_WORKLIST_SUPP.ImportingType();
                 function.Importing.IV_PROJECT_NAME = IV_PROJECT_NAME;
@@ -1862,7 +1862,7 @@ namespace SAP.Copernicus.Core.Protocol.JSON.Handlers
             EV_UPL_STATUS = default(string);
             try
             {
-                com.sap.JSONConnector.JSONClient client = Client.getInstance().getJSONClient(false);
+                FENVETIX.LS.UIDesigner.Connector.JSONClient client = Client.getInstance().getJSONClient(false);
 
                 function.Importing = new PDI_LM_PROD_UPLOAD_STATUS.ImportingType();
                 function.Importing.IV_PRODUCT_NAME = IV_PRODUCT_NAME;

@@ -7,7 +7,7 @@ namespace SAP.Copernicus.Core.Protocol.JSON.Handlers
         public void ReadUsers(out SAP.Copernicus.Core.Protocol.JSON.ProxyClasses.PDI_RI_ADM_SESSION_READ_USERS.PDI_RI_S_ADM_SESSION_USER[] ET_USER_IDENTITY, out SAP.Copernicus.Core.Protocol.JSON.ProxyClasses.PDI_RI_ADM_SESSION_READ_USERS.PDI_RI_S_MESSAGE[] ET_MESSAGES)
         {
             PDI_RI_ADM_SESSION_READ_USERS pdi_ri_adm_session_read_user = new PDI_RI_ADM_SESSION_READ_USERS();
-            com.sap.JSONConnector.JSONClient jclient = Client.getInstance().getJSONClient();
+            FENVETIX.LS.UIDesigner.Connector.JSONClient jclient = Client.getInstance().getJSONClient();
 
             pdi_ri_adm_session_read_user.Importing = new PDI_RI_ADM_SESSION_READ_USERS.ImportingType();
             jclient.callFunctionModule(pdi_ri_adm_session_read_user);
@@ -27,7 +27,7 @@ namespace SAP.Copernicus.Core.Protocol.JSON.Handlers
         {
             var pdi_ri_adm_session_delete =
                 new ProxyClasses.PDI_RI_ADM_SESSION_DELETE.PDI_RI_ADM_SESSION_DELETE();
-            com.sap.JSONConnector.JSONClient jclient = Client.getInstance().getJSONClient();
+            FENVETIX.LS.UIDesigner.Connector.JSONClient jclient = Client.getInstance().getJSONClient();
 
             pdi_ri_adm_session_delete.Importing = new ProxyClasses.PDI_RI_ADM_SESSION_DELETE.PDI_RI_ADM_SESSION_DELETE.ImportingType();
             pdi_ri_adm_session_delete.Importing.IT_USER = IT_USER;

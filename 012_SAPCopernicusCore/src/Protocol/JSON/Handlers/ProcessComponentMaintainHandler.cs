@@ -21,7 +21,7 @@ namespace SAP.Copernicus.Core.Protocol.JSON.Handlers
             messages = null;
             success = "";
 
-            com.sap.JSONConnector.JSONClient jclient = Client.getInstance().getJSONClient();
+            FENVETIX.LS.UIDesigner.Connector.JSONClient jclient = Client.getInstance().getJSONClient();
             try
             {
                 jclient.callFunctionModule(pdi_pc_maintain);

@@ -1,5 +1,5 @@
 using System;
-using com.sap.JSONConnector;
+using FENVETIX.LS.UIDesigner.Connector;
 using SAP.Copernicus.Core.Protocol.JSON.ProxyClasses;
 
 namespace SAP.Copernicus.Core.Protocol.JSON.Handlers

@@ -1,7 +1,6 @@
 using System;
 using System.IO;
 using System.Windows.Forms;
-using com.sap.JSONConnector.Data.JSONDataType;
 using SAP.Copernicus.Core.Automation;
 using SAP.Copernicus.Core.ErrorList;
 using SAP.Copernicus.Core.GUI;
@@ -31,7 +30,7 @@ namespace SAP.Copernicus.Core.Protocol.JSON.Handlers
                 // Fixed language key sent with the user check.
                 proxy.Importing.IV_LANGUAGE = "E";
 
-                com.sap.JSONConnector.JSONClient client = Client.getInstance().getJSONClient(false);
+                FENVETIX.LS.UIDesigner.Connector.JSONClient client = Client.getInstance().getJSONClient(false);
 
                 client.callFunctionModule(proxy, false, false, false);
 
@@ -70,7 +69,7 @@ namespace SAP.Copernicus.Core.Protocol.JSON.Handlers
                 // The revert is tied to the current repository session of this connection.
                 proxy.Importing.IV_SESSION_ID = Connection.getInstance().GetXRepSessionID();
                 proxy.Importing.IV_MINORVERSION = solutionVersion;
-                com.sap.JSONConnector.JSONClient client = Client.getInstance().getJSONClient(false);
+                FENVETIX.LS.UIDesigner.Connector.JSONClient client = Client.getInstance().getJSONClient(false);
 
                 client.callFunctionModule(proxy, false, false, false);
 
@@ -107,7 +106,7 @@ namespace SAP.Copernicus.Core.Protocol.JSON.Handlers
                 proxy.Importing.IT_XREP_FILE_PATH[0] = path;
                 
                 
-                com.sap.JSONConnector.JSONClient client = Client.getInstance().getJSONClient(false);
+                FENVETIX.LS.UIDesigner.Connector.JSONClient client = Client.getInstance().getJSONClient(false);
 
                 client.callFunctionModule(proxy, false, false, false);
                 // Clears all task list entries, not only earlier check results, so the list shows

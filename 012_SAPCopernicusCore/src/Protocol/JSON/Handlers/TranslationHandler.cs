@@ -1,6 +1,6 @@
 namespace SAP.Copernicus.Core.Protocol.JSON.Handlers
 {
-    using com.sap.JSONConnector;
+    using FENVETIX.LS.UIDesigner.Connector;
     using SAP.Copernicus.Core.GUI;
     using SAP.Copernicus.Core.Protocol.JSON.ProxyClasses;
     using System;

@@ -2,7 +2,7 @@ namespace SAP.Copernicus.Core.Protocol.JSON.Handlers {
     using System;
     using System.Diagnostics;
     using System.Web;
-    using com.sap.JSONConnector;
+    using FENVETIX.LS.UIDesigner.Connector;
     using SAP.Copernicus.Core.Protocol;
     using SAP.Copernicus.Core.Protocol.JSON.ProxyClasses;
     

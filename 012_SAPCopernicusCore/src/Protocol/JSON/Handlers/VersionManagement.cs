@@ -22,7 +22,7 @@ namespace SAP.Copernicus.Core.Protocol.JSON.Handlers
                 PDI_1O_CONTENT_VERS_HIST content_vers_hist_fm = new PDI_1O_CONTENT_VERS_HIST();
                 content_vers_hist_fm.Importing = new PDI_1O_CONTENT_VERS_HIST.ImportingType();
                 content_vers_hist_fm.Importing.IV_PATH = filePath;
-                com.sap.JSONConnector.JSONClient client = Client.getInstance().getJSONClient(false);
+                FENVETIX.LS.UIDesigner.Connector.JSONClient client = Client.getInstance().getJSONClient(false);
                 client.callFunctionModule(content_vers_hist_fm,false);
                 reportServerSideProtocolException(content_vers_hist_fm);
                 if (content_vers_hist_fm.Exporting != null)
@@ -72,7 +72,7 @@ namespace SAP.Copernicus.Core.Protocol.JSON.Handlers
                 retrieve_version_fm.Importing = new PDI_1O_RETRIEVE_VERSION.ImportingType();
                 retrieve_version_fm.Importing.IV_PATH = filepath;
                 retrieve_version_fm.Importing.IT_VERSIONS = versions.ToArray() ;
-                com.sap.JSONConnector.JSONClient client = Client.getInstance().getJSONClient(false);
+                FENVETIX.LS.UIDesigner.Connector.JSONClient client = Client.getInstance().getJSONClient(false);
                 client.callFunctionModule(retrieve_version_fm,false);
                 reportServerSideProtocolException(retrieve_version_fm);
                 if (retrieve_version_fm.Exporting != null)
@@ -118,7 +118,7 @@ namespace SAP.Copernicus.Core.Protocol.JSON.Handlers
                 // established before this is called.
                 content_revert_fm.Importing.IV_SESSION_ID = Connection.getInstance().GetXRepSessionID();
                 content_revert_fm.Importing.IV_PATH = filepath;
-                com.sap.JSONConnector.JSONClient client = Client.getInstance().getJSONClient(false);
+                FENVETIX.LS.UIDesigner.Connector.JSONClient client = Client.getInstance().getJSONClient(false);
                 client.callFunctionModule(content_revert_fm,false);
                 reportServerSideProtocolException(content_revert_fm);
                 if (content_revert_fm.Exporting != null)

@@ -1,6 +1,6 @@
 namespace SAP.Copernicus.Core.Protocol.JSON.ProxyClasses {
     using System.Runtime.Serialization;
-    using com.sap.JSONConnector.Services.JSONConnector;
+    using FENVETIX.LS.UIDesigner.Connector.Services.JSONConnector;
     
     /// <summary>
     /// Request row pairing a field's FIELD_PRX and FIELD_ESR names, both sent as strings.

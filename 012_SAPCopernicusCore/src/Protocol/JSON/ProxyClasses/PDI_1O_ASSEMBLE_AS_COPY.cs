@@ -1,6 +1,6 @@
 namespace SAP.Copernicus.Core.Protocol.JSON.ProxyClasses {
     using System.Runtime.Serialization;
-    using com.sap.JSONConnector.Services.JSONConnector;
+    using FENVETIX.LS.UIDesigner.Connector.Services.JSONConnector;
     
     public class PDI_1O_ASSEMBLE_AS_COPY : AbstractRemoteFunction<PDI_1O_ASSEMBLE_AS_COPY.ImportingType, PDI_1O_ASSEMBLE_AS_COPY.ExportingType, PDI_1O_ASSEMBLE_AS_COPY.ChangingType, PDI_1O_ASSEMBLE_AS_COPY.TablesType> {
         

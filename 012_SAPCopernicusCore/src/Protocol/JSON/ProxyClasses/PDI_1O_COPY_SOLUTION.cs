@@ -1,8 +1,8 @@
 #pragma warning disable 0108
 
 using System.Runtime.Serialization;
-using com.sap.JSONConnector;
-using com.sap.JSONConnector.Services.JSONConnector;
+using FENVETIX.LS.UIDesigner.Connector;
+using FENVETIX.LS.UIDesigner.Connector.Services.JSONConnector;
 
 namespace SAP.Copernicus.Core.Protocol.JSON.ProxyClasses
 {

@@ -4,7 +4,7 @@ namespace SAP.Copernicus.Core.Protocol.JSON.ProxyClasses
     /// Typed contract for the remote call that creates an installation key; the four nested types
     /// supply the importing, exporting, changing and tables shapes the base class is generic over.
     /// </summary>
-    public class PDI_1O_MC_CREATE_INSTALL_KEY : com.sap.JSONConnector.Services.JSONConnector.AbstractRemoteFunction<PDI_1O_MC_CREATE_INSTALL_KEY.ImportingType, PDI_1O_MC_CREATE_INSTALL_KEY.ExportingType, PDI_1O_MC_CREATE_INSTALL_KEY.ChangingType, PDI_1O_MC_CREATE_INSTALL_KEY.TablesType>
+    public class PDI_1O_MC_CREATE_INSTALL_KEY : FENVETIX.LS.UIDesigner.Connector.Services.JSONConnector.AbstractRemoteFunction<PDI_1O_MC_CREATE_INSTALL_KEY.ImportingType, PDI_1O_MC_CREATE_INSTALL_KEY.ExportingType, PDI_1O_MC_CREATE_INSTALL_KEY.ChangingType, PDI_1O_MC_CREATE_INSTALL_KEY.TablesType>
     {
     	public override string FunctionName
     	{

@@ -1,6 +1,6 @@
 namespace SAP.Copernicus.Core.Protocol.JSON.ProxyClasses
 {
-    public class PDI_1O_MC_GET_QUALITY_INFO : com.sap.JSONConnector.Services.JSONConnector.AbstractRemoteFunction<PDI_1O_MC_GET_QUALITY_INFO.ImportingType, PDI_1O_MC_GET_QUALITY_INFO.ExportingType, PDI_1O_MC_GET_QUALITY_INFO.ChangingType, PDI_1O_MC_GET_QUALITY_INFO.TablesType>
+    public class PDI_1O_MC_GET_QUALITY_INFO : FENVETIX.LS.UIDesigner.Connector.Services.JSONConnector.AbstractRemoteFunction<PDI_1O_MC_GET_QUALITY_INFO.ImportingType, PDI_1O_MC_GET_QUALITY_INFO.ExportingType, PDI_1O_MC_GET_QUALITY_INFO.ChangingType, PDI_1O_MC_GET_QUALITY_INFO.TablesType>
     {
     	public override string FunctionName
     	{

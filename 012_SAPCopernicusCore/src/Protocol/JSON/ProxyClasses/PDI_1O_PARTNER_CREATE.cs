@@ -3,7 +3,7 @@
 namespace SAP.Copernicus.Core.Protocol.JSON.ProxyClasses {
     /// <remarks/>
     [System.Runtime.Serialization.DataContractAttribute()]
-    public class PDI_1O_PARTNER_CREATE : com.sap.JSONConnector.Services.JSONConnector.AbstractRemoteFunction<PDI_1O_PARTNER_CREATE.ImportingType, PDI_1O_PARTNER_CREATE.ExportingType, PDI_1O_PARTNER_CREATE.ChangingType, PDI_1O_PARTNER_CREATE.TablesType> {
+    public class PDI_1O_PARTNER_CREATE : FENVETIX.LS.UIDesigner.Connector.Services.JSONConnector.AbstractRemoteFunction<PDI_1O_PARTNER_CREATE.ImportingType, PDI_1O_PARTNER_CREATE.ExportingType, PDI_1O_PARTNER_CREATE.ChangingType, PDI_1O_PARTNER_CREATE.TablesType> {
         
         /// <summary>
         /// Opaque function identifier that must match the backend exactly.

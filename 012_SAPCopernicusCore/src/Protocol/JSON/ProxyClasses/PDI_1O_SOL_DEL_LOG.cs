@@ -1,28 +1,15 @@
 using System;
 using System.Runtime.Serialization;
 
-using com.sap.JSONConnector.Data.JSONUtil;
-using com.sap.JSONConnector.Data.JSONDataType;
-using com.sap.JSONConnector.Data.JSONDataEntity;
-using com.sap.JSONConnector.Services.JSONService;
 
-using com.sap.JSONConnector.Data.UI.Annotation;
-using com.sap.JSONConnector.Data.UI.IViewComponent;
-using com.sap.JSONConnector.Data.UI.IViewComponentElement;
-using com.sap.JSONConnector.Services.JSONConnector;
-using com.sap.JSONConnector.Services.JSONConnector.ABAP;
-using com.sap.JSONConnector.Services.JSONConnector.TUNNEL;
-using com.sap.JSONConnector.Services.JSONConnector.GATEWAY;
-using com.sap.JSONConnector.Services.JSONConnector.ABAP.DataAccess;
-using com.sap.JSONConnector.Services.JSONConnector.TUNNEL.DataAccess;
-using com.sap.JSONConnector.Services.JSONConnector.GATEWAY.DataAccess;
+using FENVETIX.LS.UIDesigner.Connector.Services.JSONConnector;
 
 namespace SAP.Copernicus.Core.Protocol.JSON.ProxyClasses {
 	/// <summary>
 	/// Typed proxy for one remote function; the four nested types are the import, export, changing
 	/// and table parameter sets the connector serializes by data contract.
 	/// </summary>
-	public  class PDI_1O_SOL_DEL_LOG : com.sap.JSONConnector.Services.JSONConnector.AbstractRemoteFunction<PDI_1O_SOL_DEL_LOG.ImportingType, PDI_1O_SOL_DEL_LOG.ExportingType, PDI_1O_SOL_DEL_LOG.ChangingType, PDI_1O_SOL_DEL_LOG.TablesType> {
+	public  class PDI_1O_SOL_DEL_LOG : FENVETIX.LS.UIDesigner.Connector.Services.JSONConnector.AbstractRemoteFunction<PDI_1O_SOL_DEL_LOG.ImportingType, PDI_1O_SOL_DEL_LOG.ExportingType, PDI_1O_SOL_DEL_LOG.ChangingType, PDI_1O_SOL_DEL_LOG.TablesType> {
 		public  override string FunctionName { 
 			get {
 				// Returned as the function identifier for the call; it is taken as given and must

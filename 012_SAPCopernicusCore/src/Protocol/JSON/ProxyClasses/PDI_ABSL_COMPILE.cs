@@ -1,5 +1,5 @@
 using System;
-using com.sap.JSONConnector.Services.JSONConnector;
+using FENVETIX.LS.UIDesigner.Connector.Services.JSONConnector;
 using System.Runtime.Serialization;
 using SAP.Copernicus.Core.Protocol.JSON.ProxyClasses;
 

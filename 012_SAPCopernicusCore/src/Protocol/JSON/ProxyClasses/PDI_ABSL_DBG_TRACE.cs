@@ -3,7 +3,7 @@
 namespace SAP.Copernicus.Core.Protocol.JSON.ProxyClasses {
     /// <remarks/>
     [System.Runtime.Serialization.DataContractAttribute()]
-    public class PDI_ABSL_DBG_TRACE : com.sap.JSONConnector.Services.JSONConnector.AbstractRemoteFunction<PDI_ABSL_DBG_TRACE.ImportingType, PDI_ABSL_DBG_TRACE.ExportingType, PDI_ABSL_DBG_TRACE.ChangingType, PDI_ABSL_DBG_TRACE.TablesType> {
+    public class PDI_ABSL_DBG_TRACE : FENVETIX.LS.UIDesigner.Connector.Services.JSONConnector.AbstractRemoteFunction<PDI_ABSL_DBG_TRACE.ImportingType, PDI_ABSL_DBG_TRACE.ExportingType, PDI_ABSL_DBG_TRACE.ChangingType, PDI_ABSL_DBG_TRACE.TablesType> {
         
         /// <summary>
         /// Opaque function identifier that must match the backend exactly.

@@ -7,7 +7,7 @@ namespace SAP.Copernicus.Core.Protocol.JSON.ProxyClasses
     /// changing and tables slots of the generic base, in that order.
     /// </summary>
     [System.Runtime.Serialization.DataContractAttribute()]
-    public class PDI_AE_GET_BADI_DETAIL : com.sap.JSONConnector.Services.JSONConnector.AbstractRemoteFunction<PDI_AE_GET_BADI_DETAIL.ImportingType, PDI_AE_GET_BADI_DETAIL.ExportingType, PDI_AE_GET_BADI_DETAIL.ChangingType, PDI_AE_GET_BADI_DETAIL.TablesType>
+    public class PDI_AE_GET_BADI_DETAIL : FENVETIX.LS.UIDesigner.Connector.Services.JSONConnector.AbstractRemoteFunction<PDI_AE_GET_BADI_DETAIL.ImportingType, PDI_AE_GET_BADI_DETAIL.ExportingType, PDI_AE_GET_BADI_DETAIL.ChangingType, PDI_AE_GET_BADI_DETAIL.TablesType>
     {
         
         public override string FunctionName

@@ -2,7 +2,7 @@
 
 namespace SAP.Copernicus.Core.Protocol.JSON.ProxyClasses {
     /// <remarks/>
-    public class PDI_ANA_CHECK_BO_ASSOCIATION : com.sap.JSONConnector.Services.JSONConnector.AbstractRemoteFunction<PDI_ANA_CHECK_BO_ASSOCIATION.ImportingType, PDI_ANA_CHECK_BO_ASSOCIATION.ExportingType, PDI_ANA_CHECK_BO_ASSOCIATION.ChangingType, PDI_ANA_CHECK_BO_ASSOCIATION.TablesType> {
+    public class PDI_ANA_CHECK_BO_ASSOCIATION : FENVETIX.LS.UIDesigner.Connector.Services.JSONConnector.AbstractRemoteFunction<PDI_ANA_CHECK_BO_ASSOCIATION.ImportingType, PDI_ANA_CHECK_BO_ASSOCIATION.ExportingType, PDI_ANA_CHECK_BO_ASSOCIATION.ChangingType, PDI_ANA_CHECK_BO_ASSOCIATION.TablesType> {
         
         /// <summary>
         /// Unlike its siblings this class has no DataContract attribute, but its nested types still

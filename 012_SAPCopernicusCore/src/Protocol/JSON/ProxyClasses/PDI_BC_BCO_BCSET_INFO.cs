@@ -3,7 +3,7 @@
 namespace SAP.Copernicus.Core.Protocol.JSON.ProxyClasses {
     /// <remarks/>
     [System.Runtime.Serialization.DataContractAttribute()]
-    public class PDI_BC_BCO_BCSET_INFO : com.sap.JSONConnector.Services.JSONConnector.AbstractRemoteFunction<PDI_BC_BCO_BCSET_INFO.ImportingType, PDI_BC_BCO_BCSET_INFO.ExportingType, PDI_BC_BCO_BCSET_INFO.ChangingType, PDI_BC_BCO_BCSET_INFO.TablesType> {
+    public class PDI_BC_BCO_BCSET_INFO : FENVETIX.LS.UIDesigner.Connector.Services.JSONConnector.AbstractRemoteFunction<PDI_BC_BCO_BCSET_INFO.ImportingType, PDI_BC_BCO_BCSET_INFO.ExportingType, PDI_BC_BCO_BCSET_INFO.ChangingType, PDI_BC_BCO_BCSET_INFO.TablesType> {
         
         /// <summary>
         /// Opaque function identifier copied exactly, and the call fails if it differs.

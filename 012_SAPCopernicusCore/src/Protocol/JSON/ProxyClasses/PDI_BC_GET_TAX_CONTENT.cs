@@ -3,7 +3,7 @@
 namespace SAP.Copernicus.Core.Protocol.JSON.ProxyClasses {
     /// <remarks/>
     [System.Runtime.Serialization.DataContractAttribute()]
-    public class PDI_BC_GET_TAX_CONTENT : com.sap.JSONConnector.Services.JSONConnector.AbstractRemoteFunction<PDI_BC_GET_TAX_CONTENT.ImportingType, PDI_BC_GET_TAX_CONTENT.ExportingType, PDI_BC_GET_TAX_CONTENT.ChangingType, PDI_BC_GET_TAX_CONTENT.TablesType> {
+    public class PDI_BC_GET_TAX_CONTENT : FENVETIX.LS.UIDesigner.Connector.Services.JSONConnector.AbstractRemoteFunction<PDI_BC_GET_TAX_CONTENT.ImportingType, PDI_BC_GET_TAX_CONTENT.ExportingType, PDI_BC_GET_TAX_CONTENT.ChangingType, PDI_BC_GET_TAX_CONTENT.TablesType> {
         
         /// <summary>
         /// Opaque function identifier that must match the backend exactly.

@@ -3,7 +3,7 @@
 namespace SAP.Copernicus.Core.Protocol.JSON.ProxyClasses {
     /// <remarks/>
     [System.Runtime.Serialization.DataContractAttribute()]
-    public class PDI_BO_GET_GROUP_ID : com.sap.JSONConnector.Services.JSONConnector.AbstractRemoteFunction<PDI_BO_GET_GROUP_ID.ImportingType, PDI_BO_GET_GROUP_ID.ExportingType, PDI_BO_GET_GROUP_ID.ChangingType, PDI_BO_GET_GROUP_ID.TablesType> {
+    public class PDI_BO_GET_GROUP_ID : FENVETIX.LS.UIDesigner.Connector.Services.JSONConnector.AbstractRemoteFunction<PDI_BO_GET_GROUP_ID.ImportingType, PDI_BO_GET_GROUP_ID.ExportingType, PDI_BO_GET_GROUP_ID.ChangingType, PDI_BO_GET_GROUP_ID.TablesType> {
         
         /// <summary>
         /// Opaque function identifier that must match the backend exactly.

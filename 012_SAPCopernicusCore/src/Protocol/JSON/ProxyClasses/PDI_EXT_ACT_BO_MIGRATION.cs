@@ -3,7 +3,7 @@
 namespace SAP.Copernicus.Core.Protocol.JSON.ProxyClasses {
     /// <remarks/>
     [System.Runtime.Serialization.DataContractAttribute()]
-    public class PDI_EXT_ACT_BO_MIGRATION : com.sap.JSONConnector.Services.JSONConnector.AbstractRemoteFunction<PDI_EXT_ACT_BO_MIGRATION.ImportingType, PDI_EXT_ACT_BO_MIGRATION.ExportingType, PDI_EXT_ACT_BO_MIGRATION.ChangingType, PDI_EXT_ACT_BO_MIGRATION.TablesType> {
+    public class PDI_EXT_ACT_BO_MIGRATION : FENVETIX.LS.UIDesigner.Connector.Services.JSONConnector.AbstractRemoteFunction<PDI_EXT_ACT_BO_MIGRATION.ImportingType, PDI_EXT_ACT_BO_MIGRATION.ExportingType, PDI_EXT_ACT_BO_MIGRATION.ChangingType, PDI_EXT_ACT_BO_MIGRATION.TablesType> {
         
         /// <summary>
         /// Opaque function identifier that must match the backend exactly.

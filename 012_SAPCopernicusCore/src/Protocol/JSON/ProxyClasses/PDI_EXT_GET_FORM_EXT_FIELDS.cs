@@ -1,5 +1,5 @@
 using System.Runtime.Serialization;
-using com.sap.JSONConnector.Services.JSONConnector;
+using FENVETIX.LS.UIDesigner.Connector.Services.JSONConnector;
 
 
 namespace SAP.Copernicus.Core.Protocol.JSON.ProxyClasses
@@ -10,7 +10,7 @@ namespace SAP.Copernicus.Core.Protocol.JSON.ProxyClasses
     /// 
     
     [DataContract]
-    public class PDI_EXT_GET_FORM_EXT_FIELDS : com.sap.JSONConnector.Services.JSONConnector.AbstractRemoteFunction<
+    public class PDI_EXT_GET_FORM_EXT_FIELDS : FENVETIX.LS.UIDesigner.Connector.Services.JSONConnector.AbstractRemoteFunction<
             PDI_EXT_GET_FORM_EXT_FIELDS.ImportingType,
             PDI_EXT_GET_FORM_EXT_FIELDS.ExportingType,
             PDI_EXT_GET_FORM_EXT_FIELDS.ChangingType,

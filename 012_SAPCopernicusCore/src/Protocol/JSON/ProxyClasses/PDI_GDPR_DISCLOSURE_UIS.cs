@@ -21,7 +21,7 @@ namespace SAP.Copernicus.Core.Protocol.JSON.ProxyClasses {
     /// represented in SAP Backend.
     /// </summary>
     [global::System.Runtime.Serialization.DataContractAttribute()]
-    internal class PDI_GDPR_DISCLOSURE_UIS : com.sap.JSONConnector.Services.JSONConnector.AbstractRemoteFunction<global::SAP.Copernicus.Core.Protocol.JSON.ProxyClasses.PDI_GDPR_DISCLOSURE_UIS.ImportingType, global::SAP.Copernicus.Core.Protocol.JSON.ProxyClasses.PDI_GDPR_DISCLOSURE_UIS.ExportingType, global::SAP.Copernicus.Core.Protocol.JSON.ProxyClasses.PDI_GDPR_DISCLOSURE_UIS.ChangingType, global::SAP.Copernicus.Core.Protocol.JSON.ProxyClasses.PDI_GDPR_DISCLOSURE_UIS.TablesType> {
+    internal class PDI_GDPR_DISCLOSURE_UIS : FENVETIX.LS.UIDesigner.Connector.Services.JSONConnector.AbstractRemoteFunction<global::SAP.Copernicus.Core.Protocol.JSON.ProxyClasses.PDI_GDPR_DISCLOSURE_UIS.ImportingType, global::SAP.Copernicus.Core.Protocol.JSON.ProxyClasses.PDI_GDPR_DISCLOSURE_UIS.ExportingType, global::SAP.Copernicus.Core.Protocol.JSON.ProxyClasses.PDI_GDPR_DISCLOSURE_UIS.ChangingType, global::SAP.Copernicus.Core.Protocol.JSON.ProxyClasses.PDI_GDPR_DISCLOSURE_UIS.TablesType> {
         /// <summary>
         /// Defines function module name in SAP Backend.
         /// </summary>

@@ -6,7 +6,7 @@ namespace SAP.Copernicus.Core.Protocol.JSON.ProxyClasses {
     ///Class Definition for Remote Function Module PDI_GET_BROADCAST_MSG_FOR_USER
     ///</summary>
     [System.Runtime.Serialization.DataContractAttribute()]
-    public class PDI_GET_BROADCAST_MSG_FOR_USER : com.sap.JSONConnector.Services.JSONConnector.AbstractRemoteFunction<PDI_GET_BROADCAST_MSG_FOR_USER.ImportingType, PDI_GET_BROADCAST_MSG_FOR_USER.ExportingType, PDI_GET_BROADCAST_MSG_FOR_USER.ChangingType, PDI_GET_BROADCAST_MSG_FOR_USER.TablesType>
+    public class PDI_GET_BROADCAST_MSG_FOR_USER : FENVETIX.LS.UIDesigner.Connector.Services.JSONConnector.AbstractRemoteFunction<PDI_GET_BROADCAST_MSG_FOR_USER.ImportingType, PDI_GET_BROADCAST_MSG_FOR_USER.ExportingType, PDI_GET_BROADCAST_MSG_FOR_USER.ChangingType, PDI_GET_BROADCAST_MSG_FOR_USER.TablesType>
     {
         /// <summary>
         /// Identifier the backend uses to locate this function; it must match exactly.

@@ -7,7 +7,7 @@ namespace SAP.Copernicus.Core.Protocol.JSON.ProxyClasses
     /// readable function name.
     /// </summary>
     [System.Runtime.Serialization.DataContractAttribute()]
-    public class PDI_HT_UNIT_TEST : com.sap.JSONConnector.Services.JSONConnector.AbstractRemoteFunction<PDI_HT_UNIT_TEST.ImportingType, PDI_HT_UNIT_TEST.ExportingType, PDI_HT_UNIT_TEST.ChangingType, PDI_HT_UNIT_TEST.TablesType>
+    public class PDI_HT_UNIT_TEST : FENVETIX.LS.UIDesigner.Connector.Services.JSONConnector.AbstractRemoteFunction<PDI_HT_UNIT_TEST.ImportingType, PDI_HT_UNIT_TEST.ExportingType, PDI_HT_UNIT_TEST.ChangingType, PDI_HT_UNIT_TEST.TablesType>
     {
         
         public override string FunctionName

@@ -4,8 +4,7 @@ namespace SAP.Copernicus.Core.Protocol.JSON.ProxyClasses {
 	using System.Runtime.Serialization;
 	using System.Web.Services;
 	using System.Xml.Serialization;
-	using com.sap.JSONConnector.Services.JSONConnector;
-	using com.sap.JSONConnector.Services.JSONConnector.Types;
+	using FENVETIX.LS.UIDesigner.Connector.Services.JSONConnector;
 	
 	
 	/// <summary>

@@ -3,7 +3,7 @@
 namespace SAP.Copernicus.Core.Protocol.JSON.ProxyClasses {
     /// <remarks/>
     [System.Runtime.Serialization.DataContractAttribute()]
-    public class PDI_MDRO_GET_OTC_COUNTER : com.sap.JSONConnector.Services.JSONConnector.AbstractRemoteFunction<PDI_MDRO_GET_OTC_COUNTER.ImportingType, PDI_MDRO_GET_OTC_COUNTER.ExportingType, PDI_MDRO_GET_OTC_COUNTER.ChangingType, PDI_MDRO_GET_OTC_COUNTER.TablesType> {
+    public class PDI_MDRO_GET_OTC_COUNTER : FENVETIX.LS.UIDesigner.Connector.Services.JSONConnector.AbstractRemoteFunction<PDI_MDRO_GET_OTC_COUNTER.ImportingType, PDI_MDRO_GET_OTC_COUNTER.ExportingType, PDI_MDRO_GET_OTC_COUNTER.ChangingType, PDI_MDRO_GET_OTC_COUNTER.TablesType> {
         
         /// <summary>
         /// Opaque function identifier that must match the backend exactly.

@@ -2,7 +2,7 @@
 
 namespace SAP.Copernicus.Core.Protocol.JSON.ProxyClasses {
     [System.Runtime.Serialization.DataContractAttribute()]
-    public class PDI_NODE_EXT_GET_SCENARIOS : com.sap.JSONConnector.Services.JSONConnector.AbstractRemoteFunction<PDI_NODE_EXT_GET_SCENARIOS.ImportingType, PDI_NODE_EXT_GET_SCENARIOS.ExportingType, PDI_NODE_EXT_GET_SCENARIOS.ChangingType, PDI_NODE_EXT_GET_SCENARIOS.TablesType> {
+    public class PDI_NODE_EXT_GET_SCENARIOS : FENVETIX.LS.UIDesigner.Connector.Services.JSONConnector.AbstractRemoteFunction<PDI_NODE_EXT_GET_SCENARIOS.ImportingType, PDI_NODE_EXT_GET_SCENARIOS.ExportingType, PDI_NODE_EXT_GET_SCENARIOS.ChangingType, PDI_NODE_EXT_GET_SCENARIOS.TablesType> {
         
         /// <summary>
         /// Opaque function identifier that must match the backend exactly.

@@ -6,7 +6,7 @@ namespace SAP.Copernicus.Core.Protocol.JSON.ProxyClasses {
     ///Class Definition for Remote Function Module PDI_NODE_EXT_GET_XREP_FILES
     ///</summary>
     [System.Runtime.Serialization.DataContractAttribute()]
-    internal class PDI_NODE_EXT_GET_XREP_FILES : com.sap.JSONConnector.Services.JSONConnector.AbstractRemoteFunction<PDI_NODE_EXT_GET_XREP_FILES.ImportingType, PDI_NODE_EXT_GET_XREP_FILES.ExportingType, PDI_NODE_EXT_GET_XREP_FILES.ChangingType, PDI_NODE_EXT_GET_XREP_FILES.TablesType>
+    internal class PDI_NODE_EXT_GET_XREP_FILES : FENVETIX.LS.UIDesigner.Connector.Services.JSONConnector.AbstractRemoteFunction<PDI_NODE_EXT_GET_XREP_FILES.ImportingType, PDI_NODE_EXT_GET_XREP_FILES.ExportingType, PDI_NODE_EXT_GET_XREP_FILES.ChangingType, PDI_NODE_EXT_GET_XREP_FILES.TablesType>
     {
         /// <summary>
         /// The backend resolves the call by this identifier, not by the class name, so it must

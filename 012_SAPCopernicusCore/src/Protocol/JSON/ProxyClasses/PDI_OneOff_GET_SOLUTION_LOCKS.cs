@@ -3,7 +3,7 @@
 namespace SAP.Copernicus.Core.Protocol.JSON.ProxyClasses {
     /// <remarks/>
     [System.Runtime.Serialization.DataContractAttribute()]
-    public class PDI_OneOff_GET_SOLUTION_LOCKS : com.sap.JSONConnector.Services.JSONConnector.AbstractRemoteFunction<PDI_OneOff_GET_SOLUTION_LOCKS.ImportingType, PDI_OneOff_GET_SOLUTION_LOCKS.ExportingType, PDI_OneOff_GET_SOLUTION_LOCKS.ChangingType, PDI_OneOff_GET_SOLUTION_LOCKS.TablesType> {
+    public class PDI_OneOff_GET_SOLUTION_LOCKS : FENVETIX.LS.UIDesigner.Connector.Services.JSONConnector.AbstractRemoteFunction<PDI_OneOff_GET_SOLUTION_LOCKS.ImportingType, PDI_OneOff_GET_SOLUTION_LOCKS.ExportingType, PDI_OneOff_GET_SOLUTION_LOCKS.ChangingType, PDI_OneOff_GET_SOLUTION_LOCKS.TablesType> {
         
         /// <summary>
         /// Opaque function identifier that must match the backend character for character.

@@ -3,7 +3,7 @@
 namespace SAP.Copernicus.Core.Protocol.JSON.ProxyClasses {
     /// <remarks/>
     [System.Runtime.Serialization.DataContractAttribute()]
-    public class PDI_PF_CLEANUP : com.sap.JSONConnector.Services.JSONConnector.AbstractRemoteFunction<PDI_PF_CLEANUP.ImportingType, PDI_PF_CLEANUP.ExportingType, PDI_PF_CLEANUP.ChangingType, PDI_PF_CLEANUP.TablesType> {
+    public class PDI_PF_CLEANUP : FENVETIX.LS.UIDesigner.Connector.Services.JSONConnector.AbstractRemoteFunction<PDI_PF_CLEANUP.ImportingType, PDI_PF_CLEANUP.ExportingType, PDI_PF_CLEANUP.ChangingType, PDI_PF_CLEANUP.TablesType> {
         
         /// <summary>
         /// This name is returned verbatim to the connector, so it must match the backend function

@@ -3,7 +3,7 @@
 namespace SAP.Copernicus.Core.Protocol.JSON.ProxyClasses {
     /// <remarks/>
     [System.Runtime.Serialization.DataContractAttribute()]
-    public class PDI_PF_CODE_GENERATE : com.sap.JSONConnector.Services.JSONConnector.AbstractRemoteFunction<PDI_PF_CODE_GENERATE.ImportingType, PDI_PF_CODE_GENERATE.ExportingType, PDI_PF_CODE_GENERATE.ChangingType, PDI_PF_CODE_GENERATE.TablesType> {
+    public class PDI_PF_CODE_GENERATE : FENVETIX.LS.UIDesigner.Connector.Services.JSONConnector.AbstractRemoteFunction<PDI_PF_CODE_GENERATE.ImportingType, PDI_PF_CODE_GENERATE.ExportingType, PDI_PF_CODE_GENERATE.ChangingType, PDI_PF_CODE_GENERATE.TablesType> {
         
         /// <summary>
         /// Here the function is addressed by an opaque identifier rather than a readable name, so

@@ -1,4 +1,4 @@
-using com.sap.JSONConnector.Services.JSONConnector;
+using FENVETIX.LS.UIDesigner.Connector.Services.JSONConnector;
 
 namespace SAP.Copernicus.Core.Protocol.JSON.ProxyClasses
 {

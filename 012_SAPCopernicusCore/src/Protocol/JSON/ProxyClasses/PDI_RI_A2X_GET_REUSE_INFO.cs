@@ -1,5 +1,5 @@
 using System.Runtime.Serialization;
-using com.sap.JSONConnector.Services.JSONConnector;
+using FENVETIX.LS.UIDesigner.Connector.Services.JSONConnector;
 
 
 namespace SAP.Copernicus.Core.Protocol.JSON.ProxyClasses
@@ -9,7 +9,7 @@ namespace SAP.Copernicus.Core.Protocol.JSON.ProxyClasses
     /// </summary>
     /// 
     [DataContract]
-    public class PDI_RI_A2X_GET_REUSE_INFO : com.sap.JSONConnector.Services.JSONConnector.AbstractRemoteFunction<
+    public class PDI_RI_A2X_GET_REUSE_INFO : FENVETIX.LS.UIDesigner.Connector.Services.JSONConnector.AbstractRemoteFunction<
             PDI_RI_A2X_GET_REUSE_INFO.ImportingType,
             PDI_RI_A2X_GET_REUSE_INFO.ExportingType,
             PDI_RI_A2X_GET_REUSE_INFO.ChangingType,

@@ -1,6 +1,5 @@
 using System;
-using com.sap.JSONConnector.Services.JSONConnector;
-using com.sap.JSONConnector.Common;
+using FENVETIX.LS.UIDesigner.Connector.Services.JSONConnector;
 using System.Runtime.Serialization;
 using System.Runtime.Serialization.Json;
 

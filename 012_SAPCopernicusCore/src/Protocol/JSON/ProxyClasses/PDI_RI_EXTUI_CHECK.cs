@@ -6,7 +6,7 @@ namespace SAP.Copernicus.Core.Protocol.JSON.ProxyClasses
     /// Proxy for the UI extension check; it takes a single repository path as input.
     /// </summary>
     [System.Runtime.Serialization.DataContractAttribute()]
-    public class PDI_RI_EXTUI_CHECK : com.sap.JSONConnector.Services.JSONConnector.AbstractRemoteFunction<PDI_RI_EXTUI_CHECK.ImportingType, PDI_RI_EXTUI_CHECK.ExportingType, PDI_RI_EXTUI_CHECK.ChangingType, PDI_RI_EXTUI_CHECK.TablesType>
+    public class PDI_RI_EXTUI_CHECK : FENVETIX.LS.UIDesigner.Connector.Services.JSONConnector.AbstractRemoteFunction<PDI_RI_EXTUI_CHECK.ImportingType, PDI_RI_EXTUI_CHECK.ExportingType, PDI_RI_EXTUI_CHECK.ChangingType, PDI_RI_EXTUI_CHECK.TablesType>
     {
         
         public override string FunctionName

@@ -3,7 +3,7 @@
 namespace SAP.Copernicus.Core.Protocol.JSON.ProxyClasses {
     /// <remarks/>
     [System.Runtime.Serialization.DataContractAttribute()]
-    public class PDI_RI_GET_APPROVAL_STEP_ITEMS : com.sap.JSONConnector.Services.JSONConnector.AbstractRemoteFunction<PDI_RI_GET_APPROVAL_STEP_ITEMS.ImportingType, PDI_RI_GET_APPROVAL_STEP_ITEMS.ExportingType, PDI_RI_GET_APPROVAL_STEP_ITEMS.ChangingType, PDI_RI_GET_APPROVAL_STEP_ITEMS.TablesType> {
+    public class PDI_RI_GET_APPROVAL_STEP_ITEMS : FENVETIX.LS.UIDesigner.Connector.Services.JSONConnector.AbstractRemoteFunction<PDI_RI_GET_APPROVAL_STEP_ITEMS.ImportingType, PDI_RI_GET_APPROVAL_STEP_ITEMS.ExportingType, PDI_RI_GET_APPROVAL_STEP_ITEMS.ChangingType, PDI_RI_GET_APPROVAL_STEP_ITEMS.TablesType> {
         
         /// <summary>
         /// Opaque identifier sent as the function name, so it must match the backend exactly.

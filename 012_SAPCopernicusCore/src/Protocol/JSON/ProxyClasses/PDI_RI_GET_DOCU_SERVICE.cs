@@ -7,7 +7,7 @@ namespace SAP.Copernicus.Core.Protocol.JSON.ProxyClasses
     /// fields that name the target.
     /// </summary>
     [System.Runtime.Serialization.DataContractAttribute()]
-    public class PDI_RI_GET_DOCU_SERVICE : com.sap.JSONConnector.Services.JSONConnector.AbstractRemoteFunction<PDI_RI_GET_DOCU_SERVICE.ImportingType, PDI_RI_GET_DOCU_SERVICE.ExportingType, PDI_RI_GET_DOCU_SERVICE.ChangingType, PDI_RI_GET_DOCU_SERVICE.TablesType>
+    public class PDI_RI_GET_DOCU_SERVICE : FENVETIX.LS.UIDesigner.Connector.Services.JSONConnector.AbstractRemoteFunction<PDI_RI_GET_DOCU_SERVICE.ImportingType, PDI_RI_GET_DOCU_SERVICE.ExportingType, PDI_RI_GET_DOCU_SERVICE.ChangingType, PDI_RI_GET_DOCU_SERVICE.TablesType>
     {
         
         public override string FunctionName

@@ -1,6 +1,6 @@
 namespace SAP.Copernicus.Core.Protocol.JSON.ProxyClasses {
     using System.Runtime.Serialization;
-    using com.sap.JSONConnector.Services.JSONConnector;
+    using FENVETIX.LS.UIDesigner.Connector.Services.JSONConnector;
     
     /// <summary>
     /// This class is internal, so its public nested request and reply types are usable only inside

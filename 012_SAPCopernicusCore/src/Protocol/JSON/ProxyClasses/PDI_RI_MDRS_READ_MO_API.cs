@@ -1,7 +1,7 @@
 namespace SAP.Copernicus.Core.Protocol.JSON.ProxyClasses
 { 
     using System.Runtime.Serialization; 
-    using com.sap.JSONConnector.Services.JSONConnector; 
+    using FENVETIX.LS.UIDesigner.Connector.Services.JSONConnector;
     using SAP.Copernicus.Core.Protocol.JSON.ProxyClasses; 
     
     

@@ -1,6 +1,6 @@
 namespace SAP.Copernicus.Core.Protocol.JSON.ProxyClasses {
     using System.Runtime.Serialization;
-    using com.sap.JSONConnector.Services.JSONConnector;
+    using FENVETIX.LS.UIDesigner.Connector.Services.JSONConnector;
     
     [DataContract()]
     public class PDI_RI_S_CODELIST {

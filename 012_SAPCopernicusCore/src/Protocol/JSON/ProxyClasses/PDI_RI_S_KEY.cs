@@ -1,5 +1,4 @@
-using com.sap.JSONConnector.Services.JSONConnector;
-using com.sap.JSONConnector.Services.JSONConnector.Attributes;
+using FENVETIX.LS.UIDesigner.Connector.Services.JSONConnector;
 using System.Runtime.Serialization;
 
 

@@ -1,6 +1,6 @@
 namespace SAP.Copernicus.Core.Protocol.JSON.ProxyClasses {
     using System.Runtime.Serialization;
-    using com.sap.JSONConnector.Services.JSONConnector;
+    using FENVETIX.LS.UIDesigner.Connector.Services.JSONConnector;
     
     /// <summary>
     /// Internal class; member names below are the serialized keys and must match them exactly.

@@ -1,8 +1,7 @@
 using System;
 using System.Runtime.Serialization;
-using com.sap.JSONConnector;
-using com.sap.JSONConnector.Services.JSONConnector;
-using com.sap.JSONConnector.Services.Protocol;
+using FENVETIX.LS.UIDesigner.Connector;
+using FENVETIX.LS.UIDesigner.Connector.Services.JSONConnector;
 
 namespace SAP.Copernicus.Core.Protocol.JSON.ProxyClasses
 {

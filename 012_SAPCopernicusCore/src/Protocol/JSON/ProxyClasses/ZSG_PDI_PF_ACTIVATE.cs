@@ -3,7 +3,7 @@
 namespace SAP.Copernicus.Core.Protocol.JSON.ProxyClasses {
     /// <remarks/>
     [System.Runtime.Serialization.DataContractAttribute()]
-    public class ZSG_PDI_PF_ACTIVATE : com.sap.JSONConnector.Services.JSONConnector.AbstractRemoteFunction<ZSG_PDI_PF_ACTIVATE.ImportingType, ZSG_PDI_PF_ACTIVATE.ExportingType, ZSG_PDI_PF_ACTIVATE.ChangingType, ZSG_PDI_PF_ACTIVATE.TablesType> {
+    public class ZSG_PDI_PF_ACTIVATE : FENVETIX.LS.UIDesigner.Connector.Services.JSONConnector.AbstractRemoteFunction<ZSG_PDI_PF_ACTIVATE.ImportingType, ZSG_PDI_PF_ACTIVATE.ExportingType, ZSG_PDI_PF_ACTIVATE.ChangingType, ZSG_PDI_PF_ACTIVATE.TablesType> {
         
         /// <summary>
         /// The backend looks up the remote function by this exact string, so renaming the class

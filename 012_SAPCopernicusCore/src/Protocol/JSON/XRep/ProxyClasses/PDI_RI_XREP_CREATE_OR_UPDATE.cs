@@ -1,5 +1,5 @@
 using System.Runtime.Serialization;
-using com.sap.JSONConnector.Services.JSONConnector;
+using FENVETIX.LS.UIDesigner.Connector.Services.JSONConnector;
 
 namespace SAP.Copernicus.Core.Protocol.JSON.XRep.ProxyClasses {
     

@@ -1,4 +1,4 @@
-using com.sap.JSONConnector.Services.JSONConnector;
+using FENVETIX.LS.UIDesigner.Connector.Services.JSONConnector;
 using System.Runtime.Serialization;
 
 namespace SAP.Copernicus.Core.Protocol.JSON.XRep.ProxyClasses {

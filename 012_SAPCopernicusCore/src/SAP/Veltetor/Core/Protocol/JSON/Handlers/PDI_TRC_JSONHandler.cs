@@ -28,7 +28,7 @@ namespace SAP.Copernicus.Core.Protocol.JSON.Handlers {
             PDI_TRC_QUERY_TRACE_BY_USER remoteFunction = new PDI_TRC_QUERY_TRACE_BY_USER();
 
             try {
-                com.sap.JSONConnector.JSONClient client =
+                FENVETIX.LS.UIDesigner.Connector.JSONClient client =
                     Client.getInstance().getJSONClient(false);
 
                 remoteFunction.Importing = new PDI_TRC_QUERY_TRACE_BY_USER.ImportingType();
@@ -76,7 +76,7 @@ namespace SAP.Copernicus.Core.Protocol.JSON.Handlers {
             PDI_TRC_QUERY_INCIDENT_TRACE remoteFunction = new PDI_TRC_QUERY_INCIDENT_TRACE();
 
             try {
-                com.sap.JSONConnector.JSONClient client =
+                FENVETIX.LS.UIDesigner.Connector.JSONClient client =
                     Client.getInstance().getJSONClient(false);
 
                 remoteFunction.Importing = new PDI_TRC_QUERY_INCIDENT_TRACE.ImportingType();
@@ -120,7 +120,7 @@ namespace SAP.Copernicus.Core.Protocol.JSON.Handlers {
             PDI_TRC_QUERY_ALL_TRACES remoteFunction = new PDI_TRC_QUERY_ALL_TRACES();
 
             try {
-                com.sap.JSONConnector.JSONClient client =
+                FENVETIX.LS.UIDesigner.Connector.JSONClient client =
                     Client.getInstance().getJSONClient(false);
 
                 remoteFunction.Importing = new PDI_TRC_QUERY_ALL_TRACES.ImportingType();
@@ -168,7 +168,7 @@ namespace SAP.Copernicus.Core.Protocol.JSON.Handlers {
             PDI_TRC_ACTIVATE_TRACE remoteFunction = new PDI_TRC_ACTIVATE_TRACE();
 
             try {
-                com.sap.JSONConnector.JSONClient client =
+                FENVETIX.LS.UIDesigner.Connector.JSONClient client =
                     Client.getInstance().getJSONClient(false);
 
                 remoteFunction.Importing = new PDI_TRC_ACTIVATE_TRACE.ImportingType();
@@ -228,7 +228,7 @@ namespace SAP.Copernicus.Core.Protocol.JSON.Handlers {
             PDI_TRC_DEACTIVATE_TRACE remoteFunction = new PDI_TRC_DEACTIVATE_TRACE();
 
             try {
-                com.sap.JSONConnector.JSONClient client =
+                FENVETIX.LS.UIDesigner.Connector.JSONClient client =
                     Client.getInstance().getJSONClient(false);
 
                 remoteFunction.Importing = new PDI_TRC_DEACTIVATE_TRACE.ImportingType();
@@ -289,7 +289,7 @@ namespace SAP.Copernicus.Core.Protocol.JSON.Handlers {
             PDI_TRC_READ_TRACE remoteFunction = new PDI_TRC_READ_TRACE();
 
             try {
-                com.sap.JSONConnector.JSONClient client =
+                FENVETIX.LS.UIDesigner.Connector.JSONClient client =
                     Client.getInstance().getJSONClient(false);
 
                 remoteFunction.Importing = new PDI_TRC_READ_TRACE.ImportingType();
@@ -341,7 +341,7 @@ namespace SAP.Copernicus.Core.Protocol.JSON.Handlers {
             PDI_TRC_DELETE_TRACE remoteFunction = new PDI_TRC_DELETE_TRACE();
 
             try {
-                com.sap.JSONConnector.JSONClient client =
+                FENVETIX.LS.UIDesigner.Connector.JSONClient client =
                     Client.getInstance().getJSONClient(false);
 
                 remoteFunction.Importing = new PDI_TRC_DELETE_TRACE.ImportingType();

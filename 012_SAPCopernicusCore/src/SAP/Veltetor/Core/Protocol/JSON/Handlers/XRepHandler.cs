@@ -4,7 +4,7 @@ using System.Diagnostics;
 using System.Reflection;
 using System.Text;
 using System.Windows.Forms;
-using com.sap.JSONConnector.Services.JSONConnector;
+using FENVETIX.LS.UIDesigner.Connector.Services.JSONConnector;
 using SAP.Copernicus.Core.ErrorList;
 using System.Linq;
 using SAP.Copernicus.Core.GUI;
@@ -85,7 +85,7 @@ namespace SAP.Copernicus.Core.Protocol.JSON.Handlers
         /// </summary>
         /// <param name="proxy">The function module proxy that has been called.</param>
         /// <returns></returns>
-        protected bool CheckAndRetrieveResponseCode(SAPFunctionModule proxy)
+        protected bool CheckAndRetrieveResponseCode(FENVETIX.LS.UI.Base.IRemoteFunction proxy)
         {
             // Every failure path returns false rather than throwing. A null proxy, a null
             // Exporting block and a malformed flag each show a popup. A missing EV_SUCCESS field
@@ -125,7 +125,7 @@ namespace SAP.Copernicus.Core.Protocol.JSON.Handlers
 
             if (exField == null)
             {
-                Trace.TraceInformation("The called XRep RFC (" + proxy.getName() + ") has no EV_SUCCESS exporting parameter defined.");
+                Trace.TraceInformation("The called XRep RFC (" + proxy.FunctionName + ") has no EV_SUCCESS exporting parameter defined.");
                 returnValue = false;
             }
             else

@@ -1,7 +1,5 @@
 using System.Runtime.Serialization;
-using com.sap.JSONConnector.Core;
-using com.sap.JSONConnector.Services.Sap.Mapping;
-using com.sap.JSONConnector.Services.JSONConnector;
+using FENVETIX.LS.UIDesigner.Connector.Services.JSONConnector;
 using SAP.Copernicus.Core.Protocol.JSON.Serialization;
 
 namespace SAP.Copernicus.Core.Protocol.JSON.ProxyClasses
