@@ -1,13 +1,8 @@
 using EnvDTE;
 using EnvDTE80;
-using SAP.Copernicus.Core.Logging;
-using SAP.Copernicus.Core.Exception;
-using SAP.Copernicus.Core.Workspace;
-using SAP.Copernicus.Core.Project;
 using Microsoft.VisualStudio.Shell.Interop;
 using SAP.Copernicus.Core.Repository;
 using SAP.Copernicus.Core.Util;
-using SAP.Copernicus.Core.ToolWindow;
 using Microsoft.VisualStudio.VSHelp80;
 
 

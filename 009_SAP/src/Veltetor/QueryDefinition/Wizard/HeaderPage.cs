@@ -168,9 +168,9 @@ namespace SAP.Copernicus.QueryDefinition.Wizard
 
         #endregion
 
-        #region private void OnWizardNext(object sender, Wizard.VeltetorWizardPageEventArgs e)
+        #region private void OnWizardNext(object sender, Wizard.CopernicusWizardPageEventArgs e)
 
-        private void OnWizardNext(object sender, SAP.Copernicus.Core.Wizard.VeltetorWizardPageEventArgs e)
+        private void OnWizardNext(object sender, SAP.Copernicus.Core.Wizard.CopernicusWizardPageEventArgs e)
         {
             // Any message returned blocks the move to the next page; all messages are shown
             // together in one dialog, one per line.

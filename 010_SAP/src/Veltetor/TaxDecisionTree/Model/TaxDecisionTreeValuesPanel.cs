@@ -1057,7 +1057,7 @@ namespace SAP.Copernicus.TaxDecisionTree.Model
         /// Builds the tree from the header panel's current model, not the one given to setModel.
         /// The object and its XML are stored in static fields for later pages.
         /// </summary>
-        public void OnWizardNext(VeltetorWizardPageEventArgs e)
+        public void OnWizardNext(CopernicusWizardPageEventArgs e)
         {
             model = TaxDecisionTreeHeaderPanel.getDecisionTree();            
             dtree = GetDecisionTreeObject(model);

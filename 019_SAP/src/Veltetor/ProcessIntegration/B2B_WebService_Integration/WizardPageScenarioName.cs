@@ -125,7 +125,7 @@ namespace SAP.Copernicus.ProcessIntegration.B2B_WebService_Integration
         /// Used to move to next page of the wizard after validation
         /// </summary>
         /// <param name="e"></param>
-        public override void OnWizardNext(VeltetorWizardPageEventArgs e)
+        public override void OnWizardNext(CopernicusWizardPageEventArgs e)
         {
             try
             {

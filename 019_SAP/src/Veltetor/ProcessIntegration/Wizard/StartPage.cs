@@ -51,7 +51,7 @@ namespace SAP.Copernicus.ProcessIntegration.Wizard
             base.PersistData();
         }
 
-        public override void OnWizardNext(VeltetorWizardPageEventArgs e)
+        public override void OnWizardNext(CopernicusWizardPageEventArgs e)
         {
             bool bIsContentCreationAllowed;
             if (!this.useCaseWSProv.Checked)

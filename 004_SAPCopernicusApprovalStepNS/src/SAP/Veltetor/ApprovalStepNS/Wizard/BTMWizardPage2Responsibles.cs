@@ -138,7 +138,7 @@ namespace SAP.Copernicus.ApprovalStepNS.Wizard
             this.lblRevisionTask.Text = Resources.BTMlblPersonResponsible;
         }
 
-        public override void OnWizardNext(VeltetorWizardPageEventArgs e)
+        public override void OnWizardNext(CopernicusWizardPageEventArgs e)
         {
             // Each failed check below sets e.Cancel but does not return. The bindings are still
             // written, and base.OnWizardNext still runs with the cancel flag.
@@ -187,7 +187,7 @@ namespace SAP.Copernicus.ApprovalStepNS.Wizard
             base.OnWizardNext(e);
         }
 
-        public override void OnWizardBack(VeltetorWizardPageEventArgs e)
+        public override void OnWizardBack(CopernicusWizardPageEventArgs e)
         {
             base.OnWizardBack(e);
         }

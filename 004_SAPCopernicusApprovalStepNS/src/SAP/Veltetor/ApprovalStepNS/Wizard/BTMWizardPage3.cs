@@ -1241,7 +1241,7 @@ namespace SAP.Copernicus.ApprovalStepNS.Wizard
             return taskParamList;
         }
 
-        public override void OnWizardNext(VeltetorWizardPageEventArgs e)
+        public override void OnWizardNext(CopernicusWizardPageEventArgs e)
         {
             // Texts are stored as Base64 of their UTF-8 bytes. Empty text encodes to an empty
             // string, which is what the IsNullOrEmpty checks below catch. Text of only spaces

@@ -28,7 +28,7 @@ namespace SAP.Copernicus.ProcessIntegration.ExternalWebServiceExtension.Wizard
         /// OnWizardNext is called when the wizard should try to progress to the next page.
         /// </summary>
         /// <param name="e">Arguments for generating new wizard page.</param>
-        public override void OnWizardNext(SAP.Copernicus.Core.Wizard.VeltetorWizardPageEventArgs e)
+        public override void OnWizardNext(SAP.Copernicus.Core.Wizard.CopernicusWizardPageEventArgs e)
         {
             // Stays on this page whenever the control's LeavePage check returns false.
             e.Cancel = !this.ExternalWSExtension_HeaderControl.LeavePage(false);

@@ -1,0 +1,17 @@
+namespace SAP.Copernicus.Core.Wizard
+{
+    /// <summary>
+    /// Which buttons of the wizard sheet a page turns on when it becomes active.
+    /// </summary>
+    public enum WizardPageType
+    {
+        /// <summary>First page: Next only.</summary>
+        First,
+        /// <summary>Page between first and last: Back and Next.</summary>
+        Middle,
+        /// <summary>Last page: Back and Finish.</summary>
+        Finish,
+        /// <summary>Single page: Finish only.</summary>
+        FINISH_ONLY
+    }
+}
