@@ -1,4 +1,3 @@
-using FENVETIX.LS.UIDesigner.Connector.modelLayer.uiModel.Component;
 
 namespace FENVETIX.LS.UIDesigner.Connector
 {

@@ -362,10 +362,10 @@ namespace FENVETIX.LS.UIDesigner.Connector
                 // Create new call
                 try
                 {
-                    Services.CrossServices.APUI_XTS_FLEX_GET_RELEASE_INFO releaseInfo = new Services.CrossServices.APUI_XTS_FLEX_GET_RELEASE_INFO();
+                    Services.ExtensibilityPrototype.APUI_XTS_FLEX_GET_RELEASE_INFO releaseInfo = new Services.ExtensibilityPrototype.APUI_XTS_FLEX_GET_RELEASE_INFO();
 
                     // Add needed import parameters
-                    releaseInfo.Importing = new Services.CrossServices.APUI_XTS_FLEX_GET_RELEASE_INFO.ImportingType();
+                    releaseInfo.Importing = new Services.ExtensibilityPrototype.APUI_XTS_FLEX_GET_RELEASE_INFO.ImportingType();
                     releaseInfo.Importing.IV_UIMODEL_FULL_PATH = uiModelFullPath;
 
 

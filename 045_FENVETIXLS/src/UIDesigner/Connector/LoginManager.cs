@@ -3,15 +3,9 @@ using System.Runtime.InteropServices;
 using System.Windows.Forms;
 using System.Security;
 using System.Diagnostics;
-using FENVETIX.LS.UIDesigner.Connector.DesigntimeServiceLayer;
-using FENVETIX.LS.UIDesigner.Connector.Services.Model;
-using FENVETIX.LS.UIDesigner.Connector.Services.OberonBulk;
-using FENVETIX.LS.UIDesigner.Connector.Services.ModelChange;
-using FENVETIX.LS.UIDesigner.Connector.Services.ModelInformation;
 using System.Collections.Generic;
 using FENVETIX.LS.UIDesigner.Connector.Services.CrossServices;
 using FENVETIX.LS.UIDesigner.Connector.Services.XRepository.Designtime;
-using FENVETIX.LS.UIDesigner.Connector.modelLayer.uiModel.Component;
 using FENVETIX.LS.UIDesigner.Connector.Services.ExtensibilityPrototype;
 namespace FENVETIX.LS.UIDesigner.Connector
 {

@@ -1,4 +1,5 @@
 using FENVETIX.LS.UIDesigner.Connector.Services.JSONConnector;
+using FENVETIX.LS.UIDesigner.Connector.Services.XRepository.Designtime;
 
 using System;
 

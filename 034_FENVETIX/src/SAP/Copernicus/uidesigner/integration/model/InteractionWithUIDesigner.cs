@@ -2,7 +2,6 @@ using System;
 
 using FENVETIX.LS.UIDesignerInterface.Events;
 using FENVETIX.LS.UIDesignerInterface.Events.ToUIDesigner;
-using FENVETIX.LS.UIDesignerInterface.Util;
 using System.Net;
 using SAP.Copernicus.Core.Util;
 using SAP.Copernicus.Core.Protocol;

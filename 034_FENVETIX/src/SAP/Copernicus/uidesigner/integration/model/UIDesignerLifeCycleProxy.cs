@@ -8,7 +8,6 @@ using SAP.Copernicus.uidesigner.integration.model.Events;
 using SAP.Copernicus.uidesigner.integration.model.SwitchLayer;
 using SAP.Copernicus.uidesigner.integration.model.SAM;
 using SAP.Copernicus.uidesigner.integration.model.SwitchLayer.DotNet40CallLayer;
-using FENVETIX.LS.UIDesignerInterface.Util;
 using SAP.Copernicus.Core.GUI;
 using SAP.Copernicus.Core.Protocol;
 

@@ -1,7 +1,5 @@
-using FENVETIX.LS.UIDesigner.Connector.Model;
 using FENVETIX.LS.UIDesigner.Connector.Services;
 using System.Runtime.Serialization;
-using FENVETIX.LS.UIDesigner.Connector.Infrastructure;
 using FENVETIX.LS.UIDesigner.Connector.Services.JSONConnector;
 namespace FENVETIX.LS.UIDesigner.Connector.Services.XRepository.Designtime{
     /// <summary>

@@ -1,5 +1,4 @@
 using System;
-using FENVETIX.LS.UIDesigner.XRepositoryServices.Lib;
 using FENVETIX.LS.UIDesigner.Connector.Services.JSONConnector;
 
 namespace FENVETIX.LS.UIDesigner.Connector.Services.XRepository.Designtime {

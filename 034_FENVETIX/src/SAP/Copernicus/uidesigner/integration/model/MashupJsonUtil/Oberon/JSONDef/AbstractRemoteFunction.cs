@@ -1,5 +1,5 @@
 using System.Runtime.Serialization;
-using com.sap.JSONConnector.Services.JSONConnector;
+using FENVETIX.LS.UI.Base;
 
 namespace SAP.Copernicus.uidesigner.integration.model.MashupJsonUtil.Oberon.JSONDef
 {
@@ -9,7 +9,7 @@ namespace SAP.Copernicus.uidesigner.integration.model.MashupJsonUtil.Oberon.JSON
   /// renaming them breaks the exchange.
   /// </summary>
   [DataContract(Name = "RemoteFunction", Namespace = "http://vendor.example/byd/oberon")]
-  public abstract class AbstractRemoteFunction<I, E, C, T> : SAPFunctionModule where I:class where E:class where C:class where T:class {
+  public abstract class AbstractRemoteFunction<I, E, C, T> : IRemoteFunction where I:class where E:class where C:class where T:class {
     /// <summary>
     /// Identifier that selects the backend function. Each subclass returns a fixed value.
     /// </summary>
