@@ -145,8 +145,30 @@ namespace Xml.Schema.Linq
 
         protected override XElement ToElement(T item)
         {
-            XName name = Array.IndexOf(itemNames, item.Untyped.Name) >= 0 ? item.Untyped.Name : itemNames[0];
+            XName name = Array.IndexOf(itemNames, item.Untyped.Name) >= 0 ? item.Untyped.Name : NameFor(item);
             return XTypedServices.PrepareChild(container, name, item);
+        }
+
+        /// <summary>
+        /// The item name whose declared class (in the container's element map) fits the item
+        /// best: its own class, else the most derived base of it, else the first name.
+        /// </summary>
+        private XName NameFor(T item)
+        {
+            Dictionary<XName, Type> local = ((IXMetaData)container).LocalElementsDictionary;
+            XName best = itemNames[0];
+            Type bestType = null;
+            foreach (XName name in itemNames)
+            {
+                if (local == null || !local.TryGetValue(name, out Type declared) || !declared.IsInstanceOfType(item))
+                    continue;
+                if (bestType == null || bestType.IsAssignableFrom(declared))
+                {
+                    best = name;
+                    bestType = declared;
+                }
+            }
+            return best;
         }
 
         protected override bool Matches(XElement element, T item)
