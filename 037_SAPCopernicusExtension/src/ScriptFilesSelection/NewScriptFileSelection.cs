@@ -5,7 +5,7 @@ using System.Windows.Forms;
 using SAP.Copernicus.Core;
 using SAP.Copernicus.Core.GUI.HierarchicalTreeView;
 using SAP.Copernicus.Core.GUI.Icons;
-
+using AdvancedDataGridView;
 using SAP.Copernicus.CoBi.VisualStudio.Utilities;
 using Microsoft.VisualStudio;
 using Microsoft.VisualStudio.Project;

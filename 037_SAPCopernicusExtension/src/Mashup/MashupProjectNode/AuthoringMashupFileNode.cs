@@ -1069,7 +1069,7 @@ namespace SAP.Copernicus.Extension.Mashup.MashupProjectNode
         /// <summary>
         /// SCC state is redrawn only for nodes that take part in source control.
         /// </summary>
-        protected override void UpdateSccStateIcons()
+        protected internal override void UpdateSccStateIcons()
         {
             if (!this.ExcludeNodeFromScc)
                 this.ReDraw(UIHierarchyElement.SccState);

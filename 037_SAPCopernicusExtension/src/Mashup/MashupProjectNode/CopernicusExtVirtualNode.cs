@@ -145,7 +145,7 @@ namespace SAP.Copernicus.Extension.Mashup.MashupProjectNode
         {
             return false;
         }
-        protected override void UpdateSccStateIcons()
+        protected internal override void UpdateSccStateIcons()
         {
             base.UpdateSccStateIcons();
             HierarchyNode hierarchyNode = this.FirstChild;

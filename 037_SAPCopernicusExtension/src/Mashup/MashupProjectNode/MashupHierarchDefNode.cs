@@ -477,7 +477,7 @@ namespace SAP.Copernicus.Extension.Mashup.MashupProjectNode
         #endregion
 
         #region Refresh Icon for state change method
-        protected override void UpdateSccStateIcons()
+        protected internal override void UpdateSccStateIcons()
         {
             base.UpdateSccStateIcons();
 

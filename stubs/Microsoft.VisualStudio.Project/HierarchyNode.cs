@@ -1,0 +1,513 @@
+// Stands in for Microsoft.VisualStudio.Project.HierarchyNode of the managed project base classes
+// (the project system library for Visual Studio packages): one node of a project tree. The tree is
+// kept for real (parent, children, item ids, captions, paths, properties); what only the Visual
+// Studio shell does (drawing, command routing, source control glyphs) is a plain stand-in.
+using System;
+using System.Collections.Generic;
+using System.ComponentModel.Design;
+using System.IO;
+using System.Text;
+using Microsoft.VisualStudio;
+using Microsoft.VisualStudio.Shell;
+using Microsoft.VisualStudio.Shell.Interop;
+
+namespace Microsoft.VisualStudio.Project
+{
+    public abstract class HierarchyNode : IDisposable
+    {
+        public const int NoImage = -1;
+
+        private ProjectNode projectMgr;
+        private ProjectElement itemNode;
+        private HierarchyNode parentNode;
+        private HierarchyNode nextSibling;
+        private HierarchyNode firstChild;
+        private HierarchyNode lastChild;
+        private uint hierarchyId;
+        private NodeProperties nodeProperties;
+        private OleServiceProvider oleServiceProvider = new OleServiceProvider();
+        private string virtualNodeName = string.Empty;
+        private bool isDisposed;
+
+        protected HierarchyNode()
+        {
+            this.IsExpanded = true;
+        }
+
+        protected HierarchyNode(ProjectNode root, ProjectElement element)
+            : this()
+        {
+            if (root == null)
+            {
+                throw new ArgumentNullException("root");
+            }
+            this.projectMgr = root;
+            this.itemNode = element;
+            this.hierarchyId = root.ItemIdMap.Add(this);
+        }
+
+        protected HierarchyNode(ProjectNode root)
+            : this(root, new ProjectElement(root, null, true))
+        {
+        }
+
+        #region Tree
+        public uint ID
+        {
+            get { return this.hierarchyId; }
+            internal set { this.hierarchyId = value; }
+        }
+
+        public ProjectNode ProjectMgr
+        {
+            get { return this.projectMgr; }
+            set { this.projectMgr = value; }
+        }
+
+        public ProjectElement ItemNode
+        {
+            get { return this.itemNode; }
+            set { this.itemNode = value; }
+        }
+
+        public HierarchyNode Parent
+        {
+            get { return this.parentNode; }
+            set { this.parentNode = value; }
+        }
+
+        public HierarchyNode NextSibling
+        {
+            get { return this.nextSibling; }
+            set { this.nextSibling = value; }
+        }
+
+        public HierarchyNode FirstChild
+        {
+            get { return this.firstChild; }
+            set { this.firstChild = value; }
+        }
+
+        public HierarchyNode LastChild
+        {
+            get { return this.lastChild; }
+            set { this.lastChild = value; }
+        }
+
+        public HierarchyNode PreviousSibling
+        {
+            get
+            {
+                if (this.parentNode == null)
+                {
+                    return null;
+                }
+                HierarchyNode prev = null;
+                for (HierarchyNode child = this.parentNode.firstChild; child != this; child = child.nextSibling)
+                {
+                    prev = child;
+                }
+                return prev;
+            }
+        }
+
+        /// <summary>Adds a node under this one, in the order of SortPriority and then caption.</summary>
+        public virtual void AddChild(HierarchyNode node)
+        {
+            if (node == null)
+            {
+                throw new ArgumentNullException("node");
+            }
+            if (this.projectMgr != null && this.projectMgr.ItemIdMap[node.ID] == null)
+            {
+                node.ID = this.projectMgr.ItemIdMap.Add(node);
+            }
+            HierarchyNode previous = null;
+            for (HierarchyNode n = this.firstChild; n != null; n = n.nextSibling)
+            {
+                if (this.ProjectMgr != null && this.ProjectMgr.CompareNodes(node, n) > 0)
+                {
+                    break;
+                }
+                previous = n;
+            }
+            if (previous != null)
+            {
+                node.nextSibling = previous.nextSibling;
+                previous.nextSibling = node;
+                if (previous == this.lastChild)
+                {
+                    this.lastChild = node;
+                }
+            }
+            else
+            {
+                if (this.lastChild == null)
+                {
+                    this.lastChild = node;
+                }
+                node.nextSibling = this.firstChild;
+                this.firstChild = node;
+            }
+            node.parentNode = this;
+            this.OnItemAdded(this, node);
+        }
+
+        /// <summary>Takes a node out from under this one and out of the item id map.</summary>
+        public virtual void RemoveChild(HierarchyNode node)
+        {
+            if (node == null)
+            {
+                throw new ArgumentNullException("node");
+            }
+            if (this.projectMgr != null)
+            {
+                this.projectMgr.ItemIdMap.Remove(node);
+            }
+            HierarchyNode last = null;
+            for (HierarchyNode n = this.firstChild; n != null; n = n.nextSibling)
+            {
+                if (n == node)
+                {
+                    if (last != null)
+                    {
+                        last.nextSibling = n.nextSibling;
+                    }
+                    if (n == this.firstChild)
+                    {
+                        this.firstChild = n.nextSibling;
+                    }
+                    if (object.ReferenceEquals(node, this.lastChild))
+                    {
+                        this.lastChild = last;
+                    }
+                    n.nextSibling = null;
+                    n.parentNode = null;
+                    this.OnItemDeleted(node);
+                    return;
+                }
+                last = n;
+            }
+            throw new InvalidOperationException("Node not found");
+        }
+
+        /// <summary>Finds a node below this one whose path (Url) is the given one.</summary>
+        public HierarchyNode FindChild(string name)
+        {
+            if (string.IsNullOrEmpty(name))
+            {
+                return null;
+            }
+            for (HierarchyNode child = this.firstChild; child != null; child = child.NextSibling)
+            {
+                if (!string.IsNullOrEmpty(child.VirtualNodeName) && string.Equals(child.VirtualNodeName, name, StringComparison.OrdinalIgnoreCase))
+                {
+                    return child;
+                }
+                if (PathUtil.IsSamePath(child.GetMkDocument(), name))
+                {
+                    return child;
+                }
+                HierarchyNode result = child.FindChild(name);
+                if (result != null)
+                {
+                    return result;
+                }
+            }
+            return null;
+        }
+
+        /// <summary>Collects the children of this node that are of type T (recursively if asked).</summary>
+        public void FindNodesOfType<T>(List<T> nodes) where T : HierarchyNode
+        {
+            for (HierarchyNode n = this.FirstChild; n != null; n = n.NextSibling)
+            {
+                if (n is T)
+                {
+                    nodes.Add((T)n);
+                }
+                n.FindNodesOfType<T>(nodes);
+            }
+        }
+
+        /// <summary>Removes the node from the tree and the project file; deletes the file too if asked.</summary>
+        public virtual void Remove(bool removeFromStorage)
+        {
+            string documentToRemove = this.GetMkDocument();
+            for (HierarchyNode child = this.FirstChild; child != null; )
+            {
+                HierarchyNode next = child.NextSibling;
+                child.Remove(removeFromStorage);
+                child = next;
+            }
+            if (this.itemNode != null)
+            {
+                this.itemNode.RemoveFromProjectFile();
+            }
+            if (removeFromStorage)
+            {
+                this.DeleteFromStorage(documentToRemove);
+            }
+            if (this.parentNode != null)
+            {
+                this.parentNode.RemoveChild(this);
+            }
+            if (this.projectMgr != null)
+            {
+                this.projectMgr.SetProjectFileDirty(true);
+            }
+            this.Dispose();
+        }
+        #endregion
+
+        #region Names and paths
+        public virtual string Caption
+        {
+            get { return string.IsNullOrEmpty(this.virtualNodeName) ? Path.GetFileName(this.Url ?? string.Empty) : this.virtualNodeName; }
+        }
+
+        public virtual string Url
+        {
+            get
+            {
+                if (this.itemNode == null || this.itemNode.IsVirtual || this.projectMgr == null)
+                {
+                    return this.virtualNodeName;
+                }
+                string include = this.itemNode.GetMetadata(ProjectFileConstants.Include);
+                return Path.Combine(this.projectMgr.ProjectFolder ?? string.Empty, include ?? string.Empty);
+            }
+        }
+
+        public virtual string VirtualNodeName
+        {
+            get { return this.virtualNodeName; }
+            set { this.virtualNodeName = value; }
+        }
+
+        public virtual string GetMkDocument()
+        {
+            return this.Url;
+        }
+
+        public virtual string GetEditLabel()
+        {
+            return this.Caption;
+        }
+
+        public virtual int SetEditLabel(string label)
+        {
+            return VSConstants.E_NOTIMPL;
+        }
+        #endregion
+
+        #region Node kind and state
+        public virtual Guid ItemTypeGuid
+        {
+            get { return Guid.Empty; }
+        }
+
+        public virtual int SortPriority
+        {
+            get { return DefaultSortOrderNode.HierarchyNode; }
+        }
+
+        public virtual int MenuCommandId
+        {
+            get { return VsMenus.IDM_VS_CTXT_NOCOMMANDS; }
+        }
+
+        public virtual int ImageIndex
+        {
+            get { return NoImage; }
+        }
+
+        public virtual VsStateIcon StateIconIndex
+        {
+            get { return VsStateIcon.STATEICON_NOSTATEICON; }
+        }
+
+        public virtual bool CanExecuteCommand
+        {
+            get { return false; }
+        }
+
+        public bool IsExpanded { get; set; }
+
+        public bool ExcludeNodeFromScc { get; set; }
+
+        public bool HasParentNodeNameRelation { get; set; }
+
+        /// <summary>A node that stays in the tree but is not shown.</summary>
+        public bool IsInvisible { get; set; }
+
+        public virtual NodeProperties NodeProperties
+        {
+            get
+            {
+                if (this.nodeProperties == null)
+                {
+                    this.nodeProperties = this.CreatePropertiesObject();
+                }
+                return this.nodeProperties;
+            }
+        }
+
+        protected virtual NodeProperties CreatePropertiesObject()
+        {
+            return new NodeProperties(this);
+        }
+
+        public OleServiceProvider OleServiceProvider
+        {
+            get { return this.oleServiceProvider; }
+        }
+
+        /// <summary>Hands out the node's project item when asked for it through the service provider.</summary>
+        public virtual object ServiceCreator(IServiceContainer container, Type serviceType)
+        {
+            if (this.itemNode != null && serviceType != null && serviceType.IsInstanceOfType(this.itemNode.Item))
+            {
+                return this.itemNode.Item;
+            }
+            return null;
+        }
+
+        public virtual object GetService(Type type)
+        {
+            if (type == null || this.projectMgr == null || this.projectMgr.Site == null)
+            {
+                return null;
+            }
+            return this.projectMgr.Site.GetService(type);
+        }
+        #endregion
+
+        #region What the shell asks of a node
+        public virtual object GetAutomationObject()
+        {
+            return null;
+        }
+
+        public virtual object GetIconHandle(bool open)
+        {
+            return null;
+        }
+
+        protected virtual StringBuilder PrepareSelectedNodesForClipBoard()
+        {
+            StringBuilder sb = new StringBuilder();
+            sb.Append(this.GetMkDocument());
+            return sb;
+        }
+
+        protected virtual int ExcludeFromProject()
+        {
+            this.Remove(false);
+            return VSConstants.S_OK;
+        }
+
+        protected virtual int QueryStatusOnNode(Guid cmdGroup, uint cmd, IntPtr pCmdText, ref QueryStatusResult result)
+        {
+            return (int)Microsoft.VisualStudio.OLE.Interop.Constants.OLECMDERR_E_NOTSUPPORTED;
+        }
+
+        protected virtual int ExecCommandOnNode(Guid cmdGroup, uint cmd, uint nCmdexecopt, IntPtr pvaIn, IntPtr pvaOut)
+        {
+            return (int)Microsoft.VisualStudio.OLE.Interop.Constants.OLECMDERR_E_NOTSUPPORTED;
+        }
+
+        /// <summary>Lets the shell (or a caller) route a command to this node.</summary>
+        public int ExecCommand(Guid cmdGroup, uint cmd, uint nCmdexecopt, IntPtr pvaIn, IntPtr pvaOut)
+        {
+            return this.ExecCommandOnNode(cmdGroup, cmd, nCmdexecopt, pvaIn, pvaOut);
+        }
+
+        /// <summary>Asks this node whether it supports a command.</summary>
+        public int QueryStatus(Guid cmdGroup, uint cmd, ref QueryStatusResult result)
+        {
+            return this.QueryStatusOnNode(cmdGroup, cmd, IntPtr.Zero, ref result);
+        }
+
+        protected virtual bool CanDeleteItem(__VSDELETEITEMOPERATION deleteOperation)
+        {
+            return this.ProjectMgr != null && this.ProjectMgr.CanProjectDeleteItems;
+        }
+
+        protected internal virtual void UpdateSccStateIcons()
+        {
+        }
+
+        /// <summary>Whether the shell may show its default icon for the node.</summary>
+        protected virtual bool CanShowDefaultIcon()
+        {
+            return false;
+        }
+
+        protected virtual void DeleteFromStorage(string path)
+        {
+        }
+
+        protected virtual void DoDefaultAction()
+        {
+        }
+
+        /// <summary>The document manager of the node's file (none for a node without a file).</summary>
+        protected internal virtual DocumentManager GetDocumentManager()
+        {
+            return null;
+        }
+
+        /// <summary>Whether the document data of an item has unsaved changes.</summary>
+        public virtual int IsItemDirty(uint itemId, IntPtr punkDocData, out int pfDirty)
+        {
+            pfDirty = 0;
+            if (punkDocData == IntPtr.Zero)
+            {
+                return VSConstants.E_INVALIDARG;
+            }
+            IVsPersistDocData docData = System.Runtime.InteropServices.Marshal.GetObjectForIUnknown(punkDocData) as IVsPersistDocData;
+            if (docData == null)
+            {
+                return VSConstants.E_INVALIDARG;
+            }
+            return docData.IsDocDataDirty(out pfDirty);
+        }
+
+        /// <summary>Reloads an item from disk: the project reloads its project file; other nodes have nothing to reload.</summary>
+        public virtual int ReloadItem(uint itemId, uint reserved)
+        {
+            return VSConstants.S_OK;
+        }
+
+        /// <summary>Redraws the node in the shell; there is no shell here.</summary>
+        public virtual void ReDraw(UIHierarchyElement element)
+        {
+        }
+
+        protected virtual void OnItemAdded(HierarchyNode parent, HierarchyNode child)
+        {
+        }
+
+        protected virtual void OnItemDeleted(HierarchyNode deleted)
+        {
+        }
+        #endregion
+
+        public void Dispose()
+        {
+            this.Dispose(true);
+            GC.SuppressFinalize(this);
+        }
+
+        protected virtual void Dispose(bool disposing)
+        {
+            this.isDisposed = true;
+        }
+
+        public override string ToString()
+        {
+            return this.Caption;
+        }
+    }
+}
