@@ -1,0 +1,25 @@
+using SAP.Copernicus.Core.Properties;
+using SAP.Copernicus.Core.Protocol.ConnectionModel;
+using SAP.Copernicus.Core.Util;
+using Xunit;
+
+namespace Copernicus.Tests
+{
+    public class CoreProtocolTests
+    {
+        [Fact]
+        public void LogonBuildsTheJsonUrlOfTheSystemRow()
+        {
+            ConnectionDataSet systems = new ConnectionDataSet();
+            systems.Tables["SystemData"].Rows.Add(new object[] { "SYS1", "127.0.0.1", 50000, 44300, 0, 801 });
+            ConnectionDataSet.SystemDataRow row = systems.SystemData[0];
+
+            PropertyAccess.GeneralProps.HTTPSSupport = true;
+            Assert.Equal("https://127.0.0.1:44300/sap/ap/xrep/json3", WebUtil.BuildURL(row, "/sap/ap/xrep/json3"));
+
+            PropertyAccess.GeneralProps.HTTPSSupport = false;
+            Assert.Equal("http://127.0.0.1:50000/sap/ap/pdi", WebUtil.BuildURL(row, "/sap/ap/pdi"));
+            PropertyAccess.GeneralProps = null;
+        }
+    }
+}
