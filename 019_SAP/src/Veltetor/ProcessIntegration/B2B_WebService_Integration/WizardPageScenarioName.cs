@@ -134,7 +134,7 @@ namespace SAP.Copernicus.ProcessIntegration.B2B_WebService_Integration
                 if (!txtWsdlLocation.Text.EndsWith(".wsdl") && !txtWsdlLocation.Text.EndsWith("?wsdl") 
                     && !txtWsdlLocation.Text.EndsWith(".xml"))
                 {
-                    VeltetorMessageBox.Show(B2BServiceIntegrationResources.WizardPageScenarioNameErrorInvalidWsdlFile,
+                    CopernicusMessageBox.Show(B2BServiceIntegrationResources.WizardPageScenarioNameErrorInvalidWsdlFile,
                         MsgBYD, MessageBoxButtons.OK, MessageBoxIcon.Error);
 
                     e.Cancel = true;
@@ -145,7 +145,7 @@ namespace SAP.Copernicus.ProcessIntegration.B2B_WebService_Integration
                 // without ever leaving the box.
                 if (!Util.IsUserInputValid(txtScenarioName.Text))
                 {
-                    VeltetorMessageBox.Show(B2BServiceIntegrationResources.WizardPageScenarioNameUserInputValidation,
+                    CopernicusMessageBox.Show(B2BServiceIntegrationResources.WizardPageScenarioNameUserInputValidation,
                     MsgBYD, MessageBoxButtons.OK, MessageBoxIcon.Error);
 
                     e.Cancel = true;
@@ -156,7 +156,7 @@ namespace SAP.Copernicus.ProcessIntegration.B2B_WebService_Integration
                 // if the path itself passed the suffix test.
                 if (WsdlObjectReference == null)
                 {
-                    VeltetorMessageBox.Show(B2BServiceIntegrationResources.WizardPageScenarioNameErrorInvalidWsdlFile
+                    CopernicusMessageBox.Show(B2BServiceIntegrationResources.WizardPageScenarioNameErrorInvalidWsdlFile
                         , MsgBYD, MessageBoxButtons.OK, MessageBoxIcon.Error);
 
                     e.Cancel = true;
@@ -169,7 +169,7 @@ namespace SAP.Copernicus.ProcessIntegration.B2B_WebService_Integration
                 // Any exception during validation cancels the move to the next page and shows its
                 // message.
                 e.Cancel = true;
-                VeltetorMessageBox.Show(ex.Message, MsgBYD, MessageBoxButtons.OK, MessageBoxIcon.Error);
+                CopernicusMessageBox.Show(ex.Message, MsgBYD, MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
         }
 

@@ -48,7 +48,7 @@ namespace SAP.Copernicus.ApprovalStepNS.Wizard
             }
             if (this.bo == null)
             {
-                VeltetorMessageBox.Show("The BO is still null. Retrieve failed.");
+                CopernicusMessageBox.Show("The BO is still null. Retrieve failed.");
             }
         }
 
@@ -145,7 +145,7 @@ namespace SAP.Copernicus.ApprovalStepNS.Wizard
             this.approvalResponsible = ((comboBoxItem)this.comboBox1.SelectedItem).itemID;
             if (String.IsNullOrEmpty(approvalRespAttribute))
             {
-                VeltetorMessageBox.Show("Please select a BusinessObject attribute for the approval task recipient.");
+                CopernicusMessageBox.Show("Please select a BusinessObject attribute for the approval task recipient.");
                 e.Cancel = true;
             }
             this.setResponsibilityAttribs(approvalStep.ApprovalTask, approvalRespAttribute, approvalResponsible, textBox1.Text);
@@ -158,11 +158,11 @@ namespace SAP.Copernicus.ApprovalStepNS.Wizard
                 rejectionNotifResp = ((comboBoxItem)this.comboBox2.SelectedItem).itemID;
                 if (String.IsNullOrEmpty(apnotifRespAttribute))
                 {
-                    VeltetorMessageBox.Show("Please select a BusinessObject attribute for the approval Notificatin recipient.");
+                    CopernicusMessageBox.Show("Please select a BusinessObject attribute for the approval Notificatin recipient.");
                     e.Cancel = true;
                 } else if (String.IsNullOrEmpty(rjnotifRespAttribute))
                 {
-                    VeltetorMessageBox.Show("Please select a BusinessObject attribute for the rejection Notificatin recipient.");
+                    CopernicusMessageBox.Show("Please select a BusinessObject attribute for the rejection Notificatin recipient.");
                     e.Cancel = true;
                 }
                 this.setResponsibilityAttribs(approvalStep.ApprovalNotification, apnotifRespAttribute, approvalNotifResp, textBox2.Text);
@@ -176,7 +176,7 @@ namespace SAP.Copernicus.ApprovalStepNS.Wizard
                 // one earlier message and this one are not shown together.
                 if (String.IsNullOrEmpty(revtaskRespAttribute) && !e.Cancel)
                 {
-                    VeltetorMessageBox.Show("Please select a BusinessObject attribute for the Revision Task recipient.");
+                    CopernicusMessageBox.Show("Please select a BusinessObject attribute for the Revision Task recipient.");
                     e.Cancel = true;
                 } 
                 this.setResponsibilityAttribs(approvalStep.RevisionTask, revtaskRespAttribute, revisionResponsible, textBox4.Text);

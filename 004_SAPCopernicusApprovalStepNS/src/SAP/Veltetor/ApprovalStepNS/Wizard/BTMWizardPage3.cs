@@ -1257,17 +1257,17 @@ namespace SAP.Copernicus.ApprovalStepNS.Wizard
             // the same reason, so one press of Next reports one problem.
             if (string.IsNullOrEmpty(approvalStep.ApprovalTask.TaskType.taskTexts.title.Data))
             {
-                VeltetorMessageBox.Show("Task Type title should not be empty.");
+                CopernicusMessageBox.Show("Task Type title should not be empty.");
                 e.Cancel = true;
             }
             else if (string.IsNullOrEmpty(approvalStep.ApprovalTask.TaskType.taskTexts.desc.Data))
             {
-                VeltetorMessageBox.Show("Task Type description should not be empty.");
+                CopernicusMessageBox.Show("Task Type description should not be empty.");
                 e.Cancel = true;
             }
             else if (!isValidTaskTypeID(approvalStep.ApprovalTask.TaskType.taskAttributes.taskTypeName))
             {
-                VeltetorMessageBox.Show("Task Type ID for approval task must not exceed " + maxIDLength + " characters.");
+                CopernicusMessageBox.Show("Task Type ID for approval task must not exceed " + maxIDLength + " characters.");
                 e.Cancel = true;
             }
             // The numbers 1 to 4 keep the container names distinct. 1 is the approval task, 2 the
@@ -1295,32 +1295,32 @@ namespace SAP.Copernicus.ApprovalStepNS.Wizard
                 approvalStep.RejectionNotification.TaskType.taskTexts.desc.Data = System.Convert.ToBase64String(System.Text.Encoding.UTF8.GetBytes(rejNotifDesc.Text));
                 if (string.IsNullOrEmpty(approvalStep.ApprovalNotification.TaskType.taskTexts.title.Data) && !e.Cancel)
                 {
-                    VeltetorMessageBox.Show("Approval Notification title should not be empty.");
+                    CopernicusMessageBox.Show("Approval Notification title should not be empty.");
                     e.Cancel = true;
                 }
                 if (string.IsNullOrEmpty(approvalStep.ApprovalNotification.TaskType.taskTexts.desc.Data) && !e.Cancel)
                 {
-                    VeltetorMessageBox.Show("Approval Notification description should not be empty.");
+                    CopernicusMessageBox.Show("Approval Notification description should not be empty.");
                     e.Cancel = true;
                 }
                 if (!isValidTaskTypeID(approvalStep.ApprovalNotification.TaskType.taskAttributes.taskTypeName) && !e.Cancel)
                 {
-                    VeltetorMessageBox.Show("Task Type ID for approval notification must not exceed " + maxIDLength + " characters.");
+                    CopernicusMessageBox.Show("Task Type ID for approval notification must not exceed " + maxIDLength + " characters.");
                     e.Cancel = true;
                 }
                 if (string.IsNullOrEmpty(approvalStep.RejectionNotification.TaskType.taskTexts.title.Data) && !e.Cancel)
                 {
-                    VeltetorMessageBox.Show("Rejection Notification title should not be empty.");
+                    CopernicusMessageBox.Show("Rejection Notification title should not be empty.");
                     e.Cancel = true;
                 }
                 if (string.IsNullOrEmpty(approvalStep.RejectionNotification.TaskType.taskTexts.desc.Data) && !e.Cancel)
                 {
-                    VeltetorMessageBox.Show("Rejection Notification description should not be empty.");
+                    CopernicusMessageBox.Show("Rejection Notification description should not be empty.");
                     e.Cancel = true;
                 }
                 if (!isValidTaskTypeID(approvalStep.RejectionNotification.TaskType.taskAttributes.taskTypeName) && !e.Cancel)
                 {
-                    VeltetorMessageBox.Show("Task Type ID for rejection notification must not exceed " + maxIDLength + " characters.");
+                    CopernicusMessageBox.Show("Task Type ID for rejection notification must not exceed " + maxIDLength + " characters.");
                     e.Cancel = true;
                 }
                 approvalStep.ApprovalNotification.TaskType.taskTexts.desc.Name = getContainerName(2);
@@ -1351,17 +1351,17 @@ namespace SAP.Copernicus.ApprovalStepNS.Wizard
 
                 if (string.IsNullOrEmpty(approvalStep.RevisionTask.TaskType.taskTexts.title.Data) && !e.Cancel)
                 {
-                    VeltetorMessageBox.Show("Revision Task title should not be empty.");
+                    CopernicusMessageBox.Show("Revision Task title should not be empty.");
                     e.Cancel = true;
                 }
                 if (string.IsNullOrEmpty(approvalStep.RevisionTask.TaskType.taskTexts.desc.Data) && !e.Cancel)
                 {
-                    VeltetorMessageBox.Show("Revision Task description should not be empty.");
+                    CopernicusMessageBox.Show("Revision Task description should not be empty.");
                     e.Cancel = true;
                 }
                 if (!isValidTaskTypeID(approvalStep.RevisionTask.TaskType.taskAttributes.taskTypeName) && !e.Cancel)
                 {
-                    VeltetorMessageBox.Show("Task Type ID for revision task must not exceed " + maxIDLength + " characters.");
+                    CopernicusMessageBox.Show("Task Type ID for revision task must not exceed " + maxIDLength + " characters.");
                     e.Cancel = true;
                 }
                 approvalStep.RevisionTask.TaskType.taskTexts.desc.Name = getContainerName(4);
@@ -1544,7 +1544,7 @@ namespace SAP.Copernicus.ApprovalStepNS.Wizard
             int loc;
             if (textBoxSelected == false)
             {
-                VeltetorMessageBox.Show("Please select a textbox where the parameter could be added.");
+                CopernicusMessageBox.Show("Please select a textbox where the parameter could be added.");
                 return;
             }
             BTMWizardBOAttributeSelection bTMWizardBOAttributeSelection = new BTMWizardBOAttributeSelection(bo, true, null, null, null , referenceBONode, referenceBONodeName,"");
@@ -1585,13 +1585,13 @@ namespace SAP.Copernicus.ApprovalStepNS.Wizard
         {
             if (textBoxSelected == false)
             {
-                VeltetorMessageBox.Show("Please select a textbox where the parameter could be added.");
+                CopernicusMessageBox.Show("Please select a textbox where the parameter could be added.");
                 return;
             }
             // The picker dialog is opened only when at least one parameter exists.
             if (taskParamList == null || taskParamList.Count == 0)
             {
-                VeltetorMessageBox.Show("No existing attributes available.");
+                CopernicusMessageBox.Show("No existing attributes available.");
                 return;
             }
             BTMWizardParameters bTMWizardParameters = new BTMWizardParameters(taskParamList);

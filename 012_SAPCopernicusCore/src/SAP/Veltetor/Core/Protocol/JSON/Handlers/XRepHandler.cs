@@ -71,7 +71,7 @@ namespace SAP.Copernicus.Core.Protocol.JSON.Handlers
             }
 
             Trace.TraceError(strMsg);
-            VeltetorMessageBox.Show(strMsg, "XRepository Error",
+            CopernicusMessageBox.Show(strMsg, "XRepository Error",
                 MessageBoxButtons.OK, MessageBoxIcon.Error);
 
             // The box is shown before the throw, so the user sees the error even if a caller
@@ -1218,7 +1218,7 @@ namespace SAP.Copernicus.Core.Protocol.JSON.Handlers
                 }
 
                 Trace.TraceError(strMsg);
-                VeltetorMessageBox.Show(strMsg, "XRepository Error",
+                CopernicusMessageBox.Show(strMsg, "XRepository Error",
                     MessageBoxButtons.OK, MessageBoxIcon.Error);
 
                 throw new ProtocolException(ProtocolException.ErrorArea.SERVER,
@@ -1284,7 +1284,7 @@ namespace SAP.Copernicus.Core.Protocol.JSON.Handlers
                 }
 
                 Trace.TraceError(strMsg);
-                VeltetorMessageBox.Show(strMsg, "XRepository Error",
+                CopernicusMessageBox.Show(strMsg, "XRepository Error",
                     MessageBoxButtons.OK, MessageBoxIcon.Error);
 
                 throw new ProtocolException(ProtocolException.ErrorArea.SERVER,
@@ -1365,7 +1365,7 @@ namespace SAP.Copernicus.Core.Protocol.JSON.Handlers
                 }
 
                 Trace.TraceError(strMsg);
-                VeltetorMessageBox.Show(strMsg, "XRepository Error",
+                CopernicusMessageBox.Show(strMsg, "XRepository Error",
                     MessageBoxButtons.OK, MessageBoxIcon.Error);
 
                 throw new ProtocolException(ProtocolException.ErrorArea.SERVER,
@@ -1440,7 +1440,7 @@ namespace SAP.Copernicus.Core.Protocol.JSON.Handlers
                 }
 
                 Trace.TraceError(strMsg);
-                VeltetorMessageBox.Show(strMsg, "Check Error (Usage Dependency)",
+                CopernicusMessageBox.Show(strMsg, "Check Error (Usage Dependency)",
                     MessageBoxButtons.OK, MessageBoxIcon.Error);
 
                 throw new ProtocolException(ProtocolException.ErrorArea.SERVER,
