@@ -38,6 +38,9 @@ namespace FENVETIX.LS.UIDesigner.Connector.Services.XRepository.Designtime
 			[DataMember]
 			public System.String IV_REPAIR_REQUESTED;
 
+			[DataMember]
+			public System.String IV_KEEP_TOPMOST_FOLDER;
+
 		}
 
 		[DataContract]
