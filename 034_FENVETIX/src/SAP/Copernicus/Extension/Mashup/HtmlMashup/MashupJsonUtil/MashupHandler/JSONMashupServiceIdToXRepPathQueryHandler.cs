@@ -1,8 +1,8 @@
 using System;
 using SAP.Copernicus.Core.Protocol.JSON;
 using FENVETIX.LS.UI.Core.Connector.Services.Mashup;
-using com.sap.JSONConnector;
-using com.sap.JSONConnector.Services.JSONConnector;
+using FENVETIX.LS.UIDesigner.Connector;
+using FENVETIX.LS.UIDesigner.Connector.Services.JSONConnector;
 
 namespace SAP.Copernicus.Extension.Mashup.HtmlMashup.MashupJsonUtil.MashupHandler
 {
