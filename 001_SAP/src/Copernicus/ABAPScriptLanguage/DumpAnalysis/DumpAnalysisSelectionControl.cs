@@ -5,6 +5,9 @@ using System.Drawing;
 
 namespace SAP.Copernicus.ABAPScriptLanguage.DumpAnalysis
 {
+    public delegate void SelectionChangedEventHandler(object sender, EventArgs e);
+    public delegate void ResetEventHandler(object sender, EventArgs e);
+
     /// <summary>
     /// UserControl to select and display filter settings for serverside 
     /// information retrieval. Provides events and methods to notify

@@ -4,7 +4,7 @@ using System.Text;
 using System.Diagnostics;
 
 using SAP.Copernicus.ABAPScriptLanguage.ErrorList;
-using com.sap.JSONConnector;
+using FENVETIX.LS.UIDesigner.Connector;
 using SAP.Copernicus.Core.Protocol.JSON;
 using SAP.Copernicus.Core.Protocol.JSON.ProxyClasses;
 using SAP.Copernicus.Core.Protocol.JSON.Handlers;

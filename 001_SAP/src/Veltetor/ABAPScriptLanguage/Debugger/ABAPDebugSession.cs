@@ -3,16 +3,14 @@ using System.IO;
 using System.Xml.Serialization;
 using System.Collections.Generic;
 using Microsoft.VisualStudio.Debugger.Interop;
-using Microsoft.VisualStudio.Debugger.Interop.Internal;
 using Microsoft.VisualStudio.TextManager.Interop;
-using com.sap.JSONConnector;
-using com.sap.JSONConnector.Services.JSONConnector;
+using FENVETIX.LS.UIDesigner.Connector;
+using FENVETIX.LS.UIDesigner.Connector.Services.JSONConnector;
 using System.Diagnostics;
 using System.Threading;
 using SAP.Copernicus.Core.Protocol;
 using SAP.Copernicus.Core.Protocol.JSON;
 using SAP.Copernicus.Core.Protocol.JSON.ProxyClasses;
-using Microsoft.VisualStudio.Debugger.Interop.Integration;
 
 namespace SAP.Copernicus.ABAPScriptLanguage.Debugger
 {

@@ -8,7 +8,7 @@ namespace SAP.Copernicus.ABAPScriptLanguage.Debugger
     using System;
     using System.Collections.Generic;
     using System.Threading;
-    using com.sap.JSONConnector;
+    using FENVETIX.LS.UIDesigner.Connector;
 
     #endregion
 

@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using Microsoft.VisualStudio.Package;
-using ASUtilLib;
 
 namespace SAP.Copernicus.ABAPScriptLanguage.IntelliSense
 {

@@ -1,5 +1,4 @@
 using System;
-using SAP.Copernicus.ABAPScriptLanguage.Language;
 using Microsoft.VisualStudio.Package;
 
 namespace SAP.Copernicus.ABAPScriptLanguage.IntelliSense
