@@ -128,7 +128,7 @@ namespace SAP.Copernicus.ABAPScriptLanguage.Debugger
 
         internal static string GetCurrentSolutionNamespace()
         {
-            VeltetorProjectNode currentProject = VeltetorProjectSystemUtil.getSelectedProject();
+            CopernicusProjectNode currentProject = CopernicusProjectSystemUtil.getSelectedProject();
             if (currentProject == null)
             {
                 // With no project selected the namespace is an empty string, not null.
