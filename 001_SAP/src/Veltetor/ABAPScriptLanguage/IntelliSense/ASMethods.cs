@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using Microsoft.VisualStudio.Package;
+using ASUtilLib;
 
 namespace SAP.Copernicus.ABAPScriptLanguage.IntelliSense
 {
