@@ -129,36 +129,8 @@ namespace FENVETIX.LS.UI.Core.Model {
     }
 
 
-    public sealed class ESRTextCategoryTypeSerializer : XmlSerializer1 {
-        
-        public override System.Boolean CanDeserialize(System.Xml.XmlReader xmlReader) {
-            return xmlReader.IsStartElement(@"ESRTextCategoryType", @"");
-        }
-
-        protected override void Serialize(System.Object objectToSerialize, System.Xml.Serialization.XmlSerializationWriter writer) {
-            ((XmlSerializationWriter1)(writer)).Write1319_ESRTextCategoryType(objectToSerialize);
-        }
-
-        protected override System.Object Deserialize(System.Xml.Serialization.XmlSerializationReader reader) {
-            return ((XmlSerializationReader1)(reader)).Read1319_ESRTextCategoryType();
-        }
-    }
 
 
-    public sealed class TextCategoryTypeSerializer : XmlSerializer1 {
-        
-        public override System.Boolean CanDeserialize(System.Xml.XmlReader xmlReader) {
-            return xmlReader.IsStartElement(@"TextCategoryType", @"");
-        }
-
-        protected override void Serialize(System.Object objectToSerialize, System.Xml.Serialization.XmlSerializationWriter writer) {
-            ((XmlSerializationWriter1)(writer)).Write1320_TextCategoryType(objectToSerialize);
-        }
-
-        protected override System.Object Deserialize(System.Xml.Serialization.XmlSerializationReader reader) {
-            return ((XmlSerializationReader1)(reader)).Read1320_TextCategoryType();
-        }
-    }
 
 
     public sealed class PatternTypeSerializer : XmlSerializer1 {

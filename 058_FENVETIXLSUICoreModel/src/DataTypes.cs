@@ -1400,33 +1400,7 @@ namespace FENVETIX.LS.UI.Core.Model
 
 namespace FENVETIX.LS.UI.Core.Model 
 {
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.6.1586.0")]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.sap.com/a1s/cd/oberon/uxcontroller-1.0")]
-    public class BusinessObjectType : BusinessObjectBaseRefType
-    {
-        
-        private bool unrestrictedAccessField;
-        
-        public BusinessObjectType()
-        {
-            this.unrestrictedAccessField = false;
-        }
-        
-        [System.Xml.Serialization.XmlAttributeAttribute()]
-        [System.ComponentModel.DefaultValueAttribute(false)]
-        public bool unrestrictedAccess
-        {
-            get
-            {
-                return this.unrestrictedAccessField;
-            }
-            set
-            {
-                this.unrestrictedAccessField = value;
-            }
-        }
-    } 
+ 
 }
 
 namespace FENVETIX.LS.UI.Core.Model {

@@ -1,4 +1,3 @@
-using FENVETIX.LS.UI.Agent;
 using FENVETIX.LS.UI.Core.Model;
 
 namespace FENVETIX.LS.UI.Core.Model
@@ -494,38 +493,7 @@ namespace FENVETIX.LS.UI.Core.Model {
 	using System.Xml.Serialization;
 	using FENVETIX.LS.UI.Core.Model;
 	using FENVETIX.LS.UI.Core;
-	using FENVETIX.UI.Application.Agent;
-	using FENVETIX.LS.UI.Agent;
 	
-	[System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.6.1586.0")]
-	[System.Diagnostics.DebuggerStepThroughAttribute()]
-	[System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.sap.com/a1s/cd/oberon/visualconfig-1.0")]
-	public class CalculatedResourceType {
-		
-		private string keyField;
-		
-		private string valueField;
-		
-		[System.Xml.Serialization.XmlAttributeAttribute()]
-		public string Key {
-			get {
-				return this.keyField;
-			}
-			set {
-				this.keyField = value;
-			}
-		}
-		
-		[System.Xml.Serialization.XmlAttributeAttribute()]
-		public string Value {
-			get {
-				return this.valueField;
-			}
-			set {
-				this.valueField = value;
-			}
-		}
-	}
 
 	public class ComponentKey {
 		private readonly string componentName;

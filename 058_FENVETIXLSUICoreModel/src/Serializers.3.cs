@@ -4,188 +4,14 @@ using System.Xml.Serialization;
 
 namespace FENVETIX.LS.UI.Core.Model {
 
-    /// <summary>
-    /// Reads and writes the ALPPStackPanelType root element. Every serializer in this file follows
-    /// the same pattern: CanDeserialize tests one element name, and Serialize and Deserialize
-    /// forward to the Write/Read pair with the same number on the shared writer and reader.
-    /// </summary>
-    public sealed class ALPPStackPanelTypeSerializer : XmlSerializer1 {
-        
-        /// <summary>
-        /// IsStartElement first moves past whitespace, comments and processing instructions, so
-        /// this check can advance the reader. The match is case-sensitive, and the element must be
-        /// in no namespace: the same local name under any namespace URI returns false.
-        /// </summary>
-        public override bool CanDeserialize(XmlReader xmlReader) {
-            return xmlReader.IsStartElement("ALPPStackPanelType", "");
-        }
-        
-        /// <summary>
-        /// The cast requires an XmlSerializationWriter1. Any other writer type throws
-        /// InvalidCastException. Errors raised while writing reach callers of the public
-        /// XmlSerializer.Serialize overloads wrapped in InvalidOperationException.
-        /// </summary>
-        protected override void Serialize(object objectToSerialize, XmlSerializationWriter writer) {
-            ((XmlSerializationWriter1)writer).Write2256_ALPPStackPanelType(objectToSerialize);
-        }
-        
-        /// <summary>
-        /// The result comes back typed as object, so callers cast it. The reader must be an
-        /// XmlSerializationReader1, or the cast throws. Read2256 has to stay paired with Write2256
-        /// so that what one writes the other reads back.
-        /// </summary>
-        protected override object Deserialize(XmlSerializationReader reader) {
-            return ((XmlSerializationReader1)reader).Read2256_ALPPStackPanelType();
-        }
-    }
 
-    /// <summary>
-    /// Handles the StackPanelOrientationType element through pair 2257.
-    /// </summary>
-    public sealed class StackPanelOrientationTypeSerializer : XmlSerializer1 {
-        
-        public override bool CanDeserialize(XmlReader xmlReader) {
-            return xmlReader.IsStartElement("StackPanelOrientationType", "");
-        }
-        
-        protected override void Serialize(object objectToSerialize, XmlSerializationWriter writer) {
-            ((XmlSerializationWriter1)writer).Write2257_StackPanelOrientationType(objectToSerialize);
-        }
-        
-        protected override object Deserialize(XmlSerializationReader reader) {
-            return ((XmlSerializationReader1)reader).Read2257_StackPanelOrientationType();
-        }
-    }
 
-    /// <summary>
-    /// Handles the AbstractALPPLayoutType element through pair 2258.
-    /// </summary>
-    public sealed class AbstractALPPLayoutTypeSerializer : XmlSerializer1 {
-        
-        public override bool CanDeserialize(XmlReader xmlReader) {
-            return xmlReader.IsStartElement("AbstractALPPLayoutType", "");
-        }
-        
-        protected override void Serialize(object objectToSerialize, XmlSerializationWriter writer) {
-            ((XmlSerializationWriter1)writer).Write2258_AbstractALPPLayoutType(objectToSerialize);
-        }
-        
-        protected override object Deserialize(XmlSerializationReader reader) {
-            return ((XmlSerializationReader1)reader).Read2258_AbstractALPPLayoutType();
-        }
-    }
 
-    /// <summary>
-    /// Handles the GridPanelType element through pair 2259.
-    /// </summary>
-    public sealed class GridPanelTypeSerializer : XmlSerializer1 {
-        
-        public override bool CanDeserialize(XmlReader xmlReader) {
-            return xmlReader.IsStartElement("GridPanelType", "");
-        }
-        
-        protected override void Serialize(object objectToSerialize, XmlSerializationWriter writer) {
-            ((XmlSerializationWriter1)writer).Write2259_GridPanelType(objectToSerialize);
-        }
-        
-        protected override object Deserialize(XmlSerializationReader reader) {
-            return ((XmlSerializationReader1)reader).Read2259_GridPanelType();
-        }
-    }
 
-    /// <summary>
-    /// Handles the GridPanelTypeRowDefinitions element through pair 2260.
-    /// </summary>
-    public sealed class GridPanelTypeRowDefinitionsSerializer : XmlSerializer1 {
-        
-        public override bool CanDeserialize(XmlReader xmlReader) {
-            return xmlReader.IsStartElement("GridPanelTypeRowDefinitions", "");
-        }
-        
-        protected override void Serialize(object objectToSerialize, XmlSerializationWriter writer) {
-            ((XmlSerializationWriter1)writer).Write2260_GridPanelTypeRowDefinitions(objectToSerialize);
-        }
-        
-        protected override object Deserialize(XmlSerializationReader reader) {
-            return ((XmlSerializationReader1)reader).Read2260_GridPanelTypeRowDefinitions();
-        }
-    }
 
-    /// <summary>
-    /// Handles the GridPanelTypeColumDefinitions element.
-    /// </summary>
-    public sealed class GridPanelTypeColumDefinitionsSerializer : XmlSerializer1 {
-        
-        public override bool CanDeserialize(XmlReader xmlReader) {
-            // The name is compared exactly as written here. It must equal the element name in
-            // stored XML character for character, or CanDeserialize returns false for those
-            // documents.
-            return xmlReader.IsStartElement("GridPanelTypeColumDefinitions", "");
-        }
-        
-        protected override void Serialize(object objectToSerialize, XmlSerializationWriter writer) {
-            ((XmlSerializationWriter1)writer).Write2261_GridPanelTypeColumDefinitions(objectToSerialize);
-        }
-        
-        protected override object Deserialize(XmlSerializationReader reader) {
-            return ((XmlSerializationReader1)reader).Read2261_GridPanelTypeColumDefinitions();
-        }
-    }
 
-    /// <summary>
-    /// Handles the GridPanelTypeCell element through pair 2262.
-    /// </summary>
-    public sealed class GridPanelTypeCellSerializer : XmlSerializer1 {
-        
-        public override bool CanDeserialize(XmlReader xmlReader) {
-            return xmlReader.IsStartElement("GridPanelTypeCell", "");
-        }
-        
-        protected override void Serialize(object objectToSerialize, XmlSerializationWriter writer) {
-            ((XmlSerializationWriter1)writer).Write2262_GridPanelTypeCell(objectToSerialize);
-        }
-        
-        protected override object Deserialize(XmlSerializationReader reader) {
-            return ((XmlSerializationReader1)reader).Read2262_GridPanelTypeCell();
-        }
-    }
 
-    /// <summary>
-    /// Handles the CustomShellControlType element through pair 2263.
-    /// </summary>
-    public sealed class CustomShellControlTypeSerializer : XmlSerializer1 {
-        
-        public override bool CanDeserialize(XmlReader xmlReader) {
-            return xmlReader.IsStartElement("CustomShellControlType", "");
-        }
-        
-        protected override void Serialize(object objectToSerialize, XmlSerializationWriter writer) {
-            ((XmlSerializationWriter1)writer).Write2263_CustomShellControlType(objectToSerialize);
-        }
-        
-        protected override object Deserialize(XmlSerializationReader reader) {
-            return ((XmlSerializationReader1)reader).Read2263_CustomShellControlType();
-        }
-    }
 
-    /// <summary>
-    /// Handles the StackPanelType element through pair 2264. This is a different element from
-    /// ALPPStackPanelType, and the two names do not match each other.
-    /// </summary>
-    public sealed class StackPanelTypeSerializer : XmlSerializer1 {
-        
-        public override bool CanDeserialize(XmlReader xmlReader) {
-            return xmlReader.IsStartElement("StackPanelType", "");
-        }
-        
-        protected override void Serialize(object objectToSerialize, XmlSerializationWriter writer) {
-            ((XmlSerializationWriter1)writer).Write2264_StackPanelType(objectToSerialize);
-        }
-        
-        protected override object Deserialize(XmlSerializationReader reader) {
-            return ((XmlSerializationReader1)reader).Read2264_StackPanelType();
-        }
-    }
 
     /// <summary>
     /// Handles the StackPanelStylesType element through pair 2265.
@@ -223,86 +49,9 @@ namespace FENVETIX.LS.UI.Core.Model {
         }
     }
 
-    /// <summary>
-    /// Handles the ApplicationBorderControlContainerLocationType element, whose Write/Read pair
-    /// carries the number 2267 and the name Item.
-    /// </summary>
-    public sealed class ApplicationBorderControlContainerLocationTypeSerializer : XmlSerializer1 {
-        
-        public override bool CanDeserialize(XmlReader xmlReader) {
-            return xmlReader.IsStartElement("ApplicationBorderControlContainerLocationType", "");
-        }
-        
-        /// <summary>
-        /// The method is called Write2267_Item, not after the type. The number, not the name, ties
-        /// it to Read2267_Item below, so change both or neither.
-        /// </summary>
-        protected override void Serialize(object objectToSerialize, XmlSerializationWriter writer) {
-            ((XmlSerializationWriter1)writer).Write2267_Item(objectToSerialize);
-        }
-        
-        /// <summary>
-        /// This must stay on the same number as the writer above, or documents written here will
-        /// not read back.
-        /// </summary>
-        protected override object Deserialize(XmlSerializationReader reader) {
-            return ((XmlSerializationReader1)reader).Read2267_Item();
-        }
-    }
 
-    /// <summary>
-    /// Handles the ApplicationBorderStyleType element through pair 2268.
-    /// </summary>
-    public sealed class ApplicationBorderStyleTypeSerializer : XmlSerializer1 {
-        
-        public override bool CanDeserialize(XmlReader xmlReader) {
-            return xmlReader.IsStartElement("ApplicationBorderStyleType", "");
-        }
-        
-        protected override void Serialize(object objectToSerialize, XmlSerializationWriter writer) {
-            ((XmlSerializationWriter1)writer).Write2268_ApplicationBorderStyleType(objectToSerialize);
-        }
-        
-        protected override object Deserialize(XmlSerializationReader reader) {
-            return ((XmlSerializationReader1)reader).Read2268_ApplicationBorderStyleType();
-        }
-    }
 
-    /// <summary>
-    /// Handles the AbstractViewLayoutType element through pair 2269.
-    /// </summary>
-    public sealed class AbstractViewLayoutTypeSerializer : XmlSerializer1 {
-        
-        public override bool CanDeserialize(XmlReader xmlReader) {
-            return xmlReader.IsStartElement("AbstractViewLayoutType", "");
-        }
-        
-        protected override void Serialize(object objectToSerialize, XmlSerializationWriter writer) {
-            ((XmlSerializationWriter1)writer).Write2269_AbstractViewLayoutType(objectToSerialize);
-        }
-        
-        protected override object Deserialize(XmlSerializationReader reader) {
-            return ((XmlSerializationReader1)reader).Read2269_AbstractViewLayoutType();
-        }
-    }
 
-    /// <summary>
-    /// Handles the PanelType element through pair 2270.
-    /// </summary>
-    public sealed class PanelTypeSerializer : XmlSerializer1 {
-        
-        public override bool CanDeserialize(XmlReader xmlReader) {
-            return xmlReader.IsStartElement("PanelType", "");
-        }
-        
-        protected override void Serialize(object objectToSerialize, XmlSerializationWriter writer) {
-            ((XmlSerializationWriter1)writer).Write2270_PanelType(objectToSerialize);
-        }
-        
-        protected override object Deserialize(XmlSerializationReader reader) {
-            return ((XmlSerializationReader1)reader).Read2270_PanelType();
-        }
-    }
 
     /// <summary>
     /// Handles the AbstractContentType element through pair 2271.
@@ -340,42 +89,7 @@ namespace FENVETIX.LS.UI.Core.Model {
         }
     }
 
-    /// <summary>
-    /// Handles the AbstractSideCarPanelType element through pair 2273.
-    /// </summary>
-    public sealed class AbstractSideCarPanelTypeSerializer : XmlSerializer1 {
-        
-        public override bool CanDeserialize(XmlReader xmlReader) {
-            return xmlReader.IsStartElement("AbstractSideCarPanelType", "");
-        }
-        
-        protected override void Serialize(object objectToSerialize, XmlSerializationWriter writer) {
-            ((XmlSerializationWriter1)writer).Write2273_AbstractSideCarPanelType(objectToSerialize);
-        }
-        
-        protected override object Deserialize(XmlSerializationReader reader) {
-            return ((XmlSerializationReader1)reader).Read2273_AbstractSideCarPanelType();
-        }
-    }
 
-    /// <summary>
-    /// Handles the BuiltinSideCarPanelType element through pair 2274. Note the lower-case "in",
-    /// unlike BuiltInThemeType names; matching is case-sensitive.
-    /// </summary>
-    public sealed class BuiltinSideCarPanelTypeSerializer : XmlSerializer1 {
-        
-        public override bool CanDeserialize(XmlReader xmlReader) {
-            return xmlReader.IsStartElement("BuiltinSideCarPanelType", "");
-        }
-        
-        protected override void Serialize(object objectToSerialize, XmlSerializationWriter writer) {
-            ((XmlSerializationWriter1)writer).Write2274_BuiltinSideCarPanelType(objectToSerialize);
-        }
-        
-        protected override object Deserialize(XmlSerializationReader reader) {
-            return ((XmlSerializationReader1)reader).Read2274_BuiltinSideCarPanelType();
-        }
-    }
 
     /// <summary>
     /// Handles the BuiltinSideCarTypeTypes element through pair 2275.
@@ -790,23 +504,6 @@ namespace FENVETIX.LS.UI.Core.Model {
         }
     }
 
-    /// <summary>
-    /// Handles the VisualConfigDefaultFieldWidths element through pair 2297.
-    /// </summary>
-    public sealed class VisualConfigDefaultFieldWidthsSerializer : XmlSerializer1 {
-        
-        public override bool CanDeserialize(XmlReader xmlReader) {
-            return xmlReader.IsStartElement("VisualConfigDefaultFieldWidths", "");
-        }
-        
-        protected override void Serialize(object objectToSerialize, XmlSerializationWriter writer) {
-            ((XmlSerializationWriter1)writer).Write2297_VisualConfigDefaultFieldWidths(objectToSerialize);
-        }
-        
-        protected override object Deserialize(XmlSerializationReader reader) {
-            return ((XmlSerializationReader1)reader).Read2297_VisualConfigDefaultFieldWidths();
-        }
-    }
 
     /// <summary>
     /// Handles the WhatsNew element through pair 2298. It does not accept WhatsNewLanguage, because

@@ -4,18 +4,6 @@ namespace FENVETIX.LS.UI.Core.Model {
     using System.Xml.Serialization;
     
     
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.6.1586.0")]
-    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://schemas.example/a1s/cd/oberon/uxcontroller-1.0")]
-    public enum UXMessageBoxIcons {
-        
-        Success,
-        
-        Information,
-        
-        Error,
-        
-        Warning,
-    }
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.6.1586.0")]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://schemas.example/a1s/cd/oberon/uxcontroller-1.0")]
@@ -26,14 +14,6 @@ namespace FENVETIX.LS.UI.Core.Model {
         Custom,
     }
     
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.6.1586.0")]
-    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://schemas.example/a1s/cd/oberon/uxcontroller-1.0")]
-    public enum UXParentBindingStrictnessType {
-        
-        strict,
-        
-        lax,
-    }
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.6.1586.0")]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://schemas.example/a1s/cd/oberon/uxcontroller-1.0")]
@@ -81,16 +61,6 @@ namespace FENVETIX.LS.UI.Core.Model {
         Error,
     }
     
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.6.1586.0")]
-    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://schemas.example/a1s/cd/oberon/uxcontroller-1.0")]
-    public enum UXTakeOverMessageInCallingWindowType {
-        
-        Default,
-        
-        Yes,
-        
-        No,
-    }
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.6.1586.0")]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://schemas.example/a1s/cd/oberon/uxcontroller-1.0")]
@@ -185,16 +155,6 @@ namespace FENVETIX.LS.UI.Core.Model {
         stretch,
     }
     
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.6.1586.0")]
-    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://schemas.example/a1s/cd/oberon/visualconfig-1.0")]
-    public enum ViewGridUnitType {
-        
-        Auto,
-        
-        Pixel,
-        
-        Star,
-    }
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.6.1586.0")]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://schemas.example/a1s/cd/oberon/uxcontroller-1.0")]
@@ -219,16 +179,6 @@ namespace FENVETIX.LS.UI.Core.Model {
         InvisibleDeviceView,
     }
     
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.6.1586.0")]
-    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://schemas.example/a1s/cd/oberon/uxview-1.0")]
-    public enum WrapType {
-        
-        @true,
-        
-        @false,
-        
-        truncate,
-    }
 }
 
 #pragma warning restore 1591

@@ -1,5 +1,4 @@
 using FENVETIX.LS.UI.Core.Model;
-using FENVETIX.UI.FPM.Sys;
 namespace FENVETIX.LS.UI.Core.Model {
     using System.Xml.Serialization;
     

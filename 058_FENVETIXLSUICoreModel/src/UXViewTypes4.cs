@@ -594,27 +594,6 @@ namespace FENVETIX.LS.UI.Core.Model
         }
     }
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.6.1586.0")]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.sap.com/a1s/cd/oberon/uxview-1.0")]
-    public partial class EmbedComponentPaneType : TrayBasePaneType
-    {
-        
-        private string embedNameField;
-        
-        [System.Xml.Serialization.XmlAttributeAttribute()]
-        public string embedName
-        {
-            get
-            {
-                return this.embedNameField;
-            }
-            set
-            {
-                this.embedNameField = value;
-            }
-        }
-    }
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.6.1586.0")]
     [System.Diagnostics.DebuggerStepThroughAttribute()]

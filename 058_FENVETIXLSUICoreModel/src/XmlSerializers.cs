@@ -27,7 +27,7 @@ namespace FENVETIX.LS.UI.Core.Model {
         
         private DependentPropertyType machineLearningIconColorField;
         
-        private AbstractCCTSConfigType itemField;
+        private AbstractCCTSType itemField;
         
         private UXDragDataContainerType dragField;
         
@@ -156,7 +156,7 @@ namespace FENVETIX.LS.UI.Core.Model {
         [System.Xml.Serialization.XmlElementAttribute("TimeCCTSConfig", typeof(TimeCCTSType))]
         [System.Xml.Serialization.XmlElementAttribute("UnitCCTSConfig", typeof(UnitCCTSType))]
         [System.Xml.Serialization.XmlElementAttribute("ValueCCTSConfig", typeof(ValueCCTSType))]
-        public AbstractCCTSConfigType Item {
+        public AbstractCCTSType Item {
             get {
                 return this.itemField;
             }
@@ -338,127 +338,4 @@ namespace FENVETIX.LS.UI.Core.Model {
         }
     }
     
-    /// <remarks/>
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.0.30319.33440")]
-    [System.SerializableAttribute()]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.Xml.Serialization.XmlInclude(typeof(DisplayControlType))]
-    [System.Xml.Serialization.XmlInclude(typeof(SliderType))]
-    [System.Xml.Serialization.XmlInclude(typeof(SplitPaneObjectStatusCodeType))]
-    [System.Xml.Serialization.XmlInclude(typeof(TextControlType))]
-    [System.Xml.Serialization.XmlInclude(typeof(FavoriteStatusControlType))]
-    [System.Xml.Serialization.XmlInclude(typeof(DataPagerType))]
-    [System.Xml.Serialization.XmlInclude(typeof(CardControlType))]
-    [System.Xml.Serialization.XmlInclude(typeof(CalendarControlLegendType))]
-    [System.Xml.Serialization.XmlInclude(typeof(SwatchControlType))]
-    [System.Xml.Serialization.XmlInclude(typeof(CalendarControlType))]
-    [System.Xml.Serialization.XmlInclude(typeof(MediaPlayerType))]
-    [System.Xml.Serialization.XmlInclude(typeof(FlagStatusControlType))]
-    [System.Xml.Serialization.XmlInclude(typeof(ObjectNumberType))]
-    [System.Xml.Serialization.XmlInclude(typeof(StaticTextType))]
-    [System.Xml.Serialization.XmlInclude(typeof(ProgressBarType))]
-    [System.Xml.Serialization.XmlInclude(typeof(FileDownloadControlType))]
-    [System.Xml.Serialization.XmlInclude(typeof(LineSeparatorType))]
-    [System.Xml.Serialization.XmlInclude(typeof(ImageType))]
-    [System.Xml.Serialization.XmlInclude(typeof(IconType))]
-    [System.Xml.Serialization.XmlInclude(typeof(HTMLType))]
-    [System.Xml.Serialization.XmlInclude(typeof(LinkType))]
-    [System.Xml.Serialization.XmlInclude(typeof(ButtonType))]
-    [System.Xml.Serialization.XmlInclude(typeof(LayoutContainerControlType))]
-    [System.Xml.Serialization.XmlInclude(typeof(FieldSelectorType))]
-    [System.Xml.Serialization.XmlInclude(typeof(ListControlType))]
-    [System.Xml.Serialization.XmlInclude(typeof(TreeViewControlType))]
-    [System.Xml.Serialization.XmlInclude(typeof(CompoundFieldType))]
-    [System.Xml.Serialization.XmlInclude(typeof(MultipleLegendItemType))]
-    [System.Xml.Serialization.XmlInclude(typeof(EditControlType))]
-    [System.Xml.Serialization.XmlInclude(typeof(CheckBoxType))]
-    [System.Xml.Serialization.XmlInclude(typeof(FileUploadControlType))]
-    [System.Xml.Serialization.XmlInclude(typeof(TriStateCheckBoxType))]
-    [System.Xml.Serialization.XmlInclude(typeof(RadioButtonGroupType))]
-    [System.Xml.Serialization.XmlInclude(typeof(CustomValueSelectorType))]
-    [System.Xml.Serialization.XmlInclude(typeof(TextEditControlType))]
-    [System.Xml.Serialization.XmlInclude(typeof(FavoriteControlType))]
-    [System.Xml.Serialization.XmlInclude(typeof(FeedEditControlType))]
-    [System.Xml.Serialization.XmlInclude(typeof(EnterpriseSearchControlType))]
-    [System.Xml.Serialization.XmlInclude(typeof(RichTextEditControlType))]
-    [System.Xml.Serialization.XmlInclude(typeof(RatingType))]
-    [System.Xml.Serialization.XmlInclude(typeof(DropDownListBoxType))]
-    [System.Xml.Serialization.XmlInclude(typeof(MultiValueDropDownListBoxType))]
-    [System.Xml.Serialization.XmlInclude(typeof(ObjectValueSelectorType))]
-    [System.Xml.Serialization.XmlInclude(typeof(SelectType))]
-    [System.Xml.Serialization.XmlInclude(typeof(DateTimeInputFieldType))]
-    [System.Xml.Serialization.XmlInclude(typeof(FlagControlType))]
-    [System.Xml.Serialization.XmlInclude(typeof(InputFieldType))]
-    [System.Xml.Serialization.XmlInclude(typeof(CustomControlType))]
-    [System.Xml.Serialization.XmlInclude(typeof(TagControlType))]
-    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.sap.com/a1s/cd/oberon/uxview-1.0")]
-    [System.Xml.Serialization.XmlRootAttribute("AbstractControl", Namespace="http://www.sap.com/a1s/cd/oberon/uxview-1.0", IsNullable=false)]
-    public abstract partial class AbstractControlType {
-        
-        private PropertyBagType propertyBagField;
-        
-        private string idField;
-        
-        private bool isOrphanField;
-        
-        private bool isOrphanFieldSpecified;
-        
-        private string nameField;
-        
-        /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Namespace="http://www.sap.com/a1s/cd/oberon/base-1.0")]
-        public PropertyBagType PropertyBag {
-            get {
-                return this.propertyBagField;
-            }
-            set {
-                this.propertyBagField = value;
-            }
-        }
-        
-        /// <remarks/>
-        [System.Xml.Serialization.XmlAttributeAttribute()]
-        public string id {
-            get {
-                return this.idField;
-            }
-            set {
-                this.idField = value;
-            }
-        }
-        
-        /// <remarks/>
-        [System.Xml.Serialization.XmlAttributeAttribute()]
-        public bool isOrphan {
-            get {
-                return this.isOrphanField;
-            }
-            set {
-                this.isOrphanField = value;
-            }
-        }
-        
-        /// <remarks/>
-        [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool isOrphanSpecified {
-            get {
-                return this.isOrphanFieldSpecified;
-            }
-            set {
-                this.isOrphanFieldSpecified = value;
-            }
-        }
-        
-        /// <remarks/>
-        [System.Xml.Serialization.XmlAttributeAttribute()]
-        public string name {
-            get {
-                return this.nameField;
-            }
-            set {
-                this.nameField = value;
-            }
-        }
-    }
 }

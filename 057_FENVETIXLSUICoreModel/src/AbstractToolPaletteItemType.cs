@@ -1,0 +1,14 @@
+// Written from the callers: the members, names and XML names are the ones the model's XML
+// serializer (XmlSerializationWriter1) reads and writes for this type.
+namespace FENVETIX.LS.UI.Core.Model {
+    
+    
+    /// <remarks/>
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(BuiltInThemeTypeToolPaletteItems))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(BuiltinToolPaletteItemType))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(CustomToolPaletteItemType))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(NotificationCounterToolPaletteItemType))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(ToolPaletteSeparatorType))]
+    public class AbstractToolPaletteItemType {
+    }
+}

@@ -1,0 +1,11 @@
+// Written from the callers: the members, names and XML names are the ones the model's XML
+// serializer (XmlSerializationWriter1) reads and writes for this type.
+namespace FENVETIX.LS.UI.Core.Model {
+    
+    
+    /// <remarks/>
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(ColorBrushType))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(CustomBrushType))]
+    public class BrushType {
+    }
+}

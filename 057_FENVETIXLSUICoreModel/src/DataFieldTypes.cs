@@ -1,0 +1,33 @@
+// Written from the callers: the members, names and XML names are the ones the model's XML
+// serializer (XmlSerializationWriter1) reads and writes for this type.
+namespace FENVETIX.LS.UI.Core.Model {
+    
+    
+    /// <remarks/>
+    public enum DataFieldTypes {
+        
+        /// <remarks/>
+        @string,
+        
+        /// <remarks/>
+        integer,
+        
+        /// <remarks/>
+        @float,
+        
+        /// <remarks/>
+        date,
+        
+        /// <remarks/>
+        boolean,
+        
+        /// <remarks/>
+        binary,
+        
+        /// <remarks/>
+        time,
+        
+        /// <remarks/>
+        datetime,
+    }
+}

@@ -1,0 +1,36 @@
+// Written from the callers: the members, names and XML names are the ones the model's XML
+// serializer (XmlSerializationWriter1) reads and writes for this type.
+namespace FENVETIX.LS.UI.Core.Model {
+    
+    
+    /// <remarks/>
+    public enum DurationUnitType {
+        
+        /// <remarks/>
+        Full,
+        
+        /// <remarks/>
+        Time,
+        
+        /// <remarks/>
+        Second,
+        
+        /// <remarks/>
+        Minute,
+        
+        /// <remarks/>
+        Hour,
+        
+        /// <remarks/>
+        Day,
+        
+        /// <remarks/>
+        Month,
+        
+        /// <remarks/>
+        Year,
+        
+        /// <remarks/>
+        TimeDuration,
+    }
+}

@@ -1,0 +1,17 @@
+// Written from the callers: the members, names and XML names are the ones the model's XML
+// serializer (XmlSerializationWriter1) reads and writes for this type.
+namespace FENVETIX.LS.UI.Core.Model {
+    
+    
+    /// <remarks/>
+    public class FarcasterNewsTileType {
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlAttributeAttribute("id")]
+        public string id { get; set; }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlAttributeAttribute("url")]
+        public string url { get; set; }
+    }
+}

@@ -1,0 +1,18 @@
+// Written from the callers: the members, names and XML names are the ones the model's XML
+// serializer (XmlSerializationWriter1) reads and writes for this type.
+namespace FENVETIX.LS.UI.Core.Model {
+    
+    
+    /// <remarks/>
+    public enum FindFormDisplayType {
+        
+        /// <remarks/>
+        simpleFindForm,
+        
+        /// <remarks/>
+        advancedFindForm,
+        
+        /// <remarks/>
+        both,
+    }
+}

@@ -1,0 +1,117 @@
+// Written from the callers: the members, names and XML names are the ones the model's XML
+// serializer (XmlSerializationWriter1) reads and writes for this type.
+namespace FENVETIX.LS.UI.Core.Model {
+    
+    
+    /// <remarks/>
+    public enum FlexAnchorEnumType {
+        
+        /// <remarks/>
+        QueryAnchor,
+        
+        /// <remarks/>
+        uxvDefaultSetAnchor,
+        
+        /// <remarks/>
+        FloorPlanAnchor,
+        
+        /// <remarks/>
+        OutPortAnchor,
+        
+        /// <remarks/>
+        InPortAnchor,
+        
+        /// <remarks/>
+        PaneContainerAnchor,
+        
+        /// <remarks/>
+        SectionGroupAnchor,
+        
+        /// <remarks/>
+        ButtonGroupAnchor,
+        
+        /// <remarks/>
+        ListAnchor,
+        
+        /// <remarks/>
+        MashupModelAnchor,
+        
+        /// <remarks/>
+        WocViewSwitchAnchor,
+        
+        /// <remarks/>
+        WorkCenterAnchor,
+        
+        /// <remarks/>
+        WorkCenterListAnchor,
+        
+        /// <remarks/>
+        AssignedObjectAnchor,
+        
+        /// <remarks/>
+        QuickLinkAnchor,
+        
+        /// <remarks/>
+        GlobalSettingsAnchor,
+        
+        /// <remarks/>
+        ViewDependencyAnchor,
+        
+        /// <remarks/>
+        RssUsageAnchor,
+        
+        /// <remarks/>
+        OverviewPageAnchor,
+        
+        /// <remarks/>
+        KPIListAnchor,
+        
+        /// <remarks/>
+        ViewSwitchNavigationAnchor,
+        
+        /// <remarks/>
+        TabStripAnchor,
+        
+        /// <remarks/>
+        FavoritesAnchor,
+        
+        /// <remarks/>
+        ImageSettingAnchor,
+        
+        /// <remarks/>
+        UIDependencyAnchor,
+        
+        /// <remarks/>
+        ToolbarAnchor,
+        
+        /// <remarks/>
+        EmbeddingAnchor,
+        
+        /// <remarks/>
+        WektraSearchSettingsAnchor,
+        
+        /// <remarks/>
+        LayoutElementAnchor,
+        
+        /// <remarks/>
+        FarcasterAnchor,
+        
+        /// <remarks/>
+        BasePaneAnchor,
+        
+        /// <remarks/>
+        DataStructureAnchor,
+        
+        /// <remarks/>
+        PrintHeaderAnchor,
+        
+        /// <remarks/>
+        PrintFooterAnchor,
+        
+        /// <remarks/>
+        CustomBaseAnchor,
+        
+        /// <remarks/>
+        HeaderRegionAnchor,
+    }
+}

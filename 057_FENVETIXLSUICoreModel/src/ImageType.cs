@@ -1,0 +1,38 @@
+// Written from the callers: the members, names and XML names are the ones the model's XML
+// serializer (XmlSerializationWriter1) reads and writes for this type.
+namespace FENVETIX.LS.UI.Core.Model {
+    
+    
+    /// <remarks/>
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.sap.com/a1s/cd/oberon/uxview-1.0")]
+    public class ImageType : DisplayControlType {
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlAttributeAttribute("width")]
+        public float width { get; set; }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlAttributeAttribute("height")]
+        public float height { get; set; }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlAttributeAttribute("stretch")]
+        public StretchType stretch { get; set; }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute("Source", Namespace="http://www.sap.com/a1s/cd/oberon/uxview-1.0")]
+        public DependentPropertyType Source { get; set; }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool widthSpecified { get; set; }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool heightSpecified { get; set; }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute("ThumbnailViewType", Namespace="http://www.sap.com/a1s/cd/oberon/uxview-1.0")]
+        public DependentPropertyType ThumbnailViewType { get; set; }
+    }
+}

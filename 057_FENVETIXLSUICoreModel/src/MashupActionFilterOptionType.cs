@@ -1,0 +1,33 @@
+// Written from the callers: the members, names and XML names are the ones the model's XML
+// serializer (XmlSerializationWriter1) reads and writes for this type.
+namespace FENVETIX.LS.UI.Core.Model {
+    
+    
+    /// <remarks/>
+    public enum MashupActionFilterOptionType {
+        
+        /// <remarks/>
+        contains,
+        
+        /// <remarks/>
+        notContains,
+        
+        /// <remarks/>
+        equals,
+        
+        /// <remarks/>
+        isAfter,
+        
+        /// <remarks/>
+        isBefore,
+        
+        /// <remarks/>
+        isGreaterThan,
+        
+        /// <remarks/>
+        isLessThan,
+        
+        /// <remarks/>
+        matchesRegEx,
+    }
+}

@@ -1,0 +1,26 @@
+// Written from the callers: the members, names and XML names are the ones the model's XML
+// serializer (XmlSerializationWriter1) reads and writes for this type.
+namespace FENVETIX.LS.UI.Core.Model {
+    
+    
+    /// <remarks/>
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.vendor.example/a1s/cd/oberon/uxmashup-1.0")]
+    public class MashupActionTypeRound : MashupBaseActionType {
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlAttributeAttribute("source")]
+        public string source { get; set; }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlAttributeAttribute("sourcePath")]
+        public string sourcePath { get; set; }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlAttributeAttribute("precision")]
+        public System.SByte precision { get; set; }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlAttributeAttribute("targetPath")]
+        public string targetPath { get; set; }
+    }
+}

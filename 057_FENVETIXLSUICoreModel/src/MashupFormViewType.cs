@@ -1,0 +1,18 @@
+// Written from the callers: the members, names and XML names are the ones the model's XML
+// serializer (XmlSerializationWriter1) reads and writes for this type.
+namespace FENVETIX.LS.UI.Core.Model {
+    
+    
+    /// <remarks/>
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.sap.com/a1s/cd/oberon/uxmashup-1.0")]
+    public class MashupFormViewType : MashupBaseViewType {
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute("OnSelectRow", Namespace="http://www.sap.com/a1s/cd/oberon/uxmashup-1.0")]
+        public MashupOnSelectResultType OnSelectRow { get; set; }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute("Columns", Namespace="http://www.sap.com/a1s/cd/oberon/uxmashup-1.0")]
+        public MashupColumnsType Columns { get; set; }
+    }
+}

@@ -1,0 +1,18 @@
+// Written from the callers: the members, names and XML names are the ones the model's XML
+// serializer (XmlSerializationWriter1) reads and writes for this type.
+namespace FENVETIX.LS.UI.Core.Model {
+    
+    
+    /// <remarks/>
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.visualconfig.example/a1s/cd/oberon/visualconfig-1.0")]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(AbstractContentType))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(AbstractViewLayoutType))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(OberonApplicationViewLayout))]
+    public class PanelType {
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute("StackPanel", typeof(StackPanelType), Namespace="http://www.visualconfig.example/a1s/cd/oberon/visualconfig-1.0")]
+        [System.Xml.Serialization.XmlElementAttribute("Grid", typeof(GridPanelType), Namespace="http://www.visualconfig.example/a1s/cd/oberon/visualconfig-1.0")]
+        public object Item { get; set; }
+    }
+}

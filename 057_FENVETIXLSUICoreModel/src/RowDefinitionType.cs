@@ -1,0 +1,18 @@
+// Written from the callers: the members, names and XML names are the ones the model's XML
+// serializer (XmlSerializationWriter1) reads and writes for this type.
+namespace FENVETIX.LS.UI.Core.Model {
+    
+    
+    /// <remarks/>
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.sap.com/a1s/cd/oberon/uxview-1.0")]
+    public class RowDefinitionType : ModelEntity {
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlAttributeAttribute("height")]
+        public double height { get; set; }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlAttributeAttribute("type")]
+        public GridLengthType type { get; set; }
+    }
+}

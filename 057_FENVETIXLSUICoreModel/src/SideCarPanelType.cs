@@ -1,0 +1,22 @@
+// Written from the callers: the members, names and XML names are the ones the model's XML
+// serializer (XmlSerializationWriter1) reads and writes for this type.
+namespace FENVETIX.LS.UI.Core.Model {
+    
+    
+    /// <remarks/>
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.sap.com/a1s/cd/oberon/visualconfig-1.0")]
+    public class SideCarPanelType : ControlType {
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlAttributeAttribute("textTextPoolId")]
+        public string textTextPoolId { get; set; }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlAttributeAttribute("descriptionTextPoolId")]
+        public string descriptionTextPoolId { get; set; }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlAttributeAttribute("isSolitary")]
+        public bool isSolitary { get; set; }
+    }
+}

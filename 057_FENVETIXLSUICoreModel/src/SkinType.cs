@@ -1,0 +1,18 @@
+// Written from the callers: the members, names and XML names are the ones the model's XML
+// serializer (XmlSerializationWriter1) reads and writes for this type.
+namespace FENVETIX.LS.UI.Core.Model {
+    
+    
+    /// <remarks/>
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.sap.com/a1s/cd/oberon/visualconfig-1.0")]
+    public class SkinType : ModelEntity {
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlAttributeAttribute("name")]
+        public string name { get; set; }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlAttributeAttribute("skinConfigRef")]
+        public string skinConfigRef { get; set; }
+    }
+}

@@ -1,0 +1,39 @@
+// Written from the callers: the members, names and XML names are the ones the model's XML
+// serializer (XmlSerializationWriter1) reads and writes for this type.
+namespace FENVETIX.LS.UI.Core.Model {
+    
+    
+    /// <remarks/>
+    public enum ThemePropertyTypes {
+        
+        /// <remarks/>
+        ContentViewRowSpacing,
+        
+        /// <remarks/>
+        ContentViewItemSpacing,
+        
+        /// <remarks/>
+        ContentViewRowHeight,
+        
+        /// <remarks/>
+        ContentViewPanePadding,
+        
+        /// <remarks/>
+        ContentViewPaneSpacing,
+        
+        /// <remarks/>
+        ContentViewLabelPaddingColWidth,
+        
+        /// <remarks/>
+        ContentViewPaddingColWidth,
+        
+        /// <remarks/>
+        FieldWidthScalingFactor,
+        
+        /// <remarks/>
+        CompoundFieldWidthScalingFactor,
+        
+        /// <remarks/>
+        RowHeightScalingFactor,
+    }
+}

@@ -1,0 +1,30 @@
+// Written from the callers: the members, names and XML names are the ones the model's XML
+// serializer (XmlSerializationWriter1) reads and writes for this type.
+namespace FENVETIX.LS.UI.Core.Model {
+    
+    
+    /// <remarks/>
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.sap.com/a1s/cd/oberon/uxcontroller-1.0")]
+    public class ValidationTriggerType : ModelEntity {
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlAttributeAttribute("path")]
+        public string path { get; set; }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlAttributeAttribute("association")]
+        public string association { get; set; }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlAttributeAttribute("isCreate")]
+        public bool isCreate { get; set; }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlAttributeAttribute("isUpdate")]
+        public bool isUpdate { get; set; }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlAttributeAttribute("isDelete")]
+        public bool isDelete { get; set; }
+    }
+}

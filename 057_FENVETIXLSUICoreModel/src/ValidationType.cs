@@ -1,0 +1,30 @@
+// Written from the callers: the members, names and XML names are the ones the model's XML
+// serializer (XmlSerializationWriter1) reads and writes for this type.
+namespace FENVETIX.LS.UI.Core.Model {
+    
+    
+    /// <remarks/>
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.sap.com/a1s/cd/oberon/uxcontroller-1.0")]
+    public class ValidationType : NamedModelEntity {
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlAttributeAttribute("path")]
+        public string path { get; set; }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlAttributeAttribute("category")]
+        public ValidationCategoryType category { get; set; }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlAttributeAttribute("className")]
+        public string className { get; set; }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlAttributeAttribute("executeBeforeSave")]
+        public bool executeBeforeSave { get; set; }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute("Trigger", Namespace="http://www.sap.com/a1s/cd/oberon/uxcontroller-1.0")]
+        public System.Collections.Generic.List<ValidationTriggerType> Trigger { get; set; }
+    }
+}
