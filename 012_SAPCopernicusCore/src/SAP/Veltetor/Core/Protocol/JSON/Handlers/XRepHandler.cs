@@ -4,7 +4,7 @@ using System.Diagnostics;
 using System.Reflection;
 using System.Text;
 using System.Windows.Forms;
-using com.sap.JSONConnector.Services.JSONConnector;
+using FENVETIX.LS.UIDesigner.Connector.Services.JSONConnector;
 using SAP.Copernicus.Core.ErrorList;
 using System.Linq;
 using SAP.Copernicus.Core.GUI;
@@ -71,7 +71,7 @@ namespace SAP.Copernicus.Core.Protocol.JSON.Handlers
             }
 
             Trace.TraceError(strMsg);
-            VeltetorMessageBox.Show(strMsg, "XRepository Error",
+            CopernicusMessageBox.Show(strMsg, "XRepository Error",
                 MessageBoxButtons.OK, MessageBoxIcon.Error);
 
             // The box is shown before the throw, so the user sees the error even if a caller
@@ -85,7 +85,7 @@ namespace SAP.Copernicus.Core.Protocol.JSON.Handlers
         /// </summary>
         /// <param name="proxy">The function module proxy that has been called.</param>
         /// <returns></returns>
-        protected bool CheckAndRetrieveResponseCode(SAPFunctionModule proxy)
+        protected bool CheckAndRetrieveResponseCode(FENVETIX.LS.UI.Base.IRemoteFunction proxy)
         {
             // Every failure path returns false rather than throwing. A null proxy, a null
             // Exporting block and a malformed flag each show a popup. A missing EV_SUCCESS field
@@ -125,7 +125,7 @@ namespace SAP.Copernicus.Core.Protocol.JSON.Handlers
 
             if (exField == null)
             {
-                Trace.TraceInformation("The called XRep RFC (" + proxy.getName() + ") has no EV_SUCCESS exporting parameter defined.");
+                Trace.TraceInformation("The called XRep RFC (" + proxy.FunctionName + ") has no EV_SUCCESS exporting parameter defined.");
                 returnValue = false;
             }
             else
@@ -1218,7 +1218,7 @@ namespace SAP.Copernicus.Core.Protocol.JSON.Handlers
                 }
 
                 Trace.TraceError(strMsg);
-                VeltetorMessageBox.Show(strMsg, "XRepository Error",
+                CopernicusMessageBox.Show(strMsg, "XRepository Error",
                     MessageBoxButtons.OK, MessageBoxIcon.Error);
 
                 throw new ProtocolException(ProtocolException.ErrorArea.SERVER,
@@ -1284,7 +1284,7 @@ namespace SAP.Copernicus.Core.Protocol.JSON.Handlers
                 }
 
                 Trace.TraceError(strMsg);
-                VeltetorMessageBox.Show(strMsg, "XRepository Error",
+                CopernicusMessageBox.Show(strMsg, "XRepository Error",
                     MessageBoxButtons.OK, MessageBoxIcon.Error);
 
                 throw new ProtocolException(ProtocolException.ErrorArea.SERVER,
@@ -1365,7 +1365,7 @@ namespace SAP.Copernicus.Core.Protocol.JSON.Handlers
                 }
 
                 Trace.TraceError(strMsg);
-                VeltetorMessageBox.Show(strMsg, "XRepository Error",
+                CopernicusMessageBox.Show(strMsg, "XRepository Error",
                     MessageBoxButtons.OK, MessageBoxIcon.Error);
 
                 throw new ProtocolException(ProtocolException.ErrorArea.SERVER,
@@ -1440,7 +1440,7 @@ namespace SAP.Copernicus.Core.Protocol.JSON.Handlers
                 }
 
                 Trace.TraceError(strMsg);
-                VeltetorMessageBox.Show(strMsg, "Check Error (Usage Dependency)",
+                CopernicusMessageBox.Show(strMsg, "Check Error (Usage Dependency)",
                     MessageBoxButtons.OK, MessageBoxIcon.Error);
 
                 throw new ProtocolException(ProtocolException.ErrorArea.SERVER,
