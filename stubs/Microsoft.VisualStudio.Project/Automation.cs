@@ -22,16 +22,6 @@ namespace Microsoft.VisualStudio.Project.Automation
         {
             get { return this.project; }
         }
-
-        public virtual string Name
-        {
-            get { return this.project.Caption; }
-        }
-
-        public virtual string FullName
-        {
-            get { return this.project.GetMkDocument(); }
-        }
     }
 
     [ComVisible(true)]
@@ -54,11 +44,6 @@ namespace Microsoft.VisualStudio.Project.Automation
         public OAProject Project
         {
             get { return this.project; }
-        }
-
-        public virtual string Name
-        {
-            get { return this.node.Caption; }
         }
     }
 
@@ -110,11 +95,6 @@ namespace Microsoft.VisualStudio.Project.Automation
         public virtual string Version
         {
             get { return new Version(this.MajorVersion, this.MinorVersion).ToString(); }
-        }
-
-        public virtual void Remove()
-        {
-            this.referenceNode.Remove(false);
         }
     }
 

@@ -91,7 +91,6 @@ namespace Microsoft.VisualStudio.Project
                 return VSConstants.E_FAIL;
             }
             IVsUIHierarchy hierarchy;
-            uint itemId;
             IVsWindowFrame frame;
             Guid logicalView = Guid.Empty;
             int open;

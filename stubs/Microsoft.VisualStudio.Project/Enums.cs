@@ -40,7 +40,7 @@ namespace Microsoft.VisualStudio.Project
     }
 
     /// <summary>SortPriority of the node kinds: lower ones come first.</summary>
-    public static class DefaultSortOrderNode
+    internal static class DefaultSortOrderNode
     {
         public const int ProjectProperties = 100;
         public const int ReferenceContainerNode = 300;
@@ -50,7 +50,7 @@ namespace Microsoft.VisualStudio.Project
     }
 
     /// <summary>Names of the project file's item types and item attributes.</summary>
-    public static class ProjectFileConstants
+    internal static class ProjectFileConstants
     {
         public const string Include = "Include";
         public const string DependentUpon = "DependentUpon";

@@ -91,7 +91,6 @@ namespace Microsoft.VisualStudio.Project
         public DependentFileNode(ProjectNode root, ProjectElement element)
             : base(root, element)
         {
-            this.HasParentNodeNameRelation = false;
         }
 
         public override int SortPriority

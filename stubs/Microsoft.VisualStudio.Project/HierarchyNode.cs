@@ -4,7 +4,6 @@
 // Studio shell does (drawing, command routing, source control glyphs) is a plain stand-in.
 using System;
 using System.Collections.Generic;
-using System.ComponentModel.Design;
 using System.IO;
 using System.Text;
 using Microsoft.VisualStudio;
@@ -15,8 +14,6 @@ namespace Microsoft.VisualStudio.Project
 {
     public abstract class HierarchyNode : IDisposable
     {
-        public const int NoImage = -1;
-
         private ProjectNode projectMgr;
         private ProjectElement itemNode;
         private HierarchyNode parentNode;
@@ -27,7 +24,6 @@ namespace Microsoft.VisualStudio.Project
         private NodeProperties nodeProperties;
         private OleServiceProvider oleServiceProvider = new OleServiceProvider();
         private string virtualNodeName = string.Empty;
-        private bool isDisposed;
 
         protected HierarchyNode()
         {
@@ -150,7 +146,6 @@ namespace Microsoft.VisualStudio.Project
                 this.firstChild = node;
             }
             node.parentNode = this;
-            this.OnItemAdded(this, node);
         }
 
         /// <summary>Takes a node out from under this one and out of the item id map.</summary>
@@ -183,7 +178,6 @@ namespace Microsoft.VisualStudio.Project
                     }
                     n.nextSibling = null;
                     n.parentNode = null;
-                    this.OnItemDeleted(node);
                     return;
                 }
                 last = n;
@@ -215,19 +209,6 @@ namespace Microsoft.VisualStudio.Project
                 }
             }
             return null;
-        }
-
-        /// <summary>Collects the children of this node that are of type T (recursively if asked).</summary>
-        public void FindNodesOfType<T>(List<T> nodes) where T : HierarchyNode
-        {
-            for (HierarchyNode n = this.FirstChild; n != null; n = n.NextSibling)
-            {
-                if (n is T)
-                {
-                    nodes.Add((T)n);
-                }
-                n.FindNodesOfType<T>(nodes);
-            }
         }
 
         /// <summary>Removes the node from the tree and the project file; deletes the file too if asked.</summary>
@@ -319,7 +300,7 @@ namespace Microsoft.VisualStudio.Project
 
         public virtual int ImageIndex
         {
-            get { return NoImage; }
+            get { return -1; }
         }
 
         public virtual VsStateIcon StateIconIndex
@@ -335,8 +316,6 @@ namespace Microsoft.VisualStudio.Project
         public bool IsExpanded { get; set; }
 
         public bool ExcludeNodeFromScc { get; set; }
-
-        public bool HasParentNodeNameRelation { get; set; }
 
         /// <summary>A node that stays in the tree but is not shown.</summary>
         public bool IsInvisible { get; set; }
@@ -364,7 +343,7 @@ namespace Microsoft.VisualStudio.Project
         }
 
         /// <summary>Hands out the node's project item when asked for it through the service provider.</summary>
-        public virtual object ServiceCreator(IServiceContainer container, Type serviceType)
+        public virtual object ServiceCreator(Type serviceType)
         {
             if (this.itemNode != null && serviceType != null && serviceType.IsInstanceOfType(this.itemNode.Item))
             {
@@ -417,18 +396,6 @@ namespace Microsoft.VisualStudio.Project
             return (int)Microsoft.VisualStudio.OLE.Interop.Constants.OLECMDERR_E_NOTSUPPORTED;
         }
 
-        /// <summary>Lets the shell (or a caller) route a command to this node.</summary>
-        public int ExecCommand(Guid cmdGroup, uint cmd, uint nCmdexecopt, IntPtr pvaIn, IntPtr pvaOut)
-        {
-            return this.ExecCommandOnNode(cmdGroup, cmd, nCmdexecopt, pvaIn, pvaOut);
-        }
-
-        /// <summary>Asks this node whether it supports a command.</summary>
-        public int QueryStatus(Guid cmdGroup, uint cmd, ref QueryStatusResult result)
-        {
-            return this.QueryStatusOnNode(cmdGroup, cmd, IntPtr.Zero, ref result);
-        }
-
         protected virtual bool CanDeleteItem(__VSDELETEITEMOPERATION deleteOperation)
         {
             return this.ProjectMgr != null && this.ProjectMgr.CanProjectDeleteItems;
@@ -474,22 +441,29 @@ namespace Microsoft.VisualStudio.Project
             return docData.IsDocDataDirty(out pfDirty);
         }
 
-        /// <summary>Reloads an item from disk: the project reloads its project file; other nodes have nothing to reload.</summary>
+        /// <summary>Reloads an item's document data when the shell says its file changed; the nodes keep none.</summary>
         public virtual int ReloadItem(uint itemId, uint reserved)
         {
             return VSConstants.S_OK;
         }
 
+        /// <summary>Closes the editor window of a node's document, if one is open.</summary>
+        public static void CloseDocumentWindow(HierarchyNode node)
+        {
+            DocumentManager manager = node == null ? null : node.GetDocumentManager();
+            if (manager != null)
+            {
+                manager.Close(__FRAMECLOSE.FRAMECLOSE_NoSave);
+            }
+        }
+
+        /// <summary>Tells the shell that the items under a node changed; there is no shell here.</summary>
+        protected void OnInvalidateItems(HierarchyNode parent)
+        {
+        }
+
         /// <summary>Redraws the node in the shell; there is no shell here.</summary>
         public virtual void ReDraw(UIHierarchyElement element)
-        {
-        }
-
-        protected virtual void OnItemAdded(HierarchyNode parent, HierarchyNode child)
-        {
-        }
-
-        protected virtual void OnItemDeleted(HierarchyNode deleted)
         {
         }
         #endregion
@@ -502,12 +476,6 @@ namespace Microsoft.VisualStudio.Project
 
         protected virtual void Dispose(bool disposing)
         {
-            this.isDisposed = true;
-        }
-
-        public override string ToString()
-        {
-            return this.Caption;
         }
     }
 }

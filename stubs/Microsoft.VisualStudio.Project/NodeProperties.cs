@@ -28,19 +28,6 @@ namespace Microsoft.VisualStudio.Project
             get { return this.node; }
         }
 
-        [Browsable(false)]
-        public ProjectNode ProjectMgr
-        {
-            get { return this.node.ProjectMgr; }
-        }
-
-        [SRCategory("Misc")]
-        [LocDisplayName("FileName")]
-        public virtual string Name
-        {
-            get { return this.node.Caption; }
-        }
-
         public virtual string GetClassName()
         {
             return this.GetType().FullName;

@@ -23,6 +23,7 @@ namespace Microsoft.VisualStudio.Project
         private readonly List<ProjectElement> elements = new List<ProjectElement>();
         private readonly Dictionary<string, string> properties = new Dictionary<string, string>(StringComparer.OrdinalIgnoreCase);
         private ServiceProvider site;
+        private ImageHandler imageHandler;
         private string fileName;
         private string projectFolder;
         private bool isDirty;
@@ -87,6 +88,18 @@ namespace Microsoft.VisualStudio.Project
         {
             get { return this.canProjectDeleteItems; }
             set { this.canProjectDeleteItems = value; }
+        }
+
+        public ImageHandler ImageHandler
+        {
+            get
+            {
+                if (this.imageHandler == null)
+                {
+                    this.imageHandler = new ImageHandler();
+                }
+                return this.imageHandler;
+            }
         }
 
         public ServiceProvider Site
@@ -355,11 +368,6 @@ namespace Microsoft.VisualStudio.Project
                 return this.Save(silentSaveAsName, 1, 0);
             }
             return VSConstants.S_OK;
-        }
-
-        public virtual void Close()
-        {
-            this.isClosed = true;
         }
 
         protected override void Dispose(bool disposing)

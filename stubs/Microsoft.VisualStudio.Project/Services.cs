@@ -22,19 +22,9 @@ namespace Microsoft.VisualStudio.Project
 
         private readonly Dictionary<Type, ServiceData> services = new Dictionary<Type, ServiceData>();
 
-        public void AddService(Type serviceType, object serviceInstance, bool shouldDisposeServiceInstance)
-        {
-            this.services[serviceType] = new ServiceData { Instance = serviceInstance };
-        }
-
         public void AddService(Type serviceType, ServiceCreatorCallback callback, bool shouldDisposeServiceInstance)
         {
             this.services[serviceType] = new ServiceData { Creator = callback };
-        }
-
-        public void RemoveService(Type serviceType)
-        {
-            this.services.Remove(serviceType);
         }
 
         public object GetService(Type serviceType)
@@ -59,11 +49,6 @@ namespace Microsoft.VisualStudio.Project
 
         public ImageHandler()
         {
-        }
-
-        public ImageHandler(ImageList list)
-        {
-            this.imageList = list;
         }
 
         /// <summary>Images from a strip of 16x16 images in a bitmap (magenta is transparent).</summary>
