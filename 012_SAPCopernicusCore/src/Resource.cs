@@ -1,0 +1,27 @@
+namespace SAP.Copernicus.Core
+{
+    /// <summary>
+    /// Texts of the core. The resource file they came from is not in the repository; each text is a
+    /// plain placeholder that says what the message is about.
+    /// </summary>
+    public static class Resource
+    {
+        public static string MsgBYD { get { return "Studio"; } }
+        public static string MsgWebException { get { return "The system could not be reached. Check the network connection and the system settings."; } }
+        public static string MessagePrefixCheck { get { return "Check"; } }
+        public static string MessagePrefixActivate { get { return "Activate"; } }
+        public static string MessagePrefixDelete { get { return "Delete"; } }
+        public static string MessagePrefixClean { get { return "Clean"; } }
+        public static string OutputWindowPaneTitleSolution { get { return "Solution"; } }
+        public static string NumberTextBox_Validation_Error { get { return "Enter a number."; } }
+        public static string NumberTextBox_Validation_Caption { get { return "Invalid Input"; } }
+        public static string BOSaveMissing { get { return "Business object {0} is not saved."; } }
+        public static string BOCheckTitle { get { return "Business Object Check"; } }
+        public static string BCDeploymentStarted { get { return "Deployment of the business configuration started."; } }
+        public static string BCDeploymentFinished { get { return "Deployment of the business configuration finished."; } }
+        public static string BCDeploymentFailed { get { return "Deployment of the business configuration failed."; } }
+        public static string MsgInvalidBCSetAssignmentTitle { get { return "Business Configuration Set Assignment"; } }
+        public static string MsgInvalidBCSetAssignmentProlog { get { return "The following business configuration sets are assigned incorrectly:"; } }
+        public static string MsgInvalidBCSetAssignmentEpilog { get { return "Do you want to continue?"; } }
+    }
+}
