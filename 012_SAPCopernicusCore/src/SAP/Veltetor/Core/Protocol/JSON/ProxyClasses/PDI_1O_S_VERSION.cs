@@ -1,6 +1,5 @@
 using System.Runtime.Serialization;
 using FENVETIX.LS.UIDesigner.Connector.Services.JSONConnector;
-using SAP.Copernicus.Core.Protocol.JSON.Serialization;
 
 namespace SAP.Copernicus.Core.Protocol.JSON.ProxyClasses
 {

@@ -1,6 +1,6 @@
 using System.Runtime.Serialization;
 using FENVETIX.LS.UIDesigner.Connector.Services.JSONConnector;
-using SAP.Copernicus.Core.Protocol.JSON.Serialization;
+using SAP.Copernicus.Core.Protocol.JSON.XRep.ProxyClasses;
 
 namespace SAP.Copernicus.Core.Protocol.JSON.ProxyClasses
 {
