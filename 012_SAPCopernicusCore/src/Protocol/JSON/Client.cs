@@ -43,12 +43,12 @@ namespace SAP.Copernicus.Core.Protocol.JSON
           jsonURL           , // URL for JSON interface
           Util.Util.clientIntToString(clientNo)   , // client number 
           user              , // user
-          conRow.SecurePassword , // password
+          SecureStringUtil.secureStringToString(conRow.SecurePassword), // password
           stateful          , // stateful connection (use "true" for stateful calls only !)
           timeout           // timeout in seconds
           );
 
-        JSONClient clientTemp = JSONClient.getInstance(jayCon);
+        JSONClient clientTemp = JSONClient.GetInstance(jayCon);
         // A stateful client is returned without being stored, so later stateless calls do not
         // reuse its session.
         if(!stateful) {
@@ -79,12 +79,12 @@ namespace SAP.Copernicus.Core.Protocol.JSON
           jsonURL,            // URL for JSON interface
           Util.Util.clientIntToString(clientNo), // client number 
           user,               // user
-          conRow.SecurePassword, // password
+          SecureStringUtil.secureStringToString(conRow.SecurePassword), // password
           stateful,           // stateful connection (use "true" for stateful calls only !)
           timeout            // timeout in seconds
           );
 
-        JSONClient clientTemp = JSONClient.getInstance(jayCon);
+        JSONClient clientTemp = JSONClient.GetInstance(jayCon);
 
         return clientTemp;
       }

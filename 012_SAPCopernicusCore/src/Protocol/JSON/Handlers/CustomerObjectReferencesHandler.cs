@@ -12,7 +12,7 @@ namespace SAP.Copernicus.Core.Protocol.JSON.Handlers {
     ///-| CustomerObjectReferencesHandler.cs => __EXT__PDI_REF_UI_CONV_XML2MODEL
     ///-| CustomerObjectReferencesHandler.cs => __EXT__PDI_REF_UI_CONV_MODEL2XML
     ///</summary>
-    public class CustomerObjectReferencesHandler : global::SAP.Copernicus.Core.Protocol.JSON.Handlers.JSONHandler {
+    public class CustomerObjectReferencesHandler : global::SAP.Copernicus.Core.Protocol.JSON.JSONHandler {
         
         /// <summary>
         ///Desription: This method will convert a custom field reference model into the corresponding custom field reference xml
