@@ -32,6 +32,16 @@ namespace SAP.Copernicus.Model
 				base(partition, roleAssignments, propertyAssignments)
 		{
 		}
+
+		/// <summary>
+		/// MetaObjectNodeHasKey domain class constructor for links created with role players only.
+		/// </summary>
+		/// <param name="partition">Partition in which to create the link.</param>
+		/// <param name="roleAssignments">Initial domain role players for the link.</param>
+		protected MetaObjectNodeHasKey(Partition partition, params RoleAssignment[] roleAssignments) : 
+				base(partition, roleAssignments, null)
+		{
+		}
 		#endregion
 		#region Static methods
 		

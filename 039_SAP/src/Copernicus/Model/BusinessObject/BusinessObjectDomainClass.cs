@@ -42,6 +42,775 @@ namespace SAP.Copernicus.Model.BusinessObject
 
 		#endregion
 
+		#region Domain Properties
+
+		#region SemanticalName
+		/// <summary>
+		/// SemanticalName domain property Id.
+		/// </summary>
+		public static readonly global::System.Guid SemanticalNameDomainPropertyId = new global::System.Guid("251cf6d1-8aa4-4ec9-b6b4-5c9fb244ecd8");
+
+		/// <summary>
+		/// Storage for SemanticalName
+		/// </summary>
+		private global::System.String semanticalNamePropertyStorage = string.Empty;
+
+		/// <summary>
+		/// SemanticalName domain property.
+		/// </summary>
+		[global::Microsoft.VisualStudio.Modeling.DomainObjectIdAttribute("251cf6d1-8aa4-4ec9-b6b4-5c9fb244ecd8")]
+		[global::Microsoft.VisualStudio.Modeling.Design.DisplayNameResourceAttribute("SAP.Copernicus.Model.BusinessObject.BusinessObject/SemanticalName.DisplayName", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+		[global::Microsoft.VisualStudio.Modeling.Design.DescriptionResourceAttribute("SAP.Copernicus.Model.BusinessObject.BusinessObject/SemanticalName.Description", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+		public global::System.String SemanticalName
+		{
+			[global::System.Diagnostics.DebuggerStepThrough]
+			get
+			{
+				return this.semanticalNamePropertyStorage;
+			}
+			[global::System.Diagnostics.DebuggerStepThrough]
+			set
+			{
+				global::SAP.Copernicus.Model.BusinessObject.BusinessObject.SemanticalNamePropertyHandler.Instance.SetValue(this, value);
+			}
+		}
+
+		/// <summary>
+		/// Internal domain property handler for SemanticalName
+		/// </summary>
+		internal sealed class SemanticalNamePropertyHandler : global::Microsoft.VisualStudio.Modeling.DomainPropertyValueHandler<global::SAP.Copernicus.Model.BusinessObject.BusinessObject, global::System.String>
+		{
+			private SemanticalNamePropertyHandler()
+			{
+			}
+
+			/// <summary>
+			/// Singleton access to the handler.
+			/// </summary>
+			public static readonly SemanticalNamePropertyHandler Instance = new SemanticalNamePropertyHandler();
+
+			/// <summary>
+			/// Gets the domain property id.
+			/// </summary>
+			public sealed override global::System.Guid DomainPropertyId
+			{
+				[global::System.Diagnostics.DebuggerStepThrough]
+				get
+				{
+					return global::SAP.Copernicus.Model.BusinessObject.BusinessObject.SemanticalNameDomainPropertyId;
+				}
+			}
+
+			/// <summary>
+			/// Gets the property value.
+			/// </summary>
+			public sealed override global::System.String GetValue(global::SAP.Copernicus.Model.BusinessObject.BusinessObject element)
+			{
+				if (element == null)
+					throw new global::System.ArgumentNullException("element");
+				return element.semanticalNamePropertyStorage;
+			}
+
+			/// <summary>
+			/// Sets the property value
+			/// </summary>
+			public sealed override void SetValue(global::SAP.Copernicus.Model.BusinessObject.BusinessObject element, global::System.String newValue)
+			{
+				if (element == null)
+					throw new global::System.ArgumentNullException("element");
+				global::System.String oldValue = GetValue(element);
+				if (newValue != oldValue)
+				{
+					ValueChanging(element, oldValue, newValue);
+					element.semanticalNamePropertyStorage = newValue;
+					ValueChanged(element, oldValue, newValue);
+				}
+			}
+		}
+		#endregion
+
+		#region ABAPPackageName
+		/// <summary>
+		/// ABAPPackageName domain property Id.
+		/// </summary>
+		public static readonly global::System.Guid ABAPPackageNameDomainPropertyId = new global::System.Guid("a162b386-f049-44e8-a9ce-757eb3c78159");
+
+		/// <summary>
+		/// Storage for ABAPPackageName
+		/// </summary>
+		private global::System.String aBAPPackageNamePropertyStorage = string.Empty;
+
+		/// <summary>
+		/// ABAPPackageName domain property.
+		/// </summary>
+		[global::Microsoft.VisualStudio.Modeling.DomainObjectIdAttribute("a162b386-f049-44e8-a9ce-757eb3c78159")]
+		[global::Microsoft.VisualStudio.Modeling.Design.DisplayNameResourceAttribute("SAP.Copernicus.Model.BusinessObject.BusinessObject/ABAPPackageName.DisplayName", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+		[global::Microsoft.VisualStudio.Modeling.Design.DescriptionResourceAttribute("SAP.Copernicus.Model.BusinessObject.BusinessObject/ABAPPackageName.Description", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+		public global::System.String ABAPPackageName
+		{
+			[global::System.Diagnostics.DebuggerStepThrough]
+			get
+			{
+				return this.aBAPPackageNamePropertyStorage;
+			}
+			[global::System.Diagnostics.DebuggerStepThrough]
+			set
+			{
+				global::SAP.Copernicus.Model.BusinessObject.BusinessObject.ABAPPackageNamePropertyHandler.Instance.SetValue(this, value);
+			}
+		}
+
+		/// <summary>
+		/// Internal domain property handler for ABAPPackageName
+		/// </summary>
+		internal sealed class ABAPPackageNamePropertyHandler : global::Microsoft.VisualStudio.Modeling.DomainPropertyValueHandler<global::SAP.Copernicus.Model.BusinessObject.BusinessObject, global::System.String>
+		{
+			private ABAPPackageNamePropertyHandler()
+			{
+			}
+
+			/// <summary>
+			/// Singleton access to the handler.
+			/// </summary>
+			public static readonly ABAPPackageNamePropertyHandler Instance = new ABAPPackageNamePropertyHandler();
+
+			/// <summary>
+			/// Gets the domain property id.
+			/// </summary>
+			public sealed override global::System.Guid DomainPropertyId
+			{
+				[global::System.Diagnostics.DebuggerStepThrough]
+				get
+				{
+					return global::SAP.Copernicus.Model.BusinessObject.BusinessObject.ABAPPackageNameDomainPropertyId;
+				}
+			}
+
+			/// <summary>
+			/// Gets the property value.
+			/// </summary>
+			public sealed override global::System.String GetValue(global::SAP.Copernicus.Model.BusinessObject.BusinessObject element)
+			{
+				if (element == null)
+					throw new global::System.ArgumentNullException("element");
+				return element.aBAPPackageNamePropertyStorage;
+			}
+
+			/// <summary>
+			/// Sets the property value
+			/// </summary>
+			public sealed override void SetValue(global::SAP.Copernicus.Model.BusinessObject.BusinessObject element, global::System.String newValue)
+			{
+				if (element == null)
+					throw new global::System.ArgumentNullException("element");
+				global::System.String oldValue = GetValue(element);
+				if (newValue != oldValue)
+				{
+					ValueChanging(element, oldValue, newValue);
+					element.aBAPPackageNamePropertyStorage = newValue;
+					ValueChanged(element, oldValue, newValue);
+				}
+			}
+		}
+		#endregion
+
+		#region SupportAreaCode
+		/// <summary>
+		/// SupportAreaCode domain property Id.
+		/// </summary>
+		public static readonly global::System.Guid SupportAreaCodeDomainPropertyId = new global::System.Guid("52014178-d0e0-415d-8df1-1e5fcfb426ee");
+
+		/// <summary>
+		/// Storage for SupportAreaCode
+		/// </summary>
+		private global::System.String supportAreaCodePropertyStorage = string.Empty;
+
+		/// <summary>
+		/// SupportAreaCode domain property.
+		/// </summary>
+		[global::Microsoft.VisualStudio.Modeling.DomainObjectIdAttribute("52014178-d0e0-415d-8df1-1e5fcfb426ee")]
+		[global::Microsoft.VisualStudio.Modeling.Design.DisplayNameResourceAttribute("SAP.Copernicus.Model.BusinessObject.BusinessObject/SupportAreaCode.DisplayName", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+		[global::Microsoft.VisualStudio.Modeling.Design.DescriptionResourceAttribute("SAP.Copernicus.Model.BusinessObject.BusinessObject/SupportAreaCode.Description", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+		public global::System.String SupportAreaCode
+		{
+			[global::System.Diagnostics.DebuggerStepThrough]
+			get
+			{
+				return this.supportAreaCodePropertyStorage;
+			}
+			[global::System.Diagnostics.DebuggerStepThrough]
+			set
+			{
+				global::SAP.Copernicus.Model.BusinessObject.BusinessObject.SupportAreaCodePropertyHandler.Instance.SetValue(this, value);
+			}
+		}
+
+		/// <summary>
+		/// Internal domain property handler for SupportAreaCode
+		/// </summary>
+		internal sealed class SupportAreaCodePropertyHandler : global::Microsoft.VisualStudio.Modeling.DomainPropertyValueHandler<global::SAP.Copernicus.Model.BusinessObject.BusinessObject, global::System.String>
+		{
+			private SupportAreaCodePropertyHandler()
+			{
+			}
+
+			/// <summary>
+			/// Singleton access to the handler.
+			/// </summary>
+			public static readonly SupportAreaCodePropertyHandler Instance = new SupportAreaCodePropertyHandler();
+
+			/// <summary>
+			/// Gets the domain property id.
+			/// </summary>
+			public sealed override global::System.Guid DomainPropertyId
+			{
+				[global::System.Diagnostics.DebuggerStepThrough]
+				get
+				{
+					return global::SAP.Copernicus.Model.BusinessObject.BusinessObject.SupportAreaCodeDomainPropertyId;
+				}
+			}
+
+			/// <summary>
+			/// Gets the property value.
+			/// </summary>
+			public sealed override global::System.String GetValue(global::SAP.Copernicus.Model.BusinessObject.BusinessObject element)
+			{
+				if (element == null)
+					throw new global::System.ArgumentNullException("element");
+				return element.supportAreaCodePropertyStorage;
+			}
+
+			/// <summary>
+			/// Sets the property value
+			/// </summary>
+			public sealed override void SetValue(global::SAP.Copernicus.Model.BusinessObject.BusinessObject element, global::System.String newValue)
+			{
+				if (element == null)
+					throw new global::System.ArgumentNullException("element");
+				global::System.String oldValue = GetValue(element);
+				if (newValue != oldValue)
+				{
+					ValueChanging(element, oldValue, newValue);
+					element.supportAreaCodePropertyStorage = newValue;
+					ValueChanged(element, oldValue, newValue);
+				}
+			}
+		}
+		#endregion
+
+		#region ServiceProviderABAPInterfaceName
+		/// <summary>
+		/// ServiceProviderABAPInterfaceName domain property Id.
+		/// </summary>
+		public static readonly global::System.Guid ServiceProviderABAPInterfaceNameDomainPropertyId = new global::System.Guid("dd96428f-304d-48e1-a7a7-d99655b92660");
+
+		/// <summary>
+		/// Storage for ServiceProviderABAPInterfaceName
+		/// </summary>
+		private global::System.String serviceProviderABAPInterfaceNamePropertyStorage = string.Empty;
+
+		/// <summary>
+		/// ServiceProviderABAPInterfaceName domain property.
+		/// </summary>
+		[global::Microsoft.VisualStudio.Modeling.DomainObjectIdAttribute("dd96428f-304d-48e1-a7a7-d99655b92660")]
+		[global::Microsoft.VisualStudio.Modeling.Design.DisplayNameResourceAttribute("SAP.Copernicus.Model.BusinessObject.BusinessObject/ServiceProviderABAPInterfaceName.DisplayName", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+		[global::Microsoft.VisualStudio.Modeling.Design.DescriptionResourceAttribute("SAP.Copernicus.Model.BusinessObject.BusinessObject/ServiceProviderABAPInterfaceName.Description", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+		public global::System.String ServiceProviderABAPInterfaceName
+		{
+			[global::System.Diagnostics.DebuggerStepThrough]
+			get
+			{
+				return this.serviceProviderABAPInterfaceNamePropertyStorage;
+			}
+			[global::System.Diagnostics.DebuggerStepThrough]
+			set
+			{
+				global::SAP.Copernicus.Model.BusinessObject.BusinessObject.ServiceProviderABAPInterfaceNamePropertyHandler.Instance.SetValue(this, value);
+			}
+		}
+
+		/// <summary>
+		/// Internal domain property handler for ServiceProviderABAPInterfaceName
+		/// </summary>
+		internal sealed class ServiceProviderABAPInterfaceNamePropertyHandler : global::Microsoft.VisualStudio.Modeling.DomainPropertyValueHandler<global::SAP.Copernicus.Model.BusinessObject.BusinessObject, global::System.String>
+		{
+			private ServiceProviderABAPInterfaceNamePropertyHandler()
+			{
+			}
+
+			/// <summary>
+			/// Singleton access to the handler.
+			/// </summary>
+			public static readonly ServiceProviderABAPInterfaceNamePropertyHandler Instance = new ServiceProviderABAPInterfaceNamePropertyHandler();
+
+			/// <summary>
+			/// Gets the domain property id.
+			/// </summary>
+			public sealed override global::System.Guid DomainPropertyId
+			{
+				[global::System.Diagnostics.DebuggerStepThrough]
+				get
+				{
+					return global::SAP.Copernicus.Model.BusinessObject.BusinessObject.ServiceProviderABAPInterfaceNameDomainPropertyId;
+				}
+			}
+
+			/// <summary>
+			/// Gets the property value.
+			/// </summary>
+			public sealed override global::System.String GetValue(global::SAP.Copernicus.Model.BusinessObject.BusinessObject element)
+			{
+				if (element == null)
+					throw new global::System.ArgumentNullException("element");
+				return element.serviceProviderABAPInterfaceNamePropertyStorage;
+			}
+
+			/// <summary>
+			/// Sets the property value
+			/// </summary>
+			public sealed override void SetValue(global::SAP.Copernicus.Model.BusinessObject.BusinessObject element, global::System.String newValue)
+			{
+				if (element == null)
+					throw new global::System.ArgumentNullException("element");
+				global::System.String oldValue = GetValue(element);
+				if (newValue != oldValue)
+				{
+					ValueChanging(element, oldValue, newValue);
+					element.serviceProviderABAPInterfaceNamePropertyStorage = newValue;
+					ValueChanged(element, oldValue, newValue);
+				}
+			}
+		}
+		#endregion
+
+		#region ServiceProviderABAPClassName
+		/// <summary>
+		/// ServiceProviderABAPClassName domain property Id.
+		/// </summary>
+		public static readonly global::System.Guid ServiceProviderABAPClassNameDomainPropertyId = new global::System.Guid("4e2874e4-018b-4266-a2af-da4b57b5b182");
+
+		/// <summary>
+		/// Storage for ServiceProviderABAPClassName
+		/// </summary>
+		private global::System.String serviceProviderABAPClassNamePropertyStorage = string.Empty;
+
+		/// <summary>
+		/// ServiceProviderABAPClassName domain property.
+		/// </summary>
+		[global::Microsoft.VisualStudio.Modeling.DomainObjectIdAttribute("4e2874e4-018b-4266-a2af-da4b57b5b182")]
+		[global::Microsoft.VisualStudio.Modeling.Design.DisplayNameResourceAttribute("SAP.Copernicus.Model.BusinessObject.BusinessObject/ServiceProviderABAPClassName.DisplayName", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+		[global::Microsoft.VisualStudio.Modeling.Design.DescriptionResourceAttribute("SAP.Copernicus.Model.BusinessObject.BusinessObject/ServiceProviderABAPClassName.Description", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+		public global::System.String ServiceProviderABAPClassName
+		{
+			[global::System.Diagnostics.DebuggerStepThrough]
+			get
+			{
+				return this.serviceProviderABAPClassNamePropertyStorage;
+			}
+			[global::System.Diagnostics.DebuggerStepThrough]
+			set
+			{
+				global::SAP.Copernicus.Model.BusinessObject.BusinessObject.ServiceProviderABAPClassNamePropertyHandler.Instance.SetValue(this, value);
+			}
+		}
+
+		/// <summary>
+		/// Internal domain property handler for ServiceProviderABAPClassName
+		/// </summary>
+		internal sealed class ServiceProviderABAPClassNamePropertyHandler : global::Microsoft.VisualStudio.Modeling.DomainPropertyValueHandler<global::SAP.Copernicus.Model.BusinessObject.BusinessObject, global::System.String>
+		{
+			private ServiceProviderABAPClassNamePropertyHandler()
+			{
+			}
+
+			/// <summary>
+			/// Singleton access to the handler.
+			/// </summary>
+			public static readonly ServiceProviderABAPClassNamePropertyHandler Instance = new ServiceProviderABAPClassNamePropertyHandler();
+
+			/// <summary>
+			/// Gets the domain property id.
+			/// </summary>
+			public sealed override global::System.Guid DomainPropertyId
+			{
+				[global::System.Diagnostics.DebuggerStepThrough]
+				get
+				{
+					return global::SAP.Copernicus.Model.BusinessObject.BusinessObject.ServiceProviderABAPClassNameDomainPropertyId;
+				}
+			}
+
+			/// <summary>
+			/// Gets the property value.
+			/// </summary>
+			public sealed override global::System.String GetValue(global::SAP.Copernicus.Model.BusinessObject.BusinessObject element)
+			{
+				if (element == null)
+					throw new global::System.ArgumentNullException("element");
+				return element.serviceProviderABAPClassNamePropertyStorage;
+			}
+
+			/// <summary>
+			/// Sets the property value
+			/// </summary>
+			public sealed override void SetValue(global::SAP.Copernicus.Model.BusinessObject.BusinessObject element, global::System.String newValue)
+			{
+				if (element == null)
+					throw new global::System.ArgumentNullException("element");
+				global::System.String oldValue = GetValue(element);
+				if (newValue != oldValue)
+				{
+					ValueChanging(element, oldValue, newValue);
+					element.serviceProviderABAPClassNamePropertyStorage = newValue;
+					ValueChanged(element, oldValue, newValue);
+				}
+			}
+		}
+		#endregion
+
+		#region CategoryCode
+		/// <summary>
+		/// CategoryCode domain property Id.
+		/// </summary>
+		public static readonly global::System.Guid CategoryCodeDomainPropertyId = new global::System.Guid("064b7a44-0f60-472b-af2b-f3531201bdfb");
+
+		/// <summary>
+		/// Storage for CategoryCode
+		/// </summary>
+		private global::SAP.Copernicus.Model.BusinessObjectCategoryCodeEnum categoryCodePropertyStorage;
+
+		/// <summary>
+		/// CategoryCode domain property.
+		/// </summary>
+		[global::Microsoft.VisualStudio.Modeling.DomainObjectIdAttribute("064b7a44-0f60-472b-af2b-f3531201bdfb")]
+		[global::Microsoft.VisualStudio.Modeling.Design.DisplayNameResourceAttribute("SAP.Copernicus.Model.BusinessObject.BusinessObject/CategoryCode.DisplayName", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+		[global::Microsoft.VisualStudio.Modeling.Design.DescriptionResourceAttribute("SAP.Copernicus.Model.BusinessObject.BusinessObject/CategoryCode.Description", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+		public global::SAP.Copernicus.Model.BusinessObjectCategoryCodeEnum CategoryCode
+		{
+			[global::System.Diagnostics.DebuggerStepThrough]
+			get
+			{
+				return this.categoryCodePropertyStorage;
+			}
+			[global::System.Diagnostics.DebuggerStepThrough]
+			set
+			{
+				global::SAP.Copernicus.Model.BusinessObject.BusinessObject.CategoryCodePropertyHandler.Instance.SetValue(this, value);
+			}
+		}
+
+		/// <summary>
+		/// Internal domain property handler for CategoryCode
+		/// </summary>
+		internal sealed class CategoryCodePropertyHandler : global::Microsoft.VisualStudio.Modeling.DomainPropertyValueHandler<global::SAP.Copernicus.Model.BusinessObject.BusinessObject, global::SAP.Copernicus.Model.BusinessObjectCategoryCodeEnum>
+		{
+			private CategoryCodePropertyHandler()
+			{
+			}
+
+			/// <summary>
+			/// Singleton access to the handler.
+			/// </summary>
+			public static readonly CategoryCodePropertyHandler Instance = new CategoryCodePropertyHandler();
+
+			/// <summary>
+			/// Gets the domain property id.
+			/// </summary>
+			public sealed override global::System.Guid DomainPropertyId
+			{
+				[global::System.Diagnostics.DebuggerStepThrough]
+				get
+				{
+					return global::SAP.Copernicus.Model.BusinessObject.BusinessObject.CategoryCodeDomainPropertyId;
+				}
+			}
+
+			/// <summary>
+			/// Gets the property value.
+			/// </summary>
+			public sealed override global::SAP.Copernicus.Model.BusinessObjectCategoryCodeEnum GetValue(global::SAP.Copernicus.Model.BusinessObject.BusinessObject element)
+			{
+				if (element == null)
+					throw new global::System.ArgumentNullException("element");
+				return element.categoryCodePropertyStorage;
+			}
+
+			/// <summary>
+			/// Sets the property value
+			/// </summary>
+			public sealed override void SetValue(global::SAP.Copernicus.Model.BusinessObject.BusinessObject element, global::SAP.Copernicus.Model.BusinessObjectCategoryCodeEnum newValue)
+			{
+				if (element == null)
+					throw new global::System.ArgumentNullException("element");
+				global::SAP.Copernicus.Model.BusinessObjectCategoryCodeEnum oldValue = GetValue(element);
+				if (newValue != oldValue)
+				{
+					ValueChanging(element, oldValue, newValue);
+					element.categoryCodePropertyStorage = newValue;
+					ValueChanged(element, oldValue, newValue);
+				}
+			}
+		}
+		#endregion
+
+		#region TechnicalCategoryCode
+		/// <summary>
+		/// TechnicalCategoryCode domain property Id.
+		/// </summary>
+		public static readonly global::System.Guid TechnicalCategoryCodeDomainPropertyId = new global::System.Guid("522ad8d5-c205-4819-a100-13e006f12535");
+
+		/// <summary>
+		/// Storage for TechnicalCategoryCode
+		/// </summary>
+		private global::SAP.Copernicus.Model.BusinessObjectTechnicalCategoryCodeEnum technicalCategoryCodePropertyStorage;
+
+		/// <summary>
+		/// TechnicalCategoryCode domain property.
+		/// </summary>
+		[global::Microsoft.VisualStudio.Modeling.DomainObjectIdAttribute("522ad8d5-c205-4819-a100-13e006f12535")]
+		[global::Microsoft.VisualStudio.Modeling.Design.DisplayNameResourceAttribute("SAP.Copernicus.Model.BusinessObject.BusinessObject/TechnicalCategoryCode.DisplayName", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+		[global::Microsoft.VisualStudio.Modeling.Design.DescriptionResourceAttribute("SAP.Copernicus.Model.BusinessObject.BusinessObject/TechnicalCategoryCode.Description", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+		public global::SAP.Copernicus.Model.BusinessObjectTechnicalCategoryCodeEnum TechnicalCategoryCode
+		{
+			[global::System.Diagnostics.DebuggerStepThrough]
+			get
+			{
+				return this.technicalCategoryCodePropertyStorage;
+			}
+			[global::System.Diagnostics.DebuggerStepThrough]
+			set
+			{
+				global::SAP.Copernicus.Model.BusinessObject.BusinessObject.TechnicalCategoryCodePropertyHandler.Instance.SetValue(this, value);
+			}
+		}
+
+		/// <summary>
+		/// Internal domain property handler for TechnicalCategoryCode
+		/// </summary>
+		internal sealed class TechnicalCategoryCodePropertyHandler : global::Microsoft.VisualStudio.Modeling.DomainPropertyValueHandler<global::SAP.Copernicus.Model.BusinessObject.BusinessObject, global::SAP.Copernicus.Model.BusinessObjectTechnicalCategoryCodeEnum>
+		{
+			private TechnicalCategoryCodePropertyHandler()
+			{
+			}
+
+			/// <summary>
+			/// Singleton access to the handler.
+			/// </summary>
+			public static readonly TechnicalCategoryCodePropertyHandler Instance = new TechnicalCategoryCodePropertyHandler();
+
+			/// <summary>
+			/// Gets the domain property id.
+			/// </summary>
+			public sealed override global::System.Guid DomainPropertyId
+			{
+				[global::System.Diagnostics.DebuggerStepThrough]
+				get
+				{
+					return global::SAP.Copernicus.Model.BusinessObject.BusinessObject.TechnicalCategoryCodeDomainPropertyId;
+				}
+			}
+
+			/// <summary>
+			/// Gets the property value.
+			/// </summary>
+			public sealed override global::SAP.Copernicus.Model.BusinessObjectTechnicalCategoryCodeEnum GetValue(global::SAP.Copernicus.Model.BusinessObject.BusinessObject element)
+			{
+				if (element == null)
+					throw new global::System.ArgumentNullException("element");
+				return element.technicalCategoryCodePropertyStorage;
+			}
+
+			/// <summary>
+			/// Sets the property value
+			/// </summary>
+			public sealed override void SetValue(global::SAP.Copernicus.Model.BusinessObject.BusinessObject element, global::SAP.Copernicus.Model.BusinessObjectTechnicalCategoryCodeEnum newValue)
+			{
+				if (element == null)
+					throw new global::System.ArgumentNullException("element");
+				global::SAP.Copernicus.Model.BusinessObjectTechnicalCategoryCodeEnum oldValue = GetValue(element);
+				if (newValue != oldValue)
+				{
+					ValueChanging(element, oldValue, newValue);
+					element.technicalCategoryCodePropertyStorage = newValue;
+					ValueChanged(element, oldValue, newValue);
+				}
+			}
+		}
+		#endregion
+
+		#region ImplementationFrameworkCode
+		/// <summary>
+		/// ImplementationFrameworkCode domain property Id.
+		/// </summary>
+		public static readonly global::System.Guid ImplementationFrameworkCodeDomainPropertyId = new global::System.Guid("dad3cb8a-f0b0-4f54-ad76-b8d77375e611");
+
+		/// <summary>
+		/// Storage for ImplementationFrameworkCode
+		/// </summary>
+		private global::SAP.Copernicus.Model.BusinessObjectImplementationFrameworkCodeEnum implementationFrameworkCodePropertyStorage;
+
+		/// <summary>
+		/// ImplementationFrameworkCode domain property.
+		/// </summary>
+		[global::Microsoft.VisualStudio.Modeling.DomainObjectIdAttribute("dad3cb8a-f0b0-4f54-ad76-b8d77375e611")]
+		[global::Microsoft.VisualStudio.Modeling.Design.DisplayNameResourceAttribute("SAP.Copernicus.Model.BusinessObject.BusinessObject/ImplementationFrameworkCode.DisplayName", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+		[global::Microsoft.VisualStudio.Modeling.Design.DescriptionResourceAttribute("SAP.Copernicus.Model.BusinessObject.BusinessObject/ImplementationFrameworkCode.Description", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+		public global::SAP.Copernicus.Model.BusinessObjectImplementationFrameworkCodeEnum ImplementationFrameworkCode
+		{
+			[global::System.Diagnostics.DebuggerStepThrough]
+			get
+			{
+				return this.implementationFrameworkCodePropertyStorage;
+			}
+			[global::System.Diagnostics.DebuggerStepThrough]
+			set
+			{
+				global::SAP.Copernicus.Model.BusinessObject.BusinessObject.ImplementationFrameworkCodePropertyHandler.Instance.SetValue(this, value);
+			}
+		}
+
+		/// <summary>
+		/// Internal domain property handler for ImplementationFrameworkCode
+		/// </summary>
+		internal sealed class ImplementationFrameworkCodePropertyHandler : global::Microsoft.VisualStudio.Modeling.DomainPropertyValueHandler<global::SAP.Copernicus.Model.BusinessObject.BusinessObject, global::SAP.Copernicus.Model.BusinessObjectImplementationFrameworkCodeEnum>
+		{
+			private ImplementationFrameworkCodePropertyHandler()
+			{
+			}
+
+			/// <summary>
+			/// Singleton access to the handler.
+			/// </summary>
+			public static readonly ImplementationFrameworkCodePropertyHandler Instance = new ImplementationFrameworkCodePropertyHandler();
+
+			/// <summary>
+			/// Gets the domain property id.
+			/// </summary>
+			public sealed override global::System.Guid DomainPropertyId
+			{
+				[global::System.Diagnostics.DebuggerStepThrough]
+				get
+				{
+					return global::SAP.Copernicus.Model.BusinessObject.BusinessObject.ImplementationFrameworkCodeDomainPropertyId;
+				}
+			}
+
+			/// <summary>
+			/// Gets the property value.
+			/// </summary>
+			public sealed override global::SAP.Copernicus.Model.BusinessObjectImplementationFrameworkCodeEnum GetValue(global::SAP.Copernicus.Model.BusinessObject.BusinessObject element)
+			{
+				if (element == null)
+					throw new global::System.ArgumentNullException("element");
+				return element.implementationFrameworkCodePropertyStorage;
+			}
+
+			/// <summary>
+			/// Sets the property value
+			/// </summary>
+			public sealed override void SetValue(global::SAP.Copernicus.Model.BusinessObject.BusinessObject element, global::SAP.Copernicus.Model.BusinessObjectImplementationFrameworkCodeEnum newValue)
+			{
+				if (element == null)
+					throw new global::System.ArgumentNullException("element");
+				global::SAP.Copernicus.Model.BusinessObjectImplementationFrameworkCodeEnum oldValue = GetValue(element);
+				if (newValue != oldValue)
+				{
+					ValueChanging(element, oldValue, newValue);
+					element.implementationFrameworkCodePropertyStorage = newValue;
+					ValueChanged(element, oldValue, newValue);
+				}
+			}
+		}
+		#endregion
+
+		#region StorageLocationTypeCode
+		/// <summary>
+		/// StorageLocationTypeCode domain property Id.
+		/// </summary>
+		public static readonly global::System.Guid StorageLocationTypeCodeDomainPropertyId = new global::System.Guid("6fcee00f-801c-4199-aa54-c55935a36f0e");
+
+		/// <summary>
+		/// Storage for StorageLocationTypeCode
+		/// </summary>
+		private global::SAP.Copernicus.Model.BusinessObjectStorageLocationTypeCodeEnum storageLocationTypeCodePropertyStorage;
+
+		/// <summary>
+		/// StorageLocationTypeCode domain property.
+		/// </summary>
+		[global::Microsoft.VisualStudio.Modeling.DomainObjectIdAttribute("6fcee00f-801c-4199-aa54-c55935a36f0e")]
+		[global::Microsoft.VisualStudio.Modeling.Design.DisplayNameResourceAttribute("SAP.Copernicus.Model.BusinessObject.BusinessObject/StorageLocationTypeCode.DisplayName", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+		[global::Microsoft.VisualStudio.Modeling.Design.DescriptionResourceAttribute("SAP.Copernicus.Model.BusinessObject.BusinessObject/StorageLocationTypeCode.Description", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
+		public global::SAP.Copernicus.Model.BusinessObjectStorageLocationTypeCodeEnum StorageLocationTypeCode
+		{
+			[global::System.Diagnostics.DebuggerStepThrough]
+			get
+			{
+				return this.storageLocationTypeCodePropertyStorage;
+			}
+			[global::System.Diagnostics.DebuggerStepThrough]
+			set
+			{
+				global::SAP.Copernicus.Model.BusinessObject.BusinessObject.StorageLocationTypeCodePropertyHandler.Instance.SetValue(this, value);
+			}
+		}
+
+		/// <summary>
+		/// Internal domain property handler for StorageLocationTypeCode
+		/// </summary>
+		internal sealed class StorageLocationTypeCodePropertyHandler : global::Microsoft.VisualStudio.Modeling.DomainPropertyValueHandler<global::SAP.Copernicus.Model.BusinessObject.BusinessObject, global::SAP.Copernicus.Model.BusinessObjectStorageLocationTypeCodeEnum>
+		{
+			private StorageLocationTypeCodePropertyHandler()
+			{
+			}
+
+			/// <summary>
+			/// Singleton access to the handler.
+			/// </summary>
+			public static readonly StorageLocationTypeCodePropertyHandler Instance = new StorageLocationTypeCodePropertyHandler();
+
+			/// <summary>
+			/// Gets the domain property id.
+			/// </summary>
+			public sealed override global::System.Guid DomainPropertyId
+			{
+				[global::System.Diagnostics.DebuggerStepThrough]
+				get
+				{
+					return global::SAP.Copernicus.Model.BusinessObject.BusinessObject.StorageLocationTypeCodeDomainPropertyId;
+				}
+			}
+
+			/// <summary>
+			/// Gets the property value.
+			/// </summary>
+			public sealed override global::SAP.Copernicus.Model.BusinessObjectStorageLocationTypeCodeEnum GetValue(global::SAP.Copernicus.Model.BusinessObject.BusinessObject element)
+			{
+				if (element == null)
+					throw new global::System.ArgumentNullException("element");
+				return element.storageLocationTypeCodePropertyStorage;
+			}
+
+			/// <summary>
+			/// Sets the property value
+			/// </summary>
+			public sealed override void SetValue(global::SAP.Copernicus.Model.BusinessObject.BusinessObject element, global::SAP.Copernicus.Model.BusinessObjectStorageLocationTypeCodeEnum newValue)
+			{
+				if (element == null)
+					throw new global::System.ArgumentNullException("element");
+				global::SAP.Copernicus.Model.BusinessObjectStorageLocationTypeCodeEnum oldValue = GetValue(element);
+				if (newValue != oldValue)
+				{
+					ValueChanging(element, oldValue, newValue);
+					element.storageLocationTypeCodePropertyStorage = newValue;
+					ValueChanged(element, oldValue, newValue);
+				}
+			}
+		}
+		#endregion
+
+		#endregion
+
 		#region Domain Roles
 
 		#region AccessControlList

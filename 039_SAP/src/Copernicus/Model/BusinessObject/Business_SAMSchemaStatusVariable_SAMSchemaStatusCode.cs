@@ -11,7 +11,6 @@ namespace SAP.Copernicus.Model.BusinessObject
     using Microsoft.VisualStudio.Modeling;
     using Microsoft.VisualStudio.Modeling.Design;
     using Microsoft.VisualStudio.Modeling.Diagrams;
-    using CopernicusUtilLib;
     
     
     /// <summary>

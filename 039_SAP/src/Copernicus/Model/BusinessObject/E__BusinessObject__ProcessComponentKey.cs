@@ -85,7 +85,7 @@ namespace SAP.Copernicus.Model.BusinessObject
 		[DescriptionResource("SAP.Copernicus.Model.BusinessObject.E__BusinessObject__ProcessComponentKey/SourceRole.Description", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
 		[DisplayNameResource("SAP.Copernicus.Model.BusinessObject.E__BusinessObject__ProcessComponentKey/SourceRole.DisplayName", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
 		[DomainRole(DomainRoleOrder.Source, PropertyName = "ProcessComponentKey", PropertyDisplayNameKey = "SAP.Copernicus.Model.BusinessObject.E__BusinessObject__ProcessComponentKey/SourceRole.PropertyDisplayName", PropagatesCopy = PropagatesCopyOption.DoNotPropagateCopy, Multiplicity = Multiplicity.ZeroOne)]
-		[Transient]
+		[global::SAP.Copernicus.Model.Transient]
 		[DomainObjectId("2b0be6af-85a9-4e0e-af69-440dd800eb96")]
 		public virtual global::SAP.Copernicus.Model.BusinessObject.BusinessObject SourceRole
 		{

@@ -5,7 +5,6 @@ using System.ComponentModel;
 using System.Diagnostics;
 using Microsoft.VisualStudio.Modeling;
 using Microsoft.VisualStudio.Modeling.Design;
-using CopernicusUtilLib;
 using SAP.Copernicus.Model.BusinessObject;
 
 namespace SAP.Copernicus.Model.BusinessObject

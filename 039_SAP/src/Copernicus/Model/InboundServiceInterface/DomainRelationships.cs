@@ -279,7 +279,7 @@ namespace SAP.Copernicus.Model.InboundServiceInterface
             "ssComponentKey/SourceRole.DisplayName", typeof(MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
 		[Microsoft.VisualStudio.Modeling.Design.DescriptionResource("SAP.Copernicus.Model.InboundServiceInterface.E__InboundServiceInterface__Proce" +
             "ssComponentKey/SourceRole.Description", typeof(MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
-		[Transient()]
+		[global::SAP.Copernicus.Model.Transient]
 		public virtual global::SAP.Copernicus.Model.InboundServiceInterface.InboundServiceInterface SourceRole
 		{
 			[System.Diagnostics.DebuggerStepThrough]

@@ -22,17 +22,17 @@ namespace SAP.Copernicus.Model.InboundServiceInterface
 		/// <summary>
 		/// Gets the ID of the domain relationship. Link has DomainClass id.
 		/// </summary>
-		public static readonly global::System.Guid DomainClassId = new global::System.Guid(0xb464eacf, 0x7b96, 0x438c, new global::System.Byte[] { 0xa9, 0xa0, 0xee, 0x5d, 0x70, 0x9, 0x56, 0x16 });
+		public static readonly global::System.Guid DomainClassId = new global::System.Guid(0xb464eacf, 0x7b96, 0x438c, 0xa9, 0xa0, 0xee, 0x5d, 0x70, 0x9, 0x56, 0x16);
 
 		/// <summary>
 		/// Gets the domain role id of the relationship.
 		/// </summary>
-		public static readonly global::System.Guid SourceRoleDomainRoleId = new global::System.Guid(0xe64bd3a7, 0x503f, 0x45f8, new global::System.Byte[] { 0xb5, 0xd4, 0xb1, 0x62, 0x78, 0xf5, 0x91, 0x3c });
+		public static readonly global::System.Guid SourceRoleDomainRoleId = new global::System.Guid(0xe64bd3a7, 0x503f, 0x45f8, 0xb5, 0xd4, 0xb1, 0x62, 0x78, 0xf5, 0x91, 0x3c);
 
 		/// <summary>
 		/// Gets the domain role id of the relationship.
 		/// </summary>
-		public static readonly global::System.Guid UITextKeyDomainRoleId = new global::System.Guid(0xcb0c8c, 0xf65e, 0x47e1, new global::System.Byte[] { 0xa4, 0x1b, 0x59, 0xfc, 0x8c, 0xad, 0x7d, 0xfb });
+		public static readonly global::System.Guid UITextKeyDomainRoleId = new global::System.Guid(0xcb0c8c, 0xf65e, 0x47e1, 0xa4, 0x1b, 0x59, 0xfc, 0x8c, 0xad, 0x7d, 0xfb);
 
 		#endregion
 
@@ -374,17 +374,17 @@ namespace SAP.Copernicus.Model.InboundServiceInterface
 		/// <summary>
 		/// Gets the ID of the domain relationship. Link has DomainClass id.
 		/// </summary>
-		public static readonly global::System.Guid DomainClassId = new global::System.Guid(0x8b4035ce, 0x8dfc, 0x4a7f, new global::System.Byte[] { 0x95, 0x83, 0xf1, 0x6c, 0x93, 0x20, 0xd, 0x26 });
+		public static readonly global::System.Guid DomainClassId = new global::System.Guid(0x8b4035ce, 0x8dfc, 0x4a7f, 0x95, 0x83, 0xf1, 0x6c, 0x93, 0x20, 0xd, 0x26);
 
 		/// <summary>
 		/// Gets the domain role id of the relationship.
 		/// </summary>
-		public static readonly global::System.Guid SourceRoleDomainRoleId = new global::System.Guid(0xafd78c36, 0xc05f, 0x4cf7, new global::System.Byte[] { 0x93, 0xb1, 0x91, 0x9f, 0xd1, 0xd7, 0xc7, 0xab });
+		public static readonly global::System.Guid SourceRoleDomainRoleId = new global::System.Guid(0xafd78c36, 0xc05f, 0x4cf7, 0x93, 0xb1, 0x91, 0x9f, 0xd1, 0xd7, 0xc7, 0xab);
 
 		/// <summary>
 		/// Gets the domain role id of the relationship.
 		/// </summary>
-		public static readonly global::System.Guid UUIDKeyDomainRoleId = new global::System.Guid(0x296be049, 0xe709, 0x42aa, new global::System.Byte[] { 0x9c, 0x77, 0x5f, 0xd7, 0x59, 0x9, 0xb, 0x20 });
+		public static readonly global::System.Guid UUIDKeyDomainRoleId = new global::System.Guid(0x296be049, 0xe709, 0x42aa, 0x9c, 0x77, 0x5f, 0xd7, 0x59, 0x9, 0xb, 0x20);
 
 		#endregion
 

@@ -7,7 +7,6 @@ namespace SAP.Copernicus.Model.DataTransformationDefinition
 	using Microsoft.VisualStudio.Modeling;
 	using Microsoft.VisualStudio.Modeling.Design;
 	using Microsoft.VisualStudio.Modeling.Diagrams;
-	using CopernicusUtilLib;
 	using SAP.Copernicus.Model.BusinessObject;
 
 	/// <summary>
