@@ -7,7 +7,7 @@ namespace FENVETIX.LS.UI.Core.Model {
     /// returns with the reader past that element's end tag, or past the element itself when it is
     /// self-closing.
     /// </summary>
-    public class XmlSerializationReader1 : System.Xml.Serialization.XmlSerializationReader {
+    public partial class XmlSerializationReader1 : System.Xml.Serialization.XmlSerializationReader {
         
         private string id819_BoundProperty;
         

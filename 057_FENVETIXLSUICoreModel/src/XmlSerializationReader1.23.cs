@@ -12,7 +12,6 @@ namespace FENVETIX.LS.UI.Core.Model {
         
         private string id937_BindQueryParameter;
         
-        private string id743_Item;
         
         private string id938_BindActionParameter;
         
@@ -20,13 +19,11 @@ namespace FENVETIX.LS.UI.Core.Model {
         
         private string id919_wocvisible;
         
-        private string id634_Item;
         
         private string id546_FlexRemoveQuickLinkGroupType;
         
         private string id542_QuickLinkAddDataFieldType;
         
-        private string id698_name;
         
         private string id918_wocname;
         
@@ -48,7 +45,6 @@ namespace FENVETIX.LS.UI.Core.Model {
         
         private string id924_AddEventHandlerItem;
         
-        private string id2_Item;
         
         private string id925_EventHandler;
         
@@ -56,9 +52,7 @@ namespace FENVETIX.LS.UI.Core.Model {
         
         private string id939_ExitClass;
         
-        private string id681_id;
         
-        private string id742_PropertyBag;
         
         private string id141_UXDataListType;
         

@@ -2,7 +2,7 @@ namespace FENVETIX.LS.UI.Core.Model {
     using System.Xml.Serialization;
     
     
-    public class XmlSerializationReader1 : System.Xml.Serialization.XmlSerializationReader {
+    public partial class XmlSerializationReader1 : System.Xml.Serialization.XmlSerializationReader {
         
         /// <summary>
         /// Reads one Script step. Attributes go to id, name, language and blocking. Child elements

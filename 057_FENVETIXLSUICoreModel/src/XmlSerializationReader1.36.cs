@@ -14,7 +14,6 @@ public partial class XmlSerializationReader1 : System.Xml.Serialization.XmlSeria
     
     private System.String id1244_rows;
     
-    private System.String id743_Item;
     
     private System.String id1009_Enabled;
     
@@ -28,11 +27,9 @@ public partial class XmlSerializationReader1 : System.Xml.Serialization.XmlSeria
     
     private System.String id1140_fieldWidth;
     
-    private System.String id698_name;
     
     private System.String id766_CodeCCTSConfig;
     
-    private System.String id792_cctsType;
     
     private System.String id1143_BackgroundColor;
     
@@ -54,7 +51,6 @@ public partial class XmlSerializationReader1 : System.Xml.Serialization.XmlSeria
     
     private System.String id336_TriStateCheckBoxType;
     
-    private System.String id2_Item;
     
     private System.String id763_DateTimeCCTSConfig;
     
@@ -64,17 +60,14 @@ public partial class XmlSerializationReader1 : System.Xml.Serialization.XmlSeria
     
     private System.String id1241_textField;
     
-    private System.String id681_id;
     
     private System.String id762_DurationCCTSConfig;
     
-    private System.String id742_PropertyBag;
     
     private System.String id1236_Value;
     
     private System.String id764_TimeCCTSConfig;
     
-    private System.String id940_List;
     
     private System.String id1238_Mandatory;
     

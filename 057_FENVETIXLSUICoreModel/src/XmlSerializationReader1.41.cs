@@ -4,71 +4,46 @@ namespace FENVETIX.LS.UI.Core.Model {
 
     public partial class XmlSerializationReader1 : System.Xml.Serialization.XmlSerializationReader {
         
-        private string id743_Item;
         
-        private string id1009_Enabled;
         
-        private string id1012_Explanation;
         
-        private string id1011_ToolTip;
         
-        private string id761_IdentifierCCTSConfig;
         
-        private string id1140_fieldWidth;
         
-        private string id698_name;
         
         private string id1271_defaultIconResource;
         
-        private string id766_CodeCCTSConfig;
         
         private string id1269_stretch;
         
-        private string id792_cctsType;
         
         private string id345_ImageType;
         
-        private string id1143_BackgroundColor;
         
         private string id1142_acquireLeadSelection;
         
-        private string id1014_EventArguments;
         
         private string id691_width;
         
-        private string id768_Item;
         
-        private string id1003_onClick;
         
-        private string id1237_Readonly;
         
-        private string id1013_Visible;
         
-        private string id2_Item;
         
-        private string id763_DateTimeCCTSConfig;
         
-        private string id765_UnitCCTSConfig;
         
         private string id344_IconType;
         
-        private string id681_id;
         
-        private string id762_DurationCCTSConfig;
         
-        private string id742_PropertyBag;
         
-        private string id1236_Value;
         
-        private string id764_TimeCCTSConfig;
         
         private string id692_height;
         
-        private string id1238_Mandatory;
         
         private string id333_InputFieldType;
         
-        private string id767_DateCCTSConfig;
         
         private string id1270_showPasswordChars;
 

@@ -1,7 +1,7 @@
 namespace FENVETIX.LS.UI.Core.Model {
     using System.Xml.Serialization;
 
-    public class XmlSerializationReader1 : System.Xml.Serialization.XmlSerializationReader {
+    public partial class XmlSerializationReader1 : System.Xml.Serialization.XmlSerializationReader {
         
         private string id493_AddBoQueryParameterType;
         
@@ -21,7 +21,6 @@ namespace FENVETIX.LS.UI.Core.Model {
         
         private string id1213_FieldSelector;
         
-        private string id743_Item;
         
         private string id1229_RadioButtonGroup;
         
@@ -29,7 +28,6 @@ namespace FENVETIX.LS.UI.Core.Model {
         
         private string id1300_groupSequence;
         
-        private string id634_Item;
         
         private string id1207_dynamicBackendActivated;
         
@@ -41,7 +39,6 @@ namespace FENVETIX.LS.UI.Core.Model {
         
         private string id1174_groupShowSubTotals;
         
-        private string id929_DataField;
         
         private string id1222_FileDownload;
         
@@ -67,7 +64,6 @@ namespace FENVETIX.LS.UI.Core.Model {
         
         private string id492_FlexAddSectionGroupItemType;
         
-        private string id768_Item;
         
         private string id1306_BOQueryParameter;
         
@@ -79,13 +75,11 @@ namespace FENVETIX.LS.UI.Core.Model {
         
         private string id1216_CheckBox;
         
-        private string id1013_Visible;
         
         private string id1175_groupAggregateFunction;
         
         private string id1298_sortGroupBindingExpression;
         
-        private string id2_Item;
         
         private string id1307_uxcDefaultSetName;
         
@@ -99,13 +93,11 @@ namespace FENVETIX.LS.UI.Core.Model {
         
         private string id1234_TreeView;
         
-        private string id681_id;
         
         private string id491_FlexAddDataFieldType;
         
         private string id1228_ProgressBar;
         
-        private string id742_PropertyBag;
         
         private string id1231_RichTextEdit;
         
@@ -119,7 +111,6 @@ namespace FENVETIX.LS.UI.Core.Model {
         
         private string id1215_Button;
         
-        private string id930_Structure;
         
         private string id1232_StaticText;
         

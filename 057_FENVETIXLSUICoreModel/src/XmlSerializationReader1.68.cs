@@ -1,9 +1,8 @@
 namespace FENVETIX.LS.UI.Core.Model {
     
     
-    public class XmlSerializationReader1 : System.Xml.Serialization.XmlSerializationReader {
+    public partial class XmlSerializationReader1 : System.Xml.Serialization.XmlSerializationReader {
         
-        private string id1135_persHidden;
         
         private string id575_ViewSwitchType;
         
@@ -13,13 +12,11 @@ namespace FENVETIX.LS.UI.Core.Model {
         
         private string id581_NavigationListItemType;
         
-        private string id743_Item;
         
         private string id1285_isDefault;
         
         private string id787_mandatory;
         
-        private string id634_Item;
         
         private string id1670_SubViewSwitches;
         
@@ -39,21 +36,16 @@ namespace FENVETIX.LS.UI.Core.Model {
         
         private string id1193_priority;
         
-        private string id820_Item;
         
         private string id1668_ViewSwitch;
         
-        private string id1003_onClick;
         
         private string id576_SubViewSwitchesType;
         
-        private string id2_Item;
         
         private string id574_ViewSwitchesType;
         
-        private string id681_id;
         
-        private string id742_PropertyBag;
         
         private string id983_Item;
         
@@ -65,7 +57,6 @@ namespace FENVETIX.LS.UI.Core.Model {
         
         private string id1667_NavigationList;
         
-        private string id686_type;
         
         private string id580_NavigationListItemsType;
         

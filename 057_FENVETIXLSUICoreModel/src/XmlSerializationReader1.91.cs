@@ -5,6 +5,9 @@ namespace FENVETIX.LS.UI.Core.Model {
 	using System.Xml.Serialization;
 
 	public partial class XmlSerializationReader1 : System.Xml.Serialization.XmlSerializationReader {
+		   protected override void InitCallbacks() {
+		   }
+
 		   /// <summary>
 		   /// Called by the XmlSerializationReader base class before any reading starts. It puts
 		   /// each name this reader compares against into the reader's XmlNameTable and keeps the

@@ -65,7 +65,6 @@ namespace FENVETIX.LS.UI.Core.Model {
         
         private string id1828_isSecure;
         
-        private string id493_AddBoQueryParameterType;
         
         private string id1889_WindowTitle;
         
@@ -103,7 +102,6 @@ namespace FENVETIX.LS.UI.Core.Model {
         
         private string id888_HeaderTitleCompOverview;
         
-        private string id1309_defaultDefaultSetID;
         
         private string id38_Item;
         
@@ -113,13 +111,11 @@ namespace FENVETIX.LS.UI.Core.Model {
         
         private string id476_Item;
         
-        private string id1135_persHidden;
         
         private string id985_listBinding;
         
         private string id1153_Col;
         
-        private string id575_ViewSwitchType;
         
         private string id944_onRowCountChange;
         
@@ -131,9 +127,7 @@ namespace FENVETIX.LS.UI.Core.Model {
         
         private string id366_CellDataType;
         
-        private string id819_BoundProperty;
         
-        private string id1206_SectionGroupItem;
         
         private string id1035_CreateSupportRequest;
         
@@ -153,7 +147,6 @@ namespace FENVETIX.LS.UI.Core.Model {
         
         private string id137_Item;
         
-        private string id1177_sortOption;
         
         private string id828_SideCarPanelUsage;
         
@@ -175,7 +168,6 @@ namespace FENVETIX.LS.UI.Core.Model {
         
         private string id1582_hasMessageArea;
         
-        private string id722_value;
         
         private string id1775_TruncateFeed;
         
@@ -193,7 +185,6 @@ namespace FENVETIX.LS.UI.Core.Model {
         /// XML names are case-sensitive, which is why "rows" here and "Rows" below are cached as
         /// two separate fields. A document that uses one casing never matches the other field.
         /// </summary>
-        private string id1244_rows;
         
         private string id1547_graphicalBarCreationMode;
         
@@ -225,7 +216,6 @@ namespace FENVETIX.LS.UI.Core.Model {
         
         private string id808_ViewLayouts;
         
-        private string id913_enabled;
         
         private string id276_UXEmbedParameterStructure;
         
@@ -233,19 +223,15 @@ namespace FENVETIX.LS.UI.Core.Model {
         
         private string id978_maxLengthAlphaNumeric;
         
-        private string id1299_allowGrouping;
         
         private string id1267_ContextParameter;
         
         private string id1461_defaultSet;
         
-        private string id1225_LineSeparator;
         
-        private string id1297_showPopupTrigger;
         
         private string id1504_ShowGroupNameDynamic;
         
-        private string id1213_FieldSelector;
         
         private string id254_MashupInputType;
         
@@ -263,7 +249,6 @@ namespace FENVETIX.LS.UI.Core.Model {
         
         private string id164_Item;
         
-        private string id684_typeName;
         
         private string id815_MenuServiceRegistry;
         
@@ -285,7 +270,6 @@ namespace FENVETIX.LS.UI.Core.Model {
         /// </summary>
         private string id1312_Option;
         
-        private string id1146_ScopeRules;
         
         private string id1352_FormPane;
         
@@ -317,7 +301,6 @@ namespace FENVETIX.LS.UI.Core.Model {
         
         private string id1875_bindingType;
         
-        private string id637_Item;
         
         private string id355_DataPagerType;
         
@@ -357,7 +340,6 @@ namespace FENVETIX.LS.UI.Core.Model {
         
         private string id484_FlexConfigureMashupApiKeyType;
         
-        private string id1194_hideInReportList;
         
         private string id361_SectionGroupItemType;
         
@@ -367,13 +349,11 @@ namespace FENVETIX.LS.UI.Core.Model {
         
         private string id1594_showHeaderRow;
         
-        private string id581_NavigationListItemType;
         
         private string id994_queryName;
         
         private string id869_ReorderColumn;
         
-        private string id747_TextBlock;
         
         private string id67_MashupActionTypeTruncateFeed;
         
@@ -389,7 +369,6 @@ namespace FENVETIX.LS.UI.Core.Model {
         
         private string id421_CalendarViewSelectionType;
         
-        private string id937_BindQueryParameter;
         
         private string id165_Item;
         
@@ -409,7 +388,6 @@ namespace FENVETIX.LS.UI.Core.Model {
         
         private string id1107_personalPhoneBindingExpression;
         
-        private string id743_Item;
         
         private string id1608_ListHeader;
         
@@ -435,13 +413,11 @@ namespace FENVETIX.LS.UI.Core.Model {
         
         private string id386_NetworkRelationshipType;
         
-        private string id1285_isDefault;
         
         private string id1022_designtimeMainBindingFlavor;
         
         private string id827_layoutName;
         
-        private string id938_BindActionParameter;
         
         private string id1475_defaultSetEvent;
         
@@ -509,7 +485,6 @@ namespace FENVETIX.LS.UI.Core.Model {
         
         private string id225_Item;
         
-        private string id117_UXDataStructureType;
         
         private string id1006_navigationItemId;
         
@@ -541,7 +516,6 @@ namespace FENVETIX.LS.UI.Core.Model {
         
         private string id1369_PrimaryHelpExplanation;
         
-        private string id787_mandatory;
         
         private string id125_DataFieldCodelistContextType;
         
@@ -583,9 +557,7 @@ namespace FENVETIX.LS.UI.Core.Model {
         
         private string id881_RemoveQuickLink;
         
-        private string id1229_RadioButtonGroup;
         
-        private string id1303_HeaderTooltip;
         
         private string id1528_IsLinkable;
         
@@ -613,9 +585,7 @@ namespace FENVETIX.LS.UI.Core.Model {
         
         private string id222_MashupChartViewType;
         
-        private string id1009_Enabled;
         
-        private string id1300_groupSequence;
         
         private string id232_MashupRssViewType;
         
@@ -637,7 +607,6 @@ namespace FENVETIX.LS.UI.Core.Model {
         
         private string id1250_ShowBorder;
         
-        private string id919_wocvisible;
         
         private string id1747_label;
         
@@ -659,7 +628,6 @@ namespace FENVETIX.LS.UI.Core.Model {
         
         private string id537_FlexModifyICPCompOverviewType;
         
-        private string id1012_Explanation;
         
         private string id1587_maxCardWitdh;
         
@@ -695,13 +663,10 @@ namespace FENVETIX.LS.UI.Core.Model {
         
         private string id365_GroupAggregateFunctionType;
         
-        private string id634_Item;
         
         private string id1407_subject;
         
-        private string id800_activeSkin;
         
-        private string id1670_SubViewSwitches;
         
         private string id513_FlexShowQuickLinkType;
         
@@ -801,11 +766,9 @@ namespace FENVETIX.LS.UI.Core.Model {
         
         private string id1752_isManageable;
         
-        private string id782_textTextPoolId;
         
         private string id1282_useChunkedUpload;
         
-        private string id354_TreeViewControlType;
         
         private string id257_MashupPipesType;
         
@@ -827,9 +790,7 @@ namespace FENVETIX.LS.UI.Core.Model {
         
         private string id1705_MashupType;
         
-        private string id507_FlexAddAssignedObjType;
         
-        private string id1207_dynamicBackendActivated;
         
         private string id352_FormatType;
         
@@ -839,11 +800,8 @@ namespace FENVETIX.LS.UI.Core.Model {
         
         private string id237_MashupRequestListParameterType;
         
-        private string id1011_ToolTip;
         
-        private string id761_IdentifierCCTSConfig;
         
-        private string id546_FlexRemoveQuickLinkGroupType;
         
         private string id514_FlexHideQuickLinkGroupType;
         
@@ -869,7 +827,6 @@ namespace FENVETIX.LS.UI.Core.Model {
         
         private string id309_DurationCCTSType;
         
-        private string id542_QuickLinkAddDataFieldType;
         
         private string id1718_TableView;
         
@@ -885,7 +842,6 @@ namespace FENVETIX.LS.UI.Core.Model {
         
         private string id1855_MashupModel;
         
-        private string id1323_embedName;
         
         private string id1106_personalEmailBindingExpression;
         
@@ -903,7 +859,6 @@ namespace FENVETIX.LS.UI.Core.Model {
 
         private string id1834_UserInput;
 
-        private string id1140_fieldWidth;
 
         private string id1181_gridMode;
 
@@ -919,7 +874,6 @@ namespace FENVETIX.LS.UI.Core.Model {
 
         private string id1019_onInitialize;
 
-        private string id698_name;
 
         private string id1858_AuthorizationObject;
 
@@ -945,11 +899,9 @@ namespace FENVETIX.LS.UI.Core.Model {
 
         private string id1176_SortedColumns;
 
-        private string id1271_defaultIconResource;
 
         private string id829_MenuServiceUsage;
 
-        private string id1223_Image;
 
         private string id648_ViewGridLengthType;
 
@@ -965,13 +917,11 @@ namespace FENVETIX.LS.UI.Core.Model {
 
         private string id1033_outListName;
 
-        private string id831_user;
 
         private string id1335_refPaneContainerID;
 
         private string id534_PersonalizedRssFeedType;
 
-        private string id918_wocname;
 
         private string id86_FlexAnchorEnumType;
 
@@ -1011,13 +961,11 @@ namespace FENVETIX.LS.UI.Core.Model {
 
         private string id1791_OnInit;
 
-        private string id1221_DropDownListBox;
 
         private string id673_ApplicationIconType;
 
         private string id334_RadioButtonGroupType;
 
-        private string id766_CodeCCTSConfig;
 
         private string id1877_OutPort;
 
@@ -1057,11 +1005,8 @@ namespace FENVETIX.LS.UI.Core.Model {
         
         private string id1068_MultiSelectionListBinding;
         
-        private string id1137_Link;
         
-        private string id1174_groupShowSubTotals;
         
-        private string id929_DataField;
         
         private string id566_UXFieldTransformationType;
         
@@ -1069,11 +1014,9 @@ namespace FENVETIX.LS.UI.Core.Model {
         
         private string id282_PassListParameterType;
         
-        private string id1222_FileDownload;
         
         private string id980_DependentFields;
         
-        private string id936_Bind;
         
         private string id241_MashupEncodingType;
         
@@ -1095,7 +1038,6 @@ namespace FENVETIX.LS.UI.Core.Model {
         
         private string id116_UXBaseDataElementType;
         
-        private string id897_targetComponentID;
         
         private string id10_CalculationRuleType;
         
@@ -1117,7 +1059,6 @@ namespace FENVETIX.LS.UI.Core.Model {
         
         private string id1100_compareConstant;
         
-        private string id578_NavigationListsType;
         
         private string id227_MashupColumnsType;
         
@@ -1125,7 +1066,6 @@ namespace FENVETIX.LS.UI.Core.Model {
         
         private string id1284_SelectedVariant;
         
-        private string id1296_contentTextWrap;
         
         private string id959_typeNamespace;
         
@@ -1143,7 +1083,6 @@ namespace FENVETIX.LS.UI.Core.Model {
         
         private string id967_onValueChanged;
         
-        private string id783_descriptionTextPoolId;
         
         private string id599_AccessCheckModeType;
         
@@ -1161,9 +1100,7 @@ namespace FENVETIX.LS.UI.Core.Model {
         
         private string id1699_inPortTypePackage;
         
-        private string id926_AddNavigationItem;
         
-        private string id1269_stretch;
         
         private string id553_FlexChangeControlType;
         
@@ -1181,7 +1118,6 @@ namespace FENVETIX.LS.UI.Core.Model {
         
         private string id159_BoOperation;
         
-        private string id1192_exposeToOverview;
         
         private string id912_controlModelId;
         
@@ -1199,7 +1135,6 @@ namespace FENVETIX.LS.UI.Core.Model {
         /// This field and "VisibleRows" below differ only in case, and XML compares the two as
         /// different names.
         /// </summary>
-        private string id799_defaultSkin;
         
         private string id265_FlexReferenceType;
         
@@ -1217,7 +1152,6 @@ namespace FENVETIX.LS.UI.Core.Model {
         
         private string id1324_mashupPipeID;
         
-        private string id792_cctsType;
         
         private string id405_CalendarPaneType;
         
@@ -1225,11 +1159,9 @@ namespace FENVETIX.LS.UI.Core.Model {
         
         private string id452_Item;
         
-        private string id1230_Rating;
         
         private string id1183_groupModelId;
         
-        private string id934_guardConditionBinding;
         
         private string id203_MashupDescribedType;
         
@@ -1237,7 +1169,6 @@ namespace FENVETIX.LS.UI.Core.Model {
         
         private string id1273_iconResource;
         
-        private string id1217_CompoundField;
         
         private string id1340_CalendarPane;
         
@@ -1245,11 +1176,9 @@ namespace FENVETIX.LS.UI.Core.Model {
         
         private string id531_Item;
         
-        private string id1305_queryID;
         
         private string id1432_forceNoShowDDLB;
         
-        private string id489_FlexDeleteDefaultSetType;
         
         private string id855_ChangeViewSwitchTitle;
         
@@ -1275,7 +1204,6 @@ namespace FENVETIX.LS.UI.Core.Model {
         
         private string id850_ChangeSectionGroupVisibility;
         
-        private string id345_ImageType;
         
         private string id1762_mashupType;
         
@@ -1319,7 +1247,6 @@ namespace FENVETIX.LS.UI.Core.Model {
 
         private string id211_MashupTypeCategories;
 
-        private string id833_ExternalReference;
 
         private string id381_NetworkChartTemplateNodeType;
 
@@ -1351,7 +1278,6 @@ namespace FENVETIX.LS.UI.Core.Model {
 
         private string id598_RBAMDataType;
 
-        private string id1143_BackgroundColor;
 
         private string id1400_duration;
 
@@ -1359,19 +1285,16 @@ namespace FENVETIX.LS.UI.Core.Model {
 
         private string id1378_striped;
 
-        private string id1235_TriStateCheckBox;
 
         private string id836_ReferencedAnchor;
 
         private string id822_fallbackValueType;
 
-        private string id1072_Label;
 
         private string id1367_xapExtensionMode;
 
         private string id324_OVSComponentType;
 
-        private string id1142_acquireLeadSelection;
 
         private string id166_Item;
 
@@ -1389,11 +1312,9 @@ namespace FENVETIX.LS.UI.Core.Model {
 
         private string id982_Parameters;
 
-        private string id1014_EventArguments;
 
         private string id877_ChangeColumnLabel;
 
-        private string id1227_ObjectValueSelector;
 
         private string id338_TriStateCheckBoxStatesType;
 
@@ -1429,7 +1350,6 @@ namespace FENVETIX.LS.UI.Core.Model {
         
         private string id595_WorkCenterReferencesType;
         
-        private string id1666_Items;
         
         private string id127_DataFieldParametersType;
         
@@ -1445,7 +1365,6 @@ namespace FENVETIX.LS.UI.Core.Model {
         
         private string id400_BrowseAndCollectPaneType;
         
-        private string id834_UsedAnchor;
         
         private string id1677_EnterpriseSearchObjects;
         
@@ -1487,7 +1406,6 @@ namespace FENVETIX.LS.UI.Core.Model {
 
         private string id1028_outPlug;
 
-        private string id832_InternalReference;
 
         private string id1449_columns;
 
@@ -1539,9 +1457,7 @@ namespace FENVETIX.LS.UI.Core.Model {
 
         private string id1579_ColumnDefinition;
 
-        private string id789_WidthValueConfiguration;
 
-        private string id1219_CustomValueSelector;
 
         private string id1113_businessFaxBindingExpression;
 
@@ -1571,9 +1487,7 @@ namespace FENVETIX.LS.UI.Core.Model {
 
         private string id161_Item;
 
-        private string id1243_onItemClick;
 
-        private string id506_AssignedObjectType;
 
         private string id569_ControllerNavigationType;
 
@@ -1583,7 +1497,6 @@ namespace FENVETIX.LS.UI.Core.Model {
 
         private string id1477_printEvent;
 
-        private string id921_AddQuickLinkGroupItem;
 
         private string id714_ColumDefinitions;
 
@@ -1627,7 +1540,6 @@ namespace FENVETIX.LS.UI.Core.Model {
 
         private string id1115_BoOperationParameter;
 
-        private string id1233_TextEdit;
 
         private string id846_DeleteDefaultSet;
 
@@ -1659,7 +1571,6 @@ namespace FENVETIX.LS.UI.Core.Model {
 
         private string id108_NodeReferenceBindingType;
 
-        private string id691_width;
 
         private string id1633_postValue;
 
@@ -1669,7 +1580,6 @@ namespace FENVETIX.LS.UI.Core.Model {
 
         private string id1526_ParentId;
 
-        private string id492_FlexAddSectionGroupItemType;
 
         private string id914_CompId;
 
@@ -1691,13 +1601,11 @@ namespace FENVETIX.LS.UI.Core.Model {
 
         private string id6_Item;
 
-        private string id24_SideCarPanelType;
 
         private string id1360_persDisabled;
 
         private string id744_SkinResources;
 
-        private string id768_Item;
 
         private string id751_TextPoolEntry;
 
@@ -1737,7 +1645,6 @@ namespace FENVETIX.LS.UI.Core.Model {
 
         private string id1199_successorViewSwitchId;
 
-        private string id1193_priority;
 
         private string id263_MashupCategoriesType;
 
@@ -1767,7 +1674,6 @@ namespace FENVETIX.LS.UI.Core.Model {
 
         private string id402_GridLayoutType;
 
-        private string id927_OnNavigate;
 
         private string id1288_esrNS;
 
@@ -1785,7 +1691,6 @@ namespace FENVETIX.LS.UI.Core.Model {
 
         private string id322_CustomValueSelectorType;
 
-        private string id1306_BOQueryParameter;
 
         private string id335_OrientationType;
 
@@ -1807,7 +1712,6 @@ namespace FENVETIX.LS.UI.Core.Model {
 
         private string id1409_isFullDay;
 
-        private string id820_Item;
 
         private string id473_ListDesignType;
 
@@ -1817,7 +1721,6 @@ namespace FENVETIX.LS.UI.Core.Model {
 
         private string id184_UXWindowActionType;
 
-        private string id683_assemblyName;
 
         private string id1403_holidayName;
 
@@ -1863,7 +1766,6 @@ namespace FENVETIX.LS.UI.Core.Model {
 
         private string id713_RowDefinitions;
 
-        private string id1668_ViewSwitch;
 
         private string id860_ShowQuickLink;
 
@@ -1873,7 +1775,6 @@ namespace FENVETIX.LS.UI.Core.Model {
 
         private string id1602_backendALV;
 
-        private string id1302_columnWidth;
 
         private string id1695_TransformationInboundConstant;
 
@@ -1891,13 +1792,11 @@ namespace FENVETIX.LS.UI.Core.Model {
 
         private string id316_TimeCCTSType;
 
-        private string id1224_InputField;
 
         private string id1158_SelectedViewId;
 
         private string id1254_MinRange;
 
-        private string id693_Icon;
 
         private string id675_AbstractSideCarPanelType;
 
@@ -1931,7 +1830,6 @@ namespace FENVETIX.LS.UI.Core.Model {
 
         private string id364_SortOptionType;
 
-        private string id1003_onClick;
 
         private string id604_SkinType;
 
@@ -1973,7 +1871,6 @@ namespace FENVETIX.LS.UI.Core.Model {
 
         private string id708_marginLeft;
 
-        private string id1237_Readonly;
 
         private string id1631_attributeName;
 
@@ -2059,7 +1956,6 @@ namespace FENVETIX.LS.UI.Core.Model {
 
         private string id1888_precision;
 
-        private string id1216_CheckBox;
 
         private string id306_TimeFormatType;
 
@@ -2085,7 +1981,6 @@ namespace FENVETIX.LS.UI.Core.Model {
 
         private string id592_TaskAppearanceType;
 
-        private string id1239_StateMapping;
 
         private string id210_MashupTypeType;
 
@@ -2105,7 +2000,6 @@ namespace FENVETIX.LS.UI.Core.Model {
 
         private string id1202_successorWocRefId;
 
-        private string id785_Resource;
 
         private string id835_TargetFile;
 
@@ -2135,7 +2029,6 @@ namespace FENVETIX.LS.UI.Core.Model {
 
         private string id1512_SelectedListVariant;
 
-        private string id1013_Visible;
 
         private string id1398_validTo;
 
@@ -2179,9 +2072,7 @@ namespace FENVETIX.LS.UI.Core.Model {
 
         private string id1545_hasTodayLine;
 
-        private string id576_SubViewSwitchesType;
 
-        private string id1240_state;
 
         private string id112_AuthorizationObjectsType;
 
@@ -2199,7 +2090,6 @@ namespace FENVETIX.LS.UI.Core.Model {
 
         private string id126_DataFieldCodelistTypeType;
 
-        private string id1175_groupAggregateFunction;
 
         private string id1114_useQuery;
 
@@ -2243,13 +2133,11 @@ namespace FENVETIX.LS.UI.Core.Model {
 
         private string id60_MashupActionTypeDeleteField;
 
-        private string id336_TriStateCheckBoxType;
 
         private string id264_FlexChangeTransactionType;
 
         private string id1629_prePredecessorID;
 
-        private string id1298_sortGroupBindingExpression;
 
         private string id707_CustomShellControl;
 
@@ -2265,7 +2153,6 @@ namespace FENVETIX.LS.UI.Core.Model {
 
         private string id1609_EmptyTableText;
 
-        private string id924_AddEventHandlerItem;
 
         private string id1744_Series;
 
@@ -2273,9 +2160,7 @@ namespace FENVETIX.LS.UI.Core.Model {
 
         private string id1898_ModalDialogs;
 
-        private string id2_Item;
 
-        private string id925_EventHandler;
 
         private string id330_RichTextEditControlType;
 
@@ -2283,7 +2168,6 @@ namespace FENVETIX.LS.UI.Core.Model {
 
         private string id1885_Configuration;
 
-        private string id1307_uxcDefaultSetName;
 
         private string id616_ContextualNavigationRegionType;
 
@@ -2339,7 +2223,6 @@ namespace FENVETIX.LS.UI.Core.Model {
 
         private string id899_position;
 
-        private string id763_DateTimeCCTSConfig;
 
         private string id1869_maxOccurs;
 
@@ -2349,7 +2232,6 @@ namespace FENVETIX.LS.UI.Core.Model {
 
         private string id843_AddDefaultSet;
 
-        private string id544_FlexAddQuickLinkGroupType;
 
         private string id1872_targetBONamespace;
 
@@ -2389,7 +2271,6 @@ namespace FENVETIX.LS.UI.Core.Model {
 
         private string id437_GroupCalendarEntryType;
 
-        private string id1226_MediaPlayer;
 
         private string id281_PassParameterType;
 
@@ -2403,7 +2284,6 @@ namespace FENVETIX.LS.UI.Core.Model {
 
         private string id689_symbolicName;
 
-        private string id1218_CustomControl;
 
         private string id1279_Binding;
 
@@ -2429,11 +2309,9 @@ namespace FENVETIX.LS.UI.Core.Model {
 
         private string id1810_sourceLink;
 
-        private string id939_ExitClass;
 
         private string id1580_preferredWidth;
 
-        private string id1209_extendedBy;
 
         private string id1057_pageSize;
 
@@ -2451,7 +2329,6 @@ namespace FENVETIX.LS.UI.Core.Model {
 
         private string id1839_Services;
 
-        private string id765_UnitCCTSConfig;
 
         private string id590_TaskTypeType;
 
@@ -2483,9 +2360,7 @@ namespace FENVETIX.LS.UI.Core.Model {
 
         private string id1467_TemplateCellData;
 
-        private string id344_IconType;
 
-        private string id488_Item;
 
         private string id1473_cutEvent;
 
@@ -2507,7 +2382,6 @@ namespace FENVETIX.LS.UI.Core.Model {
 
         private string id204_MashupModelType;
 
-        private string id574_ViewSwitchesType;
 
         private string id1426_onRemoveAll;
 
@@ -2539,11 +2413,9 @@ namespace FENVETIX.LS.UI.Core.Model {
 
         private string id1776_Extract;
 
-        private string id20_ControlType;
 
         private string id302_DateCCTSType;
 
-        private string id337_Item;
 
         private string id250_MashupHttpMethodType;
 
@@ -2597,7 +2469,6 @@ namespace FENVETIX.LS.UI.Core.Model {
 
         private string id1573_ColumnDefinitions;
 
-        private string id1241_textField;
 
         private string id734_textBundleResourceUriPrefix;
 
@@ -2611,7 +2482,6 @@ namespace FENVETIX.LS.UI.Core.Model {
 
         private string id1575_Section;
 
-        private string id1234_TreeView;
 
         private string id1852_Queries;
 
@@ -2621,15 +2491,12 @@ namespace FENVETIX.LS.UI.Core.Model {
 
         private string id550_FlexCollapseExpandOVCompType;
 
-        private string id681_id;
 
         private string id844_ModifyDefaultSet;
 
         private string id1388_CalendarYearView;
 
-        private string id491_FlexAddDataFieldType;
 
-        private string id762_DurationCCTSConfig;
 
         private string id1166_hidden;
 
@@ -2695,7 +2562,6 @@ namespace FENVETIX.LS.UI.Core.Model {
 
         private string id504_FlexRemoveWocViewType;
 
-        private string id1228_ProgressBar;
 
         private string id1365_refreshIconVisible;
 
@@ -2737,7 +2603,6 @@ namespace FENVETIX.LS.UI.Core.Model {
 
         private string id1728_PlaceHolder;
 
-        private string id742_PropertyBag;
 
         private string id431_ServiceMapGroupType;
 
@@ -2765,9 +2630,7 @@ namespace FENVETIX.LS.UI.Core.Model {
         
         private string id1842_MashupRegistry;
         
-        private string id141_UXDataListType;
         
-        private string id1231_RichTextEdit;
         
         private string id1902_Item;
         
@@ -2779,9 +2642,7 @@ namespace FENVETIX.LS.UI.Core.Model {
         
         private string id256_MashupServicesType;
         
-        private string id1295_headerTextWrap;
         
-        private string id983_Item;
         
         private string id1287_IconValue;
         
@@ -2813,7 +2674,6 @@ namespace FENVETIX.LS.UI.Core.Model {
         
         private string id1820_contentType;
         
-        private string id579_NavigationListType;
         
         private string id406_CalendarViewType;
         
@@ -2899,13 +2759,11 @@ namespace FENVETIX.LS.UI.Core.Model {
 
         private string id583_AssignedObjectsType;
 
-        private string id1236_Value;
 
         private string id1583_FunctionBar;
         
         private string id321_CheckBoxType;
         
-        private string id764_TimeCCTSConfig;
         
         private string id1063_messageBoxIcon;
         
@@ -2953,7 +2811,6 @@ namespace FENVETIX.LS.UI.Core.Model {
         
         private string id1120_specialReferenceAction;
         
-        private string id791_CCTSDefaultWidthConfiguration;
         
         private string id1345_TabStripPane;
         
@@ -2975,9 +2832,7 @@ namespace FENVETIX.LS.UI.Core.Model {
         
         private string id1821_method;
         
-        private string id1304_MergeField;
         
-        private string id692_height;
         
         private string id1853_DefaultSets;
         
@@ -2985,11 +2840,9 @@ namespace FENVETIX.LS.UI.Core.Model {
         
         private string id1027_sourceComponentID;
         
-        private string id830_userType;
         
         private string id1203_viewTitle;
         
-        private string id1301_headerIcon;
         
         private string id1441_onExecute;
         
@@ -3019,7 +2872,6 @@ namespace FENVETIX.LS.UI.Core.Model {
 
         private string id668_Item;
 
-        private string id940_List;
 
         private string id1368_Header;
 
@@ -3067,9 +2919,7 @@ namespace FENVETIX.LS.UI.Core.Model {
 
         private string id1738_OnSelectRow;
 
-        private string id933_fieldTransformationID;
 
-        private string id1669_readOnly;
 
         private string id1132_containerId;
 
@@ -3089,7 +2939,6 @@ namespace FENVETIX.LS.UI.Core.Model {
 
         private string id1727_Longitude;
 
-        private string id757_xrepPath;
 
         private string id428_QuickLinkType;
 
@@ -3105,9 +2954,7 @@ namespace FENVETIX.LS.UI.Core.Model {
 
         private string id1389_CalendarMonthView;
 
-        private string id928_AddDataField;
 
-        private string id932_lockBehavior;
 
         private string id810_ViewLayoutMapping;
 
@@ -3171,7 +3018,6 @@ namespace FENVETIX.LS.UI.Core.Model {
 
         private string id1002_navigationItemIdField;
 
-        private string id1144_Text;
 
         private string id1356_separator;
 
@@ -3245,7 +3091,6 @@ namespace FENVETIX.LS.UI.Core.Model {
 
         private string id353_ListControlType;
 
-        private string id1667_NavigationList;
 
         private string id290_NavigationType;
 
@@ -3261,7 +3106,6 @@ namespace FENVETIX.LS.UI.Core.Model {
 
         private string id1845_queryPath;
 
-        private string id1178_sortSequence;
 
         private string id1784_FilterFeed;
 
@@ -3273,7 +3117,6 @@ namespace FENVETIX.LS.UI.Core.Model {
 
         private string id398_GanttChartBarConstraintType;
 
-        private string id1215_Button;
 
         private string id1907_designtimeVersion;
 
@@ -3319,9 +3162,7 @@ namespace FENVETIX.LS.UI.Core.Model {
 
         private string id737_MainViewLayout;
 
-        private string id1238_Mandatory;
 
-        private string id790_Item;
 
         private string id1882_InPorts;
 
@@ -3357,11 +3198,9 @@ namespace FENVETIX.LS.UI.Core.Model {
 
         private string id501_FlexPositionEnumType;
 
-        private string id922_AddOutportItem;
 
         private string id461_ModalDialogType;
 
-        private string id686_type;
 
         private string id906_tabTextPoolId;
 
@@ -3373,7 +3212,6 @@ namespace FENVETIX.LS.UI.Core.Model {
 
         private string id729_defaultThemeId;
 
-        private string id333_InputFieldType;
 
         private string id1500_GroupIconValue;
 
@@ -3415,7 +3253,6 @@ namespace FENVETIX.LS.UI.Core.Model {
 
         private string id1568_TreeColumnIcon;
 
-        private string id935_guardCondition;
 
         /// <summary>
         /// Button1, Button2 and Button3 are three separate names. A document that uses one of them
@@ -3423,7 +3260,6 @@ namespace FENVETIX.LS.UI.Core.Model {
         /// </summary>
         private string id1069_Button1;
 
-        private string id547_SetOnScreenHelpType;
 
         private string id645_AbstractPanelType;
 
@@ -3457,17 +3293,14 @@ namespace FENVETIX.LS.UI.Core.Model {
 
         private string id1092_typeCode;
 
-        private string id931_loading;
 
         private string id115_UXControllerTypeImplementation;
 
         private string id399_Item;
 
-        private string id930_Structure;
 
         private string id1314_low;
 
-        private string id548_SetAccessibilityModeType;
 
         private string id1814_rightPath;
 
@@ -3475,11 +3308,9 @@ namespace FENVETIX.LS.UI.Core.Model {
 
         private string id1479_ZoomFactor;
 
-        private string id1232_StaticText;
 
         private string id805_GlobalResources;
 
-        private string id1214_FileUpload;
 
         private string id1535_SuccessionType;
 
@@ -3529,7 +3360,6 @@ namespace FENVETIX.LS.UI.Core.Model {
 
         private string id1768_Join;
         
-        private string id767_DateCCTSConfig;
         
         private string id1635_Move;
         
@@ -3547,17 +3377,14 @@ namespace FENVETIX.LS.UI.Core.Model {
         
         private string id952_ParentAssociation;
         
-        private string id1270_showPasswordChars;
         
         private string id372_SectionGroupType;
         
-        private string id1242_iconField;
         
         private string id602_Item;
         
         private string id443_DropEventType;
         
-        private string id920_wocid;
         
         private string id1423_onAdd;
         
@@ -3573,7 +3400,6 @@ namespace FENVETIX.LS.UI.Core.Model {
         
         private string id629_PatternType;
         
-        private string id1308_advancedListPaneID;
         
         private string id1055_ALVPaging;
         
@@ -3583,7 +3409,6 @@ namespace FENVETIX.LS.UI.Core.Model {
         
         private string id248_MashupRequestType;
         
-        private string id923_Outport;
         
         private string id293_EventArgumentType;
         
@@ -3619,7 +3444,6 @@ namespace FENVETIX.LS.UI.Core.Model {
 
         private string id1185_changeTransactionXRepPath;
 
-        private string id1208_labelVisible;
 
         private string id329_RatingSelectionMode;
 
@@ -3633,7 +3457,6 @@ namespace FENVETIX.LS.UI.Core.Model {
 
         private string id1759_mashupCategory;
 
-        private string id1220_DataPager;
 
         private string id1804_after;
 
@@ -3661,7 +3484,6 @@ namespace FENVETIX.LS.UI.Core.Model {
 
         private string id146_Item;
 
-        private string id801_Skin;
 
         private string id1097_conditionExpression;
 
@@ -3689,7 +3511,6 @@ namespace FENVETIX.LS.UI.Core.Model {
 
         private string id150_UXMessageBoxTypes;
 
-        private string id1272_IconMapping;
 
         private string id1212_showSelectOption;
 
@@ -3761,7 +3582,6 @@ namespace FENVETIX.LS.UI.Core.Model {
 
         private string id1697_Item;
 
-        private string id118_UXDataModelType;
 
         private string id1650_AccessControlledBusinessObject;
 
@@ -3793,7 +3613,6 @@ namespace FENVETIX.LS.UI.Core.Model {
 
         private string id981_Codelist;
 
-        private string id25_ViewPartControlType;
 
         private string id1030_dynamic;
 
@@ -3819,9 +3638,7 @@ namespace FENVETIX.LS.UI.Core.Model {
 
         private string id235_MashupMediaRssViewType;
 
-        private string id746_TextPool;
 
-        private string id362_ListColumnType;
 
         private string id88_InterfaceType;
 
@@ -3851,11 +3668,9 @@ namespace FENVETIX.LS.UI.Core.Model {
 
         private string id79_MashupResponseContentType;
 
-        private string id824_Source;
 
         private string id1662_TaskType;
 
-        private string id580_NavigationListItemsType;
 
         private string id770_Property;
 
@@ -3883,7 +3698,6 @@ namespace FENVETIX.LS.UI.Core.Model {
 
         private string id582_NavigationListTypes;
         
-        private string id818_Config;
         
         private string id1541_nodeType;
     }

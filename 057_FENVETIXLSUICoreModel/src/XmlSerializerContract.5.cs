@@ -7,7 +7,7 @@ namespace FENVETIX.LS.UI.Core.Model
     /// Empty subclass; all members come from XmlSerializerImplementation and none are overridden
     /// here.
     /// </summary>
-    public class XmlSerializerContract : XmlSerializerImplementation
+    public partial class XmlSerializerContract : XmlSerializerImplementation
     {
 	}
 }
