@@ -4,6 +4,13 @@ namespace FENVETIX.LS.UI.Core.Model {
     
     
     /// <remarks/>
-    public class LayoutElementType {
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(IteratorElementType))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(LayoutBorderType))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(LayoutControlType))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(LayoutGridType))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(LayoutPanelType))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(LayoutStackPanelType))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(LayoutToolbarType))]
+    public class LayoutElementType : NamedModelEntity {
     }
 }

@@ -8,6 +8,6 @@ namespace FENVETIX.LS.UI.Core.Model {
     [System.Xml.Serialization.XmlIncludeAttribute(typeof(LayoutBorderType))]
     [System.Xml.Serialization.XmlIncludeAttribute(typeof(LayoutGridType))]
     [System.Xml.Serialization.XmlIncludeAttribute(typeof(LayoutStackPanelType))]
-    public class LayoutPanelType {
+    public class LayoutPanelType : LayoutElementType {
     }
 }

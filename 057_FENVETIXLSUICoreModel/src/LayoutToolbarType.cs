@@ -5,7 +5,15 @@ namespace FENVETIX.LS.UI.Core.Model {
     
     /// <remarks/>
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.sap.com/a1s/cd/oberon/uxview-1.0")]
-    public class LayoutToolbarType : ModelEntity {
+    public class LayoutToolbarType : LayoutElementType {
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlAttributeAttribute("id")]
+        public string id { get; set; }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlAttributeAttribute("isOrphan")]
+        public bool isOrphan { get; set; }
         
         /// <remarks/>
         [System.Xml.Serialization.XmlAttributeAttribute("name")]
@@ -28,6 +36,10 @@ namespace FENVETIX.LS.UI.Core.Model {
         public string onClick { get; set; }
         
         /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute("PropertyBag", Namespace="http://www.sap.com/a1s/cd/oberon/base-1.0")]
+        public PropertyBagType PropertyBag { get; set; }
+        
+        /// <remarks/>
         [System.Xml.Serialization.XmlElementAttribute("Margin", Namespace="http://www.sap.com/a1s/cd/oberon/uxview-1.0")]
         public ThicknessType Margin { get; set; }
         
@@ -38,5 +50,9 @@ namespace FENVETIX.LS.UI.Core.Model {
         /// <remarks/>
         [System.Xml.Serialization.XmlElementAttribute("Toolbar", Namespace="http://www.sap.com/a1s/cd/oberon/uxview-1.0")]
         public ToolbarType Toolbar { get; set; }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool isOrphanSpecified { get; set; }
     }
 }

@@ -9,6 +9,6 @@ namespace FENVETIX.LS.UI.Core.Model {
         
         /// <remarks/>
         [System.Xml.Serialization.XmlTextAttribute()]
-        public object Value { get; set; }
+        public string Value { get; set; }
     }
 }

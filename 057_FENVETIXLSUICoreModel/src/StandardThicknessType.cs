@@ -5,7 +5,15 @@ namespace FENVETIX.LS.UI.Core.Model {
     
     /// <remarks/>
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.sap.com/a1s/cd/oberon/uxview-1.0")]
-    public class StandardThicknessType : ModelEntity {
+    public class StandardThicknessType : ThicknessType {
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlAttributeAttribute("id")]
+        public string id { get; set; }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlAttributeAttribute("isOrphan")]
+        public bool isOrphan { get; set; }
         
         /// <remarks/>
         [System.Xml.Serialization.XmlAttributeAttribute("left")]
@@ -22,5 +30,13 @@ namespace FENVETIX.LS.UI.Core.Model {
         /// <remarks/>
         [System.Xml.Serialization.XmlAttributeAttribute("bottom")]
         public string bottom { get; set; }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute("PropertyBag", Namespace="http://www.sap.com/a1s/cd/oberon/base-1.0")]
+        public PropertyBagType PropertyBag { get; set; }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool isOrphanSpecified { get; set; }
     }
 }

@@ -5,6 +5,7 @@ namespace FENVETIX.LS.UI.Core.Model {
     
     /// <remarks/>
     [System.Xml.Serialization.XmlIncludeAttribute(typeof(CustomThicknessType))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(StandardThicknessType))]
     public class ThicknessType {
     }
 }

@@ -29,7 +29,7 @@ namespace FENVETIX.LS.UI.Core.Model {
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.8.3761.0")]
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://www.sap.com/a1s/cd/oberon/uxview-1.0")]
-    public partial class LinkType : ControlType {
+    public partial class LinkType : DisplayControlType {
         
         private ThingTypeRefFieldType thingTypeField;
         
