@@ -208,5 +208,30 @@ namespace FENVETIX.LS.UI.Core.Model {
                 this.onBeforeResetField = value;
             }
         }
+
+        
+        private bool persHiddenField;
+        
+        private bool persHiddenFieldSpecified;
+        
+        [XmlAttributeAttribute()]
+        public bool persHidden {
+            get {
+                return this.persHiddenField;
+            }
+            set {
+                this.persHiddenField = value;
+            }
+        }
+        
+        [XmlIgnoreAttribute()]
+        public bool persHiddenSpecified {
+            get {
+                return this.persHiddenFieldSpecified;
+            }
+            set {
+                this.persHiddenFieldSpecified = value;
+            }
+        }
     }
 }

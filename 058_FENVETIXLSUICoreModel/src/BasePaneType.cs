@@ -303,5 +303,42 @@ namespace FENVETIX.LS.UI.Core.Model {
                 this.isMachineLearningPaneField = value;
             }
         }
+
+        
+        private DependentPropertyType readOnlyField;
+        
+        private bool persDisabledFieldSpecified;
+        
+        private bool isNewsPaperField;
+        
+        public DependentPropertyType ReadOnly {
+            get {
+                return this.readOnlyField;
+            }
+            set {
+                this.readOnlyField = value;
+            }
+        }
+        
+        [XmlIgnoreAttribute()]
+        public bool persDisabledSpecified {
+            get {
+                return this.persDisabledFieldSpecified;
+            }
+            set {
+                this.persDisabledFieldSpecified = value;
+            }
+        }
+        
+        [XmlAttributeAttribute()]
+        [System.ComponentModel.DefaultValueAttribute(false)]
+        public bool isNewsPaper {
+            get {
+                return this.isNewsPaperField;
+            }
+            set {
+                this.isNewsPaperField = value;
+            }
+        }
     }
 }

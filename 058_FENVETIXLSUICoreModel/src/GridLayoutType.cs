@@ -267,5 +267,31 @@ namespace FENVETIX.LS.UI.Core.Model {
                 this.isScopeRelevantField = value;
             }
         }
+
+        
+        private System.Collections.Generic.List<NewsPaperLayoutElementType> newsPaperLayoutElementField;
+        
+        private bool isNewsPaperField;
+        
+        [System.Xml.Serialization.XmlElementAttribute("NewsPaperLayoutElement")]
+        public System.Collections.Generic.List<NewsPaperLayoutElementType> NewsPaperLayoutElement {
+            get {
+                return this.newsPaperLayoutElementField;
+            }
+            set {
+                this.newsPaperLayoutElementField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        [System.ComponentModel.DefaultValueAttribute(false)]
+        public bool isNewsPaper {
+            get {
+                return this.isNewsPaperField;
+            }
+            set {
+                this.isNewsPaperField = value;
+            }
+        }
     }
 }

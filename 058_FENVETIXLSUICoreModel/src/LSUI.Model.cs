@@ -917,6 +917,19 @@ namespace FENVETIX.LS.UI.Core.Model
                 this.displayOnlyOnMobileField = value;
             }
         }
+
+        
+        private bool gridModeFieldSpecified;
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool gridModeSpecified {
+            get {
+                return this.gridModeFieldSpecified;
+            }
+            set {
+                this.gridModeFieldSpecified = value;
+            }
+        }
     }
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.6.1586.0")]

@@ -159,5 +159,18 @@ namespace FENVETIX.LS.UI.Core.Model {
                 this.showInSimpleFindFormField = value;
             }
         }
+
+        
+        private System.Collections.Generic.List<FlexBaseAnchorType> stableAnchorField;
+        
+        [XmlElementAttribute("StableAnchor")]
+        public System.Collections.Generic.List<FlexBaseAnchorType> StableAnchor {
+            get {
+                return this.stableAnchorField;
+            }
+            set {
+                this.stableAnchorField = value;
+            }
+        }
     }
 }

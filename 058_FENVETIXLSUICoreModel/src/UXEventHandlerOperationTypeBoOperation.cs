@@ -142,5 +142,19 @@ namespace FENVETIX.LS.UI.Core.Model
                 this.readFromDBField = value;
             }
         }
+
+        
+        private bool suppressMessagesField;
+        
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        [System.ComponentModel.DefaultValueAttribute(false)]
+        public bool suppressMessages {
+            get {
+                return this.suppressMessagesField;
+            }
+            set {
+                this.suppressMessagesField = value;
+            }
+        }
     }
 }

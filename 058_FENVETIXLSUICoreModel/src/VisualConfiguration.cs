@@ -280,6 +280,42 @@ namespace FENVETIX.LS.UI.Core.Model {
                 this.themeHighContrastBlackUriField = value;
             }
         }
+
+        
+        private VisualConfigSkins skinsField;
+        
+        private System.Collections.Generic.List<ViewPartControlType> viewPartControlRegistryField;
+        
+        private System.Collections.Generic.List<TextBlockType> textPoolField;
+        
+        public VisualConfigSkins Skins {
+            get {
+                return this.skinsField;
+            }
+            set {
+                this.skinsField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlArrayItemAttribute("ViewPartControl", IsNullable=false)]
+        public System.Collections.Generic.List<ViewPartControlType> ViewPartControlRegistry {
+            get {
+                return this.viewPartControlRegistryField;
+            }
+            set {
+                this.viewPartControlRegistryField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlArrayItemAttribute("TextBlock", Namespace="http://www.sap.com/a1s/cd/oberon/base-1.0", IsNullable=false)]
+        public System.Collections.Generic.List<TextBlockType> TextPool {
+            get {
+                return this.textPoolField;
+            }
+            set {
+                this.textPoolField = value;
+            }
+        }
     }
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.6.1586.0")]

@@ -799,6 +799,66 @@ namespace FENVETIX.LS.UI.Core.Model {
                 this.disableImplicitSortingPersonalizationField = value;
             }
         }
+
+        
+        private CustomShellControlType captionField;
+        
+        private AbstractViewLayoutType mainViewLayoutField;
+        
+        private string defaultThemeIdField;
+        
+        private string defaultApplicationViewLayoutNameField;
+        
+        private PaneHeaderStyleType defaultPaneHeaderStyleField;
+        
+        public CustomShellControlType Caption {
+            get {
+                return this.captionField;
+            }
+            set {
+                this.captionField = value;
+            }
+        }
+        
+        public AbstractViewLayoutType MainViewLayout {
+            get {
+                return this.mainViewLayoutField;
+            }
+            set {
+                this.mainViewLayoutField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public string defaultThemeId {
+            get {
+                return this.defaultThemeIdField;
+            }
+            set {
+                this.defaultThemeIdField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public string defaultApplicationViewLayoutName {
+            get {
+                return this.defaultApplicationViewLayoutNameField;
+            }
+            set {
+                this.defaultApplicationViewLayoutNameField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        [System.ComponentModel.DefaultValueAttribute(PaneHeaderStyleType.Block)]
+        public PaneHeaderStyleType defaultPaneHeaderStyle {
+            get {
+                return this.defaultPaneHeaderStyleField;
+            }
+            set {
+                this.defaultPaneHeaderStyleField = value;
+            }
+        }
     }
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.6.1586.0")]
