@@ -112,7 +112,7 @@ namespace Microsoft.VisualStudio.Modeling
 		protected virtual void OnDeleted() { }
 
 		/// <summary>The live collection of the elements linked to this one through the given role.</summary>
-		protected TCollection GetRoleCollection<TCollection, TElement>(Guid domainRoleId)
+		public TCollection GetRoleCollection<TCollection, TElement>(Guid domainRoleId)
 			where TCollection : ReadOnlyLinkedElementCollection<TElement>
 			where TElement : ModelElement
 			=> GetRoleCollection<TCollection, TElement>(this, domainRoleId);
