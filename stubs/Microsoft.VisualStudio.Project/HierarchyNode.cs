@@ -114,9 +114,9 @@ namespace Microsoft.VisualStudio.Project
             {
                 throw new ArgumentNullException("node");
             }
-            if (this.projectMgr != null && this.projectMgr.ItemIdMap[node.ID] == null)
+            if (this.projectMgr != null && this.projectMgr.ItemIdMap[node.ID] != node)
             {
-                node.ID = this.projectMgr.ItemIdMap.Add(node);
+                node.ID = this.projectMgr.ItemIdMap.Readd(node);
             }
             HierarchyNode previous = null;
             for (HierarchyNode n = this.firstChild; n != null; n = n.nextSibling)

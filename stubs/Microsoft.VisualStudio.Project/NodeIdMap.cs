@@ -23,6 +23,17 @@ namespace Microsoft.VisualStudio.Project
             return (uint)(this.nodes.Count - 1);
         }
 
+        /// <summary>Gives a node that was taken out its id again if that is still free, else a new one.</summary>
+        public uint Readd(HierarchyNode node)
+        {
+            if (node.ID < this.nodes.Count && this.nodes[(int)node.ID] == null)
+            {
+                this.nodes[(int)node.ID] = node;
+                return node.ID;
+            }
+            return this.Add(node);
+        }
+
         public void Remove(HierarchyNode node)
         {
             int i = this.nodes.IndexOf(node);
