@@ -1,5 +1,7 @@
+using System.Net;
 using SAP.Copernicus.Core.Properties;
 using SAP.Copernicus.Core.Protocol.ConnectionModel;
+using SAP.Copernicus.Core.Protocol.LoginCheckServices;
 using SAP.Copernicus.Core.Util;
 using Xunit;
 
@@ -8,7 +10,7 @@ namespace Copernicus.Tests
     public class CoreProtocolTests
     {
         [Fact]
-        public void LogonBuildsTheJsonUrlOfTheSystemRow()
+        public void LogonBuildsItsRequestsFromTheSystemRow()
         {
             ConnectionDataSet systems = new ConnectionDataSet();
             systems.Tables["SystemData"].Rows.Add(new object[] { "SYS1", "127.0.0.1", 50000, 44300, 0, 801 });
@@ -16,6 +18,13 @@ namespace Copernicus.Tests
 
             PropertyAccess.GeneralProps.HTTPSSupport = true;
             Assert.Equal("https://127.0.0.1:44300/sap/ap/xrep/json3", WebUtil.BuildURL(row, "/sap/ap/xrep/json3"));
+
+            HttpWebRequest post = new WebRequestFactory(WebUtil.BuildURL(row, "/sap"))
+                .CreateLoginRequest("POST", "application/x-www-form-urlencoded");
+            Assert.Equal("https://127.0.0.1:44300/sap/ap/ui/login?saml2=disabled", post.RequestUri.AbsoluteUri);
+            Assert.Equal("POST", post.Method);
+            Assert.Equal("application/x-www-form-urlencoded", post.ContentType);
+            Assert.NotNull(post.CookieContainer);
 
             PropertyAccess.GeneralProps.HTTPSSupport = false;
             Assert.Equal("http://127.0.0.1:50000/sap/ap/pdi", WebUtil.BuildURL(row, "/sap/ap/pdi"));
