@@ -106,7 +106,7 @@ namespace SAP.Copernicus.Model.BusinessObject
 			// The element passed here plays TemplateBusinessObject, so the collection holds every
 			// business object that uses it as a template. Passing SourceRoleDomainRoleId instead
 			// would return the templates of the element.
-			return  element.GetRoleCollection<LinkedElementCollection<global::SAP.Copernicus.Model.BusinessObject.BusinessObject>, global::SAP.Copernicus.Model.BusinessObject.BusinessObject>(TemplateBusinessObjectDomainRoleId);
+			return  ModelElement.GetRoleCollection<LinkedElementCollection<global::SAP.Copernicus.Model.BusinessObject.BusinessObject>, global::SAP.Copernicus.Model.BusinessObject.BusinessObject>(element, TemplateBusinessObjectDomainRoleId);
 		}
 
 		/// <summary>

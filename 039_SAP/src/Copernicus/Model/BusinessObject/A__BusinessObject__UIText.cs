@@ -103,7 +103,7 @@ namespace SAP.Copernicus.Model.BusinessObject
 		{
 			// The UIText plays the UIText role, so this returns every business object linked to
 			// it. One text can be shared by several business objects.
-			return  element.GetRoleCollection<LinkedElementCollection<global::SAP.Copernicus.Model.BusinessObject.BusinessObject>, global::SAP.Copernicus.Model.BusinessObject.BusinessObject>(UITextDomainRoleId);
+			return  ModelElement.GetRoleCollection<LinkedElementCollection<global::SAP.Copernicus.Model.BusinessObject.BusinessObject>, global::SAP.Copernicus.Model.BusinessObject.BusinessObject>(element, UITextDomainRoleId);
 		}
 
 		/// <summary>
