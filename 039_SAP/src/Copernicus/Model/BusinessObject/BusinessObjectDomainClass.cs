@@ -1405,6 +1405,26 @@ namespace SAP.Copernicus.Model.BusinessObject
 		#endregion
 
 		#endregion
+		#region Node lookup
+		/// <summary>
+		/// Finds the node of this business object with the given name; a dependent object path
+		/// prefix, when given, is put in front of the name the way BusinessObject_Node.QualifiedName
+		/// does ("prefix.name"). Returns null when no node matches.
+		/// </summary>
+		public global::SAP.Copernicus.Model.BusinessObject.BusinessObject_Node GetNodeByName(string nodeName, string doPrefixName)
+		{
+			string qualifiedName = string.IsNullOrEmpty(doPrefixName) ? nodeName : doPrefixName + '.' + nodeName;
+			foreach (global::SAP.Copernicus.Model.BusinessObject.BusinessObject_Node node in this.Nodes)
+			{
+				if (node.QualifiedName == qualifiedName)
+				{
+					return node;
+				}
+			}
+			return null;
+		}
+		#endregion
+
 	}
 }
 #pragma warning restore 1591
