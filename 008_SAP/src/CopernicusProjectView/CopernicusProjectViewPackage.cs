@@ -1,0 +1,51 @@
+using System;
+using System.ComponentModel.Design;
+using System.Runtime.InteropServices;
+using Microsoft.VisualStudio.Shell;
+using SAP.Copernicus;
+
+namespace SAP.CopernicusProjectView
+{
+    /// <summary>
+    /// The package of the solution project: it owns the project's error list and, once sited,
+    /// registers the menu, toolbar and context menu commands of the solution explorer.
+    /// </summary>
+    [PackageRegistration(UseManagedResourcesOnly = true)]
+    [ProvideMenuResource(1000, 1)]
+    [Guid("df2eb83c-2ea7-466e-8fdd-b043cb1f6054")]
+    public sealed class CopernicusProjectViewPackage : Package
+    {
+        public static CopernicusProjectViewPackage instance;
+
+        private CopernicusFileConsistancyErrorListProvider errorListProvider;
+
+        public static CopernicusProjectViewPackage Instance
+        {
+            get
+            {
+                return instance;
+            }
+        }
+
+        public CopernicusFileConsistancyErrorListProvider ErrorListProvider
+        {
+            get
+            {
+                return this.errorListProvider;
+            }
+        }
+
+        protected override void Initialize()
+        {
+            base.Initialize();
+            instance = this;
+            this.errorListProvider = new CopernicusFileConsistancyErrorListProvider(this);
+
+            OleMenuCommandService mcs = GetService(typeof(IMenuCommandService)) as OleMenuCommandService;
+            if (mcs != null)
+            {
+                DynamicContextMenuManager.InitializeContextMenus(mcs);
+            }
+        }
+    }
+}
