@@ -14,7 +14,15 @@ namespace SAP.Copernicus.BOCompiler.Common
         PostCompileBO = 1 << 1, //Callback after Compile
         DependentCompile = 1 << 2, //Callback during dependent compile
         Checks = 1 << 3, //Callback for Check extension 
-        PostGenerateBO= 1 << 4 // Callback after Generate
+        PostGenerateBO= 1 << 4, // Callback after Generate
+        // The phases the BO compiler and its providers name.
+        BOParsed = 1 << 5,
+        BOAnalyzed = 1 << 6,
+        BOComplete = 1 << 7,
+        BOElementsGenerated = 1 << 8,
+        CompilerEnd = 1 << 9,
+        UpdateUsageIndex = 1 << 10,
+        BO_MODEL_COMPILE = 1 << 11
     }
 
     public interface IBOCompilerServiceProviderMetaData

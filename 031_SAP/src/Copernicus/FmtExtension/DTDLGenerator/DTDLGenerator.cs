@@ -13,7 +13,6 @@ using Antlr.Runtime;
 using Antlr.Runtime.Tree;
 using SAP.Copernicus.Core.Scripting;
 using SAP.Copernicus.Core.ErrorList;
-using SAP.Copernicus.FmtExtension.Compiler.CodeCompleteness;
 using System.Windows.Forms;
 using SAP.Copernicus.FmtExtension.IntermediateXML;
 using EnvDTE;
@@ -21,7 +20,7 @@ using Microsoft.VisualStudio.Shell.Interop;
 using SAP.Copernicus.Core.Automation;
 using SAP.Copernicus.Core.Repository;
 using SAP.Copernicus.FmtExtension.DTDLUtil;
-using Resources = SAP.Copernicus.FmtExtension.Properties.Resources;
+using Resources = SAP.Copernicus.FmtExtension.Resources;
 
 namespace SAP.Copernicus.FmtExtension.DTDLGenerator
 {

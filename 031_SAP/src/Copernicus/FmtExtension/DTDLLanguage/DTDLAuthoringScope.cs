@@ -4,8 +4,6 @@ using System.Linq;
 using Microsoft.VisualStudio;
 using Microsoft.VisualStudio.Package;
 using Microsoft.VisualStudio.TextManager.Interop;
-using SAP.Copernicus.FmtExtension.BE;
-using SAP.Copernicus.FmtExtension.Edit;
 
 namespace SAP.Copernicus.FmtExtension.DTDLLanguage
 {

@@ -14,7 +14,6 @@ using SAP.Copernicus.Core.Protocol.JSON.Handlers;
 using SAP.Copernicus.Core.Scripting;
 using System.Linq;
 using Microsoft.VisualStudio.Modeling;
-using CopernicusScriptingLanguage;
 using SAP.Copernicus.Model.DataType;
 
 

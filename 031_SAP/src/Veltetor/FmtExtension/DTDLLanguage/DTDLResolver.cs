@@ -5,7 +5,6 @@ using Microsoft.VisualStudio.Package;
 using SAP.Copernicus.Core.Repository;
 using SAP.Copernicus.Core.Repository.DataModel;
 using SAP.Copernicus.Core.Scripting;
-using SAP.Copernicus.FmtExtension.DTDLData;
 using SAP.Copernicus.FmtExtension.DTDLUtil;
 using SAP.Copernicus.Model;
 using System.Linq;

@@ -1,0 +1,15 @@
+namespace SAP.Copernicus.BOCompiler.Common.Annotations
+{
+    /// <summary>
+    /// The icon of a model entity kind, as AnnotationUtil.IconIndex gives it for a scope.
+    /// </summary>
+    public enum EntityIconImageIndex
+    {
+        BusinessObject,
+        Node,
+        NodeElement,
+        Association,
+        Action,
+        Message
+    }
+}
