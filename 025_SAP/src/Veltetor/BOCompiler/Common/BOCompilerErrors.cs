@@ -39,6 +39,11 @@ namespace SAP.Copernicus.BOCompiler.Common
         LEVEL1 = 1,
         LEVEL2 = 2,
         LEVEL3 = 3,
+        // The names the error list gives the same levels: graph (editor) errors, script errors,
+        // compile time check errors; clearing up to a level clears the levels below it too.
+        GRAPH = LEVEL1,
+        SCRIPT = LEVEL2,
+        CTC = LEVEL3,
         /// <summary>
         /// The enum is unsigned but ALL is int.MaxValue (2147483647), not uint.MaxValue, so that is
         /// the largest level any comparison sees.
