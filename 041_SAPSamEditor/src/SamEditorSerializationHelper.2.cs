@@ -15,7 +15,7 @@ using System.ComponentModel.Composition;
 namespace SAP.SamEditor
 {
 	#region SamEditorSerializationHelper
-	public sealed class SamEditorSerializationHelper : SamEditorSerializationHelperBase
+	public sealed partial class SamEditorSerializationHelper : SamEditorSerializationHelperBase
 	{ 
 		#region Constructor and Instance
 		/// <summary>

@@ -164,19 +164,19 @@ namespace SAP.SamEditor
 							switch (menuCommand.CommandID.ID)
 							{
 								case Enabling:
-									relationship.Type = SamModelRelationshipTypes.Enabling;
+									relationship.Type = SamModelRelationshipTypes.EnablingPreCondition;
 									break;
 								case Inhibiting:
-									relationship.Type = SamModelRelationshipTypes.Inhibiting;
+									relationship.Type = SamModelRelationshipTypes.InhibitingPreCondition;
 									break;
 								case Neutral:
-									relationship.Type = SamModelRelationshipTypes.Neutral;
+									relationship.Type = SamModelRelationshipTypes.NeutralPreCondition;
 									break;
 								case Requiring:
-									relationship.Type = SamModelRelationshipTypes.Requiring;
+									relationship.Type = SamModelRelationshipTypes.RequiringPreCondition;
 									break;
 								case StatusTransition:
-									relationship.Type = SamModelRelationshipTypes.Transitioning;
+									relationship.Type = SamModelRelationshipTypes.StatusTransition;
 									break;
 							}
 						}

@@ -187,6 +187,18 @@ namespace Microsoft.VisualStudio.Modeling.Diagrams
 		/// <summary>The field that hosts the decorator on the given shape.</summary>
 		public virtual ShapeField GetHostShape(ShapeElement parentShape) => Field;
 		public virtual void RepositionHostShape(ShapeField hostShape) { }
+		/// <summary>The domain properties whose value the decorator shows, each for the elements of a class (Guid.Empty: any).</summary>
+		public IList<KeyValuePair<Guid, AssociatedPropertyInfo>> AssociatedProperties { get; } = new List<KeyValuePair<Guid, AssociatedPropertyInfo>>();
+		public void AssociateValueWith(Store store, AssociatedPropertyInfo propertyInfo) => AssociateValueWith(store, Guid.Empty, propertyInfo);
+		public void AssociateValueWith(Store store, Guid domainClassId, AssociatedPropertyInfo propertyInfo)
+			=> AssociatedProperties.Add(new KeyValuePair<Guid, AssociatedPropertyInfo>(domainClassId, propertyInfo));
+	}
+
+	/// <summary>Names the domain property a decorator shows.</summary>
+	public class AssociatedPropertyInfo
+	{
+		public AssociatedPropertyInfo(Guid propertyId) { PropertyId = propertyId; }
+		public Guid PropertyId { get; }
 	}
 
 	public class ShapeDecorator : Decorator
@@ -260,8 +272,8 @@ namespace Microsoft.VisualStudio.Modeling.Diagrams
 		[DomainRole(DomainRoleOrder.Target, Multiplicity = Multiplicity.ZeroOne)]
 		public PresentationElement Presentation => (PresentationElement)GetRolePlayer(PresentationDomainRoleId);
 
-		public static ReadOnlyLinkedElementCollection<PresentationElement> GetPresentation(ModelElement subject)
-			=> new ReadOnlyLinkedElementCollection<PresentationElement>(subject, SubjectDomainRoleId);
+		public static LinkedElementCollection<PresentationElement> GetPresentation(ModelElement subject)
+			=> new LinkedElementCollection<PresentationElement>(subject, SubjectDomainRoleId);
 
 		public static System.Collections.ObjectModel.ReadOnlyCollection<PresentationViewsSubject> GetLinksToPresentation(ModelElement subject)
 			=> DomainRoleInfo.GetElementLinks<PresentationViewsSubject>(subject, SubjectDomainRoleId);
@@ -412,6 +424,26 @@ namespace Microsoft.VisualStudio.Modeling.Diagrams
 		}
 		public virtual void OnBoundsFixup(BoundsFixupState fixupState, int iteration, bool createdDuringViewFixup) { }
 		protected virtual void OnAssociatedPropertyChanged(PropertyChangedEventArgs e) { }
+
+		/// <summary>
+		/// From now on, a change of the domain property on an element of the store calls
+		/// OnAssociatedPropertyChanged on each shape of this class that shows the element
+		/// (registered once per shape class and property).
+		/// </summary>
+		protected void AssociateValueWith(Store store, Guid domainPropertyId)
+		{
+			Type shapeType = GetType();
+			Tuple<Type, Guid> key = Tuple.Create(shapeType, domainPropertyId);
+			if (store.PropertyBag.ContainsKey(key)) return;
+			store.PropertyBag[key] = true;
+			store.EventManagerDirectory.ElementPropertyChanged.Add((sender, e) =>
+			{
+				if (e.DomainProperty == null || e.DomainProperty.Id != domainPropertyId) return;
+				foreach (PresentationElement presentation in PresentationViewsSubject.GetPresentation(e.ModelElement).ToList())
+					if (shapeType.IsInstanceOfType(presentation))
+						((ShapeElement)presentation).OnAssociatedPropertyChanged(new PropertyChangedEventArgs(e.ModelElement, e.DomainProperty.Name, e.OldValue, e.NewValue));
+			});
+		}
 		public virtual void Invalidate() { }
 		public virtual void Invalidate(bool refreshBitmap) { }
 	}
@@ -467,11 +499,33 @@ namespace Microsoft.VisualStudio.Modeling.Diagrams
 			set { NodeShape old = toShape; toShape = value; Store.TransactionManager.Record(() => toShape = old); }
 		}
 
+		/// <summary>The ends drawn at the source and the target (none drawn here).</summary>
+		public LinkDecorator DecoratorFrom { get; set; }
+		public LinkDecorator DecoratorTo { get; set; }
+
 		public virtual void Connect(NodeShape from, NodeShape to)
 		{
 			FromShape = from;
 			ToShape = to;
 		}
+	}
+
+	/// <summary>The end of a connector: an arrow or a diamond, empty or filled.</summary>
+	public class LinkDecorator
+	{
+		private LinkDecorator(string name) { Name = name; }
+		public string Name { get; }
+		public override string ToString() => Name;
+		public static readonly LinkDecorator DecoratorEmptyArrow = new LinkDecorator("EmptyArrow");
+		public static readonly LinkDecorator DecoratorFilledArrow = new LinkDecorator("FilledArrow");
+		public static readonly LinkDecorator DecoratorEmptyDiamond = new LinkDecorator("EmptyDiamond");
+		public static readonly LinkDecorator DecoratorFilledDiamond = new LinkDecorator("FilledDiamond");
+	}
+
+	/// <summary>A lane of a diagram that other shapes nest in.</summary>
+	public abstract class SwimlaneShape : NodeShape
+	{
+		protected SwimlaneShape(Partition partition, params PropertyAssignment[] propertyAssignments) : base(partition, propertyAssignments) { }
 	}
 
 	/// <summary>A diagram: the top shape the others nest in.</summary>

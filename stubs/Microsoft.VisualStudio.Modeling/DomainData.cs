@@ -434,6 +434,11 @@ namespace Microsoft.VisualStudio.Modeling
 		}
 
 		public static DomainRoleInfo GetDomainRole(Store store, Guid domainRoleId) => store.DomainDataDirectory.GetDomainRole(domainRoleId);
+
+		/// <summary>The role with the id, as the newest open store that knows it has it.</summary>
+		public static DomainRoleInfo GetDomainRole(Guid domainRoleId)
+			=> DomainDataDirectory.Open().Select(d => d.FindDomainRole(domainRoleId)).FirstOrDefault(r => r != null)
+			?? throw new ArgumentException("No domain role with id " + domainRoleId + " is loaded.", nameof(domainRoleId));
 	}
 
 	/// <summary>A domain property: reads and writes through the generated value handler.</summary>
@@ -473,6 +478,11 @@ namespace Microsoft.VisualStudio.Modeling
 		}
 
 		public static DomainPropertyInfo GetDomainProperty(Store store, Guid domainPropertyId) => store.DomainDataDirectory.GetDomainProperty(domainPropertyId);
+
+		/// <summary>The property with the id, as the newest open store that knows it has it.</summary>
+		public static DomainPropertyInfo GetDomainProperty(Guid domainPropertyId)
+			=> DomainDataDirectory.Open().Select(d => d.FindDomainProperty(domainPropertyId)).FirstOrDefault(p => p != null)
+			?? throw new ArgumentException("No domain property with id " + domainPropertyId + " is loaded.", nameof(domainPropertyId));
 	}
 
 	/// <summary>All domain classes, relationships, properties and roles of the store's loaded models.</summary>
@@ -485,9 +495,25 @@ namespace Microsoft.VisualStudio.Modeling
 		private readonly Dictionary<Guid, DomainRoleInfo> roles = new Dictionary<Guid, DomainRoleInfo>();
 		private readonly HashSet<Assembly> scanned = new HashSet<Assembly>();
 
+		// The directories of the stores made so far (weakly held), for the lookups that name no store.
+		private static readonly List<WeakReference<DomainDataDirectory>> made = new List<WeakReference<DomainDataDirectory>>();
+
 		internal DomainDataDirectory(Store store)
 		{
 			this.store = store;
+			lock (made) made.Add(new WeakReference<DomainDataDirectory>(this));
+		}
+
+		/// <summary>The open stores' directories, newest first.</summary>
+		internal static List<DomainDataDirectory> Open()
+		{
+			List<DomainDataDirectory> result = new List<DomainDataDirectory>();
+			lock (made)
+			{
+				made.RemoveAll(w => { DomainDataDirectory d; return !w.TryGetTarget(out d) || d.store.Disposed; });
+				foreach (WeakReference<DomainDataDirectory> w in made) { DomainDataDirectory d; if (w.TryGetTarget(out d)) result.Insert(0, d); }
+			}
+			return result;
 		}
 
 		public Store Store => store;

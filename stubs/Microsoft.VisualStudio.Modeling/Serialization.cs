@@ -441,9 +441,15 @@ namespace Microsoft.VisualStudio.Modeling
 			writer.WriteEndElement();
 		}
 
-		/// <summary>Writes each domain property (leaving out null and, unless asked, default values).</summary>
+		/// <summary>
+		/// Writes each domain property (leaving out null and, unless asked, default values); not for
+		/// a designer's own serializer that overrides this to write its properties one by one.
+		/// </summary>
 		protected virtual void WritePropertiesAsAttributes(SerializationContext serializationContext, ModelElement element, XmlWriter writer)
 		{
+			System.Reflection.MethodInfo writing = GetType().GetMethod(nameof(WritePropertiesAsAttributes), System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic,
+				null, new[] { typeof(SerializationContext), typeof(ModelElement), typeof(XmlWriter) }, null);
+			if (writing != null && writing.DeclaringType.Assembly != typeof(DomainClassXmlSerializer).Assembly) return;
 			foreach (DomainPropertyInfo property in element.GetDomainClass().AllDomainProperties)
 			{
 				object value = property.GetValue(element);

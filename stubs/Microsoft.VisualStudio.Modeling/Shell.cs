@@ -84,9 +84,31 @@ namespace Microsoft.VisualStudio.Modeling.Shell
 	}
 
 	/// <summary>Makes the document data and views of a DSL designer for a file.</summary>
-	public abstract class ModelingEditorFactory
+	public abstract class ModelingEditorFactory : IVsEditorFactory
 	{
 		protected ModelingEditorFactory(IServiceProvider serviceProvider) { ServiceProvider = serviceProvider; }
+
+		// How Visual Studio asks the factory for an editor: the file is opened through OpenFile
+		// and its view and document data are handed back.
+		int IVsEditorFactory.CreateEditorInstance(uint grfCreateDoc, string pszMkDocument, string pszPhysicalView, IVsHierarchy pvHier, uint itemid, IntPtr punkDocDataExisting, out IntPtr ppunkDocView, out IntPtr ppunkDocData, out string pbstrEditorCaption, out Guid pguidCmdUI, out int pgrfCDW)
+		{
+			ModelingDocView view = OpenFile(pszMkDocument, pvHier, itemid, pszPhysicalView, out pbstrEditorCaption);
+			ppunkDocView = System.Runtime.InteropServices.Marshal.GetIUnknownForObject(view);
+			ppunkDocData = System.Runtime.InteropServices.Marshal.GetIUnknownForObject(view.DocData);
+			pguidCmdUI = Guid.Empty;
+			pgrfCDW = 0;
+			return VSConstants.S_OK;
+		}
+
+		int IVsEditorFactory.SetSite(Microsoft.VisualStudio.OLE.Interop.IServiceProvider psp) => VSConstants.S_OK;
+
+		int IVsEditorFactory.Close() => VSConstants.S_OK;
+
+		int IVsEditorFactory.MapLogicalView(ref Guid rguidLogicalView, out string pbstrPhysicalView)
+		{
+			pbstrPhysicalView = null;
+			return VSConstants.S_OK;
+		}
 
 		protected IServiceProvider ServiceProvider { get; }
 
@@ -199,6 +221,45 @@ namespace Microsoft.VisualStudio.Modeling.Shell
 		public ErrorListItem(string message, string fileName) { Message = message; FileName = fileName; }
 		public string Message { get; }
 		public string FileName { get; }
+	}
+
+	/// <summary>An error list entry for a message of a load or save.</summary>
+	public class SerializationErrorListItem : ErrorListItem
+	{
+		public SerializationErrorListItem(IServiceProvider serviceProvider, SerializationMessage message) : base(message.Message, message.Location)
+		{
+			SerializationMessage = message;
+		}
+		public SerializationMessage SerializationMessage { get; }
+	}
+
+	/// <summary>Finds the schemas Visual Studio has registered for a target namespace (it is not here: none).</summary>
+	public class ModelingSchemaResolver : ISchemaResolver
+	{
+		public ModelingSchemaResolver(IServiceProvider serviceProvider) { ServiceProvider = serviceProvider; }
+
+		public IServiceProvider ServiceProvider { get; }
+
+		public IList<string> ResolveSchema(string targetNamespace) => new string[0];
+	}
+
+	/// <summary>Visits the elements the model explorer shows, in the order of the walk.</summary>
+	public class ExplorerElementVisitor : IElementVisitor
+	{
+		public ExplorerElementVisitor(ModelExplorerTreeContainer container) { Container = container; }
+
+		public ModelExplorerTreeContainer Container { get; }
+		public IList<ModelElement> VisitedElements { get; } = new List<ModelElement>();
+
+		public void StartTraverse(ElementWalker walker) { }
+
+		public bool Visit(ElementWalker walker, ModelElement element)
+		{
+			VisitedElements.Add(element);
+			return true;
+		}
+
+		public void EndTraverse(ElementWalker walker) { }
 	}
 
 	/// <summary>Document data whose content is a model in a store.</summary>
@@ -355,6 +416,8 @@ namespace Microsoft.VisualStudio.Modeling.Shell
 
 		protected IServiceProvider ServiceProvider { get; }
 		protected ICollection CurrentSelection => currentSelection;
+		/// <summary>The view that has the focus, when it is a modeling view.</summary>
+		protected ModelingDocView CurrentDocView => MonitorSelection.CurrentDocumentView as ModelingDocView;
 		protected MonitorSelectionService MonitorSelection => monitorSelection ?? (monitorSelection = ServiceProvider?.GetService(typeof(MonitorSelectionService)) as MonitorSelectionService ?? new MonitorSelectionService());
 		private MonitorSelectionService monitorSelection;
 		public IList<MenuCommand> Commands { get; private set; } = new List<MenuCommand>();

@@ -72,6 +72,7 @@ namespace Microsoft.VisualStudio.Modeling
 			set { items[key] = value; }
 		}
 		public bool ContainsKey(object key) => items.ContainsKey(key);
+		public IDictionary<object, object> ContextInfo => items;
 		public void Add(object key, object value) => items.Add(key, value);
 		public bool TryGetValue(object key, out object value) => items.TryGetValue(key, out value);
 	}
@@ -102,6 +103,7 @@ namespace Microsoft.VisualStudio.Modeling
 		public bool IsSerializing { get; }
 		public bool HasPendingChanges => Undo.Count > 0;
 		public TransactionContext Context { get; }
+		public Transaction TopLevelTransaction => Parent == null ? this : Parent.TopLevelTransaction;
 		public Store Store => manager.Store;
 		public int SequenceNumber => Undo.Count;
 

@@ -1,0 +1,33 @@
+using Microsoft.VisualStudio.Modeling;
+using Microsoft.VisualStudio.Modeling.Diagrams;
+
+namespace SAP.SamEditor
+{
+	/// <summary>
+	/// The serializers of the SamEditor domain classes and relationships, by domain class.
+	/// </summary>
+	public abstract class SamEditorSerializationBehaviorBase : DomainXmlSerializationBehavior
+	{
+		public override DomainXmlSerializerDirectoryEntry[] GetDomainXmlSerializers()
+		{
+			return new DomainXmlSerializerDirectoryEntry[]
+			{
+				new DomainXmlSerializerDirectoryEntry(BusinessObjectNode.DomainClassId, typeof(BusinessObjectNodeSerializer)),
+				new DomainXmlSerializerDirectoryEntry(SamModelingElement.DomainClassId, typeof(SamModelingElementSerializer)),
+				new DomainXmlSerializerDirectoryEntry(StatusVariable.DomainClassId, typeof(StatusVariableSerializer)),
+				new DomainXmlSerializerDirectoryEntry(StatusValue.DomainClassId, typeof(StatusValueSerializer)),
+				new DomainXmlSerializerDirectoryEntry(Action.DomainClassId, typeof(ActionSerializer)),
+				new DomainXmlSerializerDirectoryEntry(AndOperator.DomainClassId, typeof(AndOperatorSerializer)),
+				new DomainXmlSerializerDirectoryEntry(OrOperator.DomainClassId, typeof(OrOperatorSerializer)),
+				new DomainXmlSerializerDirectoryEntry(BusinessObjectNodeHasStatusVariables.DomainClassId, typeof(BusinessObjectNodeHasStatusVariablesSerializer)),
+				new DomainXmlSerializerDirectoryEntry(StatusVariableHasStatusValues.DomainClassId, typeof(StatusVariableHasStatusValuesSerializer)),
+				new DomainXmlSerializerDirectoryEntry(BusinessObjectNodeHasActions.DomainClassId, typeof(BusinessObjectNodeHasActionsSerializer)),
+				new DomainXmlSerializerDirectoryEntry(BusinessObjectNodeHasAndOperators.DomainClassId, typeof(BusinessObjectNodeHasAndOperatorsSerializer)),
+				new DomainXmlSerializerDirectoryEntry(StatusValueShape.DomainClassId, typeof(StatusValueShapeSerializer)),
+				new DomainXmlSerializerDirectoryEntry(ActionShape.DomainClassId, typeof(ActionShapeSerializer)),
+				new DomainXmlSerializerDirectoryEntry(AndOperatorShape.DomainClassId, typeof(AndOperatorShapeSerializer)),
+				new DomainXmlSerializerDirectoryEntry(PopulationImage.DomainClassId, typeof(PopulationImageSerializer)),
+			};
+		}
+	}
+}
