@@ -6,6 +6,7 @@ using SAP.Copernicus.Core.Protocol.JSON;
 using System.Diagnostics;
 using SAP.Copernicus.Core.GUI;
 using System.Text;
+using Message = SAP.Copernicus.Core.Protocol.JSON.Message;
 
 namespace SAP.Copernicus.Core.Protocol
 {

@@ -18,6 +18,20 @@ namespace FENVETIX.LS.UIDesigner.Connector
     {
         private Connection connection;
 
+        // Session cookies of the studio's own logon (SAP.Copernicus.Core.Protocol.Connection);
+        // when set, calls send them instead of this client's login cookies.
+        private static CookieContainer sessionCookies;
+
+        public static void SetCookies(CookieContainer cookies)
+        {
+            sessionCookies = cookies;
+        }
+
+        public static void ResetCookies()
+        {
+            sessionCookies = null;
+        }
+
         public static JSONClient GetInstance(Connection connection)
         {
             return new JSONClient() { connection = connection };
@@ -35,7 +49,7 @@ namespace FENVETIX.LS.UIDesigner.Connector
                 // have logged in before.
                 if (LoginProcessor.Instance.DoLogin(this.connection.user, this.connection.pass, this.connection.client))
                 {
-                    CookieContainer cookies = LoginProcessor.Instance.GetAuthorizationCookieContainer(this.connection.user, this.connection.pass, this.connection.client);
+                    CookieContainer cookies = sessionCookies ?? LoginProcessor.Instance.GetAuthorizationCookieContainer(this.connection.user, this.connection.pass, this.connection.client);
 
                     // assemble final URI
                     int stateful = 0;
