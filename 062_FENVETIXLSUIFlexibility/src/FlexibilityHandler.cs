@@ -562,7 +562,7 @@ namespace FENVETIX.LS.UI.Flexibility
             this.modelHelper.ChangeControlType(controlUsageType, newType);
             List<string> referencedRepPaths = new List<string>();
             referencedRepPaths.Add(externalRef);
-            ChangeTransactionInfo changeTransactionInfo = new ChangeTransactionInfo(FlexChangeEnumType.CHANGE_CONTROL_TYPE, this.userName, this.userType, null, referencedRepPaths, this.topLevelFolder, this.parentComponentPath);
+            ChangeTransactionInfo changeTransactionInfo = new ChangeTransactionInfo(FlexChangeEnumType.ChangeControlType, this.userName, this.userType, null, referencedRepPaths, this.topLevelFolder, this.parentComponentPath);
             // controlUsageType.Item must be a ModelEntity; otherwise the cast yields null and
             // reading its id throws.
             return this.protocolHelper.ChangeControlType(changeTransactionInfo, anchor, (controlUsageType.Item as ModelEntity).id, newType, linkStyle);
@@ -606,7 +606,7 @@ namespace FENVETIX.LS.UI.Flexibility
             // xrepPath fails with no side effects.
             this.checkXrepPath(anchor);
             this.modelHelper.ChangeFieldOrder(groupType, fieldType, newPosition);
-            ChangeTransactionInfo changeTransactionInfo = new ChangeTransactionInfo(FlexChangeEnumType.CHANGE_FIELD_ORDER, this.userName, this.userType, null, null, this.topLevelFolder, this.parentComponentPath);
+            ChangeTransactionInfo changeTransactionInfo = new ChangeTransactionInfo(FlexChangeEnumType.ChangeFieldOrder, this.userName, this.userType, null, null, this.topLevelFolder, this.parentComponentPath);
             return this.protocolHelper.ChangeFieldOrder(changeTransactionInfo, anchor, (groupType as ModelEntity).id, (fieldType as ModelEntity).id, newPosition);
         }
 
@@ -729,7 +729,7 @@ namespace FENVETIX.LS.UI.Flexibility
             string esrNameSpace = extensionField.customField.Field.Namespace + extensionField.customField.Field.CoreName;
             List<string> depBoNamespaces = new List<string>();
             depBoNamespaces.Add(esrNameSpace);
-            ChangeTransactionInfo changeTransactionInfo = new ChangeTransactionInfo(FlexChangeEnumType.ADD_EXTENSION_FIELD, this.userName, this.userType, null, depBoNamespaces, this.topLevelFolder, this.parentComponentPath);
+            ChangeTransactionInfo changeTransactionInfo = new ChangeTransactionInfo(FlexChangeEnumType.AddExtensionField, this.userName, this.userType, null, depBoNamespaces, this.topLevelFolder, this.parentComponentPath);
 
             string businessContext = string.Empty;
             string referenceField = string.Empty;
@@ -873,7 +873,7 @@ namespace FENVETIX.LS.UI.Flexibility
             string esrNameSpace = extensionField.customField.Field.Namespace + extensionField.customField.Field.AppearanceName;
             List<string> depBoNamespaces = new List<string>();
             depBoNamespaces.Add(esrNameSpace);
-            ChangeTransactionInfo changeTransactionInfo = new ChangeTransactionInfo(FlexChangeEnumType.ADD_EXTENSION_FIELD, this.userName, this.userType, null, depBoNamespaces, this.topLevelFolder, this.parentComponentPath);
+            ChangeTransactionInfo changeTransactionInfo = new ChangeTransactionInfo(FlexChangeEnumType.AddExtensionField, this.userName, this.userType, null, depBoNamespaces, this.topLevelFolder, this.parentComponentPath);
 
             string businessContext = extensionField.customField.Field.Namespace + extensionField.customField.Field.AppearanceName;
             // The value built on the line above is discarded; business context stays empty unless
@@ -928,7 +928,7 @@ namespace FENVETIX.LS.UI.Flexibility
             }
 
             this.modelHelper.ChangeGroupLabel(sectionGroupType, model, newLabel, out usedTextUuid);
-            ChangeTransactionInfo changeTransactionInfo = new ChangeTransactionInfo(FlexChangeEnumType.CHANGE_GROUP_LABEL, this.userName, this.userType, null, null, this.topLevelFolder, this.parentComponentPath);
+            ChangeTransactionInfo changeTransactionInfo = new ChangeTransactionInfo(FlexChangeEnumType.ChangeGroupLabel, this.userName, this.userType, null, null, this.topLevelFolder, this.parentComponentPath);
             return this.protocolHelper.ChangeGroupLabel(changeTransactionInfo, anchor, (sectionGroupType as ModelEntity).id, newLabel, language, otherLanguages);
         }
 
@@ -965,7 +965,7 @@ namespace FENVETIX.LS.UI.Flexibility
             // touching the model.
             this.checkXrepPath(anchor);
             this.modelHelper.ChangeFieldLabel(sectionGroupItemType, model, newLabel, out usedTextUuid);
-            ChangeTransactionInfo changeTransactionInfo = new ChangeTransactionInfo(FlexChangeEnumType.CHANGE_FIELD_LABEL, this.userName, this.userType, null, null, this.topLevelFolder, this.parentComponentPath);
+            ChangeTransactionInfo changeTransactionInfo = new ChangeTransactionInfo(FlexChangeEnumType.ChangeFieldLabel, this.userName, this.userType, null, null, this.topLevelFolder, this.parentComponentPath);
             return this.protocolHelper.ChangeFieldLabel(changeTransactionInfo, anchor, (sectionGroupItemType as ModelEntity).id, newLabel, language, otherLanguages);
         }
 
@@ -989,7 +989,7 @@ namespace FENVETIX.LS.UI.Flexibility
             }
 
             this.modelHelper.ChangeIdentificationRegionLabel(fieldDef, model, newLabel, out usedTextUuid);
-            ChangeTransactionInfo changeTransactionInfo = new ChangeTransactionInfo(FlexChangeEnumType.CHANGE_IDENTIFICATION_REGION_LABEL, this.userName, this.userType, null, null, this.topLevelFolder, this.parentComponentPath);
+            ChangeTransactionInfo changeTransactionInfo = new ChangeTransactionInfo(FlexChangeEnumType.ChangeIdentificationRegionLabel, this.userName, this.userType, null, null, this.topLevelFolder, this.parentComponentPath);
             // The first stable anchor of the model is used, so the model must carry at least one
             // stable anchor or indexing throws.
             return this.protocolHelper.ChangeIdentificationRegionLabel(changeTransactionInfo, model.StableAnchor[0], (fieldDef as ModelEntity).id, newLabel, language, otherLanguages);
@@ -1026,7 +1026,7 @@ namespace FENVETIX.LS.UI.Flexibility
             // Model first, then protocol: a failing protocol write leaves the model hidden or
             // shown without a recorded transaction.
             this.modelHelper.ChangeFieldVisibility(fieldType, isHidden);
-            ChangeTransactionInfo changeTransactionInfo = new ChangeTransactionInfo(FlexChangeEnumType.CHANGE_FIELD_VISIBILITY, this.userName, this.userType, null, null, this.topLevelFolder, this.parentComponentPath);
+            ChangeTransactionInfo changeTransactionInfo = new ChangeTransactionInfo(FlexChangeEnumType.ChangeFieldVisibility, this.userName, this.userType, null, null, this.topLevelFolder, this.parentComponentPath);
             return this.protocolHelper.ChangeFieldVisibility(changeTransactionInfo, anchor, (fieldType as ModelEntity).id, isHidden);
         }
 
@@ -1062,7 +1062,7 @@ namespace FENVETIX.LS.UI.Flexibility
 
             this.checkXrepPath(anchor);
             this.modelHelper.ChangeFieldLabel(layoutControlType, model, newLabel, out usedTextUuid);
-            ChangeTransactionInfo changeTransactionInfo = new ChangeTransactionInfo(FlexChangeEnumType.CHANGE_FIELD_LABEL, this.userName, this.userType, null, null, this.topLevelFolder, this.parentComponentPath);
+            ChangeTransactionInfo changeTransactionInfo = new ChangeTransactionInfo(FlexChangeEnumType.ChangeFieldLabel, this.userName, this.userType, null, null, this.topLevelFolder, this.parentComponentPath);
             // The layout control's Content supplies the id, so Content must be a ModelEntity.
             return this.protocolHelper.ChangeFieldLabel(changeTransactionInfo, anchor, (layoutControlType.Content as ModelEntity).id, newLabel, language, otherLanguages);
         }
@@ -1094,7 +1094,7 @@ namespace FENVETIX.LS.UI.Flexibility
 
             this.checkXrepPath(anchor);
             this.modelHelper.ChangeFieldVisibility(fieldType, isHidden);
-            ChangeTransactionInfo changeTransactionInfo = new ChangeTransactionInfo(FlexChangeEnumType.CHANGE_FIELD_VISIBILITY, this.userName, this.userType, null, null, this.topLevelFolder, this.parentComponentPath);
+            ChangeTransactionInfo changeTransactionInfo = new ChangeTransactionInfo(FlexChangeEnumType.ChangeFieldVisibility, this.userName, this.userType, null, null, this.topLevelFolder, this.parentComponentPath);
             // The id recorded in the protocol is that of the layout control's Content, not of the
             // layout control itself.
             return this.protocolHelper.ChangeFieldVisibility(changeTransactionInfo, anchor, (fieldType.Content as ModelEntity).id, isHidden);
@@ -1128,7 +1128,7 @@ namespace FENVETIX.LS.UI.Flexibility
 
             this.checkXrepPath(anchor);
             this.modelHelper.ChangeSectionGroupVisibility(groupType, isHidden);
-            ChangeTransactionInfo changeTransactionInfo = new ChangeTransactionInfo(FlexChangeEnumType.CHANGE_SECTION_GROUP_VISIBILITY, this.userName, this.userType, null, null, this.topLevelFolder, this.parentComponentPath);
+            ChangeTransactionInfo changeTransactionInfo = new ChangeTransactionInfo(FlexChangeEnumType.ChangeSectionGroupVisibility, this.userName, this.userType, null, null, this.topLevelFolder, this.parentComponentPath);
             return this.protocolHelper.ChangeSectionGroupVisibility(changeTransactionInfo, anchor, (groupType as ModelEntity).id, isHidden);
         }
 
@@ -1603,7 +1603,7 @@ namespace FENVETIX.LS.UI.Flexibility
         /// <param name="compID">The component Identifier.</param>
         /// <returns>Change transaction id</returns>
         public string RemoveCompFromOverview(FlexBaseAnchorType anchor, string compID) {
-            ChangeTransactionInfo info = new ChangeTransactionInfo(FlexChangeEnumType.REMOVE_COMP_OVERVIEW, this.userName, this.userType, null, null, this.topLevelFolder, this.parentComponentPath);
+            ChangeTransactionInfo info = new ChangeTransactionInfo(FlexChangeEnumType.RemoveCompOverview, this.userName, this.userType, null, null, this.topLevelFolder, this.parentComponentPath);
             return this.protocolHelper.RemoveCompFromOverview(info, anchor, compID);
         }
 
@@ -1748,10 +1748,10 @@ namespace FENVETIX.LS.UI.Flexibility
             // folder instead of the handler's folder.
             ChangeTransaction change = new ChangeTransaction
             {
-                type = FlexChangeEnumType.ADD_UI_DEPENDENCY,
+                type = FlexChangeEnumType.AddUIDependency,
                 user = this.userName,
                 userType = this.userType,
-                xrepPath = ChangeTransactionHandler.GetChangeTransactionXRepPath(FlexChangeEnumType.ADD_UI_DEPENDENCY, this.userType, string.Empty)
+                xrepPath = ChangeTransactionHandler.GetChangeTransactionXRepPath(FlexChangeEnumType.AddUIDependency, this.userType, string.Empty)
             };
             return this.protocolHelper.AddUIDependency(uiDependencyAnchor, change, addUIDependencyType, targetFile);
         }
@@ -1869,10 +1869,10 @@ namespace FENVETIX.LS.UI.Flexibility
             // The repository path is derived from the change type, user type and top-level folder.
             ChangeTransaction changeTransaction = new ChangeTransaction
             {
-                type = FlexChangeEnumType.REMOVE_BUTTON,
+                type = FlexChangeEnumType.RemoveButton,
                 user = this.userName,
                 userType = this.userType,
-                xrepPath = ChangeTransactionHandler.GetChangeTransactionXRepPath(FlexChangeEnumType.REMOVE_BUTTON, this.userType, this.topLevelFolder)
+                xrepPath = ChangeTransactionHandler.GetChangeTransactionXRepPath(FlexChangeEnumType.RemoveButton, this.userType, this.topLevelFolder)
             };
 
             string ctId = this.protocolHelper.RemoveButton(componentPath, changeTransaction, stableAnchor, removeButtonType);
@@ -1890,10 +1890,10 @@ namespace FENVETIX.LS.UI.Flexibility
         public string AddCustomAction(FlexBaseAnchorType stableAnchor, AddCustomActionType customActionDetails, string componentPath) {
 
             ChangeTransaction changeTransaction = new ChangeTransaction {
-                type = FlexChangeEnumType.ADD_CUSTOM_ACTION,
+                type = FlexChangeEnumType.AddCustomAction,
                 user = this.userName,
                 userType = this.userType,
-                xrepPath = ChangeTransactionHandler.GetChangeTransactionXRepPath(FlexChangeEnumType.ADD_CUSTOM_ACTION, this.userType, this.topLevelFolder)
+                xrepPath = ChangeTransactionHandler.GetChangeTransactionXRepPath(FlexChangeEnumType.AddCustomAction, this.userType, this.topLevelFolder)
             };
 
             string ctId = this.protocolHelper.AddCustomAction(componentPath, changeTransaction, stableAnchor, customActionDetails);
@@ -1928,7 +1928,7 @@ namespace FENVETIX.LS.UI.Flexibility
                 throw new System.ArgumentException("uxvDefaultSetIDRef", "Parameter is null or empty");
             }
 
-            var type = FlexChangeEnumType.ADD_DEFAULT_SET;
+            var type = FlexChangeEnumType.AddDefaultSet;
             var changeTransactionInfo = new ChangeTransaction
             {
                 type = type,
@@ -1953,7 +1953,7 @@ namespace FENVETIX.LS.UI.Flexibility
                 throw new InvalidArgumentException("defaultSet cannot be null.");
             }
 
-            FlexChangeEnumType type = FlexChangeEnumType.MODIFY_DEFAULT_SET;
+            FlexChangeEnumType type = FlexChangeEnumType.ModifyDefaultSet;
             ChangeTransaction changeTransactionInfo = new ChangeTransaction
             {
                 type = type,
@@ -2002,7 +2002,7 @@ namespace FENVETIX.LS.UI.Flexibility
                 throw new InvalidArgumentException("defaultSetName cannot be null or empty.");
             }
 
-            FlexChangeEnumType type = FlexChangeEnumType.CHANGE_DEFAULT_DEFAULT_SET;
+            FlexChangeEnumType type = FlexChangeEnumType.ChangeDefaultDefaultSet;
             ChangeTransaction changeTransactionInfo = new ChangeTransaction
             {
                 type = type,
@@ -2032,7 +2032,7 @@ namespace FENVETIX.LS.UI.Flexibility
                 throw new InvalidArgumentException("advancedListPaneID cannot be null or empty.");
             }
 
-            FlexChangeEnumType type = FlexChangeEnumType.DELETE_DEFAULT_SET;
+            FlexChangeEnumType type = FlexChangeEnumType.DeleteDefaultSet;
             ChangeTransaction changeTransactionInfo = new ChangeTransaction
             {
                 type = type,
@@ -2088,7 +2088,7 @@ namespace FENVETIX.LS.UI.Flexibility
 
             this.checkXrepPath(anchor);
             this.modelHelper.ChangeColumnLabel(column, model, newLabel, out usedTextUuid);
-            ChangeTransactionInfo info = new ChangeTransactionInfo(FlexChangeEnumType.CHANGE_COLUMN_LABEL, this.userName, this.userType, null, null, this.topLevelFolder, this.parentComponentPath);
+            ChangeTransactionInfo info = new ChangeTransactionInfo(FlexChangeEnumType.ChangeColumnLabel, this.userName, this.userType, null, null, this.topLevelFolder, this.parentComponentPath);
             // No other-language texts are recorded for column labels, unlike field and group
             // labels.
             return this.protocolHelper.ChangeColumnLabel(info, anchor, (column as ModelEntity).id, newLabel, language);
@@ -2140,7 +2140,7 @@ namespace FENVETIX.LS.UI.Flexibility
 
             this.checkXrepPath(anchor);
             this.modelHelper.ChangeColumnVisibility(columnType, isHidden);
-            ChangeTransactionInfo info = new ChangeTransactionInfo(FlexChangeEnumType.CHANGE_COLUMN_VISIBILITY, this.userName, this.userType, null, null, this.topLevelFolder, this.parentComponentPath);
+            ChangeTransactionInfo info = new ChangeTransactionInfo(FlexChangeEnumType.ChangeColumnVisibility, this.userName, this.userType, null, null, this.topLevelFolder, this.parentComponentPath);
             return this.protocolHelper.ChangeColumnVisibility(info, anchor, (columnType as ModelEntity).id, isHidden);
         }
         
@@ -2250,7 +2250,7 @@ namespace FENVETIX.LS.UI.Flexibility
             // The export options go only to the protocol; the model receives rows, design and grid
             // mode.
             this.modelHelper.ChangeDisplaySettingsForTable(listDefinition, visibleRows, tableDesign, gridMode);
-            ChangeTransactionInfo info = new ChangeTransactionInfo(FlexChangeEnumType.CHANGE_DISPLAY_SETTINGS, this.userName, this.userType, null, null, this.topLevelFolder, this.parentComponentPath);
+            ChangeTransactionInfo info = new ChangeTransactionInfo(FlexChangeEnumType.ChangeDisplaySettings, this.userName, this.userType, null, null, this.topLevelFolder, this.parentComponentPath);
             return this.protocolHelper.ChangeDisplaySettingsForTable(info, anchor, visibleRows, tableDesign, gridMode, exportOptionEnabled, exportAllColumns, (listDefinition as ModelEntity).id);
         }
 
@@ -2808,7 +2808,7 @@ namespace FENVETIX.LS.UI.Flexibility
                 throw new System.ArgumentException("reportType");
             }
 
-            ChangeTransactionInfo info = new ChangeTransactionInfo(FlexChangeEnumType.ADD_DASHBOARD, this.userName, this.userType, null, null, this.topLevelFolder, this.parentComponentPath);
+            ChangeTransactionInfo info = new ChangeTransactionInfo(FlexChangeEnumType.AddDashboard, this.userName, this.userType, null, null, this.topLevelFolder, this.parentComponentPath);
             // The title becomes a new text pool entry in the handler's current language.
             TextPoolEntryType titleTextPoolEntry = ModelUtiltities.ConstructTextPoolEntry(title, TextCategoryType.GROUP_LABEL);
             return this.protocolHelper.AddDashboard(info, anchor, id, reportId, reportType, dropPosition, droppedTargetContainerId, this.Language, titleTextPoolEntry);
@@ -2826,7 +2826,7 @@ namespace FENVETIX.LS.UI.Flexibility
                 throw new System.ArgumentException("id", "Parameter is null or empty");
             }
 
-            ChangeTransactionInfo info = new ChangeTransactionInfo(FlexChangeEnumType.ADD_DASHBOARD, this.userName, this.userType, null, null, null, this.parentComponentPath);
+            ChangeTransactionInfo info = new ChangeTransactionInfo(FlexChangeEnumType.AddDashboard, this.userName, this.userType, null, null, null, this.parentComponentPath);
             return this.protocolHelper.RemoveDashboard(info, anchor, id);
         }
 
@@ -2844,7 +2844,7 @@ namespace FENVETIX.LS.UI.Flexibility
                 throw new System.ArgumentException("id", "Parameter is null or empty");
             }
 
-            ChangeTransactionInfo info = new ChangeTransactionInfo(FlexChangeEnumType.ADD_DASHBOARD, this.userName, this.userType, null, null, null, this.parentComponentPath);
+            ChangeTransactionInfo info = new ChangeTransactionInfo(FlexChangeEnumType.AddDashboard, this.userName, this.userType, null, null, null, this.parentComponentPath);
             return this.protocolHelper.ConfigDashboard(info, anchor, id, reportVariant, reportChartType);
         }
 
@@ -2866,7 +2866,7 @@ namespace FENVETIX.LS.UI.Flexibility
                 throw new System.ArgumentException("id", "Parameter is null or empty");
             }
 
-            ChangeTransactionInfo info = new ChangeTransactionInfo(FlexChangeEnumType.ADD_DASHBOARD, this.userName, this.userType, null, null, null, this.parentComponentPath);
+            ChangeTransactionInfo info = new ChangeTransactionInfo(FlexChangeEnumType.AddDashboard, this.userName, this.userType, null, null, null, this.parentComponentPath);
             return this.protocolHelper.ResizeDashboard(info, anchor, viewId, id, colSpan);
         }
 
@@ -2887,7 +2887,7 @@ namespace FENVETIX.LS.UI.Flexibility
                 throw new System.ArgumentException("title", "Parameter is null or empty");
             }
 
-            ChangeTransactionInfo info = new ChangeTransactionInfo(FlexChangeEnumType.ADD_DASHBOARD, this.userName, this.userType, null, null, null, this.parentComponentPath);
+            ChangeTransactionInfo info = new ChangeTransactionInfo(FlexChangeEnumType.AddDashboard, this.userName, this.userType, null, null, null, this.parentComponentPath);
             TextPoolEntryType titleTextPoolEntry = ModelUtiltities.ConstructTextPoolEntry(title, TextCategoryType.GROUP_LABEL);
             return this.protocolHelper.ChangeTitleDashboard(info, anchor, id, this.Language, titleTextPoolEntry);
         }

@@ -1,7 +1,5 @@
 using System.Collections.Generic;
 using FENVETIX.LS.UI.Core.Model;
-using FENVETIX.LS.UI.Core.Browser;
-using FENVETIX.LS.UI.Core.Hosting;
 using FENVETIX.LS.UI.Core;
 
 namespace FENVETIX.LS.UI.Flexibility

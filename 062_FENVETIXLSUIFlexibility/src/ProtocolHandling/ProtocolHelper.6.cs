@@ -4,8 +4,6 @@ using System.Collections.Generic;
 using System.Xml.Linq;
 using FENVETIX.LS.UI.Flexibility.ModelChange;
 using FENVETIX.LS.UI.Flexibility.StableAnchor;
-using FENVETIX.LS.UI.Core.Layout;
-using FENVETIX.LS.UI.Flexibility.Personalization;
 
 namespace FENVETIX.LS.UI.Flexibility.ProtocolHandling
 {

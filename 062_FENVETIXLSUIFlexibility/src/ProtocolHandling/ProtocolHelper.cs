@@ -1,11 +1,8 @@
 using System;
 using System.Text;
 using System.Xml.Linq;
-using FENVETIX.LS.UI.Core.SerializationModel;
-using FENVETIX.LS.UI.Client;
 using System.Windows;
 using FENVETIX.LS.UI.Core.Model;
-using FENVETIX.LS.UI.Core.ChangeTransactions;
 using FENVETIX.LS.UI.Flexibility;
 
 namespace FENVETIX.LS.UI.Flexibility.ProtocolHandling

@@ -4,7 +4,6 @@ using FENVETIX.LS.UI.Core;
 using FENVETIX.LS.UI.Core.Model;
 using FENVETIX.LS.UI.Flexibility.ModelChange.CTMerger;
 using FENVETIX.LS.UI.Flexibility;
-using FENVETIX.LS.UI.Flexibility.UICustomizing.Operations;
 #endregion
 
 namespace FENVETIX.LS.UI.Flexibility.CoreAPI.Extensibility

@@ -2,9 +2,7 @@ using System;
 using FENVETIX.LS.UI.Base;
 using FENVETIX.LS.UI.Core;
 using FENVETIX.LS.UI.Core.Model;
-using FENVETIX.LS.UI.Core.Utilities;
 using FENVETIX.LS.UI.Flexibility.Resources;
-using FENVETIX.LS.UI.FoundationServices;
 
 namespace FENVETIX.LS.UI.Flexibility.ModelChange.CTMerger
 {

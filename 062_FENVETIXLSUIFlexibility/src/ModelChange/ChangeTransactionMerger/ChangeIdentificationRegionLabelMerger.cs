@@ -22,7 +22,7 @@ namespace FENVETIX.LS.UI.Flexibility.ModelChange.ChangeTransactionMerger
         /// <summary>
         /// ChangeIdentificationRegionLabel corresponds to ModelChange 29 defined in ITS.
         /// </summary>
-        private const FlexChangeEnumType CHANGE_TYPE = FlexChangeEnumType.ModelChange_ChangeIdentificationRegionLabel;
+        private const FlexChangeEnumType CHANGE_TYPE = FlexChangeEnumType.ChangeIdentificationRegionLabel;
 
         /// <summary>
         /// This method is invoked by the ChangeTransactionMerger directly if an instance of this class was created as instance for the 

@@ -6,7 +6,6 @@ using FENVETIX.LS.UI.Base;
 using FENVETIX.LS.UI.Core.Model;
 using FENVETIX.LS.UI.Flexibility.Resources;
 using FENVETIX.LS.UI;
-using FENVETIX.LS.UI.Flexibility.View;
 
 namespace FENVETIX.LS.UI.Flexibility.ModelChange.ChangeTransactionMerger
 {

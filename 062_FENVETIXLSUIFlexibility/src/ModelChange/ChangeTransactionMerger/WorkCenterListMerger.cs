@@ -3,8 +3,6 @@ using System.Collections.Generic;
 using FENVETIX.LS.UI.Base;
 using FENVETIX.LS.UI.Core;
 using FENVETIX.LS.UI.Core.Model;
-using FENVETIX.LS.UI.Core.Utilities;
-using FENVETIX.LS.UI.FoundationServices.Logger;
 using FENVETIX.LS.UI.Flexibility.Resources;
 
 namespace FENVETIX.LS.UI.Flexibility.ModelChange.ChangeTransactionMerger

@@ -2,15 +2,12 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using FENVETIX.LS.UI.Core.Model;
-using FENVETIX.LS.UI.Core.Model.Utilities.Comparers;
-using FENVETIX.LS.UI.Flexibility.ModelChange.ChangeTransactionMergerHelper;
 
 namespace FENVETIX.LS.UI.Flexibility.ModelChange.ChangeTransactionMerger.QueryChangeTransactionMerger
 {
     using System.Xml.Linq;
 
     using FENVETIX.LS.UI.Core.Model;
-    using FENVETIX.LS.UI.Core.Model.Utilities;
 
     /// <summary>
     /// Adds a saved query to the component, gives it its own event handler and a list pane

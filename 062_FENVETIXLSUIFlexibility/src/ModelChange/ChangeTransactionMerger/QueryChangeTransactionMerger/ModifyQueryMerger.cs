@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using FENVETIX.LS.UI.Core.Model;
-using FENVETIX.LS.UI.Flexibility.ModelChange.ChangeTransactionMergerHelper;
 
 namespace FENVETIX.LS.UI.Flexibility.ModelChange.ChangeTransactionMerger.QueryChangeTransactionMerger
 {
