@@ -1,6 +1,5 @@
 using System.Collections.Generic;
 using System.Xml.Linq;
-using FENVETIX.LS.UIDesigner.ViewGenerator.ModelInfo;
 
 namespace FENVETIX.LS.UIDesigner.BOConnector
 {

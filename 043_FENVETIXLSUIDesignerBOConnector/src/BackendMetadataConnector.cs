@@ -9,7 +9,6 @@ using System.IO;
 using System.Windows.Input;
 using System.Xml;
 using System.IO.Compression;
-using FENVETIX.LS.UIDesigner.BOConnector.Properties;
 
 namespace FENVETIX.LS.UIDesigner.BOConnector
 {

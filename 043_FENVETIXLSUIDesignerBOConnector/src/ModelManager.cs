@@ -3,13 +3,7 @@ using System.Collections.Generic;
 using System.Collections.ObjectModel;
 using System.Linq;
 using System.Xml.Linq;
-using FENVETIX.LS.UIDesigner.ProjectModel;
-using FENVETIX.LS.UIDesigner.UXGenerator.ALG.Extensions;
 using System.Collections;
-using FENVETIX.LS.UIDesigner.ViewGenerator.ModelInfo;
-using FENVETIX.LS.UIDesigner.UIFoundation;
-using FENVETIX.LS.UIDesigner.ViewGenerator.Core;
-using FENVETIX.LS.UIDesigner.UISkins;
 
 namespace FENVETIX.LS.UIDesigner.BOConnector
 {

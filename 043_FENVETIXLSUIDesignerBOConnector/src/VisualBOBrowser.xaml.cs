@@ -12,7 +12,6 @@ using System.Windows.Media;
 using System.Windows.Media.Animation;
 using System.Windows.Shapes;
 
-using FENVETIX.LS.UI.Foundation;
 using FENVETIX.LS.UI.Skins;
 using FENVETIX.LS.UIDesigner.Connector;
 

@@ -44,18 +44,6 @@ namespace FENVETIX.LS.UIDesigner.Model.Core
 
     }
 
-    /// <summary>
-    /// Holds no data; it only signals that a model object changed.
-    /// </summary>
-    public class ModelObjectChangeEventArgs : System.EventArgs
-    {
-        public ModelObjectChangeEventArgs()
-            : base()
-        {
-        }
-
-    }
-
     // Injects a ModelObject to any clients who handle it.
     public class ModelObjectEventArgs : System.EventArgs
     {

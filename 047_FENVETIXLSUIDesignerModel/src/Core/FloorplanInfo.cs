@@ -3,8 +3,6 @@ using System.Collections.Generic;
 using System.ComponentModel;
 
 using FENVETIX.LS.UIDesigner.Connector;
-using FENVETIX.LS.UIDesigner.Connector.BusinessObjects;
-using FENVETIX.LS.UIDesigner.Model.BusinessSuite;
 using FENVETIX.LS.UIDesigner.Model.ExceptionHandlingLayer;
 using System.Xml.Serialization;
 

@@ -1,8 +1,6 @@
 using FENVETIX.LS.UI.Core.Model;
 using FENVETIX.LS.UIDesigner.BOConnector;
 using FENVETIX.LS.UIDesigner.Model.Oberon.Controller;
-using FENVETIX.LS.UIDesigner.Model.Oberon.Entities;
-using FENVETIX.LS.UIDesigner.Model.Oberon.FieldTransformation;
 
 namespace FENVETIX.LS.UIDesigner.Model.Core
 {

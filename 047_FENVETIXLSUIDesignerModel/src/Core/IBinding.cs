@@ -1,5 +1,4 @@
 using FENVETIX.LS.UI.Core.Model;
-using FENVETIX.LS.UIDesigner.Model.Oberon.Entities;
 
 namespace FENVETIX.LS.UIDesigner.Model.Core
 {

@@ -1,6 +1,7 @@
 using System.Collections.Generic;
 using FENVETIX.LS.UI.Core.Model;
 using FENVETIX.LS.UIDesigner.Model.Entities.Controller;
+using FENVETIX.LS.UIDesigner.Model.Entities.Configuration;
 
 namespace FENVETIX.LS.UIDesigner.Model.Core
 {

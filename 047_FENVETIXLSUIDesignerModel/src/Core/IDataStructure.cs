@@ -3,11 +3,9 @@ using System.Collections.Generic;
 using System.Windows.Forms;
 using FENVETIX.LS.UI.Core.Model;
 using FENVETIX.LS.UIDesigner.BOConnector;
-using FENVETIX.LS.UIDesigner.BOConnector.DataBindingResolution;
 using FENVETIX.LS.UIDesigner.Model.Core;
 using FENVETIX.LS.UIDesigner.Model.Entities;
 using FENVETIX.LS.UIDesigner.Model.Entities.Controller;
-using FENVETIX.LS.UIDesigner.Model.Utils;
 
 namespace FENVETIX.LS.UIDesigner.Model.Core
 {

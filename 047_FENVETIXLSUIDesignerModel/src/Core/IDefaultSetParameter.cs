@@ -1,8 +1,6 @@
 using System.Collections.Generic;
 using FENVETIX.LS.UI.Core.Model;
-using FENVETIX.LS.UIDesigner.IndentityManager.UniqueId;
 using FENVETIX.LS.UIDesigner.Model.Core;
-using FENVETIX.LS.UIDesigner.Model.Utils;
 
 namespace FENVETIX.LS.UIDesigner.Model.Core
 {

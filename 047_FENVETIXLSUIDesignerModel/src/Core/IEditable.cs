@@ -1,4 +1,3 @@
-using FENVETIX.LS.UIDesigner.Model.Operations;
 
 namespace FENVETIX.LS.UIDesigner.Model.Core
 {

@@ -1,6 +1,5 @@
 using System.Collections.Generic;
 using FENVETIX.LS.UI.Core.Model;
-using FENVETIX.LS.UIDesigner.IndentityManager.UniqueId;
 using FENVETIX.LS.UIDesigner.Model.Core;
 
 namespace FENVETIX.LS.UIDesigner.Model.Core

@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using FENVETIX.LS.UI.Core.Model;
 using FENVETIX.LS.UIDesigner.Connector;
-using FENVETIX.LS.UIDesigner.IndentityManager.UniqueId;
 using FENVETIX.LS.UIDesigner.Model.Core;
 using FENVETIX.LS.UIDesigner.Model.Entities;
 using FENVETIX.LS.UIDesigner.Model.Entities.Controller;

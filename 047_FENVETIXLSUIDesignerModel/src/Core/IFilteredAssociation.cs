@@ -1,5 +1,4 @@
 using System.Collections.Generic;
-using FENVETIX.LS.UIDesigner.IndentityManager.UniqueId;
 using FENVETIX.LS.UIDesigner.Model.Core;
 
 namespace FENVETIX.LS.UIDesigner.Model.Core

@@ -1,4 +1,3 @@
-using FENVETIX.LS.UIDesigner.IndentityManager.UniqueId;
 using FENVETIX.LS.UIDesigner.Model.Core;
 using FENVETIX.LS.UIDesigner.Model.Entities;
 using FENVETIX.LS.UIDesigner.Model.Entities.Controller;

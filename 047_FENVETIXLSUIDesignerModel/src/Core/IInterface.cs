@@ -1,6 +1,5 @@
 using System;
 using System.Collections.Generic;
-using FENVETIX.LS.UIDesigner.IndentityManager.UniqueId;
 using FENVETIX.LS.UIDesigner.Model.Entities.Controller;
 using FENVETIX.LS.UIDesigner.Model.Oberon.Controller;
 

@@ -2,8 +2,6 @@ using System.Windows.Forms;
 using FENVETIX.LS.UIDesigner.Model.Core;
 using FENVETIX.LS.UIDesigner.Model.Entities.Controls;
 using FENVETIX.LS.UIDesigner.Model.Entities.Panes;
-using FENVETIX.LS.UIDesigner.Model.Operations;
-using Container=FENVETIX.LS.UIDesigner.Model.Entities.Controls.Container;
 
 namespace FENVETIX.LS.UIDesigner.Model.Core
 {

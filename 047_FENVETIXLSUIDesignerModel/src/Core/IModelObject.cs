@@ -4,10 +4,8 @@ using System.Windows.Forms;
 using FENVETIX.LS.UI.Core.Model;
 using FENVETIX.LS.UIDesigner.BOConnector;
 using FENVETIX.LS.UIDesigner.Connector;
-using FENVETIX.LS.UIDesigner.IndentityManager.UniqueId;
 using FENVETIX.LS.UIDesigner.Model.Core;
 using FENVETIX.LS.UIDesigner.Model.EventArg;
-using FENVETIX.LS.UIDesigner.Model.Operations;
 
 namespace FENVETIX.LS.UIDesigner.Model.Core
 {

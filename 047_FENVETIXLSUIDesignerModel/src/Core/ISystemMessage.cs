@@ -37,6 +37,15 @@ namespace FENVETIX.LS.UIDesigner.Model.Core {
         int LeadSelectedMessageMappingIndex { get; set; }
 
     }
+    /// <summary>
+    /// One message of a component's message group.
+    /// </summary>
+    public interface ISystemMessage : IModelObject, IEditable {
+        string MessageKey { get; set; }
+        string MessageText { get; set; }
+        string MessageGroupKey { get; set; }
+        bool IsControllerMessage { get; set; }
+    }
     public interface ISystemMessageTypeGroup : IModelObject, IEditable {
         List<ISystemMessage> Messages { get; set; }
         string MessageGroup { get; set; }

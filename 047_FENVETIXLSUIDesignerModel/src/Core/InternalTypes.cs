@@ -9,8 +9,6 @@ namespace FENVETIX.LS.UIDesigner.Model.Core {
     using FENVETIX.LS.UIDesigner.Model.Entities;
     using FENVETIX.LS.UIDesigner.Model.Entities.Controls;
     using FENVETIX.LS.UIDesigner.Model.Entities.Controller;
-    using FENVETIX.LS.UIDesigner.Model.Entities.Views;
-    using FENVETIX.LS.UIDesigner.Model.Entities.CustomerExtensions;
     using FENVETIX.LS.UIDesigner.Model.Entities.Configuration;
     using FENVETIX.LS.UIDesigner.Model.Oberon.WorkCenterStructure;
     using FENVETIX.LS.UIDesigner.Model.Oberon.Controller;

@@ -269,6 +269,24 @@ namespace FENVETIX.LS.UIDesigner.Model.Core
             get { return string.Empty; }
         }
 
+        /// <summary>
+        /// Gets the models that refer to this one. A plain model object has no search text
+        /// (WhereUsedListSearchText is empty), so nothing refers to it.
+        /// </summary>
+        public virtual List<IModelObject> GetWhereUsedList()
+        {
+            return new List<IModelObject>();
+        }
+
+        /// <summary>
+        /// Orders model objects by Id.
+        /// </summary>
+        public virtual int CompareTo(object obj)
+        {
+            ModelObject compareObject = obj as ModelObject;
+            return string.CompareOrdinal(Id, compareObject == null ? null : compareObject.Id);
+        }
+
         #region IModelObject Members
 
         /// <summary>

@@ -1,13 +1,10 @@
 using System;
 using System.IO;
-using FENVETIX.LS.UIDesigner.Model.BOWrapper;
 using System.Reflection;
 using FENVETIX.LS.UIDesigner.Model.Core;
 using System.Text;
 using FENVETIX.LS.UIDesigner.Model.ExceptionHandlingLayer;
-using FENVETIX.LS.UIDesigner.Model.UIDocument;
 using BOConstants = FENVETIX.LS.UIDesigner.Model.Core.Constants;
-using FENVETIX.LS.UIDesigner.Connector.BOModel;
 using ConfigManager = FENVETIX.LS.UIDesigner.Model.DataAccessLayer.ConfigurationManager;
 
 namespace FENVETIX.LS.UIDesigner.Model.DataAccessLayer

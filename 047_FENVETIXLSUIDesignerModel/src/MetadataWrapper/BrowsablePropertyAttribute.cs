@@ -79,6 +79,14 @@ namespace FENVETIX.LS.UIDesigner.Model.MetadataWrapper
         /// </summary>
         /// <param name="baseProperty"></param>
         /// <param name="oppositeRelation"></param>
+        /// <summary>
+        /// Boolean form without the opposite relation.
+        /// </summary>
+        public BrowsablePropertyAttribute(string baseProperty)
+            : this(baseProperty, false)
+        {
+        }
+
         public BrowsablePropertyAttribute(string baseProperty, bool oppositeRelation)
         {
             m_BasePropertyName = baseProperty;

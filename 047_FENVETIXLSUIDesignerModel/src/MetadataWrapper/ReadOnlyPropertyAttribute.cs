@@ -62,6 +62,14 @@ namespace FENVETIX.LS.UIDesigner.Model.MetadataWrapper
         /// <param name="baseProperty">The base property.</param>
         /// <param name="oppositeRelation">if set to <c>true</c> if the right value of the base property means that the required value must be set to readonly==false
         /// , otherwise and if <c>false</c> the attribute applies ot the required value and the readonly attribute according to the baseproperty value .</param>
+        /// <summary>
+        /// Boolean form without the opposite relation.
+        /// </summary>
+        public ReadOnlyPropertyAttribute(string baseProperty)
+            : this(baseProperty, false)
+        {
+        }
+
         public ReadOnlyPropertyAttribute(string baseProperty, bool oppositeRelation)
         {
             m_BasePropertyName = baseProperty;
@@ -79,7 +87,7 @@ namespace FENVETIX.LS.UIDesigner.Model.MetadataWrapper
         /// </summary>
         /// <param name="basePropertyName">Name of the base property.</param>
         /// <param name="enablingValues">The enabling Values.</param>
-        public ReadOnlyPropertyAttribute(string basePropertyName, object[] enablingValues)
+        public ReadOnlyPropertyAttribute(string basePropertyName, params object[] enablingValues)
             : this(basePropertyName, enablingValues, false)
         {
 

@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.Linq;
 using FENVETIX.LS.UIDesigner.Model.Core;
 using FENVETIX.LS.UIDesigner.BOConnector;
-using FENVETIX.LS.UIDesigner.Model.Controller;
 using FENVETIX.LS.UIDesigner.Model.Oberon.Controller;
 using System.Reflection;
 using FENVETIX.LS.UI.Core.Model;
@@ -17,7 +16,6 @@ using FENVETIX.LS.UIDesigner.Model.Entities.Controller;
 using System.Collections;
 using FENVETIX.LS.UIDesigner.Model.ExceptionHandlingLayer;
 using FENVETIX.LS.UIDesigner.Model.Entities;
-using FENVETIX.LS.UIDesigner.Model.Entities.EntityServices;
 using System.Text.RegularExpressions;
 
 namespace FENVETIX.LS.UIDesigner.Model.MigrationLayer

@@ -5,7 +5,6 @@ namespace FENVETIX.LS.UIDesigner.Model.ProxyLayer {
     using System.Web.Services.Protocols;
     using System.Xml.Serialization;
     using FENVETIX.LS.UIDesigner.Model.ProxyLayer;
-    using FENVETIX.LS.UIDesigner.Model.ProxyLayer.WSFunction;
     /// <summary>
     /// Represents the method that handles the TestServiceCompleted events.
     /// </summary>

@@ -2,8 +2,6 @@ namespace FENVETIX.LS.UIDesigner.Model.RepositoryLayer
 {
     using System.Collections.Generic;
     using FENVETIX.LS.UIDesigner.Model.RepositoryLayer;
-    using FENVETIX.LS.UIDesigner.Model.UITemplate;
-    using FENVETIX.LS.UIDesigner.Model.UIToolingLayer;
 
     public class RepositoryConstants
     {

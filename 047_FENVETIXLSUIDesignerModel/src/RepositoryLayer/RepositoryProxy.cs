@@ -4,7 +4,6 @@ namespace FENVETIX.LS.UIDesigner.Model.RepositoryLayer {
     using System.Web.Services.Protocols;
     using System.Xml.Serialization;
     using FENVETIX.LS.UIDesigner.Model.RepositoryLayer;
-    using FENVETIX.LS.UIDesigner.Model.RepositoryLayer.Repository;
    
     /// <summary>
     /// Options for filtering search results

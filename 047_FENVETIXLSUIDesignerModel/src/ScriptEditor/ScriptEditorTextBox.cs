@@ -10,13 +10,8 @@ using System.Xml.Serialization;
 using System.IO;
 
 using FENVETIX.LS.UIDesigner.Model.Core;
-using FENVETIX.LS.UIDesigner.Model.Repository;
 using FENVETIX.LS.UIDesigner.Model.Oberon.Controller;
-using FENVETIX.LS.UIDesigner.Model.Core.Constants;
-using FENVETIX.LS.UIDesigner.Model.Core.Controller;
-using FENVETIX.LS.UIDesigner.Model.Core.View;
 using FENVETIX.LS.UIDesigner.Model.ValidationLayer;
-using FENVETIX.LS.UIDesigner.Model.ValidationLayer.ValidationRules;
 
 using System.Windows.Controls;
 using FENVETIX.LS.UI.Skins;

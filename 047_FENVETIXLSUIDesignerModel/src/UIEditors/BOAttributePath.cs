@@ -11,7 +11,6 @@ using FENVETIX.LS.UIDesigner.Model.Entities.DataModel;
 
 
 using FENVETIX.LS.UIDesigner.Model.Entities.Floorplans;
-using FENVETIX.LS.UIDesigner.Model.Entities.GeneralDataElements;
 
 namespace FENVETIX.LS.UIDesigner.Model.UIEditors
 {

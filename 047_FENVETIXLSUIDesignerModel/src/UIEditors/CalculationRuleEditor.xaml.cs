@@ -7,12 +7,9 @@ using FENVETIX.LS.UIDesigner.Model.Entities;
 using FENVETIX.LS.UIDesigner.BOConnector;
 using FENVETIX.LS.UIDesigner.Model.ScriptEditor;
 
-using FENVETIX.LS.UIDesigner.Model.Entities.UI;
 using FENVETIX.LS.UIDesigner.Model.Oberon.Controller;
 using FENVETIX.LS.UIDesigner.Model.Entities.Floorplans;
 using FENVETIX.LS.UIDesigner.Model.Entities.DataModel;
-using FENVETIX.LS.UIDesigner.Model.Oberon.Model;
-using FENVETIX.LS.UIDesigner.Model.Entities.GeneralDataElements;
 using FENVETIX.LS.UIDesigner.Model.Entities.Extensibility;
 
 namespace FENVETIX.LS.UIDesigner.Model.UIEditors

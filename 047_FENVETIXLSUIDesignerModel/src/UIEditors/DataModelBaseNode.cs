@@ -7,7 +7,6 @@ using System.Windows.Forms;
 using FENVETIX.LS.UIDesigner.Model.Core;
 using FENVETIX.LS.UIDesigner.Model.Entities.Controller;
 
-using AutomationLibrary.Wrapper_Classes;
 using FENVETIX.LS.UIDesigner.Model.ExceptionHandlingLayer;
 using FENVETIX.LS.UI.Core.Model;
 

@@ -7,7 +7,6 @@ using FENVETIX.LS.UIDesigner.BOConnector;
 using FENVETIX.LS.UIDesigner.Model.Core;
 using FENVETIX.LS.UIDesigner.Model.Entities;
 using FENVETIX.LS.UIDesigner.Model.ExceptionHandlingLayer;
-using FENVETIX.LS.UIDesigner.Model.FormatDataProvider;
 
 namespace FENVETIX.LS.UIDesigner.Model.UIEditors
 {

@@ -7,7 +7,6 @@ using System.Windows.Forms.Design;
 using FENVETIX.LS.UIDesigner.Model.Core;
 using FENVETIX.LS.UIDesigner.Model.Entities.Controls;
 using FENVETIX.LS.UIDesigner.Model.Entities.Controller;
-using FENVETIX.LS.UIDesigner.Model.Entities.View;
 using FENVETIX.LS.UIDesigner.Model.RepositoryLayer;
 using FENVETIX.LS.UI.Core.Model;
 

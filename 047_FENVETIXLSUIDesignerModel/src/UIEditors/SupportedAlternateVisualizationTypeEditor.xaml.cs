@@ -4,24 +4,9 @@ using System.Windows.Controls;
 
 namespace FENVETIX.LS.UIDesigner.Model.UIEditors
 {
-    using FENVETIX.LS.UIDesigner.Model.Converters;
     using FENVETIX.LS.UIDesigner.Model.Core;
-    using FENVETIX.LS.UIDesigner.Model.Entities.Business;
-    using FENVETIX.LS.UIDesigner.Model.Entities.Components;
     using FENVETIX.LS.UIDesigner.Model.Entities.Controls;
-    using FENVETIX.LS.UIDesigner.Model.Entities.Data;
-    using FENVETIX.LS.UIDesigner.Model.UI;
     using FENVETIX.LS.UIDesigner.Model.ValidationLayer;
-    using FENVETIX.LS.UIDesigner.Model.ValidationLayer.CEFRules;
-    using FENVETIX.LS.UIDesigner.Model.ValidationLayer.CEFRules.Common;
-    using FENVETIX.LS.UIDesigner.Model.ValidationLayer.CEFRules.CX;
-    using FENVETIX.LS.UIDesigner.Model.ValidationLayer.CEFRules.FPM;
-    using FENVETIX.LS.UIDesigner.Model.ValidationLayer.Configuration;
-    using FENVETIX.LS.UIDesigner.Model.ValidationLayer.Descriptions;
-    using FENVETIX.LS.UIDesigner.Model.ValidationLayer.Helpers;
-    using FENVETIX.LS.UIDesigner.Model.ValidationLayer.LayoutValidator;
-    using FENVETIX.LS.UIDesigner.Model.ValidationLayer.Rules;
-    using FENVETIX.LS.UIDesigner.Model.Entities.Common;
     using FENVETIX.LS.UI.Core.Model;
     /// <summary>
     /// Interaction logic for SupportedAlternateVisualizationTypeEditor.xaml

@@ -9,7 +9,6 @@ using FENVETIX.LS.UIDesigner.Model.Core;
 using FENVETIX.LS.UIDesigner.Model.Entities;
 using FENVETIX.LS.UIDesigner.Model.ExceptionHandlingLayer;
 using FENVETIX.LS.UIDesigner.Model.Oberon.Controller;
-using FENVETIX.LS.UIDesigner.Model.Oberon.View.Common;
 
 namespace FENVETIX.LS.UIDesigner.Model.UIEditors
 {

@@ -1,4 +1,3 @@
-using FENVETIX.LS.UIDesigner.Model.Controller.UIEditors;
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;
@@ -10,9 +9,6 @@ using FENVETIX.LS.UIDesigner.Connector;
 using FENVETIX.LS.UIDesigner.Model.Core;
 using FENVETIX.LS.UIDesigner.Model.Entities;
 using FENVETIX.LS.UIDesigner.Model.Entities.Controller;
-using FENVETIX.LS.UIDesigner.Model.ESI;
-using FENVETIX.LS.UIDesigner.UICheckmateControl;
-using FENVETIX.LS.UIDesigner.UIFoundation.DockableWindow;
 using FENVETIX.LS.UIDesigner.BOConnector;
 using System.Collections;
 

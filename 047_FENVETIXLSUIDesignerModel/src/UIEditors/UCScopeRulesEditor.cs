@@ -10,6 +10,7 @@ using FENVETIX.LS.UIDesigner.Connector;
 using FENVETIX.LS.UIDesigner.Model.ValidationLayer;
 using FENVETIX.LS.UIDesigner.Model.Core;
 using FENVETIX.LS.UIDesigner.Model.Entities.Controller;
+using IContainer = System.ComponentModel.IContainer;
 
 namespace FENVETIX.LS.UIDesigner.Model.UIEditors
 {

@@ -5,7 +5,6 @@ using System.Drawing.Design;
 using System.ComponentModel;
 using Microsoft.Win32;
 using System.Windows.Interop;
-using FENVETIX.LS.UIDesigner.Model.UIComponent;
 using FENVETIX.LS.UIDesigner.Model.Core;
 using FENVETIX.LS.UIDesigner.Model.Entities;
 

@@ -4,9 +4,7 @@ using System.Drawing.Design;
 
 namespace FENVETIX.LS.UIDesigner.Model.UIEditors
 {
-    using FENVETIX.LS.UI.BOBrowser;
     using FENVETIX.LS.UI.Core.Model;
-    using FENVETIX.LS.UIDesigner.ModelObjects;
     using FENVETIX.LS.UIDesigner.Model.Core;
     using FENVETIX.LS.UIDesigner.Model.Entities;
     using System.Windows.Forms;

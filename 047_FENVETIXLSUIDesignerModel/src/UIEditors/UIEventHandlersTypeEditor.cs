@@ -9,11 +9,9 @@ using FENVETIX.LS.UIDesigner.Model.Core;
 using FENVETIX.LS.UIDesigner.Model.Entities.Floorplans;
 using FENVETIX.LS.UIDesigner.Model;
 using System.ComponentModel.Design;
-using FENVETIX.LS.UIDesigner.UI.WPF;
 using FENVETIX.LS.UIDesigner.Forms.İmportExport;
 using FENVETIX.LS.UIDesigner.Connector;
 using FENVETIX.LS.UI.Core.Model;
-using FENVETIX.LS.UIDesigner.UI.Helper;
 
 namespace FENVETIX.LS.UIDesigner.Model.UIEditors
 {

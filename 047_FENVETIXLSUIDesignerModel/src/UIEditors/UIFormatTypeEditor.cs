@@ -2,7 +2,6 @@ using FENVETIX.LS.UIDesigner.Model.Core;
 using FENVETIX.LS.UIDesigner.Model.Entities;
 using System.Windows.Forms;
 using System.Drawing.Design;
-using FENVETIX.LS.UI.BOBrowser;
 
 
 namespace FENVETIX.LS.UIDesigner.Model.UIEditors

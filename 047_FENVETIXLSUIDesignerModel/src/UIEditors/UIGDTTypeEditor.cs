@@ -1,5 +1,4 @@
 using Microsoft.Win32;
-using FENVETIX.LS.UIDesigner.Model.DataLayer;
 using System;
 using System.ComponentModel;
 using System.Drawing.Design;

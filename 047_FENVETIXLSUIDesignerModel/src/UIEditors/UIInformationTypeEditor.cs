@@ -1,7 +1,5 @@
 using FENVETIX.LS.UI.Core.Model;
 using FENVETIX.LS.UIDesigner.Model.Core;
-using FENVETIX.LS.UIDesigner.Model.DataLayer;
-using FENVETIX.LS.UIDesigner.Model.UIComponent;
 using FENVETIX.LS.UIDesigner.Model.Entities;
 using FENVETIX.LS.UIDesigner.Model.ValidationLayer;
 using System.Drawing.Design;

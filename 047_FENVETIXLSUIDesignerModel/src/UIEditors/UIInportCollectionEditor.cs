@@ -3,15 +3,10 @@ using System.ComponentModel;
 using System.Drawing.Design;
 using System.Windows.Forms;
 using System.Windows.Forms.Design;
-using FENVETIX.LS.UIDesigner.ModelObjects;
 using FENVETIX.LS.UIDesigner.Model.Entities;
 using FENVETIX.LS.UIDesigner.Model;
-using FENVETIX.LS.UIDesigner.UIModel.Model.Core;
 using FENVETIX.LS.UIDesigner.Model.Core;
 using FENVETIX.LS.UI.Core.Model;
-using FENVETIX.LS.UI.IdeServices.Core.Entities;
-using FENVETIX.LS.UIDesigner.UI.Adapters;
-using FENVETIX.LS.UI.Core.ENT;
 
 namespace FENVETIX.LS.UIDesigner.Model.UIEditors
 {

@@ -10,8 +10,6 @@ using FENVETIX.LS.UIDesigner.Model.Entities.Floorplans;
 using FENVETIX.LS.UIDesigner.Model.Oberon;
 using FENVETIX.LS.UIDesigner.Model.Oberon.Controller;
 using FENVETIX.LS.UIDesigner.Connector;
-using SAP.LCM.OberonModel;
-using Lean.Oberon2.Scripting.Configuration;
 using FENVETIX.LS.UI.Core.Model;
 
 

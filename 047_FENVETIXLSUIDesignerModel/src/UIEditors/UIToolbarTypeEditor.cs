@@ -3,8 +3,6 @@ using System.ComponentModel;
 using System.Drawing.Design;
 using System.Windows.Forms;
 using System.Windows.Forms.Design;
-using FENVETIX.LS.UIDesigner.Model.Commands;
-using FENVETIX.LS.UIDesigner.Model.Common;
 using FENVETIX.LS.UIDesigner.Model.Entities.Controls;
 using Toolbar = FENVETIX.LS.UIDesigner.Model.Entities.Controls.Toolbar;
 

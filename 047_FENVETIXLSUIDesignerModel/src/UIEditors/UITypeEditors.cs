@@ -3,7 +3,6 @@ using System.ComponentModel;
 using FENVETIX.LS.UI.Core.Model;
 using FENVETIX.LS.UIDesigner.Model.Entities.Controls;
 using FENVETIX.LS.UIDesigner.Model.Entities.Controller;
-using FENVETIX.LS.UIDesigner.Model.Entities.Application;
 
 namespace FENVETIX.LS.UIDesigner.Model.UIEditors
 {

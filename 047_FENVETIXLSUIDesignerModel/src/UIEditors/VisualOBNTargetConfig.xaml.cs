@@ -4,8 +4,6 @@ using System.Windows;
 using System.Windows.Controls;
 using System.Windows.Documents;
 
-using FENVETIX.LS.UIDesigner.ModelFoundation;
-using FENVETIX.LS.UIDesigner.Model.Foundation;
 using FENVETIX.LS.UIDesigner.Model.Core;
 using FENVETIX.LS.UIDesigner.BOConnector;
 using System.Windows.Forms.Integration;
@@ -13,10 +11,8 @@ using System.Windows.Forms.Integration;
 using FENVETIX.LS.UIDesigner.Model.Entities;
 using FENVETIX.LS.UIDesigner.Connector;
 using FENVETIX.LS.UIDesigner.Model.Entities.Controller;
-using FENVETIX.LS.UIDesigner.Model.DesignGeneratorLayer;
 using System.Collections;
 using FENVETIX.LS.UIDesigner.Model.ExceptionHandlingLayer;
-using FENVETIX.LS.UIDesigner.Common.ExceptionHandling;
 using FENVETIX.LS.UIDesigner.Model.ValidationLayer;
 using FENVETIX.LS.UI.Core.Model;
 

@@ -9,15 +9,9 @@ using System.Collections.ObjectModel;
 using System.Drawing;
 
 using FENVETIX.LS.UIDesigner.Model.Core;
-using FENVETIX.LS.UIDesigner.Model.Oberon.Anchors;
 using FENVETIX.LS.UIDesigner.Model.Oberon.Controller;
 using FENVETIX.LS.UIDesigner.Model.Entities.Controller;
 using FENVETIX.LS.UIDesigner.Model.Entities.Controls;
-using FENVETIX.LS.UIDesigner.Model.Oberon.Integration;
-using FENVETIX.LS.UIDesigner.Model.Oberon.Parameters;
-using FENVETIX.LS.UIDesigner.Model.Entities.Integration;
-using FENVETIX.LS.UIDesigner.Model.Oberon.Contexts;
-using FENVETIX.LS.UIDesigner.Model.Oberon.Layout;
 
 using FENVETIX.LS.UIDesigner.Model.ExceptionHandlingLayer;
 using FENVETIX.LS.UI.Core.Model;

@@ -11,11 +11,8 @@ using System.Windows.Forms;
 using System.Xml.XPath;
 
 using FENVETIX.LS.UIDesigner.Model.Entities.Controls;
-using FENVETIX.LS.UIDesigner.Model.PersistenceLayer;
-using FENVETIX.LS.UIDesigner.Model.LogicLayer;
 using FENVETIX.LS.UIDesigner.Model.Core;
 using FENVETIX.LS.UIDesigner.Model.ExceptionHandlingLayer;
-using FENVETIX.LS.UIDesigner.Model.Entities.Shared;
 using FENVETIX.LS.UIDesigner.Connector;
 using FENVETIX.LS.UI.Skins.Icons;
 using FENVETIX.LS.UI.Skins;

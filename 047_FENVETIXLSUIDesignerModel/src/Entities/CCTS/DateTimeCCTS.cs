@@ -7,7 +7,6 @@ namespace FENVETIX.LS.UIDesigner.Model.Entities.CCTS
     using FENVETIX.LS.UI.Core.Model;
     using FENVETIX.LS.UIDesigner.Model.Core;
     using FENVETIX.LS.UIDesigner.Model.Entities.Controls;
-    using FENVETIX.LS.UIDesigner.Model.Utilities;
     using FENVETIX.LS.UIDesigner.Model.MetadataWrapper;
     
     /// <summary>

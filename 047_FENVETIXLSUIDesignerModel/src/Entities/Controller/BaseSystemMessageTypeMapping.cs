@@ -6,7 +6,6 @@ namespace FENVETIX.LS.UIDesigner.Model.Entities.Controller
     using FENVETIX.LS.UI.Core.Model;
     using FENVETIX.LS.UIDesigner.Connector;
     using FENVETIX.LS.UIDesigner.Model.Core;
-    using FENVETIX.LS.UIDesigner.Model.Utilities;
     using FENVETIX.LS.UIDesigner.Model.MetadataWrapper;
 
     /// <summary>

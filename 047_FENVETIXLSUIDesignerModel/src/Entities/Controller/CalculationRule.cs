@@ -4,7 +4,6 @@ namespace FENVETIX.LS.UIDesigner.Model.Entities.Controller
     using System.Collections.Generic;
 
     using FENVETIX.LS.UI.Core.Model;
-    using FENVETIX.LS.UI.Core.Utilities;
     using FENVETIX.LS.UIDesigner.Model.Core;
     using FENVETIX.LS.UIDesigner.Model.Oberon.Controller;
 

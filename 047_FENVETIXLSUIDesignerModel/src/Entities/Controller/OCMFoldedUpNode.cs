@@ -1,7 +1,6 @@
 using System;
 using System.ComponentModel;
 using FENVETIX.LS.UIDesigner.Model.Core;
-using FENVETIX.LS.UIDesigner.Model.Contract;
 using FENVETIX.LS.UI.Core.Model;
 
 

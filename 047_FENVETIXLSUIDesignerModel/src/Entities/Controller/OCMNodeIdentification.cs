@@ -1,6 +1,5 @@
 using System;
 using FENVETIX.LS.UIDesigner.Model.Core;
-using FENVETIX.LS.UIDesigner.Model.Contract;
 using FENVETIX.LS.UI.Core.Model;
 
 namespace FENVETIX.LS.UIDesigner.Model.Entities.Controller

@@ -1,7 +1,6 @@
 using System.Collections.Generic;
 using FENVETIX.LS.UIDesigner.Model.Core;
 using FENVETIX.LS.UI.Core.Model;
-using FENVETIX.LS.UIDesigner.Model.AcfModel;
 using FENVETIX.LS.UIDesigner.Model.Oberon.WorkCenterStructure;
 
 

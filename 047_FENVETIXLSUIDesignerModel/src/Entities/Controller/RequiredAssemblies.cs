@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using FENVETIX.LS.UIDesigner.Model.Core;
-using FENVETIX.LS.UIDesigner.Model.Contract;
 using FENVETIX.LS.UI.Core.Model;
 
 namespace FENVETIX.LS.UIDesigner.Model.Entities.Controller

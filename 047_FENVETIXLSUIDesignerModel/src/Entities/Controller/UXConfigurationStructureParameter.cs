@@ -87,7 +87,7 @@ namespace FENVETIX.LS.UIDesigner.Model.Entities.Controller
         }
 
         public static readonly string BindProperty = "Bind";
-        [Editor(typeof(UIDataFieldSelectionTypeEditor), typeof(UITypeEditor))]
+        [Editor(typeof(DataFieldSelectionTypeEditor), typeof(UITypeEditor))]
         public string Bind
         {
             get

@@ -594,7 +594,7 @@ namespace FENVETIX.LS.UIDesigner.Model.Entities.Controller
         /// </summary>
         [Category("Behavior")]
         [Description("In case of ALPP/OWL which maps to selected DefaultSet has a ActiveDefaultSet binding, then the same data field has to be bound to DefaultSetBinding property")]
-        [Editor(typeof(FENVETIX.LS.UIDesigner.Model.UIEditors.UIDataFieldSelectionTypeEditor), typeof(System.Drawing.Design.UITypeEditor))]
+        [Editor(typeof(FENVETIX.LS.UIDesigner.Model.UIEditors.DataFieldSelectionTypeEditor), typeof(System.Drawing.Design.UITypeEditor))]
         public string DefaultSetBinding
         {
             get

@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using FENVETIX.LS.UIDesigner.Model.Core;
-using FENVETIX.LS.UIDesigner.Model.Validation;
 using System.Collections;
 using FENVETIX.LS.UIDesigner.Model.UIEditors;
 

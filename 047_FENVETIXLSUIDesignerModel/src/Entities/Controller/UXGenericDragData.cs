@@ -1,6 +1,5 @@
 using System;
 using FENVETIX.LS.UIDesigner.Model.Core;
-using FENVETIX.LS.UIDesigner.Model.Validation;
 using FENVETIX.LS.UIDesigner.Model.UIEditors;
 
 namespace FENVETIX.LS.UIDesigner.Model.Entities.Controller

@@ -1,6 +1,5 @@
 using System;
 using FENVETIX.LS.UIDesigner.Model.Core;
-using FENVETIX.LS.UIDesigner.Model.Validation;
 
 namespace FENVETIX.LS.UIDesigner.Model.Entities.Controller
 {

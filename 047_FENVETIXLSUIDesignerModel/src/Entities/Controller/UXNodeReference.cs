@@ -6,7 +6,6 @@ using FENVETIX.LS.UI.Core.Model;
 using FENVETIX.LS.UIDesigner.Model.MetadataWrapper;
 using FENVETIX.LS.UIDesigner.Model.UIEditors;
 using FENVETIX.LS.UIDesigner.Connector.LoggingLayer;
-using FENVETIX.LS.UIDesigner.Model.Entities.View;
 using System.Diagnostics;
 
 namespace FENVETIX.LS.UIDesigner.Model.Entities.Controller

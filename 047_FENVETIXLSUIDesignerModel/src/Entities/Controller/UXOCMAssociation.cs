@@ -1,9 +1,7 @@
 using System;
 using FENVETIX.LS.UIDesigner.Model.Core;
-using FENVETIX.LS.UIDesigner.Model.Validation;
 using FENVETIX.LS.UIDesigner.Model.UIEditors;
 using System.Xml.Serialization;
-using FENVETIX.LS.UIDesigner.Model.TypeConverters;
 
 namespace FENVETIX.LS.UIDesigner.Model.Entities.Controller
 {

@@ -7,7 +7,6 @@ using System.Windows.Markup;
 using FENVETIX.LS.UIDesigner.Model.UIEditors;
 using FENVETIX.LS.UIDesigner.Model.Core;
 using FENVETIX.LS.UIDesigner.Model.ExceptionHandlingLayer;
-using FENVETIX.LS.UIDesigner.BusinessObjectRepositoryBrowser;
 using FENVETIX.LS.UIDesigner.BOConnector;
 using FENVETIX.LS.UIDesigner.Model;
 using FENVETIX.LS.UIDesigner.Model.Oberon.Controller;
@@ -154,7 +153,7 @@ namespace FENVETIX.LS.UIDesigner.Model.Entities.Controller{
         /// Get/Set Bind
         /// </summary>
         [DisplayName("Bind"),
-        Editor(typeof(UIDataFieldSelectionTypeEditor), typeof(System.Drawing.Design.UITypeEditor))]
+        Editor(typeof(DataFieldSelectionTypeEditor), typeof(System.Drawing.Design.UITypeEditor))]
         [Browsable(false)]
         public string Bind
         {

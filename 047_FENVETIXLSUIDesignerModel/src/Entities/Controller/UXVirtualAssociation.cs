@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using FENVETIX.LS.UIDesigner.Model.Core;
-using FENVETIX.LS.UIDesigner.Model.Entities.Resource;
 using FENVETIX.LS.UIDesigner.BOConnector;
 using FENVETIX.LS.UI.Core.Model;
 

@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using FENVETIX.LS.UIDesigner.BOConnector;
 using FENVETIX.LS.UIDesigner.Model.Core;
 using FENVETIX.LS.UI.Core.Model;
-using FENVETIX.LS.UIDesigner.Model.Entities.Resource;
 
 namespace FENVETIX.LS.UIDesigner.Model.Entities.Controller
 {

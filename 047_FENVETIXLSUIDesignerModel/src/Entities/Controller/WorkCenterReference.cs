@@ -2,8 +2,6 @@ using System;
 using System.ComponentModel;
 using FENVETIX.LS.UIDesigner.Model.Core;
 using FENVETIX.LS.UI.Core.Model;
-using FENVETIX.LS.UIDesigner.Model.Entities.Resource;
-using FENVETIX.LS.UIDesigner.Model.LSResource;
 
 namespace FENVETIX.LS.UIDesigner.Model.Entities.Controller
 {

@@ -1,12 +1,10 @@
 using System.Collections.Generic;
 using FENVETIX.LS.UIDesigner.Model.Core;
-using FENVETIX.LS.UIDesigner.Model.AbstractPropertiesAndRoles;
 using FENVETIX.LS.UI.Core.Model;
 using FENVETIX.LS.UIDesigner.Model.MetadataWrapper;
 using System.ComponentModel;
 using System.Windows.Forms;
 using FENVETIX.LS.UIDesigner.Model.ExceptionHandlingLayer;
-using FENVETIX.LS.UIDesigner.Model.Common;
 
 namespace FENVETIX.LS.UIDesigner.Model.Entities.Controls
 {

@@ -179,7 +179,7 @@ namespace FENVETIX.LS.UIDesigner.Model.Entities.Controls
 
 
         [Category("Alternate Visualization")]
-        [Editor(typeof(UIDataFieldSelectionTypeEditor), typeof(UITypeEditor))]
+        [Editor(typeof(DataFieldSelectionTypeEditor), typeof(UITypeEditor))]
         [DisplayName("Active Visualization")]
         [Description("Use this property to switch the Visualization using script. A data field could be assigned to this property.Using script the name of the visualization can be filled in to data field which will intern change the visualization")]
         public string ActiveVisualization

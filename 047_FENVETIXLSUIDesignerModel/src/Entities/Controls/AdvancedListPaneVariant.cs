@@ -401,7 +401,7 @@ namespace FENVETIX.LS.UIDesigner.Model.Entities.Controls
         }
 
         [Category("AlternativeVisualization")]
-        [Editor(typeof(Model.UIEditors.UIDataFieldSelectionTypeEditor), typeof(System.Drawing.Design.UITypeEditor))]
+        [Editor(typeof(Model.UIEditors.DataFieldSelectionTypeEditor), typeof(System.Drawing.Design.UITypeEditor))]
         public string ActiveVisualization
         {
             set

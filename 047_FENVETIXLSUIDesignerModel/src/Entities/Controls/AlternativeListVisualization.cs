@@ -1,8 +1,6 @@
 using System.ComponentModel;
 using FENVETIX.LS.UIDesigner.Model.Core;
-using FENVETIX.LS.UIDesigner.Model.Entities.Core;
 using FENVETIX.LS.UIDesigner.Model.MetadataWrapper;
-using FENVETIX.LS.UIDesigner.Model.Resources;
 using ModelTypes = FENVETIX.LS.UI.Core.Model;
 namespace FENVETIX.LS.UIDesigner.Model.Entities.Controls
 {

@@ -13,7 +13,6 @@ namespace FENVETIX.LS.UIDesigner.Model.Entities.Controls
     using FENVETIX.LS.UI.Core.Model;
     using FENVETIX.LS.UIDesigner.Model;
     using FENVETIX.LS.UIDesigner.Model.Core;
-    using FENVETIX.LS.UIDesigner.Model.Core.StartUp;
     using FENVETIX.LS.UIDesigner.Model.Entities.CCTS;
     using FENVETIX.LS.UIDesigner.Model.Entities.Panes;
     using FENVETIX.LS.UIDesigner.Model.MetadataWrapper;

@@ -5,8 +5,6 @@ using FENVETIX.LS.UI.Core.Model;
 using System.Xml.Serialization;
 using System.Windows.Forms;
 using System.Windows.Media;
-using FENVETIX.LS.UIDesigner.Design.DTSpecific;
-using WPFModelLayerBase.UIControls;
 using FENVETIX.LS.UIDesigner.Model.UIEditors;
 using FENVETIX.LS.UIDesigner.Model.MetadataWrapper;
 using FENVETIX.LS.UIDesigner.Model.Entities.Extensibility;

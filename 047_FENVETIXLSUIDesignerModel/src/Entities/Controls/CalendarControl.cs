@@ -5,8 +5,6 @@ using System.ComponentModel;
 using System.Drawing.Design;
 using FENVETIX.LS.UIDesigner.Model.UIEditors;
 using FENVETIX.LS.UIDesigner.Model.Entities.CCTS;
-using FENVETIX.LS.UIDesigner.Common;
-using FENVETIX.LS.UIDesigner.Model.Entities.Exchange;
 
 namespace FENVETIX.LS.UIDesigner.Model.Entities.Controls
 {
@@ -196,7 +194,7 @@ namespace FENVETIX.LS.UIDesigner.Model.Entities.Controls
             }
         }
 
-        [Editor(typeof(UIDataFieldSelectionTypeEditor), typeof(UITypeEditor))]
+        [Editor(typeof(DataFieldSelectionTypeEditor), typeof(UITypeEditor))]
         [DisplayName("Start Date")]
         [Description(" In case date range is supported the data field bound to this holds the start date")]
         [Category("Data Information")]
@@ -214,7 +212,7 @@ namespace FENVETIX.LS.UIDesigner.Model.Entities.Controls
             }
         }
 
-        [Editor(typeof(UIDataFieldSelectionTypeEditor), typeof(UITypeEditor))]
+        [Editor(typeof(DataFieldSelectionTypeEditor), typeof(UITypeEditor))]
         [DisplayName("End Date")]
         [Description(" In case date range is supported the data field bound to this holds the end date")]
         [Category("Data Information")]

@@ -3,16 +3,9 @@ using FENVETIX.LS.UIDesigner.Model.Core;
 using System.Drawing.Design;
 using System.ComponentModel;
 using FENVETIX.LS.UIDesigner.Model.UIEditors;
-using FENVETIX.LS.UIDesigner.IPE.Metadata;
 using FENVETIX.LS.UI.Core.Model;
-using FENVETIX.LS.Design.Common;
 using System.Windows.Forms;
-using FENVETIX.LS.UIDesigner.Model.Settings;
-using FENVETIX.LS.UIDesigner.IPE.Metadata.BusinessObject;
-using FENVETIX.LS.UIDesigner.Model.Entities.Common;
-using FENVETIX.LS.UIDesigner.IPE.Metadata.Annotations;
 using FENVETIX.LS.UIDesigner.Model.Entities.CCTS;
-using FENVETIX.LS.UIDesigner.Model.Entities.Settings;
 
 
 namespace FENVETIX.LS.UIDesigner.Model.Entities.Controls

@@ -1,8 +1,6 @@
 using FENVETIX.LS.UI.Core.Model;
-using FENVETIX.LS.UIDesigner.Model.Compatibility;
 using FENVETIX.LS.UIDesigner.Model.Core;
 using FENVETIX.LS.UIDesigner.Model.Entities.CCTS;
-using FENVETIX.LS.UIDesigner.Model.Entities.NWLayouts;
 using FENVETIX.LS.UIDesigner.Model.MetadataWrapper;
 using System;
 using System.ComponentModel;

@@ -12,7 +12,6 @@ namespace FENVETIX.LS.UIDesigner.Model.Entities.Controls
     using FENVETIX.LS.UI.Core.Model;
     using FENVETIX.LS.UIDesigner.BOConnector;
     using System.Windows.Forms;
-    using FENVETIX.LS.UIDesigner.Model.DevLayer;
     using FENVETIX.LS.UIDesigner.Model.Entities.DataModel;
     using FENVETIX.LS.UIDesigner.Model.UIEditors;
     using System.Reflection;

@@ -3,9 +3,7 @@ using System.Drawing.Design;
 using System.Linq;
 using System.ComponentModel;
 using FENVETIX.LS.UIDesigner.Model.Core;
-using FENVETIX.LS.UIDesigner.Model.Entities.DataTypes;
 using FENVETIX.LS.UIDesigner.Model.UIEditors;
-using FENVETIX.LS.UIDesigner.Model.Collections;
 using FENVETIX.LS.UI.Core.Model;
 
 

@@ -3,12 +3,10 @@ using System.ComponentModel;
 using System.Drawing.Design;
 using FENVETIX.LS.UI.Checkmate.Core;
 using FENVETIX.LS.UI.Core.Model;
-using FENVETIX.LS.UIDesigner.Model.Compatibility;
 using FENVETIX.LS.UIDesigner.Model.Core;
 using FENVETIX.LS.UIDesigner.Model.Entities.CCTS;
 using FENVETIX.LS.UIDesigner.Model.MetadataWrapper;
 using FENVETIX.LS.UIDesigner.Model.UIEditors;
-using FENVETIX.LS.UIDesigner.Model.Entities.NWLayouts;
 
 namespace FENVETIX.LS.UIDesigner.Model.Entities.Controls
 {

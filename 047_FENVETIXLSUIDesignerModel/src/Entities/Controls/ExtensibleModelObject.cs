@@ -7,7 +7,6 @@ using System.Windows.Markup;
 using FENVETIX.LS.UIDesigner.Model.Core;
 using FENVETIX.LS.UIDesigner.Model.ExceptionHandlingLayer;
 using FENVETIX.LS.UI.Core.Model;
-using FENVETIX.LS.UIDesigner.Model.Entities.ModelAbstraction;
 using FENVETIX.LS.UIDesigner.Model.Entities.Extensibility;
 
 namespace FENVETIX.LS.UIDesigner.Model.Entities.Controls

@@ -11,9 +11,7 @@ using System.Windows.Forms;
 using System.Xml.XPath;
 using System.Xml.Linq;
 using System.Drawing.Drawing2D;
-using FENVETIX.LS.Platform.Core;
 using System.Windows;
-using FENVETIX.LS.UIDesigner.Model.WebAppAccess;
 using FENVETIX.LS.UIDesigner.Model.Entities.Controls;
 using System.Xml.Serialization;
 

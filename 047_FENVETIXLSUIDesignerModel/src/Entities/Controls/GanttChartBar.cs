@@ -7,11 +7,8 @@ using System.Drawing.Design;
 using FENVETIX.LS.UI.Core.Model;
 using FENVETIX.LS.UIDesigner.Model.Core;
 using FENVETIX.LS.UIDesigner.Model.UIEditors;
-using FENVETIX.LS.UIDesigner.Model.Entities.Bindings;
-using FENVETIX.LS.UIDesigner.Model.Entities.Properties;
 using FENVETIX.LS.UIDesigner.Model.Entities.CCTS;
 using System.Xml.Serialization;
-using FENVETIX.LS.UIDesigner.Model.Entities.TextPool;
 
 #endregion // Using Directives
 

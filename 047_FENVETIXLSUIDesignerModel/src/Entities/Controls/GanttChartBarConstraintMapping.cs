@@ -2,15 +2,11 @@ using System.Drawing.Design;
 using System.Windows;
 
 
-using FENVETIX.LS.UIUtilities;
-using FENVETIX.LS.UI.Scripting.Metadata;
 using FENVETIX.LS.UIDesigner.Model;
 using FENVETIX.LS.UIDesigner.Model.UIEditors;
 using FENVETIX.LS.UIDesigner.Model.Core;
 using FENVETIX.LS.UIDesigner.Model.Entities.Panes;
-using FENVETIX.LS.UI.Checkmate.Core.Constraint;
 using FENVETIX.LS.UI.Core;
-using FENVETIX.LS.UI.Visual.Controls;
 using UIConstraintType = FENVETIX.LS.UIDesigner.Model.Entities.Constraint;
 
 namespace FENVETIX.LS.UIDesigner.Model.Entities.Controls

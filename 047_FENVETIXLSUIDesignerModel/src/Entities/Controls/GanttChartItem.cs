@@ -5,16 +5,12 @@ using System.Collections.Generic;
 using System.ComponentModel;
 using System.Windows;
 
-using FENVETIX.LS.UI.Checkmate.Core.Constraint;
 using FENVETIX.LS.UI.Core;
-using FENVETIX.LS.UI.Scripting.Metadata;
 using FENVETIX.LS.UIDesigner.Model;
 using FENVETIX.LS.UIDesigner.Model.Core;
 using FENVETIX.LS.UIDesigner.Model.Entities.Panes;
 using FENVETIX.LS.UIDesigner.Model.UIEditors;
-using FENVETIX.LS.UIUtilities;
 using UIConstraintType = FENVETIX.LS.UIDesigner.Model.Entities.Constraint;
-using FENVETIX.LS.UI.Visual.Controls;
 
 namespace FENVETIX.LS.UIDesigner.Model.Entities.Controls
 {

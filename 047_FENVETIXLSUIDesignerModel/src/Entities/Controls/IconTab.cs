@@ -11,8 +11,6 @@ using FENVETIX.LS.UIDesigner.Model.Entities.DataModel;
 using FENVETIX.LS.UIDesigner.Model.Entities.Panes;
 using FENVETIX.LS.UIDesigner.Model.Entities.SpecializedControls;
 using FENVETIX.LS.UIDesigner.Model.UIEditors;
-using FENVETIX.LS.UIDesigner.Model.UtilityClasses;
-using FENVETIX.LS.UIDesigner.Connector.RepositoryControllers.RepositoryUtilities;
 using FENVETIX.LS.UIDesigner.Connector.LoggingLayer;
 using FENVETIX.LS.UIDesigner.Model.Entities;
 

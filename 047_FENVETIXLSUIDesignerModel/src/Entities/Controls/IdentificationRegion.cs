@@ -8,7 +8,6 @@ using FENVETIX.LS.UIDesigner.Model.UIEditors;
 using System.ComponentModel;
 using System.Reflection;
 using FENVETIX.LS.UIDesigner.Model.Entities.Controls;
-using FENVETIX.LS.UIDesigner.Model.Entities.Fields;
 namespace FENVETIX.LS.UIDesigner.Model.Entities.Controls
 {
     /// <summary>

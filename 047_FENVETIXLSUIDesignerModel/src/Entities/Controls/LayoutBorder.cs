@@ -1,7 +1,6 @@
 using System;
 using FENVETIX.LS.UI.Core.Model;
 using FENVETIX.LS.UIDesigner.Model.Core;
-using FENVETIX.LS.UIDesigner.Model.ViewTextLayer;
 using FENVETIX.LS.UIDesigner.Model.ValidationLayer;
 using FENVETIX.LS.UIDesigner.Model.ExceptionHandlingLayer;
 using System.ComponentModel;

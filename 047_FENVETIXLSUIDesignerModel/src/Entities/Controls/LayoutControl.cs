@@ -5,11 +5,9 @@ using System.Reflection;
 
 using FENVETIX.LS.UI.Core.Model;
 using FENVETIX.LS.UIDesigner.Connector.LoggingLayer;
-using FENVETIX.LS.UIDesigner.Metadata.Manager;
 using FENVETIX.LS.UIDesigner.Model.Core;
 using FENVETIX.LS.UIDesigner.Model.MetadataWrapper;
 using FENVETIX.LS.UIDesigner.BOConnector;
-using FENVETIX.LS.UIDesigner.Model.MetadataWrapper.MetadataCatalogue;
 
 namespace FENVETIX.LS.UIDesigner.Model.Entities.Controls
 {

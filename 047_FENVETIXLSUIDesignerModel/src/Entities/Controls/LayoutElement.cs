@@ -8,15 +8,11 @@ using FENVETIX.LS.UIDesigner.Model.MetadataWrapper;
 using FENVETIX.LS.UIDesigner.Model.UIEditors;
 
 using System.Drawing.Design;
-using FENVETIX.LS.UIDesigner.Model.UpdateServices;
 using FENVETIX.LS.UIDesigner.Model.Entities.Panes;
 using FENVETIX.LS.UIDesigner.BOConnector;
 using FENVETIX.LS.UIDesigner.Model.ExceptionHandlingLayer;
 using FENVETIX.LS.UIDesigner.Connector.LoggingLayer;
 using System.Windows.Forms;
-using FENVETIX.LS.UIDesigner.Model.Gateways.WorkCenterDataService;
-using FENVETIX.LS.UIDesigner.Model.ModelUtility;
-using FENVETIX.LS.UIDesigner.Model.MultiLanguageSupport;
 
 
 namespace FENVETIX.LS.UIDesigner.Model.Entities.Controls

@@ -11,9 +11,9 @@ using FENVETIX.LS.UIDesigner.Model.MetadataWrapper;
 using FENVETIX.LS.UIDesigner.Model.UIEditors;
 using FENVETIX.LS.UIDesigner.Model.ExceptionHandlingLayer;
 using FENVETIX.LS.UIDesigner.Model.Entities.Panes;
-using FENVETIX.LS.UI.GenFrame;
 using System.Collections;
 using System.Windows.Forms;
+using IContainer = FENVETIX.LS.UIDesigner.Model.Core.IContainer;
 
 #endregion
 

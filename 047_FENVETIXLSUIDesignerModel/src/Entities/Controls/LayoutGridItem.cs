@@ -5,6 +5,7 @@ using FENVETIX.LS.UI.Core.Model;
 using FENVETIX.LS.UIDesigner.Model.MetadataWrapper;
 using FENVETIX.LS.UIDesigner.Model.Core;
 using FENVETIX.LS.UIDesigner.Model.ExceptionHandlingLayer;
+using IContainer = FENVETIX.LS.UIDesigner.Model.Core.IContainer;
 
 namespace FENVETIX.LS.UIDesigner.Model.Entities.Controls
 {

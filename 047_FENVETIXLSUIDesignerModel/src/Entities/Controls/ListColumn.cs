@@ -6,10 +6,7 @@ using System.Reflection;
 using FENVETIX.LS.UIDesigner.Model;
 using FENVETIX.LS.UI.Core.Model;
 using FENVETIX.LS.UIDesigner.Model.Core;
-using FENVETIX.LS.UIDesigner.Model.IView;
-using FENVETIX.LS.UIDesigner.Model.Entities.DataControls;
 using FENVETIX.LS.UIDesigner.Model.MetadataWrapper;
-using FENVETIX.LS.UIDesigner.Model.Entities.Controls.LayoutContainers;
 
 namespace FENVETIX.LS.UIDesigner.Model.Entities.Controls
 {

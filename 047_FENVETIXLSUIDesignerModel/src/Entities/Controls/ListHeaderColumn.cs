@@ -1,6 +1,5 @@
 using FENVETIX.LS.UI.Core.Model;
 using FENVETIX.LS.UIDesigner.Model.Core;
-using FENVETIX.LS.UIDesigner.Model.Designer.Properties;
 
 namespace FENVETIX.LS.UIDesigner.Model.Entities.Controls
 {

@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.Linq;
 using FENVETIX.LS.UIDesigner.Model.Core;
 using FENVETIX.LS.UI.Core.Model;
-using FENVETIX.LS.UI.Core.UIModel;
 
 namespace FENVETIX.LS.UIDesigner.Model.Entities.Controls
 {

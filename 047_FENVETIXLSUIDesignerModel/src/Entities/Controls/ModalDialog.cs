@@ -3,13 +3,10 @@ using FENVETIX.LS.UI.Core.Model;
 using FENVETIX.LS.UIDesigner.Model.Oberon;
 using FENVETIX.LS.UIDesigner.Model.Core;
 using FENVETIX.LS.UIDesigner.Model.MetadataWrapper;
-using FENVETIX.LS.UIDesigner.Model.BindingLayer;
 using FENVETIX.LS.UIDesigner.Model.Oberon.Controller;
-using FENVETIX.LS.UIDesigner.Model.Entities.Views;
 using FENVETIX.LS.UIDesigner.Model.Entities.Panes;
 using FENVETIX.LS.UIDesigner.Model.ExceptionHandlingLayer;
 using FENVETIX.LS.UIDesigner.Model.UIEditors;
-using FENVETIX.LS.UISkins.Tracing;
 using System.ComponentModel;
 
 namespace FENVETIX.LS.UIDesigner.Model.Entities.Controls

@@ -1,7 +1,6 @@
 using FENVETIX.LS.UI.Core.Model;
 using FENVETIX.LS.UIDesigner.Model.Oberon;
 using FENVETIX.LS.UIDesigner.Model.MetadataWrapper;
-using FENVETIX.LS.UIDesigner.Model.BindingLayer;
 using FENVETIX.LS.UIDesigner.Model.Core;
 
 namespace FENVETIX.LS.UIDesigner.Model.Entities.Controls

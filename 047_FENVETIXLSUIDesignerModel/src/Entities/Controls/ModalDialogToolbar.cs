@@ -6,7 +6,6 @@ using FENVETIX.LS.UI.Core.Model;
 using FENVETIX.LS.UIDesigner.Model.MetadataWrapper;
 using FENVETIX.LS.UIDesigner.Model.Oberon.Controller;
 using FENVETIX.LS.UIDesigner.Model.UIEditors;
-using FENVETIX.LS.UISkins.Tracing;
 using System.Drawing.Design;
 using FENVETIX.LS.UIDesigner.Model.ExceptionHandlingLayer;
 

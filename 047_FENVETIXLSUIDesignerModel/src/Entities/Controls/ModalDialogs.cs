@@ -4,7 +4,6 @@ using System.ComponentModel;
 using FENVETIX.LS.UI.Core.Model;
 using FENVETIX.LS.UIDesigner.Model.Core;
 using FENVETIX.LS.UIDesigner.Model.MetadataWrapper;
-using FENVETIX.LS.UIDesigner.Model.Utilities;
 
 namespace FENVETIX.LS.UIDesigner.Model.Entities.Controls
 {

@@ -15,7 +15,6 @@ using FENVETIX.LS.UI.Core.Model;
 using System.Drawing.Design;
 using System.ComponentModel.Design;
 using System.Windows.Forms;
-using FENVETIX.LS.UIDesigner.Model.Editing;
 
 namespace FENVETIX.LS.UIDesigner.Model.Entities.Controls
 {

@@ -4,10 +4,7 @@ using System.Collections;
 using System.Linq;
 
 using FENVETIX.LS.UI.Core.Model;
-using FENVETIX.LS.UIDesigner.Model.Forms;
 using FENVETIX.LS.UIDesigner.Model.Core;
-using FENVETIX.LS.UIDesigner.Model.Feeding;
-using FENVETIX.LS.UIDesigner.Model.Utility;
 using System.ComponentModel;
 using FENVETIX.LS.UIDesigner.Model.UIEditors;
 using System.Drawing.Design;

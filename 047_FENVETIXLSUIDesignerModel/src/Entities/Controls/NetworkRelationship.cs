@@ -8,7 +8,6 @@ using FENVETIX.LS.UIDesigner.Model.MetadataWrapper;
 using System.ComponentModel;
 using System.Drawing.Design;
 using FENVETIX.LS.UIDesigner.Model.UIEditors;
-using FENVETIX.LS.UIDesigner.Model.TypeConvertors;
 
 namespace FENVETIX.LS.UIDesigner.Model.Entities.Controls
 {

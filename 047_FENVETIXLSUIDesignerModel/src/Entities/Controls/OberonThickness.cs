@@ -3,7 +3,6 @@ using System.ComponentModel;
 using System.Linq;
 using FENVETIX.LS.UI.Core.Model;
 using FENVETIX.LS.UIDesigner.Model.Core;
-using FENVETIX.LS.UI.Core.UIModel;
 using FENVETIX.LS.UIDesigner.Model.ExceptionHandlingLayer;
 
 

@@ -4,7 +4,6 @@ using System.Linq;
 using FENVETIX.LS.UIDesigner.Model.Core;
 using FENVETIX.LS.UI.Core.Model;
 using FENVETIX.LS.UIDesigner.Model.Entities.Controls;
-using FENVETIX.LS.UIDesigner.Model.Entities.CollectionEditorView;
 using System.Drawing.Design;
 using FENVETIX.LS.UIDesigner.Model.UIEditors;
 using FENVETIX.LS.UIDesigner.Model.Entities.Panes;
@@ -12,7 +11,6 @@ using System.ComponentModel;
 using System.Windows.Forms;
 using FENVETIX.LS.UIDesigner.Model.ExceptionHandlingLayer;
 using FENVETIX.LS.UIDesigner.BOConnector;
-using FENVETIX.LS.UIDesigner.Model.Graphics.PainterEngines;
 
 namespace FENVETIX.LS.UIDesigner.Model.Entities.Controls
 {

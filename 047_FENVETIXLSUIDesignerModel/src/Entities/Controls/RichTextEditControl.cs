@@ -2,7 +2,6 @@ using System;
 using FENVETIX.LS.UI.Core.Model;
 using FENVETIX.LS.UIDesigner.Model.Core;
 using FENVETIX.LS.UIDesigner.Model.MetadataWrapper;
-using FENVETIX.LS.UIDesigner.Model.Constants;
 using FENVETIX.LS.UIDesigner.Model.UIEditors;
 using System.ComponentModel;
 using FENVETIX.LS.UIDesigner.Model.Entities.CCTS;

@@ -10,7 +10,6 @@ using FENVETIX.LS.UIDesigner.Model.Entities.Controls;
 using FENVETIX.LS.UIDesigner.Model.Entities.DataModel;
 using FENVETIX.LS.UIDesigner.Model.Entities.Panes;
 using FENVETIX.LS.UIDesigner.Model.UIEditors;
-using FENVETIX.LS.UIDesigner.Model.UtilityClasses;
 using FENVETIX.LS.UIDesigner.Model.Oberon.Controller;
 
 namespace FENVETIX.LS.UIDesigner.Model.Entities.Controls

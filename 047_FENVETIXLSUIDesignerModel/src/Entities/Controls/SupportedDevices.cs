@@ -8,7 +8,6 @@ using FENVETIX.LS.UIDesigner.Model.Entities.Controls;
 using FENVETIX.LS.UIDesigner.Model.Entities.DataModel;
 using FENVETIX.LS.UIDesigner.Model.Entities.Panes;
 using FENVETIX.LS.UIDesigner.Model.UIEditors;
-using FENVETIX.LS.UIDesigner.Model.UtilityClasses;
 using FENVETIX.LS.UIDesigner.Model.Oberon.Controller;
 using FENVETIX.LS.UIDesigner.Connector.LoggingLayer;
 

@@ -6,21 +6,14 @@ using System.Windows.Forms.Integration;
 using System.Xml.Serialization;
 using FENVETIX.LS.UI.Core.Model;
 using FENVETIX.LS.UIDesigner.BOConnector;
-using FENVETIX.LS.UIDesigner.CheckmateController;
 using FENVETIX.LS.UIDesigner.Connector.LoggingLayer;
-using FENVETIX.LS.UIDesigner.Connector.Utilities;
-using FENVETIX.LS.UIDesigner.Connector.WebServices;
 using FENVETIX.LS.UIDesigner.Model;
 using FENVETIX.LS.UIDesigner.Model.Core;
 using FENVETIX.LS.UIDesigner.Model.Entities.Controls;
 using FENVETIX.LS.UIDesigner.Model.Entities.DataModel;
 using FENVETIX.LS.UIDesigner.Model.Entities.Panes;
-using FENVETIX.LS.UIDesigner.Model.Entities.RepositoryAdapter;
 using FENVETIX.LS.UIDesigner.Model.Oberon.Controller;
-using FENVETIX.LS.UIDesigner.Model.ServiceProxy;
 using FENVETIX.LS.UIDesigner.Model.UIEditors;
-using FENVETIX.LS.UIDesigner.Model.UtilityClasses;
-using FENVETIX.LS.UIDesigner.Model.VisualElements;
 
 namespace FENVETIX.LS.UIDesigner.Model.Entities.Controls
 {

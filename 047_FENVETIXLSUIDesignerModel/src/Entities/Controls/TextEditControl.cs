@@ -1,7 +1,6 @@
 using System;
 using System.Linq;
 using FENVETIX.LS.UIDesigner.Model.Entities.CCTS;
-using FENVETIX.LS.UIDesigner.Model.CCTS;
 using FENVETIX.LS.UIDesigner.Model.Core;
 using FENVETIX.LS.UIDesigner.Model.MetadataWrapper;
 using System.ComponentModel;

@@ -11,7 +11,6 @@ using FENVETIX.LS.UIDesigner.Model.ExceptionHandlingLayer;
 using FENVETIX.LS.UIDesigner.Model.UIEditors;
 using System.Windows.Forms;
 using System.Drawing.Design;
-using FENVETIX.LS.UIDesigner.Model.Entities.Priralor;
 using FENVETIX.LS.UIDesigner.Model.Entities.Panes;
 using FENVETIX.LS.UIDesigner.Model.Entities.Extensibility;
 

@@ -5,11 +5,8 @@ using System.Xml.Serialization;
 
 using FENVETIX.LS.UIDesigner.Model.Core;
 using FENVETIX.LS.UIDesigner.Model.MetadataWrapper;
-using FENVETIX.LS.UIDesigner.Model.Persistency;
 using FENVETIX.LS.UIDesigner.Model.Entities.Panes;
-using FENVETIX.LS.UIDesigner.Model.Entities.ScriptingModel;
 using FENVETIX.LS.UI.Core.Model;
-using FENVETIX.LS.UIDesigner.Model.Routines;
 using FENVETIX.LS.UIDesigner.Model.ExceptionHandlingLayer;
 
 namespace FENVETIX.LS.UIDesigner.Model.Entities.Controls

@@ -4,11 +4,7 @@ using System.Windows.Forms.Design;
 using System.Xml.XPath;
 
 using FENVETIX.LS.UIDesigner.Model.Core;
-using FENVETIX.LS.UIDesigner.IntegrationServices.Types;
-using FENVETIX.LS.UIDesigner.Model.ComponentModel.Converter;
-using FENVETIX.LS.UIDesigner.Model.Persistency;
 using FENVETIX.LS.UI.Core.Model;
-using FENVETIX.LS.UIDesigner.Model.Factories;
 
 using FENVETIX.LS.UIDesigner.BOConnector;
 

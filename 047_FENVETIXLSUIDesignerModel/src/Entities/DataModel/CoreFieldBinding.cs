@@ -4,11 +4,6 @@ using System.Xml.XPath;
 using System.Drawing.Design;
 
 using FENVETIX.LS.UIDesigner.Model.Core;
-using FENVETIX.LS.UIDesigner.IntegrationServices.Types;
-using FENVETIX.LS.UIDesigner.Model.ComponentModel.Descriptors;
-using FENVETIX.LS.UIDesigner.Model.ComponentModel.Converter;
-using FENVETIX.LS.UIDesigner.Model.Persistency;
-using FENVETIX.LS.UIDesigner.Model.Factories;
 using FENVETIX.LS.UI.Core.Model;
 using FENVETIX.LS.UIDesigner.Model.UIEditors;
 //Begin Custom Code

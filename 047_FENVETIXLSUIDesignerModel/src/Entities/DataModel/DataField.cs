@@ -6,22 +6,15 @@ using System.Drawing.Design;
 using System.Reflection;
 using System.Windows.Forms;
 using FENVETIX.LS.UI.Core.Model;
-using FENVETIX.LS.UI.XCE.Components.Text;
-using FENVETIX.LS.UICheckmateCoreWPF.Enumerations;
 using FENVETIX.LS.UIDesigner.BOConnector;
 using FENVETIX.LS.UIDesigner.Connector.LoggingLayer;
 using FENVETIX.LS.UIDesigner.Model.Core;
 using FENVETIX.LS.UIDesigner.Model.ExceptionHandlingLayer;
-using FENVETIX.LS.UIDesigner.Model.Properties.Entities.Logging;
 using FENVETIX.LS.UIDesigner.Model.Entities.DataModel;
-using FENVETIX.LS.UIDesigner.Model.Entities.CodeModel;
 using FENVETIX.LS.UIDesigner.Model.Entities.Floorplans;
 using FENVETIX.LS.UIDesigner.Model.MetadataWrapper;
 using System.ComponentModel.Design;
 using FENVETIX.LS.UIDesigner.Model.UIEditors;
-using FENVETIX.LS.UIDesigner.Properties;
-using FENVETIX.LS.UIDesigner.Model.UIEditors.CodeList;
-using FENVETIX.LS.UICheckmateCore;
 
 namespace FENVETIX.LS.UIDesigner.Model.Entities.DataModel
 {
@@ -662,7 +655,7 @@ namespace FENVETIX.LS.UIDesigner.Model.Entities.DataModel
         [Category("Design")]
         [BrowsableProperty("IsIDDescriptionBrowsable", false)]
         [DisplayName("Identifier Description Datafield")]
-        [Editor(typeof(UIDataFieldSelectionTypeEditor), typeof(UITypeEditor))]
+        [Editor(typeof(DataFieldSelectionTypeEditor), typeof(UITypeEditor))]
         public string IdentifierDescriptionDataField
         {
             get

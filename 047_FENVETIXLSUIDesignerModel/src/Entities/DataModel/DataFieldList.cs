@@ -9,13 +9,10 @@ using FENVETIX.LS.UIDesigner.BOConnector;
 using FENVETIX.LS.UIDesigner.Connector;
 using FENVETIX.LS.UIDesigner.Model.Core;
 using FENVETIX.LS.UIDesigner.Model.Entities;
-using FENVETIX.LS.UIDesigner.Model.Entities.Basic;
-using FENVETIX.LS.UIDesigner.Model.Entities.Visualization;
 using FENVETIX.LS.UIDesigner.Model.Entities.Extensibility;
 using FENVETIX.LS.UIDesigner.Model.ExceptionHandlingLayer;
 using FENVETIX.LS.UIDesigner.Model.MetadataWrapper;
 using FENVETIX.LS.UIDesigner.Model.UIEditors;
-using FENVETIX.LS.UIDesigner.Model.Entities.ActionModel;
 namespace FENVETIX.LS.UIDesigner.Model.Entities.DataModel
 {
     public class DataFieldList : DataStructure, IDataFieldList
@@ -1021,7 +1018,7 @@ namespace FENVETIX.LS.UIDesigner.Model.Entities.DataModel
         [BrowsableProperty("ShowThingTypeExtension", false)]
         [Category("Thing Type Extension")]
         [DisplayName("Main Thing Type Field")]
-        [Editor(typeof(UIDataFieldSelectionTypeEditor), typeof(UITypeEditor))]
+        [Editor(typeof(DataFieldSelectionTypeEditor), typeof(UITypeEditor))]
         [Description("Select the identifier datafield which contains the main thing type for this datalist.")]
         public String ThingTypeFieldRef
         {

@@ -2,18 +2,9 @@ using System;
 using FENVETIX.LS.UIDesigner.Model.Core;
 using FENVETIX.LS.UIDesigner.BOConnector;
 using FENVETIX.LS.UIDesigner.Model.Entities.DataModel;
-using FENVETIX.LS.UIDesigner.Connector.UIConnector;
 using FENVETIX.LS.UIDesigner.Connector;
-using FENVETIX.LS.UIDesigner.Model.Entities.Integration;
-using FENVETIX.LS.UIDesigner.Model.Entities.Authorizations;
-using FENVETIX.LS.UIDesigner.CharacterMap;
-using FENVETIX.LS.UIDesigner.Balsamiq;
 using FENVETIX.LS.UI.Core.Model;
-using FENVETIX.LS.UIDesigner.PackageConnector;
-using FENVETIX.LS.UIDesigner.Model.Factories;
-using FENVETIX.LS.UIDesigner.Model.Persistency;
 using FENVETIX.LS.UIDesigner.Model.ExceptionHandlingLayer;
-using FENVETIX.LS.UIDesigner.Connector.BackendConnector;
 
 namespace FENVETIX.LS.UIDesigner.Model.Entities.DataModel
 {

@@ -5,7 +5,6 @@ using FENVETIX.LS.UIDesigner.Model.UIEditors;
 using System.Drawing.Design;
 using System.Windows.Forms.Design;
 using System.Windows.Forms;
-using FENVETIX.LS.UI.Core.Resources;
 
 namespace FENVETIX.LS.UIDesigner.Model.Entities.DataModel
 {

@@ -1,7 +1,6 @@
 namespace FENVETIX.LS.UIDesigner.Model.Entities.DataModel
 {
     using FENVETIX.LS.UI.Core.Model;
-    using FENVETIX.LS.UI.Core.Resources;
     using FENVETIX.LS.UIDesigner.Model.Core;
     using FENVETIX.LS.UIDesigner.Model.UIEditors;
     using System.ComponentModel;

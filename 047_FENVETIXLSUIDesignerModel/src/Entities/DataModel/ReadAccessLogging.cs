@@ -216,7 +216,7 @@ namespace FENVETIX.LS.UIDesigner.Model.Entities.DataModel
             "ECO/FSI View will have to be enhanced to hold the core BO node ID. UI Component is expected to have " +
             "a data field binding  to this  bakend field and same data field path needs to be " +
             "selected against this property.")]
-        [Editor(typeof(UIDataFieldSelectionTypeEditor), typeof(System.Drawing.Design.UITypeEditor))]
+        [Editor(typeof(DataFieldSelectionTypeEditor), typeof(System.Drawing.Design.UITypeEditor))]
         public string BOKeyBindingPath
         {
             get

@@ -9,9 +9,6 @@ using FENVETIX.LS.UI.Core.Model;
 using FENVETIX.LS.UIDesigner.BOConnector;
 using FENVETIX.LS.UIDesigner.Model.Core;
 using FENVETIX.LS.UIDesigner.Model.Entities.DataModel;
-using FENVETIX.LS.UIDesigner.Model.Entities.ViewModel;
-using FENVETIX.LS.UIDesigner.Model.Extensibility;
-using FENVETIX.LS.UIDesigner.Model.Transactions;
 
 using UXBaseDataType = FENVETIX.LS.UI.Core.Model.UXBaseDataElementType;
 using UXDataField = FENVETIX.LS.UI.Core.Model.UXDataFieldType;

@@ -4,7 +4,6 @@ using System.Linq;
 using FENVETIX.LS.UIDesigner.Model.Core;
 using System.ComponentModel;
 using FENVETIX.LS.UI.Core.Model;
-using FENVETIX.LS.UIDesigner.Model.ReuseEntities;
 using FENVETIX.LS.UIDesigner.BOConnector;
 
 namespace FENVETIX.LS.UIDesigner.Model.Entities.DataModel

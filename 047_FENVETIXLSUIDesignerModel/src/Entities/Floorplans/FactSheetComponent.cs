@@ -7,21 +7,13 @@ using System.Windows.Interop;
 using System.Xml.Serialization;
 using System.Drawing.Design;
 
-using sapLSUICoreModelWPF.AdapterLayer;
 
 using FENVETIX.LS.UI.Core.Model;
-using FENVETIX.LS.UI.HostSystemIArtifactCommunication;
 
-using FENVETIX.LS.UIDesigner.Client.ThemeManager;
 using FENVETIX.LS.UIDesigner.Model.Entities.Controls;
-using FENVETIX.LS.UIDesigner.Model.Entities.Data;
-using FENVETIX.LS.UIDesigner.Model.Entities.Enums;
 using FENVETIX.LS.UIDesigner.Model.ExceptionHandlingLayer;
-using FENVETIX.LS.UIDesigner.Model.KnowledgeBase;
 using FENVETIX.LS.UIDesigner.Model.MetadataWrapper;
-using FENVETIX.LS.UIDesigner.Model.SemanticChecks;
 using FENVETIX.LS.UIDesigner.Model.UIEditors;
-using FENVETIX.LS.UIDesigner.Model.UIUtilities;
 using FENVETIX.LS.UIDesigner.Model.Core;
 
 

@@ -6,18 +6,11 @@ using System.Windows.Controls;
 using System.Drawing.Design;
 
 using FENVETIX.LS.UI.Core.Model;
-using FENVETIX.LS.UI.HostSystemIArtifactCommunication;
 
-using FENVETIX.LS.UIDesigner.Model.CheckMate.IssueItems;
 using FENVETIX.LS.UIDesigner.Model.Entities.Controls;
-using FENVETIX.LS.UIDesigner.Model.Entities.Data;
-using FENVETIX.LS.UIDesigner.Model.Entities.Enums;
 using FENVETIX.LS.UIDesigner.Model.ExceptionHandlingLayer;
-using FENVETIX.LS.UIDesigner.Model.KnowledgeBase;
 using FENVETIX.LS.UIDesigner.Model.MetadataWrapper;
-using FENVETIX.LS.UIDesigner.Model.SemanticChecks;
 using FENVETIX.LS.UIDesigner.Model.UIEditors;
-using FENVETIX.LS.UIDesigner.Model.UIUtilities;
 using FENVETIX.LS.UIDesigner.Model.Core;
 
 

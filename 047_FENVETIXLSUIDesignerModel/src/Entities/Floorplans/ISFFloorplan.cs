@@ -1,11 +1,8 @@
 namespace FENVETIX.LS.UIDesigner.Model.Entities.Floorplans {
     using System;
     using FENVETIX.LS.UIDesigner.Model.Core;
-    using FENVETIX.LS.UIDesigner.Model.Core.WorkCenterRegistry;
     using FENVETIX.LS.UI.Core.Model;
     using FENVETIX.LS.UIDesigner.Model.Oberon.WorkCenterStructure;
-    using FENVETIX.LS.UIDesigner.Connector.ExternalDesign;
-    using FENVETIX.LS.UIDesigner.Model.Entities.Serializer;
     using XNode = FENVETIX.LS.UIDesigner.Connector.ExternalDesign.ModelEntity;
 
     /// <summary>

@@ -4,7 +4,6 @@ namespace FENVETIX.LS.UIDesigner.Model.Entities.Floorplans
     using FENVETIX.LS.UI.Core.Model;
     using FENVETIX.LS.UIDesigner.Model.Core;
     using FENVETIX.LS.UIDesigner.Model.Entities.Controls;
-    using FENVETIX.LS.UIDesigner.Model.Entities.UIStructure;
     using FENVETIX.LS.UIDesigner.Model.MetadataWrapper;
 
     /// <summary>

@@ -5,26 +5,11 @@ using FENVETIX.LS.UIDesigner.Model.ExceptionHandlingLayer;
 using FENVETIX.LS.UIDesigner.Model.Core;
 using ExceptionManager = FENVETIX.LS.UIDesigner.Model.ExceptionHandlingLayer.ExceptionManager;
 using FENVETIX.LS.UIDesigner.Model.Entities.Controls;
-using FENVETIX.LS.UI.DesignTime.Core.Model;
-using FENVETIX.LS.UIDesigner.Model.Entities.Infrastructure;
-using FENVETIX.LS.UIDesigner.Model.Entities.ApplicationDocuments.Document;
 using FENVETIX.LS.UIDesigner.Model.MetadataWrapper;
-using FENVETIX.LS.UIDesigner.Model.Entities.Mappings.Actions;
 using System.Drawing.Design;
 using FENVETIX.LS.UIDesigner.Model.UIEditors;
-using FENVETIX.LS.UIDesigner.Model.Controller.Context;
-using FENVETIX.LS.UIDesigner.Model.Controller;
 using FENVETIX.LS.UIDesigner.Connector;
 using FENVETIX.LS.UIDesigner.Model.Entities.Extensibility;
-using FENVETIX.LS.UIDesigner.Model.Serialization;
-using FENVETIX.LS.UIDesigner.Model.Entities.Events;
-using FENVETIX.LS.UIDesigner.Model.Entities.Controls.Layouts;
-using FENVETIX.LS.UIDesigner.Model.Entities.Commands;
-using FENVETIX.LS.UIDesigner.Model.Entities.Extensions;
-using FENVETIX.LS.UIDesigner.Model.Entities.Behaviors;
-using FENVETIX.LS.UIDesigner.Model.Entities.DataExchangeObjects;
-using FENVETIX.LS.UIDesigner.Model.Entities.Views;
-using FENVETIX.LS.UIDesigner.Model.Entities.CrossApps;
 
 namespace FENVETIX.LS.UIDesigner.Model.Entities.Floorplans
 {

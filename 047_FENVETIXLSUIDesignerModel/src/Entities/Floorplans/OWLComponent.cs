@@ -5,11 +5,9 @@ using System.Xml.Serialization;
 
 using FENVETIX.LS.UI.Core.Model;
 using FENVETIX.LS.UIDesigner.Connector;
-using FENVETIX.LS.UIDesigner.Model.Entities.Enums;
 using FENVETIX.LS.UIDesigner.Model.ExceptionHandlingLayer;
 using FENVETIX.LS.UIDesigner.Model.UIEditors;
 using FENVETIX.LS.UIDesigner.Model.Core;
-using sapLSUICoreModelWPF.AdapterLayer;
 using System.Drawing.Design;
 using FENVETIX.LS.UIDesigner.Model.Entities.Controls;
 using FENVETIX.LS.UIDesigner.Model.MetadataWrapper;

@@ -4,7 +4,6 @@ using System.ComponentModel;
 using FENVETIX.LS.UIDesigner.Model.Core;
 using FENVETIX.LS.UIDesigner.Model.ExceptionHandlingLayer;
 using FENVETIX.LS.UI.Core.Model;
-using FENVETIX.LS.UIDesigner.Model.Entities.ApplicationDocuments.Document;
 using FENVETIX.LS.UIDesigner.Model.MetadataWrapper;
 using System.Drawing.Design;
 using FENVETIX.LS.UIDesigner.Model.UIEditors;
@@ -12,13 +11,6 @@ using FENVETIX.LS.UIDesigner.Connector;
 using FENVETIX.LS.UIDesigner.Model.Entities.Extensibility;
 using FENVETIX.LS.UIDesigner.Model.Entities;
 using FENVETIX.LS.UIDesigner.Model.Entities.Controls;
-using FENVETIX.LS.UIDesigner.Model.Entities.Views;
-using FENVETIX.LS.UIDesigner.Model.Entities.Behaviors;
-using FENVETIX.LS.UIDesigner.Model.Entities.Events;
-using FENVETIX.LS.UIDesigner.Model.Entities.Mappings;
-using FENVETIX.LS.UIDesigner.Model.Entities.DataExchangeObjects;
-using FENVETIX.LS.UIDesigner.Model.Collections;
-using FENVETIX.LS.UIDesigner.Model.Serialization;
 using ExceptionManager = FENVETIX.LS.UIDesigner.Model.ExceptionHandlingLayer.ExceptionManager;
 
 namespace FENVETIX.LS.UIDesigner.Model.Entities.Floorplans

@@ -1,7 +1,6 @@
 using System.ComponentModel;
 using FENVETIX.LS.UI.Core.Model;
 using FENVETIX.LS.UIDesigner.Model.Core;
-using FENVETIX.LS.UIDesigner.Model.Entities.Project;
 using FENVETIX.LS.UIDesigner.Model.MetadataWrapper;
 using FENVETIX.LS.UIDesigner.Model.ExceptionHandlingLayer;
 using FENVETIX.LS.UIDesigner.Model.Entities.Controller;

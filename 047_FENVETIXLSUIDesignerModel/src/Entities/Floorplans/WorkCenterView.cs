@@ -9,7 +9,6 @@ using FENVETIX.LS.UIDesigner.Connector;
 using FENVETIX.LS.UIDesigner.Model.Core;
 using FENVETIX.LS.UIDesigner.Model.EventArg;
 using FENVETIX.LS.UIDesigner.Model.Entities.Controls;
-using FENVETIX.LS.UIDesigner.Model.Entities.Controls.ViewBuilder;
 using FENVETIX.LS.UIDesigner.Model.Entities.Extensibility;
 using FENVETIX.LS.UIDesigner.Model.MetadataWrapper;
 using FENVETIX.LS.UIDesigner.Model.Oberon.WorkCenterStructure;

@@ -4,7 +4,6 @@ using System.Linq;
 using System.ComponentModel;
 
 using FENVETIX.LS.UI.Core.Model;
-using FENVETIX.LS.UIDesigner.Model.Connector.ODataRepository;
 using FENVETIX.LS.UIDesigner.Model.Core;
 using FENVETIX.LS.UIDesigner.Model.Entities.Extensibility;
 using FENVETIX.LS.UIDesigner.Model.ExceptionHandlingLayer;

@@ -2,7 +2,6 @@ using System.Collections.Generic;
 using System.ComponentModel;
 using System.Drawing.Design;
 
-using FENVETIX.LS.UIDesigner.Infrastructure;
 using FENVETIX.LS.UIDesigner.Model.Core;
 using FENVETIX.LS.UIDesigner.Model.Entities.Controls;
 using FENVETIX.LS.UIDesigner.Model.MetadataWrapper;
@@ -179,7 +178,7 @@ namespace FENVETIX.LS.UIDesigner.Model.Entities.Panes
         /// </value>
         [Category("Configuration")]
         [DisplayName("Active DefaultSet Binding")]
-        [Editor(typeof(UIDataFieldSelectionTypeEditor), typeof(UITypeEditor))]
+        [Editor(typeof(DataFieldSelectionTypeEditor), typeof(UITypeEditor))]
         [Description("Can be used the to change the active default set dynamically. Should be bound to a binding expression against a data container")]
         public string ActiveDefaultSetBinding
             {

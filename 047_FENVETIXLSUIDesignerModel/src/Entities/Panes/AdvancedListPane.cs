@@ -315,7 +315,7 @@ namespace FENVETIX.LS.UIDesigner.Model.Entities.Panes
         /// </summary>
         /// <value>The active default set binding.</value>
         [Browsable(true)]
-        [Editor(typeof(UIDataFieldSelectionTypeEditor), typeof(UITypeEditor))]
+        [Editor(typeof(DataFieldSelectionTypeEditor), typeof(UITypeEditor))]
         [DisplayName("Active DefaultSet Binding")]
         [Description("Can be used the to change the active default set dynamically. Should be bound to a binding expression against a data container")]
         [Category("Design")]

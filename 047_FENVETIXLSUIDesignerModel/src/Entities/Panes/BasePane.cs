@@ -15,7 +15,6 @@ using FENVETIX.LS.UIDesigner.Model.ExceptionHandlingLayer;
 using FENVETIX.LS.UIDesigner.Model.MetadataWrapper;
 using FENVETIX.LS.UIDesigner.Model.UIEditors;
 using FENVETIX.LS.UIDesigner.Model.Entities.SpecializedControls;
-using FENVETIX.LS.UIDesigner.Model.CodeGeneration;
 namespace FENVETIX.LS.UIDesigner.Model.Entities.Panes
 {
     /// <summary>

@@ -3,7 +3,6 @@ using System.Drawing.Design;
 using System.ComponentModel;
 using System.ComponentModel.Design.Serialization;
 using System.CodeDom;
-using Oberon.Model.Utilities;
 using MetadataWrapper = FENVETIX.LS.UIDesigner.Model.MetadataWrapper;
 using Core = FENVETIX.LS.UIDesigner.Model.Core;
 using UIEditors = FENVETIX.LS.UIDesigner.Model.UIEditors;
@@ -16,10 +15,8 @@ using System.ComponentModel.Design;
 using System.Windows.Forms;
 using FENVETIX.LS.UIDesigner.Model.Entities;
 using FENVETIX.LS.UIDesigner.Model.Entities.Controls;
-using FENVETIX.LS.UIDesigner.Model.Entities.OverviewPage;
 using FENVETIX.LS.UIDesigner.Model.Entities.SpecializedControls;
 using FENVETIX.LS.UIDesigner.Model.Entities.Panes;
-using FENVETIX.LS.UIDesigner.Model.Data;
 using EntityProperties = FENVETIX.LS.UIDesigner.Model.Entities.EntityProperties;
 
 namespace FENVETIX.LS.UIDesigner.Model.Entities.Panes

@@ -3,16 +3,15 @@ using System.Collections.Generic;
 using FENVETIX.LS.UIDesigner.Model.Core;
 using FENVETIX.LS.UIDesigner.Model.Entities.Controls;
 using FENVETIX.LS.UI.Core.Model;
-using FENVETIX.LS.UIDesigner.Model.Loader;
 using FENVETIX.LS.UIDesigner.Model.MetadataWrapper;
 using System.ComponentModel;
 using System.Windows.Forms;
 using FENVETIX.LS.UIDesigner.Model.ExceptionHandlingLayer;
 using FENVETIX.LS.UIDesigner.Model.Entities.Controller;
-using FENVETIX.LS.UIDesigner.Model.Entities.Properties;
 using FENVETIX.LS.UIDesigner.Connector;
 using System.Drawing.Design;
 using FENVETIX.LS.UIDesigner.Model.UIEditors;
+using IContainer = FENVETIX.LS.UIDesigner.Model.Core.IContainer;
 
 namespace FENVETIX.LS.UIDesigner.Model.Entities.Panes
 {

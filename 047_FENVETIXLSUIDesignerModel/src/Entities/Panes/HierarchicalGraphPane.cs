@@ -1,7 +1,6 @@
 using System;
 using FENVETIX.LS.UIDesigner.Model.Core;
 using FENVETIX.LS.UIDesigner.Model.MetadataWrapper;
-using FENVETIX.LS.UIDesigner.Model.Entities.Base;
 using FENVETIX.LS.UIDesigner.Model.Entities.Controls;
 using FENVETIX.LS.UIDesigner.Model.ValidationLayer;
 using System.ComponentModel;

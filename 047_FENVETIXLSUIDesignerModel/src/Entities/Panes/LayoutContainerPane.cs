@@ -22,7 +22,6 @@ using FENVETIX.LS.UIDesigner.Model.MetadataWrapper;
 using FENVETIX.LS.UIDesigner.Model.Core;
 using FENVETIX.LS.UIDesigner.Model.Entities.Controls;
 using FENVETIX.LS.UIDesigner.Model.Entities.Extensibility;
-using FENVETIX.LS.UIDesigner.Model.Entities.Content;
 using FENVETIX.LS.UIDesigner.Model.ExceptionHandlingLayer;
 
 namespace FENVETIX.LS.UIDesigner.Model.Entities.Panes

@@ -7,7 +7,6 @@ using FENVETIX.LS.UIDesigner.Model.MetadataWrapper;
 using FENVETIX.LS.UIDesigner.Model.Core;
 using FENVETIX.LS.UIDesigner.Model.Entities.Controls;
 using FENVETIX.LS.UIDesigner.Model.ExceptionHandlingLayer;
-using FENVETIX.LS.UIDesigner.Model.UIChangeTracker;
 
 namespace FENVETIX.LS.UIDesigner.Model.Entities.Panes
 {

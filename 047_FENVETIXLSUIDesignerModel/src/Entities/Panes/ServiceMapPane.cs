@@ -3,15 +3,11 @@ using System.Collections.Generic;
 using System.ComponentModel;
 using System.Drawing.Design;
 using System.Windows;
-using FENVETIX.LS.UI.CheckmateLPD;
 using FENVETIX.LS.UI.Core.Model;
 using FENVETIX.LS.UIDesigner.Model.Core;
-using FENVETIX.LS.UIDesigner.Model.Entities.Containers;
 using FENVETIX.LS.UIDesigner.Model.Entities.Controls;
 using FENVETIX.LS.UIDesigner.Model.MetadataWrapper;
 using FENVETIX.LS.UIDesigner.Model.UIEditors;
-using FENVETIX.LS.UIDesigner.Model.UIValidators;
-using FENVETIX.LS.UIDesigner.Model.ValidationFramework;
 
 namespace FENVETIX.LS.UIDesigner.Model.Entities.Panes
 {

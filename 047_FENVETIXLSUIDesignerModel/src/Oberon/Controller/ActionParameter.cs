@@ -5,7 +5,6 @@ using FENVETIX.LS.UIDesigner.Model.Entities;
 using FENVETIX.LS.UIDesigner.Model.Core;
 using FENVETIX.LS.UIDesigner.Model.ExceptionHandlingLayer;
 using FENVETIX.LS.UIDesigner.BOConnector;
-using FENVETIX.LS.UIDesigner.BOConnector.Query;
 using FENVETIX.LS.UIDesigner.Connector.LoggingLayer;
 using System.Diagnostics;
 using FENVETIX.LS.UIDesigner.Model.Entities.DataModel;

@@ -3,11 +3,7 @@ using System.ComponentModel;
 using System.Windows.Forms;
 using FENVETIX.LS.UIDesigner.Model.Core;
 using FENVETIX.LS.UIDesigner.Model.ExceptionHandlingLayer;
-using FENVETIX.LS.UIDesigner.Model.TranslationLayer;
 using FENVETIX.LS.UI.Core.Model;
-using FENVETIX.LS.UIDesigner.Model.LogLayer;
-using FENVETIX.LS.UIDesigner.Model.Util;
-using FENVETIX.LS.UI.Core.Types;
 
 namespace FENVETIX.LS.UIDesigner.Model.Oberon.Controller
 {

@@ -1,6 +1,5 @@
 using System.Collections.Generic;
 using FENVETIX.LS.UI.Core.Model;
-using FENVETIX.LS.UI.Core.Types;
 using FENVETIX.LS.UIDesigner.Model.Core;
 using FENVETIX.LS.UIDesigner.Model.Oberon.Controller;
 using System.Windows.Forms;

@@ -1,14 +1,11 @@
 using System;
 using System.Linq;
 using System.ComponentModel;
-using LifeSupportModel.Types;
 using System.Xml.Schema;
 using System.Windows;
 using FENVETIX.LS.UIDesigner.Model.Core;
 using FENVETIX.LS.UI.Core.Model;
 
-using FENVETIX.LS.UI.Builder.Scripting.CPlusPlus;
-using FENVETIX.LS.UI.CheckmateCore.Validation;
 
 namespace FENVETIX.LS.UIDesigner.Model.Oberon.Controller
 {

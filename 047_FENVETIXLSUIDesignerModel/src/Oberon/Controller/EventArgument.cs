@@ -4,7 +4,6 @@ using FENVETIX.LS.UIDesigner.Model.Entities.Controller;
 using FENVETIX.LS.UIDesigner.Model.Core;
 using FENVETIX.LS.UI.Core.Model;
 using FENVETIX.LS.UIDesigner.Model.Entities.Controls;
-using FENVETIX.LS.UIDesigner.Model.Entities.Layouts.ListReport;
 
 
 namespace FENVETIX.LS.UIDesigner.Model.Oberon.Controller

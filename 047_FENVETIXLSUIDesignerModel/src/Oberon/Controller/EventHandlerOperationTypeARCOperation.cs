@@ -4,7 +4,6 @@ using FENVETIX.LS.UIDesigner.Model.ExceptionHandlingLayer;
 using System.ComponentModel;
 using System.Windows.Forms;
 using FENVETIX.LS.UI.Core.Model;
-using FENVETIX.LS.UI.Core.Binding;
 
 
 

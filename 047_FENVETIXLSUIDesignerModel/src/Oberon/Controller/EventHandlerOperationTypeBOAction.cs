@@ -12,13 +12,11 @@ namespace FENVETIX.LS.UIDesigner.Model.Oberon.Controller
     using FENVETIX.LS.UI.Core.Model;
 
     using FENVETIX.LS.UIDesigner.Model.Core;
-    using FENVETIX.LS.UIDesigner.Model.Core.ESRAnalysis;
     using FENVETIX.LS.UIDesigner.Model.ExceptionHandlingLayer;
     using FENVETIX.LS.UIDesigner.Model.Entities.DataModel;
     using FENVETIX.LS.UIDesigner.Model.Entities.Controls;
     using FENVETIX.LS.UIDesigner.Connector.LoggingLayer;
     using FENVETIX.LS.UIDesigner.BOConnector;
-    using FENVETIX.LS.UIDesigner.Oberon.View;
 
     #endregion
 

@@ -4,7 +4,6 @@ using System.ComponentModel;
 using System.Windows.Forms;
 using FENVETIX.LS.UI.Core.Model;
 using FENVETIX.LS.UIDesigner.Model.ExceptionHandlingLayer;
-using FENVETIX.LS.UI.Core.Binding;
 
 namespace FENVETIX.LS.UIDesigner.Model.Oberon.Controller
 {

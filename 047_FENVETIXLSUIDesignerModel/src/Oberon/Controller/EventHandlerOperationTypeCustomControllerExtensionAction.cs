@@ -1,6 +1,4 @@
 using FENVETIX.LS.UI.Core.Model;
-using FENVETIX.LS.UIDesigner.Interface.ContainerElements;
-using FENVETIX.LS.UIDesigner.Interface.Host;
 using FENVETIX.LS.UIDesigner.Model;
 using FENVETIX.LS.UIDesigner.Model.Core;
 using FENVETIX.LS.UIDesigner.Model.ExceptionHandlingLayer;

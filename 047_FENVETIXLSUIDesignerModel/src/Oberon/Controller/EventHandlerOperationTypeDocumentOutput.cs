@@ -1,10 +1,7 @@
 using System;
 using FENVETIX.LS.UIDesigner.Model.Entities.Controller;
 using FENVETIX.LS.UIDesigner.Model.Core;
-using FENVETIX.LS.UIDesigner.Model.Entities.Layouts.Structure;
 using FENVETIX.LS.UI.Core.Model;
-using FENVETIX.LS.UIDesigner.Model.Entities.DataModel.Structure;
-using FENVETIX.LS.UIDesigner.Model.Entities.Property;
 using FENVETIX.LS.UIDesigner.Model.Entities.Controls;
 using System.Windows.Forms;
 using FENVETIX.LS.UIDesigner.Model.ExceptionHandlingLayer;

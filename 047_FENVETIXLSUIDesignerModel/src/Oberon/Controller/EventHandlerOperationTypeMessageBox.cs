@@ -5,7 +5,6 @@ using System.ComponentModel;
 using System.Windows;
 using System.Windows.Markup;
 using System.Windows.Media.Animation;
-using FENVETIX.LS.UI.Cache;
 using FENVETIX.LS.UI.Core.Model;
 using System.Windows.Forms;
 using FENVETIX.LS.UIDesigner.Model.Core;

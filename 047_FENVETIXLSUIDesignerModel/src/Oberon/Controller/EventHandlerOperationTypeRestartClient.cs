@@ -1,7 +1,6 @@
 using FENVETIX.LS.UI.Core.Model;
 using FENVETIX.LS.UIDesigner.Model;
 using FENVETIX.LS.UIDesigner.Model.Core;
-using FENVETIX.LS.UIDesigner.Model.Core.Common;
 using FENVETIX.LS.UIDesigner.Model.Entities;
 using FENVETIX.LS.UIDesigner.Model.Entities.Controls;
 using FENVETIX.LS.UIDesigner.Model.Entities.DataModel;

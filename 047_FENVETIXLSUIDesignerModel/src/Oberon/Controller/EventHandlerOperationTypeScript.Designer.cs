@@ -3,11 +3,8 @@ using FENVETIX.LS.UIDesigner.Model.Core;
 using System.Windows.Forms;
 using System.Collections.Generic;
 using System.ComponentModel;
-using FENVETIX.LS.UI.BindingModel;
 using FENVETIX.LS.UIDesigner.Model.ExceptionHandlingLayer;
 using FENVETIX.LS.UI.Core.Model;
-using FENVETIX.LS.UI.BehaviorScripting;
-using FENVETIX.LS.UI.Core.ScriptingDocuGeneration;
 namespace FENVETIX.LS.UIDesigner.Model.Oberon.Controller
 {
     public class EventHandlerOperationTypeScript : UXEventHandlerOperation

@@ -3,7 +3,6 @@ using FENVETIX.LS.UIDesigner.Model.Core;
 using FENVETIX.LS.UI.Core.Model;
 using FENVETIX.LS.UIDesigner.Model.ExceptionHandlingLayer;
 using System.Windows.Forms;
-using FENVETIX.LS.UI.Core.Binding;
 
 
 namespace FENVETIX.LS.UIDesigner.Model.Oberon.Controller

@@ -2,10 +2,8 @@ using System;
 using FENVETIX.LS.UIDesigner.Model.Core;
 using System.Windows.Forms;
 using System.ComponentModel;
-using FENVETIX.LS.UI.BindingModel;
 using FENVETIX.LS.UIDesigner.Model.ExceptionHandlingLayer;
 using FENVETIX.LS.UI.Core.Model;
-using FENVETIX.LS.UI.Core.PropertyTypesCommon;
 namespace FENVETIX.LS.UIDesigner.Model.Oberon.Controller
 {
 	public class EventHandlerOperationTypeWindowAction:UXEventHandlerOperation

@@ -2,8 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.ComponentModel;
 using FENVETIX.LS.UIDesigner.Model.Core;
-using FENVETIX.LS.UIDesigner.Model.Entities.Layouts.Structure;
-using FENVETIX.LS.UIDesigner.Model.Entities.Property;
 
 namespace FENVETIX.LS.UIDesigner.Model.Oberon.Controller
 {

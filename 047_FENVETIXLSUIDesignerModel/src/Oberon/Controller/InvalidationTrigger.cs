@@ -2,7 +2,6 @@ using System;
 using FENVETIX.LS.UIDesigner.Model.Core;
 using FENVETIX.LS.UI.Core.Model;
 using FENVETIX.LS.UIDesigner.Model.Entities.Controller;
-using FENVETIX.LS.UIDesigner.Model.Entities.Layouts.Structure;
 using FENVETIX.LS.UIDesigner.Model.Oberon.Controller;
 
 namespace FENVETIX.LS.UIDesigner.Model.Oberon.Controller

@@ -4,8 +4,6 @@ namespace FENVETIX.LS.UIDesigner.Model.Oberon.Controller {
     using FENVETIX.LS.UIDesigner.Model.ScriptEditor;
     using FENVETIX.LS.UI.Core.Model;
     using FENVETIX.LS.UIDesigner.Model.Oberon.WorkCenterStructure;
-    using FENVETIX.LS.UIDesigner.Connector.Collaboration;
-    using FENVETIX.LS.UIDesigner.Model.Oberon.UI.Controls;
     using FENVETIX.LS.UIDesigner.Model.UIEditors;
     using FENVETIX.LS.UIDesigner.Model.ProxyLayer;
 

@@ -10,11 +10,8 @@ using FENVETIX.LS.UIDesigner.Model.ExceptionHandlingLayer;
 using System.ComponentModel;
 using System.Windows.Forms;
 using FENVETIX.LS.UIDesigner.BOConnector;
-using FENVETIX.LS.UIDesigner.BOConnector.Query;
 using System.Runtime.InteropServices;
-using FENVETIX.LS.UIDesigner.Model.Entities.AcfFloorplanHandling.AcfConfigurationData;
 using FENVETIX.LS.UIDesigner.Model.Entities;
-using FENVETIX.LS.UIDesigner.Connector.QueryLayer;
 using System.Diagnostics.CodeAnalysis;
 
 

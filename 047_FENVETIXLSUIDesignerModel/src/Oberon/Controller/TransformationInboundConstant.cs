@@ -3,7 +3,6 @@ using FENVETIX.LS.UIDesigner.Model.Core;
 
 // OBERON
 using UI = FENVETIX.LS.UI.Core.Model;
-using FENVETIX.LS.UIDesigner.Model.Extensibility.Controller;
 
 namespace FENVETIX.LS.UIDesigner.Model.Oberon.Controller
 {

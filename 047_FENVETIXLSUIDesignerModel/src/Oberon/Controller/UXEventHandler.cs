@@ -8,10 +8,7 @@ using FENVETIX.LS.UIDesigner.BOConnector;
 using System.ComponentModel;
 using System.Windows.Forms;
 using FENVETIX.LS.UIDesigner.Model.Entities.DataModel;
-using FENVETIX.LS.UIDesigner.Model.Entities.Control;
 using FENVETIX.LS.UI.Core.Model;
-using FENVETIX.LS.UIDesigner.Model.Entities.ModelGenerator;
-using FENVETIX.LS.UIDesigner.Model.Common;
 using FENVETIX.LS.UIDesigner.Model.Entities.Floorplans;
 
 namespace FENVETIX.LS.UIDesigner.Model.Oberon.Controller

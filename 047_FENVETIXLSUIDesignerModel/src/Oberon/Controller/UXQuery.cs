@@ -15,7 +15,6 @@ using FENVETIX.LS.UIDesigner.Model.Entities.Floorplans;
 using FENVETIX.LS.UIDesigner.Model.UIEditors;
 using System.ComponentModel;
 using System.Web.Services.Protocols;
-using FENVETIX.LS.UI.Connector;
 using System.Windows.Forms;
 
 namespace FENVETIX.LS.UIDesigner.Model.Oberon.Controller

@@ -12,7 +12,6 @@ using FENVETIX.LS.UIDesigner.Model.Entities.Floorplans;
 using FENVETIX.LS.UIDesigner.Model.MetadataWrapper;
 using System.ComponentModel;
 using FENVETIX.LS.UIDesigner.Connector;
-using FENVETIX.LS.UIDesigner.Model.Oberon.Mapper;
 using FENVETIX.LS.UIDesigner.Model.Entities;
 using FENVETIX.LS.UIDesigner.Model.Entities.Panes;
 using FENVETIX.LS.UIDesigner.Model.Entities.Controller;

@@ -11,7 +11,6 @@ using FENVETIX.LS.UIDesigner.Model.UIEditors;
 using FENVETIX.LS.UI.Core.Model;
 using FENVETIX.LS.UIDesigner.Connector;
 using FENVETIX.LS.UIDesigner.Connector.LoggingLayer;
-using FENVETIX.LS.UIDesigner.Resources;
 using System.Diagnostics;
 
 namespace FENVETIX.LS.UIDesigner.Model.Oberon.WorkCenterStructure

@@ -1,6 +1,5 @@
 using System.Collections.Generic;
 using FENVETIX.LS.UIDesigner.Model.Core;
-using FENVETIX.LS.UIDesigner.Model.Oberon.Base;
 using FENVETIX.LS.UIDesigner.Model.Entities.Controller;
 
 namespace FENVETIX.LS.UIDesigner.Model.Oberon.WorkCenterStructure

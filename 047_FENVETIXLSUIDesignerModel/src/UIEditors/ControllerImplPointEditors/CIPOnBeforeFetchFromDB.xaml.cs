@@ -4,7 +4,6 @@ using System.Windows;
 using System.Windows.Controls;
 using FENVETIX.LS.UIDesigner.Model.Core;
 using FENVETIX.LS.UIDesigner.Model.Entities.DataModel;
-using FENVETIX.LS.UIDesigner.Model.Entities.GeneralDataElements;
 
 
 namespace FENVETIX.LS.UIDesigner.Model.UIEditors.ControllerImplPointEditors

@@ -6,7 +6,6 @@ using logMessagesSapLSConnector = global::FENVETIX.LS.UIDesigner.Model.Log.Messa
 using System.Collections.ObjectModel;
 
 using FENVETIX.LS.UIDesigner.Model.Core;
-using FENVETIX.LS.UIDesigner.Model.Log;
 
 
 namespace FENVETIX.LS.UIDesigner.Model.UIEditors.ControllerImplPointEditors

@@ -5,9 +5,7 @@ using System.Windows.Controls;
 using System.Windows.Data;
 using FENVETIX.LS.UIDesigner.Model.Core;
 using FENVETIX.LS.UIDesigner.Model.Entities.DataModel;
-using FENVETIX.LS.UIDesigner.Model.Entities.GeneralDataElements;
 using FENVETIX.LS.UIDesigner.Model.Entities.Floorplans;
-using FENVETIX.LS.UIDesigner.Model.Entities.UI;
 namespace FENVETIX.LS.UIDesigner.Model.UIEditors.ControllerImplPointEditors
 {
     public partial class CIPOnIDValueHelp : UserControl, ICipDetailAreaControl

@@ -5,7 +5,6 @@ using System.ComponentModel;
 using System.Xml.Serialization;
 using FENVETIX.LS.UIDesigner.Model.UIEditors;
 using System.Drawing.Design;
-using FENVETIX.LS.UIDesigner.Model.Entities.SharedObject;
 
 namespace FENVETIX.LS.UIDesigner.Model.Entities.SpecializedControls.CalendarViewElements
 {

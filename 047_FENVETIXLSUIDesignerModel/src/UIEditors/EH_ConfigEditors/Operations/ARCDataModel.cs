@@ -7,7 +7,6 @@ namespace FENVETIX.LS.UIDesigner.Model.UIEditors.EH_ConfigEditors.Operations
     using System.Xml.Linq;
 
     using FENVETIX.LS.UIDesigner.Model.Core;
-    using FENVETIX.LS.UIDesigner.Model.UtilityInterfaces;
     using FENVETIX.LS.UI.Core.Model;
 
     /// <summary>

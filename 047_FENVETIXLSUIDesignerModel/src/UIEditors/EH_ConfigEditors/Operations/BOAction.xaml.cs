@@ -23,7 +23,6 @@ using FENVETIX.LS.UIDesigner.Model.Entities.DataModel;
 using FENVETIX.LS.UIDesigner.BOConnector;
 using FENVETIX.LS.UIDesigner.Connector;
 using FENVETIX.LS.UI.Skins;
-using FENVETIX.LS.UIDesigner.Model.Entities.DataModel.Enum;
 
 namespace FENVETIX.LS.UIDesigner.Model.UIEditors.EH_ConfigEditors.Operations
 {

@@ -6,9 +6,6 @@ using System.Resources;
 
 using FENVETIX.LS.UIDesigner.Model.Core;
 using FENVETIX.LS.UIDesigner.Model.Oberon.Controller;
-using FENVETIX.LS.UIDesigner.Model.UXModel.Utilities;
-using FENVETIX.LS.UIDesigner.Model.UXModel;
-using FENVETIX.LS.UIDesigner.Model.UXModel.Actions;
 using FENVETIX.LS.UIDesigner.Model.ExceptionHandlingLayer;
 using FENVETIX.LS.UIDesigner.Model.ValidationLayer;
 

@@ -15,7 +15,6 @@ namespace FENVETIX.LS.UIDesigner.Model.UIEditors.EventHandlerConfigurationEditor
     using FENVETIX.LS.UIDesigner.Model.Core;
     using FENVETIX.LS.UIDesigner.Model.Oberon.Controller;
     using FENVETIX.LS.UIDesigner.Model.UIEditors.EventHandlerConfigurationEditors;
-    using FENVETIX.LS.UIDesigner.Model.UIEditors.PropertyGridEditors;
 
     /// <summary>
     /// Interaction logic for Condition.xaml
