@@ -1,0 +1,157 @@
+using System;
+using System.Collections.Generic;
+using System.IO;
+using SAP.Copernicus.Core.Project;
+
+namespace SAP.Copernicus.Core.Scripting
+{
+    public delegate void EventHandlerOnFileSave(string filePath, string[] dependentFileNames, string content, ProjectProperties properties);
+
+    public delegate void EventHandlerOnFileDeletion(string filePath);
+
+    public delegate void EventHandlerOnPreFileDeletion(string filePath);
+
+    public delegate void EventHandlerPreGenericActivate(string filePath, bool overallStatus, out bool myStatus);
+
+    public delegate void EventHandlerPostGenricActivate2(string filePath, bool activateSuccesfull);
+
+    public delegate void EventHandlerPostGenricClean(string filePath);
+
+    /// <summary>
+    /// Keeps, per file extension, the handlers that run when a file of that kind is saved,
+    /// deleted, activated or cleaned.
+    /// </summary>
+    public class FileHandlerRegistry
+    {
+        public static readonly FileHandlerRegistry INSTANCE = new FileHandlerRegistry();
+
+        private readonly Dictionary<string, Delegate> eventTable = new Dictionary<string, Delegate>();
+
+        private static string Key(Type handlerType, string extension)
+        {
+            return handlerType.Name + ":" + extension.TrimStart('.').ToLowerInvariant();
+        }
+
+        private static string KeyForFile(Type handlerType, string filePath)
+        {
+            return Key(handlerType, Path.GetExtension(filePath) ?? string.Empty);
+        }
+
+        private void Add(string extension, Delegate handler)
+        {
+            if (handler == null)
+            {
+                return;
+            }
+
+            lock (eventTable)
+            {
+                string key = Key(handler.GetType(), extension);
+                Delegate existing;
+                eventTable.TryGetValue(key, out existing);
+                eventTable[key] = Delegate.Combine(existing, handler);
+            }
+        }
+
+        private void Remove(Delegate handler)
+        {
+            if (handler == null)
+            {
+                return;
+            }
+
+            lock (eventTable)
+            {
+                foreach (string key in new List<string>(eventTable.Keys))
+                {
+                    eventTable[key] = Delegate.Remove(eventTable[key], handler);
+                }
+            }
+        }
+
+        private T Get<T>(string filePath) where T : class
+        {
+            lock (eventTable)
+            {
+                Delegate handler;
+                eventTable.TryGetValue(KeyForFile(typeof(T), filePath), out handler);
+                return handler as T;
+            }
+        }
+
+        public void AddHandler(string extension, EventHandlerOnFileSave handler)
+        {
+            Add(extension, handler);
+        }
+
+        public void AddHandler(string extension, EventHandlerOnFileDeletion handler)
+        {
+            Add(extension, handler);
+        }
+
+        public void AddPreFileDeletionHandler(string extension, EventHandlerOnPreFileDeletion handler)
+        {
+            Add(extension, handler);
+        }
+
+        public void AddPreActivateHandler(string extension, EventHandlerPreGenericActivate handler)
+        {
+            Add(extension, handler);
+        }
+
+        public void AddPostActivateHandler(string extension, EventHandlerPostGenricActivate2 handler)
+        {
+            Add(extension, handler);
+        }
+
+        public void AddPostCleanHandler(string extension, EventHandlerPostGenricClean handler)
+        {
+            Add(extension, handler);
+        }
+
+        public void RemoveHandler(EventHandlerOnFileSave handler)
+        {
+            Remove(handler);
+        }
+
+        public void RemoveHandler(EventHandlerOnFileDeletion handler)
+        {
+            Remove(handler);
+        }
+
+        /// <summary>
+        /// True when a save handler is registered for the extension of the file.
+        /// </summary>
+        public bool CanHandleSave(string filePath)
+        {
+            return Get<EventHandlerOnFileSave>(filePath) != null;
+        }
+
+        public void RaiseFileSaveEvent(string filePath, string[] dependentFilePaths, string content, ProjectProperties properties)
+        {
+            EventHandlerOnFileSave handler = Get<EventHandlerOnFileSave>(filePath);
+            if (handler != null)
+            {
+                handler(filePath, dependentFilePaths, content, properties);
+            }
+        }
+
+        public void RaisePreFileDeletionEvent(string filePath)
+        {
+            EventHandlerOnPreFileDeletion handler = Get<EventHandlerOnPreFileDeletion>(filePath);
+            if (handler != null)
+            {
+                handler(filePath);
+            }
+        }
+
+        public void RaiseFileDeletionEvent(string filePath)
+        {
+            EventHandlerOnFileDeletion handler = Get<EventHandlerOnFileDeletion>(filePath);
+            if (handler != null)
+            {
+                handler(filePath);
+            }
+        }
+    }
+}
