@@ -277,6 +277,9 @@ namespace Microsoft.VisualStudio.Modeling
 		public static void AddMessage(SerializationContext serializationContext, SerializationMessageKind kind, string message)
 			=> AddMessage(serializationContext.Result, serializationContext.Location, kind, message, 0, 0);
 
+		public static void AddMessage(SerializationContext serializationContext, SerializationMessageKind kind, string message, int line, int column)
+			=> AddMessage(serializationContext.Result, serializationContext.Location, kind, message, line, column);
+
 		public static void AddMessage(SerializationResult serializationResult, string location, SerializationMessageKind kind, string message, int line, int column, params KeyValuePair<string, object>[] properties)
 			=> serializationResult.AddMessage(new SerializationMessage(kind, message, location, line, column, properties));
 

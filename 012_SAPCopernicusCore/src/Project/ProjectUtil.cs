@@ -9,6 +9,8 @@ using SAP.Copernicus.Core.Automation;
 
 namespace SAP.Copernicus.Core.Project
 {
+    using Project = EnvDTE.Project;
+
     /// <summary>
     /// Collection of utility methods to retrieve project information of
     /// solution/project.
