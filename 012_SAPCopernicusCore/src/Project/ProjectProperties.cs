@@ -3,22 +3,27 @@ using System.Collections.Generic;
 namespace SAP.Copernicus.Core.Project
 {
     /// <summary>
-    /// The properties of a studio project, read from the name/value pairs the project node hands
-    /// over. A property that was not given reads as null.
+    /// The properties of a solution project, read from the project file (see
+    /// <see cref="ProjectUtil.GetProjectPropertiesForFile"/>). A property not set is null.
     /// </summary>
     public class ProjectProperties
     {
-        private readonly IDictionary<string, string> values;
+        /// <summary>
+        /// The property set with no property set.
+        /// </summary>
+        public static readonly ProjectProperties EMPTY = new ProjectProperties(new Dictionary<string, string>());
 
-        public ProjectProperties(IDictionary<string, string> values)
+        private readonly IDictionary<string, string> properties;
+
+        public ProjectProperties(IDictionary<string, string> properties)
         {
-            this.values = values ?? new Dictionary<string, string>();
+            this.properties = properties;
         }
 
         private string Get(string name)
         {
             string value;
-            return values.TryGetValue(name, out value) ? value : null;
+            return properties.TryGetValue(name, out value) ? value : null;
         }
 
         public string ProjectName { get { return Get("Name"); } }
