@@ -447,6 +447,12 @@ namespace Microsoft.VisualStudio.Project
             return VSConstants.S_OK;
         }
 
+        /// <summary>The Add Item dialog (for this node) is the shell's; here the call only says it was not shown.</summary>
+        protected internal virtual int AddItemToHierarchy(HierarchyAddType addType)
+        {
+            return VSConstants.E_NOTIMPL;
+        }
+
         /// <summary>Closes the editor window of a node's document, if one is open.</summary>
         public static void CloseDocumentWindow(HierarchyNode node)
         {

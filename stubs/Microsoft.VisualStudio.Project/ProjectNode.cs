@@ -562,12 +562,6 @@ namespace Microsoft.VisualStudio.Project
             return VSConstants.S_OK;
         }
 
-        /// <summary>The Add Item dialog is the shell's; here the call only says it was not shown.</summary>
-        protected virtual int AddItemToHierarchy(HierarchyAddType addType)
-        {
-            return VSConstants.E_NOTIMPL;
-        }
-
         /// <summary>Adds files under the node with the given item id: copies them there unless they are there already.</summary>
         public virtual int AddItem(uint itemIdLoc, VSADDITEMOPERATION op, string itemName, uint filesToOpen, string[] files, IntPtr dlgOwner, VSADDRESULT[] result)
         {
