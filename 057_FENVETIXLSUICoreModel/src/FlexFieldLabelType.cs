@@ -14,5 +14,9 @@ namespace FENVETIX.LS.UI.Core.Model {
         /// <remarks/>
         [System.Xml.Serialization.XmlAttributeAttribute("fieldModelId")]
         public string fieldModelId { get; set; }
+    
+        /// <remarks/>
+        [System.Xml.Serialization.XmlAttributeAttribute("language")]
+        public string language { get; set; }
     }
 }

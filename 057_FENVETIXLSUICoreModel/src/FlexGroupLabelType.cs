@@ -14,5 +14,9 @@ namespace FENVETIX.LS.UI.Core.Model {
         /// <remarks/>
         [System.Xml.Serialization.XmlAttributeAttribute("groupModelId")]
         public string groupModelId { get; set; }
+    
+        /// <remarks/>
+        [System.Xml.Serialization.XmlAttributeAttribute("language")]
+        public string language { get; set; }
     }
 }

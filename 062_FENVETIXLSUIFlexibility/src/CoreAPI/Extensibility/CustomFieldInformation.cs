@@ -173,15 +173,15 @@ namespace FENVETIX.LS.UI.Flexibility.CoreAPI.Extensibility
         {
           if (this.fieldType.Equals("EMAIL_URI"))
           {
-            return LinkStyleType.EMAIL;
+            return LinkStyleType.Email;
           }
           if (this.fieldType.Equals("WEB_URI"))
           {
-            return LinkStyleType.URL;
+            return LinkStyleType.Web;
           }
         }
 
-        return LinkStyleType.NONE;
+        return LinkStyleType.Standard;
       }
     }
   }

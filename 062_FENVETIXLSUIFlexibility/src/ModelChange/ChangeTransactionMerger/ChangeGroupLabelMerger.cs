@@ -90,7 +90,7 @@ namespace FENVETIX.LS.UI.Flexibility.ModelChange.ChangeTransactionMerger
                     // Reached only when an existing name has no textPoolId; the value type is
                     // declared as string so the fallback is read as text.
                     sectionGroupTypeTarget.SectionGroupName.fallbackValue = changeGroupLabelAnchor.newLabel;
-                    sectionGroupTypeTarget.SectionGroupName.fallbackValueType = DataFieldTypes.String;
+                    sectionGroupTypeTarget.SectionGroupName.fallbackValueType = DataFieldTypes.@string;
                     sectionGroupTypeTarget.SectionGroupName.fallbackValueTypeSpecified = true;
                     //displaying the attributes of the performed change
                     info.Add(new MergerLogInfo(Severity.success, FlexChangeEnumType.ChangeGroupLabel, changeTransaction.id), "The fallbackValue of the element for id = " + changeGroupLabelAnchor.groupModelId + " is changed to label = " + changeGroupLabelAnchor.newLabel);

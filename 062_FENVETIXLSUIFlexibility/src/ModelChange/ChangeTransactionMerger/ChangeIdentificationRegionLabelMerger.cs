@@ -66,7 +66,7 @@ namespace FENVETIX.LS.UI.Flexibility.ModelChange.ChangeTransactionMerger
                         // Reached only for an existing label without a text pool id; a label
                         // created just above always has one.
                         cut.Label.fallbackValue = identificationRegionLabel.newLabel;
-                        cut.Label.fallbackValueType = DataFieldTypes.String;
+                        cut.Label.fallbackValueType = DataFieldTypes.@string;
                         cut.Label.fallbackValueTypeSpecified = true;
                         LogSuccess(ref info, changeTransaction.id, "The fallbackValue of the element for id = " + identificationRegionLabel.itemId + " is changed to label = " + identificationRegionLabel.newLabel);
 
