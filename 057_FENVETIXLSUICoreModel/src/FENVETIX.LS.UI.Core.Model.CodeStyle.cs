@@ -11,7 +11,7 @@ namespace FENVETIX.LS.UI.Core.Model {
         /// writes that type. The first read pays the cost of creating every serializer listed
         /// below. Later reads return the same table.
         /// </summary>
-        public override global::System.Collections.IDictionary XmlTypedSerializers {
+        public override global::System.Collections.Hashtable TypedSerializers {
             get {
                 // A null field means the table has not been published yet. Until one build
                 // completes and is stored, every read rebuilds the table from scratch.
@@ -20,7 +20,7 @@ namespace FENVETIX.LS.UI.Core.Model {
                     // every entry is added. No reader can see a half-filled table. If any
                     // constructor or Add below throws, the field stays null and the next read
                     // starts over.
-                    System.Collections.IDictionary typedSerializers = new global::System.Collections.Generic.Dictionary<string, object>();
+                    System.Collections.Hashtable typedSerializers = new global::System.Collections.Hashtable();
                     // Keys must match the lookup strings exactly, including case and the trailing
                     // colons. Most keys are the full type name followed by "::". IDictionary.Add
                     // on this Dictionary throws ArgumentException on a duplicate key, so each type

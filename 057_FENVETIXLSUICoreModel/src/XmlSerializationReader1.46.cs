@@ -1,4 +1,3 @@
-using FENVETIX.LS.UI.Core.Model.Base;
 using System.CodeDom.Compiler;
 using System.Xml;
 using System.Xml.Schema;

@@ -5,9 +5,6 @@ namespace FENVETIX.LS.UI.Core.Model {
     using System.Xml.Schema;
     using System.Security;
     using System.Collections.Generic;
-    using FENVETIX.LS.UX.Decode;
-    using FENVETIX.LS.UX.Model.hibernate;
-    using FENVETIX.LS.UX.Model.v2;
     
     public partial class XmlSerializationWriter1 : System.Xml.Serialization.XmlSerializationWriter {
         

@@ -271,7 +271,7 @@ namespace FENVETIX.LS.UI.Core.Model {
             this.WriteAttribute("name", "", o.name);
             // JavaScript is treated as the default language and is never written. A reader must
             // assume JavaScript when the attribute is absent.
-            if ((((ScriptLanguages)(o.language)) != ScriptLanguages.JavaScript)) {
+            if ((((ScriptLanguages)(o.language)) != ScriptLanguages.Ruby)) {
                 this.WriteAttribute("language", "", this.Write55_ScriptLanguages(((ScriptLanguages)(o.language))));
             }
             // blocking is written only when true, so for scripts the default is false. This is the
@@ -635,7 +635,7 @@ namespace FENVETIX.LS.UI.Core.Model {
             // ByDesign is the default data source type and is left out. Any other value is written
             // through the DataSourceType mapping, so a reader must assume ByDesign when the
             // attribute is missing.
-            if ((((DataSourceType)(o.type)) != DataSourceType.ByDesign)) {
+            if ((((DataSourceType)(o.type)) != DataSourceType.BO)) {
                 this.WriteAttribute("type", "", this.Write114_DataSourceType(((DataSourceType)(o.type))));
             }
             if ((o.useQuery != false)) {

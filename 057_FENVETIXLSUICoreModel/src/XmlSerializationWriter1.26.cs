@@ -302,7 +302,7 @@ namespace FENVETIX.LS.UI.Core.Model {
             // bodyStyle is left out when it equals Standard. A reader must therefore treat a
             // missing attribute as Standard, and the enum text comes from
             // Write273_PaneBodyStyleType.
-            if (((global::FENVETIX.LS.UI.Core.Model.PaneBodyStyleType)o.bodyStyle) != global::FENVETIX.LS.UI.Core.Model.PaneBodyStyleType.Standard) {
+            if (((global::FENVETIX.LS.UI.Core.Model.PaneBodyStyleType)o.bodyStyle) != global::FENVETIX.LS.UI.Core.Model.PaneBodyStyleType.Transparent) {
                 this.WriteAttribute("bodyStyle", @"", Write273_PaneBodyStyleType(((global::FENVETIX.LS.UI.Core.Model.PaneBodyStyleType)o.bodyStyle)));
             }
             if ((bool)o.isNewsPaper == true) {
@@ -449,7 +449,7 @@ namespace FENVETIX.LS.UI.Core.Model {
             this.WriteStartElement(n, ns, o, false, null);
             if (needType) this.WriteXsiType(@"CalendarPaneType", @"http://www.sap.com/a1s/cd/oberon/uxview-1.0");
             this.WriteAttribute("id", @"", ((string)o.id));
-            if (((global::FENVETIX.LS.UI.Core.Model.PaneBodyStyleType)o.bodyStyle) != global::FENVETIX.LS.UI.Core.Model.PaneBodyStyleType.Standard) {
+            if (((global::FENVETIX.LS.UI.Core.Model.PaneBodyStyleType)o.bodyStyle) != global::FENVETIX.LS.UI.Core.Model.PaneBodyStyleType.Transparent) {
                 this.WriteAttribute("bodyStyle", @"", Write273_PaneBodyStyleType(((global::FENVETIX.LS.UI.Core.Model.PaneBodyStyleType)o.bodyStyle)));
             }
             // fixedHeight and persDisabled are written only when their "Specified" flags are set.
@@ -467,7 +467,7 @@ namespace FENVETIX.LS.UI.Core.Model {
             }
             // viewSwitchStyle is left out when it is None, so a reader must treat a missing
             // attribute as None.
-            if (((global::FENVETIX.LS.UI.Core.Model.CalendarViewSwitchType)o.viewSwitchStyle) != global::FENVETIX.LS.UI.Core.Model.CalendarViewSwitchType.None) {
+            if (((global::FENVETIX.LS.UI.Core.Model.CalendarViewSwitchType)o.viewSwitchStyle) != global::FENVETIX.LS.UI.Core.Model.CalendarViewSwitchType.DropDownList) {
                 this.WriteAttribute("viewSwitchStyle", @"", Write408_CalendarViewSwitchType(((global::FENVETIX.LS.UI.Core.Model.CalendarViewSwitchType)o.viewSwitchStyle)));
             }
             this.Write596_PropertyBagType("PropertyBag", @"http://www.sap.com/a1s/cd/oberon/base-1.0", ((global::FENVETIX.LS.UI.Core.Model.PropertyBagType)o.PropertyBag), false, false);

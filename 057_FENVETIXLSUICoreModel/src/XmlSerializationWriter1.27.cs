@@ -458,7 +458,7 @@ namespace FENVETIX.LS.UI.Core.Model
 			this.WriteAttribute("id", "", ((global::System.String)o.id));
 			this.WriteAttribute("name", "", ((global::System.String)o.name));
 			// Auto alignment is the default and is left out.
-			if (((global::FENVETIX.LS.UI.Core.Model.ItemGroupType)o).alignment != global::FENVETIX.LS.UI.Core.Model.HorizontalAlignmentType.Auto) {
+			if (((global::FENVETIX.LS.UI.Core.Model.ItemGroupType)o).alignment != global::FENVETIX.LS.UI.Core.Model.HorizontalAlignmentType.left) {
 				this.WriteAttribute("alignment", "", this.Write349_HorizontalAlignmentType(((global::FENVETIX.LS.UI.Core.Model.ItemGroupType)o).alignment));
 			}
 			this.Write596_PropertyBagType("PropertyBag", "http://www.sap.com/a1s/cd/oberon/base-1.0", ((global::FENVETIX.LS.UI.Core.Model.ItemGroupType)o).PropertyBag, false, false);

@@ -39,7 +39,7 @@ namespace FENVETIX.LS.UI.Core.Model {
                 // that gets no attribute falls back to outlined, so the round trip is unchanged.
                 // If the schema default changes, this literal must change with it.
                 global::FENVETIX.LS.UI.Core.Model.PaneBodyStyleType v = ((global::FENVETIX.LS.UI.Core.Model.PaneBodyStyleType)o.@bodyStyle);
-                if (v != global::FENVETIX.LS.UI.Core.Model.PaneBodyStyleType.outlined) {
+                if (v != global::FENVETIX.LS.UI.Core.Model.PaneBodyStyleType.Transparent) {
                     WriteAttribute("bodyStyle", @"", Write273_PaneBodyStyleType(((global::FENVETIX.LS.UI.Core.Model.PaneBodyStyleType)o.@bodyStyle)));
                 }
             }
@@ -100,7 +100,7 @@ namespace FENVETIX.LS.UI.Core.Model {
             WriteAttribute("id", @"", ((global::System.String)o.@id));
             {
                 global::FENVETIX.LS.UI.Core.Model.PaneBodyStyleType v = ((global::FENVETIX.LS.UI.Core.Model.PaneBodyStyleType)o.@bodyStyle);
-                if (v != global::FENVETIX.LS.UI.Core.Model.PaneBodyStyleType.outlined) {
+                if (v != global::FENVETIX.LS.UI.Core.Model.PaneBodyStyleType.Transparent) {
                     WriteAttribute("bodyStyle", @"", Write273_PaneBodyStyleType(((global::FENVETIX.LS.UI.Core.Model.PaneBodyStyleType)o.@bodyStyle)));
                 }
             }
@@ -515,7 +515,7 @@ namespace FENVETIX.LS.UI.Core.Model {
             WriteAttribute("id", @"", ((global::System.String)o.@id));
             {
                 global::FENVETIX.LS.UI.Core.Model.PaneBodyStyleType v = ((global::FENVETIX.LS.UI.Core.Model.PaneBodyStyleType)o.@bodyStyle);
-                if (v != global::FENVETIX.LS.UI.Core.Model.PaneBodyStyleType.outlined) {
+                if (v != global::FENVETIX.LS.UI.Core.Model.PaneBodyStyleType.Transparent) {
                     WriteAttribute("bodyStyle", @"", Write273_PaneBodyStyleType(((global::FENVETIX.LS.UI.Core.Model.PaneBodyStyleType)o.@bodyStyle)));
                 }
             }

@@ -277,7 +277,7 @@ namespace FENVETIX.LS.UI.Core.Model {
             this.WriteAttribute("id", "", ((string)(o.id)));
             // The default white is not written. Only the other body styles appear as a bodyStyle
             // attribute, so readers must fill in white when it is absent.
-            if ((o.bodyStyle != FENVETIX.LS.UI.Core.Model.PaneBodyStyleType.white)) {
+            if ((o.bodyStyle != FENVETIX.LS.UI.Core.Model.PaneBodyStyleType.Transparent)) {
                 this.WriteAttribute("bodyStyle", "", this.Write273_PaneBodyStyleType(((FENVETIX.LS.UI.Core.Model.PaneBodyStyleType)(o.bodyStyle))));
             }
             // fixedHeight is written only when its Specified flag is set. Then both true and false
@@ -358,7 +358,7 @@ namespace FENVETIX.LS.UI.Core.Model {
             this.WriteStartElement(n, ns, o, false, null);
             if (needType) this.WriteXsiType("TabStripPaneType", "http://www.vendor.example/a1s/cd/oberon/uxview-1.0");
             this.WriteAttribute("id", "", ((string)(o.id)));
-            if ((o.bodyStyle != FENVETIX.LS.UI.Core.Model.PaneBodyStyleType.white)) {
+            if ((o.bodyStyle != FENVETIX.LS.UI.Core.Model.PaneBodyStyleType.Transparent)) {
                 this.WriteAttribute("bodyStyle", "", this.Write273_PaneBodyStyleType(((FENVETIX.LS.UI.Core.Model.PaneBodyStyleType)(o.bodyStyle))));
             }
             if (((bool)(o.fixedHeightSpecified))) {
@@ -429,7 +429,7 @@ namespace FENVETIX.LS.UI.Core.Model {
             if ((o.transparent != false)) {
                 this.WriteAttribute("transparent", "", System.Xml.XmlConvert.ToString(((bool)(o.transparent))));
             }
-            if ((o.bodyStyle != FENVETIX.LS.UI.Core.Model.PaneBodyStyleType.white)) {
+            if ((o.bodyStyle != FENVETIX.LS.UI.Core.Model.PaneBodyStyleType.Transparent)) {
                 this.WriteAttribute("bodyStyle", "", this.Write273_PaneBodyStyleType(((FENVETIX.LS.UI.Core.Model.PaneBodyStyleType)(o.bodyStyle))));
             }
             if ((o.isNewsPaper != false)) {
@@ -491,7 +491,7 @@ namespace FENVETIX.LS.UI.Core.Model {
             this.WriteStartElement(n, ns, o, false, null);
             if (needType) this.WriteXsiType("GroupCalendarPaneType", "http://www.vendor.example/a1s/cd/oberon/uxview-1.0");
             this.WriteAttribute("id", "", ((string)(o.id)));
-            if ((o.bodyStyle != FENVETIX.LS.UI.Core.Model.PaneBodyStyleType.white)) {
+            if ((o.bodyStyle != FENVETIX.LS.UI.Core.Model.PaneBodyStyleType.Transparent)) {
                 this.WriteAttribute("bodyStyle", "", this.Write273_PaneBodyStyleType(((FENVETIX.LS.UI.Core.Model.PaneBodyStyleType)(o.bodyStyle))));
             }
             if (((bool)(o.fixedHeightSpecified))) {

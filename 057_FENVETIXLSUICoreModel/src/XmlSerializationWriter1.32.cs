@@ -39,7 +39,7 @@ namespace FENVETIX.LS.UI.Core.Model {
             this.WriteAttribute("id", @"", ((string)(o.id)));
             // light is the default body style and is left out. Only other values reach the
             // enum-to-text mapper.
-            if ((o.bodyStyle != FENVETIX.LS.UI.Core.Model.PaneBodyStyleType.light)) {
+            if ((o.bodyStyle != FENVETIX.LS.UI.Core.Model.PaneBodyStyleType.Transparent)) {
                 this.WriteAttribute("bodyStyle", @"", this.Write273_PaneBodyStyleType(((FENVETIX.LS.UI.Core.Model.PaneBodyStyleType)(o.bodyStyle))));
             }
             // fixedHeight is written only when its Specified flag is set. A height of 0 with the
@@ -417,7 +417,7 @@ namespace FENVETIX.LS.UI.Core.Model {
                 this.WriteXsiType("QuickLinkType", "http://www.uimodel.example/a1s/cd/oberon/uxview-1.0");
             }
             this.WriteAttribute("id", @"", ((string)(o.id)));
-            if ((o.bodyStyle != FENVETIX.LS.UI.Core.Model.PaneBodyStyleType.light)) {
+            if ((o.bodyStyle != FENVETIX.LS.UI.Core.Model.PaneBodyStyleType.Transparent)) {
                 this.WriteAttribute("bodyStyle", @"", this.Write273_PaneBodyStyleType(((FENVETIX.LS.UI.Core.Model.PaneBodyStyleType)(o.bodyStyle))));
             }
             if ((o.fixedHeightSpecified == true)) {
@@ -487,7 +487,7 @@ namespace FENVETIX.LS.UI.Core.Model {
                 this.WriteXsiType("EmbedComponentPaneType", "http://www.uimodel.example/a1s/cd/oberon/uxview-1.0");
             }
             this.WriteAttribute("id", @"", ((string)(o.id)));
-            if ((o.bodyStyle != FENVETIX.LS.UI.Core.Model.PaneBodyStyleType.light)) {
+            if ((o.bodyStyle != FENVETIX.LS.UI.Core.Model.PaneBodyStyleType.Transparent)) {
                 this.WriteAttribute("bodyStyle", @"", this.Write273_PaneBodyStyleType(((FENVETIX.LS.UI.Core.Model.PaneBodyStyleType)(o.bodyStyle))));
             }
             if ((o.fixedHeightSpecified == true)) {
@@ -548,7 +548,7 @@ namespace FENVETIX.LS.UI.Core.Model {
                 this.WriteXsiType("CustomPaneType", "http://www.uimodel.example/a1s/cd/oberon/uxview-1.0");
             }
             this.WriteAttribute("id", @"", ((string)(o.id)));
-            if ((o.bodyStyle != FENVETIX.LS.UI.Core.Model.PaneBodyStyleType.light)) {
+            if ((o.bodyStyle != FENVETIX.LS.UI.Core.Model.PaneBodyStyleType.Transparent)) {
                 this.WriteAttribute("bodyStyle", @"", this.Write273_PaneBodyStyleType(((FENVETIX.LS.UI.Core.Model.PaneBodyStyleType)(o.bodyStyle))));
             }
             if ((o.fixedHeightSpecified == true)) {

@@ -38,7 +38,7 @@ namespace FENVETIX.LS.UI.Core.Model {
             this.WriteAttribute("id", "", o.id);
             // Panel is the implied bodyStyle, so it is left out. Any other value is turned into
             // its schema text by Write273_PaneBodyStyleType.
-            if ((o.bodyStyle != PaneBodyStyleType.Panel)) {
+            if ((o.bodyStyle != PaneBodyStyleType.Transparent)) {
                 this.WriteAttribute("bodyStyle", "", this.Write273_PaneBodyStyleType(o.bodyStyle));
             }
             // fixedHeight and persDisabled depend on their Specified flags, not on their values.
@@ -169,7 +169,7 @@ namespace FENVETIX.LS.UI.Core.Model {
             if (o.transparent) {
                 this.WriteAttribute("transparent", "", System.Xml.XmlConvert.ToString(o.transparent));
             }
-            if ((o.bodyStyle != PaneBodyStyleType.Panel)) {
+            if ((o.bodyStyle != PaneBodyStyleType.Transparent)) {
                 this.WriteAttribute("bodyStyle", "", this.Write273_PaneBodyStyleType(o.bodyStyle));
             }
             if (o.isNewsPaper) {
@@ -242,7 +242,7 @@ namespace FENVETIX.LS.UI.Core.Model {
             if (o.transparent) {
                 this.WriteAttribute("transparent", "", System.Xml.XmlConvert.ToString(o.transparent));
             }
-            if ((o.bodyStyle != PaneBodyStyleType.Panel)) {
+            if ((o.bodyStyle != PaneBodyStyleType.Transparent)) {
                 this.WriteAttribute("bodyStyle", "", this.Write273_PaneBodyStyleType(o.bodyStyle));
             }
             if (o.isNewsPaper) {
@@ -305,7 +305,7 @@ namespace FENVETIX.LS.UI.Core.Model {
             if (o.transparent) {
                 this.WriteAttribute("transparent", "", System.Xml.XmlConvert.ToString(o.transparent));
             }
-            if ((o.bodyStyle != PaneBodyStyleType.Panel)) {
+            if ((o.bodyStyle != PaneBodyStyleType.Transparent)) {
                 this.WriteAttribute("bodyStyle", "", this.Write273_PaneBodyStyleType(o.bodyStyle));
             }
             if (o.isNewsPaper) {
@@ -366,7 +366,7 @@ namespace FENVETIX.LS.UI.Core.Model {
             if (o.transparent) {
                 this.WriteAttribute("transparent", "", System.Xml.XmlConvert.ToString(o.transparent));
             }
-            if ((o.bodyStyle != PaneBodyStyleType.Panel)) {
+            if ((o.bodyStyle != PaneBodyStyleType.Transparent)) {
                 this.WriteAttribute("bodyStyle", "", this.Write273_PaneBodyStyleType(o.bodyStyle));
             }
             if (o.isNewsPaper) {
@@ -419,7 +419,7 @@ namespace FENVETIX.LS.UI.Core.Model {
                 this.WriteXsiType("MatrixLayoutType", "http://www.sap.com/a1s/cd/oberon/uxview-1.0");
             }
             this.WriteAttribute("id", "", o.id);
-            if ((o.bodyStyle != PaneBodyStyleType.Panel)) {
+            if ((o.bodyStyle != PaneBodyStyleType.Transparent)) {
                 this.WriteAttribute("bodyStyle", "", this.Write273_PaneBodyStyleType(o.bodyStyle));
             }
             if (o.fixedHeightSpecified) {

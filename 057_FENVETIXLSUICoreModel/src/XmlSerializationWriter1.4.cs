@@ -2,12 +2,6 @@ using System.Xml;
 using System.Xml.Serialization;
 
 namespace FENVETIX.LS.UI.Core.Model {
-    using FENVETIX.LS.Contracts.Attributes;
-    using FENVETIX.LS.Contracts;
-    using FENVETIX.LS.UI.Base.Model;
-    using FENVETIX.LS.UI.Plugg.Model;
-    using FENVETIX.LS.Collections.Model;
-    using FENVETIX.LS.UI.Flex.Model;
     
     
     public partial class XmlSerializationWriter1 : System.Xml.Serialization.XmlSerializationWriter {

@@ -12,7 +12,7 @@ namespace FENVETIX.LS.UI.Core.Model {
         /// map is built on first access and then reused, so every later call returns the same
         /// dictionary instance.
         /// </summary>
-        public override System.Collections.IDictionary XmlReadMethods {
+        public override System.Collections.Hashtable ReadMethods {
             get {
                 // The map is built only while no map is stored yet. There is no lock, so two
                 // threads reading this property at the same time can each build their own copy.
@@ -20,7 +20,7 @@ namespace FENVETIX.LS.UI.Core.Model {
                     // This is a generic Dictionary seen through the non-generic IDictionary, so
                     // Add throws on a duplicate key. A key repeated anywhere below makes the first
                     // read of this property fail, not just that one entry.
-                    System.Collections.IDictionary methods = new System.Collections.Generic.Dictionary<string, object>();
+                    System.Collections.Hashtable methods = new System.Collections.Hashtable();
                     // Each key is the full type name followed by colon-separated fields. Types
                     // with no XML namespace end in "::", as in
                     // "FENVETIX.LS.UI.Core.Model.ModelEntity::". A lookup only matches when the key

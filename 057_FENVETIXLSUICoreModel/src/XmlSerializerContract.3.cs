@@ -9,7 +9,7 @@ namespace FENVETIX.LS.UI.Core.Model {
         /// that type. The map is built on the first read and reused afterwards. Every caller gets
         /// the instance held in the writeMethods field, not a fresh copy.
         /// </summary>
-        public override IDictionary WriteMethods {
+        public override Hashtable WriteMethods {
             get {
                 // The field is compared as object so that only a reference check against null is
                 // made. The map is built only while the field is still empty.
@@ -17,7 +17,7 @@ namespace FENVETIX.LS.UI.Core.Model {
                     // The map is a Dictionary with string keys, so keys match only on exact,
                     // case-sensitive text. Any change to spelling, namespace text or separators
                     // makes that entry unreachable by a lookup that uses the old form.
-                    global::System.Collections.IDictionary methods = new global::System.Collections.Generic.Dictionary<string, object>();
+                    global::System.Collections.Hashtable methods = new global::System.Collections.Hashtable();
                     // Keys without an XML namespace have the form "<full type name>::". For
                     // example, "FENVETIX.LS.UI.Core.Model.ModelEntity::" is the type name
                     // followed by two colons. Values are routine names kept as plain strings, so

@@ -6,11 +6,11 @@ namespace FENVETIX.LS.UI.Core.Model {
     
     public partial class XmlSerializerContract : System.Xml.Serialization.XmlSerializerImplementation {
         
-        private System.Collections.IDictionary readMethods;
+        private System.Collections.Hashtable readMethods;
 
-        private System.Collections.IDictionary writeMethods;
+        private System.Collections.Hashtable writeMethods;
 
-        private System.Collections.IDictionary typedSerializers;
+        private System.Collections.Hashtable typedSerializers;
 
         /// <summary>
         /// Each read returns a new reader instance, so callers never share reader state between

@@ -29,7 +29,7 @@ namespace FENVETIX.LS.UI.Core.Model {
         /// InvalidCastException before anything is written.
         /// </summary>
         protected override void Serialize(System.Object objectToSerialize, System.Xml.Serialization.XmlSerializationWriter writer) {
-            ((XmlSerializationWriter1)(writer)).Write2167_TaskTypesType(objectToSerialize);
+            ((XmlSerializationWriter1)(writer)).Write1281_TaskTypesType(objectToSerialize);
         }
         
         /// <summary>
@@ -39,7 +39,7 @@ namespace FENVETIX.LS.UI.Core.Model {
         protected override System.Object Deserialize(System.Xml.Serialization.XmlSerializationReader reader) {
             // The read method must be the counterpart of the write method in Serialize. Pairing
             // 2167 with any other number would break round-tripping.
-            return ((XmlSerializationReader1)(reader)).Read2167_TaskTypesType();
+            return ((XmlSerializationReader1)(reader)).Read1281_TaskTypesType();
         }
     }
     
@@ -55,11 +55,11 @@ namespace FENVETIX.LS.UI.Core.Model {
         }
         
         protected override void Serialize(System.Object objectToSerialize, System.Xml.Serialization.XmlSerializationWriter writer) {
-            ((XmlSerializationWriter1)(writer)).Write2168_TaskTypeType(objectToSerialize);
+            ((XmlSerializationWriter1)(writer)).Write1282_TaskTypeType(objectToSerialize);
         }
         
         protected override System.Object Deserialize(System.Xml.Serialization.XmlSerializationReader reader) {
-            return ((XmlSerializationReader1)(reader)).Read2168_TaskTypeType();
+            return ((XmlSerializationReader1)(reader)).Read1282_TaskTypeType();
         }
     }
     
@@ -73,11 +73,11 @@ namespace FENVETIX.LS.UI.Core.Model {
         }
         
         protected override void Serialize(System.Object objectToSerialize, System.Xml.Serialization.XmlSerializationWriter writer) {
-            ((XmlSerializationWriter1)(writer)).Write2169_TaskOperationType(objectToSerialize);
+            ((XmlSerializationWriter1)(writer)).Write1283_TaskOperationType(objectToSerialize);
         }
         
         protected override System.Object Deserialize(System.Xml.Serialization.XmlSerializationReader reader) {
-            return ((XmlSerializationReader1)(reader)).Read2169_TaskOperationType();
+            return ((XmlSerializationReader1)(reader)).Read1283_TaskOperationType();
         }
     }
     
@@ -91,11 +91,11 @@ namespace FENVETIX.LS.UI.Core.Model {
         }
         
         protected override void Serialize(System.Object objectToSerialize, System.Xml.Serialization.XmlSerializationWriter writer) {
-            ((XmlSerializationWriter1)(writer)).Write2170_TaskAppearanceType(objectToSerialize);
+            ((XmlSerializationWriter1)(writer)).Write1284_TaskAppearanceType(objectToSerialize);
         }
         
         protected override System.Object Deserialize(System.Xml.Serialization.XmlSerializationReader reader) {
-            return ((XmlSerializationReader1)(reader)).Read2170_TaskAppearanceType();
+            return ((XmlSerializationReader1)(reader)).Read1284_TaskAppearanceType();
         }
     }
     
@@ -109,11 +109,11 @@ namespace FENVETIX.LS.UI.Core.Model {
         }
         
         protected override void Serialize(System.Object objectToSerialize, System.Xml.Serialization.XmlSerializationWriter writer) {
-            ((XmlSerializationWriter1)(writer)).Write2171_GlobalSettingsType(objectToSerialize);
+            ((XmlSerializationWriter1)(writer)).Write1285_GlobalSettingsType(objectToSerialize);
         }
         
         protected override System.Object Deserialize(System.Xml.Serialization.XmlSerializationReader reader) {
-            return ((XmlSerializationReader1)(reader)).Read2171_GlobalSettingsType();
+            return ((XmlSerializationReader1)(reader)).Read1285_GlobalSettingsType();
         }
     }
     
@@ -127,11 +127,11 @@ namespace FENVETIX.LS.UI.Core.Model {
         }
         
         protected override void Serialize(System.Object objectToSerialize, System.Xml.Serialization.XmlSerializationWriter writer) {
-            ((XmlSerializationWriter1)(writer)).Write2172_BrandLogoType(objectToSerialize);
+            ((XmlSerializationWriter1)(writer)).Write1286_BrandLogoType(objectToSerialize);
         }
         
         protected override System.Object Deserialize(System.Xml.Serialization.XmlSerializationReader reader) {
-            return ((XmlSerializationReader1)(reader)).Read2172_BrandLogoType();
+            return ((XmlSerializationReader1)(reader)).Read1286_BrandLogoType();
         }
     }
     
@@ -146,11 +146,11 @@ namespace FENVETIX.LS.UI.Core.Model {
         }
         
         protected override void Serialize(System.Object objectToSerialize, System.Xml.Serialization.XmlSerializationWriter writer) {
-            ((XmlSerializationWriter1)(writer)).Write2173_WorkCenterReferencesType(objectToSerialize);
+            ((XmlSerializationWriter1)(writer)).Write1287_WorkCenterReferencesType(objectToSerialize);
         }
         
         protected override System.Object Deserialize(System.Xml.Serialization.XmlSerializationReader reader) {
-            return ((XmlSerializationReader1)(reader)).Read2173_WorkCenterReferencesType();
+            return ((XmlSerializationReader1)(reader)).Read1287_WorkCenterReferencesType();
         }
     }
     
@@ -164,11 +164,11 @@ namespace FENVETIX.LS.UI.Core.Model {
         }
         
         protected override void Serialize(System.Object objectToSerialize, System.Xml.Serialization.XmlSerializationWriter writer) {
-            ((XmlSerializationWriter1)(writer)).Write2174_WorkCenterReferenceType(objectToSerialize);
+            ((XmlSerializationWriter1)(writer)).Write1288_WorkCenterReferenceType(objectToSerialize);
         }
         
         protected override System.Object Deserialize(System.Xml.Serialization.XmlSerializationReader reader) {
-            return ((XmlSerializationReader1)(reader)).Read2174_WorkCenterReferenceType();
+            return ((XmlSerializationReader1)(reader)).Read1288_WorkCenterReferenceType();
         }
     }
     
@@ -182,11 +182,11 @@ namespace FENVETIX.LS.UI.Core.Model {
         }
         
         protected override void Serialize(System.Object objectToSerialize, System.Xml.Serialization.XmlSerializationWriter writer) {
-            ((XmlSerializationWriter1)(writer)).Write2175_EmbeddedComponentsType(objectToSerialize);
+            ((XmlSerializationWriter1)(writer)).Write1289_EmbeddedComponentsType(objectToSerialize);
         }
         
         protected override System.Object Deserialize(System.Xml.Serialization.XmlSerializationReader reader) {
-            return ((XmlSerializationReader1)(reader)).Read2175_EmbeddedComponentsType();
+            return ((XmlSerializationReader1)(reader)).Read1289_EmbeddedComponentsType();
         }
     }
     
@@ -200,11 +200,11 @@ namespace FENVETIX.LS.UI.Core.Model {
         }
         
         protected override void Serialize(System.Object objectToSerialize, System.Xml.Serialization.XmlSerializationWriter writer) {
-            ((XmlSerializationWriter1)(writer)).Write2176_RBAMDataType(objectToSerialize);
+            ((XmlSerializationWriter1)(writer)).Write1290_RBAMDataType(objectToSerialize);
         }
         
         protected override System.Object Deserialize(System.Xml.Serialization.XmlSerializationReader reader) {
-            return ((XmlSerializationReader1)(reader)).Read2176_RBAMDataType();
+            return ((XmlSerializationReader1)(reader)).Read1290_RBAMDataType();
         }
     }
     
@@ -218,29 +218,11 @@ namespace FENVETIX.LS.UI.Core.Model {
         }
         
         protected override void Serialize(System.Object objectToSerialize, System.Xml.Serialization.XmlSerializationWriter writer) {
-            ((XmlSerializationWriter1)(writer)).Write2177_AccessCheckModeType(objectToSerialize);
+            ((XmlSerializationWriter1)(writer)).Write1291_AccessCheckModeType(objectToSerialize);
         }
         
         protected override System.Object Deserialize(System.Xml.Serialization.XmlSerializationReader reader) {
-            return ((XmlSerializationReader1)(reader)).Read2177_AccessCheckModeType();
-        }
-    }
-    
-    /// <summary>
-    /// Handles the ThingTypeDataType root element, matched with no namespace.
-    /// </summary>
-    public sealed class ThingTypeDataTypeSerializer : XmlSerializer1 {
-        
-        public override System.Boolean CanDeserialize(System.Xml.XmlReader xmlReader) {
-            return xmlReader.IsStartElement(@"ThingTypeDataType", @"");
-        }
-        
-        protected override void Serialize(System.Object objectToSerialize, System.Xml.Serialization.XmlSerializationWriter writer) {
-            ((XmlSerializationWriter1)(writer)).Write2178_ThingTypeDataType(objectToSerialize);
-        }
-        
-        protected override System.Object Deserialize(System.Xml.Serialization.XmlSerializationReader reader) {
-            return ((XmlSerializationReader1)(reader)).Read2178_ThingTypeDataType();
+            return ((XmlSerializationReader1)(reader)).Read1291_AccessCheckModeType();
         }
     }
     
@@ -254,11 +236,11 @@ namespace FENVETIX.LS.UI.Core.Model {
         }
         
         protected override void Serialize(System.Object objectToSerialize, System.Xml.Serialization.XmlSerializationWriter writer) {
-            ((XmlSerializationWriter1)(writer)).Write2179_UXComponentType(objectToSerialize);
+            ((XmlSerializationWriter1)(writer)).Write1292_UXComponentType(objectToSerialize);
         }
         
         protected override System.Object Deserialize(System.Xml.Serialization.XmlSerializationReader reader) {
-            return ((XmlSerializationReader1)(reader)).Read2179_UXComponentType();
+            return ((XmlSerializationReader1)(reader)).Read1292_UXComponentType();
         }
     }
     
@@ -278,29 +260,11 @@ namespace FENVETIX.LS.UI.Core.Model {
         /// which type it handles.
         /// </summary>
         protected override void Serialize(System.Object objectToSerialize, System.Xml.Serialization.XmlSerializationWriter writer) {
-            ((XmlSerializationWriter1)(writer)).Write2180_Item(objectToSerialize);
+            ((XmlSerializationWriter1)(writer)).Write1293_Item(objectToSerialize);
         }
         
         protected override System.Object Deserialize(System.Xml.Serialization.XmlSerializationReader reader) {
-            return ((XmlSerializationReader1)(reader)).Read2180_Item();
-        }
-    }
-    
-    /// <summary>
-    /// Handles the DataServiceType root element, matched with no namespace.
-    /// </summary>
-    public sealed class DataServiceTypeSerializer : XmlSerializer1 {
-        
-        public override System.Boolean CanDeserialize(System.Xml.XmlReader xmlReader) {
-            return xmlReader.IsStartElement(@"DataServiceType", @"");
-        }
-        
-        protected override void Serialize(System.Object objectToSerialize, System.Xml.Serialization.XmlSerializationWriter writer) {
-            ((XmlSerializationWriter1)(writer)).Write2181_DataServiceType(objectToSerialize);
-        }
-        
-        protected override System.Object Deserialize(System.Xml.Serialization.XmlSerializationReader reader) {
-            return ((XmlSerializationReader1)(reader)).Read2181_DataServiceType();
+            return ((XmlSerializationReader1)(reader)).Read1293_Item();
         }
     }
     
@@ -318,11 +282,11 @@ namespace FENVETIX.LS.UI.Core.Model {
         /// same type.
         /// </summary>
         protected override void Serialize(System.Object objectToSerialize, System.Xml.Serialization.XmlSerializationWriter writer) {
-            ((XmlSerializationWriter1)(writer)).Write2182_Item(objectToSerialize);
+            ((XmlSerializationWriter1)(writer)).Write1294_Item(objectToSerialize);
         }
         
         protected override System.Object Deserialize(System.Xml.Serialization.XmlSerializationReader reader) {
-            return ((XmlSerializationReader1)(reader)).Read2182_Item();
+            return ((XmlSerializationReader1)(reader)).Read1294_Item();
         }
     }
     
@@ -336,11 +300,11 @@ namespace FENVETIX.LS.UI.Core.Model {
         }
         
         protected override void Serialize(System.Object objectToSerialize, System.Xml.Serialization.XmlSerializationWriter writer) {
-            ((XmlSerializationWriter1)(writer)).Write2183_UsageType(objectToSerialize);
+            ((XmlSerializationWriter1)(writer)).Write1295_UsageType(objectToSerialize);
         }
         
         protected override System.Object Deserialize(System.Xml.Serialization.XmlSerializationReader reader) {
-            return ((XmlSerializationReader1)(reader)).Read2183_UsageType();
+            return ((XmlSerializationReader1)(reader)).Read1295_UsageType();
         }
     }
     
@@ -354,11 +318,11 @@ namespace FENVETIX.LS.UI.Core.Model {
         }
         
         protected override void Serialize(System.Object objectToSerialize, System.Xml.Serialization.XmlSerializationWriter writer) {
-            ((XmlSerializationWriter1)(writer)).Write2184_ViewLayoutMappingType(objectToSerialize);
+            ((XmlSerializationWriter1)(writer)).Write1297_ViewLayoutMappingType(objectToSerialize);
         }
         
         protected override System.Object Deserialize(System.Xml.Serialization.XmlSerializationReader reader) {
-            return ((XmlSerializationReader1)(reader)).Read2184_ViewLayoutMappingType();
+            return ((XmlSerializationReader1)(reader)).Read1297_ViewLayoutMappingType();
         }
     }
     
@@ -373,11 +337,11 @@ namespace FENVETIX.LS.UI.Core.Model {
         }
         
         protected override void Serialize(System.Object objectToSerialize, System.Xml.Serialization.XmlSerializationWriter writer) {
-            ((XmlSerializationWriter1)(writer)).Write2185_Item(objectToSerialize);
+            ((XmlSerializationWriter1)(writer)).Write1298_Item(objectToSerialize);
         }
         
         protected override System.Object Deserialize(System.Xml.Serialization.XmlSerializationReader reader) {
-            return ((XmlSerializationReader1)(reader)).Read2185_Item();
+            return ((XmlSerializationReader1)(reader)).Read1298_Item();
         }
     }
     
@@ -391,11 +355,11 @@ namespace FENVETIX.LS.UI.Core.Model {
         }
         
         protected override void Serialize(System.Object objectToSerialize, System.Xml.Serialization.XmlSerializationWriter writer) {
-            ((XmlSerializationWriter1)(writer)).Write2186_ControlParticleType(objectToSerialize);
+            ((XmlSerializationWriter1)(writer)).Write1299_ControlParticleType(objectToSerialize);
         }
         
         protected override System.Object Deserialize(System.Xml.Serialization.XmlSerializationReader reader) {
-            return ((XmlSerializationReader1)(reader)).Read2186_ControlParticleType();
+            return ((XmlSerializationReader1)(reader)).Read1299_ControlParticleType();
         }
     }
     
@@ -409,304 +373,11 @@ namespace FENVETIX.LS.UI.Core.Model {
         }
         
         protected override void Serialize(System.Object objectToSerialize, System.Xml.Serialization.XmlSerializationWriter writer) {
-            ((XmlSerializationWriter1)(writer)).Write2187_WidthValueConfigurationType(objectToSerialize);
+            ((XmlSerializationWriter1)(writer)).Write1300_WidthValueConfigurationType(objectToSerialize);
         }
         
         protected override System.Object Deserialize(System.Xml.Serialization.XmlSerializationReader reader) {
-            return ((XmlSerializationReader1)(reader)).Read2187_WidthValueConfigurationType();
-        }
-    }
-    
-    /// <summary>
-    /// Handles the ThicknessTypeValueType root element, matched with no namespace.
-    /// </summary>
-    public sealed class ThicknessTypeValueTypeSerializer : XmlSerializer1 {
-        
-        public override System.Boolean CanDeserialize(System.Xml.XmlReader xmlReader) {
-            return xmlReader.IsStartElement(@"ThicknessTypeValueType", @"");
-        }
-        
-        protected override void Serialize(System.Object objectToSerialize, System.Xml.Serialization.XmlSerializationWriter writer) {
-            ((XmlSerializationWriter1)(writer)).Write2188_ThicknessTypeValueType(objectToSerialize);
-        }
-        
-        protected override System.Object Deserialize(System.Xml.Serialization.XmlSerializationReader reader) {
-            return ((XmlSerializationReader1)(reader)).Read2188_ThicknessTypeValueType();
-        }
-    }
-    
-    /// <summary>
-    /// Handles the BusinessObjectsRefType root element, matched with no namespace.
-    /// </summary>
-    public sealed class BusinessObjectsRefTypeSerializer : XmlSerializer1 {
-        
-        public override System.Boolean CanDeserialize(System.Xml.XmlReader xmlReader) {
-            return xmlReader.IsStartElement(@"BusinessObjectsRefType", @"");
-        }
-        
-        protected override void Serialize(System.Object objectToSerialize, System.Xml.Serialization.XmlSerializationWriter writer) {
-            ((XmlSerializationWriter1)(writer)).Write2189_BusinessObjectsRefType(objectToSerialize);
-        }
-        
-        protected override System.Object Deserialize(System.Xml.Serialization.XmlSerializationReader reader) {
-            return ((XmlSerializationReader1)(reader)).Read2189_BusinessObjectsRefType();
-        }
-    }
-    
-    /// <summary>
-    /// Handles the UXSystemMessageTypeMappingListType root element through the 2190 _Item pair.
-    /// </summary>
-    public sealed class UXSystemMessageTypeMappingListTypeSerializer : XmlSerializer1 {
-        
-        public override System.Boolean CanDeserialize(System.Xml.XmlReader xmlReader) {
-            return xmlReader.IsStartElement(@"UXSystemMessageTypeMappingListType", @"");
-        }
-        
-        protected override void Serialize(System.Object objectToSerialize, System.Xml.Serialization.XmlSerializationWriter writer) {
-            ((XmlSerializationWriter1)(writer)).Write2190_Item(objectToSerialize);
-        }
-        
-        protected override System.Object Deserialize(System.Xml.Serialization.XmlSerializationReader reader) {
-            return ((XmlSerializationReader1)(reader)).Read2190_Item();
-        }
-    }
-    
-    /// <summary>
-    /// Handles a single UXSystemMessageTypeMappingType element. The list form is handled by the
-    /// class above.
-    /// </summary>
-    public sealed class UXSystemMessageTypeMappingTypeSerializer : XmlSerializer1 {
-        
-        public override System.Boolean CanDeserialize(System.Xml.XmlReader xmlReader) {
-            return xmlReader.IsStartElement(@"UXSystemMessageTypeMappingType", @"");
-        }
-        
-        protected override void Serialize(System.Object objectToSerialize, System.Xml.Serialization.XmlSerializationWriter writer) {
-            ((XmlSerializationWriter1)(writer)).Write2191_UXSystemMessageTypeMappingType(objectToSerialize);
-        }
-        
-        protected override System.Object Deserialize(System.Xml.Serialization.XmlSerializationReader reader) {
-            return ((XmlSerializationReader1)(reader)).Read2191_UXSystemMessageTypeMappingType();
-        }
-    }
-    
-    /// <summary>
-    /// Handles the UXSystemMessageTypeMappingRules root element through the 2192 _Item pair. Its
-    /// element name has no Type suffix, so the check uses exactly that spelling.
-    /// </summary>
-    public sealed class UXSystemMessageTypeMappingRulesSerializer : XmlSerializer1 {
-        
-        public override System.Boolean CanDeserialize(System.Xml.XmlReader xmlReader) {
-            return xmlReader.IsStartElement(@"UXSystemMessageTypeMappingRules", @"");
-        }
-        
-        protected override void Serialize(System.Object objectToSerialize, System.Xml.Serialization.XmlSerializationWriter writer) {
-            ((XmlSerializationWriter1)(writer)).Write2192_Item(objectToSerialize);
-        }
-        
-        protected override System.Object Deserialize(System.Xml.Serialization.XmlSerializationReader reader) {
-            return ((XmlSerializationReader1)(reader)).Read2192_Item();
-        }
-    }
-    
-    /// <summary>
-    /// Handles the UXSystemMessageTypeMappingSeverities root element through the 2193 _Item pair.
-    /// It is also matched without a Type suffix.
-    /// </summary>
-    public sealed class UXSystemMessageTypeMappingSeveritiesSerializer : XmlSerializer1 {
-        
-        public override System.Boolean CanDeserialize(System.Xml.XmlReader xmlReader) {
-            return xmlReader.IsStartElement(@"UXSystemMessageTypeMappingSeverities", @"");
-        }
-        
-        protected override void Serialize(System.Object objectToSerialize, System.Xml.Serialization.XmlSerializationWriter writer) {
-            ((XmlSerializationWriter1)(writer)).Write2193_Item(objectToSerialize);
-        }
-        
-        protected override System.Object Deserialize(System.Xml.Serialization.XmlSerializationReader reader) {
-            return ((XmlSerializationReader1)(reader)).Read2193_Item();
-        }
-    }
-    
-    /// <summary>
-    /// Handles the UXSystemMessageType root element. The name is a prefix of the mapping and group
-    /// element names, but matching is on the whole name, so those are not accepted here.
-    /// </summary>
-    public sealed class UXSystemMessageTypeSerializer : XmlSerializer1 {
-        
-        public override System.Boolean CanDeserialize(System.Xml.XmlReader xmlReader) {
-            return xmlReader.IsStartElement(@"UXSystemMessageType", @"");
-        }
-        
-        protected override void Serialize(System.Object objectToSerialize, System.Xml.Serialization.XmlSerializationWriter writer) {
-            ((XmlSerializationWriter1)(writer)).Write2194_UXSystemMessageType(objectToSerialize);
-        }
-        
-        protected override System.Object Deserialize(System.Xml.Serialization.XmlSerializationReader reader) {
-            return ((XmlSerializationReader1)(reader)).Read2194_UXSystemMessageType();
-        }
-    }
-    
-    /// <summary>
-    /// Handles the UXSystemMessageTypeGroupType root element, matched with no namespace.
-    /// </summary>
-    public sealed class UXSystemMessageTypeGroupTypeSerializer : XmlSerializer1 {
-        
-        public override System.Boolean CanDeserialize(System.Xml.XmlReader xmlReader) {
-            return xmlReader.IsStartElement(@"UXSystemMessageTypeGroupType", @"");
-        }
-        
-        protected override void Serialize(System.Object objectToSerialize, System.Xml.Serialization.XmlSerializationWriter writer) {
-            ((XmlSerializationWriter1)(writer)).Write2195_UXSystemMessageTypeGroupType(objectToSerialize);
-        }
-        
-        protected override System.Object Deserialize(System.Xml.Serialization.XmlSerializationReader reader) {
-            return ((XmlSerializationReader1)(reader)).Read2195_UXSystemMessageTypeGroupType();
-        }
-    }
-    
-    /// <summary>
-    /// Handles the MarginType root element. StandardMarginType and CustomMarginType each have their
-    /// own serializer, and this one does not accept them.
-    /// </summary>
-    public sealed class MarginTypeSerializer : XmlSerializer1 {
-        
-        public override System.Boolean CanDeserialize(System.Xml.XmlReader xmlReader) {
-            return xmlReader.IsStartElement(@"MarginType", @"");
-        }
-        
-        protected override void Serialize(System.Object objectToSerialize, System.Xml.Serialization.XmlSerializationWriter writer) {
-            ((XmlSerializationWriter1)(writer)).Write2196_MarginType(objectToSerialize);
-        }
-        
-        protected override System.Object Deserialize(System.Xml.Serialization.XmlSerializationReader reader) {
-            return ((XmlSerializationReader1)(reader)).Read2196_MarginType();
-        }
-    }
-    
-    /// <summary>
-    /// Handles the StandardMarginType root element, matched with no namespace.
-    /// </summary>
-    public sealed class StandardMarginTypeSerializer : XmlSerializer1 {
-        
-        public override System.Boolean CanDeserialize(System.Xml.XmlReader xmlReader) {
-            return xmlReader.IsStartElement(@"StandardMarginType", @"");
-        }
-        
-        protected override void Serialize(System.Object objectToSerialize, System.Xml.Serialization.XmlSerializationWriter writer) {
-            ((XmlSerializationWriter1)(writer)).Write2197_StandardMarginType(objectToSerialize);
-        }
-        
-        protected override System.Object Deserialize(System.Xml.Serialization.XmlSerializationReader reader) {
-            return ((XmlSerializationReader1)(reader)).Read2197_StandardMarginType();
-        }
-    }
-    
-    /// <summary>
-    /// Handles the CustomMarginType root element, matched with no namespace.
-    /// </summary>
-    public sealed class CustomMarginTypeSerializer : XmlSerializer1 {
-        
-        public override System.Boolean CanDeserialize(System.Xml.XmlReader xmlReader) {
-            return xmlReader.IsStartElement(@"CustomMarginType", @"");
-        }
-        
-        protected override void Serialize(System.Object objectToSerialize, System.Xml.Serialization.XmlSerializationWriter writer) {
-            ((XmlSerializationWriter1)(writer)).Write2198_CustomMarginType(objectToSerialize);
-        }
-        
-        protected override System.Object Deserialize(System.Xml.Serialization.XmlSerializationReader reader) {
-            return ((XmlSerializationReader1)(reader)).Read2198_CustomMarginType();
-        }
-    }
-    
-    /// <summary>
-    /// Handles the StyleType root element, matched with no namespace.
-    /// </summary>
-    public sealed class StyleTypeSerializer : XmlSerializer1 {
-        
-        public override System.Boolean CanDeserialize(System.Xml.XmlReader xmlReader) {
-            return xmlReader.IsStartElement(@"StyleType", @"");
-        }
-        
-        protected override void Serialize(System.Object objectToSerialize, System.Xml.Serialization.XmlSerializationWriter writer) {
-            ((XmlSerializationWriter1)(writer)).Write2199_StyleType(objectToSerialize);
-        }
-        
-        protected override System.Object Deserialize(System.Xml.Serialization.XmlSerializationReader reader) {
-            return ((XmlSerializationReader1)(reader)).Read2199_StyleType();
-        }
-    }
-    
-    /// <summary>
-    /// Handles the PrintLogoType root element, matched with no namespace.
-    /// </summary>
-    public sealed class PrintLogoTypeSerializer : XmlSerializer1 {
-        
-        public override System.Boolean CanDeserialize(System.Xml.XmlReader xmlReader) {
-            return xmlReader.IsStartElement(@"PrintLogoType", @"");
-        }
-        
-        protected override void Serialize(System.Object objectToSerialize, System.Xml.Serialization.XmlSerializationWriter writer) {
-            ((XmlSerializationWriter1)(writer)).Write2200_PrintLogoType(objectToSerialize);
-        }
-        
-        protected override System.Object Deserialize(System.Xml.Serialization.XmlSerializationReader reader) {
-            return ((XmlSerializationReader1)(reader)).Read2200_PrintLogoType();
-        }
-    }
-    
-    /// <summary>
-    /// Handles the PrintFooterRegionType root element, matched with no namespace.
-    /// </summary>
-    public sealed class PrintFooterRegionTypeSerializer : XmlSerializer1 {
-        
-        public override System.Boolean CanDeserialize(System.Xml.XmlReader xmlReader) {
-            return xmlReader.IsStartElement(@"PrintFooterRegionType", @"");
-        }
-        
-        protected override void Serialize(System.Object objectToSerialize, System.Xml.Serialization.XmlSerializationWriter writer) {
-            ((XmlSerializationWriter1)(writer)).Write2201_PrintFooterRegionType(objectToSerialize);
-        }
-        
-        protected override System.Object Deserialize(System.Xml.Serialization.XmlSerializationReader reader) {
-            return ((XmlSerializationReader1)(reader)).Read2201_PrintFooterRegionType();
-        }
-    }
-    
-    /// <summary>
-    /// Handles the PrintHeaderRegionType root element, matched with no namespace.
-    /// </summary>
-    public sealed class PrintHeaderRegionTypeSerializer : XmlSerializer1 {
-        
-        public override System.Boolean CanDeserialize(System.Xml.XmlReader xmlReader) {
-            return xmlReader.IsStartElement(@"PrintHeaderRegionType", @"");
-        }
-        
-        protected override void Serialize(System.Object objectToSerialize, System.Xml.Serialization.XmlSerializationWriter writer) {
-            ((XmlSerializationWriter1)(writer)).Write2202_PrintHeaderRegionType(objectToSerialize);
-        }
-        
-        protected override System.Object Deserialize(System.Xml.Serialization.XmlSerializationReader reader) {
-            return ((XmlSerializationReader1)(reader)).Read2202_PrintHeaderRegionType();
-        }
-    }
-    
-    /// <summary>
-    /// Handles the TileDataRegionType root element, matched with no namespace.
-    /// </summary>
-    public sealed class TileDataRegionTypeSerializer : XmlSerializer1 {
-        
-        public override System.Boolean CanDeserialize(System.Xml.XmlReader xmlReader) {
-            return xmlReader.IsStartElement(@"TileDataRegionType", @"");
-        }
-        
-        protected override void Serialize(System.Object objectToSerialize, System.Xml.Serialization.XmlSerializationWriter writer) {
-            ((XmlSerializationWriter1)(writer)).Write2203_TileDataRegionType(objectToSerialize);
-        }
-        
-        protected override System.Object Deserialize(System.Xml.Serialization.XmlSerializationReader reader) {
-            return ((XmlSerializationReader1)(reader)).Read2203_TileDataRegionType();
+            return ((XmlSerializationReader1)(reader)).Read1300_WidthValueConfigurationType();
         }
     }
     
@@ -720,29 +391,11 @@ namespace FENVETIX.LS.UI.Core.Model {
         }
         
         protected override void Serialize(System.Object objectToSerialize, System.Xml.Serialization.XmlSerializationWriter writer) {
-            ((XmlSerializationWriter1)(writer)).Write2204_PlaceableFieldsType(objectToSerialize);
+            ((XmlSerializationWriter1)(writer)).Write1301_PlaceableFieldsType(objectToSerialize);
         }
         
         protected override System.Object Deserialize(System.Xml.Serialization.XmlSerializationReader reader) {
-            return ((XmlSerializationReader1)(reader)).Read2204_PlaceableFieldsType();
-        }
-    }
-    
-    /// <summary>
-    /// Handles the ListModificationForms root element. Its name carries no Type suffix.
-    /// </summary>
-    public sealed class ListModificationFormsSerializer : XmlSerializer1 {
-        
-        public override System.Boolean CanDeserialize(System.Xml.XmlReader xmlReader) {
-            return xmlReader.IsStartElement(@"ListModificationForms", @"");
-        }
-        
-        protected override void Serialize(System.Object objectToSerialize, System.Xml.Serialization.XmlSerializationWriter writer) {
-            ((XmlSerializationWriter1)(writer)).Write2205_ListModificationForms(objectToSerialize);
-        }
-        
-        protected override System.Object Deserialize(System.Xml.Serialization.XmlSerializationReader reader) {
-            return ((XmlSerializationReader1)(reader)).Read2205_ListModificationForms();
+            return ((XmlSerializationReader1)(reader)).Read1301_PlaceableFieldsType();
         }
     }
     
@@ -756,11 +409,11 @@ namespace FENVETIX.LS.UI.Core.Model {
         }
         
         protected override void Serialize(System.Object objectToSerialize, System.Xml.Serialization.XmlSerializationWriter writer) {
-            ((XmlSerializationWriter1)(writer)).Write2206_GridLayoutSnippets(objectToSerialize);
+            ((XmlSerializationWriter1)(writer)).Write1302_GridLayoutSnippets(objectToSerialize);
         }
         
         protected override System.Object Deserialize(System.Xml.Serialization.XmlSerializationReader reader) {
-            return ((XmlSerializationReader1)(reader)).Read2206_GridLayoutSnippets();
+            return ((XmlSerializationReader1)(reader)).Read1302_GridLayoutSnippets();
         }
     }
     
@@ -774,11 +427,11 @@ namespace FENVETIX.LS.UI.Core.Model {
         }
         
         protected override void Serialize(System.Object objectToSerialize, System.Xml.Serialization.XmlSerializationWriter writer) {
-            ((XmlSerializationWriter1)(writer)).Write2207_SideCarViewPanelsType(objectToSerialize);
+            ((XmlSerializationWriter1)(writer)).Write1303_SideCarViewPanelsType(objectToSerialize);
         }
         
         protected override System.Object Deserialize(System.Xml.Serialization.XmlSerializationReader reader) {
-            return ((XmlSerializationReader1)(reader)).Read2207_SideCarViewPanelsType();
+            return ((XmlSerializationReader1)(reader)).Read1303_SideCarViewPanelsType();
         }
     }
     
@@ -792,11 +445,11 @@ namespace FENVETIX.LS.UI.Core.Model {
         }
         
         protected override void Serialize(System.Object objectToSerialize, System.Xml.Serialization.XmlSerializationWriter writer) {
-            ((XmlSerializationWriter1)(writer)).Write2208_ModalDialogsType(objectToSerialize);
+            ((XmlSerializationWriter1)(writer)).Write1304_ModalDialogsType(objectToSerialize);
         }
         
         protected override System.Object Deserialize(System.Xml.Serialization.XmlSerializationReader reader) {
-            return ((XmlSerializationReader1)(reader)).Read2208_ModalDialogsType();
+            return ((XmlSerializationReader1)(reader)).Read1304_ModalDialogsType();
         }
     }
     
@@ -810,11 +463,11 @@ namespace FENVETIX.LS.UI.Core.Model {
         }
         
         protected override void Serialize(System.Object objectToSerialize, System.Xml.Serialization.XmlSerializationWriter writer) {
-            ((XmlSerializationWriter1)(writer)).Write2209_ActionFormsType(objectToSerialize);
+            ((XmlSerializationWriter1)(writer)).Write1305_ActionFormsType(objectToSerialize);
         }
         
         protected override System.Object Deserialize(System.Xml.Serialization.XmlSerializationReader reader) {
-            return ((XmlSerializationReader1)(reader)).Read2209_ActionFormsType();
+            return ((XmlSerializationReader1)(reader)).Read1305_ActionFormsType();
         }
     }
     
@@ -828,11 +481,11 @@ namespace FENVETIX.LS.UI.Core.Model {
         }
         
         protected override void Serialize(System.Object objectToSerialize, System.Xml.Serialization.XmlSerializationWriter writer) {
-            ((XmlSerializationWriter1)(writer)).Write2210_UXViewType(objectToSerialize);
+            ((XmlSerializationWriter1)(writer)).Write699_UXViewType(objectToSerialize);
         }
         
         protected override System.Object Deserialize(System.Xml.Serialization.XmlSerializationReader reader) {
-            return ((XmlSerializationReader1)(reader)).Read2210_UXViewType();
+            return ((XmlSerializationReader1)(reader)).Read699_UXViewType();
         }
     }
     
@@ -847,11 +500,11 @@ namespace FENVETIX.LS.UI.Core.Model {
         }
         
         protected override void Serialize(System.Object objectToSerialize, System.Xml.Serialization.XmlSerializationWriter writer) {
-            ((XmlSerializationWriter1)(writer)).Write2211_IdentificationRegionType(objectToSerialize);
+            ((XmlSerializationWriter1)(writer)).Write700_IdentificationRegionType(objectToSerialize);
         }
         
         protected override System.Object Deserialize(System.Xml.Serialization.XmlSerializationReader reader) {
-            return ((XmlSerializationReader1)(reader)).Read2211_IdentificationRegionType();
+            return ((XmlSerializationReader1)(reader)).Read700_IdentificationRegionType();
         }
     }
 }

@@ -18,7 +18,7 @@ namespace FENVETIX.LS.UI.Core.Model {
         /// shared writer.
         /// </summary>
         protected override void Serialize(System.Object objectToSerialize, System.Xml.Serialization.XmlSerializationWriter writer) {
-            ((XmlSerializationWriter1)(writer)).Write2031_MashupTypeType(objectToSerialize);
+            ((XmlSerializationWriter1)(writer)).Write902_MashupTypeType(objectToSerialize);
         }
 
         /// <summary>
@@ -27,7 +27,7 @@ namespace FENVETIX.LS.UI.Core.Model {
         /// themselves.
         /// </summary>
         protected override System.Object Deserialize(System.Xml.Serialization.XmlSerializationReader reader) {
-            return ((XmlSerializationReader1)(reader)).Read2031_MashupTypeType();
+            return ((XmlSerializationReader1)(reader)).Read902_MashupTypeType();
         }
     }
 
@@ -43,11 +43,11 @@ namespace FENVETIX.LS.UI.Core.Model {
         }
 
         protected override void Serialize(System.Object objectToSerialize, System.Xml.Serialization.XmlSerializationWriter writer) {
-            ((XmlSerializationWriter1)(writer)).Write2032_MashupTypeCategories(objectToSerialize);
+            ((XmlSerializationWriter1)(writer)).Write903_MashupTypeCategories(objectToSerialize);
         }
 
         protected override System.Object Deserialize(System.Xml.Serialization.XmlSerializationReader reader) {
-            return ((XmlSerializationReader1)(reader)).Read2032_MashupTypeCategories();
+            return ((XmlSerializationReader1)(reader)).Read903_MashupTypeCategories();
         }
     }
 
@@ -63,11 +63,11 @@ namespace FENVETIX.LS.UI.Core.Model {
         }
 
         protected override void Serialize(System.Object objectToSerialize, System.Xml.Serialization.XmlSerializationWriter writer) {
-            ((XmlSerializationWriter1)(writer)).Write2033_MashupServiceProviderType(objectToSerialize);
+            ((XmlSerializationWriter1)(writer)).Write904_MashupServiceProviderType(objectToSerialize);
         }
 
         protected override System.Object Deserialize(System.Xml.Serialization.XmlSerializationReader reader) {
-            return ((XmlSerializationReader1)(reader)).Read2033_MashupServiceProviderType();
+            return ((XmlSerializationReader1)(reader)).Read904_MashupServiceProviderType();
         }
     }
 
@@ -83,11 +83,11 @@ namespace FENVETIX.LS.UI.Core.Model {
         }
 
         protected override void Serialize(System.Object objectToSerialize, System.Xml.Serialization.XmlSerializationWriter writer) {
-            ((XmlSerializationWriter1)(writer)).Write2034_MashupBaseViewType(objectToSerialize);
+            ((XmlSerializationWriter1)(writer)).Write905_MashupBaseViewType(objectToSerialize);
         }
 
         protected override System.Object Deserialize(System.Xml.Serialization.XmlSerializationReader reader) {
-            return ((XmlSerializationReader1)(reader)).Read2034_MashupBaseViewType();
+            return ((XmlSerializationReader1)(reader)).Read905_MashupBaseViewType();
         }
     }
 
@@ -103,11 +103,11 @@ namespace FENVETIX.LS.UI.Core.Model {
         }
 
         protected override void Serialize(System.Object objectToSerialize, System.Xml.Serialization.XmlSerializationWriter writer) {
-            ((XmlSerializationWriter1)(writer)).Write2035_MashupMapViewType(objectToSerialize);
+            ((XmlSerializationWriter1)(writer)).Write906_MashupMapViewType(objectToSerialize);
         }
 
         protected override System.Object Deserialize(System.Xml.Serialization.XmlSerializationReader reader) {
-            return ((XmlSerializationReader1)(reader)).Read2035_MashupMapViewType();
+            return ((XmlSerializationReader1)(reader)).Read906_MashupMapViewType();
         }
     }
 
@@ -122,11 +122,11 @@ namespace FENVETIX.LS.UI.Core.Model {
         }
 
         protected override void Serialize(System.Object objectToSerialize, System.Xml.Serialization.XmlSerializationWriter writer) {
-            ((XmlSerializationWriter1)(writer)).Write2036_MashupKeysType(objectToSerialize);
+            ((XmlSerializationWriter1)(writer)).Write907_MashupKeysType(objectToSerialize);
         }
 
         protected override System.Object Deserialize(System.Xml.Serialization.XmlSerializationReader reader) {
-            return ((XmlSerializationReader1)(reader)).Read2036_MashupKeysType();
+            return ((XmlSerializationReader1)(reader)).Read907_MashupKeysType();
         }
     }
 
@@ -142,11 +142,11 @@ namespace FENVETIX.LS.UI.Core.Model {
         }
 
         protected override void Serialize(System.Object objectToSerialize, System.Xml.Serialization.XmlSerializationWriter writer) {
-            ((XmlSerializationWriter1)(writer)).Write2037_MashupKeyType(objectToSerialize);
+            ((XmlSerializationWriter1)(writer)).Write908_MashupKeyType(objectToSerialize);
         }
 
         protected override System.Object Deserialize(System.Xml.Serialization.XmlSerializationReader reader) {
-            return ((XmlSerializationReader1)(reader)).Read2037_MashupKeyType();
+            return ((XmlSerializationReader1)(reader)).Read908_MashupKeyType();
         }
     }
 
@@ -158,11 +158,11 @@ namespace FENVETIX.LS.UI.Core.Model {
         }
 
         protected override void Serialize(System.Object objectToSerialize, System.Xml.Serialization.XmlSerializationWriter writer) {
-            ((XmlSerializationWriter1)(writer)).Write2038_MashupOnSelectResultType(objectToSerialize);
+            ((XmlSerializationWriter1)(writer)).Write909_MashupOnSelectResultType(objectToSerialize);
         }
 
         protected override System.Object Deserialize(System.Xml.Serialization.XmlSerializationReader reader) {
-            return ((XmlSerializationReader1)(reader)).Read2038_MashupOnSelectResultType();
+            return ((XmlSerializationReader1)(reader)).Read909_MashupOnSelectResultType();
         }
     }
 
@@ -183,7 +183,7 @@ namespace FENVETIX.LS.UI.Core.Model {
         /// itself.
         /// </summary>
         protected override void Serialize(System.Object objectToSerialize, System.Xml.Serialization.XmlSerializationWriter writer) {
-            ((XmlSerializationWriter1)(writer)).Write2039_Item(objectToSerialize);
+            ((XmlSerializationWriter1)(writer)).Write910_Item(objectToSerialize);
         }
 
         /// <summary>
@@ -191,7 +191,7 @@ namespace FENVETIX.LS.UI.Core.Model {
         /// the same number.
         /// </summary>
         protected override System.Object Deserialize(System.Xml.Serialization.XmlSerializationReader reader) {
-            return ((XmlSerializationReader1)(reader)).Read2039_Item();
+            return ((XmlSerializationReader1)(reader)).Read910_Item();
         }
     }
 
@@ -203,11 +203,11 @@ namespace FENVETIX.LS.UI.Core.Model {
         }
 
         protected override void Serialize(System.Object objectToSerialize, System.Xml.Serialization.XmlSerializationWriter writer) {
-            ((XmlSerializationWriter1)(writer)).Write2040_MashupMapMarkerType(objectToSerialize);
+            ((XmlSerializationWriter1)(writer)).Write911_MashupMapMarkerType(objectToSerialize);
         }
 
         protected override System.Object Deserialize(System.Xml.Serialization.XmlSerializationReader reader) {
-            return ((XmlSerializationReader1)(reader)).Read2040_MashupMapMarkerType();
+            return ((XmlSerializationReader1)(reader)).Read911_MashupMapMarkerType();
         }
     }
 
@@ -219,11 +219,11 @@ namespace FENVETIX.LS.UI.Core.Model {
         }
 
         protected override void Serialize(System.Object objectToSerialize, System.Xml.Serialization.XmlSerializationWriter writer) {
-            ((XmlSerializationWriter1)(writer)).Write2041_MashupMapPlaceHolderType(objectToSerialize);
+            ((XmlSerializationWriter1)(writer)).Write912_MashupMapPlaceHolderType(objectToSerialize);
         }
 
         protected override System.Object Deserialize(System.Xml.Serialization.XmlSerializationReader reader) {
-            return ((XmlSerializationReader1)(reader)).Read2041_MashupMapPlaceHolderType();
+            return ((XmlSerializationReader1)(reader)).Read912_MashupMapPlaceHolderType();
         }
     }
 
@@ -235,11 +235,11 @@ namespace FENVETIX.LS.UI.Core.Model {
         }
 
         protected override void Serialize(System.Object objectToSerialize, System.Xml.Serialization.XmlSerializationWriter writer) {
-            ((XmlSerializationWriter1)(writer)).Write2042_MashupMapLineType(objectToSerialize);
+            ((XmlSerializationWriter1)(writer)).Write913_MashupMapLineType(objectToSerialize);
         }
 
         protected override System.Object Deserialize(System.Xml.Serialization.XmlSerializationReader reader) {
-            return ((XmlSerializationReader1)(reader)).Read2042_MashupMapLineType();
+            return ((XmlSerializationReader1)(reader)).Read913_MashupMapLineType();
         }
     }
 
@@ -251,11 +251,11 @@ namespace FENVETIX.LS.UI.Core.Model {
         }
 
         protected override void Serialize(System.Object objectToSerialize, System.Xml.Serialization.XmlSerializationWriter writer) {
-            ((XmlSerializationWriter1)(writer)).Write2043_MashupChartViewType(objectToSerialize);
+            ((XmlSerializationWriter1)(writer)).Write914_MashupChartViewType(objectToSerialize);
         }
 
         protected override System.Object Deserialize(System.Xml.Serialization.XmlSerializationReader reader) {
-            return ((XmlSerializationReader1)(reader)).Read2043_MashupChartViewType();
+            return ((XmlSerializationReader1)(reader)).Read914_MashupChartViewType();
         }
     }
 
@@ -267,11 +267,11 @@ namespace FENVETIX.LS.UI.Core.Model {
         }
 
         protected override void Serialize(System.Object objectToSerialize, System.Xml.Serialization.XmlSerializationWriter writer) {
-            ((XmlSerializationWriter1)(writer)).Write2044_MashupChartSeriesType(objectToSerialize);
+            ((XmlSerializationWriter1)(writer)).Write915_MashupChartSeriesType(objectToSerialize);
         }
 
         protected override System.Object Deserialize(System.Xml.Serialization.XmlSerializationReader reader) {
-            return ((XmlSerializationReader1)(reader)).Read2044_MashupChartSeriesType();
+            return ((XmlSerializationReader1)(reader)).Read915_MashupChartSeriesType();
         }
     }
 
@@ -283,11 +283,11 @@ namespace FENVETIX.LS.UI.Core.Model {
         }
 
         protected override void Serialize(System.Object objectToSerialize, System.Xml.Serialization.XmlSerializationWriter writer) {
-            ((XmlSerializationWriter1)(writer)).Write2045_MashupAxisType(objectToSerialize);
+            ((XmlSerializationWriter1)(writer)).Write916_MashupAxisType(objectToSerialize);
         }
 
         protected override System.Object Deserialize(System.Xml.Serialization.XmlSerializationReader reader) {
-            return ((XmlSerializationReader1)(reader)).Read2045_MashupAxisType();
+            return ((XmlSerializationReader1)(reader)).Read916_MashupAxisType();
         }
     }
 
@@ -306,11 +306,11 @@ namespace FENVETIX.LS.UI.Core.Model {
         /// The same cast rule applies: only an XmlSerializationWriter1 works here.
         /// </summary>
         protected override void Serialize(System.Object objectToSerialize, System.Xml.Serialization.XmlSerializationWriter writer) {
-            ((XmlSerializationWriter1)(writer)).Write2046_Item(objectToSerialize);
+            ((XmlSerializationWriter1)(writer)).Write917_Item(objectToSerialize);
         }
 
         protected override System.Object Deserialize(System.Xml.Serialization.XmlSerializationReader reader) {
-            return ((XmlSerializationReader1)(reader)).Read2046_Item();
+            return ((XmlSerializationReader1)(reader)).Read917_Item();
         }
     }
 
@@ -322,11 +322,11 @@ namespace FENVETIX.LS.UI.Core.Model {
         }
 
         protected override void Serialize(System.Object objectToSerialize, System.Xml.Serialization.XmlSerializationWriter writer) {
-            ((XmlSerializationWriter1)(writer)).Write2047_MashupFormViewType(objectToSerialize);
+            ((XmlSerializationWriter1)(writer)).Write918_MashupFormViewType(objectToSerialize);
         }
 
         protected override System.Object Deserialize(System.Xml.Serialization.XmlSerializationReader reader) {
-            return ((XmlSerializationReader1)(reader)).Read2047_MashupFormViewType();
+            return ((XmlSerializationReader1)(reader)).Read918_MashupFormViewType();
         }
     }
 
@@ -341,11 +341,11 @@ namespace FENVETIX.LS.UI.Core.Model {
         }
 
         protected override void Serialize(System.Object objectToSerialize, System.Xml.Serialization.XmlSerializationWriter writer) {
-            ((XmlSerializationWriter1)(writer)).Write2048_MashupColumnsType(objectToSerialize);
+            ((XmlSerializationWriter1)(writer)).Write919_MashupColumnsType(objectToSerialize);
         }
 
         protected override System.Object Deserialize(System.Xml.Serialization.XmlSerializationReader reader) {
-            return ((XmlSerializationReader1)(reader)).Read2048_MashupColumnsType();
+            return ((XmlSerializationReader1)(reader)).Read919_MashupColumnsType();
         }
     }
 
@@ -357,11 +357,11 @@ namespace FENVETIX.LS.UI.Core.Model {
         }
 
         protected override void Serialize(System.Object objectToSerialize, System.Xml.Serialization.XmlSerializationWriter writer) {
-            ((XmlSerializationWriter1)(writer)).Write2049_MashupTableViewType(objectToSerialize);
+            ((XmlSerializationWriter1)(writer)).Write920_MashupTableViewType(objectToSerialize);
         }
 
         protected override System.Object Deserialize(System.Xml.Serialization.XmlSerializationReader reader) {
-            return ((XmlSerializationReader1)(reader)).Read2049_MashupTableViewType();
+            return ((XmlSerializationReader1)(reader)).Read920_MashupTableViewType();
         }
     }
 
@@ -373,11 +373,11 @@ namespace FENVETIX.LS.UI.Core.Model {
         }
 
         protected override void Serialize(System.Object objectToSerialize, System.Xml.Serialization.XmlSerializationWriter writer) {
-            ((XmlSerializationWriter1)(writer)).Write2050_MashupTreeViewType(objectToSerialize);
+            ((XmlSerializationWriter1)(writer)).Write921_MashupTreeViewType(objectToSerialize);
         }
 
         protected override System.Object Deserialize(System.Xml.Serialization.XmlSerializationReader reader) {
-            return ((XmlSerializationReader1)(reader)).Read2050_MashupTreeViewType();
+            return ((XmlSerializationReader1)(reader)).Read921_MashupTreeViewType();
         }
     }
 
@@ -389,11 +389,11 @@ namespace FENVETIX.LS.UI.Core.Model {
         }
 
         protected override void Serialize(System.Object objectToSerialize, System.Xml.Serialization.XmlSerializationWriter writer) {
-            ((XmlSerializationWriter1)(writer)).Write2051_MashupTextViewType(objectToSerialize);
+            ((XmlSerializationWriter1)(writer)).Write922_MashupTextViewType(objectToSerialize);
         }
 
         protected override System.Object Deserialize(System.Xml.Serialization.XmlSerializationReader reader) {
-            return ((XmlSerializationReader1)(reader)).Read2051_MashupTextViewType();
+            return ((XmlSerializationReader1)(reader)).Read922_MashupTextViewType();
         }
     }
 
@@ -409,11 +409,11 @@ namespace FENVETIX.LS.UI.Core.Model {
         }
 
         protected override void Serialize(System.Object objectToSerialize, System.Xml.Serialization.XmlSerializationWriter writer) {
-            ((XmlSerializationWriter1)(writer)).Write2052_MashupRealTimeRssViewType(objectToSerialize);
+            ((XmlSerializationWriter1)(writer)).Write923_MashupRealTimeRssViewType(objectToSerialize);
         }
 
         protected override System.Object Deserialize(System.Xml.Serialization.XmlSerializationReader reader) {
-            return ((XmlSerializationReader1)(reader)).Read2052_MashupRealTimeRssViewType();
+            return ((XmlSerializationReader1)(reader)).Read923_MashupRealTimeRssViewType();
         }
     }
 
@@ -429,11 +429,11 @@ namespace FENVETIX.LS.UI.Core.Model {
         }
 
         protected override void Serialize(System.Object objectToSerialize, System.Xml.Serialization.XmlSerializationWriter writer) {
-            ((XmlSerializationWriter1)(writer)).Write2053_MashupRssViewType(objectToSerialize);
+            ((XmlSerializationWriter1)(writer)).Write924_MashupRssViewType(objectToSerialize);
         }
 
         protected override System.Object Deserialize(System.Xml.Serialization.XmlSerializationReader reader) {
-            return ((XmlSerializationReader1)(reader)).Read2053_MashupRssViewType();
+            return ((XmlSerializationReader1)(reader)).Read924_MashupRssViewType();
         }
     }
 
@@ -445,11 +445,11 @@ namespace FENVETIX.LS.UI.Core.Model {
         }
 
         protected override void Serialize(System.Object objectToSerialize, System.Xml.Serialization.XmlSerializationWriter writer) {
-            ((XmlSerializationWriter1)(writer)).Write2054_MashupRssViewDisplayOptionType(objectToSerialize);
+            ((XmlSerializationWriter1)(writer)).Write925_MashupRssViewDisplayOptionType(objectToSerialize);
         }
 
         protected override System.Object Deserialize(System.Xml.Serialization.XmlSerializationReader reader) {
-            return ((XmlSerializationReader1)(reader)).Read2054_MashupRssViewDisplayOptionType();
+            return ((XmlSerializationReader1)(reader)).Read925_MashupRssViewDisplayOptionType();
         }
     }
 
@@ -461,11 +461,11 @@ namespace FENVETIX.LS.UI.Core.Model {
         }
 
         protected override void Serialize(System.Object objectToSerialize, System.Xml.Serialization.XmlSerializationWriter writer) {
-            ((XmlSerializationWriter1)(writer)).Write2055_MashupRssViewSortByType(objectToSerialize);
+            ((XmlSerializationWriter1)(writer)).Write926_MashupRssViewSortByType(objectToSerialize);
         }
 
         protected override System.Object Deserialize(System.Xml.Serialization.XmlSerializationReader reader) {
-            return ((XmlSerializationReader1)(reader)).Read2055_MashupRssViewSortByType();
+            return ((XmlSerializationReader1)(reader)).Read926_MashupRssViewSortByType();
         }
     }
 
@@ -480,11 +480,11 @@ namespace FENVETIX.LS.UI.Core.Model {
         }
 
         protected override void Serialize(System.Object objectToSerialize, System.Xml.Serialization.XmlSerializationWriter writer) {
-            ((XmlSerializationWriter1)(writer)).Write2056_MashupMediaRssViewType(objectToSerialize);
+            ((XmlSerializationWriter1)(writer)).Write927_MashupMediaRssViewType(objectToSerialize);
         }
 
         protected override System.Object Deserialize(System.Xml.Serialization.XmlSerializationReader reader) {
-            return ((XmlSerializationReader1)(reader)).Read2056_MashupMediaRssViewType();
+            return ((XmlSerializationReader1)(reader)).Read927_MashupMediaRssViewType();
         }
     }
 
@@ -496,11 +496,11 @@ namespace FENVETIX.LS.UI.Core.Model {
         }
 
         protected override void Serialize(System.Object objectToSerialize, System.Xml.Serialization.XmlSerializationWriter writer) {
-            ((XmlSerializationWriter1)(writer)).Write2057_MashupResponseType(objectToSerialize);
+            ((XmlSerializationWriter1)(writer)).Write928_MashupResponseType(objectToSerialize);
         }
 
         protected override System.Object Deserialize(System.Xml.Serialization.XmlSerializationReader reader) {
-            return ((XmlSerializationReader1)(reader)).Read2057_MashupResponseType();
+            return ((XmlSerializationReader1)(reader)).Read928_MashupResponseType();
         }
     }
 
@@ -512,11 +512,11 @@ namespace FENVETIX.LS.UI.Core.Model {
         }
 
         protected override void Serialize(System.Object objectToSerialize, System.Xml.Serialization.XmlSerializationWriter writer) {
-            ((XmlSerializationWriter1)(writer)).Write2058_MashupRequestListParameterType(objectToSerialize);
+            ((XmlSerializationWriter1)(writer)).Write929_MashupRequestListParameterType(objectToSerialize);
         }
 
         protected override System.Object Deserialize(System.Xml.Serialization.XmlSerializationReader reader) {
-            return ((XmlSerializationReader1)(reader)).Read2058_MashupRequestListParameterType();
+            return ((XmlSerializationReader1)(reader)).Read929_MashupRequestListParameterType();
         }
     }
 
@@ -528,11 +528,11 @@ namespace FENVETIX.LS.UI.Core.Model {
         }
 
         protected override void Serialize(System.Object objectToSerialize, System.Xml.Serialization.XmlSerializationWriter writer) {
-            ((XmlSerializationWriter1)(writer)).Write2059_MashupRequestParameterType(objectToSerialize);
+            ((XmlSerializationWriter1)(writer)).Write930_MashupRequestParameterType(objectToSerialize);
         }
 
         protected override System.Object Deserialize(System.Xml.Serialization.XmlSerializationReader reader) {
-            return ((XmlSerializationReader1)(reader)).Read2059_MashupRequestParameterType();
+            return ((XmlSerializationReader1)(reader)).Read930_MashupRequestParameterType();
         }
     }
 
@@ -552,11 +552,11 @@ namespace FENVETIX.LS.UI.Core.Model {
         /// XmlSerializationWriter1.
         /// </summary>
         protected override void Serialize(System.Object objectToSerialize, System.Xml.Serialization.XmlSerializationWriter writer) {
-            ((XmlSerializationWriter1)(writer)).Write2060_Item(objectToSerialize);
+            ((XmlSerializationWriter1)(writer)).Write931_Item(objectToSerialize);
         }
 
         protected override System.Object Deserialize(System.Xml.Serialization.XmlSerializationReader reader) {
-            return ((XmlSerializationReader1)(reader)).Read2060_Item();
+            return ((XmlSerializationReader1)(reader)).Read931_Item();
         }
     }
 
@@ -568,11 +568,11 @@ namespace FENVETIX.LS.UI.Core.Model {
         }
 
         protected override void Serialize(System.Object objectToSerialize, System.Xml.Serialization.XmlSerializationWriter writer) {
-            ((XmlSerializationWriter1)(writer)).Write2061_MashupCountryFormatType(objectToSerialize);
+            ((XmlSerializationWriter1)(writer)).Write932_MashupCountryFormatType(objectToSerialize);
         }
 
         protected override System.Object Deserialize(System.Xml.Serialization.XmlSerializationReader reader) {
-            return ((XmlSerializationReader1)(reader)).Read2061_MashupCountryFormatType();
+            return ((XmlSerializationReader1)(reader)).Read932_MashupCountryFormatType();
         }
     }
 
@@ -584,11 +584,11 @@ namespace FENVETIX.LS.UI.Core.Model {
         }
 
         protected override void Serialize(System.Object objectToSerialize, System.Xml.Serialization.XmlSerializationWriter writer) {
-            ((XmlSerializationWriter1)(writer)).Write2062_MashupEncodingType(objectToSerialize);
+            ((XmlSerializationWriter1)(writer)).Write933_MashupEncodingType(objectToSerialize);
         }
 
         protected override System.Object Deserialize(System.Xml.Serialization.XmlSerializationReader reader) {
-            return ((XmlSerializationReader1)(reader)).Read2062_MashupEncodingType();
+            return ((XmlSerializationReader1)(reader)).Read933_MashupEncodingType();
         }
     }
 
@@ -600,11 +600,11 @@ namespace FENVETIX.LS.UI.Core.Model {
         }
 
         protected override void Serialize(System.Object objectToSerialize, System.Xml.Serialization.XmlSerializationWriter writer) {
-            ((XmlSerializationWriter1)(writer)).Write2063_MashupAdminType(objectToSerialize);
+            ((XmlSerializationWriter1)(writer)).Write934_MashupAdminType(objectToSerialize);
         }
 
         protected override System.Object Deserialize(System.Xml.Serialization.XmlSerializationReader reader) {
-            return ((XmlSerializationReader1)(reader)).Read2063_MashupAdminType();
+            return ((XmlSerializationReader1)(reader)).Read934_MashupAdminType();
         }
     }
 
@@ -620,51 +620,11 @@ namespace FENVETIX.LS.UI.Core.Model {
         }
 
         protected override void Serialize(System.Object objectToSerialize, System.Xml.Serialization.XmlSerializationWriter writer) {
-            ((XmlSerializationWriter1)(writer)).Write2064_MashupCustomPipeType(objectToSerialize);
+            ((XmlSerializationWriter1)(writer)).Write935_MashupCustomPipeType(objectToSerialize);
         }
 
         protected override System.Object Deserialize(System.Xml.Serialization.XmlSerializationReader reader) {
-            return ((XmlSerializationReader1)(reader)).Read2064_MashupCustomPipeType();
-        }
-    }
-
-    /// <remarks/>
-    public sealed class MashupHtmlScriptCodeTypeSerializer : XmlSerializer1 {
-
-        /// <summary>
-        /// MashupHtmlScriptCodeType and MashupHtmlScriptCodeTypeSource are distinct roots with
-        /// their own Write/Read pairs.
-        /// </summary>
-        public override System.Boolean CanDeserialize(System.Xml.XmlReader xmlReader) {
-            return xmlReader.IsStartElement(@"MashupHtmlScriptCodeType", @"");
-        }
-
-        protected override void Serialize(System.Object objectToSerialize, System.Xml.Serialization.XmlSerializationWriter writer) {
-            ((XmlSerializationWriter1)(writer)).Write2065_MashupHtmlScriptCodeType(objectToSerialize);
-        }
-
-        protected override System.Object Deserialize(System.Xml.Serialization.XmlSerializationReader reader) {
-            return ((XmlSerializationReader1)(reader)).Read2065_MashupHtmlScriptCodeType();
-        }
-    }
-
-    /// <remarks/>
-    public sealed class MashupHtmlScriptCodeTypeSourceSerializer : XmlSerializer1 {
-
-        /// <summary>
-        /// Only the Source element is accepted here. Its parent type has its own serializer just
-        /// above.
-        /// </summary>
-        public override System.Boolean CanDeserialize(System.Xml.XmlReader xmlReader) {
-            return xmlReader.IsStartElement(@"MashupHtmlScriptCodeTypeSource", @"");
-        }
-
-        protected override void Serialize(System.Object objectToSerialize, System.Xml.Serialization.XmlSerializationWriter writer) {
-            ((XmlSerializationWriter1)(writer)).Write2066_MashupHtmlScriptCodeTypeSource(objectToSerialize);
-        }
-
-        protected override System.Object Deserialize(System.Xml.Serialization.XmlSerializationReader reader) {
-            return ((XmlSerializationReader1)(reader)).Read2066_MashupHtmlScriptCodeTypeSource();
+            return ((XmlSerializationReader1)(reader)).Read935_MashupCustomPipeType();
         }
     }
 
@@ -679,11 +639,11 @@ namespace FENVETIX.LS.UI.Core.Model {
         }
 
         protected override void Serialize(System.Object objectToSerialize, System.Xml.Serialization.XmlSerializationWriter writer) {
-            ((XmlSerializationWriter1)(writer)).Write2067_MashupPipeType(objectToSerialize);
+            ((XmlSerializationWriter1)(writer)).Write936_MashupPipeType(objectToSerialize);
         }
 
         protected override System.Object Deserialize(System.Xml.Serialization.XmlSerializationReader reader) {
-            return ((XmlSerializationReader1)(reader)).Read2067_MashupPipeType();
+            return ((XmlSerializationReader1)(reader)).Read936_MashupPipeType();
         }
     }
 
@@ -695,11 +655,11 @@ namespace FENVETIX.LS.UI.Core.Model {
         }
 
         protected override void Serialize(System.Object objectToSerialize, System.Xml.Serialization.XmlSerializationWriter writer) {
-            ((XmlSerializationWriter1)(writer)).Write2068_MashupActionsType(objectToSerialize);
+            ((XmlSerializationWriter1)(writer)).Write937_MashupActionsType(objectToSerialize);
         }
 
         protected override System.Object Deserialize(System.Xml.Serialization.XmlSerializationReader reader) {
-            return ((XmlSerializationReader1)(reader)).Read2068_MashupActionsType();
+            return ((XmlSerializationReader1)(reader)).Read937_MashupActionsType();
         }
     }
 
@@ -711,11 +671,11 @@ namespace FENVETIX.LS.UI.Core.Model {
         }
 
         protected override void Serialize(System.Object objectToSerialize, System.Xml.Serialization.XmlSerializationWriter writer) {
-            ((XmlSerializationWriter1)(writer)).Write2069_MashupServiceType(objectToSerialize);
+            ((XmlSerializationWriter1)(writer)).Write938_MashupServiceType(objectToSerialize);
         }
 
         protected override System.Object Deserialize(System.Xml.Serialization.XmlSerializationReader reader) {
-            return ((XmlSerializationReader1)(reader)).Read2069_MashupServiceType();
+            return ((XmlSerializationReader1)(reader)).Read938_MashupServiceType();
         }
     }
 
@@ -727,11 +687,11 @@ namespace FENVETIX.LS.UI.Core.Model {
         }
 
         protected override void Serialize(System.Object objectToSerialize, System.Xml.Serialization.XmlSerializationWriter writer) {
-            ((XmlSerializationWriter1)(writer)).Write2070_MashupEndpointType(objectToSerialize);
+            ((XmlSerializationWriter1)(writer)).Write939_MashupEndpointType(objectToSerialize);
         }
 
         protected override System.Object Deserialize(System.Xml.Serialization.XmlSerializationReader reader) {
-            return ((XmlSerializationReader1)(reader)).Read2070_MashupEndpointType();
+            return ((XmlSerializationReader1)(reader)).Read939_MashupEndpointType();
         }
     }
 
@@ -747,11 +707,11 @@ namespace FENVETIX.LS.UI.Core.Model {
         }
 
         protected override void Serialize(System.Object objectToSerialize, System.Xml.Serialization.XmlSerializationWriter writer) {
-            ((XmlSerializationWriter1)(writer)).Write2071_MashupRequestType(objectToSerialize);
+            ((XmlSerializationWriter1)(writer)).Write940_MashupRequestType(objectToSerialize);
         }
 
         protected override System.Object Deserialize(System.Xml.Serialization.XmlSerializationReader reader) {
-            return ((XmlSerializationReader1)(reader)).Read2071_MashupRequestType();
+            return ((XmlSerializationReader1)(reader)).Read940_MashupRequestType();
         }
     }
 
@@ -766,11 +726,11 @@ namespace FENVETIX.LS.UI.Core.Model {
         }
 
         protected override void Serialize(System.Object objectToSerialize, System.Xml.Serialization.XmlSerializationWriter writer) {
-            ((XmlSerializationWriter1)(writer)).Write2072_MashupRequestTypeBodyTemplate(objectToSerialize);
+            ((XmlSerializationWriter1)(writer)).Write941_MashupRequestTypeBodyTemplate(objectToSerialize);
         }
 
         protected override System.Object Deserialize(System.Xml.Serialization.XmlSerializationReader reader) {
-            return ((XmlSerializationReader1)(reader)).Read2072_MashupRequestTypeBodyTemplate();
+            return ((XmlSerializationReader1)(reader)).Read941_MashupRequestTypeBodyTemplate();
         }
     }
 
@@ -786,11 +746,11 @@ namespace FENVETIX.LS.UI.Core.Model {
         }
 
         protected override void Serialize(System.Object objectToSerialize, System.Xml.Serialization.XmlSerializationWriter writer) {
-            ((XmlSerializationWriter1)(writer)).Write2073_MashupHttpMethodType(objectToSerialize);
+            ((XmlSerializationWriter1)(writer)).Write942_MashupHttpMethodType(objectToSerialize);
         }
 
         protected override System.Object Deserialize(System.Xml.Serialization.XmlSerializationReader reader) {
-            return ((XmlSerializationReader1)(reader)).Read2073_MashupHttpMethodType();
+            return ((XmlSerializationReader1)(reader)).Read942_MashupHttpMethodType();
         }
     }
 
@@ -805,11 +765,11 @@ namespace FENVETIX.LS.UI.Core.Model {
         }
 
         protected override void Serialize(System.Object objectToSerialize, System.Xml.Serialization.XmlSerializationWriter writer) {
-            ((XmlSerializationWriter1)(writer)).Write2074_MashupHttpContentTypeType(objectToSerialize);
+            ((XmlSerializationWriter1)(writer)).Write943_MashupHttpContentTypeType(objectToSerialize);
         }
 
         protected override System.Object Deserialize(System.Xml.Serialization.XmlSerializationReader reader) {
-            return ((XmlSerializationReader1)(reader)).Read2074_MashupHttpContentTypeType();
+            return ((XmlSerializationReader1)(reader)).Read943_MashupHttpContentTypeType();
         }
     }
 
@@ -831,7 +791,7 @@ namespace FENVETIX.LS.UI.Core.Model {
         /// that type.
         /// </summary>
         protected override void Serialize(System.Object objectToSerialize, System.Xml.Serialization.XmlSerializationWriter writer) {
-            ((XmlSerializationWriter1)(writer)).Write2075_MashupAuthenticationMethodEnum(objectToSerialize);
+            ((XmlSerializationWriter1)(writer)).Write944_MashupAuthenticationMethodEnum(objectToSerialize);
         }
 
         /// <summary>
@@ -839,7 +799,7 @@ namespace FENVETIX.LS.UI.Core.Model {
         /// read.
         /// </summary>
         protected override System.Object Deserialize(System.Xml.Serialization.XmlSerializationReader reader) {
-            return ((XmlSerializationReader1)(reader)).Read2075_MashupAuthenticationMethodEnum();
+            return ((XmlSerializationReader1)(reader)).Read944_MashupAuthenticationMethodEnum();
         }
     }
 }

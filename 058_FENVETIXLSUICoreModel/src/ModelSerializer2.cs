@@ -35,7 +35,7 @@ namespace FENVETIX.LS.UI.Core.Model {
         /// InvalidCastException before anything is written.
         /// </summary>
         protected override void Serialize(System.Object objectToSerialize, System.Xml.Serialization.XmlSerializationWriter writer) {
-            ((XmlSerializationWriter1)(writer)).Write1187_ModelEntity(objectToSerialize);
+            ((XmlSerializationWriter1)(writer)).Write695_ModelEntity(objectToSerialize);
         }
         
         /// <summary>
@@ -46,7 +46,7 @@ namespace FENVETIX.LS.UI.Core.Model {
             // The numeric prefix ties this call to the matching Write1187 method. Reader and
             // writer methods are paired by number, so a Read and a Write for one type must keep
             // the same number.
-            return ((XmlSerializationReader1)(reader)).Read1187_ModelEntity();
+            return ((XmlSerializationReader1)(reader)).Read695_ModelEntity();
         }
     }
     
@@ -60,11 +60,11 @@ namespace FENVETIX.LS.UI.Core.Model {
         }
         
         protected override void Serialize(System.Object objectToSerialize, System.Xml.Serialization.XmlSerializationWriter writer) {
-            ((XmlSerializationWriter1)(writer)).Write1188_NamedModelEntity(objectToSerialize);
+            ((XmlSerializationWriter1)(writer)).Write696_NamedModelEntity(objectToSerialize);
         }
         
         protected override System.Object Deserialize(System.Xml.Serialization.XmlSerializationReader reader) {
-            return ((XmlSerializationReader1)(reader)).Read1188_NamedModelEntity();
+            return ((XmlSerializationReader1)(reader)).Read696_NamedModelEntity();
         }
     }
     
@@ -78,11 +78,11 @@ namespace FENVETIX.LS.UI.Core.Model {
         }
         
         protected override void Serialize(System.Object objectToSerialize, System.Xml.Serialization.XmlSerializationWriter writer) {
-            ((XmlSerializationWriter1)(writer)).Write1189_UXControllerType(objectToSerialize);
+            ((XmlSerializationWriter1)(writer)).Write697_UXControllerType(objectToSerialize);
         }
         
         protected override System.Object Deserialize(System.Xml.Serialization.XmlSerializationReader reader) {
-            return ((XmlSerializationReader1)(reader)).Read1189_UXControllerType();
+            return ((XmlSerializationReader1)(reader)).Read697_UXControllerType();
         }
     }
     
@@ -103,47 +103,11 @@ namespace FENVETIX.LS.UI.Core.Model {
         }
         
         protected override void Serialize(System.Object objectToSerialize, System.Xml.Serialization.XmlSerializationWriter writer) {
-            ((XmlSerializationWriter1)(writer)).Write1190_UXComponent(objectToSerialize);
+            ((XmlSerializationWriter1)(writer)).Write698_UXComponent(objectToSerialize);
         }
         
         protected override System.Object Deserialize(System.Xml.Serialization.XmlSerializationReader reader) {
-            return ((XmlSerializationReader1)(reader)).Read1190_UXComponent();
-        }
-    }
-    
-    /// <summary>
-    /// An XmlSerializer for the tns:TagsType element.
-    /// </summary>
-    public sealed class TagsTypeSerializer : XmlSerializer1 {
-        
-        public override System.Boolean CanDeserialize(System.Xml.XmlReader xmlReader) {
-            return xmlReader.IsStartElement(@"TagsType", @"");
-        }
-        
-        protected override void Serialize(System.Object objectToSerialize, System.Xml.Serialization.XmlSerializationWriter writer) {
-            ((XmlSerializationWriter1)(writer)).Write1191_TagsType(objectToSerialize);
-        }
-        
-        protected override System.Object Deserialize(System.Xml.Serialization.XmlSerializationReader reader) {
-            return ((XmlSerializationReader1)(reader)).Read1191_TagsType();
-        }
-    }
-    
-    /// <summary>
-    /// An XmlSerializer for the tns:TagType element.
-    /// </summary>
-    public sealed class TagTypeSerializer : XmlSerializer1 {
-        
-        public override System.Boolean CanDeserialize(System.Xml.XmlReader xmlReader) {
-            return xmlReader.IsStartElement(@"TagType", @"");
-        }
-        
-        protected override void Serialize(System.Object objectToSerialize, System.Xml.Serialization.XmlSerializationWriter writer) {
-            ((XmlSerializationWriter1)(writer)).Write1192_TagType(objectToSerialize);
-        }
-        
-        protected override System.Object Deserialize(System.Xml.Serialization.XmlSerializationReader reader) {
-            return ((XmlSerializationReader1)(reader)).Read1192_TagType();
+            return ((XmlSerializationReader1)(reader)).Read698_UXComponent();
         }
     }
     
@@ -157,11 +121,11 @@ namespace FENVETIX.LS.UI.Core.Model {
         }
         
         protected override void Serialize(System.Object objectToSerialize, System.Xml.Serialization.XmlSerializationWriter writer) {
-            ((XmlSerializationWriter1)(writer)).Write1193_PropertyBagType(objectToSerialize);
+            ((XmlSerializationWriter1)(writer)).Write710_PropertyBagType(objectToSerialize);
         }
         
         protected override System.Object Deserialize(System.Xml.Serialization.XmlSerializationReader reader) {
-            return ((XmlSerializationReader1)(reader)).Read1193_PropertyBagType();
+            return ((XmlSerializationReader1)(reader)).Read710_PropertyBagType();
         }
     }
     
@@ -175,11 +139,11 @@ namespace FENVETIX.LS.UI.Core.Model {
         }
         
         protected override void Serialize(System.Object objectToSerialize, System.Xml.Serialization.XmlSerializationWriter writer) {
-            ((XmlSerializationWriter1)(writer)).Write1194_PropertyType(objectToSerialize);
+            ((XmlSerializationWriter1)(writer)).Write711_PropertyType(objectToSerialize);
         }
         
         protected override System.Object Deserialize(System.Xml.Serialization.XmlSerializationReader reader) {
-            return ((XmlSerializationReader1)(reader)).Read1194_PropertyType();
+            return ((XmlSerializationReader1)(reader)).Read711_PropertyType();
         }
     }
     
@@ -193,11 +157,11 @@ namespace FENVETIX.LS.UI.Core.Model {
         }
         
         protected override void Serialize(System.Object objectToSerialize, System.Xml.Serialization.XmlSerializationWriter writer) {
-            ((XmlSerializationWriter1)(writer)).Write1195_ControlType(objectToSerialize);
+            ((XmlSerializationWriter1)(writer)).Write712_ControlType(objectToSerialize);
         }
         
         protected override System.Object Deserialize(System.Xml.Serialization.XmlSerializationReader reader) {
-            return ((XmlSerializationReader1)(reader)).Read1195_ControlType();
+            return ((XmlSerializationReader1)(reader)).Read712_ControlType();
         }
     }
     
@@ -211,11 +175,11 @@ namespace FENVETIX.LS.UI.Core.Model {
         }
         
         protected override void Serialize(System.Object objectToSerialize, System.Xml.Serialization.XmlSerializationWriter writer) {
-            ((XmlSerializationWriter1)(writer)).Write1196_ResourceType(objectToSerialize);
+            ((XmlSerializationWriter1)(writer)).Write713_ResourceType(objectToSerialize);
         }
         
         protected override System.Object Deserialize(System.Xml.Serialization.XmlSerializationReader reader) {
-            return ((XmlSerializationReader1)(reader)).Read1196_ResourceType();
+            return ((XmlSerializationReader1)(reader)).Read713_ResourceType();
         }
     }
     
@@ -229,11 +193,11 @@ namespace FENVETIX.LS.UI.Core.Model {
         }
         
         protected override void Serialize(System.Object objectToSerialize, System.Xml.Serialization.XmlSerializationWriter writer) {
-            ((XmlSerializationWriter1)(writer)).Write1197_ConfigType(objectToSerialize);
+            ((XmlSerializationWriter1)(writer)).Write714_ConfigType(objectToSerialize);
         }
         
         protected override System.Object Deserialize(System.Xml.Serialization.XmlSerializationReader reader) {
-            return ((XmlSerializationReader1)(reader)).Read1197_ConfigType();
+            return ((XmlSerializationReader1)(reader)).Read714_ConfigType();
         }
     }
     
@@ -247,11 +211,11 @@ namespace FENVETIX.LS.UI.Core.Model {
         }
         
         protected override void Serialize(System.Object objectToSerialize, System.Xml.Serialization.XmlSerializationWriter writer) {
-            ((XmlSerializationWriter1)(writer)).Write1198_DependentPropertyType(objectToSerialize);
+            ((XmlSerializationWriter1)(writer)).Write701_DependentPropertyType(objectToSerialize);
         }
         
         protected override System.Object Deserialize(System.Xml.Serialization.XmlSerializationReader reader) {
-            return ((XmlSerializationReader1)(reader)).Read1198_DependentPropertyType();
+            return ((XmlSerializationReader1)(reader)).Read701_DependentPropertyType();
         }
     }
     
@@ -265,11 +229,11 @@ namespace FENVETIX.LS.UI.Core.Model {
         }
         
         protected override void Serialize(System.Object objectToSerialize, System.Xml.Serialization.XmlSerializationWriter writer) {
-            ((XmlSerializationWriter1)(writer)).Write1199_NamedDependentPropertyType(objectToSerialize);
+            ((XmlSerializationWriter1)(writer)).Write715_NamedDependentPropertyType(objectToSerialize);
         }
         
         protected override System.Object Deserialize(System.Xml.Serialization.XmlSerializationReader reader) {
-            return ((XmlSerializationReader1)(reader)).Read1199_NamedDependentPropertyType();
+            return ((XmlSerializationReader1)(reader)).Read715_NamedDependentPropertyType();
         }
     }
     
@@ -283,11 +247,11 @@ namespace FENVETIX.LS.UI.Core.Model {
         }
         
         protected override void Serialize(System.Object objectToSerialize, System.Xml.Serialization.XmlSerializationWriter writer) {
-            ((XmlSerializationWriter1)(writer)).Write1200_CalculationRuleType(objectToSerialize);
+            ((XmlSerializationWriter1)(writer)).Write702_CalculationRuleType(objectToSerialize);
         }
         
         protected override System.Object Deserialize(System.Xml.Serialization.XmlSerializationReader reader) {
-            return ((XmlSerializationReader1)(reader)).Read1200_CalculationRuleType();
+            return ((XmlSerializationReader1)(reader)).Read702_CalculationRuleType();
         }
     }
     
@@ -309,7 +273,7 @@ namespace FENVETIX.LS.UI.Core.Model {
         /// name. The pairing with Read1201_Item is kept by number, not by name.
         /// </summary>
         protected override void Serialize(System.Object objectToSerialize, System.Xml.Serialization.XmlSerializationWriter writer) {
-            ((XmlSerializationWriter1)(writer)).Write1201_Item(objectToSerialize);
+            ((XmlSerializationWriter1)(writer)).Write703_Item(objectToSerialize);
         }
         
         /// <summary>
@@ -317,102 +281,7 @@ namespace FENVETIX.LS.UI.Core.Model {
         /// the pair and a mismatched method of the other is not supported by this class.
         /// </summary>
         protected override System.Object Deserialize(System.Xml.Serialization.XmlSerializationReader reader) {
-            return ((XmlSerializationReader1)(reader)).Read1201_Item();
-        }
-    }
-    
-    /// <summary>
-    /// An XmlSerializer for the tns:PageLayoutConditionsType element.
-    /// </summary>
-    public sealed class PageLayoutConditionsTypeSerializer : XmlSerializer1 {
-        
-        /// <summary>
-        /// The plural PageLayoutConditionsType and the singular PageLayoutConditionType below are
-        /// separate elements. Each CanDeserialize accepts only its own exact name, because the
-        /// match is case- and character-exact.
-        /// </summary>
-        public override System.Boolean CanDeserialize(System.Xml.XmlReader xmlReader) {
-            return xmlReader.IsStartElement(@"PageLayoutConditionsType", @"");
-        }
-        
-        protected override void Serialize(System.Object objectToSerialize, System.Xml.Serialization.XmlSerializationWriter writer) {
-            ((XmlSerializationWriter1)(writer)).Write1202_PageLayoutConditionsType(objectToSerialize);
-        }
-        
-        protected override System.Object Deserialize(System.Xml.Serialization.XmlSerializationReader reader) {
-            return ((XmlSerializationReader1)(reader)).Read1202_PageLayoutConditionsType();
-        }
-    }
-    
-    /// <summary>
-    /// An XmlSerializer for the tns:PageLayoutConditionType element.
-    /// </summary>
-    public sealed class PageLayoutConditionTypeSerializer : XmlSerializer1 {
-        
-        public override System.Boolean CanDeserialize(System.Xml.XmlReader xmlReader) {
-            return xmlReader.IsStartElement(@"PageLayoutConditionType", @"");
-        }
-        
-        protected override void Serialize(System.Object objectToSerialize, System.Xml.Serialization.XmlSerializationWriter writer) {
-            ((XmlSerializationWriter1)(writer)).Write1203_PageLayoutConditionType(objectToSerialize);
-        }
-        
-        protected override System.Object Deserialize(System.Xml.Serialization.XmlSerializationReader reader) {
-            return ((XmlSerializationReader1)(reader)).Read1203_PageLayoutConditionType();
-        }
-    }
-    
-    /// <summary>
-    /// An XmlSerializer for the tns:InstanceTypeValuationType element.
-    /// </summary>
-    public sealed class InstanceTypeValuationTypeSerializer : XmlSerializer1 {
-        
-        public override System.Boolean CanDeserialize(System.Xml.XmlReader xmlReader) {
-            return xmlReader.IsStartElement(@"InstanceTypeValuationType", @"");
-        }
-        
-        protected override void Serialize(System.Object objectToSerialize, System.Xml.Serialization.XmlSerializationWriter writer) {
-            ((XmlSerializationWriter1)(writer)).Write1204_InstanceTypeValuationType(objectToSerialize);
-        }
-        
-        protected override System.Object Deserialize(System.Xml.Serialization.XmlSerializationReader reader) {
-            return ((XmlSerializationReader1)(reader)).Read1204_InstanceTypeValuationType();
-        }
-    }
-    
-    /// <summary>
-    /// An XmlSerializer for the tns:UserAttributeValuationType element.
-    /// </summary>
-    public sealed class UserAttributeValuationTypeSerializer : XmlSerializer1 {
-        
-        public override System.Boolean CanDeserialize(System.Xml.XmlReader xmlReader) {
-            return xmlReader.IsStartElement(@"UserAttributeValuationType", @"");
-        }
-        
-        protected override void Serialize(System.Object objectToSerialize, System.Xml.Serialization.XmlSerializationWriter writer) {
-            ((XmlSerializationWriter1)(writer)).Write1205_UserAttributeValuationType(objectToSerialize);
-        }
-        
-        protected override System.Object Deserialize(System.Xml.Serialization.XmlSerializationReader reader) {
-            return ((XmlSerializationReader1)(reader)).Read1205_UserAttributeValuationType();
-        }
-    }
-    
-    /// <summary>
-    /// An XmlSerializer for the tns:UserAttributeType element.
-    /// </summary>
-    public sealed class UserAttributeTypeSerializer : XmlSerializer1 {
-        
-        public override System.Boolean CanDeserialize(System.Xml.XmlReader xmlReader) {
-            return xmlReader.IsStartElement(@"UserAttributeType", @"");
-        }
-        
-        protected override void Serialize(System.Object objectToSerialize, System.Xml.Serialization.XmlSerializationWriter writer) {
-            ((XmlSerializationWriter1)(writer)).Write1206_UserAttributeType(objectToSerialize);
-        }
-        
-        protected override System.Object Deserialize(System.Xml.Serialization.XmlSerializationReader reader) {
-            return ((XmlSerializationReader1)(reader)).Read1206_UserAttributeType();
+            return ((XmlSerializationReader1)(reader)).Read703_Item();
         }
     }
     
@@ -426,11 +295,11 @@ namespace FENVETIX.LS.UI.Core.Model {
         }
         
         protected override void Serialize(System.Object objectToSerialize, System.Xml.Serialization.XmlSerializationWriter writer) {
-            ((XmlSerializationWriter1)(writer)).Write1207_TextBlockType(objectToSerialize);
+            ((XmlSerializationWriter1)(writer)).Write704_TextBlockType(objectToSerialize);
         }
         
         protected override System.Object Deserialize(System.Xml.Serialization.XmlSerializationReader reader) {
-            return ((XmlSerializationReader1)(reader)).Read1207_TextBlockType();
+            return ((XmlSerializationReader1)(reader)).Read704_TextBlockType();
         }
     }
     
@@ -444,11 +313,11 @@ namespace FENVETIX.LS.UI.Core.Model {
         }
         
         protected override void Serialize(System.Object objectToSerialize, System.Xml.Serialization.XmlSerializationWriter writer) {
-            ((XmlSerializationWriter1)(writer)).Write1208_TextPoolEntryType(objectToSerialize);
+            ((XmlSerializationWriter1)(writer)).Write705_TextPoolEntryType(objectToSerialize);
         }
         
         protected override System.Object Deserialize(System.Xml.Serialization.XmlSerializationReader reader) {
-            return ((XmlSerializationReader1)(reader)).Read1208_TextPoolEntryType();
+            return ((XmlSerializationReader1)(reader)).Read705_TextPoolEntryType();
         }
     }
     
@@ -462,11 +331,11 @@ namespace FENVETIX.LS.UI.Core.Model {
         }
         
         protected override void Serialize(System.Object objectToSerialize, System.Xml.Serialization.XmlSerializationWriter writer) {
-            ((XmlSerializationWriter1)(writer)).Write1209_TextPlaceholderType(objectToSerialize);
+            ((XmlSerializationWriter1)(writer)).Write706_TextPlaceholderType(objectToSerialize);
         }
         
         protected override System.Object Deserialize(System.Xml.Serialization.XmlSerializationReader reader) {
-            return ((XmlSerializationReader1)(reader)).Read1209_TextPlaceholderType();
+            return ((XmlSerializationReader1)(reader)).Read706_TextPlaceholderType();
         }
     }
     
@@ -485,123 +354,11 @@ namespace FENVETIX.LS.UI.Core.Model {
         }
         
         protected override void Serialize(System.Object objectToSerialize, System.Xml.Serialization.XmlSerializationWriter writer) {
-            ((XmlSerializationWriter1)(writer)).Write1210_AbstractCCTSType(objectToSerialize);
+            ((XmlSerializationWriter1)(writer)).Write707_AbstractCCTSType(objectToSerialize);
         }
         
         protected override System.Object Deserialize(System.Xml.Serialization.XmlSerializationReader reader) {
-            return ((XmlSerializationReader1)(reader)).Read1210_AbstractCCTSType();
-        }
-    }
-    
-    /// <summary>
-    /// An XmlSerializer for the tns:AbstractNumericCCTSType element.
-    /// </summary>
-    public sealed class AbstractNumericCCTSTypeSerializer : XmlSerializer1 {
-        
-        public override System.Boolean CanDeserialize(System.Xml.XmlReader xmlReader) {
-            return xmlReader.IsStartElement(@"AbstractNumericCCTSType", @"");
-        }
-        
-        protected override void Serialize(System.Object objectToSerialize, System.Xml.Serialization.XmlSerializationWriter writer) {
-            ((XmlSerializationWriter1)(writer)).Write1211_AbstractNumericCCTSType(objectToSerialize);
-        }
-        
-        protected override System.Object Deserialize(System.Xml.Serialization.XmlSerializationReader reader) {
-            return ((XmlSerializationReader1)(reader)).Read1211_AbstractNumericCCTSType();
-        }
-    }
-    
-    /// <summary>
-    /// An XmlSerializer for the tns:BaseAmountCCTSType element.
-    /// </summary>
-    public sealed class BaseAmountCCTSTypeSerializer : XmlSerializer1 {
-        
-        public override System.Boolean CanDeserialize(System.Xml.XmlReader xmlReader) {
-            return xmlReader.IsStartElement(@"BaseAmountCCTSType", @"");
-        }
-        
-        protected override void Serialize(System.Object objectToSerialize, System.Xml.Serialization.XmlSerializationWriter writer) {
-            ((XmlSerializationWriter1)(writer)).Write1212_BaseAmountCCTSType(objectToSerialize);
-        }
-        
-        protected override System.Object Deserialize(System.Xml.Serialization.XmlSerializationReader reader) {
-            return ((XmlSerializationReader1)(reader)).Read1212_BaseAmountCCTSType();
-        }
-    }
-    
-    /// <summary>
-    /// An XmlSerializer for the tns:DisplayBehaviorOnZeroType element.
-    /// </summary>
-    public sealed class DisplayBehaviorOnZeroTypeSerializer : XmlSerializer1 {
-        
-        /// <summary>
-        /// Only the element name is checked. The zero-display content inside the element is not
-        /// looked at until Read1213_DisplayBehaviorOnZeroType runs.
-        /// </summary>
-        public override System.Boolean CanDeserialize(System.Xml.XmlReader xmlReader) {
-            return xmlReader.IsStartElement(@"DisplayBehaviorOnZeroType", @"");
-        }
-        
-        protected override void Serialize(System.Object objectToSerialize, System.Xml.Serialization.XmlSerializationWriter writer) {
-            ((XmlSerializationWriter1)(writer)).Write1213_DisplayBehaviorOnZeroType(objectToSerialize);
-        }
-        
-        protected override System.Object Deserialize(System.Xml.Serialization.XmlSerializationReader reader) {
-            return ((XmlSerializationReader1)(reader)).Read1213_DisplayBehaviorOnZeroType();
-        }
-    }
-    
-    /// <summary>
-    /// An XmlSerializer for the tns:BaseIndicatorCCTSType element.
-    /// </summary>
-    public sealed class BaseIndicatorCCTSTypeSerializer : XmlSerializer1 {
-        
-        public override System.Boolean CanDeserialize(System.Xml.XmlReader xmlReader) {
-            return xmlReader.IsStartElement(@"BaseIndicatorCCTSType", @"");
-        }
-        
-        protected override void Serialize(System.Object objectToSerialize, System.Xml.Serialization.XmlSerializationWriter writer) {
-            ((XmlSerializationWriter1)(writer)).Write1214_BaseIndicatorCCTSType(objectToSerialize);
-        }
-        
-        protected override System.Object Deserialize(System.Xml.Serialization.XmlSerializationReader reader) {
-            return ((XmlSerializationReader1)(reader)).Read1214_BaseIndicatorCCTSType();
-        }
-    }
-    
-    /// <summary>
-    /// An XmlSerializer for the tns:IndicatorDisplayOptionType element.
-    /// </summary>
-    public sealed class IndicatorDisplayOptionTypeSerializer : XmlSerializer1 {
-        
-        public override System.Boolean CanDeserialize(System.Xml.XmlReader xmlReader) {
-            return xmlReader.IsStartElement(@"IndicatorDisplayOptionType", @"");
-        }
-        
-        protected override void Serialize(System.Object objectToSerialize, System.Xml.Serialization.XmlSerializationWriter writer) {
-            ((XmlSerializationWriter1)(writer)).Write1215_IndicatorDisplayOptionType(objectToSerialize);
-        }
-        
-        protected override System.Object Deserialize(System.Xml.Serialization.XmlSerializationReader reader) {
-            return ((XmlSerializationReader1)(reader)).Read1215_IndicatorDisplayOptionType();
-        }
-    }
-    
-    /// <summary>
-    /// An XmlSerializer for the tns:IndicatorCCTSType element.
-    /// </summary>
-    public sealed class IndicatorCCTSTypeSerializer : XmlSerializer1 {
-        
-        public override System.Boolean CanDeserialize(System.Xml.XmlReader xmlReader) {
-            return xmlReader.IsStartElement(@"IndicatorCCTSType", @"");
-        }
-        
-        protected override void Serialize(System.Object objectToSerialize, System.Xml.Serialization.XmlSerializationWriter writer) {
-            ((XmlSerializationWriter1)(writer)).Write1216_IndicatorCCTSType(objectToSerialize);
-        }
-        
-        protected override System.Object Deserialize(System.Xml.Serialization.XmlSerializationReader reader) {
-            return ((XmlSerializationReader1)(reader)).Read1216_IndicatorCCTSType();
+            return ((XmlSerializationReader1)(reader)).Read707_AbstractCCTSType();
         }
     }
     
@@ -615,11 +372,11 @@ namespace FENVETIX.LS.UI.Core.Model {
         }
         
         protected override void Serialize(System.Object objectToSerialize, System.Xml.Serialization.XmlSerializationWriter writer) {
-            ((XmlSerializationWriter1)(writer)).Write1217_BaseTimeCCTSType(objectToSerialize);
+            ((XmlSerializationWriter1)(writer)).Write1007_BaseTimeCCTSType(objectToSerialize);
         }
         
         protected override System.Object Deserialize(System.Xml.Serialization.XmlSerializationReader reader) {
-            return ((XmlSerializationReader1)(reader)).Read1217_BaseTimeCCTSType();
+            return ((XmlSerializationReader1)(reader)).Read1007_BaseTimeCCTSType();
         }
     }
     
@@ -633,11 +390,11 @@ namespace FENVETIX.LS.UI.Core.Model {
         }
         
         protected override void Serialize(System.Object objectToSerialize, System.Xml.Serialization.XmlSerializationWriter writer) {
-            ((XmlSerializationWriter1)(writer)).Write1218_TimeFormatType(objectToSerialize);
+            ((XmlSerializationWriter1)(writer)).Write998_TimeFormatType(objectToSerialize);
         }
         
         protected override System.Object Deserialize(System.Xml.Serialization.XmlSerializationReader reader) {
-            return ((XmlSerializationReader1)(reader)).Read1218_TimeFormatType();
+            return ((XmlSerializationReader1)(reader)).Read998_TimeFormatType();
         }
     }
     
@@ -651,11 +408,11 @@ namespace FENVETIX.LS.UI.Core.Model {
         }
         
         protected override void Serialize(System.Object objectToSerialize, System.Xml.Serialization.XmlSerializationWriter writer) {
-            ((XmlSerializationWriter1)(writer)).Write1219_TimeCCTSType(objectToSerialize);
+            ((XmlSerializationWriter1)(writer)).Write1008_TimeCCTSType(objectToSerialize);
         }
         
         protected override System.Object Deserialize(System.Xml.Serialization.XmlSerializationReader reader) {
-            return ((XmlSerializationReader1)(reader)).Read1219_TimeCCTSType();
+            return ((XmlSerializationReader1)(reader)).Read1008_TimeCCTSType();
         }
     }
     
@@ -669,11 +426,11 @@ namespace FENVETIX.LS.UI.Core.Model {
         }
         
         protected override void Serialize(System.Object objectToSerialize, System.Xml.Serialization.XmlSerializationWriter writer) {
-            ((XmlSerializationWriter1)(writer)).Write1220_BaseDurationCCTSType(objectToSerialize);
+            ((XmlSerializationWriter1)(writer)).Write1000_BaseDurationCCTSType(objectToSerialize);
         }
         
         protected override System.Object Deserialize(System.Xml.Serialization.XmlSerializationReader reader) {
-            return ((XmlSerializationReader1)(reader)).Read1220_BaseDurationCCTSType();
+            return ((XmlSerializationReader1)(reader)).Read1000_BaseDurationCCTSType();
         }
     }
     
@@ -687,11 +444,11 @@ namespace FENVETIX.LS.UI.Core.Model {
         }
         
         protected override void Serialize(System.Object objectToSerialize, System.Xml.Serialization.XmlSerializationWriter writer) {
-            ((XmlSerializationWriter1)(writer)).Write1221_SmallestVisibleUnitType(objectToSerialize);
+            ((XmlSerializationWriter1)(writer)).Write1002_SmallestVisibleUnitType(objectToSerialize);
         }
         
         protected override System.Object Deserialize(System.Xml.Serialization.XmlSerializationReader reader) {
-            return ((XmlSerializationReader1)(reader)).Read1221_SmallestVisibleUnitType();
+            return ((XmlSerializationReader1)(reader)).Read1002_SmallestVisibleUnitType();
         }
     }
     
@@ -705,11 +462,11 @@ namespace FENVETIX.LS.UI.Core.Model {
         }
         
         protected override void Serialize(System.Object objectToSerialize, System.Xml.Serialization.XmlSerializationWriter writer) {
-            ((XmlSerializationWriter1)(writer)).Write1222_DurationUnitType(objectToSerialize);
+            ((XmlSerializationWriter1)(writer)).Write1003_DurationUnitType(objectToSerialize);
         }
         
         protected override System.Object Deserialize(System.Xml.Serialization.XmlSerializationReader reader) {
-            return ((XmlSerializationReader1)(reader)).Read1222_DurationUnitType();
+            return ((XmlSerializationReader1)(reader)).Read1003_DurationUnitType();
         }
     }
     
@@ -723,51 +480,11 @@ namespace FENVETIX.LS.UI.Core.Model {
         }
         
         protected override void Serialize(System.Object objectToSerialize, System.Xml.Serialization.XmlSerializationWriter writer) {
-            ((XmlSerializationWriter1)(writer)).Write1223_DurationCCTSType(objectToSerialize);
+            ((XmlSerializationWriter1)(writer)).Write1001_DurationCCTSType(objectToSerialize);
         }
         
         protected override System.Object Deserialize(System.Xml.Serialization.XmlSerializationReader reader) {
-            return ((XmlSerializationReader1)(reader)).Read1223_DurationCCTSType();
-        }
-    }
-    
-    /// <summary>
-    /// An XmlSerializer for the tns:BasePercentageCCTSType element.
-    /// </summary>
-    public sealed class BasePercentageCCTSTypeSerializer : XmlSerializer1 {
-        
-        public override System.Boolean CanDeserialize(System.Xml.XmlReader xmlReader) {
-            return xmlReader.IsStartElement(@"BasePercentageCCTSType", @"");
-        }
-        
-        protected override void Serialize(System.Object objectToSerialize, System.Xml.Serialization.XmlSerializationWriter writer) {
-            ((XmlSerializationWriter1)(writer)).Write1224_BasePercentageCCTSType(objectToSerialize);
-        }
-        
-        protected override System.Object Deserialize(System.Xml.Serialization.XmlSerializationReader reader) {
-            return ((XmlSerializationReader1)(reader)).Read1224_BasePercentageCCTSType();
-        }
-    }
-    
-    /// <summary>
-    /// An XmlSerializer for the tns:PercentageCCTSType element.
-    /// </summary>
-    public sealed class PercentageCCTSTypeSerializer : XmlSerializer1 {
-        
-        /// <summary>
-        /// PercentageCCTSType and BasePercentageCCTSType are told apart only by the full local
-        /// name. A prefix match is never used, so neither serializer accepts the other's element.
-        /// </summary>
-        public override System.Boolean CanDeserialize(System.Xml.XmlReader xmlReader) {
-            return xmlReader.IsStartElement(@"PercentageCCTSType", @"");
-        }
-        
-        protected override void Serialize(System.Object objectToSerialize, System.Xml.Serialization.XmlSerializationWriter writer) {
-            ((XmlSerializationWriter1)(writer)).Write1225_PercentageCCTSType(objectToSerialize);
-        }
-        
-        protected override System.Object Deserialize(System.Xml.Serialization.XmlSerializationReader reader) {
-            return ((XmlSerializationReader1)(reader)).Read1225_PercentageCCTSType();
+            return ((XmlSerializationReader1)(reader)).Read1001_DurationCCTSType();
         }
     }
     
@@ -781,11 +498,11 @@ namespace FENVETIX.LS.UI.Core.Model {
         }
         
         protected override void Serialize(System.Object objectToSerialize, System.Xml.Serialization.XmlSerializationWriter writer) {
-            ((XmlSerializationWriter1)(writer)).Write1226_BaseDateTimeCCTSType(objectToSerialize);
+            ((XmlSerializationWriter1)(writer)).Write996_BaseDateTimeCCTSType(objectToSerialize);
         }
         
         protected override System.Object Deserialize(System.Xml.Serialization.XmlSerializationReader reader) {
-            return ((XmlSerializationReader1)(reader)).Read1226_BaseDateTimeCCTSType();
+            return ((XmlSerializationReader1)(reader)).Read996_BaseDateTimeCCTSType();
         }
     }
     
@@ -799,11 +516,11 @@ namespace FENVETIX.LS.UI.Core.Model {
         }
         
         protected override void Serialize(System.Object objectToSerialize, System.Xml.Serialization.XmlSerializationWriter writer) {
-            ((XmlSerializationWriter1)(writer)).Write1227_DateFormatType(objectToSerialize);
+            ((XmlSerializationWriter1)(writer)).Write995_DateFormatType(objectToSerialize);
         }
         
         protected override System.Object Deserialize(System.Xml.Serialization.XmlSerializationReader reader) {
-            return ((XmlSerializationReader1)(reader)).Read1227_DateFormatType();
+            return ((XmlSerializationReader1)(reader)).Read995_DateFormatType();
         }
     }
     
@@ -817,11 +534,11 @@ namespace FENVETIX.LS.UI.Core.Model {
         }
         
         protected override void Serialize(System.Object objectToSerialize, System.Xml.Serialization.XmlSerializationWriter writer) {
-            ((XmlSerializationWriter1)(writer)).Write1228_TimeZoneFormatType(objectToSerialize);
+            ((XmlSerializationWriter1)(writer)).Write999_TimeZoneFormatType(objectToSerialize);
         }
         
         protected override System.Object Deserialize(System.Xml.Serialization.XmlSerializationReader reader) {
-            return ((XmlSerializationReader1)(reader)).Read1228_TimeZoneFormatType();
+            return ((XmlSerializationReader1)(reader)).Read999_TimeZoneFormatType();
         }
     }
     
@@ -835,11 +552,11 @@ namespace FENVETIX.LS.UI.Core.Model {
         }
         
         protected override void Serialize(System.Object objectToSerialize, System.Xml.Serialization.XmlSerializationWriter writer) {
-            ((XmlSerializationWriter1)(writer)).Write1229_DateTimeCCTSType(objectToSerialize);
+            ((XmlSerializationWriter1)(writer)).Write997_DateTimeCCTSType(objectToSerialize);
         }
         
         protected override System.Object Deserialize(System.Xml.Serialization.XmlSerializationReader reader) {
-            return ((XmlSerializationReader1)(reader)).Read1229_DateTimeCCTSType();
+            return ((XmlSerializationReader1)(reader)).Read997_DateTimeCCTSType();
         }
     }
     
@@ -853,11 +570,11 @@ namespace FENVETIX.LS.UI.Core.Model {
         }
         
         protected override void Serialize(System.Object objectToSerialize, System.Xml.Serialization.XmlSerializationWriter writer) {
-            ((XmlSerializationWriter1)(writer)).Write1230_BaseDateCCTSType(objectToSerialize);
+            ((XmlSerializationWriter1)(writer)).Write993_BaseDateCCTSType(objectToSerialize);
         }
         
         protected override System.Object Deserialize(System.Xml.Serialization.XmlSerializationReader reader) {
-            return ((XmlSerializationReader1)(reader)).Read1230_BaseDateCCTSType();
+            return ((XmlSerializationReader1)(reader)).Read993_BaseDateCCTSType();
         }
     }
     
@@ -871,11 +588,11 @@ namespace FENVETIX.LS.UI.Core.Model {
         }
         
         protected override void Serialize(System.Object objectToSerialize, System.Xml.Serialization.XmlSerializationWriter writer) {
-            ((XmlSerializationWriter1)(writer)).Write1231_DateCCTSType(objectToSerialize);
+            ((XmlSerializationWriter1)(writer)).Write994_DateCCTSType(objectToSerialize);
         }
         
         protected override System.Object Deserialize(System.Xml.Serialization.XmlSerializationReader reader) {
-            return ((XmlSerializationReader1)(reader)).Read1231_DateCCTSType();
+            return ((XmlSerializationReader1)(reader)).Read994_DateCCTSType();
         }
     }
 }

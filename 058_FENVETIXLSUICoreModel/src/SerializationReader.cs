@@ -4,62 +4,6 @@ namespace FENVETIX.LS.UI.Core.Model {
     
     
     /// <internal/>
-    public sealed class DateTypeSerializer : XmlSerializer1 {
-        
-        /// <summary>
-        /// IsStartElement first calls MoveToContent, so this check can advance the reader past
-        /// whitespace, comments and processing instructions. It matches only the local name
-        /// "DateType" with an empty namespace URI. An element carrying a default or prefixed
-        /// namespace is refused even if its name matches.
-        /// </summary>
-        public override System.Boolean CanDeserialize(System.Xml.XmlReader xmlReader) {
-            return xmlReader.IsStartElement(@"DateType", @"");
-        }
-        
-        /// <summary>
-        /// The cast requires the writer passed in by the XmlSerializer base to be an
-        /// XmlSerializationWriter1. Any other writer type throws InvalidCastException before
-        /// anything is written.
-        /// </summary>
-        protected override void Serialize(System.Object objectToSerialize, System.Xml.Serialization.XmlSerializationWriter writer) {
-            ((XmlSerializationWriter1)(writer)).Write1368_DateType(objectToSerialize);
-        }
-        
-        /// <summary>
-        /// Returns the read object typed as object, so callers must cast it to the date type
-        /// themselves. Read1368 and Write1368 share a number and must stay paired so that a written
-        /// document reads back.
-        /// </summary>
-        protected override System.Object Deserialize(System.Xml.Serialization.XmlSerializationReader reader) {
-            return ((XmlSerializationReader1)(reader)).Read1368_DateType();
-        }
-    }
-    
-    /// <internal/>
-    public sealed class SelectTypeSerializer : XmlSerializer1 {
-        
-        /// <summary>
-        /// Accepts only an element named "SelectType" in no namespace. Elsewhere this answer is
-        /// false, and XmlSerializer.Deserialize is not meant to be called for it.
-        /// </summary>
-        public override System.Boolean CanDeserialize(System.Xml.XmlReader xmlReader) {
-            return xmlReader.IsStartElement(@"SelectType", @"");
-        }
-        
-        /// <summary>
-        /// The writer cast follows the same rule as every serializer here: only
-        /// XmlSerializationWriter1 is accepted.
-        /// </summary>
-        protected override void Serialize(System.Object objectToSerialize, System.Xml.Serialization.XmlSerializationWriter writer) {
-            ((XmlSerializationWriter1)(writer)).Write1369_SelectType(objectToSerialize);
-        }
-        
-        protected override System.Object Deserialize(System.Xml.Serialization.XmlSerializationReader reader) {
-            return ((XmlSerializationReader1)(reader)).Read1369_SelectType();
-        }
-    }
-    
-    /// <internal/>
     public sealed class CustomValueSelectorTypeSerializer : XmlSerializer1 {
         
         /// <summary>
@@ -71,7 +15,7 @@ namespace FENVETIX.LS.UI.Core.Model {
         }
         
         protected override void Serialize(System.Object objectToSerialize, System.Xml.Serialization.XmlSerializationWriter writer) {
-            ((XmlSerializationWriter1)(writer)).Write1370_CustomValueSelectorType(objectToSerialize);
+            ((XmlSerializationWriter1)(writer)).Write1014_CustomValueSelectorType(objectToSerialize);
         }
         
         /// <summary>
@@ -79,7 +23,7 @@ namespace FENVETIX.LS.UI.Core.Model {
         /// type's document as another type.
         /// </summary>
         protected override System.Object Deserialize(System.Xml.Serialization.XmlSerializationReader reader) {
-            return ((XmlSerializationReader1)(reader)).Read1370_CustomValueSelectorType();
+            return ((XmlSerializationReader1)(reader)).Read1014_CustomValueSelectorType();
         }
     }
     
@@ -95,11 +39,11 @@ namespace FENVETIX.LS.UI.Core.Model {
         }
         
         protected override void Serialize(System.Object objectToSerialize, System.Xml.Serialization.XmlSerializationWriter writer) {
-            ((XmlSerializationWriter1)(writer)).Write1371_ObjectValueSelectorType(objectToSerialize);
+            ((XmlSerializationWriter1)(writer)).Write1015_ObjectValueSelectorType(objectToSerialize);
         }
         
         protected override System.Object Deserialize(System.Xml.Serialization.XmlSerializationReader reader) {
-            return ((XmlSerializationReader1)(reader)).Read1371_ObjectValueSelectorType();
+            return ((XmlSerializationReader1)(reader)).Read1015_ObjectValueSelectorType();
         }
     }
     
@@ -115,11 +59,11 @@ namespace FENVETIX.LS.UI.Core.Model {
         }
         
         protected override void Serialize(System.Object objectToSerialize, System.Xml.Serialization.XmlSerializationWriter writer) {
-            ((XmlSerializationWriter1)(writer)).Write1372_OVSComponentType(objectToSerialize);
+            ((XmlSerializationWriter1)(writer)).Write1016_OVSComponentType(objectToSerialize);
         }
         
         protected override System.Object Deserialize(System.Xml.Serialization.XmlSerializationReader reader) {
-            return ((XmlSerializationReader1)(reader)).Read1372_OVSComponentType();
+            return ((XmlSerializationReader1)(reader)).Read1016_OVSComponentType();
         }
     }
     
@@ -135,31 +79,11 @@ namespace FENVETIX.LS.UI.Core.Model {
         }
         
         protected override void Serialize(System.Object objectToSerialize, System.Xml.Serialization.XmlSerializationWriter writer) {
-            ((XmlSerializationWriter1)(writer)).Write1373_ContextParameterType(objectToSerialize);
+            ((XmlSerializationWriter1)(writer)).Write1017_ContextParameterType(objectToSerialize);
         }
         
         protected override System.Object Deserialize(System.Xml.Serialization.XmlSerializationReader reader) {
-            return ((XmlSerializationReader1)(reader)).Read1373_ContextParameterType();
-        }
-    }
-    
-    /// <internal/>
-    public sealed class OutportContextParameterTypeSerializer : XmlSerializer1 {
-        
-        /// <summary>
-        /// "OutportContextParameterType" is a distinct element from "ContextParameterType". Each
-        /// has its own serializer, and neither accepts the other's tag.
-        /// </summary>
-        public override System.Boolean CanDeserialize(System.Xml.XmlReader xmlReader) {
-            return xmlReader.IsStartElement(@"OutportContextParameterType", @"");
-        }
-        
-        protected override void Serialize(System.Object objectToSerialize, System.Xml.Serialization.XmlSerializationWriter writer) {
-            ((XmlSerializationWriter1)(writer)).Write1374_OutportContextParameterType(objectToSerialize);
-        }
-        
-        protected override System.Object Deserialize(System.Xml.Serialization.XmlSerializationReader reader) {
-            return ((XmlSerializationReader1)(reader)).Read1374_OutportContextParameterType();
+            return ((XmlSerializationReader1)(reader)).Read1017_ContextParameterType();
         }
     }
     
@@ -174,31 +98,11 @@ namespace FENVETIX.LS.UI.Core.Model {
         }
         
         protected override void Serialize(System.Object objectToSerialize, System.Xml.Serialization.XmlSerializationWriter writer) {
-            ((XmlSerializationWriter1)(writer)).Write1375_DropDownListBoxType(objectToSerialize);
+            ((XmlSerializationWriter1)(writer)).Write1018_DropDownListBoxType(objectToSerialize);
         }
         
         protected override System.Object Deserialize(System.Xml.Serialization.XmlSerializationReader reader) {
-            return ((XmlSerializationReader1)(reader)).Read1375_DropDownListBoxType();
-        }
-    }
-    
-    /// <internal/>
-    public sealed class MultiValueDropDownListBoxTypeSerializer : XmlSerializer1 {
-        
-        /// <summary>
-        /// "MultiValueDropDownListBoxType" has its own pair of read and write methods. A
-        /// single-value drop-down document is refused here even though the names overlap.
-        /// </summary>
-        public override System.Boolean CanDeserialize(System.Xml.XmlReader xmlReader) {
-            return xmlReader.IsStartElement(@"MultiValueDropDownListBoxType", @"");
-        }
-        
-        protected override void Serialize(System.Object objectToSerialize, System.Xml.Serialization.XmlSerializationWriter writer) {
-            ((XmlSerializationWriter1)(writer)).Write1376_MultiValueDropDownListBoxType(objectToSerialize);
-        }
-        
-        protected override System.Object Deserialize(System.Xml.Serialization.XmlSerializationReader reader) {
-            return ((XmlSerializationReader1)(reader)).Read1376_MultiValueDropDownListBoxType();
+            return ((XmlSerializationReader1)(reader)).Read1018_DropDownListBoxType();
         }
     }
     
@@ -213,11 +117,11 @@ namespace FENVETIX.LS.UI.Core.Model {
         }
         
         protected override void Serialize(System.Object objectToSerialize, System.Xml.Serialization.XmlSerializationWriter writer) {
-            ((XmlSerializationWriter1)(writer)).Write1377_RatingType(objectToSerialize);
+            ((XmlSerializationWriter1)(writer)).Write1019_RatingType(objectToSerialize);
         }
         
         protected override System.Object Deserialize(System.Xml.Serialization.XmlSerializationReader reader) {
-            return ((XmlSerializationReader1)(reader)).Read1377_RatingType();
+            return ((XmlSerializationReader1)(reader)).Read1019_RatingType();
         }
     }
     
@@ -233,11 +137,11 @@ namespace FENVETIX.LS.UI.Core.Model {
         }
         
         protected override void Serialize(System.Object objectToSerialize, System.Xml.Serialization.XmlSerializationWriter writer) {
-            ((XmlSerializationWriter1)(writer)).Write1378_RatingItemStyles(objectToSerialize);
+            ((XmlSerializationWriter1)(writer)).Write1020_RatingItemStyles(objectToSerialize);
         }
         
         protected override System.Object Deserialize(System.Xml.Serialization.XmlSerializationReader reader) {
-            return ((XmlSerializationReader1)(reader)).Read1378_RatingItemStyles();
+            return ((XmlSerializationReader1)(reader)).Read1020_RatingItemStyles();
         }
     }
     
@@ -252,11 +156,11 @@ namespace FENVETIX.LS.UI.Core.Model {
         }
         
         protected override void Serialize(System.Object objectToSerialize, System.Xml.Serialization.XmlSerializationWriter writer) {
-            ((XmlSerializationWriter1)(writer)).Write1379_RatingSelectionMode(objectToSerialize);
+            ((XmlSerializationWriter1)(writer)).Write1021_RatingSelectionMode(objectToSerialize);
         }
         
         protected override System.Object Deserialize(System.Xml.Serialization.XmlSerializationReader reader) {
-            return ((XmlSerializationReader1)(reader)).Read1379_RatingSelectionMode();
+            return ((XmlSerializationReader1)(reader)).Read1021_RatingSelectionMode();
         }
     }
     
@@ -271,106 +175,11 @@ namespace FENVETIX.LS.UI.Core.Model {
         }
         
         protected override void Serialize(System.Object objectToSerialize, System.Xml.Serialization.XmlSerializationWriter writer) {
-            ((XmlSerializationWriter1)(writer)).Write1380_RichTextEditControlType(objectToSerialize);
+            ((XmlSerializationWriter1)(writer)).Write1022_RichTextEditControlType(objectToSerialize);
         }
         
         protected override System.Object Deserialize(System.Xml.Serialization.XmlSerializationReader reader) {
-            return ((XmlSerializationReader1)(reader)).Read1380_RichTextEditControlType();
-        }
-    }
-    
-    /// <internal/>
-    public sealed class EnterpriseSearchControlTypeSerializer : XmlSerializer1 {
-        
-        /// <summary>
-        /// This checks for an "EnterpriseSearchControlType" start element in no namespace.
-        /// </summary>
-        public override System.Boolean CanDeserialize(System.Xml.XmlReader xmlReader) {
-            return xmlReader.IsStartElement(@"EnterpriseSearchControlType", @"");
-        }
-        
-        protected override void Serialize(System.Object objectToSerialize, System.Xml.Serialization.XmlSerializationWriter writer) {
-            ((XmlSerializationWriter1)(writer)).Write1381_EnterpriseSearchControlType(objectToSerialize);
-        }
-        
-        protected override System.Object Deserialize(System.Xml.Serialization.XmlSerializationReader reader) {
-            return ((XmlSerializationReader1)(reader)).Read1381_EnterpriseSearchControlType();
-        }
-    }
-    
-    /// <internal/>
-    public sealed class FeedEditControlTypeSerializer : XmlSerializer1 {
-        
-        /// <summary>
-        /// This checks for a "FeedEditControlType" start element in no namespace.
-        /// </summary>
-        public override System.Boolean CanDeserialize(System.Xml.XmlReader xmlReader) {
-            return xmlReader.IsStartElement(@"FeedEditControlType", @"");
-        }
-        
-        protected override void Serialize(System.Object objectToSerialize, System.Xml.Serialization.XmlSerializationWriter writer) {
-            ((XmlSerializationWriter1)(writer)).Write1382_FeedEditControlType(objectToSerialize);
-        }
-        
-        protected override System.Object Deserialize(System.Xml.Serialization.XmlSerializationReader reader) {
-            return ((XmlSerializationReader1)(reader)).Read1382_FeedEditControlType();
-        }
-    }
-    
-    /// <internal/>
-    public sealed class FavoriteControlTypeSerializer : XmlSerializer1 {
-        
-        /// <summary>
-        /// This checks for a "FavoriteControlType" start element in no namespace.
-        /// </summary>
-        public override System.Boolean CanDeserialize(System.Xml.XmlReader xmlReader) {
-            return xmlReader.IsStartElement(@"FavoriteControlType", @"");
-        }
-        
-        protected override void Serialize(System.Object objectToSerialize, System.Xml.Serialization.XmlSerializationWriter writer) {
-            ((XmlSerializationWriter1)(writer)).Write1383_FavoriteControlType(objectToSerialize);
-        }
-        
-        protected override System.Object Deserialize(System.Xml.Serialization.XmlSerializationReader reader) {
-            return ((XmlSerializationReader1)(reader)).Read1383_FavoriteControlType();
-        }
-    }
-    
-    /// <internal/>
-    public sealed class FlagControlTypeSerializer : XmlSerializer1 {
-        
-        /// <summary>
-        /// This checks for a "FlagControlType" start element in no namespace.
-        /// </summary>
-        public override System.Boolean CanDeserialize(System.Xml.XmlReader xmlReader) {
-            return xmlReader.IsStartElement(@"FlagControlType", @"");
-        }
-        
-        protected override void Serialize(System.Object objectToSerialize, System.Xml.Serialization.XmlSerializationWriter writer) {
-            ((XmlSerializationWriter1)(writer)).Write1384_FlagControlType(objectToSerialize);
-        }
-        
-        protected override System.Object Deserialize(System.Xml.Serialization.XmlSerializationReader reader) {
-            return ((XmlSerializationReader1)(reader)).Read1384_FlagControlType();
-        }
-    }
-    
-    /// <internal/>
-    public sealed class TagControlTypeSerializer : XmlSerializer1 {
-        
-        /// <summary>
-        /// This checks for a "TagControlType" start element in no namespace.
-        /// </summary>
-        public override System.Boolean CanDeserialize(System.Xml.XmlReader xmlReader) {
-            return xmlReader.IsStartElement(@"TagControlType", @"");
-        }
-        
-        protected override void Serialize(System.Object objectToSerialize, System.Xml.Serialization.XmlSerializationWriter writer) {
-            ((XmlSerializationWriter1)(writer)).Write1385_TagControlType(objectToSerialize);
-        }
-        
-        protected override System.Object Deserialize(System.Xml.Serialization.XmlSerializationReader reader) {
-            return ((XmlSerializationReader1)(reader)).Read1385_TagControlType();
+            return ((XmlSerializationReader1)(reader)).Read1022_RichTextEditControlType();
         }
     }
     
@@ -385,11 +194,11 @@ namespace FENVETIX.LS.UI.Core.Model {
         }
         
         protected override void Serialize(System.Object objectToSerialize, System.Xml.Serialization.XmlSerializationWriter writer) {
-            ((XmlSerializationWriter1)(writer)).Write1386_TextEditControlType(objectToSerialize);
+            ((XmlSerializationWriter1)(writer)).Write1023_TextEditControlType(objectToSerialize);
         }
         
         protected override System.Object Deserialize(System.Xml.Serialization.XmlSerializationReader reader) {
-            return ((XmlSerializationReader1)(reader)).Read1386_TextEditControlType();
+            return ((XmlSerializationReader1)(reader)).Read1023_TextEditControlType();
         }
     }
     
@@ -404,31 +213,11 @@ namespace FENVETIX.LS.UI.Core.Model {
         }
         
         protected override void Serialize(System.Object objectToSerialize, System.Xml.Serialization.XmlSerializationWriter writer) {
-            ((XmlSerializationWriter1)(writer)).Write1387_CustomControlType(objectToSerialize);
+            ((XmlSerializationWriter1)(writer)).Write1024_CustomControlType(objectToSerialize);
         }
         
         protected override System.Object Deserialize(System.Xml.Serialization.XmlSerializationReader reader) {
-            return ((XmlSerializationReader1)(reader)).Read1387_CustomControlType();
-        }
-    }
-    
-    /// <internal/>
-    public sealed class KeyValuePairSerializer : XmlSerializer1 {
-        
-        /// <summary>
-        /// The element name "KeyValuePair" is tested as plain text. This check does not relate to
-        /// the framework's generic KeyValuePair type.
-        /// </summary>
-        public override System.Boolean CanDeserialize(System.Xml.XmlReader xmlReader) {
-            return xmlReader.IsStartElement(@"KeyValuePair", @"");
-        }
-        
-        protected override void Serialize(System.Object objectToSerialize, System.Xml.Serialization.XmlSerializationWriter writer) {
-            ((XmlSerializationWriter1)(writer)).Write1388_KeyValuePair(objectToSerialize);
-        }
-        
-        protected override System.Object Deserialize(System.Xml.Serialization.XmlSerializationReader reader) {
-            return ((XmlSerializationReader1)(reader)).Read1388_KeyValuePair();
+            return ((XmlSerializationReader1)(reader)).Read1024_CustomControlType();
         }
     }
     
@@ -443,11 +232,11 @@ namespace FENVETIX.LS.UI.Core.Model {
         }
         
         protected override void Serialize(System.Object objectToSerialize, System.Xml.Serialization.XmlSerializationWriter writer) {
-            ((XmlSerializationWriter1)(writer)).Write1389_DataFieldDependentType(objectToSerialize);
+            ((XmlSerializationWriter1)(writer)).Write814_DataFieldDependentType(objectToSerialize);
         }
         
         protected override System.Object Deserialize(System.Xml.Serialization.XmlSerializationReader reader) {
-            return ((XmlSerializationReader1)(reader)).Read1389_DataFieldDependentType();
+            return ((XmlSerializationReader1)(reader)).Read814_DataFieldDependentType();
         }
     }
     
@@ -462,30 +251,11 @@ namespace FENVETIX.LS.UI.Core.Model {
         }
         
         protected override void Serialize(System.Object objectToSerialize, System.Xml.Serialization.XmlSerializationWriter writer) {
-            ((XmlSerializationWriter1)(writer)).Write1390_DataFieldRefType(objectToSerialize);
+            ((XmlSerializationWriter1)(writer)).Write815_DataFieldRefType(objectToSerialize);
         }
         
         protected override System.Object Deserialize(System.Xml.Serialization.XmlSerializationReader reader) {
-            return ((XmlSerializationReader1)(reader)).Read1390_DataFieldRefType();
-        }
-    }
-    
-    /// <internal/>
-    public sealed class ReferencedEventHandlersTypeSerializer : XmlSerializer1 {
-        
-        /// <summary>
-        /// This checks for a "ReferencedEventHandlersType" start element in no namespace.
-        /// </summary>
-        public override System.Boolean CanDeserialize(System.Xml.XmlReader xmlReader) {
-            return xmlReader.IsStartElement(@"ReferencedEventHandlersType", @"");
-        }
-        
-        protected override void Serialize(System.Object objectToSerialize, System.Xml.Serialization.XmlSerializationWriter writer) {
-            ((XmlSerializationWriter1)(writer)).Write1391_ReferencedEventHandlersType(objectToSerialize);
-        }
-        
-        protected override System.Object Deserialize(System.Xml.Serialization.XmlSerializationReader reader) {
-            return ((XmlSerializationReader1)(reader)).Read1391_ReferencedEventHandlersType();
+            return ((XmlSerializationReader1)(reader)).Read815_DataFieldRefType();
         }
     }
     
@@ -500,11 +270,11 @@ namespace FENVETIX.LS.UI.Core.Model {
         }
         
         protected override void Serialize(System.Object objectToSerialize, System.Xml.Serialization.XmlSerializationWriter writer) {
-            ((XmlSerializationWriter1)(writer)).Write1392_InputFieldType(objectToSerialize);
+            ((XmlSerializationWriter1)(writer)).Write1025_InputFieldType(objectToSerialize);
         }
         
         protected override System.Object Deserialize(System.Xml.Serialization.XmlSerializationReader reader) {
-            return ((XmlSerializationReader1)(reader)).Read1392_InputFieldType();
+            return ((XmlSerializationReader1)(reader)).Read1025_InputFieldType();
         }
     }
     
@@ -519,11 +289,11 @@ namespace FENVETIX.LS.UI.Core.Model {
         }
         
         protected override void Serialize(System.Object objectToSerialize, System.Xml.Serialization.XmlSerializationWriter writer) {
-            ((XmlSerializationWriter1)(writer)).Write1393_RadioButtonGroupType(objectToSerialize);
+            ((XmlSerializationWriter1)(writer)).Write1026_RadioButtonGroupType(objectToSerialize);
         }
         
         protected override System.Object Deserialize(System.Xml.Serialization.XmlSerializationReader reader) {
-            return ((XmlSerializationReader1)(reader)).Read1393_RadioButtonGroupType();
+            return ((XmlSerializationReader1)(reader)).Read1026_RadioButtonGroupType();
         }
     }
     
@@ -538,11 +308,11 @@ namespace FENVETIX.LS.UI.Core.Model {
         }
         
         protected override void Serialize(System.Object objectToSerialize, System.Xml.Serialization.XmlSerializationWriter writer) {
-            ((XmlSerializationWriter1)(writer)).Write1394_TriStateCheckBoxType(objectToSerialize);
+            ((XmlSerializationWriter1)(writer)).Write1028_TriStateCheckBoxType(objectToSerialize);
         }
         
         protected override System.Object Deserialize(System.Xml.Serialization.XmlSerializationReader reader) {
-            return ((XmlSerializationReader1)(reader)).Read1394_TriStateCheckBoxType();
+            return ((XmlSerializationReader1)(reader)).Read1028_TriStateCheckBoxType();
         }
     }
     
@@ -563,7 +333,7 @@ namespace FENVETIX.LS.UI.Core.Model {
         /// element.
         /// </summary>
         protected override void Serialize(System.Object objectToSerialize, System.Xml.Serialization.XmlSerializationWriter writer) {
-            ((XmlSerializationWriter1)(writer)).Write1395_Item(objectToSerialize);
+            ((XmlSerializationWriter1)(writer)).Write1029_Item(objectToSerialize);
         }
         
         /// <summary>
@@ -571,7 +341,7 @@ namespace FENVETIX.LS.UI.Core.Model {
         /// keeps its shape.
         /// </summary>
         protected override System.Object Deserialize(System.Xml.Serialization.XmlSerializationReader reader) {
-            return ((XmlSerializationReader1)(reader)).Read1395_Item();
+            return ((XmlSerializationReader1)(reader)).Read1029_Item();
         }
     }
     
@@ -586,11 +356,11 @@ namespace FENVETIX.LS.UI.Core.Model {
         }
         
         protected override void Serialize(System.Object objectToSerialize, System.Xml.Serialization.XmlSerializationWriter writer) {
-            ((XmlSerializationWriter1)(writer)).Write1396_TriStateCheckBoxStatesType(objectToSerialize);
+            ((XmlSerializationWriter1)(writer)).Write1030_TriStateCheckBoxStatesType(objectToSerialize);
         }
         
         protected override System.Object Deserialize(System.Xml.Serialization.XmlSerializationReader reader) {
-            return ((XmlSerializationReader1)(reader)).Read1396_TriStateCheckBoxStatesType();
+            return ((XmlSerializationReader1)(reader)).Read1030_TriStateCheckBoxStatesType();
         }
     }
     
@@ -605,49 +375,11 @@ namespace FENVETIX.LS.UI.Core.Model {
         }
         
         protected override void Serialize(System.Object objectToSerialize, System.Xml.Serialization.XmlSerializationWriter writer) {
-            ((XmlSerializationWriter1)(writer)).Write1397_FileUploadControlType(objectToSerialize);
+            ((XmlSerializationWriter1)(writer)).Write1031_FileUploadControlType(objectToSerialize);
         }
         
         protected override System.Object Deserialize(System.Xml.Serialization.XmlSerializationReader reader) {
-            return ((XmlSerializationReader1)(reader)).Read1397_FileUploadControlType();
-        }
-    }
-    
-    /// <internal/>
-    public sealed class UploadControlStyleTypeSerializer : XmlSerializer1 {
-        
-        /// <summary>
-        /// This checks for an "UploadControlStyleType" start element in no namespace.
-        /// </summary>
-        public override System.Boolean CanDeserialize(System.Xml.XmlReader xmlReader) {
-            return xmlReader.IsStartElement(@"UploadControlStyleType", @"");
-        }
-        
-        protected override void Serialize(System.Object objectToSerialize, System.Xml.Serialization.XmlSerializationWriter writer) {
-            ((XmlSerializationWriter1)(writer)).Write1398_UploadControlStyleType(objectToSerialize);
-        }
-        
-        protected override System.Object Deserialize(System.Xml.Serialization.XmlSerializationReader reader) {
-            return ((XmlSerializationReader1)(reader)).Read1398_UploadControlStyleType();
-        }
-    }
-    
-    /// <internal/>
-    public sealed class ImageProcessorTypeSerializer : XmlSerializer1 {
-        
-        /// <summary>
-        /// This checks for an "ImageProcessorType" start element in no namespace.
-        /// </summary>
-        public override System.Boolean CanDeserialize(System.Xml.XmlReader xmlReader) {
-            return xmlReader.IsStartElement(@"ImageProcessorType", @"");
-        }
-        
-        protected override void Serialize(System.Object objectToSerialize, System.Xml.Serialization.XmlSerializationWriter writer) {
-            ((XmlSerializationWriter1)(writer)).Write1399_ImageProcessorType(objectToSerialize);
-        }
-        
-        protected override System.Object Deserialize(System.Xml.Serialization.XmlSerializationReader reader) {
-            return ((XmlSerializationReader1)(reader)).Read1399_ImageProcessorType();
+            return ((XmlSerializationReader1)(reader)).Read1031_FileUploadControlType();
         }
     }
     
@@ -662,11 +394,11 @@ namespace FENVETIX.LS.UI.Core.Model {
         }
         
         protected override void Serialize(System.Object objectToSerialize, System.Xml.Serialization.XmlSerializationWriter writer) {
-            ((XmlSerializationWriter1)(writer)).Write1400_CompoundFieldType(objectToSerialize);
+            ((XmlSerializationWriter1)(writer)).Write1011_CompoundFieldType(objectToSerialize);
         }
         
         protected override System.Object Deserialize(System.Xml.Serialization.XmlSerializationReader reader) {
-            return ((XmlSerializationReader1)(reader)).Read1400_CompoundFieldType();
+            return ((XmlSerializationReader1)(reader)).Read1011_CompoundFieldType();
         }
     }
     
@@ -681,11 +413,11 @@ namespace FENVETIX.LS.UI.Core.Model {
         }
         
         protected override void Serialize(System.Object objectToSerialize, System.Xml.Serialization.XmlSerializationWriter writer) {
-            ((XmlSerializationWriter1)(writer)).Write1401_FieldSelectorType(objectToSerialize);
+            ((XmlSerializationWriter1)(writer)).Write1032_FieldSelectorType(objectToSerialize);
         }
         
         protected override System.Object Deserialize(System.Xml.Serialization.XmlSerializationReader reader) {
-            return ((XmlSerializationReader1)(reader)).Read1401_FieldSelectorType();
+            return ((XmlSerializationReader1)(reader)).Read1032_FieldSelectorType();
         }
     }
     
@@ -700,11 +432,11 @@ namespace FENVETIX.LS.UI.Core.Model {
         }
         
         protected override void Serialize(System.Object objectToSerialize, System.Xml.Serialization.XmlSerializationWriter writer) {
-            ((XmlSerializationWriter1)(writer)).Write1402_FieldVariantType(objectToSerialize);
+            ((XmlSerializationWriter1)(writer)).Write1033_FieldVariantType(objectToSerialize);
         }
         
         protected override System.Object Deserialize(System.Xml.Serialization.XmlSerializationReader reader) {
-            return ((XmlSerializationReader1)(reader)).Read1402_FieldVariantType();
+            return ((XmlSerializationReader1)(reader)).Read1033_FieldVariantType();
         }
     }
     
@@ -719,11 +451,11 @@ namespace FENVETIX.LS.UI.Core.Model {
         }
         
         protected override void Serialize(System.Object objectToSerialize, System.Xml.Serialization.XmlSerializationWriter writer) {
-            ((XmlSerializationWriter1)(writer)).Write1403_FileDownloadControlType(objectToSerialize);
+            ((XmlSerializationWriter1)(writer)).Write1034_FileDownloadControlType(objectToSerialize);
         }
         
         protected override System.Object Deserialize(System.Xml.Serialization.XmlSerializationReader reader) {
-            return ((XmlSerializationReader1)(reader)).Read1403_FileDownloadControlType();
+            return ((XmlSerializationReader1)(reader)).Read1034_FileDownloadControlType();
         }
     }
     
@@ -739,30 +471,11 @@ namespace FENVETIX.LS.UI.Core.Model {
         }
         
         protected override void Serialize(System.Object objectToSerialize, System.Xml.Serialization.XmlSerializationWriter writer) {
-            ((XmlSerializationWriter1)(writer)).Write1404_FileDownloadControlStyleType(objectToSerialize);
+            ((XmlSerializationWriter1)(writer)).Write1035_FileDownloadControlStyleType(objectToSerialize);
         }
         
         protected override System.Object Deserialize(System.Xml.Serialization.XmlSerializationReader reader) {
-            return ((XmlSerializationReader1)(reader)).Read1404_FileDownloadControlStyleType();
-        }
-    }
-    
-    /// <internal/>
-    public sealed class HTMLTypeSerializer : XmlSerializer1 {
-        
-        /// <summary>
-        /// The tag "HTMLType" is upper case and must match exactly.
-        /// </summary>
-        public override System.Boolean CanDeserialize(System.Xml.XmlReader xmlReader) {
-            return xmlReader.IsStartElement(@"HTMLType", @"");
-        }
-        
-        protected override void Serialize(System.Object objectToSerialize, System.Xml.Serialization.XmlSerializationWriter writer) {
-            ((XmlSerializationWriter1)(writer)).Write1405_HTMLType(objectToSerialize);
-        }
-        
-        protected override System.Object Deserialize(System.Xml.Serialization.XmlSerializationReader reader) {
-            return ((XmlSerializationReader1)(reader)).Read1405_HTMLType();
+            return ((XmlSerializationReader1)(reader)).Read1035_FileDownloadControlStyleType();
         }
     }
     
@@ -777,11 +490,11 @@ namespace FENVETIX.LS.UI.Core.Model {
         }
         
         protected override void Serialize(System.Object objectToSerialize, System.Xml.Serialization.XmlSerializationWriter writer) {
-            ((XmlSerializationWriter1)(writer)).Write1406_IconType(objectToSerialize);
+            ((XmlSerializationWriter1)(writer)).Write1036_IconType(objectToSerialize);
         }
         
         protected override System.Object Deserialize(System.Xml.Serialization.XmlSerializationReader reader) {
-            return ((XmlSerializationReader1)(reader)).Read1406_IconType();
+            return ((XmlSerializationReader1)(reader)).Read1036_IconType();
         }
     }
     
@@ -796,11 +509,11 @@ namespace FENVETIX.LS.UI.Core.Model {
         }
         
         protected override void Serialize(System.Object objectToSerialize, System.Xml.Serialization.XmlSerializationWriter writer) {
-            ((XmlSerializationWriter1)(writer)).Write1407_ImageType(objectToSerialize);
+            ((XmlSerializationWriter1)(writer)).Write1037_ImageType(objectToSerialize);
         }
         
         protected override System.Object Deserialize(System.Xml.Serialization.XmlSerializationReader reader) {
-            return ((XmlSerializationReader1)(reader)).Read1407_ImageType();
+            return ((XmlSerializationReader1)(reader)).Read1037_ImageType();
         }
     }
     
@@ -815,11 +528,11 @@ namespace FENVETIX.LS.UI.Core.Model {
         }
         
         protected override void Serialize(System.Object objectToSerialize, System.Xml.Serialization.XmlSerializationWriter writer) {
-            ((XmlSerializationWriter1)(writer)).Write1408_StretchType(objectToSerialize);
+            ((XmlSerializationWriter1)(writer)).Write1038_StretchType(objectToSerialize);
         }
         
         protected override System.Object Deserialize(System.Xml.Serialization.XmlSerializationReader reader) {
-            return ((XmlSerializationReader1)(reader)).Read1408_StretchType();
+            return ((XmlSerializationReader1)(reader)).Read1038_StretchType();
         }
     }
     
@@ -834,11 +547,11 @@ namespace FENVETIX.LS.UI.Core.Model {
         }
         
         protected override void Serialize(System.Object objectToSerialize, System.Xml.Serialization.XmlSerializationWriter writer) {
-            ((XmlSerializationWriter1)(writer)).Write1409_MultipleLegendItemType(objectToSerialize);
+            ((XmlSerializationWriter1)(writer)).Write1116_MultipleLegendItemType(objectToSerialize);
         }
         
         protected override System.Object Deserialize(System.Xml.Serialization.XmlSerializationReader reader) {
-            return ((XmlSerializationReader1)(reader)).Read1409_MultipleLegendItemType();
+            return ((XmlSerializationReader1)(reader)).Read1116_MultipleLegendItemType();
         }
     }
     
@@ -853,11 +566,11 @@ namespace FENVETIX.LS.UI.Core.Model {
         }
         
         protected override void Serialize(System.Object objectToSerialize, System.Xml.Serialization.XmlSerializationWriter writer) {
-            ((XmlSerializationWriter1)(writer)).Write1410_LineSeparatorType(objectToSerialize);
+            ((XmlSerializationWriter1)(writer)).Write1039_LineSeparatorType(objectToSerialize);
         }
         
         protected override System.Object Deserialize(System.Xml.Serialization.XmlSerializationReader reader) {
-            return ((XmlSerializationReader1)(reader)).Read1410_LineSeparatorType();
+            return ((XmlSerializationReader1)(reader)).Read1039_LineSeparatorType();
         }
     }
     
@@ -872,11 +585,11 @@ namespace FENVETIX.LS.UI.Core.Model {
         }
         
         protected override void Serialize(System.Object objectToSerialize, System.Xml.Serialization.XmlSerializationWriter writer) {
-            ((XmlSerializationWriter1)(writer)).Write1411_LinkType(objectToSerialize);
+            ((XmlSerializationWriter1)(writer)).Write1040_LinkType(objectToSerialize);
         }
         
         protected override System.Object Deserialize(System.Xml.Serialization.XmlSerializationReader reader) {
-            return ((XmlSerializationReader1)(reader)).Read1411_LinkType();
+            return ((XmlSerializationReader1)(reader)).Read1040_LinkType();
         }
     }
     
@@ -892,14 +605,14 @@ namespace FENVETIX.LS.UI.Core.Model {
         }
         
         protected override void Serialize(System.Object objectToSerialize, System.Xml.Serialization.XmlSerializationWriter writer) {
-            ((XmlSerializationWriter1)(writer)).Write1412_ScopeRulesType(objectToSerialize);
+            ((XmlSerializationWriter1)(writer)).Write888_ScopeRulesType(objectToSerialize);
         }
         
         /// <summary>
         /// Read1412 returns the whole rules element. Read1413 is the single-rule counterpart.
         /// </summary>
         protected override System.Object Deserialize(System.Xml.Serialization.XmlSerializationReader reader) {
-            return ((XmlSerializationReader1)(reader)).Read1412_ScopeRulesType();
+            return ((XmlSerializationReader1)(reader)).Read888_ScopeRulesType();
         }
     }
     
@@ -914,14 +627,14 @@ namespace FENVETIX.LS.UI.Core.Model {
         }
         
         protected override void Serialize(System.Object objectToSerialize, System.Xml.Serialization.XmlSerializationWriter writer) {
-            ((XmlSerializationWriter1)(writer)).Write1413_ScopeRuleType(objectToSerialize);
+            ((XmlSerializationWriter1)(writer)).Write889_ScopeRuleType(objectToSerialize);
         }
         
         /// <summary>
         /// Read1413 must stay paired with Write1413 for round trips of a single scope rule.
         /// </summary>
         protected override System.Object Deserialize(System.Xml.Serialization.XmlSerializationReader reader) {
-            return ((XmlSerializationReader1)(reader)).Read1413_ScopeRuleType();
+            return ((XmlSerializationReader1)(reader)).Read889_ScopeRuleType();
         }
     }
 }

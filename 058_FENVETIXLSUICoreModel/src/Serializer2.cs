@@ -28,7 +28,7 @@ namespace FENVETIX.LS.UI.Core.Model {
         /// makes the cast throw InvalidCastException before anything is written.
         /// </summary>
         protected override void Serialize(object objectToSerialize, System.Xml.Serialization.XmlSerializationWriter writer) {
-            ((XmlSerializationWriter1)(writer)).Write1812_FlexAddICPCompOverviewType(objectToSerialize);
+            ((XmlSerializationWriter1)(writer)).Write1228_FlexAddICPCompOverviewType(objectToSerialize);
         }
         
         /// <summary>
@@ -36,7 +36,7 @@ namespace FENVETIX.LS.UI.Core.Model {
         /// builds, and callers must cast it back to the record type themselves.
         /// </summary>
         protected override object Deserialize(System.Xml.Serialization.XmlSerializationReader reader) {
-            return ((XmlSerializationReader1)(reader)).Read1812_FlexAddICPCompOverviewType();
+            return ((XmlSerializationReader1)(reader)).Read1228_FlexAddICPCompOverviewType();
         }
     }
     
@@ -50,11 +50,11 @@ namespace FENVETIX.LS.UI.Core.Model {
         }
         
         protected override void Serialize(object objectToSerialize, System.Xml.Serialization.XmlSerializationWriter writer) {
-            ((XmlSerializationWriter1)(writer)).Write1813_RssFeedType(objectToSerialize);
+            ((XmlSerializationWriter1)(writer)).Write1227_RssFeedType(objectToSerialize);
         }
         
         protected override object Deserialize(System.Xml.Serialization.XmlSerializationReader reader) {
-            return ((XmlSerializationReader1)(reader)).Read1813_RssFeedType();
+            return ((XmlSerializationReader1)(reader)).Read1227_RssFeedType();
         }
     }
     
@@ -68,11 +68,11 @@ namespace FENVETIX.LS.UI.Core.Model {
         }
         
         protected override void Serialize(object objectToSerialize, System.Xml.Serialization.XmlSerializationWriter writer) {
-            ((XmlSerializationWriter1)(writer)).Write1814_PersonalizedRssFeedType(objectToSerialize);
+            ((XmlSerializationWriter1)(writer)).Write1226_PersonalizedRssFeedType(objectToSerialize);
         }
         
         protected override object Deserialize(System.Xml.Serialization.XmlSerializationReader reader) {
-            return ((XmlSerializationReader1)(reader)).Read1814_PersonalizedRssFeedType();
+            return ((XmlSerializationReader1)(reader)).Read1226_PersonalizedRssFeedType();
         }
     }
     
@@ -82,11 +82,11 @@ namespace FENVETIX.LS.UI.Core.Model {
         }
         
         protected override void Serialize(object objectToSerialize, System.Xml.Serialization.XmlSerializationWriter writer) {
-            ((XmlSerializationWriter1)(writer)).Write1815_FlexChangeOVCompVisibilityType(objectToSerialize);
+            ((XmlSerializationWriter1)(writer)).Write1225_FlexChangeOVCompVisibilityType(objectToSerialize);
         }
         
         protected override object Deserialize(System.Xml.Serialization.XmlSerializationReader reader) {
-            return ((XmlSerializationReader1)(reader)).Read1815_FlexChangeOVCompVisibilityType();
+            return ((XmlSerializationReader1)(reader)).Read1225_FlexChangeOVCompVisibilityType();
         }
     }
     
@@ -96,11 +96,11 @@ namespace FENVETIX.LS.UI.Core.Model {
         }
         
         protected override void Serialize(object objectToSerialize, System.Xml.Serialization.XmlSerializationWriter writer) {
-            ((XmlSerializationWriter1)(writer)).Write1816_FlexConfigureCalculationType(objectToSerialize);
+            ((XmlSerializationWriter1)(writer)).Write1222_FlexConfigureCalculationType(objectToSerialize);
         }
         
         protected override object Deserialize(System.Xml.Serialization.XmlSerializationReader reader) {
-            return ((XmlSerializationReader1)(reader)).Read1816_FlexConfigureCalculationType();
+            return ((XmlSerializationReader1)(reader)).Read1222_FlexConfigureCalculationType();
         }
     }
     
@@ -115,7 +115,7 @@ namespace FENVETIX.LS.UI.Core.Model {
         /// from its reader.
         /// </summary>
         protected override void Serialize(object objectToSerialize, System.Xml.Serialization.XmlSerializationWriter writer) {
-            ((XmlSerializationWriter1)(writer)).Write1817_Item(objectToSerialize);
+            ((XmlSerializationWriter1)(writer)).Write1223_Item(objectToSerialize);
         }
         
         /// <summary>
@@ -123,7 +123,7 @@ namespace FENVETIX.LS.UI.Core.Model {
         /// another number, a calculation column would round-trip as a different record.
         /// </summary>
         protected override object Deserialize(System.Xml.Serialization.XmlSerializationReader reader) {
-            return ((XmlSerializationReader1)(reader)).Read1817_Item();
+            return ((XmlSerializationReader1)(reader)).Read1223_Item();
         }
     }
     
@@ -137,43 +137,11 @@ namespace FENVETIX.LS.UI.Core.Model {
         /// columns sit next to each other, so a swapped number would still compile.
         /// </summary>
         protected override void Serialize(object objectToSerialize, System.Xml.Serialization.XmlSerializationWriter writer) {
-            ((XmlSerializationWriter1)(writer)).Write1818_Item(objectToSerialize);
+            ((XmlSerializationWriter1)(writer)).Write1224_Item(objectToSerialize);
         }
         
         protected override object Deserialize(System.Xml.Serialization.XmlSerializationReader reader) {
-            return ((XmlSerializationReader1)(reader)).Read1818_Item();
-        }
-    }
-    
-    public sealed class FlexConfigureGroupSequenceTypeSerializer : XmlSerializer1 {
-        public override bool CanDeserialize(System.Xml.XmlReader xmlReader) {
-            return xmlReader.IsStartElement(@"FlexConfigureGroupSequenceType", @"");
-        }
-        
-        protected override void Serialize(object objectToSerialize, System.Xml.Serialization.XmlSerializationWriter writer) {
-            ((XmlSerializationWriter1)(writer)).Write1819_FlexConfigureGroupSequenceType(objectToSerialize);
-        }
-        
-        protected override object Deserialize(System.Xml.Serialization.XmlSerializationReader reader) {
-            return ((XmlSerializationReader1)(reader)).Read1819_FlexConfigureGroupSequenceType();
-        }
-    }
-    
-    public sealed class FlexConfigureGroupSequenceTypeColumnGroupSequenceSerializer : XmlSerializer1 {
-        public override bool CanDeserialize(System.Xml.XmlReader xmlReader) {
-            return xmlReader.IsStartElement(@"FlexConfigureGroupSequenceTypeColumnGroupSequence", @"");
-        }
-        
-        /// <summary>
-        /// Group sequence columns use the numbered "Item" pair 1820. This keeps it apart from 1819,
-        /// which writes the enclosing FlexConfigureGroupSequenceType.
-        /// </summary>
-        protected override void Serialize(object objectToSerialize, System.Xml.Serialization.XmlSerializationWriter writer) {
-            ((XmlSerializationWriter1)(writer)).Write1820_Item(objectToSerialize);
-        }
-        
-        protected override object Deserialize(System.Xml.Serialization.XmlSerializationReader reader) {
-            return ((XmlSerializationReader1)(reader)).Read1820_Item();
+            return ((XmlSerializationReader1)(reader)).Read1224_Item();
         }
     }
     
@@ -183,11 +151,11 @@ namespace FENVETIX.LS.UI.Core.Model {
         }
         
         protected override void Serialize(object objectToSerialize, System.Xml.Serialization.XmlSerializationWriter writer) {
-            ((XmlSerializationWriter1)(writer)).Write1821_FlexConfigureSortingType(objectToSerialize);
+            ((XmlSerializationWriter1)(writer)).Write1220_FlexConfigureSortingType(objectToSerialize);
         }
         
         protected override object Deserialize(System.Xml.Serialization.XmlSerializationReader reader) {
-            return ((XmlSerializationReader1)(reader)).Read1821_FlexConfigureSortingType();
+            return ((XmlSerializationReader1)(reader)).Read1220_FlexConfigureSortingType();
         }
     }
     
@@ -201,11 +169,11 @@ namespace FENVETIX.LS.UI.Core.Model {
         /// record. Each serializer handles only its own root element.
         /// </summary>
         protected override void Serialize(object objectToSerialize, System.Xml.Serialization.XmlSerializationWriter writer) {
-            ((XmlSerializationWriter1)(writer)).Write1822_Item(objectToSerialize);
+            ((XmlSerializationWriter1)(writer)).Write1221_Item(objectToSerialize);
         }
         
         protected override object Deserialize(System.Xml.Serialization.XmlSerializationReader reader) {
-            return ((XmlSerializationReader1)(reader)).Read1822_Item();
+            return ((XmlSerializationReader1)(reader)).Read1221_Item();
         }
     }
     
@@ -215,11 +183,11 @@ namespace FENVETIX.LS.UI.Core.Model {
         }
         
         protected override void Serialize(object objectToSerialize, System.Xml.Serialization.XmlSerializationWriter writer) {
-            ((XmlSerializationWriter1)(writer)).Write1823_FlexChangeDisplaySettingsType(objectToSerialize);
+            ((XmlSerializationWriter1)(writer)).Write1219_FlexChangeDisplaySettingsType(objectToSerialize);
         }
         
         protected override object Deserialize(System.Xml.Serialization.XmlSerializationReader reader) {
-            return ((XmlSerializationReader1)(reader)).Read1823_FlexChangeDisplaySettingsType();
+            return ((XmlSerializationReader1)(reader)).Read1219_FlexChangeDisplaySettingsType();
         }
     }
     
@@ -229,25 +197,11 @@ namespace FENVETIX.LS.UI.Core.Model {
         }
         
         protected override void Serialize(object objectToSerialize, System.Xml.Serialization.XmlSerializationWriter writer) {
-            ((XmlSerializationWriter1)(writer)).Write1824_FlexReorderColumnType(objectToSerialize);
+            ((XmlSerializationWriter1)(writer)).Write1218_FlexReorderColumnType(objectToSerialize);
         }
         
         protected override object Deserialize(System.Xml.Serialization.XmlSerializationReader reader) {
-            return ((XmlSerializationReader1)(reader)).Read1824_FlexReorderColumnType();
-        }
-    }
-    
-    public sealed class FlexChangeColumnWidthTypeSerializer : XmlSerializer1 {
-        public override bool CanDeserialize(System.Xml.XmlReader xmlReader) {
-            return xmlReader.IsStartElement(@"FlexChangeColumnWidthType", @"");
-        }
-        
-        protected override void Serialize(object objectToSerialize, System.Xml.Serialization.XmlSerializationWriter writer) {
-            ((XmlSerializationWriter1)(writer)).Write1825_FlexChangeColumnWidthType(objectToSerialize);
-        }
-        
-        protected override object Deserialize(System.Xml.Serialization.XmlSerializationReader reader) {
-            return ((XmlSerializationReader1)(reader)).Read1825_FlexChangeColumnWidthType();
+            return ((XmlSerializationReader1)(reader)).Read1218_FlexReorderColumnType();
         }
     }
     
@@ -257,11 +211,11 @@ namespace FENVETIX.LS.UI.Core.Model {
         }
         
         protected override void Serialize(object objectToSerialize, System.Xml.Serialization.XmlSerializationWriter writer) {
-            ((XmlSerializationWriter1)(writer)).Write1826_FlexChangeColumnVisibilityType(objectToSerialize);
+            ((XmlSerializationWriter1)(writer)).Write1217_FlexChangeColumnVisibilityType(objectToSerialize);
         }
         
         protected override object Deserialize(System.Xml.Serialization.XmlSerializationReader reader) {
-            return ((XmlSerializationReader1)(reader)).Read1826_FlexChangeColumnVisibilityType();
+            return ((XmlSerializationReader1)(reader)).Read1217_FlexChangeColumnVisibilityType();
         }
     }
     
@@ -275,11 +229,11 @@ namespace FENVETIX.LS.UI.Core.Model {
         }
         
         protected override void Serialize(object objectToSerialize, System.Xml.Serialization.XmlSerializationWriter writer) {
-            ((XmlSerializationWriter1)(writer)).Write1827_FlexLabelBaseType(objectToSerialize);
+            ((XmlSerializationWriter1)(writer)).Write1212_FlexLabelBaseType(objectToSerialize);
         }
         
         protected override object Deserialize(System.Xml.Serialization.XmlSerializationReader reader) {
-            return ((XmlSerializationReader1)(reader)).Read1827_FlexLabelBaseType();
+            return ((XmlSerializationReader1)(reader)).Read1212_FlexLabelBaseType();
         }
     }
     
@@ -293,11 +247,11 @@ namespace FENVETIX.LS.UI.Core.Model {
         }
         
         protected override void Serialize(object objectToSerialize, System.Xml.Serialization.XmlSerializationWriter writer) {
-            ((XmlSerializationWriter1)(writer)).Write1828_FlexLabelBaseTypeChange(objectToSerialize);
+            ((XmlSerializationWriter1)(writer)).Write1214_FlexLabelBaseTypeChange(objectToSerialize);
         }
         
         protected override object Deserialize(System.Xml.Serialization.XmlSerializationReader reader) {
-            return ((XmlSerializationReader1)(reader)).Read1828_FlexLabelBaseTypeChange();
+            return ((XmlSerializationReader1)(reader)).Read1214_FlexLabelBaseTypeChange();
         }
     }
     
@@ -307,11 +261,11 @@ namespace FENVETIX.LS.UI.Core.Model {
         }
         
         protected override void Serialize(object objectToSerialize, System.Xml.Serialization.XmlSerializationWriter writer) {
-            ((XmlSerializationWriter1)(writer)).Write1829_FlexColumnLabelType(objectToSerialize);
+            ((XmlSerializationWriter1)(writer)).Write1215_FlexColumnLabelType(objectToSerialize);
         }
         
         protected override object Deserialize(System.Xml.Serialization.XmlSerializationReader reader) {
-            return ((XmlSerializationReader1)(reader)).Read1829_FlexColumnLabelType();
+            return ((XmlSerializationReader1)(reader)).Read1215_FlexColumnLabelType();
         }
     }
     
@@ -321,29 +275,11 @@ namespace FENVETIX.LS.UI.Core.Model {
         }
         
         protected override void Serialize(object objectToSerialize, System.Xml.Serialization.XmlSerializationWriter writer) {
-            ((XmlSerializationWriter1)(writer)).Write1830_FlexFieldLabelType(objectToSerialize);
+            ((XmlSerializationWriter1)(writer)).Write1213_FlexFieldLabelType(objectToSerialize);
         }
         
         protected override object Deserialize(System.Xml.Serialization.XmlSerializationReader reader) {
-            return ((XmlSerializationReader1)(reader)).Read1830_FlexFieldLabelType();
-        }
-    }
-    
-    public sealed class FlexIdentificationRegionLabelTypeSerializer : XmlSerializer1 {
-        public override bool CanDeserialize(System.Xml.XmlReader xmlReader) {
-            return xmlReader.IsStartElement(@"FlexIdentificationRegionLabelType", @"");
-        }
-        
-        /// <summary>
-        /// This label record also goes through a numbered "Item" pair (1831), unlike the other
-        /// label serializers. Keep it matched with Read1831_Item.
-        /// </summary>
-        protected override void Serialize(object objectToSerialize, System.Xml.Serialization.XmlSerializationWriter writer) {
-            ((XmlSerializationWriter1)(writer)).Write1831_Item(objectToSerialize);
-        }
-        
-        protected override object Deserialize(System.Xml.Serialization.XmlSerializationReader reader) {
-            return ((XmlSerializationReader1)(reader)).Read1831_Item();
+            return ((XmlSerializationReader1)(reader)).Read1213_FlexFieldLabelType();
         }
     }
     
@@ -353,11 +289,11 @@ namespace FENVETIX.LS.UI.Core.Model {
         }
         
         protected override void Serialize(object objectToSerialize, System.Xml.Serialization.XmlSerializationWriter writer) {
-            ((XmlSerializationWriter1)(writer)).Write1832_FlexGroupLabelType(objectToSerialize);
+            ((XmlSerializationWriter1)(writer)).Write1216_FlexGroupLabelType(objectToSerialize);
         }
         
         protected override object Deserialize(System.Xml.Serialization.XmlSerializationReader reader) {
-            return ((XmlSerializationReader1)(reader)).Read1832_FlexGroupLabelType();
+            return ((XmlSerializationReader1)(reader)).Read1216_FlexGroupLabelType();
         }
     }
     
@@ -367,11 +303,11 @@ namespace FENVETIX.LS.UI.Core.Model {
         }
         
         protected override void Serialize(object objectToSerialize, System.Xml.Serialization.XmlSerializationWriter writer) {
-            ((XmlSerializationWriter1)(writer)).Write1833_FlexRemoveType(objectToSerialize);
+            ((XmlSerializationWriter1)(writer)).Write1211_FlexRemoveType(objectToSerialize);
         }
         
         protected override object Deserialize(System.Xml.Serialization.XmlSerializationReader reader) {
-            return ((XmlSerializationReader1)(reader)).Read1833_FlexRemoveType();
+            return ((XmlSerializationReader1)(reader)).Read1211_FlexRemoveType();
         }
     }
     
@@ -381,11 +317,11 @@ namespace FENVETIX.LS.UI.Core.Model {
         }
         
         protected override void Serialize(object objectToSerialize, System.Xml.Serialization.XmlSerializationWriter writer) {
-            ((XmlSerializationWriter1)(writer)).Write1834_FlexRemoveViewDependencyType(objectToSerialize);
+            ((XmlSerializationWriter1)(writer)).Write1210_FlexRemoveViewDependencyType(objectToSerialize);
         }
         
         protected override object Deserialize(System.Xml.Serialization.XmlSerializationReader reader) {
-            return ((XmlSerializationReader1)(reader)).Read1834_FlexRemoveViewDependencyType();
+            return ((XmlSerializationReader1)(reader)).Read1210_FlexRemoveViewDependencyType();
         }
     }
     
@@ -399,11 +335,11 @@ namespace FENVETIX.LS.UI.Core.Model {
         }
         
         protected override void Serialize(object objectToSerialize, System.Xml.Serialization.XmlSerializationWriter writer) {
-            ((XmlSerializationWriter1)(writer)).Write1835_FlexViewDependencyEnumType(objectToSerialize);
+            ((XmlSerializationWriter1)(writer)).Write1209_FlexViewDependencyEnumType(objectToSerialize);
         }
         
         protected override object Deserialize(System.Xml.Serialization.XmlSerializationReader reader) {
-            return ((XmlSerializationReader1)(reader)).Read1835_FlexViewDependencyEnumType();
+            return ((XmlSerializationReader1)(reader)).Read1209_FlexViewDependencyEnumType();
         }
     }
     
@@ -413,29 +349,11 @@ namespace FENVETIX.LS.UI.Core.Model {
         }
         
         protected override void Serialize(object objectToSerialize, System.Xml.Serialization.XmlSerializationWriter writer) {
-            ((XmlSerializationWriter1)(writer)).Write1836_FlexAddViewDependencyType(objectToSerialize);
+            ((XmlSerializationWriter1)(writer)).Write1208_FlexAddViewDependencyType(objectToSerialize);
         }
         
         protected override object Deserialize(System.Xml.Serialization.XmlSerializationReader reader) {
-            return ((XmlSerializationReader1)(reader)).Read1836_FlexAddViewDependencyType();
-        }
-    }
-    
-    /// <summary>
-    /// Showing and hiding KPIs is one record, FlexShowHideKPIType. Quick links and quick link
-    /// groups, by contrast, use separate show and hide records, each with its own element.
-    /// </summary>
-    public sealed class FlexShowHideKPITypeSerializer : XmlSerializer1 {
-        public override bool CanDeserialize(System.Xml.XmlReader xmlReader) {
-            return xmlReader.IsStartElement(@"FlexShowHideKPIType", @"");
-        }
-        
-        protected override void Serialize(object objectToSerialize, System.Xml.Serialization.XmlSerializationWriter writer) {
-            ((XmlSerializationWriter1)(writer)).Write1837_FlexShowHideKPIType(objectToSerialize);
-        }
-        
-        protected override object Deserialize(System.Xml.Serialization.XmlSerializationReader reader) {
-            return ((XmlSerializationReader1)(reader)).Read1837_FlexShowHideKPIType();
+            return ((XmlSerializationReader1)(reader)).Read1208_FlexAddViewDependencyType();
         }
     }
     
@@ -445,11 +363,11 @@ namespace FENVETIX.LS.UI.Core.Model {
         }
         
         protected override void Serialize(object objectToSerialize, System.Xml.Serialization.XmlSerializationWriter writer) {
-            ((XmlSerializationWriter1)(writer)).Write1838_FlexShowQuickLinkGroupType(objectToSerialize);
+            ((XmlSerializationWriter1)(writer)).Write1207_FlexShowQuickLinkGroupType(objectToSerialize);
         }
         
         protected override object Deserialize(System.Xml.Serialization.XmlSerializationReader reader) {
-            return ((XmlSerializationReader1)(reader)).Read1838_FlexShowQuickLinkGroupType();
+            return ((XmlSerializationReader1)(reader)).Read1207_FlexShowQuickLinkGroupType();
         }
     }
     
@@ -463,11 +381,11 @@ namespace FENVETIX.LS.UI.Core.Model {
         }
         
         protected override void Serialize(object objectToSerialize, System.Xml.Serialization.XmlSerializationWriter writer) {
-            ((XmlSerializationWriter1)(writer)).Write1839_FlexHideQuickLinkGroupType(objectToSerialize);
+            ((XmlSerializationWriter1)(writer)).Write1206_FlexHideQuickLinkGroupType(objectToSerialize);
         }
         
         protected override object Deserialize(System.Xml.Serialization.XmlSerializationReader reader) {
-            return ((XmlSerializationReader1)(reader)).Read1839_FlexHideQuickLinkGroupType();
+            return ((XmlSerializationReader1)(reader)).Read1206_FlexHideQuickLinkGroupType();
         }
     }
     
@@ -477,11 +395,11 @@ namespace FENVETIX.LS.UI.Core.Model {
         }
         
         protected override void Serialize(object objectToSerialize, System.Xml.Serialization.XmlSerializationWriter writer) {
-            ((XmlSerializationWriter1)(writer)).Write1840_FlexShowQuickLinkType(objectToSerialize);
+            ((XmlSerializationWriter1)(writer)).Write1205_FlexShowQuickLinkType(objectToSerialize);
         }
         
         protected override object Deserialize(System.Xml.Serialization.XmlSerializationReader reader) {
-            return ((XmlSerializationReader1)(reader)).Read1840_FlexShowQuickLinkType();
+            return ((XmlSerializationReader1)(reader)).Read1205_FlexShowQuickLinkType();
         }
     }
     
@@ -491,11 +409,11 @@ namespace FENVETIX.LS.UI.Core.Model {
         }
         
         protected override void Serialize(object objectToSerialize, System.Xml.Serialization.XmlSerializationWriter writer) {
-            ((XmlSerializationWriter1)(writer)).Write1841_FlexHideQuickLinkType(objectToSerialize);
+            ((XmlSerializationWriter1)(writer)).Write1204_FlexHideQuickLinkType(objectToSerialize);
         }
         
         protected override object Deserialize(System.Xml.Serialization.XmlSerializationReader reader) {
-            return ((XmlSerializationReader1)(reader)).Read1841_FlexHideQuickLinkType();
+            return ((XmlSerializationReader1)(reader)).Read1204_FlexHideQuickLinkType();
         }
     }
     
@@ -509,11 +427,11 @@ namespace FENVETIX.LS.UI.Core.Model {
         }
         
         protected override void Serialize(object objectToSerialize, System.Xml.Serialization.XmlSerializationWriter writer) {
-            ((XmlSerializationWriter1)(writer)).Write1842_FlexSetBrandLogoType(objectToSerialize);
+            ((XmlSerializationWriter1)(writer)).Write1203_FlexSetBrandLogoType(objectToSerialize);
         }
         
         protected override object Deserialize(System.Xml.Serialization.XmlSerializationReader reader) {
-            return ((XmlSerializationReader1)(reader)).Read1842_FlexSetBrandLogoType();
+            return ((XmlSerializationReader1)(reader)).Read1203_FlexSetBrandLogoType();
         }
     }
     
@@ -523,11 +441,11 @@ namespace FENVETIX.LS.UI.Core.Model {
         }
         
         protected override void Serialize(object objectToSerialize, System.Xml.Serialization.XmlSerializationWriter writer) {
-            ((XmlSerializationWriter1)(writer)).Write1843_FlexRemoveAssignedObjType(objectToSerialize);
+            ((XmlSerializationWriter1)(writer)).Write1202_FlexRemoveAssignedObjType(objectToSerialize);
         }
         
         protected override object Deserialize(System.Xml.Serialization.XmlSerializationReader reader) {
-            return ((XmlSerializationReader1)(reader)).Read1843_FlexRemoveAssignedObjType();
+            return ((XmlSerializationReader1)(reader)).Read1202_FlexRemoveAssignedObjType();
         }
     }
     
@@ -537,11 +455,11 @@ namespace FENVETIX.LS.UI.Core.Model {
         }
         
         protected override void Serialize(object objectToSerialize, System.Xml.Serialization.XmlSerializationWriter writer) {
-            ((XmlSerializationWriter1)(writer)).Write1844_FlexChangeViewSwitchTitleType(objectToSerialize);
+            ((XmlSerializationWriter1)(writer)).Write1197_FlexChangeViewSwitchTitleType(objectToSerialize);
         }
         
         protected override object Deserialize(System.Xml.Serialization.XmlSerializationReader reader) {
-            return ((XmlSerializationReader1)(reader)).Read1844_FlexChangeViewSwitchTitleType();
+            return ((XmlSerializationReader1)(reader)).Read1197_FlexChangeViewSwitchTitleType();
         }
     }
     
@@ -551,11 +469,11 @@ namespace FENVETIX.LS.UI.Core.Model {
         }
         
         protected override void Serialize(object objectToSerialize, System.Xml.Serialization.XmlSerializationWriter writer) {
-            ((XmlSerializationWriter1)(writer)).Write1845_FlexRemoveWocViewType(objectToSerialize);
+            ((XmlSerializationWriter1)(writer)).Write1196_FlexRemoveWocViewType(objectToSerialize);
         }
         
         protected override object Deserialize(System.Xml.Serialization.XmlSerializationReader reader) {
-            return ((XmlSerializationReader1)(reader)).Read1845_FlexRemoveWocViewType();
+            return ((XmlSerializationReader1)(reader)).Read1196_FlexRemoveWocViewType();
         }
     }
     
@@ -569,11 +487,11 @@ namespace FENVETIX.LS.UI.Core.Model {
         }
         
         protected override void Serialize(object objectToSerialize, System.Xml.Serialization.XmlSerializationWriter writer) {
-            ((XmlSerializationWriter1)(writer)).Write1846_FlexMoveWocViewSwitchType(objectToSerialize);
+            ((XmlSerializationWriter1)(writer)).Write1195_FlexMoveWocViewSwitchType(objectToSerialize);
         }
         
         protected override object Deserialize(System.Xml.Serialization.XmlSerializationReader reader) {
-            return ((XmlSerializationReader1)(reader)).Read1846_FlexMoveWocViewSwitchType();
+            return ((XmlSerializationReader1)(reader)).Read1195_FlexMoveWocViewSwitchType();
         }
     }
     
@@ -583,11 +501,11 @@ namespace FENVETIX.LS.UI.Core.Model {
         }
         
         protected override void Serialize(object objectToSerialize, System.Xml.Serialization.XmlSerializationWriter writer) {
-            ((XmlSerializationWriter1)(writer)).Write1847_FlexMoveWocRefType(objectToSerialize);
+            ((XmlSerializationWriter1)(writer)).Write1194_FlexMoveWocRefType(objectToSerialize);
         }
         
         protected override object Deserialize(System.Xml.Serialization.XmlSerializationReader reader) {
-            return ((XmlSerializationReader1)(reader)).Read1847_FlexMoveWocRefType();
+            return ((XmlSerializationReader1)(reader)).Read1194_FlexMoveWocRefType();
         }
     }
     
@@ -597,11 +515,11 @@ namespace FENVETIX.LS.UI.Core.Model {
         }
         
         protected override void Serialize(object objectToSerialize, System.Xml.Serialization.XmlSerializationWriter writer) {
-            ((XmlSerializationWriter1)(writer)).Write1848_FlexAddWocViewType(objectToSerialize);
+            ((XmlSerializationWriter1)(writer)).Write1192_FlexAddWocViewType(objectToSerialize);
         }
         
         protected override object Deserialize(System.Xml.Serialization.XmlSerializationReader reader) {
-            return ((XmlSerializationReader1)(reader)).Read1848_FlexAddWocViewType();
+            return ((XmlSerializationReader1)(reader)).Read1192_FlexAddWocViewType();
         }
     }
     
@@ -618,11 +536,11 @@ namespace FENVETIX.LS.UI.Core.Model {
         /// carry the same number.
         /// </summary>
         protected override void Serialize(object objectToSerialize, System.Xml.Serialization.XmlSerializationWriter writer) {
-            ((XmlSerializationWriter1)(writer)).Write1849_Item(objectToSerialize);
+            ((XmlSerializationWriter1)(writer)).Write1191_Item(objectToSerialize);
         }
         
         protected override object Deserialize(System.Xml.Serialization.XmlSerializationReader reader) {
-            return ((XmlSerializationReader1)(reader)).Read1849_Item();
+            return ((XmlSerializationReader1)(reader)).Read1191_Item();
         }
     }
     
@@ -632,11 +550,11 @@ namespace FENVETIX.LS.UI.Core.Model {
         }
         
         protected override void Serialize(object objectToSerialize, System.Xml.Serialization.XmlSerializationWriter writer) {
-            ((XmlSerializationWriter1)(writer)).Write1850_FlexUsedSectionGroupItemType(objectToSerialize);
+            ((XmlSerializationWriter1)(writer)).Write1190_FlexUsedSectionGroupItemType(objectToSerialize);
         }
         
         protected override object Deserialize(System.Xml.Serialization.XmlSerializationReader reader) {
-            return ((XmlSerializationReader1)(reader)).Read1850_FlexUsedSectionGroupItemType();
+            return ((XmlSerializationReader1)(reader)).Read1190_FlexUsedSectionGroupItemType();
         }
     }
     
@@ -646,11 +564,11 @@ namespace FENVETIX.LS.UI.Core.Model {
         }
         
         protected override void Serialize(object objectToSerialize, System.Xml.Serialization.XmlSerializationWriter writer) {
-            ((XmlSerializationWriter1)(writer)).Write1851_FlexUsedDataFieldType(objectToSerialize);
+            ((XmlSerializationWriter1)(writer)).Write1189_FlexUsedDataFieldType(objectToSerialize);
         }
         
         protected override object Deserialize(System.Xml.Serialization.XmlSerializationReader reader) {
-            return ((XmlSerializationReader1)(reader)).Read1851_FlexUsedDataFieldType();
+            return ((XmlSerializationReader1)(reader)).Read1189_FlexUsedDataFieldType();
         }
     }
     
@@ -664,29 +582,11 @@ namespace FENVETIX.LS.UI.Core.Model {
         }
         
         protected override void Serialize(object objectToSerialize, System.Xml.Serialization.XmlSerializationWriter writer) {
-            ((XmlSerializationWriter1)(writer)).Write1852_FlexMandatoryPropertyType(objectToSerialize);
+            ((XmlSerializationWriter1)(writer)).Write1188_FlexMandatoryPropertyType(objectToSerialize);
         }
         
         protected override object Deserialize(System.Xml.Serialization.XmlSerializationReader reader) {
-            return ((XmlSerializationReader1)(reader)).Read1852_FlexMandatoryPropertyType();
-        }
-    }
-    
-    /// <summary>
-    /// The field order and field visibility records have distinct elements and numbers, 1853 and
-    /// 1854. Both require the empty namespace.
-    /// </summary>
-    public sealed class FlexChangeFieldOrderTypeSerializer : XmlSerializer1 {
-        public override bool CanDeserialize(System.Xml.XmlReader xmlReader) {
-            return xmlReader.IsStartElement(@"FlexChangeFieldOrderType", @"");
-        }
-        
-        protected override void Serialize(object objectToSerialize, System.Xml.Serialization.XmlSerializationWriter writer) {
-            ((XmlSerializationWriter1)(writer)).Write1853_FlexChangeFieldOrderType(objectToSerialize);
-        }
-        
-        protected override object Deserialize(System.Xml.Serialization.XmlSerializationReader reader) {
-            return ((XmlSerializationReader1)(reader)).Read1853_FlexChangeFieldOrderType();
+            return ((XmlSerializationReader1)(reader)).Read1188_FlexMandatoryPropertyType();
         }
     }
     
@@ -696,11 +596,11 @@ namespace FENVETIX.LS.UI.Core.Model {
         }
         
         protected override void Serialize(object objectToSerialize, System.Xml.Serialization.XmlSerializationWriter writer) {
-            ((XmlSerializationWriter1)(writer)).Write1854_FlexChangeFieldVisibilityType(objectToSerialize);
+            ((XmlSerializationWriter1)(writer)).Write1187_FlexChangeFieldVisibilityType(objectToSerialize);
         }
         
         protected override object Deserialize(System.Xml.Serialization.XmlSerializationReader reader) {
-            return ((XmlSerializationReader1)(reader)).Read1854_FlexChangeFieldVisibilityType();
+            return ((XmlSerializationReader1)(reader)).Read1187_FlexChangeFieldVisibilityType();
         }
     }
 }

@@ -28,7 +28,7 @@ namespace FENVETIX.LS.UI.Core.Model {
         /// The object is passed on as System.Object, so its runtime type is not checked here.
         /// </summary>
         protected override void Serialize(System.Object objectToSerialize, System.Xml.Serialization.XmlSerializationWriter writer) {
-            ((XmlSerializationWriter1)(writer)).Write1634_SingleLegendItemType(objectToSerialize);
+            ((XmlSerializationWriter1)(writer)).Write1115_SingleLegendItemType(objectToSerialize);
         }
         
         /// <summary>
@@ -37,7 +37,7 @@ namespace FENVETIX.LS.UI.Core.Model {
         /// System.Object and the caller has to cast it.
         /// </summary>
         protected override System.Object Deserialize(System.Xml.Serialization.XmlSerializationReader reader) {
-            return ((XmlSerializationReader1)(reader)).Read1634_SingleLegendItemType();
+            return ((XmlSerializationReader1)(reader)).Read1115_SingleLegendItemType();
         }
     }
     
@@ -53,11 +53,11 @@ namespace FENVETIX.LS.UI.Core.Model {
         }
         
         protected override void Serialize(System.Object objectToSerialize, System.Xml.Serialization.XmlSerializationWriter writer) {
-            ((XmlSerializationWriter1)(writer)).Write1635_CalendarPaneType(objectToSerialize);
+            ((XmlSerializationWriter1)(writer)).Write1097_CalendarPaneType(objectToSerialize);
         }
         
         protected override System.Object Deserialize(System.Xml.Serialization.XmlSerializationReader reader) {
-            return ((XmlSerializationReader1)(reader)).Read1635_CalendarPaneType();
+            return ((XmlSerializationReader1)(reader)).Read1097_CalendarPaneType();
         }
     }
     
@@ -72,11 +72,11 @@ namespace FENVETIX.LS.UI.Core.Model {
         }
         
         protected override void Serialize(System.Object objectToSerialize, System.Xml.Serialization.XmlSerializationWriter writer) {
-            ((XmlSerializationWriter1)(writer)).Write1636_CalendarViewType(objectToSerialize);
+            ((XmlSerializationWriter1)(writer)).Write1098_CalendarViewType(objectToSerialize);
         }
         
         protected override System.Object Deserialize(System.Xml.Serialization.XmlSerializationReader reader) {
-            return ((XmlSerializationReader1)(reader)).Read1636_CalendarViewType();
+            return ((XmlSerializationReader1)(reader)).Read1098_CalendarViewType();
         }
     }
     
@@ -91,11 +91,11 @@ namespace FENVETIX.LS.UI.Core.Model {
         }
         
         protected override void Serialize(System.Object objectToSerialize, System.Xml.Serialization.XmlSerializationWriter writer) {
-            ((XmlSerializationWriter1)(writer)).Write1637_CalendarYearViewType(objectToSerialize);
+            ((XmlSerializationWriter1)(writer)).Write1099_CalendarYearViewType(objectToSerialize);
         }
         
         protected override System.Object Deserialize(System.Xml.Serialization.XmlSerializationReader reader) {
-            return ((XmlSerializationReader1)(reader)).Read1637_CalendarYearViewType();
+            return ((XmlSerializationReader1)(reader)).Read1099_CalendarYearViewType();
         }
     }
     
@@ -110,11 +110,11 @@ namespace FENVETIX.LS.UI.Core.Model {
         }
         
         protected override void Serialize(System.Object objectToSerialize, System.Xml.Serialization.XmlSerializationWriter writer) {
-            ((XmlSerializationWriter1)(writer)).Write1638_CalendarEntryListType(objectToSerialize);
+            ((XmlSerializationWriter1)(writer)).Write1100_CalendarEntryListType(objectToSerialize);
         }
         
         protected override System.Object Deserialize(System.Xml.Serialization.XmlSerializationReader reader) {
-            return ((XmlSerializationReader1)(reader)).Read1638_CalendarEntryListType();
+            return ((XmlSerializationReader1)(reader)).Read1100_CalendarEntryListType();
         }
     }
     
@@ -129,11 +129,11 @@ namespace FENVETIX.LS.UI.Core.Model {
         }
         
         protected override void Serialize(System.Object objectToSerialize, System.Xml.Serialization.XmlSerializationWriter writer) {
-            ((XmlSerializationWriter1)(writer)).Write1639_EntryListColumnType(objectToSerialize);
+            ((XmlSerializationWriter1)(writer)).Write1101_EntryListColumnType(objectToSerialize);
         }
         
         protected override System.Object Deserialize(System.Xml.Serialization.XmlSerializationReader reader) {
-            return ((XmlSerializationReader1)(reader)).Read1639_EntryListColumnType();
+            return ((XmlSerializationReader1)(reader)).Read1101_EntryListColumnType();
         }
     }
     
@@ -147,11 +147,11 @@ namespace FENVETIX.LS.UI.Core.Model {
         }
         
         protected override void Serialize(System.Object objectToSerialize, System.Xml.Serialization.XmlSerializationWriter writer) {
-            ((XmlSerializationWriter1)(writer)).Write1640_CalendarMoreNavigationType(objectToSerialize);
+            ((XmlSerializationWriter1)(writer)).Write1102_CalendarMoreNavigationType(objectToSerialize);
         }
         
         protected override System.Object Deserialize(System.Xml.Serialization.XmlSerializationReader reader) {
-            return ((XmlSerializationReader1)(reader)).Read1640_CalendarMoreNavigationType();
+            return ((XmlSerializationReader1)(reader)).Read1102_CalendarMoreNavigationType();
         }
     }
     
@@ -166,11 +166,11 @@ namespace FENVETIX.LS.UI.Core.Model {
         }
         
         protected override void Serialize(System.Object objectToSerialize, System.Xml.Serialization.XmlSerializationWriter writer) {
-            ((XmlSerializationWriter1)(writer)).Write1641_CalendarMonthViewType(objectToSerialize);
+            ((XmlSerializationWriter1)(writer)).Write1103_CalendarMonthViewType(objectToSerialize);
         }
         
         protected override System.Object Deserialize(System.Xml.Serialization.XmlSerializationReader reader) {
-            return ((XmlSerializationReader1)(reader)).Read1641_CalendarMonthViewType();
+            return ((XmlSerializationReader1)(reader)).Read1103_CalendarMonthViewType();
         }
     }
     
@@ -184,11 +184,11 @@ namespace FENVETIX.LS.UI.Core.Model {
         }
         
         protected override void Serialize(System.Object objectToSerialize, System.Xml.Serialization.XmlSerializationWriter writer) {
-            ((XmlSerializationWriter1)(writer)).Write1642_DayOfWeekType(objectToSerialize);
+            ((XmlSerializationWriter1)(writer)).Write1104_DayOfWeekType(objectToSerialize);
         }
         
         protected override System.Object Deserialize(System.Xml.Serialization.XmlSerializationReader reader) {
-            return ((XmlSerializationReader1)(reader)).Read1642_DayOfWeekType();
+            return ((XmlSerializationReader1)(reader)).Read1104_DayOfWeekType();
         }
     }
     
@@ -203,11 +203,11 @@ namespace FENVETIX.LS.UI.Core.Model {
         }
         
         protected override void Serialize(System.Object objectToSerialize, System.Xml.Serialization.XmlSerializationWriter writer) {
-            ((XmlSerializationWriter1)(writer)).Write1643_CalendarWeekViewType(objectToSerialize);
+            ((XmlSerializationWriter1)(writer)).Write1105_CalendarWeekViewType(objectToSerialize);
         }
         
         protected override System.Object Deserialize(System.Xml.Serialization.XmlSerializationReader reader) {
-            return ((XmlSerializationReader1)(reader)).Read1643_CalendarWeekViewType();
+            return ((XmlSerializationReader1)(reader)).Read1105_CalendarWeekViewType();
         }
     }
     
@@ -221,11 +221,11 @@ namespace FENVETIX.LS.UI.Core.Model {
         }
         
         protected override void Serialize(System.Object objectToSerialize, System.Xml.Serialization.XmlSerializationWriter writer) {
-            ((XmlSerializationWriter1)(writer)).Write1644_CalendarTimeScaleType(objectToSerialize);
+            ((XmlSerializationWriter1)(writer)).Write1106_CalendarTimeScaleType(objectToSerialize);
         }
         
         protected override System.Object Deserialize(System.Xml.Serialization.XmlSerializationReader reader) {
-            return ((XmlSerializationReader1)(reader)).Read1644_CalendarTimeScaleType();
+            return ((XmlSerializationReader1)(reader)).Read1106_CalendarTimeScaleType();
         }
     }
     
@@ -239,11 +239,11 @@ namespace FENVETIX.LS.UI.Core.Model {
         }
         
         protected override void Serialize(System.Object objectToSerialize, System.Xml.Serialization.XmlSerializationWriter writer) {
-            ((XmlSerializationWriter1)(writer)).Write1645_CalendarWeekType(objectToSerialize);
+            ((XmlSerializationWriter1)(writer)).Write1107_CalendarWeekType(objectToSerialize);
         }
         
         protected override System.Object Deserialize(System.Xml.Serialization.XmlSerializationReader reader) {
-            return ((XmlSerializationReader1)(reader)).Read1645_CalendarWeekType();
+            return ((XmlSerializationReader1)(reader)).Read1107_CalendarWeekType();
         }
     }
     
@@ -257,11 +257,11 @@ namespace FENVETIX.LS.UI.Core.Model {
         }
         
         protected override void Serialize(System.Object objectToSerialize, System.Xml.Serialization.XmlSerializationWriter writer) {
-            ((XmlSerializationWriter1)(writer)).Write1646_CalendarDayViewType(objectToSerialize);
+            ((XmlSerializationWriter1)(writer)).Write1108_CalendarDayViewType(objectToSerialize);
         }
         
         protected override System.Object Deserialize(System.Xml.Serialization.XmlSerializationReader reader) {
-            return ((XmlSerializationReader1)(reader)).Read1646_CalendarDayViewType();
+            return ((XmlSerializationReader1)(reader)).Read1108_CalendarDayViewType();
         }
     }
     
@@ -275,11 +275,11 @@ namespace FENVETIX.LS.UI.Core.Model {
         }
         
         protected override void Serialize(System.Object objectToSerialize, System.Xml.Serialization.XmlSerializationWriter writer) {
-            ((XmlSerializationWriter1)(writer)).Write1647_CalendarEntryType(objectToSerialize);
+            ((XmlSerializationWriter1)(writer)).Write1109_CalendarEntryType(objectToSerialize);
         }
         
         protected override System.Object Deserialize(System.Xml.Serialization.XmlSerializationReader reader) {
-            return ((XmlSerializationReader1)(reader)).Read1647_CalendarEntryType();
+            return ((XmlSerializationReader1)(reader)).Read1109_CalendarEntryType();
         }
     }
     
@@ -293,11 +293,11 @@ namespace FENVETIX.LS.UI.Core.Model {
         }
         
         protected override void Serialize(System.Object objectToSerialize, System.Xml.Serialization.XmlSerializationWriter writer) {
-            ((XmlSerializationWriter1)(writer)).Write1648_DayPatternType(objectToSerialize);
+            ((XmlSerializationWriter1)(writer)).Write1110_DayPatternType(objectToSerialize);
         }
         
         protected override System.Object Deserialize(System.Xml.Serialization.XmlSerializationReader reader) {
-            return ((XmlSerializationReader1)(reader)).Read1648_DayPatternType();
+            return ((XmlSerializationReader1)(reader)).Read1110_DayPatternType();
         }
     }
     
@@ -311,11 +311,11 @@ namespace FENVETIX.LS.UI.Core.Model {
         }
         
         protected override void Serialize(System.Object objectToSerialize, System.Xml.Serialization.XmlSerializationWriter writer) {
-            ((XmlSerializationWriter1)(writer)).Write1649_WorkingTimeType(objectToSerialize);
+            ((XmlSerializationWriter1)(writer)).Write1111_WorkingTimeType(objectToSerialize);
         }
         
         protected override System.Object Deserialize(System.Xml.Serialization.XmlSerializationReader reader) {
-            return ((XmlSerializationReader1)(reader)).Read1649_WorkingTimeType();
+            return ((XmlSerializationReader1)(reader)).Read1111_WorkingTimeType();
         }
     }
     
@@ -329,11 +329,11 @@ namespace FENVETIX.LS.UI.Core.Model {
         }
         
         protected override void Serialize(System.Object objectToSerialize, System.Xml.Serialization.XmlSerializationWriter writer) {
-            ((XmlSerializationWriter1)(writer)).Write1650_RecurrenceDayPatternType(objectToSerialize);
+            ((XmlSerializationWriter1)(writer)).Write1112_RecurrenceDayPatternType(objectToSerialize);
         }
         
         protected override System.Object Deserialize(System.Xml.Serialization.XmlSerializationReader reader) {
-            return ((XmlSerializationReader1)(reader)).Read1650_RecurrenceDayPatternType();
+            return ((XmlSerializationReader1)(reader)).Read1112_RecurrenceDayPatternType();
         }
     }
     
@@ -347,11 +347,11 @@ namespace FENVETIX.LS.UI.Core.Model {
         }
         
         protected override void Serialize(System.Object objectToSerialize, System.Xml.Serialization.XmlSerializationWriter writer) {
-            ((XmlSerializationWriter1)(writer)).Write1651_CalendarViewSelectionType(objectToSerialize);
+            ((XmlSerializationWriter1)(writer)).Write1113_CalendarViewSelectionType(objectToSerialize);
         }
         
         protected override System.Object Deserialize(System.Xml.Serialization.XmlSerializationReader reader) {
-            return ((XmlSerializationReader1)(reader)).Read1651_CalendarViewSelectionType();
+            return ((XmlSerializationReader1)(reader)).Read1113_CalendarViewSelectionType();
         }
     }
     
@@ -365,47 +365,11 @@ namespace FENVETIX.LS.UI.Core.Model {
         }
         
         protected override void Serialize(System.Object objectToSerialize, System.Xml.Serialization.XmlSerializationWriter writer) {
-            ((XmlSerializationWriter1)(writer)).Write1652_CalendarViewSwitchType(objectToSerialize);
+            ((XmlSerializationWriter1)(writer)).Write1117_CalendarViewSwitchType(objectToSerialize);
         }
         
         protected override System.Object Deserialize(System.Xml.Serialization.XmlSerializationReader reader) {
-            return ((XmlSerializationReader1)(reader)).Read1652_CalendarViewSwitchType();
-        }
-    }
-    
-    /// <summary>
-    /// This class follows the same pattern for TimelinePaneType.
-    /// </summary>
-    public sealed class TimelinePaneTypeSerializer : XmlSerializer1 {
-        
-        public override System.Boolean CanDeserialize(System.Xml.XmlReader xmlReader) {
-            return xmlReader.IsStartElement("TimelinePaneType", "");
-        }
-        
-        protected override void Serialize(System.Object objectToSerialize, System.Xml.Serialization.XmlSerializationWriter writer) {
-            ((XmlSerializationWriter1)(writer)).Write1653_TimelinePaneType(objectToSerialize);
-        }
-        
-        protected override System.Object Deserialize(System.Xml.Serialization.XmlSerializationReader reader) {
-            return ((XmlSerializationReader1)(reader)).Read1653_TimelinePaneType();
-        }
-    }
-    
-    /// <summary>
-    /// This class follows the same pattern for ThingCardType.
-    /// </summary>
-    public sealed class ThingCardTypeSerializer : XmlSerializer1 {
-        
-        public override System.Boolean CanDeserialize(System.Xml.XmlReader xmlReader) {
-            return xmlReader.IsStartElement("ThingCardType", "");
-        }
-        
-        protected override void Serialize(System.Object objectToSerialize, System.Xml.Serialization.XmlSerializationWriter writer) {
-            ((XmlSerializationWriter1)(writer)).Write1654_ThingCardType(objectToSerialize);
-        }
-        
-        protected override System.Object Deserialize(System.Xml.Serialization.XmlSerializationReader reader) {
-            return ((XmlSerializationReader1)(reader)).Read1654_ThingCardType();
+            return ((XmlSerializationReader1)(reader)).Read1117_CalendarViewSwitchType();
         }
     }
     
@@ -419,47 +383,11 @@ namespace FENVETIX.LS.UI.Core.Model {
         }
         
         protected override void Serialize(System.Object objectToSerialize, System.Xml.Serialization.XmlSerializationWriter writer) {
-            ((XmlSerializationWriter1)(writer)).Write1655_FormPaneType(objectToSerialize);
+            ((XmlSerializationWriter1)(writer)).Write1125_FormPaneType(objectToSerialize);
         }
         
         protected override System.Object Deserialize(System.Xml.Serialization.XmlSerializationReader reader) {
-            return ((XmlSerializationReader1)(reader)).Read1655_FormPaneType();
-        }
-    }
-    
-    /// <summary>
-    /// The "S" in "WorkSpace" is capitalised, and the match fails for "WorkspacePaneType".
-    /// </summary>
-    public sealed class WorkSpacePaneTypeSerializer : XmlSerializer1 {
-        
-        public override System.Boolean CanDeserialize(System.Xml.XmlReader xmlReader) {
-            return xmlReader.IsStartElement("WorkSpacePaneType", "");
-        }
-        
-        protected override void Serialize(System.Object objectToSerialize, System.Xml.Serialization.XmlSerializationWriter writer) {
-            ((XmlSerializationWriter1)(writer)).Write1656_WorkSpacePaneType(objectToSerialize);
-        }
-        
-        protected override System.Object Deserialize(System.Xml.Serialization.XmlSerializationReader reader) {
-            return ((XmlSerializationReader1)(reader)).Read1656_WorkSpacePaneType();
-        }
-    }
-    
-    /// <summary>
-    /// This class follows the same pattern for WorkSpaceElementType.
-    /// </summary>
-    public sealed class WorkSpaceElementTypeSerializer : XmlSerializer1 {
-        
-        public override System.Boolean CanDeserialize(System.Xml.XmlReader xmlReader) {
-            return xmlReader.IsStartElement("WorkSpaceElementType", "");
-        }
-        
-        protected override void Serialize(System.Object objectToSerialize, System.Xml.Serialization.XmlSerializationWriter writer) {
-            ((XmlSerializationWriter1)(writer)).Write1657_WorkSpaceElementType(objectToSerialize);
-        }
-        
-        protected override System.Object Deserialize(System.Xml.Serialization.XmlSerializationReader reader) {
-            return ((XmlSerializationReader1)(reader)).Read1657_WorkSpaceElementType();
+            return ((XmlSerializationReader1)(reader)).Read1125_FormPaneType();
         }
     }
     
@@ -474,11 +402,11 @@ namespace FENVETIX.LS.UI.Core.Model {
         }
         
         protected override void Serialize(System.Object objectToSerialize, System.Xml.Serialization.XmlSerializationWriter writer) {
-            ((XmlSerializationWriter1)(writer)).Write1658_TrayBasePaneType(objectToSerialize);
+            ((XmlSerializationWriter1)(writer)).Write1118_TrayBasePaneType(objectToSerialize);
         }
         
         protected override System.Object Deserialize(System.Xml.Serialization.XmlSerializationReader reader) {
-            return ((XmlSerializationReader1)(reader)).Read1658_TrayBasePaneType();
+            return ((XmlSerializationReader1)(reader)).Read1118_TrayBasePaneType();
         }
     }
     
@@ -492,11 +420,11 @@ namespace FENVETIX.LS.UI.Core.Model {
         }
         
         protected override void Serialize(System.Object objectToSerialize, System.Xml.Serialization.XmlSerializationWriter writer) {
-            ((XmlSerializationWriter1)(writer)).Write1659_QuickLinkType(objectToSerialize);
+            ((XmlSerializationWriter1)(writer)).Write1120_QuickLinkType(objectToSerialize);
         }
         
         protected override System.Object Deserialize(System.Xml.Serialization.XmlSerializationReader reader) {
-            return ((XmlSerializationReader1)(reader)).Read1659_QuickLinkType();
+            return ((XmlSerializationReader1)(reader)).Read1120_QuickLinkType();
         }
     }
     
@@ -510,11 +438,11 @@ namespace FENVETIX.LS.UI.Core.Model {
         }
         
         protected override void Serialize(System.Object objectToSerialize, System.Xml.Serialization.XmlSerializationWriter writer) {
-            ((XmlSerializationWriter1)(writer)).Write1660_QuickLinkGroupType(objectToSerialize);
+            ((XmlSerializationWriter1)(writer)).Write1121_QuickLinkGroupType(objectToSerialize);
         }
         
         protected override System.Object Deserialize(System.Xml.Serialization.XmlSerializationReader reader) {
-            return ((XmlSerializationReader1)(reader)).Read1660_QuickLinkGroupType();
+            return ((XmlSerializationReader1)(reader)).Read1121_QuickLinkGroupType();
         }
     }
     
@@ -528,11 +456,11 @@ namespace FENVETIX.LS.UI.Core.Model {
         }
         
         protected override void Serialize(System.Object objectToSerialize, System.Xml.Serialization.XmlSerializationWriter writer) {
-            ((XmlSerializationWriter1)(writer)).Write1661_CustomPaneType(objectToSerialize);
+            ((XmlSerializationWriter1)(writer)).Write1119_CustomPaneType(objectToSerialize);
         }
         
         protected override System.Object Deserialize(System.Xml.Serialization.XmlSerializationReader reader) {
-            return ((XmlSerializationReader1)(reader)).Read1661_CustomPaneType();
+            return ((XmlSerializationReader1)(reader)).Read1119_CustomPaneType();
         }
     }
     
@@ -546,11 +474,11 @@ namespace FENVETIX.LS.UI.Core.Model {
         }
         
         protected override void Serialize(System.Object objectToSerialize, System.Xml.Serialization.XmlSerializationWriter writer) {
-            ((XmlSerializationWriter1)(writer)).Write1662_ServiceMapType(objectToSerialize);
+            ((XmlSerializationWriter1)(writer)).Write1122_ServiceMapType(objectToSerialize);
         }
         
         protected override System.Object Deserialize(System.Xml.Serialization.XmlSerializationReader reader) {
-            return ((XmlSerializationReader1)(reader)).Read1662_ServiceMapType();
+            return ((XmlSerializationReader1)(reader)).Read1122_ServiceMapType();
         }
     }
     
@@ -564,11 +492,11 @@ namespace FENVETIX.LS.UI.Core.Model {
         }
         
         protected override void Serialize(System.Object objectToSerialize, System.Xml.Serialization.XmlSerializationWriter writer) {
-            ((XmlSerializationWriter1)(writer)).Write1663_ServiceMapGroupType(objectToSerialize);
+            ((XmlSerializationWriter1)(writer)).Write1123_ServiceMapGroupType(objectToSerialize);
         }
         
         protected override System.Object Deserialize(System.Xml.Serialization.XmlSerializationReader reader) {
-            return ((XmlSerializationReader1)(reader)).Read1663_ServiceMapGroupType();
+            return ((XmlSerializationReader1)(reader)).Read1123_ServiceMapGroupType();
         }
     }
     
@@ -582,11 +510,11 @@ namespace FENVETIX.LS.UI.Core.Model {
         }
         
         protected override void Serialize(System.Object objectToSerialize, System.Xml.Serialization.XmlSerializationWriter writer) {
-            ((XmlSerializationWriter1)(writer)).Write1664_EmbedComponentPaneType(objectToSerialize);
+            ((XmlSerializationWriter1)(writer)).Write1124_EmbedComponentPaneType(objectToSerialize);
         }
         
         protected override System.Object Deserialize(System.Xml.Serialization.XmlSerializationReader reader) {
-            return ((XmlSerializationReader1)(reader)).Read1664_EmbedComponentPaneType();
+            return ((XmlSerializationReader1)(reader)).Read1124_EmbedComponentPaneType();
         }
     }
     
@@ -601,11 +529,11 @@ namespace FENVETIX.LS.UI.Core.Model {
         }
         
         protected override void Serialize(System.Object objectToSerialize, System.Xml.Serialization.XmlSerializationWriter writer) {
-            ((XmlSerializationWriter1)(writer)).Write1665_HierarchicalGraphPaneType(objectToSerialize);
+            ((XmlSerializationWriter1)(writer)).Write1132_HierarchicalGraphPaneType(objectToSerialize);
         }
         
         protected override System.Object Deserialize(System.Xml.Serialization.XmlSerializationReader reader) {
-            return ((XmlSerializationReader1)(reader)).Read1665_HierarchicalGraphPaneType();
+            return ((XmlSerializationReader1)(reader)).Read1132_HierarchicalGraphPaneType();
         }
     }
     
@@ -619,11 +547,11 @@ namespace FENVETIX.LS.UI.Core.Model {
         }
         
         protected override void Serialize(System.Object objectToSerialize, System.Xml.Serialization.XmlSerializationWriter writer) {
-            ((XmlSerializationWriter1)(writer)).Write1666_HierarchicalGraphType(objectToSerialize);
+            ((XmlSerializationWriter1)(writer)).Write1133_HierarchicalGraphType(objectToSerialize);
         }
         
         protected override System.Object Deserialize(System.Xml.Serialization.XmlSerializationReader reader) {
-            return ((XmlSerializationReader1)(reader)).Read1666_HierarchicalGraphType();
+            return ((XmlSerializationReader1)(reader)).Read1133_HierarchicalGraphType();
         }
     }
     
@@ -637,11 +565,11 @@ namespace FENVETIX.LS.UI.Core.Model {
         }
         
         protected override void Serialize(System.Object objectToSerialize, System.Xml.Serialization.XmlSerializationWriter writer) {
-            ((XmlSerializationWriter1)(writer)).Write1667_NodeConfigurationType(objectToSerialize);
+            ((XmlSerializationWriter1)(writer)).Write1134_NodeConfigurationType(objectToSerialize);
         }
         
         protected override System.Object Deserialize(System.Xml.Serialization.XmlSerializationReader reader) {
-            return ((XmlSerializationReader1)(reader)).Read1667_NodeConfigurationType();
+            return ((XmlSerializationReader1)(reader)).Read1134_NodeConfigurationType();
         }
     }
     
@@ -655,11 +583,11 @@ namespace FENVETIX.LS.UI.Core.Model {
         }
         
         protected override void Serialize(System.Object objectToSerialize, System.Xml.Serialization.XmlSerializationWriter writer) {
-            ((XmlSerializationWriter1)(writer)).Write1668_DropEventType(objectToSerialize);
+            ((XmlSerializationWriter1)(writer)).Write1135_DropEventType(objectToSerialize);
         }
         
         protected override System.Object Deserialize(System.Xml.Serialization.XmlSerializationReader reader) {
-            return ((XmlSerializationReader1)(reader)).Read1668_DropEventType();
+            return ((XmlSerializationReader1)(reader)).Read1135_DropEventType();
         }
     }
     
@@ -673,11 +601,11 @@ namespace FENVETIX.LS.UI.Core.Model {
         }
         
         protected override void Serialize(System.Object objectToSerialize, System.Xml.Serialization.XmlSerializationWriter writer) {
-            ((XmlSerializationWriter1)(writer)).Write1669_HierarchicalGraphLayoutType(objectToSerialize);
+            ((XmlSerializationWriter1)(writer)).Write1136_HierarchicalGraphLayoutType(objectToSerialize);
         }
         
         protected override System.Object Deserialize(System.Xml.Serialization.XmlSerializationReader reader) {
-            return ((XmlSerializationReader1)(reader)).Read1669_HierarchicalGraphLayoutType();
+            return ((XmlSerializationReader1)(reader)).Read1136_HierarchicalGraphLayoutType();
         }
     }
     
@@ -691,11 +619,11 @@ namespace FENVETIX.LS.UI.Core.Model {
         }
         
         protected override void Serialize(System.Object objectToSerialize, System.Xml.Serialization.XmlSerializationWriter writer) {
-            ((XmlSerializationWriter1)(writer)).Write1670_TemplateAreaType(objectToSerialize);
+            ((XmlSerializationWriter1)(writer)).Write1137_TemplateAreaType(objectToSerialize);
         }
         
         protected override System.Object Deserialize(System.Xml.Serialization.XmlSerializationReader reader) {
-            return ((XmlSerializationReader1)(reader)).Read1670_TemplateAreaType();
+            return ((XmlSerializationReader1)(reader)).Read1137_TemplateAreaType();
         }
     }
     
@@ -706,11 +634,11 @@ namespace FENVETIX.LS.UI.Core.Model {
         }
         
         protected override void Serialize(System.Object objectToSerialize, System.Xml.Serialization.XmlSerializationWriter writer) {
-            ((XmlSerializationWriter1)(writer)).Write1671_TemplateType(objectToSerialize);
+            ((XmlSerializationWriter1)(writer)).Write1138_TemplateType(objectToSerialize);
         }
         
         protected override System.Object Deserialize(System.Xml.Serialization.XmlSerializationReader reader) {
-            return ((XmlSerializationReader1)(reader)).Read1671_TemplateType();
+            return ((XmlSerializationReader1)(reader)).Read1138_TemplateType();
         }
     }
     
@@ -725,65 +653,11 @@ namespace FENVETIX.LS.UI.Core.Model {
         }
         
         protected override void Serialize(System.Object objectToSerialize, System.Xml.Serialization.XmlSerializationWriter writer) {
-            ((XmlSerializationWriter1)(writer)).Write1672_TemplateAccordianType(objectToSerialize);
+            ((XmlSerializationWriter1)(writer)).Write1139_TemplateAccordianType(objectToSerialize);
         }
         
         protected override System.Object Deserialize(System.Xml.Serialization.XmlSerializationReader reader) {
-            return ((XmlSerializationReader1)(reader)).Read1672_TemplateAccordianType();
-        }
-    }
-    
-    /// <summary>
-    /// This class follows the same pattern for ImagePaneType.
-    /// </summary>
-    public sealed class ImagePaneTypeSerializer : XmlSerializer1 {
-        
-        public override System.Boolean CanDeserialize(System.Xml.XmlReader xmlReader) {
-            return xmlReader.IsStartElement("ImagePaneType", "");
-        }
-        
-        protected override void Serialize(System.Object objectToSerialize, System.Xml.Serialization.XmlSerializationWriter writer) {
-            ((XmlSerializationWriter1)(writer)).Write1673_ImagePaneType(objectToSerialize);
-        }
-        
-        protected override System.Object Deserialize(System.Xml.Serialization.XmlSerializationReader reader) {
-            return ((XmlSerializationReader1)(reader)).Read1673_ImagePaneType();
-        }
-    }
-    
-    /// <summary>
-    /// MapPaneType and MapBindingType are separate roots.
-    /// </summary>
-    public sealed class MapPaneTypeSerializer : XmlSerializer1 {
-        
-        public override System.Boolean CanDeserialize(System.Xml.XmlReader xmlReader) {
-            return xmlReader.IsStartElement("MapPaneType", "");
-        }
-        
-        protected override void Serialize(System.Object objectToSerialize, System.Xml.Serialization.XmlSerializationWriter writer) {
-            ((XmlSerializationWriter1)(writer)).Write1674_MapPaneType(objectToSerialize);
-        }
-        
-        protected override System.Object Deserialize(System.Xml.Serialization.XmlSerializationReader reader) {
-            return ((XmlSerializationReader1)(reader)).Read1674_MapPaneType();
-        }
-    }
-    
-    /// <summary>
-    /// This class follows the same pattern for MapBindingType.
-    /// </summary>
-    public sealed class MapBindingTypeSerializer : XmlSerializer1 {
-        
-        public override System.Boolean CanDeserialize(System.Xml.XmlReader xmlReader) {
-            return xmlReader.IsStartElement("MapBindingType", "");
-        }
-        
-        protected override void Serialize(System.Object objectToSerialize, System.Xml.Serialization.XmlSerializationWriter writer) {
-            ((XmlSerializationWriter1)(writer)).Write1675_MapBindingType(objectToSerialize);
-        }
-        
-        protected override System.Object Deserialize(System.Xml.Serialization.XmlSerializationReader reader) {
-            return ((XmlSerializationReader1)(reader)).Read1675_MapBindingType();
+            return ((XmlSerializationReader1)(reader)).Read1139_TemplateAccordianType();
         }
     }
     
@@ -797,11 +671,11 @@ namespace FENVETIX.LS.UI.Core.Model {
         }
         
         protected override void Serialize(System.Object objectToSerialize, System.Xml.Serialization.XmlSerializationWriter writer) {
-            ((XmlSerializationWriter1)(writer)).Write1676_HtmlPaneType(objectToSerialize);
+            ((XmlSerializationWriter1)(writer)).Write1140_HtmlPaneType(objectToSerialize);
         }
         
         protected override System.Object Deserialize(System.Xml.Serialization.XmlSerializationReader reader) {
-            return ((XmlSerializationReader1)(reader)).Read1676_HtmlPaneType();
+            return ((XmlSerializationReader1)(reader)).Read1140_HtmlPaneType();
         }
     }
 
@@ -815,11 +689,11 @@ namespace FENVETIX.LS.UI.Core.Model {
         }
         
         protected override void Serialize(System.Object objectToSerialize, System.Xml.Serialization.XmlSerializationWriter writer) {
-            ((XmlSerializationWriter1)(writer)).Write1677_RowRepeaterType(objectToSerialize);
+            ((XmlSerializationWriter1)(writer)).Write1152_RowRepeaterType(objectToSerialize);
         }
         
         protected override System.Object Deserialize(System.Xml.Serialization.XmlSerializationReader reader) {
-            return ((XmlSerializationReader1)(reader)).Read1677_RowRepeaterType();
+            return ((XmlSerializationReader1)(reader)).Read1152_RowRepeaterType();
         }
     }
     
@@ -834,11 +708,11 @@ namespace FENVETIX.LS.UI.Core.Model {
         }
         
         protected override void Serialize(System.Object objectToSerialize, System.Xml.Serialization.XmlSerializationWriter writer) {
-            ((XmlSerializationWriter1)(writer)).Write1678_MatrixLayoutType(objectToSerialize);
+            ((XmlSerializationWriter1)(writer)).Write1142_MatrixLayoutType(objectToSerialize);
         }
         
         protected override System.Object Deserialize(System.Xml.Serialization.XmlSerializationReader reader) {
-            return ((XmlSerializationReader1)(reader)).Read1678_MatrixLayoutType();
+            return ((XmlSerializationReader1)(reader)).Read1142_MatrixLayoutType();
         }
     }
 }

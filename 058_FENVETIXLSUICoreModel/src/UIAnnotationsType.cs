@@ -21,7 +21,7 @@ namespace FENVETIX.LS.UI.Core.Model {
         /// before anything is written.
         /// </summary>
         protected override void Serialize(object objectToSerialize, global::System.Xml.Serialization.XmlSerializationWriter writer) {
-            ((XmlSerializationWriter1)(writer)).Write1590_Item(objectToSerialize);
+            ((XmlSerializationWriter1)(writer)).Write1080_Item(objectToSerialize);
         }
         /// <summary>
         /// The cast works the same way for the reader. The returned object comes from Read1590_Item
@@ -31,7 +31,7 @@ namespace FENVETIX.LS.UI.Core.Model {
             // Generic "_Item" routine names appear when the type name is not used in the routine
             // name. The number alone ties this reader to the writer above, so renumbering one side
             // without the other breaks round trips.
-            return ((XmlSerializationReader1)(reader)).Read1590_Item();
+            return ((XmlSerializationReader1)(reader)).Read1080_Item();
         }
     }
     
@@ -46,10 +46,10 @@ namespace FENVETIX.LS.UI.Core.Model {
             return xmlReader.IsStartElement("NetworkChartNodeVariantType", "");
         }
         protected override void Serialize(object objectToSerialize, global::System.Xml.Serialization.XmlSerializationWriter writer) {
-            ((XmlSerializationWriter1)(writer)).Write1591_NetworkChartNodeVariantType(objectToSerialize);
+            ((XmlSerializationWriter1)(writer)).Write1081_NetworkChartNodeVariantType(objectToSerialize);
         }
         protected override object Deserialize(global::System.Xml.Serialization.XmlSerializationReader reader) {
-            return ((XmlSerializationReader1)(reader)).Read1591_NetworkChartNodeVariantType();
+            return ((XmlSerializationReader1)(reader)).Read1081_NetworkChartNodeVariantType();
         }
     }
     
@@ -62,10 +62,10 @@ namespace FENVETIX.LS.UI.Core.Model {
             return xmlReader.IsStartElement("NetworkChartGraphLayoutType", "");
         }
         protected override void Serialize(object objectToSerialize, global::System.Xml.Serialization.XmlSerializationWriter writer) {
-            ((XmlSerializationWriter1)(writer)).Write1592_NetworkChartGraphLayoutType(objectToSerialize);
+            ((XmlSerializationWriter1)(writer)).Write1082_NetworkChartGraphLayoutType(objectToSerialize);
         }
         protected override object Deserialize(global::System.Xml.Serialization.XmlSerializationReader reader) {
-            return ((XmlSerializationReader1)(reader)).Read1592_NetworkChartGraphLayoutType();
+            return ((XmlSerializationReader1)(reader)).Read1082_NetworkChartGraphLayoutType();
         }
     }
     
@@ -78,10 +78,10 @@ namespace FENVETIX.LS.UI.Core.Model {
             return xmlReader.IsStartElement("GanttChartPaneType", "");
         }
         protected override void Serialize(object objectToSerialize, global::System.Xml.Serialization.XmlSerializationWriter writer) {
-            ((XmlSerializationWriter1)(writer)).Write1593_GanttChartPaneType(objectToSerialize);
+            ((XmlSerializationWriter1)(writer)).Write1083_GanttChartPaneType(objectToSerialize);
         }
         protected override object Deserialize(global::System.Xml.Serialization.XmlSerializationReader reader) {
-            return ((XmlSerializationReader1)(reader)).Read1593_GanttChartPaneType();
+            return ((XmlSerializationReader1)(reader)).Read1083_GanttChartPaneType();
         }
     }
     
@@ -94,10 +94,10 @@ namespace FENVETIX.LS.UI.Core.Model {
             return xmlReader.IsStartElement("GanttChartItemType", "");
         }
         protected override void Serialize(object objectToSerialize, global::System.Xml.Serialization.XmlSerializationWriter writer) {
-            ((XmlSerializationWriter1)(writer)).Write1594_GanttChartItemType(objectToSerialize);
+            ((XmlSerializationWriter1)(writer)).Write1084_GanttChartItemType(objectToSerialize);
         }
         protected override object Deserialize(global::System.Xml.Serialization.XmlSerializationReader reader) {
-            return ((XmlSerializationReader1)(reader)).Read1594_GanttChartItemType();
+            return ((XmlSerializationReader1)(reader)).Read1084_GanttChartItemType();
         }
     }
     
@@ -106,10 +106,10 @@ namespace FENVETIX.LS.UI.Core.Model {
             return xmlReader.IsStartElement("GanttChartItemListVariantType", "");
         }
         protected override void Serialize(object objectToSerialize, global::System.Xml.Serialization.XmlSerializationWriter writer) {
-            ((XmlSerializationWriter1)(writer)).Write1595_GanttChartItemListVariantType(objectToSerialize);
+            ((XmlSerializationWriter1)(writer)).Write1085_GanttChartItemListVariantType(objectToSerialize);
         }
         protected override object Deserialize(global::System.Xml.Serialization.XmlSerializationReader reader) {
-            return ((XmlSerializationReader1)(reader)).Read1595_GanttChartItemListVariantType();
+            return ((XmlSerializationReader1)(reader)).Read1085_GanttChartItemListVariantType();
         }
     }
     
@@ -118,10 +118,10 @@ namespace FENVETIX.LS.UI.Core.Model {
             return xmlReader.IsStartElement("GanttChartBarType", "");
         }
         protected override void Serialize(object objectToSerialize, global::System.Xml.Serialization.XmlSerializationWriter writer) {
-            ((XmlSerializationWriter1)(writer)).Write1596_GanttChartBarType(objectToSerialize);
+            ((XmlSerializationWriter1)(writer)).Write1086_GanttChartBarType(objectToSerialize);
         }
         protected override object Deserialize(global::System.Xml.Serialization.XmlSerializationReader reader) {
-            return ((XmlSerializationReader1)(reader)).Read1596_GanttChartBarType();
+            return ((XmlSerializationReader1)(reader)).Read1086_GanttChartBarType();
         }
     }
     
@@ -134,10 +134,10 @@ namespace FENVETIX.LS.UI.Core.Model {
             return xmlReader.IsStartElement("GanttChartBarTypeMappingType", "");
         }
         protected override void Serialize(object objectToSerialize, global::System.Xml.Serialization.XmlSerializationWriter writer) {
-            ((XmlSerializationWriter1)(writer)).Write1597_GanttChartBarTypeMappingType(objectToSerialize);
+            ((XmlSerializationWriter1)(writer)).Write1087_GanttChartBarTypeMappingType(objectToSerialize);
         }
         protected override object Deserialize(global::System.Xml.Serialization.XmlSerializationReader reader) {
-            return ((XmlSerializationReader1)(reader)).Read1597_GanttChartBarTypeMappingType();
+            return ((XmlSerializationReader1)(reader)).Read1087_GanttChartBarTypeMappingType();
         }
     }
     
@@ -150,10 +150,10 @@ namespace FENVETIX.LS.UI.Core.Model {
             return xmlReader.IsStartElement("GanttChartBarTypeType", "");
         }
         protected override void Serialize(object objectToSerialize, global::System.Xml.Serialization.XmlSerializationWriter writer) {
-            ((XmlSerializationWriter1)(writer)).Write1598_GanttChartBarTypeType(objectToSerialize);
+            ((XmlSerializationWriter1)(writer)).Write1088_GanttChartBarTypeType(objectToSerialize);
         }
         protected override object Deserialize(global::System.Xml.Serialization.XmlSerializationReader reader) {
-            return ((XmlSerializationReader1)(reader)).Read1598_GanttChartBarTypeType();
+            return ((XmlSerializationReader1)(reader)).Read1088_GanttChartBarTypeType();
         }
     }
     
@@ -166,10 +166,10 @@ namespace FENVETIX.LS.UI.Core.Model {
             return xmlReader.IsStartElement("GanttChartBarConstraintMappingType", "");
         }
         protected override void Serialize(object objectToSerialize, global::System.Xml.Serialization.XmlSerializationWriter writer) {
-            ((XmlSerializationWriter1)(writer)).Write1599_Item(objectToSerialize);
+            ((XmlSerializationWriter1)(writer)).Write1089_Item(objectToSerialize);
         }
         protected override object Deserialize(global::System.Xml.Serialization.XmlSerializationReader reader) {
-            return ((XmlSerializationReader1)(reader)).Read1599_Item();
+            return ((XmlSerializationReader1)(reader)).Read1089_Item();
         }
     }
     
@@ -181,10 +181,10 @@ namespace FENVETIX.LS.UI.Core.Model {
             return xmlReader.IsStartElement("GanttChartBarConstraintType", "");
         }
         protected override void Serialize(object objectToSerialize, global::System.Xml.Serialization.XmlSerializationWriter writer) {
-            ((XmlSerializationWriter1)(writer)).Write1600_GanttChartBarConstraintType(objectToSerialize);
+            ((XmlSerializationWriter1)(writer)).Write1090_GanttChartBarConstraintType(objectToSerialize);
         }
         protected override object Deserialize(global::System.Xml.Serialization.XmlSerializationReader reader) {
-            return ((XmlSerializationReader1)(reader)).Read1600_GanttChartBarConstraintType();
+            return ((XmlSerializationReader1)(reader)).Read1090_GanttChartBarConstraintType();
         }
     }
     
@@ -197,26 +197,10 @@ namespace FENVETIX.LS.UI.Core.Model {
             return xmlReader.IsStartElement("GanttChartGraphicalBarCreationMode", "");
         }
         protected override void Serialize(object objectToSerialize, global::System.Xml.Serialization.XmlSerializationWriter writer) {
-            ((XmlSerializationWriter1)(writer)).Write1601_Item(objectToSerialize);
+            ((XmlSerializationWriter1)(writer)).Write1091_Item(objectToSerialize);
         }
         protected override object Deserialize(global::System.Xml.Serialization.XmlSerializationReader reader) {
-            return ((XmlSerializationReader1)(reader)).Read1601_Item();
-        }
-    }
-    
-    /// <summary>
-    /// The editor, browse-and-collect and advanced list panes (1602 to 1604) follow the same
-    /// root-only check.
-    /// </summary>
-    public sealed class SourceCodeEditorPaneTypeSerializer : XmlSerializer1 {
-        public override bool CanDeserialize(global::System.Xml.XmlReader xmlReader) {
-            return xmlReader.IsStartElement("SourceCodeEditorPaneType", "");
-        }
-        protected override void Serialize(object objectToSerialize, global::System.Xml.Serialization.XmlSerializationWriter writer) {
-            ((XmlSerializationWriter1)(writer)).Write1602_SourceCodeEditorPaneType(objectToSerialize);
-        }
-        protected override object Deserialize(global::System.Xml.Serialization.XmlSerializationReader reader) {
-            return ((XmlSerializationReader1)(reader)).Read1602_SourceCodeEditorPaneType();
+            return ((XmlSerializationReader1)(reader)).Read1091_Item();
         }
     }
     
@@ -225,10 +209,10 @@ namespace FENVETIX.LS.UI.Core.Model {
             return xmlReader.IsStartElement("BrowseAndCollectPaneType", "");
         }
         protected override void Serialize(object objectToSerialize, global::System.Xml.Serialization.XmlSerializationWriter writer) {
-            ((XmlSerializationWriter1)(writer)).Write1603_BrowseAndCollectPaneType(objectToSerialize);
+            ((XmlSerializationWriter1)(writer)).Write1092_BrowseAndCollectPaneType(objectToSerialize);
         }
         protected override object Deserialize(global::System.Xml.Serialization.XmlSerializationReader reader) {
-            return ((XmlSerializationReader1)(reader)).Read1603_BrowseAndCollectPaneType();
+            return ((XmlSerializationReader1)(reader)).Read1092_BrowseAndCollectPaneType();
         }
     }
     
@@ -237,10 +221,10 @@ namespace FENVETIX.LS.UI.Core.Model {
             return xmlReader.IsStartElement("AdvancedListPaneType", "");
         }
         protected override void Serialize(object objectToSerialize, global::System.Xml.Serialization.XmlSerializationWriter writer) {
-            ((XmlSerializationWriter1)(writer)).Write1604_AdvancedListPaneType(objectToSerialize);
+            ((XmlSerializationWriter1)(writer)).Write1062_AdvancedListPaneType(objectToSerialize);
         }
         protected override object Deserialize(global::System.Xml.Serialization.XmlSerializationReader reader) {
-            return ((XmlSerializationReader1)(reader)).Read1604_AdvancedListPaneType();
+            return ((XmlSerializationReader1)(reader)).Read1062_AdvancedListPaneType();
         }
     }
     
@@ -249,10 +233,10 @@ namespace FENVETIX.LS.UI.Core.Model {
             return xmlReader.IsStartElement("AdvancedListPaneVariantType", "");
         }
         protected override void Serialize(object objectToSerialize, global::System.Xml.Serialization.XmlSerializationWriter writer) {
-            ((XmlSerializationWriter1)(writer)).Write1605_AdvancedListPaneVariantType(objectToSerialize);
+            ((XmlSerializationWriter1)(writer)).Write1158_AdvancedListPaneVariantType(objectToSerialize);
         }
         protected override object Deserialize(global::System.Xml.Serialization.XmlSerializationReader reader) {
-            return ((XmlSerializationReader1)(reader)).Read1605_AdvancedListPaneVariantType();
+            return ((XmlSerializationReader1)(reader)).Read1158_AdvancedListPaneVariantType();
         }
     }
     
@@ -265,10 +249,10 @@ namespace FENVETIX.LS.UI.Core.Model {
             return xmlReader.IsStartElement("ListType", "");
         }
         protected override void Serialize(object objectToSerialize, global::System.Xml.Serialization.XmlSerializationWriter writer) {
-            ((XmlSerializationWriter1)(writer)).Write1606_ListType(objectToSerialize);
+            ((XmlSerializationWriter1)(writer)).Write1159_ListType(objectToSerialize);
         }
         protected override object Deserialize(global::System.Xml.Serialization.XmlSerializationReader reader) {
-            return ((XmlSerializationReader1)(reader)).Read1606_ListType();
+            return ((XmlSerializationReader1)(reader)).Read1159_ListType();
         }
     }
     
@@ -281,10 +265,10 @@ namespace FENVETIX.LS.UI.Core.Model {
             return xmlReader.IsStartElement("AddtionalListHeaderType", "");
         }
         protected override void Serialize(object objectToSerialize, global::System.Xml.Serialization.XmlSerializationWriter writer) {
-            ((XmlSerializationWriter1)(writer)).Write1607_AddtionalListHeaderType(objectToSerialize);
+            ((XmlSerializationWriter1)(writer)).Write1160_AddtionalListHeaderType(objectToSerialize);
         }
         protected override object Deserialize(global::System.Xml.Serialization.XmlSerializationReader reader) {
-            return ((XmlSerializationReader1)(reader)).Read1607_AddtionalListHeaderType();
+            return ((XmlSerializationReader1)(reader)).Read1160_AddtionalListHeaderType();
         }
     }
     
@@ -293,38 +277,10 @@ namespace FENVETIX.LS.UI.Core.Model {
             return xmlReader.IsStartElement("ListHeaderColumnType", "");
         }
         protected override void Serialize(object objectToSerialize, global::System.Xml.Serialization.XmlSerializationWriter writer) {
-            ((XmlSerializationWriter1)(writer)).Write1608_ListHeaderColumnType(objectToSerialize);
+            ((XmlSerializationWriter1)(writer)).Write1161_ListHeaderColumnType(objectToSerialize);
         }
         protected override object Deserialize(global::System.Xml.Serialization.XmlSerializationReader reader) {
-            return ((XmlSerializationReader1)(reader)).Read1608_ListHeaderColumnType();
-        }
-    }
-    
-    public sealed class HierarchySearchTextBoxTypeSerializer : XmlSerializer1 {
-        public override bool CanDeserialize(global::System.Xml.XmlReader xmlReader) {
-            return xmlReader.IsStartElement("HierarchySearchTextBoxType", "");
-        }
-        protected override void Serialize(object objectToSerialize, global::System.Xml.Serialization.XmlSerializationWriter writer) {
-            ((XmlSerializationWriter1)(writer)).Write1609_HierarchySearchTextBoxType(objectToSerialize);
-        }
-        protected override object Deserialize(global::System.Xml.Serialization.XmlSerializationReader reader) {
-            return ((XmlSerializationReader1)(reader)).Read1609_HierarchySearchTextBoxType();
-        }
-    }
-    
-    /// <summary>
-    /// A collection type is still read as one root element by routine 1610. The check does not look
-    /// at how many child entries follow.
-    /// </summary>
-    public sealed class ButtonIdCollectionTypeSerializer : XmlSerializer1 {
-        public override bool CanDeserialize(global::System.Xml.XmlReader xmlReader) {
-            return xmlReader.IsStartElement("ButtonIdCollectionType", "");
-        }
-        protected override void Serialize(object objectToSerialize, global::System.Xml.Serialization.XmlSerializationWriter writer) {
-            ((XmlSerializationWriter1)(writer)).Write1610_ButtonIdCollectionType(objectToSerialize);
-        }
-        protected override object Deserialize(global::System.Xml.Serialization.XmlSerializationReader reader) {
-            return ((XmlSerializationReader1)(reader)).Read1610_ButtonIdCollectionType();
+            return ((XmlSerializationReader1)(reader)).Read1161_ListHeaderColumnType();
         }
     }
     
@@ -333,10 +289,10 @@ namespace FENVETIX.LS.UI.Core.Model {
             return xmlReader.IsStartElement("ListSelectionOptionType", "");
         }
         protected override void Serialize(object objectToSerialize, global::System.Xml.Serialization.XmlSerializationWriter writer) {
-            ((XmlSerializationWriter1)(writer)).Write1611_ListSelectionOptionType(objectToSerialize);
+            ((XmlSerializationWriter1)(writer)).Write1162_ListSelectionOptionType(objectToSerialize);
         }
         protected override object Deserialize(global::System.Xml.Serialization.XmlSerializationReader reader) {
-            return ((XmlSerializationReader1)(reader)).Read1611_ListSelectionOptionType();
+            return ((XmlSerializationReader1)(reader)).Read1162_ListSelectionOptionType();
         }
     }
     
@@ -349,10 +305,10 @@ namespace FENVETIX.LS.UI.Core.Model {
             return xmlReader.IsStartElement("ListCalculationFieldPositions", "");
         }
         protected override void Serialize(object objectToSerialize, global::System.Xml.Serialization.XmlSerializationWriter writer) {
-            ((XmlSerializationWriter1)(writer)).Write1612_ListCalculationFieldPositions(objectToSerialize);
+            ((XmlSerializationWriter1)(writer)).Write1163_ListCalculationFieldPositions(objectToSerialize);
         }
         protected override object Deserialize(global::System.Xml.Serialization.XmlSerializationReader reader) {
-            return ((XmlSerializationReader1)(reader)).Read1612_ListCalculationFieldPositions();
+            return ((XmlSerializationReader1)(reader)).Read1163_ListCalculationFieldPositions();
         }
     }
     
@@ -365,10 +321,10 @@ namespace FENVETIX.LS.UI.Core.Model {
             return xmlReader.IsStartElement("ListGridModeType", "");
         }
         protected override void Serialize(object objectToSerialize, global::System.Xml.Serialization.XmlSerializationWriter writer) {
-            ((XmlSerializationWriter1)(writer)).Write1613_ListGridModeType(objectToSerialize);
+            ((XmlSerializationWriter1)(writer)).Write1164_ListGridModeType(objectToSerialize);
         }
         protected override object Deserialize(global::System.Xml.Serialization.XmlSerializationReader reader) {
-            return ((XmlSerializationReader1)(reader)).Read1613_ListGridModeType();
+            return ((XmlSerializationReader1)(reader)).Read1164_ListGridModeType();
         }
     }
     
@@ -377,10 +333,10 @@ namespace FENVETIX.LS.UI.Core.Model {
             return xmlReader.IsStartElement("ListDesignType", "");
         }
         protected override void Serialize(object objectToSerialize, global::System.Xml.Serialization.XmlSerializationWriter writer) {
-            ((XmlSerializationWriter1)(writer)).Write1614_ListDesignType(objectToSerialize);
+            ((XmlSerializationWriter1)(writer)).Write1165_ListDesignType(objectToSerialize);
         }
         protected override object Deserialize(global::System.Xml.Serialization.XmlSerializationReader reader) {
-            return ((XmlSerializationReader1)(reader)).Read1614_ListDesignType();
+            return ((XmlSerializationReader1)(reader)).Read1165_ListDesignType();
         }
     }
     
@@ -389,10 +345,10 @@ namespace FENVETIX.LS.UI.Core.Model {
             return xmlReader.IsStartElement("ListPaneFlavourType", "");
         }
         protected override void Serialize(object objectToSerialize, global::System.Xml.Serialization.XmlSerializationWriter writer) {
-            ((XmlSerializationWriter1)(writer)).Write1615_ListPaneFlavourType(objectToSerialize);
+            ((XmlSerializationWriter1)(writer)).Write1166_ListPaneFlavourType(objectToSerialize);
         }
         protected override object Deserialize(global::System.Xml.Serialization.XmlSerializationReader reader) {
-            return ((XmlSerializationReader1)(reader)).Read1615_ListPaneFlavourType();
+            return ((XmlSerializationReader1)(reader)).Read1166_ListPaneFlavourType();
         }
     }
     
@@ -401,62 +357,10 @@ namespace FENVETIX.LS.UI.Core.Model {
             return xmlReader.IsStartElement("CheckListStyleType", "");
         }
         protected override void Serialize(object objectToSerialize, global::System.Xml.Serialization.XmlSerializationWriter writer) {
-            ((XmlSerializationWriter1)(writer)).Write1616_CheckListStyleType(objectToSerialize);
+            ((XmlSerializationWriter1)(writer)).Write1167_CheckListStyleType(objectToSerialize);
         }
         protected override object Deserialize(global::System.Xml.Serialization.XmlSerializationReader reader) {
-            return ((XmlSerializationReader1)(reader)).Read1616_CheckListStyleType();
-        }
-    }
-    
-    /// <summary>
-    /// The pager display mode, export setting and image shape serializers (1617 to 1619) follow the
-    /// same pattern.
-    /// </summary>
-    public sealed class DataPagerDisplayModeTypeSerializer : XmlSerializer1 {
-        public override bool CanDeserialize(global::System.Xml.XmlReader xmlReader) {
-            return xmlReader.IsStartElement("DataPagerDisplayModeType", "");
-        }
-        protected override void Serialize(object objectToSerialize, global::System.Xml.Serialization.XmlSerializationWriter writer) {
-            ((XmlSerializationWriter1)(writer)).Write1617_DataPagerDisplayModeType(objectToSerialize);
-        }
-        protected override object Deserialize(global::System.Xml.Serialization.XmlSerializationReader reader) {
-            return ((XmlSerializationReader1)(reader)).Read1617_DataPagerDisplayModeType();
-        }
-    }
-    
-    public sealed class ComplexFieldExportSettingTypeSerializer : XmlSerializer1 {
-        public override bool CanDeserialize(global::System.Xml.XmlReader xmlReader) {
-            return xmlReader.IsStartElement("ComplexFieldExportSettingType", "");
-        }
-        protected override void Serialize(object objectToSerialize, global::System.Xml.Serialization.XmlSerializationWriter writer) {
-            ((XmlSerializationWriter1)(writer)).Write1618_ComplexFieldExportSettingType(objectToSerialize);
-        }
-        protected override object Deserialize(global::System.Xml.Serialization.XmlSerializationReader reader) {
-            return ((XmlSerializationReader1)(reader)).Read1618_ComplexFieldExportSettingType();
-        }
-    }
-    
-    public sealed class ImageContainerShapeTypeSerializer : XmlSerializer1 {
-        public override bool CanDeserialize(global::System.Xml.XmlReader xmlReader) {
-            return xmlReader.IsStartElement("ImageContainerShapeType", "");
-        }
-        protected override void Serialize(object objectToSerialize, global::System.Xml.Serialization.XmlSerializationWriter writer) {
-            ((XmlSerializationWriter1)(writer)).Write1619_ImageContainerShapeType(objectToSerialize);
-        }
-        protected override object Deserialize(global::System.Xml.Serialization.XmlSerializationReader reader) {
-            return ((XmlSerializationReader1)(reader)).Read1619_ImageContainerShapeType();
-        }
-    }
-    
-    public sealed class AvailabilityCalendarListTypeSerializer : XmlSerializer1 {
-        public override bool CanDeserialize(global::System.Xml.XmlReader xmlReader) {
-            return xmlReader.IsStartElement("AvailabilityCalendarListType", "");
-        }
-        protected override void Serialize(object objectToSerialize, global::System.Xml.Serialization.XmlSerializationWriter writer) {
-            ((XmlSerializationWriter1)(writer)).Write1620_AvailabilityCalendarListType(objectToSerialize);
-        }
-        protected override object Deserialize(global::System.Xml.Serialization.XmlSerializationReader reader) {
-            return ((XmlSerializationReader1)(reader)).Read1620_AvailabilityCalendarListType();
+            return ((XmlSerializationReader1)(reader)).Read1167_CheckListStyleType();
         }
     }
     
@@ -469,10 +373,10 @@ namespace FENVETIX.LS.UI.Core.Model {
             return xmlReader.IsStartElement("AlternativeListVisualizationType", "");
         }
         protected override void Serialize(object objectToSerialize, global::System.Xml.Serialization.XmlSerializationWriter writer) {
-            ((XmlSerializationWriter1)(writer)).Write1621_Item(objectToSerialize);
+            ((XmlSerializationWriter1)(writer)).Write1168_Item(objectToSerialize);
         }
         protected override object Deserialize(global::System.Xml.Serialization.XmlSerializationReader reader) {
-            return ((XmlSerializationReader1)(reader)).Read1621_Item();
+            return ((XmlSerializationReader1)(reader)).Read1168_Item();
         }
     }
     
@@ -481,50 +385,10 @@ namespace FENVETIX.LS.UI.Core.Model {
             return xmlReader.IsStartElement("MasterVisualizationType", "");
         }
         protected override void Serialize(object objectToSerialize, global::System.Xml.Serialization.XmlSerializationWriter writer) {
-            ((XmlSerializationWriter1)(writer)).Write1622_MasterVisualizationType(objectToSerialize);
+            ((XmlSerializationWriter1)(writer)).Write1156_MasterVisualizationType(objectToSerialize);
         }
         protected override object Deserialize(global::System.Xml.Serialization.XmlSerializationReader reader) {
-            return ((XmlSerializationReader1)(reader)).Read1622_MasterVisualizationType();
-        }
-    }
-    
-    public sealed class DetailVisualizationTypeSerializer : XmlSerializer1 {
-        public override bool CanDeserialize(global::System.Xml.XmlReader xmlReader) {
-            return xmlReader.IsStartElement("DetailVisualizationType", "");
-        }
-        protected override void Serialize(object objectToSerialize, global::System.Xml.Serialization.XmlSerializationWriter writer) {
-            ((XmlSerializationWriter1)(writer)).Write1623_DetailVisualizationType(objectToSerialize);
-        }
-        protected override object Deserialize(global::System.Xml.Serialization.XmlSerializationReader reader) {
-            return ((XmlSerializationReader1)(reader)).Read1623_DetailVisualizationType();
-        }
-    }
-    
-    /// <summary>
-    /// The root name here is plural, "SupportedAlternateVisualizationTypes". The singular
-    /// "AlternateVisualizationType" belongs to pair 1625 below.
-    /// </summary>
-    public sealed class SupportedAlternateVisualizationTypesSerializer : XmlSerializer1 {
-        public override bool CanDeserialize(global::System.Xml.XmlReader xmlReader) {
-            return xmlReader.IsStartElement("SupportedAlternateVisualizationTypes", "");
-        }
-        protected override void Serialize(object objectToSerialize, global::System.Xml.Serialization.XmlSerializationWriter writer) {
-            ((XmlSerializationWriter1)(writer)).Write1624_Item(objectToSerialize);
-        }
-        protected override object Deserialize(global::System.Xml.Serialization.XmlSerializationReader reader) {
-            return ((XmlSerializationReader1)(reader)).Read1624_Item();
-        }
-    }
-    
-    public sealed class AlternateVisualizationTypeSerializer : XmlSerializer1 {
-        public override bool CanDeserialize(global::System.Xml.XmlReader xmlReader) {
-            return xmlReader.IsStartElement("AlternateVisualizationType", "");
-        }
-        protected override void Serialize(object objectToSerialize, global::System.Xml.Serialization.XmlSerializationWriter writer) {
-            ((XmlSerializationWriter1)(writer)).Write1625_AlternateVisualizationType(objectToSerialize);
-        }
-        protected override object Deserialize(global::System.Xml.Serialization.XmlSerializationReader reader) {
-            return ((XmlSerializationReader1)(reader)).Read1625_AlternateVisualizationType();
+            return ((XmlSerializationReader1)(reader)).Read1156_MasterVisualizationType();
         }
     }
     
@@ -537,22 +401,10 @@ namespace FENVETIX.LS.UI.Core.Model {
             return xmlReader.IsStartElement("AlternativeVisualizationPresentationStyleType", "");
         }
         protected override void Serialize(object objectToSerialize, global::System.Xml.Serialization.XmlSerializationWriter writer) {
-            ((XmlSerializationWriter1)(writer)).Write1626_Item(objectToSerialize);
+            ((XmlSerializationWriter1)(writer)).Write1169_Item(objectToSerialize);
         }
         protected override object Deserialize(global::System.Xml.Serialization.XmlSerializationReader reader) {
-            return ((XmlSerializationReader1)(reader)).Read1626_Item();
-        }
-    }
-    
-    public sealed class PreviewAreaOrientationTypeSerializer : XmlSerializer1 {
-        public override bool CanDeserialize(global::System.Xml.XmlReader xmlReader) {
-            return xmlReader.IsStartElement("PreviewAreaOrientationType", "");
-        }
-        protected override void Serialize(object objectToSerialize, global::System.Xml.Serialization.XmlSerializationWriter writer) {
-            ((XmlSerializationWriter1)(writer)).Write1627_PreviewAreaOrientationType(objectToSerialize);
-        }
-        protected override object Deserialize(global::System.Xml.Serialization.XmlSerializationReader reader) {
-            return ((XmlSerializationReader1)(reader)).Read1627_PreviewAreaOrientationType();
+            return ((XmlSerializationReader1)(reader)).Read1169_Item();
         }
     }
     
@@ -565,10 +417,10 @@ namespace FENVETIX.LS.UI.Core.Model {
             return xmlReader.IsStartElement("AdvancedListPaneDefaultSetType", "");
         }
         protected override void Serialize(object objectToSerialize, global::System.Xml.Serialization.XmlSerializationWriter writer) {
-            ((XmlSerializationWriter1)(writer)).Write1628_AdvancedListPaneDefaultSetType(objectToSerialize);
+            ((XmlSerializationWriter1)(writer)).Write1130_AdvancedListPaneDefaultSetType(objectToSerialize);
         }
         protected override object Deserialize(global::System.Xml.Serialization.XmlSerializationReader reader) {
-            return ((XmlSerializationReader1)(reader)).Read1628_AdvancedListPaneDefaultSetType();
+            return ((XmlSerializationReader1)(reader)).Read1130_AdvancedListPaneDefaultSetType();
         }
     }
     
@@ -577,10 +429,10 @@ namespace FENVETIX.LS.UI.Core.Model {
             return xmlReader.IsStartElement("AlternativeDefaultSetSelectorType", "");
         }
         protected override void Serialize(object objectToSerialize, global::System.Xml.Serialization.XmlSerializationWriter writer) {
-            ((XmlSerializationWriter1)(writer)).Write1629_Item(objectToSerialize);
+            ((XmlSerializationWriter1)(writer)).Write1131_Item(objectToSerialize);
         }
         protected override object Deserialize(global::System.Xml.Serialization.XmlSerializationReader reader) {
-            return ((XmlSerializationReader1)(reader)).Read1629_Item();
+            return ((XmlSerializationReader1)(reader)).Read1131_Item();
         }
     }
     
@@ -593,10 +445,10 @@ namespace FENVETIX.LS.UI.Core.Model {
             return xmlReader.IsStartElement("TabStripPaneType", "");
         }
         protected override void Serialize(object objectToSerialize, global::System.Xml.Serialization.XmlSerializationWriter writer) {
-            ((XmlSerializationWriter1)(writer)).Write1630_TabStripPaneType(objectToSerialize);
+            ((XmlSerializationWriter1)(writer)).Write1093_TabStripPaneType(objectToSerialize);
         }
         protected override object Deserialize(global::System.Xml.Serialization.XmlSerializationReader reader) {
-            return ((XmlSerializationReader1)(reader)).Read1630_TabStripPaneType();
+            return ((XmlSerializationReader1)(reader)).Read1093_TabStripPaneType();
         }
     }
     
@@ -605,26 +457,10 @@ namespace FENVETIX.LS.UI.Core.Model {
             return xmlReader.IsStartElement("TabType", "");
         }
         protected override void Serialize(object objectToSerialize, global::System.Xml.Serialization.XmlSerializationWriter writer) {
-            ((XmlSerializationWriter1)(writer)).Write1631_TabType(objectToSerialize);
+            ((XmlSerializationWriter1)(writer)).Write1095_TabType(objectToSerialize);
         }
         protected override object Deserialize(global::System.Xml.Serialization.XmlSerializationReader reader) {
-            return ((XmlSerializationReader1)(reader)).Read1631_TabType();
-        }
-    }
-    
-    /// <summary>
-    /// The calendar pane (1632) differs from "AvailabilityCalendarListType" (1620) only in the name
-    /// suffix. Each check accepts only its own suffix.
-    /// </summary>
-    public sealed class AvailabilityCalendarPaneTypeSerializer : XmlSerializer1 {
-        public override bool CanDeserialize(global::System.Xml.XmlReader xmlReader) {
-            return xmlReader.IsStartElement("AvailabilityCalendarPaneType", "");
-        }
-        protected override void Serialize(object objectToSerialize, global::System.Xml.Serialization.XmlSerializationWriter writer) {
-            ((XmlSerializationWriter1)(writer)).Write1632_AvailabilityCalendarPaneType(objectToSerialize);
-        }
-        protected override object Deserialize(global::System.Xml.Serialization.XmlSerializationReader reader) {
-            return ((XmlSerializationReader1)(reader)).Read1632_AvailabilityCalendarPaneType();
+            return ((XmlSerializationReader1)(reader)).Read1095_TabType();
         }
     }
     
@@ -637,10 +473,10 @@ namespace FENVETIX.LS.UI.Core.Model {
             return xmlReader.IsStartElement("LegendType", "");
         }
         protected override void Serialize(object objectToSerialize, global::System.Xml.Serialization.XmlSerializationWriter writer) {
-            ((XmlSerializationWriter1)(writer)).Write1633_LegendType(objectToSerialize);
+            ((XmlSerializationWriter1)(writer)).Write1114_LegendType(objectToSerialize);
         }
         protected override object Deserialize(global::System.Xml.Serialization.XmlSerializationReader reader) {
-            return ((XmlSerializationReader1)(reader)).Read1633_LegendType();
+            return ((XmlSerializationReader1)(reader)).Read1114_LegendType();
         }
     }
 }

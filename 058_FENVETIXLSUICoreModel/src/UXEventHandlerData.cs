@@ -22,7 +22,7 @@ namespace FENVETIX.LS.UI.Core.Model {
         /// throws InvalidCastException before anything is written.
         /// </summary>
         protected override void Serialize(object objectToSerialize, XmlSerializationWriter writer) {
-            ((XmlSerializationWriter1)writer).Write1503_Item(objectToSerialize);
+            ((XmlSerializationWriter1)writer).Write864_Item(objectToSerialize);
         }
         
         /// <summary>
@@ -30,7 +30,7 @@ namespace FENVETIX.LS.UI.Core.Model {
         /// object, so callers cast it to the contract type themselves.
         /// </summary>
         protected override object Deserialize(XmlSerializationReader reader) {
-            return ((XmlSerializationReader1)reader).Read1503_Item();
+            return ((XmlSerializationReader1)reader).Read864_Item();
         }
     }
     
@@ -45,11 +45,11 @@ namespace FENVETIX.LS.UI.Core.Model {
         }
         
         protected override void Serialize(object objectToSerialize, XmlSerializationWriter writer) {
-            ((XmlSerializationWriter1)writer).Write1504_Item(objectToSerialize);
+            ((XmlSerializationWriter1)writer).Write865_Item(objectToSerialize);
         }
         
         protected override object Deserialize(XmlSerializationReader reader) {
-            return ((XmlSerializationReader1)reader).Read1504_Item();
+            return ((XmlSerializationReader1)reader).Read865_Item();
         }
     }
     
@@ -63,11 +63,11 @@ namespace FENVETIX.LS.UI.Core.Model {
         }
         
         protected override void Serialize(object objectToSerialize, XmlSerializationWriter writer) {
-            ((XmlSerializationWriter1)writer).Write1505_Item(objectToSerialize);
+            ((XmlSerializationWriter1)writer).Write866_Item(objectToSerialize);
         }
         
         protected override object Deserialize(XmlSerializationReader reader) {
-            return ((XmlSerializationReader1)reader).Read1505_Item();
+            return ((XmlSerializationReader1)reader).Read866_Item();
         }
     }
     
@@ -81,45 +81,11 @@ namespace FENVETIX.LS.UI.Core.Model {
         }
         
         protected override void Serialize(object objectToSerialize, XmlSerializationWriter writer) {
-            ((XmlSerializationWriter1)writer).Write1506_Item(objectToSerialize);
+            ((XmlSerializationWriter1)writer).Write867_Item(objectToSerialize);
         }
         
         protected override object Deserialize(XmlSerializationReader reader) {
-            return ((XmlSerializationReader1)reader).Read1506_Item();
-        }
-    }
-    
-    /// <summary>
-    /// Same pattern as above, with pair number 1507.
-    /// </summary>
-    public sealed class ZZ_Deleted_UXEventHandlerOperationTypeScriptASTSerializer : XmlSerializer1 {
-        public override bool CanDeserialize(XmlReader xmlReader) {
-            return xmlReader.IsStartElement("ZZ_Deleted_UXEventHandlerOperationTypeScriptAST", "");
-        }
-        
-        protected override void Serialize(object objectToSerialize, XmlSerializationWriter writer) {
-            ((XmlSerializationWriter1)writer).Write1507_Item(objectToSerialize);
-        }
-        
-        protected override object Deserialize(XmlSerializationReader reader) {
-            return ((XmlSerializationReader1)reader).Read1507_Item();
-        }
-    }
-    
-    /// <summary>
-    /// Same pattern again, with pair number 1508.
-    /// </summary>
-    public sealed class ZZ_Deleted_UXEventHandlerOperationTypeScriptJScriptSourceSerializer : XmlSerializer1 {
-        public override bool CanDeserialize(XmlReader xmlReader) {
-            return xmlReader.IsStartElement("ZZ_Deleted_UXEventHandlerOperationTypeScriptJScriptSource", "");
-        }
-        
-        protected override void Serialize(object objectToSerialize, XmlSerializationWriter writer) {
-            ((XmlSerializationWriter1)writer).Write1508_Item(objectToSerialize);
-        }
-        
-        protected override object Deserialize(XmlSerializationReader reader) {
-            return ((XmlSerializationReader1)reader).Read1508_Item();
+            return ((XmlSerializationReader1)reader).Read867_Item();
         }
     }
     
@@ -133,11 +99,11 @@ namespace FENVETIX.LS.UI.Core.Model {
         }
         
         protected override void Serialize(object objectToSerialize, XmlSerializationWriter writer) {
-            ((XmlSerializationWriter1)writer).Write1509_InvalidationTriggerType(objectToSerialize);
+            ((XmlSerializationWriter1)writer).Write868_InvalidationTriggerType(objectToSerialize);
         }
         
         protected override object Deserialize(XmlSerializationReader reader) {
-            return ((XmlSerializationReader1)reader).Read1509_InvalidationTriggerType();
+            return ((XmlSerializationReader1)reader).Read868_InvalidationTriggerType();
         }
     }
     
@@ -151,11 +117,11 @@ namespace FENVETIX.LS.UI.Core.Model {
         }
         
         protected override void Serialize(object objectToSerialize, XmlSerializationWriter writer) {
-            ((XmlSerializationWriter1)writer).Write1510_ScriptLanguages(objectToSerialize);
+            ((XmlSerializationWriter1)writer).Write869_ScriptLanguages(objectToSerialize);
         }
         
         protected override object Deserialize(XmlSerializationReader reader) {
-            return ((XmlSerializationReader1)reader).Read1510_ScriptLanguages();
+            return ((XmlSerializationReader1)reader).Read869_ScriptLanguages();
         }
     }
     
@@ -168,43 +134,11 @@ namespace FENVETIX.LS.UI.Core.Model {
         }
         
         protected override void Serialize(object objectToSerialize, XmlSerializationWriter writer) {
-            ((XmlSerializationWriter1)writer).Write1511_Item(objectToSerialize);
+            ((XmlSerializationWriter1)writer).Write870_Item(objectToSerialize);
         }
         
         protected override object Deserialize(XmlSerializationReader reader) {
-            return ((XmlSerializationReader1)reader).Read1511_Item();
-        }
-    }
-    
-    /// <summary>
-    /// The side car action operation (1512) and the side car control action type (1513) are
-    /// separate roots. Each one is accepted only by its own serializer.
-    /// </summary>
-    public sealed class UXEventHandlerOperationTypeSideCarActionSerializer : XmlSerializer1 {
-        public override bool CanDeserialize(XmlReader xmlReader) {
-            return xmlReader.IsStartElement("UXEventHandlerOperationTypeSideCarAction", "");
-        }
-        
-        protected override void Serialize(object objectToSerialize, XmlSerializationWriter writer) {
-            ((XmlSerializationWriter1)writer).Write1512_Item(objectToSerialize);
-        }
-        
-        protected override object Deserialize(XmlSerializationReader reader) {
-            return ((XmlSerializationReader1)reader).Read1512_Item();
-        }
-    }
-    
-    public sealed class UXSideCarControlActionTypeSerializer : XmlSerializer1 {
-        public override bool CanDeserialize(XmlReader xmlReader) {
-            return xmlReader.IsStartElement("UXSideCarControlActionType", "");
-        }
-        
-        protected override void Serialize(object objectToSerialize, XmlSerializationWriter writer) {
-            ((XmlSerializationWriter1)writer).Write1513_UXSideCarControlActionType(objectToSerialize);
-        }
-        
-        protected override object Deserialize(XmlSerializationReader reader) {
-            return ((XmlSerializationReader1)reader).Read1513_UXSideCarControlActionType();
+            return ((XmlSerializationReader1)reader).Read870_Item();
         }
     }
     
@@ -217,28 +151,11 @@ namespace FENVETIX.LS.UI.Core.Model {
         }
         
         protected override void Serialize(object objectToSerialize, XmlSerializationWriter writer) {
-            ((XmlSerializationWriter1)writer).Write1514_Item(objectToSerialize);
+            ((XmlSerializationWriter1)writer).Write871_Item(objectToSerialize);
         }
         
         protected override object Deserialize(XmlSerializationReader reader) {
-            return ((XmlSerializationReader1)reader).Read1514_Item();
-        }
-    }
-    
-    /// <summary>
-    /// Pair number 1515 is used for both writing and reading.
-    /// </summary>
-    public sealed class UXEventHandlerOperationTypeTileDataLoadedSerializer : XmlSerializer1 {
-        public override bool CanDeserialize(XmlReader xmlReader) {
-            return xmlReader.IsStartElement("UXEventHandlerOperationTypeTileDataLoaded", "");
-        }
-        
-        protected override void Serialize(object objectToSerialize, XmlSerializationWriter writer) {
-            ((XmlSerializationWriter1)writer).Write1515_Item(objectToSerialize);
-        }
-        
-        protected override object Deserialize(XmlSerializationReader reader) {
-            return ((XmlSerializationReader1)reader).Read1515_Item();
+            return ((XmlSerializationReader1)reader).Read871_Item();
         }
     }
     
@@ -252,11 +169,11 @@ namespace FENVETIX.LS.UI.Core.Model {
         }
         
         protected override void Serialize(object objectToSerialize, XmlSerializationWriter writer) {
-            ((XmlSerializationWriter1)writer).Write1516_Item(objectToSerialize);
+            ((XmlSerializationWriter1)writer).Write872_Item(objectToSerialize);
         }
         
         protected override object Deserialize(XmlSerializationReader reader) {
-            return ((XmlSerializationReader1)reader).Read1516_Item();
+            return ((XmlSerializationReader1)reader).Read872_Item();
         }
     }
     
@@ -270,11 +187,11 @@ namespace FENVETIX.LS.UI.Core.Model {
         }
         
         protected override void Serialize(object objectToSerialize, XmlSerializationWriter writer) {
-            ((XmlSerializationWriter1)writer).Write1517_Item(objectToSerialize);
+            ((XmlSerializationWriter1)writer).Write873_Item(objectToSerialize);
         }
         
         protected override object Deserialize(XmlSerializationReader reader) {
-            return ((XmlSerializationReader1)reader).Read1517_Item();
+            return ((XmlSerializationReader1)reader).Read873_Item();
         }
     }
     
@@ -284,43 +201,11 @@ namespace FENVETIX.LS.UI.Core.Model {
         }
         
         protected override void Serialize(object objectToSerialize, XmlSerializationWriter writer) {
-            ((XmlSerializationWriter1)writer).Write1518_ValueHelpOperation(objectToSerialize);
+            ((XmlSerializationWriter1)writer).Write874_ValueHelpOperation(objectToSerialize);
         }
         
         protected override object Deserialize(XmlSerializationReader reader) {
-            return ((XmlSerializationReader1)reader).Read1518_ValueHelpOperation();
-        }
-    }
-    
-    /// <summary>
-    /// The web service data operation (1519) and UXWebServiceDataOperationType (1520) are separate
-    /// roots.
-    /// </summary>
-    public sealed class UXEventHandlerOperationTypeWebServiceDataSerializer : XmlSerializer1 {
-        public override bool CanDeserialize(XmlReader xmlReader) {
-            return xmlReader.IsStartElement("UXEventHandlerOperationTypeWebServiceData", "");
-        }
-        
-        protected override void Serialize(object objectToSerialize, XmlSerializationWriter writer) {
-            ((XmlSerializationWriter1)writer).Write1519_Item(objectToSerialize);
-        }
-        
-        protected override object Deserialize(XmlSerializationReader reader) {
-            return ((XmlSerializationReader1)reader).Read1519_Item();
-        }
-    }
-    
-    public sealed class UXWebServiceDataOperationTypeSerializer : XmlSerializer1 {
-        public override bool CanDeserialize(XmlReader xmlReader) {
-            return xmlReader.IsStartElement("UXWebServiceDataOperationType", "");
-        }
-        
-        protected override void Serialize(object objectToSerialize, XmlSerializationWriter writer) {
-            ((XmlSerializationWriter1)writer).Write1520_UXWebServiceDataOperationType(objectToSerialize);
-        }
-        
-        protected override object Deserialize(XmlSerializationReader reader) {
-            return ((XmlSerializationReader1)reader).Read1520_UXWebServiceDataOperationType();
+            return ((XmlSerializationReader1)reader).Read874_ValueHelpOperation();
         }
     }
     
@@ -333,11 +218,11 @@ namespace FENVETIX.LS.UI.Core.Model {
         }
         
         protected override void Serialize(object objectToSerialize, XmlSerializationWriter writer) {
-            ((XmlSerializationWriter1)writer).Write1521_Item(objectToSerialize);
+            ((XmlSerializationWriter1)writer).Write875_Item(objectToSerialize);
         }
         
         protected override object Deserialize(XmlSerializationReader reader) {
-            return ((XmlSerializationReader1)reader).Read1521_Item();
+            return ((XmlSerializationReader1)reader).Read875_Item();
         }
     }
     
@@ -347,11 +232,11 @@ namespace FENVETIX.LS.UI.Core.Model {
         }
         
         protected override void Serialize(object objectToSerialize, XmlSerializationWriter writer) {
-            ((XmlSerializationWriter1)writer).Write1522_UXWindowActionType(objectToSerialize);
+            ((XmlSerializationWriter1)writer).Write876_UXWindowActionType(objectToSerialize);
         }
         
         protected override object Deserialize(XmlSerializationReader reader) {
-            return ((XmlSerializationReader1)reader).Read1522_UXWindowActionType();
+            return ((XmlSerializationReader1)reader).Read876_UXWindowActionType();
         }
     }
     
@@ -364,11 +249,11 @@ namespace FENVETIX.LS.UI.Core.Model {
         }
         
         protected override void Serialize(object objectToSerialize, XmlSerializationWriter writer) {
-            ((XmlSerializationWriter1)writer).Write1523_Item(objectToSerialize);
+            ((XmlSerializationWriter1)writer).Write877_Item(objectToSerialize);
         }
         
         protected override object Deserialize(XmlSerializationReader reader) {
-            return ((XmlSerializationReader1)reader).Read1523_Item();
+            return ((XmlSerializationReader1)reader).Read877_Item();
         }
     }
     
@@ -382,47 +267,12 @@ namespace FENVETIX.LS.UI.Core.Model {
         }
         
         protected override void Serialize(object objectToSerialize, XmlSerializationWriter writer) {
-            ((XmlSerializationWriter1)writer).Write1524_Item(objectToSerialize);
+            ((XmlSerializationWriter1)writer).Write878_Item(objectToSerialize);
         }
         
         protected override object Deserialize(XmlSerializationReader reader) {
-            return ((XmlSerializationReader1)reader).Read1524_Item();
+            return ((XmlSerializationReader1)reader).Read878_Item();
         }
     }
     
-    /// <summary>
-    /// The root is FlexExpandCollapseSectionGroupType, while the next class reverses the order to
-    /// CollapseExpand. Each element name must be spelled exactly as written.
-    /// </summary>
-    public sealed class FlexExpandCollapseSectionGroupTypeSerializer : XmlSerializer1 {
-        public override bool CanDeserialize(XmlReader xmlReader) {
-            return xmlReader.IsStartElement("FlexExpandCollapseSectionGroupType", "");
-        }
-        
-        protected override void Serialize(object objectToSerialize, XmlSerializationWriter writer) {
-            ((XmlSerializationWriter1)writer).Write1525_Item(objectToSerialize);
-        }
-        
-        protected override object Deserialize(XmlSerializationReader reader) {
-            return ((XmlSerializationReader1)reader).Read1525_Item();
-        }
-    }
-    
-    /// <summary>
-    /// This class closes the run at 1526, and the tile serializers continue the numbering from
-    /// 1527.
-    /// </summary>
-    public sealed class FlexCollapseExpandBasePaneSerializer : XmlSerializer1 {
-        public override bool CanDeserialize(XmlReader xmlReader) {
-            return xmlReader.IsStartElement("FlexCollapseExpandBasePane", "");
-        }
-        
-        protected override void Serialize(object objectToSerialize, XmlSerializationWriter writer) {
-            ((XmlSerializationWriter1)writer).Write1526_FlexCollapseExpandBasePane(objectToSerialize);
-        }
-        
-        protected override object Deserialize(XmlSerializationReader reader) {
-            return ((XmlSerializationReader1)reader).Read1526_FlexCollapseExpandBasePane();
-        }
-    }
 }

@@ -3,33 +3,6 @@ using System.Xml;
 
 namespace FENVETIX.LS.UI.Core.Model
 {
-    /// <summary>
-    /// previous Serializer was not working with the TFS version because of a bug in the XmlSerializer.cs of .NET framework 4.6.1 . The bug was fixed in 4.8 .NET frameworkversion
-    /// therefore we need our own XmlSerializer
-    /// https://dotnetfiddle.net/MSekm0
-    /// https://github.com/dotnet/runtime/blob/main/src/libraries/System.Private.Xml/src/System/Xml/Serialization/XmlSerializer.cs .NET framework 4.8 version
-    /// https://referencesource.microsoft.com/#System.Xml/System/Xml/Serialization/XmlSerializer.cs .NET Framework 4.6 version
-    /// </summary>
-    public abstract class XmlSerializer1 : XmlSerializer
-    {
-        /// <summary>
-        /// Each deserialization through a subclass reads with a new XmlSerializationReader1, so
-        /// reading is defined by that class rather than by the base serializer's own
-        /// reflection-based path.
-        /// </summary>
-        protected override XmlSerializationReader CreateReader()
-        {
-            return new XmlSerializationReader1();
-        }
-
-        /// <summary>
-        /// Each serialization likewise writes through a new XmlSerializationWriter1.
-        /// </summary>
-        protected override XmlSerializationWriter CreateWriter()
-        {
-            return new XmlSerializationWriter1();
-        }
-    }
 
     /// <summary>
     /// fixed XmlSerializer

@@ -31,7 +31,7 @@ namespace FENVETIX.LS.UI.Core.Model {
         /// objectToSerialize here; it goes to Write1943_Item as a plain object.
         /// </summary>
         protected override void Serialize(System.Object objectToSerialize, System.Xml.Serialization.XmlSerializationWriter writer) {
-            ((XmlSerializationWriter1)(writer)).Write1943_Item(objectToSerialize);
+            ((XmlSerializationWriter1)(writer)).Write726_Item(objectToSerialize);
         }
         
         /// <summary>
@@ -42,7 +42,7 @@ namespace FENVETIX.LS.UI.Core.Model {
             // The cast requires an XmlSerializationReader1, and any other reader type raises
             // InvalidCastException. The result comes back as object, so callers cast it to the
             // model type they expect.
-            return ((XmlSerializationReader1)(reader)).Read1943_Item();
+            return ((XmlSerializationReader1)(reader)).Read726_Item();
         }
     }
     
@@ -58,11 +58,11 @@ namespace FENVETIX.LS.UI.Core.Model {
         }
         
         protected override void Serialize(System.Object objectToSerialize, System.Xml.Serialization.XmlSerializationWriter writer) {
-            ((XmlSerializationWriter1)(writer)).Write1944_MashupActionValueType(objectToSerialize);
+            ((XmlSerializationWriter1)(writer)).Write727_MashupActionValueType(objectToSerialize);
         }
         
         protected override System.Object Deserialize(System.Xml.Serialization.XmlSerializationReader reader) {
-            return ((XmlSerializationReader1)(reader)).Read1944_MashupActionValueType();
+            return ((XmlSerializationReader1)(reader)).Read727_MashupActionValueType();
         }
     }
     
@@ -78,11 +78,11 @@ namespace FENVETIX.LS.UI.Core.Model {
         }
         
         protected override void Serialize(System.Object objectToSerialize, System.Xml.Serialization.XmlSerializationWriter writer) {
-            ((XmlSerializationWriter1)(writer)).Write1945_Item(objectToSerialize);
+            ((XmlSerializationWriter1)(writer)).Write728_Item(objectToSerialize);
         }
         
         protected override System.Object Deserialize(System.Xml.Serialization.XmlSerializationReader reader) {
-            return ((XmlSerializationReader1)(reader)).Read1945_Item();
+            return ((XmlSerializationReader1)(reader)).Read728_Item();
         }
     }
     
@@ -97,11 +97,11 @@ namespace FENVETIX.LS.UI.Core.Model {
         }
         
         protected override void Serialize(System.Object objectToSerialize, System.Xml.Serialization.XmlSerializationWriter writer) {
-            ((XmlSerializationWriter1)(writer)).Write1946_Item(objectToSerialize);
+            ((XmlSerializationWriter1)(writer)).Write729_Item(objectToSerialize);
         }
         
         protected override System.Object Deserialize(System.Xml.Serialization.XmlSerializationReader reader) {
-            return ((XmlSerializationReader1)(reader)).Read1946_Item();
+            return ((XmlSerializationReader1)(reader)).Read729_Item();
         }
     }
     
@@ -116,11 +116,11 @@ namespace FENVETIX.LS.UI.Core.Model {
         }
         
         protected override void Serialize(System.Object objectToSerialize, System.Xml.Serialization.XmlSerializationWriter writer) {
-            ((XmlSerializationWriter1)(writer)).Write1947_Item(objectToSerialize);
+            ((XmlSerializationWriter1)(writer)).Write730_Item(objectToSerialize);
         }
         
         protected override System.Object Deserialize(System.Xml.Serialization.XmlSerializationReader reader) {
-            return ((XmlSerializationReader1)(reader)).Read1947_Item();
+            return ((XmlSerializationReader1)(reader)).Read730_Item();
         }
     }
     
@@ -131,11 +131,11 @@ namespace FENVETIX.LS.UI.Core.Model {
         }
         
         protected override void Serialize(System.Object objectToSerialize, System.Xml.Serialization.XmlSerializationWriter writer) {
-            ((XmlSerializationWriter1)(writer)).Write1948_MashupActionFilterOptionType(objectToSerialize);
+            ((XmlSerializationWriter1)(writer)).Write731_MashupActionFilterOptionType(objectToSerialize);
         }
         
         protected override System.Object Deserialize(System.Xml.Serialization.XmlSerializationReader reader) {
-            return ((XmlSerializationReader1)(reader)).Read1948_MashupActionFilterOptionType();
+            return ((XmlSerializationReader1)(reader)).Read731_MashupActionFilterOptionType();
         }
     }
     
@@ -150,11 +150,11 @@ namespace FENVETIX.LS.UI.Core.Model {
         }
         
         protected override void Serialize(System.Object objectToSerialize, System.Xml.Serialization.XmlSerializationWriter writer) {
-            ((XmlSerializationWriter1)(writer)).Write1949_Item(objectToSerialize);
+            ((XmlSerializationWriter1)(writer)).Write732_Item(objectToSerialize);
         }
         
         protected override System.Object Deserialize(System.Xml.Serialization.XmlSerializationReader reader) {
-            return ((XmlSerializationReader1)(reader)).Read1949_Item();
+            return ((XmlSerializationReader1)(reader)).Read732_Item();
         }
     }
     
@@ -165,11 +165,11 @@ namespace FENVETIX.LS.UI.Core.Model {
         }
         
         protected override void Serialize(System.Object objectToSerialize, System.Xml.Serialization.XmlSerializationWriter writer) {
-            ((XmlSerializationWriter1)(writer)).Write1950_Item(objectToSerialize);
+            ((XmlSerializationWriter1)(writer)).Write733_Item(objectToSerialize);
         }
         
         protected override System.Object Deserialize(System.Xml.Serialization.XmlSerializationReader reader) {
-            return ((XmlSerializationReader1)(reader)).Read1950_Item();
+            return ((XmlSerializationReader1)(reader)).Read733_Item();
         }
     }
     
@@ -180,11 +180,11 @@ namespace FENVETIX.LS.UI.Core.Model {
         }
         
         protected override void Serialize(System.Object objectToSerialize, System.Xml.Serialization.XmlSerializationWriter writer) {
-            ((XmlSerializationWriter1)(writer)).Write1951_Item(objectToSerialize);
+            ((XmlSerializationWriter1)(writer)).Write734_Item(objectToSerialize);
         }
         
         protected override System.Object Deserialize(System.Xml.Serialization.XmlSerializationReader reader) {
-            return ((XmlSerializationReader1)(reader)).Read1951_Item();
+            return ((XmlSerializationReader1)(reader)).Read734_Item();
         }
     }
     
@@ -199,11 +199,11 @@ namespace FENVETIX.LS.UI.Core.Model {
         }
         
         protected override void Serialize(System.Object objectToSerialize, System.Xml.Serialization.XmlSerializationWriter writer) {
-            ((XmlSerializationWriter1)(writer)).Write1952_Item(objectToSerialize);
+            ((XmlSerializationWriter1)(writer)).Write735_Item(objectToSerialize);
         }
         
         protected override System.Object Deserialize(System.Xml.Serialization.XmlSerializationReader reader) {
-            return ((XmlSerializationReader1)(reader)).Read1952_Item();
+            return ((XmlSerializationReader1)(reader)).Read735_Item();
         }
     }
     
@@ -218,11 +218,11 @@ namespace FENVETIX.LS.UI.Core.Model {
         }
         
         protected override void Serialize(System.Object objectToSerialize, System.Xml.Serialization.XmlSerializationWriter writer) {
-            ((XmlSerializationWriter1)(writer)).Write1953_MashupActionJoinCriteriaType(objectToSerialize);
+            ((XmlSerializationWriter1)(writer)).Write736_MashupActionJoinCriteriaType(objectToSerialize);
         }
         
         protected override System.Object Deserialize(System.Xml.Serialization.XmlSerializationReader reader) {
-            return ((XmlSerializationReader1)(reader)).Read1953_MashupActionJoinCriteriaType();
+            return ((XmlSerializationReader1)(reader)).Read736_MashupActionJoinCriteriaType();
         }
     }
     
@@ -233,11 +233,11 @@ namespace FENVETIX.LS.UI.Core.Model {
         }
         
         protected override void Serialize(System.Object objectToSerialize, System.Xml.Serialization.XmlSerializationWriter writer) {
-            ((XmlSerializationWriter1)(writer)).Write1954_MashupActionJoinOptionType(objectToSerialize);
+            ((XmlSerializationWriter1)(writer)).Write737_MashupActionJoinOptionType(objectToSerialize);
         }
         
         protected override System.Object Deserialize(System.Xml.Serialization.XmlSerializationReader reader) {
-            return ((XmlSerializationReader1)(reader)).Read1954_MashupActionJoinOptionType();
+            return ((XmlSerializationReader1)(reader)).Read737_MashupActionJoinOptionType();
         }
     }
     
@@ -252,11 +252,11 @@ namespace FENVETIX.LS.UI.Core.Model {
         }
         
         protected override void Serialize(System.Object objectToSerialize, System.Xml.Serialization.XmlSerializationWriter writer) {
-            ((XmlSerializationWriter1)(writer)).Write1955_Item(objectToSerialize);
+            ((XmlSerializationWriter1)(writer)).Write738_Item(objectToSerialize);
         }
         
         protected override System.Object Deserialize(System.Xml.Serialization.XmlSerializationReader reader) {
-            return ((XmlSerializationReader1)(reader)).Read1955_Item();
+            return ((XmlSerializationReader1)(reader)).Read738_Item();
         }
     }
     
@@ -270,11 +270,11 @@ namespace FENVETIX.LS.UI.Core.Model {
         }
         
         protected override void Serialize(System.Object objectToSerialize, System.Xml.Serialization.XmlSerializationWriter writer) {
-            ((XmlSerializationWriter1)(writer)).Write1956_Item(objectToSerialize);
+            ((XmlSerializationWriter1)(writer)).Write739_Item(objectToSerialize);
         }
         
         protected override System.Object Deserialize(System.Xml.Serialization.XmlSerializationReader reader) {
-            return ((XmlSerializationReader1)(reader)).Read1956_Item();
+            return ((XmlSerializationReader1)(reader)).Read739_Item();
         }
     }
     
@@ -289,11 +289,11 @@ namespace FENVETIX.LS.UI.Core.Model {
         }
         
         protected override void Serialize(System.Object objectToSerialize, System.Xml.Serialization.XmlSerializationWriter writer) {
-            ((XmlSerializationWriter1)(writer)).Write1957_MashupBaseActionType(objectToSerialize);
+            ((XmlSerializationWriter1)(writer)).Write740_MashupBaseActionType(objectToSerialize);
         }
         
         protected override System.Object Deserialize(System.Xml.Serialization.XmlSerializationReader reader) {
-            return ((XmlSerializationReader1)(reader)).Read1957_MashupBaseActionType();
+            return ((XmlSerializationReader1)(reader)).Read740_MashupBaseActionType();
         }
     }
     
@@ -304,11 +304,11 @@ namespace FENVETIX.LS.UI.Core.Model {
         }
         
         protected override void Serialize(System.Object objectToSerialize, System.Xml.Serialization.XmlSerializationWriter writer) {
-            ((XmlSerializationWriter1)(writer)).Write1958_MashupActionTypeRound(objectToSerialize);
+            ((XmlSerializationWriter1)(writer)).Write741_MashupActionTypeRound(objectToSerialize);
         }
         
         protected override System.Object Deserialize(System.Xml.Serialization.XmlSerializationReader reader) {
-            return ((XmlSerializationReader1)(reader)).Read1958_MashupActionTypeRound();
+            return ((XmlSerializationReader1)(reader)).Read741_MashupActionTypeRound();
         }
     }
     
@@ -319,11 +319,11 @@ namespace FENVETIX.LS.UI.Core.Model {
         }
         
         protected override void Serialize(System.Object objectToSerialize, System.Xml.Serialization.XmlSerializationWriter writer) {
-            ((XmlSerializationWriter1)(writer)).Write1959_MashupActionTypeAverage(objectToSerialize);
+            ((XmlSerializationWriter1)(writer)).Write742_MashupActionTypeAverage(objectToSerialize);
         }
         
         protected override System.Object Deserialize(System.Xml.Serialization.XmlSerializationReader reader) {
-            return ((XmlSerializationReader1)(reader)).Read1959_MashupActionTypeAverage();
+            return ((XmlSerializationReader1)(reader)).Read742_MashupActionTypeAverage();
         }
     }
     
@@ -339,11 +339,11 @@ namespace FENVETIX.LS.UI.Core.Model {
         }
         
         protected override void Serialize(System.Object objectToSerialize, System.Xml.Serialization.XmlSerializationWriter writer) {
-            ((XmlSerializationWriter1)(writer)).Write1960_MashupActionTypeArithmetic(objectToSerialize);
+            ((XmlSerializationWriter1)(writer)).Write743_MashupActionTypeArithmetic(objectToSerialize);
         }
         
         protected override System.Object Deserialize(System.Xml.Serialization.XmlSerializationReader reader) {
-            return ((XmlSerializationReader1)(reader)).Read1960_MashupActionTypeArithmetic();
+            return ((XmlSerializationReader1)(reader)).Read743_MashupActionTypeArithmetic();
         }
     }
     
@@ -357,11 +357,11 @@ namespace FENVETIX.LS.UI.Core.Model {
         }
         
         protected override void Serialize(System.Object objectToSerialize, System.Xml.Serialization.XmlSerializationWriter writer) {
-            ((XmlSerializationWriter1)(writer)).Write1961_MashupActionTypeReplaceText(objectToSerialize);
+            ((XmlSerializationWriter1)(writer)).Write744_MashupActionTypeReplaceText(objectToSerialize);
         }
         
         protected override System.Object Deserialize(System.Xml.Serialization.XmlSerializationReader reader) {
-            return ((XmlSerializationReader1)(reader)).Read1961_MashupActionTypeReplaceText();
+            return ((XmlSerializationReader1)(reader)).Read744_MashupActionTypeReplaceText();
         }
     }
     
@@ -372,11 +372,11 @@ namespace FENVETIX.LS.UI.Core.Model {
         }
         
         protected override void Serialize(System.Object objectToSerialize, System.Xml.Serialization.XmlSerializationWriter writer) {
-            ((XmlSerializationWriter1)(writer)).Write1962_MashupActionReplaceOptionType(objectToSerialize);
+            ((XmlSerializationWriter1)(writer)).Write745_MashupActionReplaceOptionType(objectToSerialize);
         }
         
         protected override System.Object Deserialize(System.Xml.Serialization.XmlSerializationReader reader) {
-            return ((XmlSerializationReader1)(reader)).Read1962_MashupActionReplaceOptionType();
+            return ((XmlSerializationReader1)(reader)).Read745_MashupActionReplaceOptionType();
         }
     }
     
@@ -392,11 +392,11 @@ namespace FENVETIX.LS.UI.Core.Model {
         }
         
         protected override void Serialize(System.Object objectToSerialize, System.Xml.Serialization.XmlSerializationWriter writer) {
-            ((XmlSerializationWriter1)(writer)).Write1963_Item(objectToSerialize);
+            ((XmlSerializationWriter1)(writer)).Write746_Item(objectToSerialize);
         }
         
         protected override System.Object Deserialize(System.Xml.Serialization.XmlSerializationReader reader) {
-            return ((XmlSerializationReader1)(reader)).Read1963_Item();
+            return ((XmlSerializationReader1)(reader)).Read746_Item();
         }
     }
     
@@ -407,11 +407,11 @@ namespace FENVETIX.LS.UI.Core.Model {
         }
         
         protected override void Serialize(System.Object objectToSerialize, System.Xml.Serialization.XmlSerializationWriter writer) {
-            ((XmlSerializationWriter1)(writer)).Write1964_MashupActionTypeConvertText(objectToSerialize);
+            ((XmlSerializationWriter1)(writer)).Write747_MashupActionTypeConvertText(objectToSerialize);
         }
         
         protected override System.Object Deserialize(System.Xml.Serialization.XmlSerializationReader reader) {
-            return ((XmlSerializationReader1)(reader)).Read1964_MashupActionTypeConvertText();
+            return ((XmlSerializationReader1)(reader)).Read747_MashupActionTypeConvertText();
         }
     }
     
@@ -426,11 +426,11 @@ namespace FENVETIX.LS.UI.Core.Model {
         }
         
         protected override void Serialize(System.Object objectToSerialize, System.Xml.Serialization.XmlSerializationWriter writer) {
-            ((XmlSerializationWriter1)(writer)).Write1965_Item(objectToSerialize);
+            ((XmlSerializationWriter1)(writer)).Write748_Item(objectToSerialize);
         }
         
         protected override System.Object Deserialize(System.Xml.Serialization.XmlSerializationReader reader) {
-            return ((XmlSerializationReader1)(reader)).Read1965_Item();
+            return ((XmlSerializationReader1)(reader)).Read748_Item();
         }
     }
     
@@ -445,11 +445,11 @@ namespace FENVETIX.LS.UI.Core.Model {
         }
         
         protected override void Serialize(System.Object objectToSerialize, System.Xml.Serialization.XmlSerializationWriter writer) {
-            ((XmlSerializationWriter1)(writer)).Write1966_MashupActionTypeReplaceValue(objectToSerialize);
+            ((XmlSerializationWriter1)(writer)).Write749_MashupActionTypeReplaceValue(objectToSerialize);
         }
         
         protected override System.Object Deserialize(System.Xml.Serialization.XmlSerializationReader reader) {
-            return ((XmlSerializationReader1)(reader)).Read1966_MashupActionTypeReplaceValue();
+            return ((XmlSerializationReader1)(reader)).Read749_MashupActionTypeReplaceValue();
         }
     }
     
@@ -464,11 +464,11 @@ namespace FENVETIX.LS.UI.Core.Model {
         }
         
         protected override void Serialize(System.Object objectToSerialize, System.Xml.Serialization.XmlSerializationWriter writer) {
-            ((XmlSerializationWriter1)(writer)).Write1967_MashupActionTypeRenameField(objectToSerialize);
+            ((XmlSerializationWriter1)(writer)).Write751_MashupActionTypeRenameField(objectToSerialize);
         }
         
         protected override System.Object Deserialize(System.Xml.Serialization.XmlSerializationReader reader) {
-            return ((XmlSerializationReader1)(reader)).Read1967_MashupActionTypeRenameField();
+            return ((XmlSerializationReader1)(reader)).Read751_MashupActionTypeRenameField();
         }
     }
     
@@ -482,11 +482,11 @@ namespace FENVETIX.LS.UI.Core.Model {
         }
         
         protected override void Serialize(System.Object objectToSerialize, System.Xml.Serialization.XmlSerializationWriter writer) {
-            ((XmlSerializationWriter1)(writer)).Write1968_MashupActionTypeDeleteField(objectToSerialize);
+            ((XmlSerializationWriter1)(writer)).Write752_MashupActionTypeDeleteField(objectToSerialize);
         }
         
         protected override System.Object Deserialize(System.Xml.Serialization.XmlSerializationReader reader) {
-            return ((XmlSerializationReader1)(reader)).Read1968_MashupActionTypeDeleteField();
+            return ((XmlSerializationReader1)(reader)).Read752_MashupActionTypeDeleteField();
         }
     }
     
@@ -500,11 +500,11 @@ namespace FENVETIX.LS.UI.Core.Model {
         }
         
         protected override void Serialize(System.Object objectToSerialize, System.Xml.Serialization.XmlSerializationWriter writer) {
-            ((XmlSerializationWriter1)(writer)).Write1969_MashupActionTypeAddField(objectToSerialize);
+            ((XmlSerializationWriter1)(writer)).Write753_MashupActionTypeAddField(objectToSerialize);
         }
         
         protected override System.Object Deserialize(System.Xml.Serialization.XmlSerializationReader reader) {
-            return ((XmlSerializationReader1)(reader)).Read1969_MashupActionTypeAddField();
+            return ((XmlSerializationReader1)(reader)).Read753_MashupActionTypeAddField();
         }
     }
     
@@ -519,11 +519,11 @@ namespace FENVETIX.LS.UI.Core.Model {
         }
         
         protected override void Serialize(System.Object objectToSerialize, System.Xml.Serialization.XmlSerializationWriter writer) {
-            ((XmlSerializationWriter1)(writer)).Write1970_MashupActionTypeExtractAction(objectToSerialize);
+            ((XmlSerializationWriter1)(writer)).Write754_MashupActionTypeExtractAction(objectToSerialize);
         }
         
         protected override System.Object Deserialize(System.Xml.Serialization.XmlSerializationReader reader) {
-            return ((XmlSerializationReader1)(reader)).Read1970_MashupActionTypeExtractAction();
+            return ((XmlSerializationReader1)(reader)).Read754_MashupActionTypeExtractAction();
         }
     }
     
@@ -538,11 +538,11 @@ namespace FENVETIX.LS.UI.Core.Model {
         }
         
         protected override void Serialize(System.Object objectToSerialize, System.Xml.Serialization.XmlSerializationWriter writer) {
-            ((XmlSerializationWriter1)(writer)).Write1971_MashupActionTypeJoinAction(objectToSerialize);
+            ((XmlSerializationWriter1)(writer)).Write755_MashupActionTypeJoinAction(objectToSerialize);
         }
         
         protected override System.Object Deserialize(System.Xml.Serialization.XmlSerializationReader reader) {
-            return ((XmlSerializationReader1)(reader)).Read1971_MashupActionTypeJoinAction();
+            return ((XmlSerializationReader1)(reader)).Read755_MashupActionTypeJoinAction();
         }
     }
     
@@ -557,11 +557,11 @@ namespace FENVETIX.LS.UI.Core.Model {
         }
         
         protected override void Serialize(System.Object objectToSerialize, System.Xml.Serialization.XmlSerializationWriter writer) {
-            ((XmlSerializationWriter1)(writer)).Write1972_MashupActionFeedType(objectToSerialize);
+            ((XmlSerializationWriter1)(writer)).Write756_MashupActionFeedType(objectToSerialize);
         }
         
         protected override System.Object Deserialize(System.Xml.Serialization.XmlSerializationReader reader) {
-            return ((XmlSerializationReader1)(reader)).Read1972_MashupActionFeedType();
+            return ((XmlSerializationReader1)(reader)).Read756_MashupActionFeedType();
         }
     }
     
@@ -572,11 +572,11 @@ namespace FENVETIX.LS.UI.Core.Model {
         }
         
         protected override void Serialize(System.Object objectToSerialize, System.Xml.Serialization.XmlSerializationWriter writer) {
-            ((XmlSerializationWriter1)(writer)).Write1973_MashupActionTypeFilterFeed(objectToSerialize);
+            ((XmlSerializationWriter1)(writer)).Write757_MashupActionTypeFilterFeed(objectToSerialize);
         }
         
         protected override System.Object Deserialize(System.Xml.Serialization.XmlSerializationReader reader) {
-            return ((XmlSerializationReader1)(reader)).Read1973_MashupActionTypeFilterFeed();
+            return ((XmlSerializationReader1)(reader)).Read757_MashupActionTypeFilterFeed();
         }
     }
     
@@ -591,11 +591,11 @@ namespace FENVETIX.LS.UI.Core.Model {
         }
         
         protected override void Serialize(System.Object objectToSerialize, System.Xml.Serialization.XmlSerializationWriter writer) {
-            ((XmlSerializationWriter1)(writer)).Write1974_MashupActionTypeTruncateFeed(objectToSerialize);
+            ((XmlSerializationWriter1)(writer)).Write759_MashupActionTypeTruncateFeed(objectToSerialize);
         }
         
         protected override System.Object Deserialize(System.Xml.Serialization.XmlSerializationReader reader) {
-            return ((XmlSerializationReader1)(reader)).Read1974_MashupActionTypeTruncateFeed();
+            return ((XmlSerializationReader1)(reader)).Read759_MashupActionTypeTruncateFeed();
         }
     }
     
@@ -609,11 +609,11 @@ namespace FENVETIX.LS.UI.Core.Model {
         }
         
         protected override void Serialize(System.Object objectToSerialize, System.Xml.Serialization.XmlSerializationWriter writer) {
-            ((XmlSerializationWriter1)(writer)).Write1975_MashupActionTypeSortFeed(objectToSerialize);
+            ((XmlSerializationWriter1)(writer)).Write760_MashupActionTypeSortFeed(objectToSerialize);
         }
         
         protected override System.Object Deserialize(System.Xml.Serialization.XmlSerializationReader reader) {
-            return ((XmlSerializationReader1)(reader)).Read1975_MashupActionTypeSortFeed();
+            return ((XmlSerializationReader1)(reader)).Read760_MashupActionTypeSortFeed();
         }
     }
     
@@ -628,11 +628,11 @@ namespace FENVETIX.LS.UI.Core.Model {
         }
         
         protected override void Serialize(System.Object objectToSerialize, System.Xml.Serialization.XmlSerializationWriter writer) {
-            ((XmlSerializationWriter1)(writer)).Write1976_MashupActionTypeMergeFeeds(objectToSerialize);
+            ((XmlSerializationWriter1)(writer)).Write761_MashupActionTypeMergeFeeds(objectToSerialize);
         }
         
         protected override System.Object Deserialize(System.Xml.Serialization.XmlSerializationReader reader) {
-            return ((XmlSerializationReader1)(reader)).Read1976_MashupActionTypeMergeFeeds();
+            return ((XmlSerializationReader1)(reader)).Read761_MashupActionTypeMergeFeeds();
         }
     }
     
@@ -643,11 +643,11 @@ namespace FENVETIX.LS.UI.Core.Model {
         }
         
         protected override void Serialize(System.Object objectToSerialize, System.Xml.Serialization.XmlSerializationWriter writer) {
-            ((XmlSerializationWriter1)(writer)).Write1977_MashupActionTypeOpenLink(objectToSerialize);
+            ((XmlSerializationWriter1)(writer)).Write762_MashupActionTypeOpenLink(objectToSerialize);
         }
         
         protected override System.Object Deserialize(System.Xml.Serialization.XmlSerializationReader reader) {
-            return ((XmlSerializationReader1)(reader)).Read1977_MashupActionTypeOpenLink();
+            return ((XmlSerializationReader1)(reader)).Read762_MashupActionTypeOpenLink();
         }
     }
     
@@ -662,11 +662,11 @@ namespace FENVETIX.LS.UI.Core.Model {
         }
         
         protected override void Serialize(System.Object objectToSerialize, System.Xml.Serialization.XmlSerializationWriter writer) {
-            ((XmlSerializationWriter1)(writer)).Write1978_MashupActionFetchType(objectToSerialize);
+            ((XmlSerializationWriter1)(writer)).Write763_MashupActionFetchType(objectToSerialize);
         }
         
         protected override System.Object Deserialize(System.Xml.Serialization.XmlSerializationReader reader) {
-            return ((XmlSerializationReader1)(reader)).Read1978_MashupActionFetchType();
+            return ((XmlSerializationReader1)(reader)).Read763_MashupActionFetchType();
         }
     }
     
@@ -677,11 +677,11 @@ namespace FENVETIX.LS.UI.Core.Model {
         }
         
         protected override void Serialize(System.Object objectToSerialize, System.Xml.Serialization.XmlSerializationWriter writer) {
-            ((XmlSerializationWriter1)(writer)).Write1979_MashupActionOnInitType(objectToSerialize);
+            ((XmlSerializationWriter1)(writer)).Write764_MashupActionOnInitType(objectToSerialize);
         }
         
         protected override System.Object Deserialize(System.Xml.Serialization.XmlSerializationReader reader) {
-            return ((XmlSerializationReader1)(reader)).Read1979_MashupActionOnInitType();
+            return ((XmlSerializationReader1)(reader)).Read764_MashupActionOnInitType();
         }
     }
     
@@ -696,11 +696,11 @@ namespace FENVETIX.LS.UI.Core.Model {
         }
         
         protected override void Serialize(System.Object objectToSerialize, System.Xml.Serialization.XmlSerializationWriter writer) {
-            ((XmlSerializationWriter1)(writer)).Write1980_MashupActionPassParameterType(objectToSerialize);
+            ((XmlSerializationWriter1)(writer)).Write765_MashupActionPassParameterType(objectToSerialize);
         }
         
         protected override System.Object Deserialize(System.Xml.Serialization.XmlSerializationReader reader) {
-            return ((XmlSerializationReader1)(reader)).Read1980_MashupActionPassParameterType();
+            return ((XmlSerializationReader1)(reader)).Read765_MashupActionPassParameterType();
         }
     }
     
@@ -711,11 +711,11 @@ namespace FENVETIX.LS.UI.Core.Model {
         }
         
         protected override void Serialize(System.Object objectToSerialize, System.Xml.Serialization.XmlSerializationWriter writer) {
-            ((XmlSerializationWriter1)(writer)).Write1981_MashupParameterOptionType(objectToSerialize);
+            ((XmlSerializationWriter1)(writer)).Write766_MashupParameterOptionType(objectToSerialize);
         }
         
         protected override System.Object Deserialize(System.Xml.Serialization.XmlSerializationReader reader) {
-            return ((XmlSerializationReader1)(reader)).Read1981_MashupParameterOptionType();
+            return ((XmlSerializationReader1)(reader)).Read766_MashupParameterOptionType();
         }
     }
     
@@ -730,11 +730,11 @@ namespace FENVETIX.LS.UI.Core.Model {
         }
         
         protected override void Serialize(System.Object objectToSerialize, System.Xml.Serialization.XmlSerializationWriter writer) {
-            ((XmlSerializationWriter1)(writer)).Write1982_MashupDefaultParameterOptions(objectToSerialize);
+            ((XmlSerializationWriter1)(writer)).Write767_MashupDefaultParameterOptions(objectToSerialize);
         }
         
         protected override System.Object Deserialize(System.Xml.Serialization.XmlSerializationReader reader) {
-            return ((XmlSerializationReader1)(reader)).Read1982_MashupDefaultParameterOptions();
+            return ((XmlSerializationReader1)(reader)).Read767_MashupDefaultParameterOptions();
         }
     }
     
@@ -749,50 +749,14 @@ namespace FENVETIX.LS.UI.Core.Model {
         }
         
         protected override void Serialize(System.Object objectToSerialize, System.Xml.Serialization.XmlSerializationWriter writer) {
-            ((XmlSerializationWriter1)(writer)).Write1983_Item(objectToSerialize);
+            ((XmlSerializationWriter1)(writer)).Write768_Item(objectToSerialize);
         }
         
         protected override System.Object Deserialize(System.Xml.Serialization.XmlSerializationReader reader) {
-            return ((XmlSerializationReader1)(reader)).Read1983_Item();
+            return ((XmlSerializationReader1)(reader)).Read768_Item();
         }
     }
     
-    /// <summary>
-    /// Mapping 1984 in both directions. An element whose name only begins with this string is not
-    /// accepted here.
-    /// </summary>
-    public sealed class MashupActionTypeODataServiceFetchSerializer : XmlSerializer1 {
-        
-        public override System.Boolean CanDeserialize(System.Xml.XmlReader xmlReader) {
-            return xmlReader.IsStartElement("MashupActionTypeODataServiceFetch", "");
-        }
-        
-        protected override void Serialize(System.Object objectToSerialize, System.Xml.Serialization.XmlSerializationWriter writer) {
-            ((XmlSerializationWriter1)(writer)).Write1984_Item(objectToSerialize);
-        }
-        
-        protected override System.Object Deserialize(System.Xml.Serialization.XmlSerializationReader reader) {
-            return ((XmlSerializationReader1)(reader)).Read1984_Item();
-        }
-    }
-    
-    public sealed class MashupActionTypeODataServiceFetchSelectedEntitySerializer : XmlSerializer1 {
-        
-        public override System.Boolean CanDeserialize(System.Xml.XmlReader xmlReader) {
-            // The element name begins with MashupActionTypeODataServiceFetch, yet the serializer
-            // above rejects it, because IsStartElement compares the whole local name, not a
-            // prefix. Mapping 1985, the last number in this file.
-            return xmlReader.IsStartElement("MashupActionTypeODataServiceFetchSelectedEntity", "");
-        }
-        
-        protected override void Serialize(System.Object objectToSerialize, System.Xml.Serialization.XmlSerializationWriter writer) {
-            ((XmlSerializationWriter1)(writer)).Write1985_Item(objectToSerialize);
-        }
-        
-        protected override System.Object Deserialize(System.Xml.Serialization.XmlSerializationReader reader) {
-            return ((XmlSerializationReader1)(reader)).Read1985_Item();
-        }
-    }
 }
 
 #pragma warning restore 1591

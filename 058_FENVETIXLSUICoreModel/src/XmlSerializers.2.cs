@@ -5,346 +5,6 @@ using System.Security.Permissions;
 
 namespace FENVETIX.LS.UI.Core.Model {
     /// <summary>
-    /// Serializer for the unqualified FarcasterLayoutCTTileType root element. Both overrides must
-    /// call the same number, 1546, so that what Serialize writes Deserialize reads back as the same
-    /// type.
-    /// </summary>
-    public sealed class FarcasterLayoutCTTileTypeSerializer : XmlSerializer1 {
-
-        /// <summary>
-        /// IsStartElement calls MoveToContent first, so this check can move the reader past
-        /// whitespace, comments and processing instructions. It returns true only for an element
-        /// named exactly FarcasterLayoutCTTileType (case-sensitive) whose namespace URI is empty,
-        /// so any default-namespaced or prefixed form returns false. Malformed input throws
-        /// XmlException instead of returning false.
-        /// </summary>
-        public override System.Boolean CanDeserialize(System.Xml.XmlReader xmlReader) {
-            return xmlReader.IsStartElement(@"FarcasterLayoutCTTileType", @"");
-        }
-
-        /// <summary>
-        /// The cast throws InvalidCastException unless the writer is an XmlSerializationWriter1.
-        /// The object is handed to the write method as it is, with no type check here.
-        /// </summary>
-        protected override void Serialize(System.Object objectToSerialize, System.Xml.Serialization.XmlSerializationWriter writer) {
-            ((XmlSerializationWriter1)writer).Write1546_FarcasterLayoutCTTileType(objectToSerialize);
-        }
-
-        /// <summary>
-        /// The result is typed as object, so the caller must cast it. The reader must be an
-        /// XmlSerializationReader1, or the cast throws.
-        /// </summary>
-        protected override System.Object Deserialize(System.Xml.Serialization.XmlSerializationReader reader) {
-            return ((XmlSerializationReader1)reader).Read1546_FarcasterLayoutCTTileType();
-        }
-    }
-
-    /// <summary>
-    /// Accepts only an unqualified FarcasterLayoutCTGroupType element and uses pair 1547 in both
-    /// directions.
-    /// </summary>
-    public sealed class FarcasterLayoutCTGroupTypeSerializer : XmlSerializer1 {
-
-        public override System.Boolean CanDeserialize(System.Xml.XmlReader xmlReader) {
-            return xmlReader.IsStartElement(@"FarcasterLayoutCTGroupType", @"");
-        }
-
-        protected override void Serialize(System.Object objectToSerialize, System.Xml.Serialization.XmlSerializationWriter writer) {
-            ((XmlSerializationWriter1)writer).Write1547_FarcasterLayoutCTGroupType(objectToSerialize);
-        }
-
-        protected override System.Object Deserialize(System.Xml.Serialization.XmlSerializationReader reader) {
-            return ((XmlSerializationReader1)reader).Read1547_FarcasterLayoutCTGroupType();
-        }
-    }
-
-    /// <summary>
-    /// The FarcasterLayoutCTType root maps to pair 1548. A tile or group element at the root fails
-    /// this check even though those are separate Farcaster types.
-    /// </summary>
-    public sealed class FarcasterLayoutCTTypeSerializer : XmlSerializer1 {
-
-        public override System.Boolean CanDeserialize(System.Xml.XmlReader xmlReader) {
-            return xmlReader.IsStartElement(@"FarcasterLayoutCTType", @"");
-        }
-
-        protected override void Serialize(System.Object objectToSerialize, System.Xml.Serialization.XmlSerializationWriter writer) {
-            ((XmlSerializationWriter1)writer).Write1548_FarcasterLayoutCTType(objectToSerialize);
-        }
-
-        protected override System.Object Deserialize(System.Xml.Serialization.XmlSerializationReader reader) {
-            return ((XmlSerializationReader1)reader).Read1548_FarcasterLayoutCTType();
-        }
-    }
-
-    /// <summary>
-    /// RoleDependingType maps to pair 1549. The root must carry no namespace for CanDeserialize to
-    /// accept it.
-    /// </summary>
-    public sealed class RoleDependingTypeSerializer : XmlSerializer1 {
-
-        public override System.Boolean CanDeserialize(System.Xml.XmlReader xmlReader) {
-            return xmlReader.IsStartElement(@"RoleDependingType", @"");
-        }
-
-        protected override void Serialize(System.Object objectToSerialize, System.Xml.Serialization.XmlSerializationWriter writer) {
-            ((XmlSerializationWriter1)writer).Write1549_RoleDependingType(objectToSerialize);
-        }
-
-        protected override System.Object Deserialize(System.Xml.Serialization.XmlSerializationReader reader) {
-            return ((XmlSerializationReader1)reader).Read1549_RoleDependingType();
-        }
-    }
-
-    /// <summary>
-    /// BindingConditionType maps to pair 1550. The other condition kinds (fallback, add, operator)
-    /// each need their own serializer, because this check matches one name only.
-    /// </summary>
-    public sealed class BindingConditionTypeSerializer : XmlSerializer1 {
-
-        public override System.Boolean CanDeserialize(System.Xml.XmlReader xmlReader) {
-            return xmlReader.IsStartElement(@"BindingConditionType", @"");
-        }
-
-        protected override void Serialize(System.Object objectToSerialize, System.Xml.Serialization.XmlSerializationWriter writer) {
-            ((XmlSerializationWriter1)writer).Write1550_BindingConditionType(objectToSerialize);
-        }
-
-        protected override System.Object Deserialize(System.Xml.Serialization.XmlSerializationReader reader) {
-            return ((XmlSerializationReader1)reader).Read1550_BindingConditionType();
-        }
-    }
-
-    /// <summary>
-    /// FallbackConditionType maps to pair 1551. A BindingConditionType root is refused here.
-    /// </summary>
-    public sealed class FallbackConditionTypeSerializer : XmlSerializer1 {
-
-        public override System.Boolean CanDeserialize(System.Xml.XmlReader xmlReader) {
-            return xmlReader.IsStartElement(@"FallbackConditionType", @"");
-        }
-
-        protected override void Serialize(System.Object objectToSerialize, System.Xml.Serialization.XmlSerializationWriter writer) {
-            ((XmlSerializationWriter1)writer).Write1551_FallbackConditionType(objectToSerialize);
-        }
-
-        protected override System.Object Deserialize(System.Xml.Serialization.XmlSerializationReader reader) {
-            return ((XmlSerializationReader1)reader).Read1551_FallbackConditionType();
-        }
-    }
-
-    /// <summary>
-    /// AddConditionType maps to pair 1552, with the same empty-namespace rule as the other
-    /// condition serializers.
-    /// </summary>
-    public sealed class AddConditionTypeSerializer : XmlSerializer1 {
-
-        public override System.Boolean CanDeserialize(System.Xml.XmlReader xmlReader) {
-            return xmlReader.IsStartElement(@"AddConditionType", @"");
-        }
-
-        protected override void Serialize(System.Object objectToSerialize, System.Xml.Serialization.XmlSerializationWriter writer) {
-            ((XmlSerializationWriter1)writer).Write1552_AddConditionType(objectToSerialize);
-        }
-
-        protected override System.Object Deserialize(System.Xml.Serialization.XmlSerializationReader reader) {
-            return ((XmlSerializationReader1)reader).Read1552_AddConditionType();
-        }
-    }
-
-    /// <summary>
-    /// ConditionOperatorType maps to pair 1553. The name match is exact, so a root written with a
-    /// namespace prefix returns false.
-    /// </summary>
-    public sealed class ConditionOperatorTypeSerializer : XmlSerializer1 {
-
-        public override System.Boolean CanDeserialize(System.Xml.XmlReader xmlReader) {
-            return xmlReader.IsStartElement(@"ConditionOperatorType", @"");
-        }
-
-        protected override void Serialize(System.Object objectToSerialize, System.Xml.Serialization.XmlSerializationWriter writer) {
-            ((XmlSerializationWriter1)writer).Write1553_ConditionOperatorType(objectToSerialize);
-        }
-
-        protected override System.Object Deserialize(System.Xml.Serialization.XmlSerializationReader reader) {
-            return ((XmlSerializationReader1)reader).Read1553_ConditionOperatorType();
-        }
-    }
-
-    /// <summary>
-    /// Accepts the unqualified FlexChangePaneContainerVisibilityType element. Its read and write
-    /// methods are the Item-named 1554 pair.
-    /// </summary>
-    public sealed class FlexChangePaneContainerVisibilityTypeSerializer : XmlSerializer1 {
-
-        public override System.Boolean CanDeserialize(System.Xml.XmlReader xmlReader) {
-            return xmlReader.IsStartElement(@"FlexChangePaneContainerVisibilityType", @"");
-        }
-
-        /// <summary>
-        /// The element name and the method names differ here: FlexChangePaneContainerVisibilityType
-        /// goes through Write1554_Item and Read1554_Item, so searching for the type name will not
-        /// find its write or read code.
-        /// </summary>
-        protected override void Serialize(System.Object objectToSerialize, System.Xml.Serialization.XmlSerializationWriter writer) {
-            ((XmlSerializationWriter1)writer).Write1554_Item(objectToSerialize);
-        }
-
-        protected override System.Object Deserialize(System.Xml.Serialization.XmlSerializationReader reader) {
-            return ((XmlSerializationReader1)reader).Read1554_Item();
-        }
-    }
-
-    /// <summary>
-    /// FlexPinDashboardType maps to pair 1555. Each Flex dashboard change kind has its own root
-    /// element and therefore its own serializer.
-    /// </summary>
-    public sealed class FlexPinDashboardTypeSerializer : XmlSerializer1 {
-
-        public override System.Boolean CanDeserialize(System.Xml.XmlReader xmlReader) {
-            return xmlReader.IsStartElement(@"FlexPinDashboardType", @"");
-        }
-
-        protected override void Serialize(System.Object objectToSerialize, System.Xml.Serialization.XmlSerializationWriter writer) {
-            ((XmlSerializationWriter1)writer).Write1555_FlexPinDashboardType(objectToSerialize);
-        }
-
-        protected override System.Object Deserialize(System.Xml.Serialization.XmlSerializationReader reader) {
-            return ((XmlSerializationReader1)reader).Read1555_FlexPinDashboardType();
-        }
-    }
-
-    /// <summary>
-    /// FlexAssignDashboardType maps to pair 1556. A pin or resize element at the root is refused
-    /// here.
-    /// </summary>
-    public sealed class FlexAssignDashboardTypeSerializer : XmlSerializer1 {
-
-        public override System.Boolean CanDeserialize(System.Xml.XmlReader xmlReader) {
-            return xmlReader.IsStartElement(@"FlexAssignDashboardType", @"");
-        }
-
-        protected override void Serialize(System.Object objectToSerialize, System.Xml.Serialization.XmlSerializationWriter writer) {
-            ((XmlSerializationWriter1)writer).Write1556_FlexAssignDashboardType(objectToSerialize);
-        }
-
-        protected override System.Object Deserialize(System.Xml.Serialization.XmlSerializationReader reader) {
-            return ((XmlSerializationReader1)reader).Read1556_FlexAssignDashboardType();
-        }
-    }
-
-    /// <summary>
-    /// FlexChangeTitleDashboardType maps to pair 1557, with an exact, case-sensitive name check.
-    /// </summary>
-    public sealed class FlexChangeTitleDashboardTypeSerializer : XmlSerializer1 {
-
-        public override System.Boolean CanDeserialize(System.Xml.XmlReader xmlReader) {
-            return xmlReader.IsStartElement(@"FlexChangeTitleDashboardType", @"");
-        }
-
-        protected override void Serialize(System.Object objectToSerialize, System.Xml.Serialization.XmlSerializationWriter writer) {
-            ((XmlSerializationWriter1)writer).Write1557_FlexChangeTitleDashboardType(objectToSerialize);
-        }
-
-        protected override System.Object Deserialize(System.Xml.Serialization.XmlSerializationReader reader) {
-            return ((XmlSerializationReader1)reader).Read1557_FlexChangeTitleDashboardType();
-        }
-    }
-
-    /// <summary>
-    /// FlexResizeDashboardType maps to pair 1558. The root must have an empty namespace URI.
-    /// </summary>
-    public sealed class FlexResizeDashboardTypeSerializer : XmlSerializer1 {
-
-        public override System.Boolean CanDeserialize(System.Xml.XmlReader xmlReader) {
-            return xmlReader.IsStartElement(@"FlexResizeDashboardType", @"");
-        }
-
-        protected override void Serialize(System.Object objectToSerialize, System.Xml.Serialization.XmlSerializationWriter writer) {
-            ((XmlSerializationWriter1)writer).Write1558_FlexResizeDashboardType(objectToSerialize);
-        }
-
-        protected override System.Object Deserialize(System.Xml.Serialization.XmlSerializationReader reader) {
-            return ((XmlSerializationReader1)reader).Read1558_FlexResizeDashboardType();
-        }
-    }
-
-    /// <summary>
-    /// FlexConfigDashboardType maps to pair 1559. Other Flex change elements fail this
-    /// CanDeserialize.
-    /// </summary>
-    public sealed class FlexConfigDashboardTypeSerializer : XmlSerializer1 {
-
-        public override System.Boolean CanDeserialize(System.Xml.XmlReader xmlReader) {
-            return xmlReader.IsStartElement(@"FlexConfigDashboardType", @"");
-        }
-
-        protected override void Serialize(System.Object objectToSerialize, System.Xml.Serialization.XmlSerializationWriter writer) {
-            ((XmlSerializationWriter1)writer).Write1559_FlexConfigDashboardType(objectToSerialize);
-        }
-
-        protected override System.Object Deserialize(System.Xml.Serialization.XmlSerializationReader reader) {
-            return ((XmlSerializationReader1)reader).Read1559_FlexConfigDashboardType();
-        }
-    }
-
-    /// <summary>
-    /// FlexRemoveDashboardType maps to pair 1560. Its check is independent of FlexAddDashboardType,
-    /// even though the two names differ only in the verb.
-    /// </summary>
-    public sealed class FlexRemoveDashboardTypeSerializer : XmlSerializer1 {
-
-        public override System.Boolean CanDeserialize(System.Xml.XmlReader xmlReader) {
-            return xmlReader.IsStartElement(@"FlexRemoveDashboardType", @"");
-        }
-
-        protected override void Serialize(System.Object objectToSerialize, System.Xml.Serialization.XmlSerializationWriter writer) {
-            ((XmlSerializationWriter1)writer).Write1560_FlexRemoveDashboardType(objectToSerialize);
-        }
-
-        protected override System.Object Deserialize(System.Xml.Serialization.XmlSerializationReader reader) {
-            return ((XmlSerializationReader1)reader).Read1560_FlexRemoveDashboardType();
-        }
-    }
-
-    /// <summary>
-    /// FlexAddDashboardType maps to pair 1561. FlexAddNewFacetType is a different element and is
-    /// not accepted here.
-    /// </summary>
-    public sealed class FlexAddDashboardTypeSerializer : XmlSerializer1 {
-
-        public override System.Boolean CanDeserialize(System.Xml.XmlReader xmlReader) {
-            return xmlReader.IsStartElement(@"FlexAddDashboardType", @"");
-        }
-
-        protected override void Serialize(System.Object objectToSerialize, System.Xml.Serialization.XmlSerializationWriter writer) {
-            ((XmlSerializationWriter1)writer).Write1561_FlexAddDashboardType(objectToSerialize);
-        }
-
-        protected override System.Object Deserialize(System.Xml.Serialization.XmlSerializationReader reader) {
-            return ((XmlSerializationReader1)reader).Read1561_FlexAddDashboardType();
-        }
-    }
-
-    /// <summary>
-    /// FlexAddNewFacetType maps to pair 1562, and its root is matched by exact local name only.
-    /// </summary>
-    public sealed class FlexAddNewFacetTypeSerializer : XmlSerializer1 {
-
-        public override System.Boolean CanDeserialize(System.Xml.XmlReader xmlReader) {
-            return xmlReader.IsStartElement(@"FlexAddNewFacetType", @"");
-        }
-
-        protected override void Serialize(System.Object objectToSerialize, System.Xml.Serialization.XmlSerializationWriter writer) {
-            ((XmlSerializationWriter1)writer).Write1562_FlexAddNewFacetType(objectToSerialize);
-        }
-
-        protected override System.Object Deserialize(System.Xml.Serialization.XmlSerializationReader reader) {
-            return ((XmlSerializationReader1)reader).Read1562_FlexAddNewFacetType();
-        }
-    }
-
-    /// <summary>
     /// GridLayoutType maps to pair 1563. The root must be unqualified.
     /// </summary>
     public sealed class GridLayoutTypeSerializer : XmlSerializer1 {
@@ -354,11 +14,11 @@ namespace FENVETIX.LS.UI.Core.Model {
         }
 
         protected override void Serialize(System.Object objectToSerialize, System.Xml.Serialization.XmlSerializationWriter writer) {
-            ((XmlSerializationWriter1)writer).Write1563_GridLayoutType(objectToSerialize);
+            ((XmlSerializationWriter1)writer).Write1094_GridLayoutType(objectToSerialize);
         }
 
         protected override System.Object Deserialize(System.Xml.Serialization.XmlSerializationReader reader) {
-            return ((XmlSerializationReader1)reader).Read1563_GridLayoutType();
+            return ((XmlSerializationReader1)reader).Read1094_GridLayoutType();
         }
     }
 
@@ -373,11 +33,11 @@ namespace FENVETIX.LS.UI.Core.Model {
         }
 
         protected override void Serialize(System.Object objectToSerialize, System.Xml.Serialization.XmlSerializationWriter writer) {
-            ((XmlSerializationWriter1)writer).Write1564_ViewType(objectToSerialize);
+            ((XmlSerializationWriter1)writer).Write1157_ViewType(objectToSerialize);
         }
 
         protected override System.Object Deserialize(System.Xml.Serialization.XmlSerializationReader reader) {
-            return ((XmlSerializationReader1)reader).Read1564_ViewType();
+            return ((XmlSerializationReader1)reader).Read1157_ViewType();
         }
     }
 
@@ -392,11 +52,11 @@ namespace FENVETIX.LS.UI.Core.Model {
         }
 
         protected override void Serialize(System.Object objectToSerialize, System.Xml.Serialization.XmlSerializationWriter writer) {
-            ((XmlSerializationWriter1)writer).Write1565_PaneHeaderType(objectToSerialize);
+            ((XmlSerializationWriter1)writer).Write1065_PaneHeaderType(objectToSerialize);
         }
 
         protected override System.Object Deserialize(System.Xml.Serialization.XmlSerializationReader reader) {
-            return ((XmlSerializationReader1)reader).Read1565_PaneHeaderType();
+            return ((XmlSerializationReader1)reader).Read1065_PaneHeaderType();
         }
     }
 
@@ -410,11 +70,11 @@ namespace FENVETIX.LS.UI.Core.Model {
         }
 
         protected override void Serialize(System.Object objectToSerialize, System.Xml.Serialization.XmlSerializationWriter writer) {
-            ((XmlSerializationWriter1)writer).Write1566_PaneHeaderStyleType(objectToSerialize);
+            ((XmlSerializationWriter1)writer).Write1066_PaneHeaderStyleType(objectToSerialize);
         }
 
         protected override System.Object Deserialize(System.Xml.Serialization.XmlSerializationReader reader) {
-            return ((XmlSerializationReader1)reader).Read1566_PaneHeaderStyleType();
+            return ((XmlSerializationReader1)reader).Read1066_PaneHeaderStyleType();
         }
     }
 
@@ -428,11 +88,11 @@ namespace FENVETIX.LS.UI.Core.Model {
         }
 
         protected override void Serialize(System.Object objectToSerialize, System.Xml.Serialization.XmlSerializationWriter writer) {
-            ((XmlSerializationWriter1)writer).Write1567_PaneContainerType(objectToSerialize);
+            ((XmlSerializationWriter1)writer).Write1060_PaneContainerType(objectToSerialize);
         }
 
         protected override System.Object Deserialize(System.Xml.Serialization.XmlSerializationReader reader) {
-            return ((XmlSerializationReader1)reader).Read1567_PaneContainerType();
+            return ((XmlSerializationReader1)reader).Read1060_PaneContainerType();
         }
     }
 
@@ -446,29 +106,11 @@ namespace FENVETIX.LS.UI.Core.Model {
         }
 
         protected override void Serialize(System.Object objectToSerialize, System.Xml.Serialization.XmlSerializationWriter writer) {
-            ((XmlSerializationWriter1)writer).Write1568_BasePaneType(objectToSerialize);
+            ((XmlSerializationWriter1)writer).Write1061_BasePaneType(objectToSerialize);
         }
 
         protected override System.Object Deserialize(System.Xml.Serialization.XmlSerializationReader reader) {
-            return ((XmlSerializationReader1)reader).Read1568_BasePaneType();
-        }
-    }
-
-    /// <summary>
-    /// AdvancedDataSetPaneType maps to pair 1569. A BasePaneType root is not accepted here.
-    /// </summary>
-    public sealed class AdvancedDataSetPaneTypeSerializer : XmlSerializer1 {
-
-        public override System.Boolean CanDeserialize(System.Xml.XmlReader xmlReader) {
-            return xmlReader.IsStartElement(@"AdvancedDataSetPaneType", @"");
-        }
-
-        protected override void Serialize(System.Object objectToSerialize, System.Xml.Serialization.XmlSerializationWriter writer) {
-            ((XmlSerializationWriter1)writer).Write1569_AdvancedDataSetPaneType(objectToSerialize);
-        }
-
-        protected override System.Object Deserialize(System.Xml.Serialization.XmlSerializationReader reader) {
-            return ((XmlSerializationReader1)reader).Read1569_AdvancedDataSetPaneType();
+            return ((XmlSerializationReader1)reader).Read1061_BasePaneType();
         }
     }
 
@@ -483,11 +125,11 @@ namespace FENVETIX.LS.UI.Core.Model {
         }
 
         protected override void Serialize(System.Object objectToSerialize, System.Xml.Serialization.XmlSerializationWriter writer) {
-            ((XmlSerializationWriter1)writer).Write1570_FindFormPaneType(objectToSerialize);
+            ((XmlSerializationWriter1)writer).Write1063_FindFormPaneType(objectToSerialize);
         }
 
         protected override System.Object Deserialize(System.Xml.Serialization.XmlSerializationReader reader) {
-            return ((XmlSerializationReader1)reader).Read1570_FindFormPaneType();
+            return ((XmlSerializationReader1)reader).Read1063_FindFormPaneType();
         }
     }
 
@@ -501,85 +143,11 @@ namespace FENVETIX.LS.UI.Core.Model {
         }
 
         protected override void Serialize(System.Object objectToSerialize, System.Xml.Serialization.XmlSerializationWriter writer) {
-            ((XmlSerializationWriter1)writer).Write1571_SectionGroupType(objectToSerialize);
+            ((XmlSerializationWriter1)writer).Write1064_SectionGroupType(objectToSerialize);
         }
 
         protected override System.Object Deserialize(System.Xml.Serialization.XmlSerializationReader reader) {
-            return ((XmlSerializationReader1)reader).Read1571_SectionGroupType();
-        }
-    }
-
-    /// <summary>
-    /// FindFormDisplayType maps to pair 1572. A FindFormPaneType root returns false here.
-    /// </summary>
-    public sealed class FindFormDisplayTypeSerializer : XmlSerializer1 {
-
-        public override System.Boolean CanDeserialize(System.Xml.XmlReader xmlReader) {
-            return xmlReader.IsStartElement(@"FindFormDisplayType", @"");
-        }
-
-        protected override void Serialize(System.Object objectToSerialize, System.Xml.Serialization.XmlSerializationWriter writer) {
-            ((XmlSerializationWriter1)writer).Write1572_FindFormDisplayType(objectToSerialize);
-        }
-
-        protected override System.Object Deserialize(System.Xml.Serialization.XmlSerializationReader reader) {
-            return ((XmlSerializationReader1)reader).Read1572_FindFormDisplayType();
-        }
-    }
-
-    /// <summary>
-    /// DragDropHandlersType maps to pair 1573. Note that the root is the collection element; a
-    /// single handler element is refused.
-    /// </summary>
-    public sealed class DragDropHandlersTypeSerializer : XmlSerializer1 {
-
-        public override System.Boolean CanDeserialize(System.Xml.XmlReader xmlReader) {
-            return xmlReader.IsStartElement(@"DragDropHandlersType", @"");
-        }
-
-        protected override void Serialize(System.Object objectToSerialize, System.Xml.Serialization.XmlSerializationWriter writer) {
-            ((XmlSerializationWriter1)writer).Write1573_DragDropHandlersType(objectToSerialize);
-        }
-
-        protected override System.Object Deserialize(System.Xml.Serialization.XmlSerializationReader reader) {
-            return ((XmlSerializationReader1)reader).Read1573_DragDropHandlersType();
-        }
-    }
-
-    public sealed class AbstractDragDropHandlerTypeSerializer : XmlSerializer1 {
-
-        public override System.Boolean CanDeserialize(System.Xml.XmlReader xmlReader) {
-            // As with BasePaneType, only an element literally named AbstractDragDropHandlerType
-            // passes. A FileDragDropHandlerType element is rejected here and accepted by its own
-            // serializer.
-            return xmlReader.IsStartElement(@"AbstractDragDropHandlerType", @"");
-        }
-
-        protected override void Serialize(System.Object objectToSerialize, System.Xml.Serialization.XmlSerializationWriter writer) {
-            ((XmlSerializationWriter1)writer).Write1574_AbstractDragDropHandlerType(objectToSerialize);
-        }
-
-        protected override System.Object Deserialize(System.Xml.Serialization.XmlSerializationReader reader) {
-            return ((XmlSerializationReader1)reader).Read1574_AbstractDragDropHandlerType();
-        }
-    }
-
-    /// <summary>
-    /// FileDragDropHandlerType maps to pair 1575. An AbstractDragDropHandlerType root is not
-    /// accepted here.
-    /// </summary>
-    public sealed class FileDragDropHandlerTypeSerializer : XmlSerializer1 {
-
-        public override System.Boolean CanDeserialize(System.Xml.XmlReader xmlReader) {
-            return xmlReader.IsStartElement(@"FileDragDropHandlerType", @"");
-        }
-
-        protected override void Serialize(System.Object objectToSerialize, System.Xml.Serialization.XmlSerializationWriter writer) {
-            ((XmlSerializationWriter1)writer).Write1575_FileDragDropHandlerType(objectToSerialize);
-        }
-
-        protected override System.Object Deserialize(System.Xml.Serialization.XmlSerializationReader reader) {
-            return ((XmlSerializationReader1)reader).Read1575_FileDragDropHandlerType();
+            return ((XmlSerializationReader1)reader).Read1064_SectionGroupType();
         }
     }
 
@@ -594,84 +162,11 @@ namespace FENVETIX.LS.UI.Core.Model {
         }
 
         protected override void Serialize(System.Object objectToSerialize, System.Xml.Serialization.XmlSerializationWriter writer) {
-            ((XmlSerializationWriter1)writer).Write1576_PaneBodyStyleType(objectToSerialize);
+            ((XmlSerializationWriter1)writer).Write1067_PaneBodyStyleType(objectToSerialize);
         }
 
         protected override System.Object Deserialize(System.Xml.Serialization.XmlSerializationReader reader) {
-            return ((XmlSerializationReader1)reader).Read1576_PaneBodyStyleType();
-        }
-    }
-
-    /// <summary>
-    /// SplitPaneType maps to pair 1577. The master and details item elements need their own
-    /// serializers.
-    /// </summary>
-    public sealed class SplitPaneTypeSerializer : XmlSerializer1 {
-
-        public override System.Boolean CanDeserialize(System.Xml.XmlReader xmlReader) {
-            return xmlReader.IsStartElement(@"SplitPaneType", @"");
-        }
-
-        protected override void Serialize(System.Object objectToSerialize, System.Xml.Serialization.XmlSerializationWriter writer) {
-            ((XmlSerializationWriter1)writer).Write1577_SplitPaneType(objectToSerialize);
-        }
-
-        protected override System.Object Deserialize(System.Xml.Serialization.XmlSerializationReader reader) {
-            return ((XmlSerializationReader1)reader).Read1577_SplitPaneType();
-        }
-    }
-
-    /// <summary>
-    /// SplitPaneMasterItemType maps to pair 1578. A details item root fails this check.
-    /// </summary>
-    public sealed class SplitPaneMasterItemTypeSerializer : XmlSerializer1 {
-
-        public override System.Boolean CanDeserialize(System.Xml.XmlReader xmlReader) {
-            return xmlReader.IsStartElement(@"SplitPaneMasterItemType", @"");
-        }
-
-        protected override void Serialize(System.Object objectToSerialize, System.Xml.Serialization.XmlSerializationWriter writer) {
-            ((XmlSerializationWriter1)writer).Write1578_SplitPaneMasterItemType(objectToSerialize);
-        }
-
-        protected override System.Object Deserialize(System.Xml.Serialization.XmlSerializationReader reader) {
-            return ((XmlSerializationReader1)reader).Read1578_SplitPaneMasterItemType();
-        }
-    }
-
-    /// <summary>
-    /// SplitPaneDetailsItemType maps to pair 1579, with the same exact-name rule.
-    /// </summary>
-    public sealed class SplitPaneDetailsItemTypeSerializer : XmlSerializer1 {
-
-        public override System.Boolean CanDeserialize(System.Xml.XmlReader xmlReader) {
-            return xmlReader.IsStartElement(@"SplitPaneDetailsItemType", @"");
-        }
-
-        protected override void Serialize(System.Object objectToSerialize, System.Xml.Serialization.XmlSerializationWriter writer) {
-            ((XmlSerializationWriter1)writer).Write1579_SplitPaneDetailsItemType(objectToSerialize);
-        }
-
-        protected override System.Object Deserialize(System.Xml.Serialization.XmlSerializationReader reader) {
-            return ((XmlSerializationReader1)reader).Read1579_SplitPaneDetailsItemType();
-        }
-    }
-
-    /// <summary>
-    /// LayoutContainerPaneType maps to pair 1580. The root must carry no namespace.
-    /// </summary>
-    public sealed class LayoutContainerPaneTypeSerializer : XmlSerializer1 {
-
-        public override System.Boolean CanDeserialize(System.Xml.XmlReader xmlReader) {
-            return xmlReader.IsStartElement(@"LayoutContainerPaneType", @"");
-        }
-
-        protected override void Serialize(System.Object objectToSerialize, System.Xml.Serialization.XmlSerializationWriter writer) {
-            ((XmlSerializationWriter1)writer).Write1580_LayoutContainerPaneType(objectToSerialize);
-        }
-
-        protected override System.Object Deserialize(System.Xml.Serialization.XmlSerializationReader reader) {
-            return ((XmlSerializationReader1)reader).Read1580_LayoutContainerPaneType();
+            return ((XmlSerializationReader1)reader).Read1067_PaneBodyStyleType();
         }
     }
 
@@ -686,11 +181,11 @@ namespace FENVETIX.LS.UI.Core.Model {
         }
 
         protected override void Serialize(System.Object objectToSerialize, System.Xml.Serialization.XmlSerializationWriter writer) {
-            ((XmlSerializationWriter1)writer).Write1581_NetworkChartPaneType(objectToSerialize);
+            ((XmlSerializationWriter1)writer).Write1068_NetworkChartPaneType(objectToSerialize);
         }
 
         protected override System.Object Deserialize(System.Xml.Serialization.XmlSerializationReader reader) {
-            return ((XmlSerializationReader1)reader).Read1581_NetworkChartPaneType();
+            return ((XmlSerializationReader1)reader).Read1068_NetworkChartPaneType();
         }
     }
 
@@ -705,11 +200,11 @@ namespace FENVETIX.LS.UI.Core.Model {
         }
 
         protected override void Serialize(System.Object objectToSerialize, System.Xml.Serialization.XmlSerializationWriter writer) {
-            ((XmlSerializationWriter1)writer).Write1582_NetworkChartTemplateType(objectToSerialize);
+            ((XmlSerializationWriter1)writer).Write1072_NetworkChartTemplateType(objectToSerialize);
         }
 
         protected override System.Object Deserialize(System.Xml.Serialization.XmlSerializationReader reader) {
-            return ((XmlSerializationReader1)reader).Read1582_NetworkChartTemplateType();
+            return ((XmlSerializationReader1)reader).Read1072_NetworkChartTemplateType();
         }
     }
 
@@ -724,11 +219,11 @@ namespace FENVETIX.LS.UI.Core.Model {
         }
 
         protected override void Serialize(System.Object objectToSerialize, System.Xml.Serialization.XmlSerializationWriter writer) {
-            ((XmlSerializationWriter1)writer).Write1583_NetworkChartTemplateNodeType(objectToSerialize);
+            ((XmlSerializationWriter1)writer).Write1073_NetworkChartTemplateNodeType(objectToSerialize);
         }
 
         protected override System.Object Deserialize(System.Xml.Serialization.XmlSerializationReader reader) {
-            return ((XmlSerializationReader1)reader).Read1583_NetworkChartTemplateNodeType();
+            return ((XmlSerializationReader1)reader).Read1073_NetworkChartTemplateNodeType();
         }
     }
 
@@ -742,11 +237,11 @@ namespace FENVETIX.LS.UI.Core.Model {
         }
 
         protected override void Serialize(System.Object objectToSerialize, System.Xml.Serialization.XmlSerializationWriter writer) {
-            ((XmlSerializationWriter1)writer).Write1584_NetworkChartCellType(objectToSerialize);
+            ((XmlSerializationWriter1)writer).Write1074_NetworkChartCellType(objectToSerialize);
         }
 
         protected override System.Object Deserialize(System.Xml.Serialization.XmlSerializationReader reader) {
-            return ((XmlSerializationReader1)reader).Read1584_NetworkChartCellType();
+            return ((XmlSerializationReader1)reader).Read1074_NetworkChartCellType();
         }
     }
 
@@ -761,11 +256,11 @@ namespace FENVETIX.LS.UI.Core.Model {
         }
 
         protected override void Serialize(System.Object objectToSerialize, System.Xml.Serialization.XmlSerializationWriter writer) {
-            ((XmlSerializationWriter1)writer).Write1585_NetworkChartPaneNodeType(objectToSerialize);
+            ((XmlSerializationWriter1)writer).Write1075_NetworkChartPaneNodeType(objectToSerialize);
         }
 
         protected override System.Object Deserialize(System.Xml.Serialization.XmlSerializationReader reader) {
-            return ((XmlSerializationReader1)reader).Read1585_NetworkChartPaneNodeType();
+            return ((XmlSerializationReader1)reader).Read1075_NetworkChartPaneNodeType();
         }
     }
 
@@ -780,11 +275,11 @@ namespace FENVETIX.LS.UI.Core.Model {
         }
 
         protected override void Serialize(System.Object objectToSerialize, System.Xml.Serialization.XmlSerializationWriter writer) {
-            ((XmlSerializationWriter1)writer).Write1586_NetworkChartNodeType(objectToSerialize);
+            ((XmlSerializationWriter1)writer).Write1076_NetworkChartNodeType(objectToSerialize);
         }
 
         protected override System.Object Deserialize(System.Xml.Serialization.XmlSerializationReader reader) {
-            return ((XmlSerializationReader1)reader).Read1586_NetworkChartNodeType();
+            return ((XmlSerializationReader1)reader).Read1076_NetworkChartNodeType();
         }
     }
 
@@ -804,11 +299,11 @@ namespace FENVETIX.LS.UI.Core.Model {
         /// Read1587_Item below.
         /// </summary>
         protected override void Serialize(System.Object objectToSerialize, System.Xml.Serialization.XmlSerializationWriter writer) {
-            ((XmlSerializationWriter1)writer).Write1587_Item(objectToSerialize);
+            ((XmlSerializationWriter1)writer).Write1077_Item(objectToSerialize);
         }
 
         protected override System.Object Deserialize(System.Xml.Serialization.XmlSerializationReader reader) {
-            return ((XmlSerializationReader1)reader).Read1587_Item();
+            return ((XmlSerializationReader1)reader).Read1077_Item();
         }
     }
 
@@ -823,11 +318,11 @@ namespace FENVETIX.LS.UI.Core.Model {
         }
 
         protected override void Serialize(System.Object objectToSerialize, System.Xml.Serialization.XmlSerializationWriter writer) {
-            ((XmlSerializationWriter1)writer).Write1588_NetworkRelationshipType(objectToSerialize);
+            ((XmlSerializationWriter1)writer).Write1078_NetworkRelationshipType(objectToSerialize);
         }
 
         protected override System.Object Deserialize(System.Xml.Serialization.XmlSerializationReader reader) {
-            return ((XmlSerializationReader1)reader).Read1588_NetworkRelationshipType();
+            return ((XmlSerializationReader1)reader).Read1078_NetworkRelationshipType();
         }
     }
 
@@ -847,11 +342,11 @@ namespace FENVETIX.LS.UI.Core.Model {
         /// same type.
         /// </summary>
         protected override void Serialize(System.Object objectToSerialize, System.Xml.Serialization.XmlSerializationWriter writer) {
-            ((XmlSerializationWriter1)writer).Write1589_Item(objectToSerialize);
+            ((XmlSerializationWriter1)writer).Write1079_Item(objectToSerialize);
         }
 
         protected override System.Object Deserialize(System.Xml.Serialization.XmlSerializationReader reader) {
-            return ((XmlSerializationReader1)reader).Read1589_Item();
+            return ((XmlSerializationReader1)reader).Read1079_Item();
         }
     }
 }

@@ -25,7 +25,7 @@ namespace FENVETIX.LS.UI.Core.Model {
         /// will not load back through this class.
         /// </summary>
         protected override void Serialize(System.Object objectToSerialize, System.Xml.Serialization.XmlSerializationWriter writer) {
-            ((XmlSerializationWriter1)(writer)).Write1723_UXDataFieldType(objectToSerialize);
+            ((XmlSerializationWriter1)(writer)).Write813_UXDataFieldType(objectToSerialize);
         }
         
         /// <summary>
@@ -34,7 +34,7 @@ namespace FENVETIX.LS.UI.Core.Model {
         /// Write1723_UXDataFieldType accepts.
         /// </summary>
         protected override System.Object Deserialize(System.Xml.Serialization.XmlSerializationReader reader) {
-            return ((XmlSerializationReader1)(reader)).Read1723_UXDataFieldType();
+            return ((XmlSerializationReader1)(reader)).Read813_UXDataFieldType();
         }
     }
     
@@ -49,11 +49,11 @@ namespace FENVETIX.LS.UI.Core.Model {
         }
         
         protected override void Serialize(System.Object objectToSerialize, System.Xml.Serialization.XmlSerializationWriter writer) {
-            ((XmlSerializationWriter1)(writer)).Write1724_DataFieldCodelistType(objectToSerialize);
+            ((XmlSerializationWriter1)(writer)).Write816_DataFieldCodelistType(objectToSerialize);
         }
         
         protected override System.Object Deserialize(System.Xml.Serialization.XmlSerializationReader reader) {
-            return ((XmlSerializationReader1)(reader)).Read1724_DataFieldCodelistType();
+            return ((XmlSerializationReader1)(reader)).Read816_DataFieldCodelistType();
         }
     }
     
@@ -68,11 +68,11 @@ namespace FENVETIX.LS.UI.Core.Model {
         }
         
         protected override void Serialize(System.Object objectToSerialize, System.Xml.Serialization.XmlSerializationWriter writer) {
-            ((XmlSerializationWriter1)(writer)).Write1725_DataFieldCodelistContextType(objectToSerialize);
+            ((XmlSerializationWriter1)(writer)).Write817_DataFieldCodelistContextType(objectToSerialize);
         }
         
         protected override System.Object Deserialize(System.Xml.Serialization.XmlSerializationReader reader) {
-            return ((XmlSerializationReader1)(reader)).Read1725_DataFieldCodelistContextType();
+            return ((XmlSerializationReader1)(reader)).Read817_DataFieldCodelistContextType();
         }
     }
     
@@ -88,11 +88,11 @@ namespace FENVETIX.LS.UI.Core.Model {
         }
         
         protected override void Serialize(System.Object objectToSerialize, System.Xml.Serialization.XmlSerializationWriter writer) {
-            ((XmlSerializationWriter1)(writer)).Write1726_DataFieldCodelistTypeType(objectToSerialize);
+            ((XmlSerializationWriter1)(writer)).Write818_DataFieldCodelistTypeType(objectToSerialize);
         }
         
         protected override System.Object Deserialize(System.Xml.Serialization.XmlSerializationReader reader) {
-            return ((XmlSerializationReader1)(reader)).Read1726_DataFieldCodelistTypeType();
+            return ((XmlSerializationReader1)(reader)).Read818_DataFieldCodelistTypeType();
         }
     }
     
@@ -107,11 +107,11 @@ namespace FENVETIX.LS.UI.Core.Model {
         }
         
         protected override void Serialize(System.Object objectToSerialize, System.Xml.Serialization.XmlSerializationWriter writer) {
-            ((XmlSerializationWriter1)(writer)).Write1727_DataFieldParametersType(objectToSerialize);
+            ((XmlSerializationWriter1)(writer)).Write819_DataFieldParametersType(objectToSerialize);
         }
         
         protected override System.Object Deserialize(System.Xml.Serialization.XmlSerializationReader reader) {
-            return ((XmlSerializationReader1)(reader)).Read1727_DataFieldParametersType();
+            return ((XmlSerializationReader1)(reader)).Read819_DataFieldParametersType();
         }
     }
     
@@ -126,67 +126,11 @@ namespace FENVETIX.LS.UI.Core.Model {
         }
         
         protected override void Serialize(System.Object objectToSerialize, System.Xml.Serialization.XmlSerializationWriter writer) {
-            ((XmlSerializationWriter1)(writer)).Write1728_DataFieldParameterType(objectToSerialize);
+            ((XmlSerializationWriter1)(writer)).Write820_DataFieldParameterType(objectToSerialize);
         }
         
         protected override System.Object Deserialize(System.Xml.Serialization.XmlSerializationReader reader) {
-            return ((XmlSerializationReader1)(reader)).Read1728_DataFieldParameterType();
-        }
-    }
-    
-    /// <summary>
-    /// Root element "ReadAccessLoggingType" in the empty namespace. Writing and reading both go
-    /// through the methods numbered 1729.
-    /// </summary>
-    public sealed class ReadAccessLoggingTypeSerializer : XmlSerializer1 {
-        
-        public override System.Boolean CanDeserialize(System.Xml.XmlReader xmlReader) {
-            return xmlReader.IsStartElement(@"ReadAccessLoggingType", @"");
-        }
-        
-        protected override void Serialize(System.Object objectToSerialize, System.Xml.Serialization.XmlSerializationWriter writer) {
-            ((XmlSerializationWriter1)(writer)).Write1729_ReadAccessLoggingType(objectToSerialize);
-        }
-        
-        protected override System.Object Deserialize(System.Xml.Serialization.XmlSerializationReader reader) {
-            return ((XmlSerializationReader1)(reader)).Read1729_ReadAccessLoggingType();
-        }
-    }
-    
-    /// <summary>
-    /// Root element "RALFieldGroupDataType". The abbreviation is part of the element name and must
-    /// be matched exactly, including case.
-    /// </summary>
-    public sealed class RALFieldGroupDataTypeSerializer : XmlSerializer1 {
-        
-        public override System.Boolean CanDeserialize(System.Xml.XmlReader xmlReader) {
-            return xmlReader.IsStartElement(@"RALFieldGroupDataType", @"");
-        }
-        
-        protected override void Serialize(System.Object objectToSerialize, System.Xml.Serialization.XmlSerializationWriter writer) {
-            ((XmlSerializationWriter1)(writer)).Write1730_RALFieldGroupDataType(objectToSerialize);
-        }
-        
-        protected override System.Object Deserialize(System.Xml.Serialization.XmlSerializationReader reader) {
-            return ((XmlSerializationReader1)(reader)).Read1730_RALFieldGroupDataType();
-        }
-    }
-    
-    /// <summary>
-    /// Root element "RALDeterminationType", matched case-sensitively in the empty namespace.
-    /// </summary>
-    public sealed class RALDeterminationTypeSerializer : XmlSerializer1 {
-        
-        public override System.Boolean CanDeserialize(System.Xml.XmlReader xmlReader) {
-            return xmlReader.IsStartElement(@"RALDeterminationType", @"");
-        }
-        
-        protected override void Serialize(System.Object objectToSerialize, System.Xml.Serialization.XmlSerializationWriter writer) {
-            ((XmlSerializationWriter1)(writer)).Write1731_RALDeterminationType(objectToSerialize);
-        }
-        
-        protected override System.Object Deserialize(System.Xml.Serialization.XmlSerializationReader reader) {
-            return ((XmlSerializationReader1)(reader)).Read1731_RALDeterminationType();
+            return ((XmlSerializationReader1)(reader)).Read820_DataFieldParameterType();
         }
     }
     
@@ -200,29 +144,11 @@ namespace FENVETIX.LS.UI.Core.Model {
         }
         
         protected override void Serialize(System.Object objectToSerialize, System.Xml.Serialization.XmlSerializationWriter writer) {
-            ((XmlSerializationWriter1)(writer)).Write1732_CreateBehaviorType(objectToSerialize);
+            ((XmlSerializationWriter1)(writer)).Write822_CreateBehaviorType(objectToSerialize);
         }
         
         protected override System.Object Deserialize(System.Xml.Serialization.XmlSerializationReader reader) {
-            return ((XmlSerializationReader1)(reader)).Read1732_CreateBehaviorType();
-        }
-    }
-    
-    /// <summary>
-    /// Root element "DirectSearchSupportType" in the empty namespace.
-    /// </summary>
-    public sealed class DirectSearchSupportTypeSerializer : XmlSerializer1 {
-        
-        public override System.Boolean CanDeserialize(System.Xml.XmlReader xmlReader) {
-            return xmlReader.IsStartElement(@"DirectSearchSupportType", @"");
-        }
-        
-        protected override void Serialize(System.Object objectToSerialize, System.Xml.Serialization.XmlSerializationWriter writer) {
-            ((XmlSerializationWriter1)(writer)).Write1733_DirectSearchSupportType(objectToSerialize);
-        }
-        
-        protected override System.Object Deserialize(System.Xml.Serialization.XmlSerializationReader reader) {
-            return ((XmlSerializationReader1)(reader)).Read1733_DirectSearchSupportType();
+            return ((XmlSerializationReader1)(reader)).Read822_CreateBehaviorType();
         }
     }
     
@@ -237,11 +163,11 @@ namespace FENVETIX.LS.UI.Core.Model {
         }
         
         protected override void Serialize(System.Object objectToSerialize, System.Xml.Serialization.XmlSerializationWriter writer) {
-            ((XmlSerializationWriter1)(writer)).Write1734_DataFieldBindType(objectToSerialize);
+            ((XmlSerializationWriter1)(writer)).Write823_DataFieldBindType(objectToSerialize);
         }
         
         protected override System.Object Deserialize(System.Xml.Serialization.XmlSerializationReader reader) {
-            return ((XmlSerializationReader1)(reader)).Read1734_DataFieldBindType();
+            return ((XmlSerializationReader1)(reader)).Read823_DataFieldBindType();
         }
     }
     
@@ -255,11 +181,11 @@ namespace FENVETIX.LS.UI.Core.Model {
         }
         
         protected override void Serialize(System.Object objectToSerialize, System.Xml.Serialization.XmlSerializationWriter writer) {
-            ((XmlSerializationWriter1)(writer)).Write1735_AssocFilterType(objectToSerialize);
+            ((XmlSerializationWriter1)(writer)).Write824_AssocFilterType(objectToSerialize);
         }
         
         protected override System.Object Deserialize(System.Xml.Serialization.XmlSerializationReader reader) {
-            return ((XmlSerializationReader1)(reader)).Read1735_AssocFilterType();
+            return ((XmlSerializationReader1)(reader)).Read824_AssocFilterType();
         }
     }
     
@@ -273,11 +199,11 @@ namespace FENVETIX.LS.UI.Core.Model {
         }
         
         protected override void Serialize(System.Object objectToSerialize, System.Xml.Serialization.XmlSerializationWriter writer) {
-            ((XmlSerializationWriter1)(writer)).Write1736_FilterParamContextType(objectToSerialize);
+            ((XmlSerializationWriter1)(writer)).Write825_FilterParamContextType(objectToSerialize);
         }
         
         protected override System.Object Deserialize(System.Xml.Serialization.XmlSerializationReader reader) {
-            return ((XmlSerializationReader1)(reader)).Read1736_FilterParamContextType();
+            return ((XmlSerializationReader1)(reader)).Read825_FilterParamContextType();
         }
     }
     
@@ -291,11 +217,11 @@ namespace FENVETIX.LS.UI.Core.Model {
         }
         
         protected override void Serialize(System.Object objectToSerialize, System.Xml.Serialization.XmlSerializationWriter writer) {
-            ((XmlSerializationWriter1)(writer)).Write1737_LockSettingType(objectToSerialize);
+            ((XmlSerializationWriter1)(writer)).Write826_LockSettingType(objectToSerialize);
         }
         
         protected override System.Object Deserialize(System.Xml.Serialization.XmlSerializationReader reader) {
-            return ((XmlSerializationReader1)(reader)).Read1737_LockSettingType();
+            return ((XmlSerializationReader1)(reader)).Read826_LockSettingType();
         }
     }
     
@@ -309,11 +235,11 @@ namespace FENVETIX.LS.UI.Core.Model {
         }
         
         protected override void Serialize(System.Object objectToSerialize, System.Xml.Serialization.XmlSerializationWriter writer) {
-            ((XmlSerializationWriter1)(writer)).Write1738_LockBehaviorType(objectToSerialize);
+            ((XmlSerializationWriter1)(writer)).Write827_LockBehaviorType(objectToSerialize);
         }
         
         protected override System.Object Deserialize(System.Xml.Serialization.XmlSerializationReader reader) {
-            return ((XmlSerializationReader1)(reader)).Read1738_LockBehaviorType();
+            return ((XmlSerializationReader1)(reader)).Read827_LockBehaviorType();
         }
     }
     
@@ -333,11 +259,11 @@ namespace FENVETIX.LS.UI.Core.Model {
         /// back.
         /// </summary>
         protected override void Serialize(System.Object objectToSerialize, System.Xml.Serialization.XmlSerializationWriter writer) {
-            ((XmlSerializationWriter1)(writer)).Write1739_Item(objectToSerialize);
+            ((XmlSerializationWriter1)(writer)).Write829_Item(objectToSerialize);
         }
         
         protected override System.Object Deserialize(System.Xml.Serialization.XmlSerializationReader reader) {
-            return ((XmlSerializationReader1)(reader)).Read1739_Item();
+            return ((XmlSerializationReader1)(reader)).Read829_Item();
         }
     }
     
@@ -351,11 +277,11 @@ namespace FENVETIX.LS.UI.Core.Model {
         }
         
         protected override void Serialize(System.Object objectToSerialize, System.Xml.Serialization.XmlSerializationWriter writer) {
-            ((XmlSerializationWriter1)(writer)).Write1740_QueryParameterBindType(objectToSerialize);
+            ((XmlSerializationWriter1)(writer)).Write830_QueryParameterBindType(objectToSerialize);
         }
         
         protected override System.Object Deserialize(System.Xml.Serialization.XmlSerializationReader reader) {
-            return ((XmlSerializationReader1)(reader)).Read1740_QueryParameterBindType();
+            return ((XmlSerializationReader1)(reader)).Read830_QueryParameterBindType();
         }
     }
     
@@ -370,105 +296,11 @@ namespace FENVETIX.LS.UI.Core.Model {
         }
         
         protected override void Serialize(System.Object objectToSerialize, System.Xml.Serialization.XmlSerializationWriter writer) {
-            ((XmlSerializationWriter1)(writer)).Write1741_ActionParameterBindType(objectToSerialize);
+            ((XmlSerializationWriter1)(writer)).Write831_ActionParameterBindType(objectToSerialize);
         }
         
         protected override System.Object Deserialize(System.Xml.Serialization.XmlSerializationReader reader) {
-            return ((XmlSerializationReader1)(reader)).Read1741_ActionParameterBindType();
-        }
-    }
-    
-    /// <summary>
-    /// Root element "BoActionParameterBindType". Note the mixed case "Bo", which must match
-    /// exactly.
-    /// </summary>
-    public sealed class BoActionParameterBindTypeSerializer : XmlSerializer1 {
-        
-        public override System.Boolean CanDeserialize(System.Xml.XmlReader xmlReader) {
-            return xmlReader.IsStartElement(@"BoActionParameterBindType", @"");
-        }
-        
-        protected override void Serialize(System.Object objectToSerialize, System.Xml.Serialization.XmlSerializationWriter writer) {
-            ((XmlSerializationWriter1)(writer)).Write1742_BoActionParameterBindType(objectToSerialize);
-        }
-        
-        protected override System.Object Deserialize(System.Xml.Serialization.XmlSerializationReader reader) {
-            return ((XmlSerializationReader1)(reader)).Read1742_BoActionParameterBindType();
-        }
-    }
-    
-    /// <summary>
-    /// Root element "OCMDataFieldBindType", with "OCM" in capitals. The action variant in the next
-    /// class uses "Ocm", so the casing differs between these two names.
-    /// </summary>
-    public sealed class OCMDataFieldBindTypeSerializer : XmlSerializer1 {
-        
-        public override System.Boolean CanDeserialize(System.Xml.XmlReader xmlReader) {
-            return xmlReader.IsStartElement(@"OCMDataFieldBindType", @"");
-        }
-        
-        protected override void Serialize(System.Object objectToSerialize, System.Xml.Serialization.XmlSerializationWriter writer) {
-            ((XmlSerializationWriter1)(writer)).Write1743_OCMDataFieldBindType(objectToSerialize);
-        }
-        
-        protected override System.Object Deserialize(System.Xml.Serialization.XmlSerializationReader reader) {
-            return ((XmlSerializationReader1)(reader)).Read1743_OCMDataFieldBindType();
-        }
-    }
-    
-    /// <summary>
-    /// Root element "OcmActionParameterBindType", with "Ocm" in mixed case. It is not matched by
-    /// "OCMActionParameterBindType".
-    /// </summary>
-    public sealed class OcmActionParameterBindTypeSerializer : XmlSerializer1 {
-        
-        public override System.Boolean CanDeserialize(System.Xml.XmlReader xmlReader) {
-            return xmlReader.IsStartElement(@"OcmActionParameterBindType", @"");
-        }
-        
-        protected override void Serialize(System.Object objectToSerialize, System.Xml.Serialization.XmlSerializationWriter writer) {
-            ((XmlSerializationWriter1)(writer)).Write1744_OcmActionParameterBindType(objectToSerialize);
-        }
-        
-        protected override System.Object Deserialize(System.Xml.Serialization.XmlSerializationReader reader) {
-            return ((XmlSerializationReader1)(reader)).Read1744_OcmActionParameterBindType();
-        }
-    }
-    
-    /// <summary>
-    /// Root element "TransformationOCMDataFieldBindType". Like 1739, the number 1745 pairs
-    /// Write1745_Item with Read1745_Item rather than an element-named method.
-    /// </summary>
-    public sealed class TransformationOCMDataFieldBindTypeSerializer : XmlSerializer1 {
-        
-        public override System.Boolean CanDeserialize(System.Xml.XmlReader xmlReader) {
-            return xmlReader.IsStartElement(@"TransformationOCMDataFieldBindType", @"");
-        }
-        
-        protected override void Serialize(System.Object objectToSerialize, System.Xml.Serialization.XmlSerializationWriter writer) {
-            ((XmlSerializationWriter1)(writer)).Write1745_Item(objectToSerialize);
-        }
-        
-        protected override System.Object Deserialize(System.Xml.Serialization.XmlSerializationReader reader) {
-            return ((XmlSerializationReader1)(reader)).Read1745_Item();
-        }
-    }
-    
-    /// <summary>
-    /// Root element "PropertiesType" in the empty namespace.
-    /// </summary>
-    public sealed class PropertiesTypeSerializer : XmlSerializer1 {
-        
-        public override System.Boolean CanDeserialize(System.Xml.XmlReader xmlReader) {
-            return xmlReader.IsStartElement(@"PropertiesType", @"");
-        }
-        
-        protected override void Serialize(System.Object objectToSerialize, System.Xml.Serialization.XmlSerializationWriter writer) {
-            ((XmlSerializationWriter1)(writer)).Write1746_PropertiesType(objectToSerialize);
-        }
-        
-        protected override System.Object Deserialize(System.Xml.Serialization.XmlSerializationReader reader) {
-            return ((XmlSerializationReader1)(reader)).Read1746_PropertiesType();
+            return ((XmlSerializationReader1)(reader)).Read831_ActionParameterBindType();
         }
     }
     
@@ -482,11 +314,11 @@ namespace FENVETIX.LS.UI.Core.Model {
         }
         
         protected override void Serialize(System.Object objectToSerialize, System.Xml.Serialization.XmlSerializationWriter writer) {
-            ((XmlSerializationWriter1)(writer)).Write1747_DataLoadingType(objectToSerialize);
+            ((XmlSerializationWriter1)(writer)).Write832_DataLoadingType(objectToSerialize);
         }
         
         protected override System.Object Deserialize(System.Xml.Serialization.XmlSerializationReader reader) {
-            return ((XmlSerializationReader1)(reader)).Read1747_DataLoadingType();
+            return ((XmlSerializationReader1)(reader)).Read832_DataLoadingType();
         }
     }
     
@@ -500,11 +332,11 @@ namespace FENVETIX.LS.UI.Core.Model {
         }
         
         protected override void Serialize(System.Object objectToSerialize, System.Xml.Serialization.XmlSerializationWriter writer) {
-            ((XmlSerializationWriter1)(writer)).Write1748_UXDataStructureType(objectToSerialize);
+            ((XmlSerializationWriter1)(writer)).Write809_UXDataStructureType(objectToSerialize);
         }
         
         protected override System.Object Deserialize(System.Xml.Serialization.XmlSerializationReader reader) {
-            return ((XmlSerializationReader1)(reader)).Read1748_UXDataStructureType();
+            return ((XmlSerializationReader1)(reader)).Read809_UXDataStructureType();
         }
     }
     
@@ -518,66 +350,11 @@ namespace FENVETIX.LS.UI.Core.Model {
         }
         
         protected override void Serialize(System.Object objectToSerialize, System.Xml.Serialization.XmlSerializationWriter writer) {
-            ((XmlSerializationWriter1)(writer)).Write1749_CustomExitType(objectToSerialize);
+            ((XmlSerializationWriter1)(writer)).Write812_CustomExitType(objectToSerialize);
         }
         
         protected override System.Object Deserialize(System.Xml.Serialization.XmlSerializationReader reader) {
-            return ((XmlSerializationReader1)(reader)).Read1749_CustomExitType();
-        }
-    }
-    
-    /// <summary>
-    /// Root element "OCMIndexesType", the plural form. The single entry "OCMIndexType" has its own
-    /// class.
-    /// </summary>
-    public sealed class OCMIndexesTypeSerializer : XmlSerializer1 {
-        
-        public override System.Boolean CanDeserialize(System.Xml.XmlReader xmlReader) {
-            return xmlReader.IsStartElement(@"OCMIndexesType", @"");
-        }
-        
-        protected override void Serialize(System.Object objectToSerialize, System.Xml.Serialization.XmlSerializationWriter writer) {
-            ((XmlSerializationWriter1)(writer)).Write1750_OCMIndexesType(objectToSerialize);
-        }
-        
-        protected override System.Object Deserialize(System.Xml.Serialization.XmlSerializationReader reader) {
-            return ((XmlSerializationReader1)(reader)).Read1750_OCMIndexesType();
-        }
-    }
-    
-    /// <summary>
-    /// Root element "OCMIndexType". It is distinct from the plain "IndexType" handled next.
-    /// </summary>
-    public sealed class OCMIndexTypeSerializer : XmlSerializer1 {
-        
-        public override System.Boolean CanDeserialize(System.Xml.XmlReader xmlReader) {
-            return xmlReader.IsStartElement(@"OCMIndexType", @"");
-        }
-        
-        protected override void Serialize(System.Object objectToSerialize, System.Xml.Serialization.XmlSerializationWriter writer) {
-            ((XmlSerializationWriter1)(writer)).Write1751_OCMIndexType(objectToSerialize);
-        }
-        
-        protected override System.Object Deserialize(System.Xml.Serialization.XmlSerializationReader reader) {
-            return ((XmlSerializationReader1)(reader)).Read1751_OCMIndexType();
-        }
-    }
-    
-    /// <summary>
-    /// Root element "IndexType". An "OCMIndexType" root is not accepted here.
-    /// </summary>
-    public sealed class IndexTypeSerializer : XmlSerializer1 {
-        
-        public override System.Boolean CanDeserialize(System.Xml.XmlReader xmlReader) {
-            return xmlReader.IsStartElement(@"IndexType", @"");
-        }
-        
-        protected override void Serialize(System.Object objectToSerialize, System.Xml.Serialization.XmlSerializationWriter writer) {
-            ((XmlSerializationWriter1)(writer)).Write1752_IndexType(objectToSerialize);
-        }
-        
-        protected override System.Object Deserialize(System.Xml.Serialization.XmlSerializationReader reader) {
-            return ((XmlSerializationReader1)(reader)).Read1752_IndexType();
+            return ((XmlSerializationReader1)(reader)).Read812_CustomExitType();
         }
     }
     
@@ -591,11 +368,11 @@ namespace FENVETIX.LS.UI.Core.Model {
         }
         
         protected override void Serialize(System.Object objectToSerialize, System.Xml.Serialization.XmlSerializationWriter writer) {
-            ((XmlSerializationWriter1)(writer)).Write1753_UXDataListType(objectToSerialize);
+            ((XmlSerializationWriter1)(writer)).Write833_UXDataListType(objectToSerialize);
         }
         
         protected override System.Object Deserialize(System.Xml.Serialization.XmlSerializationReader reader) {
-            return ((XmlSerializationReader1)(reader)).Read1753_UXDataListType();
+            return ((XmlSerializationReader1)(reader)).Read833_UXDataListType();
         }
     }
     
@@ -610,29 +387,11 @@ namespace FENVETIX.LS.UI.Core.Model {
         }
         
         protected override void Serialize(System.Object objectToSerialize, System.Xml.Serialization.XmlSerializationWriter writer) {
-            ((XmlSerializationWriter1)(writer)).Write1754_Item(objectToSerialize);
+            ((XmlSerializationWriter1)(writer)).Write834_Item(objectToSerialize);
         }
         
         protected override System.Object Deserialize(System.Xml.Serialization.XmlSerializationReader reader) {
-            return ((XmlSerializationReader1)(reader)).Read1754_Item();
-        }
-    }
-    
-    /// <summary>
-    /// Root element "UXListThingTypeExtensionType", matched exactly as spelled.
-    /// </summary>
-    public sealed class UXListThingTypeExtensionTypeSerializer : XmlSerializer1 {
-        
-        public override System.Boolean CanDeserialize(System.Xml.XmlReader xmlReader) {
-            return xmlReader.IsStartElement(@"UXListThingTypeExtensionType", @"");
-        }
-        
-        protected override void Serialize(System.Object objectToSerialize, System.Xml.Serialization.XmlSerializationWriter writer) {
-            ((XmlSerializationWriter1)(writer)).Write1755_UXListThingTypeExtensionType(objectToSerialize);
-        }
-        
-        protected override System.Object Deserialize(System.Xml.Serialization.XmlSerializationReader reader) {
-            return ((XmlSerializationReader1)(reader)).Read1755_UXListThingTypeExtensionType();
+            return ((XmlSerializationReader1)(reader)).Read834_Item();
         }
     }
     
@@ -646,11 +405,11 @@ namespace FENVETIX.LS.UI.Core.Model {
         }
         
         protected override void Serialize(System.Object objectToSerialize, System.Xml.Serialization.XmlSerializationWriter writer) {
-            ((XmlSerializationWriter1)(writer)).Write1756_UXDataModelType(objectToSerialize);
+            ((XmlSerializationWriter1)(writer)).Write810_UXDataModelType(objectToSerialize);
         }
         
         protected override System.Object Deserialize(System.Xml.Serialization.XmlSerializationReader reader) {
-            return ((XmlSerializationReader1)(reader)).Read1756_UXDataModelType();
+            return ((XmlSerializationReader1)(reader)).Read810_UXDataModelType();
         }
     }
     
@@ -664,194 +423,12 @@ namespace FENVETIX.LS.UI.Core.Model {
         }
         
         protected override void Serialize(System.Object objectToSerialize, System.Xml.Serialization.XmlSerializationWriter writer) {
-            ((XmlSerializationWriter1)(writer)).Write1757_BOVersionType(objectToSerialize);
+            ((XmlSerializationWriter1)(writer)).Write811_BOVersionType(objectToSerialize);
         }
         
         protected override System.Object Deserialize(System.Xml.Serialization.XmlSerializationReader reader) {
-            return ((XmlSerializationReader1)(reader)).Read1757_BOVersionType();
+            return ((XmlSerializationReader1)(reader)).Read811_BOVersionType();
         }
     }
     
-    /// <summary>
-    /// Root element "UXDataElementStubsType", the plural form. The singular has its own class.
-    /// </summary>
-    public sealed class UXDataElementStubsTypeSerializer : XmlSerializer1 {
-        
-        public override System.Boolean CanDeserialize(System.Xml.XmlReader xmlReader) {
-            return xmlReader.IsStartElement(@"UXDataElementStubsType", @"");
-        }
-        
-        protected override void Serialize(System.Object objectToSerialize, System.Xml.Serialization.XmlSerializationWriter writer) {
-            ((XmlSerializationWriter1)(writer)).Write1758_UXDataElementStubsType(objectToSerialize);
-        }
-        
-        protected override System.Object Deserialize(System.Xml.Serialization.XmlSerializationReader reader) {
-            return ((XmlSerializationReader1)(reader)).Read1758_UXDataElementStubsType();
-        }
-    }
-    
-    /// <summary>
-    /// Root element "UXDataElementStubType", the singular form.
-    /// </summary>
-    public sealed class UXDataElementStubTypeSerializer : XmlSerializer1 {
-        
-        public override System.Boolean CanDeserialize(System.Xml.XmlReader xmlReader) {
-            return xmlReader.IsStartElement(@"UXDataElementStubType", @"");
-        }
-        
-        protected override void Serialize(System.Object objectToSerialize, System.Xml.Serialization.XmlSerializationWriter writer) {
-            ((XmlSerializationWriter1)(writer)).Write1759_UXDataElementStubType(objectToSerialize);
-        }
-        
-        protected override System.Object Deserialize(System.Xml.Serialization.XmlSerializationReader reader) {
-            return ((XmlSerializationReader1)(reader)).Read1759_UXDataElementStubType();
-        }
-    }
-    
-    /// <summary>
-    /// Root element "DataElementTypes". This name has no "Type" suffix after the plural, so it must
-    /// be matched as written.
-    /// </summary>
-    public sealed class DataElementTypesSerializer : XmlSerializer1 {
-        
-        public override System.Boolean CanDeserialize(System.Xml.XmlReader xmlReader) {
-            return xmlReader.IsStartElement(@"DataElementTypes", @"");
-        }
-        
-        protected override void Serialize(System.Object objectToSerialize, System.Xml.Serialization.XmlSerializationWriter writer) {
-            ((XmlSerializationWriter1)(writer)).Write1760_DataElementTypes(objectToSerialize);
-        }
-        
-        protected override System.Object Deserialize(System.Xml.Serialization.XmlSerializationReader reader) {
-            return ((XmlSerializationReader1)(reader)).Read1760_DataElementTypes();
-        }
-    }
-    
-    /// <summary>
-    /// Root element "FlexIDConfigType" in the empty namespace.
-    /// </summary>
-    public sealed class FlexIDConfigTypeSerializer : XmlSerializer1 {
-        
-        public override System.Boolean CanDeserialize(System.Xml.XmlReader xmlReader) {
-            return xmlReader.IsStartElement(@"FlexIDConfigType", @"");
-        }
-        
-        protected override void Serialize(System.Object objectToSerialize, System.Xml.Serialization.XmlSerializationWriter writer) {
-            ((XmlSerializationWriter1)(writer)).Write1761_FlexIDConfigType(objectToSerialize);
-        }
-        
-        protected override System.Object Deserialize(System.Xml.Serialization.XmlSerializationReader reader) {
-            return ((XmlSerializationReader1)(reader)).Read1761_FlexIDConfigType();
-        }
-    }
-    
-    /// <summary>
-    /// Root element "FlexOBNInfoType". The section-group and toolbar variants below use their own
-    /// roots.
-    /// </summary>
-    public sealed class FlexOBNInfoTypeSerializer : XmlSerializer1 {
-        
-        public override System.Boolean CanDeserialize(System.Xml.XmlReader xmlReader) {
-            return xmlReader.IsStartElement(@"FlexOBNInfoType", @"");
-        }
-        
-        protected override void Serialize(System.Object objectToSerialize, System.Xml.Serialization.XmlSerializationWriter writer) {
-            ((XmlSerializationWriter1)(writer)).Write1762_FlexOBNInfoType(objectToSerialize);
-        }
-        
-        protected override System.Object Deserialize(System.Xml.Serialization.XmlSerializationReader reader) {
-            return ((XmlSerializationReader1)(reader)).Read1762_FlexOBNInfoType();
-        }
-    }
-    
-    /// <summary>
-    /// Root element "FlexOBNBindingListType". It is distinct from "FlexOBNBindingSimpleType".
-    /// </summary>
-    public sealed class FlexOBNBindingListTypeSerializer : XmlSerializer1 {
-        
-        public override System.Boolean CanDeserialize(System.Xml.XmlReader xmlReader) {
-            return xmlReader.IsStartElement(@"FlexOBNBindingListType", @"");
-        }
-        
-        protected override void Serialize(System.Object objectToSerialize, System.Xml.Serialization.XmlSerializationWriter writer) {
-            ((XmlSerializationWriter1)(writer)).Write1763_FlexOBNBindingListType(objectToSerialize);
-        }
-        
-        protected override System.Object Deserialize(System.Xml.Serialization.XmlSerializationReader reader) {
-            return ((XmlSerializationReader1)(reader)).Read1763_FlexOBNBindingListType();
-        }
-    }
-    
-    /// <summary>
-    /// Root element "FlexOBNBindingSimpleType" in the empty namespace.
-    /// </summary>
-    public sealed class FlexOBNBindingSimpleTypeSerializer : XmlSerializer1 {
-        
-        public override System.Boolean CanDeserialize(System.Xml.XmlReader xmlReader) {
-            return xmlReader.IsStartElement(@"FlexOBNBindingSimpleType", @"");
-        }
-        
-        protected override void Serialize(System.Object objectToSerialize, System.Xml.Serialization.XmlSerializationWriter writer) {
-            ((XmlSerializationWriter1)(writer)).Write1764_FlexOBNBindingSimpleType(objectToSerialize);
-        }
-        
-        protected override System.Object Deserialize(System.Xml.Serialization.XmlSerializationReader reader) {
-            return ((XmlSerializationReader1)(reader)).Read1764_FlexOBNBindingSimpleType();
-        }
-    }
-    
-    /// <summary>
-    /// Root element "FlexOBNInfoOnSectionGroupType". A plain "FlexOBNInfoType" root is not accepted
-    /// here.
-    /// </summary>
-    public sealed class FlexOBNInfoOnSectionGroupTypeSerializer : XmlSerializer1 {
-        
-        public override System.Boolean CanDeserialize(System.Xml.XmlReader xmlReader) {
-            return xmlReader.IsStartElement(@"FlexOBNInfoOnSectionGroupType", @"");
-        }
-        
-        protected override void Serialize(System.Object objectToSerialize, System.Xml.Serialization.XmlSerializationWriter writer) {
-            ((XmlSerializationWriter1)(writer)).Write1765_FlexOBNInfoOnSectionGroupType(objectToSerialize);
-        }
-        
-        protected override System.Object Deserialize(System.Xml.Serialization.XmlSerializationReader reader) {
-            return ((XmlSerializationReader1)(reader)).Read1765_FlexOBNInfoOnSectionGroupType();
-        }
-    }
-    
-    /// <summary>
-    /// Root element "FlexWoCPositionType", with mixed case "WoC" that must match exactly.
-    /// </summary>
-    public sealed class FlexWoCPositionTypeSerializer : XmlSerializer1 {
-        
-        public override System.Boolean CanDeserialize(System.Xml.XmlReader xmlReader) {
-            return xmlReader.IsStartElement(@"FlexWoCPositionType", @"");
-        }
-        
-        protected override void Serialize(System.Object objectToSerialize, System.Xml.Serialization.XmlSerializationWriter writer) {
-            ((XmlSerializationWriter1)(writer)).Write1766_FlexWoCPositionType(objectToSerialize);
-        }
-        
-        protected override System.Object Deserialize(System.Xml.Serialization.XmlSerializationReader reader) {
-            return ((XmlSerializationReader1)(reader)).Read1766_FlexWoCPositionType();
-        }
-    }
-    
-    /// <summary>
-    /// Root element "FlexOBNInfoOnToolbarType". Its Write and Read calls share the number 1767.
-    /// </summary>
-    public sealed class FlexOBNInfoOnToolbarTypeSerializer : XmlSerializer1 {
-        
-        public override System.Boolean CanDeserialize(System.Xml.XmlReader xmlReader) {
-            return xmlReader.IsStartElement(@"FlexOBNInfoOnToolbarType", @"");
-        }
-        
-        protected override void Serialize(System.Object objectToSerialize, System.Xml.Serialization.XmlSerializationWriter writer) {
-            ((XmlSerializationWriter1)(writer)).Write1767_FlexOBNInfoOnToolbarType(objectToSerialize);
-        }
-        
-        protected override System.Object Deserialize(System.Xml.Serialization.XmlSerializationReader reader) {
-            return ((XmlSerializationReader1)(reader)).Read1767_FlexOBNInfoOnToolbarType();
-        }
-    }
 }

@@ -3,175 +3,6 @@ using System.Xml.Serialization;
 namespace FENVETIX.LS.UI.Core.Model
 {
     /// <summary>
-    /// Each serializer in this file follows one pattern: CanDeserialize tests the root element
-    /// name, and Serialize and Deserialize forward to a numbered Write and Read pair on the shared
-    /// writer and reader. The number in both names must match (1768 here), or a record written by
-    /// one type is read back as another.
-    /// </summary>
-    public sealed class FlexChangingTextEditRowCountTypeSerializer : XmlSerializer1
-    {
-        public override System.Boolean CanDeserialize(System.Xml.XmlReader xmlReader)
-        {
-            // IsStartElement first calls MoveToContent, so this check can move the reader past
-            // whitespace, comments and processing instructions even when it returns false. The
-            // empty second argument means a root element in any namespace is rejected, so a
-            // document with a default xmlns on its root fails this test.
-            return xmlReader.IsStartElement(@"FlexChangingTextEditRowCountType", @"");
-        }
-
-        /// <summary>
-        /// The cast throws InvalidCastException if the base class ever passes a writer that is not
-        /// an XmlSerializationWriter1. The object is handed on untyped, so a wrong model type is
-        /// only caught inside Write1768_Item.
-        /// </summary>
-        protected override void Serialize(System.Object objectToSerialize, System.Xml.Serialization.XmlSerializationWriter writer)
-        {
-            ((XmlSerializationWriter1)writer).Write1768_Item(objectToSerialize);
-        }
-
-        /// <summary>
-        /// Returns whatever Read1768_Item builds, as object. Callers must cast it back to the model
-        /// type that matches the FlexChangingTextEditRowCountType root element.
-        /// </summary>
-        protected override System.Object Deserialize(System.Xml.Serialization.XmlSerializationReader reader)
-        {
-            // The name suffix here is Item rather than the type name, so search by the number 1768
-            // to find the matching reader and writer methods.
-            return ((XmlSerializationReader1)reader).Read1768_Item();
-        }
-    }
-
-    /// <summary>
-    /// Serializer for FlexFavouriteListLabelType records. Its reader and writer are the 1769 pair.
-    /// </summary>
-    public sealed class FlexFavouriteListLabelTypeSerializer : XmlSerializer1
-    {
-        public override System.Boolean CanDeserialize(System.Xml.XmlReader xmlReader)
-        {
-            return xmlReader.IsStartElement(@"FlexFavouriteListLabelType", @"");
-        }
-
-        protected override void Serialize(System.Object objectToSerialize, System.Xml.Serialization.XmlSerializationWriter writer)
-        {
-            ((XmlSerializationWriter1)writer).Write1769_FlexFavouriteListLabelType(objectToSerialize);
-        }
-
-        protected override System.Object Deserialize(System.Xml.Serialization.XmlSerializationReader reader)
-        {
-            return ((XmlSerializationReader1)reader).Read1769_FlexFavouriteListLabelType();
-        }
-    }
-
-    /// <summary>
-    /// Serializer for FlexFavouriteListType records, using the 1770 pair. Nested items go through
-    /// the writer, not through the item serializer below.
-    /// </summary>
-    public sealed class FlexFavouriteListTypeSerializer : XmlSerializer1
-    {
-        public override System.Boolean CanDeserialize(System.Xml.XmlReader xmlReader)
-        {
-            return xmlReader.IsStartElement(@"FlexFavouriteListType", @"");
-        }
-
-        protected override void Serialize(System.Object objectToSerialize, System.Xml.Serialization.XmlSerializationWriter writer)
-        {
-            ((XmlSerializationWriter1)writer).Write1770_FlexFavouriteListType(objectToSerialize);
-        }
-
-        protected override System.Object Deserialize(System.Xml.Serialization.XmlSerializationReader reader)
-        {
-            return ((XmlSerializationReader1)reader).Read1770_FlexFavouriteListType();
-        }
-    }
-
-    /// <summary>
-    /// Serializer for single favourite list items, using the 1771 pair, which has an Item suffix.
-    /// </summary>
-    public sealed class FlexFavouriteListTypeFavouriteListItemSerializer : XmlSerializer1
-    {
-        public override System.Boolean CanDeserialize(System.Xml.XmlReader xmlReader)
-        {
-            // The element name joins the list type and its item name into one word, so an item can
-            // be read alone as a root element without its FlexFavouriteListType parent.
-            return xmlReader.IsStartElement(@"FlexFavouriteListTypeFavouriteListItem", @"");
-        }
-
-        protected override void Serialize(System.Object objectToSerialize, System.Xml.Serialization.XmlSerializationWriter writer)
-        {
-            ((XmlSerializationWriter1)writer).Write1771_Item(objectToSerialize);
-        }
-
-        protected override System.Object Deserialize(System.Xml.Serialization.XmlSerializationReader reader)
-        {
-            return ((XmlSerializationReader1)reader).Read1771_Item();
-        }
-    }
-
-    /// <summary>
-    /// Serializer for FlexChangeCommonTaskTitleType records, using the 1772 pair.
-    /// </summary>
-    public sealed class FlexChangeCommonTaskTitleTypeSerializer : XmlSerializer1
-    {
-        public override System.Boolean CanDeserialize(System.Xml.XmlReader xmlReader)
-        {
-            return xmlReader.IsStartElement(@"FlexChangeCommonTaskTitleType", @"");
-        }
-
-        protected override void Serialize(System.Object objectToSerialize, System.Xml.Serialization.XmlSerializationWriter writer)
-        {
-            ((XmlSerializationWriter1)writer).Write1772_FlexChangeCommonTaskTitleType(objectToSerialize);
-        }
-
-        protected override System.Object Deserialize(System.Xml.Serialization.XmlSerializationReader reader)
-        {
-            return ((XmlSerializationReader1)reader).Read1772_FlexChangeCommonTaskTitleType();
-        }
-    }
-
-    /// <summary>
-    /// Serializer for FlexAddCommonTaskType records, using the 1773 pair.
-    /// </summary>
-    public sealed class FlexAddCommonTaskTypeSerializer : XmlSerializer1
-    {
-        public override System.Boolean CanDeserialize(System.Xml.XmlReader xmlReader)
-        {
-            return xmlReader.IsStartElement(@"FlexAddCommonTaskType", @"");
-        }
-
-        protected override void Serialize(System.Object objectToSerialize, System.Xml.Serialization.XmlSerializationWriter writer)
-        {
-            ((XmlSerializationWriter1)writer).Write1773_FlexAddCommonTaskType(objectToSerialize);
-        }
-
-        protected override System.Object Deserialize(System.Xml.Serialization.XmlSerializationReader reader)
-        {
-            return ((XmlSerializationReader1)reader).Read1773_FlexAddCommonTaskType();
-        }
-    }
-
-    /// <summary>
-    /// Serializer for FlexRemoveCommonTaskType records, using the 1774 pair. The remove records
-    /// match their add counterpart only by name, not by number.
-    /// </summary>
-    public sealed class FlexRemoveCommonTaskTypeSerializer : XmlSerializer1
-    {
-        public override System.Boolean CanDeserialize(System.Xml.XmlReader xmlReader)
-        {
-            return xmlReader.IsStartElement(@"FlexRemoveCommonTaskType", @"");
-        }
-
-        protected override void Serialize(System.Object objectToSerialize, System.Xml.Serialization.XmlSerializationWriter writer)
-        {
-            ((XmlSerializationWriter1)writer).Write1774_FlexRemoveCommonTaskType(objectToSerialize);
-        }
-
-        protected override System.Object Deserialize(System.Xml.Serialization.XmlSerializationReader reader)
-        {
-            return ((XmlSerializationReader1)reader).Read1774_FlexRemoveCommonTaskType();
-        }
-    }
-
-    /// <summary>
     /// Serializer for FlexRemoveECFromCCType records, using the 1775 pair.
     /// </summary>
     public sealed class FlexRemoveECFromCCTypeSerializer : XmlSerializer1
@@ -183,12 +14,12 @@ namespace FENVETIX.LS.UI.Core.Model
 
         protected override void Serialize(System.Object objectToSerialize, System.Xml.Serialization.XmlSerializationWriter writer)
         {
-            ((XmlSerializationWriter1)writer).Write1775_FlexRemoveECFromCCType(objectToSerialize);
+            ((XmlSerializationWriter1)writer).Write1254_FlexRemoveECFromCCType(objectToSerialize);
         }
 
         protected override System.Object Deserialize(System.Xml.Serialization.XmlSerializationReader reader)
         {
-            return ((XmlSerializationReader1)reader).Read1775_FlexRemoveECFromCCType();
+            return ((XmlSerializationReader1)reader).Read1254_FlexRemoveECFromCCType();
         }
     }
 
@@ -204,12 +35,12 @@ namespace FENVETIX.LS.UI.Core.Model
 
         protected override void Serialize(System.Object objectToSerialize, System.Xml.Serialization.XmlSerializationWriter writer)
         {
-            ((XmlSerializationWriter1)writer).Write1776_FlexAddECToCCType(objectToSerialize);
+            ((XmlSerializationWriter1)writer).Write1252_FlexAddECToCCType(objectToSerialize);
         }
 
         protected override System.Object Deserialize(System.Xml.Serialization.XmlSerializationReader reader)
         {
-            return ((XmlSerializationReader1)reader).Read1776_FlexAddECToCCType();
+            return ((XmlSerializationReader1)reader).Read1252_FlexAddECToCCType();
         }
     }
 
@@ -227,12 +58,12 @@ namespace FENVETIX.LS.UI.Core.Model
 
         protected override void Serialize(System.Object objectToSerialize, System.Xml.Serialization.XmlSerializationWriter writer)
         {
-            ((XmlSerializationWriter1)writer).Write1777_FlexAlignmentEnumType(objectToSerialize);
+            ((XmlSerializationWriter1)writer).Write1253_FlexAlignmentEnumType(objectToSerialize);
         }
 
         protected override System.Object Deserialize(System.Xml.Serialization.XmlSerializationReader reader)
         {
-            return ((XmlSerializationReader1)reader).Read1777_FlexAlignmentEnumType();
+            return ((XmlSerializationReader1)reader).Read1253_FlexAlignmentEnumType();
         }
     }
 
@@ -251,12 +82,12 @@ namespace FENVETIX.LS.UI.Core.Model
 
         protected override void Serialize(System.Object objectToSerialize, System.Xml.Serialization.XmlSerializationWriter writer)
         {
-            ((XmlSerializationWriter1)writer).Write1778_FlexPositionEnumType(objectToSerialize);
+            ((XmlSerializationWriter1)writer).Write1193_FlexPositionEnumType(objectToSerialize);
         }
 
         protected override System.Object Deserialize(System.Xml.Serialization.XmlSerializationReader reader)
         {
-            return ((XmlSerializationReader1)reader).Read1778_FlexPositionEnumType();
+            return ((XmlSerializationReader1)reader).Read1193_FlexPositionEnumType();
         }
     }
 
@@ -272,12 +103,12 @@ namespace FENVETIX.LS.UI.Core.Model
 
         protected override void Serialize(System.Object objectToSerialize, System.Xml.Serialization.XmlSerializationWriter writer)
         {
-            ((XmlSerializationWriter1)writer).Write1779_FlexRemoveECType(objectToSerialize);
+            ((XmlSerializationWriter1)writer).Write1251_FlexRemoveECType(objectToSerialize);
         }
 
         protected override System.Object Deserialize(System.Xml.Serialization.XmlSerializationReader reader)
         {
-            return ((XmlSerializationReader1)reader).Read1779_FlexRemoveECType();
+            return ((XmlSerializationReader1)reader).Read1251_FlexRemoveECType();
         }
     }
 
@@ -293,12 +124,12 @@ namespace FENVETIX.LS.UI.Core.Model
 
         protected override void Serialize(System.Object objectToSerialize, System.Xml.Serialization.XmlSerializationWriter writer)
         {
-            ((XmlSerializationWriter1)writer).Write1780_FlexAddECType(objectToSerialize);
+            ((XmlSerializationWriter1)writer).Write1250_FlexAddECType(objectToSerialize);
         }
 
         protected override System.Object Deserialize(System.Xml.Serialization.XmlSerializationReader reader)
         {
-            return ((XmlSerializationReader1)reader).Read1780_FlexAddECType();
+            return ((XmlSerializationReader1)reader).Read1250_FlexAddECType();
         }
     }
 
@@ -315,12 +146,12 @@ namespace FENVETIX.LS.UI.Core.Model
 
         protected override void Serialize(System.Object objectToSerialize, System.Xml.Serialization.XmlSerializationWriter writer)
         {
-            ((XmlSerializationWriter1)writer).Write1781_PassParameterType(objectToSerialize);
+            ((XmlSerializationWriter1)writer).Write973_PassParameterType(objectToSerialize);
         }
 
         protected override System.Object Deserialize(System.Xml.Serialization.XmlSerializationReader reader)
         {
-            return ((XmlSerializationReader1)reader).Read1781_PassParameterType();
+            return ((XmlSerializationReader1)reader).Read973_PassParameterType();
         }
     }
 
@@ -337,12 +168,12 @@ namespace FENVETIX.LS.UI.Core.Model
 
         protected override void Serialize(System.Object objectToSerialize, System.Xml.Serialization.XmlSerializationWriter writer)
         {
-            ((XmlSerializationWriter1)writer).Write1782_Item(objectToSerialize);
+            ((XmlSerializationWriter1)writer).Write1249_Item(objectToSerialize);
         }
 
         protected override System.Object Deserialize(System.Xml.Serialization.XmlSerializationReader reader)
         {
-            return ((XmlSerializationReader1)reader).Read1782_Item();
+            return ((XmlSerializationReader1)reader).Read1249_Item();
         }
     }
 
@@ -358,12 +189,12 @@ namespace FENVETIX.LS.UI.Core.Model
 
         protected override void Serialize(System.Object objectToSerialize, System.Xml.Serialization.XmlSerializationWriter writer)
         {
-            ((XmlSerializationWriter1)writer).Write1783_FlexWorkCenterListType(objectToSerialize);
+            ((XmlSerializationWriter1)writer).Write1247_FlexWorkCenterListType(objectToSerialize);
         }
 
         protected override System.Object Deserialize(System.Xml.Serialization.XmlSerializationReader reader)
         {
-            return ((XmlSerializationReader1)reader).Read1783_FlexWorkCenterListType();
+            return ((XmlSerializationReader1)reader).Read1247_FlexWorkCenterListType();
         }
     }
 
@@ -381,12 +212,12 @@ namespace FENVETIX.LS.UI.Core.Model
 
         protected override void Serialize(System.Object objectToSerialize, System.Xml.Serialization.XmlSerializationWriter writer)
         {
-            ((XmlSerializationWriter1)writer).Write1784_Item(objectToSerialize);
+            ((XmlSerializationWriter1)writer).Write1248_Item(objectToSerialize);
         }
 
         protected override System.Object Deserialize(System.Xml.Serialization.XmlSerializationReader reader)
         {
-            return ((XmlSerializationReader1)reader).Read1784_Item();
+            return ((XmlSerializationReader1)reader).Read1248_Item();
         }
     }
 
@@ -402,12 +233,12 @@ namespace FENVETIX.LS.UI.Core.Model
 
         protected override void Serialize(System.Object objectToSerialize, System.Xml.Serialization.XmlSerializationWriter writer)
         {
-            ((XmlSerializationWriter1)writer).Write1785_FlexChangeControlType(objectToSerialize);
+            ((XmlSerializationWriter1)writer).Write1245_FlexChangeControlType(objectToSerialize);
         }
 
         protected override System.Object Deserialize(System.Xml.Serialization.XmlSerializationReader reader)
         {
-            return ((XmlSerializationReader1)reader).Read1785_FlexChangeControlType();
+            return ((XmlSerializationReader1)reader).Read1245_FlexChangeControlType();
         }
     }
 
@@ -423,12 +254,12 @@ namespace FENVETIX.LS.UI.Core.Model
 
         protected override void Serialize(System.Object objectToSerialize, System.Xml.Serialization.XmlSerializationWriter writer)
         {
-            ((XmlSerializationWriter1)writer).Write1786_FlexControlType(objectToSerialize);
+            ((XmlSerializationWriter1)writer).Write1246_FlexControlType(objectToSerialize);
         }
 
         protected override System.Object Deserialize(System.Xml.Serialization.XmlSerializationReader reader)
         {
-            return ((XmlSerializationReader1)reader).Read1786_FlexControlType();
+            return ((XmlSerializationReader1)reader).Read1246_FlexControlType();
         }
     }
 
@@ -444,12 +275,12 @@ namespace FENVETIX.LS.UI.Core.Model
 
         protected override void Serialize(System.Object objectToSerialize, System.Xml.Serialization.XmlSerializationWriter writer)
         {
-            ((XmlSerializationWriter1)writer).Write1787_SetTabbedNavigationType(objectToSerialize);
+            ((XmlSerializationWriter1)writer).Write1244_SetTabbedNavigationType(objectToSerialize);
         }
 
         protected override System.Object Deserialize(System.Xml.Serialization.XmlSerializationReader reader)
         {
-            return ((XmlSerializationReader1)reader).Read1787_SetTabbedNavigationType();
+            return ((XmlSerializationReader1)reader).Read1244_SetTabbedNavigationType();
         }
     }
 
@@ -465,12 +296,12 @@ namespace FENVETIX.LS.UI.Core.Model
 
         protected override void Serialize(System.Object objectToSerialize, System.Xml.Serialization.XmlSerializationWriter writer)
         {
-            ((XmlSerializationWriter1)writer).Write1788_FlexHeaderTitleOVCompType(objectToSerialize);
+            ((XmlSerializationWriter1)writer).Write1243_FlexHeaderTitleOVCompType(objectToSerialize);
         }
 
         protected override System.Object Deserialize(System.Xml.Serialization.XmlSerializationReader reader)
         {
-            return ((XmlSerializationReader1)reader).Read1788_FlexHeaderTitleOVCompType();
+            return ((XmlSerializationReader1)reader).Read1243_FlexHeaderTitleOVCompType();
         }
     }
 
@@ -486,12 +317,12 @@ namespace FENVETIX.LS.UI.Core.Model
 
         protected override void Serialize(System.Object objectToSerialize, System.Xml.Serialization.XmlSerializationWriter writer)
         {
-            ((XmlSerializationWriter1)writer).Write1789_FlexCollapseExpandOVCompType(objectToSerialize);
+            ((XmlSerializationWriter1)writer).Write1242_FlexCollapseExpandOVCompType(objectToSerialize);
         }
 
         protected override System.Object Deserialize(System.Xml.Serialization.XmlSerializationReader reader)
         {
-            return ((XmlSerializationReader1)reader).Read1789_FlexCollapseExpandOVCompType();
+            return ((XmlSerializationReader1)reader).Read1242_FlexCollapseExpandOVCompType();
         }
     }
 
@@ -507,12 +338,12 @@ namespace FENVETIX.LS.UI.Core.Model
 
         protected override void Serialize(System.Object objectToSerialize, System.Xml.Serialization.XmlSerializationWriter writer)
         {
-            ((XmlSerializationWriter1)writer).Write1790_SetCountryCodeType(objectToSerialize);
+            ((XmlSerializationWriter1)writer).Write1241_SetCountryCodeType(objectToSerialize);
         }
 
         protected override System.Object Deserialize(System.Xml.Serialization.XmlSerializationReader reader)
         {
-            return ((XmlSerializationReader1)reader).Read1790_SetCountryCodeType();
+            return ((XmlSerializationReader1)reader).Read1241_SetCountryCodeType();
         }
     }
 
@@ -528,12 +359,12 @@ namespace FENVETIX.LS.UI.Core.Model
 
         protected override void Serialize(System.Object objectToSerialize, System.Xml.Serialization.XmlSerializationWriter writer)
         {
-            ((XmlSerializationWriter1)writer).Write1791_SetAccessibilityModeType(objectToSerialize);
+            ((XmlSerializationWriter1)writer).Write1240_SetAccessibilityModeType(objectToSerialize);
         }
 
         protected override System.Object Deserialize(System.Xml.Serialization.XmlSerializationReader reader)
         {
-            return ((XmlSerializationReader1)reader).Read1791_SetAccessibilityModeType();
+            return ((XmlSerializationReader1)reader).Read1240_SetAccessibilityModeType();
         }
     }
 
@@ -549,12 +380,12 @@ namespace FENVETIX.LS.UI.Core.Model
 
         protected override void Serialize(System.Object objectToSerialize, System.Xml.Serialization.XmlSerializationWriter writer)
         {
-            ((XmlSerializationWriter1)writer).Write1792_SetOnScreenHelpType(objectToSerialize);
+            ((XmlSerializationWriter1)writer).Write1239_SetOnScreenHelpType(objectToSerialize);
         }
 
         protected override System.Object Deserialize(System.Xml.Serialization.XmlSerializationReader reader)
         {
-            return ((XmlSerializationReader1)reader).Read1792_SetOnScreenHelpType();
+            return ((XmlSerializationReader1)reader).Read1239_SetOnScreenHelpType();
         }
     }
 
@@ -570,12 +401,12 @@ namespace FENVETIX.LS.UI.Core.Model
 
         protected override void Serialize(System.Object objectToSerialize, System.Xml.Serialization.XmlSerializationWriter writer)
         {
-            ((XmlSerializationWriter1)writer).Write1793_FlexRemoveQuickLinkGroupType(objectToSerialize);
+            ((XmlSerializationWriter1)writer).Write1238_FlexRemoveQuickLinkGroupType(objectToSerialize);
         }
 
         protected override System.Object Deserialize(System.Xml.Serialization.XmlSerializationReader reader)
         {
-            return ((XmlSerializationReader1)reader).Read1793_FlexRemoveQuickLinkGroupType();
+            return ((XmlSerializationReader1)reader).Read1238_FlexRemoveQuickLinkGroupType();
         }
     }
 
@@ -592,12 +423,12 @@ namespace FENVETIX.LS.UI.Core.Model
 
         protected override void Serialize(System.Object objectToSerialize, System.Xml.Serialization.XmlSerializationWriter writer)
         {
-            ((XmlSerializationWriter1)writer).Write1794_AddQuickLinkGroupItemType(objectToSerialize);
+            ((XmlSerializationWriter1)writer).Write1237_AddQuickLinkGroupItemType(objectToSerialize);
         }
 
         protected override System.Object Deserialize(System.Xml.Serialization.XmlSerializationReader reader)
         {
-            return ((XmlSerializationReader1)reader).Read1794_AddQuickLinkGroupItemType();
+            return ((XmlSerializationReader1)reader).Read1237_AddQuickLinkGroupItemType();
         }
     }
 
@@ -613,12 +444,12 @@ namespace FENVETIX.LS.UI.Core.Model
 
         protected override void Serialize(System.Object objectToSerialize, System.Xml.Serialization.XmlSerializationWriter writer)
         {
-            ((XmlSerializationWriter1)writer).Write1795_FlexAddQuickLinkGroupType(objectToSerialize);
+            ((XmlSerializationWriter1)writer).Write1236_FlexAddQuickLinkGroupType(objectToSerialize);
         }
 
         protected override System.Object Deserialize(System.Xml.Serialization.XmlSerializationReader reader)
         {
-            return ((XmlSerializationReader1)reader).Read1795_FlexAddQuickLinkGroupType();
+            return ((XmlSerializationReader1)reader).Read1236_FlexAddQuickLinkGroupType();
         }
     }
 
@@ -635,12 +466,12 @@ namespace FENVETIX.LS.UI.Core.Model
 
         protected override void Serialize(System.Object objectToSerialize, System.Xml.Serialization.XmlSerializationWriter writer)
         {
-            ((XmlSerializationWriter1)writer).Write1796_UXPortType(objectToSerialize);
+            ((XmlSerializationWriter1)writer).Write784_UXPortType(objectToSerialize);
         }
 
         protected override System.Object Deserialize(System.Xml.Serialization.XmlSerializationReader reader)
         {
-            return ((XmlSerializationReader1)reader).Read1796_UXPortType();
+            return ((XmlSerializationReader1)reader).Read784_UXPortType();
         }
     }
 
@@ -656,12 +487,12 @@ namespace FENVETIX.LS.UI.Core.Model
 
         protected override void Serialize(System.Object objectToSerialize, System.Xml.Serialization.XmlSerializationWriter writer)
         {
-            ((XmlSerializationWriter1)writer).Write1797_UXOutPortType(objectToSerialize);
+            ((XmlSerializationWriter1)writer).Write794_UXOutPortType(objectToSerialize);
         }
 
         protected override System.Object Deserialize(System.Xml.Serialization.XmlSerializationReader reader)
         {
-            return ((XmlSerializationReader1)reader).Read1797_UXOutPortType();
+            return ((XmlSerializationReader1)reader).Read794_UXOutPortType();
         }
     }
 
@@ -677,12 +508,12 @@ namespace FENVETIX.LS.UI.Core.Model
 
         protected override void Serialize(System.Object objectToSerialize, System.Xml.Serialization.XmlSerializationWriter writer)
         {
-            ((XmlSerializationWriter1)writer).Write1798_UXListParameterType(objectToSerialize);
+            ((XmlSerializationWriter1)writer).Write793_UXListParameterType(objectToSerialize);
         }
 
         protected override System.Object Deserialize(System.Xml.Serialization.XmlSerializationReader reader)
         {
-            return ((XmlSerializationReader1)reader).Read1798_UXListParameterType();
+            return ((XmlSerializationReader1)reader).Read793_UXListParameterType();
         }
     }
 
@@ -698,12 +529,12 @@ namespace FENVETIX.LS.UI.Core.Model
 
         protected override void Serialize(System.Object objectToSerialize, System.Xml.Serialization.XmlSerializationWriter writer)
         {
-            ((XmlSerializationWriter1)writer).Write1799_UXInPortType(objectToSerialize);
+            ((XmlSerializationWriter1)writer).Write785_UXInPortType(objectToSerialize);
         }
 
         protected override System.Object Deserialize(System.Xml.Serialization.XmlSerializationReader reader)
         {
-            return ((XmlSerializationReader1)reader).Read1799_UXInPortType();
+            return ((XmlSerializationReader1)reader).Read785_UXInPortType();
         }
     }
 
@@ -721,12 +552,12 @@ namespace FENVETIX.LS.UI.Core.Model
 
         protected override void Serialize(System.Object objectToSerialize, System.Xml.Serialization.XmlSerializationWriter writer)
         {
-            ((XmlSerializationWriter1)writer).Write1800_UXInPortSignificance(objectToSerialize);
+            ((XmlSerializationWriter1)writer).Write786_UXInPortSignificance(objectToSerialize);
         }
 
         protected override System.Object Deserialize(System.Xml.Serialization.XmlSerializationReader reader)
         {
-            return ((XmlSerializationReader1)reader).Read1800_UXInPortSignificance();
+            return ((XmlSerializationReader1)reader).Read786_UXInPortSignificance();
         }
     }
 
@@ -742,12 +573,12 @@ namespace FENVETIX.LS.UI.Core.Model
 
         protected override void Serialize(System.Object objectToSerialize, System.Xml.Serialization.XmlSerializationWriter writer)
         {
-            ((XmlSerializationWriter1)writer).Write1801_OnNavigateType(objectToSerialize);
+            ((XmlSerializationWriter1)writer).Write972_OnNavigateType(objectToSerialize);
         }
 
         protected override System.Object Deserialize(System.Xml.Serialization.XmlSerializationReader reader)
         {
-            return ((XmlSerializationReader1)reader).Read1801_OnNavigateType();
+            return ((XmlSerializationReader1)reader).Read972_OnNavigateType();
         }
     }
 
@@ -763,12 +594,12 @@ namespace FENVETIX.LS.UI.Core.Model
 
         protected override void Serialize(System.Object objectToSerialize, System.Xml.Serialization.XmlSerializationWriter writer)
         {
-            ((XmlSerializationWriter1)writer).Write1802_PassListParameterType(objectToSerialize);
+            ((XmlSerializationWriter1)writer).Write974_PassListParameterType(objectToSerialize);
         }
 
         protected override System.Object Deserialize(System.Xml.Serialization.XmlSerializationReader reader)
         {
-            return ((XmlSerializationReader1)reader).Read1802_PassListParameterType();
+            return ((XmlSerializationReader1)reader).Read974_PassListParameterType();
         }
     }
 
@@ -786,35 +617,12 @@ namespace FENVETIX.LS.UI.Core.Model
 
         protected override void Serialize(System.Object objectToSerialize, System.Xml.Serialization.XmlSerializationWriter writer)
         {
-            ((XmlSerializationWriter1)writer).Write1803_NavigateStyle(objectToSerialize);
+            ((XmlSerializationWriter1)writer).Write975_NavigateStyle(objectToSerialize);
         }
 
         protected override System.Object Deserialize(System.Xml.Serialization.XmlSerializationReader reader)
         {
-            return ((XmlSerializationReader1)reader).Read1803_NavigateStyle();
-        }
-    }
-
-    /// <summary>
-    /// Serializer for the CardinalityType root, using the 1804 pair.
-    /// </summary>
-    public sealed class CardinalityTypeSerializer : XmlSerializer1
-    {
-        public override System.Boolean CanDeserialize(System.Xml.XmlReader xmlReader)
-        {
-            // This is an enum root. As with the others, this test looks only at the element name,
-            // not at the value.
-            return xmlReader.IsStartElement(@"CardinalityType", @"");
-        }
-
-        protected override void Serialize(System.Object objectToSerialize, System.Xml.Serialization.XmlSerializationWriter writer)
-        {
-            ((XmlSerializationWriter1)writer).Write1804_CardinalityType(objectToSerialize);
-        }
-
-        protected override System.Object Deserialize(System.Xml.Serialization.XmlSerializationReader reader)
-        {
-            return ((XmlSerializationReader1)reader).Read1804_CardinalityType();
+            return ((XmlSerializationReader1)reader).Read975_NavigateStyle();
         }
     }
 
@@ -830,12 +638,12 @@ namespace FENVETIX.LS.UI.Core.Model
 
         protected override void Serialize(System.Object objectToSerialize, System.Xml.Serialization.XmlSerializationWriter writer)
         {
-            ((XmlSerializationWriter1)writer).Write1805_QuickLinkAddDataFieldType(objectToSerialize);
+            ((XmlSerializationWriter1)writer).Write1234_QuickLinkAddDataFieldType(objectToSerialize);
         }
 
         protected override System.Object Deserialize(System.Xml.Serialization.XmlSerializationReader reader)
         {
-            return ((XmlSerializationReader1)reader).Read1805_QuickLinkAddDataFieldType();
+            return ((XmlSerializationReader1)reader).Read1234_QuickLinkAddDataFieldType();
         }
     }
 
@@ -851,12 +659,12 @@ namespace FENVETIX.LS.UI.Core.Model
 
         protected override void Serialize(System.Object objectToSerialize, System.Xml.Serialization.XmlSerializationWriter writer)
         {
-            ((XmlSerializationWriter1)writer).Write1806_FlexRemoveQuickLinkType(objectToSerialize);
+            ((XmlSerializationWriter1)writer).Write1235_FlexRemoveQuickLinkType(objectToSerialize);
         }
 
         protected override System.Object Deserialize(System.Xml.Serialization.XmlSerializationReader reader)
         {
-            return ((XmlSerializationReader1)reader).Read1806_FlexRemoveQuickLinkType();
+            return ((XmlSerializationReader1)reader).Read1235_FlexRemoveQuickLinkType();
         }
     }
 
@@ -872,12 +680,12 @@ namespace FENVETIX.LS.UI.Core.Model
 
         protected override void Serialize(System.Object objectToSerialize, System.Xml.Serialization.XmlSerializationWriter writer)
         {
-            ((XmlSerializationWriter1)writer).Write1807_AddQuickLinkItemType(objectToSerialize);
+            ((XmlSerializationWriter1)writer).Write1233_AddQuickLinkItemType(objectToSerialize);
         }
 
         protected override System.Object Deserialize(System.Xml.Serialization.XmlSerializationReader reader)
         {
-            return ((XmlSerializationReader1)reader).Read1807_AddQuickLinkItemType();
+            return ((XmlSerializationReader1)reader).Read1233_AddQuickLinkItemType();
         }
     }
 
@@ -893,12 +701,12 @@ namespace FENVETIX.LS.UI.Core.Model
 
         protected override void Serialize(System.Object objectToSerialize, System.Xml.Serialization.XmlSerializationWriter writer)
         {
-            ((XmlSerializationWriter1)writer).Write1808_FlexAddQuickLinkType(objectToSerialize);
+            ((XmlSerializationWriter1)writer).Write1232_FlexAddQuickLinkType(objectToSerialize);
         }
 
         protected override System.Object Deserialize(System.Xml.Serialization.XmlSerializationReader reader)
         {
-            return ((XmlSerializationReader1)reader).Read1808_FlexAddQuickLinkType();
+            return ((XmlSerializationReader1)reader).Read1232_FlexAddQuickLinkType();
         }
     }
 
@@ -914,12 +722,12 @@ namespace FENVETIX.LS.UI.Core.Model
 
         protected override void Serialize(System.Object objectToSerialize, System.Xml.Serialization.XmlSerializationWriter writer)
         {
-            ((XmlSerializationWriter1)writer).Write1809_FlexLayoutCompOverviewType(objectToSerialize);
+            ((XmlSerializationWriter1)writer).Write1231_FlexLayoutCompOverviewType(objectToSerialize);
         }
 
         protected override System.Object Deserialize(System.Xml.Serialization.XmlSerializationReader reader)
         {
-            return ((XmlSerializationReader1)reader).Read1809_FlexLayoutCompOverviewType();
+            return ((XmlSerializationReader1)reader).Read1231_FlexLayoutCompOverviewType();
         }
     }
 
@@ -935,12 +743,12 @@ namespace FENVETIX.LS.UI.Core.Model
 
         protected override void Serialize(System.Object objectToSerialize, System.Xml.Serialization.XmlSerializationWriter writer)
         {
-            ((XmlSerializationWriter1)writer).Write1810_FlexRemoveCompOverviewType(objectToSerialize);
+            ((XmlSerializationWriter1)writer).Write1230_FlexRemoveCompOverviewType(objectToSerialize);
         }
 
         protected override System.Object Deserialize(System.Xml.Serialization.XmlSerializationReader reader)
         {
-            return ((XmlSerializationReader1)reader).Read1810_FlexRemoveCompOverviewType();
+            return ((XmlSerializationReader1)reader).Read1230_FlexRemoveCompOverviewType();
         }
     }
 
@@ -957,12 +765,12 @@ namespace FENVETIX.LS.UI.Core.Model
 
         protected override void Serialize(System.Object objectToSerialize, System.Xml.Serialization.XmlSerializationWriter writer)
         {
-            ((XmlSerializationWriter1)writer).Write1811_FlexModifyICPCompOverviewType(objectToSerialize);
+            ((XmlSerializationWriter1)writer).Write1229_FlexModifyICPCompOverviewType(objectToSerialize);
         }
 
         protected override System.Object Deserialize(System.Xml.Serialization.XmlSerializationReader reader)
         {
-            return ((XmlSerializationReader1)reader).Read1811_FlexModifyICPCompOverviewType();
+            return ((XmlSerializationReader1)reader).Read1229_FlexModifyICPCompOverviewType();
         }
     }
 }

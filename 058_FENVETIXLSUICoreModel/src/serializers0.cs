@@ -26,7 +26,7 @@ namespace FENVETIX.LS.UI.Core.Model {
         /// XmlSerializationWriter raises InvalidCastException here, before anything is written.
         /// </summary>
         protected override void Serialize(System.Object objectToSerialize, System.Xml.Serialization.XmlSerializationWriter writer) {
-            ((XmlSerializationWriter1)(writer)).Write1414_LoadRulesType(objectToSerialize);
+            ((XmlSerializationWriter1)(writer)).Write890_LoadRulesType(objectToSerialize);
         }
 
         /// <summary>
@@ -34,7 +34,7 @@ namespace FENVETIX.LS.UI.Core.Model {
         /// the XML itself come from the Read method, not from this cast.
         /// </summary>
         protected override System.Object Deserialize(System.Xml.Serialization.XmlSerializationReader reader) {
-            return ((XmlSerializationReader1)(reader)).Read1414_LoadRulesType();
+            return ((XmlSerializationReader1)(reader)).Read890_LoadRulesType();
         }
     }
 
@@ -59,7 +59,7 @@ namespace FENVETIX.LS.UI.Core.Model {
         /// writer from another serializer assembly.
         /// </summary>
         protected override void Serialize(System.Object objectToSerialize, System.Xml.Serialization.XmlSerializationWriter writer) {
-            ((XmlSerializationWriter1)(writer)).Write1415_LoadRuleType(objectToSerialize);
+            ((XmlSerializationWriter1)(writer)).Write891_LoadRuleType(objectToSerialize);
         }
 
         /// <summary>
@@ -67,7 +67,7 @@ namespace FENVETIX.LS.UI.Core.Model {
         /// whatever Read1415_LoadRuleType builds.
         /// </summary>
         protected override System.Object Deserialize(System.Xml.Serialization.XmlSerializationReader reader) {
-            return ((XmlSerializationReader1)(reader)).Read1415_LoadRuleType();
+            return ((XmlSerializationReader1)(reader)).Read891_LoadRuleType();
         }
     }
 
@@ -91,40 +91,11 @@ namespace FENVETIX.LS.UI.Core.Model {
         /// expects, the failure happens inside that method rather than here.
         /// </summary>
         protected override void Serialize(System.Object objectToSerialize, System.Xml.Serialization.XmlSerializationWriter writer) {
-            ((XmlSerializationWriter1)(writer)).Write1416_LinkStyleType(objectToSerialize);
+            ((XmlSerializationWriter1)(writer)).Write1041_LinkStyleType(objectToSerialize);
         }
 
         protected override System.Object Deserialize(System.Xml.Serialization.XmlSerializationReader reader) {
-            return ((XmlSerializationReader1)(reader)).Read1416_LinkStyleType();
-        }
-    }
-
-    /// <summary>
-    ///   <para>
-    /// Serializes the XML document contained by a TextStyleType object. For more
-    /// information see the <see cref="T:FENVETIX.LS.UI.Core.Model.TextStyleType" />.
-    /// </para>
-    /// </summary>
-    public sealed class TextStyleTypeSerializer : XmlSerializer1 {
-        
-        /// <summary>
-        /// The element name and the empty namespace both have to match. Changing either here
-        /// without changing the matching read method would split the two checks.
-        /// </summary>
-        public override System.Boolean CanDeserialize(System.Xml.XmlReader xmlReader) {
-            return xmlReader.IsStartElement("TextStyleType", "");
-        }
-
-        /// <summary>
-        /// The cast throws for any writer that is not an XmlSerializationWriter1, so this
-        /// serializer depends on the base class that creates its writers.
-        /// </summary>
-        protected override void Serialize(System.Object objectToSerialize, System.Xml.Serialization.XmlSerializationWriter writer) {
-            ((XmlSerializationWriter1)(writer)).Write1417_TextStyleType(objectToSerialize);
-        }
-
-        protected override System.Object Deserialize(System.Xml.Serialization.XmlSerializationReader reader) {
-            return ((XmlSerializationReader1)(reader)).Read1417_TextStyleType();
+            return ((XmlSerializationReader1)(reader)).Read1041_LinkStyleType();
         }
     }
 
@@ -149,40 +120,11 @@ namespace FENVETIX.LS.UI.Core.Model {
         /// screen will not round-trip.
         /// </summary>
         protected override void Serialize(System.Object objectToSerialize, System.Xml.Serialization.XmlSerializationWriter writer) {
-            ((XmlSerializationWriter1)(writer)).Write1418_ProgressBarType(objectToSerialize);
+            ((XmlSerializationWriter1)(writer)).Write1042_ProgressBarType(objectToSerialize);
         }
 
         protected override System.Object Deserialize(System.Xml.Serialization.XmlSerializationReader reader) {
-            return ((XmlSerializationReader1)(reader)).Read1418_ProgressBarType();
-        }
-    }
-
-    /// <summary>
-    ///   <para>
-    /// Serializes the XML document contained by a SliderType object. For more
-    /// information see the <see cref="T:FENVETIX.LS.UI.Core.Model.SliderType" />.
-    /// </para>
-    /// </summary>
-    public sealed class SliderTypeSerializer : XmlSerializer1 {
-        
-        /// <summary>
-        /// Only the element name is checked here. A false result lets the caller reject the input
-        /// before any reading starts.
-        /// </summary>
-        public override System.Boolean CanDeserialize(System.Xml.XmlReader xmlReader) {
-            return xmlReader.IsStartElement("SliderType", "");
-        }
-
-        /// <summary>
-        /// The writer cast ties this serializer to the writer class created by the XmlSerializer1
-        /// base.
-        /// </summary>
-        protected override void Serialize(System.Object objectToSerialize, System.Xml.Serialization.XmlSerializationWriter writer) {
-            ((XmlSerializationWriter1)(writer)).Write1419_SliderType(objectToSerialize);
-        }
-
-        protected override System.Object Deserialize(System.Xml.Serialization.XmlSerializationReader reader) {
-            return ((XmlSerializationReader1)(reader)).Read1419_SliderType();
+            return ((XmlSerializationReader1)(reader)).Read1042_ProgressBarType();
         }
     }
 
@@ -206,11 +148,11 @@ namespace FENVETIX.LS.UI.Core.Model {
         /// inside that method.
         /// </summary>
         protected override void Serialize(System.Object objectToSerialize, System.Xml.Serialization.XmlSerializationWriter writer) {
-            ((XmlSerializationWriter1)(writer)).Write1420_StaticTextType(objectToSerialize);
+            ((XmlSerializationWriter1)(writer)).Write1043_StaticTextType(objectToSerialize);
         }
 
         protected override System.Object Deserialize(System.Xml.Serialization.XmlSerializationReader reader) {
-            return ((XmlSerializationReader1)(reader)).Read1420_StaticTextType();
+            return ((XmlSerializationReader1)(reader)).Read1043_StaticTextType();
         }
     }
 
@@ -235,11 +177,11 @@ namespace FENVETIX.LS.UI.Core.Model {
         /// raised before any output is produced.
         /// </summary>
         protected override void Serialize(System.Object objectToSerialize, System.Xml.Serialization.XmlSerializationWriter writer) {
-            ((XmlSerializationWriter1)(writer)).Write1421_ListControlType(objectToSerialize);
+            ((XmlSerializationWriter1)(writer)).Write1045_ListControlType(objectToSerialize);
         }
 
         protected override System.Object Deserialize(System.Xml.Serialization.XmlSerializationReader reader) {
-            return ((XmlSerializationReader1)(reader)).Read1421_ListControlType();
+            return ((XmlSerializationReader1)(reader)).Read1045_ListControlType();
         }
     }
 
@@ -264,11 +206,11 @@ namespace FENVETIX.LS.UI.Core.Model {
         /// type paired.
         /// </summary>
         protected override void Serialize(System.Object objectToSerialize, System.Xml.Serialization.XmlSerializationWriter writer) {
-            ((XmlSerializationWriter1)(writer)).Write1422_TreeViewControlType(objectToSerialize);
+            ((XmlSerializationWriter1)(writer)).Write1046_TreeViewControlType(objectToSerialize);
         }
 
         protected override System.Object Deserialize(System.Xml.Serialization.XmlSerializationReader reader) {
-            return ((XmlSerializationReader1)(reader)).Read1422_TreeViewControlType();
+            return ((XmlSerializationReader1)(reader)).Read1046_TreeViewControlType();
         }
     }
 
@@ -293,68 +235,11 @@ namespace FENVETIX.LS.UI.Core.Model {
         /// the XmlSerializer1 base.
         /// </summary>
         protected override void Serialize(System.Object objectToSerialize, System.Xml.Serialization.XmlSerializationWriter writer) {
-            ((XmlSerializationWriter1)(writer)).Write1423_DataPagerType(objectToSerialize);
+            ((XmlSerializationWriter1)(writer)).Write1047_DataPagerType(objectToSerialize);
         }
 
         protected override System.Object Deserialize(System.Xml.Serialization.XmlSerializationReader reader) {
-            return ((XmlSerializationReader1)(reader)).Read1423_DataPagerType();
-        }
-    }
-
-    /// <summary>
-    ///   <para>
-    /// Serializes the XML document contained by a FavoriteStatusControlType object.
-    /// For more information see the <see cref="T:FENVETIX.LS.UI.Core.Model.FavoriteStatusControlType" />.
-    /// </para>
-    /// </summary>
-    public sealed class FavoriteStatusControlTypeSerializer : XmlSerializer1 {
-        
-        /// <summary>
-        /// The long element name must match exactly, including case, and the namespace must be
-        /// empty.
-        /// </summary>
-        public override System.Boolean CanDeserialize(System.Xml.XmlReader xmlReader) {
-            return xmlReader.IsStartElement("FavoriteStatusControlType", "");
-        }
-
-        /// <summary>
-        /// The object is handed on without a cast. Its shape is checked only by the numbered write
-        /// method.
-        /// </summary>
-        protected override void Serialize(System.Object objectToSerialize, System.Xml.Serialization.XmlSerializationWriter writer) {
-            ((XmlSerializationWriter1)(writer)).Write1424_FavoriteStatusControlType(objectToSerialize);
-        }
-
-        protected override System.Object Deserialize(System.Xml.Serialization.XmlSerializationReader reader) {
-            return ((XmlSerializationReader1)(reader)).Read1424_FavoriteStatusControlType();
-        }
-    }
-
-    /// <summary>
-    ///   <para>
-    /// Serializes the XML document contained by a FlagStatusControlType object. For
-    /// more information see the <see cref="T:FENVETIX.LS.UI.Core.Model.FlagStatusControlType" />.
-    /// </para>
-    /// </summary>
-    public sealed class FlagStatusControlTypeSerializer : XmlSerializer1 {
-        
-        /// <summary>
-        /// "FlagStatusControlType" is accepted only with no namespace. Other element names return
-        /// false rather than throwing.
-        /// </summary>
-        public override System.Boolean CanDeserialize(System.Xml.XmlReader xmlReader) {
-            return xmlReader.IsStartElement("FlagStatusControlType", "");
-        }
-
-        /// <summary>
-        /// A writer of the wrong class causes InvalidCastException at this cast.
-        /// </summary>
-        protected override void Serialize(System.Object objectToSerialize, System.Xml.Serialization.XmlSerializationWriter writer) {
-            ((XmlSerializationWriter1)(writer)).Write1425_FlagStatusControlType(objectToSerialize);
-        }
-
-        protected override System.Object Deserialize(System.Xml.Serialization.XmlSerializationReader reader) {
-            return ((XmlSerializationReader1)(reader)).Read1425_FlagStatusControlType();
+            return ((XmlSerializationReader1)(reader)).Read1047_DataPagerType();
         }
     }
 
@@ -379,11 +264,11 @@ namespace FENVETIX.LS.UI.Core.Model {
         /// of that class.
         /// </summary>
         protected override void Serialize(System.Object objectToSerialize, System.Xml.Serialization.XmlSerializationWriter writer) {
-            ((XmlSerializationWriter1)(writer)).Write1426_MediaPlayerType(objectToSerialize);
+            ((XmlSerializationWriter1)(writer)).Write1048_MediaPlayerType(objectToSerialize);
         }
 
         protected override System.Object Deserialize(System.Xml.Serialization.XmlSerializationReader reader) {
-            return ((XmlSerializationReader1)(reader)).Read1426_MediaPlayerType();
+            return ((XmlSerializationReader1)(reader)).Read1048_MediaPlayerType();
         }
     }
 
@@ -408,67 +293,11 @@ namespace FENVETIX.LS.UI.Core.Model {
         /// being written.
         /// </summary>
         protected override void Serialize(System.Object objectToSerialize, System.Xml.Serialization.XmlSerializationWriter writer) {
-            ((XmlSerializationWriter1)(writer)).Write1427_MediaStretchType(objectToSerialize);
+            ((XmlSerializationWriter1)(writer)).Write1049_MediaStretchType(objectToSerialize);
         }
 
         protected override System.Object Deserialize(System.Xml.Serialization.XmlSerializationReader reader) {
-            return ((XmlSerializationReader1)(reader)).Read1427_MediaStretchType();
-        }
-    }
-
-    /// <summary>
-    ///   <para>
-    /// Serializes the XML document contained by a ObjectNumberType object. For more
-    /// information see the <see cref="T:FENVETIX.LS.UI.Core.Model.ObjectNumberType" />.
-    /// </para>
-    /// </summary>
-    public sealed class ObjectNumberTypeSerializer : XmlSerializer1 {
-        
-        /// <summary>
-        /// Matching is exact and case-sensitive against "ObjectNumberType" with no namespace.
-        /// </summary>
-        public override System.Boolean CanDeserialize(System.Xml.XmlReader xmlReader) {
-            return xmlReader.IsStartElement("ObjectNumberType", "");
-        }
-
-        /// <summary>
-        /// The cast ties the writer to XmlSerializationWriter1, and the value itself is not checked
-        /// here.
-        /// </summary>
-        protected override void Serialize(System.Object objectToSerialize, System.Xml.Serialization.XmlSerializationWriter writer) {
-            ((XmlSerializationWriter1)(writer)).Write1428_ObjectNumberType(objectToSerialize);
-        }
-
-        protected override System.Object Deserialize(System.Xml.Serialization.XmlSerializationReader reader) {
-            return ((XmlSerializationReader1)(reader)).Read1428_ObjectNumberType();
-        }
-    }
-
-    /// <summary>
-    ///   <para>
-    /// Serializes the XML document contained by a SwatchControlType object. For more
-    /// information see the <see cref="T:FENVETIX.LS.UI.Core.Model.SwatchControlType" />.
-    /// </para>
-    /// </summary>
-    public sealed class SwatchControlTypeSerializer : XmlSerializer1 {
-        
-        /// <summary>
-        /// Only the local name and the empty namespace are compared. A false result does not
-        /// consume the element.
-        /// </summary>
-        public override System.Boolean CanDeserialize(System.Xml.XmlReader xmlReader) {
-            return xmlReader.IsStartElement("SwatchControlType", "");
-        }
-
-        /// <summary>
-        /// Pairing Write1429 with Read1429 keeps saving and loading this type symmetric.
-        /// </summary>
-        protected override void Serialize(System.Object objectToSerialize, System.Xml.Serialization.XmlSerializationWriter writer) {
-            ((XmlSerializationWriter1)(writer)).Write1429_SwatchControlType(objectToSerialize);
-        }
-
-        protected override System.Object Deserialize(System.Xml.Serialization.XmlSerializationReader reader) {
-            return ((XmlSerializationReader1)(reader)).Read1429_SwatchControlType();
+            return ((XmlSerializationReader1)(reader)).Read1049_MediaStretchType();
         }
     }
 
@@ -493,40 +322,11 @@ namespace FENVETIX.LS.UI.Core.Model {
         /// base.
         /// </summary>
         protected override void Serialize(System.Object objectToSerialize, System.Xml.Serialization.XmlSerializationWriter writer) {
-            ((XmlSerializationWriter1)(writer)).Write1430_ListColumnType(objectToSerialize);
+            ((XmlSerializationWriter1)(writer)).Write1054_ListColumnType(objectToSerialize);
         }
 
         protected override System.Object Deserialize(System.Xml.Serialization.XmlSerializationReader reader) {
-            return ((XmlSerializationReader1)(reader)).Read1430_ListColumnType();
-        }
-    }
-
-    /// <summary>
-    ///   <para>
-    /// Serializes the XML document contained by a ListColumnExtendedHeaderType
-    /// object. For more information see the <see cref="T:FENVETIX.LS.UI.Core.Model.ListColumnExtendedHeaderType" />.
-    /// </para>
-    /// </summary>
-    public sealed class ListColumnExtendedHeaderTypeSerializer : XmlSerializer1 {
-        
-        /// <summary>
-        /// The element name here is the full "ListColumnExtendedHeaderType". A shorter or renamed
-        /// root returns false.
-        /// </summary>
-        public override System.Boolean CanDeserialize(System.Xml.XmlReader xmlReader) {
-            return xmlReader.IsStartElement("ListColumnExtendedHeaderType", "");
-        }
-
-        /// <summary>
-        /// The write method takes object, so a wrong value type only fails once writing is under
-        /// way.
-        /// </summary>
-        protected override void Serialize(System.Object objectToSerialize, System.Xml.Serialization.XmlSerializationWriter writer) {
-            ((XmlSerializationWriter1)(writer)).Write1431_ListColumnExtendedHeaderType(objectToSerialize);
-        }
-
-        protected override System.Object Deserialize(System.Xml.Serialization.XmlSerializationReader reader) {
-            return ((XmlSerializationReader1)(reader)).Read1431_ListColumnExtendedHeaderType();
+            return ((XmlSerializationReader1)(reader)).Read1054_ListColumnType();
         }
     }
 
@@ -550,11 +350,11 @@ namespace FENVETIX.LS.UI.Core.Model {
         /// file.
         /// </summary>
         protected override void Serialize(System.Object objectToSerialize, System.Xml.Serialization.XmlSerializationWriter writer) {
-            ((XmlSerializationWriter1)(writer)).Write1432_WrapType(objectToSerialize);
+            ((XmlSerializationWriter1)(writer)).Write1055_WrapType(objectToSerialize);
         }
 
         protected override System.Object Deserialize(System.Xml.Serialization.XmlSerializationReader reader) {
-            return ((XmlSerializationReader1)(reader)).Read1432_WrapType();
+            return ((XmlSerializationReader1)(reader)).Read1055_WrapType();
         }
     }
 
@@ -577,11 +377,11 @@ namespace FENVETIX.LS.UI.Core.Model {
         /// Serialize and Deserialize use the same number, 1433, for this type.
         /// </summary>
         protected override void Serialize(System.Object objectToSerialize, System.Xml.Serialization.XmlSerializationWriter writer) {
-            ((XmlSerializationWriter1)(writer)).Write1433_SortOptionType(objectToSerialize);
+            ((XmlSerializationWriter1)(writer)).Write1056_SortOptionType(objectToSerialize);
         }
 
         protected override System.Object Deserialize(System.Xml.Serialization.XmlSerializationReader reader) {
-            return ((XmlSerializationReader1)(reader)).Read1433_SortOptionType();
+            return ((XmlSerializationReader1)(reader)).Read1056_SortOptionType();
         }
     }
 
@@ -604,45 +404,11 @@ namespace FENVETIX.LS.UI.Core.Model {
         /// The cast requires the writer to be an XmlSerializationWriter1.
         /// </summary>
         protected override void Serialize(System.Object objectToSerialize, System.Xml.Serialization.XmlSerializationWriter writer) {
-            ((XmlSerializationWriter1)(writer)).Write1434_GroupAggregateFunctionType(objectToSerialize);
+            ((XmlSerializationWriter1)(writer)).Write1057_GroupAggregateFunctionType(objectToSerialize);
         }
 
         protected override System.Object Deserialize(System.Xml.Serialization.XmlSerializationReader reader) {
-            return ((XmlSerializationReader1)(reader)).Read1434_GroupAggregateFunctionType();
-        }
-    }
-
-    /// <summary>
-    ///   <para>
-    /// Serializes the XML document contained by a DataSetControlContainerItemType
-    /// object. For more information see the <see cref="T:FENVETIX.LS.UI.Core.Model.DataSetControlContainerItemType" />.
-    /// </para>
-    /// </summary>
-    public sealed class DataSetControlContainerItemTypeSerializer : XmlSerializer1 {
-        
-        /// <summary>
-        /// The accepted root name is "DataSetControlContainerItemType", while the methods used
-        /// below are Write1435_Item and Read1435_Item. Renaming either side independently would
-        /// break the pairing.
-        /// </summary>
-        public override System.Boolean CanDeserialize(System.Xml.XmlReader xmlReader) {
-            return xmlReader.IsStartElement("DataSetControlContainerItemType", "");
-        }
-
-        /// <summary>
-        /// The number 1435 is the only link between this serializer and its write method, because
-        /// the method name does not contain the type name.
-        /// </summary>
-        protected override void Serialize(System.Object objectToSerialize, System.Xml.Serialization.XmlSerializationWriter writer) {
-            ((XmlSerializationWriter1)(writer)).Write1435_Item(objectToSerialize);
-        }
-
-        /// <summary>
-        /// This reads through Read1435_Item, which must match Write1435_Item above for the data to
-        /// round-trip.
-        /// </summary>
-        protected override System.Object Deserialize(System.Xml.Serialization.XmlSerializationReader reader) {
-            return ((XmlSerializationReader1)(reader)).Read1435_Item();
+            return ((XmlSerializationReader1)(reader)).Read1057_GroupAggregateFunctionType();
         }
     }
 
@@ -666,11 +432,11 @@ namespace FENVETIX.LS.UI.Core.Model {
         /// base.
         /// </summary>
         protected override void Serialize(System.Object objectToSerialize, System.Xml.Serialization.XmlSerializationWriter writer) {
-            ((XmlSerializationWriter1)(writer)).Write1436_CellDataType(objectToSerialize);
+            ((XmlSerializationWriter1)(writer)).Write1058_CellDataType(objectToSerialize);
         }
 
         protected override System.Object Deserialize(System.Xml.Serialization.XmlSerializationReader reader) {
-            return ((XmlSerializationReader1)(reader)).Read1436_CellDataType();
+            return ((XmlSerializationReader1)(reader)).Read1058_CellDataType();
         }
     }
 
@@ -693,122 +459,13 @@ namespace FENVETIX.LS.UI.Core.Model {
         /// The object is passed on untyped, and its type is checked inside the write method.
         /// </summary>
         protected override void Serialize(System.Object objectToSerialize, System.Xml.Serialization.XmlSerializationWriter writer) {
-            ((XmlSerializationWriter1)(writer)).Write1437_SectionGroupItemType(objectToSerialize);
+            ((XmlSerializationWriter1)(writer)).Write1053_SectionGroupItemType(objectToSerialize);
         }
 
         protected override System.Object Deserialize(System.Xml.Serialization.XmlSerializationReader reader) {
-            return ((XmlSerializationReader1)(reader)).Read1437_SectionGroupItemType();
+            return ((XmlSerializationReader1)(reader)).Read1053_SectionGroupItemType();
         }
     }
 
-    /// <summary>
-    /// This serializer reads and writes a HeaderActionBarType element through the shared writer and
-    /// reader classes. It has the same name-only check and the same casts as the other serializers
-    /// here.
-    /// </summary>
-    public sealed class HeaderActionBarTypeSerializer : XmlSerializer1 {
-        
-        /// <summary>
-        /// It accepts only "HeaderActionBarType" in the empty namespace, matched case-sensitively.
-        /// </summary>
-        public override System.Boolean CanDeserialize(System.Xml.XmlReader xmlReader) {
-            return xmlReader.IsStartElement("HeaderActionBarType", "");
-        }
-
-        /// <summary>
-        /// The cast throws for any writer other than XmlSerializationWriter1.
-        /// </summary>
-        protected override void Serialize(System.Object objectToSerialize, System.Xml.Serialization.XmlSerializationWriter writer) {
-            ((XmlSerializationWriter1)(writer)).Write1438_HeaderActionBarType(objectToSerialize);
-        }
-
-        protected override System.Object Deserialize(System.Xml.Serialization.XmlSerializationReader reader) {
-            return ((XmlSerializationReader1)(reader)).Read1438_HeaderActionBarType();
-        }
-    }
-
-    /// <summary>
-    ///   <para>
-    /// Serializes the XML document contained by a LayoutControlType object. For more
-    /// information see the <see cref="T:FENVETIX.LS.UI.Core.Model.LayoutControlType" />.
-    /// </para>
-    /// </summary>
-    public sealed class LayoutControlTypeSerializer : XmlSerializer1 {
-        
-        /// <summary>
-        /// Only the element name and the empty namespace are compared. Content is not validated at
-        /// this point.
-        /// </summary>
-        public override System.Boolean CanDeserialize(System.Xml.XmlReader xmlReader) {
-            return xmlReader.IsStartElement("LayoutControlType", "");
-        }
-
-        /// <summary>
-        /// Write1439 and Read1439 form this type's pair and must be changed together.
-        /// </summary>
-        protected override void Serialize(System.Object objectToSerialize, System.Xml.Serialization.XmlSerializationWriter writer) {
-            ((XmlSerializationWriter1)(writer)).Write1439_LayoutControlType(objectToSerialize);
-        }
-
-        protected override System.Object Deserialize(System.Xml.Serialization.XmlSerializationReader reader) {
-            return ((XmlSerializationReader1)(reader)).Read1439_LayoutControlType();
-        }
-    }
-
-    /// <summary>
-    ///   <para>
-    /// Serializes the XML document contained by a TextControlType object. For more
-    /// information see the <see cref="T:FENVETIX.LS.UI.Core.Model.TextControlType" />.
-    /// </para>
-    /// </summary>
-    public sealed class TextControlTypeSerializer : XmlSerializer1 {
-        
-        /// <summary>
-        /// A root named "TextControlType" with no namespace is required.
-        /// </summary>
-        public override System.Boolean CanDeserialize(System.Xml.XmlReader xmlReader) {
-            return xmlReader.IsStartElement("TextControlType", "");
-        }
-
-        /// <summary>
-        /// The writer must have been created by the XmlSerializer1 base, or this cast fails.
-        /// </summary>
-        protected override void Serialize(System.Object objectToSerialize, System.Xml.Serialization.XmlSerializationWriter writer) {
-            ((XmlSerializationWriter1)(writer)).Write1440_TextControlType(objectToSerialize);
-        }
-
-        protected override System.Object Deserialize(System.Xml.Serialization.XmlSerializationReader reader) {
-            return ((XmlSerializationReader1)(reader)).Read1440_TextControlType();
-        }
-    }
-
-    /// <summary>
-    ///   <para>
-    /// Serializes the XML document contained by a
-    /// SplitPaneObjectStatusCodeType object. For more information see the
-    /// <see cref="T:FENVETIX.LS.UI.Core.Model.SplitPaneObjectStatusCodeType" />.
-    /// </para>
-    /// </summary>
-    public sealed class SplitPaneObjectStatusCodeTypeSerializer : XmlSerializer1 {
-        
-        /// <summary>
-        /// The long name "SplitPaneObjectStatusCodeType" must match exactly for this serializer to
-        /// claim the input.
-        /// </summary>
-        public override System.Boolean CanDeserialize(System.Xml.XmlReader xmlReader) {
-            return xmlReader.IsStartElement("SplitPaneObjectStatusCodeType", "");
-        }
-
-        /// <summary>
-        /// The value is passed on without a check. A wrong type fails inside Write1441.
-        /// </summary>
-        protected override void Serialize(System.Object objectToSerialize, System.Xml.Serialization.XmlSerializationWriter writer) {
-            ((XmlSerializationWriter1)(writer)).Write1441_SplitPaneObjectStatusCodeType(objectToSerialize);
-        }
-
-        protected override System.Object Deserialize(System.Xml.Serialization.XmlSerializationReader reader) {
-            return ((XmlSerializationReader1)(reader)).Read1441_SplitPaneObjectStatusCodeType();
-        }
-    }
 }
 #pragma warning restore 1591

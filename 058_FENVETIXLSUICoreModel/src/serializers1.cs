@@ -5,35 +5,6 @@ namespace FENVETIX.LS.UI.Core.Model {
     
     /// <summary>
     ///   <para>
-    /// Serializes the XML document contained by a AddCustomActionType object. For
-    /// more information see the <see cref="T:FENVETIX.LS.UI.Core.Model.AddCustomActionType" />.
-    /// </para>
-    /// </summary>
-    public sealed class AddCustomActionTypeSerializer : XmlSerializer1 {
-        
-        /// <summary>
-        /// Only an "AddCustomActionType" element in the empty namespace is accepted. IsStartElement
-        /// may skip leading whitespace and comments first.
-        /// </summary>
-        public override System.Boolean CanDeserialize(System.Xml.XmlReader xmlReader) {
-            return xmlReader.IsStartElement("AddCustomActionType", "");
-        }
-
-        /// <summary>
-        /// The cast ties this serializer to XmlSerializationWriter1 and throws InvalidCastException
-        /// for any other writer.
-        /// </summary>
-        protected override void Serialize(System.Object objectToSerialize, System.Xml.Serialization.XmlSerializationWriter writer) {
-            ((XmlSerializationWriter1)(writer)).Write1442_AddCustomActionType(objectToSerialize);
-        }
-
-        protected override System.Object Deserialize(System.Xml.Serialization.XmlSerializationReader reader) {
-            return ((XmlSerializationReader1)(reader)).Read1442_AddCustomActionType();
-        }
-    }
-
-    /// <summary>
-    ///   <para>
     /// Serializes the XML document contained by a FlexAddEventHandlerType object.
     /// For more information see the <see cref="T:FENVETIX.LS.UI.Core.Model.FlexAddEventHandlerType" />.
     /// </para>
@@ -51,11 +22,11 @@ namespace FENVETIX.LS.UI.Core.Model {
         /// Write1443 and Read1443 must stay paired for this type to round-trip.
         /// </summary>
         protected override void Serialize(System.Object objectToSerialize, System.Xml.Serialization.XmlSerializationWriter writer) {
-            ((XmlSerializationWriter1)(writer)).Write1443_FlexAddEventHandlerType(objectToSerialize);
+            ((XmlSerializationWriter1)(writer)).Write976_FlexAddEventHandlerType(objectToSerialize);
         }
 
         protected override System.Object Deserialize(System.Xml.Serialization.XmlSerializationReader reader) {
-            return ((XmlSerializationReader1)(reader)).Read1443_FlexAddEventHandlerType();
+            return ((XmlSerializationReader1)(reader)).Read976_FlexAddEventHandlerType();
         }
     }
 
@@ -77,11 +48,11 @@ namespace FENVETIX.LS.UI.Core.Model {
         /// The writer must come from the XmlSerializer1 base, or this cast throws.
         /// </summary>
         protected override void Serialize(System.Object objectToSerialize, System.Xml.Serialization.XmlSerializationWriter writer) {
-            ((XmlSerializationWriter1)(writer)).Write1444_UXEventHandlerType(objectToSerialize);
+            ((XmlSerializationWriter1)(writer)).Write836_UXEventHandlerType(objectToSerialize);
         }
 
         protected override System.Object Deserialize(System.Xml.Serialization.XmlSerializationReader reader) {
-            return ((XmlSerializationReader1)(reader)).Read1444_UXEventHandlerType();
+            return ((XmlSerializationReader1)(reader)).Read836_UXEventHandlerType();
         }
     }
 
@@ -102,11 +73,11 @@ namespace FENVETIX.LS.UI.Core.Model {
         }
 
         protected override void Serialize(System.Object objectToSerialize, System.Xml.Serialization.XmlSerializationWriter writer) {
-            ((XmlSerializationWriter1)(writer)).Write1445_UXEventHandlerOperationType(objectToSerialize);
+            ((XmlSerializationWriter1)(writer)).Write837_UXEventHandlerOperationType(objectToSerialize);
         }
 
         protected override System.Object Deserialize(System.Xml.Serialization.XmlSerializationReader reader) {
-            return ((XmlSerializationReader1)(reader)).Read1445_UXEventHandlerOperationType();
+            return ((XmlSerializationReader1)(reader)).Read837_UXEventHandlerOperationType();
         }
     }
 
@@ -132,65 +103,11 @@ namespace FENVETIX.LS.UI.Core.Model {
         /// to this serializer.
         /// </summary>
         protected override void Serialize(System.Object objectToSerialize, System.Xml.Serialization.XmlSerializationWriter writer) {
-            ((XmlSerializationWriter1)(writer)).Write1446_Item(objectToSerialize);
+            ((XmlSerializationWriter1)(writer)).Write838_Item(objectToSerialize);
         }
 
         protected override System.Object Deserialize(System.Xml.Serialization.XmlSerializationReader reader) {
-            return ((XmlSerializationReader1)(reader)).Read1446_Item();
-        }
-    }
-
-    /// <summary>
-    ///   <para>
-    /// Serializes the XML document contained by a
-    /// UXEventHandlerOperationNotesTransferType object. For more information see the
-    /// <see cref="T:FENVETIX.LS.UI.Core.Model.UXEventHandlerOperationNotesTransferType" />.
-    /// </para>
-    /// </summary>
-    public sealed class UXEventHandlerOperationNotesTransferTypeSerializer : XmlSerializer1 {
-        
-        /// <summary>
-        /// The full element name must match for this input to be accepted, and the namespace must
-        /// be empty.
-        /// </summary>
-        public override System.Boolean CanDeserialize(System.Xml.XmlReader xmlReader) {
-            return xmlReader.IsStartElement("UXEventHandlerOperationNotesTransferType", "");
-        }
-
-        /// <summary>
-        /// The number 1447 links this serializer to its write and read methods, since both are
-        /// named Item.
-        /// </summary>
-        protected override void Serialize(System.Object objectToSerialize, System.Xml.Serialization.XmlSerializationWriter writer) {
-            ((XmlSerializationWriter1)(writer)).Write1447_Item(objectToSerialize);
-        }
-
-        protected override System.Object Deserialize(System.Xml.Serialization.XmlSerializationReader reader) {
-            return ((XmlSerializationReader1)(reader)).Read1447_Item();
-        }
-    }
-
-    /// <summary>
-    ///   <para>
-    /// Serializes the XML document contained by a NotesTransferType object. For
-    /// more information see the <see cref="T:FENVETIX.LS.UI.Core.Model.NotesTransferType" />.
-    /// </para>
-    /// </summary>
-    public sealed class NotesTransferTypeSerializer : XmlSerializer1 {
-        
-        /// <summary>
-        /// Only "NotesTransferType" in the empty namespace is accepted.
-        /// </summary>
-        public override System.Boolean CanDeserialize(System.Xml.XmlReader xmlReader) {
-            return xmlReader.IsStartElement("NotesTransferType", "");
-        }
-
-        protected override void Serialize(System.Object objectToSerialize, System.Xml.Serialization.XmlSerializationWriter writer) {
-            ((XmlSerializationWriter1)(writer)).Write1448_NotesTransferType(objectToSerialize);
-        }
-
-        protected override System.Object Deserialize(System.Xml.Serialization.XmlSerializationReader reader) {
-            return ((XmlSerializationReader1)(reader)).Read1448_NotesTransferType();
+            return ((XmlSerializationReader1)(reader)).Read838_Item();
         }
     }
 
@@ -212,11 +129,11 @@ namespace FENVETIX.LS.UI.Core.Model {
         }
 
         protected override void Serialize(System.Object objectToSerialize, System.Xml.Serialization.XmlSerializationWriter writer) {
-            ((XmlSerializationWriter1)(writer)).Write1449_Item(objectToSerialize);
+            ((XmlSerializationWriter1)(writer)).Write839_Item(objectToSerialize);
         }
 
         protected override System.Object Deserialize(System.Xml.Serialization.XmlSerializationReader reader) {
-            return ((XmlSerializationReader1)(reader)).Read1449_Item();
+            return ((XmlSerializationReader1)(reader)).Read839_Item();
         }
     }
 
@@ -238,11 +155,11 @@ namespace FENVETIX.LS.UI.Core.Model {
         }
 
         protected override void Serialize(System.Object objectToSerialize, System.Xml.Serialization.XmlSerializationWriter writer) {
-            ((XmlSerializationWriter1)(writer)).Write1450_Item(objectToSerialize);
+            ((XmlSerializationWriter1)(writer)).Write840_Item(objectToSerialize);
         }
 
         protected override System.Object Deserialize(System.Xml.Serialization.XmlSerializationReader reader) {
-            return ((XmlSerializationReader1)(reader)).Read1450_Item();
+            return ((XmlSerializationReader1)(reader)).Read840_Item();
         }
     }
 
@@ -264,11 +181,11 @@ namespace FENVETIX.LS.UI.Core.Model {
         }
 
         protected override void Serialize(System.Object objectToSerialize, System.Xml.Serialization.XmlSerializationWriter writer) {
-            ((XmlSerializationWriter1)(writer)).Write1451_Item(objectToSerialize);
+            ((XmlSerializationWriter1)(writer)).Write841_Item(objectToSerialize);
         }
 
         protected override System.Object Deserialize(System.Xml.Serialization.XmlSerializationReader reader) {
-            return ((XmlSerializationReader1)(reader)).Read1451_Item();
+            return ((XmlSerializationReader1)(reader)).Read841_Item();
         }
     }
 
@@ -287,11 +204,11 @@ namespace FENVETIX.LS.UI.Core.Model {
         }
 
         protected override void Serialize(System.Object objectToSerialize, System.Xml.Serialization.XmlSerializationWriter writer) {
-            ((XmlSerializationWriter1)(writer)).Write1452_UXMessageBoxTypes(objectToSerialize);
+            ((XmlSerializationWriter1)(writer)).Write842_UXMessageBoxTypes(objectToSerialize);
         }
 
         protected override System.Object Deserialize(System.Xml.Serialization.XmlSerializationReader reader) {
-            return ((XmlSerializationReader1)(reader)).Read1452_UXMessageBoxTypes();
+            return ((XmlSerializationReader1)(reader)).Read842_UXMessageBoxTypes();
         }
     }
 
@@ -311,11 +228,11 @@ namespace FENVETIX.LS.UI.Core.Model {
         }
 
         protected override void Serialize(System.Object objectToSerialize, System.Xml.Serialization.XmlSerializationWriter writer) {
-            ((XmlSerializationWriter1)(writer)).Write1453_UXMessageBoxButtonStyles(objectToSerialize);
+            ((XmlSerializationWriter1)(writer)).Write843_UXMessageBoxButtonStyles(objectToSerialize);
         }
 
         protected override System.Object Deserialize(System.Xml.Serialization.XmlSerializationReader reader) {
-            return ((XmlSerializationReader1)(reader)).Read1453_UXMessageBoxButtonStyles();
+            return ((XmlSerializationReader1)(reader)).Read843_UXMessageBoxButtonStyles();
         }
     }
 
@@ -334,11 +251,11 @@ namespace FENVETIX.LS.UI.Core.Model {
         }
 
         protected override void Serialize(System.Object objectToSerialize, System.Xml.Serialization.XmlSerializationWriter writer) {
-            ((XmlSerializationWriter1)(writer)).Write1454_UXMessageBoxIcons(objectToSerialize);
+            ((XmlSerializationWriter1)(writer)).Write844_UXMessageBoxIcons(objectToSerialize);
         }
 
         protected override System.Object Deserialize(System.Xml.Serialization.XmlSerializationReader reader) {
-            return ((XmlSerializationReader1)(reader)).Read1454_UXMessageBoxIcons();
+            return ((XmlSerializationReader1)(reader)).Read844_UXMessageBoxIcons();
         }
     }
 
@@ -360,11 +277,11 @@ namespace FENVETIX.LS.UI.Core.Model {
         }
 
         protected override void Serialize(System.Object objectToSerialize, System.Xml.Serialization.XmlSerializationWriter writer) {
-            ((XmlSerializationWriter1)(writer)).Write1455_Item(objectToSerialize);
+            ((XmlSerializationWriter1)(writer)).Write845_Item(objectToSerialize);
         }
 
         protected override System.Object Deserialize(System.Xml.Serialization.XmlSerializationReader reader) {
-            return ((XmlSerializationReader1)(reader)).Read1455_Item();
+            return ((XmlSerializationReader1)(reader)).Read845_Item();
         }
     }
 
@@ -386,63 +303,13 @@ namespace FENVETIX.LS.UI.Core.Model {
         }
 
         protected override void Serialize(System.Object objectToSerialize, System.Xml.Serialization.XmlSerializationWriter writer) {
-            ((XmlSerializationWriter1)(writer)).Write1456_Item(objectToSerialize);
+            ((XmlSerializationWriter1)(writer)).Write846_Item(objectToSerialize);
         }
 
         protected override System.Object Deserialize(System.Xml.Serialization.XmlSerializationReader reader) {
-            return ((XmlSerializationReader1)(reader)).Read1456_Item();
+            return ((XmlSerializationReader1)(reader)).Read846_Item();
         }
     }
 
-    /// <summary>
-    ///   <para>
-    /// Serializes the XML document contained by a UXEventHandlerOperationTypeARC
-    /// object. For more information see the <see cref="T:FENVETIX.LS.UI.Core.Model.UXEventHandlerOperationTypeARC" />.
-    /// </para>
-    /// </summary>
-    public sealed class UXEventHandlerOperationTypeARCSerializer : XmlSerializer1 {
-        
-        /// <summary>
-        /// Only "UXEventHandlerOperationTypeARC" with no namespace is accepted, matched
-        /// case-sensitively.
-        /// </summary>
-        public override System.Boolean CanDeserialize(System.Xml.XmlReader xmlReader) {
-            return xmlReader.IsStartElement("UXEventHandlerOperationTypeARC", "");
-        }
-
-        protected override void Serialize(System.Object objectToSerialize, System.Xml.Serialization.XmlSerializationWriter writer) {
-            ((XmlSerializationWriter1)(writer)).Write1457_UXEventHandlerOperationTypeARC(objectToSerialize);
-        }
-
-        protected override System.Object Deserialize(System.Xml.Serialization.XmlSerializationReader reader) {
-            return ((XmlSerializationReader1)(reader)).Read1457_UXEventHandlerOperationTypeARC();
-        }
-    }
-
-    /// <summary>
-    ///   <para>
-    /// Serializes the XML document contained by a UXARCEntityType object. For more information see the <see cref="T:FENVETIX.LS.UI.Core.Model.UXARCEntityType" />.
-    /// </para>
-    /// </summary>
-    public sealed class UXARCEntityTypeSerializer : XmlSerializer1 {
-        
-        /// <summary>
-        /// Only "UXARCEntityType" in the empty namespace is accepted.
-        /// </summary>
-        public override System.Boolean CanDeserialize(System.Xml.XmlReader xmlReader) {
-            return xmlReader.IsStartElement("UXARCEntityType", "");
-        }
-
-        /// <summary>
-        /// The cast throws for any writer other than XmlSerializationWriter1.
-        /// </summary>
-        protected override void Serialize(System.Object objectToSerialize, System.Xml.Serialization.XmlSerializationWriter writer) {
-            ((XmlSerializationWriter1)(writer)).Write1458_UXARCEntityType(objectToSerialize);
-        }
-
-        protected override System.Object Deserialize(System.Xml.Serialization.XmlSerializationReader reader) {
-            return ((XmlSerializationReader1)(reader)).Read1458_UXARCEntityType();
-        }
-    }
 }
 #pragma warning restore 1591

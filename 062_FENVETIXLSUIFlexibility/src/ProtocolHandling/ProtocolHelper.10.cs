@@ -89,7 +89,7 @@ namespace FENVETIX.LS.UI.Flexibility.ProtocolHandling
                     }
                 };
 
-            this.protocol.Root.Add(this.SerializeChangeTransaction(changeTransInfo));
+            this.protocol.Root.Add(ProtocolHelper.SerializeChangeTransaction(changeTransInfo));
 
             return changeTransactionId;
         }
@@ -144,7 +144,7 @@ namespace FENVETIX.LS.UI.Flexibility.ProtocolHandling
                     }
                 };
 
-            this.protocol.Root.Add(this.SerializeChangeTransaction(changeTransInfo));
+            this.protocol.Root.Add(ProtocolHelper.SerializeChangeTransaction(changeTransInfo));
 
             return changeTransactionId;
         }
@@ -197,7 +197,7 @@ namespace FENVETIX.LS.UI.Flexibility.ProtocolHandling
                     }
                 };
 
-            this.protocol.Root.Add(this.SerializeChangeTransaction(changeTransInfo));
+            this.protocol.Root.Add(ProtocolHelper.SerializeChangeTransaction(changeTransInfo));
 
             return changeTransactionId;
         }
@@ -506,7 +506,7 @@ namespace FENVETIX.LS.UI.Flexibility.ProtocolHandling
                     }
                 };
 
-            this.protocol.Root.Add(this.SerializeChangeTransaction(changeTransInfo));
+            this.protocol.Root.Add(ProtocolHelper.SerializeChangeTransaction(changeTransInfo));
 
             // switch to the correct position in xml
             XNode lastChild = this.protocol.Root.LastNode;
@@ -515,7 +515,7 @@ namespace FENVETIX.LS.UI.Flexibility.ProtocolHandling
 
             if (addCustomAction.TextPoolEntry.Count == 1)
             {
-                XElement textPoolEntryNodeParsed = this.SerializeTextPoolEntry(addCustomAction.TextPoolEntry[0]);
+                XElement textPoolEntryNodeParsed = ProtocolHelper.SerializeTextPoolEntry(addCustomAction.TextPoolEntry[0]);
                 ((XContainer)addCustomActionNode).LastNode.ReplaceWith(textPoolEntryNodeParsed);
 
 #if DEBUG
@@ -534,9 +534,9 @@ namespace FENVETIX.LS.UI.Flexibility.ProtocolHandling
                 XNode textPoolEntryNodeTooltip = ((XContainer)addCustomActionNode).LastNode;
 
                 // Add the texts at the right positions
-                XElement textPoolEntryNodeLabelParsed = this.SerializeTextPoolEntry(addCustomAction.TextPoolEntry[0]);
+                XElement textPoolEntryNodeLabelParsed = ProtocolHelper.SerializeTextPoolEntry(addCustomAction.TextPoolEntry[0]);
                 textPoolEntryNodeLabel.ReplaceWith(textPoolEntryNodeLabelParsed);
-                XElement textPoolEntryNodeTooltipParsed = this.SerializeTextPoolEntry(addCustomAction.TextPoolEntry[1]);
+                XElement textPoolEntryNodeTooltipParsed = ProtocolHelper.SerializeTextPoolEntry(addCustomAction.TextPoolEntry[1]);
                 textPoolEntryNodeTooltip.ReplaceWith(textPoolEntryNodeTooltipParsed);
                 
 #if DEBUG

@@ -104,7 +104,7 @@ namespace FENVETIX.LS.UI.Flexibility.ProtocolHandling
             string changeGUID = RawHelper.CreateGuid();
             // This overload always creates a new condition ID; the other overload can reuse one
             // supplied by the caller.
-            string conditionID = this.GetGuid();
+            string conditionID = ProtocolHelper.GetGuid();
 
             // Any operator other than "or" is written as "and".
             string operatorTypeString = "and";
@@ -176,7 +176,7 @@ namespace FENVETIX.LS.UI.Flexibility.ProtocolHandling
             // Only null triggers generation; an empty string is written as the ID unchanged.
             if (condition == null)
             {
-                conditionID = this.GetGuid();
+                conditionID = ProtocolHelper.GetGuid();
             }
             else 
             {
@@ -619,7 +619,7 @@ namespace FENVETIX.LS.UI.Flexibility.ProtocolHandling
                                            }
                                         }
             };
-            this.protocol.Root.Add(this.SerializeChangeTransaction(changeTransaction));
+            this.protocol.Root.Add(ProtocolHelper.SerializeChangeTransaction(changeTransaction));
             return changeGUID;
         }
 
@@ -658,7 +658,7 @@ namespace FENVETIX.LS.UI.Flexibility.ProtocolHandling
                                            }
                                         }
                                     };
-            this.protocol.Root.Add(this.SerializeChangeTransaction(changeTransaction));
+            this.protocol.Root.Add(ProtocolHelper.SerializeChangeTransaction(changeTransaction));
             return changeGUID;
         }
         #endregion

@@ -267,7 +267,7 @@ namespace FENVETIX.LS.UI.Flexibility.ProtocolHandling
             XElement newLabelChildElement = new XElement(this.changeColumnLabel,
                 new XAttribute(ATTRIBUTE_COLUMNMODEL_NAME, columnModelID),
                 new XAttribute(ATTRIBUTE_NEW_LABEL, newLabel),
-                new XAttribute(this.ATTRIBUTE_LANGUAGE, language ?? ""));
+                new XAttribute(ProtocolHelper.ATTRIBUTE_LANGUAGE, language ?? ""));
             usedAnchorElement.Add(newLabelChildElement);
 
             transactionElement.Add(usedAnchorElement);
@@ -367,7 +367,7 @@ namespace FENVETIX.LS.UI.Flexibility.ProtocolHandling
                 // one recorded change covers several columns at once.
                 usedAnchorElement.Add(new XElement(changeElementName,
                 new XAttribute(ATTRIBUTE_MODIFIED_LENGTH, newLengths[i]),
-                 new XAttribute(this.ATTRIBUTE_COLUMNMODEL_NAME, entry)));
+                 new XAttribute(ProtocolHelper.ATTRIBUTE_COLUMNMODEL_NAME, entry)));
                 i++;
             }
 
@@ -411,8 +411,8 @@ namespace FENVETIX.LS.UI.Flexibility.ProtocolHandling
             // in the display settings, sorting, grouping and calculation recordings.
             XElement newOrderCildElement = new XElement(changeElementName,
                 new XAttribute(ATTRIBUTE_POSITION, position),
-                new XAttribute(this.ATTRIBUTE_COLUMNMODEL_NAME, modelID),
-                new XAttribute(this.ATTRIBUTE_LISTDEFN_NAME, listDefinitionId));
+                new XAttribute(ProtocolHelper.ATTRIBUTE_COLUMNMODEL_NAME, modelID),
+                new XAttribute(ProtocolHelper.ATTRIBUTE_LISTDEFN_NAME, listDefinitionId));
             usedAnchorElement.Add(newOrderCildElement);
 
             transactionElement.Add(usedAnchorElement);
@@ -461,7 +461,7 @@ namespace FENVETIX.LS.UI.Flexibility.ProtocolHandling
                      new XAttribute(ATTRIBUTE_GRIDMODE_NAME, gridMode),
                      new XAttribute(ATTRIBUTE_EXPORT_OPTIONS_ENABLED, exportOptionEnabled),
                       new XAttribute(ATTRIBUTE_EXPORT_ALL_COLUMNS, exportAllColumns),
-                       new XAttribute(this.ATTRIBUTE_LISTDEFN_NAME, listDefinitionId)));
+                       new XAttribute(ProtocolHelper.ATTRIBUTE_LISTDEFN_NAME, listDefinitionId)));
 
             transactionElement.Add(usedAnchorElement);
 
@@ -500,7 +500,7 @@ namespace FENVETIX.LS.UI.Flexibility.ProtocolHandling
             string generatedTransID = RawHelper.CreateGuid();
             XElement transactionElement = createChangeTransactionElement(changeTransInfo, generatedTransID);
             XElement usedAnchorElement = createUsedAnchorElement(anchor, null, null).Root;
-            XElement configureSortingChildElement = new XElement(changeElementName, new XAttribute(this.ATTRIBUTE_LISTDEFN_NAME, listDefinitionId));
+            XElement configureSortingChildElement = new XElement(changeElementName, new XAttribute(ProtocolHelper.ATTRIBUTE_LISTDEFN_NAME, listDefinitionId));
             usedAnchorElement.Add(configureSortingChildElement);
 
             // sortOptions and sortSequenceOptions are indexed in step with sortedColumnDefinitions
@@ -545,7 +545,7 @@ namespace FENVETIX.LS.UI.Flexibility.ProtocolHandling
             XElement transactionElement = createChangeTransactionElement(changeTransInfo, generatedTransID);
             XElement usedAnchorElement = createUsedAnchorElement(anchor, null, null).Root;
             XElement groupByColumnConfigurationChildElement =
-                new XElement(this.configureGroupByName, new XAttribute(this.ATTRIBUTE_LISTDEFN_NAME, listDefinitionId));
+                new XElement(this.configureGroupByName, new XAttribute(ProtocolHelper.ATTRIBUTE_LISTDEFN_NAME, listDefinitionId));
             usedAnchorElement.Add(groupByColumnConfigurationChildElement);
 
             // The null check comes after the anchor and child elements are built but before
@@ -613,11 +613,11 @@ namespace FENVETIX.LS.UI.Flexibility.ProtocolHandling
             XElement transactionElement = createChangeTransactionElement(changeTransInfo, generatedTransID);
             XElement usedAnchorElement = createUsedAnchorElement(anchor, null, null).Root;
             XElement configureCalculationChildElement = new XElement(changeElementName,
-                new XAttribute(this.ATTRIBUTE_COUNTTABLEENTRIES_NAME, countTableEntries),
+                new XAttribute(ProtocolHelper.ATTRIBUTE_COUNTTABLEENTRIES_NAME, countTableEntries),
                 new XAttribute(ATTRIBUTE_POSOFCALCFIELDS_NAME, showCalcAtTop ? FENVETIX.LS.UI.Core.Model.ListCalculationFieldPositions.PositionTop.ToString() : FENVETIX.LS.UI.Core.Model.ListCalculationFieldPositions.PositionBottom.ToString()),
                 new XAttribute(ATTRIBUTE_GROUPSHOWSUBTOTFORALLCOLS_NAME, dispIntermediateResults),
                 new XAttribute(ATTRIBUTE_COLLAPSETOINTERMEDIATERESULT_NAME, collapseIntermediateResults),
-                new XAttribute(this.ATTRIBUTE_LISTDEFN_NAME, listDefinitionId));
+                new XAttribute(ProtocolHelper.ATTRIBUTE_LISTDEFN_NAME, listDefinitionId));
             usedAnchorElement.Add(configureCalculationChildElement);
 
             // calculationOptions must not be null, because foreach over a null dictionary throws

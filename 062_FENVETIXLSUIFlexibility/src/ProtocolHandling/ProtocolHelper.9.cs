@@ -146,7 +146,7 @@ namespace FENVETIX.LS.UI.Flexibility.ProtocolHandling
         public string RemoveAssignedObj(ChangeTransactionInfo changeTransInfo, FlexBaseAnchorType anchor, FlexBaseAnchorType targetAnchor,
                 string id)
         {
-            return this._removeComponentById(changeTransInfo, anchor, targetAnchor, ProtocolHelper.removeAssignedObjName, id);
+            return this._removeComponentById(changeTransInfo, anchor, targetAnchor, this.removeAssignedObjName, id);
         }
 
         private string removeAssignedObj(ChangeTransactionInfo changeTransInfo, FlexBaseAnchorType anchor, FlexBaseAnchorType targetAnchor, XName changeElementName, string id)
@@ -264,7 +264,7 @@ namespace FENVETIX.LS.UI.Flexibility.ProtocolHandling
 
         public string RemoveEmbeddedComponent(ChangeTransactionInfo changeTransInfo, FlexBaseAnchorType anchor, FlexBaseAnchorType targetAnchor, string id)
         {
-            return this._removeComponentById(changeTransInfo, anchor, targetAnchor, ProtocolHelper.removeEmbeddedComponent, id);
+            return this._removeComponentById(changeTransInfo, anchor, targetAnchor, this.removeEmbeddedComponent, id);
         }
 
         /// <summary>
@@ -340,7 +340,7 @@ namespace FENVETIX.LS.UI.Flexibility.ProtocolHandling
 
         public string ChangingTextEditRowCount(ChangeTransactionInfo changeTransInfo, FlexBaseAnchorType sectionAnchor, string textEditId, string rowsCount)
         {
-            return _changingTextEditRowCount(changeTransInfo, sectionAnchor,ProtocolHelper.changingTextEditRowCount, textEditId, rowsCount);
+            return _changingTextEditRowCount(changeTransInfo, sectionAnchor,this.changingTextEditRowCount, textEditId, rowsCount);
         }
 
         /// <summary>
@@ -450,7 +450,7 @@ namespace FENVETIX.LS.UI.Flexibility.ProtocolHandling
 
         public string ChangingIDConfig(ChangeTransactionInfo changeTransInfo, FlexBaseAnchorType anchor, string refID, OVSInfo ovsInfo, OBNInfo obnInfo)
         {
-            return this._changingIDConfig(changeTransInfo, anchor, ProtocolHelper.changingIDConfigName, refID, ovsInfo, obnInfo);
+            return this._changingIDConfig(changeTransInfo, anchor, this.changingIDConfigName, refID, ovsInfo, obnInfo);
         }
 
         /// <summary>
@@ -495,7 +495,7 @@ namespace FENVETIX.LS.UI.Flexibility.ProtocolHandling
 
         public string SetControlCenter(ChangeTransactionInfo changeTransInfo, FlexBaseAnchorType anchor, FlexBaseAnchorType targetAnchor, string targetComponentID)
         {
-            return this._setControlCenter(changeTransInfo, anchor, targetAnchor, ProtocolHelper.setControlCenterPathName, targetComponentID);
+            return this._setControlCenter(changeTransInfo, anchor, targetAnchor, this.setControlCenterPathName, targetComponentID);
         }
 
         /// <summary>

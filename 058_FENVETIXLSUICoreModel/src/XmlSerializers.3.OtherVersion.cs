@@ -1,0 +1,431 @@
+// The serializer classes of the part's other serializer version (their numbered reader and writer
+// methods are those of that version), taken out of XmlSerializers.3.cs unchanged.
+namespace FENVETIX.LS.UI.Core.Model {
+    using System;
+    using System.Xml.Serialization;
+
+    /// <summary>
+    /// Root element "ReadAccessLoggingType" in the empty namespace. Writing and reading both go
+    /// through the methods numbered 1729.
+    /// </summary>
+    public sealed class ReadAccessLoggingTypeSerializer : XmlSerializer1 {
+        
+        public override System.Boolean CanDeserialize(System.Xml.XmlReader xmlReader) {
+            return xmlReader.IsStartElement(@"ReadAccessLoggingType", @"");
+        }
+        
+        protected override void Serialize(System.Object objectToSerialize, System.Xml.Serialization.XmlSerializationWriter writer) {
+            ((XmlSerializationWriter1)(writer)).Write1729_ReadAccessLoggingType(objectToSerialize);
+        }
+        
+        protected override System.Object Deserialize(System.Xml.Serialization.XmlSerializationReader reader) {
+            return ((XmlSerializationReader1)(reader)).Read1729_ReadAccessLoggingType();
+        }
+    }
+    
+    /// <summary>
+    /// Root element "RALFieldGroupDataType". The abbreviation is part of the element name and must
+    /// be matched exactly, including case.
+    /// </summary>
+    public sealed class RALFieldGroupDataTypeSerializer : XmlSerializer1 {
+        
+        public override System.Boolean CanDeserialize(System.Xml.XmlReader xmlReader) {
+            return xmlReader.IsStartElement(@"RALFieldGroupDataType", @"");
+        }
+        
+        protected override void Serialize(System.Object objectToSerialize, System.Xml.Serialization.XmlSerializationWriter writer) {
+            ((XmlSerializationWriter1)(writer)).Write1730_RALFieldGroupDataType(objectToSerialize);
+        }
+        
+        protected override System.Object Deserialize(System.Xml.Serialization.XmlSerializationReader reader) {
+            return ((XmlSerializationReader1)(reader)).Read1730_RALFieldGroupDataType();
+        }
+    }
+    
+    /// <summary>
+    /// Root element "RALDeterminationType", matched case-sensitively in the empty namespace.
+    /// </summary>
+    public sealed class RALDeterminationTypeSerializer : XmlSerializer1 {
+        
+        public override System.Boolean CanDeserialize(System.Xml.XmlReader xmlReader) {
+            return xmlReader.IsStartElement(@"RALDeterminationType", @"");
+        }
+        
+        protected override void Serialize(System.Object objectToSerialize, System.Xml.Serialization.XmlSerializationWriter writer) {
+            ((XmlSerializationWriter1)(writer)).Write1731_RALDeterminationType(objectToSerialize);
+        }
+        
+        protected override System.Object Deserialize(System.Xml.Serialization.XmlSerializationReader reader) {
+            return ((XmlSerializationReader1)(reader)).Read1731_RALDeterminationType();
+        }
+    }
+    
+    /// <summary>
+    /// Root element "DirectSearchSupportType" in the empty namespace.
+    /// </summary>
+    public sealed class DirectSearchSupportTypeSerializer : XmlSerializer1 {
+        
+        public override System.Boolean CanDeserialize(System.Xml.XmlReader xmlReader) {
+            return xmlReader.IsStartElement(@"DirectSearchSupportType", @"");
+        }
+        
+        protected override void Serialize(System.Object objectToSerialize, System.Xml.Serialization.XmlSerializationWriter writer) {
+            ((XmlSerializationWriter1)(writer)).Write1733_DirectSearchSupportType(objectToSerialize);
+        }
+        
+        protected override System.Object Deserialize(System.Xml.Serialization.XmlSerializationReader reader) {
+            return ((XmlSerializationReader1)(reader)).Read1733_DirectSearchSupportType();
+        }
+    }
+    
+    /// <summary>
+    /// Root element "BoActionParameterBindType". Note the mixed case "Bo", which must match
+    /// exactly.
+    /// </summary>
+    public sealed class BoActionParameterBindTypeSerializer : XmlSerializer1 {
+        
+        public override System.Boolean CanDeserialize(System.Xml.XmlReader xmlReader) {
+            return xmlReader.IsStartElement(@"BoActionParameterBindType", @"");
+        }
+        
+        protected override void Serialize(System.Object objectToSerialize, System.Xml.Serialization.XmlSerializationWriter writer) {
+            ((XmlSerializationWriter1)(writer)).Write1742_BoActionParameterBindType(objectToSerialize);
+        }
+        
+        protected override System.Object Deserialize(System.Xml.Serialization.XmlSerializationReader reader) {
+            return ((XmlSerializationReader1)(reader)).Read1742_BoActionParameterBindType();
+        }
+    }
+    
+    /// <summary>
+    /// Root element "OCMDataFieldBindType", with "OCM" in capitals. The action variant in the next
+    /// class uses "Ocm", so the casing differs between these two names.
+    /// </summary>
+    public sealed class OCMDataFieldBindTypeSerializer : XmlSerializer1 {
+        
+        public override System.Boolean CanDeserialize(System.Xml.XmlReader xmlReader) {
+            return xmlReader.IsStartElement(@"OCMDataFieldBindType", @"");
+        }
+        
+        protected override void Serialize(System.Object objectToSerialize, System.Xml.Serialization.XmlSerializationWriter writer) {
+            ((XmlSerializationWriter1)(writer)).Write1743_OCMDataFieldBindType(objectToSerialize);
+        }
+        
+        protected override System.Object Deserialize(System.Xml.Serialization.XmlSerializationReader reader) {
+            return ((XmlSerializationReader1)(reader)).Read1743_OCMDataFieldBindType();
+        }
+    }
+    
+    /// <summary>
+    /// Root element "OcmActionParameterBindType", with "Ocm" in mixed case. It is not matched by
+    /// "OCMActionParameterBindType".
+    /// </summary>
+    public sealed class OcmActionParameterBindTypeSerializer : XmlSerializer1 {
+        
+        public override System.Boolean CanDeserialize(System.Xml.XmlReader xmlReader) {
+            return xmlReader.IsStartElement(@"OcmActionParameterBindType", @"");
+        }
+        
+        protected override void Serialize(System.Object objectToSerialize, System.Xml.Serialization.XmlSerializationWriter writer) {
+            ((XmlSerializationWriter1)(writer)).Write1744_OcmActionParameterBindType(objectToSerialize);
+        }
+        
+        protected override System.Object Deserialize(System.Xml.Serialization.XmlSerializationReader reader) {
+            return ((XmlSerializationReader1)(reader)).Read1744_OcmActionParameterBindType();
+        }
+    }
+    
+    /// <summary>
+    /// Root element "TransformationOCMDataFieldBindType". Like 1739, the number 1745 pairs
+    /// Write1745_Item with Read1745_Item rather than an element-named method.
+    /// </summary>
+    public sealed class TransformationOCMDataFieldBindTypeSerializer : XmlSerializer1 {
+        
+        public override System.Boolean CanDeserialize(System.Xml.XmlReader xmlReader) {
+            return xmlReader.IsStartElement(@"TransformationOCMDataFieldBindType", @"");
+        }
+        
+        protected override void Serialize(System.Object objectToSerialize, System.Xml.Serialization.XmlSerializationWriter writer) {
+            ((XmlSerializationWriter1)(writer)).Write1745_Item(objectToSerialize);
+        }
+        
+        protected override System.Object Deserialize(System.Xml.Serialization.XmlSerializationReader reader) {
+            return ((XmlSerializationReader1)(reader)).Read1745_Item();
+        }
+    }
+    
+    /// <summary>
+    /// Root element "PropertiesType" in the empty namespace.
+    /// </summary>
+    public sealed class PropertiesTypeSerializer : XmlSerializer1 {
+        
+        public override System.Boolean CanDeserialize(System.Xml.XmlReader xmlReader) {
+            return xmlReader.IsStartElement(@"PropertiesType", @"");
+        }
+        
+        protected override void Serialize(System.Object objectToSerialize, System.Xml.Serialization.XmlSerializationWriter writer) {
+            ((XmlSerializationWriter1)(writer)).Write1746_PropertiesType(objectToSerialize);
+        }
+        
+        protected override System.Object Deserialize(System.Xml.Serialization.XmlSerializationReader reader) {
+            return ((XmlSerializationReader1)(reader)).Read1746_PropertiesType();
+        }
+    }
+    
+    /// <summary>
+    /// Root element "OCMIndexesType", the plural form. The single entry "OCMIndexType" has its own
+    /// class.
+    /// </summary>
+    public sealed class OCMIndexesTypeSerializer : XmlSerializer1 {
+        
+        public override System.Boolean CanDeserialize(System.Xml.XmlReader xmlReader) {
+            return xmlReader.IsStartElement(@"OCMIndexesType", @"");
+        }
+        
+        protected override void Serialize(System.Object objectToSerialize, System.Xml.Serialization.XmlSerializationWriter writer) {
+            ((XmlSerializationWriter1)(writer)).Write1750_OCMIndexesType(objectToSerialize);
+        }
+        
+        protected override System.Object Deserialize(System.Xml.Serialization.XmlSerializationReader reader) {
+            return ((XmlSerializationReader1)(reader)).Read1750_OCMIndexesType();
+        }
+    }
+    
+    /// <summary>
+    /// Root element "OCMIndexType". It is distinct from the plain "IndexType" handled next.
+    /// </summary>
+    public sealed class OCMIndexTypeSerializer : XmlSerializer1 {
+        
+        public override System.Boolean CanDeserialize(System.Xml.XmlReader xmlReader) {
+            return xmlReader.IsStartElement(@"OCMIndexType", @"");
+        }
+        
+        protected override void Serialize(System.Object objectToSerialize, System.Xml.Serialization.XmlSerializationWriter writer) {
+            ((XmlSerializationWriter1)(writer)).Write1751_OCMIndexType(objectToSerialize);
+        }
+        
+        protected override System.Object Deserialize(System.Xml.Serialization.XmlSerializationReader reader) {
+            return ((XmlSerializationReader1)(reader)).Read1751_OCMIndexType();
+        }
+    }
+    
+    /// <summary>
+    /// Root element "IndexType". An "OCMIndexType" root is not accepted here.
+    /// </summary>
+    public sealed class IndexTypeSerializer : XmlSerializer1 {
+        
+        public override System.Boolean CanDeserialize(System.Xml.XmlReader xmlReader) {
+            return xmlReader.IsStartElement(@"IndexType", @"");
+        }
+        
+        protected override void Serialize(System.Object objectToSerialize, System.Xml.Serialization.XmlSerializationWriter writer) {
+            ((XmlSerializationWriter1)(writer)).Write1752_IndexType(objectToSerialize);
+        }
+        
+        protected override System.Object Deserialize(System.Xml.Serialization.XmlSerializationReader reader) {
+            return ((XmlSerializationReader1)(reader)).Read1752_IndexType();
+        }
+    }
+    
+    /// <summary>
+    /// Root element "UXListThingTypeExtensionType", matched exactly as spelled.
+    /// </summary>
+    public sealed class UXListThingTypeExtensionTypeSerializer : XmlSerializer1 {
+        
+        public override System.Boolean CanDeserialize(System.Xml.XmlReader xmlReader) {
+            return xmlReader.IsStartElement(@"UXListThingTypeExtensionType", @"");
+        }
+        
+        protected override void Serialize(System.Object objectToSerialize, System.Xml.Serialization.XmlSerializationWriter writer) {
+            ((XmlSerializationWriter1)(writer)).Write1755_UXListThingTypeExtensionType(objectToSerialize);
+        }
+        
+        protected override System.Object Deserialize(System.Xml.Serialization.XmlSerializationReader reader) {
+            return ((XmlSerializationReader1)(reader)).Read1755_UXListThingTypeExtensionType();
+        }
+    }
+    
+    /// <summary>
+    /// Root element "UXDataElementStubsType", the plural form. The singular has its own class.
+    /// </summary>
+    public sealed class UXDataElementStubsTypeSerializer : XmlSerializer1 {
+        
+        public override System.Boolean CanDeserialize(System.Xml.XmlReader xmlReader) {
+            return xmlReader.IsStartElement(@"UXDataElementStubsType", @"");
+        }
+        
+        protected override void Serialize(System.Object objectToSerialize, System.Xml.Serialization.XmlSerializationWriter writer) {
+            ((XmlSerializationWriter1)(writer)).Write1758_UXDataElementStubsType(objectToSerialize);
+        }
+        
+        protected override System.Object Deserialize(System.Xml.Serialization.XmlSerializationReader reader) {
+            return ((XmlSerializationReader1)(reader)).Read1758_UXDataElementStubsType();
+        }
+    }
+    
+    /// <summary>
+    /// Root element "UXDataElementStubType", the singular form.
+    /// </summary>
+    public sealed class UXDataElementStubTypeSerializer : XmlSerializer1 {
+        
+        public override System.Boolean CanDeserialize(System.Xml.XmlReader xmlReader) {
+            return xmlReader.IsStartElement(@"UXDataElementStubType", @"");
+        }
+        
+        protected override void Serialize(System.Object objectToSerialize, System.Xml.Serialization.XmlSerializationWriter writer) {
+            ((XmlSerializationWriter1)(writer)).Write1759_UXDataElementStubType(objectToSerialize);
+        }
+        
+        protected override System.Object Deserialize(System.Xml.Serialization.XmlSerializationReader reader) {
+            return ((XmlSerializationReader1)(reader)).Read1759_UXDataElementStubType();
+        }
+    }
+    
+    /// <summary>
+    /// Root element "DataElementTypes". This name has no "Type" suffix after the plural, so it must
+    /// be matched as written.
+    /// </summary>
+    public sealed class DataElementTypesSerializer : XmlSerializer1 {
+        
+        public override System.Boolean CanDeserialize(System.Xml.XmlReader xmlReader) {
+            return xmlReader.IsStartElement(@"DataElementTypes", @"");
+        }
+        
+        protected override void Serialize(System.Object objectToSerialize, System.Xml.Serialization.XmlSerializationWriter writer) {
+            ((XmlSerializationWriter1)(writer)).Write1760_DataElementTypes(objectToSerialize);
+        }
+        
+        protected override System.Object Deserialize(System.Xml.Serialization.XmlSerializationReader reader) {
+            return ((XmlSerializationReader1)(reader)).Read1760_DataElementTypes();
+        }
+    }
+    
+    /// <summary>
+    /// Root element "FlexIDConfigType" in the empty namespace.
+    /// </summary>
+    public sealed class FlexIDConfigTypeSerializer : XmlSerializer1 {
+        
+        public override System.Boolean CanDeserialize(System.Xml.XmlReader xmlReader) {
+            return xmlReader.IsStartElement(@"FlexIDConfigType", @"");
+        }
+        
+        protected override void Serialize(System.Object objectToSerialize, System.Xml.Serialization.XmlSerializationWriter writer) {
+            ((XmlSerializationWriter1)(writer)).Write1761_FlexIDConfigType(objectToSerialize);
+        }
+        
+        protected override System.Object Deserialize(System.Xml.Serialization.XmlSerializationReader reader) {
+            return ((XmlSerializationReader1)(reader)).Read1761_FlexIDConfigType();
+        }
+    }
+    
+    /// <summary>
+    /// Root element "FlexOBNInfoType". The section-group and toolbar variants below use their own
+    /// roots.
+    /// </summary>
+    public sealed class FlexOBNInfoTypeSerializer : XmlSerializer1 {
+        
+        public override System.Boolean CanDeserialize(System.Xml.XmlReader xmlReader) {
+            return xmlReader.IsStartElement(@"FlexOBNInfoType", @"");
+        }
+        
+        protected override void Serialize(System.Object objectToSerialize, System.Xml.Serialization.XmlSerializationWriter writer) {
+            ((XmlSerializationWriter1)(writer)).Write1762_FlexOBNInfoType(objectToSerialize);
+        }
+        
+        protected override System.Object Deserialize(System.Xml.Serialization.XmlSerializationReader reader) {
+            return ((XmlSerializationReader1)(reader)).Read1762_FlexOBNInfoType();
+        }
+    }
+    
+    /// <summary>
+    /// Root element "FlexOBNBindingListType". It is distinct from "FlexOBNBindingSimpleType".
+    /// </summary>
+    public sealed class FlexOBNBindingListTypeSerializer : XmlSerializer1 {
+        
+        public override System.Boolean CanDeserialize(System.Xml.XmlReader xmlReader) {
+            return xmlReader.IsStartElement(@"FlexOBNBindingListType", @"");
+        }
+        
+        protected override void Serialize(System.Object objectToSerialize, System.Xml.Serialization.XmlSerializationWriter writer) {
+            ((XmlSerializationWriter1)(writer)).Write1763_FlexOBNBindingListType(objectToSerialize);
+        }
+        
+        protected override System.Object Deserialize(System.Xml.Serialization.XmlSerializationReader reader) {
+            return ((XmlSerializationReader1)(reader)).Read1763_FlexOBNBindingListType();
+        }
+    }
+    
+    /// <summary>
+    /// Root element "FlexOBNBindingSimpleType" in the empty namespace.
+    /// </summary>
+    public sealed class FlexOBNBindingSimpleTypeSerializer : XmlSerializer1 {
+        
+        public override System.Boolean CanDeserialize(System.Xml.XmlReader xmlReader) {
+            return xmlReader.IsStartElement(@"FlexOBNBindingSimpleType", @"");
+        }
+        
+        protected override void Serialize(System.Object objectToSerialize, System.Xml.Serialization.XmlSerializationWriter writer) {
+            ((XmlSerializationWriter1)(writer)).Write1764_FlexOBNBindingSimpleType(objectToSerialize);
+        }
+        
+        protected override System.Object Deserialize(System.Xml.Serialization.XmlSerializationReader reader) {
+            return ((XmlSerializationReader1)(reader)).Read1764_FlexOBNBindingSimpleType();
+        }
+    }
+    
+    /// <summary>
+    /// Root element "FlexOBNInfoOnSectionGroupType". A plain "FlexOBNInfoType" root is not accepted
+    /// here.
+    /// </summary>
+    public sealed class FlexOBNInfoOnSectionGroupTypeSerializer : XmlSerializer1 {
+        
+        public override System.Boolean CanDeserialize(System.Xml.XmlReader xmlReader) {
+            return xmlReader.IsStartElement(@"FlexOBNInfoOnSectionGroupType", @"");
+        }
+        
+        protected override void Serialize(System.Object objectToSerialize, System.Xml.Serialization.XmlSerializationWriter writer) {
+            ((XmlSerializationWriter1)(writer)).Write1765_FlexOBNInfoOnSectionGroupType(objectToSerialize);
+        }
+        
+        protected override System.Object Deserialize(System.Xml.Serialization.XmlSerializationReader reader) {
+            return ((XmlSerializationReader1)(reader)).Read1765_FlexOBNInfoOnSectionGroupType();
+        }
+    }
+    
+    /// <summary>
+    /// Root element "FlexWoCPositionType", with mixed case "WoC" that must match exactly.
+    /// </summary>
+    public sealed class FlexWoCPositionTypeSerializer : XmlSerializer1 {
+        
+        public override System.Boolean CanDeserialize(System.Xml.XmlReader xmlReader) {
+            return xmlReader.IsStartElement(@"FlexWoCPositionType", @"");
+        }
+        
+        protected override void Serialize(System.Object objectToSerialize, System.Xml.Serialization.XmlSerializationWriter writer) {
+            ((XmlSerializationWriter1)(writer)).Write1766_FlexWoCPositionType(objectToSerialize);
+        }
+        
+        protected override System.Object Deserialize(System.Xml.Serialization.XmlSerializationReader reader) {
+            return ((XmlSerializationReader1)(reader)).Read1766_FlexWoCPositionType();
+        }
+    }
+    
+    /// <summary>
+    /// Root element "FlexOBNInfoOnToolbarType". Its Write and Read calls share the number 1767.
+    /// </summary>
+    public sealed class FlexOBNInfoOnToolbarTypeSerializer : XmlSerializer1 {
+        
+        public override System.Boolean CanDeserialize(System.Xml.XmlReader xmlReader) {
+            return xmlReader.IsStartElement(@"FlexOBNInfoOnToolbarType", @"");
+        }
+        
+        protected override void Serialize(System.Object objectToSerialize, System.Xml.Serialization.XmlSerializationWriter writer) {
+            ((XmlSerializationWriter1)(writer)).Write1767_FlexOBNInfoOnToolbarType(objectToSerialize);
+        }
+        
+        protected override System.Object Deserialize(System.Xml.Serialization.XmlSerializationReader reader) {
+            return ((XmlSerializationReader1)(reader)).Read1767_FlexOBNInfoOnToolbarType();
+        }
+    }
+    
+}
