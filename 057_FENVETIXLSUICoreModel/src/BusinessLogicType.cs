@@ -38,5 +38,9 @@ namespace FENVETIX.LS.UI.Core.Model {
         /// <remarks/>
         [System.Xml.Serialization.XmlElementAttribute("ModeledQueries", Namespace="http://www.sap.com/a1s/cd/oberon/uxcontroller-1.0")]
         public ModeledQueriesType ModeledQueries { get; set; }
+
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute("CalculationRule")]
+        public System.Collections.Generic.List<CalculationRuleType> CalculationRule { get; set; }
     }
 }

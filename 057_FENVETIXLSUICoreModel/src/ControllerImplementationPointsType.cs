@@ -38,5 +38,41 @@ namespace FENVETIX.LS.UI.Core.Model {
         /// <remarks/>
         [System.Xml.Serialization.XmlIgnoreAttribute()]
         public bool isOrphanSpecified { get; set; }
+
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute("OnIDValueHelp")]
+        public DataElementsRefType OnIDValueHelp { get; set; }
+
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute("OnCodeValueHelp")]
+        public DataElementsRefType OnCodeValueHelp { get; set; }
+
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute("OnActionParameterLoad")]
+        public ActionsRefType OnActionParameterLoad { get; set; }
+
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute("OnQueryParameterLoad")]
+        public QueriesRefType OnQueryParameterLoad { get; set; }
+
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute("OnDataLoad")]
+        public DataElementsRefType OnDataLoad { get; set; }
+
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute("OnBeforeDataChange")]
+        public DataElementsRefType OnBeforeDataChange { get; set; }
+
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute("OnBOChanged")]
+        public DataElementsRefType OnBOChanged { get; set; }
+
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute("OnBeforeQueryExecution")]
+        public QueriesRefType OnBeforeQueryExecution { get; set; }
+
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute("OnBeforeFetchFromDB")]
+        public DataElementsRefType OnBeforeFetchFromDB { get; set; }
     }
 }

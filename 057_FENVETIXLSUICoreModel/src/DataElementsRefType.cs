@@ -22,5 +22,9 @@ namespace FENVETIX.LS.UI.Core.Model {
         /// <remarks/>
         [System.Xml.Serialization.XmlIgnoreAttribute()]
         public bool isOrphanSpecified { get; set; }
+
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute("DataElement")]
+        public System.Collections.Generic.List<DataElementType> DataElement { get; set; }
     }
 }

@@ -6,5 +6,9 @@ namespace FENVETIX.LS.UI.Core.Model {
     /// <remarks/>
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.vendor.example/a1s/cd/oberon/uxcontroller-1.0")]
     public class FieldTransformationsType : ModelEntity {
+
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute("FieldTransformation")]
+        public System.Collections.Generic.List<UXFieldTransformationType> FieldTransformation { get; set; }
     }
 }

@@ -41,5 +41,13 @@ namespace FENVETIX.LS.UI.Core.Model {
                 this.refPaneContainerIDField = value;
             }
         }
+
+        /// <remarks/>
+        [XmlAttributeAttribute()]
+        public bool fullColumnSpan { get; set; }
+
+        /// <remarks/>
+        [XmlIgnoreAttribute()]
+        public bool fullColumnSpanSpecified { get; set; }
     }
 }

@@ -6,5 +6,12 @@ namespace FENVETIX.LS.UI.Core.Model {
     /// <remarks/>
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.sap.com/a1s/cd/oberon/uimodelchange-1.0")]
     public class FlexAddViewSwitchType {
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute("NavigationItem")]
+        public NavigationItemType NavigationItem { get; set; }
+
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute("View")]
+        public ViewType View { get; set; }
     }
 }

@@ -5,5 +5,16 @@ namespace FENVETIX.LS.UI.Core.Model {
     
     /// <remarks/>
     public class FlexChangeFieldOrderType {
+        /// <remarks/>
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public string groupModelId { get; set; }
+
+        /// <remarks/>
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public string fieldModelId { get; set; }
+
+        /// <remarks/>
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public int position { get; set; }
     }
 }

@@ -42,5 +42,13 @@ namespace FENVETIX.LS.UI.Core.Model {
         /// <remarks/>
         [System.Xml.Serialization.XmlIgnoreAttribute()]
         public bool collapseToIntermediateResultsSpecified { get; set; }
+
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute("ExceptionColumn")]
+        public System.Collections.Generic.List<FlexConfigureCalculationTypeExceptionColumn> ExceptionColumn { get; set; }
+
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute("CalculationColumn")]
+        public System.Collections.Generic.List<FlexConfigureCalculationTypeCalculationColumn> CalculationColumn { get; set; }
     }
 }

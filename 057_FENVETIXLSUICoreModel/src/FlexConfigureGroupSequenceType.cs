@@ -10,5 +10,9 @@ namespace FENVETIX.LS.UI.Core.Model {
         /// <remarks/>
         [System.Xml.Serialization.XmlAttributeAttribute("listDefinitionId")]
         public string listDefinitionId { get; set; }
+
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute("ColumnGroupSequence")]
+        public System.Collections.Generic.List<FlexConfigureGroupSequenceTypeColumnGroupSequence> ColumnGroupSequence { get; set; }
     }
 }

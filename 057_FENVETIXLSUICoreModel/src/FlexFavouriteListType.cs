@@ -10,5 +10,9 @@ namespace FENVETIX.LS.UI.Core.Model {
         /// <remarks/>
         [System.Xml.Serialization.XmlAttributeAttribute("language")]
         public string language { get; set; }
+
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute("FavouriteListItem")]
+        public System.Collections.Generic.List<FlexFavouriteListTypeFavouriteListItem> FavouriteListItem { get; set; }
     }
 }

@@ -6,5 +6,9 @@ namespace FENVETIX.LS.UI.Core.Model {
     /// <remarks/>
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.sap.com/a1s/cd/oberon/uimodelchange-1.0")]
     public class FlexWorkCenterListType {
+
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute("WorkCenterListItem")]
+        public System.Collections.Generic.List<FlexWorkCenterListTypeWorkCenterListItem> WorkCenterListItem { get; set; }
     }
 }

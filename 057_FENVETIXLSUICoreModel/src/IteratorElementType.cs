@@ -8,26 +8,6 @@ namespace FENVETIX.LS.UI.Core.Model {
     public class IteratorElementType : LayoutPanelType {
         
         /// <remarks/>
-        [System.Xml.Serialization.XmlAttributeAttribute("id")]
-        public string id { get; set; }
-        
-        /// <remarks/>
-        [System.Xml.Serialization.XmlAttributeAttribute("isOrphan")]
-        public bool isOrphan { get; set; }
-        
-        /// <remarks/>
-        [System.Xml.Serialization.XmlAttributeAttribute("name")]
-        public string name { get; set; }
-        
-        /// <remarks/>
-        [System.Xml.Serialization.XmlAttributeAttribute("visibleOnHover")]
-        public bool visibleOnHover { get; set; }
-        
-        /// <remarks/>
-        [System.Xml.Serialization.XmlAttributeAttribute("fieldWidth")]
-        public string fieldWidth { get; set; }
-        
-        /// <remarks/>
         [System.Xml.Serialization.XmlAttributeAttribute("customStyle")]
         public string customStyle { get; set; }
         
@@ -44,23 +24,7 @@ namespace FENVETIX.LS.UI.Core.Model {
         public OrientationType orientation { get; set; }
         
         /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute("PropertyBag", Namespace="http://www.sap.com/a1s/cd/oberon/base-1.0")]
-        public PropertyBagType PropertyBag { get; set; }
-        
-        /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute("Margin", Namespace="http://www.sap.com/a1s/cd/oberon/uxview-1.0")]
-        public ThicknessType Margin { get; set; }
-        
-        /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute("Visible", Namespace="http://www.sap.com/a1s/cd/oberon/uxview-1.0")]
-        public DependentPropertyType Visible { get; set; }
-        
-        /// <remarks/>
         [System.Xml.Serialization.XmlElementAttribute("ItemTemplate", Namespace="http://www.sap.com/a1s/cd/oberon/uxview-1.0")]
         public LayoutElementType ItemTemplate { get; set; }
-        
-        /// <remarks/>
-        [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool isOrphanSpecified { get; set; }
     }
 }

@@ -8,44 +8,12 @@ namespace FENVETIX.LS.UI.Core.Model {
     public class LayoutBorderType : LayoutPanelType {
         
         /// <remarks/>
-        [System.Xml.Serialization.XmlAttributeAttribute("id")]
-        public string id { get; set; }
-        
-        /// <remarks/>
-        [System.Xml.Serialization.XmlAttributeAttribute("isOrphan")]
-        public bool isOrphan { get; set; }
-        
-        /// <remarks/>
-        [System.Xml.Serialization.XmlAttributeAttribute("name")]
-        public string name { get; set; }
-        
-        /// <remarks/>
-        [System.Xml.Serialization.XmlAttributeAttribute("visibleOnHover")]
-        public bool visibleOnHover { get; set; }
-        
-        /// <remarks/>
-        [System.Xml.Serialization.XmlAttributeAttribute("fieldWidth")]
-        public string fieldWidth { get; set; }
-        
-        /// <remarks/>
         [System.Xml.Serialization.XmlAttributeAttribute("customStyle")]
         public string customStyle { get; set; }
         
         /// <remarks/>
         [System.Xml.Serialization.XmlAttributeAttribute("onClick")]
         public string onClick { get; set; }
-        
-        /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute("PropertyBag", Namespace="http://www.sap.com/a1s/cd/oberon/base-1.0")]
-        public PropertyBagType PropertyBag { get; set; }
-        
-        /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute("Margin", Namespace="http://www.sap.com/a1s/cd/oberon/uxview-1.0")]
-        public ThicknessType Margin { get; set; }
-        
-        /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute("Visible", Namespace="http://www.sap.com/a1s/cd/oberon/uxview-1.0")]
-        public DependentPropertyType Visible { get; set; }
         
         /// <remarks/>
         [System.Xml.Serialization.XmlElementAttribute("Content", Namespace="http://www.sap.com/a1s/cd/oberon/uxview-1.0")]
@@ -66,9 +34,5 @@ namespace FENVETIX.LS.UI.Core.Model {
         /// <remarks/>
         [System.Xml.Serialization.XmlElementAttribute("Background", Namespace="http://www.sap.com/a1s/cd/oberon/uxview-1.0")]
         public BrushType Background { get; set; }
-        
-        /// <remarks/>
-        [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool isOrphanSpecified { get; set; }
     }
 }

@@ -10,5 +10,9 @@ namespace FENVETIX.LS.UI.Core.Model {
         /// <remarks/>
         [System.Xml.Serialization.XmlElementAttribute("Content", Namespace="http://www.sap.com/a1s/cd/oberon/uxview-1.0")]
         public LayoutElementType Content { get; set; }
+
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute("StableAnchor", Namespace="http://www.sap.com/a1s/cd/oberon/uxview-1.0")]
+        public System.Collections.Generic.List<FlexBaseAnchorType> StableAnchor { get; set; }
     }
 }

@@ -12,5 +12,20 @@ namespace FENVETIX.LS.UI.Core.Model {
     [System.Xml.Serialization.XmlIncludeAttribute(typeof(LayoutStackPanelType))]
     [System.Xml.Serialization.XmlIncludeAttribute(typeof(LayoutToolbarType))]
     public class LayoutElementType : NamedModelEntity {
+        /// <remarks/>
+        [System.Xml.Serialization.XmlAttributeAttribute("visibleOnHover")]
+        public bool visibleOnHover { get; set; }
+
+        /// <remarks/>
+        [System.Xml.Serialization.XmlAttributeAttribute("fieldWidth")]
+        public string fieldWidth { get; set; }
+
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute("Margin", Namespace="http://www.sap.com/a1s/cd/oberon/uxview-1.0")]
+        public ThicknessType Margin { get; set; }
+
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute("Visible", Namespace="http://www.sap.com/a1s/cd/oberon/uxview-1.0")]
+        public DependentPropertyType Visible { get; set; }
     }
 }

@@ -8,47 +8,26 @@ namespace FENVETIX.LS.UI.Core.Model {
     public class LayoutGridType : LayoutPanelType {
         
         /// <remarks/>
-        [System.Xml.Serialization.XmlAttributeAttribute("id")]
-        public string id { get; set; }
-        
-        /// <remarks/>
-        [System.Xml.Serialization.XmlAttributeAttribute("isOrphan")]
-        public bool isOrphan { get; set; }
-        
-        /// <remarks/>
-        [System.Xml.Serialization.XmlAttributeAttribute("name")]
-        public string name { get; set; }
-        
-        /// <remarks/>
-        [System.Xml.Serialization.XmlAttributeAttribute("visibleOnHover")]
-        public bool visibleOnHover { get; set; }
-        
-        /// <remarks/>
-        [System.Xml.Serialization.XmlAttributeAttribute("fieldWidth")]
-        public string fieldWidth { get; set; }
-        
-        /// <remarks/>
         [System.Xml.Serialization.XmlAttributeAttribute("customStyle")]
         public string customStyle { get; set; }
         
         /// <remarks/>
         [System.Xml.Serialization.XmlAttributeAttribute("onClick")]
         public string onClick { get; set; }
-        
+
         /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute("PropertyBag", Namespace="http://www.sap.com/a1s/cd/oberon/base-1.0")]
-        public PropertyBagType PropertyBag { get; set; }
-        
+        [System.Xml.Serialization.XmlArrayAttribute("ColumnDefinitions", Namespace="http://www.sap.com/a1s/cd/oberon/uxview-1.0")]
+        [System.Xml.Serialization.XmlArrayItemAttribute("ColumnDefinition", Namespace="http://www.sap.com/a1s/cd/oberon/uxview-1.0")]
+        public System.Collections.Generic.List<ColumnDefinitionType> ColumnDefinitions { get; set; }
+
         /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute("Margin", Namespace="http://www.sap.com/a1s/cd/oberon/uxview-1.0")]
-        public ThicknessType Margin { get; set; }
-        
+        [System.Xml.Serialization.XmlArrayAttribute("RowDefinitions", Namespace="http://www.sap.com/a1s/cd/oberon/uxview-1.0")]
+        [System.Xml.Serialization.XmlArrayItemAttribute("RowDefinition", Namespace="http://www.sap.com/a1s/cd/oberon/uxview-1.0")]
+        public System.Collections.Generic.List<RowDefinitionType> RowDefinitions { get; set; }
+
         /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute("Visible", Namespace="http://www.sap.com/a1s/cd/oberon/uxview-1.0")]
-        public DependentPropertyType Visible { get; set; }
-        
-        /// <remarks/>
-        [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool isOrphanSpecified { get; set; }
+        [System.Xml.Serialization.XmlArrayAttribute("Items", Namespace="http://www.sap.com/a1s/cd/oberon/uxview-1.0")]
+        [System.Xml.Serialization.XmlArrayItemAttribute("Item", Namespace="http://www.sap.com/a1s/cd/oberon/uxview-1.0")]
+        public System.Collections.Generic.List<LayoutGridItemType> Items { get; set; }
     }
 }

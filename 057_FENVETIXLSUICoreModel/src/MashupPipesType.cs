@@ -6,5 +6,13 @@ namespace FENVETIX.LS.UI.Core.Model {
     /// <remarks/>
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.sap.com/a1s/cd/oberon/uxmashup-1.0")]
     public class MashupPipesType : ModelEntity {
+
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute("Pipe")]
+        public System.Collections.Generic.List<MashupPipeType> Pipe { get; set; }
+
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute("CustomPipe")]
+        public System.Collections.Generic.List<MashupCustomPipeType> CustomPipe { get; set; }
     }
 }

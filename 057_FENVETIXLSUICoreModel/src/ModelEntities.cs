@@ -73,6 +73,18 @@ namespace FENVETIX.LS.UI.Core.Model
                 this.itemGroupField = value;
             }
         }
+
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute("StableAnchor", Namespace="http://www.sap.com/a1s/cd/oberon/uxview-1.0")]
+        public FlexBaseAnchorType StableAnchor { get; set; }
+
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute("ActionButtonMenu", Namespace="http://www.sap.com/a1s/cd/oberon/uxview-1.0")]
+        public ButtonType ActionButtonMenu { get; set; }
+
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute("QCButtonMenu", Namespace="http://www.sap.com/a1s/cd/oberon/uxview-1.0")]
+        public ButtonType QCButtonMenu { get; set; }
     }
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.0.30319.1")]

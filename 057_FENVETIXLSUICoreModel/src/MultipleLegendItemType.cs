@@ -52,6 +52,10 @@ namespace FENVETIX.LS.UI.Core.Model {
                 this.textField = value;
             }
         }
+
+        /// <remarks/>
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public int controlsPerRow { get; set; }
     }
 }
 

@@ -38,5 +38,17 @@ namespace FENVETIX.LS.UI.Core.Model {
         /// <remarks/>
         [System.Xml.Serialization.XmlAttributeAttribute("associationEsrNamespace")]
         public string associationEsrNamespace { get; set; }
+
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute("SourceNode")]
+        public OCMNodeIdentificationType SourceNode { get; set; }
+
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute("TargetNode")]
+        public OCMNodeIdentificationType TargetNode { get; set; }
+
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute("Valuation")]
+        public OCMAssociationValuationType Valuation { get; set; }
     }
 }

@@ -42,5 +42,9 @@ namespace FENVETIX.LS.UI.Core.Model {
         /// <remarks/>
         [System.Xml.Serialization.XmlIgnoreAttribute()]
         public bool isOrphanSpecified { get; set; }
+
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute("TargetSpecializiation")]
+        public System.Collections.Generic.List<OCMTargetSpecializationType> TargetSpecializiation { get; set; }
     }
 }

@@ -18,5 +18,9 @@ namespace FENVETIX.LS.UI.Core.Model {
         /// <remarks/>
         [System.Xml.Serialization.XmlIgnoreAttribute()]
         public bool isOrphanSpecified { get; set; }
+
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute("Association")]
+        public System.Collections.Generic.List<OCMAssociationType> Association { get; set; }
     }
 }

@@ -6,5 +6,12 @@ namespace FENVETIX.LS.UI.Core.Model {
     /// <remarks/>
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.sap.com/a1s/cd/oberon/uxview-1.0")]
     public class ObjectNumberType : DisplayControlType {
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute("Number", Namespace="http://www.sap.com/a1s/cd/oberon/uxview-1.0")]
+        public DependentPropertyType Number { get; set; }
+
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute("NumberUnit", Namespace="http://www.sap.com/a1s/cd/oberon/uxview-1.0")]
+        public DependentPropertyType NumberUnit { get; set; }
     }
 }

@@ -14,5 +14,9 @@ namespace FENVETIX.LS.UI.Core.Model {
         /// <remarks/>
         [System.Xml.Serialization.XmlAttributeAttribute("section")]
         public ConditionSectionType section { get; set; }
+
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute("NotEquals")]
+        public System.Collections.Generic.List<ConditionPropertyType> NotEquals { get; set; }
     }
 }

@@ -18,5 +18,9 @@ namespace FENVETIX.LS.UI.Core.Model {
         /// <remarks/>
         [System.Xml.Serialization.XmlIgnoreAttribute()]
         public bool isOrphanSpecified { get; set; }
+
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute("Query")]
+        public System.Collections.Generic.List<QueryRefType> Query { get; set; }
     }
 }

@@ -6,5 +6,13 @@ namespace FENVETIX.LS.UI.Core.Model {
     /// <remarks/>
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.sap.com/a1s/cd/oberon/uxcontroller-1.0")]
     public class RequiredAssembliesType : ModelEntity {
+
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute("Assembly")]
+        public System.Collections.Generic.List<AssemblyType> Assembly { get; set; }
+
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute("Xap")]
+        public System.Collections.Generic.List<AssemblyType> Xap { get; set; }
     }
 }

@@ -5,6 +5,14 @@ namespace FENVETIX.LS.UI.Core.Model {
     
     /// <remarks/>
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.sap.com/a1s/cd/oberon/uxcontroller-1.0")]
-    public class UXDropTargetDefinitionsType {
+    public class UXDropTargetDefinitionsType : ModelEntity {
+        /// <remarks/>
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public bool MultipleStrict { get; set; }
+
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute("GenericDropTarget", typeof(UXGenericDropTargetType))]
+        [System.Xml.Serialization.XmlElementAttribute("ThingDropTarget", typeof(UXThingDropTargetType))]
+        public System.Collections.Generic.List<UXBaseDropTargetType> Items { get; set; }
     }
 }

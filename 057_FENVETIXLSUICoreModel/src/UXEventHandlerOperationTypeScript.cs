@@ -14,5 +14,13 @@ namespace FENVETIX.LS.UI.Core.Model {
         /// <remarks/>
         [System.Xml.Serialization.XmlAttributeAttribute("blocking")]
         public bool blocking { get; set; }
+
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute("Source", Namespace="http://www.sap.com/a1s/cd/oberon/uxcontroller-1.0")]
+        public UXEventHandlerOperationTypeScriptSource Source { get; set; }
+
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute("ScopeField", Namespace="http://www.sap.com/a1s/cd/oberon/uxcontroller-1.0")]
+        public System.Collections.Generic.List<InvalidationTriggerType> ScopeField { get; set; }
     }
 }

@@ -54,5 +54,13 @@ namespace FENVETIX.LS.UI.Core.Model {
         /// <remarks/>
         [System.Xml.Serialization.XmlAttributeAttribute("defaultSetname")]
         public string defaultSetname { get; set; }
+
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute("TransformationInboundConstant")]
+        public System.Collections.Generic.List<UXTransformationInboundConstantType> TransformationInboundConstant { get; set; }
+
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute("TransformationInboundField")]
+        public System.Collections.Generic.List<TransformationDataFieldBindType> TransformationInboundField { get; set; }
     }
 }

@@ -10,5 +10,21 @@ namespace FENVETIX.LS.UI.Core.Model {
         /// <remarks/>
         [System.Xml.Serialization.XmlAttributeAttribute("cardinality")]
         public string cardinality { get; set; }
+
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute("TargetSpecializiation")]
+        public System.Collections.Generic.List<TargetSpecializationType> TargetSpecializiation { get; set; }
+
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute("SourceKey")]
+        public KeyIdentificationType SourceKey { get; set; }
+
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute("TargetKey")]
+        public KeyIdentificationType TargetKey { get; set; }
+
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute("ReferenceAssociation")]
+        public ReferenceAssociationType ReferenceAssociation { get; set; }
     }
 }

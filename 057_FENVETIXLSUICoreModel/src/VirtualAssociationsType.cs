@@ -18,5 +18,9 @@ namespace FENVETIX.LS.UI.Core.Model {
         /// <remarks/>
         [System.Xml.Serialization.XmlIgnoreAttribute()]
         public bool isOrphanSpecified { get; set; }
+
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute("VirtualAssociation")]
+        public System.Collections.Generic.List<UXVirtualAssociationType> VirtualAssociation { get; set; }
     }
 }

@@ -889,6 +889,30 @@ namespace FENVETIX.LS.UI.Core.Model
                 this.frontendOnlyField = value;
             }
         }
+
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute("ControllerImplementationPoints", Namespace="http://www.sap.com/a1s/cd/oberon/uxcontroller-1.0")]
+        public ControllerImplementationPointsType ControllerImplementationPoints { get; set; }
+
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute("VirtualAssociations", Namespace="http://www.sap.com/a1s/cd/oberon/uxcontroller-1.0")]
+        public VirtualAssociationsType VirtualAssociations { get; set; }
+
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute("OCMAssociations", Namespace="http://www.sap.com/a1s/cd/oberon/uxcontroller-1.0")]
+        public OCMAssociationsType OCMAssociations { get; set; }
+
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute("Dependencies", Namespace="http://www.sap.com/a1s/cd/oberon/uxcontroller-1.0")]
+        public DependenciesType Dependencies { get; set; }
+
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute("BusinessLogic", Namespace="http://www.sap.com/a1s/cd/oberon/uxcontroller-1.0")]
+        public BusinessLogicType BusinessLogic { get; set; }
+
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute("OCMFoldedUpNodes", Namespace="http://www.sap.com/a1s/cd/oberon/uxcontroller-1.0")]
+        public OCMFoldedUpNodesType OCMFoldedUpNodes { get; set; }
     }
 
 

@@ -139,6 +139,10 @@ namespace FENVETIX.LS.UI.Core.Model {
                 this.idField = value;
             }
         }
+
+        /// <remarks/>
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public string embeddingContext { get; set; }
     }
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.6.1586.0")]

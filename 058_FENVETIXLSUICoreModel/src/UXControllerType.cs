@@ -1346,6 +1346,14 @@ namespace FENVETIX.LS.UI.Core.Model
                 this.typeNameField = value;
             }
         }
+
+        /// <remarks/>
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public string textTextPoolId { get; set; }
+
+        /// <remarks/>
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public string descriptionTextPoolId { get; set; }
     }
      
     [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.6.1586.0")]
