@@ -448,7 +448,7 @@ namespace Microsoft.VisualStudio.Project
         }
 
         /// <summary>The Add Item dialog (for this node) is the shell's; here the call only says it was not shown.</summary>
-        protected internal virtual int AddItemToHierarchy(HierarchyAddType addType)
+        protected virtual int AddItemToHierarchy(HierarchyAddType addType)
         {
             return VSConstants.E_NOTIMPL;
         }

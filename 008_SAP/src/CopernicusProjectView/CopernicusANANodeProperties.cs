@@ -6,6 +6,7 @@ using Microsoft.VisualStudio.Project;
 
 using System.Globalization;
 using SAP.Copernicus.Core.Protocol;
+using SAP.Copernicus.Util;
 
 namespace SAP.CopernicusProjectView
 {

@@ -4,6 +4,7 @@ using System.ComponentModel;
 using SAP.CopernicusProjectView.XRepSynchronizer;
 
 using SAP.Copernicus.Core.Protocol;
+using SAP.Copernicus.Util;
 using Message = System.Windows.Forms.MessageBox;
 
 namespace SAP.CopernicusProjectView

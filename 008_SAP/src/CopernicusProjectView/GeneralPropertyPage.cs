@@ -8,7 +8,6 @@ using Microsoft.VisualStudio;
 using Microsoft.VisualStudio.Project;
 
 using SAP.CopernicusProjectView.Attributes;
-using SAP.CopernicusProjectView.Dialogs;
 using SAP.CopernicusProjectView.XRepSynchronizer;
 
 

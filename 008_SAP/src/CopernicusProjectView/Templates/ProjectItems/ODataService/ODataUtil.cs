@@ -8,12 +8,7 @@ using Microsoft.VisualStudio;
 using System.Windows.Forms;
 using System.Diagnostics.CodeAnalysis;
 using SAP.Copernicus.Core.Util;
-using SAP.Copernicus.Core.Constants;
-using SAP.Copernicus.Core.Logging;
-using SAP.Copernicus.Core.Constants.XRepDefinition;
 using SAP.CopernicusProjectView;
-using SAP.CopernicusProjectView.Dialogs;
-using SAP.CopernicusProjectView.NodeProperties;
 using SAP.CopernicusProjectView.XRepSynchronizer;
 
 

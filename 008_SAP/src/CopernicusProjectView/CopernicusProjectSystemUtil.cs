@@ -1,0 +1,200 @@
+using System;
+using System.Collections.Generic;
+using System.IO;
+using EnvDTE;
+using EnvDTE80;
+using Microsoft.VisualStudio.Project;
+using SAP.Copernicus.Core.Automation;
+using SAP.CopernicusProjectView.XRepSynchronizer;
+
+namespace SAP.CopernicusProjectView
+{
+    /// <summary>
+    /// Reaches the open studio project and the node selected in the Solution Explorer for the
+    /// commands, wizards and editors. A solution of the studio holds one project; the project
+    /// node is the Object of its automation project.
+    /// </summary>
+    public static class CopernicusProjectSystemUtil
+    {
+        /// <summary>The studio project of the open solution, or null when none is open.</summary>
+        public static CopernicusProjectNode getSelectedProject()
+        {
+            DTE2 dte = DTEUtil.GetDTE();
+            if (dte.Solution == null || !dte.Solution.IsOpen)
+            {
+                return null;
+            }
+            foreach (Project project in dte.Solution.Projects)
+            {
+                CopernicusProjectNode projectNode = project.Object as CopernicusProjectNode;
+                if (projectNode != null)
+                {
+                    return projectNode;
+                }
+            }
+            return null;
+        }
+
+        /// <summary>
+        /// The node selected in the project. Throws NotImplementedException when the selection is
+        /// not exactly one node of the project (none, several, or no project open).
+        /// </summary>
+        public static HierarchyNode getSelectedNode()
+        {
+            CopernicusProjectNode project = getSelectedProject();
+            IList<HierarchyNode> selectedNodes = project == null ? null : project.GetSelectedNodes();
+            if (selectedNodes == null || selectedNodes.Count != 1)
+            {
+                throw new NotImplementedException("The selection is not one node of the studio project.");
+            }
+            return selectedNodes[0];
+        }
+
+        /// <summary>The caption (file name) of the selected node.</summary>
+        public static string getSelectedNodeName()
+        {
+            return getSelectedNode().Caption;
+        }
+
+        /// <summary>
+        /// The selected node's path below the project folder, folders joined by "/".
+        /// </summary>
+        public static string getSelectedNodeHirerachyName()
+        {
+            CopernicusProjectNode project = getSelectedProject();
+            string projectFolder = project.ProjectFolder.TrimEnd(Path.DirectorySeparatorChar) + Path.DirectorySeparatorChar;
+            string path = getSelectedNode().Url;
+            if (path.StartsWith(projectFolder, StringComparison.OrdinalIgnoreCase))
+            {
+                path = path.Substring(projectFolder.Length);
+            }
+            return path.Replace(Path.DirectorySeparatorChar, '/');
+        }
+
+        public static string getSelectedProjectName()
+        {
+            return getSelectedProject().Caption;
+        }
+
+        /// <summary>The repository namespace of the open project.</summary>
+        public static string GetNamespaceForSelectedProject()
+        {
+            return getSelectedProject().RepositoryNamespace;
+        }
+
+        /// <summary>The local path of the selected node.</summary>
+        public static string GetFilepathforSelectedNode()
+        {
+            return getSelectedNode().Url;
+        }
+
+        /// <summary>The repository path of a node of the open solution.</summary>
+        public static string GetXRepPathForNode(HierarchyNode node)
+        {
+            return XRepMapper.GetInstance().GetXrepPathforLocalFile(node.Url);
+        }
+
+        public static string GetXRepPathforSelectedNode()
+        {
+            return GetXRepPathForNode(getSelectedNode());
+        }
+
+        /// <summary>The name of the selected business object (the file name without extension).</summary>
+        public static string GetBOName()
+        {
+            return Path.GetFileNameWithoutExtension(getSelectedNode().Url);
+        }
+
+        /// <summary>The name of the selected business object extension.</summary>
+        public static string GetXBOName()
+        {
+            return Path.GetFileNameWithoutExtension(getSelectedNode().Url);
+        }
+
+        /// <summary>The name of the selected form message type extension.</summary>
+        public static string GetXFTName()
+        {
+            return Path.GetFileNameWithoutExtension(getSelectedNode().Url);
+        }
+
+        /// <summary>The path of the open solution file, or null when no solution is open.</summary>
+        public static string GetCurrentSolutionFilePath()
+        {
+            Solution solution = DTEUtil.GetDTE().Solution;
+            if (solution == null || !solution.IsOpen)
+            {
+                return null;
+            }
+            return solution.FullName;
+        }
+
+        /// <summary>The name of the open solution, or null when no solution is open.</summary>
+        public static string GetCurrentSolutionName()
+        {
+            string solutionFilePath = GetCurrentSolutionFilePath();
+            return solutionFilePath == null ? null : Path.GetFileNameWithoutExtension(solutionFilePath);
+        }
+
+        /// <summary>Closes the open solution; tells whether no solution is open afterwards.</summary>
+        public static bool CloseCurrentSolution(bool saveFirst)
+        {
+            Solution solution = DTEUtil.GetDTE().Solution;
+            if (solution == null || !solution.IsOpen)
+            {
+                return true;
+            }
+            solution.Close(saveFirst);
+            return !solution.IsOpen;
+        }
+
+        /// <summary>
+        /// Checks the project file against the repository. When it changed there the solution is
+        /// reloaded and the user told (the project node's SyncFile does this); false means the
+        /// caller must not go on.
+        /// </summary>
+        public static bool HandleProjectOutOfSync()
+        {
+            CopernicusProjectNode project = getSelectedProject();
+            return project.SyncFile(project.Url, false);
+        }
+
+        /// <summary>Reads the lock state of the project's files from the repository again.</summary>
+        public static void RefreshLocks()
+        {
+            getSelectedProject().RefreshLocks();
+        }
+
+        /// <summary>Opens a file of the project in its editor.</summary>
+        public static void openScriptEditor(ProjectNode project, uint itemId)
+        {
+            FileNode fileNode = project.NodeFromItemId(itemId) as FileNode;
+            ((FileDocumentManager)fileNode.GetDocumentManager()).Open(false, false, WindowFrameShowAction.Show);
+        }
+
+        /// <summary>Selects the node of a local path in the Solution Explorer; null selects nothing.</summary>
+        public static void SelectItemInHierarchy(string localFilePath)
+        {
+            CopernicusProjectNode project = getSelectedProject();
+            if (localFilePath == null || project == null || project.FindChild(localFilePath) == null)
+            {
+                return;
+            }
+            string projectFolder = project.ProjectFolder.TrimEnd(Path.DirectorySeparatorChar) + Path.DirectorySeparatorChar;
+            string relativePath = localFilePath.StartsWith(projectFolder, StringComparison.OrdinalIgnoreCase)
+                ? localFilePath.Substring(projectFolder.Length)
+                : Path.GetFileName(localFilePath);
+            DTE2 dte = DTEUtil.GetDTE();
+            string itemPath = GetCurrentSolutionName() + "\\" + project.Caption + "\\" + relativePath;
+            UIHierarchyItem item = dte.ToolWindows.SolutionExplorer.GetItem(itemPath);
+            item.Select(vsUISelectionType.vsUISelectionTypeSelect);
+        }
+
+        /// <summary>
+        /// Stores a saved file in the repository with its text and usage attributes.
+        /// </summary>
+        public static void OnSaveFiles(string localFilePath, string fileContent, IDictionary<string, string> attributes)
+        {
+            XRepMapper.GetInstance().SaveLocalFileToXRep(localFilePath, fileContent, attributes, false, null, false);
+        }
+    }
+}
