@@ -211,6 +211,19 @@ namespace Microsoft.VisualStudio.Project
             return null;
         }
 
+        /// <summary>Removes the node as Remove does; tells whether it is out of the tree afterwards.</summary>
+        public virtual bool RemoveAndReturnSuccess(bool removeFromStorage)
+        {
+            this.Remove(removeFromStorage);
+            return this.parentNode == null;
+        }
+
+        /// <summary>Takes out a node whose file or folder is gone from disk: out of the tree and the project file, deleting nothing.</summary>
+        public virtual void RemoveObsoleteItem()
+        {
+            this.Remove(false);
+        }
+
         /// <summary>Removes the node from the tree and the project file; deletes the file too if asked.</summary>
         public virtual void Remove(bool removeFromStorage)
         {

@@ -73,6 +73,12 @@ namespace Microsoft.VisualStudio.Project
             get { return this.projectFolder; }
         }
 
+        /// <summary>The project file's full path.</summary>
+        public string FileName
+        {
+            get { return this.GetMkDocument(); }
+        }
+
         /// <summary>The project file's name (no folder).</summary>
         public string ProjectFile
         {
