@@ -211,6 +211,19 @@ namespace Microsoft.VisualStudio.Project
             return null;
         }
 
+        /// <summary>Removes the node as Remove does; tells whether it is out of the tree afterwards.</summary>
+        public virtual bool RemoveAndReturnSuccess(bool removeFromStorage)
+        {
+            this.Remove(removeFromStorage);
+            return this.parentNode == null;
+        }
+
+        /// <summary>Takes out a node whose file or folder is gone from disk: out of the tree and the project file, deleting nothing.</summary>
+        public virtual void RemoveObsoleteItem()
+        {
+            this.Remove(false);
+        }
+
         /// <summary>Removes the node from the tree and the project file; deletes the file too if asked.</summary>
         public virtual void Remove(bool removeFromStorage)
         {
@@ -448,7 +461,7 @@ namespace Microsoft.VisualStudio.Project
         }
 
         /// <summary>The Add Item dialog (for this node) is the shell's; here the call only says it was not shown.</summary>
-        protected internal virtual int AddItemToHierarchy(HierarchyAddType addType)
+        protected virtual int AddItemToHierarchy(HierarchyAddType addType)
         {
             return VSConstants.E_NOTIMPL;
         }
