@@ -3,17 +3,11 @@ using System.Windows;
 using System.Windows.Forms;
 using System.Windows.Media;
 using FENVETIX.LS.UIDesigner.ComponentModelers.BaseControls;
-using FENVETIX.LS.UIDesigner.ComponentModelers.Preview;
-using FENVETIX.LS.UIDesigner.l10n;
 using FENVETIX.LS.UIDesigner.Model.Core;
 using FENVETIX.LS.UIDesigner.Model.Entities.Floorplans;
 using FENVETIX.LS.UIDesigner.ComponentModelers.Designers;
 using FENVETIX.LS.UIDesigner.UICore.Core;
-using FENVETIX.LS.UIDesigner.UIFoundation.Core;
-using FENVETIX.LS.UI.Rfw.ContainerControls;
 using System.Windows.Controls;
-using FENVETIX.LS.Appl.ApplicationUtilities;
-using FENVETIX.LS.UIDesigner.Model.Entities.Layout;
 
 namespace FENVETIX.LS.UIDesigner.ComponentModelers
 {

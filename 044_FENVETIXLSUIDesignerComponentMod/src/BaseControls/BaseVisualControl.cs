@@ -31,7 +31,6 @@ using MouseEventArgs = System.Windows.Input.MouseEventArgs;
 using Size = System.Windows.Size;
 using System.Xml;
 using System.Windows.Markup;
-using BorderStyle = System.Windows.Controls.BorderStyle;
 
 namespace FENVETIX.LS.UIDesigner.ComponentModelers.BaseControls
 {

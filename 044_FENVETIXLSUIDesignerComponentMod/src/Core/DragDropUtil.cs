@@ -10,8 +10,6 @@ using FENVETIX.LS.UIDesigner.Model.Core;
 using FENVETIX.LS.UIDesigner.ComponentModelers.Designers;
 using FENVETIX.LS.UIDesigner.ComponentModelers.BaseControls;
 using FENVETIX.LS.UIDesigner.UICore.Core;
-using FENVETIX.LS.UIDesigner.UIFoundation.Core;
-using SAP.BI.LS.Modelers.Windows;
 using FENVETIX.LS.UIDesigner.ComponentModelers.Core;
 
 

@@ -1,4 +1,3 @@
-using FENVETIX.LS.UIDesigner.l10n;
 using FENVETIX.LS.UIDesigner.ComponentModelers.Core;
 namespace FENVETIX.LS.UIDesigner.ComponentModelers.Core
 {

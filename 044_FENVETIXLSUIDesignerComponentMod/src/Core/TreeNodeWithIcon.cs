@@ -5,7 +5,6 @@ using System.Windows.Controls;
 using System.Windows.Media;
 using System.Windows;
 using System.Windows.Input;
-using FENVETIX.LS.UINEO.UICore.Model;
 using FENVETIX.LS.UI.Skins;
 
 namespace FENVETIX.LS.UIDesigner.ComponentModelers.Core

@@ -6,7 +6,6 @@ using System.Windows.Documents;
 using System.Windows.Media;
 using FENVETIX.LS.UIDesigner.Model.Core;
 using FENVETIX.LS.UIDesigner.Model.Entities.Controls;
-using FENVETIX.LS.UIDesigner.Model.Entities.Core;
 using FENVETIX.LS.UIDesigner.ComponentModelers.Core;
 using FENVETIX.LS.UIDesigner.ComponentModelers.Designers.Views;
 using FENVETIX.LS.UIDesigner.ComponentModelers.GenericControls;

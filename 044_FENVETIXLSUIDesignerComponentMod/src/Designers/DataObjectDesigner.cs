@@ -1,16 +1,13 @@
 namespace FENVETIX.LS.UIDesigner.ComponentModelers.Designers
 {
     using FENVETIX.LS.UIDesigner.ComponentModelers.Core;
-    using FENVETIX.LS.UIDesigner.ComponentModelers.ControllerModeler;
     using FENVETIX.LS.UIDesigner.UICore.Core;
-    using FENVETIX.LS.UIDesigner.ModelBrowserProxy.Common;
     using System;
     using System.Drawing;
     using System.Windows.Forms;
     using FENVETIX.LS.UIDesigner.Model.Entities.Floorplans;
     using FENVETIX.LS.UIDesigner.Model.Core;
     using FENVETIX.LS.UIDesigner.Model.Entities.Controls;
-    using FENVETIX.LS.UIDesigner.Model.Entities.Core;
 
     public class DataObjectDesigner : ComponentDesigner
     {

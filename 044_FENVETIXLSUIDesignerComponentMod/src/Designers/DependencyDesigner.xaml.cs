@@ -9,10 +9,8 @@ using FENVETIX.LS.UIDesigner.ComponentModelers.Core;
 using FENVETIX.LS.UIDesigner.UICore.Core;
 using FENVETIX.LS.UI.Core.Model;
 using FENVETIX.LS.UIDesigner.Model.Entities.Floorplans;
-using FENVETIX.LS.UIDesigner.Model.Core.Undo;
 using FENVETIX.LS.UIDesigner.ComponentModelers.GenericControls;
 using System.Windows.Data;
-using FENVETIX.LS.UIDesigner.UICore.Exceptions;
 using FENVETIX.LS.UIDesigner.Model.ExceptionHandlingLayer;
 
 

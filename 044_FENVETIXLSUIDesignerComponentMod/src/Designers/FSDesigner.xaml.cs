@@ -4,7 +4,6 @@ using FENVETIX.LS.UIDesigner.ComponentModelers.Core;
 using FENVETIX.LS.UIDesigner.UICore.Toolwindowcontrols.Toolbox;
 using FENVETIX.LS.UIDesigner.ComponentModelers.Designers.Views;
 using FENVETIX.LS.UIDesigner.ComponentModelers.Designers.Views.ContextualNavigationRegion;
-using FENVETIX.LS.UIDesigner.ModelProvider;
 using FENVETIX.LS.UIDesigner.Connector;
 
 

@@ -1,23 +1,15 @@
 using FENVETIX.LS.UIDesigner;
-using FENVETIX.LS.UIDesigner.ComponentModelers.Vtv;
 using FENVETIX.LS.UIDesigner.Connector;
 using FENVETIX.LS.UIDesigner.ComponentModelers.Core;
-using FENVETIX.LS.UIDesigner.Model.Adapter;
-using FENVETIX.LS.UIDesigner.ComponentModelers.Designers.Core;
-using FENVETIX.LS.UIDesigner.Globalization;
 using FENVETIX.LS.UIDesigner.UICore;
 using FENVETIX.LS.UIDesigner.UICore.Core;
-using FENVETIX.LS.UIDesigner.UICore.Services;
 using FENVETIX.LS.UIDesigner.UICore.Toolwindowcontrols.Toolbox;
-using FENVETIX.LS.UIDesigner.UICore.Toolwindowcontrols.PropertyGrid;
 using FENVETIX.LS.UIDesigner.Model.Core;
-using FENVETIX.LS.UIDesigner.Model.Entities.Miscellaneous;
 using FENVETIX.LS.UIDesigner.Model.Entities.Controls;
 using FENVETIX.LS.UIDesigner.Model.Entities.Floorplans;
 using FENVETIX.LS.UIDesigner.ComponentModelers.Designers;
 using FENVETIX.LS.UIDesigner.ComponentModelers.Designers.ViewSwitchArea;
 using FENVETIX.LS.UIDesigner.ComponentModelers.Designers.Views;
-using FENVETIX.LS.UIDesigner.Model.Entities.Controls.Miscellaneous;
 using FENVETIX.LS.UIDesigner.ComponentModelers.GenericControls;
 using FENVETIX.LS.UIDesigner.ComponentModelers.Designers.Views.ContextualNavigationRegion;
 using System.Windows;
@@ -25,7 +17,6 @@ using System.Windows.Controls;
 using System;
 using System.Windows.Interop;
 using FENVETIX.LS.UIDesigner.Model;
-using FENVETIX.LS.UIDesigner.Model.Vtv;
 using FENVETIX.LS.UIDesigner.Model.Entities;
 
 namespace FENVETIX.LS.UIDesigner.ComponentModelers.Designers

@@ -18,9 +18,7 @@ using FENVETIX.LS.UIDesigner.Model.Entities.Floorplans;
 using FENVETIX.LS.UIDesigner.Model.Entities.Controls;
 using FENVETIX.LS.UIDesigner.Model.Entities.Controller;
 using FENVETIX.LS.UIDesigner.Model.Oberon.Controller;
-using FENVETIX.LS.UIDesigner.Model.Services.FPGenerator.Devspec;
 using FENVETIX.LS.UIDesigner.UICore.Core;
-using FENVETIX.LS.UIDesigner.ComponentModelers.TextControl;
 using FENVETIX.LS.UIDesigner.Model.ValidationLayer;
 
 namespace FENVETIX.LS.UIDesigner.ComponentModelers.Designers

@@ -7,8 +7,6 @@ using FENVETIX.LS.UIDesigner.Connector;
 using FENVETIX.LS.UIDesigner.Model.Core;
 using FENVETIX.LS.UIDesigner.Model.Entities.Floorplans;
 using FENVETIX.LS.UIDesigner.Model.ExceptionHandlingLayer;
-using FENVETIX.LS.UIDesigner.Model.Helper;
-using FENVETIX.LS.UIDesigner.UICore.ResizeAdorners;
 using FENVETIX.LS.UIDesigner.UICore.Toolwindowcontrols.Toolbox;
 
 namespace FENVETIX.LS.UIDesigner.ComponentModelers.Designers

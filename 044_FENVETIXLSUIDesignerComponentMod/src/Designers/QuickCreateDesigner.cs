@@ -1,6 +1,5 @@
 using System;
 using System.Windows;
-using FENVETIX.LS.UI.Foundation;
 using FENVETIX.LS.UIDesigner.ComponentModelers.Designers.Views.ThinkHeaderRegion;
 using FENVETIX.LS.UIDesigner.Model.Entities.Floorplans;
 using FENVETIX.LS.UIDesigner.UICore.Toolwindowcontrols.Toolbox;

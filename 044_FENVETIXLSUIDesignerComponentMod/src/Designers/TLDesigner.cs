@@ -4,7 +4,6 @@ using System.Windows.Forms;
 using System.Windows.Controls;
 using FENVETIX.LS.UIDesigner.UICore.Core;
 using FENVETIX.LS.UIDesigner.ComponentModelers.Core;
-using FENVETIX.LS.UIDesigner.ComponentModelers.Properties;
 using FENVETIX.LS.UIDesigner.Connector;
 using FENVETIX.LS.UIDesigner.ComponentModelers.Designers.Views;
 using FENVETIX.LS.UIDesigner.Model.Core;

@@ -5,34 +5,18 @@ using System.Windows.Controls;
 using FENVETIX.LS.UIDesigner.Model.Core;
 using FENVETIX.LS.UIDesigner.Model.Entities.Floorplans;
 using FENVETIX.LS.UIDesigner.UICore.Core;
-using FENVETIX.LS.UIDesigner.Model.Entities.Plugins;
-using FENVETIX.LS.UIDesigner.Model.Entities.CommonObjects;
-using FENVETIX.LS.UIDesigner.Model.Oberon.Common;
-using FENVETIX.LS.UIDesigner.ModelManager.ModelOperations;
 using FENVETIX.LS.UIDesigner.ComponentModelers.Designers.WorkCenterArea.NavigationArea;
 using System.Windows;
 using FENVETIX.LS.UIDesigner.ComponentModelers.Designers.WorkCenterArea.TabArea;
 using System.IO;
 using System.Windows.Media;
-using FENVETIX.LS.UIDesigner.ModelManager.ModelServices;
-using FENVETIX.LS.UIDesigner.ModelManager.Core;
 using Reuse = FENVETIX.LS.UIDesigner.ComponentModelers.Core.Reuse;
 using FENVETIX.LS.UIDesigner.ComponentModelers.Core;
-using FENVETIX.LS.UIDesigner.Model.Entities.Oln;
-using FENVETIX.LS.UDIDesigner.ComponentModelers.Core;
-using FENVETIX.LS.UIDesigner.Model.Oberon.Query;
 using FENVETIX.LS.UIDesigner.Model.Oberon.WorkCenterStructure;
-using FENVETIX.LS.UIDesigner.ComponentModelers.Designers.ObjectGroup;
-using FENVETIX.LS.UIDesigner.Model.Common.Binding;
-using FENVETIX.LS.UIDesigner.ModelManager.ConceptualModel;
 using FENVETIX.LS.UIDesigner.Model.EventArg;
-using FENVETIX.LS.UIDesigner.ComponentModelers.Designers.Common;
-using FENVETIX.LS.UIDesigner.ModelManager.Wapper;
 using FENVETIX.LS.UIDesigner.ComponentModelers.GenericControls;
 using FENVETIX.LS.UI.Skins;
 using System.Windows.Resources;
-using FENVETIX.LS.UI.Skins.TreeView;
-using FENVETIX.LS.UIDesigner.ComponentModelers.Core.Behaviors;
 
 namespace FENVETIX.LS.UIDesigner.ComponentModelers.Designers
 {

@@ -1,10 +1,8 @@
 using System;
 using System.Collections.Generic;
-using FENVETIX.LS.UI.ViewModel;
 using System.Windows;
 using System.Windows.Controls;
 using System.Windows.Media;
-using SAP.Tools.UI.WPF.Infrastructure.Themes;
 using FENVETIX.LS.UIDesigner.Model.ExceptionHandlingLayer;
 using FENVETIX.LS.UIDesigner.Model;
 using FENVETIX.LS.UIDesigner.Model.Entities;
@@ -14,7 +12,6 @@ using FENVETIX.LS.UIDesigner.Model.Entities.Controls.Notes;
 using FENVETIX.LS.UI.Skins;
 using FENVETIX.LS.UIDesigner.ComponentModelers.GenericControls.Notes;
 using FENVETIX.LS.UI.Core.Model;
-using FENVETIX.LS.UIDesigner.ComponentModelers.GenericControls.Controls;
 using FENVETIX.LS.UIDesigner.ComponentModelers.Designers.Views.Panes.LayoutPaneControls;
 using FENVETIX.LS.UIDesigner.ComponentModelers.Designers.Views.Panes;
 using FENVETIX.LS.UIDesigner.ComponentModelers.Designers.Views.Panes.FormPaneControls;

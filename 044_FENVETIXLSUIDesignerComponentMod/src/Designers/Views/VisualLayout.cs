@@ -2,11 +2,9 @@ using System;
 using System.Windows;
 using System.Windows.Controls;
 using FENVETIX.LS.UIDesigner.UICore.Core;
-using FENVETIX.LS.UIDesigner.UICore.VisualControls;
 using System.Windows.Input;
 using FENVETIX.LS.UIDesigner.Model.Core;
 using System.Collections.Generic;
-using FENVETIX.LS.UIDesigner.UICore.ResizeAdorners;
 using FENVETIX.LS.UIDesigner.ComponentModelers.Core;
 using FENVETIX.LS.UI.Skins;
 using FENVETIX.LS.UIDesigner.ComponentModelers.BaseControls;
@@ -17,7 +15,6 @@ using FENVETIX.LS.UIDesigner.Model.Entities;
 using FENVETIX.LS.UIDesigner.Model.Entities.Panes;
 using FENVETIX.LS.UIDesigner.Model.Entities.Controls;
 using FENVETIX.LS.UIDesigner.Model.ExceptionHandlingLayer;
-using FENVETIX.LS.UIDesigner.Model.Helper;
 
 namespace FENVETIX.LS.UIDesigner.ComponentModelers.Designers.Views
 {

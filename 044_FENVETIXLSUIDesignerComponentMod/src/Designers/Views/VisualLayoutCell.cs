@@ -10,7 +10,6 @@ using FENVETIX.LS.UIDesigner.ComponentModelers.BaseControls;
 using FENVETIX.LS.UIDesigner.Model.Entities;
 using FENVETIX.LS.UIDesigner.Model.EventArg;
 using FENVETIX.LS.UIDesigner.Model.Core;
-using FENVETIX.LS.UIDesigner.Model.Entities.Actions;
 using FENVETIX.LS.UIDesigner.Model.ExceptionHandlingLayer;
 using System.Windows.Forms;
 using ComboBox = System.Windows.Controls.ComboBox;

@@ -6,7 +6,6 @@ using System.Windows;
 using FENVETIX.LS.UIDesigner.Model.Entities.Controls;
 using FENVETIX.LS.UIDesigner.Model.Core;
 using FENVETIX.LS.UIDesigner.ComponentModelers.Core;
-using FENVETIX.LS.UIDesigner.Model.Entities.Collections;
 using System.Windows.Media;
 using System.Windows.Input;
 

@@ -4,7 +4,6 @@ using System;
 using System.Collections.Generic;
 using System.Windows;
 using FENVETIX.LS.UI.Skins;
-using FENVETIX.LS.UIDesigner.Model.Commands;
 using FENVETIX.LS.UIDesigner.Model.Entities.Controls;
 using FENVETIX.LS.UIDesigner.Model.ExceptionHandlingLayer;
 using System.Windows.Media;

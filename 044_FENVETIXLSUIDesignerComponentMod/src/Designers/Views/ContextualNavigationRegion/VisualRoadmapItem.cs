@@ -10,7 +10,6 @@ using FENVETIX.LS.UIDesigner.Model;
 using FENVETIX.LS.UIDesigner.ComponentModelers.BaseControls;
 using FENVETIX.LS.UI.Skins;
 using System.Windows;
-using FENVETIX.LS.UI.Foundation.WizardControls;
 using System.Windows.Media;
 
 namespace FENVETIX.LS.UIDesigner.ComponentModelers.Designers.Views.ContextualNavigationRegion

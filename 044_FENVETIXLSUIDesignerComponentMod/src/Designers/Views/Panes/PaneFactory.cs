@@ -4,7 +4,6 @@ using FENVETIX.LS.UIDesigner.Model.Entities.Panes;
 using FENVETIX.LS.UIDesigner.ComponentModelers.BaseControls;
 using FENVETIX.LS.UIDesigner.Model.Entities.SpecializedControls;
 using FENVETIX.LS.UIDesigner.Model.Entities.Controls;
-using FENVETIX.LS.UIDesigner.Model.Entities.CompositeControls;
 
 namespace FENVETIX.LS.UIDesigner.ComponentModelers.Designers.Views.Panes
 {

@@ -9,7 +9,6 @@ using FENVETIX.LS.UIDesigner.Model.Core;
 using FENVETIX.LS.UIDesigner.Model.Entities.Controls;
 using FENVETIX.LS.UIDesigner.Model.Entities.Extensibility;
 
-using FENVETIX.LS.UIDesigner.Model.Entities.Page;
 using FENVETIX.LS.UIDesigner.Model.Entities.Panes;
 using FENVETIX.LS.UIDesigner.Model.ValidationLayer;
 

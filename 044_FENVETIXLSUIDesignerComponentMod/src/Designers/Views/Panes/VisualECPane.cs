@@ -2,16 +2,13 @@ using System;
 using System.Windows;
 using System.Windows.Controls;
 
-using FENVETIX.LS.UIDesigner.ComponentModelers.Designers.Views.Page;
 using FENVETIX.LS.UIDesigner.Model.Core;
 using FENVETIX.LS.UIDesigner.Model.Entities.Panes;
 using FENVETIX.LS.UIDesigner.Model.Entities.Controls;
-using FENVETIX.LS.UIDesigner.Model.Meta;
 using FENVETIX.LS.UIDesigner.ComponentModelers.Core;
 using FENVETIX.LS.UIDesigner.Model.ExceptionHandlingLayer;
 using FENVETIX.LS.UIDesigner.ComponentModelers.Designers.Views.Panes.EmbeddedComponentControl;
 using FENVETIX.LS.UIDesigner.ComponentModelers.Designers.Menu;
-using AuthUICompMod = FENVETIX.LS.UIAuthoring.UIComponentModel.WPF;
 using FENVETIX.LS.UI.Skins;
 
 namespace FENVETIX.LS.UIDesigner.ComponentModelers.Designers.Views.Panes

@@ -5,7 +5,6 @@ using System.Windows.Controls;
 using FENVETIX.LS.UIDesigner.Model.Entities.Panes;
 using FENVETIX.LS.UIDesigner.ComponentModelers.Core;
 using FENVETIX.LS.UIDesigner.Model.Entities.Controls;
-using FENVETIX.LS.UI.Foundation;
 using FENVETIX.LS.UIDesigner.ComponentModelers.GenericControls;
 using System.Windows;
 using FENVETIX.LS.UIDesigner.UICore.Core;

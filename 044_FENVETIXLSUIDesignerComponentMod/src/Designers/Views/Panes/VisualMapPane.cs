@@ -4,7 +4,6 @@ using System.Windows.Controls;
 using FENVETIX.LS.UIDesigner.ComponentModelers.BaseControls;
 using FENVETIX.LS.UIDesigner.ComponentModelers.Core;
 using FENVETIX.LS.UIDesigner.Model.Core;
-using FENVETIX.LS.UIDesigner.Model.Entities.Blocks;
 using FENVETIX.LS.UIDesigner.Model.ExceptionHandlingLayer;
 using FENVETIX.LS.UI.Skins;
 using FENVETIX.LS.UIDesigner.Model.Entities.Panes;

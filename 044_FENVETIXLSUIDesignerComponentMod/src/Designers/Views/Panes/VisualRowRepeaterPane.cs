@@ -2,11 +2,9 @@ using System;
 using FENVETIX.LS.UIDesigner.Model.Entities.Panes;
 using FENVETIX.LS.UIDesigner.Model.Core;
 using FENVETIX.LS.UIDesigner.ComponentModelers.Core;
-using FENVETIX.LS.UIDesigner.ComponentModelers.Designers.Views.Panes.GanttChartControls;
 using FENVETIX.LS.UIDesigner.ComponentModelers.GenericControls;
 using System.Windows.Controls;
 using System.Windows;
-using FENVETIX.LS.UIDesigner.ComponentModelers.Microcopy;
 using FENVETIX.LS.UIDesigner.UICore.Core;
 
 namespace FENVETIX.LS.UIDesigner.ComponentModelers.Designers.Views.Panes

@@ -3,10 +3,6 @@ using System.Collections.Generic;
 using FENVETIX.LS.UIDesigner.UICore.Core;
 using FENVETIX.LS.UIDesigner.Model;
 using FENVETIX.LS.UIDesigner.Model.Core;
-using FENVETIX.LS.UIDesigner.Model.ModelLayer;
-using FENVETIX.LS.UIDesigner.Model.LayoutModel;
-using FENVETIX.LS.UIDesigner.Model.ComponentModel;
-using FENVETIX.LSView.Framework.UICoreLib;
 
 using System.Windows;
 using System.Windows.Controls;

@@ -6,7 +6,6 @@ namespace FENVETIX.LS.UIDesigner.ComponentModelers.Designers.WorkCenter.WCFWizar
     using System.Windows.Controls;
     using System.Windows.Media;
     using FENVETIX.LS.UIDesigner.Model.Core;
-    using FENVETIX.LS.UIDesigner.Model.ModelLayer;
     using FENVETIX.LS.UIDesigner.UICore.Core;
 
     /// <summary>

@@ -2,14 +2,11 @@ using System;
 using System.Windows.Controls;
 using System.Windows;
 using FENVETIX.LS.UI.Skins;
-using FENVETIX.LS.UIDesigner.Model.Designer;
 using System.Windows.Media;
 using FENVETIX.LS.UIDesigner.Model.Core;
 using FENVETIX.LS.UI.Core.Model;
 using FENVETIX.LS.UIDesigner.Model.Entities;
 using System.Windows.Input;
-using FENVETIX.LS.UI.Skins.UTIL;
-using FENVETIX.LS.UI.Skins.Resource;
 
 namespace FENVETIX.LS.UIDesigner.ComponentModelers.Designers.WorkCenterArea.TabArea
 {

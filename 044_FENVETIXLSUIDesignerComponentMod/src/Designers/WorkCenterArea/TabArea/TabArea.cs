@@ -8,22 +8,8 @@ using System.Windows.Media;
 using FENVETIX.LS.UIDesigner.Model.Oberon.WorkCenterStructure;
 using FENVETIX.LS.UI.Core.Model;
 using FENVETIX.LS.UIDesigner.Model.Entities;
-using FENVETIX.LS.UIDesigner.Model.Entities.Metadata;
 using FENVETIX.LS.UIDesigner.Model.Entities.Floorplans;
-using FENVETIX.LS.UIDesigner.Designer.Core;
-using FENVETIX.LS.UIDesigner.ComponentModelers.Designers.Distributers;
-using FENVETIX.LS.UIDesigner.ComponentModelers.Designers.PersonalizationLayout.LayoutDesigner;
-using FENVETIX.LS.UIDesigner.ComponentModelers.Distribution;
-using FENVETIX.LS.UIDesigner.Model.Entities.Visualization;
-using FENVETIX.LS.UIDesigner.Model.Core.BusinessFormat;
-using FENVETIX.LS.UIDesigner.Model.Core.BusinessFormat.Assignment.IPM;
-using FENVETIX.UI.CT.Model.ComponentType;
-using FENVETIX.LS.UIDesigner.Model.Designer;
-using FENVETIX.LS.UIDesigner.Model.Extensibility;
 using FENVETIX.LS.UIDesigner.ComponentModelers.Designers.WorkCenterArea.NavigationArea;
-using FENVETIX.LS.BOConnector.Core.Schema.Model;
-using FENVETIX.LS.UIDesigner.Model.Core.BusinessFormat.Assignment.IPM.Model;
-using FENVETIX.LS.BOConnector.Core.Schema.Model.BO;
 
 namespace FENVETIX.LS.UIDesigner.ComponentModelers.Designers.WorkCenterArea.TabArea
 {

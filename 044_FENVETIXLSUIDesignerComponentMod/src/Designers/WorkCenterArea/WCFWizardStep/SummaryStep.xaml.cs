@@ -6,14 +6,8 @@ using System.Windows.Media;
 using System.Xml.XPath;
 
 using FENVETIX.LS.UIDesigner.UICore.Core;
-using FENVETIX.LS.UIDesigner.UICore.Diagnostics;
-using FENVETIX.LS.UIDesigner.UICore.DesignerShell;
 
 using FENVETIX.LS.UIDesigner.Model.Core;
-using FENVETIX.LS.UIDesigner.Model.ModelLayer;
-using FENVETIX.LS.UIDesigner.Model.Utilities;
-using FENVETIX.LS.UIDesigner.Model.SiteMap;
-using FENVETIX.LS.UI.Core.Utilities;
 using FENVETIX.LS.UIDesigner.Model.UIEditors;
 
 namespace FENVETIX.LS.UIDesigner.ComponentModelers.Designers.WorkCenterArea.WCFWizardStep

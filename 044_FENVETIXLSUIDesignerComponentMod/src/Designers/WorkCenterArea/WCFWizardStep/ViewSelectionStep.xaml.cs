@@ -1,15 +1,11 @@
 using System;
 using System.Collections.Generic;
 using FENVETIX.LS.UIDesigner.UICore.Core;
-using FENVETIX.LS.UIDesigner.UICore.DesignerShell;
 using FENVETIX.LS.UIDesigner.Model.Core;
-using FENVETIX.LS.UIDesigner.Model.ModelLayer;
-using FENVETIX.LS.UIDesigner.Model.Utilities;
 using FENVETIX.LS.UIDesigner.Model.UIEditors;
 using System.Windows;
 using System.Windows.Controls;
 using System.Windows.Media;
-using FENVETIX.LS.UI.Core.Utilities;
 using System.Xml.XPath;
 using FENVETIX.LS.UI.Core.Model;
 

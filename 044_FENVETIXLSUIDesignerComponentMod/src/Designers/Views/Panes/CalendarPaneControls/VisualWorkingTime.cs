@@ -2,14 +2,11 @@ using System.Windows.Media;
 using System.Windows;
 using System.Windows.Controls;
 
-using FENVETIX.LS.UI.Core.Model.Factory;
 using FENVETIX.LS.UIDesigner.Model.Core;
-using FENVETIX.LS.UIDesigner.Model.Enums;
 using FENVETIX.LS.UIDesigner.Model.Entities;
 using FENVETIX.LS.UIDesigner.Model.Entities.SpecializedControls;
 using FENVETIX.LS.UIDesigner.Model.Entities.SpecializedControls.CalendarViewElements;
 using FENVETIX.LS.UIDesigner.ComponentModelers.BaseControls;
-using FENVETIX.LS.UIDesigner.ComponentModelers.Utils;
 using FENVETIX.LS.UIDesigner.ComponentModelers.Core;
 using FENVETIX.LS.UIDesigner.ComponentModelers.Designers.Views.Panes.CalendarPaneControls;
 using FENVETIX.LS.UIDesigner.ComponentModelers.Designers.Views.Panes.CalendarPaneControls.CalendarViewControls;

@@ -12,7 +12,6 @@ using FENVETIX.LS.UIDesigner.ComponentModelers.Core;
 using FENVETIX.LS.UIDesigner.ComponentModelers.BaseControls;
 using FENVETIX.LS.UIDesigner.UICore.Controllers.Interface;
 using FENVETIX.LS.UIDesigner.Model.Entities.Controls;
-using FENVETIX.LS.UIDesigner.ComponentModelers.Persistence;
 using System.Windows.Controls;
 using FENVETIX.LS.UIDesigner.Connector;
 using FENVETIX.LS.UIDesigner.Model.Entities.Controller;

@@ -1,8 +1,6 @@
 using FENVETIX.LS.UI.Core.Model;
 using FENVETIX.LS.UIDesigner.ComponentModelers.BaseControls;
 using FENVETIX.LS.UIDesigner.ComponentModelers.Core;
-using FENVETIX.LS.UIDesigner.ComponentModelers.Delegates;
-using FENVETIX.LS.UIDesigner.ComponentModelers.Designers.Views.Panes.AreaModelers;
 using FENVETIX.LS.UIDesigner.ComponentModelers.GenericControls;
 using FENVETIX.LS.UIDesigner.Connector;
 using FENVETIX.LS.UIDesigner.Model;

@@ -9,22 +9,13 @@ using System.Collections.Generic;
 
 using FENVETIX.LS.UIDesigner.Model.Core;
 using FENVETIX.LS.UIDesigner.Model.Entities;
-using FENVETIX.LS.UIDesigner.Model.DataFormats;
-using FENVETIX.LS.UIDesigner.Model.Entities.DataBinding;
-using FENVETIX.LS.UIDesigner.Model.Entities.Events;
 using FENVETIX.LS.UIDesigner.Model.Entities.Controls;
-using FENVETIX.LS.UIDesigner.Model.Entities.Expression;
-using FENVETIX.LS.UIDesigner.Model.Entities.Layout;
-using FENVETIX.LS.UIDesigner.Model.Entities.ValueHelp;
 using FENVETIX.LS.UIDesigner.Model.ExceptionHandlingLayer;
 using FENVETIX.LS.UIDesigner.Model.ValidationLayer;
 
 using FENVETIX.LS.UIDesigner.UICore.Core;
-using FENVETIX.LS.UIDesigner.UICore.Core.UIResources;
-using FENVETIX.LS.UIDesigner.UICore.Util;
 
 using FENVETIX.LS.UIDesigner.ComponentModelers.Core;
-using FENVETIX.LS.UIDesigner.ComponentModelers.Core.ModelerResources;
 
 using FENVETIX.LS.UIDesigner.ComponentModelers.BaseControls;
 

@@ -11,7 +11,6 @@ using FENVETIX.LS.UIDesigner.Model.Entities;
 using FENVETIX.LS.UI.Skins;
 using FENVETIX.LS.UIDesigner.ComponentModelers.GenericControls;
 using FENVETIX.LS.UIDesigner.UICore.Core;
-using FENVETIX.LS.UIDesigner.Model.Entities.Controls.Field;
 
 namespace FENVETIX.LS.UIDesigner.ComponentModelers.Designers.Views.Panes.LayoutPaneControls
 {

@@ -9,7 +9,6 @@ using FENVETIX.LS.UIDesigner.Model.Entities.Controls;
 using FENVETIX.LS.UIDesigner.UICore.Core;
 using FENVETIX.LS.UIDesigner.Model.Core;
 using FENVETIX.LS.UIDesigner.ComponentModelers.Designers.Views.Panes.FormPaneControls;
-using FENVETIX.LS.Windows.Design;
 using FENVETIX.LS.UIDesigner.ComponentModelers.BaseControls;
 using FENVETIX.LS.UIDesigner.Model.ExceptionHandlingLayer;
 

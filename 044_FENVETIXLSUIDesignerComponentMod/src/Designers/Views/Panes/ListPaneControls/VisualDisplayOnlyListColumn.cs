@@ -14,7 +14,6 @@ using FENVETIX.LS.UIDesigner.BOConnector;
 using FENVETIX.LS.UIDesigner.UICore.Core;
 using FENVETIX.LS.UIDesigner.UICore.Controls;
 using UserControl = System.Windows.Controls.UserControl;
-using FENVETIX.LS.UIDesigner.Model.Collections;
 using FENVETIX.LS.UIDesigner.Model.Entities.Panes;
 using MenuItem = System.Windows.Controls.MenuItem;
 

@@ -7,10 +7,8 @@ using FENVETIX.LS.UIDesigner.ComponentModelers.Core;
 using FENVETIX.LS.UIDesigner.Model.Core;
 using FENVETIX.LS.UIDesigner.Model.Entities.Controls;
 using FENVETIX.LS.UIDesigner.Model.ExceptionHandlingLayer;
-using FENVETIX.LS.UIDesigner.ComponentModelers.Designers.Controls.SelectionStates;
 using System;
 using System.Windows.Controls.Primitives;
-using FENVETIX.LS.UIDesigner.ComponentModelers.Designers.Controls;
 
 
 namespace FENVETIX.LS.UIDesigner.ComponentModelers.Designers.Views.Panes.NetworkChartPaneControls

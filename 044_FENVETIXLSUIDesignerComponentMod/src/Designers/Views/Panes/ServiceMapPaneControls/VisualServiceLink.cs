@@ -9,10 +9,8 @@ using FENVETIX.LS.UIDesigner.ComponentModelers.Designers.Views.Panes;
 using System.Windows.Input;
 using FENVETIX.LS.UI.Skins;
 using FENVETIX.LS.UIDesigner.ComponentModelers.GenericControls;
-using FENVETIX.LS.UIDesigner.ComponentModelers.Editors;
 using FENVETIX.LS.UIDesigner.Model.Core;
 using FENVETIX.LS.UIDesigner.Model.ValidationLayer;
-using FENVETIX.LS.UIDesigner.ComponentModelers.ViewSwitcher;
 using FENVETIX.LS.UIDesigner.UICore.Core;
 using FENVETIX.LS.UIDesigner.Model.Entities;
 

@@ -6,7 +6,6 @@ using System.Windows;
 using System.Windows.Media;
 using FENVETIX.LS.UIDesigner.Model.Core;
 using FENVETIX.LS.UIDesigner.Model.Entities.SpecializedControls.CalendarViewElements;
-using FENVETIX.LS.UIDesigner.Model.GenericModel.GenericModel;
 
 namespace FENVETIX.LS.UIDesigner.ComponentModelers.Designers.Views.Panes.CalendarPaneControls.CalendarViewControls
 {

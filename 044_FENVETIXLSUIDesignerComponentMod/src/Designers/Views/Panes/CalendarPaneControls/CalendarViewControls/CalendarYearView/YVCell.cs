@@ -6,8 +6,6 @@ using System.Windows.Shapes;
 using System.Windows.Input;
 using FENVETIX.LS.UIDesigner.Model.Entities.Floorplans;
 using FENVETIX.LS.UIDesigner.Model.Core;
-using FENVETIX.LS.UIDesigner.Model.Views;
-using FENVETIX.LS.UIDesigner.Model.Views.Controls;
 using FENVETIX.LS.UIDesigner.ComponentModelers.BaseControls;
 
 namespace FENVETIX.LS.UIDesigner.ComponentModelers.Designers.Views.Panes.CalendarPaneControls.CalendarViewControls.CalendarYearView
