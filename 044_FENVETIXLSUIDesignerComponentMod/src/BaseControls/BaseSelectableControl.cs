@@ -21,7 +21,6 @@ using FENVETIX.LS.UIDesigner.Model.ExceptionHandlingLayer;
 using FENVETIX.LS.UIDesigner.Model.UIEditors;
 using FENVETIX.LS.UIDesigner.Model.ValidationLayer;
 using FENVETIX.LS.UIDesigner.UICore.Core;
-using FENVETIX.LS.UIDesigner.UICore.Core.Binding;
 using FENVETIX.LS.UIDesigner.UICore.ValueConverter;
 
 namespace FENVETIX.LS.UIDesigner.ComponentModelers.BaseControls

@@ -337,28 +337,6 @@ namespace FENVETIX.LS.UIDesigner.ComponentModelers.Designers
 
 
     /// <summary>
-    /// Model information which need to be passed to Oberon Dependency Designer
-    /// </summary>
-    public class WorkCenterDetails
-    {
-        private string workcentername;
-
-        public WorkCenterDetails(string wcName)
-        {
-            workcentername = wcName;
-        }
-
-        public string WorkCenterPath
-        {
-            get { return workcentername; }
-            set { workcentername = value; }
-        }
-
-
-
-    }
-
-    /// <summary>
     /// Row objects for the prerequisite grid. The columns bind OneWay, and since there is no change
     /// notification, values are read when the row is displayed.
     /// </summary>

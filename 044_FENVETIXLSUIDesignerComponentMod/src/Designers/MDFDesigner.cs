@@ -7,13 +7,10 @@ using FENVETIX.LS.UI.Skins;
 using FENVETIX.LS.UIDesigner.Model.Entities;
 using FENVETIX.LS.UIDesigner.Model.Entities.Controls;
 using FENVETIX.LS.UIDesigner.Model.Entities.Floorplans;
-using FENVETIX.LS.UIDesigner.Model.Entities.LinkedControl;
 using FENVETIX.LS.UIDesigner.ComponentModelers.Designers.Views;
 using FENVETIX.LS.UIDesigner.UICore.Toolwindowcontrols.Toolbox;
 using FENVETIX.LS.UIDesigner.ComponentModelers.GenericControls;
 using FENVETIX.LS.UIDesigner.Model.ExceptionHandlingLayer;
-using FENVETIX.LS.UIDesigner.Model.Constants;
-using FENVETIX.LS.UIDesigner.Model.Core.ModelStructures;
 using FENVETIX.LS.UIDesigner.ComponentModelers.Designers.Views.ContextualNavigationRegion;
 using FENVETIX.LS.UIDesigner.Connector;
 
@@ -53,7 +50,7 @@ namespace FENVETIX.LS.UIDesigner.ComponentModelers.Designers
 
         private VisualIdentificationRegion m_VisualIDR;
         private VisualContextualNavigation m_VisualCNR;
-        private VisualLayout<View> m_LayoutControl;
+        private VisualLayout m_LayoutControl;
 
         public MDFDesigner(IModelObject rootModel)
             :

@@ -19,9 +19,9 @@ namespace FENVETIX.LS.UIDesigner.ComponentModelers.Designers
         /// Static field, so the quick-activity toolbox is deserialized once and shared by every
         /// instance of this designer.
         /// </summary>
-        private static readonly Toolbox.Toolbox m_ComponentToolbox = ToolboxUtilities.DeserialzeToolboxComponent(Resource.QuickActivityToolbox);
+        private static readonly Toolbox m_ComponentToolbox = ToolboxUtilities.DeserialzeToolboxComponent(Resource.QuickActivityToolbox);
 
-        public override Toolbox.Toolbox Toolbox
+        public override Toolbox Toolbox
         {
             get { return m_ComponentToolbox; }
         }

@@ -29,10 +29,10 @@ namespace FENVETIX.LS.UIDesigner.ComponentModelers.Designers
         /// QuickCreateToolbox resource and any other mode gets PdiQCToolbox. Later changes to
         /// DTMode do not switch it.
         /// </summary>
-        private static readonly Toolbox.Toolbox m_ComponentToolbox = LoginManager.Instance.DTMode == DTModes.Offline ? ToolboxUtilities.DeserialzeToolboxComponent(Resource.QuickCreateToolbox) :
+        private static readonly Toolbox m_ComponentToolbox = LoginManager.Instance.DTMode == DTModes.Offline ? ToolboxUtilities.DeserialzeToolboxComponent(Resource.QuickCreateToolbox) :
                                                                                                                     ToolboxUtilities.DeserialzeToolboxComponent(Resource.PdiQCToolbox);
 
-        public override Toolbox.Toolbox Toolbox
+        public override Toolbox Toolbox
         {
             get { return m_ComponentToolbox; }
         }

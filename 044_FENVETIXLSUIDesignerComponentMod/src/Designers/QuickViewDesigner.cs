@@ -17,7 +17,7 @@ namespace FENVETIX.LS.UIDesigner.ComponentModelers.Designers
     /// </summary>
     public class QuickViewDesigner : ComponentDesigner
     {
-        VisualThingHeaderRegion<QuickViewIdentificationArea> m_ThingHeader;
+        VisualThingHeaderRegion m_ThingHeader;
         /// <summary>
         /// The toolbox is picked once per type at static initialisation, from the design-time mode
         /// current at that time.
@@ -54,7 +54,7 @@ namespace FENVETIX.LS.UIDesigner.ComponentModelers.Designers
         public void AddThingHeaderRegion()
         {
             GridUtil.AddRowDef(Grid, 1.0, GridUnitType.Star);
-            m_ThingHeader = new VisualThingHeaderRegion<QuickViewIdentificationArea>(Component.HeaderArea);
+            m_ThingHeader = new VisualThingHeaderRegion(Component.HeaderArea);
             m_ThingHeader.HorizontalAlignment = HorizontalAlignment.Left;
             // The header is fixed at 400 pixels wide. The border below is 402 wide: 400 plus 1
             // pixel of border on each side.

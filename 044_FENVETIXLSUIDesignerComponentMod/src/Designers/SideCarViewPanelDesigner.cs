@@ -11,6 +11,7 @@ using WpfGrid = System.Windows.Controls.Grid;
 using System.Windows.Input;
 using FENVETIX.LS.UIDesigner.Model.ExceptionHandlingLayer;
 using FENVETIX.LS.UIDesigner.Model.Entities.Controls;
+using IContainer = System.ComponentModel.IContainer;
 
 namespace FENVETIX.LS.UIDesigner.ComponentModelers.Designers
 {
@@ -29,7 +30,7 @@ namespace FENVETIX.LS.UIDesigner.ComponentModelers.Designers
             }
         }
 
-        VisualLayout<ILayout> m_GridLayout;
+        VisualLayout m_GridLayout;
         WpfGrid sideCarViewPanelDesignerGrid;
         private IContainer components;
         public WpfGrid SideCarViewPanelGrid
@@ -145,7 +146,7 @@ namespace FENVETIX.LS.UIDesigner.ComponentModelers.Designers
             }
 
             GridUtil.AddRowDef(sideCarViewPanelDesignerGrid, 1.0, GridUnitType.Star);
-            m_GridLayout = new VisualLayout<ILayout>(this.SideCarViewPanel);
+            m_GridLayout = new VisualLayout(this.SideCarViewPanel);
             // Spanning two columns lets the content run under both the title and the back link.
             m_GridLayout.SetValue(WpfGrid.ColumnSpanProperty, 2);
             GridUtil.PlaceElement(sideCarViewPanelDesignerGrid, m_GridLayout, 1, 0);

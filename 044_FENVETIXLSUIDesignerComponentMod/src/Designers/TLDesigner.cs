@@ -10,6 +10,7 @@ using FENVETIX.LS.UIDesigner.Model.Core;
 using FENVETIX.LS.UIDesigner.Model.Entities.Floorplans;
 using FENVETIX.LS.UIDesigner.UICore.Toolwindowcontrols.Toolbox;
 using FENVETIX.LS.UIDesigner.Model;
+using IContainer = System.ComponentModel.IContainer;
 
 namespace FENVETIX.LS.UIDesigner.ComponentModelers.Designers
 {

@@ -10,6 +10,7 @@ using FENVETIX.LS.UIDesigner.Model.Entities.Controller;
 using FENVETIX.LS.UIDesigner.Model.Entities.Floorplans;
 using FENVETIX.LS.UIDesigner.ComponentModelers.GenericControls;
 using SelectionChangedEventHandler = FENVETIX.LS.UIDesigner.UICore.Core.SelectionChangedEventHandler;
+using IContainer = System.ComponentModel.IContainer;
 
 namespace FENVETIX.LS.UIDesigner.ComponentModelers.Designers
 {

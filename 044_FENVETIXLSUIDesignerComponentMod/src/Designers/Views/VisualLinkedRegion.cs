@@ -12,6 +12,8 @@ using FENVETIX.LS.UIDesigner.Model.ExceptionHandlingLayer;
 using FENVETIX.LS.UIDesigner.Model.Entities.Panes;
 using FENVETIX.LS.UIDesigner.UICore.Core;
 using System.Windows.Input;
+using Button = System.Windows.Controls.Button;
+using Image = System.Windows.Controls.Image;
 
 namespace FENVETIX.LS.UIDesigner.ComponentModelers.Designers.Views
 {

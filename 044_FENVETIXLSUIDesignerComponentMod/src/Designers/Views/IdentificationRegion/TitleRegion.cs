@@ -10,7 +10,6 @@ using FENVETIX.LS.UIDesigner.Model.ExceptionHandlingLayer;
 using FENVETIX.LS.UIDesigner.Model.Oberon.WorkCenterStructure;
 using System.Windows;
 using FENVETIX.LS.UI.Skins;
-using FENVETIX.LS.UI.Foundation.WizardControls;
 
 namespace FENVETIX.LS.UIDesigner.ComponentModelers.Designers.Views.IdentificationRegion
 {

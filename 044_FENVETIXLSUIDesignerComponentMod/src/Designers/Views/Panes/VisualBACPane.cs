@@ -9,6 +9,7 @@ using FENVETIX.LS.UI.Core.Model;
 using FENVETIX.LS.UI.Skins;
 using FENVETIX.LS.UIDesigner.Model.Entities.Controls;
 using FENVETIX.LS.UIDesigner.Model.Entities.Panes;
+using Image = System.Windows.Controls.Image;
 
 namespace FENVETIX.LS.UIDesigner.ComponentModelers.Designers.Views.Panes
 {

@@ -9,9 +9,7 @@ using FENVETIX.LS.UIDesigner.Model.Core;
 using FENVETIX.LS.UIDesigner.Model.Entities.Panes;
 using FENVETIX.LS.UIDesigner.Model.Entities.Controls;
 using FENVETIX.LS.UIDesigner.ComponentModelers.Designers.Views.Templates;
-using FENVETIX.LS.UIDesigner.Model.Interfaces.GUID;
 using FENVETIX.LS.UIDesigner.Model.Entities;
-using FENVETIX.LS.UIDesigner.Model.Connector;
 using System.ComponentModel;
 using FENVETIX.LS.UIDesigner.ComponentModelers.Designers.Views.Panes.FormPaneControls;
 using FENVETIX.LS.UIDesigner.ComponentModelers.Designers.Views.Panes.LayoutPaneControls;
@@ -19,11 +17,9 @@ using FENVETIX.LS.UIDesigner.ComponentModelers.Designers.Views.ActionUI;
 using FENVETIX.LS.UIDesigner.ComponentModelers.Designers.Views.Forms;
 using FENVETIX.LS.UIDesigner.ComponentModelers.Core;
 using FENVETIX.LS.UIDesigner.Model.ExceptionHandlingLayer;
-using FENVETIX.LS.UIDesigner.Model.Manager;
 using FENVETIX.LS.UIDesigner.ComponentModelers.BaseControls.ActionUIControls;
 using FENVETIX.LS.UIDesigner.Model.ValidationLayer;
 using FENVETIX.LS.UIDesigner.ComponentModelers.Commands.DesignerCommands;
-using FENVETIX.LS.UIDesigner.Model.Entities.Actions;
 using FENVETIX.LS.UI.Skins;
 using System.Windows.Markup;
 using FENVETIX.LS.UIDesigner.ComponentModelers.BaseControls;
@@ -31,7 +27,6 @@ using FENVETIX.LS.UIDesigner.ComponentModelers.Designers.Views.Extensibility;
 using FENVETIX.LS.UIDesigner.BOConnector;
 using System.Diagnostics.CodeAnalysis;
 using FENVETIX.LS.UIDesigner.ComponentModelers.Designers.Menu;
-using FENVETIX.LS.UIDesigner.Model.Utilities;
 
 
 

@@ -8,7 +8,6 @@ using FENVETIX.LS.UIDesigner.Model;
 using FENVETIX.LS.UI.Skins;
 using FENVETIX.LS.UIDesigner.ComponentModelers.Core;
 using FENVETIX.LS.UIDesigner.ComponentModelers.Designers.Menu;
-using FENVETIX.LS.UIDesigner.DesignLayer;
 using FENVETIX.LS.UIDesigner.Model.Entities.Panes;
 using FENVETIX.LS.UIDesigner.Model.Core;
 using FENVETIX.LS.UIDesigner.ComponentModelers.Designers.Views.Panes.GanttChartPaneControls;

@@ -8,7 +8,7 @@ using FENVETIX.LS.UIDesigner.Model.Entities.Controls;
 using FENVETIX.LS.UIDesigner.ComponentModelers.GenericControls;
 using System.Windows;
 using FENVETIX.LS.UIDesigner.UICore.Core;
-using GridUtil = FENVETIX.LS.UI.Foundation.GridUtil;
+using GridUtil = FENVETIX.LS.UIDesigner.GridUtil;
 
 namespace FENVETIX.LS.UIDesigner.ComponentModelers.Designers.Views.Panes
 {

@@ -13,6 +13,7 @@ using FENVETIX.LS.UIDesigner.Model.Entities.Controls;
 using FENVETIX.LS.UIDesigner.ComponentModelers.GenericControls;
 using FENVETIX.LS.UIDesigner.ComponentModelers.Designers.Views.Panes;
 using FENVETIX.LS.UI.Core.Model;
+using Button = System.Windows.Controls.Button;
 
 namespace FENVETIX.LS.UIDesigner.ComponentModelers.Designers.Views.ThinkHeaderRegion
 {

@@ -12,6 +12,7 @@ using FENVETIX.LS.UIDesigner.ComponentModelers.BaseControls;
 using FENVETIX.LS.UIDesigner.Model;
 using FENVETIX.LS.UI.Skins;
 using FENVETIX.LS.UI.Core.Model;
+using Button = System.Windows.Controls.Button;
 
 namespace FENVETIX.LS.UIDesigner.ComponentModelers.Designers.Views.ThinkHeaderRegion
 {

@@ -11,19 +11,13 @@ using FENVETIX.LS.UIDesigner.ComponentModelers.ModelControlGroup;
 using FENVETIX.LS.UIDesigner.Model.Oberon.WorkCenterStructure;
 using System.Windows.Input;
 using FENVETIX.LS.UI.Skins;
-using FENVETIX.LS.UIDesigner.Model.Core.BusinessFormat.Assignment.IPM;
-using FENVETIX.LS.UIDesigner.Model.Entities.Allocation;
-using FENVETIX.LS.UIDesigner.Designer.Core;
-using FENVETIX.LS.Connector.Core;
 using FENVETIX.LS.UIDesigner.Model.Entities;
-using FENVETIX.LS.UIDesigner.Model.Core.BusinessFormat;
 using DialogResult = System.Windows.Forms.DialogResult;
 using MenuItem = System.Windows.Controls.MenuItem;
 using HorizontalAlignment = System.Windows.HorizontalAlignment;
 using FENVETIX.LS.UIDesigner.Model.Entities.Floorplans;
 using FENVETIX.LS.UIDesigner.ComponentModelers.Designers.WorkCenterArea.WCFWizardStep;
 using FENVETIX.LS.UI.Core.Model;
-using FENVETIX.LS.BOConnector.Core.Schema.Model.BO;
 using FENVETIX.LS.UIDesigner.ComponentModelers.Wizards.WorkCenter;
 
 namespace FENVETIX.LS.UIDesigner.ComponentModelers.Designers.WorkCenterArea.NavigationArea

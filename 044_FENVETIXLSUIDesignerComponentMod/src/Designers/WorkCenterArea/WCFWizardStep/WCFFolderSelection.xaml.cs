@@ -3,17 +3,12 @@ using System.Windows;
 using System.Windows.Controls;
 using System.Windows.Media;
 
-using FENVETIX.LS.UI.Core.Utilities;
 using System.Xml.XPath;
 
 using FENVETIX.LS.UI.Core.Model;
 using FENVETIX.LS.UIDesigner.Model.Core;
-using FENVETIX.LS.UIDesigner.Model.ModelLayer;
-using FENVETIX.LS.UIDesigner.Model.Utilities;
-using FENVETIX.LS.UIDesigner.Model.SiteMap;
 using FENVETIX.LS.UIDesigner.Model.UIEditors;
 using FENVETIX.LS.UIDesigner.UICore.Core;
-using FENVETIX.LS.UIDesigner.UICore.DesignerShell;
 
 
 namespace FENVETIX.LS.UIDesigner.ComponentModelers.Designers.WorkCenterArea.WCFWizardStep

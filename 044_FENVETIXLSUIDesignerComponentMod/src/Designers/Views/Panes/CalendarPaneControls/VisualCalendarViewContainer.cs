@@ -2,10 +2,8 @@ using System.Windows.Media;
 using System.Windows;
 using System.Windows.Controls;
 
-using FENVETIX.LS.UI.Core.Model.Factory;
 using FENVETIX.LS.UI.Core.Model;
 using FENVETIX.LS.UIDesigner.Model.Core;
-using FENVETIX.LS.UIDesigner.Model.Enums;
 using FENVETIX.LS.UIDesigner.Model.Entities;
 using FENVETIX.LS.UIDesigner.Model.Entities.SpecializedControls;
 using FENVETIX.LS.UIDesigner.Model.Entities.SpecializedControls.CalendarViewElements;

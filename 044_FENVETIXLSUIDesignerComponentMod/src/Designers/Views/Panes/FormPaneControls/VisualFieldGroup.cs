@@ -7,7 +7,6 @@ using FENVETIX.LS.UIDesigner.ComponentModelers.GenericControls;
 using FENVETIX.LS.UIDesigner.ComponentModelers.Core;
 using System.Windows;
 using FENVETIX.LS.UIDesigner.Model;
-using FENVETIX.LS.UIDesigner.Model.Utility;
 using FENVETIX.LS.UIDesigner.Model.Entities;
 using FENVETIX.LS.UIDesigner.Model.Entities.Panes;
 using FENVETIX.LS.UIDesigner.Model.ValidationLayer;

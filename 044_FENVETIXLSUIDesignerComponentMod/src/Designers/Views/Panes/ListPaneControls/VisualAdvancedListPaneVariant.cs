@@ -14,7 +14,6 @@ using FENVETIX.LS.UIDesigner.UICore.Core;
 
 namespace FENVETIX.LS.UIDesigner.ComponentModelers.Designers.Views.Panes.ListPaneControls
 {
-    public delegate void UseToolBarChanged(IModelObject lpv);
 
     /// <summary>
     /// Design-time control for an advanced list pane variant: stacks the find form and its toolbar,

@@ -7,7 +7,6 @@ using FENVETIX.LS.UIDesigner.ComponentModelers.Core;
 using FENVETIX.LS.UIDesigner.Model.Entities;
 using System.Windows.Controls;
 using System.Windows;
-using FENVETIX.LS.UIDesigner.ComponentModelers.ViewSwitcher;
 using FENVETIX.LS.UI.Skins;
 using FENVETIX.LS.UIDesigner.Model.ExceptionHandlingLayer;
 

@@ -3,7 +3,6 @@ using FENVETIX.LS.UIDesigner.ComponentModelers.Core;
 using FENVETIX.LS.UIDesigner.ComponentModelers.Designers.Views.Panes.CalendarPaneControls.CalendarViewControls.CalendarDayView;
 using FENVETIX.LS.UIDesigner.Model.Core;
 using FENVETIX.LS.UIDesigner.Model.Entities.SpecializedControls.CalendarViewElements;
-using FENVETIX.LS.UIDesigner.Model.GenericModel.GenericModel;
 using System.Windows.Controls;
 using System.Windows;
 using System.Windows.Media;

@@ -4,7 +4,6 @@ using System.Windows.Controls;
 using System.Windows;
 using FENVETIX.LS.UIDesigner.Model.Core;
 using FENVETIX.LS.UIDesigner.Model.Entities.SpecializedControls.CalendarViewElements;
-using FENVETIX.LS.UIDesigner.Model.GenericModel.GenericModel;
 using System.Collections.Generic;
 using FENVETIX.LS.UIDesigner.ComponentModelers.Designers.Views.Panes.CalendarPaneControls.CalendarViewControls.CalendarYearView;
 
@@ -63,9 +62,9 @@ namespace FENVETIX.LS.UIDesigner.ComponentModelers.Designers.Views.Panes.Calenda
         /// <summary>
         /// Geter for CalenderYearView
         /// </summary>
-        protected CalendarYearView CalendarYearview
+        protected global::FENVETIX.LS.UIDesigner.Model.Entities.SpecializedControls.CalendarViewElements.CalendarYearView CalendarYearview
         {
-            get { return m_ModelObject as CalendarYearView; }
+            get { return m_ModelObject as global::FENVETIX.LS.UIDesigner.Model.Entities.SpecializedControls.CalendarViewElements.CalendarYearView; }
         }
 
         /// <summary>
