@@ -4,13 +4,13 @@ using System.Windows.Forms;
 using System.Windows.Controls;
 using FENVETIX.LS.UIDesigner.UICore.Core;
 using FENVETIX.LS.UIDesigner.ComponentModelers.Core;
-using FENVETIX.LS.UIDesigner.ComponentModelers.Properties;
 using FENVETIX.LS.UIDesigner.Connector;
 using FENVETIX.LS.UIDesigner.ComponentModelers.Designers.Views;
 using FENVETIX.LS.UIDesigner.Model.Core;
 using FENVETIX.LS.UIDesigner.Model.Entities.Floorplans;
 using FENVETIX.LS.UIDesigner.UICore.Toolwindowcontrols.Toolbox;
 using FENVETIX.LS.UIDesigner.Model;
+using IContainer = System.ComponentModel.IContainer;
 
 namespace FENVETIX.LS.UIDesigner.ComponentModelers.Designers
 {
