@@ -1177,6 +1177,7 @@ namespace FENVETIX.LS.UI.Core.Model {
             // This entry registers an empty string. It is kept in its own field so that
             // comparisons against it can also be done by reference.
             id2_Item = Reader.NameTable.Add(@"");
+            id3000_LayoutStackPanelType = Reader.NameTable.Add(@"LayoutStackPanelType");
             id925_EventHandler = Reader.NameTable.Add(@"EventHandler");
             id330_RichTextEditControlType = Reader.NameTable.Add(@"RichTextEditControlType");
             id494_FlexAddListColumnType = Reader.NameTable.Add(@"FlexAddListColumnType");

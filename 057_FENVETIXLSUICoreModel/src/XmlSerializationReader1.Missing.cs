@@ -8,6 +8,8 @@ namespace FENVETIX.LS.UI.Core.Model {
     
     public partial class XmlSerializationReader1 : System.Xml.Serialization.XmlSerializationReader {
         
+        private string id3000_LayoutStackPanelType;
+        
         private static readonly System.Collections.Generic.Dictionary<string, XmlSerializer> elementSerializers = new System.Collections.Generic.Dictionary<string, XmlSerializer>();
         
         /// <summary>
@@ -2460,6 +2462,23 @@ namespace FENVETIX.LS.UI.Core.Model {
             }
             else {
                 UnknownNode(null, @":TabType");
+            }
+            return (object)o;
+        }
+        
+        public object Read1371_LayoutStackPanelType() {
+            object o = null;
+            Reader.MoveToContent();
+            if (Reader.NodeType == System.Xml.XmlNodeType.Element) {
+                if (((object) Reader.LocalName == (object)id3000_LayoutStackPanelType && (object) Reader.NamespaceURI == (object)id2_Item)) {
+                    o = ReadElementOfType<global::FENVETIX.LS.UI.Core.Model.LayoutStackPanelType>(true);
+                }
+                else {
+                    throw CreateUnknownNodeException();
+                }
+            }
+            else {
+                UnknownNode(null, @":LayoutStackPanelType");
             }
             return (object)o;
         }

@@ -1,6 +1,7 @@
 // Serializer classes for the contract's types that have none in the parts; written in the pattern
 // of the other XmlSerializer1 classes from XmlSerializerContract's TypedSerializers, ReadMethods
-// and WriteMethods entries for the type.
+// and WriteMethods entries for the type (LayoutStackPanelTypeSerializer, which 062 calls, has no
+// entry there and uses the entry points written for it).
 namespace FENVETIX.LS.UI.Core.Model {
     using System.Xml.Serialization;
     
@@ -898,6 +899,24 @@ namespace FENVETIX.LS.UI.Core.Model {
     }
     
     /// <remarks/>
+    public sealed class LayoutStackPanelTypeSerializer : XmlSerializer1 {
+        
+        /// <remarks/>
+        public override System.Boolean CanDeserialize(System.Xml.XmlReader xmlReader) {
+            return xmlReader.IsStartElement(@"LayoutStackPanelType", @"");
+        }
+        
+        /// <remarks/>
+        protected override void Serialize(System.Object objectToSerialize, System.Xml.Serialization.XmlSerializationWriter writer) {
+            ((XmlSerializationWriter1)(writer)).Write1371_LayoutStackPanelType(objectToSerialize);
+        }
+        
+        /// <remarks/>
+        protected override System.Object Deserialize(System.Xml.Serialization.XmlSerializationReader reader) {
+            return ((XmlSerializationReader1)(reader)).Read1371_LayoutStackPanelType();
+        }
+    }
+        /// <remarks/>
     public sealed class MashupActionCombineTypeSerializer : XmlSerializer1 {
         
         /// <remarks/>
