@@ -267,6 +267,27 @@ public enum ESRTextCategoryType {
     
     /// <remarks/>
     SIMPLEBTN,
+    
+    /// <remarks/>
+    XFLD,
+    
+    /// <remarks/>
+    XCOL,
+    
+    /// <remarks/>
+    XTOL,
+    
+    /// <remarks/>
+    XBUT,
+    
+    /// <remarks/>
+    XTBS,
+    
+    /// <remarks/>
+    XCAP,
+    
+    /// <remarks/>
+    XTXT,
 }
 
 

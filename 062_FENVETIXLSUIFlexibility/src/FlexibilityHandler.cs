@@ -531,7 +531,7 @@ namespace FENVETIX.LS.UI.Flexibility
             // user type is not modified.
             FlexUserEnumType finalUserType = this.userType;
             if (isEndUser) {
-                finalUserType = FlexUserEnumType.END_USER;
+                finalUserType = FlexUserEnumType.EndUser;
             }
             
             // Unlike most other changes, the caller's user name is used rather than the one held
@@ -670,14 +670,14 @@ namespace FENVETIX.LS.UI.Flexibility
             // heading as a heading text.
             if (extensionField.isSectionGroupExtension) {
                 heraderTextValue = extensionField.customField.UiText.Caption;//caption is used as group header for sectiongroupcreation
-                headerText = this.modelHelper.CreateTextPoolEntry(heraderTextValue, string.Empty, ESRTextCategoryType.FIELD_LABEL, TextCategoryType.GROUP_LABEL);
+                headerText = this.modelHelper.CreateTextPoolEntry(heraderTextValue, string.Empty, ESRTextCategoryType.XFLD, TextCategoryType.XGRP);
             } else {
                 heraderTextValue = extensionField.customField.UiText.Heading;//heading is used as group header for sectiongrouppanelcreation
                 headerText = this.modelHelper.CreateTextPoolEntry(heraderTextValue, string.Empty, ESRTextCategoryType.HEADING, TextCategoryType.HEADING);
             }
          
             string tooltipText = extensionField.customField.UiText.Description;
-            TextPoolEntryType descriptionText = this.modelHelper.CreateTextPoolEntry(tooltipText, string.Empty, ESRTextCategoryType.TOOLTIP, TextCategoryType.TOOLTIP_ESR);
+            TextPoolEntryType descriptionText = this.modelHelper.CreateTextPoolEntry(tooltipText, string.Empty, ESRTextCategoryType.XTOL, TextCategoryType.XTOL);
 
             // Example: creation path "/Root/Data" and data field name "ExtField" give the binding
             // path "/Root/Data/ExtField".
@@ -690,7 +690,7 @@ namespace FENVETIX.LS.UI.Flexibility
             if (!string.IsNullOrEmpty(DescriptionTextValue))
             {
                 DescriptionText = DescriptionTextValue;
-                descriptionTextPool = this.modelHelper.CreateTextPoolEntry(DescriptionText, string.Empty, ESRTextCategoryType.FIELD_LABEL, TextCategoryType.FIELD_DESCRIPTION);
+                descriptionTextPool = this.modelHelper.CreateTextPoolEntry(DescriptionText, string.Empty, ESRTextCategoryType.XFLD, TextCategoryType.FIELD_DESCRIPTION);
             }
             // Use also to create field
             CoreAPI.Extensibility.UIExtensionOBNField optExt = null;
@@ -810,13 +810,13 @@ namespace FENVETIX.LS.UI.Flexibility
 
             // Text Pool
             string heraderTextValue = extensionField.customField.UiText.Caption;
-            TextPoolEntryType headerText = this.modelHelper.CreateTextPoolEntry(heraderTextValue, string.Empty, ESRTextCategoryType.FIELD_LABEL, TextCategoryType.GROUP_LABEL);
+            TextPoolEntryType headerText = this.modelHelper.CreateTextPoolEntry(heraderTextValue, string.Empty, ESRTextCategoryType.XFLD, TextCategoryType.XGRP);
             string descriptionTextValue = extensionField.customField.UiText.Description;
-            TextPoolEntryType descriptionText = this.modelHelper.CreateTextPoolEntry(descriptionTextValue, string.Empty, ESRTextCategoryType.TOOLTIP, TextCategoryType.TOOLTIP_ESR);
+            TextPoolEntryType descriptionText = this.modelHelper.CreateTextPoolEntry(descriptionTextValue, string.Empty, ESRTextCategoryType.XTOL, TextCategoryType.XTOL);
             string descriptionText2Value = DescriptionTextValue;
             // A second tooltip entry is always created, even when DescriptionTextValue is null or
             // empty, unlike AddExtensionField, which skips it.
-            TextPoolEntryType descriptionText2 = this.modelHelper.CreateTextPoolEntry(descriptionText2Value, string.Empty, ESRTextCategoryType.TOOLTIP, TextCategoryType.TOOLTIP_ESR);
+            TextPoolEntryType descriptionText2 = this.modelHelper.CreateTextPoolEntry(descriptionText2Value, string.Empty, ESRTextCategoryType.XTOL, TextCategoryType.XTOL);
 
             TextPoolEntryType explanationText = null;
             if (extensionField.OVSInfo != null && !string.IsNullOrEmpty(extensionField.OVSInfo.explanationFallback)) {
@@ -851,9 +851,9 @@ namespace FENVETIX.LS.UI.Flexibility
                 string codeElementName = string.Empty;
                 // Amounts get a "-~currencyCode" suffix and measures a "-~unitCode" suffix; any
                 // other structured type leaves the code parameter name empty but still adds it.
-                if (((UXDataStructureType)dataFieldType).cctsType == UXCCTSTypes.Amount) {
+                if (((UXDataStructureType)dataFieldType).cctsType == UXCCTSTypes.amount) {
                     codeElementName = extensionField.customField.Field.AppearanceName + "-~currencyCode";
-                } else if (((UXDataStructureType)dataFieldType).cctsType == UXCCTSTypes.Measure) {
+                } else if (((UXDataStructureType)dataFieldType).cctsType == UXCCTSTypes.measure) {
                     codeElementName = extensionField.customField.Field.AppearanceName + "-~unitCode";
                 }
                 boQueryParams.Add(this.modelHelper.CreateExtensionQueryParam(codeElementName, codeElementBinding));
@@ -2810,7 +2810,7 @@ namespace FENVETIX.LS.UI.Flexibility
 
             ChangeTransactionInfo info = new ChangeTransactionInfo(FlexChangeEnumType.AddDashboard, this.userName, this.userType, null, null, this.topLevelFolder, this.parentComponentPath);
             // The title becomes a new text pool entry in the handler's current language.
-            TextPoolEntryType titleTextPoolEntry = ModelUtiltities.ConstructTextPoolEntry(title, TextCategoryType.GROUP_LABEL);
+            TextPoolEntryType titleTextPoolEntry = ModelUtiltities.ConstructTextPoolEntry(title, TextCategoryType.XGRP);
             return this.protocolHelper.AddDashboard(info, anchor, id, reportId, reportType, dropPosition, droppedTargetContainerId, this.Language, titleTextPoolEntry);
         }
 
@@ -2888,7 +2888,7 @@ namespace FENVETIX.LS.UI.Flexibility
             }
 
             ChangeTransactionInfo info = new ChangeTransactionInfo(FlexChangeEnumType.AddDashboard, this.userName, this.userType, null, null, null, this.parentComponentPath);
-            TextPoolEntryType titleTextPoolEntry = ModelUtiltities.ConstructTextPoolEntry(title, TextCategoryType.GROUP_LABEL);
+            TextPoolEntryType titleTextPoolEntry = ModelUtiltities.ConstructTextPoolEntry(title, TextCategoryType.XGRP);
             return this.protocolHelper.ChangeTitleDashboard(info, anchor, id, this.Language, titleTextPoolEntry);
         }
         #endregion Add/Modify UI dependency

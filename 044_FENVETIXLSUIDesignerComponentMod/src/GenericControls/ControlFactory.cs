@@ -56,7 +56,7 @@ namespace FENVETIX.LS.UIDesigner.ComponentModelers.GenericControls
                 FileDownloadControl myFileDownloadControl = controlDefinition as FileDownloadControl;
                 // Any style other than BUTTON, including unset values, falls through to a standard
                 // link.
-                if (myFileDownloadControl.Style == FileDownloadControlStyleType.BUTTON)
+                if (myFileDownloadControl.Style == FileDownloadControlStyleType.Button)
                 {
                     generatedControl = new VisualButton { Content = ((DependentProperty)myFileDownloadControl.Text).Text };
                 }
@@ -73,7 +73,7 @@ namespace FENVETIX.LS.UIDesigner.ComponentModelers.GenericControls
                 // standard text.
                 switch(text.Format)
                 {
-                    case FormatType.EMPHASIZED:
+                    case FormatType.emphasized:
                         visualText = new VisualStaticText(false, false, false, false, VisualStaticText.StaticTextFormats.Emphasized);
                         break;
 
@@ -95,7 +95,7 @@ namespace FENVETIX.LS.UIDesigner.ComponentModelers.GenericControls
             {
                 // Object value selectors bound to a date or date-time type are previewed as a
                 // calendar; all other types get a value help control.
-                if (controlDefinition.CCTSType == UXCCTSTypes.DATE|| controlDefinition.CCTSType == UXCCTSTypes.DATETIME)
+                if (controlDefinition.CCTSType == UXCCTSTypes.date|| controlDefinition.CCTSType == UXCCTSTypes.datetime)
                 {
                     generatedControl = new VisualCalendar();
                 }

@@ -58,7 +58,7 @@ namespace FENVETIX.LS.UIDesigner.ComponentModelers.GenericControls
 
                 if (usage == UsageType.EDIT)
                 {
-                    if (ac.CCTSType != UXCCTSTypes.NONE)
+                    if (ac.CCTSType != UXCCTSTypes.none)
                     {
                         // Typed sub-fields take their natural width; untyped ones share the
                         // remaining space as star columns.
@@ -91,7 +91,7 @@ namespace FENVETIX.LS.UIDesigner.ComponentModelers.GenericControls
                                 // Percent widths become a column weight by dividing by 100, e.g. a
                                 // width of 40 gives 0.4.
                                 double columnValue = width / 100.0;
-                                if (ac.CCTSType != UXCCTSTypes.NONE)
+                                if (ac.CCTSType != UXCCTSTypes.none)
                                 {
                                     GridUtil.AddColumnDef(rootGrid, columnValue, GridUnitType.Auto);
                                 }

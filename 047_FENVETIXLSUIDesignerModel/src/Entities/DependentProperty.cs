@@ -383,7 +383,7 @@ namespace FENVETIX.LS.UIDesigner.Model.Entities
                 OberonDependentPropertyType.fallbackValue = value;
                 // The type is marked specified only for types other than String, so String is left
                 // out of the serialized model.
-                OberonDependentPropertyType.fallbackValueTypeSpecified = this.FallbackValueType != DataFieldTypes.String ? true : false;
+                OberonDependentPropertyType.fallbackValueTypeSpecified = this.FallbackValueType != DataFieldTypes.@string ? true : false;
                 m_SelectedVariant = DependentPropertyVariants.FallbackValue;
                 RaisePropertyChanged(FallbackValueProperty, m_OldValue, value);
             }
@@ -401,7 +401,7 @@ namespace FENVETIX.LS.UIDesigner.Model.Entities
             {
                 m_OldValue = OberonDependentPropertyType.fallbackValueType;
                 OberonDependentPropertyType.fallbackValueType = value;
-                OberonDependentPropertyType.fallbackValueTypeSpecified = value != DataFieldTypes.String ? true : false;
+                OberonDependentPropertyType.fallbackValueTypeSpecified = value != DataFieldTypes.@string ? true : false;
                 RaisePropertyChanged(FallbackValueProperty, m_OldValue, value);
             }
         }
@@ -1420,7 +1420,7 @@ namespace FENVETIX.LS.UIDesigner.Model.Entities
         public void SetFallbackValueWithoutEventRaising(object strValue, DataFieldTypes enumFallbackValueType)
         {
             this.OberonDependentPropertyType.fallbackValueType = enumFallbackValueType;
-            this.OberonDependentPropertyType.fallbackValueTypeSpecified = enumFallbackValueType != DataFieldTypes.String ? true : false;
+            this.OberonDependentPropertyType.fallbackValueTypeSpecified = enumFallbackValueType != DataFieldTypes.@string ? true : false;
             // strValue must not be null, because ToString is called on it.
             this.OberonDependentPropertyType.fallbackValue = strValue.ToString();
 

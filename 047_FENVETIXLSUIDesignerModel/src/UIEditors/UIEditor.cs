@@ -218,7 +218,7 @@ namespace FENVETIX.LS.UIDesigner.Model.UIEditors
                         // Boolean fixed values get a quick true/false dropdown instead of the
                         // dialog. Inconsistent or undefined properties always go to the full
                         // dialog.
-                        if (!isTextAndFallbackSet && !dependentProperty.IsUndefined && dependentProperty.SelectedVariant == VariantTypes.FallbackValue && dependentProperty.FallbackValueType== DataFieldTypes.Boolean)
+                        if (!isTextAndFallbackSet && !dependentProperty.IsUndefined && dependentProperty.SelectedVariant == VariantTypes.FallbackValue && dependentProperty.FallbackValueType== DataFieldTypes.boolean)
                         {
                             listBox= new ListBox();
                             listBox.Height = 50;

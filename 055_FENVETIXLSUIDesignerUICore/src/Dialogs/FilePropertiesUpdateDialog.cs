@@ -131,7 +131,7 @@ namespace FENVETIX.LS.UIDesigner.UICore.Dialogs
                         case PatternType.Work:
                             floorplantype = FloorplanType.List.ToString();
                             break;
-                        case PatternType.Embedded:
+                        case PatternType.embedded:
                             floorplantype = FloorplanType.WorkList.ToString();
                             break;
                         case PatternType.Object:

@@ -1611,7 +1611,7 @@ namespace FENVETIX.LS.UIDesigner.UICore.Toolwindowcontrols
 
 								if (re.IsMatch(repoPath))
 								{
-									if (mc.ViewStyle != MashupViewStyleType.Inscreen)
+									if (mc.ViewStyle != MashupViewStyleType.inScreen)
 									{
 										// The message is queued on the dispatcher, so it does not
 										// open in the middle of the mouse-move handling.

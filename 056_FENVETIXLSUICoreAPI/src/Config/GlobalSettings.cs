@@ -474,7 +474,7 @@ namespace FENVETIX.LS.UI.Core.API.Config
             // whatever was set before, including an earlier factsheet color.
             switch (pattern)
             {
-                case PatternType.FACTSHEET:
+                case PatternType.factsheet:
                     contentAreaColor = InitializeColor("skin::common.contentarea_color.factsheet");
                     contentAreaBrush = new SolidColorBrush(contentAreaColor);
                     break;

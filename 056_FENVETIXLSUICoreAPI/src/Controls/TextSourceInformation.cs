@@ -399,7 +399,7 @@ namespace FENVETIX.LS.UI.Core.API.Controls
                                 tsi.CodeListESRNameSpace = dataFieldCodelist.esrNamespace;
                                 tsi.CodeListTypeName = dataFieldCodelist.typeName;
                                 break;
-                            case FENVETIX.LS.UI.Core.Model.DataFieldCodelistTypeType.static_:
+                            case FENVETIX.LS.UI.Core.Model.DataFieldCodelistTypeType.@static:
                                 tsi.CodeListType = CodeListTypes.Static;
                                 tsi.CodeListESRNameSpace = dataFieldCodelist.esrNamespace;
                                 tsi.CodeListTypeName = dataFieldCodelist.typeName;

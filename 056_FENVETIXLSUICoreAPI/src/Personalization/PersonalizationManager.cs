@@ -559,7 +559,7 @@ namespace FENVETIX.LS.UI.Core.API.Personalization
                         { // for performance reason we could ask, if a flexHandler is already added
                             // Adaptation mode of the current window selects Canonical_User,
                             // otherwise Key_User.
-                            FlexUserEnumType userType = FlexUserEnumType.Key_User;
+                            FlexUserEnumType userType = FlexUserEnumType.KeyUser;
                             if (InPlaceNavigationManager.Instance.GetWindowManager(windowID).AdaptionMode)
                                 userType = FlexUserEnumType.Canonical_User;
 

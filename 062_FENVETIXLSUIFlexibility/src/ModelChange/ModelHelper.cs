@@ -695,7 +695,7 @@ namespace FENVETIX.LS.UI.Flexibility.ModelChange
             {
                 column = unsortedColumnDefinitions[i];
                 column.sortOptionSpecified = true;
-                if (!SortOptionType.None.Equals(column.sortOption) && !SortOptionType.Ascending.Equals(column.sortOption))
+                if (!SortOptionType.none.Equals(column.sortOption) && !SortOptionType.ascending.Equals(column.sortOption))
                 {
                     column.sortOption = (SortOptionType)Enum.Parse(typeof(SortOptionType), "none", true);
                 }
@@ -776,7 +776,7 @@ namespace FENVETIX.LS.UI.Flexibility.ModelChange
             {
                 foreach (ListColumnType column3 in listType.Column)
                 {
-                    if (column3.sortOptionSpecified && column3.sortOption != SortOptionType.None)
+                    if (column3.sortOptionSpecified && column3.sortOption != SortOptionType.none)
                     {
                         column3.groupShowSubTotalsSpecified = true;
                         column3.groupShowSubTotals = true;
@@ -968,10 +968,10 @@ namespace FENVETIX.LS.UI.Flexibility.ModelChange
 
             switch (type)
             {
-                case FlexControlType.TextView:
+                case FlexControlType.DisplayOnly:
                     changedControlType = changeToStaticTextType(controlType);
                     break;
-                case FlexControlType.InputField:
+                case FlexControlType.Editable:
 
                     changedControlType = changeToInputFieldType(controlType);
                     break;
@@ -1007,7 +1007,7 @@ namespace FENVETIX.LS.UI.Flexibility.ModelChange
             DropDownListBoxType dropDownListBoxType = null;
             switch (type)
             {
-                case FlexControlType.TextView:
+                case FlexControlType.DisplayOnly:
                     dropDownListBoxType = controlType as DropDownListBoxType;
                     if (dropDownListBoxType != null)
                     {
@@ -1028,7 +1028,7 @@ namespace FENVETIX.LS.UI.Flexibility.ModelChange
                         changedControlType = staticTextType;
                     }
                     break;
-                case FlexControlType.InputField:
+                case FlexControlType.Editable:
                     staticTextType = controlType as StaticTextType;
                     if (staticTextType != null)
                     {
@@ -1061,10 +1061,10 @@ namespace FENVETIX.LS.UI.Flexibility.ModelChange
 
             switch (type)
             {
-                case FlexControlType.TextView:
+                case FlexControlType.DisplayOnly:
                     changedControlType = changeToStaticTextType(controlType);
                     break;
-                case FlexControlType.InputField:
+                case FlexControlType.Editable:
 
                     changedControlType = changeToInputFieldType(controlType);
                     break;
@@ -1085,7 +1085,7 @@ namespace FENVETIX.LS.UI.Flexibility.ModelChange
             LinkType linkType;
             switch (type)
             {
-                case FlexControlType.TextView:
+                case FlexControlType.DisplayOnly:
                     inputFieldType = controlType as InputFieldType;
                     if (inputFieldType != null)
                     {
@@ -1099,7 +1099,7 @@ namespace FENVETIX.LS.UI.Flexibility.ModelChange
                         throw new System.NotImplementedException();
                     }
                     break;
-                case FlexControlType.InputField:
+                case FlexControlType.Editable:
                     staticTextType = controlType as StaticTextType;
                     if (staticTextType != null)
                     {
@@ -1167,10 +1167,10 @@ namespace FENVETIX.LS.UI.Flexibility.ModelChange
                 dependentPropertyType.fallbackValueType = DataFieldTypes.ESR_BOOLEAN;
                 switch (type)
                 {
-                    case FlexControlType.TextView:
+                    case FlexControlType.DisplayOnly:
                         dependentPropertyType.fallbackValue = "true";
                         break;
-                    case FlexControlType.InputField:
+                    case FlexControlType.Editable:
                         dependentPropertyType.fallbackValue = "false";
                         break;
                 }

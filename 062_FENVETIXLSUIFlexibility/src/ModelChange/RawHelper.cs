@@ -714,7 +714,7 @@ namespace FENVETIX.LS.UI.Flexibility.ModelChange
             parentContainer.Add(newDataField);
 
             // Code fields get a default code list that is keyed by the field's appearance name.
-            if (eType == UXCCTSTypes.Code)
+            if (eType == UXCCTSTypes.code)
             {
                 ((UXDataFieldType)newDataField).Codelist = ModelUtiltities.ConstructCodelistDefinition(
                     DataFieldCodelistTypeType.Default, extensionField.customField.Field.AppearanceName, null);
@@ -771,11 +771,11 @@ namespace FENVETIX.LS.UI.Flexibility.ModelChange
                 path = "-~content";
                 compund.Items[0].Bind = ModelUtiltities.ConstructDataFieldBinding(boNamespace, boName, bindNS, path);
                 
-                if(eType == UXCCTSTypes.Amount)
+                if(eType == UXCCTSTypes.amount)
                 {
                     path = "-~currencyCode";
                 }
-                else if(eType == UXCCTSTypes.Measure)
+                else if(eType == UXCCTSTypes.measure)
                 {
                     path = "-~unitCode";
                 }
@@ -812,7 +812,7 @@ namespace FENVETIX.LS.UI.Flexibility.ModelChange
             UXBaseDataElementType newDataField = ModelUtiltities.ConstructTypeInformation(fieldName, eType);
             parentContainer.Add(newDataField);
 
-            if (eType == UXCCTSTypes.Code)
+            if (eType == UXCCTSTypes.code)
             {
                 ((UXDataFieldType)newDataField).Codelist = ModelUtiltities.ConstructCodelistDefinition(
                     DataFieldCodelistTypeType.Default, extensionField.customField.Field.AppearanceName, null);
@@ -833,11 +833,11 @@ namespace FENVETIX.LS.UI.Flexibility.ModelChange
                 // with an empty parameter path.
                 string path2 = "";
 
-                if (eType == UXCCTSTypes.Amount)
+                if (eType == UXCCTSTypes.amount)
                 {
                     path2 = path + "-~currencyCode";
                 }
-                else if (eType == UXCCTSTypes.Measure)
+                else if (eType == UXCCTSTypes.measure)
                 {
                     path2 = path + "-~unitCode";
                 }

@@ -113,11 +113,11 @@ namespace FENVETIX.LS.UIDesigner.ComponentModelers.Designers.Views
 
                     if (e.PropertyName == PrintHeaderRegion.PrintAlignmentProperty)
                     {
-                        if (printHeader.Alignment == PrintAlignmentType.Left)
+                        if (printHeader.Alignment == PrintAlignmentType.left)
                         {
                             logo.HorizontalAlignment = HorizontalAlignment.Left;
                         }
-                        else if (printHeader.Alignment == PrintAlignmentType.Center)
+                        else if (printHeader.Alignment == PrintAlignmentType.center)
                         {
                             logo.HorizontalAlignment = HorizontalAlignment.Center;
                         }

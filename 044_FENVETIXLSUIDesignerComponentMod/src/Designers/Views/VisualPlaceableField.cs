@@ -240,7 +240,7 @@ namespace FENVETIX.LS.UIDesigner.ComponentModelers.Designers.Views
                     {
                         switch (staticText.Format)
                         {
-                            case FENVETIX.LS.UI.Core.Model.FormatType.Emphasized:
+                            case FENVETIX.LS.UI.Core.Model.FormatType.emphasized:
                                 visualStaticText.StaticTextFormat = VisualStaticText.StaticTextFormats.Emphasized;
                                 break;
                             default:
@@ -347,7 +347,7 @@ namespace FENVETIX.LS.UIDesigner.ComponentModelers.Designers.Views
 
             // Items with a CCTS type get an Auto editor column. After that, FieldWidth decides the
             // width, and Star is the fallback.
-            if (cu.Item.CCTSType != FENVETIX.LS.UI.Core.Model.UXCCTSTypes.None)
+            if (cu.Item.CCTSType != FENVETIX.LS.UI.Core.Model.UXCCTSTypes.none)
             {
                 GridUtil.AddColumnDef(Grid, 1, GridUnitType.Auto);
             }

@@ -521,10 +521,10 @@ namespace FENVETIX.LS.UIDesigner.Model.Entities.Controller
                     {
                         IDataStructure systemDataStructure = dataElementType as IDataStructure;
                         // The two flags start as opposites: active is false and inactive is true.
-                        IDataField dataField = systemDataStructure.CreateInternalDataField("IsFullCreateModeActive", DataFieldTypes.Boolean);
+                        IDataField dataField = systemDataStructure.CreateInternalDataField("IsFullCreateModeActive", DataFieldTypes.boolean);
                         dataField.InitialValue = bool.FalseString;
 
-                        dataField = systemDataStructure.CreateInternalDataField("IsFullCreateModeInactive", DataFieldTypes.Boolean);
+                        dataField = systemDataStructure.CreateInternalDataField("IsFullCreateModeInactive", DataFieldTypes.boolean);
                         dataField.InitialValue = bool.TrueString;
 
                     }

@@ -883,7 +883,7 @@ namespace FENVETIX.LS.UIDesigner.Model.Entities.Controls
             // cctsTypeSpecified is derived from the converted type. "None" or an unknown name
             // leaves it false, so no type is written out.
             AbstractControlType.cctsType = Converter.ToUXCCTSTypes(cctsType);
-            AbstractControlType.cctsTypeSpecified = (CCTSType == UXCCTSTypes.None) ? false : true;
+            AbstractControlType.cctsTypeSpecified = (CCTSType == UXCCTSTypes.none) ? false : true;
             // A new control is named after its type name until it is renamed or bound.
             Name = base.TypeName;
         }
@@ -1890,7 +1890,7 @@ namespace FENVETIX.LS.UIDesigner.Model.Entities.Controls
                     // and filter fields. Only the filter is bound to a control property here; the
                     // rest stay available for binding.
                     IDataStructure downLoadStructure = dataStructure.CreateStructure("Structure", false);
-                    downLoadStructure.CCTSType = UXCCTSTypes.BinaryObject;
+                    downLoadStructure.CCTSType = UXCCTSTypes.binaryObject;
 
                     IDataField dataField = downLoadStructure.CreateDataField("content", null, false);
                     dataField.Type = DataFieldTypes.BinaryObject;
@@ -1928,7 +1928,7 @@ namespace FENVETIX.LS.UIDesigner.Model.Entities.Controls
                         // and its content, file name and filter are each bound to the matching
                         // control property.
                         IDataStructure downLoadStructure = dataStructure.CreateStructure("FileDownload", false);
-                        downLoadStructure.CCTSType = UXCCTSTypes.BinaryObject;
+                        downLoadStructure.CCTSType = UXCCTSTypes.binaryObject;
 
                         IDataField contentDataField = downLoadStructure.CreateDataField("content", null, false);
                         contentDataField.Type = DataFieldTypes.BinaryObject;
@@ -1968,7 +1968,7 @@ namespace FENVETIX.LS.UIDesigner.Model.Entities.Controls
                     // The nested structure is named after the compound field's CCTS type, for
                     // example "Amount", or "Structure" when it has none. Each child is then
                     // associated recursively inside it.
-                    if (compoundField.CCTSType != UXCCTSTypes.None)
+                    if (compoundField.CCTSType != UXCCTSTypes.none)
                     {
                         string structName = Converter.ToString(compoundField.CCTSType);
                         // The parameter is reassigned, so the final binding below attaches the
@@ -2002,7 +2002,7 @@ namespace FENVETIX.LS.UIDesigner.Model.Entities.Controls
                 }
                 else
                 {
-                    if (abstractControl.CCTSType != UXCCTSTypes.None)
+                    if (abstractControl.CCTSType != UXCCTSTypes.none)
                     {
                         String cctsType = Converter.ToString(abstractControl.CCTSType);
                         // Controls with a CCTS type get a field named for that type, and the
@@ -2065,7 +2065,7 @@ namespace FENVETIX.LS.UIDesigner.Model.Entities.Controls
             this.m_ToolTip = control.m_ToolTip;        
             this.m_Visible = control.m_Visible;
             this.AbstractControlType.cctsType = control.CCTSType;
-            this.AbstractControlType.cctsTypeSpecified = (this.AbstractControlType.cctsType == UXCCTSTypes.None) ? false : true;
+            this.AbstractControlType.cctsTypeSpecified = (this.AbstractControlType.cctsType == UXCCTSTypes.none) ? false : true;
         }
 
         /// <summary>
@@ -2090,7 +2090,7 @@ namespace FENVETIX.LS.UIDesigner.Model.Entities.Controls
                     if (newValue.BoundField.IsDedicated)
                     {
                         ListColumn listCol = this.Parent as ListColumn;
-                        listCol.SortOption = SortOptionType.Descending;
+                        listCol.SortOption = SortOptionType.descending;
                         listCol.SortSequence = 0;
                     }
                 }
@@ -2118,8 +2118,8 @@ namespace FENVETIX.LS.UIDesigner.Model.Entities.Controls
                 this.AbstractControlType.cctsType = cctsType;
                 // cctsTypeSpecified must track cctsType, so that the None type is left out when
                 // the model is serialized.
-                this.AbstractControlType.cctsTypeSpecified = (this.AbstractControlType.cctsType == UXCCTSTypes.None) ? false : true;
-                if (cctsType == UXCCTSTypes.None)
+                this.AbstractControlType.cctsTypeSpecified = (this.AbstractControlType.cctsType == UXCCTSTypes.none) ? false : true;
+                if (cctsType == UXCCTSTypes.none)
                 {
                     return;
                 }

@@ -94,7 +94,7 @@ namespace FENVETIX.LS.UIDesigner.Model.Entities.Controls
             this.m_Value = new ObjectDependentProperty(this, ValueProperty);
             // A new parameter is visible by default. Its visibility is a Boolean flag and is not
             // translatable text, so the text pool is turned off for it.
-            this.m_Visible = new ObjectDependentProperty(this, VisibleProperty, DataFieldTypes.Boolean, true);
+            this.m_Visible = new ObjectDependentProperty(this, VisibleProperty, DataFieldTypes.boolean, true);
             this.m_Visible.IsTextPoolSupported = false;
         }
 

@@ -534,7 +534,7 @@ namespace FENVETIX.LS.UIDesigner.Model.Entities.Controls
                 // The field is marked Internal and typed Boolean so the expand-state binding in
                 // HasAdvancedSection can look it up by the name "ExpandedState".
                 field.BindingStatus = DataFieldBindingStatus.Internal;
-                field.Type = DataFieldTypes.Boolean;
+                field.Type = DataFieldTypes.boolean;
             }
 
         }
@@ -578,12 +578,12 @@ namespace FENVETIX.LS.UIDesigner.Model.Entities.Controls
             {
                 // Dependent properties are bound to their property name constants, with the
                 // grouping and read-only flags typed Boolean.
-                m_EnableGrouping = ObjectDependentProperty.CreateInstance(DataSetControlType.EnableGrouping, this, EnableGroupingProperty, DataFieldTypes.Boolean, false);
+                m_EnableGrouping = ObjectDependentProperty.CreateInstance(DataSetControlType.EnableGrouping, this, EnableGroupingProperty, DataFieldTypes.boolean, false);
             }
 
             if (DataSetControlType.ReadOnly != null)
             {
-                m_ReadOnly = ObjectDependentProperty.CreateInstance(DataSetControlType.ReadOnly, this, ReadOnlyProperty, DataFieldTypes.Boolean, false);
+                m_ReadOnly = ObjectDependentProperty.CreateInstance(DataSetControlType.ReadOnly, this, ReadOnlyProperty, DataFieldTypes.boolean, false);
             }
 
             if (DataSetControlType.EmptyTableText != null)

@@ -192,7 +192,7 @@ namespace FENVETIX.LS.UIDesigner.Model.Entities.Controls
             {
                 // Every stored format other than Emphasized, including an unset one, reads as
                 // Normal.
-                if (EditControlType.format != FormatType.Emphasized)
+                if (EditControlType.format != FormatType.emphasized)
                     return DTFormatType.Normal;
                 return DTFormatType.Emphasized;
             }
@@ -201,7 +201,7 @@ namespace FENVETIX.LS.UIDesigner.Model.Entities.Controls
                 m_OldValue = EditControlType.format;
                 // Setting formatSpecified marks the field as present, so the chosen value is kept
                 // even when it is Normal.
-                EditControlType.format = value == DTFormatType.Emphasized ? FormatType.Emphasized : FormatType.Normal;
+                EditControlType.format = value == DTFormatType.Emphasized ? FormatType.emphasized : FormatType.Normal;
                 EditControlType.formatSpecified = true;
                 // The old value is reported as the stored FormatType, while the new value is the
                 // DTFormatType that was passed in.

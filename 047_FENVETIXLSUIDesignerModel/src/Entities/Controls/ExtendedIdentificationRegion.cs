@@ -127,7 +127,7 @@ namespace FENVETIX.LS.UIDesigner.Model.Entities.Controls
 			m_StableAnchors = new List<FlexBaseAnchor>();
 			m_Id = Utilities.GetId();
             m_Visible = new ObjectDependentProperty(this, VisibleProperty,
-                DataFieldTypes.BOOLEAN, "auto");
+                DataFieldTypes.boolean, "auto");
             // Visibility defaults to "true" when no binding resolves the value.
             m_Visible.FallbackValue = true.ToString().ToLower();
             m_Visible.IsTextPoolSupported = false;
@@ -154,7 +154,7 @@ namespace FENVETIX.LS.UIDesigner.Model.Entities.Controls
 			}
 
             m_Visible = ObjectDependentProperty.CreateInstance(oberonEIDR.Visible,
-            this, VisibleProperty, DataFieldTypes.BOOLEAN, "auto");
+            this, VisibleProperty, DataFieldTypes.boolean, "auto");
 		}
 
         /// <summary>

@@ -654,14 +654,14 @@ namespace FENVETIX.LS.UIDesigner.Model.Entities.Controls
             m_Fields = new List<SectionGroupItem>();
             m_stableAnchors = new List<FlexStableAnchor>();
             m_SectionGroupName = new TextDependentProperty(this, FieldGroup.SectionGroupNameProperty, true, TextCategoryType.SectionGroup);
-            m_ShowSectionGroupName = new ObjectDependentProperty(this, ShowGroupNameProperty, DataFieldTypes.Boolean, true);
+            m_ShowSectionGroupName = new ObjectDependentProperty(this, ShowGroupNameProperty, DataFieldTypes.boolean, true);
             // These boolean flags are plain values and never go through the text pool.
             m_ShowSectionGroupName.IsTextPoolSupported = false;
-            m_ShowMoreLink = new ObjectDependentProperty(this, ShowMoreLinkProperty, DataFieldTypes.Boolean, false);
+            m_ShowMoreLink = new ObjectDependentProperty(this, ShowMoreLinkProperty, DataFieldTypes.boolean, false);
             m_ShowMoreLink.IsTextPoolSupported = false; 
-            m_Visible = new ObjectDependentProperty(this, VisibleProperty, DataFieldTypes.Boolean, true);
+            m_Visible = new ObjectDependentProperty(this, VisibleProperty, DataFieldTypes.boolean, true);
             m_Visible.IsTextPoolSupported = false;
-            m_ReadOnly = new ObjectDependentProperty(this, ReadOnlyProperty, DataFieldTypes.Boolean, false);
+            m_ReadOnly = new ObjectDependentProperty(this, ReadOnlyProperty, DataFieldTypes.boolean, false);
             m_ReadOnly.IsTextPoolSupported = false;
 
             // A new group gets one stable anchor only when anchors are supported and the designer
@@ -711,11 +711,11 @@ namespace FENVETIX.LS.UIDesigner.Model.Entities.Controls
             // is loaded as the fallback value, and if neither exists the default of true stays.
             if (SectionGroupType.ShowGroupNameDynamic != null)
             {
-                m_ShowSectionGroupName = ObjectDependentProperty.CreateInstance(SectionGroupType.ShowGroupNameDynamic, this, ShowGroupNameProperty, DataFieldTypes.Boolean, true);
+                m_ShowSectionGroupName = ObjectDependentProperty.CreateInstance(SectionGroupType.ShowGroupNameDynamic, this, ShowGroupNameProperty, DataFieldTypes.boolean, true);
             }
             else
             {
-                m_ShowSectionGroupName = new ObjectDependentProperty(this, ShowGroupNameProperty, DataFieldTypes.Boolean, true);
+                m_ShowSectionGroupName = new ObjectDependentProperty(this, ShowGroupNameProperty, DataFieldTypes.boolean, true);
                 if (SectionGroupType.showGroupNameSpecified)
                 {
                     // The boolean is stored as its string form, which GetOberonModel converts back
@@ -723,8 +723,8 @@ namespace FENVETIX.LS.UIDesigner.Model.Entities.Controls
                     m_ShowSectionGroupName.FallbackValue = SectionGroupType.showGroupName.ToString();
                 }
             }
-            m_Visible = ObjectDependentProperty.CreateInstance(SectionGroupType.Visible, this, VisibleProperty, DataFieldTypes.Boolean, true);
-            m_ReadOnly = ObjectDependentProperty.CreateInstance(SectionGroupType.ReadOnly, this, ReadOnlyProperty, DataFieldTypes.Boolean, false);
+            m_Visible = ObjectDependentProperty.CreateInstance(SectionGroupType.Visible, this, VisibleProperty, DataFieldTypes.boolean, true);
+            m_ReadOnly = ObjectDependentProperty.CreateInstance(SectionGroupType.ReadOnly, this, ReadOnlyProperty, DataFieldTypes.boolean, false);
 
             m_Fields = new List<SectionGroupItem>();
             if (SectionGroupType.SectionGroupItem != null)
@@ -737,7 +737,7 @@ namespace FENVETIX.LS.UIDesigner.Model.Entities.Controls
 
             m_ToolTip = TextDependentProperty.CreateInstance(SectionGroupType.ToolTip, this, ToolTipProperty, true, TextCategoryType.FieldGroup);
             m_Explanation = TextDependentProperty.CreateInstance(SectionGroupType.Explanation, this, ExplanationProperty, true, TextCategoryType.FieldGroupExplanation);
-            m_ShowMoreLink = ObjectDependentProperty.CreateInstance(SectionGroupType.ShowMoreLink, this, ShowMoreLinkProperty, DataFieldTypes.Boolean, false);
+            m_ShowMoreLink = ObjectDependentProperty.CreateInstance(SectionGroupType.ShowMoreLink, this, ShowMoreLinkProperty, DataFieldTypes.boolean, false);
             m_MoreLinkLabel = TextDependentProperty.CreateInstance(SectionGroupType.MoreLinkLabel, this, MoreLinkLabelProperty, true, TextCategoryType.FieldGroupMoreLink);
 
             IImplementationController controller = Utilities.GetImplementationController(this.m_Parent);

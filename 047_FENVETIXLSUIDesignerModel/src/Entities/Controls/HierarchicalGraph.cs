@@ -607,7 +607,7 @@ namespace FENVETIX.LS.UIDesigner.Model.Entities.Controls
 
             // IsMarked is a boolean property. It takes no text pool entries and binds relative to
             // the graph binding.
-            m_IsMarked = new ObjectDependentProperty(this, IsMarkedProperty, DataFieldTypes.Boolean, true);
+            m_IsMarked = new ObjectDependentProperty(this, IsMarkedProperty, DataFieldTypes.boolean, true);
             m_IsMarked.IsTextPoolSupported = false;
             m_IsMarked.IsRelativeBinding = true;
 
@@ -643,7 +643,7 @@ namespace FENVETIX.LS.UIDesigner.Model.Entities.Controls
                     boundFields.GetDataFieldByRelativePath(HierarchicalGraphType.NodeType.bindingExpression));
                 m_HierarchicalGraphNodeType.IsRelativeBinding = true;
             }
-            m_IsMarked = ObjectDependentProperty.CreateInstance(HierarchicalGraphType.IsMarked, this, IsMarkedProperty, DataFieldTypes.Boolean, true);
+            m_IsMarked = ObjectDependentProperty.CreateInstance(HierarchicalGraphType.IsMarked, this, IsMarkedProperty, DataFieldTypes.boolean, true);
             m_IsMarked.IsRelativeBinding = true;
             // The marker field is resolved only when the stored model has a marker entry. It uses
             // the same relative lookup as the node type.

@@ -185,7 +185,7 @@ namespace FENVETIX.LS.UIDesigner.Model.Entities.Controls
         {
             // Elements created new are visible by default, a Boolean dependent property with the
             // value true.
-            m_Visible = new ObjectDependentProperty(this, VisibleProperty, DataFieldTypes.Boolean, true);
+            m_Visible = new ObjectDependentProperty(this, VisibleProperty, DataFieldTypes.boolean, true);
         }
 
         /// <summary>
@@ -199,7 +199,7 @@ namespace FENVETIX.LS.UIDesigner.Model.Entities.Controls
 
             // When a model is loaded, visibility is restored from the stored dependent property,
             // with true as the default.
-            m_Visible = ObjectDependentProperty.CreateInstance(layoutElementType.Visible, this, VisibleProperty, DataFieldTypes.Boolean, true);
+            m_Visible = ObjectDependentProperty.CreateInstance(layoutElementType.Visible, this, VisibleProperty, DataFieldTypes.boolean, true);
 
             if (layoutElementType.Margin != null)
             {

@@ -133,7 +133,7 @@ namespace FENVETIX.LS.UIDesigner.Model.Entities.Controls
         /// <summary>
         /// Indicates the default setting for the sort option.
         /// </summary>
-        protected const SortOptionType DEFAULT_SORT_OPTION = SortOptionType.NONE;
+        protected const SortOptionType DEFAULT_SORT_OPTION = SortOptionType.none;
 
         /// <summary>
         /// Indicates the default setting for the sorting sequence.
@@ -413,7 +413,7 @@ namespace FENVETIX.LS.UIDesigner.Model.Entities.Controls
                 this.ListColumnType.sortOption = value;
                 // sortOptionSpecified is cleared for NONE, so the serializer omits the attribute
                 // and NONE is what the stored model reads back as.
-                this.ListColumnType.sortOptionSpecified = ((this.ListColumnType.sortOption == SortOptionType.NONE) ? false : true);
+                this.ListColumnType.sortOptionSpecified = ((this.ListColumnType.sortOption == SortOptionType.none) ? false : true);
                 this.RaisePropertyChanged(ListColumn.SortOptionProperty, this.m_OldValue, value);
             }
         }
@@ -783,8 +783,8 @@ namespace FENVETIX.LS.UIDesigner.Model.Entities.Controls
                 { 
                     // Numeric, amount, quantity and measure columns hide the grouping properties
                     // on SADL OWL lists. In every other case the grouping properties stay visible.
-                    if (this.m_Item.CCTSType == UXCCTSTypes.Decimal || this.m_Item.CCTSType == UXCCTSTypes.Amount || this.m_Item.CCTSType == UXCCTSTypes.Quantity || 
-                        this.m_Item.CCTSType == UXCCTSTypes.Measure)
+                    if (this.m_Item.CCTSType == UXCCTSTypes.Decimal || this.m_Item.CCTSType == UXCCTSTypes.amount || this.m_Item.CCTSType == UXCCTSTypes.quantity || 
+                        this.m_Item.CCTSType == UXCCTSTypes.measure)
                     {
                         if (this.Parent is List)
                         {

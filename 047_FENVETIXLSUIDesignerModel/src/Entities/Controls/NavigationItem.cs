@@ -766,9 +766,9 @@ namespace FENVETIX.LS.UIDesigner.Model.Entities.Controls
             UsePropertyBagForName = true;
 
             m_Title = new TextDependentProperty( this, "Title", false, FENVETIX.LS.UI.Core.Model.TextCategoryType.Label );
-            m_Enabled = new ObjectDependentProperty( this, "Enabled", DataFieldTypes.BOOLEAN, (object)true );
+            m_Enabled = new ObjectDependentProperty( this, "Enabled", DataFieldTypes.boolean, (object)true );
             m_Enabled.IsTextPoolSupported = false;
-            m_Visible = new ObjectDependentProperty( this, "Visible", DataFieldTypes.BOOLEAN, (object)true );
+            m_Visible = new ObjectDependentProperty( this, "Visible", DataFieldTypes.boolean, (object)true );
             m_Visible.IsTextPoolSupported = false;
 
             m_EventArguments = new EventArguments(parent);
@@ -833,7 +833,7 @@ namespace FENVETIX.LS.UIDesigner.Model.Entities.Controls
             m_Enabled = ObjectDependentProperty.CreateInstance( NavigationItemType.Enabled,
                                                                 this,
                                                                 "Enabled",
-                                                                DataFieldTypes.BOOLEAN,
+                                                                DataFieldTypes.boolean,
                                                                 true );
             m_Tooltip = TextDependentProperty.CreateInstance( this.NavigationItemType.ToolTip,
                                                      this,
@@ -848,7 +848,7 @@ namespace FENVETIX.LS.UIDesigner.Model.Entities.Controls
             m_Visible = ObjectDependentProperty.CreateInstance( NavigationItemType.Visible,
                                                                 this,
                                                                 "Visible",
-                                                                DataFieldTypes.BOOLEAN,
+                                                                DataFieldTypes.boolean,
                                                                 true );
 
             m_EventArguments = EventArguments.CreateInstance( parent, NavigationItemType.EventArguments );

@@ -283,7 +283,7 @@ namespace FENVETIX.LS.UIDesigner.Model.Entities.Controls
         {
            // A new container is visible by default, and its visibility flag takes no translatable
            // text.
-           this.m_ContainerVisible = new ObjectDependentProperty(this, ContainerVisibleProperty,DataFieldTypes.Boolean,true);
+           this.m_ContainerVisible = new ObjectDependentProperty(this, ContainerVisibleProperty,DataFieldTypes.boolean,true);
            this.m_ContainerVisible.IsTextPoolSupported = false;
             this.m_Items = new List<BasePane>();
         }

@@ -80,7 +80,7 @@ namespace FENVETIX.LS.UIDesigner.Model.Entities.Controls
         /// <summary>
         /// Defaults to centered for new headers; loaded headers take the stored alignment.
         /// </summary>
-        internal PrintAlignmentType m_LogoAlignment = FENVETIX.LS.UI.Core.Model.PrintAlignmentType.Center;
+        internal PrintAlignmentType m_LogoAlignment = FENVETIX.LS.UI.Core.Model.PrintAlignmentType.center;
         /// <summary>
         /// Gets or sets the logo Alignment
         /// </summary>

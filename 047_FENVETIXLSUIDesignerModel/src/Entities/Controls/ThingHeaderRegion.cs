@@ -273,9 +273,9 @@ namespace FENVETIX.LS.UIDesigner.Model.Entities.Controls
 
                 // Any placement other than TOP forces NORMAL appearance, because AppearanceType is
                 // shown only for TOP.
-                if (this.ThingHeaderRegionType.placedAt != ThingHeaderPlacementType.TOP)
+                if (this.ThingHeaderRegionType.placedAt != ThingHeaderPlacementType.Top)
                 {
-                    this.ThingHeaderRegionType.appearanceType = ThingHeaderAppearanceType.NORMAL;
+                    this.ThingHeaderRegionType.appearanceType = ThingHeaderAppearanceType.Normal;
                 }
 
 
@@ -284,7 +284,7 @@ namespace FENVETIX.LS.UIDesigner.Model.Entities.Controls
             }
         }
 
-        [BrowsableProperty("PlacedAt", new Object[] { ThingHeaderPlacementType.TOP })]
+        [BrowsableProperty("PlacedAt", new Object[] { ThingHeaderPlacementType.Top })]
         [DisplayName("Top Appearance Type")]
         [Description("This property determines the Appearance of Thingheader. Default is Normal. in case set it Slim no Header Fields will be displayed in the Thing Header Region")]
         [Category("Appearance")]

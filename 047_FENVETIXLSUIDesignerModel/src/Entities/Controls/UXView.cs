@@ -632,7 +632,7 @@ namespace FENVETIX.LS.UIDesigner.Model.Entities.Controls
                     break;
                 // OWL and UDS have no contextual navigation here. The container exists only when
                 // saved.
-                case PatternType.OWL:
+                case PatternType.owl:
                 case PatternType.UDS:
                     if (UXViewType.ViewContainerRegion != null)
                     {
@@ -651,7 +651,7 @@ namespace FENVETIX.LS.UIDesigner.Model.Entities.Controls
                     break;
 
                 case PatternType.ActvityCenter:
-                case PatternType.QuickActivity:
+                case PatternType.quickActivity:
                     // Quick activity navigation is always present for these two patterns. The
                     // container exists only when saved.
                     if (UXViewType.ContextualNavigationRegion != null)

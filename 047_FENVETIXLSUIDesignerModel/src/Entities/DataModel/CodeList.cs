@@ -151,7 +151,7 @@ namespace FENVETIX.LS.UIDesigner.Model.Entities.DataModel
 
                 // Choosing Static turns caching on. Switching away from Static leaves the caching
                 // flag as it is.
-                if (value == DataFieldCodelistTypeType.Static)
+                if (value == DataFieldCodelistTypeType.@static)
                 {
                     OberonModelObject.isCachingEnabled = true;
                 }

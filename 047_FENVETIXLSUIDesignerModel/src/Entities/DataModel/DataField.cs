@@ -89,7 +89,7 @@ namespace FENVETIX.LS.UIDesigner.Model.Entities.DataModel
             IFloorplan flp = Utilities.GetFloorplanObject(this);
             if (flp.Type == FloorplanType.WD_NWBC)
             {
-                m_ReadOnly = new ObjectDependentProperty(this, ReadOnlyProperty, DataFieldTypes.BOOLEAN, true);
+                m_ReadOnly = new ObjectDependentProperty(this, ReadOnlyProperty, DataFieldTypes.boolean, true);
             }
         }
 
@@ -143,11 +143,11 @@ namespace FENVETIX.LS.UIDesigner.Model.Entities.DataModel
             {
                 if (objUXDataFieldType.ReadOnly != null)
                 {
-                    m_ReadOnly = ObjectDependentProperty.CreateInstance(objUXDataFieldType.ReadOnly,this, ReadOnlyProperty, DataFieldTypes.BOOLEAN, true);
+                    m_ReadOnly = ObjectDependentProperty.CreateInstance(objUXDataFieldType.ReadOnly,this, ReadOnlyProperty, DataFieldTypes.boolean, true);
                 }
                 else
                 {
-                    m_ReadOnly = new ObjectDependentProperty(this, ReadOnlyProperty, DataFieldTypes.BOOLEAN, true);
+                    m_ReadOnly = new ObjectDependentProperty(this, ReadOnlyProperty, DataFieldTypes.boolean, true);
                 }
             }
         }
@@ -197,7 +197,7 @@ namespace FENVETIX.LS.UIDesigner.Model.Entities.DataModel
         /// </summary>
         protected virtual void SetDefaultValues()
         {
-            OberonModelObject.type = DataFieldTypes.STRING;
+            OberonModelObject.type = DataFieldTypes.@string;
             OberonModelObject.requiresRoundtrip = false;
             // The fields named "IsOnlineMode" and "IsOfflineMode" get the fixed initial values
             // "True" and "False".
@@ -678,7 +678,7 @@ namespace FENVETIX.LS.UIDesigner.Model.Entities.DataModel
         {
             get
             {
-                return !(CCTSType == UXCCTSTypes.Identifier);
+                return !(CCTSType == UXCCTSTypes.identifier);
             }
         }
 
@@ -852,7 +852,7 @@ namespace FENVETIX.LS.UIDesigner.Model.Entities.DataModel
             get
             {
                 // Shown only for identifier fields on floorplans that use the UI controller.
-                if (CCTSType == UXCCTSTypes.Identifier || BackendCCTSType == UXCCTSTypes.Identifier.ToString())
+                if (CCTSType == UXCCTSTypes.identifier || BackendCCTSType == UXCCTSTypes.identifier.ToString())
                 {
                     if(((BaseComponent)Utilities.GetFloorplanObject(this.DataModel as IModelObject)).UseUIController)
                         return true;
@@ -1222,7 +1222,7 @@ namespace FENVETIX.LS.UIDesigner.Model.Entities.DataModel
             }
             // The "is" check already fails for null, so the null test at the end never changes the
             // result.
-            if (objBOElement is BOTypedElement && CCTSType == UXCCTSTypes.Indicator && objBOElement != null)
+            if (objBOElement is BOTypedElement && CCTSType == UXCCTSTypes.indicator && objBOElement != null)
             {
                 BOCodelist objCodeList = null;
                 if ((objBOElement as BOTypedElement).HasCodelist)
@@ -1261,7 +1261,7 @@ namespace FENVETIX.LS.UIDesigner.Model.Entities.DataModel
         public void CreateCodeListForDedicatedField(string codelistTypeName, string esrNameSpace, DataFieldCodelistTypeType codelistType)
         {
             //only if the CCTS Type is an Indicator, can we create a code list
-            if (CCTSType == UXCCTSTypes.Indicator)
+            if (CCTSType == UXCCTSTypes.indicator)
             {
                 // Any existing code list is always thrown away and replaced, so the check below is
                 // always true. Calling this again rebuilds the list from the given GDT type and
@@ -1320,7 +1320,7 @@ namespace FENVETIX.LS.UIDesigner.Model.Entities.DataModel
                 {
                     return true;
                 }
-                if (CCTSType == UXCCTSTypes.date || CCTSType == UXCCTSTypes.dateTime ||
+                if (CCTSType == UXCCTSTypes.date || CCTSType == UXCCTSTypes.datetime ||
                     CCTSType == UXCCTSTypes.time)
                 {
                     return false;
@@ -1357,23 +1357,23 @@ namespace FENVETIX.LS.UIDesigner.Model.Entities.DataModel
             set
             {
                 UXCCTSTypes cctstype = OberonModelObject.cctsType;
-                if (cctstype == UXCCTSTypes.binaryObject && value != DataFieldTypes.BINARY)
+                if (cctstype == UXCCTSTypes.binaryObject && value != DataFieldTypes.binary)
                 {
                     DisplayMessage.Show("Wrong type assignment. Type needs to be binary for CCTS Type binaryObject");
                 }
-                else if (cctstype == UXCCTSTypes.date && value != DataFieldTypes.DATE)
+                else if (cctstype == UXCCTSTypes.date && value != DataFieldTypes.date)
                 {
                     DisplayMessage.Show("Wrong type assignment. Type needs to be date for CCTS Type date");
                 }
-                else if (cctstype == UXCCTSTypes.dateTime && value != DataFieldTypes.DATETIME)
+                else if (cctstype == UXCCTSTypes.datetime && value != DataFieldTypes.datetime)
                 {
                     DisplayMessage.Show("Wrong type assignment. Type needs to be datetime for CCTS Type datetime");
                 }
-                else if (cctstype == UXCCTSTypes.indicator && value != DataFieldTypes.BOOLEAN)
+                else if (cctstype == UXCCTSTypes.indicator && value != DataFieldTypes.boolean)
                 {
                     DisplayMessage.Show("Wrong type assignment. Type needs to be boolean for CCTS Type indicator");
                 }
-                else if (cctstype == UXCCTSTypes.time && value != DataFieldTypes.TIME)
+                else if (cctstype == UXCCTSTypes.time && value != DataFieldTypes.time)
                 {
                     DisplayMessage.Show("Wrong type assignment. Type needs to be time for CCTS Type time");
                 }
@@ -1381,7 +1381,7 @@ namespace FENVETIX.LS.UIDesigner.Model.Entities.DataModel
                    cctstype == UXCCTSTypes.measure || cctstype == UXCCTSTypes.numeric ||
                    cctstype == UXCCTSTypes.quantity || cctstype == UXCCTSTypes.rate ||
                    cctstype == UXCCTSTypes.value) && (
-                   value != DataFieldTypes.INTEGER && value != DataFieldTypes.FLOAT))
+                   value != DataFieldTypes.integer && value != DataFieldTypes.@float))
                 {
                     DisplayMessage.Show("Wrong type assignment. Type can be set as integer or float for current CCTS Type");
                 }
@@ -1609,11 +1609,11 @@ namespace FENVETIX.LS.UIDesigner.Model.Entities.DataModel
                 }
                 SetProperties(boElement, false, false);
             }
-            else if (OberonModelObject.isDedicatedField && CCTSType == UXCCTSTypes.Indicator)
+            else if (OberonModelObject.isDedicatedField && CCTSType == UXCCTSTypes.indicator)
             {
                 if (m_objCodeList == null)
                 {
-                    CreateCodeListForDedicatedField(this.GDTType, this.GDTNamespace, DataFieldCodelistTypeType.STATIC);
+                    CreateCodeListForDedicatedField(this.GDTType, this.GDTNamespace, DataFieldCodelistTypeType.@static);
                 }
             }
             BindingStatus = DataFieldBindingStatus.OK;            
@@ -1791,7 +1791,7 @@ namespace FENVETIX.LS.UIDesigner.Model.Entities.DataModel
 
         [Description("If true, switch off the key-packaging of the runtime (XML with source type information) to provide the raw UUID value of the thing instance")]
         [DisplayName("Use RawValue On ThingNavigation")]
-        [BrowsableProperty("CCTSType",UXCCTSTypes.Identifier)]
+        [BrowsableProperty("CCTSType",UXCCTSTypes.identifier)]
         public bool UseRawValueOnThingNavigation
         {
             get
@@ -1848,17 +1848,17 @@ namespace FENVETIX.LS.UIDesigner.Model.Entities.DataModel
                     // Only one of these branches runs. When a field changes from Identifier to
                     // some other type, its thing type is cleared, but a change to or from
                     // Indicator takes priority over that branch.
-                    if (value == UXCCTSTypes.Indicator && oldValue != UXCCTSTypes.Indicator && IsDedicated)
+                    if (value == UXCCTSTypes.indicator && oldValue != UXCCTSTypes.indicator && IsDedicated)
                     {
                         // If its an indicator ccts type and is a dedicated field, then create a codelist for that field
-                        this.CreateCodeListForDedicatedField(this.OberonModelObject.gdtType, this.OberonModelObject.gdtNamespace, DataFieldCodelistTypeType.STATIC);
+                        this.CreateCodeListForDedicatedField(this.OberonModelObject.gdtType, this.OberonModelObject.gdtNamespace, DataFieldCodelistTypeType.@static);
                     }
-                    else if (value != UXCCTSTypes.Indicator && oldValue == UXCCTSTypes.Indicator)
+                    else if (value != UXCCTSTypes.indicator && oldValue == UXCCTSTypes.indicator)
                     {
                         m_objCodeList = null;
                         OberonModelObject.Codelist = null;
                     }
-                    else if (value != UXCCTSTypes.Identifier && oldValue == UXCCTSTypes.Identifier)
+                    else if (value != UXCCTSTypes.identifier && oldValue == UXCCTSTypes.identifier)
                     {
                         ThingType = null;
                         OberonModelObject.thingType = null;
@@ -1989,10 +1989,10 @@ namespace FENVETIX.LS.UIDesigner.Model.Entities.DataModel
             OberonModelObject.gdtType = strValue;
             // Changing the GDT type or namespace of an indicator field rebuilds its static code
             // list once both values are present.
-            if (OberonModelObject.cctsType == UXCCTSTypes.Indicator && !string.IsNullOrEmpty(OberonModelObject.gdtNamespace) && !string.IsNullOrEmpty(OberonModelObject.gdtType))
+            if (OberonModelObject.cctsType == UXCCTSTypes.indicator && !string.IsNullOrEmpty(OberonModelObject.gdtNamespace) && !string.IsNullOrEmpty(OberonModelObject.gdtType))
             {
                 CreateCodeListForDedicatedField(OberonModelObject.gdtType, OberonModelObject.gdtNamespace,
-                    DataFieldCodelistTypeType.STATIC);
+                    DataFieldCodelistTypeType.@static);
             }
             RaisePropertyChanged("GDTType", m_OldValue, strValue);
         }
@@ -2010,10 +2010,10 @@ namespace FENVETIX.LS.UIDesigner.Model.Entities.DataModel
         {
             m_OldValue = OberonModelObject.gdtNamespace;
             OberonModelObject.gdtNamespace = strValue;
-            if (OberonModelObject.cctsType == UXCCTSTypes.Indicator && !string.IsNullOrEmpty(OberonModelObject.gdtNamespace) && !string.IsNullOrEmpty(OberonModelObject.gdtType))
+            if (OberonModelObject.cctsType == UXCCTSTypes.indicator && !string.IsNullOrEmpty(OberonModelObject.gdtNamespace) && !string.IsNullOrEmpty(OberonModelObject.gdtType))
             {
                 CreateCodeListForDedicatedField(OberonModelObject.gdtType, OberonModelObject.gdtNamespace,
-                    DataFieldCodelistTypeType.STATIC);
+                    DataFieldCodelistTypeType.@static);
             }
             RaisePropertyChanged("GDTNamespace", m_OldValue, strValue);
         }
@@ -2032,23 +2032,23 @@ namespace FENVETIX.LS.UIDesigner.Model.Entities.DataModel
             UXCCTSTypes cctstype = OberonModelObject.cctsType;
             if (cctstype == UXCCTSTypes.binaryObject)
             {
-                OberonModelObject.type = DataFieldTypes.BINARY;
+                OberonModelObject.type = DataFieldTypes.binary;
             }
             else if (cctstype == UXCCTSTypes.date)
             {
-                OberonModelObject.type = DataFieldTypes.DATE;
+                OberonModelObject.type = DataFieldTypes.date;
             }
-            else if (cctstype == UXCCTSTypes.dateTime)
+            else if (cctstype == UXCCTSTypes.datetime)
             {
-                OberonModelObject.type = DataFieldTypes.DATETIME;
+                OberonModelObject.type = DataFieldTypes.datetime;
             }
             else if (cctstype == UXCCTSTypes.indicator)
             {
-                OberonModelObject.type = DataFieldTypes.BOOLEAN;
+                OberonModelObject.type = DataFieldTypes.boolean;
             }
             else if (cctstype == UXCCTSTypes.time)
             {
-                OberonModelObject.type = DataFieldTypes.TIME;
+                OberonModelObject.type = DataFieldTypes.time;
             }
             else if (cctstype == UXCCTSTypes.amount || cctstype == UXCCTSTypes.decimal_ ||
                 cctstype == UXCCTSTypes.measure || cctstype == UXCCTSTypes.numeric ||
@@ -2063,19 +2063,19 @@ namespace FENVETIX.LS.UIDesigner.Model.Entities.DataModel
                     case "short":
                     case "unsignedbyte":
                         {
-                            OberonModelObject.type = DataFieldTypes.INTEGER;
+                            OberonModelObject.type = DataFieldTypes.integer;
                             break;
                         }
                     default:
                         {
-                            OberonModelObject.type = DataFieldTypes.FLOAT;
+                            OberonModelObject.type = DataFieldTypes.@float;
                             break;
                         }
                 }
             }
             else
             {
-                OberonModelObject.type = DataFieldTypes.STRING;
+                OberonModelObject.type = DataFieldTypes.@string;
             }
             // Type reads OberonModelObject.type, so the comparison is against the value that was
             // just assigned.
@@ -2352,7 +2352,7 @@ namespace FENVETIX.LS.UIDesigner.Model.Entities.DataModel
             {
                 // Only indicator fields can have a code list. Every code list property in the grid
                 // depends on this.
-                if (this.CCTSType != UXCCTSTypes.Indicator)
+                if (this.CCTSType != UXCCTSTypes.indicator)
                     return false;
                 else
                     return true;
@@ -2372,7 +2372,7 @@ namespace FENVETIX.LS.UIDesigner.Model.Entities.DataModel
                     return m_objCodeList.CodeListType;
                 }
                 // With no code list, the type is reported as STATIC.
-                return DataFieldCodelistTypeType.STATIC;
+                return DataFieldCodelistTypeType.@static;
             }
             set
             {
@@ -2515,7 +2515,7 @@ namespace FENVETIX.LS.UIDesigner.Model.Entities.DataModel
         }
 
         [Category("Codelist")]
-        [ReadOnlyProperty("CodelistType", DataFieldCodelistTypeType.STATIC, DataFieldCodelistTypeType.DYNAMIC)]
+        [ReadOnlyProperty("CodelistType", DataFieldCodelistTypeType.@static, DataFieldCodelistTypeType.dynamic)]
         [DisplayName("Is caching enabled")]
         [Description("If set to false code list will not be cached. Default value of this property is true.Respected only in HTML5")]
         [BrowsableProperty("CanHaveCodeList", false)]

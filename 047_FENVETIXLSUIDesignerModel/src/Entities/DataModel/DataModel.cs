@@ -266,7 +266,7 @@ namespace FENVETIX.LS.UIDesigner.Model.Entities.DataModel
                 {
                     IDataField oErrorOccuredField = CreateDataField(ERROR_OCCURED_DATAFIELD_NAME, null, false);
                     oErrorOccuredField.BindingStatus = DataFieldBindingStatus.Internal;
-                    oErrorOccuredField.Type = DataFieldTypes.Boolean;
+                    oErrorOccuredField.Type = DataFieldTypes.boolean;
                 }
 
                 // Create TransitionErrorOcccured field if it does not exists
@@ -274,7 +274,7 @@ namespace FENVETIX.LS.UIDesigner.Model.Entities.DataModel
                 {
                     IDataField oTransitionErrorOccuredField = CreateDataField(SEMANTICFIELD_TRANSITION_ERROR_OCCURED, null, false);
                     oTransitionErrorOccuredField.BindingStatus = DataFieldBindingStatus.Internal;
-                    oTransitionErrorOccuredField.Type = DataFieldTypes.String;
+                    oTransitionErrorOccuredField.Type = DataFieldTypes.@string;
                 }
             #endregion
             #region System
@@ -292,7 +292,7 @@ namespace FENVETIX.LS.UIDesigner.Model.Entities.DataModel
                 {
                     IDataField objSessionUrl = objDataStruct.CreateDataField(SESSIONURL_DATAFIELD_NAME, null, false);
                     objSessionUrl.BindingStatus = DataFieldBindingStatus.Internal;
-                    objSessionUrl.Type = DataFieldTypes.String;
+                    objSessionUrl.Type = DataFieldTypes.@string;
                 }
                 #endregion
 
@@ -301,7 +301,7 @@ namespace FENVETIX.LS.UIDesigner.Model.Entities.DataModel
                 {
                     IDataField objMessageMappingContext = objDataStruct.CreateDataField(MSG_MAPPING_CONTEXT, null, false);
                     objMessageMappingContext.BindingStatus = DataFieldBindingStatus.Internal;
-                    objMessageMappingContext.Type = DataFieldTypes.String;
+                    objMessageMappingContext.Type = DataFieldTypes.@string;
                 }
                 #endregion
 
@@ -310,7 +310,7 @@ namespace FENVETIX.LS.UIDesigner.Model.Entities.DataModel
                 {
                     IDataField objOnDemand = objDataStruct.CreateDataField(ON_DEMAND, null, false);
                     objOnDemand.BindingStatus = DataFieldBindingStatus.Internal;
-                    objOnDemand.Type = DataFieldTypes.Boolean;
+                    objOnDemand.Type = DataFieldTypes.boolean;
                 }
                 #endregion
 
@@ -319,7 +319,7 @@ namespace FENVETIX.LS.UIDesigner.Model.Entities.DataModel
                 {
                     IDataField objSaved = objDataStruct.CreateDataField(SAVED_DATAFIELD_NAME, null, false);
                     objSaved.BindingStatus = DataFieldBindingStatus.Internal;
-                    objSaved.Type = DataFieldTypes.Boolean;
+                    objSaved.Type = DataFieldTypes.boolean;
                 }
                 #endregion
 
@@ -328,7 +328,7 @@ namespace FENVETIX.LS.UIDesigner.Model.Entities.DataModel
                 {
                     IDataField objIsPersistent = objDataStruct.CreateDataField(ISPERSISTENT_DATAFIELD_NAME, null, false);
                     objIsPersistent.BindingStatus = DataFieldBindingStatus.Internal;
-                    objIsPersistent.Type = DataFieldTypes.Boolean;
+                    objIsPersistent.Type = DataFieldTypes.boolean;
                 }
                 #endregion
 
@@ -340,7 +340,7 @@ namespace FENVETIX.LS.UIDesigner.Model.Entities.DataModel
                     {
                         IDataField objIsOnlineMode = objDataStruct.CreateDataField(IS_ONLINE_MODE, null, false);
                         objIsOnlineMode.BindingStatus = DataFieldBindingStatus.Internal;
-                        objIsOnlineMode.Type = DataFieldTypes.Boolean;
+                        objIsOnlineMode.Type = DataFieldTypes.boolean;
                     }
                 #endregion
 
@@ -349,7 +349,7 @@ namespace FENVETIX.LS.UIDesigner.Model.Entities.DataModel
                     {
                         IDataField objIsOfflineMode = objDataStruct.CreateDataField(IS_OFFLINE_MODE, null, false);
                         objIsOfflineMode.BindingStatus = DataFieldBindingStatus.Internal;
-                        objIsOfflineMode.Type = DataFieldTypes.Boolean;
+                        objIsOfflineMode.Type = DataFieldTypes.boolean;
                     }
                 #endregion
 
@@ -358,7 +358,7 @@ namespace FENVETIX.LS.UIDesigner.Model.Entities.DataModel
                     {
                         IDataField objDeviceType = objDataStruct.CreateDataField(DEVICE_TYPE, null, false);
                         objDeviceType.BindingStatus = DataFieldBindingStatus.Internal;
-                        objDeviceType.Type = DataFieldTypes.String;
+                        objDeviceType.Type = DataFieldTypes.@string;
                     }
                 #endregion
                 }
@@ -371,7 +371,7 @@ namespace FENVETIX.LS.UIDesigner.Model.Entities.DataModel
                     {
                         IDataField oClientType = objDataStruct.CreateDataField(CLIENT_TYPE, null, false);
                         oClientType.BindingStatus = DataFieldBindingStatus.Internal;
-                        oClientType.Type = DataFieldTypes.String;
+                        oClientType.Type = DataFieldTypes.@string;
                     }
                 }
                 #endregion

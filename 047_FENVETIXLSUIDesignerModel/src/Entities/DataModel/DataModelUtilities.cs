@@ -76,14 +76,14 @@ namespace FENVETIX.LS.UIDesigner.Model.Entities.DataModel
         /// <returns></returns>
         public static bool IsStructureCCTSType(UXCCTSTypes enumCCTSType, string strGDT = null)
         {
-            if (UXCCTSTypes.Amount == enumCCTSType ||
-                UXCCTSTypes.Quantity == enumCCTSType ||
-                UXCCTSTypes.Measure == enumCCTSType)
+            if (UXCCTSTypes.amount == enumCCTSType ||
+                UXCCTSTypes.quantity == enumCCTSType ||
+                UXCCTSTypes.measure == enumCCTSType)
             {
                 return true;
             }
 
-            if (UXCCTSTypes.DateTime == enumCCTSType)
+            if (UXCCTSTypes.datetime == enumCCTSType)
             {
                 if (!string.IsNullOrEmpty(strGDT))
                 {
@@ -112,7 +112,7 @@ namespace FENVETIX.LS.UIDesigner.Model.Entities.DataModel
         /// <param name="blnCreateStructure">indicates whether just a CCTS structure should be created; </param>
         /// <returns>The created base field</returns>
         public static IBaseDataElementType CreateDataModelElementForCCTSType(IDataStructure objParStruct,
-            UXCCTSTypes enumCCTSType = UXCCTSTypes.None, 
+            UXCCTSTypes enumCCTSType = UXCCTSTypes.none, 
             string strName = null, 
             bool blnIsDedicated = false,
             string strGDTNamespace = null, 
@@ -123,24 +123,24 @@ namespace FENVETIX.LS.UIDesigner.Model.Entities.DataModel
             IBaseDataElementType retField = null;
 
             // Enhance the field name
-            string strFieldName = !string.IsNullOrEmpty(strName) ? strName : (blnIsDedicated ? "Dedicated" : string.Empty) + (UXCCTSTypes.None != enumCCTSType ? enumCCTSType.ToString() : string.Empty) + "Field";
-            if (enumCCTSType == UXCCTSTypes.Amount)
+            string strFieldName = !string.IsNullOrEmpty(strName) ? strName : (blnIsDedicated ? "Dedicated" : string.Empty) + (UXCCTSTypes.none != enumCCTSType ? enumCCTSType.ToString() : string.Empty) + "Field";
+            if (enumCCTSType == UXCCTSTypes.amount)
             {
                 retField = CreateAmountField(objParStruct, strFieldName, strGDTType, strGDTNamespace, blnIsDedicated);
             }
-            else if (enumCCTSType == UXCCTSTypes.Measure)
+            else if (enumCCTSType == UXCCTSTypes.measure)
             {
                 retField = CreateMeasureField(objParStruct, strFieldName, strGDTType, strGDTNamespace, blnIsDedicated);
             }
-            else if (enumCCTSType == UXCCTSTypes.Quantity)
+            else if (enumCCTSType == UXCCTSTypes.quantity)
             {
                 retField = CreateQuantityField(objParStruct, strFieldName, strGDTType, strGDTNamespace, blnIsDedicated);
             }
-            else if (enumCCTSType == UXCCTSTypes.DateTime && LOCAL_DATETIMEGDT.Equals(strGDTType))
+            else if (enumCCTSType == UXCCTSTypes.datetime && LOCAL_DATETIMEGDT.Equals(strGDTType))
             {
                 retField = CreateLOCALDateTimeField(objParStruct, strFieldName, strGDTType, strGDTNamespace, blnIsDedicated);
             }
-            else if (enumCCTSType == UXCCTSTypes.DateTime && LOCALNORMALISED_DATETIMEGDT.Equals(strGDTType))
+            else if (enumCCTSType == UXCCTSTypes.datetime && LOCALNORMALISED_DATETIMEGDT.Equals(strGDTType))
             {
                 retField = CreateLOCALNORMALISEDDateTimeField(objParStruct, strFieldName, strGDTType, strGDTNamespace, blnIsDedicated);
             }
@@ -168,7 +168,7 @@ namespace FENVETIX.LS.UIDesigner.Model.Entities.DataModel
 
             // A dedicated Code field gets a text code list built from the GDT; any other field has
             // its existing code list removed.
-            if (retField != null && retField.CCTSType == UXCCTSTypes.Code && blnIsDedicated != false)   
+            if (retField != null && retField.CCTSType == UXCCTSTypes.code && blnIsDedicated != false)   
             {    
                 (retField as IDataField).CreateCodeListForDedicatedField(strGDTType, strGDTNamespace, DataFieldCodelistTypeType.TextCodeList);   
             }   
@@ -194,7 +194,7 @@ namespace FENVETIX.LS.UIDesigner.Model.Entities.DataModel
         internal static void CreateCodeList(IDataField retField, string gdtType, string gdtNameSpace)
         {
             // Only dedicated Code fields get a code list; any other field is left as it is.
-            if (retField != null && retField.CCTSType == UXCCTSTypes.Code && retField.IsDedicated)
+            if (retField != null && retField.CCTSType == UXCCTSTypes.code && retField.IsDedicated)
             {
                 retField.CreateCodeListForDedicatedField(gdtType, gdtNameSpace, DataFieldCodelistTypeType.TextCodeList);
             }
@@ -207,9 +207,9 @@ namespace FENVETIX.LS.UIDesigner.Model.Entities.DataModel
         internal static IDataStructure CreateAmountField(IDataStructure objParStruct, string strName, string gdtType, string gdtNameSpace, bool blnIsDedicated = false)
         {
             IDataStructure retField = objParStruct.CreateStructure(strName, blnIsDedicated);
-            SetCCTSType(retField, UXCCTSTypes.Amount.ToString(), false);
-            retField.CreateDataField("content", UXCCTSTypes.Amount.ToString(), blnIsDedicated);
-            IDataField fieldCode = retField.CreateDataField("Code", UXCCTSTypes.Code.ToString(), blnIsDedicated);
+            SetCCTSType(retField, UXCCTSTypes.amount.ToString(), false);
+            retField.CreateDataField("content", UXCCTSTypes.amount.ToString(), blnIsDedicated);
+            IDataField fieldCode = retField.CreateDataField("Code", UXCCTSTypes.code.ToString(), blnIsDedicated);
             CreateCodeList(fieldCode, gdtType, gdtNameSpace);
 
             return retField;
@@ -218,9 +218,9 @@ namespace FENVETIX.LS.UIDesigner.Model.Entities.DataModel
         internal static IDataStructure CreateMeasureField(IDataStructure objParStruct, string strName, string gdtType, string gdtNameSpace, bool blnIsDedicated = false)
         {
             IDataStructure retField = objParStruct.CreateStructure(strName, blnIsDedicated);
-            SetCCTSType(retField, UXCCTSTypes.Measure.ToString(), false);
-            retField.CreateDataField("content", UXCCTSTypes.Measure.ToString(), blnIsDedicated);
-            IDataField fieldCode = retField.CreateDataField("Code", UXCCTSTypes.Code.ToString(), blnIsDedicated);
+            SetCCTSType(retField, UXCCTSTypes.measure.ToString(), false);
+            retField.CreateDataField("content", UXCCTSTypes.measure.ToString(), blnIsDedicated);
+            IDataField fieldCode = retField.CreateDataField("Code", UXCCTSTypes.code.ToString(), blnIsDedicated);
             CreateCodeList(fieldCode, gdtType, gdtNameSpace);
 
             return retField;
@@ -229,9 +229,9 @@ namespace FENVETIX.LS.UIDesigner.Model.Entities.DataModel
         internal static IDataStructure CreateQuantityField(IDataStructure objParStruct, string strName, string gdtType, string gdtNameSpace, bool blnIsDedicated = false)
         {
             IDataStructure retField = objParStruct.CreateStructure(strName, blnIsDedicated);
-            SetCCTSType(retField, UXCCTSTypes.Quantity.ToString(), false);
-            retField.CreateDataField("content", UXCCTSTypes.Quantity.ToString(), blnIsDedicated);
-            IDataField fieldCode = retField.CreateDataField("Code", UXCCTSTypes.Code.ToString(), blnIsDedicated);
+            SetCCTSType(retField, UXCCTSTypes.quantity.ToString(), false);
+            retField.CreateDataField("content", UXCCTSTypes.quantity.ToString(), blnIsDedicated);
+            IDataField fieldCode = retField.CreateDataField("Code", UXCCTSTypes.code.ToString(), blnIsDedicated);
             CreateCodeList(fieldCode, gdtType, gdtNameSpace);
 
             return retField;
@@ -244,12 +244,12 @@ namespace FENVETIX.LS.UIDesigner.Model.Entities.DataModel
         internal static IDataStructure CreateLOCALDateTimeField(IDataStructure objParStruct, string strName, string gdtType, string gdtNameSpace, bool blnIsDedicated = false)
         {
             IDataStructure retField = objParStruct.CreateStructure(strName, blnIsDedicated);
-            SetCCTSType(retField, UXCCTSTypes.DateTime.ToString(), false);
-            retField.CreateDataField("content", UXCCTSTypes.DateTime.ToString(), blnIsDedicated);
-            IDataField fieldCode = retField.CreateDataField("timeZoneCode", UXCCTSTypes.Code.ToString(), blnIsDedicated);
+            SetCCTSType(retField, UXCCTSTypes.datetime.ToString(), false);
+            retField.CreateDataField("content", UXCCTSTypes.datetime.ToString(), blnIsDedicated);
+            IDataField fieldCode = retField.CreateDataField("timeZoneCode", UXCCTSTypes.code.ToString(), blnIsDedicated);
             CreateCodeList(fieldCode, gdtType, gdtNameSpace);
             IDataField fieldDSTI = retField.CreateDataField("daylightSavingTimeIndicator", string.Empty, blnIsDedicated);
-            fieldDSTI.Type = DataFieldTypes.Boolean;
+            fieldDSTI.Type = DataFieldTypes.boolean;
 
             return retField;
         }
@@ -257,9 +257,9 @@ namespace FENVETIX.LS.UIDesigner.Model.Entities.DataModel
         internal static IDataStructure CreateLOCALNORMALISEDDateTimeField(IDataStructure objParStruct, string strName, string gdtType, string gdtNameSpace, bool blnIsDedicated = false)
         {
             IDataStructure retField = objParStruct.CreateStructure(strName, blnIsDedicated);
-            SetCCTSType(retField, UXCCTSTypes.DateTime.ToString(), false);
-            retField.CreateDataField("content", UXCCTSTypes.DateTime.ToString(), blnIsDedicated);
-            IDataField fieldCode = retField.CreateDataField("timeZoneCode", UXCCTSTypes.Code.ToString(), blnIsDedicated);
+            SetCCTSType(retField, UXCCTSTypes.datetime.ToString(), false);
+            retField.CreateDataField("content", UXCCTSTypes.datetime.ToString(), blnIsDedicated);
+            IDataField fieldCode = retField.CreateDataField("timeZoneCode", UXCCTSTypes.code.ToString(), blnIsDedicated);
             CreateCodeList(fieldCode, gdtType, gdtNameSpace);
 
             return retField;            

@@ -421,7 +421,7 @@ namespace FENVETIX.LS.UIDesigner.Model.Entities.DataModel
 
             set
             {
-                if (value == DataLoadingType.Standard)
+                if (value == DataLoadingType.standard)
                 {
                     this.DisableBackendSerialization = false;
                     if (!this.DisableBackendSerialization)

@@ -92,7 +92,7 @@ namespace FENVETIX.LS.UIDesigner.Model.Entities.DataModel
                 {
                     case RALDeterminationType.none:
                         return DeterminationType.None;
-                    case RALDeterminationType.manual:
+                    case RALDeterminationType.Manual:
                         return DeterminationType.Manual;
                     default:
                         return DeterminationType.Auto;
@@ -122,7 +122,7 @@ namespace FENVETIX.LS.UIDesigner.Model.Entities.DataModel
                             }
                             else
                             {
-                                ReadAccessLoggingType.determinationType = FENVETIX.LS.UI.Core.Model.RALDeterminationType.manual;
+                                ReadAccessLoggingType.determinationType = FENVETIX.LS.UI.Core.Model.RALDeterminationType.Manual;
                             }                                                                                                                
                         }
                         break;
@@ -152,7 +152,7 @@ namespace FENVETIX.LS.UIDesigner.Model.Entities.DataModel
                                     // BO key binding path change is raised while the old type is
                                     // still in place.
                                     ClearProperties();
-                                    ReadAccessLoggingType.determinationType = FENVETIX.LS.UI.Core.Model.RALDeterminationType.auto;
+                                    ReadAccessLoggingType.determinationType = FENVETIX.LS.UI.Core.Model.RALDeterminationType.Auto;
                                 }
                                 else
                                 {
@@ -181,8 +181,8 @@ namespace FENVETIX.LS.UIDesigner.Model.Entities.DataModel
             get
             {
                 // The key path is shown for Auto and Manual and hidden for None.
-                if ((ReadAccessLoggingType.determinationType == RALDeterminationType.manual) ||
-                    (ReadAccessLoggingType.determinationType == RALDeterminationType.auto))
+                if ((ReadAccessLoggingType.determinationType == RALDeterminationType.Manual) ||
+                    (ReadAccessLoggingType.determinationType == RALDeterminationType.Auto))
                 
                     return true;
 
@@ -196,7 +196,7 @@ namespace FENVETIX.LS.UIDesigner.Model.Entities.DataModel
             get
             {
                 // The sensitive attribute list is shown only for Manual.
-                if (ReadAccessLoggingType.determinationType == RALDeterminationType.manual)
+                if (ReadAccessLoggingType.determinationType == RALDeterminationType.Manual)
                     return true;
 
                 return false;

@@ -100,7 +100,7 @@ namespace FENVETIX.LS.UIDesigner.Model.Entities.Floorplans
                     UXView.SetPatternType(PatternType.QuickActivityWithTasks);
                 else if (value == FloorplanType.QuickActivity)
                 {
-                    UXView.SetPatternType(PatternType.QuickActivity);
+                    UXView.SetPatternType(PatternType.quickActivity);
                 }
 
                 // The event carries an empty property name, and its old value is a PatternType

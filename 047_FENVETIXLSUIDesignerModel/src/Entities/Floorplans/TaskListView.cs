@@ -55,9 +55,9 @@ namespace FENVETIX.LS.UIDesigner.Model.Entities.Floorplans
         public override ModelEntity GetOberonModel()
         {
             base.GetOberonModel();
-            if (UXComponent.componentType != UXComponentType.TASK_LIST_VIEW)
+            if (UXComponent.componentType != UXComponentType.tasklistView)
             {
-                UXComponent.componentType = UXComponentType.TASK_LIST_VIEW;
+                UXComponent.componentType = UXComponentType.tasklistView;
             }
             return UXComponent;
         }

@@ -279,7 +279,7 @@ namespace FENVETIX.LS.UIDesigner.Model.Entities.Panes
             {
                 // Panes without a BasePaneType report PLAIN.
                 return
-                IsBasePaneType ? BasePaneType.bodyStyle : PaneBodyStyleType.PLAIN;
+                IsBasePaneType ? BasePaneType.bodyStyle : PaneBodyStyleType.Plain;
             }
             set
             {
@@ -759,7 +759,7 @@ namespace FENVETIX.LS.UIDesigner.Model.Entities.Panes
             get
             {
                 // Without a BasePaneType the mode reads as ALL and writes are dropped.
-                return BasePaneType != null ? BasePaneType.SupportedModes : ExecutionModes.ALL;
+                return BasePaneType != null ? BasePaneType.SupportedModes : ExecutionModes.All;
             }
             set
             {

@@ -231,7 +231,7 @@ namespace FENVETIX.LS.UIDesigner.Model.Entities.Panes
             // tree.
             m_CollectList = new AdvancedListPane(this);
 
-            BrowseAndCollectPaneType.orientation = OBERON.OrientationType.Vertical;
+            BrowseAndCollectPaneType.orientation = OBERON.OrientationType.vertical;
         }
 
         /// <summary>

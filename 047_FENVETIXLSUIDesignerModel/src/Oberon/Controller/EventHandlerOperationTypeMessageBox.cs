@@ -206,7 +206,7 @@ namespace FENVETIX.LS.UIDesigner.Model.Oberon.Controller
                 }
                 else if (value == UXMessageBoxTypes.MessageToast)
                 {
-                    UXEventHandlerOperationTypeMessageBox.messageBoxButtonSyle = UXMessageBoxButtonStyles.OKCancel;
+                    UXEventHandlerOperationTypeMessageBox.messageBoxButtonSyle = UXMessageBoxButtonStyles.OkCancel;
                 }
                 ConfigureButtonBasedOnStyle();
                 // Handlers are cleared after reconfiguring; the list must already exist, which
@@ -351,7 +351,7 @@ namespace FENVETIX.LS.UIDesigner.Model.Oberon.Controller
             }
             else if (UXEventHandlerOperationTypeMessageBox.messageBoxType == UXMessageBoxTypes.MessageToast)
             {            
-                UXEventHandlerOperationTypeMessageBox.messageBoxButtonSyle = UXMessageBoxButtonStyles.OKCancel;            
+                UXEventHandlerOperationTypeMessageBox.messageBoxButtonSyle = UXMessageBoxButtonStyles.OkCancel;            
             }
         }
 
@@ -415,7 +415,7 @@ namespace FENVETIX.LS.UIDesigner.Model.Oberon.Controller
 
             switch (UXEventHandlerOperationTypeMessageBox.messageBoxButtonSyle)
             {
-                case UXMessageBoxButtonStyles.OKCancel:
+                case UXMessageBoxButtonStyles.OkCancel:
                 case UXMessageBoxButtonStyles.YesNo:
 
                     if (button2 != null)
@@ -495,7 +495,7 @@ namespace FENVETIX.LS.UIDesigner.Model.Oberon.Controller
 
             switch (UXEventHandlerOperationTypeMessageBox.messageBoxButtonSyle)
             {
-                case UXMessageBoxButtonStyles.OK:
+                case UXMessageBoxButtonStyles.Ok:
                 case UXMessageBoxButtonStyles.None:
 
                     // For OK and None the label is the enum name itself, "OK" or "None".
@@ -503,7 +503,7 @@ namespace FENVETIX.LS.UIDesigner.Model.Oberon.Controller
                     button2 = button3 = null;
                     break;
 
-                case UXMessageBoxButtonStyles.OKCancel:
+                case UXMessageBoxButtonStyles.OkCancel:
 
                     button1.Label.Text = OK;
 
@@ -579,7 +579,7 @@ namespace FENVETIX.LS.UIDesigner.Model.Oberon.Controller
             UXEventHandlerOperationTypeMessageBox.name = Parent.GenerateName(typeof(EventHandlerOperationTypeMessageBox));
             UXEventHandlerOperationTypeMessageBox.messageBoxButtonSyleSpecified = true;
             UXEventHandlerOperationTypeMessageBox.messageBoxType = UXMessageBoxTypes.MessageToast;
-            UXEventHandlerOperationTypeMessageBox.messageBoxButtonSyle = UXMessageBoxButtonStyles.OKCancel;
+            UXEventHandlerOperationTypeMessageBox.messageBoxButtonSyle = UXMessageBoxButtonStyles.OkCancel;
 
             // Button 1 is created before button 2 so GenerateName hands them Button1 and Button2
             // in that order.

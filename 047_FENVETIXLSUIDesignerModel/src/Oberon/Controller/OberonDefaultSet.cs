@@ -712,7 +712,7 @@ namespace FENVETIX.LS.UIDesigner.Model.Oberon.Controller
                 {
                     foreach (IInportType inPort in floorPlan.ControllerInterface.InPorts)
                     {
-                        if (inPort.InportSignificance != UXInPortSignificance.None &&
+                        if (inPort.InportSignificance != UXInPortSignificance.none &&
                             inPort.DefaultSet == Name)
                         {
                             return true;

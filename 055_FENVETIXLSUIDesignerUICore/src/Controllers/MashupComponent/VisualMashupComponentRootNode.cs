@@ -322,7 +322,7 @@ namespace FENVETIX.LS.UIDesigner.UICore.Controllers.MashupComponent
                         if (regEx.IsMatch(repPath))
                         {
                             // In-screen mashups are refused; any other view style gets embedded.
-                            if (mshpComponent.ViewStyle != MashupViewStyleType.IN_SCREEN)
+                            if (mshpComponent.ViewStyle != MashupViewStyleType.inScreen)
                             {
                                 // Adding the component to the floorplan raises the model-added
                                 // event, and that event adds the tree node.

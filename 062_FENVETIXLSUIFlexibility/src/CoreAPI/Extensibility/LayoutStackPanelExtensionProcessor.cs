@@ -46,7 +46,7 @@ namespace FENVETIX.LS.UI.Flexibility.CoreAPI.Extensibility
             }
 
             string extendedBy = extensionField.ExtendedBy;
-            UXCCTSTypes fieldCCTSType = UXCCTSTypes.NONE;
+            UXCCTSTypes fieldCCTSType = UXCCTSTypes.none;
             // The CCTS type is taken only from data fields and data structures. Any other data
             // element kind keeps NONE.
             if (dataField is UXDataFieldType)

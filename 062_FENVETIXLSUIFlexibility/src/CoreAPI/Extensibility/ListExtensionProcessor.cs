@@ -69,7 +69,7 @@ namespace FENVETIX.LS.UI.Flexibility.CoreAPI.Extensibility
 
             // The CCTS type is taken only from data fields and data structures. Any other data
             // element kind keeps NONE.
-            UXCCTSTypes cctsType = UXCCTSTypes.NONE;
+            UXCCTSTypes cctsType = UXCCTSTypes.none;
             if (dataField is UXDataFieldType)
             {
                 cctsType = ((UXDataFieldType)dataField).cctsType;
@@ -208,7 +208,7 @@ namespace FENVETIX.LS.UI.Flexibility.CoreAPI.Extensibility
             {
                 if (fieldType.Equals("EMAIL_URI"))
                 {
-                    return FENVETIX.LS.UI.Core.Model.LinkStyleType.EMAIL;
+                    return FENVETIX.LS.UI.Core.Model.LinkStyleType.Email;
                 }
                 if (fieldType.Equals("WEB_URI"))
                 {

@@ -99,7 +99,7 @@ namespace FENVETIX.LS.UI.Flexibility.ModelChange.ChangeTransactionMerger
 
 							// Calculation fields at the top mean group lines come after the items.
 							// Any other position puts group lines before the items.
-							if (changeType.positionOfCalcFields == ListCalculationFieldPositions.Top)
+							if (changeType.positionOfCalcFields == ListCalculationFieldPositions.TOP)
 		                    {
 		                        list.groupLinesBeforeItems = false;
 		                    }

@@ -129,7 +129,7 @@ namespace FENVETIX.LS.UIDesigner.ComponentModelers.Designers.Views.Panes
             visualCollectPane = new VisualListPane(bacPane.CollectList);
             visualCollectPane.VerticalAlignment = VerticalAlignment.Top;
             //For Vertical Alignment
-            if (bacPane.BrowseAndCollectOrientation == OrientationType.Vertical)
+            if (bacPane.BrowseAndCollectOrientation == OrientationType.vertical)
             {
                 // A fixed 40 px column between the two lists holds the toolbar when they are side
                 // by side.
@@ -191,7 +191,7 @@ namespace FENVETIX.LS.UIDesigner.ComponentModelers.Designers.Views.Panes
                 // Only the toolbar grid for the current orientation was created by
                 // ConstructBodyElement; the other one is null or left over, so the branch must
                 // follow the current orientation.
-                if (bacPane.BrowseAndCollectOrientation == OrientationType.Vertical)
+                if (bacPane.BrowseAndCollectOrientation == OrientationType.vertical)
                 {
                     AddImagesInVerticalAllignment();
                 }

@@ -180,7 +180,7 @@ namespace FENVETIX.LS.UIDesigner.Model.UIEditors.EH_ConfigEditors.Operations
         private DataTypeKind AnalyseDataType(XElement element, out DataFieldTypes dataFieldType, out IEnumerable<XElement> childElements)
         {
             childElements = null;
-            dataFieldType = DataFieldTypes.String;
+            dataFieldType = DataFieldTypes.@string;
 
             XAttribute typeAttribute = element.Attribute("type");
             if (typeAttribute == null)
@@ -251,14 +251,14 @@ namespace FENVETIX.LS.UIDesigner.Model.UIEditors.EH_ConfigEditors.Operations
         {
             bool success = true;
 
-            dataFieldType = DataFieldTypes.String;
+            dataFieldType = DataFieldTypes.@string;
             if (typeName == "xs:string")
             {
-                dataFieldType = DataFieldTypes.String;
+                dataFieldType = DataFieldTypes.@string;
             }
             else if (typeName == "xs:base64Binary")
             {
-                dataFieldType = DataFieldTypes.Binary;
+                dataFieldType = DataFieldTypes.binary;
             }
             else if (typeName == "xs:decimal")
             {
@@ -266,23 +266,23 @@ namespace FENVETIX.LS.UIDesigner.Model.UIEditors.EH_ConfigEditors.Operations
             }
             else if (typeName == "xs:time")
             {
-                dataFieldType = DataFieldTypes.Time;
+                dataFieldType = DataFieldTypes.time;
             }
             else if (typeName == "xs:date")
             {
-                dataFieldType = DataFieldTypes.Date;
+                dataFieldType = DataFieldTypes.date;
             }
             else if (typeName == "xs:dateTime")
             {
-                dataFieldType = DataFieldTypes.DateTime;
+                dataFieldType = DataFieldTypes.datetime;
             }
             else if (typeName == "xs:boolean")
             {
-                dataFieldType = DataFieldTypes.Boolean;
+                dataFieldType = DataFieldTypes.boolean;
             }
             else if (typeName == "xs:int")
             {
-                dataFieldType = DataFieldTypes.Integer;
+                dataFieldType = DataFieldTypes.integer;
             }
             else if (typeName == "xs:double")
             {
@@ -291,7 +291,7 @@ namespace FENVETIX.LS.UIDesigner.Model.UIEditors.EH_ConfigEditors.Operations
             }
             else if (typeName.StartsWith("xs:"))
             {
-                dataFieldType = DataFieldTypes.String;
+                dataFieldType = DataFieldTypes.@string;
             }
             else
             {

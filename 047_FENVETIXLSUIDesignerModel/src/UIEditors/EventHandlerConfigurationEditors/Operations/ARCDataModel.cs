@@ -186,7 +186,7 @@ namespace FENVETIX.LS.UIDesigner.Model.UIEditors.EventHandlerConfigurationEditor
         private ARCDataModel.DataTypeKind AnalyseDataType(XElement element, out DataFieldTypes dataFieldType, out IEnumerable<XElement> childElements)
         {
             childElements = null;
-            dataFieldType = DataFieldTypes.String;
+            dataFieldType = DataFieldTypes.@string;
             XAttribute typeAttribute = element.Attribute((XName)"type");
             if (typeAttribute == null)
             {
@@ -249,14 +249,14 @@ namespace FENVETIX.LS.UIDesigner.Model.UIEditors.EventHandlerConfigurationEditor
         private bool DetermineDataFieldType(string typeName, out DataFieldTypes dataFieldType)
         {
             bool isKnownType = true;
-            dataFieldType = DataFieldTypes.String;
+            dataFieldType = DataFieldTypes.@string;
             if (typeName == "xs:string")
             {
-                dataFieldType = DataFieldTypes.String;
+                dataFieldType = DataFieldTypes.@string;
             }
             else if (typeName == "xs:base64Binary")
             {
-                dataFieldType = DataFieldTypes.Binary;
+                dataFieldType = DataFieldTypes.binary;
             }
             else if (typeName == "xs:decimal")
             {
@@ -264,23 +264,23 @@ namespace FENVETIX.LS.UIDesigner.Model.UIEditors.EventHandlerConfigurationEditor
             }
             else if (typeName == "xs:time")
             {
-                dataFieldType = DataFieldTypes.Time;
+                dataFieldType = DataFieldTypes.time;
             }
             else if (typeName == "xs:date")
             {
-                dataFieldType = DataFieldTypes.Date;
+                dataFieldType = DataFieldTypes.date;
             }
             else if (typeName == "xs:dateTime")
             {
-                dataFieldType = DataFieldTypes.DateTime;
+                dataFieldType = DataFieldTypes.datetime;
             }
             else if (typeName == "xs:boolean")
             {
-                dataFieldType = DataFieldTypes.Boolean;
+                dataFieldType = DataFieldTypes.boolean;
             }
             else if (typeName == "xs:int")
             {
-                dataFieldType = DataFieldTypes.Integer;
+                dataFieldType = DataFieldTypes.integer;
             }
             else if (typeName == "xs:double")
             {
@@ -289,7 +289,7 @@ namespace FENVETIX.LS.UIDesigner.Model.UIEditors.EventHandlerConfigurationEditor
             }
             else if (typeName.StartsWith("xs:"))
             {
-                dataFieldType = DataFieldTypes.String;
+                dataFieldType = DataFieldTypes.@string;
             }
             else
             {

@@ -324,7 +324,7 @@ namespace FENVETIX.LS.UIDesigner.ComponentModelers.Designers.Views.Panes.FormPan
                     VisualStaticText vsFormPaneControl = this.visualControl as VisualStaticText;
                     if (staticTxt != null && vsFormPaneControl != null)
                     {
-                        if (staticTxt.Format == FormatType.EMPHASIZED)
+                        if (staticTxt.Format == FormatType.emphasized)
                         {
                             vsFormPaneControl.StaticTextFormat = VisualStaticText.StaticTextFormats.Emphasized;
                         }

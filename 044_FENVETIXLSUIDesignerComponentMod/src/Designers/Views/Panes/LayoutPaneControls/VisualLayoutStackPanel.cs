@@ -81,7 +81,7 @@ namespace FENVETIX.LS.UIDesigner.ComponentModelers.Designers.Views.Panes.LayoutP
                 // Any orientation other than Horizontal, including values outside the enum, falls
                 // through to Vertical.
                 OrientationType panelOrientation = (OrientationType)LayoutStackPanelModel.PanelOrientation;
-                if (panelOrientation == OrientationType.Horizontal)
+                if (panelOrientation == OrientationType.horizontal)
                 {
                     sp.Orientation = Orientation.Horizontal;
                 }
@@ -252,11 +252,11 @@ namespace FENVETIX.LS.UIDesigner.ComponentModelers.Designers.Views.Panes.LayoutP
                     // matches neither name leaves the orientation unchanged.
                     if (e.PropertyName == LayoutStackPanel.OrientationProperty)
                     {
-                        if (e.NewValue.ToString() == ((OrientationType)OrientationType.Horizontal).ToString())
+                        if (e.NewValue.ToString() == ((OrientationType)OrientationType.horizontal).ToString())
                         {
                             this.sp.Orientation = Orientation.Horizontal;
                         }
-                        else if (e.NewValue.ToString() == ((OrientationType)OrientationType.Vertical).ToString())
+                        else if (e.NewValue.ToString() == ((OrientationType)OrientationType.vertical).ToString())
                         {
                             this.sp.Orientation = Orientation.Vertical;
                         }

@@ -121,19 +121,19 @@ namespace FENVETIX.LS.UIDesigner.ComponentModelers.Designers.Views.Panes.LayoutP
                     // Null groups and alignments other than these four are dropped.
                     foreach (ItemGroup itmGrp in toolbar.ItemGroups)
                     {
-                        if (itmGrp != null && itmGrp.Alignment == HorizontalAlignmentType.Left)
+                        if (itmGrp != null && itmGrp.Alignment == HorizontalAlignmentType.left)
                         {
                             leftAlignedItmGrps.Add(itmGrp);
                         }
-                        else if (itmGrp != null && itmGrp.Alignment == HorizontalAlignmentType.Right)
+                        else if (itmGrp != null && itmGrp.Alignment == HorizontalAlignmentType.right)
                         {
                             rightAlignedItmGrps.Add(itmGrp);
                         }
-                        else if (itmGrp != null && itmGrp.Alignment == HorizontalAlignmentType.Center)
+                        else if (itmGrp != null && itmGrp.Alignment == HorizontalAlignmentType.center)
                         {
                             centerAlignedItmGrps.Add(itmGrp);
                         }
-                        else if (itmGrp != null && itmGrp.Alignment == HorizontalAlignmentType.Stretch)
+                        else if (itmGrp != null && itmGrp.Alignment == HorizontalAlignmentType.stretch)
                         {
                             stretchAlignedItmGrps.Add(itmGrp);
                         }
