@@ -160,67 +160,67 @@ namespace FENVETIX.LS.UIDesigner.Model
             string strValue = "None";
             switch (cctsType)
             {
-                case CctsTypes.Amount:
+                case CctsTypes.amount:
                     strValue = "Amount";
                     break;
-                case CctsTypes.BinaryObject:
+                case CctsTypes.binaryObject:
                     strValue = "BinaryObject";
                     break;
-                case CctsTypes.Code:
+                case CctsTypes.code:
                     strValue = "Code";
                     break;
-                case CctsTypes.Date:
+                case CctsTypes.date:
                     strValue = "Date";
                     break;
-                case CctsTypes.Datetime:
+                case CctsTypes.datetime:
                     strValue = "Datetime";
                     break;
-                case CctsTypes.Description:
+                case CctsTypes.description:
                     strValue = "Description";
                     break;
-                case CctsTypes.Duration:
+                case CctsTypes.duration:
                     strValue = "Duration";
                     break;
-                case CctsTypes.Identifier:
+                case CctsTypes.identifier:
                     strValue = "Identifier";
                     break;
-                case CctsTypes.Indicator:
+                case CctsTypes.indicator:
                     strValue = "Indicator";
                     break;
-                case CctsTypes.Measure:
+                case CctsTypes.measure:
                     strValue = "Measure";
                     break;
-                case CctsTypes.Name:
+                case CctsTypes.name:
                     strValue = "Name";
                     break;
-                case CctsTypes.None:
+                case CctsTypes.none:
                     strValue = "None";
                     break;
-                case CctsTypes.Note:
+                case CctsTypes.note:
                     strValue = "Note";
                     break;
-                case CctsTypes.Numeric:
+                case CctsTypes.numeric:
                     strValue = "Numeric";
                     break;
-                case CctsTypes.Percent:
+                case CctsTypes.percent:
                     strValue = "Percent";
                     break;
-                case CctsTypes.Quantity:
+                case CctsTypes.quantity:
                     strValue = "Quantity";
                     break;
-                case CctsTypes.Ratio:
+                case CctsTypes.ratio:
                     strValue = "Ratio";
                     break;
-                case CctsTypes.Text:
+                case CctsTypes.text:
                     strValue = "Text";
                     break;
-                case CctsTypes.Time:
+                case CctsTypes.time:
                     strValue = "Time";
                     break;
-                case CctsTypes.Uri:
+                case CctsTypes.uri:
                     strValue = "Uri";
                     break;
-                case CctsTypes.Value:
+                case CctsTypes.value:
                     strValue = "Value";
                     break;
             }
@@ -230,71 +230,71 @@ namespace FENVETIX.LS.UIDesigner.Model
         public static CctsTypes ToUXCCTSTypes(string cctsType)
         {
             // The match is exact and case-sensitive. Any other string, including null, gives None.
-            CctsTypes type = CctsTypes.None;
+            CctsTypes type = CctsTypes.none;
             switch (cctsType)
             {
                 case "Amount":
-                    type = CctsTypes.Amount;
+                    type = CctsTypes.amount;
                     break;
                 case "BinaryObject":
-                    type = CctsTypes.BinaryObject;
+                    type = CctsTypes.binaryObject;
                     break;
                 case "Code":
-                    type = CctsTypes.Code;
+                    type = CctsTypes.code;
                     break;
                 case "Date":
-                    type = CctsTypes.Date;
+                    type = CctsTypes.date;
                     break;
                 case "Datetime":
-                    type = CctsTypes.Datetime;
+                    type = CctsTypes.datetime;
                     break;
                 case "Description":
-                    type = CctsTypes.Description;
+                    type = CctsTypes.description;
                     break;
                 case "Duration":
-                    type = CctsTypes.Duration;
+                    type = CctsTypes.duration;
                     break;
                 case "Identifier":
-                    type = CctsTypes.Identifier;
+                    type = CctsTypes.identifier;
                     break;
                 case "Indicator":
-                    type = CctsTypes.Indicator;
+                    type = CctsTypes.indicator;
                     break;
                 case "Measure":
-                    type = CctsTypes.Measure;
+                    type = CctsTypes.measure;
                     break;
                 case "Name":
-                    type = CctsTypes.Name;
+                    type = CctsTypes.name;
                     break;
                 case "None":
-                    type = CctsTypes.None;
+                    type = CctsTypes.none;
                     break;
                 case "Note":
-                    type = CctsTypes.Note;
+                    type = CctsTypes.note;
                     break;
                 case "Numeric":
-                    type = CctsTypes.Numeric;
+                    type = CctsTypes.numeric;
                     break;
                 case "Percent":
-                    type = CctsTypes.Percent;
+                    type = CctsTypes.percent;
                     break;
                 case "Quantity":
-                    type = CctsTypes.Quantity;
+                    type = CctsTypes.quantity;
                     break;
                 case "Ratio":
-                    type = CctsTypes.Ratio;
+                    type = CctsTypes.ratio;
                     break;
                 case "Text":
-                    type = CctsTypes.Text;
+                    type = CctsTypes.text;
                     break;
                 case "Time":
-                    type = CctsTypes.Time;
+                    type = CctsTypes.time;
                     break;
                 case "Uri":
-                    type = CctsTypes.Uri;
+                    type = CctsTypes.uri;
                     break;
                 case "Value":
-                    type = CctsTypes.Value;
+                    type = CctsTypes.value;
                     break;
             }
             return type;

@@ -1668,16 +1668,16 @@ namespace FENVETIX.LS.UIDesigner.Model.Entities.Controls
             // the control-specific fields.
             base.GetOberonModel();
 
-            this.AbstractControlType.Enabled = FENVETIX.LS.UI.Core.Model.Converter.ToDependentPropertyType(m_Enabled);
-            this.AbstractControlType.Visible = FENVETIX.LS.UI.Core.Model.Converter.ToDependentPropertyType(m_Visible);
+            this.AbstractControlType.Enabled = FENVETIX.LS.UIDesigner.Model.Converter.ToDependentPropertyType(m_Enabled);
+            this.AbstractControlType.Visible = FENVETIX.LS.UIDesigner.Model.Converter.ToDependentPropertyType(m_Visible);
 
-            this.AbstractControlType.ToolTip = FENVETIX.LS.UI.Core.Model.Converter.ToDependentPropertyType(m_ToolTip);
-            this.AbstractControlType.Explanation = FENVETIX.LS.UI.Core.Model.Converter.ToDependentPropertyType(m_Explanation);
+            this.AbstractControlType.ToolTip = FENVETIX.LS.UIDesigner.Model.Converter.ToDependentPropertyType(m_ToolTip);
+            this.AbstractControlType.Explanation = FENVETIX.LS.UIDesigner.Model.Converter.ToDependentPropertyType(m_Explanation);
 
-            this.AbstractControlType.BackgroundColor = FENVETIX.LS.UI.Core.Model.Converter.ToDependentPropertyType(m_BackgroundColour);
-            this.AbstractControlType.ForegroundColor = FENVETIX.LS.UI.Core.Model.Converter.ToDependentPropertyType(m_ForegroundColor);
-            this.AbstractControlType.MachineLearningContext = FENVETIX.LS.UI.Core.Model.Converter.ToDependentPropertyType(m_MLContext);
-            this.AbstractControlType.MachineLearningIconColor = FENVETIX.LS.UI.Core.Model.Converter.ToDependentPropertyType(m_MachineLearningIconColor);
+            this.AbstractControlType.BackgroundColor = FENVETIX.LS.UIDesigner.Model.Converter.ToDependentPropertyType(m_BackgroundColour);
+            this.AbstractControlType.ForegroundColor = FENVETIX.LS.UIDesigner.Model.Converter.ToDependentPropertyType(m_ForegroundColor);
+            this.AbstractControlType.MachineLearningContext = FENVETIX.LS.UIDesigner.Model.Converter.ToDependentPropertyType(m_MLContext);
+            this.AbstractControlType.MachineLearningIconColor = FENVETIX.LS.UIDesigner.Model.Converter.ToDependentPropertyType(m_MachineLearningIconColor);
             this.AbstractControlType.Item = (m_CCTSItem != null) ? (m_CCTSItem.GetOberonModel() as AbstractCCTSType) : null;
             this.AbstractControlType.Drag = (m_Drag != null) ? (m_Drag.GetOberonModel() as UXDragDataContainerType) : null;
             this.AbstractControlType.DropTargetDefinitions = (m_DropTargetDefinitions != null) ? (m_DropTargetDefinitions.GetOberonModel() as UXDropTargetDefinitionsType) : null;

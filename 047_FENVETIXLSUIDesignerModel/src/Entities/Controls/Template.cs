@@ -1,4 +1,5 @@
 using FENVETIX.LS.UI.Core.Model;
+using TemplateType = FENVETIX.LS.UI.Core.Model.TemplateType;
 using System;
 using System.Collections;
 using System.Collections.Generic;

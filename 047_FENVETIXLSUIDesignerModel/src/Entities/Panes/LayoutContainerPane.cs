@@ -1,19 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
-using Parameter = FENVETIX.LS.UI.Core.Model.Parameter;
-using ToolbarPosition = FENVETIX.LS.UI.Core.Model.ToolbarPosition;
-using Anchor = FENVETIX.LS.UI.Core.Model.Anchor;
-using AnchorType = FENVETIX.LS.UI.Core.Model.AnchorType;
-using Position = FENVETIX.LS.UI.Core.Model.Position;
-using InteractionComposition = FENVETIX.LS.UI.Core.Model.InteractionComposition;
-using Header = FENVETIX.LS.UI.Core.Model.Header;
-using ObjectStatus = FENVETIX.LS.UI.Core.Model.ObjectStatus;
 
-using ObjectValueStatus = FENVETIX.LS.UI.Core.Model.ObjectValueStatus;
-using ObjectValueMessageType = FENVETIX.LS.UI.Core.Model.ObjectValueMessageType;
-using LabelPosition = FENVETIX.LS.UI.Core.Model.LabelPosition;
-using TableSelection = FENVETIX.LS.UI.Core.Model.TableSelection;
 using System.ComponentModel;
 using FENVETIX.LS.UI.Core.Model;
 using FENVETIX.LS.UIDesigner.Model.Entities.Controller;

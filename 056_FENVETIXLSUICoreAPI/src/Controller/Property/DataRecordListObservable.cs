@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using FENVETIX.LS.UI.Core.API.Model;
-using FENVETIX.LS.UI.Core.Model.Data;
 
 namespace FENVETIX.LS.UI.Core.API.Controller.Property
 {

@@ -3,7 +3,6 @@ using System.Windows.Media;
 using System.Windows;
 using System.Windows.Controls;
 
-using FENVETIX.LS.UI.Core.Model.Factory;
 using FENVETIX.LS.UIDesigner.Model.Constant;
 using FENVETIX.LS.UIDesigner.Model.Core;
 using FENVETIX.LS.UIDesigner.Model.Enums;
