@@ -6,6 +6,6 @@ namespace FENVETIX.LS.UI.Core.Model {
     /// <remarks/>
     [System.Xml.Serialization.XmlIncludeAttribute(typeof(ColorBrushType))]
     [System.Xml.Serialization.XmlIncludeAttribute(typeof(CustomBrushType))]
-    public class BrushType {
+    public class BrushType : ModelEntity {
     }
 }

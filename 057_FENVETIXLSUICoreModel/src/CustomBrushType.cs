@@ -8,23 +8,7 @@ namespace FENVETIX.LS.UI.Core.Model {
     public class CustomBrushType : BrushType {
         
         /// <remarks/>
-        [System.Xml.Serialization.XmlAttributeAttribute("id")]
-        public string id { get; set; }
-        
-        /// <remarks/>
-        [System.Xml.Serialization.XmlAttributeAttribute("isOrphan")]
-        public bool isOrphan { get; set; }
-        
-        /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute("PropertyBag", Namespace="http://www.sap.com/a1s/cd/oberon/base-1.0")]
-        public PropertyBagType PropertyBag { get; set; }
-        
-        /// <remarks/>
         [System.Xml.Serialization.XmlElementAttribute("customColor", Namespace="http://www.sap.com/a1s/cd/oberon/uxview-1.0")]
         public DependentPropertyType customColor { get; set; }
-        
-        /// <remarks/>
-        [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool isOrphanSpecified { get; set; }
     }
 }

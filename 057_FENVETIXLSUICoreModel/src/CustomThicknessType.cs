@@ -8,14 +8,6 @@ namespace FENVETIX.LS.UI.Core.Model {
     public class CustomThicknessType : ThicknessType {
         
         /// <remarks/>
-        [System.Xml.Serialization.XmlAttributeAttribute("id")]
-        public string id { get; set; }
-        
-        /// <remarks/>
-        [System.Xml.Serialization.XmlAttributeAttribute("isOrphan")]
-        public bool isOrphan { get; set; }
-        
-        /// <remarks/>
         [System.Xml.Serialization.XmlAttributeAttribute("left")]
         public int left { get; set; }
         
@@ -30,13 +22,5 @@ namespace FENVETIX.LS.UI.Core.Model {
         /// <remarks/>
         [System.Xml.Serialization.XmlAttributeAttribute("bottom")]
         public int bottom { get; set; }
-        
-        /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute("PropertyBag", Namespace="http://www.sap.com/a1s/cd/oberon/base-1.0")]
-        public PropertyBagType PropertyBag { get; set; }
-        
-        /// <remarks/>
-        [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool isOrphanSpecified { get; set; }
     }
 }

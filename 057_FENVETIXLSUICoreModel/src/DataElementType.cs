@@ -5,22 +5,10 @@ namespace FENVETIX.LS.UI.Core.Model {
     
     /// <remarks/>
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.vendor.example/a1s/cd/oberon/uxcontroller-1.0")]
-    public class DataElementType {
-        
-        /// <remarks/>
-        [System.Xml.Serialization.XmlAttributeAttribute("id")]
-        public string id { get; set; }
-        
-        /// <remarks/>
-        [System.Xml.Serialization.XmlAttributeAttribute("isOrphan")]
-        public string isOrphan { get; set; }
+    public class DataElementType : ModelEntity {
         
         /// <remarks/>
         [System.Xml.Serialization.XmlAttributeAttribute("path")]
         public string path { get; set; }
-        
-        /// <remarks/>
-        [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool isOrphanSpecified { get; set; }
     }
 }

@@ -5,23 +5,11 @@ namespace FENVETIX.LS.UI.Core.Model {
     
     /// <remarks/>
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.vendor.example/a1s/cd/oberon/uxcontroller-1.0")]
-    public class DataElementsRefType {
-        
-        /// <remarks/>
-        [System.Xml.Serialization.XmlAttributeAttribute("id")]
-        public string id { get; set; }
-        
-        /// <remarks/>
-        [System.Xml.Serialization.XmlAttributeAttribute("isOrphan")]
-        public string isOrphan { get; set; }
+    public class DataElementsRefType : ModelEntity {
         
         /// <remarks/>
         [System.Xml.Serialization.XmlElementAttribute("JScriptSource", Namespace="http://www.vendor.example/a1s/cd/oberon/uxcontroller-1.0")]
         public string JScriptSource { get; set; }
-        
-        /// <remarks/>
-        [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool isOrphanSpecified { get; set; }
 
         /// <remarks/>
         [System.Xml.Serialization.XmlElementAttribute("DataElement")]

@@ -5,15 +5,7 @@ namespace FENVETIX.LS.UI.Core.Model {
     
     /// <remarks/>
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.vendor.example/a1s/cd/oberon/uxcontroller-1.0")]
-    public class OCMAssociationValuationType {
-        
-        /// <remarks/>
-        [System.Xml.Serialization.XmlAttributeAttribute("id")]
-        public string id { get; set; }
-        
-        /// <remarks/>
-        [System.Xml.Serialization.XmlAttributeAttribute("isOrphan")]
-        public string isOrphan { get; set; }
+    public class OCMAssociationValuationType : ModelEntity {
         
         /// <remarks/>
         [System.Xml.Serialization.XmlAttributeAttribute("sourceKey")]
@@ -38,10 +30,6 @@ namespace FENVETIX.LS.UI.Core.Model {
         /// <remarks/>
         [System.Xml.Serialization.XmlAttributeAttribute("filterClassName")]
         public string filterClassName { get; set; }
-        
-        /// <remarks/>
-        [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool isOrphanSpecified { get; set; }
 
         /// <remarks/>
         [System.Xml.Serialization.XmlElementAttribute("TargetSpecializiation")]

@@ -5,15 +5,7 @@ namespace FENVETIX.LS.UI.Core.Model {
     
     /// <remarks/>
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.vendor.example/a1s/cd/oberon/uxcontroller-1.0")]
-    public class ReferenceAssociationType {
-        
-        /// <remarks/>
-        [System.Xml.Serialization.XmlAttributeAttribute("id")]
-        public string id { get; set; }
-        
-        /// <remarks/>
-        [System.Xml.Serialization.XmlAttributeAttribute("isOrphan")]
-        public string isOrphan { get; set; }
+    public class ReferenceAssociationType : ModelEntity {
         
         /// <remarks/>
         [System.Xml.Serialization.XmlAttributeAttribute("MDRSNamespace")]
@@ -30,9 +22,5 @@ namespace FENVETIX.LS.UI.Core.Model {
         /// <remarks/>
         [System.Xml.Serialization.XmlAttributeAttribute("Association")]
         public string Association { get; set; }
-        
-        /// <remarks/>
-        [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool isOrphanSpecified { get; set; }
     }
 }

@@ -6,6 +6,6 @@ namespace FENVETIX.LS.UI.Core.Model {
     /// <remarks/>
     [System.Xml.Serialization.XmlIncludeAttribute(typeof(CustomThicknessType))]
     [System.Xml.Serialization.XmlIncludeAttribute(typeof(StandardThicknessType))]
-    public class ThicknessType {
+    public class ThicknessType : ModelEntity {
     }
 }

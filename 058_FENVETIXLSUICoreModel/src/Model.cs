@@ -464,61 +464,9 @@ namespace FENVETIX.LS.UI.Core.Model {
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://www.sap.com/a1s/cd/oberon/uxcontroller-1.0")]
     [System.Xml.Serialization.XmlRootAttribute("ScopeRules", Namespace="http://www.sap.com/a1s/cd/oberon/uxcontroller-1.0", IsNullable=false)]
-    public partial class ScopeRulesType : object {
-        
-        private string idField;
-        
-        private bool isOrphanField;
-        
-        private bool isOrphanFieldSpecified;
-        
-        private PropertyBagType propertyBagField;
+    public partial class ScopeRulesType : ModelEntity {
         
         private System.Collections.Generic.List<ScopeRuleType> scopeRuleField;
-        
-        /// <remarks/>
-        [System.Xml.Serialization.XmlAttributeAttribute()]
-        public string id {
-            get {
-                return this.idField;
-            }
-            set {
-                this.idField = value;
-            }
-        }
-        
-        /// <remarks/>
-        [System.Xml.Serialization.XmlAttributeAttribute()]
-        public bool isOrphan {
-            get {
-                return this.isOrphanField;
-            }
-            set {
-                this.isOrphanField = value;
-            }
-        }
-        
-        /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Namespace="http://www.sap.com/a1s/cd/oberon/base-1.0", Order=10)]
-        public PropertyBagType PropertyBag {
-            get {
-                return this.propertyBagField;
-            }
-            set {
-                this.propertyBagField = value;
-            }
-        }
-        
-        /// <remarks/>
-        [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool isOrphanSpecified {
-            get {
-                return this.isOrphanFieldSpecified;
-            }
-            set {
-                this.isOrphanFieldSpecified = value;
-            }
-        }
         
         /// <remarks/>
         [System.Xml.Serialization.XmlElementAttribute("ScopeRule", Order=11)]
@@ -536,39 +484,9 @@ namespace FENVETIX.LS.UI.Core.Model {
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.8.3761.0")]
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://www.sap.com/a1s/cd/oberon/uxcontroller-1.0")]
-    public partial class ScopeRuleType : object {
-        
-        private string idField;
-        
-        private bool isOrphanField;
-        
-        private bool isOrphanFieldSpecified;
+    public partial class ScopeRuleType : ModelEntity {
         
         private string valueField;
-        
-        private PropertyBagType propertyBagField;
-        
-        /// <remarks/>
-        [System.Xml.Serialization.XmlAttributeAttribute()]
-        public string id {
-            get {
-                return this.idField;
-            }
-            set {
-                this.idField = value;
-            }
-        }
-        
-        /// <remarks/>
-        [System.Xml.Serialization.XmlAttributeAttribute()]
-        public bool isOrphan {
-            get {
-                return this.isOrphanField;
-            }
-            set {
-                this.isOrphanField = value;
-            }
-        }
         
         /// <remarks/>
         [System.Xml.Serialization.XmlAttributeAttribute()]
@@ -578,28 +496,6 @@ namespace FENVETIX.LS.UI.Core.Model {
             }
             set {
                 this.valueField = value;
-            }
-        }
-        
-        /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Namespace="http://www.sap.com/a1s/cd/oberon/base-1.0", Order=10)]
-        public PropertyBagType PropertyBag {
-            get {
-                return this.propertyBagField;
-            }
-            set {
-                this.propertyBagField = value;
-            }
-        }
-        
-        /// <remarks/>
-        [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool isOrphanSpecified {
-            get {
-                return this.isOrphanFieldSpecified;
-            }
-            set {
-                this.isOrphanFieldSpecified = value;
             }
         }
     }
