@@ -6,7 +6,6 @@ using System.Globalization;
 using FENVETIX.LS.UIDesigner.Model.Core;
 using FENVETIX.LS.UI.Core.Model;
 using FENVETIX.LS.UIDesigner.Model.Entities.Controller;
-using AttributeInfo = FENVETIX.LS.UIDesigner.Model.Core.AttributeInfo;
 
 
 namespace FENVETIX.LS.UIDesigner.Model.MetadataWrapper

@@ -14,6 +14,7 @@ using FENVETIX.LS.UIDesigner.Model.MetadataWrapper;
 using System.Windows.Forms;
 using FENVETIX.LS.UIDesigner.Connector;
 using FENVETIX.LS.UIDesigner.Model.Entities.Extensibility;
+using FENVETIX.LS.UIDesigner.Model.Entities.Configuration;
 using FENVETIX.LS.UIDesigner.Model.ExceptionHandlingLayer;
 using FENVETIX.LS.UIDesigner.Connector.LoggingLayer;
 using FENVETIX.LS.UIDesigner.Model.ValidationLayer;
