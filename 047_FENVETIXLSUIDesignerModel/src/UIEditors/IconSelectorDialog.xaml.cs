@@ -5,7 +5,7 @@ using System.Windows.Controls;
 using FENVETIX.LS.UI.Skins;
 using System.Windows.Input;
 using System.Windows.Media;
-using Utilities = FENVETIX.LS.UIDesigner.Model.Core.Utilities;
+using Utilities = FENVETIX.LS.UIDesigner.Model.Utilities;
 using FENVETIX.LS.UIDesigner.Model.ValidationLayer;
 using FENVETIX.LS.UIDesigner.Model.ExceptionHandlingLayer;
 

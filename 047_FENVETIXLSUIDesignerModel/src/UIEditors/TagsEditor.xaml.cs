@@ -9,6 +9,7 @@ using FENVETIX.LS.UIDesigner.Connector;
 using FENVETIX.LS.UIDesigner.Model.Core;
 using FENVETIX.LS.UIDesigner.Model.ExceptionHandlingLayer;
 using FENVETIX.LS.UIDesigner.Model.Entities.Controller;
+using FENVETIX.LS.UIDesigner.Model.Entities.Configuration;
 
 namespace FENVETIX.LS.UIDesigner.Model.UIEditors
 {

@@ -1,5 +1,5 @@
 // Written from the callers: the property grid editors that the model's properties name in their
-// [Editor] attributes (collections, anchors, data sources, icons, scope rules).
+// [Editor] attributes (collections, anchors, data sources, icons, scope rules, colours, ports, lists).
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;
@@ -9,6 +9,7 @@ using System.Windows.Forms;
 using System.Windows.Forms.Design;
 using FENVETIX.LS.UIDesigner.Model.Core;
 using FENVETIX.LS.UIDesigner.Model.Entities.Controller;
+using FENVETIX.LS.UI.Core.Model;
 
 namespace FENVETIX.LS.UIDesigner.Model.UIEditors
 {
@@ -131,6 +132,198 @@ namespace FENVETIX.LS.UIDesigner.Model.UIEditors
                 return editor.NewCollection;
             }
             return value;
+        }
+    }
+
+    /// <summary>
+    /// Edits a background colour in the dependent property editor.
+    /// </summary>
+    public class UIBackgroundColourTypeEditor : UIDependentPropertyEditor
+    {
+        public UIBackgroundColourTypeEditor()
+        {
+            m_IsBackgroundColorProperty = true;
+        }
+    }
+
+    /// <summary>
+    /// Edits the text of the explanation area, in the explanation text category.
+    /// </summary>
+    public class UIInstructionTypeEditor : UINonESRDependentPropertyEditor
+    {
+        public UIInstructionTypeEditor()
+        {
+            m_TextCategory = TextCategoryType.ExplainationTextType;
+        }
+    }
+
+    /// <summary>
+    /// Picks one of the ports of the floorplan's controller interface in a drop-down list.
+    /// </summary>
+    public abstract class UIPortSelector : UITypeEditor
+    {
+        protected abstract System.Collections.IEnumerable GetPorts(IInterface controllerInterface);
+
+        public override UITypeEditorEditStyle GetEditStyle(ITypeDescriptorContext context)
+        {
+            if (context != null && context.PropertyDescriptor != null && context.PropertyDescriptor.IsReadOnly)
+            {
+                return UITypeEditorEditStyle.None;
+            }
+            return UITypeEditorEditStyle.DropDown;
+        }
+
+        public override object EditValue(ITypeDescriptorContext context, IServiceProvider provider, object value)
+        {
+            IWindowsFormsEditorService editorService = provider.GetService(typeof(IWindowsFormsEditorService)) as IWindowsFormsEditorService;
+            IModelObject modelObject = context == null ? null : context.Instance as IModelObject;
+            IFloorplan floorplan = modelObject == null ? null : Utilities.GetFloorplanObject(modelObject);
+            if (editorService == null || floorplan == null || floorplan.ControllerInterface == null)
+            {
+                return value;
+            }
+            ListBox listBox = new ListBox();
+            listBox.SelectionMode = SelectionMode.One;
+            listBox.DisplayMember = "Name";
+            System.Collections.IEnumerable ports = GetPorts(floorplan.ControllerInterface);
+            if (ports != null)
+            {
+                foreach (object port in ports)
+                {
+                    listBox.Items.Add(port);
+                }
+            }
+            listBox.SelectedItem = value;
+            listBox.SelectedIndexChanged += delegate { editorService.CloseDropDown(); };
+            editorService.DropDownControl(listBox);
+            return listBox.SelectedItem ?? value;
+        }
+    }
+
+    /// <summary>
+    /// Picks an inport of the floorplan's controller interface.
+    /// </summary>
+    public class UIInPortSelector : UIPortSelector
+    {
+        protected override System.Collections.IEnumerable GetPorts(IInterface controllerInterface)
+        {
+            return controllerInterface.InPorts;
+        }
+    }
+
+    /// <summary>
+    /// Picks an outport of the floorplan's controller interface.
+    /// </summary>
+    public class UIOutPortSelector : UIPortSelector
+    {
+        protected override System.Collections.IEnumerable GetPorts(IInterface controllerInterface)
+        {
+            return controllerInterface.OutPorts;
+        }
+    }
+
+    /// <summary>
+    /// Edits the list that a model wrapper holds (named by ListPropertyName) in the standard
+    /// collection dialog; the wrapper itself stays the property's value.
+    /// </summary>
+    public abstract class UIWrappedListTypeEditor : UITypeEditor
+    {
+        protected abstract string ListPropertyName { get; }
+
+        public override UITypeEditorEditStyle GetEditStyle(ITypeDescriptorContext context)
+        {
+            if (context != null && context.PropertyDescriptor != null && context.PropertyDescriptor.IsReadOnly)
+            {
+                return UITypeEditorEditStyle.None;
+            }
+            return UITypeEditorEditStyle.Modal;
+        }
+
+        public override object EditValue(ITypeDescriptorContext context, IServiceProvider provider, object value)
+        {
+            System.Reflection.PropertyInfo listProperty = value == null ? null : value.GetType().GetProperty(ListPropertyName);
+            if (listProperty == null)
+            {
+                return value;
+            }
+            object list = listProperty.GetValue(value, null);
+            if (list == null && listProperty.CanWrite)
+            {
+                list = Activator.CreateInstance(listProperty.PropertyType);
+            }
+            CollectionEditor editor = new CollectionEditor(listProperty.PropertyType);
+            object edited = editor.EditValue(context, provider, list);
+            if (listProperty.CanWrite)
+            {
+                listProperty.SetValue(value, edited, null);
+            }
+            return value;
+        }
+    }
+
+    /// <summary>
+    /// Edits the arguments of an event.
+    /// </summary>
+    public class UIEventArgumentsTypeEditor : UIWrappedListTypeEditor
+    {
+        protected override string ListPropertyName
+        {
+            get { return "EventArgumentList"; }
+        }
+    }
+
+    /// <summary>
+    /// Edits the ABAP roles of a work center view.
+    /// </summary>
+    public class UIABAPRolesTypeEditor : UIWrappedListTypeEditor
+    {
+        protected override string ListPropertyName
+        {
+            get { return "ABAPRole"; }
+        }
+    }
+
+    /// <summary>
+    /// Edits the enterprise search objects (business objects) of a work center view.
+    /// </summary>
+    public class UIESOTypeEditor : UIWrappedListTypeEditor
+    {
+        protected override string ListPropertyName
+        {
+            get { return "BusinessObject"; }
+        }
+    }
+
+    /// <summary>
+    /// Edits the external applications of a work center view.
+    /// </summary>
+    public class UIExternalApplicationListTypeEditor : UIWrappedListTypeEditor
+    {
+        protected override string ListPropertyName
+        {
+            get { return "ExApplication"; }
+        }
+    }
+
+    /// <summary>
+    /// Edits the objects assigned to a work center view.
+    /// </summary>
+    public class UIAssignedObjectTypeEditor : UICollectionTypeEditor
+    {
+        public UIAssignedObjectTypeEditor(Type type)
+            : base(type)
+        {
+        }
+    }
+
+    /// <summary>
+    /// Edits the default sets of a list pane.
+    /// </summary>
+    public class UIDefaultSetListTypeEditor : UICollectionTypeEditor
+    {
+        public UIDefaultSetListTypeEditor(Type type)
+            : base(type)
+        {
         }
     }
 }

@@ -9,7 +9,6 @@ using FENVETIX.LS.UIDesigner.Model.Core;
 using FENVETIX.LS.UIDesigner.Model.Entities.Floorplans;
 using FENVETIX.LS.UIDesigner.Model;
 using System.ComponentModel.Design;
-using FENVETIX.LS.UIDesigner.Forms.İmportExport;
 using FENVETIX.LS.UIDesigner.Connector;
 using FENVETIX.LS.UI.Core.Model;
 

@@ -55,6 +55,15 @@ namespace FENVETIX.LS.UIDesigner.Model.Entities.Controller
         }
 
         /// <summary>
+        /// Gets the message with the given key, or null when the group has none.
+        /// </summary>
+        public ISystemMessage GetMessage(string msgKey)
+        {
+            List<ISystemMessage> messages = this.Messages;
+            return messages == null ? null : messages.Find(message => message != null && message.MessageKey == msgKey);
+        }
+
+        /// <summary>
         /// Adds a message with the given key and text to the message group.
         /// </summary>
         /// <param name="msgKey">message key (derived from the message text if empty)</param>

@@ -15,7 +15,7 @@ namespace FENVETIX.LS.UIDesigner.Model.Entities.Controller
     /// Holds all text blocks of the pool, with every add, lookup and remove going through the
     /// master language block only.
     /// </summary>
-    [@ConfigurationArea(ConfigurationArea.Controller)]
+    [ConfigurationArea(ConfigurationArea.Controller)]
     public class TextPoolController : ModelObject, ITextPoolController
     {
         #region Properties

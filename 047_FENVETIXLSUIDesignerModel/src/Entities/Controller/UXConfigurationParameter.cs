@@ -3,6 +3,7 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Windows.Forms;
 using FENVETIX.LS.UIDesigner.Model.Core;
+using FENVETIX.LS.UIDesigner.Model.Entities.Configuration;
 using System.ComponentModel.Design;
 using System.Xml.Serialization;
 
@@ -12,7 +13,7 @@ namespace FENVETIX.LS.UIDesigner.Model.Entities.Controller
     /// Configuration parameter that owns its own data field and a list of value-help wrappers, at
     /// most one of which should stay marked as default.
     /// </summary>
-    public class UXConfigurationParameter : UXParameter, IConfigurationParameter
+    public class UXConfigurationParameter : UXParameter, IConfigurationParameter, IModelCollectionContainer
     {
 
         public static readonly string ValueHelpProperty = "ValueHelp";
@@ -23,7 +24,7 @@ namespace FENVETIX.LS.UIDesigner.Model.Entities.Controller
             get { return m_ModelEntity as FENVETIX.LS.UI.Core.Model.UXConfigParameter; }
         }
 
-        [System.ComponentModel.Editor(typeof(BYD.LS.UIDesigner.Model.UIEditors.UICollectionTypeEditor), typeof(System.Drawing.Design.UITypeEditor))]
+        [System.ComponentModel.Editor(typeof(FENVETIX.LS.UIDesigner.Model.UIEditors.UICollectionTypeEditor), typeof(System.Drawing.Design.UITypeEditor))]
         public List<UxConfigurationParameterValueHelp> ParamValueHelp
         {
             get
@@ -83,7 +84,7 @@ namespace FENVETIX.LS.UIDesigner.Model.Entities.Controller
             : base(parent, typeof(FENVETIX.LS.UI.Core.Model.UXConfigParameter))
         { 
             IDataStructure structure = Configuration.GetConfigurationStructure(m_Parent);
-            if (m_Parent is BYD.LS.UIDesigner.Model.Entities.Controller.Configuration)
+            if (m_Parent is FENVETIX.LS.UIDesigner.Model.Entities.Controller.Configuration)
             {
                 BoundField = (IDataField)structure.CreateDataField(Name, null, false);
                 BoundField.BindingStatus = DataFieldBindingStatus.Internal;

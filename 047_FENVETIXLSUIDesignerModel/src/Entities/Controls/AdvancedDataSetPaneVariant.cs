@@ -6,12 +6,12 @@ using System.Drawing.Design;
 using FENVETIX.LS.UIDesigner.Model.Core;
 using FENVETIX.LS.UIDesigner.Model.Entities.Panes;
 using FENVETIX.LS.UIDesigner.Model.UIEditors;
-using Oberon = FENVETIX.LS.UI.Core.Model;
 using FENVETIX.LS.UIDesigner.Model.MetadataWrapper;
 using System.Windows.Forms;
 
 namespace FENVETIX.LS.UIDesigner.Model.Entities.Controls
 {
+    using Oberon = FENVETIX.LS.UI.Core.Model;
     /// <summary>
     /// Design-time wrapper around an AdvancedDataSetPaneVariantType. It holds the header, optional
     /// toolbar, optional preview area, data-set definition and alternative visualizations as

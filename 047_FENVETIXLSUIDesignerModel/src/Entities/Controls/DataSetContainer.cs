@@ -19,7 +19,7 @@ namespace FENVETIX.LS.UIDesigner.Model.Entities.Controls
     /// <summary>
     /// Represents <see cref="Model.Entities.Controls.Control"/> of 'DataSetContainer' type.
     /// </summary>
-    public class DataSetContainer : ModelObject, IContainer
+    public class DataSetContainer : ModelObject, IContainer, IModelCollectionContainer
     {
         #region Fields
         private List<DataSetControlContainerItem> m_Items;

@@ -4,10 +4,10 @@ using FENVETIX.LS.UIDesigner.Model.Core;
 using FENVETIX.LS.UIDesigner.Model.MetadataWrapper;
 
 // Oberon Types
-using UI = FENVETIX.LS.UI.Core.Model;
 
 namespace FENVETIX.LS.UIDesigner.Model.Entities.DataModel
 {
+    using UI = FENVETIX.LS.UI.Core.Model;
     /// <summary>
     /// This class represents the hierarchical extension of a data list.
     /// This class inherits a ModelObject.

@@ -13,6 +13,7 @@ using FENVETIX.LS.UIDesigner.Model.UIEditors;
 using FENVETIX.LS.UIDesigner.Connector;
 using FENVETIX.LS.UIDesigner.Model.Entities.Extensibility;
 using System.Windows.Forms;
+using View = FENVETIX.LS.UIDesigner.Model.Entities.Controls.View;
 using System.Security.Cryptography;
 
 namespace FENVETIX.LS.UIDesigner.Model.Entities.Floorplans

@@ -3,6 +3,7 @@ using System.Collections;
 using System.Collections.Generic;
 using System.ComponentModel;
 using System.Windows.Forms;
+using View = FENVETIX.LS.UIDesigner.Model.Entities.Controls.View;
 using Connector = FENVETIX.LS.UIDesigner.Connector;
 using FENVETIX.LS.UIDesigner.Model;
 using FENVETIX.LS.UIDesigner.Model.Core;

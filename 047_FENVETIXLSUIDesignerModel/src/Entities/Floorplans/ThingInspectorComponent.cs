@@ -11,6 +11,7 @@ using System.Collections.Generic;
 using System.ComponentModel;
 using System.Drawing.Design;
 using System.Windows.Forms;
+using View = FENVETIX.LS.UIDesigner.Model.Entities.Controls.View;
 
 namespace FENVETIX.LS.UIDesigner.Model.Entities.Floorplans
 {

@@ -10,7 +10,6 @@ using Entities = FENVETIX.LS.UIDesigner.Model.Entities;
 using Panes = FENVETIX.LS.UIDesigner.Model.Entities.Panes;
 using Contracts = FENVETIX.LS.UIDesigner.Model.BusinessObjectModel;
 using DataConnectors = FENVETIX.LS.UIDesigner.Model.DataConnectors;
-using Oberon = FENVETIX.LS.UI.Core.Model;
 using System.ComponentModel.Design;
 using System.Windows.Forms;
 using FENVETIX.LS.UIDesigner.Model.Entities;
@@ -21,6 +20,7 @@ using EntityProperties = FENVETIX.LS.UIDesigner.Model.Entities.EntityProperties;
 
 namespace FENVETIX.LS.UIDesigner.Model.Entities.Panes
 {
+    using Oberon = FENVETIX.LS.UI.Core.Model;
     [MetadataWrapper.ConfigurationSection(Core.ConfigurationSection.ALPP)]
     public class CalendarPane : BasePane
     {

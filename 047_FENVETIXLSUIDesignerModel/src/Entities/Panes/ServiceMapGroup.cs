@@ -12,6 +12,7 @@ using FENVETIX.LS.UIDesigner.Model.ValidationLayer;
 using FENVETIX.LS.UIDesigner.Model.UIEditors;
 using FENVETIX.LS.UIDesigner.Model.Oberon.WorkCenterStructure;
 using FENVETIX.LS.UIDesigner.Model.Core;
+using FENVETIX.LS.UIDesigner.Model.Entities.Controls;
 
 namespace FENVETIX.LS.UIDesigner.Model.Entities.Panes
 {

@@ -270,7 +270,7 @@ namespace FENVETIX.LS.UIDesigner.Model.Oberon.Controller
         /// </summary>
         [DisplayName("Target Field")]
         [ReadOnly(true)]
-        [Editor(typeof(BYD.LS.UIDesigner.Model.UIEditors.DataFieldSelectionTypeEditor), typeof(System.Drawing.Design.UITypeEditor))]
+        [Editor(typeof(FENVETIX.LS.UIDesigner.Model.UIEditors.DataFieldSelectionTypeEditor), typeof(System.Drawing.Design.UITypeEditor))]
         public string PathField
         {
             get { return this.UXFieldTransformationType.path; }

@@ -7,10 +7,10 @@ using FENVETIX.LS.UIDesigner.Model.Core;
 using FENVETIX.LS.UIDesigner.Model.UIEditors;
 
 // OBERON Classes
-using UI = FENVETIX.LS.UI.Core.Model;
 
 namespace FENVETIX.LS.UIDesigner.Model.Oberon.Controller
 {
+    using UI = FENVETIX.LS.UI.Core.Model;
     public class OberonDefaultSetParameterType : NamedModelObject,
                                                  IDefaultSetParameter 
     {

@@ -9,6 +9,7 @@ using FENVETIX.LS.UIDesigner.Model.Entities.Controller;
 
 namespace FENVETIX.LS.UIDesigner.Model.Oberon.Controller
 {
+    using CardinalityType = FENVETIX.LS.UI.Core.Model.CardinalityType;
     /// <summary>
     /// Wraps an OnNavigateType entity: a navigation from a source component's out-plug to a target
     /// component's in-plug, with the parameters passed across it.

@@ -4,10 +4,10 @@ using FENVETIX.LS.UIDesigner.Model.Core;
 using FENVETIX.LS.UIDesigner.Model.MetadataWrapper;
 
 // Oberon Classes
-using UI = FENVETIX.LS.UI.Core.Model;
 
 namespace FENVETIX.LS.UIDesigner.Model.Oberon.Controller
 {
+    using UI = FENVETIX.LS.UI.Core.Model;
     /// <summary>
     /// The path is kept in a field and copied into the wrapped entity only when GetOberonModel is
     /// called.

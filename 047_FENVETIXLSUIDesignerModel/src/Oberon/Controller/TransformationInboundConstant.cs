@@ -2,10 +2,10 @@ using System;
 using FENVETIX.LS.UIDesigner.Model.Core;
 
 // OBERON
-using UI = FENVETIX.LS.UI.Core.Model;
 
 namespace FENVETIX.LS.UIDesigner.Model.Oberon.Controller
 {
+    using UI = FENVETIX.LS.UI.Core.Model;
     public class TransformationInboundConstant : ModelObject,
                                                  ITransformationInboundConstant
     {

@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using FENVETIX.LS.UIDesigner.Model.Core;
-using UI = FENVETIX.LS.UI.Core.Model;
 using FENVETIX.LS.UIDesigner.Model.MetadataWrapper;
 using FENVETIX.LS.UIDesigner.Model.ExceptionHandlingLayer;
 using FENVETIX.LS.UIDesigner.BOConnector;
@@ -13,6 +12,7 @@ using FENVETIX.LS.UIDesigner.Model.Entities.Floorplans;
 
 namespace FENVETIX.LS.UIDesigner.Model.Oberon.Controller
 {
+    using UI = FENVETIX.LS.UI.Core.Model;
     [MetadataWrapper.ConfigurationSection(Core.ConfigurationSection.EventHandlers)]
     public class UXEventHandler : NamedModelObject, IEventHandler, IOperationContainer
     {

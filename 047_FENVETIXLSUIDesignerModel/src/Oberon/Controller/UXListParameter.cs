@@ -52,9 +52,9 @@ namespace FENVETIX.LS.UIDesigner.Model.Oberon.Controller
                         nameExists = Utilities.IsNamePresentinCollection<IConfigurationParameter>(Parent, ((IInterface)Parent).Configuration.Parameters, value);
 
                     }
-                    else if (Parent is BYD.LS.UIDesigner.Model.Entities.Controller.EmbeddComponent)
+                    else if (Parent is FENVETIX.LS.UIDesigner.Model.Entities.Controller.EmbeddComponent)
                     {
-                        nameExists = Utilities.IsNamePresentinCollection<IParameter>(Parent, ((BYD.LS.UIDesigner.Model.Entities.Controller.EmbeddComponent)Parent).Parameters, value);
+                        nameExists = Utilities.IsNamePresentinCollection<IParameter>(Parent, ((FENVETIX.LS.UIDesigner.Model.Entities.Controller.EmbeddComponent)Parent).Parameters, value);
                     }
                     if (!nameExists)
                     {
@@ -172,7 +172,7 @@ namespace FENVETIX.LS.UIDesigner.Model.Oberon.Controller
             // CreateInstance catches that, reports it and returns null.
             foreach (UXParameterType Parameter in uxListParameter.Parameter)
             {
-                parameters.Add(BYD.LS.UIDesigner.Model.Entities.Controller.UXParameter.CreateInstance(Parameter, this, boundField, true));
+                parameters.Add(FENVETIX.LS.UIDesigner.Model.Entities.Controller.UXParameter.CreateInstance(Parameter, this, boundField, true));
             }
         }
     
@@ -226,13 +226,13 @@ namespace FENVETIX.LS.UIDesigner.Model.Oberon.Controller
             {
                 return Utilities.GetUniqueNameinCollection<ISearchParameter>(m_Parent, ((UXQuery)Parent).QueryParameters, strname, this);
             }
-            else if (m_Parent is BYD.LS.UIDesigner.Model.Entities.Controller.UXInPort)
+            else if (m_Parent is FENVETIX.LS.UIDesigner.Model.Entities.Controller.UXInPort)
             {
-                return Utilities.GetUniqueNameinCollection<IParameter>(m_Parent, ((BYD.LS.UIDesigner.Model.Entities.Controller.UXInPort)Parent).Parameters, strname, this);
+                return Utilities.GetUniqueNameinCollection<IParameter>(m_Parent, ((FENVETIX.LS.UIDesigner.Model.Entities.Controller.UXInPort)Parent).Parameters, strname, this);
             }
-            else if (m_Parent is BYD.LS.UIDesigner.Model.Entities.Controller.UXOutPort)
+            else if (m_Parent is FENVETIX.LS.UIDesigner.Model.Entities.Controller.UXOutPort)
             {
-                return Utilities.GetUniqueNameinCollection<IParameter>(m_Parent, ((BYD.LS.UIDesigner.Model.Entities.Controller.UXOutPort)Parent).Parameters, strname, this);
+                return Utilities.GetUniqueNameinCollection<IParameter>(m_Parent, ((FENVETIX.LS.UIDesigner.Model.Entities.Controller.UXOutPort)Parent).Parameters, strname, this);
             }
             return null;
         }
@@ -258,7 +258,7 @@ namespace FENVETIX.LS.UIDesigner.Model.Oberon.Controller
         public IParameter CreateParameter()
         {
             // New children are bound relative to the current list field.
-            IParameter parameter = new BYD.LS.UIDesigner.Model.Entities.Controller.UXParameter(this, boundField, true);
+            IParameter parameter = new FENVETIX.LS.UIDesigner.Model.Entities.Controller.UXParameter(this, boundField, true);
             parameters.Add(parameter);
             RaiseModelAddedEvent(parameter);
             return parameter;

@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.Windows;
 using System.Windows.Controls;
-using logMessagesSapLSConnector = global::FENVETIX.LS.UIDesigner.Model.Log.Messages;
 using System.Collections.ObjectModel;
 
 using FENVETIX.LS.UIDesigner.Model.Core;

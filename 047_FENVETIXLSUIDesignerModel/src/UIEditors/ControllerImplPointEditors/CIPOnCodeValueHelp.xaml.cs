@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.Windows;
 using System.Windows.Controls;
 using System.Windows.Data;
-using logMessagesSapLSConnector = global::FENVETIX.LS.UIDesigner.Model.Log.Messages;
 using System.Collections.ObjectModel;
 
 using FENVETIX.LS.UIDesigner.Model.Core;

@@ -8,6 +8,7 @@ namespace FENVETIX.LS.UIDesigner.Model.UIEditors.EH_ConfigEditors.Operations
 
     using FENVETIX.LS.UIDesigner.Model.Core;
     using FENVETIX.LS.UI.Core.Model;
+    using FENVETIX.LS.UIDesigner.Model.UIEditors.EventHandlerConfigurationEditors.Operations;
 
     /// <summary>
     /// Builds or removes design-time data model entries under a root structure from the top-level

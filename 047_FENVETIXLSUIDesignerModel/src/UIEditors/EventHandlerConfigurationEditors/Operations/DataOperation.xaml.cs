@@ -9,7 +9,7 @@ using FENVETIX.LS.UIDesigner.Model.Core;
 using FENVETIX.LS.UIDesigner.Model.ExceptionHandlingLayer;
 using FENVETIX.LS.UIDesigner.Model.Oberon.Controller;
 using FENVETIX.LS.UIDesigner.Model.ValidationLayer;
-using Resource = FENVETIX.LS.UIDesigner.Model.Properties.Resources;
+using Resource = FENVETIX.LS.UIDesigner.Model.Resource;
 using UserControl = System.Windows.Controls.UserControl;
 
 namespace FENVETIX.LS.UIDesigner.Model.UIEditors.EventHandlerConfigurationEditors.Operations
