@@ -7,8 +7,9 @@ using SAP.Copernicus;
 namespace SAP.CopernicusProjectView
 {
     /// <summary>
-    /// The package of the solution project: it owns the project's error list and, once sited,
-    /// registers the menu, toolbar and context menu commands of the solution explorer.
+    /// The package of the solution project: it registers the project type's factory, owns the
+    /// project's error list and, once sited, registers the menu, toolbar and context menu
+    /// commands of the solution explorer.
     /// </summary>
     [PackageRegistration(UseManagedResourcesOnly = true)]
     [ProvideMenuResource(1000, 1)]
@@ -39,6 +40,7 @@ namespace SAP.CopernicusProjectView
         {
             base.Initialize();
             instance = this;
+            this.RegisterProjectFactory(new CopernicusProjectFactory(this));
             this.errorListProvider = new CopernicusFileConsistancyErrorListProvider(this);
 
             OleMenuCommandService mcs = GetService(typeof(IMenuCommandService)) as OleMenuCommandService;
