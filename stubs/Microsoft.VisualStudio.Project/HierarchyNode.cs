@@ -255,6 +255,9 @@ namespace Microsoft.VisualStudio.Project
         #endregion
 
         #region Names and paths
+        /// <summary>Whether the node's file agrees with its usages in the repository, as the project last found it.</summary>
+        public string Consistent { get; set; }
+
         public virtual string Caption
         {
             get { return string.IsNullOrEmpty(this.virtualNodeName) ? Path.GetFileName(this.Url ?? string.Empty) : this.virtualNodeName; }
