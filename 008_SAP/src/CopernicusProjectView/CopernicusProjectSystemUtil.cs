@@ -5,6 +5,8 @@ using EnvDTE;
 using EnvDTE80;
 using Microsoft.VisualStudio.Project;
 using SAP.Copernicus.Core.Automation;
+using SAP.Copernicus.Core.PDI;
+using SAP.Copernicus.Core.Protocol.JSON.ProxyClasses;
 using SAP.CopernicusProjectView.XRepSynchronizer;
 
 namespace SAP.CopernicusProjectView
@@ -133,6 +135,24 @@ namespace SAP.CopernicusProjectView
         {
             string solutionFilePath = GetCurrentSolutionFilePath();
             return solutionFilePath == null ? null : Path.GetFileNameWithoutExtension(solutionFilePath);
+        }
+
+        /// <summary>
+        /// The repository's version record of the open solution (its edit status tells whether it
+        /// may be changed). The release is the part of the solution's folder name after its first
+        /// space, e.g. "...\MySolution 1.0\MySolution.sln" gives "1.0".
+        /// </summary>
+        public static PDI_S_PRODUCT_V_AND_COMPONENTS UpdateProductVersion()
+        {
+            string solutionName = GetCurrentSolutionName();
+            string[] splitPath = GetCurrentSolutionFilePath().Split('\\');
+            string solutionFolder = splitPath[splitPath.Length - 2];
+            string releaseVersion = solutionFolder.Substring(solutionFolder.IndexOf(" ") + 1);
+            string overallStatus;
+            string certificationStatus;
+            string solutionDescription;
+            return new SolutionHandler().GetSolutionVersion(solutionName, releaseVersion,
+                out overallStatus, out certificationStatus, out solutionDescription);
         }
 
         /// <summary>Closes the open solution; tells whether no solution is open afterwards.</summary>
