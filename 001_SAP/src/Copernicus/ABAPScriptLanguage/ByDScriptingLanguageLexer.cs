@@ -42,7 +42,6 @@ namespace SAP.Copernicus.ABAPScriptLanguage
         public const int LESS = 63;
         public const int LEFTPARENTHESIS = 64;
         public const int LESSEQUAL = 65;
-        public const int ML_COMMENT = 66;
         public const int MINUS = 68;
         public const int MULT = 69;
         public const int NOTEQUAL = 70;
@@ -59,6 +58,9 @@ namespace SAP.Copernicus.ABAPScriptLanguage
         public const int VAR = 98;
         public const int WHILE = 100;
         public const int WS = 101;
+        public const int NEWLINE = 102;
+        public const int DOUBLECOLON = 103;
+        public const int LAMBDA = 104;
 
         private static readonly Dictionary<string, int> Keywords = new Dictionary<string, int>
         {
@@ -88,9 +90,15 @@ namespace SAP.Copernicus.ABAPScriptLanguage
         public override void mTokens()
         {
             int c = input.LA(1);
-            if (c == ' ' || c == '\t' || c == '\r' || c == '\n' || c == '\f')
+            if (c == '\r' || c == '\n')
             {
-                while (c == ' ' || c == '\t' || c == '\r' || c == '\n' || c == '\f')
+                // Each line-break character is a token of its own, as the formatter reads them.
+                input.Consume();
+                SetHidden(NEWLINE);
+            }
+            else if (c == ' ' || c == '\t' || c == '\f')
+            {
+                while (c == ' ' || c == '\t' || c == '\f')
                 {
                     input.Consume();
                     c = input.LA(1);
@@ -109,7 +117,7 @@ namespace SAP.Copernicus.ABAPScriptLanguage
                 while (input.LA(1) != CharStreamConstants.EndOfFile && !(input.LA(1) == '*' && input.LA(2) == '/'))
                     MatchAny();
                 Match("*/");
-                SetHidden(ML_COMMENT);
+                SetHidden(COMMENT);
             }
             else if (IsLetter(c))
             {
@@ -159,6 +167,7 @@ namespace SAP.Copernicus.ABAPScriptLanguage
                 case '|': Match("||"); return OR;
                 case '=':
                     if (next == '=') { Match("=="); return EQUAL; }
+                    if (next == '>') { Match("=>"); return LAMBDA; }
                     input.Consume(); return ASSIGN;
                 case '!':
                     if (next == '=') { Match("!="); return NOTEQUAL; }
@@ -172,7 +181,9 @@ namespace SAP.Copernicus.ABAPScriptLanguage
                 case '.': input.Consume(); return DOT;
                 case ',': input.Consume(); return COMMA;
                 case ';': input.Consume(); return SEMICOLON;
-                case ':': input.Consume(); return COLON;
+                case ':':
+                    if (next == ':') { Match("::"); return DOUBLECOLON; }
+                    input.Consume(); return COLON;
                 case '(': input.Consume(); return LEFTPARENTHESIS;
                 case ')': input.Consume(); return RIGHTPARENTHESIS;
                 case '{': input.Consume(); return LBRACE;

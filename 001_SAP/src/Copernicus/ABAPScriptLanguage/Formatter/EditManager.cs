@@ -2,7 +2,6 @@ namespace SAP.Copernicus.ABAPScriptLanguage.Formatter
 {
     using Microsoft.VisualStudio.Package;
     using Microsoft.VisualStudio.TextManager.Interop;
-    using SAP.Copernicus.ABAPScriptLanguage.Parser;
     using SAP.Copernicus.ABAPScriptLanguage.TokenManagement;
     using System;
     using System.Collections.Generic;

@@ -1,4 +1,3 @@
-using SAP.Copernicus.ABAPScriptLanguage.CodeKiller.RuleParsing;
 
 
 namespace SAP.Copernicus.ABAPScriptLanguage.CodeKiller.Constructs
