@@ -43,7 +43,7 @@ namespace SAP.Copernicus.ABAPScriptLanguage.Env
 
             // An EOF token has no usable index in the stream, so the last stream index is used
             // instead.
-            int tokenStreamToCheck = matchedToken.Type == Token.EOF ? (tokenStream.Count - 1) : matchedToken.TokenIndex;
+            int tokenStreamToCheck = matchedToken.Type == ByDScriptingLanguageLexer.EOF ? (tokenStream.Count - 1) : matchedToken.TokenIndex;
 
             int methodPos = GetLastTokenTypePos(tokenStream, ByDScriptingLanguageParser.DOT, tokenStreamToCheck);
             int tokenTypePos = GetLastTokenTypePos(tokenStream, tokenTypeToCheck, tokenStreamToCheck);
@@ -77,7 +77,7 @@ namespace SAP.Copernicus.ABAPScriptLanguage.Env
             var tokens = new List<IToken>();
             // Hidden-channel tokens are dropped so whitespace and comments never count as the
             // token before the cursor.
-            while ((token = lexer.NextToken()).Type != Token.EOF)
+            while ((token = lexer.NextToken()).Type != ByDScriptingLanguageLexer.EOF)
             {
                 if (token.Channel != ByDScriptingLanguageLexer.HIDDEN)
                 {
