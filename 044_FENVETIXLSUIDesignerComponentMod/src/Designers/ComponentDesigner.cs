@@ -606,9 +606,9 @@ namespace FENVETIX.LS.UIDesigner.ComponentModelers.Designers
                 m_ActiveLinkedDesigner = designer;
                 GridUtil.PlaceElement(rootGridControl, designer.SnippetGridControl, 1, 1);
             }
-            else if (sender is VisualListColumn)
+            else if (sender is VisualDisplayOnlyListColumn)
             {
-                VisualListColumn visualListColumn = sender as VisualListColumn;
+                VisualDisplayOnlyListColumn visualListColumn = sender as VisualDisplayOnlyListColumn;
                 ListColumnDesigner designer = new ListColumnDesigner(visualListColumn.Model);
                 designer.BackToDesignerClicked += new EventHandler(OnBackToDesignerClicked);
                 m_ActiveLinkedDesigner = designer;

@@ -1,8 +1,6 @@
 using FENVETIX.LS.UIDesigner;
-using FENVETIX.LS.UIDesigner.ComponentModelers.Vtv;
 using FENVETIX.LS.UIDesigner.Connector;
 using FENVETIX.LS.UIDesigner.ComponentModelers.Core;
-using FENVETIX.LS.UIDesigner.ComponentModelers.Designers.Core;
 using FENVETIX.LS.UIDesigner.UICore;
 using FENVETIX.LS.UIDesigner.UICore.Core;
 using FENVETIX.LS.UIDesigner.UICore.Toolwindowcontrols.Toolbox;

@@ -10,7 +10,6 @@ using System.Windows;
 using FENVETIX.LS.UIDesigner.ComponentModelers.Designers.WorkCenterArea.TabArea;
 using System.IO;
 using System.Windows.Media;
-using Reuse = FENVETIX.LS.UIDesigner.ComponentModelers.Core.Reuse;
 using FENVETIX.LS.UIDesigner.ComponentModelers.Core;
 using FENVETIX.LS.UIDesigner.Model.Oberon.WorkCenterStructure;
 using FENVETIX.LS.UIDesigner.Model.EventArg;

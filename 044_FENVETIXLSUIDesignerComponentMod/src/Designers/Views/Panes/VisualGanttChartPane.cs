@@ -11,7 +11,6 @@ using FENVETIX.LS.UIDesigner.ComponentModelers.Designers.Menu;
 using FENVETIX.LS.UIDesigner.Model.Entities.Panes;
 using FENVETIX.LS.UIDesigner.Model.Core;
 using FENVETIX.LS.UIDesigner.ComponentModelers.Designers.Views.Panes.GanttChartPaneControls;
-using FENVETIX.LS.UIDesigner.ComponentModelers.Designers.Views.Controls;
 using FENVETIX.LS.UIDesigner.Model.Entities.Controls;
 using FENVETIX.LS.UIDesigner.Model.ExceptionHandlingLayer;
 using FENVETIX.LS.UIDesigner.Model.Entities;

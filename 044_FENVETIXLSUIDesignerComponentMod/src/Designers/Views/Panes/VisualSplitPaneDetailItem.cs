@@ -12,7 +12,6 @@ using FENVETIX.LS.UIDesigner.Model.ExceptionHandlingLayer;
 using FENVETIX.LS.UIDesigner.ComponentModelers.Core;
 using FENVETIX.LS.UIDesigner.UICore.Core;
 using FENVETIX.LS.UIDesigner.ComponentModelers.GenericControls;
-using FENVETIX.LS.UIDesigner.ComponentModelers.Designers.Views.ControlViews;
 using FENVETIX.LS.UIDesigner.ComponentModelers.BaseControls;
 using FENVETIX.LS.UIDesigner.Model.Entities.Panes;
 using FENVETIX.LS.UIDesigner.BOConnector;

@@ -22,7 +22,7 @@ namespace FENVETIX.LS.UIDesigner.ComponentModelers.Designers.Views.Panes
     /// <summary>
     /// This is the Visual Designer representation of SplitPaneMasterItem
     /// </summary>
-    public class VisualSplitPaneMasterItem : Model.BaseBorderControl
+    public class VisualSplitPaneMasterItem : BaseControls.BaseBorderControl
     {
         #region Private Fields
 
@@ -329,7 +329,7 @@ namespace FENVETIX.LS.UIDesigner.ComponentModelers.Designers.Views.Panes
         /// This method triggers the selection of this control
         /// </summary>
         /// <param name="vControl"></param>
-        internal override void TriggerSelection(Model.BaseSelectableControl vControl, bool isTriggeredByControlAddOperation)
+        internal override void TriggerSelection(BaseControls.BaseSelectableControl vControl, bool isTriggeredByControlAddOperation)
         {
             // For a selection caused by adding a control, selection only happens when this item
             // sits inside a ComponentDesigner; otherwise it is always selected. The passed control

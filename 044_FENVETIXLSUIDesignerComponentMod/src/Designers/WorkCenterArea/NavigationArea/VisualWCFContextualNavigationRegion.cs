@@ -7,7 +7,6 @@ using System.Windows;
 using System.Windows.Controls;
 using System.Windows.Media;
 using System.Windows.Forms;
-using FENVETIX.LS.UIDesigner.ComponentModelers.ModelControlGroup;
 using FENVETIX.LS.UIDesigner.Model.Oberon.WorkCenterStructure;
 using System.Windows.Input;
 using FENVETIX.LS.UI.Skins;
@@ -18,7 +17,6 @@ using HorizontalAlignment = System.Windows.HorizontalAlignment;
 using FENVETIX.LS.UIDesigner.Model.Entities.Floorplans;
 using FENVETIX.LS.UIDesigner.ComponentModelers.Designers.WorkCenterArea.WCFWizardStep;
 using FENVETIX.LS.UI.Core.Model;
-using FENVETIX.LS.UIDesigner.ComponentModelers.Wizards.WorkCenter;
 
 namespace FENVETIX.LS.UIDesigner.ComponentModelers.Designers.WorkCenterArea.NavigationArea
 {

@@ -37,7 +37,7 @@ namespace FENVETIX.LS.UIDesigner.ComponentModelers.Designers.Views.Panes.GanttCh
             this.Margin = ComponentModelersConstants.CONTROL_BORDER_MARGIN;
 
             // Created before LoadView, because InitializeHeaderControls clears and fills this map.
-            this.m_VisualListColumns = new Dictionary<ListColumn, VisualListColumn>();
+            this.m_VisualListColumns = new Dictionary<ListColumn, VisualDisplayOnlyListColumn>();
 
             LoadView();
         }
@@ -257,10 +257,10 @@ namespace FENVETIX.LS.UIDesigner.ComponentModelers.Designers.Views.Panes.GanttCh
                 AddRectangle(col - 1, 0, 1, 1, tableGridBrush);
 
                 ListColumn listColumn = list.Column[i];
-                visualListColumn = new VisualListColumn(listColumn, false);
+                visualListColumn = new VisualDisplayOnlyListColumn(listColumn, false);
                 // Dictionary.Add throws if the same ListColumn appears twice; the LoadView catch
                 // then handles it.
-                this.m_VisualListColumns.Add(listColumn, visualListColumn as VisualListColumn);
+                this.m_VisualListColumns.Add(listColumn, visualListColumn as VisualDisplayOnlyListColumn);
 
                 this.contentGrid.Children.Add(visualListColumn);
                 visualListColumn.HorizontalAlignment = HorizontalAlignment.Stretch;
@@ -348,7 +348,7 @@ namespace FENVETIX.LS.UIDesigner.ComponentModelers.Designers.Views.Panes.GanttCh
         private static readonly double selectorButtonWidth = 20.0;
         private GanttChartItemListVariant list;
 
-        private Dictionary<ListColumn, VisualListColumn> m_VisualListColumns = null;
+        private Dictionary<ListColumn, VisualDisplayOnlyListColumn> m_VisualListColumns = null;
 
         private BaseVisualControl parentVisualControl;
 

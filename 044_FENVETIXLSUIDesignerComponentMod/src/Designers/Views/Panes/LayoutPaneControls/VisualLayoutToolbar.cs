@@ -7,7 +7,6 @@ using System.Windows.Media;
 using FENVETIX.LS.UIDesigner.ComponentModelers.Designers.Menu;
 
 using FENVETIX.LS.UIDesigner.Model.Core;
-using FENVETIX.LS.UIDesigner.ComponentModelers.Designers.Views.Menu;
 using FENVETIX.LS.UIDesigner.ComponentModelers.Core;
 using FENVETIX.LS.UIDesigner.Model.Entities.Controls;
 using FENVETIX.LS.UIDesigner.Model;

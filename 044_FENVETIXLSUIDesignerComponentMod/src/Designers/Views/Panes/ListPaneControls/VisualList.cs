@@ -71,7 +71,7 @@ namespace FENVETIX.LS.UIDesigner.ComponentModelers.Designers.Views.Panes.ListPan
         /// Maps each header model to its drawn column so that a column added later can be found and
         /// selected after a full reload. Cleared and refilled on every header build.
         /// </summary>
-        private Dictionary<ListColumn, VisualListColumn> m_VisualListColumns;
+        private Dictionary<ListColumn, VisualDisplayOnlyListColumn> m_VisualListColumns;
 
         #endregion // Members
 
@@ -113,7 +113,7 @@ namespace FENVETIX.LS.UIDesigner.ComponentModelers.Designers.Views.Panes.ListPan
             this.list = model as FENVETIX.LS.UIDesigner.Model.Entities.Controls.List;
             // Created before LoadView runs, because building the headers clears and fills this
             // map.
-            this.m_VisualListColumns = new Dictionary<FENVETIX.LS.UIDesigner.Model.Entities.Controls.ListColumn, VisualListColumn>();
+            this.m_VisualListColumns = new Dictionary<FENVETIX.LS.UIDesigner.Model.Entities.Controls.ListColumn, VisualDisplayOnlyListColumn>();
 
             // Load View
             this.LoadView();
@@ -267,7 +267,7 @@ namespace FENVETIX.LS.UIDesigner.ComponentModelers.Designers.Views.Panes.ListPan
                 // Header columns share the remaining width equally through star sizing. Separators
                 // and the selector have fixed pixel widths.
                 GridUtil.AddColumnDef(this.contentGrid, 1.0, GridUnitType.Star);
-                VisualListColumn visualHeaderColumn = new VisualListColumn(list.Headers[position2], false);
+                VisualDisplayOnlyListColumn visualHeaderColumn = new VisualDisplayOnlyListColumn(list.Headers[position2], false);
                 visualHeaderColumn.Margin = new Thickness(0);
                 visualHeaderColumn.HorizontalAlignment = HorizontalAlignment.Stretch;
                 visualHeaderColumn.VerticalAlignment = VerticalAlignment.Top;
@@ -402,7 +402,7 @@ namespace FENVETIX.LS.UIDesigner.ComponentModelers.Designers.Views.Panes.ListPan
             column1.Width = new GridLength(1.0, GridUnitType.Star);
             contentGrid.ColumnDefinitions.Insert(column, column1);
             // Unlike the initial build, this does not add the new column to m_VisualListColumns.
-            VisualListColumn visualHeaderColumn = new VisualListColumn(columnModel, false);
+            VisualDisplayOnlyListColumn visualHeaderColumn = new VisualDisplayOnlyListColumn(columnModel, false);
 
             if (columnModel.Item.GetType() == typeof(LayoutContainerControl))
             {
