@@ -15,7 +15,6 @@ using FENVETIX.LS.UIDesigner.Model.Entities.Extensibility;
 using FENVETIX.LS.UIDesigner.Model.Entities.Panes;
 using FENVETIX.LS.UIDesigner.Model.ExceptionHandlingLayer;
 using FENVETIX.LS.UIDesigner.Model.ValidationLayer;
-using AuthUICompMod = FENVETIX.LS.UIAuthoring.UIComponentModel.WPF;
 
 namespace FENVETIX.LS.UIDesigner.ComponentModelers.Designers.Views.Panes
 {

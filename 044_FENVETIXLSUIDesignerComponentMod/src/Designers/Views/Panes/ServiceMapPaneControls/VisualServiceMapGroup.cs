@@ -5,6 +5,7 @@ using FENVETIX.LS.UIDesigner.Model.Core;
 using FENVETIX.LS.UIDesigner.ComponentModelers.GenericControls;
 using FENVETIX.LS.UIDesigner.ComponentModelers.Core;
 using FENVETIX.LS.UIDesigner.Model.Entities;
+using FENVETIX.LS.UIDesigner.Model.Entities.Panes;
 using System.Windows.Controls;
 using System.Windows;
 using FENVETIX.LS.UI.Skins;
