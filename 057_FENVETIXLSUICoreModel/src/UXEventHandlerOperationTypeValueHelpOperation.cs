@@ -21,7 +21,7 @@ namespace FENVETIX.LS.UI.Core.Model {
         
         /// <remarks/>
         [System.Xml.Serialization.XmlAttributeAttribute("operation")]
-        public string operation { get; set; }
+        public ValueHelpOperation operation { get; set; }
         
         /// <remarks/>
         [System.Xml.Serialization.XmlAttributeAttribute("parentComponentID")]

@@ -9,7 +9,7 @@ namespace FENVETIX.LS.UI.Core.Model {
         
         /// <remarks/>
         [System.Xml.Serialization.XmlAttributeAttribute("cardinality")]
-        public string cardinality { get; set; }
+        public CardinalityType cardinality { get; set; }
 
         /// <remarks/>
         [System.Xml.Serialization.XmlElementAttribute("TargetSpecializiation")]

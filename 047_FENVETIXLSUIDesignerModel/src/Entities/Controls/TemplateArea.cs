@@ -2,6 +2,7 @@ using System;
 using System.ComponentModel;
 using System.Drawing.Design;
 using FENVETIX.LS.UI.Core.Model;
+using TemplateType = FENVETIX.LS.UI.Core.Model.TemplateType;
 using FENVETIX.LS.UIDesigner.Model.Core;
 using FENVETIX.LS.UIDesigner.Model.UIEditors;
 

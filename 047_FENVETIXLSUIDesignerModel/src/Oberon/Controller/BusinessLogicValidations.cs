@@ -7,6 +7,7 @@ using System.Xml.Schema;
 using System.Windows;
 using FENVETIX.LS.UIDesigner.Model.Core;
 using FENVETIX.LS.UI.Core.Model;
+using ValidationType = FENVETIX.LS.UI.Core.Model.ValidationType;
 
 
 

@@ -4,6 +4,7 @@ using System.Collections.Generic;
 using System.Linq;
 
 using FENVETIX.LS.UI.Core.Model;
+using AssignedObjectType = FENVETIX.LS.UI.Core.Model.AssignedObjectType;
 using FENVETIX.LS.UIDesigner.Model.Oberon.Controller;
 using FENVETIX.LS.UIDesigner.Model.Core;
 using FENVETIX.LS.UIDesigner.Model.ExceptionHandlingLayer;
