@@ -331,7 +331,7 @@ namespace FENVETIX.LS.UIDesigner.Model.ExceptionHandlingLayer
             m_AppDomainName = AppDomain.CurrentDomain.FriendlyName;
             // The name can be empty when the thread principal is not authenticated.
             m_ThreadIdentity = Thread.CurrentPrincipal.Identity.Name;
-            m_WindowsIdentity = Model.Core.Utilities.GetWindowsIdentity();
+            m_WindowsIdentity = Model.Utilities.GetWindowsIdentity();
 
             m_ApplicationVersion = Utilities.GetAssemblyVersion();
 

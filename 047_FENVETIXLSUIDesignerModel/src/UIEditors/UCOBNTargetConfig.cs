@@ -806,7 +806,7 @@ namespace FENVETIX.LS.UIDesigner.Model.UIEditors
                 path = txtAttributeBind.Text;
             }
             DataFieldSelector attributeSelector = new DataFieldSelector(path, false);
-            attributeSelector.DataModel.ImplementationController = FENVETIX.LS.UIDesigner.Model.Core.Utilities.GetImplementationController(originDefinition);
+            attributeSelector.DataModel.ImplementationController = FENVETIX.LS.UIDesigner.Model.Utilities.GetImplementationController(originDefinition);
             if (attributeSelector.ShowDialog() == DialogResult.OK)
             {
                 TreeNode dataBinding = attributeSelector.DataBinding;

@@ -125,7 +125,7 @@ namespace FENVETIX.LS.UIDesigner.Model.Entities.Controls
             // This assumes a floorplan ancestor exists; without one the next line throws.
             IFloorplan floorPlan = Utilities.GetFloorplanObject(parent);
             IDataStructure dataStructure = floorPlan.ImplementationController.DataModel;
-            IDataFieldListContainer dataListContainer = FENVETIX.LS.UIDesigner.Model.Core.Utilities.GetParentDataFieldListContainer(Parent);            
+            IDataFieldListContainer dataListContainer = FENVETIX.LS.UIDesigner.Model.Utilities.GetParentDataFieldListContainer(Parent);            
             // At top level a new list named DataList is created under the data model root with
             // absolute binding. Inside another list container it is created under that container's
             // list and bound relatively.
@@ -136,7 +136,7 @@ namespace FENVETIX.LS.UIDesigner.Model.Entities.Controls
             }
             else
             {
-                IDataFieldList list = FENVETIX.LS.UIDesigner.Model.Core.Utilities.GetDataList(dataListContainer) as IDataFieldList;
+                IDataFieldList list = FENVETIX.LS.UIDesigner.Model.Utilities.GetDataList(dataListContainer) as IDataFieldList;
                 m_BoundList = list.CreateDataFieldList("DataList");
                 m_IsRelativeBinding = true;
             }

@@ -254,8 +254,8 @@ namespace FENVETIX.LS.UIDesigner.Model.Entities.Controls
             }
             // Title and Enabled live outside the wrapped model while editing and are converted
             // back only here.
-            ListModificationFormType.Title = Utilities.Converter.ToDependentPropertyType(Title);
-            ListModificationFormType.Enabled = Utilities.Converter.ToDependentPropertyType(Enabled);
+            ListModificationFormType.Title = Converter.ToDependentPropertyType(Title);
+            ListModificationFormType.Enabled = Converter.ToDependentPropertyType(Enabled);
             return ListModificationFormType;
         }
 

@@ -124,7 +124,7 @@ namespace FENVETIX.LS.UIDesigner.Model.Entities.Controls
         public override string GenerateName(Type typeOfChild)
         {
             // Ignores typeOfChild: every child name is built from the "ModalDialog" base name.
-            String newName = Utilities.Utilities.GetUniqueNameinCollection<ModalDialog>(this, m_ModalDialogs, DEFAULT_MODALDIALOG_NAME);
+            String newName = Utilities.GetUniqueNameinCollection<ModalDialog>(this, m_ModalDialogs, DEFAULT_MODALDIALOG_NAME);
             return newName;
         }
 

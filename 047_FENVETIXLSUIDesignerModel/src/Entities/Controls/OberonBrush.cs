@@ -253,7 +253,7 @@ namespace FENVETIX.LS.UIDesigner.Model.Entities.Controls
             if (m_CustomColor != null)
             {
                 // The edited colour is converted back into the stored form only at this point.
-                CustomBrushType.customColor = Utilities.Converter.ToDependentPropertyType(m_CustomColor);
+                CustomBrushType.customColor = Converter.ToDependentPropertyType(m_CustomColor);
             }
             return CustomBrushType;
         }

@@ -1,0 +1,732 @@
+using System;
+using System.Collections;
+using System.Collections.Generic;
+using System.IO;
+using System.Linq;
+using System.Reflection;
+using System.Text;
+using System.Windows;
+using System.Windows.Controls;
+using System.Windows.Media;
+using System.Xml;
+using System.Xml.Linq;
+using System.Xml.Serialization;
+using FENVETIX.LS.UI.Core.Model;
+using FENVETIX.LS.UIDesigner.Connector;
+using FENVETIX.LS.UIDesigner.Model.Core;
+using FENVETIX.LS.UIDesigner.Model.Entities.Controls;
+using FENVETIX.LS.UIDesigner.Model.Entities.DataModel;
+using FENVETIX.LS.UIDesigner.Model.Entities.Extensibility;
+using FENVETIX.LS.UIDesigner.Model.Entities.Panes;
+using View = FENVETIX.LS.UIDesigner.Model.Entities.Controls.View;
+
+namespace FENVETIX.LS.UIDesigner.Model
+{
+    /// <summary>
+    /// Helpers of the designer model, written from their callers: finding the floorplan and the
+    /// parents of a model object, ids and names, cloning of the wrapped model entities, the
+    /// floorplan's id-to-model dictionary and a few string, path and visual tree helpers.
+    /// </summary>
+    public static class Utilities
+    {
+        #region Parents
+
+        /// <summary>
+        /// Gets the first object of the given type (or interface) on the way from the model object
+        /// (included) up through its parents; null when there is none.
+        /// </summary>
+        public static IModelObject GetParentOfType(IModelObject model, Type type)
+        {
+            IModelObject current = model;
+            int depth = 0;
+            while (current != null && type != null && depth < 1000)
+            {
+                if (type.IsInstanceOfType(current))
+                {
+                    return current;
+                }
+                current = current.Parent;
+                depth++;
+            }
+            return null;
+        }
+
+        /// <summary>
+        /// Gets the floorplan that the model object belongs to (the object itself if it is one).
+        /// </summary>
+        public static IFloorplan GetFloorplanObject(IModelObject model)
+        {
+            return GetParentOfType(model, typeof(IFloorplan)) as IFloorplan;
+        }
+
+        /// <summary>
+        /// Gets the implementation controller above the model object, or the one of its floorplan.
+        /// </summary>
+        public static IImplementationController GetImplementationController(IModelObject model)
+        {
+            IImplementationController controller = GetParentOfType(model, typeof(IImplementationController)) as IImplementationController;
+            if (controller == null)
+            {
+                IFloorplan floorplan = GetFloorplanObject(model);
+                if (floorplan != null)
+                {
+                    controller = floorplan.ImplementationController;
+                }
+            }
+            return controller;
+        }
+
+        /// <summary>
+        /// Same as GetImplementationController.
+        /// </summary>
+        public static IImplementationController GetImplementationControllerObject(IModelObject model)
+        {
+            return GetImplementationController(model);
+        }
+
+        public static IDataFieldListContainer GetParentDataFieldListContainer(IModelObject model)
+        {
+            return GetParentOfType(model, typeof(IDataFieldListContainer)) as IDataFieldListContainer;
+        }
+
+        public static IDataFieldContainer GetParentDataFieldContainer(IModelObject model)
+        {
+            return GetParentOfType(model, typeof(IDataFieldContainer)) as IDataFieldContainer;
+        }
+
+        public static PaneContainer GetParentLayoutCell(IModelObject model)
+        {
+            return GetParentOfType(model, typeof(PaneContainer)) as PaneContainer;
+        }
+
+        public static FindFormPane GetParentFindFormPane(IModelObject model)
+        {
+            return GetParentOfType(model, typeof(FindFormPane)) as FindFormPane;
+        }
+
+        /// <summary>
+        /// Tells whether the model object lies in the preview area of a pane.
+        /// </summary>
+        public static bool IsPreviewPane(IModelObject model)
+        {
+            IModelObject current = model;
+            while (current != null)
+            {
+                GridLayout gridLayout = current as GridLayout;
+                if (gridLayout != null && gridLayout.IsPreviewPane)
+                {
+                    return true;
+                }
+                current = current.Parent;
+            }
+            return false;
+        }
+
+        /// <summary>
+        /// Sets the parent of a model object (a copy that moves under a new owner).
+        /// </summary>
+        public static void AssignNewParent(IModelObject model, IModelObject newParent)
+        {
+            if (model != null)
+            {
+                model.Parent = newParent;
+            }
+        }
+
+        public static void AssignNewParentToCollection<T>(IEnumerable<T> collection, IModelObject newParent)
+        {
+            if (collection == null)
+            {
+                return;
+            }
+            foreach (T item in collection)
+            {
+                AssignNewParent(item as IModelObject, newParent);
+            }
+        }
+
+        /// <summary>
+        /// Gets the view whose name is the navigation item's id.
+        /// </summary>
+        public static View GetAssociatedView(IEnumerable<View> views, NavigationItem navigationItem)
+        {
+            if (views == null || navigationItem == null)
+            {
+                return null;
+            }
+            return views.FirstOrDefault(view => view != null && view.Name == navigationItem.NavigationItemId);
+        }
+
+        #endregion
+
+        #region Ids and names
+
+        /// <summary>
+        /// Gets a new unique id for a model entity.
+        /// </summary>
+        public static string GetId()
+        {
+            return "_" + Guid.NewGuid().ToString("N");
+        }
+
+        /// <summary>
+        /// Checks that a name can be used in the model: a letter or underscore first, then
+        /// letters, digits and underscores.
+        /// </summary>
+        public static bool CheckName(string name)
+        {
+            if (string.IsNullOrEmpty(name) || !(char.IsLetter(name[0]) || name[0] == '_'))
+            {
+                return false;
+            }
+            return name.All(c => char.IsLetterOrDigit(c) || c == '_');
+        }
+
+        private static string GetName(object item)
+        {
+            INamedModelObject named = item as INamedModelObject;
+            if (named != null)
+            {
+                return named.Name;
+            }
+            if (item == null)
+            {
+                return null;
+            }
+            PropertyInfo property = item.GetType().GetProperty("Name") ?? item.GetType().GetProperty("name");
+            return property == null ? null : property.GetValue(item, null) as string;
+        }
+
+        /// <summary>
+        /// Tells whether an item of the collection already has the name.
+        /// </summary>
+        public static bool IsNamePresentinCollection<T>(IModelObject parent, IEnumerable<T> collection, string name)
+        {
+            return IsNamePresentinCollection(parent, collection, name, null);
+        }
+
+        /// <summary>
+        /// Tells whether an item of the collection other than itemToIgnore already has the name.
+        /// </summary>
+        public static bool IsNamePresentinCollection<T>(IModelObject parent, IEnumerable<T> collection, string name, object itemToIgnore)
+        {
+            if (collection == null)
+            {
+                return false;
+            }
+            foreach (T item in collection)
+            {
+                if (item != null && !ReferenceEquals(item, itemToIgnore) && GetName(item) == name)
+                {
+                    return true;
+                }
+            }
+            return false;
+        }
+
+        /// <summary>
+        /// Gets a name, based on baseName, that no item of the collection has.
+        /// </summary>
+        public static string GetUniqueNameinCollection<T>(IModelObject parent, IEnumerable<T> collection, string baseName)
+        {
+            return GetUniqueNameinCollection(parent, collection, baseName, null);
+        }
+
+        /// <summary>
+        /// Gets a name, based on baseName, that no item of the collection other than itemToIgnore
+        /// has: baseName itself when it is free, else baseName followed by the first free number.
+        /// </summary>
+        public static string GetUniqueNameinCollection<T>(IModelObject parent, IEnumerable<T> collection, string baseName, object itemToIgnore)
+        {
+            string name = baseName;
+            int counter = 1;
+            while (IsNamePresentinCollection(parent, collection, name, itemToIgnore))
+            {
+                name = baseName + counter;
+                counter++;
+            }
+            return name;
+        }
+
+        /// <summary>
+        /// Gets a name for a new control, based on baseName, that no named model object of the
+        /// parent's floorplan has.
+        /// </summary>
+        public static string GetControlName(IModelObject parent, string baseName)
+        {
+            IFloorplan floorplan = GetFloorplanObject(parent);
+            List<IModelObject> models = new List<IModelObject>();
+            if (floorplan != null && floorplan.ModelIdModelDictionary != null)
+            {
+                models.AddRange(floorplan.ModelIdModelDictionary.Values);
+            }
+            return GetUniqueNameinCollection(parent, models.OfType<INamedModelObject>(), baseName, null);
+        }
+
+        /// <summary>
+        /// Gets the index of the item with the given name; -1 when there is none.
+        /// </summary>
+        public static int IndexOf<T>(IList<T> collection, string name)
+        {
+            if (collection == null)
+            {
+                return -1;
+            }
+            for (int i = 0; i < collection.Count; i++)
+            {
+                if (GetName(collection[i]) == name)
+                {
+                    return i;
+                }
+            }
+            return -1;
+        }
+
+        /// <summary>
+        /// Keeps only the letters, digits and underscores of a text.
+        /// </summary>
+        public static string RemoveSpecialChars(string text)
+        {
+            if (text == null)
+            {
+                return null;
+            }
+            return new string(text.Where(c => char.IsLetterOrDigit(c) || c == '_').ToArray());
+        }
+
+        #endregion
+
+        #region Cloning
+
+        /// <summary>
+        /// Copies a model entity (or any XML serializable object) in depth. In copy and paste mode
+        /// every model entity of the copy gets a new id.
+        /// </summary>
+        public static object GetClonedObject(object source, CloningMode cloningMode)
+        {
+            if (source == null)
+            {
+                return null;
+            }
+            XmlSerializer serializer = new XmlSerializer(source.GetType());
+            object clone;
+            using (StringWriter writer = new StringWriter())
+            {
+                serializer.Serialize(writer, source);
+                using (StringReader reader = new StringReader(writer.ToString()))
+                {
+                    clone = serializer.Deserialize(reader);
+                }
+            }
+            if (cloningMode == CloningMode.CopyPasteMode)
+            {
+                RenewIds(clone, new HashSet<object>());
+            }
+            return clone;
+        }
+
+        private static void RenewIds(object entity, HashSet<object> visited)
+        {
+            if (entity == null || entity is string || entity.GetType().IsValueType || !visited.Add(entity))
+            {
+                return;
+            }
+            IEnumerable list = entity as IEnumerable;
+            if (list != null)
+            {
+                foreach (object item in list)
+                {
+                    RenewIds(item, visited);
+                }
+                return;
+            }
+            ModelEntity modelEntity = entity as ModelEntity;
+            if (modelEntity != null && !string.IsNullOrEmpty(modelEntity.id))
+            {
+                modelEntity.id = GetId();
+            }
+            foreach (PropertyInfo property in entity.GetType().GetProperties(BindingFlags.Public | BindingFlags.Instance))
+            {
+                if (property.CanRead && property.GetIndexParameters().Length == 0 && !property.PropertyType.IsValueType && property.PropertyType != typeof(string))
+                {
+                    RenewIds(property.GetValue(entity, null), visited);
+                }
+            }
+        }
+
+        /// <summary>
+        /// Copies a list: model objects through their own Clone, other items as GetClonedObject
+        /// does.
+        /// </summary>
+        public static IList GetClonedCollection(IList collection, CloningMode cloningMode)
+        {
+            if (collection == null)
+            {
+                return null;
+            }
+            IList clone = (IList)Activator.CreateInstance(collection.GetType());
+            foreach (object item in collection)
+            {
+                IModelObject model = item as IModelObject;
+                clone.Add(model != null ? model.Clone(cloningMode) : GetClonedObject(item, cloningMode));
+            }
+            return clone;
+        }
+
+        #endregion
+
+        #region Id to model dictionary
+
+        /// <summary>
+        /// Registers the model object under its id in the floorplan's dictionary (the floorplan of
+        /// the model object when none is given).
+        /// </summary>
+        public static void AddToModelIdModelDictionary(IModelObject model, IFloorplan floorplan)
+        {
+            if (model == null)
+            {
+                return;
+            }
+            if (floorplan == null)
+            {
+                floorplan = GetFloorplanObject(model);
+            }
+            if (floorplan == null || floorplan.ModelIdModelDictionary == null || ReferenceEquals(model, floorplan) || string.IsNullOrEmpty(model.Id))
+            {
+                return;
+            }
+            floorplan.ModelIdModelDictionary[model.Id] = model;
+        }
+
+        /// <summary>
+        /// Takes the model object out of its floorplan's dictionary.
+        /// </summary>
+        public static void RemoveFromModelIdModelDictionary(IModelObject model)
+        {
+            IFloorplan floorplan = GetFloorplanObject(model);
+            if (floorplan == null || floorplan.ModelIdModelDictionary == null || string.IsNullOrEmpty(model.Id))
+            {
+                return;
+            }
+            IModelObject registered;
+            if (floorplan.ModelIdModelDictionary.TryGetValue(model.Id, out registered) && ReferenceEquals(registered, model))
+            {
+                floorplan.ModelIdModelDictionary.Remove(model.Id);
+            }
+        }
+
+        /// <summary>
+        /// Brings the dictionary in step when a list-valued property is replaced: items only in
+        /// the old list leave it, items of the new list enter it.
+        /// </summary>
+        public static void UpdateListInModelIdModelDictionary(IList oldList, IList newList)
+        {
+            if (oldList != null)
+            {
+                foreach (object item in oldList)
+                {
+                    IModelObject model = item as IModelObject;
+                    if (model != null && (newList == null || !newList.Contains(model)))
+                    {
+                        RemoveFromModelIdModelDictionary(model);
+                    }
+                }
+            }
+            if (newList != null)
+            {
+                foreach (object item in newList)
+                {
+                    IModelObject model = item as IModelObject;
+                    if (model != null)
+                    {
+                        AddToModelIdModelDictionary(model, null);
+                    }
+                }
+            }
+        }
+
+        #endregion
+
+        #region Repository attributes
+
+        public static string GetRepositoryAttributeValue(string name, List<RepositoryAttribute> attributes)
+        {
+            if (attributes == null)
+            {
+                return null;
+            }
+            RepositoryAttribute attribute = attributes.Find(a => a != null && a.Name == name);
+            return attribute == null ? null : attribute.Value;
+        }
+
+        public static string GetAttributeValue(string name, List<RepositoryAttribute> attributes)
+        {
+            return GetRepositoryAttributeValue(name, attributes);
+        }
+
+        #endregion
+
+        #region Strings
+
+        /// <summary>
+        /// Gets the digits (and decimal point) of a length such as "20ex".
+        /// </summary>
+        public static string GetNumericPart(string value)
+        {
+            if (value == null)
+            {
+                return string.Empty;
+            }
+            return new string(value.Where(c => char.IsDigit(c) || c == '.').ToArray());
+        }
+
+        /// <summary>
+        /// Gets the unit part of a length such as "20ex".
+        /// </summary>
+        public static string GetNonDigitPart(string value)
+        {
+            if (value == null)
+            {
+                return string.Empty;
+            }
+            return new string(value.Where(c => !(char.IsDigit(c) || c == '.')).ToArray()).Trim();
+        }
+
+        /// <summary>
+        /// Checks a length: a number followed by px, ex, em or %.
+        /// </summary>
+        public static bool ValidateLengthAndUnit(string value)
+        {
+            if (string.IsNullOrEmpty(value))
+            {
+                return false;
+            }
+            string number = GetNumericPart(value);
+            string unit = GetNonDigitPart(value).ToLowerInvariant();
+            double parsed;
+            return value.Trim() == number + GetNonDigitPart(value)
+                && double.TryParse(number, System.Globalization.NumberStyles.AllowDecimalPoint, System.Globalization.CultureInfo.InvariantCulture, out parsed)
+                && (unit == "px" || unit == "ex" || unit == "em" || unit == "%");
+        }
+
+        public static string GetFormattedString(string format, IList<string> values)
+        {
+            if (format == null)
+            {
+                return null;
+            }
+            return values == null ? format : string.Format(format, values.Cast<object>().ToArray());
+        }
+
+        /// <summary>
+        /// Gets the first key whose value is the given one; null when there is none.
+        /// </summary>
+        public static string FindKeyByValue(IDictionary<string, string> dictionary, string value)
+        {
+            if (dictionary == null)
+            {
+                return null;
+            }
+            foreach (KeyValuePair<string, string> pair in dictionary)
+            {
+                if (pair.Value == value)
+                {
+                    return pair.Key;
+                }
+            }
+            return null;
+        }
+
+        #endregion
+
+        #region XML
+
+        public static XDocument ToXDocument(XmlDocument document, LoadOptions options)
+        {
+            using (XmlNodeReader reader = new XmlNodeReader(document))
+            {
+                return XDocument.Load(reader, options);
+            }
+        }
+
+        /// <summary>
+        /// Gets the floorplan's model as an XML document.
+        /// </summary>
+        public static XDocument GetXDocumentForFloorplan(IFloorplan floorplan)
+        {
+            UXComponent component = floorplan == null ? null : floorplan.GetOberonModel() as UXComponent;
+            if (component == null)
+            {
+                return null;
+            }
+            return XDocument.Parse(XmlHelper.GetInstance().convertUXComponentToString(component));
+        }
+
+        #endregion
+
+        #region Anchors and corrections
+
+        /// <summary>
+        /// Gets the stable anchors of the model object's floorplan.
+        /// </summary>
+        public static List<FlexBaseAnchor> GetStableAnchors(IModelObject model)
+        {
+            List<FlexBaseAnchor> anchors = new List<FlexBaseAnchor>();
+            IFloorplan floorplan = GetFloorplanObject(model);
+            if (floorplan != null && floorplan.ModelIdModelDictionary != null)
+            {
+                anchors.AddRange(floorplan.ModelIdModelDictionary.Values.OfType<FlexBaseAnchor>());
+            }
+            return anchors;
+        }
+
+        /// <summary>
+        /// Notes a property that the designer corrected on its own in the floorplan's corrections.
+        /// </summary>
+        public static void LogPropertyChange(string propertyName, IModelObject model, string path, object oldValue, object newValue)
+        {
+            IFloorplan floorplan = GetFloorplanObject(model);
+            if (floorplan != null)
+            {
+                floorplan.LogCorrection(string.Format("{0} of {1} changed from '{2}' to '{3}'", propertyName, path, oldValue, newValue));
+            }
+        }
+
+        /// <summary>
+        /// Gets the list modification form that the model object lies in.
+        /// </summary>
+        public static bool TryGetParentListModificationForm(IModelObject model, out ListModificationForm listModificationForm)
+        {
+            listModificationForm = GetParentOfType(model, typeof(ListModificationForm)) as ListModificationForm;
+            return listModificationForm != null;
+        }
+
+        /// <summary>
+        /// Tells whether the implementation controller has a SADL query.
+        /// </summary>
+        public static bool HasSADLQuery(IImplementationController implementationController)
+        {
+            return implementationController != null && implementationController.Queries != null
+                && implementationController.Queries.Any(query => query != null && query.IsSADLQuery);
+        }
+
+        /// <summary>
+        /// Adds the business object to the list of those whose metadata the update read, unless it
+        /// is there already.
+        /// </summary>
+        public static void TryAddBOVersion(List<IBOVersion> boVersions, string boNamespace, string boName, IModelObject parent)
+        {
+            if (boVersions == null || string.IsNullOrEmpty(boName))
+            {
+                return;
+            }
+            if (boVersions.Any(version => version != null && version.BONamespace == boNamespace && version.BOName == boName))
+            {
+                return;
+            }
+            BOVersion boVersion = new BOVersion(parent);
+            boVersion.BONamespace = boNamespace;
+            boVersion.BOName = boName;
+            boVersions.Add(boVersion);
+        }
+
+        #endregion
+
+        #region Environment
+
+        public static string GetMachineName()
+        {
+            return Environment.MachineName;
+        }
+
+        public static string GetWindowsIdentity()
+        {
+            return Environment.UserDomainName + "\\" + Environment.UserName;
+        }
+
+        public static string GetAssemblyVersion()
+        {
+            return typeof(Utilities).Assembly.GetName().Version.ToString();
+        }
+
+        public static string GetAssemblyMajorVersion()
+        {
+            return typeof(Utilities).Assembly.GetName().Version.Major.ToString();
+        }
+
+        /// <summary>
+        /// Gets the designer's folder in the user's local application data, the same for every
+        /// version.
+        /// </summary>
+        public static string GetVersionIndependentLocalUserAppDataPath()
+        {
+            string path = Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.LocalApplicationData), typeof(Utilities).Namespace);
+            Directory.CreateDirectory(path);
+            return path;
+        }
+
+        /// <summary>
+        /// Gets the designer's folder for this version in the user's local application data.
+        /// </summary>
+        public static string GetVersionDependentLocalUserAppDataPath()
+        {
+            string path = Path.Combine(GetVersionIndependentLocalUserAppDataPath(), GetAssemblyVersion());
+            Directory.CreateDirectory(path);
+            return path;
+        }
+
+        #endregion
+
+        #region Visual tree
+
+        /// <summary>
+        /// Gets the data grid row that holds the visual.
+        /// </summary>
+        public static DataGridRow GetParentRow(Visual visual)
+        {
+            return FindVisualParent<DataGridRow>(visual);
+        }
+
+        /// <summary>
+        /// Gets the first ancestor of the given type in the visual tree.
+        /// </summary>
+        public static T FindVisualParent<T>(DependencyObject child) where T : DependencyObject
+        {
+            DependencyObject current = child == null ? null : VisualTreeHelper.GetParent(child);
+            while (current != null)
+            {
+                T found = current as T;
+                if (found != null)
+                {
+                    return found;
+                }
+                current = VisualTreeHelper.GetParent(current);
+            }
+            return null;
+        }
+
+        /// <summary>
+        /// Gets the first descendant of the given type in the visual tree.
+        /// </summary>
+        public static T GetVisualChild<T>(Visual parent) where T : Visual
+        {
+            if (parent == null)
+            {
+                return null;
+            }
+            int count = VisualTreeHelper.GetChildrenCount(parent);
+            for (int i = 0; i < count; i++)
+            {
+                Visual child = VisualTreeHelper.GetChild(parent, i) as Visual;
+                T found = child as T ?? GetVisualChild<T>(child);
+                if (found != null)
+                {
+                    return found;
+                }
+            }
+            return null;
+        }
+
+        #endregion
+    }
+}
