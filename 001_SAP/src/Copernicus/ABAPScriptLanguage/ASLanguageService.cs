@@ -39,7 +39,7 @@ namespace SAP.Copernicus.ABAPScriptLanguage
         #region fields
         private LanguagePreferences preferences;
         private ASScanner scanner;
-        public ASCompiler Compiler { get; private set; }
+        public BackendCompilerHandler Compiler { get; private set; }
         private HelpContextProvider helpContextProvider = HelpContextProvider.Create();
         ASMethods MethodDefCache;
         #endregion
@@ -48,7 +48,7 @@ namespace SAP.Copernicus.ABAPScriptLanguage
 
         public ASLanguageService():base()
 		{
-            this.Compiler = new ASCompiler();
+            this.Compiler = new BackendCompilerHandler();
 		}
 
         /// <summary>
@@ -407,7 +407,7 @@ public override AuthoringScope ParseSource(Microsoft.VisualStudio.Package.ParseR
                 // The parser runs only to fill completionContext, and the tree is unused.
                 // CodeCompletionMatchException is thrown once the context is found, so it is
                 // expected here.
-                IASTNode t = p.program().Tree;
+                var t = p.program().Tree;
             }
             // Catch "internal" exception
             catch (CodeCompletionMatchException)
@@ -438,7 +438,7 @@ public override AuthoringScope ParseSource(Microsoft.VisualStudio.Package.ParseR
             {
                 lexer = new ByDScriptingLanguageLexer(new Antlr.Runtime.ANTLRStringStream(req.Text));
                 p = new ByDScriptingLanguageParser(lexer, completionContext);
-                IASTNode t = p.program().Tree;
+                var t = p.program().Tree;
             }
             catch (Exception e)
             {
@@ -564,7 +564,7 @@ public override AuthoringScope ParseSource(Microsoft.VisualStudio.Package.ParseR
                 ByDScriptingLanguageParser p = new ByDScriptingLanguageParser(lexer, codeCompletionContext);
                 // Same pattern as in PrepareMethodTipCompletionContext: the parse only fills the
                 // context, and a match ends it with CodeCompletionMatchException.
-                IASTNode t = p.program().Tree;
+                var t = p.program().Tree;
             }
             // Catch "internal" exception
             catch (CodeCompletionMatchException)
