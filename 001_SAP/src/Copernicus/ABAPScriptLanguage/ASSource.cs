@@ -5,7 +5,6 @@ using Microsoft.VisualStudio.Package;
 using Microsoft.VisualStudio.TextManager.Interop;
 using SAP.Copernicus.ABAPScriptLanguage.Formatter;
 using SAP.Copernicus.ABAPScriptLanguage.IntelliSense;
-using SAP.Copernicus.ABAPScriptLanguage.Deprecation;
 
 namespace SAP.Copernicus.ABAPScriptLanguage
 {
