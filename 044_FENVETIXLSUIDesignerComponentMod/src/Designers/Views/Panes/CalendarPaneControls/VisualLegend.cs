@@ -10,7 +10,6 @@ using FENVETIX.LS.UIDesigner.Model.Entities.SpecializedControls.CalendarViewElem
 using FENVETIX.LS.UIDesigner.Model.Entities.SpecializedControls.CalendarViewElements.LegendElements;
 
 using FENVETIX.LS.UIDesigner.ComponentModelers.BaseControls;
-using FENVETIX.LS.UIDesigner.ComponentModelers.Utils;
 using FENVETIX.LS.UIDesigner.ComponentModelers.Core;
 using FENVETIX.LS.UIDesigner.ComponentModelers.Designers.Views.Panes.CalendarPaneControls;
 using FENVETIX.LS.UIDesigner.ComponentModelers.Designers.Views.Panes.CalendarPaneControls.CalendarLegendControls;
