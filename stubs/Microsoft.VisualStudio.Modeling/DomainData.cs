@@ -189,8 +189,18 @@ namespace Microsoft.VisualStudio.Modeling
 		public ReadOnlyCollection<DomainClassInfo> AllDescendants
 			=> children.SelectMany(c => new[] { c }.Concat(c.AllDescendants)).ToList().AsReadOnly();
 
+		/// <summary>The roles played by this class and its bases: the class's own first, then each base class's in turn, so a
+		/// role that a derived relationship redefines comes before the base (often abstract) one.</summary>
 		public ReadOnlyCollection<DomainRoleInfo> AllDomainRolesPlayed
-			=> Directory.DomainRoles.Where(r => r.RolePlayer != null && r.RolePlayer.ImplementationClass.IsAssignableFrom(ImplementationClass)).ToList().AsReadOnly();
+			=> Directory.DomainRoles.Where(r => r.RolePlayer != null && r.RolePlayer.ImplementationClass.IsAssignableFrom(ImplementationClass))
+				.OrderByDescending(r => InheritanceDepth(r.RolePlayer.ImplementationClass)).ToList().AsReadOnly();
+
+		private static int InheritanceDepth(Type type)
+		{
+			int depth = 0;
+			for (; type != null; type = type.BaseType) depth++;
+			return depth;
+		}
 
 		public ReadOnlyCollection<DomainRoleInfo> LocalDomainRolesPlayed
 			=> Directory.DomainRoles.Where(r => r.RolePlayer == this).ToList().AsReadOnly();
