@@ -26,5 +26,11 @@ namespace FENVETIX.LS.UI.Core.Model {
         /// <remarks/>
         [System.Xml.Serialization.XmlElementAttribute("AddListColumn", Namespace="http://www.sap.com/a1s/cd/oberon/uimodelchange-1.0")]
         public FlexAddListColumnType AddListColumn { get; set; }
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute("AddBoQueryParameter", Namespace="http://www.sap.com/a1s/cd/oberon/uimodelchange-1.0")]
+        public System.Collections.Generic.List<AddBoQueryParameterType> AddBoQueryParameter { get; set; }
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute("AddTextPoolEntry", Namespace="http://www.sap.com/a1s/cd/oberon/uimodelchange-1.0")]
+        public System.Collections.Generic.List<TextPoolEntryType> AddTextPoolEntry { get; set; }
     }
 }

@@ -46,5 +46,8 @@ namespace FENVETIX.LS.UI.Core.Model {
         /// <remarks/>
         [System.Xml.Serialization.XmlIgnoreAttribute()]
         public bool lazyLoadSpecified { get; set; }
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute("PassParameter", Namespace="http://www.sap.com/a1s/cd/oberon/uimodelchange-1.0")]
+        public System.Collections.Generic.List<PassParameterType> PassParameter { get; set; }
     }
 }

@@ -13,7 +13,7 @@ namespace FENVETIX.LS.UI.Core.Model {
         
         /// <remarks/>
         [System.Xml.Serialization.XmlAttributeAttribute("position")]
-        public string position { get; set; }
+        public FlexPositionEnumType position { get; set; }
         
         /// <remarks/>
         [System.Xml.Serialization.XmlAttributeAttribute("viewTitle")]
@@ -22,5 +22,8 @@ namespace FENVETIX.LS.UI.Core.Model {
         /// <remarks/>
         [System.Xml.Serialization.XmlAttributeAttribute("textPoolId")]
         public string textPoolId { get; set; }
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute("ScopeRules", Namespace="http://www.sap.com/a1s/cd/oberon/uimodelchange-1.0")]
+        public ScopeRulesType ScopeRules { get; set; }
     }
 }

@@ -18,5 +18,8 @@ namespace FENVETIX.LS.UI.Core.Model {
         /// <remarks/>
         [System.Xml.Serialization.XmlAttributeAttribute("language")]
         public string language { get; set; }
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute("Change", Namespace="http://www.sap.com/a1s/cd/oberon/uimodelchange-1.0")]
+        public System.Collections.Generic.List<FlexLabelBaseTypeChange> Change { get; set; }
     }
 }

@@ -6,5 +6,11 @@ namespace FENVETIX.LS.UI.Core.Model {
     /// <remarks/>
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.sap.com/a1s/cd/oberon/uimodelchange-1.0")]
     public class FlexMandatoryPropertyType {
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute("UsedDataField", Namespace="http://www.sap.com/a1s/cd/oberon/uimodelchange-1.0")]
+        public FlexUsedDataFieldType UsedDataField { get; set; }
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute("UsedSectionGroupItem", Namespace="http://www.sap.com/a1s/cd/oberon/uimodelchange-1.0")]
+        public FlexUsedSectionGroupItemType UsedSectionGroupItem { get; set; }
     }
 }

@@ -6,5 +6,8 @@ namespace FENVETIX.LS.UI.Core.Model {
     /// <remarks/>
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.sap.com/a1s/cd/oberon/uimodelchange-1.0")]
     public class FlexUsedSectionGroupItemType {
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute("SectionGroupItem", Namespace="http://www.sap.com/a1s/cd/oberon/uimodelchange-1.0")]
+        public SectionGroupItemType SectionGroupItem { get; set; }
     }
 }

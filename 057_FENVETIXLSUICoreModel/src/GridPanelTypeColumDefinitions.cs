@@ -6,5 +6,8 @@ namespace FENVETIX.LS.UI.Core.Model {
     /// <remarks/>
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.visualconfig.example/a1s/cd/oberon/visualconfig-1.0")]
     public class GridPanelTypeColumDefinitions {
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute("ColumDefinition", Namespace="http://www.sap.com/a1s/cd/oberon/visualconfig-1.0")]
+        public System.Collections.Generic.List<ViewGridLengthType> ColumDefinition { get; set; }
     }
 }

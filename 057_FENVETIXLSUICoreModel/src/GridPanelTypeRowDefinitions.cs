@@ -6,5 +6,8 @@ namespace FENVETIX.LS.UI.Core.Model {
     /// <remarks/>
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.visualconfig.example/a1s/cd/oberon/visualconfig-1.0")]
     public class GridPanelTypeRowDefinitions {
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute("RowDefinition", Namespace="http://www.sap.com/a1s/cd/oberon/visualconfig-1.0")]
+        public System.Collections.Generic.List<ViewGridLengthType> RowDefinition { get; set; }
     }
 }

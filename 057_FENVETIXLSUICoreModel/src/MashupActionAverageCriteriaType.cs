@@ -13,6 +13,6 @@ namespace FENVETIX.LS.UI.Core.Model {
         
         /// <remarks/>
         [System.Xml.Serialization.XmlAttributeAttribute("weight")]
-        public string weight { get; set; }
+        public int weight { get; set; }
     }
 }

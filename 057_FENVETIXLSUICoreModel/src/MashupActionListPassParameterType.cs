@@ -14,5 +14,11 @@ namespace FENVETIX.LS.UI.Core.Model {
         /// <remarks/>
         [System.Xml.Serialization.XmlAttributeAttribute("outListParamName")]
         public string outListParamName { get; set; }
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute("Option", Namespace="http://www.sap.com/a1s/cd/oberon/uxmashup-1.0")]
+        public System.Collections.Generic.List<MashupParameterOptionType> Option { get; set; }
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute("PassParameter", Namespace="http://www.sap.com/a1s/cd/oberon/uxmashup-1.0")]
+        public System.Collections.Generic.List<MashupActionPassParameterType> PassParameter { get; set; }
     }
 }

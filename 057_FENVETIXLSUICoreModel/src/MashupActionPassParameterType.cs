@@ -22,5 +22,8 @@ namespace FENVETIX.LS.UI.Core.Model {
         /// <remarks/>
         [System.Xml.Serialization.XmlAttributeAttribute("listBinding")]
         public string listBinding { get; set; }
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute("Option", Namespace="http://www.sap.com/a1s/cd/oberon/uxmashup-1.0")]
+        public System.Collections.Generic.List<MashupParameterOptionType> Option { get; set; }
     }
 }

@@ -14,5 +14,8 @@ namespace FENVETIX.LS.UI.Core.Model {
         /// <remarks/>
         [System.Xml.Serialization.XmlAttributeAttribute("targetPath")]
         public string targetPath { get; set; }
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute("Criteria", Namespace="http://www.sap.com/a1s/cd/oberon/uxmashup-1.0")]
+        public System.Collections.Generic.List<MashupActionConcatenateTextCriteriaType> Criteria { get; set; }
     }
 }

@@ -17,7 +17,7 @@ namespace FENVETIX.LS.UI.Core.Model {
         
         /// <remarks/>
         [System.Xml.Serialization.XmlElementAttribute("Criteria", Namespace="http://www.vendor.example/a1s/cd/oberon/uxmashup-1.0")]
-        public MashupActionExtractActionCriteriaType[][] Criteria { get; set; }
+        public MashupActionExtractCriteriaType Criteria { get; set; }
         
         /// <remarks/>
         [System.Xml.Serialization.XmlIgnoreAttribute()]

@@ -10,5 +10,11 @@ namespace FENVETIX.LS.UI.Core.Model {
         /// <remarks/>
         [System.Xml.Serialization.XmlAttributeAttribute("combine")]
         public MashupActionCombineType combine { get; set; }
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute("Criteria", Namespace="http://www.sap.com/a1s/cd/oberon/uxmashup-1.0")]
+        public System.Collections.Generic.List<MashupActionJoinCriteriaType> Criteria { get; set; }
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute("Source", Namespace="http://www.sap.com/a1s/cd/oberon/uxmashup-1.0")]
+        public System.Collections.Generic.List<MashupActionFeedType> Source { get; set; }
     }
 }

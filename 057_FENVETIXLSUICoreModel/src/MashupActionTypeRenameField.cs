@@ -10,5 +10,8 @@ namespace FENVETIX.LS.UI.Core.Model {
         /// <remarks/>
         [System.Xml.Serialization.XmlAttributeAttribute("source")]
         public string source { get; set; }
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute("Criteria", Namespace="http://www.sap.com/a1s/cd/oberon/uxmashup-1.0")]
+        public System.Collections.Generic.List<MashupActionRenameFieldCriteriaType> Criteria { get; set; }
     }
 }

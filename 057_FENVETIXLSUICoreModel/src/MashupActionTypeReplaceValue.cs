@@ -26,5 +26,8 @@ namespace FENVETIX.LS.UI.Core.Model {
         /// <remarks/>
         [System.Xml.Serialization.XmlAttributeAttribute("combine")]
         public MashupActionCombineType combine { get; set; }
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute("Criteria", Namespace="http://www.sap.com/a1s/cd/oberon/uxmashup-1.0")]
+        public System.Collections.Generic.List<MashupActionReplaceValueCriteriaType> Criteria { get; set; }
     }
 }

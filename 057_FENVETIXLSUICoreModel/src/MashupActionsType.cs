@@ -6,5 +6,8 @@ namespace FENVETIX.LS.UI.Core.Model {
     /// <remarks/>
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.sap.com/a1s/cd/oberon/uxmashup-1.0")]
     public class MashupActionsType : ModelEntity {
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute("Items")]
+        public System.Collections.Generic.List<MashupBaseActionType> Items { get; set; }
     }
 }

@@ -6,5 +6,8 @@ namespace FENVETIX.LS.UI.Core.Model {
     /// <remarks/>
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.sap.com/a1s/cd/oberon/uxmashup-1.0")]
     public class MashupInputsType : ModelEntity {
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute("UserInput", Namespace="http://www.sap.com/a1s/cd/oberon/uxmashup-1.0")]
+        public System.Collections.Generic.List<MashupInputType> UserInput { get; set; }
     }
 }

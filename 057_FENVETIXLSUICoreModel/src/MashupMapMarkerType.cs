@@ -10,5 +10,8 @@ namespace FENVETIX.LS.UI.Core.Model {
         /// <remarks/>
         [System.Xml.Serialization.XmlElementAttribute("Label", Namespace="http://www.sap.com/a1s/cd/oberon/uxmashup-1.0")]
         public DependentPropertyType Label { get; set; }
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute("PlaceHolder", Namespace="http://www.sap.com/a1s/cd/oberon/uxmashup-1.0")]
+        public System.Collections.Generic.List<MashupMapPlaceHolderType> PlaceHolder { get; set; }
     }
 }

@@ -18,5 +18,8 @@ namespace FENVETIX.LS.UI.Core.Model {
         /// <remarks/>
         [System.Xml.Serialization.XmlAttributeAttribute("upperBound")]
         public string upperBound { get; set; }
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute("Parameter", Namespace="http://www.sap.com/a1s/cd/oberon/uxmashup-1.0")]
+        public System.Collections.Generic.List<MashupRequestParameterType> Parameter { get; set; }
     }
 }

@@ -50,5 +50,8 @@ namespace FENVETIX.LS.UI.Core.Model {
         /// <remarks/>
         [System.Xml.Serialization.XmlIgnoreAttribute()]
         public bool encodingSpecified { get; set; }
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute("Enumeration", Namespace="http://www.sap.com/a1s/cd/oberon/uxmashup-1.0")]
+        public System.Collections.Generic.List<MashupValueEntity> Enumeration { get; set; }
     }
 }

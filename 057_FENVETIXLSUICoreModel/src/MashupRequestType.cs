@@ -34,5 +34,11 @@ namespace FENVETIX.LS.UI.Core.Model {
         /// <remarks/>
         [System.Xml.Serialization.XmlIgnoreAttribute()]
         public bool authMethodSpecified { get; set; }
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute("ListParameter", Namespace="http://www.sap.com/a1s/cd/oberon/uxmashup-1.0")]
+        public System.Collections.Generic.List<MashupRequestListParameterType> ListParameter { get; set; }
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute("Parameter", Namespace="http://www.sap.com/a1s/cd/oberon/uxmashup-1.0")]
+        public System.Collections.Generic.List<MashupRequestParameterType> Parameter { get; set; }
     }
 }

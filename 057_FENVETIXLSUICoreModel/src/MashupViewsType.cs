@@ -18,5 +18,8 @@ namespace FENVETIX.LS.UI.Core.Model {
         /// <remarks/>
         [System.Xml.Serialization.XmlAttributeAttribute("refreshOnInPortFired")]
         public bool refreshOnInPortFired { get; set; }
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute("Items")]
+        public System.Collections.Generic.List<MashupBaseViewType> Items { get; set; }
     }
 }

@@ -13,7 +13,7 @@ namespace FENVETIX.LS.UI.Core.Model {
         
         /// <remarks/>
         [System.Xml.Serialization.XmlAttributeAttribute("valueTextVisible")]
-        public string valueTextVisible { get; set; }
+        public bool valueTextVisible { get; set; }
         
         /// <remarks/>
         [System.Xml.Serialization.XmlElementAttribute("Value", Namespace="http://www.sap.com/a1s/cd/oberon/uxview-1.0")]

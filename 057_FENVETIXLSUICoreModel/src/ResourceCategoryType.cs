@@ -18,5 +18,8 @@ namespace FENVETIX.LS.UI.Core.Model {
         /// <remarks/>
         [System.Xml.Serialization.XmlAttributeAttribute("imageResource")]
         public string imageResource { get; set; }
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute("Resource", Namespace="http://www.sap.com/a1s/cd/oberon/visualconfig-1.0")]
+        public System.Collections.Generic.List<ResourceType> Resource { get; set; }
     }
 }

@@ -7,7 +7,7 @@ namespace FENVETIX.LS.UI.Core.Model {
 [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.0.30319.1")]
 [System.Diagnostics.DebuggerStepThroughAttribute()]
 [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://www.sap.com/a1s/cd/oberon/visualconfig-1.0")]
-public partial class OberonApplicationViewLayout {
+public partial class OberonApplicationViewLayout : AbstractViewLayoutType {
     
     private object itemField;
     

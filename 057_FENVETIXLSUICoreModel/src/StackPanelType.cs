@@ -14,5 +14,8 @@ namespace FENVETIX.LS.UI.Core.Model {
         /// <remarks/>
         [System.Xml.Serialization.XmlAttributeAttribute("style")]
         public StackPanelStylesType style { get; set; }
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute("Items")]
+        public System.Collections.Generic.List<AbstractLayoutableElement> Items { get; set; }
     }
 }

@@ -21,6 +21,6 @@ namespace FENVETIX.LS.UI.Core.Model {
         
         /// <remarks/>
         [System.Xml.Serialization.XmlAttributeAttribute("rows")]
-        public string rows { get; set; }
+        public int rows { get; set; }
     }
 }

@@ -9,10 +9,10 @@ namespace FENVETIX.LS.UI.Core.Model {
         
         /// <remarks/>
         [System.Xml.Serialization.XmlAttributeAttribute("synchronous")]
-        public string synchronous { get; set; }
+        public bool synchronous { get; set; }
         
         /// <remarks/>
         [System.Xml.Serialization.XmlAttributeAttribute("finalize")]
-        public string finalize { get; set; }
+        public bool finalize { get; set; }
     }
 }

@@ -21,7 +21,7 @@ namespace FENVETIX.LS.UI.Core.Model {
         
         /// <remarks/>
         [System.Xml.Serialization.XmlAttributeAttribute("operation")]
-        public string operation { get; set; }
+        public ValueHelpOperation operation { get; set; }
         
         /// <remarks/>
         [System.Xml.Serialization.XmlAttributeAttribute("parentComponentID")]
@@ -33,6 +33,6 @@ namespace FENVETIX.LS.UI.Core.Model {
         
         /// <remarks/>
         [System.Xml.Serialization.XmlAttributeAttribute("suppressMessages")]
-        public string suppressMessages { get; set; }
+        public bool suppressMessages { get; set; }
     }
 }

@@ -9,7 +9,7 @@ namespace FENVETIX.LS.UI.Core.Model {
         
         /// <remarks/>
         [System.Xml.Serialization.XmlAttributeAttribute("action")]
-        public string action { get; set; }
+        public UXWindowActionType action { get; set; }
         
         /// <remarks/>
         [System.Xml.Serialization.XmlAttributeAttribute("successNotificationPort")]
@@ -17,11 +17,11 @@ namespace FENVETIX.LS.UI.Core.Model {
         
         /// <remarks/>
         [System.Xml.Serialization.XmlAttributeAttribute("takeOverMessageInCallingWindow")]
-        public string takeOverMessageInCallingWindow { get; set; }
+        public UXTakeOverMessageInCallingWindowType takeOverMessageInCallingWindow { get; set; }
         
         /// <remarks/>
         [System.Xml.Serialization.XmlAttributeAttribute("continueOnReject")]
-        public string continueOnReject { get; set; }
+        public bool continueOnReject { get; set; }
         
         /// <remarks/>
         [System.Xml.Serialization.XmlAttributeAttribute("syncRequired")]

@@ -119,8 +119,6 @@ namespace FENVETIX.LS.UI.Core.Model {
             switch (s) {
                 case "help":
                     return FENVETIX.LS.UI.Core.Model.BuiltinSideCarTypeTypes.help;
-                case "techinfo":
-                    return FENVETIX.LS.UI.Core.Model.BuiltinSideCarTypeTypes.techinfo;
                 default:
                     throw base.CreateUnknownConstantException(s, typeof(FENVETIX.LS.UI.Core.Model.BuiltinSideCarTypeTypes));
             }
@@ -860,12 +858,6 @@ namespace FENVETIX.LS.UI.Core.Model {
         /// </summary>
         private FENVETIX.LS.UI.Core.Model.BuiltinShellControlsType Read662_BuiltinShellControlsType(string s) {
             switch (s) {
-                case "pageTitle":
-                    return FENVETIX.LS.UI.Core.Model.BuiltinShellControlsType.pageTitle;
-                case "contentArea":
-                    return FENVETIX.LS.UI.Core.Model.BuiltinShellControlsType.contentArea;
-                case "messages":
-                    return FENVETIX.LS.UI.Core.Model.BuiltinShellControlsType.messages;
                 case "actions":
                     return FENVETIX.LS.UI.Core.Model.BuiltinShellControlsType.actions;
                 case "extendedIdentification":
@@ -876,8 +868,6 @@ namespace FENVETIX.LS.UI.Core.Model {
                     return FENVETIX.LS.UI.Core.Model.BuiltinShellControlsType.tasks;
                 case "viewSwitch":
                     return FENVETIX.LS.UI.Core.Model.BuiltinShellControlsType.viewSwitch;
-                case "menubar":
-                    return FENVETIX.LS.UI.Core.Model.BuiltinShellControlsType.menubar;
                 default:
                     throw base.CreateUnknownConstantException(s, typeof(FENVETIX.LS.UI.Core.Model.BuiltinShellControlsType));
             }

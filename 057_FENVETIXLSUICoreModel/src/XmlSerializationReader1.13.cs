@@ -9,8 +9,6 @@ namespace FENVETIX.LS.UI.Core.Model {
             switch (s) {
                 case @"Header": return global::FENVETIX.LS.UI.Core.Model.ApplicationBorderControlContainerLocationType.Header;
                 case @"Footer": return global::FENVETIX.LS.UI.Core.Model.ApplicationBorderControlContainerLocationType.Footer;
-                case @"WestContent": return global::FENVETIX.LS.UI.Core.Model.ApplicationBorderControlContainerLocationType.WestContent;
-                case @"EastContent": return global::FENVETIX.LS.UI.Core.Model.ApplicationBorderControlContainerLocationType.EastContent;
                 default: throw base.CreateUnknownConstantException(s, typeof(global::FENVETIX.LS.UI.Core.Model.ApplicationBorderControlContainerLocationType));
             }
         }
@@ -22,7 +20,6 @@ namespace FENVETIX.LS.UI.Core.Model {
         private global::FENVETIX.LS.UI.Core.Model.ApplicationBorderStyleType Read674_ApplicationBorderStyleType(string s) {
             switch (s) {
                 case @"ByDApplication": return global::FENVETIX.LS.UI.Core.Model.ApplicationBorderStyleType.ByDApplication;
-                case @"ByDMain": return global::FENVETIX.LS.UI.Core.Model.ApplicationBorderStyleType.ByDMain;
                 case @"Simple": return global::FENVETIX.LS.UI.Core.Model.ApplicationBorderStyleType.Simple;
                 case @"Custom": return global::FENVETIX.LS.UI.Core.Model.ApplicationBorderStyleType.Custom;
                 default: throw base.CreateUnknownConstantException(s, typeof(global::FENVETIX.LS.UI.Core.Model.ApplicationBorderStyleType));

@@ -25,9 +25,9 @@ namespace FENVETIX.LS.UI.Core.Model {
             }
             OberonApplication application = new OberonApplication();
             if (application.ViewLayout == null) {
-                application.ViewLayout = new List<OberonApplicationViewLayout>();
+                application.ViewLayout = new List<AbstractViewLayoutType>();
             }
-            List<OberonApplicationViewLayout> viewLayouts = application.ViewLayout;
+            List<AbstractViewLayoutType> viewLayouts = application.ViewLayout;
             if (application.ALPPLayout == null) {
                 application.ALPPLayout = new List<AbstractALPPLayoutType>();
             }

@@ -680,9 +680,9 @@ namespace FENVETIX.LS.UI.Core.Model {
             }
             System.Collections.Generic.List<FlexBaseAnchorType> a = o.StableAnchor;
             if ((o.BoQueryParameter == null)) {
-                o.BoQueryParameter = new System.Collections.Generic.List<UXParameterType>();
+                o.BoQueryParameter = new System.Collections.Generic.List<UXSearchParameterType>();
             }
-            System.Collections.Generic.List<UXParameterType> a1 = o.BoQueryParameter;
+            System.Collections.Generic.List<UXSearchParameterType> a1 = o.BoQueryParameter;
             if ((o.BoQueryResultField == null)) {
                 o.BoQueryResultField = new System.Collections.Generic.List<UXQueryResultField>();
             }
@@ -797,7 +797,7 @@ namespace FENVETIX.LS.UI.Core.Model {
                                     this.Reader.Skip();
                                 }
                                 else {
-                                    a1.Add(this.Read90_UXParameterType(false, true));
+                                    a1.Add(this.ReadElementOfType<UXSearchParameterType>(false));
                                 }
                             }
                             else {

@@ -76,7 +76,7 @@ namespace FENVETIX.LS.UI.Core.Model
                     // precision is the only attribute here that is converted. A value that is not
                     // a valid xs:int makes XmlConvert throw a FormatException or
                     // OverflowException, which aborts the whole read.
-                    o.precision = System.Xml.XmlConvert.ToInt32(Reader.Value);
+                    o.precision = System.Xml.XmlConvert.ToSByte(Reader.Value);
                     paramsRead[6] = true;
                 }
                 else if (!paramsRead[7] && (object)(Reader.LocalName) == (object)(id1796_targetPath) && (object)(Reader.NamespaceURI) == (object)(id2_Item))

@@ -284,7 +284,7 @@ namespace FENVETIX.LS.UI.Core.Model {
             // are emitted, so an explicit false differs from an absent attribute. Setting
             // fixedHeight alone without the flag writes nothing.
             if (((bool)(o.fixedHeightSpecified))) {
-                this.WriteAttribute("fixedHeight", "", System.Xml.XmlConvert.ToString(((bool)(o.fixedHeight))));
+                this.WriteAttribute("fixedHeight", "", System.Xml.XmlConvert.ToString(((System.Int32)(o.fixedHeight))));
             }
             // Like fixedHeight, persDisabled depends on persDisabledSpecified rather than on its
             // own value.
@@ -362,7 +362,7 @@ namespace FENVETIX.LS.UI.Core.Model {
                 this.WriteAttribute("bodyStyle", "", this.Write273_PaneBodyStyleType(((FENVETIX.LS.UI.Core.Model.PaneBodyStyleType)(o.bodyStyle))));
             }
             if (((bool)(o.fixedHeightSpecified))) {
-                this.WriteAttribute("fixedHeight", "", System.Xml.XmlConvert.ToString(((bool)(o.fixedHeight))));
+                this.WriteAttribute("fixedHeight", "", System.Xml.XmlConvert.ToString(((System.Int32)(o.fixedHeight))));
             }
             if (((bool)(o.persDisabledSpecified))) {
                 this.WriteAttribute("persDisabled", "", System.Xml.XmlConvert.ToString(((bool)(o.persDisabled))));
@@ -495,7 +495,7 @@ namespace FENVETIX.LS.UI.Core.Model {
                 this.WriteAttribute("bodyStyle", "", this.Write273_PaneBodyStyleType(((FENVETIX.LS.UI.Core.Model.PaneBodyStyleType)(o.bodyStyle))));
             }
             if (((bool)(o.fixedHeightSpecified))) {
-                this.WriteAttribute("fixedHeight", "", System.Xml.XmlConvert.ToString(((bool)(o.fixedHeight))));
+                this.WriteAttribute("fixedHeight", "", System.Xml.XmlConvert.ToString(((System.Int32)(o.fixedHeight))));
             }
             if (((bool)(o.persDisabledSpecified))) {
                 this.WriteAttribute("persDisabled", "", System.Xml.XmlConvert.ToString(((bool)(o.persDisabled))));
@@ -533,7 +533,7 @@ namespace FENVETIX.LS.UI.Core.Model {
                     this.Write435_AdvancedListPaneDefaultSetType("DefaultSet", "http://www.vendor.example/a1s/cd/oberon/uxview-1.0", ((FENVETIX.LS.UI.Core.Model.AdvancedListPaneDefaultSetType)(a15[ab16])), false, false);
                 }
             }
-            this.Write436_Item("AlternativeDefaultSetSelector", "http://www.vendor.example/a1s/cd/oberon/uxview-1.0", ((FENVETIX.LS.UI.Core.Model.Item)(o.AlternativeDefaultSetSelector)), false, false);
+            this.Write436_Item("AlternativeDefaultSetSelector", "http://www.vendor.example/a1s/cd/oberon/uxview-1.0", ((FENVETIX.LS.UI.Core.Model.AlternativeDefaultSetSelectorType)(o.AlternativeDefaultSetSelector)), false, false);
             this.Write407_LegendType("CalendarLegend", "http://www.vendor.example/a1s/cd/oberon/uxview-1.0", ((FENVETIX.LS.UI.Core.Model.LegendType)(o.CalendarLegend)), false, false);
             this.WriteEndElement(o);
         }

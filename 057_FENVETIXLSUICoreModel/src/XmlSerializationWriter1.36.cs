@@ -728,7 +728,7 @@ namespace FENVETIX.LS.UI.Core.Model {
             // Priority navigation1 is treated as the default and leaves no attribute, so a reader
             // must assume navigation1 when the attribute is absent. Changing the default on one
             // side only would silently change the meaning of existing documents.
-            if ((o.priority != global::FENVETIX.LS.UI.Core.Model.AssignedObjectPriorityTypes.navigation1)) {
+            if ((o.priority != global::FENVETIX.LS.UI.Core.Model.AssignedObjectPriorityTypes.low)) {
                 this.WriteAttribute("priority", "", this.Write494_AssignedObjectPriorityTypes(((global::FENVETIX.LS.UI.Core.Model.AssignedObjectPriorityTypes)(o.priority))));
             }
             if ((o.persHiddenSpecified == true)) {

@@ -101,7 +101,7 @@ namespace FENVETIX.LS.UI.Core.Model {
             // A null Value writes an empty element rather than no element; the start and end tags
             // are still written.
             if (((global::System.Object)(o.@Value)) != null) {
-                WriteValue(((global::System.Object)(o.@Value)));
+                WriteValue(((global::System.String)(o.@Value)));
             }
             WriteEndElement(o);
         }
@@ -381,7 +381,7 @@ namespace FENVETIX.LS.UI.Core.Model {
             WriteStartElement(n, ns, o, false, null);
             if (needType) WriteXsiType(null, @"http://www.sap.com/a1s/cd/oberon/uxmashup-1.0");
             if (((global::System.Object)(o.@Value)) != null) {
-                WriteValue(((global::System.Object)(o.@Value)));
+                WriteValue(((global::System.String)(o.@Value)));
             }
             WriteEndElement(o);
         }

@@ -40,11 +40,11 @@
                         this.Write83_FlexBaseAnchorType("StableAnchor", "http://www.sap.com/a1s/cd/oberon/uxcontroller-1.0", ((FENVETIX.LS.UI.Core.Model.FlexBaseAnchorType)(a_8[ia_8])), false, false);
                     }
                 }
-                System.Collections.Generic.List<FENVETIX.LS.UI.Core.Model.UXParameterType> a_9 = ((System.Collections.Generic.List<FENVETIX.LS.UI.Core.Model.UXParameterType>)o.BoQueryParameter);
+                System.Collections.Generic.List<FENVETIX.LS.UI.Core.Model.UXSearchParameterType> a_9 = o.BoQueryParameter;
                 if ((object)(a_9) != null) {
                     int ia_9 = 0;
                     for (; ia_9 < ((System.Collections.ICollection)a_9).Count; ia_9++) {
-                        this.Write90_UXParameterType("BoQueryParameter", "http://www.sap.com/a1s/cd/oberon/uxcontroller-1.0", ((FENVETIX.LS.UI.Core.Model.UXParameterType)(a_9[ia_9])), false, false);
+                        this.Write90_UXParameterType("BoQueryParameter", "http://www.sap.com/a1s/cd/oberon/uxcontroller-1.0", ((FENVETIX.LS.UI.Core.Model.UXParameterType)(a_9[ia_9])), false, true);
                     }
                 }
                 System.Collections.Generic.List<FENVETIX.LS.UI.Core.Model.UXQueryResultField> a_10 = ((System.Collections.Generic.List<FENVETIX.LS.UI.Core.Model.UXQueryResultField>)o.BoQueryResultField);

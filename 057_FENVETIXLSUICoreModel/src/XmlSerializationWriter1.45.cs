@@ -83,10 +83,10 @@ namespace FENVETIX.LS.UI.Core.Model {
             // checkClassification, checkMode and hasMessageArea are left out when they hold their
             // defaults (Not_CheckRelevant, Check, false), which keeps the document minimal; a
             // reader must apply the same defaults when the attributes are absent.
-            if (((global::FENVETIX.LS.UI.Core.Model.UXViewType)o).checkClassification != global::FENVETIX.LS.UI.Core.Model.CheckClassificationType.Not_CheckRelevant) {
+            if (((global::FENVETIX.LS.UI.Core.Model.UXViewType)o).checkClassification != global::FENVETIX.LS.UI.Core.Model.CheckClassificationType.Undefined) {
                 this.WriteAttribute("checkClassification", "", Write613_CheckClassificationType(((global::FENVETIX.LS.UI.Core.Model.UXViewType)o).checkClassification));
             }
-            if (((global::FENVETIX.LS.UI.Core.Model.UXViewType)o).checkMode != global::FENVETIX.LS.UI.Core.Model.CheckModeType.Check) {
+            if (((global::FENVETIX.LS.UI.Core.Model.UXViewType)o).checkMode != global::FENVETIX.LS.UI.Core.Model.CheckModeType.Undefined) {
                 this.WriteAttribute("checkMode", "", Write614_CheckModeType(((global::FENVETIX.LS.UI.Core.Model.UXViewType)o).checkMode));
             }
             if (((global::FENVETIX.LS.UI.Core.Model.UXViewType)o).hasMessageArea != false) {
@@ -134,7 +134,7 @@ namespace FENVETIX.LS.UI.Core.Model {
             this.WriteAttribute("name", "", ((global::FENVETIX.LS.UI.Core.Model.UXComponent)o).name);
             // componentType and wocViewSubType are written only when they differ from
             // ApplicationView and Application respectively.
-            if (((global::FENVETIX.LS.UI.Core.Model.UXComponent)o).componentType != global::FENVETIX.LS.UI.Core.Model.UXComponentType.ApplicationView) {
+            if (((global::FENVETIX.LS.UI.Core.Model.UXComponent)o).componentType != global::FENVETIX.LS.UI.Core.Model.UXComponentType.application) {
                 this.WriteAttribute("componentType", "", Write591_UXComponentType(((global::FENVETIX.LS.UI.Core.Model.UXComponent)o).componentType));
             }
             if (((global::FENVETIX.LS.UI.Core.Model.UXComponent)o).wocViewSubType != global::FENVETIX.LS.UI.Core.Model.ViewSwitchTypes.Application) {
@@ -240,7 +240,7 @@ namespace FENVETIX.LS.UI.Core.Model {
             if (needType) WriteXsiType("UXControllerType", "http://www.sap.com/a1s/cd/oberon/uxcontroller-1.0");
             this.WriteAttribute("id", "", ((global::FENVETIX.LS.UI.Core.Model.UXControllerType)o).id);
             this.WriteAttribute("name", "", ((global::FENVETIX.LS.UI.Core.Model.UXControllerType)o).name);
-            if (((global::FENVETIX.LS.UI.Core.Model.UXControllerType)o).componentType != global::FENVETIX.LS.UI.Core.Model.UXComponentType.ApplicationView) {
+            if (((global::FENVETIX.LS.UI.Core.Model.UXControllerType)o).componentType != global::FENVETIX.LS.UI.Core.Model.UXComponentType.application) {
                 this.WriteAttribute("componentType", "", Write591_UXComponentType(((global::FENVETIX.LS.UI.Core.Model.UXControllerType)o).componentType));
             }
             if (((global::FENVETIX.LS.UI.Core.Model.UXControllerType)o).wocViewSubType != global::FENVETIX.LS.UI.Core.Model.ViewSwitchTypes.Application) {

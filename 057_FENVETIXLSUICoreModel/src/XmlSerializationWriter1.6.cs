@@ -310,7 +310,6 @@ namespace FENVETIX.LS.UI.Core.Model {
             string s = null;
             switch (v) {
                 case BuiltinSideCarTypeTypes.@help: s = @"help"; break;
-                case BuiltinSideCarTypeTypes.@techinfo: s = @"techinfo"; break;
                 default: throw CreateInvalidEnumValueException(((System.Int64)v).ToString(System.Globalization.CultureInfo.InvariantCulture), @"FENVETIX.LS.UI.Core.Model.BuiltinSideCarTypeTypes");
             }
             return s;
@@ -619,15 +618,11 @@ namespace FENVETIX.LS.UI.Core.Model {
         string Write662_BuiltinShellControlsType(BuiltinShellControlsType v) {
             string s = null;
             switch (v) {
-                case BuiltinShellControlsType.@pageTitle: s = @"pageTitle"; break;
-                case BuiltinShellControlsType.@contentArea: s = @"contentArea"; break;
-                case BuiltinShellControlsType.@messages: s = @"messages"; break;
                 case BuiltinShellControlsType.@actions: s = @"actions"; break;
                 case BuiltinShellControlsType.@extendedIdentification: s = @"extendedIdentification"; break;
                 case BuiltinShellControlsType.@roadMap: s = @"roadMap"; break;
                 case BuiltinShellControlsType.@tasks: s = @"tasks"; break;
                 case BuiltinShellControlsType.@viewSwitch: s = @"viewSwitch"; break;
-                case BuiltinShellControlsType.@menubar: s = @"menubar"; break;
                 default: throw CreateInvalidEnumValueException(((System.Int64)v).ToString(System.Globalization.CultureInfo.InvariantCulture), @"FENVETIX.LS.UI.Core.Model.BuiltinShellControlsType");
             }
             return s;
@@ -671,8 +666,6 @@ namespace FENVETIX.LS.UI.Core.Model {
             switch (v) {
                 case ApplicationBorderControlContainerLocationType.@Header: s = @"Header"; break;
                 case ApplicationBorderControlContainerLocationType.@Footer: s = @"Footer"; break;
-                case ApplicationBorderControlContainerLocationType.@WestContent: s = @"WestContent"; break;
-                case ApplicationBorderControlContainerLocationType.@EastContent: s = @"EastContent"; break;
                 default: throw CreateInvalidEnumValueException(((System.Int64)v).ToString(System.Globalization.CultureInfo.InvariantCulture), @"FENVETIX.LS.UI.Core.Model.ApplicationBorderControlContainerLocationType");
             }
             return s;
@@ -686,7 +679,6 @@ namespace FENVETIX.LS.UI.Core.Model {
             string s = null;
             switch (v) {
                 case ApplicationBorderStyleType.@ByDApplication: s = @"ByDApplication"; break;
-                case ApplicationBorderStyleType.@ByDMain: s = @"ByDMain"; break;
                 case ApplicationBorderStyleType.@Simple: s = @"Simple"; break;
                 case ApplicationBorderStyleType.@Custom: s = @"Custom"; break;
                 default: throw CreateInvalidEnumValueException(((System.Int64)v).ToString(System.Globalization.CultureInfo.InvariantCulture), @"FENVETIX.LS.UI.Core.Model.ApplicationBorderStyleType");

@@ -485,13 +485,13 @@ namespace FENVETIX.LS.UI.Core.Model {
             }
             this.Write670_CustomShellControlType("Caption", "http://www.sap.com/a1s/cd/oberon/visualconfig-1.0", o.Caption, false, false);
             this.Write676_AbstractViewLayoutType("MainViewLayout", "http://www.sap.com/a1s/cd/oberon/visualconfig-1.0", o.MainViewLayout, false, false);
-            System.Collections.Generic.List<OberonApplicationViewLayout> a6 = o.ViewLayout;
+            System.Collections.Generic.List<AbstractViewLayoutType> a6 = o.ViewLayout;
             // A single loop index is shared by both list loops, since they run one after the
             // other.
             int ae;
             if ((a6 != null)) {
                 for (ae = 0; (ae < a6.Count); ae = (ae + 1)) {
-                    this.Write677_OberonApplicationViewLayout("ViewLayout", "http://www.sap.com/a1s/cd/oberon/visualconfig-1.0", a6[ae], false, false);
+                    this.Write676_AbstractViewLayoutType("ViewLayout", "http://www.sap.com/a1s/cd/oberon/visualconfig-1.0", a6[ae], false, false);
                 }
             }
             System.Collections.Generic.List<AbstractALPPLayoutType> a7 = o.ALPPLayout;

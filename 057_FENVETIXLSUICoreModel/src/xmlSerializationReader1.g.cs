@@ -69,7 +69,7 @@ namespace FENVETIX.LS.UI.Core.Model {
                         paramsRead[4] = true;
                     }
                     else if (!paramsRead[5] && ((object)(this.Reader.LocalName) == (object)(this.id1591_DetailVisualization)) && ((object)(this.Reader.NamespaceURI) == (object)(this.id768_Item))) {
-                        o.DetailVisualization = this.Read444_GridLayoutType(false, true);
+                        o.DetailVisualization = this.ReadElementOfType<DetailVisualizationType>(false);
                         paramsRead[5] = true;
                     }
                     else {

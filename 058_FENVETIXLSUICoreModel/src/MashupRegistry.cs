@@ -8,7 +8,7 @@ namespace FENVETIX.LS.UI.Core.Model
     [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "2.0.50727.5420")]
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(AnonymousType = true, Namespace = "http://www.sap.com/a1s/cd/oberon/uxmashup-1.0")]
-    public partial class MashupRegistryType {
+    public partial class MashupRegistryType : ModelEntity {
 
         private PropertyBagType propertyBagField;
 
@@ -95,7 +95,7 @@ namespace FENVETIX.LS.UI.Core.Model
     [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "2.0.50727.5420")]
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://www.sap.com/a1s/cd/oberon/uxmashup-1.0")]
-    public partial class MashupCategoriesType {
+    public partial class MashupCategoriesType : ModelEntity {
         
         private PropertyBagType propertyBagField;
         
@@ -162,7 +162,7 @@ namespace FENVETIX.LS.UI.Core.Model
     [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "2.0.50727.5420")]
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://www.sap.com/a1s/cd/oberon/uxmashup-1.0")]
-    public partial class MashupTypesType {
+    public partial class MashupTypesType : ModelEntity {
         
         private PropertyBagType propertyBagField;
         

@@ -7,7 +7,7 @@ namespace FENVETIX.LS.UI.Core.Model
     [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "2.0.50727.5420")]
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(AnonymousType = true, Namespace = "http://www.sap.com/a1s/cd/oberon/uxmashup-1.0")]
-    public partial class MashupServiceProvidersType
+    public partial class MashupServiceProvidersType : ModelEntity
     {
 
         private PropertyBagType propertyBagField;

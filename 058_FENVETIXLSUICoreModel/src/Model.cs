@@ -319,7 +319,7 @@ namespace FENVETIX.LS.UI.Core.Model {
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://www.sap.com/a1s/cd/oberon/uxcontroller-1.0")]
     [System.Xml.Serialization.XmlRootAttribute("LoadRules", Namespace="http://www.sap.com/a1s/cd/oberon/uxcontroller-1.0", IsNullable=false)]
-    public partial class LoadRulesType : object {
+    public partial class LoadRulesType : ModelEntity {
         
         private string idField;
         
@@ -391,7 +391,7 @@ namespace FENVETIX.LS.UI.Core.Model {
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.8.3761.0")]
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://www.sap.com/a1s/cd/oberon/uxcontroller-1.0")]
-    public partial class LoadRuleType : object {
+    public partial class LoadRuleType : ModelEntity {
         
         private string idField;
         

@@ -226,6 +226,9 @@ namespace FENVETIX.LS.UI.Core.Model {
                 this.authorityCheckUIComponentField = value;
             }
         }
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute("BoQueryResultField", Namespace="http://www.sap.com/a1s/cd/oberon/uxcontroller-1.0")]
+        public System.Collections.Generic.List<UXQueryResultField> BoQueryResultField { get; set; }
     }
     
     /// <remarks/>
