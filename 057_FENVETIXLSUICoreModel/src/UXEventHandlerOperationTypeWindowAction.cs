@@ -21,7 +21,7 @@ namespace FENVETIX.LS.UI.Core.Model {
         
         /// <remarks/>
         [System.Xml.Serialization.XmlAttributeAttribute("continueOnReject")]
-        public string continueOnReject { get; set; }
+        public bool continueOnReject { get; set; }
         
         /// <remarks/>
         [System.Xml.Serialization.XmlAttributeAttribute("syncRequired")]
