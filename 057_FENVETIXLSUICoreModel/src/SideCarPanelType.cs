@@ -8,14 +8,6 @@ namespace FENVETIX.LS.UI.Core.Model {
     public class SideCarPanelType : ControlType {
         
         /// <remarks/>
-        [System.Xml.Serialization.XmlAttributeAttribute("textTextPoolId")]
-        public string textTextPoolId { get; set; }
-        
-        /// <remarks/>
-        [System.Xml.Serialization.XmlAttributeAttribute("descriptionTextPoolId")]
-        public string descriptionTextPoolId { get; set; }
-        
-        /// <remarks/>
         [System.Xml.Serialization.XmlAttributeAttribute("isSolitary")]
         public bool isSolitary { get; set; }
     }

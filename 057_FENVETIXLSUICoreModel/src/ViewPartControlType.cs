@@ -6,13 +6,5 @@ namespace FENVETIX.LS.UI.Core.Model {
     /// <remarks/>
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.sap.com/a1s/cd/oberon/visualconfig-1.0")]
     public class ViewPartControlType : ControlType {
-        
-        /// <remarks/>
-        [System.Xml.Serialization.XmlAttributeAttribute("textTextPoolId")]
-        public string textTextPoolId { get; set; }
-        
-        /// <remarks/>
-        [System.Xml.Serialization.XmlAttributeAttribute("descriptionTextPoolId")]
-        public string descriptionTextPoolId { get; set; }
     }
 }

@@ -31,8 +31,6 @@ namespace FENVETIX.LS.UI.Core.Model {
     [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://www.sap.com/a1s/cd/oberon/uxview-1.0")]
     public partial class LinkType : DisplayControlType {
         
-        private ThingTypeRefFieldType thingTypeField;
-        
         private DependentPropertyType textField;
         
         private DependentPropertyType allowEditField;
@@ -46,12 +44,6 @@ namespace FENVETIX.LS.UI.Core.Model {
         private LoadRulesType loadRulesField;
         
         private DependentPropertyType mandatoryField;
-
-        private ControlSemantics semanticField;
-
-        private bool semanticFieldSpecified;
-
-        private bool isMassCreateRelevantField;
 
         private LinkStyleType linkStyleField;
 
@@ -73,17 +65,6 @@ namespace FENVETIX.LS.UI.Core.Model {
         
         private bool persHiddenFieldSpecified;
 
-
-        /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Namespace="http://www.sap.com/a1s/cd/oberon/uxview-1.0", Order=10)]
-        public ThingTypeRefFieldType ThingType {
-            get {
-                return this.thingTypeField;
-            }
-            set {
-                this.thingTypeField = value;
-            }
-        }
 
         /// <remarks/>
         [System.Xml.Serialization.XmlElementAttribute(Namespace="http://www.sap.com/a1s/cd/oberon/uxview-1.0", Order=11)]
@@ -159,40 +140,6 @@ namespace FENVETIX.LS.UI.Core.Model {
             }
             set {
                 this.mandatoryField = value;
-            }
-        }
-        
-        /// <remarks/>
-        [System.Xml.Serialization.XmlAttributeAttribute()]
-        public ControlSemantics semantic {
-            get {
-                return this.semanticField;
-            }
-            set {
-                this.semanticField = value;
-            }
-        }
-        
-        /// <remarks/>
-        [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool semanticSpecified {
-            get {
-                return this.semanticFieldSpecified;
-            }
-            set {
-                this.semanticFieldSpecified = value;
-            }
-        }
-        
-        /// <remarks/>
-        [System.Xml.Serialization.XmlAttributeAttribute()]
-        [System.ComponentModel.DefaultValueAttribute(false)]
-        public bool isMassCreateRelevant {
-            get {
-                return this.isMassCreateRelevantField;
-            }
-            set {
-                this.isMassCreateRelevantField = value;
             }
         }
         
