@@ -614,7 +614,7 @@ namespace FENVETIX.LS.UI.Flexibility.ProtocolHandling
             XElement usedAnchorElement = createUsedAnchorElement(anchor, null, null).Root;
             XElement configureCalculationChildElement = new XElement(changeElementName,
                 new XAttribute(ProtocolHelper.ATTRIBUTE_COUNTTABLEENTRIES_NAME, countTableEntries),
-                new XAttribute(ATTRIBUTE_POSOFCALCFIELDS_NAME, showCalcAtTop ? FENVETIX.LS.UI.Core.Model.ListCalculationFieldPositions.PositionTop.ToString() : FENVETIX.LS.UI.Core.Model.ListCalculationFieldPositions.PositionBottom.ToString()),
+                new XAttribute(ATTRIBUTE_POSOFCALCFIELDS_NAME, showCalcAtTop ? FENVETIX.LS.UI.Core.Model.ListCalculationFieldPositions.TOP.ToString() : FENVETIX.LS.UI.Core.Model.ListCalculationFieldPositions.BOTTOM.ToString()),
                 new XAttribute(ATTRIBUTE_GROUPSHOWSUBTOTFORALLCOLS_NAME, dispIntermediateResults),
                 new XAttribute(ATTRIBUTE_COLLAPSETOINTERMEDIATERESULT_NAME, collapseIntermediateResults),
                 new XAttribute(ProtocolHelper.ATTRIBUTE_LISTDEFN_NAME, listDefinitionId));

@@ -179,10 +179,10 @@ namespace FENVETIX.LS.UIDesigner.ComponentModelers.Designers.Views
             // Any style other than Block or Underline falls back to a block header.
             switch (Layout.PaneHeader.Style)
             {
-                case FENVETIX.LS.UI.Core.Model.PaneHeaderStyleType.BlockStyle:
+                case FENVETIX.LS.UI.Core.Model.PaneHeaderStyleType.Block:
                     headerControl = new BlockHeader(Layout.PaneHeader.Text);
                     break;
-                case FENVETIX.LS.UI.Core.Model.PaneHeaderStyleType.UnderlineStyle:
+                case FENVETIX.LS.UI.Core.Model.PaneHeaderStyleType.Underline:
                     headerControl = new UnderlineHeader(Layout.PaneHeader.Text);
                     break;
                 default:

@@ -205,9 +205,9 @@ namespace FENVETIX.LS.UIDesigner.Model.Entities.Floorplans
             base.GetOberonModel();
             // Forces the component type so a saved model always carries the embedded-component
             // type.
-            if (UXComponent.componentType != UXComponentType.embeddedComponent)
+            if (UXComponent.componentType != UXComponentType.embedded)
             {
-                UXComponent.componentType = UXComponentType.embeddedComponent;
+                UXComponent.componentType = UXComponentType.embedded;
             }
 
             // The stable anchor list is rebuilt from scratch on every call, so anchors removed in

@@ -270,9 +270,9 @@ namespace FENVETIX.LS.UIDesigner.Model.Entities.Floorplans
         {
             base.GetOberonModel();
             // Forces the OVS component type so the saved model matches this class.
-            if (UXComponent.componentType != UXComponentType.ovsComponent)
+            if (UXComponent.componentType != UXComponentType.ovs)
             {
-                UXComponent.componentType = UXComponentType.ovsComponent;
+                UXComponent.componentType = UXComponentType.ovs;
             }
             return UXComponent;
         }

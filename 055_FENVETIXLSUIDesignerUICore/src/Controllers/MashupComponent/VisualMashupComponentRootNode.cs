@@ -107,7 +107,7 @@ namespace FENVETIX.LS.UIDesigner.UICore.Controllers.MashupComponent
                     {
                         // The list also holds other embedding styles; only mashup components
                         // appear under this folder.
-                        if (embeddedComponent.EmbeddingStyle == EmbeddingStyleType.MASHUP_COMPONENT)
+                        if (embeddedComponent.EmbeddingStyle == EmbeddingStyleType.mashup)
                         {
                             VisualMashupComponentNode visualEmbeddedComponentNode = new VisualMashupComponentNode(embeddedComponent);
                             visualEmbeddedComponentNode.LoadView();
@@ -234,7 +234,7 @@ namespace FENVETIX.LS.UIDesigner.UICore.Controllers.MashupComponent
                 EmbeddComponent embeddedComponent = e.AddedModel as EmbeddComponent;
                 if (embeddedComponent != null)
                 {
-                    if (embeddedComponent.EmbeddingStyle == EmbeddingStyleType.MASHUP_COMPONENT)
+                    if (embeddedComponent.EmbeddingStyle == EmbeddingStyleType.mashup)
                     {
                         VisualMashupComponentNode visualEmbeddedComponentNode = new VisualMashupComponentNode(embeddedComponent);
                         visualEmbeddedComponentNode.LoadView();

@@ -101,7 +101,7 @@ namespace FENVETIX.LS.UI.Flexibility.ModelChange.CTMerger
 
 
             //Delete the entries in the event handler section
-            bool removeEventHandler = mashupType.Equals(FlexRevertMashupEnumType.BUTTONFUNCTIONBAR) || mashupType.Equals(FlexRevertMashupEnumType.BUTTONLISTTOOLBAR) || mashupType.Equals(FlexRevertMashupEnumType.BUTTONLINK);
+            bool removeEventHandler = mashupType.Equals(FlexRevertMashupEnumType.MashupButtonFromFunctionBar) || mashupType.Equals(FlexRevertMashupEnumType.MashupButtonFromListToolBar) || mashupType.Equals(FlexRevertMashupEnumType.MashupLinkFromSectionGroup);
             if (removeEventHandler)
             {
                 RevertEventHandler(model, info, changeTransactionID, changeType, embedName);
@@ -115,16 +115,16 @@ namespace FENVETIX.LS.UI.Flexibility.ModelChange.CTMerger
             };
             switch (mashupType)
             {
-                case FlexRevertMashupEnumType.BUTTONFUNCTIONBAR:
+                case FlexRevertMashupEnumType.MashupButtonFromFunctionBar:
                     //remove from function bar
                     RevertMashupButtonFromFunctionBar(info, changeTransactionID, changeType, deleteMashupButton, uxView);
 
                     break;
-                case FlexRevertMashupEnumType.BUTTONLISTTOOLBAR:
+                case FlexRevertMashupEnumType.MashupButtonFromListToolBar:
                     //remove from list toolbar
                     RevertMashupButtonListToolBar(key, info, deleteMashupButton, containerID, changeType, changeTransactionID);
                     break;
-                case FlexRevertMashupEnumType.BUTTONLINK:
+                case FlexRevertMashupEnumType.MashupLinkFromSectionGroup:
                     RevertMashupLinkFromSectionGroup(key, info, elementID, changeType, containerID, changeTransactionID);
                     break;
 
@@ -135,7 +135,7 @@ namespace FENVETIX.LS.UI.Flexibility.ModelChange.CTMerger
                     RevertMashupPane(key, info, elementID, changeTransactionID, changeType, containerID, embedName);
                     break;
 
-                case FlexRevertMashupEnumType.VIEWSWITCH:
+                case FlexRevertMashupEnumType.MashupViewSwitch:
                     RevertMashupViewSwitch(model, info, changeType, changeTransactionID, embedName);
                     break;
                 default:

@@ -212,10 +212,10 @@ namespace FENVETIX.LS.UIDesigner.ComponentModelers.Designers.Views.Panes
                         // Styles other than block and underline keep the current header control.
                         switch (BasePane.PaneHeaderStyle)
                         {
-                            case PaneHeaderStyleType.BLOCK_STYLE:
+                            case PaneHeaderStyleType.Block:
                                 paneHeaderControl = new BlockHeader(BasePane.PaneHeader.Text);
                                 break;
-                            case PaneHeaderStyleType.UNDERLINE_STYLE:
+                            case PaneHeaderStyleType.Underline:
                                 paneHeaderControl = new UnderlineHeader(BasePane.PaneHeader.Text);
                                 break;
                         }
@@ -258,7 +258,7 @@ namespace FENVETIX.LS.UIDesigner.ComponentModelers.Designers.Views.Panes
 
             switch (BasePane.BodyStyle)
             {
-                case PaneBodyStyleType.BODY_FILL_STYLE:
+                case PaneBodyStyleType.Fill:
                     element = new Border()
                     {
                         Background = filledBodyBrush,
@@ -276,7 +276,7 @@ namespace FENVETIX.LS.UIDesigner.ComponentModelers.Designers.Views.Panes
                         Child = bodyElementGrid,
                     };
                     break;
-                case PaneBodyStyleType.BODY_PLAIN_STYLE:
+                case PaneBodyStyleType.Plain:
                     element = new Border()
                     {
                         Background = plainBodyBrush,
@@ -304,12 +304,12 @@ namespace FENVETIX.LS.UIDesigner.ComponentModelers.Designers.Views.Panes
             UserControl uic = null;
             switch (BasePane.PaneHeader.Style)
             {
-                case PaneHeaderStyleType.BLOCK_STYLE:
+                case PaneHeaderStyleType.Block:
                     {
                         uic = new BlockHeader(BasePane.PaneHeader.Text);
                         break;
                     }
-                case PaneHeaderStyleType.UNDERLINE_STYLE:
+                case PaneHeaderStyleType.Underline:
                     {
                         uic = new UnderlineHeader(BasePane.PaneHeader.Text);
                         break;

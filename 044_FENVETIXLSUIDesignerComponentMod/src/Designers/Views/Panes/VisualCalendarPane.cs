@@ -338,19 +338,19 @@ namespace FENVETIX.LS.UIDesigner.ComponentModelers.Designers.Views.Panes
             // selected item with any other text leaves the current view type unchanged.
             if (m_CalendarToolBar.ViewSwitchSelectedItem.ToString() == "Day")
             {
-                m_VisualCalendarViewContainer.CurrentViewType = LS.UI.Core.Model.CalendarViewSelectionType.DayView;
+                m_VisualCalendarViewContainer.CurrentViewType = LS.UI.Core.Model.CalendarViewSelectionType.CalendarDayView;
             }
             else if (m_CalendarToolBar.ViewSwitchSelectedItem.ToString() == "Week")
             {
-                m_VisualCalendarViewContainer.CurrentViewType = LS.UI.Core.Model.CalendarViewSelectionType.WeekView;
+                m_VisualCalendarViewContainer.CurrentViewType = LS.UI.Core.Model.CalendarViewSelectionType.CalendarWeekView;
             }
             else if (m_CalendarToolBar.ViewSwitchSelectedItem.ToString() == "Month")
             {
-                m_VisualCalendarViewContainer.CurrentViewType = LS.UI.Core.Model.CalendarViewSelectionType.MonthView;
+                m_VisualCalendarViewContainer.CurrentViewType = LS.UI.Core.Model.CalendarViewSelectionType.CalendarMonthView;
             }
             else if (m_CalendarToolBar.ViewSwitchSelectedItem.ToString() == "Year")
             {
-                m_VisualCalendarViewContainer.CurrentViewType = LS.UI.Core.Model.CalendarViewSelectionType.YearView;
+                m_VisualCalendarViewContainer.CurrentViewType = LS.UI.Core.Model.CalendarViewSelectionType.CalendarYearView;
             }
         }
 
@@ -413,22 +413,22 @@ namespace FENVETIX.LS.UIDesigner.ComponentModelers.Designers.Views.Panes
         {
             if (CalendarPane.HasDayView)
             {
-                m_VisualCalendarViewContainer.CurrentViewType = LS.UI.Core.Model.CalendarViewSelectionType.DayView;
+                m_VisualCalendarViewContainer.CurrentViewType = LS.UI.Core.Model.CalendarViewSelectionType.CalendarDayView;
                 m_CalendarToolBar.ViewSwitchSelectedItem = "Day";
             }
             else if (CalendarPane.HasWeekView)
             {
-                m_VisualCalendarViewContainer.CurrentViewType = LS.UI.Core.Model.CalendarViewSelectionType.WeekView;
+                m_VisualCalendarViewContainer.CurrentViewType = LS.UI.Core.Model.CalendarViewSelectionType.CalendarWeekView;
                 m_CalendarToolBar.ViewSwitchSelectedItem = "Week";
             }
             else if (CalendarPane.HasYearView)
             {
-                m_VisualCalendarViewContainer.CurrentViewType = LS.UI.Core.Model.CalendarViewSelectionType.YearView;
+                m_VisualCalendarViewContainer.CurrentViewType = LS.UI.Core.Model.CalendarViewSelectionType.CalendarYearView;
                 m_CalendarToolBar.ViewSwitchSelectedItem = "Year";
             }
             else if (CalendarPane.HasMonthView)
             {
-                m_VisualCalendarViewContainer.CurrentViewType = LS.UI.Core.Model.CalendarViewSelectionType.MonthView;
+                m_VisualCalendarViewContainer.CurrentViewType = LS.UI.Core.Model.CalendarViewSelectionType.CalendarMonthView;
                 m_CalendarToolBar.ViewSwitchSelectedItem = "Month";
             }
         }

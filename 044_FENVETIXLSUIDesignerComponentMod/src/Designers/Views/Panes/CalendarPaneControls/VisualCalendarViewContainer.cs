@@ -348,7 +348,7 @@ namespace FENVETIX.LS.UIDesigner.ComponentModelers.Designers.Views.Panes.Calenda
         private void PrepareCalendarView( CalendarViewSelectionType calendarViewSelectionType){
             switch (calendarViewSelectionType)
             {
-                case CalendarViewSelectionType.Year:
+                case CalendarViewSelectionType.CalendarYearView:
                     if (m_CalendarYearView == null)
                     {
                         m_CalendarYearView = new VisualCalendarYearView(CalendarView.CalendarYearView);
@@ -356,7 +356,7 @@ namespace FENVETIX.LS.UIDesigner.ComponentModelers.Designers.Views.Panes.Calenda
                     m_CurrentView = m_CalendarYearView;
                     break;
 
-                case CalendarViewSelectionType.Month:
+                case CalendarViewSelectionType.CalendarMonthView:
                     if (m_CalendarMonthView == null)
                     {
                         m_CalendarMonthView = new VisualCalendarMonthView(CalendarView.CalendarMonthView);
@@ -364,7 +364,7 @@ namespace FENVETIX.LS.UIDesigner.ComponentModelers.Designers.Views.Panes.Calenda
                     m_CurrentView = m_CalendarMonthView;
                     break;
 
-                case CalendarViewSelectionType.Week:
+                case CalendarViewSelectionType.CalendarWeekView:
                     if (m_CalendarWeekView == null)
                     {
                         m_CalendarWeekView = new VisualCalendarWeekView(CalendarView.CalendarWeekView);
@@ -372,7 +372,7 @@ namespace FENVETIX.LS.UIDesigner.ComponentModelers.Designers.Views.Panes.Calenda
                     m_CurrentView = m_CalendarWeekView;
                     break;
 
-                case CalendarViewSelectionType.Day:
+                case CalendarViewSelectionType.CalendarDayView:
                     if (m_CalendarDayView == null)
                     {
                         m_CalendarDayView = new VisualCalendarDayView(CalendarView.CalendarDayView);

@@ -111,11 +111,11 @@ namespace FENVETIX.LS.UIDesigner.ComponentModelers.Designers.Views.Panes.Calenda
 
             // Rows per hour follow the time scale: 15 minutes gives 4, 30 minutes gives 2, 1 hour
             // gives 1, and any other scale gives 0.5, which is one row per two hours.
-            if (CalendarWeekView.TimeScale == CalendarTimeScaleType.Hours_15)
+            if (CalendarWeekView.TimeScale == CalendarTimeScaleType.quarterHour)
                 rowsPerHour = 4;
-            else if (CalendarWeekView.TimeScale == CalendarTimeScaleType.Hours_30)
+            else if (CalendarWeekView.TimeScale == CalendarTimeScaleType.halfHour)
                 rowsPerHour = 2;
-            else if (CalendarWeekView.TimeScale == CalendarTimeScaleType.Hours_1)
+            else if (CalendarWeekView.TimeScale == CalendarTimeScaleType.oneHour)
                 rowsPerHour = 1;
             else
                 rowsPerHour = .5;
