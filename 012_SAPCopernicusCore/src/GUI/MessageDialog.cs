@@ -3,7 +3,7 @@ using System.Drawing;
 using System.Windows.Forms;
 using Message = SAP.Copernicus.Core.Protocol.JSON.Message;
 
-namespace SAP.Copernicus.Core.GUI
+namespace SAP.Copernicus.Core.Protocol.JSON
 {
     /// <summary>
     /// Lists the messages of a backend call, one row each with severity and text.

@@ -13,6 +13,7 @@ using System.Windows.Forms;
 using System.Threading;
 using FENVETIX.LS.UIDesigner.Connector;
 using System.Collections;
+using Connection = SAP.Copernicus.Core.Protocol.Connection;
 using Message = SAP.Copernicus.Core.Protocol.JSON.Message;
 namespace SAP.Copernicus.Core.PDI
 {

@@ -1,10 +1,10 @@
 using System;
 using System.Collections.Generic;
 using System.Text;
-using SAP.Copernicus.Core.Constants.Http;
 using FENVETIX.LS.UIDesigner.Connector;
 using FENVETIX.LS.UIDesigner.Connector.Services.JSONConnector;
 using SAP.Copernicus.Core.Protocol.JSON.ProxyClasses;
+using OSLS_XREP_FILE_ATTR = SAP.Copernicus.Core.Protocol.JSON.XRep.ProxyClasses.OSLS_XREP_FILE_ATTR;
 using System.Collections;
 
 namespace SAP.Copernicus.Core.Protocol.JSON.Handlers

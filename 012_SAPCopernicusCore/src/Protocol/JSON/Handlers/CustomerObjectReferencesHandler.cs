@@ -27,7 +27,7 @@ namespace SAP.Copernicus.Core.Protocol.JSON.Handlers {
             PDI_REF_UI_CONV_MODEL2XML.Importing = new __EXT__PDI_REF_UI_CONV_MODEL2XML.ImportingType();
             PDI_REF_UI_CONV_MODEL2XML.Importing.IT_CUSTOM_FIELD_REFERENCES = IT_CUSTOM_FIELD_REFERENCES;
             try {
-                FENVETIX.LS.UIDesigner.Connector.JSONClient jsonClient = SAP.Copernicus.Core.Protocol.JSON.Services.Client.getInstance().getJSONClient(false);
+                FENVETIX.LS.UIDesigner.Connector.JSONClient jsonClient = SAP.Copernicus.Core.Protocol.JSON.Client.getInstance().getJSONClient(false);
                 jsonClient.callFunctionModule(PDI_REF_UI_CONV_MODEL2XML, false, false, false);
                 // Called after every call, even a successful one; the base method decides whether
                 // the response holds an error.
@@ -88,7 +88,7 @@ namespace SAP.Copernicus.Core.Protocol.JSON.Handlers {
             // The open solution name is read on each call and sent as the product name.
             PDI_REF_UI_CONV_XML2MODEL.Importing.IV_PRODUCT_NAME = SAP.Copernicus.Core.Project.ProjectUtil.GetOpenSolutionName();
             try {
-                FENVETIX.LS.UIDesigner.Connector.JSONClient jsonClient = SAP.Copernicus.Core.Protocol.JSON.Services.Client.getInstance().getJSONClient(false);
+                FENVETIX.LS.UIDesigner.Connector.JSONClient jsonClient = SAP.Copernicus.Core.Protocol.JSON.Client.getInstance().getJSONClient(false);
                 jsonClient.callFunctionModule(PDI_REF_UI_CONV_XML2MODEL, false, false, false);
                 reportServerSideProtocolException(PDI_REF_UI_CONV_XML2MODEL, false, false, false);
                 if ((PDI_REF_UI_CONV_XML2MODEL.Exporting != null)) {

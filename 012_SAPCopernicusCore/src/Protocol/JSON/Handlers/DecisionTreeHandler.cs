@@ -25,7 +25,7 @@ namespace SAP.Copernicus.Core.Protocol.JSON.Handlers {
         ///<param name="langu">Current UI Language</param>
         ///<param name="country">Tax Country</param>
         public void getTaxContent(ref List<object> Tables, String langu, String country) {
-            JSONClient jsonClient = JSON.Services.Client.getInstance().getJSONClient(false);
+            JSONClient jsonClient = JSON.Client.getInstance().getJSONClient(false);
             PDI_BC_GET_TAX_CONTENT pDI_BC_GET_TAX_CONTENT = new PDI_BC_GET_TAX_CONTENT();
             pDI_BC_GET_TAX_CONTENT.Importing = new PDI_BC_GET_TAX_CONTENT.ImportingType();
             pDI_BC_GET_TAX_CONTENT.Importing.IV_LANGU = langu;
@@ -73,7 +73,7 @@ namespace SAP.Copernicus.Core.Protocol.JSON.Handlers {
         ///<param name="country">Tax Country</param>
         ///<param name="xmlstring">the clob of decision tree xml for update operation (dec_tree.clob_xmlstring)</param>
         public string gettreeContent(ref List<object> Tables, String treeid, String treedesc, String country, String xmlstring, bool whtTaxCase) { 
-            JSONClient jsonClient = JSON.Services.Client.getInstance().getJSONClient(false);
+            JSONClient jsonClient = JSON.Client.getInstance().getJSONClient(false);
             PDI_BC_ACTIVATE_DT_CONTENT pDI_BC_ACTIVATE_DT_CONTENT = new PDI_BC_ACTIVATE_DT_CONTENT();
             pDI_BC_ACTIVATE_DT_CONTENT.Importing = new PDI_BC_ACTIVATE_DT_CONTENT.ImportingType();
             pDI_BC_ACTIVATE_DT_CONTENT.Importing.IV_COUNTRY = country;
@@ -144,7 +144,7 @@ namespace SAP.Copernicus.Core.Protocol.JSON.Handlers {
         ///<param name="xmldoc">the xml of decision tree for update operation (dec_tree.clob_xml)</param>
         ///<param name="texts">Decision Tree texts (including general description and all target context description).</param>
         public void getTreeContentFromXML(ref List<object> Tables, String treeid, String treetype, String version, String mode, String xmldoc, SAP.Copernicus.Core.Protocol.JSON.ProxyClasses.TTEC_DT_TEXTS[] texts) {
-            JSONClient jsonClient = JSON.Services.Client.getInstance().getJSONClient(false);
+            JSONClient jsonClient = JSON.Client.getInstance().getJSONClient(false);
             TTE_DT_TREE_GET_PDI tTE_DT_TREE_GET_PDI = new TTE_DT_TREE_GET_PDI();
             tTE_DT_TREE_GET_PDI.Importing = new TTE_DT_TREE_GET_PDI.ImportingType();
             tTE_DT_TREE_GET_PDI.Importing.I_TREEID = treeid;

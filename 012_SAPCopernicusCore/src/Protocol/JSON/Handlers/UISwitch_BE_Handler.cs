@@ -26,7 +26,7 @@ namespace SAP.Copernicus.Core.Protocol.JSON.Handlers {
             UIChangeTransactionXrepPaths = null;
             UIXrepPaths = null;
             // Outputs are set to null first so every early exit leaves them defined.
-            JSONClient jsonClient = JSON.Services.Client.getInstance().getJSONClient(false);
+            JSONClient jsonClient = JSON.Client.getInstance().getJSONClient(false);
             PDI_GET_UI_SWITCH_USAGES pDI_GET_UI_SWITCH_USAGES = new PDI_GET_UI_SWITCH_USAGES();
             pDI_GET_UI_SWITCH_USAGES.Importing = new PDI_GET_UI_SWITCH_USAGES.ImportingType();
             pDI_GET_UI_SWITCH_USAGES.Importing.IV_UI_SWITCH_ID = UISwitchID;

@@ -5,8 +5,6 @@ using EnvDTE80;
 using EnvDTE;
 using Microsoft.VisualStudio.Shell;
 using System.Windows.Forms;
-using SAP.Copernicus.Core.ActiveObjectModel.ProjectSolutionAccess;
-using SAP.Copernicus.Core.ActiveObjectModel.ModelReflection;
 
 namespace SAP.Copernicus.Core.Protocol.JSON.Handlers {
     /// <summary>

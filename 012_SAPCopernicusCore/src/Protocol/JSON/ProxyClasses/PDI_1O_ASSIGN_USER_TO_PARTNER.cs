@@ -1,0 +1,45 @@
+using System;
+using System.Collections.Generic;
+using System.Runtime.Serialization;
+using FENVETIX.LS.UIDesigner.Connector.Services.JSONConnector;
+
+namespace SAP.Copernicus.Core.Protocol.JSON.ProxyClasses
+{
+    /// <summary>
+    /// Remote function PDI_1O_ASSIGN_USER_TO_PARTNER; written from its callers, with the parameters they set and read.
+    /// </summary>
+    [DataContract()]
+    public class PDI_1O_ASSIGN_USER_TO_PARTNER : AbstractRemoteFunction<PDI_1O_ASSIGN_USER_TO_PARTNER.ImportingType, PDI_1O_ASSIGN_USER_TO_PARTNER.ExportingType, PDI_1O_ASSIGN_USER_TO_PARTNER.ChangingType, PDI_1O_ASSIGN_USER_TO_PARTNER.TablesType>
+    {
+        public override string FunctionName
+        {
+            get { return "PDI_1O_ASSIGN_USER_TO_PARTNER"; }
+        }
+
+        [DataContract()]
+        public class ImportingType
+        {
+            [DataMember()]
+            public System.String IV_PARTNER;
+        }
+
+        [DataContract()]
+        public class ExportingType
+        {
+            [DataMember()]
+            public PDI_RI_S_MESSAGE[] ET_MESSAGES;
+            [DataMember()]
+            public System.String EV_SUCCESS;
+        }
+
+        [DataContract()]
+        public class ChangingType
+        {
+        }
+
+        [DataContract()]
+        public class TablesType
+        {
+        }
+    }
+}

@@ -1,0 +1,47 @@
+using System;
+using System.Collections.Generic;
+using System.Runtime.Serialization;
+using FENVETIX.LS.UIDesigner.Connector.Services.JSONConnector;
+
+namespace SAP.Copernicus.Core.Protocol.JSON.ProxyClasses
+{
+    /// <summary>
+    /// Remote function PDI_1O_ENABLE_CHECK; written from its callers, with the parameters they set and read.
+    /// </summary>
+    [DataContract()]
+    public class PDI_1O_ENABLE_CHECK : AbstractRemoteFunction<PDI_1O_ENABLE_CHECK.ImportingType, PDI_1O_ENABLE_CHECK.ExportingType, PDI_1O_ENABLE_CHECK.ChangingType, PDI_1O_ENABLE_CHECK.TablesType>
+    {
+        public override string FunctionName
+        {
+            get { return "PDI_1O_ENABLE_CHECK"; }
+        }
+
+        [DataContract()]
+        public class ImportingType
+        {
+            [DataMember()]
+            public System.String IV_SOLUTION_NAME;
+        }
+
+        [DataContract()]
+        public class ExportingType
+        {
+            [DataMember()]
+            public System.String EV_SUCCESS;
+            [DataMember()]
+            public System.String EV_REVOKE_IS_POSSIBLE;
+            [DataMember()]
+            public System.String EV_IS_REMOTE_SYNC_MERGE_RLVNT;
+        }
+
+        [DataContract()]
+        public class ChangingType
+        {
+        }
+
+        [DataContract()]
+        public class TablesType
+        {
+        }
+    }
+}

@@ -1,0 +1,12 @@
+using System.Runtime.Serialization;
+
+namespace SAP.Copernicus.Core.Protocol.JSON.ProxyClasses
+{
+    /// <summary>
+    /// Structure PDI_EXT_S_BO_NODE_KEY of the backend calls; written from its callers, with the fields they use.
+    /// </summary>
+    [DataContract()]
+    public class PDI_EXT_S_BO_NODE_KEY
+    {
+    }
+}
