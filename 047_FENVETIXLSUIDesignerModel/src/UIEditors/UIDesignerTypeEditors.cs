@@ -1,5 +1,6 @@
 // Written from the callers: the property grid editors that the model's properties name in their
-// [Editor] attributes (collections, anchors, data sources, icons, scope rules, colours, ports, lists).
+// [Editor] attributes (collections, anchors, data sources, icons, scope rules, colours, ports,
+// lists, custom assemblies, field transformations).
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;
@@ -324,6 +325,78 @@ namespace FENVETIX.LS.UIDesigner.Model.UIEditors
         public UIDefaultSetListTypeEditor(Type type)
             : base(type)
         {
+        }
+    }
+
+    /// <summary>
+    /// Picks the assembly and type of a custom control or pane in the CUIBB dialog; the dialog
+    /// copies the choice into the edited AssemblyInformation when OK is pressed.
+    /// </summary>
+    public class UICUIBBSelectTypeEditor : UITypeEditor
+    {
+        public override UITypeEditorEditStyle GetEditStyle(ITypeDescriptorContext context)
+        {
+            if (context != null && context.PropertyDescriptor != null && context.PropertyDescriptor.IsReadOnly)
+            {
+                return UITypeEditorEditStyle.None;
+            }
+            return UITypeEditorEditStyle.Modal;
+        }
+
+        public override object EditValue(ITypeDescriptorContext context, IServiceProvider provider, object value)
+        {
+            IWindowsFormsEditorService editorService = provider.GetService(typeof(IWindowsFormsEditorService)) as IWindowsFormsEditorService;
+            if (editorService == null || context == null)
+            {
+                return value;
+            }
+            UCCUIBBSelectEditor editor = new UCCUIBBSelectEditor(value as FENVETIX.LS.UIDesigner.Model.Entities.Panes.AssemblyInformation, context.Instance as IModelObject);
+            editorService.ShowDialog(editor);
+            return value;
+        }
+    }
+
+    /// <summary>
+    /// Picks one of the field transformations of the implementation controller by name; the
+    /// empty entry clears the transformation.
+    /// </summary>
+    public class UIFieldTransformationTypeEditor : UITypeEditor
+    {
+        public override UITypeEditorEditStyle GetEditStyle(ITypeDescriptorContext context)
+        {
+            if (context != null && context.PropertyDescriptor != null && context.PropertyDescriptor.IsReadOnly)
+            {
+                return UITypeEditorEditStyle.None;
+            }
+            return UITypeEditorEditStyle.DropDown;
+        }
+
+        public override object EditValue(ITypeDescriptorContext context, IServiceProvider provider, object value)
+        {
+            IWindowsFormsEditorService editorService = provider.GetService(typeof(IWindowsFormsEditorService)) as IWindowsFormsEditorService;
+            IModelObject modelObject = context == null ? null : context.Instance as IModelObject;
+            IImplementationController controller = modelObject == null ? null : Utilities.GetImplementationController(modelObject);
+            if (editorService == null || controller == null || controller.FieldTransformations == null)
+            {
+                return value;
+            }
+            ListBox listBox = new ListBox();
+            listBox.SelectionMode = SelectionMode.One;
+            listBox.Items.Add(string.Empty);
+            if (controller.FieldTransformations.FieldTransformationList != null)
+            {
+                foreach (IFieldTransformation transformation in controller.FieldTransformations.FieldTransformationList)
+                {
+                    if (transformation != null)
+                    {
+                        listBox.Items.Add(transformation.Name);
+                    }
+                }
+            }
+            listBox.SelectedItem = value;
+            listBox.SelectedIndexChanged += delegate { editorService.CloseDropDown(); };
+            editorService.DropDownControl(listBox);
+            return listBox.SelectedItem ?? value;
         }
     }
 }
