@@ -21,7 +21,6 @@ using SAP.Copernicus.Core.Automation;
 using SAP.Copernicus.Core.GUI;
 using SAP.Copernicus.Core.Util;
 
-using SAP.Copernicus.Core.Domain.Model;
 
 using SAP.Copernicus.Core.Protocol;
 using SAP.Copernicus.Core.Protocol.JSON.Handlers;
@@ -38,7 +37,6 @@ using SAP.Copernicus.Extension.SelectionUtil;
 using SAP.Copernicus.Extension.UIDesignerHelper;
 using SAP.Copernicus.Extension.ScriptFilesSelection;
 using SAP.Copernicus.Extension.EmbeddedComponent;
-using SAP.Copernicus.Extension.WebDynpro;
 
 using SAP.Copernicus.QueryDefinition;
 
@@ -50,7 +48,6 @@ using SAP.Copernicus.Translation;
 
 using SAP.Copernicus.MassDataRun.MDRO;
 using SAP.Copernicus.IntegrationScenario;
-using SAP.Copernicus.UIDesignerIntegrationModel;
 using System.Collections.Generic;
 using SAP.Copernicus.NotificationRules;
 using SAP.Copernicus.Translation.Resources;

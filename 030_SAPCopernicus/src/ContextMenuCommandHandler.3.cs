@@ -1,4 +1,3 @@
-using SAP.Copernicus.Core.Logging;
 using System;
 using System.Collections;
 using System.Collections.Generic;
@@ -28,7 +27,6 @@ using SAP.Copernicus.BusinessConfiguration;
 using SAP.Copernicus.ABAPScriptLanguage.VersionHistoryManagement;
 using SAP.CopernicusProjectView.XRepSynchronizer;
 using SAP.Copernicus.Core.Project;
-using SAP.Copernicus.ABAPScriptLanguage.CodeGenerator;
 using SAP.Copernicus.ApprovalStepNS;
 using SAP.Copernicus.MassDataRun.MDRO;
 using SAP.Copernicus.Core.PDI;
@@ -36,7 +34,6 @@ using SAP.Copernicus.Core.Protocol.JSON.ProxyClasses;
 using SAP.Copernicus.Core.Repository;
 using CopernicusUtilLib;
 using SAP.Copernicus.Core.Protocol.JSON.Handlers;
-using SAP.Copernicus.Core.System;
 using SAP.Copernicus.Core.Util;
 
 namespace SAP.Copernicus

@@ -443,6 +443,63 @@ namespace SAP.Copernicus
             ReuseLibraryGenerator.GenerateReuseLibrary(stubFileNode);
             
         }
+
+        public static void RefreshSolution(Object sender, EventArgs e)
+        {
+            XRepMapper.GetInstance().RefreshSolution(false);
+        }
+
+        public static void ActivateSolution(Object sender, EventArgs e)
+        {
+            solutionHandler.ActivateSolution(ProjectUtil.GetOpenSolutionName());
+        }
+
+        public static void ActivateSolutionDelta(Object sender, EventArgs e)
+        {
+            solutionHandler.ActivateSolution(ProjectUtil.GetOpenSolutionName(), true);
+        }
+
+        public static void CleanUpSolution(Object sender, EventArgs e)
+        {
+            solutionHandler.CleanUpSolution(ProjectUtil.GetOpenSolutionName());
+        }
+
+        public static void EnableBackgroundMode(Object sender, EventArgs e)
+        {
+            background_mode_on = true;
+        }
+
+        public static void DisableBackgroundMode(Object sender, EventArgs e)
+        {
+            background_mode_on = false;
+        }
+
+        /// <summary>
+        /// Runs the HTML5 check over the UI components below the selected node.
+        /// </summary>
+        public static void CheckHTML5(Object sender, EventArgs e)
+        {
+            Dictionary<String, List<String>> xrepPathsByExtension = new Dictionary<String, List<String>>();
+            getXrepPathRecursiveByExtension(CopernicusProjectSystemUtil.getSelectedNode(), xrepPathsByExtension);
+            if (xrepPathsByExtension.ContainsKey("uicomponent"))
+            {
+                new XRepHandler().CheckHTML5(xrepPathsByExtension["uicomponent"]);
+            }
+        }
+
+        /// <summary>
+        /// Activates every item below the selected node, one backend call per content type.
+        /// </summary>
+        public static void ActivateAll(Object sender, EventArgs e)
+        {
+            Dictionary<String, List<String>> xrepPathsByExtension = new Dictionary<String, List<String>>();
+            getXrepPathRecursiveByExtension(CopernicusProjectSystemUtil.getSelectedNode(), xrepPathsByExtension);
+            XRepHandler xRepHandler = new XRepHandler();
+            foreach (KeyValuePair<String, List<String>> entry in xrepPathsByExtension)
+            {
+                xRepHandler.ActivateContent(ContentTypeMapping.fromExtn(entry.Key).ToString(), entry.Value.ToArray());
+            }
+        }
   
 
         

@@ -5,60 +5,19 @@ using Microsoft.VisualStudio.Project;
 using EnvDTE;
 using System.Collections;
 using SAP.CopernicusProjectView.XRepSynchronizer;
-using SAP.Copernicus.ModelGenerator.Code.Generator;
-using SAP.Copernicus.AssemblyHelper.NativeWebService;
-using SAP.Copernicus.AssemblyHelper.SoapWebService;
 using Microsoft.VisualStudio.Shell;
 using System.Windows.Forms;
 using SAP.Copernicus.Core.Protocol;
-using SAP.Copernicus.Core.Protocol.Services;
-using SAP.Copernicus.CopernicusUILib.WorkOnCollections;
-using SAP.Copernicus.UIdesigner;
 using SAP.Copernicus.PrintForms;
-using SAP.Copernicus.UICharacteristic.BusinessConfiguration;
-using SAP.Copernicus.ExtensionCharacteristic.SASM;
 using Microsoft.VisualStudio.Shell.Interop; 
-using SAP.CopernicusProjectView.DocumentManager;
 using System.Diagnostics;
 using Process = System.Diagnostics.Process;
-using SAP.Copernicus.Core.Config.Business;
-using SAP.Copernicus.Core.Flavors;
-using SAP.Copernicus.Core.Language.BO;
-using SAP.Copernicus.Core.Admin.Alert;
 //UIOneOff
-using SAP.Copernicus.CopernicusUILib.WorkonUICollection;
-using SAP.Copernicus.CopernicusUILib;
 //UICoreMetadata
-using SAP.Copernicus.UICoreMetadata.UIModel;
 //DOPlugin
-using SAP.Copernicus.UIdesigner.DOPlugin;
 //UIDesigner objects
-using SAP.Copernicus.CopernicusUILib.UICore;
 using SAP.Copernicus.Model;
-using SAP.Copernicus.Model.Approval;
-using SAP.Copernicus.Model.Assignment;
-using SAP.Copernicus.Model.Identifier;
-using SAP.Copernicus.Model.MetaData.Common;
-using SAP.Copernicus.Model.MetaData;
-using SAP.Copernicus.Model.MetaData.BusinessObject;
-using SAP.Copernicus.Model.MetaData.Job;
-using SAP.Copernicus.Model.MetaData.Security;
-using SAP.Copernicus.Model.MetaData.Service;
-using SAP.Copernicus.Model.MetaData.Interface;
-using SAP.Copernicus.Model.MetaData.UICharacteristic;
-using CopernicusMetadataV3Api;
-using MetaDataEntry = SAP.Copernicus.Model.MetaData.Common.MetaDataEntry;
-using SAP.Copernicus.Model.MetaData.Configuration;
-using SAP.Copernicus.Model.MetaData.Util;
-using SAP.Copernicus.Model.MetaData.Log;
-using SAP.Copernicus.Model.MetaData.UICharacteristic.StatusTransitionGuardActionParameter;
-using SAP.Copernicus.Model.MetaData.UICharacteristic.StatusModel;
-using SAP.Copernicus.Model.MetaData.UICharacteristic.Availability;
-using SAP.Copernicus.Model.MetaData.ExtensionCharacteristic.SideBySide;
-using SAP.Copernicus.Model.MetaData.ExtensionCharacteristic;
-using SAP.Copernicus.CopernicusUILib.ApplicationInstaller.Utilities;
 using IntegrationScenario = SAP.Copernicus.IntegrationScenario;
-using SAP.Copernicus.Core.NewTexts;
 namespace SAP.Copernicus
 {
     internal partial class ContextMenuCommandHandler

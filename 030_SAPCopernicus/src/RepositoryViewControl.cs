@@ -9,14 +9,11 @@ using Microsoft.VisualStudio.Shell;
 using Microsoft.VisualStudio.Shell.Interop;
 
 using SAP.Copernicus.Core.Automation;
-using SAP.Copernicus.Core.BusinessConfiguration;
 using SAP.Copernicus.Core.ErrorList;
-using SAP.Copernicus.Core.Extension;
 using SAP.Copernicus.Core.GUI;
 using SAP.Copernicus.Core.Protocol;
 using SAP.Copernicus.Core.PDI;
 using SAP.Copernicus.Core.Repository;
-using SAP.Copernicus.Core.StatusBarManager;
 using SAP.Copernicus.Core.Util;
 using SAP.Copernicus.Core.RepositoryView;
 using SAP.Copernicus.Model.BusinessObject;

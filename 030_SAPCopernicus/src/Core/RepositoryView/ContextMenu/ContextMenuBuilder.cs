@@ -3,16 +3,9 @@ using System.Drawing;
 using System.Reflection;
 using System.Windows.Forms;
 using EnvDTE80;
-using SAP.Copernicus.Core.Authorization;
-using SAP.Copernicus.Core.DeltaToggler;
 using SAP.Copernicus.Core.Protocol;
-using SAP.Copernicus.Core.RepositoryView.Contracts;
-using SAP.Copernicus.Core.RepositoryView.Contracts.Presenter;
-using SAP.Copernicus.Core.RepositoryView.Contracts.View;
 using SAP.Copernicus.Core.RepositoryView.TreeModel;
-using SAP.Copernicus.Core.RepositoryView.TreeView.Presenter;
 using SAP.Copernicus.Core.Repository;
-using SAP.Copernicus.Core.ArtifactUsageService;
 
 namespace SAP.Copernicus.Core.RepositoryView.ContextMenu {
     /// <summary>

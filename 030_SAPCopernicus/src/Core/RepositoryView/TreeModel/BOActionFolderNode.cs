@@ -7,7 +7,6 @@ using SAP.Copernicus.Core.Repository;
 using SAP.Copernicus.Core.Util;
 using SAP.Copernicus.Core.Protocol;
 using SAP.Copernicus.Core.Repository.DataModel;
-using SAP.Copernicus.Core.Transaction;
 
 namespace SAP.Copernicus.Core.RepositoryView.TreeModel
 {

@@ -3,12 +3,10 @@ using System.Diagnostics;
 
 using System.Windows.Forms;
 using SAP.Copernicus;
-using SAP.Copernicus.Core.Transaction;
 using SAP.Copernicus.Core.Util;
 using SAP.Copernicus.Core.Protocol;
 using SAP.Copernicus.Core.Repository;
 using SAP.Copernicus.Core.Repository.DataModel;
-using SAP.Copernicus.RemoteRepository;
 
 namespace SAP.Copernicus.Core.RepositoryView.TreeModel
 {
