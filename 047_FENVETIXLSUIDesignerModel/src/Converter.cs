@@ -61,7 +61,7 @@ namespace FENVETIX.LS.UIDesigner.Model
             DependentPropertyType dependentProperty = new DependentPropertyType();
             // Boolean values are lower-cased, so true is stored as "true" rather than the "True"
             // that Convert.ToString produces.
-            String strValue = (dataType == DataFieldTypes.BoolType) ? Convert.ToString(value).ToLower()
+            String strValue = (dataType == DataFieldTypes.boolean) ? Convert.ToString(value).ToLower()
                                                                             : Convert.ToString(value);
             // Only the fallback value and its type are filled in. All other fields keep their
             // defaults.

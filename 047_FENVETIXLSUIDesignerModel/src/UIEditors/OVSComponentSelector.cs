@@ -686,7 +686,7 @@ namespace FENVETIX.LS.UIDesigner.Model.UIEditors
                                 {
                                     propVisible.IsOverridden = true;
                                     propVisible.FallbackValue = visibleValue.ToLower();
-                                    propVisible.FallbackValueType = DataFieldTypes.dftBoolean;
+                                    propVisible.FallbackValueType = DataFieldTypes.boolean;
                                     return;
                                 }
                             }
@@ -694,7 +694,7 @@ namespace FENVETIX.LS.UIDesigner.Model.UIEditors
                                 (Resource.BooleanValueAccepted, MessageBoxButtons.OK, MessageBoxIcon.Hand);
                             propVisible.IsOverridden = true;
                             propVisible.FallbackValue = true.ToString().ToLower();
-                            propVisible.FallbackValueType = DataFieldTypes.dftBoolean;
+                            propVisible.FallbackValueType = DataFieldTypes.boolean;
                         }
                     }
                 }

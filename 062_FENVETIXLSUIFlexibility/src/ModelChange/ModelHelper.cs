@@ -1164,7 +1164,7 @@ namespace FENVETIX.LS.UI.Flexibility.ModelChange
                 newCheckBoxType.Visible = checkBoxType.Visible;
                 DependentPropertyType dependentPropertyType = new DependentPropertyType();
                 dependentPropertyType.fallbackValueTypeSpecified = true;
-                dependentPropertyType.fallbackValueType = DataFieldTypes.ESR_BOOLEAN;
+                dependentPropertyType.fallbackValueType = DataFieldTypes.boolean;
                 switch (type)
                 {
                     case FlexControlType.DisplayOnly:

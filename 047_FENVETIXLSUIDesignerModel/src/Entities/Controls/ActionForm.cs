@@ -230,7 +230,7 @@ namespace FENVETIX.LS.UIDesigner.Model.Entities.Controls
             InitializeEmptyPaneContainers();
             // A new form gets a boolean condition that defaults to false and is not stored in the
             // text pool.
-            preventDisplay = new ObjectDependentProperty(this, PreventDisplayProperty, DataFieldTypes.boolType, false);
+            preventDisplay = new ObjectDependentProperty(this, PreventDisplayProperty, DataFieldTypes.boolean, false);
             this.preventDisplay.IsTextPoolSupported = false;
         }
 
@@ -252,7 +252,7 @@ namespace FENVETIX.LS.UIDesigner.Model.Entities.Controls
             // Unlike the public constructor, this one also loads the title; a new form starts with
             // title null.
             this.title = TextDependentProperty.CreateInstance(actionFormType.Title, this, TitleProperty, true, TextCategoryType.DATAFIELD_LABEL);
-            this.preventDisplay = ObjectDependentProperty.CreateInstance(actionFormType.PreventDisplay, this, PreventDisplayProperty, DataFieldTypes.boolType, false);
+            this.preventDisplay = ObjectDependentProperty.CreateInstance(actionFormType.PreventDisplay, this, PreventDisplayProperty, DataFieldTypes.boolean, false);
         }
 
         public static ActionForm CreateInstance(ActionFormType actionFormType, IModelObject parent)

@@ -152,7 +152,7 @@ namespace FENVETIX.LS.UIDesigner.Model.Entities.Controls
                     // A non-editable link cannot be mandatory. Mandatory is replaced with a fresh
                     // false property, and this replacement raises no Mandatory notification of its
                     // own.
-                    m_Mandatory = new ObjectDependentProperty(this, MandatoryProperty, DataFieldTypes.Bool, false);
+                    m_Mandatory = new ObjectDependentProperty(this, MandatoryProperty, DataFieldTypes.boolean, false);
                 }
 
                 RaisePropertyChanged(AllowEditProperty, m_OldValue, m_AllowEdit);
@@ -193,7 +193,7 @@ namespace FENVETIX.LS.UIDesigner.Model.Entities.Controls
                 // For non editable fields it will be always false.
                 if (!m_IsAllowEditTrue)
                 {
-                    m_Mandatory = new ObjectDependentProperty(this, MandatoryProperty, DataFieldTypes.Bool, false);
+                    m_Mandatory = new ObjectDependentProperty(this, MandatoryProperty, DataFieldTypes.boolean, false);
                 }
 
                 RaisePropertyChanged(MandatoryProperty, m_OldValue, m_Mandatory);
@@ -504,7 +504,7 @@ namespace FENVETIX.LS.UIDesigner.Model.Entities.Controls
             m_Text.TextCategory = TextCategoryType.UIText;
 
             // AllowEdit
-            m_AllowEdit = new ObjectDependentProperty(this, AllowEditProperty, DataFieldTypes.Bool, true);
+            m_AllowEdit = new ObjectDependentProperty(this, AllowEditProperty, DataFieldTypes.boolean, true);
             m_AllowEdit.IsTextPoolSupported = false;
 
             if (m_AllowEdit.FallbackValue == "true")
@@ -517,7 +517,7 @@ namespace FENVETIX.LS.UIDesigner.Model.Entities.Controls
             }
 
             // Mandatory
-            m_Mandatory = new ObjectDependentProperty(this, MandatoryProperty, DataFieldTypes.Bool, false);
+            m_Mandatory = new ObjectDependentProperty(this, MandatoryProperty, DataFieldTypes.boolean, false);
             m_Mandatory.IsTextPoolSupported = false;
 
             m_Menu = new Navigation(this);
@@ -536,7 +536,7 @@ namespace FENVETIX.LS.UIDesigner.Model.Entities.Controls
             m_RawAddress = ObjectDependentProperty.CreateInstance(LinkType.RawAddress, this, RawAddressProperty);
 
             // AllowEdit
-            m_AllowEdit = ObjectDependentProperty.CreateInstance(LinkType.AllowEdit, this, AllowEditProperty, DataFieldTypes.Bool, true);
+            m_AllowEdit = ObjectDependentProperty.CreateInstance(LinkType.AllowEdit, this, AllowEditProperty, DataFieldTypes.boolean, true);
 
             if (m_AllowEdit.FallbackValue == "true")
             {
@@ -548,7 +548,7 @@ namespace FENVETIX.LS.UIDesigner.Model.Entities.Controls
             }
 
             // Mandatory
-            m_Mandatory = ObjectDependentProperty.CreateInstance(LinkType.Mandatory, this, MandatoryProperty, DataFieldTypes.Bool,false);
+            m_Mandatory = ObjectDependentProperty.CreateInstance(LinkType.Mandatory, this, MandatoryProperty, DataFieldTypes.boolean,false);
 
             // Text
             m_Text = ObjectDependentProperty.CreateInstance(LinkType.Text, this, TextProperty);

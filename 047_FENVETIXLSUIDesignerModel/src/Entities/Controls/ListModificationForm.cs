@@ -212,7 +212,7 @@ namespace FENVETIX.LS.UIDesigner.Model.Entities.Controls
             // constructor starts with both null until they are set.
             m_Title = TextDependentProperty.CreateInstance(ListModificationFormType.Title, this, TitleProperty, true,
                 TextCategoryType.LIST_MODIFICATION_TITLE);
-            m_Enabled = ObjectDependentProperty.CreateInstance(listModificationFormType.Enabled, this, EnabledProperty, DataFieldTypes.BOOLEAN_LITERAL, true);
+            m_Enabled = ObjectDependentProperty.CreateInstance(listModificationFormType.Enabled, this, EnabledProperty, DataFieldTypes.boolean, true);
         }
         #endregion
 

@@ -252,7 +252,7 @@ namespace FENVETIX.LS.UIDesigner.Model.Entities.Controls
 
             //Initialize the dependent objects with default values and Add Data Info
 
-            m_IsChangeable = new ObjectDependentProperty(this, IsChangeableProperty, DataFieldTypes.BOOLEAN_CONSTANT, false);
+            m_IsChangeable = new ObjectDependentProperty(this, IsChangeableProperty, DataFieldTypes.boolean, false);
             //IsChangeable should not support text pool
             m_IsChangeable.IsTextPoolSupported = false;
         }

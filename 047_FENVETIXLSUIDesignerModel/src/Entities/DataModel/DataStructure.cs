@@ -141,7 +141,7 @@ namespace FENVETIX.LS.UIDesigner.Model.Entities.DataModel
             if (objfloorPlan.Type == FloorplanType.MODEL_ANALYTICS)
             {
                 this.FetchFromDB = true;
-                this.m_ReadOnly = new ObjectDependentProperty(this, ReadOnlyProperty, DataFieldTypes.BOOL, true);
+                this.m_ReadOnly = new ObjectDependentProperty(this, ReadOnlyProperty, DataFieldTypes.boolean, true);
             }
         }
 
@@ -207,11 +207,11 @@ namespace FENVETIX.LS.UIDesigner.Model.Entities.DataModel
                 if (objUXDataStructureType.ReadOnly != null)
                 {
 
-                    this.m_ReadOnly = ObjectDependentProperty.CreateInstance(objUXDataStructureType.ReadOnly, this, ReadOnlyProperty, DataFieldTypes.BOOL, true);
+                    this.m_ReadOnly = ObjectDependentProperty.CreateInstance(objUXDataStructureType.ReadOnly, this, ReadOnlyProperty, DataFieldTypes.boolean, true);
                 }
                 else
                 {
-                    this.m_ReadOnly = new ObjectDependentProperty(this, ReadOnlyProperty, DataFieldTypes.BOOL, true);
+                    this.m_ReadOnly = new ObjectDependentProperty(this, ReadOnlyProperty, DataFieldTypes.boolean, true);
                 }
 
             }

@@ -801,7 +801,7 @@ namespace FENVETIX.LS.UIDesigner.Model.Entities.Panes
         protected BasePane(IModelObject parent, Type wrappedModelType)
             : base(parent, wrappedModelType)
         {
-            dd = new ObjectDependentProperty(this, VisibleProperty, DataFieldTypes.OBOOLEAN, true);
+            dd = new ObjectDependentProperty(this, VisibleProperty, DataFieldTypes.boolean, true);
             dd.IsTextPoolSupported = false;
             this.m_SupportedDevices = new SupportedDevices(this);
         }
@@ -820,7 +820,7 @@ namespace FENVETIX.LS.UIDesigner.Model.Entities.Panes
 
                 m_PaneHeader = FENVETIX.LS.UIDesigner.Model.Entities.PaneHeader.CreateInstance(BasePaneType.Header, this, PaneHeaderProperty);
 
-                dd = ObjectDependentProperty.CreateInstance(BasePaneType.Visible, this, VisibleProperty, DataFieldTypes.OBOOLEAN, true);
+                dd = ObjectDependentProperty.CreateInstance(BasePaneType.Visible, this, VisibleProperty, DataFieldTypes.boolean, true);
 
                 m_DropTargetDefinitions = UXDropTargetDefinitions.CreateInstance(BasePaneType.DropTargetDefinitions, this);
                 de = Scopes.CreateInstance(parent, BasePaneType.Scopes);

@@ -155,7 +155,7 @@ namespace FENVETIX.LS.UIDesigner.Model.Oberon.Controller
             //Sets the default title of the configuration
             m_TitleField.Text = this.Name;
 
-            m_VisibleField = new ObjectDependentProperty(this, "VisibleField", DataFieldTypes.Bool, true);
+            m_VisibleField = new ObjectDependentProperty(this, "VisibleField", DataFieldTypes.boolean, true);
             m_VisibleField.IsTextPoolSupported = false;
 
             // Scopes are built from the static DefaultSet.Scopes entry, not from a stored model,
@@ -206,7 +206,7 @@ namespace FENVETIX.LS.UIDesigner.Model.Oberon.Controller
         {
 
             m_TitleField = TextDependentProperty.CreateInstance(defaultSet.Title, this, "TitleField", true, TextCategoryType.DefaultSetTitle);
-            m_VisibleField = ObjectDependentProperty.CreateInstance(defaultSet.Visible, this, "VisibleField", DataFieldTypes.Bool, true);
+            m_VisibleField = ObjectDependentProperty.CreateInstance(defaultSet.Visible, this, "VisibleField", DataFieldTypes.boolean, true);
 
 
             // The query is found by name and the first match wins. If no query has that name,

@@ -510,7 +510,7 @@ namespace FENVETIX.LS.UI.Flexibility.ModelChange.ChangeTransactionMerger
                     viewSwitch.Text.fallbackValue = "View Name not Set";
                 }
 
-                viewSwitch.Text.fallbackValueType = DataFieldTypes.XS_STRING;
+                viewSwitch.Text.fallbackValueType = DataFieldTypes.@string;
                 viewSwitches.ViewSwitch.Add(viewSwitch);
             }
         }
@@ -585,7 +585,7 @@ namespace FENVETIX.LS.UI.Flexibility.ModelChange.ChangeTransactionMerger
                         if (viewSwitch.Text == null)
                         {
                             viewSwitch.Text = new DependentPropertyType();
-                            viewSwitch.Text.fallbackValueType = DataFieldTypes.XS_STRING;
+                            viewSwitch.Text.fallbackValueType = DataFieldTypes.@string;
                         }
                         viewSwitch.Text.fallbackValue = viewSwitchTitle;
                     }
