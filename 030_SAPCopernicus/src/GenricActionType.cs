@@ -1,4 +1,3 @@
-using SAP.Copernicus.Core.Protocol.JSON.Handlers;
 
 namespace SAP.Copernicus
 {

@@ -142,7 +142,7 @@ namespace SAP.Copernicus.Core.ErrorList
             fileName = ConvertPath(fileName);
             List<CopernicusErrorTask> doingErrors = new List<CopernicusErrorTask>();
 
-            foreach (Microsoft.VisualStudio.Shell.Task item in Tasks)
+            foreach (Microsoft.VisualStudio.Shell.TaskListItem item in Tasks)
             {
                 CopernicusErrorTask task = item as CopernicusErrorTask;
                 if (task != null && task.Document == fileName)
@@ -513,8 +513,8 @@ namespace SAP.Copernicus.Core.ErrorList
             filePath = ConvertPath(filePath);
             
             base.SuspendRefresh();
-            IList<Microsoft.VisualStudio.Shell.Task> itemsToRemove = new List<Microsoft.VisualStudio.Shell.Task>();
-            foreach (Microsoft.VisualStudio.Shell.Task item in Tasks)
+            IList<Microsoft.VisualStudio.Shell.TaskListItem> itemsToRemove = new List<Microsoft.VisualStudio.Shell.TaskListItem>();
+            foreach (Microsoft.VisualStudio.Shell.TaskListItem item in Tasks)
             {
                 var task = item as CopernicusErrorTask;
                 if (task != null)

@@ -1,5 +1,4 @@
 using SAP.Copernicus.Core.ErrorList;
-using SAP.Copernicus.Core.Protocol.JSON.Handlers;
 using System.Windows.Forms;
 using SAP.Copernicus.Core.Util;
 using Microsoft.VisualStudio;
