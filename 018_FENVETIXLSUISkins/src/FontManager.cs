@@ -100,7 +100,7 @@ namespace FENVETIX.LS.UI.Skins
         /// cached, so they are parsed again on every call. Unrecognised style text, including
         /// "Normal", gives normal weight and style.
         /// </summary>
-        private FontInfo ResolveFontInfo(string fontInfoString)
+        internal FontInfo ResolveFontInfo(string fontInfoString)
         {
             if (m_Infos.ContainsKey(fontInfoString))
             {
