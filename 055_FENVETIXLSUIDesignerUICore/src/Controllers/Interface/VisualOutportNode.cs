@@ -10,7 +10,6 @@ using FENVETIX.LS.UIDesigner.Model.UIEditors;
 using FENVETIX.LS.UIDesigner.Model.Entities;
 using FENVETIX.LS.UIDesigner.Model.EditorLayer;
 using FENVETIX.LS.UIDesigner.Model.ValidationLayer;
-using FENVETIX.LS.UIDesigner.UICore.Common;
 using FENVETIX.LS.UI.Skins;
 using System.Windows.Forms;
 

@@ -9,7 +9,6 @@ namespace FENVETIX.LS.UIDesigner.UICore.Controllers.Interface
     using FENVETIX.LS.UIDesigner.UICore.BaseControls;
     using FENVETIX.LS.UIDesigner.Model;
     using FENVETIX.LS.UIDesigner.Model.Core;
-    using FENVETIX.LS.UIDesigner.UICore.Common;
     using FENVETIX.LS.UIDesigner.Model.UIEditors;
     using FENVETIX.LS.UIDesigner.Model.Entities.Controller;
     using FENVETIX.LS.UIDesigner.Model.Entities.Controls;

@@ -7,7 +7,6 @@ namespace FENVETIX.LS.UIDesigner.UICore.Controllers.Interface
     using System.Windows.Markup;
     using Model.ModelLayer;
     using FENVETIX.LS.UIDesigner.Model;
-    using FENVETIX.LS.UIDesigner.UICore.Common;
     using FENVETIX.LS.UIDesigner.Model.ExceptionHandlingLayer;
     using FENVETIX.LS.UIDesigner.Model.Core;
     using FENVETIX.LS.UIDesigner.UICore.BaseControls;

@@ -21,7 +21,6 @@ using FENVETIX.LS.UIDesigner.Model.Entities.Controls;
 using FENVETIX.LS.UIDesigner.Model.Entities.Floorplans;
 using FENVETIX.LS.UIDesigner.Model.Oberon.Controller;
 using FENVETIX.LS.UI.Core.Model;
-using fenvetix.lsuicore.Properties;
 using FENVETIX.LS.UIDesigner.Model.ModelLayer;
 using System.Windows.Controls;
 using FENVETIX.LS.UIDesigner.Model.ValidationLayer;

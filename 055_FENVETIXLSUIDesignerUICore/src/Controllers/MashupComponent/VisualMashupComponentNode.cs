@@ -7,7 +7,6 @@ namespace FENVETIX.LS.UIDesigner.UICore.Controllers.MashupComponent
     using FENVETIX.LS.UIDesigner.UICore.BaseControls;
     using FENVETIX.LS.UIDesigner.Model;
     using FENVETIX.LS.UIDesigner.Model.Core;
-    using FENVETIX.LS.UIDesigner.UICore.Common;
     using FENVETIX.LS.UIDesigner.Model.ExceptionHandlingLayer;
     using FENVETIX.LS.UIDesigner.Model.Entities.Controller;
     using FENVETIX.LS.UIDesigner.UICore.Controllers.Interface;
