@@ -287,7 +287,7 @@ namespace FENVETIX.LS.UI.Flexibility.StableAnchor
         /// </returns>
         public static FlexBaseAnchorType GetStableFloorPlanAnchor(UXComponent model)
         {
-            return GetStableAnchor(model, FlexAnchorEnumType.StableFloorPlan);
+            return GetStableAnchor(model, FlexAnchorEnumType.FloorPlanAnchor);
         }
 
         /// <summary>       
@@ -299,7 +299,7 @@ namespace FENVETIX.LS.UI.Flexibility.StableAnchor
         /// </returns>
         public static FlexBaseAnchorType GetStableOverviewAnchor(UXComponent model)
         {
-            return GetStableAnchor(model, FlexAnchorEnumType.StableOverview);
+            return GetStableAnchor(model, FlexAnchorEnumType.OverviewPageAnchor);
         }
 
         /// <summary>       
@@ -311,7 +311,7 @@ namespace FENVETIX.LS.UI.Flexibility.StableAnchor
         /// </returns>
         public static FlexBaseAnchorType GetStableQuickLinkAnchor(UXComponent model)
         {
-            return GetStableAnchor(model, FlexAnchorEnumType.StableQuickLink);
+            return GetStableAnchor(model, FlexAnchorEnumType.QuickLinkAnchor);
         }
 
         /// <summary>
@@ -323,7 +323,7 @@ namespace FENVETIX.LS.UI.Flexibility.StableAnchor
         {
             // KPIs reuse the floor plan anchor, so this returns the same object as
             // GetStableFloorPlanAnchor for the same model.
-            return GetStableAnchor(model, FlexAnchorEnumType.StableFloorPlan);
+            return GetStableAnchor(model, FlexAnchorEnumType.FloorPlanAnchor);
         }
 
         /// <summary>       
@@ -335,7 +335,7 @@ namespace FENVETIX.LS.UI.Flexibility.StableAnchor
         /// </returns>
         public static FlexBaseAnchorType GetStableAssignedObjectAnchor(UXComponent model)
         {
-            return GetStableAnchor(model, FlexAnchorEnumType.StableAssignedObjectLink);
+            return GetStableAnchor(model, FlexAnchorEnumType.AssignedObjectAnchor);
         }
         
         /// <summary>       
@@ -347,7 +347,7 @@ namespace FENVETIX.LS.UI.Flexibility.StableAnchor
         /// </returns>
         public static FlexBaseAnchorType GetStableWorkCenterListAnchor(UXComponent model)
         {
-            return GetStableAnchor(model, FlexAnchorEnumType.StableWorkCenterList);
+            return GetStableAnchor(model, FlexAnchorEnumType.WorkCenterListAnchor);
         }
         
         /// <summary>       
@@ -359,7 +359,7 @@ namespace FENVETIX.LS.UI.Flexibility.StableAnchor
         /// </returns>
         public static FlexBaseAnchorType GetStableUIDependencyAnchor(UXComponent model)
         {
-            return GetStableAnchor(model, FlexAnchorEnumType.StableUIDependency);
+            return GetStableAnchor(model, FlexAnchorEnumType.UIDependencyAnchor);
         }
 
         /// <summary>
@@ -369,7 +369,7 @@ namespace FENVETIX.LS.UI.Flexibility.StableAnchor
         /// <returns>the Favorites stable anchor, or null if there is none</returns>
         public static FlexBaseAnchorType GetStableFavoritesAnchor(UXComponent model)
         {
-            return GetStableAnchor(model, FlexAnchorEnumType.Favorites);
+            return GetStableAnchor(model, FlexAnchorEnumType.FavoritesAnchor);
         }
 
         /// <summary>       
@@ -435,7 +435,7 @@ namespace FENVETIX.LS.UI.Flexibility.StableAnchor
         /// </returns>
         public static FlexBaseAnchorType GetGlobalSettingsAnchor(UXComponent model)
         {
-            return GetStableAnchor(model, FlexAnchorEnumType.GlobalSettings);
+            return GetStableAnchor(model, FlexAnchorEnumType.GlobalSettingsAnchor);
         }
 
 
@@ -448,7 +448,7 @@ namespace FENVETIX.LS.UI.Flexibility.StableAnchor
         /// </returns>
         public static FlexBaseAnchorType GetWoCViewSwitchAnchor(UXComponent model)
         {
-            return GetStableAnchor(model, FlexAnchorEnumType.StableWOCViewSwitch);
+            return GetStableAnchor(model, FlexAnchorEnumType.WocViewSwitchAnchor);
         }
 
         /// <summary>       

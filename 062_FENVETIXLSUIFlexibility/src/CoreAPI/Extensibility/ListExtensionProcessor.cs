@@ -212,11 +212,11 @@ namespace FENVETIX.LS.UI.Flexibility.CoreAPI.Extensibility
                 }
                 if (fieldType.Equals("WEB_URI"))
                 {
-                    return FENVETIX.LS.UI.Core.Model.LinkStyleType.URL;
+                    return FENVETIX.LS.UI.Core.Model.LinkStyleType.Web;
                 }
             }
 
-            return FENVETIX.LS.UI.Core.Model.LinkStyleType.NONE;
+            return FENVETIX.LS.UI.Core.Model.LinkStyleType.Standard;
         }
 
         /// <summary>
