@@ -35,6 +35,36 @@ namespace SAP.Copernicus.Model {
 		public static readonly new Guid DomainClassId = new Guid(0xfc3d9d0a, 0xdd6b, 0x4a98, 0xaa, 0x1c, 0x9b, 0xeb, 0xad, 0xd8, 0xca, 0xe7); 
 		#endregion
 
+		/// <summary>
+		/// A new element of the same class in this element's partition, with the same property values and a copy of
+		/// each element embedded in it (a node key copies the business object key inside it along).
+		/// </summary>
+		public MetaDataType Copy()
+		{
+			DomainClassInfo domainClass = GetDomainClass();
+			MetaDataType copy = (MetaDataType)Partition.ElementFactory.CreateElement(domainClass);
+			foreach (DomainPropertyInfo property in domainClass.AllDomainProperties)
+			{
+				property.SetValue(copy, property.GetValue(this));
+			}
+			global::System.Collections.Generic.HashSet<ElementLink> copied = new global::System.Collections.Generic.HashSet<ElementLink>();
+			foreach (DomainRoleInfo role in domainClass.AllDomainRolesPlayed)
+			{
+				if (!role.IsEmbedding) continue;
+				foreach (ElementLink link in role.GetElementLinks(this))
+				{
+					// A link of a derived relationship also plays its base role: copy it once.
+					if (!copied.Add(link)) continue;
+					DomainRelationshipInfo relationship = link.GetDomainRelationship();
+					DomainRoleInfo sourceRole = relationship.DomainRoles[0].IsSource ? relationship.DomainRoles[0] : relationship.DomainRoles[1];
+					MetaDataType child = sourceRole.OppositeDomainRole.GetRolePlayer(link) as MetaDataType;
+					if (child == null) continue;
+					Partition.ElementFactory.CreateElementLink(relationship,
+						new RoleAssignment(sourceRole.Id, copy), new RoleAssignment(sourceRole.OppositeDomainRole.Id, child.Copy()));
+				}
+			}
+			return copy;
+		}
 	}
 	#endregion
 	#endregion // MetaDataType
