@@ -5,15 +5,7 @@ namespace FENVETIX.LS.UI.Core.Model {
     
     /// <remarks/>
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.vendor.example/a1s/cd/oberon/uxcontroller-1.0")]
-    public class ControllerImplementationPointsType {
-        
-        /// <remarks/>
-        [System.Xml.Serialization.XmlAttributeAttribute("id")]
-        public string id { get; set; }
-        
-        /// <remarks/>
-        [System.Xml.Serialization.XmlAttributeAttribute("isOrphan")]
-        public string isOrphan { get; set; }
+    public class ControllerImplementationPointsType : ModelEntity {
         
         /// <remarks/>
         [System.Xml.Serialization.XmlAttributeAttribute("CIPClassname")]
@@ -34,9 +26,41 @@ namespace FENVETIX.LS.UI.Core.Model {
         /// <remarks/>
         [System.Xml.Serialization.XmlAttributeAttribute("OnNavigation")]
         public string OnNavigation { get; set; }
-        
+
         /// <remarks/>
-        [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool isOrphanSpecified { get; set; }
+        [System.Xml.Serialization.XmlElementAttribute("OnIDValueHelp")]
+        public DataElementsRefType OnIDValueHelp { get; set; }
+
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute("OnCodeValueHelp")]
+        public DataElementsRefType OnCodeValueHelp { get; set; }
+
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute("OnActionParameterLoad")]
+        public ActionsRefType OnActionParameterLoad { get; set; }
+
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute("OnQueryParameterLoad")]
+        public QueriesRefType OnQueryParameterLoad { get; set; }
+
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute("OnDataLoad")]
+        public DataElementsRefType OnDataLoad { get; set; }
+
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute("OnBeforeDataChange")]
+        public DataElementsRefType OnBeforeDataChange { get; set; }
+
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute("OnBOChanged")]
+        public DataElementsRefType OnBOChanged { get; set; }
+
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute("OnBeforeQueryExecution")]
+        public QueriesRefType OnBeforeQueryExecution { get; set; }
+
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute("OnBeforeFetchFromDB")]
+        public DataElementsRefType OnBeforeFetchFromDB { get; set; }
     }
 }

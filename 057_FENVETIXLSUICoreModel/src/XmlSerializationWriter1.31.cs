@@ -277,14 +277,14 @@ namespace FENVETIX.LS.UI.Core.Model {
             this.WriteAttribute("id", "", ((string)(o.id)));
             // The default white is not written. Only the other body styles appear as a bodyStyle
             // attribute, so readers must fill in white when it is absent.
-            if ((o.bodyStyle != FENVETIX.LS.UI.Core.Model.PaneBodyStyleType.white)) {
+            if ((o.bodyStyle != FENVETIX.LS.UI.Core.Model.PaneBodyStyleType.Transparent)) {
                 this.WriteAttribute("bodyStyle", "", this.Write273_PaneBodyStyleType(((FENVETIX.LS.UI.Core.Model.PaneBodyStyleType)(o.bodyStyle))));
             }
             // fixedHeight is written only when its Specified flag is set. Then both true and false
             // are emitted, so an explicit false differs from an absent attribute. Setting
             // fixedHeight alone without the flag writes nothing.
             if (((bool)(o.fixedHeightSpecified))) {
-                this.WriteAttribute("fixedHeight", "", System.Xml.XmlConvert.ToString(((bool)(o.fixedHeight))));
+                this.WriteAttribute("fixedHeight", "", System.Xml.XmlConvert.ToString(((System.Int32)(o.fixedHeight))));
             }
             // Like fixedHeight, persDisabled depends on persDisabledSpecified rather than on its
             // own value.
@@ -358,11 +358,11 @@ namespace FENVETIX.LS.UI.Core.Model {
             this.WriteStartElement(n, ns, o, false, null);
             if (needType) this.WriteXsiType("TabStripPaneType", "http://www.vendor.example/a1s/cd/oberon/uxview-1.0");
             this.WriteAttribute("id", "", ((string)(o.id)));
-            if ((o.bodyStyle != FENVETIX.LS.UI.Core.Model.PaneBodyStyleType.white)) {
+            if ((o.bodyStyle != FENVETIX.LS.UI.Core.Model.PaneBodyStyleType.Transparent)) {
                 this.WriteAttribute("bodyStyle", "", this.Write273_PaneBodyStyleType(((FENVETIX.LS.UI.Core.Model.PaneBodyStyleType)(o.bodyStyle))));
             }
             if (((bool)(o.fixedHeightSpecified))) {
-                this.WriteAttribute("fixedHeight", "", System.Xml.XmlConvert.ToString(((bool)(o.fixedHeight))));
+                this.WriteAttribute("fixedHeight", "", System.Xml.XmlConvert.ToString(((System.Int32)(o.fixedHeight))));
             }
             if (((bool)(o.persDisabledSpecified))) {
                 this.WriteAttribute("persDisabled", "", System.Xml.XmlConvert.ToString(((bool)(o.persDisabled))));
@@ -429,7 +429,7 @@ namespace FENVETIX.LS.UI.Core.Model {
             if ((o.transparent != false)) {
                 this.WriteAttribute("transparent", "", System.Xml.XmlConvert.ToString(((bool)(o.transparent))));
             }
-            if ((o.bodyStyle != FENVETIX.LS.UI.Core.Model.PaneBodyStyleType.white)) {
+            if ((o.bodyStyle != FENVETIX.LS.UI.Core.Model.PaneBodyStyleType.Transparent)) {
                 this.WriteAttribute("bodyStyle", "", this.Write273_PaneBodyStyleType(((FENVETIX.LS.UI.Core.Model.PaneBodyStyleType)(o.bodyStyle))));
             }
             if ((o.isNewsPaper != false)) {
@@ -491,11 +491,11 @@ namespace FENVETIX.LS.UI.Core.Model {
             this.WriteStartElement(n, ns, o, false, null);
             if (needType) this.WriteXsiType("GroupCalendarPaneType", "http://www.vendor.example/a1s/cd/oberon/uxview-1.0");
             this.WriteAttribute("id", "", ((string)(o.id)));
-            if ((o.bodyStyle != FENVETIX.LS.UI.Core.Model.PaneBodyStyleType.white)) {
+            if ((o.bodyStyle != FENVETIX.LS.UI.Core.Model.PaneBodyStyleType.Transparent)) {
                 this.WriteAttribute("bodyStyle", "", this.Write273_PaneBodyStyleType(((FENVETIX.LS.UI.Core.Model.PaneBodyStyleType)(o.bodyStyle))));
             }
             if (((bool)(o.fixedHeightSpecified))) {
-                this.WriteAttribute("fixedHeight", "", System.Xml.XmlConvert.ToString(((bool)(o.fixedHeight))));
+                this.WriteAttribute("fixedHeight", "", System.Xml.XmlConvert.ToString(((System.Int32)(o.fixedHeight))));
             }
             if (((bool)(o.persDisabledSpecified))) {
                 this.WriteAttribute("persDisabled", "", System.Xml.XmlConvert.ToString(((bool)(o.persDisabled))));
@@ -533,7 +533,7 @@ namespace FENVETIX.LS.UI.Core.Model {
                     this.Write435_AdvancedListPaneDefaultSetType("DefaultSet", "http://www.vendor.example/a1s/cd/oberon/uxview-1.0", ((FENVETIX.LS.UI.Core.Model.AdvancedListPaneDefaultSetType)(a15[ab16])), false, false);
                 }
             }
-            this.Write436_Item("AlternativeDefaultSetSelector", "http://www.vendor.example/a1s/cd/oberon/uxview-1.0", ((FENVETIX.LS.UI.Core.Model.Item)(o.AlternativeDefaultSetSelector)), false, false);
+            this.Write436_Item("AlternativeDefaultSetSelector", "http://www.vendor.example/a1s/cd/oberon/uxview-1.0", ((FENVETIX.LS.UI.Core.Model.AlternativeDefaultSetSelectorType)(o.AlternativeDefaultSetSelector)), false, false);
             this.Write407_LegendType("CalendarLegend", "http://www.vendor.example/a1s/cd/oberon/uxview-1.0", ((FENVETIX.LS.UI.Core.Model.LegendType)(o.CalendarLegend)), false, false);
             this.WriteEndElement(o);
         }

@@ -3,23 +3,17 @@ using System.Collections.Generic;
 using FENVETIX.LS.UI.Core.Model;
 using FENVETIX.LS.UIDesigner.Model.Core;
 using System.Windows.Forms;
-using FENVETIX.LS.UIDesigner.Model.ModelLayer;
 using System.Windows.Forms.Integration;
-using FENVETIX.LS.UIDesigner.UICore.Designers;
-using FENVETIX.LS.UIDesigner.UICore.FloorplanExtension;
 using FENVETIX.LS.UIDesigner.UICore.Core;
 using FENVETIX.LS.UIDesigner.UICore.DataModel;
 using FENVETIX.LS.UIDesigner.UICore.Controllers;
 using UILayerException = FENVETIX.LS.UIDesigner.Model.ExceptionHandlingLayer.UILayerException;
 using ExceptionManager = FENVETIX.LS.UIDesigner.Model.ExceptionHandlingLayer.ExceptionManager;
-using FENVETIX.LS.UIDesigner.UICore.Messages;
 using FENVETIX.LS.UIDesigner.Model.Entities.Floorplans;
-using FENVETIX.LS.UIDesigner.Model.Entities.Common;
 using System.Drawing;
 using System.Windows;
 using FENVETIX.LS.UI.Skins;
 using System.Windows.Media;
-using FENVETIX.LS.UIDesigner.UICore.Classes;
 using FENVETIX.LS.UIDesigner.ComponentModelers.Core;
 using FENVETIX.LS.UIDesigner.ComponentModelers.Designers.Views;
 using FENVETIX.LS.UIDesigner.ComponentModelers.Designers.Views.Panes.ListPaneControls;
@@ -612,9 +606,9 @@ namespace FENVETIX.LS.UIDesigner.ComponentModelers.Designers
                 m_ActiveLinkedDesigner = designer;
                 GridUtil.PlaceElement(rootGridControl, designer.SnippetGridControl, 1, 1);
             }
-            else if (sender is VisualListColumn)
+            else if (sender is VisualDisplayOnlyListColumn)
             {
-                VisualListColumn visualListColumn = sender as VisualListColumn;
+                VisualDisplayOnlyListColumn visualListColumn = sender as VisualDisplayOnlyListColumn;
                 ListColumnDesigner designer = new ListColumnDesigner(visualListColumn.Model);
                 designer.BackToDesignerClicked += new EventHandler(OnBackToDesignerClicked);
                 m_ActiveLinkedDesigner = designer;

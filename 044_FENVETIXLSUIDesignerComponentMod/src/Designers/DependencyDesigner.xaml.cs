@@ -9,10 +9,8 @@ using FENVETIX.LS.UIDesigner.ComponentModelers.Core;
 using FENVETIX.LS.UIDesigner.UICore.Core;
 using FENVETIX.LS.UI.Core.Model;
 using FENVETIX.LS.UIDesigner.Model.Entities.Floorplans;
-using FENVETIX.LS.UIDesigner.Model.Core.Undo;
 using FENVETIX.LS.UIDesigner.ComponentModelers.GenericControls;
 using System.Windows.Data;
-using FENVETIX.LS.UIDesigner.UICore.Exceptions;
 using FENVETIX.LS.UIDesigner.Model.ExceptionHandlingLayer;
 
 
@@ -337,28 +335,6 @@ namespace FENVETIX.LS.UIDesigner.ComponentModelers.Designers
         }
     }
 
-
-    /// <summary>
-    /// Model information which need to be passed to Oberon Dependency Designer
-    /// </summary>
-    public class WorkCenterDetails
-    {
-        private string workcentername;
-
-        public WorkCenterDetails(string wcName)
-        {
-            workcentername = wcName;
-        }
-
-        public string WorkCenterPath
-        {
-            get { return workcentername; }
-            set { workcentername = value; }
-        }
-
-
-
-    }
 
     /// <summary>
     /// Row objects for the prerequisite grid. The columns bind OneWay, and since there is no change

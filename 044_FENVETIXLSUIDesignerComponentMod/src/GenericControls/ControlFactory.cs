@@ -1,10 +1,8 @@
 using System;
 using System.Collections.Generic;
-using FENVETIX.LS.UI.ViewModel;
 using System.Windows;
 using System.Windows.Controls;
 using System.Windows.Media;
-using SAP.Tools.UI.WPF.Infrastructure.Themes;
 using FENVETIX.LS.UIDesigner.Model.ExceptionHandlingLayer;
 using FENVETIX.LS.UIDesigner.Model;
 using FENVETIX.LS.UIDesigner.Model.Entities;
@@ -14,7 +12,6 @@ using FENVETIX.LS.UIDesigner.Model.Entities.Controls.Notes;
 using FENVETIX.LS.UI.Skins;
 using FENVETIX.LS.UIDesigner.ComponentModelers.GenericControls.Notes;
 using FENVETIX.LS.UI.Core.Model;
-using FENVETIX.LS.UIDesigner.ComponentModelers.GenericControls.Controls;
 using FENVETIX.LS.UIDesigner.ComponentModelers.Designers.Views.Panes.LayoutPaneControls;
 using FENVETIX.LS.UIDesigner.ComponentModelers.Designers.Views.Panes;
 using FENVETIX.LS.UIDesigner.ComponentModelers.Designers.Views.Panes.FormPaneControls;
@@ -56,7 +53,7 @@ namespace FENVETIX.LS.UIDesigner.ComponentModelers.GenericControls
                 FileDownloadControl myFileDownloadControl = controlDefinition as FileDownloadControl;
                 // Any style other than BUTTON, including unset values, falls through to a standard
                 // link.
-                if (myFileDownloadControl.Style == FileDownloadControlStyleType.BUTTON)
+                if (myFileDownloadControl.Style == FileDownloadControlStyleType.Button)
                 {
                     generatedControl = new VisualButton { Content = ((DependentProperty)myFileDownloadControl.Text).Text };
                 }
@@ -73,7 +70,7 @@ namespace FENVETIX.LS.UIDesigner.ComponentModelers.GenericControls
                 // standard text.
                 switch(text.Format)
                 {
-                    case FormatType.EMPHASIZED:
+                    case FormatType.emphasized:
                         visualText = new VisualStaticText(false, false, false, false, VisualStaticText.StaticTextFormats.Emphasized);
                         break;
 
@@ -95,7 +92,7 @@ namespace FENVETIX.LS.UIDesigner.ComponentModelers.GenericControls
             {
                 // Object value selectors bound to a date or date-time type are previewed as a
                 // calendar; all other types get a value help control.
-                if (controlDefinition.CCTSType == UXCCTSTypes.DATE|| controlDefinition.CCTSType == UXCCTSTypes.DATETIME)
+                if (controlDefinition.CCTSType == UXCCTSTypes.date|| controlDefinition.CCTSType == UXCCTSTypes.datetime)
                 {
                     generatedControl = new VisualCalendar();
                 }

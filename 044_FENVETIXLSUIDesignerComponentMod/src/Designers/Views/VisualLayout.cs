@@ -2,11 +2,9 @@ using System;
 using System.Windows;
 using System.Windows.Controls;
 using FENVETIX.LS.UIDesigner.UICore.Core;
-using FENVETIX.LS.UIDesigner.UICore.VisualControls;
 using System.Windows.Input;
 using FENVETIX.LS.UIDesigner.Model.Core;
 using System.Collections.Generic;
-using FENVETIX.LS.UIDesigner.UICore.ResizeAdorners;
 using FENVETIX.LS.UIDesigner.ComponentModelers.Core;
 using FENVETIX.LS.UI.Skins;
 using FENVETIX.LS.UIDesigner.ComponentModelers.BaseControls;
@@ -17,7 +15,6 @@ using FENVETIX.LS.UIDesigner.Model.Entities;
 using FENVETIX.LS.UIDesigner.Model.Entities.Panes;
 using FENVETIX.LS.UIDesigner.Model.Entities.Controls;
 using FENVETIX.LS.UIDesigner.Model.ExceptionHandlingLayer;
-using FENVETIX.LS.UIDesigner.Model.Helper;
 
 namespace FENVETIX.LS.UIDesigner.ComponentModelers.Designers.Views
 {
@@ -182,10 +179,10 @@ namespace FENVETIX.LS.UIDesigner.ComponentModelers.Designers.Views
             // Any style other than Block or Underline falls back to a block header.
             switch (Layout.PaneHeader.Style)
             {
-                case FENVETIX.LS.UI.Core.Model.PaneHeaderStyleType.BlockStyle:
+                case FENVETIX.LS.UI.Core.Model.PaneHeaderStyleType.Block:
                     headerControl = new BlockHeader(Layout.PaneHeader.Text);
                     break;
-                case FENVETIX.LS.UI.Core.Model.PaneHeaderStyleType.UnderlineStyle:
+                case FENVETIX.LS.UI.Core.Model.PaneHeaderStyleType.Underline:
                     headerControl = new UnderlineHeader(Layout.PaneHeader.Text);
                     break;
                 default:

@@ -212,7 +212,7 @@ namespace FENVETIX.LS.UIDesigner.Model.Entities.Controls
             // constructor starts with both null until they are set.
             m_Title = TextDependentProperty.CreateInstance(ListModificationFormType.Title, this, TitleProperty, true,
                 TextCategoryType.LIST_MODIFICATION_TITLE);
-            m_Enabled = ObjectDependentProperty.CreateInstance(listModificationFormType.Enabled, this, EnabledProperty, DataFieldTypes.BOOLEAN_LITERAL, true);
+            m_Enabled = ObjectDependentProperty.CreateInstance(listModificationFormType.Enabled, this, EnabledProperty, DataFieldTypes.boolean, true);
         }
         #endregion
 
@@ -254,8 +254,8 @@ namespace FENVETIX.LS.UIDesigner.Model.Entities.Controls
             }
             // Title and Enabled live outside the wrapped model while editing and are converted
             // back only here.
-            ListModificationFormType.Title = Utilities.Converter.ToDependentPropertyType(Title);
-            ListModificationFormType.Enabled = Utilities.Converter.ToDependentPropertyType(Enabled);
+            ListModificationFormType.Title = Converter.ToDependentPropertyType(Title);
+            ListModificationFormType.Enabled = Converter.ToDependentPropertyType(Enabled);
             return ListModificationFormType;
         }
 

@@ -1,4 +1,5 @@
 using FENVETIX.LS.UI.Core.Model;
+using TemplateType = FENVETIX.LS.UI.Core.Model.TemplateType;
 using System;
 using System.Collections;
 using System.Collections.Generic;
@@ -9,6 +10,7 @@ using FENVETIX.LS.UIDesigner.Model.Core;
 using FENVETIX.LS.UIDesigner.Model.ExceptionHandlingLayer;
 using FENVETIX.LS.UIDesigner.Model.UIEditors;
 using FENVETIX.LS.UIDesigner.Model.ValidationLayer;
+using TemplateType = FENVETIX.LS.UI.Core.Model.TemplateType;
 
 namespace FENVETIX.LS.UIDesigner.Model.Entities.Controls
 {

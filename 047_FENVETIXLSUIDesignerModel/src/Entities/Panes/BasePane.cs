@@ -279,7 +279,7 @@ namespace FENVETIX.LS.UIDesigner.Model.Entities.Panes
             {
                 // Panes without a BasePaneType report PLAIN.
                 return
-                IsBasePaneType ? BasePaneType.bodyStyle : PaneBodyStyleType.PLAIN;
+                IsBasePaneType ? BasePaneType.bodyStyle : PaneBodyStyleType.Plain;
             }
             set
             {
@@ -759,7 +759,7 @@ namespace FENVETIX.LS.UIDesigner.Model.Entities.Panes
             get
             {
                 // Without a BasePaneType the mode reads as ALL and writes are dropped.
-                return BasePaneType != null ? BasePaneType.SupportedModes : ExecutionModes.ALL;
+                return BasePaneType != null ? BasePaneType.SupportedModes : ExecutionModes.All;
             }
             set
             {
@@ -801,7 +801,7 @@ namespace FENVETIX.LS.UIDesigner.Model.Entities.Panes
         protected BasePane(IModelObject parent, Type wrappedModelType)
             : base(parent, wrappedModelType)
         {
-            dd = new ObjectDependentProperty(this, VisibleProperty, DataFieldTypes.OBOOLEAN, true);
+            dd = new ObjectDependentProperty(this, VisibleProperty, DataFieldTypes.boolean, true);
             dd.IsTextPoolSupported = false;
             this.m_SupportedDevices = new SupportedDevices(this);
         }
@@ -820,7 +820,7 @@ namespace FENVETIX.LS.UIDesigner.Model.Entities.Panes
 
                 m_PaneHeader = FENVETIX.LS.UIDesigner.Model.Entities.PaneHeader.CreateInstance(BasePaneType.Header, this, PaneHeaderProperty);
 
-                dd = ObjectDependentProperty.CreateInstance(BasePaneType.Visible, this, VisibleProperty, DataFieldTypes.OBOOLEAN, true);
+                dd = ObjectDependentProperty.CreateInstance(BasePaneType.Visible, this, VisibleProperty, DataFieldTypes.boolean, true);
 
                 m_DropTargetDefinitions = UXDropTargetDefinitions.CreateInstance(BasePaneType.DropTargetDefinitions, this);
                 de = Scopes.CreateInstance(parent, BasePaneType.Scopes);

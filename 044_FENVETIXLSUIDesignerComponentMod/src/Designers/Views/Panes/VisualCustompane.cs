@@ -5,7 +5,6 @@ using System.Windows.Controls;
 using System.Windows.Input;
 using System.Windows.Media;
 using FENVETIX.LS.UI.Skins;
-using FENVETIX.LS.UIAuthoring.UICoreModel.WPF;
 using FENVETIX.LS.UIDesigner.ComponentModelers.Core;
 using FENVETIX.LS.UIDesigner.ComponentModelers.Designers.Menu;
 using FENVETIX.LS.UIDesigner.Model;
@@ -13,12 +12,9 @@ using FENVETIX.LS.UIDesigner.Model.Core;
 using FENVETIX.LS.UIDesigner.Model.Entities.Controls;
 using FENVETIX.LS.UIDesigner.Model.Entities.Controller;
 using FENVETIX.LS.UIDesigner.Model.Entities.Extensibility;
-using FENVETIX.LS.UIDesigner.Model.Entities.Menu;
-using FENVETIX.LS.UIDesigner.Model.Entities.Page;
 using FENVETIX.LS.UIDesigner.Model.Entities.Panes;
 using FENVETIX.LS.UIDesigner.Model.ExceptionHandlingLayer;
 using FENVETIX.LS.UIDesigner.Model.ValidationLayer;
-using AuthUICompMod = FENVETIX.LS.UIAuthoring.UIComponentModel.WPF;
 
 namespace FENVETIX.LS.UIDesigner.ComponentModelers.Designers.Views.Panes
 {

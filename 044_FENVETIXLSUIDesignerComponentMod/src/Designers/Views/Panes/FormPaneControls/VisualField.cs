@@ -1,8 +1,6 @@
 using FENVETIX.LS.UI.Core.Model;
 using FENVETIX.LS.UIDesigner.ComponentModelers.BaseControls;
 using FENVETIX.LS.UIDesigner.ComponentModelers.Core;
-using FENVETIX.LS.UIDesigner.ComponentModelers.Delegates;
-using FENVETIX.LS.UIDesigner.ComponentModelers.Designers.Views.Panes.AreaModelers;
 using FENVETIX.LS.UIDesigner.ComponentModelers.GenericControls;
 using FENVETIX.LS.UIDesigner.Connector;
 using FENVETIX.LS.UIDesigner.Model;
@@ -324,7 +322,7 @@ namespace FENVETIX.LS.UIDesigner.ComponentModelers.Designers.Views.Panes.FormPan
                     VisualStaticText vsFormPaneControl = this.visualControl as VisualStaticText;
                     if (staticTxt != null && vsFormPaneControl != null)
                     {
-                        if (staticTxt.Format == FormatType.EMPHASIZED)
+                        if (staticTxt.Format == FormatType.emphasized)
                         {
                             vsFormPaneControl.StaticTextFormat = VisualStaticText.StaticTextFormats.Emphasized;
                         }

@@ -7,7 +7,6 @@ using System.Windows.Media;
 using FENVETIX.LS.UIDesigner.ComponentModelers.Designers.Menu;
 
 using FENVETIX.LS.UIDesigner.Model.Core;
-using FENVETIX.LS.UIDesigner.ComponentModelers.Designers.Views.Menu;
 using FENVETIX.LS.UIDesigner.ComponentModelers.Core;
 using FENVETIX.LS.UIDesigner.Model.Entities.Controls;
 using FENVETIX.LS.UIDesigner.Model;
@@ -121,19 +120,19 @@ namespace FENVETIX.LS.UIDesigner.ComponentModelers.Designers.Views.Panes.LayoutP
                     // Null groups and alignments other than these four are dropped.
                     foreach (ItemGroup itmGrp in toolbar.ItemGroups)
                     {
-                        if (itmGrp != null && itmGrp.Alignment == HorizontalAlignmentType.Left)
+                        if (itmGrp != null && itmGrp.Alignment == HorizontalAlignmentType.left)
                         {
                             leftAlignedItmGrps.Add(itmGrp);
                         }
-                        else if (itmGrp != null && itmGrp.Alignment == HorizontalAlignmentType.Right)
+                        else if (itmGrp != null && itmGrp.Alignment == HorizontalAlignmentType.right)
                         {
                             rightAlignedItmGrps.Add(itmGrp);
                         }
-                        else if (itmGrp != null && itmGrp.Alignment == HorizontalAlignmentType.Center)
+                        else if (itmGrp != null && itmGrp.Alignment == HorizontalAlignmentType.center)
                         {
                             centerAlignedItmGrps.Add(itmGrp);
                         }
-                        else if (itmGrp != null && itmGrp.Alignment == HorizontalAlignmentType.Stretch)
+                        else if (itmGrp != null && itmGrp.Alignment == HorizontalAlignmentType.stretch)
                         {
                             stretchAlignedItmGrps.Add(itmGrp);
                         }
