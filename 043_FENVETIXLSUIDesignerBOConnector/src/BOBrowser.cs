@@ -2,6 +2,7 @@ using System;
 using System.Windows.Forms;
 using System.Collections.Generic;
 using FENVETIX.LS.UI.Skins;
+using NameValuePair = FENVETIX.LS.UI.Core.API.Controller.Event.NameValuePair;
 
 namespace FENVETIX.LS.UIDesigner.BOConnector
 {

@@ -2,6 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using System.Xml.Linq;
+using NameValuePair = FENVETIX.LS.UI.Core.API.Controller.Event.NameValuePair;
 
 namespace FENVETIX.LS.UIDesigner.BOConnector
 {

@@ -1,6 +1,7 @@
 using System.Collections.Generic;
 
 using FENVETIX.LS.UIDesigner.Model;
+using NameValuePair = FENVETIX.LS.UI.Core.API.Controller.Event.NameValuePair;
 
 namespace FENVETIX.LS.UIDesigner.BOConnector
 {

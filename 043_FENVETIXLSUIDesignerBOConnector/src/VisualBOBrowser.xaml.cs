@@ -14,6 +14,7 @@ using System.Windows.Shapes;
 
 using FENVETIX.LS.UI.Skins;
 using FENVETIX.LS.UIDesigner.Connector;
+using NameValuePair = FENVETIX.LS.UI.Core.API.Controller.Event.NameValuePair;
 
 namespace FENVETIX.LS.UIDesigner.BOConnector
 {
