@@ -130,6 +130,9 @@ namespace FENVETIX.LS.UI.Core.Model {
         
         /// <remarks/>
         inscreen_dataflow,
+        
+        /// <remarks/>
+        CENTER,
     }
     
     /// <remarks/>
@@ -187,6 +190,9 @@ namespace FENVETIX.LS.UI.Core.Model {
         
         /// <remarks/>
         BorderTransparent,
+        
+        /// <remarks/>
+        Collapsible,
     }
     
     /// <remarks/>
@@ -412,6 +418,24 @@ namespace FENVETIX.LS.UI.Core.Model {
         
         /// <remarks/>
         YEXP,
+        
+        /// <remarks/>
+        HEADING,
+        
+        /// <remarks/>
+        FIELD_DESCRIPTION,
+        
+        /// <remarks/>
+        OVERVIEW,
+        
+        /// <remarks/>
+        BusinessObject,
+        
+        /// <remarks/>
+        NavigationItemTitle,
+        
+        /// <remarks/>
+        NavigationItemText,
     }
     
     /// <remarks/>
@@ -580,6 +604,12 @@ namespace FENVETIX.LS.UI.Core.Model {
 
         /// <remarks/>
         uri,
+        
+        /// <remarks/>
+        Link,
+        
+        /// <remarks/>
+        Uuid,
     }
     
     /// <remarks/>

@@ -113,5 +113,29 @@ namespace FENVETIX.LS.UI.Core.Model {
         
         /// <remarks/>
         HeaderRegionAnchor,
+        
+        /// <remarks/>
+        CONTROLLER,
+        
+        /// <remarks/>
+        COMPONENT,
+        
+        /// <remarks/>
+        leading,
+        
+        /// <remarks/>
+        headerField,
+        
+        /// <remarks/>
+        packageObject,
+        
+        /// <remarks/>
+        EmbeddedComponent,
+        
+        /// <remarks/>
+        FullView,
+        
+        /// <remarks/>
+        NavigationItem,
     }
 }

@@ -23,5 +23,11 @@ namespace FENVETIX.LS.UI.Core.Model {
         
         /// <remarks/>
         MashupViewSwitch,
+        
+        /// <remarks/>
+        PANE,
+        
+        /// <remarks/>
+        BUTTONGENERIC,
     }
 }

@@ -16,6 +16,10 @@ namespace FENVETIX.LS.UI.Core.Model {
         public ConditionSectionType section { get; set; }
 
         /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute("Equals")]
+        public new System.Collections.Generic.List<ConditionPropertyType> Equals { get; set; }
+
+        /// <remarks/>
         [System.Xml.Serialization.XmlElementAttribute("NotEquals")]
         public System.Collections.Generic.List<ConditionPropertyType> NotEquals { get; set; }
     }

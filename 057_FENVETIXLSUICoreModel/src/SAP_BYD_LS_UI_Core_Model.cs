@@ -288,6 +288,9 @@ public enum ESRTextCategoryType {
     
     /// <remarks/>
     XTXT,
+    
+    /// <remarks/>
+    HEADING,
 }
 
 

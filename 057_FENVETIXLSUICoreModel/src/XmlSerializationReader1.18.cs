@@ -912,6 +912,18 @@ namespace FENVETIX.LS.UI.Core.Model {
                     return TextCategoryType.YTEC;
                 case @"YEXP":
                     return TextCategoryType.YEXP;
+                case @"HEADING":
+                    return TextCategoryType.HEADING;
+                case @"FIELD_DESCRIPTION":
+                    return TextCategoryType.FIELD_DESCRIPTION;
+                case @"OVERVIEW":
+                    return TextCategoryType.OVERVIEW;
+                case @"BusinessObject":
+                    return TextCategoryType.BusinessObject;
+                case @"NavigationItemTitle":
+                    return TextCategoryType.NavigationItemTitle;
+                case @"NavigationItemText":
+                    return TextCategoryType.NavigationItemText;
                 default:
                     throw this.CreateUnknownConstantException(s, typeof(TextCategoryType));
             }
@@ -931,6 +943,8 @@ namespace FENVETIX.LS.UI.Core.Model {
                     return ESRTextCategoryType.XTOL;
                 case @"XBUT":
                     return ESRTextCategoryType.XBUT;
+                case @"HEADING":
+                    return ESRTextCategoryType.HEADING;
                 default:
                     throw this.CreateUnknownConstantException(s, typeof(ESRTextCategoryType));
             }

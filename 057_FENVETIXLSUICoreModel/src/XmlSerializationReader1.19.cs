@@ -391,6 +391,8 @@ namespace FENVETIX.LS.UI.Core.Model {
                 case @"time": return UXCCTSTypes.time;
                 case @"value": return UXCCTSTypes.value;
                 case @"uri": return UXCCTSTypes.uri;
+                case @"Link": return UXCCTSTypes.Link;
+                case @"Uuid": return UXCCTSTypes.Uuid;
                 default: throw CreateUnknownConstantException(s, typeof(UXCCTSTypes));
             }
         }

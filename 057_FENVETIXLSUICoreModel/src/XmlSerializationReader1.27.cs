@@ -119,6 +119,8 @@ namespace FENVETIX.LS.UI.Core.Model {
                     return NavigateStyle.inscreen_dataflow;
                 case "inplaceHandover":
                     return NavigateStyle.inplaceHandover;
+                case "CENTER":
+                    return NavigateStyle.CENTER;
             }
             throw base.CreateUnknownConstantException(s, typeof(NavigateStyle));
         }

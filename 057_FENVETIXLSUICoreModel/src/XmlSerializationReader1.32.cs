@@ -89,6 +89,14 @@ namespace FENVETIX.LS.UI.Core.Model {
                 case  "ViewDependencyAnchor": return FENVETIX.LS.UI.Core.Model.FlexAnchorEnumType.ViewDependencyAnchor;
                 case  "RssUsageAnchor": return FENVETIX.LS.UI.Core.Model.FlexAnchorEnumType.RssUsageAnchor;
                 case  "OverviewPageAnchor": return FENVETIX.LS.UI.Core.Model.FlexAnchorEnumType.OverviewPageAnchor;
+                case  "CONTROLLER": return FENVETIX.LS.UI.Core.Model.FlexAnchorEnumType.CONTROLLER;
+                case  "COMPONENT": return FENVETIX.LS.UI.Core.Model.FlexAnchorEnumType.COMPONENT;
+                case  "leading": return FENVETIX.LS.UI.Core.Model.FlexAnchorEnumType.leading;
+                case  "headerField": return FENVETIX.LS.UI.Core.Model.FlexAnchorEnumType.headerField;
+                case  "packageObject": return FENVETIX.LS.UI.Core.Model.FlexAnchorEnumType.packageObject;
+                case  "EmbeddedComponent": return FENVETIX.LS.UI.Core.Model.FlexAnchorEnumType.EmbeddedComponent;
+                case  "FullView": return FENVETIX.LS.UI.Core.Model.FlexAnchorEnumType.FullView;
+                case  "NavigationItem": return FENVETIX.LS.UI.Core.Model.FlexAnchorEnumType.NavigationItem;
                 default: throw this.CreateUnknownConstantException(s, typeof(FENVETIX.LS.UI.Core.Model.FlexAnchorEnumType));
             }
         }

@@ -545,6 +545,8 @@ namespace FENVETIX.LS.UI.Core.Model {
                     return FENVETIX.LS.UI.Core.Model.LinkStyleType.Email;
                 case @"Groupware":
                     return FENVETIX.LS.UI.Core.Model.LinkStyleType.Groupware;
+                case @"clickable":
+                    return FENVETIX.LS.UI.Core.Model.LinkStyleType.clickable;
             }
             // Reached only when no case matched, because every case returns.
             throw this.CreateUnknownConstantException(s, typeof(FENVETIX.LS.UI.Core.Model.LinkStyleType));

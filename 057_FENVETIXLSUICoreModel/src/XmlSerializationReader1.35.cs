@@ -175,6 +175,8 @@ namespace FENVETIX.LS.UI.Core.Model {
             switch (s) {
                 case @"TOP": return global::FENVETIX.LS.UI.Core.Model.ListCalculationFieldPositions.TOP;
                 case @"BOTTOM": return global::FENVETIX.LS.UI.Core.Model.ListCalculationFieldPositions.BOTTOM;
+                case @"AboveGroup": return global::FENVETIX.LS.UI.Core.Model.ListCalculationFieldPositions.AboveGroup;
+                case @"BelowGroup": return global::FENVETIX.LS.UI.Core.Model.ListCalculationFieldPositions.BelowGroup;
                 default: throw CreateUnknownConstantException(s, typeof(global::FENVETIX.LS.UI.Core.Model.ListCalculationFieldPositions));
             }
         }

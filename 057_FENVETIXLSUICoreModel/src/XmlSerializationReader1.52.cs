@@ -373,6 +373,8 @@ namespace FENVETIX.LS.UI.Core.Model {
                     return PaneBodyStyleType.Plain;
                 case "BorderTransparent":
                     return PaneBodyStyleType.BorderTransparent;
+                case "Collapsible":
+                    return PaneBodyStyleType.Collapsible;
             }
             throw CreateUnknownConstantException(s, typeof(PaneBodyStyleType));
         }

@@ -202,6 +202,8 @@ namespace FENVETIX.LS.UI.Core.Model {
                     return NavigationListTypes.CommonTask;
                 case "RelatedLinks":
                     return NavigationListTypes.RelatedLinks;
+                case "PROCESS":
+                    return NavigationListTypes.PROCESS;
                 default:
                     throw this.CreateUnknownConstantException(s, typeof(NavigationListTypes));
             }

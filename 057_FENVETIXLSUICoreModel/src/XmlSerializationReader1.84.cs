@@ -266,6 +266,7 @@ namespace FENVETIX.LS.UI.Core.Model {
                 case "static": return global::FENVETIX.LS.UI.Core.Model.DataFieldCodelistTypeType.@static;
                 case "dynamic": return global::FENVETIX.LS.UI.Core.Model.DataFieldCodelistTypeType.@dynamic;
                 case "listBound": return global::FENVETIX.LS.UI.Core.Model.DataFieldCodelistTypeType.listBound;
+                case "Default": return global::FENVETIX.LS.UI.Core.Model.DataFieldCodelistTypeType.Default;
                 default: throw this.CreateUnknownConstantException(s, typeof(global::FENVETIX.LS.UI.Core.Model.DataFieldCodelistTypeType));
             }
         }

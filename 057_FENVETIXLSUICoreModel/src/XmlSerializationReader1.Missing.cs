@@ -228,6 +228,8 @@ namespace FENVETIX.LS.UI.Core.Model {
                 case @"MashupLinkFromSectionGroup": return global::FENVETIX.LS.UI.Core.Model.FlexRevertMashupEnumType.MashupLinkFromSectionGroup;
                 case @"MashupPaneWithPort": return global::FENVETIX.LS.UI.Core.Model.FlexRevertMashupEnumType.MashupPaneWithPort;
                 case @"MashupPaneWithoutPort": return global::FENVETIX.LS.UI.Core.Model.FlexRevertMashupEnumType.MashupPaneWithoutPort;
+                case @"PANE": return global::FENVETIX.LS.UI.Core.Model.FlexRevertMashupEnumType.PANE;
+                case @"BUTTONGENERIC": return global::FENVETIX.LS.UI.Core.Model.FlexRevertMashupEnumType.BUTTONGENERIC;
                 default: throw CreateUnknownConstantException(s, typeof(global::FENVETIX.LS.UI.Core.Model.FlexRevertMashupEnumType));
             }
         }

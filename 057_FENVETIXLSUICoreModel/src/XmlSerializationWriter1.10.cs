@@ -46,6 +46,12 @@ namespace FENVETIX.LS.UI.Core.Model {
                 case TextCategoryType.YINF: s = @"YINF"; break;
                 case TextCategoryType.YTEC: s = @"YTEC"; break;
                 case TextCategoryType.YEXP: s = @"YEXP"; break;
+                case TextCategoryType.HEADING: s = @"HEADING"; break;
+                case TextCategoryType.FIELD_DESCRIPTION: s = @"FIELD_DESCRIPTION"; break;
+                case TextCategoryType.OVERVIEW: s = @"OVERVIEW"; break;
+                case TextCategoryType.BusinessObject: s = @"BusinessObject"; break;
+                case TextCategoryType.NavigationItemTitle: s = @"NavigationItemTitle"; break;
+                case TextCategoryType.NavigationItemText: s = @"NavigationItemText"; break;
                 // The exception carries the raw numeric value formatted with the invariant
                 // culture. For example, (TextCategoryType)99 is reported as "99" together with the
                 // full enum type name.
@@ -65,6 +71,7 @@ namespace FENVETIX.LS.UI.Core.Model {
                 case ESRTextCategoryType.XCOL: s = @"XCOL"; break;
                 case ESRTextCategoryType.XTOL: s = @"XTOL"; break;
                 case ESRTextCategoryType.XBUT: s = @"XBUT"; break;
+                case ESRTextCategoryType.HEADING: s = @"HEADING"; break;
                 default: throw CreateInvalidEnumValueException(((System.Int64)(v)).ToString(System.Globalization.CultureInfo.InvariantCulture), "FENVETIX.LS.UI.Core.Model.ESRTextCategoryType");
             }
             return s;
@@ -269,6 +276,8 @@ namespace FENVETIX.LS.UI.Core.Model {
                 case UXCCTSTypes.time: s = @"time"; break;
                 case UXCCTSTypes.value: s = @"value"; break;
                 case UXCCTSTypes.uri: s = @"uri"; break;
+                case UXCCTSTypes.Link: s = @"Link"; break;
+                case UXCCTSTypes.Uuid: s = @"Uuid"; break;
                 default: throw CreateInvalidEnumValueException(((System.Int64)(v)).ToString(System.Globalization.CultureInfo.InvariantCulture), "FENVETIX.LS.UI.Core.Model.UXCCTSTypes");
             }
             return s;

@@ -21,6 +21,7 @@ namespace FENVETIX.LS.UI.Core.Model {
                 case FENVETIX.LS.UI.Core.Model.DataFieldCodelistTypeType.@static: s = @"static"; break;
                 case FENVETIX.LS.UI.Core.Model.DataFieldCodelistTypeType.@dynamic: s = @"dynamic"; break;
                 case FENVETIX.LS.UI.Core.Model.DataFieldCodelistTypeType.listBound: s = @"listBound"; break;
+                case FENVETIX.LS.UI.Core.Model.DataFieldCodelistTypeType.Default: s = @"Default"; break;
                 default: throw base.CreateInvalidEnumValueException(((long)v).ToString(System.Globalization.CultureInfo.InvariantCulture), @"FENVETIX.LS.UI.Core.Model.DataFieldCodelistTypeType");
             }
             return s;

@@ -257,6 +257,14 @@ namespace FENVETIX.LS.UI.Core.Model {
                 case FlexAnchorEnumType.ViewDependencyAnchor: s = @"ViewDependencyAnchor"; break;
                 case FlexAnchorEnumType.RssUsageAnchor: s = @"RssUsageAnchor"; break;
                 case FlexAnchorEnumType.OverviewPageAnchor: s = @"OverviewPageAnchor"; break;
+                case FlexAnchorEnumType.CONTROLLER: s = @"CONTROLLER"; break;
+                case FlexAnchorEnumType.COMPONENT: s = @"COMPONENT"; break;
+                case FlexAnchorEnumType.leading: s = @"leading"; break;
+                case FlexAnchorEnumType.headerField: s = @"headerField"; break;
+                case FlexAnchorEnumType.packageObject: s = @"packageObject"; break;
+                case FlexAnchorEnumType.EmbeddedComponent: s = @"EmbeddedComponent"; break;
+                case FlexAnchorEnumType.FullView: s = @"FullView"; break;
+                case FlexAnchorEnumType.NavigationItem: s = @"NavigationItem"; break;
                 default: throw base.CreateInvalidEnumValueException(((long)(v)).ToString(System.Globalization.CultureInfo.InvariantCulture), @"FENVETIX.LS.UI.Core.Model.FlexAnchorEnumType");
             }
             return s;
@@ -599,6 +607,7 @@ namespace FENVETIX.LS.UI.Core.Model {
                 case LinkStyleType.Web: s = @"Web"; break;
                 case LinkStyleType.Email: s = @"Email"; break;
                 case LinkStyleType.Groupware: s = @"Groupware"; break;
+                case LinkStyleType.clickable: s = @"clickable"; break;
                 default: throw base.CreateInvalidEnumValueException(((long)(v)).ToString(System.Globalization.CultureInfo.InvariantCulture), @"FENVETIX.LS.UI.Core.Model.LinkStyleType");
             }
             return s;

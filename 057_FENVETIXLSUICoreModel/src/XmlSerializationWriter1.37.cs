@@ -12,6 +12,7 @@ namespace FENVETIX.LS.UI.Core.Model {
             switch (v) {
                 case NavigationListTypes.CommonTask: s = @"CommonTask"; break;
                 case NavigationListTypes.RelatedLinks: s = @"RelatedLinks"; break;
+                case NavigationListTypes.PROCESS: s = @"PROCESS"; break;
                 default: throw CreateInvalidEnumValueException(((long)v).ToString(System.Globalization.CultureInfo.InvariantCulture), @"FENVETIX.LS.UI.Core.Model.NavigationListTypes");
             }
             return s;

@@ -289,6 +289,8 @@ namespace FENVETIX.LS.UI.Core.Model {
             switch (v) {
                 case FENVETIX.LS.UI.Core.Model.ListCalculationFieldPositions.TOP: s = @"TOP"; break;
                 case FENVETIX.LS.UI.Core.Model.ListCalculationFieldPositions.BOTTOM: s = @"BOTTOM"; break;
+                case FENVETIX.LS.UI.Core.Model.ListCalculationFieldPositions.AboveGroup: s = @"AboveGroup"; break;
+                case FENVETIX.LS.UI.Core.Model.ListCalculationFieldPositions.BelowGroup: s = @"BelowGroup"; break;
                 default: throw CreateInvalidEnumValueException(((System.Int64)v).ToString(System.Globalization.CultureInfo.InvariantCulture), @"FENVETIX.LS.UI.Core.Model.ListCalculationFieldPositions");
             }
             return s;

@@ -516,6 +516,9 @@ namespace FENVETIX.LS.UI.Core.Model {
 
         /// <remarks/>
         Address,
+        
+        /// <remarks/>
+        clickable,
     }
 }
 

@@ -504,6 +504,8 @@ namespace FENVETIX.LS.UI.Core.Model {
         or,
         
         and,
+        EQUAL,
+        MANDATORY,
     }
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.6.1586.0")]
@@ -515,6 +517,7 @@ namespace FENVETIX.LS.UI.Core.Model {
         binding,
         
         depending,
+        viewDescriptor,
     }
 
     public enum ConfigurableColors
@@ -615,5 +618,6 @@ namespace FENVETIX.LS.UI.Core.Model {
         dynamic,
         
         listBound,
+        Default,
     }
 }

@@ -266,7 +266,7 @@ namespace FENVETIX.LS.UI.Flexibility.ModelChange
 
             newSectionGroupType.StableAnchor = new List<FlexStableAnchorType>();
             FlexStableAnchorType formpaneAnchor = new FlexStableAnchorType();
-            formpaneAnchor.type = FlexAnchorEnumType.SectionGroup;
+            formpaneAnchor.type = FlexAnchorEnumType.SectionGroupAnchor;
             formpaneAnchor.xrepPath = anchorXrepPath + "/" + newSectionGroupType.id;
             FlexTargetFileType formpaneTargetFile = new FlexTargetFileType();
             formpaneTargetFile.xrepPath = targetFileXrepPath;
@@ -295,7 +295,7 @@ namespace FENVETIX.LS.UI.Flexibility.ModelChange
             paneContainerType2.StableAnchor = new FlexBaseAnchorType();
 
             FlexBaseAnchorType paneContainerAnchor = new FlexBaseAnchorType();
-            paneContainerAnchor.type = FlexAnchorEnumType.PaneContainer;
+            paneContainerAnchor.type = FlexAnchorEnumType.PaneContainerAnchor;
             paneContainerAnchor.xrepPath = anchorXrepPath + "/" + paneContainerType2.id;
             FlexTargetFileType paneContainerTargetFile = new FlexTargetFileType();
             paneContainerTargetFile.xrepPath = targetFileXrepPath;

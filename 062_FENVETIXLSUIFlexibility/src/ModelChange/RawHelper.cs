@@ -1036,12 +1036,12 @@ namespace FENVETIX.LS.UI.Flexibility.ModelChange
             navigationItem.navigationItemId = navigationItem.id = ProtocolHandling.ProtocolHelper.GetGuid();
             navigationItem.Enabled = new DependentPropertyType();
             navigationItem.Enabled.fallbackValue = "X";
-            navigationItem.Enabled.fallbackValueType = DataFieldTypes.@bool;
+            navigationItem.Enabled.fallbackValueType = DataFieldTypes.boolean;
             navigationItem.Enabled.id = ProtocolHandling.ProtocolHelper.GetGuid();
 
             navigationItem.Visible = new DependentPropertyType();
             navigationItem.Visible.fallbackValue = "X";
-            navigationItem.Visible.fallbackValueType = DataFieldTypes.@bool;
+            navigationItem.Visible.fallbackValueType = DataFieldTypes.boolean;
             navigationItem.Visible.id = ProtocolHandling.ProtocolHelper.GetGuid();
 
             TextPoolEntryType titleTextPoolEntry = CreateTextPoolEntry(title, TextCategoryType.NavigationItemText);
@@ -1230,7 +1230,7 @@ namespace FENVETIX.LS.UI.Flexibility.ModelChange
                     {
                         foreach (PostConditionType iPoct in dependentProperty.PostCondition)
                         {
-                            if (iPoct.section == ConditionSectionType.viewDescriptor && iPoct.@operator == ConditionOperatorType.Equals)
+                            if (iPoct.section == ConditionSectionType.viewDescriptor && iPoct.@operator == ConditionOperatorType.EQUAL)
                             {
                                 postCondition = iPoct;
                                 postCondition.Equals.Clear();
@@ -1242,7 +1242,7 @@ namespace FENVETIX.LS.UI.Flexibility.ModelChange
                     ConditionPropertyType conditionProp = new ConditionPropertyType();
                     conditionProp.id = CreateGuid();
                     conditionProp.fallbackValue = fallbackValue;
-                    conditionProp.fallbackValueType = DataFieldTypes.@bool;
+                    conditionProp.fallbackValueType = DataFieldTypes.boolean;
                     postCondition.Equals.Add(conditionProp);
                     // The post condition id is recorded for every control, even when an existing
                     // condition was reused. One change on a compound field can therefore yield
@@ -1385,7 +1385,7 @@ namespace FENVETIX.LS.UI.Flexibility.ModelChange
                         // value instead of deleting conditions.
                         foreach (PostConditionType iPoct in dependentProperty.PostCondition)
                         {
-                            if (iPoct.section == ConditionSectionType.viewDescriptor && iPoct.@operator == ConditionOperatorType.Equals)
+                            if (iPoct.section == ConditionSectionType.viewDescriptor && iPoct.@operator == ConditionOperatorType.EQUAL)
                             {
                                 foreach (ConditionPropertyType iPct in iPoct.Equals)
                                 {
