@@ -1,0 +1,177 @@
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using System.Text;
+using System.Xml.Linq;
+using FENVETIX.LS.UIDesigner.Connector;
+using SAP.Copernicus.Core.Protocol.JSON.ProxyClasses;
+
+namespace SAP.Copernicus.Core.Protocol.JSON.Handlers
+{
+    /// <summary>
+    /// Queries the repository content (business objects, data types, message types, enhancement
+    /// options, libraries and namespaces) from the system. Each query returns the decoded result
+    /// set XML; the Query... calls also raise the loaded event of their kind with it.
+    /// </summary>
+    public class RepositoryQueryHandler : JSONHandler
+    {
+        private const string SAP_NAMESPACE_PREFIX = "http://sap.com/xi/";
+
+        public delegate void BORepositoryDataLoadedEventHandler(string newResultXML);
+        public delegate void DTRepositoryDataLoadedEventHandler(string newResultXML);
+        public delegate void LibRepositoryDataLoadedEventHandler(string newResultXML);
+        public delegate void MTRepositoryDataLoadedEventHandler(string newResultXML);
+        public delegate void BAdIRepositoryDataLoadedEventHandler(string newResultXML);
+
+        public event BORepositoryDataLoadedEventHandler BORepositoryDataLoadedEvent;
+        public event DTRepositoryDataLoadedEventHandler DTRepositoryDataLoadedEvent;
+        public event LibRepositoryDataLoadedEventHandler LibRepositoryDataLoadedEvent;
+        public event MTRepositoryDataLoadedEventHandler MTRepositoryDataLoadedEvent;
+        public event BAdIRepositoryDataLoadedEventHandler BAdIRepositoryDataLoadedEvent;
+
+        /// <summary>Guards the repository data set that the results are parsed into.</summary>
+        public readonly object lockObject = new object();
+
+        private JSONClient jsonClient;
+
+        public static bool IsSAPNamespace(string nsName)
+        {
+            return nsName != null && nsName.StartsWith(SAP_NAMESPACE_PREFIX);
+        }
+
+        /// <summary>Drops the client, so the next query uses the current connection.</summary>
+        public void ResetProxy()
+        {
+            jsonClient = null;
+        }
+
+        private string Query(string type, string nsName, string name, bool withDetails)
+        {
+            try
+            {
+                if (jsonClient == null)
+                    jsonClient = Client.getInstance().getJSONClient(false);
+                PDI_RI_REPOSITORY_QUERY query = new PDI_RI_REPOSITORY_QUERY();
+                query.Importing = new PDI_RI_REPOSITORY_QUERY.ImportingType();
+                query.Importing.IV_TYPE = type;
+                query.Importing.IV_NAMESPACE = nsName;
+                query.Importing.IV_NAME = name;
+                query.Importing.IV_WITH_DETAILS = withDetails;
+                jsonClient.callFunctionModule(query, false, false, false);
+                if (query.Exporting == null || query.Exporting.EV_RESULT_SET == null)
+                    return null;
+                return Encoding.UTF8.GetString(Convert.FromBase64String(query.Exporting.EV_RESULT_SET));
+            }
+            catch (Exception ex)
+            {
+                reportClientSideProtocolException(ex);
+                return null;
+            }
+        }
+
+        public void QueryAllSAPObjects(out string boQueryResult, out string dtQueryResult, out string mtQueryResult, out string badiQueryResult)
+        {
+            boQueryResult = Query("BO", null, null, true);
+            dtQueryResult = Query("DT", null, null, true);
+            mtQueryResult = Query("MT", null, null, true);
+            badiQueryResult = Query("BADI", null, null, true);
+        }
+
+        public string QueryBOs()
+        {
+            string result = Query("BO", null, null, true);
+            if (BORepositoryDataLoadedEvent != null)
+                BORepositoryDataLoadedEvent(result);
+            return result;
+        }
+
+        public string QueryDTs()
+        {
+            string result = Query("DT", null, null, true);
+            if (DTRepositoryDataLoadedEvent != null)
+                DTRepositoryDataLoadedEvent(result);
+            return result;
+        }
+
+        public string QueryMTs()
+        {
+            string result = Query("MT", null, null, true);
+            if (MTRepositoryDataLoadedEvent != null)
+                MTRepositoryDataLoadedEvent(result);
+            return result;
+        }
+
+        public string QueryBAdIs()
+        {
+            string result = Query("BADI", null, null, true);
+            if (BAdIRepositoryDataLoadedEvent != null)
+                BAdIRepositoryDataLoadedEvent(result);
+            return result;
+        }
+
+        public string QueryLibraries()
+        {
+            string result = QueryABSLLibraries(true);
+            if (LibRepositoryDataLoadedEvent != null)
+                LibRepositoryDataLoadedEvent(result);
+            return result;
+        }
+
+        public string QueryABSLLibraries(bool withDetails)
+        {
+            return Query("LIB", null, null, withDetails);
+        }
+
+        public string QueryQDLibraries(bool withDetails)
+        {
+            return Query("QD", null, null, withDetails);
+        }
+
+        public string QueryXWebServiceLibraries(bool isExtendedWebService)
+        {
+            return Query(isExtendedWebService ? "XWS" : "WS", null, null, true);
+        }
+
+        public string RefreshBO(string nsName, string boName)
+        {
+            return Query("BO", nsName, boName, true);
+        }
+
+        public string RefreshBOs(string nsName)
+        {
+            return Query("BO", nsName, null, true);
+        }
+
+        public string RefreshDTs(string nsName)
+        {
+            return Query("DT", nsName, null, true);
+        }
+
+        public string RefreshMTs(string nsName)
+        {
+            return Query("MT", nsName, null, true);
+        }
+
+        public string RefreshEnhancementOptions(string nsName)
+        {
+            return Query("BADI", nsName, null, true);
+        }
+
+        /// <summary>The namespaces of the result set's items, in their order.</summary>
+        public IList<string> RefreshSAPNamespaces()
+        {
+            List<string> namespaces = new List<string>();
+            string result = Query("NS", null, null, false);
+            if (string.IsNullOrEmpty(result))
+                return namespaces;
+            XElement root = XElement.Parse(result);
+            foreach (XElement item in root.Descendants("RESULT_SET").Elements("item"))
+            {
+                XElement name = item.Element("NSNAME") ?? item.Element("NAMESPACE") ?? item.Element("NAME");
+                if (name != null && !namespaces.Contains(name.Value))
+                    namespaces.Add(name.Value);
+            }
+            return namespaces;
+        }
+    }
+}
