@@ -1703,7 +1703,7 @@ namespace FENVETIX.LS.UIDesigner.BOConnector
 				ToolTip = ToolTip + "UI COL: " + ((BOElement)sender).UITextColumn + Environment.NewLine;
 				ToolTip = ToolTip + "UI TOL: " + ((BOElement)sender).UITextTooltip + Environment.NewLine;
 				ToolTip = ToolTip + "XSDPattern: " + ((BOElement)sender).XSDPattern;
-				if (((BOElement)sender).DatetimeSubType != BONodeElementDateTimeSubType.None)
+				if (((BOElement)sender).DatetimeSubType != DatetimeSubType.none)
 				{
 					ToolTip += Environment.NewLine + "Datetime-Subtype: " + ((BOElement)sender).DatetimeSubType.ToString();
 				}

@@ -742,7 +742,7 @@ namespace FENVETIX.LS.UIDesigner.BOConnector
 
 				// The Datetime-Subtype line is added only when the subtype is something other than
 				// none.
-				if (((BOElement)sender).DatetimeSubType != DateTimeSubType.none)
+				if (((BOElement)sender).DatetimeSubType != DatetimeSubType.none)
 				{
 					tooltip += Environment.NewLine;
 					tooltip += "Datetime-Subtype: " + ((BOElement)sender).DatetimeSubType;
