@@ -33,6 +33,6 @@ namespace FENVETIX.LS.UI.Core.Model {
         
         /// <remarks/>
         [System.Xml.Serialization.XmlAttributeAttribute("suppressMessages")]
-        public string suppressMessages { get; set; }
+        public bool suppressMessages { get; set; }
     }
 }

@@ -9,7 +9,6 @@ namespace FENVETIX.LS.UIDesigner.UICore.Controllers.MashupComponent
     using FENVETIX.LS.UIDesigner.UICore.BaseControls;
     using FENVETIX.LS.UIDesigner.Model;
     using FENVETIX.LS.UIDesigner.Model.Core;
-    using FENVETIX.LS.UIDesigner.UICore.Common;
     using FENVETIX.LS.UIDesigner.Model.ExceptionHandlingLayer;
     using FENVETIX.LS.UIDesigner.Model.Entities.Controller;
     using FENVETIX.LS.UIDesigner.Model.UIEditors;
@@ -107,7 +106,7 @@ namespace FENVETIX.LS.UIDesigner.UICore.Controllers.MashupComponent
                     {
                         // The list also holds other embedding styles; only mashup components
                         // appear under this folder.
-                        if (embeddedComponent.EmbeddingStyle == EmbeddingStyleType.MASHUP_COMPONENT)
+                        if (embeddedComponent.EmbeddingStyle == EmbeddingStyleType.mashup)
                         {
                             VisualMashupComponentNode visualEmbeddedComponentNode = new VisualMashupComponentNode(embeddedComponent);
                             visualEmbeddedComponentNode.LoadView();
@@ -234,7 +233,7 @@ namespace FENVETIX.LS.UIDesigner.UICore.Controllers.MashupComponent
                 EmbeddComponent embeddedComponent = e.AddedModel as EmbeddComponent;
                 if (embeddedComponent != null)
                 {
-                    if (embeddedComponent.EmbeddingStyle == EmbeddingStyleType.MASHUP_COMPONENT)
+                    if (embeddedComponent.EmbeddingStyle == EmbeddingStyleType.mashup)
                     {
                         VisualMashupComponentNode visualEmbeddedComponentNode = new VisualMashupComponentNode(embeddedComponent);
                         visualEmbeddedComponentNode.LoadView();
