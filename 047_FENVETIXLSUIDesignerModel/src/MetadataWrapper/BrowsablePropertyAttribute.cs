@@ -101,7 +101,7 @@ namespace FENVETIX.LS.UIDesigner.Model.MetadataWrapper
         /// </summary>
         /// <param name="basePropertyName"></param>
         /// <param name="enablingValues"></param>
-        public BrowsablePropertyAttribute(string basePropertyName, object[] enablingValues)
+        public BrowsablePropertyAttribute(string basePropertyName, params object[] enablingValues)
         {
             // Any one of the values is enough to make the property visible.
             m_IsOppositeRelation = false;
@@ -125,6 +125,14 @@ namespace FENVETIX.LS.UIDesigner.Model.MetadataWrapper
             m_BasePropertyName = basePropertyName;
             m_IsOppositeRelation = isOppositeRelation;
             m_DependencyType = DependencyType.Enumeration;
+        }
+
+        /// <summary>
+        /// One controlling value with the opposite relation flag.
+        /// </summary>
+        public BrowsablePropertyAttribute(string basePropertyName, object controlingValue, bool isOppositeRelation)
+            : this(basePropertyName, new object[] { controlingValue }, isOppositeRelation)
+        {
         }
     }
 }

@@ -1983,7 +1983,7 @@ namespace FENVETIX.LS.UIDesigner.Model.Entities.Controls
             return metadataCollection;
         }
 
-        public override void UpdateTextDependentProperties(System.Collections.Generic.List<Model.Entities.Controls.TextDependentProperty> propertyList)
+        public override void UpdateTextDependentProperties(System.Collections.Generic.List<Model.Entities.TextDependentProperty> propertyList)
         {
             base.UpdateTextDependentProperties(propertyList);
         }

@@ -7,7 +7,6 @@ using FENVETIX.LS.UIDesigner.Model.UIEditors;
 using FENVETIX.LS.UIDesigner.Model.Core;
 using FENVETIX.LS.UIDesigner.Model.Entities.Panes;
 using FENVETIX.LS.UI.Core;
-using UIConstraintType = FENVETIX.LS.UIDesigner.Model.Entities.Constraint;
 
 namespace FENVETIX.LS.UIDesigner.Model.Entities.Controls
 {

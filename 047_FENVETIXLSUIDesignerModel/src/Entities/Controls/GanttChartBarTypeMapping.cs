@@ -8,7 +8,6 @@ using FENVETIX.LS.UIDesigner.Model.Core;
 using FENVETIX.LS.UIDesigner.Model.Entities.Panes;
 using FENVETIX.LS.UI.Core;
 using FENVETIX.LS.UI.Core.Model;
-using UIConstraintType = FENVETIX.LS.UIDesigner.Model.Entities.Constraint;
 
 namespace FENVETIX.LS.UIDesigner.Model.Entities.Controls
 {

@@ -10,7 +10,6 @@ using FENVETIX.LS.UIDesigner.Model;
 using FENVETIX.LS.UIDesigner.Model.Core;
 using FENVETIX.LS.UIDesigner.Model.Entities.Panes;
 using FENVETIX.LS.UIDesigner.Model.UIEditors;
-using UIConstraintType = FENVETIX.LS.UIDesigner.Model.Entities.Constraint;
 
 namespace FENVETIX.LS.UIDesigner.Model.Entities.Controls
 {

@@ -8,7 +8,6 @@ using FENVETIX.LS.UIDesigner.Model.UIEditors;
 using FENVETIX.LS.UIDesigner.Model.ExceptionHandlingLayer;
 using FENVETIX.LS.UIDesigner.Model.Entities.Extensibility;
 
-using BusinessObjectConfig = FENVETIX.LS.UIDesigner.Model.BackgroundComponents.BusinessObjectConfig;
 using FENVETIX.LS.UIDesigner.Model.Entities.Panes;
 using FENVETIX.LS.UIDesigner.BOConnector;
 

@@ -218,7 +218,7 @@ namespace FENVETIX.LS.UIDesigner.Model.Entities.Controls
         /// </summary>
         [DisplayName("Personalization Disabled")]
         [Category("Behavior")]
-        [BrowsableProperty(ModelProperties.IsC4CSpecific, false)]
+        [BrowsableProperty("IsC4CSpecific", false)]
         [Description("If set to true Control will be hidden by default and only Key user will be able to make control visible")]
         [ReadOnly(true)]
         public bool PersDisabled

@@ -10,7 +10,6 @@ using FENVETIX.LS.UIDesigner.Model.Core;
 using FENVETIX.LS.UIDesigner.Model.ExceptionHandlingLayer;
 using FENVETIX.LS.UIDesigner.Model.UIEditors;
 using FENVETIX.LS.UIDesigner.Model.ValidationLayer;
-using TemplateType = FENVETIX.LS.UI.Core.Model.TemplateType;
 
 namespace FENVETIX.LS.UIDesigner.Model.Entities.Controls
 {

@@ -24,10 +24,10 @@ namespace FENVETIX.LS.UIDesigner.Model.Entities.Controls
         private UXView m_UxView = null;
         private ViewContainerRegion m_VcRegion = null;
 
-        public static readonly string ViewSwitchNavigationProperty = "ViewSwitchNavigation";
-        public static readonly string YouCanAlsoNavigationProperty = "YouCanAlsoNavigation";
-        public static readonly string RelatedLinksProperty = "RelatedLinks";
-        public static readonly string BasicViewProperty = "BasicView";
+        public const string ViewSwitchNavigationProperty = "ViewSwitchNavigation";
+        public const string YouCanAlsoNavigationProperty = "YouCanAlsoNavigation";
+        public const string RelatedLinksProperty = "RelatedLinks";
+        public const string BasicViewProperty = "BasicView";
 
         private ViewSwitchNavigation m_ViewSwitchNavigation = null;
         protected Button m_YouCanAlsoNavigation = null;

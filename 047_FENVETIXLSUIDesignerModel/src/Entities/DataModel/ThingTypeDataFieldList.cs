@@ -14,7 +14,6 @@ using UXBaseDataType = FENVETIX.LS.UI.Core.Model.UXBaseDataElementType;
 using UXDataField = FENVETIX.LS.UI.Core.Model.UXDataFieldType;
 using UXDataStructure = FENVETIX.LS.UI.Core.Model.UXDataStructureType;
 using UXDataList = FENVETIX.LS.UI.Core.Model.UXDataListType;
-using BOEntity = FENVETIX.LS.UIDesigner.BOConnector.BOEntity;
 
 namespace FENVETIX.LS.UIDesigner.Model.Entities.DataModel
 {

@@ -3,7 +3,6 @@ namespace FENVETIX.LS.UIDesigner.Model.Entities.Floorplans {
     using FENVETIX.LS.UIDesigner.Model.Core;
     using FENVETIX.LS.UI.Core.Model;
     using FENVETIX.LS.UIDesigner.Model.Oberon.WorkCenterStructure;
-    using XNode = FENVETIX.LS.UIDesigner.Connector.ExternalDesign.ModelEntity;
 
     /// <summary>
     /// Floorplan contract; InternalConfigurationId and RepositoryId are separate ids.

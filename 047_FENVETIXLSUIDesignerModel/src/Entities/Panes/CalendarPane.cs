@@ -8,15 +8,12 @@ using Core = FENVETIX.LS.UIDesigner.Model.Core;
 using UIEditors = FENVETIX.LS.UIDesigner.Model.UIEditors;
 using Entities = FENVETIX.LS.UIDesigner.Model.Entities;
 using Panes = FENVETIX.LS.UIDesigner.Model.Entities.Panes;
-using Contracts = FENVETIX.LS.UIDesigner.Model.BusinessObjectModel;
-using DataConnectors = FENVETIX.LS.UIDesigner.Model.DataConnectors;
 using System.ComponentModel.Design;
 using System.Windows.Forms;
 using FENVETIX.LS.UIDesigner.Model.Entities;
 using FENVETIX.LS.UIDesigner.Model.Entities.Controls;
 using FENVETIX.LS.UIDesigner.Model.Entities.SpecializedControls;
 using FENVETIX.LS.UIDesigner.Model.Entities.Panes;
-using EntityProperties = FENVETIX.LS.UIDesigner.Model.Entities.EntityProperties;
 
 namespace FENVETIX.LS.UIDesigner.Model.Entities.Panes
 {
