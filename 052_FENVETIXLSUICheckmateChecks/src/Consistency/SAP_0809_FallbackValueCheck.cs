@@ -3,10 +3,8 @@ using System.Xml.Linq;
 using System.Collections.Generic;
 using System.Linq;
 using FENVETIX.LS.UI.Checkmate.Core;
-using FENVETIX.LS.UI.Checkmate.Core.XLIFF12;
 using FENVETIX.LS.UI.Checkmate.Core.Handlers;
 using FENVETIX.LS.UI.Checkmate.Core.Libraries;
-using FENVETIX.LS.UI.Checkmate.Core.Domains;
 using FENVETIX.LS.UI.Core.Linq.UXComponent;
 using FENVETIX.LS.UI.Core.Linq.UXView;
 

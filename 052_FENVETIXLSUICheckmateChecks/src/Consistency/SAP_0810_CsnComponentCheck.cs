@@ -5,7 +5,6 @@ using System.Linq;
 using FENVETIX.LS.UI.Checkmate.Core;
 using FENVETIX.LS.UI.Checkmate.Core.Handlers;
 using FENVETIX.LS.UI.Checkmate.Core.Libraries;
-using FENVETIX.LS.UI.Checkmate.Core.Domains;
 using FENVETIX.LS.UIDesigner.Connector;
 
 namespace FENVETIX.LS.UI.Checkmate.Checks.Consistency

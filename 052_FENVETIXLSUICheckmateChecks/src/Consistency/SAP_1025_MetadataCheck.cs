@@ -5,8 +5,6 @@ using System;
 
 using FENVETIX.LS.UI.Checkmate.Core;
 using FENVETIX.LS.UI.Checkmate.Core.Handlers;
-using FENVETIX.LS.UI.Checkmate.Core.Wizard;
-using FENVETIX.LS.UI.Checkmate.Core.Configuration;
 using FENVETIX.LS.UI.Checkmate.Core.Libraries;
 
 namespace FENVETIX.LS.UI.Checkmate.Checks.Consistency

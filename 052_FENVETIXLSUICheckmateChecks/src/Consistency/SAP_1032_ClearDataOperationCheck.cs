@@ -3,8 +3,6 @@ using System.Linq;
 using System.Xml.Linq;
 using FENVETIX.LS.UI.Checkmate.Core;
 using FENVETIX.LS.UI.Checkmate.Core.Handlers;
-using FENVETIX.LS.UI.Checkmate.Core.Wizard;
-using FENVETIX.LS.UI.Checkmate.Core.Configuration;
 using FENVETIX.LS.UI.Checkmate.Core.Libraries;
 
 namespace FENVETIX.LS.UI.Checkmate.Checks.Consistency

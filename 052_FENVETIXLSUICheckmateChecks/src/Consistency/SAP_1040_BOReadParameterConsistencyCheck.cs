@@ -7,8 +7,6 @@ using System.Xml.Linq;
 using FENVETIX.LS.UI.Checkmate.Core;
 using FENVETIX.LS.UI.Checkmate.Core.Handlers;
 using FENVETIX.LS.UI.Checkmate.Core.Libraries;
-using FENVETIX.LS.UI.Checkmate.Core.ResultDetailProvider;
-using FENVETIX.LS.UI.Checkmate.Core.Result;
 
 namespace FENVETIX.LS.UI.Checkmate.Checks.Consistency
 {

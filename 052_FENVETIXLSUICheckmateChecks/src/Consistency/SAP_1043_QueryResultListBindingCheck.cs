@@ -4,8 +4,6 @@ using System.Linq;
 using FENVETIX.LS.UI.Checkmate.Core;
 using System.Xml.Linq;
 using FENVETIX.LS.UI.Checkmate.Core.Handlers;
-using FENVETIX.LS.UI.Checkmate.Core.ResultDetailProvider;
-using FENVETIX.LS.UI.Checkmate.Core.Result;
 using FENVETIX.LS.UI.Checkmate.Core.Libraries;
 
 

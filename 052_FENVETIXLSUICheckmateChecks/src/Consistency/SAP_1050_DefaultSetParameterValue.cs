@@ -1,6 +1,5 @@
 using FENVETIX.LS.UI.Checkmate.Core;
 using FENVETIX.LS.UI.Checkmate.Core.Handlers;
-using FENVETIX.LS.UI.Checkmate.Core.Result;
 using System;
 using System.Collections.Generic;
 using System.Linq;

@@ -7,8 +7,6 @@ using System.Xml.Linq;
 using FENVETIX.LS.UI.Core.Extended.UXView;
 using FENVETIX.LS.UI.Checkmate.Core.Libraries;
 using FENVETIX.LS.UI.Core.Interface.UX;
-using FENVETIX.LS.UI.Checkmate.Core.Entities;
-using FENVETIX.LS.UI.Checkmate.Core.EntityTypes;
 using FENVETIX.LS.UI.Core.Interface.Base.ModelEntity;
 using FENVETIX.LS.UI.Core.Interface.UX.UXComponent;
 

@@ -8,8 +8,6 @@ using System.Xml.Linq;
 using FENVETIX.LS.UI.Core.Extended.UXView;
 using FENVETIX.LS.UI.Core.Extended.UXController;
 using FENVETIX.LS.UI.Checkmate.Core.Libraries;
-using FENVETIX.LS.UI.Checkmate.Core.Entities;
-using FENVETIX.LS.UI.Checkmate.Core.EntityTypes;
 using FENVETIX.LS.UI.Core.Interface.UX.UXView;
 using FENVETIX.LS.UI.Core.Interface.UX.UXController;
 

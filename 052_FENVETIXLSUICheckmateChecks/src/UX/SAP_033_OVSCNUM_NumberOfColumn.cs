@@ -7,7 +7,6 @@ using FENVETIX.LS.UI.Checkmate.Core.Handlers;
 using System.Security.Cryptography.X509Certificates;
 using System.Net.Cache;
 using FENVETIX.LS.UI.Checkmate.Core;
-using FENVETIX.LS.UI.Checkmate.Core.Locations;
 
 #pragma warning disable 1591
 

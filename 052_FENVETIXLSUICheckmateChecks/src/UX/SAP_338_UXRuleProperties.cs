@@ -4,7 +4,6 @@ using System.Linq;
 using System.Xml.Linq;
 using System.ComponentModel.Composition;
 using FENVETIX.LS.UI.Checkmate.Core;
-using FENVETIX.LS.UI.Checkmate.Core.Extensibility;
 using FENVETIX.LS.UI.Checkmate.Core.Handlers;
 using FENVETIX.LS.UI.Checkmate.Core.Libraries;
 

@@ -8,27 +8,11 @@ namespace FENVETIX.LS.UI.Checkmate.Core.Libraries
     /// <summary>
     /// Provides check related methods for handling the XDOM of the UI add-on component.
     /// </summary>
-    public static class ReuseXDOMLibrary
+    public static partial class ReuseXDOMLibrary
     {
-        /// <summary>
-        /// Element name of the PropertyBag of the XDOM of the UI add-on component
-        /// </summary>
-        public const string EN_PropertyBag = "{http://www.sap.com/a1s/cd/oberon/base-1.0}PropertyBag";
 
-        /// <summary>
-        /// Element name of the Property of the XDOM of the UI add-on component
-        /// </summary>
-        public const string EN_Property = "{http://www.sap.com/a1s/cd/oberon/base-1.0}Property";
 
-        /// <summary>
-        /// The element name of the attribute 'name' in the XDOM of an UI add-on component
-        /// </summary>
-        public const string AN_name = "name";
 
-        /// <summary>
-        /// The element name of the attribute 'value' in the XDOM of an UI add-on component
-        /// </summary>
-        public const string AN_value = "value";
 
         /// <summary>
         /// Updates or Adds in the PropertyBag of the given UI add-on component XDOM a Property

@@ -14,7 +14,7 @@ namespace FENVETIX.LS.UI.Checkmate.Core.Libraries
     [SuppressMessage("Microsoft.Maintainability", "CA1506:AvoidExcessiveClassCoupling"), 
      SuppressMessage("Microsoft.Maintainability", "CA1502:AvoidExcessiveComplexity"),
      SuppressMessage("Microsoft.Naming", "CA1702:CompoundWordsShouldBeCasedCorrectly", MessageId="IDs")]
-    public static class ReuseXDOMLibrary
+    public static partial class ReuseXDOMLibrary
     {
         #region general constants
         
@@ -23,32 +23,9 @@ namespace FENVETIX.LS.UI.Checkmate.Core.Libraries
         /// </summary>
         /// <remarks> Enclose full qualified names by '{' '}' if used in XElement/XAttribute functionality</remarks>
         public static XNamespace ns_uxc = "http://www.sap.com/a1s/cd/oberon/uxcontroller-1.0";
-        /// <summary>
-        /// Names written as "{namespace}local" convert implicitly to XName, so these constants can
-        /// be passed directly to Element and Elements.
-        /// </summary>
-        public const string EN_uxcBind = "{http://www.sap.com/a1s/cd/oberon/uxcontroller-1.0}Bind";
-        public const string EN_uxcDataModel = "{http://www.sap.com/a1s/cd/oberon/uxcontroller-1.0}DataModel";
-        public const string EN_uxcQueries = "{http://www.sap.com/a1s/cd/oberon/uxcontroller-1.0}Queries";
         
-        public const string EN_uxvText = "{http://www.sap.com/a1s/cd/oberon/uxview-1.0}Text";
-        public const string EN_uxvValue = "{http://www.sap.com/a1s/cd/oberon/uxview-1.0}Value";
-        public const string EN_uxvBinding = "{http://www.sap.com/a1s/cd/oberon/uxview-1.0}Binding";
         
-        public const string EN_PropertyBag = "{http://www.sap.com/a1s/cd/oberon/base-1.0}PropertyBag";
-        public const string EN_UXView = "{http://www.sap.com/a1s/cd/oberon/uxcomponent-1.0}UXView";
 
-        /// <summary>
-        /// Attribute names
-        /// </summary>
-        public const string AN_bindingExpression = "bindingExpression";
-        public const string AN_esrNamespace = "esrNamespace";
-        public const string AN_field = "field";
-        public const string AN_name = "name";
-        public const string AN_proxyName = "proxyName";
-        public const string AN_value = "value";
-        public const string AN_type = "type";
-        public const string AN_Root = "Root";
 
         #endregion
  
