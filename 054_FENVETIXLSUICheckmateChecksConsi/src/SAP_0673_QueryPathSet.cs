@@ -5,7 +5,7 @@ using System.Xml.Linq;
 using FENVETIX.LS.UI.Checkmate.Core;
 using FENVETIX.LS.UI.Checkmate.Core.Handlers;
 using FENVETIX.LS.UI.Checkmate.Core.Libraries;
-using FENVETIX.LS.UI.Checkmate.Core.Log;
+using FENVETIX.LS.UI.Checkmate.Core.Utils;
 
 namespace FENVETIX.LS.UI.Checkmate.Checks.Consistency {
 
