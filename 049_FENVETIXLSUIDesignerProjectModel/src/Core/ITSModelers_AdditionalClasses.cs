@@ -24,15 +24,15 @@ namespace FENVETIX.LS.UIDesigner.ProjectModelers.Core
     /// </summary>
     public enum ProjectStatus
     {
-        [DescriptionValueAttribute("In Planning")]
+        [DescriptionValue("In Planning")]
         InPlanning = 0,        
-        [DescriptionValueAttribute("On Track")]
+        [DescriptionValue("On Track")]
         OnTrack,
-        [DescriptionValueAttribute("Minor Issues")]
+        [DescriptionValue("Minor Issues")]
         MinorIssues = 2,
-        [DescriptionValueAttribute("Critical")]
+        [DescriptionValue("Critical")]
         Critical = 4,
-        [DescriptionValueAttribute("Closed")]
+        [DescriptionValue("Closed")]
         Closed = 8        
     }    
 
@@ -41,25 +41,25 @@ namespace FENVETIX.LS.UIDesigner.ProjectModelers.Core
     /// </summary>
     public enum TargetReleases
     {
-        [DescriptionValueAttribute("Not defined")]
+        [DescriptionValue("Not defined")]
         None = 0,
-        [DescriptionValueAttribute("FP 2")]
+        [DescriptionValue("FP 2")]
         FP2 = 1,
-        [DescriptionValueAttribute("FP 3")]
+        [DescriptionValue("FP 3")]
         FP3 = 2,
-        [DescriptionValueAttribute("FP 4")]
+        [DescriptionValue("FP 4")]
         FP4 = 4        
     }
 
     public enum FileStatus
     {
-        [DescriptionValueAttribute("Not defined")]
+        [DescriptionValue("Not defined")]
         None = 0,
-        [DescriptionValueAttribute("New")]
+        [DescriptionValue("New")]
         New = 1,
-        [DescriptionValueAttribute("Open")]
+        [DescriptionValue("Open")]
         Open = 2,
-        [DescriptionValueAttribute("Closed")]
+        [DescriptionValue("Closed")]
         Closed = 4        
     }
 
@@ -68,23 +68,23 @@ namespace FENVETIX.LS.UIDesigner.ProjectModelers.Core
     /// </summary>
     public enum DocumentTypes
     {
-        [DescriptionValueAttribute("Not defined")]
+        [DescriptionValue("Not defined")]
         None = 0,
-        [DescriptionValueAttribute("Blueprint")]
+        [DescriptionValue("Blueprint")]
         Blueprint,
-        [DescriptionValueAttribute("Use Cases")]
+        [DescriptionValue("Use Cases")]
         UseCase = 2,
-        [DescriptionValueAttribute("SRS")]
+        [DescriptionValue("SRS")]
         SRS= 4,
-        [DescriptionValueAttribute("Minutes")]
+        [DescriptionValue("Minutes")]
         Minutes = 8,
-        [DescriptionValueAttribute("UI Specification")]
+        [DescriptionValue("UI Specification")]
         UISpec = 16,
-        [DescriptionValueAttribute("Validations")]
+        [DescriptionValue("Validations")]
         Validations = 32,
-        [DescriptionValueAttribute("Work")]
+        [DescriptionValue("Work")]
         Work = 64,
-        [DescriptionValueAttribute("Archive")]
+        [DescriptionValue("Archive")]
         Archive = 128
     }
 
@@ -94,29 +94,29 @@ namespace FENVETIX.LS.UIDesigner.ProjectModelers.Core
     /// </summary>
     public enum ADSProperties
     {
-        [DescriptionValueAttribute("cn")]
+        [DescriptionValue("cn")]
         CanonicalName = 0,
-        [DescriptionValueAttribute("distinguishedName")]
+        [DescriptionValue("distinguishedName")]
         DistinguishedName = 1,
-        [DescriptionValueAttribute("givenName")]
+        [DescriptionValue("givenName")]
         GivenName = 2,
-        [DescriptionValueAttribute("sn")]
+        [DescriptionValue("sn")]
         SurName = 4,
-        [DescriptionValueAttribute("sAMAccountName")]
+        [DescriptionValue("sAMAccountName")]
         SAMAccountName = 8,
-        [DescriptionValueAttribute("proxyAddresses")]
+        [DescriptionValue("proxyAddresses")]
         SIP = 16,
-        [DescriptionValueAttribute("departement")]
+        [DescriptionValue("departement")]
         Departement = 32,
-        [DescriptionValueAttribute("displayName")]
+        [DescriptionValue("displayName")]
         DisplayName = 64,
-        [DescriptionValueAttribute("physicalDeliveryOfficeName")]
+        [DescriptionValue("physicalDeliveryOfficeName")]
         OfficeName = 128,
-        [DescriptionValueAttribute("mail")]
+        [DescriptionValue("mail")]
         eMail = 256,
-        [DescriptionValueAttribute("userAccountControl")]
+        [DescriptionValue("userAccountControl")]
         userAccountControl = 512,
-        [DescriptionValueAttribute("telephoneNumber")]
+        [DescriptionValue("telephoneNumber")]
         telephoneNumber = 1024
         
     }
@@ -126,19 +126,19 @@ namespace FENVETIX.LS.UIDesigner.ProjectModelers.Core
     /// </summary>
     public enum RoleTypes
     {
-        [DescriptionValueAttribute("Not defined")]
+        [DescriptionValue("Not defined")]
         None = 0,
-        [DescriptionValueAttribute("Solution Management")]
+        [DescriptionValue("Solution Management")]
         SM = 1,
-        [DescriptionValueAttribute("UI-Designer")]
+        [DescriptionValue("UI-Designer")]
         UID = 2,
-        [DescriptionValueAttribute("ByD Developer")]
+        [DescriptionValue("ByD Developer")]
         ByDDev = 4,
-        [DescriptionValueAttribute("AP Developer")]
+        [DescriptionValue("AP Developer")]
         APDev = 8,
-        [DescriptionValueAttribute("Knowledge Management")]
+        [DescriptionValue("Knowledge Management")]
         KM = 16,
-        [DescriptionValueAttribute("SAP Language Service")]
+        [DescriptionValue("SAP Language Service")]
         SLS = 32
     }
 
@@ -147,36 +147,36 @@ namespace FENVETIX.LS.UIDesigner.ProjectModelers.Core
     /// </summary>
     public enum ApplicationAreas
     {
-        [DescriptionValueAttribute("None")]
+        [DescriptionValue("None")]
         None = 0,
-        [DescriptionValueAttribute("Human Capital Management")]
+        [DescriptionValue("Human Capital Management")]
         HCM = 1,
-        [DescriptionValueAttribute("Supply Chain Management")]
+        [DescriptionValue("Supply Chain Management")]
         SCM = 2,
-        [DescriptionValueAttribute("Financials")]
+        [DescriptionValue("Financials")]
         FIN = 4,
-        [DescriptionValueAttribute("Supplier Relationship Management")]
+        [DescriptionValue("Supplier Relationship Management")]
         SRM = 8,
-        [DescriptionValueAttribute("Business Configuration Tools")]
+        [DescriptionValue("Business Configuration Tools")]
         BCT = 16,
-        [DescriptionValueAttribute("Customer Relationship Management")]
+        [DescriptionValue("Customer Relationship Management")]
         CRM = 32,
-        [DescriptionValueAttribute("End User Focus")]
+        [DescriptionValue("End User Focus")]
         EUF = 64,
-        [DescriptionValueAttribute("Foundation")]
+        [DescriptionValue("Foundation")]
         FND = 128,
-        [DescriptionValueAttribute("Globalization")]
+        [DescriptionValue("Globalization")]
         GLOB = 256,
-        [DescriptionValueAttribute("IT Service & Application Management")]
+        [DescriptionValue("IT Service & Application Management")]
         ITSAM = 512,
-        [DescriptionValueAttribute("Manager")]
+        [DescriptionValue("Manager")]
         MAN = 1024,
-        [DescriptionValueAttribute("Project Management")]
+        [DescriptionValue("Project Management")]
         PRO = 2048,
         /// <summary>
         /// 1600 is 64 + 512 + 1024, that is EUF | ITSAM | MAN, which matches the description.
         /// </summary>
-        [DescriptionValueAttribute("Cross Topics - EUF, ITSAM, Manager")]
+        [DescriptionValue("Cross Topics - EUF, ITSAM, Manager")]
         CT = 1600
     }
 
@@ -185,15 +185,15 @@ namespace FENVETIX.LS.UIDesigner.ProjectModelers.Core
     /// </summary>
     public enum ComponentType
     {
-        [DescriptionValueAttribute("WorkCenter")]
+        [DescriptionValue("WorkCenter")]
         WCF =0,
-        [DescriptionValueAttribute("Object Instance")]
+        [DescriptionValue("Object Instance")]
         OIF = 1,
-        [DescriptionValueAttribute("Guided Activity")]
+        [DescriptionValue("Guided Activity")]
         GAF = 2,
-        [DescriptionValueAttribute("Quick Activity")]
+        [DescriptionValue("Quick Activity")]
         QAF = 4,
-        [DescriptionValueAttribute("Embedded Component")]
+        [DescriptionValue("Embedded Component")]
         Embedded = 8
 
     }
