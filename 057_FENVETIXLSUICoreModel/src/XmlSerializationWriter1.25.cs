@@ -419,6 +419,8 @@ namespace FENVETIX.LS.UI.Core.Model {
                 case global::FENVETIX.LS.UI.Core.Model.FlexRevertMashupEnumType.MashupLinkFromSectionGroup: s = @"MashupLinkFromSectionGroup"; break;
                 case global::FENVETIX.LS.UI.Core.Model.FlexRevertMashupEnumType.MashupPaneWithPort: s = @"MashupPaneWithPort"; break;
                 case global::FENVETIX.LS.UI.Core.Model.FlexRevertMashupEnumType.MashupPaneWithoutPort: s = @"MashupPaneWithoutPort"; break;
+                case global::FENVETIX.LS.UI.Core.Model.FlexRevertMashupEnumType.PANE: s = @"PANE"; break;
+                case global::FENVETIX.LS.UI.Core.Model.FlexRevertMashupEnumType.BUTTONGENERIC: s = @"BUTTONGENERIC"; break;
                 default: throw CreateInvalidEnumValueException(((long)v).ToString(System.Globalization.CultureInfo.InvariantCulture), @"FENVETIX.LS.UI.Core.Model.FlexRevertMashupEnumType");
             }
             return s;

@@ -351,6 +351,9 @@ namespace FENVETIX.LS.UI.Core.Model {
                 case global::FENVETIX.LS.UI.Core.Model.PaneBodyStyleType.BorderTransparent:
                     s = @"BorderTransparent";
                     break;
+                case global::FENVETIX.LS.UI.Core.Model.PaneBodyStyleType.Collapsible:
+                    s = @"Collapsible";
+                    break;
                 default:
                     throw this.CreateInvalidEnumValueException(((long)(v)).ToString(System.Globalization.CultureInfo.InvariantCulture), "FENVETIX.LS.UI.Core.Model.PaneBodyStyleType");
             }
