@@ -13,6 +13,24 @@ namespace FENVETIX.LS.UI.Core.Model {
         private static readonly System.Collections.Generic.Dictionary<string, XmlSerializer> elementSerializers = new System.Collections.Generic.Dictionary<string, XmlSerializer>();
         
         /// <summary>
+        /// The framework's serializer for type with an element named name in namespace ns as its
+        /// root, made once and shared by this reader and XmlSerializationWriter1.
+        /// </summary>
+        internal static XmlSerializer ElementSerializer(System.Type type, string name, string ns) {
+            string key = type.FullName + "|" + ns + "|" + name;
+            XmlSerializer serializer;
+            lock (elementSerializers) {
+                if (!elementSerializers.TryGetValue(key, out serializer)) {
+                    XmlRootAttribute root = new XmlRootAttribute(name);
+                    root.Namespace = ns;
+                    serializer = new XmlSerializer(type, root);
+                    elementSerializers.Add(key, serializer);
+                }
+            }
+            return serializer;
+        }
+        
+        /// <summary>
         /// Reads the element at the reader's position, with its own name and namespace as the root,
         /// into a new T and leaves the reader after its end tag. An xsi:nil element gives null when
         /// isNullable is set.
@@ -21,16 +39,7 @@ namespace FENVETIX.LS.UI.Core.Model {
             if (isNullable && ReadNull()) {
                 return null;
             }
-            string key = typeof(T).FullName + "|" + Reader.NamespaceURI + "|" + Reader.LocalName;
-            XmlSerializer serializer;
-            lock (elementSerializers) {
-                if (!elementSerializers.TryGetValue(key, out serializer)) {
-                    XmlRootAttribute root = new XmlRootAttribute(Reader.LocalName);
-                    root.Namespace = Reader.NamespaceURI;
-                    serializer = new XmlSerializer(typeof(T), root);
-                    elementSerializers.Add(key, serializer);
-                }
-            }
+            XmlSerializer serializer = ElementSerializer(typeof(T), Reader.LocalName, Reader.NamespaceURI);
             return (T)serializer.Deserialize(Reader);
         }
         

@@ -6,8 +6,6 @@ namespace FENVETIX.LS.UI.Core.Model {
     
     public partial class XmlSerializationWriter1 : System.Xml.Serialization.XmlSerializationWriter {
         
-        private static readonly System.Collections.Generic.Dictionary<string, XmlSerializer> elementSerializers = new System.Collections.Generic.Dictionary<string, XmlSerializer>();
-        
         public void Write1371_LayoutStackPanelType(object o) {
             WriteStartDocument();
             if (o == null) {
@@ -22,16 +20,7 @@ namespace FENVETIX.LS.UI.Core.Model {
         /// Writes o as one element named n in namespace ns at the writer's position.
         /// </summary>
         private void WriteElementOfType<T>(string n, string ns, T o) {
-            string key = typeof(T).FullName + "|" + ns + "|" + n;
-            XmlSerializer serializer;
-            lock (elementSerializers) {
-                if (!elementSerializers.TryGetValue(key, out serializer)) {
-                    XmlRootAttribute root = new XmlRootAttribute(n);
-                    root.Namespace = ns;
-                    serializer = new XmlSerializer(typeof(T), root);
-                    elementSerializers.Add(key, serializer);
-                }
-            }
+            XmlSerializer serializer = XmlSerializationReader1.ElementSerializer(typeof(T), n, ns);
             serializer.Serialize(Writer, o);
         }
     }

@@ -12,7 +12,6 @@ namespace SAP.Copernicus.Core.Util
 
         private TraceUtil()
         {
-            TraceFolder = Path.Combine(Path.GetTempPath(), "CopernicusTrace");
         }
 
         public static TraceUtil Instance
@@ -22,7 +21,10 @@ namespace SAP.Copernicus.Core.Util
 
         public bool IsOn { get; set; }
 
-        public string TraceFolder { get; set; }
+        public string TraceFolder
+        {
+            get { return Path.Combine(Path.GetTempPath(), "CopernicusTrace"); }
+        }
 
         /// <summary>
         /// Path of the next trace file of a kind: the kind's folder under the trace folder, and a
