@@ -13,9 +13,7 @@ namespace SAP.Copernicus.Tracing
     using Microsoft.VisualStudio.Shell;
     using Microsoft.VisualStudio.Shell.Interop;
     using SAP.Copernicus.Core.Automation;
-    using SAP.Copernicus.Core.Process;
     using SAP.Copernicus.Core.Tracing;
-    using SAP.Copernicus.Core.UI;
     using SAP.Copernicus.Tracing.Model;
     using SAP.Copernicus.Tracing.TraceDetail;
     using SAP.Copernicus.Tracing.TraceExplorer;
@@ -167,7 +165,7 @@ namespace SAP.Copernicus.Tracing
             this.IsActive = false;
 
             // expose tracing as an VS service for use by other packages
-            this.AddService(typeof(ITracingService), delegate(IServiceContainer container, Type serviceType)
+            ((IServiceContainer)this).AddService(typeof(ITracingService), delegate(IServiceContainer container, Type serviceType)
             {
                 // With promote set to true, the service is offered to other packages, and the
                 // callback hands back this package only when ITracingService is asked for.

@@ -10,7 +10,6 @@ using SAP.Copernicus.Core.Protocol.JSON;
 using SAP.Copernicus.Core.Protocol.JSON.ProxyClasses;
 using SAP.Copernicus.Tracing.Model;
 using SAP.Copernicus.Core.Properties;
-using SAP.Copernicus.Core.Protocol.SOAP.Diagnostic;
 using System.Xml.Linq;
 using SAP.Copernicus.Core.Protocol.JSON.Handlers;
 using System.Xml.Serialization;

@@ -23,5 +23,6 @@ namespace SAP.Copernicus.Core
         public static string MsgInvalidBCSetAssignmentTitle { get { return "Business Configuration Set Assignment"; } }
         public static string MsgInvalidBCSetAssignmentProlog { get { return "The following business configuration sets are assigned incorrectly:"; } }
         public static string MsgInvalidBCSetAssignmentEpilog { get { return "Do you want to continue?"; } }
+        public static System.Drawing.Icon SAPBusinessByDesignStudioIcon { get { return System.Drawing.Icon.FromHandle(new System.Drawing.Bitmap(16, 16).GetHicon()); } }
     }
 }

@@ -1,17 +1,10 @@
 using System.Windows.Forms;
 using System.Xml.Schema;
-using CopernicusProjectView;
+using SAP.CopernicusProjectView;
 using SAP.Copernicus.BOSelectionTree.Filter;
 using SAP.Copernicus.Core;
-using SAP.Copernicus.Core.ExceptionHandling;
-using SAP.Copernicus.Core.Threads;
 using SAP.Copernicus.Model;
 using SAP.Copernicus.Model.BusinessObject;
-using SAP.Copernicus.Model.Xsd;
-using SAP.Copernicus.Portability.Addin;
-using SAP.Copernicus.Portability.Service;
-using SAP.Copernicus.Portability.Ui.Main;
-using SAP.Copernicus.Portability.Util;
 
 namespace SAP.Copernicus.BOSelectionTree
 {

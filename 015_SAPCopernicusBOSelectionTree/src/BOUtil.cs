@@ -5,6 +5,7 @@ namespace SAP.Copernicus.BOSelectionTree
     using SAP.Copernicus.Model;
     using SAP.Copernicus.Model.BusinessObject;
     using SAP.Copernicus.Model.DataType;
+    using DataTypeUsageCategoryCodeEnum = SAP.Copernicus.Model.DataType.DataTypeUsageCategoryCodeEnum;
 
     /// <summary>
     /// Helper accessors for the BO metamodel, plus mapping from XSD data type codes to XML schema

@@ -5,7 +5,6 @@ using System.Xml.Linq;
 using SAP.Copernicus.CopernicusLib.Core.Sadl;
 using System.Xml.XPath;
 using SAP.Copernicus.Model;
-using SAP.Copernicus.Model.Utilities;
 using SAP.Copernicus.BOSelectionTree.Filter;
 using Microsoft.VisualStudio.Modeling;
 using DataType = SAP.Copernicus.Model.DataType;

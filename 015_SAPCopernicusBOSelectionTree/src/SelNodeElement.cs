@@ -3,6 +3,7 @@ using SAP.Copernicus.Core.Protocol;
 using SAP.Copernicus.Model;
 using SAP.Copernicus.Model.BusinessObject;
 using SAP.Copernicus.Model.DataType;
+using DataTypeStructureCategoryCodeEnum = SAP.Copernicus.Model.DataType.DataTypeStructureCategoryCodeEnum;
 using System.Collections.Generic;
 using System.Linq;
 

@@ -5,6 +5,7 @@ using System.Windows.Forms;
 using SAP.Copernicus.Translation;
 using SAP.Copernicus.Core.Protocol.JSON.Handlers;
 using System.IO;
+using SAP.Copernicus.Core;
 using SAP.Copernicus.Core.GUI;
 using  SAP.Copernicus.Translation.Resources;
 

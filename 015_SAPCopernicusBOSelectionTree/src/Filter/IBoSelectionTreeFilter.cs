@@ -2,8 +2,6 @@ using System;
 using System.Collections.Generic;
 using SAP.Copernicus.Model.BusinessObject;
 using SAP.Copernicus.BOSelectionTree;
-using SAP.Copernicus.Model.Xsd;
-using SAP.Copernicus.Portability.Util;
 using Microsoft.VisualStudio.Modeling;
 
 namespace SAP.Copernicus.BOSelectionTree.Filter

@@ -2,13 +2,10 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using SAP.Copernicus.Model.BusinessObject;
-using SAP.Copernicus.Model.XREPEnumTypes;
 using SAP.Copernicus.Model.DataType;
 using SAP.Copernicus.Model.UIText;
 using SAP.Copernicus.Model;
-using SAP.Copernicus.Model.UI_TextRepEnumTypes;
 using System.Security;
-using CopernicusProxyLib;
 using System.IO;
 using System.Xml.Serialization;
 using SAP.Copernicus.BusinessConfiguration.Model.BCO;
@@ -24,7 +21,6 @@ using SAP.CopernicusProjectView.XRepSynchronizer;
 using Microsoft.VisualStudio.Modeling;
 using SAP.Copernicus.Core.Protocol.JSON.Handlers;
 using SAP.Copernicus.Core.Protocol.JSON.ProxyClasses;
-using SAP.Copernicus.Core.Protocol.REST.Handlers;
 using SAP.Copernicus.Core.Protocol;
 
 namespace SAP.Copernicus.ScreenUtil {

@@ -4,7 +4,6 @@ using System.Windows.Forms;
 using System.ComponentModel;
 using System.Drawing.Design;
 using System.Globalization;
-using SAP.Copernicus.Core.Templete;
 
 
 namespace SAP.Copernicus.Core.GUI.CheckComboxDataGridCell

@@ -10,7 +10,6 @@ using System.Xml.Serialization;
 using EnvDTE80;
 using EnvDTE;
 using System.Windows;
-using SAP.Copernicus.Core.OutputHandling;
 using SAP.Copernicus.Core.Protocol.JSON;
 using SAP.Copernicus.Core.Protocol.JSON.Handlers;
 using SAP.Copernicus.Core.Protocol.JSON.ProxyClasses;

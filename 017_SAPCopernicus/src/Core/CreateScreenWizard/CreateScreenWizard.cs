@@ -6,7 +6,6 @@ using EnvDTE;
 using Microsoft.VisualStudio.TemplateWizard;
 using SAP.CopernicusProjectView;
 using SAP.Copernicus.Core.Automation;
-using SAP.Copernicus.Core.GenericWOC;
 using SAP.Copernicus.Core.Wizard;
 using SAP.Copernicus.Core.Protocol;
 

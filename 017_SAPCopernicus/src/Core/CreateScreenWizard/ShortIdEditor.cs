@@ -8,7 +8,6 @@ using SAP.CopernicusProjectView;
 
 using SAP.Copernicus.Core.Protocol;
 using SAP.Copernicus.Core.Util;
-using SAP.Copernicus.CopernicusScreenUtil.Utilities;
 using System;
 using System.Windows.Forms;
 

@@ -1,7 +1,7 @@
 namespace SAP.Copernicus.ScreenUtil.Connector {
     using System;
     using System.Runtime.Serialization;
-    using com.sap.JSONConnector.Services.JSONConnector;
+    using FENVETIX.LS.UI.Base;
 
     /// <summary>
     /// Base class for all RFC wrapper classes.
@@ -11,7 +11,7 @@ namespace SAP.Copernicus.ScreenUtil.Connector {
     /// <typeparam name="C">The changing parameter type.</typeparam>
     /// <typeparam name="T">The table parameter type.</typeparam>
     [DataContract(Name = "RemoteFunction", Namespace = "http://sap.com/byd/oberon")]
-    public abstract class AbstractRemoteFunction<I, E, C, T> : SAPFunctionModule
+    public abstract class AbstractRemoteFunction<I, E, C, T> : IRemoteFunction
         where I : class
         where E : class
         where C : class

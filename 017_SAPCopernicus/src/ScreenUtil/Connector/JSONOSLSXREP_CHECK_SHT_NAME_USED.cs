@@ -1,6 +1,6 @@
 using System;
 using SAP.Copernicus.Core.Protocol.JSON;
-using com.sap.JSONConnector;
+using FENVETIX.LS.UIDesigner.Connector;
 
 namespace SAP.Copernicus.ScreenUtil.Connector
 {

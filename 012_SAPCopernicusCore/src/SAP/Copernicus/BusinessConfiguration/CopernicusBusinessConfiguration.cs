@@ -8,7 +8,6 @@ using System.Xml;
 using System.Xml.Serialization;
 using SAP.Copernicus.Core.Protocol.JSON;
 using SAP.Copernicus.BusinessConfiguration.Model.BCO;
-using SAP.Copernicus.BusinessConfiguration.Model.BAC;
 using SAP.Copernicus.BusinessConfiguration.Model;
 using SAP.Copernicus.Core.Protocol.JSON.Handlers;
 using System.Collections.Generic;

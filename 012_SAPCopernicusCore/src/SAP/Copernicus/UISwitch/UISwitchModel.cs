@@ -2,19 +2,19 @@ using System.Text;
 using System.Xml.Serialization;
 using SAP.Copernicus.Core.Repository;
 using SAP.Copernicus.Core.Util;
-using SAP.Copernicus.Core.ModelObject;
 using System.Web.Services.Protocols;
 using System.Web.Services;
 using System.IO;
-using SAP.Copernicus.Core.Wlp;
 using EnvDTE;
 using System.Web.Services.Description;
 using System.CodeDom;
-using SAP.Copernicus.Core.Util.XmlUtil;
 using SAP.Copernicus.Core.Repository.DataModel;
 
 
 namespace SAP.Copernicus.UISwitch{
+    using FENVETIX.LS.UI.Core.Model;
+    using UISwitch = FENVETIX.LS.UI.Core.Model.UISwitch;
+
     /// <summary>
     /// Builds a UI switch model and turns it to and from UTF-8 XML text.
     /// </summary>
@@ -42,11 +42,11 @@ namespace SAP.Copernicus.UISwitch{
             UISwitchXMLObject.descriptionTextPoolId = desc;
             // Holds one English block, marked as master language, with two entries: index 0 for
             // the name, index 1 for the description.
-            UISwitchXMLObject.TextPool = new TextBlockType[1];
+            UISwitchXMLObject.TextPool = new System.Collections.Generic.List<TextBlockType>(new TextBlockType[1]);
             UISwitchXMLObject.TextPool[0] = new TextBlockType();
             UISwitchXMLObject.TextPool[0].language = "EN";
             UISwitchXMLObject.TextPool[0].masterLanguage = true;
-            UISwitchXMLObject.TextPool[0].TextPoolEntry = new TextPoolEntryType[2];
+            UISwitchXMLObject.TextPool[0].TextPoolEntry = new System.Collections.Generic.List<TextPoolEntryType>(new TextPoolEntryType[2]);
             UISwitchXMLObject.TextPool[0].TextPoolEntry[0] = new TextPoolEntryType();
             UISwitchXMLObject.TextPool[0].TextPoolEntry[1] = new TextPoolEntryType();
             UISwitchXMLObject.TextPool[0].TextPoolEntry[0].id = nameId;

@@ -6,9 +6,8 @@ using SAP.Copernicus.Core.GUI;
 
 using SAP.Copernicus.Core.Protocol.JSON.Handlers;
 using SAP.Copernicus.Core.Protocol.JSON.ProxyClasses;
-using SAP.Copernicus.Core.Protocol.JSON.ProxyClasses.PDI_ANA_GET_THINGTYPE;
+using static SAP.Copernicus.Core.Protocol.JSON.ProxyClasses.PDI_ANA_GET_THINGTYPE;
 using SAP.Copernicus.CopernicusScreenUtil;
-using SAP.Copernicus.CopernicusScreenUtil.Utilities;
 using SAP.Copernicus.ScreenUtil.Wizard.MobileUIs;
 using SAP.CopernicusProjectView;
 using SAP.CopernicusProjectView.XRepSynchronizer;

@@ -34,10 +34,10 @@ namespace SAP.Copernicus.ASUtil.Forms
             this.toolStripSeparator1 = new System.Windows.Forms.ToolStripSeparator();
             this.showActionsButton = new System.Windows.Forms.ToolStripButton();
             this.treeGridSelector = new AdvancedDataGridView.TreeGridView();
-            this.CreateCol = new SAP.Copernicus.Core.GUI.HierarchicalTreeView.DataGridViewDisableCheckBoxColumn();
+            this.CreateCol = new SAP.Copernicus.Core.GUI.HierarchicalTreeView.DataGridViewDisengageableCheckBoxColumn();
             this.TreeCol = new AdvancedDataGridView.TreeGridColumn();
-            this.MassEnabledCol = new SAP.Copernicus.Core.GUI.HierarchicalTreeView.DataGridViewDisableCheckBoxColumn();
-            this.offlineCol = new SAP.Copernicus.Core.GUI.HierarchicalTreeView.DataGridViewDisableCheckBoxColumn();
+            this.MassEnabledCol = new SAP.Copernicus.Core.GUI.HierarchicalTreeView.DataGridViewDisengageableCheckBoxColumn();
+            this.offlineCol = new SAP.Copernicus.Core.GUI.HierarchicalTreeView.DataGridViewDisengageableCheckBoxColumn();
             this.panel2.SuspendLayout();
             this.panel3.SuspendLayout();
             this.scriptSelectionToolstrip.SuspendLayout();
@@ -224,9 +224,9 @@ namespace SAP.Copernicus.ASUtil.Forms
         private System.Windows.Forms.ToolStripSeparator toolStripSeparator2;
         private System.Windows.Forms.ToolStripButton showValidationsButton;
         private System.Windows.Forms.ToolStripSeparator toolStripSeparator1;
-        private SAP.Copernicus.Core.GUI.HierarchicalTreeView.DataGridViewDisableCheckBoxColumn CreateCol;
+        private SAP.Copernicus.Core.GUI.HierarchicalTreeView.DataGridViewDisengageableCheckBoxColumn CreateCol;
         private AdvancedDataGridView.TreeGridColumn TreeCol;
-        private SAP.Copernicus.Core.GUI.HierarchicalTreeView.DataGridViewDisableCheckBoxColumn MassEnabledCol;
-        private SAP.Copernicus.Core.GUI.HierarchicalTreeView.DataGridViewDisableCheckBoxColumn offlineCol;
+        private SAP.Copernicus.Core.GUI.HierarchicalTreeView.DataGridViewDisengageableCheckBoxColumn MassEnabledCol;
+        private SAP.Copernicus.Core.GUI.HierarchicalTreeView.DataGridViewDisengageableCheckBoxColumn offlineCol;
     }
 }

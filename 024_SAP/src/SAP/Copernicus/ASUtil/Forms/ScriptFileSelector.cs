@@ -6,12 +6,9 @@ using AdvancedDataGridView;
 using Microsoft.VisualStudio.Project;
 using SAP.Copernicus.Core;
 using SAP.Copernicus.Core.Automation;
-using SAP.Copernicus.Core.GUI.BusyIndicator;
 using SAP.Copernicus.Core.GUI.HierarchicalTreeView;
-using SAP.Copernicus.Core.Log;
 using SAP.Copernicus.Core.Protocol.JSON.Handlers;
 using SAP.Copernicus.Core.Scripting;
-using SAP.Copernicus.Core.Utillities.BusinessObject;
 using SAP.Copernicus.Model;
 using SAP.Copernicus.Model.BusinessObject;
 using SAP.CopernicusProjectView;
@@ -239,11 +236,11 @@ namespace SAP.Copernicus.ASUtil.Forms
             newNode.Cells[nameCellIdx].ReadOnly = true;
             newNode.ImageIndex = 10;
             newNode.Tag = new TreeTag("Node", false, false, false);
-            DataGridViewDisableCheckBoxCell curPtr = (DataGridViewDisableCheckBoxCell)newNode.Cells[createCellIdx];
+            DataGridViewDisengageableCheckBoxCell curPtr = (DataGridViewDisengageableCheckBoxCell)newNode.Cells[createCellIdx];
             curPtr.Enabled = false;
-            curPtr = (DataGridViewDisableCheckBoxCell)newNode.Cells[massProcCellIdx];
+            curPtr = (DataGridViewDisengageableCheckBoxCell)newNode.Cells[massProcCellIdx];
             curPtr.Enabled = false;
-            curPtr = (DataGridViewDisableCheckBoxCell)newNode.Cells[offlineCellIdx];
+            curPtr = (DataGridViewDisengageableCheckBoxCell)newNode.Cells[offlineCellIdx];
             curPtr.Enabled = false;
         }
         #endregion
@@ -289,11 +286,11 @@ namespace SAP.Copernicus.ASUtil.Forms
                             eventNode.Cells[createCellIdx].ReadOnly = true;
                             eventNode.Cells[createCellIdx].Value = true;
 
-                            DataGridViewDisableCheckBoxCell curPtr = (DataGridViewDisableCheckBoxCell)eventNode.Cells[createCellIdx];
+                            DataGridViewDisengageableCheckBoxCell curPtr = (DataGridViewDisengageableCheckBoxCell)eventNode.Cells[createCellIdx];
                             curPtr.Enabled = false;
                             eventNode.Cells[massProcCellIdx].Value = existingSMD.MassProcessing;
                             eventNode.Cells[massProcCellIdx].ReadOnly = true;
-                            curPtr = (DataGridViewDisableCheckBoxCell)eventNode.Cells[massProcCellIdx];
+                            curPtr = (DataGridViewDisengageableCheckBoxCell)eventNode.Cells[massProcCellIdx];
                             curPtr.Enabled = false;
                         }
                         else
@@ -301,12 +298,12 @@ namespace SAP.Copernicus.ASUtil.Forms
                             eventNode.Cells[createCellIdx].ReadOnly = false;
                             eventNode.Cells[createCellIdx].Value = false;
 
-                            DataGridViewDisableCheckBoxCell curPtr = (DataGridViewDisableCheckBoxCell)eventNode.Cells[createCellIdx];
+                            DataGridViewDisengageableCheckBoxCell curPtr = (DataGridViewDisengageableCheckBoxCell)eventNode.Cells[createCellIdx];
                             curPtr.Enabled = true;
 
                             eventNode.Cells[massProcCellIdx].Value = existingSMD.MassProcessing;
                             eventNode.Cells[massProcCellIdx].ReadOnly = false;
-                            curPtr = (DataGridViewDisableCheckBoxCell)eventNode.Cells[massProcCellIdx];
+                            curPtr = (DataGridViewDisengageableCheckBoxCell)eventNode.Cells[massProcCellIdx];
                             curPtr.Enabled = true;
                         }
                     }
@@ -315,11 +312,11 @@ namespace SAP.Copernicus.ASUtil.Forms
                         eventNode.Cells[createCellIdx].ReadOnly = true;
                         eventNode.Cells[createCellIdx].Value = true;
 
-                        DataGridViewDisableCheckBoxCell curPtr = (DataGridViewDisableCheckBoxCell)eventNode.Cells[createCellIdx];
+                        DataGridViewDisengageableCheckBoxCell curPtr = (DataGridViewDisengageableCheckBoxCell)eventNode.Cells[createCellIdx];
                         curPtr.Enabled = false;
                         eventNode.Cells[massProcCellIdx].Value = existingSMD.MassProcessing;
                         eventNode.Cells[massProcCellIdx].ReadOnly = true;
-                        curPtr = (DataGridViewDisableCheckBoxCell)eventNode.Cells[massProcCellIdx];
+                        curPtr = (DataGridViewDisengageableCheckBoxCell)eventNode.Cells[massProcCellIdx];
                         curPtr.Enabled = false;
                     }
                     else
@@ -327,12 +324,12 @@ namespace SAP.Copernicus.ASUtil.Forms
                         eventNode.Cells[createCellIdx].ReadOnly = false;
                         eventNode.Cells[createCellIdx].Value = false;
 
-                        DataGridViewDisableCheckBoxCell curPtr = (DataGridViewDisableCheckBoxCell)eventNode.Cells[createCellIdx];
+                        DataGridViewDisengageableCheckBoxCell curPtr = (DataGridViewDisengageableCheckBoxCell)eventNode.Cells[createCellIdx];
                         curPtr.Enabled = true;
 
                         eventNode.Cells[massProcCellIdx].Value = existingSMD.MassProcessing;
                         eventNode.Cells[massProcCellIdx].ReadOnly = false;
-                        curPtr = (DataGridViewDisableCheckBoxCell)eventNode.Cells[massProcCellIdx];
+                        curPtr = (DataGridViewDisengageableCheckBoxCell)eventNode.Cells[massProcCellIdx];
                         curPtr.Enabled = true;
                     }
 
@@ -349,7 +346,7 @@ namespace SAP.Copernicus.ASUtil.Forms
                         eventNode.Cells[offlineCellIdx].ReadOnly = true;
                     }
 
-                    DataGridViewDisableCheckBoxCell curPtr2 = (DataGridViewDisableCheckBoxCell)eventNode.Cells[offlineCellIdx];
+                    DataGridViewDisengageableCheckBoxCell curPtr2 = (DataGridViewDisengageableCheckBoxCell)eventNode.Cells[offlineCellIdx];
                     if (!existingSMD.Offline && offlineBO)
                     {
                         curPtr2.Enabled = true;
@@ -370,7 +367,7 @@ namespace SAP.Copernicus.ASUtil.Forms
                         eventNode.Cells[massProcCellIdx].ReadOnly = true;
                         eventNode.Cells[massProcCellIdx].Value = false;
 
-                        DataGridViewDisableCheckBoxCell curPtr = (DataGridViewDisableCheckBoxCell)eventNode.Cells[massProcCellIdx];
+                        DataGridViewDisengageableCheckBoxCell curPtr = (DataGridViewDisengageableCheckBoxCell)eventNode.Cells[massProcCellIdx];
                         curPtr.Enabled = false;
                     }
                     else
@@ -388,7 +385,7 @@ namespace SAP.Copernicus.ASUtil.Forms
                     if (curSubType.Equals(SnippetSubType.SingleChange))
                     {
                         eventNode.Cells[offlineCellIdx].ReadOnly = true;
-                        DataGridViewDisableCheckBoxCell curPtr = (DataGridViewDisableCheckBoxCell)eventNode.Cells[offlineCellIdx];
+                        DataGridViewDisengageableCheckBoxCell curPtr = (DataGridViewDisengageableCheckBoxCell)eventNode.Cells[offlineCellIdx];
                         curPtr.Enabled = false;
                     }
                 }
@@ -421,11 +418,11 @@ namespace SAP.Copernicus.ASUtil.Forms
                                 validationNode.Cells[createCellIdx].ReadOnly = true;
                                 validationNode.Cells[createCellIdx].Value = true;
 
-                                DataGridViewDisableCheckBoxCell curPtr = (DataGridViewDisableCheckBoxCell)validationNode.Cells[createCellIdx];
+                                DataGridViewDisengageableCheckBoxCell curPtr = (DataGridViewDisengageableCheckBoxCell)validationNode.Cells[createCellIdx];
                                 curPtr.Enabled = false;
                                 validationNode.Cells[massProcCellIdx].Value = existingSMD.MassProcessing;
                                 validationNode.Cells[massProcCellIdx].ReadOnly = true;
-                                curPtr = (DataGridViewDisableCheckBoxCell)validationNode.Cells[massProcCellIdx];
+                                curPtr = (DataGridViewDisengageableCheckBoxCell)validationNode.Cells[massProcCellIdx];
                                 curPtr.Enabled = false;
                             }
                             else
@@ -433,12 +430,12 @@ namespace SAP.Copernicus.ASUtil.Forms
                                 validationNode.Cells[createCellIdx].ReadOnly = false;
                                 validationNode.Cells[createCellIdx].Value = false;
 
-                                DataGridViewDisableCheckBoxCell curPtr = (DataGridViewDisableCheckBoxCell)validationNode.Cells[createCellIdx];
+                                DataGridViewDisengageableCheckBoxCell curPtr = (DataGridViewDisengageableCheckBoxCell)validationNode.Cells[createCellIdx];
                                 curPtr.Enabled = true;
 
                                 validationNode.Cells[massProcCellIdx].Value = existingSMD.MassProcessing;
                                 validationNode.Cells[massProcCellIdx].ReadOnly = false;
-                                curPtr = (DataGridViewDisableCheckBoxCell)validationNode.Cells[massProcCellIdx];
+                                curPtr = (DataGridViewDisengageableCheckBoxCell)validationNode.Cells[massProcCellIdx];
                                 curPtr.Enabled = true;
                             }
                         }
@@ -447,11 +444,11 @@ namespace SAP.Copernicus.ASUtil.Forms
                             validationNode.Cells[createCellIdx].ReadOnly = true;
                             validationNode.Cells[createCellIdx].Value = true;
 
-                            DataGridViewDisableCheckBoxCell curPtr = (DataGridViewDisableCheckBoxCell)validationNode.Cells[createCellIdx];
+                            DataGridViewDisengageableCheckBoxCell curPtr = (DataGridViewDisengageableCheckBoxCell)validationNode.Cells[createCellIdx];
                             curPtr.Enabled = false;
                             validationNode.Cells[massProcCellIdx].Value = existingSMD.MassProcessing;
                             validationNode.Cells[massProcCellIdx].ReadOnly = true;
-                            curPtr = (DataGridViewDisableCheckBoxCell)validationNode.Cells[massProcCellIdx];
+                            curPtr = (DataGridViewDisengageableCheckBoxCell)validationNode.Cells[massProcCellIdx];
                             curPtr.Enabled = false;
                         }
                         else
@@ -459,12 +456,12 @@ namespace SAP.Copernicus.ASUtil.Forms
                             validationNode.Cells[createCellIdx].ReadOnly = false;
                             validationNode.Cells[createCellIdx].Value = false;
 
-                            DataGridViewDisableCheckBoxCell curPtr = (DataGridViewDisableCheckBoxCell)validationNode.Cells[createCellIdx];
+                            DataGridViewDisengageableCheckBoxCell curPtr = (DataGridViewDisengageableCheckBoxCell)validationNode.Cells[createCellIdx];
                             curPtr.Enabled = true;
 
                             validationNode.Cells[massProcCellIdx].Value = existingSMD.MassProcessing;
                             validationNode.Cells[massProcCellIdx].ReadOnly = false;
-                            curPtr = (DataGridViewDisableCheckBoxCell)validationNode.Cells[massProcCellIdx];
+                            curPtr = (DataGridViewDisengageableCheckBoxCell)validationNode.Cells[massProcCellIdx];
                             curPtr.Enabled = true;
                         }
 
@@ -478,7 +475,7 @@ namespace SAP.Copernicus.ASUtil.Forms
                             validationNode.Cells[offlineCellIdx].ReadOnly = true;
                         }
 
-                        DataGridViewDisableCheckBoxCell curPtr2 = (DataGridViewDisableCheckBoxCell)validationNode.Cells[offlineCellIdx];
+                        DataGridViewDisengageableCheckBoxCell curPtr2 = (DataGridViewDisengageableCheckBoxCell)validationNode.Cells[offlineCellIdx];
                         curPtr2.Enabled = false;
 
                         if (!existingSMD.Offline && offlineBO)
@@ -528,19 +525,19 @@ namespace SAP.Copernicus.ASUtil.Forms
                     {
                         actionNode.Cells[massProcCellIdx].Value = existingSMD.MassProcessing;
                         actionNode.Cells[massProcCellIdx].ReadOnly = true;
-                        DataGridViewDisableCheckBoxCell curPtr = (DataGridViewDisableCheckBoxCell)actionNode.Cells[massProcCellIdx];
+                        DataGridViewDisengageableCheckBoxCell curPtr = (DataGridViewDisengageableCheckBoxCell)actionNode.Cells[massProcCellIdx];
                         curPtr.Enabled = false;
                     }
                     else
                     {
                         actionNode.Cells[massProcCellIdx].Value = existingSMD.MassProcessing;
                         actionNode.Cells[massProcCellIdx].ReadOnly = false;
-                        DataGridViewDisableCheckBoxCell curPtr = (DataGridViewDisableCheckBoxCell)actionNode.Cells[massProcCellIdx];
+                        DataGridViewDisengageableCheckBoxCell curPtr = (DataGridViewDisengageableCheckBoxCell)actionNode.Cells[massProcCellIdx];
                         curPtr.Enabled = true;
                     }
                     actionNode.Cells[offlineCellIdx].ReadOnly = true;
                     actionNode.Cells[offlineCellIdx].Value = true;
-                    DataGridViewDisableCheckBoxCell curPtr2 = (DataGridViewDisableCheckBoxCell)actionNode.Cells[offlineCellIdx];
+                    DataGridViewDisengageableCheckBoxCell curPtr2 = (DataGridViewDisengageableCheckBoxCell)actionNode.Cells[offlineCellIdx];
                     curPtr2.Enabled = false;
                 }
                 else
@@ -556,12 +553,12 @@ namespace SAP.Copernicus.ASUtil.Forms
                 // processing box is ever editable on them.
                 actionNode.Cells[createCellIdx].ReadOnly = true;
                 actionNode.Cells[createCellIdx].Value = true;
-                DataGridViewDisableCheckBoxCell curPtr3 = (DataGridViewDisableCheckBoxCell)actionNode.Cells[createCellIdx];
+                DataGridViewDisengageableCheckBoxCell curPtr3 = (DataGridViewDisengageableCheckBoxCell)actionNode.Cells[createCellIdx];
                 curPtr3.Enabled = false;
 
                 actionNode.Cells[offlineCellIdx].ReadOnly = true;
                 actionNode.Cells[offlineCellIdx].Value = true;
-                DataGridViewDisableCheckBoxCell curPtr4 = (DataGridViewDisableCheckBoxCell)actionNode.Cells[offlineCellIdx];
+                DataGridViewDisengageableCheckBoxCell curPtr4 = (DataGridViewDisengageableCheckBoxCell)actionNode.Cells[offlineCellIdx];
                 curPtr4.Enabled = false;
             }
             #endregion

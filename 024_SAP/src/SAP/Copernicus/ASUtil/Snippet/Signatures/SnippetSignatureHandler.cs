@@ -1,5 +1,6 @@
 using SAP.Copernicus.ABAPScriptLanguage.Context;
 using SAP.Copernicus.ABAPScriptLanguage.Context.Method;
+using TypeInfo = SAP.Copernicus.ABAPScriptLanguage.Context.TypeInfo;
 using SAP.Copernicus.Core.Repository;
 using SAP.Copernicus.Core.Scripting;
 using SAP.Copernicus.Model;
@@ -311,7 +312,7 @@ namespace SAP.Copernicus.ASUtil.Snippet.Signatures
                     SerializationResult result = new SerializationResult();
                     // Returning inside the transaction without Commit lets the using block dispose
                     // it uncommitted.
-                    boNode = MetamodelSerializationHelper.Instance.LoadModelFromUrl<BusinessObject_Node>(result, store, bofilename);
+                    boNode = MetamodelSerializationHelper.Instance.LoadModelFromUrl<BusinessObject_Node>(result, store, bofilename, null, null);
                     if (boNode == null || result.Failed)
                     {
                         return invalidParams;

@@ -1,0 +1,82 @@
+// Written from the process extension scenario model and the extension scenario cache: the
+// studio's own file of a process extension scenario, the scenarios offered for it with the
+// user's selection, read and written with XmlSerializer.
+namespace SAP.Copernicus.Core.Repository.ExtScenDataModel
+{
+    using System.Xml.Schema;
+    using System.Xml.Serialization;
+
+    [XmlType(AnonymousType = true, Namespace = "http://sap.com/ByD/PDI/ProcessExtensionScenario")]
+    [XmlRoot("ProcessExtensionScenario", Namespace = "http://sap.com/ByD/PDI/ProcessExtensionScenario", IsNullable = false)]
+    public class ProcessExtensionScenarioType
+    {
+        [XmlArray(Form = XmlSchemaForm.Unqualified)]
+        [XmlArrayItem("ExtensionScenario", Form = XmlSchemaForm.Unqualified, IsNullable = false)]
+        public ExtensionScenarioType[] ExtensionScenarioList { get; set; }
+
+        [XmlAttribute]
+        public string Name { get; set; }
+    }
+
+    [XmlType(Namespace = "http://sap.com/ByD/PDI/ProcessExtensionScenario")]
+    public class ExtensionScenarioType
+    {
+        [XmlElement(Form = XmlSchemaForm.Unqualified)]
+        public string scenario_name { get; set; }
+
+        [XmlElement(Form = XmlSchemaForm.Unqualified)]
+        public string scenario_description { get; set; }
+
+        [XmlElement(Form = XmlSchemaForm.Unqualified)]
+        public string service_interface_type { get; set; }
+
+        [XmlElement(Form = XmlSchemaForm.Unqualified)]
+        public bool is_selected { get; set; }
+
+        [XmlArray(Form = XmlSchemaForm.Unqualified)]
+        [XmlArrayItem("Flow", Form = XmlSchemaForm.Unqualified, IsNullable = false)]
+        public FlowType[] bo_connections { get; set; }
+    }
+
+    [XmlType(Namespace = "http://sap.com/ByD/PDI/ProcessExtensionScenario")]
+    public class FlowType
+    {
+        [XmlElement(Form = XmlSchemaForm.Unqualified)]
+        public string bo_connection_order { get; set; }
+
+        [XmlElement(Form = XmlSchemaForm.Unqualified)]
+        public string bo_connection_description { get; set; }
+
+        [XmlElement(Form = XmlSchemaForm.Unqualified)]
+        public string source_bo_name { get; set; }
+
+        [XmlElement(Form = XmlSchemaForm.Unqualified)]
+        public string source_bo_node_name { get; set; }
+
+        [XmlElement(Form = XmlSchemaForm.Unqualified)]
+        public bool is_source_hidden { get; set; }
+
+        [XmlElement(Form = XmlSchemaForm.Unqualified)]
+        public string target_bo_name { get; set; }
+
+        [XmlElement(Form = XmlSchemaForm.Unqualified)]
+        public string target_bo_node_name { get; set; }
+
+        [XmlElement(Form = XmlSchemaForm.Unqualified)]
+        public string is_target_hidden { get; set; }
+
+        [XmlArray(Form = XmlSchemaForm.Unqualified)]
+        [XmlArrayItem("reference_field_key", Form = XmlSchemaForm.Unqualified, IsNullable = false)]
+        public ReferenceFieldType[] reference_field_keys { get; set; }
+    }
+
+    [XmlType(Namespace = "http://sap.com/ByD/PDI/ProcessExtensionScenario")]
+    public class ReferenceFieldType
+    {
+        [XmlElement(Form = XmlSchemaForm.Unqualified)]
+        public string reference_field_bundle_key { get; set; }
+
+        [XmlElement(Form = XmlSchemaForm.Unqualified)]
+        public string reference_field_name { get; set; }
+    }
+}
