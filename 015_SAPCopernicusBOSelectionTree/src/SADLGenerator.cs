@@ -931,7 +931,7 @@ namespace SAP.Copernicus.BOSelectionTree
             if (!withoutNamespace)
             {
                 nameSpace = SAP.CopernicusProjectView.CopernicusProjectSystemUtil.GetNamespaceForSelectedProject();
-                xNSPrefix = RepositoryUtil.GetLocalABAPNamespacePrefix(nameSpace);
+                xNSPrefix = SAP.Copernicus.Core.Project.ProjectUtil.GetRuntimeNamespacePrefixForPartnerNamespace(nameSpace);
             }
             //
             // Replace '/' with '-' for a path name

@@ -1,6 +1,7 @@
 using System;
 using System.Security.Cryptography;
 using System.Text;
+using SAP.Copernicus.Core.Project;
 
 namespace SAP.Copernicus.Core.Util
 {
@@ -107,6 +108,62 @@ namespace SAP.Copernicus.Core.Util
                 }
                 return result.ToString();
             }
+        }
+    
+
+        /// <summary>
+        /// Longest proxy name when the caller names no limit.
+        /// </summary>
+        private const int MaxProxyNameLength = 30;
+
+        /// <summary>
+        /// The proxy name of a business object of a partner namespace: the namespace's runtime
+        /// prefix followed by the name in proxy form, at most 30 characters.
+        /// </summary>
+        public static string ConvertBONameToProxyName(string namespaceName, string boName)
+        {
+            return ConvertBONameToProxyName(namespaceName, boName, MaxProxyNameLength);
+        }
+
+        /// <summary>
+        /// As <see cref="ConvertBONameToProxyName(string, string)"/>, at most maxLength characters.
+        /// </summary>
+        public static string ConvertBONameToProxyName(string namespaceName, string boName, int maxLength)
+        {
+            string prefix = ProjectUtil.GetRuntimeNamespacePrefixForPartnerNamespace(namespaceName);
+            return GetProxyNameForName(prefix, null, boName, maxLength);
+        }
+
+        /// <summary>
+        /// The name in proxy form, at most 30 characters.
+        /// </summary>
+        public static string GetProxyNameForName(string name)
+        {
+            return GetProxyNameForName(null, null, name, MaxProxyNameLength);
+        }
+
+        /// <summary>
+        /// A proxy name made of the prefix, the name in proxy form (upper case; every character
+        /// other than a letter, a digit or '_' becomes '_') and the suffix. When that is longer
+        /// than maxLength, the name part is cut and ends in the hash of the whole name, so
+        /// different long names keep different proxy names.
+        /// </summary>
+        public static string GetProxyNameForName(string prefix, string suffix, string name, int maxLength)
+        {
+            prefix = prefix ?? string.Empty;
+            suffix = suffix ?? string.Empty;
+            StringBuilder core = new StringBuilder(name == null ? 0 : name.Length);
+            foreach (char c in (name ?? string.Empty).ToUpperInvariant())
+            {
+                core.Append((c >= 'A' && c <= 'Z') || (c >= '0' && c <= '9') || c == '_' ? c : '_');
+            }
+            int room = maxLength - prefix.Length - suffix.Length;
+            if (core.Length > room && room > HashStringLength)
+            {
+                core.Length = room - HashStringLength;
+                core.Append(GetHashFor(name, Encoding.UTF8));
+            }
+            return prefix + core.ToString() + suffix;
         }
     }
 }

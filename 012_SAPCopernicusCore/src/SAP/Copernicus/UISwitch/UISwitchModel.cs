@@ -26,7 +26,7 @@ namespace SAP.Copernicus.UISwitch{
         /// </summary>
         public UISwitch BuildUISwitchXMLObject(string SelectedProjectNameSpace, string UISwitchName, string UISwitchDescr)
         {
-            string namespacePrefix = RepositoryUtil.GetLocalABAPNamespacePrefix(SelectedProjectNameSpace);
+            string namespacePrefix = SAP.Copernicus.Core.Project.ProjectUtil.GetRuntimeNamespacePrefixForPartnerNamespace(SelectedProjectNameSpace);
             // Proxy names are limited to 32 characters; the description's proxy name comes from
             // the switch name plus "DESCRIPTION".
             string name = RepositoryUtil.GetProxyNameForName(namespacePrefix, null, UISwitchName, 32);
