@@ -605,6 +605,15 @@ namespace Microsoft.VisualStudio.Project
             return VSConstants.S_OK;
         }
 
+        private TokenProcessor fileTemplateProcessor;
+
+        /// <summary>The replacements made when an item template is copied.</summary>
+        public TokenProcessor FileTemplateProcessor
+        {
+            get { return this.fileTemplateProcessor ?? (this.fileTemplateProcessor = new TokenProcessor()); }
+            set { this.fileTemplateProcessor = value; }
+        }
+
         /// <summary>Copies a template file to a new item's place.</summary>
         public virtual void AddFileFromTemplate(string source, string target)
         {

@@ -14,22 +14,14 @@ using SAP.Copernicus.Core.Util;
 using SAP.CopernicusProjectView.XRepSynchronizer;
 using SAP.Copernicus.Core.Project;
 using SAP.Copernicus.Core.Repository;
-using SAP.CopernicusProjectView.Elements.References;
-using SAP.CopernicusProjectView.Constants;
-using SAP.CopernicusProjectView.DialogPages;
-using SAP.Copernicus.Core.PackageService.Base;
-using SAP.CopernicusProjectView.XRepSynchronizer.Model;
-using SAP.CopernicusProjectView.Abap;
 using System.Collections;
 using EnvDTE80;
 using SAP.Copernicus.Core.Scripting;
-using SAP.Copernicus.Core.Configuration;
 
 using SAP.Copernicus.Core;
 using SAP.Copernicus.Core.Protocol;
 using SAP.Copernicus.Core.Protocol.JSON.Handlers;
 using SAP.Copernicus.Core.Protocol.JSON.ProxyClasses;
-using SAP.Copernicus.Core.Repository.Lock;
 using System.Linq;
 
 namespace SAP.CopernicusProjectView
@@ -374,7 +366,7 @@ namespace SAP.CopernicusProjectView
                 String filePath = "\"" + CopernicusProjectSystemUtil.GetFilepathforSelectedNode() + "\"";
 
                 HierarchyNode selectedNode = CopernicusProjectSystemUtil.getSelectedNode();
-                CopernicusProject selectedProject = CopernicusProjectSystemUtil.getSelectedProject();
+                CopernicusProjectNode selectedProject = CopernicusProjectSystemUtil.getSelectedProject();
 
                 selectedProject.CheckOutNode(selectedNode);
 

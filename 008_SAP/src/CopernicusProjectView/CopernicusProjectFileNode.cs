@@ -1,6 +1,14 @@
 using System;
+using System.IO;
+using System.Linq;
+using System.Windows.Forms;
 using Microsoft.VisualStudio.Project;
 using Microsoft.VisualStudio.Shell.Interop;
+using SAP.Copernicus.Core.GUI;
+using SAP.Copernicus.Core.Protocol.JSON.Handlers;
+using SAP.Copernicus.Core.Protocol.JSON.ProxyClasses;
+using SAP.Copernicus.Core.Repository;
+using SAP.CopernicusProjectView.XRepSynchronizer;
 
 namespace SAP.CopernicusProjectView
 {
@@ -54,6 +62,45 @@ namespace SAP.CopernicusProjectView
         public bool isABSL()
         {
             return this.Url.EndsWith(".absl", StringComparison.OrdinalIgnoreCase);
+        }
+
+        /// <summary>
+        /// Whether the file may be deleted: in maintenance, a file that the shipped solution holds
+        /// only when its item type allows deletion in maintenance.
+        /// </summary>
+        public bool DecideDeleteCmdEnabledInMaintenanceMode()
+        {
+            if (XRepMapper.GetInstance().GetSolutionEditStatus() != XRepMapper.EditModes.InMaintenance)
+            {
+                return true;
+            }
+            if (!XRepSynchronizer.XRepSynchronizer.GetInstance().GetShippedSolutionFiles().Contains(Path.GetFileName(this.Url)))
+            {
+                return true;
+            }
+            PDI_PROJECT_ITEM item = RepositoryDataCache.GetInstance().QueryItem(ItemFeatureHandler.GetItemTypeFromXrepPath(this.Url), "");
+            return item != null && item.DEL_ALLOWED_IN_MAINT == "X";
+        }
+
+        /// <summary>
+        /// Starts the system's where-used extraction for the business object (the repository path
+        /// of its .bo file) that is to be deleted; the user is told when the job runs and reads the
+        /// list in the where-used tab.
+        /// </summary>
+        public void triggerWhereUsedForBO(string boXrepPath)
+        {
+            PDI_RI_S_MESSAGE[] messages;
+            string status, boName, boNodeName, cboDeleteEnabled;
+            ET_PATHS[] externalPaths;
+            new WhereUsedHandler().WhereUsedHandlerCall(this.ProjectMgr.GetProjectProperty("XRepSolution"), new IT_FIELDS[0], null, boXrepPath,
+                out messages, null, string.Empty, out status, out boName, out boNodeName, out externalPaths, out cboDeleteEnabled, "X");
+            if (status == "F" && messages != null && messages.Length > 0)
+            {
+                CopernicusMessageBox.Show(string.Join(Environment.NewLine, messages.Select(m => m.TEXT)), Resources.MsgBYD, MessageBoxButtons.OK, MessageBoxIcon.Error);
+                return;
+            }
+            CopernicusMessageBox.Show("Where-used list extraction is triggered in the background." + Environment.NewLine
+                + "To view the list, click the Refresh button in the Where-Used tab after a few seconds.", Resources.MsgBYD, MessageBoxButtons.OK, MessageBoxIcon.Information);
         }
     }
 }

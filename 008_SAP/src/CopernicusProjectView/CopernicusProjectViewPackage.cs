@@ -36,6 +36,14 @@ namespace SAP.CopernicusProjectView
             }
         }
 
+        /// <summary>Whether the open solution is a local (sandbox) one, for the dialogs to filter by.</summary>
+        public bool GlobalDialogFilterForLocalSolution { get; private set; }
+
+        public void SetGobalDialogFilterServcie(bool isLocalSolution)
+        {
+            this.GlobalDialogFilterForLocalSolution = isLocalSolution;
+        }
+
         protected override void Initialize()
         {
             base.Initialize();

@@ -32,7 +32,11 @@ namespace SAP.Copernicus.Core.Protocol
             /// <summary>
             /// An error occurred on server side
             /// </summary>
-            SERVER = 2
+            SERVER = 2,
+            /// <summary>
+            /// An error in the repository's content
+            /// </summary>
+            REPOSITORY = 3
         }
 
         private string details;

@@ -1,5 +1,4 @@
 using Microsoft.VisualStudio.Project;
-using SAP.Copernicus.Core.CopernicusSADL;
 using SAP.Copernicus.Core.Protocol.JSON.Handlers;
 using SAP.Copernicus.Core.Protocol.JSON.ProxyClasses;
 using SAP.Copernicus.Core.Util;

@@ -1,4 +1,11 @@
 using System;
+using System.Collections.Generic;
+using System.IO;
+using System.Linq;
+using System.Text;
+using SAP.Copernicus.Core.Protocol.JSON.Handlers;
+using SAP.Copernicus.Core.Protocol.JSON.XRep.ProxyClasses;
+using SAP.Copernicus.Core.Util;
 
 namespace SAP.CopernicusProjectView.XRepSynchronizer
 {
@@ -40,6 +47,14 @@ namespace SAP.CopernicusProjectView.XRepSynchronizer
         private string bcFolderXRepPath = string.Empty;
         private EditModes solutionEditStatus = EditModes.NONE;
         private string openSolutionStatus = string.Empty;
+        private string openSolutionDescription = string.Empty;
+        private string openSolutionCertificationStatus = string.Empty;
+
+        /// <summary>The open solution's type code, sub type, patch flag and key-user flag.</summary>
+        public string CurrentOpenSolutionType { get; private set; }
+        public string CurrentOpenSolutionSubType { get; private set; }
+        public bool CurrentOpenSolutionIsPatch { get; private set; }
+        public bool Iskeyusersoln { get; private set; }
 
         private XRepMapper()
         {
@@ -130,6 +145,205 @@ namespace SAP.CopernicusProjectView.XRepSynchronizer
             string rest = path.Substring(folder.Length).Replace(fromSeparator, toSeparator);
             mapped = toFolder.TrimEnd(toSeparator) + rest;
             return true;
+        }
+
+        public string GetOpenSolutionDescription()
+        {
+            return this.openSolutionDescription;
+        }
+
+        public string GetOpenSolutionCertificationStatus()
+        {
+            return this.openSolutionCertificationStatus;
+        }
+
+        /// <summary>
+        /// The solution's files may be changed while it is edited or in maintenance; a solution
+        /// open read-only, or none open, may not be changed.
+        /// </summary>
+        public bool IsSolutionEditable()
+        {
+            switch (this.solutionEditStatus)
+            {
+                case EditModes.ReadWrite:
+                case EditModes.Edit:
+                case EditModes.InMaintenance:
+                case EditModes.MAINTENANCE:
+                case EditModes.PATCH:
+                case EditModes.migrationEdit:
+                    return true;
+                default:
+                    return false;
+            }
+        }
+
+        // The mashup files of the solution lie below its project folder.
+        public string GetMashupRootFolderOnDisk()
+        {
+            return Path.Combine(this.projectFolderOnDisk, "Mashups\\Pipes");
+        }
+
+        public string GetServiceRootFolderOnDisk()
+        {
+            return Path.Combine(this.projectFolderOnDisk, "Mashups\\Services");
+        }
+
+        public string GetMashupPortBindingRootFolderOnDisk()
+        {
+            return Path.Combine(this.projectFolderOnDisk, "Mashups\\PortBindings");
+        }
+
+        /// <summary>
+        /// Saves the content under the local file's repository path, activating it when asked,
+        /// and keeps the attributes the repository returns. Returns the repository path.
+        /// </summary>
+        public string SaveLocalFileToXRep(string localFilePath, string content, bool retainLockAfterActivate, string shortId, bool doActivate)
+        {
+            return this.SaveLocalFileToXRep(localFilePath, content, null, retainLockAfterActivate, shortId, doActivate);
+        }
+
+        public string SaveLocalFileToXRep(string localFilePath, string content, IDictionary<string, string> attributes, bool retainLockAfterActivate = false, string shortId = null, bool doActivate = false)
+        {
+            string xrepPath = this.GetXrepPathforLocalFile(localFilePath);
+            IDictionary<string, string> newAttributes = new XRepHandler().CreateOrUpdate(xrepPath, content, doActivate, attributes ?? new Dictionary<string, string>(), retainLockAfterActivate, shortId);
+            XRepSynchronizer.GetInstance().StoreAttributesInmemory(localFilePath, newAttributes);
+            return xrepPath;
+        }
+
+        public string SaveAndActivateLocalFileInXRep(string localFilePath, string content, bool retainLockAfterActivate)
+        {
+            return this.SaveLocalFileToXRep(localFilePath, content, null, retainLockAfterActivate, null, true);
+        }
+
+        public string SaveAndActivateLocalFileInXRep(string localFilePath, string content, IDictionary<string, string> attributes, bool retainLockAfterActivate)
+        {
+            return this.SaveLocalFileToXRep(localFilePath, content, attributes, retainLockAfterActivate, null, true);
+        }
+
+        /// <summary>
+        /// Writes the file on disk in the given encoding (UTF-8 when none is given) and then into
+        /// the repository. Returns the repository path.
+        /// </summary>
+        public string CreateFileonDiskAndXRep(string localFilePath, string content, Encoding encoding)
+        {
+            return this.CreateFileonDiskAndXRep(localFilePath, content, null, encoding);
+        }
+
+        public string CreateFileonDiskAndXRep(string localFilePath, string content, IDictionary<string, string> attributes, Encoding encoding = null, bool retainLockAfterActivate = false, string shortId = null, bool doActivate = false)
+        {
+            Directory.CreateDirectory(Path.GetDirectoryName(Path.GetFullPath(localFilePath)));
+            LocalFileHandler.MakeFileWriteable(localFilePath);
+            File.WriteAllText(localFilePath, content ?? string.Empty, encoding ?? new UTF8Encoding(false));
+            return this.SaveLocalFileToXRep(localFilePath, content, attributes, retainLockAfterActivate, shortId, doActivate);
+        }
+
+        /// <summary>
+        /// Activates the file's saved version in the repository and keeps the attributes it then has.
+        /// </summary>
+        public void ActivateFileInXRep(string localFilePath, bool retainLockAfterActivate = false)
+        {
+            IDictionary<string, string> newAttributes = new XRepHandler().Activate(this.GetXrepPathforLocalFile(localFilePath), retainLockAfterActivate);
+            if (newAttributes != null && newAttributes.Count > 0)
+            {
+                XRepSynchronizer.GetInstance().StoreAttributesInmemory(localFilePath, newAttributes);
+            }
+        }
+
+        /// <summary>
+        /// Reads the repository's version of the local file and compares it with the file on disk.
+        /// </summary>
+        public XRepFileComparisonResult IsFileInXRepDifferent(string localFilePath, out string xrepContent, out IDictionary<string, string> attributes)
+        {
+            if (!new XRepHandler().Read(this.GetXrepPathforLocalFile(localFilePath), out xrepContent, out attributes) || xrepContent == null)
+            {
+                return XRepFileComparisonResult.DoesNotExist;
+            }
+            if (!File.Exists(localFilePath) || LocalFileHandler.ReadFileFromDisk(localFilePath) != xrepContent)
+            {
+                return XRepFileComparisonResult.Different;
+            }
+            return XRepFileComparisonResult.Same;
+        }
+
+        /// <summary>
+        /// Writes the repository's content over the local file, keeping its read-only state (a
+        /// new file is read-only until it is checked out), and keeps the attributes.
+        /// </summary>
+        public bool UpdateFileonDisk(string localFilePath, string content, IDictionary<string, string> attributes)
+        {
+            if (content == null)
+            {
+                return false;
+            }
+            FileInfo info = new FileInfo(localFilePath);
+            bool writeable = info.Exists && !info.IsReadOnly;
+            LocalFileHandler.CreateOrUpdateFileOnDisk(content, localFilePath, writeable);
+            if (attributes != null)
+            {
+                XRepSynchronizer.GetInstance().StoreAttributesInmemory(localFilePath, attributes);
+            }
+            return true;
+        }
+
+        /// <summary>
+        /// Brings the open solution's local files up to date with the repository: every file of
+        /// the project and business configuration folders whose content differs is written again
+        /// and its attributes are kept. The split-activation flag keeps the files locked by the
+        /// user writeable.
+        /// </summary>
+        public void RefreshSolution(bool isSplitActivate)
+        {
+            XRepHandler handler = new XRepHandler();
+            ICollection<string> lockedByUser = isSplitActivate ? this.GetLockedFilesOfUser(handler) : new List<string>();
+            foreach (string folder in new[] { this.projectFolderXRepPath, this.bcFolderXRepPath })
+            {
+                if (string.IsNullOrEmpty(folder))
+                {
+                    continue;
+                }
+                IDictionary<string, IDictionary<string, string>> attributesOfFiles;
+                List<string> paths;
+                handler.ListContentwithAttributes(folder, false, out attributesOfFiles, out paths);
+                foreach (string xrepPath in paths)
+                {
+                    string localPath = this.GetLocalPathforXRepProjectEntities(xrepPath);
+                    string content;
+                    IDictionary<string, string> attributes;
+                    if (this.IsFileInXRepDifferent(localPath, out content, out attributes) == XRepFileComparisonResult.Different)
+                    {
+                        this.UpdateFileonDisk(localPath, content, attributes);
+                    }
+                    else if (attributes != null)
+                    {
+                        XRepSynchronizer.GetInstance().StoreAttributesInmemory(localPath, attributes);
+                    }
+                    if (lockedByUser.Contains(xrepPath))
+                    {
+                        LocalFileHandler.MakeFileWriteable(localPath);
+                    }
+                }
+            }
+        }
+
+        private ICollection<string> GetLockedFilesOfUser(XRepHandler handler)
+        {
+            string[] folders = new[] { this.projectFolderXRepPath, this.bcFolderXRepPath }.Where(f => !string.IsNullOrEmpty(f)).ToArray();
+            return folders.Length == 0 ? new List<string>() : handler.GetListOfLocksForLoggedInUser(folders);
+        }
+
+        /// <summary>
+        /// The repository locks on the open solution's files, keyed by repository path.
+        /// </summary>
+        public IDictionary<string, PDI_RI_S_XREP_LOCK> GetListOfLocksForUserInCurrentProject()
+        {
+            Dictionary<string, PDI_RI_S_XREP_LOCK> locks = new Dictionary<string, PDI_RI_S_XREP_LOCK>();
+            string[] folders = new[] { this.projectFolderXRepPath, this.bcFolderXRepPath }.Where(f => !string.IsNullOrEmpty(f)).ToArray();
+            PDI_RI_S_XREP_LOCK[] found = folders.Length == 0 ? null : new XRepHandler().GetListOfLocks(folders);
+            foreach (PDI_RI_S_XREP_LOCK fileLock in found ?? new PDI_RI_S_XREP_LOCK[0])
+            {
+                locks[fileLock.FILEPATH] = fileLock;
+            }
+            return locks;
         }
     }
 }

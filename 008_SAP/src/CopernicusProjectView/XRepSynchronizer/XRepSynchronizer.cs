@@ -1,5 +1,8 @@
 using System;
 using System.Collections.Generic;
+using System.Linq;
+using SAP.Copernicus.Core.Protocol.JSON.Handlers;
+using SAP.CopernicusProjectView.EntityUsageIndex;
 
 namespace SAP.CopernicusProjectView.XRepSynchronizer
 {
@@ -67,6 +70,64 @@ namespace SAP.CopernicusProjectView.XRepSynchronizer
             {
                 this.fileAttributes.Remove(localFilePath);
             }
+        }
+
+        private List<string> shippedSolutionFiles;
+
+        /// <summary>
+        /// The names of the files that the last shipped version of the open solution holds, read
+        /// once from the repository.
+        /// </summary>
+        public ICollection<string> GetShippedSolutionFiles()
+        {
+            if (this.shippedSolutionFiles == null)
+            {
+                string projectFolder = XRepMapper.GetInstance().GetProjectFolderXRepPath();
+                if (string.IsNullOrEmpty(projectFolder))
+                {
+                    return new List<string>();
+                }
+                IDictionary<string, IDictionary<string, string>> attributesOfFiles;
+                List<string> paths;
+                new XRepHandler().ListContentwithAttributes(projectFolder, true, out attributesOfFiles, out paths);
+                this.shippedSolutionFiles = paths.Select(path => path.Substring(path.LastIndexOf('/') + 1)).ToList();
+            }
+            return this.shippedSolutionFiles;
+        }
+
+        /// <summary>
+        /// Replaces the usage attributes kept for the file by the given ones.
+        /// </summary>
+        public void UpdateUsageAttributesInMemory(string localFilePath, IDictionary<string, string> usageAttributes)
+        {
+            IDictionary<string, string> attributes = this.RemoveAttributes(localFilePath, EntityUsageUpdationService.UsageAttributePrefix);
+            foreach (KeyValuePair<string, string> usage in usageAttributes)
+            {
+                attributes[usage.Key] = usage.Value;
+            }
+        }
+
+        /// <summary>
+        /// Forgets the text attributes kept for the file.
+        /// </summary>
+        public void RemoveOldTextAttibutesInMemory(string localFilePath)
+        {
+            this.RemoveAttributes(localFilePath, TextCollector.TextAttributePrefix);
+        }
+
+        private IDictionary<string, string> RemoveAttributes(string localFilePath, string keyPrefix)
+        {
+            IDictionary<string, string> attributes;
+            if (!this.fileAttributes.TryGetValue(localFilePath, out attributes))
+            {
+                attributes = new Dictionary<string, string>();
+                this.fileAttributes[localFilePath] = attributes;
+            }
+            foreach (string key in attributes.Keys.Where(k => k.StartsWith(keyPrefix, StringComparison.Ordinal)).ToList())
+            {
+                attributes.Remove(key);
+            }
+            return attributes;
         }
     }
 }

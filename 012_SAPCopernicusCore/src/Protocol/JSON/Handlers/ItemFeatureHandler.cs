@@ -50,6 +50,26 @@ namespace SAP.Copernicus.Core.Protocol.JSON.Handlers
             }
         }
 
+        /// <summary>
+        /// The project item type of a file: its extension without the dot ("bo" for "/X/SRC/Order.bo").
+        /// </summary>
+        public static string GetItemTypeFromXrepPath(string path)
+        {
+            string name = path.Substring(Math.Max(path.LastIndexOf('/'), path.LastIndexOf('\\')) + 1);
+            return name.Substring(name.LastIndexOf('.') + 1);
+        }
+
+        /// <summary>
+        /// The description of a file's project item type as the system lists it; the type itself
+        /// when the system lists none.
+        /// </summary>
+        public static string GetItemDescriptionFromXrepPath(string path)
+        {
+            string itemType = GetItemTypeFromXrepPath(path);
+            PDI_PROJECT_ITEM item = SAP.Copernicus.Core.Repository.RepositoryDataCache.GetInstance().QueryItem(itemType, "");
+            return item != null && !string.IsNullOrEmpty(item.DESCRIPTION) ? item.DESCRIPTION : itemType;
+        }
+
         /// <summary>True when the restriction of this key is switched on ("X").</summary>
         public bool checkRestriction(string key)
         {

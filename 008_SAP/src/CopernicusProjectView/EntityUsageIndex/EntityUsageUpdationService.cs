@@ -1,0 +1,46 @@
+using System.Collections.Generic;
+using SAP.Copernicus.Core.Repository.EntityUsageIndex;
+using SAP.CopernicusProjectView.XRepSynchronizer;
+
+namespace SAP.CopernicusProjectView.EntityUsageIndex
+{
+    /// <summary>
+    /// Turns the usages recorded for a saved file into the usage attributes saved with it: one
+    /// attribute per used entity (its usage kind and name) and one per used file (its repository path).
+    /// </summary>
+    public class EntityUsageUpdationService
+    {
+        /// <summary>The start of every usage attribute's name.</summary>
+        public const string UsageAttributePrefix = "USG_";
+
+        private static EntityUsageUpdationService instance;
+
+        private EntityUsageUpdationService()
+        {
+        }
+
+        public static EntityUsageUpdationService GetInstance()
+        {
+            if (instance == null)
+            {
+                instance = new EntityUsageUpdationService();
+            }
+            return instance;
+        }
+
+        public IDictionary<string, string> GetUsageAttributes(string fileName, IList<EntityUsageInfo> entityUsages, IList<string> usedFileNames)
+        {
+            Dictionary<string, string> attributes = new Dictionary<string, string>();
+            for (int i = 0; i < entityUsages.Count; i++)
+            {
+                attributes[UsageAttributePrefix + "ENTITY_" + (i + 1)] = entityUsages[i].UsageType + "|" + entityUsages[i].TargetName;
+            }
+            XRepMapper mapper = XRepMapper.GetInstance();
+            for (int i = 0; i < usedFileNames.Count; i++)
+            {
+                attributes[UsageAttributePrefix + "FILE_" + (i + 1)] = mapper.GetXrepPathforLocalFile(usedFileNames[i]);
+            }
+            return attributes;
+        }
+    }
+}
