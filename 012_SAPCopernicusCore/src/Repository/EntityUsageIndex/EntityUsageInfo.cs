@@ -1,12 +1,8 @@
-using System;
-
+// Written from the usage index collector and the providers that record usages: one entity that
+// a file uses, named by its target name, with the kind of usage. Two usages of the same target
+// and kind are equal, so the collector's sets keep one of them.
 namespace SAP.Copernicus.Core.Repository.EntityUsageIndex
 {
-    /// <summary>
-    /// One use of a repository entity (a business object, node, data type, ...) by a source
-    /// file, as the compilers record it. Two records of the same entity and kind are equal, so a
-    /// file's usage set keeps one of them.
-    /// </summary>
     public class EntityUsageInfo
     {
         public EntityUsageInfo(string targetName, EntityUsageType usageType)
@@ -22,12 +18,12 @@ namespace SAP.Copernicus.Core.Repository.EntityUsageIndex
         public override bool Equals(object obj)
         {
             EntityUsageInfo other = obj as EntityUsageInfo;
-            return other != null && other.UsageType == this.UsageType && string.Equals(other.TargetName, this.TargetName, StringComparison.Ordinal);
+            return other != null && other.UsageType == this.UsageType && string.Equals(other.TargetName, this.TargetName);
         }
 
         public override int GetHashCode()
         {
-            return (this.TargetName ?? string.Empty).GetHashCode() ^ this.UsageType.GetHashCode();
+            return (this.TargetName == null ? 0 : this.TargetName.GetHashCode()) ^ this.UsageType.GetHashCode();
         }
     }
 }
