@@ -283,7 +283,7 @@ namespace SAP.Copernicus
                   }                  
               }
 
-            CopernicusPackage CopernicusPackage = VSPackageUtil.ServiceProvider as CopernicusPackage;
+            Microsoft.VisualStudio.Shell.Package CopernicusPackage = VSPackageUtil.ServiceProvider as Microsoft.VisualStudio.Shell.Package;
             // With loadRepositoryView false no window is created here, so signing off finds the
             // pane only if it was opened before; otherwise NotSupportedException is thrown.
             ToolWindowPane window = CopernicusPackage.FindToolWindow(typeof(RepositoryViewWindow), 0, false);
@@ -498,6 +498,141 @@ namespace SAP.Copernicus
             foreach (KeyValuePair<String, List<String>> entry in xrepPathsByExtension)
             {
                 xRepHandler.ActivateContent(ContentTypeMapping.fromExtn(entry.Key).ToString(), entry.Value.ToArray());
+            }
+        }
+
+        /// <summary>
+        /// Checks the open solution; with background mode on, the check runs as a background job.
+        /// </summary>
+        public static void CheckSolutionItems(Object sender, EventArgs e)
+        {
+            CheckOpenSolution(false);
+        }
+
+        /// <summary>
+        /// Checks the open solution together with its generated runtime artifacts.
+        /// </summary>
+        public static void CheckSolutionItemsAndRuntime(Object sender, EventArgs e)
+        {
+            CheckOpenSolution(true);
+        }
+
+        private static void CheckOpenSolution(bool checkRuntime)
+        {
+            IDictionary<string, List<string>> usageErrorList;
+            if (background_mode_on)
+            {
+                solutionHandler.CheckInBackgroundMode(ProjectUtil.GetOpenSolutionName(), out usageErrorList, checkRuntime, background_mode_on);
+            }
+            else
+            {
+                solutionHandler.CheckSolution(ProjectUtil.GetOpenSolutionName(), out usageErrorList, checkRuntime);
+            }
+        }
+
+        public static void Displaylogs(Object sender, EventArgs e)
+        {
+            solutionHandler.DisplayLogs(ProjectUtil.GetOpenSolutionName());
+        }
+
+        /// <summary>
+        /// Deploys the business configuration of the selected project, as the business
+        /// configuration node does.
+        /// </summary>
+        public static void DeployBC(Object sender, EventArgs e)
+        {
+            BusinessConfigurationHandler conf = new BusinessConfigurationHandler();
+            conf.deployBusinessConfiguration(CopernicusProjectSystemUtil.getSelectedProject().Projectlabel, Connection.getInstance().GetXRepSessionID(), false);
+        }
+
+        /// <summary>
+        /// Activates the selected item alone.
+        /// </summary>
+        public static void ActivateContent(Object sender, EventArgs e)
+        {
+            String filePath, xRepPath, contentType;
+            GetFileSpecFromNode(CopernicusProjectSystemUtil.getSelectedNode(), out filePath, out xRepPath, out contentType);
+            new XRepHandler().ActivateContent(contentType, xRepPath);
+        }
+
+        /// <summary>
+        /// Opens the selected form template in the form designer after checking it out, as the
+        /// dependent file node does for .xdp files.
+        /// </summary>
+        public static void OpenAdobeDesigner(Object sender, EventArgs e)
+        {
+            String filePath = "\"" + CopernicusProjectSystemUtil.GetFilepathforSelectedNode() + "\"";
+            CopernicusProjectSystemUtil.getSelectedProject().CheckOutNode(CopernicusProjectSystemUtil.getSelectedNode());
+            ExternalApplication.LaunchAdobeDesigner(filePath);
+        }
+
+        public static void CreateUI(Object sender, EventArgs e)
+        {
+            if (!CopernicusProjectSystemUtil.HandleProjectOutOfSync())
+            {
+                return;
+            }
+            // The wizard takes the business object from the selected node.
+            global::SAP.Copernicus.Core.CreateScreenWizard.CreateScreenWizard createScreenWizard = new global::SAP.Copernicus.Core.CreateScreenWizard.CreateScreenWizard();
+            createScreenWizard.ShowDialog();
+        }
+
+        /// <summary>
+        /// Creates the thing type reference file (name.bott) of the selected business object; its
+        /// main thing type is chosen in the file's editor.
+        /// </summary>
+        public static void CreateTTReference(Object sender, EventArgs e)
+        {
+            if (!CopernicusProjectSystemUtil.HandleProjectOutOfSync())
+            {
+                return;
+            }
+            String boName = CopernicusProjectSystemUtil.getSelectedNodeName().Replace(".bo", "");
+            global::SAP.Copernicus.ScreenUtil.Wizard.TTReferenceWizard.TTReferenceHelper ttRefHelper = new global::SAP.Copernicus.ScreenUtil.Wizard.TTReferenceWizard.TTReferenceHelper();
+            if (ttRefHelper.CheckDoesFileExist(boName, ".bott"))
+            {
+                return;
+            }
+            global::SAP.Copernicus.ScreenUtil.Wizard.TTReferenceWizard.TTReferenceModel model = new global::SAP.Copernicus.ScreenUtil.Wizard.TTReferenceWizard.TTReferenceModel();
+            String content = model.ConvertXMLObjectToXMLString(model.BuildTTReferenceXMLObject(boName, "", CopernicusProjectSystemUtil.GetNamespaceForSelectedProject()));
+            ttRefHelper.CreateFile(boName, content);
+        }
+
+        public static void SwitchKeyUser(Object sender, EventArgs e)
+        {
+            string userClassification;
+            string intendedKeyUser;
+            CopernicusProjectSystemUtil.SwitchKeyUser(out userClassification, out intendedKeyUser);
+        }
+
+        /// <summary>
+        /// Updates the key user authorizations of the open solution; the server's messages go to
+        /// the error list, as for the key user switch.
+        /// </summary>
+        public static void UpdateAccessRights(Object sender, EventArgs e)
+        {
+            Core.Protocol.JSON.ProxyClasses.PDI_RI_S_MESSAGE[] messages;
+            string EV_SUCCESS;
+            solutionHandler.UpdateAccessRights(CopernicusProjectSystemUtil.GetCurrentSolutionName(), out messages, out EV_SUCCESS);
+            List<Core.ErrorList.Task> tasks = new List<Core.ErrorList.Task>();
+            foreach (Core.Protocol.JSON.ProxyClasses.PDI_RI_S_MESSAGE item in messages)
+            {
+                tasks.Add(new Core.ErrorList.Task(item.TEXT, Core.ErrorList.Origin.Other, Core.ErrorList.Severity.Information, null));
+            }
+            Core.ErrorList.ErrorSink.Instance.AddTasks(tasks);
+        }
+
+        /// <summary>
+        /// Opens the dialog that generates a multi-customer solution's installation key, once the
+        /// quality review allows it.
+        /// </summary>
+        public static void MCGetInstallationKey(Object sender, EventArgs e)
+        {
+            String generationNamespace = CopernicusProjectSystemUtil.GetNamespaceForSelectedProject();
+            if (new OneOff.MultiCustomer.McInstallationKey().isCreationPossible(generationNamespace))
+            {
+                OneOff.MultiCustomer.McCreateInstallationKeyDialog dialog = new OneOff.MultiCustomer.McCreateInstallationKeyDialog(null, generationNamespace);
+                dialog.ShowDialog();
             }
         }
   

@@ -797,6 +797,30 @@ namespace SAP.Copernicus
             return false;
         }
         /// <summary>
+        /// Check-out is offered for a selected item that the user has not checked out yet.
+        /// </summary>
+        private static bool IsCheckoutEnabled()
+        {
+            return CopernicusProjectSystemUtil.getSelectedProject().IsLocked(CopernicusProjectSystemUtil.getSelectedNode().Url) != LockStatus.LockedByMe;
+        }
+
+        /// <summary>
+        /// Check-in is offered for a selected item that the user has checked out.
+        /// </summary>
+        private static bool IsCheckinEnabled()
+        {
+            return CopernicusProjectSystemUtil.getSelectedProject().IsLocked(CopernicusProjectSystemUtil.getSelectedNode().Url) == LockStatus.LockedByMe;
+        }
+
+        /// <summary>
+        /// True when the selected item's activation status says its runtime objects are up to date.
+        /// </summary>
+        private static bool isSelectedObjectsRuntimeObjectUptoDate()
+        {
+            CopernicusFileNodeProperties fileProperties = CopernicusProjectSystemUtil.getSelectedNode().NodeProperties as CopernicusFileNodeProperties;
+            return fileProperties != null && fileProperties.ActivationStatus == "Runtime objects up to date";
+        }
+        /// <summary>
         /// Sets the status of the commands of the Work on collections folder
         /// </summary>
         /// <param name="command">Reference to the command</param>
