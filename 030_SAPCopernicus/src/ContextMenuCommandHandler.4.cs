@@ -598,6 +598,16 @@ namespace SAP.Copernicus
             ttRefHelper.CreateFile(boName, content);
         }
 
+        /// <summary>
+        /// Creates the authorization file (.wsauth) of the selected web service; the wizard reads
+        /// the service's operations from the selected file.
+        /// </summary>
+        public static void CreateWsAuthFile(Object sender, EventArgs e)
+        {
+            global::SAP.Copernicus.BOXSGeneration.ExternalUIEditor.Wizard.CreateExtUIWizard createExtUIWizard = new global::SAP.Copernicus.BOXSGeneration.ExternalUIEditor.Wizard.CreateExtUIWizard();
+            createExtUIWizard.ShowDialog();
+        }
+
         public static void SwitchKeyUser(Object sender, EventArgs e)
         {
             string userClassification;
