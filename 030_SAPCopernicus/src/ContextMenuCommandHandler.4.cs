@@ -578,27 +578,6 @@ namespace SAP.Copernicus
         }
 
         /// <summary>
-        /// Creates the thing type reference file (name.bott) of the selected business object; its
-        /// main thing type is chosen in the file's editor.
-        /// </summary>
-        public static void CreateTTReference(Object sender, EventArgs e)
-        {
-            if (!CopernicusProjectSystemUtil.HandleProjectOutOfSync())
-            {
-                return;
-            }
-            String boName = CopernicusProjectSystemUtil.getSelectedNodeName().Replace(".bo", "");
-            global::SAP.Copernicus.ScreenUtil.Wizard.TTReferenceWizard.TTReferenceHelper ttRefHelper = new global::SAP.Copernicus.ScreenUtil.Wizard.TTReferenceWizard.TTReferenceHelper();
-            if (ttRefHelper.CheckDoesFileExist(boName, ".bott"))
-            {
-                return;
-            }
-            global::SAP.Copernicus.ScreenUtil.Wizard.TTReferenceWizard.TTReferenceModel model = new global::SAP.Copernicus.ScreenUtil.Wizard.TTReferenceWizard.TTReferenceModel();
-            String content = model.ConvertXMLObjectToXMLString(model.BuildTTReferenceXMLObject(boName, "", CopernicusProjectSystemUtil.GetNamespaceForSelectedProject()));
-            ttRefHelper.CreateFile(boName, content);
-        }
-
-        /// <summary>
         /// Creates the authorization file (.wsauth) of the selected web service; the wizard reads
         /// the service's operations from the selected file.
         /// </summary>
