@@ -6,7 +6,7 @@ using FENVETIX.LS.UI.Checkmate.Core.Handlers;
 using FENVETIX.LS.UI.Checkmate.Core;
 using System.Xml.Linq;
 using FENVETIX.LS.UI.Checkmate.Core.Libraries;
-using FENVETIX.LS.UI.Checkmate.Core.Engine;
+using static FENVETIX.LS.UI.Checkmate.Core.Engine;
 namespace FENVETIX.LS.UI.Checkmate.Core.Facades {
     public class OnlineCheckmateFacade : CheckmateFacade {
         public bool isCheckMateForAdoption;
