@@ -11,6 +11,7 @@ namespace FENVETIX.LS.UI.Checkmate.Checks.Consistency {
     /// defined more than once within the component's Implementation.
     /// </summary>
     public class SAP_0903_ExistenceOfDefaultSetEventHandler : Handler, IHandlerXDOM, IHandler {
+        private const string DEF_uxcont = "{http://www.sap.com/a1s/cd/oberon/uxcontroller-1.0}";
         private const string LN_DefaultSet = "DefaultSet";
         private const string AT_onSelect = "onSelect";
         private const string LN_EventHandler = "EventHandler";

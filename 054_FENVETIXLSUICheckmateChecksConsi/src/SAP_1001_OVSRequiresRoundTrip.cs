@@ -12,6 +12,7 @@ namespace FENVETIX.LS.UI.Checkmate.Checks.Consistency {
     /// requiresRoundtrip="true".
     /// </summary>
     public class SAP_1001_OVSRequiresRoundTrip : Handler, IHandlerXDOM, IHandler {
+        private const string DEF_uxview = "{http://www.sap.com/a1s/cd/oberon/uxview-1.0}";
         private XElement localUIComponent;
 
         public List<XElement> fetchEntities(XElement uiComponent) {

@@ -10,6 +10,7 @@ namespace FENVETIX.LS.UI.Checkmate.Checks.Consistency {
     /// Checks that bound DataFields' code lists carry the attributes their type needs.
     /// </summary>
     public class SAP_1010_CheckCodelistsWithoutTypeName : Handler, IHandlerXDOM, IHandler {
+        private const string DEF_uxcont = "{http://www.sap.com/a1s/cd/oberon/uxcontroller-1.0}";
         public List<XElement> fetchEntities(XElement uiComponentXDOM) {
             if (uiComponentXDOM == null) {
                 throw new ArgumentNullException("Parameter 'uiComponentXDOM' must not be null.");

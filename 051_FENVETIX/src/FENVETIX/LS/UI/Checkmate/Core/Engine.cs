@@ -102,7 +102,7 @@ namespace FENVETIX.LS.UI.Checkmate.Core
             targetUser = TargetUserType.SAP;
 
             var dtMode = LoginManager.Instance.DTMode;
-            if (dtMode == DTModes.PARTNER)
+            if (dtMode == DTModes.Partner)
                 targetUser = TargetUserType.DEFAULT_PARTNER;
 
             tofTData = TofTReportingData.Instance;
@@ -112,7 +112,7 @@ namespace FENVETIX.LS.UI.Checkmate.Core
         public Engine(bool loggingEnabled)
         {
             var dtMode = LoginManager.Instance.DTMode;
-            if (dtMode == DTModes.PARTNER)
+            if (dtMode == DTModes.Partner)
                 targetUser = TargetUserType.DEFAULT_PARTNER;
             else
                 targetUser = TargetUserType.SAP;
@@ -126,7 +126,7 @@ namespace FENVETIX.LS.UI.Checkmate.Core
         public Engine(bool loggingEnabled, string defaultRepositoryFolder)
         {
             var dtMode = LoginManager.Instance.DTMode;
-            if (dtMode == DTModes.PARTNER)
+            if (dtMode == DTModes.Partner)
                 targetUser = TargetUserType.DEFAULT_PARTNER;
             else
                 targetUser = TargetUserType.SAP;
@@ -493,7 +493,7 @@ namespace FENVETIX.LS.UI.Checkmate.Core
                 // products, the current product, or a product with an empty name.
                 if (curProvider == provider && curUseCase == useCase && curStatus == status && entry.Value.containsTargetUser(this.targetUser))
                 {
-                    if ((curProduct == ProductSolutionSupported.SAPAll)
+                    if ((curProduct == ProductSolutionSupported.ALL)
                         || (curProduct.ToString() == actProductVersion)
                         || curProduct.ToString() == "")
                     {

@@ -24,6 +24,23 @@ namespace FENVETIX.LS.UI.Checkmate.Core {
 		/// Less important issue for this view, can be fixed when a
 		/// revision of this specific UI will be conducted
 		/// </summary>
-		LOW=3
+		LOW=3,
+
+		// The priorities the checks and reports set besides the four above; each is written by
+		// its name into the results.
+		High,
+		INFORMATION,
+		Important,
+		Low,
+		MID,
+		Mandatory,
+		Medium,
+		Optional,
+		Undefined,
+		VeryHigh,
+		Warning,
+		light,
+		medium,
+		high
 	}
 }

@@ -294,12 +294,12 @@ namespace FENVETIX.LS.UI.Checkmate.Core.Libraries
                     // breaks matching with values written by earlier checks.
                     String uniquePrefixForRuleIssue = handlerKey + ":" + result.resultId + ":";
 
-                    String message = Common.Libraries.HelperLibrary.getFormatMessage(result.messages);
+                    String message = HelperLibrary.getFormatMessage(result.messages);
                     
                     // This is the enum member name followed by a colon. If result.category is not
                     // a defined member, Enum.GetName returns null, and the string becomes just
                     // ":".
-                    String resultCategoryString = Enum.GetName(typeof(FENVETIX.LS.UI.Checkmate.Core.Handlers.HandlerResultCategory), result.category) + ":";
+                    String resultCategoryString = Enum.GetName(typeof(FENVETIX.LS.UI.Checkmate.Core.HandlerResultCategory), result.category) + ":";
 
                     //if Rule Issues of the Handler already exist we want to update them else we try to
                     //find the malfunctioning Handlers RuleIssues with the internal key of
@@ -338,7 +338,7 @@ namespace FENVETIX.LS.UI.Checkmate.Core.Libraries
                         string ruleExceptionStatus = "";
                         string ruleExceptionReasonInput = "";
                         string ruleExceptionComment = "";
-                        Common.Libraries.HelperLibrary.splitRuleIssueValue(value, ref ruleExceptionKey,
+                        HelperLibrary.splitRuleIssueValue(value, ref ruleExceptionKey,
                         ref ruleExceptionStatus, ref ruleExceptionReasonInput, ref ruleExceptionComment);
 
                         //if Rule Issues exist we update the message
@@ -384,7 +384,7 @@ namespace FENVETIX.LS.UI.Checkmate.Core.Libraries
                         string ruleIncidentStatus = "";
                         string ruleIncidentReasonInput = "";
                         string ruleIncidentComment = "";
-                        Common.Libraries.HelperLibrary.splitRuleIncidentValue(value, ref nodeInstanceID,
+                        HelperLibrary.splitRuleIncidentValue(value, ref nodeInstanceID,
                             ref ruleIncidentKey, ref ruleIncidentStatus, ref ruleIncidentReasonInput, ref ruleIncidentComment);
 
                         // The node instance id from the old value is kept in front, separated by a
@@ -409,7 +409,7 @@ namespace FENVETIX.LS.UI.Checkmate.Core.Libraries
                         string ruleExceptionComment2 = "";
                         string nodeInstanceID = "";
 
-                        Common.Libraries.HelperLibrary.splitRuleExceptionValue(value, ref nodeInstanceID,
+                        HelperLibrary.splitRuleExceptionValue(value, ref nodeInstanceID,
                         ref kindOfRule, ref ruleExceptionKey, ref ruleExceptionStatus, ref ruleExceptionReasonInput,
                         ref ruleExceptionComment1, ref ruleExceptionComment2);
 
@@ -674,7 +674,7 @@ namespace FENVETIX.LS.UI.Checkmate.Core.Libraries
                     string ruleExceptionComment = "";
                     string ruleExceptionNodeInstanceId =  "";
 
-                    Common.Libraries.HelperLibrary.splitRuleExceptionValue(ruleExceptionValue, ref ruleExceptionNodeInstanceId, ref ruleExceptionResultCategory,
+                    HelperLibrary.splitRuleExceptionValue(ruleExceptionValue, ref ruleExceptionNodeInstanceId, ref ruleExceptionResultCategory,
                         ref ruleExceptionStatus, ref ruleExceptionHandlerKey, ref ruleExceptionResultKey,
                         ref ruleExceptionReasonInput, ref ruleExceptionComment);
 
@@ -803,7 +803,7 @@ namespace FENVETIX.LS.UI.Checkmate.Core.Libraries
                     string ruleIncidentResultCategory = "";
                     string ruleIncidentComment = "";
 
-                    Common.Libraries.HelperLibrary.splitRuleIncidentValue(value, ref ruleIncidentNodeInstanceId, 
+                    HelperLibrary.splitRuleIncidentValue(value, ref ruleIncidentNodeInstanceId, 
                         ref ruleIncidentHandlerKey, ref ruleIncidentResultKey, ref ruleIncidentResultCategory,
                         ref ruleIncidentComment);
 
@@ -917,7 +917,7 @@ namespace FENVETIX.LS.UI.Checkmate.Core.Libraries
                     string ruleIssueResultKey = "";
                     string ruleIssueRow = "";
 
-                    Common.Libraries.HelperLibrary.splitRuleIssueValue(value, ref ruleIssueResultCategory,
+                    HelperLibrary.splitRuleIssueValue(value, ref ruleIssueResultCategory,
                         ref ruleIssueHandlerKey, ref ruleIssueResultKey, ref ruleIssueRow);
                   
                     // The first two fields returned by splitRuleIssueValue, joined with colons,

@@ -23,6 +23,10 @@ namespace FENVETIX.LS.UI.Checkmate.Core.Libraries
         /// </summary>
         /// <remarks> Enclose full qualified names by '{' '}' if used in XElement/XAttribute functionality</remarks>
         public static XNamespace ns_uxc = "http://www.sap.com/a1s/cd/oberon/uxcontroller-1.0";
+        public static XNamespace ns_uxv = ViewNamespaceValue;
+        public static XNamespace ns_base = BaseNamespaceValue;
+        public static XNamespace ns_uxm = ModelNamespaceValue;
+        public static XNamespace comp_ns = ComponentNamespaceValue;
         
         
 
