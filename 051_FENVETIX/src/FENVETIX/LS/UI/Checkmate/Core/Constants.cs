@@ -18,6 +18,10 @@ namespace FENVETIX.LS.UI.Checkmate.Core
 		public static XNamespace NS_COMP = "http://www.sap.com/a1s/cd/oberon/uxcomponent-1.0";
 		public static XNamespace NS_CONTROLLER = "http://www.sap.com/a1s/cd/oberon/uxcontroller-1.0";
 		public static XNamespace NS_MASHUP = "http://www.sap.com/a1s/cd/oberon/uxmashup-1.0";
+		// The same namespaces under the names the checks use.
+		public static XNamespace xNsBase = NS_BASE;
+		public static XNamespace xNsUxView = NS_VIEW;
+		public static XNamespace xNsUxController = NS_CONTROLLER;
 		// XML Element and Attribues
 		public const string LN_DEFAULT_SET = "DefaultSet";
 		public const string LN_TEXT_BLOCK = "TextBlock";

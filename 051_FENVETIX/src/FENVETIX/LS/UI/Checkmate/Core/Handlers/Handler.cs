@@ -37,6 +37,15 @@ namespace FENVETIX.LS.UI.Checkmate.Core.Handlers
         private List<TargetUserType> targetUsers = new List<TargetUserType>();
 
         /// <summary>
+        /// The namespaces the checks name by prefix: "cdc" the controller's, "cdv" the view's.
+        /// </summary>
+        protected static readonly Dictionary<string, XNamespace> Namespaces = new Dictionary<string, XNamespace>
+        {
+            { "cdc", Constants.NS_CONTROLLER },
+            { "cdv", Constants.NS_VIEW }
+        };
+
+        /// <summary>
         /// Returns null until adaptFieldsOf has run.
         /// </summary>
         public Engine getEngine()

@@ -52,7 +52,7 @@ namespace FENVETIX.LS.UI.Checkmate.Core.Strategies
             }
             XAttribute id = entity.Attribute("id");
             string path = string.Join("/", entity.AncestorsAndSelf().Reverse().Select(e => e.Name.LocalName).ToArray());
-            this.addEntityIdAndPathToResults(results, id != null ? id.Value : "", path);
+            this.addEntityIdAndPathToResults(results, id != null ? id.Value : "", path, "");
             return results;
         }
     }

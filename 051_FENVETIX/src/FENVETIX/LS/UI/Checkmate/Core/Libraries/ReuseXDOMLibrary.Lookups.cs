@@ -1,0 +1,181 @@
+// Written from the callers (the online facade, the heuristic and the checks): paths of entities and
+// data model elements of a UI component, lookups in its data model, texts and UI controls.
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using System.Xml.Linq;
+
+namespace FENVETIX.LS.UI.Checkmate.Core.Libraries
+{
+    public static partial class ReuseXDOMLibrary
+    {
+        /// <summary>
+        /// The local names from the component down to the entity, e.g.
+        /// "/UXComponent/UXView/.../FindFormPane/Field".
+        /// </summary>
+        public static string getPathOfEntity(XElement entity, XElement uiComponent)
+        {
+            List<XElement> chain = entity.AncestorsAndSelf().Reverse().ToList();
+            int start = uiComponent == null ? 0 : System.Math.Max(0, chain.IndexOf(uiComponent));
+            return "/" + string.Join("/", chain.Skip(start).Select(e => e.Name.LocalName));
+        }
+
+        /// <summary>
+        /// The path of the component's entity with the given id; empty when there is none.
+        /// </summary>
+        public static string getPathOfEntity(XElement uiComponent, string entityId)
+        {
+            XElement entity = getComponentEntity(uiComponent, entityId);
+            return entity == null ? "" : getPathOfEntity(entity, uiComponent);
+        }
+
+        /// <summary>
+        /// The binding path of a data model element: the names from the DataModel down to it, e.g.
+        /// "/Root/Items/Price"; getDataElement reads it back.
+        /// </summary>
+        public static string getPathOfDataModelElement(XElement element)
+        {
+            List<string> names = new List<string>();
+            foreach (XElement e in element.AncestorsAndSelf())
+            {
+                if (e.Attribute(AN_name) != null)
+                {
+                    names.Insert(0, e.Attribute(AN_name).Value);
+                }
+                if (e.Name == EN_uxcDataModel)
+                {
+                    break;
+                }
+            }
+            return "/" + string.Join("/", names);
+        }
+
+        /// <summary>
+        /// The data model element at a binding path; null when the component has no data model or
+        /// nothing stands at that path.
+        /// </summary>
+        public static XElement getDataElement(XElement uiComponent, string bindingPath)
+        {
+            XElement dataModel = getDataModel(uiComponent);
+            if (dataModel == null || string.IsNullOrWhiteSpace(bindingPath))
+            {
+                return null;
+            }
+            return getDataModelNodeFromAbsolutePath(bindingPath, dataModel);
+        }
+
+        /// <summary>
+        /// The lists (List elements) of the component's data model; empty when there is no data model.
+        /// </summary>
+        public static List<XElement> getDataFieldLists(XElement uiComponent)
+        {
+            XElement dataModel = getDataModel(uiComponent);
+            if (dataModel == null)
+            {
+                return new List<XElement>();
+            }
+            return dataModel.Descendants(EN_uxcList).ToList();
+        }
+            /// <summary>
+        /// The structures (Structure elements) of the component's data model; empty when there is
+        /// no data model.
+        /// </summary>
+        public static List<XElement> getDataStructures(XElement uiComponent)
+        {
+            XElement dataModel = getDataModel(uiComponent);
+            if (dataModel == null)
+            {
+                return new List<XElement>();
+            }
+            return dataModel.Descendants(EN_uxcStructure).ToList();
+        }
+
+        /// <summary>
+        /// Whether any data field of a list is bound.
+        /// </summary>
+        public static bool checkIfBound(XElement list)
+        {
+            return list.Descendants(EN_uxcDataField).Any(field => field.Elements(EN_uxcBind).Any());
+        }
+
+        /// <summary>
+        /// How often a string occurs in a text, e.g. "{" in "{0} of {1}" gives 2.
+        /// </summary>
+        public static int countStrings(string text, string pattern)
+        {
+            int count = 0;
+            for (int i = text.IndexOf(pattern, StringComparison.Ordinal); i >= 0; i = text.IndexOf(pattern, i + pattern.Length, StringComparison.Ordinal))
+            {
+                count++;
+            }
+            return count;
+        }
+
+        /// <summary>
+        /// Whether the element's check mode is one of the given ones.
+        /// </summary>
+        public static bool isCheckModeCompatible(XElement element, string[] checkModes)
+        {
+            return checkModes.Contains(getCheckModeNoneOWL(element));
+        }
+
+        /// <summary>
+        /// The English text that a text element (a Label or Title with a textPoolId) shows: its
+        /// text pool entry, else its fallbackValue, else an empty string.
+        /// </summary>
+        public static string getTextPoolTxtEntryByTextElement(XElement uiComponent, XElement textElement)
+        {
+            string text = null;
+            string textPoolId = getAttributeOrNull(textElement, AN_textPoolId);
+            XElement textPool = getTextPool(uiComponent);
+            if (textPoolId != null && textPool != null)
+            {
+                text = getTextPoolEntryById(textPoolId, textPool);
+            }
+            return text ?? getAttributeOrNull(textElement, "fallbackValue") ?? "";
+        }
+
+        /// <summary>
+        /// The UI controls below an element (a list column, a section group, ...): the elements
+        /// whose names are control types, in document order.
+        /// </summary>
+        public static List<XElement> getAllUIControls(XElement element)
+        {
+            SectionGroupItemType type;
+            return element.Descendants().Where(e => Enum.TryParse(e.Name.LocalName, true, out type)).ToList();
+        }
+
+        public static SectionGroupItemType getUIControlType(XElement uiControl)
+        {
+            return (SectionGroupItemType)Enum.Parse(typeof(SectionGroupItemType), uiControl.Name.LocalName, true);
+        }
+
+        /// <summary>
+        /// The preview area shows the name of its first section group as its title.
+        /// </summary>
+        public static string getTitleOfPreviewArea(XElement uiComponent, XElement previewArea)
+        {
+            XElement sectionGroupName = previewArea.Descendants(ns_uxv + "SectionGroupName").FirstOrDefault();
+            if (sectionGroupName == null)
+            {
+                throw new CheckPreviewAreaTitleException("The preview area has no section group with a name.");
+            }
+            return getTextPoolTxtEntryByTextElement(uiComponent, sectionGroupName);
+        }
+
+        /// <summary>
+        /// The controller's DefaultSet that a list pane's default set names (defaultSetName); null
+        /// when the component has none of that name.
+        /// </summary>
+        public static XElement getDefaultSetImp(XElement defaultSet, XElement uiComponent)
+        {
+            string name = getAttributeOrNull(defaultSet, "defaultSetName");
+            XElement implementation = getImplementation(uiComponent);
+            if (name == null || implementation == null)
+            {
+                return null;
+            }
+            return implementation.Descendants(EN_uxcDefaultSet).FirstOrDefault(e => getAttributeOrNull(e, AN_name) == name);
+        }
+    }
+}
