@@ -4,7 +4,6 @@ using System.Xml.Serialization;
 using System.IO;
 using FENVETIX.LS.UI.Core.Model;
 using FENVETIX.LS.UI.Checkmate.Core;
-using FENVETIX.LS.UI.Checkmate.Core.CoreModel;
 using FENVETIX.LS.UI.Checkmate.Core.Handlers;
 using FENVETIX.LS.UI.Checkmate.Core.Libraries;
 

@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using FENVETIX.LS.UI.Checkmate.Core;
-using FENVETIX.LS.UI.Checkmate.Core.Engines;
 using FENVETIX.LS.UI.Checkmate.Core.Handlers;
 using FENVETIX.LS.UI.Checkmate.Core.Libraries;
 using System.Xml.Linq;
@@ -66,22 +65,22 @@ namespace FENVETIX.LS.UI.Checkmate.Reports
                 XElement uxViewXDOM = uxViews.First();
                 if (uxViewXDOM != null)
                 {
-                    XElement identificationRegion = uxViewXDOM.Element(UXNamespace.view + "IdentificationRegion");
+                    XElement identificationRegion = uxViewXDOM.Element(Constants.NS_VIEW + "IdentificationRegion");
                     if (identificationRegion != null)
                     {
-                        XElement title = identificationRegion.Element(UXNamespace.view + "Title");
+                        XElement title = identificationRegion.Element(Constants.NS_VIEW + "Title");
                         if (title != null)
                         {
-                            viewTitle = ReuseXDOMLibrary.getTextOfEntity(title, model);
+                            viewTitle = ReuseXDOMLibrary.getTextPoolTxtEntryByTextElement(model, title);
 
                             // A title without direct text falls back to the text pool entries
                             // referenced by its calculation rule.
                             if (viewTitle == null)
                             {
-                                XElement calculationRule = title.Element(UXNamespace.controller + "CalculationRule");
+                                XElement calculationRule = title.Element(Constants.NS_CONTROLLER + "CalculationRule");
                                 if (calculationRule != null)
                                 {
-                                    XElement source = calculationRule.Element(UXNamespace.controller + "Source");
+                                    XElement source = calculationRule.Element(Constants.NS_CONTROLLER + "Source");
                                     string source1 = source.Value;
                                     // The rule source is scanned for every lookup call. A lookup
                                     // that matches nothing is skipped and adds nothing to the
@@ -98,7 +97,7 @@ namespace FENVETIX.LS.UI.Checkmate.Reports
                                         // Only the entry with the "_EN" suffix is looked up.
                                         string lookupId = source1.Substring(i1 + 18, i2 - (i1 + 19)) + "_EN";
                                         XElement textPool = ReuseXDOMLibrary.getTextPool(model);
-                                        List<XElement> matchingEntries = textPool.Descendants(UXNamespace.bas + "TextPoolEntry").Where(e => (e.Attribute("id") != null) && (e.Attribute("id").Value == lookupId)).ToList();
+                                        List<XElement> matchingEntries = textPool.Descendants(Constants.NS_BASE + "TextPoolEntry").Where(e => (e.Attribute("id") != null) && (e.Attribute("id").Value == lookupId)).ToList();
                                         if (matchingEntries.Any() && (matchingEntries.First().Attribute("text") != null))
                                         {
                                             // Each resolved text is appended as ">text ", so two

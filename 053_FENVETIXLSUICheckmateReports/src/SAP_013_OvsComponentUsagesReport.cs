@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using FENVETIX.LS.UI.Checkmate.Core;
-using FENVETIX.LS.UI.Checkmate.Core.Engines;
 using FENVETIX.LS.UI.Checkmate.Core.Handlers;
 using FENVETIX.LS.UI.Checkmate.Core.Libraries;
 using System.Xml.Linq;
@@ -46,7 +45,7 @@ namespace FENVETIX.LS.UI.Checkmate.Reports
                 objectValueSelectorName = nameXElem.Value;
             }
 
-            XElement value = objectValueSelector.Element(UXNamespace.view + "Value");
+            XElement value = objectValueSelector.Element(Constants.NS_VIEW + "Value");
             if (value != null)
             {
                 XAttribute bindingExpressionXElem = value.Attribute("bindingExpression");
@@ -56,7 +55,7 @@ namespace FENVETIX.LS.UI.Checkmate.Reports
                 }
             }
 
-            XElement ovsComponent = objectValueSelector.Element(UXNamespace.view + "OVSComponent");
+            XElement ovsComponent = objectValueSelector.Element(Constants.NS_VIEW + "OVSComponent");
             if (ovsComponent != null)
             {
                 XAttribute ovsComponentNameAttribute = ovsComponent.Attribute("ovsComponent");

@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using FENVETIX.LS.UI.Checkmate.Core;
-using FENVETIX.LS.UI.Checkmate.Core.Engines;
 using FENVETIX.LS.UI.Checkmate.Core.Handlers;
 using FENVETIX.LS.UI.Checkmate.Core.Libraries;
 using System.Xml.Linq;
@@ -37,7 +36,7 @@ namespace FENVETIX.LS.UI.Checkmate.Reports
 
             string headerElementStyle = "";
 
-            XElement headerElement = entity.Element(UXNamespace.view + "Header");
+            XElement headerElement = entity.Element(Constants.NS_VIEW + "Header");
             if (headerElement != null)
             {
                 XAttribute styleAttribute = headerElement.Attribute("style");

@@ -3,13 +3,9 @@ using System.Linq;
 using System.Xml.Linq;
 using System.Collections.Generic;
 using FENVETIX.LS.UI.Checkmate.Core;
-using FENVETIX.LS.UI.Checkmate.Core.Logging;
 using FENVETIX.LS.UI.Checkmate.Core.Handlers;
 using FENVETIX.LS.UI.Core.Model;
 using FENVETIX.LS.UI.Checkmate.Core.Libraries;
-using FENVETIX.LS.FL.CommonLibrary;
-using FENVETIX.LS.FL.Core;
-using FENVETIX.LS.Networking;
 
 namespace FENVETIX.LS.UI.Checkmate.Reports
 {

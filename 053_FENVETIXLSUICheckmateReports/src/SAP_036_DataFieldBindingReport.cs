@@ -5,7 +5,6 @@ using System.Xml.Linq;
 
 using FENVETIX.LS.UI.Core.Model;
 using FENVETIX.LS.UI.Checkmate.Core;
-using FENVETIX.LS.UI.Checkmate.Core.Mapping;
 using FENVETIX.LS.UI.Checkmate.Core.Handlers;
 using FENVETIX.LS.UI.Checkmate.Core.Libraries;
 

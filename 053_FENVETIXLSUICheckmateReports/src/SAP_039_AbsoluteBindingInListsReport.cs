@@ -6,7 +6,6 @@ using System.Xml.Linq;
 using FENVETIX.LS.UI.Core.Model;
 using FENVETIX.LS.UI.Checkmate.Core;
 using FENVETIX.LS.UI.Checkmate.Core.Libraries;
-using FENVETIX.LS.UI.Checkmate.Core.Mapping;
 using FENVETIX.LS.UI.Checkmate.Core.Handlers;
 
 

@@ -6,7 +6,6 @@ using System.Xml.Linq;
 using FENVETIX.LS.UI.Checkmate.Core;
 using FENVETIX.LS.UI.Checkmate.Core.Handlers;
 using FENVETIX.LS.UI.Checkmate.Core.Libraries;
-using FENVETIX.LS.UI.Checkmate.Core.Model;
 
 namespace FENVETIX.LS.UI.Checkmate.Reports
 {

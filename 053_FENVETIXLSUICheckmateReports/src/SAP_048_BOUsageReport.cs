@@ -7,7 +7,6 @@ using System.Xml.Linq;
 using FENVETIX.LS.UI.Checkmate.Core;
 using FENVETIX.LS.UI.Checkmate.Core.Handlers;
 using FENVETIX.LS.UI.Checkmate.Core.Libraries;
-using FENVETIX.LS.UI.Checkmate.Core.Model;
 
 using FENVETIX.LS.UIDesigner.BOConnector;
 

@@ -7,8 +7,6 @@ using System.Linq;
 using System.Xml.Linq;
 using System.Xml;
 using System.Windows;
-using FENVETIX.LS.UI.Checkmate.Core.CommandActions;
-using FENVETIX.LS.UI.Checkmate.Core.Utilities;
 using FENVETIX.LS.UIDesigner.BOConnector;
 
 namespace FENVETIX.LS.UI.Checkmate.Reports

@@ -6,8 +6,6 @@ using System;
 using System.Linq;
 using System.Xml.Linq;
 using System.Windows;
-using FENVETIX.LS.UI.Checkmate.Core.CommandActions;
-using FENVETIX.LS.UI.Checkmate.Core.Utilities;
 using FENVETIX.LS.UIDesigner.BOConnector;
 
 namespace FENVETIX.LS.UI.Checkmate.Reports

@@ -8,7 +8,6 @@ using System.Collections.Generic;
 
 using FENVETIX.LS.UIDesigner.Connector;
 using FENVETIX.LS.UI.Core.Model;
-using FENVETIX.LS.UI.Checkmate.Core.Engines;
 using FENVETIX.LS.UI.Checkmate.Core.Handlers;
 using FENVETIX.LS.UI.Checkmate.Core.Libraries;
 

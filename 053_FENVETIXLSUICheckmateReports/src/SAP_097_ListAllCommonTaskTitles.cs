@@ -57,7 +57,7 @@ namespace FENVETIX.LS.UI.Checkmate.Reports
                 clickEvent = navListItem.Attribute("onClick").Value;
                 id = navListItem.Attribute("id").Value;
                 
-                handlerResults.Add(new HandlerResult(HandlerResultCategory.NOTE, (int)HandlerResultPriority.LOW, id,name,nameTextId,clickEvent,paramTextId));
+                handlerResults.Add(new HandlerResult(HandlerResultCategory.NOTE, (int)Priority.LOW, id,name,nameTextId,clickEvent,paramTextId));
             }           
                 
             return handlerResults;

@@ -32,7 +32,7 @@ namespace FENVETIX.LS.UI.Checkmate.Reports
             // The note carries only the element's local name, which tells the two kinds apart.
             return new List<HandlerResult>
                        {
-                           new HandlerResult(HandlerResultCategory.NOTE, (int)HandlerResultPriority.LOW, element.Name.LocalName)
+                           new HandlerResult(HandlerResultCategory.NOTE, (int)Priority.LOW, element.Name.LocalName)
                        };
         }
     }

@@ -35,7 +35,7 @@ namespace FENVETIX.LS.UI.Checkmate.Reports
             string actionPath = boAction.Attributes("actionPath").Any() ? boAction.Attribute("actionPath").Value : "not defined";
             string instanceBinding = boAction.Attributes("instanceBinding").Any() ? boAction.Attribute("instanceBinding").Value : "not defined";
 
-            resultList.Add(new HandlerResult(HandlerResultCategory.NOTE, (int)HandlerResultPriority.LOW, proxyName, esrNameSpace, actionPath, instanceBinding));
+            resultList.Add(new HandlerResult(HandlerResultCategory.NOTE, (int)Priority.LOW, proxyName, esrNameSpace, actionPath, instanceBinding));
             
             return resultList;
         }

@@ -49,7 +49,7 @@ namespace FENVETIX.LS.UI.Checkmate.Reports
             if (entityName.Equals("ViewSwitchNavigation"))
             {
                 resultList.Add(new HandlerResult(HandlerResultCategory.NOTE, 
-                                                (int)HandlerResultPriority.LOW, 
+                                                (int)Priority.LOW, 
                                                 "ViewSwitchNavigation",
                                                 viewSwitchNavigationsCount.ToString()));
             }
@@ -57,7 +57,7 @@ namespace FENVETIX.LS.UI.Checkmate.Reports
             {
                 // Region notes are raised at MEDIUM priority, unlike the LOW navigation notes.
                 resultList.Add(new HandlerResult(HandlerResultCategory.NOTE,
-                                                (int)HandlerResultPriority.MEDIUM,
+                                                (int)Priority.MEDIUM,
                                                 "ViewContainerRegion",
                                                 viewContainerRegionsCount.ToString()));
             }

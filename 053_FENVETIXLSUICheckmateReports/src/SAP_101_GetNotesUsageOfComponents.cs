@@ -36,7 +36,7 @@ namespace FENVETIX.LS.UI.Checkmate.Reports
             flags = CheckFlags(entity);
             bool favorites = CheckFavorites(entity);
 
-            handlerResults.Add(new HandlerResult(HandlerResultCategory.NOTE, (int)HandlerResultPriority.LOW, stickyNotes.ToString(), tags.ToString(), flags.ToString(), favorites.ToString()));
+            handlerResults.Add(new HandlerResult(HandlerResultCategory.NOTE, (int)Priority.LOW, stickyNotes.ToString(), tags.ToString(), flags.ToString(), favorites.ToString()));
 
             return handlerResults;
         }

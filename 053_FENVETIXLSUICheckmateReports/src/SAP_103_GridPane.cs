@@ -42,7 +42,7 @@ namespace FENVETIX.LS.UI.Checkmate.Reports
             {
                 // With 4 panes, four identical notes carrying "4" are produced.
                 resultList.Add(new HandlerResult(HandlerResultCategory.NOTE,
-                                                (int)HandlerResultPriority.LOW,
+                                                (int)Priority.LOW,
                                                 "gridPaneCount",
                                                 gridPaneCount.ToString(), csnComponent));
             }

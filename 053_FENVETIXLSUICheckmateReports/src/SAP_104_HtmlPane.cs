@@ -42,7 +42,7 @@ namespace FENVETIX.LS.UI.Checkmate.Reports
             {
                 // With 2 panes, two identical notes carrying "2" are produced.
                 resultList.Add(new HandlerResult(HandlerResultCategory.NOTE,
-                                                (int)HandlerResultPriority.LOW,
+                                                (int)Priority.LOW,
                                                 "htmlPaneCount",
                                                 htmlPaneCount.ToString(), csnComponent));
             }

@@ -42,7 +42,7 @@ namespace FENVETIX.LS.UI.Checkmate.Reports
             {
                 // With 3 panes, three identical notes carrying "3" are produced.
                 resultList.Add(new HandlerResult(HandlerResultCategory.NOTE,
-                                                (int)HandlerResultPriority.LOW,
+                                                (int)Priority.LOW,
                                                 "calendarPaneCount",
                                                 calendarPaneCount.ToString(), csnComponent));
             }

@@ -43,7 +43,7 @@ namespace FENVETIX.LS.UI.Checkmate.Reports
             {
                 // With 2 elements, two identical notes carrying "2" are produced.
                 resultList.Add(new HandlerResult(HandlerResultCategory.NOTE,
-                                                (int)HandlerResultPriority.LOW,
+                                                (int)Priority.LOW,
                                                 "browseAndCollectCount",
                                                 browseAndCollectCount.ToString(), csnComponent));
             }

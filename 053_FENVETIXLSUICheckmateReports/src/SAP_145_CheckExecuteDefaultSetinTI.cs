@@ -4,11 +4,9 @@ using FENVETIX.LS.UI.Checkmate.Core;
 using FENVETIX.LS.UI.Checkmate.Core.Handlers;
 using sapLSUICheckmateCoreWPF.DataInputServices;
 using System.Xml.Linq;
-using FENVETIX.LS.UI.Checkmate.Core.Helper;
 using FENVETIX.LS.UI.Checkmate.Core.Libraries;
 using FENVETIX.LS.UIDesigner.Connector;
 using System.Linq;
-using FENVETIX.LS.UIDesigner.Connector.ExtLibrary.xdom.reuseXDom;
 namespace FENVETIX.LS.UI.Checkmate.Reports
 {
     public class SAP_145_CheckExecuteDefaultSetinTI : Handler,IHandlerXDOM

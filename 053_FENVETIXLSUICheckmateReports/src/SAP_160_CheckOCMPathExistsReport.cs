@@ -4,10 +4,8 @@ using FENVETIX.LS.UI.Checkmate.Core;
 using FENVETIX.LS.UI.Checkmate.Core.Handlers;
 using sapLSUICheckmateCoreWPF.DataInputServices;
 using System.Xml.Linq;
-using FENVETIX.LS.UI.Checkmate.Core.Helper;
 using FENVETIX.LS.UI.Checkmate.Core.Libraries;
 using FENVETIX.LS.UIDesigner.Connector;
-using FENVETIX.LS.UIDesigner.Connector.ExtLibrary.xdom.reuseXDom;
 using System.Linq;
 
 namespace FENVETIX.LS.UI.Checkmate.Reports

@@ -5,10 +5,8 @@ using FENVETIX.LS.UI.Checkmate.Core.Handlers;
 using sapLSUICheckmateCoreWPF.DataInputServices;
 using System.Xml.Linq;
 using System.Linq;
-using FENVETIX.LS.UI.Checkmate.Core.Helper;
 using FENVETIX.LS.UI.Checkmate.Core.Libraries;
 using FENVETIX.LS.UIDesigner.Connector;
-using FENVETIX.LS.UIDesigner.Connector.ExtLibrary.xdom.reuseXDom;
 
 namespace FENVETIX.LS.UI.Checkmate.Reports
 {

@@ -46,6 +46,13 @@ namespace FENVETIX.LS.UI.Checkmate.Core.Handlers
         };
 
         /// <summary>
+        /// The same namespaces under the names the reports use.
+        /// </summary>
+        protected static readonly XNamespace ns_uxc = ReuseXDOMLibrary.ns_uxc;
+        protected static readonly XNamespace ns_uxv = ReuseXDOMLibrary.ns_uxv;
+        protected static readonly XNamespace ns_base = ReuseXDOMLibrary.ns_base;
+
+        /// <summary>
         /// Returns null until adaptFieldsOf has run.
         /// </summary>
         public Engine getEngine()

@@ -120,6 +120,61 @@ namespace FENVETIX.LS.UI.Checkmate.Core.Libraries
         }
 
         /// <summary>
+        /// The stored todos of a component: its properties of one name (RuleIssue, RuleException,
+        /// RuleIncident, SelfDefinedTodo, ManualAdaptation, DoneManualAdaptation) in document order.
+        /// </summary>
+        private static List<XElement> getAllPropertiesNamed(XElement uiComponentXDOM, string name)
+        {
+            return uiComponentXDOM.Descendants(EN_Property).Where(e => getAttributeOrNull(e, AN_name) == name).ToList();
+        }
+
+        public static List<XElement> getAllRuleIssues(XElement uiComponentXDOM)
+        {
+            return getAllPropertiesNamed(uiComponentXDOM, "RuleIssue");
+        }
+
+        public static List<XElement> getAllRuleExceptions(XElement uiComponentXDOM)
+        {
+            return getAllPropertiesNamed(uiComponentXDOM, "RuleException");
+        }
+
+        public static List<XElement> getAllRuleIncidents(XElement uiComponentXDOM)
+        {
+            return getAllPropertiesNamed(uiComponentXDOM, "RuleIncident");
+        }
+
+        public static List<XElement> getAllSelfDefinedTodos(XElement uiComponentXDOM)
+        {
+            return getAllPropertiesNamed(uiComponentXDOM, "SelfDefinedTodo");
+        }
+
+        public static List<XElement> getAllManualAdaptations(XElement uiComponentXDOM)
+        {
+            return getAllPropertiesNamed(uiComponentXDOM, "ManualAdaptation");
+        }
+
+        public static List<XElement> getAllDoneManualAdaptations(XElement uiComponentXDOM)
+        {
+            return getAllPropertiesNamed(uiComponentXDOM, "DoneManualAdaptation");
+        }
+
+        /// <summary>
+        /// The object value selectors below an element (usually the UX view).
+        /// </summary>
+        public static List<XElement> getAllObjectValueSelectors(XElement element)
+        {
+            return element.Descendants(EN_uxvOVS).ToList();
+        }
+
+        /// <summary>
+        /// The elements below the given one that have a Header child.
+        /// </summary>
+        public static List<XElement> getAllEntitiesWithHeaderAsChildren(XElement element)
+        {
+            return element.Descendants().Where(e => e.Elements(ns_uxv + "Header").Any()).ToList();
+        }
+
+        /// <summary>
         /// The English text that a text element (a Label or Title with a textPoolId) shows: its
         /// text pool entry, else its fallbackValue, else an empty string.
         /// </summary>
