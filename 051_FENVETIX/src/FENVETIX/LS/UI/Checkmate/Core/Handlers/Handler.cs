@@ -37,6 +37,22 @@ namespace FENVETIX.LS.UI.Checkmate.Core.Handlers
         private List<TargetUserType> targetUsers = new List<TargetUserType>();
 
         /// <summary>
+        /// The namespaces the checks name by prefix: "cdc" the controller's, "cdv" the view's.
+        /// </summary>
+        protected static readonly Dictionary<string, XNamespace> Namespaces = new Dictionary<string, XNamespace>
+        {
+            { "cdc", Constants.NS_CONTROLLER },
+            { "cdv", Constants.NS_VIEW }
+        };
+
+        /// <summary>
+        /// The same namespaces under the names the reports use.
+        /// </summary>
+        protected static readonly XNamespace ns_uxc = ReuseXDOMLibrary.ns_uxc;
+        protected static readonly XNamespace ns_uxv = ReuseXDOMLibrary.ns_uxv;
+        protected static readonly XNamespace ns_base = ReuseXDOMLibrary.ns_base;
+
+        /// <summary>
         /// Returns null until adaptFieldsOf has run.
         /// </summary>
         public Engine getEngine()
