@@ -1,7 +1,6 @@
 namespace SAP.Copernicus.NotificationRules
 {
     using SAP.Copernicus.Core.GUI;
-    using SAP.Copernicus.Core.Model;
     using SAP.Copernicus.Model;
     using SAP.Copernicus.Model.BusinessObject;
     using System;
@@ -10,8 +9,6 @@ namespace SAP.Copernicus.NotificationRules
     using System.Drawing;
     using System.Linq;
     using System.Windows.Forms;
-    using SAP.Copernicus.Model.DataCategory;
-    using SAP.Copernicus.Core.Controls;
     using Microsoft.VisualStudio.Modeling;
     using SAP.Copernicus.Core;
     using Microsoft.VisualStudio.Shell.Interop;

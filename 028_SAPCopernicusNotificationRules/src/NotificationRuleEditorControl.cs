@@ -6,16 +6,10 @@ using System.Drawing;
 using System.Windows.Forms;
 using Microsoft.VisualStudio.Shell.Interop;
 using SAP.Copernicus.Core.Protocol.JSON.Handlers;
-using SAP.Copernicus.Core.Protocol.JSON.Proxy.Services;
-using SAP.Copernicus.Core.Protocol.JSON.Xml;
 using SAP.Copernicus.Core.Protocol.JSON.XRep.ProxyClasses;
-using SAP.Copernicus.Core.Protocol.OData.Schema.DDIC;
 using SAP.Copernicus.Core.Util;
-using SAP.Copernicus.Core.Util.IO;
-using SAP.Copernicus.Core.Util.SolutionSettings;
 using SAP.CopernicusProjectView.XRepSynchronizer;
 using SAP.Copernicus.Model.BusinessObject;
-using SAP.Copernicus.NotificationRules.Model;
 using SAP.Copernicus.NotificationRules.Wizard;
 #endregion
 

@@ -1,6 +1,5 @@
 using SAP.Copernicus.Core.GUI;
 using SAP.Copernicus.Model.BusinessObject;
-using SAP.Copernicus.NotificationRules.Model;
 using SAP.Copernicus.NotificationRules.Wizard;
 using System;
 using System.Collections;

@@ -4,7 +4,6 @@ using System.Linq;
 using SAP.Copernicus.Core.Protocol.JSON.Handlers;
 using SAP.CopernicusProjectView;
 using Microsoft.VisualStudio.Project;
-using SAP.Copernicus.Core.Protocol.JSON.XRep.Mapping;
 
 namespace SAP.Copernicus.NotificationRules
 {

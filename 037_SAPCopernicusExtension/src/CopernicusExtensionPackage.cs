@@ -25,10 +25,7 @@ using SAP.Copernicus.Core.Events;
 using SAP.Copernicus.Core.Repository;
 using SAP.Copernicus.Extension.Mashup.WebBrowser;
 using SAP.Copernicus.Extension.Mashup.MashupProjectNode;
-using SAP.Copernicus.Core.Controller;
-using SAP.Copernicus.Core.Protocol.RequestResponseProcessor;
 using SAP.Copernicus.Extension.NodeExtensionScenario;
-using SAP.Copernicus.Extension.Palette;
 using SAP.Copernicus.Extension.NodeExtensionScenario.NodeExtScenEditor;
 
 namespace SAP.Copernicus.Extension

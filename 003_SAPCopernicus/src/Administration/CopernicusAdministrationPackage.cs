@@ -14,7 +14,6 @@ using SAP.Copernicus.Core.ErrorList;
 using Microsoft.VisualStudio.Project;
 using System.Windows.Forms;
 using SAP.CopernicusProjectView;
-using SAP.CopernicusProjectView.CompilerVersionDialog;
 using System.Collections.Generic;
 using SAP.Copernicus.Core.PDI;
 using SAP.CopernicusProjectView.XRepSynchronizer;

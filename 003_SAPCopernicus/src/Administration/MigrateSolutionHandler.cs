@@ -15,15 +15,11 @@ using Microsoft.VisualStudio.Package;
 using Microsoft.VisualStudio.Project;
 using Microsoft.VisualStudio.TextManager.Interop;
 
-using com.sap.JSONConnector;
-using com.sap.JSONConnector.Services.JSONConnector;
 
 using SAP.CopernicusProjectView;
-using SAP.CopernicusProjectView.CompilerVersionDialog;
 using SAP.CopernicusProjectView.XRepSynchronizer;
 using SAP.Copernicus.BOCompiler;
 using SAP.Copernicus.BusinessObjectLanguage;
-using SAP.Copernicus.BusinessObjectLanguage.TreeNode;
 using SAP.Copernicus.Core;
 using SAP.Copernicus.Core.Automation;
 using SAP.Copernicus.Core.GUI;
@@ -34,7 +30,6 @@ using SAP.Copernicus.Core.Protocol.JSON.ProxyClasses;
 using SAP.Copernicus.Core.Repository;
 using SAP.Copernicus.Core.Repository.DataModel;
 using SAP.Copernicus.Core.Scripting;
-using SAP.Copernicus.Core.SessionUtilities;
 using SAP.Copernicus.Core.Util;
 
 

@@ -5,7 +5,6 @@ using System.Drawing;
 using System.Windows.Forms;
 using System.Collections.Generic;
 using System.Linq;
-using SAP.Copernicus.Util.Lib;
 using SAP.Copernicus.Model;
 using SAP.Copernicus.Model.BusinessObject;
 using SAP.Copernicus.ApprovalStepNS.ApprovalTaskAPI;

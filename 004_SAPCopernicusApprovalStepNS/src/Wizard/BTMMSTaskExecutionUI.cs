@@ -13,11 +13,7 @@ using SAP.Copernicus.Core.GUI;
 
 using SAP.Copernicus.Model;
 using SAP.Copernicus.Model.BusinessObject;
-using SAP.Copernicus.Model.ExtensionAssemblies;
 
-using SAP.Copernicus.CommandSystem;
-using SAP.Copernicus.CommandSystem.Command;
-using SAP.Copernicus.Core.GenerationEnvironment;
 
 using SAP.Copernicus.ApprovalStepNS.ApprovalTaskAPI;
 using SAP.Copernicus.ScreenUtil;
@@ -26,7 +22,6 @@ using EnvDTE;
 
 using SAP.CopernicusProjectView;
 
-using SAP.Copernicus.Util.Common;
 namespace SAP.Copernicus.ApprovalStepNS.Wizard
 {
     /// <summary>

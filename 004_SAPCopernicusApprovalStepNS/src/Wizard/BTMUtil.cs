@@ -5,7 +5,6 @@ using System.Linq;
 using System.Text;
 using SAP.Copernicus.Model;
 using System.Text.RegularExpressions;
-using SAP.Copernicus.Model.FlexUI;
 using SAP.CopernicusProjectView;
 using SAP.Copernicus.Model.BusinessObject;
 using SAP.Copernicus.ApprovalStepNS.ApprovalTaskAPI;

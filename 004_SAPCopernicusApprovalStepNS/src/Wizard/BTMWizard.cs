@@ -4,17 +4,10 @@ using System.Windows.Forms;
 using SAP.Copernicus.Core.Wizard;
 using SAP.Copernicus.Model;
 using SAP.Copernicus.Model.BusinessObject;
-using SAP.Copernicus.Model.Data;
 using System.Drawing;
-using SAP.Copernicus.BoProxyVersioning;
-using SAP.Copernicus.ApprovalStepNS.BOBuilder;
-using SAP.Copernicus.ProjectView.Nodes;
 
-using SAP.Copernicus.BOCompilerCommon;
-using SAP.Copernicus.CodeGeneration.HANAStore;
 using SAP.Copernicus.ApprovalStepNS.Resources;
 using SAP.Copernicus.ApprovalStepNS.ApprovalTaskAPI;
-using ApproverResolution = SAP.Copernicus.ApprovalStepNS.BOBuilder.BOBuilderResolutionsAndParameters.ApproverResolution;
 using SAP.Copernicus.ApprovalStepNS.Wizard;
 
 

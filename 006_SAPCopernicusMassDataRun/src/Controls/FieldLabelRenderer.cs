@@ -7,7 +7,6 @@ using SAP.Copernicus.Mapping;
 using SAP.Copernicus.Core.Util;
 using SAP.Copernicus.Core.GUI.HierarchicalTreeView;
 using SAP.Copernicus.Mapping.Component;
-using SAP.Copernicus.Mapping.Util;
 using SAP.Copernicus.Core.GUI;
 using SAP.Copernicus.Mapping.Component.Impl;
 using SAP.Copernicus.Mapping.Renderer;

@@ -10,7 +10,6 @@ namespace SAP.Copernicus.MassDataRun.Controls
     using SAP.Copernicus.Core.Repository;
     using SAP.Copernicus.Core.Repository.DataModel;
     using SAP.Copernicus.Core.Util;
-    using SAP.Copernicus.Core.Util.Exception;
     using SAP.Copernicus.Mapping.Component;
     using SAP.Copernicus.Mapping.Component.Impl;
     using SAP.Copernicus.Mapping.Renderer;
@@ -25,7 +24,6 @@ namespace SAP.Copernicus.MassDataRun.Controls
     using System.Linq;
     using System.Windows.Forms;
 
-    using ButtonCell = DataGridViewDisengageableButtonCell;
 
     public partial class MDROSelectionCriteriaControl : MDROControl
     {

@@ -1,9 +1,6 @@
 using System.Windows.Forms;
 using SAP.Copernicus.MassDataRun.Controls;
 using SAP.Copernicus.Core.Wizard;
-using SAP.Copernicus.Repository;
-using SAP.Copernicus.MassDataRun.Attributes;
-using SAP.Copernicus.MassDataRun.Data;
 using System.ComponentModel;
 using Microsoft.VisualStudio.Shell.Interop;
 

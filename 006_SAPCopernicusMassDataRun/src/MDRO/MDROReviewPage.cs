@@ -1,19 +1,11 @@
 using SAP.Copernicus.Core;
 using SAP.Copernicus.Core.Wizard;
-using SAP.Copernicus.Core.Data;
 using System;
 using System.Collections.Generic;
 using System.Windows.Forms;
 using System.ComponentModel;
 using SAP.Copernicus.Core.Automation;
-using SAP.Copernicus.Core.BusinessObjectDraft.GDT;
-using SAP.Copernicus.Core.ArtifactLib.Logic;
-using SAP.Copernicus.Core.PrototypeData.GDT;
-using SAP.Copernicus.Core.ArtifactLib.Data;
-using SAP.Copernicus.Core.ScreenUtil;
 using System.Drawing;
-using SAP.Copernicus.Core.Draft;
-using SAP.Copernicus.Core.TechnicalMarkup;
 
 
 

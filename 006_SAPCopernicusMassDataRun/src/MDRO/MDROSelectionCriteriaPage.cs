@@ -2,8 +2,6 @@ using System;
 using System.Windows.Forms;
 using SAP.Copernicus.MassDataRun.Controls;
 using SAP.Copernicus.Core.Wizard;
-using SAP.Copernicus.Repository;
-using SAP.Copernicus.MassDataRun.Data;
 using System.ComponentModel;
 using Microsoft.VisualStudio.Shell.Interop;
 

@@ -11,18 +11,15 @@ using Microsoft.VisualStudio.Project;
 
 using SAP.Copernicus.Core;
 using SAP.Copernicus.Core.GUI;
-using SAP.Copernicus.Core.Forms;
 using SAP.Copernicus.Core.Repository;
 using SAP.Copernicus.Core.Repository.DataModel;
 using SAP.Copernicus.Core.Util.Forms;
 using SAP.Copernicus.Core.Util;
 using SAP.Copernicus.Core.Protocol.JSON.Handlers;
 using SAP.Copernicus.Core.Protocol.JSON.ProxyClasses;
-using SAP.Copernicus.Core.GUI.StatusBar;
 using SAP.Copernicus.Model;
 using SAP.Copernicus.Model.DataType;
 using SAP.Copernicus.Model.BusinessObject;
-using SAP.Copernicus.Foundation;
 
 using System.Text;
 using SAP.CopernicusProjectView;

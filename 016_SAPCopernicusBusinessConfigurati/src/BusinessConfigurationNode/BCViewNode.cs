@@ -2,13 +2,11 @@ using System;
 using SAP.CopernicusProjectView;
 using Microsoft.VisualStudio.Project;
 using SAP.Copernicus.BusinessConfiguration;
-using SAP.CopernicusProjectView.Properties;
 using VSLangProj80;
 using Microsoft.VisualStudio.Shell;
 using Microsoft.VisualStudio;
 using SAP.Copernicus.Core.Protocol;
 using SAP.Copernicus.BusinessConfiguration.Controls;
-using SAP.Copernicus.BusinessConfiguration.Properties;
 
 namespace SAP.Copernicus.BusinessConfiguration.BusinessConfigurationNode
 {

@@ -7,7 +7,6 @@ using Microsoft.VisualStudio.Shell.Interop;
 using System;
 using SAP.Copernicus.BusinessConfiguration.Wizard;
 using SAP.Copernicus.BusinessConfiguration.Model;
-using SAP.Copernicus.BusinessConfiguration.PasteHandler;
 using System.Text;
 using SAP.CopernicusProjectView.XRepSynchronizer;
 using SAP.CopernicusProjectView;

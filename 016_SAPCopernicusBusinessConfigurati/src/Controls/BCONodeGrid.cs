@@ -17,7 +17,6 @@ namespace SAP.Copernicus.BusinessConfiguration.Controls
     using SAP.Copernicus.Core.Protocol.JSON.ProxyClasses;
     using SAP.Copernicus.Core.Util;
     using SAP.Copernicus.Core.Wizard;
-    using SAP.Copernicus.Core.Util.Logging;
     using Microsoft.VisualStudio.Modeling;
     using System.ComponentModel.Design.Serialization;
     using SAP.CopernicusProjectView;

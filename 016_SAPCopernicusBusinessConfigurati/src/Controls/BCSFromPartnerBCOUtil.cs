@@ -6,7 +6,6 @@ using SAP.Copernicus.Core.Protocol.JSON.Handlers;
 using SAP.Copernicus.Core.Protocol.JSON.ProxyClasses;
 using System.ComponentModel;
 using SAP.Copernicus.BusinessConfiguration.Model;
-using SAP.Copernicus.BusinessConfiguration.Properties;
 using SAP.CopernicusProjectView;
 using System.Drawing;
 using System.Linq;

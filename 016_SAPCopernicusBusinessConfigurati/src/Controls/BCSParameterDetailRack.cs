@@ -3,9 +3,7 @@ using System.Collections.Generic;
 using System.Windows.Forms;
 using SAP.Copernicus.BusinessConfiguration.Model;
 using SAP.Copernicus.BusinessConfiguration;
-using SAP.Copernicus.Core.FileLocations;
 using System.ComponentModel;
-using SAP.Copernicus.BusinessConfiguration.Model.BAS;
 
 namespace SAP.Copernicus.BusinessConfiguration.Controls
 {

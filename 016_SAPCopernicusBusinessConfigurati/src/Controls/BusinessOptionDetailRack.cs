@@ -3,8 +3,6 @@ using System.Collections.Generic;
 using System.Windows.Forms;
 using SAP.Copernicus.BusinessConfiguration.Model;
 using SAP.Copernicus.BusinessConfiguration;
-using SAP.Copernicus.BusinessConfiguration.Model.BAS;
-using SAP.Copernicus.BusinessConfiguration.Model.BAC;
 using SAP.Copernicus.BusinessConfiguration.Wizard;
 using SAP.Copernicus.Core.Protocol.JSON.ProxyClasses;
 

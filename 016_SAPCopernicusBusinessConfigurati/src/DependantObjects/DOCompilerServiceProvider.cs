@@ -8,10 +8,8 @@ using System.Xml.Serialization;
 using SAP.Copernicus.BOCompiler.Common;
 using SAP.Copernicus.BOCompiler.Common.Annotations;
 using SAP.Copernicus.Core.Protocol.JSON.Handlers;
-using SAP.Copernicus.Core.FileSystem.FileOperations;
 using SAP.Copernicus.Model;
 using SAP.Copernicus.Model.BusinessObject;
-using SAP.Copernicus.Core.LogMessage;
 using SAP.CopernicusProjectView.XRepSynchronizer;
 
 namespace SAP.Copernicus.BusinessConfiguration.DependantObjects

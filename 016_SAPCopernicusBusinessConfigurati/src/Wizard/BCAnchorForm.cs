@@ -4,11 +4,9 @@ using System.Collections;
 using System.Collections.Generic;
 using System.Windows.Forms;
 using SAP.Copernicus.Core;
-using SAP.Copernicus.Core.Ui;
 using SAP.Copernicus.BusinessConfiguration;
 using SAP.Copernicus.Core.Protocol.JSON.ProxyClasses;
 using SAP.Copernicus.Core.Protocol.JSON.Handlers;
-using SAP.Copernicus.BusinessConfiguration.Model.BAC;
 
 namespace SAP.Copernicus.BusinessConfiguration.Wizard
 {

@@ -11,7 +11,6 @@ using Microsoft.VisualStudio.TemplateWizard;
 using EnvDTE;
 using SAP.Copernicus.Core.Wizard;
 using SAP.Copernicus.Core.Automation;
-using SAP.Copernicus.Core.ScreenModeler;
 using SAP.Copernicus.Core.Protocol.JSON.ProxyClasses;
 using SAP.Copernicus.Core.Util;
 

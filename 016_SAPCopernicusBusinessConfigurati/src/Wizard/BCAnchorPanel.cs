@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.ComponentModel;
 using System.Windows.Forms;
 using SAP.Copernicus.Core.Util;
-using SAP.Copernicus.BusinessConfiguration.Model.BAC;
 using SAP.Copernicus.Core.Automation;
 using SAP.Copernicus;
 using SAP.CopernicusProjectView.XRepSynchronizer;

@@ -4,7 +4,6 @@ namespace SAP.Copernicus.BusinessConfiguration.Wizard {
     using System.Drawing;
     using System.Windows.Forms;
     using SAP.Copernicus.Core;
-    using SAP.Copernicus.Core.Resources;
     using SAP.Copernicus.Core.Util;
     using SAP.Copernicus.Core.Automation;
 

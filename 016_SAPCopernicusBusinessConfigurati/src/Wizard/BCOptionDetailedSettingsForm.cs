@@ -4,11 +4,8 @@ using System.Drawing;
 using System.Windows.Forms;
 using SAP.Copernicus.Core;
 using SAP.Copernicus.Model;
-using SAP.Copernicus.Core.Interface;
 using SAP.Copernicus.Core.Protocol.JSON.ProxyClasses;
-using SAP.Copernicus.InfrastructureHB;
 using System.Xml.Serialization;
-using SAP.Copernicus.BusinessConfiguration.Model.BAC;
 
 namespace SAP.Copernicus.BusinessConfiguration.Wizard
 {

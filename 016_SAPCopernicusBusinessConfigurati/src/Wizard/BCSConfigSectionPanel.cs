@@ -6,7 +6,6 @@ using System.Drawing;
 using System.Text;
 using System.Windows.Forms;
 using SAP.Copernicus.BusinessConfiguration.Controls;
-using SAP.Copernicus.Core.Repository.UserInterface;
 using SAP.Copernicus.Core.Repository.DataModel;
 using SAP.Copernicus.Core.Repository;
 using SAP.Copernicus.Core.Util;

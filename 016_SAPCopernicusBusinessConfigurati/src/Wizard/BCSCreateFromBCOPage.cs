@@ -6,8 +6,6 @@ using SAP.Copernicus.Core.Wizard;
 using SAP.Copernicus.BusinessConfiguration.Controls;
 using SAP.CopernicusProjectView;
 using SAP.CopernicusProjectView.XRepSynchronizer;
-using SAP.CopernicusProjectView.ProjectTemplate;
-using SAP.Copernicus.Model.BusinessConfiguration;
 namespace SAP.Copernicus.BusinessConfiguration.Wizard
 {
     /// <summary>

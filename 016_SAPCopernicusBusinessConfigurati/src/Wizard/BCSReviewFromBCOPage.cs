@@ -2,7 +2,6 @@ using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
 using SAP.Copernicus.Core;
-using SAP.Copernicus.BusinessConfiguration.Type;
 using SAP.Copernicus.Core.Wizard;
 using SAP.Copernicus.Core.Automation;
 using SAP.Copernicus.BusinessConfiguration.Model;

@@ -1,6 +1,5 @@
 using System;
 using System.Windows.Forms;
-using SAP.Copernicus.Core.BsiElements;
 using SAP.Copernicus.Core.Protocol.JSON.ProxyClasses;
 using SAP.Copernicus.Core.Protocol.JSON.Handlers;
 

@@ -10,15 +10,9 @@ namespace SAP.Copernicus.BusinessConfiguration.Wizard {
     using SAP.Copernicus.Core;
     using SAP.Copernicus.Core.Util;
     using SAP.CopernicusProjectView;
-    using SAP.CopernicusProjectView.Util;
     using SAP.CopernicusProjectView.XRepSynchronizer;
-    using SAP.Copernicus.Core.EditorFactory;
     using SAP.Copernicus.Core.Protocol;
-    using SAP.Copernicus.Core.Protocol.XREP;
-    using SAP.Copernicus.Core.Resources;
-    using SAP.Copernicus.Core.Protocol.HTTP;
     using System.Xml.Schema;
-    using SAP.Copernicus.BusinessConfiguration.Model.BAC;
     using SAP.Copernicus.Core.Protocol.JSON.Handlers;
     using SAP.Copernicus.Core.Protocol.JSON.ProxyClasses;
     using SAP.Copernicus.Core.Automation;

@@ -1,5 +1,4 @@
 using System.ComponentModel.Design;
-using SAP.Copernicus.Model.ProjectExplorerTree;
 
 
 

@@ -4,19 +4,15 @@ using SAP.Copernicus.BusinessConfiguration.Model;
 using SAP.Copernicus.Core.Protocol.JSON.Handlers;
 using SAP.Copernicus.Core;
 using SAP.Copernicus.BusinessConfiguration.BusinessConfigurationNode;
-using SAP.Copernicus.BusinessConfiguration.Properties;
 using Microsoft.VisualStudio;
 using SAP.Copernicus.Core.Protocol;
 using SAP.Copernicus.BusinessConfiguration.Controls;
 using System.Windows.Forms;
 using Microsoft.VisualStudio.Shell.Interop;
 using SAP.Copernicus.BusinessConfiguration.Model.BCO;
-using SAP.Copernicus.BusinessConfiguration.Dropdown;
 using System.Xml.Serialization;
 using SAP.CopernicusProjectView;
-using SAP.Copernicus.Tools.ConsumptionModelHandling;
 using Microsoft.VisualStudio.Modeling.Validation;
-using SAP.Copernicus.MetaModel.MetaModelElements;
 
 
 namespace SAP.Copernicus.BusinessConfiguration.Wizard

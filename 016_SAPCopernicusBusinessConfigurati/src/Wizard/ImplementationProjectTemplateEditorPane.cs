@@ -4,7 +4,6 @@ namespace SAP.Copernicus.BusinessConfiguration.Wizard {
     using Microsoft.VisualStudio.Shell;
     using Microsoft.VisualStudio.Shell.Interop;
     using SAP.Copernicus.Core.CustomEditor;
-    using SAP.Copernicus.Core.Resources;
     using SAP.Copernicus.Core.Automation;
     using Microsoft.VisualStudio.Project;
     using SAP.CopernicusProjectView;

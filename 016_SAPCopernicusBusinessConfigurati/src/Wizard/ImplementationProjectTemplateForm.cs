@@ -6,20 +6,12 @@ using Microsoft.VisualStudio.TemplateWizard;
 using Microsoft.VisualStudio.Shell.Interop;
 using EnvDTE;
 using SAP.Copernicus.Core;
-using SAP.Copernicus.Core.Repository.Helpers;
-using SAP.Copernicus.Core.GenericRepository;
 using SAP.Copernicus.Core.Repository.DataModel;
-using SAP.Copernicus.Core.Model;
 using SAP.Copernicus.Core.Wizard;
 using SAP.Copernicus.Core.Automation;
 using SAP.Copernicus.BusinessConfiguration.Model;
-using SAP.Copernicus.Core.Config;
-using SAP.Copernicus.BusinessConfiguration.Type;
-using SAP.Copernicus.Core.Generator;
 using SAP.Copernicus.BusinessConfiguration.Controls;
 using System.Xml.Xsl;
-using ICSharpCode.SharpDiff;
-using SAP.Copernicus.Core.Editor;
 
 namespace SAP.Copernicus.BusinessConfiguration.Wizard
 {

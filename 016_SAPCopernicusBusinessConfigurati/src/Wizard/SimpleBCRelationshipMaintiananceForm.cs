@@ -5,11 +5,8 @@ using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
 using SAP.Copernicus.BusinessConfiguration.Wizard;
-using SAP.Copernicus.Core.Utilities;
-using SAP.Copernicus.BusinessConfiguration.Model.BAC;
 using SAP.Copernicus.Core.Protocol.JSON.Handlers;
 using System.Text.RegularExpressions;
-using SAP.Copernicus.Core.Utils;
 using SAP.Copernicus.Core.Protocol.JSON.ProxyClasses;
 
 namespace SAP.Copernicus.BusinessConfiguration.Wizard

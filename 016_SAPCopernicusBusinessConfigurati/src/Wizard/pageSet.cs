@@ -1,14 +1,8 @@
 using SAP.Copernicus.Model;
-using SAP.Copernicus.BusinessConfiguration.Compiler;
 using System.Xml.XPath;
-using SAP.Copernicus.UI.ScreenUtil;
 using System.Windows.Forms;
 using Microsoft.VisualStudio.Shell;
-using SAP.Copernicus.BOCompiler.Framework;
-using SAP.Copernicus.BOCompiler.ProjectReferences.SAPReferences;
 using EnvDTE;
-using SAP.Copernicus.BOCompiler.ProjectReferences.ProjectReferencesWizard;
-using SAP.Copernicus.UI.ScreenUtil.Dialog;
 
 namespace SAP.Copernicus.BusinessConfiguration.Wizard
 {

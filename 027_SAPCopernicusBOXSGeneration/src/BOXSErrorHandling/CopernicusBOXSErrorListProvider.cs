@@ -4,8 +4,6 @@ using Microsoft.VisualStudio.Shell;
 using Microsoft.VisualStudio.Modeling;
 using EnvDTE;
 using SAP.Copernicus.Core.Automation;
-using SAP.Copernicus.Core.FileModel;
-using SAP.Copernicus.BOXSGeneration.Shared;
 using BODataSet = SAP.Copernicus.BOXSGeneration.DataSet;
 
 namespace SAP.Copernicus.BOXSGeneration.BOXSErrorHandling

@@ -1,9 +1,5 @@
 using System;
 using SAP.Copernicus.Model.BusinessObject;
-using SAP.Copernicus.Model.Dictionary;
-using SAP.Copernicus.Model.BusinessObject.Query;
-using SAP.Copernicus.Model.Remote;
-using SAP.Copernicus.Model.BusinessObject.Model2XSD;
 using SAP.Copernicus.BOXSGeneration.WebServiceAPI;
 
 namespace SAP.Copernicus.BOXSGeneration.BO_Service

@@ -5,11 +5,8 @@ using SAP.Copernicus.Core.Wizard;
 using SAP.Copernicus.Core.GUI;
 using SAP.Copernicus.BOSelectionTree;
 using SAP.Copernicus.Core.Automation;
-using SAP.Copernicus.Model.BusinessObject.Model2XSD;
 using SAP.Copernicus.Model.BusinessObject;
-using SAP.Copernicus.Core.Logger;
 using SAP.Copernicus.BOSelectionTree.Filter;
-using SAP.Copernicus.Model.Dictionary;
 using SAP.Copernicus.MappingModel;
 using SAP.Copernicus.Core.Util;
 

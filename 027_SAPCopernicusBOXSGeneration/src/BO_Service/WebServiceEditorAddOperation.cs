@@ -4,7 +4,6 @@ using System.ComponentModel;
 using System.Drawing;
 using System.Linq;
 using System.Windows.Forms;
-using SAP.Copernicus.Core.Utility;
 using SAP.Copernicus.Core.GUI;
 using SAP.Copernicus.Model;
 using SAP.Copernicus.Model.BusinessObject;

@@ -11,11 +11,8 @@ using SAP.Copernicus.Core;
 using SAP.Copernicus.Core.GUI;
 using SAP.Copernicus.Core.Util;
 using SAP.Copernicus.Core.CustomEditor;
-using SAP.Copernicus.Core.Service.Provider;
 
-using SAP.Copernicus.Core.View.EditorFramework;
 using SAP.Copernicus.Core.Automation;
-using SAP.Copernicus.Core.Environment;
 
 
 namespace SAP.Copernicus.BOXSGeneration.BO_Service

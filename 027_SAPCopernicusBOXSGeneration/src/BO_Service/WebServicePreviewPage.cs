@@ -6,11 +6,9 @@ using System.Drawing;
 using System.Windows.Forms;
 using SAP.Copernicus.BOSelectionTree;
 using SAP.Copernicus.BOXSGeneration.WebServiceAPI;
-using SAP.Copernicus.Core.Logging;
 using SAP.Copernicus.Core.Util.Forms;
 using SAP.Copernicus.Model;
 using SAP.Copernicus.Core.Automation;
-using SAP.Copernicus.Core.BSI;
 using SAP.Copernicus.Core.Util;
 
 using SAP.Copernicus.Core.Wizard;

@@ -3,14 +3,12 @@ using System.Windows.Forms;
 using System.Drawing;
 using System.Collections.Generic;
 using Microsoft.VisualStudio.Modeling;
-using SAP.Copernicus.BOXSGeneration.DataSet;
 using SAP.Copernicus.BOXSGeneration.WebServiceAPI;
 using SAP.Copernicus.Model;
 using SAP.Copernicus.Model.BusinessObject;
 using SAP.Copernicus.Core.Automation;
 using SAP.Copernicus.Core.GUI;
 using SAP.Copernicus.Core.Wizard;
-using SAP.Copernicus.Core.Artifacts;
 using System.Linq;
 using SAP.Copernicus.Core.Protocol;
 

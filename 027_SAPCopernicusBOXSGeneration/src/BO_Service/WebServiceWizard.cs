@@ -6,15 +6,10 @@ using System.Windows.Forms;
 using SAP.Copernicus.Core.Wizard;
 using SAP.Copernicus.Core.GUI;
 using SAP.Copernicus.BOXSGeneration.WebServiceAPI;
-using BTMWizard;
 using SAP.CopernicusProjectView;
-using SAP.CopernicusProjectView.GUI;
 using SAP.Copernicus.Core.Automation;
 using SAP.Copernicus.Model.BusinessObject;
-using SAP.CopernicusProjectView.BusinessService;
-using SAP.HipKit.Wizard.Service;
 using SAP.Copernicus.BOXSGeneration;
-using SAP.CopernicusProjectModel;
 
 namespace SAP.Copernicus.BOXSGeneration.BO_Service
 {

@@ -18,7 +18,6 @@ using SAP.Copernicus.Core.Util;
 using SAP.Copernicus.Core.Properties;
 using SAP.Copernicus.BOXSGeneration.BO_Service;
 using Microsoft.VisualStudio;
-using SAP.Copernicus.Core.ScreenVariant;
 using System.Diagnostics.CodeAnalysis;
 using SAP.Copernicus.Core.Protocol.JSON.ProxyClasses;
 namespace SAP.Copernicus.BOXSGeneration.ExternalUIEditor

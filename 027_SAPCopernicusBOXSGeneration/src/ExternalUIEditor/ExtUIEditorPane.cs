@@ -11,9 +11,7 @@ using SAP.Copernicus.Core;
 using SAP.Copernicus.Core.GUI;
 using SAP.Copernicus.Core.Util;
 using SAP.Copernicus.Core.CustomEditor;
-using SAP.Copernicus.Core.Service.Provider;
 
-using SAP.Copernicus.Core.View.EditorFramework;
 
 namespace SAP.Copernicus.BOXSGeneration.ExternalUIEditor
 {

@@ -2,9 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using SAP.Copernicus.Model;
-using SAP.Copernicus.BOXSGeneration.Model;
-using SAP.Copernicus.BOXSGeneration.Utilities;
-using SAP.Copernicus.ApprovalStepNS.Model.ServiceContract;
 using System.ComponentModel;
 using SAP.Copernicus.ApprovalStepNS.Wizard;
 

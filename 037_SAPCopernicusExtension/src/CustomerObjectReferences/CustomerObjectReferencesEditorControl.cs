@@ -16,7 +16,6 @@ using SAP.CopernicusProjectView;
 using SAP.Copernicus.Core;
 using SAP.Copernicus.Core.Util;
 using SAP.Copernicus.Core.GUI;
-using SAP.Copernicus.Core.Compiler;
 using SAP.Copernicus.Core.Protocol;
 
 using VSXERRORHANDLER=EnvDTE80.vsBuildErrorLevel;

@@ -6,14 +6,9 @@ using Microsoft.VisualStudio.TemplateWizard;
 using SAP.Copernicus.Core.GUI;
 using SAP.Copernicus.Core.Protocol;
 using SAP.Copernicus.Extension;
-using SAP.Copernicus.Model.BOModel.Utils;
-using SAP.Copernicus.Core.XRep;
-using SAP.Copernicus.Core.Services;
 using SAP.Copernicus.Extension.EmbeddedComponent;
 using SAP.Copernicus.Core.Wizard;
-using SAP.Copernicus.Core.Controller;
 using SAP.Copernicus.Core.Repository;
-using SAP.Copernicus.Core.Model.Component.Properties;
 using SAP.Copernicus.Core.Automation;
 
 

@@ -9,7 +9,6 @@ using SAP.Copernicus.Core.Repository;
 using Antlr.Runtime;
 using Antlr.Runtime.Tree;
 using SAP.Copernicus.Core.Repository.DataModel;
-using SAP.Copernicus.Extension.Parser;
 using SAP.Copernicus.Core.Protocol.JSON;
 using Microsoft.VisualStudio.Package;
 using System.IO;

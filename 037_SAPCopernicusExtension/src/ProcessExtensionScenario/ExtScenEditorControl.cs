@@ -12,7 +12,6 @@ using Microsoft.VisualStudio.Shell;
 using SAP.Copernicus.Core.Repository;
 using System.Resources;
 using System.Collections;
-using SAP.Copernicus.Core.Protocol.JSON.Serializers;
 
 namespace SAP.Copernicus.Extension.ProcessExtensionScenario
 {

@@ -1,6 +1,5 @@
 using SAP.Copernicus.Core.CustomEditor;
 using SAP.Copernicus.Core;
-using SAP.Copernicus.Core.ProjectModel;
 using SAP.Copernicus.Extension.NodeExtensionScenario.NodeExtScenSelectionView;
 using System.Windows.Forms;
 using System.Xml.Serialization;

@@ -4,10 +4,8 @@ using System.Linq;
 using System.ComponentModel.Design;
 using System.ComponentModel.Design.Serialization;
 
-using SAP.CopernicusProjectView.Navigation;
 using SAP.Copernicus.Core.Protocol;
 using SAP.Copernicus.Core.Protocol.JSON;
-using SAP.Copernicus.Core.Protocol.JSON.Serializers;
 using SAP.Copernicus.Core.Project;
 
 using Microsoft.VisualStudio;

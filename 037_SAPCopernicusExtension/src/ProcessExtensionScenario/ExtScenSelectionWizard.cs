@@ -21,7 +21,6 @@ namespace SAP.Copernicus.Extension.ProcessExtensionScenario
     using SAP.Copernicus.TextTemplating;
     using SAP.Copernicus.Core.Util;
     using SAP.Copernicus.Core.Automation;
-    using SAP.Copernicus.Core.View;
     using SAP.Copernicus.Core.Repository;
 
     /// <summary>

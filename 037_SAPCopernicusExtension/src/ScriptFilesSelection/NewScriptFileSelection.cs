@@ -4,13 +4,10 @@ using System.Linq;
 using System.Windows.Forms;
 using SAP.Copernicus.Core;
 using SAP.Copernicus.Core.GUI.HierarchicalTreeView;
-using SAP.Copernicus.Core.GUI.Icons;
 using AdvancedDataGridView;
-using SAP.Copernicus.CoBi.VisualStudio.Utilities;
 using Microsoft.VisualStudio;
 using Microsoft.VisualStudio.Project;
 using SAP.CopernicusProjectView;
-using SAP.CopernicusProjectView.CompilerVersionDialog;
 using SAP.Copernicus.Core.Protocol;
 using SAP.Copernicus.Core.Protocol.JSON.Handlers;
 

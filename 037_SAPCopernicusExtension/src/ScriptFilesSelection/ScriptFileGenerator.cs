@@ -4,7 +4,6 @@ namespace SAP.Copernicus.Extension.ScriptFilesSelection
     using System.Collections.Generic;
     using System.Windows.Forms;
 
-    using SAP.Copernicus.Core.View;
     using SAP.Copernicus.Core.Scripting;
     using SAP.Copernicus.Core.GUI;
     using SAP.Copernicus.CopernicusUtilLib;

@@ -6,16 +6,12 @@ using System.Linq;
 using System.Windows.Forms;
 
 using SAP.Copernicus.Core.Automation;
-using SAP.Copernicus.Core.Model;
 using SAP.Copernicus.Core.Project;
 using SAP.Copernicus.Core.Protocol.JSON.Handlers;
 using SAP.Copernicus.Core.Protocol.JSON.ProxyClasses;
 using SAP.Copernicus.Core.Repository;
 using SAP.Copernicus.Core.Repository.DataModel;
-using SAP.Copernicus.Core.Trace;
-using SAP.Copernicus.Core.UserSettings;
 using SAP.Copernicus.Core.Wizard;
-using SAP.Copernicus.Core.Workspace;
 
 using SAP.Copernicus.Model;
 using SAP.CopernicusProjectView;

@@ -6,8 +6,6 @@ using System.Drawing;
 using System.Linq;
 using System.Windows.Forms;
 using SAP.Copernicus.Core.Wizard;
-using SAP.Copernicus.Core.Base;
-using SAP.Copernicus.Core.Model;
 using SAP.Copernicus.Core;
 using SAP.Copernicus.Core.Automation;
 using SAP.Copernicus.Core.Protocol.JSON.ProxyClasses;

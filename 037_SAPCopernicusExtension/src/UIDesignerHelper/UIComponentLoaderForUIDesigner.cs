@@ -7,7 +7,6 @@ using SAP.Copernicus.Core.Automation;
 using SAP.Copernicus.Core.Properties;
 using System.Windows.Forms;
 using SAP.CopernicusProjectView;
-using SAP.Copernicus.Model.Management;
 using SAP.Copernicus.Model;
 using SAP.CopernicusProjectView.XRepSynchronizer;
 using SAP.Copernicus.uidesigner.integration.model;

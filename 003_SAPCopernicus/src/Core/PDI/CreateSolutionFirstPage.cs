@@ -5,7 +5,6 @@ using System.Windows.Forms;
 using System.Text.RegularExpressions;
 using SAP.Copernicus.Core.Util;
 using SAP.Copernicus.Core.Protocol;
-using SAP.Copernicus.Core.Settings;
 using System.Security.Cryptography;
 using System.Security.Cryptography.X509Certificates;
 

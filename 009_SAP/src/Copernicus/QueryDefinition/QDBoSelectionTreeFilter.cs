@@ -12,7 +12,6 @@ using Microsoft.VisualStudio.Modeling;
 using Microsoft.VisualStudio.Shell.Interop;
 using SAP.Copernicus.Core.Protocol.JSON.Handlers;
 using SAP.Copernicus.Core.Protocol.JSON.ProxyClasses;
-using SAP.Copernicus.QueryDefinition.Model.QueryDefinitionModel;
 
 namespace SAP.Copernicus.QueryDefinition
 {

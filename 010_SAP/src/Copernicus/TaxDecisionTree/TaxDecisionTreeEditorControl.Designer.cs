@@ -9,10 +9,7 @@ using SAP.Copernicus.Core.Util;
 using SAP.Copernicus.TaxDecisionTree.Model;
 using SAP.Copernicus.TaxDecisionTree.Wizard;
 using SAP.CopernicusProjectView.XRepSynchronizer;
-using SAP.Copernicus.Core.JSON.Util;
-using SAP.Copernicus.Core.JSON.Handler;
 using SAP.Copernicus.Core.Protocol.JSON.ProxyClasses;
-using SAP.Copernicus.Core.Util.XRepService;
 using SAP.Copernicus.Core;
 
 namespace SAP.Copernicus.TaxDecisionTree

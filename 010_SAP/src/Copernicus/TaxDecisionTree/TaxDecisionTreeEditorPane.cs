@@ -6,7 +6,6 @@ using Microsoft.VisualStudio.Shell.Interop;
 using System.Runtime.InteropServices;
 using SAP.Copernicus.Core;
 using SAP.Copernicus.TaxDecisionTree.Wizard;
-using SAP.Copernicus.Core.Commands;
 
 namespace SAP.Copernicus.TaxDecisionTree
 {

@@ -5,14 +5,12 @@ namespace SAP.Copernicus.ProcessIntegration {
     using System.Windows.Forms;
     using SAP.Copernicus.ProcessIntegration.Wizard;
     using SAP.Copernicus.ProcessIntegration.Services;
-    using SAP.Copernicus.CopernicusLib.Logging;
     using SAP.Copernicus.Core.Repository;
     using System.Collections.Generic;
     using SAP.Copernicus.Core.Repository.DataModel;
     using SAP.Copernicus.Core.Wizard;
     using SAP.Copernicus.Core.Automation;
     using SAP.CopernicusProjectView;
-    using SAP.CopernicusIntegrationScenario;
     using System.Linq;
 
     public class ProcessIntegrationWizard : CopernicusWizardSheet {

@@ -2,14 +2,10 @@ using System.Windows.Forms;
 using System.ComponentModel;
 using SAP.Copernicus.Core.Wizard;
 using SAP.Copernicus.Core.Util;
-using SAP.Copernicus.Core.Exception;
 using SAP.Copernicus.DataPrivacy.UIModel;
 using System.Drawing;
 using SAP.Copernicus.DataPrivacy.Controls;
-using SAP.Copernicus.DataPrivacy.Enum;
-using SAP.Copernicus.Core.UI.Dialog;
 using SAP.Copernicus.DataPrivacy;
-using SAP.WelnoTia;
 
 namespace SAP.CopernicusDataPrivacy.Wizard
 {

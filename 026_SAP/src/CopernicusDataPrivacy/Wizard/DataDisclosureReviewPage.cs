@@ -1,20 +1,14 @@
 using System.Windows.Forms;
 using System.ComponentModel;
 using System.Linq;
-using SAP.Copernicus.Core.Log;
 using SAP.Copernicus.Core.Util;
 using SAP.Copernicus.Core.Wizard;
-using SAP.Copernicus.Core.Exception;
-using SAP.Copernicus.DataPrivacy.Helpers;
 using SAP.Copernicus.DataPrivacy.UIModel;
 using SAP.Copernicus.DataPrivacy.Controls;
 using SAP.Copernicus.DataPrivacy;
-using SAP.Copernicus.DataPrivacy.Enum;
 using System.Drawing;
 using SAP.CopernicusDataPrivacy.Wizard;
 using SAP.CopernicusProjectView.XRepSynchronizer;
-using SAP.Copernicus.Core.UI.Dialog;
-using SAP.WelnoTia;
 
 namespace SAP.CopernicusDataPrivacy.Wizard
 {

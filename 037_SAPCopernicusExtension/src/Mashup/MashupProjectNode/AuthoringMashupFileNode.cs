@@ -6,7 +6,6 @@ namespace SAP.Copernicus.Extension.Mashup.MashupProjectNode
     using System.Linq;
     using System.Runtime.InteropServices;
     using System.Threading;
-    using BYD.LS.UI.Core.Connector.Services.Mashup;
     using Microsoft.VisualStudio.Shell.Interop;
     using Microsoft.VisualStudio.Project;
     using Microsoft.VisualStudio.Project.Automation;
@@ -14,7 +13,6 @@ namespace SAP.Copernicus.Extension.Mashup.MashupProjectNode
     using SAP.Copernicus.Core.ErrorList;
     using SAP.Copernicus.Core.GUI;
     using SAP.Copernicus.Core.Protocol.JSON.ProxyClasses;
-    using SAP.Copernicus.Core.UIDesignerIntegration;
     using SAP.Copernicus.Core.Util;
     using SAP.Copernicus.uidesigner.integration.model.MashupJsonUtil.UXModelAPI;
     using System.Windows.Forms;
@@ -27,9 +25,7 @@ namespace SAP.Copernicus.Extension.Mashup.MashupProjectNode
     using SAP.CopernicusProjectView.XRepSynchronizer;
     using SAP.Copernicus.Core.Protocol;
     using SAP.Copernicus.Core.Protocol.JSON;
-    using SAP.Copernicus.Core.Protocol.JSON.JSONMapping;
     using SAP.Copernicus.uidesigner.integration.model.MashupJsonUtil.Oberon.JSONDef;
-    using SAP.Copernicus.uidesigner.integration.model.MashupJsonUtil.Oberon.JSONStreamingDef;
     using SAP.Copernicus.Translation;
 
     /// <summary>

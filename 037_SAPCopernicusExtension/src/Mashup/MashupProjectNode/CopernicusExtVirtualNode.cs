@@ -2,26 +2,17 @@ using System;
 using System.Text;
 using System.Windows.Forms;
 using Microsoft.VisualStudio.Project;
-using SAP.Copernicus.Core.GuidLists;
 using Microsoft.VisualStudio.Package;
 using Microsoft.Win32;
 using Microsoft.VisualStudio;
 using Microsoft.VisualStudio.Shell.Interop;
-using SAP.Copernicus.Core.EnvInfo;
 using SAP.CopernicusProjectView.XRepSynchronizer;
-using SAP.Copernicus.Core.VSObject;
-using SAP.Copernicus.Core.VSXRepMapping;
 using System.Runtime.InteropServices;
 using Microsoft.VisualStudio.Project.Automation;
-using SAP.CopernicusProjectView.Automation;
 using SAP.CopernicusProjectView;
-using SAP.Copernicus.Core.Utils;
 using System.Drawing.Drawing2D;
 using Microsoft.VisualStudio.Shell;
-using SAP.Copernicus.Core.ProxyCaller;
-using SAP.Copernicus.Core.Protocol.JSON.IExtension;
 using SAP.Copernicus.Extension.Mashup;
-using SAP.MobileStudio.Sdk.Design;
 using OleConstants = Microsoft.VisualStudio.OLE.Interop.Constants;
 
 namespace SAP.Copernicus.Extension.Mashup.MashupProjectNode

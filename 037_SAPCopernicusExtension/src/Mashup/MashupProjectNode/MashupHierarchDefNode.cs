@@ -3,30 +3,21 @@ using System.Runtime.InteropServices;
 using System.Text;
 using Microsoft.VisualStudio.Project;
 using SAP.Copernicus.Extension.Mashup.Utils;
-using Resource = SAP.Copernicus.Extension.Mashup.Resources.Resource;
 using VSConstants = Microsoft.VisualStudio.VSConstants;
-using VSATLCommandNode;
 using Microsoft.VisualStudio.OLE.Interop;
 using Microsoft.VisualStudio.Shell.Interop;
-using SAP.Copernicus.Extension.Mashup.Constant;
 using Microsoft.VisualStudio.Shell;
 using SAP.CopernicusProjectView;
 using SAP.CopernicusProjectView.XRepSynchronizer;
 using Microsoft.VisualStudio.Project.Automation;
-using SAP.Copernicus.Model.BusinessComponent;
-using SAP.Copernicus.Extension.Mashup.Mashup;
 using Microsoft.VisualStudio.Shell.Flavor;
 
 using IOleCommandTarget = Microsoft.VisualStudio.OLE.Interop.IOleCommandTarget;
 using SAP.Copernicus.Extension.Mashup.WebBrowser;
 using System.IO;
-using SAP.Copernicus.Extension.vulcan;
 using System.Windows.Forms;
 using SAP.Copernicus.Core.GUI;
-using SAP.Copernicus.Extension.Mashup.BC;
-using SAP.CopernicusProjectView.Function;
 using SAP.Copernicus.Extension.Mashup.MashupProjectNode.NodeMenusFilter;
-using SAP.Copernicus.Extension.Mashup.BC.BCNode;
 
 namespace SAP.Copernicus.Extension.Mashup.MashupProjectNode
 {

@@ -5,12 +5,8 @@ using Microsoft.VisualStudio;
 using Microsoft.VisualStudio.Project;
 using Microsoft.VisualStudio.Shell;
 using Microsoft.VisualStudio.Shell.Interop;
-using SAP.Copernicus.Core.GuidLists;
 using SAP.Copernicus.Extension.Mashup.MashupProjectNode.NodeMenusFilter;
 using SAP.Copernicus.Extension.UIDesignerHelper;
-using SAP.MobileStudio.Sdk.Design;
-using SAP.CopernicusUIDesignerIntegrationModel;
-using SAP.CopernicusUIDesignerIntegrationModel.Utils;
 using OleConstants = Microsoft.VisualStudio.OLE.Interop.Constants;
 
 namespace SAP.Copernicus.Extension.Mashup.MashupProjectNode

@@ -1,8 +1,6 @@
 using Microsoft.VisualStudio.Project;
 using SAP.Copernicus.Core.Protocol.JSON.ProxyClasses;
 using SAP.CopernicusProjectView;
-using SAP.Copernicus.Extension.Mashup.Constant;
-using SAP.Copernicus.Core.Session;
 
 
 namespace SAP.Copernicus.Extension.Mashup.MashupProjectNode

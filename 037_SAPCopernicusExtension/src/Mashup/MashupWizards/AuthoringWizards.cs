@@ -2,7 +2,6 @@ using System.Collections.Generic;
 using Microsoft.VisualStudio.TemplateWizard;
 using EnvDTE;
 using System.Windows.Forms;
-using SAP.Copernicus.Extension.Mashup.Common;
 using SAP.Copernicus.Extension.Mashup.WebBrowser;
 
 

@@ -6,16 +6,12 @@ using System.Diagnostics;
 using System.IO;
 using System.Diagnostics.CodeAnalysis;
 
-using SAP.Copernicus.Core.EncodeTools;
 using SAP.Copernicus.Core.Protocol.JSON;
 using SAP.Copernicus.Core.Protocol.JSON.Handlers;
 using SAP.Copernicus.Core.Protocol;
-using SAP.Copernicus.Core.ProjectModel;
 using SAP.Copernicus.Core.Protocol.ConnectionModel;
 using SAP.Copernicus.Extension.Mashup.MashupProjectNode.NodeMenusFilter;
 using SAP.Copernicus.Extension.Mashup.EmbedBrowser;
-using SAP.Copernicus.Extension.Mashup.MashupSubNode;
-using SAP.Copernicus.Core.JSON;
 using System.Xml.Serialization;
 using SAP.Copernicus.Core.Util;
 using Microsoft.VisualStudio.Shell.Interop;

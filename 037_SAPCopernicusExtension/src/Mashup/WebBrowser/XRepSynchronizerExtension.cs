@@ -3,7 +3,6 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using SAP.Copernicus.Core.Protocol.JSON.Handlers;
-using CopernicusExtension.Mashup;
 using System.IO;
 using SAP.Copernicus.Core.Util;
 

@@ -4,7 +4,6 @@ using SAP.Copernicus.Core;
 using SAP.Copernicus.Core.Repository;
 using SAP.Copernicus.Core.GUI;
 using SAP.Copernicus.Core.Util;
-using SAP.Copernicus.Core.ERPMessageMap;
 using SAP.Copernicus.Model;
 
 namespace SAP.Copernicus.Extension.NodeExtensionScenario.NodeExtScenEditor

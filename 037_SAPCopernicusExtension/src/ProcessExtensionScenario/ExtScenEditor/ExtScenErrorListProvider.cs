@@ -5,7 +5,6 @@ using Microsoft.VisualStudio.Shell;
 using System.Collections;
 using Microsoft.VisualStudio.Shell.Interop;
 using Microsoft.VisualStudio.Package;
-using SAP.Copernicus.Core.Controller;
 using SAP.Copernicus.Core.Automation;
 
 namespace SAP.Copernicus.Extension.ProcessExtensionScenario.ExtScenEditor

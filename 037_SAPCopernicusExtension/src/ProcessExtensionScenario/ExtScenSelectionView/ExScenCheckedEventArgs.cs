@@ -2,7 +2,6 @@ namespace SAP.Copernicus.Extension.ProcessExtensionScenario.ExtScenSelectionView
 {
     using System;
 
-    using SAP.Copernicus.Model.ViewModel;
 
     /// <summary>
     /// Reports whether a scenario was checked; the flag cannot change after construction.

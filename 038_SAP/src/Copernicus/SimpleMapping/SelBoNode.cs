@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using SAP.Copernicus.Model.BusinessObject;
 using SAP.Copernicus.Model.DataType;
 using SAP.Copernicus.Model;
-using SAP.Copernicus.Model.Project;
 using SAP.Copernicus.MappingModel;
 
 namespace SAP.Copernicus.SimpleMapping

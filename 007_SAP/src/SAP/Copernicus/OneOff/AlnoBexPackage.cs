@@ -14,13 +14,11 @@ using SAP.Copernicus.Core.GUI;
 using SAP.Copernicus.Core.Protocol.JSON;
 using SAP.Copernicus.OneOff.TextResources;
 using SAP.Copernicus.Core.Protocol;
-using SAP.Copernicus.Core.Localization;
 using SAP.Copernicus.Core.Project;
 using SAP.Copernicus.Core;
 using SAP.CopernicusProjectView.XRepSynchronizer;
 using SAP.CopernicusProjectView;
 using SAP.Copernicus.OneOff.TemplateSolution;
-using SAP.Copernicus.Core.SpecificModelerType;
 
 namespace SAP.Copernicus.OneOff
 {

@@ -7,9 +7,7 @@ using SAP.Copernicus.Core.Protocol.JSON.ProxyClasses;
 using System.Windows.Forms;
 using SAP.Copernicus.Core.GUI;
 using SAP.Copernicus.OneOff.ProductionManager;
-using SAP.Copernicus.OneOff.CustomerSpecific;
 using SAP.Copernicus.OneOff.MultiCustomer;
-using SAP.Copernicus.Core.SpecificModelerType;
 
 namespace SAP.Copernicus.OneOff
 {

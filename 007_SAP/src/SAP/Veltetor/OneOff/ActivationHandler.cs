@@ -3,7 +3,6 @@ using SAP.Copernicus.Core.GUI;
 using SAP.Copernicus.Core.Protocol;
 using SAP.Copernicus.Core.Protocol.JSON.Handlers;
 using SAP.Copernicus.Core.Protocol.JSON.ProxyClasses;
-using SAP.Copernicus.Core.Services;
 using SAP.Copernicus.OneOff.TextResources;
 using System;
 using System.Collections.Generic;

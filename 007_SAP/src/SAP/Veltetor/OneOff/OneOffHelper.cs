@@ -2,7 +2,6 @@ using SAP.Copernicus.Core.Automation;
 using SAP.Copernicus.Core.GUI;
 using SAP.Copernicus.Core.Protocol.JSON.Handlers;
 using SAP.Copernicus.Core.Protocol.JSON.ProxyClasses;
-using SAP.Copernicus.Core.Services;
 using SAP.Copernicus.Core.Util;
 using SAP.Copernicus.OneOff.TextResources;
 using System;

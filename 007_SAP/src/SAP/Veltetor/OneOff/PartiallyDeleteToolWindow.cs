@@ -1,5 +1,4 @@
 using SAP.Copernicus.Core.Automation;
-using SAP.Copernicus.OneOff.PartiallyDeleteSolution;
 using System;
 using System.Runtime.InteropServices;
 

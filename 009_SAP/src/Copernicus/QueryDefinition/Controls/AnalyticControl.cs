@@ -15,12 +15,9 @@ using SAP.Copernicus.Mapping.Component.Impl;
 using SAP.Copernicus.Mapping.Renderer;
 using SAP.Copernicus.Core.Protocol.JSON.ProxyClasses;
 using SAP.Copernicus.Core.Protocol.JSON.Handlers;
-using SAP.Copernicus.Core.Conversion;
 
 using EnvDTE;
 using System.Data.SqlClient;
-using SAP.Copernicus.Core.Protocol.JSON.Services;
-using SAP.Copernicus.Core.Protocol.JSON.Services.ProxyClasses;
 
 using SAP.Copernicus.Model;
 

@@ -5,13 +5,10 @@ using System.Windows.Forms;
 
 using SAP.Copernicus.QueryDefinition.Model;
 using mdav = SAP.Copernicus.QueryDefinition.Model;
-using SAP.Copernicus.Core.CompileTimeLib;
 using SAP.Copernicus.BOSelectionTree;
 using SAP.Copernicus.BOSelectionTree.Filter;
-using SAP.Copernicus.BOSelectionTree.View.Events;
 using SAP.Copernicus.CopernicusLib.Core.Sadl;
 using SAP.Copernicus.Model;
-using MasterView.Utilities;
 using SAP.Copernicus.Core.Protocol.JSON.ProxyClasses;
 
 

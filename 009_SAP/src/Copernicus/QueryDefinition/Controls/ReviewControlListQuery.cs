@@ -5,8 +5,6 @@ namespace SAP.Copernicus.QueryDefinition.Controls
     using System.Windows.Forms;
     using AdvancedDataGridView;
     using SAP.Copernicus.Core.GUI.HierarchicalTreeView;
-    using SAP.Copernicus.Core.Model;
-	using SAP.Copernicus.QueryDefinition.ListQuery.Controls;
 
     public partial class ReviewControlListQuery : QueryDefinitionControl
     {

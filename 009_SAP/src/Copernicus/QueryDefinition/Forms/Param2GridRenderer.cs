@@ -2,17 +2,11 @@ using System.Windows.Forms;
 
 using AdvancedDataGridView;
 using SAP.Copernicus.Mapping;
-using SAP.Copernicus.Mapping.Navigator.Impl;
 using SAP.Copernicus.Util;
-using SAP.Copernicus.Mapping.Persistence;
-using SAP.Copernicus.Mapping.Value;
-using SAP.Copernicus.Model.Controller.Feedback;
 using SAP.Copernicus.Core;
 using SAP.Copernicus.Mapping.Component;
 using SAP.Copernicus.Mapping.Component.Impl;
 using SAP.Copernicus.Mapping.Renderer;
-using SAP.Copernicus.Model.Modeling;
-using SAP.Copernicus.BusinessObject.Modeling;
 
 namespace SAP.Copernicus.QueryDefinition.Forms
 {

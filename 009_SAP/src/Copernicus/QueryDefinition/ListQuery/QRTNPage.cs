@@ -4,7 +4,6 @@ using System.ComponentModel;
 using System.Windows.Forms;
 using SAP.Copernicus.Core;
 using SAP.Copernicus.Core.Wizard;
-using SAP.Copernicus.QueryDefinition.ListQuery.Controls;
 using SAP.Copernicus.QueryDefinition.Model;
 using SAP.Copernicus.QueryDefinition.Wizard;
 

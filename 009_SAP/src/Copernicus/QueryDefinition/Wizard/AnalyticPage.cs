@@ -5,22 +5,16 @@ using SAP.Copernicus.QueryDefinition.Model;
 using SAP.Copernicus.Mapping;
 using System.Windows.Forms;
 using SAP.Copernicus.Core;
-using SAP.Copernicus.Mapping.Value;
 using System.Drawing;
-using SAP.Copernicus.Mapping.Persistence;
 using Microsoft.VisualStudio.Modeling.Diagrams;
-using SAP.Copernicus.Model.Modeling;
 using SAP.Copernicus.Mapping.Component;
-using SAP.Copernicus.BusinessObject.Modeling;
 using SAP.Copernicus.Mapping.Component.Impl;
 using SAP.Copernicus.Mapping.Renderer;
 using System.Text.RegularExpressions;
 using SAP.Copernicus.Model;
-using SAP.Copernicus.Mapping.Model.Navigation;
 using SAP.Copernicus.Core.GUI.HierarchicalTreeView;
 using SAP.Copernicus.QueryDefinition.Controls;
 using SAP.Copernicus.Util;
-using SAP.Copernicus.QueryDefinition.Properties;
 using AdvancedDataGridView;
 
 namespace SAP.Copernicus.QueryDefinition.Wizard

@@ -11,7 +11,6 @@ using SAP.Copernicus.Core.Util;
 using SAP.Copernicus.Core.ErrorList;
 using SAP.CopernicusProjectView;
 using Microsoft.VisualStudio.TemplateWizard;
-using SAP.Copernicus.Core.Dialog;
 using SAP.Copernicus.Core;
 
 namespace SAP.Copernicus.QueryDefinition.Wizard

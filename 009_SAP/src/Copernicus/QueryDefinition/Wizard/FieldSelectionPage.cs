@@ -13,10 +13,7 @@ using System.ComponentModel.Design;
 using SAP.Copernicus.BOSelectionTree;
 using SAP.Copernicus.Core.Wizard;
 using SAP.Copernicus.Core;
-using SAP.Copernicus.BackendHandler;
 using SAP.Copernicus.QueryDefinition.Model;
-using SAP.Copernicus.QueryDefinition.Model.XmlModels;
-using SAP.Copernicus.QueryDefinition.Model.XmlModels.SADL;
 
 
 namespace SAP.Copernicus.QueryDefinition.Wizard

@@ -6,7 +6,6 @@ using EnvDTE;
 using SAP.Copernicus.QueryDefinition.Controls;
 using SAP.Copernicus.QueryDefinition.Model;
 using SAP.Copernicus.Core.Wizard;
-using SAP.Copernicus.Core.Event;
 using SAP.Copernicus.Core.ErrorList;
 using SAP.Copernicus.Core.Util;
 using SAP.CopernicusProjectView;

@@ -3,37 +3,22 @@ using System.ComponentModel;
 using SAP.Copernicus.Core.Wizard;
 using SAP.Copernicus.Core.GUI;
 
-using SAP.Copernicus.Model.Descriptor;
 using SAP.Copernicus.Core;
 using SAP.Copernicus.Mapping;
-using SAP.Copernicus.Model.Controller.Feedback;
 using SAP.Copernicus.Util;
 using SAP.Copernicus.QueryDefinition.Model;
 using Microsoft.VisualStudio.Modeling.Validation;
-using SAP.Copernicus.BusinessObject.Extensibility;
 using SAP.Copernicus.QueryDefinition.Controls;
-using SAP.Copernicus.Core.Options;
-using SAP.Copernicus.QueryDefinition.Properties;
 using Microsoft.VisualStudio.Shell;
 using System.Drawing;
 using System.Windows.Forms;
 using SAP.Copernicus.Model;
-using SAP.Copernicus.Model.Modeling;
-using SAP.Copernicus.Mapping.Navigator;
 using Microsoft.VisualStudio.Modeling.Diagrams;
-using SAP.Copernicus.BusinessObject.Modeling;
-using SAP.Copernicus.BusinessObject.Modeling.Node.Association;
-using SAP.Copernicus.Mapping.Navigator.Impl;
 
-using SAP.Copernicus.Mapping.Value;
-using SAP.Copernicus.Mapping.Persistence;
-using SAP.Copernicus.Mapping.Display;
 using AdvancedDataGridView;
-using CopernicusBOQueryDefinition;
 using SAP.Copernicus.Mapping.Component;
 using SAP.Copernicus.Mapping.Component.Impl;
 using SAP.Copernicus.Mapping.Renderer;
-using SAP.Copernicus.Mapping.Model.Navigation;
 
 namespace SAP.Copernicus.QueryDefinition.Wizard
 {

@@ -11,8 +11,6 @@ using SAP.Copernicus.Core.Protocol;
 using SAP.Copernicus.Core.Protocol.JSON.Handlers;
 using SAP.Copernicus.Core.Protocol.JSON.ProxyClasses;
 using SAP.CopernicusProjectView;
-using SAP.Copernicus.BusinessConfiguration.Parameter;
-using SAP.Copernicus.BusinessConfiguration.Parameter.Data;
 using SAP.Copernicus.TaxDecisionTree.Wizard;
 using SAP.Copernicus.BusinessConfiguration.Model;
 using SAP.Copernicus.BusinessConfiguration;

@@ -8,7 +8,6 @@ using SAP.Copernicus.TaxDecisionTree.Wizard;
 using SAP.Copernicus.Core.Protocol.JSON.ProxyClasses;
 using SAP.Copernicus.Core.CustomEditor;
 using SAP.Copernicus.Core;
-using SAP.Copernicus.Core.Wizard.Util;
 namespace SAP.Copernicus.TaxDecisionTree.Model
 {
     public class TaxDecisionTreeValuesPage : InternalWizardPage

@@ -12,7 +12,6 @@ using Microsoft.VisualStudio.Shell;
 using Microsoft.VisualStudio.TemplateWizard;
 using EnvDTE;
 using SAP.Copernicus.Core;
-using SAP.Copernicus.Core.Commands;
 namespace SAP.Copernicus.TaxDecisionTree.Wizard
 {
     public class DecisionTreeWizard : CopernicusWizardSheet, IWizard

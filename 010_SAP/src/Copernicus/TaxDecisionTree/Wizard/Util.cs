@@ -2,15 +2,12 @@ using SAP.Copernicus.TaxDecisionTree.Model;
 using SAP.Copernicus.TaxDecisionTree.Wizard;
 using System.Windows.Forms;
 using SAP.CopernicusProjectView;
-using SAP.CopernicusBOPF.Panels;
 using SAP.Copernicus.Core.Util;
 using SAP.Copernicus.Core.Protocol;
-using SAP.Copernicus.BusinessConfiguration.Parameter;
 using SAP.Copernicus.BusinessConfiguration.Model;
 using SAP.Copernicus.Core.Protocol.JSON;
 using SAP.Copernicus.BusinessConfiguration;
 using SAP.Copernicus.Core.Protocol.JSON.ProxyClasses;
-using SAP.Copernicus.BusinessConfiguration.Parameter.Data;
 
 namespace SAP.Copernicus.TaxDecisionTree.Wizard
 {

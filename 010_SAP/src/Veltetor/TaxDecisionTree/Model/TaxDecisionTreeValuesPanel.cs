@@ -8,7 +8,6 @@ using SAP.Copernicus.Core.Protocol.JSON.ProxyClasses;
 using SAP.Copernicus.Core.Protocol.JSON.ProxyClasses.TTE_DT_TREE_GET_PDI;
 using SAP.Copernicus.Core.Protocol.JSON.Handlers;
 using SAP.Copernicus.Core.Wizard;
-using SAP.Copernicus.TaxDecisionTree.Properties;
 using SAP.Copernicus.TaxDecisionTree.Wizard;
 using System.Linq;
 

@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.Windows.Forms;
 using Microsoft.VisualStudio.TemplateWizard;
 using SAP.Copernicus.Core.Automation;
-using SAP.Copernicus.Core.ServiceIntegration;
 using SAP.Copernicus.Core.Util;
 using SAP.Copernicus.Core.Wizard;
 using SAP.Copernicus.ProcessIntegration.B2B_WebService_Integration.Wizard;

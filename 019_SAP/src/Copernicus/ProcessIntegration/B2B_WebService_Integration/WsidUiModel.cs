@@ -1,5 +1,4 @@
 using Microsoft.VisualStudio.Project;
-using SAP.Copernicus.CoreUtil.ScreenUtil.ComponentModel.Config;
 using SAP.Copernicus.Core.Protocol.JSON.Handlers;
 using SAP.Copernicus.ProcessIntegration;
 using SAP.Copernicus.IntegrationScenario.IntegrationScenario;

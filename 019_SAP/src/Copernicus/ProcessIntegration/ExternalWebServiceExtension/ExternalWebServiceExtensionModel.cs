@@ -6,11 +6,9 @@ using SAP.Copernicus.Core.Protocol.JSON.Handlers;
 using SAP.Copernicus.Core.Protocol.JSON.ProxyClasses;
 using SAP.Copernicus.Core.Util;
 using SAP.Copernicus.ProcessIntegration.B2B_WebService_Integration;
-using SAP.Copernicus.ProcessIntegration.InterfacesXWebService;
 using SAP.CopernicusProjectView;
 using SAP.CopernicusProjectView.XRepSynchronizer;
 using System.IO;
-using SAP.Copernicus.ProcessIntegration.InterfacesB2B;
 using System.Xml;
 
 namespace SAP.Copernicus.ProcessIntegration.ExternalWebServiceExtension

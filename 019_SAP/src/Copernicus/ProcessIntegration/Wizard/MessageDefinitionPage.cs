@@ -4,7 +4,6 @@ using System.ComponentModel;
 using System.Windows.Forms;
 using SAP.Copernicus.Core.GUI;
 using SAP.Copernicus.Core.Repository;
-using SAP.Copernicus.Core.Util.Logger;
 using SAP.Copernicus.ProcessIntegration.Services;
 using SAP.Copernicus.BOSelectionTree;
 using System.Linq;

@@ -10,14 +10,9 @@ using SAP.Copernicus.ProcessIntegration.B2B_WebService_Integration;
 using SAP.Copernicus.Core;
 using SAP.Copernicus.ProcessIntegration.Services;
 using SAP.Copernicus.Mapping;
-using SAP.Copernicus.Mapping.View;
 using SAP.Copernicus.Mapping.Validation;
 using SAP.Copernicus.Core.GUI;
 using SAP.Copernicus.Model.BusinessObject;
-using SAP.Copernicus.Model.Common;
-using SAP.Copernicus.Core.CustomReuse;
-using SAP.Copernicus.Model.Model.Common.Utilities;
-using SAP.Copernicus.Model.Model.CoreModel.MessageType;
 using SAP.Copernicus.Core.Automation;
 using SAP.Copernicus.Core.Wizard;
 

@@ -7,9 +7,7 @@ namespace SAP.Copernicus.ProcessIntegration.Wizard {
     using SAP.Copernicus.ProcessIntegration.Services;
     using SAP.Copernicus.CopernicusLib.Core.Sadl;
     using SAP.Copernicus.BOSelectionTree;
-    using SAP.CopernicusBOSelectionTree;
     using SAP.CopernicusProjectView;
-    using SAP.Copernicus.ProcessIntegration.Model;
     using SAP.Copernicus.Core.Repository.DataModel;
     using SAP.Copernicus.Core.Repository;
 

@@ -5,14 +5,10 @@ using System.Collections.Generic;
 using SAP.Copernicus.Model.BusinessObject;
 using SAP.Copernicus.BOSelectionTree;
 using SAP.Copernicus.Core.GUI;
-using SAP.Copernicus.Core.Model;
 using System.Linq;
-using SAP.Copernicus.ProcessIntegration.Model;
 using SAP.Copernicus.ProcessIntegration.Services;
 using SAP.Copernicus.Core.Repository;
 using SAP.Copernicus.Core.Automation;
-using SAP.Copernicus.ProcessIntegration.B2B_WebService_Integration.Controls.WSID;
-using SAP.Copernicus.ProcessIntegration.B2B_WebService_Integration.Layout;
 
 namespace SAP.Copernicus.ProcessIntegration.Wizard
 {

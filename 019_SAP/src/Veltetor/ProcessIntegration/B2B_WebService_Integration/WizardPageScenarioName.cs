@@ -3,7 +3,6 @@ using System.Windows.Forms;
 using SAP.Copernicus.Core.Automation;
 using SAP.Copernicus.Core.GUI;
 using SAP.Copernicus.Core.Wizard;
-using SAP.Copernicus.Resource;
 using EnvDTE;
 
 namespace SAP.Copernicus.ProcessIntegration.B2B_WebService_Integration

@@ -5,7 +5,6 @@ using System.Drawing;
 using System.Windows.Forms;
 using SAP.Copernicus.ProcessIntegration.Wizard;
 using SAP.Copernicus.Core.Repository;
-using SAP.Copernicus.Core.Repository.UserInterface;
 using SAP.CopernicusProjectView;
 using SAP.Copernicus.Model;
 

@@ -2,19 +2,13 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using System.Xml.Linq;
-using SAP.Copernicus.VeltetorLib.Core.Sadl;
 using SAP.Copernicus.ProcessIntegration.Services;
-using SAP.Copernicus.ProcessIntegration.Wizard.Forms;
-using SAP.Copernicus.ProcessIntegration.Model;
-using SAP.Copernicus.ProcessIntegration.Exceptions;
 using SAP.Copernicus.Model.BusinessObject;
-using SAP.Copernicus.ProcessIntegration.Wizard.Models;
 using System.Xml.Serialization;
 using System.Diagnostics;
 using SAP.Copernicus.ProcessIntegration;
 using Microsoft.VisualStudio.Project;             
 using SAP.CopernicusProjectView;                
-using SAP.Copernicus.VeltetorLib.Util;
 
 namespace SAP.Copernicus.ProcessIntegration.Wizard
 {

@@ -4,7 +4,6 @@ using System.ComponentModel;
 using System.Windows.Forms;
 using SAP.Copernicus.ProcessIntegration.Services;
 using SAP.Copernicus.Core.Wizard;
-using SAP.Copernicus.ModelServices.Exception;
 using SAP.Copernicus.BOXSGeneration.BO_Service;
 using Microsoft.VisualStudio.Project;
 

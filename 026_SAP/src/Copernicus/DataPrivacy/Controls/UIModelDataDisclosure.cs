@@ -7,8 +7,6 @@ using SAP.CopernicusProjectView;
 using SAP.Copernicus.Core.Util;
 using Microsoft.VisualStudio.Shell;
 using SAP.CopernicusProjectView.XRepSynchronizer;
-using SAP.Copernicus.DataPrivacy.Utils;
-using SAP.Copernicus.Core.Logger;
 using SAP.Copernicus.Core.Protocol.JSON.Handlers;
 
 

@@ -5,21 +5,17 @@ using SAP.Copernicus.DataPrivacy.Wizard;
 using System.Diagnostics.CodeAnalysis;
 using System.Collections;
 using System.Windows.Forms;
-using SAP.Copernicus.DataPrivacy.Utils;
 using SAP.Copernicus.DataPrivacy.Controls;
 using System.IO;
 using System.Xml;
 using System.Xml.Serialization;
 using SAP.CopernicusProjectView;
 using Microsoft.VisualStudio.Project;
-using SAP.CopernicusProjectView.IntelliSenseInfrastructure;
 using SAP.Copernicus.Core.Protocol;
-using SAP.Copernicus.Webnodes.Protocol.Mforce;
 using Microsoft.VisualStudio.Shell.Interop;
 using SAP.CopernicusProjectView.XRepSynchronizer;
 using SAP.Copernicus.Core.Util;
 using SAP.Copernicus.Core.Repository;
-using SAP.Copernicus.Core.Logger;
 using SAP.Copernicus.Core.Protocol.JSON.Handlers;
 
 namespace SAP.Copernicus.DataPrivacy.UIModel

@@ -5,7 +5,6 @@ using System.Windows.Forms;
 using SAP.Copernicus.DataPrivacy.UIModel;
 using SAP.Copernicus.DataPrivacy;
 using SAP.Copernicus.Model;
-using SAP.CopernicusBOSelectionTree;
 
 namespace SAP.Copernicus.DataPrivacy.Wizard
 {

@@ -5,14 +5,11 @@ namespace SAP.Copernicus.DataPrivacy.Wizard
     using System.Windows.Forms;
     using SAP.Copernicus.Core.Automation;
     using SAP.Copernicus.Core.Wizard;
-    using SAP.Copernicus.DataPrivacy.WizardModel;
     using SAP.Copernicus.Core.GUI;
     using SV = Microsoft.VisualStudio.Modeling.Validation;
     using SAP.Copernicus.Model.BusinessObject;
     using SAP.Copernicus.Model;
-    using SAP.Copernicus.Core.WizardHelpers;
     using SAP.Copernicus.Core.Repository;
-    using SAP.Copernicus.DataPrivacy.DataPrivacyModel;
     using SAP.Copernicus.DataPrivacy.UIModel;
     using CopernicusCore = SAP.Copernicus.Core;
 

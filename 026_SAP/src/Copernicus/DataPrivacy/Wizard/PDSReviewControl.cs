@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Windows.Forms;
 using SAP.Copernicus.DataPrivacy.UIModel;
-using SAP.Copernicus.Model.Common;
 
 namespace SAP.Copernicus.DataPrivacy.Wizard
 {

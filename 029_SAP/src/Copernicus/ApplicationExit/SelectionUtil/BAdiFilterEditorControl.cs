@@ -12,31 +12,23 @@ using SAP.Copernicus.Core.Repository.DataModel;
 
 using SAP.Copernicus.Core.GUI;
 using SAP.Copernicus.Core.GUI.CheckComboxDataGridCell;
-using SAP.Copernicus.Core.GUI.CheckVariableDataGridCell;
 
 using SAP.Copernicus.Core.Util;
 
 using SAP.Copernicus.Core.Project;
 
-using SAP.Copernicus.Core.ProductExecution;
 
 using SAP.CopernicusProjectView.XRepSynchronizer;
 
-using SAP.CopernicusProjectView.Common;
 
 using SAP.Copernicus.Core.Protocol;
-using SAP.Copernicus.Core.Protocol.Comm;
-using SAP.Copernicus.Core.Protocol.Util;
 
 using SAP.Copernicus.Core.Protocol.JSON;
 using SAP.Copernicus.Core.Protocol.JSON.ProxyClasses;
-using SAP.Copernicus.Core.Protocol.JSON.UIProxyClasses;
 
 using SAP.Copernicus.ApplicationExit.Model;
 using SAP.Copernicus.ApplicationExit.Util;
 
-using PDI_AE_S_CODE_VALUE_W_DESC = SAP.Copernicus.Core.Protocol.JSON.ProxyClasses.PDI_AE_GET_VALUE_HELP.PDI_AE_S_CODE_VALUE_W_DESC;
-using PDI_AE_S_CLS_CODE_LIST = SAP.Copernicus.Core.Protocol.JSON.ProxyClasses.PDI_AE_GET_VALUE_HELP.PDI_AE_S_CLS_CODE_LIST;
 
 namespace SAP.Copernicus.ApplicationExit.SelectionUtil
 {

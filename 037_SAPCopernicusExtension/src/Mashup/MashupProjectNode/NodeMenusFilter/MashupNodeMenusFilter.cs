@@ -1,33 +1,20 @@
 using System;
 using System.Collections.Generic;
 using Microsoft.VisualStudio.Project;
-using SAP.Copernicus.Extension.Mashup.Constant;
 using System.Text.RegularExpressions;
 using System.Web;
 using Microsoft.VisualStudio.Shell.Flavor;
-using SAP.CopernicusProjectView.Function;
 using SAP.CopernicusProjectView;
 using SAP.CopernicusProjectView.XRepSynchronizer;
-using Resource = SAP.Copernicus.Extension.Mashup.Resources.Resource;
 using SAP.Copernicus.Extension.Mashup.Utils;
-using SAP.Copernicus.Model.BusinessComponent;
-using SAP.Copernicus.Extension.Mashup.BC;
-using SAP.Copernicus.Extension.Mashup.BC.BCNode;
 using SAP.Copernicus.Core.PDI;
-using SAP.Copernicus.Core.Session;
-using SAP.Copernicus.Extension.Mashup.Command.CommandExtension.BC;
 using SAP.Copernicus.Core.Protocol;
-using SAP.Copernicus.Extension.Mashup.BC.BCNodeExtensionGenerator;
 using System.Xml.Serialization;
-using SAP.Copernicus.Extension.Mashup.BC.BCSchemaTreeView;
 using SAP.Copernicus.Core.ErrorList;
 using SAP.Copernicus.Core.GUI;
 using SAP.Copernicus.Core.Protocol.JSON.Handlers;
 using SAP.Copernicus.Core.Protocol.JSON;
-using SAP.Copernicus.Core.Protocol.URILib;
 using SAP.Copernicus.Core.Protocol.JSON.ProxyClasses;
-using SAP.Copernicus.Core.Protocol.JSON.Serializer;
-using SAP.Copernicus.Extension.Mashup.Mashup;
 
 namespace SAP.Copernicus.Extension.Mashup.MashupProjectNode.NodeMenusFilter
 {

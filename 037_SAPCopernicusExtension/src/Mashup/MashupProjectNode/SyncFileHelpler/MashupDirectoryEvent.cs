@@ -6,16 +6,11 @@ using Microsoft.VisualStudio.Shell;
 using Microsoft.VisualStudio.Shell.Interop;
 using SAP.CopernicusProjectView;
 using SAP.Copernicus.Core.Protocol.JSON.Handlers;
-using SAP.Copernicus.Core.Protocol.XCLProxy;
-using SAP.Copernicus.Core.GUI.DependecyTreeSelection;
-using SAP.Copernicus.Extension.Mashup.PublishMashup;
 using SAP.Copernicus.Extension.Mashup.HtmlMashup.MashupJsonUtil.MashupHandler;
 using SAP.Copernicus.Core.Protocol;
 using SAP.Copernicus.Core.GUI;
-using SAP.Copernicus.Extension.Mashup.Common;
 using SAP.Copernicus.Extension.Mashup.MashupProjectNode.SyncFileHelpler;
 
-using SAP.Copernicus.Extension.Mashup.ActionMashup;
 
 
 namespace SAP.Copernicus.Extension.Mashup.MashupProjectNode.SyncFileHelpler

@@ -3,7 +3,6 @@ using Microsoft.VisualStudio.TextManager.Interop;
 using Microsoft.VisualStudio.Package;
 using System.Windows.Forms;
 using SAP.Copernicus.Core.CustomEditor;
-using SAP.Copernicus.Core.ProjectModel;
 
 namespace SAP.Copernicus.Extension.NodeExtensionScenario.NodeExtScenSelectionView.TreeModel
 {

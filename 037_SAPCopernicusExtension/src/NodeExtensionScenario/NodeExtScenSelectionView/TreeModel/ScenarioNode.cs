@@ -1,5 +1,4 @@
 using System;
-using SAP.Copernicus.Core.GUI.TreeModel;
 
 namespace SAP.Copernicus.Extension.NodeExtensionScenario.NodeExtScenSelectionView.TreeModel
 {

@@ -4,18 +4,14 @@ using System.Xml.Serialization;
 using System.IO;
 using Microsoft.VisualStudio.Project;
 using SAP.Copernicus.Core.PDI;
-using SAP.Copernicus.Core.MetaXML;
 using SAP.CopernicusProjectView;
 using SAP.Copernicus.Core;
 using System.Collections.Generic;
 using System.ComponentModel;
 using System.Text;
-using SAP.Copernicus.Core.Generator;
 using SAP.Copernicus.Core.Protocol;
 using SAP.Copernicus.Core.Protocol.JSON;
-using SAP.Copernicus.Core.Protocol.JSON.Model;
 using SAP.Copernicus.Core.Protocol.JSON.Handlers;
-using SAP.Copernicus.Core.Protocol.MetaRequest;
 using System.Linq;
 using SAP.Copernicus.Core.Protocol.JSON.ProxyClasses;
 

@@ -5,9 +5,7 @@ using SAP.Copernicus.Core.Wizard;
 using SAP.Copernicus.Model.BusinessObject;
 using SAP.Copernicus.Core.GUI;
 using SAP.Copernicus.ApprovalStepNS.ApprovalTaskAPI;
-using SAP.Copernicus.BOAttributeSelection;
 using System.Xml.Serialization;
-using SAP.Copernicus.Model.Solution;
 
 namespace SAP.Copernicus.ApprovalStepNS.Wizard
 {

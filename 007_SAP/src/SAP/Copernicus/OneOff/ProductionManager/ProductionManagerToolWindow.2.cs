@@ -9,7 +9,6 @@ using SAP.Copernicus.Core.Util.Forms;
 using EnvDTE;
 using EnvDTE80;
 using SAP.Copernicus.Core.Protocol;
-using SAP.Copernicus.Core.Model.Solution;
 using SAP.Copernicus.Core.Util;
 using SAP.Copernicus.OneOff.TextResources;
 using SAP.Copernicus.Core.Repository;

@@ -4,26 +4,15 @@ using System.Collections.Generic;
 using System.ComponentModel;
 using System.Windows.Forms;
 using EnvDTE;
-using Microsoft.VsSDK.ExtensionServices;
 using SAP.Copernicus.Core;
-using SAP.Copernicus.Core.Data;
 using SAP.Copernicus.Core.GUI;
 using SAP.Copernicus.Core.Protocol.JSON;
 using SAP.Copernicus.Core.Protocol.JSON.Handlers;
 using SAP.Copernicus.Core.Protocol.JSON.ProxyClasses;
-using SAP.Copernicus.OneOff.ContentRestriction.Wizard;
 using SAP.Copernicus.OneOff.Handler;
 using SAP.Copernicus.OneOff.ProductionManager;
-using SAP.Copernicus.OneOff.WhatsUpTable;
-using SAP.Copernicus.OneOff.WhatsUpTable.Wizard;
-using SAP.Copernicus.Util.BaseObjectsSelection.TemplateSolution;
-using SAP.Copernicus.Util.BaseObjectsSelection.UI.Common;
-using SAP.Copernicus.Util.BaseObjectsSelection.UI.TreeView;
-using SAP.Copernicus.Util.UI;
 using System.Windows.Forms.VisualStyles;
 using SAP.Copernicus.Core.Util;
-using SAP.Copernicus.OneOff.ChangeAprovals.Wizard;
-using SAP.Copernicus.OneOff.ChangeAprovals;
 
 namespace SAP.Copernicus.OneOff.ProductionManager 
 {

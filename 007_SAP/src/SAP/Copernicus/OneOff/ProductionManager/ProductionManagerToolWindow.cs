@@ -10,24 +10,11 @@ using System.Text;
 
 using EnvDTE;
 
-using SAP.Copernicus.Core.Tenant;
 using SAP.Copernicus.Core.Util;
 using SAP.Copernicus.Core.Protocol;
-using SAP.Copernicus.LogUploader.Entity;
-using SAP.Copernicus.Model.Common;
-using SAP.Copernicus.Model.Entity;
-using SAP.Copernicus.Model.Entity.ObjectBased;
-using SAP.Copernicus.ObjectModel.Entity;
-using SAP.Copernicus.OneOff.Resources;
 using SAP.Copernicus.OneOff.TextResources;
-using SAP.Copernicus.OneOff.WhereUsedData;
 using SAP.CopernicusProjectView;
 using SAP.CopernicusProjectView.XRepSynchronizer;
-using SAP.Copernicus.OneOff.BusinessPartnerSelector;
-using SAP.Copernicus.OneOff.SolutionCreateControl;
-using SAP.Copernicus.OneOff.ContentTypeDeterm;
-using SAP.Copernicus.OneOff.SolutionManagementWCF;
-using SAP.Copernicus.Core.DataPrivacy.Publish;
 using System.IO.Compression;
 #endregion
 

@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Windows.Forms;
 using SAP.Copernicus.OneOff;
-using SAP.Copernicus.OneOff.ProductionManager.WhereUsed;
 using SAP.Copernicus.OneOff.TextResources;
 using SAP.Copernicus.OneOff.ProductionManager;
 using SAP.Copernicus.Core.Protocol.JSON.Handlers;

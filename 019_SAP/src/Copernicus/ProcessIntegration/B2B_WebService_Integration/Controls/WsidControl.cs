@@ -1,7 +1,6 @@
 using System;
 using System.ComponentModel;
 using System.Windows.Forms;
-using SAP.Copernicus.ResourceUtil;
 
 namespace SAP.Copernicus.ProcessIntegration.B2B_WebService_Integration.Controls
 {

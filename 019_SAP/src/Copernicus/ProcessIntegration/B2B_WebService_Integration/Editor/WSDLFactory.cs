@@ -1,21 +1,6 @@
-using SAP.Copernicus.Core.CustomDocument;
-using SAP.Copernicus.Core.CustomDocument.AddItemWizards;
 using SAP.Copernicus.Core.CustomEditor;
-using SAP.Copernicus.Core.ProjectMapping;
-using SAP.Copernicus.Core.XmlizableObject;
-using SAP.Copernicus.Core.XRepHelper;
-using SAP.Copernicus.Core.XRepSupport;
-using SAP.Copernicus.Design.OlcMonitoring;
-using SAP.Copernicus.Model.DataManager;
-using SAP.Copernicus.Model.Mapping;
-using SAP.Copernicus.ProcessIntegration.Util;
-using SAP.Copernicus.ProcessIntegration.WSDLEditor.Dialogs;
-using SAP.Copernicus.ResourceUtil;
 using System;
 using System.Windows.Forms;
-using SAP.Copernicus.CopernicusBOSelectionTree;
-using SAP.Copernicus.ProcessIntegration.WSDLEditor.Resources;
-using SAP.Copernicus.ProjectView;
 
 namespace SAP.Copernicus.ProcessIntegration.B2B_WebService_Integration.Editor
 {

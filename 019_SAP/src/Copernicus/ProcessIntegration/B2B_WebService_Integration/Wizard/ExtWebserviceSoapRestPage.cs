@@ -4,7 +4,6 @@ using SAP.Copernicus.Core.Util;
 using SAP.Copernicus.Core.Protocol;
 using SAP.Copernicus.Core.Wizard;
 using SAP.Copernicus.ProcessIntegration.B2B_WebService_Integration.Controls;
-using SAP.Copernicus.Core.Util.Logger;
 using SAP.Copernicus.Core.Automation;
 
 namespace SAP.Copernicus.ProcessIntegration.B2B_WebService_Integration.Wizard

@@ -1,7 +1,6 @@
 using System;
 using System.ComponentModel;
 using System.Windows.Forms;
-using SAP.Copernicus.ProcessIntegration.InterfacesXWebService;
 using SAP.Copernicus.ProcessIntegration.ExternalWebServiceExtension.Controls;
 
 namespace SAP.Copernicus.ProcessIntegration.ExternalWebServiceExtension.Editor

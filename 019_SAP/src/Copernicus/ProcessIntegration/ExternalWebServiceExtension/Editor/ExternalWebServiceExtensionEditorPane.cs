@@ -11,7 +11,6 @@ using SAP.Copernicus.Core.CustomEditor;
 using SAP.Copernicus.Core.Util;
 
 using SAP.Copernicus.ProcessIntegration.Services;
-using SAP.Copernicus.Model.CopernicusProject;
 using SAP.Copernicus.Core.Automation;
 
 namespace SAP.Copernicus.ProcessIntegration.ExternalWebServiceExtension.Editor

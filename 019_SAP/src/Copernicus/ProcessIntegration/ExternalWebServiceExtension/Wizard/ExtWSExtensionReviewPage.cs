@@ -5,7 +5,6 @@ using Microsoft.VisualStudio.Shell.Interop;
 using Microsoft.VisualStudio.Shell;
 using Microsoft.VisualStudio.TemplateWizard;
 using Microsoft.VisualStudio.Project;
-using SAP.Copernicus.Core.Wizard.Controls;
 using SAP.Copernicus.ProcessIntegration.ExternalWebServiceExtension.Controls;
 using SAP.CopernicusProjectView;
 
