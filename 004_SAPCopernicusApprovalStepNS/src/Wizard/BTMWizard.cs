@@ -8,6 +8,7 @@ using System.Drawing;
 
 using SAP.Copernicus.ApprovalStepNS.Resources;
 using SAP.Copernicus.ApprovalStepNS.ApprovalTaskAPI;
+using ApproverResolution = SAP.Copernicus.ApprovalStepNS.BOBuilder.BOBuilderResolutionsAndParameters.ApproverResolution;
 using SAP.Copernicus.ApprovalStepNS.Wizard;
 
 

@@ -10,7 +10,7 @@ namespace SAP.Copernicus.QueryDefinition.Editor
     /// The editor factory concrete for qry files
     /// </summary>
     [Guid("46132338-CAC0-4578-820C-704586FC3A96")]
-    public sealed class QueryDefinitionEditorFactoryQRY : CustomEditorFactory<QueryDefinitionEditorPaneQRY>
+    public sealed class QueryDefinitionEditorFactoryQRY : CustomEditorFactory<QueryDefinitionEditorPaneDS>
     {
     }
 }

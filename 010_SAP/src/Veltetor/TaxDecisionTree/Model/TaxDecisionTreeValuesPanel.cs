@@ -5,7 +5,7 @@ using System.Drawing;
 using System.Windows.Forms;
 using SAP.Copernicus.BusinessConfiguration.Model;
 using SAP.Copernicus.Core.Protocol.JSON.ProxyClasses;
-using SAP.Copernicus.Core.Protocol.JSON.ProxyClasses.TTE_DT_TREE_GET_PDI;
+using static SAP.Copernicus.Core.Protocol.JSON.ProxyClasses.TTE_DT_TREE_GET_PDI;
 using SAP.Copernicus.Core.Protocol.JSON.Handlers;
 using SAP.Copernicus.Core.Wizard;
 using SAP.Copernicus.TaxDecisionTree.Wizard;

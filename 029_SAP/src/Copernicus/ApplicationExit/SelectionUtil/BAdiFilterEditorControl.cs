@@ -29,6 +29,8 @@ using SAP.Copernicus.Core.Protocol.JSON.ProxyClasses;
 using SAP.Copernicus.ApplicationExit.Model;
 using SAP.Copernicus.ApplicationExit.Util;
 
+using PDI_AE_S_CODE_VALUE_W_DESC = SAP.Copernicus.Core.Protocol.JSON.ProxyClasses.PDI_AE_GET_VALUE_HELP.PDI_AE_S_CODE_VALUE_W_DESC;
+using PDI_AE_S_CLS_CODE_LIST = SAP.Copernicus.Core.Protocol.JSON.ProxyClasses.PDI_AE_GET_VALUE_HELP.PDI_AE_S_CLS_CODE_LIST;
 
 namespace SAP.Copernicus.ApplicationExit.SelectionUtil
 {

@@ -23,8 +23,9 @@ using SAP.CopernicusProjectView.XRepSynchronizer;
 using SAP.Copernicus.ApplicationExit.Model;
 using SAP.Copernicus.Core.Protocol.JSON;
 using SAP.Copernicus.Core.Protocol.JSON.ProxyClasses;
-using SAP.Copernicus.Core.Protocol.JSON.ProxyClasses.PDI_UTIL_SMTG_GENERATE;
+using static SAP.Copernicus.Core.Protocol.JSON.ProxyClasses.PDI_UTIL_SMTG_GENERATE;
 using SAP.Copernicus.Core.Protocol.JSON.Handlers;
+using static SAP.Copernicus.Core.Protocol.JSON.ProxyClasses.PDI_AE_GET_VALUE_HELP;
 #endregion
 
 namespace SAP.Copernicus.ApplicationExit.Util
