@@ -21,6 +21,7 @@ using SAP.Copernicus.Core.Repository;
 using SAP.Copernicus.Core.Repository.DataModel;
 using SAP.Copernicus.Core.Util;
 
+using SAP.Copernicus.CustomReuseLibrary;
 using SAP.Copernicus.CustomReuseLibrary.Utilities;
 using SAP.Copernicus.CustomReuseLibrary.Wizard;
 

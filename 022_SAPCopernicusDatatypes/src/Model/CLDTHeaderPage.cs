@@ -69,7 +69,7 @@ namespace SAP.Copernicus.Datatypes.Model
         /// </summary>
         private void SetActiveHandler(object sender, CancelEventArgs e)
         {
-            SetWizardButtons(WizardPageType.Current);
+            SetWizardButtons(WizardPageType.First);
             cldtHeaderPanel1.setModel(model);
         }
 

@@ -5,7 +5,6 @@ using System.Xml;
 using SAP.Copernicus.Core.Automation;
 using SAP.Copernicus.Core.Wizard;
 using SAP.Copernicus.BusinessConfiguration.Model;
-using SAP.Copernicus.BusinessConfiguration.View;
 using SAP.Copernicus.DataTypes;
 using System.Xml.Serialization;
 using System.IO;
@@ -221,7 +220,7 @@ namespace SAP.Copernicus.Datatypes.Model
         /// <param name="e">The event argument</param>
 		private void SetActiveHandler (object sender, CancelEventArgs e)
 		{
-			SetWizardButtons (WizardPageType.WizardPage_Review);
+			SetWizardButtons (WizardPageType.Finish);
 			// Refilled on every activation so the page shows changes made after going back.
 			setModel (model);
 		}

@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using System.Windows.Forms;
-using SAP.Copernicus.BusinessConfiguration.View;
 using SAP.Copernicus.Core.Wizard;
 using SAP.Copernicus.DataTypes;
 using SAP.Copernicus.Core.Util;

@@ -9,11 +9,11 @@ namespace SAP.Copernicus.CustomReuseLibrary.Controls
 {
 	public partial class CRFReviewPanel : UserControl
 	{
-		private global::CustomReuseLibraryType model;
-		private global::FunctionType function;
+		private CustomReuseLibraryType model;
+		private FunctionType function;
 
 		private CRLUtils crlUtils = new CRLUtils();
-		public global::FunctionType Function
+		public FunctionType Function
 		{
 			get {return function;}
 			set {function = value;}
@@ -44,7 +44,7 @@ namespace SAP.Copernicus.CustomReuseLibrary.Controls
         /// Set Function before calling this, because the function fields and the signature grid
         /// read it here. A null function leaves those fields blank.
         /// </summary>
-        public void setModel(global::CustomReuseLibraryType model)
+        public void setModel(CustomReuseLibraryType model)
 		{
 			this.model = model;
 			if (this.model.Head != null)

@@ -7,8 +7,6 @@ using Microsoft.VisualStudio.Project;
 using SAP.CopernicusProjectView;
 using Microsoft.VisualStudio.Shell.Interop;
 using SAP.Copernicus.Core.Automation;
-using SAP.Copernicus.Core.UserManagement;
-using SAP.Copernicus.Core.Logging;
 
 namespace SAP.Copernicus.CustomReuseLibrary.Controls
 {

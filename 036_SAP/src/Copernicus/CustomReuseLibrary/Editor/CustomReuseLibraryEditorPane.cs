@@ -3,7 +3,6 @@ using Microsoft.VisualStudio.Shell;
 using Microsoft.VisualStudio.Shell.Interop;
 using SAP.Copernicus.Core.Automation;
 using SAP.Copernicus.Core.CustomEditor;
-using SAP.Copernicus.CustomReuseLibrary.Editor.TreeView;
 
 namespace SAP.Copernicus.CustomReuseLibrary.Editor
 {

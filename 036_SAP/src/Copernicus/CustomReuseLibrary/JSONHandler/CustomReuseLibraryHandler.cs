@@ -1,7 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.Text;
-using com.sap.JSONConnector;
+using FENVETIX.LS.UIDesigner.Connector;
 using SAP.Copernicus.Core.Protocol.JSON;
 using SAP.Copernicus.Core.Protocol.JSON.ProxyClasses;
 using System.Diagnostics;
@@ -19,7 +19,7 @@ namespace SAP.Copernicus.CustomReuseLibrary.JSONHandler
         public bool Check(string solutionNamespace, string source, out PDI_LM_S_MSG_LIST[] messages, bool reducedChecks = false)
         {
             messages = null;
-            com.sap.JSONConnector.JSONClient client = Client.getInstance().getJSONClient();
+            FENVETIX.LS.UIDesigner.Connector.JSONClient client = Client.getInstance().getJSONClient();
             PDI_CUSTOM_REUSE_LIB function = new PDI_CUSTOM_REUSE_LIB();
             function.Importing = new PDI_CUSTOM_REUSE_LIB.ImportingType();
             function.Importing.IV_OPERATION = (int)Operation.Check;
@@ -60,7 +60,7 @@ namespace SAP.Copernicus.CustomReuseLibrary.JSONHandler
         public bool GenerateInactive(string solutionNamespace, string xrepFilePath, out PDI_LM_S_MSG_LIST[] messages)
         {
             messages = null;
-            com.sap.JSONConnector.JSONClient client = Client.getInstance().getJSONClient();
+            FENVETIX.LS.UIDesigner.Connector.JSONClient client = Client.getInstance().getJSONClient();
             PDI_CUSTOM_REUSE_LIB function = new PDI_CUSTOM_REUSE_LIB();
             function.Importing = new PDI_CUSTOM_REUSE_LIB.ImportingType();
             function.Importing.IV_OPERATION = (int)Operation.GenerateInactive;
@@ -96,7 +96,7 @@ namespace SAP.Copernicus.CustomReuseLibrary.JSONHandler
             messages = null;
             parameters = null;
 
-            com.sap.JSONConnector.JSONClient client = Client.getInstance().getJSONClient();
+            FENVETIX.LS.UIDesigner.Connector.JSONClient client = Client.getInstance().getJSONClient();
             PDI_CRL_PARAM_TYPE_HELP function = new PDI_CRL_PARAM_TYPE_HELP();
             function.Importing = new PDI_CRL_PARAM_TYPE_HELP.ImportingType();
             function.Importing.IV_SOLUTION_NAMESPACE = solutionNamespace;
@@ -127,7 +127,7 @@ namespace SAP.Copernicus.CustomReuseLibrary.JSONHandler
         {
             try
             {
-                com.sap.JSONConnector.JSONClient client = Core.Protocol.JSON.Client.getInstance().getJSONClient();
+                FENVETIX.LS.UIDesigner.Connector.JSONClient client = Core.Protocol.JSON.Client.getInstance().getJSONClient();
                 PDI_ABSL_COMPILE function = new PDI_ABSL_COMPILE();
                 function.Importing = new PDI_ABSL_COMPILE.ImportingType();
                 // The backend compiles the repository copy, so the local path must map to a

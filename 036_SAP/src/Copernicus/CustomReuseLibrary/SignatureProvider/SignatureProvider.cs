@@ -48,7 +48,7 @@ namespace SAP.Copernicus.CustomReuseLibrary.SignatureProvider
             if (model == null || model.Function == null) { return ""; }
 
             // The first function with this exact, case-sensitive name is used.
-            global::FunctionType function = model.Function.FirstOrDefault(x => x.Name == sfm.CRLFunctionName);
+            FunctionType function = model.Function.FirstOrDefault(x => x.Name == sfm.CRLFunctionName);
             if (function == null) { return ""; }
 
             string readOnlyText;
@@ -90,7 +90,7 @@ namespace SAP.Copernicus.CustomReuseLibrary.SignatureProvider
         /// Import parameters are listed first, then all others, with one blank line between the
         /// groups. Each entry ends with a newline.
         /// </summary>
-        private void GenerateTemplatePlaceholders(global::FunctionType function, string solutionNamespace, out string readOnlyText, out string parameterText)
+        private void GenerateTemplatePlaceholders(FunctionType function, string solutionNamespace, out string readOnlyText, out string parameterText)
         {
             if (function.ReadOnly)
             {
@@ -143,7 +143,7 @@ namespace SAP.Copernicus.CustomReuseLibrary.SignatureProvider
 
             // Optional cardinalities (0 and 0..n) are wrapped in brackets. For example, an
             // optional collection gives "[Name: collectionof T (Data Type)]".
-            if (parameter.Cardinality == CardinalityType.Item0 || parameter.Cardinality == CardinalityType.Item0n) { result.Append('['); }
+            if (parameter.Cardinality == CardinalityType.Item01 || parameter.Cardinality == CardinalityType.Item0n) { result.Append('['); }
 
             // Return parameters are always shown as "Result", whatever name they have.
             if (parameter.Kind == ParameterKindType.Return) { result.Append("Result"); }
@@ -165,7 +165,7 @@ namespace SAP.Copernicus.CustomReuseLibrary.SignatureProvider
 
             result.Append(" (Data Type)");
 
-            if (parameter.Cardinality == CardinalityType.Item0 || parameter.Cardinality == CardinalityType.Item0n) { result.Append(']'); }
+            if (parameter.Cardinality == CardinalityType.Item01 || parameter.Cardinality == CardinalityType.Item0n) { result.Append(']'); }
 
             return result.ToString();
         }
@@ -176,7 +176,7 @@ namespace SAP.Copernicus.CustomReuseLibrary.SignatureProvider
 
             StringBuilder result = new StringBuilder();
 
-            if (parameter.Cardinality == CardinalityType.Item0 || parameter.Cardinality == CardinalityType.Item0n) { result.Append('['); }
+            if (parameter.Cardinality == CardinalityType.Item01 || parameter.Cardinality == CardinalityType.Item0n) { result.Append('['); }
 
             if (parameter.Kind == ParameterKindType.Return) { result.Append("Result"); }
             else { result.Append(parameter.Name); }
@@ -199,7 +199,7 @@ namespace SAP.Copernicus.CustomReuseLibrary.SignatureProvider
 
             if (!nodeType.ElementsOf) { result.Append(" (Business Object Node)"); }
 
-            if (parameter.Cardinality == CardinalityType.Item0 || parameter.Cardinality == CardinalityType.Item0n) { result.Append(']'); }
+            if (parameter.Cardinality == CardinalityType.Item01 || parameter.Cardinality == CardinalityType.Item0n) { result.Append(']'); }
 
             return result.ToString();
         }

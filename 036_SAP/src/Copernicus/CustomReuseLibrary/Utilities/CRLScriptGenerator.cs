@@ -17,7 +17,6 @@ using SAP.Copernicus.Core.GUI;
 using SAP.Copernicus.Core.Scripting;
 using SAP.Copernicus.Core.Util;
 using SAP.CopernicusProjectView;
-using SAP.CopernicusProjectView.BackingStore;
 using SAP.CopernicusProjectView.XRepSynchronizer;
 
 namespace SAP.Copernicus.CustomReuseLibrary.Utilities

@@ -251,7 +251,7 @@ namespace SAP.Copernicus.CustomReuseLibrary.Utilities
 
             if (model.Function != null)
             {
-                foreach (global::FunctionType function in model.Function)
+                foreach (FunctionType function in model.Function)
                 {
                     if (function.UsedInUIDesigner)
                     {

@@ -89,7 +89,7 @@ namespace SAP.Copernicus.CustomReuseLibrary.Wizard
         /// <param name="e"></param>
         private void SetActiveHandler(object sender, CancelEventArgs e)
         {
-            SetWizardButtons(WizardPageType.WIZARD_PG_FIRST);
+            SetWizardButtons(WizardPageType.First);
             crfHeaderPanel.setModel(model);
             // On activation only emptiness is tested; validity is tested as the name changes.
             EnableNextButton(!(function.Name == null || function.Name == String.Empty));

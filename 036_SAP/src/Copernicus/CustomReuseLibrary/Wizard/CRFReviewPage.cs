@@ -5,7 +5,6 @@ using Microsoft.VisualStudio.Project;
 using SAP.Copernicus.CustomReuseLibrary.Controls;
 using SAP.Copernicus.CustomReuseLibrary.Utilities;
 using SAP.Copernicus.Core.Automation;
-using SAP.Copernicus.Core.Controls;
 using SAP.Copernicus.Core.Wizard;
 using SAP.CopernicusProjectView;
 
@@ -101,7 +100,7 @@ namespace SAP.Copernicus.CustomReuseLibrary.Wizard
         private void SetActiveHandler(object sender, CancelEventArgs e)
         {
             // As the last page, only Finish is offered.
-            SetWizardButtons(WizardPageType.FINISH);
+            SetWizardButtons(WizardPageType.Finish);
             // The panel is given the model again on every activation so it shows edits made on
             // earlier pages.
             crfReviewPanel.setModel(model);

@@ -64,7 +64,7 @@ namespace SAP.Copernicus.CustomReuseLibrary.Wizard
         /// </summary>
         private void SetActiveHandler(object sender, CancelEventArgs e)
         {
-            SetWizardButtons(WizardPageType.WIZARD_PG_MIDDLE);
+            SetWizardButtons(WizardPageType.Middle);
             crfSignaturePanel.setModel(model);
         }
 

@@ -30,7 +30,7 @@ namespace SAP.Copernicus.CustomReuseLibrary.Editor
         public CustomReuseLibraryDefinitionEditorControl()
         {
             InitializeComponent();
-            CRLUtils.loadAllowedParameterTypes(VeltetorProjectSystemUtil.GetNamespaceForSelectedProject());
+            CRLUtils.loadAllowedParameterTypes(CopernicusProjectSystemUtil.GetNamespaceForSelectedProject());
         }
 
         /// Event signaling, that the content has changed
@@ -103,7 +103,7 @@ namespace SAP.Copernicus.CustomReuseLibrary.Editor
                     }
                 }
                 if (isErrorOccurred) {
-                    MessageBox.Show(sb.ToString(), Resource.MsgBYD, MessageBoxButtons.OK, MessageBoxIcon.Error);
+                    MessageBox.Show(sb.ToString(), Core.Resource.MsgBYD, MessageBoxButtons.OK, MessageBoxIcon.Error);
                     return false;
                 }
                 return true;

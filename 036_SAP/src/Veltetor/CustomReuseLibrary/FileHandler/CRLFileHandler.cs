@@ -65,7 +65,7 @@ namespace SAP.Copernicus.CustomReuseLibrary.FileHandler
                 return;
             // The selected project supplies the repository namespace, so nothing is generated when
             // no project is selected.
-            VeltetorProjectNode projectNode = VeltetorProjectSystemUtil.getSelectedProject();
+            CopernicusProjectNode projectNode = CopernicusProjectSystemUtil.getSelectedProject();
 
             if (projectNode == null)
                 return;
