@@ -15,7 +15,7 @@ namespace SAP.Copernicus.Mapping
         public MappingMessageDialog()
         {
             this.InitializeComponent();
-            this.Icon = Resource.SAPBusinessByDesignStudioIcon;
+            this.Icon = Core.Resource.SAPBusinessByDesignStudioIcon;
         }
 
         /// <summary>

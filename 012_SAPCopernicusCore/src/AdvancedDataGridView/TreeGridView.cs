@@ -95,7 +95,7 @@ namespace AdvancedDataGridView
             {
                 return;
             }
-            TreeGridNode parent = node.ParentNode;
+            TreeGridNode parent = node.Parent;
             int index;
             TreeGridNode previous = parent.ChildNodes.PreviousOf(node);
             if (previous != null)
@@ -188,7 +188,7 @@ namespace AdvancedDataGridView
         }
 
         [Browsable(false)]
-        public TreeGridNode ParentNode
+        public TreeGridNode Parent
         {
             get { return this.parent; }
             internal set { this.parent = value; }
@@ -386,11 +386,11 @@ namespace AdvancedDataGridView
             {
                 throw new ArgumentNullException("item");
             }
-            if (item.ParentNode != null)
+            if (item.Parent != null)
             {
-                item.ParentNode.ChildNodes.Remove(item);
+                item.Parent.ChildNodes.Remove(item);
             }
-            item.ParentNode = this.owner;
+            item.Parent = this.owner;
             this.list.Insert(index, item);
             if (item.Grid == null && this.owner.Grid != null)
             {
@@ -421,7 +421,7 @@ namespace AdvancedDataGridView
                 item.Grid.UnSiteNode(item);
             }
             this.list.RemoveAt(index);
-            item.ParentNode = null;
+            item.Parent = null;
         }
 
         public void Clear()

@@ -52,7 +52,7 @@ namespace SAP.Copernicus.Mapping.Component.Impl
         /// <summary>
         /// Constructor for AtomicComponent
         /// </summary>
-        public AtomicComponentImpl(string name, string type, string description, object obj)
+        public AtomicComponentImpl(string name, string type, string description, object obj = null)
             : base(name, obj)
         {
             this.name = name;

@@ -32,7 +32,7 @@ namespace SAP.Copernicus.Mapping.Component.Impl
         /// <summary>
         /// Constructor for CompositeComponentImpl
         /// </summary>
-        public CompositeComponentImpl(string name, object obj) : base(name, obj)
+        public CompositeComponentImpl(string name, object obj = null) : base(name, obj)
         {
         }
 
