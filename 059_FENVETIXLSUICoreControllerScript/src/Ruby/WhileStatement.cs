@@ -1,4 +1,5 @@
 using System;
+using FENVETIX.LS.UI.Core.Controller.Scripting.Debug;
 
 using FENVETIX.LS.UI.Core.API.Controller.Scripting.Debug;
 using FENVETIX.LS.UI.Base;

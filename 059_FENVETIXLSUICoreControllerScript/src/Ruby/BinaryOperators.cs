@@ -1,0 +1,10 @@
+namespace FENVETIX.LS.UI.Core.Controller.Scripting.Ruby
+{
+    public enum BinaryOperators
+    {
+        Add,
+        Substract,
+        Multiply,
+        Divide
+    }
+}
