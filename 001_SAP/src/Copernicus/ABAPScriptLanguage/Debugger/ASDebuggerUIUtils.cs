@@ -11,7 +11,6 @@ using SAP.Copernicus.Core.GUI;
 using SAP.Copernicus.Core.Util;
 
 using SAP.CopernicusProjectView;
-using SAP.CopernicusProjectView.ContentTypes.Service;
 using SAP.CopernicusProjectView.XRepSynchronizer;
 
 
