@@ -1,6 +1,5 @@
-// Written from its callers (the debugger's launch and stop, the trace explorer) and its
-// implementation (011's CopernicusTracingPackage): the service that switches the backend trace
-// on and off.
+// Written from its callers (the tracing package offers it, the script debugger uses it): the
+// service through which other packages switch the trace of the business system on and off.
 namespace SAP.Copernicus.Core.Tracing
 {
     public interface ITracingService
