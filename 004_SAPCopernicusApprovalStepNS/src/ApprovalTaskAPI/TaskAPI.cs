@@ -3,7 +3,6 @@ using System.Windows.Forms;
 using System.Collections;
 using System.ComponentModel;
 using SAP.Copernicus.Core.GUI;
-using SAP.Copernicus.Util.Common;
 
 using System.Xml.Serialization;
 using System.Xml.Schema;

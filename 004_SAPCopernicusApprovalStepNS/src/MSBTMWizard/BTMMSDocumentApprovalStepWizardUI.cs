@@ -6,19 +6,14 @@ using System.CodeDom.Compiler;
 using SAP.Copernicus.Model;
 
 using SAP.Copernicus.Model.BusinessObject;
-using SAP.Copernicus.Model.ExtensionAssemblies;
 
 using SAP.Copernicus.Core;
-using SAP.Copernicus.Core.GenerationEnvironment;
 
 using SAP.Copernicus.ApprovalStepNS.ApprovalTaskAPI;
-using SAP.Copernicus.Model.DesignTime.BusinessObject;
-using SAP.Copernicus.Model.DesignTime.Context.StructuredExpression;
 
 using SAP.Copernicus.ScreenUtil;
 using VSLangProj;
 
-using SAP.Copernicus.Util.Common;
 namespace SAP.Copernicus.ApprovalStepNS.MSBTMWizard
 {
     /// <summary>

@@ -3,9 +3,7 @@ using Microsoft.VisualStudio.Shell;
 using SAP.Copernicus.Core.Wizard;
 using System.Windows.Forms;
 using SAP.Copernicus.Core;
-using SAP.Copernicus.Core.Logger;
 using SAP.Copernicus.Core.Util;
-using SAP.Copernicus.Core.Wizard.Wizards;
 
 
 namespace SAP.Copernicus.DataPrivacy.Wizard
