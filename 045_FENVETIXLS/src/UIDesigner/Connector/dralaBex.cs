@@ -64,7 +64,11 @@ namespace FENVETIX.LS.UIDesigner.Connector
         /// <summary>
         /// Pertner mode = DT License Customer
         /// </summary>
-        Partner
+        Partner,
+        /// <summary>
+        /// Add-in mode, which 043's metadata connector asks the server for
+        /// </summary>
+        Addin
     }
 
     /// <summary>
