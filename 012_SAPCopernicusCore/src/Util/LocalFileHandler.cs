@@ -1,4 +1,5 @@
 using System.IO;
+using System.Text;
 
 namespace SAP.Copernicus.Core.Util
 {
@@ -11,12 +12,13 @@ namespace SAP.Copernicus.Core.Util
     {
         /// <summary>
         /// Writes the text to the file, creating its folder when missing and replacing what the
-        /// file held. A file written with writeable false is left read-only.
+        /// file held, in the given encoding (UTF-8 when none is given). A file written with
+        /// writeable false is left read-only.
         /// </summary>
-        public static FileInfo CreateFileOnDisk(string content, string filePath, bool writeable = true)
+        public static FileInfo CreateFileOnDisk(string content, string filePath, bool writeable = true, Encoding encoding = null)
         {
             PrepareForWrite(filePath);
-            File.WriteAllText(filePath, content ?? string.Empty);
+            File.WriteAllText(filePath, content ?? string.Empty, encoding ?? new UTF8Encoding(false));
             return Finish(filePath, writeable);
         }
 

@@ -231,9 +231,7 @@ namespace SAP.CopernicusProjectView.XRepSynchronizer
 
         public string CreateFileonDiskAndXRep(string localFilePath, string content, IDictionary<string, string> attributes, Encoding encoding = null, bool retainLockAfterActivate = false, string shortId = null, bool doActivate = false)
         {
-            Directory.CreateDirectory(Path.GetDirectoryName(Path.GetFullPath(localFilePath)));
-            LocalFileHandler.MakeFileWriteable(localFilePath);
-            File.WriteAllText(localFilePath, content ?? string.Empty, encoding ?? new UTF8Encoding(false));
+            LocalFileHandler.CreateFileOnDisk(content, localFilePath, true, encoding);
             return this.SaveLocalFileToXRep(localFilePath, content, attributes, retainLockAfterActivate, shortId, doActivate);
         }
 
@@ -295,12 +293,8 @@ namespace SAP.CopernicusProjectView.XRepSynchronizer
         {
             XRepHandler handler = new XRepHandler();
             ICollection<string> lockedByUser = isSplitActivate ? this.GetLockedFilesOfUser(handler) : new List<string>();
-            foreach (string folder in new[] { this.projectFolderXRepPath, this.bcFolderXRepPath })
+            foreach (string folder in this.GetSolutionFoldersInXRep())
             {
-                if (string.IsNullOrEmpty(folder))
-                {
-                    continue;
-                }
                 IDictionary<string, IDictionary<string, string>> attributesOfFiles;
                 List<string> paths;
                 handler.ListContentwithAttributes(folder, false, out attributesOfFiles, out paths);
@@ -325,9 +319,15 @@ namespace SAP.CopernicusProjectView.XRepSynchronizer
             }
         }
 
+        // The open solution's project and business configuration folders that are known.
+        private string[] GetSolutionFoldersInXRep()
+        {
+            return new[] { this.projectFolderXRepPath, this.bcFolderXRepPath }.Where(f => !string.IsNullOrEmpty(f)).ToArray();
+        }
+
         private ICollection<string> GetLockedFilesOfUser(XRepHandler handler)
         {
-            string[] folders = new[] { this.projectFolderXRepPath, this.bcFolderXRepPath }.Where(f => !string.IsNullOrEmpty(f)).ToArray();
+            string[] folders = this.GetSolutionFoldersInXRep();
             return folders.Length == 0 ? new List<string>() : handler.GetListOfLocksForLoggedInUser(folders);
         }
 
@@ -337,7 +337,7 @@ namespace SAP.CopernicusProjectView.XRepSynchronizer
         public IDictionary<string, PDI_RI_S_XREP_LOCK> GetListOfLocksForUserInCurrentProject()
         {
             Dictionary<string, PDI_RI_S_XREP_LOCK> locks = new Dictionary<string, PDI_RI_S_XREP_LOCK>();
-            string[] folders = new[] { this.projectFolderXRepPath, this.bcFolderXRepPath }.Where(f => !string.IsNullOrEmpty(f)).ToArray();
+            string[] folders = this.GetSolutionFoldersInXRep();
             PDI_RI_S_XREP_LOCK[] found = folders.Length == 0 ? null : new XRepHandler().GetListOfLocks(folders);
             foreach (PDI_RI_S_XREP_LOCK fileLock in found ?? new PDI_RI_S_XREP_LOCK[0])
             {

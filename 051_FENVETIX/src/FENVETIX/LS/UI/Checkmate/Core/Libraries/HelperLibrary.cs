@@ -86,12 +86,7 @@ namespace FENVETIX.LS.UI.Checkmate.Core.Libraries
                 reason = rest.Substring(0, reasonEnd);
                 rest = rest.Substring(reasonEnd + ExceptionReasonInputEnd.Length);
             }
-            string[] parts = splitFields(rest, 5);
-            contact = parts[0];
-            handlerKey = parts[1];
-            resultId = parts[2];
-            category = parts[3];
-            message = parts[4];
+            splitRuleIncidentValue(rest, ref contact, ref handlerKey, ref resultId, ref category, ref message);
         }
 
         /// <summary>
