@@ -4,6 +4,8 @@ using System.Security.Cryptography;
 using System.Text;
 using System.Windows.Forms;
 using SAP.Copernicus.Core.Protocol.JSON.Handlers;
+using SAP.Copernicus.BOXSGeneration.WebServiceAPI;
+using SAP.Copernicus.Core;
 
 namespace SAP.Copernicus.OneOff.ContentRestriction
 {
