@@ -23,7 +23,7 @@ namespace FENVETIX.LS.UI.Core.API.Diagnostics
         IDiagnosticsLogWriter LogWriter { get; }
         void retrieveCurrentAboutInfo();
         
-        CollectionResults CollectContext(string contextId);
+        CollectionResult CollectContext(string contextId);
         void CreateSupportRequest();
         /// <summary>
         /// Support request for a caught error, with the time it was caught.
