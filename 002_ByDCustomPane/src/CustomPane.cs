@@ -9,12 +9,6 @@ namespace ByDCustomPane
     using FENVETIX.LS.UI.SDK.Controller;
     using FENVETIX.LS.UI.SDK.Controller.Data;
     using FENVETIX.LS.UI.SDK.Controller.Property;
-    using FENVETIX.LS.UI.SDK.Factory.Core;
-    using FENVETIX.LS.UI.SDK.WebResourcesLocalizer;
-    using FENVETIX.LS.UI.SDK.Common.LSEntity;
-    using FENVETIX.LS.UI.SDK.Api.LSEntity.Dictionary;
-    using FENVETIX.LS.UI.SDK.Api.LSEntity;
-    using FENVETIX.LS.UI.SDK.Api.LSEntity.Dictionary.Relationship;
 
 
 
@@ -78,7 +72,7 @@ namespace ByDCustomPane
             { //Calling from non-UI threads then marshal the call into UI thread 
                 // Queues this same handler on the UI thread with the same arguments; there
                 // CheckAccess is true, so it runs once more and does not loop.
-                Dispatcher.BeginInvoke(delegate()
+                Dispatcher.BeginInvoke((Action)delegate()
                     {
                         dataField_ValueChanged(sender,e);
                     });

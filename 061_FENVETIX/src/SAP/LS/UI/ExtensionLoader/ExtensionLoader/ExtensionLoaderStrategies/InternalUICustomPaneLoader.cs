@@ -20,12 +20,12 @@ namespace SAP.LS.UI.ExtensionLoader.ExtensionLoader.ExtensionLoaderStrategies
 
         public CommonExtensibility.E_ExtensionRole Role
         {
-            get { return CommonExtensibility.E_ExtensionRole.ExtensionRoleInternal; }
+            get { return CommonExtensibility.E_ExtensionRole.E_Internal; }
         }
 
         public CommonExtensibility.E_ExtensionType Type
         {
-            get { return CommonExtensibility.E_ExtensionType.ET_UiCustomPane; }
+            get { return CommonExtensibility.E_ExtensionType.E_UiComp; }
         }
 
         public IHostView LoadExtension(ExportFactory<IExtensionObject, IExtensionMetaData> in_HostData)

@@ -23,12 +23,12 @@ namespace SAP.LS.UI.ExtensionLoader.ExtensionLoader.ExtensionLoaderStrategies
 
         public CommonExtensibility.E_ExtensionRole Role
         {
-            get { return CommonExtensibility.E_ExtensionRole.ExtensionRolePartner; }
+            get { return CommonExtensibility.E_ExtensionRole.E_Partner; }
         }
 
         public CommonExtensibility.E_ExtensionType Type
         {
-            get { return CommonExtensibility.E_ExtensionType.ET_UiCustomControl; }
+            get { return CommonExtensibility.E_ExtensionType.E_UiControl; }
         }
 
         public IHostView LoadExtension(ExportFactory<IExtensionObject, IExtensionMetaData> in_HostData)
@@ -42,8 +42,8 @@ namespace SAP.LS.UI.ExtensionLoader.ExtensionLoader.ExtensionLoaderStrategies
             // The host view keeps this strategy so it can call back into
             // CreateAndInitializeExtension when the extension is created.
             InternalExtensionHostView l_hostView = new InternalExtensionHostView(in_HostData, l_locationIdentifier, in_HostData.Metadata.MetaDataID, this);
-            l_hostView.Role = CommonExtensibility.E_ExtensionRole.ExtensionRolePartner;
-            l_hostView.Type = CommonExtensibility.E_ExtensionType.ET_UiCustomControl;
+            l_hostView.Role = CommonExtensibility.E_ExtensionRole.E_Partner;
+            l_hostView.Type = CommonExtensibility.E_ExtensionType.E_UiControl;
 
             return l_hostView;
         }

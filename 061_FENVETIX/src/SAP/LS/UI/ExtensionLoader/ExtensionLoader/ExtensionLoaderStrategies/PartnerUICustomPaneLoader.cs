@@ -23,12 +23,12 @@ namespace SAP.LS.UI.ExtensionLoader.ExtensionLoader.ExtensionLoaderStrategies
 
         public CommonExtensibility.E_ExtensionRole Role
         {
-            get { return CommonExtensibility.E_ExtensionRole.ExtensionRolePartner; }
+            get { return CommonExtensibility.E_ExtensionRole.E_Partner; }
         }
 
         public CommonExtensibility.E_ExtensionType Type
         {
-            get { return CommonExtensibility.E_ExtensionType.ET_UiCustomPane; }
+            get { return CommonExtensibility.E_ExtensionType.E_UiComp; }
         }
 
         public IHostView LoadExtension(ExportFactory<IExtensionObject, IExtensionMetaData> in_HostData)
@@ -42,8 +42,8 @@ namespace SAP.LS.UI.ExtensionLoader.ExtensionLoader.ExtensionLoaderStrategies
             // The strategy passes itself to the host view, so that creating the extension later
             // goes back through CreateAndInitializeExtension.
             InternalExtensionHostView l_hostView = new InternalExtensionHostView(in_HostData, l_locationIdentifier, in_HostData.Metadata.MetaDataID, this);
-            l_hostView.Role = CommonExtensibility.E_ExtensionRole.ExtensionRolePartner;
-            l_hostView.Type = CommonExtensibility.E_ExtensionType.ET_UiCustomPane;
+            l_hostView.Role = CommonExtensibility.E_ExtensionRole.E_Partner;
+            l_hostView.Type = CommonExtensibility.E_ExtensionType.E_UiComp;
 
             return l_hostView;
         }

@@ -14,7 +14,7 @@ namespace SAP.LS.UI.Common.Extensibility.MEF.Export
             AttributeTargets.Class,
             Inherited = true, AllowMultiple = false)]
     [MetadataAttribute]
-    public class ExtensionConfigBaseAttribute : ExportAttribute, IExtensionMeataData
+    public class ExtensionConfigBaseAttribute : ExportAttribute, IExtensionMetaData
     {
         /// <summary>
         /// The role of this extension: 
@@ -52,7 +52,7 @@ namespace SAP.LS.UI.Common.Extensibility.MEF.Export
         {
             // The base call exports every subclass under the IExtensionObject contract. Because
             // the class carries MetadataAttribute, the public properties below are exposed as
-            // metadata matching IExtensionMeataData, so importers can filter on them without
+            // metadata matching IExtensionMetaData, so importers can filter on them without
             // loading the part. Names are stored as given and are not checked against the class.
             this.mFullTypeName = fullTypeName;
             this.mAssemblyName = inAssemblyName;

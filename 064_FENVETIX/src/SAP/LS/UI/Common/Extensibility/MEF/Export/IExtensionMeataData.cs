@@ -6,7 +6,7 @@ namespace SAP.LS.UI.Common.Extensibility.MEF.Export
     /// the public interface  for any UI extension import/export. 
     /// Any ce space extension has to be derived from this calss
     /// </summary>
-    public interface IExtensionMeataData
+    public interface IExtensionMetaData
     {
         /// <summary>
         /// Gets the type of the extensiones : UI Component, Basic ,UI Control, BO ext, BL ext, Services.
