@@ -78,7 +78,7 @@ namespace FENVETIX.LS.UIDesigner.Model.MigrationLayer
             }
             // Identity, repository and solution data come from the derived component so the result
             // replaces it, not the master.
-            floorplan = ObjectManager.GetInstance().GetFloorplanModel(target, null, false, true, targetComponent.Version);
+            floorplan = ObjectManager.GetFloorplanModel(target, null, false, true, targetComponent.Version);
             floorplan.Name = targetComponent.Name;
             floorplan.Attributes = targetComponent.Attributes;
             floorplan.BaseComponentRef = targetComponent.BaseComponentRef;

@@ -103,7 +103,7 @@ namespace FENVETIX.LS.UIDesigner.Model.RepositoryLayer
                 Utilities.UpdateAnchorConfiguration(fpToSave);
                 // The document argument is replaced here, so the stored XML always comes from the
                 // object manager and never from the caller.
-                document = ObjectManager.GetInstance().GetOberonPersistedXml(fpToSave);
+                document = ObjectManager.GetOberonPersistedXml(fpToSave);
 
                 // COMPONENTTYPE must be in the attribute list before the create call, because the
                 // list is sent along with the content.
@@ -1620,7 +1620,7 @@ namespace FENVETIX.LS.UIDesigner.Model.RepositoryLayer
                     Utilities.UpdateTargetFileOfAnchors(fpToSave);
                     // As in SaveNewComponent, the XML argument is used only as a parse check; the
                     // stored XML is regenerated from the object.
-                    document = ObjectManager.GetInstance().GetOberonPersistedXml(fpToSave);
+                    document = ObjectManager.GetOberonPersistedXml(fpToSave);
 
                     SyncAttributes(fpToSave);
 

@@ -638,7 +638,7 @@ namespace FENVETIX.LS.UIDesigner.Model.UIEditors
             floorplaninfo = Model.RepositoryLayer.ProjectWorkspaceManager.Instance.GetComponentDetails(componentName);
             if (floorplaninfo != null)
             {
-                floorplan = ObjectManager.GetInstance().GetFloorplanModel(floorplaninfo, false);
+                floorplan = ObjectManager.GetFloorplanModel(floorplaninfo, false);
             }
             return floorplan;
         }
@@ -1099,7 +1099,7 @@ namespace FENVETIX.LS.UIDesigner.Model.UIEditors
             if (sender is FloorplanInfo)
             {
                 FloorplanInfo floorplanInfo = sender as FloorplanInfo;
-                IFloorplan floorplan = ObjectManager.GetInstance().GetFloorplanModel(floorplanInfo, false);
+                IFloorplan floorplan = ObjectManager.GetFloorplanModel(floorplanInfo, false);
                 if (floorplan != null)
                 {
                     if (floorplan.Type != FloorplanType.EC)

@@ -123,7 +123,7 @@ namespace FENVETIX.LS.UIDesigner.Model.Entities.Controls
         /// <summary>
         /// Indicates the default setting how the content of this column should be wrapped.
         /// </summary>
-        protected const WrapType DEFAULT_CONTENTTEXT_WRAP = WrapType.WRAP;
+        protected const WrapType DEFAULT_CONTENTTEXT_WRAP = WrapType.@true;
 
         /// <summary>
         /// Indicates the default setting whether to popup trigger that displays a pop up that shows detailed information such as header, label and data 
@@ -153,7 +153,7 @@ namespace FENVETIX.LS.UIDesigner.Model.Entities.Controls
         /// <summary>
         /// Indicates the default setting for the way to summarize the data in the column to create the grouping header.
         /// </summary>
-        protected const GroupAggregateFunctionType DEFAULT_GROUP_AGGREGATE_FUNCTION = GroupAggregateFunctionType.ADD;
+        protected const GroupAggregateFunctionType DEFAULT_GROUP_AGGREGATE_FUNCTION = GroupAggregateFunctionType.sum;
 
         private ObjectDependentProperty m_ColumnVisible;
         private TextDependentProperty m_HeaderToolTip;

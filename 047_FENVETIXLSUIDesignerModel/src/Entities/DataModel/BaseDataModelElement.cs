@@ -2077,7 +2077,7 @@ namespace FENVETIX.LS.UIDesigner.Model.Entities.DataModel
             {
                 string currentRelease;
                 IFloorplan objFloorplan = Utilities.GetFloorplanObject(this);
-                currentRelease = ObjectManager.GetInstance().GetCurrentReleaseVersion(objFloorplan.DevClass);
+                currentRelease = ObjectManager.GetCurrentReleaseVersion(objFloorplan.DevClass);
                 return currentRelease;
             }
         }

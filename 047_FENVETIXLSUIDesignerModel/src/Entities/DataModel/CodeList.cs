@@ -115,13 +115,13 @@ namespace FENVETIX.LS.UIDesigner.Model.Entities.DataModel
                 switch (objBOCodeList.Type)
                 {
                     case BOCodelistType.EsrEnum: OberonModelObject.typeSpecified = true;
-                                                    OberonModelObject.type = DataFieldCodelistTypeType.Fixed;
+                                                    OberonModelObject.type = DataFieldCodelistTypeType.@static;
                                                     break;
                     case BOCodelistType.Type: OberonModelObject.typeSpecified = true;
                                                 if (objBOCodeList.ContextParameters.Count > 0)
-                                                    OberonModelObject.type = DataFieldCodelistTypeType.Fixed;
+                                                    OberonModelObject.type = DataFieldCodelistTypeType.@static;
                                                 else
-                                                    OberonModelObject.type = DataFieldCodelistTypeType.Changing;
+                                                    OberonModelObject.type = DataFieldCodelistTypeType.dynamic;
                                                 break;
                     default: break;
                 }
@@ -315,7 +315,7 @@ namespace FENVETIX.LS.UIDesigner.Model.Entities.DataModel
         /// Property exposed in Property Grid
         /// </summary>
         [MetadataWrapper.BrowsableProperty("CodeListType",
-         new object[] {DataFieldCodelistTypeType.Changing, DataFieldCodelistTypeType.Fixed})]
+         new object[] {DataFieldCodelistTypeType.dynamic, DataFieldCodelistTypeType.@static})]
 
         [System.ComponentModel.DisplayName("Is caching enabled")]
 

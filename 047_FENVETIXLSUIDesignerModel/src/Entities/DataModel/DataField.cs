@@ -1215,7 +1215,7 @@ namespace FENVETIX.LS.UIDesigner.Model.Entities.DataModel
         private void SetCodeList(NamedElement objBOElement, bool blnIsUpdate)
         {
             //Codelist will be set only if CCT Type is Indicator
-            if (blnIsUpdate && m_objCodeList != null && m_objCodeList.CodeListType == DataFieldCodelistTypeType.LIST)
+            if (blnIsUpdate && m_objCodeList != null && m_objCodeList.CodeListType == DataFieldCodelistTypeType.listBound)
             {
                 //Code for List bound code list is never refreshed
                 return;
@@ -2395,7 +2395,7 @@ namespace FENVETIX.LS.UIDesigner.Model.Entities.DataModel
         [DisplayName("List Binding")]
         [Editor(typeof(CodeListListSelectionTypeEditor), typeof(UITypeEditor))]
         [BrowsableProperty("CanHaveCodeList", false)]
-        [ReadOnlyProperty("CodelistType", DataFieldCodelistTypeType.LIST)]
+        [ReadOnlyProperty("CodelistType", DataFieldCodelistTypeType.listBound)]
         public string CodeListListBindingProperty
         {
             get
@@ -2423,7 +2423,7 @@ namespace FENVETIX.LS.UIDesigner.Model.Entities.DataModel
         [Browsable(false)]
         public bool HasCodeListListBinding
         {
-            get { return CodelistType == DataFieldCodelistTypeType.LIST && !string.IsNullOrEmpty(CodeListListBindingProperty); }
+            get { return CodelistType == DataFieldCodelistTypeType.listBound && !string.IsNullOrEmpty(CodeListListBindingProperty); }
         }
 
         [Description("The field in the Data List to be used as code field in case of list bound.")]
@@ -2487,7 +2487,7 @@ namespace FENVETIX.LS.UIDesigner.Model.Entities.DataModel
         [Category("Codelist")]
         [Description("Another data field which will act as a referred code list.")]
         [Editor(typeof(CodeListReferenceSelectionTypeEditor), typeof(UITypeEditor))]
-        [ReadOnlyProperty("CodelistType", new object[] { DataFieldCodelistTypeType.LIST }, true)]
+        [ReadOnlyProperty("CodelistType", new object[] { DataFieldCodelistTypeType.listBound }, true)]
         [DisplayName("Reference CodeList")]
         [BrowsableProperty("CanHaveCodeList", false)]
         public string ReferenceCodeList

@@ -355,7 +355,7 @@ namespace FENVETIX.LS.UIDesigner.Model.Entities.Extensibility
 					IFloorplan parentFloorplan = Utilities.GetFloorplanObject(this);
                     // Throws when the anchor has no floorplan ancestor; the exception reaches
                     // CreateInstance.
-                    this.releaseInfo = ObjectManager.GetInstance().GetCurrentReleaseVersion(parentFloorplan.DevClass);
+                    this.releaseInfo = ObjectManager.GetCurrentReleaseVersion(parentFloorplan.DevClass);
 				} 
 
                 if (!string.IsNullOrEmpty(baseAnchorType.embeddedContext))
@@ -419,7 +419,7 @@ namespace FENVETIX.LS.UIDesigner.Model.Entities.Extensibility
                 }
                 // Runs even when parentFloorplan is null, and then throws into the catch below;
                 // the path and target list are already set by then.
-                releaseInfo = ObjectManager.GetInstance().GetCurrentReleaseVersion(parentFloorplan.DevClass);
+                releaseInfo = ObjectManager.GetCurrentReleaseVersion(parentFloorplan.DevClass);
 
             }
             catch (Exception ex)

@@ -50,7 +50,7 @@ namespace FENVETIX.LS.UIDesigner.Model.Entities.Floorplans
    m_targetComponentId = fpInfo.UniqueId;
    // The target id is recorded before the model is fetched, so it is set even if the fetched model
    // is not a WorkCenterView and m_WCViewFP ends up null.
-   m_WCViewFP = ObjectManager.GetInstance().GetFloorplanModel(fpInfo, false) as WorkCenterView;
+   m_WCViewFP = ObjectManager.GetFloorplanModel(fpInfo, false) as WorkCenterView;
    RaiseModelAddedEvent(m_WCViewFP);
   }
   #endregion

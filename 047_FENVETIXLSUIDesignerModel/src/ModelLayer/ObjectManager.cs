@@ -1,0 +1,329 @@
+// Written from the callers: the object manager keeps the floorplan models that were loaded from
+// the repository (one per component id), builds a model of the right floorplan class from a
+// component, writes a model back as the component's XML and saves it through the repository
+// layer.
+using System;
+using System.Collections.Generic;
+using System.IO;
+using System.Text;
+using System.Xml;
+using FENVETIX.LS.UI.Core.Model;
+using FENVETIX.LS.UIDesigner.BOConnector;
+using FENVETIX.LS.UIDesigner.Connector;
+using FENVETIX.LS.UIDesigner.Model.Core;
+using FENVETIX.LS.UIDesigner.Model.Entities.Floorplans;
+using FENVETIX.LS.UIDesigner.Model.ExceptionHandlingLayer;
+using FENVETIX.LS.UIDesigner.Model.RepositoryLayer;
+using FENVETIX.LS.UIDesigner.Model.UIEditors;
+
+namespace FENVETIX.LS.UIDesigner.Model.ModelLayer
+{
+    public static class ObjectManager
+    {
+        private static readonly Dictionary<string, IFloorplan> s_Models = new Dictionary<string, IFloorplan>(StringComparer.OrdinalIgnoreCase);
+        private static BOBrowsers s_BOBrowser;
+
+        /// <summary>
+        /// The model of a component, read without an edit lock; a model already loaded is reused.
+        /// </summary>
+        public static IFloorplan GetFloorplanModel(FloorplanInfo fp)
+        {
+            return GetFloorplanModel(fp, false);
+        }
+
+        /// <summary>
+        /// The model of a component. Without an edit lock a model already loaded is reused; with
+        /// one the component is read again, locked, and its new model replaces the kept one.
+        /// </summary>
+        public static IFloorplan GetFloorplanModel(FloorplanInfo fp, bool withEditLock)
+        {
+            if (fp == null || string.IsNullOrEmpty(fp.UniqueId))
+            {
+                return null;
+            }
+            IFloorplan model;
+            if (!withEditLock && s_Models.TryGetValue(fp.UniqueId, out model))
+            {
+                return model;
+            }
+            FloorplanInfo info = fp;
+            UXComponent component = ProjectWorkspaceManager.Instance.GetUXComponent(ref info, withEditLock);
+            model = GetFloorplanModel(component, info, !withEditLock || info.IsDisplayOnly, true, info.Version);
+            if (model != null)
+            {
+                s_Models[info.UniqueId] = model;
+            }
+            return model;
+        }
+
+        /// <summary>
+        /// Builds the model of the floorplan class that the component's type (and, for an
+        /// application, its view pattern) names; null for no component.
+        /// </summary>
+        public static IFloorplan GetFloorplanModel(UXComponent component, FloorplanInfo fp, bool isDisplayOnly, bool isLatestVersion, string version)
+        {
+            if (component == null)
+            {
+                return null;
+            }
+            string id = fp != null && fp.UniqueId != null ? fp.UniqueId.ToLowerInvariant() : string.Empty;
+            if (id.EndsWith(".uidataobject"))
+            {
+                return DataObjectComponent.CreateInstance(component, fp, isDisplayOnly, isLatestVersion, version);
+            }
+            if (id.EndsWith(".ocmquerymodel"))
+            {
+                return OfflineQueryModel.CreateInstance(component, fp, isDisplayOnly, isLatestVersion, version);
+            }
+            switch (component.componentType)
+            {
+                case UXComponentType.workCenter:
+                    return WorkCenterFloorplan.CreateInstance(component, fp, isDisplayOnly, isLatestVersion, version);
+                case UXComponentType.controlCenter:
+                    return ControlCenter.CreateInstance(component, fp, isDisplayOnly, isLatestVersion, version);
+                case UXComponentType.embedded:
+                    return EmbeddedComponent.CreateInstance(component, fp, isDisplayOnly, isLatestVersion, version);
+                case UXComponentType.ovs:
+                    return OVSComponent.CreateInstance(component, fp, isDisplayOnly, isLatestVersion, version);
+                case UXComponentType.portTypePackage:
+                    return PortTypePackage.CreateInstance(component, fp, isDisplayOnly, isLatestVersion, version);
+                case UXComponentType.workCenterView:
+                    return WorkCenterView.CreateInstance(component, fp, isDisplayOnly, isLatestVersion, version);
+                case UXComponentType.mashupRegistry:
+                    return MashupComponent.CreateInstance(component, fp, isDisplayOnly, isLatestVersion, version);
+                case UXComponentType.tasklistView:
+                    return TaskListView.CreateInstance(component, fp, isDisplayOnly, isLatestVersion, version);
+                case UXComponentType.analytics:
+                    return AnalyticsFloorplan.CreateInstance(component, fp, isDisplayOnly, isLatestVersion, version);
+            }
+            if (component.UXView == null)
+            {
+                return XMLObject.CreateInstance(component, fp, isDisplayOnly, isLatestVersion, version);
+            }
+            switch (component.UXView.patternType)
+            {
+                case PatternType.dialog:
+                    return ModalDialogFloorplan.CreateInstance(component, fp, isDisplayOnly, isLatestVersion, version);
+                case PatternType.guidedActivity:
+                    return GuidedActivityFloorplan.CreateInstance(component, fp, isDisplayOnly, isLatestVersion, version);
+                case PatternType.objectInstance:
+                    return ObjectInstanceFloorplan.CreateInstance(component, fp, isDisplayOnly, isLatestVersion, version);
+                case PatternType.quickActivity:
+                    return QuickActivityFloorplan.CreateInstance(component, fp, isDisplayOnly, isLatestVersion, version);
+                case PatternType.factsheet:
+                    return FactSheetComponent.CreateInstance(component, fp, isDisplayOnly, isLatestVersion, version);
+                case PatternType.embedded:
+                    return EmbeddedComponent.CreateInstance(component, fp, isDisplayOnly, isLatestVersion, version);
+                case PatternType.ovs:
+                    return OVSComponent.CreateInstance(component, fp, isDisplayOnly, isLatestVersion, version);
+                case PatternType.owl:
+                    return OWLComponent.CreateInstance(component, fp, isDisplayOnly, isLatestVersion, version);
+                case PatternType.thingInspector:
+                    return ThingInspectorComponent.CreateInstance(component, fp, isDisplayOnly, isLatestVersion, version);
+                case PatternType.quickView:
+                    return QuickViewComponent.CreateInstance(component, fp, isDisplayOnly, isLatestVersion, version);
+                case PatternType.quickCreate:
+                    return QuickCreateComponent.CreateInstance(component, fp, isDisplayOnly, isLatestVersion, version);
+                case PatternType.tile:
+                    return new TileComponent(component, fp, isDisplayOnly, isLatestVersion, version);
+                case PatternType.mobileApp:
+                    return MobileAppContainer.CreateInstance(component, fp, isDisplayOnly, isLatestVersion, version);
+                case PatternType.printTemplate:
+                    return PrintTemplateFloorplan.CreateInstance(component, fp, isDisplayOnly, isLatestVersion, version);
+                case PatternType.quickThingInspector:
+                    return QuickThingInspectorComponent.CreateInstance(component, fp, isDisplayOnly, isLatestVersion, version);
+                default:
+                    return XMLObject.CreateInstance(component, fp, isDisplayOnly, isLatestVersion, version);
+            }
+        }
+
+        /// <summary>
+        /// The component XML of a model, as the repository keeps it.
+        /// </summary>
+        public static XmlDocument GetOberonPersistedXml(IFloorplan fp)
+        {
+            UXComponent component = fp == null ? null : fp.GetOberonModel() as UXComponent;
+            if (component == null)
+            {
+                return null;
+            }
+            StringBuilder xml = new StringBuilder();
+            using (StringWriter writer = new StringWriter(xml))
+            {
+                new UXComponentSerializer().Serialize(writer, component);
+            }
+            XmlDocument document = new XmlDocument();
+            document.LoadXml(xml.ToString());
+            return document;
+        }
+
+        /// <summary>
+        /// Creates a new component in the repository from the model and keeps the model.
+        /// </summary>
+        public static bool SaveNewConfiguration(IFloorplan fp)
+        {
+            if (fp == null)
+            {
+                return false;
+            }
+            bool saved = ProjectWorkspaceManager.Instance.SaveNewComponent(fp, GetOberonPersistedXml(fp), null);
+            if (saved && !string.IsNullOrEmpty(fp.UniqueId))
+            {
+                s_Models[fp.UniqueId] = fp;
+            }
+            return saved;
+        }
+
+        /// <summary>
+        /// Saves the model over its component in the repository.
+        /// </summary>
+        public static bool SaveConfiguration(IFloorplan fp)
+        {
+            if (fp == null)
+            {
+                return false;
+            }
+            return ProjectWorkspaceManager.Instance.SaveComponent(fp, GetOberonPersistedXml(fp));
+        }
+
+        /// <summary>
+        /// Deletes the component from the repository and forgets its model.
+        /// </summary>
+        public static bool DeleteConfiguration(FloorplanInfo fp)
+        {
+            if (fp == null)
+            {
+                return false;
+            }
+            bool deleted = ProjectWorkspaceManager.Instance.DeleteComponent(fp);
+            if (deleted && fp.UniqueId != null)
+            {
+                s_Models.Remove(fp.UniqueId);
+            }
+            return deleted;
+        }
+
+        /// <summary>
+        /// Releases the edit lock of a component; its kept model is forgotten, so the next read
+        /// loads it again.
+        /// </summary>
+        public static void UnlockComponent(IPersistable component)
+        {
+            ProjectWorkspaceManager.Instance.UnlockComponent(component);
+            if (component != null && component.UniqueId != null)
+            {
+                s_Models.Remove(component.UniqueId);
+            }
+        }
+
+        public static void UnlockAllComponents()
+        {
+            ProjectWorkspaceManager.Instance.UnlockAllComponents();
+            s_Models.Clear();
+        }
+
+        /// <summary>
+        /// A new work center model from its template.
+        /// </summary>
+        public static IFloorplan CreateWorkCenterFloorplanModel()
+        {
+            return new WorkCenterFloorplan();
+        }
+
+        /// <summary>
+        /// A new quick link work center view from its template.
+        /// </summary>
+        public static WorkCenterView CreateWorkCenterQuickLinkModel()
+        {
+            return new WorkCenterView(Resource.QuickLinkWCViewComponent);
+        }
+
+        /// <summary>
+        /// A new my tasks work center view from its template.
+        /// </summary>
+        public static WorkCenterView CreateWorkCenterMyTaskModel()
+        {
+            return new WorkCenterView(Resource.MyTasksWCViewComponent);
+        }
+
+        /// <summary>
+        /// A new, not yet saved component that inherits from the component picked in the
+        /// repository browser; null when nothing is picked.
+        /// </summary>
+        public static IFloorplan CreateInheritedComponentModel()
+        {
+            RepositoryBrowser browser = RepositoryBrowser.GetInstance();
+            if (browser.ShowDialog() == System.Windows.Forms.DialogResult.OK && browser.IsComponentSelected && browser.SelectedComponent != null)
+            {
+                return CreateInheritedComponentModel(browser.SelectedComponent);
+            }
+            return null;
+        }
+
+        /// <summary>
+        /// A new, not yet saved component built from the base component's content, which refers
+        /// to the base component.
+        /// </summary>
+        public static IFloorplan CreateInheritedComponentModel(FloorplanInfo baseComponent)
+        {
+            if (baseComponent == null)
+            {
+                return null;
+            }
+            FloorplanInfo info = baseComponent;
+            UXComponent component = ProjectWorkspaceManager.Instance.GetUXComponent(ref info, false);
+            if (component == null)
+            {
+                return null;
+            }
+            component.baseComponentRef = info.UniqueId;
+            return GetFloorplanModel(component, null, false, true, string.Empty);
+        }
+
+        /// <summary>
+        /// Drops the anchor list of the model's component when it holds no anchor, so no empty
+        /// element is written.
+        /// </summary>
+        public static void RemoveAnchorConfiguration(IFloorplan fp)
+        {
+            UXComponent component = fp == null ? null : fp.GetOberonModel() as UXComponent;
+            if (component != null && component.StableAnchor != null && component.StableAnchor.Count == 0)
+            {
+                component.StableAnchor = null;
+            }
+        }
+
+        /// <summary>
+        /// The release of the development package, from the back end.
+        /// </summary>
+        public static string GetCurrentReleaseVersion(string devClass)
+        {
+            return FieldExtensibilityProxy.Instance.GetReleaseInfo(devClass);
+        }
+
+        /// <summary>
+        /// The one business object browser the data field dialogs share.
+        /// </summary>
+        public static BOBrowsers GetBOBrowserInstance()
+        {
+            if (s_BOBrowser == null)
+            {
+                s_BOBrowser = new BOBrowsers();
+            }
+            return s_BOBrowser;
+        }
+
+        /// <summary>
+        /// Deploys the model for a preview run and returns the URL to open it.
+        /// </summary>
+        public static string PreviewInOberonRuntime(IFloorplan fp, List<string> tempUniqueIds, bool withPseudoTranslation, string previewLanguage)
+        {
+            XmlDocument document = GetOberonPersistedXml(fp);
+            if (document == null)
+            {
+                return null;
+            }
+            return ProjectWorkspaceManager.Instance.DeployAndGenerateUrl(fp, document.OuterXml, tempUniqueIds, previewLanguage);
+        }
+    }
+}

@@ -1,0 +1,271 @@
+// Written from the callers: the Windows Forms tree of a floorplan's data model (or of a
+// controller interface's data model) that the data source, data field and invalidation trigger
+// editors show. Its nodes are the data model tree nodes (DataModelBaseNode), which follow the
+// model's changes themselves; the control builds the root, expands nodes on demand, finds the
+// node of a field or binding path and reports selection and expansion.
+using System;
+using System.Collections.Generic;
+using System.ComponentModel;
+using System.Windows.Forms;
+using FENVETIX.LS.UIDesigner.BOConnector;
+using FENVETIX.LS.UIDesigner.Model.Core;
+
+namespace FENVETIX.LS.UIDesigner.Model.UIEditors
+{
+    public class DataModelControl : UserControl
+    {
+        private readonly TreeView m_Tree;
+        private IImplementationController m_ImplementationController;
+        private IInterface m_ControllerInterface;
+        private DataModelBaseNode m_RootNode;
+        private List<IBaseDataElementType> m_Filter;
+        private bool m_IncludeFilterElements;
+        private IBaseDataElementType m_IgnoreNode;
+        private bool m_AllowModification = true;
+        private bool m_ShowInternalFields = true;
+        private bool m_CheckBoxMode;
+        private bool m_ShowToolBar;
+        private bool m_AcceptBOElementDrop;
+        private VisualBOBrowser m_BOBrowser;
+
+        /// <summary>
+        /// Raised after a node was selected.
+        /// </summary>
+        public event TreeViewEventHandler NodeSelected;
+
+        /// <summary>
+        /// Raised after a node was expanded (and its children were built).
+        /// </summary>
+        public event TreeViewEventHandler NodeExpanded;
+
+        public DataModelControl()
+        {
+            m_Tree = new TreeView();
+            m_Tree.Dock = DockStyle.Fill;
+            m_Tree.HideSelection = false;
+            m_Tree.BeforeExpand += new TreeViewCancelEventHandler(OnBeforeExpand);
+            m_Tree.AfterExpand += new TreeViewEventHandler(OnAfterExpand);
+            m_Tree.AfterSelect += new TreeViewEventHandler(OnAfterSelect);
+            this.Controls.Add(m_Tree);
+        }
+
+        [Category("Ui Designer")]
+        public bool AcceptBOElementDrop
+        {
+            get { return m_AcceptBOElementDrop; }
+            set { m_AcceptBOElementDrop = value; }
+        }
+
+        [Category("Ui Designer")]
+        public bool ShowToolBar
+        {
+            get { return m_ShowToolBar; }
+            set { m_ShowToolBar = value; }
+        }
+
+        [Category("Ui Designer")]
+        public bool ShowInternalFields
+        {
+            get { return m_ShowInternalFields; }
+            set { m_ShowInternalFields = value; }
+        }
+
+        /// <summary>
+        /// Shows a check box at each node.
+        /// </summary>
+        [Category("Ui Designer")]
+        public bool CheckBoxMode
+        {
+            get { return m_CheckBoxMode; }
+            set
+            {
+                m_CheckBoxMode = value;
+                m_Tree.CheckBoxes = value;
+            }
+        }
+
+        /// <summary>
+        /// The business object browser that filtered associations are picked in.
+        /// </summary>
+        [Browsable(false)]
+        public VisualBOBrowser BoBrowserInstance
+        {
+            get { return m_BOBrowser; }
+            set { m_BOBrowser = value; }
+        }
+
+        /// <summary>
+        /// Setting it shows the controller's data model.
+        /// </summary>
+        [Browsable(false)]
+        public IImplementationController ImplementationController
+        {
+            get { return m_ImplementationController; }
+            set
+            {
+                ClearTree();
+                m_ImplementationController = value;
+                if (value != null)
+                {
+                    LoadDataModel(value.DataModel);
+                }
+            }
+        }
+
+        /// <summary>
+        /// Setting it shows the data model of the controller interface.
+        /// </summary>
+        [Browsable(false)]
+        public IInterface ControllerInterface
+        {
+            get { return m_ControllerInterface; }
+            set
+            {
+                ClearTree();
+                m_ControllerInterface = value;
+                if (value != null)
+                {
+                    LoadDataModel(value.DataModel);
+                }
+            }
+        }
+
+        [Browsable(false)]
+        public TreeNode SelectedNode
+        {
+            get { return m_Tree.SelectedNode; }
+        }
+
+        [Browsable(false)]
+        public TreeNode RootNode
+        {
+            get { return m_RootNode; }
+        }
+
+        /// <summary>
+        /// Shows the controller's data model; with filter elements only those (or all but those)
+        /// are shown, and the ignored field is left out.
+        /// </summary>
+        internal void Init(IImplementationController objImplController, bool blnAllowModification, List<IBaseDataElementType> filterElements, bool blnShowFilterElements, IBaseDataElementType objFieldToIgnore)
+        {
+            m_Filter = filterElements;
+            m_AllowModification = blnAllowModification;
+            m_IncludeFilterElements = blnShowFilterElements;
+            m_IgnoreNode = objFieldToIgnore;
+            this.ImplementationController = objImplController;
+        }
+
+        public void SelectNodeOf(IBaseDataElementType objDataField)
+        {
+            if (m_RootNode != null && objDataField != null)
+            {
+                SelectNodeOf(objDataField.FullPath);
+            }
+        }
+
+        public void SelectNodeOf(string bindPath)
+        {
+            if (m_RootNode != null)
+            {
+                TreeNode node = m_RootNode.GetNodeOf(bindPath, true);
+                if (node != null && m_Tree.SelectedNode != node)
+                {
+                    m_Tree.SelectedNode = node;
+                }
+            }
+        }
+
+        internal void AddNodeOf(IBaseDataElementType objDataField)
+        {
+            if (m_RootNode == null || objDataField == null)
+            {
+                return;
+            }
+            DataModelBaseNode parentNode = m_RootNode.GetNodeOf(objDataField.Parent, true) as DataModelBaseNode;
+            if (parentNode != null)
+            {
+                parentNode.AddNode(objDataField);
+            }
+        }
+
+        internal void RemoveNodeOf(IBaseDataElementType objDataField)
+        {
+            if (m_RootNode == null || objDataField == null)
+            {
+                return;
+            }
+            TreeNode node = m_RootNode.GetNodeOf(objDataField, true);
+            if (node != null)
+            {
+                node.Remove();
+            }
+        }
+
+        public void CollapseAll()
+        {
+            m_Tree.CollapseAll();
+        }
+
+        /// <summary>
+        /// Detaches the nodes from the model; with blnClearNodes they are dropped too.
+        /// </summary>
+        public void Clear(bool blnClearNodes)
+        {
+            if (m_RootNode != null)
+            {
+                m_RootNode.Flush(blnClearNodes);
+                if (blnClearNodes)
+                {
+                    m_Tree.Nodes.Clear();
+                    m_RootNode = null;
+                }
+            }
+        }
+
+        private void ClearTree()
+        {
+            if (m_RootNode != null)
+            {
+                m_RootNode.Flush(true);
+                m_RootNode = null;
+            }
+            m_Tree.Nodes.Clear();
+        }
+
+        private void LoadDataModel(IDataModel dataModel)
+        {
+            if (dataModel == null)
+            {
+                return;
+            }
+            m_RootNode = new DataModelNode(dataModel, m_Filter, m_IncludeFilterElements, m_IgnoreNode, m_ShowInternalFields);
+            m_Tree.Nodes.Add(m_RootNode);
+            m_RootNode.Expand();
+        }
+
+        private void OnBeforeExpand(object sender, TreeViewCancelEventArgs e)
+        {
+            DataModelBaseNode node = e.Node as DataModelBaseNode;
+            if (node != null)
+            {
+                node.ExpandTreeNode(node);
+            }
+        }
+
+        private void OnAfterExpand(object sender, TreeViewEventArgs e)
+        {
+            if (NodeExpanded != null)
+            {
+                NodeExpanded(this, e);
+            }
+        }
+
+        private void OnAfterSelect(object sender, TreeViewEventArgs e)
+        {
+            if (NodeSelected != null)
+            {
+                NodeSelected(this, e);
+            }
+        }
+    }
+}
