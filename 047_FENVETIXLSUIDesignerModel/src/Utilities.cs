@@ -60,6 +60,16 @@ namespace FENVETIX.LS.UIDesigner.Model
         }
 
         /// <summary>
+        /// Gets the model of the component stored under the given repository id (read without an
+        /// edit lock); null when no such component is found.
+        /// </summary>
+        public static IFloorplan GetFloorPlanForComponent(string componentId)
+        {
+            FloorplanInfo info = RepositoryLayer.ProjectWorkspaceManager.Instance.GetComponentDetails(componentId);
+            return info == null ? null : ModelLayer.ObjectManager.GetFloorplanModel(info, false);
+        }
+
+        /// <summary>
         /// Gets the implementation controller above the model object, or the one of its floorplan.
         /// </summary>
         public static IImplementationController GetImplementationController(IModelObject model)

@@ -187,7 +187,7 @@ namespace FENVETIX.LS.UIDesigner.Model.Core
             {
                 // True only in standard mode, and then either for a C4C system with the BOC
                 // application or when the user setting to show C4C properties is on.
-                return LoginManager.Instance.DTMode == DTModes.Standard && ((LoginManager.Instance.System == SystemInfo.C4C && LoginManager.Instance.Application == ApplicationNameInfo.BOC) || ModelLayer.UserSettings.ShowC4CProperties);
+                return LoginManager.Instance.DTMode == DTModes.Standard && ((LoginManager.Instance.System == SystemInfo.C4C && LoginManager.Instance.Application == ApplicationNameInfo.BOC) || UserSettings.Instance.ShowC4CProperties);
             }
         }
 
@@ -200,7 +200,7 @@ namespace FENVETIX.LS.UIDesigner.Model.Core
         {
             get
             {
-                return (LoginManager.Instance.System == SystemInfo.C4C && LoginManager.Instance.Application == ApplicationNameInfo.BOC) || ModelLayer.UserSettings.ShowC4CProperties;
+                return (LoginManager.Instance.System == SystemInfo.C4C && LoginManager.Instance.Application == ApplicationNameInfo.BOC) || UserSettings.Instance.ShowC4CProperties;
             }
         }
 
@@ -215,7 +215,7 @@ namespace FENVETIX.LS.UIDesigner.Model.Core
                 // The && parts bind before ||, so the setting to show C4C properties counts only
                 // in standard mode, while the three system checks apply in any mode.
                 return LoginManager.Instance.System == SystemInfo.BYD && LoginManager.Instance.Application == ApplicationNameInfo.Xcelsius || LoginManager.Instance.System == SystemInfo.C4C && LoginManager.Instance.Application == ApplicationNameInfo.BPHCE ||
-                    LoginManager.Instance.System == SystemInfo.HCPP || ModelLayer.UserSettings.ShowC4CProperties && LoginManager.Instance.DTMode == DTModes.Standard;
+                    LoginManager.Instance.System == SystemInfo.HCPP || UserSettings.Instance.ShowC4CProperties && LoginManager.Instance.DTMode == DTModes.Standard;
 
 
             }

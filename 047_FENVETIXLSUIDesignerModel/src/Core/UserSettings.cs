@@ -641,7 +641,7 @@ namespace FENVETIX.LS.UIDesigner.Model.Core
             // Same rule as LoadImage: the second dot segment picks the icon, and a Path without
             // one throws. A null path throws NullReferenceException.
             string[] Image = m_Path.Split(new char[] { '.' }, StringSplitOptions.RemoveEmptyEntries);
-            m_imagepath = ModelLayer.UserSettings.LoadFloorplanImage(Image[1]);
+            m_imagepath = UserSettings.Instance.LoadFloorplanImage(Image[1]);
 
             m_edit = "Edit";
         }

@@ -5,6 +5,7 @@ using System.Linq;
 using System.Reflection;
 using FENVETIX.LS.UI.Core.Model;
 using FENVETIX.LS.UIDesigner.Model.Core;
+using FENVETIX.LS.UIDesigner.Model.ModelLayer;
 
 namespace FENVETIX.LS.UIDesigner.Model.MigrationLayer
 {

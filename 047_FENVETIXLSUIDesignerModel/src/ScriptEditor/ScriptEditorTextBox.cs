@@ -17,6 +17,7 @@ using System.Windows.Controls;
 using FENVETIX.LS.UI.Skins;
 
 using FENVETIX.LS.UIDesigner.Model.ExceptionHandlingLayer;
+using Style = System.Windows.Style;
 
 namespace FENVETIX.LS.UIDesigner.Model.ScriptEditor
 {
@@ -557,7 +558,7 @@ namespace FENVETIX.LS.UIDesigner.Model.ScriptEditor
                     if (token.ArgumentValues == EVENTHANDLER)
                     {
                         var bitMapImage = SkinResource.eventhandler;
-                        imagelistBox = this.ConvertToBitMapImage(bitMapImage);
+                        imagelistBox = ConvertToBitMapImage(bitMapImage);
                         foreach (IEventHandler element in floorplan.ImplementationController.EventHandlers)
                         {
                             this.AddElementToListControl(element.Name, imagelistBox, token);
@@ -575,12 +576,12 @@ namespace FENVETIX.LS.UIDesigner.Model.ScriptEditor
                                     if (element.IsOverridden)
                                     {
                                         var bitMapImage = SkinResource.Table_yellow;
-                                        imagelistBox = this.ConvertToBitMapImage(bitMapImage);
+                                        imagelistBox = ConvertToBitMapImage(bitMapImage);
                                     }
                                     else
                                     {
                                         var bitMapImage = SkinResource.Table_yellow;
-                                        imagelistBox = this.ConvertToBitMapImage(bitMapImage);
+                                        imagelistBox = ConvertToBitMapImage(bitMapImage);
                                     }
 
                                 if (!string.IsNullOrEmpty(element.Text))
@@ -822,18 +823,18 @@ namespace FENVETIX.LS.UIDesigner.Model.ScriptEditor
                     if (current.Type == TokenType.Method)
                     {
                         var bitMapImage = Resource.methodPublic;
-                        image = this.ConvertToBitMapImage(bitMapImage);
+                        image = ConvertToBitMapImage(bitMapImage);
                     }
                     else if (current.Type == TokenType.Property)
                     {
                         var bitMapImage = Resource.propertyPublic;
-                        image = this.ConvertToBitMapImage(bitMapImage);
+                        image = ConvertToBitMapImage(bitMapImage);
                         
                     }
                     else if (current.Type == TokenType.Class)
                     {
                         var bitMapImage = Resource.classPublic;
-                        image = this.ConvertToBitMapImage(bitMapImage);
+                        image = ConvertToBitMapImage(bitMapImage);
                     }
                     AddElementToListControl(current.Name, image, current);
                 }
@@ -854,7 +855,7 @@ namespace FENVETIX.LS.UIDesigner.Model.ScriptEditor
                     foreach (Token current in this.m_TokensInfo.ChildTokens[0].ChildTokens)
                     {
                         var bitMapImage = Resource._struct;
-                        var _image = this.ConvertToBitMapImage(bitMapImage);
+                        var _image = ConvertToBitMapImage(bitMapImage);
                         this.AddElementToListControl(current.Name, _image, current);
                         flag = true;
                     }
@@ -877,7 +878,7 @@ namespace FENVETIX.LS.UIDesigner.Model.ScriptEditor
                 foreach (Token current in this.m_TokensInfo.ChildTokens)
                 {
                     var bitMapImage = Resource._struct;
-                    var _image = this.ConvertToBitMapImage(bitMapImage);
+                    var _image = ConvertToBitMapImage(bitMapImage);
                     this.AddElementToListControl(current.Name, _image, current);
                     flag = true;
                 }
@@ -900,7 +901,7 @@ namespace FENVETIX.LS.UIDesigner.Model.ScriptEditor
                         if (!flag2)
                         {
                             var bitMapImage = Resource._struct;
-                            var _image = this.ConvertToBitMapImage(bitMapImage);
+                            var _image = ConvertToBitMapImage(bitMapImage);
                             AddElementToListControl(current2, _image, null);
                             flag = true;
                         }

@@ -210,7 +210,7 @@ namespace FENVETIX.LS.UIDesigner.Model.UIEditors
                         // the target text or the consumer is touched.
                         if (LoginManager.Instance.DTMode == DTModes.CTO && LoginManager.Instance.PSMRelevance)
                         {
-                            FloorplanInfo DetailInfo=ModelLayer.ProjectWorkspaceManager.
+                            FloorplanInfo DetailInfo=RepositoryLayer.ProjectWorkspaceManager.Instance.
                                 GetComponentDetails(selectedOVS.OVSPATH);
                                 IFloorplan floorplanModel = ModelLayer.ObjectManager.
                                     GetFloorplanModel(DetailInfo, false);
@@ -309,7 +309,7 @@ namespace FENVETIX.LS.UIDesigner.Model.UIEditors
                                     if (LoginManager.Instance.DTMode == DTModes.CTO && LoginManager.Instance.PSMRelevance)
                                     {
                                     
-                                        FloorplanInfo DetailInfo = ModelLayer.ProjectWorkspaceManager.
+                                        FloorplanInfo DetailInfo = RepositoryLayer.ProjectWorkspaceManager.Instance.
                                         GetComponentDetails(info.UniqueId);
                                         IFloorplan floorplanModel = ModelLayer.ObjectManager.
                                             GetFloorplanModel(DetailInfo, false);
@@ -406,7 +406,7 @@ namespace FENVETIX.LS.UIDesigner.Model.UIEditors
         {
             // targetComponent is assigned from the lookup even when the method returns null. The
             // first inport matching both package and reference wins.
-            FloorplanInfo info = ModelLayer.ProjectWorkspaceManager.GetComponentDetails(targetComponentId);
+            FloorplanInfo info = RepositoryLayer.ProjectWorkspaceManager.Instance.GetComponentDetails(targetComponentId);
             targetComponent = ModelLayer.ObjectManager.GetFloorplanModel(info, false);
 
             ///Check whether the selected component has a OVS Inport

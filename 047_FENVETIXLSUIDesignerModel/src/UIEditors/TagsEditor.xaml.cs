@@ -10,6 +10,7 @@ using FENVETIX.LS.UIDesigner.Model.Core;
 using FENVETIX.LS.UIDesigner.Model.ExceptionHandlingLayer;
 using FENVETIX.LS.UIDesigner.Model.Entities.Controller;
 using FENVETIX.LS.UIDesigner.Model.Entities.Configuration;
+using TextBlock = System.Windows.Controls.TextBlock;
 
 namespace FENVETIX.LS.UIDesigner.Model.UIEditors
 {

@@ -6,6 +6,7 @@ using System.Windows.Forms.Design;
 using FENVETIX.LS.UIDesigner.Model.Entities.Controller;
 using FENVETIX.LS.UIDesigner.Model.Core;
 using FENVETIX.LS.UIDesigner.Model.Entities.Controls;
+using Button = FENVETIX.LS.UIDesigner.Model.Entities.Controls.Button;
 
 
 namespace FENVETIX.LS.UIDesigner.Model.UIEditors

@@ -14,6 +14,7 @@ using FENVETIX.LS.UIDesigner.Model.Entities.Controller;
 using FENVETIX.LS.UIDesigner.Model.Oberon.Controller;
 using FENVETIX.LS.UIDesigner.Model.ExceptionHandlingLayer;
 using FENVETIX.LS.UI.Core.Model;
+using TextBlock = System.Windows.Controls.TextBlock;
 
 namespace FENVETIX.LS.UIDesigner.Model.UIEditors
 {

@@ -16,6 +16,8 @@ using FENVETIX.LS.UIDesigner.Model.Entities.Controls;
 using FENVETIX.LS.UIDesigner.Model.ExceptionHandlingLayer;
 using FENVETIX.LS.UI.Core.Model;
 using FENVETIX.LS.UI.Skins;
+using FENVETIX.LS.UIDesigner.Model.ModelLayer;
+using TextBlock = System.Windows.Controls.TextBlock;
 
 namespace FENVETIX.LS.UIDesigner.Model.UIEditors
 {

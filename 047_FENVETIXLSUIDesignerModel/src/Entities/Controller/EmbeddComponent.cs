@@ -637,7 +637,7 @@ namespace FENVETIX.LS.UIDesigner.Model.Entities.Controller
                         floorplanModel.IsInitializing = true;
                     }
 
-                    FloorplanInfo component = ModelLayer.ProjectWorkspaceManager.GetComponentDetails(m_targetComponentId);
+                    FloorplanInfo component = RepositoryLayer.ProjectWorkspaceManager.Instance.GetComponentDetails(m_targetComponentId);
                     m_AssociatedEmbeddedComponent = ModelLayer.ObjectManager.GetFloorplanModel(component);
 
                     // Marking the component initialised lets GetOberonModel clear empty sections
@@ -1026,7 +1026,7 @@ namespace FENVETIX.LS.UIDesigner.Model.Entities.Controller
         {
             if (!string.IsNullOrEmpty(targetComponentId))
             {
-                FloorplanInfo component = ModelLayer.ProjectWorkspaceManager.GetComponentDetails(targetComponentId);
+                FloorplanInfo component = RepositoryLayer.ProjectWorkspaceManager.Instance.GetComponentDetails(targetComponentId);
                 IFloorplan floorplanModel = ModelLayer.ObjectManager.GetFloorplanModel(component);
                 m_AssociatedEmbeddedComponent = floorplanModel;
                 EmbeddedComponentType.targetComponentID = AssociatedEmbeddedComponent.UniqueId;
@@ -1175,7 +1175,7 @@ namespace FENVETIX.LS.UIDesigner.Model.Entities.Controller
                 {
                     if (!string.IsNullOrEmpty(this.EmbeddedComponentType.targetComponentID))
                     {
-                        FloorplanInfo component = ModelLayer.ProjectWorkspaceManager.GetComponentDetails(EmbeddedComponentType.targetComponentID);
+                        FloorplanInfo component = RepositoryLayer.ProjectWorkspaceManager.Instance.GetComponentDetails(EmbeddedComponentType.targetComponentID);
                         m_AssociatedEmbeddedComponent = ModelLayer.ObjectManager.GetFloorplanModel(component);
                     }
                 }

@@ -174,7 +174,7 @@ namespace FENVETIX.LS.UIDesigner.Model.Entities.Controller
             uxOutport.PortTypeReference = portTypeRefernce;
 
             //Getting Floorplan for the selected PortType
-            FloorplanInfo floorplanInfo = ModelLayer.ProjectWorkspaceManager.GetComponentDetails(portTypePackage);
+            FloorplanInfo floorplanInfo = RepositoryLayer.ProjectWorkspaceManager.Instance.GetComponentDetails(portTypePackage);
             // A component that cannot be resolved leaves the new outport with only the package and
             // reference set and no parameters.
             IFloorplan portTypeFloorplan = ModelLayer.ObjectManager.GetFloorplanModel(floorplanInfo, false);

@@ -17,6 +17,7 @@ using FENVETIX.LS.UIDesigner.Model.ValidationLayer;
 using FENVETIX.LS.UIDesigner.Model.UIEditors;
 using FENVETIX.LS.UIDesigner.Model.RepositoryLayer;
 using FENVETIX.LS.UIDesigner.Model.Entities.Extensibility;
+using FENVETIX.LS.UIDesigner.Model.ModelLayer;
 
 namespace FENVETIX.LS.UIDesigner.Model.Entities.Controller
 {

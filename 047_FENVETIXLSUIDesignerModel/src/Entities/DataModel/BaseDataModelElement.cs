@@ -19,6 +19,7 @@ using System.Windows.Forms;
 using System.Xml.Linq;
 using System.Diagnostics;
 using FENVETIX.LS.UIDesigner.Model.ExceptionHandlingLayer;
+using FENVETIX.LS.UIDesigner.Model.ModelLayer;
 
 namespace FENVETIX.LS.UIDesigner.Model.Entities.DataModel
 {

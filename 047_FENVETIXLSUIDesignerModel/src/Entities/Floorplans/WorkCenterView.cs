@@ -14,6 +14,7 @@ using FENVETIX.LS.UIDesigner.Model.MetadataWrapper;
 using FENVETIX.LS.UIDesigner.Model.Oberon.WorkCenterStructure;
 using FENVETIX.LS.UIDesigner.Model.ExceptionHandlingLayer;
 using FENVETIX.LS.UIDesigner.Model.UIEditors;
+using FENVETIX.LS.UIDesigner.Model.ModelLayer;
 
 namespace FENVETIX.LS.UIDesigner.Model.Entities.Floorplans
 {

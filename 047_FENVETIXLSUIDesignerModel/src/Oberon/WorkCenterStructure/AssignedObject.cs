@@ -56,7 +56,7 @@ namespace FENVETIX.LS.UIDesigner.Model.Oberon.WorkCenterStructure
                             // When GetComponentDetails returns null, the stored id is left
                             // unchanged. Any exception during the lookup shows a message and also
                             // keeps the old id.
-                            FloorplanInfo fInfo = ModelLayer.ProjectWorkspaceManager.GetComponentDetails(value);
+                            FloorplanInfo fInfo = RepositoryLayer.ProjectWorkspaceManager.Instance.GetComponentDetails(value);
                             if (fInfo != null)
                             {
                                 IFloorplan fpModel = ModelLayer.ObjectManager.GetFloorplanModel(fInfo, false);
@@ -152,7 +152,7 @@ namespace FENVETIX.LS.UIDesigner.Model.Oberon.WorkCenterStructure
                 {
                     if (value == AssignedObjectTypes.IncludeView && !string.IsNullOrEmpty(TargetComponentId))
                     {
-                        FloorplanInfo finfo = ModelLayer.ProjectWorkspaceManager.GetComponentDetails(TargetComponentId);
+                        FloorplanInfo finfo = RepositoryLayer.ProjectWorkspaceManager.Instance.GetComponentDetails(TargetComponentId);
                         if (finfo != null && finfo.ConfigurationType.ToUpper() == "WCVIEW")
                         {
                             WorkCenterView wcView = ModelLayer.ObjectManager.GetFloorplanModel(finfo, false) as WorkCenterView;
@@ -172,7 +172,7 @@ namespace FENVETIX.LS.UIDesigner.Model.Oberon.WorkCenterStructure
                     }
                     else if (value == AssignedObjectTypes.TaskListView && !string.IsNullOrEmpty(TargetComponentId))
                     {
-                        FloorplanInfo finfo = ModelLayer.ProjectWorkspaceManager.GetComponentDetails(TargetComponentId);
+                        FloorplanInfo finfo = RepositoryLayer.ProjectWorkspaceManager.Instance.GetComponentDetails(TargetComponentId);
                         if (finfo != null && finfo.ConfigurationType.ToUpper() == "TASKLISTVIEW")
                         {
                             AssignedObjectType.type = value;

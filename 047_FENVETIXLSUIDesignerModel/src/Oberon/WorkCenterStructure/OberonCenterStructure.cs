@@ -1100,7 +1100,7 @@ namespace FENVETIX.LS.UIDesigner.Model.Oberon.WorkCenterStructure
                 // The sub view texts are owned by this structure rather than by the sub view.
                 subViewSwitch1.Text = new TextDependentProperty(this, "Text", true, TextCategoryType.WorkCenter);
                 subViewSwitch1.Text.Text = LIST;
-                FloorplanInfo listInfo = ModelLayer.ProjectWorkspaceManager.GetComponentDetails(REPORTS_WCVIEW_PATH);
+                FloorplanInfo listInfo = RepositoryLayer.ProjectWorkspaceManager.Instance.GetComponentDetails(REPORTS_WCVIEW_PATH);
                 subViewSwitch1.AddContent(listInfo);
                 viewSwitch.SubViewSwitches.Add(subViewSwitch1);
 
@@ -1109,7 +1109,7 @@ namespace FENVETIX.LS.UIDesigner.Model.Oberon.WorkCenterStructure
                 subViewSwitch2.Name = Utilities.GetUniqueNameinCollection<OberonViewSwitch>(this, viewSwitch.SubViewSwitches, "SubView", subViewSwitch2);
                 subViewSwitch2.Text = new TextDependentProperty(this, "Text", true, TextCategoryType.WorkCenter);
                 subViewSwitch2.Text.Text = GALLERY;
-                FloorplanInfo carouselInfo = ModelLayer.ProjectWorkspaceManager.GetComponentDetails(REPORTS_WCCAROUSEL_PATH);
+                FloorplanInfo carouselInfo = RepositoryLayer.ProjectWorkspaceManager.Instance.GetComponentDetails(REPORTS_WCCAROUSEL_PATH);
                 subViewSwitch2.AddContent(carouselInfo);
                 viewSwitch.SubViewSwitches.Add(subViewSwitch2);
 
@@ -1233,7 +1233,7 @@ namespace FENVETIX.LS.UIDesigner.Model.Oberon.WorkCenterStructure
                 // The view's content is resolved from the id that was just saved; if the save was
                 // skipped because a detail was empty, this lookup refers to a file that was never
                 // written.
-                FloorplanInfo quicklinkFloorplanInfo = ModelLayer.ProjectWorkspaceManager.GetComponentDetails(quickLinkWorkCenterView.UniqueId);
+                FloorplanInfo quicklinkFloorplanInfo = RepositoryLayer.ProjectWorkspaceManager.Instance.GetComponentDetails(quickLinkWorkCenterView.UniqueId);
                 overviewSwitch.AddContent(quicklinkFloorplanInfo);
 
                 return true;
@@ -1317,7 +1317,7 @@ namespace FENVETIX.LS.UIDesigner.Model.Oberon.WorkCenterStructure
                 {
                     ModelLayer.ObjectManager.SaveNewConfiguration(myTaskWorkCenterView);
                 }
-                FloorplanInfo myTaskFloorplanInfo = ModelLayer.ProjectWorkspaceManager.GetComponentDetails(myTaskWorkCenterView.UniqueId);
+                FloorplanInfo myTaskFloorplanInfo = RepositoryLayer.ProjectWorkspaceManager.Instance.GetComponentDetails(myTaskWorkCenterView.UniqueId);
                 taskSwitch.AddContent(myTaskFloorplanInfo);
 
                 return true;

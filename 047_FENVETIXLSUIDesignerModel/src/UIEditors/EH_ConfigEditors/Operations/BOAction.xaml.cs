@@ -23,6 +23,7 @@ using FENVETIX.LS.UIDesigner.Model.Entities.DataModel;
 using FENVETIX.LS.UIDesigner.BOConnector;
 using FENVETIX.LS.UIDesigner.Connector;
 using FENVETIX.LS.UI.Skins;
+using TextBlock = System.Windows.Controls.TextBlock;
 
 namespace FENVETIX.LS.UIDesigner.Model.UIEditors.EH_ConfigEditors.Operations
 {
