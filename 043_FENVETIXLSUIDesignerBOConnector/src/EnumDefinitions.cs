@@ -13,7 +13,9 @@ namespace FENVETIX.LS.UIDesigner.BOConnector
         LocalNormalizedDatetime,
         TimezoneIndependentDatetime,
         LocalOffsetDatetime,
-        Datetime
+        Datetime,
+        LOCAL,
+        LOCALNORMALISED,
     }
 
     public enum BOBrowserControlMode
@@ -26,13 +28,20 @@ namespace FENVETIX.LS.UIDesigner.BOConnector
         queries,
         actions,
         associations,
-        compositionNodes
+        compositionNodes,
+        BOElementTypeSpecific,
+        Normal,
+        OBNNavigation,
+        SelectAssociation,
+        SourceTree,
+        UICormField,
     }
 
     public enum BOCodelistType
     {
         staticCodelist,
-        dynamicCodelist
+        dynamicCodelist,
+        EsrEnum,
     }
 
     public enum BOAssocationType
@@ -58,7 +67,8 @@ namespace FENVETIX.LS.UIDesigner.BOConnector
         /// <summary>
         /// undefined is value 4; an unset cardinality defaults to zeroToOne.
         /// </summary>
-        undefined
+        undefined,
+        NToMany,
     }
     public enum BOActionCardinality
     {
@@ -95,7 +105,8 @@ namespace FENVETIX.LS.UIDesigner.BOConnector
         text,
         time,
         value ,
-        uri
+        uri,
+        TypeFilter,
     }
 
    

@@ -29,5 +29,50 @@ namespace FENVETIX.LS.UI.Core.Model {
         
         /// <remarks/>
         datetime,
+        
+        /// <remarks/>
+        BinaryObject,
+        
+        /// <remarks/>
+        BoolFieldType,
+        
+        /// <remarks/>
+        BoolList,
+        
+        /// <remarks/>
+        BuiltIn,
+        
+        /// <remarks/>
+        Decimal,
+        
+        /// <remarks/>
+        Exposed,
+        
+        /// <remarks/>
+        Indicator,
+        
+        /// <remarks/>
+        Number,
+        
+        /// <remarks/>
+        Other,
+        
+        /// <remarks/>
+        P,
+        
+        /// <remarks/>
+        Text,
+        
+        /// <remarks/>
+        Visible,
+        
+        /// <remarks/>
+        number,
+        
+        /// <remarks/>
+        numeric,
+        
+        /// <remarks/>
+        typeOfSG_DT,
     }
 }

@@ -17,5 +17,17 @@ namespace FENVETIX.LS.UI.Core.Model {
         
         /// <remarks/>
         DS,
+        
+        /// <remarks/>
+        BOField,
+        
+        /// <remarks/>
+        None,
+        
+        /// <remarks/>
+        UNDEFINED,
+        
+        /// <remarks/>
+        undefined,
     }
 }

@@ -17,5 +17,8 @@ namespace FENVETIX.LS.UI.Core.Model {
         
         /// <remarks/>
         Mobile,
+        
+        /// <remarks/>
+        Undefined,
     }
 }

@@ -133,6 +133,36 @@ namespace FENVETIX.LS.UI.Core.Model {
         
         /// <remarks/>
         CENTER,
+        
+        /// <remarks/>
+        CallComponent,
+        
+        /// <remarks/>
+        Dialog,
+        
+        /// <remarks/>
+        Embedded,
+        
+        /// <remarks/>
+        MODAL_NEW_WINDOW,
+        
+        /// <remarks/>
+        MODAL_SAME_WINDOW,
+        
+        /// <remarks/>
+        NEW_CONTEXT,
+        
+        /// <remarks/>
+        NEW_MENU,
+        
+        /// <remarks/>
+        NEW_TAB,
+        
+        /// <remarks/>
+        NEW_WINDOW,
+        
+        /// <remarks/>
+        Replacement,
     }
     
     /// <remarks/>
@@ -436,6 +466,279 @@ namespace FENVETIX.LS.UI.Core.Model {
         
         /// <remarks/>
         NavigationItemText,
+        
+        /// <remarks/>
+        AllDescriptions,
+        
+        /// <remarks/>
+        Button,
+        
+        /// <remarks/>
+        ButtonAndPaneTitle,
+        
+        /// <remarks/>
+        ButtonCaption,
+        
+        /// <remarks/>
+        CI_BOTable,
+        
+        /// <remarks/>
+        CI_Help,
+        
+        /// <remarks/>
+        CI_SideArea,
+        
+        /// <remarks/>
+        CategoryExplanationText,
+        
+        /// <remarks/>
+        CategoryHeaderText,
+        
+        /// <remarks/>
+        CategoryToolTipText,
+        
+        /// <remarks/>
+        CellDataToolTip,
+        
+        /// <remarks/>
+        ColumnHeaderText,
+        
+        /// <remarks/>
+        CommandText,
+        
+        /// <remarks/>
+        ContentText,
+        
+        /// <remarks/>
+        ControlLabel,
+        
+        /// <remarks/>
+        ControlTooltip,
+        
+        /// <remarks/>
+        DATAFIELD_LABEL,
+        
+        /// <remarks/>
+        DOCUAL,
+        
+        /// <remarks/>
+        DataItemName,
+        
+        /// <remarks/>
+        Default,
+        
+        /// <remarks/>
+        DefaultSetTitle,
+        
+        /// <remarks/>
+        Desc,
+        
+        /// <remarks/>
+        Description,
+        
+        /// <remarks/>
+        Description_x0020_Text,
+        
+        /// <remarks/>
+        DisplayT,
+        
+        /// <remarks/>
+        ESRTextsAndUI,
+        
+        /// <remarks/>
+        ExplainationTextType,
+        
+        /// <remarks/>
+        FIELD,
+        
+        /// <remarks/>
+        FieldGroup,
+        
+        /// <remarks/>
+        FieldGroupExplanation,
+        
+        /// <remarks/>
+        FieldGroupMoreLink,
+        
+        /// <remarks/>
+        FieldOrColumn,
+        
+        /// <remarks/>
+        FunctionEnabling,
+        
+        /// <remarks/>
+        GUI,
+        
+        /// <remarks/>
+        GroupCheckBox,
+        
+        /// <remarks/>
+        GroupHeader,
+        
+        /// <remarks/>
+        HELPTEXT,
+        
+        /// <remarks/>
+        HelpMessage,
+        
+        /// <remarks/>
+        Hyperlink,
+        
+        /// <remarks/>
+        InputFieldOutput,
+        
+        /// <remarks/>
+        LIST_MODIFICATION_TITLE,
+        
+        /// <remarks/>
+        Label,
+        
+        /// <remarks/>
+        ListColumn,
+        
+        /// <remarks/>
+        ListColumnHeaderText,
+        
+        /// <remarks/>
+        ListHeaderColumnLabel,
+        
+        /// <remarks/>
+        LongLongText,
+        
+        /// <remarks/>
+        MenuItemText,
+        
+        /// <remarks/>
+        MenuText,
+        
+        /// <remarks/>
+        MessageBoxOperationTitle,
+        
+        /// <remarks/>
+        MessageFormatPattern,
+        
+        /// <remarks/>
+        MessageInfoComplete,
+        
+        /// <remarks/>
+        Name,
+        
+        /// <remarks/>
+        NavigationListText,
+        
+        /// <remarks/>
+        Nothing,
+        
+        /// <remarks/>
+        OPP_010_UC_IDENTIFICATION,
+        
+        /// <remarks/>
+        OVSWindowTitle,
+        
+        /// <remarks/>
+        Objects,
+        
+        /// <remarks/>
+        PL82DescriptionPropertyDescShortText,
+        
+        /// <remarks/>
+        PlantAdministration,
+        
+        /// <remarks/>
+        QuickActions,
+        
+        /// <remarks/>
+        QuickActivityText,
+        
+        /// <remarks/>
+        QuickCreateTooltip,
+        
+        /// <remarks/>
+        RadioButtonGroup,
+        
+        /// <remarks/>
+        ResultText,
+        
+        /// <remarks/>
+        SectionGroup,
+        
+        /// <remarks/>
+        SectionTitle,
+        
+        /// <remarks/>
+        SubItemLabel,
+        
+        /// <remarks/>
+        TEXT_HEADER,
+        
+        /// <remarks/>
+        TOOLTIP,
+        
+        /// <remarks/>
+        Tab,
+        
+        /// <remarks/>
+        Text,
+        
+        /// <remarks/>
+        TextKey_MessageCategories,
+        
+        /// <remarks/>
+        ThingTypeTitle,
+        
+        /// <remarks/>
+        Title,
+        
+        /// <remarks/>
+        ToolTip,
+        
+        /// <remarks/>
+        Tooltip,
+        
+        /// <remarks/>
+        Translatable,
+        
+        /// <remarks/>
+        UIDesignerMessageBoxButtonLabel,
+        
+        /// <remarks/>
+        UIDesignerMessageBoxMessageBoxTitle,
+        
+        /// <remarks/>
+        UIDesignerMessageTextforSingleRowSelected,
+        
+        /// <remarks/>
+        UIText,
+        
+        /// <remarks/>
+        VH,
+        
+        /// <remarks/>
+        ValueHelp,
+        
+        /// <remarks/>
+        ValueHelpSelectionName,
+        
+        /// <remarks/>
+        WorkCenter,
+        
+        /// <remarks/>
+        WorkCenterSubView,
+        
+        /// <remarks/>
+        YFORM_LABEL,
+        
+        /// <remarks/>
+        YY_Column,
+        
+        /// <remarks/>
+        YY_Tooltip,
+        
+        /// <remarks/>
+        YY_Undefined,
+        
+        /// <remarks/>
+        uI_EXPLANATION,
     }
     
     /// <remarks/>
@@ -514,6 +817,36 @@ namespace FENVETIX.LS.UI.Core.Model {
         
         /// <remarks/>
         staticWithoutCreateWithRef,
+        
+        /// <remarks/>
+        Each,
+        
+        /// <remarks/>
+        NodeTable,
+        
+        /// <remarks/>
+        Nodes,
+        
+        /// <remarks/>
+        Selectedrow,
+        
+        /// <remarks/>
+        action,
+        
+        /// <remarks/>
+        changeStatus,
+        
+        /// <remarks/>
+        customParams,
+        
+        /// <remarks/>
+        dependentLookup,
+        
+        /// <remarks/>
+        orgmethod,
+        
+        /// <remarks/>
+        specialrefmethod,
     }
     
     /// <remarks/>
@@ -535,6 +868,24 @@ namespace FENVETIX.LS.UI.Core.Model {
 
         /// <remarks/>
         @void,
+        
+        /// <remarks/>
+        ALL,
+        
+        /// <remarks/>
+        BoData,
+        
+        /// <remarks/>
+        BoReference,
+        
+        /// <remarks/>
+        FILTER,
+        
+        /// <remarks/>
+        NODE,
+        
+        /// <remarks/>
+        PrimitiveType,
     }
     
     /// <remarks/>
@@ -610,6 +961,72 @@ namespace FENVETIX.LS.UI.Core.Model {
         
         /// <remarks/>
         Uuid,
+        
+        /// <remarks/>
+        Association,
+        
+        /// <remarks/>
+        CCTSTypeUndefined,
+        
+        /// <remarks/>
+        CodeList,
+        
+        /// <remarks/>
+        Code_1,
+        
+        /// <remarks/>
+        DateTime_12,
+        
+        /// <remarks/>
+        Date_11,
+        
+        /// <remarks/>
+        Decimal,
+        
+        /// <remarks/>
+        Description_8,
+        
+        /// <remarks/>
+        IdentifierElement,
+        
+        /// <remarks/>
+        Identifier_2,
+        
+        /// <remarks/>
+        Name_7,
+        
+        /// <remarks/>
+        NonMandatoryBusinessObject,
+        
+        /// <remarks/>
+        NotSet,
+        
+        /// <remarks/>
+        Note_13,
+        
+        /// <remarks/>
+        Numeric_3,
+        
+        /// <remarks/>
+        ObjectNode,
+        
+        /// <remarks/>
+        Text_6,
+        
+        /// <remarks/>
+        UNDEFINED,
+        
+        /// <remarks/>
+        UNKNOWN,
+        
+        /// <remarks/>
+        custom,
+        
+        /// <remarks/>
+        decimal_,
+        
+        /// <remarks/>
+        rate,
     }
     
     /// <remarks/>
@@ -782,5 +1199,8 @@ namespace FENVETIX.LS.UI.Core.Model {
         
         /// <remarks/>
         truncate,
+        
+        /// <remarks/>
+        none,
     }
 }

@@ -137,5 +137,74 @@ namespace FENVETIX.LS.UI.Core.Model {
         
         /// <remarks/>
         NavigationItem,
+        
+        /// <remarks/>
+        ALL,
+        
+        /// <remarks/>
+        ANCHOR,
+        
+        /// <remarks/>
+        AllowAll,
+        
+        /// <remarks/>
+        Apppage,
+        
+        /// <remarks/>
+        EC,
+        
+        /// <remarks/>
+        ExtendedIdRegionAllowedType,
+        
+        /// <remarks/>
+        FieldGroup,
+        
+        /// <remarks/>
+        FlexAnchorPrintHeader,
+        
+        /// <remarks/>
+        FlexAnchorQueryContentRegion,
+        
+        /// <remarks/>
+        FlexContainer,
+        
+        /// <remarks/>
+        FlexLayoutContainerAnchor,
+        
+        /// <remarks/>
+        FlexToolbar,
+        
+        /// <remarks/>
+        LEFT_RIGHT_TOP_BOTTOM,
+        
+        /// <remarks/>
+        QUERY,
+        
+        /// <remarks/>
+        RoadmapNavigation,
+        
+        /// <remarks/>
+        SAPHTMLC4C,
+        
+        /// <remarks/>
+        Stable,
+        
+        /// <remarks/>
+        StableAnchor,
+        
+        /// <remarks/>
+        TagCloudTaskCenter,
+        
+        /// <remarks/>
+        UIBase,
+        
+        /// <remarks/>
+        VIEW_RELATED_WORK_CENTER_VIEW,
+        
+        /// <remarks/>
+        WORK_CENTER_VIEW,
+        
+        /// <remarks/>
+        defaultSetMapping,
     }
 }

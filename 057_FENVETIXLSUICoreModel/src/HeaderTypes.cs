@@ -20,5 +20,17 @@ namespace FENVETIX.LS.UI.Core.Model {
         
         /// <remarks/>
         TertiaryText,
+        
+        /// <remarks/>
+        Emphasized,
+        
+        /// <remarks/>
+        HEADER,
+        
+        /// <remarks/>
+        None,
+        
+        /// <remarks/>
+        Title,
     }
 }

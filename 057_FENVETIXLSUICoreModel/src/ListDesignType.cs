@@ -14,5 +14,11 @@ namespace FENVETIX.LS.UI.Core.Model {
         
         /// <remarks/>
         transparent,
+        
+        /// <remarks/>
+        Advanced,
+        
+        /// <remarks/>
+        Pillow,
     }
 }

@@ -31,6 +31,9 @@ public enum ListSelectionOptionType {
     
     /// <remarks/>
     multiSelectWithLeadSelection,
+    
+    /// <remarks/>
+    SINGLE,
 }
 
 

@@ -56,5 +56,53 @@ namespace FENVETIX.LS.UI.Core.Model {
         
         /// <remarks/>
         quickThingInspector,
+        
+        /// <remarks/>
+        ADS_Feed,
+        
+        /// <remarks/>
+        ADS_Tabelle,
+        
+        /// <remarks/>
+        ActvityCenter,
+        
+        /// <remarks/>
+        BOW,
+        
+        /// <remarks/>
+        DOW,
+        
+        /// <remarks/>
+        FPM,
+        
+        /// <remarks/>
+        FPMVWC,
+        
+        /// <remarks/>
+        GenericFactSheet,
+        
+        /// <remarks/>
+        MOB,
+        
+        /// <remarks/>
+        OVW,
+        
+        /// <remarks/>
+        OverviewPage,
+        
+        /// <remarks/>
+        POV,
+        
+        /// <remarks/>
+        QF_Q02,
+        
+        /// <remarks/>
+        QuickActivityWithTasks,
+        
+        /// <remarks/>
+        RowEdit,
+        
+        /// <remarks/>
+        UDS,
     }
 }

@@ -291,6 +291,33 @@ public enum ESRTextCategoryType {
     
     /// <remarks/>
     HEADING,
+    
+    /// <remarks/>
+    Dynamic,
+    
+    /// <remarks/>
+    Label,
+    
+    /// <remarks/>
+    Title,
+    
+    /// <remarks/>
+    Tooltip,
+    
+    /// <remarks/>
+    ValueHelp,
+    
+    /// <remarks/>
+    YY_Column,
+    
+    /// <remarks/>
+    YY_Standard,
+    
+    /// <remarks/>
+    YY_StandardAction,
+    
+    /// <remarks/>
+    YY_Tooltip,
 }
 
 

@@ -17,5 +17,11 @@ namespace FENVETIX.LS.UI.Core.Model {
         
         /// <remarks/>
         descending,
+        
+        /// <remarks/>
+        DESCENT,
+        
+        /// <remarks/>
+        notUsed,
     }
 }

@@ -23,5 +23,26 @@ namespace FENVETIX.LS.UI.Core.Model {
         
         /// <remarks/>
         history,
+        
+        /// <remarks/>
+        DefaultWithoutIcon,
+        
+        /// <remarks/>
+        alert,
+        
+        /// <remarks/>
+        attachment,
+        
+        /// <remarks/>
+        default_x0020_Tab_x0020_Type,
+        
+        /// <remarks/>
+        master_x002E_data_x0020_changes_x0020_result,
+        
+        /// <remarks/>
+        text,
+        
+        /// <remarks/>
+        workflow,
     }
 }

@@ -23,5 +23,26 @@ namespace FENVETIX.LS.UI.Core.Model {
         
         /// <remarks/>
         YesNoCancel,
+        
+        /// <remarks/>
+        CANCEL,
+        
+        /// <remarks/>
+        Cancel,
+        
+        /// <remarks/>
+        NoButton,
+        
+        /// <remarks/>
+        None,
+        
+        /// <remarks/>
+        OK_CANCEL,
+        
+        /// <remarks/>
+        YES_NO,
+        
+        /// <remarks/>
+        YES_NO_CANCEL,
     }
 }

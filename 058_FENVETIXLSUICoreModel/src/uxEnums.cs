@@ -11,6 +11,8 @@ namespace FENVETIX.LS.UI.Core.Model {
         NotPrivileged,
         
         Privileged,
+        
+        UNDEFINED,
     }
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.6.1586.0")]
@@ -135,6 +137,20 @@ namespace FENVETIX.LS.UI.Core.Model {
         DependentComponent,
 
         SystemContainer,
+
+        MANDATORY,
+
+        OBJECT_STANDARD,
+
+        OBJECT_STANDARD_CUSTOMER,
+
+        Run_time_object_attached_to_a_Customer_code_list,
+
+        Run_time_object_attached_to_a_Customer_code_list_with_type_administration_data,
+
+        SYSTEM_BASED,
+
+        UNDEFINED,
     }
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.6.1586.0")]
@@ -150,6 +166,22 @@ namespace FENVETIX.LS.UI.Core.Model {
         DelayedCreate,
         
         ValueHelp,
+        
+        CHANGE,
+        
+        ExecuteQuery,
+        
+        LOADITEMS,
+        
+        NEW,
+        
+        QUERY,
+        
+        Select,
+        
+        Select_Single,
+        
+        Update,
     }
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.6.1586.0")]
@@ -357,6 +389,32 @@ namespace FENVETIX.LS.UI.Core.Model {
         Action,
         
         EmphasizedAction,
+        
+        ActionButtonWithMenu,
+        
+        ActionButtonWithMenuAsList,
+        
+        ActionPrimary,
+        
+        CollapsedText,
+        
+        Default,
+        
+        More,
+        
+        None,
+        
+        OWLBackgroundToolbarEmph,
+        
+        Reduced,
+        
+        ReducedInHeader,
+        
+        SplitAction,
+        
+        StandardAction,
+        
+        SubMenuButtonIconFlavour,
     }
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.6.1586.0")]
@@ -412,6 +470,8 @@ namespace FENVETIX.LS.UI.Core.Model {
         fiveDays,
         
         sevenDays,
+        
+        dayAndDate,
     }
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.6.1586.0")]
@@ -423,6 +483,12 @@ namespace FENVETIX.LS.UI.Core.Model {
         SwatchOnly,
         
         CardOnly,
+        
+        ACTION,
+        
+        CONTENT,
+        
+        IMAGE,
     }
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.6.1586.0")]
@@ -447,6 +513,16 @@ namespace FENVETIX.LS.UI.Core.Model {
         MDRO,
         
         AdjustmentRun,
+        
+        CheckActionEnablingHasMessage,
+        
+        CheckAlwaysExecuteHasMessage,
+        
+        CheckAlwaysExecuteWithParameterInputHasMessage,
+        
+        CheckDataInconsistencyHasMessage,
+        
+        CheckProcessingTypeInconsistencyHasMessage,
     }
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.6.1586.0")]
@@ -572,6 +648,12 @@ namespace FENVETIX.LS.UI.Core.Model {
         QuickCreate,
         
         FileUpload,
+        
+        Create,
+        
+        ThingTypeReference,
+        
+        ThingTypeReferenceField,
     }
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.6.1586.0")]
@@ -619,5 +701,7 @@ namespace FENVETIX.LS.UI.Core.Model {
         
         listBound,
         Default,
+        
+        TextCodeList,
     }
 }

@@ -16,6 +16,7 @@ namespace FENVETIX.LS.UIDesigner.Model.Core
         /// <summary>
         /// Change Action
         /// </summary>
-        Change
+        Change,
+        AddObject,
     }
 }

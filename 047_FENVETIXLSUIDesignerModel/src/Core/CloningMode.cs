@@ -12,6 +12,21 @@ namespace FENVETIX.LS.UIDesigner.Model.Core
         /// <summary>
         /// Copy paste mode
         /// </summary>
-        CopyPasteMode
+        CopyPasteMode,
+        BackUpMode,
+        CloneControllerRelated,
+        CloneFromSameFloorPlan,
+        Copy,
+        CopyPaste,
+        CreateCompVersionMode,
+        DataCloi,
+        DesignTime,
+        DragOperation,
+        HierarchyView,
+        Regular,
+        Same,
+        SameComponent,
+        Shallow,
+        SnippetMasterMode,
     }
 }

@@ -29,5 +29,8 @@ namespace FENVETIX.LS.UIDesigner.Model.Core
         /// </summary>
         [Browsable(false)]
         DedicatedField,
+        Ambiguous,
+        NotSet,
+        Unknown,
     }
 }

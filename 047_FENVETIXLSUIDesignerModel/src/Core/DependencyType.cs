@@ -6,6 +6,7 @@ namespace FENVETIX.LS.UIDesigner.Model.Core
     public enum DependencyType
     {
         Boolean,
-        Enumeration
+        Enumeration,
+        Bool,
     }
 }

@@ -7,6 +7,9 @@ namespace FENVETIX.LS.UIDesigner.Model.Entities {
         FallbackValue = 0,
         TextPool = 1,
         Binding = 2,
-        CalculationRule = 3
+        CalculationRule = 3,
+        Constant,
+        Dependent,
+        Fallback,
     }
 }

@@ -15,6 +15,7 @@ namespace FENVETIX.LS.UIDesigner.Model.ScriptEditor {
     public enum TokenType {
         Container,
         Method,
-        Property
+        Property,
+        Class,
     }
 }

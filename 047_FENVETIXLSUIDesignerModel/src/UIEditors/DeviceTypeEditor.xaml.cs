@@ -36,16 +36,16 @@ namespace FENVETIX.LS.UIDesigner.Model.UIEditors
                 // "All" wins: single devices still ticked are not written.
                 if (CheckBoxAll.IsChecked == true)
                 {
-                    newValue.SupportedDeviceTypes.DeviceType.Add(DeviceTypes.ALL);
+                    newValue.SupportedDeviceTypes.DeviceType.Add(DeviceTypes.All);
                 }
                 else
                 {
                     if (CheckBoxDesktop.IsChecked == true)
-                        newValue.SupportedDeviceTypes.DeviceType.Add(DeviceTypes.DESKTOP);
+                        newValue.SupportedDeviceTypes.DeviceType.Add(DeviceTypes.Desktop);
                     if (CheckBoxTablet.IsChecked == true)
-                        newValue.SupportedDeviceTypes.DeviceType.Add(DeviceTypes.TABLET);
+                        newValue.SupportedDeviceTypes.DeviceType.Add(DeviceTypes.Tablet);
                     if (CheckBoxMobile.IsChecked == true)
-                        newValue.SupportedDeviceTypes.DeviceType.Add(DeviceTypes.MOBILE);
+                        newValue.SupportedDeviceTypes.DeviceType.Add(DeviceTypes.Mobile);
                 }
                 return newValue;
             }
@@ -74,15 +74,15 @@ namespace FENVETIX.LS.UIDesigner.Model.UIEditors
                 {
                     // A stored ALL entry matches no branch and leaves "All" unticked, so it is
                     // lost on the next read unless a single device is also stored.
-                    if (type == DeviceTypes.DESKTOP)
+                    if (type == DeviceTypes.Desktop)
                     {
                         CheckBoxDesktop.IsChecked = true;
                     }
-                    else if (type == DeviceTypes.TABLET) 
+                    else if (type == DeviceTypes.Tablet) 
                     {
                         CheckBoxTablet.IsChecked = true;
                     }
-                    else if (type == DeviceTypes.MOBILE)
+                    else if (type == DeviceTypes.Mobile)
                     {
                         CheckBoxMobile.IsChecked = true;
                     }

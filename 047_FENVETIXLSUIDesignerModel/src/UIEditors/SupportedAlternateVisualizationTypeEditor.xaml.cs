@@ -48,18 +48,18 @@ namespace FENVETIX.LS.UIDesigner.Model.UIEditors
                 // dropped from the result.
                 if (CheckBoxAll.IsChecked == true)
                 {
-                    newValue.SupportedAlternateVisualizationTypes.AlternateVisualization.Add(AlternateVisualizationType.ALL);
+                    newValue.SupportedAlternateVisualizationTypes.AlternateVisualization.Add(AlternateVisualizationType.All);
                 }
                 else
                 {
                     if (CheckBoxLarge.IsChecked == true)
-                        newValue.SupportedAlternateVisualizationTypes.AlternateVisualization.Add(AlternateVisualizationType.LARGE);
+                        newValue.SupportedAlternateVisualizationTypes.AlternateVisualization.Add(AlternateVisualizationType.Large);
                     if (CheckBoxMedium.IsChecked == true)
-                        newValue.SupportedAlternateVisualizationTypes.AlternateVisualization.Add(AlternateVisualizationType.MEDIUM);
+                        newValue.SupportedAlternateVisualizationTypes.AlternateVisualization.Add(AlternateVisualizationType.Medium);
                     if (CheckBoxSmall.IsChecked == true)
-                        newValue.SupportedAlternateVisualizationTypes.AlternateVisualization.Add(AlternateVisualizationType.SMALL);
+                        newValue.SupportedAlternateVisualizationTypes.AlternateVisualization.Add(AlternateVisualizationType.Small);
                     if (CheckBoxThumbnail.IsChecked == true)
-                        newValue.SupportedAlternateVisualizationTypes.AlternateVisualization.Add(AlternateVisualizationType.THUMBNAIL);
+                        newValue.SupportedAlternateVisualizationTypes.AlternateVisualization.Add(AlternateVisualizationType.Thumbnail);
                 }
                 return newValue;
             }
@@ -90,24 +90,24 @@ namespace FENVETIX.LS.UIDesigner.Model.UIEditors
                     // Stops at "All" so sizes stored after it are not ticked; sizes stored before
                     // it stay ticked, because setting "All" here clears them through
                     // CheckBoxAll_Checked.
-                    if (type == AlternateVisualizationType.ALL)
+                    if (type == AlternateVisualizationType.All)
                     {
                         CheckBoxAll.IsChecked = true;
                         break;
                     }
-                    else if (type == AlternateVisualizationType.LARGE)
+                    else if (type == AlternateVisualizationType.Large)
                     {
                         CheckBoxLarge.IsChecked = true;
                     }
-                    else if (type == AlternateVisualizationType.MEDIUM)
+                    else if (type == AlternateVisualizationType.Medium)
                     {
                         CheckBoxMedium.IsChecked = true;
                     }
-                    else if (type == AlternateVisualizationType.SMALL)
+                    else if (type == AlternateVisualizationType.Small)
                     {
                         CheckBoxSmall.IsChecked = true;
                     }
-                    else if (type == AlternateVisualizationType.THUMBNAIL)
+                    else if (type == AlternateVisualizationType.Thumbnail)
                     {
                         CheckBoxThumbnail.IsChecked = true;
                     }

@@ -321,7 +321,7 @@ namespace FENVETIX.LS.UIDesigner.Model.UIEditors
                     if (cardinalityComboBox.SelectedIndex == 0)
                     {
                         virtualAssociation.CardinalityField = CardinalityType.c1;
-                        association.Cardinality = BOAssociationCardinality.OneToOne;
+                        association.Cardinality = BOAssociationCardinality.oneToOne;
                     }
                     else
                     {
@@ -336,7 +336,7 @@ namespace FENVETIX.LS.UIDesigner.Model.UIEditors
 
                     // The parent of the selected source element is passed as the context node.
                     // This is the node only when the key sits directly under it.
-                    association.TargetBONode = targetModel.GetBONode(virtualAssociation.TargetKeyField.NodeField, parentBONode, true, BOAssociationCardinality.OneToOne, null);
+                    association.TargetBONode = targetModel.GetBONode(virtualAssociation.TargetKeyField.NodeField, parentBONode, true, BOAssociationCardinality.oneToOne, null);
 
                     extesionInfo.Extension = association;
                     this.Close();
@@ -417,12 +417,12 @@ namespace FENVETIX.LS.UIDesigner.Model.UIEditors
                         // Resolves the target node with ZeroToOne. The association's own
                         // cardinality is set separately from the stored CardinalityField just
                         // below.
-                        newAssociation.TargetBONode = targettBOModel.GetBONode(targetToNodeName, sourceBONode, true, BOAssociationCardinality.ZeroToOne, null);
+                        newAssociation.TargetBONode = targettBOModel.GetBONode(targetToNodeName, sourceBONode, true, BOAssociationCardinality.zeroToOne, null);
 
                         // Any stored value other than c1 is shown as NToMany.
                         if (virtualAssociation.CardinalityField == CardinalityType.c1)
                         {
-                            newAssociation.Cardinality = BOAssociationCardinality.OneToOne;
+                            newAssociation.Cardinality = BOAssociationCardinality.oneToOne;
                         }
                         else
                         {

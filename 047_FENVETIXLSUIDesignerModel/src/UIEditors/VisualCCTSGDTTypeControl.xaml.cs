@@ -102,7 +102,7 @@ namespace FENVETIX.LS.UIDesigner.Model.UIEditors
             }
             else
             {
-                listCCTSType.SelectedItem = UXCCTSTypes.NONE;
+                listCCTSType.SelectedItem = UXCCTSTypes.none;
             }
         }
 
@@ -131,7 +131,7 @@ namespace FENVETIX.LS.UIDesigner.Model.UIEditors
                 // An empty argument falls back to the context's CCTS type, unless that type is
                 // NONE.
                 if (String.IsNullOrEmpty(ccTSType)
-                    && this.DataFieldRef.CCTSType != UXCCTSTypes.NONE)
+                    && this.DataFieldRef.CCTSType != UXCCTSTypes.none)
                 {
                     ccTSType = DataFieldRef.CCTSType.ToString();
                 }
@@ -139,7 +139,7 @@ namespace FENVETIX.LS.UIDesigner.Model.UIEditors
 
             // NONE is sent to the repository as an empty string, not as the text "NONE".
             if (!String.IsNullOrEmpty(ccTSType)
-                && (ccTSType.Equals(UXCCTSTypes.NONE.ToString())))
+                && (ccTSType.Equals(UXCCTSTypes.none.ToString())))
             {
                 ccTSType = String.Empty;
             }

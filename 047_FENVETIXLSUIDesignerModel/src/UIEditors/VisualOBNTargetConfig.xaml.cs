@@ -172,7 +172,7 @@ namespace FENVETIX.LS.UIDesigner.Model.UIEditors
             cbNavigationStyle.ItemsSource = navigationStyles;
             cbNavigationStyle.EndInit();
             cbNavigationStyle.InvalidateArrange();
-            cbNavigationStyle.SelectedItem = NavigateStyle.NewWindow;
+            cbNavigationStyle.SelectedItem = NavigateStyle.newWindow;
 
             // Standard operations are loaded once, when the control is built.
             m_navStandardOperations = CrossServicesProxy.Instance.GetNavStandardOperations();

@@ -64,7 +64,39 @@ namespace FENVETIX.LS.UIDesigner.Connector
         /// <summary>
         /// Pertner mode = DT License Customer
         /// </summary>
-        Partner
+        Partner,
+        ADAPTATION,
+        BusinessDataManager,
+        CTO,
+        Class,
+        ControllerModelMode,
+        Customer,
+        DEVELOPMENT,
+        DISIGNTIME,
+        DTMode_DTF,
+        DevTime,
+        DeveloperMode,
+        ExternalDT,
+        FloorplanManager,
+        FullDT,
+        GenericRolesIntegrationMode,
+        None,
+        Normal,
+        NotLoggedIn,
+        OCM,
+        ONLINE,
+        OUTPLACE,
+        OnLineDT,
+        PDI,
+        REMOTE,
+        RunTime,
+        SAP_PARTNER_ONLY,
+        SHELL,
+        SilverLight,
+        Standalone,
+        Standard,
+        SupportPackageUpgrade,
+        UIDesigner_BESClient,
     }
 
     /// <summary>
@@ -104,7 +136,13 @@ namespace FENVETIX.LS.UIDesigner.Connector
         /// <summary>
         /// ODTBYD the default name of an ODT system
         /// </summary>
-        BYD_ODT
+        BYD_ODT,
+
+        BOC,
+
+        BPHCE,
+
+        Xcelsius,
     }
 
     /// <summary>
@@ -125,7 +163,13 @@ namespace FENVETIX.LS.UIDesigner.Connector
         /// <summary>
         ///  SAP system is FND (SAP Financial Analytics On Demand - Factory Account AnC) e.g. F4640 
         /// </summary>
-        FND
+        FND,
+ 
+        C4C,
+ 
+        HCPP,
+ 
+        UI5,
     }
 
     /// <summary>
@@ -162,7 +206,15 @@ namespace FENVETIX.LS.UIDesigner.Connector
         /// <summary>
         /// This changeability means the XBO Node content is editable and s part of the same transport with the parent
         /// </summary>
-        ChangeTransaction
+        ChangeTransaction,
+        
+        NOT_CHANGEABLE,
+        
+        None,
+        
+        Undefined,
+        
+        cfmReusableFP,
     }
 
     /// <summary>

@@ -194,14 +194,14 @@ namespace FENVETIX.LS.UIDesigner.Model.Entities.Controls
                 // Normal.
                 if (EditControlType.format != FormatType.emphasized)
                     return DTFormatType.Normal;
-                return DTFormatType.Emphasized;
+                return DTFormatType.emphasized;
             }
             set
             {
                 m_OldValue = EditControlType.format;
                 // Setting formatSpecified marks the field as present, so the chosen value is kept
                 // even when it is Normal.
-                EditControlType.format = value == DTFormatType.Emphasized ? FormatType.emphasized : FormatType.Normal;
+                EditControlType.format = value == DTFormatType.emphasized ? FormatType.emphasized : FormatType.Normal;
                 EditControlType.formatSpecified = true;
                 // The old value is reported as the stored FormatType, while the new value is the
                 // DTFormatType that was passed in.

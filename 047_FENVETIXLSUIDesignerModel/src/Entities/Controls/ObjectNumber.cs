@@ -52,8 +52,8 @@ namespace FENVETIX.LS.UIDesigner.Model.Entities.Controls
                 if (m_Number != null && m_Number.SelectedVariant == DependentPropertyVariants.Binding && m_Number.BoundField != null)
                 {
                     IImplementationController implementationController = Utilities.GetImplementationController(this);
-                    IBaseDataElementType field = implementationController.DataModel.GetDataFieldByFullPath(m_Number.BoundField.FullPath);
-                    if (field == null)
+                    IBaseDataElementType @field = implementationController.DataModel.GetDataFieldByFullPath(m_Number.BoundField.FullPath);
+                    if (@field == null)
                         return null;
                     else
                         return m_Number;
@@ -84,8 +84,8 @@ namespace FENVETIX.LS.UIDesigner.Model.Entities.Controls
                 if (m_NumberUnit != null && m_NumberUnit.SelectedVariant == DependentPropertyVariants.Binding && m_NumberUnit.BoundField != null)
                 {
                     IImplementationController implementationController = Utilities.GetImplementationController(this);
-                    IBaseDataElementType field = implementationController.DataModel.GetDataFieldByFullPath(m_NumberUnit.BoundField.FullPath);
-                    if (field == null)
+                    IBaseDataElementType @field = implementationController.DataModel.GetDataFieldByFullPath(m_NumberUnit.BoundField.FullPath);
+                    if (@field == null)
                         return null;
                     else
                         return m_NumberUnit;

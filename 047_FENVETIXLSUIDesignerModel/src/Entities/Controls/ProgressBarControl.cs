@@ -50,8 +50,8 @@ namespace FENVETIX.LS.UIDesigner.Model.Entities.Controls
                     IImplementationController controller = Utilities.GetImplementationController(this);
                     // The lookup is by full path, so a renamed or deleted field yields null here
                     // even though m_Value still holds the old field.
-                    IBaseDataElementType field = controller.DataModel.GetDataFieldByFullPath(m_Value.BoundField.FullPath);
-                    if (field == null)
+                    IBaseDataElementType @field = controller.DataModel.GetDataFieldByFullPath(m_Value.BoundField.FullPath);
+                    if (@field == null)
                     {
                         return null;
                     }

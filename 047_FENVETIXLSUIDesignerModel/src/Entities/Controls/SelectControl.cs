@@ -47,8 +47,8 @@ namespace FENVETIX.LS.UIDesigner.Model.Entities.Controls
                 if (m_Title != null && m_Title.SelectedVariant == DependentPropertyVariants.Binding && m_Title.BoundField != null)
                 {
                     IImplementationController implementationController = Utilities.GetImplementationController(this);
-                    IBaseDataElementType field = implementationController.DataModel.GetDataFieldByFullPath(m_Title.BoundField.FullPath);
-                    if (field == null)
+                    IBaseDataElementType @field = implementationController.DataModel.GetDataFieldByFullPath(m_Title.BoundField.FullPath);
+                    if (@field == null)
                         return null;
                     else
                         return m_Title;

@@ -1050,10 +1050,10 @@ namespace FENVETIX.LS.UIDesigner.Model.Entities.DataModel
                     {
                         foreach (DataFieldRefType dataFieldRef in OberonModelObject.ScopeDependentDataElements.DataFieldRef)
                         {
-                            IBaseDataElementType field = this.DataModel.GetDataFieldByFullPath(dataFieldRef.@ref);
-                            if (field != null)
+                            IBaseDataElementType @field = this.DataModel.GetDataFieldByFullPath(dataFieldRef.@ref);
+                            if (@field != null)
                             {
-                                m_ScopeDependentDataElements.Add(field);
+                                m_ScopeDependentDataElements.Add(@field);
                             }
                         }
                     }
@@ -2765,10 +2765,10 @@ namespace FENVETIX.LS.UIDesigner.Model.Entities.DataModel
                 // transformation.
                 if (string.IsNullOrEmpty(value) )
                 {
-                    IFieldTransformation field = this.FieldTransformationRef;
-                    if (field != null)
+                    IFieldTransformation @field = this.FieldTransformationRef;
+                    if (@field != null)
                     {
-                        field.PathField = string.Empty;
+                        @field.PathField = string.Empty;
                     }
                 }
                 if (!string.IsNullOrEmpty(value) )

@@ -268,13 +268,13 @@ namespace FENVETIX.LS.UIDesigner.Model.Entities.DataModel
                 // a null list.
                 if (DependentFieldsList.Count > 0)
                 {
-                    foreach (IBaseDataElementType field in m_lstDependentFields)
+                    foreach (IBaseDataElementType @field in m_lstDependentFields)
                     {
                         if (!string.IsNullOrEmpty(strProperty))
                         {
                             strProperty += "; ";
                         }
-                        strProperty += field.Name;
+                        strProperty += @field.Name;
                     }
                 }
                 return strProperty;
@@ -811,13 +811,13 @@ namespace FENVETIX.LS.UIDesigner.Model.Entities.DataModel
                 string strProperty = string.Empty;
                 if (this.ScopeDependentDataElements.Count > 0)
                 {
-                    foreach (IBaseDataElementType field in this.ScopeDependentDataElements)
+                    foreach (IBaseDataElementType @field in this.ScopeDependentDataElements)
                     {
                         if (!string.IsNullOrEmpty(strProperty))
                         {
                             strProperty += ", ";
                         }
-                        strProperty += field.Name;
+                        strProperty += @field.Name;
                     }
                 }
                 return strProperty;

@@ -339,7 +339,7 @@ namespace FENVETIX.LS.UIDesigner.Model.Entities.Floorplans
         [Browsable(false)]
         public override FlexAnchorEnumType AllowedAnchorType
         {
-            get { return FlexAnchorEnumType.Controller; }
+            get { return FlexAnchorEnumType.CONTROLLER; }
         }
 
         /// <summary>

@@ -68,7 +68,7 @@ namespace FENVETIX.LS.UIDesigner.Model.Entities.Floorplans
         {
             get
             {
-                return FlexAnchorEnumType.Controller;
+                return FlexAnchorEnumType.CONTROLLER;
             }
         }
 

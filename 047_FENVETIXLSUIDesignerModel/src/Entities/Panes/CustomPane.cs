@@ -394,10 +394,10 @@ namespace FENVETIX.LS.UIDesigner.Model.Entities.Panes
                 // list gives an empty string.
                 if (ScopeDependentDataElements.Count > 0)
                 {
-                    foreach (IBaseDataElementType field in ScopeDependentDataElements)
+                    foreach (IBaseDataElementType @field in ScopeDependentDataElements)
                     {
                         if (!string.IsNullOrEmpty(displayText)) displayText += ", ";
-                        displayText += field.Name;
+                        displayText += @field.Name;
                     }
                 }
                 return displayText;

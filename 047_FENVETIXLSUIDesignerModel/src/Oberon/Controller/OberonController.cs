@@ -20,7 +20,9 @@ namespace FENVETIX.LS.UIDesigner.Model.Oberon.Controller {
         FieldTransformation,
         QueryParameterTransformation,
         ActionParamterTransformation,
-        DefaultsetParameterTransformation
+        DefaultsetParameterTransformation,
+        BackendFieldTransformation,
+        FieldParameterTransformation,
     }
     /**
      * Represents the types of eventhandler operations. Changing/Renaming/Reordering the elements here would require

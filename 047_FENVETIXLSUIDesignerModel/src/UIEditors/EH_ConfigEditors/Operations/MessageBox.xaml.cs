@@ -304,7 +304,7 @@ namespace FENVETIX.LS.UIDesigner.Model.UIEditors.EH_ConfigEditors.Operations
 
             switch (this.selectedOperation.MessageBoxButtonSyle)
             {
-                case UXMessageBoxButtonStyles.OK:
+                case UXMessageBoxButtonStyles.Ok:
                     this.Btn1GrpBox.Visibility = Visibility.Visible;
 
                     this.LoadOnClickCombo(this.Btn1OnClickCombo);
@@ -394,7 +394,7 @@ namespace FENVETIX.LS.UIDesigner.Model.UIEditors.EH_ConfigEditors.Operations
                 // CUSTOM is the only style that null-checks each button before reading it. The
                 // other styles read Button1 to Button3 directly and so expect those buttons to
                 // exist.
-                case UXMessageBoxButtonStyles.CUSTOM:
+                case UXMessageBoxButtonStyles.Custom:
                     this.Btn1GrpBox.Visibility = Visibility.Visible;
                     this.Btn2GrpBox.Visibility = Visibility.Visible;
                     this.Btn3GrpBox.Visibility = Visibility.Visible;

@@ -305,7 +305,7 @@ namespace FENVETIX.LS.UIDesigner.Model.UIEditors.EventHandlerConfigurationEditor
             switch (selectedOperation.MessageBoxButtonSyle)
             {
                 case UXMessageBoxButtonStyles.NoButton:
-                case UXMessageBoxButtonStyles.OK:
+                case UXMessageBoxButtonStyles.Ok:
 
                     Btn1GrpBox.Visibility = Visibility.Visible;
                     // The combo is loaded before its Text is assigned, so that the assigned name
@@ -335,7 +335,7 @@ namespace FENVETIX.LS.UIDesigner.Model.UIEditors.EventHandlerConfigurationEditor
                     Btn3GrpBox.Visibility = Visibility.Collapsed;
                     break;
 
-                case UXMessageBoxButtonStyles.OKCancel:
+                case UXMessageBoxButtonStyles.OkCancel:
 
                     Btn1GrpBox.Visibility = Visibility.Visible;
                     Btn1LabelTxtBox.Text = selectedOperation.Button1.Label.ToString();

@@ -5,6 +5,7 @@ namespace FENVETIX.LS.UI.Checkmate.Core {
 		/// exactly.
 		/// </summary>
 		standard,
-		emphasized
+		emphasized,
+		Normal,
 	}
 }

@@ -12,6 +12,10 @@ namespace FENVETIX.LS.UI.Checkmate.Core {
 		Standard,
 		Unsorted,
 		AscendingCode,
-		AscendingDescription
+		AscendingDescription,
+		Ascending,
+		Descending,
+		Locale_Sensitive,
+		Undefined,
 	}
 }
