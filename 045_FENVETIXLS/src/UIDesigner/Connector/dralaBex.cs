@@ -65,6 +65,10 @@ namespace FENVETIX.LS.UIDesigner.Connector
         /// Pertner mode = DT License Customer
         /// </summary>
         Partner,
+        /// <summary>
+        /// Add-in mode, which 043's metadata connector asks the server for
+        /// </summary>
+        Addin,
         ADAPTATION,
         BusinessDataManager,
         CTO,
@@ -96,7 +100,7 @@ namespace FENVETIX.LS.UIDesigner.Connector
         Standalone,
         Standard,
         SupportPackageUpgrade,
-        UIDesigner_BESClient,
+        UIDesigner_BESClient
     }
 
     /// <summary>

@@ -5,10 +5,9 @@ using System.Drawing;
 using System.Windows.Forms;
 using SAP.Copernicus.BusinessConfiguration.Model;
 using SAP.Copernicus.Core.Protocol.JSON.ProxyClasses;
-using SAP.Copernicus.Core.Protocol.JSON.ProxyClasses.TTE_DT_TREE_GET_PDI;
+using static SAP.Copernicus.Core.Protocol.JSON.ProxyClasses.TTE_DT_TREE_GET_PDI;
 using SAP.Copernicus.Core.Protocol.JSON.Handlers;
 using SAP.Copernicus.Core.Wizard;
-using SAP.Copernicus.TaxDecisionTree.Properties;
 using SAP.Copernicus.TaxDecisionTree.Wizard;
 using System.Linq;
 
