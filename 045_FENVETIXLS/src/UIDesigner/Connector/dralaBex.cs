@@ -68,7 +68,39 @@ namespace FENVETIX.LS.UIDesigner.Connector
         /// <summary>
         /// Add-in mode, which 043's metadata connector asks the server for
         /// </summary>
-        Addin
+        Addin,
+        ADAPTATION,
+        BusinessDataManager,
+        CTO,
+        Class,
+        ControllerModelMode,
+        Customer,
+        DEVELOPMENT,
+        DISIGNTIME,
+        DTMode_DTF,
+        DevTime,
+        DeveloperMode,
+        ExternalDT,
+        FloorplanManager,
+        FullDT,
+        GenericRolesIntegrationMode,
+        None,
+        Normal,
+        NotLoggedIn,
+        OCM,
+        ONLINE,
+        OUTPLACE,
+        OnLineDT,
+        PDI,
+        REMOTE,
+        RunTime,
+        SAP_PARTNER_ONLY,
+        SHELL,
+        SilverLight,
+        Standalone,
+        Standard,
+        SupportPackageUpgrade,
+        UIDesigner_BESClient
     }
 
     /// <summary>
@@ -108,7 +140,13 @@ namespace FENVETIX.LS.UIDesigner.Connector
         /// <summary>
         /// ODTBYD the default name of an ODT system
         /// </summary>
-        BYD_ODT
+        BYD_ODT,
+
+        BOC,
+
+        BPHCE,
+
+        Xcelsius,
     }
 
     /// <summary>
@@ -129,7 +167,13 @@ namespace FENVETIX.LS.UIDesigner.Connector
         /// <summary>
         ///  SAP system is FND (SAP Financial Analytics On Demand - Factory Account AnC) e.g. F4640 
         /// </summary>
-        FND
+        FND,
+ 
+        C4C,
+ 
+        HCPP,
+ 
+        UI5,
     }
 
     /// <summary>
@@ -166,7 +210,15 @@ namespace FENVETIX.LS.UIDesigner.Connector
         /// <summary>
         /// This changeability means the XBO Node content is editable and s part of the same transport with the parent
         /// </summary>
-        ChangeTransaction
+        ChangeTransaction,
+        
+        NOT_CHANGEABLE,
+        
+        None,
+        
+        Undefined,
+        
+        cfmReusableFP,
     }
 
     /// <summary>

@@ -19,6 +19,7 @@ using System.Windows.Forms;
 using System.Xml.Linq;
 using System.Diagnostics;
 using FENVETIX.LS.UIDesigner.Model.ExceptionHandlingLayer;
+using FENVETIX.LS.UIDesigner.Model.ModelLayer;
 
 namespace FENVETIX.LS.UIDesigner.Model.Entities.DataModel
 {
@@ -1049,10 +1050,10 @@ namespace FENVETIX.LS.UIDesigner.Model.Entities.DataModel
                     {
                         foreach (DataFieldRefType dataFieldRef in OberonModelObject.ScopeDependentDataElements.DataFieldRef)
                         {
-                            IBaseDataElementType field = this.DataModel.GetDataFieldByFullPath(dataFieldRef.@ref);
-                            if (field != null)
+                            IBaseDataElementType @field = this.DataModel.GetDataFieldByFullPath(dataFieldRef.@ref);
+                            if (@field != null)
                             {
-                                m_ScopeDependentDataElements.Add(field);
+                                m_ScopeDependentDataElements.Add(@field);
                             }
                         }
                     }
@@ -2077,7 +2078,7 @@ namespace FENVETIX.LS.UIDesigner.Model.Entities.DataModel
             {
                 string currentRelease;
                 IFloorplan objFloorplan = Utilities.GetFloorplanObject(this);
-                currentRelease = ObjectManager.GetInstance().GetCurrentReleaseVersion(objFloorplan.DevClass);
+                currentRelease = ObjectManager.GetCurrentReleaseVersion(objFloorplan.DevClass);
                 return currentRelease;
             }
         }
@@ -2764,10 +2765,10 @@ namespace FENVETIX.LS.UIDesigner.Model.Entities.DataModel
                 // transformation.
                 if (string.IsNullOrEmpty(value) )
                 {
-                    IFieldTransformation field = this.FieldTransformationRef;
-                    if (field != null)
+                    IFieldTransformation @field = this.FieldTransformationRef;
+                    if (@field != null)
                     {
-                        field.PathField = string.Empty;
+                        @field.PathField = string.Empty;
                     }
                 }
                 if (!string.IsNullOrEmpty(value) )

@@ -7,6 +7,7 @@ using FENVETIX.LS.UIDesigner.Model.ExceptionHandlingLayer;
 using FENVETIX.LS.UIDesigner.Connector;
 using FENVETIX.LS.UIDesigner.Model.Entities.Floorplans;
 using FENVETIX.LS.UIDesigner.Model.ValidationLayer;
+using FENVETIX.LS.UIDesigner.Model.ModelLayer;
 
 namespace FENVETIX.LS.UIDesigner.Model.Entities.Extensibility
 {
@@ -355,7 +356,7 @@ namespace FENVETIX.LS.UIDesigner.Model.Entities.Extensibility
 					IFloorplan parentFloorplan = Utilities.GetFloorplanObject(this);
                     // Throws when the anchor has no floorplan ancestor; the exception reaches
                     // CreateInstance.
-                    this.releaseInfo = ObjectManager.GetInstance().GetCurrentReleaseVersion(parentFloorplan.DevClass);
+                    this.releaseInfo = ObjectManager.GetCurrentReleaseVersion(parentFloorplan.DevClass);
 				} 
 
                 if (!string.IsNullOrEmpty(baseAnchorType.embeddedContext))
@@ -419,7 +420,7 @@ namespace FENVETIX.LS.UIDesigner.Model.Entities.Extensibility
                 }
                 // Runs even when parentFloorplan is null, and then throws into the catch below;
                 // the path and target list are already set by then.
-                releaseInfo = ObjectManager.GetInstance().GetCurrentReleaseVersion(parentFloorplan.DevClass);
+                releaseInfo = ObjectManager.GetCurrentReleaseVersion(parentFloorplan.DevClass);
 
             }
             catch (Exception ex)

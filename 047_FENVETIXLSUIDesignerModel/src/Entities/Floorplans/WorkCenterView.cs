@@ -14,6 +14,7 @@ using FENVETIX.LS.UIDesigner.Model.MetadataWrapper;
 using FENVETIX.LS.UIDesigner.Model.Oberon.WorkCenterStructure;
 using FENVETIX.LS.UIDesigner.Model.ExceptionHandlingLayer;
 using FENVETIX.LS.UIDesigner.Model.UIEditors;
+using FENVETIX.LS.UIDesigner.Model.ModelLayer;
 
 namespace FENVETIX.LS.UIDesigner.Model.Entities.Floorplans
 {
@@ -50,7 +51,7 @@ namespace FENVETIX.LS.UIDesigner.Model.Entities.Floorplans
    m_targetComponentId = fpInfo.UniqueId;
    // The target id is recorded before the model is fetched, so it is set even if the fetched model
    // is not a WorkCenterView and m_WCViewFP ends up null.
-   m_WCViewFP = ObjectManager.GetInstance().GetFloorplanModel(fpInfo, false) as WorkCenterView;
+   m_WCViewFP = ObjectManager.GetFloorplanModel(fpInfo, false) as WorkCenterView;
    RaiseModelAddedEvent(m_WCViewFP);
   }
   #endregion
