@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using FENVETIX.LS.UI.Checkmate.Core;
 using FENVETIX.LS.UI.Checkmate.Core.Handlers;
-using sapLSUICheckmateCoreWPF.DataInputServices;
 using System.Xml.Linq;
 using FENVETIX.LS.UI.Checkmate.Core.Libraries;
 using FENVETIX.LS.UIDesigner.Connector;

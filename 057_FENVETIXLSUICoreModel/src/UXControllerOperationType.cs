@@ -8,5 +8,8 @@ namespace FENVETIX.LS.UI.Core.Model {
         
         /// <remarks/>
         OnControllerAction,
+        
+        /// <remarks/>
+        None,
     }
 }

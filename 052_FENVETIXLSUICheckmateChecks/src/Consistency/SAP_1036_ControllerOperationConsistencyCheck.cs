@@ -5,11 +5,7 @@ using FENVETIX.LS.UI.Checkmate.Core;
 using FENVETIX.LS.UI.Checkmate.Core.Handlers;
 using System.Xml.Linq;
 using FENVETIX.LS.UI.Checkmate.Core.Libraries;
-using FENVETIX.LS.UI.Checkmate.Core.Entities;
-using FENVETIX.LS.UI.Checkmate.Core.EntityTypes;
 using FENVETIX.LS.UIDesigner.Connector;
-using FENVETIX.LS.UI.Checkmate.Core.Utilities;
-using FENVETIX.LS.UI.Checkmate.Core.ExceptionHandling;
 
 namespace FENVETIX.LS.UI.Checkmate.Checks.Consistency
 {

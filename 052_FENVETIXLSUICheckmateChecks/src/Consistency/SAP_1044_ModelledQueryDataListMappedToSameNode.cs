@@ -5,7 +5,6 @@ using System.Xml.Linq;
 using FENVETIX.LS.UI.Checkmate.Core.Handlers;
 using FENVETIX.LS.UI.Checkmate.Core.Libraries;
 using FENVETIX.LS.UI.Checkmate.Core;
-using FENVETIX.LS.UI.Checkmate.Core.Model;
 using System.IO;
 using System.Reflection.Emit;
 

@@ -5,10 +5,8 @@ using System.Xml.Linq;
 using FENVETIX.LS.UI.Checkmate.Core.Handlers;
 using FENVETIX.LS.UI.Checkmate.Core.Libraries;
 using FENVETIX.LS.UI.Checkmate.Core;
-using FENVETIX.LS.UI.Checkmate.Core.Model;
 using System.Reflection.Emit;
 using System.Windows;
-using FENVETIX.LS.UI.Checkmate.Core.Providers;
 
 namespace FENVETIX.LS.UI.Checkmate.Checks.Consistency
 {

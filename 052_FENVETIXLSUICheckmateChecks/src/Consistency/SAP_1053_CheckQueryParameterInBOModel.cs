@@ -8,7 +8,6 @@ using System.Windows;
 using FENVETIX.LS.UI.Checkmate.Core;
 using FENVETIX.LS.UI.Checkmate.Core.Handlers;
 using FENVETIX.LS.UI.Checkmate.Core.Libraries;
-using FENVETIX.LS.UI.Checkmate.Core.Utilities;
 using System.Collections;
 
 namespace FENVETIX.LS.UI.Checkmate.Checks.Consistency

@@ -7,7 +7,6 @@ using System.Windows;
 using FENVETIX.LS.UI.Checkmate.Core;
 using FENVETIX.LS.UI.Checkmate.Core.Handlers;
 using FENVETIX.LS.UI.Checkmate.Core.Libraries;
-using FENVETIX.LS.UI.Checkmate.Core.Utilities;
 
 namespace FENVETIX.LS.UI.Checkmate.Checks.Consistency
 {

@@ -4,11 +4,7 @@ using System.Linq;
 using FENVETIX.LS.UI.Checkmate.Core;
 using FENVETIX.LS.UI.Checkmate.Core.Handlers;
 using System.Xml.Linq;
-using FENVETIX.LS.UI.Core.Extended.UXView;
 using FENVETIX.LS.UI.Checkmate.Core.Libraries;
-using FENVETIX.LS.UI.Core.Interface.UX;
-using FENVETIX.LS.UI.Core.Interface.Base.ModelEntity;
-using FENVETIX.LS.UI.Core.Interface.UX.UXComponent;
 
 namespace FENVETIX.LS.UI.Checkmate.Checks.Consistency
 {

@@ -5,11 +5,7 @@ using FENVETIX.LS.UI.Checkmate.Core;
 using FENVETIX.LS.UI.Checkmate.Core.Handlers;
 
 using System.Xml.Linq;
-using FENVETIX.LS.UI.Core.Extended.UXView;
-using FENVETIX.LS.UI.Core.Extended.UXController;
 using FENVETIX.LS.UI.Checkmate.Core.Libraries;
-using FENVETIX.LS.UI.Core.Interface.UX.UXView;
-using FENVETIX.LS.UI.Core.Interface.UX.UXController;
 
 
 

@@ -4,10 +4,7 @@ using System.Linq;
 using System.Xml.Linq;
 using FENVETIX.LS.UI.Checkmate.Core.Handlers;
 using FENVETIX.LS.UI.Checkmate.Core;
-using FENVETIX.LS.UI.Checkmate.Core.Model;
 using FENVETIX.LS.UI.Checkmate.Core.Libraries;
-using SAP.GBD.LS.Connector.Bo.Connector;
-using FENVETIX.LS.UI.Checkmate.Core.Exceptions;
 
 
 namespace FENVETIX.LS.UI.Checkmate.Checks.UX
@@ -19,8 +16,8 @@ namespace FENVETIX.LS.UI.Checkmate.Checks.UX
     class SAP_117_OWLDATI_DetailAreaTitle : Handler, IHandlerXDOM
     {
         XElement textPool;
-        String cn = "{" + UxNamespaces.UI_COMPONENT + "}";
-        String uxv = "{" + UxNamespaces.UI_VIEW + "}";
+        String cn = "{" + Constants.NS_COMP + "}";
+        String uxv = "{" + Constants.NS_VIEW + "}";
         String MYtextpoolID = "";
 
         public List<XElement> fetchEntities(XElement uiComponentXDOM)

@@ -13,8 +13,8 @@ namespace FENVETIX.LS.UI.Checkmate.Checks.UX
     /// </summary>
     class SAP_119_NUFISG_NumberOfFieldsPerSectionGroup : Handler, IHandlerXDOM
     {
-        String cn = "{" + UxNamespaces.UI_COMPONENT + "}";
-        String uxv = "{" + UxNamespaces.UI_VIEW + "}";
+        String cn = "{" + Constants.NS_COMP + "}";
+        String uxv = "{" + Constants.NS_VIEW + "}";
         XElement textPool;
 
         public List<XElement> fetchEntities(XElement uiComponentXDOM)

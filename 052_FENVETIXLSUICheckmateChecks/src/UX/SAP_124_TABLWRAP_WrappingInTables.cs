@@ -13,7 +13,7 @@ namespace FENVETIX.LS.UI.Checkmate.Checks.UX
     /// </summary>
     class SAP_124_TABLWRAP_WrappingInTables : Handler, IHandlerXDOM
     {
-        String uxv = "{" + UxNamespaces.UI_VIEW + "}";
+        String uxv = "{" + Constants.NS_VIEW + "}";
 
         public List<XElement> fetchEntities(XElement uiComponentXDOM)
         {

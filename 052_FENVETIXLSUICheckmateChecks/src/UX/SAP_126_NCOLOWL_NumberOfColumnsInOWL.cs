@@ -18,7 +18,7 @@ namespace FENVETIX.LS.UI.Checkmate.Checks.UX
          * Hints:
          * Standard 1.0 subviews use "view" as default checkclassification, so those subviews are filtered out.
          */
-        String uxv = "{" + UxNamespaces.UI_VIEW + "}";
+        String uxv = "{" + Constants.NS_VIEW + "}";
 
         public List<XElement> fetchEntities(XElement uiComponentXDOM)
         {

@@ -13,13 +13,13 @@ namespace FENVETIX.LS.UI.Checkmate.Checks.UX
     /// </summary>
     class SAP_127_TOWLNCOL_NumberOfColumnsInTOWL : Handler, IHandlerXDOM
     {
-        String vn = "{" + UxNamespaces.UI_VIEW + "}";
+        String vn = "{" + Constants.NS_VIEW + "}";
 
         public List<XElement> fetchEntities(XElement uiComponentXDOM)
         {
             // Throws if the component has no UXView element, because Element returns null and
             // Descendants is then called on it.
-            List<XElement> fetchedElements = (from e in uiComponentXDOM.Element("{" + UxNamespaces.UI_COMPONENT + "}" + "UXView").Descendants()
+            List<XElement> fetchedElements = (from e in uiComponentXDOM.Element("{" + Constants.NS_COMP + "}" + "UXView").Descendants()
                                               where ReuseXDOMLibrary.getFlagsValuesOWL(e).Contains("TOWL") && e.Name.LocalName == "ListDefintion"
                                               select e).ToList();
             return fetchedElements;

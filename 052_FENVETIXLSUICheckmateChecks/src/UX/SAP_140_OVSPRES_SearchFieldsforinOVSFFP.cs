@@ -30,8 +30,8 @@ namespace FENVETIX.LS.UI.Checkmate.Checks.UX
         //•	Cost Center ID 
         //•	Cost Center 
 
-        String cn = "{" + UxNamespaces.UI_COMPONENT + "}";
-        String uxv = "{" + UxNamespaces.UI_VIEW + "}";
+        String cn = "{" + Constants.NS_COMP + "}";
+        String uxv = "{" + Constants.NS_VIEW + "}";
         XElement textPool;
 
         public List<XElement> fetchEntities(XElement uiComponentXDOM)

@@ -72,7 +72,7 @@ namespace FENVETIX.LS.UI.Checkmate.Checks.UX
                 // has a fallback.
                 if (toolTipTextId != null)
                 {
-                    XElement toolTipTextPoolEntry = ReuseXDOMLibrary.getTextPoolEntryById(toolTipTextId, textPool);
+                    string toolTipTextPoolEntry = ReuseXDOMLibrary.getTextPoolEntryById(toolTipTextId, textPool);
                     if (toolTipTextPoolEntry == null && (fallbackValue == null || fallbackValue.Equals("")))
                     {
 

@@ -1,14 +1,9 @@
 using FENVETIX.LS.UI.Checkmate.Checks;
-using FENVETIX.LS.UI.Checkmate.CheckUtilities;
-using FENVETIX.LS.UI.Checkmate.Core.Checks;
-using FENVETIX.LS.UI.Checkmate.CheckUtilities.Data;
-using FENVETIX.LS.UI.Checkmate.Core.Utilities;
 using System;
 using System.Collections.Generic;
 using System.Linq;
 using FENVETIX.LS.UI.Checkmate.Core.Handlers;
 using FENVETIX.LS.UI.Checkmate.Core;
-using FENVETIX.LS.UI.Checkmate.Core.Model.XDOM;
 using FENVETIX.LS.UI.Checkmate.Core.Libraries;
 using System.Xml.Linq;
 

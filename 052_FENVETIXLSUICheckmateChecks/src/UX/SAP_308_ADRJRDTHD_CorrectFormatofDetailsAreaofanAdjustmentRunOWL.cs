@@ -6,15 +6,8 @@ using System.Windows.Controls;
 using System.Linq;
 using System.Xml.Linq;
 using System.Data;
-using FENVETIX.LS.UI.Checkmate.Core.Checks;
-using FENVETIX.LS.UI.Checkmate.CheckUtilities;
 using FENVETIX.LS.UI.Checkmate.Core.Handlers;
 using FENVETIX.LS.UI.Checkmate.Core.Libraries;
-using FENVETIX.LS.UI.Checkmate.Core.Providers;
-using FENVETIX.LS.UI.Checkmate.Core.Utilities;
-using FENVETIX.LS.UI.Checkmate.CheckUtilities.Data;
-using FENVETIX.LS.UI.Checkmate.Core.Parsers.XDOM;
-using FENVETIX.LS.UI.Checkmate.Core.Model.XDOM;
 
 namespace FENVETIX.LS.UI.Checkmate.Checks.UX
 {

@@ -15,6 +15,8 @@ namespace FENVETIX.LS.UI.Checkmate.Core {
 		VALIDATION,
 		APPROVAL,
 		PRODUCTIVE,
-		DEACTIVATED
+		DEACTIVATED,
+		// The status the rule exception and incident reports look for.
+		MISSING
 	}
 }

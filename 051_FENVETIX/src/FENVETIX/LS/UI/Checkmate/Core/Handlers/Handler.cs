@@ -316,6 +316,9 @@ namespace FENVETIX.LS.UI.Checkmate.Core.Handlers
                 case "DEACTIVATED":
                     this.status = HandlerStatus.DEACTIVATED;
                     break;
+                case "MISSING":
+                    this.status = HandlerStatus.MISSING;
+                    break;
             }
         }
 
