@@ -1,6 +1,9 @@
+using System;
 using System.Linq;
+using System.Reflection;
 using System.Xml.Linq;
 using FENVETIX.LS.UI.Checkmate.Core;
+using FENVETIX.LS.UI.Checkmate.Core.Handlers;
 using FENVETIX.LS.UI.Core.Model;
 using Xunit;
 
@@ -20,11 +23,21 @@ namespace Copernicus.Tests
             "  </Handler>" +
             "</Handlers>";
 
+        private const string Reports =
+            "<Handlers>" +
+            "  <Handler id='073' provider='sap' usecase='consistency' type='report' time='DT' shortname='ECL'" +
+            "           name='Close not last' status='productive'" +
+            "           implementation='FENVETIX.LS.UI.Checkmate.Reports.SAP_073_EventHandlerWithCloseOrSaveAndCloseNotDefinedAsLastOperation'>" +
+            "    <Scope floorplanType='OWL'/>" +
+            "    <Column title='Finding'/>" +
+            "  </Handler>" +
+            "</Handlers>";
+
         private const string Component =
             "<uxc:UXComponent xmlns:uxc='" + Uxc + "' xmlns:ctrl='" + Ctrl + "' id='C1'>" +
             "  <ctrl:Implementation>" +
             "    <ctrl:EventHandlers>" +
-            "      <ctrl:EventHandler id='E1' name='Save'/>" +
+            "      <ctrl:EventHandler id='E1' name='Save'><ctrl:WindowAction action='Close'/><ctrl:FireOutPort/></ctrl:EventHandler>" +
             "      <ctrl:EventHandler id='E2' name='Save'/>" +
             "      <ctrl:EventHandler id='E3' name='Close'/>" +
             "    </ctrl:EventHandlers>" +
@@ -46,6 +59,40 @@ namespace Copernicus.Tests
             Assert.Equal(new[] { "E1", "E2" }, issues.Select(i => (string)i.Attribute("entity_id")));
             Assert.All(issues, i => Assert.Equal("EventHandler has duplicate name property 'Save'.", (string)i.Attribute("message")));
             Assert.All(issues, i => Assert.Equal("HRC_DEBUG", (string)i.Attribute("category")));
+        }
+
+        [Fact]
+        public void EngineCreatesEveryCheckAndReportFromItsMetadata()
+        {
+            Type[] types;
+            try { types = typeof(Engine).Assembly.GetTypes(); }
+            catch (ReflectionTypeLoadException e) { types = e.Types.Where(t => t != null).ToArray(); } // WPF types don't load under Mono
+            Type[] handlers = types
+                .Where(t => t.Namespace != null && (t.Namespace.StartsWith("FENVETIX.LS.UI.Checkmate.Checks") || t.Namespace == "FENVETIX.LS.UI.Checkmate.Reports")
+                    && typeof(IHandler).IsAssignableFrom(t) && !t.IsAbstract)
+                .ToArray();
+            var engine = new Engine(false);
+            engine.loadHandler(new XElement("Handlers", handlers.Select(t => new XElement("Handler",
+                new XAttribute("id", t.Name), new XAttribute("provider", "sap"), new XAttribute("usecase", "consistency"),
+                new XAttribute("type", t.Namespace.EndsWith("Reports") ? "report" : "check"), new XAttribute("time", "DT"),
+                new XAttribute("shortname", t.Name), new XAttribute("name", t.Name), new XAttribute("status", "productive"),
+                new XAttribute("implementation", t.FullName)))).ToString(), typeof(Engine).Assembly.FullName);
+
+            Assert.NotEmpty(handlers);
+            Assert.All(handlers, t => Assert.NotNull(t.Namespace.EndsWith("Reports") ? engine.getReport("SAP_" + t.Name) : engine.getRule("SAP_" + t.Name)));
+        }
+
+        [Fact]
+        public void EngineGeneratesAReportOverTheSameComponent()
+        {
+            var engine = new Engine(false);
+            engine.loadHandler(Reports, typeof(Engine).Assembly.FullName);
+
+            XElement results = engine.generateReportOnline(XElement.Parse(Component), FloorplanType.OWL, "SAP_073");
+
+            XElement hit = results.Elements("result").Single().Elements("hit").Single();
+            Assert.Equal("E1", (string)hit.Attribute("entity_id"));
+            Assert.Equal("Last element is no WindowAction with action Close or SaveAndClose", (string)hit.Attribute("Finding"));
         }
     }
 }
