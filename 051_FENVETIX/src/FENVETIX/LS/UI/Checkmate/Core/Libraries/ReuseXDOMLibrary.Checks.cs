@@ -367,6 +367,16 @@ namespace FENVETIX.LS.UI.Checkmate.Core.Libraries
         }
 
         /// <summary>
+        /// False when a field of a compound field is hidden: its Visible element has the fallback
+        /// value "false"; without a Visible element the field shows.
+        /// </summary>
+        public static bool isVisibleCompoundFieldChildElement(XElement element)
+        {
+            XElement visible = element.Elements().FirstOrDefault(e => e.Name.LocalName == "Visible");
+            return getAttributeOrNull(visible, "fallbackValue") != "false";
+        }
+
+        /// <summary>
         /// The list panes of the component's main view (UXView, ViewContainerRegion, View,
         /// PaneContainer, AdvancedListPane): the work list's own tables.
         /// </summary>
