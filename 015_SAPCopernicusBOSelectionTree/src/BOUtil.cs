@@ -365,8 +365,8 @@ namespace SAP.Copernicus.BOSelectionTree
             AssociationMultiplicityCodeEnum multiplicity = assoc.TransactionalTargetAssociationMultiplicityCode;
             // Unbounded means a target multiplicity of 1..n or 0..n; OptionalToMany is both
             // unbounded and optional.
-            return AssociationMultiplicityCodeEnum.OneToMany == multiplicity ||
-                   AssociationMultiplicityCodeEnum.OptionalToMany == multiplicity;
+            return AssociationMultiplicityCodeEnum.Value_1_N == multiplicity ||
+                   AssociationMultiplicityCodeEnum.Value_0_N == multiplicity;
         }
 
         /// <summary>
@@ -377,8 +377,8 @@ namespace SAP.Copernicus.BOSelectionTree
         public static bool IsOptional(BusinessObject_Association assoc)
         {
             AssociationMultiplicityCodeEnum multiplicity = assoc.TransactionalTargetAssociationMultiplicityCode;
-            return AssociationMultiplicityCodeEnum.OneToOptional == multiplicity ||
-                   AssociationMultiplicityCodeEnum.OptionalToMany == multiplicity;
+            return AssociationMultiplicityCodeEnum.Value_0_1 == multiplicity ||
+                   AssociationMultiplicityCodeEnum.Value_0_N == multiplicity;
         }
 
         /// <summary>

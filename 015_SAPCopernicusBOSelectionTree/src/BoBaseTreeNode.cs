@@ -2,6 +2,7 @@ using System;
 using SAP.Copernicus.Core.Util;
 
 namespace SAP.Copernicus.BOSelectionTree {
+    using Util = SAP.Copernicus.Core.Util.Util;
     /// <summary>
     /// Tree item tied to one selection model entry, whose Sel value drives both Checked and the
     /// state image.

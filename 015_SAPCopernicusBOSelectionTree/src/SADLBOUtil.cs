@@ -8,6 +8,7 @@ using SAP.Copernicus.Model;
 using SAP.Copernicus.BOSelectionTree.Filter;
 using Microsoft.VisualStudio.Modeling;
 using DataType = SAP.Copernicus.Model.DataType;
+using DataTypeStructureCategoryCodeEnum = SAP.Copernicus.Model.DataType.DataTypeStructureCategoryCodeEnum;
 
 namespace SAP.Copernicus.BOSelectionTree
 {
@@ -270,8 +271,8 @@ namespace SAP.Copernicus.BOSelectionTree
         {
             // True for NToOne and NToZeroOne codes.
             AssociationMultiplicityCodeEnum tgtMultiplicty = assoc.TransactionalTargetAssociationMultiplicityCode;
-            return (tgtMultiplicty == AssociationMultiplicityCodeEnum.NToOne) ||
-                      (tgtMultiplicty == AssociationMultiplicityCodeEnum.NToZeroOne);
+            return (tgtMultiplicty == AssociationMultiplicityCodeEnum.Value_1_N) ||
+                      (tgtMultiplicty == AssociationMultiplicityCodeEnum.Value_0_N);
         }
 
         /// <summary>
@@ -283,8 +284,8 @@ namespace SAP.Copernicus.BOSelectionTree
         {
             AssociationMultiplicityCodeEnum tgtMultiplicty = assoc.TransactionalTargetAssociationMultiplicityCode;
             // True for OneToZeroOne and NToZeroOne codes.
-            return (tgtMultiplicty == AssociationMultiplicityCodeEnum.OneToZeroOne) ||
-                      (tgtMultiplicty == AssociationMultiplicityCodeEnum.NToZeroOne);
+            return (tgtMultiplicty == AssociationMultiplicityCodeEnum.Value_0_1) ||
+                      (tgtMultiplicty == AssociationMultiplicityCodeEnum.Value_0_N);
         }
 
         /// <summary>

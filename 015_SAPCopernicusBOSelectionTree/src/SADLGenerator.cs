@@ -1,4 +1,5 @@
 using SAP.Copernicus.Model;
+using DataTypeStructureCategoryCodeEnum = SAP.Copernicus.Model.DataType.DataTypeStructureCategoryCodeEnum;
 using SAP.Copernicus.Core.Util;
 using SAP.Copernicus.CopernicusLib.Core.Sadl;
 using System;

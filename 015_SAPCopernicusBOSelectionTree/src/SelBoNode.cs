@@ -4,6 +4,7 @@ using SAP.Copernicus.Core.Protocol;
 using SAP.Copernicus.Core.Util;
 using SAP.Copernicus.MappingModel;
 using SAP.Copernicus.Model;
+using DataTypeStructureCategoryCodeEnum = SAP.Copernicus.Model.DataType.DataTypeStructureCategoryCodeEnum;
 using SAP.Copernicus.Model.BusinessObject;
 using SAP.Copernicus.Model.DataType;
 using System;
@@ -15,6 +16,7 @@ using System.Windows.Forms;
 
 namespace SAP.Copernicus.BOSelectionTree
 {
+    using Util = SAP.Copernicus.Core.Util.Util;
     /// <summary>
     /// Selection-tree node for a business object node, reached either as the root, as a standalone
     /// node, or through an association from a parent. Child nodes and elements are cached per

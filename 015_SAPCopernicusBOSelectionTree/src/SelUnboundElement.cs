@@ -134,12 +134,12 @@ namespace SAP.Copernicus.BOSelectionTree
 
         public override bool HasRepresentationTermCode()
         {
-            return dataType.DictionaryEntryName.RepresentationTermCode == DataTypeRepresentationTermCodeEnum.CODE;
+            return dataType.DictionaryEntryName.RepresentationTermCode == DataTypeRepresentationTermCodeEnum.Code;
         }
 
         public override bool HasRepresentationTermIdentifier()
         {
-            return dataType.DictionaryEntryName.RepresentationTermCode == DataTypeRepresentationTermCodeEnum.IDENTIFIER;
+            return dataType.DictionaryEntryName.RepresentationTermCode == DataTypeRepresentationTermCodeEnum.Identifier;
         }
 
         /// <summary>

@@ -17,8 +17,8 @@ namespace SAP.Copernicus.BOSelectionTree
             if (node.Node.Association != null)
             {
                 AssociationMultiplicityCodeEnum toAssocMultiplicity = node.Node.Association.ConsistencyTargetAssociationMultiplicityCode;
-                bool toManyAssoc = toAssocMultiplicity == AssociationMultiplicityCodeEnum.ZeroToMany
-                    || toAssocMultiplicity == AssociationMultiplicityCodeEnum.OneToMany; //toAssocMultiplicity is either [0..N] or [1..N]
+                bool toManyAssoc = toAssocMultiplicity == AssociationMultiplicityCodeEnum.Value_0_N
+                    || toAssocMultiplicity == AssociationMultiplicityCodeEnum.Value_1_N; //toAssocMultiplicity is either [0..N] or [1..N]
 
                 switch (node.Node.Association.CategoryCode)
                 {

@@ -165,5 +165,14 @@ namespace SAP.Copernicus.Core.Util
             }
             return prefix + core.ToString() + suffix;
         }
+
+        /// <summary>
+        /// The flat name of a deep attribute: its element path ("Price/Amount") with the
+        /// path's parts joined by '_' ("Price_Amount").
+        /// </summary>
+        public static string FlattenDeepAttributeName(string name)
+        {
+            return name.Replace('/', '_');
+        }
     }
 }

@@ -1,5 +1,6 @@
 using SAP.Copernicus.Core.Protocol;
 using SAP.Copernicus.Model;
+using DataTypeStructureCategoryCodeEnum = SAP.Copernicus.Model.DataType.DataTypeStructureCategoryCodeEnum;
 using SAP.Copernicus.Model.BusinessObject;
 using Microsoft.VisualStudio.Modeling;
 using System;

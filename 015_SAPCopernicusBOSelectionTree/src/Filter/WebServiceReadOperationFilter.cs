@@ -2,6 +2,7 @@ namespace SAP.Copernicus.BOSelectionTree.Filter
 {
     using SAP.Copernicus.Model.BusinessObject;
     using SAP.Copernicus.Model;
+    using DataTypeStructureCategoryCodeEnum = SAP.Copernicus.Model.DataType.DataTypeStructureCategoryCodeEnum;
 
     /// <summary>
     /// Filter for the read web service operation: decides which node elements may be selected and
@@ -20,7 +21,7 @@ namespace SAP.Copernicus.BOSelectionTree.Filter
             // nor released with restrictions are never offered; an element with no public solution
             // model passes this check.
             if (isDONode(element) || (element.PublicSolutionModel != null && element.PublicSolutionModel.ReleaseStatusCode != MetaObjectReleaseStatusCodeEnum.Released
-                                                                          && element.PublicSolutionModel.ReleaseStatusCode != MetaObjectReleaseStatusCodeEnum.ReleasedWithRestrictions))
+                                                                          && element.PublicSolutionModel.ReleaseStatusCode != MetaObjectReleaseStatusCodeEnum.ReleasedWithRestriction))
             {
                 return false;
             }
@@ -141,7 +142,7 @@ namespace SAP.Copernicus.BOSelectionTree.Filter
         {
             // TargetNode is checked for null here because every later step dereferences it.
             if (isDONode(assoc) || assoc.TargetNode == null || (assoc.PublicSolutionModel != null && assoc.PublicSolutionModel.ReleaseStatusCode != MetaObjectReleaseStatusCodeEnum.Released
-                                                                && assoc.PublicSolutionModel.ReleaseStatusCode != MetaObjectReleaseStatusCodeEnum.ReleasedWithRestrictions))
+                                                                && assoc.PublicSolutionModel.ReleaseStatusCode != MetaObjectReleaseStatusCodeEnum.ReleasedWithRestriction))
             {
                 return false;
             }

@@ -4,6 +4,7 @@ using System.Linq;
 using SAP.Copernicus.BOSelectionTree.Filter;
 using SAP.Copernicus.Model.BusinessObject;
 using SAP.Copernicus.Model;
+using DataTypeStructureCategoryCodeEnum = SAP.Copernicus.Model.DataType.DataTypeStructureCategoryCodeEnum;
 using Microsoft.VisualStudio.Modeling;
 
 namespace SAP.Copernicus.BOSelectionTree.Filter

@@ -39,7 +39,19 @@ namespace SAP.Copernicus.Model
         /// <summary>Navigation</summary>
         [DescriptionResource("SAP.Copernicus.Model.BusinessObjectAssociationCategoryCodeEnum/Navigation.Description", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
         [CodeValue("6")]
-        Navigation = 6
+        Navigation = 6,
+        CrossBusinessObjectComposition = 7,
+        ExtensionCompositeAssociation = 8,
+        ReuseAssociation = 9,
+        ReuseType = 10,
+        Extension = 11,
+        Composite = 12,
+        CompositeDependent = 13,
+        CompositeReversed = 14,
+        CompositionIndepedent = 15,
+        Association = 16,
+        CanonicalBusinessTransactionDocumentReference = 17,
+        CDSExtension = 18,
     }
 
     #endregion // BusinessObjectAssociationCategoryCodeEnum

@@ -47,7 +47,9 @@ namespace SAP.Copernicus.Model
         /// <summary>ModeledAssociation</summary>
         [DescriptionResource("SAP.Copernicus.Model.BusinessObjectAssociationImplementationTypeCodeEnum/ModeledAssociation.Description", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
         [CodeValue("A")]
-        ModeledAssociation = 9
+        ModeledAssociation = 9,
+        CrossRepository = 10,
+        CrossDeploymentUnit = 11,
     }
 
     #endregion // BusinessObjectAssociationImplementationTypeCodeEnum

@@ -35,7 +35,13 @@ namespace SAP.Copernicus.Model
         /// <summary>IntraBusinessObjectIntraInstance</summary>
         [DescriptionResource("SAP.Copernicus.Model.BusinessObjectAssociationTypeCodeEnum/IntraBusinessObjectIntraInstance.Description", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
         [CodeValue("5")]
-        IntraBusinessObjectIntraInstance = 5
+        IntraBusinessObjectIntraInstance = 5,
+        NonCompositionToMany = 6,
+        NonCompositionToOne = 7,
+        BackLink = 8,
+        Aggregation = 9,
+        Composition = 10,
+        CrossBusinessObjectAlternative = 11,
     }
 
     #endregion // BusinessObjectAssociationTypeCodeEnum

@@ -82,6 +82,14 @@ namespace SAP.Copernicus.Model
 		[global::Microsoft.VisualStudio.Modeling.Design.DescriptionResource("SAP.Copernicus.Model.BusinessObjectNodeCategoryCodeEnum/DOInclusionTransformationNode.Description", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
 		[global::SAP.Copernicus.Model.CodeValue("8")]
 		DOInclusionTransformationNode = 8,
+		DependentObject = 9,
+		DependentObjectFacade = 10,
+		DependentObjectNodeOfBusinessObjectExtensionNode = 11,
+		Text = 12,
+		TextCollection = 13,
+		Extension = 14,
+		VariableExtension = 15,
+		VariableExtensionApplicationCustomer = 16,
 	}
 	
 	[global::System.CLSCompliant(true)]
@@ -208,6 +216,8 @@ namespace SAP.Copernicus.Model
 		[global::Microsoft.VisualStudio.Modeling.Design.DescriptionResource("SAP.Copernicus.Model.BusinessObjectParameterListImplementationTypeCodeEnum/InlineABAPTypeInBOAccessClass.Description", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
 		[global::SAP.Copernicus.Model.CodeValue("2")]
 		InlineABAPTypeInBOAccessClass = 2,
+		ServiceInterface = 3,
+		ABAPStructure = 4,
 	}
 	
 	[global::System.CLSCompliant(true)]

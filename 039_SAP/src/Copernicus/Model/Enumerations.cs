@@ -86,6 +86,9 @@ namespace SAP.Copernicus.Model
         [global::Microsoft.VisualStudio.Modeling.Design.DescriptionResourceAttribute("SAP.Copernicus.Model.MetaObjectReleaseStatusCodeEnum/Revoked.Description", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
         [CodeValueAttribute("5")]
         Revoked = 5,
+        ReleasedClosed = 6,
+        ReleasedExternal = 7,
+        ReadyForZRelease = 8,
     }
     #endregion // Enumeration MetaObjectReleaseStatusCodeEnum
     

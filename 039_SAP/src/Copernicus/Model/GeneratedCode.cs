@@ -901,5 +901,7 @@ namespace SAP.Copernicus.Model
 			, @"SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
 		[CodeValue("26")]
 		Details = 26,
+		SLG_IDENTIFIER = 27,
+		TXT_IDTIFIER = 28,
 	}
 }

@@ -2389,6 +2389,15 @@ namespace SAP.Copernicus.Model.DataType
 		/// Enum value Structure.
 		/// </summary>
 		Structure = 1,
+		NONE = 2,
+		Table = 3,
+		CoreComponent = 4,
+		BusinessDocument = 5,
+		StructuredComplexType = 6,
+		FlatStructuredComplexType = 7,
+		Node = 8,
+		ComponentStructure = 9,
+		PROXYINDIRECTION = 10,
 	}
 	
 	/// <summary>
