@@ -94,7 +94,7 @@ namespace SAP.Copernicus.BusinessConfiguration.BusinessConfigurationNode
                 }
                 foreach (BCO.BCONodeElementType element in bconode.Elements)
                 {
-                    if (element.FieldType == BCO.FieldTypeType.Key)
+                    if (element.FieldType == BCO.FieldTypeType.KEY)
                     {
                         keysOfBCSet.Add(element.FieldName);
                     }

@@ -495,7 +495,7 @@ namespace SAP.Copernicus.BusinessConfiguration.BusinessConfigurationNode
         /// <summary>
         /// Update the scc icons
         /// </summary>
-        protected override void UpdateSccStateIcons()
+        protected internal override void UpdateSccStateIcons()
         {
             // Only calls the base class, so state icons are updated the same way as for other file
             // nodes.

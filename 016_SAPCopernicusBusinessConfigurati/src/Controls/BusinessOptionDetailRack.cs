@@ -5,6 +5,7 @@ using SAP.Copernicus.BusinessConfiguration.Model;
 using SAP.Copernicus.BusinessConfiguration;
 using SAP.Copernicus.BusinessConfiguration.Wizard;
 using SAP.Copernicus.Core.Protocol.JSON.ProxyClasses;
+using SAP.Copernicus.BusinessConfiguration.Model.BAC;
 
 namespace SAP.Copernicus.BusinessConfiguration.Controls
 {

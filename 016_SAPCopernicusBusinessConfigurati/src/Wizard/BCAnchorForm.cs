@@ -7,6 +7,7 @@ using SAP.Copernicus.Core;
 using SAP.Copernicus.BusinessConfiguration;
 using SAP.Copernicus.Core.Protocol.JSON.ProxyClasses;
 using SAP.Copernicus.Core.Protocol.JSON.Handlers;
+using SAP.Copernicus.BusinessConfiguration.Model.BAC;
 
 namespace SAP.Copernicus.BusinessConfiguration.Wizard
 {

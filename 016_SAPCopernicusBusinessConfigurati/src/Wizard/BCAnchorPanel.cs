@@ -9,6 +9,7 @@ using SAP.CopernicusProjectView.XRepSynchronizer;
 using System.Linq;
 using SAP.Copernicus.Core.Protocol.JSON.ProxyClasses;
 using SAP.Copernicus.Core.Protocol.JSON.Handlers;
+using SAP.Copernicus.BusinessConfiguration.Model.BAC;
 
 
 namespace SAP.Copernicus.BusinessConfiguration.Wizard

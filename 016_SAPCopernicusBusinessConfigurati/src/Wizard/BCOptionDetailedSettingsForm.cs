@@ -5,6 +5,7 @@ using System.Windows.Forms;
 using SAP.Copernicus.Core;
 using SAP.Copernicus.Model;
 using SAP.Copernicus.Core.Protocol.JSON.ProxyClasses;
+using SAP.Copernicus.BusinessConfiguration.Model.BAC;
 using System.Xml.Serialization;
 
 namespace SAP.Copernicus.BusinessConfiguration.Wizard

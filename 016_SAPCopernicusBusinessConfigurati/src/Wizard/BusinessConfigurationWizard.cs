@@ -17,6 +17,7 @@ namespace SAP.Copernicus.BusinessConfiguration.Wizard {
     using SAP.Copernicus.Core.Protocol.JSON.ProxyClasses;
     using SAP.Copernicus.Core.Automation;
     using SAP.Copernicus.Core.Wizard;
+    using SAP.Copernicus.BusinessConfiguration.Model.BAC;
     using EnvDTE;
     using Microsoft.VisualStudio.Project;
     using Microsoft.VisualStudio.TemplateWizard;

@@ -8,6 +8,7 @@ using SAP.Copernicus.BusinessConfiguration.Wizard;
 using SAP.Copernicus.Core.Protocol.JSON.Handlers;
 using System.Text.RegularExpressions;
 using SAP.Copernicus.Core.Protocol.JSON.ProxyClasses;
+using SAP.Copernicus.BusinessConfiguration.Model.BAC;
 
 namespace SAP.Copernicus.BusinessConfiguration.Wizard
 {

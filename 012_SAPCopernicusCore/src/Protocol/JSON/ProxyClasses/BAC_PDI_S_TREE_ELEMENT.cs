@@ -19,6 +19,6 @@ namespace SAP.Copernicus.Core.Protocol.JSON.ProxyClasses
         [DataMember()]
         public System.String EXCLUSIVE;
         [DataMember()]
-        public System.String SEMANTIC_LABELS;
+        public BAC_PDI_S_SEM_LABEL[] SEMANTIC_LABELS;
     }
 }

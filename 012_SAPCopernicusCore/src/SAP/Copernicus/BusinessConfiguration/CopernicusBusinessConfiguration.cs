@@ -14,6 +14,7 @@ using System.Collections.Generic;
 using System.Text;
 using System.Collections;
 using SAP.Copernicus.Core.Util;
+using SAP.Copernicus.BusinessConfiguration.Model.BAC;
 using System.Linq;
 
 namespace SAP.Copernicus.BusinessConfiguration
