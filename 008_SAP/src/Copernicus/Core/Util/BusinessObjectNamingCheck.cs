@@ -12,6 +12,7 @@ using System.Linq;
 using System.Text;
 using System.Windows.Forms;
 using System.Xml.Serialization;
+using Resources = SAP.CopernicusProjectView.Resources;
 
 namespace SAP.Copernicus.Core.Util
 {

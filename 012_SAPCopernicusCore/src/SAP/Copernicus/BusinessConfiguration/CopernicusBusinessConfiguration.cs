@@ -1,5 +1,6 @@
 using System;
 using System.Windows.Forms;
+using SAP.Copernicus.Core;
 using SAP.Copernicus.Core.Project;
 using SAP.Copernicus.Core.Repository;
 using SAP.Copernicus.Core.Automation;

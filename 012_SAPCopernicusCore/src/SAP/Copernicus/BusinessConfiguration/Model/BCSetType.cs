@@ -40,6 +40,10 @@ namespace SAP.Copernicus.BusinessConfiguration.Model
     {
         [XmlElement("ValueFragment")]
         public ValueFragmentType[] ValueFragment { get; set; }
+
+        /// <summary>The row may be deleted in fine-tuning.</summary>
+        [XmlAttribute]
+        public bool isDeletable { get; set; }
     }
 
     public class ValueFragmentType

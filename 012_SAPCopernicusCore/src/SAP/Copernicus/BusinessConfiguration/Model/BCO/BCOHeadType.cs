@@ -51,6 +51,7 @@ namespace SAP.Copernicus.BusinessConfiguration.Model.BCO
         KEY,
         DESCRIPTION,
         ADMINISTRATIVE,
+        PHYS,
     }
 
     public enum DataTypeType

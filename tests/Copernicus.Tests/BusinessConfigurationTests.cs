@@ -1,0 +1,49 @@
+using SAP.Copernicus.BusinessConfiguration;
+using SAP.Copernicus.BusinessConfiguration.Model;
+using SAP.Copernicus.BusinessConfiguration.Model.BAC;
+using Xunit;
+
+namespace Copernicus.Tests
+{
+    public class BusinessConfigurationTests
+    {
+        [Fact]
+        public void SolutionConfigurationIsWrittenAndReadBack()
+        {
+            BusinessConfigurationType solution = new BusinessConfigurationType();
+            solution.Head = new BusinessConfigurationHeadType { ElementID = "ZOPTION" };
+            solution.Bac = new[] { new BacType { ElementID = "ZOPTION", Type = "Business Option", Description = "Option", VisibleScoping = "true" } };
+            solution.Content = new[] { new ContentType { ID = "ZSET", Type = "BCSET", Description = "Set", ElementID = "ZOPTION" } };
+
+            string text = CopernicusBusinessConfiguration.serializeBAC(solution);
+            Assert.Contains("http://byd.sap.com/PDI/BusinessConfigurationDefinition", text);
+
+            BusinessConfigurationType read = CopernicusBusinessConfiguration.DeserializeBAC(text);
+            Assert.Equal("ZOPTION", read.Head.ElementID);
+            Assert.Equal("Business Option", read.Bac[0].Type);
+            Assert.Equal("true", read.Bac[0].VisibleScoping);
+            Assert.Equal("ZSET", read.Content[0].ID);
+            Assert.Equal("ZOPTION", read.Content[0].ElementID);
+        }
+
+        [Fact]
+        public void ConfigurationSetIsReadFromItsText()
+        {
+            string bcc = "<?xml version=\"1.0\" encoding=\"utf-8\"?><BCSet><Head><ID>ZCOLORS</ID><Description>Colors</Description>"
+                + "<Type>BCSET</Type><FineTuningRelevant>true</FineTuningRelevant></Head>"
+                + "<Parameter><ParameterID>COLOR</ParameterID><ParameterType>Text</ParameterType>"
+                + "<ParameterValue isDeletable=\"true\"><ValueFragment><Header>CODE</Header><Value>R</Value></ValueFragment>"
+                + "<ValueFragment><Header>DESCRIPTION</Header><Value>Red</Value></ValueFragment></ParameterValue></Parameter></BCSet>";
+
+            BCSetType set = CopernicusBusinessConfiguration.deserializeBCSet(bcc);
+            Assert.Equal("ZCOLORS", set.Head.ID);
+            Assert.True(set.Head.FineTuningRelevant);
+            Assert.Null(set.Head.SAPBCOProxyName);
+            ParamType color = Assert.Single(set.Parameter);
+            Assert.Equal("COLOR", color.ParameterID);
+            ValueStructureType row = Assert.Single(color.ParameterValue);
+            Assert.True(row.isDeletable);
+            Assert.Equal("Red", row.ValueFragment[1].Value);
+        }
+    }
+}
