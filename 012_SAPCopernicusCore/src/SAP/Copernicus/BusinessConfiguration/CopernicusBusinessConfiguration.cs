@@ -1,5 +1,6 @@
 using System;
 using System.Windows.Forms;
+using SAP.Copernicus.Core;
 using SAP.Copernicus.Core.Project;
 using SAP.Copernicus.Core.Repository;
 using SAP.Copernicus.Core.Automation;
@@ -14,6 +15,7 @@ using System.Collections.Generic;
 using System.Text;
 using System.Collections;
 using SAP.Copernicus.Core.Util;
+using SAP.Copernicus.BusinessConfiguration.Model.BAC;
 using System.Linq;
 
 namespace SAP.Copernicus.BusinessConfiguration
