@@ -16,6 +16,7 @@ using SAP.Copernicus.Core.Scripting;
 using SAP.Copernicus.Mapping;
 using SAP.Copernicus.Mapping.Validation;
 using SAP.Copernicus.ProcessIntegration.Controls;
+using SAP.Copernicus.ProcessIntegration.Model;
 using SAP.Copernicus.ProcessIntegration.Services;
 using SAP.Copernicus.ProcessIntegration.Wizard;
 using SAP.Copernicus.CopernicusLib.Core.Sadl;

@@ -133,5 +133,39 @@ namespace SAP.Copernicus.Core.Protocol.JSON.Handlers
             }
 
         }
+
+        /// <summary>
+        /// The transformation definitions a web service extension can be built on; null when the
+        /// call fails or the backend reports messages without success.
+        /// </summary>
+        public PDI_XWEBSERVICE_TRANS_DEF[] readXWebserviceTransformationDefinitions()
+        {
+            FENVETIX.LS.UIDesigner.Connector.JSONClient client = Client.getInstance().getJSONClient(false);
+
+            PDI_GET_XWEBSERVICE_TRANS_DEFS fm = new PDI_GET_XWEBSERVICE_TRANS_DEFS();
+            fm.Importing = new PDI_GET_XWEBSERVICE_TRANS_DEFS.ImportingType();
+
+            try
+            {
+                client.callFunctionModule(fm, false);
+            }
+            catch (System.Exception e)
+            {
+                reportClientSideProtocolException(e);
+            }
+
+            if (fm.Exporting != null)
+            {
+                if (fm.Exporting.EV_SUCCESS == "" && fm.Exporting.ET_MESSAGES != null && fm.Exporting.ET_MESSAGES.Length > 0)
+                {
+                    reportServerSideProtocolException(fm, false);
+                }
+                else
+                {
+                    return fm.Exporting.ET_TRANS_DEF;
+                }
+            }
+            return null;
+        }
     }
 }

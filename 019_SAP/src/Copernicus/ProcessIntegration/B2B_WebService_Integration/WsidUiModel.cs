@@ -76,7 +76,7 @@ namespace SAP.Copernicus.ProcessIntegration.B2B_WebService_Integration
             determinePathsForNode(parentNode);
             if (File.Exists(wsidFilePath))
             {
-                dataModel = SAP.Copernicus.IntegrationScenario.XMLSerializable<WSIntegrationDefinition>.DeserializeFromXML(wsidFilePath);
+                dataModel = WSIntegrationDefinition.DeserializeFromXML(wsidFilePath);
             }
             else
             {

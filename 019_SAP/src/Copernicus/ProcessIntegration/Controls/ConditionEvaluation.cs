@@ -3,6 +3,7 @@ using SAP.Copernicus.ASUtil;
 using SAP.Copernicus.Core.Protocol.JSON.Handlers;
 using SAP.Copernicus.Core.Scripting;
 using SAP.Copernicus.Model.BusinessObject;
+using SAP.Copernicus.ProcessIntegration.Model;
 using SAP.Copernicus.ProcessIntegration.Services;
 using SAP.CopernicusProjectView;
 using SAP.CopernicusProjectView.XRepSynchronizer;

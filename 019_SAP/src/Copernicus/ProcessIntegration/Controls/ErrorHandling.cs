@@ -4,6 +4,7 @@ using System.Windows.Forms;
 using SAP.Copernicus.Model.SystemMessageTypeGroup;
 using System.Text.RegularExpressions;
 using SAP.Copernicus.Model.BusinessObject;
+using SAP.Copernicus.ProcessIntegration.Model;
 using SAP.Copernicus.ProcessIntegration.Services;
 using SAP.Copernicus.BOSelectionTree;
 using System.IO;

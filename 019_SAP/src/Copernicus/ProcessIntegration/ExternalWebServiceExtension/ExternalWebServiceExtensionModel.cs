@@ -422,7 +422,7 @@ namespace SAP.Copernicus.ProcessIntegration.ExternalWebServiceExtension
             ExternalWebserviceExtensionHandler webServiceHandler = new ExternalWebserviceExtensionHandler();
 
             // Check if the above information is read in the same namespace as the WSDL
-            webServiceHandler.readServiceInterfaceWSDL(ExternalWebServiceExtensionService, "I", ref serviceProxyName, ref responseContent);
+            webServiceHandler.readServiceInterfaceWSDL(ExternalWebServiceExtensionService, "I", out serviceProxyName, out responseContent);
 
             if (responseContent == null || responseContent == string.Empty)
             {
@@ -439,7 +439,7 @@ namespace SAP.Copernicus.ProcessIntegration.ExternalWebServiceExtension
                 return false;
             }
 
-            webServiceHandler.readServiceInterfaceOperations(ExternalWebServiceExtensionService, "I", ref Operations);
+            webServiceHandler.readServiceInterfaceOperations(ExternalWebServiceExtensionService, "I", out Operations);
 
             // Maps the selected operation's proxy name to its ES name, which is what the WSDL
             // operation names are compared against. esName stays empty when no proxy name matches.

@@ -11,6 +11,7 @@ using SAP.CopernicusProjectView;
 using SAP.CopernicusProjectView.XRepSynchronizer;
 using SAP.Copernicus.Core.Scripting;
 using SAP.Copernicus.Model.BusinessObject;
+using SAP.Copernicus.ProcessIntegration.Model;
 using SAP.Copernicus.Core.Util;
 using SAP.Copernicus.ProcessIntegration;
 

@@ -66,16 +66,16 @@ namespace SAP.Copernicus.ProcessIntegration.Wizard {
 
             if (this.FirstPage)
             {
-                this.SetWizardButtons(WizardPageType.FirstPage);
+                this.SetWizardButtons(WizardPageType.First);
             }
             else
             {
-                this.SetWizardButtons(WizardPageType.MiddlePage);
+                this.SetWizardButtons(WizardPageType.Middle);
             }
 
             if (this.FinalPage)
             {                
-                this.SetWizardButtons(WizardPageType.FinalPage);
+                this.SetWizardButtons(WizardPageType.Finish);
             }
 
         }
@@ -101,16 +101,16 @@ namespace SAP.Copernicus.ProcessIntegration.Wizard {
 
                 if (this.FirstPage)
                 {
-                    this.SetWizardButtons(WizardPageType.FirstPage);
+                    this.SetWizardButtons(WizardPageType.First);
                 }
                 else
                 {
-                    this.SetWizardButtons(WizardPageType.MiddlePage);
+                    this.SetWizardButtons(WizardPageType.Middle);
                 }
 
                 if (this.FinalPage)
                 {
-                    this.SetWizardButtons(WizardPageType.FinalPage);
+                    this.SetWizardButtons(WizardPageType.Finish);
                 }
 
             }
@@ -119,12 +119,12 @@ namespace SAP.Copernicus.ProcessIntegration.Wizard {
 
                 if (this.FirstPage)
                 {
-                    this.SetWizardButtons(WizardPageType.FirstPage);
+                    this.SetWizardButtons(WizardPageType.First);
                     this.EnableNextButton(false);
                 }
                 else
                 {
-                    this.SetWizardButtons(WizardPageType.MiddlePage);
+                    this.SetWizardButtons(WizardPageType.Middle);
                     this.EnableNextButton(false);
                 }
 
@@ -138,7 +138,7 @@ namespace SAP.Copernicus.ProcessIntegration.Wizard {
         {
             get
             {
-                CopernicusWizard parent = GetWizard();
+                CopernicusWizardSheet parent = GetWizard();
                 int index = parent.Pages.IndexOf(this);
 
                 // A page not yet added to the wizard counts as neither first nor last.
@@ -159,7 +159,7 @@ namespace SAP.Copernicus.ProcessIntegration.Wizard {
         {
             get
             {
-                CopernicusWizard parent = GetWizard();
+                CopernicusWizardSheet parent = GetWizard();
                 int index = parent.Pages.IndexOf(this);
 
                 if (index < 0)
@@ -261,7 +261,7 @@ namespace SAP.Copernicus.ProcessIntegration.Wizard {
                 foreach (string er in errors) {
                     message += er + Environment.NewLine;
                 }
-                CopernicusMessageBox.Show(message, Resource.MsgBYD,
+                CopernicusMessageBox.Show(message, Core.Resource.MsgBYD,
                     MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
             // The subtitle is refreshed even when there are no errors.

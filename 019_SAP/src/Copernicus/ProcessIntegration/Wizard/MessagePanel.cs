@@ -230,7 +230,7 @@ namespace SAP.Copernicus.ProcessIntegration.Wizard
 
 
         private SAP.Copernicus.ProcessIntegration.Services.PIConstants.PIType processIntegration;
-        private Model.ProcessIntegrationModel uiModel;
+        private ProcessIntegrationModel uiModel;
 
         public event EventHandler MessagePanelChanged;
 
@@ -444,7 +444,7 @@ namespace SAP.Copernicus.ProcessIntegration.Wizard
             set { processIntegration = value; }
         }
 
-        public Model.ProcessIntegrationModel UiModel
+        public ProcessIntegrationModel UiModel
         {
             get { return uiModel; }
             set { uiModel = value; }

@@ -8,6 +8,7 @@ namespace SAP.Copernicus.ProcessIntegration.Wizard {
     using SAP.Copernicus.CopernicusLib.Core.Sadl;
     using SAP.Copernicus.BOSelectionTree;
     using SAP.CopernicusProjectView;
+    using SAP.Copernicus.ProcessIntegration.Model;
     using SAP.Copernicus.Core.Repository.DataModel;
     using SAP.Copernicus.Core.Repository;
 

@@ -6,6 +6,7 @@ using SAP.Copernicus.Model.BusinessObject;
 using SAP.Copernicus.BOSelectionTree;
 using SAP.Copernicus.Core.GUI;
 using System.Linq;
+using SAP.Copernicus.ProcessIntegration.Model;
 using SAP.Copernicus.ProcessIntegration.Services;
 using SAP.Copernicus.Core.Repository;
 using SAP.Copernicus.Core.Automation;

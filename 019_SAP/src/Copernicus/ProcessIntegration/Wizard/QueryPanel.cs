@@ -12,6 +12,7 @@ using BO = SAP.Copernicus.Model.BusinessObject;
 using SAP.Copernicus.ProcessIntegration.Services;
 using SAP.Copernicus.Mapping.Validation;
 using SAP.Copernicus.CopernicusLib.Core.Sadl;
+using SAP.Copernicus.ProcessIntegration.Model;
 using System.Diagnostics;
 using SAP.Copernicus.ProcessIntegration.Controls;
 

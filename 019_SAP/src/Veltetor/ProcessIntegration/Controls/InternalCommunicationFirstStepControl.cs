@@ -260,7 +260,7 @@ namespace SAP.Copernicus.ProcessIntegration.Controls
                 SetError(SAP.Copernicus.ProcessIntegration.Resource.MsgInvalidNameCharsUpper, textBoxName, errors);
             }
 
-            string curNameSapce = VeltetorProjectSystemUtil.GetNamespaceForSelectedProject();
+            string curNameSapce = CopernicusProjectSystemUtil.GetNamespaceForSelectedProject();
 
             //BO
             if (string.IsNullOrEmpty(uiModel.ConsumingActorBOName))

@@ -2,7 +2,9 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using System.Xml.Linq;
+using SAP.Copernicus.CopernicusLib.Core.Sadl;
 using SAP.Copernicus.ProcessIntegration.Services;
+using SAP.Copernicus.ProcessIntegration.Model;
 using SAP.Copernicus.Model.BusinessObject;
 using System.Xml.Serialization;
 using System.Diagnostics;
@@ -486,15 +488,15 @@ namespace SAP.Copernicus.ProcessIntegration.Wizard
                     }
                     
                     // message structures and their bindings
-                    SAP.Copernicus.VeltetorLib.Core.Sadl.ResultSet[] resultSets = uiModel.MessageMappingSADL.ResultSet.ToArray();
+                    SAP.Copernicus.CopernicusLib.Core.Sadl.ResultSet[] resultSets = uiModel.MessageMappingSADL.ResultSet.ToArray();
 
                     // GridRowIdx is shared with processSADLStructures across all result sets. It
                     // must be reset here, together with the cleared rows above, so that it equals
                     // the row count before each Add.
                     GridRowIdx = 0;
-                    foreach (SAP.Copernicus.VeltetorLib.Core.Sadl.ResultSet rs in resultSets)
+                    foreach (SAP.Copernicus.CopernicusLib.Core.Sadl.ResultSet rs in resultSets)
                     {
-                        SAP.Copernicus.VeltetorLib.Core.Sadl.Structure[] structures = rs.Structure.ToArray();
+                        SAP.Copernicus.CopernicusLib.Core.Sadl.Structure[] structures = rs.Structure.ToArray();
 
                         processSADLStructures(structures);
                     }
@@ -619,9 +621,9 @@ namespace SAP.Copernicus.ProcessIntegration.Wizard
         /// Processes list of structures (recursive). Displays Message Mapping.
         /// </summary>
         /// <param name="structures">Array of root message structures(avoid interactive message) as provided by class parsing interactive message's sadl file</param>
-        private void processSADLStructures(SAP.Copernicus.VeltetorLib.Core.Sadl.Structure[] structures)
+        private void processSADLStructures(SAP.Copernicus.CopernicusLib.Core.Sadl.Structure[] structures)
         {
-            foreach (SAP.Copernicus.VeltetorLib.Core.Sadl.Structure s in structures)
+            foreach (SAP.Copernicus.CopernicusLib.Core.Sadl.Structure s in structures)
             {
                 dataGridViewMessageMapping.Rows.Add();
                 // The new row is addressed by GridRowIdx, so the index must match the number of
@@ -638,8 +640,8 @@ namespace SAP.Copernicus.ProcessIntegration.Wizard
                 dataGridViewMessageMapping.Rows[GridRowIdx].DefaultCellStyle.BackColor = System.Drawing.Color.LightGray;
                 GridRowIdx++;
 
-                SAP.Copernicus.VeltetorLib.Core.Sadl.StructureAttribute[] attributes = s.Attribute.ToArray();
-                foreach (SAP.Copernicus.VeltetorLib.Core.Sadl.StructureAttribute a in attributes)
+                SAP.Copernicus.CopernicusLib.Core.Sadl.StructureAttribute[] attributes = s.Attribute.ToArray();
+                foreach (SAP.Copernicus.CopernicusLib.Core.Sadl.StructureAttribute a in attributes)
                 {
                     dataGridViewMessageMapping.Rows.Add();
                     dataGridViewMessageMapping[0, GridRowIdx].Value = a.mdrsName;
@@ -648,7 +650,7 @@ namespace SAP.Copernicus.ProcessIntegration.Wizard
                 }
 
                 // determine and process sub structures
-                SAP.Copernicus.VeltetorLib.Core.Sadl.Structure[] subStructures = s.subStructure.ToArray();
+                SAP.Copernicus.CopernicusLib.Core.Sadl.Structure[] subStructures = s.subStructure.ToArray();
                 // Substructures are listed right after their parent's attributes, depth first. For
                 // example, structure A with attributes a1, a2 and substructure B with attribute b1
                 // gives the rows A, a1, a2, B, b1.
@@ -711,7 +713,7 @@ namespace SAP.Copernicus.ProcessIntegration.Wizard
                 xmlPiNs.Add("pid", "http://pdi.vendor.example/PDI/ProcessIntegrationDefinition");
 
                 // create pi node
-                VeltetorProjectNode project = VeltetorProjectSystemUtil.getSelectedProject();
+                CopernicusProjectNode project = CopernicusProjectSystemUtil.getSelectedProject();
                 // retrieve integration type
                 // for XML input integration- offeringactor and consumingactor codes need to be serialized and written as properties on the node
                 IDictionary<string, string> properties = null;
@@ -749,10 +751,10 @@ namespace SAP.Copernicus.ProcessIntegration.Wizard
                 project.AddHiddenChildNode(PIConstants.getRelativeSadlInPath(piModel), LoadUtil.SerializeToString(this.uiModel.MessageStructureSADL, xmlMmaNs), dependentProperties, piNode, null);
 
                 // The node is checked out only after both hidden child nodes have been added.
-                VeltetorProjectSystemUtil.getSelectedProject().CheckOutNode(piNode);                              
+                CopernicusProjectSystemUtil.getSelectedProject().CheckOutNode(piNode);                              
 
                 // The editor is opened last, once the node and its files exist.
-                VeltetorProjectSystemUtil.openScriptEditor(project, piNode.ID);
+                CopernicusProjectSystemUtil.openScriptEditor(project, piNode.ID);
             }
             catch (NullReferenceException)
             {

@@ -98,11 +98,11 @@ namespace SAP.Copernicus.ProcessIntegration.B2B_WebService_Integration.Controls
 
             // SOAP hides the API key list. REST shows it along with the scenario name. Other types
             // leave its visibility unchanged.
-            if (this.uiModel.dataModel.WebServiceType == WebServiceTypeCode.Soap)
+            if (this.uiModel.dataModel.WebServiceType == WebServiceTypeCode.SOAP)
             {
                 apiKeyDefinitonControl.Visible = false;
             }
-            else if (this.uiModel.dataModel.WebServiceType == WebServiceTypeCode.Rest)
+            else if (this.uiModel.dataModel.WebServiceType == WebServiceTypeCode.REST)
             {
                 if (this.uiModel.csd != null)
                 {
@@ -260,7 +260,7 @@ namespace SAP.Copernicus.ProcessIntegration.B2B_WebService_Integration.Controls
                     operationData = uiModel.csd.ServiceInterfaceOperationData[0];
                 }
 
-                if (uiModel.dataModel.WebServiceType == WebServiceTypeCode.Soap)
+                if (uiModel.dataModel.WebServiceType == WebServiceTypeCode.SOAP)
                 {
                     uiModel.csd.WebServiceType = IntegrationScenario.IntegrationScenario.WebServiceTypeCode.Soap;
                     List<OperationDetail> operations = Util.WsdlParse(uiModel.wsdlObjectReference);
@@ -274,7 +274,7 @@ namespace SAP.Copernicus.ProcessIntegration.B2B_WebService_Integration.Controls
                         }
                     }
                 }
-                else if (uiModel.dataModel.WebServiceType == WebServiceTypeCode.Rest)
+                else if (uiModel.dataModel.WebServiceType == WebServiceTypeCode.REST)
                 {
                     uiModel.csd.CommunicationType = IntegrationScenario.IntegrationScenario.CommunicationPartnerTypeCode.OCC;
                     uiModel.csd.WebServiceType = IntegrationScenario.IntegrationScenario.WebServiceTypeCode.Rest;

@@ -40,7 +40,7 @@ namespace SAP.Copernicus.ProcessIntegration.ExternalWebServiceExtension.ReuseLib
             {
                 // Fills the four ref strings with the input and output data type names and
                 // namespaces. A ProtocolException here ends the whole generation quietly.
-                extHandler.readXWebservieDatatypes(sapWSExtensionDefinition.WSExtensionName, namespacePrefix, ref inputDataType, ref inputNamespace, ref outputDataType, ref outputNamespace);
+                extHandler.readXWebservieDatatypes(sapWSExtensionDefinition.WSExtensionName, namespacePrefix, out inputDataType, out inputNamespace, out outputDataType, out outputNamespace);
 
                 CustomReuseLibraryType customReuseLibraryType = new CustomReuseLibraryType();
 

@@ -13,7 +13,7 @@ namespace SAP.Copernicus.ProcessIntegration.ExternalWebServiceExtension.Wizard
     public partial class WizardHeaderPage : InternalWizardPage
     {
         private ExternalWebServiceExtensionModel Model;
-        VeltetorProjectNode projectNode;
+        CopernicusProjectNode projectNode;
         public WizardHeaderPage(ExternalWebServiceExtensionModel Model)
         {
             this.Model = Model;
