@@ -173,5 +173,41 @@ namespace SAP.Copernicus.Core.Protocol.JSON.Handlers
             }
             return namespaces;
         }
+
+        /// <summary>
+        /// The documentation the repository holds for the one entity named (business object and
+        /// its parts, data type, BAdI, service interface, transformation definition or knowledge
+        /// transfer document); null when the call fails or nothing comes back.
+        /// </summary>
+        public string Get_Docu_Service(string boName, string nodeName, string actionName, string associationName, string queryName, string nodeElement, string dtName, string badiName, string isiName, string dtdName, string ktdName)
+        {
+            try
+            {
+                if (jsonClient == null)
+                    jsonClient = Client.getInstance().getJSONClient(false);
+                PDI_RI_GET_DOCU_SERVICE docu = new PDI_RI_GET_DOCU_SERVICE();
+                docu.Importing = new PDI_RI_GET_DOCU_SERVICE.ImportingType();
+                docu.Importing.IV_BO_NAME = boName;
+                docu.Importing.IV_NODE_NAME = nodeName;
+                docu.Importing.IV_ACTION_NAME = actionName;
+                docu.Importing.IV_ASSOCIATION_NAME = associationName;
+                docu.Importing.IV_QUERY_NAME = queryName;
+                docu.Importing.IV_NODE_ELEMENT = nodeElement;
+                docu.Importing.IV_DT_NAME = dtName;
+                docu.Importing.IV_BADI_NAME = badiName;
+                docu.Importing.IV_ISI_NAME = isiName;
+                docu.Importing.IV_DTD_NAME = dtdName;
+                docu.Importing.IV_KTD_NAME = ktdName;
+                jsonClient.callFunctionModule(docu, false, false, false);
+                if (docu.Exporting == null)
+                    return null;
+                return docu.Exporting.EV_RESULT;
+            }
+            catch (Exception ex)
+            {
+                reportClientSideProtocolException(ex);
+                return null;
+            }
+        }
     }
 }

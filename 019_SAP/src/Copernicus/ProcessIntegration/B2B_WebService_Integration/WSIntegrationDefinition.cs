@@ -29,6 +29,15 @@ namespace SAP.Copernicus.ProcessIntegration.B2B_WebService_Integration
         public string SelectedPort;
 
         public SelectedPortType SelectedPortType;
+
+        /// <summary>
+        /// End point of a REST service: host address, path and port.
+        /// </summary>
+        public string HostAddress;
+
+        public string Path;
+
+        public string Port;
     }
 
     /// <summary>

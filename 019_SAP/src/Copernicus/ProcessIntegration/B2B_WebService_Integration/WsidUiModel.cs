@@ -443,7 +443,7 @@ namespace SAP.Copernicus.ProcessIntegration.B2B_WebService_Integration
             bool isKeyExists = activationStatus.TryGetValue(xrepFilePath, out isOnline);
             if (!isKeyExists || force)
             {
-                var results = XRepHandler.Instance.ContentGetStatus(xrepFilePath);
+                var results = XRepHandler.Instance.ContentGetStatus(xrepFilePath, null, null);
                 if (results != null && results.Length == 1)
                 {
                     if (results[0].STATUS_RUN_TIME == "2")

@@ -452,7 +452,7 @@ namespace SAP.Copernicus.ProcessIntegration.ExternalWebServiceExtension
                 }
             }
             // Check if the selected operation exists in the WSDL, Operation names are case sensitive
-            List<OperationDetail> wsdlOperations = Util.WsdlParse(this.WsidUiModel.wsdlObjectReference);
+            List<OperationDetail> wsdlOperations = B2B_WebService_Integration.Util.WsdlParse(this.WsidUiModel.wsdlObjectReference);
             foreach (OperationDetail oDetail in wsdlOperations)
             {
                 if (esName == oDetail.OperationName)

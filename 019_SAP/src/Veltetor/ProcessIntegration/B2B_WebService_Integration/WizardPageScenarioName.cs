@@ -184,7 +184,7 @@ namespace SAP.Copernicus.ProcessIntegration.B2B_WebService_Integration
                 System.Drawing.Size size = new System.Drawing.Size(500, 400);
 
                 this.Size = size;
-                base.SetWizardButtons(WizardPageType.BackAndNext);
+                base.SetWizardButtons(WizardPageType.Middle);
                 // Next is re-evaluated on each activation because the text boxes keep their values
                 // when the user returns with Back.
                 EnableNextButton();

@@ -138,7 +138,7 @@ namespace SAP.Copernicus.ProcessIntegration.B2B_WebService_Integration.Controls
 			{
 				if(this.isActive)
 				{
-					CopernicusMessageBox.Show(B2BServiceIntegrationResources.MsgNotActive, SAP.Copernicus.Resource.MsgBYD, MessageBoxButtons.OK, MessageBoxIcon.Hand);
+					CopernicusMessageBox.Show(B2BServiceIntegrationResources.MsgNotActive, SAP.Copernicus.Core.Resource.MsgBYD, MessageBoxButtons.OK, MessageBoxIcon.Hand);
 					this.isActive = false;
 				}
 				return false;

@@ -46,7 +46,7 @@ namespace SAP.Copernicus.ProcessIntegration.B2B_WebService_Integration.Wizard
             // Load the current model each time the page is shown. SetModel also rebuilds the
             // scenario data from the check box state.
             extWebServiceSoapRestCommunicationScenarioControl.SetModel(uiModel);
-            SetWizardButtons(WizardPageType.NEXT);
+            SetWizardButtons(WizardPageType.First);
             // Run the check once so that Next matches the loaded state.
             onExtWebserviceSoapRestCommunicationScenarioChanged(null);
         }

@@ -42,7 +42,7 @@ namespace SAP.Copernicus.ProcessIntegration.B2B_WebService_Integration.Wizard
             // Reload the model into the control on every activation, so the control shows the
             // model as it is now.
             extWebServiceRestPointControl.SetModel(uiModel);
-            SetWizardButtons(WizardPageType.NEXT);
+            SetWizardButtons(WizardPageType.First);
             // Evaluate Next right away, so it matches the loaded model before the user edits
             // anything.
             onExtWebserviceRestPointControlChanged(null);

@@ -28,7 +28,7 @@ namespace SAP.Copernicus.ProcessIntegration.B2B_WebService_Integration.Wizard
         {
             // Runs on every activation, so this page always offers Finish rather than Next,
             // however the user got here.
-            base.SetWizardButtons(WizardPageType.FinishPage);
+            base.SetWizardButtons(WizardPageType.Finish);
 
             //review the setting in the Soap or the REST specific control 
             extWebServiceSoapRestControl1.SetModel(uiModel);

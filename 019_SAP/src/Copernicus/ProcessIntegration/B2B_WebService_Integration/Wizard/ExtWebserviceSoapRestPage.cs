@@ -87,7 +87,7 @@ namespace SAP.Copernicus.ProcessIntegration.B2B_WebService_Integration.Wizard
             // The model is handed over on every activation, so the control always shows edits made
             // on other pages since it was last shown.
             extWebServiceSoapRestControl1.SetModel(uiModel);
-            SetWizardButtons(WizardPageType.InnerPage);
+            SetWizardButtons(WizardPageType.Middle);
         }
 
         /// <summary>

@@ -133,7 +133,7 @@ namespace SAP.Copernicus.ProcessIntegration.B2B_WebService_Integration.Wizard
         private void WsidSoapPage_SetActive(object sender, CancelEventArgs e)
         {           
                            
-            SetWizardButtons(WizardPageType.Both);
+            SetWizardButtons(WizardPageType.Middle);
             wsidInputControl.SetModel(uiModel);
             wsidServiceOperationsControl.SetModel(uiModel);
             wsidEndPointControl.SetModel(uiModel);

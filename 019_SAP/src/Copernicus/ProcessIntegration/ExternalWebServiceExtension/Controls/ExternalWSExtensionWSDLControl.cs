@@ -145,7 +145,7 @@ namespace SAP.Copernicus.ProcessIntegration.ExternalWebServiceExtension.Controls
                 }
                 WsidUiModel wsdlModel = this.model.WsidUiModel;
                 string localWsdlPath = null;
-                ServiceDescription wsdl = Util.GetWsdl(dialog.FileName, ref localWsdlPath);
+                ServiceDescription wsdl = B2B_WebService_Integration.Util.GetWsdl(dialog.FileName, ref localWsdlPath);
                 wsdlModel.wsdlObjectReference = wsdl;
                 if (wsdl == null)
                 {

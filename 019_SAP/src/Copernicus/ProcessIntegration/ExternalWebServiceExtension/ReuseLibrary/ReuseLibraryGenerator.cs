@@ -6,6 +6,7 @@ using SAP.CopernicusProjectView.XRepSynchronizer;
 using SAP.Copernicus.Core.Protocol.JSON;
 using EnvDTE;
 using SAP.Copernicus.Core.Protocol.JSON.ProxyClasses;
+using SAP.Copernicus.CustomReuseLibrary;
 using SAP.Copernicus.CustomReuseLibrary.Utilities;
 using Microsoft.VisualStudio.Project;
 using SAP.Copernicus.CustomReuseLibrary.LibraryModel;
@@ -61,8 +62,8 @@ namespace SAP.Copernicus.ProcessIntegration.ExternalWebServiceExtension.ReuseLib
                 // type. This matches the In and Result lines in the script header.
                 ParameterType param1 = new ParameterType();
                 param1.Name = "MessageData";
-                param1.Cardinality = CardinalityType.Item1;
-                param1.Kind = ParameterKindType.Item0;
+                param1.Cardinality = CardinalityType.Item11;
+                param1.Kind = ParameterKindType.Import;
                 param1.Item = new DataTypeType();
                 DataTypeType param1Type = (DataTypeType)param1.Item;
                 param1Type.Name = inputDataType;
@@ -72,8 +73,8 @@ namespace SAP.Copernicus.ProcessIntegration.ExternalWebServiceExtension.ReuseLib
 
                 ParameterType param2 = new ParameterType();
                 param2.Name = "MappedMessageData";
-                param2.Cardinality = CardinalityType.Item1;
-                param2.Kind = ParameterKindType.Item0;
+                param2.Cardinality = CardinalityType.Item11;
+                param2.Kind = ParameterKindType.Import;
                 param2.Item = new DataTypeType();
                 DataTypeType param2Type = (DataTypeType)param2.Item;
                 param2Type.Name = outputDataType;
@@ -83,8 +84,8 @@ namespace SAP.Copernicus.ProcessIntegration.ExternalWebServiceExtension.ReuseLib
 
                 ParameterType param3 = new ParameterType();
                 param3.Name = "";
-                param3.Cardinality = CardinalityType.Item1;
-                param3.Kind = ParameterKindType.Item1;
+                param3.Cardinality = CardinalityType.Item11;
+                param3.Kind = ParameterKindType.Return;
                 param3.Item = new DataTypeType();
                 DataTypeType param3Type = (DataTypeType)param3.Item;
                 param3Type.Name = outputDataType;
@@ -143,7 +144,7 @@ namespace SAP.Copernicus.ProcessIntegration.ExternalWebServiceExtension.ReuseLib
 
                 CustomReuseLibraryHandler crlHandler = new CustomReuseLibraryHandler();
                 // The library is generated inactive. The returned messages are not evaluated.
-                crlHandler.GenerateInactive(projectNode.RepositoryNamespace, crlXrepPath, ref generatedMessages);
+                crlHandler.GenerateInactive(projectNode.RepositoryNamespace, crlXrepPath, out generatedMessages);
 
                 //open the script editor for this created external WebService
                 CopernicusProjectSystemUtil.openScriptEditor(CopernicusProjectSystemUtil.getSelectedProject(), scriptFileNode.ID);

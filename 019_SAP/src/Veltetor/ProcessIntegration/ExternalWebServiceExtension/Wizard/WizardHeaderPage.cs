@@ -55,7 +55,7 @@ namespace SAP.Copernicus.ProcessIntegration.ExternalWebServiceExtension.Wizard
             this.ExternalWSExtension_HeaderControl.SetModel(this.Model);
             // Sets only Back here; setNextButtonState then enables or disables Next from the
             // mandatory-field check.
-            this.SetWizardButtons(WizardPageType.Back);
+            this.SetWizardButtons(WizardPageType.Middle);
             setNextButtonState();
         }
         private void ExternalWSExtension_HeaderControl_ContentChanged(object sender, EventArgs e)
