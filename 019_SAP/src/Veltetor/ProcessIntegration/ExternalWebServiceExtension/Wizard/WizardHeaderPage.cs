@@ -13,7 +13,7 @@ namespace SAP.Copernicus.ProcessIntegration.ExternalWebServiceExtension.Wizard
     public partial class WizardHeaderPage : InternalWizardPage
     {
         private ExternalWebServiceExtensionModel Model;
-        VeltetorProjectNode projectNode;
+        CopernicusProjectNode projectNode;
         public WizardHeaderPage(ExternalWebServiceExtensionModel Model)
         {
             this.Model = Model;
@@ -55,7 +55,7 @@ namespace SAP.Copernicus.ProcessIntegration.ExternalWebServiceExtension.Wizard
             this.ExternalWSExtension_HeaderControl.SetModel(this.Model);
             // Sets only Back here; setNextButtonState then enables or disables Next from the
             // mandatory-field check.
-            this.SetWizardButtons(WizardPageType.Back);
+            this.SetWizardButtons(WizardPageType.Middle);
             setNextButtonState();
         }
         private void ExternalWSExtension_HeaderControl_ContentChanged(object sender, EventArgs e)
