@@ -161,7 +161,7 @@ namespace SAP.Copernicus.ABAPScriptLanguage
         {
             // Only F1 requests set a help keyword. The old keyword is removed first so that the
             // context never carries two.
-            if (hint != LanguageContextHint.LCH_F1) return;
+            if (hint != LanguageContextHint.LCH_F1_HELP) return;
             string keyword = helpContextProvider.GetHelpID(buffer, ptsSelection);
             context.RemoveAttribute("keyword", null);
             context.AddAttribute(VSUSERCONTEXTATTRIBUTEUSAGE.VSUC_Usage_LookupF1, "keyword", keyword);

@@ -1,5 +1,6 @@
 namespace SAP.Copernicus.ABAPScriptLanguage.Debugger
 {
+    using Microsoft.VisualStudio;
     using Microsoft.VisualStudio.Debugger.Interop;
 
     /// <summary>
@@ -24,13 +25,13 @@ namespace SAP.Copernicus.ABAPScriptLanguage.Debugger
         public int GetBreakpointResolution(out IDebugErrorBreakpointResolution2 ppErrorResolution)
         {
             ppErrorResolution = errorBreakpointResolution;
-            return Constants.S_OK;
+            return VSConstants.S_OK;
         }
 
         public int GetPendingBreakpoint(out IDebugPendingBreakpoint2 ppPendingBreakpoint)
         {
             ppPendingBreakpoint = pendingBreakpoint;
-            return Constants.S_OK;
+            return VSConstants.S_OK;
         }
 
         #endregion

@@ -1,3 +1,4 @@
+using Microsoft.VisualStudio;
 using Microsoft.VisualStudio.Debugger.Interop;
 namespace SAP.Copernicus.ABAPScriptLanguage.Debugger
 {
@@ -15,7 +16,7 @@ namespace SAP.Copernicus.ABAPScriptLanguage.Debugger
     int IDebugEvent2.GetAttributes(out uint eventAttributes)
     {
       eventAttributes = AsynchronousEvent.Attributes;
-      return Constants.S_OK;
+      return VSConstants.S_OK;
     }
   }
 
@@ -29,7 +30,7 @@ namespace SAP.Copernicus.ABAPScriptLanguage.Debugger
     int IDebugEvent2.GetAttributes(out uint eventAttributes)
     {
       eventAttributes = StoppingEvent.Attributes;
-      return Constants.S_OK;
+      return VSConstants.S_OK;
     }
   }
 
@@ -43,7 +44,7 @@ namespace SAP.Copernicus.ABAPScriptLanguage.Debugger
     int IDebugEvent2.GetAttributes(out uint eventAttributes)
     {
       eventAttributes = SynchronousEvent.Attributes;
-      return Constants.S_OK;
+      return VSConstants.S_OK;
     }
   }
 }

@@ -10,7 +10,6 @@ using System.Diagnostics;
 using SAP.Copernicus.ABAPScriptLanguage.Tracing;
 using SAP.Copernicus.Core.Tracing;
 using SAP.Copernicus.Core.Util;
-using SAP.Copernicus.ABAPScriptLanguage.Language.Controls;
 
 
 namespace SAP.Copernicus.ABAPScriptLanguage.Debugger

@@ -1,5 +1,6 @@
 namespace SAP.Copernicus.ABAPScriptLanguage.Debugger
 {
+    using Microsoft.VisualStudio;
     using Microsoft.VisualStudio.Debugger.Interop;
     using System.Xml;
     using SAP.Copernicus.Core.Protocol.JSON.ProxyClasses;
@@ -66,7 +67,7 @@ namespace SAP.Copernicus.ABAPScriptLanguage.Debugger
             // Once a result is stored, later calls return it without asking the backend again.
             if (debugProperty != null) {
                 ppResult = debugProperty;
-                return Constants.S_OK;
+                return VSConstants.S_OK;
             }
 
             ManualResetEvent dataAvailableEvent = new ManualResetEvent(false);
@@ -85,12 +86,12 @@ namespace SAP.Copernicus.ABAPScriptLanguage.Debugger
             if (dataAvailableEvent.WaitOne(WAIT_TIMEOUT) && debugProperty != null)
             {
                 ppResult = debugProperty;
-                return Constants.S_OK;
+                return VSConstants.S_OK;
             }
             else
             {
                 ppResult = null;
-                return Constants.E_FAIL;
+                return VSConstants.E_FAIL;
             }
         }
         #endregion

@@ -97,7 +97,7 @@ namespace SAP.Copernicus.ABAPScriptLanguage.Debugger
       // pass an array of at least one element.
       pPropertyInfo[0] = this.propertyInfo;
       rgpArgs = null;
-      return Constants.S_OK;
+      return VSConstants.S_OK;
     }
 
     int IDebugProperty2.GetReference(out IDebugReference2 ppReference)

@@ -1,3 +1,4 @@
+using Microsoft.VisualStudio;
 using Microsoft.VisualStudio.Debugger.Interop;
 
 namespace SAP.Copernicus.ABAPScriptLanguage.Debugger
@@ -45,7 +46,7 @@ namespace SAP.Copernicus.ABAPScriptLanguage.Debugger
     {
       // Returns the same engine that sent the event.
       engine = this.engine;
-      return Constants.S_OK;
+      return VSConstants.S_OK;
     }
   }
 }

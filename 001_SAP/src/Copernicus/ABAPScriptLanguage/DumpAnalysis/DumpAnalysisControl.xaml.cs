@@ -1,12 +1,10 @@
 using Microsoft.VisualStudio.Text;
-using SAP.Copernicus.ABAPScriptLanguage.ToolTip.ToolTipParser;
 using SAP.Copernicus.Core.Automation;
 using SAP.Copernicus.Core.Protocol.JSON.Handlers;
 using SAP.Copernicus.Core.Protocol.JSON.ProxyClasses;
 using SAP.Copernicus.Core.Repository;
 using SAP.Copernicus.Core.Repository.DataModel;
 using SAP.CopernicusProjectView;
-using SAP.CopernicusProjectView.BOSelectionTree;
 using System;
 using System.Collections.ObjectModel;
 using System.ComponentModel;

@@ -40,7 +40,7 @@ namespace SAP.Copernicus.ABAPScriptLanguage.JSON
             // caller instead of being reported as a protocol error.
             ScriptFileMetadata metadata = ScriptHandler.GetMetadataForScriptFile(filePath);
 
-            List<SyntaxErrorInfo> errorList = new List<SyntaxErrorInfo>();
+            List<Error> errorList = new List<Error>();
             try
             {
                 JSONClient jsonClient = Client.getInstance().getJSONClient(false);
@@ -148,7 +148,7 @@ namespace SAP.Copernicus.ABAPScriptLanguage.JSON
                     ccHandler.Importing.IV_XREP_FILE_PATH = XRepMapper.GetInstance().GetXrepPathforLocalFile(filePath);
 
                     ccHandler.Importing.IS_ABSL_CODECOMPL_PARAM = new PDI_S_ABSL_CODECOMPL_PARAMS();
-                    ccHandler.Importing.IS_ABSL_CODECOMPL_PARAM.CC_MODE = Env.EnumHelper.GetStringValue(completionContext.CCMode);
+                    ccHandler.Importing.IS_ABSL_CODECOMPL_PARAM.CC_MODE = SAP.Copernicus.EntityRepository.Common.EnumHelper.GetStringValue(completionContext.CCMode);
                     ccHandler.Importing.IS_ABSL_CODECOMPL_PARAM.CURSOR_LINE = completionContext.Cursor.Line;
                     ccHandler.Importing.IS_ABSL_CODECOMPL_PARAM.CURSOR_COLUMN = completionContext.Cursor.Column;
                     ccHandler.Importing.IS_ABSL_CODECOMPL_PARAM.PREFIX = completionContext.PartialTokenText;

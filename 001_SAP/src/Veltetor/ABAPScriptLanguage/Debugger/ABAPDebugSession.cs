@@ -126,7 +126,7 @@ namespace SAP.Copernicus.ABAPScriptLanguage.Debugger
                 // when the response arrived, unless BREAKPOINT_USER itself is empty.
                 if (breakpointUserAlias == "")
                 {
-                    breakpointUserAlias = Connection.getInstance().getLoggedInUserAlias();
+                    breakpointUserAlias = SAP.Copernicus.Core.Protocol.Connection.getInstance().getLoggedInUserAlias();
                     if (breakpointUserAlias == null || breakpointUserAlias == "")
                     {
                         breakpointUserAlias = initInfo.BREAKPOINT_USER;

@@ -9,6 +9,7 @@ namespace SAP.Copernicus.ABAPScriptLanguage.Debugger
     using System.Collections.Generic;
     using System.Threading;
     using FENVETIX.LS.UIDesigner.Connector;
+    using SAP.Copernicus.Core.Protocol.JSON;
 
     #endregion
 

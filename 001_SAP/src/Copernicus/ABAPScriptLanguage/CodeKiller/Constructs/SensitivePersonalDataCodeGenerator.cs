@@ -4,6 +4,7 @@ using System.ComponentModel;
 using System.Drawing;
 using System.Text.RegularExpressions;
 using System.Windows.Forms;
+using SAP.Copernicus.ABAPScriptLanguage.Properties;
 
 
 namespace SAP.Copernicus.ABAPScriptLanguage.CodeKiller.Constructs
