@@ -4,6 +4,7 @@ namespace FENVETIX.LS.UI.Core.API.Config
     using System.Collections.Generic;
     using FENVETIX.LS.UI.Core.API.Controller;
     using FENVETIX.LS.UI.Core.Model;
+    using FENVETIX.LS.UI.Skins;
 
     /// <summary>
     /// Provides constants for widths and provides methods to work with field widths.

@@ -1,8 +1,4 @@
 using System.Windows.Controls;
-using FENVETIX.LS.UI.Loom;
-using FENVETIX.LS.UI.Loom.Xml.Types;
-using FENVETIX.LS.UI.Loom.ClientObjects;
-using FENVETIX.LS.UI.Loom.BasicTypes;
 using FENVETIX.LS.UI.Base;
 
 namespace FENVETIX.LS.UI.Core.API.Config

@@ -1,7 +1,5 @@
 using System.Windows;
 
-using FENVETIX.LS.UI.SDK.Common.Integration;
-using FENVETIX.LS.UI.SDK.Common.Connectivity;
 
 namespace FENVETIX.LS.UI.Core.API.Connectivity
 {

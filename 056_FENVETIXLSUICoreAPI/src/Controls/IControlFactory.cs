@@ -2,12 +2,10 @@ using System.Collections.Generic;
 using System.Diagnostics.CodeAnalysis;
 using System.Windows;
 using System.Windows.Controls;
-using FENVETIX.LS.UI.Core.API.Client;
 using FENVETIX.LS.UI.Core.API.Controller;
 using FENVETIX.LS.UI.Core.API.Controller.Data;
 using FENVETIX.LS.UI.Core.API.Controller.Property;
 using FENVETIX.LS.UI.Core.Model;
-using Breadcrumb = FENVETIX.LS.UI.Core.API.Controls.Base.Breadcrumb;
 using FENVETIX.LS.UI.SDK.Common.Controller;
 using FENVETIX.LS.UI.SDK.Common.Controls;
 

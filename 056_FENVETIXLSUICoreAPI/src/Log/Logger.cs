@@ -2,7 +2,6 @@ using System;
 using System.Windows.Messaging;
 using FENVETIX.LS.UI.Core.API.Controller;
 using FENVETIX.LS.UI.Core.API.LocalMessaging;
-using FENVETIX.LS.UI.Core.API.Resources;
 using FENVETIX.LS.UI.Core.API.Settings;
 using FENVETIX.LS.UI.Base;
 namespace FENVETIX.LS.UI.Core.API.Log{

@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using FENVETIX.LS.UI.Core.API.Controller;
-using FENVETIX.LS.UI.SDK.Common.Diagnostics;
 using FENVETIX.LS.UI.SDK.Common.Controller;
 using FENVETIX.LS.UI.Core.API.LocalMessaging;
 

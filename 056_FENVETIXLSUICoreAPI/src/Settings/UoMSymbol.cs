@@ -1,4 +1,3 @@
-using FENVETIX.LS.UI.Core.API.DataType;
 
 using System.Runtime.Serialization;
 

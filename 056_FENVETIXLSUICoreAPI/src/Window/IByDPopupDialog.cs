@@ -6,12 +6,10 @@ using FENVETIX.LS.UI.Core.API.Controller;
 using FENVETIX.LS.UI.Core.API.Diagnostics.ContextCollector;
 using FENVETIX.LS.UI.Core.API.Log;
 using FENVETIX.LS.UI;
-using FENVETIX.LS.UI.Core.API.Client;
 using FENVETIX.LS.UI.Base;
 using FENVETIX.LS.UI.Core.Model;
 using FENVETIX.LS.UI.Core.API.Settings;
 using FENVETIX.LS.UI.ThemeControls;
-using FENVETIX.LS.UI.Core.API.Session;
 
 namespace FENVETIX.LS.UI.Core.API.Window
 {

@@ -1,4 +1,3 @@
-using FENVETIX.LS.UI.Core.API.Client;
 using FENVETIX.LS.UI.Core.API.Controller.Navigation;
 using FENVETIX.LS.UI.Core.API.Diagnostics;
 using FENVETIX.LS.UI.Core.API.Diagnostics.ContextCollector;

@@ -1,6 +1,5 @@
 using System;
 using System.Collections.Generic;
-using FENVETIX.LS.UI.Core.API.Model;
 
 namespace FENVETIX.LS.UI.Core.API.Controller.Property
 {

@@ -2,8 +2,6 @@ using System;
 using System.Text;
 
 using System.Xml.Linq;
-using System.Net.Browser;
-using FENVETIX.LS.Utilities.Logging;
 using System.IO;
 using System.Xml;
 

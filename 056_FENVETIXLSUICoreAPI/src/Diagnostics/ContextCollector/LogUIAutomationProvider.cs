@@ -1,4 +1,3 @@
-using FENVETIX.LS.UI.LSUIFlexibility;
 
 namespace FENVETIX.LS.UI.Core.API.Diagnostics.ContextCollector
 {

@@ -1,7 +1,5 @@
 using System;
 using FENVETIX.LS.UI.Core.API.Controller;
-using FENVETIX.LS.UI.Flexibility.CoreAPI.Model;
-using FENVETIX.LS.UI.Flexibility.CoreAPI.Model.Flexibility;
 using FENVETIX.LS.UI.SDK.Common;
 using FENVETIX.LS.UI.Flexibility.CoreAPI.Repository;
 

@@ -1,6 +1,5 @@
 using System;
 using System.Collections.Generic;
-using FENVETIX.LS.UI.SDK.Common.Log;
 using FENVETIX.LS.UI.Core.Model;
 using FENVETIX.LS.UI.Core.API.Controller;
 using FENVETIX.LS.UI.Core.API.Personalization;

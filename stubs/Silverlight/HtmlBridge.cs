@@ -1,0 +1,37 @@
+// Stands in for Silverlight's HTML bridge (System.Windows.Browser in System.Windows.Browser.dll):
+// script objects of the page that hosts the application. No browser page hosts the code here,
+// so a script object has no script functions: invoking one does nothing and gives null.
+namespace System.Windows.Browser
+{
+    public class ScriptObject
+    {
+        /// <summary>
+        /// Calls the script function of this object; without a hosting page there is none.
+        /// </summary>
+        public virtual object Invoke(string name, params object[] args)
+        {
+            return null;
+        }
+    }
+
+    public class HtmlElement : ScriptObject
+    {
+    }
+
+    public sealed class HtmlWindow : ScriptObject
+    {
+    }
+
+    public static class HtmlPage
+    {
+        private static readonly HtmlWindow window = new HtmlWindow();
+
+        /// <summary>
+        /// The window of the hosting page.
+        /// </summary>
+        public static HtmlWindow Window
+        {
+            get { return window; }
+        }
+    }
+}
