@@ -192,7 +192,7 @@ namespace SAP.Copernicus.Mapping.Builder
                         // Node-typed deep-data elements are not registered as parents, so their
                         // sub-elements find no parent below and are dropped.
                         if (dataType == null ||
-                            !(dataType.StructureCategoryCode == SAP.Copernicus.Model.DataTypeStructureCategoryCodeEnum.Node
+                            !(dataType.StructureCategoryCode == SAP.Copernicus.Model.DataType.DataTypeStructureCategoryCodeEnum.Node
                             && dataType.DictionaryEntryName.RepresentationTermCode ==
                             SAP.Copernicus.Model.DataTypeRepresentationTermCodeEnum.DeepData))//10
                             parentNodeElements.Add(child, component);

@@ -127,7 +127,7 @@ namespace SAP.Copernicus.Mapping.Builder
             // if the selected element node has children we check if those are complete
             // if not we get the all partial selected child elements
             if (selNodeElement.HasRepresentationTermIdentifier() || selNodeElement.HasRepresentationTermCode() 
-                || ( selNodeElement.Element.TypingDataType != null && selNodeElement.Element.TypingDataType.StructureCategoryCode == Copernicus.Model.DataTypeStructureCategoryCodeEnum.SIMPLE))
+                || ( selNodeElement.Element.TypingDataType != null && selNodeElement.Element.TypingDataType.StructureCategoryCode == Copernicus.Model.DataType.DataTypeStructureCategoryCodeEnum.Simple))
             {
                 if (selNodeElement.Sel != Selection.NONE)
                 {

@@ -6,6 +6,7 @@ using SAP.Copernicus.Mapping.Validation;
 using SAP.Copernicus.Model;
 using SAP.Copernicus.Model.BusinessObject;
 using SAP.Copernicus.Model.DataType;
+using DataTypeStructureCategoryCodeEnum = SAP.Copernicus.Model.DataType.DataTypeStructureCategoryCodeEnum;
 using System;
 using System.Linq;
 using System.Windows.Forms;

@@ -6,6 +6,7 @@ using SAP.Copernicus.Mapping.Component;
 using SAP.Copernicus.Mapping.Component.Impl;
 using SAP.Copernicus.Model;
 using SAP.Copernicus.Model.DataType;
+using DataTypeStructureCategoryCodeEnum = SAP.Copernicus.Model.DataType.DataTypeStructureCategoryCodeEnum;
 using AdvancedDataGridView;
 
 namespace SAP.Copernicus.Mapping.Builder
@@ -68,7 +69,7 @@ namespace SAP.Copernicus.Mapping.Builder
             }
 
             // An unselected node returns null and its subnodes are never visited.
-            if (selectionNode.Sel != Selection.None)
+            if (selectionNode.Sel != Selection.NONE)
             {
 
                 // Elements are added before subnodes, so they come first among the children.
@@ -105,7 +106,7 @@ namespace SAP.Copernicus.Mapping.Builder
         
                 foreach (SelNodeElement seleNode in elements)
                 {
-                    if( seleNode.Sel != Selection.None ) {
+                    if( seleNode.Sel != Selection.NONE ) {
                         elementTypeComponent = new AtomicComponentImpl(seleNode.Name, seleNode.GetElementTypeName(), "", seleNode);
                         parent.AddChild(elementTypeComponent);
 
@@ -135,7 +136,7 @@ namespace SAP.Copernicus.Mapping.Builder
             {
                 foreach (SelNodeElement seleNode in elements)
                 {
-                    if (seleNode.Sel != Selection.None)
+                    if (seleNode.Sel != Selection.NONE)
                     {
 
                         DataType dataType = seleNode.GetRecursiveDataType();

@@ -325,8 +325,8 @@ namespace SAP.Copernicus.Mapping.Component
                 if (association.TypeCode == BusinessObjectAssociationTypeCodeEnum.CrossBoAssociation
                     || association.TypeCode == BusinessObjectAssociationTypeCodeEnum.CrossBoExtensionAssociation)
                 {
-                    if (association.ConsistencyTargetAssociationMultiplicityCode == AssociationMultiplicityCodeEnum.OneToN
-                        || association.ConsistencyTargetAssociationMultiplicityCode == AssociationMultiplicityCodeEnum.ZeroToN)
+                    if (association.ConsistencyTargetAssociationMultiplicityCode == AssociationMultiplicityCodeEnum.Value_1_N
+                        || association.ConsistencyTargetAssociationMultiplicityCode == AssociationMultiplicityCodeEnum.Value_0_N)
                     {
                         return EntityIcons.CrossBOAssociationWithToNCardinality;
                     }
@@ -335,8 +335,8 @@ namespace SAP.Copernicus.Mapping.Component
 
                 if (association.CategoryCode == BusinessObjectAssociationCategoryCodeEnum.UserDefinedComposition)
                 {
-                    if (association.ConsistencyTargetAssociationMultiplicityCode == AssociationMultiplicityCodeEnum.OneToN
-                        || association.ConsistencyTargetAssociationMultiplicityCode == AssociationMultiplicityCodeEnum.ZeroToN)
+                    if (association.ConsistencyTargetAssociationMultiplicityCode == AssociationMultiplicityCodeEnum.Value_1_N
+                        || association.ConsistencyTargetAssociationMultiplicityCode == AssociationMultiplicityCodeEnum.Value_0_N)
                     {
                         return EntityIcons.CompositionAssociationWithToNCardinality;
                     }
@@ -353,8 +353,8 @@ namespace SAP.Copernicus.Mapping.Component
                     || association.CategoryCode == BusinessObjectAssociationCategoryCodeEnum.UserDefinedReferenceOneToMany
                     || association.CategoryCode == BusinessObjectAssociationCategoryCodeEnum.UserDefinedReferenceOneToMany)
                 {
-                    if (association.ConsistencyTargetAssociationMultiplicityCode == AssociationMultiplicityCodeEnum.OneToN
-                        || association.ConsistencyTargetAssociationMultiplicityCode == AssociationMultiplicityCodeEnum.ZeroToN)
+                    if (association.ConsistencyTargetAssociationMultiplicityCode == AssociationMultiplicityCodeEnum.Value_1_N
+                        || association.ConsistencyTargetAssociationMultiplicityCode == AssociationMultiplicityCodeEnum.Value_0_N)
                     {
                         return EntityIcons.InternalAssociationWithToNCardinality;
                     }
@@ -437,8 +437,8 @@ namespace SAP.Copernicus.Mapping.Component
                 if (association.TypeCode == BusinessObjectAssociationTypeCodeEnum.CrossBoAssociation
                     || association.TypeCode == BusinessObjectAssociationTypeCodeEnum.CrossBoExtensionAssociation)
                 {
-                    if (association.ConsistencyTargetAssociationMultiplicityCode == AssociationMultiplicityCodeEnum.OneToN
-                        || association.ConsistencyTargetAssociationMultiplicityCode == AssociationMultiplicityCodeEnum.ZeroToN)
+                    if (association.ConsistencyTargetAssociationMultiplicityCode == AssociationMultiplicityCodeEnum.Value_1_N
+                        || association.ConsistencyTargetAssociationMultiplicityCode == AssociationMultiplicityCodeEnum.Value_0_N)
                     {
                         return Resources.TooltipCrossBOAssocToN;
                     }
@@ -447,8 +447,8 @@ namespace SAP.Copernicus.Mapping.Component
 
                 if (association.CategoryCode == BusinessObjectAssociationCategoryCodeEnum.UserDefinedComposition)
                 {
-                    if (association.ConsistencyTargetAssociationMultiplicityCode == AssociationMultiplicityCodeEnum.OneToN
-                        || association.ConsistencyTargetAssociationMultiplicityCode == AssociationMultiplicityCodeEnum.ZeroToN)
+                    if (association.ConsistencyTargetAssociationMultiplicityCode == AssociationMultiplicityCodeEnum.Value_1_N
+                        || association.ConsistencyTargetAssociationMultiplicityCode == AssociationMultiplicityCodeEnum.Value_0_N)
                     {
                         return Resources.TooltipCompAssocToN;
                     }
@@ -465,8 +465,8 @@ namespace SAP.Copernicus.Mapping.Component
                     || association.CategoryCode == BusinessObjectAssociationCategoryCodeEnum.UserDefinedReferenceOneToMany
                     || association.CategoryCode == BusinessObjectAssociationCategoryCodeEnum.UserDefinedReferenceOneToMany)
                 {
-                    if (association.ConsistencyTargetAssociationMultiplicityCode == AssociationMultiplicityCodeEnum.OneToN
-                        || association.ConsistencyTargetAssociationMultiplicityCode == AssociationMultiplicityCodeEnum.ZeroToN)
+                    if (association.ConsistencyTargetAssociationMultiplicityCode == AssociationMultiplicityCodeEnum.Value_1_N
+                        || association.ConsistencyTargetAssociationMultiplicityCode == AssociationMultiplicityCodeEnum.Value_0_N)
                     {
                         return Resources.TooltipInteralAssocToN;
                     }
@@ -590,23 +590,23 @@ namespace SAP.Copernicus.Mapping.Component
 
             if (UserObject is BusinessObject_Association)
             {
-                return ((UserObject as BusinessObject_Association).TransactionalTargetAssociationMultiplicityCode).Equals(AssociationMultiplicityCodeEnum.OneToN)
-                    || ((UserObject as BusinessObject_Association).TransactionalTargetAssociationMultiplicityCode).Equals(AssociationMultiplicityCodeEnum.ZeroToN)
-                    || ((UserObject as BusinessObject_Association).FinalizeTargetAssociationMultiplicityCode).Equals(AssociationMultiplicityCodeEnum.OneToN)
-                    || ((UserObject as BusinessObject_Association).FinalizeTargetAssociationMultiplicityCode).Equals(AssociationMultiplicityCodeEnum.ZeroToN)
-                    || ((UserObject as BusinessObject_Association).ConsistencyTargetAssociationMultiplicityCode).Equals(AssociationMultiplicityCodeEnum.OneToN)
-                    || ((UserObject as BusinessObject_Association).ConsistencyTargetAssociationMultiplicityCode).Equals(AssociationMultiplicityCodeEnum.ZeroToN);
+                return ((UserObject as BusinessObject_Association).TransactionalTargetAssociationMultiplicityCode).Equals(AssociationMultiplicityCodeEnum.Value_1_N)
+                    || ((UserObject as BusinessObject_Association).TransactionalTargetAssociationMultiplicityCode).Equals(AssociationMultiplicityCodeEnum.Value_0_N)
+                    || ((UserObject as BusinessObject_Association).FinalizeTargetAssociationMultiplicityCode).Equals(AssociationMultiplicityCodeEnum.Value_1_N)
+                    || ((UserObject as BusinessObject_Association).FinalizeTargetAssociationMultiplicityCode).Equals(AssociationMultiplicityCodeEnum.Value_0_N)
+                    || ((UserObject as BusinessObject_Association).ConsistencyTargetAssociationMultiplicityCode).Equals(AssociationMultiplicityCodeEnum.Value_1_N)
+                    || ((UserObject as BusinessObject_Association).ConsistencyTargetAssociationMultiplicityCode).Equals(AssociationMultiplicityCodeEnum.Value_0_N);
             }
 
             if (UserObject is SelBoNode)
             {
                 return ((UserObject as SelBoNode).Association == null
-                        || ((UserObject as SelBoNode).Association.TransactionalTargetAssociationMultiplicityCode).Equals(AssociationMultiplicityCodeEnum.OneToN)
-                        || ((UserObject as SelBoNode).Association.TransactionalTargetAssociationMultiplicityCode).Equals(AssociationMultiplicityCodeEnum.ZeroToN)
-                        || ((UserObject as SelBoNode).Association.FinalizeTargetAssociationMultiplicityCode).Equals(AssociationMultiplicityCodeEnum.OneToN)
-                        || ((UserObject as SelBoNode).Association.FinalizeTargetAssociationMultiplicityCode).Equals(AssociationMultiplicityCodeEnum.ZeroToN)
-                        || ((UserObject as SelBoNode).Association.ConsistencyTargetAssociationMultiplicityCode).Equals(AssociationMultiplicityCodeEnum.OneToN)
-                        || ((UserObject as SelBoNode).Association.ConsistencyTargetAssociationMultiplicityCode).Equals(AssociationMultiplicityCodeEnum.ZeroToN));
+                        || ((UserObject as SelBoNode).Association.TransactionalTargetAssociationMultiplicityCode).Equals(AssociationMultiplicityCodeEnum.Value_1_N)
+                        || ((UserObject as SelBoNode).Association.TransactionalTargetAssociationMultiplicityCode).Equals(AssociationMultiplicityCodeEnum.Value_0_N)
+                        || ((UserObject as SelBoNode).Association.FinalizeTargetAssociationMultiplicityCode).Equals(AssociationMultiplicityCodeEnum.Value_1_N)
+                        || ((UserObject as SelBoNode).Association.FinalizeTargetAssociationMultiplicityCode).Equals(AssociationMultiplicityCodeEnum.Value_0_N)
+                        || ((UserObject as SelBoNode).Association.ConsistencyTargetAssociationMultiplicityCode).Equals(AssociationMultiplicityCodeEnum.Value_1_N)
+                        || ((UserObject as SelBoNode).Association.ConsistencyTargetAssociationMultiplicityCode).Equals(AssociationMultiplicityCodeEnum.Value_0_N));
             }
             return false;
         } // end hasMultipleCardinality

@@ -52,6 +52,14 @@ namespace SAP.Copernicus.Model
         Association = 16,
         CanonicalBusinessTransactionDocumentReference = 17,
         CDSExtension = 18,
+        UserDefinedComposition = 19,
+        LocalDependentObject = 20,
+        NormalDependentObject = 21,
+        UserDefinedReferenceManyToOne = 22,
+        UserDefinedReferenceOneToMany = 23,
+        Aggregation = 24,
+        CoAggregation = 25,
+        Object = 26,
     }
 
     #endregion // BusinessObjectAssociationCategoryCodeEnum

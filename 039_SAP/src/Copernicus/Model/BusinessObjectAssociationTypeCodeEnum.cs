@@ -42,6 +42,8 @@ namespace SAP.Copernicus.Model
         Aggregation = 9,
         Composition = 10,
         CrossBusinessObjectAlternative = 11,
+        CrossBoAssociation = 12,
+        CrossBoExtensionAssociation = 13,
     }
 
     #endregion // BusinessObjectAssociationTypeCodeEnum

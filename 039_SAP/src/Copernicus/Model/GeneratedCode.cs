@@ -903,5 +903,6 @@ namespace SAP.Copernicus.Model
 		Details = 26,
 		SLG_IDENTIFIER = 27,
 		TXT_IDTIFIER = 28,
+		DeepData = 29,
 	}
 }

@@ -2398,6 +2398,7 @@ namespace SAP.Copernicus.Model.DataType
 		Node = 8,
 		ComponentStructure = 9,
 		PROXYINDIRECTION = 10,
+		Atomic = 11,
 	}
 	
 	/// <summary>

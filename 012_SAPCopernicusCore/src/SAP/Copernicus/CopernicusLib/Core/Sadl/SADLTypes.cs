@@ -81,6 +81,9 @@ namespace SAP.Copernicus.CopernicusLib.Core.Sadl
         public string mdrsName { get; set; }
 
         [XmlAttribute]
+        public string mdrsBinding { get; set; }
+
+        [XmlAttribute]
         public string maxEditMode { get; set; }
     }
 
@@ -95,6 +98,9 @@ namespace SAP.Copernicus.CopernicusLib.Core.Sadl
 
         [XmlAttribute]
         public string mdrsName { get; set; }
+
+        [XmlAttribute]
+        public string mdrsBinding { get; set; }
 
         [XmlAttribute]
         public string type { get; set; }
