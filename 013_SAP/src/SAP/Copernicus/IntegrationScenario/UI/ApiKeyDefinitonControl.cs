@@ -74,6 +74,14 @@ namespace SAP.Copernicus.IntegrationScenario.UI
             this.settingKeys = false;
         }
 
+        /// <summary>
+        /// Removes all keys.
+        /// </summary>
+        public void Clear()
+        {
+            this.dataGridViewApiKeys.Rows.Clear();
+        }
+
         private void raiseChanged(object sender, EventArgs e)
         {
             if (!this.settingKeys && this.ApiKeyDefinitonChangedEvent != null)
