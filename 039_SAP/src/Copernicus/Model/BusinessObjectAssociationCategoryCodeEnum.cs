@@ -39,7 +39,27 @@ namespace SAP.Copernicus.Model
         /// <summary>Navigation</summary>
         [DescriptionResource("SAP.Copernicus.Model.BusinessObjectAssociationCategoryCodeEnum/Navigation.Description", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
         [CodeValue("6")]
-        Navigation = 6
+        Navigation = 6,
+        CrossBusinessObjectComposition = 7,
+        ExtensionCompositeAssociation = 8,
+        ReuseAssociation = 9,
+        ReuseType = 10,
+        Extension = 11,
+        Composite = 12,
+        CompositeDependent = 13,
+        CompositeReversed = 14,
+        CompositionIndepedent = 15,
+        Association = 16,
+        CanonicalBusinessTransactionDocumentReference = 17,
+        CDSExtension = 18,
+        UserDefinedComposition = 19,
+        LocalDependentObject = 20,
+        NormalDependentObject = 21,
+        UserDefinedReferenceManyToOne = 22,
+        UserDefinedReferenceOneToMany = 23,
+        Aggregation = 24,
+        CoAggregation = 25,
+        Object = 26,
     }
 
     #endregion // BusinessObjectAssociationCategoryCodeEnum

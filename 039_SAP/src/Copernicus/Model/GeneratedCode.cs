@@ -901,5 +901,8 @@ namespace SAP.Copernicus.Model
 			, @"SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
 		[CodeValue("26")]
 		Details = 26,
+		SLG_IDENTIFIER = 27,
+		TXT_IDTIFIER = 28,
+		DeepData = 29,
 	}
 }
