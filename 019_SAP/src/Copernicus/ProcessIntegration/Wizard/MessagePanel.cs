@@ -218,7 +218,7 @@ namespace SAP.Copernicus.ProcessIntegration.Wizard
         private string projectNamespace;
 
         private string previousFormattedIDField;
-        private BoSelectionTree.SelBoNode messageStructure;
+        private BOSelectionTree.SelBoNode messageStructure;
 
         // track nodes and elements so that selection and read-only state of unchecked nodes and elements can be remembered
         private System.Collections.Generic.Dictionary<string, System.Collections.Generic.IList<BOSelectionTree.SelBoNode>> nameNodes;

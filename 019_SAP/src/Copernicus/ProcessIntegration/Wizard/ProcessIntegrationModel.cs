@@ -294,7 +294,7 @@ namespace SAP.Copernicus.ProcessIntegration.Wizard {
                 interactionMessageType.Request.list = ListIndicator;
                 interactionMessageType.Request.listSpecified = true;
             }
-            MappingType requestMappingType = new MappingType();
+            Model.MappingType requestMappingType = new Model.MappingType();
             requestMappingType.type = PIConstants.getMappingDesc( PIConstants.ConvertCode( PIConstants.PIMappingType.SADL ) );
             // E.g. name "OrderIntegration1" and message "OrderMsg" give
             // "OrderIntegration1-OrderMsg-In." followed by the mapping type description.
@@ -328,7 +328,7 @@ namespace SAP.Copernicus.ProcessIntegration.Wizard {
 
             // form in store mapping for request 
             if ( ProcessIntegrationUseCase.Equals( PIConstants.PIType.InternalCommunication ) ) {
-                MappingType requestRefMapping = new MappingType();
+                Model.MappingType requestRefMapping = new Model.MappingType();
                 requestRefMapping.type = PIConstants.getMappingDesc( PIConstants.ConvertCode( PIConstants.PIMappingType.SADL ) );
                 requestRefMapping.href = ProcessIntegrationName + '-' + InteractionMessageName + "-Out." + requestRefMapping.type;
                 requestRefMapping.uuid = MessageMappingSADL.uuid;

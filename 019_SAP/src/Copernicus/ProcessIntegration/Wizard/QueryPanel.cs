@@ -125,7 +125,7 @@ namespace SAP.Copernicus.ProcessIntegration.Wizard
         /// Only checks that the imported node name equals the message structure's node name. A
         /// mismatch is recorded, and nothing is selected.
         /// </summary>
-        public NodeType Node
+        public Model.NodeType Node
         {
             set
             {
