@@ -33,5 +33,19 @@ namespace SAP.Copernicus.Core.Util
         {
             Trace.WriteLine(message + (DateTime.Now - begin).TotalMilliseconds + " ms");
         }
+
+        /// <summary>
+        /// True when the ID holds only letters, digits and underscores (an empty ID too; callers
+        /// check the length themselves).
+        /// </summary>
+        public static bool hasIDValidSymbols(string id)
+        {
+            foreach (char c in id)
+            {
+                if (!((c >= 'A' && c <= 'Z') || (c >= 'a' && c <= 'z') || (c >= '0' && c <= '9') || c == '_'))
+                    return false;
+            }
+            return true;
+        }
     }
 }

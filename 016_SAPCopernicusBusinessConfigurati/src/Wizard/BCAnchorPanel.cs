@@ -261,7 +261,7 @@ namespace SAP.Copernicus.BusinessConfiguration.Wizard
 			if( !newOption.Equals( model.HeaderElement.Type)) {
 				//delete all entries if current values
                 if (model.HeaderElement.ParentID == null && model.HeaderElement.Description == null && model.HeaderElement.Constraint == null || 
-                    MessageBox.Show(Resource.MsgChangeInvalidatesEntries, Resource.MsgBYD, MessageBoxButtons.YesNo, MessageBoxIcon.Exclamation) == DialogResult.Yes) { 
+                    MessageBox.Show(Core.Resource.MsgChangeInvalidatesEntries, Core.Resource.MsgBYD, MessageBoxButtons.YesNo, MessageBoxIcon.Exclamation) == DialogResult.Yes) { 
 					this.setRadioButtons( newOption);
 
                     //delete all user entries: Keep currently selected business content
@@ -398,9 +398,9 @@ namespace SAP.Copernicus.BusinessConfiguration.Wizard
 		/// </summary>
 		private void textBoxTecName_TextChanged( object sender, EventArgs e) {
             UpdateHeaderID(textBoxTecName.Text);
-            if (!Util.hasIDValidSymbols(textBoxTecName.Text))
+            if (!Core.Util.Util.hasIDValidSymbols(textBoxTecName.Text))
             {
-                errorProvider1.SetError(textBoxTecName, Resource.MsgInvalidNameChars);
+                errorProvider1.SetError(textBoxTecName, Core.Resource.MsgInvalidNameChars);
             }
             else
             {
