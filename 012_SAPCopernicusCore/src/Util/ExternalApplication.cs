@@ -15,5 +15,13 @@ namespace SAP.Copernicus.Core.Util
         {
             Process.Start(new ProcessStartInfo(filePath.Trim('"')) { UseShellExecute = true });
         }
+
+        /// <summary>
+        /// Opens the address in the browser the system has registered for web addresses.
+        /// </summary>
+        public static void LaunchExternalBrowser(string url)
+        {
+            Process.Start(new ProcessStartInfo(url) { UseShellExecute = true });
+        }
     }
 }
