@@ -27,8 +27,8 @@ namespace SAP.Copernicus.ApprovalStepNS
             // every association offered yields at most one target.
             foreach (BusinessObject_Association assoc in assocShown)
             {
-                if ((assoc.TransactionalTargetAssociationMultiplicityCode == AssociationMultiplicityCodeEnum.One)
-                    || (assoc.TransactionalTargetAssociationMultiplicityCode == AssociationMultiplicityCodeEnum.ConditionalOne))
+                if ((assoc.TransactionalTargetAssociationMultiplicityCode == AssociationMultiplicityCodeEnum.Value_1)
+                    || (assoc.TransactionalTargetAssociationMultiplicityCode == AssociationMultiplicityCodeEnum.Value_0_1))
                 filteredAssocs.Add(assoc);
             }
             return filteredAssocs;

@@ -308,9 +308,29 @@ namespace Microsoft.VisualStudio.Modeling
 		public int IndexOf(T item) => Items.IndexOf(item);
 		public bool Contains(T item) => Items.Contains(item);
 		public void CopyTo(T[] array, int arrayIndex) => Items.CopyTo(array, arrayIndex);
-		public IEnumerator<T> GetEnumerator() => Items.GetEnumerator();
+		public Enumerator GetEnumerator() => new Enumerator(Items);
+		IEnumerator<T> IEnumerable<T>.GetEnumerator() => GetEnumerator();
 		IEnumerator IEnumerable.GetEnumerator() => GetEnumerator();
 		public T[] ToArray() => Items.ToArray();
+
+		/// <summary>Walks a snapshot of the linked elements taken when enumeration starts.</summary>
+		public struct Enumerator : IEnumerator<T>
+		{
+			private readonly List<T> items;
+			private List<T>.Enumerator inner;
+
+			internal Enumerator(List<T> items)
+			{
+				this.items = items;
+				inner = items.GetEnumerator();
+			}
+
+			public T Current => inner.Current;
+			object IEnumerator.Current => Current;
+			public bool MoveNext() => inner.MoveNext();
+			public void Reset() => inner = items.GetEnumerator();
+			public void Dispose() => inner.Dispose();
+		}
 		public T Find(Predicate<T> match) => Items.Find(match);
 		public List<T> FindAll(Predicate<T> match) => Items.FindAll(match);
 		public bool Exists(Predicate<T> match) => Items.Exists(match);

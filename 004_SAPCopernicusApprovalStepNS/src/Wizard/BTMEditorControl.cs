@@ -94,25 +94,25 @@ namespace SAP.Copernicus.ApprovalStepNS.Wizard
 
         private void SetUIText()
         {
-            label1.Text = SAP.Copernicus.ApprovalStepNS.Wizard.Properties.Resources.BTMEditorHeader;
-            label49.Text = SAP.Copernicus.ApprovalStepNS.Wizard.Properties.Resources.BTMEditorHeaderLabelOne;
-            label50.Text = SAP.Copernicus.ApprovalStepNS.Wizard.Properties.Resources.BTMEditorHeaderLabelTwo;
-            group_taskproperties.Text = SAP.Copernicus.ApprovalStepNS.Wizard.Properties.Resources.BTMEditorGroupTaskProperties;
-            label7.Text = SAP.Copernicus.ApprovalStepNS.Wizard.Properties.Resources.BTMEditorApprovalStepName;
-            label9.Text = SAP.Copernicus.ApprovalStepNS.Wizard.Properties.Resources.BTMLblBusinessObject;
-            label10.Text = SAP.Copernicus.ApprovalStepNS.Wizard.Properties.Resources.BTMLblBusinessObjectNameSpace;
-            label11.Text = SAP.Copernicus.ApprovalStepNS.Wizard.Properties.Resources.BTMLblBusinessObjectNode;
-            taskTypesInfo.Text = SAP.Copernicus.ApprovalStepNS.Wizard.Properties.Resources.BTMEditorGroupRelatedTaskTypes;
-            label2.Text = SAP.Copernicus.ApprovalStepNS.Wizard.Properties.Resources.BTMlblRevisionTasks;
-            label3.Text = SAP.Copernicus.ApprovalStepNS.Wizard.Properties.Resources.BTMStepOneLblApprovalNotf;
-            label4.Text = SAP.Copernicus.ApprovalStepNS.Wizard.Properties.Resources.BTMApprovalTask;
+            label1.Text = SAP.Copernicus.ApprovalStepNS.Resources.BTMEditorHeader;
+            label49.Text = SAP.Copernicus.ApprovalStepNS.Resources.BTMEditorHeaderLabelOne;
+            label50.Text = SAP.Copernicus.ApprovalStepNS.Resources.BTMEditorHeaderLabelTwo;
+            group_taskproperties.Text = SAP.Copernicus.ApprovalStepNS.Resources.BTMEditorGroupTaskProperties;
+            label7.Text = SAP.Copernicus.ApprovalStepNS.Resources.BTMEditorApprovalStepName;
+            label9.Text = SAP.Copernicus.ApprovalStepNS.Resources.BTMLblBusinessObject;
+            label10.Text = SAP.Copernicus.ApprovalStepNS.Resources.BTMLblBusinessObjectNameSpace;
+            label11.Text = SAP.Copernicus.ApprovalStepNS.Resources.BTMLblBusinessObjectNode;
+            taskTypesInfo.Text = SAP.Copernicus.ApprovalStepNS.Resources.BTMEditorGroupRelatedTaskTypes;
+            label2.Text = SAP.Copernicus.ApprovalStepNS.Resources.BTMlblRevisionTasks;
+            label3.Text = SAP.Copernicus.ApprovalStepNS.Resources.BTMStepOneLblApprovalNotf;
+            label4.Text = SAP.Copernicus.ApprovalStepNS.Resources.BTMApprovalTask;
 
             // The asterisk marks required tabs; ValidateValues removes it again when it uses the
             // caption as a label.
-            tbApprovalTask.Text = SAP.Copernicus.ApprovalStepNS.Wizard.Properties.Resources.BTMApprovalTask + " *";
-            tbApprovalNotification.Text = SAP.Copernicus.ApprovalStepNS.Wizard.Properties.Resources.BTMStepFiveLblApprovalNotification + " *";
-            tbRejectionNotifications.Text = SAP.Copernicus.ApprovalStepNS.Wizard.Properties.Resources.BTMStepFiveLblRejectionNotification + " *";
-            tbRevisionTask.Text = SAP.Copernicus.ApprovalStepNS.Wizard.Properties.Resources.BTMlblRevisionTasks + " *";
+            tbApprovalTask.Text = SAP.Copernicus.ApprovalStepNS.Resources.BTMApprovalTask + " *";
+            tbApprovalNotification.Text = SAP.Copernicus.ApprovalStepNS.Resources.BTMStepFiveLblApprovalNotification + " *";
+            tbRejectionNotifications.Text = SAP.Copernicus.ApprovalStepNS.Resources.BTMStepFiveLblRejectionNotification + " *";
+            tbRevisionTask.Text = SAP.Copernicus.ApprovalStepNS.Resources.BTMlblRevisionTasks + " *";
 
         }
 
@@ -968,42 +968,42 @@ namespace SAP.Copernicus.ApprovalStepNS.Wizard
         {
             // AutoPopDelay is in milliseconds: 20 seconds after a click, 5 seconds on hover.
             toolTip1.AutoPopDelay = 20000;
-            toolTip1.SetToolTip(this.lblTooltipApprTask, SAP.Copernicus.ApprovalStepNS.Wizard.Properties.Resources.BTMTooltipApprovalTask);
+            toolTip1.SetToolTip(this.lblTooltipApprTask, SAP.Copernicus.ApprovalStepNS.Resources.BTMTooltipApprovalTask);
            
         }
 
         private void lblTooltipApprTask_MouseHover(object sender, EventArgs e)
         {
             toolTip1.AutoPopDelay = 5000;
-            toolTip1.SetToolTip(this.lblTooltipApprTask, SAP.Copernicus.ApprovalStepNS.Wizard.Properties.Resources.BTMTooltipApprovalTask);
+            toolTip1.SetToolTip(this.lblTooltipApprTask, SAP.Copernicus.ApprovalStepNS.Resources.BTMTooltipApprovalTask);
            
         }
 
         private void lblTootltipApprRejNotif_Click(object sender, EventArgs e)
         {
             toolTip1.AutoPopDelay = 20000;
-            toolTip1.SetToolTip(this.lblTootltipApprRejNotif, SAP.Copernicus.ApprovalStepNS.Wizard.Properties.Resources.BTMTooltipApprovalRejectionNotif);
+            toolTip1.SetToolTip(this.lblTootltipApprRejNotif, SAP.Copernicus.ApprovalStepNS.Resources.BTMTooltipApprovalRejectionNotif);
             
         }
 
         private void lblTootltipApprRejNotif_MouseHover(object sender, EventArgs e)
         {
             toolTip1.AutoPopDelay = 5000;
-            toolTip1.SetToolTip(this.lblTootltipApprRejNotif, SAP.Copernicus.ApprovalStepNS.Wizard.Properties.Resources.BTMTooltipApprovalRejectionNotif);
+            toolTip1.SetToolTip(this.lblTootltipApprRejNotif, SAP.Copernicus.ApprovalStepNS.Resources.BTMTooltipApprovalRejectionNotif);
            
         }
 
         private void lblTooltipRevTask_Click(object sender, EventArgs e)
         {
             toolTip1.AutoPopDelay = 20000;
-            toolTip1.SetToolTip(this.lblTooltipRevTask, SAP.Copernicus.ApprovalStepNS.Wizard.Properties.Resources.BTMTooltipRevisionNotif);
+            toolTip1.SetToolTip(this.lblTooltipRevTask, SAP.Copernicus.ApprovalStepNS.Resources.BTMTooltipRevisionNotif);
             
         }
 
         private void lblTooltipRevTask_MouseHover(object sender, EventArgs e)
         {
             toolTip1.AutoPopDelay = 5000;
-            toolTip1.SetToolTip(this.lblTooltipRevTask, SAP.Copernicus.ApprovalStepNS.Wizard.Properties.Resources.BTMTooltipRevisionNotif);
+            toolTip1.SetToolTip(this.lblTooltipRevTask, SAP.Copernicus.ApprovalStepNS.Resources.BTMTooltipRevisionNotif);
             
         }
 

@@ -6,9 +6,7 @@ using SAP.Copernicus.Model;
 using SAP.Copernicus.Model.BusinessObject;
 using System.Drawing;
 
-using SAP.Copernicus.ApprovalStepNS.Resources;
 using SAP.Copernicus.ApprovalStepNS.ApprovalTaskAPI;
-using ApproverResolution = SAP.Copernicus.ApprovalStepNS.BOBuilder.BOBuilderResolutionsAndParameters.ApproverResolution;
 using SAP.Copernicus.ApprovalStepNS.Wizard;
 
 
@@ -74,7 +72,7 @@ namespace SAP.Copernicus.ApprovalStepNS.Wizard {
 			// MaximumSize from InitializeComponent still caps the window at 700x550.
 			this.ClientSize = new System.Drawing.Size(250, 250);
 			// Overrides the "BTMWizard" name given in InitializeComponent with the resource title.
-			this.Name = SAP.Copernicus.ApprovalStepNS.Wizard.Resources.BTMWizardTitle;
+			this.Name = SAP.Copernicus.ApprovalStepNS.Resources.BTMWizardTitle;
 
 			// Pages
 			page1 = new BTMWizardPage1(this);

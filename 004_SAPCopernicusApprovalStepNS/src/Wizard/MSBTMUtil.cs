@@ -57,7 +57,7 @@ namespace SAP.Copernicus.ApprovalStepNS.Wizard
 
                 SerializationResult serializationResult = new SerializationResult();
 
-                resultBO = MetamodelSerializationHelper.Instance.LoadModelFromUrl<BusinessObject>(serializationResult, urlstore, referenceBOProxyName);
+                resultBO = MetamodelSerializationHelper.Instance.LoadModelFromUrl<BusinessObject>(serializationResult, urlstore, referenceBOProxyName, null, null);
 
                 t.Commit();
 

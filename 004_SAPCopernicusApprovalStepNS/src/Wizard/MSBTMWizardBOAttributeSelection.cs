@@ -349,8 +349,8 @@ namespace SAP.Copernicus.ApprovalStepNS.Wizard
                             // is set.
                             if (association != null
                                 && (association.TargetBusinessObject != this.bo 
-                                    || (!this.allowToNAssociations && (association.ConsistencyTargetAssociationMultiplicityCode == AssociationMultiplicityCodeEnum.One_n 
-                                        || association.ConsistencyTargetAssociationMultiplicityCode == AssociationMultiplicityCodeEnum.Zero_n))))
+                                    || (!this.allowToNAssociations && (association.ConsistencyTargetAssociationMultiplicityCode == AssociationMultiplicityCodeEnum.Value_1_N 
+                                        || association.ConsistencyTargetAssociationMultiplicityCode == AssociationMultiplicityCodeEnum.Value_0_N))))
                             {
                                 continue;
                             }
@@ -432,10 +432,10 @@ namespace SAP.Copernicus.ApprovalStepNS.Wizard
         private int getImageIndex(BusinessObject_Association node)
         {
             int iconIndex = -1;
-            if (node.TypeCode.Equals(SAP.Copernicus.Model.AssociationTypeCodeEnum.CrossBoComposition))
+            if (node.TypeCode.Equals(SAP.Copernicus.Model.BusinessObjectAssociationTypeCodeEnum.Composition))
             {
-                if (node.TransactionalTargetAssociationMultiplicityCode.Equals(AssociationMultiplicityCodeEnum.One) ||
-                    node.TransactionalTargetAssociationMultiplicityCode.Equals(AssociationMultiplicityCodeEnum.One_n))
+                if (node.TransactionalTargetAssociationMultiplicityCode.Equals(AssociationMultiplicityCodeEnum.Value_1) ||
+                    node.TransactionalTargetAssociationMultiplicityCode.Equals(AssociationMultiplicityCodeEnum.Value_1_N))
                 {
                     iconIndex = 2;
                 }
@@ -444,8 +444,8 @@ namespace SAP.Copernicus.ApprovalStepNS.Wizard
                     iconIndex = 3;
                 }
             }
-            else if (node.TransactionalTargetAssociationMultiplicityCode.Equals(AssociationMultiplicityCodeEnum.One) ||
-                     node.TransactionalTargetAssociationMultiplicityCode.Equals(AssociationMultiplicityCodeEnum.One_n))
+            else if (node.TransactionalTargetAssociationMultiplicityCode.Equals(AssociationMultiplicityCodeEnum.Value_1) ||
+                     node.TransactionalTargetAssociationMultiplicityCode.Equals(AssociationMultiplicityCodeEnum.Value_1_N))
             {
                 iconIndex = 11;  //Single Node
             }
@@ -685,7 +685,7 @@ namespace SAP.Copernicus.ApprovalStepNS.Wizard
                         {
                             if (bindingParam.name == paramID)
                             {
-                                string message = SAP.Copernicus.ApprovalStepNS.Wizard.Resources.BTMParamNotUnique;
+                                string message = SAP.Copernicus.ApprovalStepNS.Resources.BTMParamNotUnique;
                                 // "&1" in the resource text is replaced by the rejected ID.
                                 message = message.Replace("&1", paramID);
                                 MessageBox.Show(message, Resources.MsgStudio, MessageBoxButtons.OK, MessageBoxIcon.Hand);
