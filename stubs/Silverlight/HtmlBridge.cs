@@ -35,3 +35,22 @@ namespace System.Windows.Browser
         }
     }
 }
+
+namespace System.Windows.Browser
+{
+    /// <summary>
+    /// URL encoding of the HTML bridge, done by the framework's WebUtility.
+    /// </summary>
+    public static class HttpUtility
+    {
+        public static string UrlEncode(string url)
+        {
+            return System.Net.WebUtility.UrlEncode(url);
+        }
+
+        public static string UrlDecode(string url)
+        {
+            return System.Net.WebUtility.UrlDecode(url);
+        }
+    }
+}

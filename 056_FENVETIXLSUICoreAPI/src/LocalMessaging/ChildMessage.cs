@@ -44,16 +44,16 @@ namespace FENVETIX.LS.UI.Core.API.LocalMessaging
             // Matching is exact and case-sensitive against the enum names. For example, "ERROR"
             // gives ERROR, while "Error" or "" gives UNDEFINED. A null severity throws here,
             // because Equals is called on it.
-            if (severity.Equals(MessageSeverity.ERROR.ToString()))
-                msgSeverity = MessageSeverity.ERROR;
-            else if (severity.Equals(MessageSeverity.WARNING.ToString()))
-                msgSeverity = MessageSeverity.WARNING;
-            else if (severity.Equals(MessageSeverity.SUCCESS.ToString()))
-                msgSeverity = MessageSeverity.SUCCESS;
-            else if (severity.Equals(MessageSeverity.INFORMATION.ToString()))
-                msgSeverity = MessageSeverity.INFORMATION;
+            if (severity.Equals(MessageSeverity.Error.ToString()))
+                msgSeverity = MessageSeverity.Error;
+            else if (severity.Equals(MessageSeverity.Warning.ToString()))
+                msgSeverity = MessageSeverity.Warning;
+            else if (severity.Equals(MessageSeverity.Success.ToString()))
+                msgSeverity = MessageSeverity.Success;
+            else if (severity.Equals(MessageSeverity.Info.ToString()))
+                msgSeverity = MessageSeverity.Info;
             else
-                msgSeverity = MessageSeverity.UNDEFINED;
+                msgSeverity = MessageSeverity.Other;
         }
     }
 }

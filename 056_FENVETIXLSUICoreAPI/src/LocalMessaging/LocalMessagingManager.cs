@@ -9,6 +9,7 @@ using System.Windows.Input;
 using System.Windows.Media.Animation;
 using System.Windows.Messaging;
 using FENVETIX.LS.UI.Base.Exceptions;
+using FENVETIX.LS.UI.Core.API.Resources;
 using FENVETIX.LS.UI.SDK.Common.Controller;
 using FENVETIX.LS.UI.Base;
 using FENVETIX.LS.UI.Core.API.Log;
