@@ -1,0 +1,73 @@
+using System;
+using System.IO;
+using System.Text;
+using System.Threading;
+using FENVETIX.LS.UI.Base;
+using FENVETIX.LS.UI.Core.API.Connectivity;
+using FENVETIX.LS.UI.Core.API.Mashup;
+using Xunit;
+
+namespace Copernicus.Tests
+{
+    public class UICoreApiTests
+    {
+        private const string Config =
+            "category.news.id=news\n" +
+            "category.news.text=News\n" +
+            "mashup.0.text=Weather\n" +
+            "mashup.0.category=news\n" +
+            "mashup.0.component=/mashups/weather.uicomponent\n" +
+            "mashup.0.inport.0.name=City\n" +
+            "mashup.0.inport.0.porttype.package=/ports/geo\n" +
+            "mashup.0.inport.0.porttype.reference=Location\n" +
+            "mashup.0.inport.0.mandatory=true\n" +
+            "mashup.1.text=Headlines\n" +
+            "mashup.1.category=news\n" +
+            "mashup.1.component=/mashups/headlines.uicomponent\n";
+
+        private class RepositoryConnector : IResourceConnector
+        {
+            public string Requested;
+
+            public void LoadResource(string resourceId, ResourceHandler handler, ExceptionHandler exHandler, RepositoryResourceType type)
+            {
+                Requested = resourceId;
+                handler(new MemoryStream(Encoding.UTF8.GetBytes(Config)), new Stream[0]);
+            }
+
+            public string CreateRepositoryResourceUri(string resourceId)
+            {
+                return resourceId;
+            }
+
+            public string ComponentPath
+            {
+                get { return ""; }
+            }
+        }
+
+        [Fact]
+        public void MashupProviderReadsTheCatalogFromTheRepository()
+        {
+            var connector = new RepositoryConnector();
+            ResourceConnectorFacade.Initialize(connector);
+            var done = new ManualResetEvent(false);
+            var query = new MashupQuery(null, MashupQuery.MashupQueryType.ForEmbedding, () => done.Set());
+
+            new SimpleMashupProvider().ExecuteQuery(query);
+
+            Assert.True(done.WaitOne(TimeSpan.FromSeconds(10)));
+            Assert.Equal(SimpleMashupProvider.CONFIGURATION_RESOURCE_NAME, connector.Requested);
+            Assert.Equal(2, query.ResultCount);
+            MashupInfo weather = query.GetResult(0);
+            Assert.Equal("Weather", weather.Text);
+            Assert.Equal("News", weather.Category.Text);
+            Assert.Equal("/mashups/weather.uicomponent", weather.ComponentReference);
+            Assert.Equal("Location", Assert.Single(weather.InPortInfos).PortTypeReference);
+            Assert.True(weather.InPortInfos[0].IsMandatory);
+            Assert.Empty(weather.OutPortInfos);
+            Assert.Equal(1, query.CategoryResultCount);
+            Assert.Equal(new[] { "Headlines", "Weather" }, query.GetResultCategory(0).MashupInfos.ConvertAll(m => m.Text).ToArray());
+        }
+    }
+}
