@@ -35,6 +35,10 @@ namespace FENVETIX.LS.UIDesigner.BOConnector
         SelectAssociation,
         SourceTree,
         UICormField,
+        AssociationSelection,
+        BindingBO,
+        Default,
+        SelectMode,
     }
 
     public enum BOCodelistType
@@ -42,6 +46,7 @@ namespace FENVETIX.LS.UIDesigner.BOConnector
         staticCodelist,
         dynamicCodelist,
         EsrEnum,
+        Type,
     }
 
     public enum BOAssocationType
@@ -55,7 +60,11 @@ namespace FENVETIX.LS.UIDesigner.BOConnector
     public enum BODataSource
     {
         BO,
-        BC
+        BC,
+        BODataModel,
+        CrossServices,
+        ESI,
+        ESR,
     }
 
     public enum BOAssociationCardinality

@@ -738,5 +738,578 @@ namespace FENVETIX.LS.UIDesigner.Model
         }
 
         #endregion
+    
+
+        #region Members the model's callers use
+
+        /// <summary>
+        /// Asks the backend whether the anchor file may be changed; returns its answer as given
+        /// (an empty or null answer means not modifiable).
+        /// </summary>
+        public static string IsAnchorModifiable(string anchorXRepPath, string releaseInfo)
+        {
+            return FieldExtensibilityProxy.Instance.IsAnchorModifiable(anchorXRepPath, releaseInfo);
+        }
+
+        /// <summary>
+        /// The text dependent property an editor handed back: null when it was left undefined.
+        /// </summary>
+        public static FENVETIX.LS.UIDesigner.Model.Entities.TextDependentProperty EvaluateTextDependentProperty(FENVETIX.LS.UIDesigner.Model.Entities.TextDependentProperty property)
+        {
+            if (property == null || property.IsUndefined)
+            {
+                return null;
+            }
+            return property;
+        }
+
+        /// <summary>
+        /// The release the model object's floorplan is developed in.
+        /// </summary>
+        public static string getCurrentReleaseVerison(IModelObject model)
+        {
+            IFloorplan floorplan = GetFloorplanObject(model);
+            return ModelLayer.ObjectManager.GetCurrentReleaseVersion(floorplan == null ? null : floorplan.DevClass);
+        }
+
+        /// <summary>
+        /// Points the target files of the floorplan's anchors at the floorplan's repository id.
+        /// </summary>
+        public static void UpdateTargetFileOfAnchors(IFloorplan floorplan)
+        {
+            if (floorplan == null || string.IsNullOrEmpty(floorplan.UniqueId))
+            {
+                return;
+            }
+            foreach (FlexBaseAnchor anchor in GetStableAnchors(floorplan))
+            {
+                if (anchor.TargetFiles == null)
+                {
+                    anchor.TargetFiles = new List<FlexTargetFile>();
+                }
+                if (anchor.TargetFiles.Count == 0)
+                {
+                    FlexTargetFile targetFile = new FlexTargetFile(anchor);
+                    targetFile.XRepPath = floorplan.UniqueId;
+                    anchor.TargetFiles.Add(targetFile);
+                }
+                foreach (FlexTargetFile targetFile in anchor.TargetFiles)
+                {
+                    if (targetFile.XRepPath != floorplan.UniqueId)
+                    {
+                        targetFile.XRepPath = floorplan.UniqueId;
+                    }
+                }
+            }
+        }
+
+        /// <summary>
+        /// Sets up the anchors of a floorplan saved for the first time: target files and release.
+        /// </summary>
+        public static void UpdateAnchorConfiguration(IFloorplan floorplan)
+        {
+            UpdateTargetFileOfAnchors(floorplan);
+            if (floorplan == null)
+            {
+                return;
+            }
+            foreach (FlexBaseAnchor anchor in GetStableAnchors(floorplan))
+            {
+                if (string.IsNullOrEmpty(anchor.ReleaseInfo))
+                {
+                    anchor.ReleaseInfo = ModelLayer.ObjectManager.GetCurrentReleaseVersion(floorplan.DevClass);
+                }
+            }
+        }
+
+        /// <summary>
+        /// The data list a preview pane shows: the list bound by the enclosing list container.
+        /// </summary>
+        public static IDataStructure GetDataList(IModelObject model)
+        {
+            IModelObject current = model == null ? null : model.Parent;
+            while (current != null)
+            {
+                IDataFieldListContainer listContainer = current as IDataFieldListContainer;
+                if (listContainer != null && listContainer.BoundList != null)
+                {
+                    return listContainer.BoundList;
+                }
+                current = current.Parent;
+            }
+            return null;
+        }
+
+        /// <summary>
+        /// The object based navigation of the model's floorplan that has the given name.
+        /// </summary>
+        public static IOBN GetOBN(IModelObject model, string obnName)
+        {
+            IFloorplan floorplan = GetFloorplanObject(model);
+            if (floorplan == null || floorplan.ControllerNavigation == null || floorplan.ControllerNavigation.OBN == null)
+            {
+                return null;
+            }
+            return floorplan.ControllerNavigation.OBN.Find(delegate(IOBN obn) { return obn != null && obn.Name == obnName; });
+        }
+
+        /// <summary>
+        /// Shows every control of a compound field as static text.
+        /// </summary>
+        public static void SetCompoundFieldToReadOnlyControls(CompoundField compoundField)
+        {
+            if (compoundField == null || compoundField.Items == null)
+            {
+                return;
+            }
+            foreach (AbstractControl control in new List<AbstractControl>(compoundField.Items))
+            {
+                control.DisplayType = DisplayType.StaticText;
+            }
+        }
+
+        /// <summary>
+        /// The display type a control stands for (the control's class name).
+        /// </summary>
+        public static DisplayType GetDisplayType(AbstractControl control)
+        {
+            DisplayType displayType;
+            if (control != null && Enum.TryParse(control.GetType().Name, out displayType))
+            {
+                return displayType;
+            }
+            return default(DisplayType);
+        }
+
+        // A BO browser path: node segments joined by "-.", an action or query by "->", elements
+        // and attributes by "-~" (Root-.Assoc->Query-~Parameter-~content).
+        private const string ElementSeparator = "-~";
+        private const string OperationSeparator = "->";
+        private const string NodeSeparator = "-.";
+
+        /// <summary>
+        /// The path of the query (or action) an element path runs through.
+        /// </summary>
+        public static string GetQueryPath(string elementPath)
+        {
+            if (string.IsNullOrEmpty(elementPath))
+            {
+                return elementPath;
+            }
+            int operation = elementPath.LastIndexOf(OperationSeparator, StringComparison.Ordinal);
+            int element = elementPath.IndexOf(ElementSeparator, operation < 0 ? 0 : operation, StringComparison.Ordinal);
+            return element < 0 ? elementPath : elementPath.Substring(0, element);
+        }
+
+        /// <summary>
+        /// The path of the action an action parameter path runs through.
+        /// </summary>
+        public static string GetActionPath(string elementPath)
+        {
+            return GetQueryPath(elementPath);
+        }
+
+        /// <summary>
+        /// The name of the query or action parameter an element path ends in (its first element
+        /// after the query or action).
+        /// </summary>
+        public static string GetQueryParameterName(string elementPath)
+        {
+            if (string.IsNullOrEmpty(elementPath))
+            {
+                return elementPath;
+            }
+            string queryPath = GetQueryPath(elementPath);
+            string rest = elementPath.Substring(queryPath.Length);
+            if (rest.StartsWith(ElementSeparator, StringComparison.Ordinal))
+            {
+                rest = rest.Substring(ElementSeparator.Length);
+            }
+            int next = rest.IndexOf(ElementSeparator, StringComparison.Ordinal);
+            return next < 0 ? rest : rest.Substring(0, next);
+        }
+
+        /// <summary>
+        /// The BO node a backend binding path lies in (its last node segment).
+        /// </summary>
+        public static string GetBONodeName(string bindingPath)
+        {
+            if (string.IsNullOrEmpty(bindingPath))
+            {
+                return bindingPath;
+            }
+            int element = bindingPath.IndexOf(ElementSeparator, StringComparison.Ordinal);
+            string nodePath = element < 0 ? bindingPath : bindingPath.Substring(0, element);
+            int node = nodePath.LastIndexOf(NodeSeparator, StringComparison.Ordinal);
+            return node < 0 ? nodePath : nodePath.Substring(node + NodeSeparator.Length);
+        }
+
+        /// <summary>
+        /// The attribute a backend binding path ends in (its last element segment).
+        /// </summary>
+        public static string GetAttributeNameFromBindingPath(string bindingPath)
+        {
+            if (string.IsNullOrEmpty(bindingPath))
+            {
+                return bindingPath;
+            }
+            int element = bindingPath.LastIndexOf(ElementSeparator, StringComparison.Ordinal);
+            return element < 0 ? bindingPath : bindingPath.Substring(element + ElementSeparator.Length);
+        }
+
+        /// <summary>
+        /// The field extension namespace of a BO element (null for other elements).
+        /// </summary>
+        public static string GetExtensionNamespace(FENVETIX.LS.UIDesigner.BOConnector.NamedElement element)
+        {
+            FENVETIX.LS.UIDesigner.BOConnector.BOElement boElement = element as FENVETIX.LS.UIDesigner.BOConnector.BOElement;
+            return boElement == null ? null : boElement.FieldExtensionNamespace;
+        }
+
+        /// <summary>
+        /// The extension namespace of a structure's binding, taken from its children's bindings.
+        /// </summary>
+        public static string GetParentExtensionNamespace(IDataFieldBinding binding)
+        {
+            IDataStructure structure = binding == null ? null : binding.Parent as IDataStructure;
+            if (structure != null && structure.DataFields != null)
+            {
+                foreach (IBaseDataElementType child in structure.DataFields)
+                {
+                    if (child.Binding != null && !string.IsNullOrEmpty(child.Binding.FieldESRNamespace))
+                    {
+                        return child.Binding.FieldESRNamespace;
+                    }
+                }
+            }
+            return binding == null ? null : binding.FieldESRNamespace;
+        }
+
+        /// <summary>
+        /// The element of the data model at the full path of the given field (the field itself
+        /// when the model has none there).
+        /// </summary>
+        public static IBaseDataElementType TryGettingDataBinding(IDataModel dataModel, IBaseDataElementType field)
+        {
+            if (dataModel == null || field == null)
+            {
+                return field;
+            }
+            IBaseDataElementType found = dataModel.GetDataFieldByFullPath(field.FullPath);
+            return found ?? field;
+        }
+
+        /// <summary>
+        /// Tells whether the model's field may still be changed: a field created in an earlier
+        /// release than the one developed in is released and stays as it is.
+        /// </summary>
+        public static bool IsChangeAllowed(IModelObject model, string fieldName, bool showMessage, bool checkChildren)
+        {
+            if (model == null)
+            {
+                return true;
+            }
+            string createdIn = model.GetPropertyBagPropertyValue("CREATION_RELEASED_VERSION");
+            if (string.IsNullOrEmpty(createdIn))
+            {
+                return true;
+            }
+            string current = getCurrentReleaseVerison(model);
+            return string.IsNullOrEmpty(current) || createdIn == current;
+        }
+
+        /// <summary>
+        /// Tells whether a name is already the id of another model object of the floorplan.
+        /// </summary>
+        public static bool IsNameSNodeId<T>(IModelObject parent, IEnumerable<T> existingObjects, string name, object itemToIgnore)
+        {
+            IFloorplan floorplan = GetFloorplanObject(parent);
+            if (floorplan == null || string.IsNullOrEmpty(name))
+            {
+                return false;
+            }
+            Dictionary<string, IModelObject> idToModel = floorplan.GetIdToModelDictionary();
+            IModelObject model;
+            return idToModel != null && idToModel.TryGetValue(name, out model) && !ReferenceEquals(model, itemToIgnore);
+        }
+
+        /// <summary>
+        /// Gives every entity under the wrapped entity an id, and a new one where an id repeats.
+        /// </summary>
+        public static void CheckForModelEntityIds(ModelEntity entity, ModelEntity parent, List<string> ids)
+        {
+            if (entity == null)
+            {
+                return;
+            }
+            if (string.IsNullOrEmpty(entity.id) || ids.Contains(entity.id))
+            {
+                entity.id = GetId();
+            }
+            ids.Add(entity.id);
+            foreach (PropertyInfo property in entity.GetType().GetProperties(BindingFlags.Public | BindingFlags.Instance))
+            {
+                if (property.GetIndexParameters().Length > 0 || !property.CanRead)
+                {
+                    continue;
+                }
+                if (typeof(ModelEntity).IsAssignableFrom(property.PropertyType))
+                {
+                    CheckForModelEntityIds(property.GetValue(entity, null) as ModelEntity, entity, ids);
+                }
+                else if (typeof(IEnumerable).IsAssignableFrom(property.PropertyType) && property.PropertyType != typeof(string))
+                {
+                    IEnumerable children = property.GetValue(entity, null) as IEnumerable;
+                    if (children != null)
+                    {
+                        foreach (object child in children)
+                        {
+                            CheckForModelEntityIds(child as ModelEntity, entity, ids);
+                        }
+                    }
+                }
+            }
+        }
+
+        /// <summary>
+        /// Binds a file upload that takes several files to a list: the structure it is bound to
+        /// is replaced by a list of the same fields in the structure's parent.
+        /// </summary>
+        public static void convertStructureToListForMultiFileUpload(IFloorplan floorplan, AbstractControl control)
+        {
+            IDataStructure structure = control == null ? null : control.BoundField as IDataStructure;
+            if (structure == null || structure is IDataFieldList)
+            {
+                return;
+            }
+            IDataStructure parentStructure = structure.Parent as IDataStructure;
+            if (parentStructure == null)
+            {
+                return;
+            }
+            IDataFieldList list = parentStructure.CreateDataFieldList(structure.Name + "List");
+            foreach (IBaseDataElementType field in new List<IBaseDataElementType>(structure.DataFields))
+            {
+                list.MoveInDataField(field);
+            }
+            AbstractControl.CreateDataAssociation(control, list);
+        }
+
+        /// <summary>
+        /// How a data field is transformed: by the query, action or backend field it is bound to;
+        /// gives the binding's namespace, BO and the parent's binding expression.
+        /// </summary>
+        public static FENVETIX.LS.UIDesigner.Model.Oberon.Controller.TransformationType GetTransformationTypeBasedOnDataField(IBaseDataElementType field, out string fieldNamespace, out string fieldBO, out string parentBinding, out bool isQuery)
+        {
+            fieldNamespace = null;
+            fieldBO = null;
+            parentBinding = null;
+            isQuery = false;
+            if (field == null)
+            {
+                return FENVETIX.LS.UIDesigner.Model.Oberon.Controller.TransformationType.FieldTransformation;
+            }
+            if (field.IsQueryBinding)
+            {
+                isQuery = true;
+                return FENVETIX.LS.UIDesigner.Model.Oberon.Controller.TransformationType.QueryParameterTransformation;
+            }
+            if (field.IsActionBinding)
+            {
+                return FENVETIX.LS.UIDesigner.Model.Oberon.Controller.TransformationType.ActionParamterTransformation;
+            }
+            if (field.IsBound)
+            {
+                fieldNamespace = field.BindingNameSpace;
+                fieldBO = field.BindingObject;
+                IBaseDataElementType parentElement = field.Parent as IBaseDataElementType;
+                parentBinding = parentElement == null ? null : parentElement.BindingExpression;
+                return FENVETIX.LS.UIDesigner.Model.Oberon.Controller.TransformationType.BackendFieldTransformation;
+            }
+            return FENVETIX.LS.UIDesigner.Model.Oberon.Controller.TransformationType.FieldTransformation;
+        }
+
+        /// <summary>
+        /// The ids of the model objects (and the attribute naming the reference) whose attributes
+        /// in the floorplan's XML have the given value; one row per reference.
+        /// </summary>
+        public static string[,] GetConsumerModelIdsForAttributeValue(XDocument document, string value)
+        {
+            List<KeyValuePair<string, string>> references = new List<KeyValuePair<string, string>>();
+            if (document != null && document.Root != null && !string.IsNullOrEmpty(value))
+            {
+                foreach (XElement element in document.Root.DescendantsAndSelf())
+                {
+                    foreach (XAttribute attribute in element.Attributes())
+                    {
+                        if (attribute.Value == value && attribute.Name.LocalName != "id")
+                        {
+                            string id = GetOwnerId(element);
+                            if (id != null)
+                            {
+                                references.Add(new KeyValuePair<string, string>(id, attribute.Name.LocalName));
+                            }
+                        }
+                    }
+                }
+            }
+            string[,] result = new string[references.Count, 2];
+            for (int i = 0; i < references.Count; i++)
+            {
+                result[i, 0] = references[i].Key;
+                result[i, 1] = references[i].Value;
+            }
+            return result;
+        }
+
+        /// <summary>
+        /// The ids of the model objects whose script text in the floorplan's XML names the text.
+        /// </summary>
+        public static string[] GetScriptConsumerModelIds(XDocument document, string text)
+        {
+            return GetTextConsumerIds(document, text, null);
+        }
+
+        /// <summary>
+        /// The ids of the model objects whose script text names the field by its full path.
+        /// </summary>
+        public static string[] GetScriptConsumerModelIdsForScripts(XDocument document, string fullPath, string name)
+        {
+            return GetTextConsumerIds(document, fullPath, "Script");
+        }
+
+        /// <summary>
+        /// The ids of the event handlers whose operations name the field by its full path.
+        /// </summary>
+        public static string[] GetScriptConsumerModelIdsForEventHandlers(XDocument document, string fullPath, string name)
+        {
+            List<string> ids = new List<string>();
+            if (document != null && document.Root != null && !string.IsNullOrEmpty(fullPath))
+            {
+                foreach (XElement handler in document.Root.DescendantsAndSelf().Where(e => e.Name.LocalName.Contains("EventHandler")))
+                {
+                    bool uses = handler.DescendantsAndSelf().Any(e => e.Attributes().Any(a => a.Value == fullPath)
+                        || e.Nodes().OfType<XText>().Any(t => t.Value.Contains(fullPath)));
+                    string id = GetOwnerId(handler);
+                    if (uses && id != null && !ids.Contains(id))
+                    {
+                        ids.Add(id);
+                    }
+                }
+            }
+            return ids.ToArray();
+        }
+
+        private static string[] GetTextConsumerIds(XDocument document, string text, string elementNamePart)
+        {
+            List<string> ids = new List<string>();
+            if (document != null && document.Root != null && !string.IsNullOrEmpty(text))
+            {
+                foreach (XText node in document.Root.DescendantNodes().OfType<XText>())
+                {
+                    if (node.Parent == null || !node.Value.Contains(text))
+                    {
+                        continue;
+                    }
+                    if (elementNamePart != null && !node.Parent.AncestorsAndSelf().Any(e => e.Name.LocalName.Contains(elementNamePart)))
+                    {
+                        continue;
+                    }
+                    string id = GetOwnerId(node.Parent);
+                    if (id != null && !ids.Contains(id))
+                    {
+                        ids.Add(id);
+                    }
+                }
+            }
+            return ids.ToArray();
+        }
+
+        /// <summary>
+        /// Adds the elements under the structure that the detail area control accepts; with
+        /// includeFields the data fields are offered too, else only structures and lists.
+        /// </summary>
+        public static void RetrieveEntitiesFromDataModel(IDataStructure structure, ICollection<IBaseDataElementType> collection, bool includeFields, ICipDetailAreaControl control)
+        {
+            if (structure == null || structure.DataFields == null || collection == null)
+            {
+                return;
+            }
+            foreach (IBaseDataElementType element in structure.DataFields)
+            {
+                IDataStructure childStructure = element as IDataStructure;
+                if ((includeFields || childStructure != null) && !collection.Contains(element)
+                    && (control == null || control.CheckDataElementValid(element)))
+                {
+                    collection.Add(element);
+                }
+                if (childStructure != null)
+                {
+                    RetrieveEntitiesFromDataModel(childStructure, collection, includeFields, control);
+                }
+            }
+        }
+
+        /// <summary>
+        /// The BO association the selected element of the BO browser lies under (itself or the
+        /// nearest one above it).
+        /// </summary>
+        public static FENVETIX.LS.UIDesigner.BOConnector.BOAssociation GetAssociationNodeOfSelectedElement(FENVETIX.LS.UIDesigner.BOConnector.NamedElement element)
+        {
+            FENVETIX.LS.UIDesigner.BOConnector.NamedElement current = element;
+            while (current != null)
+            {
+                FENVETIX.LS.UIDesigner.BOConnector.BOAssociation association = current as FENVETIX.LS.UIDesigner.BOConnector.BOAssociation;
+                if (association != null)
+                {
+                    return association;
+                }
+                current = current.Parent;
+            }
+            return null;
+        }
+
+        /// <summary>
+        /// The path separator that comes before a structure in a backend path: a list or an
+        /// association field stands for a node ("-."), any other structure for an element ("-~").
+        /// </summary>
+        public static string GetSeperatorForDataStructure(IBaseDataElementType structure)
+        {
+            if (structure is IDataFieldList || (structure != null && structure.IsAssociationField))
+            {
+                return NodeSeparator;
+            }
+            return ElementSeparator;
+        }
+
+        /// <summary>
+        /// Tells whether a parameter is one the OVS value selector inport always has (parent
+        /// path, search text, parent component, parent node id, window title, query prevention)
+        /// rather than a context parameter of the consumer.
+        /// </summary>
+        public static bool IsOVSInportParameter(string parameterName)
+        {
+            return parameterName == ModelConstants.PORTTYPE_OVSINPORT_REFERENCE_PARENTPATH
+                || parameterName == ModelConstants.PORTTYPE_OVSINPORT_REFERENCE_SEARCHTEXT
+                || parameterName == ModelConstants.PORTTYPE_OVSINPORT_REFERENCE_PARENTCOMPONENT
+                || parameterName == ModelConstants.PORTTYPE_OVSINPORT_REFERENCE_PARENTNODEID
+                || parameterName == ModelConstants.PORTTYPE_OVSINPORT_REFERENCE_OVSWINDOWTITLE
+                || parameterName == ModelConstants.PORTTYPE_OVSINPORT_REFERENCE_PREVENTQUERYEXECUTION;
+        }
+
+        private static string GetOwnerId(XElement element)
+        {
+            foreach (XElement current in element.AncestorsAndSelf())
+            {
+                XAttribute id = current.Attribute("id");
+                if (id != null)
+                {
+                    return id.Value;
+                }
+            }
+            return null;
+        }
+
+        #endregion
     }
 }

@@ -17,11 +17,11 @@ namespace FENVETIX.LS.UI.Core.Model {
         
         /// <remarks/>
         [System.Xml.Serialization.XmlAttributeAttribute("OnInitialize")]
-        public string OnInitialize { get; set; }
+        public bool OnInitialize { get; set; }
         
         /// <remarks/>
         [System.Xml.Serialization.XmlAttributeAttribute("OnPostProcessing")]
-        public string OnPostProcessing { get; set; }
+        public bool OnPostProcessing { get; set; }
         
         /// <remarks/>
         [System.Xml.Serialization.XmlAttributeAttribute("OnNavigation")]

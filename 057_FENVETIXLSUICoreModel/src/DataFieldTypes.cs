@@ -74,5 +74,11 @@ namespace FENVETIX.LS.UI.Core.Model {
         
         /// <remarks/>
         typeOfSG_DT,
+        
+        /// <remarks/>
+        BindableAndCalculated,
+        
+        /// <remarks/>
+        STRING,
     }
 }

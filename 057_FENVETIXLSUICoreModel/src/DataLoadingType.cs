@@ -11,5 +11,11 @@ namespace FENVETIX.LS.UI.Core.Model {
         
         /// <remarks/>
         lazy,
+        
+        /// <remarks/>
+        Lead,
+        
+        /// <remarks/>
+        denormalized,
     }
 }

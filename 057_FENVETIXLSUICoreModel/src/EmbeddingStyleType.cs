@@ -23,5 +23,17 @@ namespace FENVETIX.LS.UI.Core.Model {
         
         /// <remarks/>
         mashup,
+        
+        /// <remarks/>
+        AsSelf,
+        
+        /// <remarks/>
+        NotDefined,
+        
+        /// <remarks/>
+        PANE,
+        
+        /// <remarks/>
+        PROFILE,
     }
 }

@@ -223,6 +223,9 @@ namespace FENVETIX.LS.UI.Core.Model {
         
         /// <remarks/>
         Collapsible,
+        
+        /// <remarks/>
+        white,
     }
     
     /// <remarks/>
@@ -238,6 +241,12 @@ namespace FENVETIX.LS.UI.Core.Model {
         
         /// <remarks/>
         Transparent,
+        
+        /// <remarks/>
+        REGULAR,
+        
+        /// <remarks/>
+        none,
     }
     
     /// <remarks/>
@@ -352,6 +361,9 @@ namespace FENVETIX.LS.UI.Core.Model {
         
         /// <remarks/>
         Monitor,
+        
+        /// <remarks/>
+        Release,
     }
     
     /// <remarks/>
@@ -739,6 +751,27 @@ namespace FENVETIX.LS.UI.Core.Model {
         
         /// <remarks/>
         uI_EXPLANATION,
+        
+        /// <remarks/>
+        AlternativeListVisualizationIconToolTip,
+        
+        /// <remarks/>
+        AlternativeListVisualizationTitle,
+        
+        /// <remarks/>
+        Header,
+        
+        /// <remarks/>
+        InfoIconTexts,
+        
+        /// <remarks/>
+        ListVariantTitle,
+        
+        /// <remarks/>
+        NotSpecified,
+        
+        /// <remarks/>
+        TILAYOUTDESIGN_HEADER_LABEL,
     }
     
     /// <remarks/>
@@ -799,6 +832,15 @@ namespace FENVETIX.LS.UI.Core.Model {
         
         /// <remarks/>
         ListBinding,
+        
+        /// <remarks/>
+        FIELD,
+        
+        /// <remarks/>
+        LIST,
+        
+        /// <remarks/>
+        STRUCTURE,
     }
     
     /// <remarks/>
@@ -1027,6 +1069,21 @@ namespace FENVETIX.LS.UI.Core.Model {
         
         /// <remarks/>
         rate,
+        
+        /// <remarks/>
+        GenericCode,
+        
+        /// <remarks/>
+        NestedStructure,
+        
+        /// <remarks/>
+        NotDefined,
+        
+        /// <remarks/>
+        Structure,
+        
+        /// <remarks/>
+        TableRow,
     }
     
     /// <remarks/>
@@ -1063,6 +1120,9 @@ namespace FENVETIX.LS.UI.Core.Model {
 
         /// <remarks/>
         analytics,
+        
+        /// <remarks/>
+        OverviewPage,
     }
     
     /// <remarks/>
@@ -1124,6 +1184,21 @@ namespace FENVETIX.LS.UI.Core.Model {
 
         /// <remarks/>
         Locate,
+        
+        /// <remarks/>
+        Add,
+        
+        /// <remarks/>
+        Close,
+        
+        /// <remarks/>
+        Copy,
+        
+        /// <remarks/>
+        Select,
+        
+        /// <remarks/>
+        UserCommand,
     }
     
     /// <remarks/>

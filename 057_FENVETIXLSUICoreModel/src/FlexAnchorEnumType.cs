@@ -206,5 +206,11 @@ namespace FENVETIX.LS.UI.Core.Model {
         
         /// <remarks/>
         defaultSetMapping,
+        
+        /// <remarks/>
+        LayoutElement,
+        
+        /// <remarks/>
+        TABSTRIP,
     }
 }

@@ -14,5 +14,8 @@ namespace FENVETIX.LS.UI.Core.Model {
         
         /// <remarks/>
         pixel,
+        
+        /// <remarks/>
+        FixedSize,
     }
 }

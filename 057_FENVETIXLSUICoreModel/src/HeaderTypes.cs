@@ -32,5 +32,8 @@ namespace FENVETIX.LS.UI.Core.Model {
         
         /// <remarks/>
         Title,
+        
+        /// <remarks/>
+        Type,
     }
 }

@@ -23,5 +23,8 @@ namespace FENVETIX.LS.UI.Core.Model {
         
         /// <remarks/>
         ExtraLarge,
+        
+        /// <remarks/>
+        EmptyValue,
     }
 }

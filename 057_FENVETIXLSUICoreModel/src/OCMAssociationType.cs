@@ -13,7 +13,7 @@ namespace FENVETIX.LS.UI.Core.Model {
         
         /// <remarks/>
         [System.Xml.Serialization.XmlAttributeAttribute("isDataSyncRelevant")]
-        public string isDataSyncRelevant { get; set; }
+        public bool isDataSyncRelevant { get; set; }
         
         /// <remarks/>
         [System.Xml.Serialization.XmlAttributeAttribute("sourceNodeProxyName")]

@@ -11,5 +11,11 @@ namespace FENVETIX.LS.UI.Core.Model {
         
         /// <remarks/>
         exclude,
+        
+        /// <remarks/>
+        I,
+        
+        /// <remarks/>
+        Including,
     }
 }

@@ -44,5 +44,20 @@ namespace FENVETIX.LS.UI.Core.Model {
         
         /// <remarks/>
         workflow,
+        
+        /// <remarks/>
+        ACCENTUATION,
+        
+        /// <remarks/>
+        ACTION,
+        
+        /// <remarks/>
+        ATTENTION,
+        
+        /// <remarks/>
+        EMPHASIS,
+        
+        /// <remarks/>
+        TRANSPARENT,
     }
 }

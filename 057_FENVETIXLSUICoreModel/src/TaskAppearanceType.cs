@@ -11,5 +11,8 @@ namespace FENVETIX.LS.UI.Core.Model {
         
         /// <remarks/>
         ControlCenter,
+        
+        /// <remarks/>
+        Default,
     }
 }

@@ -20,5 +20,8 @@ namespace FENVETIX.LS.UI.Core.Model {
         
         /// <remarks/>
         black,
+        
+        /// <remarks/>
+        Auto,
     }
 }

@@ -11,5 +11,11 @@ namespace FENVETIX.LS.UI.Core.Model {
         
         /// <remarks/>
         DefaultSetParameter,
+        
+        /// <remarks/>
+        Single,
+        
+        /// <remarks/>
+        custom,
     }
 }

@@ -11,5 +11,8 @@ namespace FENVETIX.LS.UI.Core.Model {
         
         /// <remarks/>
         ClassMethod,
+        
+        /// <remarks/>
+        METHOD,
     }
 }

@@ -8,5 +8,11 @@ namespace FENVETIX.LS.UI.Core.Model {
         
         /// <remarks/>
         OnControllerAction,
+        
+        /// <remarks/>
+        CallUIAction,
+        
+        /// <remarks/>
+        CustomControllerActionProvider,
     }
 }

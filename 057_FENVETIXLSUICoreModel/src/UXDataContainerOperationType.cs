@@ -17,5 +17,14 @@ namespace FENVETIX.LS.UI.Core.Model {
         
         /// <remarks/>
         clear,
+        
+        /// <remarks/>
+        Bind,
+        
+        /// <remarks/>
+        Drop,
+        
+        /// <remarks/>
+        Fill,
     }
 }

@@ -23,6 +23,9 @@ namespace FENVETIX.LS.UI.Core.Model {
         
         /// <remarks/>
         ticket,
+        
+        /// <remarks/>
+        Normal,
     }
 
     /// <remarks/>

@@ -12,6 +12,11 @@ namespace FENVETIX.LS.UI.Core.Model {
         DeletionTemplate,
         
         Custom,
+        Input,
+        MessageBox,
+        MessageToast,
+        NONE,
+        Result,
     }
     
     
@@ -46,6 +51,12 @@ namespace FENVETIX.LS.UI.Core.Model {
         Aggregate,
         
         NewText,
+        Dismiss,
+        Error,
+        IgnoreScope,
+        Map,
+        Remove,
+        Suppress,
     }
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.6.1586.0")]
@@ -59,6 +70,10 @@ namespace FENVETIX.LS.UI.Core.Model {
         Warning,
         
         Error,
+        ApplicationError,
+        ApplicationInfo,
+        ApplicationSuccess,
+        ApplicationWarning,
     }
     
     
@@ -78,6 +93,8 @@ namespace FENVETIX.LS.UI.Core.Model {
         Save,
         
         SaveAndClose,
+        ExecuteNoAutoClose,
+        NONE,
     }
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.6.1586.0")]
@@ -116,6 +133,7 @@ namespace FENVETIX.LS.UI.Core.Model {
     public enum ValidationCategoryType {
         
         Consistency,
+        VALIDATION,
     }
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.6.1586.0")]
@@ -140,6 +158,10 @@ namespace FENVETIX.LS.UI.Core.Model {
         AscendingDescription,
         
         Custom,
+        Ascending,
+        Descending,
+        Locale_Sensitive,
+        Undefined,
     }
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.6.1586.0")]
@@ -177,6 +199,9 @@ namespace FENVETIX.LS.UI.Core.Model {
         DeviceView,
         
         InvisibleDeviceView,
+        Container,
+        NONE,
+        QuickLinks,
     }
     
 }

@@ -122,6 +122,8 @@ namespace FENVETIX.LS.UI.Core.Model {
         DataObject,
         
         QueryObject,
+        IncludeView,
+        SelectionView,
     }
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.6.1586.0")]
@@ -654,6 +656,7 @@ namespace FENVETIX.LS.UI.Core.Model {
         ThingTypeReference,
         
         ThingTypeReferenceField,
+        InputField,
     }
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.6.1586.0")]

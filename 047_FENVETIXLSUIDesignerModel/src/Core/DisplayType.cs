@@ -120,6 +120,10 @@ namespace FENVETIX.LS.UIDesigner.Model.Core
         /// <summary>
         /// TextControl
         /// </summary>
-        TextControl
+        TextControl,
+        /// <summary>
+        /// Declarative (a column of an availability calendar list)
+        /// </summary>
+        Declarative
     }
 }

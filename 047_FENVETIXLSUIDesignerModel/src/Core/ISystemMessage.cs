@@ -45,6 +45,7 @@ namespace FENVETIX.LS.UIDesigner.Model.Core {
         string MessageText { get; set; }
         string MessageGroupKey { get; set; }
         bool IsControllerMessage { get; set; }
+        string ValidationHandler { get; set; }
     }
     public interface ISystemMessageTypeGroup : IModelObject, IEditable {
         List<ISystemMessage> Messages { get; set; }

@@ -43,7 +43,7 @@ namespace FENVETIX.LS.UIDesigner.Model.Entities
             IFloorplan floorplan = Utilities.GetFloorplanObject(m_Parent);
             // Every property built through this constructor adds its own new entry to the
             // floorplan's text pool, so each construction grows the pool by one.
-            m_TextBlockEntry = (TextEntry)floorplan.TextPoolController.AddTextPoolEntry();
+            m_TextBlockEntry = (FENVETIX.LS.UIDesigner.Model.Entities.Controller.TextBlockEntry)floorplan.TextPoolController.AddTextPoolEntry();
 			// The category is written both to the pool entry and to the local field so that the
 			// two start out equal.
 			m_TextBlockEntry.TextCategory = category;

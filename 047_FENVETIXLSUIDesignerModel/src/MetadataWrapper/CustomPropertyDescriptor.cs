@@ -205,7 +205,7 @@ namespace FENVETIX.LS.UIDesigner.Model.MetadataWrapper
             {
                 // Boolean dependency: normally editable only while the base property is true; the
                 // opposite relation is editable only while it is false.
-                if (dAttribute.DependencyType == DependencyTypes.Boolean)
+                if (dAttribute.DependencyType == DependencyType.Boolean)
                 {
                     bool value = Convert.ToBoolean(info.GetValue(m_ParentObject, null));
                     if (!dAttribute.IsOppositeRelation)
@@ -244,7 +244,7 @@ namespace FENVETIX.LS.UIDesigner.Model.MetadataWrapper
             {
                 // Boolean dependency: normally visible only while the base property is true; the
                 // opposite relation hides it while true.
-                if (dAttribute.DependencyType == DependencyTypes.Boolean)
+                if (dAttribute.DependencyType == DependencyType.Boolean)
                 {
                     bool value = Convert.ToBoolean(info.GetValue(m_ParentObject, null));
                     if (!dAttribute.IsOppositeRelation)

@@ -6,6 +6,7 @@ using System.Drawing.Design;
 using FENVETIX.LS.UIDesigner.Model.Core;
 using FENVETIX.LS.UIDesigner.Model.Entities;
 using FENVETIX.LS.UIDesigner.Model.Entities.Controller;
+using FENVETIX.LS.UIDesigner.Model.Entities.Configuration;
 
 namespace FENVETIX.LS.UIDesigner.Model.MetadataWrapper
 {

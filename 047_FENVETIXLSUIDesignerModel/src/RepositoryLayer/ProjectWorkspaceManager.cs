@@ -988,7 +988,7 @@ namespace FENVETIX.LS.UIDesigner.Model.RepositoryLayer
         {
             List<RepositoryAttribute> attribs = null;
             ContentChangeability changeability = default(ContentChangeability);
-            return XRepositoryProxy.Instance.ReadXRepContentAsByteArray(path, ref attribs, ref changeability);
+            return XRepositoryProxy.Instance.ReadXRepContentAsByteArray(path, out attribs, out changeability);
         }
 
         /// <summary>
@@ -1038,7 +1038,7 @@ namespace FENVETIX.LS.UIDesigner.Model.RepositoryLayer
                         // Reading all languages uses a separate read call; both read paths refresh
                         // attributes and changeability.
                         if (WithAllLanguages)
-                            content = XRepositoryProxy.Instance.ReadXrepContentAsStringWithAllLanguages(fp.UniqueId, ref attribs, ref changeability, null);
+                            content = XRepositoryProxy.Instance.ReadXrepContentAsStringWithAllLanguages(fp.UniqueId, out attribs, out changeability, null);
                         else
                             content = XRepositoryProxy.Instance.ReadXRepContentAsString(fp.UniqueId, out attribs, out changeability);
 

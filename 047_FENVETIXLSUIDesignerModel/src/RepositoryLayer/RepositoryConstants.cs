@@ -11,6 +11,29 @@ namespace FENVETIX.LS.UIDesigner.Model.RepositoryLayer
 
         public const string KEY_COMPONENTTYPE_ATTRIBUTE = "COMPONENTTYPE";
 
+        /// <summary>
+        /// Prefixes and namespaces of the UI component XML (base, controller, view, component);
+        /// the namespaces are the ones the model classes are serialized in.
+        /// </summary>
+        public const string XMLNAMESPACE_BASE_KEY = "base";
+        public static readonly string XMLNAMESPACE_BASE_VALUE = XmlNamespaceOf(typeof(FENVETIX.LS.UI.Core.Model.PropertyBagType));
+        public const string XMLNAMESPACE_CONTROLLER_KEY = "uxc";
+        public static readonly string XMLNAMESPACE_CONTROLLER_VALUE = XmlNamespaceOf(typeof(FENVETIX.LS.UI.Core.Model.UXControllerType));
+        public const string XMLNAMESPACE_VIEW_KEY = "uxv";
+        public static readonly string XMLNAMESPACE_VIEW_VALUE = XmlNamespaceOf(typeof(FENVETIX.LS.UI.Core.Model.UXViewType));
+        public static readonly string XMLNAMESPACE_UIC_VALUE = XmlNamespaceOf(typeof(FENVETIX.LS.UI.Core.Model.UXComponent));
+
+        private static string XmlNamespaceOf(System.Type type)
+        {
+            object[] roots = type.GetCustomAttributes(typeof(System.Xml.Serialization.XmlRootAttribute), false);
+            if (roots.Length > 0 && ((System.Xml.Serialization.XmlRootAttribute)roots[0]).Namespace != null)
+            {
+                return ((System.Xml.Serialization.XmlRootAttribute)roots[0]).Namespace;
+            }
+            object[] types = type.GetCustomAttributes(typeof(System.Xml.Serialization.XmlTypeAttribute), false);
+            return types.Length > 0 ? ((System.Xml.Serialization.XmlTypeAttribute)types[0]).Namespace : null;
+        }
+
         public const string KEY_PROJECT_STATUS_ATTRIBUTE = "PROJECT_STATUS";
         
         public const string KEY_PROJECT_NAME_ATTRIBUTE = "PROJECT_NAME";

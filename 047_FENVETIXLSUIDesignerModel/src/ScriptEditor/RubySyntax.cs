@@ -23,7 +23,7 @@ namespace FENVETIX.LS.UIDesigner.Model.ScriptEditor
         private RubySyntax()
         {
             XmlSerializer serializer = new XmlSerializer(typeof(Syntax));
-            using (StringReader sr = new StringReader(FENVETIX.LS.UIDesigner.Model.ScriptEditor.Resource.RubySyntax))
+            using (StringReader sr = new StringReader(FENVETIX.LS.UIDesigner.Model.Resource.RubySyntax))
             {
                 // The "as" cast leaves m_Syntax null if the root is not a Syntax, and IsKeyword
                 // and IsType would then throw on first use.

@@ -66,7 +66,7 @@ namespace FENVETIX.LS.UIDesigner.Model.UIEditors
 			}
 			catch (Exception e)
 			{
-				UILayerException uie = new UILayerException(Resource.ErrorInLoadingAnchorUI, e);
+				UILayerException uie = new UILayerException(FENVETIX.LS.UIDesigner.Model.Resource.ErrorInLoadingAnchorUI, e);
                 ExceptionManager.GetInstance().HandleException(uie);
 			}
 		}
@@ -87,7 +87,7 @@ namespace FENVETIX.LS.UIDesigner.Model.UIEditors
             }
             catch (Exception e)
             {
-                UILayerException uie = new UILayerException(Resource.ErrorInLoadingAnchorUI, e);
+                UILayerException uie = new UILayerException(FENVETIX.LS.UIDesigner.Model.Resource.ErrorInLoadingAnchorUI, e);
                 ExceptionManager.GetInstance().HandleException(uie);
             }
         }
@@ -105,7 +105,7 @@ namespace FENVETIX.LS.UIDesigner.Model.UIEditors
 			}
 			catch (Exception ex)
 			{
-				UILayerException uie = new UILayerException(Resource.ErrorInLoadingAnchorUI, ex);
+				UILayerException uie = new UILayerException(FENVETIX.LS.UIDesigner.Model.Resource.ErrorInLoadingAnchorUI, ex);
 				ExceptionManager.GetInstance().HandleException(uie);
 			}
 

@@ -143,7 +143,7 @@ namespace FENVETIX.LS.UIDesigner.Model.UIEditors
                 // colouring nodes another way, changes which fields can be bound.
                 if (dataModelControl1.SelectedNode != null && dataModelControl1.SelectedNode.BackColor == this.INACTIVECOLOR)
                 {
-                    DisplayMessage.Show(Resource.DataFieldNotSelectable,
+                    DisplayMessage.Show(FENVETIX.LS.UIDesigner.Model.Resource.DataFieldNotSelectable,
                         MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
 
                     return;

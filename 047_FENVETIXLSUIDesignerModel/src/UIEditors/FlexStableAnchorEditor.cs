@@ -77,7 +77,7 @@ namespace FENVETIX.LS.UIDesigner.Model.UIEditors
             {
                 // Any failure while building the editor is reported through the exception manager
                 // rather than thrown, so the control is still created, possibly with empty lists.
-                UILayerException e = new UILayerException(Resource.ErrorInLoadingAnchorUI, caught);
+                UILayerException e = new UILayerException(FENVETIX.LS.UIDesigner.Model.Resource.ErrorInLoadingAnchorUI, caught);
                 ExceptionManager.GetInstance().HandleException(e);
             }
         }
@@ -378,7 +378,7 @@ namespace FENVETIX.LS.UIDesigner.Model.UIEditors
                     }
                     else
                     {
-                        DisplayMessage.Show(Resource.OnlyDataFieldsInAnchors, System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Exclamation);
+                        DisplayMessage.Show(FENVETIX.LS.UIDesigner.Model.Resource.OnlyDataFieldsInAnchors, System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Exclamation);
                     }
                 }
 

@@ -49,7 +49,7 @@ namespace FENVETIX.LS.UIDesigner.Model.UIEditors
         {
             if (this.boBrowser.SelectedNode.BackColor == this.INACTIVECOLOR)
             {
-                Core.DisplayMessage.Show(Resource.DataFieldNotSelectable, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+                Core.DisplayMessage.Show(FENVETIX.LS.UIDesigner.Model.Resource.DataFieldNotSelectable, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
             }
             else
             {

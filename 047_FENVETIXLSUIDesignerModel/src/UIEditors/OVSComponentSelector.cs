@@ -219,7 +219,7 @@ namespace FENVETIX.LS.UIDesigner.Model.UIEditors
                                 {
                                     if (!XRepositoryProxy.Instance.CheckIfTargetComponentIsReusable(floorplanModel.UniqueId))
                                     {
-                                        Core.DisplayMessage.Show(Resource.WrongOVS, MessageBoxButtons.OK,MessageBoxIcon.Hand);
+                                        Core.DisplayMessage.Show(FENVETIX.LS.UIDesigner.Model.Resource.WrongOVS, MessageBoxButtons.OK,MessageBoxIcon.Hand);
                                         return;
                                     }
                                 }
@@ -318,7 +318,7 @@ namespace FENVETIX.LS.UIDesigner.Model.UIEditors
                                         {
                                             if (!XRepositoryProxy.Instance.CheckIfTargetComponentIsReusable(floorplanModel.UniqueId))
                                             {
-                                                Core.DisplayMessage.Show(Resource.WrongOVS, MessageBoxButtons.OK,MessageBoxIcon.Hand);
+                                                Core.DisplayMessage.Show(FENVETIX.LS.UIDesigner.Model.Resource.WrongOVS, MessageBoxButtons.OK,MessageBoxIcon.Hand);
                                                 return false;
                                             }
                                         }
@@ -333,7 +333,7 @@ namespace FENVETIX.LS.UIDesigner.Model.UIEditors
                                 }
                                 return true;
                             }
-                            Core.DisplayMessage.Show(Resource.OnlyOVSComponent, MessageBoxButtons.OK, MessageBoxIcon.Hand);
+                            Core.DisplayMessage.Show(FENVETIX.LS.UIDesigner.Model.Resource.OnlyOVSComponent, MessageBoxButtons.OK, MessageBoxIcon.Hand);
                         }
                     }
                 }
@@ -590,7 +590,7 @@ namespace FENVETIX.LS.UIDesigner.Model.UIEditors
                 }
                 else
                 {
-                    Core.DisplayMessage.Show(Resource.PleaseSelectRow, MessageBoxButtons.OK, MessageBoxIcon.Hand);
+                    Core.DisplayMessage.Show(FENVETIX.LS.UIDesigner.Model.Resource.PleaseSelectRow, MessageBoxButtons.OK, MessageBoxIcon.Hand);
                 }
             }
             catch (Exception ex)
@@ -691,7 +691,7 @@ namespace FENVETIX.LS.UIDesigner.Model.UIEditors
                                 }
                             }
                             Core.DisplayMessage.Show
-                                (Resource.BooleanValueAccepted, MessageBoxButtons.OK, MessageBoxIcon.Hand);
+                                (FENVETIX.LS.UIDesigner.Model.Resource.BooleanValueAccepted, MessageBoxButtons.OK, MessageBoxIcon.Hand);
                             propVisible.IsOverridden = true;
                             propVisible.FallbackValue = true.ToString().ToLower();
                             propVisible.FallbackValueType = DataFieldTypes.boolean;

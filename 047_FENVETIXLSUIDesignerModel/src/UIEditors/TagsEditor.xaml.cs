@@ -64,7 +64,7 @@ namespace FENVETIX.LS.UIDesigner.Model.UIEditors
                 this.AttributeColumn.IsReadOnly = true;
             }
 
-            m_ComponentExtension = Utilities.GetComponentExtension(floorplanComponent);
+            m_ComponentExtension = RepositoryLayer.ProjectWorkspaceManager.Instance.GetComponentExtension(floorplanComponent);
             // This is fetched once per dialog. AddButton_Click uses its first entry as the default
             // attribute, and both cell handlers look tags up in it by AttributeValue.
             m_TagTypeInfo = XRepositoryProxy.Instance.GetTagTypes(m_ComponentExtension);

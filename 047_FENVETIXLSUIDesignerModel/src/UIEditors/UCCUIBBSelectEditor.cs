@@ -514,7 +514,7 @@ namespace FENVETIX.LS.UIDesigner.Model.UIEditors
                             }
                             if (isTargetFileExists)
                             {
-                                DialogResult flag = DisplayMessage.Show(Resource.FileOverrite, MessageBoxButtons.YesNo, MessageBoxIcon.Question);
+                                DialogResult flag = DisplayMessage.Show(FENVETIX.LS.UIDesigner.Model.Resource.FileOverrite, MessageBoxButtons.YesNo, MessageBoxIcon.Question);
                                 if (flag == DialogResult.No)
                                 {
                                     // Returning here still runs the finally block, which resets
@@ -639,7 +639,7 @@ namespace FENVETIX.LS.UIDesigner.Model.UIEditors
                             }
                             if (isTargetFileExists)
                             {
-                                DialogResult flag = DisplayMessage.Show(Resource.FileOverrite, MessageBoxButtons.YesNo, MessageBoxIcon.Question);
+                                DialogResult flag = DisplayMessage.Show(FENVETIX.LS.UIDesigner.Model.Resource.FileOverrite, MessageBoxButtons.YesNo, MessageBoxIcon.Question);
                                 if (flag == DialogResult.No)
                                 {
                                     return;
@@ -808,7 +808,7 @@ namespace FENVETIX.LS.UIDesigner.Model.UIEditors
             {
                 List<RepositoryAttribute> attributeList = null;
                 ContentChangeability contentChangeability = ContentChangeability.Undefined;
-                Byte[] arrContentData = XRepositoryProxy.Instance.ReadXRepContentAsByteArray(selectedContent, ref attributeList, ref contentChangeability);
+                Byte[] arrContentData = XRepositoryProxy.Instance.ReadXRepContentAsByteArray(selectedContent, out attributeList, out contentChangeability);
                 if (selectedContent.Contains(".dll"))
                 {
 

@@ -24,6 +24,14 @@ namespace FENVETIX.LS.UIDesigner.Model.UIEditors
             : base(type)
         {
         }
+
+        /// <summary>
+        /// An editor for a collection of any items (a parameter's list of values).
+        /// </summary>
+        public UICollectionTypeEditor()
+            : this(typeof(System.Collections.IList))
+        {
+        }
     }
 
     /// <summary>

@@ -85,7 +85,7 @@ namespace FENVETIX.LS.UIDesigner.Model.UIEditors
 
                 else if (listControl is AvailabilityCalendarList &&
                          modelObject is ListColumn &&
-                         (modelObject as ListColumn).Item.DisplayType == ListDisplayType.Declarative)
+                         (modelObject as ListColumn).Item.DisplayType == DisplayType.Declarative)
                 {
                     // A declarative column in an availability calendar list can only use the
                     // calendar cell control.

@@ -97,7 +97,7 @@ namespace FENVETIX.LS.UIDesigner.Model.UIEditors
                     // prefix.
                     bindingPath = bindingPath.Replace(iDataStruture.BackendBindingPath, string.Empty);
 
-                    ModelObject modelObject = Utilities.GetFloorplanObject(iDataStruture);
+                    ModelObject modelObject = Utilities.GetFloorplanObject(iDataStruture) as ModelObject;
 
                     // Reselecting changes the shared browser's SelectedElement; the caller has
                     // already read the values it needs.
@@ -121,6 +121,7 @@ namespace FENVETIX.LS.UIDesigner.Model.UIEditors
     {
         ListBox listBox;
         protected bool m_IsBackgroundColorProperty;
+        protected bool m_IsFormatProperty;
         protected bool m_IsForegroundColorProperty;
         protected bool m_IsThumbnailViewProperty;
         protected bool m_DisableESRTextSelection;
@@ -212,13 +213,13 @@ namespace FENVETIX.LS.UIDesigner.Model.UIEditors
                         bool isTextAndFallbackSet = CheckForInconsistency(dependentProperty);
                         if (isTextAndFallbackSet)
                         {
-                            DisplayMessage.Show(Resource.DependentPropertyInconsistency, MessageBoxButtons.OK, MessageBoxIcon.Error);
+                            DisplayMessage.Show(FENVETIX.LS.UIDesigner.Model.Resource.DependentPropertyInconsistency, MessageBoxButtons.OK, MessageBoxIcon.Error);
                         }
 
                         // Boolean fixed values get a quick true/false dropdown instead of the
                         // dialog. Inconsistent or undefined properties always go to the full
                         // dialog.
-                        if (!isTextAndFallbackSet && !dependentProperty.IsUndefined && dependentProperty.SelectedVariant == VariantTypes.FallbackValue && dependentProperty.FallbackValueType== DataFieldTypes.boolean)
+                        if (!isTextAndFallbackSet && !dependentProperty.IsUndefined && dependentProperty.SelectedVariant == DependentPropertyVariants.FallbackValue && dependentProperty.FallbackValueType== DataFieldTypes.boolean)
                         {
                             listBox= new ListBox();
                             listBox.Height = 50;

@@ -15,6 +15,7 @@ using System.Xml.Linq;
 
 namespace FENVETIX.LS.UIDesigner.Model.UIEditors
 {
+    using CardinalityType = FENVETIX.LS.UI.Core.Model.CardinalityType;
     /// <summary>
     /// Interaction logic for VirtualAssociationModeller.xaml
     /// </summary>
@@ -320,12 +321,12 @@ namespace FENVETIX.LS.UIDesigner.Model.UIEditors
                     // the XAML.
                     if (cardinalityComboBox.SelectedIndex == 0)
                     {
-                        virtualAssociation.CardinalityField = CardinalityType.c1;
+                        virtualAssociation.CardinalityField = CardinalityType.toOne;
                         association.Cardinality = BOAssociationCardinality.oneToOne;
                     }
                     else
                     {
-                        virtualAssociation.CardinalityField = CardinalityType.cn;
+                        virtualAssociation.CardinalityField = CardinalityType.toMany;
                         association.Cardinality = BOAssociationCardinality.NToMany;
                     }
 
@@ -420,7 +421,7 @@ namespace FENVETIX.LS.UIDesigner.Model.UIEditors
                         newAssociation.TargetBONode = targettBOModel.GetBONode(targetToNodeName, sourceBONode, true, BOAssociationCardinality.zeroToOne, null);
 
                         // Any stored value other than c1 is shown as NToMany.
-                        if (virtualAssociation.CardinalityField == CardinalityType.c1)
+                        if (virtualAssociation.CardinalityField == CardinalityType.toOne)
                         {
                             newAssociation.Cardinality = BOAssociationCardinality.oneToOne;
                         }
@@ -663,7 +664,7 @@ namespace FENVETIX.LS.UIDesigner.Model.UIEditors
                 string targetPath = virtualAssociation.TargetKeyField.NodeField + "-~" + virtualAssociation.TargetKeyField.KeyField;
                 targetBOBrowser.ReselectElement(virtualAssociation.TargetKeyField.MDRSNamespace, virtualAssociation.TargetKeyField.BOField, targetPath, false);
 
-                if (virtualAssociation.CardinalityField == CardinalityType.cn)
+                if (virtualAssociation.CardinalityField == CardinalityType.toMany)
                 {
                     cardinalityComboBox.SelectedIndex = 1;
                 }

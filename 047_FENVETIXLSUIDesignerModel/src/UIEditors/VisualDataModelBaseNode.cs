@@ -102,7 +102,7 @@ namespace FENVETIX.LS.UIDesigner.Model.UIEditors
                             // entirely.
                             if (selectedDataField.BindingStatus == DataFieldBindingStatus.Internal)
                             {
-                                DisplayMessage.Show(Resource.DataModelDropError3);
+                                DisplayMessage.Show(FENVETIX.LS.UIDesigner.Model.Resource.DataModelDropError3);
                             }
                             else
                             {
@@ -142,7 +142,7 @@ namespace FENVETIX.LS.UIDesigner.Model.UIEditors
                                 if (draggedDataItem is IDataStructure && 
                                 (draggedDataItem as IDataStructure).IsParentOf(targetDataStructure))
                                 {
-                                    DisplayMessage.Show(Resource.DropInChildError);
+                                    DisplayMessage.Show(FENVETIX.LS.UIDesigner.Model.Resource.DropInChildError);
                                     return;
                                 }
                                 //all elements of the drag element needs to be move in
@@ -150,7 +150,7 @@ namespace FENVETIX.LS.UIDesigner.Model.UIEditors
                             }
                             else
                             {
-                                DisplayMessage.Show(Resource.DataModelDropError1);
+                                DisplayMessage.Show(FENVETIX.LS.UIDesigner.Model.Resource.DataModelDropError1);
                             }
                         }
                     }

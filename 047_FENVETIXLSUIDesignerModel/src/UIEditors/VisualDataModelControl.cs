@@ -832,7 +832,7 @@ namespace FENVETIX.LS.UIDesigner.Model.UIEditors {
                 if ((this.SelectedNode as VisualDataModelBaseNode).Tag is FENVETIX.LS.UIDesigner.Model.Core.IBaseDataElementType) {
                     FENVETIX.LS.UIDesigner.Model.Core.IBaseDataElementType objDataField = (this.SelectedNode as VisualDataModelBaseNode).Tag as FENVETIX.LS.UIDesigner.Model.Core.IBaseDataElementType;
                     if (objDataField.IsUsedInAnchor) {
-                        FENVETIX.LS.UIDesigner.Model.Core.DisplayMessage.Show(Resource.UsedInAnchor, System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Warning);
+                        FENVETIX.LS.UIDesigner.Model.Core.DisplayMessage.Show(FENVETIX.LS.UIDesigner.Model.Resource.UsedInAnchor, System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Warning);
                         return;
                     }
                 }
@@ -959,7 +959,7 @@ namespace FENVETIX.LS.UIDesigner.Model.UIEditors {
                     }
                 }
                 else {
-                    FENVETIX.LS.UIDesigner.Model.Core.DisplayMessage.Show(Resource.FieldNotBound, System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Warning);
+                    FENVETIX.LS.UIDesigner.Model.Core.DisplayMessage.Show(FENVETIX.LS.UIDesigner.Model.Resource.FieldNotBound, System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Warning);
                 }
             }
         }

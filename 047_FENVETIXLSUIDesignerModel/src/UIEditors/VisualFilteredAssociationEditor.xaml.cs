@@ -126,7 +126,7 @@ namespace FENVETIX.LS.UIDesigner.Model.UIEditors
             // and the dialog is not shown.
             if (objSelBOElement == null || !(objSelBOElement is BOAssociation))
             {
-                DisplayMessage.Show(Resource.NotBoundToAssociation, System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Warning);
+                DisplayMessage.Show(FENVETIX.LS.UIDesigner.Model.Resource.NotBoundToAssociation, System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Warning);
                 return false;
             } 
             
@@ -156,7 +156,7 @@ namespace FENVETIX.LS.UIDesigner.Model.UIEditors
 
             if (blnShowWarningMsg)
             {
-                DisplayMessage.Show(Resource.FilterAssocParamsNotAvailable, System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Warning);
+                DisplayMessage.Show(FENVETIX.LS.UIDesigner.Model.Resource.FilterAssocParamsNotAvailable, System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Warning);
                 return false;
             } 
             

@@ -62,7 +62,7 @@ namespace FENVETIX.LS.UIDesigner.Model.UIEditors
                         Field.OberonModelObject.cctsType = visualCCTSGDTTypeControl1.CurrentSelectedCCTSType;
                         // _NONE clears the Specified flag so the type counts as unset; any other
                         // value marks it as set.
-                        if (Field.OberonModelObject.cctsType == UI.Core.Model.UXCCTSTypes._NONE)
+                        if (Field.OberonModelObject.cctsType == UI.Core.Model.UXCCTSTypes.none)
                         {
                             Field.OberonModelObject.cctsTypeSpecified = false;
                         }
@@ -80,7 +80,7 @@ namespace FENVETIX.LS.UIDesigner.Model.UIEditors
                     Field.GDTScopeValue = visualCCTSGDTTypeControl1.CurrentSelectedGDTScope;
                     // A codelist applies only to CODELIST fields, so any other type drops the
                     // stored one.
-                    if (Field.CCTSType != UI.Core.Model.UXCCTSTypes.CODELIST)
+                    if (Field.CCTSType != UI.Core.Model.UXCCTSTypes.CodeList)
                     {
                         Field.OberonModelObject.Codelist = null;
                     }
@@ -91,7 +91,7 @@ namespace FENVETIX.LS.UIDesigner.Model.UIEditors
                     if (Structure.OberonModelObject.cctsType != visualCCTSGDTTypeControl1.CurrentSelectedCCTSType)
                     {
                         Structure.OberonModelObject.cctsType = visualCCTSGDTTypeControl1.CurrentSelectedCCTSType;
-                        if (Structure.OberonModelObject.cctsType == UI.Core.Model.UXCCTSTypes._NONE)
+                        if (Structure.OberonModelObject.cctsType == UI.Core.Model.UXCCTSTypes.none)
                         {
                             Structure.OberonModelObject.cctsTypeSpecified = false;
                         }

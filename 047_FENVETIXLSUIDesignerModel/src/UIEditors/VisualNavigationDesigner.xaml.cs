@@ -125,7 +125,7 @@ namespace FENVETIX.LS.UIDesigner.Model.UIEditors
             }
 
             this.tnNavigations = new TreeViewItem();
-            this.tnNavigations.Header = CreateHeader(SkinResource.Folder, Resource.NavigationsText); 
+            this.tnNavigations.Header = CreateHeader(SkinResource.Folder, FENVETIX.LS.UIDesigner.Model.Resource.NavigationsText); 
             // In modal mode the tree lists the working copies, so edits reach the real navigations
             // only through Ok_Click. Otherwise it lists the live list and edits apply at once.
             if (m_IsModalForm)
@@ -264,10 +264,10 @@ namespace FENVETIX.LS.UIDesigner.Model.UIEditors
                 navigationContextMenu.Items.Clear();
                
                     MenuItem addItem = new MenuItem();
-                    addItem.Header = Resource.AddNavigation;
+                    addItem.Header = FENVETIX.LS.UIDesigner.Model.Resource.AddNavigation;
                     // The root node is recognised by its text matching the Navigations resource.
                     // "Add" is offered only there, and "delete" only on the other nodes.
-                    if (nodeText == Resource.NavigationsText)
+                    if (nodeText == FENVETIX.LS.UIDesigner.Model.Resource.NavigationsText)
                         addItem.IsEnabled = true;
                     else
                         addItem.IsEnabled = false;
@@ -277,8 +277,8 @@ namespace FENVETIX.LS.UIDesigner.Model.UIEditors
                     navigationContextMenu.Items.Add(addItem);
 
                     MenuItem deleteItem = new MenuItem();
-                    deleteItem.Header = Resource.DeleteNavigation;
-                    if (nodeText == Resource.NavigationsText)
+                    deleteItem.Header = FENVETIX.LS.UIDesigner.Model.Resource.DeleteNavigation;
+                    if (nodeText == FENVETIX.LS.UIDesigner.Model.Resource.NavigationsText)
                         deleteItem.IsEnabled = false;
                     else
                         deleteItem.IsEnabled = true;
@@ -316,9 +316,9 @@ namespace FENVETIX.LS.UIDesigner.Model.UIEditors
         private void HandleCommonContextMenuItemClick(MenuItem clickedItem,
             IOnNavigate selecNav)
         {
-            string addNavigation = Resource.AddNavigation.ToString();
-            string deleteNavigation = Resource.DeleteNavigation.ToString();
-            string renameMenuItem = Resource.RenameMenuItem.ToString();
+            string addNavigation = FENVETIX.LS.UIDesigner.Model.Resource.AddNavigation.ToString();
+            string deleteNavigation = FENVETIX.LS.UIDesigner.Model.Resource.DeleteNavigation.ToString();
+            string renameMenuItem = FENVETIX.LS.UIDesigner.Model.Resource.RenameMenuItem.ToString();
 
             // Adding clears the tree first, then appends the new navigation, then rebuilds the
             // tree so the new node appears.

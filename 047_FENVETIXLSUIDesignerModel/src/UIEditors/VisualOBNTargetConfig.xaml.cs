@@ -372,7 +372,7 @@ namespace FENVETIX.LS.UIDesigner.Model.UIEditors
             // button and leaves everything unchanged.
             if (!String.IsNullOrEmpty(this.m_CurrentNameSpace) && !String.IsNullOrEmpty(this.m_CurrentBO))
             {
-                if (DisplayMessage.Show(Resource.OBNConfigWarningMsg, MessageBoxButtons.YesNo, MessageBoxIcon.Warning) == DialogResult.No)
+                if (DisplayMessage.Show(FENVETIX.LS.UIDesigner.Model.Resource.OBNConfigWarningMsg, MessageBoxButtons.YesNo, MessageBoxIcon.Warning) == DialogResult.No)
                 {
                     this.BOBasedRadioBtn.IsChecked = false;
                     this.ThingBasedRadioBtn.IsChecked = true;
@@ -409,7 +409,7 @@ namespace FENVETIX.LS.UIDesigner.Model.UIEditors
             {
             if (!String.IsNullOrEmpty(this.m_CurrentNameSpace) && !String.IsNullOrEmpty(this.m_CurrentBO))
             { 
-                if (DisplayMessage.Show(Resource.OBNConfigWarningMsg, MessageBoxButtons.YesNo, MessageBoxIcon.Warning) == DialogResult.No)
+                if (DisplayMessage.Show(FENVETIX.LS.UIDesigner.Model.Resource.OBNConfigWarningMsg, MessageBoxButtons.YesNo, MessageBoxIcon.Warning) == DialogResult.No)
                 {
                     this.ThingBasedRadioBtn.IsChecked = false;
                     this.BOBasedRadioBtn.IsChecked = true;

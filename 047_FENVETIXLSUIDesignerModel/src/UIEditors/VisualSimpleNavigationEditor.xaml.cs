@@ -21,6 +21,7 @@ using TextBlock = System.Windows.Controls.TextBlock;
 
 namespace FENVETIX.LS.UIDesigner.Model.UIEditors
 {
+    using CardinalityType = FENVETIX.LS.UI.Core.Model.CardinalityType;
     public partial class VisualSimpleNavigationEditor : System.Windows.Controls.UserControl
     {
         private bool m_IsDisplayOnlyControl;
@@ -609,22 +610,22 @@ namespace FENVETIX.LS.UIDesigner.Model.UIEditors
             if (m_OnNavigate != null)
             {
                 cardinalityComboBox.Items.Clear();
-                cardinalityComboBox.Items.Add(CardinalityType.MULTIPLE);
-                cardinalityComboBox.Items.Add(CardinalityType.SINGLE);
-                if (m_OnNavigate.Cardinality.Equals(CardinalityType.MULTIPLE))
+                cardinalityComboBox.Items.Add(CardinalityType.toMany);
+                cardinalityComboBox.Items.Add(CardinalityType.toOne);
+                if (m_OnNavigate.Cardinality.Equals(CardinalityType.toMany))
                 {
-                    cardinalityComboBox.SelectedItem = CardinalityType.MULTIPLE;
+                    cardinalityComboBox.SelectedItem = CardinalityType.toMany;
                 }
                 else
                 {
-                    cardinalityComboBox.SelectedItem = CardinalityType.SINGLE;
+                    cardinalityComboBox.SelectedItem = CardinalityType.toOne;
                 }
             }
             else
             {
                 cardinalityComboBox.Items.Clear();
-                cardinalityComboBox.Items.Add(CardinalityType.MULTIPLE);
-                cardinalityComboBox.Items.Add(CardinalityType.SINGLE);
+                cardinalityComboBox.Items.Add(CardinalityType.toMany);
+                cardinalityComboBox.Items.Add(CardinalityType.toOne);
                 cardinalityComboBox.SelectedIndex = 0;
             }
         }
@@ -696,7 +697,7 @@ namespace FENVETIX.LS.UIDesigner.Model.UIEditors
         {
             outPortParametersTreeView.Items.Clear();
             m_OutportParametersTreeViewItem = new TreeViewItem();
-            m_OutportParametersTreeViewItem.Header = CreateHeader(SkinResource.Outport, Resource.SourceOutportText);
+            m_OutportParametersTreeViewItem.Header = CreateHeader(SkinResource.Outport, FENVETIX.LS.UIDesigner.Model.Resource.SourceOutportText);
 
             if (m_currentOutport != null && m_currentOutport.Parameters.Count > 0)
             {
@@ -726,7 +727,7 @@ namespace FENVETIX.LS.UIDesigner.Model.UIEditors
         {
             inPortParametersTreeView.Items.Clear();
             m_InportParametersTreeViewItem = new TreeViewItem();
-            m_InportParametersTreeViewItem.Header = CreateHeader(SkinResource.Inport, Resource.TargetInportText);
+            m_InportParametersTreeViewItem.Header = CreateHeader(SkinResource.Inport, FENVETIX.LS.UIDesigner.Model.Resource.TargetInportText);
             if (m_currentInport != null && m_currentInport.Parameters.Count > 0)
             {
                 foreach (IParameter param in m_currentInport.Parameters)
@@ -1549,15 +1550,15 @@ namespace FENVETIX.LS.UIDesigner.Model.UIEditors
         {
             if (m_handleEvents)
             {
-                if (cardinalityComboBox.SelectedValue.ToString().Equals(CardinalityType.MULTIPLE.ToString()))
+                if (cardinalityComboBox.SelectedValue.ToString().Equals(CardinalityType.toMany.ToString()))
                 {
-                    m_cardinality = CardinalityType.MULTIPLE;
-                    cardinalityComboBox.SelectedItem = CardinalityType.MULTIPLE;
+                    m_cardinality = CardinalityType.toMany;
+                    cardinalityComboBox.SelectedItem = CardinalityType.toMany;
                 }
                 else
                 {
-                    m_cardinality = CardinalityType.SINGLE;
-                    cardinalityComboBox.SelectedItem = CardinalityType.SINGLE;
+                    m_cardinality = CardinalityType.toOne;
+                    cardinalityComboBox.SelectedItem = CardinalityType.toOne;
                 }
             }
         }

@@ -75,7 +75,7 @@ namespace FENVETIX.LS.UIDesigner.Model.ValidationLayer
                     if (floorPlan.IsNewConfiguration)
                         return true;
 
-                    if (floorPlan.Changeability == (ContentChangeability)ContentChangeabilityEnum.ADAPTATION_ONLY)
+                    if (floorPlan.Changeability == ContentChangeability.ADAPTATION_ONLY)
                     {
                         isEditable = false;
                     }
@@ -108,7 +108,7 @@ namespace FENVETIX.LS.UIDesigner.Model.ValidationLayer
             try
             {
                 IFloorplan floorPlan = Utilities.GetFloorplanObject(model);
-                return (floorPlan != null && floorPlan.Changeability == (ContentChangeability)ContentChangeabilityEnum.ADAPTATION_ONLY);
+                return (floorPlan != null && floorPlan.Changeability == ContentChangeability.ADAPTATION_ONLY);
             }
             catch (Exception e)
             {

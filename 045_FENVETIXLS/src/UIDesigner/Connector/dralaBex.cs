@@ -100,7 +100,11 @@ namespace FENVETIX.LS.UIDesigner.Connector
         Standalone,
         Standard,
         SupportPackageUpgrade,
-        UIDesigner_BESClient
+        UIDesigner_BESClient,
+        C4C,
+        Disconnected,
+        NewComponent,
+        PDIWithManager,
     }
 
     /// <summary>
@@ -219,6 +223,8 @@ namespace FENVETIX.LS.UIDesigner.Connector
         Undefined,
         
         cfmReusableFP,
+
+        ADAPTATION_ONLY,
     }
 
     /// <summary>
@@ -246,7 +252,7 @@ namespace FENVETIX.LS.UIDesigner.Connector
     /// The type of the Endpoint used to access the backend service. Transmitting the data in XML format produces large overhead, since SOAP containing the serialized XML document has to be sent across the wire.
     /// Using the Oberon Bulk access provides an efficient way to read large amounts of data from the backend.
     /// </summary>
-    public enum EndpointType { Plain, OberonBulk };
+    public enum EndpointType { Plain, OberonBulk, ARC };
     #endregion
     #region ResponseStreamInitialComponentHandling
     /// <summary>

@@ -6,6 +6,7 @@ using FENVETIX.LS.UIDesigner.Model.Core;
 using FENVETIX.LS.UIDesigner.Model.ExceptionHandlingLayer;
 using FENVETIX.LS.UI.Core.Model;
 using System;
+using FENVETIX.LS.UIDesigner.Model.Entities.Controller;
 
 
 namespace FENVETIX.LS.UIDesigner.Model.Entities.Configuration

@@ -26,7 +26,7 @@ namespace FENVETIX.LS.UIDesigner.Model.Entities.Controller
             get;
             set;
         }
-        public CardinalityType Cardinality
+        public FENVETIX.LS.UI.Core.Model.CardinalityType Cardinality
         {
             get;
             set;

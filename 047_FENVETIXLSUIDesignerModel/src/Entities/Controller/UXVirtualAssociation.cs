@@ -86,7 +86,7 @@ namespace FENVETIX.LS.UIDesigner.Model.Entities.Controller
         /// Gets or sets the cardinality type.
         /// </summary>
         /// <value>The cardinality type.</value>
-        public CardinalityType CardinalityField
+        public FENVETIX.LS.UI.Core.Model.CardinalityType CardinalityField
         {
             // Reads and writes go straight to the wrapped entity; the cardinalityType field is not
             // used by this property.

@@ -1229,7 +1229,7 @@ namespace FENVETIX.LS.UIDesigner.Model.Entities.Controls
                 case "Iterator":
                     {
                         layoutControlContainer = new LayoutContainerControl(parent, "None");
-                        layoutControlContainer.Content = new Iterators.Iterator(layoutControlContainer);
+                        layoutControlContainer.Content = new Iterator(layoutControlContainer);
                         abstractControl = layoutControlContainer;
                         break;
                     }
@@ -1352,7 +1352,7 @@ namespace FENVETIX.LS.UIDesigner.Model.Entities.Controls
                             // is bound again for every field with that type.
                             if (control.CCTSType == dataElement.CCTSType)
                             {
-                                Model.Entities.Controls.DependentProperty dependentProperty;
+                                FENVETIX.LS.UIDesigner.Model.Entities.DependentProperty dependentProperty;
                                 // A child with no bound property stops the search for this data
                                 // field; later children are not tried.
                                 if ((dependentProperty = control.GetBoundProperty()) == null)
@@ -1376,7 +1376,7 @@ namespace FENVETIX.LS.UIDesigner.Model.Entities.Controls
                 abstractControl = AbstractControl.CreateControlInstance(parent, cctsType);
 
                 // Create the binding
-                Model.Entities.Controls.DependentProperty dependentProperty = abstractControl.GetBoundProperty();
+                FENVETIX.LS.UIDesigner.Model.Entities.DependentProperty dependentProperty = abstractControl.GetBoundProperty();
                 if (dependentProperty != null)
                 {
                     dependentProperty.BoundField = dataElementToAssociate;
@@ -1783,7 +1783,7 @@ namespace FENVETIX.LS.UIDesigner.Model.Entities.Controls
             {
              
                 String expression = GetBindingExpression();
-                Model.Entities.Controls.DependentProperty dependentProperty = GetBoundProperty();
+                FENVETIX.LS.UIDesigner.Model.Entities.DependentProperty dependentProperty = GetBoundProperty();
                 // An empty expression means the property has no binding to resolve, so it is
                 // skipped.
                 if (dependentProperty != null && !String.IsNullOrEmpty(expression))
@@ -1834,7 +1834,7 @@ namespace FENVETIX.LS.UIDesigner.Model.Entities.Controls
         public virtual void SetRelativeBinding()
         {
             m_IsRelativeBinding = true;
-            Model.Entities.Controls.DependentProperty dependentProperty = GetBoundProperty();
+            FENVETIX.LS.UIDesigner.Model.Entities.DependentProperty dependentProperty = GetBoundProperty();
             if (dependentProperty != null)
             {
                 dependentProperty.IsRelativeBinding = true;
@@ -2189,7 +2189,7 @@ namespace FENVETIX.LS.UIDesigner.Model.Entities.Controls
         {
             // GetBoundProperty may return null for controls with no value binding; in that case
             // only the base notification is raised.
-            Entities.Controls.DependentProperty bindingProperty = GetBoundProperty();
+            FENVETIX.LS.UIDesigner.Model.Entities.DependentProperty bindingProperty = GetBoundProperty();
             if (bindingProperty != null && bindingProperty.ParentPropertyName == propertyName)
             {
                 if (ValuePropertyChanged!=null)

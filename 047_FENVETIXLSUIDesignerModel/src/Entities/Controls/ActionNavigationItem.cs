@@ -374,7 +374,7 @@ namespace FENVETIX.LS.UIDesigner.Model.Entities.Controls
                 // The icon is cleared first so a constant icon with an empty fallback is saved as
                 // no icon at all.
                 ActionNavigationItemType.IconValue = null;
-                if (this.IconValue.SelectedVariant == DependentPropertyVariant.Constant)
+                if (this.IconValue.SelectedVariant == DependentPropertyVariants.Constant)
                 {
                     if (!String.IsNullOrEmpty(m_IconValue.FallbackValue))
                         ActionNavigationItemType.IconValue = Converter.ToDependentPropertyType(m_IconValue);
@@ -411,7 +411,7 @@ namespace FENVETIX.LS.UIDesigner.Model.Entities.Controls
 
             newNavigationItem.IconValue = null;
             newNavigationItem.isHeroAction = m_isHeroAction;
-            if (this.IconValue.SelectedVariant == DependentPropertyVariant.Constant)
+            if (this.IconValue.SelectedVariant == DependentPropertyVariants.Constant)
             {
                 if (!String.IsNullOrEmpty(m_IconValue.FallbackValue))
                     newNavigationItem.IconValue = Converter.ToDependentPropertyType(m_IconValue);

@@ -941,11 +941,11 @@ namespace FENVETIX.LS.UIDesigner.Model.Entities.Controls
                                     // answering Yes still switches the label to ESR text.
                                     if (textInformation != String.Empty)
                                     {
-                                        result = DisplayMessage.Show(Resource.ESRTextQuestion, MessageBoxButtons.YesNo, MessageBoxIcon.Question);
+                                        result = DisplayMessage.Show(FENVETIX.LS.UIDesigner.Model.Resource.ESRTextQuestion, MessageBoxButtons.YesNo, MessageBoxIcon.Question);
                                     }
                                     else
                                     {
-                                        result = DisplayMessage.Show(Resource.ESRTextNotAvailableQuestion, MessageBoxButtons.YesNo, MessageBoxIcon.Question);
+                                        result = DisplayMessage.Show(FENVETIX.LS.UIDesigner.Model.Resource.ESRTextNotAvailableQuestion, MessageBoxButtons.YesNo, MessageBoxIcon.Question);
                                     }
                                 }
                                 if (result == DialogResult.Yes)

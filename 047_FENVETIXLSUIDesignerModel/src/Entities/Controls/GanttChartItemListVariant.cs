@@ -606,7 +606,7 @@ namespace FENVETIX.LS.UIDesigner.Model.Entities.Controls
             }
             catch (Exception ex)
             {
-                ModelLayerException modelEx = new ModelLayerException(Resource.AddingAnchorFailed, ex);
+                ModelLayerException modelEx = new ModelLayerException(FENVETIX.LS.UIDesigner.Model.Resource.AddingAnchorFailed, ex);
                 ExceptionManager.GetInstance().HandleException(modelEx);
             }
             
@@ -633,7 +633,7 @@ namespace FENVETIX.LS.UIDesigner.Model.Entities.Controls
             }
             catch (Exception ex)
             {
-                ModelLayerException modelEx = new ModelLayerException(Resource.RemovingAnchorFailed, ex);
+                ModelLayerException modelEx = new ModelLayerException(FENVETIX.LS.UIDesigner.Model.Resource.RemovingAnchorFailed, ex);
                 ExceptionManager.GetInstance().HandleException(modelEx);
             }
 
@@ -665,7 +665,7 @@ namespace FENVETIX.LS.UIDesigner.Model.Entities.Controls
             }
             catch (Exception ex)
             {
-                ModelLayerException modelEx = new ModelLayerException(Resource.RemovingAnchorFailed, ex);
+                ModelLayerException modelEx = new ModelLayerException(FENVETIX.LS.UIDesigner.Model.Resource.RemovingAnchorFailed, ex);
                 ExceptionManager.GetInstance().HandleException(modelEx);
             }
 

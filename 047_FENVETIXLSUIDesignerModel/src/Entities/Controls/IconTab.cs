@@ -289,7 +289,7 @@ namespace FENVETIX.LS.UIDesigner.Model.Entities.Controls
         {
             // Visible is rebuilt as a Boolean dependent property that defaults to true when the
             // stored definition has no value.
-            visible = ObjectDependentProperty.CreateInstance(TabType.Visible, this, Tab.VisibleProperty, DataFieldTypes.boolean, true);
+            dd = ObjectDependentProperty.CreateInstance(TabType.Visible, this, Tab.VisibleProperty, DataFieldTypes.boolean, true);
 
             // Links this tab to its navigation item by id; if no item matches, Find returns null
             // and the next line throws, so every stored tab needs a matching item in the

@@ -74,7 +74,7 @@ namespace FENVETIX.LS.UIDesigner.Model.Entities.Controls
         {
             get
             {
-                return ImageType.width;
+                return (int)ImageType.width;
             }
             set
             {
@@ -94,7 +94,7 @@ namespace FENVETIX.LS.UIDesigner.Model.Entities.Controls
         {
             get
             {
-                return ImageType.height;
+                return (int)ImageType.height;
             }
             set
             {

@@ -374,7 +374,7 @@ namespace FENVETIX.LS.UIDesigner.Model.Entities.Controls
             }
             catch (Exception e)
             {
-                ModelLayerException modelLayerException = new ModelLayerException(Resource.AddingAnchorFailed, e);
+                ModelLayerException modelLayerException = new ModelLayerException(FENVETIX.LS.UIDesigner.Model.Resource.AddingAnchorFailed, e);
                 ExceptionManager.GetInstance().HandleException(modelLayerException);
             }
 
@@ -401,7 +401,7 @@ namespace FENVETIX.LS.UIDesigner.Model.Entities.Controls
             }
             catch (Exception e)
             {
-                ModelLayerException modelLayerException = new ModelLayerException(Resource.RemovingAnchorFailed, e);
+                ModelLayerException modelLayerException = new ModelLayerException(FENVETIX.LS.UIDesigner.Model.Resource.RemovingAnchorFailed, e);
                 ExceptionManager.GetInstance().HandleException(modelLayerException);
             }
 
@@ -433,7 +433,7 @@ namespace FENVETIX.LS.UIDesigner.Model.Entities.Controls
             }
             catch (Exception e)
             {
-                ModelLayerException modelLayerException = new ModelLayerException(Resource.RemovingAnchorFailed, e);
+                ModelLayerException modelLayerException = new ModelLayerException(FENVETIX.LS.UIDesigner.Model.Resource.RemovingAnchorFailed, e);
                 ExceptionManager.GetInstance().HandleException(modelLayerException);
             }
 

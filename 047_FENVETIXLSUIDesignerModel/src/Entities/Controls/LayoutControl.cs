@@ -353,7 +353,7 @@ namespace FENVETIX.LS.UIDesigner.Model.Entities.Controls
             explanationMetadata.PropertyName = AbstractControl.ExplanationProperty;
             // A missing explanation yields a null model object but still gets a default category
             // so the text can be created later.
-            explanationMetadata.ModelObject = content.Item.Explanation != null ? (IModelObject)content.Item.Explanation : null;
+            explanationMetadata.ModelObject = content.Item.Explanation != null ? content.Item.Explanation : null;
             explanationMetadata.TextCategory = content.Item.Explanation != null ? content.Item.Explanation.TextCategory : FENVETIX.LS.UI.Core.Model.TextCategoryType.TILAYOUTDESIGN_HEADER_LABEL;
 
             propertyMetadataCollection.Add(explanationMetadata);
@@ -362,7 +362,7 @@ namespace FENVETIX.LS.UIDesigner.Model.Entities.Controls
             TextDependentPropertyMetadata toolTipPropertyMetadata = new TextDependentPropertyMetadata();
 
             toolTipPropertyMetadata.PropertyName = AbstractControl.ToolTipProperty;
-            toolTipPropertyMetadata.ModelObject = content.Item.ToolTip != null ? (IModelObject)content.Item.ToolTip : null;
+            toolTipPropertyMetadata.ModelObject = content.Item.ToolTip != null ? content.Item.ToolTip : null;
             // Tooltips default to the info icon text category when none exists yet.
             toolTipPropertyMetadata.TextCategory = content.Item.ToolTip != null ? content.Item.ToolTip.TextCategory : FENVETIX.LS.UI.Core.Model.TextCategoryType.InfoIconTexts;
             propertyMetadataCollection.Add(toolTipPropertyMetadata);

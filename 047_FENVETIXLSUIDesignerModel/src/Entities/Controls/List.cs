@@ -9,10 +9,11 @@ using FENVETIX.LS.UI.Core.Model;
 using FENVETIX.LS.UIDesigner.Model.Core;
 using FENVETIX.LS.UIDesigner.Model.Entities.Floorplans;
 using FENVETIX.LS.UIDesigner.Model.ExceptionHandlingLayer;
+using FENVETIX.LS.UIDesigner.Model.Entities.Extensibility;
 
 namespace FENVETIX.LS.UIDesigner.Model.Entities.Controls
 {
-    public class List : NamedModelObject, IDataFieldListContainer
+    public class List : NamedModelObject, IDataFieldListContainer, IExtensible
     {
         public static readonly string BoundListProperty = "BoundList";
         public static readonly string HeadersProperty = "Headers";
@@ -33,6 +34,7 @@ namespace FENVETIX.LS.UIDesigner.Model.Entities.Controls
         private ObjectDependentProperty m_EnableMassCreation;
         private ObjectDependentProperty m_EnableMassEdit;
         private List<string> m_ButtonIDCollection;
+        private List<FlexStableAnchor> m_StableAnchors = new List<FlexStableAnchor>();
 
         /// <summary>
         /// A new, empty list.
@@ -89,6 +91,13 @@ namespace FENVETIX.LS.UIDesigner.Model.Entities.Controls
                 if (floorplan != null && floorplan.ImplementationController != null && floorplan.ImplementationController.DataModel != null)
                 {
                     m_BoundList = floorplan.ImplementationController.DataModel.GetDataFieldList(list.Binding.bindingExpression) as IDataFieldList;
+                }
+            }
+            if (list.StableAnchor != null)
+            {
+                foreach (FlexStableAnchorType anchor in list.StableAnchor)
+                {
+                    m_StableAnchors.Add(FlexStableAnchor.CreateInstance(this, anchor));
                 }
             }
             if (list.Column != null)
@@ -310,6 +319,11 @@ namespace FENVETIX.LS.UIDesigner.Model.Entities.Controls
             {
                 list.ButtonIdCollection = null;
             }
+            list.StableAnchor = new List<FlexStableAnchorType>();
+            foreach (FlexStableAnchor anchor in m_StableAnchors)
+            {
+                list.StableAnchor.Add(anchor.FlexStableAnchorType);
+            }
             return list;
         }
 
@@ -327,5 +341,90 @@ namespace FENVETIX.LS.UIDesigner.Model.Entities.Controls
             }
             return result;
         }
+    
+
+        #region IExtensible
+
+        [Browsable(false)]
+        public List<FlexStableAnchor> StableAnchors
+        {
+            get { return m_StableAnchors; }
+        }
+
+        public FlexStableAnchor AddStableAnchor()
+        {
+            FlexStableAnchor anchor = null;
+            try
+            {
+                anchor = new FlexStableAnchor(this, FlexAnchorEnumType.ListAnchor);
+                m_StableAnchors.Add(anchor);
+            }
+            catch (Exception e)
+            {
+                ExceptionManager.GetInstance().HandleException(new ModelLayerException(FENVETIX.LS.UIDesigner.Model.Resource.AddingAnchorFailed, e));
+            }
+            return anchor;
+        }
+
+        public bool RemoveStableAnchor(FlexStableAnchor anchor)
+        {
+            if (anchor != null && m_StableAnchors.Remove(anchor))
+            {
+                RaiseModelRemovedEvent(anchor);
+                return true;
+            }
+            return false;
+        }
+
+        public FlexBaseAnchor AddBaseAnchor()
+        {
+            return AddStableAnchor();
+        }
+
+        public bool RemoveBaseAnchor(FlexBaseAnchor anchor)
+        {
+            return RemoveStableAnchor(anchor as FlexStableAnchor);
+        }
+
+        public bool IsComponentDeletable(IModelObject model)
+        {
+            foreach (FlexStableAnchor anchor in m_StableAnchors)
+            {
+                if (string.IsNullOrEmpty(Utilities.IsAnchorModifiable(anchor.XRepPath, anchor.ReleaseInfo)))
+                {
+                    return false;
+                }
+            }
+            return true;
+        }
+
+        public FlexBaseAnchor AddReferencedAnchor()
+        {
+            return null;
+        }
+
+        public bool RemoveReferencedAnchor(FlexBaseAnchor anchor)
+        {
+            return true;
+        }
+
+        [Browsable(false)]
+        public FlexAnchorEnumType AllowedAnchorType
+        {
+            get { return FlexAnchorEnumType.ListAnchor; }
+        }
+
+        public List<FlexBaseAnchor> GetAssociatedAnchors()
+        {
+            return new List<FlexBaseAnchor>(m_StableAnchors);
+        }
+
+        [Browsable(false)]
+        public string IdentityField
+        {
+            get { return Name; }
+        }
+
+        #endregion
     }
 }

@@ -969,7 +969,7 @@ namespace FENVETIX.LS.UIDesigner.Model.Entities.Controls
                 {
                     // Creates the data association against the container's bound list before the
                     // relative binding is set on the item.
-                    CreateDataAssociation(m_Item, dataFieldListContainer.BoundList);
+                    AbstractControl.CreateDataAssociation(m_Item, dataFieldListContainer.BoundList);
                 }
                 m_Item.SetRelativeBinding();
                 HeaderTextWrap = DEFAULT_HEADERTEXT_WRAP;

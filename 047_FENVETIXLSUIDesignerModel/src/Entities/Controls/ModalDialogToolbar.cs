@@ -133,7 +133,7 @@ namespace FENVETIX.LS.UIDesigner.Model.Entities.Controls
                 clonedToolbar.m_ButtonGroups.Add(clonedToolbar.m_ApplicationSpecificGroup);
 
                 //Cloning of Property Bag
-                clonedToolbar.ToolbarType.PropertyBag = FENVETIX.LS.UIDesigner.Model.Oberon.Controller.Utilities.GetClonedObject(ToolbarType.PropertyBag, cloningMode) as PropertyBagType;
+                clonedToolbar.ToolbarType.PropertyBag = FENVETIX.LS.UIDesigner.Model.Utilities.GetClonedObject(ToolbarType.PropertyBag, cloningMode) as PropertyBagType;
 
                 //Copy Anchor information
                 clonedToolbar.Anchor = ((ModalDialog)m_Parent).FunctionBar.Anchor;

@@ -97,7 +97,7 @@ namespace FENVETIX.LS.UIDesigner.Model.Entities.Controls {
                 m_CellData = new List<CellData>();
                 foreach (CellDataType cellDataElement in this.NodeConfigurationType.CellData) {
                     CellData msgUsgAss;
-                    msgUsgAss = CellData.CreateInstance(this, cellDataElement);
+                    msgUsgAss = FENVETIX.LS.UIDesigner.Model.Entities.Controls.CellData.CreateInstance(this, cellDataElement);
                     m_CellData.Add(msgUsgAss);
                 }
             }                    

@@ -9,6 +9,7 @@ using FENVETIX.LS.UIDesigner.Model.Entities.Panes;
 using System.Drawing.Design;
 using System.ComponentModel;
 using FENVETIX.LS.UIDesigner.Connector;
+using FENVETIX.LS.UIDesigner.Model.Entities.CCTS;
 
 namespace FENVETIX.LS.UIDesigner.Model.Entities.Controls {
     /// <summary>

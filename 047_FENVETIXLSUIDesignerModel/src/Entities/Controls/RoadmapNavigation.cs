@@ -319,7 +319,7 @@ namespace FENVETIX.LS.UIDesigner.Model.Entities.Controls
 				if (roadmapNavigationItem.Name == "Review" || roadmapNavigationItem.Name == "Confirmation"
 					|| (nextItem != null && (nextItem.Name == "Review" || nextItem.Name == "Confirmation")))
 				{
-					DisplayMessage.Show(Resource.StepPositionChangeNotAllowed, MessageBoxButtons.OK, MessageBoxIcon.Stop);
+					DisplayMessage.Show(FENVETIX.LS.UIDesigner.Model.Resource.StepPositionChangeNotAllowed, MessageBoxButtons.OK, MessageBoxIcon.Stop);
 					return -1;
 				}
 
@@ -347,7 +347,7 @@ namespace FENVETIX.LS.UIDesigner.Model.Entities.Controls
 				if (roadmapNavigationItem.Name == "Review"
 					|| roadmapNavigationItem.Name == "Confirmation")
 				{
-					DisplayMessage.Show(Resource.StepPositionChangeNotAllowed, MessageBoxButtons.OK, MessageBoxIcon.Stop);
+					DisplayMessage.Show(FENVETIX.LS.UIDesigner.Model.Resource.StepPositionChangeNotAllowed, MessageBoxButtons.OK, MessageBoxIcon.Stop);
 					return -1;
 				}
 
@@ -631,7 +631,7 @@ namespace FENVETIX.LS.UIDesigner.Model.Entities.Controls
 			}
 			catch (Exception exception)
 			{
-				ModelLayerException modelLayerException = new ModelLayerException(Resource.AddingAnchorFailed, exception);
+				ModelLayerException modelLayerException = new ModelLayerException(FENVETIX.LS.UIDesigner.Model.Resource.AddingAnchorFailed, exception);
 				ExceptionManager.GetInstance().HandleException(modelLayerException);
 			}
 
@@ -693,7 +693,7 @@ namespace FENVETIX.LS.UIDesigner.Model.Entities.Controls
 			}
 			catch (Exception exception)
 			{
-				ModelLayerException modelLayerException = new ModelLayerException(Resource.RemovingAnchorFailed, exception);
+				ModelLayerException modelLayerException = new ModelLayerException(FENVETIX.LS.UIDesigner.Model.Resource.RemovingAnchorFailed, exception);
 				ExceptionManager.GetInstance().HandleException(modelLayerException);
 			}
 

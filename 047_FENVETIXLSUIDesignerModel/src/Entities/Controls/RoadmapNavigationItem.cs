@@ -49,7 +49,7 @@ namespace FENVETIX.LS.UIDesigner.Model.Entities.Controls
                             // lookup matches on the current id; the view then gets the new id.
                             NavigationItemId = value;
 
-                            DisplayMessage.Show(Resource.ScriptSyncWarning, MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                            DisplayMessage.Show(FENVETIX.LS.UIDesigner.Model.Resource.ScriptSyncWarning, MessageBoxButtons.OK, MessageBoxIcon.Warning);
                             
                         
                             if (associtatedView != null)
@@ -62,7 +62,7 @@ namespace FENVETIX.LS.UIDesigner.Model.Entities.Controls
 						DisplayMessage.Show(Resource.DuplicateName, MessageBoxButtons.OK, MessageBoxIcon.Stop);
 				}
 				else
-					DisplayMessage.Show(Resource.OnlyAlphanumeric, MessageBoxButtons.OK, MessageBoxIcon.Stop);
+					DisplayMessage.Show(FENVETIX.LS.UIDesigner.Model.Resource.OnlyAlphanumeric, MessageBoxButtons.OK, MessageBoxIcon.Stop);
 			}
 		}
 

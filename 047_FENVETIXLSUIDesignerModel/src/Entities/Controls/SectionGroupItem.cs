@@ -64,7 +64,7 @@ namespace FENVETIX.LS.UIDesigner.Model.Entities.Controls
                
                 
 	            //MultipleInfo Assisant Block End
-                CreateDataAssociation(m_Item, dataStructure);
+                AbstractControl.CreateDataAssociation(m_Item, dataStructure);
 
             }
 

@@ -175,7 +175,7 @@ namespace FENVETIX.LS.UIDesigner.Model.Entities.Controls
             {
                 // Containers from the stored model are added after the empty ones, overriding the
                 // empty containers at the same positions.
-                PaneContainer pane = Entities.Panes.PaneContainer.CreateInstance(paneContainerType, this);
+                PaneContainer pane = PaneContainer.CreateInstance(paneContainerType, this);
                 this.AddPaneContainer(pane);
             }
             // The title is read after the containers, from the stored Title of the wrapped model.

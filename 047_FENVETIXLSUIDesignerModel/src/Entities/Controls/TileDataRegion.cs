@@ -182,7 +182,7 @@ namespace FENVETIX.LS.UIDesigner.Model.Entities.Controls
         public TileDataRegion(IModelObject parent)
             : base(parent, typeof(UIControl.TileDataRegionType))
         {
-            m_Header = new TextDependentProperty(this, HeaderProperty, isLocalizable: true, strCategory: UIControl.TextCategoryType.Header);
+            m_Header = new TextDependentProperty(this, HeaderProperty, false, UIControl.TextCategoryType.Header);
         }
 
         /// <summary>
@@ -192,7 +192,7 @@ namespace FENVETIX.LS.UIDesigner.Model.Entities.Controls
         private TileDataRegion(UIControl.TileDataRegionType tileDataRegionType, IModelObject parent)
             : base(parent, tileDataRegionType)
         {
-            m_Header = TextDependentProperty.CreateInstance(tileDataRegionType.Text, this, HeaderProperty, isLocalizable: true, strCategory: UIControl.TextCategoryType.Header);
+            m_Header = TextDependentProperty.CreateInstance(tileDataRegionType.Text, this, HeaderProperty, false, UIControl.TextCategoryType.Header);
             m_Icon = ObjectDependentProperty.CreateInstance(tileDataRegionType.Icon, this, IconProperty);
             m_Number = ObjectDependentProperty.CreateInstance(tileDataRegionType.Number, this, NumberProperty);
             m_NumberUnit = ObjectDependentProperty.CreateInstance(tileDataRegionType.NumberUnit, this, NumberUnitProperty);

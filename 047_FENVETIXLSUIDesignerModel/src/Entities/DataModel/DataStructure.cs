@@ -314,7 +314,7 @@ namespace FENVETIX.LS.UIDesigner.Model.Entities.DataModel
                     {
                         if (((floorPlan as BaseComponent).AuthorizationClassificationCode != AuthorizationClassificationCodeType.UNDEFINED))
                         {
-                            DisplayMessage.Show(Resource.AuthorityCheck, MessageBoxButtons.OK, MessageBoxIcon.Information);
+                            DisplayMessage.Show(FENVETIX.LS.UIDesigner.Model.Resource.AuthorityCheck, MessageBoxButtons.OK, MessageBoxIcon.Information);
                             return;
                         }
                     }
@@ -740,7 +740,7 @@ namespace FENVETIX.LS.UIDesigner.Model.Entities.DataModel
         {
             if (this.IsBound && !strElementPath.StartsWith(this.BackendBindingPath))
             {
-                string strErrorMessage = Resource.DataListParentCannotMatch1.Replace("<ParentBoundPath>", this.m_objDataFieldBinding.BindingFieldPath);
+                string strErrorMessage = FENVETIX.LS.UIDesigner.Model.Resource.DataListParentCannotMatch1.Replace("<ParentBoundPath>", this.m_objDataFieldBinding.BindingFieldPath);
                 DisplayMessage.Show(strErrorMessage, MessageBoxButtons.OK, MessageBoxIcon.Error);
                 return false;
             }
@@ -1370,7 +1370,7 @@ namespace FENVETIX.LS.UIDesigner.Model.Entities.DataModel
             }
             else
             {
-                ModelLayerException exc = new ModelLayerException(Resource.DataModelDropError2);
+                ModelLayerException exc = new ModelLayerException(FENVETIX.LS.UIDesigner.Model.Resource.DataModelDropError2);
                 throw exc;
             }
         }
@@ -1405,7 +1405,7 @@ namespace FENVETIX.LS.UIDesigner.Model.Entities.DataModel
 
                 if (objDataField.IsFrameworkElement && !canDeleteInternalField)
                 {
-                    DisplayMessage.Show(Resource.DataFieldCannotDeleteInternal, MessageBoxButtons.OK, MessageBoxIcon.Stop);
+                    DisplayMessage.Show(FENVETIX.LS.UIDesigner.Model.Resource.DataFieldCannotDeleteInternal, MessageBoxButtons.OK, MessageBoxIcon.Stop);
                     blnDelete = false;
                 }
 
@@ -2067,7 +2067,7 @@ namespace FENVETIX.LS.UIDesigner.Model.Entities.DataModel
                 // An element without sub-elements or attributes cannot back a structure.
                 if ((objBoElement as BOElement).SubElements.Count < 1 && (objBoElement as BOElement).Attributes.Count < 1)
                 {
-                    string strCannotBindMessage = Resource.CannotBind.Replace("<DataModelElementType>", this.TypeName);
+                    string strCannotBindMessage = FENVETIX.LS.UIDesigner.Model.Resource.CannotBind.Replace("<DataModelElementType>", this.TypeName);
                     strCannotBindMessage = strCannotBindMessage.Replace("<BoBrowserElementType>", "Elementary Node");
                     DisplayMessage.Show(strCannotBindMessage, MessageBoxButtons.OK, MessageBoxIcon.Error);
                     return false;
@@ -2078,7 +2078,7 @@ namespace FENVETIX.LS.UIDesigner.Model.Entities.DataModel
 
             if (m_QueryParameterBind != null)
             {
-                DisplayMessage.Show(Resource.DataFieldBoundToQueryParam, MessageBoxButtons.OK, MessageBoxIcon.Error);
+                DisplayMessage.Show(FENVETIX.LS.UIDesigner.Model.Resource.DataFieldBoundToQueryParam, MessageBoxButtons.OK, MessageBoxIcon.Error);
                 blnReturn = false;
             }
             else
@@ -2096,7 +2096,7 @@ namespace FENVETIX.LS.UIDesigner.Model.Entities.DataModel
                             // already bound must still fit under it.
                             if (!strElementPath.StartsWith(strParentBackendPath))
                             {
-                                string strErrorMessage = Resource.DataListParentCannotMatch.Replace("<ParentBoundPath>", strParentBackendPath);
+                                string strErrorMessage = FENVETIX.LS.UIDesigner.Model.Resource.DataListParentCannotMatch.Replace("<ParentBoundPath>", strParentBackendPath);
                                 DisplayMessage.Show(strErrorMessage, MessageBoxButtons.OK, MessageBoxIcon.Error);
                                 blnReturn = false;
                             }
@@ -2104,7 +2104,7 @@ namespace FENVETIX.LS.UIDesigner.Model.Entities.DataModel
                             {
                                 if (!CanChildFieldsHaveValidBinding(strElementPath))
                                 {
-                                    string strErrorMessage = Resource.DataStructureChildrenAlreadyBound.Replace("<NewPath>", strElementPath);
+                                    string strErrorMessage = FENVETIX.LS.UIDesigner.Model.Resource.DataStructureChildrenAlreadyBound.Replace("<NewPath>", strElementPath);
                                     DisplayMessage.Show(strErrorMessage, MessageBoxButtons.OK, MessageBoxIcon.Error);
                                     blnReturn = false;
                                 }
@@ -2740,7 +2740,7 @@ namespace FENVETIX.LS.UIDesigner.Model.Entities.DataModel
                     if (this.IsAssociationBinding)
                     {
                         // Shows a message only; the change still proceeds.
-                        DisplayMessage.Show(Resource.StructureCCTSTypeCannotChange1, MessageBoxButtons.OK, MessageBoxIcon.Information);
+                        DisplayMessage.Show(FENVETIX.LS.UIDesigner.Model.Resource.StructureCCTSTypeCannotChange1, MessageBoxButtons.OK, MessageBoxIcon.Information);
                     }
                     // A CCTS type excludes fetching from the DB, so that flag is cleared.
                     if (this.FetchFromDB)
@@ -3228,7 +3228,7 @@ namespace FENVETIX.LS.UIDesigner.Model.Entities.DataModel
             catch (Exception exc)
             {
                 blnSuccess = false;
-                string strExce = Resource.Metadataupdatefailure.Replace("%TypeName%", this.TypeName);
+                string strExce = FENVETIX.LS.UIDesigner.Model.Resource.Metadataupdatefailure.Replace("%TypeName%", this.TypeName);
                 strExce = strExce.Replace("%ObjectPathorName%", this.FullPath);
                 ModelLayerException mException = new ModelLayerException(strExce, exc);
                 throw mException;
@@ -3398,7 +3398,7 @@ namespace FENVETIX.LS.UIDesigner.Model.Entities.DataModel
             }
             catch (Exception ex)
             {
-                ModelLayerException mException = new ModelLayerException(Resource.AddingAnchorFailed, ex);
+                ModelLayerException mException = new ModelLayerException(FENVETIX.LS.UIDesigner.Model.Resource.AddingAnchorFailed, ex);
                 ExceptionManager.GetInstance().HandleException(mException);
             }
             return m_baseAnchor;
@@ -3462,7 +3462,7 @@ namespace FENVETIX.LS.UIDesigner.Model.Entities.DataModel
             }
             catch (Exception e)
             {
-                ModelLayerException mException = new ModelLayerException(Resource.RemovingAnchorFailed, e);
+                ModelLayerException mException = new ModelLayerException(FENVETIX.LS.UIDesigner.Model.Resource.RemovingAnchorFailed, e);
                 ExceptionManager.GetInstance().HandleException(mException);
             }
             return false;

@@ -418,14 +418,14 @@ namespace FENVETIX.LS.UIDesigner.Model.Entities.DataModel
                 // The parse is case-insensitive and throws on a null or unknown name. A value of
                 // none keeps whatever DataSourceType the binding already had.
                 UI.DataSourceType dataSourceType = (UI.DataSourceType)Enum.Parse(typeof(UI.DataSourceType), strDataSourceType, true);
-                if (dataSourceType != UI.DataSourceType.none)
+                if (dataSourceType != UI.DataSourceType.None)
                 {
                     m_objDataFieldBinding.DataSourceType = dataSourceType;
                 }
             }
 
             // The field type is always forced to other, whatever element was bound.
-            this.Type = UI.DataFieldTypes.other;
+            this.Type = UI.DataFieldTypes.Other;
         }
 
         public override void SetName(string strName)

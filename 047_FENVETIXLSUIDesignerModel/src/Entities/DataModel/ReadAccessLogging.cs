@@ -90,7 +90,7 @@ namespace FENVETIX.LS.UIDesigner.Model.Entities.DataModel
                 // Any stored value other than none or manual reads as Auto.
                 switch (ReadAccessLoggingType.determinationType)
                 {
-                    case RALDeterminationType.none:
+                    case RALDeterminationType.None:
                         return DeterminationType.None;
                     case RALDeterminationType.Manual:
                         return DeterminationType.Manual;
@@ -104,7 +104,7 @@ namespace FENVETIX.LS.UIDesigner.Model.Entities.DataModel
                 {
                     case DeterminationType.None:
                         {
-                            ReadAccessLoggingType.determinationType = FENVETIX.LS.UI.Core.Model.RALDeterminationType.none;
+                            ReadAccessLoggingType.determinationType = FENVETIX.LS.UI.Core.Model.RALDeterminationType.None;
                             // None clears the key path, core field binding and sensitive
                             // attributes, so nothing manual survives a switch to None.
                             ClearProperties();
@@ -310,7 +310,7 @@ namespace FENVETIX.LS.UIDesigner.Model.Entities.DataModel
             coreFieldBinding = new CoreFieldBinding(this);
 
             // Set the default value as none
-            ReadAccessLoggingType.determinationType = FENVETIX.LS.UI.Core.Model.RALDeterminationType.none;
+            ReadAccessLoggingType.determinationType = FENVETIX.LS.UI.Core.Model.RALDeterminationType.None;
         }
 
         /// <summary>
@@ -391,7 +391,7 @@ namespace FENVETIX.LS.UIDesigner.Model.Entities.DataModel
         /// </summary>
         public override ModelEntity GetOberonModel()
         {
-            if (ReadAccessLoggingType.determinationType != FENVETIX.LS.UI.Core.Model.RALDeterminationType.none)
+            if (ReadAccessLoggingType.determinationType != FENVETIX.LS.UI.Core.Model.RALDeterminationType.None)
             {
                 base.GetOberonModel();
 

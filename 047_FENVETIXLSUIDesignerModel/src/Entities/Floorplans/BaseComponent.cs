@@ -164,8 +164,8 @@ namespace FENVETIX.LS.UIDesigner.Model.Entities.Floorplans
             {
                 component.TextPool = new List<TextBlockType>();
             }
-            m_TextPoolController = TextPoolController.CreateInstance(component.TextPool, this);
-            m_SystemMessageGroupController = SystemMessageGroupController.CreateInstance(component, this);
+            m_TextPoolController = FENVETIX.LS.UIDesigner.Model.Entities.Controller.TextPoolController.CreateInstance(component.TextPool, this);
+            m_SystemMessageGroupController = FENVETIX.LS.UIDesigner.Model.Entities.Controller.SystemMessageGroupController.CreateInstance(component, this);
             if (component.RBAMData != null)
             {
                 m_RBAMData = RBAMData.CreateInstance(this, component.RBAMData);
@@ -320,7 +320,7 @@ namespace FENVETIX.LS.UIDesigner.Model.Entities.Floorplans
             component.StableAnchor = new List<FlexBaseAnchorType>();
             foreach (FlexBaseAnchor anchor in m_baseAnchors)
             {
-                FlexBaseAnchorType type = anchor.GetOberonModel() as FlexBaseAnchorType;
+                FlexBaseAnchorType type = anchor.FlexBaseAnchorType;
                 if (type != null)
                 {
                     component.StableAnchor.Add(type);
@@ -631,6 +631,23 @@ namespace FENVETIX.LS.UIDesigner.Model.Entities.Floorplans
 
         [Browsable(false)]
         public bool ShouldDisplayMessage { get; set; }
+
+        /// <summary>
+        /// A component that acts for a thing type keeps the thing's header data in a structure
+        /// "ThingHeader" of its data model; adds it when the type is set and it is missing.
+        /// </summary>
+        protected void TryAddThingHeaderStructure()
+        {
+            if (string.IsNullOrEmpty(ThingType) || ImplementationController == null || ImplementationController.DataModel == null)
+            {
+                return;
+            }
+            IDataModel dataModel = ImplementationController.DataModel;
+            if (dataModel.GetDataStructure("ThingHeader") == null)
+            {
+                dataModel.CreateStructure("ThingHeader");
+            }
+        }
 
         /// <summary>
         /// Runs the metadata update over the floorplan's parts.

@@ -300,7 +300,7 @@ namespace FENVETIX.LS.UIDesigner.Model.Entities.Floorplans
         /// Constructor for MobileAppContainer.
         /// </summary>
         public MobileAppContainer()
-            : base(Resource.MobileAppContainer)
+            : base(FENVETIX.LS.UIDesigner.Model.Resource.MobileAppContainer)
         {
       
         }

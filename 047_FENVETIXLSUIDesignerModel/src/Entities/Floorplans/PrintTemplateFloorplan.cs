@@ -405,7 +405,7 @@ namespace FENVETIX.LS.UIDesigner.Model.Entities.Floorplans
             // The clone wraps a deep copy of the model but shares m_Attributes by reference.
             // Changing the attribute list of either instance therefore affects both.
             UXComponent oldCW = this.GetOberonModel() as UXComponent;
-            UXComponent uxComponent = Model.Entities.Utilities.GetClonedObject(oldCW, cloningMode) as UXComponent;
+            UXComponent uxComponent = FENVETIX.LS.UIDesigner.Model.Utilities.GetClonedObject(oldCW, cloningMode) as UXComponent;
             // The FloorplanInfo is passed as null and the clone is never display-only, whatever
             // the source was. The constructor also ensures FORM_STATUS exists on the cloned model.
             PrintTemplateFloorplan printTemplateFloorplan = new PrintTemplateFloorplan(uxComponent, null, false, this.m_IsLatestVersion, this.m_Version);

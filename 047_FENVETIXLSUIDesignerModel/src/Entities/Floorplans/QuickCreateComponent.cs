@@ -126,7 +126,7 @@ namespace FENVETIX.LS.UIDesigner.Model.Entities.Floorplans
             {
                 UXComponent oldCW = this.GetOberonModel() as UXComponent;
 
-                UXComponent uxComponent = Model.Entities.Utilities.GetClonedObject(oldCW, cloningMode) as UXComponent;
+                UXComponent uxComponent = FENVETIX.LS.UIDesigner.Model.Utilities.GetClonedObject(oldCW, cloningMode) as UXComponent;
                 // The clone gets a null FloorplanInfo, is never display-only, and shares
                 // m_Attributes with the source. The source, not the clone, has its properties
                 // refreshed afterwards.

@@ -275,7 +275,7 @@ namespace FENVETIX.LS.UIDesigner.Model.Entities.Floorplans
             try
             {
                 UXComponent oldCW = this.GetOberonModel() as UXComponent;
-                UXComponent uxComponent = Entities.Utilities.GetClonedObject(oldCW, cloningMode) as UXComponent;
+                UXComponent uxComponent = FENVETIX.LS.UIDesigner.Model.Utilities.GetClonedObject(oldCW, cloningMode) as UXComponent;
 
                 // The clone is built from a deep-copied model but shares m_Attributes with the
                 // source. If any step fails, the error is reported and null is returned.

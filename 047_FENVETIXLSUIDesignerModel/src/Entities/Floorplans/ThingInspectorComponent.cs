@@ -147,7 +147,7 @@ namespace FENVETIX.LS.UIDesigner.Model.Entities.Floorplans
       catch (Exception ex)
       {
         ModelLayerException exception = new ModelLayerException("EventCleanUp failed.", ex);
-        ExceptionManager.GetInstance().HandleException((UiWizardException) exception, true);
+        ExceptionManager.GetInstance().HandleException(exception, true);
       }
     }
 

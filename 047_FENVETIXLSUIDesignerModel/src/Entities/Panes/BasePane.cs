@@ -1098,7 +1098,7 @@ namespace FENVETIX.LS.UIDesigner.Model.Entities.Panes
             }
             catch (Exception ex)
             {
-                UiWizardException wizardException = new ModelLayerException("Pane Creation Factory failed because of unknown reasons.", ex);
+                ModelLayerException wizardException = new ModelLayerException("Pane Creation Factory failed because of unknown reasons.", ex);
                 ExceptionManager.GetInstance().HandleException(wizardException, true);
             }
             return pane;

@@ -457,7 +457,7 @@ namespace FENVETIX.LS.UIDesigner.Model.Entities.Panes
             // The column span is read from the nearest PaneContainer ancestor, so the parent must
             // already be attached.
             SetColumnSpan();
-            m_ObjectName = FENVETIX.LS.UIDesigner.Model.Entities.Panes.Utilities.GetControlName(this, "CustomPane");
+            m_ObjectName = FENVETIX.LS.UIDesigner.Model.Utilities.GetControlName(this, "CustomPane");
             // The handler is attached after Assembly is assigned. Only the instance stored at this
             // point raises changes into the pane.
             this.m_assemblyInformation.AssemblyOrTypeChanged += new AssemblyInformation.OnAssemblyOrTypeChanged(Assembly_AssemblyOrTypeChanged);
@@ -486,7 +486,7 @@ namespace FENVETIX.LS.UIDesigner.Model.Entities.Panes
         {
             this.m_PaneType = PaneType.CustomPane;
             SetColumnSpan();
-            m_ObjectName = FENVETIX.LS.UIDesigner.Model.Entities.Panes.Utilities.GetControlName(this, "CustomPane");
+            m_ObjectName = FENVETIX.LS.UIDesigner.Model.Utilities.GetControlName(this, "CustomPane");
             IFloorplan fpl = Utilities.GetFloorplanObject(this);
             // A base anchor is added only when the pane has no anchors yet and the mode is
             // Partner.
@@ -561,7 +561,7 @@ namespace FENVETIX.LS.UIDesigner.Model.Entities.Panes
             // The current state is serialized first, so the clone includes unsaved edits. The
             // clone gets the same parent as this pane.
             CustomPaneType entity = this.GetOberonModel() as CustomPaneType;
-            CustomPaneType cloneEntity = FENVETIX.LS.UIDesigner.Model.Entities.Panes.Utilities.GetClonedObject(entity, cloningMode) as CustomPaneType;
+            CustomPaneType cloneEntity = FENVETIX.LS.UIDesigner.Model.Utilities.GetClonedObject(entity, cloningMode) as CustomPaneType;
             CustomPane clonedControl = CustomPane.CreateInstance(cloneEntity, this.m_Parent);
             return clonedControl;
         }

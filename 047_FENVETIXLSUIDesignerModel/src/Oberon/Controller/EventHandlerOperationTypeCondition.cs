@@ -31,7 +31,7 @@ namespace FENVETIX.LS.UIDesigner.Model.Oberon.Controller
                 // a change event, so listeners only see accepted names.
                 if (Utilities.CheckName(value) == false)
                 {
-                    DisplayMessage.Show(FENVETIX.LS.UIDesigner.Model.Oberon.Controller.Resource.OnlyAlphanumeric,
+                    DisplayMessage.Show(FENVETIX.LS.UIDesigner.Model.Resource.OnlyAlphanumeric,
                                         System.Windows.Forms.MessageBoxButtons.OK,
                                         System.Windows.Forms.MessageBoxIcon.Error);
                     return;
@@ -41,7 +41,7 @@ namespace FENVETIX.LS.UIDesigner.Model.Oberon.Controller
                 // meaning of the result depends on which container answers.
                 if (Parent.ValidateName(typeof(EventHandlerOperationTypeCondition), value) == false)
                 {
-                    DisplayMessage.Show(FENVETIX.LS.UIDesigner.Model.Oberon.Controller.Resource.DuplicateName,
+                    DisplayMessage.Show(FENVETIX.LS.UIDesigner.Model.Resource.DuplicateName,
                                         System.Windows.Forms.MessageBoxButtons.OK,
                                         System.Windows.Forms.MessageBoxIcon.Error);
                     return;

@@ -29,7 +29,7 @@ namespace FENVETIX.LS.UIDesigner.Model.Oberon.Controller
             {
                 if (Utilities.CheckName(value) == false)
                 {
-                    DisplayMessage.Show(FENVETIX.LS.UIDesigner.Model.Oberon.Controller.Resource.OnlyAlphanumeric,
+                    DisplayMessage.Show(FENVETIX.LS.UIDesigner.Model.Resource.OnlyAlphanumeric,
                                         System.Windows.Forms.MessageBoxButtons.OK,
                                         System.Windows.Forms.MessageBoxIcon.Error);
                     return;
@@ -38,7 +38,7 @@ namespace FENVETIX.LS.UIDesigner.Model.Oberon.Controller
                 // result here means the name is a duplicate and is rejected.
                 if (Parent.ValidateName(typeof(EventHandlerOperationTypeConditionSelect), value) == true)
                 {
-                    DisplayMessage.Show(FENVETIX.LS.UIDesigner.Model.Oberon.Controller.Resource.DuplicateName,
+                    DisplayMessage.Show(FENVETIX.LS.UIDesigner.Model.Resource.DuplicateName,
                                         System.Windows.Forms.MessageBoxButtons.OK,
                                         System.Windows.Forms.MessageBoxIcon.Error);
                     return;

@@ -83,7 +83,7 @@ namespace FENVETIX.LS.UIDesigner.Model.Oberon.Controller
             {
                 if (Utilities.CheckName(value) == false)
                 {
-                    DisplayMessage.Show(FENVETIX.LS.UIDesigner.Model.Oberon.Controller.Resource.OnlyAlphanumeric,
+                    DisplayMessage.Show(FENVETIX.LS.UIDesigner.Model.Resource.OnlyAlphanumeric,
                                         System.Windows.Forms.MessageBoxButtons.OK,
                                         System.Windows.Forms.MessageBoxIcon.Error);
                     return;
@@ -92,7 +92,7 @@ namespace FENVETIX.LS.UIDesigner.Model.Oberon.Controller
                 // rejected.
                 if (Parent.ValidateName(typeof(EventHandlerOperationTypeOpenLink), value) == false)
                 {
-                    DisplayMessage.Show(FENVETIX.LS.UIDesigner.Model.Oberon.Controller.Resource.DuplicateName,
+                    DisplayMessage.Show(FENVETIX.LS.UIDesigner.Model.Resource.DuplicateName,
                                         System.Windows.Forms.MessageBoxButtons.OK,
                                         System.Windows.Forms.MessageBoxIcon.Error);
                     return;

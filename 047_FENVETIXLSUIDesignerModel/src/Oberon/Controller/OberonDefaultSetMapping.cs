@@ -524,12 +524,12 @@ namespace FENVETIX.LS.UIDesigner.Model.Oberon.Controller
                 // The find form, variant and visualization are resolved against the owning pane,
                 // and only list panes and data set panes are handled. Under any other parent these
                 // ids stay null.
-                AdvancedListPane parent = Parent as AdvancedListPane;
-                if (parent != null)
+                AdvancedListPane listPane = Parent as AdvancedListPane;
+                if (listPane != null)
                 {
-                    if (dsType.findFormPaneRef != null && dsType.findFormPaneRef != string.Empty && parent.FindFormPanes != null && parent.FindFormPanes.Count > 0)
+                    if (dsType.findFormPaneRef != null && dsType.findFormPaneRef != string.Empty && listPane.FindFormPanes != null && listPane.FindFormPanes.Count > 0)
                     {
-                        foreach (Entities.Panes.FindFormPane findFormPane in parent.FindFormPanes)
+                        foreach (Entities.Panes.FindFormPane findFormPane in listPane.FindFormPanes)
                         {
                             // Here the reference is matched by id, not by name. The id is kept
                             // only if that pane still exists on the parent, and the open flag is
@@ -542,9 +542,9 @@ namespace FENVETIX.LS.UIDesigner.Model.Oberon.Controller
                         }
                     }
 
-                    if (parent.PaneVariants != null && parent.PaneVariants.Count > 0)
+                    if (listPane.PaneVariants != null && listPane.PaneVariants.Count > 0)
                     {
-                        foreach (AdvancedListPaneVariant listPaneVariant in parent.PaneVariants)
+                        foreach (AdvancedListPaneVariant listPaneVariant in listPane.PaneVariants)
                         {
                             // There is no break in this loop, so if several variants share a name
                             // the last one wins. The visualization is looked up only inside the

@@ -1211,7 +1211,7 @@ namespace FENVETIX.LS.UIDesigner.Model.Oberon.Controller
                         {
                             // Bindings are cleared before the association itself is removed, so no
                             // field is left pointing at a missing association.
-                            item.RemoveBinding(removeFromDependentProperties: true, removeFromFrameworkProperty: false, associationremove: false);
+                            item.RemoveBinding(true, false, false);
                         }
                         m_VirtualAssociations.RemoveUXVirtualAssociation(virtualAssociation);
                         return true;
@@ -1480,7 +1480,7 @@ namespace FENVETIX.LS.UIDesigner.Model.Oberon.Controller
                     string message = String.Format(Resource.DeleteStructureAssociatedToQuery, structure.FullPath);
                     if (DisplayMessage.Show(message, MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.Yes)
                     {
-                        ((IDataStructure)structure.Parent).DeleteDataField(structure);
+                        ((IDataStructure)structure.Parent).DeleteDataField(structure, true);
                     }
                 }
             }

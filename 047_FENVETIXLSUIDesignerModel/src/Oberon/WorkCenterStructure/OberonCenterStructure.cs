@@ -17,6 +17,7 @@ using FENVETIX.LS.UIDesigner.Model.Entities;
 using FENVETIX.LS.UIDesigner.Model.Entities.Panes;
 using FENVETIX.LS.UIDesigner.Model.Entities.Controller;
 using FENVETIX.LS.UIDesigner.Model.Entities.Extensibility;
+using FENVETIX.LS.UIDesigner.Model.Entities.Configuration;
 
 namespace FENVETIX.LS.UIDesigner.Model.Oberon.WorkCenterStructure
 {

@@ -46,7 +46,7 @@ namespace FENVETIX.LS.UIDesigner.Model.Entities.SpecializedControls.CalendarView
                 EntryListColumn _m_EntryListColumn;
                 foreach (EntryListColumnType EntryListColumnType in OberonCalendarEntryList.EntryListColumn)
                 {
-                    _m_EntryListColumn = EntryListColumn.CreateInstance(EntryListColumnType, this);
+                    _m_EntryListColumn = FENVETIX.LS.UIDesigner.Model.Entities.SpecializedControls.CalendarViewElements.EntrylistElements.EntryListColumn.CreateInstance(EntryListColumnType, this);
                     m_EntryListColumn.Add(_m_EntryListColumn);
                 }
             }

@@ -358,14 +358,14 @@ namespace FENVETIX.LS.UIDesigner.Model.UIEditors.EH_ConfigEditors.Operations
                                 && this.selectedOperation.Type != UXBoActionType.specialrefmethod
                                 && !IsChildOfGivenStructure(selectedOperation.InstanceBoundField, dataField))
                             {
-                                DisplayMessage.Show(Resource.DataFieldOutsideActionInstance, MessageBoxButtons.OK, MessageBoxIcon.Error);
+                                DisplayMessage.Show(FENVETIX.LS.UIDesigner.Model.Resource.DataFieldOutsideActionInstance, MessageBoxButtons.OK, MessageBoxIcon.Error);
                                 return;
                             }
                             // Raise alert if parameter structure and the bound field doesn't match
                             if (this.selectedOperation.ActionParameterStructure != null
                                 && !IsChildOfGivenStructure(this.selectedOperation.ActionParameterStructure, dataField))
                             {
-                                DisplayMessage.Show(Resource.SelectFromActionParameterStructure
+                                DisplayMessage.Show(FENVETIX.LS.UIDesigner.Model.Resource.SelectFromActionParameterStructure
                                     + this.selectedOperation.ActionParameterStructure.FullPath,
                                     MessageBoxButtons.OK, MessageBoxIcon.Warning);
 
@@ -747,7 +747,7 @@ namespace FENVETIX.LS.UIDesigner.Model.UIEditors.EH_ConfigEditors.Operations
                         // Switching to an existing form rebuilds its parameter fields from the
                         // current parameters, so the user confirms first. Answering No keeps the
                         // new ActionFormRef but skips the rebuild.
-                        if (selectedOperation.BoActionParameter.Count > 0 && DisplayMessage.Show(Resource.ActionFormWarning, MessageBoxButtons.YesNo, MessageBoxIcon.Warning) == System.Windows.Forms.DialogResult.No)
+                        if (selectedOperation.BoActionParameter.Count > 0 && DisplayMessage.Show(FENVETIX.LS.UIDesigner.Model.Resource.ActionFormWarning, MessageBoxButtons.YesNo, MessageBoxIcon.Warning) == System.Windows.Forms.DialogResult.No)
                         {                            
                             return;
                         }
@@ -1753,7 +1753,7 @@ namespace FENVETIX.LS.UIDesigner.Model.UIEditors.EH_ConfigEditors.Operations
                     {
                         // A data field that already has its own binding must lose it before it can
                         // take an action parameter, or the choice is cancelled.
-                        if (DisplayMessage.Show(Resource.RemoveDataFieldBindingMsg, MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.Yes)
+                        if (DisplayMessage.Show(FENVETIX.LS.UIDesigner.Model.Resource.RemoveDataFieldBindingMsg, MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.Yes)
                         {
                             selectedFields.RemoveBinding(true, false, false);
                         }
@@ -1767,7 +1767,7 @@ namespace FENVETIX.LS.UIDesigner.Model.UIEditors.EH_ConfigEditors.Operations
                 }
                 else
                 {
-                    DisplayMessage.Show(Resource.OnlyDataFieldBindingToActionParameter, MessageBoxButtons.OK, MessageBoxIcon.Information);
+                    DisplayMessage.Show(FENVETIX.LS.UIDesigner.Model.Resource.OnlyDataFieldBindingToActionParameter, MessageBoxButtons.OK, MessageBoxIcon.Information);
                 }
             }
             return null;
@@ -1827,7 +1827,7 @@ namespace FENVETIX.LS.UIDesigner.Model.UIEditors.EH_ConfigEditors.Operations
                     }
                     if (counter == 0)
                     {
-                        DisplayMessage.Show(Resource.OCMActionParameterStructure, MessageBoxButtons.OK, MessageBoxIcon.Information);
+                        DisplayMessage.Show(FENVETIX.LS.UIDesigner.Model.Resource.OCMActionParameterStructure, MessageBoxButtons.OK, MessageBoxIcon.Information);
                     }
                     else
                     {
@@ -1836,7 +1836,7 @@ namespace FENVETIX.LS.UIDesigner.Model.UIEditors.EH_ConfigEditors.Operations
                 }
                 else
                 {
-                    DisplayMessage.Show(Resource.OCMActionParameterBinding, MessageBoxButtons.OK, MessageBoxIcon.Information);
+                    DisplayMessage.Show(FENVETIX.LS.UIDesigner.Model.Resource.OCMActionParameterBinding, MessageBoxButtons.OK, MessageBoxIcon.Information);
                 }
             }
 

@@ -682,7 +682,7 @@ namespace FENVETIX.LS.UIDesigner.Model.UIEditors.EH_ConfigEditors.Operations
                         // Only IDataStructure and IDataFieldList are allowed in case of boData
                         if (param.TypeField == UXBoOperationType.BoData && !(dataField is IDataStructure) && !(dataField is IDataFieldList))
                         {
-                            DisplayMessage.Show(Resource.PathValidaitonMsg, System.Windows.Forms.MessageBoxButtons.OK);
+                            DisplayMessage.Show(FENVETIX.LS.UIDesigner.Model.Resource.PathValidaitonMsg, System.Windows.Forms.MessageBoxButtons.OK);
                             return;
                         }
 

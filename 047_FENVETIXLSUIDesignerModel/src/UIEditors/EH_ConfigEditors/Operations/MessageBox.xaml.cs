@@ -800,7 +800,7 @@ namespace FENVETIX.LS.UIDesigner.Model.UIEditors.EH_ConfigEditors.Operations
                         this.CustomLayout.Visibility = Visibility.Collapsed;
                         break;
 
-                    case UXMessageBoxTypes.CUSTOM:
+                    case UXMessageBoxTypes.Custom:
                         this.CustomLayout.Visibility = Visibility.Visible;
 
                         // Null texts leave the boxes as they were, which may show values from a

@@ -83,7 +83,7 @@ namespace FENVETIX.LS.UIDesigner.Model.UIEditors.EventHandlerConfigurationEditor
                 this.ShowMessage(MessageType.Success, "XSD from Backend fetched successfully");
             }
 
-            else if (this.EntityTypeCombo.SelectedItem.Equals(LS.UI.Core.Model.UXARCEntityType.FUNCTION_MODULE))
+            else if (this.EntityTypeCombo.SelectedItem.Equals(LS.UI.Core.Model.UXARCEntityType.FunctionModule))
             {
                 var getXsdRequest = new CL_OBERON_ARC_XSD___GET_XSD_FOR_FUNCTION_MODULEType();
                 getXsdRequest.IMPORTING = new IMPORTINGTypeCL_OBERON_ARC_XSD___GET_XSD_FOR_FUNCTION_MODULEType();

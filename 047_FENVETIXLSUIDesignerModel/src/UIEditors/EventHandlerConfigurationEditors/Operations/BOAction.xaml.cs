@@ -453,7 +453,7 @@ namespace FENVETIX.LS.UIDesigner.Model.UIEditors.EventHandlerConfigurationEditor
                         //Binding is outside action instance structure and action is not list based.
                         if (selectedOperation.Type != UXBoActionType.Each && selectedOperation.Type != UXBoActionType.Selectedrow && !IsChildOfGivenStructure(selectedOperation.InstanceBoundField, field))
                         {
-                            DisplayMessage.Show(Resource.DataFieldOutsideActionInstance, MessageBoxButtons.OK, MessageBoxIcon.Error);
+                            DisplayMessage.Show(FENVETIX.LS.UIDesigner.Model.Resource.DataFieldOutsideActionInstance, MessageBoxButtons.OK, MessageBoxIcon.Error);
                             return;
                         }
 
@@ -463,7 +463,7 @@ namespace FENVETIX.LS.UIDesigner.Model.UIEditors.EventHandlerConfigurationEditor
                           if (selectedOperation.ActionParameterStructure != null
                                 && !IsChildOfGivenStructure(selectedOperation.ActionParameterStructure, field))
                             {
-                                DisplayMessage.Show(Resource.SelectFromActionParameterStructure
+                                DisplayMessage.Show(FENVETIX.LS.UIDesigner.Model.Resource.SelectFromActionParameterStructure
                                     + selectedOperation.ActionParameterStructure.FullPath,
                                     MessageBoxButtons.OK, MessageBoxIcon.Warning);
                                 IDataStructure strct = field.Parent as IDataStructure;
@@ -904,7 +904,7 @@ namespace FENVETIX.LS.UIDesigner.Model.UIEditors.EventHandlerConfigurationEditor
                         {
                             // Answering No keeps the new ActionFormRef but leaves the parameters
                             // and the form unchanged.
-                            if (DisplayMessage.Show(Resource.ActionFormWarning, MessageBoxButtons.YesNo, MessageBoxIcon.Warning) == DialogResult.No)
+                            if (DisplayMessage.Show(FENVETIX.LS.UIDesigner.Model.Resource.ActionFormWarning, MessageBoxButtons.YesNo, MessageBoxIcon.Warning) == DialogResult.No)
                             {
                                 return;
                             }
@@ -1883,7 +1883,7 @@ namespace FENVETIX.LS.UIDesigner.Model.UIEditors.EventHandlerConfigurationEditor
                     IDataField dataField = selectedBindingFieldNode.Tag as IDataField;
                     if (dataField.Binding != null)
                     {
-                        DialogResult result = DisplayMessage.Show(Resource.RemoveDataFieldBindingMsg, MessageBoxButtons.YesNo, MessageBoxIcon.Question);
+                        DialogResult result = DisplayMessage.Show(FENVETIX.LS.UIDesigner.Model.Resource.RemoveDataFieldBindingMsg, MessageBoxButtons.YesNo, MessageBoxIcon.Question);
                         if (result == DialogResult.Yes)
                         {
                             dataField.RemoveBinding(true);
@@ -1897,7 +1897,7 @@ namespace FENVETIX.LS.UIDesigner.Model.UIEditors.EventHandlerConfigurationEditor
                 }
                 else
                 {
-                    DisplayMessage.Show(Resource.OnlyDataFieldBindingToActionParameter, MessageBoxButtons.OK, MessageBoxIcon.Information);
+                    DisplayMessage.Show(FENVETIX.LS.UIDesigner.Model.Resource.OnlyDataFieldBindingToActionParameter, MessageBoxButtons.OK, MessageBoxIcon.Information);
                     return null;
                 }
             }
@@ -1976,7 +1976,7 @@ namespace FENVETIX.LS.UIDesigner.Model.UIEditors.EventHandlerConfigurationEditor
                     }
                     if (count == 0)
                     {
-                        DisplayMessage.Show(Resource.OCMActionParameterStructure , MessageBoxButtons.OK, MessageBoxIcon.Information);
+                        DisplayMessage.Show(FENVETIX.LS.UIDesigner.Model.Resource.OCMActionParameterStructure , MessageBoxButtons.OK, MessageBoxIcon.Information);
 					}
                     else{
                         return dataField;
@@ -1984,7 +1984,7 @@ namespace FENVETIX.LS.UIDesigner.Model.UIEditors.EventHandlerConfigurationEditor
                 }
                 else
                 {
-                    DisplayMessage.Show(Resource.OCMActionParameterBinding, MessageBoxButtons.OK, MessageBoxIcon.Information);
+                    DisplayMessage.Show(FENVETIX.LS.UIDesigner.Model.Resource.OCMActionParameterBinding, MessageBoxButtons.OK, MessageBoxIcon.Information);
                     return null;
                 }
             }

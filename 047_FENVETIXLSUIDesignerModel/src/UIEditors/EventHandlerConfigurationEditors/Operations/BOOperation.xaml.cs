@@ -589,7 +589,7 @@ namespace FENVETIX.LS.UIDesigner.Model.UIEditors.EventHandlerConfigurationEditor
                         //be performed if param type is node or filter and it is not of type field list or structure.
                         if(parameter.TypeField == UXBoOperationType.NODE && !(boundField is IDataStructure) && !(boundField is IDataFieldList))
                         {
-                            DisplayMessage.Show(Resource.PathValidaitonMsg, System.Windows.Forms.MessageBoxButtons.OK);
+                            DisplayMessage.Show(FENVETIX.LS.UIDesigner.Model.Resource.PathValidaitonMsg, System.Windows.Forms.MessageBoxButtons.OK);
                             return;
                         }
                         if (parameter != null)

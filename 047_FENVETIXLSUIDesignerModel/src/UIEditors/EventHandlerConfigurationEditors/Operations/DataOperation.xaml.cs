@@ -44,9 +44,9 @@ namespace FENVETIX.LS.UIDesigner.Model.UIEditors.EventHandlerConfigurationEditor
                 {
                     UXDataContainerOperationType selectedItem = ((UXDataContainerOperationType)Enum.Parse(typeof(UXDataContainerOperationType), operationTypeCombo.SelectedItem.ToString()));
 
-                    if (selectedItem == UXDataContainerOperationType.Clear)
+                    if (selectedItem == UXDataContainerOperationType.clear)
                     {
-                        DisplayMessage.Show(Resource.DataOperationClearNotSupported, MessageBoxButtons.OK, MessageBoxIcon.Information);
+                        DisplayMessage.Show(FENVETIX.LS.UIDesigner.Model.Resource.DataOperationClearNotSupported, MessageBoxButtons.OK, MessageBoxIcon.Information);
                         // Clear is refused: the combo is put back to the stored type so the
                         // display never disagrees with the operation, and nothing else is changed.
                         operationTypeCombo.SelectedItem = selectedOperation.DataContainerOperationType;
@@ -279,7 +279,7 @@ namespace FENVETIX.LS.UIDesigner.Model.UIEditors.EventHandlerConfigurationEditor
                             SrcExprTxtBox.IsEnabled = true;
                             break;
                         }
-                    case UXDataContainerOperationType.Clear:
+                    case UXDataContainerOperationType.clear:
                         {
                             SrcExprTxtBox.IsEnabled = SrcExprBindBtn.IsEnabled = false;
                             break;

@@ -200,7 +200,7 @@ namespace FENVETIX.LS.UIDesigner.Model.UIEditors.EventHandlerConfigurationEditor
                                     {
                                         // A rejected binding clears the key in both the model and
                                         // the text box, so neither keeps a stale path.
-                                        DisplayMessage.Show(Resource.WrongKeyBinding, MessageBoxButtons.OK, MessageBoxIcon.Hand);
+                                        DisplayMessage.Show(FENVETIX.LS.UIDesigner.Model.Resource.WrongKeyBinding, MessageBoxButtons.OK, MessageBoxIcon.Hand);
                                         selectedOperation.Key = null;
                                         KeyTextBox.Text = null;
                                     }
@@ -215,7 +215,7 @@ namespace FENVETIX.LS.UIDesigner.Model.UIEditors.EventHandlerConfigurationEditor
                             {
                                 // A node whose Tag is not a data element cannot serve as a key, so
                                 // the key is cleared here too.
-                                DisplayMessage.Show(Resource.WrongHSelection, MessageBoxButtons.OK, MessageBoxIcon.Hand);
+                                DisplayMessage.Show(FENVETIX.LS.UIDesigner.Model.Resource.WrongHSelection, MessageBoxButtons.OK, MessageBoxIcon.Hand);
                                 selectedOperation.Key = null;
                                 KeyTextBox.Text = null;
                             }
