@@ -11,5 +11,11 @@ namespace FENVETIX.LS.UI.Core.Model {
         
         /// <remarks/>
         None,
+        
+        /// <remarks/>
+        CallUIAction,
+        
+        /// <remarks/>
+        CustomControllerActionProvider,
     }
 }
