@@ -9,6 +9,7 @@ namespace FENVETIX.LS.UI.Base
     /// <summary>
     /// Reads .properties files into dictionaries that map keys to texts.
     /// </summary>
+    [Serializable]
     public class SimpleProperties
     {
         /// <summary>

@@ -6,6 +6,7 @@ namespace FENVETIX.LS.UI.Base.Util
     /// <summary>
     /// The keys and texts of one .properties document, read with the SimpleProperties parser.
     /// </summary>
+    [System.Serializable]
     public class Properties : SimpleProperties
     {
         private Dictionary<string, string> entries = new Dictionary<string, string>();
@@ -25,6 +26,23 @@ namespace FENVETIX.LS.UI.Base.Util
         {
             string value;
             return this.entries.TryGetValue(key, out value) ? value : null;
+        }
+
+        /// <summary>
+        /// The key's text read as a number, or the default when the key is missing or not a number.
+        /// </summary>
+        public double Get(string key, double defaultValue)
+        {
+            double result;
+            return double.TryParse(Get(key), out result) ? result : defaultValue;
+        }
+
+        /// <summary>
+        /// Sets the key's text, replacing the text it had.
+        /// </summary>
+        public void Set(string key, string value)
+        {
+            this.entries[key] = value;
         }
     }
 }
