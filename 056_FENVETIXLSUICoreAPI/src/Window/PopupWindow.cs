@@ -46,7 +46,7 @@ namespace FENVETIX.LS.UI.Core.API.Window
       outsidePopupCanvas.Background = new SolidColorBrush (Colors.Transparent);
       outsidePopupCanvas.MouseLeftButtonDown += new MouseButtonEventHandler (outsidePopupCanvas_MouseLeftButtonDown);
 
-      UIElement docRoot = Application.Current.RootVisual;
+      UIElement docRoot = Application.Current.MainWindow;
       // The canvas is sized once, from the root size at construction, and does not follow later
       // resizes.
       Size size = docRoot.RenderSize;
