@@ -5,6 +5,7 @@ using System.Threading;
 using FENVETIX.LS.UI.Base;
 using FENVETIX.LS.UI.Core.API.Connectivity;
 using FENVETIX.LS.UI.Core.API.Mashup;
+using FENVETIX.LS.UI.Core.API.Settings;
 using Xunit;
 
 namespace Copernicus.Tests
@@ -68,6 +69,18 @@ namespace Copernicus.Tests
             Assert.Empty(weather.OutPortInfos);
             Assert.Equal(1, query.CategoryResultCount);
             Assert.Equal(new[] { "Headlines", "Weather" }, query.GetResultCategory(0).MashupInfos.ConvertAll(m => m.Text).ToArray());
+        }
+
+        [Fact]
+        public void GlobalSettingIsStoredAndReadBack()
+        {
+            string name = "test.setting." + Guid.NewGuid().ToString("N");
+            ClientSettings.Instance.SetGlobalSetting(name, 42);
+            ClientSettings.Instance.UpdateGlobalSetting(name, "7=a\nb");
+
+            Assert.Equal("7=a\nb", ClientSettings.Instance.GetGlobalSetting(name, "none"));
+            Assert.Equal(5, ClientSettings.Instance.GetGlobalSetting(name, 5));
+            Assert.Equal("none", ClientSettings.Instance.GetGlobalSetting(name + ".missing", "none"));
         }
     }
 }
