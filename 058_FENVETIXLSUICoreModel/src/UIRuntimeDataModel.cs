@@ -102,6 +102,10 @@ namespace FENVETIX.LS.UI.Core.Model {
         formReadonly,
         
         cellRenderer,
+        
+        DEFAULT,
+        
+        VIEW,
     }
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.6.1586.0")]

@@ -703,5 +703,7 @@ namespace FENVETIX.LS.UI.Core.Model {
         Default,
         
         TextCodeList,
+        
+        reference,
     }
 }

@@ -7,6 +7,7 @@ using System.Collections.Generic;
 using FENVETIX.LS.UI.Base.Util;
 using System.Windows.Media;
 using System.Globalization;
+using FENVETIX.LS.UI.Skins;
 
 namespace FENVETIX.LS.UI.Core.API.Config
 {
