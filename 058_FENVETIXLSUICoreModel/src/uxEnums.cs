@@ -706,5 +706,7 @@ namespace FENVETIX.LS.UI.Core.Model {
         Default,
         
         TextCodeList,
+        
+        reference,
     }
 }
