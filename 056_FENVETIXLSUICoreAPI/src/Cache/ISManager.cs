@@ -3,6 +3,7 @@ using System.Collections.Generic;
 using System.IO;
 using System.IO.IsolatedStorage;
 using System.Text;
+using FENVETIX.LS.UI.Base;
 
 namespace FENVETIX.LS.UI.Core.API.Cache
 {
@@ -86,24 +87,15 @@ namespace FENVETIX.LS.UI.Core.API.Cache
 
         private Dictionary<string, string> ReadProperties()
         {
-            Dictionary<string, string> properties = new Dictionary<string, string>();
             Stream st = ReadFile(PROPERTIES_FILE);
-            if (st != null)
+            if (st == null)
             {
-                using (StreamReader sr = new StreamReader(st, Encoding.UTF8))
-                {
-                    string line;
-                    while ((line = sr.ReadLine()) != null)
-                    {
-                        int sep = line.IndexOf('=');
-                        if (sep > 0)
-                        {
-                            properties[Unescape(line.Substring(0, sep))] = Unescape(line.Substring(sep + 1));
-                        }
-                    }
-                }
+                return new Dictionary<string, string>();
             }
-            return properties;
+            using (st)
+            {
+                return new SimpleProperties().ParseClientSideProperties(st, Encoding.UTF8);
+            }
         }
 
         private void WriteProperties(Dictionary<string, string> properties)
@@ -119,25 +111,23 @@ namespace FENVETIX.LS.UI.Core.API.Cache
             StoreFile(PROPERTIES_FILE, sb.ToString(), null);
         }
 
+        /// <summary>
+        /// Writes the text in the properties syntax that SimpleProperties reads back.
+        /// </summary>
         private static string Escape(string text)
         {
-            return text.Replace("\\", "\\\\").Replace("=", "\\e").Replace("\r", "\\r").Replace("\n", "\\n");
-        }
-
-        private static string Unescape(string text)
-        {
             StringBuilder sb = new StringBuilder(text.Length);
-            for (int i = 0; i < text.Length; i++)
+            foreach (char c in text)
             {
-                char c = text[i];
-                if (c == '\\' && i + 1 < text.Length)
+                switch (c)
                 {
-                    char n = text[++i];
-                    sb.Append(n == 'e' ? '=' : n == 'r' ? '\r' : n == 'n' ? '\n' : n);
-                }
-                else
-                {
-                    sb.Append(c);
+                    case '\\': sb.Append("\\\\"); break;
+                    case '\n': sb.Append("\\n"); break;
+                    case '\r': sb.Append("\\r"); break;
+                    case '\t': sb.Append("\\t"); break;
+                    case '\f': sb.Append("\\f"); break;
+                    case '=': case ':': case ' ': case '#': case '!': sb.Append('\\').Append(c); break;
+                    default: sb.Append(c); break;
                 }
             }
             return sb.ToString();
