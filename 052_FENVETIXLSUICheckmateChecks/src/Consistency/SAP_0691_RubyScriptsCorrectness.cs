@@ -39,7 +39,7 @@ namespace FENVETIX.LS.UI.Checkmate.Checks.Consistency
 
                 ScriptMessages scriptMessages = _RubyChecker.Check(RubyScript.Element("{http://www.sap.com/a1s/cd/oberon/uxcontroller-1.0}Source").Value);
                 scriptMessages.GetMessages();
-                var errorMessages = scriptMessages.GetMessages().Where(message => message.MessageType == ScriptMessageTypes.ERROR);
+                var errorMessages = scriptMessages.GetMessages().Where(message => message.MessageType == ScriptMessageTypes.Error);
                 if (errorMessages.Any())
                 {
                     // Warnings and other non-error messages are ignored, and several errors

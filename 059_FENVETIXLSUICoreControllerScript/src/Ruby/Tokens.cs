@@ -1,12 +1,60 @@
 namespace FENVETIX.LS.UI.Core.Controller.Scripting.Ruby
 {
     /// <summary>
-    /// The named terminals of the script grammar (the parser's ErrorToken and EofToken); other
-    /// terminals are known by number only and print as their character.
+    /// The terminals of the script grammar by the numbers the parser's tables use (error and EOF
+    /// are the parser's ErrorToken and EofToken); the Scanner returns them.
     /// </summary>
     public enum Tokens
     {
         error = 1,
-        EOF = 2
+        EOF = 2,
+        NEWLINE = 3,
+        LBRACE = 4,
+        RBRACE = 5,
+        COMMA = 6,
+        PIPE = 7,
+        PLUS = 8,
+        MINUS = 9,
+        MULTIPLY = 10,
+        DIVIDE = 11,
+        ASSIGN = 12,
+        BANG = 13,
+        LO = 14,
+        LE = 15,
+        GR = 16,
+        GE = 17,
+        EQ = 18,
+        NE = 19,
+        AND = 20,
+        OR = 21,
+        ANDEXT = 22,
+        OREXT = 23,
+        NOT = 24,
+        RANGE = 25,
+        RANGE_EXCLUSIVE = 26,
+        LPAREN = 27,
+        RPAREN = 28,
+        DOT = 29,
+        PRINT = 31,
+        YIELD = 32,
+        INTEGER = 35,
+        DECIMAL = 36,
+        STRING = 37,
+        TRUE = 38,
+        FALSE = 39,
+        IDENTIFIER = 40,
+        IF = 41,
+        ELSE = 43,
+        ELSIF = 44,
+        THEN = 46,
+        DO = 47,
+        WHILE = 48,
+        BREAK = 49,
+        DEF = 50,
+        END = 51,
+        UNLESS = 53,
+        QUESTION = 54,
+        FOR = 55,
+        IN = 56
     }
 }
