@@ -8,10 +8,11 @@ using GPPG;
 namespace FENVETIX.LS.UI.Core.Controller.Scripting.Ruby
 {
     /// <summary>
-    /// Reads script text into the Parser's terminals: keywords, names, number and string literals,
-    /// operators, and line ends as statement ends ('#' starts a comment to the line end). A line
-    /// end after an operator, a comma or an opening parenthesis continues the statement, and the
-    /// text ends with a line end. Syntax errors go into the given messages with their position.
+    /// Reads script text into the Parser's terminals: keywords, names (also $name and @name),
+    /// number and string literals, operators, and line ends as statement ends ('#' starts a
+    /// comment to the line end). A line end after an operator, a comma or an opening parenthesis
+    /// continues the statement, and the text ends with a line end. Syntax errors go into the given
+    /// messages with their position.
     /// </summary>
     public class Scanner : AbstractScanner<OberonScriptingToken, OberonScriptingPosition>
     {
@@ -150,8 +151,10 @@ namespace FENVETIX.LS.UI.Core.Controller.Scripting.Ruby
             int startColumn = start - lineStart + 1;
             char c = source[offset];
             Tokens token;
-            if (Char.IsLetter(c) || c == '_')
+            if (Char.IsLetter(c) || c == '_' || ((c == '$' || c == '@') && offset + 1 < source.Length && (Char.IsLetter(source[offset + 1]) || source[offset + 1] == '_')))
             {
+                // A name may start with '$' or '@' ($data, @name); such names are never keywords.
+                offset++;
                 while (offset < source.Length && (Char.IsLetterOrDigit(source[offset]) || source[offset] == '_'))
                     offset++;
                 string word = source.Substring(start, offset - start);
