@@ -9,7 +9,7 @@ namespace Copernicus.Tests
 {
     public class ControllerScriptTests
     {
-        // Hands the parser a fixed token list (the project has no scanner for the script text).
+        // Hands the parser a fixed token list, so that the interpreter is tried apart from the scanner.
         private class TokenScanner : AbstractScanner<OberonScriptingToken, OberonScriptingPosition>
         {
             private readonly Queue<KeyValuePair<int, OberonScriptingToken>> tokens;
