@@ -60,6 +60,22 @@ namespace FENVETIX.LS.UIDesigner.Model
         }
 
         /// <summary>
+        /// Gets the structures a sticky note's reference binding can point at: the data model of
+        /// the object's implementation controller and the structures in it.
+        /// </summary>
+        public static List<IBaseDataElementType> GetStickyNoteRefBindingStructures(IModelObject model)
+        {
+            List<IBaseDataElementType> structures = new List<IBaseDataElementType>();
+            IImplementationController controller = GetImplementationController(model);
+            if (controller != null && controller.DataModel != null)
+            {
+                structures.Add(controller.DataModel);
+                structures.AddRange(controller.DataModel.GetDataStructures());
+            }
+            return structures;
+        }
+
+        /// <summary>
         /// Gets the model of the component stored under the given repository id (read without an
         /// edit lock); null when no such component is found.
         /// </summary>

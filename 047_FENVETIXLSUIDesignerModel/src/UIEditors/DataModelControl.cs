@@ -222,6 +222,53 @@ namespace FENVETIX.LS.UIDesigner.Model.UIEditors
             }
         }
 
+        /// <summary>
+        /// Adds the business logic actions of the implementation controller to the tree: each
+        /// action becomes a node named after it, under the node of the structure that holds its
+        /// parameter structure and tagged with that parameter structure; its first child
+        /// "DummyElementForOCMAction" marks it as an action for the OCM browser.
+        /// </summary>
+        public void AddOCMActionsToOCMTree()
+        {
+            if (m_RootNode == null || m_ImplementationController == null || m_ImplementationController.BusinessLogic == null
+                || m_ImplementationController.BusinessLogic.Actions == null)
+            {
+                return;
+            }
+            m_RootNode.ExpandTreeNode(m_RootNode);
+            IDataModel dataModel = m_ImplementationController.DataModel;
+            foreach (IBusinessLogicAction action in m_ImplementationController.BusinessLogic.Actions.BusinessLogicActionsList)
+            {
+                IBaseDataElementType parameterStructure = String.IsNullOrEmpty(action.parameterStructurePath) ? null : dataModel.GetDataFieldByFullPath(action.parameterStructurePath);
+                TreeNode parentNode = parameterStructure == null ? null : FindNodeOf(m_RootNode, parameterStructure.Parent);
+                if (parentNode == null)
+                {
+                    continue;
+                }
+                TreeNode actionNode = new TreeNode(action.Name);
+                actionNode.Tag = parameterStructure;
+                actionNode.Nodes.Add("DummyElementForOCMAction");
+                parentNode.Nodes.Add(actionNode);
+            }
+        }
+
+        private static TreeNode FindNodeOf(TreeNode node, object element)
+        {
+            if (node.Tag == element)
+            {
+                return node;
+            }
+            foreach (TreeNode child in node.Nodes)
+            {
+                TreeNode found = FindNodeOf(child, element);
+                if (found != null)
+                {
+                    return found;
+                }
+            }
+            return null;
+        }
+
         private void ClearTree()
         {
             if (m_RootNode != null)

@@ -287,7 +287,7 @@ namespace FENVETIX.LS.UIDesigner.Model.UIEditors
                                 if (eventHandler.Name == eventName)
                                 {
                                     m_currentEventHandler = eventHandler;
-                                    foreach (IEventHandlerOperation eventHandlerOperation in eventHandler.Operations)
+                                    foreach (UXEventHandlerOperation eventHandlerOperation in eventHandler.Operations)
                                     {
                                         // The exact type is compared, so subclasses of
                                         // EventHandlerOperationTypeFireOutport are not matched.
@@ -1151,7 +1151,7 @@ namespace FENVETIX.LS.UIDesigner.Model.UIEditors
                 // controller. That handler fires the navigation's outport and is then attached to
                 // the parent control.
                 m_currentEventHandler = Sourcefloorplan.ImplementationController.CreateEventHandler();
-                IEventHandlerOperation ope = m_currentEventHandler.AddOperation(UXEventHandlerOperationTypes.FireOutport);
+                UXEventHandlerOperation ope = m_currentEventHandler.AddOperation(UXEventHandlerOperationTypes.FireOutport);
                 (ope as EventHandlerOperationTypeFireOutport).OutPlug = m_OnNavigate.OutPlug;
                 m_OnNavigate.EventHandler = m_currentEventHandler;
                 m_OnNavigate.SourceComponentID = "this";
@@ -1170,7 +1170,7 @@ namespace FENVETIX.LS.UIDesigner.Model.UIEditors
                 m_OnNavigate.targetComponentID = m_TargetComponent.UniqueId;
                 m_OnNavigate.NavigationStyle = (NavigateStyle)Enum.Parse(typeof(NavigateStyle), navigationStylComboBox.SelectedItem.ToString());
                 m_currentEventHandler = Sourcefloorplan.ImplementationController.CreateEventHandler();
-                IEventHandlerOperation opeEH = m_currentEventHandler.AddOperation(UXEventHandlerOperationTypes.FireOutport);
+                UXEventHandlerOperation opeEH = m_currentEventHandler.AddOperation(UXEventHandlerOperationTypes.FireOutport);
                 (opeEH as EventHandlerOperationTypeFireOutport).OutPlug = m_OnNavigate.OutPlug;
                 m_OnNavigate.EventHandler = m_currentEventHandler;
             }
@@ -1380,21 +1380,21 @@ namespace FENVETIX.LS.UIDesigner.Model.UIEditors
                     {
                         if ((((m_Parent as Model.Entities.Controls.SectionGroupItem).Item as Model.Entities.Controls.Link).OnClick != m_currentEventHandler))
                         {
-                            (((m_Parent as Model.Entities.Controls.SectionGroupItem).Item as Model.Entities.Controls.Link).OnClick = m_currentEventHandler);
+                            ((m_Parent as Model.Entities.Controls.SectionGroupItem).Item as Model.Entities.Controls.Link).OnClick = m_currentEventHandler;
                         }
                     }
                     else if ((m_Parent as Model.Entities.Controls.SectionGroupItem).Item != null && (m_Parent as Model.Entities.Controls.SectionGroupItem).Item is Model.Entities.Controls.Icon)
                     {
                         if ((((m_Parent as Model.Entities.Controls.SectionGroupItem).Item as Model.Entities.Controls.Icon).OnClick != m_currentEventHandler))
                         {
-                            (((m_Parent as Model.Entities.Controls.SectionGroupItem).Item as Model.Entities.Controls.Icon).OnClick = m_currentEventHandler);
+                            ((m_Parent as Model.Entities.Controls.SectionGroupItem).Item as Model.Entities.Controls.Icon).OnClick = m_currentEventHandler;
                         }
                     }
                     else if ((m_Parent as Model.Entities.Controls.SectionGroupItem).Item != null && (m_Parent as Model.Entities.Controls.SectionGroupItem).Item is Model.Entities.Controls.Button)
                     {
                         if ((((m_Parent as Model.Entities.Controls.SectionGroupItem).Item as Model.Entities.Controls.Button).OnClick != m_currentEventHandler))
                         {
-                            (((m_Parent as Model.Entities.Controls.SectionGroupItem).Item as Model.Entities.Controls.Button).OnClick = m_currentEventHandler);
+                            ((m_Parent as Model.Entities.Controls.SectionGroupItem).Item as Model.Entities.Controls.Button).OnClick = m_currentEventHandler;
                         }
                     }
                 }
@@ -1404,21 +1404,21 @@ namespace FENVETIX.LS.UIDesigner.Model.UIEditors
                     {
                         if ((((m_Parent as Model.Entities.Controls.ListColumn).Item as Model.Entities.Controls.Link).OnClick != m_currentEventHandler))
                         {
-                            (((m_Parent as Model.Entities.Controls.ListColumn).Item as Model.Entities.Controls.Link).OnClick = m_currentEventHandler);
+                            ((m_Parent as Model.Entities.Controls.ListColumn).Item as Model.Entities.Controls.Link).OnClick = m_currentEventHandler;
                         }
                     }
                     else if ((m_Parent as Model.Entities.Controls.ListColumn).Item != null && (m_Parent as Model.Entities.Controls.ListColumn).Item is Model.Entities.Controls.Button)
                     {
                         if ((((m_Parent as Model.Entities.Controls.ListColumn).Item as Model.Entities.Controls.Button).OnClick != m_currentEventHandler))
                         {
-                            (((m_Parent as Model.Entities.Controls.ListColumn).Item as Model.Entities.Controls.Button).OnClick = m_currentEventHandler);
+                            ((m_Parent as Model.Entities.Controls.ListColumn).Item as Model.Entities.Controls.Button).OnClick = m_currentEventHandler;
                         }
                     }
                     else if ((m_Parent as Model.Entities.Controls.ListColumn).Item != null && (m_Parent as Model.Entities.Controls.ListColumn).Item is Model.Entities.Controls.Icon)
                     {
                         if ((((m_Parent as Model.Entities.Controls.ListColumn).Item as Model.Entities.Controls.Icon).OnClick != m_currentEventHandler))
                         {
-                            (((m_Parent as Model.Entities.Controls.ListColumn).Item as Model.Entities.Controls.Icon).OnClick = m_currentEventHandler);
+                            ((m_Parent as Model.Entities.Controls.ListColumn).Item as Model.Entities.Controls.Icon).OnClick = m_currentEventHandler;
                         }
                     }
                 }

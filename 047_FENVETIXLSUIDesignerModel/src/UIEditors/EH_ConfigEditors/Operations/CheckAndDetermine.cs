@@ -7,7 +7,7 @@ using FENVETIX.LS.UIDesigner.Model.Core;
 using FENVETIX.LS.UIDesigner.Model.ValidationLayer;
 using FENVETIX.LS.UIDesigner.Model.ExceptionHandlingLayer;
 
-namespace FENVETIX.LS.UIDesigner.Model.UIEditors.EH_ConfigEditors.Operations
+namespace FENVETIX.LS.UIDesigner.Model.UIEditors.EventHandlerConfigurationEditors.Operations
 {
     /// <summary>
     /// Interaction logic for CheckAndDetermine.xaml

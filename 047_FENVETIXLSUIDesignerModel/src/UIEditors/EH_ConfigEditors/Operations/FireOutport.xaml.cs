@@ -6,7 +6,7 @@ using FENVETIX.LS.UIDesigner.Model.ValidationLayer;
 using FENVETIX.LS.UIDesigner.Model.ExceptionHandlingLayer;
 using FENVETIX.LS.UIDesigner.Model.Core;
 
-namespace FENVETIX.LS.UIDesigner.Model.UIEditors.EH_ConfigEditors.Operations
+namespace FENVETIX.LS.UIDesigner.Model.UIEditors.EventHandlerConfigurationEditors.Operations
 {
     /// <summary>
     /// Interaction logic for FireOutport.xaml

@@ -12,7 +12,7 @@ using FENVETIX.LS.UIDesigner.Model.ValidationLayer;
 using FENVETIX.LS.UIDesigner.Model.Oberon.Controller;
 using FENVETIX.LS.UIDesigner.Connector;
 
-namespace FENVETIX.LS.UIDesigner.Model.UIEditors.EH_ConfigEditors.Operations
+namespace FENVETIX.LS.UIDesigner.Model.UIEditors.EventHandlerConfigurationEditors.Operations
 {
     /// <summary>
     /// Interaction logic for PrintPreview.xaml

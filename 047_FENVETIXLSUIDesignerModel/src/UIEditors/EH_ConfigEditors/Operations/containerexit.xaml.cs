@@ -8,7 +8,7 @@ using FENVETIX.LS.UIDesigner.Model.Core;
 using FENVETIX.LS.UIDesigner.Model.ExceptionHandlingLayer;
 using FENVETIX.LS.UIDesigner.Model.ValidationLayer; 
 
-namespace FENVETIX.LS.UIDesigner.Model.UIEditors.EH_ConfigEditors.Operations
+namespace FENVETIX.LS.UIDesigner.Model.UIEditors.EventHandlerConfigurationEditors.Operations
 {
     /// <summary>
     /// Interaction logic for ContainerExit.xaml

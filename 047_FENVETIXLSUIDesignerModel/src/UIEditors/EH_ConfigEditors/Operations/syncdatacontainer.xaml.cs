@@ -10,7 +10,7 @@ using FENVETIX.LS.UIDesigner.Model.ExceptionHandlingLayer;
 using FENVETIX.LS.UIDesigner.Model.ValidationLayer;
 
 
-namespace FENVETIX.LS.UIDesigner.Model.UIEditors.EH_ConfigEditors.Operations
+namespace FENVETIX.LS.UIDesigner.Model.UIEditors.EventHandlerConfigurationEditors.Operations
 {
     /// <summary>
     /// Interaction logic for SyncDataContainer.xaml

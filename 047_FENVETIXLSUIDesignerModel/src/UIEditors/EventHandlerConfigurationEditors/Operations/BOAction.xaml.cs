@@ -1886,7 +1886,7 @@ namespace FENVETIX.LS.UIDesigner.Model.UIEditors.EventHandlerConfigurationEditor
                         DialogResult result = DisplayMessage.Show(FENVETIX.LS.UIDesigner.Model.Resource.RemoveDataFieldBindingMsg, MessageBoxButtons.YesNo, MessageBoxIcon.Question);
                         if (result == DialogResult.Yes)
                         {
-                            dataField.RemoveBinding(true);
+                            dataField.RemoveBinding(true, false, false);
                         }
                         else
                         {

@@ -424,7 +424,7 @@ namespace FENVETIX.LS.UIDesigner.Model.UIEditors.EventHandlerConfigurationEditor
                 }
                 // implController stays null when the operation already names its business object.
                 // It is passed on as it is in that case.
-                IFloorplanBlockObject floorplanObject = Utilities.GetFloorplanObject(implController);
+                IFloorplan floorplanObject = Utilities.GetFloorplanObject(implController);
 
                 IBOExtensionProvider boExtProvider = floorplanObject as IBOExtensionProvider;
                 boBrowser.SetDataSourceType(this.selectedOperation.DataSourceType.ToString());

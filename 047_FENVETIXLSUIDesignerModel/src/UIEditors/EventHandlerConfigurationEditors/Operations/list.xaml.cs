@@ -173,7 +173,7 @@ namespace FENVETIX.LS.UIDesigner.Model.UIEditors.EventHandlerConfigurationEditor
                                 if (TargetListCombo.SelectedItem != null)
                                 {
                                     //Check if the datafield belongs to the LSTable
-                                    IDataStructure DataModel2 = implementationController.DataModel;
+                                    IDataModel DataModel2 = implementationController.DataModel;
                                     IBaseDataElementType targetList = DataModel2.GetDataFieldList(TargetListCombo.SelectedItem.ToString());
                                     // Walk up from the chosen field through its parents. If the
                                     // target list is the field itself or any ancestor, the key
