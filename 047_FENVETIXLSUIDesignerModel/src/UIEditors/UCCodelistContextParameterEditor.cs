@@ -45,7 +45,10 @@ namespace FENVETIX.LS.UIDesigner.Model.UIEditors
             buttons.Controls.Add(add);
             this.CancelButton = close;
             SplitContainer split = new SplitContainer { Dock = DockStyle.Fill };
-            split.Panel1.Controls.Add(new ElementHost { Dock = DockStyle.Fill, Child = browser });
+            ElementHost browserHost = new ElementHost { Dock = DockStyle.Fill, Child = browser };
+            split.Panel1.Controls.Add(browserHost);
+            // The browser is shared with the caller's other editors: give it back when closed.
+            this.FormClosed += (s, e) => browserHost.Child = null;
             split.Panel2.Controls.Add(this.mappingList);
             this.Controls.Add(split);
             this.Controls.Add(buttons);
