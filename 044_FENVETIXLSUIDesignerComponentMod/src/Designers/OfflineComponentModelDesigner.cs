@@ -15,7 +15,7 @@ namespace FENVETIX.LS.UIDesigner.ComponentModelers.Designers
     /// </summary>
     public class OfflineComponentModelDesigner : ComponentDesigner
     {
-        public OfflineComponentModelDesigner(Model.OfflineComponentModel component)
+        public OfflineComponentModelDesigner(Model.Entities.Floorplans.OfflineComponentModel component)
             : base(component, false, false)
         {
         }

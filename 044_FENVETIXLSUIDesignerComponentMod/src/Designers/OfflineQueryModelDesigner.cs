@@ -15,7 +15,7 @@ namespace FENVETIX.LS.UIDesigner.ComponentModelers.Designers
     /// </summary>
     public class OfflineQueryModelDesigner : ComponentDesigner
     {
-        public OfflineQueryModelDesigner(Model.OfflineQueryModel component)
+        public OfflineQueryModelDesigner(Model.Entities.Floorplans.OfflineQueryModel component)
             : base(component, false, false)
         {
         }

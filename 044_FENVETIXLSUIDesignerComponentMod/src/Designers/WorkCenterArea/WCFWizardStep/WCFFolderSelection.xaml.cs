@@ -98,6 +98,14 @@ namespace FENVETIX.LS.UIDesigner.ComponentModelers.Designers.WorkCenterArea.WCFW
         public override void LoadStepView(PropertyBag propertyBag)
         {
         }
+
+        /// <summary>
+        /// This step creates no floorplan; the folder details it collects go to the property bag.
+        /// </summary>
+        public override object WizardResult
+        {
+            get { return null; }
+        }
     }
 #pragma warning restore 1591
 }

@@ -8,7 +8,6 @@ using FENVETIX.LS.UIDesigner.Model.Entities;
 using FENVETIX.LS.UIDesigner.Model.Entities.SpecializedControls;
 using FENVETIX.LS.UIDesigner.Model.Entities.SpecializedControls.CalendarViewElements;
 using FENVETIX.LS.UIDesigner.ComponentModelers.BaseControls;
-using FENVETIX.LS.UIDesigner.ComponentModelers.Utils;
 using FENVETIX.LS.UIDesigner.ComponentModelers.Core;
 using FENVETIX.LS.UIDesigner.ComponentModelers.Designers.Views.Panes.CalendarPaneControls.CalendarViewControls;
 using FENVETIX.LS.UIDesigner.ComponentModelers.Designers.Views.Panes.CalendarPaneControls;

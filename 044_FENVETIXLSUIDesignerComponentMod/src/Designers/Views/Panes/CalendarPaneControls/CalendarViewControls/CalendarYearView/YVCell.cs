@@ -13,14 +13,14 @@ namespace FENVETIX.LS.UIDesigner.ComponentModelers.Designers.Views.Panes.Calenda
     /// <summary>
     /// Day cell of the calendar year view: a background rectangle with a thin border on top.
     /// </summary>
-    public class YVCell : UserControl
+    public class YearViewCellControl : UserControl
     {
         private static readonly Brush normalBorderBrush =
            new SolidColorBrush(Color.FromArgb(255, 100, 100, 100));
         public delegate void CellSelectEventHandler(object sender, EventArgs e);
         public delegate void MoreActionEventHandler(object sender, EventArgs e);
 
-        #region YVCell properties
+        #region YearViewCellControl properties
 
         private bool isToday;
         public bool IsToday
@@ -71,7 +71,7 @@ namespace FENVETIX.LS.UIDesigner.ComponentModelers.Designers.Views.Panes.Calenda
             set { isInvalidDate = value; SetCellFormat(); }
         }
 
-        #endregion YVCell properties
+        #endregion YearViewCellControl properties
 
         private Border cellBorder;
         private Grid partContainer;
@@ -79,7 +79,7 @@ namespace FENVETIX.LS.UIDesigner.ComponentModelers.Designers.Views.Panes.Calenda
         private MouseButtonEventHandler cellClickHandler;
         
 
-        internal YVCell()
+        internal YearViewCellControl()
         {
             
             this.baseRectangle = new Rectangle();

@@ -9,12 +9,12 @@ namespace FENVETIX.LS.UIDesigner.ComponentModelers.Designers.Views.Panes.Calenda
     /// <summary>
     /// Column header cell of the year view: centred text inside a gradient-filled border.
     /// </summary>
-    public class YVColHeaderCell : UserControl
+    public class YearViewColumnHeaderCellControl : UserControl
     {
         private Border cellBorder;
         public TextBlock textBlock;
 
-        internal YVColHeaderCell( string text )
+        internal YearViewColumnHeaderCellControl( string text )
         {
             this.textBlock = new TextBlock();
             this.textBlock.Text = text;
