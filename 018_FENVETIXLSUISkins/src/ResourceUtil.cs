@@ -34,6 +34,15 @@ namespace FENVETIX.LS.UI.Skins
             return new ImageInfo(parts[0].Trim(), width, height);
         }
 
+        /// <summary>
+        /// The image of a state (e.g. "Standard", "Hover", "Down") from an image info string whose
+        /// name holds a {0} for the state.
+        /// </summary>
+        public static ImageInfo GetImageInfo(string imageInfoString, string state)
+        {
+            return GetImageInfo(string.Format(imageInfoString, state));
+        }
+
         public static FontInfo GetFontInfo(string fontInfoString)
         {
             return FontManager.Instance.ResolveFontInfo(fontInfoString);

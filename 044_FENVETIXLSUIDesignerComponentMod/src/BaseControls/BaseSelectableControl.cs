@@ -1251,13 +1251,13 @@ namespace FENVETIX.LS.UIDesigner.ComponentModelers.BaseControls
                                         }
                                         else
                                         {
-                                            DisplayMessage.Show(Resource.ElementnotDeletable, System.Windows.Forms.MessageBoxButtons.OK,
+                                            DisplayMessage.Show(Resource.ElementNotDeletable, System.Windows.Forms.MessageBoxButtons.OK,
                                                         System.Windows.Forms.MessageBoxIcon.Information); 
                                         }
                                     }
                                     else
                                     {
-                                        DisplayMessage.Show(Resource.ElementnotDeletable, System.Windows.Forms.MessageBoxButtons.OK,
+                                        DisplayMessage.Show(Resource.ElementNotDeletable, System.Windows.Forms.MessageBoxButtons.OK,
                                                         System.Windows.Forms.MessageBoxIcon.Information);
                                     }
                                 }
@@ -1356,7 +1356,7 @@ namespace FENVETIX.LS.UIDesigner.ComponentModelers.BaseControls
                                         }
                                         else
                                         {
-                                            DisplayMessage.Show(Resource.ElementnotDeletable, System.Windows.Forms.MessageBoxButtons.OK,
+                                            DisplayMessage.Show(Resource.ElementNotDeletable, System.Windows.Forms.MessageBoxButtons.OK,
                                                         System.Windows.Forms.MessageBoxIcon.Information); 
                                         }
                                     }
@@ -1365,7 +1365,7 @@ namespace FENVETIX.LS.UIDesigner.ComponentModelers.BaseControls
                                         // This shows the same message as the refusal above, but
                                         // with an Error icon where the other refusals use
                                         // Information.
-                                        DisplayMessage.Show(Resource.ElementnotDeletable, System.Windows.Forms.MessageBoxButtons.OK,
+                                        DisplayMessage.Show(Resource.ElementNotDeletable, System.Windows.Forms.MessageBoxButtons.OK,
                                                         System.Windows.Forms.MessageBoxIcon.Error);  
                                     }
                                 }

@@ -162,7 +162,7 @@ namespace FENVETIX.LS.UIDesigner.ComponentModelers.BaseControls
         /// </summary>
         static BaseVisualControl()
         {
-            using (TextReader tr = new StringReader(FENVETIX.LS.UIDesigner.ComponentModelers.BaseControls.Resource.ControlTemplate))
+            using (TextReader tr = new StringReader(FENVETIX.LS.UIDesigner.ComponentModelers.Resource.ControlTemplate))
             {
                 using (XmlReader xmlReader = new XmlTextReader(tr))
                 {

@@ -17,6 +17,7 @@ using System.Windows.Media;
 using FENVETIX.LS.UIDesigner.ComponentModelers.Core;
 using FENVETIX.LS.UIDesigner.ComponentModelers.Designers.Views;
 using FENVETIX.LS.UIDesigner.ComponentModelers.Designers.Views.Panes.ListPaneControls;
+using FENVETIX.LS.UIDesigner.Model.ModelLayer;
 
 namespace FENVETIX.LS.UIDesigner.ComponentModelers.Designers
 {

@@ -11,6 +11,7 @@ using FENVETIX.LS.UIDesigner.Model.Entities.Floorplans;
 using FENVETIX.LS.UIDesigner.Model.ExceptionHandlingLayer;
 using FENVETIX.LS.UIDesigner.UICore.Core;
 using FENVETIX.LS.UIDesigner.UICore.Toolwindowcontrols.Toolbox;
+using SelectionChangedEventHandler = System.Windows.Controls.SelectionChangedEventHandler;
 
 namespace FENVETIX.LS.UIDesigner.ComponentModelers.Designers
 {

@@ -11,6 +11,8 @@ using FENVETIX.LS.UIDesigner.ComponentModelers.Core;
 using FENVETIX.LS.UIDesigner.ComponentModelers.Designers.Views;
 using FENVETIX.LS.UIDesigner.ComponentModelers.GenericControls;
 using FENVETIX.LS.UIDesigner.Model.ExceptionHandlingLayer;
+using Button = System.Windows.Controls.Button;
+using Image = System.Windows.Controls.Image;
 
 namespace FENVETIX.LS.UIDesigner.ComponentModelers.Designers
 {    

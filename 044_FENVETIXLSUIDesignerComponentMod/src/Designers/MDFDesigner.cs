@@ -13,6 +13,7 @@ using FENVETIX.LS.UIDesigner.ComponentModelers.GenericControls;
 using FENVETIX.LS.UIDesigner.Model.ExceptionHandlingLayer;
 using FENVETIX.LS.UIDesigner.ComponentModelers.Designers.Views.ContextualNavigationRegion;
 using FENVETIX.LS.UIDesigner.Connector;
+using Image = System.Windows.Controls.Image;
 
 
 namespace FENVETIX.LS.UIDesigner.ComponentModelers.Designers

@@ -20,6 +20,9 @@ using FENVETIX.LS.UIDesigner.Model.Entities.Controller;
 using FENVETIX.LS.UIDesigner.Model.Oberon.Controller;
 using FENVETIX.LS.UIDesigner.UICore.Core;
 using FENVETIX.LS.UIDesigner.Model.ValidationLayer;
+using Button = System.Windows.Controls.Button;
+using Image = System.Windows.Controls.Image;
+using TextBlock = System.Windows.Controls.TextBlock;
 
 namespace FENVETIX.LS.UIDesigner.ComponentModelers.Designers
 {

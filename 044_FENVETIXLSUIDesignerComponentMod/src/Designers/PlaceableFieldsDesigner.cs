@@ -14,6 +14,8 @@ using FENVETIX.LS.UIDesigner.ComponentModelers.GenericControls;
 using System.Windows.Media;
 using FENVETIX.LS.UIDesigner.Model.Entities.Controls;
 using FENVETIX.LS.UIDesigner.ComponentModelers.Designers.Views;
+using Button = System.Windows.Controls.Button;
+using Image = System.Windows.Controls.Image;
 
 namespace FENVETIX.LS.UIDesigner.ComponentModelers.Designers
 {

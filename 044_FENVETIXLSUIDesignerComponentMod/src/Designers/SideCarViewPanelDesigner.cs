@@ -12,6 +12,8 @@ using System.Windows.Input;
 using FENVETIX.LS.UIDesigner.Model.ExceptionHandlingLayer;
 using FENVETIX.LS.UIDesigner.Model.Entities.Controls;
 using IContainer = System.ComponentModel.IContainer;
+using Button = System.Windows.Controls.Button;
+using Image = System.Windows.Controls.Image;
 
 namespace FENVETIX.LS.UIDesigner.ComponentModelers.Designers
 {

@@ -15,6 +15,7 @@ using FENVETIX.LS.UIDesigner.Model;
 using FENVETIX.LS.UIDesigner.Model.ExceptionHandlingLayer;
 using Resource = global::FENVETIX.LS.UIDesigner.ComponentModelers.Resource;
 using Size = System.Windows.Size;
+using Image = System.Windows.Controls.Image;
 
 
 namespace FENVETIX.LS.UIDesigner.ComponentModelers.Designers.Views

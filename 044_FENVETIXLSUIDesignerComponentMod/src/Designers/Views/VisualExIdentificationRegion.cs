@@ -167,7 +167,7 @@ namespace FENVETIX.LS.UIDesigner.ComponentModelers.Designers.Views
                 // must be an ExtendedIdentificationRegion whose Parent is an IdentificationRegion;
                 // otherwise the cast yields null and the failure is routed to the exception
                 // manager.
-                var extIDR = (ModelObject as ExtendedIdentificationRegion).Parent as FENVETIX.LS.UIDesigner.Model.Entities.Controls.IdentificationRegion;
+                var extIDR = (m_ModelObject as ExtendedIdentificationRegion).Parent as FENVETIX.LS.UIDesigner.Model.Entities.Controls.IdentificationRegion;
                 extIDR.AddExtendedIdetification();
             }
             catch (Exception ex)

@@ -7,6 +7,7 @@ using FENVETIX.LS.UIDesigner.ComponentModelers.Core;
 using FENVETIX.LS.UIDesigner.Model.Core;
 using FENVETIX.LS.UIDesigner.Model.Entities.Controls;
 using FENVETIX.LS.UI.Skins;
+using Image = System.Windows.Controls.Image;
 
 namespace FENVETIX.LS.UIDesigner.ComponentModelers.Designers.Views
 {

@@ -243,7 +243,7 @@ namespace FENVETIX.LS.UIDesigner.ComponentModelers.Designers.Views
             {
                 // Span changes are allowed only when the floorplan is not read-only; otherwise the
                 // user is told to switch the transaction mode and the model is left unchanged.
-                IFloorplan floorplan = Model.Utilities.GetFloorplanObject(m_ModelObject);
+                IFloorplan floorplan = FENVETIX.LS.UIDesigner.Model.Utilities.GetFloorplanObject(m_ModelObject);
 
                 if (floorplan.Changeability != ContentChangeability.ReadOnly)
                 {
@@ -254,7 +254,7 @@ namespace FENVETIX.LS.UIDesigner.ComponentModelers.Designers.Views
                 }
                 else
                 {
-                    DisplayMessage.Show(Model.Resource.ChangeTransactionMode, MessageBoxButtons.OK, MessageBoxIcon.Error);
+                    DisplayMessage.Show(FENVETIX.LS.UIDesigner.Model.Resource.ChangeTransactionMode, MessageBoxButtons.OK, MessageBoxIcon.Error);
                 }
             }
             catch (Exception ex)
@@ -273,7 +273,7 @@ namespace FENVETIX.LS.UIDesigner.ComponentModelers.Designers.Views
         {
             try
             {
-                IFloorplan floorplan = Model.Utilities.GetFloorplanObject(m_ModelObject);
+                IFloorplan floorplan = FENVETIX.LS.UIDesigner.Model.Utilities.GetFloorplanObject(m_ModelObject);
 
                 if (floorplan.Changeability != ContentChangeability.ReadOnly)
                 {
@@ -282,7 +282,7 @@ namespace FENVETIX.LS.UIDesigner.ComponentModelers.Designers.Views
                 }
                 else
                 {
-                    DisplayMessage.Show(Model.Resource.ChangeTransactionMode, MessageBoxButtons.OK, MessageBoxIcon.Error);
+                    DisplayMessage.Show(FENVETIX.LS.UIDesigner.Model.Resource.ChangeTransactionMode, MessageBoxButtons.OK, MessageBoxIcon.Error);
                 }
             }
             catch (Exception ex)
@@ -301,7 +301,7 @@ namespace FENVETIX.LS.UIDesigner.ComponentModelers.Designers.Views
         {
             try
             {
-                IFloorplan floorplan = Model.Utilities.GetFloorplanObject(m_ModelObject);
+                IFloorplan floorplan = FENVETIX.LS.UIDesigner.Model.Utilities.GetFloorplanObject(m_ModelObject);
 
                 if (floorplan.Changeability != ContentChangeability.ReadOnly)
                 {
@@ -310,7 +310,7 @@ namespace FENVETIX.LS.UIDesigner.ComponentModelers.Designers.Views
                 }
                 else
                 {
-                    DisplayMessage.Show(Model.Resource.ChangeTransactionMode, MessageBoxButtons.OK, MessageBoxIcon.Error);
+                    DisplayMessage.Show(FENVETIX.LS.UIDesigner.Model.Resource.ChangeTransactionMode, MessageBoxButtons.OK, MessageBoxIcon.Error);
                 }
             }
             catch (Exception ex)
@@ -329,7 +329,7 @@ namespace FENVETIX.LS.UIDesigner.ComponentModelers.Designers.Views
         {
             try
             {
-                IFloorplan floorplan = Model.Utilities.GetFloorplanObject(m_ModelObject);
+                IFloorplan floorplan = FENVETIX.LS.UIDesigner.Model.Utilities.GetFloorplanObject(m_ModelObject);
                 
                 if (floorplan.Changeability != ContentChangeability.ReadOnly)
                 {
@@ -338,7 +338,7 @@ namespace FENVETIX.LS.UIDesigner.ComponentModelers.Designers.Views
                 }
                 else
                 {
-                    DisplayMessage.Show(Model.Resource.ChangeTransactionMode, MessageBoxButtons.OK, MessageBoxIcon.Error);
+                    DisplayMessage.Show(FENVETIX.LS.UIDesigner.Model.Resource.ChangeTransactionMode, MessageBoxButtons.OK, MessageBoxIcon.Error);
                 }
             }
             catch (Exception ex)

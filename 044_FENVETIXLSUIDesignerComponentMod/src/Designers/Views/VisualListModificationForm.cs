@@ -8,6 +8,7 @@ using FENVETIX.LS.UIDesigner.Model.Core;
 using FENVETIX.LS.UIDesigner.ComponentModelers.Core;
 using System.Windows.Media;
 using System.Windows.Input;
+using Image = System.Windows.Controls.Image;
 
 namespace FENVETIX.LS.UIDesigner.ComponentModelers.Designers.Views
 {
@@ -99,7 +100,7 @@ namespace FENVETIX.LS.UIDesigner.ComponentModelers.Designers.Views
             Model.Core.PropertyChangedEventArgument e)
         {
             base.OnModelPropertyChanged(sender, e);
-            if (e.PropertyName == Model.Core.ModelObject.NameProperty)
+            if (e.PropertyName == FENVETIX.LS.UIDesigner.Model.Core.ModelObject.NameProperty)
             {
                 // Renaming updates the caption in place without a full reload.
                 this.text.Text = e.NewValue.ToString();

@@ -8,6 +8,7 @@ namespace FENVETIX.LS.UIDesigner.ComponentModelers.Designers.Views
     using FENVETIX.LS.UIDesigner.ComponentModelers.Core;
     using FENVETIX.LS.UIDesigner.Model.Core;
     using FENVETIX.LS.UIDesigner.Model.Entities.Controls;
+    using Image = System.Windows.Controls.Image;
 
     /// <summary>
     /// Compact view of a placeable field area: an icon above the caption "PlaceableFields", with a

@@ -10,6 +10,7 @@ using FENVETIX.LS.UIDesigner.ComponentModelers.Core;
 using FENVETIX.LS.UIDesigner.ComponentModelers.BaseControls;
 using FENVETIX.LS.UIDesigner.Model.Entities.Controls;
 using FENVETIX.LS.UIDesigner.Model.Core;
+using Image = System.Windows.Controls.Image;
 
 
 namespace FENVETIX.LS.UIDesigner.ComponentModelers.Designers.Views

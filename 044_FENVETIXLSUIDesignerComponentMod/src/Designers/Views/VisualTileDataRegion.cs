@@ -11,6 +11,7 @@ using FENVETIX.LS.UIDesigner.Model;
 using FENVETIX.LS.UI.Skins;
 using FENVETIX.LS.UIDesigner.ComponentModelers.Designers.Menu;
 using FENVETIX.LS.UI.Core.Model;
+using Image = System.Windows.Controls.Image;
 namespace FENVETIX.LS.UIDesigner.ComponentModelers.Designers.Views
 {
     /// <summary>

@@ -84,8 +84,8 @@ namespace FENVETIX.LS.UIDesigner.ComponentModelers.Designers.Views.ContextualNav
             {
                 // Layout errors are reported through the exception manager rather than rethrown,
                 // so the region may be left partly built.
-                Model.ExceptionHandlingLayer.UILayerException uIException = new Model.ExceptionHandlingLayer.UILayerException("QAFContextualNavigation Layout Control failed.", e);
-                Model.ExceptionHandlingLayer.ExceptionManager.GetInstance().HandleException(uIException);
+                FENVETIX.LS.UIDesigner.Model.ExceptionHandlingLayer.UILayerException uIException = new FENVETIX.LS.UIDesigner.Model.ExceptionHandlingLayer.UILayerException("QAFContextualNavigation Layout Control failed.", e);
+                FENVETIX.LS.UIDesigner.Model.ExceptionHandlingLayer.ExceptionManager.GetInstance().HandleException(uIException);
             }
         }
 

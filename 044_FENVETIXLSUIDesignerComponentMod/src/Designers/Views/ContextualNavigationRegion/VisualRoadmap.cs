@@ -9,6 +9,7 @@ using FENVETIX.LS.UIDesigner.Model.ExceptionHandlingLayer;
 using System.Windows.Media;
 using System.Windows.Controls;
 using FENVETIX.LS.UIDesigner.Model.Core;
+using Image = System.Windows.Controls.Image;
 
 namespace FENVETIX.LS.UIDesigner.ComponentModelers.Designers.Views.ContextualNavigationRegion
 {

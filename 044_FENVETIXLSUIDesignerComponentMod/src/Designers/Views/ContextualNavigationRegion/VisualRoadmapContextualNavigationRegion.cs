@@ -64,8 +64,8 @@ namespace FENVETIX.LS.UIDesigner.ComponentModelers.Designers.Views.ContextualNav
             {
                 // Exceptions are passed to the exception manager, so roadmapControl can remain
                 // null if construction fails.
-                Model.ExceptionHandlingLayer.UILayerException uIExc = new Model.ExceptionHandlingLayer.UILayerException("RoadMapContextualNavigation Layout Control failed.", ueEx);
-                Model.ExceptionHandlingLayer.ExceptionManager.GetInstance().HandleException(uIExc);
+                FENVETIX.LS.UIDesigner.Model.ExceptionHandlingLayer.UILayerException uIExc = new FENVETIX.LS.UIDesigner.Model.ExceptionHandlingLayer.UILayerException("RoadMapContextualNavigation Layout Control failed.", ueEx);
+                FENVETIX.LS.UIDesigner.Model.ExceptionHandlingLayer.ExceptionManager.GetInstance().HandleException(uIExc);
             }
         }
 

@@ -11,6 +11,7 @@ using FENVETIX.LS.UIDesigner.ComponentModelers.BaseControls;
 using FENVETIX.LS.UI.Skins;
 using System.Windows;
 using System.Windows.Media;
+using Image = System.Windows.Controls.Image;
 
 namespace FENVETIX.LS.UIDesigner.ComponentModelers.Designers.Views.ContextualNavigationRegion
 {

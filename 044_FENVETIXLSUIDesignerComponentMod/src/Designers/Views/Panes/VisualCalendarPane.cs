@@ -85,8 +85,8 @@ namespace FENVETIX.LS.UIDesigner.ComponentModelers.Designers.Views.Panes
             {
                 // Failures are reported through the exception manager rather than rethrown, so a
                 // broken menu does not end the designer session.
-                Model.ExceptionHandlingLayer.UILayerException ecaException = new Model.ExceptionHandlingLayer.UILayerException("Failed to initialize the ContextMenu for VisualForm.", ex);
-                Model.ExceptionHandlingLayer.ExceptionManager.GetInstance().HandleException(ecaException);
+                FENVETIX.LS.UIDesigner.Model.ExceptionHandlingLayer.UILayerException ecaException = new FENVETIX.LS.UIDesigner.Model.ExceptionHandlingLayer.UILayerException("Failed to initialize the ContextMenu for VisualForm.", ex);
+                FENVETIX.LS.UIDesigner.Model.ExceptionHandlingLayer.ExceptionManager.GetInstance().HandleException(ecaException);
             }
         }
 
@@ -115,8 +115,8 @@ namespace FENVETIX.LS.UIDesigner.ComponentModelers.Designers.Views.Panes
             }
             catch (Exception ex)
             {
-                Model.ExceptionHandlingLayer.UILayerException ecaException = new Model.ExceptionHandlingLayer.UILayerException("Failed to handle the ContextMenu click event.", ex);
-                Model.ExceptionHandlingLayer.ExceptionManager.GetInstance().HandleException(ecaException);
+                FENVETIX.LS.UIDesigner.Model.ExceptionHandlingLayer.UILayerException ecaException = new FENVETIX.LS.UIDesigner.Model.ExceptionHandlingLayer.UILayerException("Failed to handle the ContextMenu click event.", ex);
+                FENVETIX.LS.UIDesigner.Model.ExceptionHandlingLayer.ExceptionManager.GetInstance().HandleException(ecaException);
             }
         }
 

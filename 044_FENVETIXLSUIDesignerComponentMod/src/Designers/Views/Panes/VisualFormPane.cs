@@ -21,6 +21,7 @@ using FENVETIX.LS.UIDesigner.ComponentModelers.BaseControls;
 using FENVETIX.LS.UIDesigner.BOConnector;
 using System.Diagnostics.CodeAnalysis;
 using FENVETIX.LS.UIDesigner.ComponentModelers.Designers.Menu;
+using FENVETIX.LS.UIDesigner.Model;
 
 
 

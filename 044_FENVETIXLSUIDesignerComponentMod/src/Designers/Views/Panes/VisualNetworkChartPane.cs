@@ -14,6 +14,7 @@ using FENVETIX.LS.UIDesigner.Model.ExceptionHandlingLayer;
 using FENVETIX.LS.UIDesigner.ComponentModelers.Core;
 using FENVETIX.LS.UIDesigner.ComponentModelers.Designers.Menu;
 using FENVETIX.LS.UIDesigner.ComponentModelers.Designers.Views.Panes.NetworkChartPaneControls;
+using SelectionChangedEventHandler = System.Windows.Controls.SelectionChangedEventHandler;
 
 namespace FENVETIX.LS.UIDesigner.ComponentModelers.Designers.Views.Panes
 {
@@ -223,10 +224,10 @@ namespace FENVETIX.LS.UIDesigner.ComponentModelers.Designers.Views.Panes
                 {
                     // A PaneContainerVariant parent takes precedence over a PaneContainer parent;
                     // if neither is found, nothing is removed.
-                    PaneContainerVariant paneContainerVariantParent = Model.GetParentOfType(typeof(PaneContainerVariant)) as PaneContainerVariant;
+                    PaneContainerVariant paneContainerVariantParent = Utilities.GetParentOfType(Model, typeof(PaneContainerVariant)) as PaneContainerVariant;
                     if (paneContainerVariantParent == null)
                     {
-                        PaneContainer paneContainerParent = Model.GetParentOfType(typeof(PaneContainer)) as PaneContainer;
+                        PaneContainer paneContainerParent = Utilities.GetParentOfType(Model, typeof(PaneContainer)) as PaneContainer;
                         if (paneContainerParent != null)
                             paneContainerParent.RemoveModelObject(NetworkChartPane);
                     }

@@ -18,6 +18,7 @@ using SkinConstants = FENVETIX.LS.UI.Skins.SkinConstants;
 using FENVETIX.LS.UIDesigner.Model.ExceptionHandlingLayer;
 using FENVETIX.LS.UI.Skins;
 using FENVETIX.LS.UIDesigner.Model.Entities.Controls;
+using Image = System.Windows.Controls.Image;
 
 namespace FENVETIX.LS.UIDesigner.ComponentModelers.Designers.Views.ThinkHeaderRegion
 {

@@ -97,7 +97,7 @@ namespace FENVETIX.LS.UIDesigner.ComponentModelers.Designers.Views.Panes.HGraphP
             catch (System.Exception ex)
             {
                 UILayerException ulex = new UILayerException("Refreshing the UI with newly added control failed.", ex);
-                ExceptionHandlingLayer.ExceptionManager.GetInstance().HandleException(ulex);
+                FENVETIX.LS.UIDesigner.Model.ExceptionHandlingLayer.ExceptionManager.GetInstance().HandleException(ulex);
             }
         }
 
@@ -118,7 +118,7 @@ namespace FENVETIX.LS.UIDesigner.ComponentModelers.Designers.Views.Panes.HGraphP
             catch (System.Exception ex)
             {
                 UILayerException ulex = new UILayerException("Failed to refresh the UI on ModelRemovedEvent.", ex);
-                ExceptionHandlingLayer.ExceptionManager.GetInstance().HandleException(ulex);
+                FENVETIX.LS.UIDesigner.Model.ExceptionHandlingLayer.ExceptionManager.GetInstance().HandleException(ulex);
             }
         }
 
@@ -141,7 +141,7 @@ namespace FENVETIX.LS.UIDesigner.ComponentModelers.Designers.Views.Panes.HGraphP
             catch (System.Exception ex)
             {
                 UILayerException ulex = new UILayerException("Property change of NodeConfiguration failed.", ex);
-                ExceptionHandlingLayer.ExceptionManager.GetInstance().HandleException(ulex);
+                FENVETIX.LS.UIDesigner.Model.ExceptionHandlingLayer.ExceptionManager.GetInstance().HandleException(ulex);
             }
         }
 

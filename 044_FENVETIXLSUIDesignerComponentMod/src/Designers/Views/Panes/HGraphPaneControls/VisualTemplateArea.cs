@@ -83,7 +83,7 @@ namespace FENVETIX.LS.UIDesigner.ComponentModelers.Designers.Views.Panes.HGraphP
             catch (System.Exception ex)
             {
                 UILayerException ulex = new UILayerException("Refreshing the UI with newly added control failed.", ex);
-                ExceptionHandlingLayer.ExceptionManager.GetInstance().HandleException(ulex);
+                FENVETIX.LS.UIDesigner.Model.ExceptionHandlingLayer.ExceptionManager.GetInstance().HandleException(ulex);
             }
         }
 
@@ -113,7 +113,7 @@ namespace FENVETIX.LS.UIDesigner.ComponentModelers.Designers.Views.Panes.HGraphP
             catch (System.Exception ex)
             {
                 UILayerException ulex = new UILayerException("Failed to refresh the UI on ModelRemovedEvent.", ex);
-                ExceptionHandlingLayer.ExceptionManager.GetInstance().HandleException(ulex);
+                FENVETIX.LS.UIDesigner.Model.ExceptionHandlingLayer.ExceptionManager.GetInstance().HandleException(ulex);
             }
         }
 
@@ -132,7 +132,7 @@ namespace FENVETIX.LS.UIDesigner.ComponentModelers.Designers.Views.Panes.HGraphP
             catch (System.Exception ex)
             {
                 UILayerException ulex = new UILayerException("Property change of HierarchicalGraph failed.", ex);
-                ExceptionHandlingLayer.ExceptionManager.GetInstance().HandleException(ulex);
+                FENVETIX.LS.UIDesigner.Model.ExceptionHandlingLayer.ExceptionManager.GetInstance().HandleException(ulex);
             }
         }
 
@@ -197,7 +197,7 @@ namespace FENVETIX.LS.UIDesigner.ComponentModelers.Designers.Views.Panes.HGraphP
             catch (System.Exception ex)
             {
                 UILayerException ulex = new UILayerException("Adding Template to the TemplateArea failed", ex);
-                ExceptionHandlingLayer.ExceptionManager.GetInstance().HandleException(ulex);
+                FENVETIX.LS.UIDesigner.Model.ExceptionHandlingLayer.ExceptionManager.GetInstance().HandleException(ulex);
             }
         }
         #endregion

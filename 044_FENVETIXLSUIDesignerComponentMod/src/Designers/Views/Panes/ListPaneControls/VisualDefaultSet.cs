@@ -1021,7 +1021,7 @@ namespace FENVETIX.LS.UIDesigner.ComponentModelers.Designers.Views.Panes.ListPan
 
 					if (Listpane.SelectedDefaultSet != null && Listpane.SelectedDefaultSet != string.Empty)
 					{
-						IImplementationController ic = Model.Utilities.GetImplementationController(Listpane);
+						IImplementationController ic = FENVETIX.LS.UIDesigner.Model.Utilities.GetImplementationController(Listpane);
 
 						foreach (OberonDefaultSet ds in ic.DefaultSets)
 						{

@@ -10,6 +10,7 @@ using System.Windows.Controls;
 using System.Windows;
 using FENVETIX.LS.UI.Skins;
 using FENVETIX.LS.UIDesigner.Model.ExceptionHandlingLayer;
+using Image = System.Windows.Controls.Image;
 
 namespace FENVETIX.LS.UIDesigner.ComponentModelers.Designers.Views.Panes.ServiceMapPaneControls
 {
