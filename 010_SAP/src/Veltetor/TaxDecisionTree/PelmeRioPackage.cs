@@ -25,7 +25,7 @@ namespace SAP.Copernicus.TaxDecisionTree
     [ProvideEditorExtension(typeof(TaxDecisionTreeEditorFactory), ".bcctax", 50,
     ProjectGuid = "{00000000-0000-0000-0000-000000000000}", TemplateDir = @"..\..\Templates", DefaultName = "DecisionTree")]
     [Guid(GuidList.guidPelmeRioPkgString)]
-    [ProvideService(typeof(SAP.CopernicusProjectView.TaxDecisionTreeEditorFactory))]
+    [ProvideService(typeof(TaxDecisionTreeEditorFactory))]
     public sealed class PelmeRioPackage : Package
     {
         /// <summary>
@@ -47,7 +47,7 @@ namespace SAP.Copernicus.TaxDecisionTree
             // The callback defers creating the factory until the service is first requested, so
             // construction needs no shell services.
             ServiceCreatorCallback callback = new ServiceCreatorCallback(this.CreateService);
-            ((IServiceContainer)this).AddService(typeof(SAP.CopernicusProjectView.TaxDecisionTreeEditorFactory), callback, true);
+            ((IServiceContainer)this).AddService(typeof(TaxDecisionTreeEditorFactory), callback, true);
         }
 
         /// <summary>
@@ -56,7 +56,7 @@ namespace SAP.Copernicus.TaxDecisionTree
         /// </summary>
         private object CreateService(IServiceContainer container, Type serviceType)
         {
-            if (serviceType == typeof(SAP.CopernicusProjectView.TaxDecisionTreeEditorFactory))
+            if (serviceType == typeof(TaxDecisionTreeEditorFactory))
             {
                 return new TaxDecisionTreeEditorFactory();
             }

@@ -66,7 +66,7 @@ namespace SAP.Copernicus.TaxDecisionTree.Model
         /// </summary>
         private void SetActiveHandler(object sender, CancelEventArgs e)
         {
-           SetWizardButtons(WizardPageType.MIDDLE);
+           SetWizardButtons(WizardPageType.Middle);
         }
 
         /// <summary>

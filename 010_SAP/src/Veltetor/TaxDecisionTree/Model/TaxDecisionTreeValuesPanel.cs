@@ -265,15 +265,13 @@ namespace SAP.Copernicus.TaxDecisionTree.Model
             ref TTET_DT_TABL_CTX[] RESULT_CTX,
             int NodeKey)
         {
-            int j;
-
             int loopmax = TREE_NODES.Length;
 
             /*
              * Add TRUE SubNodes
              * Start
              */
-            for (j = 2; j < loopmax; j++)
+            for (int j = 2; j < loopmax; j++)
             {
                 if (Convert.ToInt32(TREE_NODES[j].RELATKEY) == NodeKey && TREE_NODES[j].ANSWER == "Y")
                 {

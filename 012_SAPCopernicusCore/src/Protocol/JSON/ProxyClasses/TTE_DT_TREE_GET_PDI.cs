@@ -6,7 +6,8 @@ using FENVETIX.LS.UIDesigner.Connector.Services.JSONConnector;
 namespace SAP.Copernicus.Core.Protocol.JSON.ProxyClasses
 {
     /// <summary>
-    /// Remote function TTE_DT_TREE_GET_PDI; written from its callers, with the parameters they set and read.
+    /// Remote function TTE_DT_TREE_GET_PDI; written from its callers, with the parameters they set and read
+    /// and the table rows the decision tree editor reads by position.
     /// </summary>
     [DataContract()]
     public class TTE_DT_TREE_GET_PDI : AbstractRemoteFunction<TTE_DT_TREE_GET_PDI.ImportingType, TTE_DT_TREE_GET_PDI.ExportingType, TTE_DT_TREE_GET_PDI.ChangingType, TTE_DT_TREE_GET_PDI.TablesType>
@@ -37,27 +38,27 @@ namespace SAP.Copernicus.Core.Protocol.JSON.ProxyClasses
         public class ExportingType
         {
             [DataMember()]
-            public System.String[] ET_TREE_NODES;
+            public TTET_DT_TABL_NODES[] ET_TREE_NODES;
             [DataMember()]
-            public System.String[] ET_HDR_TARGET;
+            public TTET_DT_TARGET[] ET_HDR_TARGET;
             [DataMember()]
-            public System.String[] ET_TARGET_CTX;
+            public TTET_DT_TABL_CTX[] ET_TARGET_CTX;
             [DataMember()]
-            public System.String[] ET_TEST_FIELDS;
+            public TTET_DT_TABL_FLD[] ET_TEST_FIELDS;
             [DataMember()]
-            public System.String[] ET_TEST_VALUES;
+            public TTET_DT_TABL_ISVALUE[] ET_TEST_VALUES;
             [DataMember()]
-            public System.String[] ET_TEST_CTX;
+            public TTET_DT_TABL_CTX[] ET_TEST_CTX;
             [DataMember()]
-            public System.String[] ET_TEST_CMP;
+            public TTET_DT_TABL_COMP[] ET_TEST_CMP;
             [DataMember()]
-            public System.String[] ET_RESULT_NODES;
+            public TTET_DT_TAB_RESULT_L[] ET_RESULT_NODES;
             [DataMember()]
-            public System.String[] ET_RESULT_CTX;
+            public TTET_DT_TABL_CTX[] ET_RESULT_CTX;
             [DataMember()]
-            public System.String[] ET_ERROR_NODES;
+            public TTET_DT_TABL_ERR[] ET_ERROR_NODES;
             [DataMember()]
-            public System.String[] ET_NOTES;
+            public TTET_DT_NOTE_LINE[] ET_NOTES;
         }
 
         [DataContract()]
@@ -67,6 +68,79 @@ namespace SAP.Copernicus.Core.Protocol.JSON.ProxyClasses
 
         [DataContract()]
         public class TablesType
+        {
+        }
+
+        [DataContract()]
+        public class TTET_DT_TABL_NODES
+        {
+            [DataMember()]
+            public System.String NODEKEY;
+            [DataMember()]
+            public System.String RELATKEY;
+            [DataMember()]
+            public System.String ANSWER;
+            [DataMember()]
+            public System.String TYPE;
+            [DataMember()]
+            public System.String DESCRIPTION;
+        }
+
+        [DataContract()]
+        public class TTET_DT_TARGET
+        {
+        }
+
+        [DataContract()]
+        public class TTET_DT_TABL_CTX
+        {
+            [DataMember()]
+            public System.String NODEKEY;
+            [DataMember()]
+            public System.String CTX_FLDNAME;
+            [DataMember()]
+            public System.String CTX_VALUE;
+        }
+
+        [DataContract()]
+        public class TTET_DT_TABL_FLD
+        {
+            [DataMember()]
+            public System.String NODEKEY;
+            [DataMember()]
+            public System.String FIELDNAME;
+        }
+
+        [DataContract()]
+        public class TTET_DT_TABL_ISVALUE
+        {
+            [DataMember()]
+            public System.String NODEKEY;
+            [DataMember()]
+            public System.String VALUE;
+        }
+
+        [DataContract()]
+        public class TTET_DT_TABL_COMP
+        {
+        }
+
+        [DataContract()]
+        public class TTET_DT_TAB_RESULT_L
+        {
+            [DataMember()]
+            public System.String NODEKEY;
+            [DataMember()]
+            public System.String VALUE;
+        }
+
+        [DataContract()]
+        public class TTET_DT_TABL_ERR
+        {
+        }
+
+        [DataContract()]
+        public class TTET_DT_NOTE_LINE
         {
         }
     }
