@@ -1,10 +1,6 @@
 using System.Collections.Generic;
 using FENVETIX.LS.UIDesigner.ProjectModelers.Communication.RTC;
-using FENVETIX.LS.UIDesigner.ProjectModelers.Entity;
-using sapClientServiceLayer;
-using FENVETIX.LS.IdeBase.Util.Log;
 using System.Runtime.InteropServices;
-using FENVETIX.LS.UIDesigner.ProjectModelers.Communication.RTCCore;
 
 namespace FENVETIX.LS.UIDesigner.ProjectModelers.Communication
 {

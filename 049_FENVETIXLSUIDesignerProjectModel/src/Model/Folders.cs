@@ -1,5 +1,4 @@
 using FENVETIX.LS.UIDesigner.Model.DataAccessLayer;
-using FENVETIX.LS.UIDesigner.Model.DataAccessLayer.ConfigManagers;
 using FENVETIX.LS.UIDesigner.ProjectModelers.Core;
 using System.Xml.Serialization;
 
