@@ -1,8 +1,6 @@
 using System.Windows;
 using System.Windows.Controls;
 using FENVETIX.LS.UIDesigner.ProjectModelers.Model;
-using FENVETIX.LS.UIDesigner.Connector.Model;
-using FENVETIX.LS.UIDesigner.ProjectModelers.Connector;
 
 namespace FENVETIX.LS.UIDesigner.ProjectModelers.Controls
 {

@@ -1,8 +1,4 @@
-using FENVETIX.LS.UIDesigner.Connector.Model;
-using FENVETIX.LS.UIDesigner.Connector.Model.UITemplate;
 using FENVETIX.LS.UIDesigner.ProjectModelers.Model;
-using FENVETIX.LS.UIDesigner.UIFoundation.Views.Properties;
-using FENVETIX.LS.UIDesigner.UISkins.Controls;
 using System.Windows;
 using System.Windows.Controls;
 

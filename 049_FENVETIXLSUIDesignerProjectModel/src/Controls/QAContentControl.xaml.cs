@@ -48,7 +48,7 @@ namespace FENVETIX.LS.UIDesigner.ProjectModelers.Controls
             // project, while the list is sorted by the displayed description.
             foreach (TargetReleases val in Enum.GetValues(typeof(TargetReleases)))
             {
-                if (val != TargetReleases.blank)
+                if (val != TargetReleases.None)
                 {
                     item = new ComboBoxItem();
                     item.Content = DescriptionValue.GetDescription(val);
@@ -62,7 +62,7 @@ namespace FENVETIX.LS.UIDesigner.ProjectModelers.Controls
             ComboBoxItem tempItem;
             foreach (ApplicationAreas val in Enum.GetValues(typeof(ApplicationAreas)))
             {
-                if (val != ApplicationAreas.blank)
+                if (val != ApplicationAreas.None)
                 {
                     tempItem = new ComboBoxItem();
                     // The display text is prefixed with the enum name, so sorting by Content
@@ -151,7 +151,7 @@ namespace FENVETIX.LS.UIDesigner.ProjectModelers.Controls
             // A cleared selection (-1) leaves LeadingAppArea as it was.
             if (cBFirstAppArea.SelectedIndex != -1)
             {
-                if (((ComboBoxItem)cBFirstAppArea.SelectedItem).Tag.ToString() != "blank")
+                if (((ComboBoxItem)cBFirstAppArea.SelectedItem).Tag.ToString() != "None")
                 {
                     this._project.LeadingAppArea = ((ComboBoxItem)cBFirstAppArea.SelectedItem).Tag.ToString();
                     return;
@@ -164,7 +164,7 @@ namespace FENVETIX.LS.UIDesigner.ProjectModelers.Controls
         {
             if (cBTargetRelease.SelectedIndex != -1)
             {
-                if (((ComboBoxItem)cBTargetRelease.SelectedItem).Tag.ToString() != "blank")
+                if (((ComboBoxItem)cBTargetRelease.SelectedItem).Tag.ToString() != "None")
                 {
                     this._project.TargetRelease = ((ComboBoxItem)cBTargetRelease.SelectedItem).Tag.ToString();
                     return;

@@ -10,7 +10,6 @@ using FENVETIX.LS.UIDesigner.ProjectModelers.Core;
 using FENVETIX.LS.UIDesigner.ProjectModelers.Model;
 using FENVETIX.LS.UIDesigner.ProjectModelers.Utilities;
 using FENVETIX.LS.UIDesigner.ProjectModelers.Converter;
-using FENVETIX.LS.UIDesigner.Model.Resources;
 using FENVETIX.LS.UIDesigner.Model.ExceptionHandlingLayer;
 
 namespace FENVETIX.LS.UIDesigner.ProjectModelers.Controls

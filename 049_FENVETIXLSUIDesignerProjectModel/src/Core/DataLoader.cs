@@ -261,7 +261,7 @@ namespace FENVETIX.LS.UIDesigner.ProjectModelers.Core
                 {
                     try
                     {
-                        project = this._xmlSerializer.ReadXMLDocument<Project>(XRepositoryProxy.Instance.EditXRepContent(path, "$TMP", out repositoryAttributes));
+                        project = this._xmlSerializer.ReadXMLDocument<Project>(XRepositoryProxy.Instance.EditXRepContent(path, "$TMP", out repositoryAttributes, null, false));
                     }
                     catch (Exception ex)
                     {
@@ -309,7 +309,7 @@ namespace FENVETIX.LS.UIDesigner.ProjectModelers.Core
                 this.CollectAndAssignAttributeValues(pro);
 
                 //finally persist it
-                if (XRepositoryProxy.Instance.CreateXRepContent(pro.RepositoryPath, this._xmlSerializer.WriteXML(pro).OuterXml, "$TMP", pro.Attributes))
+                if (XRepositoryProxy.Instance.CreateXRepContent(pro.RepositoryPath, this._xmlSerializer.WriteXML(pro).OuterXml, "$TMP", pro.Attributes, null))
                 {
                     //after c&p do not forget to add the model to the internal data collection
                     this._projectList.Add(pro);
@@ -350,7 +350,7 @@ namespace FENVETIX.LS.UIDesigner.ProjectModelers.Core
             // read from the repository.
             this.CollectAndAssignAttributeValues(dirtyProject);
 
-            if (XRepositoryProxy.Instance.SaveXRepContent(dirtyProject.RepositoryPath, this._xmlSerializer.WriteXML(dirtyProject).OuterXml, dirtyProject.Attributes, dirtyProject.DevClass))
+            if (XRepositoryProxy.Instance.SaveXRepContent(dirtyProject.RepositoryPath, this._xmlSerializer.WriteXML(dirtyProject).OuterXml, dirtyProject.Attributes, dirtyProject.DevClass, null, false))
             {
                 return this.ActivateAction(dirtyProject.RepositoryPath);
             }
@@ -367,7 +367,7 @@ namespace FENVETIX.LS.UIDesigner.ProjectModelers.Core
         {
             this.CollectAndAssignAttributeValues(dirtyProject);
 
-            if (XRepositoryProxy.Instance.SaveXRepContent(dirtyProject.RepositoryPath, this._xmlSerializer.WriteXML(dirtyProject).OuterXml, dirtyProject.Attributes, dirtyProject.DevClass))
+            if (XRepositoryProxy.Instance.SaveXRepContent(dirtyProject.RepositoryPath, this._xmlSerializer.WriteXML(dirtyProject).OuterXml, dirtyProject.Attributes, dirtyProject.DevClass, null, false))
             {
                 // The saved instance replaces the list entry with the same UniqueId. If none
                 // exists, the list is unchanged.

@@ -1,7 +1,6 @@
 namespace FENVETIX.LS.UIDesigner.ProjectModelers.Manager
 {
     using FENVETIX.LS.UIDesigner.ProjectModelers.Core;
-    using FENVETIX.LS.UIDesigner.ProjectModelers.Editor;
     using System;
     using System.Drawing;
     using System.Windows;

@@ -51,6 +51,15 @@ namespace FENVETIX.LS.UIDesigner.ProjectModelers.Model
             Attributes = new List<RepositoryAttribute>();
         }
 
+        /// <summary>
+        /// A new project, which its creator may edit.
+        /// </summary>
+        public Project(bool isEditable)
+            : this()
+        {
+            IsEditable = isEditable;
+        }
+
         [XmlAttribute("UniqueId")]
         public string UniqueId { get; set; }
 
