@@ -22,13 +22,13 @@ namespace SAP.Copernicus.QueryDefinition
     /// </summary>
     public class QDBoSelectionTreeFilter : BoSelectionTreeFilter
     {
-        static private QueryTypes QueryType;
+        static private QueryDefinitionModel.QueryTypes QueryType;
         static private QDBoSelectionTreeFilter Instance;
         static private SAP.Copernicus.BOSelectionTree.SelBoNode SelectedNode = null;
         static private BusinessObject SelectedBusinessObject = null;
         static private Hashtable AssociationBuffer;
 
-        public static QDBoSelectionTreeFilter GetInstance(QueryTypes queryType)
+        public static QDBoSelectionTreeFilter GetInstance(QueryDefinitionModel.QueryTypes queryType)
         {
             // The single instance is rebuilt whenever a different query type is requested. This
             // also resets the association buffer and the hidden data types for that type.
@@ -57,7 +57,7 @@ namespace SAP.Copernicus.QueryDefinition
             AssociationBuffer = new Hashtable();
         }
 
-        private QDBoSelectionTreeFilter(QueryTypes queryType)
+        private QDBoSelectionTreeFilter(QueryDefinitionModel.QueryTypes queryType)
         {
             QueryType = queryType;
 
@@ -67,7 +67,7 @@ namespace SAP.Copernicus.QueryDefinition
             // element hides several more types.
             hiddenChildren = new List<DataTypeRepresentationTermCodeEnum>();
             hiddenChildren.Add(DataTypeRepresentationTermCodeEnum.Binary);
-            if(QueryType == QueryTypes.QueryByElement)
+            if(QueryType == QueryDefinitionModel.QueryTypes.QueryByElement)
             {
                 hiddenChildren.Add(DataTypeRepresentationTermCodeEnum.Numeric);
                 hiddenChildren.Add(DataTypeRepresentationTermCodeEnum.Amount);
@@ -225,7 +225,7 @@ namespace SAP.Copernicus.QueryDefinition
                 // If the QueryType is QueryByElement then support 1:1 and 1:C associations only.
                 // Otherwise(for all associations) for 1:C associations DB understands XEXISTS caluse so no need to worry.
                 // 1:CT is not allowed because that is not supported by server logic
-                if (QueryType == QueryTypes.QueryByElement)
+                if (QueryType == QueryDefinitionModel.QueryTypes.QueryByElement)
                 {
                     if (assoc.TransactionalTargetAssociationMultiplicityCode == SAP.Copernicus.Model.AssociationMultiplicityCodeEnum.ONEC ||
                     assoc.TransactionalTargetAssociationMultiplicityCode == SAP.Copernicus.Model.AssociationMultiplicityCodeEnum.ONE ||
