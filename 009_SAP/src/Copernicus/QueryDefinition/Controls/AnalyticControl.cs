@@ -13,6 +13,7 @@ using System.Xml.Serialization;
 using SAP.Copernicus.Mapping.Component;
 using SAP.Copernicus.Mapping.Component.Impl;
 using SAP.Copernicus.Mapping.Renderer;
+using SAP.Copernicus.Mapping.Builder;
 using SAP.Copernicus.Core.Protocol.JSON.ProxyClasses;
 using SAP.Copernicus.Core.Protocol.JSON.Handlers;
 
@@ -120,7 +121,7 @@ namespace SAP.Copernicus.QueryDefinition.Controls
                             selNodeElem = child;
                             proxyName = this.QueryDefinitionUtil.GetUniqueAttributeProxyName(selNodeElem, DataModel.ProxyNamesLength);
                             mdavViewElement = DataModel.MdavViewElements.Read(proxyName)[0];
-                            if (mdavViewElement.ViewElementTypeCode == ViewElementTypeCodeEnum.Characteristic_ViewElementTypeCode)     //take the first qv-ve that is of type characteristic
+                            if (mdavViewElement.ViewElementTypeCode == MultidimensionalAnalyticalViewElementStructureEntryType.Characteristic)     //take the first qv-ve that is of type characteristic
                                 break;
                         }
                     }
@@ -362,7 +363,7 @@ namespace SAP.Copernicus.QueryDefinition.Controls
                         {
                             string proxyName = this.QueryDefinitionUtil.GetUniqueAttributeProxyName(childSelNodeElem, DataModel.ProxyNamesLength);
                             MdavAnnotationViewElementElements mdavAnnotationViewElem = DataModel.MdavViewElements.Read(proxyName)[0];
-                            if (mdavAnnotationViewElem.ViewElementTypeCode == ViewElementTypeCodeEnum.Characteristic_ViewElementTypeCode)
+                            if (mdavAnnotationViewElem.ViewElementTypeCode == MultidimensionalAnalyticalViewElementStructureEntryType.Characteristic)
                             {
                                 selElemNode = childSelNodeElem;
 
@@ -437,7 +438,7 @@ namespace SAP.Copernicus.QueryDefinition.Controls
                             selNodeElem = child;
                             proxyName = this.QueryDefinitionUtil.GetUniqueAttributeProxyName(selNodeElem, DataModel.ProxyNamesLength);
                             mdavViewElement = DataModel.MdavViewElements.Read(proxyName)[0];
-                            if (mdavViewElement.ViewElementTypeCode == ViewElementTypeCodeEnum.Characteristic_ViewElementTypeCode)     //take the first qv-ve that is of type characteristic
+                            if (mdavViewElement.ViewElementTypeCode == MultidimensionalAnalyticalViewElementStructureEntryType.Characteristic)     //take the first qv-ve that is of type characteristic
                                 break;
                         }
                     }

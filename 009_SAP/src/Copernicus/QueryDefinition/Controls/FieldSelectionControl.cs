@@ -232,7 +232,7 @@ namespace SAP.Copernicus.QueryDefinition.Controls
                     }
                 }
 
-                if (DataModel.QueryType == QueryDefinitionType.MDAV)
+                if (DataModel.QueryType == QueryDefinitionModel.QueryTypes.AnalyticalQuery)
                 {
                     // The earlier view elements are cloned before the buffer is replaced. Settings
                     // of elements still selected can be reused, and elements no longer selected

@@ -41,7 +41,7 @@ namespace SAP.Copernicus.QueryDefinition.Wizard
 
             // Only analytical queries get the data-source subtitle; other types keep the designer
             // subtitle.
-            if (WizardSheet.queryType == SAP.Copernicus.QueryDefinition.Wizard.QueryDefinitionWizard.QueryTypes.Query_Analytical)
+            if (WizardSheet.queryType == SAP.Copernicus.QueryDefinition.Model.QueryDefinitionModel.QueryTypes.AnalyticalQuery)
             {
                 Banner.Subtitle = Resources.HEADER_SUBTITLE_DS;
             }
