@@ -39,6 +39,11 @@ namespace FENVETIX.LS.UIDesigner.BOConnector
         BindingBO,
         Default,
         SelectMode,
+        SourceBOS,
+        Essentials,
+        Read,
+        BOSelect,
+        NavigationOperationsOnly_DesignTime,
     }
 
     public enum BOCodelistType
@@ -65,6 +70,7 @@ namespace FENVETIX.LS.UIDesigner.BOConnector
         CrossServices,
         ESI,
         ESR,
+        DevWorkspace,
     }
 
     public enum BOAssociationCardinality
@@ -116,6 +122,7 @@ namespace FENVETIX.LS.UIDesigner.BOConnector
         value ,
         uri,
         TypeFilter,
+        CCTSTypeFileUpload,
     }
 
    

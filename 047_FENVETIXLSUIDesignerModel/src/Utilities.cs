@@ -698,6 +698,22 @@ namespace FENVETIX.LS.UIDesigner.Model
         }
 
         /// <summary>
+        /// Gets the row of the data grid at the index, bringing it into view when its row is not
+        /// generated yet.
+        /// </summary>
+        public static DataGridRow GetRow(System.Windows.Controls.DataGrid grid, int index)
+        {
+            DataGridRow row = (DataGridRow)grid.ItemContainerGenerator.ContainerFromIndex(index);
+            if (row == null)
+            {
+                grid.UpdateLayout();
+                grid.ScrollIntoView(grid.Items[index]);
+                row = (DataGridRow)grid.ItemContainerGenerator.ContainerFromIndex(index);
+            }
+            return row;
+        }
+
+        /// <summary>
         /// Gets the first ancestor of the given type in the visual tree.
         /// </summary>
         public static T FindVisualParent<T>(DependencyObject child) where T : DependencyObject
@@ -1016,6 +1032,16 @@ namespace FENVETIX.LS.UIDesigner.Model
             }
             string current = getCurrentReleaseVerison(model);
             return string.IsNullOrEmpty(current) || createdIn == current;
+        }
+
+        /// <summary>
+        /// Tells whether a modeled query may be changed: not when the controller it belongs to was
+        /// released in another (lower) release than the current one, by the rule IsChangeAllowed
+        /// applies to a model.
+        /// </summary>
+        public static bool isBusinessLogicModeledQueryEditAllowed(IModelObject modeledQuery)
+        {
+            return IsChangeAllowed(GetFloorplanObject(modeledQuery), null, false, false);
         }
 
         /// <summary>

@@ -35,5 +35,6 @@ namespace FENVETIX.LS.UI.Core.Model {
         
         /// <remarks/>
         PROFILE,
+        ModalDialog,
     }
 }

@@ -163,6 +163,7 @@ namespace FENVETIX.LS.UI.Core.Model {
         
         /// <remarks/>
         Replacement,
+        Push,
     }
     
     /// <remarks/>
@@ -262,6 +263,7 @@ namespace FENVETIX.LS.UI.Core.Model {
         
         /// <remarks/>
         no,
+        ComponentSet,
     }
 
     /// <remarks/>
@@ -772,6 +774,8 @@ namespace FENVETIX.LS.UI.Core.Model {
         
         /// <remarks/>
         TILAYOUTDESIGN_HEADER_LABEL,
+        ThingTypeData,
+        ThingTypeDataQuickCreateTooltip,
     }
     
     /// <remarks/>

@@ -104,5 +104,10 @@ namespace FENVETIX.LS.UI.Core.Model {
         
         /// <remarks/>
         UDS,
+        Work,
+        Object,
+        Assistant,
+        Search,
+        ReadOnly,
     }
 }

@@ -17,5 +17,6 @@ namespace FENVETIX.LS.UI.Core.Model {
         
         /// <remarks/>
         custom,
+        SELECT,
     }
 }

@@ -57,6 +57,16 @@ namespace FENVETIX.LS.UI.Core.Model {
         Map,
         Remove,
         Suppress,
+        Unknown,
+        MapToHandler,
+        OverwriteWithNewText,
+        MessageProperty,
+        AggregatedMessage,
+        DynamicMessageHandler,
+        IgnoredMessage,
+        SetNewMessageText,
+        NoMapping,
+        CopytoOwnMessages,
     }
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.6.1586.0")]
@@ -74,6 +84,8 @@ namespace FENVETIX.LS.UI.Core.Model {
         ApplicationInfo,
         ApplicationSuccess,
         ApplicationWarning,
+        Ignore,
+        None,
     }
     
     

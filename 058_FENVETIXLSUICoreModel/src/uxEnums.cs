@@ -26,6 +26,7 @@ namespace FENVETIX.LS.UI.Core.Model {
         Static,
         
         CreateWithReference,
+        StartUp,
     }
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.6.1586.0")]

@@ -28,5 +28,8 @@ namespace FENVETIX.LS.UIDesigner.Model.Core
         SameComponent,
         Shallow,
         SnippetMasterMode,
+        LightCopy,
+        All,
+        Clone,
     }
 }

@@ -32,5 +32,8 @@ namespace FENVETIX.LS.UIDesigner.Model.Core
         Ambiguous,
         NotSet,
         Unknown,
+        BOUND,
+        UNBOUND,
+        XSD_BOUND,
     }
 }

@@ -24,6 +24,8 @@ namespace FENVETIX.LS.UIDesigner.Model.Core
         OpenProject,
         OpenComponent,
         OpenToolWindow,
-        AddSelfDefinedTodo
+        AddSelfDefinedTodo,
+        OpenRelatedFloorPlan,
+        OpenRelatedProject,
     }
 }

@@ -178,7 +178,8 @@ namespace FENVETIX.LS.UIDesigner.Model.Core {
         /// Values are fixed explicitly; they choose where models are saved.
         /// </summary>
         FileSystem = 0,
-        XRepository = 1
+        XRepository = 1,
+        LOCAL_MODE,
     }
 
     public enum ObjectInstanceStandardViews {

@@ -1,7 +1,5 @@
 using System;
 using System.Windows.Controls;
-using FENVETIX.LS.UIDesigner.Model.Common;
-using FENVETIX.LS.UIDesigner.Model.Controllers.Interface;
 using FENVETIX.LS.UIDesigner.Model.Core;
 using System.Windows.Media;
 using System.Windows;

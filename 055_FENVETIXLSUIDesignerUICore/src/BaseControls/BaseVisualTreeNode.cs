@@ -8,17 +8,12 @@ using System.Windows.Media;
 using System.Windows.Input;
 using FENVETIX.LS.UIDesigner.UICore.Core;
 using FENVETIX.LS.UIDesigner.UICore.Controllers.Interface;
-using FENVETIX.LS.UIDesigner.Model.Controllers.Interface;
 using FENVETIX.LS.UIDesigner.UICore.OBNNavigationArea;
-using FENVETIX.LS.UIDesigner.UICore.Core.Services;
 using FENVETIX.LS.UIDesigner.UICore.Dialogs;
-using FENVETIX.LS.UIDesigner.UICore.Core.DataExchange.WhereUsedList;
-using FENVETIX.LS.UIDesigner.Model.Utility;
-using FENVETIX.LS.UIDesigner.Model.Controller;
 using FENVETIX.LS.UIDesigner.Model.Oberon.Controller;
-using FENVETIX.LS.UIDesigner.Model.Common;
 using FENVETIX.LS.UIDesigner.Model.Entities.Floorplans;
 using FENVETIX.LS.UIDesigner.Model.Entities.Controller;
+using TextBlock = System.Windows.Controls.TextBlock;
 
 namespace FENVETIX.LS.UIDesigner.UICore.BaseControls
 {

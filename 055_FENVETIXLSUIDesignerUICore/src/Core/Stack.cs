@@ -23,6 +23,14 @@ namespace FENVETIX.LS.UIDesigner.UICore.Core
         }
 
         /// <summary>
+        /// Gets the number of actions on the stack.
+        /// </summary>
+        public int Count
+        {
+            get { return m_UndoRedoActions.Count; }
+        }
+
+        /// <summary>
         /// Methods to add the actions into the list
         /// </summary>
         /// <param name="Action">The Action.</param>

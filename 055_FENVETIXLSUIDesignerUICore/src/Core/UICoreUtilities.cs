@@ -83,7 +83,7 @@ namespace FENVETIX.LS.UIDesigner.UICore.Core
             {
                 // Only reached when the registry is non-empty, so with no designers the control's
                 // model is never read.
-                IFloorplan fp = designerControl.Model.GetFloorplanObject();
+                IFloorplan fp = FENVETIX.LS.UIDesigner.Model.Utilities.GetFloorplanObject(designerControl.Model);
                 if (fp != null)
                 {
                     if (designers.ContainsKey(fp))

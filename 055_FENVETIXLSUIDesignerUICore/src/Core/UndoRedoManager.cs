@@ -35,7 +35,7 @@ namespace FENVETIX.LS.UIDesigner.UICore.Core
             UndoRedoObject undoObject = m_UndoOperationList.Count > 0 ? (UndoRedoObject)m_UndoOperationList.Pop() : null;
             if (undoObject != null)
             {
-                if (undoObject.ActionPerformed == ActionType.PropertyChanged)
+                if (undoObject.ActionPerformed == ActionType.Change)
                 {
                     // A null old value is never written back, and such a record is dropped, not
                     // moved to the redo stack, so it cannot be redone either.
@@ -75,7 +75,7 @@ namespace FENVETIX.LS.UIDesigner.UICore.Core
             UndoRedoObject undoObject = m_RedoOperationList.Count > 0 ? (UndoRedoObject)m_RedoOperationList.Pop() : null;
             if (undoObject != null)
             {
-                if (undoObject.ActionPerformed == ActionType.PropertyChanged)
+                if (undoObject.ActionPerformed == ActionType.Change)
                 {
                     // This mirrors UndoAction: a null new value cannot be redone, and the record
                     // is then discarded.
@@ -111,9 +111,9 @@ namespace FENVETIX.LS.UIDesigner.UICore.Core
             if (m_UndoOperation != true)
             {
                 UndoRedoObject undoObject = new UndoRedoObject();
-                if (action == ActionType.ModelObjectInserted)
+                if (action == ActionType.Add)
                 {
-                    undoObject.ActionPerformed = ActionType.ModelObjectInserted;
+                    undoObject.ActionPerformed = ActionType.Add;
                     undoObject.ContextParent = model.Parent;
                     undoObject.ContextProperty = null;
                     undoObject.ContextValue = model;
@@ -122,9 +122,9 @@ namespace FENVETIX.LS.UIDesigner.UICore.Core
                     undoObject.NewValue = null;
                     m_UndoOperationList.Push(undoObject);
                 }
-                else if (action == ActionType.ModelObjectRemoved)
+                else if (action == ActionType.Delete)
                 {
-                    undoObject.ActionPerformed = ActionType.ModelObjectRemoved;
+                    undoObject.ActionPerformed = ActionType.Delete;
                     undoObject.ContextParent = model.Parent;
                     undoObject.ContextProperty = null;
                     undoObject.ContextValue = model;
@@ -144,9 +144,9 @@ namespace FENVETIX.LS.UIDesigner.UICore.Core
             if (m_UndoOperation != true)
             {
                 UndoRedoObject undoObject = new UndoRedoObject();
-                if (action == ActionType.PropertyChanged)
+                if (action == ActionType.Change)
                 {
-                    undoObject.ActionPerformed = ActionType.PropertyChanged;
+                    undoObject.ActionPerformed = ActionType.Change;
                     undoObject.ContextParent = model.Parent;
                     undoObject.ContextProperty = propertyName;
                     undoObject.ContextValue = model;

@@ -4,20 +4,14 @@ using System.Windows.Forms;
 
 using FENVETIX.LS.UI.Core.Model;
 using FENVETIX.LS.UIDesigner.BOConnector;
-using FENVETIX.LS.UIDesigner.BOConnector.Components;
 using FENVETIX.LS.UIDesigner.Model;
 using FENVETIX.LS.UIDesigner.Model.Core;
 using FENVETIX.LS.UIDesigner.Model.Entities.DataModel;
-using FENVETIX.LS.UIDesigner.Model.Entities.DataModel.Table;
-using FENVETIX.LS.UIDesigner.Model.Entities.UISchema;
 using FENVETIX.LS.UIDesigner.Model.ExceptionHandlingLayer;
 using FENVETIX.LS.UIDesigner.Model.UIEditors;
 using FENVETIX.LS.UIDesigner.Model.ValidationLayer;
 using FENVETIX.LS.UIDesigner.Connector;
 using FENVETIX.LS.UIDesigner.UICore.Core;
-using FENVETIX.LS.UIDesigner.Model.BOConnector;
-using FENVETIX.LS.UIDesigner.Model.Entities.ObjectCollectionModel;
-using FENVETIX.LS.UIDesigner.Model.Entities.ObjectCollectionModel.Table;
 
 namespace FENVETIX.LS.UIDesigner.UICore.DataModel 
 {

@@ -12,7 +12,6 @@ namespace FENVETIX.LS.UIDesigner.UICore.Dialogs
   using System.Windows.Markup;
 
   using FENVETIX.LS.UIDesigner.Model;
-  using FENVETIX.LS.UIDesigner.Model.BSONWorkspaceLayer;
   using FENVETIX.LS.UIDesigner.Model.ExceptionHandlingLayer;
   using FENVETIX.LS.UIDesigner.Model.RepositoryLayer;
   using FENVETIX.LS.UIDesigner.UICore.Core;

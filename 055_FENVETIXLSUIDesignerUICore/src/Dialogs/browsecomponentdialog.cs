@@ -204,7 +204,7 @@ namespace FENVETIX.LS.UIDesigner.UICore.Dialogs
                     // at the value from the previous selection.
                     if (m_RepositoryPath.Length > 0)
                     {
-                        DevClassInformation devclass = XRepositoryProxy.Instance.GetDefaultDevClass(m_RepositoryPath);
+                        DefaultDevClass devclass = XRepositoryProxy.Instance.GetDefaultDevClass(m_RepositoryPath);
                         m_DevClass = devclass.ID;
                     }
                 }

@@ -7,11 +7,8 @@ using System.Windows.Media;
 using System.Windows.Shapes;
 using FENVETIX.LS.UIDesigner.UICore.Core;
 using FENVETIX.LS.UIDesigner.Model;
-using FENVETIX.LS.UIDesigner.Model.ServiceInterface;
-using FENVETIX.LS.UI.Core.UIFoundation;
 using FENVETIX.LS.UI.Skins;
 using FENVETIX.LS.UIDesigner.Model.Core;
-using FENVETIX.LS.UIDesigner.Model.CoreBOProxy;
 using FENVETIX.LS.UI.Core.Model;
 using System.Text.RegularExpressions;
 using FENVETIX.LS.UIDesigner.Connector;
@@ -251,7 +248,7 @@ namespace FENVETIX.LS.UIDesigner.UICore.Dialogs
             LoadImage(selType.ItemImage);
             componentNameDialogEditor.textBoxComponentName.Text = "New_" + selType.ComponentType.ToString();
             componentNameDialogEditor.Type = selType.ComponentType;
-            componentNameDialogEditor.textBoxLocation.Text = ModelLayer.UserSettings.RepositoryPath;
+            componentNameDialogEditor.textBoxLocation.Text = UserSettings.Instance.RepositoryPath;
             
             componentNameDialogEditor.textBoxDevClass.Text = "$TMP";  
         }

@@ -41,11 +41,11 @@ namespace FENVETIX.LS.UIDesigner.UICore.Dialogs
                 }
             }
 
-            checkBoxESRQuestion.IsChecked = ModelLayer.UserSettings.PromptESRTextQuestion;
-            checkBoxStackTrace.IsChecked = ModelLayer.UserSettings.ShowStackTrace;
-            checkBoxTechnicalInformation.IsChecked = ModelLayer.UserSettings.ShowTechnicalInformation;
-            checkBoxDisplayWarninginDataModel.IsChecked = ModelLayer.UserSettings.EnableDataModelFieldDeletionWarning;
-            checkBoxShowBetaFeatures.IsChecked = ModelLayer.UserSettings.ShowBetaFeatures;
+            checkBoxESRQuestion.IsChecked = Model.Core.UserSettings.Instance.PromptESRTextQuestion;
+            checkBoxStackTrace.IsChecked = Model.Core.UserSettings.Instance.ShowStackTrace;
+            checkBoxTechnicalInformation.IsChecked = Model.Core.UserSettings.Instance.ShowTechnicalInformation;
+            checkBoxDisplayWarninginDataModel.IsChecked = Model.Core.UserSettings.Instance.EnableDataModelFieldDeletionWarning;
+            checkBoxShowBetaFeatures.IsChecked = Model.Core.UserSettings.Instance.ShowBetaFeatures;
 
             if (usersettingsDialogOpenedCount == 0)
             {
@@ -54,7 +54,7 @@ namespace FENVETIX.LS.UIDesigner.UICore.Dialogs
             }
             else
             {
-                showC4Cproperties.IsChecked = ModelLayer.UserSettings.ShowC4CProperties;
+                showC4Cproperties.IsChecked = Model.Core.UserSettings.Instance.ShowC4CProperties;
             }
         }
 
@@ -64,20 +64,20 @@ namespace FENVETIX.LS.UIDesigner.UICore.Dialogs
         {
             // GetValueOrDefault already maps null to false, so a null (indeterminate) box is
             // always saved as false.
-            ModelLayer.UserSettings.PromptESRTextQuestion = checkBoxESRQuestion.IsChecked.GetValueOrDefault() && checkBoxESRQuestion.IsChecked != null;
-            ModelLayer.UserSettings.ShowStackTrace = checkBoxStackTrace.IsChecked.GetValueOrDefault() && checkBoxStackTrace.IsChecked != null;
-            ModelLayer.UserSettings.ShowTechnicalInformation = checkBoxTechnicalInformation.IsChecked.GetValueOrDefault() && checkBoxTechnicalInformation.IsChecked != null;
-            ModelLayer.UserSettings.EnableDataModelFieldDeletionWarning = checkBoxDisplayWarninginDataModel.IsChecked.GetValueOrDefault() && checkBoxDisplayWarninginDataModel.IsChecked != null;
-            ModelLayer.UserSettings.ShowBetaFeatures = checkBoxShowBetaFeatures.IsChecked.GetValueOrDefault() && checkBoxShowBetaFeatures.IsChecked != null;
-            ModelLayer.UserSettings.ShowC4CProperties = showC4Cproperties.IsChecked.GetValueOrDefault() && showC4Cproperties.IsChecked != null;
+            Model.Core.UserSettings.Instance.PromptESRTextQuestion = checkBoxESRQuestion.IsChecked.GetValueOrDefault() && checkBoxESRQuestion.IsChecked != null;
+            Model.Core.UserSettings.Instance.ShowStackTrace = checkBoxStackTrace.IsChecked.GetValueOrDefault() && checkBoxStackTrace.IsChecked != null;
+            Model.Core.UserSettings.Instance.ShowTechnicalInformation = checkBoxTechnicalInformation.IsChecked.GetValueOrDefault() && checkBoxTechnicalInformation.IsChecked != null;
+            Model.Core.UserSettings.Instance.EnableDataModelFieldDeletionWarning = checkBoxDisplayWarninginDataModel.IsChecked.GetValueOrDefault() && checkBoxDisplayWarninginDataModel.IsChecked != null;
+            Model.Core.UserSettings.Instance.ShowBetaFeatures = checkBoxShowBetaFeatures.IsChecked.GetValueOrDefault() && checkBoxShowBetaFeatures.IsChecked != null;
+            Model.Core.UserSettings.Instance.ShowC4CProperties = showC4Cproperties.IsChecked.GetValueOrDefault() && showC4Cproperties.IsChecked != null;
             // Listeners are notified only after every value has been written, so they see one
             // consistent set of settings.
-            ModelLayer.UserSettings.NotifyUserSettingsChange();
+            Model.Core.UserSettings.Instance.NotifyUserSettingsChange();
             this.Close();
 
             // Shown after the window has closed, so the message box does not appear on top of this
             // dialog.
-            if (ModelLayer.UserSettings.ShowC4CProperties)
+            if (Model.Core.UserSettings.Instance.ShowC4CProperties)
                 System.Windows.MessageBox.Show("Please open a component or reselect the control for C4C related properties to reflect in UI Designer.", "Show C4C properties", MessageBoxButton.OK, MessageBoxImage.Information);
 
         }

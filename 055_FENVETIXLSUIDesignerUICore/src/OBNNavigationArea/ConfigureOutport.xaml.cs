@@ -29,20 +29,17 @@ using FENVETIX.LS.UIDesigner.Model;
 using FENVETIX.LS.UIDesigner.Model.Core;
 using FENVETIX.LS.UIDesigner.Model.Entities;
 using FENVETIX.LS.UIDesigner.Model.Entities.Controller;
-using FENVETIX.LS.UIDesigner.Model.Entities.TypeDefinitions;
 using FENVETIX.LS.UIDesigner.Model.ExceptionHandlingLayer;
 using FENVETIX.LS.UIDesigner.Model.ModelLayer;
+using ObjectManager = FENVETIX.LS.UIDesigner.Model.ModelLayer.ObjectManager;
 using FENVETIX.LS.UIDesigner.Model.Oberon.Controller;
-using FENVETIX.LS.UIDesigner.Model.OperationLayer;
 using FENVETIX.LS.UIDesigner.Model.RepositoryLayer;
 using FENVETIX.LS.UIDesigner.Model.UIEditors;
 using FENVETIX.LS.UIDesigner.UICore.Core;
-using FENVETIX.LS.UIDesigner.UICore.DialogForms.WizardForms;
 using WinForms = System.Windows.Forms;
 using TextBox = System.Windows.Controls.TextBox;
 using Button = System.Windows.Controls.Button;
 using DataGridCell = System.Windows.Controls.DataGridCell;
-using FENVETIX.LS.UIDesigner.UICore.Core.Binding;
 
 namespace FENVETIX.LS.UIDesigner.UICore.OBNNavigationArea
 {
@@ -614,7 +611,7 @@ namespace FENVETIX.LS.UIDesigner.UICore.OBNNavigationArea
 			IPortType portType = null;
 			// The port type model is loaded from the package shown in PortTypePackageTxtBox. A
 			// null floorplan here throws to the caller.
-			FloorplanInfo floorplanInfo = FENVETIX.LS.UIDesigner.Model.ModelLayer.ProjectWorkspaceManager.GetComponentDetails(PortTypePackageTxtBox.Text);
+			FloorplanInfo floorplanInfo = FENVETIX.LS.UIDesigner.Model.RepositoryLayer.ProjectWorkspaceManager.Instance.GetComponentDetails(PortTypePackageTxtBox.Text);
 			IFloorplan floorplan = ObjectManager.GetFloorplanModel(floorplanInfo, false);
 			List<IPortType> portTypes = floorplan.ControllerInterface.PortTypes;
 			if (portTypes != null)

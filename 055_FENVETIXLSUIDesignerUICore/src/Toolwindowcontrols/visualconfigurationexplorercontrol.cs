@@ -745,7 +745,7 @@ namespace FENVETIX.LS.UIDesigner.UICore.Toolwindowcontrols
                                     oFloorplan.Name = newName;
                                     XmlDocument oXmlDocument = ObjectManager.GetOberonPersistedXml(oFloorplan);
 
-                                    FENVETIX.LS.UIDesigner.Model.ModelLayer.ProjectWorkspaceManager.RenameComponent(oFloorplan, oXmlDocument, oldFloorplanId);
+                                    FENVETIX.LS.UIDesigner.Model.RepositoryLayer.ProjectWorkspaceManager.Instance.RenameComponent(oFloorplan, oXmlDocument, oldFloorplanId);
 
                                     textBlock.Text = newName;
                                     textBlock.Visibility = Visibility.Visible;
@@ -1496,7 +1496,7 @@ namespace FENVETIX.LS.UIDesigner.UICore.Toolwindowcontrols
 				if (IsAlreadyExist == false) {
 					UserSettings.Instance.FavoriteItems.Add(new Item(oFloorplanInfo.Name, oFloorplanInfo.UniqueId));
 					// Settings are saved right away, so the favorite survives a restart.
-					FENVETIX.LS.UIDesigner.Model.ModelLayer.UserSettings.SaveUserSettings();
+					FENVETIX.LS.UIDesigner.Model.Core.UserSettings.Instance.SaveUserSettings();
 				}
 				else {
 					DisplayMessage.Show("Floorplan is already in favorite list", MessageBoxButtons.OK, MessageBoxIcon.Information);

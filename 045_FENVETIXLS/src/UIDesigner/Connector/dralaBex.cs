@@ -105,6 +105,14 @@ namespace FENVETIX.LS.UIDesigner.Connector
         Disconnected,
         NewComponent,
         PDIWithManager,
+        EmbeddedComponent,
+        DTMode,
+        Full,
+        Offline,
+        UseSolutionRoot,
+        Design_Time_Online,
+        Design_Time_Offline,
+        DEFAULT,
     }
 
     /// <summary>

@@ -23,6 +23,7 @@ namespace FENVETIX.LS.UIDesigner.Model.Oberon.Controller {
         DefaultsetParameterTransformation,
         BackendFieldTransformation,
         FieldParameterTransformation,
+        ResolutionRequestDataBinding,
     }
     /**
      * Represents the types of eventhandler operations. Changing/Renaming/Reordering the elements here would require

@@ -11,7 +11,6 @@ using System.Windows;
 using System.Windows.Controls;
 using System.Windows.Shapes;
 using FENVETIX.LS.UIDesigner.Model.RepositoryLayer;
-using FENVETIX.LS.UIDesigner.Model.Internationalization;
 
 namespace FENVETIX.LS.UIDesigner.UICore.Controllers.BusinessLogic
 {
@@ -120,7 +119,7 @@ namespace FENVETIX.LS.UIDesigner.UICore.Controllers.BusinessLogic
 
                             ProjectWorkspaceManager PSMng = ProjectWorkspaceManager.Instance;
                             // Passed by ref, so selectedComponent may be replaced by the call.
-                            UXComponent uxComponent = PSMng.GetUXComponent(ref selectedComponent);
+                            UXComponent uxComponent = PSMng.GetUXComponent(ref selectedComponent, false);
 
                             // Assumes the loaded component is a UXControllerType with a bound data
                             // model; any other shape throws and is reported by the catch below.

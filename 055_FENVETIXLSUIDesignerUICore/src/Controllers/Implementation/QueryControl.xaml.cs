@@ -14,7 +14,6 @@ using FENVETIX.LS.UIDesigner.Model.ValidationLayer;
 using System.Windows.Forms;
 using FENVETIX.LS.UIDesigner.Model.Oberon.Controller;
 using FENVETIX.LS.UIDesigner.Model.Entities.DataModel;
-using FENVETIX.LS.UIDesigner.Model.Oberon.DataModel;
 using FENVETIX.LS.UI.Core.Model;
 using System.Windows.Media;
 using System.Collections.ObjectModel;
@@ -453,7 +452,7 @@ namespace FENVETIX.LS.UIDesigner.UICore.Controllers.Implementation
             try
             {
                 searchParameter = (this.model as UXQuery).AddQueryParameter(parameterName);
-                ((searchParameter as UXSearchParameter).SetNameWithoutValidation(parameterName));
+                (searchParameter as UXSearchParameter).SetNameWithoutValidation(parameterName);
 
                 IDataStructure queryDataStructure = (this.model as UXQuery).CreateQueryParameterStrucutre();
 
@@ -555,7 +554,7 @@ namespace FENVETIX.LS.UIDesigner.UICore.Controllers.Implementation
                                 }
 
                                 dataElement.SetQueryParameterBinding(SelectedQuery, element, parameter.Name);
-                                dataElement.BindingStatus = DataFieldBindingStatus.Bound;
+                                dataElement.BindingStatus = DataFieldBindingStatus.BOUND;
                             }
                         }
                     }
@@ -640,7 +639,7 @@ namespace FENVETIX.LS.UIDesigner.UICore.Controllers.Implementation
 
             if (result == DialogResult.OK)
             {
-                DataBindingInfo bindingInfo = fieldSelector.DataBinding;
+                TreeNode bindingInfo = fieldSelector.DataBinding;
                 TreeViewItem selectedNode = new TreeViewItem();
                 selectedNode.Tag = fieldSelector.DataBinding.Tag;
 

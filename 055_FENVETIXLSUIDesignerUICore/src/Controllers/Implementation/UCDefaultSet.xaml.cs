@@ -12,6 +12,7 @@ using FENVETIX.LS.UIDesigner.Model.Oberon.Controller;
 using FENVETIX.LS.UIDesigner.Model.ExceptionHandlingLayer;
 using FENVETIX.LS.UIDesigner.Model;
 using FENVETIX.LS.UIDesigner.Model.Entities.Controller;
+using TextBlock = System.Windows.Controls.TextBlock;
 using FENVETIX.LS.UIDesigner.Model.UIEditors;
 using FENVETIX.LS.UIDesigner.Model.Entities.Controls;
 using FENVETIX.LS.UIDesigner.Model.ValidationLayer;

@@ -1,11 +1,11 @@
 using System;
 using FENVETIX.LS.UI.Skins;
 using FENVETIX.LS.UIDesigner.UICore.BaseControls;
+using FENVETIX.LS.UIDesigner.UICore.Controllers.BusinessLogic;
 using FENVETIX.LS.UIDesigner.Model.Oberon.Controller;
 using FENVETIX.LS.UIDesigner.Model.Core;
 using System.Windows.Controls;
 using FENVETIX.LS.UIDesigner.Model.ExceptionHandlingLayer;
-using FENVETIX.LS.UIDesigner.Model.Entities.Controller.XBO;
 using FENVETIX.LS.UIDesigner.Model;
 using OCM = FENVETIX.LS.UIDesigner.Model.Oberon;
 using FENVETIX.LS.UIDesigner.Model.ValidationLayer;

@@ -4,12 +4,9 @@ using FENVETIX.LS.UIDesigner.Model.Core;
 using FENVETIX.LS.UIDesigner.UICore.BaseControls;
 using FENVETIX.LS.UIDesigner.UICore.Controllers.BusinessLogic;
 using FENVETIX.LS.UIDesigner.Model.Oberon.Controller;
-using FENVETIX.LS.UIDesigner.Model.Entities.Core;
-using FENVETIX.LS.UIDesigner.Model.Entities.Controller.XBO;
 using System.Windows.Controls;
 using FENVETIX.LS.UIDesigner.Model.ExceptionHandlingLayer;
 using System.Collections.Generic;
-using FENVETIX.LS.UIDesigner.Model.Entities.Controller.BO;
 using FENVETIX.LS.UIDesigner.Model;
 namespace FENVETIX.LS.UIDesigner.UICore.Controllers.Implementation
 {

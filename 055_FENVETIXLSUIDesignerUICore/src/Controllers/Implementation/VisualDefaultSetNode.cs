@@ -5,10 +5,8 @@ using FENVETIX.LS.UIDesigner.Model.Core;
 using FENVETIX.LS.UIDesigner.Model.Oberon.Controller;
 using FENVETIX.LS.UIDesigner.Model.ExceptionHandlingLayer;
 using FENVETIX.LS.UIDesigner.UICore.BaseControls;
-using FENVETIX.LS.UIDesigner.UICore.ImplementationControllerUI;
 using FENVETIX.LS.UI.Skins;
 using System.Windows.Forms;
-using FENVETIX.LS.UIDesigner.UICore.Controllers.Implementation.Properties;
 using System.Windows.Threading;
 using FENVETIX.LS.UIDesigner.Model.Entities.Controller;
 

@@ -6,11 +6,9 @@ using FENVETIX.LS.UIDesigner.Model;
 using FENVETIX.LS.UIDesigner.Model.Entities;
 using FENVETIX.LS.UIDesigner.Model.Core;
 using FENVETIX.LS.UIDesigner.Model.Entities.Controller;
-using FENVETIX.LS.UIDesigner.Model.Entities.Controller.BOP;
 using FENVETIX.LS.UIDesigner.UICore.BaseControls;
 using FENVETIX.LS.UIDesigner.Model.UIEditors;
 using FENVETIX.LS.UIDesigner.BOConnector;
-using FENVETIX.LS.UIDesigner.Model.Entities.UI;
 using FENVETIX.LS.UI.Skins;
 using FENVETIX.LS.UIDesigner.Model.ExceptionHandlingLayer;
 
@@ -91,7 +89,7 @@ namespace FENVETIX.LS.UIDesigner.UICore.Controllers.Implementation
                         }
                         // A folded-up node only takes a single-valued association. The two to-many
                         // cardinalities are rejected and every other cardinality passes.
-                        if (objCardinality == BOAssociationCardinality.oneTomany || objCardinality == BOAssociationCardinality.zeroTomany)
+                        if (objCardinality == BOAssociationCardinality.oneToN || objCardinality == BOAssociationCardinality.zeroToN)
                         {
                             DisplayMessage.Show("You need to select associations of cardinality 'zeroToone' or 'oneToone' only.", System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Hand);
                             return;

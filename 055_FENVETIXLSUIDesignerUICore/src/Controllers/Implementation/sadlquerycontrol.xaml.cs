@@ -551,7 +551,7 @@ namespace FENVETIX.LS.UIDesigner.UICore.Controllers.Implementation
                             // The structure field itself is kept as bound without a backend
                             // binding of its own; its first sub-field carries the parameter
                             // binding for the structure element.
-                            field.RemoveBinding();
+                            field.RemoveBinding(false, true);
                             field.BindingStatus = DataFieldBindingStatus.BOUND;
                             if ((field as IDataStructure).DataFields != null && (field as IDataStructure).DataFields.Count > 0)
                             {
@@ -1076,7 +1076,7 @@ namespace FENVETIX.LS.UIDesigner.UICore.Controllers.Implementation
                                     }
                                     else
                                     {
-                                        newMessage = Resource.DataListParentCannotMatch.Replace("<ParentBoundPath>", resultListPath);
+                                        newMessage = FENVETIX.LS.UIDesigner.Model.Resource.DataListParentCannotMatch.Replace("<ParentBoundPath>", resultListPath);
                                         DisplayMessage.Show(newMessage, System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Error);
                                         e.Handled = true;
                                         this.boBrowserDataGrid.CancelEdit();
@@ -1098,7 +1098,7 @@ namespace FENVETIX.LS.UIDesigner.UICore.Controllers.Implementation
                                     }
                                     else
                                     {
-                                        newMessage = Resource.DataListParentCannotMatch.Replace("<ParentBoundPath>", resultListPath);
+                                        newMessage = FENVETIX.LS.UIDesigner.Model.Resource.DataListParentCannotMatch.Replace("<ParentBoundPath>", resultListPath);
                                         DisplayMessage.Show(newMessage, System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Error);
                                         e.Handled = true;
                                         this.boBrowserDataGrid.CancelEdit();
@@ -1107,7 +1107,7 @@ namespace FENVETIX.LS.UIDesigner.UICore.Controllers.Implementation
                                 }
                                 else if (checkBox.IsChecked == false && gridModel.Selection)
                                 {
-                                    if (LoginManager.Instance.DTMode == DTModes.DEVELOPER_MODE && ((DataGridCell)sender).IsSelected)
+                                    if (LoginManager.Instance.DTMode == DTModes.DeveloperMode && ((DataGridCell)sender).IsSelected)
                                     {
                                         // The confirmation runs through the dispatcher, so the
                                         // current Unchecked event finishes before the dialog

@@ -7,6 +7,7 @@ using FENVETIX.LS.UIDesigner.UICore;
 using FENVETIX.LS.UIDesigner.Model;
 using FENVETIX.LS.UIDesigner.Model.Core;
 using FENVETIX.LS.UIDesigner.Model.Entities.Controller;
+using TextBlock = System.Windows.Controls.TextBlock;
 using FENVETIX.LS.UIDesigner.Model.ExceptionHandlingLayer;
 using System.Collections.Generic;
 using FENVETIX.LS.UIDesigner.BOConnector;

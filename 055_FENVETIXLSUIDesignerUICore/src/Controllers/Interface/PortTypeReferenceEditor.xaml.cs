@@ -214,7 +214,7 @@ namespace FENVETIX.LS.UIDesigner.UICore.Controllers.Interface
 
                         DataFieldSelector dataFieldSelector = new DataFieldSelector(boundToPath, false);
                         dataFieldSelector.ParentModel = PortType;
-                        dataFieldSelector.DataModel.ImplementationController = PortType.GetImplementationController();
+                        dataFieldSelector.DataModel.ImplementationController = FENVETIX.LS.UIDesigner.Model.Utilities.GetImplementationController(PortType);
                         if (dataFieldSelector.ShowDialog() == DialogResult.OK)
                         {                          
                             // The binding changes only when the dialog returns OK and the chosen
@@ -234,7 +234,7 @@ namespace FENVETIX.LS.UIDesigner.UICore.Controllers.Interface
 
                         DataFieldSelector dataFieldSelector = new DataFieldSelector(boundToPath, false);
                         dataFieldSelector.ParentModel = PortType;
-                        dataFieldSelector.DataModel.ImplementationController = PortType.GetImplementationController();
+                        dataFieldSelector.DataModel.ImplementationController = FENVETIX.LS.UIDesigner.Model.Utilities.GetImplementationController(PortType);
                         if (dataFieldSelector.ShowDialog() == DialogResult.OK)
                         {                          
                             if ((dataFieldSelector.DataBinding != null) && (dataFieldSelector.DataBinding.Tag is IBaseDataElementType))

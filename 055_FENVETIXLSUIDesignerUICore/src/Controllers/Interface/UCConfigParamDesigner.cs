@@ -6,7 +6,9 @@ using System.Drawing;
 using System.Windows.Forms;
 using FENVETIX.LS.UIDesigner.Model.Core;
 using FENVETIX.LS.UIDesigner.Model.Entities.Controller;
-using FENVETIX.LS.UIDesigner.UICore.GenericControls.WinFormControls;
+using FENVETIX.LS.UIDesigner.Model.Entities.Configuration;
+using IContainer = System.ComponentModel.IContainer;
+using FENVETIX.LS.UIDesigner.ComponentModelers.GenericControls.WinFormControls;
 
 
 namespace FENVETIX.LS.UIDesigner.UICore.Controllers.Interface

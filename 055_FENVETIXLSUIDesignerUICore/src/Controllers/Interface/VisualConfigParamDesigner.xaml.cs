@@ -9,6 +9,7 @@ using System.Windows.Media;
 using FENVETIX.LS.UIDesigner.Model.Core;
 using FENVETIX.LS.UI.Core.Model;
 using FENVETIX.LS.UIDesigner.Model.Entities.Controller;
+using FENVETIX.LS.UIDesigner.Model.Entities.Configuration;
 
 namespace FENVETIX.LS.UIDesigner.UICore.Controllers.Interface
 {

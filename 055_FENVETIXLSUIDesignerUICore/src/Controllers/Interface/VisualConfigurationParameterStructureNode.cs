@@ -4,7 +4,6 @@ using FENVETIX.LS.UIDesigner.UICore.BaseControls;
 using FENVETIX.LS.UIDesigner.Model.Core;
 using System.Windows.Controls;
 using FENVETIX.LS.UI.Skins;
-using FENVETIX.LS.UIDesigner.UICore.Controllers.Dialogs;
 
 namespace FENVETIX.LS.UIDesigner.UICore.Controllers.Interface
 {

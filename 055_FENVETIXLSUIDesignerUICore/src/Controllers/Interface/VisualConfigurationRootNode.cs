@@ -5,7 +5,6 @@ using System.Windows.Controls;
 using FENVETIX.LS.UI.Skins;
 using System.Windows;
 using FENVETIX.LS.UIDesigner.UICore.Dialogs;
-using FENVETIX.LS.UIDesigner.UICore.Controllers.Dialogs;
 
 namespace FENVETIX.LS.UIDesigner.UICore.Controllers.Interface
 {

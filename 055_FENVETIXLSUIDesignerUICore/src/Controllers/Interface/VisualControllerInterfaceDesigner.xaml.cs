@@ -451,13 +451,13 @@ namespace FENVETIX.LS.UIDesigner.UICore.Controllers.Interface
                         // REPEATING, structure is COMPLEX; any other type keeps the previous
                         // value.
                         if (m_SelectedDataObect is IDataField)
-                            m_Bindingtype = UXBindingTypes.SIMPLE;
+                            m_Bindingtype = UXBindingTypes.FIELD;
 
                         else if (m_SelectedDataObect is IDataFieldList)
-                            m_Bindingtype = UXBindingTypes.REPEATING;
+                            m_Bindingtype = UXBindingTypes.LIST;
 
                         else if (m_SelectedDataObect is IDataStructure)
-                            m_Bindingtype = UXBindingTypes.COMPLEX;
+                            m_Bindingtype = UXBindingTypes.STRUCTURE;
                         txtBindingType.Text = m_Bindingtype.ToString();
                     }
                 }

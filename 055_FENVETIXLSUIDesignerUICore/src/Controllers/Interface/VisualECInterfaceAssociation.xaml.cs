@@ -7,7 +7,6 @@ using System.Windows.Data;
 using System.Windows.Forms;
 using FENVETIX.LS.UIDesigner.Model.Core;
 using FENVETIX.LS.UIDesigner.Model.Entities.Controller;
-using FENVETIX.LS.UIDesigner.UICheckmate.CoreWPF.InputHelper;
 
 namespace FENVETIX.LS.UIDesigner.UICore.Controllers.Interface
 {

@@ -1,12 +1,10 @@
-using FENVETIX.LS.Connector.UISupport;
-using FENVETIX.LS.UI.Checkmate.WPF.Toolkit.Controls;
 using FENVETIX.LS.UI.Core;
 using FENVETIX.LS.UI.Core.Model;
-using FENVETIX.LS.UI.Foundation;
 using FENVETIX.LS.UI.Skins;
 using FENVETIX.LS.UIDesigner.Model;
 using FENVETIX.LS.UIDesigner.Model.Core;
 using FENVETIX.LS.UIDesigner.Model.Entities.Controller;
+using TextBlock = System.Windows.Controls.TextBlock;
 using FENVETIX.LS.UIDesigner.Model.UIEditors;
 using System;
 using System.CodeDom.Compiler;
@@ -477,18 +475,18 @@ namespace FENVETIX.LS.UIDesigner.UICore.Controllers.Interface
                 IBinding interfaceBinding = ((selectedItem.Tag) as IBinding);
                 m_bindingName = interfaceBinding.Name;
                 
-                if ((selectedItem.Tag as IBinding).BindingType == UXBindingTypes.FIELDBINDING)
+                if ((selectedItem.Tag as IBinding).BindingType == UXBindingTypes.FieldBinding)
                 {
-                    this.txtBindingType.Text = UXBindingTypes.FIELDBINDING.ToString();
+                    this.txtBindingType.Text = UXBindingTypes.FieldBinding.ToString();
                 }
-                else if ((selectedItem.Tag as IBinding).BindingType == UXBindingTypes.STRUCTUREBINDING)
+                else if ((selectedItem.Tag as IBinding).BindingType == UXBindingTypes.StructureBinding)
                 {
-                    this.txtBindingType.Text = UXBindingTypes.STRUCTUREBINDING.ToString();
+                    this.txtBindingType.Text = UXBindingTypes.StructureBinding.ToString();
 
                 }
-                else if ((selectedItem.Tag as IBinding).BindingType == UXBindingTypes.LISTBINDING)
+                else if ((selectedItem.Tag as IBinding).BindingType == UXBindingTypes.ListBinding)
                 {
-                    this.txtBindingType.Text = UXBindingTypes.LISTBINDING.ToString();
+                    this.txtBindingType.Text = UXBindingTypes.ListBinding.ToString();
 
                 }
 
@@ -669,7 +667,7 @@ namespace FENVETIX.LS.UIDesigner.UICore.Controllers.Interface
                 if (m_selectedDataNode.Tag is IDataField)
                 {
 
-                    if ((m_selectedBindingNode.Tag as IBinding).BindingType == UXBindingTypes.FIELDBINDING)
+                    if ((m_selectedBindingNode.Tag as IBinding).BindingType == UXBindingTypes.FieldBinding)
                     {
                         bindingValid = true;
                     }
@@ -682,7 +680,7 @@ namespace FENVETIX.LS.UIDesigner.UICore.Controllers.Interface
                 else if (m_selectedDataNode.Tag is IDataFieldList)
                 {
 
-                    if ((m_selectedBindingNode.Tag as IBinding).BindingType == UXBindingTypes.LISTBINDING)
+                    if ((m_selectedBindingNode.Tag as IBinding).BindingType == UXBindingTypes.ListBinding)
                     {
 
                         bindingValid = true;
@@ -695,7 +693,7 @@ namespace FENVETIX.LS.UIDesigner.UICore.Controllers.Interface
                 }
                 else if (m_selectedDataNode.Tag is IDataStructure)
                 {
-                    if ((m_selectedBindingNode.Tag as IBinding).BindingType == UXBindingTypes.STRUCTUREBINDING)
+                    if ((m_selectedBindingNode.Tag as IBinding).BindingType == UXBindingTypes.StructureBinding)
                     {
 
                         bindingValid = true;

@@ -6,7 +6,6 @@ using FENVETIX.LS.UIDesigner.Model.Core;
 using FENVETIX.LS.UIDesigner.Model;
 using FENVETIX.LS.UIDesigner.Model.ExceptionHandlingLayer;
 using FENVETIX.LS.UIDesigner.Model.UIEditors;
-using FENVETIX.LS.UIDesigner.Model.EditorLayer;
 using FENVETIX.LS.UI.Skins;
 
 namespace FENVETIX.LS.UIDesigner.UICore.Controllers.Interface

@@ -10,9 +10,9 @@ namespace FENVETIX.LS.UIDesigner.UICore.Controllers.Interface
     using FENVETIX.LS.UIDesigner.Model;
     using FENVETIX.LS.UIDesigner.Model.Core;
     using FENVETIX.LS.UIDesigner.Model.UIEditors;
+    using Resource = FENVETIX.LS.UIDesigner.UICore.Resource;
     using FENVETIX.LS.UIDesigner.Model.Entities.Controller;
     using FENVETIX.LS.UIDesigner.Model.Entities.Controls;
-    using FENVETIX.LS.UIDesigner.Painters.PortTypes;
     using FENVETIX.LS.UIDesigner.Model.ModelLayer;
     using FENVETIX.LS.UIDesigner.Model.ExceptionHandlingLayer;
     using FENVETIX.LS.UI.Skins;

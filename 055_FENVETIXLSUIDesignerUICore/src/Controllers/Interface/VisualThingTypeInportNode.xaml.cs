@@ -13,8 +13,6 @@ namespace FENVETIX.LS.UIDesigner.UICore.Controllers.Interface
     using FENVETIX.LS.UIDesigner.Model.Entities.Controller;
     using FENVETIX.LS.UIDesigner.Model.UIEditors;
     using FENVETIX.LS.UIDesigner.Connector;
-    using FENVETIX.LS.UIDesigner.Model.Entities.Ports;
-    using FENVETIX.LS.UIDesigner.Painters.PortTypes;
 
     /// <summary>
     /// Interaction logic for VisualThingTypeInportNode.xaml

@@ -13,7 +13,6 @@ using FENVETIX.LS.UIDesigner.Connector;
 using FENVETIX.LS.UIDesigner.Model.Entities.Controller;
 using FENVETIX.LS.UIDesigner.Model.Core;
 using FENVETIX.LS.UIDesigner.Model.ExceptionHandlingLayer;
-using FENVETIX.LS.UIDesigner.Model.Utilities.Logging;
 using FENVETIX.LS.UIDesigner.Model.Entities.DataModel;
 using FENVETIX.LS.UIDesigner.Model.UIEditors;
 using FENVETIX.LS.UIDesigner.Model;
@@ -23,6 +22,8 @@ using FENVETIX.LS.UIDesigner.Model.Oberon.Controller;
 using FENVETIX.LS.UI.Core.Model;
 using FENVETIX.LS.UIDesigner.Model.ModelLayer;
 using System.Windows.Controls;
+using Style = System.Windows.Style;
+using Button = System.Windows.Controls.Button;
 using FENVETIX.LS.UIDesigner.Model.ValidationLayer;
 
 

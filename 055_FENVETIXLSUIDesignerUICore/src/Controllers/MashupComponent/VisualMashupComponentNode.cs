@@ -12,6 +12,7 @@ namespace FENVETIX.LS.UIDesigner.UICore.Controllers.MashupComponent
     using FENVETIX.LS.UIDesigner.UICore.Controllers.Interface;
     using FENVETIX.LS.UIDesigner.Model.Entities.Controls;
     using FENVETIX.LS.UIDesigner.Model.UIEditors;
+    using Resource = FENVETIX.LS.UIDesigner.UICore.Resource;
     using FENVETIX.LS.UIDesigner.Model.Entities.Floorplans;
     using FENVETIX.LS.UI.Skins;
 

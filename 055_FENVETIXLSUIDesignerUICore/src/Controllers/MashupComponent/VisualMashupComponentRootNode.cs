@@ -12,7 +12,7 @@ namespace FENVETIX.LS.UIDesigner.UICore.Controllers.MashupComponent
     using FENVETIX.LS.UIDesigner.Model.ExceptionHandlingLayer;
     using FENVETIX.LS.UIDesigner.Model.Entities.Controller;
     using FENVETIX.LS.UIDesigner.Model.UIEditors;
-    using FENVETIX.LS.UIDesigner.Model.Entities.Ports;
+    using Resource = FENVETIX.LS.UIDesigner.UICore.Resource;
     using FENVETIX.LS.UIDesigner.Model.ModelLayer;
     using System.Text.RegularExpressions;
     using FENVETIX.LS.UIDesigner.Model.Entities.Floorplans;

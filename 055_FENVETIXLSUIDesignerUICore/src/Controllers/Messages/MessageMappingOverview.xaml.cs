@@ -126,7 +126,7 @@ namespace FENVETIX.LS.UIDesigner.UICore.Controllers.Messages
                         // so its rules are loaded too.
                         XRepositoryProxy.Instance.GetSystemMessageMappingGroupsAndRules(
                             myGroup.SystemMessageMappingGroupName, true, false,
-                            ref msgMappinggroupNameList, ref msgList);
+                            out msgMappinggroupNameList, out msgList);
                         // This assumes the repository call always fills the list; a null result
                         // would throw here.
                         msgMappinggroupNameList.Insert(0, myGroup);
@@ -144,7 +144,7 @@ namespace FENVETIX.LS.UIDesigner.UICore.Controllers.Messages
                                     // is being enumerated.
                                     XRepositoryProxy.Instance.GetSystemMessageMappingGroupsAndRules(
                                         mMGInfo.SystemMessageMappingGroupName, false, true,
-                                        ref msgMappinggroupNameList, ref msgList);
+                                        out msgMappinggroupNameList, out msgList);
                                     // msgList keeps the previous group's rules if the call leaves
                                     // it untouched.
                                     if (msgList != null)

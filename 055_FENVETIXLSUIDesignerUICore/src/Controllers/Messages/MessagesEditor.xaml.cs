@@ -123,7 +123,7 @@ namespace FENVETIX.LS.UIDesigner.UICore.Controllers.Messages
         
         private void LoadMessages()
         {
-            ISystemMessageGroup msgGroup = m_MsgGroupController.MessageGroup;
+            ISystemMessageTypeGroup msgGroup = m_MsgGroupController.MessageGroup;
             
             List<ISystemMessage> currentMessages = m_MsgGroupController.Messages;
 

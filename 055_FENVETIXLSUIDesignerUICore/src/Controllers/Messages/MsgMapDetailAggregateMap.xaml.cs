@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using FENVETIX.LS.UI.Core.Model;
 using FENVETIX.LS.UIDesigner.Model.Core;
 using System.Windows.Controls;
-using FENVETIX.LS.UIDesigner.UICore.Controllers.Controls;
 using System.Windows;
 
 namespace FENVETIX.LS.UIDesigner.UICore.Controllers.Messages

@@ -42,7 +42,7 @@ namespace FENVETIX.LS.UIDesigner.UICore.Controllers.Messages
                     // CopytoOwnMessages is hidden only while the login is in AddOn mode; in every
                     // other mode it stays in the list.
                     if (!(mappingRule == UXSystemMessageTypeMappingRules.CopytoOwnMessages && 
-                        LoginManager.Instance.DTMode == DTModes.AddOn))
+                        LoginManager.Instance.DTMode == DTModes.Addin))
                     {
                         list.Add(mappingRule);
                     }

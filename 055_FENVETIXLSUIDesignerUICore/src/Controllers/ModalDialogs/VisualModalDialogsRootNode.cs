@@ -12,7 +12,6 @@ using FENVETIX.LS.UIDesigner.Model.ModelLayer;
 using FENVETIX.LS.UIDesigner.Model.UIEditors;
 using FENVETIX.LS.UIDesigner.Model.ValidationLayer;
 using FENVETIX.LS.UIDesigner.UICore.BaseControls;
-using FENVETIX.LS.UIDesigner.UICore.Messaging.Management;
 using FENVETIX.LS.UI.Core.Model;
 using FENVETIX.LS.UI.Skins;
 using WForms = global::System.Windows.Forms;

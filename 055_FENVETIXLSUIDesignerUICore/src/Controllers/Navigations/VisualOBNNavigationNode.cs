@@ -7,7 +7,6 @@ using FENVETIX.LS.UIDesigner.Model.Core;
 using FENVETIX.LS.UIDesigner.Model.ExceptionHandlingLayer;
 using FENVETIX.LS.UIDesigner.Model.UIEditors;
 using FENVETIX.LS.UIDesigner.Model.ValidationLayer;
-using FENVETIX.LS.UIDesigner.UICore.Messaging.Management;
 using FENVETIX.LS.UI.Skins;
 using WForms = System.Windows.Forms;
 

@@ -8,7 +8,6 @@ using FENVETIX.LS.UIDesigner.UICore.BaseControls;
 using FENVETIX.LS.UI.Skins;
 using FENVETIX.LS.UIDesigner.Model;
 using FENVETIX.LS.UIDesigner.UICore.Core;
-using FENVETIX.LS.UIDesigner.UICore.Controllers.Code;
 using FENVETIX.LS.UIDesigner.UICore.OBNNavigationArea;
 
 

@@ -460,7 +460,7 @@ namespace FENVETIX.LS.UIDesigner.UICore.Controllers.Textpool
                             if (this.OpenToolWindowInvoked != null)
                             {
                                 OpenToolWindowEventArgs toolWindowEventArgs = new OpenToolWindowEventArgs();
-                                toolWindowEventArgs.ToolWindowType = ToolWindowType.WhereUsedView;
+                                toolWindowEventArgs.ToolWindowType = ToolWindowType.WhereUsedList;
                                 this.OpenToolWindowInvoked(entry, toolWindowEventArgs);
                             }
                         }
