@@ -80,5 +80,9 @@ namespace FENVETIX.LS.UI.Core.Model {
         
         /// <remarks/>
         STRING,
+        /// <remarks/>
+        UIHint,
+        /// <remarks/>
+        I,
     }
 }

@@ -76,6 +76,24 @@ namespace FENVETIX.LS.UI.Core.Model {
         
         /// <remarks/>
         inScreen,
+        /// <remarks/>
+        Dynamic,
+        /// <remarks/>
+        Embed,
+        /// <remarks/>
+        Link,
+        /// <remarks/>
+        SubView,
+        /// <remarks/>
+        MultiSubView,
+        /// <remarks/>
+        Anchor,
+        /// <remarks/>
+        ViewSwitch,
+        /// <remarks/>
+        Shell,
+        /// <remarks/>
+        List,
     }
     
     /// <remarks/>
@@ -163,6 +181,8 @@ namespace FENVETIX.LS.UI.Core.Model {
         
         /// <remarks/>
         Replacement,
+        /// <remarks/>
+        UniClientMashup,
     }
     
     /// <remarks/>
@@ -226,6 +246,8 @@ namespace FENVETIX.LS.UI.Core.Model {
         
         /// <remarks/>
         white,
+        /// <remarks/>
+        Boxed,
     }
     
     /// <remarks/>

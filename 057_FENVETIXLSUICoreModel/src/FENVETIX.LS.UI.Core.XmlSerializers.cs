@@ -383,6 +383,10 @@ namespace FENVETIX.LS.UI.Core.Model {
                     return DataFieldTypes.time;
                 case "datetime":
                     return DataFieldTypes.datetime;
+                case "UIHint":
+                    return DataFieldTypes.UIHint;
+                case "I":
+                    return DataFieldTypes.I;
                 default:
                     throw base.CreateUnknownConstantException(s, typeof(DataFieldTypes));
             }

@@ -212,5 +212,7 @@ namespace FENVETIX.LS.UI.Core.Model {
         
         /// <remarks/>
         TABSTRIP,
+        /// <remarks/>
+        leadingFunctionBar,
     }
 }

@@ -121,6 +121,8 @@ namespace FENVETIX.LS.UI.Core.Model {
                     return NavigateStyle.inplaceHandover;
                 case "CENTER":
                     return NavigateStyle.CENTER;
+                case "UniClientMashup":
+                    return NavigateStyle.UniClientMashup;
             }
             throw base.CreateUnknownConstantException(s, typeof(NavigateStyle));
         }

@@ -223,6 +223,7 @@ namespace FENVETIX.LS.UI.Core.Model {
                 case @"Ok_Finish": return ButtonStyles.Ok_Finish;
                 case @"Print": return ButtonStyles.Print;
                 case @"Trace": return ButtonStyles.Trace;
+                case @"MenuButton": return ButtonStyles.MenuButton;
                 default: throw CreateUnknownConstantException(s, typeof(ButtonStyles));
             }
         }

@@ -375,6 +375,8 @@ namespace FENVETIX.LS.UI.Core.Model {
                     return PaneBodyStyleType.BorderTransparent;
                 case "Collapsible":
                     return PaneBodyStyleType.Collapsible;
+                case "Boxed":
+                    return PaneBodyStyleType.Boxed;
             }
             throw CreateUnknownConstantException(s, typeof(PaneBodyStyleType));
         }

@@ -146,6 +146,24 @@ namespace FENVETIX.LS.UI.Core.Model {
                     return MashupViewStyleType.newDialog;
                 case "inScreen":
                     return MashupViewStyleType.inScreen;
+                case "Dynamic":
+                    return MashupViewStyleType.Dynamic;
+                case "Embed":
+                    return MashupViewStyleType.Embed;
+                case "Link":
+                    return MashupViewStyleType.Link;
+                case "SubView":
+                    return MashupViewStyleType.SubView;
+                case "MultiSubView":
+                    return MashupViewStyleType.MultiSubView;
+                case "Anchor":
+                    return MashupViewStyleType.Anchor;
+                case "ViewSwitch":
+                    return MashupViewStyleType.ViewSwitch;
+                case "Shell":
+                    return MashupViewStyleType.Shell;
+                case "List":
+                    return MashupViewStyleType.List;
                 default:
                     throw this.CreateUnknownConstantException(s, typeof(MashupViewStyleType));
             }

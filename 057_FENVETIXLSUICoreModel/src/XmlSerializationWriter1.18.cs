@@ -265,6 +265,7 @@ namespace FENVETIX.LS.UI.Core.Model {
                 case FlexAnchorEnumType.EmbeddedComponent: s = @"EmbeddedComponent"; break;
                 case FlexAnchorEnumType.FullView: s = @"FullView"; break;
                 case FlexAnchorEnumType.NavigationItem: s = @"NavigationItem"; break;
+                case FlexAnchorEnumType.leadingFunctionBar: s = @"leadingFunctionBar"; break;
                 default: throw base.CreateInvalidEnumValueException(((long)(v)).ToString(System.Globalization.CultureInfo.InvariantCulture), @"FENVETIX.LS.UI.Core.Model.FlexAnchorEnumType");
             }
             return s;

@@ -129,6 +129,7 @@ namespace FENVETIX.LS.UI.Core.Model {
                 case ButtonStyles.Ok_Finish: s = @"Ok_Finish"; break;
                 case ButtonStyles.Print: s = @"Print"; break;
                 case ButtonStyles.Trace: s = @"Trace"; break;
+                case ButtonStyles.MenuButton: s = @"MenuButton"; break;
                 // The error reports the raw number. For example, (ButtonStyles)42 gives "42", and
                 // the invariant culture keeps that text the same on every machine.
                 default: throw this.CreateInvalidEnumValueException(((System.Int64)v).ToString(System.Globalization.CultureInfo.InvariantCulture), @"FENVETIX.LS.UI.Core.Model.ButtonStyles");

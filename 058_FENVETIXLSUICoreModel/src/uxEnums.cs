@@ -417,6 +417,8 @@ namespace FENVETIX.LS.UI.Core.Model {
         StandardAction,
         
         SubMenuButtonIconFlavour,
+        /// <remarks/>
+        MenuButton,
     }
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.6.1586.0")]

@@ -3,7 +3,7 @@ using System.Collections.Generic;
 using System.Linq;
 using FENVETIX.LS.UI.Core.Model;
 using FENVETIX.LS.UI.Base.Exceptions;
-using FENVETIX.LS.UI.Mashup.Resources.TextLibrary;
+using static FENVETIX.LS.UI.Mashup.Resources.TextLibrary;
 using FENVETIX.LS.UIDesigner.ExtensibilityUI.Mashups;
 using System.ComponentModel;
 

@@ -7,8 +7,7 @@ namespace FENVETIX.LS.UI.Mashup.Tools.SideCar
     using System.Xml.Linq;
     using FENVETIX.LS.UI.Core.Connector.Services.Mashup;
     using FENVETIX.LS.UI.Core.Model;
-    using FENVETIX.LS.UI.FlexibilityWPF;
-    using Texts = FENVETIX.LS.UI.Mashup.Resources.TextLibrary.Texts;
+    using static FENVETIX.LS.UI.Mashup.Resources.TextLibrary;
 
     /// <summary>
     /// Shared helpers for element IDs, extension-field binding options and service return codes.

@@ -106,7 +106,7 @@ namespace FENVETIX.LS.UI.Mashup.Tools.SideCar.ChangeRecord
             {
                 id = CommonUtil.CreateElementID(),
                 targetComponentID = targetComponentName,
-                embeddingStyle = EmbeddingStyleType.Mashup,
+                embeddingStyle = EmbeddingStyleType.mashup,
                 embedName = string.Format(@"$Mashup{0}/$MashupPipeID={1}", CommonUtil.CreateElementID() + CommonUtil.CreateElementID(), mashupPipeID),
                 Parameter = parameters
             };

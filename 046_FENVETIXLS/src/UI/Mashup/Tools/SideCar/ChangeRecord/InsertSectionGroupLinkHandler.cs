@@ -2,7 +2,7 @@ namespace FENVETIX.LS.UI.Mashup.Tools.SideCar.ChangeRecord
 {
     using FENVETIX.LS.UI.Base.Exceptions;
     using FENVETIX.LS.UI.Core.Model;
-    using Texts = FENVETIX.LS.UI.Mashup.Resources.TextLibrary.Texts;
+    using static FENVETIX.LS.UI.Mashup.Resources.TextLibrary;
 
     /// <summary>
     /// Builds a label-less section group item wrapping a link that fires the given click handler
