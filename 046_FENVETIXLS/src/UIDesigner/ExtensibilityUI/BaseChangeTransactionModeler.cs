@@ -5,24 +5,13 @@ using System.Windows.Forms;
 using FENVETIX.LS.UI.Core;
 using FENVETIX.LS.UI.Core.Model;
 using FENVETIX.LS.UI.Flexibility;
-using FENVETIX.LS.UIDesigner.BOHLObjectAdapter;
-using FENVETIX.LS.UIDesigner.CommonUI.Controls.Model;
 using FENVETIX.LS.UIDesigner.Connector;
 using FENVETIX.LS.UIDesigner.Connector.Services.Modeler;
-using FENVETIX.LS.UIDesigner.Connector.Services.UISkins;
-using FENVETIX.LS.UIDesigner.ExtensibilityUI.Model.ComponentManager;
 using FENVETIX.LS.UIDesigner.Model.Core;
 using FENVETIX.LS.UIDesigner.Model.Entities.Extensibility;
-using FENVETIX.LS.UIDesigner.Model.Entities.Extensibility.ComponentManager;
-using FENVETIX.LS.UIDesigner.Model.Entities.Extensibility.PanelManager;
-using FENVETIX.LS.UIDesigner.Model.Entities.Extensibility.UIControls;
 using TextBox = System.Windows.Controls.TextBox;
-using FENVETIX.LS.UIDesigner.Model.Entities.Extensibility.FloorplanManager.TableManager;
-using FENVETIX.LS.UI.Core.Instantiation;
 using FENVETIX.LS.UIDesigner.ExtensibilityUI.CTModelers.AddCondition;
 using FENVETIX.LS.UI.Base;
-using FENVETIX.LS.UIDesigner.Manager;
-using FENVETIX.LS.UIDesigner.ExtensibilityUI.Services;
 using System.Windows.Interop;
 
 namespace FENVETIX.LS.UIDesigner.ExtensibilityUI

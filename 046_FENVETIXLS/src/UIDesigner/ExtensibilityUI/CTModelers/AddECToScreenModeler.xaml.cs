@@ -15,7 +15,6 @@ namespace FENVETIX.LS.UIDesigner.ExtensibilityUI.CTModelers
     using FENVETIX.LS.UIDesigner.Model.ModelLayer;
     using FENVETIX.LS.UIDesigner.Model.Oberon.Controller;
     using FENVETIX.LS.UIDesigner.Model.Oberon.WorkCenterStructure;
-    using FENVETIX.LS.UIDesigner.Model.Repository;
     using FENVETIX.LS.UIDesigner.Model.RepositoryLayer;
     using FENVETIX.LS.UIDesigner.Model.UIEditors;
 

@@ -9,21 +9,16 @@ using FENVETIX.LS.UI.Mashup.Common;
 using FENVETIX.LS.UI.Mashup.Tools;
 using FENVETIX.LS.UIDesigner.ExtensibilityUI.Mashups;
 using FENVETIX.LS.UIDesigner.Connector;
-using FENVETIX.LS.UIDesigner.ExtensibilityUI.Manager;
 using System.Collections.Generic;
 using System;
 using FENVETIX.LS.UI.Flexibility;
 using System.Windows.Automation;
 using System.Windows.Automation.Peers;
 using System.Windows.Automation.Provider;
-using FENVETIX.LS.UI.Base.Utils;
 using FENVETIX.LS.UIDesigner.Model.Core;
 using System.Linq;
 using System.IO;
-using FENVETIX.LS.UI.Core.Utils;
-using FENVETIX.LS.UI.Core.Helper;
 using System.Text;
-using FENVETIX.LS.UIDesigner.ExtensibilityUI.Navigation;
 using Base = FENVETIX.LS.UI.Base;
 
 

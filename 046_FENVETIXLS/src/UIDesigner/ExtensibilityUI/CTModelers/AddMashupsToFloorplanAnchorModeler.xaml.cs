@@ -10,7 +10,6 @@ using System.ComponentModel;
 using System.Linq;
 using System.Windows;
 using System.Windows.Controls;
-using FENVETIX.LS.UI.Core.Interfaces;
 using FENVETIX.LS.UI.Flexibility.StableAnchor;
 
 namespace FENVETIX.LS.UIDesigner.ExtensibilityUI.CTModelers

@@ -9,7 +9,6 @@ using System.Windows.Controls;
 using FENVETIX.LS.UI.Mashup.Common;
 using FENVETIX.LS.UI.Flexibility;
 using FENVETIX.LS.UIDesigner.Model.Entities.Controller;
-using FENVETIX.LS.UI.Flexibility.ChangeTransaction;
 using System.Xml.Linq;
 using FENVETIX.LS.UI.Mashup.Tools.SideCar;
 using FENVETIX.LS.UI.Mashup.Tools.SideCar.ChangeRecord;

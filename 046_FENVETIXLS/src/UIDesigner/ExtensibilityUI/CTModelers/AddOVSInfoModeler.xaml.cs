@@ -13,24 +13,16 @@ using FENVETIX.LS.UI.Flexibility.CoreAPI;
 using FENVETIX.LS.UIDesigner.Model;
 using FENVETIX.LS.UIDesigner.Model.Entities;
 using FENVETIX.LS.UIDesigner.Model.Entities.Controls;
-using FENVETIX.LS.UIDesigner.Model.Entities.Navigation;
 using FENVETIX.LS.UIDesigner.Model.Entities.DataModel;
 using FENVETIX.LS.UIDesigner.Model.Entities.CCTS;
 using FENVETIX.LS.UIDesigner.Model.Entities.Extensibility;
-using FENVETIX.LS.UIDesigner.Model.Entities.Semantic;
-using FENVETIX.LS.UIDesigner.Model.Constants;
 using FENVETIX.LS.UIDesigner.Model.Core;
 using FENVETIX.LS.UIDesigner.Model.ModelLayer;
 using FENVETIX.LS.UIDesigner.Model.RepositoryLayer;
 using FENVETIX.LS.UIDesigner.Model.UIEditors;
-using FENVETIX.LS.UIDesigner.Model.UIAdapter;
-using FENVETIX.LS.UIDesigner.Model.UIValidations;
 using FENVETIX.LS.UIDesigner.Model.ExceptionHandlingLayer;
 using FENVETIX.LS.UIDesigner.Connector;
-using FENVETIX.LS.UIDesigner.Model.CsnModel;
-using FENVETIX.LS.UIDesigner.Commands;
 using FENVETIX.LS.UIDesigner.ExtensibilityUI.Dialogs;
-using FENVETIX.LS.UIDesigner.Commander;
 using FENVETIX.LS.UIDesigner.ExtensibilityUI.CTModelers.Utilities;
 
 namespace FENVETIX.LS.UIDesigner.ExtensibilityUI.CTModelers

@@ -20,7 +20,6 @@ using FENVETIX.LS.UI.Core;
 
 using FENVETIX.LS.UIDesigner.Model.Entities.Controller;
 using FENVETIX.LS.UIDesigner.Model.Entities.Floorplans;
-using FENVETIX.LS.UIDesigner.Model.PropagationLayer.Flexibility;
 
 #endregion
 

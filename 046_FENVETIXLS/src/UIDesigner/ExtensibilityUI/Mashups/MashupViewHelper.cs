@@ -4,7 +4,6 @@ using System.Linq;
 using System.Windows;
 using System.Windows.Controls;
 using FENVETIX.LS.UI.Core.Model;
-using FENVETIX.LS.UI.Core.Model.Entities.Presentation;
 using FENVETIX.LS.UI.Flexibility;
 using FENVETIX.LS.UI.Mashup.Common;
 using FENVETIX.LS.UI.Mashup.Tools.SideCar;

@@ -4,25 +4,11 @@ using System.Windows.Controls;
 using System.Runtime.Remoting.Contexts;
 using FENVETIX.LS.UIDesigner.Connector;
 using FENVETIX.LS.UIDesigner.Connector.Services.Modeler;
-using FENVETIX.LS.UIDesigner.CommonUI.Services;
-using FENVETIX.LS.UIDesigner.ExtensibilityUI.Services;
-using FENVETIX.LS.UIDesigner.Connector.Services.Administration.Model;
 using FENVETIX.LS.UIDesigner.Model.Entities.Extensibility;
-using FENVETIX.LS.UIDesigner.Model.FloorplanManager.PanelManager;
-using FENVETIX.LS.UIDesigner.Model.Services.Model;
-using FENVETIX.LS.UIDesigner.BOHLObjectAdapter;
-using FENVETIX.LS.UIDesigner.Connector.Services.Model;
-using FENVETIX.LS.UIDesigner.Model.Entities.Extensibility.UIControls;
-using FENVETIX.LS.UIDesigner.Model.Entities.Extensibility.UIControls.LineItem;
 using System.Windows.Input;
-using FENVETIX.LS.UIDesigner.Model.Entities.Extensibility.UIEvents;
-using FENVETIX.LS.UIDesigner.Model.Entities.Extensibility.UIControls.BindingProperties;
 using FENVETIX.LS.UIDesigner.Model.Core;
 using FENVETIX.LS.UI.Core.Model;
-using FENVETIX.LS.UIDesigner.Model.Entities.Extensibility.FloorplanManager.TableManager;
-using FENVETIX.LS.UIDesigner.Model.Entities.Extensibility.PanelManager;
 using FENVETIX.LS.UI.Core;
-using FENVETIX.LS.UIDesigner.Manager;
 
 namespace FENVETIX.LS.UIDesigner.ExtensibilityUI.CTModelers.AddCondition
 {

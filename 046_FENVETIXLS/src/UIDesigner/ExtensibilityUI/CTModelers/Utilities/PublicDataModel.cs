@@ -4,7 +4,6 @@ using System.Linq;
 using FENVETIX.LS.UIDesigner.Model.Core;
 using System.Xml.Linq;
 using FENVETIX.LS.UI.Core.Model;
-using FENVETIX.LS.UIDesigner.UICore.Interfaces;
 using FENVETIX.LS.UIDesigner.Connector;
 
 namespace FENVETIX.LS.UIDesigner.ExtensibilityUI.CTModelers.Utilities
