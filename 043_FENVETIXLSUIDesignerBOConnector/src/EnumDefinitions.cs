@@ -39,6 +39,8 @@ namespace FENVETIX.LS.UIDesigner.BOConnector
         BindingBO,
         Default,
         SelectMode,
+        Assistant,
+        Type,
     }
 
     public enum BOCodelistType
@@ -65,6 +67,7 @@ namespace FENVETIX.LS.UIDesigner.BOConnector
         CrossServices,
         ESI,
         ESR,
+        Client,
     }
 
     public enum BOAssociationCardinality
@@ -85,7 +88,12 @@ namespace FENVETIX.LS.UIDesigner.BOConnector
         actionSingle,
         actionExactTwo,
         actionMultiple,
-        actionStaticWithoutCreateWithRef
+        actionStaticWithoutCreateWithRef,
+        customizable,
+        oh,
+        onMultipleNode,
+        onNode,
+        static_,
     }
 
     public enum CCTSTypeFilter
@@ -116,6 +124,7 @@ namespace FENVETIX.LS.UIDesigner.BOConnector
         value ,
         uri,
         TypeFilter,
+        FieldExtension,
     }
 
    

@@ -61,6 +61,16 @@ namespace FENVETIX.LS.UI.Core.Model {
         
         /// <remarks/>
         Custom_Mashup,
+        /// <remarks/>
+        PROCESSOR,
+        /// <remarks/>
+        SOURCE,
+        /// <remarks/>
+        Service,
+        /// <remarks/>
+        TARGET,
+        /// <remarks/>
+        Widget,
     }
     
     /// <remarks/>
@@ -94,6 +104,8 @@ namespace FENVETIX.LS.UI.Core.Model {
         Shell,
         /// <remarks/>
         List,
+        /// <remarks/>
+        Embedded,
     }
     
     /// <remarks/>
@@ -183,6 +195,12 @@ namespace FENVETIX.LS.UI.Core.Model {
         Replacement,
         /// <remarks/>
         UniClientMashup,
+        /// <remarks/>
+        DEFAULT,
+        /// <remarks/>
+        EmbeddedInvoke,
+        /// <remarks/>
+        LIFECYLE_EVENTS,
     }
     
     /// <remarks/>
@@ -794,6 +812,8 @@ namespace FENVETIX.LS.UI.Core.Model {
         
         /// <remarks/>
         TILAYOUTDESIGN_HEADER_LABEL,
+        /// <remarks/>
+        buttonLabel,
     }
     
     /// <remarks/>
@@ -911,6 +931,12 @@ namespace FENVETIX.LS.UI.Core.Model {
         
         /// <remarks/>
         specialrefmethod,
+        /// <remarks/>
+        create,
+        /// <remarks/>
+        oh,
+        /// <remarks/>
+        refresh,
     }
     
     /// <remarks/>
@@ -1145,6 +1171,10 @@ namespace FENVETIX.LS.UI.Core.Model {
         
         /// <remarks/>
         OverviewPage,
+        /// <remarks/>
+        ExtensibleThingInspection,
+        /// <remarks/>
+        TaskItem,
     }
     
     /// <remarks/>

@@ -214,5 +214,55 @@ namespace FENVETIX.LS.UI.Core.Model {
         TABSTRIP,
         /// <remarks/>
         leadingFunctionBar,
+        /// <remarks/>
+        ActionBar,
+        /// <remarks/>
+        ActionFormAnchor,
+        /// <remarks/>
+        CONTROLLER_INIT,
+        /// <remarks/>
+        CompOnCompletion,
+        /// <remarks/>
+        DataGridTableAnchor,
+        /// <remarks/>
+        DetailPage,
+        /// <remarks/>
+        FeederFunctionBarAnchor,
+        /// <remarks/>
+        INNER_TAB,
+        /// <remarks/>
+        MASHUP_LINK,
+        /// <remarks/>
+        MASHUP_NEW_FACET,
+        /// <remarks/>
+        MASHUP_PANEL_GROUP,
+        /// <remarks/>
+        MASHUP_TOOLBAR_CONTAINER,
+        /// <remarks/>
+        MashupBusObject,
+        /// <remarks/>
+        NavigationAnchor,
+        /// <remarks/>
+        OUTER_TAB,
+        /// <remarks/>
+        OUTPORT,
+        /// <remarks/>
+        OnNavigate,
+        /// <remarks/>
+        PANECONTAINER,
+        /// <remarks/>
+        PANE_CONTAINER_ANCHOR,
+        /// <remarks/>
+        RoleAnchor,
+        /// <remarks/>
+        SECTIONGROUP,
+        /// <remarks/>
+        TABLE_TOOLBAR,
+        /// <remarks/>
+        button,
+        /// <remarks/>
+        buttonGroup,
+        /// <remarks/>
+        floorplan,
     }
 }

@@ -14,5 +14,17 @@ namespace FENVETIX.LS.UI.Core.Model {
         
         /// <remarks/>
         BehindAnchor,
+        /// <remarks/>
+        after,
+        /// <remarks/>
+        afterPaneContainer,
+        /// <remarks/>
+        before,
+        /// <remarks/>
+        beforePaneContainer,
+        /// <remarks/>
+        inside,
+        /// <remarks/>
+        toPaneContainer,
     }
 }

@@ -29,5 +29,13 @@ namespace FENVETIX.LS.UI.Core.Model {
         
         /// <remarks/>
         BUTTONGENERIC,
+        /// <remarks/>
+        FunctionBar,
+        /// <remarks/>
+        Section,
+        /// <remarks/>
+        Toolbar,
+        /// <remarks/>
+        ViewSwitch,
     }
 }

@@ -17,5 +17,11 @@ namespace FENVETIX.LS.UI.Core.Model {
         
         /// <remarks/>
         SAP,
+        /// <remarks/>
+        CUSTOMER,
+        /// <remarks/>
+        CUSTOMER_EXPERT,
+        /// <remarks/>
+        DEVELOPER,
     }
 }

@@ -14,5 +14,7 @@ namespace FENVETIX.LS.UI.Core.Model {
         
         /// <remarks/>
         Bottom,
+        /// <remarks/>
+        Absolute,
     }
 }

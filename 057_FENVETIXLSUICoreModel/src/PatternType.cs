@@ -104,5 +104,9 @@ namespace FENVETIX.LS.UI.Core.Model {
         
         /// <remarks/>
         UDS,
+        /// <remarks/>
+        Freestyle,
+        /// <remarks/>
+        OVP,
     }
 }

@@ -924,6 +924,8 @@ namespace FENVETIX.LS.UI.Core.Model {
                     return TextCategoryType.NavigationItemTitle;
                 case @"NavigationItemText":
                     return TextCategoryType.NavigationItemText;
+                case @"buttonLabel":
+                    return TextCategoryType.buttonLabel;
                 default:
                     throw this.CreateUnknownConstantException(s, typeof(TextCategoryType));
             }

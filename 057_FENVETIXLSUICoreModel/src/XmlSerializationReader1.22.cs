@@ -193,6 +193,18 @@ namespace FENVETIX.LS.UI.Core.Model {
                     return FlexPositionEnumType.Bottom;
                 case "BehindAnchor":
                     return FlexPositionEnumType.BehindAnchor;
+                case "after":
+                    return FlexPositionEnumType.after;
+                case "afterPaneContainer":
+                    return FlexPositionEnumType.afterPaneContainer;
+                case "before":
+                    return FlexPositionEnumType.before;
+                case "beforePaneContainer":
+                    return FlexPositionEnumType.beforePaneContainer;
+                case "inside":
+                    return FlexPositionEnumType.inside;
+                case "toPaneContainer":
+                    return FlexPositionEnumType.toPaneContainer;
                 default:
                     throw this.CreateUnknownConstantException(s, typeof(FlexPositionEnumType));
             }
@@ -210,6 +222,8 @@ namespace FENVETIX.LS.UI.Core.Model {
                     return FlexAlignmentEnumType.Left;
                 case "Full":
                     return FlexAlignmentEnumType.Full;
+                case "Stretch":
+                    return FlexAlignmentEnumType.Stretch;
                 default:
                     throw this.CreateUnknownConstantException(s, typeof(FlexAlignmentEnumType));
             }

@@ -123,6 +123,12 @@ namespace FENVETIX.LS.UI.Core.Model {
                     return NavigateStyle.CENTER;
                 case "UniClientMashup":
                     return NavigateStyle.UniClientMashup;
+                case "DEFAULT":
+                    return NavigateStyle.DEFAULT;
+                case "EmbeddedInvoke":
+                    return NavigateStyle.EmbeddedInvoke;
+                case "LIFECYLE_EVENTS":
+                    return NavigateStyle.LIFECYLE_EVENTS;
             }
             throw base.CreateUnknownConstantException(s, typeof(NavigateStyle));
         }

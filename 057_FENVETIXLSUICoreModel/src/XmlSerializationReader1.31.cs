@@ -641,6 +641,12 @@ namespace FENVETIX.LS.UI.Core.Model {
                     return UXBoActionType.@static;
                 case "staticWithoutCreateWithRef":
                     return UXBoActionType.staticWithoutCreateWithRef;
+                case "create":
+                    return UXBoActionType.create;
+                case "oh":
+                    return UXBoActionType.oh;
+                case "refresh":
+                    return UXBoActionType.refresh;
                 default:
                     throw this.CreateUnknownConstantException(s, typeof(UXBoActionType));
             }

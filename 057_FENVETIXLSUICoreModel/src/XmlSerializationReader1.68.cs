@@ -543,6 +543,16 @@ namespace FENVETIX.LS.UI.Core.Model {
                     return ViewSwitchTypes.IncludeView;
                 case "Personalized":
                     return ViewSwitchTypes.Personalized;
+                case "AssignedObjectView":
+                    return ViewSwitchTypes.AssignedObjectView;
+                case "EmbeddedComponentView":
+                    return ViewSwitchTypes.EmbeddedComponentView;
+                case "INCLUDEVW":
+                    return ViewSwitchTypes.INCLUDEVW;
+                case "PHANTOM":
+                    return ViewSwitchTypes.PHANTOM;
+                case "WOC":
+                    return ViewSwitchTypes.WOC;
                 default:
                     throw this.CreateUnknownConstantException(s, typeof(ViewSwitchTypes));
             }

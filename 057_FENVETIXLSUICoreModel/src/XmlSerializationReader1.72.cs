@@ -164,6 +164,8 @@ namespace FENVETIX.LS.UI.Core.Model {
                     return MashupViewStyleType.Shell;
                 case "List":
                     return MashupViewStyleType.List;
+                case "Embedded":
+                    return MashupViewStyleType.Embedded;
                 default:
                     throw this.CreateUnknownConstantException(s, typeof(MashupViewStyleType));
             }

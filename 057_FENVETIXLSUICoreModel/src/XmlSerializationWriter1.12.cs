@@ -532,6 +532,24 @@ namespace FENVETIX.LS.UI.Core.Model {
                 case FlexPositionEnumType.BehindAnchor:
                     s = @"BehindAnchor";
                     break;
+                case FlexPositionEnumType.after:
+                    s = @"after";
+                    break;
+                case FlexPositionEnumType.afterPaneContainer:
+                    s = @"afterPaneContainer";
+                    break;
+                case FlexPositionEnumType.before:
+                    s = @"before";
+                    break;
+                case FlexPositionEnumType.beforePaneContainer:
+                    s = @"beforePaneContainer";
+                    break;
+                case FlexPositionEnumType.inside:
+                    s = @"inside";
+                    break;
+                case FlexPositionEnumType.toPaneContainer:
+                    s = @"toPaneContainer";
+                    break;
                 // Any value outside the three members, such as a cast integer, throws. The value
                 // is reported as a culture-invariant number, so the message is the same on every
                 // locale.
@@ -556,6 +574,9 @@ namespace FENVETIX.LS.UI.Core.Model {
                     break;
                 case FlexAlignmentEnumType.Full:
                     s = @"Full";
+                    break;
+                case FlexAlignmentEnumType.Stretch:
+                    s = @"Stretch";
                     break;
                 // An undefined alignment value throws here. The alignment check above does not
                 // catch it, because any value other than Full reaches this method.

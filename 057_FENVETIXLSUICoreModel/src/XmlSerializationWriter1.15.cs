@@ -618,6 +618,9 @@ public partial class XmlSerializationWriter1 : System.Xml.Serialization.XmlSeria
                 case global::FENVETIX.LS.UI.Core.Model.NavigateStyle.@inscreen_dataflow: s = @"inscreen_dataflow"; break;
                 case global::FENVETIX.LS.UI.Core.Model.NavigateStyle.CENTER: s = @"CENTER"; break;
                 case global::FENVETIX.LS.UI.Core.Model.NavigateStyle.UniClientMashup: s = @"UniClientMashup"; break;
+                case global::FENVETIX.LS.UI.Core.Model.NavigateStyle.DEFAULT: s = @"DEFAULT"; break;
+                case global::FENVETIX.LS.UI.Core.Model.NavigateStyle.EmbeddedInvoke: s = @"EmbeddedInvoke"; break;
+                case global::FENVETIX.LS.UI.Core.Model.NavigateStyle.LIFECYLE_EVENTS: s = @"LIFECYLE_EVENTS"; break;
                 // An undefined numeric value throws and is reported by its number in invariant
                 // culture.
                 default: throw CreateInvalidEnumValueException(((System.Int64)v).ToString(System.Globalization.CultureInfo.InvariantCulture), @"FENVETIX.LS.UI.Core.Model.NavigateStyle");

@@ -421,6 +421,10 @@ namespace FENVETIX.LS.UI.Core.Model {
                 case global::FENVETIX.LS.UI.Core.Model.FlexRevertMashupEnumType.MashupPaneWithoutPort: s = @"MashupPaneWithoutPort"; break;
                 case global::FENVETIX.LS.UI.Core.Model.FlexRevertMashupEnumType.PANE: s = @"PANE"; break;
                 case global::FENVETIX.LS.UI.Core.Model.FlexRevertMashupEnumType.BUTTONGENERIC: s = @"BUTTONGENERIC"; break;
+                case global::FENVETIX.LS.UI.Core.Model.FlexRevertMashupEnumType.FunctionBar: s = @"FunctionBar"; break;
+                case global::FENVETIX.LS.UI.Core.Model.FlexRevertMashupEnumType.Section: s = @"Section"; break;
+                case global::FENVETIX.LS.UI.Core.Model.FlexRevertMashupEnumType.Toolbar: s = @"Toolbar"; break;
+                case global::FENVETIX.LS.UI.Core.Model.FlexRevertMashupEnumType.ViewSwitch: s = @"ViewSwitch"; break;
                 default: throw CreateInvalidEnumValueException(((long)v).ToString(System.Globalization.CultureInfo.InvariantCulture), @"FENVETIX.LS.UI.Core.Model.FlexRevertMashupEnumType");
             }
             return s;

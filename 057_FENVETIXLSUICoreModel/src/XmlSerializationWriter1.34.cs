@@ -663,6 +663,9 @@ namespace FENVETIX.LS.UI.Core.Model {
                 case FENVETIX.LS.UI.Core.Model.FlexUserEnumType.EndUser: s = @"EndUser"; break;
                 case FENVETIX.LS.UI.Core.Model.FlexUserEnumType.Partner: s = @"Partner"; break;
                 case FENVETIX.LS.UI.Core.Model.FlexUserEnumType.SAP: s = @"SAP"; break;
+                case FENVETIX.LS.UI.Core.Model.FlexUserEnumType.CUSTOMER: s = @"CUSTOMER"; break;
+                case FENVETIX.LS.UI.Core.Model.FlexUserEnumType.CUSTOMER_EXPERT: s = @"CUSTOMER_EXPERT"; break;
+                case FENVETIX.LS.UI.Core.Model.FlexUserEnumType.DEVELOPER: s = @"DEVELOPER"; break;
                 default: throw this.CreateInvalidEnumValueException(((long)(v)).ToString(System.Globalization.CultureInfo.InvariantCulture), @"FENVETIX.LS.UI.Core.Model.FlexUserEnumType");
             }
             return s;

@@ -189,6 +189,8 @@ namespace FENVETIX.LS.UI.Core.Model {
                 case PatternType.ovs: s = @"ovs"; break;
                 case PatternType.owl: s = @"owl"; break;
                 case PatternType.technical: s = @"technical"; break;
+                case PatternType.Freestyle: s = @"Freestyle"; break;
+                case PatternType.OVP: s = @"OVP"; break;
                 default: throw CreateInvalidEnumValueException(((System.Int64)(v)).ToString(System.Globalization.CultureInfo.InvariantCulture), @"FENVETIX.LS.UI.Core.Model.PatternType");
             }
             return s;

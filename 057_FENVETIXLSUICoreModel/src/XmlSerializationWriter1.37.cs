@@ -157,6 +157,11 @@ namespace FENVETIX.LS.UI.Core.Model {
                 case ViewSwitchTypes.InvisibleApplication: s = @"InvisibleApplication"; break;
                 case ViewSwitchTypes.IncludeView: s = @"IncludeView"; break;
                 case ViewSwitchTypes.Personalized: s = @"Personalized"; break;
+                case ViewSwitchTypes.AssignedObjectView: s = @"AssignedObjectView"; break;
+                case ViewSwitchTypes.EmbeddedComponentView: s = @"EmbeddedComponentView"; break;
+                case ViewSwitchTypes.INCLUDEVW: s = @"INCLUDEVW"; break;
+                case ViewSwitchTypes.PHANTOM: s = @"PHANTOM"; break;
+                case ViewSwitchTypes.WOC: s = @"WOC"; break;
                 default: throw CreateInvalidEnumValueException(((long)v).ToString(System.Globalization.CultureInfo.InvariantCulture), @"FENVETIX.LS.UI.Core.Model.ViewSwitchTypes");
             }
             return s;

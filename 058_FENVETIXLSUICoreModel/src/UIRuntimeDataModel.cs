@@ -206,6 +206,16 @@ namespace FENVETIX.LS.UI.Core.Model {
         Container,
         NONE,
         QuickLinks,
+        /// <remarks/>
+        AssignedObjectView,
+        /// <remarks/>
+        EmbeddedComponentView,
+        /// <remarks/>
+        INCLUDEVW,
+        /// <remarks/>
+        PHANTOM,
+        /// <remarks/>
+        WOC,
     }
     
 }

@@ -124,6 +124,18 @@ namespace FENVETIX.LS.UI.Core.Model {
         QueryObject,
         IncludeView,
         SelectionView,
+        /// <remarks/>
+        MessageArea,
+        /// <remarks/>
+        NavTarget,
+        /// <remarks/>
+        None,
+        /// <remarks/>
+        TaskView,
+        /// <remarks/>
+        View,
+        /// <remarks/>
+        WOC,
     }
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.6.1586.0")]
@@ -153,6 +165,8 @@ namespace FENVETIX.LS.UI.Core.Model {
         SYSTEM_BASED,
 
         UNDEFINED,
+        /// <remarks/>
+        APPL,
     }
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.6.1586.0")]
@@ -598,6 +612,10 @@ namespace FENVETIX.LS.UI.Core.Model {
         
         depending,
         viewDescriptor,
+        /// <remarks/>
+        appearance,
+        /// <remarks/>
+        visibility,
     }
 
     public enum ConfigurableColors

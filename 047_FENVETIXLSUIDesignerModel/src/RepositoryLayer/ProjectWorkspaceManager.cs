@@ -569,7 +569,7 @@ namespace FENVETIX.LS.UIDesigner.Model.RepositoryLayer
         /// <param name="fp">the floorplan info of the component, its attributes are refreshed</param>
         /// <param name="WithEditLock">true to open the component for editing</param>
         /// <returns>the component, or null if it could not be read</returns>
-        public UXComponent GetUXComponent(ref FloorplanInfo fp, bool WithEditLock)
+        public UXComponent GetUXComponent(ref FloorplanInfo fp, bool WithEditLock = false)
         {
             return GetUXComponent(ref fp, WithEditLock, false, false);
         }

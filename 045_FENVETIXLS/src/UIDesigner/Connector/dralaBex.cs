@@ -105,6 +105,9 @@ namespace FENVETIX.LS.UIDesigner.Connector
         Disconnected,
         NewComponent,
         PDIWithManager,
+        DT,
+        FLP_TOOL,
+        lite,
     }
 
     /// <summary>

@@ -11,6 +11,8 @@ using System.Linq;
 using System.Reflection;
 using System.Windows;
 using System.Windows.Controls;
+using Button = System.Windows.Controls.Button;
+using Image = System.Windows.Controls.Image;
 using System.Windows.Data;
 using System.Windows.Documents;
 using System.Windows.Input;
@@ -126,7 +128,7 @@ namespace FENVETIX.LS.UIDesigner.ExtensibilityUI
                             }
 
 
-                            List<FlexBaseAnchor> anchors = floorplanObject.GetStableAnchors();
+                            List<FlexBaseAnchor> anchors = Utilities.GetStableAnchors(floorplanObject);
 
                             List<FlexBaseAnchor> supportedAnchors = ChangeTransactionManager.Instance.GetSupportedAnchors(anchors);
 
@@ -1014,7 +1016,7 @@ namespace FENVETIX.LS.UIDesigner.ExtensibilityUI
                 b3.Width = 16;
                 b3.Height = 16;
                 b3.Margin = new System.Windows.Thickness(2, 1, 6, 3);
-                b3.Source = bitmap.ConvertToBitMapImage();
+                b3.Source = ResourceUtil.ConvertToBitMapImage(bitmap);
 
                 // The image Tag records the state by comparing bitmap references. "UnsavedCT" and
                 // "SavedNonActivatedCT" are the exact strings DelIcon_MouseLeftButtonDown checks.
@@ -1070,7 +1072,7 @@ namespace FENVETIX.LS.UIDesigner.ExtensibilityUI
                 b4.Width = 12;
                 b4.Height = 12;
                 b4.Margin = new System.Windows.Thickness(16, 1, 6, 3);
-                b4.Source = SkinResource.Delete.ConvertToBitMapImage();
+                b4.Source = ResourceUtil.ConvertToBitMapImage(SkinResource.Delete);
                 b4.Tag = headerContent as ModeledChangeTransactionInfo;
                 b4.ToolTip = "Delete CT";
                 b4.VerticalAlignment = System.Windows.VerticalAlignment.Center;
@@ -1083,7 +1085,7 @@ namespace FENVETIX.LS.UIDesigner.ExtensibilityUI
                 b5.Width = 12;
                 b5.Height = 12;
                 b5.Margin = new System.Windows.Thickness(2, 1, 2, 3);
-                b5.Source = SkinResource.XmlFile.ConvertToBitMapImage();
+                b5.Source = ResourceUtil.ConvertToBitMapImage(SkinResource.XmlFile);
                 b5.Tag = headerContent as ModeledChangeTransactionInfo;
                 b5.ToolTip = "Show CT Xml";
                 b5.VerticalAlignment = System.Windows.VerticalAlignment.Center;

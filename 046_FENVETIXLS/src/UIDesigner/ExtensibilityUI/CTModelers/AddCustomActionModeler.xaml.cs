@@ -89,7 +89,7 @@ namespace FENVETIX.LS.UIDesigner.ExtensibilityUI.CTModelers
         private void LoadInstanceBindingCombo()
         {
             // find the implementation controller
-            IImplementationController implementationController = Utilities.GetImplementationController(DTComponent);
+            IImplementationController implementationController = Model.Utilities.GetImplementationController(DTComponent);
             // With no implementation controller, the combo keeps whatever it held before and no
             // binding options are offered.
             if (implementationController != null)
@@ -155,7 +155,7 @@ namespace FENVETIX.LS.UIDesigner.ExtensibilityUI.CTModelers
             }
             else if (cardinality == BOActionCardinality.static_)
             {
-                ActionTypeCombo.SelectedItem = UXBoActionType.static_;
+                ActionTypeCombo.SelectedItem = UXBoActionType.@static;
             }
             else if (cardinality == BOActionCardinality.oh)
             {
@@ -198,14 +198,14 @@ namespace FENVETIX.LS.UIDesigner.ExtensibilityUI.CTModelers
 
                 // Populate button type information
                 ButtonType button = new ButtonType();
-                button.id = Utilities.GetId();
+                button.id = Model.Utilities.GetId();
                 button.name = "CustomAction_" + buttonTextNoSpace;
 
 
                 button.Text = new DependentPropertyType();
-                button.Text.id = Utilities.GetId();
+                button.Text.id = Model.Utilities.GetId();
                 button.Text.fallbackValue = buttonText;
-                button.Text.textPoolId = Utilities.GetId();
+                button.Text.textPoolId = Model.Utilities.GetId();
                 // onClick refers to the event handler by name, so it must equal eventHandler.name,
                 // which is set from the same OnCustomAction string further down.
                 button.onClick = OnCustomAction;
@@ -217,7 +217,7 @@ namespace FENVETIX.LS.UIDesigner.ExtensibilityUI.CTModelers
                 if (!string.IsNullOrEmpty(buttonText))
                 {
                     TextPoolEntryType textPoolEntryType = new TextPoolEntryType();
-                    textPoolEntryType.id = Utilities.GetId();
+                    textPoolEntryType.id = Model.Utilities.GetId();
                     textPoolEntryType.text = button.Text.fallbackValue; ;
                     // The text pool entry is linked to the button text through textUuid, which
                     // must equal the button's textPoolId. The pool entry's own id is a separate
@@ -235,16 +235,16 @@ namespace FENVETIX.LS.UIDesigner.ExtensibilityUI.CTModelers
                 {
 
                     button.ToolTip = new DependentPropertyType();
-                    button.ToolTip.id = Utilities.GetId();
+                    button.ToolTip.id = Model.Utilities.GetId();
                     button.ToolTip.fallbackValue = buttonToolTipText;
-                    button.ToolTip.textPoolId = Utilities.GetId();
+                    button.ToolTip.textPoolId = Model.Utilities.GetId();
 
                     // Adding Tool tip text info into textPoolEntry type
                     TextPoolEntryType textPoolEntryToolTip = new TextPoolEntryType();
-                    textPoolEntryToolTip.id = Utilities.GetId();
+                    textPoolEntryToolTip.id = Model.Utilities.GetId();
                     textPoolEntryToolTip.text = button.ToolTip.fallbackValue;
                     textPoolEntryToolTip.textUuid = button.ToolTip.textPoolId;
-                    textPoolEntryToolTip.textCategory = TextCategoryType.tooltip;
+                    textPoolEntryToolTip.textCategory = TextCategoryType.Tooltip;
                     addCustomActionType.TextPoolEntry.Add(textPoolEntryToolTip);
                 }
 
@@ -254,7 +254,7 @@ namespace FENVETIX.LS.UIDesigner.ExtensibilityUI.CTModelers
                 {
                     //  Create AddCustom Action button group
                     ButtonGroupType buttonGroup = new ButtonGroupType();
-                    buttonGroup.id = Utilities.GetId();
+                    buttonGroup.id = Model.Utilities.GetId();
                     buttonGroup.name = buttonGroup.id;
 
                     // Creating StableAnchor
@@ -282,14 +282,14 @@ namespace FENVETIX.LS.UIDesigner.ExtensibilityUI.CTModelers
 
                 // Begin OnCustomerAction Event Handler
                 UXEventHandlerType eventHandler = new UXEventHandlerType();
-                eventHandler.id = Utilities.GetId();
+                eventHandler.id = Model.Utilities.GetId();
                 eventHandler.name = OnCustomAction;
 
                 eventHandler.Items = new List<UXEventHandlerOperationType>();
 
                 // Continue and then populate custom action information
                 UXEventHandlerOperationTypeBoAction custom = new UXEventHandlerOperationTypeBoAction();
-                custom.id = Utilities.GetId();
+                custom.id = Model.Utilities.GetId();
                 custom.name = "Operation_" + buttonTextNoSpace;
                 // The selected item may be an enum value, from either ItemsSource or Items, so it
                 // is round-tripped through its name to give a UXBoActionType in both cases.
@@ -362,7 +362,7 @@ namespace FENVETIX.LS.UIDesigner.ExtensibilityUI.CTModelers
                 ObservableCollection<BOAction> boActions = new ObservableCollection<BOAction>();
 
                 // Setting up the tree view alone to show only BO entity type
-                IImplementationController implementationController = Utilities.GetImplementationController(DTComponent);
+                IImplementationController implementationController = Model.Utilities.GetImplementationController(DTComponent);
                 if (implementationController != null && implementationController.DataModel != null)
                 {
                     // Populate the BO Browser with the boActionPath

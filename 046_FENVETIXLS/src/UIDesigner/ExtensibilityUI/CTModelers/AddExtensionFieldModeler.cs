@@ -683,7 +683,7 @@ namespace FENVETIX.LS.UIDesigner.ExtensibilityUI.CTModelers
 
             // A failed repository call only shows its message. setFields still runs with whatever
             // arrays were returned.
-            if (!XRepositoryProxy.Instance.GetExtensionFieldsForBO(coreBo, coreBoNode, this.Solution, ref contextArray, ref fieldArray, ref errorMessage, includingQueryExtensions))
+            if (!XRepositoryProxy.Instance.GetExtensionFieldsForBO(coreBo, coreBoNode, this.Solution, out contextArray, out fieldArray, ref errorMessage, includingQueryExtensions))
             {
                 printError(errorMessage);
             }
@@ -752,7 +752,7 @@ namespace FENVETIX.LS.UIDesigner.ExtensibilityUI.CTModelers
             __EXT__S_CUS_FACADE_UI_FIELD[] fieldArray = null;
             string errorMessage = string.Empty;
 
-            if (!XRepositoryProxy.Instance.GetExtensionFields(bundleList, fieldList, this.Solution, ref contextArray, ref fieldArray, ref errorMessage))
+            if (!XRepositoryProxy.Instance.GetExtensionFields(bundleList, fieldList, this.Solution, out contextArray, out fieldArray, ref errorMessage))
             {
                 printError(errorMessage);
             }

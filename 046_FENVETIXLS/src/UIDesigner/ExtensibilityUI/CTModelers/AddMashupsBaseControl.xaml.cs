@@ -648,7 +648,7 @@ namespace FENVETIX.LS.UIDesigner.ExtensibilityUI.CTModelers
 					case "F": revertMashupEnumType = FlexRevertMashupEnumType.FunctionBar; break;
 					case "T": revertMashupEnumType = FlexRevertMashupEnumType.Toolbar; break;
 					case "S": revertMashupEnumType = FlexRevertMashupEnumType.Section; break;
-					case "P": revertMashupEnumType = FlexRevertMashupEnumType.Pane; break;
+					case "P": revertMashupEnumType = FlexRevertMashupEnumType.PANE; break;
                     case "V": revertMashupEnumType = FlexRevertMashupEnumType.ViewSwitch; break;
 					default:
 						throw new Base.Exceptions.InvalidArgumentException("appearance not valid.");

@@ -10,6 +10,7 @@ using Connector = FENVETIX.LS.UIDesigner.Connector;
 using FENVETIX.LS.UIDesigner.ExtensibilityUI.Dialogs;
 using FENVETIX.LS.UIDesigner.Model.Core;
 using FENVETIX.LS.UIDesigner.Model.Entities.Controls;
+using FENVETIX.LS.UIDesigner.Model.Entities;
 using Utilities = FENVETIX.LS.UIDesigner.Model.Utilities;
 using XRepository = FENVETIX.LS.UIDesigner.Connector.XRepositoryProxy;
 using ModelEntity = FENVETIX.LS.UI.Core.Model.ModelEntity;
@@ -211,12 +212,12 @@ namespace FENVETIX.LS.UIDesigner.ExtensibilityUI.CTModelers
         private void getFields(List<String> bundleList, List<String> fieldList)
         {
             String errorValue = String.Empty;
-            XRepository.Instance.GetExtensionFields(bundleList, fieldList, this.Solution, ref this.contextArray, ref this.fieldArray, ref errorValue);
+            XRepository.Instance.GetExtensionFields(bundleList, fieldList, this.Solution, out this.contextArray, out this.fieldArray, ref errorValue);
         }
         private void getSadlFields(KeyValuePair<string, string> coreBo, KeyValuePair<string, string> coreBoNode)
         {
             String errorValue = String.Empty;
-            XRepository.Instance.GetExtensionFieldsForBO(coreBo, coreBoNode, this.Solution, ref this.contextArray, ref this.fieldArray, ref errorValue, true);
+            XRepository.Instance.GetExtensionFieldsForBO(coreBo, coreBoNode, this.Solution, out this.contextArray, out this.fieldArray, ref errorValue, true);
         }
 
         private void LoadListChangeTransaction(ObservableCollection<AdjustablePropertiesEntity> adjustablePropertiesEntity, List list, string uiSwitchId, bool isUISwitchEqual)
@@ -869,7 +870,7 @@ namespace FENVETIX.LS.UIDesigner.ExtensibilityUI.CTModelers
                         if (!string.IsNullOrEmpty((conditionBindingProperty).bindingExpression))
                         {
                             //Populate PropertyValueHolder to make it editable
-                            IImplementationController controller = Utilities.GetImplementationController(this.DTExtensibleModel);
+                            IImplementationController controller = Model.Utilities.GetImplementationController(this.DTExtensibleModel);
                             if (controller != null && controller.DataModel != null)
                             {
                                 var dataField = controller.DataModel.GetDataFieldByFullPath(conditionBindingProperty.bindingExpression);
@@ -914,7 +915,7 @@ namespace FENVETIX.LS.UIDesigner.ExtensibilityUI.CTModelers
                 DataGridCell cell = sender as DataGridCell;
                 AdjustablePropertiesEntity controlRowEntity = cell.DataContext as AdjustablePropertiesEntity;
                 ContentPresenter presenter = cell.Content as ContentPresenter;
-                Grid grid = Utilities.GetVisualChild<Grid>(presenter);
+                Grid grid = Model.Utilities.GetVisualChild<Grid>(presenter);
                 // The cell template must keep the ComboBox as child 0 and the "..." Button as
                 // child 1, or nothing is configured.
                 if (grid != null && grid.Children.Count > 1 && grid.Children[0] is ComboBox
@@ -957,7 +958,7 @@ namespace FENVETIX.LS.UIDesigner.ExtensibilityUI.CTModelers
                 DataGridCell cell = sender as DataGridCell;
                 AdjustablePropertiesEntity controlRowEntity = cell.DataContext as AdjustablePropertiesEntity;
                 ContentPresenter presenter = cell.Content as ContentPresenter;
-                Grid grid = Utilities.GetVisualChild<Grid>(presenter);
+                Grid grid = Model.Utilities.GetVisualChild<Grid>(presenter);
                 if (grid != null && grid.Children.Count > 1 && grid.Children[0] is ComboBox
                                                         && grid.Children[1] is Button)
                 {
@@ -994,7 +995,7 @@ namespace FENVETIX.LS.UIDesigner.ExtensibilityUI.CTModelers
                 DataGridCell cell = sender as DataGridCell;
                 AdjustablePropertiesEntity controlRowEntity = cell.DataContext as AdjustablePropertiesEntity;
                 ContentPresenter presenter = cell.Content as ContentPresenter;
-                Grid grid = Utilities.GetVisualChild<Grid>(presenter);
+                Grid grid = Model.Utilities.GetVisualChild<Grid>(presenter);
                 if (grid != null && grid.Children.Count > 1 && grid.Children[0] is ComboBox
                                                         && grid.Children[1] is Button)
                 {
@@ -1013,7 +1014,7 @@ namespace FENVETIX.LS.UIDesigner.ExtensibilityUI.CTModelers
                 DataGridCell cell = sender as DataGridCell;
                 AdjustablePropertiesEntity controlRowEntity = cell.DataContext as AdjustablePropertiesEntity;
                 ContentPresenter presenter = cell.Content as ContentPresenter;
-                Grid grid = Utilities.GetVisualChild<Grid>(presenter);
+                Grid grid = Model.Utilities.GetVisualChild<Grid>(presenter);
                 if (grid != null && grid.Children.Count > 1 && grid.Children[0] is ComboBox
                                                         && grid.Children[1] is Button)
                 {
@@ -1032,7 +1033,7 @@ namespace FENVETIX.LS.UIDesigner.ExtensibilityUI.CTModelers
                 DataGridCell cell = sender as DataGridCell;
                 AdjustablePropertiesEntity controlRowEntity = cell.DataContext as AdjustablePropertiesEntity;
                 ContentPresenter presenter = cell.Content as ContentPresenter;
-                Grid grid = Utilities.GetVisualChild<Grid>(presenter);
+                Grid grid = Model.Utilities.GetVisualChild<Grid>(presenter);
                 if (grid != null && grid.Children.Count > 1 && grid.Children[0] is ComboBox
                                                         && grid.Children[1] is Button)
                 {
@@ -1477,7 +1478,7 @@ namespace FENVETIX.LS.UIDesigner.ExtensibilityUI.CTModelers
             // IsFieldBound keeps its previous value.
             if (string.IsNullOrEmpty(m_BOName) || string.IsNullOrEmpty(m_BONamspace))
             {
-                IImplementationController tempController = Utilities.GetImplementationController(DTExtensibleModel);
+                IImplementationController tempController = Model.Utilities.GetImplementationController(DTExtensibleModel);
                 if (tempController == null || tempController.DataModel == null)
                 {
                     return;

@@ -250,7 +250,7 @@ namespace FENVETIX.LS.UIDesigner.ExtensibilityUI.CTModelers
                 this.flexHandler.RemoveFieldLabelChange(selectedItemInfo.TextCTID, selectedItemInfo.Item, this.UIComponent, selectedItemInfo.OriginText, out redefineCTID);
                 if (selectedItemInfo.OriginText != newText)
                 {
-                    selectedItemInfo.TextCTID = flexHandler.ChangeFieldLabel(selectedItemInfo.Item, this.UIComponent, this.stableAnchorType, newText, LoginManager.Instance.Language, null, ref redefineCTID);
+                    selectedItemInfo.TextCTID = flexHandler.ChangeFieldLabel(selectedItemInfo.Item, this.UIComponent, this.stableAnchorType, newText, LoginManager.Instance.Language, null, out redefineCTID);
                 }
             }
         }
@@ -347,7 +347,7 @@ namespace FENVETIX.LS.UIDesigner.ExtensibilityUI.CTModelers
                 {
                     string redefineCTID = null;
                     this.flexHandler.RemoveGroupLabelChange(this.changeGroupLabelCTID, this.sectionGroupType, this.UIComponent, this.sectionGroupText.Text, out redefineCTID);
-                    this.changeGroupLabelCTID = flexHandler.ChangeGroupLabel(this.sectionGroupType, this.UIComponent, this.stableAnchorType, this.sectionGroupText.Text, LoginManager.Instance.Language, null, ref redefineCTID);
+                    this.changeGroupLabelCTID = flexHandler.ChangeGroupLabel(this.sectionGroupType, this.UIComponent, this.stableAnchorType, this.sectionGroupText.Text, LoginManager.Instance.Language, null, out redefineCTID);
                 }
             }
         }

@@ -9,6 +9,7 @@ using FENVETIX.LS.UIDesigner.Model.Core;
 using System.ComponentModel;
 
 using FENVETIX.LS.UI.Flexibility;
+using AssignedObjectType = FENVETIX.LS.UI.Core.Model.AssignedObjectType;
 
 namespace FENVETIX.LS.UIDesigner.ExtensibilityUI.CTModelers
 {

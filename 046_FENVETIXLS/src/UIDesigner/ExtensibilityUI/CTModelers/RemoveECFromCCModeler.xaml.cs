@@ -96,7 +96,7 @@ namespace FENVETIX.LS.UIDesigner.ExtensibilityUI.CTModelers
         /// </summary>
         private void fillListBox()
         {
-            if (stableAnchorType.type.Equals(FlexAnchorEnumType.Controller))
+            if (stableAnchorType.type.Equals(FlexAnchorEnumType.CONTROLLER))
             {
                 if (((UXControllerType)UIComponent).EmbeddedComponents == null)
                 {

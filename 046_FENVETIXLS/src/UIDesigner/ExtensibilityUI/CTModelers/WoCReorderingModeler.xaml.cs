@@ -512,7 +512,7 @@ namespace FENVETIX.LS.UIDesigner.ExtensibilityUI.CTModelers
                         // The change is rewritten to reference the new item, and scrapVal receives
                         // its previous reference. That old entry is then dropped, so each change
                         // is indexed under one reference only.
-                        flexHandler.ProtocolHelper.ModifyWoCOrderingChangeTransaction(changeId, currenWocItem_Breaks, ref scrapVal);
+                        flexHandler.ProtocolHelper.ModifyWoCOrderingChangeTransaction(changeId, currenWocItem_Breaks, out scrapVal);
                         if (!String.IsNullOrEmpty(scrapVal) && RefComponentsChangeIDs.ContainsKey(scrapVal))
                         {
                             if (RefComponentsChangeIDs[scrapVal].Contains(changeId))
@@ -615,7 +615,7 @@ namespace FENVETIX.LS.UIDesigner.ExtensibilityUI.CTModelers
 
                     foreach (String changeId in changeIdLst)
                     {
-                        flexHandler.ProtocolHelper.ModifyWoCOrderingChangeTransaction(changeId, currenWocItem_UTop, ref scrapVal);
+                        flexHandler.ProtocolHelper.ModifyWoCOrderingChangeTransaction(changeId, currenWocItem_UTop, out scrapVal);
                         if (!String.IsNullOrEmpty(scrapVal) && RefComponentsChangeIDs.ContainsKey(scrapVal))
                         {
                             if (RefComponentsChangeIDs[scrapVal].Contains(changeId))
@@ -697,7 +697,7 @@ namespace FENVETIX.LS.UIDesigner.ExtensibilityUI.CTModelers
 
                     foreach (String changeId in changeIdLst)
                     {
-                        flexHandler.ProtocolHelper.ModifyWoCOrderingChangeTransaction(changeId, currenWocItem_Bottom, ref scrapVal);
+                        flexHandler.ProtocolHelper.ModifyWoCOrderingChangeTransaction(changeId, currenWocItem_Bottom, out scrapVal);
                         if (!String.IsNullOrEmpty(scrapVal) && RefComponentsChangeIDs.ContainsKey(scrapVal))
                         {
                             if (RefComponentsChangeIDs[scrapVal].Contains(changeId))
@@ -775,7 +775,7 @@ namespace FENVETIX.LS.UIDesigner.ExtensibilityUI.CTModelers
 
                     foreach (String changeId in changeIdLst)
                     {
-                        flexHandler.ProtocolHelper.ModifyWoCOrderingChangeTransaction(changeId, currenWocItem_UTop, ref scrapVal);
+                        flexHandler.ProtocolHelper.ModifyWoCOrderingChangeTransaction(changeId, currenWocItem_UTop, out scrapVal);
                         if (!String.IsNullOrEmpty(scrapVal) && RefComponentsChangeIDs.ContainsKey(scrapVal))
                         {
                             if (RefComponentsChangeIDs[scrapVal].Contains(changeId))
@@ -879,7 +879,7 @@ namespace FENVETIX.LS.UIDesigner.ExtensibilityUI.CTModelers
                     List<String> changeIdLst = RefComponentsChangeIDs[selectedItem].ToList();
                     foreach (String changeId in changeIdLst)
                     {
-                        flexHandler.ProtocolHelper.ModifyWoCOrderingChangeTransaction(changeId, currenWocItem_DBreaks, ref scrapVal);
+                        flexHandler.ProtocolHelper.ModifyWoCOrderingChangeTransaction(changeId, currenWocItem_DBreaks, out scrapVal);
                         if (!String.IsNullOrEmpty(scrapVal) && RefComponentsChangeIDs.ContainsKey(scrapVal))
                         {
                             if (RefComponentsChangeIDs[scrapVal].Contains(changeId))
