@@ -44,6 +44,8 @@ namespace FENVETIX.LS.UIDesigner.BOConnector
         Read,
         BOSelect,
         NavigationOperationsOnly_DesignTime,
+        Assistant,
+        Type,
     }
 
     public enum BOCodelistType
@@ -71,6 +73,7 @@ namespace FENVETIX.LS.UIDesigner.BOConnector
         ESI,
         ESR,
         DevWorkspace,
+        Client,
     }
 
     public enum BOAssociationCardinality
@@ -91,7 +94,12 @@ namespace FENVETIX.LS.UIDesigner.BOConnector
         actionSingle,
         actionExactTwo,
         actionMultiple,
-        actionStaticWithoutCreateWithRef
+        actionStaticWithoutCreateWithRef,
+        customizable,
+        oh,
+        onMultipleNode,
+        onNode,
+        static_,
     }
 
     public enum CCTSTypeFilter
@@ -123,6 +131,7 @@ namespace FENVETIX.LS.UIDesigner.BOConnector
         uri,
         TypeFilter,
         CCTSTypeFileUpload,
+        FieldExtension,
     }
 
    

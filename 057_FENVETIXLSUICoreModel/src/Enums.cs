@@ -61,6 +61,16 @@ namespace FENVETIX.LS.UI.Core.Model {
         
         /// <remarks/>
         Custom_Mashup,
+        /// <remarks/>
+        PROCESSOR,
+        /// <remarks/>
+        SOURCE,
+        /// <remarks/>
+        Service,
+        /// <remarks/>
+        TARGET,
+        /// <remarks/>
+        Widget,
     }
     
     /// <remarks/>
@@ -76,6 +86,26 @@ namespace FENVETIX.LS.UI.Core.Model {
         
         /// <remarks/>
         inScreen,
+        /// <remarks/>
+        Dynamic,
+        /// <remarks/>
+        Embed,
+        /// <remarks/>
+        Link,
+        /// <remarks/>
+        SubView,
+        /// <remarks/>
+        MultiSubView,
+        /// <remarks/>
+        Anchor,
+        /// <remarks/>
+        ViewSwitch,
+        /// <remarks/>
+        Shell,
+        /// <remarks/>
+        List,
+        /// <remarks/>
+        Embedded,
     }
     
     /// <remarks/>
@@ -164,6 +194,14 @@ namespace FENVETIX.LS.UI.Core.Model {
         /// <remarks/>
         Replacement,
         Push,
+        /// <remarks/>
+        UniClientMashup,
+        /// <remarks/>
+        DEFAULT,
+        /// <remarks/>
+        EmbeddedInvoke,
+        /// <remarks/>
+        LIFECYLE_EVENTS,
     }
     
     /// <remarks/>
@@ -227,6 +265,8 @@ namespace FENVETIX.LS.UI.Core.Model {
         
         /// <remarks/>
         white,
+        /// <remarks/>
+        Boxed,
     }
     
     /// <remarks/>
@@ -776,6 +816,8 @@ namespace FENVETIX.LS.UI.Core.Model {
         TILAYOUTDESIGN_HEADER_LABEL,
         ThingTypeData,
         ThingTypeDataQuickCreateTooltip,
+        /// <remarks/>
+        buttonLabel,
     }
     
     /// <remarks/>
@@ -893,6 +935,12 @@ namespace FENVETIX.LS.UI.Core.Model {
         
         /// <remarks/>
         specialrefmethod,
+        /// <remarks/>
+        create,
+        /// <remarks/>
+        oh,
+        /// <remarks/>
+        refresh,
     }
     
     /// <remarks/>
@@ -1127,6 +1175,10 @@ namespace FENVETIX.LS.UI.Core.Model {
         
         /// <remarks/>
         OverviewPage,
+        /// <remarks/>
+        ExtensibleThingInspection,
+        /// <remarks/>
+        TaskItem,
     }
     
     /// <remarks/>

@@ -109,5 +109,9 @@ namespace FENVETIX.LS.UI.Core.Model {
         Assistant,
         Search,
         ReadOnly,
+        /// <remarks/>
+        Freestyle,
+        /// <remarks/>
+        OVP,
     }
 }

@@ -121,6 +121,14 @@ namespace FENVETIX.LS.UI.Core.Model {
                     return NavigateStyle.inplaceHandover;
                 case "CENTER":
                     return NavigateStyle.CENTER;
+                case "UniClientMashup":
+                    return NavigateStyle.UniClientMashup;
+                case "DEFAULT":
+                    return NavigateStyle.DEFAULT;
+                case "EmbeddedInvoke":
+                    return NavigateStyle.EmbeddedInvoke;
+                case "LIFECYLE_EVENTS":
+                    return NavigateStyle.LIFECYLE_EVENTS;
             }
             throw base.CreateUnknownConstantException(s, typeof(NavigateStyle));
         }

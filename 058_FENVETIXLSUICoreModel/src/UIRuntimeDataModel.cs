@@ -218,6 +218,16 @@ namespace FENVETIX.LS.UI.Core.Model {
         Container,
         NONE,
         QuickLinks,
+        /// <remarks/>
+        AssignedObjectView,
+        /// <remarks/>
+        EmbeddedComponentView,
+        /// <remarks/>
+        INCLUDEVW,
+        /// <remarks/>
+        PHANTOM,
+        /// <remarks/>
+        WOC,
     }
     
 }

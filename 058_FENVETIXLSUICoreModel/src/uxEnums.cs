@@ -125,6 +125,18 @@ namespace FENVETIX.LS.UI.Core.Model {
         QueryObject,
         IncludeView,
         SelectionView,
+        /// <remarks/>
+        MessageArea,
+        /// <remarks/>
+        NavTarget,
+        /// <remarks/>
+        None,
+        /// <remarks/>
+        TaskView,
+        /// <remarks/>
+        View,
+        /// <remarks/>
+        WOC,
     }
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.6.1586.0")]
@@ -154,6 +166,8 @@ namespace FENVETIX.LS.UI.Core.Model {
         SYSTEM_BASED,
 
         UNDEFINED,
+        /// <remarks/>
+        APPL,
     }
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.6.1586.0")]
@@ -418,6 +432,8 @@ namespace FENVETIX.LS.UI.Core.Model {
         StandardAction,
         
         SubMenuButtonIconFlavour,
+        /// <remarks/>
+        MenuButton,
     }
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.6.1586.0")]
@@ -597,6 +613,10 @@ namespace FENVETIX.LS.UI.Core.Model {
         
         depending,
         viewDescriptor,
+        /// <remarks/>
+        appearance,
+        /// <remarks/>
+        visibility,
     }
 
     public enum ConfigurableColors

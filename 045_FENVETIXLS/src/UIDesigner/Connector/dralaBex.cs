@@ -113,6 +113,9 @@ namespace FENVETIX.LS.UIDesigner.Connector
         Design_Time_Online,
         Design_Time_Offline,
         DEFAULT,
+        DT,
+        FLP_TOOL,
+        lite,
     }
 
     /// <summary>

@@ -6,11 +6,6 @@ using System.Windows;
 using FENVETIX.LS.UI.Core.Model;
 using FENVETIX.LS.UI.Flexibility;
 using FENVETIX.LS.UIDesigner.Model.Core;
-using FENVETIX.LS.UIDesigner.ExtensibilityUI.WorkProvider;
-using FENVETIX.LS.UIDesigner.ExtensibilityUI.AddInProvider.AddInManagie;
-using FENVETIX.LS.UIDesigner.ExtensibilityUI.LogProvider;
-using FENVETIX.LS.UIDesigner.ExtensibilityUI.ConfigurationProvider;
-using FENVETIX.LS.UIDesigner.ExtensibilityUI.AddInProvider.DataServiceManagie;
 using FENVETIX.LS.UI.Mashup.Common;
 using System.Text.RegularExpressions;
 using System.Windows.Data;
@@ -454,7 +449,7 @@ namespace FENVETIX.LS.UIDesigner.ExtensibilityUI.CTModelers
                                 id = reasonId,
                                 textPoolId = reasonId,
                                 fallbackValue = reason,
-                                fallbackValueType = DataFieldTypes.String,
+                                fallbackValueType = DataFieldTypes.STRING,
                                 fallbackValueTypeSpecified = true
 
                             }
@@ -495,7 +490,7 @@ namespace FENVETIX.LS.UIDesigner.ExtensibilityUI.CTModelers
                                 id = reasonId,
                                 textPoolId = reasonId,
                                 fallbackValue = reason,
-                                fallbackValueType = DataFieldTypes.String,
+                                fallbackValueType = DataFieldTypes.STRING,
                                 fallbackValueTypeSpecified = true
 
                             },
@@ -504,7 +499,7 @@ namespace FENVETIX.LS.UIDesigner.ExtensibilityUI.CTModelers
                                 id = resolutionId,
                                 textPoolId = resolutionId,
                                 fallbackValue = resolution,
-                                fallbackValueType = DataFieldTypes.String,
+                                fallbackValueType = DataFieldTypes.STRING,
                                 fallbackValueTypeSpecified = true
                             }
                         };
