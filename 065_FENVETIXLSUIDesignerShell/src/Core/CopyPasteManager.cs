@@ -8,7 +8,6 @@ using FENVETIX.LS.UIDesigner.Model.ModelLayer;
 using System.Windows.Forms;
 using FENVETIX.LS.UIDesigner.Model.Entities;
 using FENVETIX.LS.UIDesigner.Model.Entities.Extensibility;
-using FENVETIX.LS.UIDesigner.Interface.Events;
 using System.Collections;
 using FENVETIX.LS.UIDesigner.Model;
 using System.Transactions;

@@ -1,7 +1,6 @@
 using System;
 using System.Windows.Forms;
 using FENVETIX.LS.UIDesigner.UICore.Core;
-using FENVETIX.LS.UIDesigner.UICore.Interfaces;
 
 namespace FENVETIX.LS.UIDesigner.Shell.Core
 {

@@ -4,10 +4,9 @@ using System.Drawing;
 using System.Windows.Forms;
 
 using FENVETIX.LS.UIDesigner.UICore.Core;
-using Docking = FENVETIX.LS.UIDesigner.Shell.Docking;
+using Docking = WeifenLuo.WinFormsUI.Docking;
 using FENVETIX.LS.UIDesigner.Model.ExceptionHandlingLayer;
 using FENVETIX.LS.UIDesigner.Model.Core;
-using FENVETIX.LS.UIDesigner.UICore.Interfaces;
 using FENVETIX.LS.UIDesigner.Model.Entities;
 
 namespace FENVETIX.LS.UIDesigner.Shell.Core

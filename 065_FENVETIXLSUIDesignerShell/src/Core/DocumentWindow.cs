@@ -1,4 +1,4 @@
-using FENVETIX.LS.UIDesigner.Shell.Docking;
+using WeifenLuo.WinFormsUI.Docking;
 using System.Drawing;
 using System.Drawing.Printing;
 using System.Windows.Forms;
@@ -6,7 +6,6 @@ using System.Security.Permissions;
 using System.Runtime.Serialization.Formatters;
 using FENVETIX.LS.UIDesigner.UICore.Core;
 using FENVETIX.LS.UIDesigner.Model.Entities;
-using FENVETIX.LS.UIDesigner.UICore.Config;
 using FENVETIX.LS.UIDesigner.Model.Core;
 
 

@@ -2,13 +2,11 @@ using System;
 using System.Collections.Generic;
 using System.Windows.Forms;
 using FENVETIX.LS.UIDesigner.UICore.Core;
-using FENVETIX.LS.UIDesigner.Shell.Docking;
+using WeifenLuo.WinFormsUI.Docking;
 using FENVETIX.LS.UIDesigner.Model.Core;
 using FENVETIX.LS.UIDesigner.UICore.Commands;
-using FENVETIX.LS.UIDesigner.UICore.Views;
 using FENVETIX.LS.UIDesigner.Model;
 using FENVETIX.LS.UIDesigner.Model.ExceptionHandlingLayer;
-using FENVETIX.LS.UIDesigner.UICore.Common;
 namespace FENVETIX.LS.UIDesigner.Shell.Core
 {
    /// <summary>

@@ -1,5 +1,5 @@
 using FENVETIX.LS.UIDesigner.UICore.Core;
-using FENVETIX.LS.UIDesigner.Shell.Docking;
+using WeifenLuo.WinFormsUI.Docking;
 
 namespace FENVETIX.LS.UIDesigner.Shell.Core
 {

@@ -11,7 +11,6 @@ using FENVETIX.LS.UIDesigner.Model.RepositoryLayer;
 using FENVETIX.LS.UIDesigner.Model.ExceptionHandlingLayer;
 using FENVETIX.LS.UIDesigner.Model;
 using System.Windows.Threading;
-using FENVETIX.LS.UIDesigner.Model.Metadata.MetadataModel;
 
 
 namespace FENVETIX.LS.UIDesigner.Shell.Core

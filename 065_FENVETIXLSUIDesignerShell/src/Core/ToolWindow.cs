@@ -1,7 +1,7 @@
 using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
-using FENVETIX.LS.UIDesigner.Shell.Docking;
+using WeifenLuo.WinFormsUI.Docking;
 
 namespace FENVETIX.LS.UIDesigner.Shell.Core
 {

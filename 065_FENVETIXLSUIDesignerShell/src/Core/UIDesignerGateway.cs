@@ -11,9 +11,6 @@ using FENVETIX.LS.UIDesigner.Model.Core;
 using FENVETIX.LS.UIDesigner.Model.DataAccessLayer;
 using FENVETIX.LS.UIDesigner.Model.ExceptionHandlingLayer;
 using FENVETIX.LS.UIDesigner.Model.ModelLayer;
-using FENVETIX.LS.UIDesigner.Model.Metadata.MetadataModel;
-using FENVETIX.LS.UIDesigner.Model.Services;
-using FENVETIX.LS.UIDesigner.Model.ConfigurationServer.ConfigurationRequest;
 using System.Drawing;
 using System.ComponentModel;
 namespace FENVETIX.LS.UIDesigner.Shell.Core

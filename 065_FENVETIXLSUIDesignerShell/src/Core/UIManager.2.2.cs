@@ -9,7 +9,6 @@ using System.Xml;
 using System.Xml.Serialization;
 using System.Text.RegularExpressions;
 
-using FENVETIX.LS.UIDesigner.Shell.Controls;
 using FENVETIX.LS.UIDesigner.UICore.Core;
 using FENVETIX.LS.UIDesigner.UICore.Dialogs;
 using FENVETIX.LS.UIDesigner.Model.Core;
@@ -20,15 +19,11 @@ using FENVETIX.LS.UIDesigner.Model.ExceptionHandlingLayer;
 using FENVETIX.LS.UIDesigner.Model.ModelLayer;
 using FENVETIX.LS.UIDesigner.Model;
 using FENVETIX.LS.UIDesigner.Model.ValidationLayer;
-using FENVETIX.LS.UIDesigner.Model.EventLayer;
 using FENVETIX.LS.UIDesigner.Model.MigrationLayer;
 using FENVETIX.LS.UIDesigner.Connector;
 using FENVETIX.LS.UIDesigner.UICore.Commands;
 using FENVETIX.LS.UIDesigner.UICore;
-using FENVETIX.LS.UIDesigner.Shell.Dialogs;
 using FENVETIX.LS.UI.Core.Model;
-using FENVETIX.LS.UIDesigner.Shell.BW;
-using sapLSUIExtensibilityUI;
 
 
 

@@ -8,19 +8,13 @@ using FENVETIX.LS.UIDesigner.UICore.Core;
 using FENVETIX.LS.UIDesigner.Connector;
 using FENVETIX.LS.UIDesigner.BOConnector;
 using FENVETIX.LS.UIDesigner.Connector.LoggingLayer;
-using FENVETIX.LS.UIDesigner.Extensibility;
-using FENVETIX.LS.UIDesigner.Extensibility.UI;
 using FENVETIX.LS.UIDesigner.ExtensibilityUI;
-using FENVETIX.LS.UIDesigner.Model.Styles;
 using FENVETIX.LS.UIDesigner.Model.Core;
 using FENVETIX.LS.UIDesigner.Model.RepositoryLayer;
 using FENVETIX.LS.UIDesigner.Model.ExceptionHandlingLayer;
 using FENVETIX.LS.UIDesigner.Shell.ToolWindows;
 using FENVETIX.LS.UIDesigner.UICore.Commands;
-using FENVETIX.LS.UIDesigner.Utility.Languages;
 using FENVETIX.LS.UIDesigner.Model.ModelLayer;
-using FENVETIX.LS.UIDesigner.SystemConfigurationEditor;
-using FENVETIX.LS.UIDesigner.XREPConfigurationEditor;
 
 namespace FENVETIX.LS.UIDesigner.Shell.Core
 {
@@ -732,34 +726,6 @@ namespace FENVETIX.LS.UIDesigner.Shell.Core
                         ReloadComponentDesigner(reloadedFloorplan, m_SelectedDesigner);
                     }
                 }
-            }
-        }
-
-        void VersionHistoryExplorer_Reload(object sender, VersionHistoryExplorer.ReloadEventArgs e)
-        {
-            // Any failure during the reload is passed to ExceptionManager and is not thrown to the
-            // event source.
-            try
-            {
-                IFloorplan selectedFloorplan = this.m_SelectedDesigner.HostedDesigner.Model as IFloorplan;
-                if (selectedFloorplan != null)
-                {
-                    IFloorplan activeVersion = selectedFloorplan;
-                    // Only the open, latest version of the component named in e.UniqueId is
-                    // reloaded. Other components, or an older version on display, are left
-                    // unchanged.
-                    if (activeVersion.UniqueId == e.UniqueId && activeVersion.IsLatestVersion)
-                    {
-                        FloorplanInfo floorplanInfo = Model.ModelLayer.ProjectWorkspaceManager.GetComponentDetails(e.UniqueId);
-                        IFloorplan reloadedFloorplan = ObjectManager.GetFloorplanModel(floorplanInfo, true);
-                        this.ReloadComponentDesigner(reloadedFloorplan, this.m_SelectedDesigner);
-                    }
-                }
-            }
-            catch (Exception ex)
-            {
-                UILayerException UILayerException = new UILayerException("Reloading of UI Component after Goto Version operation failed", ex);
-                ExceptionManager.GetInstance().HandleException(UILayerException);
             }
         }
 

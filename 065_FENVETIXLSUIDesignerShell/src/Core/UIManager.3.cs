@@ -7,32 +7,22 @@ using System.ComponentModel.Design;
 
 using FENVETIX.LS.UIDesigner.Connector;
 using FENVETIX.LS.UIDesigner.Model.Core;
-using FENVETIX.LS.UIDesigner.Model.Enums;
 using FENVETIX.LS.UIDesigner.Model.ModelLayer;
-using FENVETIX.LS.UIDesigner.Model.Skins.Core;
 using FENVETIX.LS.UIDesigner.Model.ValidationLayer;
 using FENVETIX.LS.UIDesigner.Model.ExceptionHandlingLayer;
 
-using FENVETIX.LS.UIDesigner.Shell.Docking;
-using FENVETIX.LS.UIDesigner.Shell.ToolBars;
+using WeifenLuo.WinFormsUI.Docking;
 using FENVETIX.LS.UIDesigner.Shell.ToolWindows;
 
-using UIDesigner.Properties;
 
 using FENVETIX.LS.UI.Checkmate.Core;
-using FENVETIX.LS.UI.Checkmate.Core.Container;
 using FENVETIX.LS.UI.Checkmate.Core.Facades;
-using FENVETIX.LS.UI.Checkmate.Core.Guidelines.OnlineGuidelines;
 
 using FENVETIX.LS.UIDesigner.UICore.Commands;
 using FENVETIX.LS.UIDesigner.UICore.Core;
+using IDesigner = FENVETIX.LS.UIDesigner.UICore.Core.IDesigner;
 using FENVETIX.LS.UIDesigner.UICore.Dialogs;
-using FENVETIX.LS.UIDesigner.UICore.ModelImportAndExport.Core;
-using FENVETIX.LS.UIDesigner.UICore.Extensibility;
-using FENVETIX.LS.UIDesigner.Model.ExtensibilityLayer;
-using FENVETIX.LS.UIDesigner.Model.InterfacesDefinition;
 using System.IO;
-using FENVETIX.LS.UIDesigner.Model.ModelLayer.UIInterface.Core;
 
 namespace FENVETIX.LS.UIDesigner.Shell.Core
 {

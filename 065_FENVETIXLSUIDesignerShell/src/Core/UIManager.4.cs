@@ -9,27 +9,18 @@ using System.Collections.Generic;
 using System.Windows;
 using FENVETIX.LS.UI.Checkmate.Core;
 using FENVETIX.LS.UI.Checkmate.Core.Facades;
-using FENVETIX.LS.UIDesigner.Shell.Resources;
 using FENVETIX.LS.UIDesigner.UICore.Core;
-using FENVETIX.LS.UIDesigner.UICore.Components;
-using FENVETIX.LS.UIDesigner.UICore.ExtendedControls;
-using FENVETIX.LS.UIDesigner.Core.Generic;
+using IDesigner = FENVETIX.LS.UIDesigner.UICore.Core.IDesigner;
 using FENVETIX.LS.UIDesigner.Model;
 using FENVETIX.LS.UIDesigner.Model.Core;
 using FENVETIX.LS.UIDesigner.Model.ValidationLayer;
 using FENVETIX.LS.UIDesigner.Model.ModelLayer;
 using FENVETIX.LS.UIDesigner.Connector;
-using FENVETIX.LS.UIDesigner.Connector.RepositoryObjectUpdateLayer;
 using FENVETIX.LS.UIDesigner.UICore.Dialogs;
 using FENVETIX.LS.UIDesigner.Connector.LoggingLayer;
-using FENVETIX.LS.UIDesigner.Connector.Utilities;
 using FENVETIX.LS.UIDesigner.ExtensibilityUI;
 using FENVETIX.LS.UIDesigner.Shell.ToolWindows;
-using FENVETIX.LS.UIDesigner.Model.JSONLayer;
-using FENVETIX.LS.UIDesigner.DTServices;
 using FENVETIX.LS.UIDesigner.Model.ExceptionHandlingLayer;
-using FENVETIX.LS.UIDesigner.UICore.JSONDesignerControls;
-using FENVETIX.LS.UIDesigner.UICore.JSONDesignerControls.Dialogs;
 using ModelResource = FENVETIX.LS.UIDesigner.Model.Resource;
 
 #endregion NameSpaces

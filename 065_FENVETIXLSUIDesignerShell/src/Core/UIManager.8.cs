@@ -10,8 +10,6 @@ using FENVETIX.LS.UIDesigner.Model.Entities.Panes;
 using FENVETIX.LS.UIDesigner.Model.Entities.SpecializedControls;
 using FENVETIX.LS.UIDesigner.Model.ExceptionHandlingLayer;
 using FENVETIX.LS.UIDesigner.Model.ValidationLayer;
-using FENVETIX.LS.UIDesigner.Shell.Dialogs;
-using FENVETIX.LS.UIDesigner.Shell.Resources.StringResources;
 using FENVETIX.LS.UIDesigner.Shell.ToolWindows;
 using FENVETIX.LS.UIDesigner.UICore.Core;
 

@@ -6,7 +6,7 @@ using System.ComponentModel;
 
 
 
-using FENVETIX.LS.UIDesigner.Shell.Docking;
+using WeifenLuo.WinFormsUI.Docking;
 
 
 using FENVETIX.LS.UIDesigner.Model.Core;
@@ -15,39 +15,16 @@ using FENVETIX.LS.UIDesigner.Model.ExceptionHandlingLayer;
 using FENVETIX.LS.UIDesigner.Connector;
 using FENVETIX.LS.UIDesigner.Model;
 using FENVETIX.LS.UIDesigner.Shell.ToolWindows;
-using FENVETIX.LS.UIDesigner.UICore.UIModel;
-using FENVETIX.LS.UIDesigner.Shell.Options;
 
-using FENVETIX.LSUIDesigner.WorkingSetCS;
-using FENVETIX.LSUIDesigner.WorkingSetOD;
 
+using FENVETIX.LS.UIDesigner.UICore;
 using FENVETIX.LS.UIDesigner.UICore.Core;
-using FENVETIX.LS.UIDesigner.Shell.Commands.Designer.File;
-using FENVETIX.LS.UIDesigner.Shell.Commands.Designer.Edit;
-using FENVETIX.LS.UIDesigner.UICore.Commands.Designer.Edit;
-using FENVETIX.LS.UIDesigner.Shell.Commands.Designer.UIDesigner;
-using FENVETIX.LS.UIDesigner.UICore.Commands.Application.File;
 using FENVETIX.LS.UIDesigner.UICore.Dialogs;
-using FENVETIX.LS.UIDesigner.Shell.Commands.Designer.Window;
-using FENVETIX.LS.UIDesigner.Shell.Commands.Tool;
-using FENVETIX.LS.UIDesigner.UICore.Components;
-using FENVETIX.LS.UIDesigner.Shell.Commands.Designer.UIView;
-using FENVETIX.LS.UIDesigner.Shell.Commands.Designer.GenlModel;
-using FENVETIX.LS.UIDesigner.Shell.Commands.Designer.UIModel;
-using FENVETIX.LS.Checkmate.Shared.Checks;
-using FENVETIX.LS.UIDesigner.UICore.Utils;
-using FENVETIX.LS.UIDesigner.Shell.Commands.Designer.Layout;
 
 
-using FENVETIX.LS.UIDesigner.Shell.WorkingSetManager;
-using FENVETIX.LS.UIDesigner.Shell.Commands.Designer.BO;
 using FENVETIX.LS.UIDesigner.ComponentModelers.Designers;
 using FENVETIX.LS.UIDesigner.ComponentModelers;
-using FENVETIX.LS.UIDesigner.ComponentModelers.Mappings;
-using FENVETIX.LS.UIDesigner.Shell.AddIn;
-using FENVETIX.LS.UIDesigner.UICore.PropertyPages;
 using FENVETIX.LS.UI.Checkmate.Core.Facades;
-using FENVETIX.LS.Checkmate.Contracts;
 namespace FENVETIX.LS.UIDesigner.Shell.Core
 {
     partial class UIManager

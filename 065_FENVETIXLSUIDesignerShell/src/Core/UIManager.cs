@@ -231,7 +231,7 @@ namespace FENVETIX.LS.UIDesigner.Shell.Core
         /// If configuration has changes issue a warning message to save the changes to avoid the data loss.
         /// </summary>
         /// <param name="designerHost"></param>
-        internal void DisplayEditConfiguration(Shell.DesignerHost designerHost)
+        internal void DisplayEditConfiguration(DesignerHost designerHost)
         {
             Model.Core.IFloorplan fpModel = null;
             try

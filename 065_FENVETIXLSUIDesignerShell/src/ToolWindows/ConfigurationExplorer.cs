@@ -6,7 +6,6 @@ using FENVETIX.LS.UIDesigner.UICore.Toolwindowcontrols;
 using System.ComponentModel;
 using FENVETIX.LS.UIDesigner.Shell.Core;
 using FENVETIX.LS.UIDesigner.Model.Core;
-using WindsorModel = FENVETIX.LS.UIDesigner.Model.WindsorLayer;
 using FENVETIX.LS.UIDesigner.Model.RepositoryLayer;
 using FENVETIX.LS.UIDesigner.UICore.Commands;
 using FENVETIX.LS.UIDesigner.Model.ExceptionHandlingLayer;

@@ -7,12 +7,10 @@ using FENVETIX.LS.UIDesigner.UICore.Toolwindowcontrols;
 using FENVETIX.LS.UI.Skins;
 using System.Collections.Generic;
 using FENVETIX.LS.UIDesigner.Model.ExceptionHandlingLayer;
-using FENVETIX.LS.UIDesigner.UICore.Diagnostics;
 using FENVETIX.LS.UIDesigner.Model;
-using FENVETIX.LS.UIDesigner.Model.CommandLayer;
-using FENVETIX.LS.UIDesigner.Model.WindsorLayer;
 using System.Windows.Forms.Integration;
 using System.ComponentModel;
+using IContainer = System.ComponentModel.IContainer;
 
 namespace FENVETIX.LS.UIDesigner.Shell.ToolWindows
 {

@@ -1,20 +1,19 @@
 #pragma warning disable 1591
 using System;
 using System.ComponentModel;
+using IContainer = System.ComponentModel.IContainer;
 using System.Windows;
 using System.Windows.Forms;
 using FENVETIX.LS.UIDesigner.Connector;
 using FENVETIX.LS.UIDesigner.Model;
 using FENVETIX.LS.UIDesigner.Model.Core;
 using FENVETIX.LS.UIDesigner.Model.ExceptionHandlingLayer;
-using FENVETIX.LS.UIDesigner.Model.UIModel;
 using FENVETIX.LS.UIDesigner.Model.ValidationLayer;
 using FENVETIX.LS.UIDesigner.Shell.Core;
 using FENVETIX.LS.UIDesigner.UICore.Core;
 using FENVETIX.LS.UIDesigner.UICore.Toolwindowcontrols.Toolbox;
 using FENVETIX.LS.UI.Core.Model;
 using FENVETIX.LS.UI.Skins;
-using FENVETIX.LS.UI.Skins.Streams;
 using Integration = System.Windows.Forms.Integration;
 
 namespace FENVETIX.LS.UIDesigner.Shell.ToolWindows
