@@ -33,7 +33,7 @@ using SAP.Copernicus.Model.BusinessObject;
 using SAP.CopernicusProjectView;
 
 using SAP.CopernicusProjectView.XRepSynchronizer;
-using Resource = SAP.Copernicus.Core.UI.Resource;
+using Resource = SAP.Copernicus.Core.Resource;
 using BusinessObjectsRow = SAP.Copernicus.Core.Repository.DataModel.RepositoryDataSet.BusinessObjectsRow;
 using SAP.Copernicus.ProcessIntegration.ExternalWebServiceExtension.ReuseLibrary;
 
@@ -70,6 +70,70 @@ namespace SAP.Copernicus
                 }
                 CopernicusProjectSystemUtil.getSelectedProject().CheckInNode(node);
             }
+        }
+
+        /// <summary>
+        /// Reopens the selected implementation project template on the system, between checking
+        /// the template out and in again, as completing it does.
+        /// </summary>
+        public static void ImplementationProjectTemplateReOpenHandler(object sender, EventArgs e)
+        {
+            HierarchyNode node = CopernicusProjectSystemUtil.getSelectedNode();
+            String Id = node.Caption.Substring(0, node.Caption.LastIndexOf("."));
+            BusinessConfigurationHandler bcHandler = new BusinessConfigurationHandler();
+            bcHandler.getImplementationProjectTemplateID(CopernicusProjectSystemUtil.getSelectedProject().RuntimeNamespacePrefix, Id, ContextMenuCommandHandler.GetImplementationProjectTemplateType(node));
+            if (CopernicusProjectSystemUtil.getSelectedProject().CheckOutNode(node))
+            {
+                bcHandler.reopenImplementationProjectTemplate(CopernicusProjectSystemUtil.getSelectedProject().RuntimeNamespacePrefix, Id, ContextMenuCommandHandler.GetImplementationProjectTemplateType(node));
+                CopernicusProjectSystemUtil.getSelectedProject().CheckInNode(node);
+            }
+        }
+
+        /// <summary>
+        /// Status of the SAP menu commands: signing on is offered while no system is connected,
+        /// every other command of the menu while one is.
+        /// </summary>
+        public static void QuerySAPMenuCommand_BeforeQueryStatus(object sender, EventArgs e)
+        {
+            OleMenuCommand command = sender as OleMenuCommand;
+            if (command == null)
+            {
+                return;
+            }
+            bool connected = Connection.getInstance().isConnected();
+            command.Visible = true;
+            command.Enabled = command.CommandID.ID == (int)ContextMenuCommandIds.SignToBackend ? !connected : connected;
+        }
+
+        /// <summary>
+        /// Status of the solution explorer's toolbar commands: available while a system is
+        /// connected and a solution is open.
+        /// </summary>
+        public static void QuerySolExpToolbarCommand_BeforeQueryStatus(object sender, EventArgs e)
+        {
+            OleMenuCommand command = sender as OleMenuCommand;
+            if (command == null)
+            {
+                return;
+            }
+            command.Visible = true;
+            command.Enabled = Connection.getInstance().isConnected() && CopernicusProjectSystemUtil.getSelectedProject() != null;
+        }
+
+        /// <summary>
+        /// Status of the context menu commands of the solution's nodes (the command table puts
+        /// each on the menu of its node type): available while a system is connected and a node
+        /// of the solution is selected.
+        /// </summary>
+        public static void QuerySolExpMenuCommand_BeforeQueryStatus(object sender, EventArgs e)
+        {
+            OleMenuCommand command = sender as OleMenuCommand;
+            if (command == null)
+            {
+                return;
+            }
+            command.Visible = true;
+            command.Enabled = Connection.getInstance().isConnected() && CopernicusProjectSystemUtil.getSelectedNode() != null;
         }
 
         public static void SignToBackendHandler(Object sender, EventArgs e)
@@ -544,6 +608,15 @@ namespace SAP.Copernicus
         {
             BusinessConfigurationHandler conf = new BusinessConfigurationHandler();
             conf.deployBusinessConfiguration(CopernicusProjectSystemUtil.getSelectedProject().Projectlabel, Connection.getInstance().GetXRepSessionID(), false);
+        }
+
+        /// <summary>
+        /// Checks the selected item out for editing (the counterpart of activating it alone).
+        /// </summary>
+        public static void EditContent(Object sender, EventArgs e)
+        {
+            HierarchyNode node = CopernicusProjectSystemUtil.getSelectedNode();
+            CopernicusProjectSystemUtil.getSelectedProject().CheckOutNode(node);
         }
 
         /// <summary>

@@ -1,5 +1,8 @@
 using System;
 using System.Diagnostics;
+using System.Windows.Forms;
+using System.Xml;
+using SAP.Copernicus.Core.Protocol.JSON.ProxyClasses;
 
 namespace SAP.Copernicus.Core.Util
 {
@@ -46,6 +49,67 @@ namespace SAP.Copernicus.Core.Util
                     return false;
             }
             return true;
+        }
+
+        /// <summary>
+        /// Saves a where-used result as a workbook (Excel's XML spreadsheet format) in a file the
+        /// user picks: rows 1 to 3 hold the solution, business object and node, row 4 the column
+        /// titles, then one row per path of the result followed by one per extension path.
+        /// </summary>
+        public static void DownloadIntoExcel(ET_PATHS[] etPaths, string boName, string solutionName, string nodeName, ET_PATHS[] extPaths)
+        {
+            SaveFileDialog saveFileDialog = new SaveFileDialog();
+            saveFileDialog.Filter = "Excel XML spreadsheet (*.xml)|*.xml";
+            saveFileDialog.FilterIndex = 0;
+            saveFileDialog.RestoreDirectory = true;
+            saveFileDialog.Title = "Export Excel File To";
+            if (saveFileDialog.ShowDialog() != DialogResult.OK)
+            {
+                return;
+            }
+            const string ss = "urn:schemas-microsoft-com:office:spreadsheet";
+            XmlWriterSettings settings = new XmlWriterSettings();
+            settings.Indent = true;
+            using (XmlWriter writer = XmlWriter.Create(saveFileDialog.FileName, settings))
+            {
+                writer.WriteProcessingInstruction("mso-application", "progid=\"Excel.Sheet\"");
+                writer.WriteStartElement("Workbook", ss);
+                writer.WriteAttributeString("xmlns", "ss", null, ss);
+                writer.WriteStartElement("Worksheet", ss);
+                writer.WriteAttributeString("Name", ss, "WhereUsed");
+                writer.WriteStartElement("Table", ss);
+                WriteExcelRow(writer, ss, "Solution Name:" + solutionName);
+                WriteExcelRow(writer, ss, "BO Name:" + boName);
+                WriteExcelRow(writer, ss, "Node Name:" + nodeName);
+                WriteExcelRow(writer, ss, "Field Name", "Content Path", "Content Type");
+                foreach (ET_PATHS[] paths in new ET_PATHS[][] { etPaths, extPaths })
+                {
+                    if (paths == null)
+                        continue;
+                    foreach (ET_PATHS path in paths)
+                    {
+                        WriteExcelRow(writer, ss, path.FIELD_ESR, path.CONTENT_PATH, path.TYPE);
+                    }
+                }
+                writer.WriteEndElement();
+                writer.WriteEndElement();
+                writer.WriteEndElement();
+            }
+        }
+
+        private static void WriteExcelRow(XmlWriter writer, string ss, params string[] cells)
+        {
+            writer.WriteStartElement("Row", ss);
+            foreach (string cell in cells)
+            {
+                writer.WriteStartElement("Cell", ss);
+                writer.WriteStartElement("Data", ss);
+                writer.WriteAttributeString("Type", ss, "String");
+                writer.WriteString(cell ?? string.Empty);
+                writer.WriteEndElement();
+                writer.WriteEndElement();
+            }
+            writer.WriteEndElement();
         }
     }
 }

@@ -1,4 +1,7 @@
+using System;
+using System.Net;
 using SAP.Copernicus.Core.Properties;
+using SAP.Copernicus.Core.Protocol;
 using SAP.Copernicus.Core.Protocol.ConnectionModel;
 
 namespace SAP.Copernicus.Core.Util
@@ -20,6 +23,34 @@ namespace SAP.Copernicus.Core.Util
             string scheme = https ? "https://" : "http://";
             int port = https ? system.SSLPort : system.HttpPort;
             return scheme + system.Host + ":" + port + path;
+        }
+
+        /// <summary>
+        /// The proxy that the machine's settings name for the connected system's address, with
+        /// the user's default credentials; null when no system is connected or the address is
+        /// reached directly.
+        /// </summary>
+        public static WebProxy GetProxy()
+        {
+            Connection connection = Connection.getInstance();
+            if (!connection.isConnected())
+            {
+                return null;
+            }
+            Uri target = new Uri(BuildURL(connection.getConnectedSystem(), "/"));
+            IWebProxy systemProxy = WebRequest.GetSystemWebProxy();
+            if (systemProxy == null || systemProxy.IsBypassed(target))
+            {
+                return null;
+            }
+            Uri proxyAddress = systemProxy.GetProxy(target);
+            if (proxyAddress == null || proxyAddress == target)
+            {
+                return null;
+            }
+            WebProxy proxy = new WebProxy(proxyAddress);
+            proxy.UseDefaultCredentials = true;
+            return proxy;
         }
     }
 }

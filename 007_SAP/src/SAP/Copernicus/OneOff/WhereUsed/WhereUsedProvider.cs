@@ -477,7 +477,7 @@ namespace SAP.Copernicus.OneOff.WhereUsed
         /// </summary>
         public void DownloadWUResultsIntoExcel(string solutionName, string nodeName)
         {
-            Util.DownloadIntoExcelWS(etPaths, BOname, solutionName, nodeName ,extPaths);
+            Util.DownloadIntoExcel(etPaths, BOname, solutionName, nodeName ,extPaths);
         }
     }
 
