@@ -52,6 +52,22 @@ namespace FENVETIX.LS.UIDesigner.Model
         }
 
         /// <summary>
+        /// True when the target is the moving model itself or lies inside it: the moving model
+        /// would be dropped into its own composition.
+        /// </summary>
+        public static bool IsNestedComposition(IModelObject target, IModelObject moving)
+        {
+            for (IModelObject current = target; current != null; current = current.Parent)
+            {
+                if (current == moving)
+                {
+                    return true;
+                }
+            }
+            return false;
+        }
+
+        /// <summary>
         /// Gets the floorplan that the model object belongs to (the object itself if it is one).
         /// </summary>
         public static IFloorplan GetFloorplanObject(IModelObject model)

@@ -1127,6 +1127,18 @@ namespace FENVETIX.LS.UI.Core.Model {
         
         /// <remarks/>
         OverviewPage,
+        
+        SCREEN,
+        
+        FACETPANEL,
+        
+        TABLEPANEL,
+        
+        LISTPANEL,
+        
+        NODECONTROLPANEL,
+        
+        INVALID,
     }
     
     /// <remarks/>

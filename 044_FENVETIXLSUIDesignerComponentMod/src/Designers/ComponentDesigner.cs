@@ -226,7 +226,7 @@ namespace FENVETIX.LS.UIDesigner.ComponentModelers.Designers
                 for (int i = m_TempPreviewIds.Count - 1; i > -1; i--)
                 {
                     string componentId = m_TempPreviewIds[i];
-                    ProjectWorkspaceManager.HardDeleteComponent(componentId, "$TMP", null);
+                    FENVETIX.LS.UIDesigner.Model.RepositoryLayer.ProjectWorkspaceManager.Instance.HardDeleteComponent(componentId, "$TMP", null);
                     // Remove drops the first entry with this value, not necessarily index i. The
                     // count still falls by one per pass, so a duplicated id is deleted once per
                     // occurrence and the loop still ends.
@@ -335,7 +335,7 @@ namespace FENVETIX.LS.UIDesigner.ComponentModelers.Designers
         /// </summary>
         public void ModelAddedCall(IModelObject m_Model, int positionInParent)
         {
-            m_URManager.ActionPerformed(ActionType.ADD, m_Model, positionInParent);
+            m_URManager.ActionPerformed(ActionType.Add, m_Model, positionInParent);
         }
 
         public override void SelectObject(IModelObject objectToSelect)
@@ -393,13 +393,13 @@ namespace FENVETIX.LS.UIDesigner.ComponentModelers.Designers
         {
             
             // Records the removal with its former position so that undo can restore it there.
-            m_URManager.ActionPerformed(ActionType.REMOVE, m_Model, positionInParent);
+            m_URManager.ActionPerformed(ActionType.Delete, m_Model, positionInParent);
         }
 
         public void PropertyChangedCall(IModelObject m_Model, string propertyName, object oldValue, object newValue)
         {
             // Records both values so that undo and redo can apply either one.
-            m_URManager.ActionPerformed(ActionType.UPDATE, m_Model, propertyName, oldValue, newValue);
+            m_URManager.ActionPerformed(ActionType.Change, m_Model, propertyName, oldValue, newValue);
         }
         #endregion
 

@@ -17,7 +17,7 @@ namespace FENVETIX.LS.UIDesigner.ComponentModelers.Designers
         /// FactSheetToolbox, and any other mode uses PdiFSComponent. A later mode change does not
         /// switch the toolbox.
         /// </summary>
-        private static readonly Toolbox m_ComponentToolbox = LoginManager.Instance.DTMode==DTModes.Development? ToolboxUtilities.DeserialzeToolboxComponent(Resource.FactSheetToolbox) : ToolboxUtilities.DeserialzeToolboxComponent(Resource.PdiFSComponent);
+        private static readonly Toolbox m_ComponentToolbox = LoginManager.Instance.DTMode==DTModes.DEVELOPMENT? ToolboxUtilities.DeserialzeToolboxComponent(Resource.FactSheetToolbox) : ToolboxUtilities.DeserialzeToolboxComponent(Resource.PdiFSComponent);
         
         private VisualIdentificationRegion m_VisualIDR;
         private VisualQAFContextualNavigationRegion m_VisualCNR;

@@ -53,7 +53,7 @@ namespace FENVETIX.LS.UIDesigner.ComponentModelers.Designers
         /// <summary>
         /// The component toolbox.
         /// </summary>
-        private static readonly UICore.Toolwindowcontrols.Toolbox.Toolbox m_ComponentToolbox = (LoginManager.Instance.DTMode == DTModes.Default) ? ToolboxUtilities.DeserialzeToolboxComponent(Resource.ObjectInstanceToolbox) : ToolboxUtilities.DeserialzeToolboxComponent(Resource.PdiOIFToolbox);
+        private static readonly UICore.Toolwindowcontrols.Toolbox.Toolbox m_ComponentToolbox = (LoginManager.Instance.DTMode == DTModes.DEFAULT) ? ToolboxUtilities.DeserialzeToolboxComponent(Resource.ObjectInstanceToolbox) : ToolboxUtilities.DeserialzeToolboxComponent(Resource.PdiOIFToolbox);
 
         /// <summary>
         /// One toolbox instance is shared by every OIF designer. It is picked once, when the type

@@ -43,7 +43,7 @@ namespace FENVETIX.LS.UIDesigner.ComponentModelers.Designers
         /// <summary>
         /// The component toolbox.
         /// </summary>
-        private static readonly UICore.Toolwindowcontrols.Toolbox.Toolbox m_ComponentToolbox = (LoginManager.Instance.DTMode == DTModes.Default) ? ToolboxUtilities.DeserialzeToolboxComponent(Resource.ObjectValueSelectorToolbox) : ToolboxUtilities.DeserialzeToolboxComponent(Resource.PdiOVSToolbox);
+        private static readonly UICore.Toolwindowcontrols.Toolbox.Toolbox m_ComponentToolbox = (LoginManager.Instance.DTMode == DTModes.DEFAULT) ? ToolboxUtilities.DeserialzeToolboxComponent(Resource.ObjectValueSelectorToolbox) : ToolboxUtilities.DeserialzeToolboxComponent(Resource.PdiOVSToolbox);
 
         /// <summary>
         /// Like the other floorplan designers, the toolbox is static and fixed by the DT mode at

@@ -34,7 +34,7 @@ namespace FENVETIX.LS.UIDesigner.ComponentModelers.Designers
         /// <summary>
         /// The component toolbox.
         /// </summary>
-        private static readonly UICore.Toolwindowcontrols.Toolbox.Toolbox m_ComponentToolbox = (LoginManager.Instance.DTMode == DTModes.Default) ? ToolboxUtilities.DeserialzeToolboxComponent(Resource.ObjectWorkListToolbox) : ToolboxUtilities.DeserialzeToolboxComponent(Resource.PdiOWLToolbox);
+        private static readonly UICore.Toolwindowcontrols.Toolbox.Toolbox m_ComponentToolbox = (LoginManager.Instance.DTMode == DTModes.DEFAULT) ? ToolboxUtilities.DeserialzeToolboxComponent(Resource.ObjectWorkListToolbox) : ToolboxUtilities.DeserialzeToolboxComponent(Resource.PdiOWLToolbox);
 
         /// <summary>
         /// Static toolbox, shared by all OWL designers and chosen once from the DT mode.

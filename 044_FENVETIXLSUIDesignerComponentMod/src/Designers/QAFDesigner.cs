@@ -23,7 +23,7 @@ namespace FENVETIX.LS.UIDesigner.ComponentModelers.Designers
         /// The QAF toolbox which would be loaded only once and would be shared across the application
         /// </summary>
         private static readonly Toolbox m_ComponentToolbox =
-            LoginManager.Instance.DTMode == DTModes.StandaloneMode
+            LoginManager.Instance.DTMode == DTModes.Standalone
                 ? ToolboxUtilities.DeserialzeToolboxComponent(Resource.QuickActivityToolbox)
                 : ToolboxUtilities.DeserialzeToolboxComponent(Resource.PdiQAToolbox);
 

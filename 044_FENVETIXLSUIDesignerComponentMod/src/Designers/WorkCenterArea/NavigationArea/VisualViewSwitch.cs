@@ -211,7 +211,7 @@ namespace FENVETIX.LS.UIDesigner.ComponentModelers.Designers.WorkCenterArea.Navi
 
                                     
                                     // The result is not used further here.
-                                    FloorplanInfo floorPlanFileInfo = ProjectWorkspaceManager.GetComponentDetails(componentDetailsForm.m_OInfo.txtboxQLECComponent.Text);
+                                    FloorplanInfo floorPlanFileInfo = FENVETIX.LS.UIDesigner.Model.RepositoryLayer.ProjectWorkspaceManager.Instance.GetComponentDetails(componentDetailsForm.m_OInfo.txtboxQLECComponent.Text);
                                     // Component details hold the folder, the component name and
                                     // the dev class, in that order; AddOverview reads them by
                                     // position.

@@ -171,7 +171,7 @@ namespace FENVETIX.LS.UIDesigner.ComponentModelers.Designers.Views.Panes.Embedde
 
         private void buttonBind_Click(object sender, RoutedEventArgs e)
         {
-            IFloorplan floorPlan = EmbeddComponent.GetFloorplanObject();
+            IFloorplan floorPlan = FENVETIX.LS.UIDesigner.Model.Utilities.GetFloorplanObject(EmbeddComponent);
             IFloorplan embeddedComponent = EmbeddComponent.AssociatedEmbeddedComponent;
             // The binding editor opens only when both the associated component and its controller
             // interface exist; otherwise the click does nothing.

@@ -988,7 +988,7 @@ namespace FENVETIX.LS.UIDesigner.ComponentModelers.Designers.Views.Panes.ListPan
 		/// </summary>
 		private void UpdateAdvancedText()
 		{
-			string strDesc = m_InitFormType == InitFormType.Advanced ? "Basic" : "Advanced";
+			string strDesc = m_InitFormType == InitFormType.advanced ? "Basic" : "Advanced";
 
 			if (m_AdvBasicLink.Text != strDesc)
 				m_AdvBasicLink.Text = strDesc;
@@ -1232,7 +1232,7 @@ namespace FENVETIX.LS.UIDesigner.ComponentModelers.Designers.Views.Panes.ListPan
 		{
 			// The link shows the opposite mode, so "Basic" means the form opens as Basic;
 			// otherwise it opens as Advanced.
-			m_InitFormType = m_AdvBasicLink.Text == "Basic" ? InitFormType.Basic : InitFormType.Advanced;
+			m_InitFormType = m_AdvBasicLink.Text == "Basic" ? InitFormType.basic : InitFormType.advanced;
 			IDefaultSetMapping defaultSetMapping = null;
 			if (Listpane != null)
 			{
@@ -1316,7 +1316,7 @@ namespace FENVETIX.LS.UIDesigner.ComponentModelers.Designers.Views.Panes.ListPan
 		/// </summary>
 		private void OnLinkClicked(object sender, EventArgs e)
 		{
-			m_InitFormType = m_AdvBasicLink.Text == "Basic" ? InitFormType.Basic : InitFormType.Advanced;
+			m_InitFormType = m_AdvBasicLink.Text == "Basic" ? InitFormType.basic : InitFormType.advanced;
 		
 			IDefaultSetMapping defaultSetMapping = null;
 			if (Listpane != null)
