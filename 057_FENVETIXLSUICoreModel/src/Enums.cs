@@ -1179,6 +1179,18 @@ namespace FENVETIX.LS.UI.Core.Model {
         ExtensibleThingInspection,
         /// <remarks/>
         TaskItem,
+        
+        SCREEN,
+        
+        FACETPANEL,
+        
+        TABLEPANEL,
+        
+        LISTPANEL,
+        
+        NODECONTROLPANEL,
+        
+        INVALID,
     }
     
     /// <remarks/>
