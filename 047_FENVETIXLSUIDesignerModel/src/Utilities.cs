@@ -55,6 +55,55 @@ namespace FENVETIX.LS.UIDesigner.Model
         /// True when the target is the moving model itself or lies inside it: the moving model
         /// would be dropped into its own composition.
         /// </summary>
+        /// <summary>
+        /// The full OCM binding path of an element: a binding stored relative to the nearest
+        /// ancestor bound to an OCM is put behind that ancestor's full OCM binding path.
+        /// </summary>
+        public static string GetParentOCMBinding(string ocmBinding, IBaseDataElementType element)
+        {
+            for (IBaseDataElementType parent = element.Parent as IBaseDataElementType; parent != null; parent = parent.Parent as IBaseDataElementType)
+            {
+                if (!String.IsNullOrEmpty(parent.OCMBinding))
+                {
+                    return GetParentOCMBinding(parent.OCMBinding, parent) + "-." + ocmBinding;
+                }
+            }
+            return ocmBinding;
+        }
+
+        /// <summary>
+        /// The OCM binding path of an OCM element: the OCM root's text and the element's steps
+        /// below it, joined by "-." (by "-~" for a step into a list). When the data model element's
+        /// path is relative (an ancestor is bound to the OCM), the path is given relative to the
+        /// ancestor's OCM element.
+        /// </summary>
+        public static string ConstructOCmBindingPath(IBaseDataElementType ocmElement, string dataElementPath, string ocmRootText, IBaseDataElementType dataElement)
+        {
+            string path = string.Empty;
+            for (IBaseDataElementType current = ocmElement; current != null && !(current is IDataModel); current = current.Parent as IBaseDataElementType)
+            {
+                string separator = current.Parent is IDataFieldList ? "-~" : "-.";
+                path = separator + current.Name + path;
+            }
+            path = ocmRootText + path;
+            if (dataElementPath != dataElement.FullPath)
+            {
+                for (IBaseDataElementType parent = dataElement.Parent as IBaseDataElementType; parent != null; parent = parent.Parent as IBaseDataElementType)
+                {
+                    if (!String.IsNullOrEmpty(parent.OCMBinding))
+                    {
+                        string parentPath = GetParentOCMBinding(parent.OCMBinding, parent);
+                        if (path.Length > parentPath.Length + 2 && path.StartsWith(parentPath))
+                        {
+                            path = path.Substring(parentPath.Length + 2);
+                        }
+                        break;
+                    }
+                }
+            }
+            return path;
+        }
+
         public static bool IsNestedComposition(IModelObject target, IModelObject moving)
         {
             for (IModelObject current = target; current != null; current = current.Parent)

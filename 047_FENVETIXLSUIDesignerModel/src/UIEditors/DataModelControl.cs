@@ -7,8 +7,10 @@ using System;
 using System.Collections.Generic;
 using System.ComponentModel;
 using System.Windows.Forms;
+using FENVETIX.LS.UI.Core.Model;
 using FENVETIX.LS.UIDesigner.BOConnector;
 using FENVETIX.LS.UIDesigner.Model.Core;
+using FENVETIX.LS.UIDesigner.Model.Entities.Controller;
 
 namespace FENVETIX.LS.UIDesigner.Model.UIEditors
 {
@@ -27,6 +29,9 @@ namespace FENVETIX.LS.UIDesigner.Model.UIEditors
         private bool m_ShowToolBar;
         private bool m_AcceptBOElementDrop;
         private VisualBOBrowser m_BOBrowser;
+        private bool m_IsOfflineMode;
+        private bool m_OCMAssociationEnabled;
+        private bool m_ViewOCMBindingVisible;
 
         /// <summary>
         /// Raised after a node was selected.
@@ -37,6 +42,11 @@ namespace FENVETIX.LS.UIDesigner.Model.UIEditors
         /// Raised after a node was expanded (and its children were built).
         /// </summary>
         public event TreeViewEventHandler NodeExpanded;
+
+        /// <summary>
+        /// Raised to open a tool window for an element of the tree.
+        /// </summary>
+        public event OpenToolWindowEventHandler OpenToolWindowInvoked;
 
         public DataModelControl()
         {
@@ -250,6 +260,202 @@ namespace FENVETIX.LS.UIDesigner.Model.UIEditors
                 actionNode.Nodes.Add("DummyElementForOCMAction");
                 parentNode.Nodes.Add(actionNode);
             }
+        }
+
+        /// <summary>
+        /// The tree of the OCM chosen in offline mode (the right-hand tree of the data model tab).
+        /// </summary>
+        [Browsable(false)]
+        public bool IsOfflineMode
+        {
+            get { return m_IsOfflineMode; }
+            set { m_IsOfflineMode = value; }
+        }
+
+        /// <summary>
+        /// The text of the root node ("Root" for a data model).
+        /// </summary>
+        [Browsable(false)]
+        public string RootNodeText
+        {
+            get { return m_RootNode == null ? string.Empty : m_RootNode.Text; }
+        }
+
+        /// <summary>
+        /// OCM associations are offered only for OCM floorplans.
+        /// </summary>
+        public void SetOCMAssociationButtonProperty(FloorplanType floorplanType)
+        {
+            m_OCMAssociationEnabled = floorplanType == FloorplanType.OCM || floorplanType == FloorplanType.OCMView;
+        }
+
+        public void SetViewOCMBindingToolMenuItemVisibility(bool blnVisible)
+        {
+            m_ViewOCMBindingVisible = blnVisible;
+        }
+
+        /// <summary>
+        /// Adds the OCM associations of the data model's controller to the data model tree when
+        /// it is loaded; with blnExpand the nodes that hold them are expanded.
+        /// </summary>
+        public void AddOCMAssociationToDataModelOnLoad(bool blnExpand)
+        {
+            AddOCMAssociationNodes(blnExpand);
+        }
+
+        /// <summary>
+        /// Adds the OCM associations of the shown OCM's controller to the OCM tree.
+        /// </summary>
+        public void AddOCMAssociationsToOCMTree()
+        {
+            AddOCMAssociationNodes(false);
+        }
+
+        /// <summary>
+        /// Each association becomes a node named after it, tagged with the association, under the
+        /// node of its source node.
+        /// </summary>
+        private void AddOCMAssociationNodes(bool blnExpand)
+        {
+            if (m_RootNode == null || m_ImplementationController == null || m_ImplementationController.OCMAssociations == null
+                || m_ImplementationController.OCMAssociations.AssociationField == null)
+            {
+                return;
+            }
+            foreach (UXOCMAssociation association in m_ImplementationController.OCMAssociations.AssociationField)
+            {
+                TreeNode parentNode = GetNodeOfPath(association.SourceNodeField == null ? null : association.SourceNodeField.NodeField);
+                if (parentNode == null || FindNodeOf(parentNode, association) != null)
+                {
+                    continue;
+                }
+                TreeNode associationNode = new TreeNode(association.Name);
+                associationNode.Tag = association;
+                parentNode.Nodes.Add(associationNode);
+                if (blnExpand)
+                {
+                    parentNode.Expand();
+                }
+            }
+        }
+
+        /// <summary>
+        /// The node of the element with the given full path, or null.
+        /// </summary>
+        private TreeNode GetNodeOfPath(string fullPath)
+        {
+            if (m_RootNode == null || String.IsNullOrEmpty(fullPath))
+            {
+                return null;
+            }
+            TreeNode node = m_RootNode.GetNodeOf(fullPath, true);
+            IBaseDataElementType element = node == null ? null : node.Tag as IBaseDataElementType;
+            return (element != null && element.FullPath == fullPath) ? node : null;
+        }
+
+        /// <summary>
+        /// Whether the path is that of the root of an OCM that an association leads to.
+        /// </summary>
+        public bool IsRootNodeOfPsmOCM(string fullPath)
+        {
+            if (m_ImplementationController == null || m_ImplementationController.OCMAssociations == null
+                || m_ImplementationController.OCMAssociations.AssociationField == null || String.IsNullOrEmpty(fullPath))
+            {
+                return false;
+            }
+            foreach (UXOCMAssociation association in m_ImplementationController.OCMAssociations.AssociationField)
+            {
+                if (association.TargetNodeField != null && association.TargetNodeField.NodeField == fullPath)
+                {
+                    return true;
+                }
+            }
+            return false;
+        }
+
+        /// <summary>
+        /// The OCM association whose source node is the element, or null.
+        /// </summary>
+        public PsmOcmAssociation AttributeHasOCMAssociation(IBaseDataElementType element)
+        {
+            if (element == null || m_ImplementationController == null || m_ImplementationController.OCMAssociations == null
+                || m_ImplementationController.OCMAssociations.AssociationField == null)
+            {
+                return null;
+            }
+            foreach (UXOCMAssociation association in m_ImplementationController.OCMAssociations.AssociationField)
+            {
+                if (association.SourceNodeField != null && association.SourceNodeField.NodeField == element.FullPath)
+                {
+                    return new PsmOcmAssociation(association, element);
+                }
+            }
+            return null;
+        }
+
+        /// <summary>
+        /// Whether the root of the data model is bound to an OCM.
+        /// </summary>
+        public bool IsRootNodeBoundToOCM()
+        {
+            IBaseDataElementType root = m_RootNode == null ? null : m_RootNode.Tag as IBaseDataElementType;
+            return root != null && !String.IsNullOrEmpty(root.OCMBinding);
+        }
+
+        /// <summary>
+        /// The element's path relative to its nearest ancestor that is bound to an OCM, or its
+        /// full path when no ancestor is bound.
+        /// </summary>
+        public string AbsoluteOrRelativePath(IBaseDataElementType element)
+        {
+            for (IBaseDataElementType parent = element.Parent as IBaseDataElementType; parent != null; parent = parent.Parent as IBaseDataElementType)
+            {
+                if (!String.IsNullOrEmpty(parent.OCMBinding) && element.FullPath.StartsWith(parent.FullPath + "/"))
+                {
+                    return element.FullPath.Substring(parent.FullPath.Length + 1);
+                }
+            }
+            return element.FullPath;
+        }
+
+        /// <summary>
+        /// Removes the backend binding of the selected element; tells whether there was one.
+        /// </summary>
+        public bool UnbindCurrentNode()
+        {
+            IBaseDataElementType element = m_Tree.SelectedNode == null ? null : m_Tree.SelectedNode.Tag as IBaseDataElementType;
+            if (element == null || !element.IsBound)
+            {
+                return false;
+            }
+            element.RemoveBinding(true, true);
+            return true;
+        }
+
+        /// <summary>
+        /// Removes the OCM binding of the selected element.
+        /// </summary>
+        public void UnbindCurrentNodeInofflineMode()
+        {
+            IBaseDataElementType element = m_Tree.SelectedNode == null ? null : m_Tree.SelectedNode.Tag as IBaseDataElementType;
+            if (element != null)
+            {
+                element.RemoveOCMBinding();
+            }
+        }
+
+        /// <summary>
+        /// Drops the tree and lets go of the controller, the browser and the listeners.
+        /// </summary>
+        public void Terminate()
+        {
+            ClearTree();
+            m_ImplementationController = null;
+            m_ControllerInterface = null;
+            m_BOBrowser = null;
+            NodeSelected = null;
+            NodeExpanded = null;
+            OpenToolWindowInvoked = null;
         }
 
         private static TreeNode FindNodeOf(TreeNode node, object element)
