@@ -196,10 +196,10 @@ namespace FENVETIX.LS.UIDesigner.ExtensibilityUI
             // mapping is used by the other methods here, so the handler is looked up under the
             // same user type.
             FlexUserEnumType flexUserType =
-                    LoginManager.Instance.DTMode == DTModes.DT1 ? FlexUserEnumType.CUSTOMER : FlexUserEnumType.DEVELOPER;
+                    LoginManager.Instance.DTMode == DTModes.Customer ? FlexUserEnumType.CUSTOMER : FlexUserEnumType.DEVELOPER;
 
             FlexibilityHandler flexHndl =
-                FlexibilityHandler.GetInstance(componentToSave.UniqueId, uxComponent, sUsername, flexUserType, sLanguage, LoginManager.Instance.TopLevelFolder); 
+                FlexibilityHandler.GetInstance(componentToSave.UniqueId, uxComponent, sUsername, flexUserType, sLanguage, LoginManager.Instance.TopLevelFolder, null); 
 
             ChangeTransaction[] changeTransactions = flexHndl.GetAllChangeTransactions();
 
@@ -242,10 +242,10 @@ namespace FENVETIX.LS.UIDesigner.ExtensibilityUI
             string sLanguage = LoginManager.Instance.Language;
 
             FlexUserEnumType flexUserType =
-                    LoginManager.Instance.DTMode == DTModes.DT1 ? FlexUserEnumType.CUSTOMER : FlexUserEnumType.DEVELOPER;
+                    LoginManager.Instance.DTMode == DTModes.Customer ? FlexUserEnumType.CUSTOMER : FlexUserEnumType.DEVELOPER;
 
             FlexibilityHandler flexHndl =
-                FlexibilityHandler.GetInstance(componentPath, uiComponent, sUsername, flexUserType, sLanguage, LoginManager.Instance.TopLevelFolder);
+                FlexibilityHandler.GetInstance(componentPath, uiComponent, sUsername, flexUserType, sLanguage, LoginManager.Instance.TopLevelFolder, null);
             
             ChangeTransaction[] changeTransactions = flexHndl.GetAllChangeTransactions();
 
@@ -302,11 +302,11 @@ namespace FENVETIX.LS.UIDesigner.ExtensibilityUI
         public void DeleteUnSavedChangeTransaction(string componentPath, UXComponent uiComponent, string chaneTransactionId)
         {
             FlexUserEnumType flexUserType =
-                    LoginManager.Instance.DTMode == DTModes.DT1 ? FlexUserEnumType.CUSTOMER : FlexUserEnumType.DEVELOPER;
+                    LoginManager.Instance.DTMode == DTModes.Customer ? FlexUserEnumType.CUSTOMER : FlexUserEnumType.DEVELOPER;
 
             FlexibilityHandler flexHndl =
                 FlexibilityHandler.GetInstance(componentPath, uiComponent, LoginManager.Instance.User, flexUserType,
-                    LoginManager.Instance.Language, LoginManager.Instance.TopLevelFolder);
+                    LoginManager.Instance.Language, LoginManager.Instance.TopLevelFolder, null);
 
             flexHndl.RevertChangeTransaction(chaneTransactionId);
         }

@@ -131,7 +131,7 @@ namespace FENVETIX.LS.UIDesigner.Model.Entities.Floorplans
         /// </summary>
         /// <param name="mashupId">Mashup ID.</param>
         /// <returns>Get Mashup path.</returns>
-        private static string GetMashupPath(string mashupId)
+        internal static string GetMashupPath(string mashupId)
         {
             // Empty or null IDs are rejected before any path is built.
             if (string.IsNullOrEmpty(mashupId))

@@ -140,7 +140,7 @@ namespace FENVETIX.LS.UIDesigner.ExtensibilityUI.CTModelers
 		/// <returns>Mashup category list</returns>
         public List<string> GetMashupCategories(List<UXPortType> ports)
 		{
-			MashupRegistry registry = MashupRegistry.Instance;
+			MashupRegistryType registry = MashupRegistry.Instance;
             IEnumerable<MashupCategoryType> mashupCategories;
 
             mashupCategories = MashupRegistry.GetMashupCategoriesByPorts(ports); 

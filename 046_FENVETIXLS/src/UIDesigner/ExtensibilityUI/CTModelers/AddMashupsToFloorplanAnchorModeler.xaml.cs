@@ -244,7 +244,7 @@ namespace FENVETIX.LS.UIDesigner.ExtensibilityUI.CTModelers
 
                                 // Runs after the single default appearance option is added, so it
                                 // sees the key chosen above.
-                                MashupUtil.SetDynamicBindingOptionandVisibleAppearance(serviceViewModel, UIComponent, this.existingMashups);
+                                MashupUtil.SetDynamicBindingOptionandVisibleAppearance(serviceViewModel, UIComponent, this.existingMashups, null);
 
                                 // Mashups already shown start with their property panel disabled;
                                 // new ones start enabled.
