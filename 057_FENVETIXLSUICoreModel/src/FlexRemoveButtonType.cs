@@ -6,5 +6,10 @@ namespace FENVETIX.LS.UI.Core.Model {
     /// <remarks/>
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.sap.com/a1s/cd/oberon/uimodelchange-1.0")]
     public class FlexRemoveButtonType {
+        [System.Xml.Serialization.XmlAttributeAttribute("buttonID")]
+        public string buttonID { get; set; }
+
+        [System.Xml.Serialization.XmlAttributeAttribute("navigationItemID")]
+        public string navigationItemID { get; set; }
     }
 }
