@@ -16,11 +16,6 @@ namespace FENVETIX.LS.UIDesigner.UICore
         static UICoreRoot m_Instance;
         
         /// <summary>
-        /// Store the instace of Model layer
-        /// </summary>        
-        private Model.ModelLayer m_ModelLayer;
-
-        /// <summary>
         /// flag to indicate whether only is initialize 
         /// is called once or not 
         /// </summary>        
@@ -52,9 +47,6 @@ namespace FENVETIX.LS.UIDesigner.UICore
             // succeeded.
             if (!m_bInitialized)
             {
-                //creates the instance of the model layer and ui layer root class                
-                m_ModelLayer = new Model.ModelLayer();
-
                 // The result is fixed at Success, so the error branch below is never taken as
                 // written.
                 DBCheckResult result = DBCheckResult.Success;
@@ -71,21 +63,6 @@ namespace FENVETIX.LS.UIDesigner.UICore
 
             return true;
         }
-        #endregion
-        #region public Properties
-
-        /// <summary>
-        /// Gets the application ModelLayer instance.
-        /// </summary>
-        /// <value>ModelLayer instance.</value>
-        /// <remarks>
-        /// Exposing the ModelLayer instance is requested by the application.
-        /// </remarks>
-        public Model.ModelLayer ModelLayerInstance
-        {
-            get { return m_ModelLayer; }
-        }
-        
         #endregion
                
         #region Public Methods

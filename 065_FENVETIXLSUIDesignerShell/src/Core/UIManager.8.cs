@@ -38,7 +38,7 @@ namespace FENVETIX.LS.UIDesigner.Shell.Core
                     {
                         // The model is built anew from the component details and swapped into the
                         // current designer.
-                        IFloorplan newVersionModel = FENVETIX.LS.UIDesigner.Model.ModelLayer.ObjectManager.GetFloorplanModel(FENVETIX.LS.UIDesigner.Model.ModelLayer.ProjectWorkspaceManager.GetComponentDetails(e.UniqueId), true);
+                        IFloorplan newVersionModel = FENVETIX.LS.UIDesigner.Model.ModelLayer.ObjectManager.GetFloorplanModel(FENVETIX.LS.UIDesigner.Model.RepositoryLayer.ProjectWorkspaceManager.Instance.GetComponentDetails(e.UniqueId), true);
                         ReloadComponentDesigner(newVersionModel, m_SelectedDesigner);
                     }
                 }
@@ -69,7 +69,7 @@ namespace FENVETIX.LS.UIDesigner.Shell.Core
                     Cursor previos = m_MdiForm.Cursor;
                     m_MdiForm.Cursor = Cursors.WaitCursor;
                     FloorplanInfo info;
-                    info = FENVETIX.LS.UIDesigner.Model.ModelLayer.ProjectWorkspaceManager.GetComponentDetails(startupComponent);
+                    info = FENVETIX.LS.UIDesigner.Model.RepositoryLayer.ProjectWorkspaceManager.Instance.GetComponentDetails(startupComponent);
                     m_MenuManager.ExecuteOpenCommand(info);
                     m_MdiForm.Cursor = previos;
                 }
@@ -315,14 +315,6 @@ namespace FENVETIX.LS.UIDesigner.Shell.Core
         #endregion
         #endregion
         
-        /// <summary>
-        /// Model Layer instance for interacting with the model layer
-        /// </summary>
-        public FENVETIX.LS.UIDesigner.Model.ModelLayer ModelLayerInstance
-        {
-            get { return m_ModelLayer; }
-        }
-
         #region Common Commands called from the Main form Menu & Addon Start UI Methods
 
         /// <summary>

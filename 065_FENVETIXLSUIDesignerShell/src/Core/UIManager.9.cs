@@ -34,7 +34,6 @@ namespace FENVETIX.LS.UIDesigner.Shell.Core
         static MenuManager m_MenuManager;
         static SelectionManager m_SelectionManager;
         static UICoreRoot m_UICoreRoot;
-        static ModelLayer m_ModelLayer;
         CopyPasteManager m_CopyPasteManager;
 
         
@@ -336,7 +335,6 @@ namespace FENVETIX.LS.UIDesigner.Shell.Core
                             return null;
                         }
                         
-                        m_ModelLayer = m_UICoreRoot.ModelLayerInstance;
                         
                         // The model layer is taken from the core root before this constructor
                         // runs. The main window, menu manager and selection manager are assigned
