@@ -49,9 +49,9 @@ namespace FENVETIX.LS.UIDesigner.UICore
             {
                 // The result is fixed at Success, so the error branch below is never taken as
                 // written.
-                DBCheckResult result = DBCheckResult.Success;
+                DBCheckResult result = DBCheckResult.Successful;
                 
-                if(result != DBCheckResult.Success)
+                if(result != DBCheckResult.Successful)
                 {
                     DisplayDBCheckErrors(result);
                     return false;
@@ -94,16 +94,16 @@ namespace FENVETIX.LS.UIDesigner.UICore
         {
             switch (result)
             {
-                case DBCheckResult.UNKNOWN_ERROR:
+                case DBCheckResult.UnknownError:
                     DisplayMessage.Show(Resource.UnknownError, MessageBoxButtons.OK, MessageBoxIcon.Error);
                     break;
-                case DBCheckResult.SERVICE_NOT_RESPONDING:
+                case DBCheckResult.NotResponding:
                     DisplayMessage.Show(Resource.NotResponding, MessageBoxButtons.OK, MessageBoxIcon.Error);
                     break;
-                case DBCheckResult.CONNECTION_ERROR:
+                case DBCheckResult.ConnectionError:
                     DisplayMessage.Show(Resource.ConnectionError, MessageBoxButtons.OK, MessageBoxIcon.Error);
                     break;
-                case DBCheckResult.ACCESS_DENIED:
+                case DBCheckResult.UserAccessDenied:
                     DisplayMessage.Show(Resource.UserAccessDenied, MessageBoxButtons.OK, MessageBoxIcon.Error);
                     break;
                 default: break;
