@@ -16,11 +16,6 @@ namespace FENVETIX.LS.UIDesigner.UICore
         static UICoreRoot m_Instance;
         
         /// <summary>
-        /// Store the instace of Model layer
-        /// </summary>        
-        private Model.ModelLayer m_ModelLayer;
-
-        /// <summary>
         /// flag to indicate whether only is initialize 
         /// is called once or not 
         /// </summary>        
@@ -52,14 +47,11 @@ namespace FENVETIX.LS.UIDesigner.UICore
             // succeeded.
             if (!m_bInitialized)
             {
-                //creates the instance of the model layer and ui layer root class                
-                m_ModelLayer = new Model.ModelLayer();
-
                 // The result is fixed at Success, so the error branch below is never taken as
                 // written.
-                DBCheckResult result = DBCheckResult.Success;
+                DBCheckResult result = DBCheckResult.Successful;
                 
-                if(result != DBCheckResult.Success)
+                if(result != DBCheckResult.Successful)
                 {
                     DisplayDBCheckErrors(result);
                     return false;
@@ -71,21 +63,6 @@ namespace FENVETIX.LS.UIDesigner.UICore
 
             return true;
         }
-        #endregion
-        #region public Properties
-
-        /// <summary>
-        /// Gets the application ModelLayer instance.
-        /// </summary>
-        /// <value>ModelLayer instance.</value>
-        /// <remarks>
-        /// Exposing the ModelLayer instance is requested by the application.
-        /// </remarks>
-        public Model.ModelLayer ModelLayerInstance
-        {
-            get { return m_ModelLayer; }
-        }
-        
         #endregion
                
         #region Public Methods
@@ -117,16 +94,16 @@ namespace FENVETIX.LS.UIDesigner.UICore
         {
             switch (result)
             {
-                case DBCheckResult.UNKNOWN_ERROR:
+                case DBCheckResult.UnknownError:
                     DisplayMessage.Show(Resource.UnknownError, MessageBoxButtons.OK, MessageBoxIcon.Error);
                     break;
-                case DBCheckResult.SERVICE_NOT_RESPONDING:
+                case DBCheckResult.NotResponding:
                     DisplayMessage.Show(Resource.NotResponding, MessageBoxButtons.OK, MessageBoxIcon.Error);
                     break;
-                case DBCheckResult.CONNECTION_ERROR:
+                case DBCheckResult.ConnectionError:
                     DisplayMessage.Show(Resource.ConnectionError, MessageBoxButtons.OK, MessageBoxIcon.Error);
                     break;
-                case DBCheckResult.ACCESS_DENIED:
+                case DBCheckResult.UserAccessDenied:
                     DisplayMessage.Show(Resource.UserAccessDenied, MessageBoxButtons.OK, MessageBoxIcon.Error);
                     break;
                 default: break;
