@@ -336,9 +336,8 @@ namespace FENVETIX.LS.UIDesigner.Shell.Core
                         }
                         
                         
-                        // The model layer is taken from the core root before this constructor
-                        // runs. The main window, menu manager and selection manager are assigned
-                        // only after it, so the constructor must not use them.
+                        // The main window, menu manager and selection manager are assigned
+                        // only after this constructor runs, so the constructor must not use them.
                         m_InstanceOfUIManager = new UIManager();                        
 
                         m_MdiForm = mainForm;
