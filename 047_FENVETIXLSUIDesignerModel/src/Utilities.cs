@@ -104,6 +104,15 @@ namespace FENVETIX.LS.UIDesigner.Model
             return path;
         }
 
+        /// <summary>
+        /// The name without the characters a file name cannot hold (the component is stored as a
+        /// repository file of that name).
+        /// </summary>
+        public static string RemoveForbiddenCharacters(string name)
+        {
+            return new string(name.Where(c => Array.IndexOf(Path.GetInvalidFileNameChars(), c) < 0).ToArray());
+        }
+
         public static bool IsNestedComposition(IModelObject target, IModelObject moving)
         {
             for (IModelObject current = target; current != null; current = current.Parent)
