@@ -43,6 +43,35 @@ namespace SAP.Copernicus.Core.Util
         }
 
         /// <summary>
+        /// The names of the known deployment units.
+        /// </summary>
+        public static IEnumerable<string> DeploymentUnitNames
+        {
+            get
+            {
+                foreach (DeploymentUnit du in values)
+                {
+                    yield return du.name;
+                }
+            }
+        }
+
+        /// <summary>
+        /// The proxy name of the deployment unit with the given name, or null if none has it.
+        /// </summary>
+        public static string DUProxyNameForName(string duName)
+        {
+            foreach (DeploymentUnit du in values)
+            {
+                if (du.name == duName)
+                {
+                    return du.proxyName;
+                }
+            }
+            return null;
+        }
+
+        /// <summary>
         /// The name of the deployment unit.
         /// </summary>
         public string GetDeploymentUnitName()

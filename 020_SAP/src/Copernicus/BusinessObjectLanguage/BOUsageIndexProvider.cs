@@ -108,5 +108,11 @@ namespace SAP.Copernicus.BusinessObjectLanguage
             if (AddEntityUsageData == null) return;
             BuildUsageIndex(sourceFilePath, compilerHelper.BO);
         }
+
+        public bool CanCompile(string fileName)
+        {
+            // the index is built from the compiled BO, whatever file it came from
+            return true;
+        }
     }
 }

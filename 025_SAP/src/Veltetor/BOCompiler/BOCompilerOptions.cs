@@ -13,7 +13,7 @@ namespace SAP.Copernicus.BOCompiler
     /// </summary>
     public static BOCompilerOptions CreateDefaultOptions() {
       BOCompilerOptions options = new BOCompilerOptions() {
-        DoABAPSyntaxCheck = true, CheckOnly = false, OutputWindowName = VeltetorOutputWindow.SolutionPane,
+        DoABAPSyntaxCheck = true, CheckOnly = false, OutputWindowName = CopernicusOutputWindow.SolutionPane,
         SyncSource = true, SyncDependentFiles = true, DeltaMode = false, MigrationMode = false
       };
       return options;

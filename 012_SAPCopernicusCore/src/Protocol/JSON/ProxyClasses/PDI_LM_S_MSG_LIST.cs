@@ -13,10 +13,10 @@ namespace SAP.Copernicus.Core.Protocol.JSON.ProxyClasses
         [DataMember()]
         public System.String TEXT;
         [DataMember()]
-        public System.String LINE_NO;
+        public int LINE_NO;
         [DataMember()]
-        public System.String COLUMN_NO;
+        public int COLUMN_NO;
         [DataMember()]
-        public System.String LENGTH;
+        public int LENGTH;
     }
 }

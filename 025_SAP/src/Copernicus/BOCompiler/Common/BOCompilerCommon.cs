@@ -3,7 +3,6 @@ using SAP.Copernicus.Core;
 using System.ComponentModel.Composition;
 using SAP.Copernicus.Core.GUI;
 using SAP.Copernicus.Core.Translation;
-using SAP.Copernicus.Model.Serializer;
 using SAP.Copernicus.Core.Project;
 using SAP.Copernicus.Core.Util;
 using System.Collections.Generic;

@@ -9,13 +9,14 @@ using EnvDTE;
 using Microsoft.VisualStudio.Modeling;
 using SAP.Copernicus.BOCompiler.Common.Annotations;
 using SAP.Copernicus.Core.Repository;
-using SAP.Copernicus.Core.Repository.DataModel.RepositoryDataSet;
+using static SAP.Copernicus.Core.Repository.DataModel.RepositoryDataSet;
 using SAP.Copernicus.Core.Scripting;
 using SAP.Copernicus.Core.Translation;
 using SAP.Copernicus.Core.Util;
 using SAP.Copernicus.Model;
 using SAP.Copernicus.Model.BusinessObject;
 using SAP.Copernicus.Model.DataType;
+using DataTypeImplementationCodeEnum = SAP.Copernicus.Model.DataType.DataTypeImplementationCodeEnum;
 using SAP.CopernicusProjectView;
 using SAP.CopernicusProjectView.XRepSynchronizer;
 

@@ -8,6 +8,7 @@ using SAP.Copernicus.Core.Project;
 using SAP.Copernicus.Core.Protocol.JSON.ProxyClasses;
 using System.Collections.Generic;
 using SAP.CopernicusProjectView.CompilerVersionDialog;
+using SAP.Copernicus.Core.Scripting;
 using SAP.Copernicus.Core.Util;
 using SAP.Copernicus.Core.Translation;
 using System.ComponentModel.Composition;

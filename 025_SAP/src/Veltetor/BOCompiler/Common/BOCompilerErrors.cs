@@ -44,6 +44,9 @@ namespace SAP.Copernicus.BOCompiler.Common
         GRAPH = LEVEL1,
         SCRIPT = LEVEL2,
         CTC = LEVEL3,
+        // Messages whose level is not known (the model validation's, which carry no position);
+        // below MIN_LEVEL, so clearing up to any level clears them.
+        UNKNOWN = 0,
         /// <summary>
         /// The enum is unsigned but ALL is int.MaxValue (2147483647), not uint.MaxValue, so that is
         /// the largest level any comparison sees.

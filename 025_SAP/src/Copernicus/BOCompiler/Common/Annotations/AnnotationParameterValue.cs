@@ -12,6 +12,14 @@ namespace SAP.Copernicus.BOCompiler.Common.Annotations
             this.Icon = icon;
         }
 
+        /// <summary>
+        /// A value given without an icon shows the annotation icon, as the scenario values do.
+        /// </summary>
+        public AnnotationParameterValue(string value, string description)
+            : this(value, description, EntityIconImageIndex.Annotation)
+        {
+        }
+
         public string Value { get; private set; }
 
         public string Description { get; private set; }

@@ -10,6 +10,9 @@ namespace SAP.Copernicus.BOCompiler.Common.Annotations
         NodeElement,
         Association,
         Action,
-        Message
+        Message,
+        Annotation,
+        IE_BO,
+        GUIDComponent
     }
 }

@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using SAP.Copernicus.Core.Util;
 using SAP.CopernicusProjectView;
 using SAP.Copernicus.Core.Project;
-using SAP.Copernicus.Core.Protocol.CoreInterop;
 
 namespace SAP.Copernicus.BOCompiler.Common.Annotations
 {
