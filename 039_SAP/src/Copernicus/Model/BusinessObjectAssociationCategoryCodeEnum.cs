@@ -60,6 +60,9 @@ namespace SAP.Copernicus.Model
         Aggregation = 24,
         CoAggregation = 25,
         Object = 26,
+        BusinessObject = 27,
+        DependentObject = 28,
+        OtherCategory = 29,
     }
 
     #endregion // BusinessObjectAssociationCategoryCodeEnum

@@ -50,6 +50,9 @@ namespace SAP.Copernicus.Model
         ModeledAssociation = 9,
         CrossRepository = 10,
         CrossDeploymentUnit = 11,
+        Foreign_Key_Valuation = 12,
+        Association_Valuation = 13,
+        Composite = 14,
     }
 
     #endregion // BusinessObjectAssociationImplementationTypeCodeEnum

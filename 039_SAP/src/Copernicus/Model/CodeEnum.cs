@@ -194,6 +194,8 @@ namespace SAP.Copernicus.Model
 		[CodeValue("0")]
 		[Microsoft.VisualStudio.Modeling.Design.DescriptionResource("SAP.Copernicus.Model.BusinessObjectCategoryCodeEnum/None.Description", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
 		None = 0,
+		BusinessObject = 12,
+		Dependent = 13,
 	}
 
 	/// <summary>

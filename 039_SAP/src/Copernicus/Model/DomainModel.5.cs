@@ -90,6 +90,8 @@ namespace SAP.Copernicus.Model
 		Extension = 14,
 		VariableExtension = 15,
 		VariableExtensionApplicationCustomer = 16,
+		RootNode = 17,
+		TypeNode = 18,
 	}
 	
 	[global::System.CLSCompliant(true)]
@@ -218,6 +220,7 @@ namespace SAP.Copernicus.Model
 		InlineABAPTypeInBOAccessClass = 2,
 		ServiceInterface = 3,
 		ABAPStructure = 4,
+		Service_Element_Parameter = 5,
 	}
 	
 	[global::System.CLSCompliant(true)]

@@ -226,6 +226,7 @@ namespace SAP.Copernicus.Model
 		[CodeValue("0")]
 		[global::Microsoft.VisualStudio.Modeling.Design.DescriptionResourceAttribute("SAP.Copernicus.Model.DataTypeElementCategoryCodeEnum/None.Description", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
 		None = 0,
+		Identifier = 5,
 	}
 	#endregion
 	#region Domain-specific enumeration: DataTypeElementMultiplicityCodeEnum

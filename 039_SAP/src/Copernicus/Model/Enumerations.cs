@@ -42,6 +42,7 @@ namespace SAP.Copernicus.Model
         [global::Microsoft.VisualStudio.Modeling.Design.DescriptionResourceAttribute("SAP.Copernicus.Model.MetaObjectLifeCycleStatusCodeEnum/Historic.Description", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
         [CodeValueAttribute("3")]
         Historic = 3,
+        Developed = 4,
     }
     #endregion // Enumeration MetaObjectLifeCycleStatusCodeEnum
     

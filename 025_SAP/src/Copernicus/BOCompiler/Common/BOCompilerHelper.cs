@@ -17,6 +17,7 @@ using SAP.Copernicus.Model;
 using SAP.Copernicus.Model.BusinessObject;
 using SAP.Copernicus.Model.DataType;
 using DataTypeImplementationCodeEnum = SAP.Copernicus.Model.DataType.DataTypeImplementationCodeEnum;
+using DataTypeStructureCategoryCodeEnum = SAP.Copernicus.Model.DataType.DataTypeStructureCategoryCodeEnum;
 using SAP.CopernicusProjectView;
 using SAP.CopernicusProjectView.XRepSynchronizer;
 
@@ -60,7 +61,7 @@ namespace SAP.Copernicus.BOCompiler.Common {
         public const string pdiPatternDate = "^[\"][0-9]{4}[-]([1-9]|0[1-9]|1[012])[-]([1-9]|0[1-9]|[12][0-9]|3[01])[\"]$"; //ODATA - first char can be digit also
         public const string pdiPatternTime = "^[\"](?:0?[0-9]|1[0-9]|2[0-3]):[0-5][0-9]:[0-5][0-9][\"]$";
 
-        private static readonly ISet<XSDDataTypeCodeEnum> typesWithLengthRestriction = new HashSet<XSDDataTypeCodeEnum>(new[] { XSDDataTypeCodeEnum.String, XSDDataTypeCodeEnum.NMTOKEN, XSDDataTypeCodeEnum.GYear, XSDDataTypeCodeEnum.Name, XSDDataTypeCodeEnum.GMonth,
+        private static readonly ISet<XSDDataTypeCodeEnum> typesWithLengthRestriction = new HashSet<XSDDataTypeCodeEnum>(new[] { XSDDataTypeCodeEnum.String, XSDDataTypeCodeEnum.NMToken, XSDDataTypeCodeEnum.GYear, XSDDataTypeCodeEnum.Name, XSDDataTypeCodeEnum.GMonth,
                 XSDDataTypeCodeEnum.ID, XSDDataTypeCodeEnum.GDay, XSDDataTypeCodeEnum.IDREF, XSDDataTypeCodeEnum.Token, XSDDataTypeCodeEnum.NormalizedString});
 
         // Reserved names for qualifiers for associations
@@ -146,9 +147,9 @@ namespace SAP.Copernicus.BOCompiler.Common {
             bo.ReplicationAllowedIndicator = new FINALIZABLE_Indicator(bo.Partition);
             bo.ReplicationAllowedIndicator.FinalIndicator = true;
             bo.ReplicationAllowedIndicator.Indicator = true;
-            bo.ImplementationFrameworkCode = BusinessObjectImplementationFrameworkCodeEnum.ABAP_Business_Object_Processing_Framework_BOPF_;
+            bo.ImplementationFrameworkCode = BusinessObjectImplementationFrameworkCodeEnum.BOPF;
             bo.ServiceProviderABAPClassName = ModelHelper.DEFAULT_BOPF_SERVICE_PROVIDER_CLASS;
-            bo.StorageLocationTypeCode = BusinessObjectStorageLocationTypeCodeEnum.Not_Specified;
+            bo.StorageLocationTypeCode = BusinessObjectStorageLocationTypeCodeEnum.None;
             bo.TechnicalCategoryCode = BusinessObjectTechnicalCategoryCodeEnum.None;
         }
         #endregion
@@ -554,7 +555,7 @@ namespace SAP.Copernicus.BOCompiler.Common {
                 }
                 else if (prop.Name == "CrossDeploymentUnit")
                 {
-                    association.ImplementationTypeCode = BusinessObjectAssociationImplementationTypeCodeEnum.Cross_Deployment_Unit_Foreign_Key_Valuation;
+                    association.ImplementationTypeCode = BusinessObjectAssociationImplementationTypeCodeEnum.CrossDeploymentUnit;
                 }
                 else
                 {
@@ -899,8 +900,8 @@ namespace SAP.Copernicus.BOCompiler.Common {
             //Check if CONTENT or qualifier are present if applicable
             foreach (BOComponentAssignment assignment in locAssignmentList)
             {
-                if ((type.DictionaryEntryName.RepresentationTermCode == DataTypeRepresentationTermCodeEnum.Identifier_Representation) ||
-                     (type.DictionaryEntryName.RepresentationTermCode == DataTypeRepresentationTermCodeEnum.Code) || (type.DictionaryEntryName.RepresentationTermCode == DataTypeRepresentationTermCodeEnum.Numeric_Value))
+                if ((type.DictionaryEntryName.RepresentationTermCode == DataTypeRepresentationTermCodeEnum.Identifier) ||
+                     (type.DictionaryEntryName.RepresentationTermCode == DataTypeRepresentationTermCodeEnum.Code) || (type.DictionaryEntryName.RepresentationTermCode == DataTypeRepresentationTermCodeEnum.Numeric))
                 {
                     if (assignment.Name.Split('/')[1] != qualifier)
                     {
@@ -1461,7 +1462,7 @@ namespace SAP.Copernicus.BOCompiler.Common {
                 actionKey.ProxyName = RepositoryUtil.GetProxyNameForName(action.Name);
                 actionKey.BusinessObjectNodeKey = (BusinessObjectNodeKey)node.Key.Copy();
                 actionKey.BusinessObjectNodeKey.BusinessObjectProxyKey = (MetaObjectKey)node.Key.BusinessObjectProxyKey.Copy();
-                action.InstanceMultiplicityCode = ActionInstanceMultiplicityCodeEnum.Multiple_Instances;
+                action.InstanceMultiplicityCode = ActionInstanceMultiplicityCodeEnum.MultipleRowsAsInput;
                 action.Key = actionKey;
                 action.UUIDKey = ModelHelper.CreateUUIDKey(node.Partition);
                 action.EnabledIndicator = new FINALIZABLE_Indicator(action.Partition);
@@ -1700,22 +1701,22 @@ namespace SAP.Copernicus.BOCompiler.Common {
             {
                 if (high < 0)
                 {
-                    return DataTypeElementMultiplicityCodeEnum._0_UnboundedOptional;
+                    return DataTypeElementMultiplicityCodeEnum.Value_0_N;
                 }
                 else
                 {
-                    return DataTypeElementMultiplicityCodeEnum._0_1Optional;
+                    return DataTypeElementMultiplicityCodeEnum.Value_0_1;
                 }
             }
             else
             {
                 if (high < 0)
                 {
-                    return DataTypeElementMultiplicityCodeEnum._1_UnboundedMandatory;
+                    return DataTypeElementMultiplicityCodeEnum.Value_1_N;
                 }
                 else
                 {
-                    return DataTypeElementMultiplicityCodeEnum._1_1Mandatory;
+                    return DataTypeElementMultiplicityCodeEnum.Value_1;
                 }
             }
         }
@@ -1726,7 +1727,7 @@ namespace SAP.Copernicus.BOCompiler.Common {
         /// </summary>
         private static AssociationMultiplicityCodeEnum GetAssociationMultiplicityCode(int low, int high)
         {
-            AssociationMultiplicityCodeEnum multiplicityCode = AssociationMultiplicityCodeEnum.Not_Specified;
+            AssociationMultiplicityCodeEnum multiplicityCode = AssociationMultiplicityCodeEnum.None;
 
             switch (low)
             {
@@ -1734,18 +1735,18 @@ namespace SAP.Copernicus.BOCompiler.Common {
                     switch (high)
                     {
                         case 1:
-                            multiplicityCode = AssociationMultiplicityCodeEnum._0_1Optional; break;
+                            multiplicityCode = AssociationMultiplicityCodeEnum.Value_0_1; break;
                         case -1:
-                            multiplicityCode = AssociationMultiplicityCodeEnum._0_nOptional; break;
+                            multiplicityCode = AssociationMultiplicityCodeEnum.Value_0_N; break;
                     }
                     break;
                 case 1:
                     switch (high)
                     {
                         case 1:
-                            multiplicityCode = AssociationMultiplicityCodeEnum._1_1Mandatory; break;
+                            multiplicityCode = AssociationMultiplicityCodeEnum.Value_1; break;
                         case -1:
-                            multiplicityCode = AssociationMultiplicityCodeEnum._1_nMandatory; break;
+                            multiplicityCode = AssociationMultiplicityCodeEnum.Value_1_N; break;
                     }
                     break;
             }
@@ -1768,31 +1769,31 @@ namespace SAP.Copernicus.BOCompiler.Common {
         {
             errorMessage = "";
 
-            if (multiplicityCode == AssociationMultiplicityCodeEnum.Not_Specified)
+            if (multiplicityCode == AssociationMultiplicityCodeEnum.None)
             {
                 errorMessage = Resources.LEVEL1_BODLMSG_INVALID_CARDINALITY;
                 return false;
             }
 
             if (implType == BusinessObjectAssociationImplementationTypeCodeEnum.Foreign_Key_Valuation
-                && multiplicityCode != AssociationMultiplicityCodeEnum._1_1Mandatory
-                && multiplicityCode != AssociationMultiplicityCodeEnum._0_1Optional)
+                && multiplicityCode != AssociationMultiplicityCodeEnum.Value_1
+                && multiplicityCode != AssociationMultiplicityCodeEnum.Value_0_1)
             {
                 errorMessage = Resources.LEVEL1_BODLMSG_INVALID_FOREIGN_KEY_ASSOC_CARDINALITY;
                 return false;
             }
 
-            if (implType == BusinessObjectAssociationImplementationTypeCodeEnum.Cross_Deployment_Unit_Foreign_Key_Valuation
-                && multiplicityCode != AssociationMultiplicityCodeEnum._1_1Mandatory
-                && multiplicityCode != AssociationMultiplicityCodeEnum._0_1Optional)
+            if (implType == BusinessObjectAssociationImplementationTypeCodeEnum.CrossDeploymentUnit
+                && multiplicityCode != AssociationMultiplicityCodeEnum.Value_1
+                && multiplicityCode != AssociationMultiplicityCodeEnum.Value_0_1)
             {
                 errorMessage = Resources.LEVEL1_BODLMSG_INVALID_FOREIGN_KEY_ASSOC_CARDINALITY;
                 return false;
             }
 
             if (implType == BusinessObjectAssociationImplementationTypeCodeEnum.Association_Valuation
-                && multiplicityCode != AssociationMultiplicityCodeEnum._1_nMandatory
-                && multiplicityCode != AssociationMultiplicityCodeEnum._0_nOptional)
+                && multiplicityCode != AssociationMultiplicityCodeEnum.Value_1_N
+                && multiplicityCode != AssociationMultiplicityCodeEnum.Value_0_N)
             {
                 errorMessage = Resources.VALUATION_INVALID_CARDINALITY;
                 return false;
@@ -1964,7 +1965,7 @@ namespace SAP.Copernicus.BOCompiler.Common {
                     association.CreateEnabledIndicator = new FINALIZABLE_Indicator(hostNode.Partition);
                     association.CreateEnabledIndicator.Indicator = true;
                     association.CreateEnabledIndicator.FinalIndicator = false; ;
-                    association.TypeCode = BusinessObjectAssociationTypeCodeEnum.Internal;
+                    association.TypeCode = BusinessObjectAssociationTypeCodeEnum.IntraBusinessObject;
                     if (category == BusinessObjectAssociationCategoryCodeEnum.BusinessObject)
                     {
                         association.CategoryCode = BusinessObjectAssociationCategoryCodeEnum.BusinessObject;
@@ -2064,14 +2065,14 @@ namespace SAP.Copernicus.BOCompiler.Common {
                     // External otherwise.
                     if (hostNode.ToParent == association.TargetNode.ToParent)
                     {
-                        association.TypeCode = BusinessObjectAssociationTypeCodeEnum.Internal;
+                        association.TypeCode = BusinessObjectAssociationTypeCodeEnum.IntraBusinessObject;
                     }
                     else
                     {
-                        association.TypeCode = BusinessObjectAssociationTypeCodeEnum.External;
+                        association.TypeCode = BusinessObjectAssociationTypeCodeEnum.CrossBusinessObject;
                     }
                     break;
-                case BusinessObjectAssociationImplementationTypeCodeEnum.Cross_Deployment_Unit_Foreign_Key_Valuation:
+                case BusinessObjectAssociationImplementationTypeCodeEnum.CrossDeploymentUnit:
                     association.TypeCode = BusinessObjectAssociationTypeCodeEnum.CrossDeploymentUnit;
                     //source part
                     association.CreateEnabledIndicator = new FINALIZABLE_Indicator(hostNode.Partition);
@@ -2142,13 +2143,13 @@ namespace SAP.Copernicus.BOCompiler.Common {
                 case BusinessObjectAssociationImplementationTypeCodeEnum.Association_Valuation:
                     if (hostNode.ToParent == association.TargetNode.ToParent)
                     {
-                        association.TypeCode = BusinessObjectAssociationTypeCodeEnum.Internal;
+                        association.TypeCode = BusinessObjectAssociationTypeCodeEnum.IntraBusinessObject;
                     }
                     else
                     {
-                        association.TypeCode = BusinessObjectAssociationTypeCodeEnum.External;
+                        association.TypeCode = BusinessObjectAssociationTypeCodeEnum.CrossBusinessObject;
                     }
-                    if (association.TypeCode != BusinessObjectAssociationTypeCodeEnum.Internal)
+                    if (association.TypeCode != BusinessObjectAssociationTypeCodeEnum.IntraBusinessObject)
                     {
                         String crossBOValuationMessageText = String.Format(Resources.CROSS_BO_VALUATION_NOT_SUPPORTED);
                         ReportMessage(crossBOValuationMessageText, location, BOCompilerErrorSeverity.Error, BOErrorLevel.LEVEL3);
@@ -2248,7 +2249,7 @@ namespace SAP.Copernicus.BOCompiler.Common {
             // between the leaf elements of the target key and the source key. After that, the
             // target key path is cleared. The valuations have to be built first, because they
             // navigate through that path.
-            if (association.ImplementationTypeCode == BusinessObjectAssociationImplementationTypeCodeEnum.Cross_Deployment_Unit_Foreign_Key_Valuation)
+            if (association.ImplementationTypeCode == BusinessObjectAssociationImplementationTypeCodeEnum.CrossDeploymentUnit)
             {
                 AddAssociationValuation(hostNode, association, association.TargetForeignKeyBusinessObjectNodeElement, association.SourceForeignKeyBusinessObjectNodeElement);
                 association.TargetForeignKeyBusinessObjectNodeElementPathProxyName = string.Empty;
@@ -2324,19 +2325,19 @@ namespace SAP.Copernicus.BOCompiler.Common {
                     op = CompareOperatorCodeEnum.Equals;
                     break;
                 case "!=":
-                    op = CompareOperatorCodeEnum.NotEqual;
+                    op = CompareOperatorCodeEnum.NotEquals;
                     break;
                 case "<=":
-                    op = CompareOperatorCodeEnum.LessOrEqual;
+                    op = CompareOperatorCodeEnum.LowerThanOrEqualTo;
                     break;
                 case ">=":
-                    op = CompareOperatorCodeEnum.GreaterOrEqual;
+                    op = CompareOperatorCodeEnum.GreaterThanOrEqualTo;
                     break;
                 case "<":
-                    op = CompareOperatorCodeEnum.Less;
+                    op = CompareOperatorCodeEnum.LowerThan;
                     break;
                 case ">":
-                    op = CompareOperatorCodeEnum.Greater;
+                    op = CompareOperatorCodeEnum.GreaterThan;
                     break;
                 default:
                     return false;
@@ -2671,7 +2672,7 @@ namespace SAP.Copernicus.BOCompiler.Common {
                 return true;
             }
 
-            if (containingType.DictionaryEntryName.RepresentationTermCode == DataTypeRepresentationTermCodeEnum.Identifier_Representation
+            if (containingType.DictionaryEntryName.RepresentationTermCode == DataTypeRepresentationTermCodeEnum.Identifier
                 && finalDisableIdentifierList.Contains(dtElement.Name))
             {
                 return false;

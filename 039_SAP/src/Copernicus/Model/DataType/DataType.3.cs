@@ -2373,6 +2373,30 @@ namespace SAP.Copernicus.Model.DataType
 		/// Enum value Closed.
 		/// </summary>
 		Closed = 1,
+		NotSet = 2,
+		Indicator = 3,
+		Date = 4,
+		Time = 5,
+		Text = 6,
+		RAW = 7,
+		INT1 = 8,
+		INT2 = 9,
+		INT8 = 10,
+		DEC = 11,
+		FLTP = 12,
+		X509Certificate = 13,
+		SAP1_CHAR = 14,
+		SAP1_CLNT = 15,
+		SAP1_CUKY = 16,
+		SAP1_D16D = 17,
+		SAP1_D16S = 18,
+		SAP1_D34D = 19,
+		SAP1_D34S = 20,
+		SAP1_DATS = 21,
+		SAP1_NUMC = 22,
+		SAP1_STRING = 23,
+		SAP1_TIMS = 24,
+		SAP1_UNIT = 25,
 	}
 	
 	/// <summary>
@@ -2399,6 +2423,7 @@ namespace SAP.Copernicus.Model.DataType
 		ComponentStructure = 9,
 		PROXYINDIRECTION = 10,
 		Atomic = 11,
+		Aggregated = 12,
 	}
 	
 	/// <summary>
