@@ -18,18 +18,13 @@ using SAP.Copernicus.Core.Protocol;
 using SAP.Copernicus.Core.GUI;
 using SAP.Copernicus.Core.Project;
 using SAP.Copernicus.Model;
-using SAP.Copernicus.Model.Serializer;
-using SAP.Copernicus.Core.SourceControlIntegration;
 using SAP.Copernicus.Core.Util;
-using SAP.Copernicus.Core.Service;
 using SAP.Copernicus.Core.Scripting;
-using SAP.Copernicus.Core.Scripting.SourceCodeBrowser;
 using SAP.Copernicus.Core.Protocol.JSON;
 using SAP.Copernicus.Core.Protocol.JSON.Handlers;
 using SAP.Copernicus.Core.Protocol.JSON.ProxyClasses;
 
 using SAP.Copernicus.BOCompiler.Common;
-using SAP.Copernicus.Model.GlobalTypes;
 using SAP.Copernicus.BOCompiler.Common.Annotations;
 
 using SAP.CopernicusProjectView;
