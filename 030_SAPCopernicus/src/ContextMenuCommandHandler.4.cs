@@ -348,7 +348,7 @@ namespace SAP.Copernicus
                   }                  
               }
 
-            Microsoft.VisualStudio.Shell.Package CopernicusPackage = VSPackageUtil.ServiceProvider as Microsoft.VisualStudio.Shell.Package;
+            CopernicusPackage CopernicusPackage = VSPackageUtil.ServiceProvider as CopernicusPackage;
             // With loadRepositoryView false no window is created here, so signing off finds the
             // pane only if it was opened before; otherwise NotSupportedException is thrown.
             ToolWindowPane window = CopernicusPackage.FindToolWindow(typeof(RepositoryViewWindow), 0, false);

@@ -1,18 +1,15 @@
 using System;
-using System.ComponentModel.Design;
 using System.Runtime.InteropServices;
 using Microsoft.VisualStudio.Shell;
-using SAP.Copernicus;
 
 namespace SAP.CopernicusProjectView
 {
     /// <summary>
-    /// The package of the solution project: it registers the project type's factory, owns the
-    /// project's error list and, once sited, registers the menu, toolbar and context menu
-    /// commands of the solution explorer.
+    /// The package of the solution project: it registers the project type's factory and owns the
+    /// project's error list. The commands of the solution explorer's menus are registered by
+    /// the studio's package (SAP.Copernicus.CopernicusPackage).
     /// </summary>
     [PackageRegistration(UseManagedResourcesOnly = true)]
-    [ProvideMenuResource(1000, 1)]
     [Guid("df2eb83c-2ea7-466e-8fdd-b043cb1f6054")]
     public sealed class CopernicusProjectViewPackage : Package
     {
@@ -50,12 +47,6 @@ namespace SAP.CopernicusProjectView
             instance = this;
             this.RegisterProjectFactory(new CopernicusProjectFactory(this));
             this.errorListProvider = new CopernicusFileConsistancyErrorListProvider(this);
-
-            OleMenuCommandService mcs = GetService(typeof(IMenuCommandService)) as OleMenuCommandService;
-            if (mcs != null)
-            {
-                DynamicContextMenuManager.InitializeContextMenus(mcs);
-            }
         }
     }
 }

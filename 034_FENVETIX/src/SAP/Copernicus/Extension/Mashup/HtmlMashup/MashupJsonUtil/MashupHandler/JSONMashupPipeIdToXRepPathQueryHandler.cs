@@ -36,7 +36,7 @@ namespace SAP.Copernicus.Extension.Mashup.HtmlMashup.MashupJsonUtil.MashupHandle
                 return null;
             
             // If the backend returns more than one row, only the first row's path is used.
-            return function.Exporting.ET_PIPE[0].FILE_PATH;
+            return function.Exporting.ET_PIPE[0].FilePath;
         }
     }    
 }

@@ -35,7 +35,7 @@ namespace SAP.Copernicus.Extension.Mashup.HtmlMashup.MashupJsonUtil.MashupHandle
             if (function.Exporting == null || function.Exporting.ET_SERVICE.Length == 0)
                 return null;
 
-            return function.Exporting.ET_SERVICE[0].FILE_PATH;
+            return function.Exporting.ET_SERVICE[0].FilePath;
         }
     }
 }
