@@ -23,5 +23,7 @@ namespace FENVETIX.LS.UI.Core.Model {
         CUSTOMER_EXPERT,
         /// <remarks/>
         DEVELOPER,
+        /// <remarks/>
+        Canonical_User,
     }
 }

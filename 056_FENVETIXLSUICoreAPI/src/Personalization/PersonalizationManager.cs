@@ -5,15 +5,11 @@ using System.Windows.Threading;
 using FENVETIX.LS.UI.Base;
 using FENVETIX.LS.UI.Base.Exceptions;
 using FENVETIX.LS.UI.Core.API.Controller;
-using FENVETIX.LS.UI.Core.API.Controller.Development;
 using static FENVETIX.LS.UI.Core.API.Log.MemoryLeak;
 using FENVETIX.LS.UI.Core.API.Mashup;
-using FENVETIX.LS.UI.Core.API.MasterData.Serialization;
 using FENVETIX.LS.UI.Core.API.Message;
 using FENVETIX.LS.UI.Core.API.Personalization.Designer;
 using FENVETIX.LS.UI.Core.API.Personalization.Model;
-using FENVETIX.LS.UI.Core.API.Personalization.Serialization;
-using FENVETIX.LS.UI.Core.API.Personalization.Serialization.Change;
 using FENVETIX.LS.UI.Core.API.Window;
 using FENVETIX.LS.UI.Core.Model;
 using FENVETIX.LS.UI.Flexibility;
@@ -333,7 +329,7 @@ namespace FENVETIX.LS.UI.Core.API.Personalization
         {
             foreach (ChangeTransaction ct in cts)
             {
-                ChangeTransactionHandler.Instance.ApplyChangeChangeTransaction(componentName, model, ct, language);
+                ChangeTransactionHandler.Instance.ApplyChangeChangeTransaction(new ComponentKey(componentName, null), model, ct, language);
 
                 if (ct.UsedAnchor.RemoveWocView != null && ct.UsedAnchor.RemoveWocView.Count>0)
                 {
@@ -395,7 +391,7 @@ namespace FENVETIX.LS.UI.Core.API.Personalization
             else
             {
                 Dispatcher dispatcher = UIThread.Dispatcher;
-                dispatcher.BeginInvoke(delegate
+                dispatcher.BeginInvoke((Action)delegate
                 {
                     InPlaceNavigationManager.Instance.GetWindowManager(windowId).MessageManager.Show(titleText, infoText, null, MessageIcons.Error, MessageButtonStyle.Ok, null);
                 });
@@ -585,7 +581,7 @@ namespace FENVETIX.LS.UI.Core.API.Personalization
 			FlexibilityHandler flexHandler = null;
 			if (!this.flexHandlerDictionary.TryGetValue(controller.ControllerId, out flexHandler))
 			{
-				flexHandler = FlexibilityHandler.GetInstance(controller.ComponentDef, userName, this.userType, language, topLevelFolder);
+				flexHandler = FlexibilityHandler.GetInstance(controller.ControllerId, controller.ComponentDef, userName, this.userType, language, topLevelFolder, null);
 				if (flexHandler != null)
 					this.flexHandlerDictionary.Add(controller.ControllerId, flexHandler);
 			}

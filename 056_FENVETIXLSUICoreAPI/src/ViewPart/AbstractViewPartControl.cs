@@ -5,6 +5,7 @@ using System.Collections.Generic;
 using FENVETIX.LS.UI.Core.Model;
 using System.Windows.Media;
 using FENVETIX.LS.UI.Core.API.Config;
+using FENVETIX.LS.UI.Core.API.Model;
 using System.Text;
 using System.Windows;
 using System.Windows.Automation;

@@ -9,6 +9,17 @@ namespace FENVETIX.LS.UI.Core.API.Window
     public delegate void DialogResultDelegate(bool? dialogResult);
 
     /// <summary>
+    /// Called with the result of a popup dialog (an action dialog, an exception report), as
+    /// DialogResultDelegate.
+    /// </summary>
+    public delegate void HandlePopupDialogResultDelegate(bool? dialogResult);
+
+    /// <summary>
+    /// Called when the login dialog closes, as DialogResultDelegate: true when the user logged on.
+    /// </summary>
+    public delegate void LoginDialogResultDelegate(bool? dialogResult);
+
+    /// <summary>
     /// Raised when the window manager receives a notification through local messaging.
     /// </summary>
     public class LocalMessageEventArgs : EventArgs
