@@ -1036,6 +1036,16 @@ namespace FENVETIX.LS.UIDesigner.Model
         }
 
         /// <summary>
+        /// True when the query already has a parameter of that name bound to a field (each
+        /// query parameter is bound to one control of a find form only).
+        /// </summary>
+        public static bool IsQueryParameterBound(IQuery query, string parameterName)
+        {
+            ISearchParameter parameter = query.GetParameterByName(parameterName);
+            return parameter != null && parameter.BoundField != null;
+        }
+
+        /// <summary>
         /// The BO node a backend binding path lies in (its last node segment).
         /// </summary>
         public static string GetBONodeName(string bindingPath)

@@ -1136,6 +1136,9 @@ namespace FENVETIX.LS.UI.Core.Model {
         
         /// <remarks/>
         TableRow,
+        
+        /// <remarks/>
+        Layout,
     }
     
     /// <remarks/>

@@ -7,5 +7,9 @@ namespace FENVETIX.LS.UI.Core.Model {
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.sap.com/a1s/cd/oberon/uxcontroller-1.0")]
     [System.Xml.Serialization.XmlIncludeAttribute(typeof(UXSoDConflictType))]
     public class UXConflictType : UXDependencyType {
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute("Reason")]
+        public DependentPropertyType Reason { get; set; }
     }
 }

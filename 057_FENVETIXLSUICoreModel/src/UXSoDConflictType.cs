@@ -6,5 +6,9 @@ namespace FENVETIX.LS.UI.Core.Model {
     /// <remarks/>
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.sap.com/a1s/cd/oberon/uxcontroller-1.0")]
     public class UXSoDConflictType : UXConflictType {
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute("Resolution")]
+        public DependentPropertyType Resolution { get; set; }
     }
 }

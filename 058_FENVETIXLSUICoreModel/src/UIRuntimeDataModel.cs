@@ -135,6 +135,16 @@ namespace FENVETIX.LS.UI.Core.Model {
         DEFAULT,
         
         VIEW,
+        
+        WYSIWYG,
+        
+        page,
+        
+        Navigator,
+        
+        SearchForm,
+        
+        Null,
     }
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.6.1586.0")]

@@ -23,7 +23,7 @@ namespace FENVETIX.LS.UIDesigner.ComponentModelers.Designers
 		/// Chosen once per process from the design-time mode at first use of the type; later mode
 		/// changes do not affect it.
 		/// </summary>
-		private static readonly Toolbox m_ComponentToolbox = (LoginManager.Instance.DTMode == DTModes.SAP) ? ToolboxUtilities.DeserialzeToolboxComponent (Resource.EmbeddedComponentToolbox) : ToolboxUtilities.DeserialzeToolboxComponent (Resource.PdiECToolbox);
+		private static readonly Toolbox m_ComponentToolbox = (LoginManager.Instance.DTMode == DTModes.Developer) ? ToolboxUtilities.DeserialzeToolboxComponent (Resource.EmbeddedComponentToolbox) : ToolboxUtilities.DeserialzeToolboxComponent (Resource.PdiECToolbox);
 
 		VisualView m_ViewControl;
 

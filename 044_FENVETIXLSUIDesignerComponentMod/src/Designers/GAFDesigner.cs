@@ -29,7 +29,7 @@ namespace FENVETIX.LS.UIDesigner.ComponentModelers.Designers
         /// moment. Repair mode gets the guided activity toolbox and every other mode gets the PDI
         /// toolbox. A later change of mode does not switch it.
         /// </summary>
-        private static readonly Toolbox m_ComponentToolbox = Connector.LoginManager.Instance.DTMode == Connector.DTModes.Repair ? ToolboxUtilities.DeserialzeToolboxComponent(Resource.GuidedActivityToolbox) : ToolboxUtilities.DeserialzeToolboxComponent(Resource.PdiGAFToolbox);
+        private static readonly Toolbox m_ComponentToolbox = Connector.LoginManager.Instance.DTMode == Connector.DTModes.Developer ? ToolboxUtilities.DeserialzeToolboxComponent(Resource.GuidedActivityToolbox) : ToolboxUtilities.DeserialzeToolboxComponent(Resource.PdiGAFToolbox);
 
         private VisualIdentificationRegion idrControl;
 

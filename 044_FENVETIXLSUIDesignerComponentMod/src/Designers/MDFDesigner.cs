@@ -30,7 +30,7 @@ namespace FENVETIX.LS.UIDesigner.ComponentModelers.Designers
         /// The toolbox is chosen once, when the type is first used, from the design-time mode at
         /// that moment. A later mode change does not swap it.
         /// </summary>
-        private static readonly Toolbox m_ComponentToolbox = (LoginManager.Instance.DTMode == DTModes.Core) ? ToolboxUtilities.DeserialzeToolboxComponent(FENVETIX.LS.UIDesigner.ComponentModelers.Resource.ModelDialogToolbox) : ToolboxUtilities.DeserialzeToolboxComponent(FENVETIX.LS.UIDesigner.ComponentModelers.Resource.PdiMDToolbo);
+        private static readonly Toolbox m_ComponentToolbox = (LoginManager.Instance.DTMode == DTModes.Developer) ? ToolboxUtilities.DeserialzeToolboxComponent(FENVETIX.LS.UIDesigner.ComponentModelers.Resource.ModelDialogToolbox) : ToolboxUtilities.DeserialzeToolboxComponent(FENVETIX.LS.UIDesigner.ComponentModelers.Resource.PdiMDToolbo);
         private const string CLOSEIMAGE = "sapLSUISkins;component/skin.nova/Images/Windows/Popup/PopupWinCloseStd.png,18,18";
         private const string RESOURCE_BACKGROUND = "#D1E0EF,0.0,#C3D5E4,0.3,#BACFDF,0.5,#B1C9DD,0.7,#ADC5DB,1.0";
         public override Toolbox Toolbox

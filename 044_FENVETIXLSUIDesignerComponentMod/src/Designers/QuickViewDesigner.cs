@@ -22,7 +22,7 @@ namespace FENVETIX.LS.UIDesigner.ComponentModelers.Designers
         /// The toolbox is picked once per type at static initialisation, from the design-time mode
         /// current at that time.
         /// </summary>
-        private static readonly Toolbox m_ComponentToolbox = (LoginManager.Instance.DTMode == DTModes.Core) ? ToolboxUtilities.DeserialzeToolboxComponent(FENVETIX.LS.UIDesigner.ComponentModelers.Resource.QuickViewToolbox) : ToolboxUtilities.DeserialzeToolboxComponent(FENVETIX.LS.UIDesigner.ComponentModelers.Resource.PdiQVToolbox);		
+        private static readonly Toolbox m_ComponentToolbox = (LoginManager.Instance.DTMode == DTModes.Developer) ? ToolboxUtilities.DeserialzeToolboxComponent(FENVETIX.LS.UIDesigner.ComponentModelers.Resource.QuickViewToolbox) : ToolboxUtilities.DeserialzeToolboxComponent(FENVETIX.LS.UIDesigner.ComponentModelers.Resource.PdiQVToolbox);		
         public override Toolbox Toolbox
         {
             get

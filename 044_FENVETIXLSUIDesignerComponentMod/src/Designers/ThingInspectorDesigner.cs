@@ -38,7 +38,7 @@ namespace FENVETIX.LS.UIDesigner.ComponentModelers.Designers
       /// A static readonly field is set once, when the type is first used, so the design-time mode
       /// at that moment fixes the toolbox for the whole process.
       /// </summary>
-      private static readonly Toolbox m_ComponentToolbox = LoginManager.Instance.DTMode == DTModes.IDT8 ?
+      private static readonly Toolbox m_ComponentToolbox = LoginManager.Instance.DTMode == DTModes.Developer ?
                                                        ToolboxUtilities.DeserialzeToolboxComponent(Resource.ThingInspectorToolbox)
                                                        : ToolboxUtilities.DeserialzeToolboxComponent(Resource.PdiTIToolbox); 
       #endregion

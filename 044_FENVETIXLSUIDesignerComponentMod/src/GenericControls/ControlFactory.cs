@@ -29,8 +29,8 @@ namespace FENVETIX.LS.UIDesigner.ComponentModelers.GenericControls
         /// <param name="controlDefinition">The AbstractControl containing the data and attributes of the control</param>
         /// <returns>The newly constructed control</returns>
         public static UIElement ConstructFormpaneControl(AbstractControl controlDefinition,
-            UXCCTSTypes enclosedCCTSType,
-            UsageType usage)
+            UXCCTSTypes enclosedCCTSType = UXCCTSTypes.none,
+            UsageType usage = UsageType.form)
         {
             // The result stays null for any definition type not matched below, and then no width
             // or editable state is applied and null is returned.

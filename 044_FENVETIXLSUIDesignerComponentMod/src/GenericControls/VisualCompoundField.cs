@@ -41,7 +41,7 @@ namespace FENVETIX.LS.UIDesigner.ComponentModelers.GenericControls
             // Gap column between sub-fields; 5 pixels in WYSIWYG and display, zero in edit mode so
             // sub-fields sit flush.
             double columnWidth = 5.0;
-            if (usage == UsageType.EDIT)
+            if (usage == UsageType.form)
             {
                 columnWidth = 0.0;
             }
@@ -56,7 +56,7 @@ namespace FENVETIX.LS.UIDesigner.ComponentModelers.GenericControls
                 UIElement element = ControlFactory.ConstructFormpaneControl(ac, m_ControlDefinition.CCTSType, usage);
                 FrameworkElement fwe = element as FrameworkElement;
 
-                if (usage == UsageType.EDIT)
+                if (usage == UsageType.form)
                 {
                     if (ac.CCTSType != UXCCTSTypes.none)
                     {
@@ -76,7 +76,7 @@ namespace FENVETIX.LS.UIDesigner.ComponentModelers.GenericControls
                     colNum = colNum + 2;
 
                 }
-                else if ((usage == UsageType.WYSIWYG) || (usage == UsageType.DISPLAY))
+                else if ((usage == UsageType.WYSIWYG) || (usage == UsageType.formReadonly))
                 {
                     // Width.ToString() is "NaN" when the element has no explicit width; that case
                     // is measured further below.
@@ -142,7 +142,7 @@ namespace FENVETIX.LS.UIDesigner.ComponentModelers.GenericControls
                             }
                         }
                     }
-                    else if ((usage == UsageType.WYSIWYG) || (usage == UsageType.DISPLAY))
+                    else if ((usage == UsageType.WYSIWYG) || (usage == UsageType.formReadonly))
                     {
                         if (fwe.Width.ToString() == "NaN")
                         {

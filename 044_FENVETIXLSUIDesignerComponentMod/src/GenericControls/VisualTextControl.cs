@@ -12,7 +12,7 @@ namespace FENVETIX.LS.UIDesigner.ComponentModelers.GenericControls
     /// </summary>
     public class VisualTextControl : TextBox
     {
-        public VisualTextControl(TextControl textControl)
+        public VisualTextControl(DisplayControl textControl)
         {
             DataContext = textControl;
             VerticalContentAlignment = VerticalAlignment.Center;

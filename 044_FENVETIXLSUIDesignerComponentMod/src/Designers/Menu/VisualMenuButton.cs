@@ -360,7 +360,7 @@ namespace FENVETIX.LS.UIDesigner.ComponentModelers.Designers.Menu
                     {
                         // The clone gets a new ID before the original is removed, so the moved
                         // button does not share an identity with the deleted one.
-                        var actionButton = ToolbarButton.Clone(CloningMode.ChangeID) as Button;
+                        var actionButton = ToolbarButton.Clone(CloningMode.CopyPasteMode) as Button;
                         RemoveButton(ToolbarButton);
                         Toolbar.AddMovedButtonToActionGroup(actionButton);
                     }

@@ -245,7 +245,7 @@ namespace FENVETIX.LS.UIDesigner.ComponentModelers.Designers.Views
                 // user is told to switch the transaction mode and the model is left unchanged.
                 IFloorplan floorplan = FENVETIX.LS.UIDesigner.Model.Utilities.GetFloorplanObject(m_ModelObject);
 
-                if (floorplan.Changeability != ContentChangeability.ReadOnly)
+                if (floorplan.Changeability != ContentChangeability.NOT_CHANGEABLE)
                 {
                     base.OnSpanDownArrowClicked(sender, e);
                     // Down widens the row span by one; up, left and right follow the same pattern,
@@ -275,7 +275,7 @@ namespace FENVETIX.LS.UIDesigner.ComponentModelers.Designers.Views
             {
                 IFloorplan floorplan = FENVETIX.LS.UIDesigner.Model.Utilities.GetFloorplanObject(m_ModelObject);
 
-                if (floorplan.Changeability != ContentChangeability.ReadOnly)
+                if (floorplan.Changeability != ContentChangeability.NOT_CHANGEABLE)
                 {
                     base.OnSpanLeftArrowClicked(sender, e);
                     this.GridLayout.DecrementColSpan(PaneContainer);
@@ -303,7 +303,7 @@ namespace FENVETIX.LS.UIDesigner.ComponentModelers.Designers.Views
             {
                 IFloorplan floorplan = FENVETIX.LS.UIDesigner.Model.Utilities.GetFloorplanObject(m_ModelObject);
 
-                if (floorplan.Changeability != ContentChangeability.ReadOnly)
+                if (floorplan.Changeability != ContentChangeability.NOT_CHANGEABLE)
                 {
                     base.OnSpanRightArrowClicked(sender, e);
                     this.GridLayout.IncrementColSpan(PaneContainer);
@@ -331,7 +331,7 @@ namespace FENVETIX.LS.UIDesigner.ComponentModelers.Designers.Views
             {
                 IFloorplan floorplan = FENVETIX.LS.UIDesigner.Model.Utilities.GetFloorplanObject(m_ModelObject);
                 
-                if (floorplan.Changeability != ContentChangeability.ReadOnly)
+                if (floorplan.Changeability != ContentChangeability.NOT_CHANGEABLE)
                 {
                     base.OnSpanUpArrowClicked(sender, e);
                     this.GridLayout.DecrementRowSpan(PaneContainer);

@@ -247,8 +247,8 @@ namespace FENVETIX.LS.UIDesigner.ComponentModelers.Designers.Views
                 {
                     ReloadView();
                 }
-                if (information.PropertyName == View.ExplanationAreaText ||
-                    information.PropertyName == View.ExplanationArea)
+                if (information.PropertyName == FENVETIX.LS.UIDesigner.Model.Entities.Controls.View.ExplanationAreaText ||
+                    information.PropertyName == FENVETIX.LS.UIDesigner.Model.Entities.Controls.View.ExplanationArea)
                 {
                     // The help text is updated in place instead of rebuilding the view. The holder
                     // is created lazily and added to row 0 only once, because adding an element to

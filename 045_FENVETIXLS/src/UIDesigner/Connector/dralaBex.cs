@@ -116,6 +116,7 @@ namespace FENVETIX.LS.UIDesigner.Connector
         DT,
         FLP_TOOL,
         lite,
+        PROD,
     }
 
     /// <summary>

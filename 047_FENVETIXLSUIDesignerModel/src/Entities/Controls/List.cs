@@ -26,6 +26,7 @@ namespace FENVETIX.LS.UIDesigner.Model.Entities.Controls
         public static readonly string ShowHeaderRowProperty = "ShowHeaderRow";
         public static readonly string TableDesignProperty = "TableDesign";
         public static readonly string ButtonIDCollectionProperty = "ButtonIDCollection";
+        public static readonly string ListHeaderProperty = "ListHeader";
 
         protected List<ListColumn> m_Headers;
         private IDataFieldList m_BoundList;
@@ -34,6 +35,7 @@ namespace FENVETIX.LS.UIDesigner.Model.Entities.Controls
         private ObjectDependentProperty m_EnableMassCreation;
         private ObjectDependentProperty m_EnableMassEdit;
         private List<string> m_ButtonIDCollection;
+        private TextDependentProperty m_ListHeader;
         private List<FlexStableAnchor> m_StableAnchors = new List<FlexStableAnchor>();
 
         /// <summary>
@@ -81,6 +83,7 @@ namespace FENVETIX.LS.UIDesigner.Model.Entities.Controls
             m_EnableGrouping = ObjectDependentProperty.CreateInstance(list.EnableGrouping, this, EnableGroupingProperty);
             m_EnableMassCreation = ObjectDependentProperty.CreateInstance(list.EnableMassCreation, this, EnableMassCreationProperty);
             m_EnableMassEdit = ObjectDependentProperty.CreateInstance(list.EnableMassEdit, this, EnableMassEditProperty);
+            m_ListHeader = TextDependentProperty.CreateInstance(list.ListHeader, this, ListHeaderProperty, false, TextCategoryType.Title);
             if (list.ButtonIdCollection != null && list.ButtonIdCollection.ButtonId != null)
             {
                 m_ButtonIDCollection.AddRange(list.ButtonIdCollection.ButtonId);
@@ -192,6 +195,16 @@ namespace FENVETIX.LS.UIDesigner.Model.Entities.Controls
             }
         }
 
+        /// <summary>
+        /// The header text shown above the list; null when the list has none.
+        /// </summary>
+        [Browsable(false)]
+        public TextDependentProperty ListHeader
+        {
+            get { return m_ListHeader; }
+            set { m_OldValue = m_ListHeader; m_ListHeader = value; RaisePropertyChanged(ListHeaderProperty, m_OldValue, value); }
+        }
+
         [Category("Behavior")]
         public ObjectDependentProperty ReadOnly
         {
@@ -297,6 +310,7 @@ namespace FENVETIX.LS.UIDesigner.Model.Entities.Controls
             list.EnableGrouping = Converter.ToDependentPropertyType(m_EnableGrouping);
             list.EnableMassCreation = Converter.ToDependentPropertyType(m_EnableMassCreation);
             list.EnableMassEdit = Converter.ToDependentPropertyType(m_EnableMassEdit);
+            list.ListHeader = Converter.ToDependentPropertyType(m_ListHeader);
             if (m_BoundList != null)
             {
                 if (list.Binding == null)
@@ -325,6 +339,50 @@ namespace FENVETIX.LS.UIDesigner.Model.Entities.Controls
                 list.StableAnchor.Add(anchor.FlexStableAnchorType);
             }
             return list;
+        }
+
+        /// <summary>
+        /// Adds a column of the given control type at the end of the list.
+        /// </summary>
+        public void AddHeaderColumn(ColumnType columnType)
+        {
+            InsertColumn(new ListColumn(this, columnType.ToString()), -1);
+        }
+
+        /// <summary>
+        /// Adds a column bound to the field of the list's data list that the dragged BO element
+        /// stands for (created there if absent) at the given index, the place of the column it
+        /// was dropped on; -1 appends. An unbound list takes no such column.
+        /// </summary>
+        public void AddListColumn(BOConnector.BOBrowserDragEventArg boBrowserDragArg, int index, ListColumn targetColumn)
+        {
+            if (m_BoundList != null)
+            {
+                IBaseDataElementType dataElement = m_BoundList.GetDataField(boBrowserDragArg.DraggedElement, boBrowserDragArg.NameSpace,
+                    boBrowserDragArg.ProxyName, boBrowserDragArg.PathToElement, boBrowserDragArg.DataSourceType, true);
+                if (dataElement != null)
+                {
+                    InsertColumn(new ListColumn(this, dataElement), index);
+                }
+            }
+        }
+
+        /// <summary>
+        /// Adds a column holding the toolbox control at the given index; -1 appends.
+        /// </summary>
+        public void AddModelObject(ToolboxSelectedControlInfo info, int index)
+        {
+            InsertColumn(new ListColumn(this, info.ControlName), index);
+        }
+
+        private void InsertColumn(ListColumn column, int index)
+        {
+            if (index < 0 || index > m_Headers.Count)
+            {
+                index = m_Headers.Count;
+            }
+            m_Headers.Insert(index, column);
+            RaiseModelAddedEvent(column, index);
         }
 
         public override IModelObject Clone(CloningMode cloningMode)

@@ -268,7 +268,7 @@ namespace FENVETIX.LS.UIDesigner.ComponentModelers.Designers.Views.Panes
                         Padding = new Thickness(fillPlainContentMargin.Left),
                     };
                     break;
-                case PaneBodyStyleType.OUTLINE_STYLE:
+                case PaneBodyStyleType.BorderTransparent:
                     element = new Border()
                     {
                         BorderBrush = bodyBorderBrush,

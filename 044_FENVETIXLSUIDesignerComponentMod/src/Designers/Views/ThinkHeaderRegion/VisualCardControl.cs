@@ -101,11 +101,11 @@ namespace FENVETIX.LS.UIDesigner.ComponentModelers.Designers.Views.ThinkHeaderRe
             // Swatch and Texts each show only that part; any other display mode shows both.
             switch (CardControlModel.DisplayMode)
             {
-                case CardDislayType.Swatch:
+                case CardDislayType.SwatchOnly:
                     AddSwatchControl();
                     break;
 
-                case CardDislayType.Texts:
+                case CardDislayType.CardOnly:
                     AddTextControls();
                     break;
 

@@ -86,7 +86,7 @@ namespace FENVETIX.LS.UIDesigner.ComponentModelers.Designers.Views.ThinkHeaderRe
             // Exactly one field column is added in the first and last branches, but the percent
             // branch of SetFieldWidthOfControls adds two, so column 2 then holds only the field's
             // share.
-            if (controlUsage.Item.CCTSType != UXCCTSTypes.Undefined)
+            if (controlUsage.Item.CCTSType != UXCCTSTypes.none)
             {
                 GridUtil.AddColumnDef(Grid, 1, GridUnitType.Auto);  
             }
@@ -142,7 +142,7 @@ namespace FENVETIX.LS.UIDesigner.ComponentModelers.Designers.Views.ThinkHeaderRe
             }
 
             //Create the visual control
-            visualControl = ControlFactory.ConstructFormpaneControl(controlUsage.Item, UXCCTSTypes.Undefined, UsageType.SearchForm);
+            visualControl = ControlFactory.ConstructFormpaneControl(controlUsage.Item, UXCCTSTypes.none, UsageType.SearchForm);
 
             if (controlUsage.Item is TextEditControl)
             {

@@ -361,11 +361,11 @@ namespace FENVETIX.LS.UIDesigner.ComponentModelers.Designers.WorkCenterArea.Navi
                     {
                         isOverviewPresent = true;
                     }
-                    else if (viewitem.ViewSwitchTypes == ViewSwitchTypes.Tasks)
+                    else if (viewitem.ViewSwitchTypes == ViewSwitchTypes.MyTasks)
                     {
                         isMyTasksPresent = true;
                     }
-                    else if (viewitem.ViewSwitchTypes == ViewSwitchTypes.WorkCenterView)
+                    else if (viewitem.ViewSwitchTypes == ViewSwitchTypes.Reports)
                     {
                         isWCViewPresent = true;
                     }

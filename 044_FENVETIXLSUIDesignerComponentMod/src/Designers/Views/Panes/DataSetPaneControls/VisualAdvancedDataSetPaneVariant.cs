@@ -38,7 +38,7 @@ namespace FENVETIX.LS.UIDesigner.ComponentModelers.Designers.Views.Panes.DataSet
         /// <summary>
         /// Only this init form shows the find form and its toolbar above the pane.
         /// </summary>
-        private InitFormType m_InitForm = InitFormType.ADVANCED_SEARCH_TABLE_SECTION;
+        private InitFormType m_InitForm = InitFormType.advanced;
 
         /// <summary>
         /// When set, the alternative list view replaces the data-set definition, and the toolbar
@@ -83,7 +83,7 @@ namespace FENVETIX.LS.UIDesigner.ComponentModelers.Designers.Views.Panes.DataSet
                 index = 0;
                 base.LoadView();
                 Content = Grid;
-                if (m_InitForm == InitFormType.ADVANCED_SEARCH_TABLE_SECTION && m_FFModel != null)
+                if (m_InitForm == InitFormType.advanced && m_FFModel != null)
                 {
                     CreateFindForm(m_FFModel);
                 }

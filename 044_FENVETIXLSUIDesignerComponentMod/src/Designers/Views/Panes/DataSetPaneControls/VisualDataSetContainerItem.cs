@@ -82,7 +82,7 @@ namespace FENVETIX.LS.UIDesigner.ComponentModelers.Designers.Views.Panes.DataSet
                 GridUtil.PlaceElement(Grid, labelControl, 0, 0);
 
                 //Create Edit Control
-                System.Windows.UIElement element = ControlFactory.ConstructFormpaneControl((this.DataSetControlContainerItem).Item, (this.DataSetControlContainerItem).Item.CCTSType, FENVETIX.LS.UI.Core.Model.UsageType.Display);
+                System.Windows.UIElement element = ControlFactory.ConstructFormpaneControl((this.DataSetControlContainerItem).Item, (this.DataSetControlContainerItem).Item.CCTSType, FENVETIX.LS.UI.Core.Model.UsageType.formReadonly);
                 // Column 2 is beyond the two defined columns. WPF places an out-of-range column
                 // index in the last column, so the control sits in the star column.
                 GridUtil.PlaceElement(Grid, element, 0, 2);

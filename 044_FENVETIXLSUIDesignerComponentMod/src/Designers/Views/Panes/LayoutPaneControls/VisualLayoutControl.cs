@@ -98,7 +98,7 @@ namespace FENVETIX.LS.UIDesigner.ComponentModelers.Designers.Views.Panes.LayoutP
             GridUtil.AddColumnDef(Grid, 5, GridUnitType.Pixel);
 
             //2. Config for the control
-            if (control.CCTSType != UXCCTSTypes.Null)
+            if (control.CCTSType != UXCCTSTypes.none)
             {//Create a column for the CCTS control. CCTS Control will grab only the mentioned FieldWidth. 
                 //Ideally the CCTS status should also apply for this control's label
                 GridUtil.AddColumnDef(Grid, 1, GridUnitType.Auto);
@@ -159,7 +159,7 @@ namespace FENVETIX.LS.UIDesigner.ComponentModelers.Designers.Views.Panes.LayoutP
                 labelControl.Visibility = Visibility.Hidden;
             }
 
-            visualControl = ControlFactory.ConstructFormpaneControl(control, UXCCTSTypes.Null, UsageType.Null);
+            visualControl = ControlFactory.ConstructFormpaneControl(control, UXCCTSTypes.none, UsageType.Null);
 
             if (control is TextEditControl)
             {

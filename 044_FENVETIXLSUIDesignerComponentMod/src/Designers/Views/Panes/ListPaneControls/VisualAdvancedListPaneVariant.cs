@@ -49,7 +49,7 @@ namespace FENVETIX.LS.UIDesigner.ComponentModelers.Designers.Views.Panes.ListPan
             set { m_IntegratedToolbar = value; }
         }
 
-        private InitFormType m_InitForm = InitFormType.FindClicked;
+        private InitFormType m_InitForm = InitFormType.advanced;
         public VisualAdvancedListPaneVariant(IModelObject model, FindFormPane ffp, InitFormType initForm, IModelObject parent, AlternativeListVisualization alVisual, VisualToolbar integratedToolbar) :
             base(model)
         {
@@ -73,7 +73,7 @@ namespace FENVETIX.LS.UIDesigner.ComponentModelers.Designers.Views.Panes.ListPan
                 base.LoadView();
                 Content = Grid;
 
-                if (m_InitForm == InitFormType.FindClicked && m_FFModel != null)
+                if (m_InitForm == InitFormType.advanced && m_FFModel != null)
                 {
                     CreateFindForm(m_FFModel);
                 }
@@ -231,7 +231,7 @@ namespace FENVETIX.LS.UIDesigner.ComponentModelers.Designers.Views.Panes.ListPan
                 // Row 0 holds the find form only when it was created, so any other element there
                 // means it has to be built.
                 VisualFindFormPane visible = Grid.Children[0] as VisualFindFormPane;
-                if (visible == null && m_InitForm == InitFormType.FindClicked && m_FFModel != null)
+                if (visible == null && m_InitForm == InitFormType.advanced && m_FFModel != null)
                 {
                     CreateFindForm(m_FFModel);
                 }
@@ -239,7 +239,7 @@ namespace FENVETIX.LS.UIDesigner.ComponentModelers.Designers.Views.Panes.ListPan
                 {
                     // Once built, switching the init form only toggles visibility; the toolbar
                     // always follows the form pane.
-                    m_FindFormPane.Visibility = (m_InitForm == InitFormType.FindClicked) ? Visibility.Visible : Visibility.Collapsed;
+                    m_FindFormPane.Visibility = (m_InitForm == InitFormType.advanced) ? Visibility.Visible : Visibility.Collapsed;
                     m_ffToolbar.Visibility = m_FindFormPane.Visibility;
                 }
             }

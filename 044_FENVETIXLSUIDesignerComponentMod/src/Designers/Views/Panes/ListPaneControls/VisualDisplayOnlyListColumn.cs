@@ -283,7 +283,7 @@ namespace FENVETIX.LS.UIDesigner.ComponentModelers.Designers.Views.Panes.ListPan
                 {
                     if (clickedItem.Header.ToString() == ADD)
                     {
-                        list.AddHeaderColumn(ColumnType.Header);
+                        list.AddHeaderColumn(ColumnType.StaticText);
                     }
                     else if (clickedItem.Header.ToString() == DELETE)
                     {

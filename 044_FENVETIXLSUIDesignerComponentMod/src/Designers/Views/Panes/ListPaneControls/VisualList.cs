@@ -247,7 +247,7 @@ namespace FENVETIX.LS.UIDesigner.ComponentModelers.Designers.Views.Panes.ListPan
             position++;
 
             // Add Row Selector Column
-            if (list.TableDesign != ListDesignType.Plain && list.SelectOption != ListSelectionOptionType.none)
+            if (list.TableDesign != ListDesignType.transparent && list.SelectOption != ListSelectionOptionType.none)
             {
                 GridUtil.AddColumnDef(this.contentGrid, WIDTH_SELECTION_BUTTON, GridUnitType.Pixel);
                 VisualRowSelectorColumn visualHeaderColumn = new VisualRowSelectorColumn(list, this);
@@ -477,7 +477,7 @@ namespace FENVETIX.LS.UIDesigner.ComponentModelers.Designers.Views.Panes.ListPan
                     // goes to column 4 and its separator to column 5. Headers[PositionInParent]
                     // must already hold the new model.
                     int position = e.PositionInParent * 2;
-                    if (list.TableDesign != ListDesignType.Plain && list.SelectOption != ListSelectionOptionType.none)
+                    if (list.TableDesign != ListDesignType.transparent && list.SelectOption != ListSelectionOptionType.none)
                     {
                         position = position + 2;
                     }
@@ -517,7 +517,7 @@ namespace FENVETIX.LS.UIDesigner.ComponentModelers.Designers.Views.Panes.ListPan
                     int position = e.PositionInParent * 2;
 
                     // Add row selector column if it is enabled
-                    if (list.TableDesign != ListDesignType.Plain && list.SelectOption != ListSelectionOptionType.none)
+                    if (list.TableDesign != ListDesignType.transparent && list.SelectOption != ListSelectionOptionType.none)
                     {
                         position = position + 2;
                     }
