@@ -1046,6 +1046,50 @@ namespace FENVETIX.LS.UIDesigner.Model
         }
 
         /// <summary>
+        /// The 16 by 16 icon the BO browser shows for an element of its tree: business object,
+        /// query, action, attribute or element; nodes and associations get the association icon.
+        /// </summary>
+        public static System.Windows.Controls.Image GetBOBrowserNodeImage(BOConnector.NamedElement namedElement)
+        {
+            System.Drawing.Bitmap bitmap = FENVETIX.LS.UI.Skins.SkinResource.Association;
+            if (namedElement is BOConnector.BOModel)
+            {
+                bitmap = FENVETIX.LS.UI.Skins.SkinResource.BusinessObject;
+            }
+            else if (namedElement is BOConnector.BOQuery)
+            {
+                bitmap = FENVETIX.LS.UI.Skins.SkinResource.Query_16x16;
+            }
+            else if (namedElement is BOConnector.BOAction)
+            {
+                bitmap = FENVETIX.LS.UI.Skins.SkinResource.Action;
+            }
+            else if (namedElement is BOConnector.BOElementAttribute)
+            {
+                bitmap = FENVETIX.LS.UI.Skins.SkinResource.Attribute;
+            }
+            else if (namedElement is BOConnector.BOElement)
+            {
+                bitmap = FENVETIX.LS.UI.Skins.SkinResource.Element_16x16;
+            }
+            System.Windows.Controls.Image image = new System.Windows.Controls.Image();
+            image.Width = 16;
+            image.Height = 16;
+            image.Source = FENVETIX.LS.UI.Skins.ResourceUtil.ConvertToBitMapImage(bitmap);
+            return image;
+        }
+
+        /// <summary>
+        /// The field transformation of the given id among those of the implementation controller
+        /// the model object belongs to; null when there is none.
+        /// </summary>
+        public static IFieldTransformation GetTransformationForId(string transformationId, IModelObject model)
+        {
+            IImplementationController controller = GetImplementationController(model);
+            return controller == null ? null : controller.GetFieldTransformationById(transformationId);
+        }
+
+        /// <summary>
         /// The BO node a backend binding path lies in (its last node segment).
         /// </summary>
         public static string GetBONodeName(string bindingPath)
