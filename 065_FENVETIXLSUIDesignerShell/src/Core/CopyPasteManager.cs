@@ -337,7 +337,7 @@ namespace FENVETIX.LS.UIDesigner.Shell.Core
         /// <param name="e">Event arguments.</param>
         private void OnTriggerSelection(object sender, TriggerOperationEventArgs e)
         {
-            if (e.DesignerOperation == DesignerOperation.Selection)
+            if (e.DesignerOperation == DesignerOperation.Cut)
             {
                
                 // A ContextData that is not an IModelObject clears the template to null.

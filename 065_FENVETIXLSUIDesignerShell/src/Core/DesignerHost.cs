@@ -55,6 +55,11 @@ namespace FENVETIX.LS.UIDesigner.Shell.Core
             }
 
         }
+
+        /// <summary>
+        /// Whether the hosted floorplan is shown display-only; set together with the tab text.
+        /// </summary>
+        internal bool DisplayOnly { get; set; }
         #endregion
         #region Construction
         /// <summary>

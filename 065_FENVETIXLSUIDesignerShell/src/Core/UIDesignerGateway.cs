@@ -186,7 +186,7 @@ namespace FENVETIX.LS.UIDesigner.Shell.Core
             {
                
                 //Run command to open component
-                FloorplanInfo currentSelectedFloorplan= ProjectWorkspaceManager.GetComponentDetails(uicomponentInXRep.ComponentPath);
+                FloorplanInfo currentSelectedFloorplan= Model.RepositoryLayer.ProjectWorkspaceManager.Instance.GetComponentDetails(uicomponentInXRep.ComponentPath);
                 uiManager.MenuManager.ExecuteOpenCommand(currentSelectedFloorplan, uicomponentInXRep.IsEditMode);
             }
 

@@ -78,7 +78,7 @@ namespace FENVETIX.LS.UIDesigner.Shell.Core
                 FENVETIX.LS.UIDesigner.Model.Core.UserSettings.Instance.RecentlyViewedItems.Add(
                     new Model.Core.Item(fp.Name, fp.UniqueId));
 
-                FENVETIX.LS.UIDesigner.Model.ModelLayer.UserSettings.SaveUserSettings();
+                FENVETIX.LS.UIDesigner.Model.Core.UserSettings.Instance.SaveUserSettings();
             }
             if (fp != null)
             {
@@ -87,7 +87,7 @@ namespace FENVETIX.LS.UIDesigner.Shell.Core
 
             // Model-correction and metadata warnings appear only for changeable components, and
             // not in optimized mode.
-            if (fp != null && fp.Changeability != ContentChangeability.Immutable && !LoginManager.Instance.OptimizedMode)
+            if (fp != null && fp.Changeability != ContentChangeability.NOT_CHANGEABLE && !LoginManager.Instance.OptimizedMode)
             {
                 if (fp.IsModelCorrected)
                     DisplayMessage.Show("There were some auto model corrections on the component, for more info look in to the Output window. Please get the edit lock and save the changes.", MessageBoxButtons.OK, MessageBoxIcon.Warning);
@@ -100,7 +100,7 @@ namespace FENVETIX.LS.UIDesigner.Shell.Core
                     // metadata alone only shows the message.
                     if (fp.IsRALMetadataInvalid)
                     {
-                        LoggingManager.Instance.WriteToLog("RAL metadata for the UI component needs to be updated.", LogCategory.Validation, EventLogEntryType.Warning);
+                        LoggingManager.Instance.WriteToLog("RAL metadata for the UI component needs to be updated.", LogCategory.MetadataUpdate, EventLogEntryType.Warning);
                     }
                 }
             }
@@ -159,7 +159,7 @@ namespace FENVETIX.LS.UIDesigner.Shell.Core
         /// </summary>
         void m_BOWorker_DoWork(object sender, DoWorkEventArgs e)
         {
-            List<String> namespaces = FENVETIX.LS.UIDesigner.BOConnector.ModelManager.GetInstance().GetNamespaces(BODataSource.Current);
+            List<String> namespaces = FENVETIX.LS.UIDesigner.BOConnector.ModelManager.GetInstance().GetNamespaces(BODataSource.BO);
            
             if (namespaces != null && namespaces.Count > 0)
             {
@@ -214,11 +214,11 @@ namespace FENVETIX.LS.UIDesigner.Shell.Core
                     OnPaste();
                     break;
 
-                case DesignerOperation.AddTodo:
+                case DesignerOperation.AddSelfDefinedTodo:
 
                     string description = e.ContextData as string;
 
-                    if (Model.ModelLayer.UserSettings.CheckMateChecksEnabled)
+                    if (Model.Core.UserSettings.Instance.CheckMateChecksEnabled)
                     {
                         if (this.m_CheckMateToolBox != null && !string.IsNullOrEmpty(description))
                         {
@@ -228,7 +228,7 @@ namespace FENVETIX.LS.UIDesigner.Shell.Core
                         {
                             //handle the situation only when the tool window has not been created before.
                             OpenToolWindowEventArgs args = new OpenToolWindowEventArgs();
-                            args.ToolWindowType = ToolWindowType.CheckMateWindow;
+                            args.ToolWindowType = ToolWindowType.CheckResults;
 
                             this.OpenToolWindow(sender, args);
                             // This relies on OpenCheckMateToolBox having assigned
@@ -239,13 +239,13 @@ namespace FENVETIX.LS.UIDesigner.Shell.Core
                     else
                         FENVETIX.LS.UIDesigner.Model.Core.DisplayMessage.Show("Enable the CheckMate checks to add Todo", MessageBoxButtons.OK, MessageBoxIcon.Error);
                     break;
-                case DesignerOperation.OpenFloorplan:
+                case DesignerOperation.OpenRelatedFloorPlan:
                     // Only a non-empty component id string opens a floorplan. Anything else in
                     // ContextData is ignored.
                     string compID = e.ContextData as string;
                     if (!string.IsNullOrEmpty(compID))
                     {
-                        FloorplanInfo fpToOpen = Model.ModelLayer.ProjectWorkspaceManager.GetComponentDetails(compID);
+                        FloorplanInfo fpToOpen = Model.RepositoryLayer.ProjectWorkspaceManager.Instance.GetComponentDetails(compID);
 
                         m_MenuManager.ExecuteOpenCommand(fpToOpen);
                     }
@@ -322,14 +322,14 @@ namespace FENVETIX.LS.UIDesigner.Shell.Core
         /// </summary>
         private void OpenToolWindow(object sender, OpenToolWindowEventArgs e)
         {
-            if (e.ToolWindowType == ToolWindowType.WhereUsedWindow) {
+            if (e.ToolWindowType == ToolWindowType.WhereUsedList) {
                     OpenWhereUsedListExplorer();
             }
-            else if (e.ToolWindowType == ToolWindowType.CheckMateWindow)
+            else if (e.ToolWindowType == ToolWindowType.CheckResults)
             {
                 OpenCheckMateToolBox();
             }
-            else if (e.ToolWindowType == ToolWindowType.OBNExplorerWindow) {
+            else if (e.ToolWindowType == ToolWindowType.OBNExplorer) {
                 OpenOBNExplorer();
             }
                       
@@ -438,7 +438,7 @@ namespace FENVETIX.LS.UIDesigner.Shell.Core
             try
             {
                 string Url = "";
-                if (Model.Core.UserSettings.Instance.Depot == PersistType.Xrepository)
+                if (Model.Core.UserSettings.Instance.Depot == PersistType.XRepository)
                 {
                     DesignerHost designerToolWindow = m_SelectedDesigner;
                     if (designerToolWindow != null)
@@ -489,7 +489,7 @@ namespace FENVETIX.LS.UIDesigner.Shell.Core
             try
             {
                 string Url = "";
-                if (Model.Core.UserSettings.Instance.Depot == PersistType.Xrepository)
+                if (Model.Core.UserSettings.Instance.Depot == PersistType.XRepository)
                 {
                     DesignerHost designerToolWindow = m_SelectedDesigner;
                     if (designerToolWindow != null)
@@ -541,7 +541,7 @@ namespace FENVETIX.LS.UIDesigner.Shell.Core
             try
             {
                 string Url = "";
-                if (Model.Core.UserSettings.Instance.Depot == PersistType.Xrepository)
+                if (Model.Core.UserSettings.Instance.Depot == PersistType.XRepository)
                 {
                     DesignerHost designerToolWindow = m_SelectedDesigner;
                     if (designerToolWindow != null)
@@ -593,7 +593,7 @@ namespace FENVETIX.LS.UIDesigner.Shell.Core
             try
             {
                 string Url = "";
-                if (Model.Core.UserSettings.Instance.Depot == PersistType.Xrepository)
+                if (Model.Core.UserSettings.Instance.Depot == PersistType.XRepository)
                 {
                     DesignerHost designerToolWindow = m_SelectedDesigner;
                     if (designerToolWindow != null)
@@ -645,7 +645,7 @@ namespace FENVETIX.LS.UIDesigner.Shell.Core
             try
             {
                 string Url = "";
-                if (Model.Core.UserSettings.Instance.Depot == PersistType.Xrepository)
+                if (Model.Core.UserSettings.Instance.Depot == PersistType.XRepository)
                 {
                     // Only the general run URL is used here, whatever designer is selected. An
                     // empty URL shows the local preview error.

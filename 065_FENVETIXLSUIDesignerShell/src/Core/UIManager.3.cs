@@ -235,7 +235,7 @@ namespace FENVETIX.LS.UIDesigner.Shell.Core
                 }
                 // The settings are written only after the recent list has been rebuilt, so the
                 // file holds the list as of this close.
-                Model.ModelLayer.UserSettings.SaveUserSettings();
+                Model.Core.UserSettings.Instance.SaveUserSettings();
             }
             catch (Exception ex)
             {
@@ -712,7 +712,7 @@ namespace FENVETIX.LS.UIDesigner.Shell.Core
             try
             {
                 // Check if CheckMate is switched off in settings.
-                if (Model.ModelLayer.UserSettings.CheckMateChecksEnabled)
+                if (Model.Core.UserSettings.Instance.CheckMateChecksEnabled)
                 {
                     // A fresh window is created when none is usable. A window that is already open
                     // is asked to rerun the checks, so calling this again refreshes the results.
@@ -808,19 +808,19 @@ namespace FENVETIX.LS.UIDesigner.Shell.Core
         /// <summary>
         /// Online checks run here only while the CheckMate window is closed; when it is open, that
         /// window runs the checks itself. The facade is recreated on every call with
-        /// HandlerTime.BeforeOpen, and the field keeps the last one.
+        /// HandlerTime.RT (the runtime rules only), and the field keeps the last one.
         /// </summary>
         private void RunCheckMate(IDesigner desToShow, bool isAsynchronous = false)
         {
             // Check if CheckMate is switched off in the user settings
-            if (Model.ModelLayer.UserSettings.CheckMateChecksEnabled)
+            if (Model.Core.UserSettings.Instance.CheckMateChecksEnabled)
             {
                 // Check if checkmate toolbox is open if no run the online guidelines
                 if (m_CheckMateToolBox == null || m_CheckMateToolBox.IsDisposed)
                 {
                     if (desToShow != null)
                     {
-                        m_onlineCheckmateFacade = new OnlineCheckmateFacade(HandlerTime.BeforeOpen);
+                        m_onlineCheckmateFacade = new OnlineCheckmateFacade(HandlerTime.RT);
 
                         if (isAsynchronous)
                         {

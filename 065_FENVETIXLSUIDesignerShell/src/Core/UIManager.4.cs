@@ -56,7 +56,7 @@ namespace FENVETIX.LS.UIDesigner.Shell.Core
             IFloorplan _theFloorPlan = _desDes.Model as IFloorplan;
 
             // Components with NO_CHANGES are never sent to checkmate by this call.
-            if (_theFloorPlan.Changeability != ContentChangeability.NO_CHANGES)
+            if (_theFloorPlan.Changeability != ContentChangeability.NOT_CHANGEABLE)
             {
                 _onlineCheckmateFacade.checkComponent(_theFloorPlan.GetOberonModel() as FENVETIX.LS.UI.Core.Model.UXComponent, _theFloorPlan.Type, _desDes.Uuid.ToString());
             }
@@ -267,7 +267,7 @@ namespace FENVETIX.LS.UIDesigner.Shell.Core
                     // as the same user.
                     if (checkedOutBy.ToLower() != LoginManager.Instance.User.ToLower())   // if the inactive version is not checked out by the current user
                     {
-                        LoggingManager.Instance.WriteToLog(String.Format(Resource.InactiveVersion, checkedOutBy), LogCategory.LAYER, EventLogEntryType.Warning);
+                        LoggingManager.Instance.WriteToLog(String.Format(Resource.InactiveVersion, checkedOutBy), LogCategory.XRepository, EventLogEntryType.Warning);
                         DisplayMessage.Show(String.Format(Resource.InactiveVersion, checkedOutBy), MessageBoxButtons.OK, MessageBoxIcon.Warning);
                     }
                 }
@@ -289,7 +289,7 @@ namespace FENVETIX.LS.UIDesigner.Shell.Core
                     string checkedOutBy = Utilities.GetRepositoryAttributeValue("~CHECKOUT_BY", attributes);
                     if (checkedOutBy.ToLower() != LoginManager.Instance.User.ToLower())
                     {
-                        LoggingManager.Instance.WriteToLog(String.Format(Resource.InactiveVersion, checkedOutBy), LogCategory.LAYER, EventLogEntryType.Warning);
+                        LoggingManager.Instance.WriteToLog(String.Format(Resource.InactiveVersion, checkedOutBy), LogCategory.XRepository, EventLogEntryType.Warning);
                         DisplayMessage.Show(String.Format(Resource.InactiveVersion, checkedOutBy), MessageBoxButtons.OK, MessageBoxIcon.Warning);
                     }
                 }
@@ -320,7 +320,7 @@ namespace FENVETIX.LS.UIDesigner.Shell.Core
                     checkmateFacade.setTargetUser("sap");
                 }
 
-                if (component.Changeability != ContentChangeability.NO_CHANGES)
+                if (component.Changeability != ContentChangeability.NOT_CHANGEABLE)
                 {
                     containsCriticalIssues = checkmateFacade.verifyCriticalRulesOnline(component.GetOberonModel() as FENVETIX.LS.UI.Core.Model.UXComponent, component.Type).ContainsCriticalRulesIssues();
                 }
@@ -445,7 +445,7 @@ namespace FENVETIX.LS.UIDesigner.Shell.Core
 
                     // With NO_CHANGES, the user is told about change transaction mode and sent to
                     // the extensibility explorer instead of an editor.
-                    if (fp.Changeability != ContentChangeability.NO_CHANGES)
+                    if (fp.Changeability != ContentChangeability.NOT_CHANGEABLE)
                     {
                         OpenDesignerForEditing(desProvider, theEditCommand, fp);
                     }
@@ -476,7 +476,7 @@ namespace FENVETIX.LS.UIDesigner.Shell.Core
                 DesignerHost desHost;
                 if (!IsDocumentOpen(true, fp, out desHost))
                 {                       
-                    if (fp.Changeability != ContentChangeability.NO_CHANGES)
+                    if (fp.Changeability != ContentChangeability.NOT_CHANGEABLE)
                     {
                         IDesigner desToShow = desProvider.OpenExistingForEditing(fp);
                         if (desToShow != null)
@@ -501,7 +501,7 @@ namespace FENVETIX.LS.UIDesigner.Shell.Core
                         }
                     }
                 }
-                else if (fp.Changeability != ContentChangeability.NO_CHANGES && desHost != null)  // else the component is already open in either view mode or edit mode
+                else if (fp.Changeability != ContentChangeability.NOT_CHANGEABLE && desHost != null)  // else the component is already open in either view mode or edit mode
                 {
                     IFloorplan floorplan = desHost.HostedDesigner.Model as IFloorplan;  // floor plan model
                     if (floorplan != null && floorplan.IsDisplayOnly)       // if the floor plan is already open in view mode
@@ -515,7 +515,7 @@ namespace FENVETIX.LS.UIDesigner.Shell.Core
                                 string checkedOutBy = Utilities.GetRepositoryAttributeValue("~CHECKOUT_BY", fpModel.Attributes);            // displaying message
                                 if (checkedOutBy.ToLower() != LoginManager.Instance.User.ToLower())   // if the inactive version is not checked out by the current user
                                 {
-                                    LoggingManager.Instance.WriteToLog(String.Format(Resource.InactiveVersion, checkedOutBy), LogCategory.LAYER, EventLogEntryType.Warning);
+                                    LoggingManager.Instance.WriteToLog(String.Format(Resource.InactiveVersion, checkedOutBy), LogCategory.XRepository, EventLogEntryType.Warning);
                                     DisplayMessage.Show(String.Format(Resource.InactiveVersion, checkedOutBy), MessageBoxButtons.OK, MessageBoxIcon.Warning);
                                 }
                             }
@@ -709,7 +709,7 @@ namespace FENVETIX.LS.UIDesigner.Shell.Core
                                 if (desFloortplan.Name != null && desFloortplan.UniqueId != null)
                                 {
                                     FENVETIX.LS.UIDesigner.Model.Core.UserSettings.Instance.RecentlyViewedItems.Add(new Item(desFloortplan.Name, desFloortplan.UniqueId));
-                                    FENVETIX.LS.UIDesigner.Model.ModelLayer.UserSettings.SaveUserSettings();
+                                    FENVETIX.LS.UIDesigner.Model.Core.UserSettings.Instance.SaveUserSettings();
                                 }
                             }
                             else
@@ -759,7 +759,7 @@ namespace FENVETIX.LS.UIDesigner.Shell.Core
                         {
                             // Reloads from the repository with the edit-lock flag false, so the
                             // designer shows the stored state rather than the in-memory model.
-                            IFloorplan reloadFloorPlan = ObjectManager.GetFloorplanModel(ProjectWorkspaceManager.GetComponentDetails(desFloortplan.UniqueId), false);
+                            IFloorplan reloadFloorPlan = ObjectManager.GetFloorplanModel(Model.RepositoryLayer.ProjectWorkspaceManager.Instance.GetComponentDetails(desFloortplan.UniqueId), false);
                             ReloadComponentDesigner(reloadFloorPlan, desHost);
                         }
                         retVal = true;

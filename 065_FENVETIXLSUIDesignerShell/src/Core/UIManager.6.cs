@@ -94,7 +94,7 @@ namespace FENVETIX.LS.UIDesigner.Shell.Core
                         //check if any component contain critical issue, if contain then remove from activate selected worklist
                         foreach (WorkItem selectedWorkItem in frmactivate.SelectedWorkItems)
                         {
-                            IFloorplan comp = ObjectManager.GetFloorplanModel(ProjectWorkspaceManager.GetComponentDetails(selectedWorkItem.Filepath), false);
+                            IFloorplan comp = ObjectManager.GetFloorplanModel(Model.RepositoryLayer.ProjectWorkspaceManager.Instance.GetComponentDetails(selectedWorkItem.Filepath), false);
                             if (DoesComponentContainsCriticalRulesIssues(comp))
                             {
                                 componentWithIssuesWorklist.Add(selectedWorkItem);
@@ -172,9 +172,9 @@ namespace FENVETIX.LS.UIDesigner.Shell.Core
                             // Turns CheckMate checks on, including the menu checkbox and the run
                             // command, so the critical issues can be shown in the CheckMate window
                             // that opens next.
-                            if (!UserSettings.CheckMateChecksEnabled)
+                            if (!UserSettings.Instance.CheckMateChecksEnabled)
                             {
-                                UserSettings.CheckMateChecksEnabled = true;
+                                UserSettings.Instance.CheckMateChecksEnabled = true;
                                 m_MdiForm.checkmateCheckBox.Checked = true;
                                 m_MdiForm.checkmateCheckBox.Enabled = true;
                                 m_MdiForm.runChecks.Enabled = true;
@@ -184,9 +184,9 @@ namespace FENVETIX.LS.UIDesigner.Shell.Core
                         }
                         else if (componentWithIssuesWorklist.Count > 1)
                         {
-                            if (!UserSettings.CheckMateChecksEnabled)
+                            if (!UserSettings.Instance.CheckMateChecksEnabled)
                             {
-                                UserSettings.CheckMateChecksEnabled = true;
+                                UserSettings.Instance.CheckMateChecksEnabled = true;
                                 m_MdiForm.checkmateCheckBox.Checked = true;
                                 m_MdiForm.checkmateCheckBox.Enabled = true;
                                 m_MdiForm.runChecks.Enabled = true;
@@ -392,7 +392,7 @@ namespace FENVETIX.LS.UIDesigner.Shell.Core
                             anchorList = Utilities.GetStableAnchors(newComponent);
                         }
                         // Read-only content is never deleted, whichever delete mode was chosen.
-                        if (newComponentInfoToDelete.Changeability != ContentChangeability.ReadOnly)
+                        if (newComponentInfoToDelete.Changeability != ContentChangeability.NOT_CHANGEABLE)
                         {
                             if (isDeletable)
                             {
@@ -412,11 +412,11 @@ namespace FENVETIX.LS.UIDesigner.Shell.Core
                                         {
                                             foreach (var anchor in anchorList)
                                             {
-                                                ProjectWorkspaceManager.HardDeleteComponent(anchor.XRepPath,
+                                                Model.RepositoryLayer.ProjectWorkspaceManager.Instance.HardDeleteComponent(anchor.XRepPath,
                                                                                             packageName, transportReq);
                                             }
                                         }
-                                        ProjectWorkspaceManager.HardDeleteComponent(newComponentInfoToDelete.UniqueId,
+                                        Model.RepositoryLayer.ProjectWorkspaceManager.Instance.HardDeleteComponent(newComponentInfoToDelete.UniqueId,
                                                                                     packageName, transportReq);
                                         RefreshConfigurationExplorer();
                                     }

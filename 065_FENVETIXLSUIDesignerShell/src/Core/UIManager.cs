@@ -283,7 +283,7 @@ namespace FENVETIX.LS.UIDesigner.Shell.Core
                         {
                             // Content that can't be edited is never switched to edit mode. The
                             // user is sent to the extensibility explorer instead.
-                            if (fpModel.Changeability != ContentChangeability.Noneditable)
+                            if (fpModel.Changeability != ContentChangeability.NOT_CHANGEABLE)
                             {
                                 FloorplanInfo fpInfo = new FloorplanInfo();
                                 fpInfo.Name = fpModel.Name;
@@ -325,7 +325,7 @@ namespace FENVETIX.LS.UIDesigner.Shell.Core
                                             if (checkedOutBy.ToLower() != LoginManager.Instance.User.ToLower())
                                             {
                                                 LoggingManager.Instance.WriteToLog(String.Format(Resource.InactiveVersion,checkedOutBy),
-                                                                                    LogCategory.Category1, System.Diagnostics.EventLogEntryType.Warning);
+                                                                                    LogCategory.XRepository, System.Diagnostics.EventLogEntryType.Warning);
                                                 DisplayMessage.Show(String.Format(Resource.InactiveVersion, checkedOutBy),
                                                                                     MessageBoxButtons.OK, MessageBoxIcon.Warning);
                                             }
@@ -421,7 +421,7 @@ namespace FENVETIX.LS.UIDesigner.Shell.Core
                         bool isCheckMateIssueComp;
                         // In CTO mode with checks switched off, the component counts as free of
                         // critical issues and is activated without checking.
-                        if (this.DTMode == DTModes.CTO && !UserSettings.CheckMateChecksEnabled)
+                        if (this.DTMode == DTModes.CTO && !UserSettings.Instance.CheckMateChecksEnabled)
                         {
                             isCheckMateIssueComp = false;
                         }
@@ -479,15 +479,15 @@ namespace FENVETIX.LS.UIDesigner.Shell.Core
                             }
                             else
                             {
-                                if (!UserSettings.CheckMateChecksEnabled)
+                                if (!UserSettings.Instance.CheckMateChecksEnabled)
                                 {
-                                    UserSettings.CheckMateChecksEnabled = true;
+                                    UserSettings.Instance.CheckMateChecksEnabled = true;
                                     m_MdiForm.checkmateCheckBox.Checked = true;
                                     m_MdiForm.checkmateCheckBox.Enabled = true;
                                     m_MdiForm.runChecks.Enabled = true;
                                 }
 
-                                UserSettings.CheckMateChecksEnabled_for_Adoption = false;
+                                UserSettings.Instance.CheckMateChecksEnabled_for_Adoption = false;
                                 this.OpenCheckMateToolBox();
 
 
@@ -500,7 +500,7 @@ namespace FENVETIX.LS.UIDesigner.Shell.Core
                             // activation ran or succeeded.
                             if (containsChangeTransactions)
                             {
-                                IFloorplan ctFloorplanModel = ObjectManager.GetFloorplanModel(ProjectWorkspaceManager.GetComponentDetails(fpModel.UniqueId), false);
+                                IFloorplan ctFloorplanModel = ObjectManager.GetFloorplanModel(Model.RepositoryLayer.ProjectWorkspaceManager.Instance.GetComponentDetails(fpModel.UniqueId), false);
                                 ReloadComponentDesigner(ctFloorplanModel, designerHost);
                             }
                         }

@@ -471,7 +471,7 @@ namespace FENVETIX.LS.UIDesigner.Shell.ToolWindows
 
             try
             {
-                if (todo is SelfDefinedTodo && action == TodoAction.Edit)
+                if (todo is SelfDefinedTodo && action == TodoAction.EDIT)
                 {
                     SelfDefinedTodo selfDefinedTodo = (SelfDefinedTodo)todo;
                     SelfDefinedTodoResult stResult = ShowSelfDefinedTodoBox(
@@ -486,7 +486,7 @@ namespace FENVETIX.LS.UIDesigner.Shell.ToolWindows
                     }
                 }
 
-                if (todo != null && action != TodoAction.None)
+                if (todo != null && action != TodoAction.NOT_DEFINED)
                 {
                     var designer = GetCurrentDesigner();
                     if (designer != null)
@@ -496,7 +496,7 @@ namespace FENVETIX.LS.UIDesigner.Shell.ToolWindows
 
                         // Accept needs a reason from the popup. Closing the popup without
                         // confirming changes nothing.
-                        if (action == TodoAction.Accept)
+                        if (action == TodoAction.EXCEPTION)
                         {
                             var popup = new CheckMatePopUpExceptionReason();
                             popup.ShowDialog();
@@ -509,7 +509,7 @@ namespace FENVETIX.LS.UIDesigner.Shell.ToolWindows
                                     Environment.UserName, exceptionReasonString);
 
                                 if (!(todo is SelfDefinedTodo
-                                      && action == TodoAction.Edit))
+                                      && action == TodoAction.EDIT))
                                 {
                                     TodoBindingCollection.Update(todo, freshTodo as ITodo);
                                 }
@@ -528,7 +528,7 @@ namespace FENVETIX.LS.UIDesigner.Shell.ToolWindows
                                 "RuleExceptionReasonPlaceholder");
 
                             if (!(todo is SelfDefinedTodo
-                                  && action == TodoAction.Edit))
+                                  && action == TodoAction.EDIT))
                             {
                                 TodoBindingCollection.Update(todo, freshTodo as ITodo);
                             }
@@ -855,7 +855,7 @@ namespace FENVETIX.LS.UIDesigner.Shell.ToolWindows
 
                 UXComponent uxComponent = GetUxComponent(designer);
 
-                if (action == TodoAction.ModelExceptionYes && uxComponent != null)
+                if (action == TodoAction.MODEL_EXCEPTION && uxComponent != null)
                 {
                     CheckMatePopUpModelException popup = new CheckMatePopUpModelException();
                     popup.ShowDialog();
@@ -894,7 +894,7 @@ namespace FENVETIX.LS.UIDesigner.Shell.ToolWindows
                     }
                 }
 
-                if (action == TodoAction.ModelExceptionNo && uxComponent != null)
+                if (action == TodoAction.REVOKE_MODEL_EXCEPTION && uxComponent != null)
                 {
                     modelExcep.ExecuteAction(designer.Uuid.ToString(),
                                               uxComponent, action,

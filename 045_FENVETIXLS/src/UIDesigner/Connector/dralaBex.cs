@@ -116,6 +116,11 @@ namespace FENVETIX.LS.UIDesigner.Connector
         DT,
         FLP_TOOL,
         lite,
+        XRep,
+        Dead,
+        DTExtensibilityMode,
+        DYNAMIC_TEST,
+        Operation,
     }
 
     /// <summary>
