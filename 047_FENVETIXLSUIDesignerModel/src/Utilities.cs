@@ -105,6 +105,47 @@ namespace FENVETIX.LS.UIDesigner.Model
         }
 
         /// <summary>
+        /// The floorplan type of a component, as the model built for it names it; Unknown when
+        /// there is no component.
+        /// </summary>
+        public static FloorplanType GetFloorplanType(UXComponent component)
+        {
+            IFloorplan model = ModelLayer.ObjectManager.GetFloorplanModel(component, null, true, true, string.Empty);
+            return model != null ? model.Type : FloorplanType.Unknown;
+        }
+
+        /// <summary>
+        /// Opens the address in the system's web browser; with waitForExit it returns once the
+        /// browser has closed.
+        /// </summary>
+        public static void ShowHTML(string url, bool waitForExit = false)
+        {
+            using (System.Diagnostics.Process browser = System.Diagnostics.Process.Start(url))
+            {
+                if (waitForExit && browser != null)
+                {
+                    browser.WaitForExit();
+                }
+            }
+        }
+
+        /// <summary>
+        /// Opens the address in Chrome, or in the system's web browser where Chrome is not
+        /// installed.
+        /// </summary>
+        public static void ShowHTMLinChrome(string url)
+        {
+            try
+            {
+                System.Diagnostics.Process.Start("chrome", url);
+            }
+            catch (System.ComponentModel.Win32Exception)
+            {
+                ShowHTML(url);
+            }
+        }
+
+        /// <summary>
         /// The name without the characters a file name cannot hold (the component is stored as a
         /// repository file of that name).
         /// </summary>

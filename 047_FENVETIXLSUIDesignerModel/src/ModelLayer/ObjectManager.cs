@@ -11,6 +11,7 @@ using FENVETIX.LS.UI.Core.Model;
 using FENVETIX.LS.UIDesigner.BOConnector;
 using FENVETIX.LS.UIDesigner.Connector;
 using FENVETIX.LS.UIDesigner.Model.Core;
+using FENVETIX.LS.UIDesigner.Model.DataAccessLayer;
 using FENVETIX.LS.UIDesigner.Model.Entities.Floorplans;
 using FENVETIX.LS.UIDesigner.Model.ExceptionHandlingLayer;
 using FENVETIX.LS.UIDesigner.Model.RepositoryLayer;
@@ -324,6 +325,78 @@ namespace FENVETIX.LS.UIDesigner.Model.ModelLayer
                 return null;
             }
             return ProjectWorkspaceManager.Instance.DeployAndGenerateUrl(fp, document.OuterXml, tempUniqueIds, previewLanguage);
+        }
+
+        /// <summary>
+        /// The application's name as the configuration file gives it.
+        /// </summary>
+        public static string GetApplicationDisplayName()
+        {
+            return ConfigurationManager.GetInstance().TryGetAppSetting(ModelConstants.KEY_APPLICATION_DISPLAY_NAME);
+        }
+
+        /// <summary>
+        /// The application's name followed, once logged on, by the user and the system.
+        /// </summary>
+        public static string GetApplicationNotificationString()
+        {
+            string name = GetApplicationDisplayName();
+            LoginManager login = LoginManager.Instance;
+            if (login.LoggedIn)
+            {
+                return name + " - " + login.User + "@" + login.Hostaddress + " (" + login.SapClient + ")";
+            }
+            return name;
+        }
+
+        /// <summary>
+        /// The technical support address as the configuration file gives it.
+        /// </summary>
+        public static string GetTechnicalSupportUrl()
+        {
+            return ConfigurationManager.GetInstance().TryGetAppSetting(ModelConstants.KEY_TECHNICAL_SUPPORT_URL);
+        }
+
+        /// <summary>
+        /// The address of the pragmatic guidelines as the configuration file gives it.
+        /// </summary>
+        public static string GetPragmaticGuidelineUrl()
+        {
+            return ConfigurationManager.GetInstance().TryGetAppSetting(ModelConstants.KEY_PRAGMATIC_GUIDELINES_URL);
+        }
+
+        /// <summary>
+        /// The repository's work items of UI components (of every UI file type).
+        /// </summary>
+        public static List<WorkItem> GetCurrentUIWorkItems()
+        {
+            return XRepositoryProxy.Instance.GetUIWorklist(null);
+        }
+
+        /// <summary>
+        /// Activates the work items in the repository; the components named in lockComponents
+        /// keep their edit lock.
+        /// </summary>
+        public static bool ActivateConfiguration(List<WorkItem> workItems, List<string> lockComponents)
+        {
+            return XRepositoryProxy.Instance.ActivateXRepContent(workItems, lockComponents);
+        }
+
+        /// <summary>
+        /// Takes the work items back to their last active version in the repository and forgets
+        /// their loaded models.
+        /// </summary>
+        public static string RevertObjects(List<WorkItem> workItems)
+        {
+            string error = XRepositoryProxy.Instance.RevertXRepContent(workItems);
+            foreach (WorkItem workItem in workItems)
+            {
+                if (workItem.Filepath != null)
+                {
+                    s_Models.Remove(workItem.Filepath);
+                }
+            }
+            return error;
         }
     }
 }

@@ -391,6 +391,14 @@ namespace FENVETIX.LS.UIDesigner.Shell.Core
         }
 
         /// <summary>
+        /// The grid layout that holds the selected object (the object itself when it is one).
+        /// </summary>
+        private static GridLayout GetGridLayout(IModelObject selectedObject)
+        {
+            return FENVETIX.LS.UIDesigner.Model.Utilities.GetParentOfType(selectedObject, typeof(GridLayout)) as GridLayout;
+        }
+
+        /// <summary>
         /// Invoke this event handler to Add rows to a grid when user access it via Layout menu
         /// </summary>
         public void OnGridLayoutRowsAdd()

@@ -248,7 +248,7 @@ namespace FENVETIX.LS.UIDesigner.Shell.Core
         {
             get
             {
-                return ModelLayer.ObjectManager.GetApplicationDisplayName();
+                return Model.ModelLayer.ObjectManager.GetApplicationDisplayName();
             }
         }
 
@@ -257,7 +257,7 @@ namespace FENVETIX.LS.UIDesigner.Shell.Core
         {
             get
             {
-                return ModelLayer.ObjectManager.GetApplicationNotificationString();
+                return Model.ModelLayer.ObjectManager.GetApplicationNotificationString();
             }
         }
         /// <summary>

@@ -90,6 +90,15 @@ namespace FENVETIX.LS.UI.Checkmate.Core.Libraries
         }
 
         /// <summary>
+        /// The reason the user entered for a rule exception, without the markers that delimit it
+        /// in the stored value.
+        /// </summary>
+        public static string convertExceptionReasonString(string reason)
+        {
+            return (reason ?? "").Replace(ExceptionStatusEnd, "").Replace(ExceptionReasonInputEnd, "");
+        }
+
+        /// <summary>
         /// A SelfDefinedTodo value is "priority:text".
         /// </summary>
         public static void splitSelfDefinedTodoValue(string value, ref string priority, ref string text)
