@@ -159,6 +159,32 @@ namespace FENVETIX.LS.UIDesigner.Model.ModelLayer
         }
 
         /// <summary>
+        /// Shows the component XML of the model in a window: the whole component when complete,
+        /// otherwise its view.
+        /// </summary>
+        public static void ShowOberonXml(IFloorplan fp, bool complete)
+        {
+            XmlDocument document = GetOberonPersistedXml(fp);
+            if (document == null)
+            {
+                return;
+            }
+            XmlNode shown = document.DocumentElement;
+            if (!complete)
+            {
+                foreach (XmlNode child in document.DocumentElement.ChildNodes)
+                {
+                    if (child.LocalName == "UXView")
+                    {
+                        shown = child;
+                        break;
+                    }
+                }
+            }
+            FENVETIX.LS.UIDesigner.ExtensibilityUI.XmlViewer.ShowXml(shown.OuterXml);
+        }
+
+        /// <summary>
         /// Creates a new component in the repository from the model and keeps the model.
         /// </summary>
         public static bool SaveNewConfiguration(IFloorplan fp)
