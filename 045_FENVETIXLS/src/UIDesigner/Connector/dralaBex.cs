@@ -117,6 +117,11 @@ namespace FENVETIX.LS.UIDesigner.Connector
         FLP_TOOL,
         lite,
         PROD,
+        XRep,
+        Dead,
+        DTExtensibilityMode,
+        DYNAMIC_TEST,
+        Operation,
     }
 
     /// <summary>
