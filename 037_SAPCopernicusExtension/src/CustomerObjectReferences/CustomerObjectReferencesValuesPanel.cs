@@ -1,4 +1,5 @@
 using System;
+using ValuesChangedEventHandler = SAP.Copernicus.Datatypes.Model.ValuesChangedEventHandler;
 using System.ComponentModel;
 using System.Data;
 using System.Drawing;

@@ -13,10 +13,10 @@ namespace SAP.Copernicus.Extension.ScriptFilesSelection
     private System.Windows.Forms.ToolStripButton showValidationsButton;
     private System.Windows.Forms.ToolStripSeparator toolStripSeparator2;
     private System.Windows.Forms.ToolStripButton showActionValidationsButton;
-    private SAP.Copernicus.Core.GUI.HierarchicalTreeView.DataGridViewDisableCheckBoxColumn CreateCol;
+    private SAP.Copernicus.Core.GUI.HierarchicalTreeView.DataGridViewDisengageableCheckBoxColumn CreateCol;
     private AdvancedDataGridView.TreeGridColumn TreeCol;
-    private SAP.Copernicus.Core.GUI.HierarchicalTreeView.DataGridViewDisableCheckBoxColumn MassEnableCol;
-    private SAP.Copernicus.Core.GUI.HierarchicalTreeView.DataGridViewDisableCheckBoxColumn offlineCol;
+    private SAP.Copernicus.Core.GUI.HierarchicalTreeView.DataGridViewDisengageableCheckBoxColumn MassEnableCol;
+    private SAP.Copernicus.Core.GUI.HierarchicalTreeView.DataGridViewDisengageableCheckBoxColumn offlineCol;
 
     /// <summary>
     /// Verwendete Ressourcen bereinigen.
@@ -53,10 +53,10 @@ namespace SAP.Copernicus.Extension.ScriptFilesSelection
       this.showValidationsButton = new System.Windows.Forms.ToolStripButton();
       this.toolStripSeparator2 = new System.Windows.Forms.ToolStripSeparator();
       this.showActionValidationsButton = new System.Windows.Forms.ToolStripButton();
-      this.CreateCol = new SAP.Copernicus.Core.GUI.HierarchicalTreeView.DataGridViewDisableCheckBoxColumn();
+      this.CreateCol = new SAP.Copernicus.Core.GUI.HierarchicalTreeView.DataGridViewDisengageableCheckBoxColumn();
       this.TreeCol = new AdvancedDataGridView.TreeGridColumn();
-      this.MassEnableCol = new SAP.Copernicus.Core.GUI.HierarchicalTreeView.DataGridViewDisableCheckBoxColumn();
-      this.offlineCol = new SAP.Copernicus.Core.GUI.HierarchicalTreeView.DataGridViewDisableCheckBoxColumn();
+      this.MassEnableCol = new SAP.Copernicus.Core.GUI.HierarchicalTreeView.DataGridViewDisengageableCheckBoxColumn();
+      this.offlineCol = new SAP.Copernicus.Core.GUI.HierarchicalTreeView.DataGridViewDisengageableCheckBoxColumn();
       ((System.ComponentModel.ISupportInitialize)(this.treeGridSelector)).BeginInit();
       this.scriptSelectionToolstrip.SuspendLayout();
       this.SuspendLayout();

@@ -336,11 +336,11 @@ namespace SAP.Copernicus.Extension.ScriptFilesSelection
 
       newNode.ImageIndex = 10;
       newNode.Tag = new TreeTag("Node", false, false, false);
-      DataGridViewDisableCheckBoxCell cell = ((DataGridViewDisableCheckBoxCell)newNode.Cells[massProcCellIdx]);
+      DataGridViewDisengageableCheckBoxCell cell = ((DataGridViewDisengageableCheckBoxCell)newNode.Cells[massProcCellIdx]);
       cell.Enabled = false;
-      cell = ((DataGridViewDisableCheckBoxCell)newNode.Cells[massProcCellIdx]);
+      cell = ((DataGridViewDisengageableCheckBoxCell)newNode.Cells[massProcCellIdx]);
       cell.Enabled = false;
-      cell = ((DataGridViewDisableCheckBoxCell)newNode.Cells[offlineCellIdx]);
+      cell = ((DataGridViewDisengageableCheckBoxCell)newNode.Cells[offlineCellIdx]);
       cell.Enabled = false;
     }
 
@@ -361,7 +361,7 @@ namespace SAP.Copernicus.Extension.ScriptFilesSelection
       string nameSpace = namespaceName.Replace("http://sap.com/xi/", String.Empty).Replace("/", ".").Trim();
 
       //yield events for all other nodes
-      DataGridViewDisableCheckBoxCell cell;
+      DataGridViewDisengageableCheckBoxCell cell;
 
       foreach (Core.Scripting.SnippetSubType currentType in ScriptFileGenerator.SupportedEvents)
       {
@@ -394,22 +394,22 @@ namespace SAP.Copernicus.Extension.ScriptFilesSelection
                 {
                   newNode.Cells[createCellIdx].ReadOnly = true;
                   newNode.Cells[createCellIdx].Value = true;
-                  cell = (DataGridViewDisableCheckBoxCell)newNode.Cells[createCellIdx];
+                  cell = (DataGridViewDisengageableCheckBoxCell)newNode.Cells[createCellIdx];
                   cell.Enabled = false;
                   newNode.Cells[massProcCellIdx].Value = existing.MassProcessing;
                   newNode.Cells[massProcCellIdx].ReadOnly = true;
-                  cell = (DataGridViewDisableCheckBoxCell)newNode.Cells[massProcCellIdx];
+                  cell = (DataGridViewDisengageableCheckBoxCell)newNode.Cells[massProcCellIdx];
                   cell.Enabled = false;
                 }
                 else
                 {
                   newNode.Cells[createCellIdx].ReadOnly = false;
                   newNode.Cells[createCellIdx].Value = false;
-                  cell = (DataGridViewDisableCheckBoxCell)newNode.Cells[createCellIdx];
+                  cell = (DataGridViewDisengageableCheckBoxCell)newNode.Cells[createCellIdx];
                   cell.Enabled = true;
                   newNode.Cells[massProcCellIdx].Value = existing.MassProcessing;
                   newNode.Cells[massProcCellIdx].ReadOnly = false;
-                  cell = (DataGridViewDisableCheckBoxCell)newNode.Cells[massProcCellIdx];
+                  cell = (DataGridViewDisengageableCheckBoxCell)newNode.Cells[massProcCellIdx];
                   cell.Enabled = true;
                 }
               }
@@ -419,22 +419,22 @@ namespace SAP.Copernicus.Extension.ScriptFilesSelection
                 {
                   newNode.Cells[createCellIdx].ReadOnly = true;
                   newNode.Cells[createCellIdx].Value = true;
-                  cell = (DataGridViewDisableCheckBoxCell)newNode.Cells[createCellIdx];
+                  cell = (DataGridViewDisengageableCheckBoxCell)newNode.Cells[createCellIdx];
                   cell.Enabled = false;
                   newNode.Cells[massProcCellIdx].Value = existing.MassProcessing;
                   newNode.Cells[massProcCellIdx].ReadOnly = true;
-                  cell = (DataGridViewDisableCheckBoxCell)newNode.Cells[massProcCellIdx];
+                  cell = (DataGridViewDisengageableCheckBoxCell)newNode.Cells[massProcCellIdx];
                   cell.Enabled = false;
                 }
                 else
                 {
                   newNode.Cells[createCellIdx].ReadOnly = false;
                   newNode.Cells[createCellIdx].Value = false;
-                  cell = (DataGridViewDisableCheckBoxCell)newNode.Cells[createCellIdx];
+                  cell = (DataGridViewDisengageableCheckBoxCell)newNode.Cells[createCellIdx];
                   cell.Enabled = true;
                   newNode.Cells[massProcCellIdx].Value = existing.MassProcessing;
                   newNode.Cells[massProcCellIdx].ReadOnly = false;
-                  cell = (DataGridViewDisableCheckBoxCell)newNode.Cells[massProcCellIdx];
+                  cell = (DataGridViewDisengageableCheckBoxCell)newNode.Cells[massProcCellIdx];
                   cell.Enabled = true;
                 }
               }
@@ -454,7 +454,7 @@ namespace SAP.Copernicus.Extension.ScriptFilesSelection
                 newNode.Cells[offlineCellIdx].Style.BackColor = System.Drawing.Color.WhiteSmoke;
               }
 
-              cell = ((DataGridViewDisableCheckBoxCell)newNode.Cells[offlineCellIdx]);
+              cell = ((DataGridViewDisengageableCheckBoxCell)newNode.Cells[offlineCellIdx]);
               if (!existing.Offline && offlineBO && parentNode.offEnabled)
               {
                 cell.Enabled = true;
@@ -538,22 +538,22 @@ namespace SAP.Copernicus.Extension.ScriptFilesSelection
                 {
                   newNode.Cells[createCellIdx].ReadOnly = true;
                   newNode.Cells[createCellIdx].Value = true;
-                  cell = (DataGridViewDisableCheckBoxCell)newNode.Cells[createCellIdx];
+                  cell = (DataGridViewDisengageableCheckBoxCell)newNode.Cells[createCellIdx];
                   cell.Enabled = false;
                   newNode.Cells[massProcCellIdx].Value = existing.MassProcessing;
                   newNode.Cells[massProcCellIdx].ReadOnly = true;
-                  cell = (DataGridViewDisableCheckBoxCell)newNode.Cells[massProcCellIdx];
+                  cell = (DataGridViewDisengageableCheckBoxCell)newNode.Cells[massProcCellIdx];
                   cell.Enabled = false;
                 }
                 else
                 {
                   newNode.Cells[createCellIdx].ReadOnly = false;
                   newNode.Cells[createCellIdx].Value = false;
-                  cell = (DataGridViewDisableCheckBoxCell)newNode.Cells[createCellIdx];
+                  cell = (DataGridViewDisengageableCheckBoxCell)newNode.Cells[createCellIdx];
                   cell.Enabled = true;
                   newNode.Cells[massProcCellIdx].Value = existing.MassProcessing;
                   newNode.Cells[massProcCellIdx].ReadOnly = false;
-                  cell = (DataGridViewDisableCheckBoxCell)newNode.Cells[massProcCellIdx];
+                  cell = (DataGridViewDisengageableCheckBoxCell)newNode.Cells[massProcCellIdx];
                   cell.Enabled = true;
                 }
               }
@@ -563,22 +563,22 @@ namespace SAP.Copernicus.Extension.ScriptFilesSelection
                 {
                   newNode.Cells[createCellIdx].ReadOnly = true;
                   newNode.Cells[createCellIdx].Value = true;
-                  cell = (DataGridViewDisableCheckBoxCell)newNode.Cells[createCellIdx];
+                  cell = (DataGridViewDisengageableCheckBoxCell)newNode.Cells[createCellIdx];
                   cell.Enabled = false;
                   newNode.Cells[massProcCellIdx].Value = existing.MassProcessing;
                   newNode.Cells[massProcCellIdx].ReadOnly = true;
-                  cell = (DataGridViewDisableCheckBoxCell)newNode.Cells[massProcCellIdx];
+                  cell = (DataGridViewDisengageableCheckBoxCell)newNode.Cells[massProcCellIdx];
                   cell.Enabled = false;
                 }
                 else
                 {
                   newNode.Cells[createCellIdx].ReadOnly = false;
                   newNode.Cells[createCellIdx].Value = false;
-                  cell = (DataGridViewDisableCheckBoxCell)newNode.Cells[createCellIdx];
+                  cell = (DataGridViewDisengageableCheckBoxCell)newNode.Cells[createCellIdx];
                   cell.Enabled = true;
                   newNode.Cells[massProcCellIdx].Value = existing.MassProcessing;
                   newNode.Cells[massProcCellIdx].ReadOnly = false;
-                  cell = (DataGridViewDisableCheckBoxCell)newNode.Cells[massProcCellIdx];
+                  cell = (DataGridViewDisengageableCheckBoxCell)newNode.Cells[massProcCellIdx];
                   cell.Enabled = true;
                 }
               }
@@ -588,7 +588,7 @@ namespace SAP.Copernicus.Extension.ScriptFilesSelection
               {
                 newNode.Cells[offlineCellIdx].Value = false;
                 newNode.Cells[offlineCellIdx].ReadOnly = true;
-                cell = (DataGridViewDisableCheckBoxCell)newNode.Cells[offlineCellIdx];
+                cell = (DataGridViewDisengageableCheckBoxCell)newNode.Cells[offlineCellIdx];
                 cell.Enabled = false;
               }
               else
@@ -606,7 +606,7 @@ namespace SAP.Copernicus.Extension.ScriptFilesSelection
                   newNode.Cells[offlineCellIdx].Style.BackColor = System.Drawing.Color.WhiteSmoke;
                 }
 
-                cell = ((DataGridViewDisableCheckBoxCell)newNode.Cells[offlineCellIdx]);
+                cell = ((DataGridViewDisengageableCheckBoxCell)newNode.Cells[offlineCellIdx]);
                 if (!existing.Offline && offlineBO && parentNode.offEnabled)
                 {
                   cell.Enabled = true;
@@ -630,7 +630,7 @@ namespace SAP.Copernicus.Extension.ScriptFilesSelection
                 {
                   newNode.Cells[massProcCellIdx].ReadOnly = true;
                   newNode.Cells[massProcCellIdx].Value = false;
-                  cell = (DataGridViewDisableCheckBoxCell)newNode.Cells[massProcCellIdx];
+                  cell = (DataGridViewDisengageableCheckBoxCell)newNode.Cells[massProcCellIdx];
                   cell.Enabled = false;
                 }
                 else
@@ -643,7 +643,7 @@ namespace SAP.Copernicus.Extension.ScriptFilesSelection
                 newNode.Cells[offlineCellIdx].ReadOnly = !offlineBO || !parentNode.offEnabled;
                 if (!parentNode.offEnabled)
                 {
-                  cell = (DataGridViewDisableCheckBoxCell)newNode.Cells[offlineCellIdx];
+                  cell = (DataGridViewDisengageableCheckBoxCell)newNode.Cells[offlineCellIdx];
                   cell.Enabled = false;
                 }
 
@@ -653,7 +653,7 @@ namespace SAP.Copernicus.Extension.ScriptFilesSelection
                 {
                   newNode.Cells[offlineCellIdx].Value = false;
                   newNode.Cells[offlineCellIdx].ReadOnly = true;
-                  cell = (DataGridViewDisableCheckBoxCell)newNode.Cells[offlineCellIdx];
+                  cell = (DataGridViewDisengageableCheckBoxCell)newNode.Cells[offlineCellIdx];
                   cell.Enabled = false;
                 }
               }
@@ -705,22 +705,22 @@ namespace SAP.Copernicus.Extension.ScriptFilesSelection
                 {
                   newNode.Cells[createCellIdx].ReadOnly = true;
                   newNode.Cells[createCellIdx].Value = true;
-                  cell = (DataGridViewDisableCheckBoxCell)newNode.Cells[createCellIdx];
+                  cell = (DataGridViewDisengageableCheckBoxCell)newNode.Cells[createCellIdx];
                   cell.Enabled = false;
                   newNode.Cells[massProcCellIdx].Value = existing.MassProcessing;
                   newNode.Cells[massProcCellIdx].ReadOnly = true;
-                  cell = (DataGridViewDisableCheckBoxCell)newNode.Cells[massProcCellIdx];
+                  cell = (DataGridViewDisengageableCheckBoxCell)newNode.Cells[massProcCellIdx];
                   cell.Enabled = false;
                 }
                 else
                 {
                   newNode.Cells[createCellIdx].ReadOnly = false;
                   newNode.Cells[createCellIdx].Value = false;
-                  cell = (DataGridViewDisableCheckBoxCell)newNode.Cells[createCellIdx];
+                  cell = (DataGridViewDisengageableCheckBoxCell)newNode.Cells[createCellIdx];
                   cell.Enabled = true;
                   newNode.Cells[massProcCellIdx].Value = existing.MassProcessing;
                   newNode.Cells[massProcCellIdx].ReadOnly = false;
-                  cell = (DataGridViewDisableCheckBoxCell)newNode.Cells[massProcCellIdx];
+                  cell = (DataGridViewDisengageableCheckBoxCell)newNode.Cells[massProcCellIdx];
                   cell.Enabled = true;
                 }
               }
@@ -730,22 +730,22 @@ namespace SAP.Copernicus.Extension.ScriptFilesSelection
                 {
                   newNode.Cells[createCellIdx].ReadOnly = true;
                   newNode.Cells[createCellIdx].Value = true;
-                  cell = (DataGridViewDisableCheckBoxCell)newNode.Cells[createCellIdx];
+                  cell = (DataGridViewDisengageableCheckBoxCell)newNode.Cells[createCellIdx];
                   cell.Enabled = false;
                   newNode.Cells[massProcCellIdx].Value = existing.MassProcessing;
                   newNode.Cells[massProcCellIdx].ReadOnly = true;
-                  cell = (DataGridViewDisableCheckBoxCell)newNode.Cells[massProcCellIdx];
+                  cell = (DataGridViewDisengageableCheckBoxCell)newNode.Cells[massProcCellIdx];
                   cell.Enabled = false;
                 }
                 else
                 {
                   newNode.Cells[createCellIdx].ReadOnly = false;
                   newNode.Cells[createCellIdx].Value = false;
-                  cell = (DataGridViewDisableCheckBoxCell)newNode.Cells[createCellIdx];
+                  cell = (DataGridViewDisengageableCheckBoxCell)newNode.Cells[createCellIdx];
                   cell.Enabled = true;
                   newNode.Cells[massProcCellIdx].Value = existing.MassProcessing;
                   newNode.Cells[massProcCellIdx].ReadOnly = false;
-                  cell = (DataGridViewDisableCheckBoxCell)newNode.Cells[massProcCellIdx];
+                  cell = (DataGridViewDisengageableCheckBoxCell)newNode.Cells[massProcCellIdx];
                   cell.Enabled = true;
                 }
               }
@@ -761,7 +761,7 @@ namespace SAP.Copernicus.Extension.ScriptFilesSelection
                 newNode.Cells[offlineCellIdx].ReadOnly = true;
                 newNode.Cells[offlineCellIdx].Style.BackColor = System.Drawing.Color.WhiteSmoke;
               }
-              cell = ((DataGridViewDisableCheckBoxCell)newNode.Cells[offlineCellIdx]);
+              cell = ((DataGridViewDisengageableCheckBoxCell)newNode.Cells[offlineCellIdx]);
               cell.Enabled = false;
               if (!existing.Offline && offlineBO && parentNode.offEnabled)
               {
@@ -851,22 +851,22 @@ namespace SAP.Copernicus.Extension.ScriptFilesSelection
                 {
                   newNode.Cells[createCellIdx].ReadOnly = true;
                   newNode.Cells[createCellIdx].Value = true;
-                  cell = (DataGridViewDisableCheckBoxCell)newNode.Cells[createCellIdx];
+                  cell = (DataGridViewDisengageableCheckBoxCell)newNode.Cells[createCellIdx];
                   cell.Enabled = false;
                   newNode.Cells[massProcCellIdx].Value = existing.MassProcessing;
                   newNode.Cells[massProcCellIdx].ReadOnly = true;
-                  cell = (DataGridViewDisableCheckBoxCell)newNode.Cells[massProcCellIdx];
+                  cell = (DataGridViewDisengageableCheckBoxCell)newNode.Cells[massProcCellIdx];
                   cell.Enabled = false;
                 }
                 else
                 {
                   newNode.Cells[createCellIdx].ReadOnly = false;
                   newNode.Cells[createCellIdx].Value = false;
-                  cell = (DataGridViewDisableCheckBoxCell)newNode.Cells[createCellIdx];
+                  cell = (DataGridViewDisengageableCheckBoxCell)newNode.Cells[createCellIdx];
                   cell.Enabled = true;
                   newNode.Cells[massProcCellIdx].Value = existing.MassProcessing;
                   newNode.Cells[massProcCellIdx].ReadOnly = false;
-                  cell = (DataGridViewDisableCheckBoxCell)newNode.Cells[massProcCellIdx];
+                  cell = (DataGridViewDisengageableCheckBoxCell)newNode.Cells[massProcCellIdx];
                   cell.Enabled = true;
                 }
               }
@@ -876,22 +876,22 @@ namespace SAP.Copernicus.Extension.ScriptFilesSelection
                 {
                   newNode.Cells[createCellIdx].ReadOnly = true;
                   newNode.Cells[createCellIdx].Value = true;
-                  cell = (DataGridViewDisableCheckBoxCell)newNode.Cells[createCellIdx];
+                  cell = (DataGridViewDisengageableCheckBoxCell)newNode.Cells[createCellIdx];
                   cell.Enabled = false;
                   newNode.Cells[massProcCellIdx].Value = existing.MassProcessing;
                   newNode.Cells[massProcCellIdx].ReadOnly = true;
-                  cell = (DataGridViewDisableCheckBoxCell)newNode.Cells[massProcCellIdx];
+                  cell = (DataGridViewDisengageableCheckBoxCell)newNode.Cells[massProcCellIdx];
                   cell.Enabled = false;
                 }
                 else
                 {
                   newNode.Cells[createCellIdx].ReadOnly = false;
                   newNode.Cells[createCellIdx].Value = false;
-                  cell = (DataGridViewDisableCheckBoxCell)newNode.Cells[createCellIdx];
+                  cell = (DataGridViewDisengageableCheckBoxCell)newNode.Cells[createCellIdx];
                   cell.Enabled = true;
                   newNode.Cells[massProcCellIdx].Value = existing.MassProcessing;
                   newNode.Cells[massProcCellIdx].ReadOnly = false;
-                  cell = (DataGridViewDisableCheckBoxCell)newNode.Cells[massProcCellIdx];
+                  cell = (DataGridViewDisengageableCheckBoxCell)newNode.Cells[massProcCellIdx];
                   cell.Enabled = true;
                 }
               }
@@ -909,7 +909,7 @@ namespace SAP.Copernicus.Extension.ScriptFilesSelection
                 newNode.Cells[offlineCellIdx].ReadOnly = true;
                 newNode.Cells[offlineCellIdx].Style.BackColor = System.Drawing.Color.WhiteSmoke;
               }
-              cell = ((DataGridViewDisableCheckBoxCell)newNode.Cells[offlineCellIdx]);
+              cell = ((DataGridViewDisengageableCheckBoxCell)newNode.Cells[offlineCellIdx]);
               cell.Enabled = false;
               if (!existing.Offline && offlineBO && a.offEnabled)
               {

@@ -27,6 +27,7 @@ namespace SAP.Copernicus.Extension.Mashup.MashupProjectNode
     using SAP.Copernicus.Core.Protocol.JSON;
     using SAP.Copernicus.uidesigner.integration.model.MashupJsonUtil.Oberon.JSONDef;
     using SAP.Copernicus.Translation;
+    using FENVETIX.LS.UI.Core.Connector.Services.Mashup;
 
     /// <summary>
     /// Solution-explorer node for one local mashup item file. The file suffix fixes the node's

@@ -3,7 +3,7 @@ using System.Runtime.InteropServices;
 using System.Text;
 using Microsoft.VisualStudio.Project;
 using SAP.Copernicus.Extension.Mashup.Utils;
-using Resource = SAP.Copernicus.Extension.Mashup.Resources.Resource;
+using Resource = SAP.Copernicus.Extension.Mashup.Resource;
 using VSConstants = Microsoft.VisualStudio.VSConstants;
 using Microsoft.VisualStudio.OLE.Interop;
 using Microsoft.VisualStudio.Shell.Interop;

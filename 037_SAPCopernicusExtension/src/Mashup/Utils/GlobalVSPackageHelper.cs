@@ -2,6 +2,7 @@ using System;
 using Microsoft.VisualStudio.Shell.Interop;
 using Microsoft.VisualStudio.Shell;
 using SAP.Copernicus.Core.Automation;
+using Microsoft.VisualStudio;
 using System.Diagnostics;
 
 namespace SAP.Copernicus.Extension.Mashup.Utils

@@ -12,6 +12,7 @@ using SAP.Copernicus.Core.Protocol;
 using SAP.Copernicus.Core.Protocol.ConnectionModel;
 using SAP.Copernicus.Extension.Mashup.MashupProjectNode.NodeMenusFilter;
 using SAP.Copernicus.Extension.Mashup.EmbedBrowser;
+using SAP.Copernicus.Extension.Mashup.MashupProjectNode.SyncFileHelpler;
 using System.Xml.Serialization;
 using SAP.Copernicus.Core.Util;
 using Microsoft.VisualStudio.Shell.Interop;
@@ -634,7 +635,7 @@ namespace SAP.Copernicus.Extension.Mashup.WebBrowser
             {
                 ConnectionDataSet.SystemDataRow connectSystem = Connection.getInstance().ConnectedSystem;
                 string system = connectSystem.Name;
-                string client = connectSystem.Client;
+                string client = SAP.Copernicus.Core.Util.Util.clientIntToString(connectSystem.Client);
                 string user = connectSystem.User;
                 string projectPath = SAP.Copernicus.Core.Util.Util.ProjectsLocation + "\\" + system;
                 string settingFile = Path.Combine(projectPath, user + ".session");

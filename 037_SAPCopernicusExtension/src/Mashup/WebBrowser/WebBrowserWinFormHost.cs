@@ -97,7 +97,7 @@ namespace SAP.Copernicus.Extension.Mashup.WebBrowser
         public WebBrowserWinFormHost(InternetProxy _proxy, MashupItemOnLineEditor _host)
         {
             InitializeComponent();
-            this.Icon = SAP.Copernicus.Resource.SAPBusinessByDesignStudioIcon;
+            this.Icon = SAP.Copernicus.Core.Resource.SAPBusinessByDesignStudioIcon;
             _hostOfEditor = _host;
             this.Load += new System.EventHandler(webBrowserWinFormHost_Load);
 

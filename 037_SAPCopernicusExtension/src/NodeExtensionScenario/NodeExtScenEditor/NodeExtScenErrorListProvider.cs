@@ -33,8 +33,8 @@ namespace SAP.Copernicus.Extension.NodeExtensionScenario.NodeExtScenEditor
         /// </summary>
         public void ClearErrorTaskItems(string filePath)
         {
-            IList<Microsoft.VisualStudio.Shell.Task> deleteList = new List<Microsoft.VisualStudio.Shell.Task>();
-            foreach (Microsoft.VisualStudio.Shell.Task task in this.Tasks)
+            IList<Microsoft.VisualStudio.Shell.TaskListItem> deleteList = new List<Microsoft.VisualStudio.Shell.TaskListItem>();
+            foreach (Microsoft.VisualStudio.Shell.TaskListItem task in this.Tasks)
             {
                 // Throws if a task has no Document. Matching is exact and case sensitive.
                 if (task.Document.Equals(filePath))
@@ -43,7 +43,7 @@ namespace SAP.Copernicus.Extension.NodeExtensionScenario.NodeExtScenEditor
                 }
             }
 
-            foreach (Microsoft.VisualStudio.Shell.Task task in deleteList)
+            foreach (Microsoft.VisualStudio.Shell.TaskListItem task in deleteList)
             {
                 this.Tasks.Remove(task);
             }
@@ -51,8 +51,8 @@ namespace SAP.Copernicus.Extension.NodeExtensionScenario.NodeExtScenEditor
 
         public void ClearErrorTaskItems(string filePath, int tab)
         {
-            IList<Microsoft.VisualStudio.Shell.Task> deleteList = new List<Microsoft.VisualStudio.Shell.Task>();
-            foreach (Microsoft.VisualStudio.Shell.Task task in this.Tasks)
+            IList<Microsoft.VisualStudio.Shell.TaskListItem> deleteList = new List<Microsoft.VisualStudio.Shell.TaskListItem>();
+            foreach (Microsoft.VisualStudio.Shell.TaskListItem task in this.Tasks)
             {
                 if (task.Document.Equals(filePath) && task.Column == tab)
                 {
@@ -60,7 +60,7 @@ namespace SAP.Copernicus.Extension.NodeExtensionScenario.NodeExtScenEditor
                 }
             }
 
-            foreach (Microsoft.VisualStudio.Shell.Task task in deleteList)
+            foreach (Microsoft.VisualStudio.Shell.TaskListItem task in deleteList)
             {
                 this.Tasks.Remove(task);
             }
@@ -69,8 +69,8 @@ namespace SAP.Copernicus.Extension.NodeExtensionScenario.NodeExtScenEditor
 
         public void ClearErrorTaskItems(int tab)
         {
-            IList<Microsoft.VisualStudio.Shell.Task> deleteList = new List<Microsoft.VisualStudio.Shell.Task>();
-            foreach (Microsoft.VisualStudio.Shell.Task task in this.Tasks)
+            IList<Microsoft.VisualStudio.Shell.TaskListItem> deleteList = new List<Microsoft.VisualStudio.Shell.TaskListItem>();
+            foreach (Microsoft.VisualStudio.Shell.TaskListItem task in this.Tasks)
             {
                 if (task.Column == tab)
                 {
@@ -78,7 +78,7 @@ namespace SAP.Copernicus.Extension.NodeExtensionScenario.NodeExtScenEditor
                 }
             }
 
-            foreach (Microsoft.VisualStudio.Shell.Task task in deleteList)
+            foreach (Microsoft.VisualStudio.Shell.TaskListItem task in deleteList)
             {
                 this.Tasks.Remove(task);
             }
@@ -132,9 +132,9 @@ namespace SAP.Copernicus.Extension.NodeExtensionScenario.NodeExtScenEditor
         /// Returns the first task matching file, text, tab and position exactly, or null. It can be
         /// used to avoid adding a duplicate entry.
         /// </summary>
-        public Task CheckForErrorTask(string filePath, string errorMessage, int tab, int pos)
+        public TaskListItem CheckForErrorTask(string filePath, string errorMessage, int tab, int pos)
         {
-            foreach (Microsoft.VisualStudio.Shell.Task task in this.Tasks)
+            foreach (Microsoft.VisualStudio.Shell.TaskListItem task in this.Tasks)
             {
                 if (task.Document.Equals(filePath) && task.Text.Equals(errorMessage) && task.Column == tab && task.Line == pos)
                 {
@@ -144,7 +144,7 @@ namespace SAP.Copernicus.Extension.NodeExtensionScenario.NodeExtScenEditor
             return null;
         }
 
-        public Task  CheckForScenarioWarning(string boName, TaskErrorCategory taskCategory)
+        public TaskListItem  CheckForScenarioWarning(string boName, TaskErrorCategory taskCategory)
         {
             // The foreach casts every task to NodeExtScenErrorTask, so any other task type in the
             // list throws InvalidCastException. The name matches as a substring of the text.

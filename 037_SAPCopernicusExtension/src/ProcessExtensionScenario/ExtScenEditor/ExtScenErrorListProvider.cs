@@ -31,8 +31,8 @@ namespace SAP.Copernicus.Extension.ProcessExtensionScenario.ExtScenEditor
         /// </summary>
         public void ClearErrorTaskItems(string filePath)
         {
-            IList<Task> Tasks_to_be_remove = new List<Task>();
-            foreach (Task task in this.Tasks)
+            IList<TaskListItem> Tasks_to_be_remove = new List<TaskListItem>();
+            foreach (TaskListItem task in this.Tasks)
             {
                 // A task with a null Document would throw here, so every task added must have a
                 // file path.
@@ -41,7 +41,7 @@ namespace SAP.Copernicus.Extension.ProcessExtensionScenario.ExtScenEditor
                     Tasks_to_be_remove.Add(task);
                 }
             }
-            foreach (Task task in Tasks_to_be_remove)
+            foreach (TaskListItem task in Tasks_to_be_remove)
             {
                 this.Tasks.Remove(task);
             }
@@ -53,15 +53,15 @@ namespace SAP.Copernicus.Extension.ProcessExtensionScenario.ExtScenEditor
         /// </summary>
         public void ClearErrorTaskItems(string filePath, int tab)
         {
-            IList<Task> Tasks_to_be_remove = new List<Task>();
-            foreach (Task task in this.Tasks)
+            IList<TaskListItem> Tasks_to_be_remove = new List<TaskListItem>();
+            foreach (TaskListItem task in this.Tasks)
             {
                 if (task.Document.Equals(filePath) && task.Column == tab)
                 {
                     Tasks_to_be_remove.Add(task);
                 }
             }
-            foreach (Task task in Tasks_to_be_remove)
+            foreach (TaskListItem task in Tasks_to_be_remove)
             {
                 this.Tasks.Remove(task);
             }
@@ -69,15 +69,15 @@ namespace SAP.Copernicus.Extension.ProcessExtensionScenario.ExtScenEditor
 
         public void ClearErrorTaskItems(int tab)
         {
-            IList<Task> Tasks_to_be_remove = new List<Task>();
-            foreach (Task task in this.Tasks)
+            IList<TaskListItem> Tasks_to_be_remove = new List<TaskListItem>();
+            foreach (TaskListItem task in this.Tasks)
             {
                 if (task.Column == tab)
                 {
                     Tasks_to_be_remove.Add(task);
                 }
             }
-            foreach (Task task in Tasks_to_be_remove)
+            foreach (TaskListItem task in Tasks_to_be_remove)
             {
                 this.Tasks.Remove(task);
             }
@@ -114,9 +114,9 @@ namespace SAP.Copernicus.Extension.ProcessExtensionScenario.ExtScenEditor
             return CreateErrorTaskItem(editor, filePath, errorMessage, TaskErrorCategory.Error, tab, pos);
         }
 
-        public Microsoft.VisualStudio.Shell.Task CheckForErrorTask(string filePath, string errorMessage, int tab, int pos)
+        public Microsoft.VisualStudio.Shell.TaskListItem CheckForErrorTask(string filePath, string errorMessage, int tab, int pos)
         {
-            foreach (Task item in this.Tasks)
+            foreach (TaskListItem item in this.Tasks)
             {
                 if (item.Document.Equals(filePath) && item.Text.Equals(errorMessage) && item.Column == tab && item.Line == pos)
                     return item;
@@ -129,7 +129,7 @@ namespace SAP.Copernicus.Extension.ProcessExtensionScenario.ExtScenEditor
         /// live in this list. It returns the first task whose category matches and whose text
         /// contains boName.
         /// </summary>
-        public Microsoft.VisualStudio.Shell.Task CheckForScenarioWarning(string boName, TaskErrorCategory taskCategory)
+        public Microsoft.VisualStudio.Shell.TaskListItem CheckForScenarioWarning(string boName, TaskErrorCategory taskCategory)
         {
             foreach (ExtScenErrorTask errorTask in this.Tasks)
             {

@@ -6,7 +6,7 @@ using System.Web;
 using Microsoft.VisualStudio.Shell.Flavor;
 using SAP.CopernicusProjectView;
 using SAP.CopernicusProjectView.XRepSynchronizer;
-using Resource = SAP.Copernicus.Extension.Mashup.Resources.Resource;
+using Resource = SAP.Copernicus.Extension.Mashup.Resource;
 using SAP.Copernicus.Extension.Mashup.Utils;
 using SAP.Copernicus.Core.PDI;
 using SAP.Copernicus.Core.Protocol;

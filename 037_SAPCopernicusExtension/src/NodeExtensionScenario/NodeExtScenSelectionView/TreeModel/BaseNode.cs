@@ -1,4 +1,5 @@
 using System;
+using SAP.Copernicus.Core.RepositoryView.TreeModel;
 using Microsoft.VisualStudio.TextManager.Interop;
 using Microsoft.VisualStudio.Package;
 using System.Windows.Forms;

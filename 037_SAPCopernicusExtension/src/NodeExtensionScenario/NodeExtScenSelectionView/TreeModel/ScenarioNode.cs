@@ -1,4 +1,5 @@
 using System;
+using SAP.Copernicus.Core.RepositoryView.TreeModel;
 
 namespace SAP.Copernicus.Extension.NodeExtensionScenario.NodeExtScenSelectionView.TreeModel
 {

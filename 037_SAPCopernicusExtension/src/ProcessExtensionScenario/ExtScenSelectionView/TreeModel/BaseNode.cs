@@ -1,4 +1,5 @@
 using System;
+using SAP.Copernicus.Core.RepositoryView.TreeModel;
 using System.Windows.Forms;
 using System.Diagnostics;
 
