@@ -75,7 +75,7 @@ namespace SAP.Copernicus.Extension.ProcessExtensionScenario
             // A scenario already used by another business object node becomes unselectable. That
             // node's names come back through the ref arguments for the warning.
             if (extScenCache.isScenarioInUse(extScenSelectionControl.getScenarioName(),
-                ref boNameInUse, ref boNodeNameInUse))
+                out boNameInUse, out boNodeNameInUse))
             {
                 isSelectable = false;
             }
@@ -134,7 +134,7 @@ namespace SAP.Copernicus.Extension.ProcessExtensionScenario
             ExtScenDataCache extScenCache = ExtScenDataCache.GetInstance();
             // Only a scenario not used elsewhere is saved and activated. Resetting the cache
             // afterwards keeps later in-use checks from relying on data cached before this save.
-            if (!extScenCache.isScenarioInUse(scenarioName, ref boNameInUse, ref boNodeNameInUse))
+            if (!extScenCache.isScenarioInUse(scenarioName, out boNameInUse, out boNodeNameInUse))
             {
                 xRepMapper.SaveAndActivateLocalFileInXRep(xsFilePath.ToString(), modelOut, properties, isMaintenanceMode);
                 extScenCache.Reset();
