@@ -5,6 +5,7 @@ using SAP.Copernicus.Core.CustomEditor;
 using Microsoft.VisualStudio.Shell.Interop;
 using SAP.Copernicus.Core.Protocol.JSON;
 using SAP.Copernicus.Core.Protocol.JSON.ProxyClasses;
+using SAP.Copernicus.BusinessConfiguration.Wizard;
 using SAP.Copernicus.Core.Automation;
 
 

@@ -17,6 +17,7 @@ namespace SAP.Copernicus.BusinessConfiguration.Controls
     using SAP.Copernicus.Core.Protocol.JSON.ProxyClasses;
     using SAP.Copernicus.Core.Util;
     using SAP.Copernicus.Core.Wizard;
+    using Resources = SAP.Copernicus.BusinessConfiguration.Resources;
     using Microsoft.VisualStudio.Modeling;
     using System.ComponentModel.Design.Serialization;
     using SAP.CopernicusProjectView;

@@ -107,7 +107,7 @@ namespace SAP.Copernicus.BusinessConfiguration.Wizard
         private void BCAnchorPage_SetActive(object sender, CancelEventArgs e)
         {
             // Buttons are set before toggleNextButton, which then enables or disables Next.
-            SetWizardButtons(SAP.Copernicus.Core.Wizard.WizardPageType.Next);
+            SetWizardButtons(SAP.Copernicus.Core.Wizard.WizardPageType.First);
             toggleTitle();
             toggleNextButton();
         }

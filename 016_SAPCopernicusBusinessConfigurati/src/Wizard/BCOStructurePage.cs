@@ -66,7 +66,7 @@ namespace SAP.Copernicus.BusinessConfiguration.Wizard
         private void SetActiveHandler(object sender, CancelEventArgs e)
         {
             // From this page the user can only finish or cancel.
-            SetWizardButtons(WizardPageType.FinishAndCancel);
+            SetWizardButtons(WizardPageType.FINISH_ONLY);
             bcoNodeGrid1.setModel(model);
             // The grid is made editable again every time the page is shown.
             bcoNodeGrid1.SetReadOnlyFalse();

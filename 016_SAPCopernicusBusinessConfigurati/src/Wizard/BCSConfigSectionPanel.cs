@@ -8,6 +8,7 @@ using System.Windows.Forms;
 using SAP.Copernicus.BusinessConfiguration.Controls;
 using SAP.Copernicus.Core.Repository.DataModel;
 using SAP.Copernicus.Core.Repository;
+using SAP.Copernicus.Core.Repository.UserInterface;
 using SAP.Copernicus.Core.Util;
 using SAP.Copernicus.BusinessConfiguration.Model.BCO;
 using SAP.Copernicus.BusinessConfiguration.Model;
@@ -1021,7 +1022,7 @@ namespace SAP.Copernicus.BusinessConfiguration.Wizard
       this.labelNewBCOInfo.Name = "labelNewBCOInfo";
       this.labelNewBCOInfo.Size = new System.Drawing.Size(18, 18);
       this.labelNewBCOInfo.TabIndex = 12;
-      this.toolTip1.SetToolTip(this.labelNewBCOInfo, global::SAP.Copernicus.BusinessConfiguration.Wizard.Resources.TTNEWBCO);
+      this.toolTip1.SetToolTip(this.labelNewBCOInfo, global::SAP.Copernicus.BusinessConfiguration.Resources.TTNEWBCO);
       this.labelNewBCOInfo.Click += new System.EventHandler(this.labelInfo_Click);
       // 
       // labelPartnerBCOInfo
@@ -1031,7 +1032,7 @@ namespace SAP.Copernicus.BusinessConfiguration.Wizard
       this.labelPartnerBCOInfo.Name = "labelPartnerBCOInfo";
       this.labelPartnerBCOInfo.Size = new System.Drawing.Size(18, 18);
       this.labelPartnerBCOInfo.TabIndex = 12;
-      this.toolTip1.SetToolTip(this.labelPartnerBCOInfo, global::SAP.Copernicus.BusinessConfiguration.Wizard.Resources.TTPartnerBCO);
+      this.toolTip1.SetToolTip(this.labelPartnerBCOInfo, global::SAP.Copernicus.BusinessConfiguration.Resources.TTPartnerBCO);
       this.labelPartnerBCOInfo.Click += new System.EventHandler(this.labelInfo_Click);
       // 
       // labelSAPBCOInfo
@@ -1041,7 +1042,7 @@ namespace SAP.Copernicus.BusinessConfiguration.Wizard
       this.labelSAPBCOInfo.Name = "labelSAPBCOInfo";
       this.labelSAPBCOInfo.Size = new System.Drawing.Size(18, 18);
       this.labelSAPBCOInfo.TabIndex = 12;
-      this.toolTip1.SetToolTip(this.labelSAPBCOInfo, global::SAP.Copernicus.BusinessConfiguration.Wizard.Resources.TTSAPBCO);
+      this.toolTip1.SetToolTip(this.labelSAPBCOInfo, global::SAP.Copernicus.BusinessConfiguration.Resources.TTSAPBCO);
       this.labelSAPBCOInfo.Click += new System.EventHandler(this.labelInfo_Click);
       // 
       // labelFTActivityInfo
@@ -1052,7 +1053,7 @@ namespace SAP.Copernicus.BusinessConfiguration.Wizard
       this.labelFTActivityInfo.Name = "labelFTActivityInfo";
       this.labelFTActivityInfo.Size = new System.Drawing.Size(29, 19);
       this.labelFTActivityInfo.TabIndex = 5;
-      this.toolTip1.SetToolTip(this.labelFTActivityInfo, global::SAP.Copernicus.BusinessConfiguration.Wizard.Resources.TTFTAInfo);
+      this.toolTip1.SetToolTip(this.labelFTActivityInfo, global::SAP.Copernicus.BusinessConfiguration.Resources.TTFTAInfo);
       this.labelFTActivityInfo.Visible = false;
       // 
       // panel1
@@ -1123,7 +1124,7 @@ namespace SAP.Copernicus.BusinessConfiguration.Wizard
       this.radioButtonSAPBCO.Name = "radioButtonSAPBCO";
       this.radioButtonSAPBCO.Size = new System.Drawing.Size(212, 17);
       this.radioButtonSAPBCO.TabIndex = 3;
-      this.radioButtonSAPBCO.Text = global::SAP.Copernicus.BusinessConfiguration.Wizard.Resources.UseSAPBCO;
+      this.radioButtonSAPBCO.Text = global::SAP.Copernicus.BusinessConfiguration.Resources.UseSAPBCO;
       this.radioButtonSAPBCO.UseVisualStyleBackColor = true;
       this.radioButtonSAPBCO.CheckedChanged += new System.EventHandler(this.radioButton_CheckedChanged);
       // 
@@ -1134,7 +1135,7 @@ namespace SAP.Copernicus.BusinessConfiguration.Wizard
       this.radioButtonNewBCO.Name = "radioButtonNewBCO";
       this.radioButtonNewBCO.Size = new System.Drawing.Size(235, 17);
       this.radioButtonNewBCO.TabIndex = 1;
-      this.radioButtonNewBCO.Text = global::SAP.Copernicus.BusinessConfiguration.Wizard.Resources.UseImplicitBCO;
+      this.radioButtonNewBCO.Text = global::SAP.Copernicus.BusinessConfiguration.Resources.UseImplicitBCO;
       this.radioButtonNewBCO.UseMnemonic = false;
       this.radioButtonNewBCO.UseVisualStyleBackColor = true;
       this.radioButtonNewBCO.CheckedChanged += new System.EventHandler(this.radioButton_CheckedChanged);
@@ -1148,7 +1149,7 @@ namespace SAP.Copernicus.BusinessConfiguration.Wizard
       this.radioButtonPartnerBCO.Size = new System.Drawing.Size(280, 17);
       this.radioButtonPartnerBCO.TabIndex = 2;
       this.radioButtonPartnerBCO.TabStop = true;
-      this.radioButtonPartnerBCO.Text = global::SAP.Copernicus.BusinessConfiguration.Wizard.Resources.UsePartnerBCO;
+      this.radioButtonPartnerBCO.Text = global::SAP.Copernicus.BusinessConfiguration.Resources.UsePartnerBCO;
       this.radioButtonPartnerBCO.UseVisualStyleBackColor = true;
       this.radioButtonPartnerBCO.CheckedChanged += new System.EventHandler(this.radioButton_CheckedChanged);
       // 
@@ -1323,7 +1324,7 @@ namespace SAP.Copernicus.BusinessConfiguration.Wizard
       this.selectSAPBCOComboBox.TabIndex = 6;
       this.selectSAPBCOComboBox.TechnicalCategoryEditable = true;
       this.selectSAPBCOComboBox.TechnicalCategoryShow = true;
-      this.selectSAPBCOComboBox.TitleText = global::SAP.Copernicus.BusinessConfiguration.Wizard.Resources.TitleBCOSearchForm;
+      this.selectSAPBCOComboBox.TitleText = global::SAP.Copernicus.BusinessConfiguration.Resources.TitleBCOSearchForm;
       this.selectSAPBCOComboBox.WriteAccessEditable = false;
       this.selectSAPBCOComboBox.WriteAccessPreset = false;
       this.selectSAPBCOComboBox.WriteAccessShow = false;

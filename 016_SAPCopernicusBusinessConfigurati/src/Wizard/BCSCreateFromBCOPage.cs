@@ -76,7 +76,7 @@ namespace SAP.Copernicus.BusinessConfiguration.Wizard
         private void BCSCreateFromBCOPage_SetActive(object sender, System.ComponentModel.CancelEventArgs e)
         {
             this.bcsCreateFromBCOPanel1.SetModel(model);
-            this.SetWizardButtons(WizardPageType.MiddlePage);
+            this.SetWizardButtons(WizardPageType.Middle);
         }
 
         /// <summary>

@@ -98,7 +98,7 @@ namespace SAP.Copernicus.BusinessConfiguration.Wizard
 
         private void labelInfo_Click(object sender, System.EventArgs e)
         {
-            MessageBox.Show(SAP.Copernicus.BusinessConfiguration.Wizard.Resources.MsgBCOKeyFieldsNamespacePreceding, SAP.Copernicus.BusinessConfiguration.Wizard.Resources.Info, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+            MessageBox.Show(SAP.Copernicus.BusinessConfiguration.Resources.MsgBCOKeyFieldsNamespacePreceding, SAP.Copernicus.BusinessConfiguration.Resources.Info, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
         }
     }
 }

@@ -97,7 +97,7 @@ namespace SAP.Copernicus.BusinessConfiguration.Wizard
                 // On null the maps and the combo box stay unfilled.
                 if (bcos == null)
                 {
-                    MessageBox.Show(SAP.Copernicus.BusinessConfiguration.Wizard.Resources.MsgNoPartnerDefBCOs, SAP.Copernicus.BusinessConfiguration.Wizard.Resources.MsgBYD, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+                    MessageBox.Show(SAP.Copernicus.BusinessConfiguration.Resources.MsgNoPartnerDefBCOs, SAP.Copernicus.BusinessConfiguration.Resources.MsgBYD, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
                     return;
                 }
 
@@ -193,19 +193,19 @@ namespace SAP.Copernicus.BusinessConfiguration.Wizard
 
             if (bcoProxyName == null)
             {
-                MessageBox.Show(SAP.Copernicus.BusinessConfiguration.Wizard.Resources.MsgSelectCreateBCO, SAP.Copernicus.BusinessConfiguration.Wizard.Resources.MsgBYD, MessageBoxButtons.OK, MessageBoxIcon.Hand);
+                MessageBox.Show(SAP.Copernicus.BusinessConfiguration.Resources.MsgSelectCreateBCO, SAP.Copernicus.BusinessConfiguration.Resources.MsgBYD, MessageBoxButtons.OK, MessageBoxIcon.Hand);
                 return;
             }
             if (bcviewname.Length == 0)
             {
-                MessageBox.Show(SAP.Copernicus.BusinessConfiguration.Wizard.Resources.MsgBCViewName, SAP.Copernicus.BusinessConfiguration.Wizard.Resources.MsgBYD, MessageBoxButtons.OK, MessageBoxIcon.Hand);
+                MessageBox.Show(SAP.Copernicus.BusinessConfiguration.Resources.MsgBCViewName, SAP.Copernicus.BusinessConfiguration.Resources.MsgBYD, MessageBoxButtons.OK, MessageBoxIcon.Hand);
                 return;
             }
             else
             {
                 if (!Util.hasIDValidSymbols(bcviewname))
                 {
-                    MessageBox.Show(Wizard.Resources.BCViewNameIncorrect, Wizard.Resources.MsgBYD, MessageBoxButtons.OK, MessageBoxIcon.Hand);
+                    MessageBox.Show(Resources.BCViewNameIncorrect, Resources.MsgBYD, MessageBoxButtons.OK, MessageBoxIcon.Hand);
                     return;
                 }
             }
@@ -219,7 +219,7 @@ namespace SAP.Copernicus.BusinessConfiguration.Wizard
             bool bsucessActionMapper = bcH.createBCView(project.RuntimeNamespacePrefix, this.bcoProxyName, ref output);
             if (!bsucessActionMapper)
             {
-                MessageBox.Show(SAP.Copernicus.BusinessConfiguration.Wizard.Resources.MsgBCViewName, SAP.Copernicus.BusinessConfiguration.Wizard.Resources.MsgBYD, MessageBoxButtons.OK, MessageBoxIcon.Hand);
+                MessageBox.Show(SAP.Copernicus.BusinessConfiguration.Resources.MsgBCViewName, SAP.Copernicus.BusinessConfiguration.Resources.MsgBYD, MessageBoxButtons.OK, MessageBoxIcon.Hand);
                 return;
             }
 
@@ -237,7 +237,7 @@ namespace SAP.Copernicus.BusinessConfiguration.Wizard
 
                 if (bo == null || boSerializationResult.Failed)
                 {
-                    MessageBox.Show(SAP.Copernicus.BusinessConfiguration.Wizard.Resources.MsgBCViewName, SAP.Copernicus.BusinessConfiguration.Wizard.Resources.MsgBYD, MessageBoxButtons.OK, MessageBoxIcon.Hand);
+                    MessageBox.Show(SAP.Copernicus.BusinessConfiguration.Resources.MsgBCViewName, SAP.Copernicus.BusinessConfiguration.Resources.MsgBYD, MessageBoxButtons.OK, MessageBoxIcon.Hand);
                     return;
                 }
 
@@ -271,7 +271,7 @@ namespace SAP.Copernicus.BusinessConfiguration.Wizard
 
         private void labelNewBCOInfo_Click(object sender, EventArgs e)
         {
-            MessageBox.Show(SAP.Copernicus.BusinessConfiguration.Wizard.Resources.TTOnlyActiveBCO, SAP.Copernicus.BusinessConfiguration.Wizard.Resources.MsgBYD, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+            MessageBox.Show(SAP.Copernicus.BusinessConfiguration.Resources.TTOnlyActiveBCO, SAP.Copernicus.BusinessConfiguration.Resources.MsgBYD, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
         }
 
         private void selecTBCOCHanged(object sender, EventArgs e)
@@ -296,7 +296,7 @@ namespace SAP.Copernicus.BusinessConfiguration.Wizard
                     // Clearing the field makes buttonOk_Click reject the selection until another
                     // object is chosen.
                     this.bcoProxyName = null;
-                    MessageBox.Show(SAP.Copernicus.BusinessConfiguration.Wizard.Resources.MsgOneBCViewPerBCO + " " + SAP.Copernicus.BusinessConfiguration.Wizard.Resources.MsgSelectAnotherBCO, SAP.Copernicus.BusinessConfiguration.Wizard.Resources.MsgBYD, MessageBoxButtons.OK, MessageBoxIcon.Hand);
+                    MessageBox.Show(SAP.Copernicus.BusinessConfiguration.Resources.MsgOneBCViewPerBCO + " " + SAP.Copernicus.BusinessConfiguration.Resources.MsgSelectAnotherBCO, SAP.Copernicus.BusinessConfiguration.Resources.MsgBYD, MessageBoxButtons.OK, MessageBoxIcon.Hand);
                 }
             }
         }
