@@ -14,7 +14,6 @@ using System.Linq;
 using SAP.Copernicus.BOCompiler.Common;
 using SAP.Copernicus.BOCompiler.Common.Annotations;
 using SAP.Copernicus.Core;
-using SAP.Copernicus.Core.Tooling;
 using SAP.Copernicus.Core.Util;
 using SAP.Copernicus.Model;
 using SAP.Copernicus.Model.BusinessObject;

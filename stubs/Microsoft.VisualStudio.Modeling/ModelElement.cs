@@ -71,7 +71,7 @@ namespace Microsoft.VisualStudio.Modeling
 		}
 
 		public Guid Id { get; private set; }
-		public Partition Partition { get; private set; }
+		public Partition Partition { get; set; }
 		public Store Store => Partition.Store;
 		public bool IsDeleted { get; private set; }
 		public bool IsDeleting { get; private set; }

@@ -37,6 +37,7 @@ namespace SAP.Copernicus.Core.ErrorList
         parser = 1 << 25,
         relevancy = 1 << 26,
         validator = 1 << 27,
+        A4CC = 1 << 28,
         All = int.MaxValue
     }
 }

@@ -135,6 +135,14 @@ namespace SAP.Copernicus.Core.Util
         }
 
         /// <summary>
+        /// The proxy name of a data type of a partner namespace, formed as a business object's is.
+        /// </summary>
+        public static string ConvertDTNameToProxyName(string namespaceName, string dtName)
+        {
+            return ConvertBONameToProxyName(namespaceName, dtName);
+        }
+
+        /// <summary>
         /// The name in proxy form, at most 30 characters.
         /// </summary>
         public static string GetProxyNameForName(string name)

@@ -12,6 +12,8 @@ namespace SAP.Copernicus.Core.Wizard
         /// <summary>Last page: Back and Finish.</summary>
         Finish,
         /// <summary>Single page: Finish only.</summary>
-        FINISH_ONLY
+        FINISH_ONLY,
+        /// <summary>A page that sets no buttons: they stay as they are.</summary>
+        NoPage
     }
 }

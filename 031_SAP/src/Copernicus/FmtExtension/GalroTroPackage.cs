@@ -16,6 +16,7 @@ namespace SAP.Copernicus.FmtExtension
     using Microsoft.VisualStudio.TextManager.Interop;
     using Microsoft.VisualStudio.OLE.Interop;
     using SAP.Copernicus.Core.Repository;
+    using SAP.Copernicus.Core.Scripting;
    
 
     /// <summary>
@@ -90,11 +91,11 @@ namespace SAP.Copernicus.FmtExtension
                 crinfo[0].cbSize = (uint)Marshal.SizeOf(typeof(OLECRINFO));
                 crinfo[0].grfcrf = (uint)
                     _OLECRF.olecrfNeedIdleTime |
-                    _OLECRF.olecrfNeedPeriodicIdleTime;
+                    (uint)_OLECRF.olecrfNeedPeriodicIdleTime;
                 crinfo[0].grfcadvf = (uint)
                     _OLECADVF.olecadvfModal |
-                    _OLECADVF.olecadvfRedrawOff |
-                    _OLECADVF.olecadvfWarningsOff;
+                    (uint)_OLECADVF.olecadvfRedrawOff |
+                    (uint)_OLECADVF.olecadvfWarningsOff;
                 // Periodic idle callbacks are requested about every 1000 milliseconds.
                 crinfo[0].uIdleTimeInterval = 1000;
                 int hr = cm.FRegisterComponent(this, crinfo, out m_componentID);

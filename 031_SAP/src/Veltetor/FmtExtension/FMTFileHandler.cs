@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using System.IO;
-using SAP.Copernicus.Core.Project.Util;
 using SAP.Copernicus.Core.ErrorList;
 using SAP.Copernicus.Core;
 using SAP.Copernicus.Core.Project;
@@ -137,7 +136,7 @@ namespace SAP.Copernicus.FmtExtension
             {
                 return;
             }
-            IStatus statusBar = VeltetorStatusBar.Instance;
+            IStatus statusBar = CopernicusStatusBar.Instance;
             if (statusBar != null)
             {
                 statusBar.ShowMessage(Resources.WaitFMTGenerate);
@@ -156,7 +155,7 @@ namespace SAP.Copernicus.FmtExtension
 
         public void OnFilePostActivate(string filePath, bool activateSuccesfull)
         {
-            IStatus statusBar = VeltetorStatusBar.Instance;
+            IStatus statusBar = CopernicusStatusBar.Instance;
             if (statusBar != null)
             {
                 statusBar.ShowMessage(Resources.WaitFMTGenerate);

@@ -60,6 +60,7 @@ namespace SAP.Copernicus.Model
         Aggregation = 24,
         CoAggregation = 25,
         Object = 26,
+        UnmanagedComposition = 27,
     }
 
     #endregion // BusinessObjectAssociationCategoryCodeEnum

@@ -77,8 +77,8 @@ namespace SAP.Copernicus.Model
       /// <param name="validationController"></param>
       /// <returns></returns>
       public T LoadModelFromUrl<T>(SerializationResult serializationResult, Store store,
-            string proxyName, ISchemaResolver schemaResolver,
-            ValidationController validationController) where T : MetaObjectPartition
+            string proxyName, ISchemaResolver schemaResolver = null,
+            ValidationController validationController = null) where T : MetaObjectPartition
       {
          if (!(store is URLStore))
          {

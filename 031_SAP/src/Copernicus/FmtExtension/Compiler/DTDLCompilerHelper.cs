@@ -15,6 +15,8 @@ using SAP.Copernicus.Core.Project;
 using SAP.Copernicus.Model;
 using SAP.Copernicus.Model.DataType;
 using Resources = SAP.Copernicus.FmtExtension.Resources;
+using DataTypeUsageCategoryCodeEnum = SAP.Copernicus.Model.DataType.DataTypeUsageCategoryCodeEnum;
+using DataTypeStructureCategoryCodeEnum = SAP.Copernicus.Model.DataType.DataTypeStructureCategoryCodeEnum;
 
 namespace SAP.Copernicus.FmtExtension.Compiler
 {
@@ -334,7 +336,7 @@ namespace SAP.Copernicus.FmtExtension.Compiler
             if (check)
             {
                 this.ErrorHandler.AddMessage(
-                string.Format(Resources.LEVEL1_FMTEXT_ELEMENT_CONFLICT_IN_XCACHE, DTDLUtil.DTDLUtil.ConvertToReadablePath(elementPath),
+                string.Format(FmtExtension.Resources.LEVEL1_FMTEXT_ELEMENT_CONFLICT_IN_XCACHE, DTDLUtil.DTDLUtil.ConvertToReadablePath(elementPath),
                 DTDLUtil.DTDLUtil.ConvertToReadablePath(definingExtendeName),
                  elementNameToken.Text, msg), elementNameToken.Line - 1, elementNameToken.CharPositionInLine, elementNameToken.Text.Length, Origin.A4CC,
                  Severity.Error);
@@ -353,7 +355,7 @@ namespace SAP.Copernicus.FmtExtension.Compiler
 
                     if (currDT == null)
                     {
-                        this.ErrorHandler.AddMessage(string.Format(Resources.LEVEL1_FMTEXT_EXTENDED_DT_NOT_FOUND, elementNameToken.Text, extendedDataTypeProxyName),
+                        this.ErrorHandler.AddMessage(string.Format(FmtExtension.Resources.LEVEL1_FMTEXT_EXTENDED_DT_NOT_FOUND, elementNameToken.Text, extendedDataTypeProxyName),
                                 elementNameToken.Line - 1, elementNameToken.CharPositionInLine, elementNameToken.Text.Length, Origin.A4CC,
                                 Severity.Error);
                         return false;
@@ -369,7 +371,7 @@ namespace SAP.Copernicus.FmtExtension.Compiler
                             if(String.Equals(ele.Name, elementNameToken.Text))
                             {
                                 this.ErrorHandler.AddMessage(
-                                string.Format(Resources.LEVEL1_FMTEXT_ELEMENT_CONFLICT_IN_SAP, elementNameToken.Text,
+                                string.Format(FmtExtension.Resources.LEVEL1_FMTEXT_ELEMENT_CONFLICT_IN_SAP, elementNameToken.Text,
                                 DTDLUtil.DTDLUtil.ConvertToReadablePath(elementPath)),
                                 elementNameToken.Line - 1, elementNameToken.CharPositionInLine, elementNameToken.Text.Length, Origin.A4CC,
                                 Severity.Error);
@@ -387,7 +389,7 @@ namespace SAP.Copernicus.FmtExtension.Compiler
                             if (String.Equals(ele.Name, DTDLUtil.DTDLUtil.genElementName(elementNameToken.Text, true)))
                             {
                             this.ErrorHandler.AddMessage(
-                        string.Format(Resources.LEVEL1_FMTEXT_ELEMENT_CONFLICT_IN_ANOTHER_EXT, DTDLUtil.DTDLUtil.ConvertToReadablePath(elementPath), elementNameToken.Text),
+                        string.Format(FmtExtension.Resources.LEVEL1_FMTEXT_ELEMENT_CONFLICT_IN_ANOTHER_EXT, DTDLUtil.DTDLUtil.ConvertToReadablePath(elementPath), elementNameToken.Text),
                         elementNameToken.Line - 1, elementNameToken.CharPositionInLine, elementNameToken.Text.Length, Origin.A4CC,
                         Severity.Error);
 
@@ -559,15 +561,15 @@ namespace SAP.Copernicus.FmtExtension.Compiler
             switch (mult)
             {
                 case "ONE":
-                    return DataTypeElementMultiplicityCodeEnum.ONE;
+                    return DataTypeElementMultiplicityCodeEnum.Value_1;
                 case "TWO":
-                    return DataTypeElementMultiplicityCodeEnum.TWO;
+                    return DataTypeElementMultiplicityCodeEnum.Value_0_1;
                 case "THREE":
-                    return DataTypeElementMultiplicityCodeEnum.THREE;
+                    return DataTypeElementMultiplicityCodeEnum.Value_0_N;
                 case "FOUR":
-                    return DataTypeElementMultiplicityCodeEnum.FOUR;
+                    return DataTypeElementMultiplicityCodeEnum.Value_1_N;
                 default:
-                    return DataTypeElementMultiplicityCodeEnum.NotSet;
+                    return DataTypeElementMultiplicityCodeEnum.None;
             }
         }
 

@@ -714,7 +714,7 @@ namespace SAP.Copernicus.FmtExtension.DTDLLanguage
                                                    IVsUserContext context)
         {
             // Only F1 requests are handled. They map the editor to a single fixed help keyword.
-            if (hint != LanguageContextHint.LCH_F1)
+            if (hint != LanguageContextHint.LCH_F1_HELP)
             {
                 return;
             }

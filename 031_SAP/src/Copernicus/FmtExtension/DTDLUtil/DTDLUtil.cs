@@ -8,7 +8,6 @@ namespace SAP.Copernicus.FmtExtension.DTDLUtil
     using Microsoft.VisualStudio.Package;
     using EnvDTE;
     using SAP.Copernicus.Core.Project;
-    using SAP.Copernicus.Core.View;
     using SAP.Copernicus.Core.Repository.DataModel;
     using IntermediateXml = SAP.Copernicus.FmtExtension.IntermediateXML;
     

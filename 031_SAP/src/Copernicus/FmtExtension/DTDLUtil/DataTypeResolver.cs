@@ -6,9 +6,9 @@ namespace SAP.Copernicus.FmtExtension.DTDLUtil
     using CopernicusProjectView;
     using SAP.Copernicus.Core.Repository;
     using SAP.Copernicus.Core.Repository.DataModel;
-    using SAP.Copernicus.Core.View;
     using SAP.Copernicus.FmtExtension.FMTExtensionDataCache;
     using SAP.Copernicus.Core.Scripting;
+    using Resources = SAP.Copernicus.FmtExtension.Resources;
     
     /// <summary>
     /// Resolves data types by name and checks new data type names
@@ -95,7 +95,7 @@ namespace SAP.Copernicus.FmtExtension.DTDLUtil
                 // namespace.
                 if (string.IsNullOrEmpty(dtProxyName))
                 {
-                    CopernicusProjectSystem prj = (CopernicusProjectSystemUtil.getSelectedProject() as CopernicusProjectSystem);
+                    CopernicusProjectNode prj = (CopernicusProjectSystemUtil.getSelectedProject() as CopernicusProjectNode);
                     if (prj.GetCopernicusProjectProperties().RepositoryNamespace == nsName)
                 	{
                 	    if (newDTs.TryGetValue(dtName, out dtProxyName))

@@ -392,7 +392,7 @@ namespace SAP.Copernicus.FmtExtension.FMTExtensionDataCache
             {
                 //Copernicus Bugs - 43099352: should exclude ExtensionFields
                 if (element.CategoryCode.Equals(DataTypeElementCategoryCodeEnum.Attribute)
-                    || element.CategoryCode.Equals(DataTypeElementCategoryCodeEnum.Node))
+                    || element.CategoryCode.Equals(DataTypeElementCategoryCodeEnum.MessageNodeElement))
                 {
                     childDT = loadDT(element.TypingDataTypeKey.ProxyName);
                     // For example, parent path "Root.Item" and element "Price" give

@@ -11,25 +11,16 @@ using CopernicusProjectSystemUtil = SAP.CopernicusProjectView.CopernicusProjectS
 using Project = EnvDTE.Project;
 using SAP.Copernicus.FmtExtension.DTDLUtil;
 using SAP.Copernicus.FmtExtension.FMTExtensionDataCache;
-using SAP.Copernicus.Core.Util.DSL;
 using SAP.Copernicus.Model.MessageType;
 using SAP.Copernicus.Core.Repository;
 using SAP.Copernicus.Core.Repository.DataModel;
-using SAP.Copernicus.Model.CodeType_WS;
 using SAP.Copernicus.Core.Protocol.JSON.Handlers;
 using SAP.Copernicus.Core.Protocol.JSON.ProxyClasses;
 
 
 using SAP.Copernicus.Core.Protocol;
-using SAP.Copernicus.Model.PublicServicesTestSupport;
-using SAP.Copernicus.Model.GenericType;
 using SAP.Copernicus.Model;
-using SAP.Copernicus.Model.GenericType.ModelReferenceHelpers;
-using SAP.Copernicus.Model.ComplexType;
-using SAP.Copernicus.Model.Grouping;
 using SAP.Copernicus.Model.BusinessObject;
-using SAP.Copernicus.Model.FormTemplate;
-using SAP.Copernicus.Model.GenericTypeField;
 #endregion
 
 namespace SAP.Copernicus.FmtExtension.SelectionUtil
@@ -323,7 +314,7 @@ namespace SAP.Copernicus.FmtExtension.SelectionUtil
         {
             
             lbl_FMT.ForeColor = System.Drawing.Color.Black;
-            SetWizardButtons(WizardPageType.BackNext);
+            SetWizardButtons(WizardPageType.Middle);
             EnableFinishButton(false);
             // An empty list means no template passed validation, so the red and green message
             // labels are shown instead.
@@ -389,7 +380,7 @@ namespace SAP.Copernicus.FmtExtension.SelectionUtil
             cmbBox_FMT.BackColor = System.Drawing.Color.White;
 
             
-            SetWizardButtons(WizardPageType.BackNext);
+            SetWizardButtons(WizardPageType.Middle);
           
 
            

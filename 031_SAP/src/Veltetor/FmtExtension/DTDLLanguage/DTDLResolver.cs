@@ -9,12 +9,9 @@ using SAP.Copernicus.FmtExtension.DTDLUtil;
 using SAP.Copernicus.Model;
 using System.Linq;
 using SAP.Copernicus.Core.Protocol.JSON.ProxyClasses;
-using SAP.Copernicus.Core.Protocol.JSON.RFCs;
 using SAP.Copernicus.Core.Protocol.JSON.Handlers;
 using SAP.Copernicus.Model.BusinessObject;
-using SAP.Copernicus.Model.VeltetorObject;
-using SAP.Copernicus.Model.ISharedTools;
-using SAP.Copernicus.Model.TypeSystem;
+using DataTypeUsageCategoryCodeEnum = SAP.Copernicus.Model.DataType.DataTypeUsageCategoryCodeEnum;
 namespace SAP.Copernicus.FmtExtension.DTDLLanguage
 {
     /// <summary>
@@ -149,7 +146,7 @@ namespace SAP.Copernicus.FmtExtension.DTDLLanguage
         {
             RepositoryDataCache repService = RepositoryDataCache.GetInstance();
             List<DTDLDeclaration> datatypes = new List<DTDLDeclaration>();
-            RepositoryDataSet.DataTypesRow[] dts = repService.QueryDataTypes(namespaceName, null);
+            RepositoryDataSet.DataTypesRow[] dts = repService.QueryDataTypes(namespaceName, null, null, null, null, null);
             List<string> usageCategories = GetUsageCategories();
             // A null usage category is kept, and a category in the excluded list is dropped; types
             // with the same name in several namespaces are all listed.
@@ -172,7 +169,7 @@ namespace SAP.Copernicus.FmtExtension.DTDLLanguage
                 //get all data types for the fully qualified import namespaces
                 foreach (string import in importsList)
                 {
-                    dts = repService.QueryDataTypes(import, null);
+                    dts = repService.QueryDataTypes(import, null, null, null, null, null);
                     // Imported namespaces use the same category rule, with the import name in the
                     // label.
                     foreach (RepositoryDataSet.DataTypesRow dt in dts)
@@ -206,7 +203,7 @@ namespace SAP.Copernicus.FmtExtension.DTDLLanguage
             {
                 DTDLXSDMap.getInstance();
                 
-                RepositoryDataSet.DataTypesRow[] dts = repService.QueryDataTypes(import, null);
+                RepositoryDataSet.DataTypesRow[] dts = repService.QueryDataTypes(import, null, null, null, null, null);
 
                 foreach (RepositoryDataSet.DataTypesRow dt in dts)
                 {
@@ -249,7 +246,7 @@ namespace SAP.Copernicus.FmtExtension.DTDLLanguage
                 }
             }
 
-            dts = repService.QueryDataTypes(namespaceName, null);
+            dts = repService.QueryDataTypes(namespaceName, null, null, null, null, null);
 
             List<string> usageCategories = GetUsageCategories();
             foreach (RepositoryDataSet.DataTypesRow dt in dts)
@@ -276,7 +273,7 @@ namespace SAP.Copernicus.FmtExtension.DTDLLanguage
                 //get all data types for the fully qualified import namespaces
                 foreach (string import in importsList)
                 {
-                    dts = repService.QueryDataTypes(import, null);
+                    dts = repService.QueryDataTypes(import, null, null, null, null, null);
 
                     foreach (RepositoryDataSet.DataTypesRow dt in dts)
                     {

@@ -2399,6 +2399,7 @@ namespace SAP.Copernicus.Model.DataType
 		ComponentStructure = 9,
 		PROXYINDIRECTION = 10,
 		Atomic = 11,
+		GRP = 12,
 	}
 	
 	/// <summary>
@@ -2427,6 +2428,42 @@ namespace SAP.Copernicus.Model.DataType
 		/// Enum value Void.
 		/// </summary>
 		Void = 5,
+		[CodeValue("6")]
+		DOC = 6,
+		[CodeValue("7")]
+		SET = 7,
+		[CodeValue("8")]
+		HAS = 8,
+		[CodeValue("9")]
+		IDS = 9,
+		[CodeValue("10")]
+		IS = 10,
+		[CodeValue("11")]
+		DTA = 11,
+		[CodeValue("12")]
+		QUE = 12,
+		[CodeValue("13")]
+		SBI = 13,
+		[CodeValue("14")]
+		MSD = 14,
+		[CodeValue("15")]
+		FileType = 15,
+		[CodeValue("16")]
+		Literal = 16,
+		[CodeValue("17")]
+		XSD_Type = 17,
+		[CodeValue("18")]
+		FormCalculated = 18,
+		[CodeValue("19")]
+		Media_Type = 19,
+		[CodeValue("20")]
+		NONE = 20,
+		[CodeValue("21")]
+		JNI_Type = 21,
+		[CodeValue("22")]
+		Quantity_Type = 22,
+		[CodeValue("23")]
+		Style_Parameters = 23,
 	}
 	
 	/// <summary>

@@ -13,7 +13,7 @@ namespace SAP.Copernicus.IntegrationScenario.IntegrationScenario {
     /// Root data of a scenario document; every element is unqualified, so child names carry no
     /// namespace prefix.
     /// </summary>
-    public class IntegrationScenarioDefinition {
+    public class IntegrationScenarioDefinition : SAP.Copernicus.BOXSGeneration.WebServiceAPI.XMLSerializable<IntegrationScenarioDefinition> {
         
         private string integrationScenarioNameField;
 
