@@ -320,9 +320,9 @@ namespace SAP.Copernicus.FmtExtension.SelectionUtil
             // labels are shown instead.
             if (cmbBox_FMT.Items.Count == 0)
             {
-                label7.Text = String.Format(Properties.Resources.FMTNotValid);
+                label7.Text = String.Format(Resources.FMTNotValid);
                 label7.Show();
-                label6.Text = String.Format(Properties.Resources.FMTMsg1, i);
+                label6.Text = String.Format(Resources.FMTMsg1, i);
                 label6.Show();
             }
             
