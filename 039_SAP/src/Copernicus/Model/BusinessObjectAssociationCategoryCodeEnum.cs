@@ -63,6 +63,7 @@ namespace SAP.Copernicus.Model
         BusinessObject = 27,
         DependentObject = 28,
         OtherCategory = 29,
+        UnmanagedComposition = 30,
     }
 
     #endregion // BusinessObjectAssociationCategoryCodeEnum
