@@ -106,6 +106,8 @@ namespace FENVETIX.LS.UI.Core.Model {
         List,
         /// <remarks/>
         Embedded,
+        N_0,
+        N_25,
     }
     
     /// <remarks/>

@@ -6,5 +6,17 @@ namespace FENVETIX.LS.UI.Core.Model {
     /// <remarks/>
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.sap.com/a1s/cd/oberon/uimodelchange-1.0")]
     public class FlexAddUIDependencyType {
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute("Prerequisite")]
+        public UXDependencyType Prerequisite { get; set; }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute("TechnicalConflict")]
+        public UXConflictType TechnicalConflict { get; set; }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute("SoDConflict")]
+        public UXSoDConflictType SoDConflict { get; set; }
     }
 }

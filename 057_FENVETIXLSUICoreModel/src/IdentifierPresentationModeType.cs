@@ -14,5 +14,6 @@ namespace FENVETIX.LS.UI.Core.Model {
         
         /// <remarks/>
         DescriptionOnly,
+        Invalid,
     }
 }

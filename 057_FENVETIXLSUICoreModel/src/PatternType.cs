@@ -113,5 +113,7 @@ namespace FENVETIX.LS.UI.Core.Model {
         Freestyle,
         /// <remarks/>
         OVP,
+        MAINTAINTASK,
+        REPORTTASK,
     }
 }

@@ -137,6 +137,7 @@ namespace FENVETIX.LS.UI.Core.Model {
         View,
         /// <remarks/>
         WOC,
+        StandARDExtYY1,
     }
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.6.1586.0")]

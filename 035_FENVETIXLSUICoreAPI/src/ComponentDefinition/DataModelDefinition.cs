@@ -129,5 +129,37 @@ namespace FENVETIX.LS.UI.Core.API.ComponentDefinition
             }
             return dateElement;
         }
+
+        /// <summary>
+        /// Gives the full backend path an element is bound to, such as "ROOT-~ITEM". A binding that
+        /// starts with "-~", "-." or "->" is relative and is appended to the parent's full path;
+        /// an element without a binding has its parent's path. Returns null when the path is
+        /// unknown or nothing up to the root is bound.
+        /// </summary>
+        public string getAbsoluteBackendBindInfo(String bindingExpression)
+        {
+            UXBaseDataElementType dataElement = this.getDataElement(bindingExpression);
+            if (dataElement == null)
+            {
+                return null;
+            }
+            string parentBindingExpression = null;
+            int separatorIndex = bindingExpression.LastIndexOf(SEPERATOR);
+            if (separatorIndex > 0)
+            {
+                parentBindingExpression = bindingExpression.Substring(0, separatorIndex);
+            }
+            string bindField = (dataElement.Bind != null) ? dataElement.Bind.field : null;
+            if (String.IsNullOrEmpty(bindField))
+            {
+                return (parentBindingExpression != null) ? this.getAbsoluteBackendBindInfo(parentBindingExpression) : null;
+            }
+            if (bindField.StartsWith("-~") || bindField.StartsWith("-.") || bindField.StartsWith("->"))
+            {
+                string parentBindInfo = (parentBindingExpression != null) ? this.getAbsoluteBackendBindInfo(parentBindingExpression) : null;
+                return parentBindInfo + bindField;
+            }
+            return bindField;
+        }
     }
 }

@@ -122,6 +122,7 @@ namespace FENVETIX.LS.UIDesigner.Connector
         DTExtensibilityMode,
         DYNAMIC_TEST,
         Operation,
+        ISV,
     }
 
     /// <summary>
@@ -168,6 +169,7 @@ namespace FENVETIX.LS.UIDesigner.Connector
         BPHCE,
 
         Xcelsius,
+        SAP_ALL,
     }
 
     /// <summary>
@@ -195,6 +197,7 @@ namespace FENVETIX.LS.UIDesigner.Connector
         HCPP,
  
         UI5,
+        SAP,
     }
 
     /// <summary>

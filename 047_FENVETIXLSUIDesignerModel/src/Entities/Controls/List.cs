@@ -205,6 +205,20 @@ namespace FENVETIX.LS.UIDesigner.Model.Entities.Controls
             set { m_OldValue = m_ListHeader; m_ListHeader = value; RaisePropertyChanged(ListHeaderProperty, m_OldValue, value); }
         }
 
+        /// <summary>
+        /// The columns that allow grouping, in their group sequence.
+        /// </summary>
+        [Browsable(false)]
+        public List<ListColumn> GroupByColumnsList
+        {
+            get
+            {
+                List<ListColumn> groupByColumns = m_Headers.FindAll(delegate(ListColumn column) { return column.AllowGrouping; });
+                groupByColumns.Sort(delegate(ListColumn first, ListColumn second) { return first.GroupSequence.CompareTo(second.GroupSequence); });
+                return groupByColumns;
+            }
+        }
+
         [Category("Behavior")]
         public ObjectDependentProperty ReadOnly
         {

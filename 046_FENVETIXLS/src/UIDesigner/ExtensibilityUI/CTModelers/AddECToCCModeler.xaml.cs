@@ -9,6 +9,7 @@ using FENVETIX.LS.UI.Core.Model;
 using FENVETIX.LS.UI.Flexibility;
 using FENVETIX.LS.UI.Mashup.Tools.Service;
 using FENVETIX.LS.UI.Mashup.Tools.SideCar;
+using ChangeRecord = FENVETIX.LS.UI.Mashup.Tools.SideCar.ChangeRecord;
 using FENVETIX.LS.UIDesigner.Connector;
 using FENVETIX.LS.UIDesigner.ExtensibilityUI.CTModelers.Utilities;
 using FENVETIX.LS.UIDesigner.Model.Core;

@@ -1039,11 +1039,11 @@ namespace FENVETIX.LS.UIDesigner.ExtensibilityUI.CTModelers
 
                 if (this.isQueryExtension)
                 {
-                    item.ChangeTransactionID = flexHandler.AddExtensionQueryParameter(this.stableAnchorType, item.extField, path, processor, ref uxBaseDataElementType, ref uxParameter, ref uxSearchParameterList, item.DisplayBehaviorOnZero, item.DescriptionText, item.showInSimpleFindForm);
+                    item.ChangeTransactionID = flexHandler.AddExtensionQueryParameter(this.stableAnchorType, item.extField, path, processor, out uxBaseDataElementType, out uxParameter, out uxSearchParameterList, item.DisplayBehaviorOnZero, item.DescriptionText, item.showInSimpleFindForm);
                 }
                 else
                 {
-                    item.ChangeTransactionID = flexHandler.AddExtensionField(this.stableAnchorType, serviceProxyName, businessObjectEsrNamespace, item.IsDisplayOnly, item.extField, path, processor, ref uxBaseDataElementType, ref uxParameter, item.DisplayBehaviorOnZero, item.DescriptionText, false);
+                    item.ChangeTransactionID = flexHandler.AddExtensionField(this.stableAnchorType, serviceProxyName, businessObjectEsrNamespace, item.IsDisplayOnly, item.extField, path, processor, out uxBaseDataElementType, out uxParameter, item.DisplayBehaviorOnZero, item.DescriptionText, false);
                 }
                 // The data element returned through the ref argument is kept. RemoveExtensionField
                 // needs it together with the ID to undo the operation.
@@ -1089,6 +1089,23 @@ namespace FENVETIX.LS.UIDesigner.ExtensibilityUI.CTModelers
                     items.Add(dataType);
                 }
             }
+        }
+
+        /// <summary>
+        /// The items of the structure named name among items; null when there is no structure of
+        /// that name.
+        /// </summary>
+        private List<UXBaseDataElementType> getDatas(List<UXBaseDataElementType> items, string name)
+        {
+            foreach (UXBaseDataElementType item in items)
+            {
+                UXDataStructureType structure = item as UXDataStructureType;
+                if (structure != null && item.name == name)
+                {
+                    return structure.Items;
+                }
+            }
+            return null;
         }
 
         private void removeExtensionField(SelectedItem item)

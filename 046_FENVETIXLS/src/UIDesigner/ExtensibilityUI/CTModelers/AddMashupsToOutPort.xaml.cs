@@ -169,7 +169,7 @@ namespace FENVETIX.LS.UIDesigner.ExtensibilityUI.CTModelers
                     // The ports are scanned from the end, so if several ports are named
                     // ExtensionFieldsOutPort, the last one declared wins. The field stays null
                     // when there is none.
-                    foreach (var outPort in outPorts.Reverse())
+                    foreach (var outPort in System.Linq.Enumerable.Reverse(outPorts))
                     {
                         if ((null != outPort) && (outPort.name == "ExtensionFieldsOutPort"))
                         {

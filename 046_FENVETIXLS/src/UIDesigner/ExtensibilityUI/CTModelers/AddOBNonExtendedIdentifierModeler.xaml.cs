@@ -55,7 +55,7 @@ namespace FENVETIX.LS.UIDesigner.ExtensibilityUI.CTModelers {
             }
 
             //it only works with a Section or List Anchors as the Anchor's not really extensible 
-            if (!(Anchor.type == FlexAnchorEnumType.SectionAnchor || Anchor.type == FlexAnchorEnumType.ListAnchor)) {
+            if (!(Anchor.type == FlexAnchorEnumType.SectionGroupAnchor || Anchor.type == FlexAnchorEnumType.ListAnchor)) {
                 printError("Please, select an SectionAnchor/ListAnchor.");
                 return;
             }
@@ -159,7 +159,7 @@ namespace FENVETIX.LS.UIDesigner.ExtensibilityUI.CTModelers {
             string xrepPath = Anchor.xrepPath;
 
             IEnumerable<XElement> anchorInfoContainers = HelperFunctions.getSectionGroupAnchors(UIComponent);
-            if (Anchor.type == FlexAnchorEnumType.SectionAnchor) {
+            if (Anchor.type == FlexAnchorEnumType.SectionGroupAnchor) {
                 anchorInfoContainers = HelperFunctions.getSectionGroupAnchors(UIComponent);
             } else if (Anchor.type == FlexAnchorEnumType.ListAnchor) {
                 anchorInfoContainers = HelperFunctions.getListAnchors(UIComponent);

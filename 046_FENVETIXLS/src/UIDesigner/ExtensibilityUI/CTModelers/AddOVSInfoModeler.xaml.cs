@@ -239,13 +239,13 @@ namespace FENVETIX.LS.UIDesigner.ExtensibilityUI.CTModelers
                 CompoundField cf = ac as CompoundField;
                 foreach (AbstractControl item in cf.Items)
                 {
-                    if (item.CCTSType == UXCCTSTypes.IDENTIFIER)
+                    if (item.CCTSType == UXCCTSTypes.identifier)
                     {
                         addIdentifier(item, label);
                     }
                 }
             }
-            else if (ac.CCTSType == UXCCTSTypes.IDENTIFIER)
+            else if (ac.CCTSType == UXCCTSTypes.identifier)
             {
                 addIdentifier(ac, label);
             }

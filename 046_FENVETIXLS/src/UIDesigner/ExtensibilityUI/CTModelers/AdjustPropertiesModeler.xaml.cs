@@ -141,14 +141,14 @@ namespace FENVETIX.LS.UIDesigner.ExtensibilityUI.CTModelers
             {
                 FieldGroup section = this.DTExtensibleModel as FieldGroup;
                 FENVETIX.LS.UI.Core.Model.SectionGroupType m= this.ExtensibleModel as FENVETIX.LS.UI.Core.Model.SectionGroupType;
-                anchorList = m_FlexibilityHandler.GetAllStableAnchorList(m as FENVETIX.LS.UI.Core.Model.ModelEntity);
+                anchorList = m_FlexibilityHandler.GetAllStableAnchorList(m);
                 LoadSectionGroupChangeTransaction(m_AdjustableCTEntity.AdjustablePropertEntities, section, String.Empty, true);
             }
             else if (this.DTExtensibleModel is List)
             {
                 List listSelected = this.DTExtensibleModel as List;
                 FENVETIX.LS.UI.Core.Model.ListType l = this.ExtensibleModel as FENVETIX.LS.UI.Core.Model.ListType;
-                anchorList = m_FlexibilityHandler.GetAllStableAnchorList(l as FENVETIX.LS.UI.Core.Model.ModelEntity);
+                anchorList = m_FlexibilityHandler.GetAllStableAnchorList(l);
                 LoadListChangeTransaction(m_AdjustableCTEntity.AdjustablePropertEntities, listSelected, String.Empty, true);
             }
             else if (this.DTExtensibleModel is FENVETIX.LS.UIDesigner.Model.Entities.Controls.ViewSwitchNavigation)

@@ -128,15 +128,15 @@ namespace FENVETIX.LS.UIDesigner.ExtensibilityUI.CTModelers
 
 			if (Anchor != null)
 			{
-				if (Anchor.type == FlexAnchorEnumType.SectionGroup)
+				if (Anchor.type == FlexAnchorEnumType.SectionGroupAnchor)
 				{
 					InitializeBasedOnSectionGroupAnchor();
 				}
-				else if (Anchor.type == FlexAnchorEnumType.Floorplan)
+				else if (Anchor.type == FlexAnchorEnumType.FloorPlanAnchor)
 				{
 					InitializeBasedOnFloorplanAnchor();
 				}
-                else if (Anchor.type == FlexAnchorEnumType.Toolbar)
+                else if (Anchor.type == FlexAnchorEnumType.ToolbarAnchor)
                 {
                     InitializeBasedOnToolbarAnchor();
                 }
@@ -195,8 +195,8 @@ namespace FENVETIX.LS.UIDesigner.ExtensibilityUI.CTModelers
         #region helper functions
         private void fillComboBoxes()
         {
-            comboPos.Items.Add(new ComboBoxItem { Content = FlexPositionEnumType.Up });
-            comboPos.Items.Add(new ComboBoxItem { Content = FlexPositionEnumType.Down });
+            comboPos.Items.Add(new ComboBoxItem { Content = FlexPositionEnumType.Top });
+            comboPos.Items.Add(new ComboBoxItem { Content = FlexPositionEnumType.Bottom });
             comboPos.SelectedIndex = 0;
             comboType.Items.Add(new ComboBoxItem { Content = "Button" });
             comboType.Items.Add(new ComboBoxItem { Content = "Link" });
@@ -239,16 +239,16 @@ namespace FENVETIX.LS.UIDesigner.ExtensibilityUI.CTModelers
 
         private FlexPositionEnumType getPosition()
         {
-            FlexPositionEnumType pos = FlexPositionEnumType.Up;
+            FlexPositionEnumType pos = FlexPositionEnumType.Top;
             ComboBoxItem cbitem = comboPos.SelectedItem as ComboBoxItem;
             if (cbitem != null)
             {
                 string position = cbitem.Content.ToString();
                 // Matching is done on the enum's text because each combo item holds the enum value
                 // as Content. Anything other than Down, including no selection, falls back to Up.
-                if (position == FlexPositionEnumType.Down.ToString())
+                if (position == FlexPositionEnumType.Bottom.ToString())
                 {
-                    pos = FlexPositionEnumType.Down;
+                    pos = FlexPositionEnumType.Bottom;
                 }
             }
             return pos;
@@ -278,7 +278,7 @@ namespace FENVETIX.LS.UIDesigner.ExtensibilityUI.CTModelers
         {
             // Every anchor other than SectionGroup, including Floorplan, reads the toolbar text
             // boxes.
-            if (Anchor.type == FlexAnchorEnumType.SectionGroup)
+            if (Anchor.type == FlexAnchorEnumType.SectionGroupAnchor)
             {
                 return txtBoxTitleSG.Text;
             }
@@ -288,7 +288,7 @@ namespace FENVETIX.LS.UIDesigner.ExtensibilityUI.CTModelers
 
         private string getTooltip()
         {
-            if (Anchor.type == FlexAnchorEnumType.SectionGroup)
+            if (Anchor.type == FlexAnchorEnumType.SectionGroupAnchor)
             {
                 return txtBoxTooltipSG.Text;
             }
@@ -394,7 +394,7 @@ namespace FENVETIX.LS.UIDesigner.ExtensibilityUI.CTModelers
                 printErrorNonBlocking("Please specify the PortType Reference");
                 return;
             }
-            if (Anchor.type == FlexAnchorEnumType.SectionGroup)
+            if (Anchor.type == FlexAnchorEnumType.SectionGroupAnchor)
             {
                 // The label is empty or null when "With Label" is unchecked, because unchecking
                 // clears it.
