@@ -49,6 +49,12 @@ namespace Xml.Schema.Linq
             }
         }
 
+        /// <summary>Typed queries over the elements below this object (see <see cref="XTypedQuery"/>).</summary>
+        public XTypedQuery Query
+        {
+            get { return new XTypedQuery(this); }
+        }
+
         public virtual XTypedElement Clone()
         {
             return XTypedServices.CloneXTypedElement(this);

@@ -56,6 +56,29 @@ namespace Xml.Schema.Linq
             return (T)typed;
         }
 
+        /// <summary>
+        /// The typed object over a child element: the one already over it, else one of the class
+        /// its typed parent declares for its name (a derived class by xsi:type), else of the
+        /// global element of its name; null when no class is known.
+        /// </summary>
+        internal static XTypedElement ToTypedChild(XElement child, XTypedElement typedParent, ILinqToXsdTypeManager typeManager)
+        {
+            XTypedElement existing = child.Annotation<XTypedElement>();
+            if (existing != null)
+                return existing;
+            Dictionary<XName, Type> local = typedParent == null ? null : ((IXMetaData)typedParent).LocalElementsDictionary;
+            if (local != null && local.TryGetValue(child.Name, out Type declared))
+            {
+                Type type = ResolveType(child, declared, typeManager ?? TypeManagerOf(declared));
+                if (type == null)
+                    return null;
+                var typed = (XTypedElement)Activator.CreateInstance(type, true);
+                typed.Untyped = child;
+                return typed;
+            }
+            return typeManager == null ? null : ToXTypedElement(child, typeManager);
+        }
+
         /// <summary>The typed object for a global element, by its name (or xsi:type); null if none.</summary>
         public static XTypedElement ToXTypedElement(XElement xe, ILinqToXsdTypeManager typeManager)
         {

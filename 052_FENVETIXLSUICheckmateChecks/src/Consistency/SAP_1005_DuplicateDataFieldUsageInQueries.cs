@@ -4,6 +4,7 @@ using System.Linq;
 using System.Xml.Linq;
 using Xml.Schema.Linq;
 
+using FENVETIX.LS.UI.Checkmate.Core;
 using FENVETIX.LS.UI.Checkmate.Core.Handlers;
 
 using FENVETIX.LS.UI.Core.Linq.UXView;
@@ -64,7 +65,7 @@ namespace FENVETIX.LS.UI.Checkmate.Checks.Consistency
                         {
                             foreach (UXParameterType parameter in parameters)
                             {
-                                XElement dataField = implementation.getDataElement(parameter.bind);
+                                XElement dataField = ReuseXDOMLibrary.getDataElement(uiComponentXDOM, parameter.bind);
                                 if (dataField != null && dataField.Attributes("id").Any())
                                 {
                                     if (!_Dict.ContainsKey(dataField.Attribute("id").Value))

@@ -234,3 +234,94 @@ namespace FENVETIX.LS.UI.Checkmate.Core.Libraries
         }
     }
 }
+
+namespace FENVETIX.LS.UI.Checkmate.Core.Libraries
+{
+    // Written from the consistency checks and reports that look elements up in the business
+    // object browser: the backend binding path of a data model element, as the data model of the
+    // designer builds it (an entry point on a structure, fields relative to their parent).
+    public static partial class ReuseXDOMLibrary
+    {
+        /// <summary>
+        /// The entry point of the structure a data model element lies in: the value of the
+        /// "EntryPoint" property in the property bag of the element or of its nearest ancestor
+        /// that has one, up to the DataModel; empty when none has it.
+        /// </summary>
+        public static string getEntryPoint(XElement element)
+        {
+            if (element == null)
+            {
+                return string.Empty;
+            }
+            foreach (XElement e in element.AncestorsAndSelf())
+            {
+                XElement propertyBag = e.Element(EN_PropertyBag);
+                if (propertyBag != null)
+                {
+                    XElement property = propertyBag.Elements(EN_Property).FirstOrDefault(p => getAttributeOrNull(p, AN_name) == "EntryPoint");
+                    string value = property == null ? null : getAttributeOrNull(property, AN_value);
+                    if (!string.IsNullOrEmpty(value))
+                    {
+                        return value;
+                    }
+                }
+                if (e.Name == EN_uxcDataModel)
+                {
+                    break;
+                }
+            }
+            return string.Empty;
+        }
+
+        /// <summary>
+        /// The path of the entry point up to and with its last separator ("-~" or "-."), e.g.
+        /// "ROOT-~Items-.Assoc" gives "ROOT-~Items-."; the fields below it are stored relative
+        /// to that path.
+        /// </summary>
+        private static string getEntryPointPath(string entryPoint)
+        {
+            if (string.IsNullOrEmpty(entryPoint))
+            {
+                return string.Empty;
+            }
+            int separator = System.Math.Max(entryPoint.LastIndexOf("-~", StringComparison.Ordinal), entryPoint.LastIndexOf("-.", StringComparison.Ordinal));
+            return separator < 0 ? string.Empty : entryPoint.Substring(0, separator + 2);
+        }
+
+        /// <summary>
+        /// The backend binding path of a bound data model element, e.g. "ROOT-.Item-~Amount": the
+        /// field of its Bind element; a field starting with "-~", "-." or "->" is relative and
+        /// follows the path of the nearest bound ancestor; a field below an entry point is put
+        /// after the entry point's path. An element without Bind element or field attribute
+        /// throws a NullReferenceException.
+        /// </summary>
+        public static string getBindingPath(XElement element, string entryPoint)
+        {
+            string field = element.Element(EN_uxcBind).Attribute(AN_field).Value;
+            if (field.StartsWith("-~", StringComparison.Ordinal) || field.StartsWith("-.", StringComparison.Ordinal) || field.StartsWith("->", StringComparison.Ordinal))
+            {
+                XElement boundParent = null;
+                foreach (XElement ancestor in element.Ancestors())
+                {
+                    XElement bind = ancestor.Element(EN_uxcBind);
+                    if (bind != null && !string.IsNullOrEmpty(getAttributeOrNull(bind, AN_field)))
+                    {
+                        boundParent = ancestor;
+                        break;
+                    }
+                    if (ancestor.Name == EN_uxcDataModel)
+                    {
+                        break;
+                    }
+                }
+                return boundParent == null ? field : getBindingPath(boundParent, entryPoint) + field;
+            }
+            string entryPointPath = getEntryPointPath(entryPoint);
+            if (entryPointPath.Length > 0 && !field.StartsWith(entryPointPath, StringComparison.Ordinal))
+            {
+                return entryPointPath + field;
+            }
+            return field;
+        }
+    }
+}
