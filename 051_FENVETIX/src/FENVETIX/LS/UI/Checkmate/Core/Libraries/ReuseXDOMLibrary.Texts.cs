@@ -68,7 +68,8 @@ namespace FENVETIX.LS.UI.Checkmate.Core.Libraries
 
         /// <summary>
         /// The texts a calculation rule can give: one row { "CalcRuleResult", text } for each string
-        /// literal and each text pool lookup (the English entry) in its script, and, when the
+        /// literal and each text pool lookup (the English entry, null when the text pool lacks it)
+        /// in its script, and, when the
         /// script also reads data, one row { "CalcRuleCode", script }. The given strings (quotes,
         /// line breaks, ...) are taken out of every text.
         /// </summary>
@@ -102,7 +103,8 @@ namespace FENVETIX.LS.UI.Checkmate.Core.Libraries
         /// gives { "BEXfromTextpool", entry } (the entry holds the placeholders the binding fills),
         /// a binding expression alone { "direktBEX", expression }; a text pool entry
         /// { "TextPool", entry }; a calculation rule its rows from getAnalyzableTextFromCalcRules
-        /// (or, unless analyzeCalcRules, one { "CalcRuleCode", script } row); a fallback value
+        /// without lookups of missing texts (or, unless analyzeCalcRules, one { "CalcRuleCode", script }
+        /// row); a fallback value
         /// { "FallbackValue", value }. No element or no text gives no rows. The given strings are
         /// taken out of every text.
         /// </summary>
@@ -133,7 +135,8 @@ namespace FENVETIX.LS.UI.Checkmate.Core.Libraries
             {
                 if (analyzeCalcRules)
                 {
-                    rows.AddRange(getAnalyzableTextFromCalcRules(calculationRule, textPool, textExceptions));
+                    // A lookup of a text the text pool lacks gives no text here.
+                    rows.AddRange(getAnalyzableTextFromCalcRules(calculationRule, textPool, textExceptions).Where(row => row[1] != null));
                 }
                 else
                 {
