@@ -25,6 +25,15 @@ namespace SAP.Copernicus.Core
         public static string MsgInvalidBCSetAssignmentTitle { get { return "Business Configuration Set Assignment"; } }
         public static string MsgInvalidBCSetAssignmentProlog { get { return "The following business configuration sets are assigned incorrectly:"; } }
         public static string MsgInvalidBCSetAssignmentEpilog { get { return "Do you want to continue?"; } }
+        public static string MsgScalableNotAllowed { get { return "Solutions cannot be created in this mode."; } }
+        public static string EmailValidationFailed { get { return "Enter a valid e-mail address."; } }
+        public static string MsgCancelSolutionDeletion { get { return "Do you really want to delete solution {0}?"; } }
+        public static string CustomerID { get { return "Customer ID"; } }
+        public static string Solution { get { return "Solution"; } }
+        public static string Version { get { return "Version"; } }
+        public static string CustomerName { get { return "Customer Name"; } }
+        public static string ScriptFileRevertSuccessful { get { return "The script file was reverted."; } }
+        public static string ScriptFileReverFailed { get { return "The script file could not be reverted."; } }
         public static System.Drawing.Icon SAPBusinessByDesignStudioIcon { get { return System.Drawing.Icon.FromHandle(new System.Drawing.Bitmap(16, 16).GetHicon()); } }
     }
 }

@@ -87,7 +87,7 @@ namespace SAP.Copernicus
             else
             {
     
-                EnvDTE.Solution s = (Solution2)DTEUtil.GetDTE().Solution;
+                Solution2 s = (Solution2)DTEUtil.GetDTE().Solution;
                 // With no open solution there is nothing to add to, so the method returns without
                 // a dialog.
                 if (s == null || !s.IsOpen) return;

@@ -35,6 +35,7 @@ using SAP.Copernicus.Core.Repository;
 using CopernicusUtilLib;
 using SAP.Copernicus.Core.Protocol.JSON.Handlers;
 using SAP.Copernicus.Core.Util;
+using Resource = SAP.Copernicus.Core.Resource;
 
 namespace SAP.Copernicus
 {
@@ -222,7 +223,7 @@ namespace SAP.Copernicus
             if (!CopernicusProjectSystemUtil.HandleProjectOutOfSync()) return;
 
             // Create handler
-            FurtherUsageSelectionWizard furtherUsageSelectionWizard = new FurtherUsageSelectionWizard(selTabs.ENTERPRISE_SEARCH_TAB);
+            FurtherUsageSelectionWizard furtherUsageSelectionWizard = new FurtherUsageSelectionWizard(selTabs.EntSearch);
             // Run wizard
             furtherUsageSelectionWizard.ShowDialog();
         }
@@ -238,7 +239,7 @@ namespace SAP.Copernicus
             if (!CopernicusProjectSystemUtil.HandleProjectOutOfSync()) return;
 
             // Create handler
-            FurtherUsageSelectionWizard furtherUsageSelectionWizard = new FurtherUsageSelectionWizard(selTabs.REPORT_TAB);
+            FurtherUsageSelectionWizard furtherUsageSelectionWizard = new FurtherUsageSelectionWizard(selTabs.Reports);
             // Run wizard
             furtherUsageSelectionWizard.ShowDialog();
         }
@@ -541,7 +542,7 @@ namespace SAP.Copernicus
             }
 
             // Create wizard
-            QueryDefinitionWizard qdWizard = new QueryDefinitionWizard(QueryDefinitionModel.QueryTypes.QUERY);
+            QueryDefinitionWizard qdWizard = new QueryDefinitionWizard(QueryDefinitionModel.QueryTypes.ListQuery);
 
             // Run Wizard
             qdWizard.ShowDialog();
@@ -611,7 +612,7 @@ namespace SAP.Copernicus
             }
 
             // Create wizard
-            QueryDefinitionWizard qdWiz = new QueryDefinitionWizard(QueryDefinitionModel.QueryTypes.DATA_SOURCE);
+            QueryDefinitionWizard qdWiz = new QueryDefinitionWizard(QueryDefinitionModel.QueryTypes.AnalyticalQuery);
             // Run Wizard
             qdWiz.ShowDialog();
         }

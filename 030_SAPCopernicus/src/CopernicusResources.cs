@@ -37,6 +37,14 @@ namespace SAP.Copernicus
         public static string PCDenabled { get { return "Personalization at runtime enabled."; } }
         public static string PCDdisabled { get { return "Personalization at runtime disabled."; } }
 
+        public static string SolutionCtxMenuOpen { get { return "Open Solution"; } }
+        public static string SolutionCtxMenuSolutionProperties { get { return "Solution Properties"; } }
+        public static string TTDelPending { get { return "Deletion pending"; } }
+        public static string TTSandboxSol { get { return "Sandbox solution"; } }
+        public static string TTPatchSolution { get { return "Patch solution"; } }
+        public static string TTTemplateSolution { get { return "Template solution"; } }
+        public static string TTGlobalSol { get { return "Global solution"; } }
+
         public static Bitmap CreateSolution { get { return new Bitmap(16, 16); } }
         public static Bitmap OpenSolution { get { return new Bitmap(16, 16); } }
         public static Bitmap DeleteSolution { get { return new Bitmap(16, 16); } }

@@ -92,7 +92,7 @@ namespace SAP.Copernicus
             this.toolStripSplitButtonSearch = new System.Windows.Forms.ToolStripButton();
             this.toolStripButtonHelp = new System.Windows.Forms.ToolStripButton();
             this.treeViewRepository = new System.Windows.Forms.TreeView();
-            this.repositoryTreeViewImages = SAP.Copernicus.Core.Util.EntityImageList.ImageList;
+            this.repositoryTreeViewImages = SAP.Copernicus.EntityImageList.ImageList;
             this.richTextBoxLogon = new System.Windows.Forms.RichTextBox();
             this.richTextBoxLoading = new System.Windows.Forms.RichTextBox();
             this.toolStripRepView.SuspendLayout();
@@ -308,13 +308,13 @@ namespace SAP.Copernicus
         public void OnRepDataCacheRefresh()
         {
             // measure the whole time for calling buildTreeViewFromDataSet()
-            DateTime start = Util.startMeasurement("Refreshing Repository TreeView");
+            DateTime start = Core.Util.Util.startMeasurement("Refreshing Repository TreeView");
 
-            DateTime start2 = Util.startMeasurement("Building RepositoryTree.");
+            DateTime start2 = Core.Util.Util.startMeasurement("Building RepositoryTree.");
             buildTreeViewFromDataSet();
-            Util.endMeasurement(start2, "Tree build in: ");
+            Core.Util.Util.endMeasurement(start2, "Tree build in: ");
 
-            Util.endMeasurement(start, "Total Time: ");
+            Core.Util.Util.endMeasurement(start, "Total Time: ");
             Trace.WriteLine("----------");
 
             // show content after refreshing
@@ -820,7 +820,7 @@ namespace SAP.Copernicus
                 if (env != "AllowScalable")
                 {
                     // If not with the above variable, then create scalable solution is no longer possible at this moment
-                    CopernicusMessageBox.Show(Resource.MsgScalableNotAllowed, Resource.MsgBYD, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);                                            
+                    CopernicusMessageBox.Show(Core.Resource.MsgScalableNotAllowed, Core.Resource.MsgBYD, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);                                            
                     return;
                 }
             }
@@ -834,7 +834,7 @@ namespace SAP.Copernicus
         /// </summary>
         private void refreshSolutions()
         {
-            DateTime start = Util.startMeasurement("Refreshing Solutions");
+            DateTime start = Core.Util.Util.startMeasurement("Refreshing Solutions");
 
             // refresh all solutions in the repository and update the tree
             RepositoryDataCache.GetInstance().RefreshSolutions();
@@ -844,7 +844,7 @@ namespace SAP.Copernicus
             getTreeBuilder().refreshMySolutionsNode(getTreeBuilder().mySolutionsNode);
             treeViewRepository.Refresh();
 
-            Util.endMeasurement(start, "Refreshed in: ");
+            Core.Util.Util.endMeasurement(start, "Refreshed in: ");
         }
 
         /// <summary>
@@ -869,7 +869,7 @@ namespace SAP.Copernicus
             {
                 if (repositoryTreeViewImages.Images.Count == 0)
                 {
-                    repositoryTreeViewImages = Core.Util.EntityImageList.ImageList;
+                    repositoryTreeViewImages = EntityImageList.ImageList;
                 }
                 this.treeViewRepository.ImageList = repositoryTreeViewImages;
             }

@@ -1,5 +1,6 @@
 using System;
 using System.Diagnostics;
+using System.Text.RegularExpressions;
 using System.Windows.Forms;
 using System.Xml;
 using SAP.Copernicus.Core.Protocol.JSON.ProxyClasses;
@@ -18,6 +19,18 @@ namespace SAP.Copernicus.Core.Util
         public static string clientIntToString(int client)
         {
             return client.ToString("000");
+        }
+
+        /// <summary>
+        /// An empty string for a valid e-mail address, otherwise the message to show.
+        /// </summary>
+        public static string ValidateEmail(string email)
+        {
+            if (!String.IsNullOrEmpty(email) && Regex.IsMatch(email, @"^[^@\s]+@[^@\s]+\.[^@\s]+$"))
+            {
+                return string.Empty;
+            }
+            return Resource.EmailValidationFailed;
         }
 
         /// <summary>

@@ -18,6 +18,25 @@ namespace SAP.Copernicus.Core.Util
             get { return Microsoft.VisualStudio.Shell.ServiceProvider.GlobalProvider; }
         }
 
+        /// <summary>
+        /// True when the studio runs in the IDE test host (its test tools are loaded into the
+        /// process); the repository view then does not log on by itself.
+        /// </summary>
+        public static bool VsTestHostInstalled
+        {
+            get
+            {
+                foreach (System.Reflection.Assembly assembly in AppDomain.CurrentDomain.GetAssemblies())
+                {
+                    if (assembly.GetName().Name.StartsWith("Microsoft.VisualStudio.QualityTools", StringComparison.Ordinal))
+                    {
+                        return true;
+                    }
+                }
+                return false;
+            }
+        }
+
         public static CompositionContainer CompositionContainer
         {
             get

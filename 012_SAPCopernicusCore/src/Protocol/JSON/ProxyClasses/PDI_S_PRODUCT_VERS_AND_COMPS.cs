@@ -78,6 +78,12 @@ namespace SAP.Copernicus.Core.Protocol.JSON.ProxyClasses {
 		[DataMember()]
 		public string KEYWORD;
 
+		/// <summary>
+		/// The version's status as the solution wizard shows it when a solution is edited.
+		/// </summary>
+		[DataMember()]
+		public string VISIBILITY;
+		
 		public PDI_S_PRODUCT_V_AND_COMPONENTS() {
 		}
 	}

@@ -47,7 +47,9 @@ namespace SAP.Copernicus.IntegrationScenario.IntegrationScenario
         Soap,
 
         [System.Xml.Serialization.XmlEnum("2")]
-        Rest
+        Rest,
+
+        Consumer
     };
 
     public static class Constants

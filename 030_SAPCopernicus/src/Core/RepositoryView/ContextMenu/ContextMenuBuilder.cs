@@ -71,12 +71,12 @@ namespace SAP.Copernicus.Core.RepositoryView.ContextMenu {
         }
         private static ToolStripMenuItem OpenPartnerSolution(bool enabled)
         {
-            ToolStripMenuItem menuItem = CreateMenuItem("Open Solution", SAP.Copernicus.Resource.SolutionCtxMenuOpen, SAP.Copernicus.CopernicusResources.OpenSolution, enabled, handler.OpenSolution_Click);
+            ToolStripMenuItem menuItem = CreateMenuItem("Open Solution", SAP.Copernicus.CopernicusResources.SolutionCtxMenuOpen, SAP.Copernicus.CopernicusResources.OpenSolution, enabled, handler.OpenSolution_Click);
             return menuItem;
         }
         private static ToolStripMenuItem PartnerSolutionProperties(bool enabled)
         {
-            ToolStripMenuItem menuItem = CreateMenuItem("Solution Properties", SAP.Copernicus.Resource.SolutionCtxMenuSolutionProperties, SAP.Copernicus.CopernicusResources.Properties, enabled, handler.SolutionProperty_Click);
+            ToolStripMenuItem menuItem = CreateMenuItem("Solution Properties", SAP.Copernicus.CopernicusResources.SolutionCtxMenuSolutionProperties, SAP.Copernicus.CopernicusResources.Properties, enabled, handler.SolutionProperty_Click);
             return menuItem;
         }
 

@@ -225,12 +225,13 @@ namespace SAP.Copernicus.Core.RepositoryView.ContextMenu
             string semTag = "";
             string detailDescription = "";
             string keywords = "";
+            string overallStatus, certificationStatus;
             SolutionHandler handler = new SolutionHandler();
             PDI_S_PRODUCT_V_AND_COMPONENTS solVersion = handler.GetSolutionVersion(selectedSolutionNode.solutionName,
-                selectedSolutionNode.solutionVersion, ref semTag, ref detailDescription, ref du, ref keywords, ref solutionType);
+                selectedSolutionNode.solutionVersion, out overallStatus, out certificationStatus, out semTag, out detailDescription, out keywords);
             // Only the first component version's default deployment unit is used. An empty
             // COMP_VERSIONS array throws here, outside the try block.
-            du = DeploymentUnit.fromDUProxyName(solVersion.COMP_VERSIONS[0].COMPONENT.DEFAULT_DU).GetDeploymentUnitSemanticalName();
+            du = DeploymentUnit.fromDUProxyName(solVersion.COMP_VERSIONS[0].COMPONENT.DEFAULT_DU).GetDeploymentUnitName();
             if (solutionName != null)
             {
                 RepositoryDataSet.SolutionsRow sr;
@@ -301,7 +302,7 @@ namespace SAP.Copernicus.Core.RepositoryView.ContextMenu
                 if (solutionName != null && solutionName == selectedSolutionNode.solutionName)
                 {
                     MessageBox.Show(
-                        String.Format(SAP.Copernicus.Resources.MsgSolutionAlreadyOpen, selectedSolutionNode.solutionName),
+                        String.Format(SAP.CopernicusProjectView.Resources.MsgSolutionAlreadyOpen, selectedSolutionNode.solutionName),
                         Resources.MsgBYD, MessageBoxButtons.OK, MessageBoxIcon.Information);
                     return;
                 }

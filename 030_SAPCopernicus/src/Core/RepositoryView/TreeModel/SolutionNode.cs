@@ -59,23 +59,23 @@ namespace SAP.Copernicus.Core.RepositoryView.TreeModel
             // left unset.
             if (deleted)
             {
-                ToolTipText = SAP.Copernicus.Resource.TTDelPending;
+                ToolTipText = CopernicusResources.TTDelPending;
             }
             else if (solutionName.StartsWith("Z"))
             {
-                ToolTipText = SAP.Copernicus.Resource.TTSandboxSol;
+                ToolTipText = CopernicusResources.TTSandboxSol;
             }
             else if (pdiSubType == "10" && patchSolution)
             {
-                ToolTipText = SAP.Copernicus.Resource.TTPatchSolution;
+                ToolTipText = CopernicusResources.TTPatchSolution;
             }
             else if (pdiSubType == "TS")
             {
-                ToolTipText = SAP.Copernicus.Resource.TTTemplateSolution;
+                ToolTipText = CopernicusResources.TTTemplateSolution;
             }
             else if (pdiSubType == "GS")
             {
-                ToolTipText = SAP.Copernicus.Resource.TTGlobalSol;
+                ToolTipText = CopernicusResources.TTGlobalSol;
             }
 			
 		}
