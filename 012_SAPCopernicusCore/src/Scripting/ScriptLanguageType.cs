@@ -4,11 +4,14 @@ using System.IO;
 namespace SAP.Copernicus.Core.Scripting
 {
     /// <summary>
-    /// A script language of the studio and the file extension its files carry.
+    /// A script language of the studio and the file extension its files carry. The name is the
+    /// one the script package registers its language service under ("ByD script"): the language
+    /// service answers it as its Name, and its preferences (completion, formatting) are read
+    /// under it.
     /// </summary>
     public sealed class ScriptLanguageType
     {
-        public static readonly ScriptLanguageType ByDScript = new ScriptLanguageType("ByDScript", ".absl");
+        public static readonly ScriptLanguageType ByDScript = new ScriptLanguageType("ByD script", ".absl");
 
         private readonly string name;
 

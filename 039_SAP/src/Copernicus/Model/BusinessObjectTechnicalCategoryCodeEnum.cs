@@ -110,5 +110,14 @@ namespace SAP.Copernicus.Model
 		
 		[DescriptionResource(@"SAP.Copernicus.Model.BusinessObjectTechnicalCategoryCodeEnum/None.Description", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), @"SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
 		None = 0,
+		Root = 11,
+		RootWithValueHelp = 12,
+		RootWithValueHelpAndDataRetentionForDataPrivacy = 13,
+		EntityBehavior = 14,
+		AbstractEntityBehavior = 15,
+		ReuseEntity = 16,
+		TransactionalObject = 17,
+		ProcessComponent = 18,
+		ObjectCollection = 19,
 	}
 }

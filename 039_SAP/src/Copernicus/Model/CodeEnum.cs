@@ -196,6 +196,15 @@ namespace SAP.Copernicus.Model
 		None = 0,
 		BusinessObject = 12,
 		Dependent = 13,
+		OrganizationalCentricBusinessObject = 14,
+		BusinessTransaction = 15,
+		ValueStreamRunROOT = 16,
+		Organizational = 17,
+		Foundation = 18,
+		CoreData = 19,
+		Auxiliary = 20,
+		BusinessIntegrator = 21,
+		SharedData = 22,
 	}
 
 	/// <summary>

@@ -90,6 +90,7 @@ namespace SAP.Copernicus.Model
         ReleasedClosed = 6,
         ReleasedExternal = 7,
         ReadyForZRelease = 8,
+        ReleasedWithContext = 9,
     }
     #endregion // Enumeration MetaObjectReleaseStatusCodeEnum
     

@@ -261,7 +261,7 @@ namespace SAP.Copernicus.ABAPScriptLanguage.Debugger
             if (!string.IsNullOrEmpty(solution))
             {
                 startSaveRefreshActivate = DateTime.Now;
-                bool ret = xRepMapper.ActivateSolution(solution, true, '\0', false, false);
+                bool ret = new SAP.Copernicus.Core.PDI.SolutionHandler().ActivateSolution(solution, true, '\0', false, false);
                 // The file property buffer is cleared so the redraw below reads the new activation
                 // states.
                 CopernicusFileNodeProperties.clearBuffer();

@@ -96,7 +96,7 @@ namespace SAP.Copernicus.ABAPScriptLanguage.DumpAnalysis
                         // current solution there is no prompt.
                         if (!currentSolutionName.Equals(solution))
                         {
-                            if (System.Windows.Forms.MessageBox.Show(Resources.DumpAnalysisSolutionSwitchDetail, Resources.DumpAnalysisSolutionSwitchHeader, System.Windows.Forms.MessageBoxButtons.YesNo) != System.Windows.Forms.DialogResult.Yes)
+                            if (System.Windows.Forms.MessageBox.Show(ABAPScriptLanguage.Resources.DumpAnalysisSolutionSwitchDetail, ABAPScriptLanguage.Resources.DumpAnalysisSolutionSwitchHeader, System.Windows.Forms.MessageBoxButtons.YesNo) != System.Windows.Forms.DialogResult.Yes)
                             {
                                 return;
                             }
@@ -141,7 +141,7 @@ namespace SAP.Copernicus.ABAPScriptLanguage.DumpAnalysis
                 }
                 catch (Exception)
                 {
-                    System.Windows.Forms.MessageBox.Show(Resources.DumpAnalysisSolutionNoAccessDetail, Resources.DumpAnalysisSolutionNoAccessHeader, System.Windows.Forms.MessageBoxButtons.OK);
+                    System.Windows.Forms.MessageBox.Show(ABAPScriptLanguage.Resources.DumpAnalysisSolutionNoAccessDetail, ABAPScriptLanguage.Resources.DumpAnalysisSolutionNoAccessHeader, System.Windows.Forms.MessageBoxButtons.OK);
                 }
             }
         }

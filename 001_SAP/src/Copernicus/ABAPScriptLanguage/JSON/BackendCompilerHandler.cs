@@ -34,7 +34,7 @@ namespace SAP.Copernicus.ABAPScriptLanguage.JSON
         {
             // The handler is created before anything else, so callers always get a non-null
             // handler, even when the backend call fails and it stays empty.
-            errorHandler = new ASErrorHandler();
+            errorHandler = new ASErrorHandler(filePath);
 
             // The metadata is read outside the try block, so an exception thrown here reaches the
             // caller instead of being reported as a protocol error.

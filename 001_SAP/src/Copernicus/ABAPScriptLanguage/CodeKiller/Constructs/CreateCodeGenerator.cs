@@ -92,7 +92,7 @@ namespace SAP.Copernicus.ABAPScriptLanguage.CodeKiller.Constructs
                 var results = from businessObject in BO_Table.AsEnumerable()
                               where businessObject.Field<String>("NSName") == NS &&
                                 ((businessObject.Field<string>("ObjectCategory") == CodeEnumHelper.GetCodeValue(BusinessObjectCategoryCodeEnum.BusinessTransactionDocument)) ||
-                                (businessObject.Field<string>("ObjectCategory") == CodeEnumHelper.GetCodeValue(BusinessObjectCategoryCodeEnum.MasterDataBusinessObject)) ||
+                                (businessObject.Field<string>("ObjectCategory") == CodeEnumHelper.GetCodeValue(BusinessObjectCategoryCodeEnum.MasterDataObject)) ||
                                 (businessObject.Field<string>("ObjectCategory") == CodeEnumHelper.GetCodeValue(BusinessObjectCategoryCodeEnum.OrganizationalCentricBusinessObject)) ||
                                  (businessObject.Field<string>("ObjectCategory") == CodeEnumHelper.GetCodeValue(BusinessObjectCategoryCodeEnum.BusinessTransaction)) ||
                                    (businessObject.Field<string>("ObjectCategory") == CodeEnumHelper.GetCodeValue(BusinessObjectCategoryCodeEnum.ValueStreamRunROOT)))
@@ -142,7 +142,7 @@ namespace SAP.Copernicus.ABAPScriptLanguage.CodeKiller.Constructs
                 var results = from businessObject in BO_Table.AsEnumerable()
                               where businessObject.Field<String>("NSName") == slectedItem &&
                                 ((businessObject.Field<string>("ObjectCategory") == CodeEnumHelper.GetCodeValue(BusinessObjectCategoryCodeEnum.BusinessTransactionDocument)) ||
-                                (businessObject.Field<string>("ObjectCategory") == CodeEnumHelper.GetCodeValue(BusinessObjectCategoryCodeEnum.MasterDataBusinessObject)) ||
+                                (businessObject.Field<string>("ObjectCategory") == CodeEnumHelper.GetCodeValue(BusinessObjectCategoryCodeEnum.MasterDataObject)) ||
                                  (businessObject.Field<string>("ObjectCategory") == CodeEnumHelper.GetCodeValue(BusinessObjectCategoryCodeEnum.ValueStreamRunROOT)) ||
                                  (businessObject.Field<string>("ObjectCategory") == CodeEnumHelper.GetCodeValue(BusinessObjectCategoryCodeEnum.BusinessTransaction)))
                                    && (businessObject.Field<string>("TechCategory") == CodeEnumHelper.GetCodeValue(BusinessObjectTechnicalCategoryCodeEnum.Root) || businessObject.Field<string>("TechCategory") == CodeEnumHelper.GetCodeValue(BusinessObjectTechnicalCategoryCodeEnum.RootWithValueHelp) ||

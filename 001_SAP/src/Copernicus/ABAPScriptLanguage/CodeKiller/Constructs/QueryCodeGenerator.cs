@@ -117,9 +117,9 @@ namespace SAP.Copernicus.ABAPScriptLanguage.CodeKiller.Constructs
                 var rows = enumerableRows.Where(businessObject =>
                         businessObject.Field<String>("NSName") == NS &&
                         ((businessObject.Field<String>("ObjectCategory") == CodeEnumHelper.GetCodeValue(BusinessObjectCategoryCodeEnum.BusinessTransactionDocument)) ||
-                         (businessObject.Field<String>("ObjectCategory") == CodeEnumHelper.GetCodeValue(BusinessObjectCategoryCodeEnum.MasterData)) ||
+                         (businessObject.Field<String>("ObjectCategory") == CodeEnumHelper.GetCodeValue(BusinessObjectCategoryCodeEnum.MasterDataObject)) ||
                          (businessObject.Field<String>("ObjectCategory") == CodeEnumHelper.GetCodeValue(BusinessObjectCategoryCodeEnum.Organizational)) ||
-                         (businessObject.Field<String>("ObjectCategory") == CodeEnumHelper.GetCodeValue(BusinessObjectCategoryCodeEnum.Technical)) ||
+                         (businessObject.Field<String>("ObjectCategory") == CodeEnumHelper.GetCodeValue(BusinessObjectCategoryCodeEnum.TechnicalObject)) ||
                          (businessObject.Field<String>("ObjectCategory") == CodeEnumHelper.GetCodeValue(BusinessObjectCategoryCodeEnum.Foundation))) &&
                          ((businessObject.Field<String>("TechCategory") == CodeEnumHelper.GetCodeValue(BusinessObjectTechnicalCategoryCodeEnum.EntityBehavior)) ||
                          (businessObject.Field<String>("TechCategory") == CodeEnumHelper.GetCodeValue(BusinessObjectTechnicalCategoryCodeEnum.AbstractEntityBehavior)) ||
@@ -160,9 +160,9 @@ namespace SAP.Copernicus.ABAPScriptLanguage.CodeKiller.Constructs
                 // and show the message below.
                 var rows = enumerableRows.Where(businessObject => businessObject.Field<String>("NSName") == slectedItem &&
                         ((businessObject.Field<String>("ObjectCategory") == CodeEnumHelper.GetCodeValue(BusinessObjectCategoryCodeEnum.BusinessTransactionDocument)) ||
-                         (businessObject.Field<String>("ObjectCategory") == CodeEnumHelper.GetCodeValue(BusinessObjectCategoryCodeEnum.MasterData)) ||
+                         (businessObject.Field<String>("ObjectCategory") == CodeEnumHelper.GetCodeValue(BusinessObjectCategoryCodeEnum.MasterDataObject)) ||
                          (businessObject.Field<String>("ObjectCategory") == CodeEnumHelper.GetCodeValue(BusinessObjectCategoryCodeEnum.Foundation)) ||
-                         (businessObject.Field<String>("ObjectCategory") == CodeEnumHelper.GetCodeValue(BusinessObjectCategoryCodeEnum.Technical))) &&
+                         (businessObject.Field<String>("ObjectCategory") == CodeEnumHelper.GetCodeValue(BusinessObjectCategoryCodeEnum.TechnicalObject))) &&
                          ((businessObject.Field<String>("TechCategory") == CodeEnumHelper.GetCodeValue(BusinessObjectTechnicalCategoryCodeEnum.EntityBehavior)) ||
                          (businessObject.Field<String>("TechCategory") == CodeEnumHelper.GetCodeValue(BusinessObjectTechnicalCategoryCodeEnum.AbstractEntityBehavior)) ||
                          (businessObject.Field<String>("TechCategory") == CodeEnumHelper.GetCodeValue(BusinessObjectTechnicalCategoryCodeEnum.ReuseEntity))) &&

@@ -75,7 +75,7 @@ namespace SAP.Copernicus.ABAPScriptLanguage.CodeKiller.Constructs
             {
                 IEnumerable<DataRow> BOnamespaces = from BOinfo in businessObject.AsEnumerable()
                                                     where (BOinfo.Field<string>("NSName") == NS)
-                                                    where ((BOinfo.Field<string>("ObjectCategory") == CodeEnumHelper.GetCodeValue(BusinessObjectCategoryCodeEnum.MasterData))
+                                                    where ((BOinfo.Field<string>("ObjectCategory") == CodeEnumHelper.GetCodeValue(BusinessObjectCategoryCodeEnum.MasterDataObject))
                                                       || (BOinfo.Field<string>("ObjectCategory") == CodeEnumHelper.GetCodeValue(BusinessObjectCategoryCodeEnum.CoreData))
                                                       || (BOinfo.Field<string>("ObjectCategory") == CodeEnumHelper.GetCodeValue(BusinessObjectCategoryCodeEnum.SharedData))
                                                       || (BOinfo.Field<string>("ObjectCategory") == CodeEnumHelper.GetCodeValue(BusinessObjectCategoryCodeEnum.BusinessIntegrator))
@@ -114,7 +114,7 @@ namespace SAP.Copernicus.ABAPScriptLanguage.CodeKiller.Constructs
             // Init, so a listed namespace can yield no entries here.
             IEnumerable<DataRow> businessObjects = from BOinfo in dtBusinessObjects.AsEnumerable()
                                                    where (BOinfo.Field<string>("NSName") == slectedItem)
-                                                   where ((BOinfo.Field<string>("ObjectCategory") == CodeEnumHelper.GetCodeValue(BusinessObjectCategoryCodeEnum.MasterData))
+                                                   where ((BOinfo.Field<string>("ObjectCategory") == CodeEnumHelper.GetCodeValue(BusinessObjectCategoryCodeEnum.MasterDataObject))
                                                      || (BOinfo.Field<string>("ObjectCategory") == CodeEnumHelper.GetCodeValue(BusinessObjectCategoryCodeEnum.CoreData))
                                                      || (BOinfo.Field<string>("ObjectCategory") == CodeEnumHelper.GetCodeValue(BusinessObjectCategoryCodeEnum.Auxiliary))
                                                      || (BOinfo.Field<string>("ObjectCategory") == CodeEnumHelper.GetCodeValue(BusinessObjectCategoryCodeEnum.BusinessIntegrator)))
