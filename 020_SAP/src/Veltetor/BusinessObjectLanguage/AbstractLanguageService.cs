@@ -274,7 +274,7 @@ namespace SAP.Copernicus.BusinessObjectLanguage
                     parser.ErrorHandler.AddWarning(Resources.Maintenence_Mode_Warning, BOErrorLevel.WARNING);
                 }
 
-                ParserRuleReturnScope r = parser.model();
+                BOParser.model_return r = parser.model();
                 CommonTree tree = r.Tree as CommonTree;
 
                 //parser returns the dropdown elements as lists.

@@ -193,40 +193,40 @@ namespace SAP.Copernicus.BusinessObjectLanguage
         //Important to call only through an instance of the class with the only constructor which takes the source and line and column
         public Scope GetNextPossibleScope()
         {
-            Scope scope = Scope.NONE;
+            Scope scope = Scope.None;
             foreach (int tk in GetNextPossibleTokens())
             {
                 switch (tk)
                 {
                     case 32:
                         {
-                            scope |= Scope.BO;
+                            scope |= Scope.BusinessObject;
                         }
                         break;
                     case 4:
                         {
-                            scope |= Scope.ENUM;
+                            scope |= Scope.BusinessObject_Action;
                         }
                         break;
                     case 10:
                         {
-                            scope |= Scope.PUBLIC;
+                            scope |= Scope.BusinessObject_Association;
                         }
                         break;
                     case 64:
                         {
-                            scope |= Scope.PROTECTED;
-                            scope |= Scope.PRIVATE;
+                            scope |= Scope.BusinessObject_Node;
+                            scope |= Scope.BusinessObject_DONode;
                         }
                         break;
                     case 40:
                         {
-                            scope |= Scope.NODE;
+                            scope |= Scope.BusinessObject_NodeElement;
                         }
                         break;
                     case 57:
                         {
-                            scope |= Scope.METHOD;
+                            scope |= Scope.Message;
                         }
                         break;
                     default:

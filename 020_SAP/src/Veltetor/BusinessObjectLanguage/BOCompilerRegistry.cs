@@ -8,7 +8,6 @@ using System.ComponentModel.Composition.Hosting;
 using SAP.Copernicus.BOCompiler.Common;
 using SAP.Copernicus.Core.Util;
 using SAP.Copernicus.Core;
-using SAP.Copernicus.QueryDefinition.ListQuery;
 
 namespace SAP.Copernicus.BusinessObjectLanguage
 {
