@@ -239,7 +239,7 @@ namespace SAP.Copernicus.Extension
                 string xrepPath = XRepMapper.GetInstance().GetXrepPathforLocalFile(filePath);
 
                 bbcHandler.Compile(fileContent, repositoryNamespace, xrepPath, compilerMode, false, false, false,
-                    ref hasParserErrors, ref messageList);
+                    out hasParserErrors, out messageList);
 
                 BODLBackendCompilerHelper.mapBackendCompilerMessages(hErrors, messageList);
 

@@ -154,7 +154,7 @@ namespace SAP.Copernicus.BusinessObjectLanguage
                     bool boValidityFlag = false;
                     PDI_LM_S_MSG_LIST[] boMessages = null;
 
-                    IDictionary<string, string> boAttributes = bbcHandler.Compile(sourceCode, nameSpace, boFilePath, mtType, true, true, true, ref boValidityFlag, ref boMessages);
+                    IDictionary<string, string> boAttributes = bbcHandler.Compile(sourceCode, nameSpace, boFilePath, mtType, true, true, true, out boValidityFlag, out boMessages);
 
                     // Store BO attributes in in-memory cache
                     CopernicusProjectView.XRepSynchronizer.XRepSynchronizer synchronizerInstance = CopernicusProjectView.XRepSynchronizer.XRepSynchronizer.GetInstance();

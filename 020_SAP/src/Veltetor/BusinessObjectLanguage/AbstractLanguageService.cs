@@ -217,7 +217,7 @@ namespace SAP.Copernicus.BusinessObjectLanguage
             // namespace is still handed on to the parser and to code completion.
             if (projectNameSpace == null)
             {
-                errorHandler.AddError(string.Format("unable to find project namespace for file {0}", req.FileName));
+                errorHandler.AddError(string.Format("unable to find project namespace for file {0}", req.FileName), BOErrorLevel.LEVEL1);
             }
 
             BOSource source = (BOSource)GetSource(req.FileName);
@@ -243,7 +243,7 @@ namespace SAP.Copernicus.BusinessObjectLanguage
                     bool isContextUpdated = false;
                     // Backend compile results arrive in peStatusMessagesList and are mapped into
                     // the same error collector that the local lexer and parser use afterwards.
-                    bbcHandler.Compile(source_code, project_namespace, xrepPath, script_mode, false, false, false, ref isContextUpdated, ref peStatusMessagesList);
+                    bbcHandler.Compile(source_code, project_namespace, xrepPath, script_mode, false, false, false, out isContextUpdated, out peStatusMessagesList);
 
                     BODLBackendCompilerHelper.mapBackendCompilerMessages(errorHandler, peStatusMessagesList);
                     // The backend errors are published right away, before the local parse, so they
@@ -271,7 +271,7 @@ namespace SAP.Copernicus.BusinessObjectLanguage
                 // told on each edit.
                 if (XRepMapper.GetInstance().GetSolutionEditStatus() == XRepMapper.EditModes.MAINTENANCE)
                 {
-                    parser.ErrorHandler.AddWarning(Resources.Maintenence_Mode_Warning, BOErrorLevel.WARNING);
+                    parser.ErrorHandler.AddWarning(SAP.Copernicus.BOCompiler.Common.Resources.Maintenence_Mode_Warning, BOErrorLevel.WARNING);
                 }
 
                 BOParser.model_return r = parser.model();
@@ -1242,7 +1242,7 @@ namespace SAP.Copernicus.BusinessObjectLanguage
                                 string.Format(
                                     SAP.Copernicus.BOCompiler.Common.Resources.
                                         LEVEL1_BODLMSG_CODE_COMPLETION_FAILED_P1_ERMSG, alternativeNodeDataType);
-                            codeCompletionParser.ErrorHandler.AddError(alternativeNodeDataType);
+                            codeCompletionParser.ErrorHandler.AddError(alternativeNodeDataType, BOErrorLevel.LEVEL1);
                         }
                     }
                     break;

@@ -122,6 +122,7 @@ namespace SAP.Copernicus.BusinessObjectLanguage
 
         #region Rule names
         public const string rule_model = "model";
+        public const string rule_ruleModel = "ruleModel";
         public const string rule_ruleImport = "ruleImport";
         public const string rule_ruleNamespaceString = "ruleNamespaceString";
         public const string rule_ruleAnnotation = "ruleAnnotation";
@@ -313,12 +314,11 @@ namespace SAP.Copernicus.BusinessObjectLanguage
         }
 
         /// <summary>
-        /// What may follow an import at the top of the file (a further import is added by the
-        /// caller). A new set each time.
+        /// What may follow an import at the top of the file. A new set each time.
         /// </summary>
         public BitSet GetFollow_ruleImport_in_ruleModel()
         {
-            return Follow(LBRACKET, BUSINESSOBJECT);
+            return Follow(IMPORT, LBRACKET, BUSINESSOBJECT);
         }
 
         /// <summary>
@@ -372,22 +372,11 @@ namespace SAP.Copernicus.BusinessObjectLanguage
         {
             model_return retval = new model_return();
             retval.Start = input.LT(1);
-            CommonTree root = new CommonTree(new CommonToken(MODEL, "MODEL"));
+            PushFollow(Follow());
+            CommonTree root = ruleModel();
+            state._fsp--;
             try
             {
-                while (input.LA(1) == IMPORT)
-                {
-                    PushFollow(Follow(IMPORT, LBRACKET, BUSINESSOBJECT));
-                    AddChild(root, ruleImport());
-                    state._fsp--;
-                }
-                IToken start = input.LT(1);
-                PushFollow(Follow(BUSINESSOBJECT));
-                List<Annotation> annotationList = ruleAnnotations(Follow(LBRACKET, BUSINESSOBJECT));
-                state._fsp--;
-                PushFollow(Follow(EOR));
-                AddChild(root, ruleBusinessObject(annotationList, start));
-                state._fsp--;
                 if (input.LA(1) != EOF)
                 {
                     throw new MismatchedTokenException(EOF, input);
@@ -401,6 +390,34 @@ namespace SAP.Copernicus.BusinessObjectLanguage
             retval.Stop = input.LT(-1);
             retval.Tree = root;
             return retval;
+        }
+
+        [GrammarRule("ruleModel")]
+        private CommonTree ruleModel()
+        {
+            CommonTree root = new CommonTree(new CommonToken(MODEL, "MODEL"));
+            try
+            {
+                while (input.LA(1) == IMPORT)
+                {
+                    PushFollow(GetFollow_ruleImport_in_ruleModel());
+                    AddChild(root, ruleImport());
+                    state._fsp--;
+                }
+                IToken start = input.LT(1);
+                PushFollow(Follow(BUSINESSOBJECT));
+                List<Annotation> annotationList = ruleAnnotations(Follow(LBRACKET, BUSINESSOBJECT));
+                state._fsp--;
+                PushFollow(Follow(EOR));
+                AddChild(root, ruleBusinessObject(annotationList, start));
+                state._fsp--;
+            }
+            catch (RecognitionException re)
+            {
+                ReportError(re);
+                Recover(input, re);
+            }
+            return root;
         }
 
         [GrammarRule("ruleImport")]
