@@ -573,7 +573,7 @@ namespace SAP.Copernicus.BusinessObjectLanguage
 
                 PDI_RI_QUERY_SM.PDI_RI_T_QUERY_SM[] msgClasses = CMHandler.QuerySMTG(
                     true, QuerySMTGRemoteFunction.Importing.IV_NAMESPACE, QuerySMTGRemoteFunction.Importing.IV_NAME,
-                    true, ref msgTypes);
+                    true, out msgTypes);
 
                 // Each descriptor is handled on its own. A bad one records an error and is
                 // skipped, while valid ones are still linked, and the transaction is committed
@@ -711,7 +711,7 @@ namespace SAP.Copernicus.BusinessObjectLanguage
 
                 PDI_RI_QUERY_SM.PDI_RI_T_QUERY_SM[] msgClasses = CMHandler.QuerySMTG(
                     true, QuerySMTGRemoteFunction.Importing.IV_NAMESPACE, QuerySMTGRemoteFunction.Importing.IV_NAME,
-                    true, ref msgTypes);
+                    true, out msgTypes);
 
                 using (Transaction tx = helper.BO.Store.TransactionManager.BeginTransaction("Link System Messages Action"))
                 {
@@ -841,10 +841,10 @@ namespace SAP.Copernicus.BusinessObjectLanguage
             string remotePackageName = null;
             bool handleDownloadFailure = false;
             string downloadFlag = "";
-            PDI_PC_MAINTAIN.PDI_RI_T_MESSAGES[] pdi_RI_T_MESSAGES = null;
+            SAP.Copernicus.Core.Protocol.JSON.ProxyClasses.PDI_PC_MAINTAIN.PDI_RI_T_MESSAGES[] pdi_RI_T_MESSAGES = null;
             ProcessComponentMaintainHandler pcHandler = new ProcessComponentMaintainHandler();
             pcName = pcHandler.MaintainProcessComponent(projectName, duProxyName, 
-                handleDownloadFailure, remotePackageName, ref pdi_RI_T_MESSAGES, ref downloadFlag);
+                handleDownloadFailure, remotePackageName, out pdi_RI_T_MESSAGES, out downloadFlag);
             // Either a null name or an empty download flag counts as failure. When the backend
             // returns messages, only those with severity "E" become errors. If none has that
             // severity, no error is added at all.
@@ -853,7 +853,7 @@ namespace SAP.Copernicus.BusinessObjectLanguage
                 if (pdi_RI_T_MESSAGES != null)
                 {
                     StringBuilder sb = null;
-                    foreach (PDI_PC_MAINTAIN.PDI_RI_T_MESSAGES pdiMessage in pdi_RI_T_MESSAGES)
+                    foreach (SAP.Copernicus.Core.Protocol.JSON.ProxyClasses.PDI_PC_MAINTAIN.PDI_RI_T_MESSAGES pdiMessage in pdi_RI_T_MESSAGES)
                     {
                         sb = new StringBuilder();
                         sb.Append(string.Format(Resources.LEVEL3_BODLMSG_MESSAGE_CREATION_FAILED));
@@ -1146,7 +1146,7 @@ namespace SAP.Copernicus.BusinessObjectLanguage
 
                 PDI_UTIL_SMTG_GENERATE.PDI_RI_T_MESSAGE[] pdi_RI_T_MESSAGES = CMHandler.GenerateMessageClassSemName(
                   helper.BO.NameKey.Namespace, helper.BO.NameKey.Name, helper.BO.Key.ProxyName, messageArray,
-                  ref cmClassName, ref downloadResult, ref smtgProxyName);
+                  out cmClassName, out downloadResult, out smtgProxyName);
 
                 // A null class name or an empty download result counts as failure, and only
                 // messages with severity "E" are reported.
@@ -1183,7 +1183,7 @@ namespace SAP.Copernicus.BusinessObjectLanguage
                 // phase.
                 CMHandler.GenerateMessageClassSemName(
                       helper.BO.NameKey.Namespace, helper.BO.NameKey.Name, helper.BO.Key.ProxyName, null,
-                      ref cmClassName, ref downloadResult, ref smtgProxyName);
+                      out cmClassName, out downloadResult, out smtgProxyName);
             }
 
             return true;

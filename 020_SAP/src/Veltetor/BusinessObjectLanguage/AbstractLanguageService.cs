@@ -853,7 +853,7 @@ namespace SAP.Copernicus.BusinessObjectLanguage
                     }
                     declarations = codeCompletionParser.BOResolver.getBusinessObjectAlternativeNodeElements (
                         namespaceText, boName, boNodeName, boNodeName,
-                        DataTypeRepresentationTermCodeEnum.ALTERNATIVE_KEY, true, declarations);
+                        DataTypeRepresentationTermCodeEnum.Identifier, true, declarations);
                     break;
                 case 6:
                     IToken nsTypeToken;
@@ -925,7 +925,7 @@ namespace SAP.Copernicus.BusinessObjectLanguage
                     if(nodeDataType == null)
                         declarations = codeCompletionParser.BOResolver.getBusinessObjectAlternativeNodeElements(
                                                                                                 namespaceText, boName, boNodeName, boNodeName, 
-                                                                                                DataTypeRepresentationTermCodeEnum.ALTERNATIVE_KEY, true,declarations);
+                                                                                                DataTypeRepresentationTermCodeEnum.Identifier, true,declarations);
                     else if(declarations.Count == 0 && nodeDataType != null)
                     {
                         // When the first lookup returns nothing but reports a node data type, the
@@ -947,7 +947,7 @@ namespace SAP.Copernicus.BusinessObjectLanguage
                         }
 
                         declarations = codeCompletionParser.BOResolver.getBusinessObjectAlternativeNodeElements(namespaceText, boName, nodeName.Text, boNodeName,
-                                                                                               DataTypeRepresentationTermCodeEnum.ALTERNATIVE_KEY, true, declarations);
+                                                                                               DataTypeRepresentationTermCodeEnum.Identifier, true, declarations);
 
                     }
                     break;
@@ -1500,7 +1500,7 @@ namespace SAP.Copernicus.BusinessObjectLanguage
                         boNodeName = codeCompletionParser.BOResolver.FindBusinessObjectRootNodeName(namespaceText, boName, out nodeDataType);
                     }
                     declarations = codeCompletionParser.BOResolver.getBusinessObjectNodeElements(namespaceText, boName, boNodeName, boNodeName
-                                                                                            , DataTypeRepresentationTermCodeEnum.ALTERNATIVE_KEY, true, declarations);
+                                                                                            , DataTypeRepresentationTermCodeEnum.Identifier, true, declarations);
                     break;
                 case 6:
                     IToken nsTypeToken;
@@ -1563,7 +1563,7 @@ namespace SAP.Copernicus.BusinessObjectLanguage
 
                     if (nodeDataType == null)
                         declarations = codeCompletionParser.BOResolver.getBusinessObjectNodeElements(namespaceText, boName, boNodeName, boNodeName,
-                                                                                           DataTypeRepresentationTermCodeEnum.ALTERNATIVE_KEY, true, declarations);
+                                                                                           DataTypeRepresentationTermCodeEnum.Identifier, true, declarations);
 
                     else if (declarations.Count == 0 && nodeDataType != null)
                     {
@@ -1583,7 +1583,7 @@ namespace SAP.Copernicus.BusinessObjectLanguage
                         }
 
                         declarations = codeCompletionParser.BOResolver.getBusinessObjectNodeElements(namespaceText, boName, nodeName.Text, boNodeName,
-                                                                                               DataTypeRepresentationTermCodeEnum.ALTERNATIVE_KEY, true, declarations);
+                                                                                               DataTypeRepresentationTermCodeEnum.Identifier, true, declarations);
 
                     }
                     break;
