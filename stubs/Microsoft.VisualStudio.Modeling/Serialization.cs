@@ -38,6 +38,7 @@ namespace Microsoft.VisualStudio.Modeling
 		public int Column { get; }
 		public IDictionary<string, object> Properties => properties;
 		public void AddProperty(string name, object value) => properties[name] = value;
+		public object GetProperty(string name) => properties.TryGetValue(name, out object value) ? value : null;
 		public override string ToString() => string.Format(CultureInfo.CurrentCulture, "{0}({1},{2}): {3}: {4}", Location, Line, Column, Kind, Message);
 	}
 
