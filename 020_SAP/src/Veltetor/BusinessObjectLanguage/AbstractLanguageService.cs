@@ -217,7 +217,7 @@ namespace SAP.Copernicus.BusinessObjectLanguage
             // namespace is still handed on to the parser and to code completion.
             if (projectNameSpace == null)
             {
-                errorHandler.AddError(string.Format("unable to find project namespace for file {0}", req.FileName));
+                errorHandler.AddError(string.Format("unable to find project namespace for file {0}", req.FileName), BOErrorLevel.LEVEL1);
             }
 
             BOSource source = (BOSource)GetSource(req.FileName);
@@ -243,7 +243,7 @@ namespace SAP.Copernicus.BusinessObjectLanguage
                     bool isContextUpdated = false;
                     // Backend compile results arrive in peStatusMessagesList and are mapped into
                     // the same error collector that the local lexer and parser use afterwards.
-                    bbcHandler.Compile(source_code, project_namespace, xrepPath, script_mode, false, false, false, ref isContextUpdated, ref peStatusMessagesList);
+                    bbcHandler.Compile(source_code, project_namespace, xrepPath, script_mode, false, false, false, out isContextUpdated, out peStatusMessagesList);
 
                     BODLBackendCompilerHelper.mapBackendCompilerMessages(errorHandler, peStatusMessagesList);
                     // The backend errors are published right away, before the local parse, so they
@@ -271,10 +271,10 @@ namespace SAP.Copernicus.BusinessObjectLanguage
                 // told on each edit.
                 if (XRepMapper.GetInstance().GetSolutionEditStatus() == XRepMapper.EditModes.MAINTENANCE)
                 {
-                    parser.ErrorHandler.AddWarning(Resources.Maintenence_Mode_Warning, BOErrorLevel.WARNING);
+                    parser.ErrorHandler.AddWarning(SAP.Copernicus.BOCompiler.Common.Resources.Maintenence_Mode_Warning, BOErrorLevel.WARNING);
                 }
 
-                ParserRuleReturnScope r = parser.model();
+                BOParser.model_return r = parser.model();
                 CommonTree tree = r.Tree as CommonTree;
 
                 //parser returns the dropdown elements as lists.
@@ -853,7 +853,7 @@ namespace SAP.Copernicus.BusinessObjectLanguage
                     }
                     declarations = codeCompletionParser.BOResolver.getBusinessObjectAlternativeNodeElements (
                         namespaceText, boName, boNodeName, boNodeName,
-                        DataTypeRepresentationTermCodeEnum.ALTERNATIVE_KEY, true, declarations);
+                        DataTypeRepresentationTermCodeEnum.Identifier, true, declarations);
                     break;
                 case 6:
                     IToken nsTypeToken;
@@ -925,7 +925,7 @@ namespace SAP.Copernicus.BusinessObjectLanguage
                     if(nodeDataType == null)
                         declarations = codeCompletionParser.BOResolver.getBusinessObjectAlternativeNodeElements(
                                                                                                 namespaceText, boName, boNodeName, boNodeName, 
-                                                                                                DataTypeRepresentationTermCodeEnum.ALTERNATIVE_KEY, true,declarations);
+                                                                                                DataTypeRepresentationTermCodeEnum.Identifier, true,declarations);
                     else if(declarations.Count == 0 && nodeDataType != null)
                     {
                         // When the first lookup returns nothing but reports a node data type, the
@@ -947,7 +947,7 @@ namespace SAP.Copernicus.BusinessObjectLanguage
                         }
 
                         declarations = codeCompletionParser.BOResolver.getBusinessObjectAlternativeNodeElements(namespaceText, boName, nodeName.Text, boNodeName,
-                                                                                               DataTypeRepresentationTermCodeEnum.ALTERNATIVE_KEY, true, declarations);
+                                                                                               DataTypeRepresentationTermCodeEnum.Identifier, true, declarations);
 
                     }
                     break;
@@ -1242,7 +1242,7 @@ namespace SAP.Copernicus.BusinessObjectLanguage
                                 string.Format(
                                     SAP.Copernicus.BOCompiler.Common.Resources.
                                         LEVEL1_BODLMSG_CODE_COMPLETION_FAILED_P1_ERMSG, alternativeNodeDataType);
-                            codeCompletionParser.ErrorHandler.AddError(alternativeNodeDataType);
+                            codeCompletionParser.ErrorHandler.AddError(alternativeNodeDataType, BOErrorLevel.LEVEL1);
                         }
                     }
                     break;
@@ -1500,7 +1500,7 @@ namespace SAP.Copernicus.BusinessObjectLanguage
                         boNodeName = codeCompletionParser.BOResolver.FindBusinessObjectRootNodeName(namespaceText, boName, out nodeDataType);
                     }
                     declarations = codeCompletionParser.BOResolver.getBusinessObjectNodeElements(namespaceText, boName, boNodeName, boNodeName
-                                                                                            , DataTypeRepresentationTermCodeEnum.ALTERNATIVE_KEY, true, declarations);
+                                                                                            , DataTypeRepresentationTermCodeEnum.Identifier, true, declarations);
                     break;
                 case 6:
                     IToken nsTypeToken;
@@ -1563,7 +1563,7 @@ namespace SAP.Copernicus.BusinessObjectLanguage
 
                     if (nodeDataType == null)
                         declarations = codeCompletionParser.BOResolver.getBusinessObjectNodeElements(namespaceText, boName, boNodeName, boNodeName,
-                                                                                           DataTypeRepresentationTermCodeEnum.ALTERNATIVE_KEY, true, declarations);
+                                                                                           DataTypeRepresentationTermCodeEnum.Identifier, true, declarations);
 
                     else if (declarations.Count == 0 && nodeDataType != null)
                     {
@@ -1583,7 +1583,7 @@ namespace SAP.Copernicus.BusinessObjectLanguage
                         }
 
                         declarations = codeCompletionParser.BOResolver.getBusinessObjectNodeElements(namespaceText, boName, nodeName.Text, boNodeName,
-                                                                                               DataTypeRepresentationTermCodeEnum.ALTERNATIVE_KEY, true, declarations);
+                                                                                               DataTypeRepresentationTermCodeEnum.Identifier, true, declarations);
 
                     }
                     break;
