@@ -734,6 +734,39 @@ namespace FENVETIX.LS.UIDesigner.Model
         }
 
         /// <summary>
+        /// Corrects the links between the field transformations of the floorplan and their target
+        /// fields before the floorplan is saved: a transformation names its target field by path,
+        /// and the field keeps the transformation in FieldTransformationRef. A target field that
+        /// can take a transformation directly (dedicated, query or action bound) and does not
+        /// refer to its transformation is pointed at it again, and the correction is logged on the
+        /// floorplan. A null floorplan is left alone.
+        /// </summary>
+        public static void makeAutoCorrectionsForFieldTransformation(IFloorplan floorplan)
+        {
+            if (floorplan == null || floorplan.ImplementationController == null)
+            {
+                return;
+            }
+            IFieldTransformations transformations = floorplan.ImplementationController.FieldTransformations;
+            if (transformations == null || transformations.FieldTransformationList == null)
+            {
+                return;
+            }
+            foreach (IFieldTransformation transformation in transformations.FieldTransformationList)
+            {
+                IBaseDataElementType targetField = transformation.BoundField;
+                if (targetField != null && targetField.FieldTransformationRef != transformation
+                    && (targetField.IsDedicated || targetField.IsQueryBinding || targetField.IsActionBinding))
+                {
+                    IFieldTransformation oldTransformation = targetField.FieldTransformationRef;
+                    targetField.FieldTransformationRef = transformation;
+                    floorplan.LogCorrection(string.Format("Field transformation of {0} changed from '{1}' to '{2}'",
+                        transformation.PathField, oldTransformation == null ? string.Empty : oldTransformation.Name, transformation.Name));
+                }
+            }
+        }
+
+        /// <summary>
         /// Gets the list modification form that the model object lies in.
         /// </summary>
         public static bool TryGetParentListModificationForm(IModelObject model, out ListModificationForm listModificationForm)

@@ -10,8 +10,10 @@ using System.Xml;
 using FENVETIX.LS.UI.Core.Model;
 using FENVETIX.LS.UIDesigner.BOConnector;
 using FENVETIX.LS.UIDesigner.Connector;
+using FENVETIX.LS.UIDesigner.Connector.LoggingLayer;
 using FENVETIX.LS.UIDesigner.Model.Core;
 using FENVETIX.LS.UIDesigner.Model.DataAccessLayer;
+using FENVETIX.LS.UIDesigner.Model.Entities.Extensibility;
 using FENVETIX.LS.UIDesigner.Model.Entities.Floorplans;
 using FENVETIX.LS.UIDesigner.Model.ExceptionHandlingLayer;
 using FENVETIX.LS.UIDesigner.Model.RepositoryLayer;
@@ -247,6 +249,112 @@ namespace FENVETIX.LS.UIDesigner.Model.ModelLayer
         {
             ProjectWorkspaceManager.Instance.UnlockAllComponents();
             s_Models.Clear();
+        }
+
+        /// <summary>
+        /// Prepares the copy that Save As builds from an open component before it is saved as a
+        /// new component: see RenewAnchors.
+        /// </summary>
+        public static void PreProcessBeforeSaveAs(IFloorplan fp)
+        {
+            RenewAnchors(fp);
+        }
+
+        /// <summary>
+        /// Prepares a component read from a file before it is saved as a new component: see
+        /// RenewAnchors.
+        /// </summary>
+        public static void PreProcessForImport(IFloorplan fp)
+        {
+            RenewAnchors(fp);
+        }
+
+        /// <summary>
+        /// The stable anchors of a copied component are those of the component it was copied from:
+        /// their repository files and target files belong to that component. They are removed
+        /// from the copy, which, like any new component, gets a base anchor of its own (except in
+        /// the Dead mode, where new components get none).
+        /// </summary>
+        private static void RenewAnchors(IFloorplan fp)
+        {
+            if (fp == null)
+            {
+                return;
+            }
+            List<IExtensible> extensibles = new List<IExtensible>();
+            Dictionary<string, IModelObject> models = fp.GetIdToModelDictionary();
+            if (models != null)
+            {
+                foreach (IModelObject model in models.Values)
+                {
+                    IExtensible extensible = model as IExtensible;
+                    if (extensible != null && !extensibles.Contains(extensible))
+                    {
+                        extensibles.Add(extensible);
+                    }
+                }
+            }
+            if (fp is IExtensible && !extensibles.Contains((IExtensible)fp))
+            {
+                extensibles.Add((IExtensible)fp);
+            }
+            foreach (IExtensible extensible in extensibles)
+            {
+                List<FlexBaseAnchor> anchors = extensible.GetAssociatedAnchors();
+                if (anchors == null)
+                {
+                    continue;
+                }
+                foreach (FlexBaseAnchor anchor in new List<FlexBaseAnchor>(anchors))
+                {
+                    if (anchor is FlexStableAnchor)
+                    {
+                        extensible.RemoveStableAnchor((FlexStableAnchor)anchor);
+                    }
+                    else
+                    {
+                        extensible.RemoveBaseAnchor(anchor);
+                    }
+                }
+            }
+            if (fp is IExtensible && LoginManager.Instance.DTMode != DTModes.Dead)
+            {
+                ((IExtensible)fp).AddBaseAnchor();
+            }
+        }
+
+        /// <summary>
+        /// Meant to turn the elements that the component hides by personalization (persHidden)
+        /// into elements hidden for the key user. The component model has no key-user hidden
+        /// flag to carry them, so no element is converted: each pers-hidden element is listed in
+        /// the output window, and the conversion fails when there is any. A component without
+        /// pers-hidden elements has nothing to convert and succeeds.
+        /// </summary>
+        public static bool TryConvertPersHiddenToKeyUserHidden(IFloorplan fp)
+        {
+            XmlDocument document = GetOberonPersistedXml(fp);
+            if (document == null)
+            {
+                LoggingManager.Instance.WriteToLog("Pers-hidden conversion: the component has no model to convert.", LogCategory.ModelOperation, System.Diagnostics.EventLogEntryType.Error);
+                return false;
+            }
+            int count = 0;
+            foreach (XmlAttribute attribute in document.SelectNodes("//@*[local-name()='persHidden']"))
+            {
+                if (attribute.Value == "true" || attribute.Value == "1")
+                {
+                    XmlElement element = attribute.OwnerElement;
+                    string id = element.GetAttribute("id");
+                    LoggingManager.Instance.WriteToLog(string.Format("Pers-hidden conversion: {0} '{1}' of {2} is hidden by personalization and was not converted: the component model has no key-user hidden flag.",
+                        element.LocalName, id, fp.Name), LogCategory.ModelOperation, System.Diagnostics.EventLogEntryType.Warning);
+                    count++;
+                }
+            }
+            if (count == 0)
+            {
+                LoggingManager.Instance.WriteToLog(string.Format("Pers-hidden conversion: {0} has no element hidden by personalization.", fp.Name), LogCategory.ModelOperation, System.Diagnostics.EventLogEntryType.Information);
+            }
+            return count == 0;
         }
 
         /// <summary>
