@@ -38,7 +38,10 @@ namespace SAP.Copernicus.BOSelectionTree
             FSI,
             UI,
             QUERY,
-            NONE
+            NONE,
+            ABAP,
+            ActiveData,
+            Usage
         }
 
         /// <summary>

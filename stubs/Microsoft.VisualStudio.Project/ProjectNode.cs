@@ -716,6 +716,17 @@ namespace Microsoft.VisualStudio.Project
             fCancelDrop = 0;
             return VSConstants.S_OK;
         }
+
+        /// <summary>
+        /// Whether an item with the given file extension (".pid", ".bcc", ...) may be created in
+        /// the open project; callers stop the creation when it gives false. Which types a project
+        /// may not get is decided by the host's project system, which the stand-in does not have,
+        /// so it allows every type.
+        /// </summary>
+        public static bool IsContentCreationAllowed(string fileExtension)
+        {
+            return true;
+        }
         #endregion
     }
 }

@@ -27,6 +27,24 @@ namespace SAP.Copernicus.Core.Util
         public const int HashStringLength = 8;
 
         /// <summary>
+        /// True when the name can be the name of a repository entity (its name key): it starts
+        /// with a letter and holds only letters, digits and underscores.
+        /// </summary>
+        public static bool IsValidNameKeyName(string name)
+        {
+            if (string.IsNullOrEmpty(name))
+            {
+                return false;
+            }
+            char first = name[0];
+            if (!((first >= 'A' && first <= 'Z') || (first >= 'a' && first <= 'z')))
+            {
+                return false;
+            }
+            return Util.hasIDValidSymbols(name);
+        }
+
+        /// <summary>
         /// Encodes a name so that it can be used as a file name: every character that a file name
         /// cannot hold (and '%') becomes '%' and its two hex digits. Other characters, among them
         /// '.', '#' and '~', stay.

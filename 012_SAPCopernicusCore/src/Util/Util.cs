@@ -38,6 +38,19 @@ namespace SAP.Copernicus.Core.Util
         }
 
         /// <summary>
+        /// A text from a resource file as it is shown: the two-character sequences \n and \t that
+        /// the resource file holds become real line breaks and tabs.
+        /// </summary>
+        public static string FormatResxString(string resxString)
+        {
+            if (resxString == null)
+            {
+                return resxString;
+            }
+            return resxString.Replace("\\n", Environment.NewLine).Replace("\\t", "\t");
+        }
+
+        /// <summary>
         /// True when the ID holds only letters, digits and underscores (an empty ID too; callers
         /// check the length themselves).
         /// </summary>

@@ -11,7 +11,7 @@ namespace SAP.Copernicus.Core.Wizard
     /// </summary>
     public class InternalWizardPage : UserControl
     {
-        protected CopernicusWizardBanner Banner;
+        public CopernicusWizardBanner Banner;
         private readonly string helpId;
 
         public event CancelEventHandler SetActive;

@@ -591,7 +591,7 @@ namespace SAP.Copernicus.ProcessIntegration
             if (model.Header.IntegrationTypeCode.Equals(PIConstants.ConvertCode(PIConstants.PIType.XMLFileInput)))
             {
                 String schemaDefinitionBase64 = "";
-                new ProcessIntegrationHandler().GetSchemaDefinition(xRepPath, ref schemaDefinitionBase64); 
+                new ProcessIntegrationHandler().GetSchemaDefinition(xRepPath, out schemaDefinitionBase64); 
                 // If the repository returns nothing, the label and the browser keep their current
                 // content.
                 if (!string.IsNullOrEmpty(schemaDefinitionBase64))
@@ -1273,12 +1273,12 @@ namespace SAP.Copernicus.ProcessIntegration
                         // WARNING becomes a warning, INFO and SUCCESS become messages, and any
                         // other severity stays an error, which makes the definition inconsistent.
                         TaskErrorCategory severity = TaskErrorCategory.Error;
-                        if (validationResult.Severity == Severity.WARNING)
+                        if (validationResult.Severity == Severity.Warning)
                         {
                             severity = TaskErrorCategory.Warning;
                         } // if
-                        if (validationResult.Severity == Severity.INFO ||
-                                validationResult.Severity == Severity.SUCCESS)
+                        if (validationResult.Severity == Severity.Information ||
+                                validationResult.Severity == Severity.Success)
                         {
                             severity = TaskErrorCategory.Message;
                         }
@@ -1408,7 +1408,7 @@ namespace SAP.Copernicus.ProcessIntegration
                     String schemaDefinitionBase64 = "";
                     // The schema is fetched from the repository again rather than reusing the copy
                     // on display.
-                    new ProcessIntegrationHandler().GetSchemaDefinition(xRepPath, ref schemaDefinitionBase64);
+                    new ProcessIntegrationHandler().GetSchemaDefinition(xRepPath, out schemaDefinitionBase64);
                     if (!string.IsNullOrEmpty(schemaDefinitionBase64))
                     {
                         schemaDefinitionXML = ConvertBase64ToString(schemaDefinitionBase64);

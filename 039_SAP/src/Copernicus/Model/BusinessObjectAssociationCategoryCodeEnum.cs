@@ -64,6 +64,10 @@ namespace SAP.Copernicus.Model
         DependentObject = 28,
         OtherCategory = 29,
         UnmanagedComposition = 30,
+        ContainmentChildToParent = 31,
+        DataOriginAssociation = 32,
+        ReferenceUni = 33,
+        ReferenceBi = 34,
     }
 
     #endregion // BusinessObjectAssociationCategoryCodeEnum

@@ -44,6 +44,7 @@ namespace SAP.Copernicus.Model
         CrossBusinessObjectAlternative = 11,
         CrossBoAssociation = 12,
         CrossBoExtensionAssociation = 13,
+        ExternalInternal = 14,
     }
 
     #endregion // BusinessObjectAssociationTypeCodeEnum

@@ -196,6 +196,10 @@ namespace SAP.Copernicus.Model
 		None = 0,
 		BusinessObject = 12,
 		Dependent = 13,
+		Representation = 14,
+		ExtensionRoot = 15,
+		Implementation = 16,
+		CompanyResourceNode = 17,
 	}
 
 	/// <summary>

@@ -92,6 +92,9 @@ namespace SAP.Copernicus.Model
 		VariableExtensionApplicationCustomer = 16,
 		RootNode = 17,
 		TypeNode = 18,
+		TechnicalRoot = 19,
+		LOGICAL_TECHNICAL_NODE = 20,
+		PROCESS_VARIANT_NODE = 21,
 	}
 	
 	[global::System.CLSCompliant(true)]

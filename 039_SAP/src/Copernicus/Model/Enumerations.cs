@@ -90,6 +90,9 @@ namespace SAP.Copernicus.Model
         ReleasedClosed = 6,
         ReleasedExternal = 7,
         ReadyForZRelease = 8,
+        Active = 9,
+        ReleasedRepositoryCopy = 10,
+        ReleasedSolution = 11,
     }
     #endregion // Enumeration MetaObjectReleaseStatusCodeEnum
     

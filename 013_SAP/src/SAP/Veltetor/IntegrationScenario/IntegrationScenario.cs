@@ -36,7 +36,10 @@ namespace SAP.Copernicus.IntegrationScenario.IntegrationScenario
         BusinessPartnerWithExternalID,
 
         [System.Xml.Serialization.XmlEnum("4")]
-        NoCommunicationPartner
+        NoCommunicationPartner,
+
+        [System.Xml.Serialization.XmlEnum("5")]
+        OCC
 
     };
 

@@ -321,7 +321,7 @@ namespace SAP.Copernicus.ProcessIntegration.Controls
         public AbstractTreeNode LoadBO(SelBoNode node)
         {
             // A missing or unselected node gives null, and init then shows an empty tree.
-            if (node != null && node.Sel != Selection.NOT_SELECTED)
+            if (node != null && node.Sel != Selection.NONE)
             {
                 if (node.IsRootNode)
                 {
@@ -366,7 +366,7 @@ namespace SAP.Copernicus.ProcessIntegration.Controls
         public AbstractTreeNode LoadNode(SelBoNode node, AbstractTreeNode treeNode)
         {
             // An unselected node is left out together with all of its sub-nodes.
-            if (node.Sel != Selection.NOT_SELECTED)
+            if (node.Sel != Selection.NONE)
             {
                 this.currentMessageTreeNodes.Clear();
                 NodeTreeNode newTreeNode = new NodeTreeNode(node.BONode);
@@ -451,7 +451,7 @@ namespace SAP.Copernicus.ProcessIntegration.Controls
                 // Only a type that was found, in a group that is not an inclusion container, gives
                 // a tree entry. Container groups, and groups whose type was not found, are
                 // expanded through their inclusion items instead.
-                if (sysMsgGrp.TypeCode != SystemMessageTypeGroupTypeCodeEnum.InclusionContainer && sysMsgType != null)
+                if (sysMsgGrp.TypeCode != SystemMessageTypeGroupTypeCodeEnum.Aggregation && sysMsgType != null)
                 {
                     MessageTreeNode messageTreeNode = new MessageTreeNode(sysMsgGrp, sysMsgType);
                     // check for duplicates!

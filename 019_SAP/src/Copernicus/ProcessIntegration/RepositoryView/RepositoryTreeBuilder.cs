@@ -115,7 +115,7 @@ namespace SAP.Copernicus.ProcessIntegration.RepositoryView
 						bo.ObjectCategory.Equals(PIConstants.ConvertCode(BusinessObjectCategoryCodeEnum.Implementation)) ||
 						bo.ObjectCategory.Equals(PIConstants.ConvertCode(BusinessObjectCategoryCodeEnum.CompanyResourceNode)));
 					bool filterTechCategory = (((DataRow)bo)["TechCategory"] == System.DBNull.Value || String.IsNullOrEmpty(bo.TechCategory) ||
-						bo.TechCategory.Equals(PIConstants.ConvertCode(BusinessObjectTechnicalCategoryCodeEnum.BasicBusinessObject)));
+						bo.TechCategory.Equals(PIConstants.ConvertCode(BusinessObjectTechnicalCategoryCodeEnum.StandardBusinessObject)));
 
 					// check write access for PSM models
 					bool filterWriteAccess =  !Connection.getInstance().UsePSM || (((DataRow)bo)["NSName"] != System.DBNull.Value && !String.IsNullOrEmpty(bo.NSName) && bo.NSName.Equals(this.ProjectNamespace) ||
@@ -157,7 +157,7 @@ namespace SAP.Copernicus.ProcessIntegration.RepositoryView
 				{
 					// Only root and technical-root nodes, or nodes without a category, are added.
 					bool filterType = (((DataRow)srRow)["Category"] == System.DBNull.Value || String.IsNullOrEmpty(srRow.Category)  ||
-						srRow.Category.Equals(PIConstants.ConvertCode(BusinessObjectNodeCategoryCodeEnum.Root)) ||
+						srRow.Category.Equals(PIConstants.ConvertCode(BusinessObjectNodeCategoryCodeEnum.RootNode)) ||
 						srRow.Category.Equals(PIConstants.ConvertCode(BusinessObjectNodeCategoryCodeEnum.TechnicalRoot)));
 
 					if (filterType)

@@ -475,7 +475,7 @@ namespace SAP.Copernicus.ProcessIntegration.Services
             CopernicusProjectNode proj = CopernicusProjectSystemUtil.getSelectedProject();
             string localPath = Path.GetDirectoryName(proj.Url);
             XRepHandler xrepHandler = new XRepHandler();
-            XRepSynchronizer.XRepMapper mapper = XRepSynchronizer.XRepMapper.GetInstance();
+            XRepMapper mapper = XRepMapper.GetInstance();
             List<string> xrepPaths;
             xrepHandler.ListContent(mapper.GetXrepPathforLocalFile(localPath), out xrepPaths, null, true, false);
             if (xrepPaths != null)
@@ -510,7 +510,7 @@ namespace SAP.Copernicus.ProcessIntegration.Services
             CopernicusProjectNode proj = CopernicusProjectSystemUtil.getSelectedProject();
             string localPath = Path.GetDirectoryName(proj.Url);
             XRepHandler xrepHandler = new XRepHandler();
-            XRepSynchronizer.XRepMapper mapper = XRepSynchronizer.XRepMapper.GetInstance();
+            XRepMapper mapper = XRepMapper.GetInstance();
             List<string> xrepPaths;
             xrepHandler.ListContent(mapper.GetXrepPathforLocalFile(localPath), out xrepPaths, null, true, false);
             // Starting at 1 makes the result 1 when no definition holds a numeric code.
@@ -582,7 +582,7 @@ namespace SAP.Copernicus.ProcessIntegration.Services
         /// </summary>
         public static IDictionary<string, string> GetXRepAttribs(string fullPath)
         {
-            IDictionary<string, string> xrepAttribs = XRepSynchronizer.XRepSynchronizer.GetInstance().getFileAttributes(fullPath);
+            IDictionary<string, string> xrepAttribs = XRepSynchronizer.GetInstance().getFileAttributes(fullPath);
             // back-conversion of attribute keys containing '~'
             List<string> wrongKeys = xrepAttribs.Keys.Where(n => !n.StartsWith("~") && n.Contains("~")).ToList<string>();
             foreach (string key in wrongKeys)

@@ -2,6 +2,7 @@ using SAP.Copernicus.BOSelectionTree;
 using SAP.Copernicus.BOSelectionTree.Filter;
 using SAP.Copernicus.Model;
 using SAP.Copernicus.Model.BusinessObject;
+using DataTypeStructureCategoryCodeEnum = SAP.Copernicus.Model.DataType.DataTypeStructureCategoryCodeEnum;
 
 namespace SAP.Copernicus.ProcessIntegration.Services
 {

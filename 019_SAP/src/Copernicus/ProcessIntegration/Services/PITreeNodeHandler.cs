@@ -37,10 +37,10 @@ namespace SAP.Copernicus.ProcessIntegration.Services
                     AssociationMultiplicityCodeEnum consistencyTargetAssociationMultiplicityCode = node.Node.Association.ConsistencyTargetAssociationMultiplicityCode;
                     // Only the ExactlyNR and ZeroToN multiplicities count as to-N here; every
                     // other multiplicity code takes the to-1 image in the helpers below.
-                    bool toNAssociation = (consistencyTargetAssociationMultiplicityCode == AssociationMultiplicityCodeEnum.ExactlyNR || consistencyTargetAssociationMultiplicityCode == AssociationMultiplicityCodeEnum.ZeroToN);
+                    bool toNAssociation = (consistencyTargetAssociationMultiplicityCode == AssociationMultiplicityCodeEnum.Value_1_N || consistencyTargetAssociationMultiplicityCode == AssociationMultiplicityCodeEnum.Value_0_N);
                     switch (node.Node.Association.CategoryCode)
                     {
-                        case BusinessObjectAssociationCategoryCodeEnum.ContainmentParentToChild:
+                        case BusinessObjectAssociationCategoryCodeEnum.Composition:
                         case BusinessObjectAssociationCategoryCodeEnum.ContainmentChildToParent:
                             initializeReadonlyCompositionAssociationNode(node, toNAssociation);
                             break;
@@ -55,7 +55,7 @@ namespace SAP.Copernicus.ProcessIntegration.Services
                             // and every other type gets the internal images (31/32), the opposite
                             // of what the helper names suggest. Check the image list before
                             // swapping these branches.
-                            if (type == BusinessObjectAssociationTypeCodeEnum.Internal || type == BusinessObjectAssociationTypeCodeEnum.ExternalInternal)
+                            if (type == BusinessObjectAssociationTypeCodeEnum.IntraBusinessObject || type == BusinessObjectAssociationTypeCodeEnum.ExternalInternal)
                             {
                                 initializeReadonlyCrossBOAssociationNode(node, toNAssociation);
                             }

@@ -13,6 +13,7 @@ using SAP.Copernicus.Core.Util;
 using SAP.CopernicusProjectView;
 
 namespace SAP.Copernicus.ProcessIntegration.WSDLImport {
+    using Util = SAP.Copernicus.Core.Util.Util;
     public partial class WSDLImportDialog : Form, IWizard {
         /// <summary>
         /// Only ever tested against a single typed character, so only the first bracket decides:

@@ -535,7 +535,7 @@ namespace SAP.Copernicus.ProcessIntegration.Wizard
             List<MissingElement> rootMissingElements = new List<MissingElement>();
             if (boNode == bo.RootNode)
             {
-                this.messageStructure = SADLSetupService.CreateSelBoNode(bo, messageStructure, new PISelectionTreeFilter(false, true, ProjectNamespace), ref rootMissingElements);
+                this.messageStructure = SADLSetupService.CreateSelBoNode(bo, messageStructure, new PISelectionTreeFilter(false, true, ProjectNamespace), out rootMissingElements);
             }
             else
             {
@@ -573,7 +573,7 @@ namespace SAP.Copernicus.ProcessIntegration.Wizard
                 errorProvider1.SetError(interactionMessageName, PIResources.MessageSpecifyInteractionMessage);
                 errors.Add(new ErrorMessage(PIResources.MessageSpecifyInteractionMessage, POS_INDEX_MESSAGE_NAME));
             }
-            if (messageStructure != null && messageStructure.Sel == Selection.None)
+            if (messageStructure != null && messageStructure.Sel == Selection.NONE)
             {
                 errorProvider1.SetError(messageStructureTree, string.Format(PIResources.MessageSelectStructure, structureName, objectName));
                 errorProvider1.SetIconAlignment(messageStructureTree, ErrorIconAlignment.TopRight);
@@ -623,7 +623,7 @@ namespace SAP.Copernicus.ProcessIntegration.Wizard
         {
             List<ErrorMessage> errors = new List<ErrorMessage>();
             // Unselected nodes and their whole subtree are not validated.
-            if (structure.Sel != Selection.None)
+            if (structure.Sel != Selection.NONE)
             {
                 // Unbound elements count as selected elements here.
                 if (GetSelectedChildElements(structure, true).Count == 0)
@@ -632,7 +632,7 @@ namespace SAP.Copernicus.ProcessIntegration.Wizard
                 }
                 foreach (SelBoNode subNode in structure.GetAllSubNodes(false))
                 {
-                    if (subNode.Sel != Selection.None)
+                    if (subNode.Sel != Selection.NONE)
                     {
                         errors.AddRange(ValidateInputMessageStructureRec(subNode));
                     }
@@ -645,7 +645,7 @@ namespace SAP.Copernicus.ProcessIntegration.Wizard
         {
             // The match is by prefix. A selected element "PartyIDContent" satisfies the formatted
             // ID "PartyID".
-            if (element.Name.StartsWith(formattedIDField) && element.Sel != Selection.None)
+            if (element.Name.StartsWith(formattedIDField) && element.Sel != Selection.NONE)
             {
                 return true;
             }
@@ -689,7 +689,7 @@ namespace SAP.Copernicus.ProcessIntegration.Wizard
                 string nodeName = getName(node);
                 bool readOnly = false;
                 // Read-only counts only for selected nodes.
-                if (node.Sel != Selection.None && node.IsReadOnly())
+                if (node.Sel != Selection.NONE && node.IsReadOnly())
                 {
                     readOnly = true;
                 }
@@ -827,7 +827,7 @@ namespace SAP.Copernicus.ProcessIntegration.Wizard
             {
                 foreach (SelBoNode node in nameNodes[nodeName])
                 {
-                    if (node.Sel != Selection.None)
+                    if (node.Sel != Selection.NONE)
                     {
                         return true;
                     }
@@ -845,7 +845,7 @@ namespace SAP.Copernicus.ProcessIntegration.Wizard
                 {
                     foreach (SelNodeElement element in elementsByName[elementName])
                     {
-                        if (element.Sel != Selection.None)
+                        if (element.Sel != Selection.NONE)
                         {
                             return true;
                         }
@@ -1036,7 +1036,7 @@ namespace SAP.Copernicus.ProcessIntegration.Wizard
             {
                 // With onlySelected, unselected top-level elements are skipped together with their
                 // subtrees.
-                if (!onlySelected || element.Sel != Selection.None)
+                if (!onlySelected || element.Sel != Selection.NONE)
                 {
                     elements.AddRange(GetChildElements(element, onlySelected));
                 }
@@ -1058,7 +1058,7 @@ namespace SAP.Copernicus.ProcessIntegration.Wizard
                     // added through the recursive call, which includes the child itself whatever
                     // its selection. So onlySelected filters only the node's top-level elements;
                     // nested unselected children are still returned.
-                    if (onlySelected && child.Sel == Selection.Selected && !child.HasChildren())
+                    if (onlySelected && child.Sel == Selection.ALL && !child.HasChildren())
                     {
                         elements.Add(child);
                     }

@@ -138,10 +138,10 @@ namespace SAP.Copernicus.ProcessIntegration.Wizard
             uiModel.MessageStructureSADL = generator.GetSADL(
                                                     uiModel.MessageStructure,
                                                     SADLGenerator.SADLMode.Usage,
-                                                    CheckSADLEntriesInContext: false,
-                                                    addActionLinkNameToContext: false,
-                                                    addMessageTypeToContext: true,
-		                                            messageTypePrefix: "EX");
+                                                    includeCodeDescr: false,
+                                                    generateUniqueProxyNames: false,
+                                                    flattenDeepAttributes: true,
+		                                            maxEditMode: "EX");
 
 
             this.uiModel.AlternativeKey = this.queryPanel.AlternativeKey;

@@ -18,6 +18,7 @@ using SAP.Copernicus.ProcessIntegration.Controls;
 
 namespace SAP.Copernicus.ProcessIntegration.Wizard
 {
+    using Util = SAP.Copernicus.Core.Util.Util;
     public partial class QueryPanel : UserControl
     {
         /// <summary>
@@ -115,7 +116,7 @@ namespace SAP.Copernicus.ProcessIntegration.Wizard
                     }
                     else
                     {
-                        missingElements.Add(new MissingElement(value.name, MissingElement.MissingElementType.ALTERNATIVEKEY));
+                        missingElements.Add(new MissingElement(value.name, MissingElement.MissingElementType.AlternativeKey));
                     }
                 }
             }
@@ -136,7 +137,7 @@ namespace SAP.Copernicus.ProcessIntegration.Wizard
                         string name = getName(MessageStructure);
                         if (!name.Equals(value.name))
                         {
-                            missingElements.Add(new MissingElement(value.name, MissingElement.MissingElementType.NODE));
+                            missingElements.Add(new MissingElement(value.name, MissingElement.MissingElementType.Node));
                         }
                     }
                 }
@@ -176,7 +177,7 @@ namespace SAP.Copernicus.ProcessIntegration.Wizard
                         }
                         else
                         {
-                            missingElements.Add(new MissingElement(value, MissingElement.MissingElementType.QUERY));
+                            missingElements.Add(new MissingElement(value, MissingElement.MissingElementType.Query));
                         }
                     }
                 }
@@ -251,7 +252,7 @@ namespace SAP.Copernicus.ProcessIntegration.Wizard
 
                         if (parameter == null)
                         {
-                            this.missingElements.Add(new MissingElement(queryParameterType.name, MissingElement.MissingElementType.QUERYPARAMETER));
+                            this.missingElements.Add(new MissingElement(queryParameterType.name, MissingElement.MissingElementType.QueryParameter));
                         }
 
                         string nodeElementName = "";
@@ -270,7 +271,7 @@ namespace SAP.Copernicus.ProcessIntegration.Wizard
                             }
                             if (nodeElementName == null)
                             {
-                                this.missingElements.Add(new MissingElement(queryParameterType.binding, MissingElement.MissingElementType.NODEELEMENT));
+                                this.missingElements.Add(new MissingElement(queryParameterType.binding, MissingElement.MissingElementType.Element));
                                 nodeElementName = "";
                             }
                         }
@@ -366,7 +367,7 @@ namespace SAP.Copernicus.ProcessIntegration.Wizard
                                         }
                                         else
                                         {
-                                            missingElements.Add(new MissingElement(keyField.name, MissingElement.MissingElementType.NODEELEMENT));
+                                            missingElements.Add(new MissingElement(keyField.name, MissingElement.MissingElementType.Element));
                                         }
                                     }
                                 }
@@ -374,7 +375,7 @@ namespace SAP.Copernicus.ProcessIntegration.Wizard
                         }
                         else
                         {
-                            missingElements.Add(new MissingElement(subNode.name, MissingElement.MissingElementType.NODE));
+                            missingElements.Add(new MissingElement(subNode.name, MissingElement.MissingElementType.Node));
                         }
                     }
                     updateSubNodeFields();
@@ -623,7 +624,7 @@ namespace SAP.Copernicus.ProcessIntegration.Wizard
                 if (boNode.Key.ProxyName == selElement.Element.Key.BusinessObjectNodeKey.ProxyName)
                 {
                     SelBoBase pureElement = (SelBoBase)selElement;
-                    if (pureElement.Sel != Selection.Unselected)
+                    if (pureElement.Sel != Selection.NONE)
                     {
                         boSelectedNodeElements.Add(pureElement.Name);
                     }
@@ -903,7 +904,7 @@ namespace SAP.Copernicus.ProcessIntegration.Wizard
                 {
                     String nodeName = getName(node);
                     bool readOnly = false;
-                    if (node.Sel != Selection.Unselected && node.IsReadOnly())
+                    if (node.Sel != Selection.NONE && node.IsReadOnly())
                     {
                         readOnly = true;
                     }
@@ -1031,7 +1032,7 @@ namespace SAP.Copernicus.ProcessIntegration.Wizard
                 IList<SelBoNode> nodes = nameNodes[nodeName];
                 foreach (SelBoNode node in nodes)
                 {
-                    if (node.Sel != Selection.Unselected)
+                    if (node.Sel != Selection.NONE)
                     {
                         return (true);
                     }
@@ -1050,7 +1051,7 @@ namespace SAP.Copernicus.ProcessIntegration.Wizard
                     IList<SelNodeElement> selNodeElements = elements[elementName];
                     foreach (SelNodeElement selNodeElement in selNodeElements)
                     {
-                        if (selNodeElement.Sel != Selection.Unselected)
+                        if (selNodeElement.Sel != Selection.NONE)
                         {
                             return (true);
                         }
@@ -1217,7 +1218,7 @@ namespace SAP.Copernicus.ProcessIntegration.Wizard
                         ValueRangeSpecification lhsSpec = new ValueRangeSpecification(selElement.GetDataType());
                         AssignmentWarningReason reason = new AssignmentWarningReason();
 
-                        if (!paramSpec.IsAssignable(lhsSpec, ref reason))
+                        if (!paramSpec.IsAssignable(lhsSpec, out reason))
                         {
                             dataGridViewQueryParameterMapping.Rows[row].ErrorText = String.Format(PIResources.MessageNotAssignableQueryParameter, messageField, queryParameter);
                             return (false);
@@ -1256,7 +1257,7 @@ namespace SAP.Copernicus.ProcessIntegration.Wizard
                                     AssignmentWarningReason reason = new AssignmentWarningReason();
                                     // IsAssignable can succeed with a warning. Comparing reason
                                     // against its default keeps such matches out of the proposal.
-                                    if (paramSpec.IsAssignable(lhsSpec, ref reason) && reason.Equals(default(AssignmentWarningReason)))
+                                    if (paramSpec.IsAssignable(lhsSpec, out reason) && reason.Equals(default(AssignmentWarningReason)))
                                     {
                                         row.Cells[1].Value = selNodeElement.Name;
                                         break;
@@ -1364,7 +1365,7 @@ namespace SAP.Copernicus.ProcessIntegration.Wizard
 
             foreach (SelNodeElement element in node.GetAllElements(false, addUnboundElements))
             {
-                if (!onlySelected || element.Sel != Selection.Unselected)
+                if (!onlySelected || element.Sel != Selection.NONE)
                 {
                     result.AddRange(GetChildElements(element, onlySelected));
                 }
@@ -1388,7 +1389,7 @@ namespace SAP.Copernicus.ProcessIntegration.Wizard
                     {
                         // When only selected elements are wanted, a selected leaf is added
                         // directly. Any other child is expanded recursively.
-                        if (subNodeElement.Sel == Selection.Selected && !subNodeElement.HasChildren())
+                        if (subNodeElement.Sel == Selection.ALL && !subNodeElement.HasChildren())
                         {
                             result.Add(subNodeElement);
                         }
@@ -1470,13 +1471,13 @@ namespace SAP.Copernicus.ProcessIntegration.Wizard
         public static bool HasRepresentationTermCode(BusinessObject_QueryParameter parameter)
         {
             return parameter.TypingDataType != null && parameter.TypingDataType.DictionaryEntryName != null &&
-                   parameter.TypingDataType.DictionaryEntryName.RepresentationTermCode == SAP.Copernicus.Model.DataTypeRepresentationTermCodeEnum.IDENTIFIER;
+                   parameter.TypingDataType.DictionaryEntryName.RepresentationTermCode == SAP.Copernicus.Model.DataTypeRepresentationTermCodeEnum.Identifier;
         }
 
         public static bool HasRepresentationTermIdentifier(BusinessObject_QueryParameter parameter)
         {
             return parameter.TypingDataType != null && parameter.TypingDataType.DictionaryEntryName != null &&
-                   parameter.TypingDataType.DictionaryEntryName.RepresentationTermCode == SAP.Copernicus.Model.DataTypeRepresentationTermCodeEnum.CODE;
+                   parameter.TypingDataType.DictionaryEntryName.RepresentationTermCode == SAP.Copernicus.Model.DataTypeRepresentationTermCodeEnum.Code;
         }
 
         /// <summary>

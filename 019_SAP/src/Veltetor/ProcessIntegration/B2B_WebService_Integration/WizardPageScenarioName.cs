@@ -4,6 +4,7 @@ using SAP.Copernicus.Core.Automation;
 using SAP.Copernicus.Core.GUI;
 using SAP.Copernicus.Core.Wizard;
 using EnvDTE;
+using static SAP.Copernicus.Core.Resource;
 
 namespace SAP.Copernicus.ProcessIntegration.B2B_WebService_Integration
 {

@@ -7,6 +7,7 @@ using SAP.Copernicus.ProcessIntegration.Wizard;
 using SAP.Copernicus.Core.Repository;
 using SAP.CopernicusProjectView;
 using SAP.Copernicus.Model;
+using SAP.Copernicus.Core.Repository.UserInterface;
 
 
 namespace SAP.Copernicus.ProcessIntegration.Controls

@@ -168,8 +168,8 @@ namespace SAP.Copernicus.ProcessIntegration.RepositoryView.TreeModel
                 if (node is BaseNode)
                 {
                     BaseNode child = (BaseNode)node;
-                    if ((child.isNodeType(BaseNode.NodeType.BOFolder)) ||
-                        (child.isNodeType(BaseNode.NodeType.DTFolder)))
+                    if ((child.isNodeType(NodeType.BOFolder)) ||
+                        (child.isNodeType(NodeType.DTFolder)))
                     {
                         child.refresh();
                     }
