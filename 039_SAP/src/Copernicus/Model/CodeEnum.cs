@@ -205,6 +205,10 @@ namespace SAP.Copernicus.Model
 		Auxiliary = 20,
 		BusinessIntegrator = 21,
 		SharedData = 22,
+		Representation = 23,
+		ExtensionRoot = 24,
+		Implementation = 25,
+		CompanyResourceNode = 26,
 	}
 
 	/// <summary>

@@ -91,6 +91,9 @@ namespace SAP.Copernicus.Model
         ReleasedExternal = 7,
         ReadyForZRelease = 8,
         ReleasedWithContext = 9,
+        Active = 10,
+        ReleasedRepositoryCopy = 11,
+        ReleasedSolution = 12,
     }
     #endregion // Enumeration MetaObjectReleaseStatusCodeEnum
     
