@@ -9,6 +9,9 @@ using SAP.Copernicus.Core.Protocol.JSON;
 using SAP.Copernicus.Core.Protocol.JSON.Handlers;
 using SAP.Copernicus.Core.Wizard;
 using SAP.Copernicus.Core.GUI;
+using SAP.Copernicus.Core.Repository;
+using SAP.CopernicusProjectView;
+using SAP.CopernicusProjectView.XRepSynchronizer;
 
 
 namespace SAP.Copernicus.ApprovalStepNS.Wizard
@@ -22,6 +25,46 @@ namespace SAP.Copernicus.ApprovalStepNS.Wizard
             SetUITexts();
             base.SetActive += new CancelEventHandler(this.BTMWizardPage1_SetActive);
             approvalTaskIndicator = true; //Approval Task by default is always true
+        }
+
+        /// <summary>
+        /// The wizard is started from a business object in the solution explorer: that object is
+        /// the reference BO, its nodes are offered as reference nodes (the root node first
+        /// selected), and the loaded BO is kept on the wizard for the later pages.
+        /// </summary>
+        public BTMWizardPage1(BTMWizard btmWizard)
+            : this()
+        {
+            approvalStep = btmWizard.approvalStep;
+
+            XrepSolutionPath = XRepMapper.GetInstance().GetProjectFolderXRepPath();
+            referenceBO = CopernicusProjectSystemUtil.GetBOName();
+            referenceBONamespace = CopernicusProjectSystemUtil.GetNamespaceForSelectedProject();
+            referenceBOProxyName = RepositoryDataCache.GetInstance().GetProxyNameFromBO(referenceBONamespace, referenceBO);
+            ui_referencebo.Text = referenceBO;
+            ui_referencebons.Text = referenceBONamespace;
+
+            bo = BTMUtil.getBObyName(referenceBOProxyName);
+            btmWizard.bo = bo;
+            if (bo != null)
+            {
+                rootNodename = bo.RootNode.Name;
+                foreach (BusinessObject_Node node in bo.Nodes)
+                {
+                    ui_referencebonode.Items.Add(new comboBoxItem(node.Key.ProxyName, node.Name));
+                }
+                ui_referencebonode.DisplayMember = "itemDesc";
+                // Selecting raises updateBOSelection, which sets the reference node and proposes
+                // the status attribute.
+                for (int i = 0; i < ui_referencebonode.Items.Count; i++)
+                {
+                    if (((comboBoxItem)ui_referencebonode.Items[i]).itemDesc == rootNodename)
+                    {
+                        ui_referencebonode.SelectedIndex = i;
+                        break;
+                    }
+                }
+            }
         }
 
         //Variables to add to the Approval Process class.

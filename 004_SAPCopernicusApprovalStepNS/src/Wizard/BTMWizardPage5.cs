@@ -29,7 +29,7 @@ namespace SAP.Copernicus.ApprovalStepNS.Wizard
     /// </summary>
     public partial class BTMWizardPage5 : InternalWizardPage
     {
-        public BusinessObject.BusinessObject bo;
+        public Model.BusinessObject.BusinessObject bo;
         public ApprovalStep approvalStep;
 
         private string referenceBO = string.Empty;

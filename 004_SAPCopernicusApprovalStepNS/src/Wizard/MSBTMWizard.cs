@@ -14,7 +14,7 @@ namespace SAP.Copernicus.ApprovalStepNS.Wizard
     /// Wizard sheet for an approval step. It holds the BO, the MSApprovalStep being built and the
     /// pages.
     /// </summary>
-    public class MSBTMWizard : CopernicusWizardSheet
+    public partial class MSBTMWizard : CopernicusWizardSheet
     {
         public MSBTMWizardPage1 page1;
         public MSBTMWizardPage2Responsibles page2Responsibles;

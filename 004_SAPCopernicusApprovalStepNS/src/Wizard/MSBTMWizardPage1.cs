@@ -4,11 +4,15 @@ using System.Drawing;
 using System.Text.RegularExpressions;
 using System.Windows.Forms;
 using SAP.Copernicus.ApprovalStepNS.ApprovalTaskAPI;
+using SAP.Copernicus.Core.Automation;
 using SAP.Copernicus.Core.GUI;
+using SAP.Copernicus.Core.Repository;
 using SAP.Copernicus.Core.Protocol.JSON.Handlers;
 using SAP.Copernicus.Core.Util;
 using SAP.Copernicus.Core.Wizard;
 using SAP.Copernicus.Model.BusinessObject;
+using SAP.CopernicusProjectView;
+using SAP.CopernicusProjectView.XRepSynchronizer;
 
 namespace SAP.Copernicus.ApprovalStepNS.Wizard
 {
@@ -64,6 +68,49 @@ namespace SAP.Copernicus.ApprovalStepNS.Wizard
         private TableLayoutPanel tableLayoutPanel3;
         private CheckBox cb_approval;
         private Label StatusInfo;
+
+        /// <summary>
+        /// The wizard is started from a business object in the solution explorer: that object is
+        /// the reference BO, its nodes are offered as reference nodes (the root node first
+        /// selected), and the loaded BO is kept on the wizard for the later pages.
+        /// </summary>
+        public MSBTMWizardPage1(MSBTMWizard btmWizard)
+            : base(HELP_IDS.BDS_APPROVALPROCESS)
+        {
+            InitializeComponent();
+            SetUITexts();
+            approvalTaskIndicator = true; //Approval Task by default is always true
+            approvalStep = btmWizard.approvalStep;
+
+            XrepSolutionPath = XRepMapper.GetInstance().GetProjectFolderXRepPath();
+            referenceBO = CopernicusProjectSystemUtil.GetBOName();
+            referenceBONamespace = CopernicusProjectSystemUtil.GetNamespaceForSelectedProject();
+            referenceBOProxyName = RepositoryDataCache.GetInstance().GetProxyNameFromBO(referenceBONamespace, referenceBO);
+            ui_referencebo.Text = referenceBO;
+            ui_referencebons.Text = referenceBONamespace;
+
+            bo = MSBTMUtil.getBObyName(referenceBOProxyName);
+            btmWizard.bo = bo;
+            if (bo != null)
+            {
+                rootNodename = bo.RootNode.Name;
+                foreach (BusinessObject_Node node in bo.Nodes)
+                {
+                    ui_referencebonode.Items.Add(new MScomboBoxItem(node.Key.ProxyName, node.Name));
+                }
+                ui_referencebonode.DisplayMember = "itemDesc";
+                // Selecting raises updateBOSelection, which sets the reference node and proposes
+                // the status attribute.
+                for (int i = 0; i < ui_referencebonode.Items.Count; i++)
+                {
+                    if (((MScomboBoxItem)ui_referencebonode.Items[i]).itemDesc == rootNodename)
+                    {
+                        ui_referencebonode.SelectedIndex = i;
+                        break;
+                    }
+                }
+            }
+        }
 
         private void BTMWizardPage1_SetActive(object sender, CancelEventArgs e)
         {
@@ -395,7 +442,7 @@ namespace SAP.Copernicus.ApprovalStepNS.Wizard
 
         private void InitializeComponent()
         {
-            components = new Container();
+            components = new System.ComponentModel.Container();
             ComponentResourceManager resources = new ComponentResourceManager(typeof(MSBTMWizardPage1));
             ui_referencebonode = new ComboBox();
             lblNode = new Label();

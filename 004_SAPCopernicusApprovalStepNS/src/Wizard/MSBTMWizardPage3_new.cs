@@ -124,8 +124,8 @@ namespace SAP.Copernicus.ApprovalStepNS.Wizard
         /// <param name="e"></param>
         private void BTMWizardPage3_new_SetActive(object sender, CancelEventArgs e)
         {
-            // This page is offered as the finish page.
-            this.SetWizardButtons(WizardPageType.FinishPage);
+            // The last page before the review page, which finishes the wizard: Back and Next.
+            this.SetWizardButtons(WizardPageType.Middle);
 
             // The step is read from the wizard again on every activation; passing false means
             // earlier conditions are not checked again on this page.

@@ -175,6 +175,16 @@ namespace SAP.Copernicus.Core.Util
         }
 
         /// <summary>
+        /// Whether an ID (a message ID such as "/PREFIX/MSG_1", a status attribute name) holds only
+        /// the characters a repository ID may have: letters, digits, '_' and the '/' that separates
+        /// a message ID's prefix. The prefix's form is checked by the callers apart.
+        /// </summary>
+        public static bool IsValidateMessageID(string id)
+        {
+            return id != null && System.Text.RegularExpressions.Regex.IsMatch(id, "^[A-Za-z0-9_/]*$");
+        }
+
+        /// <summary>
         /// The flat name of a deep attribute: its element path ("Price/Amount") with the
         /// path's parts joined by '_' ("Price_Amount").
         /// </summary>

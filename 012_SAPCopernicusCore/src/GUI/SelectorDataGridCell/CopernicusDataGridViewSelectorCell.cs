@@ -8,6 +8,20 @@ namespace SAP.Copernicus.Core.GUI.SelectorDataGridCell
     /// </summary>
     public class CopernicusDataGridViewSelectorCell : DataGridViewTextBoxCell
     {
+        /// <summary>Name of the form that selects the cell's value (set through the column).</summary>
+        public string CallbackFormHandler { get; set; }
+
+        /// <summary>Name of the package that holds that form.</summary>
+        public string CallbackFormPackageName { get; set; }
+
+        public override object Clone()
+        {
+            CopernicusDataGridViewSelectorCell cell = (CopernicusDataGridViewSelectorCell)base.Clone();
+            cell.CallbackFormHandler = this.CallbackFormHandler;
+            cell.CallbackFormPackageName = this.CallbackFormPackageName;
+            return cell;
+        }
+
         public override Type EditType
         {
             get { return typeof(CopernicusDataGridViewSelectorEditingControl); }

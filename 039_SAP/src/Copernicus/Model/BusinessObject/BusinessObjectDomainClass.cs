@@ -214,6 +214,90 @@ namespace SAP.Copernicus.Model.BusinessObject
 		}
 		#endregion
 
+		#region TypeCode
+		/// <summary>
+		/// TypeCode domain property Id.
+		/// </summary>
+		public static readonly global::System.Guid TypeCodeDomainPropertyId = new global::System.Guid("51e9c1a4-f169-4990-9c94-cac34f96f5d5");
+
+		/// <summary>
+		/// Storage for TypeCode
+		/// </summary>
+		private global::System.String typeCodePropertyStorage = string.Empty;
+
+		/// <summary>
+		/// TypeCode domain property: the business object's type code as the repository gives it
+		/// in the BusinessObject element's TypeCode attribute (e.g. "XY/1234").
+		/// </summary>
+		[global::Microsoft.VisualStudio.Modeling.DomainObjectIdAttribute("51e9c1a4-f169-4990-9c94-cac34f96f5d5")]
+		public global::System.String TypeCode
+		{
+			[global::System.Diagnostics.DebuggerStepThrough]
+			get
+			{
+				return this.typeCodePropertyStorage;
+			}
+			[global::System.Diagnostics.DebuggerStepThrough]
+			set
+			{
+				global::SAP.Copernicus.Model.BusinessObject.BusinessObject.TypeCodePropertyHandler.Instance.SetValue(this, value);
+			}
+		}
+
+		/// <summary>
+		/// Internal domain property handler for TypeCode
+		/// </summary>
+		internal sealed class TypeCodePropertyHandler : global::Microsoft.VisualStudio.Modeling.DomainPropertyValueHandler<global::SAP.Copernicus.Model.BusinessObject.BusinessObject, global::System.String>
+		{
+			private TypeCodePropertyHandler()
+			{
+			}
+
+			/// <summary>
+			/// Singleton access to the handler.
+			/// </summary>
+			public static readonly TypeCodePropertyHandler Instance = new TypeCodePropertyHandler();
+
+			/// <summary>
+			/// Gets the domain property id.
+			/// </summary>
+			public sealed override global::System.Guid DomainPropertyId
+			{
+				[global::System.Diagnostics.DebuggerStepThrough]
+				get
+				{
+					return global::SAP.Copernicus.Model.BusinessObject.BusinessObject.TypeCodeDomainPropertyId;
+				}
+			}
+
+			/// <summary>
+			/// Gets the property value.
+			/// </summary>
+			public sealed override global::System.String GetValue(global::SAP.Copernicus.Model.BusinessObject.BusinessObject element)
+			{
+				if (element == null)
+					throw new global::System.ArgumentNullException("element");
+				return element.typeCodePropertyStorage;
+			}
+
+			/// <summary>
+			/// Sets the property value
+			/// </summary>
+			public sealed override void SetValue(global::SAP.Copernicus.Model.BusinessObject.BusinessObject element, global::System.String newValue)
+			{
+				if (element == null)
+					throw new global::System.ArgumentNullException("element");
+				global::System.String oldValue = GetValue(element);
+				if (newValue != oldValue)
+				{
+					ValueChanging(element, oldValue, newValue);
+					element.typeCodePropertyStorage = newValue;
+					ValueChanged(element, oldValue, newValue);
+				}
+			}
+		}
+		#endregion
+
 		#region SupportAreaCode
 		/// <summary>
 		/// SupportAreaCode domain property Id.

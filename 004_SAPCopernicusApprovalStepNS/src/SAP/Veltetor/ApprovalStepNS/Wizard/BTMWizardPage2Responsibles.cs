@@ -68,7 +68,7 @@ namespace SAP.Copernicus.ApprovalStepNS.Wizard
 
         private void BTMWizardPage2Responsibles_SetActive(object sender, CancelEventArgs e)
         {
-            this.SetWizardButtons(WizardPageType.CancelBackNext);
+            this.SetWizardButtons(WizardPageType.Middle);
             //reset boelement text boxes first
             isNodeChanged = ((BTMWizard)this.ParentForm).page1.isNodeChanged;
             taskNotificationAvailable = ((BTMWizard)this.ParentForm).page1.taskNotificationAvailable;

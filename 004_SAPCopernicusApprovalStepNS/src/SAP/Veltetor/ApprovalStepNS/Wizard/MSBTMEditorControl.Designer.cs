@@ -511,9 +511,9 @@ namespace SAP.Copernicus.ApprovalStepNS.Wizard
         private System.Windows.Forms.TabPage WLTab;
         private WorklistDistribution worklistDistribution1;
         private System.Windows.Forms.TabPage TaskTextTab;
-        private Veltetor.ApprovalStepNS.MSBTMWizard.TaskText taskText1;
+        private SAP.Copernicus.ApprovalStepNS.MSBTMWizard.TaskText taskText1;
         private System.Windows.Forms.TabPage ConditionTab;
-        private Veltetor.ApprovalStepNS.MSBTMWizard.SelectionCondition selectionCondition1;
+        private SAP.Copernicus.ApprovalStepNS.MSBTMWizard.SelectionCondition selectionCondition1;
         private System.Windows.Forms.Label labAppStatusField;
         private System.Windows.Forms.Label label5;
     }
