@@ -69,8 +69,7 @@ namespace Copernicus.Tests
             catch (ReflectionTypeLoadException e) { types = e.Types.Where(t => t != null).ToArray(); } // WPF types don't load under Mono
             Type[] handlers = types
                 .Where(t => t.Namespace != null && (t.Namespace.StartsWith("FENVETIX.LS.UI.Checkmate.Checks") || t.Namespace == "FENVETIX.LS.UI.Checkmate.Reports")
-                    && typeof(IHandler).IsAssignableFrom(t) && !t.IsAbstract
-                    && t.Name != "SAP_1018_ValidateHierarchicalExtension") // makes a BO browser, whose skin images' resource file is missing
+                    && typeof(IHandler).IsAssignableFrom(t) && !t.IsAbstract)
                 .ToArray();
             var engine = new Engine(false);
             engine.loadHandler(new XElement("Handlers", handlers.Select(t => new XElement("Handler",
