@@ -709,6 +709,10 @@ namespace Microsoft.VisualStudio.Modeling
 				bool isSource = attribute != null && attribute.OrderSet ? attribute.Order == DomainRoleOrder.Source : baseRole != null ? baseRole.IsSource : index == 0;
 				Type playerType = attribute?.RolePlayer ?? (property != null && typeof(ModelElement).IsAssignableFrom(property.PropertyType) ? property.PropertyType : null)
 					?? baseRole?.RolePlayer?.ImplementationClass ?? typeof(ModelElement);
+				// A role property that overrides the base role keeps the base's type; the static Get<Role> accessor names the player.
+				MethodInfo getter = type.GetMethods(BindingFlags.Public | BindingFlags.Static | BindingFlags.DeclaredOnly)
+					.FirstOrDefault(m => m.Name == "Get" + name && m.GetParameters().Length == 1 && playerType.IsAssignableFrom(m.ReturnType));
+				if (attribute?.RolePlayer == null && getter != null) playerType = getter.ReturnType;
 				Multiplicity multiplicity = attribute != null && attribute.MultiplicitySet ? attribute.Multiplicity : baseRole?.Multiplicity ?? (isSource ? Multiplicity.ZeroMany : Multiplicity.ZeroOne);
 				bool propagatesDelete = attribute != null && attribute.PropagatesDeleteSet ? attribute.PropagatesDelete : baseRole?.PropagatesDelete ?? (relationship.IsEmbedding && !isSource);
 				PropagatesCopyOption propagatesCopy = attribute != null ? attribute.PropagatesCopy : baseRole?.PropagatesCopy ?? PropagatesCopyOption.DoNotPropagateCopy;

@@ -1,0 +1,63 @@
+using System.IO;
+using System.Linq;
+using Microsoft.VisualStudio.Modeling;
+using SAP.Copernicus.Model;
+using SAP.Copernicus.Model.BusinessObject;
+using Xunit;
+
+namespace Copernicus.Tests
+{
+    public class BusinessObjectSerializationTests
+    {
+        [Fact]
+        public void BusinessObjectWithNodeAndElementIsWrittenAndReadBack()
+        {
+            string folder = Path.Combine(Path.GetTempPath(), "bo-serialization-" + System.Guid.NewGuid().ToString("N"));
+            try
+            {
+                using (URLStore store = new URLStore(folder))
+                {
+                    using (Transaction t = store.TransactionManager.BeginTransaction("create"))
+                    {
+                        BusinessObject bo = new BusinessObject(store);
+                        ((MetaObject)bo).Key = new MetaObjectKey(store) { ProxyName = "SALESORDER" };
+                        bo.NameKey = new MetaObjectNameKey(store) { Namespace = "http://127.0.0.1/test", Name = "SalesOrder" };
+                        BusinessObject_Node root = new BusinessObject_Node(store) { Name = "Root" };
+                        root.Key = new BusinessObjectNodeKey(store) { ProxyName = "ROOT", BusinessObjectProxyKey = ((MetaObject)bo).Key };
+                        bo.Nodes.Add(root);
+                        BusinessObject_NodeElement element = new BusinessObject_NodeElement(store) { Name = "ID" };
+                        element.Key = new BusinessObjectNodeElementKey(store) { DataTypeElementPathProxyName = "ID", BusinessObjectNodeKey = root.Key };
+                        root.NodeElements.Add(element);
+                        root.TopLevelNodeElements.Add(element);
+                        t.Commit();
+                    }
+                    SerializationResult saved = new SerializationResult();
+                    MetamodelSerializationHelper.Instance.SaveModel(saved, store.ElementDirectory.FindElements<BusinessObject>().Single());
+                    Assert.False(saved.Failed);
+                }
+
+                // The node is written to a resource of its own and read when the business object's nodes are first asked for.
+                Assert.Equal(new[] { "SALESORDER.businessobject", "SALESORDER~ROOT~.businessobject_node" },
+                    Directory.GetFiles(folder).Select(Path.GetFileName).OrderBy(n => n));
+                using (URLStore store = new URLStore(folder))
+                using (store.TransactionManager.BeginTransaction("load"))
+                {
+                    SerializationResult loaded = new SerializationResult();
+                    BusinessObject bo = MetamodelSerializationHelper.Instance.LoadModelFromUrl<BusinessObject>(loaded, store, "SALESORDER");
+                    Assert.False(loaded.Failed);
+                    Assert.Equal("http://127.0.0.1/test", bo.NameKey.Namespace);
+                    BusinessObject_Node root = bo.Nodes.Single();
+                    Assert.Equal("Root", root.Name);
+                    Assert.Same(bo, root.ToParent);
+                    BusinessObject_NodeElement element = root.TopLevelNodeElements.Single();
+                    Assert.Same(root.NodeElements.Single(), element);
+                    Assert.Equal("ID", element.Key.DataTypeElementPathProxyName);
+                }
+            }
+            finally
+            {
+                if (Directory.Exists(folder)) Directory.Delete(folder, true);
+            }
+        }
+    }
+}
