@@ -7,6 +7,7 @@ using SAP.Copernicus.Core.Util;
 
 namespace SAP.Copernicus.Datatypes.Model
 {
+	using Util = SAP.Copernicus.Core.Util.Util;
 	/// <summary>
 	/// UserControl for a CodeList values panel
 	/// </summary>

@@ -18,16 +18,31 @@ namespace SAP.Copernicus.ABAPScriptLanguage.SignatureAdornment
         private readonly IWpfTextView view;
         private readonly IAdornmentLayer layer;
         private readonly SignatureAdornmentControl control;
+        private readonly ISignatureProvider signatureProvider;
+        private readonly ScriptFileMetadata metadata;
+        private readonly string filePath;
 
         public SignatureAdornmentManager(IWpfTextView view, ISignatureProvider signatureProvider, ScriptFileMetadata metadata, string filePath)
         {
             this.view = view;
             this.layer = view.GetAdornmentLayer(SignatureAdornmentFactory.AdornmentName);
             this.control = new SignatureAdornmentControl();
+            this.signatureProvider = signatureProvider;
+            this.metadata = metadata;
+            this.filePath = filePath;
             this.control.textBox1.Text = signatureProvider.GetSignature(metadata, filePath);
 
             this.view.LayoutChanged += this.OnLayoutChanged;
             this.view.Closed += this.OnClosed;
+            SignatureInvalidationManager.Instance.Register(filePath, this);
+        }
+
+        /// <summary>
+        /// Asks the signature provider again, after the signature of the file has changed.
+        /// </summary>
+        public void RecalculateSignature()
+        {
+            this.control.textBox1.Text = this.signatureProvider.GetSignature(this.metadata, this.filePath);
         }
 
         /// <summary>
@@ -70,6 +85,7 @@ namespace SAP.Copernicus.ABAPScriptLanguage.SignatureAdornment
         {
             this.view.LayoutChanged -= this.OnLayoutChanged;
             this.view.Closed -= this.OnClosed;
+            SignatureInvalidationManager.Instance.Unregister(this.filePath, this);
         }
     }
 }

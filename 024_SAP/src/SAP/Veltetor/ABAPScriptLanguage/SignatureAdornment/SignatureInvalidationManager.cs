@@ -1,0 +1,53 @@
+using System;
+using System.Collections.Generic;
+
+namespace SAP.Copernicus.ABAPScriptLanguage.SignatureAdornment
+{
+    /// <summary>
+    /// Knows the signature adornments of the open script views by file, so that when signatures
+    /// change (a custom reuse library regenerates its function scripts) the signatures shown for
+    /// those files are recalculated.
+    /// </summary>
+    public sealed class SignatureInvalidationManager
+    {
+        public static readonly SignatureInvalidationManager Instance = new SignatureInvalidationManager();
+
+        private readonly Dictionary<string, List<SignatureAdornmentManager>> managers =
+            new Dictionary<string, List<SignatureAdornmentManager>>(StringComparer.OrdinalIgnoreCase);
+
+        private SignatureInvalidationManager()
+        {
+        }
+
+        internal void Register(string filePath, SignatureAdornmentManager manager)
+        {
+            List<SignatureAdornmentManager> list;
+            if (!this.managers.TryGetValue(filePath, out list))
+            {
+                this.managers[filePath] = list = new List<SignatureAdornmentManager>();
+            }
+            list.Add(manager);
+        }
+
+        internal void Unregister(string filePath, SignatureAdornmentManager manager)
+        {
+            List<SignatureAdornmentManager> list;
+            if (this.managers.TryGetValue(filePath, out list) && list.Remove(manager) && list.Count == 0)
+            {
+                this.managers.Remove(filePath);
+            }
+        }
+
+        public void InvalidateSignaturesForFiles(IEnumerable<string> filePaths)
+        {
+            foreach (string filePath in filePaths)
+            {
+                List<SignatureAdornmentManager> list;
+                if (filePath != null && this.managers.TryGetValue(filePath, out list))
+                {
+                    list.ForEach(manager => manager.RecalculateSignature());
+                }
+            }
+        }
+    }
+}
