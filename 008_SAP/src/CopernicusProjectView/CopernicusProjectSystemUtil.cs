@@ -210,6 +210,46 @@ namespace SAP.CopernicusProjectView
         }
 
         /// <summary>
+        /// Makes sure the logged-in user works as key user in the current solution before a
+        /// key-user screen is opened: when key-user mode is off, the user is asked whether to
+        /// switch it on and, on Yes, it is switched on. userClassification is the success flag of
+        /// the server's answer and intendedKeyUser whether key-user mode is on; both are "X" when
+        /// the caller may go on. The server's messages go to the error list.
+        /// </summary>
+        public static void SwitchKeyUser(out string userClassification, out string intendedKeyUser)
+        {
+            string user = SAP.Copernicus.Core.Protocol.Connection.getInstance().getLoggedInUser().ToUpper();
+            SolutionHandler solutionHandler = new SolutionHandler();
+            PDI_RI_S_MESSAGE[] messages;
+
+            solutionHandler.IsKeyUserEnabled(GetCurrentSolutionName(), user, out messages, out userClassification, out intendedKeyUser);
+            AddKeyUserMessages(messages);
+            if (userClassification == "X" && intendedKeyUser != "X"
+                && System.Windows.Forms.MessageBox.Show(Resources.MsgEnableKeyUser, "Studio", System.Windows.Forms.MessageBoxButtons.YesNo, System.Windows.Forms.MessageBoxIcon.Question) == System.Windows.Forms.DialogResult.Yes)
+            {
+                string success;
+                solutionHandler.SetKeyUser(GetCurrentSolutionName(), user, "X", out messages, out success);
+                AddKeyUserMessages(messages);
+                solutionHandler.IsKeyUserEnabled(GetCurrentSolutionName(), user, out messages, out userClassification, out intendedKeyUser);
+                AddKeyUserMessages(messages);
+            }
+        }
+
+        private static void AddKeyUserMessages(PDI_RI_S_MESSAGE[] messages)
+        {
+            if (messages == null)
+            {
+                return;
+            }
+            List<SAP.Copernicus.Core.ErrorList.Task> tasks = new List<SAP.Copernicus.Core.ErrorList.Task>();
+            foreach (PDI_RI_S_MESSAGE item in messages)
+            {
+                tasks.Add(new SAP.Copernicus.Core.ErrorList.Task(item.TEXT, SAP.Copernicus.Core.ErrorList.Origin.Other, SAP.Copernicus.Core.ErrorList.Severity.Information, null));
+            }
+            SAP.Copernicus.Core.ErrorList.ErrorSink.Instance.AddTasks(tasks);
+        }
+
+        /// <summary>
         /// Stores a saved file in the repository with its text and usage attributes.
         /// </summary>
         public static void OnSaveFiles(string localFilePath, string fileContent, IDictionary<string, string> attributes)

@@ -66,7 +66,7 @@ namespace SAP.Copernicus.QueryDefinition
             // hiddenChildren is set fresh for each query type. Binary is always hidden; query by
             // element hides several more types.
             hiddenChildren = new List<DataTypeRepresentationTermCodeEnum>();
-            hiddenChildren.Add(DataTypeRepresentationTermCodeEnum.Binary);
+            hiddenChildren.Add(DataTypeRepresentationTermCodeEnum.BinaryObject);
             if(QueryType == QueryDefinitionModel.QueryTypes.QueryByElement)
             {
                 hiddenChildren.Add(DataTypeRepresentationTermCodeEnum.Numeric);
@@ -227,8 +227,8 @@ namespace SAP.Copernicus.QueryDefinition
                 // 1:CT is not allowed because that is not supported by server logic
                 if (QueryType == QueryDefinitionModel.QueryTypes.QueryByElement)
                 {
-                    if (assoc.TransactionalTargetAssociationMultiplicityCode == SAP.Copernicus.Model.AssociationMultiplicityCodeEnum.ONEC ||
-                    assoc.TransactionalTargetAssociationMultiplicityCode == SAP.Copernicus.Model.AssociationMultiplicityCodeEnum.ONE ||
+                    if (assoc.TransactionalTargetAssociationMultiplicityCode == SAP.Copernicus.Model.AssociationMultiplicityCodeEnum.Value_0_1 ||
+                    assoc.TransactionalTargetAssociationMultiplicityCode == SAP.Copernicus.Model.AssociationMultiplicityCodeEnum.Value_1 ||
                     assoc.CategoryCode == BusinessObjectAssociationCategoryCodeEnum.Composition)
                     {
                         // filtering already included nodes

@@ -43,7 +43,7 @@ namespace SAP.Copernicus.QueryDefinition
 
             foreach (SelBoNode subNode in node.GetAllSubNodes(false))
             {
-                if (subNode.Sel != SAP.Copernicus.BOSelectionTree.Selection.NotSelected && subNode.Name != "ToRoot")
+                if (subNode.Sel != SAP.Copernicus.BOSelectionTree.Selection.NONE && subNode.Name != "ToRoot")
                 {
                     selectedNodeElements.AddRange(GetSelectedNodeElements(subNode));
                 }
@@ -159,7 +159,7 @@ namespace SAP.Copernicus.QueryDefinition
                         }
                     }
                 }
-                else if (element.GetStructureCategory() == DataTypeStructureCategoryCodeEnum.ExtendedComplex && element.HideChildren() && element.GetAllChildElements(false).Count > 0)
+                else if (element.GetStructureCategory() == SAP.Copernicus.Model.DataType.DataTypeStructureCategoryCodeEnum.ExtendedComplex && element.HideChildren() && element.GetAllChildElements(false).Count > 0)
                 {
                     foreach (BusinessObject_NodeElement nodeElem in element.Element.ChildNodeElements)
                     {
@@ -489,7 +489,7 @@ namespace SAP.Copernicus.QueryDefinition
             }
             // A selected element is only added when none of its descendants were selected, so each
             // selected branch contributes its deepest selected elements.
-            if (nodeElement.Sel != SAP.Copernicus.BOSelectionTree.Selection.NotSelected && selectedNodeElements.Count == 0)
+            if (nodeElement.Sel != SAP.Copernicus.BOSelectionTree.Selection.NONE && selectedNodeElements.Count == 0)
             {
                 selectedNodeElements.Add(nodeElement);
             }

@@ -45,6 +45,7 @@ namespace SAP.Copernicus.Model
         CrossBoAssociation = 12,
         CrossBoExtensionAssociation = 13,
         ExternalInternal = 14,
+        StructureNodeElementAssociation = 15,
     }
 
     #endregion // BusinessObjectAssociationTypeCodeEnum

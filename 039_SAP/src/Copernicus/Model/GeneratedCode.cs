@@ -904,5 +904,7 @@ namespace SAP.Copernicus.Model
 		SLG_IDENTIFIER = 27,
 		TXT_IDTIFIER = 28,
 		DeepData = 29,
+		Language = 30,
+		Unit = 31,
 	}
 }

@@ -111,7 +111,7 @@ namespace SAP.Copernicus.QueryDefinition.Controls
                         // Only the first view element read for a proxy name is used.
                         mdavViewElement = mdavsList[0];
                     }
-                    else if (selNodeElem.GetStructureCategory() == DataTypeStructureCategoryCodeEnum.Structure_DataTypeStructureCategoryCode && selNodeElem.HideChildren()    //structure-children are hidden
+                    else if (selNodeElem.GetStructureCategory() == SAP.Copernicus.Model.DataType.DataTypeStructureCategoryCodeEnum.Structure && selNodeElem.HideChildren()    //structure-children are hidden
                         && selNodeElem.GetAllChildElements(false).Count > 0)     //and there is at least one child for metering
                     {
                         // Picks the first hidden child of characteristic type. If none qualifies,
@@ -468,7 +468,7 @@ namespace SAP.Copernicus.QueryDefinition.Controls
                                 // A null or empty selection removes any stored reference.
                                 if (cell.Value != null && cell.Value.ToString() != "")
                                 {
-                                    mdavViewElement.MdavReferenceProxyName = new MDAVReference();
+                                    mdavViewElement.MdavReferenceProxyName = new MdavReferenceProxyName();
                                     PDI_RI_S_MDAV[] mdavsProposals = (PDI_RI_S_MDAV[])cell.Tag;
                                     // Proposals are matched by UI_TEXT alone, and List.Find
                                     // returns the first match, so proposals with equal UI texts

@@ -95,7 +95,7 @@ namespace SAP.Copernicus.QueryDefinition.Controls
 			if (DataModel.SelBoNode == null || DataModel.SelBoNode.BONode.QualifiedName != DataModel.ParentNodeName)
 			{
 				// hier checkt man die parent Node Item Node und setzt die tree view dann auf Item node.
-				BusinessObject.BusinessObject_Node boNode = DataModel.getBoNode(DataModel.NameSpace, DataModel.BOName, DataModel.ParentNodeName);
+				SAP.Copernicus.Model.BusinessObject.BusinessObject_Node boNode = DataModel.getBoNode(DataModel.NameSpace, DataModel.BOName, DataModel.ParentNodeName);
                 rootNode = SADLSetupService.CreateSelBoNode(boNode, (Definition)null, (IBoSelectionTreeFilter)QDBoSelectionTreeFilter.GetInstance(DataModel.QueryType));
                 
                 // The filter gets the BO and root node before the tree node is built from them.
@@ -128,7 +128,7 @@ namespace SAP.Copernicus.QueryDefinition.Controls
             DataModel.SelBoNode = boSelectionTreeView.GetSelBoNode();
 
             // With nothing selected, this single error is returned and no other check runs.
-            if (DataModel.SelBoNode.Sel == SAP.Copernicus.BOSelectionTree.Selection.NOT_SELECTED)
+            if (DataModel.SelBoNode.Sel == SAP.Copernicus.BOSelectionTree.Selection.NONE)
             {
                 errors.Add(Resources.MSG_NO_ELEMENT_SELECTION);
             }
@@ -184,7 +184,7 @@ namespace SAP.Copernicus.QueryDefinition.Controls
                             // SelNodeElement whose data type has structure category _3. Any other
                             // element without a type fails at once.
                             if (!(element.Parent is SelNodeElement) ||
-                                !(((SelNodeElement)element.Parent).Element.TypingDataType.StructureCategoryCode == DataTypeStructureCategoryCodeEnum._3))
+                                !(((SelNodeElement)element.Parent).Element.TypingDataType.StructureCategoryCode == SAP.Copernicus.Model.DataType.DataTypeStructureCategoryCodeEnum.Table))
                             {
 
                                 string errorText = string.Format(Resources.MSG_DT_MISSING, element.Name);

@@ -5,6 +5,7 @@ namespace SAP.Copernicus.QueryDefinition.Controls
     using System.Windows.Forms;
     using AdvancedDataGridView;
     using SAP.Copernicus.Core.GUI.HierarchicalTreeView;
+	using SAP.Copernicus.QueryDefinition.ListQuery.Controls;
 
     public partial class ReviewControlListQuery : QueryDefinitionControl
     {

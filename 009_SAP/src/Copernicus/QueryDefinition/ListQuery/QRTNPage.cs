@@ -4,6 +4,7 @@ using System.ComponentModel;
 using System.Windows.Forms;
 using SAP.Copernicus.Core;
 using SAP.Copernicus.Core.Wizard;
+using SAP.Copernicus.QueryDefinition.ListQuery.Controls;
 using SAP.Copernicus.QueryDefinition.Model;
 using SAP.Copernicus.QueryDefinition.Wizard;
 
@@ -60,7 +61,7 @@ namespace SAP.Copernicus.QueryDefinition.ListQuery
         private void Page_SetActive(object sender, CancelEventArgs e)
         {
             // Buttons are reset on every activation because the wizard shares them across pages.
-            base.SetWizardButtons(WizardPageType.FirstMiddle);
+            base.SetWizardButtons(WizardPageType.Middle);
             this.qrtnPageControl1.SetActive(false);
         }
         /// <summary>

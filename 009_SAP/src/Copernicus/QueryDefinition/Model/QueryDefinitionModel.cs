@@ -1,8 +1,13 @@
 using System;
 using System.Collections;
+using System.Collections.Generic;
 using System.IO;
 using System.Text;
 using System.Xml.Serialization;
+
+using SAP.Copernicus.BOSelectionTree;
+using SAP.Copernicus.Core.Protocol.JSON.Handlers;
+using SAP.Copernicus.Core.Protocol.JSON.ProxyClasses;
 
 namespace SAP.Copernicus.QueryDefinition.Model
 {
@@ -37,6 +42,8 @@ namespace SAP.Copernicus.QueryDefinition.Model
         }
 
         private Hashtable masterDataMDAVBuffer = new Hashtable();
+
+        private List<PDI_RI_S_VIEW_ELEM_PROP> viewElementProposals;
 
         public QueryTypes QueryType { get; set; }
 
@@ -88,6 +95,75 @@ namespace SAP.Copernicus.QueryDefinition.Model
         public ViewElementBuffer Aggregations { get; set; }
 
         public TransformationBuffer Transformations { get; set; }
+
+        /// <summary>
+        /// View elements that were maintained for the data source after it was created; their
+        /// settings can no longer be changed in the wizard.
+        /// </summary>
+        public MDAVMaintenanceBuffer MDAVMaintenanceElements { get; set; }
+
+        /// <summary>Proxy names of the view elements whose reading is logged (read access logging).</summary>
+        [XmlElement("LoggedField")]
+        public List<string> RalFieldProxyNames { get; set; } = new List<string>();
+
+        /// <summary>The fields of a list query with their use as selection, basic find and result.</summary>
+        [XmlElement("QueryField")]
+        public List<QueryFieldDefinition> QueryFields { get; set; } = new List<QueryFieldDefinition>();
+
+        /// <summary>
+        /// The business object node the query is built on, with the fields chosen in the
+        /// selection tree. It is chosen again from the tree and not written to the file.
+        /// </summary>
+        [XmlIgnore]
+        public SelBoNode SelBoNode { get; set; }
+
+        /// <summary>The business object loaded by getBoNode.</summary>
+        [XmlIgnore]
+        public SAP.Copernicus.Model.BusinessObject.BusinessObject Bo { get; set; }
+
+        /// <summary>
+        /// Loads the business object of the given namespace and name (it is kept in Bo) and
+        /// returns its node of the given qualified name; null when the object or node is not
+        /// found.
+        /// </summary>
+        public SAP.Copernicus.Model.BusinessObject.BusinessObject_Node getBoNode(string nameSpace, string boName, string nodeName)
+        {
+            string proxyName = SAP.Copernicus.Core.Repository.RepositoryDataCache.GetInstance().GetProxyNameFromBO(nameSpace, boName);
+            this.Bo = proxyName == null ? null : new QueryDefinitionUtil().LoadBusinessObject(proxyName);
+            if (this.Bo == null)
+            {
+                return null;
+            }
+            return this.Bo.GetNodeByName(nodeName, string.Empty);
+        }
+
+        /// <summary>
+        /// The view elements the system proposes for the fields selected in SelBoNode. They are
+        /// asked for again when refresh is true or when none were asked for yet; otherwise the
+        /// list of the last call is returned.
+        /// </summary>
+        public List<PDI_RI_S_VIEW_ELEM_PROP> GetViewElementProposalList(bool refresh)
+        {
+            if (refresh || this.viewElementProposals == null)
+            {
+                List<PDI_RI_S_NODE_ELEMENT_KEY> keys = new List<PDI_RI_S_NODE_ELEMENT_KEY>();
+                if (this.SelBoNode != null)
+                {
+                    foreach (SelNodeElement element in new QueryDefinitionUtil().GetSelectedNodeElements(this.SelBoNode))
+                    {
+                        PDI_RI_S_NODE_ELEMENT_KEY elementKey = new PDI_RI_S_NODE_ELEMENT_KEY();
+                        elementKey.bo_name = element.Element.Key.BusinessObjectNodeKey.BusinessObjectProxyKey.ProxyName;
+                        elementKey.node_name = element.Element.Key.BusinessObjectNodeKey.ProxyName;
+                        elementKey.do_path = element.Element.Key.BusinessObjectNodeKey.DependentObjectPathPrefixName;
+                        elementKey.dt_el_path = element.Element.Key.DataTypeElementPathProxyName;
+                        keys.Add(elementKey);
+                    }
+                }
+                PDI_RI_S_VIEW_ELEM_PROP[] proposals = new QueryDefinitionHandler().getMDAVViewElementProposals(keys.ToArray());
+                this.viewElementProposals = proposals == null ? new List<PDI_RI_S_VIEW_ELEM_PROP>() : new List<PDI_RI_S_VIEW_ELEM_PROP>(proposals);
+            }
+            return this.viewElementProposals;
+        }
 
         /// <summary>
         /// Master data sources proposed by the system, by proxy name, as they came from it; they

@@ -73,7 +73,7 @@ namespace SAP.Copernicus.QueryDefinition.Wizard
         private void Page_SetActive(object sender, System.ComponentModel.CancelEventArgs e)
         {
             // A middle page, so both Back and Next are offered.
-            SetWizardButtons(WizardPageType.MIDDLE_MODE);
+            SetWizardButtons(WizardPageType.Middle);
 
             aggregationControl1.SetActive(false);
 

@@ -200,7 +200,7 @@ namespace SAP.Copernicus.QueryDefinition.Wizard
         /// </summary>
         private void OnAfterChange(object sender, EventArgs e)
         {
-            if (fieldSelectionControl1.boSelectionTreeView.GetSelBoNode().Sel != Selection.SELECT_NONE)
+            if (fieldSelectionControl1.boSelectionTreeView.GetSelBoNode().Sel != Selection.NONE)
             {
                 SetWizardButtons(WizardPageType.Middle);
             }

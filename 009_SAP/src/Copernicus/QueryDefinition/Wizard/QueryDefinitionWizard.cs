@@ -19,6 +19,8 @@ namespace SAP.Copernicus.QueryDefinition.Wizard
     using Project = EnvDTE.Project;
 
     using HierarchyNode = Microsoft.VisualStudio.Project.HierarchyNode;
+    using Resources = SAP.Copernicus.QueryDefinition.Resources;
+    using Resource = SAP.Copernicus.Core.Resource;
 
     /// <summary>
     /// The query definition wizard.
@@ -274,7 +276,7 @@ namespace SAP.Copernicus.QueryDefinition.Wizard
             }
 
             // Each page fills the sheet, whichever query type supplied it.
-            foreach (CopernicusWizardPage wizardPage in this.Pages)
+            foreach (InternalWizardPage wizardPage in this.Pages)
             {
                 wizardPage.Dock = DockStyle.Fill;
             }

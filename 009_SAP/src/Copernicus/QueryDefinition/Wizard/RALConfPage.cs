@@ -113,7 +113,7 @@ namespace SAP.Copernicus.QueryDefinition.Wizard
         {
             // Buttons are set again every time the page becomes active, because the wizard shares
             // them across pages.
-            base.SetWizardButtons(WizardPageType.FirstMiddle);
+            base.SetWizardButtons(WizardPageType.Middle);
 
             this.ralConfControl.SetActive(false);
 

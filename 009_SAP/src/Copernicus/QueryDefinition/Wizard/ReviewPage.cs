@@ -89,7 +89,7 @@ namespace SAP.Copernicus.QueryDefinition.Wizard
 		{
             // The Finish button is shown because this page always ends the flow, whichever path
             // led here.
-            SetWizardButtons(WizardPageType.FINISH_MODE);
+            SetWizardButtons(WizardPageType.Finish);
             
             // The control is refreshed each time the page is shown, so edits made on earlier pages
             // after a Back are reflected.

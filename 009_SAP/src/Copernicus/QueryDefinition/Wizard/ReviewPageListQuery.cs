@@ -95,7 +95,7 @@ namespace SAP.Copernicus.QueryDefinition.Wizard {
         /// </summary>
         private void Page_SetActive(object sender, CancelEventArgs e) {
             // Marking this as the last page makes Finish available and triggers OnWizardFinish.
-            SetWizardButtons(WizardPageType.Last);
+            SetWizardButtons(WizardPageType.Finish);
             // refresh the banner text of the page
             Banner.Title = Resources.REVIEW_BANNER + " (" + WizardSheet.Pages.Count + "/" + WizardSheet.Pages.Count + ")";
             // Reloads the review control each time the page is shown, so edits made after going

@@ -215,11 +215,11 @@ namespace SAP.Copernicus.QueryDefinition.Wizard
             {
                 if (!headerControl1.QueryName.Text.Equals(""))
                 {
-                    SetWizardButtons(SAP.Copernicus.Core.Wizard.WizardPageType.Partial);
+                    SetWizardButtons(SAP.Copernicus.Core.Wizard.WizardPageType.First);
                     return;
                 }
             }
-            SetWizardButtons(SAP.Copernicus.Core.Wizard.WizardPageType.Partial);
+            SetWizardButtons(SAP.Copernicus.Core.Wizard.WizardPageType.First);
             EnableNextButton(false);
         }
 

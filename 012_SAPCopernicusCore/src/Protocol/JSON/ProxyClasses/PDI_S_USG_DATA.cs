@@ -8,5 +8,14 @@ namespace SAP.Copernicus.Core.Protocol.JSON.ProxyClasses
     [DataContract()]
     public class PDI_S_USG_DATA
     {
+        /// <summary>Repository path of the file the attribute belongs to.</summary>
+        [DataMember()]
+        public string FILE_PATH;
+
+        [DataMember()]
+        public string ATTR_NAME;
+
+        [DataMember()]
+        public string ATTR_VALUE;
     }
 }

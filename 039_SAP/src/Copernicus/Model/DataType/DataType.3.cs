@@ -2425,6 +2425,7 @@ namespace SAP.Copernicus.Model.DataType
 		Atomic = 11,
 		Aggregated = 12,
 		GRP = 13,
+		ExtendedComplex = 14,
 	}
 	
 	/// <summary>
