@@ -1,17 +1,22 @@
 using System;
+using System.Collections.Generic;
+using System.Drawing;
 using System.IO;
 using System.Text;
 using System.Windows.Forms;
 using System.Xml.Serialization;
 using SAP.Copernicus.BusinessConfiguration.Model;
+using SAP.Copernicus.BusinessConfiguration.Model.BCO;
+using SAP.Copernicus.Core.Protocol.JSON.Handlers;
 using SAP.CopernicusProjectView;
 using SAP.CopernicusProjectView.XRepSynchronizer;
 
 namespace SAP.Copernicus.BusinessConfiguration
 {
     /// <summary>
-    /// Reads and writes business configuration set files (.bcc): the set serialized as XML, kept
-    /// in the solution's business configuration folder on disk and in the repository.
+    /// Reads and writes business configuration set files (.bcc) and business configuration object
+    /// files (.bco): each serialized as XML, kept in the solution's folders on disk and in the
+    /// repository. Also holds combo box helpers shared by the editors' grids.
     /// </summary>
     public static class CopernicusBusinessConfigurationUtil
     {
@@ -67,6 +72,153 @@ namespace SAP.Copernicus.BusinessConfiguration
                 serializer.Serialize(stream, content);
                 stream.Position = 0;
                 // The reader drops the byte order mark the serializer wrote.
+                return new StreamReader(stream, Encoding.UTF8).ReadToEnd();
+            }
+        }
+
+        /// <summary>
+        /// The set as it was last shipped, read from the repository version of the local file; null
+        /// when nothing was shipped.
+        /// </summary>
+        public static BCSetType loadShippedBCSet(string fileName)
+        {
+            string content = ReadFromXRep(XRepMapper.GetInstance().GetXrepPathforLocalFile(fileName), true);
+            return string.IsNullOrEmpty(content) ? null : CopernicusBusinessConfiguration.deserializeBCSet(content);
+        }
+
+        /// <summary>
+        /// The business configuration object in the file: the local file, or with shipped the
+        /// version last shipped from the repository. Null for an empty file or nothing shipped.
+        /// </summary>
+        public static BCOType LoadBCO(string fileName, bool shipped)
+        {
+            string content;
+            if (shipped)
+            {
+                content = ReadFromXRep(XRepMapper.GetInstance().GetXrepPathforLocalFile(fileName), true);
+            }
+            else
+            {
+                content = File.Exists(fileName) ? File.ReadAllText(fileName, Encoding.UTF8) : null;
+            }
+            return deserializeBCO(content);
+        }
+
+        /// <summary>
+        /// Writes the business configuration object over its file and saves it in the repository.
+        /// </summary>
+        public static void SaveBCO(BCOType content, string fileName)
+        {
+            string xml = serialize(typeof(BCOType), content);
+            File.WriteAllText(fileName, xml, Encoding.UTF8);
+            XRepMapper.GetInstance().SaveLocalFileToXRep(fileName, xml, false, null, false);
+        }
+
+        /// <summary>
+        /// The business configuration objects (.bco) stored in the given repository folder, or null
+        /// when it holds none.
+        /// </summary>
+        public static List<BCOType> scanBCOs(string bcFolderXRepPath)
+        {
+            List<string> paths;
+            new XRepHandler().ListContent(bcFolderXRepPath, out paths);
+            List<BCOType> bcos = new List<BCOType>();
+            foreach (string path in paths ?? new List<string>())
+            {
+                if (!path.EndsWith(CopernicusNodeTypes.BCO_EXTENSION, StringComparison.OrdinalIgnoreCase))
+                {
+                    continue;
+                }
+                BCOType bco = deserializeBCO(ReadFromXRep(path, false));
+                if (bco != null)
+                {
+                    bcos.Add(bco);
+                }
+            }
+            return bcos.Count == 0 ? null : bcos;
+        }
+
+        /// <summary>
+        /// Removes what the repository generated from a business configuration file, before the
+        /// file itself is deleted.
+        /// </summary>
+        public static void deleteBusinessConfiguration(string xrepPath)
+        {
+            string extension = xrepPath.Substring(xrepPath.LastIndexOf(".") + 1);
+            new XRepHandler().CleanContent(ContentTypeMapping.fromExtn(extension).ToString(), xrepPath);
+        }
+
+        /// <summary>
+        /// The drop-down width that shows the longest item in full, never narrower than the current
+        /// one; a list that needs a scroll bar gets its width added.
+        /// </summary>
+        public static int getOptimalComboBoxDropDownWidth(ComboBox cbEdit)
+        {
+            int maxWidth = cbEdit.DropDownWidth;
+            using (Graphics g = cbEdit.CreateGraphics())
+            {
+                Font font = cbEdit.Font;
+                int scrollWidth = (cbEdit.Items.Count > cbEdit.MaxDropDownItems) ? SystemInformation.VerticalScrollBarWidth : 0;
+                foreach (object item in cbEdit.Items)
+                {
+                    int width = (int)g.MeasureString(item.ToString(), font).Width + scrollWidth;
+                    if (width > maxWidth)
+                    {
+                        maxWidth = width;
+                    }
+                }
+            }
+            return maxWidth;
+        }
+
+        /// <summary>
+        /// An open drop-down shows on white, whatever the colour of the cell it edits.
+        /// </summary>
+        public static void comboBox_MakeItWhite(object sender, EventArgs e)
+        {
+            ((ComboBox)sender).BackColor = Color.White;
+        }
+
+        /// <summary>
+        /// A closed drop-down that edits a grid cell takes the cell's colour again.
+        /// </summary>
+        public static void comboBox_DropDownClosed(object sender, EventArgs e)
+        {
+            DataGridViewComboBoxEditingControl editor = sender as DataGridViewComboBoxEditingControl;
+            if (editor != null && editor.EditingControlDataGridView != null && editor.EditingControlDataGridView.CurrentCell != null)
+            {
+                editor.BackColor = editor.EditingControlDataGridView.CurrentCell.InheritedStyle.BackColor;
+            }
+        }
+
+        private static string ReadFromXRep(string xrepPath, bool lastShippedVersion)
+        {
+            string content;
+            IDictionary<string, string> attributes;
+            new XRepHandler().Read(xrepPath, lastShippedVersion, out content, out attributes);
+            return content;
+        }
+
+        private static BCOType deserializeBCO(string content)
+        {
+            if (string.IsNullOrEmpty(content))
+            {
+                return null;
+            }
+            XmlSerializer serializer = new XmlSerializer(typeof(BCOType));
+            using (StringReader reader = new StringReader(content))
+            {
+                return (BCOType)serializer.Deserialize(reader);
+            }
+        }
+
+        private static string serialize(Type type, object content)
+        {
+            XmlSerializer serializer = new XmlSerializer(type);
+            using (MemoryStream stream = new MemoryStream())
+            {
+                serializer.Serialize(stream, content);
+                stream.Position = 0;
                 return new StreamReader(stream, Encoding.UTF8).ReadToEnd();
             }
         }

@@ -106,7 +106,7 @@ namespace SAP.Copernicus.BusinessConfiguration.BusinessConfigurationNode
         {
             // The node cannot be excluded from the project; the request is reported as not
             // supported.
-            return VSConstants.OLECMDERR_E_NOTSUPPORTED;
+            return (int)Microsoft.VisualStudio.OLE.Interop.Constants.OLECMDERR_E_NOTSUPPORTED;
         }
 
         protected override int QueryStatusOnNode(System.Guid cmdGroup, uint cmd, IntPtr pCmdText, ref Microsoft.VisualStudio.Project.QueryStatusResult result)
@@ -228,7 +228,7 @@ namespace SAP.Copernicus.BusinessConfiguration.BusinessConfigurationNode
                         if (cmd == 24578)
                         {
                             result = QueryStatusResult.SUPPORTED | QueryStatusResult.NINCHED;
-                            return Constants.S_OK;
+                            return VSConstants.S_OK;
                         }
                         return getOneOffEditStatus(cmd, editmode, ref result);
                     }
@@ -244,7 +244,7 @@ namespace SAP.Copernicus.BusinessConfiguration.BusinessConfigurationNode
                         {
                             result = QueryStatusResult.SUPPORTED | QueryStatusResult.NINCHED;
                         }
-                        return Constants.S_OK;
+                        return VSConstants.S_OK;
                     }
             }
         }
@@ -274,7 +274,7 @@ namespace SAP.Copernicus.BusinessConfiguration.BusinessConfigurationNode
                                 result = QueryStatusResult.SUPPORTED | QueryStatusResult.ENABLED;
                                 break;
                         }
-                        return Constants.S_OK;
+                        return VSConstants.S_OK;
                     }
                 case SAP.CopernicusProjectView.XRepSynchronizer.XRepMapper.EditModes.XRepInvalidated:
                     {
@@ -316,7 +316,7 @@ namespace SAP.Copernicus.BusinessConfiguration.BusinessConfigurationNode
                         }
 
                         //Else return default result
-                        return Constants.S_OK;
+                        return VSConstants.S_OK;
                     }
                 case SAP.CopernicusProjectView.XRepSynchronizer.XRepMapper.EditModes.LocalInvaliditated:
                     {
@@ -343,13 +343,13 @@ namespace SAP.Copernicus.BusinessConfiguration.BusinessConfigurationNode
                             // changes are invalidated.
                             result |= QueryStatusResult.SUPPORTED | QueryStatusResult.INVISIBLE;
                         }
-                        return Constants.S_OK;
+                        return VSConstants.S_OK;
                     }
                 default:
                     {
                         // Unknown edit modes hide the command but still return S_OK.
                         result |= QueryStatusResult.SUPPORTED | QueryStatusResult.INVISIBLE;
-                        return Constants.S_OK;
+                        return VSConstants.S_OK;
                     }
             }
         }
@@ -365,7 +365,7 @@ namespace SAP.Copernicus.BusinessConfiguration.BusinessConfigurationNode
             {
                 BusinessConfigurationWizard bcWizard = new BusinessConfigurationWizard(true);
                 bcWizard.ShowDialog();
-                return Constants.S_OK;
+                return VSConstants.S_OK;
             }
             switch (cmd)
             {
@@ -403,7 +403,7 @@ namespace SAP.Copernicus.BusinessConfiguration.BusinessConfigurationNode
                                     Copernicus.Translation.ExportText exportTextDialog = new Copernicus.Translation.ExportText(btpExportFileList);
                                     exportTextDialog.FileName = "Business Configuration";
                                     exportTextDialog.ShowDialog();
-                                    return Constants.S_OK;
+                                    return VSConstants.S_OK;
                                 }
                             case LocalConstants.cmdidTransImpUIText:
                                 {
@@ -413,7 +413,7 @@ namespace SAP.Copernicus.BusinessConfiguration.BusinessConfigurationNode
                                     //Call for Import Text
                                     Copernicus.Translation.ImportText importText = new Copernicus.Translation.ImportText(btpFileList);
                                     importText.ShowDialog();
-                                    return Constants.S_OK;
+                                    return VSConstants.S_OK;
                                 }
                             case LocalConstants.cmdidTransUICheck:
                                 {
@@ -423,29 +423,29 @@ namespace SAP.Copernicus.BusinessConfiguration.BusinessConfigurationNode
                                     //Call for Check Text
                                     Copernicus.Translation.CheckTranslation checkText = new Copernicus.Translation.CheckTranslation(btpCheckFileList, false);
                                     checkText.ShowDialog();
-                                    return Constants.S_OK;
+                                    return VSConstants.S_OK;
                                 }
                             case 24577:
                                 {
                                     GenricNodeActions.GenericActivate(this);
-                                    return Constants.S_OK;
+                                    return VSConstants.S_OK;
                                 }
                             case 24579:
                                 {
                                     GenricNodeActions.GenericCheck(this);
-                                    return Constants.S_OK;
+                                    return VSConstants.S_OK;
                                 }
                             case 24578:
                                 {
                                     GenricNodeActions.GenericClean(this);
-                                    return Constants.S_OK;
+                                    return VSConstants.S_OK;
                                 }
                             case LocalConstants.cmdidEnhScreen:
                                 {
                                     //Open the VA Wizard, be in Edit mode, so we don't need wizard choices!
                                     BusinessConfigurationWizard bcWizard = new BusinessConfigurationWizard(true);
                                     bcWizard.ShowDialog();
-                                    return Constants.S_OK;
+                                    return VSConstants.S_OK;
                                 }
                             case 17:
                                 {
@@ -459,7 +459,7 @@ namespace SAP.Copernicus.BusinessConfiguration.BusinessConfigurationNode
                                         //Use the Xrep file path to delete the file from xrep
                                         XRepMapper.GetInstance().RemoveFileFromXrep(xrepPath);
                                     }
-                                    return Constants.S_OK;
+                                    return VSConstants.S_OK;
                                 }
                             // 262 is not among the outer cases, so this deploy branch can never be
                             // reached.
@@ -469,15 +469,15 @@ namespace SAP.Copernicus.BusinessConfiguration.BusinessConfigurationNode
                                     // Deploys under the project label using the current repository
                                     // session ID.
                                     conf.deployBusinessConfiguration(node.Projectlabel, Connection.getInstance().GetXRepSessionID(), false);
-                                    return Constants.S_OK;
+                                    return VSConstants.S_OK;
                                 }
                         }
                         //The command is not supported on this node.
-                        return VSConstants.OLECMDERR_E_NOTSUPPORTED;
+                        return (int)Microsoft.VisualStudio.OLE.Interop.Constants.OLECMDERR_E_NOTSUPPORTED;
                     }
             }
             //If the function hasn't returned so far then the command group is not handled.
-            return VSConstants.OLECMDERR_E_UNKNOWNGROUP;
+            return (int)Microsoft.VisualStudio.OLE.Interop.Constants.OLECMDERR_E_UNKNOWNGROUP;
         }
 
         /// <summary>

@@ -179,5 +179,95 @@ namespace SAP.Copernicus.BusinessConfiguration.Controls
             }
             return false;
         }
+
+        /// <summary>
+        /// The schema node whose proxy name is the given parameter ID, or null.
+        /// </summary>
+        public static PDI_S_BCO_SCHEMA_NODE getSchemaByID(PDI_S_BCO_SCHEMA_NODE[] schema, string id)
+        {
+            if (schema == null)
+            {
+                return null;
+            }
+            foreach (PDI_S_BCO_SCHEMA_NODE node in schema)
+            {
+                if (node.BCO_NODE_NAME_PROXY == id)
+                {
+                    return node;
+                }
+            }
+            return null;
+        }
+
+        /// <summary>
+        /// A code list node holds only codes and their descriptions: exactly one key field and at
+        /// most one other field.
+        /// </summary>
+        public static bool isCodeListSchema(PDI_S_BCO_SCHEMA_NODE schema)
+        {
+            if (schema.T_CONTENT == null)
+            {
+                return false;
+            }
+            int keys = 0;
+            foreach (I_S_BCO_SCHEMA_CONTENT content in schema.T_CONTENT)
+            {
+                if (!string.IsNullOrEmpty(content.FLAG_KEY))
+                {
+                    keys++;
+                }
+            }
+            return keys == 1 && schema.T_CONTENT.Length <= 2;
+        }
+
+        /// <summary>
+        /// The field of the schema node with the given proxy name; null when the node is null or
+        /// has no such field.
+        /// </summary>
+        public static I_S_BCO_SCHEMA_CONTENT getContentOfSchemaByID(PDI_S_BCO_SCHEMA_NODE schema, string id)
+        {
+            if (schema == null || schema.T_CONTENT == null)
+            {
+                return null;
+            }
+            foreach (I_S_BCO_SCHEMA_CONTENT content in schema.T_CONTENT)
+            {
+                if (content.NAME_PROXY == id)
+                {
+                    return content;
+                }
+            }
+            return null;
+        }
+
+        /// <summary>
+        /// Whether the value of a field of a system BCO is used by another set: a value row whose
+        /// field is typed by the field's data type and holds the value. Returns the IDs of the sets
+        /// that use it (comma separated), after telling the user when showMessage is set; null when
+        /// no set uses it.
+        /// </summary>
+        public static string sapBCOReuseCheck(I_S_BCO_SCHEMA_CONTENT content, string value, BCSetParamValueBCO[] scannedParams, bool showMessage)
+        {
+            if (content == null || content.NAME_TYPING_DT_PROXY == null || scannedParams == null)
+            {
+                return null;
+            }
+            foreach (BCSetParamValueBCO row in scannedParams)
+            {
+                foreach (KeyPair field in row.ParamValueDataTypeTupple)
+                {
+                    if (field.DataType == content.NAME_TYPING_DT_PROXY && field.Value == value)
+                    {
+                        string usedBy = string.Join(", ", new List<string>(row.BCSet.Keys).ToArray());
+                        if (showMessage)
+                        {
+                            MessageBox.Show(string.Format(Resources.MsgNoDelBCsetReuseValue, value, usedBy), Resources.MsgBYD, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+                        }
+                        return usedBy;
+                    }
+                }
+            }
+            return null;
+        }
     }
 }

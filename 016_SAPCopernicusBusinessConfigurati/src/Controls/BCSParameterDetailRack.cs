@@ -48,7 +48,7 @@ namespace SAP.Copernicus.BusinessConfiguration.Controls
             this.toolTip1.SetToolTip(this.labelBCOInfo, Resources.TTBCOInfo);
             this.toolTip1.SetToolTip(this.labelDataTypeInfo, Resources.TTDataTypeInfo);
 
-            EnvDTE.Project project = CopernicusProjectView.CopernicusProjectSystemUtil.getSelectedProject();
+            EnvDTE.Project project = CopernicusProjectView.CopernicusProjectSystemUtil.getSelectedProject().GetAutomationObject() as EnvDTE.Project;
 
             bco.Text = param.ParameterID;
             // The data type is derived from the ID, so "Country" is shown as "CountryCode".

@@ -304,7 +304,7 @@ namespace SAP.Copernicus.BusinessConfiguration.Wizard
       // page changes.
       if (model.values == null)
       {
-        BusinessObjectNamingCheck.scanBCsetParameters(ref model.bcsetIDs, ref model.values, ref model.parameters);
+        BusinessObjectNamingCheck.scanBCsetParameters(out model.bcsetIDs, out model.values, out model.parameters);
       }
 
       // Exact, case-sensitive comparison. textBoxName forces upper case, so typed names are upper
@@ -327,9 +327,9 @@ namespace SAP.Copernicus.BusinessConfiguration.Wizard
         return true;
       }
       // check of valid symbols
-      if (!Util.hasIDValidSymbols(model.content.Head.ID))
+      if (!Core.Util.Util.hasIDValidSymbols(model.content.Head.ID))
       {
-        MessageBox.Show(Copernicus.Resource.MsgInvalidNameChars, Resources.MsgBYD, MessageBoxButtons.OK, MessageBoxIcon.None);
+        MessageBox.Show(Core.Resource.MsgInvalidNameChars, Resources.MsgBYD, MessageBoxButtons.OK, MessageBoxIcon.None);
         return true;
       }
       if (model.content.Head.Description == null || model.content.Head.Description.Length == 0)
@@ -534,8 +534,8 @@ namespace SAP.Copernicus.BusinessConfiguration.Wizard
     internal void textBoxName_Leave(object sender, EventArgs e)
     {
       // Name vorhanden
-      if (!Util.hasIDValidSymbols(textBoxName.Text))
-        errorProvider1.SetError(textBoxName, Copernicus.Resource.MsgInvalidNameChars);
+      if (!Core.Util.Util.hasIDValidSymbols(textBoxName.Text))
+        errorProvider1.SetError(textBoxName, Core.Resource.MsgInvalidNameChars);
       else
         errorProvider1.SetError(textBoxName, "");
       if (!model.editMode)
@@ -571,7 +571,7 @@ namespace SAP.Copernicus.BusinessConfiguration.Wizard
         {
           if (model.content.Parameter != null)
           {
-            if (MessageBox.Show(Copernicus.Resource.MsgChangeInvalidatesEntries, Resources.MsgBYD, MessageBoxButtons.YesNo, MessageBoxIcon.Exclamation) == DialogResult.Yes)
+            if (MessageBox.Show(Core.Resource.MsgChangeInvalidatesEntries, Resources.MsgBYD, MessageBoxButtons.YesNo, MessageBoxIcon.Exclamation) == DialogResult.Yes)
             {
               //Delete %VALUE
               model.content.Parameter = null;
@@ -735,7 +735,7 @@ namespace SAP.Copernicus.BusinessConfiguration.Wizard
       // ContentChanged.
       if (model.selectedPartnerBCO != null && !model_BCO.Head.ID.Equals(model.selectedPartnerBCO.Head.ID))
       {
-        if (MessageBox.Show(Copernicus.Resource.MsgChangeInvalidatesEntries,
+        if (MessageBox.Show(Core.Resource.MsgChangeInvalidatesEntries,
                             Resources.MsgBYD, MessageBoxButtons.YesNo,
                             MessageBoxIcon.Exclamation) == DialogResult.No)
         {
@@ -791,7 +791,7 @@ namespace SAP.Copernicus.BusinessConfiguration.Wizard
           {
             if (model.SchemaNodes != null && model.content.Parameter != null)
             {
-              if (MessageBox.Show(Copernicus.Resource.MsgChangeInvalidatesEntries,
+              if (MessageBox.Show(Core.Resource.MsgChangeInvalidatesEntries,
                                   Resources.MsgBYD, MessageBoxButtons.YesNo,
                                   MessageBoxIcon.Exclamation) == DialogResult.No)
               {

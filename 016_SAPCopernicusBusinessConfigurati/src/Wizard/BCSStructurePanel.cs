@@ -117,9 +117,9 @@ namespace SAP.Copernicus.BusinessConfiguration.Wizard
                 if (dataGridView1[0, i].Value != null)
                 {
                     string bo = dataGridView1[0, i].Value.ToString();
-                    if (!Util.hasIDValidSymbols(bo))
+                    if (!Core.Util.Util.hasIDValidSymbols(bo))
                     {
-                        System.Windows.Forms.MessageBox.Show(Resource.MsgInvalidNameChars, Resources.MsgBYD, MessageBoxButtons.OK, MessageBoxIcon.None);
+                        System.Windows.Forms.MessageBox.Show(Core.Resource.MsgInvalidNameChars, Resources.MsgBYD, MessageBoxButtons.OK, MessageBoxIcon.None);
                         dataGridView1.CurrentCell = this.dataGridView1.Rows[i].Cells[0];
                         return true;
                     }
@@ -483,9 +483,9 @@ namespace SAP.Copernicus.BusinessConfiguration.Wizard
                     return;
                 }
             }
-            if (!Util.hasIDValidSymbols(editedText))
+            if (!Core.Util.Util.hasIDValidSymbols(editedText))
             {
-                this.errorProvider1.SetError(this.DelAll, Resource.MsgInvalidNameChars);
+                this.errorProvider1.SetError(this.DelAll, Core.Resource.MsgInvalidNameChars);
                 return;
             }
             else
@@ -539,7 +539,7 @@ namespace SAP.Copernicus.BusinessConfiguration.Wizard
             }
             dataGridView1.Rows[row].Cells[col].Value = newValue;
             // A name with invalid characters is still stored. LeavePage rejects it later.
-            if (!Util.hasIDValidSymbols(newValue)) return;
+            if (!Core.Util.Util.hasIDValidSymbols(newValue)) return;
 
             for (int i = 0; i < model.parameters.Length; i++)
             {

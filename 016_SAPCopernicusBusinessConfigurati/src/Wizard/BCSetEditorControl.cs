@@ -301,7 +301,7 @@ namespace SAP.Copernicus.BusinessConfiguration.Wizard
             }
             else
             {
-                SAP.Copernicus.Core.Util.BusinessObjectNamingCheck.scanBCsetParameters(ref bcsetIDs, ref model.values, ref model.parameters);
+                SAP.Copernicus.Core.Util.BusinessObjectNamingCheck.scanBCsetParameters(out bcsetIDs, out model.values, out model.parameters);
                 // More than one parameter selects the multi-parameter page set, which keeps the
                 // Parameters tab.
                 if (model.content.Parameter.Length > 1)

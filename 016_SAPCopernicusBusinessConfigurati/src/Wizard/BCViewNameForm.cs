@@ -203,7 +203,7 @@ namespace SAP.Copernicus.BusinessConfiguration.Wizard
             }
             else
             {
-                if (!Util.hasIDValidSymbols(bcviewname))
+                if (!Core.Util.Util.hasIDValidSymbols(bcviewname))
                 {
                     MessageBox.Show(Resources.BCViewNameIncorrect, Resources.MsgBYD, MessageBoxButtons.OK, MessageBoxIcon.Hand);
                     return;
@@ -216,7 +216,7 @@ namespace SAP.Copernicus.BusinessConfiguration.Wizard
 
             // On success, output.EV_ECO_PROXY names the model that the view template is generated
             // from.
-            bool bsucessActionMapper = bcH.createBCView(project.RuntimeNamespacePrefix, this.bcoProxyName, ref output);
+            bool bsucessActionMapper = bcH.createBCView(project.RuntimeNamespacePrefix, this.bcoProxyName, out output);
             if (!bsucessActionMapper)
             {
                 MessageBox.Show(SAP.Copernicus.BusinessConfiguration.Resources.MsgBCViewName, SAP.Copernicus.BusinessConfiguration.Resources.MsgBYD, MessageBoxButtons.OK, MessageBoxIcon.Hand);

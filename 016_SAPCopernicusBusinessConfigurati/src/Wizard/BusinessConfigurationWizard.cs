@@ -137,7 +137,7 @@ namespace SAP.Copernicus.BusinessConfiguration.Wizard {
             // result is null when "$rootname$" is missing.
             string objName = projectName == null ? null : (projectName.IndexOf(".") >= 0 ? projectName.Substring(0, projectName.IndexOf(".")) : projectName);
             if(projectName == null || !RepositoryUtil.IsValidNameKeyName(objName)) {
-                string message = Resources.MsgInvalidNameCharsUpper;
+                string message = SAP.Copernicus.BusinessConfiguration.Resources.MsgInvalidNameCharsUpper;
                 MessageBox.Show(message, "Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
 
                 shouldAddProjectItem = false;

@@ -23,6 +23,8 @@ namespace SAP.Copernicus.BusinessConfiguration.Wizard
         internal BCSetParam[] parameters;
         internal BCSetParamValue[] values;
         internal BCSetParamValueBCO[] paramValuesBCO;
+        // The project's BCO models by head ID, as the scan of the BCO-backed parameter values returns them.
+        internal Dictionary<string, BCOType> parametersBCO;
         internal PDI_S_APPLICATION_F4[] valueHelp;
         internal Dictionary<string, Dictionary<string, Dictionary<object, PDI_S_BC_VALUE_DESCRIPTION[]>>> fkValues = null;
         internal Dictionary<string, Dictionary<string, Dictionary<object, PDI_S_BC_VALUE_DESCRIPTION[]>>> BadiValuePerNodeElement;

@@ -3,6 +3,7 @@ using System.Collections.Generic;
 using System.IO;
 using System.Linq;
 using System.Text;
+using SAP.Copernicus.Core.PDI;
 using SAP.Copernicus.Core.Protocol.JSON.Handlers;
 using SAP.Copernicus.Core.Protocol.JSON.XRep.ProxyClasses;
 using SAP.Copernicus.Core.Util;
@@ -175,6 +176,41 @@ namespace SAP.CopernicusProjectView.XRepSynchronizer
                 default:
                     return false;
             }
+        }
+
+        /// <summary>
+        /// A solution in maintenance changes a shipped version: its files have a shipped content to
+        /// compare with.
+        /// </summary>
+        public bool IsSolutionInMaintainceMode()
+        {
+            return this.solutionEditStatus == EditModes.InMaintenance || this.solutionEditStatus == EditModes.MAINTENANCE;
+        }
+
+        /// <summary>
+        /// Whether the open solution may hold business configuration sets on the system's business
+        /// configuration objects; the repository decides.
+        /// </summary>
+        public bool IsBCSetForSAPBCOAllowed()
+        {
+            return new SolutionHandler().IsBCSetForSAPBCOAllowed(CopernicusProjectSystemUtil.GetCurrentSolutionName());
+        }
+
+        /// <summary>
+        /// The repository namespace of the open project, the one its objects are known by outside
+        /// the project's own runtime prefix.
+        /// </summary>
+        public static string GetGlobalNameSpace()
+        {
+            return CopernicusProjectSystemUtil.GetNamespaceForSelectedProject();
+        }
+
+        /// <summary>
+        /// Deletes the file in the repository.
+        /// </summary>
+        public bool RemoveFileFromXrep(string xrepPath)
+        {
+            return new XRepHandler().Delete(xrepPath);
         }
 
         // The mashup files of the solution lie below its project folder.
