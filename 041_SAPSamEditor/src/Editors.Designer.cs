@@ -37,6 +37,12 @@ namespace SAP.SamEditor
 		/// </summary>
 		[DescriptionResource(@"SAP.SamEditor.SamModelRelationshipTypes/StatusTransition.Description", typeof(global::SAP.SamEditor.SamEditorDomainModel), @"SAP.SamEditor.GeneratedCode.DomainModelResx")]
 		StatusTransition = 4,
+		// The derivation relationships and the standard one, as the S&AM compiler names them.
+		MultipleAggregation = 5,
+		SingleAggregation = 6,
+		SinglePopulation = 7,
+		MultiplePopulation = 8,
+		Standard = 9,
 	}
 	#endregion
 	#region Property Resolver table

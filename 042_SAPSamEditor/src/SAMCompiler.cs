@@ -90,7 +90,7 @@ namespace SAP.SamEditor
             {
                 // A missing file is a warning, not an error, and yields a null model, so Compile
                 // returns without merging.
-                errors.AddWarning(string.Format("Nothing to compile, file does not exist {0}", samModelFilePath), BOErrorLevel.Medium);
+                errors.AddWarning(string.Format("Nothing to compile, file does not exist {0}", samModelFilePath), BOErrorLevel.LEVEL3);
                 return null;
             }
 
@@ -105,7 +105,7 @@ namespace SAP.SamEditor
                 // Loading creates elements in the store, so it has to run inside a transaction.
                 // The transaction is committed even after failed serialization, so validation
                 // still runs on whatever was loaded.
-                model = (BusinessObjectNode)SamEditorSerializationHelper.Instance.LoadModel(serializationResult, modelStore, samModelFilePath, null, null, null);
+                model = (BusinessObjectNode)SamEditorSerializationHelper.Instance.LoadModel(serializationResult, modelStore.DefaultPartition, samModelFilePath, null, null, null);
                 if (serializationResult.Failed)
                 {
                     foreach (SerializationMessage serializationMessage in serializationResult)
@@ -114,7 +114,7 @@ namespace SAP.SamEditor
                         {
                             // Only error-kind serialization messages are reported. Warnings from
                             // loading are dropped.
-                            errors.AddError(serializationMessage.Message, serializationMessage.Line, serializationMessage.Column, 0, BOErrorLevel.Medium);
+                            errors.AddError(serializationMessage.Message, serializationMessage.Line, serializationMessage.Column, 0, BOErrorLevel.LEVEL3);
                         }
                     }
                 }
@@ -128,15 +128,15 @@ namespace SAP.SamEditor
 
             foreach (ValidationMessage msg in controller.FatalMessages)
             {
-                errors.AddError(msg.Description, msg.Line, msg.Column, 0, BOErrorLevel.Medium);
+                errors.AddError(msg.Description, msg.Line, msg.Column, 0, BOErrorLevel.LEVEL3);
             }
             foreach (ValidationMessage msg in controller.ErrorMessages)
             {
-                errors.AddError(msg.Description, msg.Line, msg.Column, 0, BOErrorLevel.Medium);
+                errors.AddError(msg.Description, msg.Line, msg.Column, 0, BOErrorLevel.LEVEL3);
             }
             foreach (ValidationMessage msg in controller.WarningMessages)
             {
-                errors.AddWarning(msg.Description, msg.Line, msg.Column, 0, BOErrorLevel.Medium);
+                errors.AddWarning(msg.Description, msg.Line, msg.Column, 0, BOErrorLevel.LEVEL3);
             }
 
             return model;
@@ -157,7 +157,7 @@ namespace SAP.SamEditor
                         "Business object node {0} not found for business object {1}",
                         nodeName,
                         bo.NameKey.Name),
-                        BOErrorLevel.Medium);
+                        BOErrorLevel.LEVEL3);
                     return;
                 }
 
@@ -203,7 +203,7 @@ namespace SAP.SamEditor
                             errors.AddError(
                                 string.Format("Business object node element {0} could not be created for node {1}.{2}",
                                 statusVariable.Label, bo.NameKey.Name, nodeName),
-                                BOErrorLevel.Medium);
+                                BOErrorLevel.LEVEL3);
                             // Returning before Commit disposes the transaction, which rolls it
                             // back. The schema and any status variables already added to the node
                             // are then discarded, so a partial schema is never kept.
@@ -220,7 +220,7 @@ namespace SAP.SamEditor
                         {
                             errors.AddError(string.Format("Business object node element {0} not found for node {1}.{2}",
                                 statusVariable.Label, bo.NameKey.Name, nodeName),
-                                BOErrorLevel.Medium);
+                                BOErrorLevel.LEVEL3);
                             return;
                         }
                     }
@@ -266,7 +266,7 @@ namespace SAP.SamEditor
                         DataType_Code dataTypeCode = nodeElementType.Codes.FirstOrDefault(code => code.UIText != null && code.UIText.NameKey.Name.Equals(codeName, StringComparison.InvariantCultureIgnoreCase));
                         if (dataTypeCode == null)
                         {
-                            errors.AddError(string.Format("Unable to find status value {2} for code type {0}/{1}.", nodeElementType.NameKey.Namespace, nodeElementType.NameKey.Name, statusValueName), BOErrorLevel.Medium);
+                            errors.AddError(string.Format("Unable to find status value {2} for code type {0}/{1}.", nodeElementType.NameKey.Namespace, nodeElementType.NameKey.Name, statusValueName), BOErrorLevel.LEVEL3);
                             // A missing code is reported as an error but does not stop the loop.
                             // The remaining status values are still compiled, and Compile's caller
                             // sees the error count.
@@ -300,7 +300,7 @@ namespace SAP.SamEditor
                             errors.AddError(string.Format(
                                 "Business object action {0} could not be created for node {1}.{2}",
                            action.Label, bo.NameKey.Name, nodeName),
-                           BOErrorLevel.Medium);
+                           BOErrorLevel.LEVEL3);
                             return;
                         }
                         // When forced, the proxy name is taken from the created action. Otherwise
@@ -317,7 +317,7 @@ namespace SAP.SamEditor
                             errors.AddError(string.Format(
                                 "Business object action {0} not found for node {1}.{2}",
                                 action.Label, bo.NameKey.Name, nodeName),
-                                BOErrorLevel.Medium);
+                                BOErrorLevel.LEVEL3);
                             return;
                         }
                     }
@@ -507,7 +507,7 @@ namespace SAP.SamEditor
             if (samModelingElement is OverallDerivation) return BusinessObjectSAMSchemaModelingElementTypeCodeEnum.Derivation;
             if (samModelingElement is AndOperator) return BusinessObjectSAMSchemaModelingElementTypeCodeEnum.Operator;
             if (samModelingElement is OrOperator) return BusinessObjectSAMSchemaModelingElementTypeCodeEnum.Operator;
-            if (samModelingElement is StatusValue) return BusinessObjectSAMSchemaModelingElementTypeCodeEnum.StatusValue;
+            if (samModelingElement is StatusValue) return BusinessObjectSAMSchemaModelingElementTypeCodeEnum.StatusCode;
             if (samModelingElement is StatusVariable) return BusinessObjectSAMSchemaModelingElementTypeCodeEnum.StatusVariable;
             // Every element type added to the model must be handled here, or AddModelElement
             // throws.
@@ -541,27 +541,27 @@ namespace SAP.SamEditor
         {
             if (samModelingElement is IngoingAggregationDerivation)
             {
-                return BusinessObjectSAMSchemaDerivationDirectionCodeEnum.Input;
+                return BusinessObjectSAMSchemaDerivationDirectionCodeEnum.Incoming;
             }
 
             if (samModelingElement is OutgoingAggregationDerivation)
             {
-                return BusinessObjectSAMSchemaDerivationDirectionCodeEnum.Output;
+                return BusinessObjectSAMSchemaDerivationDirectionCodeEnum.Outgoing;
             }
 
             if (samModelingElement is IngoingPopulationDerivation)
             {
-                return BusinessObjectSAMSchemaDerivationDirectionCodeEnum.Input;
+                return BusinessObjectSAMSchemaDerivationDirectionCodeEnum.Incoming;
             }
 
             if (samModelingElement is OutgoingPopulationDerivation)
             {
-                return BusinessObjectSAMSchemaDerivationDirectionCodeEnum.Output;
+                return BusinessObjectSAMSchemaDerivationDirectionCodeEnum.Outgoing;
             }
 
             if (samModelingElement is OverallDerivation)
             {
-                return BusinessObjectSAMSchemaDerivationDirectionCodeEnum.Local;
+                return BusinessObjectSAMSchemaDerivationDirectionCodeEnum.Internal;
             }
 
             throw new ArgumentOutOfRangeException(string.Format("unknown derivation type {0}", samModelingElement.GetType()));
@@ -601,7 +601,7 @@ namespace SAP.SamEditor
                         Resources.BODLMSG_MOTYPE_DATATYPE,
                         proxyName,
                         Resources.BODLMSG_CONNECTED_TO_DEV_SYS);
-                    errors.AddError(errormessage, BOCompilerErrors.UnknownLocation, BOErrorLevel.Medium, true);
+                    errors.AddError(errormessage, BOCompilerErrors.UnknownLocation, BOErrorLevel.LEVEL3, true);
                     return null;
                 }
                 t.Commit();

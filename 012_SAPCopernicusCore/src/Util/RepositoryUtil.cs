@@ -193,6 +193,39 @@ namespace SAP.Copernicus.Core.Util
         }
 
         /// <summary>
+        /// The ABAP interface name of a business object's service provider: the namespace's
+        /// runtime prefix, "IF_" and the business object's name in proxy form, at most 30
+        /// characters.
+        /// </summary>
+        public static string GetBOServiceProviderInterfaceName(string namespaceName, string boName)
+        {
+            string prefix = ProjectUtil.GetRuntimeNamespacePrefixForPartnerNamespace(namespaceName);
+            return GetProxyNameForName(prefix + "IF_", null, boName, MaxProxyNameLength);
+        }
+
+        /// <summary>
+        /// The proxy name of the data type (ABAP structure) of a node's elements: the namespace's
+        /// runtime prefix, the business object's and the node's names and "_EL", at most 30
+        /// characters.
+        /// </summary>
+        public static string GetNodeElementDataTypeProxyNameFor(string namespaceName, string boName, string nodeName)
+        {
+            string prefix = ProjectUtil.GetRuntimeNamespacePrefixForPartnerNamespace(namespaceName);
+            return GetProxyNameForName(prefix, "_EL", boName + "_" + nodeName, MaxProxyNameLength);
+        }
+
+        /// <summary>
+        /// The proxy name of the data type (ABAP structure) of a query's parameters: the
+        /// namespace's runtime prefix, the business object's, the node's and the query's names and
+        /// "_QP", at most 30 characters.
+        /// </summary>
+        public static string GetQueryParameterDataTypeProxyNameFor(string namespaceName, string boName, string nodeName, string queryName)
+        {
+            string prefix = ProjectUtil.GetRuntimeNamespacePrefixForPartnerNamespace(namespaceName);
+            return GetProxyNameForName(prefix, "_QP", boName + "_" + nodeName + "_" + queryName, MaxProxyNameLength);
+        }
+
+        /// <summary>
         /// Whether an ID (a message ID such as "/PREFIX/MSG_1", a status attribute name) holds only
         /// the characters a repository ID may have: letters, digits, '_' and the '/' that separates
         /// a message ID's prefix. The prefix's form is checked by the callers apart.

@@ -167,7 +167,7 @@ namespace SAP.Copernicus.Core.Repository.DataModel
 
         public class DataTypesDataTable : TypedTable<DataTypesRow>
         {
-            public DataTypesDataTable() : base("DataTypes", "NSName", typeof(string), "ProxyName", typeof(string), "Name", typeof(string), "DT_UUID", typeof(string), "LastChangeAt", typeof(DateTime), "BaseDTKeyName", typeof(string), "UsageCategory", typeof(string), "Deprecated", typeof(bool), "TransitiveHash", typeof(string), "RepresentationTerm", typeof(string)) { }
+            public DataTypesDataTable() : base("DataTypes", "NSName", typeof(string), "ProxyName", typeof(string), "Name", typeof(string), "DT_UUID", typeof(string), "LastChangeAt", typeof(DateTime), "BaseDTKeyName", typeof(string), "UsageCategory", typeof(string), "Deprecated", typeof(bool), "TransitiveHash", typeof(string), "RepresentationTerm", typeof(string), "VR_Xsd_Dt_Code", typeof(string), "Implementation_Code", typeof(string), "VR_Max_Length", typeof(string)) { }
 
             protected override DataRow NewRowFromBuilder(DataRowBuilder builder) { return new DataTypesRow(builder); }
         }
@@ -186,6 +186,9 @@ namespace SAP.Copernicus.Core.Repository.DataModel
             public bool Deprecated { get { return Get<bool>("Deprecated"); } set { this["Deprecated"] = value; } }
             public string TransitiveHash { get { return Get<string>("TransitiveHash"); } set { this["TransitiveHash"] = value; } }
             public string RepresentationTerm { get { return Get<string>("RepresentationTerm"); } set { this["RepresentationTerm"] = value; } }
+            public string VR_Xsd_Dt_Code { get { return Get<string>("VR_Xsd_Dt_Code"); } set { this["VR_Xsd_Dt_Code"] = value; } }
+            public string Implementation_Code { get { return Get<string>("Implementation_Code"); } set { this["Implementation_Code"] = value; } }
+            public string VR_Max_Length { get { return Get<string>("VR_Max_Length"); } set { this["VR_Max_Length"] = value; } }
         }
 
         public class MessageTypesDataTable : TypedTable<MessageTypesRow>

@@ -190,7 +190,7 @@ namespace SAP.Copernicus.BusinessObjectLanguage
                 #region Phase 1 Parsing, Semantic Checks,...
                 BOCompilerContext context = new BOCompilerContext(
                     store, properties, dependentFileNames, compilerStatus.OutputPane, compilerStatus.StatusBar, 
-                    CompilerEvent.BOParsed, BOErrorLevel.Error, compilerOptions);
+                    CompilerEvent.BOParsed, BOErrorLevel.LEVEL3, compilerOptions);
 
                 // The flag tells the status reporter whether this phase is skipped because of
                 // earlier failures. It is computed again before each phase.
@@ -331,7 +331,7 @@ namespace SAP.Copernicus.BusinessObjectLanguage
                                         helper.ErrorHandler.AddWarning(string.Format(
                                             Resources.LEVEL3_BODLMSG_IGNORE_DEPENDENT_FILE_P1_FOR_UNKNOWN_NODE_P2_OF_BO_P3,
                                             strippedFileName, nodeName, helper.BO.NameKey.Name),
-                                            BOErrorLevel.Error);
+                                            BOErrorLevel.LEVEL3);
                                         // The dropped file only raises a warning. errorOccurred is
                                         // not set, so the build continues without it.
                                         continue;
@@ -346,7 +346,7 @@ namespace SAP.Copernicus.BusinessObjectLanguage
                 // The context is rebuilt with the filtered dependency lists and the BOAnalyzed
                 // event. Dependent compilation then never sees the dropped node files.
                 context = new BOCompilerContext(store, properties, newDependentFileNames, compilerStatus.OutputPane,
-                    compilerStatus.StatusBar, CompilerEvent.BOAnalyzed, BOErrorLevel.Error, compilerOptions);
+                    compilerStatus.StatusBar, CompilerEvent.BOAnalyzed, BOErrorLevel.LEVEL3, compilerOptions);
                 // check BOs 
                 if (!errorOccurred)
                 {
@@ -448,7 +448,7 @@ namespace SAP.Copernicus.BusinessObjectLanguage
                 // providers which stage the BOs have reached.
                 context = new BOCompilerContext(
                         store, properties, newDependentFileNames, compilerStatus.OutputPane, compilerStatus.StatusBar,
-                        CompilerEvent.BOComplete, BOErrorLevel.Error, compilerOptions);
+                        CompilerEvent.BOComplete, BOErrorLevel.LEVEL3, compilerOptions);
 
                 phaseFailsWithSources = errorOccurred;
                 compilerStatus.ReportCompilerPhaseStarting(BOCompilerPhases.Checks, phaseFailsWithSources, true);
@@ -498,7 +498,7 @@ namespace SAP.Copernicus.BusinessObjectLanguage
                 // The post-generate providers run with the BOElementsGenerated event, and only
                 // after every BO has been saved.
                 context = new BOCompilerContext(store, properties, newDependentFileNames, compilerStatus.OutputPane, compilerStatus.StatusBar,
-                    CompilerEvent.BOElementsGenerated, BOErrorLevel.Error, compilerOptions);
+                    CompilerEvent.BOElementsGenerated, BOErrorLevel.LEVEL3, compilerOptions);
                 if (!errorOccurred && !compilerOptions.CheckOnly)
                 {
                     foreach (string currentFileName in sourceFileNames)
@@ -601,7 +601,7 @@ namespace SAP.Copernicus.BusinessObjectLanguage
                                 {
                                     helper.ErrorHandler.AddError(
                                         string.Format(Resources.LEVEL3_BODLMSG_SMTG_UNKNOWN_FOR_NODE, node.Name, descriptor.systemMessageTypeGroup),
-                                        descriptor.location, BOErrorLevel.Error, false);
+                                        descriptor.location, BOErrorLevel.LEVEL3, false);
                                     success = false;
                                     continue;
                                 }
@@ -621,7 +621,7 @@ namespace SAP.Copernicus.BusinessObjectLanguage
                             {
                                 helper.ErrorHandler.AddError(
                                     string.Format(Resources.LEVEL3_BODLMSG_SMTG_UNKNOWN_FOR_NODE, node.Name, descriptor.systemMessageTypeGroup),
-                                    descriptor.location, BOErrorLevel.Error, false);
+                                    descriptor.location, BOErrorLevel.LEVEL3, false);
                                 success = false;
                                 continue;
                             }
@@ -631,7 +631,7 @@ namespace SAP.Copernicus.BusinessObjectLanguage
                             {
                                 helper.ErrorHandler.AddError(
                                     string.Format(Resources.LEVEL3_BODLMSG_SMTG_UNKNOWN_FOR_NODE, node.Name, smtgProxyName),
-                                    descriptor.location, BOErrorLevel.Error, false);
+                                    descriptor.location, BOErrorLevel.LEVEL3, false);
                                 success = false;
                                 continue;
                             }
@@ -640,7 +640,7 @@ namespace SAP.Copernicus.BusinessObjectLanguage
                             {
                                 helper.ErrorHandler.AddError(
                                        string.Format(Resources.LEVEL3_BODLMSG_MT_UNKNOWN_FOR_NODE, node.Name, descriptor.systemMessageType),
-                                       descriptor.location, BOErrorLevel.Error, false);
+                                       descriptor.location, BOErrorLevel.LEVEL3, false);
                                 success = false;
                                 continue;
                             }
@@ -660,7 +660,7 @@ namespace SAP.Copernicus.BusinessObjectLanguage
                                 {
                                     helper.ErrorHandler.AddError(
                                        string.Format(Resources.LEVEL3_BODLMSG_MT_UNKNOWN_FOR_NODE, node.Name, descriptor.systemMessageType),
-                                       descriptor.location, BOErrorLevel.Error, false);
+                                       descriptor.location, BOErrorLevel.LEVEL3, false);
                                     success = false;
                                     continue;
                                 }
@@ -674,7 +674,7 @@ namespace SAP.Copernicus.BusinessObjectLanguage
                             {
                                 helper.ErrorHandler.AddError(
                                        string.Format(Resources.LEVEL3_BODLMSG_MT_UNKNOWN_FOR_NODE, node.Name, descriptor.systemMessageType),
-                                       descriptor.location, BOErrorLevel.Error, false);
+                                       descriptor.location, BOErrorLevel.LEVEL3, false);
                                 success = false;
                                 continue;
                             }
@@ -734,7 +734,7 @@ namespace SAP.Copernicus.BusinessObjectLanguage
                                 {
                                     helper.ErrorHandler.AddError(
                                         string.Format(Resources.LEVEL3_BODLMSG_SMTG_UNKNOWN_FOR_ACTION, action.Name, descriptor.systemMessageTypeGroup),
-                                        descriptor.location, BOErrorLevel.Error, false);
+                                        descriptor.location, BOErrorLevel.LEVEL3, false);
                                     continue;
                                 }
                                 else
@@ -752,7 +752,7 @@ namespace SAP.Copernicus.BusinessObjectLanguage
                             {
                                 helper.ErrorHandler.AddError(
                                     string.Format(Resources.LEVEL3_BODLMSG_SMTG_UNKNOWN_FOR_ACTION, action.Name, descriptor.systemMessageTypeGroup),
-                                    descriptor.location, BOErrorLevel.Error, false);
+                                    descriptor.location, BOErrorLevel.LEVEL3, false);
                                 continue;
                             }
                             SystemMessageTypeGroup referencedSMTG = MetamodelSerializationHelper.Instance.LoadModelFromUrl<SystemMessageTypeGroup>(
@@ -761,7 +761,7 @@ namespace SAP.Copernicus.BusinessObjectLanguage
                             {
                                 helper.ErrorHandler.AddError(
                                     string.Format(Resources.LEVEL3_BODLMSG_SMTG_UNKNOWN_FOR_ACTION, action.Name, smtgProxyName),
-                                    descriptor.location, BOErrorLevel.Error, false);
+                                    descriptor.location, BOErrorLevel.LEVEL3, false);
                                 continue;
                             }
                             string systemMessageTypeProxyName = null;
@@ -769,7 +769,7 @@ namespace SAP.Copernicus.BusinessObjectLanguage
                             {
                                 helper.ErrorHandler.AddError(
                                        string.Format(Resources.LEVEL3_BODLMSG_MT_UNKNOWN_FOR_ACTION, action.Name, descriptor.systemMessageType),
-                                       descriptor.location, BOErrorLevel.Error, false);
+                                       descriptor.location, BOErrorLevel.LEVEL3, false);
                                 continue;
                             }
                             else
@@ -785,7 +785,7 @@ namespace SAP.Copernicus.BusinessObjectLanguage
                                 {
                                     helper.ErrorHandler.AddError(
                                        string.Format(Resources.LEVEL3_BODLMSG_MT_UNKNOWN_FOR_ACTION, action.Name, descriptor.systemMessageType),
-                                       descriptor.location, BOErrorLevel.Error, false);
+                                       descriptor.location, BOErrorLevel.LEVEL3, false);
                                     continue;
                                 }
                             }
@@ -797,7 +797,7 @@ namespace SAP.Copernicus.BusinessObjectLanguage
                             {
                                 helper.ErrorHandler.AddError(
                                        string.Format(Resources.LEVEL3_BODLMSG_MT_UNKNOWN_FOR_ACTION, action.Name, descriptor.systemMessageType),
-                                       descriptor.location, BOErrorLevel.Error, false);
+                                       descriptor.location, BOErrorLevel.LEVEL3, false);
                                 continue;
                             }
                             BusinessObject_ActionSystemMessageType actionSystemMessageType = new
@@ -861,14 +861,14 @@ namespace SAP.Copernicus.BusinessObjectLanguage
                         sb.Append(pdiMessage.TEXT);
                         if (pdiMessage.SEVERITY == "E")
                         {
-                            result.Errors.AddError(sb.ToString(), BOErrorLevel.Error);
+                            result.Errors.AddError(sb.ToString(), BOErrorLevel.LEVEL3);
                         }
                     }
                     return;
                 }
                 // A generic error is reported only when the backend returned no messages.
                 result.Errors.AddError(string.Format(Resources.LEVEL3_BODLMSG_MESSAGE_CREATION_FAILED),
-                    BOErrorLevel.Error);
+                    BOErrorLevel.LEVEL3);
             }
         }
 
@@ -890,12 +890,12 @@ namespace SAP.Copernicus.BusinessObjectLanguage
             if (sourceFileName != null && extension.Equals(EXTENSION, StringComparison.CurrentCultureIgnoreCase))
             {
                 result.Errors.AddError(string.Format(Resources.LEVEL3_BODLMSG_ILLEGAL_FILE_EXTENSION_P1_FOR_MOTYPE_P2_IGNORED,
-                    extension, Resources.BODLMSG_MOTYPE_BO), BOErrorLevel.Error);
+                    extension, Resources.BODLMSG_MOTYPE_BO), BOErrorLevel.LEVEL3);
                 return false;
             }
             if (!File.Exists(sourceFileName))
             {
-                result.Errors.AddError(Resources.LEVEL3_BODLMSG_FILE_DOES_NOT_EXIST, BOErrorLevel.Error);
+                result.Errors.AddError(Resources.LEVEL3_BODLMSG_FILE_DOES_NOT_EXIST, BOErrorLevel.LEVEL3);
                 return false;
             }
             // Any exception from lexing, parsing or building the model becomes two result errors,
@@ -908,8 +908,8 @@ namespace SAP.Copernicus.BusinessObjectLanguage
             {
                 result.Errors.AddError(String.Format(
                     Resources.LEVEL3_BODLMSG_UNABLE_TO_COMPILE_MOTYPE_P1_INTERNAL_ERROR_P2, 
-                        Resources.BODLMSG_MOTYPE_BO, ex.Message), BOErrorLevel.Error);
-                result.Errors.AddError(ex, BOErrorLevel.Error);
+                        Resources.BODLMSG_MOTYPE_BO, ex.Message), BOErrorLevel.LEVEL3);
+                result.Errors.AddError(ex, BOErrorLevel.LEVEL3);
                 return false;
             }
         }
@@ -1091,12 +1091,12 @@ namespace SAP.Copernicus.BusinessObjectLanguage
                                 helper.ErrorHandler.AddError(
                                     string.Format(Resources.LEVEL3_BODLMSG_UNABLE_TO_COMPILE_MOTYPE_P1_NAME_P2_SERIALIZATION_ERROR_P3, 
                                         Resources.BODLMSG_MOTYPE_BO, currentBO.NameKey.Name, message.Message),
-                                    BOErrorLevel.Error);
+                                    BOErrorLevel.LEVEL3);
                             }
                             else
                             {
                                 helper.ErrorHandler.AddError(message.Message, new BOSourceLocation(0, 0, 0), 
-                                    BOErrorLevel.Error, true);
+                                    BOErrorLevel.LEVEL3, true);
                             }
                         }
                     }
@@ -1163,7 +1163,7 @@ namespace SAP.Copernicus.BusinessObjectLanguage
                             sb.Append(pdiMessage.TEXT);
                             if (pdiMessage.SEVERITY == "E")
                             {
-                                helper.ErrorHandler.AddError(sb.ToString(), BOErrorLevel.Error);
+                                helper.ErrorHandler.AddError(sb.ToString(), BOErrorLevel.LEVEL3);
                             }
 
                         }
@@ -1171,7 +1171,7 @@ namespace SAP.Copernicus.BusinessObjectLanguage
                     else
                     {
                         helper.ErrorHandler.AddError(string.Format(Resources.LEVEL3_BODLMSG_MESSAGE_CREATION_FAILED),
-                    BOErrorLevel.Error);
+                    BOErrorLevel.LEVEL3);
                     }
                     return false;
                 }

@@ -151,7 +151,7 @@ namespace SAP.Copernicus.BusinessObjectLanguage
                     foreach (string fileName in dependentFileNames)
                     {
                         CompilerEventRegistry.INSTANCE.RaiseClearErrorListEvent(
-                            fileName, BOErrorLevel.BBBXXX_CLEAR_ERROR_LIST_DEPENDENT);
+                            fileName, BOErrorLevel.LEVEL3);
                     }
                 }                                
 
@@ -171,7 +171,7 @@ namespace SAP.Copernicus.BusinessObjectLanguage
                 else
                 {
                     errors = new BOCompilerErrors(filePath, null);
-                    errors.AddError("Failed to compile business object", BOErrorLevel.BBBLVC_API_ERROR);
+                    errors.AddError("Failed to compile business object", BOErrorLevel.LEVEL3);
                 }
 
                 if (errors != null)
@@ -208,7 +208,7 @@ namespace SAP.Copernicus.BusinessObjectLanguage
                     foreach (string fileName in dependentFileNames.SelectMany(fn => fn.Value))
                     {
                         CompilerEventRegistry.INSTANCE.RaiseClearErrorListEvent(
-                            fileName, BOErrorLevel.BBBXXX_CLEAR_ERROR_LIST_DEPENDENT);
+                            fileName, BOErrorLevel.LEVEL3);
                     }
                 }
 
@@ -225,7 +225,7 @@ namespace SAP.Copernicus.BusinessObjectLanguage
                     if (errors == null)
                     {
                         errors = new BOCompilerErrors(compilerResult.FileName, null);
-                        errors.AddError("Failed to compile business object", BOErrorLevel.BBBLVC_API_ERROR);
+                        errors.AddError("Failed to compile business object", BOErrorLevel.LEVEL3);
                     }
 
                     if (errors != null)

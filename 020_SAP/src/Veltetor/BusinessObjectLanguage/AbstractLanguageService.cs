@@ -249,7 +249,7 @@ namespace SAP.Copernicus.BusinessObjectLanguage
                     // The backend errors are published right away, before the local parse, so they
                     // appear even when the request is not one of the completion or check reasons
                     // handled below.
-                    RefreshErrorList(errorHandler, BOErrorLevel.WARNING);
+                    RefreshErrorList(errorHandler, BOErrorLevel.LEVEL1);
 
                 }
                 else
@@ -271,7 +271,7 @@ namespace SAP.Copernicus.BusinessObjectLanguage
                 // told on each edit.
                 if (XRepMapper.GetInstance().GetSolutionEditStatus() == XRepMapper.EditModes.MAINTENANCE)
                 {
-                    parser.ErrorHandler.AddWarning(SAP.Copernicus.BOCompiler.Common.Resources.Maintenence_Mode_Warning, BOErrorLevel.WARNING);
+                    parser.ErrorHandler.AddWarning(SAP.Copernicus.BOCompiler.Common.Resources.Maintenence_Mode_Warning, BOErrorLevel.LEVEL1);
                 }
 
                 BOParser.model_return r = parser.model();
@@ -316,7 +316,7 @@ namespace SAP.Copernicus.BusinessObjectLanguage
                     // with local ones.
                     if (!NewCompilerVersionDialog.useBBC(projProp.CompilerVersion))
                     {
-                        RefreshErrorList(errorHandler, BOErrorLevel.WARNING);
+                        RefreshErrorList(errorHandler, BOErrorLevel.LEVEL1);
                     }
 
                     UpdateDropdowns = true;
@@ -939,7 +939,7 @@ namespace SAP.Copernicus.BusinessObjectLanguage
                             step++;
                             nodeName = codeCompletionParser.LT(-step);
                             if (nodeName.Type != 38 &&
-                                codeCompletionParser.BOResolver.FindAlternativeKeys(namespaceText, boName, nodeName.Text, ref nodeDataType).Count != 0)
+                                codeCompletionParser.BOResolver.FindAlternativeKeys(namespaceText, boName, nodeName.Text, out nodeDataType).Count != 0)
                             {
                                 nodeNameFound = true;
                             }
@@ -1136,7 +1136,7 @@ namespace SAP.Copernicus.BusinessObjectLanguage
                 case 2:
                     boName = token2.Text;
                     alternativeNodeDataType = null;
-                    declarations = codeCompletionParser.BOResolver.FindBusinessObjectCompsForNode(namespaceText, boName, null, ref alternativeNodeDataType);
+                    declarations = codeCompletionParser.BOResolver.FindBusinessObjectCompsForNode(namespaceText, boName, null, out alternativeNodeDataType);
                     break;
                 case 6:
                     IToken nsTypeToken;
@@ -1194,7 +1194,7 @@ namespace SAP.Copernicus.BusinessObjectLanguage
                         nodeName = codeCompletionParser.BOResolver.FindBusinessObjectRootNodeName(namespaceText, boName, out alternativeNodeDataType);
                     }
 
-                    declarations = codeCompletionParser.BOResolver.FindBusinessObjectCompsForNode(namespaceText, boName, nodeName, ref alternativeNodeDataType);
+                    declarations = codeCompletionParser.BOResolver.FindBusinessObjectCompsForNode(namespaceText, boName, nodeName, out alternativeNodeDataType);
                     break;
                 case 3:
                     // Without an explicit target node the root node is used, and the literal
@@ -1212,7 +1212,7 @@ namespace SAP.Copernicus.BusinessObjectLanguage
                     {
                         alternativeNodeDataType = String.Empty;
                         declarations = codeCompletionParser.BOResolver.FindAlternativeKeys(namespaceText, boName, boOtherNodeText,
-                                                                             ref alternativeNodeDataType);
+                                                                             out alternativeNodeDataType);
                         // A non-empty data type after a lookup starts the next comparison step:
                         // first against the node of the business object being edited, then against
                         // the base node. After the last step, a data type that is still non-empty
@@ -1223,14 +1223,14 @@ namespace SAP.Copernicus.BusinessObjectLanguage
                             {
                                 alternativeNodeDataType = String.Empty;
                                 declarations = codeCompletionParser.BOResolver.FindAlternativeKeys(namespaceText, BOEditngName, boComparedNodeText,
-                                                                             ref alternativeNodeDataType);
+                                                                             out alternativeNodeDataType);
                                 if (!String.IsNullOrEmpty(alternativeNodeDataType))
                                 {
                                     if ((boBaseNodeText != null) && (boBaseOtherNodeText != null))
                                     {
                                         alternativeNodeDataType = String.Empty;
                                         declarations = codeCompletionParser.BOResolver.FindAlternativeKeys(namespaceText, boBaseNodeText, boBaseOtherNodeText,
-                                                                            ref alternativeNodeDataType);
+                                                                            out alternativeNodeDataType);
                                     }
                                 }
                             }
@@ -1346,7 +1346,7 @@ namespace SAP.Copernicus.BusinessObjectLanguage
                         operatorComparedNodeName = ((rootNodeName == null) ? codeCompletionParser.BOResolver.FindBusinessObjectRootNodeName(namespaceText, boName, out dataType) : rootNodeName);                        
                         declarations =
                             codeCompletionParser.BOResolver.FindNodeElements(namespaceText, boName, operatorComparedNodeName,
-                                aggregationLevel, parameterAccessToken.Text, ref dataType);
+                                aggregationLevel, parameterAccessToken.Text, out dataType);
                         break;
                     }
                 case 2:
@@ -1355,7 +1355,7 @@ namespace SAP.Copernicus.BusinessObjectLanguage
                         boOtherNodeName = ((boNodeName == null) ? codeCompletionParser.BOResolver.FindBusinessObjectRootNodeName(namespaceText, boName, out dataType) : boNodeName);
                         declarations =
                             codeCompletionParser.BOResolver.FindNodeElements(namespaceText, boName, boOtherNodeName,
-                                aggregationLevel, parameterAccessToken.Text, ref dataType);
+                                aggregationLevel, parameterAccessToken.Text, out dataType);
                         break;
                     }
                 case 3:
@@ -1367,7 +1367,7 @@ namespace SAP.Copernicus.BusinessObjectLanguage
                         operatorComparedNodeName = ((rootNodeName == null) ? codeCompletionParser.BOResolver.FindBusinessObjectRootNodeName(namespaceText, boName, out dataType) : rootNodeName);
                         declarations =
                             codeCompletionParser.BOResolver.FindNodeElements(namespaceText, boName, operatorComparedNodeName,
-                                aggregationLevel, parameterAccessToken.Text, ref dataType);
+                                aggregationLevel, parameterAccessToken.Text, out dataType);
                         break;
                     }
                 case 4:
@@ -1377,7 +1377,7 @@ namespace SAP.Copernicus.BusinessObjectLanguage
                         boOtherNodeName = ((boNodeName == null) ? codeCompletionParser.BOResolver.FindBusinessObjectRootNodeName(namespaceText, boName, out dataType) : boNodeName);
                         declarations =
                             codeCompletionParser.BOResolver.FindNodeElements(namespaceText, boName, boOtherNodeName,
-                                aggregationLevel, parameterAccessToken.Text, ref dataType);
+                                aggregationLevel, parameterAccessToken.Text, out dataType);
                         break;
                     }
                 case 5:
@@ -1494,7 +1494,7 @@ namespace SAP.Copernicus.BusinessObjectLanguage
                 case 2:
                     boName = token2.Text;
                     string nodeDataType = null;
-                    declarations = codeCompletionParser.BOResolver.FindBusinessObjectCompsForNode(namespaceText, boName, null, ref nodeDataType);
+                    declarations = codeCompletionParser.BOResolver.FindBusinessObjectCompsForNode(namespaceText, boName, null, out nodeDataType);
                     if (boNodeName == null)
                     {
                         boNodeName = codeCompletionParser.BOResolver.FindBusinessObjectRootNodeName(namespaceText, boName, out nodeDataType);
@@ -1559,7 +1559,7 @@ namespace SAP.Copernicus.BusinessObjectLanguage
                         boNodeName = codeCompletionParser.BOResolver.FindBusinessObjectRootNodeName(namespaceText, boName, out nodeDataType);
                     }
 
-                    declarations = codeCompletionParser.BOResolver.FindBusinessObjectCompsForNode(namespaceText, boName, boNodeName, ref nodeDataType);
+                    declarations = codeCompletionParser.BOResolver.FindBusinessObjectCompsForNode(namespaceText, boName, boNodeName, out nodeDataType);
 
                     if (nodeDataType == null)
                         declarations = codeCompletionParser.BOResolver.getBusinessObjectNodeElements(namespaceText, boName, boNodeName, boNodeName,
@@ -1575,7 +1575,7 @@ namespace SAP.Copernicus.BusinessObjectLanguage
                             nodeName = codeCompletionParser.LT(-step);
 
                             if (nodeName.Type != 38 &&
-                                codeCompletionParser.BOResolver.FindAlternativeKeys(namespaceText, boName, nodeName.Text, ref nodeDataType).Count != 0)
+                                codeCompletionParser.BOResolver.FindAlternativeKeys(namespaceText, boName, nodeName.Text, out nodeDataType).Count != 0)
                             {
                                 nodeNameFound = true;
                             }

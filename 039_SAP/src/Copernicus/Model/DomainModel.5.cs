@@ -314,6 +314,17 @@ namespace SAP.Copernicus.Model
 		[global::Microsoft.VisualStudio.Modeling.Design.DescriptionResource("SAP.Copernicus.Model.BusinessObjectSAMSchemaRelationshipTypeCodeEnum/DerivationConnection.Description", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
 		[global::SAP.Copernicus.Model.CodeValue("7")]
 		DerivationConnection = 7,
+		// The derivation relationships and the standard one, as the S&AM compiler names them.
+		[global::SAP.Copernicus.Model.CodeValue("8")]
+		MultipleAggregation = 8,
+		[global::SAP.Copernicus.Model.CodeValue("9")]
+		SingleAggregation = 9,
+		[global::SAP.Copernicus.Model.CodeValue("10")]
+		SinglePopulation = 10,
+		[global::SAP.Copernicus.Model.CodeValue("11")]
+		MultiplePopulation = 11,
+		[global::SAP.Copernicus.Model.CodeValue("12")]
+		Standard = 12,
 	}
 	#endregion
 }

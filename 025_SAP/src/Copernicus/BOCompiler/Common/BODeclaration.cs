@@ -24,6 +24,10 @@ namespace SAP.Copernicus.BOCompiler.Common
         public const int GLYPH_NODE_ELEMENT = 3;
         public const int GLYPH_SYS_MSG_TYPE = 8;
         public const int GLYPH_SYS_MSG_TYPE_GROUP = 16;
+        // State model types and their groups (offered in status code completion) show as a
+        // system message type and its group do: a type listed under a group of the BO.
+        public const int GLYPH_STATE_MODEL_TYPE = GLYPH_SYS_MSG_TYPE;
+        public const int GLYPH_STATE_MODEL_TYPE_GROUP = GLYPH_SYS_MSG_TYPE_GROUP;
 
         /// <summary>
         /// description: additional stuff to be displayed for declaration in IntelliSense auto completion command

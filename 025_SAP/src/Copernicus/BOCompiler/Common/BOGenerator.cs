@@ -244,7 +244,7 @@ namespace SAP.Copernicus.BOCompiler.Common
                     if (project != null && !NewCompilerVersionDialog.useBBC(project.CompilerVersion))
                     {
                         IList<Microsoft.VisualStudio.Project.HierarchyNode> boNodes = project.getNodeswithExtn(".bo");
-                        IDictionary<string, string[]> boFileNameDependentFilesMap = new Dictionary<string, string[]>();
+                        Dictionary<string, string[]> boFileNameDependentFilesMap = new Dictionary<string, string[]>();
 
                         if (boNodes.Count() != 0)
                         {

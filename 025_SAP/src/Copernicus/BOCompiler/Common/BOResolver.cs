@@ -16,6 +16,9 @@ using SAP.Copernicus.Core.Scripting;
 using SAP.Copernicus.Core.Protocol.JSON.Handlers;
 using SAP.Copernicus.Core.Protocol.JSON.ProxyClasses;
 using SAP.Copernicus.BOCompiler.Common.Annotations;
+using DataTypeImplementationCodeEnum = SAP.Copernicus.Model.DataType.DataTypeImplementationCodeEnum;
+using DataTypeStructureCategoryCodeEnum = SAP.Copernicus.Model.DataType.DataTypeStructureCategoryCodeEnum;
+using DataTypeUsageCategoryCodeEnum = SAP.Copernicus.Model.DataType.DataTypeUsageCategoryCodeEnum;
 
 
 namespace SAP.Copernicus.BOCompiler.Common
@@ -130,7 +133,7 @@ namespace SAP.Copernicus.BOCompiler.Common
                 // Annotations already present on the next element are left out, so each annotation
                 // is offered at most once per element.
                 if (!annnames.Contains(helper.Name))
-                    result.Add(new BODeclaration(helper.Description, helper.Name, DeclarationIcon.Annotation, dataText));
+                    result.Add(new BODeclaration(helper.Description, helper.Name, BODeclaration.GLYPH_ANNOTATION, dataText));
             }
             return result;
         }
@@ -158,8 +161,8 @@ namespace SAP.Copernicus.BOCompiler.Common
                 // includeABSLNamespace has no effect on the result.
                 if (nsp != nsName)
                 {
-                    displayText = ImportPathUtil.ConvertImportFromESRToInternal(nsp,null);
-                    result.Add(new BODeclaration(displayText, displayText, DeclarationIcon.NameSpace, displayText));
+                    displayText = ImportPathUtil.ConvertImportFromESRToInternal(nsp);
+                    result.Add(new BODeclaration(displayText, displayText, BODeclaration.GLYPH_NAMESPACE, displayText));
                 }
 
             }
@@ -267,7 +270,7 @@ namespace SAP.Copernicus.BOCompiler.Common
                 var bos = GetBusinessObjectsForNamespace(namespaceName);
                 foreach (var bo in bos)
                 {
-                    result.Add(new BODeclaration(bo + " in " + namespaceName, bo, DeclarationIcon.BusinessObject, bo));
+                    result.Add(new BODeclaration(bo + " in " + namespaceName, bo, BODeclaration.GLYPH_BUSINESS_OBJECT, bo));
                 }
             }
             else
@@ -276,14 +279,14 @@ namespace SAP.Copernicus.BOCompiler.Common
                 IList<string> bos = GetBusinessObjectsForNamespace(nsName);
                 foreach (var bo in bos)
                 {
-                    result.Add(new BODeclaration(bo + " in " + nsName, bo, DeclarationIcon.BusinessObject, bo));
+                    result.Add(new BODeclaration(bo + " in " + nsName, bo, BODeclaration.GLYPH_BUSINESS_OBJECT, bo));
                 }
                 foreach (var imp in imports)
                 {
                     bos = GetBusinessObjectsForNamespace(imp);
                     foreach (var bo in bos)
                     {
-                        result.Add(new BODeclaration(bo + " in " + imp, bo, DeclarationIcon.BusinessObject, bo));
+                        result.Add(new BODeclaration(bo + " in " + imp, bo, BODeclaration.GLYPH_BUSINESS_OBJECT, bo));
                     }
                 }
 
@@ -304,7 +307,7 @@ namespace SAP.Copernicus.BOCompiler.Common
                 var bos = GetBusinessObjectsForNamespace(namespaceName, offline);
                 foreach (var bo in bos)
                 {
-                    result.Add(new BODeclaration(bo + " in " + namespaceName, bo, DeclarationIcon.BusinessObject, bo));
+                    result.Add(new BODeclaration(bo + " in " + namespaceName, bo, BODeclaration.GLYPH_BUSINESS_OBJECT, bo));
                 }
             }
           
@@ -345,7 +348,7 @@ namespace SAP.Copernicus.BOCompiler.Common
                         builder = new StringBuilder("");
                         builder.Append(")]");
                         dataText = builder.ToString();
-                        result.Add(new BODeclaration("", "", DeclarationIcon.Annotation, dataText));
+                        result.Add(new BODeclaration("", "", BODeclaration.GLYPH_ANNOTATION, dataText));
                     }
                     else
                     {
@@ -389,7 +392,7 @@ namespace SAP.Copernicus.BOCompiler.Common
                             builder = new StringBuilder("");
                             builder.Append(")]");
                             dataText = builder.ToString();
-                            result.Add(new BODeclaration("", "", DeclarationIcon.Annotation, dataText));
+                            result.Add(new BODeclaration("", "", BODeclaration.GLYPH_ANNOTATION, dataText));
                         }
                     }
                 }
@@ -425,12 +428,12 @@ namespace SAP.Copernicus.BOCompiler.Common
 
                         {
                             if (!ForbiddenDTUsageCategories.Contains(dt.UsageCategory))
-                                result.Add(new BODeclaration(dt.Name + " in " + namespaceName, dt.Name, DeclarationIcon.DataType, dt.Name));
+                                result.Add(new BODeclaration(dt.Name + " in " + namespaceName, dt.Name, BODeclaration.GLYPH_DATA_TYPE, dt.Name));
                         }
                     }
                     else
                     {
-                        result.Add(new BODeclaration(dt.Name + " in " + namespaceName, dt.Name, DeclarationIcon.DataType, dt.Name));
+                        result.Add(new BODeclaration(dt.Name + " in " + namespaceName, dt.Name, BODeclaration.GLYPH_DATA_TYPE, dt.Name));
                     }
                 }
             }
@@ -441,7 +444,7 @@ namespace SAP.Copernicus.BOCompiler.Common
             {
                 if (namespaceName == BOResolver.pdiAbslNamespaceESRName)
                 {
-                    result.Add(new BODeclaration("ID in ABSL", "ID", DeclarationIcon.DataType, "ID"));
+                    result.Add(new BODeclaration("ID in ABSL", "ID", BODeclaration.GLYPH_DATA_TYPE, "ID"));
                 }
             }
  
@@ -449,7 +452,7 @@ namespace SAP.Copernicus.BOCompiler.Common
             {
                 // "ID in ABSL" is always added when imports are used, independent of what the
                 // repository returns.
-                result.Add(new BODeclaration("ID in ABSL", "ID", DeclarationIcon.DataType, "ID"));
+                result.Add(new BODeclaration("ID in ABSL", "ID", BODeclaration.GLYPH_DATA_TYPE, "ID"));
 
                 // Removes the current namespace from the shared imports list itself, not from a
                 // copy, so the caller's list no longer contains it after this call.
@@ -485,13 +488,13 @@ namespace SAP.Copernicus.BOCompiler.Common
                                             namespaceSAP = BOResolver.basisGlobalNamespaceESRName;
                                         }
                                     }
-                                    result.Add(new BODeclaration(dt.Name + " in " + namespaceSAP, dt.Name, DeclarationIcon.DataType, dt.Name));
+                                    result.Add(new BODeclaration(dt.Name + " in " + namespaceSAP, dt.Name, BODeclaration.GLYPH_DATA_TYPE, dt.Name));
                                 }
                             }
                             else
                             {
                                 //do not add pdi namespace because datatypes are not used directly! use Typeref's instead.
-                                result.Add(new BODeclaration(dt.Name + " in " + ns, dt.Name, DeclarationIcon.DataType, dt.Name));
+                                result.Add(new BODeclaration(dt.Name + " in " + ns, dt.Name, BODeclaration.GLYPH_DATA_TYPE, dt.Name));
                             }
                         }
                     }
@@ -596,7 +599,7 @@ namespace SAP.Copernicus.BOCompiler.Common
 
                             for (j = 0; j < dt_element_list.Count(); j++)
                             {
-                                result.Add(new BODeclaration(dt_element_list[j].Name + " in " + namespaceName, dt_element_list[j].Name, DeclarationIcon.DataType, dt_element_list[j].Name));
+                                result.Add(new BODeclaration(dt_element_list[j].Name + " in " + namespaceName, dt_element_list[j].Name, BODeclaration.GLYPH_DATA_TYPE, dt_element_list[j].Name));
                             }
                         }
                 }
@@ -609,7 +612,7 @@ namespace SAP.Copernicus.BOCompiler.Common
 
                         for (k = 0; k < dt_element_list.Count(); k++)
                         {
-                            result.Add(new BODeclaration(dt_element_list[k].Name + " in " + namespaceName, dt_element_list[k].Name, DeclarationIcon.DataType, dt_element_list[k].Name));
+                            result.Add(new BODeclaration(dt_element_list[k].Name + " in " + namespaceName, dt_element_list[k].Name, BODeclaration.GLYPH_DATA_TYPE, dt_element_list[k].Name));
                         }
                     }
                 }
@@ -641,7 +644,7 @@ namespace SAP.Copernicus.BOCompiler.Common
                                         // Elements found through imports or ABSL are still
                                         // labelled with the requested namespaceName, not the
                                         // namespace they came from.
-                                        result.Add(new BODeclaration(dt_element_list[j].Name + " in " + namespaceName, dt_element_list[j].Name, DeclarationIcon.DataType, dt_element_list[j].Name));
+                                        result.Add(new BODeclaration(dt_element_list[j].Name + " in " + namespaceName, dt_element_list[j].Name, BODeclaration.GLYPH_DATA_TYPE, dt_element_list[j].Name));
                                     }
                                 }
                             }
@@ -655,7 +658,7 @@ namespace SAP.Copernicus.BOCompiler.Common
 
                                 for (j = 0; j < dt_element_list.Count(); j++)
                                 {
-                                    result.Add(new BODeclaration(dt_element_list[j].Name + " in " + namespaceName, dt_element_list[j].Name, DeclarationIcon.DataType, dt_element_list[j].Name));
+                                    result.Add(new BODeclaration(dt_element_list[j].Name + " in " + namespaceName, dt_element_list[j].Name, BODeclaration.GLYPH_DATA_TYPE, dt_element_list[j].Name));
                                 }
                             }
                         }
@@ -696,7 +699,7 @@ namespace SAP.Copernicus.BOCompiler.Common
             List<string> lBONodeCompositions = FindBusinessObjectNodeCompList(nsName, currentBOName, null, out strErrorMessage);
             foreach (var nodeComp in lBONodeCompositions)
             {
-                boDeclaration.Add(new BODeclaration(nodeComp, nodeComp, DeclarationIcon.BONode, nodeComp));
+                boDeclaration.Add(new BODeclaration(nodeComp, nodeComp, BODeclaration.GLYPH_NODE, nodeComp));
             }
 
             return boDeclaration;
@@ -743,7 +746,7 @@ namespace SAP.Copernicus.BOCompiler.Common
             nodeCompositions = FindBOCompositions(targetNamespaceName, targetBOName, lastTargetNodeName, out errorMessage);
             foreach (var nodeComp in nodeCompositions)
             {
-                searchResult.Add(new BODeclaration(nodeComp, nodeComp, DeclarationIcon.BONode, nodeComp));
+                searchResult.Add(new BODeclaration(nodeComp, nodeComp, BODeclaration.GLYPH_NODE, nodeComp));
             }
 
             return searchResult;
@@ -802,14 +805,14 @@ namespace SAP.Copernicus.BOCompiler.Common
                                 // the requested representation term.
                                 if (includeAggregations && typingDt.StructureCategoryCode == DataTypeStructureCategoryCodeEnum.Aggregated)
                                 {
-                                    result.Add(new BODeclaration(nodeElementToShow, nodeElementToShow, DeclarationIcon.BONodeElement, nodeElementToShow));
+                                    result.Add(new BODeclaration(nodeElementToShow, nodeElementToShow, BODeclaration.GLYPH_NODE_ELEMENT, nodeElementToShow));
                                     continue;
                                 }
                                 else if (repTermCode != repCode)
                                 {
                                     continue;
                                 }
-                                result.Add(new BODeclaration(nodeElementToShow, nodeElementToShow, DeclarationIcon.BONodeElement, nodeElementToShow));
+                                result.Add(new BODeclaration(nodeElementToShow, nodeElementToShow, BODeclaration.GLYPH_NODE_ELEMENT, nodeElementToShow));
                                 continue;
                             }
                             else
@@ -878,7 +881,7 @@ namespace SAP.Copernicus.BOCompiler.Common
                                 // flagged as alternative keys are offered or searched.
                                 if (includeAggregations && typingDt.StructureCategoryCode == DataTypeStructureCategoryCodeEnum.Aggregated && nodeElement.AlternativeKeyIndicator)
                                 {
-                                    result.Add(new BODeclaration(nodeElementToShow, nodeElementToShow, DeclarationIcon.BONodeElement, nodeElementToShow));
+                                    result.Add(new BODeclaration(nodeElementToShow, nodeElementToShow, BODeclaration.GLYPH_NODE_ELEMENT, nodeElementToShow));
                                     continue;
                                 }
                                 else if(!nodeElement.AlternativeKeyIndicator)
@@ -889,7 +892,7 @@ namespace SAP.Copernicus.BOCompiler.Common
                                 {
                                     continue;
                                 }
-                                result.Add(new BODeclaration(nodeElementToShow, nodeElementToShow, DeclarationIcon.BONodeElement, nodeElementToShow));
+                                result.Add(new BODeclaration(nodeElementToShow, nodeElementToShow, BODeclaration.GLYPH_NODE_ELEMENT, nodeElementToShow));
                                 continue;
                             }
                             else
@@ -949,7 +952,7 @@ namespace SAP.Copernicus.BOCompiler.Common
                         // nested aggregations are not descended into.
                         if (repTermCode == repCode)
                         {
-                            result.Add(new BODeclaration(nodeElementToShow2, nodeElementToShow2, DeclarationIcon.BONodeElement, nodeElementToShow2));
+                            result.Add(new BODeclaration(nodeElementToShow2, nodeElementToShow2, BODeclaration.GLYPH_NODE_ELEMENT, nodeElementToShow2));
                         }
                     }
                 }
@@ -974,12 +977,12 @@ namespace SAP.Copernicus.BOCompiler.Common
             PDI_RI_QUERY_SM.PDI_RI_T_QUERY_SMT[] dTTables = null;
 
 
-            var boData = handler.QuerySMTG(true, fModule.Importing.IV_NAMESPACE, fModule.Importing.IV_NAME, true, ref dTTables);
+            var boData = handler.QuerySMTG(true, fModule.Importing.IV_NAMESPACE, fModule.Importing.IV_NAME, true, out dTTables);
             string displayText;
             foreach (var dtSearchObj in boData)
             {
                 displayText = dtSearchObj.NAME;
-                result.Add(new BODeclaration(displayText + " in " + nsName, displayText, DeclarationIcon.StateModelTypeGuard, displayText));
+                result.Add(new BODeclaration(displayText + " in " + nsName, displayText, BODeclaration.GLYPH_STATE_MODEL_TYPE_GROUP, displayText));
             }
 
             // dTTables is filled through the ref parameter and may stay null; that case is checked
@@ -993,7 +996,7 @@ namespace SAP.Copernicus.BOCompiler.Common
                     if (dtTableObj.SMTG_NAME == currentBOName && dtTableObj.SMTG_NAMESPACE == nsName)
                     {
                         displayText = dtTableObj.NAME;
-                        result.Add(new BODeclaration(displayText + " in " + nsName, displayText, DeclarationIcon.StateModelType, displayText));
+                        result.Add(new BODeclaration(displayText + " in " + nsName, displayText, BODeclaration.GLYPH_STATE_MODEL_TYPE, displayText));
                     }
                 }
             }
@@ -1015,7 +1018,7 @@ namespace SAP.Copernicus.BOCompiler.Common
             PDI_RI_QUERY_SM.PDI_RI_T_QUERY_SMT[] dTTables = null;
 
 
-            handler.QuerySMTG(true, fModule.Importing.IV_NAMESPACE, fModule.Importing.IV_NAME, true, ref dTTables);
+            handler.QuerySMTG(true, fModule.Importing.IV_NAMESPACE, fModule.Importing.IV_NAME, true, out dTTables);
 
             string displayText;
 
@@ -1026,7 +1029,7 @@ namespace SAP.Copernicus.BOCompiler.Common
                 if (dtTableObj.SMTG_NAME == currentBOName && dtTableObj.SMTG_NAMESPACE == nsName)
                 {
                     displayText = dtTableObj.NAME;
-                    result.Add(new BODeclaration(displayText + " in " + nsName, displayText, DeclarationIcon.StateModelType, displayText));
+                    result.Add(new BODeclaration(displayText + " in " + nsName, displayText, BODeclaration.GLYPH_STATE_MODEL_TYPE, displayText));
                 }
             }
 
@@ -1053,7 +1056,7 @@ namespace SAP.Copernicus.BOCompiler.Common
                     {
                         if (bo != "SAP_UUID")  //UUID must not be part of any search
                         {
-                            result.Add(new BODeclaration(bo, bo, DeclarationIcon.BONodeElement, bo));
+                            result.Add(new BODeclaration(bo, bo, BODeclaration.GLYPH_NODE_ELEMENT, bo));
                         }
                     }
                 }
@@ -1143,7 +1146,7 @@ namespace SAP.Copernicus.BOCompiler.Common
             nodeElementsFiltered = nodeElementsFiltered.Distinct().ToList<string>();
             foreach (var element in nodeElementsFiltered)
             {
-                result.Add(new BODeclaration(element, element, DeclarationIcon.BONodeElement, element));
+                result.Add(new BODeclaration(element, element, BODeclaration.GLYPH_NODE_ELEMENT, element));
             }
             return result;
         }

@@ -2397,6 +2397,8 @@ namespace SAP.Copernicus.Model.DataType
 		SAP1_STRING = 23,
 		SAP1_TIMS = 24,
 		SAP1_UNIT = 25,
+		// A type implemented by a built-in XSD type (BOResolver's unrestricted type check).
+		Builtin = 26,
 	}
 	
 	/// <summary>
@@ -2489,6 +2491,25 @@ namespace SAP.Copernicus.Model.DataType
 		Quantity_Type = 22,
 		[CodeValue("23")]
 		Style_Parameters = 23,
+		// The usage categories of data types that a business object cannot use (BOResolver).
+		[CodeValue("24")]
+		Internal = 24,
+		[CodeValue("25")]
+		Transient = 25,
+		[CodeValue("26")]
+		Deprecated = 26,
+		[CodeValue("27")]
+		ForeignDictionaryRevision = 27,
+		[CodeValue("28")]
+		Extension = 28,
+		[CodeValue("29")]
+		Elementary = 29,
+		[CodeValue("30")]
+		Reuse = 30,
+		[CodeValue("31")]
+		Custom = 31,
+		[CodeValue("32")]
+		Intermediate = 32,
 	}
 	
 	/// <summary>
