@@ -184,6 +184,12 @@ namespace SAP.Copernicus.Core.Wizard
                     finishButton.Enabled = true;
                     AcceptButton = finishButton;
                     break;
+                case WizardPageType.All:
+                    backButton.Enabled = true;
+                    nextButton.Enabled = true;
+                    finishButton.Enabled = true;
+                    AcceptButton = nextButton;
+                    break;
                 case WizardPageType.FINISH_ONLY:
                     backButton.Enabled = false;
                     nextButton.Enabled = false;

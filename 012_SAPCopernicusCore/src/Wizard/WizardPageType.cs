@@ -14,6 +14,8 @@ namespace SAP.Copernicus.Core.Wizard
         /// <summary>Single page: Finish only.</summary>
         FINISH_ONLY,
         /// <summary>A page that sets no buttons: they stay as they are.</summary>
-        NoPage
+        NoPage,
+        /// <summary>Back, Next and Finish all enabled.</summary>
+        All
     }
 }

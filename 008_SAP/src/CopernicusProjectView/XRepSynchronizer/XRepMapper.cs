@@ -177,6 +177,16 @@ namespace SAP.CopernicusProjectView.XRepSynchronizer
             }
         }
 
+        /// <summary>
+        /// The open solution is in maintenance (the project node's and the language service's
+        /// edit statuses for it).
+        /// </summary>
+        public bool IsSolutionInMaintainceMode()
+        {
+            return this.solutionEditStatus == EditModes.InMaintenance
+                || this.solutionEditStatus == EditModes.MAINTENANCE;
+        }
+
         // The mashup files of the solution lie below its project folder.
         public string GetMashupRootFolderOnDisk()
         {

@@ -2,6 +2,7 @@ using System.IO;
 using System.Text;
 using System.Xml;
 using System.Xml.Serialization;
+using SAP.Copernicus.BOXSGeneration.WebServiceAPI;
 
 namespace SAP.Copernicus.DataPrivacy
 {
@@ -41,7 +42,7 @@ namespace SAP.Copernicus.DataPrivacy
                 // The bytes are taken and decoded as UTF-8 before the writer is closed. Any
                 // failure returns null.
                 memoryStream = (MemoryStream)writer.BaseStream;
-                xmlString = PDDUtils.UTF8ByteArrayToString(memoryStream.ToArray());
+                xmlString = BOXSUtil.UTF8ByteArrayToString(memoryStream.ToArray());
                 writer.Close();
                 return xmlString;
             }
@@ -62,7 +63,7 @@ namespace SAP.Copernicus.DataPrivacy
             using (TextReader reader = new StreamReader(path))
             {
                 string content = reader.ReadToEnd();
-                MemoryStream memoryStream = new MemoryStream(PDDUtils.StringToUTF8ByteArray(content));
+                MemoryStream memoryStream = new MemoryStream(BOXSUtil.StringToUTF8ByteArray(content));
                 return (T)serializer.Deserialize(memoryStream);
             }
         }
@@ -73,7 +74,7 @@ namespace SAP.Copernicus.DataPrivacy
         public static T DeserializeFromString(string xml)
         {
             XmlSerializer serializer = new XmlSerializer(typeof(T));
-            MemoryStream memoryStream = new MemoryStream(PDDUtils.StringToUTF8ByteArray(xml));
+            MemoryStream memoryStream = new MemoryStream(BOXSUtil.StringToUTF8ByteArray(xml));
             return (T)serializer.Deserialize(memoryStream);
         }
     }

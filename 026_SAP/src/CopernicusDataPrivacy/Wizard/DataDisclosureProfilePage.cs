@@ -27,7 +27,7 @@ namespace SAP.CopernicusDataPrivacy.Wizard
         {
             // Runs on every activation: the buttons are reset and the control is reloaded from the
             // model, so edits made on other pages show here.
-            SetWizardButtons(WizardPageType.None);
+            SetWizardButtons(WizardPageType.NoPage);
             pddProfilePageControl1.setModel(uiModel);
         }
 

@@ -68,6 +68,7 @@ namespace SAP.Copernicus.Model
         DataOriginAssociation = 32,
         ReferenceUni = 33,
         ReferenceBi = 34,
+        Reference = 35,
     }
 
     #endregion // BusinessObjectAssociationCategoryCodeEnum

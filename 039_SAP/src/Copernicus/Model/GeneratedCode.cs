@@ -904,5 +904,11 @@ namespace SAP.Copernicus.Model
 		SLG_IDENTIFIER = 27,
 		TXT_IDTIFIER = 28,
 		DeepData = 29,
+		MIMECode = 30,
+		InternalNumberValue = 31,
+		NumberValue = 32,
+		MIMECodeWithLengthCheck = 33,
+		ContextIdentifier = 34,
+		TypeCode = 35,
 	}
 }

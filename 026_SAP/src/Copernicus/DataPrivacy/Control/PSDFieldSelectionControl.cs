@@ -17,6 +17,7 @@ using SAP.Copernicus.DataPrivacy.UIModel;
 using SAP.Copernicus.Model;
 using SAP.Copernicus.Model.BusinessObject;
 
+using Resource = SAP.Copernicus.Core.Resource;
 namespace SAP.Copernicus.DataPrivacy.Control
 {
     public partial class PSDFieldSelectionControl : UserControl
@@ -59,7 +60,7 @@ namespace SAP.Copernicus.DataPrivacy.Control
 
             // For simple fields, associations and cross-BO associations are hidden, so only the
             // node's own elements can be picked.
-            if (fieldTypeSelection == FieldTypeSelection.Simple)
+            if (fieldTypeSelection == FieldTypeSelection.FieldSelection)
             {
                 boStructure.HideCrossBOAssociations = true;
                 boStructure.HideAssociations = true;
@@ -288,7 +289,7 @@ namespace SAP.Copernicus.DataPrivacy.Control
 
             foreach (SelBoNode element in node.GetAllSubNodes(false))
             {
-                if (element.Sel != Selection.None && element.Name != "ToRoot")
+                if (element.Sel != Selection.NONE && element.Name != "ToRoot")
                 {
                     nodeElements.AddRange(GetSelectedNodeElements(element));
                 }
@@ -309,7 +310,7 @@ namespace SAP.Copernicus.DataPrivacy.Control
                 nodes.AddRange(GetSelectedChildNodeElements(element));
             }
 
-            if (nodeElement.Sel != Selection.None && nodes.Count == 0)
+            if (nodeElement.Sel != Selection.NONE && nodes.Count == 0)
             {
                 nodes.Add(nodeElement);
             }

@@ -120,7 +120,7 @@ namespace SAP.Copernicus.DataPrivacy.Control
                 if (currentAssoc.Key.BusinessObjectNodeKey.DependentObjectPathPrefixName != null && (currentAssoc.Name == "Document" || currentAssoc.Name == "FileContent")) //chk for type and aggr path
                     {continue;}
 
-                if (((currentAssoc.TransactionalTargetAssociationMultiplicityCode == AssociationMultiplicityCodeEnum.Any || currentAssoc.TransactionalTargetAssociationMultiplicityCode == AssociationMultiplicityCodeEnum.One) 
+                if (((currentAssoc.TransactionalTargetAssociationMultiplicityCode == AssociationMultiplicityCodeEnum.Value_0_N || currentAssoc.TransactionalTargetAssociationMultiplicityCode == AssociationMultiplicityCodeEnum.Value_1) 
                     &&(currentAssoc.TargetBusinessObject != null && currentAssoc.TargetBusinessObject.TemplateBusinessObjectKey !=null 
                     && currentAssoc.TargetBusinessObject.TemplateBusinessObjectKey.ProxyName == "BUSINESS_PARTNER_TMPL" 
                     && currentAssoc.CategoryCode == BusinessObjectAssociationCategoryCodeEnum.Extension))
@@ -131,7 +131,7 @@ namespace SAP.Copernicus.DataPrivacy.Control
                 else
                 {
                 
-                    if (currentAssoc.TransactionalTargetAssociationMultiplicityCode == AssociationMultiplicityCodeEnum.Any || currentAssoc.TransactionalTargetAssociationMultiplicityCode == AssociationMultiplicityCodeEnum.One)
+                    if (currentAssoc.TransactionalTargetAssociationMultiplicityCode == AssociationMultiplicityCodeEnum.Value_0_N || currentAssoc.TransactionalTargetAssociationMultiplicityCode == AssociationMultiplicityCodeEnum.Value_1)
                     {
                                               
                         if (currentAssoc.CategoryCode != BusinessObjectAssociationCategoryCodeEnum.Aggregation && currentAssoc.CategoryCode != BusinessObjectAssociationCategoryCodeEnum.Reference)
@@ -164,7 +164,7 @@ namespace SAP.Copernicus.DataPrivacy.Control
                     if (currentAssoc.Key.BusinessObjectNodeKey.DependentObjectPathPrefixName != null && (currentAssoc.Name == "Document" || currentAssoc.Name == "FileContent")) //chk for type and aggr path
                     { continue; }
 
-                    if (currentAssoc.TransactionalTargetAssociationMultiplicityCode == AssociationMultiplicityCodeEnum.Any || currentAssoc.TransactionalTargetAssociationMultiplicityCode == AssociationMultiplicityCodeEnum.One)
+                    if (currentAssoc.TransactionalTargetAssociationMultiplicityCode == AssociationMultiplicityCodeEnum.Value_0_N || currentAssoc.TransactionalTargetAssociationMultiplicityCode == AssociationMultiplicityCodeEnum.Value_1)
                     {
                         if (IsNodeAlreadyIncludedInTree(currentAssoc, node) == false)
                         {

@@ -3,6 +3,7 @@ using System.Collections.Generic;
 using SAP.Copernicus.BOSelectionTree;
 using SAP.Copernicus.Core.Util;
 using SAP.Copernicus.Core.Repository;
+using SAP.Copernicus.Core.Repository.DataModel;
 
 namespace SAP.Copernicus.DataPrivacy.Control
 {
@@ -19,7 +20,7 @@ namespace SAP.Copernicus.DataPrivacy.Control
 
         protected override void ReloadChildren(bool forceLoad)
         {
-            DateTime start = Util.startMeasurement("ReloadChildren starts; " + this.Text);
+            DateTime start = Core.Util.Util.startMeasurement("ReloadChildren starts; " + this.Text);
             //load all the children
             Nodes.Clear();
             List<SelNodeElement> allWhiteListElements = sbn.GetAllElements(forceLoad);
@@ -40,7 +41,7 @@ namespace SAP.Copernicus.DataPrivacy.Control
                     Nodes.Add(new PersonaDataPrivacyTreeNode(whiteSubnode, false));
                 }
             }
-            Util.endMeasurement(start, "ReloadChildren finished; " + this.Text + " in: ");
+            Core.Util.Util.endMeasurement(start, "ReloadChildren finished; " + this.Text + " in: ");
         }
 
     }

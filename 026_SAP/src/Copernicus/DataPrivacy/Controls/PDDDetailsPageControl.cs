@@ -14,6 +14,7 @@ using SAP.CopernicusDataPrivacy.Wizard;
 using SAP.CopernicusProjectView;
 using SAP.CopernicusProjectView.XRepSynchronizer;
 
+using Resource = SAP.Copernicus.Core.Resource;
 namespace SAP.Copernicus.DataPrivacy.Controls
 {
     /// <summary>

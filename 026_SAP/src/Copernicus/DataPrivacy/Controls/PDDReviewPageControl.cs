@@ -313,8 +313,8 @@ namespace SAP.Copernicus.DataPrivacy.Controls
             // name depends on the namespace, the file name and the entity ID.
             foreach (PersonalDataDisclosureDataDisclosureDetails entity in this.uiModel.pdd.DataDisclosureDetails)
             {
-                string className = Util.genPDDStubClassName(nameSpace, uiModel.Pddfilename, entity.DisclosureEntityID);
-                string proxyName = Util.genPDDImplementationProxyName(nameSpace, uiModel.Pddfilename, entity.DisclosureEntityID);
+                string className = ApplicationExit.Util.Util.genPDDStubClassName(nameSpace, uiModel.Pddfilename, entity.DisclosureEntityID);
+                string proxyName = ApplicationExit.Util.Util.genPDDImplementationProxyName(nameSpace, uiModel.Pddfilename, entity.DisclosureEntityID);
                 entity.AssemblyClassName = className;
                 entity.ApplExitProxyName = proxyName;
             }

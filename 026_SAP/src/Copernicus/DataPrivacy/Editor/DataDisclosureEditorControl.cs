@@ -88,8 +88,8 @@ namespace SAP.Copernicus.DataPrivacy.Editor
                     }
                     else
                     {
-                        string strippedClassName = Util.genPDDStubClassName(nameSpace, uiModel.Pddfilename, dd.DisclosureEntityID);
-                        string strippedApplExitProxyName = Util.genPDDImplementationProxyName(nameSpace, uiModel.Pddfilename, dd.DisclosureEntityID);
+                        string strippedClassName = ApplicationExit.Util.Util.genPDDStubClassName(nameSpace, uiModel.Pddfilename, dd.DisclosureEntityID);
+                        string strippedApplExitProxyName = ApplicationExit.Util.Util.genPDDImplementationProxyName(nameSpace, uiModel.Pddfilename, dd.DisclosureEntityID);
                         dd.AssemblyClassName = strippedClassName;
                         dd.ApplExitProxyName = strippedApplExitProxyName;
                     }

@@ -15,6 +15,7 @@ using SAP.Copernicus.Core.Protocol;
 using Microsoft.VisualStudio.Shell.Interop;
 using SAP.CopernicusProjectView.XRepSynchronizer;
 using SAP.Copernicus.Core.Util;
+using SAP.Copernicus.Util;
 using SAP.Copernicus.Core.Repository;
 using SAP.Copernicus.Core.Protocol.JSON.Handlers;
 
@@ -74,7 +75,7 @@ namespace SAP.Copernicus.DataPrivacy.UIModel
               
              String contentString = null;
              XmlSerializer serializer = new XmlSerializer(typeof(PersonalDataSettings)); 
-             PDStringWriterUTF8 stringWriter= new PDStringWriterUTF8(); 
+             SAP.Copernicus.MassDataRun.MDRO.StringWriterUTF8 stringWriter= new SAP.Copernicus.MassDataRun.MDRO.StringWriterUTF8(); 
              serializer = new XmlSerializer(typeof(PersonalDataSettings)); 
              serializer.Serialize(stringWriter, PDS);
              contentString = stringWriter.ToString();

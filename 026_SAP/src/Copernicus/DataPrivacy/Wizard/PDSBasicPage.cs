@@ -83,7 +83,7 @@ namespace SAP.Copernicus.DataPrivacy.Wizard
 
         void PSDBasicPage_SetActive(object sender, CancelEventArgs e)
         {
-            base.SetWizardButtons(WizardPageType.Next);
+            base.SetWizardButtons(WizardPageType.First);
             // The model is bound again on every activation, so the control shows its current state
             // when the user returns to this page.
             pdsBasicControl.setModel(uiModel);          

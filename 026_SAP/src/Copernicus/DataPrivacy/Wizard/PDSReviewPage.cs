@@ -27,7 +27,7 @@ namespace SAP.Copernicus.DataPrivacy.Wizard
         /// Runs on every activation and rebinds the model, so the review shows its current state.
         /// </summary>
         private void PSDReviewPage_SetActive (object sender, System.ComponentModel.CancelEventArgs e){
-            SetWizardButtons(WizardPageType.BottomPage);
+            SetWizardButtons(WizardPageType.Finish);
             setBannerText();
             psdReviewControl.setModel(uiModel);
         }

@@ -16,6 +16,7 @@ using SAP.Copernicus.Core.GUI;
 using System.Text.RegularExpressions;
 using SAP.Copernicus.BOSelectionTree;
 
+using Resource = SAP.Copernicus.Core.Resource;
 namespace SAP.Copernicus.DataPrivacy.Wizard
 {
 	/// <summary>
@@ -757,7 +758,7 @@ namespace SAP.Copernicus.DataPrivacy.Wizard
             // selection and a valid description.
             if (tabControl1.SelectedIndex == 0 && this.currentBOType == DataNodeType.xbo
                 && this.PSDFieldSelectionControl1.boSelectionTreeView1.Nodes.Count != 0 
-                && this.PSDFieldSelectionControl1.boSelectionTreeView1.GetSelBoNode().Sel != Selection.None
+                && this.PSDFieldSelectionControl1.boSelectionTreeView1.GetSelBoNode().Sel != Selection.NONE
                 && IsValidDescription)
             {
                 if (uiModel.PDS.PersonalDataClassification == "PERSONAL_DATA"
@@ -772,7 +773,7 @@ namespace SAP.Copernicus.DataPrivacy.Wizard
             if (tabControl1.SelectedIndex == 1 || tabControl1.SelectedIndex == 0)
             {
                 if ( IsValidDescription && this.psdFieldSelectionControl2.boSelectionTreeView1.Nodes.Count != 0 
-                    && this.psdFieldSelectionControl2.boSelectionTreeView1.GetSelBoNode().Sel != Selection.None)
+                    && this.psdFieldSelectionControl2.boSelectionTreeView1.GetSelBoNode().Sel != Selection.NONE)
                     this.but_AddField.Enabled = true;
                 else
                     this.but_AddField.Enabled = false;

@@ -145,7 +145,7 @@ namespace SAP.Copernicus.DataPrivacy.Wizard
                 List<Microsoft.VisualStudio.Project.HierarchyNode> EXITtList = projnode.getNodeswithExtn(".enht");
                 if (PSDFileList.Count == 0 && PDDList.Count == 0 && EXITtList.Count==0)
                 {
-                    MessageBox.Show(Copernicus.Resource.KEY_USER_SOLUTION_DISCLAIMER_MSG, Copernicus.Resource.MsgBYD, MessageBoxButtons.OK, MessageBoxIcon.Information);
+                    MessageBox.Show(Copernicus.Core.Resource.KEY_USER_SOLUTION_DISCLAIMER_MSG, Copernicus.Core.Resource.MsgBYD, MessageBoxButtons.OK, MessageBoxIcon.Information);
                 }
             }
         }
