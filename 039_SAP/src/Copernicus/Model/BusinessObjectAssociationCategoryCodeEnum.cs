@@ -69,6 +69,7 @@ namespace SAP.Copernicus.Model
         ReferenceUni = 33,
         ReferenceBi = 34,
         Structure = 35,
+        Reference = 36,
     }
 
     #endregion // BusinessObjectAssociationCategoryCodeEnum

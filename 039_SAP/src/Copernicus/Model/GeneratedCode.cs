@@ -906,5 +906,11 @@ namespace SAP.Copernicus.Model
 		DeepData = 29,
 		Language = 30,
 		Unit = 31,
+		MIMECode = 32,
+		InternalNumberValue = 33,
+		NumberValue = 34,
+		MIMECodeWithLengthCheck = 35,
+		ContextIdentifier = 36,
+		TypeCode = 37,
 	}
 }
