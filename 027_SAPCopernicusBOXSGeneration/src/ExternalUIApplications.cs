@@ -9,7 +9,7 @@ using System.Xml.Serialization;
 /// <remarks>
 /// This Class defines the ExternalUI class that maps to the ExternalUIType
 /// </remarks>
-public class ExtUIApplicationCollection
+public class ExtUIApplicationCollection : SAP.Copernicus.BOXSGeneration.WebServiceAPI.XMLSerializable<ExtUIApplicationCollection>
 {
     /// <summary>
     /// Property to identify Version

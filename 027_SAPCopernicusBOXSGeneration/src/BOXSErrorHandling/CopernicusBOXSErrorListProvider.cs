@@ -4,7 +4,7 @@ using Microsoft.VisualStudio.Shell;
 using Microsoft.VisualStudio.Modeling;
 using EnvDTE;
 using SAP.Copernicus.Core.Automation;
-using BODataSet = SAP.Copernicus.BOXSGeneration.DataSet;
+using Task = Microsoft.VisualStudio.Shell.TaskListItem;
 
 namespace SAP.Copernicus.BOXSGeneration.BOXSErrorHandling
 {
@@ -80,7 +80,7 @@ namespace SAP.Copernicus.BOXSGeneration.BOXSErrorHandling
             errorTask.Text = errorMessage;
             errorTask.Column = tab;
             errorTask.Line = pos;
-            errorTask.Category = TaskCategory.SemanticError;
+            errorTask.Category = TaskCategory.CodeSense;
             errorTask.ErrorCategory = taskCategory;
             errorTask.Priority = TaskPriority.Normal;
             errorTask.Navigate += new System.EventHandler(this.ErrorTaskItemNavigate);

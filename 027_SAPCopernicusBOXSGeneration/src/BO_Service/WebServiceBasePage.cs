@@ -95,7 +95,7 @@ namespace SAP.Copernicus.BOXSGeneration.BO_Service
         private void WebServiceCreateOperation_SetActive(object sender, System.ComponentModel.CancelEventArgs e)
         {
             this.setUIText();
-            SetWizardButtons(WizardPageType.FirstMiddleLast);
+            SetWizardButtons(WizardPageType.Middle);
 
             // if bo has changed then reset the operation table
             if (this.hasBoChanged)
@@ -201,7 +201,7 @@ namespace SAP.Copernicus.BOXSGeneration.BO_Service
                 }
                 // UNSEL on the root of the filtered structure means no element was chosen for the
                 // operation.
-                if (this.createOperationElementStructure.Sel == Selection.UNSEL)
+                if (this.createOperationElementStructure.Sel == Selection.NONE)
                 {
                     CopernicusMessageBox.Show(Resources.GenericErrorMsgBOEleNoSel, Resources.MessageBoxHeader, MessageBoxButtons.OK, MessageBoxIcon.Error);
                     e.Cancel = true;

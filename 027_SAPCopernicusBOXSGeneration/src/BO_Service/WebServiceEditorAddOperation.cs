@@ -223,15 +223,15 @@ namespace SAP.Copernicus.BOXSGeneration.BO_Service
                         {
                             // A null PublicSolutionModel counts as allowed.
                             valid = action.PublicSolutionModel == null ||
-                                (action.PublicSolutionModel.ReleaseStatusCode == MetaObjectReleaseStatusCodeEnum.RELEASE
-                                || action.PublicSolutionModel.ReleaseStatusCode == MetaObjectReleaseStatusCodeEnum.FINAL)
+                                (action.PublicSolutionModel.ReleaseStatusCode == MetaObjectReleaseStatusCodeEnum.Released
+                                || action.PublicSolutionModel.ReleaseStatusCode == MetaObjectReleaseStatusCodeEnum.ReleasedClosed)
                                 ;
                         }
 
                         if (valid)
                         {
-                            if (action.InstanceMultiplicityCode == ActionInstanceMultiplicityCodeEnum.PROCESSED_WITH_REFERENCES
-                                    || action.InstanceMultiplicityCode == ActionInstanceMultiplicityCodeEnum.PROCESSED_WITHOUT_REFERENCES)
+                            if (action.InstanceMultiplicityCode == ActionInstanceMultiplicityCodeEnum.OneRowAsInput
+                                    || action.InstanceMultiplicityCode == ActionInstanceMultiplicityCodeEnum.NoRowsAsInput)
                             {
                                 if (!action.ProcessedWithReferencesIndicator && !action.OutboundAgentOperationIndicator)
                                 {
@@ -277,8 +277,8 @@ namespace SAP.Copernicus.BOXSGeneration.BO_Service
                         {
                             valid = query.PublicSolutionModel == null ||
                                 (WebServiceUtil.HasAnyReleasedElement(node)
-                                    && (query.PublicSolutionModel.ReleaseStatusCode == MetaObjectReleaseStatusCodeEnum.RELEASE
-                                    || query.PublicSolutionModel.ReleaseStatusCode == MetaObjectReleaseStatusCodeEnum.FINAL))
+                                    && (query.PublicSolutionModel.ReleaseStatusCode == MetaObjectReleaseStatusCodeEnum.Released
+                                    || query.PublicSolutionModel.ReleaseStatusCode == MetaObjectReleaseStatusCodeEnum.ReleasedClosed))
                                 ;
                         }
 

@@ -85,7 +85,7 @@ namespace SAP.Copernicus.BOXSGeneration.BO_Service
         private void WebServiceUpdateOperation_SetActive(object sender, CancelEventArgs e)
         {
             this.setUIText();
-            this.SetWizardButtons(WizardPageType.NotLastPage);
+            this.SetWizardButtons(WizardPageType.Middle);
 
             createOperationEnabled = wsWizard.createOperation.createOperationEnabled;
             readOperationEnabled = wsWizard.readOperation.readOperationEnabled;

@@ -3,7 +3,6 @@ using System.ComponentModel;
 using System.Xml.Serialization;
 using System.Windows.Forms;
 using System.Collections.Generic;
-using SAP.Copernicus.BOXSGeneration.Resources;
 using SAP.Copernicus.BOXSGeneration.WebServiceAPI;
 using SAP.Copernicus.Core.Automation;
 using SAP.Copernicus.Core.Protocol;
@@ -197,7 +196,7 @@ namespace SAP.Copernicus.BOXSGeneration.BO_Service
             // TextChanged also fires while the constructor fills the name. This flag keeps
             // updateSIName from touching the Next button before the page is active.
             this.activeCallDone = true;
-            SetWizardButtons(WizardPageType.FirstPage);
+            SetWizardButtons(WizardPageType.First);
             if (!isBO)
             {
                 if (string.IsNullOrEmpty(tbServiceInterface.Text))
@@ -398,12 +397,12 @@ namespace SAP.Copernicus.BOXSGeneration.BO_Service
             
             DataTable boRows = new DataTable();
             boRows = ds.Tables["BusinessObjects"];
-            var filteredBOs = from businessObject in boRows.AsEnumerable() where businessObject.Field<string>("NSName") == slectedItem && (businessObject.Field<string>("ObjectCategory") == CodeEnumHelper.GetCodeValue(BusinessObjectCategoryCodeEnum.A)
-                                                                             || businessObject.Field<string>("ObjectCategory") == CodeEnumHelper.GetCodeValue(BusinessObjectCategoryCodeEnum.B)
-                                                                             || businessObject.Field<string>("ObjectCategory") == CodeEnumHelper.GetCodeValue(BusinessObjectCategoryCodeEnum.D)
-                                                                             || businessObject.Field<string>("ObjectCategory") == CodeEnumHelper.GetCodeValue(BusinessObjectCategoryCodeEnum.I))
-                                                                             && (businessObject.Field<string>("TechCategory") == CodeEnumHelper.GetCodeValue(BusinessObjectTechnicalCategoryCodeEnum.STANDALONE_ENTITY) || businessObject.Field<string>("TechCategory") == CodeEnumHelper.GetCodeValue(BusinessObjectTechnicalCategoryCodeEnum.DEPENDENT_ENTITY)
-                                                                             || businessObject.Field<string>("TechCategory") == CodeEnumHelper.GetCodeValue(BusinessObjectTechnicalCategoryCodeEnum.ABSTRACT_TYPE))
+            var filteredBOs = from businessObject in boRows.AsEnumerable() where businessObject.Field<string>("NSName") == slectedItem && (businessObject.Field<string>("ObjectCategory") == CodeEnumHelper.GetCodeValue(BusinessObjectCategoryCodeEnum.Auxiliary)
+                                                                             || businessObject.Field<string>("ObjectCategory") == CodeEnumHelper.GetCodeValue(BusinessObjectCategoryCodeEnum.BusinessTransaction)
+                                                                             || businessObject.Field<string>("ObjectCategory") == CodeEnumHelper.GetCodeValue(BusinessObjectCategoryCodeEnum.Dependent)
+                                                                             || businessObject.Field<string>("ObjectCategory") == CodeEnumHelper.GetCodeValue(BusinessObjectCategoryCodeEnum.BusinessIntegrator))
+                                                                             && (businessObject.Field<string>("TechCategory") == CodeEnumHelper.GetCodeValue(BusinessObjectTechnicalCategoryCodeEnum.StandardBusinessObject) || businessObject.Field<string>("TechCategory") == CodeEnumHelper.GetCodeValue(BusinessObjectTechnicalCategoryCodeEnum.DependentObject)
+                                                                             || businessObject.Field<string>("TechCategory") == CodeEnumHelper.GetCodeValue(BusinessObjectTechnicalCategoryCodeEnum.AbstractTemplate))
                                                                              select businessObject;
             // An empty list shows an error but leaves the BO combo empty. OnWizardNext then blocks
             // on the missing BO.

@@ -259,7 +259,7 @@ namespace SAP.Copernicus.BOXSGeneration.BO_Service
         {
             setUIText();
 
-            SetWizardButtons(WizardPageType.PreFinish);
+            SetWizardButtons(WizardPageType.Finish);
 
             string solutionPrefix = WebServiceUtil.GetSolutionPrefix();
             // Shows the prefixed name, e.g. "ABC" + "MyService" gives "ABCMyService". Access rules
@@ -507,7 +507,7 @@ namespace SAP.Copernicus.BOXSGeneration.BO_Service
                 {
                     crossnode = wsWizard.readOperation.crossBONodeList[key];
                     // Cross-BO nodes the user left unselected are not added to the response.
-                    if ((crossnode as SelBoBase).Sel != Selection.NotSelected)
+                    if ((crossnode as SelBoBase).Sel != Selection.NONE)
                     {
                         parentnode = WebServiceUtil.getParentNode(crossnode, wsWizard.readOperation.readOperationElementStructure);
                         // A cross node whose parent is not found in the read structure is dropped.

@@ -278,7 +278,7 @@ namespace SAP.Copernicus.BOXSGeneration.BO_Service
         private void WebServicequeryOperation_SetActive(object sender, System.ComponentModel.CancelEventArgs e)
         {
             setUIText();
-            SetWizardButtons(WizardPageType.Back);
+            SetWizardButtons(WizardPageType.Middle);
             if (hasBoChanged)
             {
                 // Reset first, so later activations keep the user's choices until the object
@@ -380,8 +380,8 @@ namespace SAP.Copernicus.BOXSGeneration.BO_Service
                         if (Connection.getInstance().UsePSM)
                         {
                             IsReleasedModel = ((query.PublicSolutionModel == null) ||
-                              (WebServiceUtil.HasAnyReleasedElement(node) && (query.PublicSolutionModel.ReleaseStatusCode == MetaObjectReleaseStatusCodeEnum.ApiRelease ||
-                              query.PublicSolutionModel.ReleaseStatusCode == MetaObjectReleaseStatusCodeEnum.CustomerRelease))) ? true : false;
+                              (WebServiceUtil.HasAnyReleasedElement(node) && (query.PublicSolutionModel.ReleaseStatusCode == MetaObjectReleaseStatusCodeEnum.Released ||
+                              query.PublicSolutionModel.ReleaseStatusCode == MetaObjectReleaseStatusCodeEnum.ReleasedSolution))) ? true : false;
                         }
                         // SelectAll is never offered, and queries without an enabled indicator are
                         // skipped. A query is listed if it is enabled or its enablement is not yet

@@ -238,7 +238,7 @@ namespace SAP.Copernicus.BOXSGeneration.BO_Service
 
             WSOperationNode OpStructureNode = null;
 
-            base.SetWizardButtons(WizardPageType.Next);
+            base.SetWizardButtons(WizardPageType.Middle);
             // Unchecking the box fires CheckedChanged. That clears the name and turns the
             // operation off, so a changed business object never keeps a read operation built for
             // the old one.
@@ -362,7 +362,7 @@ namespace SAP.Copernicus.BOXSGeneration.BO_Service
                 }
 
                 // Next is blocked when nothing in the structure is selected.
-                if (readOperationElementStructure.Sel == Selection.None)
+                if (readOperationElementStructure.Sel == Selection.NONE)
                 {
                     CopernicusMessageBox.Show(Resources.GenericErrorMsgBOEleNoSel, Resources.MessageBoxHeader, MessageBoxButtons.OK, MessageBoxIcon.Error);
                     e.Cancel = true;

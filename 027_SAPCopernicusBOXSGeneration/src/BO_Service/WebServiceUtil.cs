@@ -118,7 +118,7 @@ namespace SAP.Copernicus.BOXSGeneration.BO_Service
                         lAbbreviationDefinition.HasUserSpecified = UserHasSpecifiedAbbr;
                         // Every type that is not Request is filed as "Response".
                         lAbbreviationDefinition.AbbrFor = lDataType.TypeOf ==
-                                                          BOXSUsageTypeCodeEnum.Request
+                                                          MessageType.Request
                             ? "Request"
                             : "Response";
                         pBoxsInstance.Abbreviations.Add(lAbbreviationDefinition);
@@ -220,7 +220,7 @@ namespace SAP.Copernicus.BOXSGeneration.BO_Service
                 List<SelNodeElement> SelNodeElements = selectedNode.GetAllElements(false);
                 foreach (SelNodeElement selNode in SelNodeElements)
                 {
-                    if ((selNode.Sel == Selection.OutboundQuery) || (selNode.Sel == Selection.Choreography))
+                    if ((selNode.Sel == Selection.ALL) || (selNode.Sel == Selection.SOME))
                     {
                         isNodeSelected = true;
                         AddNodeElements(selNode, boxsNode);
@@ -230,7 +230,7 @@ namespace SAP.Copernicus.BOXSGeneration.BO_Service
                 List<SelBoNode> SelSubNodes = selectedNode.GetAllSubNodes(false);
                 foreach (SelBoNode selBONode in SelSubNodes)
                 {
-                    if ((selBONode.Sel == Selection.OutboundQuery) || (selBONode.Sel == Selection.Choreography))
+                    if ((selBONode.Sel == Selection.ALL) || (selBONode.Sel == Selection.SOME))
                     {
                         isNodeSelected = true;
                         CreateBOXSNode(selBONode, selectedNode, nodeList, addDefaultAttributes);
@@ -271,19 +271,19 @@ namespace SAP.Copernicus.BOXSGeneration.BO_Service
                     // that name decides.
                     switch (association.TypeCode)
                     {
-                        case BusinessObjectAssociationTypeCodeEnum.Cross: return "CBAS";
-                        case BusinessObjectAssociationTypeCodeEnum.Hierarchical:
-                        case BusinessObjectAssociationTypeCodeEnum.Structure:
-                        case BusinessObjectAssociationTypeCodeEnum.Qualified:
+                        case BusinessObjectAssociationTypeCodeEnum.CrossBusinessObject: return "CBAS";
+                        case BusinessObjectAssociationTypeCodeEnum.Composition:
+                        case BusinessObjectAssociationTypeCodeEnum.IntraBusinessObject:
+                        case BusinessObjectAssociationTypeCodeEnum.IntraBusinessObjectCrossInstance:
                             switch (association.CategoryCode)
                             {
                                 //Hierarchical
                                 case BusinessObjectAssociationCategoryCodeEnum.Composition: return "COMP";
-                                case BusinessObjectAssociationCategoryCodeEnum.Parent: return "COMP";
-                                case BusinessObjectAssociationCategoryCodeEnum.DOPath: return "DOBJ";
-                                case BusinessObjectAssociationCategoryCodeEnum.Internal: return "IBAS";
-                                case BusinessObjectAssociationCategoryCodeEnum.External: return "IBAS";
-                                case BusinessObjectAssociationCategoryCodeEnum.Dependent: return "IBAS";
+                                case BusinessObjectAssociationCategoryCodeEnum.ContainmentChildToParent: return "COMP";
+                                case BusinessObjectAssociationCategoryCodeEnum.DependentObjectComposition: return "DOBJ";
+                                case BusinessObjectAssociationCategoryCodeEnum.Association: return "IBAS";
+                                case BusinessObjectAssociationCategoryCodeEnum.InboundAssociation: return "IBAS";
+                                case BusinessObjectAssociationCategoryCodeEnum.DependentObject: return "IBAS";
                                 default: return "NONE";
                             }
                         default:
@@ -323,7 +323,7 @@ namespace SAP.Copernicus.BOXSGeneration.BO_Service
             {
                 if (subBONode != null &&
                         subBONode.BONode != null
-                        && subBONode.Sel != Selection.None)
+                        && subBONode.Sel != Selection.NONE)
                 {
                     operatingBONodeKey = subBONode.BONode.Key;
 
@@ -340,7 +340,7 @@ namespace SAP.Copernicus.BOXSGeneration.BO_Service
             // subnodes are not searched.
             foreach (SelBoNode subBONode in operationNode.GetAllSubNodes(false))
             {
-                if (subBONode.Sel != Selection.None)
+                if (subBONode.Sel != Selection.NONE)
                 {
                     return getParentNode(crossBONode, subBONode);
                 }
@@ -364,7 +364,7 @@ namespace SAP.Copernicus.BOXSGeneration.BO_Service
             List<SelNodeElement> lstSelectedNodeElements = elementToAdd.GetAllChildElements(false);
             foreach (SelNodeElement node in lstSelectedNodeElements)
             {
-                if ((node.Sel == Selection.OutboundQuery) || (node.Sel == Selection.Choreography))
+                if ((node.Sel == Selection.ALL) || (node.Sel == Selection.SOME))
                 {
                     AddNodeElements(node, pNode);
                 }
@@ -471,7 +471,7 @@ namespace SAP.Copernicus.BOXSGeneration.BO_Service
                     // A null selection node means the node is not in the view tree (such as DO or
                     // allowed inbound nodes), and it is still written; a node found there is
                     // written only when it is outbound or choreography.
-                    if ((lSelBONode == null) || (lSelBONode.Sel == Selection.OutboundQuery) || (lSelBONode.Sel == Selection.Choreography))
+                    if ((lSelBONode == null) || (lSelBONode.Sel == Selection.ALL) || (lSelBONode.Sel == Selection.SOME))
                     {
 
                         childelement = new XElement("{http://sap.com/sap.nw.f.sadl}structure");
@@ -577,7 +577,7 @@ namespace SAP.Copernicus.BOXSGeneration.BO_Service
                 Selection lElementSelection = elementSelection(boxsElement, boNode);
                 // Only outbound-query elements become attributes; choreography or unselected
                 // elements are left out of the mapping.
-                if (lElementSelection == Selection.OutboundQuery)
+                if (lElementSelection == Selection.ALL)
                 {
                     leafElementName = boxsElement.Name;
                     leafElementProxyName = boxsElement.ProxyName;
@@ -703,7 +703,7 @@ namespace SAP.Copernicus.BOXSGeneration.BO_Service
             // tree keep all their elements.
             if (boNode == null)
             {
-                return Selection.OutboundQuery;
+                return Selection.ALL;
             }
             // The method is called for each boxsElement by addElementsToSADLNode.
             // making a local list of all the selected boSelectionNodes for each
@@ -723,13 +723,13 @@ namespace SAP.Copernicus.BOXSGeneration.BO_Service
                 // An element may sit several levels below a selected element, so each top-level
                 // element's subtree is searched before the next is tried.
                 Selection lResultSel = subElementSelection(boxsElement, selElement);
-                if (lResultSel != Selection.None)
+                if (lResultSel != Selection.NONE)
                 {
                     return lResultSel;  // subnode may have the selected element
                 }
             }
 
-            return Selection.None;      // element not found => this element should not be part of webservice
+            return Selection.NONE;      // element not found => this element should not be part of webservice
         }
 
         /// <summary>
@@ -740,7 +740,7 @@ namespace SAP.Copernicus.BOXSGeneration.BO_Service
         /// <returns>Selection Status for the element</returns>
         private static Selection subElementSelection(BOXSNodeElement boxsElement, SelNodeElement subElement)
         {
-            Selection lResultSel = Selection.None;
+            Selection lResultSel = Selection.NONE;
             //Checking whether the node element exists in the list of node elements. If so return the same element
             foreach (SelNodeElement selNodeElement in subElement.GetAllChildElements(false))
             {
@@ -754,7 +754,7 @@ namespace SAP.Copernicus.BOXSGeneration.BO_Service
                 // The search stops only if the recursive result equals this child's own selection
                 // and is not None; otherwise lResultSel is overwritten by the next child, so a
                 // deeper match with a different selection can be lost.
-                if ((lResultSel == selNodeElement.Sel) && (lResultSel != Selection.None))
+                if ((lResultSel == selNodeElement.Sel) && (lResultSel != Selection.NONE))
                 {
                     break;  // subnode has the selected element
                 }
@@ -1766,8 +1766,8 @@ namespace SAP.Copernicus.BOXSGeneration.BO_Service
             foreach (SelBoNode selectedSubNode in pNode.GetAllSubNodes(false))
             {
                 //If the selectedNode is either Inbound/Outbound, then only we need to process the same.
-                if (selectedSubNode.Sel == Selection.OutboundQuery ||
-                    selectedSubNode.Sel == Selection.Choreography)
+                if (selectedSubNode.Sel == Selection.ALL ||
+                    selectedSubNode.Sel == Selection.SOME)
                 {
                     // Counts go by object proxy name and node name, so the same node reached on
                     // different paths adds to one count.
@@ -1802,7 +1802,7 @@ namespace SAP.Copernicus.BOXSGeneration.BO_Service
         public static BOXSDefinition LoadWebServiceVersion(string wsFileName, bool shipped)
         {
             
-            string lstrXRepPath = XRepSynchronizer.XRepMapper.GetInstance().GetXrepPathforLocalFile(wsFileName);
+            string lstrXRepPath = SAP.CopernicusProjectView.XRepSynchronizer.XRepMapper.GetInstance().GetXrepPathforLocalFile(wsFileName);
             string data;
             BOXSDefinition lBoxs=null;
             IDictionary<string, string> metaData;
@@ -1870,7 +1870,7 @@ namespace SAP.Copernicus.BOXSGeneration.BO_Service
                     {
                         return lWhere.PublicSolutionModel != null && 
                              ( lWhere.PublicSolutionModel.ReleaseStatusCode == MetaObjectReleaseStatusCodeEnum.Released ||
-                              lWhere.PublicSolutionModel.ReleaseStatusCode == MetaObjectReleaseStatusCodeEnum.ObsolescenceDeclared );
+                              lWhere.PublicSolutionModel.ReleaseStatusCode == MetaObjectReleaseStatusCodeEnum.Deprecated );
                     };
                 List<BusinessObject_NodeElement> lstRelElements = pNode.NodeElements.FindAll(lPredicate);
 
@@ -1910,7 +1910,7 @@ namespace SAP.Copernicus.BOXSGeneration.BO_Service
                     // are counted.
                     return lWhere.AlternativeKeyIndicator && lWhere.PublicSolutionModel != null &&
                         (lWhere.PublicSolutionModel.ReleaseStatusCode == MetaObjectReleaseStatusCodeEnum.Released ||
-                            lWhere.PublicSolutionModel.ReleaseStatusCode == MetaObjectReleaseStatusCodeEnum.ObsolescenceDeclared);
+                            lWhere.PublicSolutionModel.ReleaseStatusCode == MetaObjectReleaseStatusCodeEnum.Deprecated);
                 };
                  plstOfAltKey = pNode.NodeElements.FindAll(lPredicate);
                 pAltKeyCount = plstOfAltKey.Count;

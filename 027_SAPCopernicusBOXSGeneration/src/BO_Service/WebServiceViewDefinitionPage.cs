@@ -76,7 +76,7 @@ namespace SAP.Copernicus.BOXSGeneration.BO_Service
             try
             {
                 reuseTypeList = boxsHandler.getReuseTypes();
-                base.SetWizardButtons(WizardPageType.Next);
+                base.SetWizardButtons(WizardPageType.Middle);
                
                 // The change flags are cleared on every activation, so each flag only shows
                 // whether the object changed since this page was last shown.
@@ -179,7 +179,7 @@ namespace SAP.Copernicus.BOXSGeneration.BO_Service
             this.Cursor = Cursors.WaitCursor;
             try
             {
-                if (this.boElementStructure.Sel == Selection.None)
+                if (this.boElementStructure.Sel == Selection.NONE)
                 {
                     e.Cancel = true;
                     CopernicusMessageBox.Show(Resources.GenericErrorMsgBOEleNoSel, Resources.MessageBoxHeader,MessageBoxButtons.OK, MessageBoxIcon.Error);

@@ -131,7 +131,7 @@ namespace SAP.Copernicus.BOXSGeneration.ExternalUIEditor
             // The proxy name is fetched with the latest repository version before activation. The
             // value is not used later in this method.
             SAP.CopernicusProjectView.XRepSynchronizer.XRepMapper myXRepMapper = SAP.CopernicusProjectView.XRepSynchronizer.XRepMapper.GetInstance();
-            string extUiMoProxyname = instance.getExtUiMOProxyName(myXRepMapper.GetXrepPathforLocalFile(filePath), false);
+            var extUiMoProxyname = instance.getExtUiMOProxyName(myXRepMapper.GetXrepPathforLocalFile(filePath), false);
 
             //Delete the nested nodes
             try
@@ -412,7 +412,7 @@ namespace SAP.Copernicus.BOXSGeneration.ExternalUIEditor
             XRepMapper mapper = XRepMapper.GetInstance();
             //Activate
             String myXRepPath = mapper.GetXrepPathforLocalFile(xRepPath);
-            LocalFileHandler.CreateFileOnDisk(text, xRepPath, true);
+            SAP.Copernicus.Core.Util.LocalFileHandler.CreateFileOnDisk(text, xRepPath, true);
             // Activation runs on every call, including a delete that matched nothing.
             mapper.SaveAndActivateLocalFileInXRep(myXRepPath, text, false);
         }

@@ -469,7 +469,7 @@ namespace SAP.Copernicus.BOXSGeneration.WebServiceAPI
                 // Parameters without a public solution model are always included. Those with one
                 // are included only when released or reused.
                 bool lstrisPublicSolutionExist = item.PublicSolutionModel == null ? false : true;
-                if (lstrisPublicSolutionExist == false || item.PublicSolutionModel.ReleaseStatusCode == MetaObjectReleaseStatusCodeEnum.Released || item.PublicSolutionModel.ReleaseStatusCode == MetaObjectReleaseStatusCodeEnum.Reused)
+                if (lstrisPublicSolutionExist == false || item.PublicSolutionModel.ReleaseStatusCode == MetaObjectReleaseStatusCodeEnum.Released || item.PublicSolutionModel.ReleaseStatusCode == MetaObjectReleaseStatusCodeEnum.ReleasedRepositoryCopy)
                 {
                     string lstrParameterName = pstrPrefix + "SelectionBy" + item.Name;
                     // Slashes are stripped from the parameter name, and "/content" is removed

@@ -54,6 +54,28 @@ namespace SAP.CopernicusProjectView.XRepSynchronizer
         }
 
         /// <summary>
+        /// True when the local copy matches the repository version: every attribute that the
+        /// repository reports for the file is kept for the local file with the same value. A
+        /// missing map on either side counts as not up to date.
+        /// </summary>
+        public bool IsFileUptoDate(IDictionary<string, string> xrepAttributes, IDictionary<string, string> localAttributes)
+        {
+            if (xrepAttributes == null || localAttributes == null)
+            {
+                return false;
+            }
+            foreach (KeyValuePair<string, string> attribute in xrepAttributes)
+            {
+                string localValue;
+                if (!localAttributes.TryGetValue(attribute.Key, out localValue) || localValue != attribute.Value)
+                {
+                    return false;
+                }
+            }
+            return true;
+        }
+
+        /// <summary>
         /// Replaces the attributes kept for the local file.
         /// </summary>
         public void StoreAttributesInmemory(string localFilePath, IDictionary<string, string> attributes)

@@ -2,7 +2,7 @@ using System.Collections.Generic;
 using System.Drawing;
 using SAP.Copernicus.Core.Wizard;
 using SAP.Copernicus.Core.Automation;
-using Resource = SAP.Copernicus.BOXSGeneration.Properties.Resources;
+using Resource = SAP.Copernicus.Core.Resource;
 
 namespace SAP.Copernicus.BOXSGeneration.ExternalUIEditor.Wizard
 {
