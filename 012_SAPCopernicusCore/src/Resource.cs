@@ -34,6 +34,16 @@ namespace SAP.Copernicus.Core
         public static string CustomerName { get { return "Customer Name"; } }
         public static string ScriptFileRevertSuccessful { get { return "The script file was reverted."; } }
         public static string ScriptFileReverFailed { get { return "The script file could not be reverted."; } }
+        public static string SolutionPropertyTitle { get { return "Enter the properties of the solution."; } }
+        public static string SolutioNameEmpty { get { return "Enter a solution name."; } }
+        public static string SolutionNameInvalid { get { return "The solution name may contain letters, digits and underscores only."; } }
+        public static string SolutionDescriptionEmpty { get { return "Enter a description."; } }
+        public static string SolutionDetailedDescriptionEmpty { get { return "Enter a detailed description."; } }
+        public static string DevPartnerEmpty { get { return "Enter the development partner."; } }
+        public static string ValueExceedLimit { get { return "The value is too long."; } }
+        public static string ContactPersonEmpty { get { return "Enter a contact person."; } }
+        public static string SolutionTypeEmpty { get { return "Select a solution type."; } }
+        public static string DeploymentUnitEmpty { get { return "Select a deployment unit."; } }
         public static System.Drawing.Icon SAPBusinessByDesignStudioIcon { get { return System.Drawing.Icon.FromHandle(new System.Drawing.Bitmap(16, 16).GetHicon()); } }
     }
 }

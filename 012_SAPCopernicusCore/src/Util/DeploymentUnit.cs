@@ -78,5 +78,36 @@ namespace SAP.Copernicus.Core.Util
         {
             return name;
         }
+
+        /// <summary>
+        /// The deployment unit with the given name (as ToString shows it), or null if none has it.
+        /// </summary>
+        public static DeploymentUnit fromString(string duName)
+        {
+            foreach (DeploymentUnit du in values)
+            {
+                if (du.name == duName)
+                {
+                    return du;
+                }
+            }
+            return null;
+        }
+
+        /// <summary>
+        /// The proxy name of the deployment unit.
+        /// </summary>
+        public string GetDeploymentUnitProxyName()
+        {
+            return proxyName;
+        }
+
+        /// <summary>
+        /// The name of the deployment unit, as the selection lists show it.
+        /// </summary>
+        public override string ToString()
+        {
+            return name;
+        }
     }
 }

@@ -326,5 +326,19 @@ namespace SAP.Copernicus.Core.Wizard
             }
             base.OnHelpRequested(hevent);
         }
+
+        /// <summary>
+        /// The sheet's help handler that wizards hook to HelpRequested: shows the sheet's help
+        /// when the request was not answered yet (OnHelpRequested answers it with the active
+        /// page's help first).
+        /// </summary>
+        protected void OnHelpRequested(object sender, HelpEventArgs hlpevent)
+        {
+            if (!hlpevent.Handled && !string.IsNullOrEmpty(helpid))
+            {
+                HelpUtil.DisplayF1Help(helpid);
+                hlpevent.Handled = true;
+            }
+        }
     }
 }

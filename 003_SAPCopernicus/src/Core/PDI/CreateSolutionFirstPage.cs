@@ -5,6 +5,7 @@ using System.Windows.Forms;
 using System.Text.RegularExpressions;
 using SAP.Copernicus.Core.Util;
 using SAP.Copernicus.Core.Protocol;
+using SAP.Copernicus.Core.Settings;
 using System.Security.Cryptography;
 using System.Security.Cryptography.X509Certificates;
 
@@ -91,7 +92,7 @@ namespace SAP.Copernicus.Core.PDI
             textBoxDevPartner.Text = devPartner;
             textBoxEmail.Text = email;
             textBoxContactPerson.Text = contactPerson;
-            Banner.Subtitle = SAP.Copernicus.Resource.SolutionPropertyTitle;
+            Banner.Subtitle = SAP.Copernicus.Core.Resource.SolutionPropertyTitle;
 
             // In properties mode, the mandatory markers are hidden except the one for the detailed
             // description, the only required field that can still be edited.
@@ -278,14 +279,14 @@ namespace SAP.Copernicus.Core.PDI
             {
                 if (string.IsNullOrWhiteSpace(name))
                 {
-                    return SAP.Copernicus.Resource.SolutioNameEmpty;
+                    return SAP.Copernicus.Core.Resource.SolutioNameEmpty;
                 }
 
                 // The name must start with an uppercase letter and then contain only uppercase
                 // letters, digits and underscores. The check is case-sensitive.
                 if (!namePattern.IsMatch(name))
                 {
-                    return SAP.Copernicus.Resource.SolutionNameInvalid;
+                    return SAP.Copernicus.Core.Resource.SolutionNameInvalid;
                 }
             }
 
@@ -299,7 +300,7 @@ namespace SAP.Copernicus.Core.PDI
         {
             if (string.IsNullOrWhiteSpace(description))
             {
-                return SAP.Copernicus.Resource.SolutionDescriptionEmpty;
+                return SAP.Copernicus.Core.Resource.SolutionDescriptionEmpty;
             }
 
             return string.Empty;
@@ -312,7 +313,7 @@ namespace SAP.Copernicus.Core.PDI
         {
             if (string.IsNullOrWhiteSpace(detaileddescription))
             {
-                return SAP.Copernicus.Resource.SolutionDetailedDescriptionEmpty;
+                return SAP.Copernicus.Core.Resource.SolutionDetailedDescriptionEmpty;
             }
 
             return string.Empty;
@@ -325,11 +326,11 @@ namespace SAP.Copernicus.Core.PDI
         {
             if (string.IsNullOrWhiteSpace(devPartner))
             {
-                return SAP.Copernicus.Resource.DevPartnerEmpty;
+                return SAP.Copernicus.Core.Resource.DevPartnerEmpty;
             }
             else if (devPartner.Length > 200)
             {
-                return SAP.Copernicus.Resource.ValueExceedLimit;
+                return SAP.Copernicus.Core.Resource.ValueExceedLimit;
             }
 
             return string.Empty;
@@ -342,11 +343,11 @@ namespace SAP.Copernicus.Core.PDI
         {
             if (string.IsNullOrWhiteSpace(contactPerson))
             {
-                return SAP.Copernicus.Resource.ContactPersonEmpty;
+                return SAP.Copernicus.Core.Resource.ContactPersonEmpty;
             }
             else if (contactPerson.Length > 200)
             {
-                return SAP.Copernicus.Resource.ValueExceedLimit;
+                return SAP.Copernicus.Core.Resource.ValueExceedLimit;
             }
 
             return string.Empty;
@@ -359,7 +360,7 @@ namespace SAP.Copernicus.Core.PDI
         {
             if (string.IsNullOrWhiteSpace(solutionType))
             {
-                return SAP.Copernicus.Resource.SolutionTypeEmpty;
+                return SAP.Copernicus.Core.Resource.SolutionTypeEmpty;
             }
 
             return string.Empty;
@@ -372,7 +373,7 @@ namespace SAP.Copernicus.Core.PDI
         {
             if (string.IsNullOrWhiteSpace(deploymentUnit))
             {
-                return SAP.Copernicus.Resource.DeploymentUnitEmpty;
+                return SAP.Copernicus.Core.Resource.DeploymentUnitEmpty;
             }
 
             return string.Empty;

@@ -3,7 +3,13 @@ using System.Collections.Generic;
 using System.IO;
 using System.Linq;
 using System.Text;
+using EnvDTE80;
+using SAP.Copernicus.Core.Automation;
+using SAP.Copernicus.Core.ErrorList;
+using SAP.Copernicus.Core.PDI;
+using SAP.Copernicus.Core.Protocol;
 using SAP.Copernicus.Core.Protocol.JSON.Handlers;
+using SAP.Copernicus.Core.Protocol.JSON.ProxyClasses;
 using SAP.Copernicus.Core.Protocol.JSON.XRep.ProxyClasses;
 using SAP.Copernicus.Core.Util;
 
@@ -344,6 +350,155 @@ namespace SAP.CopernicusProjectView.XRepSynchronizer
                 locks[fileLock.FILEPATH] = fileLock;
             }
             return locks;
+        }
+
+        /// <summary>
+        /// Whether the solution is a key-user solution; the system is asked in one-off mode only.
+        /// </summary>
+        public bool isKeyUserSolution(string solutionName)
+        {
+            return new SolutionHandler().isKeyUserSolution(solutionName);
+        }
+
+        /// <summary>
+        /// Creates the solution in the system (in one-off mode as a one-off solution; a solution
+        /// that is not local is created global) and opens the new solution's first version. When
+        /// the system creates nothing, nothing is opened.
+        /// </summary>
+        public void CreateSolution(string name, string description, string detailedDescription, string keywords,
+            string solutionType, string deploymentUnit, bool isLocalSolution, bool useBBC, string devPartner,
+            string contactPerson, string eMail)
+        {
+            SolutionHandler handler = new SolutionHandler();
+            PDI_S_PRODUCT_VERS_AND_COMPS product;
+            if (Connection.getInstance().UsageMode == UsageMode.OneOff)
+            {
+                product = handler.CreateOneOffSolution(name, description, detailedDescription, keywords, solutionType,
+                    deploymentUnit, !isLocalSolution, devPartner, contactPerson, eMail);
+            }
+            else
+            {
+                product = handler.CreateSolution(name, description, detailedDescription, keywords, solutionType,
+                    deploymentUnit, !isLocalSolution, devPartner, contactPerson, eMail);
+            }
+            if (product == null || product.VERSIONS == null || product.VERSIONS.Length == 0)
+            {
+                return;
+            }
+            PDI_S_PRODUCT_V_AND_COMPONENTS version = product.VERSIONS[0];
+            this.GetSolutionFromXRepository(name, version.PRODUCT_VERSION.VERSION,
+                product.PRODUCT != null ? product.PRODUCT.PRODUCT_TYPE : null, product.PRODUCT_SUBTYPE);
+        }
+
+        /// <summary>
+        /// Deletes the solution in the system; tells whether it was deleted. The callers close
+        /// the solution first when it is open.
+        /// </summary>
+        public bool DeleteSolutionFromXRep(string solutionName, string solutionVersion)
+        {
+            return new SolutionHandler().DeleteSolution(solutionName);
+        }
+
+        /// <summary>
+        /// Changes the solution's development partner, contact, e-mail, detailed description and
+        /// keywords in the system.
+        /// </summary>
+        public void UpdateSolution(string solutionName, string devPartner, string contactPerson, string eMail,
+            string detailedDescription, string keywords)
+        {
+            new SolutionHandler().UpdateOneOffSolution(solutionName, devPartner, contactPerson, eMail,
+                detailedDescription, keywords);
+        }
+
+        /// <summary>
+        /// Opens a solution version from the system. The solution gets the local folder
+        /// "&lt;Name&gt; &lt;Version&gt;" (the name and version the studio reads back from the
+        /// open solution's path) below the connected system's folder in the user's documents; its
+        /// project folder (the component's repository solution folder) goes to "SRC" and its
+        /// business configuration folder to "BC" in it. All files are read from the repository
+        /// with their attributes (RefreshSolution), and the solution file "&lt;Name&gt;.sln" holding
+        /// the project file (.myproj) is opened, created first when it is missing. The edit mode
+        /// is maintenance for the edit status "3", editable for a solution "In Development", and
+        /// read-only otherwise.
+        /// </summary>
+        public void GetSolutionFromXRepository(string solutionName, string solutionVersion, string solutionType = null, string solutionSubType = null)
+        {
+            SolutionHandler handler = new SolutionHandler();
+            string overallStatus;
+            string certificationStatus;
+            string solutionDescription;
+            PDI_S_PRODUCT_V_AND_COMPONENTS version = handler.GetSolutionVersion(solutionName, solutionVersion,
+                out overallStatus, out certificationStatus, out solutionDescription);
+            if (version == null || version.COMP_VERSIONS == null || version.COMP_VERSIONS.Length == 0)
+            {
+                ErrorSink.Instance.AddTask(string.Format("Solution {0} {1} was not found in the repository.", solutionName, solutionVersion),
+                    Origin.COPERNICUS, Severity.Error);
+                return;
+            }
+            PDI_PRODUCT_SC component = version.COMP_VERSIONS[0].COMPONENT;
+
+            string solutionFolder = Path.Combine(GetLocalSolutionsRootFolder(), solutionName + " " + solutionVersion);
+            this.projectFolderXRepPath = component.XREP_SOLUTION ?? string.Empty;
+            this.bcFolderXRepPath = component.XREP_BC_SOLUTION ?? string.Empty;
+            this.projectFolderOnDisk = Path.Combine(solutionFolder, "SRC");
+            this.bcFolderOnDisk = Path.Combine(solutionFolder, "BC");
+
+            string status;
+            string certification;
+            string editStatus;
+            handler.GetSolutionStatus(solutionName, out status, out certification, out editStatus);
+            this.openSolutionStatus = string.IsNullOrEmpty(status) ? overallStatus : status;
+            this.openSolutionCertificationStatus = string.IsNullOrEmpty(certification) ? certificationStatus : certification;
+            this.openSolutionDescription = solutionDescription;
+            if (string.IsNullOrEmpty(editStatus) && version.PRODUCT_VERSION != null)
+            {
+                editStatus = version.PRODUCT_VERSION.EDIT_STATUS;
+            }
+            if (editStatus == "3")
+            {
+                this.solutionEditStatus = EditModes.InMaintenance;
+            }
+            else if (this.openSolutionStatus == "In Development")
+            {
+                this.solutionEditStatus = EditModes.Edit;
+            }
+            else
+            {
+                this.solutionEditStatus = EditModes.ReadOnly;
+            }
+            this.CurrentOpenSolutionType = solutionType;
+            this.CurrentOpenSolutionSubType = solutionSubType;
+            this.CurrentOpenSolutionIsPatch = version.PV_1O_PATCH_SOLUTION == "X";
+            this.Iskeyusersoln = this.isKeyUserSolution(solutionName);
+
+            Directory.CreateDirectory(this.projectFolderOnDisk);
+            this.RefreshSolution(false);
+
+            string solutionFile = Path.Combine(solutionFolder, solutionName + ".sln");
+            DTE2 dte = DTEUtil.GetDTE();
+            if (File.Exists(solutionFile))
+            {
+                dte.Solution.Open(solutionFile);
+                return;
+            }
+            string projectFile = Directory.GetFiles(this.projectFolderOnDisk, "*.myproj", SearchOption.AllDirectories).FirstOrDefault();
+            if (projectFile == null)
+            {
+                ErrorSink.Instance.AddTask(string.Format("Solution {0} {1} has no project file in the repository.", solutionName, solutionVersion),
+                    Origin.COPERNICUS, Severity.Error);
+                return;
+            }
+            dte.Solution.Create(solutionFolder, solutionName);
+            dte.Solution.AddFromFile(projectFile, false);
+            dte.Solution.SaveAs(solutionFile);
+        }
+
+        // The folder that holds the local copies of the connected system's solutions.
+        private static string GetLocalSolutionsRootFolder()
+        {
+            string root = Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.Personal), "Copernicus");
+            string systemName = Connection.getInstance().GetConnectionName();
+            return string.IsNullOrEmpty(systemName) ? root : Path.Combine(root, systemName);
         }
     }
 }
