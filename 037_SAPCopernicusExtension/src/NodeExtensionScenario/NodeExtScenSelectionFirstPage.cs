@@ -99,7 +99,7 @@ namespace SAP.Copernicus.Extension.NodeExtensionScenario
         /// </summary>
         private void FormExtFieldsSelectionFirstPage_SetActive(object sender, CancelEventArgs e)
         {
-            this.SetWizardButtons(WizardPageType.FirstPage);
+            this.SetWizardButtons(WizardPageType.First);
             this.EnableFinishButton(false);
         }
 

@@ -73,13 +73,13 @@ namespace SAP.Copernicus.Extension.SelectionUtil
 		// This must stay in step with the query in cmbBox_Namespace_SelectedIndexChanged, or a
 		// namespace can be offered that then lists no business objects.
 		EnumerableRowCollection<DataRow> bopQuery = from businessObject in bopTable.AsEnumerable()
-							    where businessObject.Field<string>( RepositoryDataSet.BusinessObjects.NS_COLUMN_NAME ) == NS
-                                && (businessObject.Field<string>( RepositoryDataSet.BusinessObjects.OBJECTCATEGORY_COLUMN_NAME ) == CodeEnumHelper.GetCodeValue(BusinessObjectCategoryCodeEnum.Node) ||
-                                businessObject.Field<string>( RepositoryDataSet.BusinessObjects.OBJECTCATEGORY_COLUMN_NAME ) == CodeEnumHelper.GetCodeValue(BusinessObjectCategoryCodeEnum.Material) ||
-                                businessObject.Field<string>( RepositoryDataSet.BusinessObjects.OBJECTCATEGORY_COLUMN_NAME ) == CodeEnumHelper.GetCodeValue(BusinessObjectCategoryCodeEnum.DataType) ||
-                                businessObject.Field<string>( RepositoryDataSet.BusinessObjects.OBJECTCATEGORY_COLUMN_NAME ) == CodeEnumHelper.GetCodeValue(BusinessObjectCategoryCodeEnum.Structure) ||
-                                businessObject.Field<string>( RepositoryDataSet.BusinessObjects.OBJECTCATEGORY_COLUMN_NAME ) == CodeEnumHelper.GetCodeValue(BusinessObjectCategoryCodeEnum.Service))
-                                && businessObject.Field<string>( RepositoryDataSet.BusinessObjects.TECHCATEGORY_COLUMN_NAME ) == CodeEnumHelper.GetCodeValue(BusinessObjectTechnicalCategoryCodeEnum.BusinessObject)
+							    where businessObject.Field<string>( RepositoryDataSet.BusinessObjectsDataTable.NS_COLUMN_NAME ) == NS
+                                && (businessObject.Field<string>( RepositoryDataSet.BusinessObjectsDataTable.OBJECTCATEGORY_COLUMN_NAME ) == CodeEnumHelper.GetCodeValue(BusinessObjectCategoryCodeEnum.Node) ||
+                                businessObject.Field<string>( RepositoryDataSet.BusinessObjectsDataTable.OBJECTCATEGORY_COLUMN_NAME ) == CodeEnumHelper.GetCodeValue(BusinessObjectCategoryCodeEnum.Material) ||
+                                businessObject.Field<string>( RepositoryDataSet.BusinessObjectsDataTable.OBJECTCATEGORY_COLUMN_NAME ) == CodeEnumHelper.GetCodeValue(BusinessObjectCategoryCodeEnum.DataType) ||
+                                businessObject.Field<string>( RepositoryDataSet.BusinessObjectsDataTable.OBJECTCATEGORY_COLUMN_NAME ) == CodeEnumHelper.GetCodeValue(BusinessObjectCategoryCodeEnum.Structure) ||
+                                businessObject.Field<string>( RepositoryDataSet.BusinessObjectsDataTable.OBJECTCATEGORY_COLUMN_NAME ) == CodeEnumHelper.GetCodeValue(BusinessObjectCategoryCodeEnum.Service))
+                                && businessObject.Field<string>( RepositoryDataSet.BusinessObjectsDataTable.TECHCATEGORY_COLUMN_NAME ) == CodeEnumHelper.GetCodeValue(BusinessObjectTechnicalCategoryCodeEnum.StandardBusinessObject)
                                 select businessObject;
                 // Only add NS with existing BO.
                 if (bopQuery.Count() != 0)
@@ -229,13 +229,13 @@ namespace SAP.Copernicus.Extension.SelectionUtil
                 DataTable bopTable = repodata.Tables[RepositoryDataSet.BUSINESSOBJECTS_TABLE_NAME];
 
                 var bopQuery = from businessObject in bopTable.AsEnumerable()
-                               where businessObject.Field<string>(RepositoryDataSet.BusinessObjects.NS_COLUMN_NAME) == selBONS
-                               && (businessObject.Field<string>(RepositoryDataSet.BusinessObjects.OBJECTCATEGORY_COLUMN_NAME) == CodeEnumHelper.GetCodeValue(BusinessObjectCategoryCodeEnum.Node) ||
-                               businessObject.Field<string>(RepositoryDataSet.BusinessObjects.OBJECTCATEGORY_COLUMN_NAME) == CodeEnumHelper.GetCodeValue(BusinessObjectCategoryCodeEnum.Material) ||
-                               businessObject.Field<string>(RepositoryDataSet.BusinessObjects.OBJECTCATEGORY_COLUMN_NAME) == CodeEnumHelper.GetCodeValue(BusinessObjectCategoryCodeEnum.DataType) ||
-                               businessObject.Field<string>(RepositoryDataSet.BusinessObjects.OBJECTCATEGORY_COLUMN_NAME) == CodeEnumHelper.GetCodeValue(BusinessObjectCategoryCodeEnum.Structure) ||
-                               businessObject.Field<string>(RepositoryDataSet.BusinessObjects.OBJECTCATEGORY_COLUMN_NAME) == CodeEnumHelper.GetCodeValue(BusinessObjectCategoryCodeEnum.Service))
-                               && businessObject.Field<string>(RepositoryDataSet.BusinessObjects.TECHCATEGORY_COLUMN_NAME) == CodeEnumHelper.GetCodeValue(BusinessObjectTechnicalCategoryCodeEnum.BusinessObject)
+                               where businessObject.Field<string>(RepositoryDataSet.BusinessObjectsDataTable.NS_COLUMN_NAME) == selBONS
+                               && (businessObject.Field<string>(RepositoryDataSet.BusinessObjectsDataTable.OBJECTCATEGORY_COLUMN_NAME) == CodeEnumHelper.GetCodeValue(BusinessObjectCategoryCodeEnum.Node) ||
+                               businessObject.Field<string>(RepositoryDataSet.BusinessObjectsDataTable.OBJECTCATEGORY_COLUMN_NAME) == CodeEnumHelper.GetCodeValue(BusinessObjectCategoryCodeEnum.Material) ||
+                               businessObject.Field<string>(RepositoryDataSet.BusinessObjectsDataTable.OBJECTCATEGORY_COLUMN_NAME) == CodeEnumHelper.GetCodeValue(BusinessObjectCategoryCodeEnum.DataType) ||
+                               businessObject.Field<string>(RepositoryDataSet.BusinessObjectsDataTable.OBJECTCATEGORY_COLUMN_NAME) == CodeEnumHelper.GetCodeValue(BusinessObjectCategoryCodeEnum.Structure) ||
+                               businessObject.Field<string>(RepositoryDataSet.BusinessObjectsDataTable.OBJECTCATEGORY_COLUMN_NAME) == CodeEnumHelper.GetCodeValue(BusinessObjectCategoryCodeEnum.Service))
+                               && businessObject.Field<string>(RepositoryDataSet.BusinessObjectsDataTable.TECHCATEGORY_COLUMN_NAME) == CodeEnumHelper.GetCodeValue(BusinessObjectTechnicalCategoryCodeEnum.StandardBusinessObject)
                                select businessObject;
 
                 // If no BO was found for the selected NS display the info, else hide whatever info was shown Before.

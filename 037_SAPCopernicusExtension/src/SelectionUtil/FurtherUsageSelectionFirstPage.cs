@@ -125,7 +125,7 @@ namespace SAP.Copernicus.Extension.SelectionUtil
         {
             ExtensionHandler prx = new ExtensionHandler();
             Cursor.Current = Cursors.WaitCursor;
-            prx.GetFormFields(FileName, projectName, projectNamespace, ref FormFieldList, ref errorText, ref BOName, ref NoNodes);
+            prx.GetFormFields(FileName, projectName, projectNamespace, out FormFieldList, out errorText, out BOName, out NoNodes);
             // A null NoNodes converts to 0, and a non-numeric value throws FormatException.
             AddCount = Convert.ToInt16(NoNodes);
 
@@ -327,7 +327,7 @@ namespace SAP.Copernicus.Extension.SelectionUtil
 
         private void FurtherUsageSelectionFirstPage_SetActive(object sender, CancelEventArgs e)
         {
-            this.SetWizardButtons(WizardPageType.FirstPage);
+            this.SetWizardButtons(WizardPageType.First);
             if (errorText != null)
             {
                 this.EnableFinishButton(false);

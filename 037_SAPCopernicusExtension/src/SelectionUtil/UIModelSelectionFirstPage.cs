@@ -71,8 +71,8 @@ namespace SAP.Copernicus.Extension.SelectionUtil
             // Banner
             // 
             this.Banner.Size = new System.Drawing.Size(587, 64);
-            this.Banner.Subtitle = string.Format(Resources.UIModelSelectionSubtitle);
-            this.Banner.Title = string.Format(Resources.UIModelSelectionTitle);
+            this.Banner.Subtitle = string.Format(SAP.Copernicus.Extension.Resources.UIModelSelectionSubtitle);
+            this.Banner.Title = string.Format(SAP.Copernicus.Extension.Resources.UIModelSelectionTitle);
             // 
             // lblNamespace
             // 
@@ -176,7 +176,7 @@ namespace SAP.Copernicus.Extension.SelectionUtil
 
             //Read wait cursor
             Cursor.Current = Cursors.WaitCursor;
-            UICompList = handler.GetUIComponents(FileName, projectName, projectNamespace, ref this.errorText);
+            UICompList = handler.GetUIComponents(FileName, projectName, projectNamespace, out this.errorText);
             // GetUIComponents reports failure through errorText. When it is set, UICompList is not
             // used and an error label is shown instead of check boxes.
             if (errorText != null)
@@ -271,7 +271,7 @@ namespace SAP.Copernicus.Extension.SelectionUtil
             //Handler method to get a list of UI Components
             ExtensionHandler handler = new ExtensionHandler();
 
-            UICompList = handler.GetUIComponents(FileName, projectName, projectNamespace, ref this.errorText);
+            UICompList = handler.GetUIComponents(FileName, projectName, projectNamespace, out this.errorText);
 
 
             if (errorText != null)
@@ -417,7 +417,7 @@ namespace SAP.Copernicus.Extension.SelectionUtil
         #region UIModelSelectionFirstPage_SetActive
         private void UIModelSelectionFirstPage_SetActive(object sender, CancelEventArgs e)
         {
-            this.SetWizardButtons(WizardPageType.Back | WizardPageType.Next);
+            this.SetWizardButtons(WizardPageType.Middle);
 
             // A failed load leaves nothing to select, so Finish is turned off. Back and Next are
             // still set first.

@@ -82,7 +82,7 @@ namespace SAP.Copernicus.Extension.UIDesignerHelper
                     ExtensionHandler extensionHanlder = new ExtensionHandler();
                     CopernicusProjectNode cpProjNode = CopernicusProjectSystemUtil.getSelectedProject();
                     string projectLabel = cpProjNode.Projectlabel;
-                    extensionHanlder.GetTransportRequest(projectLabel, ref transport);
+                    extensionHanlder.GetTransportRequest(projectLabel, out transport);
                 }
 
                 // The same client string is passed for both client arguments. The password is

@@ -35,6 +35,8 @@ namespace SAP.Copernicus.Core.Repository.DataModel
         }
 
         public NamespacesDataTable Namespaces { get { return (NamespacesDataTable)Tables["Namespaces"]; } }
+        public const string BUSINESSOBJECTS_TABLE_NAME = "BusinessObjects";
+
         public BusinessObjectsDataTable BusinessObjects { get { return (BusinessObjectsDataTable)Tables["BusinessObjects"]; } }
         public NodesDataTable Nodes { get { return (NodesDataTable)Tables["Nodes"]; } }
         public ActionsDataTable Actions { get { return (ActionsDataTable)Tables["Actions"]; } }
@@ -101,6 +103,10 @@ namespace SAP.Copernicus.Core.Repository.DataModel
 
         public class BusinessObjectsDataTable : TypedTable<BusinessObjectsRow>
         {
+            public const string NS_COLUMN_NAME = "NSName";
+            public const string OBJECTCATEGORY_COLUMN_NAME = "ObjectCategory";
+            public const string TECHCATEGORY_COLUMN_NAME = "TechCategory";
+
             public BusinessObjectsDataTable() : base("BusinessObjects", "NSName", typeof(string), "Name", typeof(string), "ProxyName", typeof(string), "ObjectCategory", typeof(string), "TechCategory", typeof(string), "DeploymentUnit", typeof(string), "WriteAccess", typeof(string), "OfflineEnabled", typeof(bool), "Deprecated", typeof(bool), "BO_UUID", typeof(string), "LifecycleStat", typeof(string), "LastChangeAt", typeof(DateTime), "TransitiveHash", typeof(string)) { }
 
             protected override DataRow NewRowFromBuilder(DataRowBuilder builder) { return new BusinessObjectsRow(builder); }

@@ -27,6 +27,7 @@ namespace SAP.Copernicus.Extension.Mashup.MashupProjectNode
     using SAP.Copernicus.Core.Protocol.JSON;
     using SAP.Copernicus.uidesigner.integration.model.MashupJsonUtil.Oberon.JSONDef;
     using SAP.Copernicus.Translation;
+    using Resource = SAP.Copernicus.Extension.Mashup.Resource;
     using FENVETIX.LS.UI.Core.Connector.Services.Mashup;
 
     /// <summary>
@@ -620,7 +621,7 @@ namespace SAP.Copernicus.Extension.Mashup.MashupProjectNode
                     // First confirmation. Cancel ends the command without touching the server.
                     string str = string.Format(Resource.CanDeleteItem, Caption);
 
-                    if (MessageBox.Show(str, global::SAP.Copernicus.Extension.Mashup.Properties.Resources.MsgBYD,
+                    if (MessageBox.Show(str, global::SAP.Copernicus.Extension.Mashup.Resource.MsgBYD,
                         MessageBoxButtons.OKCancel, MessageBoxIcon.Warning) == DialogResult.Cancel)
                     {
                         return VSConstants.S_OK;
@@ -635,7 +636,7 @@ namespace SAP.Copernicus.Extension.Mashup.MashupProjectNode
                         if (usageList != null && usageList.Count() > 0)
                         {
                             string msgInfo = string.Format(Resource.ReferencedByUIs, element.Name);
-                            if (MessageBox.Show(msgInfo, global::SAP.Copernicus.Extension.Mashup.Properties.Resources.MsgBYD, MessageBoxButtons.OKCancel, MessageBoxIcon.Warning) == DialogResult.Cancel)
+                            if (MessageBox.Show(msgInfo, global::SAP.Copernicus.Extension.Mashup.Resource.MsgBYD, MessageBoxButtons.OKCancel, MessageBoxIcon.Warning) == DialogResult.Cancel)
                             {
                                 return VSConstants.S_OK;
                             }
@@ -838,7 +839,7 @@ namespace SAP.Copernicus.Extension.Mashup.MashupProjectNode
                     // Shipped-solution files are matched by file name only, without the directory.
                     FileInfo file = new FileInfo(Url);
 
-                    List<string> defaultSolMashupFiles = XRepSynchronizer.GetInstance().GetShippedSolutionFiles();
+                    ICollection<string> defaultSolMashupFiles = XRepSynchronizer.GetInstance().GetShippedSolutionFiles();
                     bool isDefaultSolMashupFile = defaultSolMashupFiles.Contains(file.Name);
 
 

@@ -96,7 +96,7 @@ namespace SAP.Copernicus.Extension.Mashup.MashupProjectNode
         }
         public override object GetIconHandle(bool open)
         {
-            return SAP.MobileStudio.Sdk.Design.Resource.MashupComponentUsageNode.GetHicon();
+            return SAP.Copernicus.Extension.Mashup.Resource.MashupComponentUsageNode.GetHicon();
         }
         protected override StringBuilder PrepareSelectedNodesForClipBoard()
         {

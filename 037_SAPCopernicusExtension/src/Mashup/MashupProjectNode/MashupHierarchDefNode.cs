@@ -510,7 +510,7 @@ namespace SAP.Copernicus.Extension.Mashup.MashupProjectNode
                 {
                     // The new node is placed under the shared static folder node, not under this
                     // instance.
-                    prjNode.CreateMashupComponentFileReference(strMashupItemFullPath, MashupAuthoringReferenceNode, ref hierarchyItem);
+                    prjNode.CreateMashupComponentFileReference(strMashupItemFullPath, MashupAuthoringReferenceNode, out hierarchyItem);
                 }
             }
             if (fi.FullName.Contains(_strServiceAuthoringFolder))
@@ -518,7 +518,7 @@ namespace SAP.Copernicus.Extension.Mashup.MashupProjectNode
                 CopernicusProjectNode prjNode = this.ProjectMgr as CopernicusProjectNode;
                 if (category == MashupHierarchDefCategory.WebServiceAuthoring)
                 {
-                    prjNode.CreateMashupComponentFileReference(strMashupItemFullPath,MashupServiceReferenceNode, ref hierarchyItem);
+                    prjNode.CreateMashupComponentFileReference(strMashupItemFullPath,MashupServiceReferenceNode, out hierarchyItem);
                 }
             }
             if (fi.FullName.Contains(_strPortBindingFolder))
@@ -526,7 +526,7 @@ namespace SAP.Copernicus.Extension.Mashup.MashupProjectNode
                 CopernicusProjectNode prjNode = this.ProjectMgr as CopernicusProjectNode;
                 if (category == MashupHierarchDefCategory.PortBinding)
                 {
-                    prjNode.CreateMashupComponentFileReference(strMashupItemFullPath, MashupPortBindingReferenceNode, ref hierarchyItem);
+                    prjNode.CreateMashupComponentFileReference(strMashupItemFullPath, MashupPortBindingReferenceNode, out hierarchyItem);
                 }
 
             }

@@ -209,6 +209,11 @@ namespace SAP.Copernicus.Model
 		ExtensionRoot = 24,
 		Implementation = 25,
 		CompanyResourceNode = 26,
+		Node = 27,
+		Material = 28,
+		DataType = 29,
+		Structure = 30,
+		Service = 31,
 	}
 
 	/// <summary>

@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using Microsoft.VisualStudio.Project;
+using Microsoft.VisualStudio.Shell;
 using System.Text.RegularExpressions;
 using System.Web;
 using Microsoft.VisualStudio.Shell.Flavor;

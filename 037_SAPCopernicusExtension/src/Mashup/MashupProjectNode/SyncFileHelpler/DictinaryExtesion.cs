@@ -26,5 +26,22 @@ namespace SAP.Copernicus.Extension.Mashup.MashupProjectNode.SyncFileHelpler
             }
             return cloneDict;
         }
+
+        /// <summary>
+        /// Shallow copy of any dictionary, as the browser proxy takes of its open editors before
+        /// closing them.
+        /// </summary>
+        public static Dictionary<TKey, TValue> Clone<TKey, TValue>(this Dictionary<TKey, TValue> originDict)
+        {
+            return new Dictionary<TKey, TValue>(originDict);
+        }
+
+        /// <summary>
+        /// Shallow copy of a list.
+        /// </summary>
+        public static List<T> Clone<T>(this List<T> originList)
+        {
+            return new List<T>(originList);
+        }
     }
 }

@@ -88,7 +88,7 @@ namespace SAP.Copernicus.Extension.Mashup.MashupWizards.MashupCategory
             // created or the repository is touched.
             if (File.Exists(strPBFolder + _strUserInputNameforStandardWizard + ".PB.uimashup"))
             {
-                MessageBox.Show(SAP.MobileStudio.Sdk.Design.Resource.PBFileExisted, SAP.Copernicus.Extension.Resources.MsgBYD, MessageBoxButtons.OK, MessageBoxIcon.Error);
+                MessageBox.Show(SAP.Copernicus.Extension.Mashup.Resource.PBFileExisted, SAP.Copernicus.Extension.Resources.MsgBYD, MessageBoxButtons.OK, MessageBoxIcon.Error);
                 return;
             }
 
