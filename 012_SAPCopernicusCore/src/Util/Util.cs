@@ -14,6 +14,16 @@ namespace SAP.Copernicus.Core.Util
     public class Util
     {
         /// <summary>
+        /// The local folder under which the studio keeps its files per system (e.g. the user's
+        /// session file "{ProjectsLocation}\{system}\{user}.session"): "Copernicus" in the user's
+        /// documents folder.
+        /// </summary>
+        public static string ProjectsLocation
+        {
+            get { return System.IO.Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.Personal), "Copernicus"); }
+        }
+
+        /// <summary>
         /// The client number with three digits, e.g. 1 gives "001".
         /// </summary>
         public static string clientIntToString(int client)

@@ -52,5 +52,22 @@ namespace SAP.Copernicus.Core.Util
             proxy.UseDefaultCredentials = true;
             return proxy;
         }
+
+        /// <summary>
+        /// Checks whether the user's HTTP session on the system still holds: the backend session is
+        /// opened again without dialogs (CopernicusWorkspace). Gives what the backend reports, with
+        /// the checked session id (decrypted first when it was stored encrypted), or null when the
+        /// backend refuses the logon.
+        /// </summary>
+        public static LogonData CheckHttpAuthentication(ConnectionDataSet.SystemDataRow system, string user, string sessionId, bool decryptSession)
+        {
+            string session = decryptSession ? SecureStringUtil.decrypt(sessionId) : sessionId;
+            LogonData logonData = CopernicusWorkspace.Instance.EstablishBackendSession(system, user, true);
+            if (logonData != null)
+            {
+                logonData.ValidatedXRepSessionID = session;
+            }
+            return logonData;
+        }
     }
 }
