@@ -210,6 +210,11 @@ namespace SAP.Copernicus.Model
 		Implementation = 25,
 		CompanyResourceNode = 26,
 		Projection = 27,
+		Node = 28,
+		Material = 29,
+		DataType = 30,
+		Structure = 31,
+		Service = 32,
 	}
 
 	/// <summary>
