@@ -279,48 +279,5 @@ namespace SAP.CopernicusProjectView
             solutionVersion = solutionFolder.Substring(solutionFolder.IndexOf(" ") + 1);
             solutionOrigin = XRepMapper.GetInstance().CurrentOpenSolutionType;
         }
-
-        /// <summary>
-        /// Asks the system whether the logged-on user works as key user in the open solution
-        /// (both values "X" when so). When not, the user is asked to switch key-user mode on; on
-        /// yes it is switched on and the system is asked again. The system's messages go to the
-        /// error list as information, as the mashup nodes' key-user switch does.
-        /// </summary>
-        public static void SwitchKeyUser(out string success, out string enabled)
-        {
-            IsKeyUserEnabled(out success, out enabled);
-            if (success == "X" && enabled == "X")
-            {
-                return;
-            }
-            if (CopernicusMessageBox.Show(SAP.Copernicus.Extension.Mashup.Resource.EnableAdminMode, SAP.Copernicus.Extension.Mashup.Resource.MsgBYD,
-                System.Windows.Forms.MessageBoxButtons.YesNo) != System.Windows.Forms.DialogResult.Yes)
-            {
-                return;
-            }
-            PDI_RI_S_MESSAGE[] messages;
-            string setSuccess;
-            new SolutionHandler().SetKeyUser(GetCurrentSolutionName(), Connection.getInstance().getLoggedInUser().ToUpper(), "X", out messages, out setSuccess);
-            AddKeyUserMessages(messages);
-            IsKeyUserEnabled(out success, out enabled);
-        }
-
-        private static void IsKeyUserEnabled(out string success, out string enabled)
-        {
-            PDI_RI_S_MESSAGE[] messages;
-            enabled = null;
-            new SolutionHandler().IsKeyUserEnabled(GetCurrentSolutionName(), Connection.getInstance().getLoggedInUser().ToUpper(), out messages, out success, out enabled);
-            AddKeyUserMessages(messages);
-        }
-
-        private static void AddKeyUserMessages(PDI_RI_S_MESSAGE[] messages)
-        {
-            List<SAP.Copernicus.Core.ErrorList.Task> tasks = new List<SAP.Copernicus.Core.ErrorList.Task>();
-            foreach (PDI_RI_S_MESSAGE item in messages ?? new PDI_RI_S_MESSAGE[0])
-            {
-                tasks.Add(new SAP.Copernicus.Core.ErrorList.Task(item.TEXT, Origin.Other, Severity.Information, null));
-            }
-            ErrorSink.Instance.AddTasks(tasks);
-        }
     }
 }

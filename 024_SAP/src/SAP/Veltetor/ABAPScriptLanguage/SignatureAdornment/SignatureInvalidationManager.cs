@@ -1,12 +1,14 @@
 using System;
 using System.Collections.Generic;
+using SAP.Copernicus.ABAPScriptLanguage.Classification;
 
 namespace SAP.Copernicus.ABAPScriptLanguage.SignatureAdornment
 {
     /// <summary>
     /// Knows the signature adornments of the open script views by file, so that when signatures
     /// change (a custom reuse library regenerates its function scripts) the signatures shown for
-    /// those files are recalculated.
+    /// those files are recalculated, and the files' cached parse results are dropped so that their
+    /// errors and tags are calculated again against the new signatures.
     /// </summary>
     public sealed class SignatureInvalidationManager
     {
@@ -42,6 +44,7 @@ namespace SAP.Copernicus.ABAPScriptLanguage.SignatureAdornment
         {
             foreach (string filePath in filePaths)
             {
+                TaggingCache.Instance.InvalidateForFile(filePath);
                 List<SignatureAdornmentManager> list;
                 if (filePath != null && this.managers.TryGetValue(filePath, out list))
                 {
