@@ -7,6 +7,7 @@ namespace SAP.Copernicus.Core
     public static class Resource
     {
         public static string MsgBYD { get { return "Studio"; } }
+        public static string CreateScreenShortIdTextBoxWarningLabel { get { return "Enter a short ID of letters, digits and underscores only."; } }
         public static string MsgInvalidNameChars { get { return "The name contains characters that are not allowed; use letters, digits and underscores only."; } }
         public static string MsgChangeInvalidatesEntries { get { return "This change invalidates entries made so far. Do you want to continue?"; } }
         public static string MsgWebException { get { return "The system could not be reached. Check the network connection and the system settings."; } }

@@ -118,7 +118,7 @@ namespace SAP.Copernicus.ScreenUtil {
                                                                                   { XSDDataTypeCodeEnum.Boolean,"boolean"},
                                                                                   {XSDDataTypeCodeEnum.Byte,"integer" },
                                                                                   {XSDDataTypeCodeEnum.Date,"date"},
-                                                                                  {XSDDataTypeCodeEnum.DateTime,"datetime"},
+                                                                                  {XSDDataTypeCodeEnum.Datetime,"datetime"},
                                                                                   { XSDDataTypeCodeEnum.Decimal,"float"},
                                                                                   { XSDDataTypeCodeEnum.Double,"float"},
                                                                                   {XSDDataTypeCodeEnum.Duration,"string"},
@@ -141,20 +141,20 @@ namespace SAP.Copernicus.ScreenUtil {
                                                                                   { XSDDataTypeCodeEnum.None,"string"},
                                                                                   { XSDDataTypeCodeEnum.Name,"string"},
                                                                                   { XSDDataTypeCodeEnum.NegativeInteger,"integer"},
-                                                                                  { XSDDataTypeCodeEnum.NMTOKEN,"string"},
-                                                                                  { XSDDataTypeCodeEnum.NMTOKENS,"string"},
+                                                                                  { XSDDataTypeCodeEnum.NMToken,"string"},
+                                                                                  { XSDDataTypeCodeEnum.NMTokens,"string"},
                                                                                   { XSDDataTypeCodeEnum.NonNegativeInteger,"integer"},
                                                                                   { XSDDataTypeCodeEnum.NonPositiveInteger,"integer"},
                                                                                   { XSDDataTypeCodeEnum.NormalizedString,"string"},
                                                                                   { XSDDataTypeCodeEnum.NOTATION,"string"},
                                                                                   { XSDDataTypeCodeEnum.PositiveInteger,"integer"},
-                                                                                  { XSDDataTypeCodeEnum.QualifiedName,"string"},
+                                                                                  { XSDDataTypeCodeEnum.QName,"string"},
                                                                                   { XSDDataTypeCodeEnum.Short,"integer"},
                                                                                   { XSDDataTypeCodeEnum.String,"string"},
                                                                                   { XSDDataTypeCodeEnum.Time,"time"},
                                                                                   { XSDDataTypeCodeEnum.Token,"string"},
                                                                                   { XSDDataTypeCodeEnum.UnsignedByte,"integer"},
-                                                                                  { XSDDataTypeCodeEnum.UnsignedInt,"integer"},
+                                                                                  { XSDDataTypeCodeEnum.UnsignedInteger,"integer"},
                                                                                   { XSDDataTypeCodeEnum.UnsignedLong,"integer"},
                                                                                   { XSDDataTypeCodeEnum.UnsignedShort,"integer"},
                                                                               };
@@ -396,7 +396,7 @@ namespace SAP.Copernicus.ScreenUtil {
             if (refElement == null)
                 return false;
 
-            return refElement.CategoryCode == DataTypeElementCategoryCodeEnum.StructureContent;
+            return refElement.CategoryCode == DataTypeElementCategoryCodeEnum.Content;
         }
         private void ProcessNodeElement(UxDataNodeFactory factory, UxContainerNode parent, string parentBindingPath, BusinessObject_NodeElement nodeElement, bool textNode, bool noUItext)
         {
@@ -562,7 +562,7 @@ namespace SAP.Copernicus.ScreenUtil {
 
             // structured contents do not have typing data type assigned
             if (element.ReferencingDataTypeElement != null
-                && element.ReferencingDataTypeElement.CategoryCode == DataTypeElementCategoryCodeEnum.StructureContent)
+                && element.ReferencingDataTypeElement.CategoryCode == DataTypeElementCategoryCodeEnum.Content)
             {
                 return element.ReferencingDataTypeElement.ToParent;
             }

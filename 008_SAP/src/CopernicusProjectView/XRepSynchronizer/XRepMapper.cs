@@ -5,6 +5,7 @@ using System.Linq;
 using System.Text;
 using SAP.Copernicus.Core.PDI;
 using SAP.Copernicus.Core.Protocol.JSON.Handlers;
+using SAP.Copernicus.Core.Protocol.JSON.ProxyClasses;
 using SAP.Copernicus.Core.Protocol.JSON.XRep.ProxyClasses;
 using SAP.Copernicus.Core.Util;
 
@@ -197,12 +198,24 @@ namespace SAP.CopernicusProjectView.XRepSynchronizer
         }
 
         /// <summary>
-        /// The repository namespace of the open project, the one its objects are known by outside
-        /// the project's own runtime prefix.
+        /// The external namespace of the open solution, as its version record in the repository
+        /// names it; empty when the record has none.
         /// </summary>
         public static string GetGlobalNameSpace()
         {
-            return CopernicusProjectSystemUtil.GetNamespaceForSelectedProject();
+            PDI_S_PRODUCT_V_AND_COMPONENTS version = CopernicusProjectSystemUtil.UpdateProductVersion();
+            return version == null || version.EXTERNAL_NAMESPACE == null ? string.Empty : version.EXTERNAL_NAMESPACE;
+        }
+
+        /// <summary>
+        /// The version of the open solution: the part of the solution's folder name after its
+        /// first space, e.g. "...\MySolution 1.0\MySolution.sln" gives "1.0".
+        /// </summary>
+        public string getSolutionMinorVersion()
+        {
+            string[] splitPath = CopernicusProjectSystemUtil.GetCurrentSolutionFilePath().Split('\\');
+            string solutionFolder = splitPath[splitPath.Length - 2];
+            return solutionFolder.Substring(solutionFolder.IndexOf(" ") + 1);
         }
 
         /// <summary>

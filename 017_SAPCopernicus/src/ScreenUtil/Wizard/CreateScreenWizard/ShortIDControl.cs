@@ -215,7 +215,7 @@ namespace SAP.Copernicus.ScreenUtil.Wizard.CreateScreenWizard
             }
             else
             {
-                errorProvider.SetError(shortIdTextBox, Resource.CreateScreenShortIdTextBoxWarningLabel);
+                errorProvider.SetError(shortIdTextBox, Core.Resource.CreateScreenShortIdTextBoxWarningLabel);
                 // Invalid input is kept, not rejected. The error icon is shown here and
                 // shortIdInvalid is set further down.
                 value = input;

@@ -49,7 +49,7 @@ namespace SAP.Copernicus.ScreenUtil.Wizard.MobileUIs
                 this.Close();
             }
             else
-                MessageBox.Show("Please select a Desktop Work Center View from the drop down list", Resource.MsgBYD);
+                MessageBox.Show("Please select a Desktop Work Center View from the drop down list", Core.Resource.MsgBYD);
         }
 
         /// <summary>
