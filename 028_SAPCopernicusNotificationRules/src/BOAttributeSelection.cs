@@ -318,7 +318,7 @@ namespace SAP.Copernicus.NotificationRules
                             // Keeps only elements whose own data type is in the allowed list.
                             // Elements not typed directly inherit tag[3] from their row, and node
                             // rows always hold "" there, so those elements drop out.
-                            if (!string.IsNullOrEmpty(( (String[])node.Tag )[3]) && isAllowedDataType(((String[])node.Tag)[3]) && (unifiedTypeCode != DataTypeRepresentationTermCodeEnum.IndicatorCode) && node.Text!="SAP_UUID")
+                            if (!string.IsNullOrEmpty(( (String[])node.Tag )[3]) && isAllowedDataType(((String[])node.Tag)[3]) && (unifiedTypeCode != DataTypeRepresentationTermCodeEnum.Indicator) && node.Text!="SAP_UUID")
                             {
                                 rootNode.Nodes.Add(node);
                             }

@@ -16,7 +16,7 @@ class NotificationRuleBoSelectionTreeFilter :BoSelectionTreeFilter
 		// constructor set.
 		hiddenChildren = new List<DataTypeRepresentationTermCodeEnum>();  
 		hiddenChildren.Add( DataTypeRepresentationTermCodeEnum.Code);
-		hiddenChildren.Add(DataTypeRepresentationTermCodeEnum.ID);         
+		hiddenChildren.Add(DataTypeRepresentationTermCodeEnum.Identifier);         
 		hiddenChildren.Add(DataTypeRepresentationTermCodeEnum.Creation_Identifier);
 		hiddenChildren.Add(DataTypeRepresentationTermCodeEnum.Organisation_Identifier);
 		hiddenChildren.Add(DataTypeRepresentationTermCodeEnum.Person_Identifier);
@@ -51,7 +51,7 @@ class NotificationRuleBoSelectionTreeFilter :BoSelectionTreeFilter
 						childElement.TypingDataType.DictionaryEntryName.RepresentationTermCode == DataTypeRepresentationTermCodeEnum.DateTime ||
 						childElement.TypingDataType.DictionaryEntryName.RepresentationTermCode == DataTypeRepresentationTermCodeEnum.Time ||
 						childElement.TypingDataType.DictionaryEntryName.RepresentationTermCode == DataTypeRepresentationTermCodeEnum.Description ||
-						childElement.TypingDataType.DictionaryEntryName.RepresentationTermCode == DataTypeRepresentationTermCodeEnum.ID ||
+						childElement.TypingDataType.DictionaryEntryName.RepresentationTermCode == DataTypeRepresentationTermCodeEnum.Identifier ||
 						childElement.TypingDataType.DictionaryEntryName.RepresentationTermCode == DataTypeRepresentationTermCodeEnum.Indicator ||
 						childElement.TypingDataType.DictionaryEntryName.RepresentationTermCode == DataTypeRepresentationTermCodeEnum.Name ||
 						childElement.TypingDataType.DictionaryEntryName.RepresentationTermCode == DataTypeRepresentationTermCodeEnum.Creation_Identifier ||

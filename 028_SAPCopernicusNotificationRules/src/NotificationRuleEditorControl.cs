@@ -13,6 +13,7 @@ using SAP.Copernicus.Model.BusinessObject;
 using SAP.Copernicus.NotificationRules.Wizard;
 #endregion
 
+using SAP.Copernicus.NotificationRules.Model;
 namespace  SAP.Copernicus.NotificationRules
 {
     /// <summary>

@@ -317,7 +317,7 @@ namespace SAP.Copernicus.NotificationRules
 					if (treeGridNode.Cells["LabelCol"].Value == null)
 					{
 						treeGridNode.Cells["LabelCol"].Selected = true;
-						System.Windows.Forms.MessageBox.Show(Resources.MsgNoFieldLabelSpecified, Copernicus.NotificationRules.Resource.MsgBYD, MessageBoxButtons.OK,
+						System.Windows.Forms.MessageBox.Show(Resources.MsgNoFieldLabelSpecified, Copernicus.Core.Resource.MsgBYD, MessageBoxButtons.OK,
 							MessageBoxIcon.Asterisk);
 						return false;
 					}
@@ -329,7 +329,7 @@ namespace SAP.Copernicus.NotificationRules
 					{
 						treeGridNode.Cells["LabelCol"].Selected = true;
 						string message = string.Format(Resources.MsgNotUniqueFieldLabel, fieldLabel);
-						System.Windows.Forms.MessageBox.Show(message, Copernicus.NotificationRules.Resource.MsgBYD, MessageBoxButtons.OK,
+						System.Windows.Forms.MessageBox.Show(message, Copernicus.Core.Resource.MsgBYD, MessageBoxButtons.OK,
 							MessageBoxIcon.Asterisk);
 						return false;
 					}

@@ -264,7 +264,7 @@ namespace SAP.Copernicus.NotificationRules
         private bool checkEntries()
         {
 			// At least one element must be selected to leave this step.
-			if (boSelectionTreeView1.GetSelBoNode().Sel == Selection.NO_ELEMENT_SELECTED)
+			if (boSelectionTreeView1.GetSelBoNode().Sel == Selection.NONE)
 			{
 				Copernicus.Core.GUI.CopernicusMessageBox.Show(Resources.FieldSelectionControlOneElementHasToBeSelectedError,
 				Resources.MsgStudio, MessageBoxButtons.OK, MessageBoxIcon.Error);
@@ -364,7 +364,7 @@ namespace SAP.Copernicus.NotificationRules
                                 "You have selected fields that contain sensitive personal data. Note that these fields will not be part of the read access logs.\n";
                             displayMessage = displayMessage + string.Join(Environment.NewLine, sensitiveElems);
                             MessageBox.Show(displayMessage,
-                                    Copernicus.NotificationRules.Resource.MsgBYD, MessageBoxButtons.OK,
+                                    Copernicus.Core.Resource.MsgBYD, MessageBoxButtons.OK,
                                     MessageBoxIcon.Warning);
                         }
                         

@@ -10,6 +10,7 @@ using System.Linq;
 using System.Windows.Forms;
 
 
+using SAP.Copernicus.NotificationRules.Model;
 namespace SAP.Copernicus.NotificationRules
 {
 	public partial class NotificationRuleRecipientsUserControl : System.Windows.Forms.UserControl

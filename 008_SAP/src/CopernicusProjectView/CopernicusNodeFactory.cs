@@ -139,4 +139,9 @@ namespace SAP.CopernicusProjectView
     public interface SUIComponentFactory
     {
     }
+
+    [Guid("3C0E7D52-4B0A-4E0F-9B0C-1A6D2E5F7A08")]
+    public interface SNotificationRuleNodeFactory
+    {
+    }
 }

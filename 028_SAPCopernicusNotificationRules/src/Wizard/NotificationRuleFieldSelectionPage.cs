@@ -63,7 +63,7 @@ namespace SAP.Copernicus.NotificationRules.Wizard
 		/// </summary>
 		private void Page_SetActive(object sender, CancelEventArgs e)
 		{
-			SetWizardButtons(WizardPageType.noBackWizard);
+			SetWizardButtons(WizardPageType.First);
 			notificationRuleFieldSelectionUserControl1.setModel(model, businessObject, false);
 		}
 

@@ -62,7 +62,7 @@ namespace SAP.Copernicus.NotificationRules.Wizard
 		/// </summary>
 		private void Page_SetActive(object sender, CancelEventArgs e)
 		{
-			SetWizardButtons(WizardPageType.startsPrecheckWizard);
+			SetWizardButtons(WizardPageType.Middle);
 			notificationRuleRecipientsUserControl1.setModel(model, businessObject, false);
 		}
 

@@ -16,6 +16,7 @@ using SAP.Copernicus.Core.Automation;
 using SAP.Copernicus.Core.Wizard;
 #endregion
 
+using SAP.Copernicus.NotificationRules.Model;
 namespace SAP.Copernicus.NotificationRules.Wizard
 {
     /// <summary>
@@ -218,7 +219,7 @@ namespace SAP.Copernicus.NotificationRules.Wizard
                 i++;
             }
 
-            SetWizardButtons(WizardPageType.Initial);
+            SetWizardButtons(WizardPageType.Finish);
         }
 
 

@@ -18,6 +18,7 @@ using SAP.Copernicus.Model;
 using SAP.CopernicusProjectView;
 using SAP.Copernicus.Core.Automation;
 
+using SAP.Copernicus.NotificationRules.Model;
 namespace SAP.Copernicus.NotificationRules.Wizard
 {
     public class NotificationRuleWizard : CopernicusWizardSheet, IWizard

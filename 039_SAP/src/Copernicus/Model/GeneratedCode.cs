@@ -910,5 +910,11 @@ namespace SAP.Copernicus.Model
 		MIMECodeWithLengthCheck = 33,
 		ContextIdentifier = 34,
 		TypeCode = 35,
+		Creation_Identifier = 36,
+		Organisation_Identifier = 37,
+		Person_Identifier = 38,
+		UUID = 39,
+		Timezone = 40,
+		ExactIdentifier = 41,
 	}
 }
