@@ -912,5 +912,11 @@ namespace SAP.Copernicus.Model
 		MIMECodeWithLengthCheck = 35,
 		ContextIdentifier = 36,
 		TypeCode = 37,
+		Creation_Identifier = 38,
+		Organisation_Identifier = 39,
+		Person_Identifier = 40,
+		UUID = 41,
+		Timezone = 42,
+		ExactIdentifier = 43,
 	}
 }
