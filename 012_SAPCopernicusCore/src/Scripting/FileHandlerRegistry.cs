@@ -136,6 +136,35 @@ namespace SAP.Copernicus.Core.Scripting
             }
         }
 
+        /// <summary>
+        /// Runs the pre-activation handlers registered for the extension of the file, one after
+        /// the other; each gets the status so far, and the result is false as soon as one of them
+        /// reports false. With no handler the given status comes back.
+        /// </summary>
+        public bool RaisePreActivateEvent(string filePath, bool overallStatus)
+        {
+            EventHandlerPreGenericActivate handler = Get<EventHandlerPreGenericActivate>(filePath);
+            if (handler != null)
+            {
+                foreach (EventHandlerPreGenericActivate single in handler.GetInvocationList())
+                {
+                    bool myStatus;
+                    single(filePath, overallStatus, out myStatus);
+                    overallStatus = overallStatus && myStatus;
+                }
+            }
+            return overallStatus;
+        }
+
+        public void RaisePostActivateEvent(string filePath, bool activateSuccessful)
+        {
+            EventHandlerPostGenricActivate2 handler = Get<EventHandlerPostGenricActivate2>(filePath);
+            if (handler != null)
+            {
+                handler(filePath, activateSuccessful);
+            }
+        }
+
         public void RaisePreFileDeletionEvent(string filePath)
         {
             EventHandlerOnPreFileDeletion handler = Get<EventHandlerOnPreFileDeletion>(filePath);

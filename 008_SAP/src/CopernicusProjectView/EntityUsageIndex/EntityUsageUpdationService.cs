@@ -1,4 +1,5 @@
 using System.Collections.Generic;
+using SAP.Copernicus.Core.Protocol.JSON.ProxyClasses;
 using SAP.Copernicus.Core.Repository.EntityUsageIndex;
 using SAP.CopernicusProjectView.XRepSynchronizer;
 
@@ -41,6 +42,32 @@ namespace SAP.CopernicusProjectView.EntityUsageIndex
                 attributes[UsageAttributePrefix + "FILE_" + (i + 1)] = mapper.GetXrepPathforLocalFile(usedFileNames[i]);
             }
             return attributes;
+        }
+
+        /// <summary>
+        /// Turns the usages collected for each file (entityUsages, and the files each file uses in
+        /// fileUsages, which may be null) into the file's usage attributes. With updateInMemory
+        /// they replace the usage attributes kept for the file until it is saved. The backend's
+        /// usage rows (PDI_S_USG_DATA) carry no field that a caller names, so updateRepository
+        /// adds none to repositoryUsageInfo.
+        /// </summary>
+        public void UpdateUsageIndex(IDictionary<string, ICollection<EntityUsageInfo>> entityUsages, IDictionary<string, ICollection<string>> fileUsages,
+            bool updateInMemory, bool updateRepository, ref List<PDI_S_USG_DATA> repositoryUsageInfo)
+        {
+            foreach (KeyValuePair<string, ICollection<EntityUsageInfo>> fileEntry in entityUsages)
+            {
+                ICollection<string> usedFiles = null;
+                if (fileUsages != null)
+                {
+                    fileUsages.TryGetValue(fileEntry.Key, out usedFiles);
+                }
+                IDictionary<string, string> attributes = GetUsageAttributes(fileEntry.Key, new List<EntityUsageInfo>(fileEntry.Value),
+                    new List<string>(usedFiles ?? new string[0]));
+                if (updateInMemory)
+                {
+                    XRepSynchronizer.XRepSynchronizer.GetInstance().UpdateUsageAttributesInMemory(fileEntry.Key, attributes);
+                }
+            }
         }
     }
 }

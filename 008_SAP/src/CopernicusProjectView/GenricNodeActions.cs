@@ -1,0 +1,47 @@
+using System.Collections.Generic;
+using System.Linq;
+using Microsoft.VisualStudio.Project;
+using SAP.Copernicus.Core.Scripting;
+using SAP.CopernicusProjectView.XRepSynchronizer;
+
+namespace SAP.CopernicusProjectView
+{
+    /// <summary>
+    /// The actions that the project offers on any of its file nodes, whatever kind of file it is.
+    /// </summary>
+    public static class GenricNodeActions
+    {
+        /// <summary>
+        /// Activates the node's file: the pre-activation handlers registered for its extension
+        /// run first (a business object is compiled there); only when all of them succeed is the
+        /// file activated in the repository. The post-activation handlers then learn whether
+        /// it was.
+        /// </summary>
+        public static void GenericActivate(HierarchyNode node)
+        {
+            string filePath = node.Url;
+            bool activated = FileHandlerRegistry.INSTANCE.RaisePreActivateEvent(filePath, true);
+            if (activated)
+            {
+                XRepMapper.GetInstance().ActivateFileInXRep(filePath);
+            }
+            FileHandlerRegistry.INSTANCE.RaisePostActivateEvent(filePath, activated);
+        }
+
+        /// <summary>
+        /// Activates, one at a time, the script files (".absl") under the node.
+        /// </summary>
+        public static void GenericActivateABSL(HierarchyNode selectedNode)
+        {
+            CopernicusProjectNode project = selectedNode.ProjectMgr as CopernicusProjectNode;
+            if (project == null)
+                return;
+
+            IEnumerable<HierarchyNode> children = project.GetAllChildrenNodes(selectedNode);
+            foreach (HierarchyNode hNode in children.Where(child => child.Caption.EndsWith(".absl")).ToList())
+            {
+                GenericActivate(hNode);
+            }
+        }
+    }
+}
