@@ -209,6 +209,7 @@ namespace SAP.Copernicus.Model
 		ExtensionRoot = 24,
 		Implementation = 25,
 		CompanyResourceNode = 26,
+		[CodeValue("27")]
 		Projection = 27,
 	}
 

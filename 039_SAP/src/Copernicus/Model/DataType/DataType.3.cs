@@ -2398,6 +2398,7 @@ namespace SAP.Copernicus.Model.DataType
 		SAP1_TIMS = 24,
 		SAP1_UNIT = 25,
 		// A type implemented by a built-in XSD type (BOResolver's unrestricted type check).
+		[CodeValue("26")]
 		Builtin = 26,
 	}
 	
