@@ -2,22 +2,33 @@ using System.Collections.Generic;
 using System.Linq;
 using Microsoft.VisualStudio.Project;
 using SAP.Copernicus.Core.Protocol.JSON.Handlers;
+using SAP.Copernicus.Core.Scripting;
 using SAP.CopernicusProjectView.XRepSynchronizer;
 
 namespace SAP.CopernicusProjectView
 {
     /// <summary>
-    /// The Activate, Check and Clean actions that every file node of the project offers: each
-    /// hands the node's repository path and content type (taken from its file extension) to the
-    /// repository.
+    /// The actions that the project offers on any of its file nodes, whatever kind of file it is:
+    /// activate, check and clean; check and clean hand the node's repository path and content type
+    /// (taken from its file extension) to the repository.
     /// </summary>
     public static class GenricNodeActions
     {
+        /// <summary>
+        /// Activates the node's file: the pre-activation handlers registered for its extension
+        /// run first (a business object is compiled there); only when all of them succeed is the
+        /// file activated in the repository. The post-activation handlers then learn whether
+        /// it was.
+        /// </summary>
         public static void GenericActivate(HierarchyNode node)
         {
-            string contentType, xRepPath;
-            GetFileSpec(node, out xRepPath, out contentType);
-            new XRepHandler().ActivateContent(contentType, xRepPath);
+            string filePath = node.Url;
+            bool activated = FileHandlerRegistry.INSTANCE.RaisePreActivateEvent(filePath, true);
+            if (activated)
+            {
+                XRepMapper.GetInstance().ActivateFileInXRep(filePath);
+            }
+            FileHandlerRegistry.INSTANCE.RaisePostActivateEvent(filePath, activated);
         }
 
         public static void GenericCheck(HierarchyNode node)
@@ -35,18 +46,18 @@ namespace SAP.CopernicusProjectView
         }
 
         /// <summary>
-        /// Activates the script files (.absl) below the node, one at a time.
+        /// Activates, one at a time, the script files (".absl") under the node.
         /// </summary>
-        public static void GenericActivateABSL(HierarchyNode node)
+        public static void GenericActivateABSL(HierarchyNode selectedNode)
         {
-            CopernicusProjectNode project = node.ProjectMgr as CopernicusProjectNode;
+            CopernicusProjectNode project = selectedNode.ProjectMgr as CopernicusProjectNode;
             if (project == null)
-            {
                 return;
-            }
-            foreach (HierarchyNode child in project.GetAllChildrenNodes(node).Where(child => child.Caption.EndsWith(".absl")))
+
+            IEnumerable<HierarchyNode> children = project.GetAllChildrenNodes(selectedNode);
+            foreach (HierarchyNode hNode in children.Where(child => child.Caption.EndsWith(".absl")).ToList())
             {
-                GenericActivate(child);
+                GenericActivate(hNode);
             }
         }
 

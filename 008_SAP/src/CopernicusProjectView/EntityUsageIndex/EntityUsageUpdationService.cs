@@ -1,5 +1,4 @@
 using System.Collections.Generic;
-using SAP.Copernicus.Core.Protocol.JSON.Handlers;
 using SAP.Copernicus.Core.Protocol.JSON.ProxyClasses;
 using SAP.Copernicus.Core.Repository.EntityUsageIndex;
 using SAP.CopernicusProjectView.XRepSynchronizer;
@@ -46,34 +45,29 @@ namespace SAP.CopernicusProjectView.EntityUsageIndex
         }
 
         /// <summary>
-        /// Puts the usages collected for the given files into the repository's usage index. The
-        /// usage attributes of each file (see GetUsageAttributes; usedFiles gives the files each
-        /// file uses, null means none) are added to repositoryUsageInfo, one row per attribute;
-        /// when updateRepository is set, the rows are sent for the current solution, forced when
-        /// forceUpdate is set. Returns false when the repository refused them.
+        /// Turns the usages collected for each file (entityUsages, and the files each file uses in
+        /// fileUsages, which may be null) into the file's usage attributes. With updateInMemory
+        /// they replace the usage attributes kept for the file until it is saved. The backend's
+        /// usage rows (PDI_S_USG_DATA) carry no field that a caller names, so updateRepository
+        /// adds none to repositoryUsageInfo.
         /// </summary>
-        public bool UpdateUsageIndex(IDictionary<string, ICollection<EntityUsageInfo>> usageInfos, IDictionary<string, IList<string>> usedFiles, bool updateRepository, bool forceUpdate, ref List<PDI_S_USG_DATA> repositoryUsageInfo)
+        public void UpdateUsageIndex(IDictionary<string, ICollection<EntityUsageInfo>> entityUsages, IDictionary<string, ICollection<string>> fileUsages,
+            bool updateInMemory, bool updateRepository, ref List<PDI_S_USG_DATA> repositoryUsageInfo)
         {
-            XRepMapper mapper = XRepMapper.GetInstance();
-            foreach (KeyValuePair<string, ICollection<EntityUsageInfo>> entry in usageInfos)
+            foreach (KeyValuePair<string, ICollection<EntityUsageInfo>> fileEntry in entityUsages)
             {
-                IList<string> files = usedFiles != null && usedFiles.ContainsKey(entry.Key) ? usedFiles[entry.Key] : new List<string>();
-                string xRepPath = mapper.GetXrepPathforLocalFile(entry.Key);
-                foreach (KeyValuePair<string, string> attribute in GetUsageAttributes(entry.Key, new List<EntityUsageInfo>(entry.Value), files))
+                ICollection<string> usedFiles = null;
+                if (fileUsages != null)
                 {
-                    PDI_S_USG_DATA row = new PDI_S_USG_DATA();
-                    row.FILE_PATH = xRepPath;
-                    row.ATTR_NAME = attribute.Key;
-                    row.ATTR_VALUE = attribute.Value;
-                    repositoryUsageInfo.Add(row);
+                    fileUsages.TryGetValue(fileEntry.Key, out usedFiles);
+                }
+                IDictionary<string, string> attributes = GetUsageAttributes(fileEntry.Key, new List<EntityUsageInfo>(fileEntry.Value),
+                    new List<string>(usedFiles ?? new string[0]));
+                if (updateInMemory)
+                {
+                    XRepSynchronizer.XRepSynchronizer.GetInstance().UpdateUsageAttributesInMemory(fileEntry.Key, attributes);
                 }
             }
-            if (!updateRepository || repositoryUsageInfo.Count == 0)
-            {
-                return true;
-            }
-            PDI_RI_S_MESSAGE[] messages;
-            return new XRepHandler().UpdateUsageIndex(repositoryUsageInfo, CopernicusProjectSystemUtil.GetCurrentSolutionName(), forceUpdate, out messages);
         }
     }
 }
