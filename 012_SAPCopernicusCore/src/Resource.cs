@@ -44,6 +44,8 @@ namespace SAP.Copernicus.Core
         public static string ContactPersonEmpty { get { return "Enter a contact person."; } }
         public static string SolutionTypeEmpty { get { return "Select a solution type."; } }
         public static string DeploymentUnitEmpty { get { return "Select a deployment unit."; } }
+        public static string WaitCaption { get { return "Please Wait"; } }
+        public static string WaitDeleteSolution { get { return "Deleting the solution."; } }
         public static System.Drawing.Icon SAPBusinessByDesignStudioIcon { get { return System.Drawing.Icon.FromHandle(new System.Drawing.Bitmap(16, 16).GetHicon()); } }
     }
 }

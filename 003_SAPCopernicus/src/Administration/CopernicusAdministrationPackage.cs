@@ -22,6 +22,8 @@ using SAP.Copernicus.Core.Util.Forms;
 using SAP.Copernicus.Core.RepositoryView.PDI;
 using SAP.Copernicus.BusinessConfiguration;
 using System.Text.RegularExpressions;
+using SAP.CopernicusProjectView.CompilerVersionDialog;
+using Resource = SAP.Copernicus.Core.Resource;
 
 namespace SAP.Copernicus.Administration
 {
@@ -266,7 +268,7 @@ namespace SAP.Copernicus.Administration
                 }
                 catch (NullReferenceException)
                 {
-                    List<string> nsList = ProjectUtil.GetNamespacesFromOpenSolution();
+                    IList<string> nsList = ProjectUtil.GetNamespacesFromOpenSolution();
 
                     if (nsList.Count != 1)
                     {
