@@ -316,6 +316,40 @@ namespace SAP.Copernicus.BOSelectionTree
             }
         }
 
+        /// <summary>
+        /// the elements of a node: those of its node element data type (none when the node has
+        /// no such type)
+        /// </summary>
+        /// <param name="bon">the node</param>
+        /// <returns>the data type elements of the node</returns>
+        public static IEnumerable<DataType_Element> Elements(BusinessObject_Node bon)
+        {
+            DataType dt = bon.NodeElementDataType;
+            if (dt == null)
+            {
+                return new List<DataType_Element>();
+            }
+            return dt.Elements;
+        }
+
+        /// <summary>
+        /// the element of a node with the given proxy name, or null
+        /// </summary>
+        /// <param name="bon">the node</param>
+        /// <param name="proxyName">the proxy name of the element</param>
+        /// <returns>the data type element</returns>
+        public static DataType_Element ElementByProxyName(BusinessObject_Node bon, string proxyName)
+        {
+            foreach (DataType_Element e in Elements(bon))
+            {
+                if (ProxyName(e) == proxyName)
+                {
+                    return e;
+                }
+            }
+            return null;
+        }
+
         /**********
          * working with BusinessObject_Association
          **********/

@@ -65,6 +65,12 @@ namespace SAP.Copernicus.BOSelectionTree {
             }
         }
         
+        internal static string MSG_DATATYPE_MISSING {
+            get {
+                return ResourceManager.GetString("MSG_DATATYPE_MISSING", resourceCulture);
+            }
+        }
+        
         internal static string MSG_ELEMENT_CANNOT_BE_SELECTED_PSM {
             get {
                 return ResourceManager.GetString("MSG_ELEMENT_CANNOT_BE_SELECTED_PSM", resourceCulture);

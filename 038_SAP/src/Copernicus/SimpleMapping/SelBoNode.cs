@@ -1,3 +1,4 @@
+using BOUtil = SAP.Copernicus.BOSelectionTree.BOUtil;
 using System;
 using System.Collections.Generic;
 using SAP.Copernicus.Model.BusinessObject;
@@ -259,8 +260,8 @@ namespace SAP.Copernicus.SimpleMapping
                             continue;
                     }
                     if (GetRoot().HideCrossBOAssociations)
-                        if (assoc.TypeCode == BusinessObjectAssociationTypeCodeEnum.CrossBOAssociation ||
-                            assoc.TypeCode == BusinessObjectAssociationTypeCodeEnum.CrossBOAggregation)
+                        if (assoc.TypeCode == BusinessObjectAssociationTypeCodeEnum.CrossBusinessObject ||
+                            assoc.TypeCode == BusinessObjectAssociationTypeCodeEnum.CrossBusinessObjectAlternative)
                             continue;
                     // this is a check that Node has NodeElementDataType aka "packet" aka "context unit". 
                     if (assoc.TargetNode == null) continue;

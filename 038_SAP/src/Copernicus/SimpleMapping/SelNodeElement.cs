@@ -1,3 +1,4 @@
+using BOUtil = SAP.Copernicus.BOSelectionTree.BOUtil;
 using SAP.Copernicus.Model.DataType;
 
 namespace SAP.Copernicus.SimpleMapping

@@ -1,3 +1,4 @@
+using BOUtil = SAP.Copernicus.BOSelectionTree.BOUtil;
 using System;
 using System.Collections.Generic;
 using SAP.Copernicus.Model.DataType;

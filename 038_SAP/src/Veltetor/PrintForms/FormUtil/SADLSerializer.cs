@@ -131,7 +131,7 @@ namespace SAP.Copernicus.PrintForms.FormUtil
                                 "               dataSource=\"DS\" >\r\n";
                 foreach (SelNodeElement selNodeElement in selBoNode.GetAllElements(false))
                 {
-                    if (selNodeElement.Sel != Selection.NO_SELECTION)
+                    if (selNodeElement.Sel != Selection.NONE)
                     {
                         sadlString += this.Serialize(selNodeElement, includeCodes);
                     }
@@ -139,7 +139,7 @@ namespace SAP.Copernicus.PrintForms.FormUtil
 
                 foreach (SelBoNode selBoSubNode in selBoNode.GetAllSubNodes(false))
                 {
-                    if (selBoSubNode.Sel != Selection.NO_SELECTION)
+                    if (selBoSubNode.Sel != Selection.NONE)
                     {
                         sadlString += this.Serialize(selBoSubNode, includeCodes);
                     }
@@ -159,7 +159,7 @@ namespace SAP.Copernicus.PrintForms.FormUtil
                                 "               binding=\"" + binding + "\" >\r\n";
                 foreach (SelNodeElement selNodeElement in selBoNode.GetAllElements(false))
                 {
-                    if (selNodeElement.Sel != Selection.NO_SELECTION)
+                    if (selNodeElement.Sel != Selection.NONE)
                     {
                         sadlString += this.Serialize(selNodeElement, includeCodes);
                     }
@@ -167,7 +167,7 @@ namespace SAP.Copernicus.PrintForms.FormUtil
 
                 foreach (SelBoNode selBoSubNode in selBoNode.GetAllSubNodes(false))
                 {
-                    if (selBoSubNode.Sel != Selection.NO_SELECTION)
+                    if (selBoSubNode.Sel != Selection.NONE)
                     {
                         sadlString += this.Serialize(selBoSubNode, includeCodes);
                     }

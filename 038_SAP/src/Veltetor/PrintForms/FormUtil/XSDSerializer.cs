@@ -111,7 +111,7 @@ namespace SAP.Copernicus.PrintForms.FormUtil
             // entries are skipped with their whole subtree.
             foreach (SelNodeElement selNodeElement in selBoNode.GetAllElements(false))
             {
-                if (selNodeElement.Sel != Selection.NO_SELECTION)
+                if (selNodeElement.Sel != Selection.NONE)
                 {
                     xsdString += Serialize(selNodeElement, includeCodes);
                 }
@@ -119,7 +119,7 @@ namespace SAP.Copernicus.PrintForms.FormUtil
 
             foreach (SelBoNode selSubNode in selBoNode.GetAllSubNodes(false))
             {
-                if (selSubNode.Sel != Selection.NO_SELECTION)
+                if (selSubNode.Sel != Selection.NONE)
                 {
                     xsdString += Serialize(selSubNode, includeCodes);
                 }
