@@ -9,7 +9,7 @@ namespace SAP.Copernicus.OneOff
     /// shell treat this as a different window.
     /// </summary>
     [Guid("189F4D4C-5ED4-426C-A0EB-B67160EBC4D9")]
-    public class PartiallyDeleteToolWindow : Core.GUI.VeltetorToolWindowPane
+    public class PartiallyDeleteToolWindow : Core.GUI.CopernicusToolWindowPane
     {
 
         #region private members

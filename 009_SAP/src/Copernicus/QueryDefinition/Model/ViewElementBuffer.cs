@@ -26,9 +26,11 @@ namespace SAP.Copernicus.QueryDefinition.Model
             this.viewElements.Add(viewElement);
         }
 
+        /// <summary>The elements made from the query field, or null when there are none.</summary>
         public List<MdavAnnotationViewElementElements> Read(string queryDefinitionElementProxyName)
         {
-            return this.viewElements.FindAll(e => e.QueryDefinitionElementProxyName == queryDefinitionElementProxyName);
+            List<MdavAnnotationViewElementElements> found = this.viewElements.FindAll(e => e.QueryDefinitionElementProxyName == queryDefinitionElementProxyName);
+            return found.Count == 0 ? null : found;
         }
 
         public MdavAnnotationViewElementElements FindViewElement(string proxyName)

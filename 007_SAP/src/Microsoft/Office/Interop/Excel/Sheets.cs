@@ -22,7 +22,7 @@ namespace Microsoft.Office.Interop.Excel
         //   Index:
         //     Index for the _Default property.
         [IndexerName("_Default")]
-        object this[[In][MarshalAs(UnmanagedType.Struct)] object Index]
+        dynamic this[[In][MarshalAs(UnmanagedType.Struct)] object Index]
         {
             // Default member: the index is a 1-based number or a sheet name, and the result is
             // returned as an IDispatch object.
