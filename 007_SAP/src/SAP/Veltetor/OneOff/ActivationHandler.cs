@@ -35,7 +35,7 @@ namespace SAP.Copernicus.OneOff
         public ActivationHandler(ISynchronousLog log)
         {
             this.logger = log;
-            this.solutionName = VeltetorProjectSystemUtil.GetCurrentSolutionName();
+            this.solutionName = CopernicusProjectSystemUtil.GetCurrentSolutionName();
         }
 
         public ActivationHandler(ISynchronousLog log, string solName)
@@ -514,7 +514,7 @@ namespace SAP.Copernicus.OneOff
                 string versionID;
                 bool resultCall;
                 PDI_RI_S_MESSAGE[] resultMessages;
-                IStatus statusBar = VeltetorStatusBar.Instance;
+                IStatus statusBar = CopernicusStatusBar.Instance;
                 if (statusBar != null)
                 {
                     statusBar.StartProcess("Download Started");
