@@ -34,6 +34,7 @@ namespace SAP.Copernicus.Core
         public static string CustomerName { get { return "Customer Name"; } }
         public static string ScriptFileRevertSuccessful { get { return "The script file was reverted."; } }
         public static string ScriptFileReverFailed { get { return "The script file could not be reverted."; } }
+        public static string KEY_USER_SOLUTION_DISCLAIMER_MSG { get { return "Key user solution disclaimer."; } }
         public static System.Drawing.Icon SAPBusinessByDesignStudioIcon { get { return System.Drawing.Icon.FromHandle(new System.Drawing.Bitmap(16, 16).GetHicon()); } }
     }
 }

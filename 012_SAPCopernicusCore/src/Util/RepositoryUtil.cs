@@ -203,6 +203,21 @@ namespace SAP.Copernicus.Core.Util
         }
 
         /// <summary>
+        /// Whether a message ID's namespace prefix has its form: an ID that starts with '/' must
+        /// go on as "/PREFIX/NAME", with a non-empty prefix and a non-empty name after it. An ID
+        /// without a leading '/' has no prefix and passes.
+        /// </summary>
+        public static bool IsValidPrefixMessageID(string id)
+        {
+            if (id == null || !id.StartsWith("/"))
+            {
+                return true;
+            }
+            int end = id.IndexOf('/', 1);
+            return end > 1 && end < id.Length - 1;
+        }
+
+        /// <summary>
         /// The flat name of a deep attribute: its element path ("Price/Amount") with the
         /// path's parts joined by '_' ("Price_Amount").
         /// </summary>

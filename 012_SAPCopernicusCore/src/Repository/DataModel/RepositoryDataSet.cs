@@ -230,7 +230,7 @@ namespace SAP.Copernicus.Core.Repository.DataModel
 
         public class BAdIsDataTable : TypedTable<BAdIsRow>
         {
-            public BAdIsDataTable() : base("BAdIs", "NSName", typeof(string), "Name", typeof(string), "ProxyName", typeof(string), "SpotName", typeof(string), "BusinessObject", typeof(string), "Description", typeof(string), "OfflineEnabled", typeof(bool), "IsSingleUsed", typeof(bool)) { }
+            public BAdIsDataTable() : base("BAdIs", "NSName", typeof(string), "Name", typeof(string), "ProxyName", typeof(string), "SpotName", typeof(string), "BusinessObject", typeof(string), "Description", typeof(string), "OfflineEnabled", typeof(bool), "IsSingleUsed", typeof(bool), "DeploymentUnit", typeof(string)) { }
 
             protected override DataRow NewRowFromBuilder(DataRowBuilder builder) { return new BAdIsRow(builder); }
         }
@@ -247,6 +247,7 @@ namespace SAP.Copernicus.Core.Repository.DataModel
             public string Description { get { return Get<string>("Description"); } set { this["Description"] = value; } }
             public bool OfflineEnabled { get { return Get<bool>("OfflineEnabled"); } set { this["OfflineEnabled"] = value; } }
             public bool IsSingleUsed { get { return Get<bool>("IsSingleUsed"); } set { this["IsSingleUsed"] = value; } }
+            public string DeploymentUnit { get { return Get<string>("DeploymentUnit"); } set { this["DeploymentUnit"] = value; } }
         }
 
         public class BAdIMethodsDataTable : TypedTable<BAdIMethodsRow>

@@ -70,6 +70,15 @@ namespace SAP.Copernicus.Core.Protocol.JSON.Handlers
             return item != null && !string.IsNullOrEmpty(item.DESCRIPTION) ? item.DESCRIPTION : itemType;
         }
 
+        /// <summary>
+        /// True when offline enhancement implementations may be offered: the offline script
+        /// restriction ("OFF_AS_DIS") is not switched on.
+        /// </summary>
+        public bool checkOfflineBadiRestriction()
+        {
+            return !checkRestriction("OFF_AS_DIS");
+        }
+
         /// <summary>True when the restriction of this key is switched on ("X").</summary>
         public bool checkRestriction(string key)
         {

@@ -112,7 +112,7 @@ namespace SAP.Copernicus.ApplicationExit.SelectionUtil
         {
             FilterCodeListdataGridView.DataSource = bindingSource;
 
-            Core.Protocol.JSON.ProxyClasses.PDI_AE_GET_VALUE_HELP.PDI_AE_S_CODE_VALUE_W_DESC[] entryArray = this.metaDataForClass.FilterCodeListEntry;
+            Core.Protocol.JSON.ProxyClasses.PDI_AE_GET_VALUE_HELP.PDI_AE_S_CODE_VALUE_W_DESC[] entryArray = this.metaDataForClass.CodeList;
             Core.Protocol.JSON.ProxyClasses.PDI_AE_GET_VALUE_HELP.PDI_AE_S_CODE_VALUE_W_DESC entry = new SAP.Copernicus.Core.Protocol.JSON.ProxyClasses.PDI_AE_GET_VALUE_HELP.PDI_AE_S_CODE_VALUE_W_DESC();
             bindingSource.Add(entry);
 
@@ -298,7 +298,7 @@ namespace SAP.Copernicus.ApplicationExit.SelectionUtil
         {         
             bindingSource.Clear();
             bindingSource.Add(getCurrentInput(value, description));
-            Core.Protocol.JSON.ProxyClasses.PDI_AE_GET_VALUE_HELP.PDI_AE_S_CODE_VALUE_W_DESC[] entryArray = this.metaDataForClass.FilterCodeListEntry;
+            Core.Protocol.JSON.ProxyClasses.PDI_AE_GET_VALUE_HELP.PDI_AE_S_CODE_VALUE_W_DESC[] entryArray = this.metaDataForClass.CodeList;
 
             for (int i = 0; i < entryArray.Length; i++)
             {
@@ -319,7 +319,7 @@ namespace SAP.Copernicus.ApplicationExit.SelectionUtil
 
         private void OnLoadHandler(object sender, EventArgs e)
         {
-            Core.Protocol.JSON.ProxyClasses.PDI_AE_GET_VALUE_HELP.PDI_AE_S_CODE_VALUE_W_DESC[] entryArray = this.metaDataForClass.FilterCodeListEntry;
+            Core.Protocol.JSON.ProxyClasses.PDI_AE_GET_VALUE_HELP.PDI_AE_S_CODE_VALUE_W_DESC[] entryArray = this.metaDataForClass.CodeList;
             // With no code list, the grid stays unbound and empty.
             if (entryArray == null)
             {

@@ -269,7 +269,7 @@ namespace SAP.Copernicus.ApplicationExit.SelectionUtil
                 // all.
                 if (nodeList.Count == 0 && bopNodeList.Count == 0 && bodNodeList.Count == 0)
                 {
-                    MessageBox.Show(SAP.Copernicus.Core.Util.Resource.KEY_USER_SOLUTION_DISCLAIMER_MSG, SAP.Copernicus.Core.Util.Resource.MsgBYD, MessageBoxButtons.OK, MessageBoxIcon.Information);
+                    MessageBox.Show(SAP.Copernicus.Core.Resource.KEY_USER_SOLUTION_DISCLAIMER_MSG, SAP.Copernicus.Core.Resource.MsgBYD, MessageBoxButtons.OK, MessageBoxIcon.Information);
                 }
             }
         }

@@ -180,10 +180,10 @@ namespace SAP.Copernicus.ApplicationExit.SelectionUtil
 						}
 						else
 						{
-							CopernicusDataGridViewCheckVariableCell cellForRange = dataGridViewFilter.Rows[i].Cells[j] as CopernicusDataGridViewCheckVariableCell;
+							CopernicusDataGridViewCheckComboxCell cellForRange = dataGridViewFilter.Rows[i].Cells[j] as CopernicusDataGridViewCheckComboxCell;
 							filterItemArray[i][j].FilterValue = cellForRange.EditedFormattedValue.ToString().Trim();
 							filterItemArray[i][j].FilterIsUsed =
-									((CopernicusDataGridViewCheckVariableCell)dataGridViewFilter.Rows[i].Cells[j]).IsCellChecked;
+									((CopernicusDataGridViewCheckComboxCell)dataGridViewFilter.Rows[i].Cells[j]).IsCellChecked;
 						}
 					}
 				}
@@ -267,7 +267,7 @@ namespace SAP.Copernicus.ApplicationExit.SelectionUtil
 						}
 						else
 						{
-							CopernicusDataGridViewCheckVariableCell cellForRange = tempRow.Cells[filterCellItem.FilterName] as CopernicusDataGridViewCheckVariableCell;
+							CopernicusDataGridViewCheckComboxCell cellForRange = tempRow.Cells[filterCellItem.FilterName] as CopernicusDataGridViewCheckComboxCell;
 							cellForRange.Value = filterCellItem.FilterValue;
 							cellForRange.IsCellChecked = filterCellItem.FilterIsUsed;
 						}
@@ -292,7 +292,7 @@ namespace SAP.Copernicus.ApplicationExit.SelectionUtil
 			else
 			{
 				// A cell that is not a check-combo cell is treated as a check-variable cell.
-				CopernicusDataGridViewCheckVariableCell cellForRange = cell as CopernicusDataGridViewCheckVariableCell;
+				CopernicusDataGridViewCheckComboxCell cellForRange = cell as CopernicusDataGridViewCheckComboxCell;
 				return cellForRange.IsCellChecked;
 			}
 		}
@@ -306,7 +306,7 @@ namespace SAP.Copernicus.ApplicationExit.SelectionUtil
 			}
 			else
 			{
-				CopernicusDataGridViewCheckVariableCell cellForRange = cell as CopernicusDataGridViewCheckVariableCell;
+				CopernicusDataGridViewCheckComboxCell cellForRange = cell as CopernicusDataGridViewCheckComboxCell;
 				return cellForRange.EditedFormattedValue.ToString().Trim();
 			}
 		}
@@ -587,7 +587,7 @@ namespace SAP.Copernicus.ApplicationExit.SelectionUtil
 			}
 			else
 			{
-				return new CopernicusDataGridViewCheckVariableColumn()
+				return new CopernicusDataGridViewCheckComboxColumn()
 				{
 					Name = filter.Name,
 					HeaderText = filter.Description, 

@@ -321,7 +321,7 @@ namespace SAP.Copernicus.ApplicationExit.Util
             {
                 PDI_RI_T_MESSAGE[] returnMsgs = msgclsHandler.GenerateMessageClassSemName(ApplicationExitHelper.ProjectNamespaceValue(enhtFilename),
                     ApplicationExitHelper.AppExitNameValue(enhtFilename), ApplicationExitHelper.AppExitProxyNameValue(enhtFilename), imp_message_list,
-                    ref arg_ReturnCode, ref arg_ReturnMessageClass, ref arg_ErrorMessage);
+                    out arg_ReturnCode, out arg_ReturnMessageClass, out arg_ErrorMessage);
 
                 // Failure means no return code or an empty message class. In that case only
                 // messages with severity "E" mark the call failed; warnings alone still count as
@@ -550,7 +550,7 @@ namespace SAP.Copernicus.ApplicationExit.Util
                 func.Importing.IV_SPOT_NAME                 = bAdISpotName;
                 func.Importing.IV_BADI_DEF_NAME             = bAdIDefName;
 
-                com.sap.JSONConnector.JSONClient jsonClient = Client.getInstance().getJSONClient(false);
+                FENVETIX.LS.UIDesigner.Connector.JSONClient jsonClient = Client.getInstance().getJSONClient(false);
                 jsonClient.callFunctionModule(func, false, false, false);
                 string methods = func.Exporting.EV_RESULT_SET;
 
@@ -618,7 +618,7 @@ namespace SAP.Copernicus.ApplicationExit.Util
                 func.Importing.IV_SPOT_NAME             = enhancement_spot;
                 func.Importing.IV_BADI_DEF_NAME         = badi_definition;
 
-                com.sap.JSONConnector.JSONClient jsonClient = Client.getInstance().getJSONClient(false);
+                FENVETIX.LS.UIDesigner.Connector.JSONClient jsonClient = Client.getInstance().getJSONClient(false);
                 jsonClient.callFunctionModule(func, false, false, false);
                 // Returns null on a protocol error, which callers must tell apart from an empty
                 // list.

@@ -50,7 +50,7 @@ namespace SAP.Copernicus.ApplicationExit.SelectionUtil
         private void fetchNamespaceFromCache()
         {
             List<string> result = RepositoryDataCache.GetInstance().GetNamespaces();
-            VeltetorProjectNode selectedProject = VeltetorProjectSystemUtil.getSelectedProject();
+            CopernicusProjectNode selectedProject = CopernicusProjectSystemUtil.getSelectedProject();
             string currentRepositoryNamespace = selectedProject.RepositoryNamespace;
 
             for (int i = 0; i < result.Count; i++)
@@ -193,9 +193,9 @@ namespace SAP.Copernicus.ApplicationExit.SelectionUtil
                 RepositoryDataSet dataSet = RepositoryDataCache.GetInstance().RepositoryDataSet;
                 DataTable businessObjects = dataSet.Tables["BusinessObjects"];
                 IEnumerable<DataRow> result = from businessObject in businessObjects.AsEnumerable()
-                                              where businessObject.Field<string>("NSName") == nsName && (businessObject.Field<string>("ObjectCategory") == CodeEnumHelper.GetCodeValue(BusinessObjectCategoryCodeEnum.BO) || businessObject.Field<string>("ObjectCategory") == CodeEnumHelper.GetCodeValue(BusinessObjectCategoryCodeEnum.BO_MASTER_DATA)
-                                              || businessObject.Field<string>("ObjectCategory") == CodeEnumHelper.GetCodeValue(BusinessObjectCategoryCodeEnum.BO_DOCUMENT_TYPE) || businessObject.Field<string>("ObjectCategory") == CodeEnumHelper.GetCodeValue(BusinessObjectCategoryCodeEnum.BO_TOOLS))
-                                              && businessObject.Field<string>("TechCategory") == CodeEnumHelper.GetCodeValue(BusinessObjectTechnicalCategoryCodeEnum.BUSINESS_OBJECT)
+                                              where businessObject.Field<string>("NSName") == nsName && (businessObject.Field<string>("ObjectCategory") == CodeEnumHelper.GetCodeValue(BusinessObjectCategoryCodeEnum.BusinessObject) || businessObject.Field<string>("ObjectCategory") == CodeEnumHelper.GetCodeValue(BusinessObjectCategoryCodeEnum.MasterDataObject)
+                                              || businessObject.Field<string>("ObjectCategory") == CodeEnumHelper.GetCodeValue(BusinessObjectCategoryCodeEnum.BusinessTransactionDocument) || businessObject.Field<string>("ObjectCategory") == CodeEnumHelper.GetCodeValue(BusinessObjectCategoryCodeEnum.TechnicalObject))
+                                              && businessObject.Field<string>("TechCategory") == CodeEnumHelper.GetCodeValue(BusinessObjectTechnicalCategoryCodeEnum.StandardBusinessObject)
                                               select businessObject;
                 // The blank entry must come first, since combox_BO_SelectedIndexChanged treats
                 // index 0 as "no business object".
