@@ -159,7 +159,7 @@ namespace SAP.Copernicus.TaxDecisionTree.Model
             this.model.Parameter = bcset.Parameter;
             xmlString = XMLSerializable<DecisionTree>.SerializeToXML(this.model);
 
-            CopernicusProjectNodeData nodeData = CopernicusProjectSystemUtil.getSelectedNode();
+            Microsoft.VisualStudio.Project.HierarchyNode nodeData = CopernicusProjectSystemUtil.getSelectedNode();
 
             // The file name is the upper-cased tree ID plus the .bcctax extension, for example
             // tree "wht01" gives "WHT01.bcctax".
