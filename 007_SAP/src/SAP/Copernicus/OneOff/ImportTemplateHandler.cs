@@ -491,7 +491,7 @@ namespace SAP.Copernicus.OneOff
                         sb.Insert(0, "Failed to import solution template as it exceeds the maximum limit of\n");
                         logger.LogErrorMsg(sb.ToString());
                         logger.LogMsg(textHelper.GetString("txtXREPImportFailed"));
-                        System.Windows.Forms.MessageBox.Show(sb.ToString(), Resource.MsgBYD, System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Error);
+                        System.Windows.Forms.MessageBox.Show(sb.ToString(), SAP.Copernicus.Core.Resource.MsgBYD, System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Error);
                         return false;
                     }
             }
@@ -501,7 +501,7 @@ namespace SAP.Copernicus.OneOff
                 // allowed without checks.
                 logger.LogExceptionMsg(textHelper.GetString("contentLimitConfigLoadFailed"));
                 logger.LogMsg(textHelper.GetString("txtXREPImportFailed"));
-                System.Windows.Forms.MessageBox.Show(textHelper.GetString("contentLimitConfigLoadFailed"), Resource.MsgBYD, System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Error);
+                System.Windows.Forms.MessageBox.Show(textHelper.GetString("contentLimitConfigLoadFailed"), SAP.Copernicus.Core.Resource.MsgBYD, System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Error);
                 return false;
             }
             return true; 

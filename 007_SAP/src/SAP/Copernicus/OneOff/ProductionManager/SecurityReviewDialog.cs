@@ -398,7 +398,7 @@ namespace SAP.Copernicus.OneOff.ProductionManager
 
 		private void picBxSAPEntitiesUsed_Click(object sender, EventArgs e)
 		{
-			CopernicusMessageBox.Show(OneOffTexts.txtSAPEntitiesUsed, Resource.MsgBYD,
+			CopernicusMessageBox.Show(OneOffTexts.txtSAPEntitiesUsed, SAP.Copernicus.Core.Resource.MsgBYD,
                                              MessageBoxButtons.OK,
                                              MessageBoxIcon.Information);
 		}
