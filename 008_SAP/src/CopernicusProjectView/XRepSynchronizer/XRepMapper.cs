@@ -400,6 +400,41 @@ namespace SAP.CopernicusProjectView.XRepSynchronizer
         }
 
         /// <summary>
+        /// The repository paths of the open solution's files that the logged-in user has locked.
+        /// </summary>
+        public IList<string> GetListOfLocksForLoggedInUserInCurrentProject()
+        {
+            return new List<string>(this.GetLockedFilesOfUser(new XRepHandler()));
+        }
+
+        /// <summary>
+        /// Whether the mapper holds the open solution's business configuration folder in the
+        /// repository. It is read before a patch is created, as the mapper is updated afterwards.
+        /// </summary>
+        public bool SolutionHasCrossClientBCFolder
+        {
+            get { return !string.IsNullOrEmpty(this.bcFolderXRepPath); }
+        }
+
+        /// <summary>
+        /// Checks the solution in the system; the messages come back keyed as the system groups
+        /// them. Tells whether the check could be run.
+        /// </summary>
+        public bool CheckSolution(string solutionName, out IDictionary<string, List<string>> usageErrorList, bool checkRuntime = false, bool isDeltaAssemble = false)
+        {
+            return new SolutionHandler().CheckSolution(solutionName, out usageErrorList, checkRuntime, isDeltaAssemble);
+        }
+
+        /// <summary>
+        /// Activates the solution in the system (deltaMode, the caller's mode character, split
+        /// and delta-assemble activation are passed on); tells whether it succeeded.
+        /// </summary>
+        public bool ActivateSolution(string solutionName, bool deltaMode, char caller, bool isSplitActivate, bool isDeltaAssemble)
+        {
+            return new SolutionHandler().ActivateSolution(solutionName, deltaMode, caller, isSplitActivate, isDeltaAssemble);
+        }
+
+        /// <summary>
         /// Whether the solution is a key-user solution; the system is asked in one-off mode only.
         /// </summary>
         public bool isKeyUserSolution(string solutionName)

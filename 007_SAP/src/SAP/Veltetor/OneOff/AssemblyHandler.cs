@@ -81,7 +81,7 @@ namespace SAP.Copernicus.OneOff
             }
             // The solution name is read fresh each run, so a handler that is kept alive follows
             // whichever solution is currently open.
-            solutionName = VeltetorProjectSystemUtil.GetCurrentSolutionName();
+            solutionName = CopernicusProjectSystemUtil.GetCurrentSolutionName();
             filepath = string.Empty;
             solutionAssembleString = string.Empty;
         }
@@ -129,7 +129,7 @@ namespace SAP.Copernicus.OneOff
             // The check passes only when the call succeeds and also reports no messages; a
             // successful call that still returns entries falls through and is treated as a
             // failure.
-            bool result = xRepMapper.CheckSolution(solutionName, out errorMessageStack,false,false,isDeltaAssemble);
+            bool result = xRepMapper.CheckSolution(solutionName, out errorMessageStack,false,isDeltaAssemble);
             if (result)
             {
                 if (errorMessageStack == null || errorMessageStack.Count == 0)
@@ -283,7 +283,7 @@ namespace SAP.Copernicus.OneOff
         /// </summary>
         private static void checkForUnsavedFiles(string name)
         {
-            VeltetorProjectNode pNode = VeltetorProjectSystemUtil.getSelectedProject();
+            CopernicusProjectNode pNode = CopernicusProjectSystemUtil.getSelectedProject();
 
             if (pNode == null)
             {
@@ -319,11 +319,11 @@ namespace SAP.Copernicus.OneOff
                 foreach (string fileEntryFromLockCheckSet in lockCheckSet)
                 {
                     string locaFilePath = XRepMapper.GetInstance().GetLocalPathforXRepProjectEntities(fileEntryFromLockCheckSet);
-                    HierarchyNode currentNode = VeltetorProjectSystemUtil.getSelectedProject().GetNodeObjectForPath(locaFilePath);
+                    HierarchyNode currentNode = CopernicusProjectSystemUtil.getSelectedProject().GetNodeObjectForPath(locaFilePath);
                     if (currentNode != null)
                     {
                         string documentPath = currentNode.GetMkDocument();
-                        string fileXrepPath = VeltetorProjectSystemUtil.GetXRepPathForNode(currentNode);
+                        string fileXrepPath = CopernicusProjectSystemUtil.GetXRepPathForNode(currentNode);
                         // Get the document cookie
                         System.IntPtr ppunkDocData = System.IntPtr.Zero;
                         uint itemId = currentNode.ID;
@@ -331,7 +331,7 @@ namespace SAP.Copernicus.OneOff
                         // First you need to get a pointer of type IVsPersistDocData by calling
                         // the GetDocDataObject method of the project node
                         IVsPersistDocData persistDocData = null;
-                        VeltetorProjectSystemUtil.getSelectedProject().GetDocDataObject(documentPath, itemId, out persistDocData);
+                        CopernicusProjectSystemUtil.getSelectedProject().GetDocDataObject(documentPath, itemId, out persistDocData);
 
                         // Now check the document for dirty status
                         bool isDocumentDirty = false;
@@ -864,8 +864,8 @@ namespace SAP.Copernicus.OneOff
             try
             {
                 XRepMapper xrepMapper = XRepMapper.GetInstance();
-                String projNameSpace = VeltetorProjectSystemUtil.GetNamespaceForSelectedProject();
-                VeltetorProjectNode thisProject = VeltetorProjectSystemUtil.getSelectedProject();
+                String projNameSpace = CopernicusProjectSystemUtil.GetNamespaceForSelectedProject();
+                CopernicusProjectNode thisProject = CopernicusProjectSystemUtil.getSelectedProject();
                 // Solutions without a business configuration node skip the adjustment and still
                 // return true.
                 if (thisProject.GetBusinessConfigurationNode() != null)
@@ -873,7 +873,7 @@ namespace SAP.Copernicus.OneOff
                     logger.LogMsg(textHelper.GetString("txtBCAdjustStart"));
                     string fsPathBC = thisProject.GetBusinessConfigurationNode().Url;
 
-                    BusinessConfiguration.VeltetorBusinessConfiguration.checkAndRemoveObsoleteAssignments(
+                    BusinessConfiguration.CopernicusBusinessConfiguration.checkAndRemoveObsoleteAssignments(
                         xrepMapper.GetProjectFolderXRepPath(), 
                         xrepMapper.GetBCFolderXRepPath(), 
                         XRepMapper.GetInstance().GetXrepPathforLocalFile(fsPathBC), 
@@ -977,7 +977,7 @@ namespace SAP.Copernicus.OneOff
             bool isSuccessfull;
             PDI_RI_S_MESSAGE[] returnMessages;
 
-            IStatus status = VeltetorStatusBar.Instance;
+            IStatus status = CopernicusStatusBar.Instance;
             if (status != null)
             {
                 status.StartProcess("Download Started");
