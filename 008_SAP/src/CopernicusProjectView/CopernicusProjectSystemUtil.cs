@@ -94,6 +94,12 @@ namespace SAP.CopernicusProjectView
         }
 
         /// <summary>The repository path of a node of the open solution.</summary>
+        /// <summary>The local file path of the given project node.</summary>
+        public static string GetFilepathForNode(HierarchyNode node)
+        {
+            return node.Url;
+        }
+
         public static string GetXRepPathForNode(HierarchyNode node)
         {
             return XRepMapper.GetInstance().GetXrepPathforLocalFile(node.Url);

@@ -101,7 +101,7 @@ namespace SAP.Copernicus.PrintForms.FormUtil {
         private static FormTemplateGroup predefinedFTG;
         public static string GetNamespace()
         {
-            return VeltetorProjectSystemUtil.getSelectedProject().GetVeltetorProjectProperties().RuntimeNamespacePrefix;
+            return CopernicusProjectSystemUtil.getSelectedProject().GetCopernicusProjectProperties().RuntimeNamespacePrefix;
         }
 
         public static List<FormTemplateGroup> GetFTGForBO(BOInfo bo)
@@ -124,8 +124,8 @@ namespace SAP.Copernicus.PrintForms.FormUtil {
             
             // Every .ftgd file in the selected project is read again on each call. Files that fail
             // to load or deserialize are skipped silently.
-            foreach (HierarchyNode node in VeltetorProjectSystemUtil.getSelectedProject().getNodeswithExtn(".ftgd")){
-                    string filePath = VeltetorProjectSystemUtil.GetFilepathForNode(node);
+            foreach (HierarchyNode node in CopernicusProjectSystemUtil.getSelectedProject().getNodeswithExtn(".ftgd")){
+                    string filePath = CopernicusProjectSystemUtil.GetFilepathForNode(node);
                     try
                     {
                         FormTemplateGroup ftg = XMLSerializable<FormTemplateGroup>.DeserializeFromXML(filePath);
@@ -142,9 +142,9 @@ namespace SAP.Copernicus.PrintForms.FormUtil {
 
         public static Dictionary<string, FormTemplateGroup> GetFTGsInProjectAsDict() {
             Dictionary<string, FormTemplateGroup> result = new Dictionary<string, FormTemplateGroup>();
-            foreach (HierarchyNode node in VeltetorProjectSystemUtil.getSelectedProject().getNodeswithExtn(".ftgd"))
+            foreach (HierarchyNode node in CopernicusProjectSystemUtil.getSelectedProject().getNodeswithExtn(".ftgd"))
             {
-                string filePath = VeltetorProjectSystemUtil.GetFilepathForNode(node);
+                string filePath = CopernicusProjectSystemUtil.GetFilepathForNode(node);
                 try
                 {
                     FormTemplateGroup ftg = XMLSerializable<FormTemplateGroup>.DeserializeFromXML(filePath);
@@ -162,9 +162,9 @@ namespace SAP.Copernicus.PrintForms.FormUtil {
         public static Dictionary<string, FormTemplateHeader> GetFTHsInProjectAsDict()
         {
             Dictionary<string, FormTemplateHeader> result = new Dictionary<string, FormTemplateHeader>();
-            foreach (HierarchyNode node in VeltetorProjectSystemUtil.getSelectedProject().getNodeswithExtn(".fthd"))
+            foreach (HierarchyNode node in CopernicusProjectSystemUtil.getSelectedProject().getNodeswithExtn(".fthd"))
             {
-                string filePath = VeltetorProjectSystemUtil.GetFilepathForNode(node);
+                string filePath = CopernicusProjectSystemUtil.GetFilepathForNode(node);
                 try
                 {
                     FormTemplateHeader fth = XMLSerializable<FormTemplateHeader>.DeserializeFromXML(filePath);
