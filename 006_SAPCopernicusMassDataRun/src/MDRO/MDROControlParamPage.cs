@@ -38,8 +38,8 @@ namespace SAP.Copernicus.MassDataRun.MDRO
             this.Banner.Anchor = AnchorStyles.Top | AnchorStyles.Left | AnchorStyles.Right;
             this.Banner.Dock = System.Windows.Forms.DockStyle.None;
             this.Banner.Size = new System.Drawing.Size(570, 64);
-            this.Banner.Subtitle = SAP.Copernicus.MassDataRun.MDRO.Resources.SubtitleControl;
-            this.Banner.Title = SAP.Copernicus.MassDataRun.MDRO.Resources.TitleControl;
+            this.Banner.Subtitle = SAP.Copernicus.MassDataRun.Resources.SubtitleControl;
+            this.Banner.Title = SAP.Copernicus.MassDataRun.Resources.TitleControl;
             //
             // 
             // mdroControlParamControl
@@ -94,8 +94,8 @@ namespace SAP.Copernicus.MassDataRun.MDRO
         /// </summary>
         private void initializeText()
         {
-            this.Banner.Subtitle = SAP.Copernicus.MassDataRun.MDRO.Resources.SubtitleControl;
-            this.Banner.Title = SAP.Copernicus.MassDataRun.MDRO.Resources.TitleControl;
+            this.Banner.Subtitle = SAP.Copernicus.MassDataRun.Resources.SubtitleControl;
+            this.Banner.Title = SAP.Copernicus.MassDataRun.Resources.TitleControl;
 
         }
 

@@ -35,8 +35,8 @@ namespace SAP.Copernicus.MassDataRun.MDRO
             this.Banner.Anchor = AnchorStyles.Top | AnchorStyles.Left | AnchorStyles.Right;
             this.Banner.Dock = System.Windows.Forms.DockStyle.None;
             this.Banner.Size = new System.Drawing.Size(570, 64);
-            this.Banner.Subtitle = SAP.Copernicus.MassDataRun.MDRO.Resources.SubtitleSelection;
-            this.Banner.Title = SAP.Copernicus.MassDataRun.MDRO.Resources.TitleSelection;
+            this.Banner.Subtitle = SAP.Copernicus.MassDataRun.Resources.SubtitleSelection;
+            this.Banner.Title = SAP.Copernicus.MassDataRun.Resources.TitleSelection;
             //
             // 
             // mdroSelectionCriteriaControl
@@ -91,8 +91,8 @@ namespace SAP.Copernicus.MassDataRun.MDRO
         /// </summary>
         private void initializeText()
         {
-            this.Banner.Subtitle = SAP.Copernicus.MassDataRun.MDRO.Resources.SubtitleSelection;
-            this.Banner.Title = SAP.Copernicus.MassDataRun.MDRO.Resources.TitleSelection;
+            this.Banner.Subtitle = SAP.Copernicus.MassDataRun.Resources.SubtitleSelection;
+            this.Banner.Title = SAP.Copernicus.MassDataRun.Resources.TitleSelection;
         }
 
         private void MDROSelectionCriteriaPage_SetActive(object sender, System.ComponentModel.CancelEventArgs e)

@@ -486,14 +486,14 @@ namespace SAP.Copernicus.MassDataRun.MDRO
             UIModelMDRO uiMdroModel = UIModelMDRO.LoadUIModel(hNode.Url);
             if (uiMdroModel == null || uiMdroModel.MDRO == null)
             {
-                CopernicusMessageBox.Show(Resources.MsgErrorLoadingMDRO, Resource.MsgBYD);
+                CopernicusMessageBox.Show(Resources.MsgErrorLoadingMDRO, Core.Resource.MsgBYD);
                 return;
             }
 
             BusinessObject boProxy = getBo(uiMdroModel.MDRO.MdroPrxName);
             if (boProxy == null)
             {
-                CopernicusMessageBox.Show(string.Format(Resources.MsgErrorOpeningBO, uiMdroModel.MDRO.MdroEsrName), Resource.MsgBYD);
+                CopernicusMessageBox.Show(string.Format(Resources.MsgErrorOpeningBO, uiMdroModel.MDRO.MdroEsrName), Core.Resource.MsgBYD);
                 return;
             }
 

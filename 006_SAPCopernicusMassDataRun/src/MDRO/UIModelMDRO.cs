@@ -197,8 +197,8 @@ namespace SAP.Copernicus.MassDataRun.MDRO
             }
             catch (Exception e)
             {
-                    CopernicusMessageBox.Show(Resource.MsgBYD, Resources.MsgOTCDeterminationFailed);
-                    throw new ProtocolException(ProtocolException.ErrorArea.JSONServices, e);
+                    CopernicusMessageBox.Show(Core.Resource.MsgBYD, Resources.MsgOTCDeterminationFailed);
+                    throw new ProtocolException(ProtocolException.ErrorArea.SERVER, e);
             }
             return attributes;
         }
