@@ -140,7 +140,7 @@ namespace SAP.Copernicus.MassDataRun.MDRO
             //serialize model
             string contentString = null;
             XmlSerializer serializer = new XmlSerializer(typeof(MassDataRunObjectType));
-            MdroStringWriterUTF8 sw2 = new MdroStringWriterUTF8();
+            StringWriterUTF8 sw2 = new StringWriterUTF8();
 
             serializer = new XmlSerializer(typeof(MassDataRunObjectType));
             serializer.Serialize(sw2, MDRO);
