@@ -140,7 +140,7 @@ namespace SAP.Copernicus.MassDataRun.MDRO
             //serialize model
             string contentString = null;
             XmlSerializer serializer = new XmlSerializer(typeof(MassDataRunObjectType));
-            MdroStringWriterUTF8 sw2 = new MdroStringWriterUTF8();
+            StringWriterUTF8 sw2 = new StringWriterUTF8();
 
             serializer = new XmlSerializer(typeof(MassDataRunObjectType));
             serializer.Serialize(sw2, MDRO);
@@ -197,8 +197,8 @@ namespace SAP.Copernicus.MassDataRun.MDRO
             }
             catch (Exception e)
             {
-                    CopernicusMessageBox.Show(Resource.MsgBYD, Resources.MsgOTCDeterminationFailed);
-                    throw new ProtocolException(ProtocolException.ErrorArea.JSONServices, e);
+                    CopernicusMessageBox.Show(Core.Resource.MsgBYD, Resources.MsgOTCDeterminationFailed);
+                    throw new ProtocolException(ProtocolException.ErrorArea.SERVER, e);
             }
             return attributes;
         }
