@@ -154,9 +154,7 @@ namespace SAP.CopernicusProjectView
         public static PDI_S_PRODUCT_V_AND_COMPONENTS UpdateProductVersion()
         {
             string solutionName = GetCurrentSolutionName();
-            string[] splitPath = GetCurrentSolutionFilePath().Split('\\');
-            string solutionFolder = splitPath[splitPath.Length - 2];
-            string releaseVersion = solutionFolder.Substring(solutionFolder.IndexOf(" ") + 1);
+            string releaseVersion = XRepMapper.GetInstance().getSolutionMinorVersion();
             string overallStatus;
             string certificationStatus;
             string solutionDescription;
@@ -269,7 +267,7 @@ namespace SAP.CopernicusProjectView
         /// <summary>
         /// The name, type code and version of the open solution; all three are null when no
         /// solution is open. The version is the part of the solution's folder name after its first
-        /// space, as in UpdateProductVersion.
+        /// space (XRepMapper.getSolutionMinorVersion).
         /// </summary>
         public static void GetCurrentlyOpenedSolutionsData(out string solutionName, out string solutionOrigin, out string solutionVersion)
         {
@@ -280,9 +278,7 @@ namespace SAP.CopernicusProjectView
             {
                 return;
             }
-            string[] splitPath = GetCurrentSolutionFilePath().Split('\\');
-            string solutionFolder = splitPath.Length > 1 ? splitPath[splitPath.Length - 2] : string.Empty;
-            solutionVersion = solutionFolder.Substring(solutionFolder.IndexOf(" ") + 1);
+            solutionVersion = XRepMapper.GetInstance().getSolutionMinorVersion();
             solutionOrigin = XRepMapper.GetInstance().CurrentOpenSolutionType;
         }
     }

@@ -578,7 +578,7 @@ namespace SAP.CopernicusProjectView.XRepSynchronizer
         // The folder that holds the local copies of the connected system's solutions.
         private static string GetLocalSolutionsRootFolder()
         {
-            string root = Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.Personal), "Copernicus");
+            string root = SAP.Copernicus.Core.Util.Util.ProjectsLocation;
             string systemName = Connection.getInstance().GetConnectionName();
             return string.IsNullOrEmpty(systemName) ? root : Path.Combine(root, systemName);
         }
