@@ -116,6 +116,56 @@ namespace FENVETIX.LS.UIDesigner.ProjectModelers
             return manager;
         }
 
+        /// <summary>
+        /// A new project is made in the NewProject dialog that OpenNew shows, so no category of
+        /// this provider has wizard steps.
+        /// </summary>
+        public override IWizardStepCollection GetWizardStepsForCategory(string selectedType)
+        {
+            return null;
+        }
+
+        /// <summary>
+        /// This provider lists no templates, so there is no template to open.
+        /// </summary>
+        public override IDesigner OpenTemplate(TemplateInfo templateInfo)
+        {
+            return null;
+        }
+
+        /// <summary>
+        /// A project is no persisted designer object (IPersistable); the project screens are opened
+        /// only through OpenNew, with the project chosen in DataLoader.LastSelectedProjectId.
+        /// </summary>
+        public override IDesigner OpenExisting(IPersistable objectToOpen)
+        {
+            return null;
+        }
+
+        /// <summary>
+        /// See OpenExisting: no persisted object is opened by this provider.
+        /// </summary>
+        public override IDesigner OpenExistingForEditing(IPersistable objectToOpen)
+        {
+            return null;
+        }
+
+        /// <summary>
+        /// See OpenExisting: the project screens are opened only through OpenNew.
+        /// </summary>
+        public override IDesigner OpenExisting(string projectPath)
+        {
+            return null;
+        }
+
+        /// <summary>
+        /// Component XML is opened by the component designers' provider, not by this one.
+        /// </summary>
+        public override IDesigner OpenExisting(string componentXML, FloorplanInfo componentInfo, bool isDisplayOnly, bool isLatestVersion, string version)
+        {
+            return null;
+        }
+
         #endregion
     }
 }

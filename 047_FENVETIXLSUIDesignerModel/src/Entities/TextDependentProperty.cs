@@ -58,6 +58,21 @@ namespace FENVETIX.LS.UIDesigner.Model.Entities
 		}
 
 		/// <summary>
+		/// The property of a text pool entry that stands already: the caller sets it through
+		/// TextBlockEntry, so no new entry is added to the text pool.
+		/// </summary>
+		/// <param name="parent">Parent</param>
+		/// <param name="parentPropertyName">Parent property name</param>
+		/// <param name="disableESRTextSelection">if true disables ESR text selection</param>
+		public TextDependentProperty(IModelObject parent, string parentPropertyName, bool disableESRTextSelection)
+			: base(parent, typeof(DependentPropertyType))
+		{
+			m_ParentPropertyName = parentPropertyName;
+			m_SelectedVariant = DependentPropertyVariants.TextPool;
+			m_DisableESRTextSelection = disableESRTextSelection;
+		}
+
+		/// <summary>
 		/// This constructor is used from the CreateInstance (static method) 
 		/// </summary>
 		/// <param name="parent"></param>

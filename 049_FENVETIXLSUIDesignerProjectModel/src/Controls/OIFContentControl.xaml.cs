@@ -10,15 +10,10 @@ using System.Windows.Input;
 using System.Windows.Media;
 
 using System.Xml.Serialization;
-using FENVETIX.LS.UIDesigner.ProjectManagement.Config;
-using FENVETIX.LS.UIDesigner.ProjectManagement.Copy;
 using FENVETIX.LS.UIDesigner.ProjectModelers.Core;
-using FENVETIX.LS.Integration.SVNCalls;
-using FENVETIX.LS.UIDesigner.UICore.Framework;
 using FENVETIX.LS.UIDesigner.Model.ExceptionHandlingLayer;
 using FENVETIX.LS.UIDesigner.ProjectModelers.Model;
 using FENVETIX.LS.UIDesigner.UICore.Controls;
-using FENVETIX.LS.UIDesigner.UICore.BusinessObjects.Interfaces;
 using FENVETIX.LS.UIDesigner.Model;
 
 namespace FENVETIX.LS.UIDesigner.ProjectModelers.Controls
@@ -212,7 +207,7 @@ namespace FENVETIX.LS.UIDesigner.ProjectModelers.Controls
             foreach (TargetReleases item in Enum.GetValues(typeof(TargetReleases)))
             {
                 TargetReleaseItem valueItem = new TargetReleaseItem();
-                valueItem.DisplayValue = item.GetDescription<TargetReleases>();
+                valueItem.DisplayValue = DescriptionValue.GetDescription<TargetReleases>(item);
                 valueItem.Value = item.ToString();
                 targetReleases.Add(valueItem);
             }
@@ -228,8 +223,8 @@ namespace FENVETIX.LS.UIDesigner.ProjectModelers.Controls
                 ApplicationAreaItem valueItemSecondary = new ApplicationAreaItem();
                 // Display text is "Name - Description", while Value is the bare enum name.
                 // LeadingAppArea and the secondary list hold the enum name.
-                valueItem.DisplayValue = item.ToString() + " - " + item.GetDescription<ApplicationAreas>();
-                valueItemSecondary.DisplayValue = item.ToString() + " - " + item.GetDescription<ApplicationAreas>();
+                valueItem.DisplayValue = item.ToString() + " - " + DescriptionValue.GetDescription<ApplicationAreas>(item);
+                valueItemSecondary.DisplayValue = item.ToString() + " - " + DescriptionValue.GetDescription<ApplicationAreas>(item);
                 valueItem.Value = item.ToString();
                 valueItemSecondary.Value = item.ToString();
                 applicationAreas.Add(valueItem);
@@ -247,7 +242,7 @@ namespace FENVETIX.LS.UIDesigner.ProjectModelers.Controls
             foreach (ProjectStatus item in Enum.GetValues(typeof(ProjectStatus)))
             {
                 ProjectStatusItem valueItem = new ProjectStatusItem();
-                valueItem.DisplayValue = item.GetDescription<ProjectStatus>();
+                valueItem.DisplayValue = DescriptionValue.GetDescription<ProjectStatus>(item);
                 valueItem.Value = item.ToString();
                 projectStatuses.Add(valueItem);
             }

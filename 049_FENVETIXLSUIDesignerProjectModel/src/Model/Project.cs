@@ -227,6 +227,46 @@ namespace FENVETIX.LS.UIDesigner.ProjectModelers.Model
         [XmlIgnore]
         public Milestone CurrentMilestone { get; private set; }
 
+        /// <summary>
+        /// Takes over all values of a project read again, so that the instance a list shows stays
+        /// the same and its bindings show the new values. The project is not marked edited.
+        /// </summary>
+        public void UpdateValues(Project pro)
+        {
+            UniqueId = pro.UniqueId;
+            RepositoryPath = pro.RepositoryPath;
+            Name = pro.Name;
+            Description = pro.Description;
+            CurrentStatus = pro.CurrentStatus;
+            LeadingAppArea = pro.LeadingAppArea;
+            TargetRelease = pro.TargetRelease;
+            Responsible = pro.Responsible;
+            RiskAssessment = pro.RiskAssessment;
+            DevClass = pro.DevClass;
+            CreatedOn = pro.CreatedOn;
+            LastChangeOn = pro.LastChangeOn;
+            StartDate = pro.StartDate;
+            FinishDate = pro.FinishDate;
+            KeywordList = pro.KeywordList;
+            SecondaryAppAreaList = pro.SecondaryAppAreaList;
+            BasedOnProjectsList = pro.BasedOnProjectsList;
+            TeamList = pro.TeamList;
+            StakeholderList = pro.StakeholderList;
+            Milestones = pro.Milestones;
+            Comments = pro.Comments;
+            Components = pro.Components;
+            Notes = pro.Notes;
+            Folder = pro.Folder;
+            Attributes = pro.Attributes;
+            Changeability = pro.Changeability;
+            IsMyProject = pro.IsMyProject;
+            IsDirty = pro.IsDirty;
+            IsEditable = pro.IsEditable;
+            SetNextMilestone();
+            // an empty name tells the bindings that all properties changed
+            RaisePropertyChanged(string.Empty);
+        }
+
         public void SetNextMilestone()
         {
             CurrentMilestone = Milestones.Items.Where(m => m.DueDate.Date >= DateTime.Today).OrderBy(m => m.DueDate).FirstOrDefault();

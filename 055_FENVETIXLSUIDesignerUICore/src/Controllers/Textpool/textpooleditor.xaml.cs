@@ -178,7 +178,7 @@ namespace FENVETIX.LS.UIDesigner.UICore.Controllers.Textpool
                 // The dialog works on a copy, so cancelling leaves the entry untouched. Only OK
                 // returns the edited property.
                 TextDependentProperty editorProperty = dependentProperty.Clone(CloningMode.Copy) as TextDependentProperty;
-                TextPoolEditorFrame textPoolEditorFrame = new TextPoolEditorFrame(editorProperty);
+                DependentPropertyEditorFrame textPoolEditorFrame = new DependentPropertyEditorFrame(editorProperty);
                 if (textPoolEditorFrame.ShowDialog() == System.Windows.Forms.DialogResult.OK)
                 {
                     return textPoolEditorFrame.DependentProperty as TextDependentProperty;
