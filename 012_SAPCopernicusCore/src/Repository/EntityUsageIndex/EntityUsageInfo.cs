@@ -11,9 +11,28 @@ namespace SAP.Copernicus.Core.Repository.EntityUsageIndex
             this.UsageType = usageType;
         }
 
+        /// <summary>
+        /// A usage with three flags, as the business object's usage index records them. No caller
+        /// reads the first two; the third is set for the entity that the file itself defines (the
+        /// business object of a .bo file). The flags' names are our own.
+        /// </summary>
+        public EntityUsageInfo(string targetName, EntityUsageType usageType, bool isTransient, bool isReadOnly, bool isDefinition)
+            : this(targetName, usageType)
+        {
+            this.IsTransient = isTransient;
+            this.IsReadOnly = isReadOnly;
+            this.IsDefinition = isDefinition;
+        }
+
         public string TargetName { get; private set; }
 
         public EntityUsageType UsageType { get; private set; }
+
+        public bool IsTransient { get; private set; }
+
+        public bool IsReadOnly { get; private set; }
+
+        public bool IsDefinition { get; private set; }
 
         public override bool Equals(object obj)
         {

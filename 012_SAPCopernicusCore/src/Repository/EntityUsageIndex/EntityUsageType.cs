@@ -17,5 +17,7 @@ namespace SAP.Copernicus.Core.Repository.EntityUsageIndex
         XBO_USES_SAP_BO = 140,
         XBO_USES_SAP_BO_NODE = 141,
         XBO_USES_SAP_GDT = 142,
+        /// <summary>The business object that a .bo file defines (020's usage index); our own number.</summary>
+        BO_MAIN = 200,
     }
 }

@@ -40,7 +40,7 @@ namespace SAP.Copernicus.BusinessObjectLanguage
                 {
                     refProxyName = bona.TypingDataTypeKey.ProxyName;
                     targetName = TargetNameUtil.GetTargetNameForDataType(refProxyName);
-                    usageInfo = new EntityUsageInfo(targetName, EntityUsageType.BO, false, false, false);
+                    usageInfo = new EntityUsageInfo(targetName, EntityUsageType.SOURCE_USES_SAP_GDT, false, false, false);
                     AddEntityUsageData(filePath, usageInfo);
                 }
                 foreach (BusinessObject_Association assoc in node.Associations)
@@ -71,12 +71,12 @@ namespace SAP.Copernicus.BusinessObjectLanguage
                             attributeRef = assoc.TargetForeignKeyBusinessObjectNodeElementPathProxyName;
                         }
                         targetName = TargetNameUtil.GetTargetNameForBONode(refProxyName, refName, "");
-                        usageInfo = new EntityUsageInfo(targetName, EntityUsageType.BO_NODE_REF, false, false, false);
+                        usageInfo = new EntityUsageInfo(targetName, EntityUsageType.SOURCE_USES_SAP_BO_NODE, false, false, false);
                         AddEntityUsageData(filePath, usageInfo);
                         if (attributeRef != null)
                         {
                             targetName = TargetNameUtil.GetTargetNameForBONodeElement(refProxyName, refName, attributeRef, "");
-                            usageInfo = new EntityUsageInfo(targetName, EntityUsageType.BO_NODE_ELEMENT_REF, false, false, false);                           
+                            usageInfo = new EntityUsageInfo(targetName, EntityUsageType.SOURCE_USES_SAP_BO_NODE_ELEMENT, false, false, false);                           
                             AddEntityUsageData(filePath, usageInfo);
                         }
                     }

@@ -46,6 +46,7 @@ namespace SAP.Copernicus.Model
         CrossBoExtensionAssociation = 13,
         ExternalInternal = 14,
         StructureNodeElementAssociation = 15,
+        Assignment = 16,
     }
 
     #endregion // BusinessObjectAssociationTypeCodeEnum
