@@ -11,6 +11,7 @@ using SAP.Copernicus.Core.Protocol.JSON.Handlers;
 using SAP.Copernicus.Core.Scripting;
 using SAP.Copernicus.Model;
 using SAP.Copernicus.Model.BusinessObject;
+using SAP.Copernicus.Util;
 using SAP.CopernicusProjectView;
 
 namespace SAP.Copernicus.ASUtil.Forms
@@ -568,7 +569,7 @@ namespace SAP.Copernicus.ASUtil.Forms
             // rows. The method recurses once per level, so the tree depth equals the composition
             // depth.
             List<BusinessObject_Node> childNodes = (from BusinessObject_Association n in parentBONode.Associations
-                                                    where n.CategoryCode == BusinessObjectAssociationCategoryCodeEnum.Composition && n.TargetNode.CategoryCode == BusinessObjectNodeCategoryCodeEnum.BusinessObject
+                                                    where n.CategoryCode == BusinessObjectAssociationCategoryCodeEnum.Composition && n.TargetNode.CategoryCode == BusinessObjectNodeCategoryCodeEnum.TypeNode
                                                     select n.TargetNode).ToList();
 
             //build-up tree for assoc nodes recursively
