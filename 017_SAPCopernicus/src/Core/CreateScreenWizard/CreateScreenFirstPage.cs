@@ -867,7 +867,7 @@ namespace SAP.Copernicus.Core.CreateScreenWizard
         private void Page_SetActive(object sender, CancelEventArgs e)
         {
             // This is the only page of the wizard, so only Back and Finish are offered.
-            SetWizardButtons(WizardPageType.BackFinish);
+            SetWizardButtons(WizardPageType.Finish);
         }
 
         /// <summary>
@@ -1140,7 +1140,7 @@ namespace SAP.Copernicus.Core.CreateScreenWizard
                             isValid = true;
                             foreach (SelNodeElement elem in allElem)
                             {
-                                if (((SelBoBase)elem).Sel.Equals(Selection.SEL_YES))
+                                if (((SelBoBase)elem).Sel.Equals(Selection.ALL))
                                 {
                                     selectedProperties++;
                                     propertyName = ((SelBoBase)elem).Name;
