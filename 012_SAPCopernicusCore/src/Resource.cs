@@ -7,6 +7,7 @@ namespace SAP.Copernicus.Core
     public static class Resource
     {
         public static string MsgBYD { get { return "Studio"; } }
+        public static string TxtNoExtNodesPresent { get { return "Business object {0} has no extension nodes."; } }
         public static string MsgCancel { get { return "Do you really want to cancel the wizard? Your entries will be lost."; } }
         public static string CreateScreenShortIdTextBoxWarningLabel { get { return "Enter a short ID of letters, digits and underscores only."; } }
         public static string MsgInvalidNameChars { get { return "The name contains characters that are not allowed; use letters, digits and underscores only."; } }

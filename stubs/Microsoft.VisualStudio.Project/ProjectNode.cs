@@ -727,6 +727,31 @@ namespace Microsoft.VisualStudio.Project
         {
             return true;
         }
+
+        /// <summary>
+        /// The file extensions of the content types a solution holds outside its business
+        /// configuration, each once; the content limits are counted per extension. Which types the
+        /// host's project system counts is not known here: the list holds the item types of the
+        /// studio's projects (our own selection).
+        /// </summary>
+        public static List<string> GetMainContentList()
+        {
+            return new List<string>
+            {
+                ".bo", ".xbo", ".absl", ".qry", ".ds", ".uicomponent", ".xuicomponent", ".uiwoc",
+                ".uiwocview", ".uidataobject", ".wsid", ".wsauth", ".webservice", ".xwebservice",
+                ".csd", ".pid", ".fthd", ".ftgd", ".xft", ".bac", ".psd", ".pdd", ".codelist",
+                ".approval", ".run", ".report", ".kf", ".mdro"
+            };
+        }
+
+        /// <summary>
+        /// The file extensions of the business configuration content (our own selection, as above).
+        /// </summary>
+        public static List<string> GetBCContentList()
+        {
+            return new List<string> { ".bco", ".bcc", ".bct" };
+        }
         #endregion
     }
 }

@@ -88,6 +88,22 @@ namespace SAP.Copernicus.Core.Util
         }
 
         /// <summary>
+        /// The path of a repository file as the where-used lists show it: the part after the first
+        /// "SRC/", so "/YABC_MAIN/SRC/Folder/Item.bo" is shown as "Folder/Item.bo"; a path without
+        /// "SRC/" is shown unchanged (the rule of 008's CBO where-used list; written from 007's
+        /// WhereUsedProvider).
+        /// </summary>
+        public static string getDisplayPathFromFilePath(string filePath)
+        {
+            const string source = "SRC/";
+            if (string.IsNullOrEmpty(filePath) || filePath.IndexOf(source) == -1)
+            {
+                return filePath;
+            }
+            return filePath.Substring(filePath.IndexOf(source) + source.Length);
+        }
+
+        /// <summary>
         /// Saves a where-used result as a workbook (Excel's XML spreadsheet format) in a file the
         /// user picks: rows 1 to 3 hold the solution, business object and node, row 4 the column
         /// titles, then one row per path of the result followed by one per extension path.

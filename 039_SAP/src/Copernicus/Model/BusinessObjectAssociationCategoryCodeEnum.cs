@@ -70,6 +70,8 @@ namespace SAP.Copernicus.Model
         ReferenceBi = 34,
         Structure = 35,
         Reference = 36,
+        SemanticObjectAggregation = 37,
+        EmbeddedObject = 38,
     }
 
     #endregion // BusinessObjectAssociationCategoryCodeEnum

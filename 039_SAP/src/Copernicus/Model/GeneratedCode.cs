@@ -918,5 +918,11 @@ namespace SAP.Copernicus.Model
 		UUID = 41,
 		Timezone = 42,
 		ExactIdentifier = 43,
+		AuthorizationGroup = 44,
+		Currency = 45,
+		DocumentRole = 46,
+		KeysListID = 47,
+		RangeID = 48,
+		RangeKey = 49,
 	}
 }

@@ -22,6 +22,8 @@ using SAP.Copernicus.OneOff.TemplateSolution;
 
 namespace SAP.Copernicus.OneOff
 {
+    using Resource = SAP.Copernicus.Core.Resource;
+
     /// <summary>
     /// This is the class that implements the package exposed by this assembly.
     ///

@@ -11,6 +11,8 @@ using SAP.Copernicus.OneOff.MultiCustomer;
 
 namespace SAP.Copernicus.OneOff
 {
+    using Resource = SAP.Copernicus.Core.Resource;
+
     class UploadHandler
     {
         private string solutionName;

@@ -25,6 +25,7 @@ namespace SAP.Copernicus.DataPrivacy.Wizard
     public enum FieldTypeSelection
     {
         FieldSelection,                 //radio selection for field type selection (P_1)
-        IdSelection     //radio selection for foreign key selection
+        IdSelection,     //radio selection for foreign key selection
+        None
     }
 }

@@ -109,7 +109,7 @@ namespace SAP.Copernicus.OneOff.ProductionManager
 
             // Adds the element itself only when it is checked and no descendant was added, so the
             // result holds the deepest checked elements.
-            if ((nodeElement.Sel != Selection.None) && (selectedElements.Count == 0))
+            if ((nodeElement.Sel != Selection.NONE) && (selectedElements.Count == 0))
             {
                 selectedElements.Add(nodeElement);
             }

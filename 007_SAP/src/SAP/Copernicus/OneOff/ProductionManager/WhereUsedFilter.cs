@@ -36,11 +36,11 @@ namespace SAP.Copernicus.OneOff.ProductionManager
         {
             this.hiddenChildren = new List<DataTypeRepresentationTermCodeEnum>();
             this.hiddenChildren.Add(DataTypeRepresentationTermCodeEnum.Name);
-            this.hiddenChildren.Add(DataTypeRepresentationTermCodeEnum.DescriptionText);
+            this.hiddenChildren.Add(DataTypeRepresentationTermCodeEnum.Description);
             this.hiddenChildren.Add(DataTypeRepresentationTermCodeEnum.AuthorizationGroup);
             this.hiddenChildren.Add(DataTypeRepresentationTermCodeEnum.Currency);
             this.hiddenChildren.Add(DataTypeRepresentationTermCodeEnum.DocumentRole);
-            this.hiddenChildren.Add(DataTypeRepresentationTermCodeEnum.LanguageLanguageCode);
+            this.hiddenChildren.Add(DataTypeRepresentationTermCodeEnum.Language);
             this.hiddenChildren.Add(DataTypeRepresentationTermCodeEnum.KeysListID);
             this.hiddenChildren.Add(DataTypeRepresentationTermCodeEnum.RangeID);
             this.hiddenChildren.Add(DataTypeRepresentationTermCodeEnum.RangeKey);
@@ -86,8 +86,8 @@ namespace SAP.Copernicus.OneOff.ProductionManager
                     continue;
 
                 //Composite relationship to a PARENT type Node or BUSINESS_PARTNER Node
-                else if (((assoc.TransactionalTargetAssociationMultiplicityCode == AssociationMultiplicityCodeEnum.CN
-                    || assoc.TransactionalTargetAssociationMultiplicityCode == AssociationMultiplicityCodeEnum.CC)
+                else if (((assoc.TransactionalTargetAssociationMultiplicityCode == AssociationMultiplicityCodeEnum.Value_0_N
+                    || assoc.TransactionalTargetAssociationMultiplicityCode == AssociationMultiplicityCodeEnum.Value_0_1)
                     && ((assoc.TargetBusinessObject != null) && (assoc.TargetBusinessObject.TemplateBusinessObjectKey != null)
                     && (assoc.TargetBusinessObject.TemplateBusinessObjectKey.ProxyName == "BUSINESS_PARTNER_TMPL")
                     && assoc.CategoryCode == BusinessObjectAssociationCategoryCodeEnum.SemanticObjectAggregation))
@@ -97,7 +97,7 @@ namespace SAP.Copernicus.OneOff.ProductionManager
                     allowedassocs.Add(assoc);
                 }
                 // Composite/Aggregate relationship
-                else if ((assoc.TransactionalTargetAssociationMultiplicityCode == AssociationMultiplicityCodeEnum.CN || assoc.TransactionalTargetAssociationMultiplicityCode == AssociationMultiplicityCodeEnum.CC))
+                else if ((assoc.TransactionalTargetAssociationMultiplicityCode == AssociationMultiplicityCodeEnum.Value_0_N || assoc.TransactionalTargetAssociationMultiplicityCode == AssociationMultiplicityCodeEnum.Value_0_1))
                 {
                     // Among CN/CC associations, only semantic object aggregations and embedded
                     // objects get through; plain compositions and aggregations are dropped here.
@@ -128,7 +128,7 @@ namespace SAP.Copernicus.OneOff.ProductionManager
                         continue;
 
                     // Composite/Aggregate relationship
-                    else if ((assoc.TransactionalTargetAssociationMultiplicityCode == AssociationMultiplicityCodeEnum.CN || assoc.TransactionalTargetAssociationMultiplicityCode == AssociationMultiplicityCodeEnum.CC))
+                    else if ((assoc.TransactionalTargetAssociationMultiplicityCode == AssociationMultiplicityCodeEnum.Value_0_N || assoc.TransactionalTargetAssociationMultiplicityCode == AssociationMultiplicityCodeEnum.Value_0_1))
                     {
                         if (!this.IsNodeAlreadyIncludedInTree(assoc, node))
                         {

@@ -21,6 +21,9 @@ using Microsoft.VisualStudio.Project;
 
 namespace SAP.Copernicus.OneOff.WhereUsed
 {
+    using Resource = SAP.Copernicus.Core.Resource;
+    using Util = SAP.Copernicus.Core.Util.Util;
+
     /// <summary>
     /// Holds the state of one where-used session. The backend result arrays and BOname are filled
     /// by the search methods and later read by the export methods, so a search must run before any
