@@ -16,10 +16,21 @@ namespace System.Windows.Browser
 
     public class HtmlElement : ScriptObject
     {
+        /// <summary>
+        /// The element's id attribute.
+        /// </summary>
+        public string Id { get; set; }
     }
 
     public sealed class HtmlWindow : ScriptObject
     {
+        /// <summary>
+        /// Runs script code in the page; without a hosting page nothing runs and the result is null.
+        /// </summary>
+        public object Eval(string code)
+        {
+            return null;
+        }
     }
 
     public static class HtmlPage

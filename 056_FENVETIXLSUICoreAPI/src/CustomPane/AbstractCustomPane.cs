@@ -13,7 +13,6 @@ using FENVETIX.LS.UI.Core.API.Window;
 using FENVETIX.LS.UI.SDK.Common.Controls;
 using FENVETIX.LS.UI.ThemeControls;
 using FENVETIX.LS.UI.ThemeControls.AutomationPeers;
-using FENVETIX.LS.UI.ThemeControls.Services;
 using ByDMenu = FENVETIX.LS.UI.ThemeControls.ByDMenu;
 
 namespace FENVETIX.LS.UI.Core.API.CustomPane
