@@ -15,7 +15,7 @@ namespace ByDCustomPane
         {
             this.Startup += this.Application_Startup;
             this.Exit += this.Application_Exit;
-            this.UnhandledException += this.Application_UnhandledException;
+            this.DispatcherUnhandledException += (sender, e) => { ApplicationUnhandledExceptionEventArgs args = new ApplicationUnhandledExceptionEventArgs(e.Exception, e.Handled); this.Application_UnhandledException(sender, args); e.Handled = args.Handled; };
 
             InitializeComponent();
         }
@@ -23,7 +23,7 @@ namespace ByDCustomPane
         private void Application_Startup(object sender, StartupEventArgs e)
         {
             ByDCustomPaneUIDemo rootContent = new ByDCustomPaneUIDemo();
-            RootVisual = rootContent;
+            this.RootVisual = rootContent;
             rootContent._BestPersonPropertyChangedEvent += new EventHandler<NewDataforDataGridCustomPaneEventArgs>(rootContent__bestPersonPropertyChanged);
             rootContent._TosynbackSystemEvent += new EventHandler<DataToRootCustomPaneEventArgs>(rootContent___TosynbackSystem);
         }
@@ -58,7 +58,7 @@ namespace ByDCustomPane
                 e.Handled = true;
                 // Handled is set first so the app keeps running. The report goes through the
                 // dispatcher so it runs after this handler returns.
-                Deployment.Current.Dispatcher.BeginInvoke(delegate { ReportErrorToDOM(e); });
+                Deployment.Current.Dispatcher.BeginInvoke((Action)delegate { ReportErrorToDOM(e); });
             }
         }
         private void ReportErrorToDOM(ApplicationUnhandledExceptionEventArgs e)
