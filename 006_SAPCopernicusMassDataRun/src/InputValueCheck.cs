@@ -33,7 +33,7 @@ namespace SAP.Copernicus.MassDataRun
                     case DataTypeRepresentationTermCodeEnum.Duration:
                         return checkDuration(queryParameter, out messages);
 
-                    case DataTypeRepresentationTermCodeEnum.GUID:
+                    case DataTypeRepresentationTermCodeEnum.UUID:
                         return true;
 
                     case DataTypeRepresentationTermCodeEnum.Indicator:

@@ -18,6 +18,7 @@ using Microsoft.VisualStudio.TextManager.Interop;
 
 using SAP.CopernicusProjectView;
 using SAP.CopernicusProjectView.XRepSynchronizer;
+using SAP.CopernicusProjectView.CompilerVersionDialog;
 using SAP.Copernicus.BOCompiler;
 using SAP.Copernicus.BusinessObjectLanguage;
 using SAP.Copernicus.Core;
@@ -286,7 +287,7 @@ namespace SAP.Copernicus.Administration
         /// </summary>
         private void refreshCompilerVersion(CopernicusProjectNode projectNode)
         {
-            JSONClient jsCli = Client.getInstance().getJSONClient(false);
+            FENVETIX.LS.UIDesigner.Connector.JSONClient jsCli = Client.getInstance().getJSONClient(false);
             PDI_GET_COMPILER_VERSION fm_get_compiler_version = new PDI_GET_COMPILER_VERSION();
             fm_get_compiler_version.Importing = new PDI_GET_COMPILER_VERSION.ImportingType();
             fm_get_compiler_version.Importing.IV_MDRS_NAMESPACE = projectNode.RepositoryNamespace;

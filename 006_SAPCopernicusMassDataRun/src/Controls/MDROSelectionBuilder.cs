@@ -48,7 +48,7 @@ namespace SAP.Copernicus.MassDataRun.Controls
                     DataType datatype = MDROUtils.GetDataTypeForNodeElement(element.Element);
                     Boolean supported = MDROUtils.isSupportedDataType(datatype);
 
-                    if(element.Sel == Selection.SELECTED)
+                    if(element.Sel == Selection.ALL)
                     {
                         List<SelNodeElement> childElements = element.GetAllChildElements(true);
                         if( childElements.Count == 0)

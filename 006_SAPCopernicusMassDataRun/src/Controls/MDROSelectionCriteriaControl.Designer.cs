@@ -81,7 +81,7 @@ namespace SAP.Copernicus.MassDataRun.Controls
             this.label_Query.Name = "label_Query";
             this.label_Query.Size = new System.Drawing.Size(38, 13);
             this.label_Query.TabIndex = 3;
-            this.label_Query.Text = global::SAP.Copernicus.MassDataRun.Controls.Resources.LblQuery;
+            this.label_Query.Text = global::SAP.Copernicus.MassDataRun.Resources.LblQuery;
 
             // 
             // label2
@@ -148,7 +148,7 @@ namespace SAP.Copernicus.MassDataRun.Controls
             this.treeCol.AutoSizeMode = System.Windows.Forms.DataGridViewAutoSizeColumnMode.Fill;
             this.treeCol.DefaultNodeImage = null;
             this.treeCol.FillWeight = 50F;
-            this.treeCol.HeaderText = global::SAP.Copernicus.MassDataRun.Controls.Resources.ColQuery;
+            this.treeCol.HeaderText = global::SAP.Copernicus.MassDataRun.Resources.ColQuery;
             this.treeCol.Name = "treeCol";
             this.treeCol.ReadOnly = true;
             this.treeCol.SortMode = System.Windows.Forms.DataGridViewColumnSortMode.NotSortable;
@@ -158,7 +158,7 @@ namespace SAP.Copernicus.MassDataRun.Controls
             // 
             this.restrictionCol.AutoSizeMode = System.Windows.Forms.DataGridViewAutoSizeColumnMode.Fill;
             this.restrictionCol.FillWeight = 20F;
-            this.restrictionCol.HeaderText = global::SAP.Copernicus.MassDataRun.Controls.Resources.ColRestriction;
+            this.restrictionCol.HeaderText = global::SAP.Copernicus.MassDataRun.Resources.ColRestriction;
             this.restrictionCol.Name = "restrictionCol";
 
             // 
@@ -166,7 +166,7 @@ namespace SAP.Copernicus.MassDataRun.Controls
             // 
             this.valueCol.AutoSizeMode = System.Windows.Forms.DataGridViewAutoSizeColumnMode.Fill;
             this.valueCol.FillWeight = 20F;
-            this.valueCol.HeaderText = global::SAP.Copernicus.MassDataRun.Controls.Resources.ColFixed;
+            this.valueCol.HeaderText = global::SAP.Copernicus.MassDataRun.Resources.ColFixed;
             this.valueCol.Name = "valueCol";
             this.valueCol.SortMode = System.Windows.Forms.DataGridViewColumnSortMode.NotSortable;
 
@@ -175,7 +175,7 @@ namespace SAP.Copernicus.MassDataRun.Controls
             // 
             this.buttonCol.HeaderText = " ";
             this.buttonCol.Name = "buttonCol";
-            this.buttonCol.ToolTipText = global::SAP.Copernicus.MassDataRun.Controls.Resources.TTFixedValues;
+            this.buttonCol.ToolTipText = global::SAP.Copernicus.MassDataRun.Resources.TTFixedValues;
             this.buttonCol.Width = 25;
 
             // 

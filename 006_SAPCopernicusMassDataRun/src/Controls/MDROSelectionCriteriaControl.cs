@@ -23,6 +23,7 @@ namespace SAP.Copernicus.MassDataRun.Controls
     using System.Drawing;
     using System.Linq;
     using System.Windows.Forms;
+    using Resources = SAP.Copernicus.MassDataRun.Resources;
 
 
     public partial class MDROSelectionCriteriaControl : MDROControl
@@ -633,7 +634,7 @@ namespace SAP.Copernicus.MassDataRun.Controls
                 else
                 {
                     // provide some user interaction
-                    ButtonCell cell = (ButtonCell)row.Cells[buttonCol.Index];
+                    DataGridViewDisengageableButtonCell cell = (DataGridViewDisengageableButtonCell)row.Cells[buttonCol.Index];
                     cell.Value = "...";
                     cell.ToolTipText = Resources.TTFixedValues;
                     setCellEnabled(cell);
@@ -873,7 +874,7 @@ namespace SAP.Copernicus.MassDataRun.Controls
             if (e.ColumnIndex == buttonCol.Index && e.RowIndex >= 0)
             {
                 // default button is clicked
-                ButtonCell cell = (ButtonCell)treeGridView_Parameter.Rows[e.RowIndex].Cells[e.ColumnIndex];
+                DataGridViewDisengageableButtonCell cell = (DataGridViewDisengageableButtonCell)treeGridView_Parameter.Rows[e.RowIndex].Cells[e.ColumnIndex];
                 if (cell.Enabled && !cell.ReadOnly)
                 {
                     DataGridViewRow row = treeGridView_Parameter.Rows[e.RowIndex];

@@ -403,7 +403,7 @@ namespace SAP.Copernicus.MassDataRun.MDRO
             // affect the second, because each is tested right after its own Find.
             CodeValue code = null;
             // set buttons active or not 
-            this.SetWizardButtons(WizardPageType.finishPage);
+            this.SetWizardButtons(WizardPageType.Finish);
 
             this.textBoxName.Text = this.uiModel.MDRO.MdroEsrName;
             // Only the first entry of AccessControlledBoList is shown. The list must hold at least

@@ -105,7 +105,7 @@ namespace SAP.Copernicus.MassDataRun.MDRO
 
             // Boolean types get a fixed list without a backend call. "X" stands for true and the
             // empty string for false.
-            if (representationType == DataTypeRepresentationTermCodeEnum.CBOOLEAN)
+            if (representationType == DataTypeRepresentationTermCodeEnum.Indicator)
             {
                 codeList = new List<CodeValue>();
                 codeList.Add(new CodeValue(Resources.ItemTrue, "X"));
@@ -206,7 +206,7 @@ namespace SAP.Copernicus.MassDataRun.MDRO
         public static string getDescription(string dataTypeProxyName, string value)
         {
             string desc = value;
-            if (getRepresentationTermFromDTProxy(dataTypeProxyName) == DataTypeRepresentationTermCodeEnum.CCODE)
+            if (getRepresentationTermFromDTProxy(dataTypeProxyName) == DataTypeRepresentationTermCodeEnum.Code)
             {
                 List<CodeValue> lstCodes = GetCodesForDataType(dataTypeProxyName);
                 if (lstCodes != null)
@@ -247,22 +247,22 @@ namespace SAP.Copernicus.MassDataRun.MDRO
         {
             if (type != null)
             {
-                if ((type.DictionaryEntryName.RepresentationTermCode == DataTypeRepresentationTermCodeEnum.CDECIMAL) ||
-                    (type.DictionaryEntryName.RepresentationTermCode == DataTypeRepresentationTermCodeEnum.CNUMERIC) ||
+                if ((type.DictionaryEntryName.RepresentationTermCode == DataTypeRepresentationTermCodeEnum.Value) ||
+                    (type.DictionaryEntryName.RepresentationTermCode == DataTypeRepresentationTermCodeEnum.Numeric) ||
                     //for currency
-                    (type.DictionaryEntryName.RepresentationTermCode == DataTypeRepresentationTermCodeEnum.CAMOUNT) ||
+                    (type.DictionaryEntryName.RepresentationTermCode == DataTypeRepresentationTermCodeEnum.Amount) ||
                     //for hexa decimal
-                    (type.DictionaryEntryName.RepresentationTermCode == DataTypeRepresentationTermCodeEnum.CBINARIES) ||
+                    (type.DictionaryEntryName.RepresentationTermCode == DataTypeRepresentationTermCodeEnum.BinaryObject) ||
                     //for char, string
-                    (type.DictionaryEntryName.RepresentationTermCode == DataTypeRepresentationTermCodeEnum.CTEXT) ||
+                    (type.DictionaryEntryName.RepresentationTermCode == DataTypeRepresentationTermCodeEnum.Text) ||
                     //for date
-                    (type.DictionaryEntryName.RepresentationTermCode == DataTypeRepresentationTermCodeEnum.CDATE) ||
+                    (type.DictionaryEntryName.RepresentationTermCode == DataTypeRepresentationTermCodeEnum.Date) ||
                     //for unit of measure
-                    (type.DictionaryEntryName.RepresentationTermCode == DataTypeRepresentationTermCodeEnum.CMEASURE) ||
+                    (type.DictionaryEntryName.RepresentationTermCode == DataTypeRepresentationTermCodeEnum.Measure) ||
                     //for percentage
-                    (type.DictionaryEntryName.RepresentationTermCode == DataTypeRepresentationTermCodeEnum.CPERCENT) ||
+                    (type.DictionaryEntryName.RepresentationTermCode == DataTypeRepresentationTermCodeEnum.Percent) ||
                     //for time
-                    (type.DictionaryEntryName.RepresentationTermCode == DataTypeRepresentationTermCodeEnum.CTIME))
+                    (type.DictionaryEntryName.RepresentationTermCode == DataTypeRepresentationTermCodeEnum.Time))
                 {
                     return false;
                 }

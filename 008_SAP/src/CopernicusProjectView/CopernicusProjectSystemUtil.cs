@@ -265,6 +265,27 @@ namespace SAP.CopernicusProjectView
         }
 
         /// <summary>
+        /// The attributes of a business object file (.bo) as they are stored again with its
+        /// content: attribute keys that the repository returned with a "~" suffix (the URL part,
+        /// e.g. "esrBOName~...") get their plain name, as the readers of business object
+        /// attributes expect; keys starting with "~" stay. The given map is not changed.
+        /// </summary>
+        public static IDictionary<string, string> fixBOFileAttribs(IDictionary<string, string> attribs, string filePath)
+        {
+            Dictionary<string, string> fixedAttribs = new Dictionary<string, string>();
+            foreach (KeyValuePair<string, string> attrib in attribs)
+            {
+                string key = attrib.Key;
+                if (!key.StartsWith("~") && key.Contains("~"))
+                {
+                    key = key.Split('~')[0];
+                }
+                fixedAttribs[key] = attrib.Value;
+            }
+            return fixedAttribs;
+        }
+
+        /// <summary>
         /// The name, type code and version of the open solution; all three are null when no
         /// solution is open. The version is the part of the solution's folder name after its first
         /// space (XRepMapper.getSolutionMinorVersion).

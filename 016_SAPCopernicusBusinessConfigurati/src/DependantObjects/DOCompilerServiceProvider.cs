@@ -47,7 +47,7 @@ namespace SAP.Copernicus.BusinessConfiguration.DependantObjects
 
             // Only association annotations named DependentObject are gathered.
             IList<AnnotatedElement> annotatedElements = compilerHelper.Annotations.GetAnnotatedElements(
-                DependentObjectConst, Scope.ASSOCIATION);
+                DependentObjectConst, Scope.BusinessObject_Association);
             BusinessObjectDependentObjectAnnotation DOAnnotation = TransformAnnotations(annotatedElements);
 
             // Nothing is written to the repository if any errors are present, including errors

@@ -11,6 +11,7 @@ using SAP.Copernicus.Core.Protocol;
 using SAP.Copernicus.Core.Protocol.JSON.Handlers;
 using SAP.Copernicus.Core.Protocol.JSON.ProxyClasses;
 using SAP.Copernicus.Core.Protocol.JSON.XRep.ProxyClasses;
+using SAP.Copernicus.Core.Scripting;
 using SAP.Copernicus.Core.Util;
 
 namespace SAP.CopernicusProjectView.XRepSynchronizer
@@ -432,6 +433,38 @@ namespace SAP.CopernicusProjectView.XRepSynchronizer
         public bool ActivateSolution(string solutionName, bool deltaMode, char caller, bool isSplitActivate, bool isDeltaAssemble)
         {
             return new SolutionHandler().ActivateSolution(solutionName, deltaMode, caller, isSplitActivate, isDeltaAssemble);
+        }
+
+        /// <summary>
+        /// Prepares the open solution for activation or deployment. The pre-activation handlers
+        /// registered for the kinds of the solution's local files run first (generation, e.g. a
+        /// business object is compiled there); with activate the solution is then activated in the
+        /// system. generationOK tells whether all of that succeeded. Only then the solution is
+        /// checked in the system (checkRuntime is passed on): checksOK is true when the check ran
+        /// and reported no messages.
+        /// </summary>
+        public void PreActivation(string solutionName, out bool generationOK, out bool checksOK, bool checkRuntime, bool activate)
+        {
+            generationOK = true;
+            checksOK = false;
+            if (!string.IsNullOrEmpty(this.projectFolderOnDisk) && Directory.Exists(this.projectFolderOnDisk))
+            {
+                foreach (string localPath in Directory.GetFiles(this.projectFolderOnDisk, "*", SearchOption.AllDirectories))
+                {
+                    generationOK = FileHandlerRegistry.INSTANCE.RaisePreActivateEvent(localPath, generationOK);
+                }
+            }
+            if (generationOK && activate)
+            {
+                generationOK = this.ActivateSolution(solutionName, false, '\0', false, false);
+            }
+            if (!generationOK)
+            {
+                return;
+            }
+            IDictionary<string, List<string>> usageErrorList;
+            checksOK = this.CheckSolution(solutionName, out usageErrorList, checkRuntime, false)
+                && (usageErrorList == null || usageErrorList.Count == 0);
         }
 
         /// <summary>

@@ -37,7 +37,10 @@ namespace SAP.Copernicus.Model
         /// <summary>Multiple Rows as Input</summary>
         [DescriptionResource("SAP.Copernicus.Model.ActionInstanceMultiplicityCodeEnum/MultipleRowsAsInput.Description", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
         [CodeValue("4")]
-        MultipleRowsAsInput = 4
+        MultipleRowsAsInput = 4,
+
+        /// <summary>Conditional</summary>
+        CONDITIONAL = 5
     }
 
     #endregion // ActionInstanceMultiplicityCodeEnum

@@ -95,6 +95,8 @@ namespace SAP.Copernicus.Model
 		TechnicalRoot = 19,
 		LOGICAL_TECHNICAL_NODE = 20,
 		PROCESS_VARIANT_NODE = 21,
+		TABLE = 22,
+		STRUCTURED = 23,
 	}
 	
 	[global::System.CLSCompliant(true)]

@@ -918,5 +918,8 @@ namespace SAP.Copernicus.Model
 		UUID = 41,
 		Timezone = 42,
 		ExactIdentifier = 43,
+		EncodedString = 44,
+		Label = 45,
+		Rate = 46,
 	}
 }

@@ -19,6 +19,8 @@ namespace SAP.Copernicus.MassDataRun.MDRO
             this.checkBoxExclude = new System.Windows.Forms.CheckBox();
             this.ExcludePanel = new System.Windows.Forms.FlowLayoutPanel();
             this.splitContainer1 = new System.Windows.Forms.SplitContainer();
+            this.buttonIncludeAdd = new System.Windows.Forms.Button();
+            this.buttonExcludeAdd = new System.Windows.Forms.Button();
             ((System.ComponentModel.ISupportInitialize)(this.splitContainer1)).BeginInit();
             this.splitContainer1.Panel1.SuspendLayout();
             this.splitContainer1.Panel2.SuspendLayout();
@@ -58,6 +60,28 @@ namespace SAP.Copernicus.MassDataRun.MDRO
             this.ExcludePanel.Size = new System.Drawing.Size(779, 149);
             this.ExcludePanel.TabIndex = 2;
             // 
+            // buttonIncludeAdd
+            // 
+            this.buttonIncludeAdd.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Right)));
+            this.buttonIncludeAdd.Location = new System.Drawing.Point(707, 137);
+            this.buttonIncludeAdd.Name = "buttonIncludeAdd";
+            this.buttonIncludeAdd.Size = new System.Drawing.Size(75, 23);
+            this.buttonIncludeAdd.TabIndex = 5;
+            this.buttonIncludeAdd.Text = "Add";
+            this.buttonIncludeAdd.UseVisualStyleBackColor = true;
+            this.buttonIncludeAdd.Click += new System.EventHandler(this.buttonIncludeAdd_Click);
+            // 
+            // buttonExcludeAdd
+            // 
+            this.buttonExcludeAdd.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Right)));
+            this.buttonExcludeAdd.Location = new System.Drawing.Point(707, 155);
+            this.buttonExcludeAdd.Name = "buttonExcludeAdd";
+            this.buttonExcludeAdd.Size = new System.Drawing.Size(75, 23);
+            this.buttonExcludeAdd.TabIndex = 6;
+            this.buttonExcludeAdd.Text = "Add";
+            this.buttonExcludeAdd.UseVisualStyleBackColor = true;
+            this.buttonExcludeAdd.Click += new System.EventHandler(this.buttonExcludeAdd_Click);
+            // 
             // splitContainer1
             // 
             this.splitContainer1.Dock = System.Windows.Forms.DockStyle.Fill;
@@ -69,10 +93,12 @@ namespace SAP.Copernicus.MassDataRun.MDRO
             // 
             this.splitContainer1.Panel1.Controls.Add(this.checkBoxExclude);
             this.splitContainer1.Panel1.Controls.Add(this.IncludePanel);
+            this.splitContainer1.Panel1.Controls.Add(this.buttonIncludeAdd);
             // 
             // splitContainer1.Panel2
             // 
             this.splitContainer1.Panel2.Controls.Add(this.ExcludePanel);
+            this.splitContainer1.Panel2.Controls.Add(this.buttonExcludeAdd);
             this.splitContainer1.Size = new System.Drawing.Size(785, 376);
             this.splitContainer1.SplitterDistance = 188;
             this.splitContainer1.TabIndex = 4;
@@ -97,5 +123,7 @@ namespace SAP.Copernicus.MassDataRun.MDRO
         private System.Windows.Forms.CheckBox checkBoxExclude;
         private System.Windows.Forms.FlowLayoutPanel ExcludePanel;
         private System.Windows.Forms.SplitContainer splitContainer1;
+        private System.Windows.Forms.Button buttonIncludeAdd;
+        private System.Windows.Forms.Button buttonExcludeAdd;
     }
 }
