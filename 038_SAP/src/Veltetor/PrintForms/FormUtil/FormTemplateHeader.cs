@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.Xml.Serialization;
 
 namespace SAP.Copernicus.PrintForms.FormUtil
@@ -13,5 +14,8 @@ namespace SAP.Copernicus.PrintForms.FormUtil
 
         [XmlAttribute]
         public string FormCode { get; set; }
+
+        /// <summary>The form's variants (language and country); the first is the default variant.</summary>
+        public List<FormVariant> Variants { get; set; }
     }
 }
