@@ -924,5 +924,8 @@ namespace SAP.Copernicus.Model
 		KeysListID = 47,
 		RangeID = 48,
 		RangeKey = 49,
+		EncodedString = 50,
+		Label = 51,
+		Rate = 52,
 	}
 }
