@@ -1,5 +1,7 @@
 using System.Collections.Generic;
 using System.IO;
+using System.Linq;
+using System.Xml.Linq;
 using FENVETIX.LS.UI.Core.Model;
 using FENVETIX.LS.UI.Flexibility;
 using Xunit;
@@ -8,19 +10,35 @@ namespace Copernicus.Tests
 {
     public class FlexibilityTests
     {
+        // A component as the designer saves it.
         private const string Component =
             "<UXComponent xmlns='http://www.sap.com/a1s/cd/oberon/uxcomponent-1.0' xmlns:uxc='http://www.sap.com/a1s/cd/oberon/uxcontroller-1.0'" +
-            "             id='C1' name='C1' componentType='embedded'>" +
+            "             id='C1' name='C1' componentType='embedded' AuthorizationClassificationCode='ApplicationContainer' modelVersion='1.0'>" +
             "  <uxc:Implementation>" +
-            "    <uxc:DefaultSets>" +
-            "      <uxc:DefaultSet id='S1' name='Open' queryName='QueryByStatus' onSelect='OnOpen'/>" +
-            "    </uxc:DefaultSets>" +
+            "    <uxc:DefaultSets><uxc:DefaultSet id='S1' name='Open' queryName='QueryByStatus' onSelect='OnOpen'/></uxc:DefaultSets>" +
+            "    <uxc:ModelChanges/>" +
             "  </uxc:Implementation>" +
+            "  <TextPool/>" +
             "</UXComponent>";
 
         private static UXComponent Read(string xml)
         {
             return (UXComponent)new UXComponentSerializer().Deserialize(new StringReader(xml));
+        }
+
+        private static string Write(UXComponent model)
+        {
+            StringWriter written = new StringWriter();
+            new UXComponentSerializer().Serialize(written, model);
+            return written.ToString();
+        }
+
+        // The component's elements and attributes, without the namespace declarations, whose prefixes the writer picks.
+        private static XElement Content(string xml)
+        {
+            XElement root = XElement.Parse(xml);
+            root.DescendantsAndSelf().Attributes().Where(a => a.IsNamespaceDeclaration).Remove();
+            return root;
         }
 
         // A saved query of the user's, as the protocol hands it over: same name and query, a new title.
@@ -32,9 +50,13 @@ namespace Copernicus.Tests
             ChangeTransaction ct = new ChangeTransaction { id = "CT1", type = FlexChangeEnumType.ModifyQuery, UsedAnchor = new FlexLeadingAnchorType() };
             ct.UsedAnchor.ModifyDefaultSet = new List<FlexModifyDefaultSetType> { new FlexModifyDefaultSetType { uxcDefaultSetName = "Open", DefaultSet = query } };
             ChangeTransactionHandler.Instance.ApplyChangeChangeTransaction(new ComponentKey("C1", null), model, ct, "EN");
-            StringWriter written = new StringWriter();
-            new UXComponentSerializer().Serialize(written, model);
-            return Read(written.ToString());
+            return Read(Write(model));
+        }
+
+        [Fact]
+        public void ComponentIsWrittenBackAsItWasRead()
+        {
+            Assert.True(XNode.DeepEquals(Content(Component), Content(Write(Read(Component)))), Write(Read(Component)));
         }
 
         [Fact]
