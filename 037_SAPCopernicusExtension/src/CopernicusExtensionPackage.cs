@@ -22,6 +22,7 @@ using SAP.Copernicus.Extension.EmbeddedComponent;
 using Microsoft.VisualStudio.Package;
 using SAP.CopernicusProjectView;
 using SAP.Copernicus.Core.Events;
+using SAP.Copernicus.Core.Scripting;
 using SAP.Copernicus.Core.Repository;
 using SAP.Copernicus.Extension.Mashup.WebBrowser;
 using SAP.Copernicus.Extension.Mashup.MashupProjectNode;

@@ -19,6 +19,8 @@ using SAP.Copernicus.Core.Util;
 using SAP.Copernicus.Extension.LanguageService;
 using SAP.Copernicus.Extension.XBOGenerator;
 using SAP.CopernicusProjectView;
+using SAP.CopernicusProjectView.CompilerVersionDialog;
+using SAP.Copernicus.Core.Translation;
 using SAP.CopernicusProjectView.XRepSynchronizer;
 using System;
 using System.Collections.Generic;
@@ -158,7 +160,7 @@ namespace SAP.Copernicus.Extension
                     }
                     // A file that fails to sync is not compiled. Its sync errors are merged and
                     // the overall status becomes false.
-                    if (!boFileSynchronizer.SyncFiles(node.Url, dependentFileNames.ToArray(), ref hErrors))
+                    if (!boFileSynchronizer.SyncFiles(node.Url, dependentFileNames.ToArray(), out hErrors))
                     {
                         if (hErrors != null)
                         {
@@ -183,7 +185,7 @@ namespace SAP.Copernicus.Extension
 
                         // A real compile (checkOnly false) also generates the message class,
                         // because createSMTG is the inverse of checkOnly.
-                        if (!CompileXBO(checkOnly, !checkOnly, AbstractLanguageService.callingContext.XBO_ACTIVATION,
+                        if (!CompileXBO(checkOnly, !checkOnly, AbstractLanguageService.callingContext.Activate,
                             node.Url, dependentFileNames.ToArray(), out chkErrors, statusBar, false))
                         {
                             if (chkErrors != null)
@@ -255,7 +257,7 @@ namespace SAP.Copernicus.Extension
 
             // useBBC is always false at this point, because the backend branch above has already
             // returned. This call checks and also generates the message class.
-            CompileXBO(true, true, AbstractLanguageService.callingContext.NONE,
+            CompileXBO(true, true, AbstractLanguageService.callingContext.Other,
                     filePath, dependentFileNames, out hErrors, statusBar, useBBC);
 
             if (hErrors != null)
@@ -332,7 +334,7 @@ namespace SAP.Copernicus.Extension
 
                 MaintenanceModeTest = false;
                 isMaintenanceMode(MaintenanceModeTest);
-                AbstractLanguageService.callingContext callcontext = AbstractLanguageService.callingContext.XBO_ACTIVATION;
+                AbstractLanguageService.callingContext callcontext = AbstractLanguageService.callingContext.Activate;
                 // Activation compiles without check-only mode and without message-class
                 // generation.
                 myStatus = CompileXBO(checkOnly, false, callcontext,
@@ -345,7 +347,7 @@ namespace SAP.Copernicus.Extension
                     int noOfErrors = hErrors.NumberOfErrors;
                     for (int i = 0; i < noOfErrors; i++)
                     {
-                        xboErrors.AddError(arrayErrors[i].Message.ToString(), BOErrorLevel.ERROR);
+                        xboErrors.AddError(arrayErrors[i].Message.ToString(), BOErrorLevel.LEVEL3);
                     }
                     chkErrors.MergeErrors(xboErrors);
                 }
@@ -373,7 +375,7 @@ namespace SAP.Copernicus.Extension
                 // least one non-empty segment, or index 0 throws.
                 String[] filePathArr = filePath.Split(new string[] { "\\" }, StringSplitOptions.RemoveEmptyEntries);
                 String fileName = (filePathArr.Length > 1) ? filePathArr[filePathArr.Length - 1] : filePathArr[0];
-                Task existingTask = new Task();//Task with default properties for column is 0
+                TaskListItem existingTask = new TaskListItem();//Task with default properties for column is 0
                 fileName = fileName.Split(new Char[] { ' ', ',', '.', ':', '\t' })[0];
                 existingTask = CopernicusExtensionPackage.Instance.ErrorListProvider
                     .CheckForScenarioWarning(fileName, TaskErrorCategory.Warning);
@@ -410,7 +412,7 @@ namespace SAP.Copernicus.Extension
                 return;
             }
 
-            AbstractLanguageService.callingContext callcontext = AbstractLanguageService.callingContext.CHK_MESSAGE_PREFIX;
+            AbstractLanguageService.callingContext callcontext = AbstractLanguageService.callingContext.Check;
 
             // A check with message-prefix context, no dependent files and no message-class
             // generation.
@@ -455,7 +457,7 @@ namespace SAP.Copernicus.Extension
             if ((filePath == null) || (filePath == string.Empty))
             {
                 result = false;
-                cumulativeErrors.AddError("no XREP file Path", BOErrorLevel.SYS_ERROR);
+                cumulativeErrors.AddError("no XREP file Path", BOErrorLevel.LEVEL3);
                 chkErrors = cumulativeErrors;
                 return result;
             }
@@ -490,11 +492,11 @@ namespace SAP.Copernicus.Extension
                     //Start the Tree Parser and add Errors to the Cumulative Errors.
                     XBOLanguageService.GetInstance().StartTreeParser(boParser, boTree, cc, null);
                     // Parse errors are shown even when the tree parser reports none.
-                    CompilerEventRegistry.INSTANCE.RaiseUpdateErrorListEvent(cumulativeErrors, BOErrorLevel.ERROR);
+                    CompilerEventRegistry.INSTANCE.RaiseUpdateErrorListEvent(cumulativeErrors, BOErrorLevel.LEVEL3);
 
                     if (XBOLanguageService.GetInstance().parserErrors == true)
                     {
-                        CompilerEventRegistry.INSTANCE.RaiseUpdateErrorListEvent(cumulativeErrors, BOErrorLevel.ERROR);
+                        CompilerEventRegistry.INSTANCE.RaiseUpdateErrorListEvent(cumulativeErrors, BOErrorLevel.LEVEL3);
                         chkErrors = cumulativeErrors;
                         result = false;
                         return result;
@@ -524,7 +526,7 @@ namespace SAP.Copernicus.Extension
                     if (!useBBC)
                     {
                         PDI_UTIL_SMTG_GENERATE.PDI_RI_T_MESSAGE[] retMsg = messageClassHandler.GenerateMessageClassSemName(
-                            currentNspace, fileName, esrNamespace, declaredMessageList, ref SMTGGUID, ref SMTGtype, ref SMTGText);
+                            currentNspace, fileName, esrNamespace, declaredMessageList, out SMTGGUID, out SMTGtype, out SMTGText);
 
                         // Generation counts as failed when the GUID is null, the type is empty, or
                         // any message is returned.
@@ -544,7 +546,7 @@ namespace SAP.Copernicus.Extension
                                     // continues.
                                     if (message.SEVERITY == "E")
                                     {
-                                        cumulativeErrors.AddError(logMessage.ToString(), BOErrorLevel.SYS_ERROR);
+                                        cumulativeErrors.AddError(logMessage.ToString(), BOErrorLevel.LEVEL3);
                                         chkErrors = cumulativeErrors;
                                         return false;
                                     }
@@ -552,7 +554,7 @@ namespace SAP.Copernicus.Extension
                             }
                             else
                             {
-                                cumulativeErrors.AddError(string.Format(SAP.Copernicus.BOCompiler.Common.Resources.LEVEL3_BODLMSG_MESSAGE_CREATION_FAILED), BOErrorLevel.SYS_ERROR);
+                                cumulativeErrors.AddError(string.Format(SAP.Copernicus.BOCompiler.Common.Resources.LEVEL3_BODLMSG_MESSAGE_CREATION_FAILED), BOErrorLevel.LEVEL3);
                                 chkErrors = cumulativeErrors;
                                 return false;
                             }
@@ -661,7 +663,7 @@ namespace SAP.Copernicus.Extension
                         }
                         else
                         {
-                            cumulativeErrors.AddError(Resources.LEVEL1_XBODLMSG_EXF_REG_ERROR, BOErrorLevel.USER_ERROR);
+                            cumulativeErrors.AddError(Resources.LEVEL1_XBODLMSG_EXF_REG_ERROR, BOErrorLevel.LEVEL3);
                             chkErrors = cumulativeErrors;
                             return false;
                         }
@@ -692,7 +694,7 @@ namespace SAP.Copernicus.Extension
                     // Registration counts as failed if it returns false, gives a reason, or
                     // returns any messages. A reason is shown in a message box, while the messages
                     // go to the error list.
-                    if (!extensionHandler.RegisterEXF(boName, ImportPathUtil.ConvertImportFromInternalToESR(nspaceInXBO), internalXBOPath, syncnew, formatCheckOnly, extensionFields, fieldScenarios, messages, ref reason, ref arrReasons)
+                    if (!extensionHandler.RegisterEXF(boName, ImportPathUtil.ConvertImportFromInternalToESR(nspaceInXBO), internalXBOPath, syncnew, formatCheckOnly, extensionFields, fieldScenarios, messages, out reason, out arrReasons)
                         || reason != null || arrReasons.Count() > 0)
                     {
                         if (reason != null)
@@ -703,7 +705,7 @@ namespace SAP.Copernicus.Extension
                         {
                             foreach (PDI_RI_S_MESSAGE msg2 in arrReasons)
                             {
-                                cumulativeErrors.AddError(msg2.TEXT, BOErrorLevel.ERROR);
+                                cumulativeErrors.AddError(msg2.TEXT, BOErrorLevel.LEVEL3);
                             }
                         }
                         chkErrors = cumulativeErrors;
@@ -729,7 +731,7 @@ namespace SAP.Copernicus.Extension
                         // the xbo file
                         EntityUsageInfo uInfo = null;
 
-                        uInfo = new EntityUsageInfo(esrNamespace, EntityUsageType.XBO_FILE);
+                        uInfo = new EntityUsageInfo(esrNamespace, EntityUsageType.XBO_USES_SAP_BO);
                         createUsageIndexHandler(filePath, uInfo);
 
                         //xbo datatypes.
@@ -762,7 +764,7 @@ namespace SAP.Copernicus.Extension
                                 if (dType != null && dType.Length > 0)
                                 {
                                     targetName = TargetNameUtil.GetTargetNameForDataType(dType);
-                                    uInfo = new EntityUsageInfo(targetName, EntityUsageType.DATA_TYPE);
+                                    uInfo = new EntityUsageInfo(targetName, EntityUsageType.XBO_USES_SAP_GDT);
                                     createUsageIndexHandler(filePath, uInfo);
                                 }
                             }
@@ -796,7 +798,7 @@ namespace SAP.Copernicus.Extension
                             }
 
                             targetName = TargetNameUtil.GetTargetNameForBONode(esrNamespace, ndName, "");
-                            uInfo = new EntityUsageInfo(targetName, EntityUsageType.BO_NODE_FIELD);
+                            uInfo = new EntityUsageInfo(targetName, EntityUsageType.XBO_USES_SAP_BO_NODE);
                             createUsageIndexHandler(filePath, uInfo);
 
                             XBODataType checkedXBODataType = default(XBODataType);
@@ -806,7 +808,7 @@ namespace SAP.Copernicus.Extension
                                 if (checkedXBODataType.FieldTypeCategory != FieldTypeCategory.Invalid)
                                 {
                                     targetName = checkedXBODataType.ProxyName;
-                                    uInfo = new EntityUsageInfo(targetName, EntityUsageType.DATA_TYPE);
+                                    uInfo = new EntityUsageInfo(targetName, EntityUsageType.XBO_USES_SAP_GDT);
                                     createUsageIndexHandler(filePath, uInfo);
                                 }
                             }
@@ -841,12 +843,12 @@ namespace SAP.Copernicus.Extension
                             // name.
                             if ((label = esrField.getLabel()) == null) { label = esrField.getName(); }
                             if (label == string.Empty) { label = esrField.getName(); }
-                            textID = textIDCreator.GetTextID_XBO_ExtensionField(TextType.LABEL, esrField.getName());
-                            textIndexCreationHandler(textID, TextType.LABEL, label);
+                            textID = textIDCreator.GetTextID_XBO_ExtensionField(TextType.Label, esrField.getName());
+                            textIndexCreationHandler(textID, TextType.Label, label);
                             if ((tooltip = esrField.getTooltip()) == null) { tooltip = label; }
                             if (tooltip == string.Empty) { tooltip = esrField.getName(); }
-                            textID = textIDCreator.GetTextID_XBO_ExtensionField(TextType.TOOLTIP, esrField.getName());
-                            textIndexCreationHandler(textID, TextType.TOOLTIP, tooltip);
+                            textID = textIDCreator.GetTextID_XBO_ExtensionField(TextType.Tooltip, esrField.getName());
+                            textIndexCreationHandler(textID, TextType.Tooltip, tooltip);
                         }
 
                     }
@@ -895,9 +897,9 @@ namespace SAP.Copernicus.Extension
 
                     if (!(isDirty == 0))
                     {
-                        if (currentItem.SaveItem(VSSAVEFLAGS.VSSAVE_Save, mkDocument, currentItem.ID, cookie, ref pfSaveCancelled) > 0)
+                        if (currentItem.ProjectMgr.SaveItem(VSSAVEFLAGS.VSSAVE_Save, mkDocument, currentItem.ID, cookie, out pfSaveCancelled) > 0)
                         {
-                            chkErrors.AddError(Resources.LEVEL1_XBODLMSG_FILE_NOT_SAVED, BOErrorLevel.USER_ERROR);
+                            chkErrors.AddError(Resources.LEVEL1_XBODLMSG_FILE_NOT_SAVED, BOErrorLevel.LEVEL3);
 
                             return false;
                         }
@@ -909,7 +911,7 @@ namespace SAP.Copernicus.Extension
             }
             catch
             {
-                chkErrors.AddError(Resources.LEVEL1_XBODLMSG_FILE_NOT_SAVED, BOErrorLevel.USER_ERROR);
+                chkErrors.AddError(Resources.LEVEL1_XBODLMSG_FILE_NOT_SAVED, BOErrorLevel.LEVEL3);
                 return false;
             }
         }

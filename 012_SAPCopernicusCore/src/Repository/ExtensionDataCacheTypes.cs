@@ -119,6 +119,23 @@ namespace SAP.Copernicus.Core.Repository
         public string getType() { return this.type; }
 
         public string getNode() { return this.node; }
+
+        public string getLabel() { return this.Label; }
+
+        public string getTooltip() { return this.Tooltip; }
+
+        public string getLength() { return this.Length; }
+
+        public string getDecimals() { return this.Decimals; }
+
+        // The backend's flag form: "X" for a transient field, else empty.
+        public string getTransient() { return this.Transient ? "X" : string.Empty; }
+
+        public string getDefaultValue() { return this.DefaultValue; }
+
+        public string getDefaultCode() { return this.DefaultCode; }
+
+        public PDI_EXT_S_ID_TARGET_ATTRIBUTE getRelationData() { return this.Relation; }
     }
 
     // A data type that extension fields may have: its name in the editor, in extensibility, in the

@@ -32,5 +32,18 @@ namespace SAP.Copernicus.Core.Translation
             shortTextID = RepositoryUtil.GetProxyNameForName(null, null, id, MaxShortTextIDLength);
             return id;
         }
+
+        /// <summary>
+        /// The ID of the label or tooltip of an extension field of a business object extension
+        /// (.xbo): "XBO_&lt;field&gt;_LBL" or "XBO_&lt;field&gt;_TTP" (our own format, like the business
+        /// object element's). The texts are saved with the .xbo file, so the field name is enough.
+        /// </summary>
+        public string GetTextID_XBO_ExtensionField(TextType textType, string fieldName)
+        {
+            StringBuilder textID = new StringBuilder("XBO");
+            textID.Append('_').Append(fieldName);
+            textID.Append('_').Append(textType == TextType.Label ? "LBL" : "TTP");
+            return textID.ToString();
+        }
     }
 }

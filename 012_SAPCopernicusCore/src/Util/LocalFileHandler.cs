@@ -76,6 +76,16 @@ namespace SAP.Copernicus.Core.Util
             }
         }
 
+        /// <summary>
+        /// Marks a file that the studio keeps in step with the repository (a cached copy written
+        /// from the server) as the studio's own: read-only, as every studio file that is not
+        /// checked out is kept. A missing file is left alone.
+        /// </summary>
+        public static void TagCopernicusFile(string filePath)
+        {
+            MakeFileReadOnly(filePath);
+        }
+
         public static void MakeFileWriteable(string filePath)
         {
             FileInfo info = new FileInfo(filePath);

@@ -97,7 +97,7 @@ namespace SAP.Copernicus.Extension.LanguageService
                 if ((((oldNamespace != null && oldBOName != null) && oldNamespace != newNameSpace) || (oldBOName != newBOName)))
                 {
                     var errorMessage = string.Format(Extension.Resources.LEVEL1_XBODLMSG_BONAME_OR_NAMSPACE_CHANGED, oldNamespace, oldBOName);
-                    parser.ErrorHandler.AddError(errorMessage, BOErrorLevel.WARNING);
+                    parser.ErrorHandler.AddError(errorMessage, BOErrorLevel.LEVEL1);
                 }
                 if (req != null && req.FileName != null && req.FileName != string.Empty)
                 {
@@ -107,7 +107,7 @@ namespace SAP.Copernicus.Extension.LanguageService
                         // fileName, extendedNode and extendedField come from the failed check and
                         // name the other file and the field it already extends.
                         string crossXBODuplicationError = string.Format(Extension.Resources.CrossXBOError, fileName, extendedNode, extendedField);
-                        parser.ErrorHandler.AddError(crossXBODuplicationError, BOErrorLevel.WARNING);
+                        parser.ErrorHandler.AddError(crossXBODuplicationError, BOErrorLevel.LEVEL1);
                     }
                 }
                 parserErrors = walker.checkForParserErrors();
@@ -341,7 +341,7 @@ namespace SAP.Copernicus.Extension.LanguageService
             foreach (string element in nameSpaces)
             {
                 //Query the RepsitoryDataCache for data types
-                typeRows = cache.QueryDataTypes(element);
+                typeRows = cache.QueryDataTypes(element, null, null, null, null, null);
                 foreach (RepositoryDataSet.DataTypesRow dr in typeRows)
                 {
                     // Takes code lists (4) and identifiers (10) from every namespace but ABSL,
@@ -476,7 +476,7 @@ namespace SAP.Copernicus.Extension.LanguageService
         /// </summary>
         public override void UpdateLanguageContext(LanguageContextHint hint, IVsTextLines buffer, TextSpan[] ptsSelection, IVsUserContext context)
         {
-            if (hint != LanguageContextHint.LCH_SELECTION)
+            if (hint != LanguageContextHint.LCH_F1_HELP)
                 return;
 
             // first remove old attribute from previous selection
@@ -494,7 +494,7 @@ namespace SAP.Copernicus.Extension.LanguageService
         /// </summary>
         private bool checkUnrestrictedDatatype(string VR_Xsd_Dt_Code, string Implementation_Code, string VR_Max_Length)
         {
-            if (VR_Xsd_Dt_Code == SAP.Copernicus.Model.CodeEnumHelper.GetCodeValue(SAP.Copernicus.Model.XSDDataTypeCodeEnum.Normalizedstring).ToString() ||
+            if (VR_Xsd_Dt_Code == SAP.Copernicus.Model.CodeEnumHelper.GetCodeValue(SAP.Copernicus.Model.XSDDataTypeCodeEnum.NormalizedString).ToString() ||
                 VR_Xsd_Dt_Code == SAP.Copernicus.Model.CodeEnumHelper.GetCodeValue(SAP.Copernicus.Model.XSDDataTypeCodeEnum.String).ToString() || 
                 VR_Xsd_Dt_Code == SAP.Copernicus.Model.CodeEnumHelper.GetCodeValue(SAP.Copernicus.Model.XSDDataTypeCodeEnum.Token).ToString())
             {

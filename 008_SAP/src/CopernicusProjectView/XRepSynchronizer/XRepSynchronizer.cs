@@ -46,6 +46,34 @@ namespace SAP.CopernicusProjectView.XRepSynchronizer
         }
 
         /// <summary>
+        /// Makes sure the selected project shows the mashup configuration node with its three
+        /// reference nodes (mashups, services, port bindings), built at once or only when cached
+        /// mashup files are on disk (isLocalFileCheckupRequired), and tells the packages that the
+        /// root folder of the category ("Mashup", "Service" or "PortBinding", as the mashup
+        /// wizards name them) is there, so they monitor it.
+        /// </summary>
+        public void EstablishMashupConfigurationHierarchyNode(bool isLoadForFirstTime, string category, bool isLocalFileCheckupRequired)
+        {
+            CopernicusProjectNode project = CopernicusProjectSystemUtil.getSelectedProject();
+            if (project != null)
+            {
+                project.ProcessMashupRootNode(isLocalFileCheckupRequired);
+            }
+            switch (category)
+            {
+                case "Mashup":
+                    SAP.Copernicus.Core.Events.SolutionEventHandlerRegistry.INSTANCE.RaiseMashupRootFolderCreate(isLoadForFirstTime);
+                    break;
+                case "Service":
+                    SAP.Copernicus.Core.Events.SolutionEventHandlerRegistry.INSTANCE.RaiseServiceRootFolderCreate(isLoadForFirstTime);
+                    break;
+                case "PortBinding":
+                    SAP.Copernicus.Core.Events.SolutionEventHandlerRegistry.INSTANCE.RaisePortBindingRootFolderCreate(isLoadForFirstTime);
+                    break;
+            }
+        }
+
+        /// <summary>
         /// The attributes kept for a mashup file; mashup files are kept in the same map.
         /// </summary>
         public IDictionary<string, string> getMashupCachedFileAttributes(string localFilePath)

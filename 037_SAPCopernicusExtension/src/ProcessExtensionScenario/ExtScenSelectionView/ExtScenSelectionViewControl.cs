@@ -1,7 +1,12 @@
 using System;
 using System.Collections.Generic;
+using System.Linq;
 using System.Windows.Forms;
+using SAP.Copernicus.Core.Protocol.JSON.ProxyClasses;
+using SAP.Copernicus.Core.Repository;
 using SAP.Copernicus.Core.Repository.ExtScenDataModel;
+using SAP.Copernicus.Extension.LanguageService;
+using SAP.CopernicusProjectView;
 
 namespace SAP.Copernicus.Extension.ProcessExtensionScenario.ExtScenSelectionView
 {
@@ -9,7 +14,9 @@ namespace SAP.Copernicus.Extension.ProcessExtensionScenario.ExtScenSelectionView
     /// The process extension scenarios of a .xs file as a tree: one checkable node per scenario
     /// with its business object connections (flows) below it. Checking a scenario selects it in
     /// the model; a selection whose scenarios share no business object node is reported as an
-    /// error. The tree sits directly in the control, as the tree nodes expect.
+    /// error. The tree sits directly in the control, as the tree nodes expect. In the creation
+    /// wizard (IsWizard) the business object is that of the selected .xbo file; the user picks its
+    /// node, and the scenarios the backend offers for it are listed.
     /// </summary>
     public class ExtScenSelectionViewControl : UserControl
     {
@@ -27,6 +34,11 @@ namespace SAP.Copernicus.Extension.ProcessExtensionScenario.ExtScenSelectionView
         private readonly TreeView scenarioTree = new TreeView();
         private readonly ToolTip notSelectableToolTip = new ToolTip();
         private bool isFilling;
+        private readonly Label namespaceLabel = new Label();
+        private readonly ComboBox nodeComboBox = new ComboBox();
+        private bool initialized;
+        private string boNamespace;
+        private string boName;
 
         public ExtScenSelectionViewControl()
         {
@@ -38,11 +50,111 @@ namespace SAP.Copernicus.Extension.ProcessExtensionScenario.ExtScenSelectionView
         }
 
         /// <summary>
+        /// True in the creation wizard: the control offers the nodes of the selected .xbo file's
+        /// business object and lists the scenarios of the chosen node.
+        /// </summary>
+        public bool IsWizard { get; set; }
+
+        protected override void OnLoad(EventArgs e)
+        {
+            base.OnLoad(e);
+            if (IsWizard && !initialized && !DesignMode)
+            {
+                initialized = true;
+                initForSelectedXBO();
+            }
+        }
+
+        private void initForSelectedXBO()
+        {
+            namespaceLabel.Dock = DockStyle.Top;
+            namespaceLabel.AutoSize = false;
+            namespaceLabel.Height = 20;
+            nodeComboBox.Dock = DockStyle.Top;
+            nodeComboBox.DropDownStyle = ComboBoxStyle.DropDownList;
+            nodeComboBox.SelectedIndexChanged += new EventHandler(OnNodeSelected);
+            Controls.Add(nodeComboBox);
+            Controls.Add(namespaceLabel);
+            notSelectableToolTip.SetToolTip(nodeComboBox, Resources.ExtScenarioSelView_cmdBoxNamspace_Info);
+
+            model.noChecks = 0;
+            XBOLanguageService.GetBOInfoAttribs(CopernicusProjectSystemUtil.GetXRepPathforSelectedNode(), out boNamespace, out boName);
+            namespaceLabel.Text = Resources.NamespaceSelectionTitle + " " + boNamespace;
+            if (string.IsNullOrEmpty(boName))
+            {
+                RaiseError(Resources.NO_BO_FOUND);
+                return;
+            }
+            List<string> nodeNames = ExtensionDataCache.GetInstance().GetBONodeNames(boNamespace, boName);
+            if (nodeNames != null)
+            {
+                foreach (string nodeName in nodeNames)
+                {
+                    nodeComboBox.Items.Add(nodeName);
+                }
+            }
+        }
+
+        private void OnNodeSelected(object sender, EventArgs e)
+        {
+            string nodeName = nodeComboBox.SelectedItem as string;
+            if (nodeName == null)
+            {
+                return;
+            }
+            PDI_EXT_S_BO_NODE_KEY key = new PDI_EXT_S_BO_NODE_KEY();
+            key.BO_NAME = boName;
+            key.BO_NODE_NAME = nodeName;
+            model.noChecks = 0;
+            bool found = model.initNewScenarioList(new List<PDI_EXT_S_BO_NODE_KEY> { key });
+            fillTree();
+            RaiseError(found ? string.Empty : Resources.NO_SCENARIOS_FOUND);
+            if (ExScenCheckedEvent != null)
+            {
+                ExScenCheckedEvent(this, new ExScenCheckedEventArgs(model.noChecks > 0));
+            }
+        }
+
+        /// <summary>
+        /// The business object namespace, business object and node chosen in the wizard; false
+        /// when one of them is missing.
+        /// </summary>
+        public bool getSelection(out string nameSpaceName, out string boName, out string nodeName)
+        {
+            nameSpaceName = boNamespace;
+            boName = this.boName;
+            nodeName = nodeComboBox.SelectedItem as string;
+            return !string.IsNullOrEmpty(nameSpaceName) && !string.IsNullOrEmpty(boName) && !string.IsNullOrEmpty(nodeName);
+        }
+
+        /// <summary>
+        /// The model as the XML of a new .xs file named after the given file name.
+        /// </summary>
+        public string getScenarioXML(string fileName)
+        {
+            model.xmlModel.Name = fileName;
+            return model.getModelAsString();
+        }
+
+        private void RaiseError(string errorText)
+        {
+            if (ExScenSelectionErrorEvent != null)
+            {
+                ExScenSelectionErrorEvent(this, new ExScenSelectionErrorEventArgs(errorText));
+            }
+        }
+
+        /// <summary>
         /// Reads the file into the model and shows its scenarios, checked as the file selects them.
         /// </summary>
         public void loadScenarioXML(string xsFilePath)
         {
             model.loadModelByFilePath(xsFilePath);
+            fillTree();
+        }
+
+        private void fillTree()
+        {
             isFilling = true;
             scenarioTree.BeginUpdate();
             scenarioTree.Nodes.Clear();

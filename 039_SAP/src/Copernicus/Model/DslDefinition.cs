@@ -517,6 +517,9 @@ namespace SAP.Copernicus.Model
 		[CodeValue("0")]
 		[global::Microsoft.VisualStudio.Modeling.Design.DescriptionResourceAttribute("SAP.Copernicus.Model.DataTypeImplementationCodeEnum/None.Description", typeof(global::SAP.Copernicus.Model.MetamodelDomainModel), "SAP.Copernicus.Model.GeneratedCode.DomainModelResx")]
 		None = 0,
+		// Implemented as a data element (the .xbo type check's unrestricted string types); code our own.
+		[CodeValue("39")]
+		DataElement = 39,
 	}
 	#endregion
 	#pragma warning restore 1591

@@ -69,7 +69,7 @@ namespace SAP.Copernicus.Extension.Mashup.MashupWizards.MashupCategory
             replacementsofcreation.Add("InPortTypeReference", string.Empty);            //Used for TT template processing.
 
             CopernicusProjectNode activeProject = CopernicusProjectSystemUtil.getSelectedProject();
-            string strPortBindingReferenceNode = MashupProjectNode.MashupHierarchDefNode.MashupPortBindingReferenceNode;
+            HierarchyNode strPortBindingReferenceNode = MashupProjectNode.MashupHierarchDefNode.MashupPortBindingReferenceNode;
             string FullPathtopa = SAP.CopernicusProjectView.XRepSynchronizer.XRepMapper.GetInstance().GetProjectFolderXRepPath();
             // MashupCategoryName first holds a repository path: the project folder path without
             // its last segment, plus the entered name. For example, "/a/b/proj" and "Foo" give
