@@ -50,6 +50,10 @@ namespace SAP.Copernicus.Core
         public static string DeploymentUnitEmpty { get { return "Select a deployment unit."; } }
         public static string WaitCaption { get { return "Please Wait"; } }
         public static string WaitDeleteSolution { get { return "Deleting the solution."; } }
+        public static string WaitScriptCreate { get { return "Creating the script files."; } }
+        public static string WaitScriptCreateCanceled { get { return "The creation of the script files was canceled."; } }
+        public static string WaitScriptCreateSuccess { get { return "The script files were created."; } }
+        public static string WaitScriptCreateFailed { get { return "The script files could not be created."; } }
         public static System.Drawing.Icon SAPBusinessByDesignStudioIcon { get { return System.Drawing.Icon.FromHandle(new System.Drawing.Bitmap(16, 16).GetHicon()); } }
     }
 }

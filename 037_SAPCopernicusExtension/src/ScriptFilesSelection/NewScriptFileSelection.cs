@@ -10,6 +10,9 @@ using Microsoft.VisualStudio.Project;
 using SAP.CopernicusProjectView;
 using SAP.Copernicus.Core.Protocol;
 using SAP.Copernicus.Core.Protocol.JSON.Handlers;
+using SAP.Copernicus.Util;
+using SAP.CopernicusProjectView.CompilerVersionDialog;
+using Resource = SAP.Copernicus.Core.Resource;
 
 namespace SAP.Copernicus.Extension.ScriptFilesSelection
 {
@@ -57,7 +60,7 @@ namespace SAP.Copernicus.Extension.ScriptFilesSelection
     /// <summary>
     /// Constructor which calls the basic form constructor to enable online help
     /// </summary>
-    public NewScriptFileSelection() : base(Automation.HELP_IDS.BDS_XBO_SCRIPTFILE_CREATE)
+    public NewScriptFileSelection() : base(Core.Automation.HELP_IDS.BDS_XBO_SCRIPTFILE_CREATE)
     {
       InitializeComponent();
       Icon = Resource.SAPBusinessByDesignStudioIcon;
@@ -681,7 +684,7 @@ namespace SAP.Copernicus.Extension.ScriptFilesSelection
       if (sProject.CompilerVersion != "" && PSMReleased(parentNode))
       {
         string key = null;
-        foreach (Core.Scripting.SnippetSubType ssType in ASUtil.ScriptGenerator.SupportedValidations)
+        foreach (Core.Scripting.SnippetSubType ssType in ScriptFileGenerator.SupportedValidations)
         {
           if (parentNode.prxParentNodeName == "")
           {

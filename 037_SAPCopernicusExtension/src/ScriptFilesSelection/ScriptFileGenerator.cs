@@ -15,6 +15,7 @@ namespace SAP.Copernicus.Extension.ScriptFilesSelection
     using SAP.Copernicus.ASUtil;
     using SAP.Copernicus.Extension.LanguageService;
     using Action = SAP.Copernicus.Core.Repository.Action;
+    using Resource = SAP.Copernicus.Core.Resource;
     /// <summary>
     /// For now XBO script file generation. Use ScriptFileSelection for BO script file generation
     /// </summary>
