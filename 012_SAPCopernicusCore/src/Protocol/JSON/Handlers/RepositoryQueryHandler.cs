@@ -209,5 +209,65 @@ namespace SAP.Copernicus.Core.Protocol.JSON.Handlers
                 return null;
             }
         }
+
+        /// <summary>
+        /// Runs a query of a business object node with the given selection and gives the rows
+        /// the system returns (PDI_EXECUTE_QUERY's out data); internalFormat 'X' asks for the
+        /// values unformatted, ' ' formatted. Null when the call fails.
+        /// </summary>
+        public string execute_Query(string boName, string boNodeName, string queryName, SESF_SELECTION_PARAMETER[] selectionParameters, int maxRows, char internalFormat)
+        {
+            try
+            {
+                if (jsonClient == null)
+                    jsonClient = Client.getInstance().getJSONClient(false);
+                PDI_EXECUTE_QUERY query = new PDI_EXECUTE_QUERY();
+                query.Importing = new PDI_EXECUTE_QUERY.ImportingType();
+                query.Importing.IV_BONAME = boName;
+                query.Importing.IV_BONODENAME = boNodeName;
+                query.Importing.IV_QUERYNAME = queryName;
+                query.Importing.IT_SELECTIONPARAMS = selectionParameters;
+                query.Importing.IV_MAXROWS = maxRows;
+                query.Importing.IV_ONLYCOUNT = ' ';
+                query.Importing.IV_INTERN = internalFormat;
+                jsonClient.callFunctionModule(query, false, false, false);
+                reportServerSideProtocolException(query, false, false, false);
+                return query.Exporting.EV_OUT_DATA;
+            }
+            catch (Exception ex)
+            {
+                reportClientSideProtocolException(ex);
+                return null;
+            }
+        }
+
+        /// <summary>
+        /// Follows an association of a business object node from the given node ids and gives
+        /// the target rows (PDI_NAVIGATE_BY_ASSOCIATION's out data); internalFormat as for
+        /// execute_Query. Null when the call fails.
+        /// </summary>
+        public string navigate_by_Association(string boName, string boNodeName, string associationName, string[] nodeIDs, char internalFormat)
+        {
+            try
+            {
+                if (jsonClient == null)
+                    jsonClient = Client.getInstance().getJSONClient(false);
+                PDI_NAVIGATE_BY_ASSOCIATION navigation = new PDI_NAVIGATE_BY_ASSOCIATION();
+                navigation.Importing = new PDI_NAVIGATE_BY_ASSOCIATION.ImportingType();
+                navigation.Importing.IV_BONAME = boName;
+                navigation.Importing.IV_BONODENAME = boNodeName;
+                navigation.Importing.IV_ASSOCIATION_NAME = associationName;
+                navigation.Importing.IT_NODE_IDS = nodeIDs;
+                navigation.Importing.IV_INTERN = internalFormat;
+                jsonClient.callFunctionModule(navigation, false, false, false);
+                reportServerSideProtocolException(navigation, false, false, false);
+                return navigation.Exporting.EV_OUT_DATA;
+            }
+            catch (Exception ex)
+            {
+                reportClientSideProtocolException(ex);
+                return null;
+            }
+        }
     }
 }
