@@ -682,11 +682,11 @@ namespace SAP.Copernicus
             try
             {
                 //Read query annotation file-queryname.ui_configuration to determine whether it has created Backend MDAV objects before
-                XmlSerializer serializer = new XmlSerializer(typeof(QueryDefinitionAnnotation));
-                QueryDefinitionAnnotation queryDefinitionAnnotation;
+                XmlSerializer serializer = new XmlSerializer(typeof(QueryDefinitionModel));
+                QueryDefinitionModel queryDefinitionAnnotation;
                 using (FileStream myFileStream = new FileStream(_filePath, FileMode.Open, FileAccess.Read))
                 {
-                    queryDefinitionAnnotation = (QueryDefinitionAnnotation)serializer.Deserialize(myFileStream);
+                    queryDefinitionAnnotation = (QueryDefinitionModel)serializer.Deserialize(myFileStream);
                 }
                 // Throws NullReferenceException when the annotation has no MDAV elements. The
                 // catch below turns that into the generic report error message.
@@ -780,11 +780,11 @@ namespace SAP.Copernicus
         private static bool isDataSourceActive(string queryPath, out string mdavProxyName)
         {
             //Read query annotation file-queryname.ui_configuration to determine whether it has created Backend MDAV objects before
-            XmlSerializer serializer = new XmlSerializer(typeof(QueryDefinitionAnnotation));
-            QueryDefinitionAnnotation queryDefinitionAnnotation;
+            XmlSerializer serializer = new XmlSerializer(typeof(QueryDefinitionModel));
+            QueryDefinitionModel queryDefinitionAnnotation;
             using (FileStream myFileStream = new FileStream(queryPath, FileMode.Open, FileAccess.Read))
             {
-                queryDefinitionAnnotation = (QueryDefinitionAnnotation)serializer.Deserialize(myFileStream);
+                queryDefinitionAnnotation = (QueryDefinitionModel)serializer.Deserialize(myFileStream);
             }
             mdavProxyName = queryDefinitionAnnotation.MdavAnnotationElements.ProxyName;
 

@@ -746,6 +746,17 @@ namespace SAP.Copernicus
         }
 
         /// <summary>
+        /// Exporting the texts only reads the file, so it stays enabled; translating a file and
+        /// assigning its translation change the solution, so they need an editable solution.
+        /// </summary>
+        private static Boolean CheckTransaltionCommandStatusByEditMode(int iCommandID)
+        {
+            if (iCommandID == (int)PkgCmdIDList.cmdidExportFile)
+                return true;
+            return XRepMapper.GetInstance().IsSolutionEditable();
+        }
+
+        /// <summary>
         /// Running a floorplan depends only on the system mode, not on the solution status, so a
         /// test run stays enabled for solutions that cannot be edited in the floorplan designer.
         /// </summary>

@@ -143,6 +143,13 @@ namespace SAP.Copernicus.QueryDefinition.Model
     {
         [XmlElement(Form = System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public bool AccessControlListIndicator { get; set; }
+
+        /// <summary>
+        /// Proxy name of the backend MDAV object created for the data source; the report
+        /// handlers ask the system with it whether the data source is active.
+        /// </summary>
+        [XmlElement(Form = System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string ProxyName { get; set; }
     }
 
     /// <summary>
