@@ -797,7 +797,7 @@ namespace FENVETIX.LS.UI.Core.Model {
                                     this.Reader.Skip();
                                 }
                                 else {
-                                    a1.Add(this.ReadElementOfType<UXSearchParameterType>(false));
+                                    a1.Add(this.Read90_UXSearchParameterType(false, true));
                                 }
                             }
                             else {

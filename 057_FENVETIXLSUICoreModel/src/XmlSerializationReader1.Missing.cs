@@ -1,8 +1,9 @@
 // Reader methods that XmlSerializationReader1's other pieces and the XmlSerializer1 classes call
 // and that stand in no piece: the entry points follow the pattern of the other Read<n>_<Type>()
-// methods (with XmlSerializerContract's ReadMethods names), the enum readers mirror the matching
-// Write<n> methods of XmlSerializationWriter1, and a complex type is read through the framework's
-// serializer for the model type.
+// methods (with XmlSerializerContract's ReadMethods names), and the enum and complex type readers
+// mirror the matching Write<n> methods of XmlSerializationWriter1 (same attribute and element names
+// and namespaces, same member order, derived types by xsi:type). LayoutStackPanelType, which no
+// Write<n> method writes, is read through the framework's serializer for the model type.
 namespace FENVETIX.LS.UI.Core.Model {
     using System.Xml.Serialization;
     
@@ -45,22 +46,272 @@ namespace FENVETIX.LS.UI.Core.Model {
         
         /// <summary>Reads one MashupActionConcatenateTextCriteriaType element at the reader's position.</summary>
         private global::FENVETIX.LS.UI.Core.Model.MashupActionConcatenateTextCriteriaType Read18_Item(bool isNullable, bool checkType) {
-            return ReadElementOfType<global::FENVETIX.LS.UI.Core.Model.MashupActionConcatenateTextCriteriaType>(isNullable);
+            System.Xml.XmlQualifiedName xsiType = checkType ? GetXsiType() : null;
+            bool isNull = false;
+            if (isNullable) isNull = ReadNull();
+            if (checkType) {
+                if (xsiType == null || ((object) ((System.Xml.XmlQualifiedName)xsiType).Name == (object)id37_Item && (object) ((System.Xml.XmlQualifiedName)xsiType).Namespace == (object)id1697_Item)) {
+                }
+                else
+                    throw CreateUnknownTypeException((System.Xml.XmlQualifiedName)xsiType);
+            }
+            if (isNull) return null;
+            global::FENVETIX.LS.UI.Core.Model.MashupActionConcatenateTextCriteriaType o;
+            o = new global::FENVETIX.LS.UI.Core.Model.MashupActionConcatenateTextCriteriaType();
+            bool[] paramsRead = new bool[5];
+            while (Reader.MoveToNextAttribute()) {
+                if (!paramsRead[0] && ((object) Reader.LocalName == (object)id681_id && (object) Reader.NamespaceURI == (object)id2_Item)) {
+                    o.@id = Reader.Value;
+                    paramsRead[0] = true;
+                }
+                else if (!paramsRead[1] && ((object) Reader.LocalName == (object)id698_name && (object) Reader.NamespaceURI == (object)id2_Item)) {
+                    o.@name = Reader.Value;
+                    paramsRead[1] = true;
+                }
+                else if (!paramsRead[2] && ((object) Reader.LocalName == (object)id722_value && (object) Reader.NamespaceURI == (object)id2_Item)) {
+                    o.@value = Reader.Value;
+                    paramsRead[2] = true;
+                }
+                else if (!paramsRead[3] && ((object) Reader.LocalName == (object)id1795_valueType && (object) Reader.NamespaceURI == (object)id2_Item)) {
+                    o.@valueType = Read1_MashupActionValueType(Reader.Value);
+                    paramsRead[3] = true;
+                }
+                else if (!IsXmlnsAttribute(Reader.Name)) {
+                    UnknownNode((object)o, @":id, :name, :value, :valueType");
+                }
+            }
+            Reader.MoveToElement();
+            if (Reader.IsEmptyElement) {
+                Reader.Skip();
+                return o;
+            }
+            Reader.ReadStartElement();
+            Reader.MoveToContent();
+            int whileIterations5001 = 0;
+            int readerCount5001 = ReaderCount;
+            while (Reader.NodeType != System.Xml.XmlNodeType.EndElement && Reader.NodeType != System.Xml.XmlNodeType.None) {
+                if (Reader.NodeType == System.Xml.XmlNodeType.Element) {
+                    if (!paramsRead[4] && ((object) Reader.LocalName == (object)id742_PropertyBag && (object) Reader.NamespaceURI == (object)id743_Item)) {
+                        o.@PropertyBag = Read596_PropertyBagType(false, true);
+                        paramsRead[4] = true;
+                    }
+                    else {
+                        UnknownNode((object)o, @"http://www.sap.com/a1s/cd/oberon/base-1.0:PropertyBag");
+                    }
+                }
+                else {
+                    UnknownNode((object)o, @"http://www.sap.com/a1s/cd/oberon/base-1.0:PropertyBag");
+                }
+                Reader.MoveToContent();
+                CheckReaderCount(ref whileIterations5001, ref readerCount5001);
+            }
+            ReadEndElement();
+            return o;
         }
         
         /// <summary>Reads one MashupActionTypeConcatenateText element at the reader's position.</summary>
         private global::FENVETIX.LS.UI.Core.Model.MashupActionTypeConcatenateText Read19_Item(bool isNullable, bool checkType) {
-            return ReadElementOfType<global::FENVETIX.LS.UI.Core.Model.MashupActionTypeConcatenateText>(isNullable);
+            System.Xml.XmlQualifiedName xsiType = checkType ? GetXsiType() : null;
+            bool isNull = false;
+            if (isNullable) isNull = ReadNull();
+            if (checkType) {
+                if (xsiType == null || ((object) ((System.Xml.XmlQualifiedName)xsiType).Name == (object)id54_Item && (object) ((System.Xml.XmlQualifiedName)xsiType).Namespace == (object)id1697_Item)) {
+                }
+                else
+                    throw CreateUnknownTypeException((System.Xml.XmlQualifiedName)xsiType);
+            }
+            if (isNull) return null;
+            global::FENVETIX.LS.UI.Core.Model.MashupActionTypeConcatenateText o;
+            o = new global::FENVETIX.LS.UI.Core.Model.MashupActionTypeConcatenateText();
+            if ((object)(o.@Criteria) == null) o.@Criteria = new global::System.Collections.Generic.List<global::FENVETIX.LS.UI.Core.Model.MashupActionConcatenateTextCriteriaType>();
+            global::System.Collections.Generic.List<global::FENVETIX.LS.UI.Core.Model.MashupActionConcatenateTextCriteriaType> a_0 = (global::System.Collections.Generic.List<global::FENVETIX.LS.UI.Core.Model.MashupActionConcatenateTextCriteriaType>)o.@Criteria;
+            bool[] paramsRead = new bool[6];
+            while (Reader.MoveToNextAttribute()) {
+                if (!paramsRead[0] && ((object) Reader.LocalName == (object)id681_id && (object) Reader.NamespaceURI == (object)id2_Item)) {
+                    o.@id = Reader.Value;
+                    paramsRead[0] = true;
+                }
+                else if (!paramsRead[1] && ((object) Reader.LocalName == (object)id698_name && (object) Reader.NamespaceURI == (object)id2_Item)) {
+                    o.@name = Reader.Value;
+                    paramsRead[1] = true;
+                }
+                else if (!paramsRead[2] && ((object) Reader.LocalName == (object)id1764_targetPlug && (object) Reader.NamespaceURI == (object)id2_Item)) {
+                    o.@targetPlug = Reader.Value;
+                    paramsRead[2] = true;
+                }
+                else if (!paramsRead[3] && ((object) Reader.LocalName == (object)id1793_source && (object) Reader.NamespaceURI == (object)id2_Item)) {
+                    o.@source = Reader.Value;
+                    paramsRead[3] = true;
+                }
+                else if (!paramsRead[4] && ((object) Reader.LocalName == (object)id1796_targetPath && (object) Reader.NamespaceURI == (object)id2_Item)) {
+                    o.@targetPath = Reader.Value;
+                    paramsRead[4] = true;
+                }
+                else if (!IsXmlnsAttribute(Reader.Name)) {
+                    UnknownNode((object)o, @":id, :name, :targetPlug, :source, :targetPath");
+                }
+            }
+            Reader.MoveToElement();
+            if (Reader.IsEmptyElement) {
+                Reader.Skip();
+                return o;
+            }
+            Reader.ReadStartElement();
+            Reader.MoveToContent();
+            int whileIterations5002 = 0;
+            int readerCount5002 = ReaderCount;
+            while (Reader.NodeType != System.Xml.XmlNodeType.EndElement && Reader.NodeType != System.Xml.XmlNodeType.None) {
+                if (Reader.NodeType == System.Xml.XmlNodeType.Element) {
+                    if (!paramsRead[5] && ((object) Reader.LocalName == (object)id742_PropertyBag && (object) Reader.NamespaceURI == (object)id743_Item)) {
+                        o.@PropertyBag = Read596_PropertyBagType(false, true);
+                        paramsRead[5] = true;
+                    }
+                    else if (((object) Reader.LocalName == (object)id1788_Criteria && (object) Reader.NamespaceURI == (object)id1697_Item)) {
+                        if ((object)(a_0) == null) Reader.Skip(); else a_0.Add(Read18_Item(false, true));
+                    }
+                    else {
+                        UnknownNode((object)o, @"http://www.sap.com/a1s/cd/oberon/base-1.0:PropertyBag, http://www.sap.com/a1s/cd/oberon/uxmashup-1.0:Criteria");
+                    }
+                }
+                else {
+                    UnknownNode((object)o, @"http://www.sap.com/a1s/cd/oberon/base-1.0:PropertyBag, http://www.sap.com/a1s/cd/oberon/uxmashup-1.0:Criteria");
+                }
+                Reader.MoveToContent();
+                CheckReaderCount(ref whileIterations5002, ref readerCount5002);
+            }
+            ReadEndElement();
+            return o;
         }
         
         /// <summary>Reads one MashupActionDeleteFieldCriteriaType element at the reader's position.</summary>
         private global::FENVETIX.LS.UI.Core.Model.MashupActionDeleteFieldCriteriaType Read24_Item(bool isNullable, bool checkType) {
-            return ReadElementOfType<global::FENVETIX.LS.UI.Core.Model.MashupActionDeleteFieldCriteriaType>(isNullable);
+            System.Xml.XmlQualifiedName xsiType = checkType ? GetXsiType() : null;
+            bool isNull = false;
+            if (isNullable) isNull = ReadNull();
+            if (checkType) {
+                if (xsiType == null || ((object) ((System.Xml.XmlQualifiedName)xsiType).Name == (object)id41_Item && (object) ((System.Xml.XmlQualifiedName)xsiType).Namespace == (object)id1697_Item)) {
+                }
+                else
+                    throw CreateUnknownTypeException((System.Xml.XmlQualifiedName)xsiType);
+            }
+            if (isNull) return null;
+            global::FENVETIX.LS.UI.Core.Model.MashupActionDeleteFieldCriteriaType o;
+            o = new global::FENVETIX.LS.UI.Core.Model.MashupActionDeleteFieldCriteriaType();
+            bool[] paramsRead = new bool[4];
+            while (Reader.MoveToNextAttribute()) {
+                if (!paramsRead[0] && ((object) Reader.LocalName == (object)id681_id && (object) Reader.NamespaceURI == (object)id2_Item)) {
+                    o.@id = Reader.Value;
+                    paramsRead[0] = true;
+                }
+                else if (!paramsRead[1] && ((object) Reader.LocalName == (object)id698_name && (object) Reader.NamespaceURI == (object)id2_Item)) {
+                    o.@name = Reader.Value;
+                    paramsRead[1] = true;
+                }
+                else if (!paramsRead[2] && ((object) Reader.LocalName == (object)id910_path && (object) Reader.NamespaceURI == (object)id2_Item)) {
+                    o.@path = Reader.Value;
+                    paramsRead[2] = true;
+                }
+                else if (!IsXmlnsAttribute(Reader.Name)) {
+                    UnknownNode((object)o, @":id, :name, :path");
+                }
+            }
+            Reader.MoveToElement();
+            if (Reader.IsEmptyElement) {
+                Reader.Skip();
+                return o;
+            }
+            Reader.ReadStartElement();
+            Reader.MoveToContent();
+            int whileIterations5003 = 0;
+            int readerCount5003 = ReaderCount;
+            while (Reader.NodeType != System.Xml.XmlNodeType.EndElement && Reader.NodeType != System.Xml.XmlNodeType.None) {
+                if (Reader.NodeType == System.Xml.XmlNodeType.Element) {
+                    if (!paramsRead[3] && ((object) Reader.LocalName == (object)id742_PropertyBag && (object) Reader.NamespaceURI == (object)id743_Item)) {
+                        o.@PropertyBag = Read596_PropertyBagType(false, true);
+                        paramsRead[3] = true;
+                    }
+                    else {
+                        UnknownNode((object)o, @"http://www.sap.com/a1s/cd/oberon/base-1.0:PropertyBag");
+                    }
+                }
+                else {
+                    UnknownNode((object)o, @"http://www.sap.com/a1s/cd/oberon/base-1.0:PropertyBag");
+                }
+                Reader.MoveToContent();
+                CheckReaderCount(ref whileIterations5003, ref readerCount5003);
+            }
+            ReadEndElement();
+            return o;
         }
         
         /// <summary>Reads one MashupActionTypeDeleteField element at the reader's position.</summary>
         private global::FENVETIX.LS.UI.Core.Model.MashupActionTypeDeleteField Read25_MashupActionTypeDeleteField(bool isNullable, bool checkType) {
-            return ReadElementOfType<global::FENVETIX.LS.UI.Core.Model.MashupActionTypeDeleteField>(isNullable);
+            System.Xml.XmlQualifiedName xsiType = checkType ? GetXsiType() : null;
+            bool isNull = false;
+            if (isNullable) isNull = ReadNull();
+            if (checkType) {
+                if (xsiType == null || ((object) ((System.Xml.XmlQualifiedName)xsiType).Name == (object)id60_MashupActionTypeDeleteField && (object) ((System.Xml.XmlQualifiedName)xsiType).Namespace == (object)id1697_Item)) {
+                }
+                else
+                    throw CreateUnknownTypeException((System.Xml.XmlQualifiedName)xsiType);
+            }
+            if (isNull) return null;
+            global::FENVETIX.LS.UI.Core.Model.MashupActionTypeDeleteField o;
+            o = new global::FENVETIX.LS.UI.Core.Model.MashupActionTypeDeleteField();
+            if ((object)(o.@Criteria) == null) o.@Criteria = new global::System.Collections.Generic.List<global::FENVETIX.LS.UI.Core.Model.MashupActionDeleteFieldCriteriaType>();
+            global::System.Collections.Generic.List<global::FENVETIX.LS.UI.Core.Model.MashupActionDeleteFieldCriteriaType> a_0 = (global::System.Collections.Generic.List<global::FENVETIX.LS.UI.Core.Model.MashupActionDeleteFieldCriteriaType>)o.@Criteria;
+            bool[] paramsRead = new bool[5];
+            while (Reader.MoveToNextAttribute()) {
+                if (!paramsRead[0] && ((object) Reader.LocalName == (object)id681_id && (object) Reader.NamespaceURI == (object)id2_Item)) {
+                    o.@id = Reader.Value;
+                    paramsRead[0] = true;
+                }
+                else if (!paramsRead[1] && ((object) Reader.LocalName == (object)id698_name && (object) Reader.NamespaceURI == (object)id2_Item)) {
+                    o.@name = Reader.Value;
+                    paramsRead[1] = true;
+                }
+                else if (!paramsRead[2] && ((object) Reader.LocalName == (object)id1764_targetPlug && (object) Reader.NamespaceURI == (object)id2_Item)) {
+                    o.@targetPlug = Reader.Value;
+                    paramsRead[2] = true;
+                }
+                else if (!paramsRead[3] && ((object) Reader.LocalName == (object)id1793_source && (object) Reader.NamespaceURI == (object)id2_Item)) {
+                    o.@source = Reader.Value;
+                    paramsRead[3] = true;
+                }
+                else if (!IsXmlnsAttribute(Reader.Name)) {
+                    UnknownNode((object)o, @":id, :name, :targetPlug, :source");
+                }
+            }
+            Reader.MoveToElement();
+            if (Reader.IsEmptyElement) {
+                Reader.Skip();
+                return o;
+            }
+            Reader.ReadStartElement();
+            Reader.MoveToContent();
+            int whileIterations5004 = 0;
+            int readerCount5004 = ReaderCount;
+            while (Reader.NodeType != System.Xml.XmlNodeType.EndElement && Reader.NodeType != System.Xml.XmlNodeType.None) {
+                if (Reader.NodeType == System.Xml.XmlNodeType.Element) {
+                    if (!paramsRead[4] && ((object) Reader.LocalName == (object)id742_PropertyBag && (object) Reader.NamespaceURI == (object)id743_Item)) {
+                        o.@PropertyBag = Read596_PropertyBagType(false, true);
+                        paramsRead[4] = true;
+                    }
+                    else if (((object) Reader.LocalName == (object)id1788_Criteria && (object) Reader.NamespaceURI == (object)id1697_Item)) {
+                        if ((object)(a_0) == null) Reader.Skip(); else a_0.Add(Read24_Item(false, true));
+                    }
+                    else {
+                        UnknownNode((object)o, @"http://www.sap.com/a1s/cd/oberon/base-1.0:PropertyBag, http://www.sap.com/a1s/cd/oberon/uxmashup-1.0:Criteria");
+                    }
+                }
+                else {
+                    UnknownNode((object)o, @"http://www.sap.com/a1s/cd/oberon/base-1.0:PropertyBag, http://www.sap.com/a1s/cd/oberon/uxmashup-1.0:Criteria");
+                }
+                Reader.MoveToContent();
+                CheckReaderCount(ref whileIterations5004, ref readerCount5004);
+            }
+            ReadEndElement();
+            return o;
         }
         
         private global::FENVETIX.LS.UI.Core.Model.MashupActionJoinOptionType Read30_MashupActionJoinOptionType(string s) {
@@ -75,12 +326,146 @@ namespace FENVETIX.LS.UI.Core.Model {
         
         /// <summary>Reads one MashupActionJoinCriteriaType element at the reader's position.</summary>
         private global::FENVETIX.LS.UI.Core.Model.MashupActionJoinCriteriaType Read31_MashupActionJoinCriteriaType(bool isNullable, bool checkType) {
-            return ReadElementOfType<global::FENVETIX.LS.UI.Core.Model.MashupActionJoinCriteriaType>(isNullable);
+            System.Xml.XmlQualifiedName xsiType = checkType ? GetXsiType() : null;
+            bool isNull = false;
+            if (isNullable) isNull = ReadNull();
+            if (checkType) {
+                if (xsiType == null || ((object) ((System.Xml.XmlQualifiedName)xsiType).Name == (object)id44_MashupActionJoinCriteriaType && (object) ((System.Xml.XmlQualifiedName)xsiType).Namespace == (object)id1697_Item)) {
+                }
+                else
+                    throw CreateUnknownTypeException((System.Xml.XmlQualifiedName)xsiType);
+            }
+            if (isNull) return null;
+            global::FENVETIX.LS.UI.Core.Model.MashupActionJoinCriteriaType o;
+            o = new global::FENVETIX.LS.UI.Core.Model.MashupActionJoinCriteriaType();
+            bool[] paramsRead = new bool[6];
+            while (Reader.MoveToNextAttribute()) {
+                if (!paramsRead[0] && ((object) Reader.LocalName == (object)id681_id && (object) Reader.NamespaceURI == (object)id2_Item)) {
+                    o.@id = Reader.Value;
+                    paramsRead[0] = true;
+                }
+                else if (!paramsRead[1] && ((object) Reader.LocalName == (object)id698_name && (object) Reader.NamespaceURI == (object)id2_Item)) {
+                    o.@name = Reader.Value;
+                    paramsRead[1] = true;
+                }
+                else if (!paramsRead[2] && ((object) Reader.LocalName == (object)id1813_leftPath && (object) Reader.NamespaceURI == (object)id2_Item)) {
+                    o.@leftPath = Reader.Value;
+                    paramsRead[2] = true;
+                }
+                else if (!paramsRead[3] && ((object) Reader.LocalName == (object)id1814_rightPath && (object) Reader.NamespaceURI == (object)id2_Item)) {
+                    o.@rightPath = Reader.Value;
+                    paramsRead[3] = true;
+                }
+                else if (!paramsRead[4] && ((object) Reader.LocalName == (object)id1313_option && (object) Reader.NamespaceURI == (object)id2_Item)) {
+                    o.@option = Read30_MashupActionJoinOptionType(Reader.Value);
+                    paramsRead[4] = true;
+                }
+                else if (!IsXmlnsAttribute(Reader.Name)) {
+                    UnknownNode((object)o, @":id, :name, :leftPath, :rightPath, :option");
+                }
+            }
+            Reader.MoveToElement();
+            if (Reader.IsEmptyElement) {
+                Reader.Skip();
+                return o;
+            }
+            Reader.ReadStartElement();
+            Reader.MoveToContent();
+            int whileIterations5005 = 0;
+            int readerCount5005 = ReaderCount;
+            while (Reader.NodeType != System.Xml.XmlNodeType.EndElement && Reader.NodeType != System.Xml.XmlNodeType.None) {
+                if (Reader.NodeType == System.Xml.XmlNodeType.Element) {
+                    if (!paramsRead[5] && ((object) Reader.LocalName == (object)id742_PropertyBag && (object) Reader.NamespaceURI == (object)id743_Item)) {
+                        o.@PropertyBag = Read596_PropertyBagType(false, true);
+                        paramsRead[5] = true;
+                    }
+                    else {
+                        UnknownNode((object)o, @"http://www.sap.com/a1s/cd/oberon/base-1.0:PropertyBag");
+                    }
+                }
+                else {
+                    UnknownNode((object)o, @"http://www.sap.com/a1s/cd/oberon/base-1.0:PropertyBag");
+                }
+                Reader.MoveToContent();
+                CheckReaderCount(ref whileIterations5005, ref readerCount5005);
+            }
+            ReadEndElement();
+            return o;
         }
         
         /// <summary>Reads one MashupActionTypeJoinAction element at the reader's position.</summary>
         private global::FENVETIX.LS.UI.Core.Model.MashupActionTypeJoinAction Read32_MashupActionTypeJoinAction(bool isNullable, bool checkType) {
-            return ReadElementOfType<global::FENVETIX.LS.UI.Core.Model.MashupActionTypeJoinAction>(isNullable);
+            System.Xml.XmlQualifiedName xsiType = checkType ? GetXsiType() : null;
+            bool isNull = false;
+            if (isNullable) isNull = ReadNull();
+            if (checkType) {
+                if (xsiType == null || ((object) ((System.Xml.XmlQualifiedName)xsiType).Name == (object)id63_MashupActionTypeJoinAction && (object) ((System.Xml.XmlQualifiedName)xsiType).Namespace == (object)id1697_Item)) {
+                }
+                else
+                    throw CreateUnknownTypeException((System.Xml.XmlQualifiedName)xsiType);
+            }
+            if (isNull) return null;
+            global::FENVETIX.LS.UI.Core.Model.MashupActionTypeJoinAction o;
+            o = new global::FENVETIX.LS.UI.Core.Model.MashupActionTypeJoinAction();
+            if ((object)(o.@Criteria) == null) o.@Criteria = new global::System.Collections.Generic.List<global::FENVETIX.LS.UI.Core.Model.MashupActionJoinCriteriaType>();
+            global::System.Collections.Generic.List<global::FENVETIX.LS.UI.Core.Model.MashupActionJoinCriteriaType> a_0 = (global::System.Collections.Generic.List<global::FENVETIX.LS.UI.Core.Model.MashupActionJoinCriteriaType>)o.@Criteria;
+            if ((object)(o.@Source) == null) o.@Source = new global::System.Collections.Generic.List<global::FENVETIX.LS.UI.Core.Model.MashupActionFeedType>();
+            global::System.Collections.Generic.List<global::FENVETIX.LS.UI.Core.Model.MashupActionFeedType> a_1 = (global::System.Collections.Generic.List<global::FENVETIX.LS.UI.Core.Model.MashupActionFeedType>)o.@Source;
+            bool[] paramsRead = new bool[5];
+            while (Reader.MoveToNextAttribute()) {
+                if (!paramsRead[0] && ((object) Reader.LocalName == (object)id681_id && (object) Reader.NamespaceURI == (object)id2_Item)) {
+                    o.@id = Reader.Value;
+                    paramsRead[0] = true;
+                }
+                else if (!paramsRead[1] && ((object) Reader.LocalName == (object)id698_name && (object) Reader.NamespaceURI == (object)id2_Item)) {
+                    o.@name = Reader.Value;
+                    paramsRead[1] = true;
+                }
+                else if (!paramsRead[2] && ((object) Reader.LocalName == (object)id1764_targetPlug && (object) Reader.NamespaceURI == (object)id2_Item)) {
+                    o.@targetPlug = Reader.Value;
+                    paramsRead[2] = true;
+                }
+                else if (!paramsRead[3] && ((object) Reader.LocalName == (object)id1787_combine && (object) Reader.NamespaceURI == (object)id2_Item)) {
+                    o.@combine = Read4_MashupActionCombineType(Reader.Value);
+                    paramsRead[3] = true;
+                }
+                else if (!IsXmlnsAttribute(Reader.Name)) {
+                    UnknownNode((object)o, @":id, :name, :targetPlug, :combine");
+                }
+            }
+            Reader.MoveToElement();
+            if (Reader.IsEmptyElement) {
+                Reader.Skip();
+                return o;
+            }
+            Reader.ReadStartElement();
+            Reader.MoveToContent();
+            int whileIterations5006 = 0;
+            int readerCount5006 = ReaderCount;
+            while (Reader.NodeType != System.Xml.XmlNodeType.EndElement && Reader.NodeType != System.Xml.XmlNodeType.None) {
+                if (Reader.NodeType == System.Xml.XmlNodeType.Element) {
+                    if (!paramsRead[4] && ((object) Reader.LocalName == (object)id742_PropertyBag && (object) Reader.NamespaceURI == (object)id743_Item)) {
+                        o.@PropertyBag = Read596_PropertyBagType(false, true);
+                        paramsRead[4] = true;
+                    }
+                    else if (((object) Reader.LocalName == (object)id1788_Criteria && (object) Reader.NamespaceURI == (object)id1697_Item)) {
+                        if ((object)(a_0) == null) Reader.Skip(); else a_0.Add(Read31_MashupActionJoinCriteriaType(false, true));
+                    }
+                    else if (((object) Reader.LocalName == (object)id824_Source && (object) Reader.NamespaceURI == (object)id1697_Item)) {
+                        if ((object)(a_1) == null) Reader.Skip(); else a_1.Add(Read6_MashupActionFeedType(false, true));
+                    }
+                    else {
+                        UnknownNode((object)o, @"http://www.sap.com/a1s/cd/oberon/base-1.0:PropertyBag, http://www.sap.com/a1s/cd/oberon/uxmashup-1.0:Criteria, http://www.sap.com/a1s/cd/oberon/uxmashup-1.0:Source");
+                    }
+                }
+                else {
+                    UnknownNode((object)o, @"http://www.sap.com/a1s/cd/oberon/base-1.0:PropertyBag, http://www.sap.com/a1s/cd/oberon/uxmashup-1.0:Criteria, http://www.sap.com/a1s/cd/oberon/uxmashup-1.0:Source");
+                }
+                Reader.MoveToContent();
+                CheckReaderCount(ref whileIterations5006, ref readerCount5006);
+            }
+            ReadEndElement();
+            return o;
         }
         
         private global::FENVETIX.LS.UI.Core.Model.MashupResponseContentType Read45_MashupResponseContentType(string s) {
@@ -97,17 +482,238 @@ namespace FENVETIX.LS.UI.Core.Model {
         
         /// <summary>Reads one MashupActionTypeDirectFetch element at the reader's position.</summary>
         private global::FENVETIX.LS.UI.Core.Model.MashupActionTypeDirectFetch Read46_MashupActionTypeDirectFetch(bool isNullable, bool checkType) {
-            return ReadElementOfType<global::FENVETIX.LS.UI.Core.Model.MashupActionTypeDirectFetch>(isNullable);
+            System.Xml.XmlQualifiedName xsiType = checkType ? GetXsiType() : null;
+            bool isNull = false;
+            if (isNullable) isNull = ReadNull();
+            if (checkType) {
+                if (xsiType == null || ((object) ((System.Xml.XmlQualifiedName)xsiType).Name == (object)id77_MashupActionTypeDirectFetch && (object) ((System.Xml.XmlQualifiedName)xsiType).Namespace == (object)id1697_Item)) {
+                }
+                else
+                    throw CreateUnknownTypeException((System.Xml.XmlQualifiedName)xsiType);
+            }
+            if (isNull) return null;
+            global::FENVETIX.LS.UI.Core.Model.MashupActionTypeDirectFetch o;
+            o = new global::FENVETIX.LS.UI.Core.Model.MashupActionTypeDirectFetch();
+            bool[] paramsRead = new bool[12];
+            while (Reader.MoveToNextAttribute()) {
+                if (!paramsRead[0] && ((object) Reader.LocalName == (object)id681_id && (object) Reader.NamespaceURI == (object)id2_Item)) {
+                    o.@id = Reader.Value;
+                    paramsRead[0] = true;
+                }
+                else if (!paramsRead[1] && ((object) Reader.LocalName == (object)id698_name && (object) Reader.NamespaceURI == (object)id2_Item)) {
+                    o.@name = Reader.Value;
+                    paramsRead[1] = true;
+                }
+                else if (!paramsRead[2] && ((object) Reader.LocalName == (object)id1764_targetPlug && (object) Reader.NamespaceURI == (object)id2_Item)) {
+                    o.@targetPlug = Reader.Value;
+                    paramsRead[2] = true;
+                }
+                else if (!paramsRead[3] && ((object) Reader.LocalName == (object)id1763_sourcePlug && (object) Reader.NamespaceURI == (object)id2_Item)) {
+                    o.@sourcePlug = Reader.Value;
+                    paramsRead[3] = true;
+                }
+                else if (!paramsRead[4] && ((object) Reader.LocalName == (object)id1790_targetService && (object) Reader.NamespaceURI == (object)id2_Item)) {
+                    o.@targetService = Reader.Value;
+                    paramsRead[4] = true;
+                }
+                else if (!paramsRead[5] && ((object) Reader.LocalName == (object)id1058_uri && (object) Reader.NamespaceURI == (object)id2_Item)) {
+                    o.@uri = Reader.Value;
+                    paramsRead[5] = true;
+                }
+                else if (!paramsRead[6] && ((object) Reader.LocalName == (object)id686_type && (object) Reader.NamespaceURI == (object)id2_Item)) {
+                    o.@type = Read45_MashupResponseContentType(Reader.Value);
+                    paramsRead[6] = true;
+                }
+                else if (!paramsRead[7] && ((object) Reader.LocalName == (object)id1811_headerRowStartsFrom && (object) Reader.NamespaceURI == (object)id2_Item)) {
+                    o.@headerRowStartsFrom = Reader.Value;
+                    paramsRead[7] = true;
+                }
+                else if (!paramsRead[8] && ((object) Reader.LocalName == (object)id1812_firstColumnStartsFrom && (object) Reader.NamespaceURI == (object)id2_Item)) {
+                    o.@firstColumnStartsFrom = Reader.Value;
+                    paramsRead[8] = true;
+                }
+                else if (!IsXmlnsAttribute(Reader.Name)) {
+                    UnknownNode((object)o, @":id, :name, :targetPlug, :sourcePlug, :targetService, :uri, :type, :headerRowStartsFrom, :firstColumnStartsFrom");
+                }
+            }
+            Reader.MoveToElement();
+            if (Reader.IsEmptyElement) {
+                Reader.Skip();
+                return o;
+            }
+            Reader.ReadStartElement();
+            Reader.MoveToContent();
+            int whileIterations5007 = 0;
+            int readerCount5007 = ReaderCount;
+            while (Reader.NodeType != System.Xml.XmlNodeType.EndElement && Reader.NodeType != System.Xml.XmlNodeType.None) {
+                if (Reader.NodeType == System.Xml.XmlNodeType.Element) {
+                    if (!paramsRead[9] && ((object) Reader.LocalName == (object)id742_PropertyBag && (object) Reader.NamespaceURI == (object)id743_Item)) {
+                        o.@PropertyBag = Read596_PropertyBagType(false, true);
+                        paramsRead[9] = true;
+                    }
+                    else if (!paramsRead[10] && ((object) Reader.LocalName == (object)id1791_OnInit && (object) Reader.NamespaceURI == (object)id1697_Item)) {
+                        o.@OnInit = Read41_MashupActionOnInitType(false, true);
+                        paramsRead[10] = true;
+                    }
+                    else if (!paramsRead[11] && ((object) Reader.LocalName == (object)id824_Source && (object) Reader.NamespaceURI == (object)id1697_Item)) {
+                        o.@Source = Read44_Item(false, true);
+                        paramsRead[11] = true;
+                    }
+                    else {
+                        UnknownNode((object)o, @"http://www.sap.com/a1s/cd/oberon/base-1.0:PropertyBag, http://www.sap.com/a1s/cd/oberon/uxmashup-1.0:OnInit, http://www.sap.com/a1s/cd/oberon/uxmashup-1.0:Source");
+                    }
+                }
+                else {
+                    UnknownNode((object)o, @"http://www.sap.com/a1s/cd/oberon/base-1.0:PropertyBag, http://www.sap.com/a1s/cd/oberon/uxmashup-1.0:OnInit, http://www.sap.com/a1s/cd/oberon/uxmashup-1.0:Source");
+                }
+                Reader.MoveToContent();
+                CheckReaderCount(ref whileIterations5007, ref readerCount5007);
+            }
+            ReadEndElement();
+            return o;
         }
         
         /// <summary>Reads one UXConfigParameterValueHelp element at the reader's position.</summary>
         private global::FENVETIX.LS.UI.Core.Model.UXConfigParameterValueHelp Read86_UXConfigParameterValueHelp(bool isNullable, bool checkType) {
-            return ReadElementOfType<global::FENVETIX.LS.UI.Core.Model.UXConfigParameterValueHelp>(isNullable);
+            System.Xml.XmlQualifiedName xsiType = checkType ? GetXsiType() : null;
+            bool isNull = false;
+            if (isNullable) isNull = ReadNull();
+            if (checkType) {
+                if (xsiType == null || ((object) ((System.Xml.XmlQualifiedName)xsiType).Name == (object)id97_UXConfigParameterValueHelp && (object) ((System.Xml.XmlQualifiedName)xsiType).Namespace == (object)id820_Item)) {
+                }
+                else
+                    throw CreateUnknownTypeException((System.Xml.XmlQualifiedName)xsiType);
+            }
+            if (isNull) return null;
+            global::FENVETIX.LS.UI.Core.Model.UXConfigParameterValueHelp o;
+            o = new global::FENVETIX.LS.UI.Core.Model.UXConfigParameterValueHelp();
+            bool[] paramsRead = new bool[3];
+            while (Reader.MoveToNextAttribute()) {
+                if (!paramsRead[0] && ((object) Reader.LocalName == (object)id681_id && (object) Reader.NamespaceURI == (object)id2_Item)) {
+                    o.@id = Reader.Value;
+                    paramsRead[0] = true;
+                }
+                else if (!paramsRead[1] && ((object) Reader.LocalName == (object)id722_value && (object) Reader.NamespaceURI == (object)id2_Item)) {
+                    o.@value = Reader.Value;
+                    paramsRead[1] = true;
+                }
+                else if (!IsXmlnsAttribute(Reader.Name)) {
+                    UnknownNode((object)o, @":id, :value");
+                }
+            }
+            Reader.MoveToElement();
+            if (Reader.IsEmptyElement) {
+                Reader.Skip();
+                return o;
+            }
+            Reader.ReadStartElement();
+            Reader.MoveToContent();
+            int whileIterations5008 = 0;
+            int readerCount5008 = ReaderCount;
+            while (Reader.NodeType != System.Xml.XmlNodeType.EndElement && Reader.NodeType != System.Xml.XmlNodeType.None) {
+                if (Reader.NodeType == System.Xml.XmlNodeType.Element) {
+                    if (!paramsRead[2] && ((object) Reader.LocalName == (object)id742_PropertyBag && (object) Reader.NamespaceURI == (object)id743_Item)) {
+                        o.@PropertyBag = Read596_PropertyBagType(false, true);
+                        paramsRead[2] = true;
+                    }
+                    else {
+                        UnknownNode((object)o, @"http://www.sap.com/a1s/cd/oberon/base-1.0:PropertyBag");
+                    }
+                }
+                else {
+                    UnknownNode((object)o, @"http://www.sap.com/a1s/cd/oberon/base-1.0:PropertyBag");
+                }
+                Reader.MoveToContent();
+                CheckReaderCount(ref whileIterations5008, ref readerCount5008);
+            }
+            ReadEndElement();
+            return o;
         }
         
         /// <summary>Reads one UXConfigParameter element at the reader's position.</summary>
         private global::FENVETIX.LS.UI.Core.Model.UXConfigParameter Read87_UXConfigParameter(bool isNullable, bool checkType) {
-            return ReadElementOfType<global::FENVETIX.LS.UI.Core.Model.UXConfigParameter>(isNullable);
+            System.Xml.XmlQualifiedName xsiType = checkType ? GetXsiType() : null;
+            bool isNull = false;
+            if (isNullable) isNull = ReadNull();
+            if (checkType) {
+                if (xsiType == null || ((object) ((System.Xml.XmlQualifiedName)xsiType).Name == (object)id96_UXConfigParameter && (object) ((System.Xml.XmlQualifiedName)xsiType).Namespace == (object)id820_Item)) {
+                }
+                else
+                    throw CreateUnknownTypeException((System.Xml.XmlQualifiedName)xsiType);
+            }
+            if (isNull) return null;
+            global::FENVETIX.LS.UI.Core.Model.UXConfigParameter o;
+            o = new global::FENVETIX.LS.UI.Core.Model.UXConfigParameter();
+            if ((object)(o.@ValueHelp) == null) o.@ValueHelp = new global::System.Collections.Generic.List<global::FENVETIX.LS.UI.Core.Model.UXConfigParameterValueHelp>();
+            global::System.Collections.Generic.List<global::FENVETIX.LS.UI.Core.Model.UXConfigParameterValueHelp> a_0 = (global::System.Collections.Generic.List<global::FENVETIX.LS.UI.Core.Model.UXConfigParameterValueHelp>)o.@ValueHelp;
+            bool[] paramsRead = new bool[9];
+            while (Reader.MoveToNextAttribute()) {
+                if (!paramsRead[0] && ((object) Reader.LocalName == (object)id681_id && (object) Reader.NamespaceURI == (object)id2_Item)) {
+                    o.@id = Reader.Value;
+                    paramsRead[0] = true;
+                }
+                else if (!paramsRead[1] && ((object) Reader.LocalName == (object)id698_name && (object) Reader.NamespaceURI == (object)id2_Item)) {
+                    o.@name = Reader.Value;
+                    paramsRead[1] = true;
+                }
+                else if (!paramsRead[2] && ((object) Reader.LocalName == (object)id965_constant && (object) Reader.NamespaceURI == (object)id2_Item)) {
+                    o.@constant = Reader.Value;
+                    paramsRead[2] = true;
+                }
+                else if (!paramsRead[3] && ((object) Reader.LocalName == (object)id964_bind && (object) Reader.NamespaceURI == (object)id2_Item)) {
+                    o.@bind = Reader.Value;
+                    paramsRead[3] = true;
+                }
+                else if (!paramsRead[4] && ((object) Reader.LocalName == (object)id997_key && (object) Reader.NamespaceURI == (object)id2_Item)) {
+                    o.@key = System.Xml.XmlConvert.ToBoolean(Reader.Value);
+                    paramsRead[4] = true;
+                }
+                else if (!paramsRead[5] && ((object) Reader.LocalName == (object)id760_textPoolId && (object) Reader.NamespaceURI == (object)id2_Item)) {
+                    o.@textPoolId = Reader.Value;
+                    paramsRead[5] = true;
+                }
+                else if (!paramsRead[6] && ((object) Reader.LocalName == (object)id686_type && (object) Reader.NamespaceURI == (object)id2_Item)) {
+                    o.@type = Read57_DataFieldTypes(Reader.Value);
+                    paramsRead[6] = true;
+                }
+                else if (!IsXmlnsAttribute(Reader.Name)) {
+                    UnknownNode((object)o, @":id, :name, :constant, :bind, :key, :textPoolId, :type");
+                }
+            }
+            Reader.MoveToElement();
+            if (Reader.IsEmptyElement) {
+                Reader.Skip();
+                return o;
+            }
+            Reader.ReadStartElement();
+            Reader.MoveToContent();
+            int whileIterations5009 = 0;
+            int readerCount5009 = ReaderCount;
+            while (Reader.NodeType != System.Xml.XmlNodeType.EndElement && Reader.NodeType != System.Xml.XmlNodeType.None) {
+                if (Reader.NodeType == System.Xml.XmlNodeType.Element) {
+                    if (!paramsRead[7] && ((object) Reader.LocalName == (object)id742_PropertyBag && (object) Reader.NamespaceURI == (object)id743_Item)) {
+                        o.@PropertyBag = Read596_PropertyBagType(false, true);
+                        paramsRead[7] = true;
+                    }
+                    else if (!paramsRead[8] && ((object) Reader.LocalName == (object)id998_Description && (object) Reader.NamespaceURI == (object)id820_Item)) {
+                        o.@Description = Read67_DependentPropertyType(false, true);
+                        paramsRead[8] = true;
+                    }
+                    else if (((object) Reader.LocalName == (object)id1017_ValueHelp && (object) Reader.NamespaceURI == (object)id820_Item)) {
+                        if ((object)(a_0) == null) Reader.Skip(); else a_0.Add(Read86_UXConfigParameterValueHelp(false, true));
+                    }
+                    else {
+                        UnknownNode((object)o, @"http://www.sap.com/a1s/cd/oberon/base-1.0:PropertyBag, http://www.sap.com/a1s/cd/oberon/uxcontroller-1.0:Description, http://www.sap.com/a1s/cd/oberon/uxcontroller-1.0:ValueHelp");
+                    }
+                }
+                else {
+                    UnknownNode((object)o, @"http://www.sap.com/a1s/cd/oberon/base-1.0:PropertyBag, http://www.sap.com/a1s/cd/oberon/uxcontroller-1.0:Description, http://www.sap.com/a1s/cd/oberon/uxcontroller-1.0:ValueHelp");
+                }
+                Reader.MoveToContent();
+                CheckReaderCount(ref whileIterations5009, ref readerCount5009);
+            }
+            ReadEndElement();
+            return o;
         }
         
         private global::FENVETIX.LS.UI.Core.Model.UXBoOperationType Read88_UXBoOperationType(string s) {
@@ -123,12 +729,186 @@ namespace FENVETIX.LS.UI.Core.Model {
         
         /// <summary>Reads one UXOperationParameter element at the reader's position.</summary>
         private global::FENVETIX.LS.UI.Core.Model.UXOperationParameter Read89_UXOperationParameter(bool isNullable, bool checkType) {
-            return ReadElementOfType<global::FENVETIX.LS.UI.Core.Model.UXOperationParameter>(isNullable);
+            System.Xml.XmlQualifiedName xsiType = checkType ? GetXsiType() : null;
+            bool isNull = false;
+            if (isNullable) isNull = ReadNull();
+            if (checkType) {
+                if (xsiType == null || ((object) ((System.Xml.XmlQualifiedName)xsiType).Name == (object)id99_UXOperationParameter && (object) ((System.Xml.XmlQualifiedName)xsiType).Namespace == (object)id820_Item)) {
+                }
+                else
+                    throw CreateUnknownTypeException((System.Xml.XmlQualifiedName)xsiType);
+            }
+            if (isNull) return null;
+            global::FENVETIX.LS.UI.Core.Model.UXOperationParameter o;
+            o = new global::FENVETIX.LS.UI.Core.Model.UXOperationParameter();
+            bool[] paramsRead = new bool[11];
+            while (Reader.MoveToNextAttribute()) {
+                if (!paramsRead[0] && ((object) Reader.LocalName == (object)id681_id && (object) Reader.NamespaceURI == (object)id2_Item)) {
+                    o.@id = Reader.Value;
+                    paramsRead[0] = true;
+                }
+                else if (!paramsRead[1] && ((object) Reader.LocalName == (object)id698_name && (object) Reader.NamespaceURI == (object)id2_Item)) {
+                    o.@name = Reader.Value;
+                    paramsRead[1] = true;
+                }
+                else if (!paramsRead[2] && ((object) Reader.LocalName == (object)id965_constant && (object) Reader.NamespaceURI == (object)id2_Item)) {
+                    o.@constant = Reader.Value;
+                    paramsRead[2] = true;
+                }
+                else if (!paramsRead[3] && ((object) Reader.LocalName == (object)id964_bind && (object) Reader.NamespaceURI == (object)id2_Item)) {
+                    o.@bind = Reader.Value;
+                    paramsRead[3] = true;
+                }
+                else if (!paramsRead[4] && ((object) Reader.LocalName == (object)id997_key && (object) Reader.NamespaceURI == (object)id2_Item)) {
+                    o.@key = System.Xml.XmlConvert.ToBoolean(Reader.Value);
+                    paramsRead[4] = true;
+                }
+                else if (!paramsRead[5] && ((object) Reader.LocalName == (object)id760_textPoolId && (object) Reader.NamespaceURI == (object)id2_Item)) {
+                    o.@textPoolId = Reader.Value;
+                    paramsRead[5] = true;
+                }
+                else if (!paramsRead[6] && ((object) Reader.LocalName == (object)id686_type && (object) Reader.NamespaceURI == (object)id2_Item)) {
+                    o.@type = Read88_UXBoOperationType(Reader.Value);
+                    paramsRead[6] = true;
+                }
+                else if (!paramsRead[7] && ((object) Reader.LocalName == (object)id910_path && (object) Reader.NamespaceURI == (object)id2_Item)) {
+                    o.@path = Reader.Value;
+                    paramsRead[7] = true;
+                }
+                else if (!paramsRead[8] && ((object) Reader.LocalName == (object)id1018_bindList && (object) Reader.NamespaceURI == (object)id2_Item)) {
+                    o.@bindList = Reader.Value;
+                    paramsRead[8] = true;
+                }
+                else if (!IsXmlnsAttribute(Reader.Name)) {
+                    UnknownNode((object)o, @":id, :name, :constant, :bind, :key, :textPoolId, :type, :path, :bindList");
+                }
+            }
+            Reader.MoveToElement();
+            if (Reader.IsEmptyElement) {
+                Reader.Skip();
+                return o;
+            }
+            Reader.ReadStartElement();
+            Reader.MoveToContent();
+            int whileIterations5010 = 0;
+            int readerCount5010 = ReaderCount;
+            while (Reader.NodeType != System.Xml.XmlNodeType.EndElement && Reader.NodeType != System.Xml.XmlNodeType.None) {
+                if (Reader.NodeType == System.Xml.XmlNodeType.Element) {
+                    if (!paramsRead[9] && ((object) Reader.LocalName == (object)id742_PropertyBag && (object) Reader.NamespaceURI == (object)id743_Item)) {
+                        o.@PropertyBag = Read596_PropertyBagType(false, true);
+                        paramsRead[9] = true;
+                    }
+                    else if (!paramsRead[10] && ((object) Reader.LocalName == (object)id998_Description && (object) Reader.NamespaceURI == (object)id820_Item)) {
+                        o.@Description = Read67_DependentPropertyType(false, true);
+                        paramsRead[10] = true;
+                    }
+                    else {
+                        UnknownNode((object)o, @"http://www.sap.com/a1s/cd/oberon/base-1.0:PropertyBag, http://www.sap.com/a1s/cd/oberon/uxcontroller-1.0:Description");
+                    }
+                }
+                else {
+                    UnknownNode((object)o, @"http://www.sap.com/a1s/cd/oberon/base-1.0:PropertyBag, http://www.sap.com/a1s/cd/oberon/uxcontroller-1.0:Description");
+                }
+                Reader.MoveToContent();
+                CheckReaderCount(ref whileIterations5010, ref readerCount5010);
+            }
+            ReadEndElement();
+            return o;
         }
         
         /// <summary>Reads one TransformationDataFieldBindType element at the reader's position.</summary>
         private global::FENVETIX.LS.UI.Core.Model.TransformationDataFieldBindType Read115_Item(bool isNullable, bool checkType) {
-            return ReadElementOfType<global::FENVETIX.LS.UI.Core.Model.TransformationDataFieldBindType>(isNullable);
+            System.Xml.XmlQualifiedName xsiType = checkType ? GetXsiType() : null;
+            bool isNull = false;
+            if (isNullable) isNull = ReadNull();
+            if (checkType) {
+                if (xsiType == null || ((object) ((System.Xml.XmlQualifiedName)xsiType).Name == (object)id137_Item && (object) ((System.Xml.XmlQualifiedName)xsiType).Namespace == (object)id820_Item)) {
+                }
+                else
+                    throw CreateUnknownTypeException((System.Xml.XmlQualifiedName)xsiType);
+            }
+            if (isNull) return null;
+            global::FENVETIX.LS.UI.Core.Model.TransformationDataFieldBindType o;
+            o = new global::FENVETIX.LS.UI.Core.Model.TransformationDataFieldBindType();
+            if ((object)(o.@AssocFilter) == null) o.@AssocFilter = new global::System.Collections.Generic.List<FENVETIX.LS.UI.Core.Model.AssocFilterType>();
+            global::System.Collections.Generic.List<FENVETIX.LS.UI.Core.Model.AssocFilterType> a_0 = (global::System.Collections.Generic.List<FENVETIX.LS.UI.Core.Model.AssocFilterType>)o.@AssocFilter;
+            if ((object)(o.@LockSetting) == null) o.@LockSetting = new global::System.Collections.Generic.List<FENVETIX.LS.UI.Core.Model.LockSettingType>();
+            global::System.Collections.Generic.List<FENVETIX.LS.UI.Core.Model.LockSettingType> a_1 = (global::System.Collections.Generic.List<FENVETIX.LS.UI.Core.Model.LockSettingType>)o.@LockSetting;
+            bool[] paramsRead = new bool[10];
+            while (Reader.MoveToNextAttribute()) {
+                if (!paramsRead[0] && ((object) Reader.LocalName == (object)id681_id && (object) Reader.NamespaceURI == (object)id2_Item)) {
+                    o.@id = Reader.Value;
+                    paramsRead[0] = true;
+                }
+                else if (!paramsRead[1] && ((object) Reader.LocalName == (object)id955_proxyName && (object) Reader.NamespaceURI == (object)id2_Item)) {
+                    o.@proxyName = Reader.Value;
+                    paramsRead[1] = true;
+                }
+                else if (!paramsRead[2] && ((object) Reader.LocalName == (object)id956_field && (object) Reader.NamespaceURI == (object)id2_Item)) {
+                    o.@field = Reader.Value;
+                    paramsRead[2] = true;
+                }
+                else if (!paramsRead[3] && ((object) Reader.LocalName == (object)id957_fieldEsrNameSpace && (object) Reader.NamespaceURI == (object)id2_Item)) {
+                    o.@fieldEsrNameSpace = Reader.Value;
+                    paramsRead[3] = true;
+                }
+                else if (!paramsRead[4] && ((object) Reader.LocalName == (object)id686_type && (object) Reader.NamespaceURI == (object)id2_Item)) {
+                    o.@type = Read114_DataSourceType(Reader.Value);
+                    paramsRead[4] = true;
+                }
+                else if (!paramsRead[5] && ((object) Reader.LocalName == (object)id958_esrNamespace && (object) Reader.NamespaceURI == (object)id2_Item)) {
+                    o.@esrNamespace = Reader.Value;
+                    paramsRead[5] = true;
+                }
+                else if (!paramsRead[6] && ((object) Reader.LocalName == (object)id684_typeName && (object) Reader.NamespaceURI == (object)id2_Item)) {
+                    o.@typeName = Reader.Value;
+                    paramsRead[6] = true;
+                }
+                else if (!paramsRead[7] && ((object) Reader.LocalName == (object)id959_typeNamespace && (object) Reader.NamespaceURI == (object)id2_Item)) {
+                    o.@typeNamespace = Reader.Value;
+                    paramsRead[7] = true;
+                }
+                else if (!paramsRead[8] && ((object) Reader.LocalName == (object)id966_transformationParameterName && (object) Reader.NamespaceURI == (object)id2_Item)) {
+                    o.@transformationParameterName = Reader.Value;
+                    paramsRead[8] = true;
+                }
+                else if (!IsXmlnsAttribute(Reader.Name)) {
+                    UnknownNode((object)o, @":id, :proxyName, :field, :fieldEsrNameSpace, :type, :esrNamespace, :typeName, :typeNamespace, :transformationParameterName");
+                }
+            }
+            Reader.MoveToElement();
+            if (Reader.IsEmptyElement) {
+                Reader.Skip();
+                return o;
+            }
+            Reader.ReadStartElement();
+            Reader.MoveToContent();
+            int whileIterations5011 = 0;
+            int readerCount5011 = ReaderCount;
+            while (Reader.NodeType != System.Xml.XmlNodeType.EndElement && Reader.NodeType != System.Xml.XmlNodeType.None) {
+                if (Reader.NodeType == System.Xml.XmlNodeType.Element) {
+                    if (!paramsRead[9] && ((object) Reader.LocalName == (object)id742_PropertyBag && (object) Reader.NamespaceURI == (object)id743_Item)) {
+                        o.@PropertyBag = Read596_PropertyBagType(false, true);
+                        paramsRead[9] = true;
+                    }
+                    else if (((object) Reader.LocalName == (object)id960_AssocFilter && (object) Reader.NamespaceURI == (object)id820_Item)) {
+                        if ((object)(a_0) == null) Reader.Skip(); else a_0.Add(Read111_AssocFilterType(false, true));
+                    }
+                    else if (((object) Reader.LocalName == (object)id961_LockSetting && (object) Reader.NamespaceURI == (object)id820_Item)) {
+                        if ((object)(a_1) == null) Reader.Skip(); else a_1.Add(Read113_LockSettingType(false, true));
+                    }
+                    else {
+                        UnknownNode((object)o, @"http://www.sap.com/a1s/cd/oberon/base-1.0:PropertyBag, http://www.sap.com/a1s/cd/oberon/uxcontroller-1.0:AssocFilter, http://www.sap.com/a1s/cd/oberon/uxcontroller-1.0:LockSetting");
+                    }
+                }
+                else {
+                    UnknownNode((object)o, @"http://www.sap.com/a1s/cd/oberon/base-1.0:PropertyBag, http://www.sap.com/a1s/cd/oberon/uxcontroller-1.0:AssocFilter, http://www.sap.com/a1s/cd/oberon/uxcontroller-1.0:LockSetting");
+                }
+                Reader.MoveToContent();
+                CheckReaderCount(ref whileIterations5011, ref readerCount5011);
+            }
+            ReadEndElement();
+            return o;
         }
         
         private global::FENVETIX.LS.UI.Core.Model.DataLoadingType Read119_DataLoadingType(string s) {
@@ -141,47 +921,730 @@ namespace FENVETIX.LS.UI.Core.Model {
         
         /// <summary>Reads one DataFieldCodelistContextType element at the reader's position.</summary>
         private global::FENVETIX.LS.UI.Core.Model.DataFieldCodelistContextType Read124_DataFieldCodelistContextType(bool isNullable, bool checkType) {
-            return ReadElementOfType<global::FENVETIX.LS.UI.Core.Model.DataFieldCodelistContextType>(isNullable);
+            System.Xml.XmlQualifiedName xsiType = checkType ? GetXsiType() : null;
+            bool isNull = false;
+            if (isNullable) isNull = ReadNull();
+            if (checkType) {
+                if (xsiType == null || ((object) ((System.Xml.XmlQualifiedName)xsiType).Name == (object)id125_DataFieldCodelistContextType && (object) ((System.Xml.XmlQualifiedName)xsiType).Namespace == (object)id820_Item)) {
+                }
+                else
+                    throw CreateUnknownTypeException((System.Xml.XmlQualifiedName)xsiType);
+            }
+            if (isNull) return null;
+            global::FENVETIX.LS.UI.Core.Model.DataFieldCodelistContextType o;
+            o = new global::FENVETIX.LS.UI.Core.Model.DataFieldCodelistContextType();
+            bool[] paramsRead = new bool[4];
+            while (Reader.MoveToNextAttribute()) {
+                if (!paramsRead[0] && ((object) Reader.LocalName == (object)id681_id && (object) Reader.NamespaceURI == (object)id2_Item)) {
+                    o.@id = Reader.Value;
+                    paramsRead[0] = true;
+                }
+                else if (!paramsRead[1] && ((object) Reader.LocalName == (object)id698_name && (object) Reader.NamespaceURI == (object)id2_Item)) {
+                    o.@name = Reader.Value;
+                    paramsRead[1] = true;
+                }
+                else if (!paramsRead[2] && ((object) Reader.LocalName == (object)id964_bind && (object) Reader.NamespaceURI == (object)id2_Item)) {
+                    o.@bind = Reader.Value;
+                    paramsRead[2] = true;
+                }
+                else if (!IsXmlnsAttribute(Reader.Name)) {
+                    UnknownNode((object)o, @":id, :name, :bind");
+                }
+            }
+            Reader.MoveToElement();
+            if (Reader.IsEmptyElement) {
+                Reader.Skip();
+                return o;
+            }
+            Reader.ReadStartElement();
+            Reader.MoveToContent();
+            int whileIterations5012 = 0;
+            int readerCount5012 = ReaderCount;
+            while (Reader.NodeType != System.Xml.XmlNodeType.EndElement && Reader.NodeType != System.Xml.XmlNodeType.None) {
+                if (Reader.NodeType == System.Xml.XmlNodeType.Element) {
+                    if (!paramsRead[3] && ((object) Reader.LocalName == (object)id742_PropertyBag && (object) Reader.NamespaceURI == (object)id743_Item)) {
+                        o.@PropertyBag = Read596_PropertyBagType(false, true);
+                        paramsRead[3] = true;
+                    }
+                    else {
+                        UnknownNode((object)o, @"http://www.sap.com/a1s/cd/oberon/base-1.0:PropertyBag");
+                    }
+                }
+                else {
+                    UnknownNode((object)o, @"http://www.sap.com/a1s/cd/oberon/base-1.0:PropertyBag");
+                }
+                Reader.MoveToContent();
+                CheckReaderCount(ref whileIterations5012, ref readerCount5012);
+            }
+            ReadEndElement();
+            return o;
         }
         
         /// <summary>Reads one DataFieldCodelistType element at the reader's position.</summary>
         private global::FENVETIX.LS.UI.Core.Model.DataFieldCodelistType Read126_DataFieldCodelistType(bool isNullable, bool checkType) {
-            return ReadElementOfType<global::FENVETIX.LS.UI.Core.Model.DataFieldCodelistType>(isNullable);
+            System.Xml.XmlQualifiedName xsiType = checkType ? GetXsiType() : null;
+            bool isNull = false;
+            if (isNullable) isNull = ReadNull();
+            if (checkType) {
+                if (xsiType == null || ((object) ((System.Xml.XmlQualifiedName)xsiType).Name == (object)id124_DataFieldCodelistType && (object) ((System.Xml.XmlQualifiedName)xsiType).Namespace == (object)id820_Item)) {
+                }
+                else
+                    throw CreateUnknownTypeException((System.Xml.XmlQualifiedName)xsiType);
+            }
+            if (isNull) return null;
+            global::FENVETIX.LS.UI.Core.Model.DataFieldCodelistType o;
+            o = new global::FENVETIX.LS.UI.Core.Model.DataFieldCodelistType();
+            if ((object)(o.@ContextMappping) == null) o.@ContextMappping = new global::System.Collections.Generic.List<DataFieldCodelistContextType>();
+            global::System.Collections.Generic.List<DataFieldCodelistContextType> a_0 = (global::System.Collections.Generic.List<DataFieldCodelistContextType>)o.@ContextMappping;
+            bool[] paramsRead = new bool[9];
+            while (Reader.MoveToNextAttribute()) {
+                if (!paramsRead[0] && ((object) Reader.LocalName == (object)id681_id && (object) Reader.NamespaceURI == (object)id2_Item)) {
+                    o.@id = Reader.Value;
+                    paramsRead[0] = true;
+                }
+                else if (!paramsRead[1] && ((object) Reader.LocalName == (object)id686_type && (object) Reader.NamespaceURI == (object)id2_Item)) {
+                    o.@type = Read125_DataFieldCodelistTypeType(Reader.Value);
+                    o.@typeSpecified = true;
+                    paramsRead[1] = true;
+                }
+                else if (!paramsRead[2] && ((object) Reader.LocalName == (object)id684_typeName && (object) Reader.NamespaceURI == (object)id2_Item)) {
+                    o.@typeName = Reader.Value;
+                    paramsRead[2] = true;
+                }
+                else if (!paramsRead[3] && ((object) Reader.LocalName == (object)id958_esrNamespace && (object) Reader.NamespaceURI == (object)id2_Item)) {
+                    o.@esrNamespace = Reader.Value;
+                    paramsRead[3] = true;
+                }
+                else if (!paramsRead[4] && ((object) Reader.LocalName == (object)id984_referenceField && (object) Reader.NamespaceURI == (object)id2_Item)) {
+                    o.@referenceField = Reader.Value;
+                    paramsRead[4] = true;
+                }
+                else if (!paramsRead[5] && ((object) Reader.LocalName == (object)id985_listBinding && (object) Reader.NamespaceURI == (object)id2_Item)) {
+                    o.@listBinding = Reader.Value;
+                    paramsRead[5] = true;
+                }
+                else if (!paramsRead[6] && ((object) Reader.LocalName == (object)id986_codeField && (object) Reader.NamespaceURI == (object)id2_Item)) {
+                    o.@codeField = Reader.Value;
+                    paramsRead[6] = true;
+                }
+                else if (!paramsRead[7] && ((object) Reader.LocalName == (object)id987_valueField && (object) Reader.NamespaceURI == (object)id2_Item)) {
+                    o.@valueField = Reader.Value;
+                    paramsRead[7] = true;
+                }
+                else if (!IsXmlnsAttribute(Reader.Name)) {
+                    UnknownNode((object)o, @":id, :type, :typeName, :esrNamespace, :referenceField, :listBinding, :codeField, :valueField");
+                }
+            }
+            Reader.MoveToElement();
+            if (Reader.IsEmptyElement) {
+                Reader.Skip();
+                return o;
+            }
+            Reader.ReadStartElement();
+            Reader.MoveToContent();
+            int whileIterations5013 = 0;
+            int readerCount5013 = ReaderCount;
+            while (Reader.NodeType != System.Xml.XmlNodeType.EndElement && Reader.NodeType != System.Xml.XmlNodeType.None) {
+                if (Reader.NodeType == System.Xml.XmlNodeType.Element) {
+                    if (!paramsRead[8] && ((object) Reader.LocalName == (object)id742_PropertyBag && (object) Reader.NamespaceURI == (object)id743_Item)) {
+                        o.@PropertyBag = Read596_PropertyBagType(false, true);
+                        paramsRead[8] = true;
+                    }
+                    else if (((object) Reader.LocalName == (object)id988_ContextMappping && (object) Reader.NamespaceURI == (object)id820_Item)) {
+                        if ((object)(a_0) == null) Reader.Skip(); else a_0.Add(Read124_DataFieldCodelistContextType(false, true));
+                    }
+                    else {
+                        UnknownNode((object)o, @"http://www.sap.com/a1s/cd/oberon/base-1.0:PropertyBag, http://www.sap.com/a1s/cd/oberon/uxcontroller-1.0:ContextMappping");
+                    }
+                }
+                else {
+                    UnknownNode((object)o, @"http://www.sap.com/a1s/cd/oberon/base-1.0:PropertyBag, http://www.sap.com/a1s/cd/oberon/uxcontroller-1.0:ContextMappping");
+                }
+                Reader.MoveToContent();
+                CheckReaderCount(ref whileIterations5013, ref readerCount5013);
+            }
+            ReadEndElement();
+            return o;
         }
         
         /// <summary>Reads one DataFieldParameterType element at the reader's position.</summary>
         private global::FENVETIX.LS.UI.Core.Model.DataFieldParameterType Read127_DataFieldParameterType(bool isNullable, bool checkType) {
-            return ReadElementOfType<global::FENVETIX.LS.UI.Core.Model.DataFieldParameterType>(isNullable);
+            System.Xml.XmlQualifiedName xsiType = checkType ? GetXsiType() : null;
+            bool isNull = false;
+            if (isNullable) isNull = ReadNull();
+            if (checkType) {
+                if (xsiType == null || ((object) ((System.Xml.XmlQualifiedName)xsiType).Name == (object)id128_DataFieldParameterType && (object) ((System.Xml.XmlQualifiedName)xsiType).Namespace == (object)id820_Item)) {
+                }
+                else
+                    throw CreateUnknownTypeException((System.Xml.XmlQualifiedName)xsiType);
+            }
+            if (isNull) return null;
+            global::FENVETIX.LS.UI.Core.Model.DataFieldParameterType o;
+            o = new global::FENVETIX.LS.UI.Core.Model.DataFieldParameterType();
+            bool[] paramsRead = new bool[4];
+            while (Reader.MoveToNextAttribute()) {
+                if (!paramsRead[0] && ((object) Reader.LocalName == (object)id681_id && (object) Reader.NamespaceURI == (object)id2_Item)) {
+                    o.@id = Reader.Value;
+                    paramsRead[0] = true;
+                }
+                else if (!paramsRead[1] && ((object) Reader.LocalName == (object)id698_name && (object) Reader.NamespaceURI == (object)id2_Item)) {
+                    o.@name = Reader.Value;
+                    paramsRead[1] = true;
+                }
+                else if (!paramsRead[2] && ((object) Reader.LocalName == (object)id722_value && (object) Reader.NamespaceURI == (object)id2_Item)) {
+                    o.@value = Reader.Value;
+                    paramsRead[2] = true;
+                }
+                else if (!IsXmlnsAttribute(Reader.Name)) {
+                    UnknownNode((object)o, @":id, :name, :value");
+                }
+            }
+            Reader.MoveToElement();
+            if (Reader.IsEmptyElement) {
+                Reader.Skip();
+                return o;
+            }
+            Reader.ReadStartElement();
+            Reader.MoveToContent();
+            int whileIterations5014 = 0;
+            int readerCount5014 = ReaderCount;
+            while (Reader.NodeType != System.Xml.XmlNodeType.EndElement && Reader.NodeType != System.Xml.XmlNodeType.None) {
+                if (Reader.NodeType == System.Xml.XmlNodeType.Element) {
+                    if (!paramsRead[3] && ((object) Reader.LocalName == (object)id742_PropertyBag && (object) Reader.NamespaceURI == (object)id743_Item)) {
+                        o.@PropertyBag = Read596_PropertyBagType(false, true);
+                        paramsRead[3] = true;
+                    }
+                    else {
+                        UnknownNode((object)o, @"http://www.sap.com/a1s/cd/oberon/base-1.0:PropertyBag");
+                    }
+                }
+                else {
+                    UnknownNode((object)o, @"http://www.sap.com/a1s/cd/oberon/base-1.0:PropertyBag");
+                }
+                Reader.MoveToContent();
+                CheckReaderCount(ref whileIterations5014, ref readerCount5014);
+            }
+            ReadEndElement();
+            return o;
         }
         
         /// <summary>Reads one DataFieldParametersType element at the reader's position.</summary>
         private global::FENVETIX.LS.UI.Core.Model.DataFieldParametersType Read128_DataFieldParametersType(bool isNullable, bool checkType) {
-            return ReadElementOfType<global::FENVETIX.LS.UI.Core.Model.DataFieldParametersType>(isNullable);
+            System.Xml.XmlQualifiedName xsiType = checkType ? GetXsiType() : null;
+            bool isNull = false;
+            if (isNullable) isNull = ReadNull();
+            if (checkType) {
+                if (xsiType == null || ((object) ((System.Xml.XmlQualifiedName)xsiType).Name == (object)id127_DataFieldParametersType && (object) ((System.Xml.XmlQualifiedName)xsiType).Namespace == (object)id820_Item)) {
+                }
+                else
+                    throw CreateUnknownTypeException((System.Xml.XmlQualifiedName)xsiType);
+            }
+            if (isNull) return null;
+            global::FENVETIX.LS.UI.Core.Model.DataFieldParametersType o;
+            o = new global::FENVETIX.LS.UI.Core.Model.DataFieldParametersType();
+            if ((object)(o.@Item) == null) o.@Item = new global::System.Collections.Generic.List<DataFieldParameterType>();
+            global::System.Collections.Generic.List<DataFieldParameterType> a_0 = (global::System.Collections.Generic.List<DataFieldParameterType>)o.@Item;
+            bool[] paramsRead = new bool[2];
+            while (Reader.MoveToNextAttribute()) {
+                if (!paramsRead[0] && ((object) Reader.LocalName == (object)id681_id && (object) Reader.NamespaceURI == (object)id2_Item)) {
+                    o.@id = Reader.Value;
+                    paramsRead[0] = true;
+                }
+                else if (!IsXmlnsAttribute(Reader.Name)) {
+                    UnknownNode((object)o, @":id");
+                }
+            }
+            Reader.MoveToElement();
+            if (Reader.IsEmptyElement) {
+                Reader.Skip();
+                return o;
+            }
+            Reader.ReadStartElement();
+            Reader.MoveToContent();
+            int whileIterations5015 = 0;
+            int readerCount5015 = ReaderCount;
+            while (Reader.NodeType != System.Xml.XmlNodeType.EndElement && Reader.NodeType != System.Xml.XmlNodeType.None) {
+                if (Reader.NodeType == System.Xml.XmlNodeType.Element) {
+                    if (!paramsRead[1] && ((object) Reader.LocalName == (object)id742_PropertyBag && (object) Reader.NamespaceURI == (object)id743_Item)) {
+                        o.@PropertyBag = Read596_PropertyBagType(false, true);
+                        paramsRead[1] = true;
+                    }
+                    else if (((object) Reader.LocalName == (object)id983_Item && (object) Reader.NamespaceURI == (object)id820_Item)) {
+                        if ((object)(a_0) == null) Reader.Skip(); else a_0.Add(Read127_DataFieldParameterType(false, true));
+                    }
+                    else {
+                        UnknownNode((object)o, @"http://www.sap.com/a1s/cd/oberon/base-1.0:PropertyBag, http://www.sap.com/a1s/cd/oberon/uxcontroller-1.0:Item");
+                    }
+                }
+                else {
+                    UnknownNode((object)o, @"http://www.sap.com/a1s/cd/oberon/base-1.0:PropertyBag, http://www.sap.com/a1s/cd/oberon/uxcontroller-1.0:Item");
+                }
+                Reader.MoveToContent();
+                CheckReaderCount(ref whileIterations5015, ref readerCount5015);
+            }
+            ReadEndElement();
+            return o;
         }
         
         /// <summary>Reads one UXDataFieldType element at the reader's position.</summary>
         private global::FENVETIX.LS.UI.Core.Model.UXDataFieldType Read131_UXDataFieldType(bool isNullable, bool checkType) {
-            return ReadElementOfType<global::FENVETIX.LS.UI.Core.Model.UXDataFieldType>(isNullable);
+            System.Xml.XmlQualifiedName xsiType = checkType ? GetXsiType() : null;
+            bool isNull = false;
+            if (isNullable) isNull = ReadNull();
+            if (checkType) {
+                if (xsiType == null || ((object) ((System.Xml.XmlQualifiedName)xsiType).Name == (object)id121_UXDataFieldType && (object) ((System.Xml.XmlQualifiedName)xsiType).Namespace == (object)id820_Item)) {
+                }
+                else
+                    throw CreateUnknownTypeException((System.Xml.XmlQualifiedName)xsiType);
+            }
+            if (isNull) return null;
+            global::FENVETIX.LS.UI.Core.Model.UXDataFieldType o;
+            o = new global::FENVETIX.LS.UI.Core.Model.UXDataFieldType();
+            bool[] paramsRead = new bool[28];
+            while (Reader.MoveToNextAttribute()) {
+                if (!paramsRead[0] && ((object) Reader.LocalName == (object)id681_id && (object) Reader.NamespaceURI == (object)id2_Item)) {
+                    o.@id = Reader.Value;
+                    paramsRead[0] = true;
+                }
+                else if (!paramsRead[1] && ((object) Reader.LocalName == (object)id698_name && (object) Reader.NamespaceURI == (object)id2_Item)) {
+                    o.@name = Reader.Value;
+                    paramsRead[1] = true;
+                }
+                else if (!paramsRead[2] && ((object) Reader.LocalName == (object)id931_loading && (object) Reader.NamespaceURI == (object)id2_Item)) {
+                    o.@loading = Read119_DataLoadingType(Reader.Value);
+                    paramsRead[2] = true;
+                }
+                else if (!paramsRead[3] && ((object) Reader.LocalName == (object)id932_lockBehavior && (object) Reader.NamespaceURI == (object)id2_Item)) {
+                    o.@lockBehavior = Read112_LockBehaviorType(Reader.Value);
+                    paramsRead[3] = true;
+                }
+                else if (!paramsRead[4] && ((object) Reader.LocalName == (object)id967_onValueChanged && (object) Reader.NamespaceURI == (object)id2_Item)) {
+                    o.@onValueChanged = Reader.Value;
+                    paramsRead[4] = true;
+                }
+                else if (!paramsRead[5] && ((object) Reader.LocalName == (object)id968_onSetChangedValue && (object) Reader.NamespaceURI == (object)id2_Item)) {
+                    o.@onSetChangedValue = Reader.Value;
+                    paramsRead[5] = true;
+                }
+                else if (!paramsRead[6] && ((object) Reader.LocalName == (object)id686_type && (object) Reader.NamespaceURI == (object)id2_Item)) {
+                    o.@type = Read57_DataFieldTypes(Reader.Value);
+                    paramsRead[6] = true;
+                }
+                else if (!paramsRead[7] && ((object) Reader.LocalName == (object)id969_requiresRoundtrip && (object) Reader.NamespaceURI == (object)id2_Item)) {
+                    o.@requiresRoundtrip = System.Xml.XmlConvert.ToBoolean(Reader.Value);
+                    paramsRead[7] = true;
+                }
+                else if (!paramsRead[8] && ((object) Reader.LocalName == (object)id970_upperCase && (object) Reader.NamespaceURI == (object)id2_Item)) {
+                    o.@upperCase = System.Xml.XmlConvert.ToBoolean(Reader.Value);
+                    paramsRead[8] = true;
+                }
+                else if (!paramsRead[9] && ((object) Reader.LocalName == (object)id971_alphanumeric && (object) Reader.NamespaceURI == (object)id2_Item)) {
+                    o.@alphanumeric = System.Xml.XmlConvert.ToBoolean(Reader.Value);
+                    paramsRead[9] = true;
+                }
+                else if (!paramsRead[10] && ((object) Reader.LocalName == (object)id972_max && (object) Reader.NamespaceURI == (object)id2_Item)) {
+                    o.@max = System.Xml.XmlConvert.ToInt32(Reader.Value);
+                    o.@maxSpecified = true;
+                    paramsRead[10] = true;
+                }
+                else if (!paramsRead[11] && ((object) Reader.LocalName == (object)id973_min && (object) Reader.NamespaceURI == (object)id2_Item)) {
+                    o.@min = System.Xml.XmlConvert.ToInt32(Reader.Value);
+                    o.@minSpecified = true;
+                    paramsRead[11] = true;
+                }
+                else if (!paramsRead[12] && ((object) Reader.LocalName == (object)id974_decimals && (object) Reader.NamespaceURI == (object)id2_Item)) {
+                    o.@decimals = System.Xml.XmlConvert.ToInt32(Reader.Value);
+                    o.@decimalsSpecified = true;
+                    paramsRead[12] = true;
+                }
+                else if (!paramsRead[13] && ((object) Reader.LocalName == (object)id975_initialValue && (object) Reader.NamespaceURI == (object)id2_Item)) {
+                    o.@initialValue = Reader.Value;
+                    paramsRead[13] = true;
+                }
+                else if (!paramsRead[14] && ((object) Reader.LocalName == (object)id792_cctsType && (object) Reader.NamespaceURI == (object)id2_Item)) {
+                    o.@cctsType = Read129_UXCCTSTypes(Reader.Value);
+                    o.@cctsTypeSpecified = true;
+                    paramsRead[14] = true;
+                }
+                else if (!paramsRead[15] && ((object) Reader.LocalName == (object)id976_xsdPattern && (object) Reader.NamespaceURI == (object)id2_Item)) {
+                    o.@xsdPattern = Reader.Value;
+                    paramsRead[15] = true;
+                }
+                else if (!paramsRead[16] && ((object) Reader.LocalName == (object)id945_isWorkProtectRelevant && (object) Reader.NamespaceURI == (object)id2_Item)) {
+                    o.@isWorkProtectRelevant = System.Xml.XmlConvert.ToBoolean(Reader.Value);
+                    paramsRead[16] = true;
+                }
+                else if (!paramsRead[17] && ((object) Reader.LocalName == (object)id977_frontendOnly && (object) Reader.NamespaceURI == (object)id2_Item)) {
+                    o.@frontendOnly = System.Xml.XmlConvert.ToBoolean(Reader.Value);
+                    paramsRead[17] = true;
+                }
+                else if (!paramsRead[18] && ((object) Reader.LocalName == (object)id978_maxLengthAlphaNumeric && (object) Reader.NamespaceURI == (object)id2_Item)) {
+                    o.@maxLengthAlphaNumeric = System.Xml.XmlConvert.ToInt32(Reader.Value);
+                    paramsRead[18] = true;
+                }
+                else if (!paramsRead[19] && ((object) Reader.LocalName == (object)id979_createBehavior && (object) Reader.NamespaceURI == (object)id2_Item)) {
+                    o.@createBehavior = Read130_CreateBehaviorType(Reader.Value);
+                    paramsRead[19] = true;
+                }
+                else if (!paramsRead[20] && ((object) Reader.LocalName == (object)id933_fieldTransformationID && (object) Reader.NamespaceURI == (object)id2_Item)) {
+                    o.@fieldTransformationID = Reader.Value;
+                    paramsRead[20] = true;
+                }
+                else if (!IsXmlnsAttribute(Reader.Name)) {
+                    UnknownNode((object)o, @":id, :name, :loading, :lockBehavior, :onValueChanged, :onSetChangedValue, :type, :requiresRoundtrip, :upperCase, :alphanumeric, :max, :min, :decimals, :initialValue, :cctsType, :xsdPattern, :isWorkProtectRelevant, :frontendOnly, :maxLengthAlphaNumeric, :createBehavior, :fieldTransformationID");
+                }
+            }
+            Reader.MoveToElement();
+            if (Reader.IsEmptyElement) {
+                Reader.Skip();
+                return o;
+            }
+            Reader.ReadStartElement();
+            Reader.MoveToContent();
+            int whileIterations5016 = 0;
+            int readerCount5016 = ReaderCount;
+            while (Reader.NodeType != System.Xml.XmlNodeType.EndElement && Reader.NodeType != System.Xml.XmlNodeType.None) {
+                if (Reader.NodeType == System.Xml.XmlNodeType.Element) {
+                    if (!paramsRead[21] && ((object) Reader.LocalName == (object)id742_PropertyBag && (object) Reader.NamespaceURI == (object)id743_Item)) {
+                        o.@PropertyBag = Read596_PropertyBagType(false, true);
+                        paramsRead[21] = true;
+                    }
+                    else if (!paramsRead[22] && ((object) Reader.LocalName == (object)id936_Bind && (object) Reader.NamespaceURI == (object)id820_Item)) {
+                        o.@Bind = Read116_DataFieldBindType(false, true);
+                        paramsRead[22] = true;
+                    }
+                    else if (!paramsRead[23] && ((object) Reader.LocalName == (object)id937_BindQueryParameter && (object) Reader.NamespaceURI == (object)id820_Item)) {
+                        o.@BindQueryParameter = Read117_QueryParameterBindType(false, true);
+                        paramsRead[23] = true;
+                    }
+                    else if (!paramsRead[24] && ((object) Reader.LocalName == (object)id938_BindActionParameter && (object) Reader.NamespaceURI == (object)id820_Item)) {
+                        o.@BindActionParameter = Read118_ActionParameterBindType(false, true);
+                        paramsRead[24] = true;
+                    }
+                    else if (!paramsRead[25] && ((object) Reader.LocalName == (object)id980_DependentFields && (object) Reader.NamespaceURI == (object)id820_Item)) {
+                        o.@DependentFields = Read123_DataFieldDependentType(false, true);
+                        paramsRead[25] = true;
+                    }
+                    else if (!paramsRead[26] && ((object) Reader.LocalName == (object)id981_Codelist && (object) Reader.NamespaceURI == (object)id820_Item)) {
+                        o.@Codelist = Read126_DataFieldCodelistType(false, true);
+                        paramsRead[26] = true;
+                    }
+                    else if (!paramsRead[27] && ((object) Reader.LocalName == (object)id982_Parameters && (object) Reader.NamespaceURI == (object)id820_Item)) {
+                        o.@Parameters = Read128_DataFieldParametersType(false, true);
+                        paramsRead[27] = true;
+                    }
+                    else {
+                        UnknownNode((object)o, @"http://www.sap.com/a1s/cd/oberon/base-1.0:PropertyBag, http://www.sap.com/a1s/cd/oberon/uxcontroller-1.0:Bind, http://www.sap.com/a1s/cd/oberon/uxcontroller-1.0:BindQueryParameter, http://www.sap.com/a1s/cd/oberon/uxcontroller-1.0:BindActionParameter, http://www.sap.com/a1s/cd/oberon/uxcontroller-1.0:DependentFields, http://www.sap.com/a1s/cd/oberon/uxcontroller-1.0:Codelist, http://www.sap.com/a1s/cd/oberon/uxcontroller-1.0:Parameters");
+                    }
+                }
+                else {
+                    UnknownNode((object)o, @"http://www.sap.com/a1s/cd/oberon/base-1.0:PropertyBag, http://www.sap.com/a1s/cd/oberon/uxcontroller-1.0:Bind, http://www.sap.com/a1s/cd/oberon/uxcontroller-1.0:BindQueryParameter, http://www.sap.com/a1s/cd/oberon/uxcontroller-1.0:BindActionParameter, http://www.sap.com/a1s/cd/oberon/uxcontroller-1.0:DependentFields, http://www.sap.com/a1s/cd/oberon/uxcontroller-1.0:Codelist, http://www.sap.com/a1s/cd/oberon/uxcontroller-1.0:Parameters");
+                }
+                Reader.MoveToContent();
+                CheckReaderCount(ref whileIterations5016, ref readerCount5016);
+            }
+            ReadEndElement();
+            return o;
         }
         
         /// <summary>Reads one BOVersionType element at the reader's position.</summary>
         private global::FENVETIX.LS.UI.Core.Model.BOVersionType Read135_BOVersionType(bool isNullable, bool checkType) {
-            return ReadElementOfType<global::FENVETIX.LS.UI.Core.Model.BOVersionType>(isNullable);
+            System.Xml.XmlQualifiedName xsiType = checkType ? GetXsiType() : null;
+            bool isNull = false;
+            if (isNullable) isNull = ReadNull();
+            if (checkType) {
+                if (xsiType == null || ((object) ((System.Xml.XmlQualifiedName)xsiType).Name == (object)id119_BOVersionType && (object) ((System.Xml.XmlQualifiedName)xsiType).Namespace == (object)id820_Item)) {
+                }
+                else
+                    throw CreateUnknownTypeException((System.Xml.XmlQualifiedName)xsiType);
+            }
+            if (isNull) return null;
+            global::FENVETIX.LS.UI.Core.Model.BOVersionType o;
+            o = new global::FENVETIX.LS.UI.Core.Model.BOVersionType();
+            bool[] paramsRead = new bool[5];
+            while (Reader.MoveToNextAttribute()) {
+                if (!paramsRead[0] && ((object) Reader.LocalName == (object)id681_id && (object) Reader.NamespaceURI == (object)id2_Item)) {
+                    o.@id = Reader.Value;
+                    paramsRead[0] = true;
+                }
+                else if (!paramsRead[1] && ((object) Reader.LocalName == (object)id1024_boName && (object) Reader.NamespaceURI == (object)id2_Item)) {
+                    o.@boName = Reader.Value;
+                    paramsRead[1] = true;
+                }
+                else if (!paramsRead[2] && ((object) Reader.LocalName == (object)id1025_boNS && (object) Reader.NamespaceURI == (object)id2_Item)) {
+                    o.@boNS = Reader.Value;
+                    paramsRead[2] = true;
+                }
+                else if (!paramsRead[3] && ((object) Reader.LocalName == (object)id1026_invalidationHash && (object) Reader.NamespaceURI == (object)id2_Item)) {
+                    o.@invalidationHash = Reader.Value;
+                    paramsRead[3] = true;
+                }
+                else if (!IsXmlnsAttribute(Reader.Name)) {
+                    UnknownNode((object)o, @":id, :boName, :boNS, :invalidationHash");
+                }
+            }
+            Reader.MoveToElement();
+            if (Reader.IsEmptyElement) {
+                Reader.Skip();
+                return o;
+            }
+            Reader.ReadStartElement();
+            Reader.MoveToContent();
+            int whileIterations5017 = 0;
+            int readerCount5017 = ReaderCount;
+            while (Reader.NodeType != System.Xml.XmlNodeType.EndElement && Reader.NodeType != System.Xml.XmlNodeType.None) {
+                if (Reader.NodeType == System.Xml.XmlNodeType.Element) {
+                    if (!paramsRead[4] && ((object) Reader.LocalName == (object)id742_PropertyBag && (object) Reader.NamespaceURI == (object)id743_Item)) {
+                        o.@PropertyBag = Read596_PropertyBagType(false, true);
+                        paramsRead[4] = true;
+                    }
+                    else {
+                        UnknownNode((object)o, @"http://www.sap.com/a1s/cd/oberon/base-1.0:PropertyBag");
+                    }
+                }
+                else {
+                    UnknownNode((object)o, @"http://www.sap.com/a1s/cd/oberon/base-1.0:PropertyBag");
+                }
+                Reader.MoveToContent();
+                CheckReaderCount(ref whileIterations5017, ref readerCount5017);
+            }
+            ReadEndElement();
+            return o;
         }
         
         /// <summary>Reads one UXDataModelType element at the reader's position.</summary>
         private global::FENVETIX.LS.UI.Core.Model.UXDataModelType Read136_UXDataModelType(bool isNullable, bool checkType) {
-            return ReadElementOfType<global::FENVETIX.LS.UI.Core.Model.UXDataModelType>(isNullable);
+            System.Xml.XmlQualifiedName xsiType = checkType ? GetXsiType() : null;
+            bool isNull = false;
+            if (isNullable) isNull = ReadNull();
+            if (checkType) {
+                if (xsiType == null || ((object) ((System.Xml.XmlQualifiedName)xsiType).Name == (object)id118_UXDataModelType && (object) ((System.Xml.XmlQualifiedName)xsiType).Namespace == (object)id820_Item)) {
+                }
+                else
+                    throw CreateUnknownTypeException((System.Xml.XmlQualifiedName)xsiType);
+            }
+            if (isNull) return null;
+            global::FENVETIX.LS.UI.Core.Model.UXDataModelType o;
+            o = new global::FENVETIX.LS.UI.Core.Model.UXDataModelType();
+            if ((object)(o.@Items) == null) o.@Items = new global::System.Collections.Generic.List<global::FENVETIX.LS.UI.Core.Model.UXBaseDataElementType>();
+            global::System.Collections.Generic.List<global::FENVETIX.LS.UI.Core.Model.UXBaseDataElementType> a_0 = (global::System.Collections.Generic.List<global::FENVETIX.LS.UI.Core.Model.UXBaseDataElementType>)o.@Items;
+            if ((object)(o.@BOVersion) == null) o.@BOVersion = new global::System.Collections.Generic.List<global::FENVETIX.LS.UI.Core.Model.BOVersionType>();
+            global::System.Collections.Generic.List<global::FENVETIX.LS.UI.Core.Model.BOVersionType> a_1 = (global::System.Collections.Generic.List<global::FENVETIX.LS.UI.Core.Model.BOVersionType>)o.@BOVersion;
+            bool[] paramsRead = new bool[17];
+            while (Reader.MoveToNextAttribute()) {
+                if (!paramsRead[0] && ((object) Reader.LocalName == (object)id681_id && (object) Reader.NamespaceURI == (object)id2_Item)) {
+                    o.@id = Reader.Value;
+                    paramsRead[0] = true;
+                }
+                else if (!paramsRead[1] && ((object) Reader.LocalName == (object)id698_name && (object) Reader.NamespaceURI == (object)id2_Item)) {
+                    o.@name = Reader.Value;
+                    paramsRead[1] = true;
+                }
+                else if (!paramsRead[2] && ((object) Reader.LocalName == (object)id931_loading && (object) Reader.NamespaceURI == (object)id2_Item)) {
+                    o.@loading = Read119_DataLoadingType(Reader.Value);
+                    paramsRead[2] = true;
+                }
+                else if (!paramsRead[3] && ((object) Reader.LocalName == (object)id932_lockBehavior && (object) Reader.NamespaceURI == (object)id2_Item)) {
+                    o.@lockBehavior = Read112_LockBehaviorType(Reader.Value);
+                    paramsRead[3] = true;
+                }
+                else if (!paramsRead[4] && ((object) Reader.LocalName == (object)id792_cctsType && (object) Reader.NamespaceURI == (object)id2_Item)) {
+                    o.@cctsType = Read129_UXCCTSTypes(Reader.Value);
+                    o.@cctsTypeSpecified = true;
+                    paramsRead[4] = true;
+                }
+                else if (!paramsRead[5] && ((object) Reader.LocalName == (object)id933_fieldTransformationID && (object) Reader.NamespaceURI == (object)id2_Item)) {
+                    o.@fieldTransformationID = Reader.Value;
+                    paramsRead[5] = true;
+                }
+                else if (!paramsRead[6] && ((object) Reader.LocalName == (object)id934_guardConditionBinding && (object) Reader.NamespaceURI == (object)id2_Item)) {
+                    o.@guardConditionBinding = Reader.Value;
+                    paramsRead[6] = true;
+                }
+                else if (!paramsRead[7] && ((object) Reader.LocalName == (object)id935_guardCondition && (object) Reader.NamespaceURI == (object)id2_Item)) {
+                    o.@guardCondition = Reader.Value;
+                    paramsRead[7] = true;
+                }
+                else if (!paramsRead[8] && ((object) Reader.LocalName == (object)id1019_onInitialize && (object) Reader.NamespaceURI == (object)id2_Item)) {
+                    o.@onInitialize = Reader.Value;
+                    paramsRead[8] = true;
+                }
+                else if (!paramsRead[9] && ((object) Reader.LocalName == (object)id1020_designtimeMainBOProxyName && (object) Reader.NamespaceURI == (object)id2_Item)) {
+                    o.@designtimeMainBOProxyName = Reader.Value;
+                    paramsRead[9] = true;
+                }
+                else if (!paramsRead[10] && ((object) Reader.LocalName == (object)id1021_designtimeMainBOEsrNamespace && (object) Reader.NamespaceURI == (object)id2_Item)) {
+                    o.@designtimeMainBOEsrNamespace = Reader.Value;
+                    paramsRead[10] = true;
+                }
+                else if (!paramsRead[11] && ((object) Reader.LocalName == (object)id1022_designtimeMainBindingFlavor && (object) Reader.NamespaceURI == (object)id2_Item)) {
+                    o.@designtimeMainBindingFlavor = Reader.Value;
+                    paramsRead[11] = true;
+                }
+                else if (!IsXmlnsAttribute(Reader.Name)) {
+                    UnknownNode((object)o, @":id, :name, :loading, :lockBehavior, :cctsType, :fieldTransformationID, :guardConditionBinding, :guardCondition, :onInitialize, :designtimeMainBOProxyName, :designtimeMainBOEsrNamespace, :designtimeMainBindingFlavor");
+                }
+            }
+            Reader.MoveToElement();
+            if (Reader.IsEmptyElement) {
+                Reader.Skip();
+                return o;
+            }
+            Reader.ReadStartElement();
+            Reader.MoveToContent();
+            int whileIterations5018 = 0;
+            int readerCount5018 = ReaderCount;
+            while (Reader.NodeType != System.Xml.XmlNodeType.EndElement && Reader.NodeType != System.Xml.XmlNodeType.None) {
+                if (Reader.NodeType == System.Xml.XmlNodeType.Element) {
+                    if (!paramsRead[12] && ((object) Reader.LocalName == (object)id742_PropertyBag && (object) Reader.NamespaceURI == (object)id743_Item)) {
+                        o.@PropertyBag = Read596_PropertyBagType(false, true);
+                        paramsRead[12] = true;
+                    }
+                    else if (!paramsRead[13] && ((object) Reader.LocalName == (object)id936_Bind && (object) Reader.NamespaceURI == (object)id820_Item)) {
+                        o.@Bind = Read116_DataFieldBindType(false, true);
+                        paramsRead[13] = true;
+                    }
+                    else if (!paramsRead[14] && ((object) Reader.LocalName == (object)id937_BindQueryParameter && (object) Reader.NamespaceURI == (object)id820_Item)) {
+                        o.@BindQueryParameter = Read117_QueryParameterBindType(false, true);
+                        paramsRead[14] = true;
+                    }
+                    else if (!paramsRead[15] && ((object) Reader.LocalName == (object)id938_BindActionParameter && (object) Reader.NamespaceURI == (object)id820_Item)) {
+                        o.@BindActionParameter = Read118_ActionParameterBindType(false, true);
+                        paramsRead[15] = true;
+                    }
+                    else if (!paramsRead[16] && ((object) Reader.LocalName == (object)id939_ExitClass && (object) Reader.NamespaceURI == (object)id820_Item)) {
+                        o.@ExitClass = Read133_CustomExitType(false, true);
+                        paramsRead[16] = true;
+                    }
+                    else if (((object) Reader.LocalName == (object)id940_List && (object) Reader.NamespaceURI == (object)id820_Item)) {
+                        if ((object)(a_0) == null) Reader.Skip(); else a_0.Add(Read121_UXDataListType(false, true));
+                    }
+                    else if (((object) Reader.LocalName == (object)id930_Structure && (object) Reader.NamespaceURI == (object)id820_Item)) {
+                        if ((object)(a_0) == null) Reader.Skip(); else a_0.Add(Read134_UXDataStructureType(false, true));
+                    }
+                    else if (((object) Reader.LocalName == (object)id929_DataField && (object) Reader.NamespaceURI == (object)id820_Item)) {
+                        if ((object)(a_0) == null) Reader.Skip(); else a_0.Add(Read131_UXDataFieldType(false, true));
+                    }
+                    else if (((object) Reader.LocalName == (object)id1023_BOVersion && (object) Reader.NamespaceURI == (object)id820_Item)) {
+                        if ((object)(a_1) == null) Reader.Skip(); else a_1.Add(Read135_BOVersionType(false, true));
+                    }
+                    else {
+                        UnknownNode((object)o, @"http://www.sap.com/a1s/cd/oberon/base-1.0:PropertyBag, http://www.sap.com/a1s/cd/oberon/uxcontroller-1.0:Bind, http://www.sap.com/a1s/cd/oberon/uxcontroller-1.0:BindQueryParameter, http://www.sap.com/a1s/cd/oberon/uxcontroller-1.0:BindActionParameter, http://www.sap.com/a1s/cd/oberon/uxcontroller-1.0:ExitClass, http://www.sap.com/a1s/cd/oberon/uxcontroller-1.0:List, http://www.sap.com/a1s/cd/oberon/uxcontroller-1.0:Structure, http://www.sap.com/a1s/cd/oberon/uxcontroller-1.0:DataField, http://www.sap.com/a1s/cd/oberon/uxcontroller-1.0:BOVersion");
+                    }
+                }
+                else {
+                    UnknownNode((object)o, @"http://www.sap.com/a1s/cd/oberon/base-1.0:PropertyBag, http://www.sap.com/a1s/cd/oberon/uxcontroller-1.0:Bind, http://www.sap.com/a1s/cd/oberon/uxcontroller-1.0:BindQueryParameter, http://www.sap.com/a1s/cd/oberon/uxcontroller-1.0:BindActionParameter, http://www.sap.com/a1s/cd/oberon/uxcontroller-1.0:ExitClass, http://www.sap.com/a1s/cd/oberon/uxcontroller-1.0:List, http://www.sap.com/a1s/cd/oberon/uxcontroller-1.0:Structure, http://www.sap.com/a1s/cd/oberon/uxcontroller-1.0:DataField, http://www.sap.com/a1s/cd/oberon/uxcontroller-1.0:BOVersion");
+                }
+                Reader.MoveToContent();
+                CheckReaderCount(ref whileIterations5018, ref readerCount5018);
+            }
+            ReadEndElement();
+            return o;
         }
         
         /// <summary>Reads one MashupServicesType element at the reader's position.</summary>
         private global::FENVETIX.LS.UI.Core.Model.MashupServicesType Read246_MashupServicesType(bool isNullable, bool checkType) {
-            return ReadElementOfType<global::FENVETIX.LS.UI.Core.Model.MashupServicesType>(isNullable);
+            System.Xml.XmlQualifiedName xsiType = checkType ? GetXsiType() : null;
+            bool isNull = false;
+            if (isNullable) isNull = ReadNull();
+            if (checkType) {
+                if (xsiType == null || ((object) ((System.Xml.XmlQualifiedName)xsiType).Name == (object)id256_MashupServicesType && (object) ((System.Xml.XmlQualifiedName)xsiType).Namespace == (object)id1697_Item)) {
+                }
+                else
+                    throw CreateUnknownTypeException((System.Xml.XmlQualifiedName)xsiType);
+            }
+            if (isNull) return null;
+            global::FENVETIX.LS.UI.Core.Model.MashupServicesType o;
+            o = new global::FENVETIX.LS.UI.Core.Model.MashupServicesType();
+            if ((object)(o.@Service) == null) o.@Service = new global::System.Collections.Generic.List<global::FENVETIX.LS.UI.Core.Model.MashupServiceType>();
+            global::System.Collections.Generic.List<global::FENVETIX.LS.UI.Core.Model.MashupServiceType> a_0 = (global::System.Collections.Generic.List<global::FENVETIX.LS.UI.Core.Model.MashupServiceType>)o.@Service;
+            bool[] paramsRead = new bool[2];
+            while (Reader.MoveToNextAttribute()) {
+                if (!paramsRead[0] && ((object) Reader.LocalName == (object)id681_id && (object) Reader.NamespaceURI == (object)id2_Item)) {
+                    o.@id = Reader.Value;
+                    paramsRead[0] = true;
+                }
+                else if (!IsXmlnsAttribute(Reader.Name)) {
+                    UnknownNode((object)o, @":id");
+                }
+            }
+            Reader.MoveToElement();
+            if (Reader.IsEmptyElement) {
+                Reader.Skip();
+                return o;
+            }
+            Reader.ReadStartElement();
+            Reader.MoveToContent();
+            int whileIterations5019 = 0;
+            int readerCount5019 = ReaderCount;
+            while (Reader.NodeType != System.Xml.XmlNodeType.EndElement && Reader.NodeType != System.Xml.XmlNodeType.None) {
+                if (Reader.NodeType == System.Xml.XmlNodeType.Element) {
+                    if (!paramsRead[1] && ((object) Reader.LocalName == (object)id742_PropertyBag && (object) Reader.NamespaceURI == (object)id743_Item)) {
+                        o.@PropertyBag = Read596_PropertyBagType(false, true);
+                        paramsRead[1] = true;
+                    }
+                    else if (((object) Reader.LocalName == (object)id1815_Service && (object) Reader.NamespaceURI == (object)id1697_Item)) {
+                        if ((object)(a_0) == null) Reader.Skip(); else a_0.Add(Read218_MashupServiceType(false, true));
+                    }
+                    else {
+                        UnknownNode((object)o, @"http://www.sap.com/a1s/cd/oberon/base-1.0:PropertyBag, http://www.sap.com/a1s/cd/oberon/uxmashup-1.0:Service");
+                    }
+                }
+                else {
+                    UnknownNode((object)o, @"http://www.sap.com/a1s/cd/oberon/base-1.0:PropertyBag, http://www.sap.com/a1s/cd/oberon/uxmashup-1.0:Service");
+                }
+                Reader.MoveToContent();
+                CheckReaderCount(ref whileIterations5019, ref readerCount5019);
+            }
+            ReadEndElement();
+            return o;
         }
         
         /// <summary>Reads one FlexReferenceType element at the reader's position.</summary>
         private global::FENVETIX.LS.UI.Core.Model.FlexReferenceType Read255_FlexReferenceType(bool isNullable, bool checkType) {
-            return ReadElementOfType<global::FENVETIX.LS.UI.Core.Model.FlexReferenceType>(isNullable);
+            System.Xml.XmlQualifiedName xsiType = checkType ? GetXsiType() : null;
+            bool isNull = false;
+            if (isNullable) isNull = ReadNull();
+            if (checkType) {
+                if (xsiType == null || ((object) ((System.Xml.XmlQualifiedName)xsiType).Name == (object)id265_FlexReferenceType && (object) ((System.Xml.XmlQualifiedName)xsiType).Namespace == (object)id634_Item)) {
+                }
+                else
+                    throw CreateUnknownTypeException((System.Xml.XmlQualifiedName)xsiType);
+            }
+            if (isNull) return null;
+            global::FENVETIX.LS.UI.Core.Model.FlexReferenceType o;
+            o = new global::FENVETIX.LS.UI.Core.Model.FlexReferenceType();
+            bool[] paramsRead = new bool[1];
+            while (Reader.MoveToNextAttribute()) {
+                if (!paramsRead[0] && ((object) Reader.LocalName == (object)id681_id && (object) Reader.NamespaceURI == (object)id2_Item)) {
+                    o.@id = Reader.Value;
+                    paramsRead[0] = true;
+                }
+                else if (!IsXmlnsAttribute(Reader.Name)) {
+                    UnknownNode((object)o, @":id");
+                }
+            }
+            Reader.MoveToElement();
+            if (Reader.IsEmptyElement) {
+                Reader.Skip();
+                return o;
+            }
+            Reader.ReadStartElement();
+            Reader.MoveToContent();
+            int whileIterations5020 = 0;
+            int readerCount5020 = ReaderCount;
+            while (Reader.NodeType != System.Xml.XmlNodeType.EndElement && Reader.NodeType != System.Xml.XmlNodeType.None) {
+                if (Reader.NodeType == System.Xml.XmlNodeType.Element) {
+                    UnknownNode((object)o);
+                }
+                else {
+                    UnknownNode((object)o);
+                }
+                Reader.MoveToContent();
+                CheckReaderCount(ref whileIterations5020, ref readerCount5020);
+            }
+            ReadEndElement();
+            return o;
         }
         
         private global::FENVETIX.LS.UI.Core.Model.EmbeddingStyleType Read264_EmbeddingStyleType(string s) {
@@ -207,27 +1670,546 @@ namespace FENVETIX.LS.UI.Core.Model {
         
         /// <summary>Reads one OnNavigateType element at the reader's position.</summary>
         private global::FENVETIX.LS.UI.Core.Model.OnNavigateType Read271_OnNavigateType(bool isNullable, bool checkType) {
-            return ReadElementOfType<global::FENVETIX.LS.UI.Core.Model.OnNavigateType>(isNullable);
+            System.Xml.XmlQualifiedName xsiType = checkType ? GetXsiType() : null;
+            bool isNull = false;
+            if (isNullable) isNull = ReadNull();
+            if (checkType) {
+                if (xsiType == null || ((object) ((System.Xml.XmlQualifiedName)xsiType).Name == (object)id280_OnNavigateType && (object) ((System.Xml.XmlQualifiedName)xsiType).Namespace == (object)id820_Item)) {
+                }
+                else
+                    throw CreateUnknownTypeException((System.Xml.XmlQualifiedName)xsiType);
+            }
+            if (isNull) return null;
+            global::FENVETIX.LS.UI.Core.Model.OnNavigateType o;
+            o = new global::FENVETIX.LS.UI.Core.Model.OnNavigateType();
+            if ((object)(o.@PassParameter) == null) o.@PassParameter = new global::System.Collections.Generic.List<global::FENVETIX.LS.UI.Core.Model.PassParameterType>();
+            global::System.Collections.Generic.List<global::FENVETIX.LS.UI.Core.Model.PassParameterType> a_0 = (global::System.Collections.Generic.List<global::FENVETIX.LS.UI.Core.Model.PassParameterType>)o.@PassParameter;
+            if ((object)(o.@PassListParameter) == null) o.@PassListParameter = new global::System.Collections.Generic.List<global::FENVETIX.LS.UI.Core.Model.PassListParameterType>();
+            global::System.Collections.Generic.List<global::FENVETIX.LS.UI.Core.Model.PassListParameterType> a_1 = (global::System.Collections.Generic.List<global::FENVETIX.LS.UI.Core.Model.PassListParameterType>)o.@PassListParameter;
+            bool[] paramsRead = new bool[9];
+            while (Reader.MoveToNextAttribute()) {
+                if (!paramsRead[0] && ((object) Reader.LocalName == (object)id681_id && (object) Reader.NamespaceURI == (object)id2_Item)) {
+                    o.@id = Reader.Value;
+                    paramsRead[0] = true;
+                }
+                else if (!paramsRead[1] && ((object) Reader.LocalName == (object)id1027_sourceComponentID && (object) Reader.NamespaceURI == (object)id2_Item)) {
+                    o.@sourceComponentID = Reader.Value;
+                    paramsRead[1] = true;
+                }
+                else if (!paramsRead[2] && ((object) Reader.LocalName == (object)id897_targetComponentID && (object) Reader.NamespaceURI == (object)id2_Item)) {
+                    o.@targetComponentID = Reader.Value;
+                    paramsRead[2] = true;
+                }
+                else if (!paramsRead[3] && ((object) Reader.LocalName == (object)id1028_outPlug && (object) Reader.NamespaceURI == (object)id2_Item)) {
+                    o.@outPlug = Reader.Value;
+                    paramsRead[3] = true;
+                }
+                else if (!paramsRead[4] && ((object) Reader.LocalName == (object)id1029_inPlug && (object) Reader.NamespaceURI == (object)id2_Item)) {
+                    o.@inPlug = Reader.Value;
+                    paramsRead[4] = true;
+                }
+                else if (!paramsRead[5] && ((object) Reader.LocalName == (object)id702_style && (object) Reader.NamespaceURI == (object)id2_Item)) {
+                    o.@style = Read270_NavigateStyle(Reader.Value);
+                    paramsRead[5] = true;
+                }
+                else if (!paramsRead[6] && ((object) Reader.LocalName == (object)id1030_dynamic && (object) Reader.NamespaceURI == (object)id2_Item)) {
+                    o.@dynamic = System.Xml.XmlConvert.ToBoolean(Reader.Value);
+                    paramsRead[6] = true;
+                }
+                else if (!IsXmlnsAttribute(Reader.Name)) {
+                    UnknownNode((object)o, @":id, :sourceComponentID, :targetComponentID, :outPlug, :inPlug, :style, :dynamic");
+                }
+            }
+            Reader.MoveToElement();
+            if (Reader.IsEmptyElement) {
+                Reader.Skip();
+                return o;
+            }
+            Reader.ReadStartElement();
+            Reader.MoveToContent();
+            int whileIterations5021 = 0;
+            int readerCount5021 = ReaderCount;
+            while (Reader.NodeType != System.Xml.XmlNodeType.EndElement && Reader.NodeType != System.Xml.XmlNodeType.None) {
+                if (Reader.NodeType == System.Xml.XmlNodeType.Element) {
+                    if (!paramsRead[7] && ((object) Reader.LocalName == (object)id742_PropertyBag && (object) Reader.NamespaceURI == (object)id743_Item)) {
+                        o.@PropertyBag = Read596_PropertyBagType(false, true);
+                        paramsRead[7] = true;
+                    }
+                    else if (((object) Reader.LocalName == (object)id907_PassParameter && (object) Reader.NamespaceURI == (object)id820_Item)) {
+                        if ((object)(a_0) == null) Reader.Skip(); else a_0.Add(Read268_PassParameterType(false, true));
+                    }
+                    else if (((object) Reader.LocalName == (object)id1031_PassListParameter && (object) Reader.NamespaceURI == (object)id820_Item)) {
+                        if ((object)(a_1) == null) Reader.Skip(); else a_1.Add(Read269_PassListParameterType(false, true));
+                    }
+                    else if (!paramsRead[8] && ((object) Reader.LocalName == (object)id1032_NavContext && (object) Reader.NamespaceURI == (object)id820_Item)) {
+                        o.@NavContext = Read90_UXParameterType(false, true);
+                        paramsRead[8] = true;
+                    }
+                    else {
+                        UnknownNode((object)o, @"http://www.sap.com/a1s/cd/oberon/base-1.0:PropertyBag, http://www.sap.com/a1s/cd/oberon/uxcontroller-1.0:PassParameter, http://www.sap.com/a1s/cd/oberon/uxcontroller-1.0:PassListParameter, http://www.sap.com/a1s/cd/oberon/uxcontroller-1.0:NavContext");
+                    }
+                }
+                else {
+                    UnknownNode((object)o, @"http://www.sap.com/a1s/cd/oberon/base-1.0:PropertyBag, http://www.sap.com/a1s/cd/oberon/uxcontroller-1.0:PassParameter, http://www.sap.com/a1s/cd/oberon/uxcontroller-1.0:PassListParameter, http://www.sap.com/a1s/cd/oberon/uxcontroller-1.0:NavContext");
+                }
+                Reader.MoveToContent();
+                CheckReaderCount(ref whileIterations5021, ref readerCount5021);
+            }
+            ReadEndElement();
+            return o;
         }
         
         /// <summary>Reads one ButtonGroupType element at the reader's position.</summary>
         private global::FENVETIX.LS.UI.Core.Model.ButtonGroupType Read341_ButtonGroupType(bool isNullable, bool checkType) {
-            return ReadElementOfType<global::FENVETIX.LS.UI.Core.Model.ButtonGroupType>(isNullable);
+            System.Xml.XmlQualifiedName xsiType = checkType ? GetXsiType() : null;
+            bool isNull = false;
+            if (isNullable) isNull = ReadNull();
+            if (checkType) {
+                if (xsiType == null || ((object) ((System.Xml.XmlQualifiedName)xsiType).Name == (object)id286_ButtonGroupType && (object) ((System.Xml.XmlQualifiedName)xsiType).Namespace == (object)id768_Item)) {
+                }
+                else
+                    throw CreateUnknownTypeException((System.Xml.XmlQualifiedName)xsiType);
+            }
+            if (isNull) return null;
+            global::FENVETIX.LS.UI.Core.Model.ButtonGroupType o;
+            o = new global::FENVETIX.LS.UI.Core.Model.ButtonGroupType();
+            if ((object)(o.@StableAnchor) == null) o.@StableAnchor = new global::System.Collections.Generic.List<FlexBaseAnchorType>();
+            global::System.Collections.Generic.List<FlexBaseAnchorType> a_0 = (global::System.Collections.Generic.List<FlexBaseAnchorType>)o.@StableAnchor;
+            if ((object)(o.@Button) == null) o.@Button = new global::System.Collections.Generic.List<ButtonType>();
+            global::System.Collections.Generic.List<ButtonType> a_1 = (global::System.Collections.Generic.List<ButtonType>)o.@Button;
+            bool[] paramsRead = new bool[3];
+            while (Reader.MoveToNextAttribute()) {
+                if (!paramsRead[0] && ((object) Reader.LocalName == (object)id681_id && (object) Reader.NamespaceURI == (object)id2_Item)) {
+                    o.@id = Reader.Value;
+                    paramsRead[0] = true;
+                }
+                else if (!paramsRead[1] && ((object) Reader.LocalName == (object)id698_name && (object) Reader.NamespaceURI == (object)id2_Item)) {
+                    o.@name = Reader.Value;
+                    paramsRead[1] = true;
+                }
+                else if (!IsXmlnsAttribute(Reader.Name)) {
+                    UnknownNode((object)o, @":id, :name");
+                }
+            }
+            Reader.MoveToElement();
+            if (Reader.IsEmptyElement) {
+                Reader.Skip();
+                return o;
+            }
+            Reader.ReadStartElement();
+            Reader.MoveToContent();
+            int whileIterations5022 = 0;
+            int readerCount5022 = ReaderCount;
+            while (Reader.NodeType != System.Xml.XmlNodeType.EndElement && Reader.NodeType != System.Xml.XmlNodeType.None) {
+                if (Reader.NodeType == System.Xml.XmlNodeType.Element) {
+                    if (!paramsRead[2] && ((object) Reader.LocalName == (object)id742_PropertyBag && (object) Reader.NamespaceURI == (object)id743_Item)) {
+                        o.@PropertyBag = Read596_PropertyBagType(false, true);
+                        paramsRead[2] = true;
+                    }
+                    else if (((object) Reader.LocalName == (object)id633_StableAnchor && (object) Reader.NamespaceURI == (object)id768_Item)) {
+                        if ((object)(a_0) == null) Reader.Skip(); else a_0.Add(Read83_FlexBaseAnchorType(false, true));
+                    }
+                    else if (((object) Reader.LocalName == (object)id1215_Button && (object) Reader.NamespaceURI == (object)id768_Item)) {
+                        if ((object)(a_1) == null) Reader.Skip(); else a_1.Add(Read340_ButtonType(false, true));
+                    }
+                    else {
+                        UnknownNode((object)o, @"http://www.sap.com/a1s/cd/oberon/base-1.0:PropertyBag, http://www.sap.com/a1s/cd/oberon/uxview-1.0:StableAnchor, http://www.sap.com/a1s/cd/oberon/uxview-1.0:Button");
+                    }
+                }
+                else {
+                    UnknownNode((object)o, @"http://www.sap.com/a1s/cd/oberon/base-1.0:PropertyBag, http://www.sap.com/a1s/cd/oberon/uxview-1.0:StableAnchor, http://www.sap.com/a1s/cd/oberon/uxview-1.0:Button");
+                }
+                Reader.MoveToContent();
+                CheckReaderCount(ref whileIterations5022, ref readerCount5022);
+            }
+            ReadEndElement();
+            return o;
         }
         
         /// <summary>Reads one SectionGroupItemType element at the reader's position.</summary>
         private global::FENVETIX.LS.UI.Core.Model.SectionGroupItemType Read347_SectionGroupItemType(bool isNullable, bool checkType) {
-            return ReadElementOfType<global::FENVETIX.LS.UI.Core.Model.SectionGroupItemType>(isNullable);
+            System.Xml.XmlQualifiedName xsiType = checkType ? GetXsiType() : null;
+            bool isNull = false;
+            if (isNullable) isNull = ReadNull();
+            if (checkType) {
+                if (xsiType == null || ((object) ((System.Xml.XmlQualifiedName)xsiType).Name == (object)id361_SectionGroupItemType && (object) ((System.Xml.XmlQualifiedName)xsiType).Namespace == (object)id768_Item)) {
+                }
+                else
+                    throw CreateUnknownTypeException((System.Xml.XmlQualifiedName)xsiType);
+            }
+            if (isNull) return null;
+            global::FENVETIX.LS.UI.Core.Model.SectionGroupItemType o;
+            o = new global::FENVETIX.LS.UI.Core.Model.SectionGroupItemType();
+            if ((object)(o.@StableAnchor) == null) o.@StableAnchor = new global::System.Collections.Generic.List<FENVETIX.LS.UI.Core.Model.FlexBaseAnchorType>();
+            global::System.Collections.Generic.List<FENVETIX.LS.UI.Core.Model.FlexBaseAnchorType> a_0 = (global::System.Collections.Generic.List<FENVETIX.LS.UI.Core.Model.FlexBaseAnchorType>)o.@StableAnchor;
+            bool[] paramsRead = new bool[13];
+            while (Reader.MoveToNextAttribute()) {
+                if (!paramsRead[0] && ((object) Reader.LocalName == (object)id681_id && (object) Reader.NamespaceURI == (object)id2_Item)) {
+                    o.@id = Reader.Value;
+                    paramsRead[0] = true;
+                }
+                else if (!paramsRead[1] && ((object) Reader.LocalName == (object)id1135_persHidden && (object) Reader.NamespaceURI == (object)id2_Item)) {
+                    o.@persHidden = System.Xml.XmlConvert.ToBoolean(Reader.Value);
+                    o.@persHiddenSpecified = true;
+                    paramsRead[1] = true;
+                }
+                else if (!paramsRead[2] && ((object) Reader.LocalName == (object)id1207_dynamicBackendActivated && (object) Reader.NamespaceURI == (object)id2_Item)) {
+                    o.@dynamicBackendActivated = System.Xml.XmlConvert.ToBoolean(Reader.Value);
+                    paramsRead[2] = true;
+                }
+                else if (!paramsRead[3] && ((object) Reader.LocalName == (object)id1208_labelVisible && (object) Reader.NamespaceURI == (object)id2_Item)) {
+                    o.@labelVisible = System.Xml.XmlConvert.ToBoolean(Reader.Value);
+                    paramsRead[3] = true;
+                }
+                else if (!paramsRead[4] && ((object) Reader.LocalName == (object)id1209_extendedBy && (object) Reader.NamespaceURI == (object)id2_Item)) {
+                    o.@extendedBy = Reader.Value;
+                    paramsRead[4] = true;
+                }
+                else if (!paramsRead[5] && ((object) Reader.LocalName == (object)id718_colSpan && (object) Reader.NamespaceURI == (object)id2_Item)) {
+                    o.@colSpan = System.Xml.XmlConvert.ToInt32(Reader.Value);
+                    o.@colSpanSpecified = true;
+                    paramsRead[5] = true;
+                }
+                else if (!paramsRead[6] && ((object) Reader.LocalName == (object)id719_rowSpan && (object) Reader.NamespaceURI == (object)id2_Item)) {
+                    o.@rowSpan = System.Xml.XmlConvert.ToInt32(Reader.Value);
+                    o.@rowSpanSpecified = true;
+                    paramsRead[6] = true;
+                }
+                else if (!paramsRead[7] && ((object) Reader.LocalName == (object)id1210_forceNewLine && (object) Reader.NamespaceURI == (object)id2_Item)) {
+                    o.@forceNewLine = System.Xml.XmlConvert.ToBoolean(Reader.Value);
+                    o.@forceNewLineSpecified = true;
+                    paramsRead[7] = true;
+                }
+                else if (!paramsRead[8] && ((object) Reader.LocalName == (object)id1211_noLabel && (object) Reader.NamespaceURI == (object)id2_Item)) {
+                    o.@noLabel = System.Xml.XmlConvert.ToBoolean(Reader.Value);
+                    paramsRead[8] = true;
+                }
+                else if (!paramsRead[9] && ((object) Reader.LocalName == (object)id1212_showSelectOption && (object) Reader.NamespaceURI == (object)id2_Item)) {
+                    o.@showSelectOption = System.Xml.XmlConvert.ToBoolean(Reader.Value);
+                    paramsRead[9] = true;
+                }
+                else if (!IsXmlnsAttribute(Reader.Name)) {
+                    UnknownNode((object)o, @":id, :persHidden, :dynamicBackendActivated, :labelVisible, :extendedBy, :colSpan, :rowSpan, :forceNewLine, :noLabel, :showSelectOption");
+                }
+            }
+            Reader.MoveToElement();
+            if (Reader.IsEmptyElement) {
+                Reader.Skip();
+                return o;
+            }
+            Reader.ReadStartElement();
+            Reader.MoveToContent();
+            int whileIterations5023 = 0;
+            int readerCount5023 = ReaderCount;
+            while (Reader.NodeType != System.Xml.XmlNodeType.EndElement && Reader.NodeType != System.Xml.XmlNodeType.None) {
+                if (Reader.NodeType == System.Xml.XmlNodeType.Element) {
+                    if (!paramsRead[10] && ((object) Reader.LocalName == (object)id742_PropertyBag && (object) Reader.NamespaceURI == (object)id743_Item)) {
+                        o.@PropertyBag = Read596_PropertyBagType(false, true);
+                        paramsRead[10] = true;
+                    }
+                    else if (!paramsRead[11] && ((object) Reader.LocalName == (object)id1072_Label && (object) Reader.NamespaceURI == (object)id768_Item)) {
+                        o.@Label = Read67_DependentPropertyType(false, true);
+                        paramsRead[11] = true;
+                    }
+                    else if (!paramsRead[12] && ((object) Reader.LocalName == (object)id1226_MediaPlayer && (object) Reader.NamespaceURI == (object)id768_Item)) {
+                        o.@Item = Read336_MediaPlayerType(false, true);
+                        paramsRead[12] = true;
+                    }
+                    else if (!paramsRead[12] && ((object) Reader.LocalName == (object)id1227_ObjectValueSelector && (object) Reader.NamespaceURI == (object)id768_Item)) {
+                        o.@Item = Read306_ObjectValueSelectorType(false, true);
+                        paramsRead[12] = true;
+                    }
+                    else if (!paramsRead[12] && ((object) Reader.LocalName == (object)id1228_ProgressBar && (object) Reader.NamespaceURI == (object)id768_Item)) {
+                        o.@Item = Read330_ProgressBarType(false, true);
+                        paramsRead[12] = true;
+                    }
+                    else if (!paramsRead[12] && ((object) Reader.LocalName == (object)id1235_TriStateCheckBox && (object) Reader.NamespaceURI == (object)id768_Item)) {
+                        o.@Item = Read316_TriStateCheckBoxType(false, true);
+                        paramsRead[12] = true;
+                    }
+                    else if (!paramsRead[12] && ((object) Reader.LocalName == (object)id1225_LineSeparator && (object) Reader.NamespaceURI == (object)id768_Item)) {
+                        o.@Item = Read327_LineSeparatorType(false, true);
+                        paramsRead[12] = true;
+                    }
+                    else if (!paramsRead[12] && ((object) Reader.LocalName == (object)id1137_Link && (object) Reader.NamespaceURI == (object)id768_Item)) {
+                        o.@Item = Read329_LinkType(false, true);
+                        paramsRead[12] = true;
+                    }
+                    else if (!paramsRead[12] && ((object) Reader.LocalName == (object)id1232_StaticText && (object) Reader.NamespaceURI == (object)id768_Item)) {
+                        o.@Item = Read322_StaticTextType(false, true);
+                        paramsRead[12] = true;
+                    }
+                    else if (!paramsRead[12] && ((object) Reader.LocalName == (object)id1233_TextEdit && (object) Reader.NamespaceURI == (object)id768_Item)) {
+                        o.@Item = Read310_TextEditControlType(false, true);
+                        paramsRead[12] = true;
+                    }
+                    else if (!paramsRead[12] && ((object) Reader.LocalName == (object)id1234_TreeView && (object) Reader.NamespaceURI == (object)id768_Item)) {
+                        o.@Item = Read298_TreeViewControlType(false, true);
+                        paramsRead[12] = true;
+                    }
+                    else if (!paramsRead[12] && ((object) Reader.LocalName == (object)id1229_RadioButtonGroup && (object) Reader.NamespaceURI == (object)id768_Item)) {
+                        o.@Item = Read313_RadioButtonGroupType(false, true);
+                        paramsRead[12] = true;
+                    }
+                    else if (!paramsRead[12] && ((object) Reader.LocalName == (object)id1230_Rating && (object) Reader.NamespaceURI == (object)id768_Item)) {
+                        o.@Item = Read309_RatingType(false, true);
+                        paramsRead[12] = true;
+                    }
+                    else if (!paramsRead[12] && ((object) Reader.LocalName == (object)id1231_RichTextEdit && (object) Reader.NamespaceURI == (object)id768_Item)) {
+                        o.@Item = Read301_RichTextEditControlType(false, true);
+                        paramsRead[12] = true;
+                    }
+                    else if (!paramsRead[12] && ((object) Reader.LocalName == (object)id1216_CheckBox && (object) Reader.NamespaceURI == (object)id768_Item)) {
+                        o.@Item = Read311_CheckBoxType(false, true);
+                        paramsRead[12] = true;
+                    }
+                    else if (!paramsRead[12] && ((object) Reader.LocalName == (object)id1218_CustomControl && (object) Reader.NamespaceURI == (object)id768_Item)) {
+                        o.@Item = Read302_CustomControlType(false, true);
+                        paramsRead[12] = true;
+                    }
+                    else if (!paramsRead[12] && ((object) Reader.LocalName == (object)id1215_Button && (object) Reader.NamespaceURI == (object)id768_Item)) {
+                        o.@Item = Read340_ButtonType(false, true);
+                        paramsRead[12] = true;
+                    }
+                    else if (!paramsRead[12] && ((object) Reader.LocalName == (object)id1224_InputField && (object) Reader.NamespaceURI == (object)id768_Item)) {
+                        o.@Item = Read317_InputFieldType(false, true);
+                        paramsRead[12] = true;
+                    }
+                    else if (!paramsRead[12] && ((object) Reader.LocalName == (object)id1214_FileUpload && (object) Reader.NamespaceURI == (object)id768_Item)) {
+                        o.@Item = Read318_FileUploadControlType(false, true);
+                        paramsRead[12] = true;
+                    }
+                    else if (!paramsRead[12] && ((object) Reader.LocalName == (object)id1219_CustomValueSelector && (object) Reader.NamespaceURI == (object)id768_Item)) {
+                        o.@Item = Read303_CustomValueSelectorType(false, true);
+                        paramsRead[12] = true;
+                    }
+                    else if (!paramsRead[12] && ((object) Reader.LocalName == (object)id1222_FileDownload && (object) Reader.NamespaceURI == (object)id768_Item)) {
+                        o.@Item = Read300_FileDownloadControlType(false, true);
+                        paramsRead[12] = true;
+                    }
+                    else if (!paramsRead[12] && ((object) Reader.LocalName == (object)id693_Icon && (object) Reader.NamespaceURI == (object)id768_Item)) {
+                        o.@Item = Read326_IconType(false, true);
+                        paramsRead[12] = true;
+                    }
+                    else if (!paramsRead[12] && ((object) Reader.LocalName == (object)id1223_Image && (object) Reader.NamespaceURI == (object)id768_Item)) {
+                        o.@Item = Read324_ImageType(false, true);
+                        paramsRead[12] = true;
+                    }
+                    else if (!paramsRead[12] && ((object) Reader.LocalName == (object)id1220_DataPager && (object) Reader.NamespaceURI == (object)id768_Item)) {
+                        o.@Item = Read334_DataPagerType(false, true);
+                        paramsRead[12] = true;
+                    }
+                    else if (!paramsRead[12] && ((object) Reader.LocalName == (object)id1221_DropDownListBox && (object) Reader.NamespaceURI == (object)id768_Item)) {
+                        o.@Item = Read320_DropDownListBoxType(false, true);
+                        paramsRead[12] = true;
+                    }
+                    else if (!paramsRead[12] && ((object) Reader.LocalName == (object)id1213_FieldSelector && (object) Reader.NamespaceURI == (object)id768_Item)) {
+                        o.@Item = Read333_FieldSelectorType(false, true);
+                        paramsRead[12] = true;
+                    }
+                    else if (!paramsRead[12] && ((object) Reader.LocalName == (object)id1217_CompoundField && (object) Reader.NamespaceURI == (object)id768_Item)) {
+                        o.@Item = Read331_CompoundFieldType(false, true);
+                        paramsRead[12] = true;
+                    }
+                    else if (((object) Reader.LocalName == (object)id633_StableAnchor && (object) Reader.NamespaceURI == (object)id768_Item)) {
+                        if ((object)(a_0) == null) Reader.Skip(); else a_0.Add(Read83_FlexBaseAnchorType(false, true));
+                    }
+                    else {
+                        UnknownNode((object)o, @"http://www.sap.com/a1s/cd/oberon/base-1.0:PropertyBag, http://www.sap.com/a1s/cd/oberon/uxview-1.0:Label, http://www.sap.com/a1s/cd/oberon/uxview-1.0:MediaPlayer, http://www.sap.com/a1s/cd/oberon/uxview-1.0:ObjectValueSelector, http://www.sap.com/a1s/cd/oberon/uxview-1.0:ProgressBar, http://www.sap.com/a1s/cd/oberon/uxview-1.0:TriStateCheckBox, http://www.sap.com/a1s/cd/oberon/uxview-1.0:LineSeparator, http://www.sap.com/a1s/cd/oberon/uxview-1.0:Link, http://www.sap.com/a1s/cd/oberon/uxview-1.0:StaticText, http://www.sap.com/a1s/cd/oberon/uxview-1.0:TextEdit, http://www.sap.com/a1s/cd/oberon/uxview-1.0:TreeView, http://www.sap.com/a1s/cd/oberon/uxview-1.0:RadioButtonGroup, http://www.sap.com/a1s/cd/oberon/uxview-1.0:Rating, http://www.sap.com/a1s/cd/oberon/uxview-1.0:RichTextEdit, http://www.sap.com/a1s/cd/oberon/uxview-1.0:CheckBox, http://www.sap.com/a1s/cd/oberon/uxview-1.0:CustomControl, http://www.sap.com/a1s/cd/oberon/uxview-1.0:Button, http://www.sap.com/a1s/cd/oberon/uxview-1.0:InputField, http://www.sap.com/a1s/cd/oberon/uxview-1.0:FileUpload, http://www.sap.com/a1s/cd/oberon/uxview-1.0:CustomValueSelector, http://www.sap.com/a1s/cd/oberon/uxview-1.0:FileDownload, http://www.sap.com/a1s/cd/oberon/uxview-1.0:Icon, http://www.sap.com/a1s/cd/oberon/uxview-1.0:Image, http://www.sap.com/a1s/cd/oberon/uxview-1.0:DataPager, http://www.sap.com/a1s/cd/oberon/uxview-1.0:DropDownListBox, http://www.sap.com/a1s/cd/oberon/uxview-1.0:FieldSelector, http://www.sap.com/a1s/cd/oberon/uxview-1.0:CompoundField, http://www.sap.com/a1s/cd/oberon/uxview-1.0:StableAnchor");
+                    }
+                }
+                else {
+                    UnknownNode((object)o, @"http://www.sap.com/a1s/cd/oberon/base-1.0:PropertyBag, http://www.sap.com/a1s/cd/oberon/uxview-1.0:Label, http://www.sap.com/a1s/cd/oberon/uxview-1.0:MediaPlayer, http://www.sap.com/a1s/cd/oberon/uxview-1.0:ObjectValueSelector, http://www.sap.com/a1s/cd/oberon/uxview-1.0:ProgressBar, http://www.sap.com/a1s/cd/oberon/uxview-1.0:TriStateCheckBox, http://www.sap.com/a1s/cd/oberon/uxview-1.0:LineSeparator, http://www.sap.com/a1s/cd/oberon/uxview-1.0:Link, http://www.sap.com/a1s/cd/oberon/uxview-1.0:StaticText, http://www.sap.com/a1s/cd/oberon/uxview-1.0:TextEdit, http://www.sap.com/a1s/cd/oberon/uxview-1.0:TreeView, http://www.sap.com/a1s/cd/oberon/uxview-1.0:RadioButtonGroup, http://www.sap.com/a1s/cd/oberon/uxview-1.0:Rating, http://www.sap.com/a1s/cd/oberon/uxview-1.0:RichTextEdit, http://www.sap.com/a1s/cd/oberon/uxview-1.0:CheckBox, http://www.sap.com/a1s/cd/oberon/uxview-1.0:CustomControl, http://www.sap.com/a1s/cd/oberon/uxview-1.0:Button, http://www.sap.com/a1s/cd/oberon/uxview-1.0:InputField, http://www.sap.com/a1s/cd/oberon/uxview-1.0:FileUpload, http://www.sap.com/a1s/cd/oberon/uxview-1.0:CustomValueSelector, http://www.sap.com/a1s/cd/oberon/uxview-1.0:FileDownload, http://www.sap.com/a1s/cd/oberon/uxview-1.0:Icon, http://www.sap.com/a1s/cd/oberon/uxview-1.0:Image, http://www.sap.com/a1s/cd/oberon/uxview-1.0:DataPager, http://www.sap.com/a1s/cd/oberon/uxview-1.0:DropDownListBox, http://www.sap.com/a1s/cd/oberon/uxview-1.0:FieldSelector, http://www.sap.com/a1s/cd/oberon/uxview-1.0:CompoundField, http://www.sap.com/a1s/cd/oberon/uxview-1.0:StableAnchor");
+                }
+                Reader.MoveToContent();
+                CheckReaderCount(ref whileIterations5023, ref readerCount5023);
+            }
+            ReadEndElement();
+            return o;
         }
         
         /// <summary>Reads one FlexAddButtonToFunctionBarType element at the reader's position.</summary>
         private global::FENVETIX.LS.UI.Core.Model.FlexAddButtonToFunctionBarType Read459_FlexAddButtonToFunctionBarType(bool isNullable, bool checkType) {
-            return ReadElementOfType<global::FENVETIX.LS.UI.Core.Model.FlexAddButtonToFunctionBarType>(isNullable);
+            System.Xml.XmlQualifiedName xsiType = checkType ? GetXsiType() : null;
+            bool isNull = false;
+            if (isNullable) isNull = ReadNull();
+            if (checkType) {
+                if (xsiType == null || ((object) ((System.Xml.XmlQualifiedName)xsiType).Name == (object)id285_FlexAddButtonToFunctionBarType && (object) ((System.Xml.XmlQualifiedName)xsiType).Namespace == (object)id634_Item)) {
+                }
+                else
+                    throw CreateUnknownTypeException((System.Xml.XmlQualifiedName)xsiType);
+            }
+            if (isNull) return null;
+            global::FENVETIX.LS.UI.Core.Model.FlexAddButtonToFunctionBarType o;
+            o = new global::FENVETIX.LS.UI.Core.Model.FlexAddButtonToFunctionBarType();
+            bool[] paramsRead = new bool[1];
+            while (Reader.MoveToNextAttribute()) {
+                if (!IsXmlnsAttribute(Reader.Name)) {
+                    UnknownNode((object)o);
+                }
+            }
+            Reader.MoveToElement();
+            if (Reader.IsEmptyElement) {
+                Reader.Skip();
+                return o;
+            }
+            Reader.ReadStartElement();
+            Reader.MoveToContent();
+            int whileIterations5024 = 0;
+            int readerCount5024 = ReaderCount;
+            while (Reader.NodeType != System.Xml.XmlNodeType.EndElement && Reader.NodeType != System.Xml.XmlNodeType.None) {
+                if (Reader.NodeType == System.Xml.XmlNodeType.Element) {
+                    if (!paramsRead[0] && ((object) Reader.LocalName == (object)id1333_ButtonGroup && (object) Reader.NamespaceURI == (object)id634_Item)) {
+                        o.@ButtonGroup = Read341_ButtonGroupType(false, true);
+                        paramsRead[0] = true;
+                    }
+                    else {
+                        UnknownNode((object)o, @"http://www.sap.com/a1s/cd/oberon/uimodelchange-1.0:ButtonGroup");
+                    }
+                }
+                else {
+                    UnknownNode((object)o, @"http://www.sap.com/a1s/cd/oberon/uimodelchange-1.0:ButtonGroup");
+                }
+                Reader.MoveToContent();
+                CheckReaderCount(ref whileIterations5024, ref readerCount5024);
+            }
+            ReadEndElement();
+            return o;
         }
         
         /// <summary>Reads one FlexAddMashupType element at the reader's position.</summary>
         private global::FENVETIX.LS.UI.Core.Model.FlexAddMashupType Read466_FlexAddMashupType(bool isNullable, bool checkType) {
-            return ReadElementOfType<global::FENVETIX.LS.UI.Core.Model.FlexAddMashupType>(isNullable);
+            System.Xml.XmlQualifiedName xsiType = checkType ? GetXsiType() : null;
+            bool isNull = false;
+            if (isNullable) isNull = ReadNull();
+            if (checkType) {
+                if (xsiType == null || ((object) ((System.Xml.XmlQualifiedName)xsiType).Name == (object)id268_FlexAddMashupType && (object) ((System.Xml.XmlQualifiedName)xsiType).Namespace == (object)id634_Item)) {
+                }
+                else
+                    throw CreateUnknownTypeException((System.Xml.XmlQualifiedName)xsiType);
+            }
+            if (isNull) return null;
+            global::FENVETIX.LS.UI.Core.Model.FlexAddMashupType o;
+            o = new global::FENVETIX.LS.UI.Core.Model.FlexAddMashupType();
+            bool[] paramsRead = new bool[4];
+            while (Reader.MoveToNextAttribute()) {
+                if (!paramsRead[0] && ((object) Reader.LocalName == (object)id1324_mashupPipeID && (object) Reader.NamespaceURI == (object)id2_Item)) {
+                    o.@mashupPipeID = Reader.Value;
+                    paramsRead[0] = true;
+                }
+                else if (!IsXmlnsAttribute(Reader.Name)) {
+                    UnknownNode((object)o, @":mashupPipeID");
+                }
+            }
+            Reader.MoveToElement();
+            if (Reader.IsEmptyElement) {
+                Reader.Skip();
+                return o;
+            }
+            Reader.ReadStartElement();
+            Reader.MoveToContent();
+            int whileIterations5025 = 0;
+            int readerCount5025 = ReaderCount;
+            while (Reader.NodeType != System.Xml.XmlNodeType.EndElement && Reader.NodeType != System.Xml.XmlNodeType.None) {
+                if (Reader.NodeType == System.Xml.XmlNodeType.Element) {
+                    if (!paramsRead[1] && ((object) Reader.LocalName == (object)id893_AddEmbeddedComponent && (object) Reader.NamespaceURI == (object)id634_Item)) {
+                        o.@AddEmbeddedComponent = Read267_FlexAddEmbeddedComponentType(false, true);
+                        paramsRead[1] = true;
+                    }
+                    else if (((object) Reader.LocalName == (object)id1325_AddNavigation && (object) Reader.NamespaceURI == (object)id634_Item)) {
+                        if (!ReadNull()) {
+                            if ((object)(o.@AddNavigation) == null) o.@AddNavigation = new global::System.Collections.Generic.List<OnNavigateType>();
+                            global::System.Collections.Generic.List<OnNavigateType> a_w5026 = (global::System.Collections.Generic.List<OnNavigateType>)o.@AddNavigation;
+                            if ((Reader.IsEmptyElement)) {
+                                Reader.Skip();
+                            }
+                            else {
+                                Reader.ReadStartElement();
+                                Reader.MoveToContent();
+                                int whileIterations5026 = 0;
+                                int readerCount5026 = ReaderCount;
+                                while (Reader.NodeType != System.Xml.XmlNodeType.EndElement && Reader.NodeType != System.Xml.XmlNodeType.None) {
+                                    if (Reader.NodeType == System.Xml.XmlNodeType.Element) {
+                                        if (((object) Reader.LocalName == (object)id927_OnNavigate && (object) Reader.NamespaceURI == (object)id634_Item)) {
+                                            if ((object)(a_w5026) == null) Reader.Skip(); else a_w5026.Add(Read271_OnNavigateType(false, true));
+                                        }
+                                        else {
+                                            UnknownNode(null, @"http://www.sap.com/a1s/cd/oberon/uimodelchange-1.0:OnNavigate");
+                                        }
+                                    }
+                                    else {
+                                        UnknownNode(null, @"http://www.sap.com/a1s/cd/oberon/uimodelchange-1.0:OnNavigate");
+                                    }
+                                    Reader.MoveToContent();
+                                    CheckReaderCount(ref whileIterations5026, ref readerCount5026);
+                                }
+                                ReadEndElement();
+                            }
+                        }
+                    }
+                    else if (!paramsRead[2] && ((object) Reader.LocalName == (object)id1326_AddEventHandler && (object) Reader.NamespaceURI == (object)id634_Item)) {
+                        o.@AddEventHandler = Read272_FlexAddEventHandlerType(false, true);
+                        paramsRead[2] = true;
+                    }
+                    else if (!paramsRead[3] && ((object) Reader.LocalName == (object)id1329_AddButtonToListToolbar && (object) Reader.NamespaceURI == (object)id634_Item)) {
+                        o.@Item = Read460_FlexAddButtonToListToolbarType(false, true);
+                        paramsRead[3] = true;
+                    }
+                    else if (!paramsRead[3] && ((object) Reader.LocalName == (object)id1330_AddLinkToSectionGroup && (object) Reader.NamespaceURI == (object)id634_Item)) {
+                        o.@Item = Read461_FlexAddLinkToSectionGroupType(false, true);
+                        paramsRead[3] = true;
+                    }
+                    else if (!paramsRead[3] && ((object) Reader.LocalName == (object)id1327_AddPaneContainer && (object) Reader.NamespaceURI == (object)id634_Item)) {
+                        o.@Item = Read458_FlexAddPaneContainerType(false, true);
+                        paramsRead[3] = true;
+                    }
+                    else if (!paramsRead[3] && ((object) Reader.LocalName == (object)id1328_AddButtonToFunctionBar && (object) Reader.NamespaceURI == (object)id634_Item)) {
+                        o.@Item = Read459_FlexAddButtonToFunctionBarType(false, true);
+                        paramsRead[3] = true;
+                    }
+                    else if (((object) Reader.LocalName == (object)id1291_AddTextPoolEntry && (object) Reader.NamespaceURI == (object)id634_Item)) {
+                        if (!ReadNull()) {
+                            if ((object)(o.@AddTextPoolEntry) == null) o.@AddTextPoolEntry = new global::System.Collections.Generic.List<TextPoolEntryType>();
+                            global::System.Collections.Generic.List<TextPoolEntryType> a_w5027 = (global::System.Collections.Generic.List<TextPoolEntryType>)o.@AddTextPoolEntry;
+                            if ((Reader.IsEmptyElement)) {
+                                Reader.Skip();
+                            }
+                            else {
+                                Reader.ReadStartElement();
+                                Reader.MoveToContent();
+                                int whileIterations5027 = 0;
+                                int readerCount5027 = ReaderCount;
+                                while (Reader.NodeType != System.Xml.XmlNodeType.EndElement && Reader.NodeType != System.Xml.XmlNodeType.None) {
+                                    if (Reader.NodeType == System.Xml.XmlNodeType.Element) {
+                                        if (((object) Reader.LocalName == (object)id751_TextPoolEntry && (object) Reader.NamespaceURI == (object)id634_Item)) {
+                                            if ((object)(a_w5027) == null) Reader.Skip(); else a_w5027.Add(Read465_TextPoolEntryType(false, true));
+                                        }
+                                        else {
+                                            UnknownNode(null, @"http://www.sap.com/a1s/cd/oberon/uimodelchange-1.0:TextPoolEntry");
+                                        }
+                                    }
+                                    else {
+                                        UnknownNode(null, @"http://www.sap.com/a1s/cd/oberon/uimodelchange-1.0:TextPoolEntry");
+                                    }
+                                    Reader.MoveToContent();
+                                    CheckReaderCount(ref whileIterations5027, ref readerCount5027);
+                                }
+                                ReadEndElement();
+                            }
+                        }
+                    }
+                    else {
+                        UnknownNode((object)o, @"http://www.sap.com/a1s/cd/oberon/uimodelchange-1.0:AddEmbeddedComponent, http://www.sap.com/a1s/cd/oberon/uimodelchange-1.0:AddNavigation, http://www.sap.com/a1s/cd/oberon/uimodelchange-1.0:AddEventHandler, http://www.sap.com/a1s/cd/oberon/uimodelchange-1.0:AddButtonToListToolbar, http://www.sap.com/a1s/cd/oberon/uimodelchange-1.0:AddLinkToSectionGroup, http://www.sap.com/a1s/cd/oberon/uimodelchange-1.0:AddPaneContainer, http://www.sap.com/a1s/cd/oberon/uimodelchange-1.0:AddButtonToFunctionBar, http://www.sap.com/a1s/cd/oberon/uimodelchange-1.0:AddTextPoolEntry");
+                    }
+                }
+                else {
+                    UnknownNode((object)o, @"http://www.sap.com/a1s/cd/oberon/uimodelchange-1.0:AddEmbeddedComponent, http://www.sap.com/a1s/cd/oberon/uimodelchange-1.0:AddNavigation, http://www.sap.com/a1s/cd/oberon/uimodelchange-1.0:AddEventHandler, http://www.sap.com/a1s/cd/oberon/uimodelchange-1.0:AddButtonToListToolbar, http://www.sap.com/a1s/cd/oberon/uimodelchange-1.0:AddLinkToSectionGroup, http://www.sap.com/a1s/cd/oberon/uimodelchange-1.0:AddPaneContainer, http://www.sap.com/a1s/cd/oberon/uimodelchange-1.0:AddButtonToFunctionBar, http://www.sap.com/a1s/cd/oberon/uimodelchange-1.0:AddTextPoolEntry");
+                }
+                Reader.MoveToContent();
+                CheckReaderCount(ref whileIterations5025, ref readerCount5025);
+            }
+            ReadEndElement();
+            return o;
         }
         
         private global::FENVETIX.LS.UI.Core.Model.FlexRevertMashupEnumType Read467_FlexRevertMashupEnumType(string s) {
@@ -245,47 +2227,484 @@ namespace FENVETIX.LS.UI.Core.Model {
         
         /// <summary>Reads one FlexRevertMashupType element at the reader's position.</summary>
         private global::FENVETIX.LS.UI.Core.Model.FlexRevertMashupType Read468_FlexRevertMashupType(bool isNullable, bool checkType) {
-            return ReadElementOfType<global::FENVETIX.LS.UI.Core.Model.FlexRevertMashupType>(isNullable);
+            System.Xml.XmlQualifiedName xsiType = checkType ? GetXsiType() : null;
+            bool isNull = false;
+            if (isNullable) isNull = ReadNull();
+            if (checkType) {
+                if (xsiType == null || ((object) ((System.Xml.XmlQualifiedName)xsiType).Name == (object)id480_FlexRevertMashupType && (object) ((System.Xml.XmlQualifiedName)xsiType).Namespace == (object)id634_Item)) {
+                }
+                else
+                    throw CreateUnknownTypeException((System.Xml.XmlQualifiedName)xsiType);
+            }
+            if (isNull) return null;
+            global::FENVETIX.LS.UI.Core.Model.FlexRevertMashupType o;
+            o = new global::FENVETIX.LS.UI.Core.Model.FlexRevertMashupType();
+            bool[] paramsRead = new bool[2];
+            while (Reader.MoveToNextAttribute()) {
+                if (!paramsRead[0] && ((object) Reader.LocalName == (object)id1323_embedName && (object) Reader.NamespaceURI == (object)id2_Item)) {
+                    o.@embedName = Reader.Value;
+                    paramsRead[0] = true;
+                }
+                else if (!paramsRead[1] && ((object) Reader.LocalName == (object)id686_type && (object) Reader.NamespaceURI == (object)id2_Item)) {
+                    o.@type = Read467_FlexRevertMashupEnumType(Reader.Value);
+                    paramsRead[1] = true;
+                }
+                else if (!IsXmlnsAttribute(Reader.Name)) {
+                    UnknownNode((object)o, @":embedName, :type");
+                }
+            }
+            Reader.MoveToElement();
+            if (Reader.IsEmptyElement) {
+                Reader.Skip();
+                return o;
+            }
+            Reader.ReadStartElement();
+            Reader.MoveToContent();
+            int whileIterations5028 = 0;
+            int readerCount5028 = ReaderCount;
+            while (Reader.NodeType != System.Xml.XmlNodeType.EndElement && Reader.NodeType != System.Xml.XmlNodeType.None) {
+                if (Reader.NodeType == System.Xml.XmlNodeType.Element) {
+                    UnknownNode((object)o);
+                }
+                else {
+                    UnknownNode((object)o);
+                }
+                Reader.MoveToContent();
+                CheckReaderCount(ref whileIterations5028, ref readerCount5028);
+            }
+            ReadEndElement();
+            return o;
         }
         
         /// <summary>Reads one FlexUsedSectionGroupItemType element at the reader's position.</summary>
         private global::FENVETIX.LS.UI.Core.Model.FlexUsedSectionGroupItemType Read484_FlexUsedSectionGroupItemType(bool isNullable, bool checkType) {
-            return ReadElementOfType<global::FENVETIX.LS.UI.Core.Model.FlexUsedSectionGroupItemType>(isNullable);
+            System.Xml.XmlQualifiedName xsiType = checkType ? GetXsiType() : null;
+            bool isNull = false;
+            if (isNullable) isNull = ReadNull();
+            if (checkType) {
+                if (xsiType == null || ((object) ((System.Xml.XmlQualifiedName)xsiType).Name == (object)id498_FlexUsedSectionGroupItemType && (object) ((System.Xml.XmlQualifiedName)xsiType).Namespace == (object)id634_Item)) {
+                }
+                else
+                    throw CreateUnknownTypeException((System.Xml.XmlQualifiedName)xsiType);
+            }
+            if (isNull) return null;
+            global::FENVETIX.LS.UI.Core.Model.FlexUsedSectionGroupItemType o;
+            o = new global::FENVETIX.LS.UI.Core.Model.FlexUsedSectionGroupItemType();
+            bool[] paramsRead = new bool[1];
+            while (Reader.MoveToNextAttribute()) {
+                if (!IsXmlnsAttribute(Reader.Name)) {
+                    UnknownNode((object)o);
+                }
+            }
+            Reader.MoveToElement();
+            if (Reader.IsEmptyElement) {
+                Reader.Skip();
+                return o;
+            }
+            Reader.ReadStartElement();
+            Reader.MoveToContent();
+            int whileIterations5029 = 0;
+            int readerCount5029 = ReaderCount;
+            while (Reader.NodeType != System.Xml.XmlNodeType.EndElement && Reader.NodeType != System.Xml.XmlNodeType.None) {
+                if (Reader.NodeType == System.Xml.XmlNodeType.Element) {
+                    if (!paramsRead[0] && ((object) Reader.LocalName == (object)id1206_SectionGroupItem && (object) Reader.NamespaceURI == (object)id634_Item)) {
+                        o.@SectionGroupItem = Read347_SectionGroupItemType(false, true);
+                        paramsRead[0] = true;
+                    }
+                    else {
+                        UnknownNode((object)o, @"http://www.sap.com/a1s/cd/oberon/uimodelchange-1.0:SectionGroupItem");
+                    }
+                }
+                else {
+                    UnknownNode((object)o, @"http://www.sap.com/a1s/cd/oberon/uimodelchange-1.0:SectionGroupItem");
+                }
+                Reader.MoveToContent();
+                CheckReaderCount(ref whileIterations5029, ref readerCount5029);
+            }
+            ReadEndElement();
+            return o;
         }
         
         /// <summary>Reads one FlexMandatoryPropertyType element at the reader's position.</summary>
         private global::FENVETIX.LS.UI.Core.Model.FlexMandatoryPropertyType Read485_FlexMandatoryPropertyType(bool isNullable, bool checkType) {
-            return ReadElementOfType<global::FENVETIX.LS.UI.Core.Model.FlexMandatoryPropertyType>(isNullable);
+            System.Xml.XmlQualifiedName xsiType = checkType ? GetXsiType() : null;
+            bool isNull = false;
+            if (isNullable) isNull = ReadNull();
+            if (checkType) {
+                if (xsiType == null || ((object) ((System.Xml.XmlQualifiedName)xsiType).Name == (object)id496_FlexMandatoryPropertyType && (object) ((System.Xml.XmlQualifiedName)xsiType).Namespace == (object)id634_Item)) {
+                }
+                else
+                    throw CreateUnknownTypeException((System.Xml.XmlQualifiedName)xsiType);
+            }
+            if (isNull) return null;
+            global::FENVETIX.LS.UI.Core.Model.FlexMandatoryPropertyType o;
+            o = new global::FENVETIX.LS.UI.Core.Model.FlexMandatoryPropertyType();
+            bool[] paramsRead = new bool[2];
+            while (Reader.MoveToNextAttribute()) {
+                if (!IsXmlnsAttribute(Reader.Name)) {
+                    UnknownNode((object)o);
+                }
+            }
+            Reader.MoveToElement();
+            if (Reader.IsEmptyElement) {
+                Reader.Skip();
+                return o;
+            }
+            Reader.ReadStartElement();
+            Reader.MoveToContent();
+            int whileIterations5030 = 0;
+            int readerCount5030 = ReaderCount;
+            while (Reader.NodeType != System.Xml.XmlNodeType.EndElement && Reader.NodeType != System.Xml.XmlNodeType.None) {
+                if (Reader.NodeType == System.Xml.XmlNodeType.Element) {
+                    if (!paramsRead[0] && ((object) Reader.LocalName == (object)id1204_UsedDataField && (object) Reader.NamespaceURI == (object)id634_Item)) {
+                        o.@UsedDataField = Read483_FlexUsedDataFieldType(false, true);
+                        paramsRead[0] = true;
+                    }
+                    else if (!paramsRead[1] && ((object) Reader.LocalName == (object)id1205_UsedSectionGroupItem && (object) Reader.NamespaceURI == (object)id634_Item)) {
+                        o.@UsedSectionGroupItem = Read484_FlexUsedSectionGroupItemType(false, true);
+                        paramsRead[1] = true;
+                    }
+                    else {
+                        UnknownNode((object)o, @"http://www.sap.com/a1s/cd/oberon/uimodelchange-1.0:UsedDataField, http://www.sap.com/a1s/cd/oberon/uimodelchange-1.0:UsedSectionGroupItem");
+                    }
+                }
+                else {
+                    UnknownNode((object)o, @"http://www.sap.com/a1s/cd/oberon/uimodelchange-1.0:UsedDataField, http://www.sap.com/a1s/cd/oberon/uimodelchange-1.0:UsedSectionGroupItem");
+                }
+                Reader.MoveToContent();
+                CheckReaderCount(ref whileIterations5030, ref readerCount5030);
+            }
+            ReadEndElement();
+            return o;
         }
         
         /// <summary>Reads one FlexChangeSectionGrpoupVisibilityType element at the reader's position.</summary>
         private global::FENVETIX.LS.UI.Core.Model.FlexChangeSectionGrpoupVisibilityType Read486_Item(bool isNullable, bool checkType) {
-            return ReadElementOfType<global::FENVETIX.LS.UI.Core.Model.FlexChangeSectionGrpoupVisibilityType>(isNullable);
+            System.Xml.XmlQualifiedName xsiType = checkType ? GetXsiType() : null;
+            bool isNull = false;
+            if (isNullable) isNull = ReadNull();
+            if (checkType) {
+                if (xsiType == null || ((object) ((System.Xml.XmlQualifiedName)xsiType).Name == (object)id499_Item && (object) ((System.Xml.XmlQualifiedName)xsiType).Namespace == (object)id634_Item)) {
+                }
+                else
+                    throw CreateUnknownTypeException((System.Xml.XmlQualifiedName)xsiType);
+            }
+            if (isNull) return null;
+            global::FENVETIX.LS.UI.Core.Model.FlexChangeSectionGrpoupVisibilityType o;
+            o = new global::FENVETIX.LS.UI.Core.Model.FlexChangeSectionGrpoupVisibilityType();
+            bool[] paramsRead = new bool[2];
+            while (Reader.MoveToNextAttribute()) {
+                if (!paramsRead[0] && ((object) Reader.LocalName == (object)id1184_fieldModelId && (object) Reader.NamespaceURI == (object)id2_Item)) {
+                    o.@fieldModelId = Reader.Value;
+                    paramsRead[0] = true;
+                }
+                else if (!paramsRead[1] && ((object) Reader.LocalName == (object)id1166_hidden && (object) Reader.NamespaceURI == (object)id2_Item)) {
+                    o.@hidden = System.Xml.XmlConvert.ToBoolean(Reader.Value);
+                    o.@hiddenSpecified = true;
+                    paramsRead[1] = true;
+                }
+                else if (!IsXmlnsAttribute(Reader.Name)) {
+                    UnknownNode((object)o, @":fieldModelId, :hidden");
+                }
+            }
+            Reader.MoveToElement();
+            if (Reader.IsEmptyElement) {
+                Reader.Skip();
+                return o;
+            }
+            Reader.ReadStartElement();
+            Reader.MoveToContent();
+            int whileIterations5031 = 0;
+            int readerCount5031 = ReaderCount;
+            while (Reader.NodeType != System.Xml.XmlNodeType.EndElement && Reader.NodeType != System.Xml.XmlNodeType.None) {
+                if (Reader.NodeType == System.Xml.XmlNodeType.Element) {
+                    UnknownNode((object)o);
+                }
+                else {
+                    UnknownNode((object)o);
+                }
+                Reader.MoveToContent();
+                CheckReaderCount(ref whileIterations5031, ref readerCount5031);
+            }
+            ReadEndElement();
+            return o;
         }
         
         /// <summary>Reads one FlexAddWocViewType element at the reader's position.</summary>
         private global::FENVETIX.LS.UI.Core.Model.FlexAddWocViewType Read488_FlexAddWocViewType(bool isNullable, bool checkType) {
-            return ReadElementOfType<global::FENVETIX.LS.UI.Core.Model.FlexAddWocViewType>(isNullable);
+            System.Xml.XmlQualifiedName xsiType = checkType ? GetXsiType() : null;
+            bool isNull = false;
+            if (isNullable) isNull = ReadNull();
+            if (checkType) {
+                if (xsiType == null || ((object) ((System.Xml.XmlQualifiedName)xsiType).Name == (object)id500_FlexAddWocViewType && (object) ((System.Xml.XmlQualifiedName)xsiType).Namespace == (object)id634_Item)) {
+                }
+                else
+                    throw CreateUnknownTypeException((System.Xml.XmlQualifiedName)xsiType);
+            }
+            if (isNull) return null;
+            global::FENVETIX.LS.UI.Core.Model.FlexAddWocViewType o;
+            o = new global::FENVETIX.LS.UI.Core.Model.FlexAddWocViewType();
+            bool[] paramsRead = new bool[5];
+            while (Reader.MoveToNextAttribute()) {
+                if (!paramsRead[0] && ((object) Reader.LocalName == (object)id1196_wocViewFullPath && (object) Reader.NamespaceURI == (object)id2_Item)) {
+                    o.@wocViewFullPath = Reader.Value;
+                    paramsRead[0] = true;
+                }
+                else if (!paramsRead[1] && ((object) Reader.LocalName == (object)id899_position && (object) Reader.NamespaceURI == (object)id2_Item)) {
+                    o.@position = Read487_FlexPositionEnumType(Reader.Value);
+                    paramsRead[1] = true;
+                }
+                else if (!paramsRead[2] && ((object) Reader.LocalName == (object)id1203_viewTitle && (object) Reader.NamespaceURI == (object)id2_Item)) {
+                    o.@viewTitle = Reader.Value;
+                    paramsRead[2] = true;
+                }
+                else if (!paramsRead[3] && ((object) Reader.LocalName == (object)id760_textPoolId && (object) Reader.NamespaceURI == (object)id2_Item)) {
+                    o.@textPoolId = Reader.Value;
+                    paramsRead[3] = true;
+                }
+                else if (!IsXmlnsAttribute(Reader.Name)) {
+                    UnknownNode((object)o, @":wocViewFullPath, :position, :viewTitle, :textPoolId");
+                }
+            }
+            Reader.MoveToElement();
+            if (Reader.IsEmptyElement) {
+                Reader.Skip();
+                return o;
+            }
+            Reader.ReadStartElement();
+            Reader.MoveToContent();
+            int whileIterations5032 = 0;
+            int readerCount5032 = ReaderCount;
+            while (Reader.NodeType != System.Xml.XmlNodeType.EndElement && Reader.NodeType != System.Xml.XmlNodeType.None) {
+                if (Reader.NodeType == System.Xml.XmlNodeType.Element) {
+                    if (!paramsRead[4] && ((object) Reader.LocalName == (object)id1146_ScopeRules && (object) Reader.NamespaceURI == (object)id634_Item)) {
+                        o.@ScopeRules = Read186_ScopeRulesType(false, true);
+                        paramsRead[4] = true;
+                    }
+                    else {
+                        UnknownNode((object)o, @"http://www.sap.com/a1s/cd/oberon/uimodelchange-1.0:ScopeRules");
+                    }
+                }
+                else {
+                    UnknownNode((object)o, @"http://www.sap.com/a1s/cd/oberon/uimodelchange-1.0:ScopeRules");
+                }
+                Reader.MoveToContent();
+                CheckReaderCount(ref whileIterations5032, ref readerCount5032);
+            }
+            ReadEndElement();
+            return o;
         }
         
         /// <summary>Reads one FlexMoveWocRefType element at the reader's position.</summary>
         private global::FENVETIX.LS.UI.Core.Model.FlexMoveWocRefType Read489_FlexMoveWocRefType(bool isNullable, bool checkType) {
-            return ReadElementOfType<global::FENVETIX.LS.UI.Core.Model.FlexMoveWocRefType>(isNullable);
+            System.Xml.XmlQualifiedName xsiType = checkType ? GetXsiType() : null;
+            bool isNull = false;
+            if (isNullable) isNull = ReadNull();
+            if (checkType) {
+                if (xsiType == null || ((object) ((System.Xml.XmlQualifiedName)xsiType).Name == (object)id502_FlexMoveWocRefType && (object) ((System.Xml.XmlQualifiedName)xsiType).Namespace == (object)id634_Item)) {
+                }
+                else
+                    throw CreateUnknownTypeException((System.Xml.XmlQualifiedName)xsiType);
+            }
+            if (isNull) return null;
+            global::FENVETIX.LS.UI.Core.Model.FlexMoveWocRefType o;
+            o = new global::FENVETIX.LS.UI.Core.Model.FlexMoveWocRefType();
+            bool[] paramsRead = new bool[3];
+            while (Reader.MoveToNextAttribute()) {
+                if (!paramsRead[0] && ((object) Reader.LocalName == (object)id1200_wocRefId && (object) Reader.NamespaceURI == (object)id2_Item)) {
+                    o.@wocRefId = Reader.Value;
+                    paramsRead[0] = true;
+                }
+                else if (!paramsRead[1] && ((object) Reader.LocalName == (object)id1201_predecessorWocRefId && (object) Reader.NamespaceURI == (object)id2_Item)) {
+                    o.@predecessorWocRefId = Reader.Value;
+                    paramsRead[1] = true;
+                }
+                else if (!paramsRead[2] && ((object) Reader.LocalName == (object)id1202_successorWocRefId && (object) Reader.NamespaceURI == (object)id2_Item)) {
+                    o.@successorWocRefId = Reader.Value;
+                    paramsRead[2] = true;
+                }
+                else if (!IsXmlnsAttribute(Reader.Name)) {
+                    UnknownNode((object)o, @":wocRefId, :predecessorWocRefId, :successorWocRefId");
+                }
+            }
+            Reader.MoveToElement();
+            if (Reader.IsEmptyElement) {
+                Reader.Skip();
+                return o;
+            }
+            Reader.ReadStartElement();
+            Reader.MoveToContent();
+            int whileIterations5033 = 0;
+            int readerCount5033 = ReaderCount;
+            while (Reader.NodeType != System.Xml.XmlNodeType.EndElement && Reader.NodeType != System.Xml.XmlNodeType.None) {
+                if (Reader.NodeType == System.Xml.XmlNodeType.Element) {
+                    UnknownNode((object)o);
+                }
+                else {
+                    UnknownNode((object)o);
+                }
+                Reader.MoveToContent();
+                CheckReaderCount(ref whileIterations5033, ref readerCount5033);
+            }
+            ReadEndElement();
+            return o;
         }
         
         /// <summary>Reads one FlexMoveWocViewSwitchType element at the reader's position.</summary>
         private global::FENVETIX.LS.UI.Core.Model.FlexMoveWocViewSwitchType Read490_FlexMoveWocViewSwitchType(bool isNullable, bool checkType) {
-            return ReadElementOfType<global::FENVETIX.LS.UI.Core.Model.FlexMoveWocViewSwitchType>(isNullable);
+            System.Xml.XmlQualifiedName xsiType = checkType ? GetXsiType() : null;
+            bool isNull = false;
+            if (isNullable) isNull = ReadNull();
+            if (checkType) {
+                if (xsiType == null || ((object) ((System.Xml.XmlQualifiedName)xsiType).Name == (object)id503_FlexMoveWocViewSwitchType && (object) ((System.Xml.XmlQualifiedName)xsiType).Namespace == (object)id634_Item)) {
+                }
+                else
+                    throw CreateUnknownTypeException((System.Xml.XmlQualifiedName)xsiType);
+            }
+            if (isNull) return null;
+            global::FENVETIX.LS.UI.Core.Model.FlexMoveWocViewSwitchType o;
+            o = new global::FENVETIX.LS.UI.Core.Model.FlexMoveWocViewSwitchType();
+            bool[] paramsRead = new bool[3];
+            while (Reader.MoveToNextAttribute()) {
+                if (!paramsRead[0] && ((object) Reader.LocalName == (object)id1197_viewSwitchId && (object) Reader.NamespaceURI == (object)id2_Item)) {
+                    o.@viewSwitchId = Reader.Value;
+                    paramsRead[0] = true;
+                }
+                else if (!paramsRead[1] && ((object) Reader.LocalName == (object)id1198_predecessorViewSwitchId && (object) Reader.NamespaceURI == (object)id2_Item)) {
+                    o.@predecessorViewSwitchId = Reader.Value;
+                    paramsRead[1] = true;
+                }
+                else if (!paramsRead[2] && ((object) Reader.LocalName == (object)id1199_successorViewSwitchId && (object) Reader.NamespaceURI == (object)id2_Item)) {
+                    o.@successorViewSwitchId = Reader.Value;
+                    paramsRead[2] = true;
+                }
+                else if (!IsXmlnsAttribute(Reader.Name)) {
+                    UnknownNode((object)o, @":viewSwitchId, :predecessorViewSwitchId, :successorViewSwitchId");
+                }
+            }
+            Reader.MoveToElement();
+            if (Reader.IsEmptyElement) {
+                Reader.Skip();
+                return o;
+            }
+            Reader.ReadStartElement();
+            Reader.MoveToContent();
+            int whileIterations5034 = 0;
+            int readerCount5034 = ReaderCount;
+            while (Reader.NodeType != System.Xml.XmlNodeType.EndElement && Reader.NodeType != System.Xml.XmlNodeType.None) {
+                if (Reader.NodeType == System.Xml.XmlNodeType.Element) {
+                    UnknownNode((object)o);
+                }
+                else {
+                    UnknownNode((object)o);
+                }
+                Reader.MoveToContent();
+                CheckReaderCount(ref whileIterations5034, ref readerCount5034);
+            }
+            ReadEndElement();
+            return o;
         }
         
         /// <summary>Reads one FlexRemoveWocViewType element at the reader's position.</summary>
         private global::FENVETIX.LS.UI.Core.Model.FlexRemoveWocViewType Read491_FlexRemoveWocViewType(bool isNullable, bool checkType) {
-            return ReadElementOfType<global::FENVETIX.LS.UI.Core.Model.FlexRemoveWocViewType>(isNullable);
+            System.Xml.XmlQualifiedName xsiType = checkType ? GetXsiType() : null;
+            bool isNull = false;
+            if (isNullable) isNull = ReadNull();
+            if (checkType) {
+                if (xsiType == null || ((object) ((System.Xml.XmlQualifiedName)xsiType).Name == (object)id504_FlexRemoveWocViewType && (object) ((System.Xml.XmlQualifiedName)xsiType).Namespace == (object)id634_Item)) {
+                }
+                else
+                    throw CreateUnknownTypeException((System.Xml.XmlQualifiedName)xsiType);
+            }
+            if (isNull) return null;
+            global::FENVETIX.LS.UI.Core.Model.FlexRemoveWocViewType o;
+            o = new global::FENVETIX.LS.UI.Core.Model.FlexRemoveWocViewType();
+            bool[] paramsRead = new bool[2];
+            while (Reader.MoveToNextAttribute()) {
+                if (!paramsRead[0] && ((object) Reader.LocalName == (object)id1196_wocViewFullPath && (object) Reader.NamespaceURI == (object)id2_Item)) {
+                    o.@wocViewFullPath = Reader.Value;
+                    paramsRead[0] = true;
+                }
+                else if (!paramsRead[1] && ((object) Reader.LocalName == (object)id681_id && (object) Reader.NamespaceURI == (object)id2_Item)) {
+                    o.@id = Reader.Value;
+                    paramsRead[1] = true;
+                }
+                else if (!IsXmlnsAttribute(Reader.Name)) {
+                    UnknownNode((object)o, @":wocViewFullPath, :id");
+                }
+            }
+            Reader.MoveToElement();
+            if (Reader.IsEmptyElement) {
+                Reader.Skip();
+                return o;
+            }
+            Reader.ReadStartElement();
+            Reader.MoveToContent();
+            int whileIterations5035 = 0;
+            int readerCount5035 = ReaderCount;
+            while (Reader.NodeType != System.Xml.XmlNodeType.EndElement && Reader.NodeType != System.Xml.XmlNodeType.None) {
+                if (Reader.NodeType == System.Xml.XmlNodeType.Element) {
+                    UnknownNode((object)o);
+                }
+                else {
+                    UnknownNode((object)o);
+                }
+                Reader.MoveToContent();
+                CheckReaderCount(ref whileIterations5035, ref readerCount5035);
+            }
+            ReadEndElement();
+            return o;
         }
         
         /// <summary>Reads one FlexChangeViewSwitchTitleType element at the reader's position.</summary>
         private global::FENVETIX.LS.UI.Core.Model.FlexChangeViewSwitchTitleType Read492_FlexChangeViewSwitchTitleType(bool isNullable, bool checkType) {
-            return ReadElementOfType<global::FENVETIX.LS.UI.Core.Model.FlexChangeViewSwitchTitleType>(isNullable);
+            System.Xml.XmlQualifiedName xsiType = checkType ? GetXsiType() : null;
+            bool isNull = false;
+            if (isNullable) isNull = ReadNull();
+            if (checkType) {
+                if (xsiType == null || ((object) ((System.Xml.XmlQualifiedName)xsiType).Name == (object)id505_FlexChangeViewSwitchTitleType && (object) ((System.Xml.XmlQualifiedName)xsiType).Namespace == (object)id634_Item)) {
+                }
+                else
+                    throw CreateUnknownTypeException((System.Xml.XmlQualifiedName)xsiType);
+            }
+            if (isNull) return null;
+            global::FENVETIX.LS.UI.Core.Model.FlexChangeViewSwitchTitleType o;
+            o = new global::FENVETIX.LS.UI.Core.Model.FlexChangeViewSwitchTitleType();
+            bool[] paramsRead = new bool[2];
+            while (Reader.MoveToNextAttribute()) {
+                if (!paramsRead[0] && ((object) Reader.LocalName == (object)id1195_ViewId && (object) Reader.NamespaceURI == (object)id2_Item)) {
+                    o.@ViewId = Reader.Value;
+                    paramsRead[0] = true;
+                }
+                else if (!paramsRead[1] && ((object) Reader.LocalName == (object)id915_Title && (object) Reader.NamespaceURI == (object)id2_Item)) {
+                    o.@Title = Reader.Value;
+                    paramsRead[1] = true;
+                }
+                else if (!IsXmlnsAttribute(Reader.Name)) {
+                    UnknownNode((object)o, @":ViewId, :Title");
+                }
+            }
+            Reader.MoveToElement();
+            if (Reader.IsEmptyElement) {
+                Reader.Skip();
+                return o;
+            }
+            Reader.ReadStartElement();
+            Reader.MoveToContent();
+            int whileIterations5036 = 0;
+            int readerCount5036 = ReaderCount;
+            while (Reader.NodeType != System.Xml.XmlNodeType.EndElement && Reader.NodeType != System.Xml.XmlNodeType.None) {
+                if (Reader.NodeType == System.Xml.XmlNodeType.Element) {
+                    UnknownNode((object)o);
+                }
+                else {
+                    UnknownNode((object)o);
+                }
+                Reader.MoveToContent();
+                CheckReaderCount(ref whileIterations5036, ref readerCount5036);
+            }
+            ReadEndElement();
+            return o;
         }
         
         private global::FENVETIX.LS.UI.Core.Model.AssignedObjectTypes Read493_AssignedObjectTypes(string s) {
@@ -309,42 +2728,470 @@ namespace FENVETIX.LS.UI.Core.Model {
         
         /// <summary>Reads one FlexAddAssignedObjType element at the reader's position.</summary>
         private global::FENVETIX.LS.UI.Core.Model.FlexAddAssignedObjType Read496_FlexAddAssignedObjType(bool isNullable, bool checkType) {
-            return ReadElementOfType<global::FENVETIX.LS.UI.Core.Model.FlexAddAssignedObjType>(isNullable);
+            System.Xml.XmlQualifiedName xsiType = checkType ? GetXsiType() : null;
+            bool isNull = false;
+            if (isNullable) isNull = ReadNull();
+            if (checkType) {
+                if (xsiType == null || ((object) ((System.Xml.XmlQualifiedName)xsiType).Name == (object)id507_FlexAddAssignedObjType && (object) ((System.Xml.XmlQualifiedName)xsiType).Namespace == (object)id634_Item)) {
+                }
+                else
+                    throw CreateUnknownTypeException((System.Xml.XmlQualifiedName)xsiType);
+            }
+            if (isNull) return null;
+            global::FENVETIX.LS.UI.Core.Model.FlexAddAssignedObjType o;
+            o = new global::FENVETIX.LS.UI.Core.Model.FlexAddAssignedObjType();
+            bool[] paramsRead = new bool[9];
+            while (Reader.MoveToNextAttribute()) {
+                if (!paramsRead[0] && ((object) Reader.LocalName == (object)id681_id && (object) Reader.NamespaceURI == (object)id2_Item)) {
+                    o.@id = Reader.Value;
+                    paramsRead[0] = true;
+                }
+                else if (!paramsRead[1] && ((object) Reader.LocalName == (object)id686_type && (object) Reader.NamespaceURI == (object)id2_Item)) {
+                    o.@type = Read493_AssignedObjectTypes(Reader.Value);
+                    paramsRead[1] = true;
+                }
+                else if (!paramsRead[2] && ((object) Reader.LocalName == (object)id897_targetComponentID && (object) Reader.NamespaceURI == (object)id2_Item)) {
+                    o.@targetComponentID = Reader.Value;
+                    paramsRead[2] = true;
+                }
+                else if (!paramsRead[3] && ((object) Reader.LocalName == (object)id1192_exposeToOverview && (object) Reader.NamespaceURI == (object)id2_Item)) {
+                    o.@exposeToOverview = System.Xml.XmlConvert.ToBoolean(Reader.Value);
+                    o.@exposeToOverviewSpecified = true;
+                    paramsRead[3] = true;
+                }
+                else if (!paramsRead[4] && ((object) Reader.LocalName == (object)id1193_priority && (object) Reader.NamespaceURI == (object)id2_Item)) {
+                    o.@priority = Read494_AssignedObjectPriorityTypes(Reader.Value);
+                    paramsRead[4] = true;
+                }
+                else if (!paramsRead[5] && ((object) Reader.LocalName == (object)id1135_persHidden && (object) Reader.NamespaceURI == (object)id2_Item)) {
+                    o.@persHidden = System.Xml.XmlConvert.ToBoolean(Reader.Value);
+                    o.@persHiddenSpecified = true;
+                    paramsRead[5] = true;
+                }
+                else if (!paramsRead[6] && ((object) Reader.LocalName == (object)id1194_hideInReportList && (object) Reader.NamespaceURI == (object)id2_Item)) {
+                    o.@hideInReportList = System.Xml.XmlConvert.ToBoolean(Reader.Value);
+                    paramsRead[6] = true;
+                }
+                else if (!IsXmlnsAttribute(Reader.Name)) {
+                    UnknownNode((object)o, @":id, :type, :targetComponentID, :exposeToOverview, :priority, :persHidden, :hideInReportList");
+                }
+            }
+            Reader.MoveToElement();
+            if (Reader.IsEmptyElement) {
+                Reader.Skip();
+                return o;
+            }
+            Reader.ReadStartElement();
+            Reader.MoveToContent();
+            int whileIterations5037 = 0;
+            int readerCount5037 = ReaderCount;
+            while (Reader.NodeType != System.Xml.XmlNodeType.EndElement && Reader.NodeType != System.Xml.XmlNodeType.None) {
+                if (Reader.NodeType == System.Xml.XmlNodeType.Element) {
+                    if (!paramsRead[7] && ((object) Reader.LocalName == (object)id742_PropertyBag && (object) Reader.NamespaceURI == (object)id743_Item)) {
+                        o.@PropertyBag = Read596_PropertyBagType(false, true);
+                        paramsRead[7] = true;
+                    }
+                    else if (!paramsRead[8] && ((object) Reader.LocalName == (object)id1146_ScopeRules && (object) Reader.NamespaceURI == (object)id820_Item)) {
+                        o.@ScopeRules = Read186_ScopeRulesType(false, true);
+                        paramsRead[8] = true;
+                    }
+                    else {
+                        UnknownNode((object)o, @"http://www.sap.com/a1s/cd/oberon/base-1.0:PropertyBag, http://www.sap.com/a1s/cd/oberon/uxcontroller-1.0:ScopeRules");
+                    }
+                }
+                else {
+                    UnknownNode((object)o, @"http://www.sap.com/a1s/cd/oberon/base-1.0:PropertyBag, http://www.sap.com/a1s/cd/oberon/uxcontroller-1.0:ScopeRules");
+                }
+                Reader.MoveToContent();
+                CheckReaderCount(ref whileIterations5037, ref readerCount5037);
+            }
+            ReadEndElement();
+            return o;
         }
         
         /// <summary>Reads one FlexRemoveAssignedObjType element at the reader's position.</summary>
         private global::FENVETIX.LS.UI.Core.Model.FlexRemoveAssignedObjType Read497_FlexRemoveAssignedObjType(bool isNullable, bool checkType) {
-            return ReadElementOfType<global::FENVETIX.LS.UI.Core.Model.FlexRemoveAssignedObjType>(isNullable);
+            System.Xml.XmlQualifiedName xsiType = checkType ? GetXsiType() : null;
+            bool isNull = false;
+            if (isNullable) isNull = ReadNull();
+            if (checkType) {
+                if (xsiType == null || ((object) ((System.Xml.XmlQualifiedName)xsiType).Name == (object)id510_FlexRemoveAssignedObjType && (object) ((System.Xml.XmlQualifiedName)xsiType).Namespace == (object)id634_Item)) {
+                }
+                else
+                    throw CreateUnknownTypeException((System.Xml.XmlQualifiedName)xsiType);
+            }
+            if (isNull) return null;
+            global::FENVETIX.LS.UI.Core.Model.FlexRemoveAssignedObjType o;
+            o = new global::FENVETIX.LS.UI.Core.Model.FlexRemoveAssignedObjType();
+            bool[] paramsRead = new bool[2];
+            while (Reader.MoveToNextAttribute()) {
+                if (!paramsRead[0] && ((object) Reader.LocalName == (object)id681_id && (object) Reader.NamespaceURI == (object)id2_Item)) {
+                    o.@id = Reader.Value;
+                    paramsRead[0] = true;
+                }
+                else if (!paramsRead[1] && ((object) Reader.LocalName == (object)id897_targetComponentID && (object) Reader.NamespaceURI == (object)id2_Item)) {
+                    o.@targetComponentID = Reader.Value;
+                    paramsRead[1] = true;
+                }
+                else if (!IsXmlnsAttribute(Reader.Name)) {
+                    UnknownNode((object)o, @":id, :targetComponentID");
+                }
+            }
+            Reader.MoveToElement();
+            if (Reader.IsEmptyElement) {
+                Reader.Skip();
+                return o;
+            }
+            Reader.ReadStartElement();
+            Reader.MoveToContent();
+            int whileIterations5038 = 0;
+            int readerCount5038 = ReaderCount;
+            while (Reader.NodeType != System.Xml.XmlNodeType.EndElement && Reader.NodeType != System.Xml.XmlNodeType.None) {
+                if (Reader.NodeType == System.Xml.XmlNodeType.Element) {
+                    UnknownNode((object)o);
+                }
+                else {
+                    UnknownNode((object)o);
+                }
+                Reader.MoveToContent();
+                CheckReaderCount(ref whileIterations5038, ref readerCount5038);
+            }
+            ReadEndElement();
+            return o;
         }
         
         /// <summary>Reads one FlexSetBrandLogoType element at the reader's position.</summary>
         private global::FENVETIX.LS.UI.Core.Model.FlexSetBrandLogoType Read498_FlexSetBrandLogoType(bool isNullable, bool checkType) {
-            return ReadElementOfType<global::FENVETIX.LS.UI.Core.Model.FlexSetBrandLogoType>(isNullable);
+            System.Xml.XmlQualifiedName xsiType = checkType ? GetXsiType() : null;
+            bool isNull = false;
+            if (isNullable) isNull = ReadNull();
+            if (checkType) {
+                if (xsiType == null || ((object) ((System.Xml.XmlQualifiedName)xsiType).Name == (object)id511_FlexSetBrandLogoType && (object) ((System.Xml.XmlQualifiedName)xsiType).Namespace == (object)id634_Item)) {
+                }
+                else
+                    throw CreateUnknownTypeException((System.Xml.XmlQualifiedName)xsiType);
+            }
+            if (isNull) return null;
+            global::FENVETIX.LS.UI.Core.Model.FlexSetBrandLogoType o;
+            o = new global::FENVETIX.LS.UI.Core.Model.FlexSetBrandLogoType();
+            bool[] paramsRead = new bool[1];
+            while (Reader.MoveToNextAttribute()) {
+                if (!paramsRead[0] && ((object) Reader.LocalName == (object)id910_path && (object) Reader.NamespaceURI == (object)id2_Item)) {
+                    o.@path = Reader.Value;
+                    paramsRead[0] = true;
+                }
+                else if (!IsXmlnsAttribute(Reader.Name)) {
+                    UnknownNode((object)o, @":path");
+                }
+            }
+            Reader.MoveToElement();
+            if (Reader.IsEmptyElement) {
+                Reader.Skip();
+                return o;
+            }
+            Reader.ReadStartElement();
+            Reader.MoveToContent();
+            int whileIterations5039 = 0;
+            int readerCount5039 = ReaderCount;
+            while (Reader.NodeType != System.Xml.XmlNodeType.EndElement && Reader.NodeType != System.Xml.XmlNodeType.None) {
+                if (Reader.NodeType == System.Xml.XmlNodeType.Element) {
+                    UnknownNode((object)o);
+                }
+                else {
+                    UnknownNode((object)o);
+                }
+                Reader.MoveToContent();
+                CheckReaderCount(ref whileIterations5039, ref readerCount5039);
+            }
+            ReadEndElement();
+            return o;
         }
         
         /// <summary>Reads one FlexHideQuickLinkType element at the reader's position.</summary>
         private global::FENVETIX.LS.UI.Core.Model.FlexHideQuickLinkType Read499_FlexHideQuickLinkType(bool isNullable, bool checkType) {
-            return ReadElementOfType<global::FENVETIX.LS.UI.Core.Model.FlexHideQuickLinkType>(isNullable);
+            System.Xml.XmlQualifiedName xsiType = checkType ? GetXsiType() : null;
+            bool isNull = false;
+            if (isNullable) isNull = ReadNull();
+            if (checkType) {
+                if (xsiType == null || ((object) ((System.Xml.XmlQualifiedName)xsiType).Name == (object)id512_FlexHideQuickLinkType && (object) ((System.Xml.XmlQualifiedName)xsiType).Namespace == (object)id634_Item)) {
+                }
+                else
+                    throw CreateUnknownTypeException((System.Xml.XmlQualifiedName)xsiType);
+            }
+            if (isNull) return null;
+            global::FENVETIX.LS.UI.Core.Model.FlexHideQuickLinkType o;
+            o = new global::FENVETIX.LS.UI.Core.Model.FlexHideQuickLinkType();
+            bool[] paramsRead = new bool[3];
+            while (Reader.MoveToNextAttribute()) {
+                if (!paramsRead[0] && ((object) Reader.LocalName == (object)id1148_targetCompId && (object) Reader.NamespaceURI == (object)id2_Item)) {
+                    o.@targetCompId = Reader.Value;
+                    paramsRead[0] = true;
+                }
+                else if (!paramsRead[1] && ((object) Reader.LocalName == (object)id1149_outplug && (object) Reader.NamespaceURI == (object)id2_Item)) {
+                    o.@outplug = Reader.Value;
+                    paramsRead[1] = true;
+                }
+                else if (!paramsRead[2] && ((object) Reader.LocalName == (object)id1166_hidden && (object) Reader.NamespaceURI == (object)id2_Item)) {
+                    o.@hidden = System.Xml.XmlConvert.ToBoolean(Reader.Value);
+                    o.@hiddenSpecified = true;
+                    paramsRead[2] = true;
+                }
+                else if (!IsXmlnsAttribute(Reader.Name)) {
+                    UnknownNode((object)o, @":targetCompId, :outplug, :hidden");
+                }
+            }
+            Reader.MoveToElement();
+            if (Reader.IsEmptyElement) {
+                Reader.Skip();
+                return o;
+            }
+            Reader.ReadStartElement();
+            Reader.MoveToContent();
+            int whileIterations5040 = 0;
+            int readerCount5040 = ReaderCount;
+            while (Reader.NodeType != System.Xml.XmlNodeType.EndElement && Reader.NodeType != System.Xml.XmlNodeType.None) {
+                if (Reader.NodeType == System.Xml.XmlNodeType.Element) {
+                    UnknownNode((object)o);
+                }
+                else {
+                    UnknownNode((object)o);
+                }
+                Reader.MoveToContent();
+                CheckReaderCount(ref whileIterations5040, ref readerCount5040);
+            }
+            ReadEndElement();
+            return o;
         }
         
         /// <summary>Reads one FlexShowQuickLinkType element at the reader's position.</summary>
         private global::FENVETIX.LS.UI.Core.Model.FlexShowQuickLinkType Read500_FlexShowQuickLinkType(bool isNullable, bool checkType) {
-            return ReadElementOfType<global::FENVETIX.LS.UI.Core.Model.FlexShowQuickLinkType>(isNullable);
+            System.Xml.XmlQualifiedName xsiType = checkType ? GetXsiType() : null;
+            bool isNull = false;
+            if (isNullable) isNull = ReadNull();
+            if (checkType) {
+                if (xsiType == null || ((object) ((System.Xml.XmlQualifiedName)xsiType).Name == (object)id513_FlexShowQuickLinkType && (object) ((System.Xml.XmlQualifiedName)xsiType).Namespace == (object)id634_Item)) {
+                }
+                else
+                    throw CreateUnknownTypeException((System.Xml.XmlQualifiedName)xsiType);
+            }
+            if (isNull) return null;
+            global::FENVETIX.LS.UI.Core.Model.FlexShowQuickLinkType o;
+            o = new global::FENVETIX.LS.UI.Core.Model.FlexShowQuickLinkType();
+            bool[] paramsRead = new bool[3];
+            while (Reader.MoveToNextAttribute()) {
+                if (!paramsRead[0] && ((object) Reader.LocalName == (object)id1148_targetCompId && (object) Reader.NamespaceURI == (object)id2_Item)) {
+                    o.@targetCompId = Reader.Value;
+                    paramsRead[0] = true;
+                }
+                else if (!paramsRead[1] && ((object) Reader.LocalName == (object)id1149_outplug && (object) Reader.NamespaceURI == (object)id2_Item)) {
+                    o.@outplug = Reader.Value;
+                    paramsRead[1] = true;
+                }
+                else if (!paramsRead[2] && ((object) Reader.LocalName == (object)id1166_hidden && (object) Reader.NamespaceURI == (object)id2_Item)) {
+                    o.@hidden = System.Xml.XmlConvert.ToBoolean(Reader.Value);
+                    o.@hiddenSpecified = true;
+                    paramsRead[2] = true;
+                }
+                else if (!IsXmlnsAttribute(Reader.Name)) {
+                    UnknownNode((object)o, @":targetCompId, :outplug, :hidden");
+                }
+            }
+            Reader.MoveToElement();
+            if (Reader.IsEmptyElement) {
+                Reader.Skip();
+                return o;
+            }
+            Reader.ReadStartElement();
+            Reader.MoveToContent();
+            int whileIterations5041 = 0;
+            int readerCount5041 = ReaderCount;
+            while (Reader.NodeType != System.Xml.XmlNodeType.EndElement && Reader.NodeType != System.Xml.XmlNodeType.None) {
+                if (Reader.NodeType == System.Xml.XmlNodeType.Element) {
+                    UnknownNode((object)o);
+                }
+                else {
+                    UnknownNode((object)o);
+                }
+                Reader.MoveToContent();
+                CheckReaderCount(ref whileIterations5041, ref readerCount5041);
+            }
+            ReadEndElement();
+            return o;
         }
         
         /// <summary>Reads one FlexHideQuickLinkGroupType element at the reader's position.</summary>
         private global::FENVETIX.LS.UI.Core.Model.FlexHideQuickLinkGroupType Read501_FlexHideQuickLinkGroupType(bool isNullable, bool checkType) {
-            return ReadElementOfType<global::FENVETIX.LS.UI.Core.Model.FlexHideQuickLinkGroupType>(isNullable);
+            System.Xml.XmlQualifiedName xsiType = checkType ? GetXsiType() : null;
+            bool isNull = false;
+            if (isNullable) isNull = ReadNull();
+            if (checkType) {
+                if (xsiType == null || ((object) ((System.Xml.XmlQualifiedName)xsiType).Name == (object)id514_FlexHideQuickLinkGroupType && (object) ((System.Xml.XmlQualifiedName)xsiType).Namespace == (object)id634_Item)) {
+                }
+                else
+                    throw CreateUnknownTypeException((System.Xml.XmlQualifiedName)xsiType);
+            }
+            if (isNull) return null;
+            global::FENVETIX.LS.UI.Core.Model.FlexHideQuickLinkGroupType o;
+            o = new global::FENVETIX.LS.UI.Core.Model.FlexHideQuickLinkGroupType();
+            bool[] paramsRead = new bool[3];
+            while (Reader.MoveToNextAttribute()) {
+                if (!paramsRead[0] && ((object) Reader.LocalName == (object)id681_id && (object) Reader.NamespaceURI == (object)id2_Item)) {
+                    o.@id = Reader.Value;
+                    paramsRead[0] = true;
+                }
+                else if (!paramsRead[1] && ((object) Reader.LocalName == (object)id1166_hidden && (object) Reader.NamespaceURI == (object)id2_Item)) {
+                    o.@hidden = System.Xml.XmlConvert.ToBoolean(Reader.Value);
+                    o.@hiddenSpecified = true;
+                    paramsRead[1] = true;
+                }
+                else if (!paramsRead[2] && ((object) Reader.LocalName == (object)id1191_wochidden && (object) Reader.NamespaceURI == (object)id2_Item)) {
+                    o.@wochidden = System.Xml.XmlConvert.ToBoolean(Reader.Value);
+                    paramsRead[2] = true;
+                }
+                else if (!IsXmlnsAttribute(Reader.Name)) {
+                    UnknownNode((object)o, @":id, :hidden, :wochidden");
+                }
+            }
+            Reader.MoveToElement();
+            if (Reader.IsEmptyElement) {
+                Reader.Skip();
+                return o;
+            }
+            Reader.ReadStartElement();
+            Reader.MoveToContent();
+            int whileIterations5042 = 0;
+            int readerCount5042 = ReaderCount;
+            while (Reader.NodeType != System.Xml.XmlNodeType.EndElement && Reader.NodeType != System.Xml.XmlNodeType.None) {
+                if (Reader.NodeType == System.Xml.XmlNodeType.Element) {
+                    UnknownNode((object)o);
+                }
+                else {
+                    UnknownNode((object)o);
+                }
+                Reader.MoveToContent();
+                CheckReaderCount(ref whileIterations5042, ref readerCount5042);
+            }
+            ReadEndElement();
+            return o;
         }
         
         /// <summary>Reads one FlexShowQuickLinkGroupType element at the reader's position.</summary>
         private global::FENVETIX.LS.UI.Core.Model.FlexShowQuickLinkGroupType Read502_FlexShowQuickLinkGroupType(bool isNullable, bool checkType) {
-            return ReadElementOfType<global::FENVETIX.LS.UI.Core.Model.FlexShowQuickLinkGroupType>(isNullable);
+            System.Xml.XmlQualifiedName xsiType = checkType ? GetXsiType() : null;
+            bool isNull = false;
+            if (isNullable) isNull = ReadNull();
+            if (checkType) {
+                if (xsiType == null || ((object) ((System.Xml.XmlQualifiedName)xsiType).Name == (object)id515_FlexShowQuickLinkGroupType && (object) ((System.Xml.XmlQualifiedName)xsiType).Namespace == (object)id634_Item)) {
+                }
+                else
+                    throw CreateUnknownTypeException((System.Xml.XmlQualifiedName)xsiType);
+            }
+            if (isNull) return null;
+            global::FENVETIX.LS.UI.Core.Model.FlexShowQuickLinkGroupType o;
+            o = new global::FENVETIX.LS.UI.Core.Model.FlexShowQuickLinkGroupType();
+            bool[] paramsRead = new bool[3];
+            while (Reader.MoveToNextAttribute()) {
+                if (!paramsRead[0] && ((object) Reader.LocalName == (object)id681_id && (object) Reader.NamespaceURI == (object)id2_Item)) {
+                    o.@id = Reader.Value;
+                    paramsRead[0] = true;
+                }
+                else if (!paramsRead[1] && ((object) Reader.LocalName == (object)id1166_hidden && (object) Reader.NamespaceURI == (object)id2_Item)) {
+                    o.@hidden = System.Xml.XmlConvert.ToBoolean(Reader.Value);
+                    o.@hiddenSpecified = true;
+                    paramsRead[1] = true;
+                }
+                else if (!paramsRead[2] && ((object) Reader.LocalName == (object)id1191_wochidden && (object) Reader.NamespaceURI == (object)id2_Item)) {
+                    o.@wochidden = System.Xml.XmlConvert.ToBoolean(Reader.Value);
+                    paramsRead[2] = true;
+                }
+                else if (!IsXmlnsAttribute(Reader.Name)) {
+                    UnknownNode((object)o, @":id, :hidden, :wochidden");
+                }
+            }
+            Reader.MoveToElement();
+            if (Reader.IsEmptyElement) {
+                Reader.Skip();
+                return o;
+            }
+            Reader.ReadStartElement();
+            Reader.MoveToContent();
+            int whileIterations5043 = 0;
+            int readerCount5043 = ReaderCount;
+            while (Reader.NodeType != System.Xml.XmlNodeType.EndElement && Reader.NodeType != System.Xml.XmlNodeType.None) {
+                if (Reader.NodeType == System.Xml.XmlNodeType.Element) {
+                    UnknownNode((object)o);
+                }
+                else {
+                    UnknownNode((object)o);
+                }
+                Reader.MoveToContent();
+                CheckReaderCount(ref whileIterations5043, ref readerCount5043);
+            }
+            ReadEndElement();
+            return o;
         }
         
         /// <summary>Reads one FlexAddViewDependencyType element at the reader's position.</summary>
         private global::FENVETIX.LS.UI.Core.Model.FlexAddViewDependencyType Read504_FlexAddViewDependencyType(bool isNullable, bool checkType) {
-            return ReadElementOfType<global::FENVETIX.LS.UI.Core.Model.FlexAddViewDependencyType>(isNullable);
+            System.Xml.XmlQualifiedName xsiType = checkType ? GetXsiType() : null;
+            bool isNull = false;
+            if (isNullable) isNull = ReadNull();
+            if (checkType) {
+                if (xsiType == null || ((object) ((System.Xml.XmlQualifiedName)xsiType).Name == (object)id516_FlexAddViewDependencyType && (object) ((System.Xml.XmlQualifiedName)xsiType).Namespace == (object)id634_Item)) {
+                }
+                else
+                    throw CreateUnknownTypeException((System.Xml.XmlQualifiedName)xsiType);
+            }
+            if (isNull) return null;
+            global::FENVETIX.LS.UI.Core.Model.FlexAddViewDependencyType o;
+            o = new global::FENVETIX.LS.UI.Core.Model.FlexAddViewDependencyType();
+            bool[] paramsRead = new bool[5];
+            while (Reader.MoveToNextAttribute()) {
+                if (!paramsRead[0] && ((object) Reader.LocalName == (object)id1186_dependencyType && (object) Reader.NamespaceURI == (object)id2_Item)) {
+                    o.@dependencyType = Read503_FlexViewDependencyEnumType(Reader.Value);
+                    paramsRead[0] = true;
+                }
+                else if (!paramsRead[1] && ((object) Reader.LocalName == (object)id1187_wocViewFullPath1 && (object) Reader.NamespaceURI == (object)id2_Item)) {
+                    o.@wocViewFullPath1 = Reader.Value;
+                    paramsRead[1] = true;
+                }
+                else if (!paramsRead[2] && ((object) Reader.LocalName == (object)id1188_wocViewFullPath2 && (object) Reader.NamespaceURI == (object)id2_Item)) {
+                    o.@wocViewFullPath2 = Reader.Value;
+                    paramsRead[2] = true;
+                }
+                else if (!paramsRead[3] && ((object) Reader.LocalName == (object)id1189_reason && (object) Reader.NamespaceURI == (object)id2_Item)) {
+                    o.@reason = Reader.Value;
+                    paramsRead[3] = true;
+                }
+                else if (!paramsRead[4] && ((object) Reader.LocalName == (object)id1190_solution && (object) Reader.NamespaceURI == (object)id2_Item)) {
+                    o.@solution = Reader.Value;
+                    paramsRead[4] = true;
+                }
+                else if (!IsXmlnsAttribute(Reader.Name)) {
+                    UnknownNode((object)o, @":dependencyType, :wocViewFullPath1, :wocViewFullPath2, :reason, :solution");
+                }
+            }
+            Reader.MoveToElement();
+            if (Reader.IsEmptyElement) {
+                Reader.Skip();
+                return o;
+            }
+            Reader.ReadStartElement();
+            Reader.MoveToContent();
+            int whileIterations5044 = 0;
+            int readerCount5044 = ReaderCount;
+            while (Reader.NodeType != System.Xml.XmlNodeType.EndElement && Reader.NodeType != System.Xml.XmlNodeType.None) {
+                if (Reader.NodeType == System.Xml.XmlNodeType.Element) {
+                    UnknownNode((object)o);
+                }
+                else {
+                    UnknownNode((object)o);
+                }
+                Reader.MoveToContent();
+                CheckReaderCount(ref whileIterations5044, ref readerCount5044);
+            }
+            ReadEndElement();
+            return o;
         }
         
         private global::FENVETIX.LS.UI.Core.Model.FlexChangeEnumType Read552_FlexChangeEnumType(string s) {
@@ -413,7 +3260,63 @@ namespace FENVETIX.LS.UI.Core.Model {
         
         /// <summary>Reads one UXTransformationInboundConstantType element at the reader's position.</summary>
         private global::FENVETIX.LS.UI.Core.Model.UXTransformationInboundConstantType Read555_Item(bool isNullable, bool checkType) {
-            return ReadElementOfType<global::FENVETIX.LS.UI.Core.Model.UXTransformationInboundConstantType>(isNullable);
+            System.Xml.XmlQualifiedName xsiType = checkType ? GetXsiType() : null;
+            bool isNull = false;
+            if (isNullable) isNull = ReadNull();
+            if (checkType) {
+                if (xsiType == null || ((object) ((System.Xml.XmlQualifiedName)xsiType).Name == (object)id567_Item && (object) ((System.Xml.XmlQualifiedName)xsiType).Namespace == (object)id820_Item)) {
+                }
+                else
+                    throw CreateUnknownTypeException((System.Xml.XmlQualifiedName)xsiType);
+            }
+            if (isNull) return null;
+            global::FENVETIX.LS.UI.Core.Model.UXTransformationInboundConstantType o;
+            o = new global::FENVETIX.LS.UI.Core.Model.UXTransformationInboundConstantType();
+            bool[] paramsRead = new bool[4];
+            while (Reader.MoveToNextAttribute()) {
+                if (!paramsRead[0] && ((object) Reader.LocalName == (object)id681_id && (object) Reader.NamespaceURI == (object)id2_Item)) {
+                    o.@id = Reader.Value;
+                    paramsRead[0] = true;
+                }
+                else if (!paramsRead[1] && ((object) Reader.LocalName == (object)id722_value && (object) Reader.NamespaceURI == (object)id2_Item)) {
+                    o.@value = Reader.Value;
+                    paramsRead[1] = true;
+                }
+                else if (!paramsRead[2] && ((object) Reader.LocalName == (object)id966_transformationParameterName && (object) Reader.NamespaceURI == (object)id2_Item)) {
+                    o.@transformationParameterName = Reader.Value;
+                    paramsRead[2] = true;
+                }
+                else if (!IsXmlnsAttribute(Reader.Name)) {
+                    UnknownNode((object)o, @":id, :value, :transformationParameterName");
+                }
+            }
+            Reader.MoveToElement();
+            if (Reader.IsEmptyElement) {
+                Reader.Skip();
+                return o;
+            }
+            Reader.ReadStartElement();
+            Reader.MoveToContent();
+            int whileIterations5045 = 0;
+            int readerCount5045 = ReaderCount;
+            while (Reader.NodeType != System.Xml.XmlNodeType.EndElement && Reader.NodeType != System.Xml.XmlNodeType.None) {
+                if (Reader.NodeType == System.Xml.XmlNodeType.Element) {
+                    if (!paramsRead[3] && ((object) Reader.LocalName == (object)id742_PropertyBag && (object) Reader.NamespaceURI == (object)id743_Item)) {
+                        o.@PropertyBag = Read596_PropertyBagType(false, true);
+                        paramsRead[3] = true;
+                    }
+                    else {
+                        UnknownNode((object)o, @"http://www.sap.com/a1s/cd/oberon/base-1.0:PropertyBag");
+                    }
+                }
+                else {
+                    UnknownNode((object)o, @"http://www.sap.com/a1s/cd/oberon/base-1.0:PropertyBag");
+                }
+                Reader.MoveToContent();
+                CheckReaderCount(ref whileIterations5045, ref readerCount5045);
+            }
+            ReadEndElement();
+            return o;
         }
         
         private global::FENVETIX.LS.UI.Core.Model.TransformationTypeTypes Read556_TransformationTypeTypes(string s) {
@@ -426,32 +3329,462 @@ namespace FENVETIX.LS.UI.Core.Model {
         
         /// <summary>Reads one UXFieldTransformationType element at the reader's position.</summary>
         private global::FENVETIX.LS.UI.Core.Model.UXFieldTransformationType Read557_UXFieldTransformationType(bool isNullable, bool checkType) {
-            return ReadElementOfType<global::FENVETIX.LS.UI.Core.Model.UXFieldTransformationType>(isNullable);
+            System.Xml.XmlQualifiedName xsiType = checkType ? GetXsiType() : null;
+            bool isNull = false;
+            if (isNullable) isNull = ReadNull();
+            if (checkType) {
+                if (xsiType == null || ((object) ((System.Xml.XmlQualifiedName)xsiType).Name == (object)id566_UXFieldTransformationType && (object) ((System.Xml.XmlQualifiedName)xsiType).Namespace == (object)id820_Item)) {
+                }
+                else
+                    throw CreateUnknownTypeException((System.Xml.XmlQualifiedName)xsiType);
+            }
+            if (isNull) return null;
+            global::FENVETIX.LS.UI.Core.Model.UXFieldTransformationType o;
+            o = new global::FENVETIX.LS.UI.Core.Model.UXFieldTransformationType();
+            if ((object)(o.@TransformationInboundField) == null) o.@TransformationInboundField = new global::System.Collections.Generic.List<TransformationDataFieldBindType>();
+            global::System.Collections.Generic.List<TransformationDataFieldBindType> a_0 = (global::System.Collections.Generic.List<TransformationDataFieldBindType>)o.@TransformationInboundField;
+            if ((object)(o.@TransformationInboundConstant) == null) o.@TransformationInboundConstant = new global::System.Collections.Generic.List<UXTransformationInboundConstantType>();
+            global::System.Collections.Generic.List<UXTransformationInboundConstantType> a_1 = (global::System.Collections.Generic.List<UXTransformationInboundConstantType>)o.@TransformationInboundConstant;
+            bool[] paramsRead = new bool[6];
+            while (Reader.MoveToNextAttribute()) {
+                if (!paramsRead[0] && ((object) Reader.LocalName == (object)id681_id && (object) Reader.NamespaceURI == (object)id2_Item)) {
+                    o.@id = Reader.Value;
+                    paramsRead[0] = true;
+                }
+                else if (!paramsRead[1] && ((object) Reader.LocalName == (object)id698_name && (object) Reader.NamespaceURI == (object)id2_Item)) {
+                    o.@name = Reader.Value;
+                    paramsRead[1] = true;
+                }
+                else if (!paramsRead[2] && ((object) Reader.LocalName == (object)id1693_TransformationDefinitionName && (object) Reader.NamespaceURI == (object)id2_Item)) {
+                    o.@TransformationDefinitionName = Reader.Value;
+                    paramsRead[2] = true;
+                }
+                else if (!paramsRead[3] && ((object) Reader.LocalName == (object)id910_path && (object) Reader.NamespaceURI == (object)id2_Item)) {
+                    o.@path = Reader.Value;
+                    paramsRead[3] = true;
+                }
+                else if (!paramsRead[4] && ((object) Reader.LocalName == (object)id686_type && (object) Reader.NamespaceURI == (object)id2_Item)) {
+                    o.@type = Read556_TransformationTypeTypes(Reader.Value);
+                    o.@typeSpecified = true;
+                    paramsRead[4] = true;
+                }
+                else if (!IsXmlnsAttribute(Reader.Name)) {
+                    UnknownNode((object)o, @":id, :name, :TransformationDefinitionName, :path, :type");
+                }
+            }
+            Reader.MoveToElement();
+            if (Reader.IsEmptyElement) {
+                Reader.Skip();
+                return o;
+            }
+            Reader.ReadStartElement();
+            Reader.MoveToContent();
+            int whileIterations5046 = 0;
+            int readerCount5046 = ReaderCount;
+            while (Reader.NodeType != System.Xml.XmlNodeType.EndElement && Reader.NodeType != System.Xml.XmlNodeType.None) {
+                if (Reader.NodeType == System.Xml.XmlNodeType.Element) {
+                    if (!paramsRead[5] && ((object) Reader.LocalName == (object)id742_PropertyBag && (object) Reader.NamespaceURI == (object)id743_Item)) {
+                        o.@PropertyBag = Read596_PropertyBagType(false, true);
+                        paramsRead[5] = true;
+                    }
+                    else if (((object) Reader.LocalName == (object)id1694_TransformationInboundField && (object) Reader.NamespaceURI == (object)id820_Item)) {
+                        if ((object)(a_0) == null) Reader.Skip(); else a_0.Add(Read115_Item(false, true));
+                    }
+                    else if (((object) Reader.LocalName == (object)id1695_TransformationInboundConstant && (object) Reader.NamespaceURI == (object)id820_Item)) {
+                        if ((object)(a_1) == null) Reader.Skip(); else a_1.Add(Read555_Item(false, true));
+                    }
+                    else {
+                        UnknownNode((object)o, @"http://www.sap.com/a1s/cd/oberon/base-1.0:PropertyBag, http://www.sap.com/a1s/cd/oberon/uxcontroller-1.0:TransformationInboundField, http://www.sap.com/a1s/cd/oberon/uxcontroller-1.0:TransformationInboundConstant");
+                    }
+                }
+                else {
+                    UnknownNode((object)o, @"http://www.sap.com/a1s/cd/oberon/base-1.0:PropertyBag, http://www.sap.com/a1s/cd/oberon/uxcontroller-1.0:TransformationInboundField, http://www.sap.com/a1s/cd/oberon/uxcontroller-1.0:TransformationInboundConstant");
+                }
+                Reader.MoveToContent();
+                CheckReaderCount(ref whileIterations5046, ref readerCount5046);
+            }
+            ReadEndElement();
+            return o;
         }
         
         /// <summary>Reads one ErrorOBNType element at the reader's position.</summary>
         private global::FENVETIX.LS.UI.Core.Model.ErrorOBNType Read560_ErrorOBNType(bool isNullable, bool checkType) {
-            return ReadElementOfType<global::FENVETIX.LS.UI.Core.Model.ErrorOBNType>(isNullable);
+            System.Xml.XmlQualifiedName xsiType = checkType ? GetXsiType() : null;
+            bool isNull = false;
+            if (isNullable) isNull = ReadNull();
+            if (checkType) {
+                if (xsiType == null || ((object) ((System.Xml.XmlQualifiedName)xsiType).Name == (object)id572_ErrorOBNType && (object) ((System.Xml.XmlQualifiedName)xsiType).Namespace == (object)id820_Item)) {
+                }
+                else
+                    throw CreateUnknownTypeException((System.Xml.XmlQualifiedName)xsiType);
+            }
+            if (isNull) return null;
+            global::FENVETIX.LS.UI.Core.Model.ErrorOBNType o;
+            o = new global::FENVETIX.LS.UI.Core.Model.ErrorOBNType();
+            bool[] paramsRead = new bool[4];
+            while (Reader.MoveToNextAttribute()) {
+                if (!paramsRead[0] && ((object) Reader.LocalName == (object)id681_id && (object) Reader.NamespaceURI == (object)id2_Item)) {
+                    o.@id = Reader.Value;
+                    paramsRead[0] = true;
+                }
+                else if (!paramsRead[1] && ((object) Reader.LocalName == (object)id1682_view && (object) Reader.NamespaceURI == (object)id2_Item)) {
+                    o.@view = Reader.Value;
+                    paramsRead[1] = true;
+                }
+                else if (!paramsRead[2] && ((object) Reader.LocalName == (object)id1683_uicomponent && (object) Reader.NamespaceURI == (object)id2_Item)) {
+                    o.@uicomponent = Reader.Value;
+                    paramsRead[2] = true;
+                }
+                else if (!IsXmlnsAttribute(Reader.Name)) {
+                    UnknownNode((object)o, @":id, :view, :uicomponent");
+                }
+            }
+            Reader.MoveToElement();
+            if (Reader.IsEmptyElement) {
+                Reader.Skip();
+                return o;
+            }
+            Reader.ReadStartElement();
+            Reader.MoveToContent();
+            int whileIterations5047 = 0;
+            int readerCount5047 = ReaderCount;
+            while (Reader.NodeType != System.Xml.XmlNodeType.EndElement && Reader.NodeType != System.Xml.XmlNodeType.None) {
+                if (Reader.NodeType == System.Xml.XmlNodeType.Element) {
+                    if (!paramsRead[3] && ((object) Reader.LocalName == (object)id742_PropertyBag && (object) Reader.NamespaceURI == (object)id743_Item)) {
+                        o.@PropertyBag = Read596_PropertyBagType(false, true);
+                        paramsRead[3] = true;
+                    }
+                    else {
+                        UnknownNode((object)o, @"http://www.sap.com/a1s/cd/oberon/base-1.0:PropertyBag");
+                    }
+                }
+                else {
+                    UnknownNode((object)o, @"http://www.sap.com/a1s/cd/oberon/base-1.0:PropertyBag");
+                }
+                Reader.MoveToContent();
+                CheckReaderCount(ref whileIterations5047, ref readerCount5047);
+            }
+            ReadEndElement();
+            return o;
         }
         
         /// <summary>Reads one ErrorInfoOBNType element at the reader's position.</summary>
         private global::FENVETIX.LS.UI.Core.Model.ErrorInfoOBNType Read561_ErrorInfoOBNType(bool isNullable, bool checkType) {
-            return ReadElementOfType<global::FENVETIX.LS.UI.Core.Model.ErrorInfoOBNType>(isNullable);
+            System.Xml.XmlQualifiedName xsiType = checkType ? GetXsiType() : null;
+            bool isNull = false;
+            if (isNullable) isNull = ReadNull();
+            if (checkType) {
+                if (xsiType == null || ((object) ((System.Xml.XmlQualifiedName)xsiType).Name == (object)id571_ErrorInfoOBNType && (object) ((System.Xml.XmlQualifiedName)xsiType).Namespace == (object)id820_Item)) {
+                }
+                else
+                    throw CreateUnknownTypeException((System.Xml.XmlQualifiedName)xsiType);
+            }
+            if (isNull) return null;
+            global::FENVETIX.LS.UI.Core.Model.ErrorInfoOBNType o;
+            o = new global::FENVETIX.LS.UI.Core.Model.ErrorInfoOBNType();
+            if ((object)(o.@ErrorOBN) == null) o.@ErrorOBN = new global::System.Collections.Generic.List<ErrorOBNType>();
+            global::System.Collections.Generic.List<ErrorOBNType> a_0 = (global::System.Collections.Generic.List<ErrorOBNType>)o.@ErrorOBN;
+            bool[] paramsRead = new bool[2];
+            while (Reader.MoveToNextAttribute()) {
+                if (!paramsRead[0] && ((object) Reader.LocalName == (object)id681_id && (object) Reader.NamespaceURI == (object)id2_Item)) {
+                    o.@id = Reader.Value;
+                    paramsRead[0] = true;
+                }
+                else if (!IsXmlnsAttribute(Reader.Name)) {
+                    UnknownNode((object)o, @":id");
+                }
+            }
+            Reader.MoveToElement();
+            if (Reader.IsEmptyElement) {
+                Reader.Skip();
+                return o;
+            }
+            Reader.ReadStartElement();
+            Reader.MoveToContent();
+            int whileIterations5048 = 0;
+            int readerCount5048 = ReaderCount;
+            while (Reader.NodeType != System.Xml.XmlNodeType.EndElement && Reader.NodeType != System.Xml.XmlNodeType.None) {
+                if (Reader.NodeType == System.Xml.XmlNodeType.Element) {
+                    if (!paramsRead[1] && ((object) Reader.LocalName == (object)id742_PropertyBag && (object) Reader.NamespaceURI == (object)id743_Item)) {
+                        o.@PropertyBag = Read596_PropertyBagType(false, true);
+                        paramsRead[1] = true;
+                    }
+                    else if (((object) Reader.LocalName == (object)id1684_ErrorOBN && (object) Reader.NamespaceURI == (object)id820_Item)) {
+                        if ((object)(a_0) == null) Reader.Skip(); else a_0.Add(Read560_ErrorOBNType(false, true));
+                    }
+                    else {
+                        UnknownNode((object)o, @"http://www.sap.com/a1s/cd/oberon/base-1.0:PropertyBag, http://www.sap.com/a1s/cd/oberon/uxcontroller-1.0:ErrorOBN");
+                    }
+                }
+                else {
+                    UnknownNode((object)o, @"http://www.sap.com/a1s/cd/oberon/base-1.0:PropertyBag, http://www.sap.com/a1s/cd/oberon/uxcontroller-1.0:ErrorOBN");
+                }
+                Reader.MoveToContent();
+                CheckReaderCount(ref whileIterations5048, ref readerCount5048);
+            }
+            ReadEndElement();
+            return o;
         }
         
         /// <summary>Reads one OBNType element at the reader's position.</summary>
         private global::FENVETIX.LS.UI.Core.Model.OBNType Read562_OBNType(bool isNullable, bool checkType) {
-            return ReadElementOfType<global::FENVETIX.LS.UI.Core.Model.OBNType>(isNullable);
+            System.Xml.XmlQualifiedName xsiType = checkType ? GetXsiType() : null;
+            bool isNull = false;
+            if (isNullable) isNull = ReadNull();
+            if (checkType) {
+                if (xsiType == null || ((object) ((System.Xml.XmlQualifiedName)xsiType).Name == (object)id570_OBNType && (object) ((System.Xml.XmlQualifiedName)xsiType).Namespace == (object)id820_Item)) {
+                }
+                else
+                    throw CreateUnknownTypeException((System.Xml.XmlQualifiedName)xsiType);
+            }
+            if (isNull) return null;
+            global::FENVETIX.LS.UI.Core.Model.OBNType o;
+            o = new global::FENVETIX.LS.UI.Core.Model.OBNType();
+            bool[] paramsRead = new bool[12];
+            while (Reader.MoveToNextAttribute()) {
+                if (!paramsRead[0] && ((object) Reader.LocalName == (object)id681_id && (object) Reader.NamespaceURI == (object)id2_Item)) {
+                    o.@id = Reader.Value;
+                    paramsRead[0] = true;
+                }
+                else if (!paramsRead[1] && ((object) Reader.LocalName == (object)id1028_outPlug && (object) Reader.NamespaceURI == (object)id2_Item)) {
+                    o.@outPlug = Reader.Value;
+                    paramsRead[1] = true;
+                }
+                else if (!paramsRead[2] && ((object) Reader.LocalName == (object)id702_style && (object) Reader.NamespaceURI == (object)id2_Item)) {
+                    o.@style = Read270_NavigateStyle(Reader.Value);
+                    paramsRead[2] = true;
+                }
+                else if (!paramsRead[3] && ((object) Reader.LocalName == (object)id1685_navBO && (object) Reader.NamespaceURI == (object)id2_Item)) {
+                    o.@navBO = Reader.Value;
+                    paramsRead[3] = true;
+                }
+                else if (!paramsRead[4] && ((object) Reader.LocalName == (object)id1686_navBONS && (object) Reader.NamespaceURI == (object)id2_Item)) {
+                    o.@navBONS = Reader.Value;
+                    paramsRead[4] = true;
+                }
+                else if (!paramsRead[5] && ((object) Reader.LocalName == (object)id1687_navBONode && (object) Reader.NamespaceURI == (object)id2_Item)) {
+                    o.@navBONode = Reader.Value;
+                    paramsRead[5] = true;
+                }
+                else if (!paramsRead[6] && ((object) Reader.LocalName == (object)id1688_navOperation && (object) Reader.NamespaceURI == (object)id2_Item)) {
+                    o.@navOperation = Reader.Value;
+                    paramsRead[6] = true;
+                }
+                else if (!paramsRead[7] && ((object) Reader.LocalName == (object)id1689_errorDescription && (object) Reader.NamespaceURI == (object)id2_Item)) {
+                    o.@errorDescription = Reader.Value;
+                    paramsRead[7] = true;
+                }
+                else if (!paramsRead[8] && ((object) Reader.LocalName == (object)id1690_errorCode && (object) Reader.NamespaceURI == (object)id2_Item)) {
+                    o.@errorCode = System.Xml.XmlConvert.ToInt32(Reader.Value);
+                    paramsRead[8] = true;
+                }
+                else if (!IsXmlnsAttribute(Reader.Name)) {
+                    UnknownNode((object)o, @":id, :outPlug, :style, :navBO, :navBONS, :navBONode, :navOperation, :errorDescription, :errorCode");
+                }
+            }
+            Reader.MoveToElement();
+            if (Reader.IsEmptyElement) {
+                Reader.Skip();
+                return o;
+            }
+            Reader.ReadStartElement();
+            Reader.MoveToContent();
+            int whileIterations5049 = 0;
+            int readerCount5049 = ReaderCount;
+            while (Reader.NodeType != System.Xml.XmlNodeType.EndElement && Reader.NodeType != System.Xml.XmlNodeType.None) {
+                if (Reader.NodeType == System.Xml.XmlNodeType.Element) {
+                    if (!paramsRead[9] && ((object) Reader.LocalName == (object)id742_PropertyBag && (object) Reader.NamespaceURI == (object)id743_Item)) {
+                        o.@PropertyBag = Read596_PropertyBagType(false, true);
+                        paramsRead[9] = true;
+                    }
+                    else if (!paramsRead[10] && ((object) Reader.LocalName == (object)id1032_NavContext && (object) Reader.NamespaceURI == (object)id820_Item)) {
+                        o.@NavContext = Read90_UXParameterType(false, true);
+                        paramsRead[10] = true;
+                    }
+                    else if (!paramsRead[11] && ((object) Reader.LocalName == (object)id1691_ErrorInfoOBN && (object) Reader.NamespaceURI == (object)id820_Item)) {
+                        o.@ErrorInfoOBN = Read561_ErrorInfoOBNType(false, true);
+                        paramsRead[11] = true;
+                    }
+                    else {
+                        UnknownNode((object)o, @"http://www.sap.com/a1s/cd/oberon/base-1.0:PropertyBag, http://www.sap.com/a1s/cd/oberon/uxcontroller-1.0:NavContext, http://www.sap.com/a1s/cd/oberon/uxcontroller-1.0:ErrorInfoOBN");
+                    }
+                }
+                else {
+                    UnknownNode((object)o, @"http://www.sap.com/a1s/cd/oberon/base-1.0:PropertyBag, http://www.sap.com/a1s/cd/oberon/uxcontroller-1.0:NavContext, http://www.sap.com/a1s/cd/oberon/uxcontroller-1.0:ErrorInfoOBN");
+                }
+                Reader.MoveToContent();
+                CheckReaderCount(ref whileIterations5049, ref readerCount5049);
+            }
+            ReadEndElement();
+            return o;
         }
         
         /// <summary>Reads one ControllerNavigationType element at the reader's position.</summary>
         private global::FENVETIX.LS.UI.Core.Model.ControllerNavigationType Read563_ControllerNavigationType(bool isNullable, bool checkType) {
-            return ReadElementOfType<global::FENVETIX.LS.UI.Core.Model.ControllerNavigationType>(isNullable);
+            System.Xml.XmlQualifiedName xsiType = checkType ? GetXsiType() : null;
+            bool isNull = false;
+            if (isNullable) isNull = ReadNull();
+            if (checkType) {
+                if (xsiType == null || ((object) ((System.Xml.XmlQualifiedName)xsiType).Name == (object)id569_ControllerNavigationType && (object) ((System.Xml.XmlQualifiedName)xsiType).Namespace == (object)id820_Item)) {
+                }
+                else
+                    throw CreateUnknownTypeException((System.Xml.XmlQualifiedName)xsiType);
+            }
+            if (isNull) return null;
+            global::FENVETIX.LS.UI.Core.Model.ControllerNavigationType o;
+            o = new global::FENVETIX.LS.UI.Core.Model.ControllerNavigationType();
+            if ((object)(o.@OnNavigate) == null) o.@OnNavigate = new global::System.Collections.Generic.List<OnNavigateType>();
+            global::System.Collections.Generic.List<OnNavigateType> a_0 = (global::System.Collections.Generic.List<OnNavigateType>)o.@OnNavigate;
+            if ((object)(o.@OBN) == null) o.@OBN = new global::System.Collections.Generic.List<OBNType>();
+            global::System.Collections.Generic.List<OBNType> a_1 = (global::System.Collections.Generic.List<OBNType>)o.@OBN;
+            bool[] paramsRead = new bool[2];
+            while (Reader.MoveToNextAttribute()) {
+                if (!paramsRead[0] && ((object) Reader.LocalName == (object)id681_id && (object) Reader.NamespaceURI == (object)id2_Item)) {
+                    o.@id = Reader.Value;
+                    paramsRead[0] = true;
+                }
+                else if (!IsXmlnsAttribute(Reader.Name)) {
+                    UnknownNode((object)o, @":id");
+                }
+            }
+            Reader.MoveToElement();
+            if (Reader.IsEmptyElement) {
+                Reader.Skip();
+                return o;
+            }
+            Reader.ReadStartElement();
+            Reader.MoveToContent();
+            int whileIterations5050 = 0;
+            int readerCount5050 = ReaderCount;
+            while (Reader.NodeType != System.Xml.XmlNodeType.EndElement && Reader.NodeType != System.Xml.XmlNodeType.None) {
+                if (Reader.NodeType == System.Xml.XmlNodeType.Element) {
+                    if (!paramsRead[1] && ((object) Reader.LocalName == (object)id742_PropertyBag && (object) Reader.NamespaceURI == (object)id743_Item)) {
+                        o.@PropertyBag = Read596_PropertyBagType(false, true);
+                        paramsRead[1] = true;
+                    }
+                    else if (((object) Reader.LocalName == (object)id927_OnNavigate && (object) Reader.NamespaceURI == (object)id820_Item)) {
+                        if ((object)(a_0) == null) Reader.Skip(); else a_0.Add(Read271_OnNavigateType(false, true));
+                    }
+                    else if (((object) Reader.LocalName == (object)id1692_OBN && (object) Reader.NamespaceURI == (object)id820_Item)) {
+                        if ((object)(a_1) == null) Reader.Skip(); else a_1.Add(Read562_OBNType(false, true));
+                    }
+                    else {
+                        UnknownNode((object)o, @"http://www.sap.com/a1s/cd/oberon/base-1.0:PropertyBag, http://www.sap.com/a1s/cd/oberon/uxcontroller-1.0:OnNavigate, http://www.sap.com/a1s/cd/oberon/uxcontroller-1.0:OBN");
+                    }
+                }
+                else {
+                    UnknownNode((object)o, @"http://www.sap.com/a1s/cd/oberon/base-1.0:PropertyBag, http://www.sap.com/a1s/cd/oberon/uxcontroller-1.0:OnNavigate, http://www.sap.com/a1s/cd/oberon/uxcontroller-1.0:OBN");
+                }
+                Reader.MoveToContent();
+                CheckReaderCount(ref whileIterations5050, ref readerCount5050);
+            }
+            ReadEndElement();
+            return o;
         }
         
         /// <summary>Reads one CenterStructureType element at the reader's position.</summary>
         private global::FENVETIX.LS.UI.Core.Model.CenterStructureType Read585_CenterStructureType(bool isNullable, bool checkType) {
-            return ReadElementOfType<global::FENVETIX.LS.UI.Core.Model.CenterStructureType>(isNullable);
+            System.Xml.XmlQualifiedName xsiType = checkType ? GetXsiType() : null;
+            bool isNull = false;
+            if (isNullable) isNull = ReadNull();
+            if (checkType) {
+                if (xsiType == null || ((object) ((System.Xml.XmlQualifiedName)xsiType).Name == (object)id573_CenterStructureType && (object) ((System.Xml.XmlQualifiedName)xsiType).Namespace == (object)id820_Item)) {
+                }
+                else
+                    throw CreateUnknownTypeException((System.Xml.XmlQualifiedName)xsiType);
+            }
+            if (isNull) return null;
+            global::FENVETIX.LS.UI.Core.Model.CenterStructureType o;
+            o = new global::FENVETIX.LS.UI.Core.Model.CenterStructureType();
+            bool[] paramsRead = new bool[15];
+            while (Reader.MoveToNextAttribute()) {
+                if (!paramsRead[0] && ((object) Reader.LocalName == (object)id681_id && (object) Reader.NamespaceURI == (object)id2_Item)) {
+                    o.@id = Reader.Value;
+                    paramsRead[0] = true;
+                }
+                else if (!paramsRead[1] && ((object) Reader.LocalName == (object)id1671_iconId && (object) Reader.NamespaceURI == (object)id2_Item)) {
+                    o.@iconId = Reader.Value;
+                    paramsRead[1] = true;
+                }
+                else if (!paramsRead[2] && ((object) Reader.LocalName == (object)id1672_accessContext && (object) Reader.NamespaceURI == (object)id2_Item)) {
+                    o.@accessContext = Reader.Value;
+                    paramsRead[2] = true;
+                }
+                else if (!paramsRead[3] && ((object) Reader.LocalName == (object)id1673_supportAreaCode && (object) Reader.NamespaceURI == (object)id2_Item)) {
+                    o.@supportAreaCode = Reader.Value;
+                    paramsRead[3] = true;
+                }
+                else if (!paramsRead[4] && ((object) Reader.LocalName == (object)id1669_readOnly && (object) Reader.NamespaceURI == (object)id2_Item)) {
+                    o.@readOnly = System.Xml.XmlConvert.ToBoolean(Reader.Value);
+                    paramsRead[4] = true;
+                }
+                else if (!IsXmlnsAttribute(Reader.Name)) {
+                    UnknownNode((object)o, @":id, :iconId, :accessContext, :supportAreaCode, :readOnly");
+                }
+            }
+            Reader.MoveToElement();
+            if (Reader.IsEmptyElement) {
+                Reader.Skip();
+                return o;
+            }
+            Reader.ReadStartElement();
+            Reader.MoveToContent();
+            int whileIterations5051 = 0;
+            int readerCount5051 = ReaderCount;
+            while (Reader.NodeType != System.Xml.XmlNodeType.EndElement && Reader.NodeType != System.Xml.XmlNodeType.None) {
+                if (Reader.NodeType == System.Xml.XmlNodeType.Element) {
+                    if (!paramsRead[5] && ((object) Reader.LocalName == (object)id742_PropertyBag && (object) Reader.NamespaceURI == (object)id743_Item)) {
+                        o.@PropertyBag = Read596_PropertyBagType(false, true);
+                        paramsRead[5] = true;
+                    }
+                    else if (!paramsRead[6] && ((object) Reader.LocalName == (object)id915_Title && (object) Reader.NamespaceURI == (object)id820_Item)) {
+                        o.@Title = Read67_DependentPropertyType(false, true);
+                        paramsRead[6] = true;
+                    }
+                    else if (!paramsRead[7] && ((object) Reader.LocalName == (object)id1674_ViewSwitches && (object) Reader.NamespaceURI == (object)id820_Item)) {
+                        o.@ViewSwitches = Read567_ViewSwitchesType(false, true);
+                        paramsRead[7] = true;
+                    }
+                    else if (!paramsRead[8] && ((object) Reader.LocalName == (object)id1675_NavigationLists && (object) Reader.NamespaceURI == (object)id820_Item)) {
+                        o.@NavigationLists = Read572_NavigationListsType(false, true);
+                        paramsRead[8] = true;
+                    }
+                    else if (!paramsRead[9] && ((object) Reader.LocalName == (object)id1676_AssignedObjects && (object) Reader.NamespaceURI == (object)id820_Item)) {
+                        o.@AssignedObjects = Read573_AssignedObjectsType(false, true);
+                        paramsRead[9] = true;
+                    }
+                    else if (!paramsRead[10] && ((object) Reader.LocalName == (object)id1677_EnterpriseSearchObjects && (object) Reader.NamespaceURI == (object)id820_Item)) {
+                        o.@EnterpriseSearchObjects = Read574_EnterpriseSearchObjectsType(false, true);
+                        paramsRead[10] = true;
+                    }
+                    else if (!paramsRead[11] && ((object) Reader.LocalName == (object)id1678_ExternalUIApplications && (object) Reader.NamespaceURI == (object)id820_Item)) {
+                        o.@ExternalUIApplications = Read576_ExternalUIApplicationsType(false, true);
+                        paramsRead[11] = true;
+                    }
+                    else if (!paramsRead[12] && ((object) Reader.LocalName == (object)id1679_ABAPRoles && (object) Reader.NamespaceURI == (object)id820_Item)) {
+                        o.@ABAPRoles = Read578_ABAPRolesType(false, true);
+                        paramsRead[12] = true;
+                    }
+                    else if (!paramsRead[13] && ((object) Reader.LocalName == (object)id1680_TaskTypes && (object) Reader.NamespaceURI == (object)id820_Item)) {
+                        o.@TaskTypes = Read582_TaskTypesType(false, true);
+                        paramsRead[13] = true;
+                    }
+                    else if (!paramsRead[14] && ((object) Reader.LocalName == (object)id1681_GlobalSettings && (object) Reader.NamespaceURI == (object)id820_Item)) {
+                        o.@GlobalSettings = Read584_GlobalSettingsType(false, true);
+                        paramsRead[14] = true;
+                    }
+                    else {
+                        UnknownNode((object)o, @"http://www.sap.com/a1s/cd/oberon/base-1.0:PropertyBag, http://www.sap.com/a1s/cd/oberon/uxcontroller-1.0:Title, http://www.sap.com/a1s/cd/oberon/uxcontroller-1.0:ViewSwitches, http://www.sap.com/a1s/cd/oberon/uxcontroller-1.0:NavigationLists, http://www.sap.com/a1s/cd/oberon/uxcontroller-1.0:AssignedObjects, http://www.sap.com/a1s/cd/oberon/uxcontroller-1.0:EnterpriseSearchObjects, http://www.sap.com/a1s/cd/oberon/uxcontroller-1.0:ExternalUIApplications, http://www.sap.com/a1s/cd/oberon/uxcontroller-1.0:ABAPRoles, http://www.sap.com/a1s/cd/oberon/uxcontroller-1.0:TaskTypes, http://www.sap.com/a1s/cd/oberon/uxcontroller-1.0:GlobalSettings");
+                    }
+                }
+                else {
+                    UnknownNode((object)o, @"http://www.sap.com/a1s/cd/oberon/base-1.0:PropertyBag, http://www.sap.com/a1s/cd/oberon/uxcontroller-1.0:Title, http://www.sap.com/a1s/cd/oberon/uxcontroller-1.0:ViewSwitches, http://www.sap.com/a1s/cd/oberon/uxcontroller-1.0:NavigationLists, http://www.sap.com/a1s/cd/oberon/uxcontroller-1.0:AssignedObjects, http://www.sap.com/a1s/cd/oberon/uxcontroller-1.0:EnterpriseSearchObjects, http://www.sap.com/a1s/cd/oberon/uxcontroller-1.0:ExternalUIApplications, http://www.sap.com/a1s/cd/oberon/uxcontroller-1.0:ABAPRoles, http://www.sap.com/a1s/cd/oberon/uxcontroller-1.0:TaskTypes, http://www.sap.com/a1s/cd/oberon/uxcontroller-1.0:GlobalSettings");
+                }
+                Reader.MoveToContent();
+                CheckReaderCount(ref whileIterations5051, ref readerCount5051);
+            }
+            ReadEndElement();
+            return o;
         }
         
         private global::FENVETIX.LS.UI.Core.Model.PatternType Read612_PatternType(string s) {
@@ -493,22 +3826,288 @@ namespace FENVETIX.LS.UI.Core.Model {
         
         /// <summary>Reads one PersChangeType element at the reader's position.</summary>
         private global::FENVETIX.LS.UI.Core.Model.PersChangeType Read617_PersChangeType(bool isNullable, bool checkType) {
-            return ReadElementOfType<global::FENVETIX.LS.UI.Core.Model.PersChangeType>(isNullable);
+            System.Xml.XmlQualifiedName xsiType = checkType ? GetXsiType() : null;
+            bool isNull = false;
+            if (isNullable) isNull = ReadNull();
+            if (checkType) {
+                if (xsiType == null || ((object) ((System.Xml.XmlQualifiedName)xsiType).Name == (object)id623_PersChangeType && (object) ((System.Xml.XmlQualifiedName)xsiType).Namespace == (object)id6_Item)) {
+                }
+                else
+                    throw CreateUnknownTypeException((System.Xml.XmlQualifiedName)xsiType);
+            }
+            if (isNull) return null;
+            global::FENVETIX.LS.UI.Core.Model.PersChangeType o;
+            o = new global::FENVETIX.LS.UI.Core.Model.PersChangeType();
+            bool[] paramsRead = new bool[7];
+            while (Reader.MoveToNextAttribute()) {
+                if (!paramsRead[0] && ((object) Reader.LocalName == (object)id681_id && (object) Reader.NamespaceURI == (object)id2_Item)) {
+                    o.@id = Reader.Value;
+                    paramsRead[0] = true;
+                }
+                else if (!paramsRead[1] && ((object) Reader.LocalName == (object)id1624_elementID && (object) Reader.NamespaceURI == (object)id2_Item)) {
+                    o.@elementID = Reader.Value;
+                    paramsRead[1] = true;
+                }
+                else if (!paramsRead[2] && ((object) Reader.LocalName == (object)id1625_description && (object) Reader.NamespaceURI == (object)id2_Item)) {
+                    o.@description = Reader.Value;
+                    paramsRead[2] = true;
+                }
+                else if (!paramsRead[3] && ((object) Reader.LocalName == (object)id1631_attributeName && (object) Reader.NamespaceURI == (object)id2_Item)) {
+                    o.@attributeName = Reader.Value;
+                    paramsRead[3] = true;
+                }
+                else if (!paramsRead[4] && ((object) Reader.LocalName == (object)id1632_preValue && (object) Reader.NamespaceURI == (object)id2_Item)) {
+                    o.@preValue = Reader.Value;
+                    paramsRead[4] = true;
+                }
+                else if (!paramsRead[5] && ((object) Reader.LocalName == (object)id1633_postValue && (object) Reader.NamespaceURI == (object)id2_Item)) {
+                    o.@postValue = Reader.Value;
+                    paramsRead[5] = true;
+                }
+                else if (!IsXmlnsAttribute(Reader.Name)) {
+                    UnknownNode((object)o, @":id, :elementID, :description, :attributeName, :preValue, :postValue");
+                }
+            }
+            Reader.MoveToElement();
+            if (Reader.IsEmptyElement) {
+                Reader.Skip();
+                return o;
+            }
+            Reader.ReadStartElement();
+            Reader.MoveToContent();
+            int whileIterations5052 = 0;
+            int readerCount5052 = ReaderCount;
+            while (Reader.NodeType != System.Xml.XmlNodeType.EndElement && Reader.NodeType != System.Xml.XmlNodeType.None) {
+                if (Reader.NodeType == System.Xml.XmlNodeType.Element) {
+                    if (!paramsRead[6] && ((object) Reader.LocalName == (object)id742_PropertyBag && (object) Reader.NamespaceURI == (object)id743_Item)) {
+                        o.@PropertyBag = Read596_PropertyBagType(false, true);
+                        paramsRead[6] = true;
+                    }
+                    else {
+                        UnknownNode((object)o, @"http://www.sap.com/a1s/cd/oberon/base-1.0:PropertyBag");
+                    }
+                }
+                else {
+                    UnknownNode((object)o, @"http://www.sap.com/a1s/cd/oberon/base-1.0:PropertyBag");
+                }
+                Reader.MoveToContent();
+                CheckReaderCount(ref whileIterations5052, ref readerCount5052);
+            }
+            ReadEndElement();
+            return o;
         }
         
         /// <summary>Reads one PersMoveType element at the reader's position.</summary>
         private global::FENVETIX.LS.UI.Core.Model.PersMoveType Read618_PersMoveType(bool isNullable, bool checkType) {
-            return ReadElementOfType<global::FENVETIX.LS.UI.Core.Model.PersMoveType>(isNullable);
+            System.Xml.XmlQualifiedName xsiType = checkType ? GetXsiType() : null;
+            bool isNull = false;
+            if (isNullable) isNull = ReadNull();
+            if (checkType) {
+                if (xsiType == null || ((object) ((System.Xml.XmlQualifiedName)xsiType).Name == (object)id624_PersMoveType && (object) ((System.Xml.XmlQualifiedName)xsiType).Namespace == (object)id6_Item)) {
+                }
+                else
+                    throw CreateUnknownTypeException((System.Xml.XmlQualifiedName)xsiType);
+            }
+            if (isNull) return null;
+            global::FENVETIX.LS.UI.Core.Model.PersMoveType o;
+            o = new global::FENVETIX.LS.UI.Core.Model.PersMoveType();
+            bool[] paramsRead = new bool[8];
+            while (Reader.MoveToNextAttribute()) {
+                if (!paramsRead[0] && ((object) Reader.LocalName == (object)id681_id && (object) Reader.NamespaceURI == (object)id2_Item)) {
+                    o.@id = Reader.Value;
+                    paramsRead[0] = true;
+                }
+                else if (!paramsRead[1] && ((object) Reader.LocalName == (object)id1624_elementID && (object) Reader.NamespaceURI == (object)id2_Item)) {
+                    o.@elementID = Reader.Value;
+                    paramsRead[1] = true;
+                }
+                else if (!paramsRead[2] && ((object) Reader.LocalName == (object)id1625_description && (object) Reader.NamespaceURI == (object)id2_Item)) {
+                    o.@description = Reader.Value;
+                    paramsRead[2] = true;
+                }
+                else if (!paramsRead[3] && ((object) Reader.LocalName == (object)id1627_preParentID && (object) Reader.NamespaceURI == (object)id2_Item)) {
+                    o.@preParentID = Reader.Value;
+                    paramsRead[3] = true;
+                }
+                else if (!paramsRead[4] && ((object) Reader.LocalName == (object)id1628_postParentID && (object) Reader.NamespaceURI == (object)id2_Item)) {
+                    o.@postParentID = Reader.Value;
+                    paramsRead[4] = true;
+                }
+                else if (!paramsRead[5] && ((object) Reader.LocalName == (object)id1629_prePredecessorID && (object) Reader.NamespaceURI == (object)id2_Item)) {
+                    o.@prePredecessorID = Reader.Value;
+                    paramsRead[5] = true;
+                }
+                else if (!paramsRead[6] && ((object) Reader.LocalName == (object)id1630_postPredecessorID && (object) Reader.NamespaceURI == (object)id2_Item)) {
+                    o.@postPredecessorID = Reader.Value;
+                    paramsRead[6] = true;
+                }
+                else if (!IsXmlnsAttribute(Reader.Name)) {
+                    UnknownNode((object)o, @":id, :elementID, :description, :preParentID, :postParentID, :prePredecessorID, :postPredecessorID");
+                }
+            }
+            Reader.MoveToElement();
+            if (Reader.IsEmptyElement) {
+                Reader.Skip();
+                return o;
+            }
+            Reader.ReadStartElement();
+            Reader.MoveToContent();
+            int whileIterations5053 = 0;
+            int readerCount5053 = ReaderCount;
+            while (Reader.NodeType != System.Xml.XmlNodeType.EndElement && Reader.NodeType != System.Xml.XmlNodeType.None) {
+                if (Reader.NodeType == System.Xml.XmlNodeType.Element) {
+                    if (!paramsRead[7] && ((object) Reader.LocalName == (object)id742_PropertyBag && (object) Reader.NamespaceURI == (object)id743_Item)) {
+                        o.@PropertyBag = Read596_PropertyBagType(false, true);
+                        paramsRead[7] = true;
+                    }
+                    else {
+                        UnknownNode((object)o, @"http://www.sap.com/a1s/cd/oberon/base-1.0:PropertyBag");
+                    }
+                }
+                else {
+                    UnknownNode((object)o, @"http://www.sap.com/a1s/cd/oberon/base-1.0:PropertyBag");
+                }
+                Reader.MoveToContent();
+                CheckReaderCount(ref whileIterations5053, ref readerCount5053);
+            }
+            ReadEndElement();
+            return o;
         }
         
         /// <summary>Reads one PersRecordType element at the reader's position.</summary>
         private global::FENVETIX.LS.UI.Core.Model.PersRecordType Read619_PersRecordType(bool isNullable, bool checkType) {
-            return ReadElementOfType<global::FENVETIX.LS.UI.Core.Model.PersRecordType>(isNullable);
+            System.Xml.XmlQualifiedName xsiType = checkType ? GetXsiType() : null;
+            bool isNull = false;
+            if (isNullable) isNull = ReadNull();
+            if (checkType) {
+                if (xsiType == null || ((object) ((System.Xml.XmlQualifiedName)xsiType).Name == (object)id622_PersRecordType && (object) ((System.Xml.XmlQualifiedName)xsiType).Namespace == (object)id6_Item)) {
+                }
+                else if (((object) ((System.Xml.XmlQualifiedName)xsiType).Name == (object)id625_PersInsertType && (object) ((System.Xml.XmlQualifiedName)xsiType).Namespace == (object)id6_Item))
+                    return Read620_PersInsertType(isNullable, false);
+                else if (((object) ((System.Xml.XmlQualifiedName)xsiType).Name == (object)id624_PersMoveType && (object) ((System.Xml.XmlQualifiedName)xsiType).Namespace == (object)id6_Item))
+                    return Read618_PersMoveType(isNullable, false);
+                else if (((object) ((System.Xml.XmlQualifiedName)xsiType).Name == (object)id623_PersChangeType && (object) ((System.Xml.XmlQualifiedName)xsiType).Namespace == (object)id6_Item))
+                    return Read617_PersChangeType(isNullable, false);
+                else
+                    throw CreateUnknownTypeException((System.Xml.XmlQualifiedName)xsiType);
+            }
+            if (isNull) return null;
+            global::FENVETIX.LS.UI.Core.Model.PersRecordType o;
+            o = new global::FENVETIX.LS.UI.Core.Model.PersRecordType();
+            bool[] paramsRead = new bool[4];
+            while (Reader.MoveToNextAttribute()) {
+                if (!paramsRead[0] && ((object) Reader.LocalName == (object)id681_id && (object) Reader.NamespaceURI == (object)id2_Item)) {
+                    o.@id = Reader.Value;
+                    paramsRead[0] = true;
+                }
+                else if (!paramsRead[1] && ((object) Reader.LocalName == (object)id1624_elementID && (object) Reader.NamespaceURI == (object)id2_Item)) {
+                    o.@elementID = Reader.Value;
+                    paramsRead[1] = true;
+                }
+                else if (!paramsRead[2] && ((object) Reader.LocalName == (object)id1625_description && (object) Reader.NamespaceURI == (object)id2_Item)) {
+                    o.@description = Reader.Value;
+                    paramsRead[2] = true;
+                }
+                else if (!IsXmlnsAttribute(Reader.Name)) {
+                    UnknownNode((object)o, @":id, :elementID, :description");
+                }
+            }
+            Reader.MoveToElement();
+            if (Reader.IsEmptyElement) {
+                Reader.Skip();
+                return o;
+            }
+            Reader.ReadStartElement();
+            Reader.MoveToContent();
+            int whileIterations5054 = 0;
+            int readerCount5054 = ReaderCount;
+            while (Reader.NodeType != System.Xml.XmlNodeType.EndElement && Reader.NodeType != System.Xml.XmlNodeType.None) {
+                if (Reader.NodeType == System.Xml.XmlNodeType.Element) {
+                    if (!paramsRead[3] && ((object) Reader.LocalName == (object)id742_PropertyBag && (object) Reader.NamespaceURI == (object)id743_Item)) {
+                        o.@PropertyBag = Read596_PropertyBagType(false, true);
+                        paramsRead[3] = true;
+                    }
+                    else {
+                        UnknownNode((object)o, @"http://www.sap.com/a1s/cd/oberon/base-1.0:PropertyBag");
+                    }
+                }
+                else {
+                    UnknownNode((object)o, @"http://www.sap.com/a1s/cd/oberon/base-1.0:PropertyBag");
+                }
+                Reader.MoveToContent();
+                CheckReaderCount(ref whileIterations5054, ref readerCount5054);
+            }
+            ReadEndElement();
+            return o;
         }
         
         /// <summary>Reads one PersInsertType element at the reader's position.</summary>
         private global::FENVETIX.LS.UI.Core.Model.PersInsertType Read620_PersInsertType(bool isNullable, bool checkType) {
-            return ReadElementOfType<global::FENVETIX.LS.UI.Core.Model.PersInsertType>(isNullable);
+            System.Xml.XmlQualifiedName xsiType = checkType ? GetXsiType() : null;
+            bool isNull = false;
+            if (isNullable) isNull = ReadNull();
+            if (checkType) {
+                if (xsiType == null || ((object) ((System.Xml.XmlQualifiedName)xsiType).Name == (object)id625_PersInsertType && (object) ((System.Xml.XmlQualifiedName)xsiType).Namespace == (object)id6_Item)) {
+                }
+                else
+                    throw CreateUnknownTypeException((System.Xml.XmlQualifiedName)xsiType);
+            }
+            if (isNull) return null;
+            global::FENVETIX.LS.UI.Core.Model.PersInsertType o;
+            o = new global::FENVETIX.LS.UI.Core.Model.PersInsertType();
+            bool[] paramsRead = new bool[6];
+            while (Reader.MoveToNextAttribute()) {
+                if (!paramsRead[0] && ((object) Reader.LocalName == (object)id681_id && (object) Reader.NamespaceURI == (object)id2_Item)) {
+                    o.@id = Reader.Value;
+                    paramsRead[0] = true;
+                }
+                else if (!paramsRead[1] && ((object) Reader.LocalName == (object)id1624_elementID && (object) Reader.NamespaceURI == (object)id2_Item)) {
+                    o.@elementID = Reader.Value;
+                    paramsRead[1] = true;
+                }
+                else if (!paramsRead[2] && ((object) Reader.LocalName == (object)id1625_description && (object) Reader.NamespaceURI == (object)id2_Item)) {
+                    o.@description = Reader.Value;
+                    paramsRead[2] = true;
+                }
+                else if (!paramsRead[3] && ((object) Reader.LocalName == (object)id1334_parentID && (object) Reader.NamespaceURI == (object)id2_Item)) {
+                    o.@parentID = Reader.Value;
+                    paramsRead[3] = true;
+                }
+                else if (!paramsRead[4] && ((object) Reader.LocalName == (object)id1626_predecessorID && (object) Reader.NamespaceURI == (object)id2_Item)) {
+                    o.@predecessorID = Reader.Value;
+                    paramsRead[4] = true;
+                }
+                else if (!IsXmlnsAttribute(Reader.Name)) {
+                    UnknownNode((object)o, @":id, :elementID, :description, :parentID, :predecessorID");
+                }
+            }
+            Reader.MoveToElement();
+            if (Reader.IsEmptyElement) {
+                Reader.Skip();
+                return o;
+            }
+            Reader.ReadStartElement();
+            Reader.MoveToContent();
+            int whileIterations5055 = 0;
+            int readerCount5055 = ReaderCount;
+            while (Reader.NodeType != System.Xml.XmlNodeType.EndElement && Reader.NodeType != System.Xml.XmlNodeType.None) {
+                if (Reader.NodeType == System.Xml.XmlNodeType.Element) {
+                    if (!paramsRead[5] && ((object) Reader.LocalName == (object)id742_PropertyBag && (object) Reader.NamespaceURI == (object)id743_Item)) {
+                        o.@PropertyBag = Read596_PropertyBagType(false, true);
+                        paramsRead[5] = true;
+                    }
+                    else {
+                        UnknownNode((object)o, @"http://www.sap.com/a1s/cd/oberon/base-1.0:PropertyBag");
+                    }
+                }
+                else {
+                    UnknownNode((object)o, @"http://www.sap.com/a1s/cd/oberon/base-1.0:PropertyBag");
+                }
+                Reader.MoveToContent();
+                CheckReaderCount(ref whileIterations5055, ref readerCount5055);
+            }
+            ReadEndElement();
+            return o;
         }
         
         private global::FENVETIX.LS.UI.Core.Model.PersChangeRecordTypeType Read621_PersChangeRecordTypeType(string s) {
@@ -536,7 +4135,84 @@ namespace FENVETIX.LS.UI.Core.Model {
         
         /// <summary>Reads one StableAnchor element at the reader's position.</summary>
         private global::FENVETIX.LS.UI.Core.Model.StableAnchor Read640_StableAnchor(bool isNullable, bool checkType) {
-            return ReadElementOfType<global::FENVETIX.LS.UI.Core.Model.StableAnchor>(isNullable);
+            System.Xml.XmlQualifiedName xsiType = checkType ? GetXsiType() : null;
+            bool isNull = false;
+            if (isNullable) isNull = ReadNull();
+            if (checkType) {
+                if (xsiType == null || ((object) ((System.Xml.XmlQualifiedName)xsiType).Name == (object)id633_StableAnchor && (object) ((System.Xml.XmlQualifiedName)xsiType).Namespace == (object)id634_Item)) {
+                }
+                else
+                    throw CreateUnknownTypeException((System.Xml.XmlQualifiedName)xsiType);
+            }
+            if (isNull) return null;
+            global::FENVETIX.LS.UI.Core.Model.StableAnchor o;
+            o = new global::FENVETIX.LS.UI.Core.Model.StableAnchor();
+            if ((object)(o.@TargetFile) == null) o.@TargetFile = new global::System.Collections.Generic.List<FlexTargetFileType>();
+            global::System.Collections.Generic.List<FlexTargetFileType> a_0 = (global::System.Collections.Generic.List<FlexTargetFileType>)o.@TargetFile;
+            bool[] paramsRead = new bool[8];
+            while (Reader.MoveToNextAttribute()) {
+                if (!paramsRead[0] && ((object) Reader.LocalName == (object)id686_type && (object) Reader.NamespaceURI == (object)id2_Item)) {
+                    o.@type = Read81_FlexAnchorEnumType(Reader.Value);
+                    paramsRead[0] = true;
+                }
+                else if (!paramsRead[1] && ((object) Reader.LocalName == (object)id757_xrepPath && (object) Reader.NamespaceURI == (object)id2_Item)) {
+                    o.@xrepPath = Reader.Value;
+                    paramsRead[1] = true;
+                }
+                else if (!paramsRead[2] && ((object) Reader.LocalName == (object)id1128_release && (object) Reader.NamespaceURI == (object)id2_Item)) {
+                    o.@release = Reader.Value;
+                    paramsRead[2] = true;
+                }
+                else if (!paramsRead[3] && ((object) Reader.LocalName == (object)id1129_dataFieldPath && (object) Reader.NamespaceURI == (object)id2_Item)) {
+                    o.@dataFieldPath = Reader.Value;
+                    paramsRead[3] = true;
+                }
+                else if (!paramsRead[4] && ((object) Reader.LocalName == (object)id1130_referenceFieldName && (object) Reader.NamespaceURI == (object)id2_Item)) {
+                    o.@referenceFieldName = Reader.Value;
+                    paramsRead[4] = true;
+                }
+                else if (!paramsRead[5] && ((object) Reader.LocalName == (object)id1131_referenceBundleKey && (object) Reader.NamespaceURI == (object)id2_Item)) {
+                    o.@referenceBundleKey = Reader.Value;
+                    paramsRead[5] = true;
+                }
+                else if (!paramsRead[6] && ((object) Reader.LocalName == (object)id1132_containerId && (object) Reader.NamespaceURI == (object)id2_Item)) {
+                    o.@containerId = Reader.Value;
+                    paramsRead[6] = true;
+                }
+                else if (!IsXmlnsAttribute(Reader.Name)) {
+                    UnknownNode((object)o, @":type, :xrepPath, :release, :dataFieldPath, :referenceFieldName, :referenceBundleKey, :containerId");
+                }
+            }
+            Reader.MoveToElement();
+            if (Reader.IsEmptyElement) {
+                Reader.Skip();
+                return o;
+            }
+            Reader.ReadStartElement();
+            Reader.MoveToContent();
+            int whileIterations5056 = 0;
+            int readerCount5056 = ReaderCount;
+            while (Reader.NodeType != System.Xml.XmlNodeType.EndElement && Reader.NodeType != System.Xml.XmlNodeType.None) {
+                if (Reader.NodeType == System.Xml.XmlNodeType.Element) {
+                    if (((object) Reader.LocalName == (object)id835_TargetFile && (object) Reader.NamespaceURI == (object)id634_Item)) {
+                        if ((object)(a_0) == null) Reader.Skip(); else a_0.Add(Read80_FlexTargetFileType(false, true));
+                    }
+                    else if (!paramsRead[7] && ((object) Reader.LocalName == (object)id998_Description && (object) Reader.NamespaceURI == (object)id634_Item)) {
+                        o.@Description = Read67_DependentPropertyType(false, true);
+                        paramsRead[7] = true;
+                    }
+                    else {
+                        UnknownNode((object)o, @"http://www.sap.com/a1s/cd/oberon/uimodelchange-1.0:TargetFile, http://www.sap.com/a1s/cd/oberon/uimodelchange-1.0:Description");
+                    }
+                }
+                else {
+                    UnknownNode((object)o, @"http://www.sap.com/a1s/cd/oberon/uimodelchange-1.0:TargetFile, http://www.sap.com/a1s/cd/oberon/uimodelchange-1.0:Description");
+                }
+                Reader.MoveToContent();
+                CheckReaderCount(ref whileIterations5056, ref readerCount5056);
+            }
+            ReadEndElement();
+            return o;
         }
         
         public object Read982_NavigationType() {
@@ -1615,7 +5291,7 @@ namespace FENVETIX.LS.UI.Core.Model {
             Reader.MoveToContent();
             if (Reader.NodeType == System.Xml.XmlNodeType.Element) {
                 if (((object) Reader.LocalName == (object)id353_ListControlType && (object) Reader.NamespaceURI == (object)id2_Item)) {
-                    o = ReadElementOfType<global::FENVETIX.LS.UI.Core.Model.ListControlType>(true);
+                    o = Read297_ListControlType(true, true);
                 }
                 else {
                     throw CreateUnknownNodeException();
@@ -1700,7 +5376,7 @@ namespace FENVETIX.LS.UI.Core.Model {
             Reader.MoveToContent();
             if (Reader.NodeType == System.Xml.XmlNodeType.Element) {
                 if (((object) Reader.LocalName == (object)id358_FlexAddButtonToListToolbarType && (object) Reader.NamespaceURI == (object)id2_Item)) {
-                    o = ReadElementOfType<global::FENVETIX.LS.UI.Core.Model.FlexAddButtonToListToolbarType>(true);
+                    o = Read460_FlexAddButtonToListToolbarType(true, true);
                 }
                 else {
                     throw CreateUnknownNodeException();
@@ -1717,7 +5393,7 @@ namespace FENVETIX.LS.UI.Core.Model {
             Reader.MoveToContent();
             if (Reader.NodeType == System.Xml.XmlNodeType.Element) {
                 if (((object) Reader.LocalName == (object)id359_FlexAddLinkToSectionGroupType && (object) Reader.NamespaceURI == (object)id2_Item)) {
-                    o = ReadElementOfType<global::FENVETIX.LS.UI.Core.Model.FlexAddLinkToSectionGroupType>(true);
+                    o = Read461_FlexAddLinkToSectionGroupType(true, true);
                 }
                 else {
                     throw CreateUnknownNodeException();
@@ -1734,7 +5410,7 @@ namespace FENVETIX.LS.UI.Core.Model {
             Reader.MoveToContent();
             if (Reader.NodeType == System.Xml.XmlNodeType.Element) {
                 if (((object) Reader.LocalName == (object)id360_ControlUsageType && (object) Reader.NamespaceURI == (object)id2_Item)) {
-                    o = ReadElementOfType<global::FENVETIX.LS.UI.Core.Model.ControlUsageType>(true);
+                    o = Read348_ControlUsageType(true, true);
                 }
                 else {
                     throw CreateUnknownNodeException();
@@ -1853,7 +5529,7 @@ namespace FENVETIX.LS.UI.Core.Model {
             Reader.MoveToContent();
             if (Reader.NodeType == System.Xml.XmlNodeType.Element) {
                 if (((object) Reader.LocalName == (object)id367_FlexAddPaneContainerType && (object) Reader.NamespaceURI == (object)id2_Item)) {
-                    o = ReadElementOfType<global::FENVETIX.LS.UI.Core.Model.FlexAddPaneContainerType>(true);
+                    o = Read458_FlexAddPaneContainerType(true, true);
                 }
                 else {
                     throw CreateUnknownNodeException();
@@ -1870,7 +5546,7 @@ namespace FENVETIX.LS.UI.Core.Model {
             Reader.MoveToContent();
             if (Reader.NodeType == System.Xml.XmlNodeType.Element) {
                 if (((object) Reader.LocalName == (object)id368_PaneContainerType && (object) Reader.NamespaceURI == (object)id2_Item)) {
-                    o = ReadElementOfType<global::FENVETIX.LS.UI.Core.Model.PaneContainerType>(true);
+                    o = Read457_PaneContainerType(true, true);
                 }
                 else {
                     throw CreateUnknownNodeException();
@@ -1887,7 +5563,7 @@ namespace FENVETIX.LS.UI.Core.Model {
             Reader.MoveToContent();
             if (Reader.NodeType == System.Xml.XmlNodeType.Element) {
                 if (((object) Reader.LocalName == (object)id369_BasePaneType && (object) Reader.NamespaceURI == (object)id2_Item)) {
-                    o = ReadElementOfType<global::FENVETIX.LS.UI.Core.Model.BasePaneType>(true);
+                    o = Read451_BasePaneType(true, true);
                 }
                 else {
                     throw CreateUnknownNodeException();
@@ -2023,7 +5699,7 @@ namespace FENVETIX.LS.UI.Core.Model {
             Reader.MoveToContent();
             if (Reader.NodeType == System.Xml.XmlNodeType.Element) {
                 if (((object) Reader.LocalName == (object)id377_ToolbarType && (object) Reader.NamespaceURI == (object)id2_Item)) {
-                    o = ReadElementOfType<global::FENVETIX.LS.UI.Core.Model.ToolbarType>(true);
+                    o = Read351_ToolbarType(true, true);
                 }
                 else {
                     throw CreateUnknownNodeException();
@@ -2040,7 +5716,7 @@ namespace FENVETIX.LS.UI.Core.Model {
             Reader.MoveToContent();
             if (Reader.NodeType == System.Xml.XmlNodeType.Element) {
                 if (((object) Reader.LocalName == (object)id378_ItemGroupType && (object) Reader.NamespaceURI == (object)id2_Item)) {
-                    o = ReadElementOfType<global::FENVETIX.LS.UI.Core.Model.ItemGroupType>(true);
+                    o = Read350_ItemGroupType(true, true);
                 }
                 else {
                     throw CreateUnknownNodeException();
@@ -2494,5 +6170,305 @@ namespace FENVETIX.LS.UI.Core.Model {
             return (object)o;
         }
         
+    
+
+        /// <summary>Reads one MashupActionTypeDirectFetchSource element at the reader's position, as Write44_Item writes it.</summary>
+        private global::FENVETIX.LS.UI.Core.Model.MashupActionTypeDirectFetchSource Read44_Item(bool isNullable, bool checkType) {
+            System.Xml.XmlQualifiedName xsiType = checkType ? GetXsiType() : null;
+            bool isNull = false;
+            if (isNullable) isNull = ReadNull();
+            if (checkType) {
+                if (xsiType == null || ((object) ((System.Xml.XmlQualifiedName)xsiType).Name == (object)id78_Item && (object) ((System.Xml.XmlQualifiedName)xsiType).Namespace == (object)id1697_Item)) {
+                }
+                else
+                    throw CreateUnknownTypeException((System.Xml.XmlQualifiedName)xsiType);
+            }
+            if (isNull) return null;
+            global::FENVETIX.LS.UI.Core.Model.MashupActionTypeDirectFetchSource o;
+            o = new global::FENVETIX.LS.UI.Core.Model.MashupActionTypeDirectFetchSource();
+            bool[] paramsRead = new bool[1];
+            while (Reader.MoveToNextAttribute()) {
+                if (!IsXmlnsAttribute(Reader.Name)) {
+                    UnknownNode((object)o);
+                }
+            }
+            Reader.MoveToElement();
+            if (Reader.IsEmptyElement) {
+                Reader.Skip();
+                return o;
+            }
+            Reader.ReadStartElement();
+            string tmp = null;
+            Reader.MoveToContent();
+            int whileIterations5057 = 0;
+            int readerCount5057 = ReaderCount;
+            while (Reader.NodeType != System.Xml.XmlNodeType.EndElement && Reader.NodeType != System.Xml.XmlNodeType.None) {
+                if (Reader.NodeType == System.Xml.XmlNodeType.Element) {
+                    UnknownNode((object)o);
+                }
+                else if (Reader.NodeType == System.Xml.XmlNodeType.Text || Reader.NodeType == System.Xml.XmlNodeType.CDATA || Reader.NodeType == System.Xml.XmlNodeType.Whitespace || Reader.NodeType == System.Xml.XmlNodeType.SignificantWhitespace) {
+                    tmp = ReadString(tmp, false);
+                    o.@Value = tmp;
+                }
+                else {
+                    UnknownNode((object)o);
+                }
+                Reader.MoveToContent();
+                CheckReaderCount(ref whileIterations5057, ref readerCount5057);
+            }
+            ReadEndElement();
+            return o;
+        }
+
+        /// <summary>Reads one FlexAddButtonToListToolbarType element at the reader's position, as Write460_FlexAddButtonToListToolbarType writes it.</summary>
+        private global::FENVETIX.LS.UI.Core.Model.FlexAddButtonToListToolbarType Read460_FlexAddButtonToListToolbarType(bool isNullable, bool checkType) {
+            System.Xml.XmlQualifiedName xsiType = checkType ? GetXsiType() : null;
+            bool isNull = false;
+            if (isNullable) isNull = ReadNull();
+            if (checkType) {
+                if (xsiType == null || ((object) ((System.Xml.XmlQualifiedName)xsiType).Name == (object)id358_FlexAddButtonToListToolbarType && (object) ((System.Xml.XmlQualifiedName)xsiType).Namespace == (object)id634_Item)) {
+                }
+                else
+                    throw CreateUnknownTypeException((System.Xml.XmlQualifiedName)xsiType);
+            }
+            if (isNull) return null;
+            global::FENVETIX.LS.UI.Core.Model.FlexAddButtonToListToolbarType o;
+            o = new global::FENVETIX.LS.UI.Core.Model.FlexAddButtonToListToolbarType();
+            bool[] paramsRead = new bool[2];
+            while (Reader.MoveToNextAttribute()) {
+                if (!paramsRead[0] && ((object) Reader.LocalName == (object)id1332_toolbarID && (object) Reader.NamespaceURI == (object)id2_Item)) {
+                    o.@toolbarID = Reader.Value;
+                    paramsRead[0] = true;
+                }
+                else if (!IsXmlnsAttribute(Reader.Name)) {
+                    UnknownNode((object)o, @":toolbarID");
+                }
+            }
+            Reader.MoveToElement();
+            if (Reader.IsEmptyElement) {
+                Reader.Skip();
+                return o;
+            }
+            Reader.ReadStartElement();
+            Reader.MoveToContent();
+            int whileIterations5058 = 0;
+            int readerCount5058 = ReaderCount;
+            while (Reader.NodeType != System.Xml.XmlNodeType.EndElement && Reader.NodeType != System.Xml.XmlNodeType.None) {
+                if (Reader.NodeType == System.Xml.XmlNodeType.Element) {
+                    if (!paramsRead[1] && ((object) Reader.LocalName == (object)id1333_ButtonGroup && (object) Reader.NamespaceURI == (object)id634_Item)) {
+                        o.@ButtonGroup = Read341_ButtonGroupType(false, true);
+                        paramsRead[1] = true;
+                    }
+                    else {
+                        UnknownNode((object)o, @"http://www.sap.com/a1s/cd/oberon/uimodelchange-1.0:ButtonGroup");
+                    }
+                }
+                else {
+                    UnknownNode((object)o, @"http://www.sap.com/a1s/cd/oberon/uimodelchange-1.0:ButtonGroup");
+                }
+                Reader.MoveToContent();
+                CheckReaderCount(ref whileIterations5058, ref readerCount5058);
+            }
+            ReadEndElement();
+            return o;
+        }
+
+        /// <summary>Reads one FlexAddLinkToSectionGroupType element at the reader's position, as Write461_FlexAddLinkToSectionGroupType writes it.</summary>
+        private global::FENVETIX.LS.UI.Core.Model.FlexAddLinkToSectionGroupType Read461_FlexAddLinkToSectionGroupType(bool isNullable, bool checkType) {
+            System.Xml.XmlQualifiedName xsiType = checkType ? GetXsiType() : null;
+            bool isNull = false;
+            if (isNullable) isNull = ReadNull();
+            if (checkType) {
+                if (xsiType == null || ((object) ((System.Xml.XmlQualifiedName)xsiType).Name == (object)id359_FlexAddLinkToSectionGroupType && (object) ((System.Xml.XmlQualifiedName)xsiType).Namespace == (object)id634_Item)) {
+                }
+                else
+                    throw CreateUnknownTypeException((System.Xml.XmlQualifiedName)xsiType);
+            }
+            if (isNull) return null;
+            global::FENVETIX.LS.UI.Core.Model.FlexAddLinkToSectionGroupType o;
+            o = new global::FENVETIX.LS.UI.Core.Model.FlexAddLinkToSectionGroupType();
+            bool[] paramsRead = new bool[2];
+            while (Reader.MoveToNextAttribute()) {
+                if (!paramsRead[0] && ((object) Reader.LocalName == (object)id1331_sectionGroupID && (object) Reader.NamespaceURI == (object)id2_Item)) {
+                    o.@sectionGroupID = Reader.Value;
+                    paramsRead[0] = true;
+                }
+                else if (!IsXmlnsAttribute(Reader.Name)) {
+                    UnknownNode((object)o, @":sectionGroupID");
+                }
+            }
+            Reader.MoveToElement();
+            if (Reader.IsEmptyElement) {
+                Reader.Skip();
+                return o;
+            }
+            Reader.ReadStartElement();
+            Reader.MoveToContent();
+            int whileIterations5059 = 0;
+            int readerCount5059 = ReaderCount;
+            while (Reader.NodeType != System.Xml.XmlNodeType.EndElement && Reader.NodeType != System.Xml.XmlNodeType.None) {
+                if (Reader.NodeType == System.Xml.XmlNodeType.Element) {
+                    if (!paramsRead[1] && ((object) Reader.LocalName == (object)id1206_SectionGroupItem && (object) Reader.NamespaceURI == (object)id634_Item)) {
+                        o.@SectionGroupItem = Read347_SectionGroupItemType(false, true);
+                        paramsRead[1] = true;
+                    }
+                    else {
+                        UnknownNode((object)o, @"http://www.sap.com/a1s/cd/oberon/uimodelchange-1.0:SectionGroupItem");
+                    }
+                }
+                else {
+                    UnknownNode((object)o, @"http://www.sap.com/a1s/cd/oberon/uimodelchange-1.0:SectionGroupItem");
+                }
+                Reader.MoveToContent();
+                CheckReaderCount(ref whileIterations5059, ref readerCount5059);
+            }
+            ReadEndElement();
+            return o;
+        }
+
+        /// <summary>Reads one FlexAddPaneContainerType element at the reader's position, as Write458_FlexAddPaneContainerType writes it.</summary>
+        private global::FENVETIX.LS.UI.Core.Model.FlexAddPaneContainerType Read458_FlexAddPaneContainerType(bool isNullable, bool checkType) {
+            System.Xml.XmlQualifiedName xsiType = checkType ? GetXsiType() : null;
+            bool isNull = false;
+            if (isNullable) isNull = ReadNull();
+            if (checkType) {
+                if (xsiType == null || ((object) ((System.Xml.XmlQualifiedName)xsiType).Name == (object)id367_FlexAddPaneContainerType && (object) ((System.Xml.XmlQualifiedName)xsiType).Namespace == (object)id634_Item)) {
+                }
+                else
+                    throw CreateUnknownTypeException((System.Xml.XmlQualifiedName)xsiType);
+            }
+            if (isNull) return null;
+            global::FENVETIX.LS.UI.Core.Model.FlexAddPaneContainerType o;
+            o = new global::FENVETIX.LS.UI.Core.Model.FlexAddPaneContainerType();
+            bool[] paramsRead = new bool[3];
+            while (Reader.MoveToNextAttribute()) {
+                if (!paramsRead[0] && ((object) Reader.LocalName == (object)id1334_parentID && (object) Reader.NamespaceURI == (object)id2_Item)) {
+                    o.@parentID = Reader.Value;
+                    paramsRead[0] = true;
+                }
+                else if (!paramsRead[1] && ((object) Reader.LocalName == (object)id1335_refPaneContainerID && (object) Reader.NamespaceURI == (object)id2_Item)) {
+                    o.@refPaneContainerID = Reader.Value;
+                    paramsRead[1] = true;
+                }
+                else if (!IsXmlnsAttribute(Reader.Name)) {
+                    UnknownNode((object)o, @":parentID, :refPaneContainerID");
+                }
+            }
+            Reader.MoveToElement();
+            if (Reader.IsEmptyElement) {
+                Reader.Skip();
+                return o;
+            }
+            Reader.ReadStartElement();
+            Reader.MoveToContent();
+            int whileIterations5060 = 0;
+            int readerCount5060 = ReaderCount;
+            while (Reader.NodeType != System.Xml.XmlNodeType.EndElement && Reader.NodeType != System.Xml.XmlNodeType.None) {
+                if (Reader.NodeType == System.Xml.XmlNodeType.Element) {
+                    if (!paramsRead[2] && ((object) Reader.LocalName == (object)id1336_PaneContainer && (object) Reader.NamespaceURI == (object)id634_Item)) {
+                        o.@PaneContainer = Read457_PaneContainerType(false, true);
+                        paramsRead[2] = true;
+                    }
+                    else {
+                        UnknownNode((object)o, @"http://www.sap.com/a1s/cd/oberon/uimodelchange-1.0:PaneContainer");
+                    }
+                }
+                else {
+                    UnknownNode((object)o, @"http://www.sap.com/a1s/cd/oberon/uimodelchange-1.0:PaneContainer");
+                }
+                Reader.MoveToContent();
+                CheckReaderCount(ref whileIterations5060, ref readerCount5060);
+            }
+            ReadEndElement();
+            return o;
+        }
+
+        private global::FENVETIX.LS.UI.Core.Model.DataFieldCodelistTypeType Read125_DataFieldCodelistTypeType(string s) {
+            switch (s) {
+                case @"static": return global::FENVETIX.LS.UI.Core.Model.DataFieldCodelistTypeType.@static;
+                case @"dynamic": return global::FENVETIX.LS.UI.Core.Model.DataFieldCodelistTypeType.@dynamic;
+                case @"listBound": return global::FENVETIX.LS.UI.Core.Model.DataFieldCodelistTypeType.listBound;
+                case @"Default": return global::FENVETIX.LS.UI.Core.Model.DataFieldCodelistTypeType.Default;
+                default: throw CreateUnknownConstantException(s, typeof(global::FENVETIX.LS.UI.Core.Model.DataFieldCodelistTypeType));
+            }
+        }
+    
+        
+        /// <summary>Reads one UXSearchParameterType element at the reader's position, as Write90_UXParameterType writes it.</summary>
+        private global::FENVETIX.LS.UI.Core.Model.UXSearchParameterType Read90_UXSearchParameterType(bool isNullable, bool checkType) {
+            System.Xml.XmlQualifiedName xsiType = checkType ? GetXsiType() : null;
+            bool isNull = false;
+            if (isNullable) isNull = ReadNull();
+            if (checkType) {
+                if (xsiType == null || ((object) ((System.Xml.XmlQualifiedName)xsiType).Name == (object)id95_UXParameterType && (object) ((System.Xml.XmlQualifiedName)xsiType).Namespace == (object)id820_Item)) {
+                }
+                else
+                    throw CreateUnknownTypeException((System.Xml.XmlQualifiedName)xsiType);
+            }
+            if (isNull) return null;
+            global::FENVETIX.LS.UI.Core.Model.UXSearchParameterType o;
+            o = new global::FENVETIX.LS.UI.Core.Model.UXSearchParameterType();
+            bool[] paramsRead = new bool[8];
+            while (Reader.MoveToNextAttribute()) {
+                if (!paramsRead[0] && ((object) Reader.LocalName == (object)id681_id && (object) Reader.NamespaceURI == (object)id2_Item)) {
+                    o.@id = Reader.Value;
+                    paramsRead[0] = true;
+                }
+                else if (!paramsRead[1] && ((object) Reader.LocalName == (object)id698_name && (object) Reader.NamespaceURI == (object)id2_Item)) {
+                    o.@name = Reader.Value;
+                    paramsRead[1] = true;
+                }
+                else if (!paramsRead[2] && ((object) Reader.LocalName == (object)id965_constant && (object) Reader.NamespaceURI == (object)id2_Item)) {
+                    o.@constant = Reader.Value;
+                    paramsRead[2] = true;
+                }
+                else if (!paramsRead[3] && ((object) Reader.LocalName == (object)id964_bind && (object) Reader.NamespaceURI == (object)id2_Item)) {
+                    o.@bind = Reader.Value;
+                    paramsRead[3] = true;
+                }
+                else if (!paramsRead[7] && ((object) Reader.LocalName == (object)id997_key && (object) Reader.NamespaceURI == (object)id2_Item)) {
+                    o.@key = System.Xml.XmlConvert.ToBoolean(Reader.Value);
+                    paramsRead[7] = true;
+                }
+                else if (!paramsRead[4] && ((object) Reader.LocalName == (object)id760_textPoolId && (object) Reader.NamespaceURI == (object)id2_Item)) {
+                    o.@textPoolId = Reader.Value;
+                    paramsRead[4] = true;
+                }
+                else if (!IsXmlnsAttribute(Reader.Name)) {
+                    UnknownNode((object)o, @":id, :name, :constant, :bind, :key, :textPoolId");
+                }
+            }
+            Reader.MoveToElement();
+            if (Reader.IsEmptyElement) {
+                Reader.Skip();
+                return o;
+            }
+            Reader.ReadStartElement();
+            Reader.MoveToContent();
+            int whileIterations5001 = 0;
+            int readerCount5001 = ReaderCount;
+            while (Reader.NodeType != System.Xml.XmlNodeType.EndElement && Reader.NodeType != System.Xml.XmlNodeType.None) {
+                if (Reader.NodeType == System.Xml.XmlNodeType.Element) {
+                    if (!paramsRead[5] && ((object) Reader.LocalName == (object)id742_PropertyBag && (object) Reader.NamespaceURI == (object)id743_Item)) {
+                        o.@PropertyBag = Read596_PropertyBagType(false, true);
+                        paramsRead[5] = true;
+                    }
+                    else if (!paramsRead[6] && ((object) Reader.LocalName == (object)id998_Description && (object) Reader.NamespaceURI == (object)id820_Item)) {
+                        o.@Description = Read67_DependentPropertyType(false, true);
+                        paramsRead[6] = true;
+                    }
+                    else {
+                        UnknownNode((object)o, @"http://www.sap.com/a1s/cd/oberon/base-1.0:PropertyBag, http://www.sap.com/a1s/cd/oberon/uxcontroller-1.0:Description");
+                    }
+                }
+                else {
+                    UnknownNode((object)o, @"http://www.sap.com/a1s/cd/oberon/base-1.0:PropertyBag, http://www.sap.com/a1s/cd/oberon/uxcontroller-1.0:Description");
+                }
+                Reader.MoveToContent();
+                CheckReaderCount(ref whileIterations5001, ref readerCount5001);
+            }
+            ReadEndElement();
+            return o;
+        }
     }
 }
