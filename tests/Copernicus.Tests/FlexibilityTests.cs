@@ -15,6 +15,7 @@ namespace Copernicus.Tests
             "<UXComponent xmlns='http://www.sap.com/a1s/cd/oberon/uxcomponent-1.0' xmlns:uxc='http://www.sap.com/a1s/cd/oberon/uxcontroller-1.0'" +
             "             id='C1' name='C1' componentType='embedded' AuthorizationClassificationCode='ApplicationContainer' modelVersion='1.0'>" +
             "  <uxc:Implementation>" +
+            "    <uxc:DataModel id='D1' name='Root'><uxc:DataField id='F1' name='Status' type='string'/></uxc:DataModel>" +
             "    <uxc:DefaultSets><uxc:DefaultSet id='S1' name='Open' queryName='QueryByStatus' onSelect='OnOpen'/></uxc:DefaultSets>" +
             "    <uxc:ModelChanges/>" +
             "  </uxc:Implementation>" +
@@ -41,7 +42,7 @@ namespace Copernicus.Tests
             return root;
         }
 
-        // A saved query of the user's, as the protocol hands it over: same name and query, a new title.
+        // A saved query of the user's, as the protocol hands it over: same name and query, a new title and the given parameters.
         private static UXComponent Apply(UXComponent model, params DefaultSetParameterType[] parameters)
         {
             DefaultSetType query = new DefaultSetType { id = "S1", name = "Open", queryName = "QueryByStatus", onSelect = "OnSomethingElse" };
@@ -62,12 +63,13 @@ namespace Copernicus.Tests
         [Fact]
         public void ModifiedQueryReplacesTheComponentsOwnAndKeepsItsSelectHandler()
         {
-            DefaultSetType changed = Apply(Read(Component)).Implementation.DefaultSets.DefaultSet[0];
+            DefaultSetType changed = Apply(Read(Component), new DefaultSetParameterType { id = "P1", bindingExpression = "/Root/Status" }).Implementation.DefaultSets.DefaultSet[0];
             Assert.Equal("Open Orders", changed.Title.fallbackValue);
+            Assert.Equal("/Root/Status", changed.Parameter.Single().bindingExpression);
             Assert.Equal("OnOpen", changed.onSelect);
 
             // A parameter bound to no field of the component's data model leaves the query as it was.
-            DefaultSetType unchanged = Apply(Read(Component), new DefaultSetParameterType { id = "P1", bindingExpression = "/Root/Status" }).Implementation.DefaultSets.DefaultSet[0];
+            DefaultSetType unchanged = Apply(Read(Component), new DefaultSetParameterType { id = "P1", bindingExpression = "/Root/Unknown" }).Implementation.DefaultSets.DefaultSet[0];
             Assert.Null(unchanged.Title);
             Assert.Empty(unchanged.Parameter);
         }
