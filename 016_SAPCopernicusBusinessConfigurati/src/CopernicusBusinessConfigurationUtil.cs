@@ -191,6 +191,118 @@ namespace SAP.Copernicus.BusinessConfiguration
             }
         }
 
+        // The file the last conversion check was made for; convertToCodelist converts it.
+        private static string codelistConversionFile;
+
+        // Codes of a code list hold at most this many characters.
+        private const int MaxCodeLength = 27;
+
+        /// <summary>
+        /// Whether the solution holds business configuration files (.bco, .bcc) in its business
+        /// configuration folder.
+        /// </summary>
+        public static bool CheckBusinessConfigurationFile()
+        {
+            string folder = XRepMapper.GetInstance().GetBCFolderPath();
+            if (string.IsNullOrEmpty(folder) || !Directory.Exists(folder))
+            {
+                return false;
+            }
+            foreach (string file in Directory.GetFiles(folder))
+            {
+                if (file.EndsWith(CopernicusNodeTypes.BCO_EXTENSION, StringComparison.OrdinalIgnoreCase)
+                    || file.EndsWith(CopernicusNodeTypes.BCSET_EXTENSION, StringComparison.OrdinalIgnoreCase))
+                {
+                    return true;
+                }
+            }
+            return false;
+        }
+
+        /// <summary>
+        /// Checks whether the business configuration object (.bco) or set (.bcc) in the file can
+        /// be converted to a code list, and remembers the file for convertToCodelist. An object
+        /// may only have key and description fields, its keys at most 27 characters long; a set's
+        /// codes may be at most 27 characters long. Each reason against it is added to infoText.
+        /// </summary>
+        public static void CheckConversionToCodelistPossible(string filePath, ref bool conversionPossible, ref List<string> infoText)
+        {
+            codelistConversionFile = filePath;
+            if (filePath.EndsWith(CopernicusNodeTypes.BCO_EXTENSION, StringComparison.OrdinalIgnoreCase))
+            {
+                BCOType bco = LoadBCO(filePath, false);
+                bool attributeFound = false;
+                bool longKeyFound = false;
+                if (bco != null && bco.Node != null)
+                {
+                    foreach (BCONodeType node in bco.Node)
+                    {
+                        foreach (BCONodeElementType element in node.Elements ?? new BCONodeElementType[0])
+                        {
+                            if (element.FieldType == FieldTypeType.KEY)
+                            {
+                                longKeyFound |= element.Length > MaxCodeLength;
+                            }
+                            else if (element.FieldType != FieldTypeType.DESCRIPTION && element.FieldType != FieldTypeType.ADMINISTRATIVE)
+                            {
+                                attributeFound = true;
+                            }
+                        }
+                    }
+                }
+                if (attributeFound)
+                {
+                    infoText.Add(Resources.MsgCdlstConvImpAttrExists);
+                }
+                if (longKeyFound)
+                {
+                    infoText.Add(Resources.MsgCdlstConvImpKeyGT27Chars);
+                }
+            }
+            else if (filePath.EndsWith(CopernicusNodeTypes.BCSET_EXTENSION, StringComparison.OrdinalIgnoreCase))
+            {
+                BCSetType bcSet = loadBCSet(filePath);
+                bool longCodeFound = false;
+                if (bcSet != null && bcSet.Parameter != null)
+                {
+                    foreach (ParamType parameter in bcSet.Parameter)
+                    {
+                        foreach (ValueStructureType value in parameter.ParameterValue ?? new ValueStructureType[0])
+                        {
+                            foreach (ValueFragmentType fragment in value.ValueFragment ?? new ValueFragmentType[0])
+                            {
+                                longCodeFound |= fragment.Value != null && fragment.Value.Length > MaxCodeLength;
+                            }
+                        }
+                    }
+                }
+                if (longCodeFound)
+                {
+                    infoText.Add(Resources.MsgCdlstConvImpCodesGT27Chars);
+                }
+            }
+            conversionPossible = infoText.Count == 0;
+        }
+
+        /// <summary>
+        /// Converts the file of the last conversion check to code lists on the system and refreshes
+        /// the solution so that the created and deleted files show. Returns the repository paths
+        /// of the created code lists, one a line, or null when nothing was created.
+        /// </summary>
+        public static string convertToCodelist()
+        {
+            string[] createdFiles;
+            string[] deletedFiles;
+            string xrepPath = XRepMapper.GetInstance().GetXrepPathforLocalFile(codelistConversionFile);
+            new BusinessConfigurationHandler().convertToCodelist(xrepPath, out createdFiles, out deletedFiles);
+            if (createdFiles == null && deletedFiles == null)
+            {
+                return null;
+            }
+            XRepMapper.GetInstance().RefreshSolution(false);
+            return createdFiles == null ? null : string.Join(Environment.NewLine, createdFiles);
+        }
+
         private static string ReadFromXRep(string xrepPath, bool lastShippedVersion)
         {
             string content;

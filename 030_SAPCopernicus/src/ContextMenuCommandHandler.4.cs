@@ -698,8 +698,239 @@ namespace SAP.Copernicus
                 dialog.ShowDialog();
             }
         }
-  
 
-        
+        /// <summary>
+        /// The template type the system knows an implementation project template by: its file
+        /// extension without the dot, upper case ("BCT" for "Template.bct").
+        /// </summary>
+        public static String GetImplementationProjectTemplateType(HierarchyNode node)
+        {
+            String url = node.Url;
+            return url.Substring(url.LastIndexOf(".") + 1).ToUpperInvariant();
+        }
+
+        /// <summary>
+        /// Opens the selected implementation project template in its editor, the overview of its
+        /// ID and description.
+        /// </summary>
+        public static void ImplementationProjectTemplateOverviewHandler(object sender, EventArgs e)
+        {
+            OpenSelectedNodeInEditor();
+        }
+
+        /// <summary>
+        /// Starts another instance of the development environment the studio runs in.
+        /// </summary>
+        public static void CallVS(object sender, EventArgs e)
+        {
+            System.Diagnostics.Process.Start(System.Diagnostics.Process.GetCurrentProcess().MainModule.FileName);
+        }
+
+        /// <summary>
+        /// Opens the environment's find-in-files search over the open solution.
+        /// </summary>
+        public static void SearchSolution(object sender, EventArgs e)
+        {
+            DTEUtil.GetDTE().ExecuteCommand("Edit.FindinFiles", String.Empty);
+        }
+
+        /// <summary>
+        /// Creates a patch of the open solution, as the administration command does, and keeps the
+        /// solution open: it is refreshed to show the patch.
+        /// </summary>
+        public static void CreatePatchOpen(object sender, EventArgs e)
+        {
+            if (CreatePatch())
+            {
+                XRepMapper.GetInstance().RefreshSolution(false);
+            }
+        }
+
+        /// <summary>
+        /// Creates a patch of the open solution, as the administration command does, and closes
+        /// the solution afterwards.
+        /// </summary>
+        public static void CreatePatchClose(object sender, EventArgs e)
+        {
+            if (CreatePatch())
+            {
+                DTEUtil.GetDTE().Solution.Close(true);
+            }
+        }
+
+        // Asks for the patch's description and type and creates the patch on the system; true
+        // when it was created.
+        private static bool CreatePatch()
+        {
+            String solutionName = CopernicusProjectSystemUtil.GetCurrentSolutionName();
+            if (solutionName == null)
+            {
+                CopernicusMessageBox.Show("Open the solution before performing the operation");
+                return false;
+            }
+            SAP.Copernicus.Core.RepositoryView.PDI.CreatePatchWizard patchDetailsWizard = new SAP.Copernicus.Core.RepositoryView.PDI.CreatePatchWizard();
+            patchDetailsWizard.ShowDialog();
+            if (!patchDetailsWizard.Success)
+            {
+                return false;
+            }
+            if (!solutionHandler.CreatePatchSolution(solutionName, patchDetailsWizard.PatchDescription, patchDetailsWizard.PatchType))
+            {
+                return false;
+            }
+            CopernicusMessageBox.Show("Patch creation successful.");
+            return true;
+        }
+
+        /// <summary>
+        /// Creates the thing type reference (.bott) of the selected business object: the reference
+        /// control, in creation mode, asks for the main thing type; the file is added to the
+        /// project once the name is unique and the thing type valid.
+        /// </summary>
+        public static void CreateTTReference(object sender, EventArgs e)
+        {
+            if (!CopernicusProjectSystemUtil.HandleProjectOutOfSync())
+            {
+                return;
+            }
+            String boName = CopernicusProjectSystemUtil.getSelectedNodeName();
+            if (!String.IsNullOrEmpty(boName) && boName.EndsWith(".bo"))
+            {
+                boName = boName.Substring(0, boName.LastIndexOf(".bo"));
+            }
+            String projectNamespace = CopernicusProjectSystemUtil.GetNamespaceForSelectedProject();
+
+            SAP.Copernicus.ScreenUtil.Wizard.TTReferenceWizard.TTReferenceControl control = new SAP.Copernicus.ScreenUtil.Wizard.TTReferenceWizard.TTReferenceControl();
+            control.inCreationMode = true;
+            control.Dock = DockStyle.Fill;
+            using (Form dialog = new Form())
+            {
+                Button okButton = new Button();
+                okButton.Text = "OK";
+                Button cancelButton = new Button();
+                cancelButton.Text = "Cancel";
+                cancelButton.DialogResult = DialogResult.Cancel;
+                FlowLayoutPanel buttons = new FlowLayoutPanel();
+                buttons.FlowDirection = FlowDirection.RightToLeft;
+                buttons.Dock = DockStyle.Bottom;
+                buttons.Height = 35;
+                buttons.Controls.Add(cancelButton);
+                buttons.Controls.Add(okButton);
+                dialog.Text = "Create Thing Type Reference";
+                dialog.StartPosition = FormStartPosition.CenterParent;
+                dialog.ClientSize = new Size(control.Width, control.Height + buttons.Height);
+                dialog.Controls.Add(control);
+                dialog.Controls.Add(buttons);
+                dialog.AcceptButton = okButton;
+                dialog.CancelButton = cancelButton;
+                okButton.Click += delegate
+                {
+                    if (control.checkIsFileNameUnique() && control.checkIsMainThingTypeValid())
+                    {
+                        dialog.DialogResult = DialogResult.OK;
+                    }
+                };
+                control.init(boName, projectNamespace);
+                if (dialog.ShowDialog() != DialogResult.OK)
+                {
+                    return;
+                }
+            }
+            SAP.Copernicus.ScreenUtil.Wizard.TTReferenceWizard.TTReferenceModel model = new SAP.Copernicus.ScreenUtil.Wizard.TTReferenceWizard.TTReferenceModel();
+            String content = model.ConvertXMLObjectToXMLString(model.BuildTTReferenceXMLObject(control.getBoEsrName(), control.getThingTypeName(), control.getProjectNamespace()));
+            new SAP.Copernicus.ScreenUtil.Wizard.TTReferenceWizard.TTReferenceHelper().CreateFile(control.getBoEsrName(), content);
+        }
+
+        /// <summary>
+        /// Opens the selected form template in its editor, where its variants are managed.
+        /// </summary>
+        public static void ManageFTV(Object sender, EventArgs e)
+        {
+            OpenSelectedNodeInEditor();
+        }
+
+        /// <summary>
+        /// Checks the selected form template on the system; the findings go to the error list as
+        /// for every other check.
+        /// </summary>
+        public static void CheckEFECompliance(Object sender, EventArgs e)
+        {
+            GenricNodeActions.GenericCheck(CopernicusProjectSystemUtil.getSelectedNode());
+        }
+
+        /// <summary>
+        /// Generates the task execution UI of the selected approval step again from its file, as
+        /// the approval wizard does when it creates the step.
+        /// </summary>
+        public static void AddTaskExeUI(Object sender, EventArgs e)
+        {
+            String taskFile = CopernicusProjectSystemUtil.GetFilepathforSelectedNode();
+            SAP.Copernicus.ApprovalStepNS.ApprovalTaskAPI.ApprovalStep approvalStep = SAP.Copernicus.ApprovalStepNS.ApprovalTaskAPI.XMLSerializable<SAP.Copernicus.ApprovalStepNS.ApprovalTaskAPI.ApprovalStep>.DeserializeFromXML(taskFile);
+            SAP.Copernicus.ApprovalStepNS.ApprovalTaskAPI.TaskAttributes taskAttributes = approvalStep.ApprovalTask.TaskType.taskAttributes;
+            BusinessObject bo = SAP.Copernicus.ApprovalStepNS.Wizard.BTMUtil.getBObyName(taskAttributes.attribReferenceBO.ProxyName);
+            String referenceBONode = taskAttributes.attribReferenceBO.Node;
+            // "X" when the reference node is not the business object's root node.
+            String isSubNode = bo.RootNode.Name.Equals(SAP.Copernicus.ApprovalStepNS.Wizard.BTMUtil.getBONodebyName(bo, referenceBONode).Name) ? "" : "X";
+            new SAP.Copernicus.ApprovalStepNS.Wizard.BTMTaskExecutionUI(approvalStep, bo).createApprovalTaskUI(isSubNode, referenceBONode);
+        }
+
+        /// <summary>
+        /// Creates the communication scenario (.csd) of the selected web service consumption, as
+        /// its editor does when a scenario is asked for: named as the service (when the name fits
+        /// 22 characters), with the service's operations as outbound operations.
+        /// </summary>
+        public static void CreateCSDFile(Object sender, EventArgs e)
+        {
+            SAP.Copernicus.ProcessIntegration.B2B_WebService_Integration.WsidUiModel uiModel = new SAP.Copernicus.ProcessIntegration.B2B_WebService_Integration.WsidUiModel();
+            if (!uiModel.Load(CopernicusProjectSystemUtil.GetFilepathforSelectedNode()))
+            {
+                return;
+            }
+            SAP.Copernicus.IntegrationScenario.IntegrationScenario.IntegrationScenarioDefinition csd = new SAP.Copernicus.IntegrationScenario.IntegrationScenario.IntegrationScenarioDefinition();
+            csd.ServiceInterfaceOperationData = new List<SAP.Copernicus.IntegrationScenario.IntegrationScenario.ServiceInterfaceOperationData>();
+            if (uiModel.wsidName.Length <= 22)
+            {
+                csd.IntegrationScenarioName = uiModel.wsidName;
+            }
+            SAP.Copernicus.IntegrationScenario.IntegrationScenario.ServiceInterfaceOperationData operationData = new SAP.Copernicus.IntegrationScenario.IntegrationScenario.ServiceInterfaceOperationData();
+            operationData.ServiceInterfaceName = uiModel.wsidName;
+            operationData.ServiceInterfaceNamespace = uiModel.wsidNamespace;
+            operationData.OperationNames = new List<string>();
+            operationData.Direction = "O";
+            csd.ServiceInterfaceOperationData.Add(operationData);
+            if (uiModel.dataModel.WebServiceType == SAP.Copernicus.ProcessIntegration.B2B_WebService_Integration.WebServiceTypeCode.SOAP)
+            {
+                csd.WebServiceType = SAP.Copernicus.IntegrationScenario.IntegrationScenario.WebServiceTypeCode.Soap;
+                foreach (var op in SAP.Copernicus.ProcessIntegration.B2B_WebService_Integration.Util.WsdlParse(uiModel.wsdlObjectReference))
+                {
+                    if (!operationData.OperationNames.Contains(op.OperationName))
+                    {
+                        operationData.OperationNames.Add(op.OperationName);
+                    }
+                }
+            }
+            else if (uiModel.dataModel.WebServiceType == SAP.Copernicus.ProcessIntegration.B2B_WebService_Integration.WebServiceTypeCode.REST)
+            {
+                csd.CommunicationType = SAP.Copernicus.IntegrationScenario.IntegrationScenario.CommunicationPartnerTypeCode.OCC;
+                csd.WebServiceType = SAP.Copernicus.IntegrationScenario.IntegrationScenario.WebServiceTypeCode.Rest;
+            }
+            new SAP.Copernicus.IntegrationScenario.IntegrationScenario.Util().WizardFinish(csd.IntegrationScenarioName + ".csd", csd);
+        }
+
+        /// <summary>
+        /// Opens the selected web service definition in its editor, whose test tool tab sends
+        /// requests to the service.
+        /// </summary>
+        public static void ShowWsidTestTool(Object sender, EventArgs e)
+        {
+            OpenSelectedNodeInEditor();
+        }
+
+        // Opens the selected file node in the editor registered for it.
+        private static void OpenSelectedNodeInEditor()
+        {
+            HierarchyNode node = CopernicusProjectSystemUtil.getSelectedNode();
+            CopernicusProjectSystemUtil.openScriptEditor(node.ProjectMgr, node.ID);
+        }
     }
 }
