@@ -30,7 +30,7 @@ namespace SAP.Copernicus.QueryDefinition
             }
         }
 
-        public void RenderComposite(CompositeComponentImpl composite)
+        public virtual void RenderComposite(CompositeComponentImpl composite)
         {
             if (composite.Cells != null)
             {
