@@ -875,9 +875,8 @@ namespace SAP.Copernicus
         }
 
         /// <summary>
-        /// Creates the communication scenario (.csd) of the selected web service consumption, as
-        /// its editor does when a scenario is asked for: named as the service (when the name fits
-        /// 22 characters), with the service's operations as outbound operations.
+        /// Creates the communication scenario (.csd) of the selected web service consumption, built
+        /// as its editor builds it when a scenario is asked for.
         /// </summary>
         public static void CreateCSDFile(Object sender, EventArgs e)
         {
@@ -886,35 +885,8 @@ namespace SAP.Copernicus
             {
                 return;
             }
-            SAP.Copernicus.IntegrationScenario.IntegrationScenario.IntegrationScenarioDefinition csd = new SAP.Copernicus.IntegrationScenario.IntegrationScenario.IntegrationScenarioDefinition();
-            csd.ServiceInterfaceOperationData = new List<SAP.Copernicus.IntegrationScenario.IntegrationScenario.ServiceInterfaceOperationData>();
-            if (uiModel.wsidName.Length <= 22)
-            {
-                csd.IntegrationScenarioName = uiModel.wsidName;
-            }
-            SAP.Copernicus.IntegrationScenario.IntegrationScenario.ServiceInterfaceOperationData operationData = new SAP.Copernicus.IntegrationScenario.IntegrationScenario.ServiceInterfaceOperationData();
-            operationData.ServiceInterfaceName = uiModel.wsidName;
-            operationData.ServiceInterfaceNamespace = uiModel.wsidNamespace;
-            operationData.OperationNames = new List<string>();
-            operationData.Direction = "O";
-            csd.ServiceInterfaceOperationData.Add(operationData);
-            if (uiModel.dataModel.WebServiceType == SAP.Copernicus.ProcessIntegration.B2B_WebService_Integration.WebServiceTypeCode.SOAP)
-            {
-                csd.WebServiceType = SAP.Copernicus.IntegrationScenario.IntegrationScenario.WebServiceTypeCode.Soap;
-                foreach (var op in SAP.Copernicus.ProcessIntegration.B2B_WebService_Integration.Util.WsdlParse(uiModel.wsdlObjectReference))
-                {
-                    if (!operationData.OperationNames.Contains(op.OperationName))
-                    {
-                        operationData.OperationNames.Add(op.OperationName);
-                    }
-                }
-            }
-            else if (uiModel.dataModel.WebServiceType == SAP.Copernicus.ProcessIntegration.B2B_WebService_Integration.WebServiceTypeCode.REST)
-            {
-                csd.CommunicationType = SAP.Copernicus.IntegrationScenario.IntegrationScenario.CommunicationPartnerTypeCode.OCC;
-                csd.WebServiceType = SAP.Copernicus.IntegrationScenario.IntegrationScenario.WebServiceTypeCode.Rest;
-            }
-            new SAP.Copernicus.IntegrationScenario.IntegrationScenario.Util().WizardFinish(csd.IntegrationScenarioName + ".csd", csd);
+            uiModel.BuildCommunicationScenario();
+            new SAP.Copernicus.IntegrationScenario.IntegrationScenario.Util().WizardFinish(uiModel.csd.IntegrationScenarioName + ".csd", uiModel.csd);
         }
 
         /// <summary>

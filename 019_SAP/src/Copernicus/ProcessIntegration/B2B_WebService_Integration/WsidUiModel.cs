@@ -619,6 +619,63 @@ namespace SAP.Copernicus.ProcessIntegration.B2B_WebService_Integration
             }
             return saveChanges;
         }
+
+        /// <summary>
+        /// Builds the communication scenario of this web service consumption, or completes the one
+        /// it has: named as the service when the name fits 22 characters, with the service's
+        /// operations as outbound operations.
+        /// </summary>
+        public void BuildCommunicationScenario()
+        {
+            SAP.Copernicus.IntegrationScenario.IntegrationScenario.ServiceInterfaceOperationData operationData = null;
+            if (csd == null)
+            {
+                csd = new SAP.Copernicus.IntegrationScenario.IntegrationScenario.IntegrationScenarioDefinition();
+                csd.ServiceInterfaceOperationData = new List<SAP.Copernicus.IntegrationScenario.IntegrationScenario.ServiceInterfaceOperationData>();
+                // The WSID name is used as the default only if it fits the 22-character limit
+                // of the name box. A 23-character WSID name leaves the name empty, so Check
+                // fails until one is typed.
+                if (wsidName.Length <= 22)
+                {
+                    csd.IntegrationScenarioName = wsidName;
+                }
+                operationData = new SAP.Copernicus.IntegrationScenario.IntegrationScenario.ServiceInterfaceOperationData();
+                operationData.ServiceInterfaceName = wsidName;
+                operationData.ServiceInterfaceNamespace = wsidNamespace;
+                operationData.OperationNames = new List<string>();
+                operationData.Direction = "O";
+                if (csd.ServiceInterfaceOperationData.Contains(operationData)==false)
+                {
+                    csd.ServiceInterfaceOperationData.Add(operationData);
+                }
+            }
+            else
+            {
+                // An existing csd must hold at least one operation entry, and the first one is
+                // used. An empty list throws.
+                operationData = csd.ServiceInterfaceOperationData[0];
+            }
+
+            if (dataModel.WebServiceType == WebServiceTypeCode.SOAP)
+            {
+                csd.WebServiceType = SAP.Copernicus.IntegrationScenario.IntegrationScenario.WebServiceTypeCode.Soap;
+                List<OperationDetail> operations = Util.WsdlParse(wsdlObjectReference);
+                // Names already present are skipped, so running this again on each activation
+                // does not duplicate WSDL operations.
+                foreach (OperationDetail op in operations)
+                {
+                    if (!operationData.OperationNames.Contains(op.OperationName))
+                    {
+                        operationData.OperationNames.Add(op.OperationName);
+                    }
+                }
+            }
+            else if (dataModel.WebServiceType == WebServiceTypeCode.REST)
+            {
+                csd.CommunicationType = SAP.Copernicus.IntegrationScenario.IntegrationScenario.CommunicationPartnerTypeCode.OCC;
+                csd.WebServiceType = SAP.Copernicus.IntegrationScenario.IntegrationScenario.WebServiceTypeCode.Rest;
+            }
+        }
     }
 
     internal sealed class StorageAttributes

@@ -226,59 +226,12 @@ namespace SAP.Copernicus.ProcessIntegration.B2B_WebService_Integration.Controls
         {
             if (checkBoxCreateCS.Checked == true)
             {
-                IntegrationScenario.IntegrationScenario.ServiceInterfaceOperationData operationData = null;
                 textBoxCSName.Enabled = true;
                 checkBoxAllowNonSecure.Enabled = true;
                 apiKeyDefinitonControl.Enabled = true;
                 label1.Visible = true;
 
-                if (uiModel.csd == null)
-                {
-                    uiModel.csd = new IntegrationScenario.IntegrationScenario.IntegrationScenarioDefinition();
-                    uiModel.csd.ServiceInterfaceOperationData = new List<IntegrationScenario.IntegrationScenario.ServiceInterfaceOperationData>();
-                    // The WSID name is used as the default only if it fits the 22-character limit
-                    // of the name box. A 23-character WSID name leaves the name empty, so Check
-                    // fails until one is typed.
-                    if (uiModel.wsidName.Length <= 22)
-                    {
-                        uiModel.csd.IntegrationScenarioName = uiModel.wsidName;
-                    }
-                    operationData = new IntegrationScenario.IntegrationScenario.ServiceInterfaceOperationData();
-                    operationData.ServiceInterfaceName = uiModel.wsidName;
-                    operationData.ServiceInterfaceNamespace = uiModel.wsidNamespace;
-                    operationData.OperationNames = new List<string>();
-                    operationData.Direction = "O";
-                    if (uiModel.csd.ServiceInterfaceOperationData.Contains(operationData)==false)
-                    {
-                        uiModel.csd.ServiceInterfaceOperationData.Add(operationData);
-                    }
-                }
-                else
-                {
-                    // An existing csd must hold at least one operation entry, and the first one is
-                    // used. An empty list throws.
-                    operationData = uiModel.csd.ServiceInterfaceOperationData[0];
-                }
-
-                if (uiModel.dataModel.WebServiceType == WebServiceTypeCode.SOAP)
-                {
-                    uiModel.csd.WebServiceType = IntegrationScenario.IntegrationScenario.WebServiceTypeCode.Soap;
-                    List<OperationDetail> operations = Util.WsdlParse(uiModel.wsdlObjectReference);
-                    // Names already present are skipped, so running this again on each activation
-                    // does not duplicate WSDL operations.
-                    foreach (OperationDetail op in operations)
-                    {
-                        if (!operationData.OperationNames.Contains(op.OperationName))
-                        {
-                            operationData.OperationNames.Add(op.OperationName);
-                        }
-                    }
-                }
-                else if (uiModel.dataModel.WebServiceType == WebServiceTypeCode.REST)
-                {
-                    uiModel.csd.CommunicationType = IntegrationScenario.IntegrationScenario.CommunicationPartnerTypeCode.OCC;
-                    uiModel.csd.WebServiceType = IntegrationScenario.IntegrationScenario.WebServiceTypeCode.Rest;
-                }
+                uiModel.BuildCommunicationScenario();
 
                 textBoxCSName.Text = uiModel.csd.IntegrationScenarioName;
             }
