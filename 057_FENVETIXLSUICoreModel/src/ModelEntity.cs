@@ -13,6 +13,12 @@ namespace FENVETIX.LS.UI.Core.Model {
         
         private bool isOrphanFieldSpecified;
         
+        /// <remarks>Registers itself with ModelEntityHelper, which keeps it while a component is
+        /// being read.</remarks>
+        public ModelEntity() {
+            ModelEntityHelper.Instance.SetModelEntity(this);
+        }
+        
         /// <remarks/>
         [System.Xml.Serialization.XmlElementAttribute(Namespace="http://www.sap.com/a1s/cd/oberon/base-1.0")]
         public PropertyBagType PropertyBag {

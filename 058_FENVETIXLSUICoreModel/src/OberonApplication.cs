@@ -522,6 +522,17 @@ namespace FENVETIX.LS.UI.Core.Model {
 				return id;
 			}
 		}
+
+		// Two keys of one component and context are the same key, so that a component read
+		// again replaces the entities kept for it.
+		public override bool Equals(object obj) {
+			ComponentKey other = obj as ComponentKey;
+			return other != null && other.id == this.id;
+		}
+
+		public override int GetHashCode() {
+			return id.GetHashCode();
+		}
 	}
 
 	public class ModelEntityHelper {

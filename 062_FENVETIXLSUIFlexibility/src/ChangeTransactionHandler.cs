@@ -1,5 +1,8 @@
 using System;
+using System.Collections;
 using System.Collections.Generic;
+using System.Reflection;
+using System.Xml.Serialization;
 using FENVETIX.LS.UI.Core;
 using FENVETIX.LS.UI.Core.Model;
 using FENVETIX.LS.UI.Flexibility.ProtocolHandling;
@@ -159,6 +162,14 @@ namespace FENVETIX.LS.UI.Flexibility
             IChangeTransactionMerger merger = getMerger(changeTransaction.type);
             if (merger != null)
             {
+                // The mergers look the model's entities up by id under the key: a model that was
+                // not read (or not under this key) has its entities registered first.
+                if (model.id == null || ModelEntityHelper.Instance.GetModelEntityForID(key, model.id) != model)
+                {
+                    List<ModelEntity> entities = new List<ModelEntity>();
+                    CollectModelEntities(model, entities, new HashSet<object>());
+                    ModelEntityHelper.Instance.SetCurrentModel(key, entities);
+                }
                 // A new dictionary is created per call and handed to the merger by ref, so the
                 // merger fills it with entries keyed by MergerLogInfo.
                 Dictionary<MergerLogInfo, string> logInfos = new Dictionary<MergerLogInfo, string>();
@@ -167,6 +178,39 @@ namespace FENVETIX.LS.UI.Flexibility
                 {
                     var info = pair.Key;
                     var text = pair.Value;
+                }
+            }
+        }
+
+        /// <summary>
+        /// Adds the model entities reachable from value through the model's public properties and
+        /// lists, each once.
+        /// </summary>
+        private static void CollectModelEntities(object value, List<ModelEntity> entities, HashSet<object> visited)
+        {
+            if (value == null || value is string || value.GetType().IsValueType || !visited.Add(value))
+            {
+                return;
+            }
+            if (value is ModelEntity)
+            {
+                entities.Add((ModelEntity)value);
+            }
+            if (value is IList)
+            {
+                foreach (object item in (IList)value)
+                {
+                    CollectModelEntities(item, entities, visited);
+                }
+            }
+            else if (value.GetType().Namespace == typeof(ModelEntity).Namespace)
+            {
+                foreach (PropertyInfo property in value.GetType().GetProperties(BindingFlags.Public | BindingFlags.Instance))
+                {
+                    if (property.GetIndexParameters().Length == 0 && !property.IsDefined(typeof(XmlIgnoreAttribute), true))
+                    {
+                        CollectModelEntities(property.GetValue(value, null), entities, visited);
+                    }
                 }
             }
         }

@@ -51,12 +51,24 @@ namespace FENVETIX.LS.UIDesigner.Model.ModelLayer
             }
             FloorplanInfo info = fp;
             UXComponent component = ProjectWorkspaceManager.Instance.GetUXComponent(ref info, withEditLock);
-            model = GetFloorplanModel(component, info, !withEditLock || info.IsDisplayOnly, true, info.Version);
+            model = GetFloorplanModel(component, info, !withEditLock, true, info.Version);
             if (model != null)
             {
                 s_Models[info.UniqueId] = model;
             }
             return model;
+        }
+
+        /// <summary>
+        /// Forgets the kept model of a component, so that the next read without an edit lock
+        /// reads the repository's content again.
+        /// </summary>
+        public static void ForgetModel(string uniqueId)
+        {
+            if (uniqueId != null)
+            {
+                s_Models.Remove(uniqueId);
+            }
         }
 
         /// <summary>
@@ -449,7 +461,8 @@ namespace FENVETIX.LS.UIDesigner.Model.ModelLayer
         }
 
         /// <summary>
-        /// Deploys the model for a preview run and returns the URL to open it.
+        /// Deploys the model for a preview run and returns the URL to open it. With pseudo-translation
+        /// each text of the text pool is shown in brackets.
         /// </summary>
         public static string PreviewInOberonRuntime(IFloorplan fp, List<string> tempUniqueIds, bool withPseudoTranslation, string previewLanguage)
         {
@@ -457,6 +470,15 @@ namespace FENVETIX.LS.UIDesigner.Model.ModelLayer
             if (document == null)
             {
                 return null;
+            }
+            if (withPseudoTranslation)
+            {
+                // Only the deployed copy's texts are marked, so a text the text pool doesn't hold
+                // stands out in the preview.
+                foreach (XmlAttribute text in document.SelectNodes("//*[local-name()='TextPoolEntry']/@text"))
+                {
+                    text.Value = "[" + text.Value + "]";
+                }
             }
             return ProjectWorkspaceManager.Instance.DeployAndGenerateUrl(fp, document.OuterXml, tempUniqueIds, previewLanguage);
         }

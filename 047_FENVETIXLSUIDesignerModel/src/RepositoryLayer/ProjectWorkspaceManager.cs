@@ -1077,6 +1077,9 @@ namespace FENVETIX.LS.UIDesigner.Model.RepositoryLayer
                     using (MemoryStream stream = new MemoryStream(Encoding.UTF8.GetBytes(content)))
                     {
                         UXComponentSerializer serializer = new UXComponentSerializer();
+                        // The model entities built while reading are kept under the component's
+                        // path, where the change transaction mergers look them up by id.
+                        ModelEntityHelper.Instance.Start();
                         component = serializer.Deserialize(stream) as UXComponent;
                         if (component == null)
                         {
@@ -1093,6 +1096,7 @@ namespace FENVETIX.LS.UIDesigner.Model.RepositoryLayer
                                 throw new Exception("Component could not be read, deserializing failed.(This component type may not be supported.)");
                             }
                         }
+                        ModelEntityHelper.Instance.SetCurrentModel(new ComponentKey(fp.UniqueId, null), ModelEntityHelper.Instance.GetModelEntities());
                     }
                 }
             }

@@ -9,8 +9,8 @@ namespace FENVETIX.LS.UIDesigner.Shell.Core
     /// <summary>
     /// The designer's main window: the MDI dock panel that documents and tool windows are shown in,
     /// the main menu with the shared commands that MenuManager routes, and the menu items of
-    /// UIManager's handlers. UIManager, MenuManager and the global key handling are bound to it
-    /// when it loads.
+    /// UIManager's handlers. UIManager and MenuManager are bound to it when it is created, so a
+    /// component can be opened in it before it is shown; the global key handling when it loads.
     /// </summary>
     public class MainForm : Form
     {
@@ -98,6 +98,11 @@ namespace FENVETIX.LS.UIDesigner.Shell.Core
             toolsMenu.DropDownItems.Add(MenuItem("Check &Start Component", delegate { Manager.CheckStartComponent(); }));
             toolsMenu.DropDownItems.Add(MenuItem("&Clean Up...", delegate { Manager.StartCleanUpDialog(); }));
             toolsMenu.DropDownItems.Add(MenuItem("Update &Metadata", delegate { Manager.UpdateMetadataInformation(); }));
+            toolsMenu.DropDownItems.Add(MenuItem("Update UI Te&xts", delegate { Manager.UpdateUITextInformation(); }));
+            toolsMenu.DropDownItems.Add(MenuItem("Pers-Hidden to &Key-User-Hidden", delegate { Manager.UpdatePersHiddenToKeyUserHidden(); }));
+            toolsMenu.DropDownItems.Add(MenuItem("Remove &Query Parameter Binding", delegate { Manager.RemoveQueryParameterBinding(); }));
+            toolsMenu.DropDownItems.Add(MenuItem("Reset Read &Access Logging", delegate { Manager.ResetReadAccessLoggingProperties(); }));
+            toolsMenu.DropDownItems.Add(MenuItem("Load &Namespaces", delegate { Manager.LoadNameSpaces(); }));
             toolsMenu.DropDownItems.Add(MenuItem("&Invalidate Load", delegate { Manager.LoadInvalidation(); }));
             toolsMenu.DropDownItems.Add(MenuItem("&Trademark Product Names", delegate { Manager.TradeMarkProductNames(); }));
             toolsMenu.DropDownItems.Add(new ToolStripSeparator());
@@ -119,6 +124,14 @@ namespace FENVETIX.LS.UIDesigner.Shell.Core
             this.Controls.Add(m_DockPanel);
             this.Controls.Add(mainMenu);
             this.MainMenuStrip = mainMenu;
+
+            UIManager manager = UIManager.GetInstance(this);
+            if (manager != null)
+            {
+                manager.Init();
+                manager.LoadToolWindows();
+                manager.ShowStartupPage();
+            }
         }
 
         /// <summary>
@@ -142,20 +155,15 @@ namespace FENVETIX.LS.UIDesigner.Shell.Core
         }
 
         /// <summary>
-        /// Binds UIManager (and with it MenuManager) to this window, restores the tool windows and
-        /// shows the start page; then hooks the global keys.
+        /// Hooks the global keys once UIManager is bound to this window.
         /// </summary>
         protected override void OnLoad(EventArgs e)
         {
             base.OnLoad(e);
-            UIManager manager = UIManager.GetInstance(this);
-            if (manager == null)
+            if (UIManager.GetInstance(this) == null)
             {
                 return;
             }
-            manager.Init();
-            manager.LoadToolWindows();
-            manager.ShowStartupPage();
 
             m_MessageFilter = new GlobalMessageFilter(this);
             Application.AddMessageFilter(m_MessageFilter);

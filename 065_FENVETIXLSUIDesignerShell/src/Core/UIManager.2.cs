@@ -87,7 +87,7 @@ namespace FENVETIX.LS.UIDesigner.Shell.Core
 
             // Model-correction and metadata warnings appear only for changeable components, and
             // not in optimized mode.
-            if (fp != null && fp.Changeability != ContentChangeability.NOT_CHANGEABLE && !LoginManager.Instance.OptimizedMode)
+            if (fp != null && fp.Changeability != ContentChangeability.ChangeTransaction && !LoginManager.Instance.OptimizedMode)
             {
                 if (fp.IsModelCorrected)
                     DisplayMessage.Show("There were some auto model corrections on the component, for more info look in to the Output window. Please get the edit lock and save the changes.", MessageBoxButtons.OK, MessageBoxIcon.Warning);
@@ -721,6 +721,7 @@ namespace FENVETIX.LS.UIDesigner.Shell.Core
                         fpCopyInfo.ShortId = selectedFloorplan.ShortId;
                         fpCopyInfo.ShortId_Original = selectedFloorplan.ShortId_Original;
 
+                        ObjectManager.ForgetModel(fpCopyInfo.UniqueId);
                         IFloorplan reloadedFloorplan = ObjectManager.GetFloorplanModel(fpCopyInfo, false);
 
                         ReloadComponentDesigner(reloadedFloorplan, m_SelectedDesigner);

@@ -55,8 +55,8 @@ namespace FENVETIX.LS.UIDesigner.Shell.Core
             IDesigner _desDes = desToShow as IDesigner;
             IFloorplan _theFloorPlan = _desDes.Model as IFloorplan;
 
-            // Components with NO_CHANGES are never sent to checkmate by this call.
-            if (_theFloorPlan.Changeability != ContentChangeability.NOT_CHANGEABLE)
+            // Components that take only change transactions are never sent to checkmate by this call.
+            if (_theFloorPlan.Changeability != ContentChangeability.ChangeTransaction)
             {
                 _onlineCheckmateFacade.checkComponent(_theFloorPlan.GetOberonModel() as FENVETIX.LS.UI.Core.Model.UXComponent, _theFloorPlan.Type, _desDes.Uuid.ToString());
             }
@@ -304,7 +304,7 @@ namespace FENVETIX.LS.UIDesigner.Shell.Core
         /// <returns></returns>
         private bool DoesComponentContainsCriticalRulesIssues(IFloorplan component)
         {
-            // Null components and components with NO_CHANGES report no critical issues.
+            // Null components and components that take only change transactions report no critical issues.
             bool containsCriticalIssues = false;
             if (component != null)
             {
@@ -320,7 +320,7 @@ namespace FENVETIX.LS.UIDesigner.Shell.Core
                     checkmateFacade.setTargetUser("sap");
                 }
 
-                if (component.Changeability != ContentChangeability.NOT_CHANGEABLE)
+                if (component.Changeability != ContentChangeability.ChangeTransaction)
                 {
                     containsCriticalIssues = checkmateFacade.verifyCriticalRulesOnline(component.GetOberonModel() as FENVETIX.LS.UI.Core.Model.UXComponent, component.Type).ContainsCriticalRulesIssues();
                 }
@@ -443,9 +443,10 @@ namespace FENVETIX.LS.UIDesigner.Shell.Core
                 if (fp != null)
                 {
 
-                    // With NO_CHANGES, the user is told about change transaction mode and sent to
-                    // the extensibility explorer instead of an editor.
-                    if (fp.Changeability != ContentChangeability.NOT_CHANGEABLE)
+                    // For a component that takes only change transactions, the user is told about
+                    // change transaction mode and sent to the extensibility explorer instead of an
+                    // editor.
+                    if (fp.Changeability != ContentChangeability.ChangeTransaction)
                     {
                         OpenDesignerForEditing(desProvider, theEditCommand, fp);
                     }
@@ -476,7 +477,7 @@ namespace FENVETIX.LS.UIDesigner.Shell.Core
                 DesignerHost desHost;
                 if (!IsDocumentOpen(true, fp, out desHost))
                 {                       
-                    if (fp.Changeability != ContentChangeability.NOT_CHANGEABLE)
+                    if (fp.Changeability != ContentChangeability.ChangeTransaction)
                     {
                         IDesigner desToShow = desProvider.OpenExistingForEditing(fp);
                         if (desToShow != null)
@@ -501,7 +502,7 @@ namespace FENVETIX.LS.UIDesigner.Shell.Core
                         }
                     }
                 }
-                else if (fp.Changeability != ContentChangeability.NOT_CHANGEABLE && desHost != null)  // else the component is already open in either view mode or edit mode
+                else if (fp.Changeability != ContentChangeability.ChangeTransaction && desHost != null)  // else the component is already open in either view mode or edit mode
                 {
                     IFloorplan floorplan = desHost.HostedDesigner.Model as IFloorplan;  // floor plan model
                     if (floorplan != null && floorplan.IsDisplayOnly)       // if the floor plan is already open in view mode
@@ -759,6 +760,7 @@ namespace FENVETIX.LS.UIDesigner.Shell.Core
                         {
                             // Reloads from the repository with the edit-lock flag false, so the
                             // designer shows the stored state rather than the in-memory model.
+                            ObjectManager.ForgetModel(desFloortplan.UniqueId);
                             IFloorplan reloadFloorPlan = ObjectManager.GetFloorplanModel(Model.RepositoryLayer.ProjectWorkspaceManager.Instance.GetComponentDetails(desFloortplan.UniqueId), false);
                             ReloadComponentDesigner(reloadFloorPlan, desHost);
                         }

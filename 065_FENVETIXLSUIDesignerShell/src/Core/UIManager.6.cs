@@ -391,8 +391,9 @@ namespace FENVETIX.LS.UIDesigner.Shell.Core
                             newComponentInfoToDelete.DevClass = newComponent.DevClass;
                             anchorList = Utilities.GetStableAnchors(newComponent);
                         }
-                        // Read-only content is never deleted, whichever delete mode was chosen.
-                        if (newComponentInfoToDelete.Changeability != ContentChangeability.NOT_CHANGEABLE)
+                        // Content that takes only change transactions is never deleted, whichever
+                        // delete mode was chosen.
+                        if (newComponentInfoToDelete.Changeability != ContentChangeability.ChangeTransaction)
                         {
                             if (isDeletable)
                             {

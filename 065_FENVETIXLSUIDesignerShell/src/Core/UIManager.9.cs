@@ -529,6 +529,7 @@ namespace FENVETIX.LS.UIDesigner.Shell.Core
         {
             ComponentDesignersProvider componentDesignersProvider = new ComponentDesignersProvider();
             RegisterDesignerProvider(componentDesignersProvider);
+            RegisterDesignerProvider(new FENVETIX.LS.UIDesigner.ProjectModelers.ProjectProvider());
         }
 
         /// <summary>

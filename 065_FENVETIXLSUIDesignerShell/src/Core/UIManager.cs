@@ -267,6 +267,7 @@ namespace FENVETIX.LS.UIDesigner.Shell.Core
                             fpInfo.DevClass = fpModel.DevClass;
                             fpInfo.ShortId = fpModel.ShortId;
                             fpInfo.ShortId_Original = fpModel.ShortId_Original;
+                            ObjectManager.ForgetModel(fpInfo.UniqueId);
                             fpModel = ObjectManager.GetFloorplanModel(fpInfo as FloorplanInfo, false);
                             this.ReloadComponentDesigner(fpModel, designerHost);
                             return;
@@ -281,9 +282,9 @@ namespace FENVETIX.LS.UIDesigner.Shell.Core
                     {
                         if (fpModel.IsDisplayOnly)
                         {
-                            // Content that can't be edited is never switched to edit mode. The
-                            // user is sent to the extensibility explorer instead.
-                            if (fpModel.Changeability != ContentChangeability.NOT_CHANGEABLE)
+                            // Content that takes only change transactions is never switched to edit
+                            // mode. The user is sent to the extensibility explorer instead.
+                            if (fpModel.Changeability != ContentChangeability.ChangeTransaction)
                             {
                                 FloorplanInfo fpInfo = new FloorplanInfo();
                                 fpInfo.Name = fpModel.Name;
@@ -500,6 +501,7 @@ namespace FENVETIX.LS.UIDesigner.Shell.Core
                             // activation ran or succeeded.
                             if (containsChangeTransactions)
                             {
+                                ObjectManager.ForgetModel(fpModel.UniqueId);
                                 IFloorplan ctFloorplanModel = ObjectManager.GetFloorplanModel(Model.RepositoryLayer.ProjectWorkspaceManager.Instance.GetComponentDetails(fpModel.UniqueId), false);
                                 ReloadComponentDesigner(ctFloorplanModel, designerHost);
                             }

@@ -241,11 +241,12 @@ namespace FENVETIX.LS.UIDesigner.ComponentModelers.Designers.Views
         {
             try
             {
-                // Span changes are allowed only when the floorplan is not read-only; otherwise the
-                // user is told to switch the transaction mode and the model is left unchanged.
+                // Span changes are allowed unless the floorplan takes only change transactions;
+                // otherwise the user is told to switch the transaction mode and the model is left
+                // unchanged.
                 IFloorplan floorplan = FENVETIX.LS.UIDesigner.Model.Utilities.GetFloorplanObject(m_ModelObject);
 
-                if (floorplan.Changeability != ContentChangeability.NOT_CHANGEABLE)
+                if (floorplan.Changeability != ContentChangeability.ChangeTransaction)
                 {
                     base.OnSpanDownArrowClicked(sender, e);
                     // Down widens the row span by one; up, left and right follow the same pattern,
@@ -275,7 +276,7 @@ namespace FENVETIX.LS.UIDesigner.ComponentModelers.Designers.Views
             {
                 IFloorplan floorplan = FENVETIX.LS.UIDesigner.Model.Utilities.GetFloorplanObject(m_ModelObject);
 
-                if (floorplan.Changeability != ContentChangeability.NOT_CHANGEABLE)
+                if (floorplan.Changeability != ContentChangeability.ChangeTransaction)
                 {
                     base.OnSpanLeftArrowClicked(sender, e);
                     this.GridLayout.DecrementColSpan(PaneContainer);
@@ -303,7 +304,7 @@ namespace FENVETIX.LS.UIDesigner.ComponentModelers.Designers.Views
             {
                 IFloorplan floorplan = FENVETIX.LS.UIDesigner.Model.Utilities.GetFloorplanObject(m_ModelObject);
 
-                if (floorplan.Changeability != ContentChangeability.NOT_CHANGEABLE)
+                if (floorplan.Changeability != ContentChangeability.ChangeTransaction)
                 {
                     base.OnSpanRightArrowClicked(sender, e);
                     this.GridLayout.IncrementColSpan(PaneContainer);
@@ -331,7 +332,7 @@ namespace FENVETIX.LS.UIDesigner.ComponentModelers.Designers.Views
             {
                 IFloorplan floorplan = FENVETIX.LS.UIDesigner.Model.Utilities.GetFloorplanObject(m_ModelObject);
                 
-                if (floorplan.Changeability != ContentChangeability.NOT_CHANGEABLE)
+                if (floorplan.Changeability != ContentChangeability.ChangeTransaction)
                 {
                     base.OnSpanUpArrowClicked(sender, e);
                     this.GridLayout.DecrementRowSpan(PaneContainer);
