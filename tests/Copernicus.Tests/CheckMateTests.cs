@@ -1,10 +1,17 @@
 using System;
+using System.IO;
+using System.Windows.Forms;
 using System.Linq;
 using System.Reflection;
 using System.Xml.Linq;
 using FENVETIX.LS.UI.Checkmate.Core;
+using FENVETIX.LS.UI.Checkmate.Core.Facades;
 using FENVETIX.LS.UI.Checkmate.Core.Handlers;
+using FENVETIX.LS.UI.Checkmate.Core.Libraries;
+using FENVETIX.LS.UI.Checkmate.Core.Todo;
+using FENVETIX.LS.UIDesigner.Connector;
 using FENVETIX.LS.UI.Core.Model;
+using FENVETIX.LS.UIDesigner.Shell.ToolWindows;
 using Xunit;
 
 namespace Copernicus.Tests
@@ -58,28 +65,44 @@ namespace Copernicus.Tests
             XElement[] issues = result.Elements("issue").ToArray();
             Assert.Equal(new[] { "E1", "E2" }, issues.Select(i => (string)i.Attribute("entity_id")));
             Assert.All(issues, i => Assert.Equal("EventHandler has duplicate name property 'Save'.", (string)i.Attribute("message")));
-            Assert.All(issues, i => Assert.Equal("HRC_DEBUG", (string)i.Attribute("category")));
+            Assert.All(issues, i => Assert.Equal(HandlerResultCategory.VIOLATION.ToString(), (string)i.Attribute("category")));
+            Assert.All(issues, i => Assert.Equal("RuleIssue", (string)i.Attribute("todo_type")));
+            Assert.Equal(issues.Select(i => (string)i.Attribute("issue_id")),
+                component.Descendants().Where(e => e.Name.LocalName == "Property" && (string)e.Attribute("name") == "RuleIssue").Select(e => (string)e.Attribute("id")));
         }
 
         [Fact]
-        public void EngineCreatesEveryCheckAndReportFromItsMetadata()
+        public void FacadeLoadsEveryCheckAndReportFromTheEmbeddedMetadata()
         {
             Type[] types;
             try { types = typeof(Engine).Assembly.GetTypes(); }
             catch (ReflectionTypeLoadException e) { types = e.Types.Where(t => t != null).ToArray(); } // WPF types don't load under Mono
-            Type[] handlers = types
+            string[] handlers = types
                 .Where(t => t.Namespace != null && (t.Namespace.StartsWith("FENVETIX.LS.UI.Checkmate.Checks") || t.Namespace == "FENVETIX.LS.UI.Checkmate.Reports")
                     && typeof(IHandler).IsAssignableFrom(t) && !t.IsAbstract)
-                .ToArray();
-            var engine = new Engine(false);
-            engine.loadHandler(new XElement("Handlers", handlers.Select(t => new XElement("Handler",
-                new XAttribute("id", t.Name), new XAttribute("provider", "sap"), new XAttribute("usecase", "consistency"),
-                new XAttribute("type", t.Namespace.EndsWith("Reports") ? "report" : "check"), new XAttribute("time", "DT"),
-                new XAttribute("shortname", t.Name), new XAttribute("name", t.Name), new XAttribute("status", "productive"),
-                new XAttribute("implementation", t.FullName)))).ToString(), typeof(Engine).Assembly.FullName);
+                .Select(t => t.FullName).OrderBy(n => n).ToArray();
+            var facade = new OfflineCheckmateFacade();
 
             Assert.NotEmpty(handlers);
-            Assert.All(handlers, t => Assert.NotNull(t.Namespace.EndsWith("Reports") ? engine.getReport("SAP_" + t.Name) : engine.getRule("SAP_" + t.Name)));
+            string[] loaded = facade.getAllRules().Values.Concat(facade.getAllReportProviders().SelectMany(p => facade.getSelectedReportUseCases(p)
+                .SelectMany(u => facade.getSelectedReports(p, u, HandlerStatus.PRODUCTIVE)))).Select(h => h.getImplementation()).ToArray();
+            Assert.Empty(handlers.Except(loaded));
+            Assert.Equal(handlers.Length, loaded.Length);
+        }
+
+        [Fact]
+        public void OnlineCheckOfAComponentGivesCriticalTodos()
+        {
+            typeof(LoginManager).GetField("m_System", BindingFlags.NonPublic | BindingFlags.Instance).SetValue(LoginManager.Instance, (SystemInfo?)SystemInfo.BYD);
+            var runtime = new OnlineCheckmateFacade(HandlerTime.RT); // as the designer checks after each change
+
+            runtime.checkComponent(XElement.Parse(Component), FloorplanType.OWL);
+
+            var todos = ((TodoCollection)runtime.ResultCollection).TodoItemsDic.Values.OfType<RuleIssue>().Where(t => t.Key == "SAP_666").ToArray();
+            Assert.Equal(2, todos.Length);
+            Assert.All(todos, t => Assert.True(t.IsCritical));
+            Assert.True(runtime.ResultCollectionContainsIssues);
+            Assert.True(new OnlineCheckmateFacade().verifyCriticalRulesOnline(ReuseUICMLibrary.convertStringToUXComponent(Component), FloorplanType.OWL).ContainsCriticalRulesIssues());
         }
 
         [Fact]
@@ -93,6 +116,24 @@ namespace Copernicus.Tests
             XElement hit = results.Elements("result").Single().Elements("hit").Single();
             Assert.Equal("E1", (string)hit.Attribute("entity_id"));
             Assert.Equal("Last element is no WindowAction with action Close or SaveAndClose", (string)hit.Attribute("Finding"));
+        }
+
+        [Fact]
+        public void ReportMateWindowRunsAReportOverAComponentsFolder()
+        {
+            string folder = Path.Combine(Path.GetTempPath(), Guid.NewGuid().ToString());
+            Directory.CreateDirectory(folder);
+            File.WriteAllText(Path.Combine(folder, "Sales.OWL.uicomponent"), Component);
+            using (var window = new ReportMateToolWindow())
+            {
+                window.Show();
+                ComboBox reports = window.Controls.OfType<ComboBox>().Single();
+                reports.SelectedItem = reports.Items.Cast<string>().Single(r => r.StartsWith("SAP_73 "));
+                window.Controls.OfType<TextBox>().Single(t => !t.Multiline).Text = folder;
+                window.Controls.OfType<Button>().Single(b => b.Text == "Run Report").PerformClick();
+
+                Assert.Contains("Last element is no WindowAction with action Close or SaveAndClose", window.Controls.OfType<TextBox>().Single(t => t.Multiline).Text);
+            }
         }
     }
 }

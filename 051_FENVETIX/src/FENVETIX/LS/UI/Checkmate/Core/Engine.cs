@@ -149,8 +149,6 @@ namespace FENVETIX.LS.UI.Checkmate.Core
             byte[] binaryResourceHandlers = null;
 
             // Each private probing path is tried in turn, and the first non-empty assembly wins.
-            // Without probing paths, a missing file makes ReadAllBytes throw instead of reaching
-            // the null check.
             if (AppDomain.CurrentDomain.RelativeSearchPath != null)
             {
                 string[] restSearchPaths = AppDomain.CurrentDomain.RelativeSearchPath.Split(';');
@@ -166,24 +164,21 @@ namespace FENVETIX.LS.UI.Checkmate.Core
                     }
                 }
             }
-            else
+            else if (File.Exists(AppDomain.CurrentDomain.BaseDirectory + assemblyName + ".dll"))
             {
                 binaryResourceHandlers = File.ReadAllBytes(AppDomain.CurrentDomain.BaseDirectory + assemblyName + ".dll");
             }
 
-            if (binaryResourceHandlers == null)
-            {
-                throw new FileNotFoundException(assemblyName + "can't be found in " + AppDomain.CurrentDomain.BaseDirectory + " and subfolders - " + AppDomain.CurrentDomain.RelativeSearchPath);
-            }
-
+            // The checks, reports and their metadata are built into this assembly; a separate
+            // assembly of the given name is read only where one lies beside it.
             // Convert to Strings (embedded text resource to string conversion)
-            Assembly assemblyHandlers = Assembly.Load(binaryResourceHandlers);
+            Assembly assemblyHandlers = binaryResourceHandlers == null ? typeof(Engine).Assembly : Assembly.Load(binaryResourceHandlers);
             {
                 // If no manifest resource has this name, the stream is null and the StreamReader
                 // constructor throws.
                 StreamReader reader = new StreamReader(assemblyHandlers.GetManifestResourceStream(resource));
                 input = reader.ReadToEnd();
-                this.loadHandler(input, assemblyName, time);
+                this.loadHandler(input, assemblyHandlers.FullName, time);
             }
         }
 
@@ -333,19 +328,16 @@ namespace FENVETIX.LS.UI.Checkmate.Core
 
             // Get embedded binary resource from solution assembly
             byte[] binaryResourceHandlers = null;
-            binaryResourceHandlers = File.ReadAllBytes(AppDomain.CurrentDomain.BaseDirectory + assemblyName + ".dll");
+            if (File.Exists(AppDomain.CurrentDomain.BaseDirectory + assemblyName + ".dll"))
+                binaryResourceHandlers = File.ReadAllBytes(AppDomain.CurrentDomain.BaseDirectory + assemblyName + ".dll");
 
-            if (binaryResourceHandlers == null)
-            {
-                throw new FileNotFoundException(assemblyName + "can't be found in " + AppDomain.CurrentDomain.BaseDirectory + " and subfolders - " + AppDomain.CurrentDomain.RelativeSearchPath);
-            }
-
-            // Convert to Strings (embedded text resource to string conversion)
-            Assembly assemblyHandlers = Assembly.Load(binaryResourceHandlers);
+            // Convert to Strings (embedded text resource to string conversion); the reports are
+            // built into this assembly where no separate one lies beside it
+            Assembly assemblyHandlers = binaryResourceHandlers == null ? typeof(Engine).Assembly : Assembly.Load(binaryResourceHandlers);
             {
                 StreamReader reader = new StreamReader(assemblyHandlers.GetManifestResourceStream(resource));
                 input = reader.ReadToEnd();
-                this.loadCustomHandler(input, floorPlanScopeList, assemblyName, time);
+                this.loadCustomHandler(input, floorPlanScopeList, assemblyHandlers.FullName, time);
             }
         }
 
@@ -2494,7 +2486,8 @@ namespace FENVETIX.LS.UI.Checkmate.Core
         {
             XElement reportResults = new XElement("results");
 
-            IHandler report = this.getReport(key);
+            IHandler report;
+            this.reports.TryGetValue(key, out report);
 
             if (report != null)
             {

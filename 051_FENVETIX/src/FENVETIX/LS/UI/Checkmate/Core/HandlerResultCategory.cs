@@ -19,55 +19,11 @@ namespace FENVETIX.LS.UI.Checkmate.Core {
 		/// </summary>
 		INFORMATION,
 
-		// The categories the checks and reports set besides the three above. The engine maps
-		// ERROR, WARNING and INFORMATION of consistency checks to a priority; every category is
-		// written by its name into the results.
-		ERROR,
-		ACTION,
-		Bad,
-		Blocker,
-		CHECKMATE,
-		COMPONENT_INFO,
-		CONSISTENCY,
-		Check,
-		Critical,
-		Data,
-		Defect,
-		DepreacatedDetection,
-		Erroneous,
-		Error,
-		FOUND,
-		Fail,
-		Failure,
-		False,
-		GENERAL,
-		General,
-		Good,
-		Guideline,
-		HRC_DEBUG,
-		HYGIENE,
-		INFO,
-		Info,
-		Information,
-		Informational,
-		Issue,
-		LISTOFISSUES,
-		LOG_LEVEL_INSPECTION,
-		Message_Error,
-		NOTE,
-		OPPORTUNITY,
-		Optimization,
-		PROBLEM,
-		REPORT,
-		RESULT,
-		RULEINFORMER,
-		RUNTIME,
-		RelevantCheckFailure,
-		Result,
-		Risk,
-		Suboptimal,
-		Violation,
-		Warning,
-		warning
+		// The checks and reports name the three categories under other names too; each is the
+		// same value as the category it stands for, so the engine's priorities and the facade's
+		// VIOLATION test see them.
+		ERROR = VIOLATION, Error = VIOLATION, Violation = VIOLATION, Fail = VIOLATION, Failure = VIOLATION, Defect = VIOLATION, Blocker = VIOLATION, Critical = VIOLATION, Bad = VIOLATION, Erroneous = VIOLATION, Message_Error = VIOLATION, RelevantCheckFailure = VIOLATION, PROBLEM = VIOLATION, Issue = VIOLATION, False = VIOLATION, Risk = VIOLATION, LISTOFISSUES = VIOLATION, FOUND = VIOLATION, HRC_DEBUG = VIOLATION,
+		Warning = WARNING, warning = WARNING, Suboptimal = WARNING, Guideline = WARNING, OPPORTUNITY = WARNING, Optimization = WARNING, HYGIENE = WARNING, DepreacatedDetection = WARNING,
+		INFO = INFORMATION, Info = INFORMATION, Information = INFORMATION, Informational = INFORMATION, NOTE = INFORMATION, Good = INFORMATION, RESULT = INFORMATION, Result = INFORMATION, REPORT = INFORMATION, GENERAL = INFORMATION, General = INFORMATION, COMPONENT_INFO = INFORMATION, ACTION = INFORMATION, RULEINFORMER = INFORMATION, LOG_LEVEL_INSPECTION = INFORMATION, CHECKMATE = INFORMATION, RUNTIME = INFORMATION, Check = INFORMATION, Data = INFORMATION, CONSISTENCY = INFORMATION
 	}
 }

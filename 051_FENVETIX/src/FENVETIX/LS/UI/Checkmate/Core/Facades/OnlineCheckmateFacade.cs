@@ -155,7 +155,8 @@ namespace FENVETIX.LS.UI.Checkmate.Core.Facades {
             // Every attribute read below must exist on its element. Attribute(...) returns null
             // when the attribute is missing, and reading .Value on that throws.
             if (todoCollection.HasElements) {
-                // This resolves to "VIOLATION". IsCritical is only true when the rule is critical
+                // The name the engine writes for the VIOLATION category (and the names that stand for
+                // it). IsCritical is only true when the rule is critical
                 // and the issue carries this category.
                 string RuleIssueCategory = Enum.GetName(typeof(HandlerResultCategory), HandlerResultCategory.VIOLATION);
                 foreach (XElement resultElement in todoCollection.Descendants("result")) {

@@ -1,4 +1,5 @@
 using FENVETIX.LS.UI.Checkmate.Core.Handlers;
+using FENVETIX.LS.UI.Checkmate.Core.Libraries;
 using System;
 using System.Collections.Generic;
 using System.Linq;
@@ -8,7 +9,9 @@ namespace FENVETIX.LS.UI.Checkmate.Core.Strategies
 {
     /// <summary>
     /// Runs an XDOM handler over a UI component: the handler fetches its entities from the
-    /// component and handles each; every result is tagged with the entity's id and path.
+    /// component and handles each; every result is tagged with the entity's id and path, and a
+    /// check's results are stored as rule issues in the entity's property bag, which gives each
+    /// its issue id and todo type.
     /// </summary>
     class StrategyBasedOnXDOM : Strategy, IStrategy
     {
@@ -24,7 +27,13 @@ namespace FENVETIX.LS.UI.Checkmate.Core.Strategies
             }
             foreach (XElement entity in xdomHandler.fetchEntities(uiComponentXDOM))
             {
-                handlerResults.AddRange(this.handleEntity(entity, xdomHandler.handleEntity(entity)));
+                List<HandlerResult> results = this.handleEntity(entity, xdomHandler.handleEntity(entity));
+                HandlerType type = handler.getType();
+                if (type == HandlerType.CHECK || type == HandlerType.BCHECK || type == HandlerType.CCHECK)
+                {
+                    ReuseXDOMLibrary.updateOrAddRuleIssuesUpdateRuleExceptionsAndRuleIncidentsOfPropertyBag(entity, handler, results);
+                }
+                handlerResults.AddRange(results);
             }
             return handlerResults;
         }
