@@ -156,6 +156,12 @@ namespace SAP.Copernicus
             repositoryViewControl.Logoff();
         }
 
+        public static void ReLogonBackendHandler(Object sender, EventArgs e)
+        {
+            SignOffBackendHandler(sender, e);
+            SignToBackendHandler(sender, e);
+        }
+
 
         public static void OpenUIDesignerHandler(Object sender, EventArgs e)
         {
@@ -348,7 +354,7 @@ namespace SAP.Copernicus
                   }                  
               }
 
-            CopernicusPackage CopernicusPackage = VSPackageUtil.ServiceProvider as CopernicusPackage;
+            CopernicusPackage CopernicusPackage = SAP.Copernicus.CopernicusPackage.Instance;
             // With loadRepositoryView false no window is created here, so signing off finds the
             // pane only if it was opened before; otherwise NotSupportedException is thrown.
             ToolWindowPane window = CopernicusPackage.FindToolWindow(typeof(RepositoryViewWindow), 0, false);

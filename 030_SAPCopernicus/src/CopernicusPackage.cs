@@ -16,9 +16,13 @@ namespace SAP.Copernicus
     [Guid("8b3402ee-ad51-4bcf-9ac6-8fb317baab19")]
     public sealed class CopernicusPackage : Package
     {
+        /// <summary>The loaded package (set when the shell initializes it), whose tool windows the handlers find.</summary>
+        public static CopernicusPackage Instance { get; private set; }
+
         protected override void Initialize()
         {
             base.Initialize();
+            Instance = this;
             OleMenuCommandService mcs = GetService(typeof(IMenuCommandService)) as OleMenuCommandService;
             if (mcs != null)
             {

@@ -211,6 +211,11 @@ namespace SAP.Copernicus
             _logonToBrowser.BeforeQueryStatus += new EventHandler(ContextMenuCommandHandler.QuerySAPMenuCommand_BeforeQueryStatus);
             mcs.AddCommand(_logonToBrowser);
 
+            // The re-logon that 007's switch customer invokes by this command set and ID after the
+            // user picked another customer: sign off, then sign on again.
+            CommandID reLogonCommand = new CommandID(new Guid("05952C16-04D0-494D-B9F1-2D49742A65C0"), 32801);
+            mcs.AddCommand(new OleMenuCommand(new EventHandler(ContextMenuCommandHandler.ReLogonBackendHandler), reLogonCommand));
+
             // Save-and-activate lives in its own command set (guidCSaveActivateCmdSet), yet it is
             // still driven by the SAP-menu status handler.
             CommandID saveActivateCommand = new CommandID(GuidList.guidCSaveActivateCmdSet, (int)ContextMenuCommandHandler.ContextMenuCommandIds.SaveAndActivate);

@@ -1,6 +1,7 @@
 using System;
 using System.Security;
 using System.Windows.Forms;
+using SAP.Copernicus.Core.PDI;
 using SAP.Copernicus.Core.Protocol;
 using SAP.Copernicus.Core.Protocol.ConnectionModel;
 
@@ -67,17 +68,19 @@ namespace SAP.Copernicus.Core.GUI
     }
 
     /// <summary>
-    /// Asks a multi-customer user for the customer key and mode to work in. Result is false when
-    /// the user cancels.
+    /// Asks a multi-customer user for the installation key and mode to work in ("MCS", or "DEPLOY"
+    /// to deploy). The system checks the key; Key is the solution name it belongs to. Result is
+    /// false when the user cancels or the system finds no solution for the key.
     /// </summary>
     public class MCSLogon : Form
     {
         private readonly TextBox keyBox = new TextBox();
-        private readonly TextBox typeBox = new TextBox();
+        private readonly ComboBox typeBox = new ComboBox();
+        private string solutionName = "";
 
-        public string Key { get { return keyBox.Text; } }
+        public string Key { get { return solutionName; } }
 
-        public string Type { get { return typeBox.Text; } }
+        public string Type { get { return (string)typeBox.SelectedItem; } }
 
         public bool Result { get; private set; }
 
@@ -85,11 +88,18 @@ namespace SAP.Copernicus.Core.GUI
         {
             Text = "Customer";
             FormBorderStyle = FormBorderStyle.FixedDialog;
+            typeBox.DropDownStyle = ComboBoxStyle.DropDownList;
+            typeBox.Items.AddRange(new object[] { "MCS", "DEPLOY" });
+            typeBox.SelectedIndex = 0;
             Button ok = new Button { Text = "OK", DialogResult = DialogResult.OK };
             Button cancel = new Button { Text = "Cancel", DialogResult = DialogResult.Cancel };
-            ok.Click += (sender, e) => Result = true;
+            ok.Click += (sender, e) =>
+            {
+                solutionName = new SolutionHandler().checkMCSInstallationKey(keyBox.Text, Type == "MCS");
+                Result = !string.IsNullOrEmpty(solutionName);
+            };
             TableLayoutPanel panel = new TableLayoutPanel { Dock = DockStyle.Fill, ColumnCount = 2 };
-            panel.Controls.Add(new Label { Text = "Customer key" });
+            panel.Controls.Add(new Label { Text = "Installation key" });
             panel.Controls.Add(keyBox);
             panel.Controls.Add(new Label { Text = "Mode" });
             panel.Controls.Add(typeBox);

@@ -29,6 +29,10 @@ namespace SAP.Copernicus.Core.Properties
 
         public string RepositoryVersion { get; set; }
 
-        public string LogonPatchLevel { get; set; }
+        /// <summary>
+        /// The studio's own patch level, the one it logs on with; the update check offers an update
+        /// only when the portal lists a higher one.
+        /// </summary>
+        public string LogonPatchLevel { get; set; } = SAP.Copernicus.Core.Protocol.CopernicusWorkspace.StudioComponent().PATCH_LEVEL;
     }
 }

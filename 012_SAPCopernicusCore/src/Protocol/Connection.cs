@@ -546,13 +546,22 @@ namespace SAP.Copernicus.Core.Protocol
             // Unlocking the workspace happens before the connection state is cleared.
             copernicusWorkspace.UnlockWorkspace();
 
+            bool wasConnected;
             lock (connectionLock)
             {
+                wasConnected = ConnectedSystem != null;
                 ConnectedSystem = null;
                 logonData = new LogonData();
                 // Invalidates other threads' connection ids exactly as a new connect does.
                 threadConnnectionID = ++connectionID;
                 FENVETIX.LS.UIDesigner.Connector.JSONClient.ResetCookies();
+                // The cached client holds the system, user and password of this session.
+                JSON.Client.getInstance().reset();
+            }
+            // Only a session that was open is reported, so a handler that logs off again ends there.
+            if (wasConnected)
+            {
+                RaiseDisconnect();
             }
         }
 

@@ -17,8 +17,6 @@ namespace SAP.Copernicus.Core.Protocol
         MULTI_ULTIMATE,
         MultipleCustomer_EditableCopy,
         Oneoff_EditableCopy,
-        ONE_OFF,
-        SCALABLE,
         EMBEDDED,
         TEAM_PARTNER,
         COPERNICUS_XTS,
@@ -46,6 +44,9 @@ namespace SAP.Copernicus.Core.Protocol
         HTTP,
         HTTPS,
         NEO,
+        // The names some parts read for the one-off and scalable modes: the same values.
+        ONE_OFF = OneOff,
+        SCALABLE = Scalable,
     }
 
     /// <summary>Kind of system that is logged on; read through Connection.SystemMode.</summary>

@@ -675,7 +675,8 @@ namespace SAP.Copernicus.Core.Protocol.LoginCheckServices
                 ConnectionDataSet.SystemDataRow currentSystem =
                     ((ConnectionDataSet.SystemDataRow[])
                     dsConnectionData.Tables["SystemData"].Select("Name='" + (this.ConnectionName ?? string.Empty).Replace("'", "''") + "'"))[0];
-                string siteName = "https://" + currentSystem.Host + ":" + currentSystem.SSLPort;
+                // The scheme and port follow the HTTPS setting, as the JSON calls' addresses do.
+                string siteName = SAP.Copernicus.Core.Util.WebUtil.BuildURL(currentSystem, "");
                 return siteName;
             }
         }

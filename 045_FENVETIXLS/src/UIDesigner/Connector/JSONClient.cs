@@ -45,9 +45,10 @@ namespace FENVETIX.LS.UIDesigner.Connector
             try
             {
 
-                // Logs in on every call, which reuses the cached session when the same credentials
-                // have logged in before.
-                if (LoginProcessor.Instance.DoLogin(this.connection.user, this.connection.pass, this.connection.client))
+                // Calls on the studio's session send its cookies to the connection's own system;
+                // otherwise they log in on every call, which reuses the cached session when the same
+                // credentials have logged in before.
+                if (sessionCookies != null || LoginProcessor.Instance.DoLogin(this.connection.user, this.connection.pass, this.connection.client))
                 {
                     CookieContainer cookies = sessionCookies ?? LoginProcessor.Instance.GetAuthorizationCookieContainer(this.connection.user, this.connection.pass, this.connection.client);
 

@@ -84,16 +84,20 @@ namespace FENVETIX.LS.UIDesigner.Connector
 
 
             // No login is attempted when the hosting process is Visual Studio (devenv.exe), so
-            // opening designer surfaces does not contact the backend. In that case this returns
-            // false and jsonClient stays null; methods that call jsonClient without their own
-            // login check will then fail.
+            // opening designer surfaces does not contact the backend. There the designer works on
+            // the connection the studio handed it with its load parameters (SilentLogin when the
+            // designer is launched); without one this returns false and jsonClient stays null.
             if (Process.GetCurrentProcess().MainModule.ModuleName != "devenv.exe")
             {
                 retVal = loginManager.Login();
-                if (retVal)
-                {
-                    jsonClient = loginManager.InitJSONClient(serviceURL, false);
-                }
+            }
+            else
+            {
+                retVal = loginManager.LoggedIn;
+            }
+            if (retVal)
+            {
+                jsonClient = loginManager.InitJSONClient(serviceURL, false);
             }
 
             return retVal;

@@ -1,0 +1,218 @@
+using System;
+using System.Collections.Generic;
+using System.IO;
+using System.Net;
+using System.Net.Sockets;
+using System.Runtime.Serialization.Json;
+using System.Security;
+using System.Text;
+using System.Threading.Tasks;
+using SAP.Copernicus.Core.PDI;
+using SAP.Copernicus.Core.Properties;
+using SAP.Copernicus.Core.Protocol;
+using SAP.Copernicus.Core.Protocol.JSON.ProxyClasses;
+using Xunit;
+
+namespace Copernicus.Tests
+{
+    /// <summary>
+    /// The studio's log-on through Connection against a local listener that stands in for the
+    /// system: the log-on page, the alias and system log-on functions and the calls after them.
+    /// </summary>
+    public class SystemLogonTests
+    {
+        private const string AliasLogonFm = "0000000000011ED19CEC5BA760AEE530";
+        private const string SystemLogonFm = "00163E0115B01DDFB194E54BB7206C9B";
+        private const string InstallationKeyCheckFm = "00163E0520391ED3A6917AAE9C9C1D46";
+
+        private readonly List<string> requests = new List<string>();
+
+        [Fact]
+        public void LogOnFillsLogonDataAndLaterCallsUseItsSession()
+        {
+            PDI_LM_SYSTEM_LOGON.ExportingType answer = new PDI_LM_SYSTEM_LOGON.ExportingType
+            {
+                EV_SUCCESS = "X",
+                ES_LOGON_COMPONENT_RC = new PDI_S_LOGON_RETURN_CODE { SEVERITY = "S", ERROR_TYPE = "NONE" },
+                ES_LOGON_DETAILS = new PDI_S_LOGON_DETAILS
+                {
+                    USAGE_MODE = "ONE_OFF",
+                    SYSTEM_MODE = "DEV",
+                    TENANT_ROLE_CODE = "RAPID_DEV",
+                    SAP_SOLUTION_CODE = "C4C",
+                    SESSION_ID = "XREP4711"
+                }
+            };
+            RunAgainstSystem(answer, connection =>
+            {
+                Assert.True(connection.Connect("LOC", "dev_alias", Password(), true));
+
+                Assert.Equal(UsageMode.OneOff, connection.UsageMode);
+                Assert.Equal(UsageMode.ONE_OFF, connection.UsageMode);
+                Assert.Equal(SystemMode.DEV, connection.SystemMode);
+                Assert.Equal(TenantRoleCode.RAPID_DEV, connection.TenantRoleCode);
+                Assert.Equal(SapSolutionCode.C4C, connection.GetSAPSolution());
+                Assert.Equal("XREP4711", connection.GetXRepSessionID());
+                Assert.Equal("DEVELOPER01", connection.getLoggedInUser());
+                Assert.Equal("DEV_ALIAS", connection.getLoggedInUserAlias());
+
+                // The installation key check goes to the listener on the log-on's session; the
+                // listener knows no solution for the key, so the key is refused.
+                Assert.Equal("", new SolutionHandler().checkMCSInstallationKey("ANY-KEY", true));
+                string keyCheck = requests.Find(r => r.Contains("fm=" + InstallationKeyCheckFm));
+                Assert.NotNull(keyCheck);
+                Assert.Contains("Cookie: SAP_SESSIONID_LOC_801=S1", keyCheck);
+                Assert.Contains("\"IV_INSTALLATION_KEY\":\"ANY-KEY\"", keyCheck);
+
+                int disconnects = 0;
+                onDisconnect counter = () => disconnects++;
+                connection.disconnectEvent += counter;
+                connection.disconnect();
+                connection.disconnect();
+                connection.disconnectEvent -= counter;
+                Assert.Equal(1, disconnects);
+            });
+
+            string systemLogon = requests.Find(r => r.Contains("fm=" + SystemLogonFm));
+            Assert.Contains("POST /sap/ap/xrep/json3?Stateful=0&sap-client=801", systemLogon);
+            Assert.Contains("Cookie: SAP_SESSIONID_LOC_801=S1", systemLogon);
+            Assert.Contains("\"IS_LOGON_COMPONENT\":{", systemLogon);
+            Assert.Contains("\"IV_SID\":\"LOC\"", systemLogon);
+            string aliasLogon = requests.Find(r => r.Contains("fm=" + AliasLogonFm));
+            Assert.Contains("POST /sap/ap/xrep/json_pdi?", aliasLogon);
+            Assert.Contains("\"USERALIAS\":\"DEV_ALIAS\"", aliasLogon);
+            Assert.Contains("sap-alias=dev_alias", requests.Find(r => r.StartsWith("POST /sap/ap/ui/login")));
+        }
+
+        [Fact]
+        public void LogOnIsRefusedWhenTheSystemRefusesTheStudioVersion()
+        {
+            PDI_LM_SYSTEM_LOGON.ExportingType answer = new PDI_LM_SYSTEM_LOGON.ExportingType
+            {
+                EV_SUCCESS = "X",
+                ES_LOGON_COMPONENT_RC = new PDI_S_LOGON_RETURN_CODE { SEVERITY = "E", ERROR_TYPE = "INVALID_PATCH_LEVEL" },
+                ES_LOGON_DETAILS = new PDI_S_LOGON_DETAILS { USAGE_MODE = "SCALABLE", SESSION_ID = "XREP4712" }
+            };
+            RunAgainstSystem(answer, connection =>
+            {
+                Assert.False(connection.Connect("LOC", "dev_alias", Password(), true));
+                Assert.False(connection.isConnected());
+                Assert.Null(connection.GetXRepSessionID());
+            });
+
+            answer.ES_LOGON_COMPONENT_RC = null;
+            RunAgainstSystem(answer, connection =>
+            {
+                Assert.False(connection.Connect("LOC", "dev_alias", Password(), true));
+            });
+        }
+
+        private static SecureString Password()
+        {
+            SecureString password = new SecureString();
+            foreach (char c in "Welcome1")
+            {
+                password.AppendChar(c);
+            }
+            return password;
+        }
+
+        private void RunAgainstSystem(PDI_LM_SYSTEM_LOGON.ExportingType systemLogonAnswer, Action<Connection> run)
+        {
+            TcpListener probe = new TcpListener(IPAddress.Loopback, 0);
+            probe.Start();
+            int port = ((IPEndPoint)probe.LocalEndpoint).Port;
+            probe.Stop();
+
+            Connection connection = Connection.getInstance();
+            using (HttpListener server = new HttpListener())
+            {
+                server.Prefixes.Add("http://127.0.0.1:" + port + "/");
+                server.Start();
+                Task serve = Task.Run(() => Serve(server, systemLogonAnswer));
+                try
+                {
+                    PropertyAccess.GeneralProps.HTTPSSupport = false;
+                    connection.Connections.Tables["SystemData"].Clear();
+                    connection.Connections.Tables["SystemData"].Rows.Add(new object[] { "LOC", "127.0.0.1", port, port, 0, 801 });
+                    run(connection);
+                }
+                finally
+                {
+                    connection.disconnect();
+                    connection.ResetToDefault();
+                    PropertyAccess.GeneralProps = null;
+                    server.Stop();
+                }
+            }
+        }
+
+        private void Serve(HttpListener server, PDI_LM_SYSTEM_LOGON.ExportingType systemLogonAnswer)
+        {
+            while (server.IsListening)
+            {
+                HttpListenerContext context;
+                try
+                {
+                    context = server.GetContext();
+                }
+                catch (Exception)
+                {
+                    return;
+                }
+                HttpListenerRequest request = context.Request;
+                string body = new StreamReader(request.InputStream).ReadToEnd();
+                lock (requests)
+                {
+                    requests.Add(request.HttpMethod + " " + request.RawUrl + "\nCookie: " + request.Headers["Cookie"] + "\n" + body);
+                }
+                string contentType = "text/json";
+                string reply;
+                if (request.RawUrl.StartsWith("/sap/ap/ui/login") && request.HttpMethod == "GET")
+                {
+                    contentType = "text/xml";
+                    reply = "<xbcml><Element name=\"sap-system-login-oninputprocessing\" value=\"\"/>"
+                        + "<Element name=\"sap-user\" value=\"\"/><Element name=\"sap-password\" value=\"\"/>"
+                        + "<Action name=\"onLogin\"/></xbcml>";
+                }
+                else if (request.RawUrl.StartsWith("/sap/ap/ui/login"))
+                {
+                    contentType = "text/plain";
+                    context.Response.Headers.Add("Set-Cookie", "SAP_SESSIONID_LOC_801=S1; path=/");
+                    reply = "state=authenticated";
+                }
+                else if (request.RawUrl.EndsWith("fm=" + AliasLogonFm))
+                {
+                    PDI_LM_ALIAS_LOGON alias = new PDI_LM_ALIAS_LOGON();
+                    alias.Exporting = new PDI_LM_ALIAS_LOGON.ExportingType { EV_SUCCESS = "X", EV_USER = "DEVELOPER01" };
+                    reply = Json(alias);
+                }
+                else if (request.RawUrl.EndsWith("fm=" + SystemLogonFm))
+                {
+                    PDI_LM_SYSTEM_LOGON logon = new PDI_LM_SYSTEM_LOGON();
+                    logon.Exporting = systemLogonAnswer;
+                    reply = Json(logon);
+                }
+                else
+                {
+                    // The installation key check's proxy is internal to the studio: its answer
+                    // by the names of its exporting part.
+                    reply = "{\"EXPORTING\":{\"EV_SUCCESS\":\"\",\"EV_SOLUTION_NAME\":\"\"}}";
+                }
+                byte[] bytes = Encoding.UTF8.GetBytes(reply);
+                context.Response.ContentType = contentType;
+                context.Response.OutputStream.Write(bytes, 0, bytes.Length);
+                context.Response.Close();
+            }
+        }
+
+        private static string Json(object function)
+        {
+            using (MemoryStream stream = new MemoryStream())
+            {
+                new DataContractJsonSerializer(function.GetType()).WriteObject(stream, function);
+                return Encoding.UTF8.GetString(stream.ToArray());
+            }
+        }
+    }
+}
