@@ -481,6 +481,8 @@ namespace SAP.Copernicus.Core.Protocol
                     }
                     else
                     {
+                        // A refused logon leaves no session for the JSON calls.
+                        FENVETIX.LS.UIDesigner.Connector.JSONClient.ResetCookies();
                         return false;
                     }
                 }
