@@ -19,6 +19,7 @@ using SAP.Copernicus.Core.Protocol;
 using SAP.Copernicus.Core.Protocol.JSON.Handlers;
 using SAP.Copernicus.Core.Repository;
 using SAP.Copernicus.Core.Repository.DataModel;
+using SAP.Copernicus.Core.Scripting;
 using SAP.Copernicus.Core.Util;
 
 using SAP.Copernicus.CustomReuseLibrary;
@@ -516,11 +517,13 @@ namespace SAP.Copernicus
 
         public static void ActivateSolution(Object sender, EventArgs e)
         {
+            FileEventHandlers.Raise(ProjectUtil.GetOpenSolutionName(), new GenericFileEventArgs(), FileEventType.Compile, FileEventType.OnCompileAll);
             solutionHandler.ActivateSolution(ProjectUtil.GetOpenSolutionName());
         }
 
         public static void ActivateSolutionDelta(Object sender, EventArgs e)
         {
+            FileEventHandlers.Raise(ProjectUtil.GetOpenSolutionName(), new GenericFileEventArgs { DeltaMode = true }, FileEventType.Compile, FileEventType.OnCompileAll);
             solutionHandler.ActivateSolution(ProjectUtil.GetOpenSolutionName(), true);
         }
 
@@ -585,6 +588,7 @@ namespace SAP.Copernicus
         private static void CheckOpenSolution(bool checkRuntime)
         {
             IDictionary<string, List<string>> usageErrorList;
+            FileEventHandlers.Raise(ProjectUtil.GetOpenSolutionName(), new GenericFileEventArgs(), FileEventType.Check, FileEventType.OnCheckAll);
             if (background_mode_on)
             {
                 solutionHandler.CheckInBackgroundMode(ProjectUtil.GetOpenSolutionName(), out usageErrorList, checkRuntime, background_mode_on);
@@ -592,6 +596,11 @@ namespace SAP.Copernicus
             else
             {
                 solutionHandler.CheckSolution(ProjectUtil.GetOpenSolutionName(), out usageErrorList, checkRuntime);
+            }
+            CopernicusProjectNode project = CopernicusProjectSystemUtil.getSelectedProject();
+            if (project != null && usageErrorList != null)
+            {
+                project.AssignUsageErrors(usageErrorList);
             }
         }
 

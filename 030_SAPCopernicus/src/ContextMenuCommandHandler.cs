@@ -808,6 +808,35 @@ namespace SAP.Copernicus
             return false;
         }
         /// <summary>
+        /// The status of an item command of a file, by the rule of the file's kind (its extension);
+        /// a kind without a rule of its own gets the plain check-out/check-in rule (that of SAM).
+        /// </summary>
+        internal static void CheckCommandStatusForFile(OleMenuCommand command, string filePath)
+        {
+            switch (System.IO.Path.GetExtension(filePath).ToLowerInvariant())
+            {
+                case ".run": CheckCommandStatusForMDRO(command); break;
+                case ".enht": CheckCommandStatusForBADI_IMPL(command); break;
+                case ".fltr": CheckCommandStatusForBADI_FILTER(command); break;
+                case ".xs": CheckCommandStatusForExtensionScenario(command); break;
+                case ".nxs": CheckCommandStatusForNodeExtensionScenario(command); break;
+                case ".ref": CheckCommandStatusForCustomerObjectReferences(command); break;
+                case ".approvalprocess": CheckCommandStatusForApprovalProcess(command); break;
+                case ".notification": CheckCommandStatusForNotification(command); break;
+                case ".approval": CheckCommandStatusForApproval(command); break;
+                case ".webservice": CheckCommandStatusForWSDefinition(command); break;
+                case ".wsauth": CheckCommandStatusForWSAUTH(command); break;
+                case ".wsdl": CheckCommandStatusForWSDL(command); break;
+                case ".wsid": CheckCommandStatusForWSID(command); break;
+                case ".xuicomponent": CheckCommandStatusForXUINode(command); break;
+                case ".uicomponent": CheckCommandStatusForUINode(command); break;
+                case ".uiwocview": CheckCommandStatusForUIWOCVIEW(command); break;
+                case ".uiwoc": CheckCommandStatusForUIWOC(command); break;
+                default: CheckCommandStatusForSAM(command); break;
+            }
+        }
+
+        /// <summary>
         /// Check-out is offered for a selected item that the user has not checked out yet.
         /// </summary>
         private static bool IsCheckoutEnabled()

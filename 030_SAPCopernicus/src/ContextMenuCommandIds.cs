@@ -97,6 +97,9 @@ namespace SAP.Copernicus
             CreateWsAuthFile = 0x556,
             CreateCSDFile = 0x557,
             TestWebServiceDefinition = 0x558,
+            DeployTask = 0x559,
+            CheckTask = 0x55A,
+            CleanTask = 0x55B,
         }
     }
 }

@@ -1,14 +1,21 @@
 using System;
 using System.ComponentModel.Design;
 using System.Runtime.InteropServices;
+using EnvDTE80;
 using Microsoft.VisualStudio.Shell;
+using Microsoft.VisualStudio.Shell.Interop;
+using SAP.Copernicus.Core.Automation;
+using SAP.Copernicus.Core.GUI;
+using SAP.CopernicusProjectView;
 
 namespace SAP.Copernicus
 {
     /// <summary>
     /// The studio's package: it owns the repository view tool window (the window the context
     /// menu handlers look up through FindToolWindow) and, once sited, registers the menu,
-    /// toolbar and context menu commands of the SAP menu and the solution explorer.
+    /// toolbar and context menu commands of the SAP menu and the solution explorer. It hands the
+    /// environment to DTEUtil and the output window, follows the selection (SelectionEvents) and
+    /// registers the double-click handler of UI nodes.
     /// </summary>
     [PackageRegistration(UseManagedResourcesOnly = true)]
     [ProvideMenuResource(1000, 1)]
@@ -16,9 +23,19 @@ namespace SAP.Copernicus
     [Guid("8b3402ee-ad51-4bcf-9ac6-8fb317baab19")]
     public sealed class CopernicusPackage : Package
     {
+        private uint selectionEventsCookie;
+
         protected override void Initialize()
         {
             base.Initialize();
+            DTEUtil.Initialize(() => this.GetService(typeof(SDTE)) as DTE2);
+            CopernicusOutputWindow.Instance = new CopernicusOutputWindow(DTEUtil.GetDTE());
+            IVsMonitorSelection monitorSelection = GetService(typeof(SVsShellMonitorSelection)) as IVsMonitorSelection;
+            if (monitorSelection != null)
+            {
+                monitorSelection.AdviseSelectionEvents(new SelectionEvents(), out this.selectionEventsCookie);
+            }
+            NodeEventHandlerRegistry.AddDoubleClickDelegateForExtn(".ui", ContextMenuCommandHandler.OpenUIFloorPlan_UIDesigner);
             OleMenuCommandService mcs = GetService(typeof(IMenuCommandService)) as OleMenuCommandService;
             if (mcs != null)
             {

@@ -835,6 +835,22 @@ namespace SAP.Copernicus
             OleMenuCommand AddTaskExeUI = new OleMenuCommand(new EventHandler(ContextMenuCommandHandler.AddTaskExeUI), addTaskExeUICommand);
             AddTaskExeUI.BeforeQueryStatus += new EventHandler(ContextMenuCommandHandler.QuerySolExpMenuCommand_BeforeQueryStatus);
             mcs.AddCommand(AddTaskExeUI);
+
+            //the commands to deploy, check and clean the approval task
+            CommandID deployTaskCommand = new CommandID(GuidList.guidDynamicMenuDevelopmentCmdSetApprovalNode, (int)ContextMenuCommandHandler.ContextMenuCommandIds.DeployTask);
+            OleMenuCommand DeployTask = new OleMenuCommand(new EventHandler(ContextMenuCommandHandler.DeployTask), deployTaskCommand);
+            DeployTask.BeforeQueryStatus += new EventHandler(ContextMenuCommandHandler.QuerySolExpMenuCommand_BeforeQueryStatus);
+            mcs.AddCommand(DeployTask);
+
+            CommandID checkTaskCommand = new CommandID(GuidList.guidDynamicMenuDevelopmentCmdSetApprovalNode, (int)ContextMenuCommandHandler.ContextMenuCommandIds.CheckTask);
+            OleMenuCommand CheckTask = new OleMenuCommand(new EventHandler(ContextMenuCommandHandler.CheckTask), checkTaskCommand);
+            CheckTask.BeforeQueryStatus += new EventHandler(ContextMenuCommandHandler.QuerySolExpMenuCommand_BeforeQueryStatus);
+            mcs.AddCommand(CheckTask);
+
+            CommandID cleanTaskCommand = new CommandID(GuidList.guidDynamicMenuDevelopmentCmdSetApprovalNode, (int)ContextMenuCommandHandler.ContextMenuCommandIds.CleanTask);
+            OleMenuCommand CleanTask = new OleMenuCommand(new EventHandler(ContextMenuCommandHandler.CleanTask), cleanTaskCommand);
+            CleanTask.BeforeQueryStatus += new EventHandler(ContextMenuCommandHandler.QuerySolExpMenuCommand_BeforeQueryStatus);
+            mcs.AddCommand(CleanTask);
         }
 
         #endregion Dynamic context menu items for Task Node

@@ -5,7 +5,7 @@ namespace SAP.Copernicus
     /// <summary>
     /// The command IDs and command-set GUIDs that the project nodes and the context menu handler
     /// compare against (Solution Explorer item commands, mashup and business configuration nodes).
-    /// The IDs stay clear of ContextMenuCommandIds (0x500-0x558) and of the literal IDs that
+    /// The IDs stay clear of ContextMenuCommandIds (0x500-0x55B) and of the literal IDs that
     /// DynamicContextMenuManager registers (307, 352-354, 1862, 2455); guidCopernicusCmdSet is the
     /// same command set as GuidList.guidCopernicusCmdSet.
     /// </summary>

@@ -1,8 +1,11 @@
 using System;
+using System.ComponentModel.Design;
 using System.IO;
 using System.Linq;
 using System.Windows.Forms;
+using Microsoft.VisualStudio;
 using Microsoft.VisualStudio.Project;
+using Microsoft.VisualStudio.Shell;
 using Microsoft.VisualStudio.Shell.Interop;
 using SAP.Copernicus.Core.GUI;
 using SAP.Copernicus.Core.Protocol.JSON.Handlers;
@@ -23,8 +26,41 @@ namespace SAP.CopernicusProjectView
         }
 
         /// <summary>
-        /// Closes the document window when this hierarchy opened the document; tells whether it did.
+        /// Check out and check in of the file (the studio's item commands): their state comes from
+        /// the status rule of the file's kind (ContextMenuCommandHandler.CheckCommandStatusForFile).
         /// </summary>
+        protected override int QueryStatusOnNode(Guid cmdGroup, uint cmd, IntPtr pCmdText, ref QueryStatusResult result)
+        {
+            if (cmdGroup == SAP.Copernicus.GuidList.guidCopernicusCmdSet
+                && (cmd == SAP.Copernicus.PkgCmdIDList.cmdidCheckoutCmd || cmd == SAP.Copernicus.PkgCmdIDList.cmdidCheckinCmd))
+            {
+                OleMenuCommand command = new OleMenuCommand(null, new CommandID(cmdGroup, (int)cmd));
+                SAP.Copernicus.ContextMenuCommandHandler.CheckCommandStatusForFile(command, this.Url);
+                result |= QueryStatusResult.SUPPORTED;
+                result |= command.Visible ? 0 : QueryStatusResult.INVISIBLE;
+                result |= command.Enabled ? QueryStatusResult.ENABLED : 0;
+                return VSConstants.S_OK;
+            }
+            return base.QueryStatusOnNode(cmdGroup, cmd, pCmdText, ref result);
+        }
+
+        protected override int ExecCommandOnNode(Guid cmdGroup, uint cmd, uint nCmdexecopt, IntPtr pvaIn, IntPtr pvaOut)
+        {
+            if (cmdGroup == SAP.Copernicus.GuidList.guidCopernicusCmdSet && cmd == SAP.Copernicus.PkgCmdIDList.cmdidCheckoutCmd)
+            {
+                ((CopernicusProjectNode)this.ProjectMgr).CheckOutNode(this);
+                return VSConstants.S_OK;
+            }
+            if (cmdGroup == SAP.Copernicus.GuidList.guidCopernicusCmdSet && cmd == SAP.Copernicus.PkgCmdIDList.cmdidCheckinCmd)
+            {
+                ((CopernicusProjectNode)this.ProjectMgr).CheckInNode(this);
+                return VSConstants.S_OK;
+            }
+            return base.ExecCommandOnNode(cmdGroup, cmd, nCmdexecopt, pvaIn, pvaOut);
+        }
+
+        /// <summary>
+        /// Closes the document window when this hierarchy opened the document; tells whether it did.
         public bool CloseDocument()
         {
             IVsPersistDocData persistDocData = null;

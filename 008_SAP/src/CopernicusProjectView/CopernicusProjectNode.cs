@@ -621,6 +621,12 @@ namespace SAP.CopernicusProjectView
             xRepHandler = new XRepHandler();
             xRepMapper = XRepSynchronizer.XRepMapper.GetInstance();
 
+            // Throws before the base load if the file is missing, so no partly built hierarchy is
+            // left behind.
+            this.CheckProjectFileIsLocalSolution(fileName);
+            base.Load(fileName, location, name, flags, ref iidProject, out canceled);
+            // A solution opened from disk has its repository folders only in the project file.
+            this.xRepMapper.SetSolutionFolders(this.ProjectFolder, this.GetProjectProperty("ProjectSourceFolderinXRep"), this.GetProjectProperty("BCSourceFolderInXRep"));
             // The repository path is only resolved when no location is given. Otherwise
             // ProjectFileXRepPath stays null, and later calls that use it, such as
             // CheckUsageConsistency and RefreshLocks, receive null.
@@ -628,10 +634,6 @@ namespace SAP.CopernicusProjectView
             {                
                 this.ProjectFileXRepPath = this.xRepMapper.GetXrepPathforLocalFile(fileName);
             }
-            // Throws before the base load if the file is missing, so no partly built hierarchy is
-            // left behind.
-            this.CheckProjectFileIsLocalSolution(fileName);
-            base.Load(fileName, location, name, flags, ref iidProject, out canceled);
             var con = Connection.getInstance();
             // Business configuration needs repository data, so it is only processed once a
             // connection object exists.

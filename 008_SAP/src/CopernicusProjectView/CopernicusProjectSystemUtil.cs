@@ -41,14 +41,18 @@ namespace SAP.CopernicusProjectView
         }
 
         /// <summary>
-        /// The node selected in the project. Throws NotImplementedException when the selection is
-        /// not exactly one node of the project (none, several, or no project open).
+        /// The node selected in the project, or null when no node of the project is selected (or
+        /// no project is open). Throws NotImplementedException when several nodes are selected.
         /// </summary>
         public static HierarchyNode getSelectedNode()
         {
             CopernicusProjectNode project = getSelectedProject();
             IList<HierarchyNode> selectedNodes = project == null ? null : project.GetSelectedNodes();
-            if (selectedNodes == null || selectedNodes.Count != 1)
+            if (selectedNodes == null || selectedNodes.Count == 0)
+            {
+                return null;
+            }
+            if (selectedNodes.Count != 1)
             {
                 throw new NotImplementedException("The selection is not one node of the studio project.");
             }

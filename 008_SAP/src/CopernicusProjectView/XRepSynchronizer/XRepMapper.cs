@@ -47,7 +47,8 @@ namespace SAP.CopernicusProjectView.XRepSynchronizer
 
         private static XRepMapper instance;
 
-        // The open solution's folders, filled when a solution is fetched from the repository.
+        // The open solution's folders, filled when a solution is fetched from the repository and
+        // again from the project file when its project is loaded (SetSolutionFolders).
         private string projectFolderOnDisk = string.Empty;
         private string projectFolderXRepPath = string.Empty;
         private string bcFolderOnDisk = string.Empty;
@@ -94,6 +95,25 @@ namespace SAP.CopernicusProjectView.XRepSynchronizer
         public string GetBCFolderXRepPath()
         {
             return this.bcFolderXRepPath;
+        }
+
+        /// <summary>
+        /// The open solution's folders as its project file names them, so that a solution opened
+        /// from disk maps its files like one fetched from the repository: the project folder is
+        /// the folder of the project file and maps to ProjectSourceFolderinXRep; the business
+        /// configuration folder "BC" beside it maps to BCSourceFolderInXRep. A project file that
+        /// names no project source folder leaves the folders as they are.
+        /// </summary>
+        public void SetSolutionFolders(string projectFolderOnDisk, string projectSourceFolderInXRep, string bcSourceFolderInXRep)
+        {
+            if (string.IsNullOrEmpty(projectSourceFolderInXRep))
+            {
+                return;
+            }
+            this.projectFolderOnDisk = projectFolderOnDisk.TrimEnd('\\', '/');
+            this.projectFolderXRepPath = projectSourceFolderInXRep;
+            this.bcFolderOnDisk = Path.Combine(Path.GetDirectoryName(this.projectFolderOnDisk), "BC");
+            this.bcFolderXRepPath = bcSourceFolderInXRep ?? string.Empty;
         }
 
         public EditModes GetSolutionEditStatus()
@@ -533,7 +553,7 @@ namespace SAP.CopernicusProjectView.XRepSynchronizer
         /// business configuration folder to "BC" in it. All files are read from the repository
         /// with their attributes (RefreshSolution), and the solution file "&lt;Name&gt;.sln" holding
         /// the project file (.myproj) is opened, created first when it is missing. The edit mode
-        /// is maintenance for the edit status "3", editable for a solution "In Development", and
+        /// is maintenance for the edit status "3", read-write for a solution "In Development", and
         /// read-only otherwise.
         /// </summary>
         public void GetSolutionFromXRepository(string solutionName, string solutionVersion, string solutionType = null, string solutionSubType = null)
@@ -575,7 +595,7 @@ namespace SAP.CopernicusProjectView.XRepSynchronizer
             }
             else if (this.openSolutionStatus == "In Development")
             {
-                this.solutionEditStatus = EditModes.Edit;
+                this.solutionEditStatus = EditModes.ReadWrite;
             }
             else
             {
