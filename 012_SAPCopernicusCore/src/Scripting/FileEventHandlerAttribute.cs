@@ -68,7 +68,9 @@ namespace SAP.Copernicus.Core.Scripting
                 {
                     types = e.Types.Where(t => t != null).ToArray();
                 }
-                markedMethods = types.SelectMany(MarkedMethods).ToList();
+                // The handlers are the studio's own classes (SAP namespaces); the UI designer's
+                // classes are not read.
+                markedMethods = types.Where(t => t.Namespace != null && t.Namespace.StartsWith("SAP.")).SelectMany(MarkedMethods).ToList();
             }
             return markedMethods
                 .SelectMany(m => ((FileEventHandlerAttribute[])m.GetCustomAttributes(typeof(FileEventHandlerAttribute), false))
