@@ -139,6 +139,12 @@ namespace FENVETIX.LS.UIDesigner.Model.Entities.Floorplans
                 return;
             }
 
+            // The text pool comes first: the view's new regions add their texts to it.
+            if (component.TextPool == null)
+            {
+                component.TextPool = new List<TextBlockType>();
+            }
+            m_TextPoolController = FENVETIX.LS.UIDesigner.Model.Entities.Controller.TextPoolController.CreateInstance(component.TextPool, this);
             if (component.UXView != null)
             {
                 m_UXView = new UXView(this, component.UXView);
@@ -160,11 +166,6 @@ namespace FENVETIX.LS.UIDesigner.Model.Entities.Floorplans
             {
                 m_Rules = ScopeRules.CreateInstance(this, component.ScopeRules);
             }
-            if (component.TextPool == null)
-            {
-                component.TextPool = new List<TextBlockType>();
-            }
-            m_TextPoolController = FENVETIX.LS.UIDesigner.Model.Entities.Controller.TextPoolController.CreateInstance(component.TextPool, this);
             m_SystemMessageGroupController = FENVETIX.LS.UIDesigner.Model.Entities.Controller.SystemMessageGroupController.CreateInstance(component, this);
             if (component.RBAMData != null)
             {
